@@ -1,0 +1,43 @@
+#region Using Directives
+
+using System.Collections.Generic;
+using System.Windows;
+
+#endregion
+
+namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
+	internal class SimpleDataStore : IDataStore {
+
+		
+		private Dictionary<string, object> dataStore = new Dictionary<string, object>();
+
+		public object GetValue(string format) {
+			object value;
+
+			if (dataStore.TryGetValue(format, out value))
+				return value;
+			else
+				return null;
+		}
+
+		public bool HasKey(string format) {
+			return dataStore.ContainsKey(format);
+		}
+
+		public void SetValue(string format, object data, bool autoConvert) {
+			// Did we get new data?
+			if (data != null) {
+				dataStore.Add(format, data);
+			}
+
+			// Did we get a null to indicate data should be cleared?
+			else if (HasKey(format)) {
+				dataStore.Remove(format);
+			}
+		}
+
+		public IDataObject GetDataObject() {
+			return null;
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace JALDETRO.SAFE.BCI.TLIB.COMN.CustBrCmmInfoSchWS {
+	[MessageContract(WrapperName = "retrieveSchXuseYn", WrapperNamespace = "http://ws.cmm.comn.bcm.safe.jaldetro/", IsWrapped = true)]
+	[GeneratedCode("System.ServiceModel", "3.0.0.0")]
+	[DebuggerStepThrough]
+	public class retrieveSchXuseYnRequest
+	{
+		[MessageBodyMember(Namespace = "http://ws.cmm.comn.bcm.safe.jaldetro/", Order = 0)]
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public SchXuseYnCondiVO SchXuseYnCondiVO;
+
+		public retrieveSchXuseYnRequest() : base()
+		{
+		}
+
+		public retrieveSchXuseYnRequest(SchXuseYnCondiVO SchXuseYnCondiVO) : base()
+		{
+			this.SchXuseYnCondiVO = SchXuseYnCondiVO;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using JALDETRO.UIFramework.UI.Controls;
+using JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS;
+using JALDETRO.UIFramework.Communication;
+using System.Windows;
+using JALDETRO.SAFE.BCI.TLIB.Utility;
+
+namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
+{
+    /// <summary>
+    /// Looks up issuers; the returned result array is bound directly, with no conversion.
+    /// </summary>
+    public class BCIIssucoSearchService : ICodeSearchService
+    {
+        /// <summary>
+        /// Shared between calls, so a code search keeps any name set by an earlier name search, and
+        /// the reverse.
+        /// </summary>
+        public IssucoSrchCondiVO srchCondiVO = new IssucoSrchCondiVO();
+        #region ICodeSearchService
+
+        public System.Collections.IEnumerable SearchByCode(string code)
+        {
+            srchCondiVO.issuinNo = code;
+            return Search(srchCondiVO);
+        }
+
+        public System.Collections.IEnumerable SearchByName(string name)
+        {
+            srchCondiVO.issuinNm = name;
+            return Search(srchCondiVO);
+        }
+
+        private System.Collections.IEnumerable Search(object vo)
+        {
+            using (FLEDCdSrchWSPortTypeClient client = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS"))
+            {
+                return client.searchIssuco(vo as IssucoSrchCondiVO);
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,21 @@
+using Infragistics.Windows.Editors;
+using Infragistics.Windows.DataPresenter;
+
+using Dx.Core;
+using Cylerel.Controls.Validation;
+
+using JALDETRO.UIFramework.UI.Controls;
+using JALDETRO.UIFramework.UI.Extensions;
+using JALDETRO.UIFramework;
+
+namespace JALDETRO.SAFE.BCI.TLIB.Utility
+{
+	/// <summary>
+	/// Holds no members or behaviour.
+	/// </summary>
+	public class BCIConverter
+	{
+		public BCIConverter()
+		{}
+	}
+}

@@ -1,0 +1,19 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnFeeCdMngtWS {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveBizfnFeeOutputInfo", WrapperNamespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class saveBizfnFeeOutputInfoRequest {
+
+        [System.Xml.Serialization.XmlElementAttribute("BizfnFeeOutputInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", Order=0)]
+        public JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnFeeCdMngtWS.BizfnFeeOutputInfoVO[] BizfnFeeOutputInfoVO;
+
+        public saveBizfnFeeOutputInfoRequest() {
+        }
+
+        public saveBizfnFeeOutputInfoRequest(JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnFeeCdMngtWS.BizfnFeeOutputInfoVO[] BizfnFeeOutputInfoVO) {
+            this.BizfnFeeOutputInfoVO = BizfnFeeOutputInfoVO;
+        }
+    }
+}

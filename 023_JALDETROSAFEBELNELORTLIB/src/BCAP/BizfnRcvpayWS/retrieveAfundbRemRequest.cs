@@ -1,0 +1,27 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnRcvpayWS {
+    using JALDETRO.UIFramework.Communication.Client;
+    using JALDETRO.UIFramework.Communication;
+    using JALDETRO.UIFramework.Communication.Command;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.ServiceModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveAfundbRem", WrapperNamespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveAfundbRemRequest {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", Order=0)]
+        public AfundbSchCondiVO AfundbSchCondiVO;
+        
+        public retrieveAfundbRemRequest() {
+        }
+        
+        public retrieveAfundbRemRequest(AfundbSchCondiVO AfundbSchCondiVO) {
+            this.AfundbSchCondiVO = AfundbSchCondiVO;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnRcvpayWS {
+    using JALDETRO.UIFramework.Communication.Client;
+    using JALDETRO.UIFramework.Communication;
+    using JALDETRO.UIFramework.Communication.Command;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.ServiceModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveSecsheetOutputIdResponse", WrapperNamespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveSecsheetOutputIdResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute("SecsheetOutputIdSchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", Order=0)]
+        public SecsheetOutputIdSchResultVO[] SecsheetOutputIdSchResultVO;
+        
+        public retrieveSecsheetOutputIdResponse() {
+        }
+        
+        public retrieveSecsheetOutputIdResponse(SecsheetOutputIdSchResultVO[] SecsheetOutputIdSchResultVO) {
+            this.SecsheetOutputIdSchResultVO = SecsheetOutputIdSchResultVO;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnRcvpayWS {
+    using JALDETRO.UIFramework.Communication.Client;
+    using JALDETRO.UIFramework.Communication;
+    using JALDETRO.UIFramework.Communication.Command;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveSlbPayBankCode", WrapperNamespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveSlbPayBankCodeRequest {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", Order=0)]
+        public string String;
+        
+        public retrieveSlbPayBankCodeRequest() {
+        }
+        
+        public retrieveSlbPayBankCodeRequest(string String) {
+            this.String = String;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Data;
+
+namespace JALDETRO.SAFE.BCS.TLIB
+{
+    /// <summary>
+    /// Divides by 10^scale for display and multiplies back on the way in; the result is a double,
+    /// not a long.
+    /// </summary>
+    public class LongToLongWithChangedScaleConverter : IValueConverter
+    {
+        public static LongToLongWithChangedScaleConverter Instance = new LongToLongWithChangedScaleConverter();
+
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            if (value is long)
+            {
+                int scale = int.Parse(parameter as string);
+                return (long)value / Math.Pow(10, scale);
+            }
+            else
+                return 0;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            if (value is long)
+            {
+                int scale = int.Parse(parameter as string);
+                return (long)value * Math.Pow(10, scale);
+            }
+            else
+                return 0;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Data;
+
+namespace JALDETRO.SAFE.BCS.TLIB
+{
+    /// <summary>
+    /// Parameter is "yesText,noText". Without a comma, every non-"Y" value shows blank. A null
+    /// parameter throws.
+    /// </summary>
+    public class YNToCustomStringConverter : IValueConverter
+    {
+        public static YNToCustomStringConverter Instance = new YNToCustomStringConverter();
+
+        #region IValueConverter 멤버
+
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            string[] words = (parameter as string).Split(',');
+
+            if (value is string)
+            {
+                if ("Y".Equals((value as string)))
+                    return words[0];
+            }
+
+            string retVal = words.GetLength(0) > 1 ? words[1] : string.Empty;
+
+            return retVal;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            string[] words = (parameter as string).Split(',');
+
+            if (value is bool)
+            {
+                // value is a bool here, so the as-string cast is null and this comparison never
+                // matches; the result is always "N".
+                if (words[0].Equals((value as string)))
+                    return "Y";
+            }
+
+            return "N";
+        }
+
+        #endregion
+    }
+}

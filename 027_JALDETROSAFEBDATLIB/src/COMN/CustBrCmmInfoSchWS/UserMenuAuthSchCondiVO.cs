@@ -1,0 +1,26 @@
+namespace JALDETRO.SAFE.BDA.TLIB.COMN.CustBrCmmInfoSchWS {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcm.comn.cmm.vo")]
+    public partial class UserMenuAuthSchCondiVO : abstractVO {
+        
+        private long userRegiSeqField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public long userRegiSeq {
+            get {
+                return this.userRegiSeqField;
+            }
+            set {
+                this.userRegiSeqField = value;
+                this.RaisePropertyChanged("userRegiSeq");
+            }
+        }
+    }
+}

@@ -1,0 +1,124 @@
+#pragma warning disable 1591
+
+namespace JALDETRO.SAFE.BES.TLIB.COMN.DepoScrCmmWS {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ElsSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ElwSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CpSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CdSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DlsSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BwSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WrtsSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StkSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecnVerfVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundLdgrRemSumVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundLdgrRemSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecRsnumVerfResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecRsnumVerfVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ArPrmsGoodListVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeporAcbookRemSumVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeporAcbookRemSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcVerfResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcVerfVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundCdVerfResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundCdVerfVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StkSecnNtimeInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CisecSecnVerfInfoVO))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.comn.bde.safe.jaldetro/")]
+    public abstract class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState
+        {
+            get
+            {
+                return this.recordStateField;
+            }
+            set
+            {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+    }
+
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,21 @@
+namespace JALDETRO.SAFE.BIM.TLIB.RIGT.FrsecXrcDmanWS {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveFrcurBondDmanReqAndReciAccombo", WrapperNamespace="http://ws.frsecExer.rigt.bim.safe.jaldetro/", IsWrapped=true)]
+    public class retrieveFrcurBondDmanReqAndReciAccomboRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.frsecExer.rigt.bim.safe.jaldetro/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public FrsecTdSetlAcComboSchCondiVO FrsecTdSetlAcComboSchCondiVO;
+        
+        public retrieveFrcurBondDmanReqAndReciAccomboRequest() {
+        }
+        
+        public retrieveFrcurBondDmanReqAndReciAccomboRequest(FrsecTdSetlAcComboSchCondiVO FrsecTdSetlAcComboSchCondiVO) {
+            this.FrsecTdSetlAcComboSchCondiVO = FrsecTdSetlAcComboSchCondiVO;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace JALDETRO.SAFE.BIM.TLIB.RIGT.FrsecXrcDmanWS {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveFrcurBondDmanReqAndReci", WrapperNamespace="http://ws.frsecExer.rigt.bim.safe.jaldetro/", IsWrapped=true)]
+    public class retrieveFrcurBondDmanReqAndReciRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.frsecExer.rigt.bim.safe.jaldetro/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CmmDepoAcRefNoSchCondiVO CmmDepoAcRefNoSchCondiVO;
+        
+        public retrieveFrcurBondDmanReqAndReciRequest() {
+        }
+        
+        public retrieveFrcurBondDmanReqAndReciRequest(CmmDepoAcRefNoSchCondiVO CmmDepoAcRefNoSchCondiVO) {
+            this.CmmDepoAcRefNoSchCondiVO = CmmDepoAcRefNoSchCondiVO;
+        }
+    }
+}

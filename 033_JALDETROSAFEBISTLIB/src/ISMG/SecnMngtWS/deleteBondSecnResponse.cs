@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecnMngtWS {
+    using System.Xml.Serialization;
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteBondSecnResponse", WrapperNamespace="http://ws.secnRegi.ismg.bis.safe.jaldetro/", IsWrapped=true)]
+    public class deleteBondSecnResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.secnRegi.ismg.bis.safe.jaldetro/", Order=0)]
+        public DefaultVO DefaultVO;
+        
+        public deleteBondSecnResponse() {
+        }
+        
+        public deleteBondSecnResponse(DefaultVO DefaultVO) {
+            this.DefaultVO = DefaultVO;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecnMngtWS {
+    using System.Xml.Serialization;
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveWhBondResponse", WrapperNamespace="http://ws.secnRegi.ismg.bis.safe.jaldetro/", IsWrapped=true)]
+    public class retrieveWhBondResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute("WbBondSecnDetailsVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.secnRegi.ismg.bis.safe.jaldetro/", Order=0)]
+        public WbBondSecnDetailsVO[] WbBondSecnDetailsVO;
+        
+        public retrieveWhBondResponse() {
+        }
+        
+        public retrieveWhBondResponse(WbBondSecnDetailsVO[] WbBondSecnDetailsVO) {
+            this.WbBondSecnDetailsVO = WbBondSecnDetailsVO;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbBondWS
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbBondWS;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="fixEdocReciBondSecnInfoModfResponse", WrapperNamespace="http://ws.regissuDocuReci.dwsr.bsr.safe.jaldetro/", IsWrapped=true)]
+    public partial class fixEdocReciBondSecnInfoModfResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.regissuDocuReci.dwsr.bsr.safe.jaldetro/", Order=0)]
+        public BondSecnInfoModfFixProcResultVO BondSecnInfoModfFixProcResultVO;
+        
+        public fixEdocReciBondSecnInfoModfResponse() {
+        }
+        
+        public fixEdocReciBondSecnInfoModfResponse(BondSecnInfoModfFixProcResultVO BondSecnInfoModfFixProcResultVO) {
+            this.BondSecnInfoModfFixProcResultVO = BondSecnInfoModfFixProcResultVO;
+        }
+    }
+}

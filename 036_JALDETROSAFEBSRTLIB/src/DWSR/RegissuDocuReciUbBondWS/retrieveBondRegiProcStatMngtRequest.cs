@@ -1,0 +1,33 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbBondWS
+{
+  /// <remarks/>
+  [MessageContract(IsWrapped = true, WrapperName = "retrieveBondRegiProcStatMngt", WrapperNamespace = "http://ws.regissuDocuReci.dwsr.bsr.safe.jaldetro/")]
+  [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+  [DebuggerStepThrough]
+  [EditorBrowsable(EditorBrowsableState.Advanced)]
+  public class retrieveBondRegiProcStatMngtRequest
+  {
+    /// <remarks/>
+    [MessageBodyMember(Namespace = "http://ws.regissuDocuReci.dwsr.bsr.safe.jaldetro/", Order = 0)]
+    [XmlElement(Form = XmlSchemaForm.Unqualified)]
+    public BondRegiProcStatMngtSchCondiVO BondRegiProcStatMngtSchCondiVO;
+
+    /// <remarks/>
+    public retrieveBondRegiProcStatMngtRequest()
+    {
+    }
+
+    /// <remarks/>
+    public retrieveBondRegiProcStatMngtRequest(BondRegiProcStatMngtSchCondiVO BondRegiProcStatMngtSchCondiVO)
+    {
+      this.BondRegiProcStatMngtSchCondiVO = BondRegiProcStatMngtSchCondiVO;
+    }
+  }
+}

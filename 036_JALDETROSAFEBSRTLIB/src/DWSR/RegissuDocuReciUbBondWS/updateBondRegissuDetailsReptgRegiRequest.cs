@@ -1,0 +1,24 @@
+namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbBondWS
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="updateBondRegissuDetailsReptgRegi", WrapperNamespace="http://ws.regissuDocuReci.dwsr.bsr.safe.jaldetro/", IsWrapped=true)]
+    public partial class updateBondRegissuDetailsReptgRegiRequest {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.regissuDocuReci.dwsr.bsr.safe.jaldetro/", Order=0)]
+        public BondRegissuDetailsReptgVO BondRegissuDetailsReptgVO;
+        
+        public updateBondRegissuDetailsReptgRegiRequest() {
+        }
+        
+        public updateBondRegissuDetailsReptgRegiRequest(BondRegissuDetailsReptgVO BondRegissuDetailsReptgVO) {
+            this.BondRegissuDetailsReptgVO = BondRegissuDetailsReptgVO;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Empty base that only fixes a parameterless constructor for derived render classes.
+/// </summary>
+abstract class AbstractRenderBase : zWCZ
+{
+    public AbstractRenderBase()
+    {
+    }
+}

@@ -1,0 +1,6 @@
+internal class Base64ImageEntry
+{
+    public string Base64Data;
+    public string Extension;
+    public int ImageId;
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// An entry into a PDFStream.
+/// </summary>
+internal class COSEntry : zVuZ
+{
+	/// <summary>
+	/// Constructor.
+	/// </summary>
+	public COSEntry(string str) : base(str)
+	{
+	}
+}

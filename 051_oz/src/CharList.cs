@@ -1,0 +1,9 @@
+/// <summary>
+/// List of characters used for barcode data and text buffers.
+/// </summary>
+internal class CharList : zQuZ<char>
+{
+    public CharList()
+    {
+    }
+}

@@ -1,0 +1,73 @@
+using common.io;
+
+internal class ComponentRect : z5mZ {
+
+    public ComponentRect(zbmZ p) : base(p) {
+        setType(23);
+        // A new rectangle starts with a zero radius, which takes the square fill-and-frame path.
+        setRound(0);
+    }
+
+    public ComponentRect(ComponentRect comp, zbmZ p) : base((z5mZ)comp, p) {
+    }
+
+    public ComponentRect(zbmZ p, CJDataInputStream ins, int version)
+    : this(p, ins, version, (z4uZ<zSxZ>)null) {
+    }
+
+    public ComponentRect(zbmZ p, common.io.CJDataInputStream ins, int version,
+    z4uZ<zSxZ> props) : base(p, ins, version, props) {
+            
+        // The radius follows the base fields only when no property set is given. It must be read
+        // in the same order writeMe writes it.
+        if ((object)props == null)
+            setRound(zyuZ.readFloat_CPP(ins));
+    }
+
+    public override z9lZ Clone(zbmZ p) {
+        ComponentRect newComponent = new ComponentRect(this, p);
+        return newComponent;
+    }
+
+    // overridden for display
+    public override void paintMySelf(zzhZ pDC, double x, double y) {
+        double fRR = getRound();
+        double f = Xrmbq();
+        // Any positive radius draws rounded corners, using the same value for both corner axes.
+        if (fRR > 0) {
+            z7fZ penPar = null;
+            z7fZ oldPen = null;
+            if (!isTransparent())
+            {
+                penPar = pDC.CreateBrush(getFillColor());
+            }
+            oldPen = pDC.SelectBrush(penPar);
+            pDC.RoundRect_insideframe(x, y, x + xQrQ, y + xRrQ,
+                fRR, fRR, f, Xqmbq());
+            pDC.SelectBrush(oldPen);
+        } else {
+
+            if (!isTransparent())
+                pDC.FillSolidRect(x, y, xQrQ, xRrQ, getFillColor());
+
+            // The frame uses border width f on all four sides.
+            pDC.paintSolidFrame(1, x, y, xQrQ, xRrQ, f, f, f, f,
+                    Xqmbq());
+        }
+    }
+
+    public override void writeMe(CJDataOutputStream os, int version) {
+        base.writeMe(os, version);
+        // The radius is stored as a float after the base data, so any precision beyond float is
+        // lost on save.
+        zyuZ.writeFloat_CPP(os, (float)getRound());
+    }
+
+    public void setRound(double i) {
+        xmKbQ = xmKbQ.PutFloat(xrHbQ, i);
+    }
+
+    public double getRound() {
+        return xmKbQ.GetFloat(xrHbQ);
+    }
+}

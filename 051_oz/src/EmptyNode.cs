@@ -1,0 +1,14 @@
+using oz.viewer.exp;
+
+/// <summary>
+/// Adds no members to zHzZ, and its constructor sets nothing.
+/// </summary>
+class EmptyNode : zHzZ
+{
+    /// <summary>
+    /// デフォルトコンストラクタ
+    /// </summary>
+	public EmptyNode()
+	{
+	}
+}

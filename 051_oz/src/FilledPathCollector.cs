@@ -1,0 +1,141 @@
+    using oz.server.OSET;
+
+    /// <summary>
+    /// A render pass that collects outlines of shapes drawn with a non-transparent pen or fill into
+    /// m_paths.
+    /// </summary>
+    class FilledPathCollector : zvCZ
+    {
+        private int m_streamId;
+        private ShapeStream m_stream;
+        private zQuZ<zQuZ<zajZ>> m_paths;
+        private bool m_isVisible;
+
+        public FilledPathCollector(zrCZ image, zQuZ<zQuZ<zajZ>> pPaths)
+            : base(image)
+        {
+            this.m_paths = pPaths;
+            this.m_streamId = -1;
+            this.m_stream = new ShapeStream(this.m_streamId);
+            this.m_isVisible = false;
+        }
+        /// <summary>
+        /// Shapes with type codes 66 or 68 are flattened into a point list. Type code 114
+        /// contributes its two corner points.
+        /// </summary>
+        protected void doEraseShape(z2CZ shape)
+        {
+            // m_isVisible reflects the most recent readyPen or readyFill call.
+            if (!this.m_isVisible)
+            {
+                return;
+            }
+            if (shape.xrAdQ == 66 || shape.xrAdQ == 68)
+            {
+                zQuZ<zajZ> dLinkedList = new zQuZ<zajZ>();
+                // Each list starts with a fixed leading entry, (101,314) here and (102,314) for
+                // the two-corner lists.
+                dLinkedList.AddTail(new zajZ((double)101.0f, (double)314.0f));
+                zPCZ pathBuilder = new zPCZ(dLinkedList);
+                zvCZ.doPath(shape.xk3bQ, pathBuilder);
+                // The list is dropped unless it holds the leading entry plus at least two points.
+                if (dLinkedList.GetCount() < 3)
+                {
+                    return;
+                }
+                this.m_paths.AddTail(dLinkedList);
+                return;
+            }
+            if (shape.xrAdQ == 114)
+            {
+                zQuZ<zajZ> dLinkedList2 = new zQuZ<zajZ>();
+                dLinkedList2.AddTail(new zajZ((double)102.0f, (double)314.0f));
+                dLinkedList2.AddTail(new zajZ((double)shape.xN3Q, (double)shape.xO3Q));
+                dLinkedList2.AddTail(new zajZ((double)shape.xP3Q, (double)shape.xQ3Q));
+                this.m_paths.AddTail(dLinkedList2);
+            }
+        }
+        protected override void onStreamBegin(int streamId)
+        {
+            base.onStreamBegin(streamId);
+            this.m_streamId = streamId;
+            this.m_stream = this.xncbQ.beginWrite(streamId);
+        }
+        protected override void onStreamEnd(int streamId)
+        {
+            this.xncbQ.endWrite(this.m_streamId);
+            this.m_stream = null;
+            base.onStreamEnd(streamId);
+        }
+        protected override void doSetAntialiasing(bool value)
+        {
+        }
+        protected override void doPath_Path(z2CZ path)
+        {
+            this.doEraseShape(path);
+        }
+        protected override void doPath_Rectangle(z2CZ rect)
+        {
+            this.doEraseShape(rect);
+        }
+        protected override void readyPen(z1CZ pen)
+        {
+            this.m_isVisible = false;
+            if (pen == null)
+            {
+                return;
+            }
+            // The pen is treated as visible when its alpha byte is nonzero, for example
+            // 0x80000000. A null pen counts as invisible.
+            if ((pen.xZ3Q & 4278190080L) != 0L)
+            {
+                this.m_isVisible = true;
+            }
+        }
+        protected override void readyFill(int color)
+        {
+            this.m_isVisible = false;
+            // The mask -16777216 is 0xFF000000, the alpha byte, so 0x00FF0000 is invisible and
+            // 0xFF000000 is visible.
+            if ((color & -16777216L) != 0L)
+            {
+                this.m_isVisible = true;
+            }
+        }
+        protected override void readyFont(z1CZ font)
+        {
+        }
+        protected override void readyFontColor(int color)
+        {
+        }
+        protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+        {
+        }
+        protected override void beginClip(z2CZ clipShape)
+        {
+        }
+        protected override void endClip(z2CZ clipShape)
+        {
+        }
+        protected override void drawGradient(z2CZ shape)
+        {
+        }
+        protected override void drawImage(z2CZ shape)
+        {
+        }
+        protected override void drawGlyph(z2CZ shape)
+        {
+        }
+        protected override void drawGlyphs(z2CZ shape)
+        {
+        }
+        protected override void drawChar(z2CZ shape)
+        {
+        }
+        protected override void drawText(z2CZ shape)
+        {
+        }
+        public override void setContext(object context)
+        {
+        }
+    }

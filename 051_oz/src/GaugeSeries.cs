@@ -1,0 +1,18 @@
+/// <summary>
+/// Series holder for the needles. The short constructor passes bDeleteChild as true.
+/// </summary>
+internal class GaugeSeries : zIkZ
+{
+    public GaugeSeries(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+    {
+    }
+
+    public GaugeSeries(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
+    {
+    }
+
+    public override int getChartType()
+    {
+        return xZlbQ;
+    }
+}

@@ -1,0 +1,19 @@
+/// <summary>
+/// contains and containsLabel return an element rather than a flag, so a hit names the element it
+/// found.
+/// </summary>
+internal interface IChartElement
+{
+    IChartElement contains(double X, double Y);
+    IChartElement containsLabel(double X, double Y);
+    void paintShape(zzhZ pDC);
+    void paintData(zzhZ pDC);
+    void paintSelected(zzhZ pDC);
+    string getKey();
+    bool checkInRect(zbjZ rect);
+    int getChartType();
+    bool IsVisible();
+    void SetVisible(bool b);
+    zgnZ _getLinkOpt();
+    object GetIDispatchImpl(bool bAddRef, z5lZ pChartProperty);
+}

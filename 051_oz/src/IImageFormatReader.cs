@@ -1,0 +1,13 @@
+using java.io;
+
+/// <summary>
+/// Callers should give detectHeader at least getHeaderBufSize() bytes from the start of the data.
+/// </summary>
+internal interface IImageFormatReader
+{
+    string[] getFormatNames();
+    int getHeaderBufSize();
+    int getStreamStartPosition();
+    bool detectHeader(byte[] data);
+    zVAZ getInfo(zTAZ configuration, InputStream inputStream);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Receives one call per event from a POIFS reader, and evt carries that event.
+/// </summary>
+internal interface IPOIFSReaderListener
+{
+    void ProcessPOIFSReaderEvent(zVDZ evt);
+}

@@ -1,0 +1,11 @@
+using System;
+
+/// <summary>
+/// oneRowBinded runs once per bound row with that row's index. finish runs after the last row.
+/// </summary>
+internal interface IRowBindListener : IDisposable
+{
+    void oneRowBinded(zQuZ<zVmZ> aRow, int index, bool bPage, bool blastPageAdd);
+    void finish();
+    zzhZ GetDC();
+}

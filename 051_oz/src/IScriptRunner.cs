@@ -1,0 +1,7 @@
+internal interface IScriptRunner
+{
+    /// <summary>
+    /// Check isOK on return, because the returned object alone does not report success.
+    /// </summary>
+    object RunJS(zPhZ pDs, int row_idx, zAgZ pField, string code, ref bool isOK);
+}

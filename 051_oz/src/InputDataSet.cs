@@ -1,0 +1,232 @@
+/// <summary>
+/// Holds one data set's header and the position and length of each row inside a raw data buffer,
+/// and reads or writes them on a stream.
+/// </summary>
+internal class InputDataSet
+{
+    public const bool BoolTrue = true;
+    public const bool BoolFalse = false;
+    public const string EmptyString = "";
+    public const int ByteArraySetType = 1;
+    public const int UTFSetType = 2;
+    /// <summary>
+    /// State flags; a set created for writing starts as StateWrite, and ReadRecords switches it to
+    /// StateRead when it builds the row list itself.
+    /// </summary>
+    public const int StateRead = 16;
+    public const int StateWrite = 32;
+    public int State;
+    protected int rowCount;
+    protected zQuZ<z6gZ> recordInfos;
+    protected int rawDataSize;
+    protected znhZ outputStream;
+    protected int reserved1;
+    protected int reserved2;
+    private int recordIndex;
+    private z4gZ metaSet;
+    private bool mustDelete;
+
+    public InputDataSet() : this((z4gZ)null)
+    {
+    }
+
+    protected string uniqueName = "";
+
+    public InputDataSet(z4gZ m)
+    {
+        metaSet = m;
+        State = StateWrite;
+    }
+
+    public virtual string GetProtocolName()
+    {
+        return "";
+    }
+
+    public void SetMustDelete(bool v)
+    {
+        mustDelete = v;
+    }
+
+    public void SetUniqueName(string uniqueName)
+    {
+        this.uniqueName = uniqueName;
+    }
+
+    public string GetUniqueName()
+    {
+        return uniqueName;
+    }
+
+    public void SetRowCount(int cnt)
+    {
+        rowCount = cnt;
+        // The row list is created only when rows are expected, so a count of zero leaves it null.
+        if (rowCount > 0 && recordInfos == null)
+        {
+            recordInfos = new zQuZ<z6gZ>();
+        }
+
+    }
+
+    public void SetRecordInfo(int length, int pos)
+    {
+        // With no rows expected the list may be null, so the call is ignored instead of adding to
+        // it.
+        if (rowCount == 0)
+        {
+            return;
+        }
+        z6gZ info = new z6gZ(pos, length);
+        recordInfos.@add(info);
+        recordIndex++;
+    }
+
+    public void SetRecordInfos(zQuZ<z6gZ> rInfo)
+    {
+        recordInfos = rInfo;
+    }
+
+    public void Reset()
+    {
+        // Only a fully filled set rewinds; a partly filled one keeps its index.
+        if (recordIndex == rowCount)
+        {
+            recordIndex = 0;
+        }
+    }
+
+    public zQuZ<z6gZ> GetRecordInfos()
+    {
+        return recordInfos;
+    }
+
+    public int GetRowCount()
+    {
+        return rowCount;
+    }
+
+    public void ReadRecords(common.io.CJDataInputStream dis)
+    {
+        // A null list means the set came from a stream rather than being built for writing, so it
+        // is marked as read.
+        if (recordInfos == null)
+        {
+            State = StateRead;
+            recordInfos = new zQuZ<z6gZ>();
+        }
+
+        for (int row = 0; row < rowCount; row++)
+        {
+            z6gZ info = new z6gZ();
+            info.Read(dis);
+            recordInfos.@add(info);
+        }
+    }
+
+    /// <summary>
+    /// Reads into existing entries, so the list must already hold at least rowCount items.
+    /// </summary>
+    public void ReadRecords(common.io.CJDataInputStream dis, int positionToRead)
+    {
+        for (int row = 0; row < rowCount; row++)
+        {
+            z6gZ info = recordInfos.@get(row);
+            info.Read(dis, positionToRead);
+        }
+    }
+
+    /// <summary>
+    /// Field order here must match WriteHeader: size, row count, then name.
+    /// </summary>
+    public void ReadHeader(common.io.CJDataInputStream dis)
+    {
+        rawDataSize = dis.readInt();
+        rowCount = dis.readInt();
+        uniqueName = dis.readUTF2();
+    }
+
+    public void WriteRecords(common.io.CJDataOutputStream dos)
+    {
+        for (int row = 0; row < rowCount; row++)
+        {
+            z6gZ info = recordInfos.@get(row);
+            info.Write(dos);
+        }
+    }
+
+    public void WriteHeader(common.io.CJDataOutputStream dos)
+    {
+        // A size of zero means none was set, so the output stream's current size is used; this
+        // needs an output stream to be assigned.
+        rawDataSize = rawDataSize == 0 ? outputStream.size() : rawDataSize;
+        dos.writeInt(rawDataSize);
+        dos.writeInt(rowCount);
+        if (zYuZ.equals(uniqueName, ""))
+        {
+            dos.writeUTF2("");
+            return;
+        }
+
+        dos.writeUTF2(uniqueName);
+    }
+
+    /// <summary>
+    /// Copies each row's bytes out of the given buffer in row order, using the stored position and
+    /// length.
+    /// </summary>
+    public void WriteData(common.io.CJDataOutputStream dos, znhZ dmos)
+    {
+        byte[] bytes = null;
+        for (int row = 0; row < rowCount; row++)
+        {
+            z6gZ info = recordInfos.@get(row);
+            bytes = dmos.GetBytes(info.X1tq(), info.GetLength());
+            dos.write(bytes, 0, bytes.Length);
+        }
+    }
+
+    public void SetRawDataSize(int size)
+    {
+        rawDataSize = size;
+    }
+
+    public int GetRawDataSize()
+    {
+        return rawDataSize;
+    }
+
+    public znhZ GetOutputStream()
+    {
+        if (outputStream != null)
+        {
+            outputStream.flush();
+        }
+
+        return outputStream;
+    }
+
+    public void SetOutputStream(znhZ oStream)
+    {
+        outputStream = oStream;
+    }
+
+    public void Close()
+    {
+        if (outputStream != null)
+        {
+            outputStream.close();
+        }
+
+    }
+
+    public z4gZ GetMetaSet()
+    {
+        return metaSet;
+    }
+
+    public void SetMetaSet(z4gZ meta)
+    {
+        metaSet = meta;
+    }
+}

@@ -1,0 +1,125 @@
+using oz.server.OSET;
+
+/// <summary>
+/// A render pass that draws nothing. It marks every path or rectangle that intersects the given
+/// region as erased, directly in the stream bytes.
+/// </summary>
+class IntersectEraseRenderer : zvCZ
+{
+        private float m_x1;
+        private float m_y1;
+        private float m_x2;
+        private float m_y2;
+        private int m_erasedCount;
+        private int m_streamId;
+        private ShapeStream m_stream;
+        private z4mZ m_template;
+        public IntersectEraseRenderer(z4mZ pTemplate, zrCZ image, float x1, float y1, float x2, float y2)
+            : base(image)
+        {
+            this.m_template = pTemplate;
+            this.m_x1 = x1;
+            this.m_y1 = y1;
+            this.m_x2 = x2;
+            this.m_y2 = y2;
+            this.m_erasedCount = 0;
+            this.m_streamId = -1;
+            this.m_stream = new ShapeStream(this.m_streamId);
+        }
+        public int getErasedCount()
+        {
+            return this.m_erasedCount;
+        }
+        /// <summary>
+        /// A shape is marked erased by setting bit 0x80 of its byte at xAAdQ, for example 0x05
+        /// becomes 0x85. A shape that is already marked stays unchanged but is still counted.
+        /// </summary>
+        protected void doEraseShape(z2CZ shape)
+        {
+            if (zoCZ.isIntersectShape(this.m_x1, this.m_y1, this.m_x2, this.m_y2, shape))
+            {
+                // When the revision check fails and comments are protected, the shape is left
+                // untouched and not counted.
+                if (!this.m_template.CheckRevision_ProtectEdits(this.xNzdQ) && this.m_template.Xwkbq().GetOptAll().GetOptOZD().IsProtectComment(true))
+                {
+                    return;
+                }
+                // The read position is saved and restored so that the ongoing stream walk
+                // continues from where it was.
+                int position = this.m_stream.getBuffer().GetPosition();
+                this.m_stream.getBuffer().SetPosition(shape.xAAdQ);
+                byte value = this.m_stream.getBuffer().ReadByte();
+                this.m_stream.getBuffer().SetPosition(shape.xAAdQ);
+                this.m_stream.getBuffer().WriteByte((int)(value | 128));
+                this.m_stream.getBuffer().SetPosition(position);
+                this.m_erasedCount++;
+            }
+        }
+        protected override void onStreamBegin(int streamId)
+        {
+            base.onStreamBegin(streamId);
+            this.m_streamId = streamId;
+            // This replaces the placeholder stream with the writable one for this stream id.
+            // endWrite must be paired with the same id.
+            this.m_stream = this.xncbQ.beginWrite(streamId);
+        }
+        protected override void onStreamEnd(int streamId)
+        {
+            this.xncbQ.endWrite(this.m_streamId);
+            this.m_stream = null;
+            base.onStreamEnd(streamId);
+        }
+        protected override void doSetAntialiasing(bool value)
+        {
+        }
+        protected override void doPath_Path(z2CZ path)
+        {
+            this.doEraseShape(path);
+        }
+        protected override void doPath_Rectangle(z2CZ rect)
+        {
+            this.doEraseShape(rect);
+        }
+        protected override void readyPen(z1CZ pen)
+        {
+        }
+        protected override void readyFill(int color)
+        {
+        }
+        protected override void readyFont(z1CZ font)
+        {
+        }
+        protected override void readyFontColor(int color)
+        {
+        }
+        protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+        {
+        }
+        protected override void beginClip(z2CZ clipShape)
+        {
+        }
+        protected override void endClip(z2CZ clipShape)
+        {
+        }
+        protected override void drawGradient(z2CZ shape)
+        {
+        }
+        protected override void drawImage(z2CZ shape)
+        {
+        }
+        protected override void drawGlyph(z2CZ shape)
+        {
+        }
+        protected override void drawGlyphs(z2CZ shape)
+        {
+        }
+        protected override void drawChar(z2CZ shape)
+        {
+        }
+        protected override void drawText(z2CZ shape)
+        {
+        }
+        public override void setContext(object context)
+        {
+        }
+    }

@@ -1,0 +1,37 @@
+namespace NPOI.HSSF.Record
+{
+    using System;
+
+	/// <summary>
+	/// A collection of zLoZ items owned by a zEoZ.
+	/// </summary>
+	internal class XlsItemCollection :  zkoZ
+	{
+		private zEoZ owner;
+
+		public XlsItemCollection(zEoZ AOwner)
+		{
+			owner = AOwner;
+		}
+
+		private zLoZ GetItem(int Index)
+		{
+			return (zLoZ)xN4bQ.get(Index);
+		}
+
+		protected zEoZ GetOwner()
+		{
+			return owner;
+		}
+
+		public zLoZ Add()
+		{
+			return new zLoZ(this);
+		}
+
+		public zLoZ getItems(int Index)
+		{
+			return GetItem(Index);
+		}
+    }
+}

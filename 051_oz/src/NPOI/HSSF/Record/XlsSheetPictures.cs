@@ -1,0 +1,48 @@
+namespace NPOI.HSSF.Record
+{
+    using System;
+
+	/// <summary>
+	/// A sheet-level picture collection that keeps the workbook XlsPictures alongside it.
+	/// </summary>
+	internal class XlsSheetPictures :  zkoZ
+	{
+		protected zHoZ owner;
+
+		protected XlsPictures xlsPictures;
+
+		protected zQuZ<zIoZ> pictureList = new zQuZ<zIoZ>();
+
+		public XlsSheetPictures(zHoZ AOwner, XlsPictures XLSPictures)
+		{
+			owner = AOwner;
+			xlsPictures = XLSPictures;
+			pictureList.clear();
+		}
+
+		private zIoZ GetPicture(int Index)
+		{
+			return (zIoZ)xN4bQ.get(Index);
+		}
+
+		protected zHoZ GetOwner()
+		{
+			return owner;
+		}
+
+		public zIoZ Add()
+		{
+			return new zIoZ(this);
+		}
+
+		public zIoZ getItems(int Index)
+		{
+			return GetPicture(Index);
+		}
+
+		public XlsPictures getXLSPictures()
+		{
+			return xlsPictures;
+		}
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+
+class NativeModuleRender : zZfZ, System.IDisposable {
+    private zQuZ<zQuZ<zVmZ>> boundRows;
+    private zzhZ deviceContext;
+
+    public NativeModuleRender() {
+        // Never reassigned, so GetBoundRows never returns null.
+        boundRows = new zQuZ<zQuZ<zVmZ>>();
+    }
+
+    /// <summary>
+    /// Rows are appended in call order; index and both page flags are ignored.
+    /// </summary>
+    public void oneRowBinded(zQuZ<zVmZ> aRow, int index, bool bPage, bool blastPageAdd) {
+        boundRows.add(aRow);
+    }
+
+    public void finish() {
+
+    }
+
+    public zQuZ<zQuZ<zVmZ>> GetBoundRows() {
+        return boundRows;
+    }
+
+    public zzhZ GetDC() {
+        return deviceContext;
+    }
+
+    public void SetDC(zzhZ dc) {
+        deviceContext = dc;
+    }
+
+    public void Dispose() {
+
+    }
+}

@@ -1,0 +1,45 @@
+namespace OZWPFViewer
+{
+	/// <summary>
+	/// Every method here only reports NOT_YET. The checks return false, so each font counts as
+	/// neither a web font nor loaded.
+	/// </summary>
+	internal class FontManager
+	{
+		// FunctionDefinition
+
+        public static void LoadWebFont(string strFontName, string strURL, string strDomain)
+		{
+            cpz_debug.NOT_YET("FontManager");
+		}	
+
+        // FunctionDefinition
+
+        public static bool IsWebFont(string strFontName)
+        {
+            cpz_debug.NOT_YET("FontManager");
+            return false;
+        }
+
+        // FunctionDefinition
+
+        public static bool IsLoaded(string strFontName)
+        {
+            cpz_debug.NOT_YET("FontManager");
+            return false;
+        }
+
+        // FunctionDefinition
+
+        public static void RemoveUnused()
+        {
+            cpz_debug.NOT_YET("FontManager");
+        }
+
+        #region Constructor
+        public FontManager()
+        {
+        }
+        #endregion
+	}
+}

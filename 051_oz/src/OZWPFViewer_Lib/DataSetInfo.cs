@@ -1,0 +1,42 @@
+using System;
+using System.Windows;
+namespace OZWPFViewer_Lib;
+
+internal class DataSetInfo : FieldListInfo
+{
+  public int Index;
+
+  public DataSourceInfo Source;
+
+  public bool Fetched;
+
+  public int RowCount;
+
+  public int CurrentRow;
+
+  public zQuZ<zFgZ> DataFields;
+
+  public z2uZ Options = new z2uZ();
+
+  public zQuZ<string> ParameterNames = new zQuZ<string>();
+
+  public IntKeyMap<object> RowMap = new IntKeyMap<object>();
+
+  /// <summary>
+  /// The -1 values for Index and CurrentRow mean no position; the data source and fetch state start
+  /// unset.
+  /// </summary>
+  public DataSetInfo()
+  {
+    Source = null;
+    Index = -1;
+    Fetched = false;
+    RowCount = 0;
+    CurrentRow = -1;
+  }
+
+  public void SetDataFields(zQuZ<zFgZ> pFields)
+  {
+    DataFields = pFields;
+  }
+}

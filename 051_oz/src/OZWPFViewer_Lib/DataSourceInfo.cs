@@ -1,0 +1,43 @@
+using System.Windows;
+
+namespace OZWPFViewer_Lib;
+
+/// <summary>
+/// A new source starts enabled, with no owner, and SelectedIndex set to -1 for no selection.
+/// </summary>
+internal class DataSourceInfo
+{
+  public zXhZ Owner;
+
+  public string Name = "";
+
+  public string Alias = "";
+
+  public int Kind;
+
+  public int SelectedIndex;
+
+  public bool Enabled;
+
+  public int Mode;
+
+  public bool Modified;
+
+  public z2uZ Properties = new z2uZ();
+
+  public zQuZ<string> FieldNames = new zQuZ<string>();
+
+  public z2uZ Parameters = new z2uZ();
+
+  public zQuZ<string> ParameterNames = new zQuZ<string>();
+
+  public DataSourceInfo()
+  {
+    Owner = null;
+    Kind = 0;
+    Enabled = true;
+    Mode = 0;
+    SelectedIndex = -1;
+    Modified = false;
+  }
+}

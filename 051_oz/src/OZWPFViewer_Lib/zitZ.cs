@@ -1,0 +1,9 @@
+namespace OZWPFViewer_Lib
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    class zitZ
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+
+namespace OZWPFViewer_Lib
+{
+    /// <summary>
+    /// Data validation holder. At present it returns null items and zero for Add.
+    /// </summary>
+    class zpoZ : zkoZ
+    {
+        protected zHoZ xq4bQ;
+        public zpoZ(zHoZ AOwner, Object GetNameMethod)
+        {
+
+        }
+        private zooZ GetDataValidation(int Index)
+        {
+            return null;
+        }
+        protected zHoZ Xfyq()
+        {
+            return xq4bQ;
+        }
+        public int Add()
+        {
+            return 0;
+        }
+        public zooZ getItems(int Index) { return GetDataValidation(Index); }
+    }
+}

@@ -1,0 +1,20 @@
+namespace OZWPFViewer_Lib
+{
+	internal class zpwZ : zGxZ
+	{
+		public zpwZ(zAxZ p, int i) : base(p, i)
+		{
+		}
+		public zpwZ(int i) : base(i)
+		{
+		}
+		/// <summary>
+		/// Always pushes the shared zxxZ.xguQ instance, which the comparison nodes test by
+		/// reference.
+		/// </summary>
+		public override void  interpret()
+		{
+			xgbQ.xn8cQ.push(zxxZ.xguQ);
+		}
+	}
+}

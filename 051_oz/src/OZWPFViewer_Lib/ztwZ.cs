@@ -1,0 +1,24 @@
+namespace OZWPFViewer_Lib
+{
+	internal class ztwZ : zGxZ
+	{
+		public string xqQ;
+        public ztwZ(zAxZ p, int i)
+            : base(p, i)
+		{
+		}
+        public ztwZ(int i)
+			: base(i)
+		{
+		}
+        /// <summary>
+        /// A read statement cannot run here. This only reports an error through SEND_ERROR and
+        /// pushes nothing.
+        /// </summary>
+        public override void interpret()
+		{
+
+            zyuZ.SEND_ERROR("ASTReadStatement: Can't interpret in Client.");
+		}
+	}
+}

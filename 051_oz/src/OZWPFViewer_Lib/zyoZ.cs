@@ -1,0 +1,46 @@
+using System;
+
+namespace OZWPFViewer_Lib
+{
+    /// <summary>
+    /// Merged cell collection. Every Add also indexes the range by its bottom row for lookup.
+    /// </summary>
+    class zyoZ : zkoZ
+    {
+        protected zHoZ xq4bQ;
+        zOoZ regions = new zOoZ();
+        public zyoZ(zHoZ AOwner)
+        {
+            xq4bQ = AOwner;
+        }
+
+        private zxoZ GetItem(int Index)
+        {
+            return ((zxoZ)xN4bQ.get(Index));
+        }
+        protected zHoZ Xfyq()
+        {
+            return xq4bQ;
+        }
+
+        public override void Assign(zkoZ Source)
+        {
+            base.Assign(Source);            
+        }
+
+        public void Add(zxoZ mergedCell)
+        {
+            InsertItem(mergedCell);
+            regions.AddRegion(mergedCell);
+        }
+
+        /// <summary>
+        /// Returns the index of the region that contains the cell, or -1 when there is none.
+        /// </summary>
+        public int IsInMerged(int Col, int Row)
+        {
+            return regions.FindRegion(Col, Row);
+        }
+        public zxoZ getItems(int Index) { return GetItem(Index); }
+    }
+}

@@ -1,0 +1,76 @@
+namespace OZWPFViewer_Lib
+{
+    /// <summary>
+    /// Page of type 0 holding the data sets in xeMQ, with a cursor in xfMQ for stepping through
+    /// them.
+    /// </summary>
+    class zzgZ : zPgZ
+    {
+        public const int TYPE_DEFAULT = 0;
+
+        public zzgZ() : this((string)null)
+        {
+
+        }
+        public zzgZ(string name)
+            : base(name)
+        {
+        }
+
+
+        /// <summary>
+        /// Copies only these five fields; the data set list and the cursor are not copied.
+        /// </summary>
+        public zPgZ Xxsq()
+        {
+            zPgZ lReturn = new zzgZ();
+            lReturn.xHLQ = this.xHLQ;
+            lReturn.x5LQ = this.x5LQ;
+            lReturn.x6LQ = this.x6LQ;
+            lReturn.xKLQ = this.xKLQ;
+            lReturn.x7LQ = this.x7LQ;
+            return lReturn;
+        }
+        public override int GetType()
+        {
+            return 0;
+        }
+        public override zQuZ<zDgZ> getDataSets()
+        {
+            return xeMQ;
+        }
+        public zugZ GetDataSetWithoutCheck(int index)
+        {
+            return GetDataSet(index);
+        }
+        public override zugZ GetDataSet(int index)
+        {
+            if (index < 0)
+                return null;
+
+            // An index past the end falls back to data set 0 instead of failing. This still fails
+            // if the list is empty.
+            return (index + 1 > xeMQ.GetCount())
+                        ? (zugZ)xeMQ.GetAt(0)
+                        : (zugZ)xeMQ.GetAt(index);
+        }
+        public void init()
+        {
+            // The cursor starts at -1 so the first Xzsq call moves it to 0.
+            xfMQ = -1;
+        }
+        public bool Xzsq()
+        {
+            ++xfMQ;
+            if (xfMQ >= xeMQ.GetCount())
+            {
+                return false;
+            }
+            return true;
+        }
+        public override int GetDataSetCount()
+        {
+            return xeMQ.GetCount();
+        }
+    }
+}

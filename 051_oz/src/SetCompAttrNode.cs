@@ -1,0 +1,62 @@
+using System.Windows;
+using System.Security;
+using System.Runtime;
+using System.Security.AccessControl;
+
+using System.Windows.Controls;
+
+
+
+internal class SetCompAttrNode : zGxZ
+{
+	public zixZ argumentList;
+	public string attributeName;
+	public SetCompAttrNode(zAxZ p, int i) : base(p, i)
+	{
+		argumentList = new zixZ();
+	}
+	public SetCompAttrNode(int i) : base(i)
+	{
+		argumentList = new zixZ();
+	}
+
+	public override void interpret() 
+	{
+		// Child 0 is evaluated before child 1, so child 1's value is on top of the stack and is
+		// popped first as the message.
+		jjtGetChild(0).interpret();
+		jjtGetChild(1).interpret();
+		object msg;
+		object compname;
+		msg = xgbQ.xn8cQ.pop();
+		compname = xgbQ.xn8cQ.pop();
+		string cname;
+		if(compname is string && msg is string) {
+			cname = zYuZ.toString(compname);
+			z9lZ comp= null;
+			// Lookup depends on the component in scope: containers search their children, and a
+			// chart searches its labels. Any other component searches through its owner.
+			if(xgbQ.xzcbQ is zZlZ) {
+				comp = ((zZlZ)xgbQ.xzcbQ).getComponentByName(cname);
+			} else if(xgbQ.xzcbQ is zlmZ) {
+				comp = ((zlmZ)xgbQ.xzcbQ).getComponentByName(cname);
+			} else if(xgbQ.xzcbQ is z3lZ) {
+				comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName(cname);
+			} else if(xgbQ.xzcbQ.getOwner() != null) {
+				comp = xgbQ.xzcbQ.getOwner().getComponentByName(cname);
+			}
+			// If nothing is found, the owner itself is used when its name matches. For example, a
+			// script inside a band can name that band.
+			if(comp == null) {
+				if(xgbQ.xzcbQ.getOwner()!=null && zYuZ.equals(cname,xgbQ.xzcbQ.getOwner().getName())) {
+					comp = xgbQ.xzcbQ.getOwner();
+				} else {
+					throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: can't find component named '"+cname+"'");				
+				}
+			}
+			zvwZ.setattr(xgbQ,comp,attributeName,zYuZ.toString(msg),xlQ,xe8cQ);
+		} else {
+			throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: arguments must be string");
+		}
+	}
+}

@@ -1,0 +1,219 @@
+using System;
+
+using System.Xml.Serialization;
+
+namespace TalbeRex
+{
+	/// <summary>
+	///The class is defined for detail band category.
+	/// </summary>
+	//_@JaFinalClass
+	internal class z9mZ : zZlZ
+	{
+		// ~Section Constructors ===================================================
+
+		/// <summary>
+		///The constructor method of base class.
+
+		//_@CO
+		protected String masterName = "";
+		//_@CO
+		protected String subReportName = "";
+		//_@CO
+		private  z3mZ subReport = null;
+
+		public z9mZ(zbmZ p) : base(p)
+		{
+		}
+
+		/// <summary>
+		/// The resolved report is shared with the source, so the clone points at the same report
+		/// object.
+		/// </summary>
+		public z9mZ(z9mZ comp, zbmZ p) : base(comp, p)
+		{	
+			this.masterName = comp.masterName;
+			this.subReportName = comp.subReportName;
+			this.subReport = comp.subReport;
+		}
+
+		/// <summary>
+		///Return an object that was copied by calling clone method of this band.
+		/// <returns>Band
+		/// </returns>
+
+		public override z9lZ Clone(zbmZ p)
+		{
+			z9mZ newZdz = new z9mZ(this, p);
+			return newZdz;
+		}
+
+		/// <summary>
+		///Set a masterName of binding datasource.
+		/// <returns>void
+		/// </returns>
+
+		public void setMasterName(String name) 
+		{
+			this.masterName = name;
+		}
+
+		/// <summary>
+		///Return a masterName of binding datasource.
+		/// <returns>String
+		/// </returns>
+
+		public String getMasterName() 
+		{
+			return this.masterName;
+		}
+
+		/// <summary>
+		///Set a name of subreport in the subreport component.
+		/// <returns>void
+		/// </returns>
+
+		public void setSubReportName(String name) 
+		{
+			this.subReportName = name;
+		}
+
+		/// <summary>
+		///Return a name of subreport in the subreport component.
+		/// <returns>String
+		/// </returns>
+
+		public String XMmbq() 
+		{
+			return this.subReportName;
+		}
+
+		public override bool setAttr(String name, String v) 
+		{
+			if(base.setAttr(name, v))
+				return true;
+			
+			if(zYuZ.equals(name, "MASTER"))
+			{
+				this.setMasterName(v);
+			}
+			else if(zYuZ.equals(name, "SUBREPORTNAME"))
+			{
+				this.setSubReportName(v);
+			}
+			else
+			{
+				return false;
+			}
+
+			return true;
+		}
+
+		///<summary>
+		///Return a report object corresponding a subreport name.
+		///</summary> 
+
+		public z3mZ XLmbq() 
+		{
+			return this.subReport;
+		}
+
+		///<summary>
+		///Set a report object(it's for internal use).
+		///</summary>
+
+		internal void SetSubReport(z3mZ pReport) 
+		{
+			this.subReport = pReport;
+		}
+
+		public override Object getAttr(String name) 
+		{
+			Object obj = base.getAttr(name);
+			// Unlike the other bands, null here means the base did not handle the name, not xT5cQ.
+			if(obj != null) return obj;
+
+			if(zYuZ.equals(name, "MASTER"))
+			{
+				return this.getMasterName();
+			}
+			else if(zYuZ.equals(name, "SUBREPORTNAME"))
+			{
+				return this.XMmbq();
+			}
+			else
+			{
+				return null;
+			}
+		}
+
+		//_@E[]
+		public zgmZ findSourceInDetail(String odi_key, String dset_name,
+				String field_name) {
+			// Without a resolved report there is nothing to search and the result is null.
+			if (this.subReport != null) {
+				return this.subReport.findSourceInDetail(odi_key, dset_name, 
+						field_name);
+			}
+
+			return null;
+		}
+
+		//_@E[]
+		public void detailGPSet(String odi_key, String dset_name,
+				int master_index, int master_hcIndex, int index, int hcIndex) {
+			if (this.subReport != null) {
+				// Passes an empty sub-band name, so the report gets no calling band name.
+				this.subReport.detailGPSet(odi_key, dset_name,
+						master_index, master_hcIndex, index, hcIndex, "");
+			}
+		}
+
+		//_@E[]
+		public bool find_detailGPSet(String odi_key, String dset_name) {
+			return ((this.subReport != null) && this.subReport.find_detailGPSet(odi_key,
+					dset_name, ""));
+		}
+
+		
+		public override void makeReportRef() {
+			// The report is looked up only when a name is set and X8kbq returns 1; otherwise
+			// subReport stays as it was.
+			if ((zYuZ.length(this.subReportName) != 0)
+					&& this.xmjbQ.X8kbq() == 1) {
+				this.subReport = this.xmjbQ.getNotSubReportByName(this.subReportName);
+				if (this.subReport != null) {
+					// Tells the found report which band embeds it.
+					subReport.setIsSubReport(this);
+				}
+			}
+		}
+		
+		//_@E[]
+		public override void makeGDSRef(zbmZ pParent, z1uZ<String, zQuZ<z3hZ>> groupingInfosMap) {
+			/* 
+			 * 이 함수에서 서브리포트 하나당 makeGDSRef 를 한번씩 호출한다.
+			 * 
+			 * MASTER 에 임의로 parent 의 그릅을 선택해서. 해당 서브리포트의 하나의
+			 * 데이타 영역에 생성된 것처럼 그리게 한다.
+			 */
+			if (this.subReport != null) {
+				zZlZ pbuZ = null;
+				if (this.XPCq() != null)
+					pbuZ = this.XPCq().getDataBandByName(
+							this.getMasterName());
+				// If no data band matches MASTER, the report is grouped under the owning report
+				// instead.
+				if (pbuZ == null) {
+					this.subReport.makeGDSRef(this.XPCq(),
+							groupingInfosMap);
+				} else {
+					this.subReport.makeGDSRef(pbuZ, groupingInfosMap);
+				}
+			}
+		}
+
+		
+
+	}
+}

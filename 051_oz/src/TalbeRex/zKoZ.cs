@@ -1,0 +1,124 @@
+namespace TalbeRex
+{
+    using System;
+
+    /// <summary>
+    /// Sheet list that also owns the shared string table used by every sheet.
+    /// </summary>
+    internal class zKoZ : zkoZ
+    {
+        public zPpZ x56bQ;
+        public zzpZ x66bQ;
+        protected zEpZ xq4bQ;
+
+        public zKoZ(zEpZ AOwner)
+        {
+            xq4bQ = AOwner;
+            x56bQ = new zPpZ();
+            x66bQ = new zzpZ();
+        }
+
+        public zHoZ GetSheet(int Index)
+        {
+            return (zHoZ)xN4bQ.get(Index);
+        }
+
+        protected zEpZ Xfyq()
+        {
+            return xq4bQ;
+        }
+
+        protected void SetBufSize(int Value)
+        {
+            x56bQ.setMaxBufSize(Value);
+        }
+
+        protected int Xwzbq()
+        {
+            return x56bQ.Xxzbq();
+        }
+
+        /// <summary>
+        /// Deletes nothing; it only makes sure at least one sheet exists.
+        /// </summary>
+        public override void Delete(int Index)
+        {
+            if (getCount() < 1)
+            {
+                Add();
+            }
+        }
+
+        public override void Clear()
+        {
+            // Shared strings and each sheet's data are cleared before the list itself, and one
+            // empty sheet is added back.
+            x56bQ.Clear();
+
+            for (int i = 0; i < getCount(); i++)
+            {
+                getItems(i).ClearData();
+            }
+
+            base.Clear();
+            Add();
+        }
+
+        public zHoZ Add()
+        {
+            try
+            {
+                // A failed sheet construction is logged and reported as null, so callers must
+                // check the result.
+                return new zHoZ(this);
+            }
+            catch (Exception e)
+            {
+                zgcZ.printStackTrace_Debug(e);
+                return null;
+            }
+        }
+
+        public void WriteSST(zQpZ Stream)
+        {
+            x56bQ.Write(Stream);
+        }
+
+        public void ReadSST(zQpZ Stream)
+        {
+            x56bQ.Read(Stream);
+        }
+
+        public int AddSSTString(byte[] S)
+        {
+            return x56bQ.AddString(S);
+        }
+
+        public int Xxzbq()
+        {
+            return Xwzbq();
+        }
+
+        public void setMaxBufSize(int value)
+        {
+            SetBufSize(value);
+        }
+
+        public zPpZ Xzzbq()
+        {
+            return x56bQ;
+        }
+
+        public zEpZ getOwner()
+        {
+            return Xfyq();
+        }
+
+        public zHoZ getItems(int Index)
+        {
+            return GetSheet(Index);
+        }
+    }
+
+
+}

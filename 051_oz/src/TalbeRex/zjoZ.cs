@@ -1,0 +1,52 @@
+namespace TalbeRex
+{
+    /// <summary>
+    /// This vector stores named formulas or ranges.
+    /// Each element is a named range.
+    /// </summary>
+    internal class zjoZ : zkoZ
+    {
+        /// <summary>
+        /// Never assigned by the constructor, so it stays null.
+        /// </summary>
+        protected zKoZ xq4bQ;
+
+        /// <summary>
+        /// All arguments are ignored; this list is always empty and Add returns null.
+        /// </summary>
+        public zjoZ(zHoZ AOwner, zypZ EncodeFormula, byte[] GetNameMethod)
+        {
+        }
+
+        public zioZ GetItems(int Index)
+        {
+            return null;
+        }
+
+        public override int GetCount()
+        {
+            return 0;
+        }
+
+        protected zKoZ Xfyq()
+        {
+            return null;
+        }
+
+        public zioZ Add()
+        {
+            return null;
+        }
+
+        public zioZ getItems(int Index)
+        {
+            return GetItems(Index);
+        }
+
+        public override int getCount()
+        {
+            return GetCount();
+        }
+    }
+
+}

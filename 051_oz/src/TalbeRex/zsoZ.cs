@@ -1,0 +1,101 @@
+namespace TalbeRex
+{
+
+
+    /// <summary>
+    /// These are the individual fonts that are used in a cell.
+    /// </summary>
+    internal class zsoZ : zkoZ
+    {
+        private zEpZ owner;
+
+        /// <summary>
+        /// A new list starts with five fonts, and Clear restores the same five.
+        /// </summary>
+        public zsoZ(zEpZ AOwner)
+        {
+            owner = AOwner;
+            Add();
+            Add();
+            Add();
+            Add();
+            Add();
+        }
+
+        private zqoZ GetFont(int Index)
+        {
+            return (zqoZ)xN4bQ.get(Index);
+        }
+
+        protected zEpZ Xfyq()
+        {
+            return owner;
+        }
+
+        /// <summary>
+        /// Deleting is ignored, so a font index once handed out stays valid.
+        /// </summary>
+        public override void Delete(int Index)
+        {
+        }
+
+        public override void Clear()
+        {
+            base.Clear();
+
+            Add();
+            Add();
+            Add();
+            Add();
+            Add();
+        }
+
+        public void Xgtbq()
+        {
+            base.Clear();
+        }
+
+        public zqoZ Add()
+        {
+            return new zqoZ(this);
+        }
+
+        public int Xkubq()
+        {
+            Add();
+            return getCount() - 1;
+        }
+
+        public void RemoveFont(int Index)
+        {
+        }
+
+        public int GetIndex(zqoZ Font)
+        {
+            for (int curFont = 0; curFont < getCount(); curFont++)
+            {
+                // Slot 4 is never matched, so a font equal to it is appended as a new entry.
+                if (curFont != 4)
+                {
+                    if (getItems(curFont).Equal(Font))
+                    {
+                        return curFont;
+                    }
+                }
+            }
+
+            zqoZ fontReference = Add();
+
+            fontReference.Assign(Font);
+
+            // Returns the index of the appended copy, not of the font passed in.
+            return fontReference.XCJq();
+        }
+
+        public zqoZ getItems(int Index)
+        {
+            return GetFont(Index);
+        }
+    }
+
+}

@@ -1,0 +1,88 @@
+using oz.viewer.data;
+using oz.report.data;
+using System.Windows;
+using common.io;
+using common.draw;
+using common.paper;
+using common.json;
+using System.Windows.Controls;
+using System.Windows.Ink;
+
+/// <summary>
+/// Text block with a page size that is applied when it is painted.
+/// </summary>
+internal class TextPage : z9yZ {
+	private double pageWidth;
+	private double pageHeight;
+
+
+
+	protected override void OnCopy( z2yZ result ) {
+		base.OnCopy( result );
+		TextPage _of = (TextPage)result;
+		_of.pageWidth = this.pageWidth;
+		_of.pageHeight = this.pageHeight;
+	}
+
+	public TextPage() : this( null ) {
+	}
+	public TextPage( zpzZ font )
+		: base( font ) {
+		pageWidth = 0;
+		pageHeight = 0;
+	}
+
+	/// <summary>
+	/// obj must be a TextPage, or the cast throws.
+	/// </summary>
+	protected override void CopyFrom( z2yZ obj ) {
+		base.CopyFrom( obj );
+		this.pageWidth = ((TextPage)obj).pageWidth;
+		this.pageHeight = ((TextPage)obj).pageHeight;
+	}
+	public override z2yZ Clone() {
+		TextPage res = new TextPage( Xgkcq() );
+		res.CopyFrom( this );
+		return res;
+	}
+
+
+	public double GetPageWidth() {
+		return pageWidth;
+	}
+
+	public void SetPageWidth( double value ) {
+		this.pageWidth = value;
+	}
+
+	public double GetPageHeight() {
+		return pageHeight;
+	}
+
+	public void SetPageHeight( double value ) {
+		this.pageHeight = value;
+	}
+
+	public void PaintPage( zzhZ dc, double x, double y, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce ) {
+		Paint( dc, x, y, GetPageWidth(), GetPageHeight(), wrapSpace, spacing, printAndSymbol, bForceColor, clrForce );
+	}
+
+	/// <summary>
+	/// Returns a copy with the drawings flattened into it; this page is left as it is.
+	/// </summary>
+	public TextPage getNormalize() {
+		TextPage res = (TextPage)Clone();
+		WriteFlat( res );
+		return res;
+	}
+
+	/// <summary>
+	/// Every drawing writes itself into parent, in index order.
+	/// </summary>
+	public override void WriteFlat( z9yZ parent ) {
+		int size = GetCount();
+		for( int i = 0; i < size; i++ ) {
+			GetDrawing( i ).WriteFlat( parent );
+		}
+	}
+}

@@ -1,0 +1,33 @@
+/// <summary>
+/// TIFF compression codes. T4 and Fax3 share 3, and T6 and Fax4 share 4. AdobeDeflate is 8, while
+/// Deflate is 32946.
+/// </summary>
+internal enum TiffCompression : int
+{
+    None = 1,
+    CcittRle = 2,
+    CcittFax3 = 3,
+    CcittT4 = 3,
+    CcittFax4 = 4,
+    CcittT6 = 4,
+    Lzw = 5,
+    OJpeg = 6,
+    Jpeg = 7,
+    Next = 32766,
+    CcittRleW = 32771,
+    PackBits = 32773,
+    ThunderScan = 32809,
+    It8CtPad = 32895,
+    It8Lw = 32896,
+    It8Mp = 32897,
+    It8Bl = 32898,
+    PixarFilm = 32908,
+    PixarLog = 32909,
+    Deflate = 32946,
+    AdobeDeflate = 8,
+    Dcs = 32947,
+    Jbig = 34661,
+    SgiLog = 34676,
+    SgiLog24 = 34677,
+    Jp2000 = 34712
+}

@@ -1,0 +1,6 @@
+internal class TreeMapImpl<V> : zavZ<int, V>
+{
+    public TreeMapImpl() : base()
+    {
+    }
+}

@@ -1,0 +1,37 @@
+/// <summary>
+/// Mutable state bag; every list, table and flag array is created empty so callers never see null.
+/// </summary>
+internal class WriterState
+{
+    public int Value1;
+    public int Value2;
+    public int Value3;
+    public zQuZ<int[]> IntArrayList;
+    public zQuZ<string> StringList;
+    public z2uZ FirstTable;
+    public z2uZ SecondTable;
+    public bool[] ThreeFlags;
+    public bool[] TwoFlags;
+
+    public WriterState()
+    {
+        this.Value1 = 0;
+        this.Value2 = 0;
+        this.Value3 = 0;
+        this.IntArrayList = new zQuZ<int[]>();
+        this.StringList = new zQuZ<string>();
+        this.FirstTable = new z2uZ();
+        this.SecondTable = new z2uZ();
+        this.ThreeFlags = new bool[3]
+    {
+      false,
+      false,
+      false
+    };
+        this.TwoFlags = new bool[2]
+        {
+      false,
+      false
+        };
+    }
+}

@@ -1,0 +1,235 @@
+/// <summary>
+/// Layered settings store: a lookup checks this set's own values first, then walks up the parent
+/// chain. A set marked shared is never changed in place; a write to it returns a new child set that
+/// holds the change.
+/// </summary>
+internal class XProperties {
+    public const int GroupBase1 = 268435456;
+    public const int GroupBase2 = 536870912;
+    public const int GroupBase3 = 805306368;
+    public const int GroupBase4 = 1073741824;
+    public const int GroupBase5 = 1342177280;
+    public const int GroupBase6 = 1610612736;
+    public const int GroupBase7 = 1879048192;
+    public const int GroupExt1 = 301989888;
+    public const int GroupExt2 = 570425344;
+    public const int GroupExt3 = 838860800;
+    public const int GroupExt4 = 1107296256;
+    public const int GroupExt5 = 1375731712;
+    public const int GroupNone = 0;
+    public const int GroupFlag1 = 16777216;
+    public const int GroupFlag4 = 67108864;
+    public const int GroupFlag5 = 83886080;
+    public const int GroupFlagHalf = 8388608;
+    public z4uZ<object> m_values;
+    public int m_id;
+    public XProperties m_parent;
+    public bool m_shared;
+    /// <summary>
+    /// A negative nID takes the next id from the global counter. If the counter hands out -1, one
+    /// more id is drawn so no set ends up with -1 as its id.
+    /// </summary>
+    public XProperties(int nID) {
+        m_values = null;
+        if (nID >= 0) {
+            m_id = nID;
+        } else {
+            m_id = zPxZ.XkSbq().xkedQ++;
+            if (m_id == -1) {
+                m_id = zPxZ.XkSbq().xkedQ++;
+            }
+        }
+        m_parent = null;
+        m_shared = false;
+    }
+    public XProperties() {
+        m_id = zPxZ.XkSbq().xkedQ++;
+        m_shared = false;
+        m_parent = null;
+        m_values = null;
+    }
+    /// <summary>
+    /// Reuses the registered set for a non-negative nID unless bIgnore is set, and reports the
+    /// reuse through bRef. Only sets built from a negative nID are added to the registry, under
+    /// their generated id.
+    /// </summary>
+    public static XProperties MakeXProperties(int nID, bool bIgnore, ref bool bRef) {
+        System.Collections.Generic.Dictionary<int, XProperties> registry = zPxZ.XkSbq().xnedQ;
+        lock (registry) {
+            XProperties props;
+            if (!bIgnore && nID >= 0 && zPxZ.XkSbq().xnedQ.ContainsKey(nID)) {
+                props = zPxZ.XkSbq().xnedQ[nID];
+                if (props != null) {
+                    bRef = true;
+                    return props;
+                }
+            }
+            bRef = false;
+            props = new XProperties(nID);
+            if (nID < 0) {
+                zPxZ.XkSbq().xnedQ.Add(props.m_id, props);
+            }
+            return props;
+        }
+    }
+    public static XProperties Create() {
+        return MakeXProperties((XProperties)null);
+    }
+    /// <summary>
+    /// Passing an existing set marks it shared and returns the same instance. Later writes through
+    /// either holder then go to a copy, so the other holder never sees the change.
+    /// </summary>
+    public static XProperties MakeXProperties(XProperties cp) {
+        if (cp == null) {
+            XProperties props = new XProperties();
+            return props;
+        }
+        cp.m_shared = true;
+        return cp;
+    }
+    public int GetID() {
+        return m_id;
+    }
+    public void SetID(int id) {
+        m_id = id;
+    }
+    public void SetParent(XProperties parent) {
+        m_parent = parent;
+    }
+    public XProperties GetParent() {
+        return m_parent;
+    }
+    public bool Find(int k) {
+        if (m_values != null && m_values.containsKey(k)) {
+            return true;
+        }
+        return m_parent != null && m_parent.Find(k);
+    }
+    /// <summary>
+    /// Throws when no set in the chain holds k. Use ContainKey or GetVar_ to test for a key without
+    /// an exception.
+    /// </summary>
+    private object GetVar(int k) {
+        if (m_values != null && m_values.containsKey(k)) {
+            return m_values.@get(k);
+        }
+        if (m_parent != null) {
+            return m_parent.GetVar(k);
+        }
+        throw new zgcZ("property not found : " + zyuZ._toString<int>(k));
+    }
+    private object GetVar_(int k) {
+        if (m_values != null && m_values.containsKey(k)) {
+            return m_values.@get(k);
+        }
+        if (m_parent != null) {
+            return m_parent.GetVar_(k);
+        }
+        return NotFound;
+    }
+    public bool ContainKey(int k) {
+        return GetVar_(k) != NotFound;
+    }
+    public int GetInt(int k) {
+        return (int)GetVar(k);
+    }
+    public XProperties PutInt(int k, int v) {
+        return PutVar(k, v);
+    }
+    public string GetString(int k) {
+        return zYuZ.toString(GetVar(k));
+    }
+    public XProperties PutString(int k, string v) {
+        return PutVar(k, v);
+    }
+    /// <summary>
+    /// The stored value must be a boxed float, which PutFloat guarantees. A boxed double stored
+    /// through PutVar would make this unboxing cast throw.
+    /// </summary>
+    public double GetFloat(int k) {
+        return (float)GetVar(k);
+    }
+    public XProperties PutFloat(int k, double v) {
+        return PutVar(k, (float)v);
+    }
+    public XProperties PutFloat(int k, float v) {
+        return PutVar(k, v);
+    }
+    public double GetDouble(int k) {
+        return (double)GetVar(k);
+    }
+    public XProperties PutDouble(int k, double v) {
+        return PutVar(k, v);
+    }
+    public int GetColor(int k) {
+        return (int)GetVar(k);
+    }
+    public XProperties PutColor(int k, int v) {
+        return PutVar(k, v);
+    }
+    public bool GetBool(int k) {
+        return (bool)GetVar(k);
+    }
+    public XProperties PutBool(int k, bool v) {
+        return PutVar(k, v);
+    }
+    public object GetObject(int k) {
+        return GetVar(k);
+    }
+    public XProperties PutObject(int k, object v) {
+        return PutVar(k, v);
+    }
+    /// <summary>
+    /// Always use the returned set, because a shared set yields a new child here. Callers reassign,
+    /// as in xmKbQ = xmKbQ.PutInt(...). v must not be null, since v.Equals is called on it.
+    /// </summary>
+    public XProperties PutVar(int k, object v) {
+        XProperties target = this;
+        // With no value map, current is NotFound. When the map exists but lacks k, current is
+        // null, which still takes the first branch.
+        object current = m_values != null ? m_values.containsKey(k) ? m_values.@get(k) : null : NotFound;
+        if (current != NotFound) {
+            if (v.Equals(current)) {
+                return target;
+            }
+            if (m_parent != null) {
+                current = m_parent.GetVar_(k);
+                // When the new value equals the inherited one, the local override is dropped so
+                // the parent value shows through. A shared set instead gets a child holding the
+                // value.
+                if (current != NotFound && v.Equals(current)) {
+                    if (m_shared) {
+                        XProperties copy = Create();
+                        copy.SetParent(target);
+                        target = copy;
+                        target.m_values = new z4uZ<object>();
+                        target.m_values.put(k, v);
+                    } else {
+                        m_values.@remove(k);
+                    }
+                    return target;
+                }
+            }
+        } else if (m_parent != null) {
+            current = m_parent.GetVar_(k);
+            if (current != NotFound && v.Equals(current)) {
+                return target;
+            }
+        }
+        // This is reached only when v differs from both the local and the inherited value.
+        if (m_shared) {
+            XProperties copy = Create();
+            copy.SetParent(target);
+            target = copy;
+            target.m_values = new z4uZ<object>();
+            target.m_values.put(k, v);
+        } else {
+            if (m_values == null) {
+                m_values = new z4uZ<object>();
+            }
+            m_values.put(k, v);
+        }
+        return target;
+    }
+    public static readonly object NotFound = zyuZ.xT5cQ;
+}

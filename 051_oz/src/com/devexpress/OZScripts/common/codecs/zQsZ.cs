@@ -1,0 +1,61 @@
+namespace com.devexpress.OZScripts.common.codecs
+{
+	internal class zQsZ : zzsZ
+	{
+		private zQuZ<zIsZ> objects;
+		private zMsZ objectStream;
+
+		public zQsZ(zMsZ stream, zCsZ document) : base(new zPnZ(stream.X3Tbq()))
+		{
+			objectStream = stream;
+			x3McQ = document;
+		}
+
+		public void parse()
+		{
+			try
+			{
+				int objCount = objectStream.getInt(zFsZ.xLrQ, -1);
+				z2uZ objNums = new z2uZ();
+				objects = new zQuZ<zIsZ>();
+				for (int i = 0; i < objCount; ++i)
+				{
+					int objNum = XHSbq();
+					readInt();
+					objNums.add(objNum);
+				}
+				int n = 0;
+				for (; ; )
+				{
+					zysZ nextObj;
+					if ((nextObj = XDSbq()) == null)
+					{
+						break;
+					}
+					zIsZ temp = new zIsZ(nextObj);
+					temp.setGenerationNumber(0);
+					if (n >= objNums.size())
+					{
+						break;
+					}
+					temp.setObjectNumber(objNums.get(n));
+					objects.add(temp);
+					if (!x2McQ.XXpbq() && x2McQ.XYpbq() == 101)
+					{
+						readLine();
+					}
+					++n;
+				}
+			}
+			finally
+			{
+				x2McQ.Clear();
+			}
+		}
+
+		public zQuZ<zIsZ> XvUbq()
+		{
+			return objects;
+		}
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+
+using String = System.String;
+
+namespace com.devexpress.OZScripts.common.codecs
+{
+	internal class zRsZ : zKsZ
+	{
+		private String password = "";
+
+		public zRsZ(zPnZ source, String decryptionPassword) : base(source)
+		{
+			xBUcQ = source.GetLength();
+			password = decryptionPassword;
+			init();
+		}
+
+		private void init()
+		{
+			x3McQ = new zCsZ();
+		}
+
+		protected void XwUbq()
+		{
+			zBsZ xrefTrailerResolver = null;
+			int startXRefOffset = XxTbq();
+			if (startXRefOffset > -1)
+			{
+				xrefTrailerResolver = parseXref(startXRefOffset);
+			}
+			else if (XyTbq())
+			{
+				xrefTrailerResolver = XSTbq();
+			}
+			parseEncryption();
+
+			zysZ trailerObj = parseTrailerValuesDynamically(xrefTrailerResolver);
+
+			if (!(trailerObj is zBsZ))
+			{
+				throw new common.io.CJIOException("Expected root dictionary, but got this: " + trailerObj.ToString());
+			}
+			zBsZ trailer = (zBsZ)trailerObj;
+			if (XyTbq())
+			{
+				if (!trailer.containsKey(zFsZ.xREQ))
+				{
+					trailer.setItem(zFsZ.xREQ, zFsZ.xhOcQ);
+				}
+			}
+
+			zIsZ root = x3McQ.XZSbq();
+			if (root != null && root.XlSbq() is zBsZ)
+			{
+				parseDictObjects((zBsZ)root.XlSbq());
+				zysZ info = xrefTrailerResolver.getDictionaryObject(zFsZ.xJQcQ);
+				if (info is zBsZ)
+				{
+					parseDictObjects((zBsZ)info);
+				}
+				x3McQ.X7Sbq();
+			}
+
+			xDUcQ = true;
+		}
+
+		public void parse()
+		{
+			bool failed = true;
+			try
+			{
+				if (!XITbq() && !XDTbq())
+				{
+					throw new common.io.CJIOException("Error: Header doesn't contain versioninfo");
+				}
+				if (!xDUcQ)
+				{
+					XwUbq();
+				}
+				failed = false;
+			}
+			finally
+			{
+				if (failed && x3McQ != null)
+				{
+					x3McQ.close();
+					x3McQ = null;
+				}
+			}
+		}
+
+		private void parseEncryption()
+		{
+			zysZ encryption = x3McQ.X3Sbq().getItem(zFsZ.xQPcQ);
+			if (encryption != null && !(encryption is zGsZ))
+			{
+				if (encryption is zIsZ)
+				{
+					zIsZ encryptObject = (zIsZ)encryption;
+					parseDictionaryRecursive(encryptObject);
+					return;
+				}
+			}
+		}
+
+		private void parseDictionaryRecursive(zIsZ dictionaryObject)
+		{
+			parseObjectDynamically(dictionaryObject.XcTbq(), dictionaryObject.XbTbq(), true);
+			zBsZ dict = (zBsZ)dictionaryObject.XlSbq();
+			zQuZ<zFsZ> keys = dict.XWSbq();
+			for (int i = 0; i < keys.GetCount(); i++)
+			{
+				zFsZ key = keys.GetAt(i);
+				zysZ nextObj = dict.getItem(key);
+				if (nextObj is zIsZ)
+				{
+					zIsZ nextIndirect = (zIsZ)nextObj;
+					if (nextIndirect.XlSbq() == null)
+					{
+						//not parsed yet
+						parseDictionaryRecursive(nextIndirect);
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,123 @@
+using System;
+
+using String = System.String;
+
+namespace com.devexpress.OZScripts.common.codecs
+{
+	internal class zSsZ : zzsZ
+	{
+		private zMsZ xrefStream;
+		private zUsZ resolver;
+
+		public zSsZ(zMsZ stream, zCsZ document, zUsZ resolver) : base(new zPnZ(stream.X3Tbq()))
+		{
+			xrefStream = stream;
+			x3McQ = document;
+			this.resolver = resolver;
+		}
+
+		public void parse()
+		{
+			zysZ wObj = xrefStream.getDictionaryObject(zFsZ.xMrbQ);
+			if (!(wObj is zxsZ))
+			{
+				throw new common.io.CJIOException("/W array is missing in Xref stream");
+			}
+			zxsZ wArray = (zxsZ)wObj;
+
+			zxsZ indexArray = (zxsZ)xrefStream.getDictionaryObject(zFsZ.xIQcQ);
+			if (indexArray == null)
+			{
+				indexArray = new zxsZ();
+				indexArray.add(zEsZ.xfNcQ);
+				indexArray.add(xrefStream.getDictionaryObject(zFsZ.xQEQ));
+			}
+
+			z2uZ segmentStarts = new z2uZ();
+			z2uZ segmentCounts = new z2uZ();
+			int l = indexArray.size();
+			for (int i = 0; i + 1 < l; ++i)
+			{
+				int start = ((zEsZ)indexArray.get(i)).intValue();
+				++i;
+				int count = ((zEsZ)indexArray.get(i)).intValue();
+				if (count > 0)
+				{
+					segmentStarts.add(start);
+					segmentCounts.add(count);
+				}
+			}
+
+			int currSegment = 0;
+			int currInSegment = 0;
+			int fieldZeroBytes = wArray.getInt(0, -1);
+			int fieldOneBytes = wArray.getInt(1, -1);
+			int fieldTwoBytes = wArray.getInt(2, -1);
+			if (fieldZeroBytes < 0 || fieldOneBytes < 0 || fieldTwoBytes < 0)
+			{
+				throw new common.io.CJIOException("/W array in Xref stream has invalid field widths");
+			}
+			long totalBytes = (long)fieldZeroBytes + fieldOneBytes + fieldTwoBytes;
+			if (totalBytes > int.MaxValue)
+			{
+				throw new common.io.CJIOException("/W array in Xref stream has invalid field widths");
+			}
+			int sumBytes = (int)totalBytes;
+			byte[] currLine = new byte[sumBytes];
+
+			while (!x2McQ.XXpbq() && currSegment < segmentStarts.GetCount())
+			{
+				System.Array.Clear(currLine, 0, sumBytes);
+				x2McQ.Read(currLine, 0, sumBytes);
+				int type;
+
+				if (fieldZeroBytes == 0)
+				{
+					type = 1;
+				}
+				else
+				{
+					type = 0;
+					for (int i = 0; i < fieldZeroBytes; ++i)
+					{
+						type += (currLine[i] & 0xff) << ((fieldZeroBytes - i - 1) * 8);
+					}
+				}
+
+				int objId = segmentStarts.GetAt(currSegment) + currInSegment;
+				if (++currInSegment >= segmentCounts.GetAt(currSegment))
+				{
+					++currSegment;
+					currInSegment = 0;
+				}
+
+				switch (type)
+				{
+					case 1:
+						int offset = 0;
+						for (int i = 0; i < fieldOneBytes; ++i)
+						{
+							offset += (currLine[i + fieldZeroBytes] & 0xff) << ((fieldOneBytes - i - 1) * 8);
+						}
+						int genNum = 0;
+						for (int i = 0; i < fieldTwoBytes; ++i)
+						{
+							genNum += (currLine[i + fieldZeroBytes + fieldOneBytes] & 0xff) << ((fieldTwoBytes - i - 1) * 8);
+						}
+						resolver.setXRef(zJsZ.s_getName(objId, genNum), offset);
+						break;
+					case 2:
+						int streamNumber = 0;
+						for (int i = 0; i < fieldOneBytes; ++i)
+						{
+							streamNumber += (currLine[i + fieldZeroBytes] & 0xff) << ((fieldOneBytes - i - 1) * 8);
+						}
+						resolver.setXRef(zJsZ.s_getName(objId, 0), -streamNumber);
+						break;
+					case 0:
+						break;
+				}
+			}
+		}
+	}
+}

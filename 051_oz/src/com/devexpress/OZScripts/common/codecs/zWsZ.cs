@@ -1,0 +1,33 @@
+using java.io;
+
+using IOException = java.io.IOException;
+using String = System.String;
+
+namespace com.devexpress.OZScripts.common.codecs
+{
+	internal abstract class zWsZ
+	{
+		public abstract zVsZ decode(InputStream encoded, OutputStream decoded, zBsZ parameters, int index);
+
+		public abstract void encode(InputStream input, OutputStream encoded, zBsZ parameters);
+
+		protected zBsZ getDecodeParams(zBsZ dictionary, int index)
+		{
+			zysZ arrayOrDict = dictionary.getDictionaryObject_Second(zFsZ.x1OcQ, zFsZ.xxPcQ);
+
+			if (arrayOrDict is zBsZ)
+			{
+				return (zBsZ)arrayOrDict;
+			}
+			else if (arrayOrDict is zxsZ)
+			{
+				zxsZ array = (zxsZ)arrayOrDict;
+				if (index < array.size())
+				{
+					return (zBsZ)array.getObject(index);
+				}
+			}
+			return new zBsZ();//forgiving
+		}
+	}
+}

@@ -1,0 +1,17 @@
+namespace com.devexpress.OZScripts.common.codecs
+{
+	internal class zXsZ
+	{
+		public static zWsZ getFilter(string filterName)
+		{
+			if (zYuZ.equals(filterName, "FlateDecode") || zYuZ.equals(filterName, "Fl"))
+			{
+				return new zYsZ();
+			}
+			else
+			{
+				throw new common.io.CJIOException("Invalid filter: " + filterName);
+			}
+		}
+	}
+}

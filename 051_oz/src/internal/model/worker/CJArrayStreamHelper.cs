@@ -1,0 +1,195 @@
+using common.io;
+using common.Util;
+
+namespace @internal.model.worker
+{
+	/// <summary>
+	/// Every array is written with its count first. A count of -1 marks a null array or row, and
+	/// the read methods return null for any negative count.
+	/// </summary>
+	internal class CJArrayStreamHelper
+	{
+		public CJArrayStreamHelper()
+		{
+		}
+
+		public static void writeIntArray(CJDataOutputStream _out, z2uZ arr)
+		{
+			int count = arr == null ? -1 : arr.GetCount();
+			_out.writeInt(count);
+			for (var i = 0; i < count; i++) {
+				_out.writeInt(arr.@get(i));
+			}
+		}
+
+		/// <summary>
+		/// Each string has a presence flag in front of it, so null and "" are both written as false
+		/// and both read back as "".
+		/// </summary>
+		public static void writeStringArray(CJDataOutputStream _out, zQuZ<string> arr)
+		{
+			int count = arr == null ? -1 : arr.length();
+			_out.writeInt(count);
+			for (var i = 0; i < count; i++) {
+				string item = arr.@get(i);
+				if (item == null || zYuZ.equals(item, "")) {
+					_out.writeBoolean(false);
+				}
+				else {
+					_out.writeBoolean(true);
+					_out.writeUTF2(item);
+				}
+			}
+		}
+
+		public static void writeStringArrayArray(CJDataOutputStream _out, zQuZ<zQuZ<string>> arr)
+		{
+			int count = arr == null ? -1 : arr.length();
+			_out.writeInt(count);
+			for (var i = 0; i < count; i++) {
+				zQuZ<string> row = arr.@get(i);
+				int rowCount = row == null ? -1 : row.GetCount();
+				_out.writeInt(rowCount);
+				for (var j = 0; j < rowCount; j++) {
+					string item = row.@get(j);
+					if (item == null || zYuZ.equals(item, "")) {
+						_out.writeBoolean(false);
+					}
+					else {
+						_out.writeBoolean(true);
+						_out.writeUTF2(item);
+					}
+				}
+			}
+		}
+
+		public static void writeDoubleArrayArray(CJDataOutputStream _out, zQuZ<zWuZ> arr)
+		{
+			int count = arr == null ? -1 : arr.length();
+			_out.writeInt(count);
+			for (var i = 0; i < count; i++) {
+				zWuZ row = arr.@get(i);
+				int rowCount = row == null ? -1 : row.length();
+				_out.writeInt(rowCount);
+				for (var j = 0; j < rowCount; j++) {
+					_out.writeDouble(row.@get(j));
+				}
+			}
+		}
+
+		public static void writeDoubleArrayArrayArray(CJDataOutputStream _out, zQuZ<zQuZ<zWuZ>> arr)
+		{
+			int count = arr == null ? -1 : arr.length();
+			_out.writeInt(count);
+			for (var i = 0; i < count; i++) {
+				zQuZ<zWuZ> table = arr.@get(i);
+				int tableCount = table == null ? -1 : table.length();
+				_out.writeInt(tableCount);
+				for (var j = 0; j < tableCount; j++) {
+					zWuZ row = table.@get(j);
+					int rowCount = row == null ? -1 : row.length();
+					_out.writeInt(rowCount);
+					for (var k = 0; k < rowCount; k++) {
+						_out.writeDouble(row.@get(k));
+					}
+				}
+			}
+		}
+
+		public static z2uZ readIntArray(CJDataInputStream _in)
+		{
+			int count = _in.readInt();
+			if (count < 0) {
+				return null;
+			}
+			var result = new z2uZ();
+			for (var i = 0; i < count; i++) {
+				result.push(_in.readInt());
+			}
+			return result;
+		}
+
+		public static zQuZ<string> readStringArray(CJDataInputStream _in)
+		{
+			int count = _in.readInt();
+			if (count < 0) {
+				return null;
+			}
+			var result = new zQuZ<string>();
+			for (var i = 0; i < count; i++) {
+				if (_in.readBoolean()) {
+					result.Add(_in.readUTF2());
+				}
+				else {
+					result.Add("");
+				}
+			}
+			return result;
+		}
+
+		public static zQuZ<zQuZ<string>> readStringArrayArray(CJDataInputStream _in)
+		{
+			int count = _in.readInt();
+			if (count < 0) {
+				return null;
+			}
+			var result = new zQuZ<zQuZ<string>>();
+			for (var i = 0; i < count; i++) {
+				int rowCount = _in.readInt();
+				// A negative row count gives a null row, and its inner loop runs zero times.
+				zQuZ<string> row = rowCount < 0 ? null : new zQuZ<string>();
+				for (var j = 0; j < rowCount; j++) {
+					if (_in.readBoolean()) {
+						row.Add(_in.readUTF2());
+					}
+					else {
+						row.Add("");
+					}
+				}
+				result.Add(row);
+			}
+			return result;
+		}
+
+		public static zQuZ<zWuZ> readDoubleArrayArray(CJDataInputStream _in)
+		{
+			int count = _in.readInt();
+			if (count < 0) {
+				return null;
+			}
+			var result = new zQuZ<zWuZ>();
+			for (var i = 0; i < count; i++) {
+				int rowCount = _in.readInt();
+				zWuZ row = rowCount < 0 ? null : new zWuZ();
+				for (var j = 0; j < rowCount; j++) {
+					row.Add(_in.readDouble());
+				}
+				result.Add(row);
+			}
+			return result;
+		}
+
+		public static zQuZ<zQuZ<zWuZ>> readDoubleArrayArrayArray(CJDataInputStream _in)
+		{
+			int count = _in.readInt();
+			if (count < 0) {
+				return null;
+			}
+			var result = new zQuZ<zQuZ<zWuZ>>();
+			for (var i = 0; i < count; i++) {
+				int tableCount = _in.readInt();
+				zQuZ<zWuZ> table = tableCount < 0 ? null : new zQuZ<zWuZ>();
+				for (var j = 0; j < tableCount; j++) {
+					int rowCount = _in.readInt();
+					zWuZ row = rowCount < 0 ? null : new zWuZ();
+					for (var k = 0; k < rowCount; k++) {
+						row.Add(_in.readDouble());
+					}
+					table.Add(row);
+				}
+				result.Add(table);
+			}
+			return result;
+		}
+	}
+}

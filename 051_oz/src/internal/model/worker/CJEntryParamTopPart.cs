@@ -1,0 +1,20 @@
+using common.Util;
+
+namespace @internal.model.worker
+{
+	/// <summary>
+	/// Adds an empty tag to the shared tag list.
+	/// </summary>
+	internal class CJEntryParamTopPart : CJEntryParam
+	{
+		static CJEntryParamTopPart()
+		{
+			paramTags.Add("");
+		}
+		
+		public CJEntryParamTopPart()
+		{
+		}
+		
+	}
+}

@@ -1,0 +1,89 @@
+using common.io;
+using common.Util;
+
+namespace @internal.model.worker
+{
+	/// <summary>
+	/// An integer list stored as a joined string. With no list set, getList falls back to the
+	/// default 1 to 13.
+	/// </summary>
+	internal class CJIndexListInfo
+	{
+		public z2uZ list = null;
+
+		private z2uZ defaultList = null;
+		
+		public CJIndexListInfo()
+		{
+		}
+		
+		/// <summary>
+		/// Makes copies of the lists rather than sharing them with cp.
+		/// </summary>
+		public CJIndexListInfo(CJIndexListInfo cp)
+		{
+			if (cp.list != null) {
+				list = new z2uZ(cp.list);
+			}
+			if (cp.defaultList != null) {
+				defaultList = new z2uZ(cp.defaultList);
+			}
+		}
+
+		/// <summary>
+		/// An empty string leaves list null, so getList then returns the default.
+		/// </summary>
+		public void setList(string s)
+		{
+			if (list != null) {
+				list = null;
+			}
+
+			if (zYuZ.length(s) < 1) {
+				return;
+			}
+			
+			var dummy = zmBZ.split("#%$valnolin*&^", s);
+
+			if (list == null) {
+				list = new z2uZ();
+			}
+
+			for(var i = 0; i < dummy.Length; i++) {
+				// Each part goes through _ttoi.
+				list.push(zyuZ._ttoi(dummy[i]));
+			}
+		}
+
+		public string getListString()
+		{
+			if ((list != null) && (list.length() != 0)) {
+				var dummy = new zQuZ<string>(list.length());
+			
+				for(var i = 0; i < list.length(); i++) {
+					dummy.@set(i, list.@get(i).ToString());
+				}
+			
+				return zmBZ.join("#%$valnolin*&^", dummy);
+			} else {
+				return "";
+			}
+		}
+
+		public z2uZ getList()
+		{
+			if (list != null) {
+				return list;
+			} else {
+				if (defaultList == null) {
+					defaultList = new z2uZ();
+					// Values 1 through 13, built once and then reused.
+					for (var i = 0; i < 13; i++) {
+						defaultList.push(i + 1);
+					}
+				}
+				return defaultList;
+			}
+		}
+	}
+}

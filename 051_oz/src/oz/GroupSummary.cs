@@ -1,0 +1,452 @@
+namespace OZ
+{
+	/// <summary>
+	/// Holds one report group's aggregation functions, sort order, page-break and visibility
+	/// settings. With several aggregations, currentIndex walks through the per-aggregation labels
+	/// and summary IDs.
+	/// </summary>
+	internal class GroupSummary
+	{
+        /// <summary>
+        /// These codes name the aggregation functions. The aggregation list itself stores the names
+        /// as strings taken from the AGGREGATION attribute.
+        /// </summary>
+        public const int SUM_SUM = 0; // SUM() 合計
+        public const int SUM_MAX = 1; // MAX() 最大値
+        public const int SUM_MIN = 2; // MIN() 最小値
+        public const int SUM_CNT = 3; // CNT() カウント
+        public const int SUM_AVG = 4; // AVG() 平均値
+
+        public zQuZ<string> aggregations; // 集計モード 
+        public zQuZ<zdnZ> sumLabels; // 集計値ラベル
+        public int aggregationCount; // 集計の数
+        public int[] summaryIds; // 集計ID
+
+        private int sortType; // ソート方法
+        private zdnZ pivotLabel; // 集計ラベル
+        private int fieldId; // グループID
+        private int labelCount; // セットラベルフラグ
+        private bool summaryRow; // 集計行
+        private bool noSummary;
+        private bool summaryBind; // グループ実行のフラグ
+        private bool noSummaryBind;
+        private bool forceNewPage; // 改ページフラグ
+        private bool forceNewPageByPivot;
+        private bool omitSum; // 集計しない状態か
+        private bool invisible; // 不可視状態か
+        private int currentIndex;
+        private string fieldName = "";
+        public GroupSummary()
+        {
+            // 初期化
+            fieldId = 0;
+            labelCount = 0;
+            summaryRow = false;
+            noSummary = false;
+            summaryBind = false;
+            noSummaryBind = false;
+            currentIndex = 0;
+            forceNewPage = false;
+            omitSum = false;
+            invisible = false;
+            forceNewPageByPivot = false; //デフォルトのfalse
+
+            // A new group starts with one aggregation, "NON", together with one summary ID of 0
+            // and a label list sized to match.
+            aggregations = new zQuZ<string>();
+            aggregations.add("NON");
+            sortType = 0;
+            summaryIds = new int[1];
+            aggregationCount = 1;
+            sumLabels = new zQuZ<zdnZ>(aggregationCount);
+            zyuZ.Fill<int>(summaryIds, 0, 0, aggregationCount);
+        }
+
+        /// <summary>
+        /// Copy constructor. The labels are cloned against the parent p so that the copy does not
+        /// share label objects with comp. A null label is copied as null.
+        /// </summary>
+        public GroupSummary(GroupSummary comp, zbmZ p)
+        {
+
+            fieldName = comp.fieldName;
+            fieldId = comp.fieldId;
+            labelCount = comp.labelCount;
+            summaryRow = comp.summaryRow;
+            noSummary = comp.noSummary;
+            summaryBind = comp.summaryBind;
+            noSummaryBind = comp.noSummaryBind;
+            currentIndex = comp.currentIndex;
+            forceNewPage = comp.forceNewPage;
+            omitSum = comp.omitSum;
+            invisible = comp.invisible;
+            forceNewPageByPivot = comp.forceNewPageByPivot;
+
+            int i;
+            // The aggregation list is sized first and then filled with set().
+            aggregations = new zQuZ<string>(comp.aggregations.size());
+            for (i = 0; i < comp.aggregations.size(); i++)
+            {
+                aggregations.set(i, comp.aggregations.get(i));
+            }
+            sortType = comp.sortType;
+            aggregationCount = comp.aggregationCount;
+
+            sumLabels = new zQuZ<zdnZ>();
+            for (i = 0; i < comp.sumLabels.length(); i++)
+            {
+                // まれになくなるのでちゃんとクローン作成
+                if (comp.sumLabels.get(i) == null)
+                {
+                    sumLabels.add(comp.sumLabels.get(i));
+                }
+                else
+                {
+                    sumLabels.add((zdnZ)comp.sumLabels.get(i).Clone(p));
+                }
+            }
+            if (comp.pivotLabel == null)
+            {
+                pivotLabel = null;
+            }
+            else
+            {
+                pivotLabel = (zdnZ)comp.pivotLabel.Clone(p);
+            }
+
+            summaryIds = new int[comp.summaryIds.Length];
+            for (i = 0; i < comp.summaryIds.Length; i++)
+            {
+                summaryIds[i] = comp.summaryIds[i];
+            }
+        }
+
+        public int getAggregationCount()
+        {
+            return aggregationCount;
+        }
+
+        public void setPivotLabel(zdnZ label)
+        {
+            pivotLabel = label;
+        }
+
+        public zdnZ getPivotLabel()
+        {
+            return pivotLabel;
+        }
+
+        public zdnZ getLabel()
+        {
+            return pivotLabel;
+        }
+
+        /**
+        * フィールド名の設定
+        */
+        public void setFieldName(string n)
+        {
+            fieldName = n;
+        }
+        /**
+        * フィールド名の取得
+        */
+        public string getFieldName()
+        {
+            return fieldName;
+        }
+
+        /**
+        * 集計モードの取得
+        */
+        public string getAggregation()
+        {
+            return aggregations.get(currentIndex);
+        }
+
+        /**
+        * フィールドIDを指定します
+        */
+        public void setFieldID(int id)
+        {
+            fieldId = id;
+        }
+        /**
+        * フィールドIDを返します
+        */
+        public int getFieldID()
+        {
+            return fieldId;
+        }
+
+        /**
+        * 集計IDを指定します
+        */
+        public void setSummaryID(int id)
+        {
+            // This writes to the slot for the current aggregation. It does not move the index
+            // forward.
+            summaryIds[currentIndex] = id;
+        }
+        /**
+        * 集計IDを返します
+        */
+        public int getSummaryID()
+        {
+            return summaryIds[currentIndex];
+        }
+
+        /**
+        * 集計行フラグ
+        */
+        public void setSummaryRow(bool b)
+        {
+            summaryRow = b;
+        }
+
+        public void setNoSummary(bool b)
+        {
+            noSummary = b;
+        }
+
+        /**
+        * 集計行フラグ「Falseは集計行を作りません」
+        */
+        public bool isSummaryRow()
+        {
+            return summaryRow;
+        }
+
+        /**
+        *グループ実行フラグ
+        */
+        public void setSummaryBind(bool b)
+        {
+            summaryBind = b;
+        }
+
+        public void setNoSummaryBind(bool b)
+        {
+            noSummaryBind = b;
+        }
+
+        /// <summary>
+        /// The value is applied only while the index is on the last aggregation, so it is set once
+        /// per full cycle through the aggregations.
+        /// </summary>
+        public void setSummaryBindInLast(bool b)
+        {
+            if (isLastIndex())
+            {
+                summaryBind = b;
+            }
+        }
+
+        public bool isSummaryBind()
+        {
+            return summaryBind;
+        }
+
+        public bool isNoSummaryBind()
+        {
+            return noSummaryBind;
+        }
+
+        public bool isForceNewPage()
+        {
+            return forceNewPage;
+        }
+
+        public bool isOmitSum()
+        {
+            return omitSum;
+        }
+
+        public void setForceNewPage(bool b)
+        {
+            forceNewPage = b;
+        }
+
+        /**
+        *集計しないフラグ
+        */
+        public void setOmitSum(bool b)
+        {
+            omitSum = b;
+        }
+
+        public bool isInvisible()
+        {
+            return invisible;
+        }
+
+
+        public void setInvisible(bool b)
+        {
+            invisible = b;
+        }
+
+        /**
+        * ソート方法の取得
+        */
+        public int getSortType()
+        {
+            return sortType;
+        }
+
+        public void setSortType(int t)
+        {
+            sortType = t;
+        }
+
+        /**
+       * 集計ラベルの設定
+       */
+        public void setLabel(zdnZ label)
+        {
+            // The first label given becomes the pivot label. Each later one fills the current
+            // aggregation slot and then advances the index, so labels must arrive in aggregation
+            // order.
+            if (labelCount == 0)
+            {
+                pivotLabel = label;
+            }
+            else
+            {
+                sumLabels.set(currentIndex, label);
+                nextIndex();
+            }
+            labelCount++;
+        }
+
+        /**
+       * 集計ラベルの追加
+       */
+        public void addSumLabel(zdnZ label)
+        {
+            sumLabels.set(currentIndex, label);
+            nextIndex();
+        }
+
+        /**
+       * 集計ラベルの取得
+       */
+        public zdnZ getSumLabel()
+        {
+            return sumLabels.get(currentIndex);
+        }
+
+        /**
+        * キーのインクリメント
+        */
+        public void nextIndex()
+        {
+            // The index wraps to 0 after the last aggregation. For example, with 3 aggregations it
+            // goes 0, 1, 2, 0.
+            currentIndex++;
+            if (currentIndex >= aggregationCount)
+            {
+                currentIndex = 0;
+            }
+        }
+
+
+        /**
+        *最後の集計かどうか
+        */
+        public bool isLastIndex()
+        {
+            if (currentIndex == aggregationCount - 1)
+            {
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+        /**
+        *プロパティのセット
+        */
+        public void setAttr(string name, string v)
+        {
+
+            if (zyuZ.CompareNoCase(name, "FIELDNAME") == 0)
+            { // フィールド名
+                fieldName = v;
+
+            }
+            else if (zyuZ.CompareNoCase(name, "AGGREGATION") == 0)
+            { // 集計
+                // The value is split on spaces, and each part becomes one aggregation. For
+                // example, "SUM AVG" gives a count of 2. The labels and summary IDs are rebuilt to
+                // this new size, which discards any earlier ones, so this must come before
+                // SUMMARYID.
+                string[] parts = zmBZ.split(" ", v);
+                aggregationCount = parts.Length;
+                aggregations = new zQuZ<string>(aggregationCount);
+                int i;
+                for (i = 0; i < aggregationCount; i++)
+                {
+                    aggregations.set(i, parts[i]);
+                }
+
+                sumLabels = new zQuZ<zdnZ>(aggregationCount);
+                summaryIds = new int[aggregationCount];
+                zyuZ.Fill<int>(summaryIds, 0, 0, aggregationCount);
+            }
+            else if (zyuZ.CompareNoCase(name, "GROUPID") == 0)
+            { // グループID
+                fieldId = zyuZ._ttoi(v);
+
+
+            }
+            else if (zyuZ.CompareNoCase(name, "SUMMARYID") == 0)
+            { // 集計ID
+                // One ID is read for each aggregation, matched by position. If there are fewer
+                // parts than aggregationCount, the indexing fails.
+                string[] parts = zmBZ.split(" ", v);
+                int i;
+                for (i = 0; i < aggregationCount; i++)
+                {
+                    summaryIds[i] = zyuZ._ttoi(parts[i]);
+                }
+            }
+            else if (zyuZ.CompareNoCase(name, "FORCENEWPAGE") == 0)
+            { // 強制改ページ
+                forceNewPage = (zyuZ.CompareNoCase(v, "true") == 0);
+            }
+            else if (zyuZ.CompareNoCase(name, "FORCENEWPAGEBYPIVOT") == 0)
+            { // ピボット変更時の強制改ページ
+                forceNewPageByPivot = (zyuZ.CompareNoCase(v, "true") == 0);
+            }
+            else if (zyuZ.CompareNoCase(name, "ISVISIBLE") == 0)
+            { // 可視状態 
+                // Any value other than "true" (ignoring case) makes the group invisible.
+                bool visible = (zyuZ.CompareNoCase(v, "true") == 0);
+                invisible = !visible;
+            }
+            else if (zyuZ.CompareNoCase(name, "SORTTYPE") == 0)
+            { // ソート方法
+                setSortType(zyuZ._ttoi(v));
+            }
+            else if (zyuZ.CompareNoCase(name, "OMITSUM") == 0)
+            { // 集計しない
+                omitSum = (zyuZ.CompareNoCase(v, "true") == 0);
+            }
+        }
+
+        public bool isForceNewPageByPivot()
+        {
+            return forceNewPageByPivot;
+        }
+
+
+        public void setForceNewPageByPivot(bool b)
+        {
+            forceNewPageByPivot = b;
+        }
+    }
+
+}

@@ -1,0 +1,19 @@
+namespace OZ
+{
+    /// <summary>
+    /// A zbmZ that also carries four integer lists and a flag for its callers to fill.
+    /// </summary>
+    internal class IndexedComponent: zbmZ
+    {
+	
+	    public z6uZ<int> indexList1 = new  z6uZ<int>();
+        public z6uZ<int> indexList2 = new z6uZ<int>();
+        public z6uZ<int> indexList3 = new z6uZ<int>();
+
+        public z6uZ<int> indexList4 = new z6uZ<int>();
+        public bool flag;
+        public IndexedComponent(zbmZ p) :base(p)
+        {
+        }
+    }
+}

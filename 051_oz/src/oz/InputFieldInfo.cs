@@ -1,0 +1,116 @@
+namespace OZ
+{
+	/// <summary>
+	/// Describes one input field for a report parameter. Display texts and values are each stored
+	/// as one string joined with "$OZ$", and also split into lists.
+	/// </summary>
+	internal class InputFieldInfo
+	{
+		public const int BND_DIRECT = 1;
+        public const int BND_PARENT = 2;
+
+        public const int BND_MODE_SCROLL = 1;
+        public const int BND_MODE_VARIABLE = 2;
+        public const int BND_MODE_FIXED = 3;
+
+        public const int BND_LIST_TYPE = 0;
+        public const int BND_TEXT_TYPE = 1;
+
+
+        private int type;
+        private int action;
+        private string caption;
+        private zQuZ<string> texts;
+        private zQuZ<string> values;
+        private int width;
+        private string odiName;
+        private string fieldName;
+        private string displayText;
+        private string valuesText;
+        private int mode;
+
+        public InputFieldInfo(string strODIName, string strFieldName, int type, string strCaption, string strDisplayText, string strValues, int nAction, int nWidth, int nMode)
+        {
+            fieldName = strFieldName;
+            odiName = strODIName;
+            this.type = type;
+            caption = strCaption;
+
+            displayText = strDisplayText;
+            valuesText = strValues;
+
+            // Texts and values are split separately, so entries pair up only by position. setTexts
+            // and setValues replace the lists but leave the joined source strings unchanged.
+            texts = new zQuZ<string>(zmBZ.split("$OZ$", strDisplayText));
+            values = new zQuZ<string>(zmBZ.split("$OZ$", strValues));
+            action = nAction;
+            width = nWidth;
+            mode = nMode;
+        }
+
+        public string getODIName()
+        {
+            return odiName;
+        }
+
+        public string getFieldName()
+        {
+            return fieldName;
+        }
+
+        public int getType()
+        {
+            return type;
+        }
+
+        public int getAction()
+        {
+            return action;
+        }
+
+        public string getCaption()
+        {
+            return caption;
+        }
+
+        public zQuZ<string> getTexts()
+        {
+            return texts;
+        }
+
+        public void setTexts(zQuZ<string> arr)
+        {
+            texts = arr;
+        }
+
+        public zQuZ<string> getValues()
+        {
+            return values;
+        }
+
+        public void setValues(zQuZ<string> arr)
+        {
+            values = arr;
+        }
+
+        public int getWidth()
+        {
+            return width;
+        }
+
+        public int getMode()
+        {
+            return mode;
+        }
+
+        public string getDisplayText()
+        {
+            return displayText;
+        }
+
+        public string getValuesText()
+        {
+            return valuesText;
+        }
+	}
+}

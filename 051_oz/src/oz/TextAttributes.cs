@@ -1,0 +1,593 @@
+namespace OZ
+{
+	/// <summary>
+	/// Holds one cell's display settings, keyed by attribute names such as "HALIGN" or "FGCOLOR".
+	/// Most flags stay as the raw strings they were set with ("true", "false", numbers), so callers
+	/// parse them when they read them.
+	/// </summary>
+	internal class TextAttributes
+	{
+		private string hAlign = "0"; // HALIGN
+		private string vAlign = "0"; // VALIGN
+		private string autoSize = "false"; // AUTOSIZE
+		private string wordWrap = "false"; // WORDWRAP
+		private string wrapSpace = "0"; // WRAPSPACE
+		private string stretch = "1"; // STRETCH
+		private string hStretch = "true"; // HSTRETCH
+		private string vStretch = "true"; // VSTRETCH
+		private string spacing = "0"; // SPACING
+		private string transparent = "false"; // TRANSPARENT
+
+		/// <summary>
+		/// Colours are kept as ints built by zyuZ.RGB. Text and all four frame sides start black
+		/// and the background starts white.
+		/// </summary>
+		private int fgColor = zyuZ.RGB(0, 0, 0); // FGCOLOR フォント色
+		private int frameColorLeft = zyuZ.RGB(0, 0, 0); // FRAMECOLORLEFT
+		private int frameColorTop = zyuZ.RGB(0, 0, 0); // FRAMECOLORTOP
+		private int frameColorRight = zyuZ.RGB(0, 0, 0); // FRAMECOLORRIGHT
+		private int frameColorBottom = zyuZ.RGB(0, 0, 0); // FRAMECOLORBOTTOM
+		private int bgColor = zyuZ.RGB(255, 255, 255); // BGCOLOR 背景色
+
+		/// <summary>
+		/// Font changes never edit this object in place. setAttr swaps in the value returned by the
+		/// Change* calls.
+		/// </summary>
+		private z7iZ font = new z7iZ("Dialog", 0, 10); // フォント
+		private string clip = "true"; // CLIP クリップ
+		private string effect = "Basic"; // EFFECT エフェクト
+		/// <summary>
+		/// Each side starts at 1.0/8, which is 0.125.
+		/// </summary>
+		private z4iZ drawLeft = new z4iZ(1.0/8); // DRAWLEFT
+		private z4iZ drawTop = new z4iZ(1.0/8); // DRAWTOP
+		private z4iZ drawRight = new z4iZ(1.0/8); // DRAWRIGHT
+		private z4iZ drawBottom = new z4iZ(1.0/8); // DRAWBOTTOM
+
+        private z2iZ radiusTopLeft = new z2iZ(0.0); // RADIUSTOPLEFT 左上頂点の角の半径
+        private z2iZ radiusTopRight = new z2iZ(0.0); // RADIUSTOPRIGHT 右上頂点の角の半径
+        private z2iZ radiusBottomRight = new z2iZ(0.0); // RADIUSBOTTOMRIGHT 右下頂点の角の半径
+        private z2iZ radiusBottomLeft = new z2iZ(0.0); // RADIUSBOTTOMLEFT 左下頂点の角の半径
+        /// <summary>
+        /// An empty pattern string is the starting value for all four dashed sides.
+        /// </summary>
+        private zZiZ dashLeft = new zZiZ(""); // 左破線
+        private zZiZ dashRight = new zZiZ(""); // 右破線
+        private zZiZ dashTop = new zZiZ(""); // 上破線
+        private zZiZ dashBottom = new zZiZ(""); // 下破線
+        /// <summary>
+        /// NaN means no offset has been set for that side. Any comparison against NaN is false, so
+        /// readers must test for it with double.IsNaN.
+        /// </summary>
+        private double dashOffsetLeft = double.NaN; // DASHOFFSETLEFT 左破線のオフセット
+        private double dashOffsetRight = double.NaN; // DASHOFFSETRIGHT 右破線のオフセット
+        private double dashOffsetTop = double.NaN; // DASHOFFSETTOP 上破線のオフセット
+        private double dashOffsetBottom = double.NaN; // DASHOFFSETBOTTOM 下破線のオフセット
+
+		/// <summary>
+		/// The start values are 2.0, 0.0, 2.0, 0.0. The single-side margin attributes write into
+		/// this same instance, so anyone holding the object from getMargin sees those changes.
+		/// </summary>
+		private zbjZ margin = new zbjZ(2.0, 0.0, 2.0, 0.0); // MARGIN マージン
+
+        private string crlfToLf = "false"; // CRLFTOLF
+        private string andSymbol = "false"; // ANDSYMBOL
+        private string noFrame = "false"; // NOFRAME 枠なし
+        private string wordWrapType = "1"; // WORDWRAPTYPE
+        private string autoFontSize = "false";// AUTOFONTSIZE 自動フォントサイズ 
+        private string backgroundAlpha = "255"; // BackgroundAlpha 背景のアルファ値
+        private string frameDrawingMode = "1"; // FrameDrawingMode 枠（ボーダー）の描画モード
+        private string useGradient = "false";  // グラデーションを使う
+        /// <summary>
+        /// The value is stored as a string, the same form a GRADIENTTYPE attribute would give.
+        /// </summary>
+        private string gradientType = zyuZ._toString<int>(6); // グラデーションの線形の種類
+        private int gradientColor = zyuZ.RGB(255, 255, 255); // グラデーションの終了色
+        /// <summary>
+        /// An empty string means TEXTROTATION has never been set.
+        /// </summary>
+        private string inclined = ""; // 回転角
+
+		public string getEffect()
+		{
+			return effect;
+		}
+
+        public string getVAlign()
+        {
+            return vAlign;
+        }
+
+        public string getHAlign()
+        {
+            return hAlign;
+        }
+
+        public string getAutoSize()
+        {
+            return autoSize;
+        }
+
+        public string getCrlfToLf()
+        {
+            return crlfToLf;
+        }
+
+        public string getAndSymbol()
+        {
+            return andSymbol;
+        }
+
+        public string getWordWrap()
+        {
+            return wordWrap;
+        }
+
+        public string getClip()
+        {
+            return clip;
+        }
+
+        public string getTransparent()
+        {
+            return transparent;
+        }
+
+        public string getWrapSpace()
+        {
+            return wrapSpace;
+        }
+
+        public string getSpacing()
+        {
+            return spacing;
+        }
+
+        public string getStretch()
+        {
+            return stretch;
+        }
+
+        public string getHStretch()
+        {
+            return hStretch;
+        }
+
+        public string getVStretch()
+        {
+            return vStretch;
+        }
+
+        public z4iZ getDrawLeft()
+        {
+            return drawLeft;
+        }
+
+        public z4iZ getDrawRight()
+        {
+            return drawRight;
+        }
+
+        public z4iZ getDrawTop()
+        {
+            return drawTop;
+        }
+
+        public z4iZ getDrawBottom()
+        {
+            return drawBottom;
+        }
+
+        public z2iZ getRadiusTopLeft()
+        {
+            return radiusTopLeft;
+        }
+
+        public z2iZ getRadiusTopRight()
+        {
+            return radiusTopRight;
+        }
+
+        public z2iZ getRadiusBottomRight()
+        {
+            return radiusBottomRight;
+        }
+
+        public z2iZ getRadiusBottomLeft()
+        {
+            return radiusBottomLeft;
+        }
+
+        public zZiZ getDashLeft()
+        {
+            return dashLeft;
+        }
+
+        public zZiZ getDashRight()
+        {
+            return dashRight;
+        }
+
+        public zZiZ getDashTop()
+        {
+            return dashTop;
+        }
+
+        public zZiZ getDashBottom()
+        {
+            return dashBottom;
+        }
+
+        public double getDashOffsetLeft()
+        {
+            return dashOffsetLeft;
+        }
+
+        public double getDashOffsetRight()
+        {
+            return dashOffsetRight;
+        }
+
+        public double getDashOffsetTop()
+        {
+            return dashOffsetTop;
+        }
+
+        public double getDashOffsetBottom()
+        {
+            return dashOffsetBottom;
+        }
+
+        public string getInclined()
+        {
+            return inclined;
+        }
+
+        public zbjZ getMargin()
+        {
+            return margin;
+        }
+
+        public z7iZ getFont()
+        {
+            return font;
+        }
+
+        public int getFrameColorLeft()
+        {
+            return frameColorLeft;
+        }
+
+        public int getFrameColorTop()
+        {
+            return frameColorTop;
+        }
+
+        public int getFrameColorRight()
+        {
+            return frameColorRight;
+        }
+
+        public int getFrameColorBottom()
+        {
+            return frameColorBottom;
+        }
+
+        public int getFgColor()
+        {
+            return fgColor;
+        }
+
+        public int getBgColor()
+        {
+            return bgColor;
+        }
+
+        public string getNoFrame()
+        {
+            return noFrame;
+        }
+
+        public string getWordWrapType()
+        {
+            return wordWrapType;
+        }
+
+        public string getAutoFontSize()
+        {
+            return autoFontSize;
+        }
+
+        public string getBackgroundAlpha()
+        {
+            return backgroundAlpha;
+        }
+
+        public string getFrameDrawingMode()
+        {
+            return frameDrawingMode;
+        }
+
+        public string getUseGradient()
+        {
+            return useGradient;
+        }
+
+        public int getGradientColor()
+        {
+            return gradientColor;
+        }
+
+        public string getGradientType()
+        {
+            return gradientType;
+        }
+
+		/// <summary>
+		/// Applies one named attribute. Returns false for a name it does not know and leaves every
+		/// field unchanged in that case. The names "BackgroundAlpha" and "FrameDrawingMode" are
+		/// passed in their mixed case, unlike the others.
+		/// </summary>
+		public bool setAttr(string name, string v)
+		{
+			if (zYuZ.equals(name, "VALIGN")) // 縦揃え
+			{
+				vAlign = v;
+			}
+			else if (zYuZ.equals(name, "HALIGN")) // 横揃え
+			{
+				hAlign = v;
+			}
+			else if (zYuZ.equals(name, "AUTOSIZE"))
+			{
+				autoSize = v;
+			}
+			else if (zYuZ.equals(name, "WORDWRAP"))
+			{
+				wordWrap = v;
+			}
+			else if (zYuZ.equals(name, "WRAPSPACE"))
+			{
+				wrapSpace = v;
+			}
+			else if (zYuZ.equals(name, "FGCOLOR"))
+			{
+				// Colour values arrive as integer text and are converted through zyuZ.itoRGB
+				// before being stored.
+				fgColor = zyuZ.itoRGB(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "FRAMECOLOR"))
+			{
+				// FRAMECOLOR sets all four sides at once. A later single-side attribute such as
+				// FRAMECOLORLEFT overrides just that side, so the order the attributes arrive in
+				// matters.
+				frameColorLeft = frameColorRight = frameColorTop = frameColorBottom = zyuZ.itoRGB(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "FRAMECOLORLEFT"))
+			{
+				frameColorLeft = zyuZ.itoRGB(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "FRAMECOLORRIGHT"))
+			{
+				frameColorRight = zyuZ.itoRGB(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "FRAMECOLORTOP"))
+			{
+				frameColorTop = zyuZ.itoRGB(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "FRAMECOLORBOTTOM"))
+			{
+				frameColorBottom = zyuZ.itoRGB(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "BGCOLOR"))
+			{
+				bgColor = zyuZ.itoRGB(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "DRAWBOTTOM"))
+			{
+				drawBottom = new z4iZ(v);
+			}
+			else if (zYuZ.equals(name, "DRAWTOP"))
+			{
+				drawTop = new z4iZ(v);
+			}
+			else if (zYuZ.equals(name, "DRAWLEFT"))
+			{
+				drawLeft = new z4iZ(v);
+			}
+			else if (zYuZ.equals(name, "DRAWRIGHT"))
+			{
+				drawRight = new z4iZ(v);
+			}
+			else if (zYuZ.equals(name, "BOTTOMMARGIN"))
+			{
+				// The four margin names map onto zbjZ fields: bottom to xFibQ, top to xEibQ, left
+				// to xCibQ and right to xDibQ.
+				margin.xFibQ = zyuZ._ttof(v);
+			}
+			else if (zYuZ.equals(name, "TOPMARGIN"))
+			{
+				margin.xEibQ = zyuZ._ttof(v);
+			}
+			else if (zYuZ.equals(name, "LEFTMARGIN"))
+			{
+				margin.xCibQ = zyuZ._ttof(v);
+			}
+			else if (zYuZ.equals(name, "RIGHTMARGIN"))
+			{
+				margin.xDibQ = zyuZ._ttof(v);
+			}
+			else if (zYuZ.equals(name, "FONTNAME"))
+			{
+				font = font.ChangeName(v);
+			}
+			else if (zYuZ.equals(name, "FONTSIZE"))
+			{
+				font = font.ChangeSize(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "FONTSTYLE"))
+			{
+				font = font.ChangeStyle(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "TRANSPARENT"))
+			{
+				transparent = v;
+			}
+			else if (zYuZ.equals(name, "CLIP"))
+			{
+				clip = v;
+			}
+			else if (zYuZ.equals(name, "EFFECT"))
+			{
+				effect = v;
+			}
+			else if (zYuZ.equals(name, "STRETCH"))
+			{
+				// SetStretch_old turns one number into a stretch type plus the horizontal and
+				// vertical flags. All three are stored together so they stay consistent with each
+				// other.
+				bool stretchH = false;
+				bool stretchV = false;
+				int stretchType = zTmZ.SetStretch_old(zyuZ._ttoi(v), ref stretchH, ref stretchV);
+
+				stretch = zyuZ._toString<int>(stretchType);
+				hStretch = stretchH ? "true" : "false";
+				vStretch = stretchV ? "true" : "false";
+
+				// Stretch types 3 and 6 need the font's UseAt state turned on, and any other type
+				// turns it off. The font is replaced only when that state actually changes.
+				bool useAt = (stretchType == 6 || stretchType == 3);
+				if (useAt != font.XrDq())
+				{
+					font = font.ChangeUseAt(useAt);
+				}
+			}
+			else if (zYuZ.equals(name, "SPACING"))
+			{
+				spacing = v;
+			}
+			else if (zYuZ.equals(name, "CRLFTOLF"))
+			{
+				crlfToLf = v;
+			}
+			else if (zYuZ.equals(name, "ANDSYMBOL"))
+			{
+				andSymbol = v;
+			}
+			else if (zYuZ.equals(name, "NOFRAME"))
+			{
+				noFrame = v;
+			}
+			else if (zYuZ.equals(name, "STRETCHTYPE"))
+			{
+				// STRETCHTYPE stores the type string as given but does not touch the HSTRETCH or
+				// VSTRETCH flags. It still applies the same UseAt rule for types 3 and 6 as
+				// STRETCH does.
+				stretch = v;
+				int stretchType = zyuZ._ttoi(stretch);
+				bool useAt = (stretchType == 6 || stretchType == 3);
+				if (useAt != font.XrDq())
+				{
+					font = font.ChangeUseAt(useAt);
+				}
+			}
+			else if (zYuZ.equals(name, "HSTRETCH"))
+			{
+				hStretch = v;
+			}
+			else if (zYuZ.equals(name, "VSTRETCH"))
+			{
+				vStretch = v;
+			}
+			else if (zYuZ.equals(name, "WORDWRAPTYPE"))
+			{
+				wordWrapType = v;
+			}
+			else if (zYuZ.equals(name, "AUTOFONTSIZE"))
+			{
+				autoFontSize = v;
+			}
+			else if (zYuZ.equals(name, "BackgroundAlpha"))
+			{
+				backgroundAlpha = v;
+			}
+			else if (zYuZ.equals(name, "FrameDrawingMode"))
+			{
+				frameDrawingMode = v;
+			}
+			else if (zYuZ.equals(name, "USEGRADIENT"))
+			{
+				useGradient = v;
+			}
+			else if (zYuZ.equals(name, "GRADIENTCOLOR"))
+			{
+				gradientColor = zyuZ.itoRGB(zyuZ._ttoi(v));
+			}
+			else if (zYuZ.equals(name, "GRADIENTTYPE"))
+			{
+				gradientType = v;
+			}
+			else if (zYuZ.equals(name, "FONTSTRETCH"))
+			{
+				font = font.ChangeWidth(zyuZ._ttoi(v));
+			}
+            else if (zYuZ.equals(name, "RADIUSTOPLEFT"))
+            {
+                radiusTopLeft = new z2iZ(v);
+            }
+            else if (zYuZ.equals(name, "RADIUSTOPRIGHT"))
+            {
+                radiusTopRight = new z2iZ(v);
+            }
+            else if (zYuZ.equals(name, "RADIUSBOTTOMRIGHT"))
+            {
+                radiusBottomRight = new z2iZ(v);
+            }
+            else if (zYuZ.equals(name, "RADIUSBOTTOMLEFT"))
+            {
+                radiusBottomLeft = new z2iZ(v);
+            }
+            else if (zYuZ.equals(name, "TEXTROTATION"))
+            { 
+                inclined = v;
+            }
+            else if (zYuZ.equals(name, "DASHLEFT"))
+            { 
+                dashLeft = new zZiZ(v);
+            }
+            else if (zYuZ.equals(name, "DASHRIGHT"))
+            { 
+                dashRight = new zZiZ(v);
+            }
+            else if (zYuZ.equals(name, "DASHTOP"))
+            { 
+                dashTop = new zZiZ(v);
+            }
+            else if (zYuZ.equals(name, "DASHBOTTOM"))
+            { 
+                dashBottom = new zZiZ(v);
+            }
+            else if (zYuZ.equals(name, "DASHOFFSETLEFT"))
+            {
+                dashOffsetLeft = zyuZ._ttof(v);
+            }
+            else if (zYuZ.equals(name, "DASHOFFSETRIGHT"))
+            {
+                dashOffsetRight = zyuZ._ttof(v);
+            }
+            else if (zYuZ.equals(name, "DASHOFFSETTOP"))
+            {
+                dashOffsetTop = zyuZ._ttof(v);
+            }
+            else if (zYuZ.equals(name, "DASHOFFSETBOTTOM"))
+            {
+                dashOffsetBottom = zyuZ._ttof(v);
+            }
+            else
+            {
+                return false;
+            }
+            return true;
+        }
+    }
+}

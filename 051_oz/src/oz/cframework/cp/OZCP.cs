@@ -1,0 +1,22 @@
+using java.io;
+using oz.java;
+using oz.java.type;
+using common.util;
+using common.io;
+
+namespace oz.cframework.cp
+{
+    /// <summary>
+    /// OZCP
+    /// </summary>
+    internal class OZCP
+    {
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public OZCP()
+        {
+        }
+
+    }
+}

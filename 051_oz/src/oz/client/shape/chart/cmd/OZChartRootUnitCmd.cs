@@ -1,0 +1,702 @@
+using System;
+using oz.client.graph2d.equation3d;
+
+namespace oz.client.shape.chart.cmd
+{
+	/// <summary>
+	/// @brief 도표의 ROOT 출력 요소에 관한 정보에 대한 GET, SET 작업을 할 수 있는 PROD
+	/// </summary>
+	class OZChartRootUnitCmd
+	{
+		/// <summary>
+		/// Every getter dereferences this shape without a null check, so a command built with the
+		/// parameterless constructor throws on the first call.
+		/// </summary>
+		private ZChartRootUnitShape m_pShape; 
+	
+		public OZChartRootUnitCmd(Object shape)
+		{
+             // The cast fails with an InvalidCastException when the object is not a
+             // ZChartRootUnitShape; null passes through the cast unchanged.
+             this.m_pShape = (ZChartRootUnitShape)shape;		
+		}  
+		
+		/// <summary>
+		/// Leaves the shape null; the getters cannot be used until a shape is supplied some other
+		/// way.
+		/// </summary>
+		public OZChartRootUnitCmd():this(null) 
+		{
+		}
+		
+		private ZChartRootUnitShape getMShape()
+		{
+			return m_pShape;
+		}
+		
+		/// <summary>
+		/// @brief X축 Data Name 또는 파이그래프에서 안쪽(가운데)원에 해당하는 RADAR, STOCK의 SHAPE개수를 리턴.
+		/// </summary>
+		public int GetShapeCount()
+		{
+			// A chart with no backboard reports zero shapes rather than failing.
+			if(getMShape().m_pBackBoard == null)
+			{
+				return 0;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arSHAPE = getMShape().m_pBackBoard.m_pShapeManage.GetSHAPE();
+			return arSHAPE.GetCount();
+		}
+		
+		/// <summary>
+		/// @brief X축 Data Name 또는 파이그래프에서 안쪽(가운데)원에 해당하는 RADAR, STOCK의  SHAPE를 리턴.
+		/// </summary>
+		public Object GetShape(int nIndex)
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			// Negative indexes return null instead of reaching the array, and so do indexes at or
+			// past the count.
+			if(nIndex < 0) return null;
+			
+			TArray<ZBlock_BACKBOARD> arSHAPE = getMShape().m_pBackBoard.m_pShapeManage.GetSHAPE();
+			if(arSHAPE.GetCount() <= nIndex)
+			{
+				return null;
+			}
+			// Each call wraps the shape together with the chart's property object, so script code
+			// gets a new dispatch wrapper and not the raw block.
+			return arSHAPE.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());
+		}
+		
+		/// <summary>
+		/// @brief X축 Tick 라벨 개수를 리턴
+		/// </summary>
+		public int GetXAxisLabelCount()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return 0;
+			}
+			
+			// R3D charts keep their tick labels in the 3D graph's block collection instead of the
+			// backboard's label managers, so the two kinds of chart take separate paths.
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				// The scan runs from the last block back to the first, and the first non-null
+				// label list wins, so a later block hides the labels of earlier ones.
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					// Empty slots in the collection are skipped; a block that is not a
+					// Block3D_GRAPH_2DTYPE makes the cast throw.
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetXAxisLabels();
+					if(labels != null)
+					{
+						return labels.GetCount();		
+					}
+				}
+				// Reached when every block is null or has no X labels.
+				return 0;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arXCategory = getMShape().m_pBackBoard.m_pXAxisLabelManage.GetItemShapes();
+			return arXCategory.GetCount();
+		}
+		
+		/// <summary>
+		/// @brief X축 Tick 라벨을 리턴
+		/// </summary>
+		public Object GetXAxisLabel(int nIndex)
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(nIndex<0) return null;
+			
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetXAxisLabels();
+					if(labels != null)
+					{
+						// The index is checked only against the list that was found; the scan does
+						// not go on to earlier blocks when the index is too large for it.
+						if(labels.GetCount()<=nIndex)return null;
+						return labels.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arXCategory = getMShape().m_pBackBoard.m_pXAxisLabelManage.GetItemShapes();
+			if(arXCategory.GetCount() <= nIndex)
+			{
+				return null;
+			}
+			return arXCategory.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());
+		}
+		
+		/// <summary>
+		/// @brief Y축(좌) Tick 라벨 개수를 리턴
+		/// </summary>
+		public int GetYLeftAxisLabelCount()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return 0;
+			}
+			
+			// This follows the same backward scan over the 3D blocks as the X axis count, but
+			// reads the left Y labels.
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYLeftAxisLabels();
+					if(labels != null)
+					{
+						return labels.GetCount();		
+					}
+				}
+				return 0;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arYLeftCategory = getMShape().m_pBackBoard.m_pYLeftAxisLabelManage.GetItemShapes();
+			return arYLeftCategory.GetCount();
+		}
+		
+		/// <summary>
+		/// @brief Y축(좌) Tick 라벨을 리턴
+		/// </summary>
+		public Object GetYLeftAxisLabel(int nIndex)
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(nIndex < 0) return null;
+			
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYLeftAxisLabels();
+					if(labels != null)
+					{
+						if(labels.GetCount()<=nIndex)return null;
+						return labels.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arYLeftCategory = getMShape().m_pBackBoard.m_pYLeftAxisLabelManage.GetItemShapes();
+			if(arYLeftCategory.GetCount() <= nIndex)
+			{
+				return null;
+			}
+			return arYLeftCategory.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());
+		}
+		
+		/// <summary>
+		/// @brief Y축(우) Tick 라벨 개수를 리턴
+		/// </summary>
+		public int GetYRightAxisLabelCount()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return 0;
+			}
+			
+			// This follows the same backward scan over the 3D blocks as the X axis count, but
+			// reads the right Y labels.
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYRightAxisLabels();
+					if(labels != null)
+					{
+						return labels.GetCount();		
+					}
+				}
+				return 0;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arYRightCategory = getMShape().m_pBackBoard.m_pYRightAxisLabelManage.GetItemShapes();
+			return arYRightCategory.GetCount();
+		}
+		
+		/// <summary>
+		/// @brief Y축(우) Tick 라벨을 리턴
+		/// </summary>
+		public Object GetYRightAxisLabel(int nIndex)
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(nIndex < 0) return null;
+			
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYRightAxisLabels();
+					if(labels != null)
+					{
+						if(labels.GetCount()<=nIndex)return null;
+						return labels.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arYRightCategory = getMShape().m_pBackBoard.m_pYRightAxisLabelManage.GetItemShapes();
+			if(arYRightCategory.GetCount() <= nIndex)
+			{
+				return null;
+			}
+			return arYRightCategory.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());
+		}
+		
+		/// <summary>
+		/// @brief Z축 Tick 라벨 개수를 리턴
+		/// </summary>
+		public int GetZAxisLabelCount()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return 0;
+			}
+			
+			// This follows the same backward scan over the 3D blocks as the X axis count, but
+			// reads the Z labels.
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetZAxisLabels();
+					if(labels != null)
+					{
+						return labels.GetCount();		
+					}
+				}
+				return 0;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arZCategory = getMShape().m_pBackBoard.m_pZAxisLabelManage.GetItemShapes();
+			return arZCategory.GetCount();
+		}
+		
+		/// <summary>
+		/// @brief Z축 Tick 라벨을 리턴
+		/// </summary>
+		public Object GetZAxisLabel(int nIndex)
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(nIndex < 0) return null;
+			
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetZAxisLabels();
+					if(labels != null)
+					{
+						if(labels.GetCount()<=nIndex)return null;
+						return labels.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arZCategory = getMShape().m_pBackBoard.m_pZAxisLabelManage.GetItemShapes();
+			if(arZCategory.GetCount() <= nIndex)
+			{
+				return null;
+			}
+			return arZCategory.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());
+		}
+		
+		/// <summary>
+		/// @brief Legend Item 라벨 개수를 리턴
+		/// </summary>
+		public int GetLegendLabelCount()
+		{
+			// Legend labels are read only from the backboard; R3D charts take no separate path
+			// here.
+			if(getMShape().m_pBackBoard == null)
+			{
+				return 0;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().m_pBackBoard.m_pLegendLabelManage.GetItemShapes();
+			return arLegendItemCaption.GetCount();
+		}
+		
+		/// <summary>
+		/// @brief Legend Item 라벨을 리턴
+		/// </summary>
+		public Object GetLegendLabel(int nIndex)
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(nIndex < 0) return null;
+			
+			TArray<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().m_pBackBoard.m_pLegendLabelManage.GetItemShapes();
+			if(arLegendItemCaption.GetCount() <= nIndex)
+			{
+				return null;
+			}
+			return arLegendItemCaption.GetAt(nIndex).GetIDispatchImpl(true, getMShape().GetChartProperty());
+		}
+		
+		/// <summary>
+		/// @brief 차트의 TopTitle을 리턴
+		/// </summary>
+		public Object GetTopTitleLabel()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			// Titles share one manager and are told apart by getChartType: 0 top, 1 bottom, 2 X
+			// right, 3 X bottom, 4 Y left top, 5 Y left, 11 legend.
+			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			for(int j = 0; j < arTitle.GetCount(); j++)
+			{
+				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
+				// The first title with the matching type is returned; any later duplicates are
+				// never reached.
+				if(shape.getChartType() == 0)
+				{
+					return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// @brief 차트의 BottomTitle을 리턴
+		/// </summary>
+		public Object GetBottomTitleLabel()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			for(int j = 0; j < arTitle.GetCount(); j++)
+			{
+				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
+				if(shape.getChartType() == 1)
+				{
+					return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());
+				}
+			}
+			return null;
+		}
+		
+		
+		/// <summary>
+		/// @brief 범례의 Title을 리턴
+		/// </summary>
+		public Object GetLegendTitleLabel()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			for(int j = 0; j < arTitle.GetCount(); j++)
+			{
+				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
+				if(shape.getChartType() == 11)
+				{
+					return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());
+				}
+			}
+			return null;
+		}
+	
+		/// <summary>
+		/// @brief X축의 BottomTitle을 리턴
+		/// </summary>
+		public Object GetXAxisBottomTitleLabel()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			// In R3D mode the title comes from the last block that has one; the backboard title
+			// manager is not consulted.
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetXAxisBottomTitleLabel();
+					if(shape != null)
+					{
+						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			for(int j = 0; j < arTitle.GetCount(); j++)
+			{
+				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
+				if(shape.getChartType() == 3)
+				{
+					return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// @brief X축의 RightTitle을 리턴
+		/// </summary>
+		public Object GetXAxisRightTitleLabel()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetXAxisRightTitleLabel();
+					if(shape != null)
+					{
+						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			for(int j = 0; j < arTitle.GetCount(); j++)
+			{
+				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
+				if(shape.getChartType() == 2)
+				{
+					return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());
+				}
+			}
+			return null;
+		}
+		
+		
+		/// <summary>
+		/// @brief Y축의 LeftTitle을 리턴
+		/// </summary>
+		public Object GetYAxisLeftTitleLabel()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYAxisLeftTitleLabel();
+					if(shape != null)
+					{
+						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			for(int j = 0; j < arTitle.GetCount(); j++)
+			{
+				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
+				if(shape.getChartType() == 5)
+				{
+					return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// @brief Y축의 LeftTopTitle을 리턴
+		/// </summary>
+		public Object GetYAxisLeftTopTitleLabel()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYAxisLeftTopTitleLabel();
+					if(shape != null)
+					{
+						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			for(int j = 0; j < arTitle.GetCount(); j++)
+			{
+				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
+				if(shape.getChartType() == 4)
+				{
+					return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// @brief Y축의 RightTitle을 리턴
+		/// </summary>
+		public Object GetYAxisRightTitleLabel()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYAxisRightTitleLabel();
+					if(shape != null)
+					{
+						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			// Right-side Y titles live in m_pRightTitleManage and reuse the types 5 and 4 from the
+			// left-side titles, so the manager and the type number must be changed together.
+			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pRightTitleManage.GetItemShapes();
+			for(int j = 0; j < arTitle.GetCount(); j++)
+			{
+				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
+				if(shape.getChartType() == 5)
+				{
+					return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// @brief Y축의 RightTopTitle을 리턴
+		/// </summary>
+		public Object GetYAxisRightTopTitleLabel()
+		{
+			if(getMShape().m_pBackBoard == null)
+			{
+				return null;
+			}
+			
+			if(getMShape().m_pBackBoard.IsR3D())
+			{
+				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				{
+					if(graph.m_pBlockCollection.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYAxisRightTopTitleLabel();
+					if(shape != null)
+					{
+						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
+					}
+				}
+				return null;
+			}
+			
+			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pRightTitleManage.GetItemShapes();
+			for(int j = 0; j < arTitle.GetCount(); j++)
+			{
+				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
+				if(shape.getChartType() == 4)
+				{
+					return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());
+				}
+			}
+			return null;
+		}
+		
+		
+		/// <summary>
+		/// @brief 클래스 이름 문자열 리턴
+		/// </summary>
+		public string getClassName()
+		{
+			string temp = (this.GetType()).Name;
+			// Type.Name carries no namespace, so no dot is normally found and the name is returned
+			// as it is.
+			int index = temp.LastIndexOf('.');
+			if(index != -1)
+			{
+				return ZStringUtil.substr(temp, index+1);
+			}
+			return temp;
+		}
+	}
+}

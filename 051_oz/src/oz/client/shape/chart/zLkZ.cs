@@ -1,0 +1,25 @@
+using oz.file.text;
+using oz.system.collection;
+using oz.utils;
+using oz.containers;
+
+namespace oz.client.shape.chart {
+	/// <summary>
+	/// 평면차트 중 Rectangle Item 정보를 가짐
+	/// </summary>
+	internal class zLkZ : zIkZ {		
+		public zLkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP)
+			: this(i, c, p, pChild, colP, true) {
+		}
+
+		public zLkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild)
+			: base(i, c, p, pChild, colP, bDeleteChild) {
+
+		}	
+
+		public override int getChartType() {
+			// The rectangle item reports the 3D bar column type.
+			return zqjZ.xRlbQ;
+		}
+	}
+}

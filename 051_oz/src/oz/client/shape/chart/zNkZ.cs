@@ -1,0 +1,25 @@
+using oz.file.text;
+using oz.system.collection;
+using oz.utils;
+using oz.containers;
+
+namespace oz.client.shape.chart {
+	/// <summary>
+	/// 회전형 차트( 체적, 차트 а?item 정보를 가짐 )
+	/// </summary>
+	internal class zNkZ : zIkZ {		
+		public zNkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP)
+			: this(i, c, p, pChild, colP, true) {
+		}
+
+		public zNkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild)
+			: base(i, c, p, pChild, colP, bDeleteChild) {
+		}
+
+		public override int getChartType() {
+			// Reports the 3D cone column type.
+			return zqjZ.xTlbQ;
+		}
+
+	}
+}

@@ -1,0 +1,24 @@
+using oz.file.text;
+using oz.system.collection;
+using oz.utils;
+using oz.containers;
+
+namespace oz.client.shape.chart {
+	/// <summary>
+	/// 회전형 도넛차트( 3D추가 요소,  char item 정보를 가짐 )
+	/// </summary>
+	internal class zPkZ : zIkZ {
+		public zPkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP)
+			: this(i, c, p, pChild, colP, true) {
+		}
+
+		public zPkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild)
+			: base(i, c, p, pChild, colP, bDeleteChild) {
+		}
+
+		public override int getChartType() {
+			// Reports the 3D cylinder column type.
+			return zqjZ.xVlbQ;
+		}
+	}
+}

@@ -1,0 +1,449 @@
+using System;
+
+using oz.cframework.cp.generic;
+using oz.cframework.cp.io;
+using oz.cframework.cp.graphics;
+using oz.cframework.cp.util;
+
+using oz.client.command;
+using oz.client.shape;
+using oz.client.serialize;
+using oz.client.shape.xml;
+
+namespace oz.client.shape.cmd
+{
+    internal partial class OZCChartCmd : OZCCompCmd
+    {
+        /// <summary>
+        /// Applies the inclination to the right Y axis labels, then rebuilds the chart so the
+        /// change takes effect.
+        /// </summary>
+        public void SetYAxisRightLabelInclined(bool b)
+        {
+            // With no bound component this is a no-op, and the permission check is skipped too.
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            // The property is set only after the permission check, so a denied call changes
+            // nothing.
+            getChartProperty().setYRightLabelInclined(b);
+            reMake();
+        }
+
+        /// <summary>
+        /// Returns false both when no component is bound and when the Z labels are upright.
+        /// </summary>
+        public bool IsZAxisLabelInclined()
+        {
+            if (m_pComp == null)
+                return false;
+            return getChartProperty().getZLabelInclined();
+        }
+
+        public void SetZAxisLabelInclined(bool b)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            getChartProperty().setZLabelInclined(b);
+            reMake();
+        }
+
+        /// <summary>
+        /// Splits on single spaces and drops empty pieces, so runs of spaces add no entries; "a  b"
+        /// gives two items.
+        /// </summary>
+        void SplitStringToArray(string str, zVector<string> strArray)
+        {
+            string[] strLst = zStringUtil.split(" ", str);
+            for (int i = 0; i < strLst.Length; i++)
+            {
+                if (zStringHelper.length(strLst[i]) > 0)
+                    strArray.Add(strLst[i]);
+            }
+        }
+
+        /// <summary>
+        /// Returns the chart's visual unit as a script object, or null for an empty binding or a
+        /// non-ZOZChart component.
+        /// </summary>
+        public object GetChartRootUnit()
+        {
+            if (m_pComp == null)
+                return null;
+
+            if (m_pComp is ZOZChart)
+            {
+                // Repaints a pending remake first, so the script sees the current visual tree
+                // rather than a stale one.
+                RefreshChart();
+                ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(26);
+                // The permission check runs before the object is handed out, so a denied call
+                // never exposes the unit.
+                return ((ZOZChart)m_pComp).GetVisualUnit().GetIDispatchImpl(true);
+            }
+            return null;
+        }
+        /// <summary>
+        /// Paints only when the visual unit is flagged for remake and bit 64 of the paint mode is
+        /// clear; otherwise nothing is painted.
+        /// </summary>
+        void RefreshChart()
+        {
+            if ((m_pComp is ZOZChart) && (((ZOZChart)m_pComp).GetVisualUnit().isRemake() == true))
+            {
+                int paintMode = ((ZOZBase)m_pComp).thisptr.GetPaintMode();
+                if ((paintMode & 64) == 0)
+                {
+                    // Builds a throwaway paint context from the current document, page count, page
+                    // width and view mode to bind the chart's drawing.
+                    ZPaintGraph paintGraph = new ZPaintGraph(null, ((ZOZBase)m_pComp).thisptr.m_doc, false, ((ZOZBase)m_pComp).thisptr.GetAsyncPageCount(), ((ZOZBase)m_pComp).thisptr.m_pageWidth, ((ZOZBase)m_pComp).thisptr.GetPageViewMode());
+                    ((ZOZChart)m_pComp).paintMySelf_Bind(paintGraph);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Curve type 2 maps to "cardinal_spline"; every other value, including unset ones, reports
+        /// "cubic_bezier".
+        /// </summary>
+        public string GetSmoothLineAlgorithm()
+        {
+            if (m_pComp == null)
+                return "";
+            if (getChartProperty().getCurveType() == 2)
+                return "cardinal_spline";
+            return "cubic_bezier";
+        }
+
+        /// <summary>
+        /// Names are matched case-insensitively; an unknown name leaves the curve type unchanged
+        /// and skips the remake.
+        /// </summary>
+        public void SetSmoothLineAlgorithm(string str)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            // The input is passed through CMD_Check_String before it is compared.
+            str = zString.CMD_Check_String(str);
+            if (zString.CompareNoCase(str, "cardinal_spline") == 0)
+            {
+                getChartProperty().setCurveType(2);
+                reMake();
+            }
+            else if (zString.CompareNoCase(str, "cubic_bezier") == 0)
+            {
+                getChartProperty().setCurveType(1);
+                reMake();
+            }
+        }
+
+        public void SetCustomCompatibilityYCrossBetweenX(bool b)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            getChartProperty().setCustomCompatibilityYCrossBetweenX(b);
+            reMake();
+        }
+
+        public int GetBarBackgroundAlpha()
+        {
+            if (m_pComp == null)
+                return 0;
+            return getChartProperty().getColorAlpha();
+        }
+        /// <summary>
+        /// Only the low byte is kept, so 256 becomes 0 and -1 becomes 255; callers should pass 0 to
+        /// 255.
+        /// </summary>
+        public void SetBarBackgroundAlpha(int i)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+
+            getChartProperty().setColorAlpha((byte)i);
+            reMake();
+        }
+
+        /// <summary>
+        /// Grid type 1 reports OZCIRCLE and any other value reports "Polygon", so the setter and
+        /// getter round-trip.
+        /// </summary>
+        public string GetRadarGridType()
+        {
+            if (m_pComp == null)
+                return "";
+            if (getChartProperty().getRadarGridType() == 1)
+                return this.OZCIRCLE;
+            return "Polygon";
+        }
+
+        /// <summary>
+        /// Any string other than OZCIRCLE, including null or a misspelling, resets the grid to type
+        /// 0.
+        /// </summary>
+        public void SetRadarGridType(string str)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            string tmpStr = str;
+            if (zString.CompareNoCase(tmpStr, this.OZCIRCLE) == 0)
+            {
+                getChartProperty().setRadarGridType(1);
+            }
+            else
+            {
+                getChartProperty().setRadarGridType(0);
+            }
+            reMake();
+        }
+
+        /// <summary>
+        /// Takes a comma list such as " 1, ,3" and stores the trimmed, non-empty entries ["1","3"];
+        /// an empty string clears the list.
+        /// </summary>
+        public void SetInvisibleLegendIndexes(string str)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            // Entries are kept as strings and are not parsed as numbers here, so non-numeric text
+            // is stored as given.
+            string[] strList = zStringUtil.split(",", str);
+            zVector<string> arrayStr = new zVector<string>();
+            for (int i = 0; i < strList.Length; i++)
+            {
+                strList[i] = zString.Trim(strList[i]);
+                if (zStringHelper.length(strList[i]) > 0)
+                    arrayStr.Add(strList[i]);
+            }
+
+            if (arrayStr != null)
+                getChartProperty().setUnUseLegend(arrayStr);
+            reMake();
+        }
+
+        /// <summary>
+        /// Same parsing as the legend list, but the result goes to the data-label list.
+        /// </summary>
+        public void SetInvisibleDataLabelIndexes(string str)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            string[] strList = zStringUtil.split(",", str);
+            zVector<string> arrayStr = new zVector<string>();
+            for (int i = 0; i < strList.Length; i++)
+            {
+                strList[i] = zString.Trim(strList[i]);
+                if (zStringHelper.length(strList[i]) > 0)
+                    arrayStr.Add(strList[i]);
+            }
+
+            if (arrayStr != null)
+                getChartProperty().setUnUseData(arrayStr);
+            reMake();
+        }
+
+        /// <summary>
+        /// Joins with ", ", so ["1","3"] becomes "1, 3", which the setter parses back to the same
+        /// list.
+        /// </summary>
+        public string GetInvisibleLegendIndexes()
+        {
+            if (m_pComp == null)
+                return "";
+            string str = "";
+            zVector<string> arrayStr = getChartProperty().getUnUseLegend();
+            for (int i = 0; i < arrayStr.GetCount(); i++)
+            {
+                if (i > 0)
+                    str += ", ";
+                str += arrayStr.GetAt(i);
+            }
+            return str;
+        }
+
+        public string GetInvisibleDataLabelIndexes()
+        {
+            if (m_pComp == null)
+                return "";
+            string str = "";
+            zVector<string> arrayStr = getChartProperty().getUnUseData();
+            for (int i = 0; i < arrayStr.GetCount(); i++)
+            {
+                if (i > 0)
+                    str += ", ";
+                str += arrayStr.GetAt(i);
+            }
+            return str;
+        }
+
+        /// <summary>
+        /// Any component that is not a ZOZChart is cast to ZOZCharts, so only those two types may
+        /// be bound here.
+        /// </summary>
+        public string GetTopLeftBorderRadius()
+        {
+            if (m_pComp == null)
+                return "";
+            string str = "";
+            if (m_pComp is ZOZChart)
+                str = ((ZOZChart)m_pComp).getBorderRadiusTopLeft().GetRadiusString();
+            else
+                str = ((ZOZCharts)m_pComp).getBorderRadiusTopLeft().GetRadiusString();
+            return str;
+        }
+
+        /// <summary>
+        /// Unlike the other setters, the radius setters call no reMake, so any redraw comes from
+        /// the component itself.
+        /// </summary>
+        public void SetTopLeftBorderRadius(object v)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            if (m_pComp is ZOZChart)
+                ((ZOZChart)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            else
+                ((ZOZCharts)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+        }
+
+        public string GetTopRightBorderRadius()
+        {
+            if (m_pComp == null)
+                return "";
+            string str = "";
+            if (m_pComp is ZOZChart)
+                str = ((ZOZChart)m_pComp).getBorderRadiusTopRight().GetRadiusString();
+            else
+                str = ((ZOZCharts)m_pComp).getBorderRadiusTopRight().GetRadiusString();
+            return str;
+        }
+        public void SetTopRightBorderRadius(object v)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            if (m_pComp is ZOZChart)
+                ((ZOZChart)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            else
+                ((ZOZCharts)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+        }
+
+        public string GetBottomRightBorderRadius()
+        {
+            if (m_pComp == null)
+                return "";
+            string str = "";
+            if (m_pComp is ZOZChart)
+                str = ((ZOZChart)m_pComp).getBorderRadiusBottomRight().GetRadiusString();
+            else
+                str = ((ZOZCharts)m_pComp).getBorderRadiusBottomRight().GetRadiusString();
+            return str;
+        }
+        public void SetBottomRightBorderRadius(object v)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            if (m_pComp is ZOZChart)
+                ((ZOZChart)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            else
+                ((ZOZCharts)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+        }
+
+        public string GetBottomLeftBorderRadius()
+        {
+            if (m_pComp == null)
+                return "";
+            string str = "";
+            if (m_pComp is ZOZChart)
+                str = ((ZOZChart)m_pComp).getBorderRadiusBottomLeft().GetRadiusString();
+            else
+                str = ((ZOZCharts)m_pComp).getBorderRadiusBottomLeft().GetRadiusString();
+            return str;
+        }
+        public void SetBottomLeftBorderRadius(object v)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            if (m_pComp is ZOZChart)
+                ((ZOZChart)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            else
+                ((ZOZCharts)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+        }
+
+        public int GetRadarStartAngle()
+        {
+            if (m_pComp == null)
+                return 0;
+            return getChartProperty().getRadarStartAngle();
+        }
+        public void SetRadarStartAngle(int nValue)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            getChartProperty().setRadarStartAngle(nValue);
+            reMake();
+        }
+
+        public double GetLeftAxisMinPosition()
+        {
+            if (m_pComp == null)
+                return 0;
+            return getChartProperty().getLeftAxisMinPosition();
+        }
+        public void SetLeftAxisMinPosition(double v)
+        {
+            if (m_pComp == null)
+                return;
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+
+            getChartProperty().setLeftAxisMinPosition(v);
+            reMake();
+        }
+
+        public string GetValueFieldDisplayName(int i)
+        {
+            if (m_pComp == null)
+                return "";
+            return getChartProperty().getValueFieldAlias(i);
+        }
+        /// <summary>
+        /// The write permission is checked before the type test, and the alias is only set for
+        /// non-ZOZChart components.
+        /// </summary>
+        public void SetValueFieldDisplayName(int i, string s)
+        {
+            if (m_pComp == null)
+                return;
+            s = zString.CMD_Check_String(s);
+
+            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteAllow(26);
+            // For a single ZOZChart the alias is never changed, so this call does nothing.
+            if (m_pComp is ZOZChart)
+                return;
+
+            getChartProperty().setValueFieldAlias(i, s);
+        }
+    }
+}

@@ -1,0 +1,606 @@
+using System;
+using oz.client.js;
+using oz.client.os;
+using oz.client.chart.paint;
+using oz.client.data;
+using oz.client.chart.obj;
+using oz.client.xml;
+using oz.client.data.odbc;
+
+namespace oz.client.shape.cmd
+{
+	/// <summary>
+	/// Script wrapper over crosstab settings. Every member returns a neutral value ("", false, 0.0
+	/// or -1) or does nothing when no component is attached. Unlike the label and note wrappers, no
+	/// script event permission is checked.
+	/// </summary>
+	internal class OZCCrosstabCmd:OZCCompCmd
+	{
+		public OZCCrosstabCmd(object obj):base(obj)
+		{
+		}
+		public OZCCrosstabCmd():base()
+		{
+		}
+		public bool IsFixPosition()
+		{
+			if(m_pComp==null)
+			{
+				return false;
+			}
+			return ((CrosstabComponent)m_pComp).isFixedPosition();
+		}
+		public void SetFixPosition(bool b)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setFixedPosition(b);
+		}
+		public bool IsListType()
+		{
+			if(m_pComp==null)
+			{
+				return false;
+			}
+			return ((CrosstabComponent)m_pComp).isListType();
+		}
+		/// <summary>
+		/// Same as SetPrintListType. Both names set the same list mode.
+		/// </summary>
+		public void SetListType(bool b)
+		{
+			SetPrintListType(b);
+		}
+		public void SetPrintListType(bool b)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setListType(b);
+		}
+		public bool IsMergeCell()
+		{
+			if(m_pComp==null)
+			{
+				return false;
+			}
+			return ((CrosstabComponent)m_pComp).isMergeCell();
+		}
+		public void SetMergeCell(bool b)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setMergeCell(b);
+		}
+		public bool IsExtendRowPivot()
+		{
+			if(m_pComp==null)
+			{
+				return false;
+			}
+			return ((CrosstabComponent)m_pComp).isRowPivotHExtend();
+		}
+		public void SetExtendRowPivot(bool b)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setRowPivotHExtend(b);
+		}
+		public bool IsFixTitle()
+		{
+			if(m_pComp==null)
+			{
+				return false;
+			}
+			return ((CrosstabComponent)m_pComp).isFixedTitle();
+		}
+		public void SetFixTitle(bool b)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setFixedTitle(b);
+		}
+		public void SetFixedTopLevelRowCount(int i)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setFixedTopLevelRowCount(i);
+		}
+		/// <summary>
+		/// Returns -1 rather than 0 when there is no component, so callers can tell "no crosstab"
+		/// apart from a count of zero.
+		/// </summary>
+		public int GetFixedTopLevelRowCount()
+		{
+			if(m_pComp==null)
+			{
+				return -1;
+			}
+			return ((CrosstabComponent)m_pComp).getFixedTopLevelRowCount();
+		}
+		public void SetFixedTopLevelColumnCount(int i)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setFixedTopLevelColumnCount(i);
+		}
+		public int GetFixedTopLevelColumnCount()
+		{
+			if(m_pComp==null)
+			{
+				return -1;
+			}
+			return ((CrosstabComponent)m_pComp).getFixedTopLevelColumnCount();
+		}
+		/// <summary>
+		/// Maps the stored code to a name: 0 None, 1 LastHorizontalPage, 2 AllPages. Any other code
+		/// also reads as "None".
+		/// </summary>
+		public String GetFitToRightMargin()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			int n=((CrosstabComponent)m_pComp).getFitToRightMargin();
+			String str="None";
+			switch(n)
+			{
+			case 0:
+				str="None";
+				break;
+			case 1:
+				str="LastHorizontalPage";
+				break;
+			case 2:
+				str="AllPages";
+				break;
+			default: str="None";
+				break;
+			}
+			return str;
+		}
+		public String GetODIName()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getODIName();
+		}
+		public String GetDataSetName()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getDataSetName();
+		}
+		/// <summary>
+		/// Turns a script axis argument into an int. A string is 1 only when it equals "x" ignoring
+		/// case, and every other string is 0, so "X" gives 1 and "y" gives 0. Non-string values go
+		/// through CmdUtil.ChangeType_I4.
+		/// </summary>
+		private int ConvertVariantToInt(System.Object v)
+		{
+			if(v is System.String)
+			{
+				String strVal=(String)v;
+				if(CmdUtil.CompareNoCase(strVal, "x")!=0)
+				{
+					return 0;
+				}
+				else
+				{
+					return 1;
+				}
+			}
+			return CmdUtil.ChangeType_I4(null, v, -1);
+		}
+		/// <summary>
+		/// Both axis arguments go through ConvertVariantToInt. Depths are passed unchanged.
+		/// </summary>
+		public void Pivot(System.Object fromAxis, int fromDepth, System.Object toAxis, int toDepth)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).Pivot(ConvertVariantToInt(fromAxis), fromDepth, ConvertVariantToInt(toAxis), toDepth);
+		}
+		public void RemovePivot(System.Object Axis, int Depth)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).removePivot(ConvertVariantToInt(Axis), Depth);
+		}
+		/// <summary>
+		/// Border getters return the component's value string. The matching setters accept any
+		/// script value and convert it with ChangeVariantToBorderThick.
+		/// </summary>
+		public String GetLeftBorderThickness()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderLeft().toValueString();
+		}
+		public String GetTopBorderThickness()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderTop().toValueString();
+		}
+		public String GetRightBorderThickness()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderRight().toValueString();
+		}
+		public String GetBottomBorderThickness()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderBottom().toValueString();
+		}
+		public void SetLeftBorderThickness(System.Object v)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderLeft(OZCCompCmd.ChangeVariantToBorderThick(v));
+		}
+		public void SetTopBorderThickness(System.Object v)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderTop(OZCCompCmd.ChangeVariantToBorderThick(v));
+		}
+		public void SetRightBorderThickness(System.Object v)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderRight(OZCCompCmd.ChangeVariantToBorderThick(v));
+		}
+		public void SetBottomBorderThickness(System.Object v)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderBottom(OZCCompCmd.ChangeVariantToBorderThick(v));
+		}
+		public String GetLeftBorderDash()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderDashLeft().toValueString();
+		}
+		public String GetTopBorderDash()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderDashTop().toValueString();
+		}
+		public String GetRightBorderDash()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderDashRight().toValueString();
+		}
+		public String GetBottomBorderDash()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderDashBottom().toValueString();
+		}
+		/// <summary>
+		/// The dash text is wrapped in a StyleValue exactly as given after CMD_Check_String.
+		/// </summary>
+		public void SetLeftBorderDash(String str)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			str=CmdUtil.CMD_Check_String(str);
+			((CrosstabComponent)m_pComp).setBorderDashLeft(new StyleValue(str));
+		}
+		public void SetTopBorderDash(String str)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			str=CmdUtil.CMD_Check_String(str);
+			((CrosstabComponent)m_pComp).setBorderDashTop(new StyleValue(str));
+		}
+		public void SetRightBorderDash(String str)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			str=CmdUtil.CMD_Check_String(str);
+			((CrosstabComponent)m_pComp).setBorderDashRight(new StyleValue(str));
+		}
+		public void SetBottomBorderDash(String str)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			str=CmdUtil.CMD_Check_String(str);
+			((CrosstabComponent)m_pComp).setBorderDashBottom(new StyleValue(str));
+		}
+		public double GetLeftBorderDashOffset()
+		{
+			if(m_pComp==null)
+			{
+				return 0.0;
+			}
+			return ((CrosstabComponent)m_pComp).getBorderDashOffsetLeft();
+		}
+		public double GetTopBorderDashOffset()
+		{
+			if(m_pComp==null)
+			{
+				return 0.0;
+			}
+			return ((CrosstabComponent)m_pComp).getBorderDashOffsetTop();
+		}
+		public double GetRightBorderDashOffset()
+		{
+			if(m_pComp==null)
+			{
+				return 0.0;
+			}
+			return ((CrosstabComponent)m_pComp).getBorderDashOffsetRight();
+		}
+		public double GetBottomBorderDashOffset()
+		{
+			if(m_pComp==null)
+			{
+				return 0.0;
+			}
+			return ((CrosstabComponent)m_pComp).getBorderDashOffsetBottom();
+		}
+		public void SetLeftBorderDashOffset(double f)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderDashOffsetLeft(f);
+		}
+		public void SetTopBorderDashOffset(double f)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderDashOffsetTop(f);
+		}
+		public void SetRightBorderDashOffset(double f)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderDashOffsetRight(f);
+		}
+		public void SetBottomBorderDashOffset(double f)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderDashOffsetBottom(f);
+		}
+		/// <summary>
+		/// Maps the outer line type: 0 None, 1 AllPages, 2 ByPage. Unknown codes read as "None".
+		/// Note that AllPages is 1 here but 2 for fit to right margin.
+		/// </summary>
+		public String GetBorderType()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			int n=((CrosstabComponent)m_pComp).getOuterLineType();
+			String str="None";
+			switch(n)
+			{
+			case 0:
+				str="None";
+				break;
+			case 2:
+				str="ByPage";
+				break;
+			case 1:
+				str="AllPages";
+				break;
+			default:
+				str="None";
+				break;
+			}
+			return str;
+		}
+		/// <summary>
+		/// Matches names ignoring case. A null name is treated as empty, and an unrecognised name
+		/// leaves the current setting unchanged.
+		/// </summary>
+		public void SetBorderType(String bordertype)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			if(bordertype==null)
+			{
+				bordertype="";
+			}
+			String bordertype_ci=bordertype;
+			if(CmdUtil.CompareNoCase(bordertype_ci, "None")==0)
+			{
+				((CrosstabComponent)m_pComp).setOuterLineType(0);
+			}
+			else if(CmdUtil.CompareNoCase(bordertype_ci, "AllPages")==0)
+			{
+				((CrosstabComponent)m_pComp).setOuterLineType(1);
+			}
+			else if(CmdUtil.CompareNoCase(bordertype_ci, "ByPage")==0)
+			{
+				((CrosstabComponent)m_pComp).setOuterLineType(2);
+			}
+		}
+		public void SetAutoSize(bool b)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setAutoSize(b);
+		}
+		public bool IsAutoSize()
+		{
+			if(m_pComp==null)
+			{
+				return false;
+			}
+			return ((CrosstabComponent)m_pComp).isAutoSize();
+		}
+		/// <summary>
+		/// Only the exact names None, LastHorizontalPage and AllPages are accepted, compared with
+		/// StringUtil.equals rather than ignoring case as SetBorderType does. Any other value keeps
+		/// the current setting.
+		/// </summary>
+		public void SetFitToRightMargin(String s)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			s=CmdUtil.CMD_Check_String(s);
+			int n=((CrosstabComponent)m_pComp).getFitToRightMargin();
+			String str=s;
+			if(StringUtil.equals(("None"), str))
+			{
+				((CrosstabComponent)m_pComp).setFitToRightMargin(0);
+				return ;
+			}
+			if(StringUtil.equals(("LastHorizontalPage"), str))
+			{
+				((CrosstabComponent)m_pComp).setFitToRightMargin(1);
+				return ;
+			}
+			if(StringUtil.equals(("AllPages"), str))
+			{
+				((CrosstabComponent)m_pComp).setFitToRightMargin(2);
+			}
+		}
+		/// <summary>
+		/// Corner radius getters return the value string. The setters convert any script value with
+		/// ChangeVariantToBorderRadius.
+		/// </summary>
+		public String GetTopLeftBorderRadius()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderRadiusTopLeft().toValueString();
+		}
+		public void SetTopLeftBorderRadius(System.Object v)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+		}
+		public String GetTopRightBorderRadius()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderRadiusTopRight().toValueString();
+		}
+		public void SetTopRightBorderRadius(System.Object v)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+		}
+		public String GetBottomRightBorderRadius()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderRadiusBottomRight().toValueString();
+		}
+		public void SetBottomRightBorderRadius(System.Object v)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+		}
+		public String GetBottomLeftBorderRadius()
+		{
+			if(m_pComp==null)
+			{
+				return "";
+			}
+			return ((CrosstabComponent)m_pComp).getBorderRadiusBottomLeft().toValueString();
+		}
+		public void SetBottomLeftBorderRadius(System.Object v)
+		{
+			if(m_pComp==null)
+			{
+				return ;
+			}
+			((CrosstabComponent)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+		}
+	}
+}

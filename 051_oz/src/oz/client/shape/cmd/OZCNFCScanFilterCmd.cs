@@ -1,0 +1,53 @@
+using common.util;
+using common.xml;
+
+using oz.client.container;
+using oz.client.util;
+using oz.client.view;
+using oz.droid.jni;
+using oz.windows.util;
+
+namespace oz.client.shape.cmd
+{
+    /// <summary>
+    /// Script commands for an NFC scan field.
+    /// </summary>
+    class OZCNFCScanFilterCmd : OZCCompCmd
+    {
+        //------------------------------------------------------------ Constructor
+
+
+        public OZCNFCScanFilterCmd()
+            : base()
+        {
+        }
+        public OZCNFCScanFilterCmd(object obj)
+            : base(obj)
+        {
+        }
+
+        //------------------------------------------------------------ Commands
+
+        public void ReplaceValue(string str)
+        {
+            // Only the permission check runs here. No value is replaced.
+            if (m_pComp == null) return;
+            (((NFCScanFilterShape)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(131072);
+        }
+
+        public void SetAutoClose(bool bClose)
+        {
+            if (m_pComp == null) return;
+            (((NFCScanFilterShape)m_pComp)).setAutoClose(bClose);
+            (((z9lZ)m_pComp)).UpdatePage(false);
+        }
+
+        public bool IsAutoClose()
+        {
+            if (m_pComp == null) return false;
+            return (((NFCScanFilterShape)m_pComp)).isAutoClose();
+        }
+
+    }
+
+}

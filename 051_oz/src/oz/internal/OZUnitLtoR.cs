@@ -1,0 +1,113 @@
+using System;
+using OZViewer_Lib;
+
+namespace oz.@internal
+{
+	/// <summary>
+	/// This is for UNIT-OBJECT. UNIT-OBJECT is LEFT-TO-RIGHT paragraph.
+	/// </summary>
+	internal class OZUnitLtoR : zKhZ
+	{
+		private bool bCheckRtoL;
+		
+		public override double getRad()
+		{
+			return 0.0;
+		}
+
+		public OZUnitLtoR(z7iZ _ozFont, int c, System.String _cstr, double _x, double _y, double[] _pPos, double _ascent, double _textsize, bool _bCheckRtoL):base(_ozFont, c, _cstr, _x, _y, _pPos, _ascent, _textsize)
+		{
+			bCheckRtoL = _bCheckRtoL;
+		}
+		
+		/// <summary> (FUNCTIONAL) 
+		/// paint hilight on its unit.
+		/// </summary>
+		/// <param name="pDC"> (paint-type)
+		/// </param>
+		/// <param name="start">
+		/// </param>
+		/// <param name="end">
+		/// </param>
+		public override void paint(zyhZ pDC, int start, int end)
+		{
+			// A negative end paints to the last character; any other range outside the text paints
+			// nothing.
+			int length = zYuZ.length(xW3Q);
+			if (length < 1)
+			{
+				return ;
+			}
+			if (end < 0)
+			{
+				end = length - 1;
+			}
+			if (start > end || start < 0 || start >= length || end >= length)
+			{
+				return ;
+			}
+			
+			// zCharSize Temporary.
+			int[] zCharSize = new int[end - start + 1];
+			// Cumulative positions are turned into device widths per character, so rounding errors
+			// do not add up across the run.
+			int preWidth = 0;
+			if (start > 0)
+			{
+				preWidth = pDC.stoz(xX3Q[start - 1]);
+			}
+			int curWidth = 0;
+			for (int i = start; i <= end; i++)
+			{
+				curWidth = pDC.stoz(xX3Q[i]);
+				zCharSize[i - start] = curWidth - preWidth;
+				preWidth = curWidth;
+			}
+			
+			double dx = xT3Q + ((start > 0)?xX3Q[start - 1]:0.0);
+            // The highlight runs from the start of the selection to one unit past the last
+            // character, from the top of the ascent down by the text size.
+            OZPoint[] points = new OZPoint[]{new OZPoint(dx, xU3Q - xA2Q), new OZPoint(xT3Q + xX3Q[end] + 1.0, xU3Q - xA2Q), new OZPoint(xT3Q + xX3Q[end] + 1.0, xU3Q - xA2Q + xY3Q), new OZPoint(dx, xU3Q - xA2Q + xY3Q)};
+
+			pDC.FillPolygon(points, 4, zyuZ.RGB(0x33, 0x99, 0xff), 0xff);
+
+			z7iZ zFontTemp = pDC.SelectFont(xV3Q);
+			
+			int bk = pDC.SetTextColor(zyuZ.RGB(255, 255, 255));
+			
+			if (zzhZ.OZ_USE_CANVAS)
+			{
+				pDC.Xfvq();
+			}
+			
+			IntPtr hdc = System.IntPtr.Zero;
+			
+            uint oldAlign = 0;
+			int oldBk = 1;
+			// The alignment and background mode are set on the native handle, and both must be
+			// restored before it is released.
+			if (!zzhZ.OZ_USE_CANVAS)
+			{
+				hdc = pDC.xiZQ.GetHdc();
+				oldAlign = zzhZ.SetTextAlign(hdc, zzhZ.TA_BASELINE);
+
+				oldBk = zzhZ.SetBkMode(hdc, zzhZ.TRANSPARENT);
+			}
+			
+            // The text is drawn with its baseline at the unit's y because of the baseline
+            // alignment set above.
+            pDC._drawString(hdc, zYuZ.substring(xW3Q, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(xU3Q), zCharSize, bCheckRtoL, 0);
+			if (!zzhZ.OZ_USE_CANVAS)
+			{
+				zzhZ.SetTextAlign(hdc, (uint) oldAlign);
+				zzhZ.SetBkMode(hdc, oldBk);
+				
+				pDC.xiZQ.ReleaseHdc(hdc);
+			}
+			
+			pDC.SetTextColor(bk);
+			
+			pDC.SelectFont(zFontTemp);
+		}
+	}
+}

@@ -1,0 +1,128 @@
+using System;
+using OZViewer_Lib;
+
+namespace oz.@internal
+{
+	/// <summary>
+	/// This is for UNIT-OBJECT. UNIT-OBJECT is ROTATION UP paragraph.
+	/// </summary>
+    internal class OZUnitRotate : zKhZ
+	{
+		private double angle;
+		private bool bCheckRtoL;
+
+		public override double getRad()
+		{
+			return angle;
+		}
+
+        public OZUnitRotate(z7iZ _ozFont, int c, System.String _cstr, double _x, double _y, double[] _pPos, double _ascent, double _textsize, bool _bCheckRtoL, double _rad):base(_ozFont, c, _cstr, _x, _y, _pPos, _ascent, _textsize)
+		{
+			bCheckRtoL = _bCheckRtoL;
+			angle = _rad;
+		}
+		
+		/// <summary> (FUNCTIONAL) 
+		/// paint hilight on its unit.
+		/// </summary>
+		/// <param name="pDC"> (paint-type)
+		/// </param>
+		/// <param name="start">
+		/// </param>
+		/// <param name="end">
+		/// </param>
+		public override void paint(zyhZ pDC, int start, int end)
+		{
+			int length = zYuZ.length(xW3Q);
+			if (length < 1)
+			{
+				return ;
+			}
+			if (end < 0)
+			{
+				end = length - 1;
+			}
+			if (start > end || start < 0 || start >= length || end >= length)
+			{
+				return ;
+			}
+			
+			// zCharSize Temporary.
+			int[] zCharSize = new int[end - start + 1];
+			int preWidth = 0;
+			if (start > 0)
+			{
+				preWidth = pDC.stoz(xX3Q[start - 1]);
+			}
+			int curWidth = 0;
+			for (int i = start; i <= end; i++)
+			{
+				curWidth = pDC.stoz(xX3Q[i]);
+				zCharSize[i - start] = curWidth - preWidth;
+				preWidth = curWidth;
+			}
+			
+			// The angle is held in degrees; the four corners are the highlight box rotated by it
+			// about the unit's origin.
+			double rad = angle * (System.Math.PI) / 180;
+			double cosr = System.Math.Cos(rad);
+			double sinr = System.Math.Sin(rad);
+			// The start point moves along the rotated baseline, where y falls as x grows because
+			// screen y points down.
+			double dx = (xT3Q + ((start > 0)?xX3Q[start - 1] * cosr:0.0));
+			double dy = (xU3Q + ((start > 0)?- xX3Q[start - 1] * sinr:0.0));
+            OZPoint[] points = new OZPoint[]{new OZPoint(dx - xA2Q * sinr, dy - xA2Q * cosr), new OZPoint(xT3Q - xA2Q * sinr + (xX3Q[end] + 1.0) * cosr, xU3Q - xA2Q * cosr - (xX3Q[end] + 1.0) * sinr), new OZPoint(xT3Q + (xY3Q - xA2Q) * sinr + (xX3Q[end] + 1.0) * cosr, xU3Q + (xY3Q - xA2Q) * cosr - (xX3Q[end] + 1.0) * sinr), new OZPoint(dx + (xY3Q - xA2Q) * sinr, dy + (xY3Q - xA2Q) * cosr)};
+			pDC.FillPolygon(points, 4, zyuZ.RGB(0x33, 0x99, 0xff), 0xff);
+			z7iZ zFontTemp = pDC.SelectFont(xV3Q);
+			
+			int bk = pDC.SetTextColor(zyuZ.RGB(255, 255, 255));
+			
+			if (zzhZ.OZ_USE_CANVAS)
+			{
+				pDC.Xfvq();
+			}
+			
+			IntPtr hdc = System.IntPtr.Zero;
+			
+            uint oldAlign = 0;
+			int oldBk = 1;
+			if (!zzhZ.OZ_USE_CANVAS)
+			{
+				hdc = pDC.xiZQ.GetHdc();
+				oldAlign = zzhZ.SetTextAlign(hdc, zzhZ.TA_BASELINE);
+				oldBk = zzhZ.SetBkMode(hdc, zzhZ.TRANSPARENT);
+			}
+			
+			// Create new font
+
+			IntPtr zHFontTemp = IntPtr.Zero;
+			IntPtr hOldFont = System.IntPtr.Zero;
+			if (!zzhZ.OZ_USE_CANVAS)
+			{
+                // The font escapement is in tenths of a degree, so 30 degrees gives 300.
+                zHFontTemp = pDC.MakeHFontFromScaleFont(hdc, false, (int) zyuZ._round(angle * 10));
+				hOldFont = zzhZ.SelectObject(hdc, zHFontTemp);
+				
+                // Text is drawn only on the native path; with the canvas flag set, only the
+                // highlight is painted.
+                pDC._drawString(hdc, zYuZ.substring(xW3Q, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(dy), zCharSize, bCheckRtoL, rad);
+				// Restore font
+				zzhZ.SelectObject(hdc, hOldFont);
+				// Release font
+				zzhZ.DeleteObject(zHFontTemp);
+			}
+			if (!zzhZ.OZ_USE_CANVAS)
+			{
+				zzhZ.SetTextAlign(hdc, (uint) oldAlign);
+				zzhZ.SetBkMode(hdc, oldBk);
+				
+				pDC.xiZQ.ReleaseHdc(hdc);
+			}
+			
+			pDC.SetTextColor(bk);
+			
+			// Restore font of pDC
+			pDC.SelectFont(zFontTemp);
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using oz.viewer;
+
+#pragma warning disable 0108
+
+namespace oz.viewer
+{
+    internal class BitwiseXorNode:SimpleNode {
+      private const int SCRIPT_ERROR = 2;
+
+      public BitwiseXorNode(int i) : base(i) {}
+      public BitwiseXorNode(Parser p, int i) : base(p, i) {}
+      
+      public override void interpret()
+      {
+        /*@bgen(begin_interpret) */
+        /* don't delete interpret method. */
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+        // The right operand was pushed last, so it is popped first and a is the left operand.
+        object b = parser.stack.pop();
+        object a = parser.stack.pop();
+        
+        // Both operands must be zwxZ. Example: 6 ^ 3 gives 5, and equal operands give 0.
+        if( a is zwxZ && b is zwxZ ) {
+          parser.stack.push(new zwxZ(((zwxZ)a).intValue() ^ ((zwxZ)b).intValue()));
+        } else {
+         throw new zzxZ(___wlineNo, __col,
+                         SCRIPT_ERROR,
+                         parser.TAG + ":Bitwise XOR must got integer argument", a, " ^ ", b);
+        }
+        /* Please don't remove or modify the lines above. 
+         * The 'begin_interpret' and 'end_interpret' tags may be used again when finding code regions to update*/
+        /*@egen(end_interpret)*/
+      }
+      
+    }
+}

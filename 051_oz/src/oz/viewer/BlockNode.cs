@@ -1,0 +1,31 @@
+using oz.viewer;
+
+#pragma warning disable 0108
+
+namespace oz.viewer
+{
+    internal class BlockNode:SimpleNode {
+      public BlockNode(int i) : base(i) {}
+      public BlockNode(Parser p, int i) : base(p, i) {}
+      
+      public override void interpret()
+      {
+        /*@bgen(begin_interpret) */
+        /* don't delete interpret method. */
+
+
+        int i;
+        int child_n = jjtGetNumChildren();
+        // Children run in order and whatever they push stays on the stack. A block with no
+        // children does nothing.
+        for(i = 0; i < child_n; i++) {
+          jjtGetChild(i).interpret();
+        }
+
+        /* Please don't remove or modify the lines above. 
+         * The 'begin_interpret' and 'end_interpret' tags may be used again when finding code regions to update*/
+        /*@egen(end_interpret)*/
+      }
+      
+    }
+}

@@ -1,0 +1,37 @@
+#define TRACE
+using System.Drawing.Drawing2D;
+using System.Resources;
+using OZ.Core.Cache;
+using OZ.Core.GraphicsObj;
+using OZ.Core.Loc;
+using OZ.Core.Utils;
+using OZ.Viewer.Main.Loc;
+using OZ.Viewer.Printing.GraphicsObj;
+using OZ.Viewer.Utils;
+
+namespace OZ.Viewer.GraphicsObj
+{
+    internal class OZLabelEditFactory
+    {
+        /// <summary>
+        /// Both branches build the same spread editor; stereotype 8 only adds a not-yet-supported
+        /// notice before falling back. SetComponent runs after the choice so every editor gets the
+        /// label.
+        /// </summary>
+        public static OZLabelEdit Create(OZLabel pComp)
+        {
+            OZLabelEdit pEdit = null;
+            if (pComp.getStereotype() == 8)
+            {
+                OZOptionSetting.NOT_YET("OZLabelEditFactory -> Html editor");
+                pEdit = new OZLabelEditSpread();
+            }
+            else
+            {
+                pEdit = new OZLabelEditSpread();
+            }
+            pEdit.SetComponent(pComp);
+            return pEdit;
+        }
+    }
+}

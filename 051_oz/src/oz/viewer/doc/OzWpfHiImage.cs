@@ -1,0 +1,694 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Effects;
+using System.Drawing.Drawing2D;
+
+
+namespace oz.viewer.doc
+{
+    /// <summary>
+    /// 
+    /// </summary>
+    class WpfHiImageRenderer : zvCZ
+    {
+        /// <summary>
+        /// The drawing target; it is null until setContext is called, and every drawing call
+        /// depends on it.
+        /// </summary>
+        zzhZ image;
+        zFnZ _tmpPen;
+        z7fZ _tmpBrush;
+
+        /// <summary>
+        /// The HiImage is handed to the base class; the drawing target is set later through
+        /// setContext.
+        /// </summary>
+        public WpfHiImageRenderer(HiImage image) : base(image)
+        {            
+            this.image = null;
+            this._tmpPen = null;
+            this._tmpBrush = null;
+        }
+
+        public override void setContext(object context)
+        {
+            this.image = (zzhZ)context;
+        }
+
+        /// <summary>
+        /// Restores the pen that readyPen replaced; this must come after the shape is drawn.
+        /// </summary>
+        void EndPen()
+        {
+            image.SelectPen(_tmpPen);
+            _tmpPen = null;
+        }
+
+        /// <summary>
+        /// Restores the brush that readyFill replaced, after the shape is drawn.
+        /// </summary>
+        void EndBrush()
+        {
+            image.SelectBrush(_tmpBrush);
+            _tmpBrush = null;
+        }
+
+        protected override void beginClip(z2CZ clipShape)
+        {
+            if(clipShape == null) return;
+
+            zyuZ.Xn5bq();
+        }
+
+        protected override void endClip(z2CZ clipShape)
+        {
+            if (clipShape == null) return;
+
+            zyuZ.Xn5bq();
+        }
+
+        protected override void drawGradient(z2CZ shape)
+        {
+            oz.client.util.OZGradient.Draw(image, (int)shape.xN3Q, (int)shape.xO3Q, (int)shape.xP3Q, (int)shape.xQ3Q,
+                    shape.xFQ, shape.xbAdQ, shape.xcAdQ);
+        }
+
+        protected override void drawImage(z2CZ shape)
+        {
+            zyuZ.Xn5bq();
+        }
+
+        protected override void drawGlyph(z2CZ shape)
+        {
+            zyuZ.Xn5bq();
+        }
+
+        protected override void drawGlyphs(z2CZ shape)
+        {
+            zyuZ.Xn5bq();
+        }
+
+        protected override void drawChar(z2CZ shape)
+        {
+            setFont(shape.x2zdQ);
+
+            // When the target reports this state after setFont, a 10-point "Dialog" font is
+            // selected so the text still has a font.
+            if (image.XUvq())
+            {
+                z7iZ pFont = new z7iZ("Dialog", 0, 10);
+                image.SelectFont(pFont);
+            }
+
+            // Only text with a zero value here is drawn; any other value goes to zyuZ.Xn5bq
+            // instead.
+            if (shape.x3zdQ == 0.0f)
+            {
+                image.DrawString(shape.xN3Q, shape.xO3Q, new String((char)shape.xzhQ, 1), 0.0, /* mode GDIP_DEFAULT */ 1, false, 0.0, 0.0);
+            }
+            else
+            {
+                zyuZ.Xn5bq(); 
+            }
+        }
+
+        protected override void drawText(z2CZ shape)
+        {
+            setFont(shape.x2zdQ);
+
+            if (image.XUvq())
+            {
+                z7iZ pFont = new z7iZ("Dialog", 0, 10);
+                image.SelectFont(pFont);
+            }
+
+            if (shape.x3zdQ == 0.0f)
+            {
+                image.DrawString(shape.xN3Q, shape.xO3Q, shape.xhPbQ, 0.0, /* mode GDIP_DEFAULT */ 1, false, 0.0, 0.0);
+            }
+            else
+            {
+                zyuZ.Xn5bq(); 
+            }
+        }
+
+        protected override void doPath_Path(z2CZ path)
+        {
+             zNCZ pDC = new zNCZ(image, 0.0f, 0.0f, 1.0f, 1.0f);
+
+            // Type 'B' is passed to BeginPath as true; the path is closed later by draw's default
+            // branch through EndPath.
+            image.BeginPath(path.xrAdQ == (int)'B');
+            doPath(path.xk3bQ, pDC);
+        }
+
+        protected override void doPath_Rectangle(z2CZ rect)
+        {
+        }
+
+        protected override void onDrawPathBegin()
+        {
+            // NOOP
+        }
+
+        protected override void onDrawPathEnd()
+        {
+            // NOOP
+        }
+
+        protected override void doSetAntialiasing(bool value)
+        {
+            // NOOP
+        }
+
+        /// <summary>
+        /// Ellipses and both kinds of rectangle are drawn directly, and any other type ends the
+        /// pending path. The pen and brush are then restored only if readyPen or readyFill set them
+        /// for this shape.
+        /// </summary>
+        protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+        {
+            int shtype = shape.xrAdQ;
+            switch (shtype)
+            {
+                case 'E':
+                    image.Ellipse(shape.xN3Q, shape.xO3Q, shape.xP3Q, shape.xQ3Q);
+                    break;
+                case 'R':
+                    image.RoundRect(shape.xN3Q, shape.xO3Q, shape.xP3Q, shape.xQ3Q, shape.xR3Q, shape.xS3Q);
+                    break;
+                case 'r':
+                    image.Rectangle(shape.xN3Q, shape.xO3Q, shape.xP3Q, shape.xQ3Q);
+                    break;
+                default:
+                    image.EndPath();
+                    break;
+            }
+            if (isStroke) EndPen();
+            if (isFill) EndBrush();
+         }
+
+        protected override void readyPen(z1CZ pen)
+        {
+            if (pen == null) return;
+
+            int argb = pen.xZ3Q;
+            int a = zyuZ.GetAValue(argb);
+            int r = zyuZ.GetRValue(argb);
+            int g = zyuZ.GetGValue(argb);
+            int b = zyuZ.GetBValue(argb);
+
+            zFnZ _newPen; 
+            // When both of these pen fields are zero a round pen is made; otherwise a line pen is
+            // made. Alpha is passed apart from the RGB value.
+            if(pen.xwxdQ == 0 && pen.xvxdQ == 0)
+                _newPen = image.CreateRoundPenA(pen.xQrQ, zyuZ.RGB(r,g,b),a);
+            else _newPen = image.CreateLinePenA(pen.xQrQ, zyuZ.RGB(r,g,b),a); 
+            _tmpPen = image.SelectPen(_newPen);
+        }
+
+        protected override void readyFill(int color)
+        {
+            int argb = color;
+            int a = zyuZ.GetAValue(argb);
+            int r = zyuZ.GetRValue(argb);
+            int g = zyuZ.GetGValue(argb);
+            int b = zyuZ.GetBValue(argb);
+
+            z7fZ _newBrush = image.CreateSolidBrushA(zyuZ.RGB(r,g,b),a);
+            _tmpBrush = image.SelectBrush(_newBrush);
+        }
+
+        protected override void readyFont(z1CZ font)
+        {
+            z7iZ pFont = new z7iZ(font.xSjbQ,0, (int)font.xhsQ);
+
+            if (font.x6zdQ) pFont = pFont.ChangeItalic(true);
+            if (font.x7zdQ) pFont = pFont.ChangeBold(true);
+
+            if (font.x8zdQ > 0.0f)
+            {
+                // The width factor is given in percent, so 0.85 becomes 85.
+                pFont = pFont.ChangeWidth(zyuZ._round(font.x8zdQ * 100));
+            }
+
+            image.SelectFont(pFont);
+        }
+
+        /// <summary>
+        /// Alpha is dropped, so text color is always opaque.
+        /// </summary>
+        protected override void readyFontColor(int color)
+        {
+            int r, g, b;
+            r = zyuZ.GetRValue(color);
+            g = zyuZ.GetGValue(color);
+            b = zyuZ.GetBValue(color);
+
+            image.SetTextColor(zyuZ.RGB(r, g, b));
+        }
+    }
+
+    /// <summary>
+    /// Holds write streams keyed by id. subMap keeps the buffers, and mainMap holds the ids that
+    /// are being written at the moment, so it works as a set of locks for each stream.
+    /// </summary>
+    class HiImage
+    {
+        public HiImage()
+        {
+            fWorking = false;
+
+            fMainStreamId = -1;
+            fSurfaceStreamIdx = 0;
+            // Composite ids start from 1<<30 so they do not clash with surface ids, which count up
+            // from 1.
+            fCompositeStreamIdx = COMPOSITE_STREAM;
+        }
+
+        /// <summary>
+        /// Makes a copy that does not share any stream data: each stream in mainMap is copied byte
+        /// for byte with its position kept, and each subMap buffer is cloned. Null entries are
+        /// carried over as null.
+        /// </summary>
+        public HiImage Clone()
+        {
+            HiImage img = new HiImage();
+            img.fCompositeStreamIdx = this.fCompositeStreamIdx;
+            img.fSurfaceStreamIdx = this.fSurfaceStreamIdx;
+            img.fWorking = this.fWorking;
+            img.fVectorImageScale = this.fVectorImageScale;
+
+            img.fMainStreamId = this.fMainStreamId;
+
+            IEnumerator<KeyValuePair<int, zPnZ>> iter = mainMap.GetEnumerator();
+            while (iter.MoveNext())
+            {
+                int streamId = iter.Current.Key;
+                zPnZ mstream = iter.Current.Value;
+
+                if (mstream != null)
+                {
+                    zPnZ copyStream = new zPnZ();
+                    copyStream.WriteStream(mstream,0, mstream.GetLength());
+
+                    copyStream.SetPosition(mstream.GetPosition());
+
+                    mstream = copyStream;
+                }
+
+                img.mainMap.put(streamId, mstream);
+            }
+
+            IEnumerator<KeyValuePair<int, zYCZ>> imter = subMap.GetEnumerator();
+            while (imter.MoveNext())
+            {
+                int streamId = imter.Current.Key;
+                zYCZ mstream = imter.Current.Value;
+
+                if (mstream != null)
+                {
+                     zYCZ cloned = mstream.Clone();
+                      mstream = cloned;
+                }
+
+                img.subMap.put(streamId, mstream);
+            }
+
+            return img;
+        }
+
+        public void setVectorImageScale(double scale)
+        {
+            fVectorImageScale = scale;
+        }
+        public double getVectorImageScale()
+        {
+            return fVectorImageScale;
+        }
+
+        public void setMainStream(int streamId)
+        {
+            fMainStreamId = streamId;
+        }
+
+        public int getMainStream()
+        {
+            return fMainStreamId;
+        }
+
+        public zYCZ beginWrite(int streamId)
+        {
+	        return beginWrite(streamId,false);
+        }
+
+        /// <summary>
+        /// Returns null for an unknown id. Otherwise it waits, polling every 10 ms, until no other
+        /// writer has the stream, then marks it as taken in mainMap. Every call must be matched by
+        /// endWrite, or later writers for that id wait forever.
+        /// </summary>
+        public zYCZ beginWrite( int streamId, bool isClear) 
+        {
+            if (!subMap.containsKey(streamId))
+            {
+                return null;
+            }
+
+            zYCZ buff = subMap.@get(streamId);
+            // The sleep happens while the lock is held, so endWrite from another thread cannot get
+            // in during those 10 ms.
+            for (; ; )
+            {
+                lock (this)
+                {
+                    if (mainMap.containsKey(streamId))
+                    {
+                        Thread.Sleep(10);
+                        continue;
+                    }
+                    else
+                    {
+                        // The buffer is cleared only after the stream has been taken, so a writer
+                        // that is still active is never cleared.
+                        if (isClear)
+                        {
+                            buff.XKgq();
+                        }
+
+                        mainMap.put(streamId, buff.Xvycq());
+                    }
+                }
+
+                break;
+            }
+
+            return buff;
+        }
+
+        public void endWrite(int streamId)
+        {
+            lock (this)
+            {
+                mainMap.@remove(streamId);
+            }
+        }
+
+        /// <summary>
+        /// This counter is not locked, so two callers at the same time could get the same id.
+        /// </summary>
+        public int newSurfaceStream()
+        {            
+            int idx = ++fSurfaceStreamIdx;
+
+            zYCZ pInfo = new zYCZ(idx);
+            subMap.put(idx, pInfo);
+            return idx;
+        }
+
+        public int newCompositeStream()
+        {
+            int idx = ++fCompositeStreamIdx;
+
+            zYCZ pInfo = new zYCZ(idx);
+            subMap.put(idx, pInfo);
+
+            return idx;
+        }
+
+        public zRnZ getStreamView(int streamId)
+        {
+            if (subMap.containsKey(streamId))
+            {
+                zYCZ pBuff = subMap.@get(streamId);
+                zPnZ pStream = pBuff.Xvycq();
+                zRnZ pView = new zQnZ(pStream, 0, pStream.GetLength());
+                return pView;
+            }
+
+            return null;
+        }
+
+        public int eraseLine(z4mZ pTemplate, float x1, float y1, float x2, float y2)
+        {
+            zLuZ pCmd = new zLuZ(pTemplate, this, x1, y1, x2, y2);
+            pCmd.render();
+            return pCmd.XM6bq();
+        }
+
+        /// <summary>
+        ///Enumerates objects' paths on removed line and rectangle
+        /// </summary>
+        /// <param name="m_pPaths">Path to be used</param>
+        public void getPaths(zQuZ<zQuZ<zajZ>> m_pPaths)
+        {
+            zMuZ command = new zMuZ(this, m_pPaths);
+            command.render();
+        }
+
+        /// <summary>
+        /// Coordinates are truncated to two decimals before erasing, e.g. 12.3456 becomes 12.34.
+        /// </summary>
+        public int eraseRect(z4mZ pTemplate, float x1, float y1, float x2, float y2)
+        {
+            x1 = zXCZ.__oz_truncFloat(x1, 2);
+            y1 = zXCZ.__oz_truncFloat(y1, 2);
+            x2 = zXCZ.__oz_truncFloat(x2, 2);
+            y2 = zXCZ.__oz_truncFloat(y2, 2);
+            zNuZ pCmd = new zNuZ(pTemplate, this, x1, y1, x2, y2);
+            pCmd.render();
+            return pCmd.XN6bq();
+        }
+
+        /// <summary>
+        /// Returns 0 if the command did nothing, 1 if it reports success and -1 otherwise.
+        /// </summary>
+        public int clear(z4mZ pTemplate)
+        {
+            zKuZ pCmd = new zKuZ(pTemplate, this);
+            
+            pCmd.render();
+
+            if (pCmd.XL6bq())
+            {
+                return pCmd.XK6bq() ? 1 : -1;
+            }
+
+            return 0;
+        }
+
+        public const int COMPOSITE = 1;
+
+        public const int TEMPLATE = 2;
+
+        public const int CMD_CACHE = 16;
+
+        public const int IMAGE_CACHE = 32;
+
+        public const int STREAM_OBJECT = (1 << 16);
+
+        public const int STREAM_PATH = (1 << 17);
+
+        private const int COMPOSITE_STREAM = (1 << 30);
+
+        private int fCompositeStreamIdx;
+
+        private int fSurfaceStreamIdx;
+
+        private bool fWorking;
+
+        private double fVectorImageScale;
+
+        private int fMainStreamId = -1;
+
+        private z1uZ<int, zPnZ> mainMap = new z1uZ<int, zPnZ>();
+
+        private z1uZ<int, zYCZ> subMap = new z1uZ<int, zYCZ>();
+
+        internal void setWorking(Boolean value)
+        {
+            lock (this)
+            {
+                fWorking = value;
+            }
+        }
+
+        public Boolean isWorking()
+        {
+            lock (this)
+            {
+                return fWorking;
+            }
+        }
+    }
+
+    //********************************************************************
+
+    class FontAlternativeMap
+    {
+        public z1uZ<string, string> fMap = new z1uZ<string, string>();
+        public z1uZ<string, string> fShortCut = new z1uZ<string, string>();
+
+        private static z1uZ<string, bool> s_presetFontMap;
+
+        public FontAlternativeMap()
+        {
+        }
+
+        /// <summary>
+        /// The preset map is built once from the shared list. The list object itself is used as the
+        /// lock so that two callers do not both fill the map.
+        /// </summary>
+        private z1uZ<string, Boolean> getPresetFontMap()
+        {
+            List<string> list = zuyZ.XDhcq();
+
+            lock (list)
+            {
+                if (s_presetFontMap == null)
+                {
+                    s_presetFontMap = new z1uZ<string, Boolean>();
+                }
+                else
+                {
+                    return s_presetFontMap;
+                }
+
+                for (int i = 0; i < list.Count; i++)
+                {
+                    s_presetFontMap.put(list[i], true);
+                }
+            }
+            return s_presetFontMap;
+        }
+
+        /// <summary>
+        /// Empty names are ignored. Alternatives are added only when the font is not preset, not
+        /// loaded, not already mapped and not mapped to itself. Shortcuts are added the first time
+        /// a name appears and are also written into fMap, overwriting an alternative already stored
+        /// there.
+        /// </summary>
+        public void SetStringToMAp(string strName, string strAlternative, Boolean bAlternative)
+        {
+            if (zyuZ.isEmpty(strName) || zyuZ.isEmpty(strAlternative))
+            {
+                return;
+            }
+
+            // preset 폰트와 entity 폰트가 같은 이름일 때
+
+            if (bAlternative)
+            {
+                z1uZ<string, Boolean> preSetMap = getPresetFontMap();
+                if (!preSetMap.containsKey(strName))
+                {
+                    if (!zdjZ.IsLoaded(strName))
+                    {
+                        if (!fMap.containsKey(strName))
+                        {
+                            if (!zYuZ.equals(strName, strAlternative))
+                            {
+                                fMap.put(strName, strAlternative);
+                            }
+                        }
+                    }
+                }               
+                return;
+            }
+            else
+            {
+                if (!fShortCut.containsKey(strName))
+                {
+                    if (!zYuZ.equals(strName, strAlternative))
+                    {
+                        fShortCut.put(strName, strAlternative);
+
+                        fMap.put(strName, strAlternative);
+                    }
+                }
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Collapses chains such as A-&gt;B and B-&gt;C into A-&gt;C. The snapshot is taken before
+        /// fMap is changed, and the updates are written only after the loop, so fMap is never
+        /// changed while it is being enumerated.
+        /// </summary>
+        public void ResolveAlternatives()
+        {
+            zQuZ<string> fontList = new zQuZ<string>();
+            zQuZ<string> altFontList = new zQuZ<string>();
+            z1uZ<string, string> hashMap = new z1uZ<string, string>();
+
+            IEnumerator<KeyValuePair<string, string>> it = fMap.GetEnumerator();
+            while (it.MoveNext())
+            {
+                string strName = it.Current.Key;
+                string strAlternative = it.Current.Value;
+                hashMap.put(strName, strAlternative);
+            }
+
+            it = hashMap.GetEnumerator();
+            while (it.MoveNext())
+            {
+                string fontName = it.Current.Key;
+                string strAlternative = it.Current.Value;
+                string altFontName = SearchMap(strAlternative, fontName, strAlternative);
+                if (!zYuZ.equals(strAlternative, altFontName))
+                {
+                    fontList.Add(fontName);
+                    altFontList.Add(altFontName);
+                }
+            }
+
+            if (fontList.length() > 0)
+            {
+                for (int i = 0; i < fontList.length(); i++)
+                {
+                    fMap.put(zYuZ.toString(fontList.@get(i)), zYuZ.toString(altFontList.@get(i)));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Follows the chain until it leaves the map, or stops at the font whose alternative would
+        /// lead back to breakFont1 or breakFont2. This guards against loops through the start
+        /// entry, but a loop that does not include the start entry would recurse without end.
+        /// </summary>
+        public string SearchMap(string strFont, string breakFont1, string breakFont2) 
+	    {
+		    if (fMap.containsKey(strFont))
+            {
+			    string strAlter = fMap.@get(strFont);
+			    if (zYuZ.equals(strAlter, breakFont1) || zYuZ.equals(strAlter, breakFont2))
+			    {
+				    return strFont;
+			    }
+
+			    return SearchMap(strAlter, breakFont1, breakFont2);
+		    } else 
+            {
+			    return strFont;
+		    }
+	    }
+
+	    /// <summary>
+	    /// Returns the name itself if it has no entry in the map.
+	    /// </summary>
+	    public string Lookup(string strFontName) 
+	    {
+            if (fMap.containsKey(strFontName))
+            {
+                string strAltName = fMap.@get(strFontName);
+                return strAltName;
+            } else {
+                return strFontName; 
+    		}
+    	}
+    }
+}

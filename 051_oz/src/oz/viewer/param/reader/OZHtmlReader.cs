@@ -1,0 +1,122 @@
+using System;
+using common.io;
+
+namespace oz.viewer.param.reader
+{
+	/// <summary>
+	/// Reads viewer parameters from the window-control parameter map when one is given, and
+	/// otherwise from the page's ParameterProvider.
+	/// </summary>
+	internal class OZHtmlReader:CIReader
+	{
+		private System.String m_str_wndControl_param = "";
+		
+		private ParameterProvider m_pPx = null;
+		
+		private OZParamHashMap paramMap = null;
+
+		public OZHtmlReader(String str_wndContro_param, OZParamHashMap paramMap):base()
+		{
+			this.m_str_wndControl_param = str_wndContro_param;
+			this.paramMap = paramMap;
+		}
+		
+		public void  SetParam(ParameterProvider pPx)
+		{
+			m_pPx = pPx;
+		}
+		
+		public override void  SetChild(System.String strchild)
+		{
+			m_strchild = strchild;
+		}
+		
+		/// <summary>
+		/// Tries okey, then nkey, then vkey, each with the child prefix. Whichever key matched is
+		/// the one recorded. Found values are appended as "key=value$oz$", except for the two
+		/// total-parameter keys. result is set to 1 only when a non-empty value is found.
+		/// </summary>
+		public override System.String get(System.String okey, System.String nkey, System.String vkey, ref int result)
+		{
+			result = 0;
+
+			System.String str_value = "";
+			str_value = _PX_String(m_pPx, m_strchild + okey);
+
+			if (StringUtil.length(str_value) == 0)
+			{
+				str_value = _PX_String(m_pPx, m_strchild + nkey);
+				if (StringUtil.length(str_value) == 0)
+				{
+					str_value = _PX_String(m_pPx, m_strchild + vkey);
+					if (StringUtil.length(str_value) != 0)
+						okey = vkey;
+				}
+				else
+					okey = nkey;
+			}
+
+			// encryption
+			if (GetEncrypted_String(str_value) > 0)
+			{
+				try
+				{
+					str_value = Decrypt(str_value);
+				}
+				catch (java.io.IOException e)
+				{
+					DebugUtil.printStackTrace_Debug(e);
+					throw new CJIOException(e);
+				}
+			}
+			
+			if (StringUtil.length(str_value) != 0)
+			{
+				if (!StringUtil.equals(okey, "viewer.totalparamseparator") && !StringUtil.equals(okey, "viewer.totalparam"))
+				{
+					m_strparam.Append(m_strchild);
+					m_strparam.Append(okey);
+					m_strparam.Append("=");
+					m_strparam.Append(str_value);
+					m_strparam.Append("$oz$");
+				}
+				result = 1;
+			}
+			return str_value;
+		}
+		
+		public override System.String getString()
+		{
+			return m_strparam.ToString();
+		}
+		
+		public override int GetMode()
+		{
+			return 2;
+		}
+		
+		public System.String _PX_String(ParameterProvider pPx, System.String str_name)
+		{
+			System.String ret = "";
+			// Lookups always use the lower-case name. A missing provider value becomes an empty
+			// string.
+			str_name = str_name.ToLower();
+
+			if (StringUtil.length(m_str_wndControl_param) != 0)
+			{
+				return (paramMap.GetParameter(str_name));
+			}
+			else if (pPx != null)
+			{
+				System.String paramValue = pPx.getParameter(str_name);
+				if (paramValue == null)
+				{
+					return "";
+				}
+				return paramValue;
+			}
+
+			return ret;
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using common.zqqzo;
+
+using oz.viewer.page;
+using oz.viewer.report;
+
+
+namespace oz.viewer.report
+{
+	internal class OZPage_Bundle
+	{
+		public int index;
+		public zQuZ<zVmZ> bundle = new zQuZ<zVmZ>();
+
+		public OZPage_Bundle()
+		{
+			// -1 means no index has been assigned yet.
+			index = - 1;
+		}
+
+		public bool find(zVmZ page)
+		{
+			for (int i = 0; i < this.bundle.GetCount(); i++)
+			{
+				// Matches by reference, not by value.
+				if ((object)this.bundle.GetAt(i) == (object)page)
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+namespace oz.viewer.res
+{
+	/// <summary>
+	/// Holds parallel lists of chart type, image and description, kept aligned by index.
+	/// </summary>
+	class CChartResSubKeys
+	{
+		private zQuZ<string> m_TypeList;
+		private zQuZ<string> m_ImageList;
+		private zQuZ<string> m_ExpList;
+		public CChartResSubKeys()
+		{
+			m_TypeList = new zQuZ<string>();
+			m_ImageList = new zQuZ<string>();
+			m_ExpList = new zQuZ<string>();
+		}
+		/// <summary>
+		/// All three lists are appended together so one index refers to the same entry in each.
+		/// </summary>
+		public void AddElement(string strType, string strImage, string strExp) 
+		{
+			m_TypeList.Add(strType);
+			m_ImageList.Add(strImage);
+			m_ExpList.Add(strExp);
+		}
+		/// <summary>
+		/// Returns a copy so callers cannot alter the stored list.
+		/// </summary>
+		public zQuZ<string> GetChartTypeList()
+		{
+			var aList = new zQuZ<string>();
+			aList.Copy(m_TypeList);
+			return aList;
+		}
+		public zQuZ<string> GetChartExpList()
+		{
+			var aList = new zQuZ<string>();
+			aList.Copy(m_ExpList);
+			return aList;
+		}
+	}
+}

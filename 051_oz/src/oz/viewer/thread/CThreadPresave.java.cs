@@ -1,0 +1,34 @@
+using System;
+using common.zqqzo;
+using oz.viewer.thread;
+using oz.viewer.report;
+
+namespace oz.viewer.thread
+{
+
+	internal class CThreadPresave : OZThread
+	{
+
+		private OZCViewerReportLoader m_pLoader;
+
+		public CThreadPresave(OZCViewerReportLoader pLoader, int docIndex)
+		{
+			m_pLoader = pLoader;
+		}
+
+
+		public override void run()
+		{
+			try
+			{
+				m_pLoader.SaveData();
+			}
+			catch (java.io.IOException err)
+			{
+				zgcZ.printStackTrace_Debug(err);
+				throw new common.io.CJIOException((System.Exception)err);
+			}
+		}
+
+	}
+}

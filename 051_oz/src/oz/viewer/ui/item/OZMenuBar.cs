@@ -1,0 +1,206 @@
+using System.Resources;
+using System.Windows;
+using System.Windows.Input;
+using oz.viewer.ui.item;
+using oz.viewer.dc;
+using System.Windows.Controls;
+using oz.viewer.frame;
+
+
+namespace oz.viewer.ui.item
+{
+    /// <summary>
+    /// メニューバー
+    /// </summary>
+    internal class OZMenuBar : zTBZ
+    {
+        /// <summary>
+        /// serial version uid
+        /// </summary>
+        private const long serialVersionUID = 1147024079758487971L;
+
+        public OZCMainFrameController controller;
+        // file
+        public zSBZ fileMenu;
+        public zUBZ openItem;
+        public zUBZ saveItem;
+        public zUBZ printItem;
+        public zUBZ closeItem;
+        public zUBZ allCloseItem;
+        public zUBZ exitItem;
+        // view
+        public zSBZ viewMenu;
+        public zIBZ treeItem;
+        public zIBZ thumbnailItem;
+        public zUBZ pageItem;
+        public zUBZ realSizeItem;
+        public zUBZ screenItem;
+        public zUBZ widthItem;
+        public zUBZ contentsItem;
+        public zUBZ pirntWidthItem;
+        public zUBZ singlePageItem;
+        public zUBZ singlePageContinuousItem;
+        public zUBZ continuousItem;
+        public zSBZ toolMenu;
+        public zIBZ handItem;
+        public zIBZ editItem;
+        public zIBZ textselectItem;
+        public zIBZ commentItem;
+
+        // help
+        public zSBZ helpMenu;
+        public zUBZ helpItem;
+        public zUBZ infoItem;
+
+        /// <summary>
+        /// コンストラクター
+        /// </summary>
+        /// <param name="m">Controller</param>
+        public OZMenuBar(OZCMainFrameController m)
+        {
+            // Stored before any item is built because every setMenuItem overload reads
+            // controller.listener; a null controller makes the first call throw.
+            controller = m;
+            fileMenu = new zSBZ(OZUIConst.getResource("file.menu.label"));
+            fileMenu.setMnemonic(Key.F);
+            openItem = new zUBZ();
+            openItem.setAccelerator(Key.O, ModifierKeys.Control);
+            // Each item is given its shortcut before setMenuItem registers the shared listener,
+            // sets the resource label and appends it, so menu order follows call order.
+            setMenuItem(fileMenu, openItem, "open.label", Key.O);
+            saveItem = new zUBZ();
+            saveItem.setAccelerator(Key.S, ModifierKeys.Control);
+            setMenuItem(fileMenu, saveItem, "save.label", Key.S);
+            printItem = new zUBZ();
+            printItem.setAccelerator(Key.P, ModifierKeys.Control);
+            setMenuItem(fileMenu, printItem, "print.label", Key.P);
+            // Separator between the open/save/print group and the close/exit group; it must be
+            // added after printItem to land in that position.
+            fileMenu.Xpucq();
+            closeItem = new zUBZ();
+            setMenuItem(fileMenu, closeItem, "close.label", Key.C);
+            allCloseItem = new zUBZ();
+            // F is also the file menu's own mnemonic; inside the open menu it selects this item.
+            setMenuItem(fileMenu, allCloseItem, "allClose.label", Key.F);
+            exitItem = new zUBZ();
+            setMenuItem(fileMenu, exitItem, "exit.label", Key.X);
+            @add(fileMenu);
+
+            // No mnemonic is set on the view menu, unlike file, tool and help, so it has no Alt
+            // key access.
+            viewMenu = new zSBZ(OZUIConst.getResource("view.menu.label"));
+            treeItem = new zIBZ();
+            // Tree and thumbnail use the zIBZ overload, unlike the zUBZ items around them; neither
+            // gets a mnemonic.
+            setMenuItem(viewMenu, treeItem, "tree.label");
+            thumbnailItem = new zIBZ();
+            setMenuItem(viewMenu, thumbnailItem, "thumbnail.label");
+            pageItem = new zUBZ();
+            setMenuItem(viewMenu, pageItem, "page.label");
+            viewMenu.Xpucq();
+            realSizeItem = new zUBZ();
+            setMenuItem(viewMenu, realSizeItem, "realSize.label");
+            screenItem = new zUBZ();
+            setMenuItem(viewMenu, screenItem, "screen.label");
+            widthItem = new zUBZ();
+            setMenuItem(viewMenu, widthItem, "width.label");
+            contentsItem = new zUBZ();
+            setMenuItem(viewMenu, contentsItem, "contents.label");
+            pirntWidthItem = new zUBZ();
+            setMenuItem(viewMenu, pirntWidthItem, "pirntWidth.label");
+            viewMenu.Xpucq();
+            singlePageItem = new zUBZ();
+            setMenuItem(viewMenu, singlePageItem, "singlePage.label");
+            singlePageContinuousItem = new zUBZ();
+            setMenuItem(viewMenu, singlePageContinuousItem, "singlePageContinuous.label");
+            continuousItem = new zUBZ();
+            setMenuItem(viewMenu, continuousItem, "continuous.label");
+            @add(viewMenu);
+
+            // The tool menu takes its label from the "edit.menu.label" resource key, not a tool
+            // key.
+            toolMenu = new zSBZ(OZUIConst.getResource("edit.menu.label"));
+            toolMenu.setMnemonic(Key.T);
+            handItem = new zIBZ();
+            setMenuItem(toolMenu, handItem, "hand.mode.label");
+            editItem = new zIBZ();
+            setMenuItem(toolMenu, editItem, "edit.mode.label");
+            textselectItem = new zIBZ();
+            setMenuItem(toolMenu, textselectItem, "textselect.mode.label");
+            commentItem = new zIBZ();
+            setMenuItem(toolMenu, commentItem, "comment.mode.label");
+            @add(toolMenu);
+
+            helpMenu = new zSBZ(OZUIConst.getResource("help.menu.label"));
+            helpMenu.setMnemonic(Key.H);
+            helpItem = new zUBZ();
+            setMenuItem(helpMenu, helpItem, "help.label");
+            infoItem = new zUBZ();
+            // Info uses A as its mnemonic; help has none.
+            setMenuItem(helpMenu, infoItem, "info.label", Key.A);
+            @add(helpMenu);
+        }
+        /// <summary>
+        /// メニュー項目の設定（ニーモニック指定無し）
+        /// </summary>
+        /// <param name="menu">メニュー</param>
+        /// <param name="item">メニュー項目</param>
+        /// <param name="label">項目のラベル名</param>
+        private void setMenuItem(zSBZ menu, zIBZ item, string label)
+        {
+            // Key.None is the sentinel meaning no mnemonic; the four-argument overload skips
+            // setMnemonic for it.
+            this.setMenuItem(menu, item, label, Key.None);
+        }
+        /// <summary>
+        /// メニュー項目の設定
+        /// </summary>
+        /// <param name="menu">メニュー</param>
+        /// <param name="item">メニュー項目</param>
+        /// <param name="label">項目のラベル名</param>
+        /// <param name="memonic">メモニック値</param>
+        private void setMenuItem(zSBZ menu, zIBZ item, string label, Key memonic)
+        {
+            // All items share one controller listener, so the handler must tell items apart by
+            // sender.
+            item.addActionListener(controller.listener.actionPerformed);
+            item.setText(OZUIConst.getResource(label));
+            // Key.None leaves any existing mnemonic untouched rather than clearing it.
+            if (memonic != Key.None)
+            {
+                item.setMnemonic(memonic);
+            }
+            menu.add(item);
+        }
+
+        /// <summary>
+        /// メニュー項目の設定（ニーモニック指定無し）
+        /// </summary>
+        /// <param name="menu">メニュー</param>
+        /// <param name="item">メニュー項目</param>
+        /// <param name="label">項目のラベル名</param>
+        private void setMenuItem(zSBZ menu, zUBZ item, string label)
+        {
+            // Same Key.None sentinel as the zIBZ overload; the two overloads differ only in item
+            // type.
+            this.setMenuItem(menu, item, label, Key.None);
+        }
+        /// <summary>
+        /// メニュー項目の設定（ニーモニック指定有り）
+        /// </summary>
+        /// <param name="menu">メニュー</param>
+        /// <param name="item">メニュー項目</param>
+        /// <param name="label">項目のラベル名</param>
+        /// <param name="memonic">メモニック値</param>
+        private void setMenuItem(zSBZ menu, zUBZ item, string label, Key memonic)
+        {
+            item.addActionListener(controller.listener.actionPerformed);
+            item.setText(OZUIConst.getResource(label));
+            if (memonic != Key.None)
+            {
+                item.setMnemonic(memonic);
+            }
+            menu.add(item);
+        }
+    }
+}

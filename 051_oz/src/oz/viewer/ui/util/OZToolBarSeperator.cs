@@ -1,0 +1,30 @@
+using VALNOLIN.Wpf;
+using oz.viewer.ui.observer;
+using System.Windows;
+using oz.viewer.ui.item;
+
+using System.Windows.Controls;
+using oz.viewer.ui.layout;
+using Xceed;
+using System.Windows.Interop;
+using oz.viewer.dialog;
+using oz.viewer.dataprovider.constants;
+
+namespace oz.viewer.ui.util
+{
+    class OZToolBarSeperator : OZIconButton
+    {
+        public OZToolBarSeperator()
+        {
+                // Centre the icon both ways so the separator sits mid-slot in the toolbar.
+                setHorizontalAlignment(OZIconButton.HCENTER);
+                setVerticalAlignment(OZIconButton.VCENTER);
+        }
+
+        internal void setIconSize()
+        {
+            // Only this call assigns the separator icon; the constructor sets alignment alone.
+            setIcon2(OZUIConst.SEP_ICON);
+        }
+    }
+}

@@ -1,0 +1,1332 @@
+using System;
+using System.IO;
+using System.Text;
+
+/// <summary>
+/// 图形元素
+/// </summary>
+internal abstract class zXCZ : zICZ
+{
+    public float xN3Q;
+    public float xO3Q;
+    public float xP3Q;
+    public float xQ3Q;
+
+    private const int ReadBufferSize = 4096;
+
+    /// <summary>
+    /// The bounds start inverted at the extreme values so that the first checkBounds call replaces
+    /// all four. Until a point is added, right is less than left.
+    /// </summary>
+    public zXCZ()
+    {
+        xN3Q = float.MaxValue;
+        xO3Q = float.MaxValue;
+        xP3Q = float.MinValue;
+        xQ3Q = float.MinValue;
+    }
+
+    /// <summary>
+    /// 获取操作码
+    /// </summary>
+    public virtual int getOpCode()
+    {
+        return 63;
+    }
+
+    /// <summary>
+    /// 检查边界
+    /// </summary>
+    public void checkBounds(float x, float y)
+    {
+        xN3Q = zyuZ.__min(xN3Q, x);
+        xO3Q = zyuZ.__min(xO3Q, y);
+        xP3Q = zyuZ.__max(xP3Q, x);
+        xQ3Q = zyuZ.__max(xQ3Q, y);
+    }
+
+    /// <summary>
+    /// The index is the number of decimal digits to keep, so prec must lie between 0 and 8.
+    /// </summary>
+    private static readonly float[] truncScales = { 0, 10, 100, 1000, 10000, 100000, 1000000, 10000000, 100000000 };
+
+    /// <summary>
+    /// This truncates toward zero instead of rounding. With prec 2, 3.14159 becomes 314 / 100 =
+    /// 3.14 and -1.239 becomes -1.23.
+    /// </summary>
+    public static float __oz_truncFloat(float f, int prec)
+    {
+        float r = truncScales[prec];
+        return (int)(f * r) / r;
+    }
+
+    /// <summary>
+    /// 设置坐标
+    /// </summary>
+    public void set(float x1, float y1, float x2, float y2)
+    {
+        x1 = __oz_truncFloat(x1, 2);
+        y1 = __oz_truncFloat(y1, 2);
+        x2 = __oz_truncFloat(x2, 2);
+        y2 = __oz_truncFloat(y2, 2);
+
+        checkBounds(x1, y1);
+        checkBounds(x2, y2);
+    }
+
+    /// <summary>
+    /// 检查是否与指定矩形相交
+    /// </summary>
+    public bool isOverlap(float x1, float y1, float x2, float y2)
+    {
+        if (x1 > xP3Q) { return false; }
+        if (x2 < xN3Q) { return false; }
+        if (y1 > xQ3Q) { return false; }
+        if (y2 < xO3Q) { return false; }
+        return true;
+    }
+
+    /// <summary>
+    /// 读取图形
+    /// </summary>
+    public static bool read(zRnZ stream, z2CZ shape)
+    {
+        int filePos = stream.GetPosition();
+        if (filePos == stream.GetLength())
+        {
+            return false; //eof
+        }
+
+        shape.xAAdQ = filePos;
+        int len = 0, size = 0;
+        byte[] buf = new byte[ReadBufferSize];
+
+        int opcode = zICZ.readByte(stream); //op code
+        // Text, revision and attribute records carry no leading bounding box, so the reader must
+        // skip the four floats exactly where the writers skip them.
+        if (!_isTextOp(opcode) && opcode != ztCZ.OP_REVISION && opcode != ztCZ.OP_ATTRIBUTE)
+        {
+            shape.xN3Q = zICZ.readFloat(stream); //left
+            shape.xO3Q = zICZ.readFloat(stream); //top
+            shape.xP3Q = zICZ.readFloat(stream); //right
+            shape.xQ3Q = zICZ.readFloat(stream); //bottom
+        }
+
+        // The low seven bits are the opcode and the high bit is the erased flag set by
+        // zKuZ.doEraseShape. For example, 0xC2 reads as opcode 66 marked as erased.
+        shape.xrAdQ = (opcode & 0x7f); //strip erased flag
+        shape.xBAdQ = (opcode & 0x80) != 0; //erased flag
+        switch (shape.xrAdQ)
+        {
+            case ztCZ.OP_SHAPE:
+            case ztCZ.OP_TYPED_SHAPE:
+                shape.x4zdQ = zICZ.readInt(stream); //Color
+                shape.x5zdQ = zICZ.readInt(stream); //penIndex
+                break;
+            case ztCZ.OP_ROUNDRECT:
+                shape.x4zdQ = zICZ.readInt(stream); //Color
+                shape.x5zdQ = zICZ.readInt(stream); //penIndex
+                shape.xR3Q = zICZ.readFloat(stream); //corner x
+                shape.xS3Q = zICZ.readFloat(stream); //corner y
+                break;
+            case ztCZ.OP_POLYGON:
+            case ztCZ.OP_POLYLINE:
+                shape.x4zdQ = zICZ.readInt(stream); //Color
+                shape.x5zdQ = zICZ.readInt(stream); //penIndex
+                len = zICZ.readInt(stream);
+                // The length is compared as a long against the bytes left, so a corrupt or
+                // negative count throws before any buffer is sized.
+                if (len < 0 || (long)len > (long)stream.GetLength() - stream.GetPosition())
+                {
+                    throw new InvalidDataException("Invalid point data length.");
+                }
+                if (shape.xk3bQ == null)
+                {
+                    shape.xk3bQ = new zPnZ();
+                }
+                shape.xk3bQ.SetLength(len);
+                shape.xk3bQ.SetPosition(0);
+                // The point data is copied in chunks of at most 4096 bytes. If the stream returns
+                // no more bytes, the copy stops early and leaves the remaining length unfilled.
+                while (len > 0)
+                {
+                    size = stream.Read(buf, 0, zyuZ.__min(len, ReadBufferSize));
+                    if (size <= 0)
+                    {
+                        break;
+                    }
+                    shape.xk3bQ.Write(buf, 0, size);
+                    len -= size;
+                }
+                break;
+            case ztCZ.OP_SHADED_CHILD:
+                // The field order is a flag byte, then an optional nested shape, then the stream
+                // id. This matches zGCZ.write.
+                shape.xCAdQ = zICZ.readByte(stream) == 1;
+                if (shape.xCAdQ)
+                {
+                    shape.xDAdQ = new z2CZ();
+                    read(stream, shape.xDAdQ);
+                }
+                shape.xdAdQ = zICZ.readInt(stream); //refStreamId
+                break;
+            case ztCZ.OP_IMAGEL:
+                // The data is read into the array already held in xP2cQ, so that array must exist
+                // with the right length before the call. The read is not checked for a short
+                // count.
+                byte[] imageData = (byte[])shape.xP2cQ;
+                stream.Read(imageData, 0, imageData.Length);
+                break;
+            case ztCZ.OP_REVISION:
+                shape.xNzdQ = zICZ.readInt(stream);
+                break;
+            case ztCZ.OP_GLYPHS:
+                break;
+            case ztCZ.OP_GRADIENT:
+                shape.xFQ = zICZ.readInt(stream); //type
+                shape.xbAdQ = zICZ.readInt(stream); //color1
+                shape.xcAdQ = zICZ.readInt(stream); //color2
+                break;
+            case ztCZ.OP_GLYPH:
+            case ztCZ.OP_SMALL_TEXT:
+                shape.x2zdQ = zICZ.readInt(stream); //fontIndex
+                // For text records, left and top hold the anchor x and y instead of a bounding
+                // box.
+                shape.xN3Q = zICZ.readFloat(stream); //x
+                shape.xO3Q = zICZ.readFloat(stream); //y
+                shape.x3zdQ = zICZ.readFloat(stream); //orientation
+                shape.xzhQ = zICZ.readShort(stream);
+                break;
+            case ztCZ.OP_LARGE_TEXT:
+                shape.x2zdQ = zICZ.readInt(stream); //fontIndex
+                shape.xN3Q = zICZ.readFloat(stream); //x
+                shape.xO3Q = zICZ.readFloat(stream); //y
+                shape.x3zdQ = zICZ.readFloat(stream); //orientation
+                shape.xhPbQ = zICZ.readString(stream);
+                break;
+            case ztCZ.OP_ATTRIBUTE:
+                shape.xOzdQ = zICZ.readInt(stream);
+                break;
+            default:
+                zyuZ.Xn5bq();
+                break;
+        }
+        return true;
+    }
+
+    private static bool _isTextOp(int opCode)
+    {
+        return opCode == ztCZ.OP_GLYPH || opCode == ztCZ.OP_GLYPHS || opCode == ztCZ.OP_SMALL_TEXT || opCode == ztCZ.OP_LARGE_TEXT;
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        // The return value is the start offset of this record, which callers keep so they can find
+        // it again.
+        int opcode = getOpCode();
+        int pos = stream.Xvycq().GetPosition();
+        zICZ.writeByte(stream.Xvycq(), opcode); //操作码
+        // The check must use the same text opcode set as read, or the reader and the writer will
+        // fall out of step.
+        if (!_isTextOp(opcode))
+        {
+            zICZ.writeFloat(stream.Xvycq(), xN3Q); //Left
+            zICZ.writeFloat(stream.Xvycq(), xO3Q); //Top
+            zICZ.writeFloat(stream.Xvycq(), xP3Q); //Right
+            zICZ.writeFloat(stream.Xvycq(), xQ3Q); //Bottom
+        }
+        return pos;
+    }
+}
+
+/// <summary>
+/// 标记被擦除的图元
+/// </summary>
+internal class zKuZ : zvCZ
+{
+    private bool isBlocked;
+    private bool isErased;
+    private int currentStreamId;
+    private zYCZ currentWriter;
+    private z4mZ template;
+
+    public zKuZ(z4mZ pTemplate, zrCZ image)
+        : base(image)
+    {
+        template = pTemplate;
+        isBlocked = false;
+        isErased = false;
+        currentStreamId = -1;
+        currentWriter = new zYCZ(currentStreamId);
+    }
+
+    public bool XL6bq()
+    {
+        return isBlocked;
+    }
+
+    public bool XK6bq()
+    {
+        return isErased;
+    }
+
+    /// <summary>
+    /// If revision protection refuses the edit, only the blocked flag is set and the stream is left
+    /// untouched. Otherwise the opcode byte at the shape's recorded offset gets its high bit set,
+    /// and the writer goes back to where it was.
+    /// </summary>
+    protected void doEraseShape(z2CZ shape)
+    {
+        if (!template.CheckRevision_ProtectEdits(this.xNzdQ))
+        {
+            isBlocked = true;
+        }
+        else
+        {
+            isErased = true;
+            int pos = currentWriter.Xvycq().GetPosition();
+            currentWriter.Xvycq().SetPosition(shape.xAAdQ);
+            byte opcode = currentWriter.Xvycq().ReadByte();
+            currentWriter.Xvycq().SetPosition(shape.xAAdQ);
+            currentWriter.Xvycq().WriteByte((byte)(opcode | 0x80));
+            currentWriter.Xvycq().SetPosition(pos);
+        }
+    }
+
+    protected override void onStreamBegin(int streamId)
+    {
+        base.onStreamBegin(streamId);
+        currentStreamId = streamId;
+        currentWriter = xncbQ.beginWrite(streamId);
+    }
+
+    protected override void onStreamEnd(int streamId)
+    {
+        // endWrite uses the id saved in onStreamBegin, not the argument.
+        xncbQ.endWrite(currentStreamId);
+        currentWriter = null;
+        base.onStreamEnd(streamId);
+    }
+
+    /// <summary>
+    /// The drawing hooks are left empty on purpose, because this pass only marks paths and
+    /// rectangles as erased and renders nothing.
+    /// </summary>
+    protected override void doSetAntialiasing(bool value)
+    {
+    }
+
+    protected override void doPath_Path(z2CZ path)
+    {
+        doEraseShape(path);
+    }
+
+    protected override void doPath_Rectangle(z2CZ rect)
+    {
+        doEraseShape(rect);
+    }
+
+    protected override void readyPen(z1CZ pen)
+    {
+    }
+
+    protected override void readyFill(int color)
+    {
+    }
+
+    protected override void readyFont(z1CZ font)
+    {
+    }
+
+    protected override void readyFontColor(int color)
+    {
+    }
+
+    protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+    {
+    }
+
+    protected override void beginClip(z2CZ clipShape)
+    {
+    }
+
+    protected override void endClip(z2CZ clipShape)
+    {
+    }
+
+    protected override void drawGradient(z2CZ shape)
+    {
+    }
+
+    protected override void drawImage(z2CZ shape)
+    {
+    }
+
+    protected override void drawGlyph(z2CZ shape)
+    {
+    }
+
+    protected override void drawGlyphs(z2CZ shape)
+    {
+    }
+
+    protected override void drawChar(z2CZ shape)
+    {
+    }
+
+    protected override void drawText(z2CZ shape)
+    {
+    }
+
+    public override void setContext(object context)
+    {
+    }
+}
+
+/// <summary>
+/// 一系列图元
+/// </summary>
+internal class zGCZ : zXCZ
+{
+    public zXCZ xUubQ;
+    public zQuZ<zXCZ> xrmbQ;
+    public int xdAdQ;
+    public bool xeAdQ;
+
+    public zGCZ()
+    {
+        xrmbQ = new zQuZ<zXCZ>();
+        xUubQ = null;
+        xdAdQ = -1;
+        xeAdQ = false;
+    }
+
+    public override int getOpCode()
+    {
+        return ztCZ.OP_SHADED_CHILD;
+    }
+
+    public void add(zXCZ shape)
+    {
+        xrmbQ.Add(shape);
+        // Adding a child widens this group's box by the child's corners, so a child whose bounds
+        // are still inverted leaves the box unchanged.
+        checkBounds(shape.xN3Q, shape.xO3Q);
+        checkBounds(shape.xP3Q, shape.xQ3Q);
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        // A stream id is taken from the source only the first time, so writing again reuses the
+        // same child stream.
+        if (xdAdQ == -1)
+        {
+            xdAdQ = source.XDwcq();
+        }
+        // The child shapes go into their own stream. If that stream cannot be opened, the method
+        // returns 0 and writes nothing into the parent.
+        zYCZ oneShape = source.beginWrite(xdAdQ, true);
+        if (oneShape == null)
+        {
+            return 0;
+        }
+        writeShapes(source, oneShape);
+        source.endWrite(xdAdQ);
+
+        int pos = stream.Xvycq().GetPosition();
+        // When xeAdQ is set, only the child stream is written, and the returned position points at
+        // a record of zero bytes.
+        if (!xeAdQ)
+        {
+            pos = base.write(source, stream);
+            bool hasActive = xUubQ != null; //has activeShape
+            // The order of flag byte, optional active shape, then stream id must match the
+            // OP_SHADED_CHILD branch of read.
+            zICZ.writeByte(stream.Xvycq(), hasActive ? 1 : 0);
+            if (hasActive)
+            {
+                xUubQ.write(source, stream);
+            }
+            zICZ.writeInt(stream.Xvycq(), xdAdQ);
+        }
+        return pos;
+    }
+
+    /// <summary>
+    /// [写数据] 写入Shape对象集合
+    /// </summary>
+    public int writeShapes(zrCZ source, zYCZ stream)
+    {
+        int pos = stream.Xvycq().GetPosition();
+        for (int i = 0; i < xrmbQ.GetCount(); ++i)
+        {
+            zXCZ shape = xrmbQ.GetAt(i);
+            shape.write(source, stream);
+        }
+        return pos;
+    }
+}
+
+/// <summary>
+/// 通用图元
+/// </summary>
+internal class zBCZ : zXCZ
+{
+    public int x4zdQ;
+    public int x5zdQ; //penIndex
+
+    public zBCZ()
+    {
+        x4zdQ = 0xffffff; //填充色
+        x5zdQ = -1; //画笔索引
+    }
+
+    public void fill(int color)
+    {
+        x4zdQ = color;
+    }
+
+    public void stroke(int penIndex)
+    {
+        x5zdQ = penIndex;
+    }
+
+    public zSCZ getPen(zQuZ<zSCZ> res)
+    {
+        // -1 means no pen. Any other value is used as an index into res without a range check.
+        if (x5zdQ == -1)
+        {
+            return null;
+        }
+        return res.GetAt(x5zdQ);
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        zICZ.writeInt(stream.Xvycq(), x4zdQ); //填充颜色
+        zICZ.writeInt(stream.Xvycq(), x5zdQ); //画笔索引
+        return pos;
+    }
+}
+
+/// <summary>
+/// 文字列
+/// </summary>
+internal class zECZ : zXCZ
+{
+    public float xT3Q;
+    public float xU3Q;
+
+    public zQuZ<int> x9zdQ;
+    public zQuZ<string> xaAdQ;
+
+    public zECZ()
+    {
+        xT3Q = 0;
+        xU3Q = 0;
+
+        x9zdQ = new z2uZ();
+        xaAdQ = new zQuZ<string>();
+    }
+
+    public override int getOpCode()
+    {
+        return ztCZ.OP_GLYPHS;
+    }
+
+    public void set(float x, float y)
+    {
+        x = zXCZ.__oz_truncFloat(x, 2);
+        y = zXCZ.__oz_truncFloat(y, 2);
+        xT3Q = x;
+        xU3Q = y;
+        checkBounds(x, y);
+    }
+
+    public void add(int fontIndex, char[] glyphs, int glyphCount)
+    {
+        x9zdQ.Add(fontIndex);
+        xaAdQ.Add(new string(glyphs, 0, glyphCount));
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        zyuZ.Xn5bq();
+        return pos;
+    }
+}
+
+/// <summary>
+/// 画笔
+/// </summary>
+internal class zSCZ : zUCZ
+{
+    /// <summary>
+    /// Join and cap styles are kept in the high bits and shifted down 8 into a byte. For example,
+    /// join 0x1000 is written as 0x10 and cap 0x0200 as 0x02.
+    /// </summary>
+    private const int JoinMask = 0xF000;
+    private const int CapMask = 0x0F00;
+
+    public int xZ3Q;
+    public float xQrQ;
+    public int xwxdQ; //joinStyle;
+    public int xvxdQ; //capStyle;
+
+    public zSCZ()
+    {
+        xZ3Q = unchecked((int)0xFF000000); //black
+        xQrQ = 0;
+        xwxdQ = 0;
+        xvxdQ = 0;
+    }
+
+    public override int getOpCode()
+    {
+        return ztCZ.OP_PENL;
+    }
+
+    /// <summary>
+    /// Each setter returns true only when the value really changed, so a caller can skip emitting a
+    /// duplicate pen.
+    /// </summary>
+    public bool setColor(int value)
+    {
+        if (xZ3Q == value)
+        {
+            return false;
+        }
+        xZ3Q = value;
+        return true;
+    }
+
+    public bool setWidth(float value)
+    {
+        if (xQrQ == value)
+        {
+            return false;
+        }
+        xQrQ = value;
+        return true;
+    }
+
+    public bool setJoin(int value)
+    {
+        if (xwxdQ == value)
+        {
+            return false;
+        }
+        xwxdQ = value;
+        return true;
+    }
+
+    public bool setCap(int value)
+    {
+        if (xvxdQ == value)
+        {
+            return false;
+        }
+        xvxdQ = value;
+        return true;
+    }
+
+    public zSCZ XLlcq()
+    {
+        return new zSCZ { xZ3Q = this.xZ3Q, xQrQ = this.xQrQ, xwxdQ = this.xwxdQ, xvxdQ = this.xvxdQ };
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        zICZ.writeInt(stream.Xvycq(), xZ3Q); //color
+        zICZ.writeFloat(stream.Xvycq(), xQrQ); //width
+        zICZ.writeByte(stream.Xvycq(), (xwxdQ & JoinMask) >> 8); //joinStyle
+        zICZ.writeByte(stream.Xvycq(), (xvxdQ & CapMask) >> 8); //capStyle
+        return pos;
+    }
+}
+
+/// <summary>
+/// 字体
+/// </summary>
+internal class zCCZ : zUCZ
+{
+    public string xSjbQ; //name
+    public int xZ3Q;  //color
+    public float xhsQ; //size
+    public bool x6zdQ; //italic
+    public bool x7zdQ; //bold
+    public float x8zdQ; //scaleX
+
+    public zCCZ()
+    {
+        xSjbQ = "";
+        // x8zdQ is not set here, so it keeps the default of 0.
+        xZ3Q = unchecked((int)0xFF000000); //black
+        xhsQ = 10;
+        x6zdQ = false;
+        x7zdQ = false;
+    }
+
+    public override int getOpCode()
+    {
+        return ztCZ.OP_FONT;
+    }
+
+    public bool setFontName(string value)
+    {
+        if (zYuZ.equals(xSjbQ, value))
+        {
+            return false;
+        }
+        xSjbQ = value;
+        return true;
+    }
+
+    public bool setColor(int value)
+    {
+        if (xZ3Q == value)
+        {
+            return false;
+        }
+        xZ3Q = value;
+        return true;
+    }
+
+    public bool setSize(float value)
+    {
+        if (xhsQ == value)
+        {
+            return false;
+        }
+        xhsQ = value;
+        return true;
+    }
+
+    public bool setItalic(bool value)
+    {
+        if (x6zdQ == value)
+        {
+            return false;
+        }
+        x6zdQ = value;
+        return true;
+    }
+
+    public bool setBold(bool value)
+    {
+        if (x7zdQ == value)
+        {
+            return false;
+        }
+        x7zdQ = value;
+        return true;
+    }
+
+    public bool setScaleX(float value)
+    {
+        if (x8zdQ == value)
+        {
+            return false;
+        }
+        x8zdQ = value;
+        return true;
+    }
+
+    public zCCZ XLlcq()
+    {
+        return new zCCZ { xSjbQ = this.xSjbQ, xhsQ = this.xhsQ, x6zdQ = this.x6zdQ, x7zdQ = this.x7zdQ, xZ3Q = this.xZ3Q, x8zdQ = this.x8zdQ };
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        zICZ.writeString(stream.Xvycq(), xSjbQ); //name
+        zICZ.writeInt(stream.Xvycq(), xZ3Q); //color
+        zICZ.writeFloat(stream.Xvycq(), xhsQ); //size
+        zICZ.writeByte(stream.Xvycq(), x6zdQ ? 1 : 0); //italic
+        zICZ.writeByte(stream.Xvycq(), x7zdQ ? 1 : 0); //bold
+        zICZ.writeFloat(stream.Xvycq(), x8zdQ); //scaleX
+        return pos;
+    }
+}
+
+/// <summary>
+/// 图形读写器
+/// </summary>
+internal abstract class zICZ
+{
+    public abstract int write(zrCZ source, zYCZ stream);
+
+    public static void writeBytes(zRnZ stream, byte[] buf, int offset, int len)
+    {
+        if (len > 0)
+        {
+            stream.Write(buf, offset, len);
+        }
+    }
+
+    public static void writeByte(zRnZ stream, int n)
+    {
+        stream.WriteByte(n);
+    }
+
+    public static void writeShort(zRnZ stream, short n)
+    {
+        stream.WriteInt16_L(n);
+    }
+
+    public static void writeInt(zRnZ stream, int n)
+    {
+        stream.WriteInt32_L(n);
+    }
+
+    /// <summary>
+    /// The float's bit pattern is written as a little-endian int, and readFloat reverses this
+    /// exactly.
+    /// </summary>
+    public static void writeFloat(zRnZ stream, float n)
+    {
+        stream.WriteInt32_L(BitConverter.ToInt32(BitConverter.GetBytes(n), 0));
+    }
+
+    /// <summary>
+    /// The record holds the length in UTF-16 code units, then two bytes per unit. For example, "ab"
+    /// is written as 2 followed by 4 bytes.
+    /// </summary>
+    public static void writeString(zRnZ stream, string str)
+    {
+        int nSize = zYuZ.length(str);
+        byte[] pBuf = zyuZ.StringToWString(str);
+        zICZ.writeInt(stream, nSize);
+        stream.Write(pBuf, 0, nSize * 2);
+    }
+
+    public static void readBytes(zRnZ stream, byte[] buf, int offset, int len)
+    {
+        if (len > 0)
+        {
+            stream.Read(buf, offset, len);
+        }
+    }
+
+    public static int readByte(zRnZ stream)
+    {
+        return stream.ReadByte();
+    }
+
+    public static short readShort(zRnZ stream)
+    {
+        return stream.X4pbq();
+    }
+
+    public static int readInt(zRnZ stream)
+    {
+        return stream.X6pbq();
+    }
+
+    public static float readFloat(zRnZ stream)
+    {
+        int n = stream.X6pbq();
+        return BitConverter.ToSingle(BitConverter.GetBytes(n), 0);
+    }
+
+    public static string readString(zRnZ stream)
+    {
+        int cnt = readInt(stream);
+        // The count is doubled as a long so that a huge count cannot overflow before it is checked
+        // against the bytes left.
+        if (cnt < 0 || (long)cnt * 2 > (long)stream.GetLength() - stream.GetPosition())
+        {
+            throw new InvalidDataException("Invalid string length.");
+        }
+        byte[] buf = new byte[cnt * 2];
+        stream.Read(buf, 0, cnt * 2);
+
+        return zyuZ.WStringToString(buf);
+    }
+}
+
+/// <summary>
+/// 特定类型图元的基类
+/// </summary>
+internal class zTCZ : zBCZ
+{
+    public int xrAdQ;
+
+    public zTCZ()
+    {
+        // 114 is OP_TYPED_SHAPE, the fallback for subclasses that don't pick an opcode.
+        xrAdQ = 114;
+    }
+
+    public override int getOpCode()
+    {
+        return xrAdQ;
+    }
+}
+
+/// <summary>
+/// 圆角
+/// </summary>
+internal class zVCZ : zTCZ
+{
+    public float xR3Q;
+    public float xS3Q;
+
+    public zVCZ()
+    {
+        xrAdQ = ztCZ.OP_ROUNDRECT;
+    }
+
+    /// <summary>
+    /// Only the corner values are stored here. Unlike set, this does not truncate them or change
+    /// the bounds.
+    /// </summary>
+    public void setConer(float x, float y)
+    {
+        xR3Q = x;
+        xS3Q = y;
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        zICZ.writeFloat(stream.Xvycq(), xR3Q);
+        zICZ.writeFloat(stream.Xvycq(), xS3Q);
+        return pos;
+    }
+}
+
+/// <summary>
+/// 渐变
+/// </summary>
+internal class zFCZ : zXCZ
+{
+    public int xFQ;
+    public int xbAdQ;
+    public int xcAdQ;
+
+    public zFCZ()
+    {
+        xFQ = 0;
+        xbAdQ = 0;
+        xcAdQ = 0;
+    }
+
+    public override int getOpCode()
+    {
+        return ztCZ.OP_GRADIENT;
+    }
+
+    /// <summary>
+    /// 设置渐变参数
+    /// </summary>
+    public void set(float l, float t, float r, float b, int type, int color1, int color2)
+    {
+        xN3Q = zXCZ.__oz_truncFloat(l, 2);
+        xO3Q = zXCZ.__oz_truncFloat(t, 2);
+        xP3Q = zXCZ.__oz_truncFloat(r, 2);
+        xQ3Q = zXCZ.__oz_truncFloat(b, 2);
+
+        xFQ = type;
+        xbAdQ = color1;
+        xcAdQ = color2;
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        zICZ.writeInt(stream.Xvycq(), xFQ);
+        zICZ.writeInt(stream.Xvycq(), xbAdQ);
+        zICZ.writeInt(stream.Xvycq(), xcAdQ);
+        return pos;
+    }
+}
+
+/// <summary>
+/// 图像
+/// </summary>
+internal class zHCZ : zXCZ
+{
+    public object xP2cQ;
+
+    public zHCZ()
+    {
+        xP2cQ = null;
+    }
+
+    public override int getOpCode()
+    {
+        return ztCZ.OP_IMAGEL;
+    }
+
+    /// <summary>
+    /// The box is assigned directly, and the image object goes into the stream as a reference, not
+    /// as inline bytes.
+    /// </summary>
+    public void set(object image, float l, float t, float r, float b)
+    {
+        xP2cQ = image;
+        xN3Q = zXCZ.__oz_truncFloat(l, 2);
+        xO3Q = zXCZ.__oz_truncFloat(t, 2);
+        xP3Q = zXCZ.__oz_truncFloat(r, 2);
+        xQ3Q = zXCZ.__oz_truncFloat(b, 2);
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        stream.addReference(xP2cQ);
+        return pos;
+    }
+}
+
+/// <summary>
+/// 文本
+/// </summary>
+internal class zDCZ : zXCZ
+{
+    public int x2zdQ;
+    public float xT3Q;
+    public float xU3Q;
+    public float x3zdQ;
+    public short xzhQ;
+
+    public zDCZ()
+    {
+        x2zdQ = -1;
+        xT3Q = 0;
+        xU3Q = 0;
+        x3zdQ = 0;
+        xzhQ = 0;
+    }
+
+    public override int getOpCode()
+    {
+        return ztCZ.OP_GLYPH;
+    }
+
+    /// <summary>
+    /// The position is truncated to two decimals, and only that single point widens the bounds.
+    /// </summary>
+    public void set(int fontIndex, float x, float y, float orientation, short value)
+    {
+        x = zXCZ.__oz_truncFloat(x, 2);
+        y = zXCZ.__oz_truncFloat(y, 2);
+        x2zdQ = fontIndex;
+        xT3Q = x;
+        xU3Q = y;
+        xzhQ = value;
+        x3zdQ = orientation;
+        checkBounds(x, y);
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        zICZ.writeInt(stream.Xvycq(), x2zdQ);
+        zICZ.writeFloat(stream.Xvycq(), xT3Q);
+        zICZ.writeFloat(stream.Xvycq(), xU3Q);
+        zICZ.writeFloat(stream.Xvycq(), x3zdQ);
+        zICZ.writeShort(stream.Xvycq(), xzhQ);
+        return pos;
+    }
+}
+
+/// <summary>
+/// 文本
+/// </summary>
+internal class zACZ : zXCZ
+{
+    public int x2zdQ;
+    public float xT3Q;
+    public float xU3Q;
+    public float x3zdQ;
+    public char xzhQ;
+
+    public zACZ()
+    {
+        x2zdQ = -1;
+        xT3Q = 0;
+        xU3Q = 0;
+        x3zdQ = 0;
+        xzhQ = (char)0;
+    }
+
+    public override int getOpCode()
+    {
+        return ztCZ.OP_SMALL_TEXT;
+    }
+
+    public void set(int fontIndex, float x, float y, float orientation, char value)
+    {
+        x = zXCZ.__oz_truncFloat(x, 2);
+        y = zXCZ.__oz_truncFloat(y, 2);
+        x2zdQ = fontIndex;
+        xT3Q = x;
+        xU3Q = y;
+        xzhQ = value;
+        x3zdQ = orientation;
+        checkBounds(x, y);
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        zICZ.writeInt(stream.Xvycq(), x2zdQ);
+        zICZ.writeFloat(stream.Xvycq(), xT3Q);
+        zICZ.writeFloat(stream.Xvycq(), xU3Q);
+        zICZ.writeFloat(stream.Xvycq(), x3zdQ);
+        // The character is stored as its 16-bit UTF-16 code unit.
+        zICZ.writeShort(stream.Xvycq(), (short)xzhQ);
+        return pos;
+    }
+}
+
+/// <summary>
+/// 字符串图元
+/// </summary>
+internal class z3CZ : zXCZ
+{
+    public int x2zdQ;
+    public float xT3Q;
+    public float xU3Q;
+    public float x3zdQ;
+    public string xzhQ;
+
+    public z3CZ()
+    {
+        x2zdQ = -1;
+        xT3Q = 0;
+        xU3Q = 0;
+        x3zdQ = 0;
+        xzhQ = "";
+    }
+
+    public override int getOpCode()
+    {
+        return ztCZ.OP_LARGE_TEXT;
+    }
+
+    public void set(int fontIndex, float x, float y, float orientation, string value)
+    {
+        x = zXCZ.__oz_truncFloat(x, 2);
+        y = zXCZ.__oz_truncFloat(y, 2);
+        x2zdQ = fontIndex;
+        xT3Q = x;
+        xU3Q = y;
+        xzhQ = value;
+        x3zdQ = orientation;
+        checkBounds(x, y);
+    }
+
+    public override int write(zrCZ source, zYCZ stream)
+    {
+        int pos = base.write(source, stream);
+        zICZ.writeInt(stream.Xvycq(), x2zdQ);
+        zICZ.writeFloat(stream.Xvycq(), xT3Q);
+        zICZ.writeFloat(stream.Xvycq(), xU3Q);
+        zICZ.writeFloat(stream.Xvycq(), x3zdQ);
+        zICZ.writeString(stream.Xvycq(), xzhQ);
+        return pos;
+    }
+}
+
+/// <summary>
+/// 指令码
+/// </summary>
+internal class ztCZ
+{
+    /// <summary>
+    /// OP_PATH equals the default opcode 63 returned by zXCZ.getOpCode, so a plain shape is written
+    /// as a path.
+    /// </summary>
+    public const int OP_PATH = 63;
+    public const int OP_POLYGON = 66;
+    public const int OP_POLYLINE = 68;
+    public const int OP_ELLIPSE = 78;
+    public const int OP_RECTANGLE = 90;
+    public const int OP_LINE = 76;
+    public const int OP_MOVETO = 77;
+    public const int OP_SHADE = 81;
+    public const int OP_CLIP = 67;
+    public const int OP_SHADED_CHILD = 85;
+    public const int OP_GRADIENT = 97;
+    public const int OP_IMAGEL = 73;
+    public const int OP_TYPED_SHAPE = 114;
+    public const int OP_SHAPE = 69;
+    public const int OP_ROUNDRECT = 82;
+    public const int OP_GLYPH = 103;
+    public const int OP_GLYPHS = 71;
+    public const int OP_SMALL_TEXT = 99;
+    public const int OP_LARGE_TEXT = 116;
+
+    public const int OP_FILLCHORD = 79;
+    public const int OP_FILLELLIPSE = 88;
+    public const int OP_FILLPIE = 89;
+    public const int OP_FILLPOLYGON = 120;
+    public const int OP_FILLPOLYLINE = 121;
+    public const int OP_FILLREGION = 84;
+
+    public const int OP_FONTL = 83;
+    public const int OP_PAGE = 86;
+    public const int OP_INCLUDE_FONT = 118;
+    public const int OP_PATTERN = 87;
+    /// <summary>
+    /// OP_PENL and OP_PEN share the value 80, and OP_FONT and OP_SINGLE_FONT share 110, so a switch
+    /// cannot tell the members of each pair apart.
+    /// </summary>
+    public const int OP_PENL = 80;
+    public const int OP_PLACEHOLDER = 112;
+    public const int OP_SINGLE_ARC = 70;
+    public const int OP_FONT = 110;
+    public const int OP_SINGLE_ELLIPSE = 104;
+    public const int OP_SINGLE_FILL_ELLIPSE = 98;
+    public const int OP_SINGLE_LARGE_TEXT = 105;
+    public const int OP_SINGLE_LINE = 102;
+    public const int OP_SINGLE_PEN = 119;
+    public const int OP_REVISION = 65;
+    public const int OP_ATTRIBUTE = 115;
+    public const int OP_PEN = 80;
+    public const int OP_SINGLE_FONT = 110;
+}
+
+/// <summary>
+/// 字符解析器
+/// </summary>
+internal class zJCZ
+{
+    protected string xfAdQ;
+    protected int xr3bQ;
+
+    public zJCZ()
+    {
+        xfAdQ = "";
+        xr3bQ = 0;
+    }
+
+    public string getCode(string code)
+    {
+        return xfAdQ;
+    }
+
+    public void setCode(string code)
+    {
+        xfAdQ = code;
+        xr3bQ = 0;
+    }
+
+    public int X2xcq()
+    {
+        return xr3bQ;
+    }
+
+    public void setPosition(int position)
+    {
+        xr3bQ = position;
+    }
+
+    protected static bool __isnumber(char ch)
+    {
+        return ch >= '0' && ch <= '9';
+    }
+
+    protected static bool __ishex(char ch)
+    {
+        return __isnumber(ch) || ch >= 'A' && ch <= 'F' || ch >= 'a' && ch <= 'f';
+    }
+
+    protected static bool __isUpper(char ch)
+    {
+        return ch >= 'A' && ch <= 'Z';
+    }
+
+    protected static bool __isLower(char ch)
+    {
+        return ch >= 'a' && ch <= 'z';
+    }
+
+    /// <summary>
+    /// Only ASCII letters and digits count.
+    /// </summary>
+    protected static bool __isText(char ch)
+    {
+        return __isLower(ch) || __isUpper(ch) || __isnumber(ch);
+    }
+
+    /// <summary>
+    /// The comma is counted as whitespace so that lists separated by commas parse like lists
+    /// separated by spaces.
+    /// </summary>
+    protected static bool __isspace(char ch)
+    {
+        switch (ch)
+        {
+            case ' ':
+            case '\t':
+            case '\r':
+            case '\n':
+            case ',':
+                return true;
+        }
+        return false;
+    }
+
+    protected static int __hexToInt(char ch)
+    {
+        if (__isnumber(ch))
+        {
+            return ch - '0';
+        }
+        if (__isLower(ch))
+        {
+            return ch - 'a' + 10;
+        }
+        if (__isUpper(ch))
+        {
+            return ch - 'A' + 10;
+        }
+        return -1;
+    }
+
+    /// <summary>
+    /// On success this moves the position past the character it returns. On failure the position is
+    /// unchanged.
+    /// </summary>
+    protected bool readFirstChar(ref char result)
+    {
+        int pos = xr3bQ;
+        while (pos < zYuZ.length(xfAdQ))
+        {
+            char c = zYuZ.charAt(xfAdQ, pos++);
+            if (!__isspace(c) && c != ',')
+            {
+                xr3bQ = pos;
+                result = c;
+                return true;
+            }
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// This is the same scan as readFirstChar, but the position is never moved.
+    /// </summary>
+    protected bool peekFirstChar(ref char result)
+    {
+        int pos = xr3bQ;
+        while (pos < zYuZ.length(xfAdQ))
+        {
+            char c = zYuZ.charAt(xfAdQ, pos++);
+            if (!__isspace(c) && c != ',')
+            {
+                result = c;
+                return true;
+            }
+        }
+        return false;
+    }
+}

@@ -1,0 +1,102 @@
+using valnolin.client.util;
+using valnolin.common.xml;
+using common.io;
+
+namespace valnolin
+{
+    /// <summary>
+    /// ID-card scan filter (type 305): it holds the shoot action, ID info, choice prompts and the
+    /// masked and unmasked image strings.
+    /// </summary>
+    class zFlZ : zHlZ
+    {
+        public const int SHOOTACTION_CAMERA = 0; //使用摄像头拍摄
+        public const int SHOOTACTION_IMPORT = 1; //导入文件
+        public const int SHOOTACTION_USERDEFINED = 2; //自定义
+        /// <summary>
+        /// The masked and unmasked images are plain fields, not attributes, so nothing in this
+        /// class saves them.
+        /// </summary>
+        private string m_maskedImg;
+        private string m_unMaskedImg;
+        /**
+        * 构造函数
+        * 
+        * @param p
+        */
+        public zFlZ(zbmZ p)
+            : base(p)
+        {
+            // Type 305 is the value zwmZ.getIDScanFilter checks for before casting to this class.
+            setType(305);
+            setShootAction(SHOOTACTION_CAMERA);
+            setIDInfo("");
+            setChoiceTitle("");
+            setChoiceItems("");
+            m_attrs = m_attrs.PutString(OZC_IDSCANNER_OUTPUT_JSONIDINFO, "");
+            m_maskedImg = m_unMaskedImg = "";
+        }
+        /**
+        * 摄像头识别结果回调函数
+        * 
+        * @return
+        */
+        public string OnFilter(string strJSON, string strInputName) { return ""; }
+
+        public void setIDInfo(string str)
+        {
+            m_attrs = m_attrs.PutString(OZC_IDSCANNER_IDINFO, str);
+        }
+        public string getIDInfo()
+        {
+            return m_attrs.GetString(OZC_IDSCANNER_IDINFO);
+        }
+        public void setChoiceTitle(string str)
+        {
+            m_attrs = m_attrs.PutString(OZC_IDSCANNER_CHOICETITLE, str);
+        }
+        public string getChoiceTitle()
+        {
+            return m_attrs.GetString(OZC_IDSCANNER_CHOICETITLE);
+        }
+        public void setChoiceItems(string str)
+        {
+            m_attrs = m_attrs.PutString(OZC_IDSCANNER_CHOICEITEMS, str);
+        }
+        public string getChoiceItems()
+        {
+            return m_attrs.GetString(OZC_IDSCANNER_CHOICEITEMS);
+        }
+        public void setShootAction(int nVal)
+        {
+            m_attrs = m_attrs.PutInt(OZC_IDSCANNER_SHOOTACTION, nVal);
+        }
+
+        public int getShootAction()
+        {
+            return m_attrs.GetInt(OZC_IDSCANNER_SHOOTACTION);
+        }
+
+        public void setMaskedImage(string maskedImage)
+        {
+            m_maskedImg = maskedImage;
+        }
+
+        public string getMaskedImage()
+        {
+            return m_maskedImg;
+        }
+
+        public void setUnmaskedImage(string unMaskedImage)
+        {
+            m_unMaskedImg = unMaskedImage;
+        }
+
+        public string getUnmaskedImage()
+        {
+            return m_unMaskedImg;
+        }
+
+    }
+
+}

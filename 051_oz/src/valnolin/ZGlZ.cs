@@ -1,0 +1,53 @@
+using valnolin.common.xml;
+
+namespace valnolin
+{
+    /// <summary>
+    /// Image filter settings (type 304): a maximum DPI for downscaling, a JPEG quality and an edit
+    /// type.
+    /// </summary>
+    class zGlZ : zHlZ
+    {
+        public const int IMG_FILTER_MAXDPI = 0;
+        public const int IMG_FILTER_JPGQUALITY = 1;
+        public const int IMG_FILTER_EDITTYPE = 2;
+
+        public zGlZ(zbmZ p)
+            : base(p)
+        {
+            setType(304);
+            setMaxDPI(0);
+            setJPGQuality(100);
+            setEditable(false);
+            setEditType(0);//默认不编辑
+        }
+        public void setMaxDPI(int i)
+        {
+            // Negative values are ignored and the previous setting is kept; 0 means no DPI limit.
+            if (i < 0) return;
+            m_attrs = m_attrs.PutInt(zUmZ.OZC_IMAGEFILTER_MAXDPI, i);
+        }
+        public int getMaxDPI()
+        {
+            return m_attrs.GetInt(zUmZ.OZC_IMAGEFILTER_MAXDPI);
+        }
+        public void setJPGQuality(int i)
+        {
+            // Values outside 0..100 are ignored and the previous quality is kept.
+            if (i < 0 || i > 100) return;
+            m_attrs = m_attrs.PutInt(zUmZ.OZC_IMAGEFILTER_JPGQUALITY, i);
+        }
+        public int getJPGQuality()
+        {
+            return m_attrs.GetInt(zUmZ.OZC_IMAGEFILTER_JPGQUALITY);
+        }
+        public void setEditType(int nType)
+        {
+            m_attrs = m_attrs.PutInt(zUmZ.OZC_IMAGEFILTER_EDITTYPE, nType);
+        }
+        public int getEditType()
+        {
+            return m_attrs.GetInt(zUmZ.OZC_IMAGEFILTER_EDITTYPE);
+        }
+    }
+}

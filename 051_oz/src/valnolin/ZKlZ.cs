@@ -1,0 +1,71 @@
+using valnolin.common.xml;
+
+namespace valnolin
+{
+    /// <summary>
+    /// Seal scan filter (type 306): a processing mode and the images before and after processing.
+    /// </summary>
+    class zKlZ : zHlZ
+    {
+        //处理类型
+        public const int SEALSCAN_PROCESS_TYPE_NORMAL = 0;//不使用，保留
+        public const int SEALSCAN_PROCESS_TYPE_TOKEN_FIELD = 1;
+        public const int SEALSCAN_PROCESS_TYPE_CUTPIC_ONLY = 2; //按照印章内容进行裁剪
+        public const int SEALSCAN_PROCESS_TYPE_SUGGESTED_IMAGE = 3; //按照印章内容进行裁剪+尽量接近1:1
+        public const int SEALSCAN_PROCESS_TYPE_RULED_IMAGE = 4; //按照印章内容进行裁剪+按照标准规格缩放
+        public const int SEALSCAN_PROCESS_TYPE_CUSTOM_PROCESS = 5; //按照服务器扩展命令进行处理
+        /// <summary>
+        /// The pre- and post-processing images are plain fields, not attributes, and the
+        /// constructor sets both to empty.
+        /// </summary>
+        private string m_sPostprocessingImage;
+        private string m_sPreprocessingImage;
+
+        public void setPostprocessingImage(string str)
+        {
+            m_sPostprocessingImage = str;
+        }
+        public string getPostprocessingImage()
+        {
+            return m_sPostprocessingImage;
+        }
+        public void setPreprocessingImage(string str)
+        {
+            m_sPreprocessingImage = str;
+        }
+        public string getPreprocessingImage()
+        {
+            return m_sPreprocessingImage;
+        }
+        /**
+         * 构造函数
+         * 
+         */
+        public zKlZ(zbmZ p)
+            : base(p)
+        {
+            // Type 306 is the value zwmZ.getSealScanFilter checks for before casting to this
+            // class.
+            setType(306);
+            setImageProcessType(SEALSCAN_PROCESS_TYPE_NORMAL);
+            setPostprocessingImage("");
+            setPreprocessingImage("");
+            m_attrs = m_attrs.PutString(OZC_IDSCANNER_OUTPUT_JSONIDINFO, "");
+        }
+        /**
+         * 摄像头识别结果回调函数
+         * 
+         * @return
+         */
+        public string OnFilter(string strJSON, string strInputName) { return ""; }
+
+        public void setImageProcessType(int i)
+        {
+            m_attrs = m_attrs.PutInt(OZC_SEALSCANNERPROCESSTYPE, i);
+        }
+        public int getImageProcessType()
+        {
+            return m_attrs.GetInt(OZC_SEALSCANNERPROCESSTYPE);
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace valnolin.client.shape.cmd
+{
+    /// <summary>
+    /// Named values for where gauge data labels are placed. Each one returns its own name.
+    /// </summary>
+    internal class ChartGaugeDataPositionConst
+    {
+        public string Center
+        {
+            get
+            {
+                return "Center";
+            }
+        }
+        public string In
+        {
+            get
+            {
+                return "In";
+            }
+        }
+        public string Out
+        {
+            get
+            {
+                return "Out";
+            }
+        }
+        public string Side
+        {
+            get
+            {
+                return "Side";
+            }
+        }
+        public string Auto
+        {
+            get
+            {
+                return "Auto";
+            }
+        }
+        public string ShowWithLinkLine
+        {
+            get
+            {
+                return "ShowWithLinkLine";
+            }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using valnolin.client.shape;
+using valnolin.client.util;
+using valnolin.common.xml;
+ 
+namespace valnolin.client.shape.cmd
+{
+    /// <summary>
+    /// Script-facing settings of a numeric spinner; with no bound component, getters return 0 and
+    /// setters do nothing.
+    /// </summary>
+    internal class OZCNumericUpDownCmd : OZCOneICCmd
+    {
+        public OZCNumericUpDownCmd(Object obj)
+            : base(obj)
+        {
+        }
+
+        public OZCNumericUpDownCmd()
+            : base()
+        {
+        }
+
+
+        public double GetIncrement()
+        {
+            if (m_pComp == null) return 0;
+            return ((zymZ)m_pComp).getIncrement();
+        }
+        public void SetIncrement(double d)
+        {
+            // Changing the increment refreshes the page with no flag argument, while the min and
+            // max setters pass 65552.
+            if (m_pComp == null) return;
+            ((zymZ)m_pComp).setIncrement(d);
+            ((z9lZ)m_pComp).UpdatePage(true);
+        }
+
+        public double GetMaxVal()
+        {
+            if (m_pComp == null) return 0;
+            return ((zymZ)m_pComp).getMaxVal();
+        }
+        public void SetMaxVal(double d)
+        {
+            // The page is refreshed after the new bound is stored, so a redraw uses the updated
+            // limit.
+            if (m_pComp == null) return;
+            ((zymZ)m_pComp).setMaxVal(d);
+            ((z9lZ)m_pComp).UpdatePage(true, 65552);
+        }
+
+        public double GetMinVal()
+        { if (m_pComp == null) return 0;
+            return ((zymZ)m_pComp).getMinVal();
+        }
+        public void SetMinVal(double d)
+        {
+            if (m_pComp == null) return;
+            ((zymZ)m_pComp).setMinVal(d);
+            ((z9lZ)m_pComp).UpdatePage(true, 65552);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+
+namespace valnolin.client.shape.cmd {
+    internal class OZCSideBandCmd : OZCBandCmd {
+        public OZCSideBandCmd(object obj)
+            : base(obj) {
+        }
+
+        public OZCSideBandCmd()
+            : base() {
+        }
+
+        /// <summary>
+        /// Returns the band names joined by commas, or an empty string when there are none or no
+        /// component is set.
+        /// </summary>
+        public string GetBindingOrderList() {
+            if (m_pComp != null) {
+                zQuZ<string> bandNames = ((z7mZ)m_pComp).X62q();
+                if (bandNames == null || bandNames.GetCount() == 0) {
+                    return "";
+                }
+                return zmBZ.join(",", bandNames);
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Unknown names are dropped and the kept names follow the order given; a name listed twice
+        /// is kept twice.
+        /// </summary>
+        public void SetBindingOrderList(string str) {
+            if (m_pComp != null) {
+                str = zyuZ.CMD_Check_String(str);
+                ((z7mZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
+                zQuZ<string> bandNames = ((z7mZ)m_pComp).X62q();
+                string[] orderItems = zmBZ.split(",", str);
+                zQuZ<string> orderedNames = new zQuZ<string>();
+                for (int i = 0; i < orderItems.Length; i++) {
+                    string item = zyuZ.Trim(orderItems[i]);
+                    if (bandNames != null) {
+                        for (int n = 0; n < bandNames.GetCount(); n++) {
+                            if (zYuZ.equals(bandNames.GetAt(n), item)) {
+                                orderedNames.Add(item);
+                                break;
+                            }
+                        }
+                    }
+                }
+                // The names are joined with this separator rather than commas before they are
+                // stored as the data band name.
+                string newBandName = zmBZ.join("#%$valnolin*&^", orderedNames.toArray());
+                ((z7mZ)m_pComp).setDataBandName(newBandName, false);
+            }
+        }
+    }
+}

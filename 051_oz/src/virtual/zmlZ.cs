@@ -1,0 +1,113 @@
+namespace @virtual
+{
+	internal class zmlZ : @virtual.zllZ
+	{
+		protected @virtual.zajZ lineDash;
+
+		protected @virtual.z4DZ curve;
+
+		public zmlZ(int i, @virtual.zQuZ<@virtual.zbjZ> r, bool w, int c, @virtual.z5lZ p)
+			: base(i, r, w, c, p)
+		{
+			lineDash = xlmbQ.getSeriesLine(xHQ);
+			if (xlmbQ.XbSq())
+			{
+				// When the first point reappears later in the series, the copy just added is
+				// replaced rather than followed by a second copy; other points are added twice.
+				@virtual.zQuZ<@virtual.zajZ> curvePoints = new @virtual.zQuZ<@virtual.zajZ>();
+				if (r.length() > 0)
+				{
+					@virtual.zajZ firstPoint = new @virtual.zajZ(r.GetAt(0).xCibQ, r.GetAt(0).xEibQ);
+					curvePoints.Add(firstPoint);
+					for (int idx = 1; idx < r.length(); idx++)
+					{
+						curvePoints.Add(new @virtual.zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ
+							));
+						if (firstPoint.xT3Q == r.GetAt(idx).xCibQ && firstPoint.xU3Q == r.GetAt(idx).xEibQ)
+						{
+							curvePoints.SetAt(curvePoints.length() - 1, new @virtual.zajZ(r.GetAt(idx).xCibQ, r.
+								GetAt(idx).xEibQ));
+						}
+						else
+						{
+							curvePoints.Add(new @virtual.zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ));
+						}
+					}
+					// A curve needs at least two points; with fewer, no curve is built and the
+					// curved branch of paintShape draws nothing.
+					if (curvePoints.length() > 1)
+					{
+						curve = new @virtual.z4DZ(curvePoints, curvePoints.length());
+					}
+					else
+					{
+						curve = null;
+					}
+				}
+				else
+				{
+					curve = null;
+				}
+			}
+			else
+			{
+				curve = null;
+			}
+		}
+
+		public override void paintShape(@virtual.zzhZ pDC)
+		{
+			if (!XaGq())
+			{
+				return;
+			}
+			if (xZ3Q == unchecked((int)(0xf0000000)))
+			{
+				return;
+			}
+			if (xlmbQ.XbSq())
+			{
+				if (curve != null)
+				{
+					if (xlmbQ.XMRq())
+					{
+						curve.drawDash(pDC, xZ3Q, xlmbQ.XmJq(), lineDash.xT3Q, lineDash.xU3Q);
+					}
+					else
+					{
+						curve.draw(pDC, xZ3Q, xlmbQ.XmJq());
+					}
+				}
+			}
+			else
+			{
+				@virtual.zFnZ pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
+				@virtual.z7fZ oldBrush = pDC.SelectBrush(null);
+				@virtual.zFnZ oldPen = pDC.SelectPen(pen);
+				pDC.BeginPath();
+				// Expects at least one point; with an empty list GetAt(0) is reached before the
+				// loop.
+				@virtual.zbjZ prevRect = points.GetAt(0);
+				for (int idx = 1; idx < points.GetCount(); idx++)
+				{
+					@virtual.zbjZ rect = points.GetAt(idx);
+					if (idx == 1)
+					{
+						pDC.MoveTo(prevRect.xCibQ, prevRect.xEibQ);
+					}
+					// In this mode the path gets only the starting move and no line segments.
+					if (!xlmbQ.XMRq())
+					{
+						pDC.LineTo(rect.xCibQ, rect.xEibQ);
+					}
+					prevRect = rect;
+				}
+				pDC.EndPath();
+				pDC.SelectBrush(oldBrush);
+				pDC.SelectPen(oldPen);
+			}
+			// Markers are painted after the line so they sit on top of it.
+			base.paintShape(pDC);
+		}
+	}
+}

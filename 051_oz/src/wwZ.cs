@@ -1,0 +1,838 @@
+using System;
+
+class zixZ
+{
+    public int xZ3Q;
+    public string xH7cQ;
+
+    public zixZ()
+    {
+        xZ3Q = 0;
+        xH7cQ = "";
+    }
+}
+class zwwZ : zGxZ
+{
+    /// <summary>
+    /// The option name is held by the node, not taken from the script arguments; only the value is
+    /// popped.
+    /// </summary>
+    public string xsKQ;
+    public zwwZ(zAxZ p, int i) : base(p, i) { }
+    public zwwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        // Every command here first interprets its argument children, which leave their values on
+        // xn8cQ, then pops them.
+        jjtGetChild(0).interpret();
+
+        object value = xgbQ.xn8cQ.pop();
+        string value2;
+        if (value is string)
+        {
+            value2 = zYuZ.toString((string)value);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkOption: second argument must be string");
+        }
+        // When _getLinkOpt returns null, the value is dropped without error. The setLink* commands
+        // that call makeLinkOpt take a different path.
+        zgnZ linkOpt = xgbQ.xzcbQ._getLinkOpt();
+        if (linkOpt != null)
+        {
+            linkOpt.setBrowserOption(xsKQ, value2);
+        }
+    }
+
+}
+class zAwZ : zGxZ
+{
+    public zAwZ(zAxZ p, int i) : base(p, i) { }
+    public zAwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+
+        object value = xgbQ.xn8cQ.pop();
+        // Any value type is accepted and stored as it is.
+        xgbQ.xC8cQ = value;
+    }
+
+}
+class zBwZ : zGxZ
+{
+    public zBwZ(zAxZ p, int i) : base(p, i) { }
+    public zBwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+
+        // Children push their results in order, so the last argument is on top and is popped
+        // first. Here value is the second argument and name is the first.
+        object value = xgbQ.xn8cQ.pop();
+        object name = xgbQ.xn8cQ.pop();
+        if ((name is string) && (value is string))
+        {
+            // The global is stored under name prefixed with xk8cQ, so the same name under another
+            // prefix is a separate entry.
+            zPxZ.XkSbq().xKedQ.put(xgbQ.xk8cQ + name, (string)value);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setglobal: arguments must be string: ", name, " ", value);
+        }
+    }
+
+}
+class zCwZ : zGxZ
+{
+    public zCwZ(zAxZ p, int i) : base(p, i) { }
+    public zCwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+
+        string event_name;
+        if (value1 is string)
+        {
+            event_name = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkEvent: first argument must be string");
+        }
+        string event_function_name;
+        if (value2 is string)
+        {
+            event_function_name = zYuZ.toString((string)value2);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkEvent: second argument must be string");
+        }
+
+        // Uses makeLinkOpt with a type code, whereas setLinkOption and setLinkParam only look up
+        // existing options through _getLinkOpt.
+        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(97 /*TYPE_EVENTNAME*/);
+        linkOpt.setLinkEvent(event_name, event_function_name);
+    }
+
+}
+class zDwZ : zGxZ
+{
+    public zDwZ(zAxZ p, int i) : base(p, i) { }
+    public zDwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+
+        string event_exec;
+        if (value1 is string)
+        {
+            event_exec = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkExecute: first argument must be string");
+        }
+        string event_param;
+        if (value2 is string)
+        {
+            event_param = zYuZ.toString((string)value2);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkExecute: second argument must be string");
+        }
+
+        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(65 /*TYPE_EVENTFUNCTION*/);
+        linkOpt.setLinkExecute(event_exec, event_param);
+    }
+
+}
+class zEwZ : zGxZ
+{
+    public zEwZ(zAxZ p, int i) : base(p, i) { }
+    public zEwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+        string name;
+        if (value1 is string)
+        {
+            name = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkOption: first argument must be string");
+        }
+        string value;
+        if (value2 is string)
+        {
+            value = zYuZ.toString((string)value2);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkOption: second argument must be string");
+        }
+        // Same lookup as setBrowserOption: with no link options, name and value are dropped
+        // silently.
+        zgnZ linkOpt = xgbQ.xzcbQ._getLinkOpt();
+        if (linkOpt != null)
+        {
+            linkOpt.setLinkOption(name, value);
+        }
+    }
+
+}
+class zFwZ : zGxZ
+{
+    public zFwZ(zAxZ p, int i) : base(p, i) { }
+    public zFwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+
+        string name;
+        if (value1 is string)
+        {
+            name = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkParam: first argument must be string");
+        }
+        string value;
+        if (value2 is string)
+        {
+            value = zYuZ.toString((string)value2);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkParam: second argument must be string");
+        }
+        // With no link options, the parameter is dropped silently.
+        zgnZ linkOpt = xgbQ.xzcbQ._getLinkOpt();
+        if (linkOpt != null)
+        {
+            linkOpt.setLinkParam(name, value);
+        }
+    }
+
+}
+class zGwZ : zGxZ
+{
+    public zGwZ(zAxZ p, int i) : base(p, i) { }
+    public zGwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+        jjtGetChild(2).interpret();
+
+        // Three arguments come off in reverse order: target, then data, then url.
+        object value3 = xgbQ.xn8cQ.pop();
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+
+        string url;
+        if (value1 is string)
+        {
+            url = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: first argument must be string");
+        }
+        string data;
+        if (value2 is string)
+        {
+            data = zYuZ.toString((string)value2);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: last argument must be string");
+        }
+        string target;
+        if (value3 is string)
+        {
+            target = zYuZ.toString((string)value3);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: last argument must be string");
+        }
+
+        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(18 /*TYPE_URL_OPTION*/);
+        linkOpt.setLinkPostURL(url, data, target);
+    }
+
+}
+class zHwZ : zGxZ
+{
+    public zHwZ(zAxZ p, int i) : base(p, i) { }
+    public zHwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+
+        string class_name;
+        if (value1 is string)
+        {
+            class_name = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkRepository: first argument must be string");
+        }
+        string source_name;
+        if (value2 is string)
+        {
+            source_name = zYuZ.toString((string)value2);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkRepository: second argument must be string");
+        }
+
+        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(129 /*TYPE_REP*/);
+        linkOpt.setLinkRepository(class_name, source_name);
+    }
+
+}
+class zIwZ : zGxZ
+{
+    public zIwZ(zAxZ p, int i) : base(p, i) { }
+    public zIwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+        jjtGetChild(2).interpret();
+
+        object value3 = xgbQ.xn8cQ.pop();
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+
+        string server_name;
+        if (value1 is string)
+        {
+            server_name = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: first argument must be string");
+        }
+        int port;
+        // The port must be a zwxZ value; a string such as "8080" is rejected.
+        if (value2 is zwxZ)
+        {
+            port = ((zwxZ)value2).intValue();
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: second argument must be integer type");
+        }
+        string servlet_name;
+        if (value3 is string)
+        {
+            servlet_name = zYuZ.toString((string)value3);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: last argument must be string");
+        }
+
+        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(1 /*TYPE_SERVER*/);
+        linkOpt.setLinkServer(server_name, port, servlet_name);
+    }
+
+}
+class zJwZ : zGxZ
+{
+    public zJwZ(zAxZ p, int i) : base(p, i) { }
+    public zJwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+
+        string server_name;
+        if (value1 is string)
+        {
+            server_name = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServlet: first argument must be string");
+        }
+        string servlet_name;
+        if (value2 is string)
+        {
+            servlet_name = zYuZ.toString((string)value2);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServlet: last argument must be string");
+        }
+
+        // Uses the same type code 1 as setLinkServer; this form takes no port.
+        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(1 /*TYPE_SERVER*/);
+        linkOpt.setLinkServlet(server_name, servlet_name);
+    }
+
+}
+class zKwZ : zGxZ
+{
+    public zKwZ(zAxZ p, int i) : base(p, i) { }
+    public zKwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+
+        object value1 = xgbQ.xn8cQ.pop();
+
+        string toc_name;
+        if (value1 is string)
+        {
+            toc_name = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: first argument must be string");
+        }
+
+        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(33 /*TYPE_URL_TOC*/);
+        linkOpt.setLinkToc(toc_name);
+    }
+
+}
+class zLwZ : zGxZ
+{
+    public zLwZ(zAxZ p, int i) : base(p, i) { }
+    public zLwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+
+        string url;
+        if (value1 is string)
+        {
+            url = zYuZ.toString((string)value1);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: first argument must be string");
+        }
+        string target;
+        if (value2 is string)
+        {
+            target = zYuZ.toString((string)value2);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: last argument must be string");
+        }
+
+        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(17 /*TYPE_URL_GOTO*/);
+        linkOpt.setLinkURL(url, target);
+    }
+
+}
+class zMwZ : zGxZ
+{
+    public zMwZ(zAxZ p, int i) : base(p, i) { }
+    public zMwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+
+        try
+        {
+            // The cast is inside the try, so an item that is not a zSmZ ends in the generic
+            // "Unknown Exception" error.
+            zSmZ comp = (zSmZ)xgbQ.xzcbQ;
+            comp.Xxdbq();
+        }
+        catch (zZhZ ex)
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setmyself: " + ex.GetErrorMessageSuper());
+        }
+        catch (zaiZ)
+        {
+            // A zaiZ is not turned into a script error. The caption is cleared only when the owner
+            // is a line, append-line, append-column, column or cross item whose XXKq() returns
+            // true; otherwise nothing happens.
+            if (xgbQ.xzcbQ.getOwner() != null)
+            {
+                // Type 14 is cast to zlmZ and the others to zZlZ. Each type test must stay before
+                // its cast, because && skips the cast when the type does not match.
+                if ((xgbQ.xzcbQ.getOwner().getType() == 4 /* TYPE_LINEITEM */ && ((zZlZ)xgbQ.xzcbQ.getOwner()).XXKq())
+                    || (xgbQ.xzcbQ.getOwner().getType() == 75 /* TYPE_APPENDLINEITEM */ && ((zZlZ)xgbQ.xzcbQ.getOwner()).XXKq())
+                    || (xgbQ.xzcbQ.getOwner().getType() == 76 /* TYPE_APPENDCOLUMNTITEM */ && ((zZlZ)xgbQ.xzcbQ.getOwner()).XXKq())
+                    || (xgbQ.xzcbQ.getOwner().getType() == 21 /* TYPE_COLUMNITEM */ && ((zZlZ)xgbQ.xzcbQ.getOwner()).XXKq())
+                    || (xgbQ.xzcbQ.getOwner().getType() == 14 /* TYPE_CROSSITEM */ && ((zlmZ)xgbQ.xzcbQ.getOwner()).XXKq()))
+                {
+                    ((zSmZ)xgbQ.xzcbQ).setCaption("");
+                }
+            }
+        }
+        catch (System.Exception)
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setmyself: Unknown Exception.");
+        }
+    }
+
+}
+class zNwZ : zGxZ
+{
+    public zNwZ(zAxZ p, int i) : base(p, i) { }
+    public zNwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+
+        object value = xgbQ.xn8cQ.pop();
+        if (value is string)
+        {
+            // The raw string is stored without zYuZ.toString, unlike the link commands.
+            xgbQ.xD8cQ = (string)value;
+            return;
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setQueryString: argument must be string.");
+        }
+    }
+
+}
+class zOwZ : zGxZ
+{
+    /// <summary>
+    /// The property name comes from this field; only the value comes from the script.
+    /// </summary>
+    public string xsKQ;
+    public zOwZ(zAxZ p, int i) : base(p, i) { }
+    public zOwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+
+        object value = xgbQ.xn8cQ.pop();
+        if ((value is string))
+        {
+            xgbQ.xmjbQ.setReportOptions(xsKQ, (string)value);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setprop: arguments must be string");
+        }
+    }
+
+}
+class zPwZ : zGxZ
+{
+    public string xv7cQ;
+    public zPwZ(zAxZ p, int i) : base(p, i) { }
+    public zPwZ(int i) : base(i) { }
+
+    /// <summary>
+    /// Accepts hex digits in both upper and lower case.
+    /// </summary>
+    public static int hex2int(char c)
+    {
+        switch (c)
+        {
+            case '0':
+                return 0;
+            case '1':
+                return 1;
+            case '2':
+                return 2;
+            case '3':
+                return 3;
+            case '4':
+                return 4;
+            case '5':
+                return 5;
+            case '6':
+                return 6;
+            case '7':
+                return 7;
+            case '8':
+                return 8;
+            case '9':
+                return 9;
+            case 'A':
+            case 'a':
+                return 10;
+            case 'B':
+            case 'b':
+                return 11;
+            case 'C':
+            case 'c':
+                return 12;
+            case 'D':
+            case 'd':
+                return 13;
+            case 'E':
+            case 'e':
+                return 14;
+            case 'F':
+            case 'f':
+                return 15;
+        }
+        // An invalid digit is reported but not thrown. It counts as 0, so the rest of the colour
+        // still parses.
+        zyuZ.SEND_ERROR("hex2int: setattr(\"color\", ...). invalid hex chracter:[" + c + "]");
+        return 0;
+    }
+
+    public static int getcolor(z9lZ comp, int line, int column, string value)
+    {
+        // Null or empty text is rejected here because the first character chooses the format
+        // below.
+        if (value == null || zYuZ.length(value) == 0)
+        {
+            throw new zzxZ(line, column, 2, comp.XCYq() + ":setattr(\"fgcolor\",...) : illigal color string: " + value);
+        }
+
+        int color;
+        switch (zYuZ.charAt(value, 0))
+        {
+            case '#':
+                // string #RRGGBB
+                color = zyuZ.RGB(hex2int(zYuZ.charAt(value, 1)) * 16 + hex2int(zYuZ.charAt(value, 2)),/* red */
+                                     hex2int(zYuZ.charAt(value, 3)) * 16 + hex2int(zYuZ.charAt(value, 4)),/* green */
+                                     hex2int(zYuZ.charAt(value, 5)) * 16 + hex2int(zYuZ.charAt(value, 6))); /* blue */
+                break;
+            case '$':
+                // integer string $R,G,B
+                int red, green, blue;
+                int index;
+                int index2;
+                // "$R,G,B" splits on the first two commas. For "$10,20,30", index is 3 and red is
+                // "10", index2 is 6 and green is "20", and blue is everything after that, "30".
+                red = zyuZ._tcstoi(zYuZ.substring(value, 1, index = value.IndexOf(",")));
+                green = zyuZ._tcstoi(zYuZ.substring(value, index + 1, index2 = value.IndexOf(",", index + 1)));
+                blue = zyuZ._tcstoi(value.Substring(index2 + 1));
+                color = zyuZ.RGB(red, green, blue);
+                break;
+            default:
+                throw new zzxZ(line, column, 2, comp.XCYq() + ":setattr(\"fgcolor\",...) : illigal color string: " + value);
+        }
+        return color;
+    }
+
+    public static void setattr(zAxZ parser, z9lZ comp,
+                 string attr,
+                 string value,
+                 int line, int column)
+    {
+        // A false return means the tag is unknown. It is both reported and thrown, so the script
+        // stops here.
+        if (comp.setAttr(zYuZ.toString(attr), zYuZ.toString(value)) == false)
+        {
+            // fallback for unknown attribute
+            zyuZ.SEND_ERROR(comp.XCYq() + ":setuserattr[0]: unknown attribute tag: [" + zYuZ.toString(attr) + "]");
+            throw new zzxZ(line, column, 2, comp.XCYq() + ":setuserattr[0]: unknown attribute tag: [" + zYuZ.toString(attr) + "]");
+        }
+    }
+
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+
+        object value = xgbQ.xn8cQ.pop();
+        if (value is string)
+        {
+            string value2 = zYuZ.toString((string)value);
+            string attr2 = zYuZ.toString(xv7cQ).ToLower();
+            // Only attributes whose lower-cased name contains "color" are converted, and only when
+            // the value starts with '#' or '$'. An empty value or any other form reaches setAttr
+            // unchanged.
+            if (attr2.IndexOf("color") >= 0 && zYuZ.length(value2) > 0)
+            {
+                if ((zYuZ.charAt(value2, 0) == '#') || (zYuZ.charAt(value2, 0) == '$'))
+                {
+                    // The parsed colour is passed on as the decimal text of RGBtoi's result, not
+                    // as the original string.
+                    value2 = zYuZ._toString<int>(
+                                  zyuZ.RGBtoi(
+                                    getcolor(xgbQ.xzcbQ, xlQ, xe8cQ, value2)
+                                          )
+                                            );
+                }
+            }
+            // zzxZ errors from setattr keep their own message and position. Any other exception is
+            // replaced by a generic error at this node's position.
+            try
+            {
+                setattr(xgbQ, xgbQ.xzcbQ, xv7cQ, value2, xlQ, xe8cQ);
+            }
+            catch (zzxZ ex)
+            {
+                throw ex;
+            }
+            catch (System.Exception)
+            {
+                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setuserattr: Unknown Exception '" + xgbQ.xqQ + "'.");
+            }
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setuserattr: arguments must be string");
+        }
+    }
+
+}
+class zRwZ : zGxZ
+{
+    public zRwZ(zAxZ p, int i) : base(p, i) { }
+    public zRwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+
+        jjtGetChild(0).interpret();
+
+        object value = xgbQ.xn8cQ.pop();
+        if (value is string)
+        {
+            string str = (string)value;
+            string res = "";
+            res = zQhZ.convertExtendHangul(str);
+            // The converted text is pushed back as the command's result.
+            xgbQ.xn8cQ.push(res);
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":convertCharCode: argument must be string: ", value, null, null);
+        }
+    }
+
+}
+class zSwZ : zGxZ
+{
+    public zSwZ(zAxZ p, int i) : base(p, i) { }
+    public zSwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+
+        object value1 = xgbQ.xn8cQ.pop();
+        object value0 = xgbQ.xn8cQ.pop();
+        if (value0 is string)
+        {
+            if (value1 is zwxZ)
+            {
+                int index = ((zwxZ)value1).intValue();
+                // An out-of-range index is reported and yields "" instead of throwing, so the
+                // script keeps running. getchar("abc", 1) pushes "b".
+                if (index < 0 || index >= zYuZ.length((string)value0)) {
+                    zyuZ.SEND_ERROR(xgbQ.xqQ + "ERROR: getchar: index out of bound.");
+                    xgbQ.xn8cQ.push("");
+                    return;
+                }
+                xgbQ.xn8cQ.push(zYuZ.substring((string)value0, index, index + 1));
+                return;
+            }
+            else
+            {
+                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":getchar: second arguments must be integer", value1, null, null);
+            }
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":getchar: first arguments must be string",
+                           value0, null, null);
+        }
+    }
+
+}
+class zTwZ : zGxZ
+{
+    public zTwZ(zAxZ p, int i) : base(p, i) { }
+    public zTwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+        jjtGetChild(2).interpret();
+
+        object value2 = xgbQ.xn8cQ.pop();
+        object value1 = xgbQ.xn8cQ.pop();
+        object value0 = xgbQ.xn8cQ.pop();
+
+        if (value0 is string)
+        {
+            if (value1 is zwxZ)
+            {
+                if (value2 is string)
+                {
+                    int index = ((zwxZ)value1).intValue();
+                    // As in getchar, a bad index is reported and pushes "" rather than throwing.
+                    if (index < 0 || index >= zYuZ.length((string)value0)) {
+                        zyuZ.SEND_ERROR(xgbQ.xqQ + "ERROR: setchar: index out of bound.");
+                        xgbQ.xn8cQ.push("");
+                        return;
+                    }
+                    // The new string is built from a copy of the characters and pushed as the
+                    // result; the first argument is left as it was.
+                    char[] retarr = ((string)value0).ToCharArray();
+                    char[] setarr = ((string)value2).ToCharArray();
+                    // Only the first character of the third argument is used. setchar("abc", 1,
+                    // "XY") gives "aXc".
+                    retarr[index] = setarr[0];
+                    xgbQ.xn8cQ.push(new string(retarr));
+                    return;
+                }
+                else
+                {
+                    throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: third argument must be string",
+                                   value2, null, null);
+                }
+            }
+            else
+            {
+                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: second argument must be integer",
+                               value1, null, null);
+            }
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: first argument must be string",
+                           value0, null, null);
+        }
+    }
+
+}

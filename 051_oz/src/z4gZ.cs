@@ -1,0 +1,94 @@
+internal class z4gZ
+{
+    public void SetDataFields(zQuZ<zTgZ> flds)
+    {
+        this.dataFields = flds;
+    }
+
+    public void SetCalcFields(zQuZ<zTgZ> flds)
+    {
+        this.calcFields = flds;
+    }
+
+    public zQuZ<zTgZ> XMsq()
+    {
+        return this.dataFields;
+    }
+
+    public zQuZ<zTgZ> XLsq()
+    {
+        return this.calcFields;
+    }
+
+    /// <summary>
+    /// A count of zero leaves the list unchanged, which may be null, rather than making it empty.
+    /// </summary>
+    public void Read(common.io.CJDataInputStream dis)
+    {
+        int m = dis.readInt();
+        if (m != 0)
+        {
+            this.dataFields = new zQuZ<zTgZ>();
+            if (this.dataFields == null)
+            {
+                throw new java.io.IOException("out of memory");
+            }
+            for (int i = 0; i < m; i++)
+            {
+                zTgZ f = new zTgZ();
+                f.Read(dis);
+                this.dataFields.push(f);
+            }
+        }
+        int n = dis.readInt();
+        if (n != 0)
+        {
+            this.calcFields = new zQuZ<zTgZ>();
+            for (int j = 0; j < n; j++)
+            {
+                zTgZ f = new zTgZ();
+                f.Read(dis);
+                this.calcFields.push(f);
+            }
+        }
+    }
+    /// <summary>
+    /// A null list is written as a count of 0, so a null and an empty list both read back the same
+    /// way.
+    /// </summary>
+    public void Write(common.io.CJDataOutputStream dos)
+    {
+        if (this.dataFields != null)
+        {
+            int n = this.dataFields.length();
+            dos.writeInt(n);
+            for (int i = 0; i < n; i++)
+            {
+                zTgZ f = this.dataFields.@get(i);
+                f.Write(dos);
+            }
+        }
+        else
+        {
+            dos.writeInt(0);
+        }
+        if (this.calcFields != null)
+        {
+            int n = this.calcFields.length();
+            dos.writeInt(n);
+            for (int i = 0; i < n; i++)
+            {
+                zTgZ f = this.calcFields.@get(i);
+                f.Write(dos);
+            }
+        }
+        else
+        {
+            dos.writeInt(0);
+        }
+    }
+
+
+    private zQuZ<zTgZ> dataFields;
+    private zQuZ<zTgZ> calcFields;
+}

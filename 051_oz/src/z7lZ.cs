@@ -1,0 +1,956 @@
+using System;
+using System.IO;
+using System.Text;
+using common.io;
+
+/*
+ *
+ * Source File Name:   z7lZ
+ */
+class z7lZ : z9lZ
+{
+    #region Filed
+    /*
+     * static 속성
+     */
+    public static Boolean xdEbQ = false; // 차트 마우스 이벤트
+	#endregion
+
+	#region Region
+	/*
+	 *
+	 *Source File Name:   z7lZ
+	 */
+    protected zOlZ xeEbQ;
+    protected Boolean xUubQ;
+    protected int xWubQ;
+    protected int xXubQ;
+    protected int xYubQ;
+    protected int xZubQ;
+    protected int x1ubQ;
+    protected z5lZ xlmbQ;
+	#endregion
+
+	#region Constructor
+	/*
+	 *
+	 *Source File Name:   z7lZ
+	 */
+	public z7lZ(zOlZ core_, z3lZ c, zbmZ p)
+        : this(core_, c, p, false)
+    {
+        
+    }
+
+    public z7lZ(zOlZ core_, z3lZ c, zbmZ p, Boolean deleteProperty)
+        : base(p)
+    {
+        xeEbQ = core_;
+        xlmbQ = xeEbQ.GetChartProperty();
+        setBorderTop(new z4iZ(1.0d));
+        setBorderLeft(new z4iZ(1.0d));
+        setBorderBottom(new z4iZ(1.0d));
+        setBorderRight(new z4iZ(1.0d));
+        setBorderDashTop(new zZiZ(""));
+        setBorderDashLeft(new zZiZ(""));
+        setBorderDashBottom(new zZiZ(""));
+        setBorderDashRight(new zZiZ(""));
+        setBorderDashOffsetTop(double.NaN);
+        setBorderDashOffsetLeft(double.NaN);
+        setBorderDashOffsetBottom(double.NaN);
+        setBorderDashOffsetRight(double.NaN);
+        setBorderRadiusTopLeft(z2iZ.XFCq());
+        setBorderRadiusTopRight(z2iZ.XFCq());
+        setBorderRadiusBottomRight(z2iZ.XFCq());
+        setBorderRadiusBottomLeft(z2iZ.XFCq());
+        setUseGradient(false);
+        setGradientType(6);
+        setGradientColor(zyuZ.RGB(255, 255, 255));
+        xUubQ = true;
+        xWubQ = zyuZ.RGB(0, 0, 0);
+        xZubQ = zyuZ.RGB(0, 0, 0);
+        xXubQ = zyuZ.RGB(0, 0, 0);
+        xYubQ = zyuZ.RGB(0, 0, 0);
+        x1ubQ = zyuZ.RGB(255, 255, 255);
+        if (c != null)
+        {
+            setName(c.getName());
+            setWidth(c.getWidth());
+            setHeight(c.getHeight());
+            setLeftLineColor(c.getLeftLineColor());
+            setRightLineColor(c.getRightLineColor());
+            setTopLineColor(c.getTopLineColor());
+            setBottomLineColor(c.getBottomLineColor());
+            setFillColor(c.getFillColor());
+            setTransparent(c.isTransparent());
+            setClip(c.isClip());
+            setBorderTop(c.getBorderTop());
+            setBorderLeft(c.getBorderLeft());
+            setBorderBottom(c.getBorderBottom());
+            setBorderRight(c.getBorderRight());
+            setBorderDashTop(c.XmMq());
+            setBorderDashLeft(c.XgMq());
+            setBorderDashBottom(c.XfMq());
+            setBorderDashRight(c.XlMq());
+            setBorderDashOffsetTop(c.XkMq());
+            setBorderDashOffsetLeft(c.XiMq());
+            setBorderDashOffsetBottom(c.XhMq());
+            setBorderDashOffsetRight(c.XjMq());
+            setBorderRadiusTopLeft(c.XpMq());
+            setBorderRadiusTopRight(c.XqMq());
+            setBorderRadiusBottomRight(c.XoMq());
+            setBorderRadiusBottomLeft(c.XnMq());
+            setUseGradient(c.XEMq());
+            setGradientType(c.XtMq());
+            setGradientColor(c.XsMq());
+            if (xmjbQ.xrWbQ.containsKey(c.XsYq()))
+            {
+                xmjbQ.xrWbQ.put(XsYq(), xmjbQ.xrWbQ.get(c.XsYq()));
+            }
+        }
+        xeEbQ.setWidthNHeight((xQrQ - getBorderLeft().XGCq() - getBorderRight().XGCq()) + 1.0d, (xRrQ - getBorderTop().XGCq() - getBorderBottom().XGCq()) + 1.0d);
+    }
+
+    public z7lZ(z7lZ comp, zbmZ p)
+        : base(comp, p)
+    {
+        xUubQ = comp.xUubQ;
+        xWubQ = comp.xWubQ;
+        xZubQ = comp.xZubQ;
+        xXubQ = comp.xXubQ;
+        xYubQ = comp.xYubQ;
+        x1ubQ = comp.x1ubQ;
+        xlmbQ = comp.xlmbQ.Clone(p);
+        xeEbQ = comp.xeEbQ.copyMe(xlmbQ);
+    }
+
+    public z7lZ(zbmZ p, CJDataInputStream ins, int version)
+        : this(p, ins, version, null)
+    {
+        
+    }
+
+    public z7lZ(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+        : base(p, ins, version, props)
+    {
+        if (props == null)
+        {
+            xUubQ = ins.readBoolean();
+            if (version >= 3025)
+            {
+                setBorderTop(new z4iZ(ins, version));
+                setBorderLeft(new z4iZ(ins, version));
+                setBorderBottom(new z4iZ(ins, version));
+                setBorderRight(new z4iZ(ins, version));
+                setBorderDashTop(new zZiZ(ins, version));
+                setBorderDashLeft(new zZiZ(ins, version));
+                setBorderDashBottom(new zZiZ(ins, version));
+                setBorderDashRight(new zZiZ(ins, version));
+                setBorderDashOffsetTop((double)zyuZ.readFloat_CPP(ins));
+                setBorderDashOffsetLeft((double)zyuZ.readFloat_CPP(ins));
+                setBorderDashOffsetBottom((double)zyuZ.readFloat_CPP(ins));
+                setBorderDashOffsetRight((double)zyuZ.readFloat_CPP(ins));
+            }
+            else
+            {
+                setBorderTop(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
+                setBorderLeft(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
+                setBorderBottom(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
+                setBorderRight(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
+                setBorderDashTop(new zZiZ(""));
+                setBorderDashLeft(new zZiZ(""));
+                setBorderDashBottom(new zZiZ(""));
+                setBorderDashRight(new zZiZ(""));
+                setBorderDashOffsetTop(double.NaN);
+                setBorderDashOffsetLeft(double.NaN);
+                setBorderDashOffsetBottom(double.NaN);
+                setBorderDashOffsetRight(double.NaN);
+            }
+            if (version >= 3026)
+            {
+                setUseGradient(ins.readBoolean());
+                setGradientType(ins.readInt());
+                setGradientColor(zyuZ.itoRGB(ins.readInt()));
+            }
+            else
+            {
+                setUseGradient(false);
+                setGradientType(6);
+                setGradientColor(zyuZ.RGB(255, 255, 255));
+            }
+            if (version >= 5027)
+            {
+                xWubQ = zyuZ.itoRGB(ins.readInt());
+                xZubQ = zyuZ.itoRGB(ins.readInt());
+                xXubQ = zyuZ.itoRGB(ins.readInt());
+                xYubQ = zyuZ.itoRGB(ins.readInt());
+            }
+            else
+            {
+                xWubQ = zyuZ.itoRGB(ins.readInt());
+                xZubQ = xWubQ;
+                xXubQ = xWubQ;
+                xYubQ = xWubQ;
+            }
+            x1ubQ = zyuZ.itoRGB(ins.readInt());
+            xlmbQ = new z5lZ(xmjbQ, xmjbQ.xUzbQ, p, ins, version);
+            for (int i = 0; i < 13; i++)
+            {
+                xlmbQ.xTzbQ.Add(new z4lZ(p, ins, version, props, xlmbQ));
+            }
+            if (version < 3010)
+            {
+                if (version >= 3003)
+                {
+                    xlmbQ.setGapBar(ins.readInt());
+                    xlmbQ.setGapInnerBar(zyuZ.readFloat_CPP(ins));
+                }
+                if (version >= 3007)
+                {
+                    xlmbQ.setOutLine(ins.readBoolean());
+                    xlmbQ.setGradientColorDepth(ins.readInt());
+                    xlmbQ.setOutLineColorDepth(ins.readInt());
+                    xlmbQ.setGradientType(ins.readInt());
+                    xlmbQ.XmOq().setList(ins.readUTF2());
+                    xlmbQ.setPieXYRatioPercent(ins.readInt());
+                }
+                if (version >= 3008)
+                {
+                    xlmbQ.setAutoAxisValue(ins.readInt());
+                }
+            }
+            if (version >= 6087)
+            {
+                setBorderRadiusTopLeft(new z2iZ(ins, version));
+                setBorderRadiusTopRight(new z2iZ(ins, version));
+                setBorderRadiusBottomRight(new z2iZ(ins, version));
+                setBorderRadiusBottomLeft(new z2iZ(ins, version));
+            }
+            else
+            {
+                setBorderRadiusTopLeft(z2iZ.XFCq());
+                setBorderRadiusTopRight(z2iZ.XFCq());
+                setBorderRadiusBottomRight(z2iZ.XFCq());
+                setBorderRadiusBottomLeft(z2iZ.XFCq());
+            }
+        }
+        else
+        {
+            if (!xmKbQ.ContainKey(xJJbQ))
+            {
+                setBorderRadiusTopLeft(z2iZ.XFCq());
+            }
+            if (!xmKbQ.ContainKey(xKJbQ))
+            {
+                setBorderRadiusTopRight(z2iZ.XFCq());
+            }
+            if (!xmKbQ.ContainKey(xLJbQ))
+            {
+                setBorderRadiusBottomRight(z2iZ.XFCq());
+            }
+            if (!xmKbQ.ContainKey(xMJbQ))
+            {
+                setBorderRadiusBottomLeft(z2iZ.XFCq());
+            }
+            xUubQ = ins.readBoolean();
+            if (version >= 5027)
+            {
+                xWubQ = zyuZ.itoRGB(ins.readInt());
+                xZubQ = zyuZ.itoRGB(ins.readInt());
+                xXubQ = zyuZ.itoRGB(ins.readInt());
+                xYubQ = zyuZ.itoRGB(ins.readInt());
+            }
+            else
+            {
+                xWubQ = zyuZ.itoRGB(ins.readInt());
+                xZubQ = xWubQ;
+                xXubQ = xWubQ;
+                xYubQ = xWubQ;
+            }
+            x1ubQ = zyuZ.itoRGB(ins.readInt());
+            xlmbQ = new z5lZ(xmjbQ, xmjbQ.xUzbQ, p, ins, version);
+            for (int i = 0; i < 13; i++)
+            {
+                xlmbQ.xTzbQ.Add(new z4lZ(p, ins, version, props, xlmbQ));
+            }
+        }
+        xeEbQ = null;
+    }
+    #endregion
+
+    #region Method
+    /*
+     * 
+     * Source File Name:   z7lZ.setClip
+     */
+    public override void setClip(Boolean b)
+    {
+        xUubQ = b;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.isClip
+     */
+    public override Boolean isClip()
+    {
+        return xUubQ;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setLeftLineColor
+     */
+    public void setLeftLineColor(int color)
+    {
+        xWubQ = color;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.getLeftLineColor
+     */
+    public int getLeftLineColor()
+    {
+        return xWubQ;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setRightLineColor
+     */
+    public void setRightLineColor(int color)
+    {
+        xZubQ = color;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.getRightLineColor
+     */
+    public int getRightLineColor()
+    {
+        return xZubQ;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setTopLineColor
+     */
+    public void setTopLineColor(int color)
+    {
+        xXubQ = color;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.getTopLineColor
+     */
+    public int getTopLineColor()
+    {
+        return xXubQ;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setBottomLineColor
+     */
+    public void setBottomLineColor(int color)
+    {
+        xYubQ = color;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.getBottomLineColor
+     */
+    public int getBottomLineColor()
+    {
+        return xYubQ;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setFillColor
+     */
+    public override void setFillColor(int color)
+    {
+        x1ubQ = color;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.getFillColor
+     */
+    public override int getFillColor()
+    {
+        return x1ubQ;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setEditMode
+     */
+    public static void setEditMode(Boolean b)
+    {
+        xdEbQ = b;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.XhYq
+     */
+    public static Boolean XhYq()
+    {
+        return xdEbQ;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.paintMySelf_Bind
+     */
+    public void paintMySelf_Bind(zzhZ pDC)
+    {
+        if (xeEbQ.isRemake())
+        {
+            xeEbQ.ApplyRemake(pDC, 0d, 0d);
+            if (xmKbQ.ContainKey(x3HbQ))
+            {
+                String a = xmKbQ.GetString(x3HbQ);
+                if (zYuZ.length(a) != 0)
+                {
+                    _OnEvent(x3HbQ);
+                }
+            }
+        }
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.paintMySelf
+     */
+    public override void paintMySelf(zzhZ pDC, double x, double y)
+    {
+        paintBackground(pDC, x, y);
+        paintContents(pDC, x, y);
+        paintFrame(pDC, x, y);
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.paintBackground
+     */
+    public void paintBackground(zzhZ pDC, double x, double y)
+    {
+        if (xeEbQ.isRemake())
+        {
+            xeEbQ.ApplyRemake(pDC, x, y);
+            if (xmKbQ.ContainKey(x3HbQ))
+            {
+                String a = xmKbQ.GetString(x3HbQ);
+                if (zYuZ.length(a) != 0)
+                {
+                    _OnEvent(x3HbQ);
+                }
+            }
+        }
+        if (!isTransparent())
+        {
+            object o = null;
+            Boolean flag = false;
+            z2iZ XpMq = this.XpMq();
+            z2iZ XqMq = this.XqMq();
+            z2iZ XoMq = this.XoMq();
+            z2iZ XnMq = this.XnMq();
+            if ((XpMq.GetWidth() > 0.0d && XpMq.GetHeight() > 0.0d) || ((XqMq.GetWidth() > 0.0d && XqMq.GetHeight() > 0.0d) || ((XoMq.GetWidth() > 0.0d && XoMq.GetHeight() > 0.0d) || (XnMq.GetWidth() > 0.0d && XnMq.GetHeight() > 0.0d))))
+            {
+                flag = pDC.clipStartFrame(false, ref o, 1, x, y, xQrQ, xRrQ, getBorderLeft(), getBorderTop(), getBorderRight(), getBorderBottom(), XgMq(), XmMq(), XlMq(), XfMq(), XpMq, XqMq, XoMq, XnMq);
+            }
+            if (XEMq())
+            {
+                int a = XsMq();
+                int b = XtMq();
+                if (b != 0)
+                {
+                    pDC.Gradient(x, y, xQrQ, xRrQ, b & xfEbQ, (b & 4294901760L) != 0L ? a : x1ubQ, (b & 4294901760L) != 0L ? x1ubQ : a, 255);
+                }
+            }
+            else
+            {
+                pDC.FillSolidRect(x, y, xQrQ, xRrQ, x1ubQ);
+            }
+            if (flag)
+            {
+                pDC.clipEndFrame(o);
+            }
+        }
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.paintContents
+     */
+    public virtual void paintContents(zzhZ pDC, double x, double y)
+    {
+        if (xmKbQ.ContainKey(x8HbQ))
+        {
+            String text = xmKbQ.GetString(x8HbQ);
+            if (zYuZ.length(text) != 0)
+            {
+                zPxZ.InvokeUI(() => {
+                    _OnDrawEvent(x8HbQ, pDC, x, y);
+                });
+            }
+        }
+        object o = null;
+        if (isClip())
+        {
+            o = StartClipping(pDC, x, y);
+        }
+        pDC.OffsetWindowOrg(-(x + getBorderLeft().XGCq()), -(y + getBorderTop().XGCq()));
+        xeEbQ.paintMySelf(pDC, x, y);
+        pDC.OffsetWindowOrg(x + getBorderLeft().XGCq(), y + getBorderTop().XGCq());
+        if (o != null)
+        {
+            EndClipping(o, pDC);
+        }
+        if (xmKbQ.ContainKey(x9HbQ))
+        {
+            String text = xmKbQ.GetString(x9HbQ);
+            if (zYuZ.length(text) != 0)
+            {
+                zPxZ.InvokeUI(() => {
+                    _OnDrawEvent(x9HbQ, pDC, x, y);
+                });
+            }
+        }
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.paintFrame
+     */
+    public void paintFrame(zzhZ pDC, double x, double y)
+    {
+        pDC.paintFrame(1, x, y, xQrQ, xRrQ, getBorderLeft(), getBorderTop(), getBorderRight(), getBorderBottom(), XgMq(), XmMq(), XlMq(), XfMq(), XiMq(), XkMq(), XjMq(), XhMq(), getLeftLineColor(), getTopLineColor(), getRightLineColor(), getBottomLineColor(), XpMq(), XqMq(), XoMq(), XnMq());
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setHeight
+     */
+    public override void setHeight(double height)
+    {
+        base.setHeight(height);
+        xeEbQ.setWidthNHeight((xQrQ - getBorderLeft().XGCq() - getBorderRight().XGCq()) + 1.0d, (height - getBorderTop().XGCq() - getBorderBottom().XGCq()) + 1.0d);
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setWidth
+     */
+    public override void setWidth(double width)
+    {
+        base.setWidth(width);
+        xeEbQ.setWidthNHeight((width - getBorderLeft().XGCq() - getBorderRight().XGCq()) + 1.0d, (xRrQ - getBorderTop().XGCq() - getBorderBottom().XGCq()) + 1.0d);
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setWidthNHeight
+     */
+    public void setWidthNHeight(double width, double height)
+    {
+        base.setWidth(width);
+        base.setHeight(height);
+        xeEbQ.setWidthNHeight((width - getBorderLeft().XGCq() - getBorderRight().XGCq()) + 1.0d, (height - getBorderTop().XGCq() - getBorderBottom().XGCq()) + 1.0d);
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setShowData
+     */
+    public void setShowData(Boolean b)
+    {
+        xlmbQ.setShowData(b);
+        xeEbQ.reMake();
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.setStyle
+     */
+    public void setStyle(int s)
+    {
+        xlmbQ.setStyle(s);
+        xeEbQ.reStyle();
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.XiDq
+     */
+    public int XiDq()
+    {
+        return xlmbQ.XiDq();
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.getStyleString
+     */
+    public String getStyleString(int nValue)
+    {
+        String text = "";
+        if (z5lZ.xbEbQ.containsKey(nValue))
+        {
+            text = z5lZ.xbEbQ.get(nValue);
+        }
+        return text;
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.XeSq
+     */
+    public Boolean XeSq()
+    {
+        return xlmbQ.XeSq();
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.IsR3D
+     */
+    public Boolean IsR3D()
+    {
+        return xeEbQ.IsR3D();
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.mouseClicked
+     */
+    public void mouseClicked(zGnZ p, int clickCount, Boolean isShiftDown)
+    {
+        if (!xdEbQ)
+        {
+            return;
+        }
+        xeEbQ.mouseClicked(p, clickCount, isShiftDown);
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.mousePressed
+     */
+    public void mousePressed(zGnZ p)
+    {
+        if (!xdEbQ)
+        {
+            return;
+        }
+        xeEbQ.mousePressed(p);
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.mouseDragged
+     */
+    public void mouseDragged(zGnZ p)
+    {
+        if (!xdEbQ)
+        {
+            return;
+        }
+        xeEbQ.mouseDragged(p);
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.writeMe
+     */
+    public override void writeMe(CJDataOutputStream os, int version)
+    {
+        base.writeMe(os, version);
+        os.writeBoolean(xUubQ);
+        getBorderTop().writeMe(os, version);
+        getBorderLeft().writeMe(os, version);
+        getBorderBottom().writeMe(os, version);
+        getBorderRight().writeMe(os, version);
+        XmMq().writeMe(os, version);
+        XgMq().writeMe(os, version);
+        XfMq().writeMe(os, version);
+        XlMq().writeMe(os, version);
+        zyuZ.writeFloat_CPP(os, (float)XkMq());
+        zyuZ.writeFloat_CPP(os, (float)XiMq());
+        zyuZ.writeFloat_CPP(os, (float)XhMq());
+        zyuZ.writeFloat_CPP(os, (float)XjMq());
+        os.writeBoolean(XEMq());
+        os.writeInt(XtMq());
+        os.writeInt(zyuZ.RGBtoi(XsMq()));
+        os.writeInt(zyuZ.RGBtoi(xWubQ));
+        os.writeInt(zyuZ.RGBtoi(xZubQ));
+        os.writeInt(zyuZ.RGBtoi(xXubQ));
+        os.writeInt(zyuZ.RGBtoi(xYubQ));
+        os.writeInt(zyuZ.RGBtoi(x1ubQ));
+        xlmbQ.writeMe(os, version);
+        for (int i = 0; i < 13; i++)
+        {
+            xlmbQ.xTzbQ.GetAt(i).writeMe(os, version);
+        }
+        XpMq().writeMe(os, version);
+        XqMq().writeMe(os, version);
+        XoMq().writeMe(os, version);
+        XnMq().writeMe(os, version);
+    }
+
+    /*
+     * 
+     * Source File Name:   z7lZ.writeMeEx
+     */
+    public override void writeMeEx(CJDataOutputStream os, z4uZ<zSxZ> props, int version)
+    {
+        base.writeMeEx(os, props, version);
+        os.writeBoolean(xUubQ);
+        os.writeInt(zyuZ.RGBtoi(xWubQ));
+        os.writeInt(zyuZ.RGBtoi(xZubQ));
+        os.writeInt(zyuZ.RGBtoi(xXubQ));
+        os.writeInt(zyuZ.RGBtoi(xYubQ));
+        os.writeInt(zyuZ.RGBtoi(x1ubQ));
+        xlmbQ.writeMe(os, version);
+        for (int i = 0; i < 13; i++)
+        {
+            (xlmbQ.xTzbQ.GetAt(i) as z7lZ).writeMeEx(os, props, version);
+        }
+    }
+
+    #region Variable Method
+    public void setBorderTop(z4iZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xpFbQ, i);
+    }
+
+    public z4iZ getBorderTop()
+    {
+        return (z4iZ)xmKbQ.GetObject(xpFbQ);
+    }
+
+    public void setBorderLeft(z4iZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xoFbQ, i);
+    }
+
+    public z4iZ getBorderLeft()
+    {
+        return (z4iZ)xmKbQ.GetObject(xoFbQ);
+    }
+
+    public void setBorderBottom(z4iZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xrFbQ, i);
+    }
+
+    public z4iZ getBorderBottom()
+    {
+        return (z4iZ)xmKbQ.GetObject(xrFbQ);
+    }
+
+    public void setBorderRight(z4iZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xqFbQ, i);
+    }
+
+    public z4iZ getBorderRight()
+    {
+        return (z4iZ)xmKbQ.GetObject(xqFbQ);
+    }
+
+    public void setBorderDashTop(zZiZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xEFbQ, i);
+    }
+
+    public zZiZ XmMq()
+    {
+        return (zZiZ)xmKbQ.GetObject(xEFbQ);
+    }
+
+    public void setBorderDashLeft(zZiZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xDFbQ, i);
+    }
+
+    public zZiZ XgMq()
+    {
+        return (zZiZ)xmKbQ.GetObject(xDFbQ);
+    }
+
+    public void setBorderDashBottom(zZiZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xGFbQ, i);
+    }
+
+    public zZiZ XfMq()
+    {
+        return (zZiZ)xmKbQ.GetObject(xGFbQ);
+    }
+
+    public void setBorderDashRight(zZiZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xFFbQ, i);
+    }
+
+    public zZiZ XlMq()
+    {
+        return (zZiZ)xmKbQ.GetObject(xFFbQ);
+    }
+
+    public void setBorderDashOffsetTop(double i)
+    {
+        xmKbQ = xmKbQ.PutFloat(xIFbQ, i);
+    }
+
+    public double XkMq()
+    {
+        return xmKbQ.GetFloat(xIFbQ);
+    }
+
+    public void setBorderDashOffsetLeft(double i)
+    {
+        xmKbQ = xmKbQ.PutFloat(xHFbQ, i);
+    }
+
+    public double XiMq()
+    {
+        return xmKbQ.GetFloat(xHFbQ);
+    }
+
+    public void setBorderDashOffsetBottom(double i)
+    {
+        xmKbQ = xmKbQ.PutFloat(xKFbQ, i);
+    }
+
+    public double XhMq()
+    {
+        return xmKbQ.GetFloat(xKFbQ);
+    }
+
+    public void setBorderDashOffsetRight(double i)
+    {
+        xmKbQ = xmKbQ.PutFloat(xJFbQ, i);
+    }
+
+    public double XjMq()
+    {
+        return xmKbQ.GetFloat(xJFbQ);
+    }
+
+    public z2iZ XpMq()
+    {
+        return (z2iZ)xmKbQ.GetObject(xJJbQ);
+    }
+
+    public void setBorderRadiusTopLeft(z2iZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xJJbQ, i);
+    }
+
+    public z2iZ XqMq()
+    {
+        return (z2iZ)xmKbQ.GetObject(xKJbQ);
+    }
+
+    public void setBorderRadiusTopRight(z2iZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xKJbQ, i);
+    }
+
+    public z2iZ XoMq()
+    {
+        return (z2iZ)xmKbQ.GetObject(xLJbQ);
+    }
+
+    public void setBorderRadiusBottomRight(z2iZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xLJbQ, i);
+    }
+
+    public z2iZ XnMq()
+    {
+        return (z2iZ)xmKbQ.GetObject(xMJbQ);
+    }
+
+    public void setBorderRadiusBottomLeft(z2iZ i)
+    {
+        xmKbQ = xmKbQ.PutObject(xMJbQ, i);
+    }
+
+    public void setUseGradient(Boolean b)
+    {
+        xmKbQ = xmKbQ.PutBool(xLFbQ, b);
+    }
+
+    public Boolean XEMq()
+    {
+        return xmKbQ.GetBool(xLFbQ);
+    }
+
+    public void setGradientType(int i)
+    {
+        xmKbQ = xmKbQ.PutInt(xNFbQ, i);
+    }
+
+    public int XtMq()
+    {
+        return xmKbQ.GetInt(xNFbQ);
+    }
+
+    public void setGradientColor(int c)
+    {
+        xmKbQ = xmKbQ.PutColor(xMFbQ, c);
+    }
+
+    public int XsMq()
+    {
+        return xmKbQ.GetColor(xMFbQ);
+    }
+    #endregion
+
+    #region Private Method
+    private object StartClipping(zzhZ pDC, double x, double y)
+    {
+        if (isClip())
+        {
+            z2iZ XpMq = this.XpMq();
+            z2iZ XqMq = this.XqMq();
+            z2iZ XoMq = this.XoMq();
+            z2iZ XnMq = this.XnMq();
+            if ((XpMq.GetWidth() > 0.0d && XpMq.GetHeight() > 0.0d) || ((XqMq.GetWidth() > 0.0d && XqMq.GetHeight() > 0.0d) || ((XoMq.GetWidth() > 0.0d && XoMq.GetHeight() > 0.0d) || (XnMq.GetWidth() > 0.0d && XnMq.GetHeight() > 0.0d))))
+            {
+                object damaged = null;
+                Boolean flag = pDC.clipStartFrame(true, ref damaged, 1, x, y, xQrQ, xRrQ, getBorderLeft(), getBorderTop(), getBorderRight(), getBorderBottom(), XgMq(), XmMq(), XlMq(), XfMq(), XpMq, XqMq, XoMq, XnMq);
+                if (flag)
+                {
+                    object[] objects = new object[2] { flag, damaged };
+                    return objects;
+                }
+            }
+        }
+        object[] @object = new object[] { false, pDC.SelectClipRect(new zbjZ(x, y, x + xQrQ, y + xRrQ)) };
+        return @object;
+    }
+
+    private void EndClipping(object o, zzhZ pDC)
+    {
+        object[] objects = (object[])o;
+        if ((Boolean)objects[0])
+        {
+            pDC.clipEndFrame(objects[1]);
+            return;
+        }
+        pDC.SelectClipRect((zbjZ)objects[1]);
+    }
+    #endregion 
+    #endregion
+}

@@ -1,0 +1,1506 @@
+using System;
+using System.Text;
+
+using System.Text.RegularExpressions;
+using System.Drawing.Imaging;
+
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Shapes;
+
+
+/// <summary>
+/// Script node that reads one named property of a report component; the attribute key is kept in
+/// xv7cQ.
+/// </summary>
+internal class zBvZ : zGxZ {
+  public String xv7cQ; 
+
+
+  ////////////
+  // 생성자 
+  ////////////
+
+  public zBvZ(zAxZ p, int i) : base(p, i) {
+  }
+
+  public zBvZ(int i) : base(i) {
+  }
+
+  /// <summary>
+  /// Maps one hex digit of either case to 0 to 15. An invalid character is reported through
+  /// SEND_ERROR and then read as 0, so the result alone cannot tell it apart from '0'.
+  /// </summary>
+  int hex2int(char c) {
+    switch (c) {
+    case '0': return 0;
+    case '1': return 1;
+    case '2': return 2;
+    case '3': return 3;
+    case '4': return 4;
+    case '5': return 5;
+    case '6': return 6;
+    case '7': return 7;
+    case '8': return 8;
+    case '9': return 9;
+    case 'A': 
+    case 'a': return 10;
+    case 'B': 
+    case 'b': return 11;
+    case 'C': 
+    case 'c': return 12;
+    case 'D': 
+    case 'd': return 13;
+    case 'E': 
+    case 'e': return 14;
+    case 'F': 
+    case 'f': return 15;
+    }
+    zyuZ.SEND_ERROR("hex2int: getattr(color, ...).  invalid hex chracter:[" + c + "]");
+    return 0;
+  }
+
+  /**
+   * 문법 해석 함수 
+   */
+  public override void interpret() {
+    // Evaluates the attribute named in xv7cQ on the current component and pushes the result onto
+    // the parser's value stack. xlQ and xe8cQ are passed as the line and column used in error
+    // reports.
+    xgbQ.xn8cQ.push(getattr(xgbQ, xgbQ.xzcbQ, xv7cQ, xlQ, xe8cQ));
+  }
+
+  /// <summary>
+  /// A border with a colour part is returned in its combined form from XJnq(); otherwise only the
+  /// thickness number is wrapped.
+  /// </summary>
+  public static Object toAttrObject_BorderThick(z4iZ thick) {
+    if (thick.XHCq() != null) {  // border number color
+      return thick.XJnq();
+    } else {  // border number
+      return new zvxZ(thick.XGCq());
+    }
+  }
+
+  /**
+   * 속성정보 추출 
+   * @param parser 번역객체 
+   * @param comp   ReportViewer의 컴포넌트 객체 
+   * @param attr   속성값의 키(KEYWORD)
+   * @param line   발생한 라인번호 
+   * @param column 발생한 컬럼번호 
+   */
+  public static Object getattr(zAxZ parser, z9lZ comp,
+                               String attr, int line, int column) {
+    // Starts empty so that a code missing from the naming switches below is returned as an empty
+    // string instead of reaching the attribute table.
+    String s = String.Empty;    // 버퍼링 문자열 
+    String v;
+    String[] items;
+    int i, j, d, count;
+    char ch;
+    double unit;
+    z2uZ codes;
+    zQuZ<zajZ> points;
+    StringBuilder sb;
+    String name;
+    Object value;
+
+    // Dispatch reads single characters at fixed positions of the key, not the whole word. Any key
+    // sharing those characters reaches the same branch. Lowercase and capitalized first letters
+    // are separate branches with their own rules. A key that matches no case, or whose branch
+    // breaks, ends at the general attribute table below. Branches that cast comp without an "is"
+    // check expect that component kind; any other kind raises InvalidCastException instead of
+    // reaching the table.
+    switch (zyuZ.charAt_check(attr, 0)) {
+    case '&':
+      return ((zSmZ) comp).isAndSymbol();
+    case 'a':
+      switch (zyuZ.charAt_check(attr, 5)) {
+      case 'i':
+        if (comp is zZlZ) return ((zZlZ) comp).isAutoSize();
+        if (comp is zlmZ) return ((zlmZ) comp).isAutoSize();
+        if (comp is zdmZ) return ((zdmZ) comp).isAutoSize();
+        if (comp is zanZ) return ((zanZ) comp).isAutoSize();
+        return ((zSmZ) comp).isAutoSize();
+      case 'm':
+        return ((zSmZ) comp).isAndSymbol();
+      case 'n':
+        return ((zSmZ) comp).XqYq();
+      }
+      break;
+    case 'b':
+      if (zyuZ.charAt_check(attr, 6) == 'l') {
+        if (comp is zSmZ){
+          return toAttrObject_BorderThick(((zSmZ) comp).getBorderBottom());
+        }else if (comp is z3lZ){
+          return toAttrObject_BorderThick(((z3lZ) comp).getBorderBottom());
+        }
+      }
+      break;
+    case 'c':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'a':
+        if (comp is zSmZ) {
+          // Component types 55 and 87 are read through their own classes before the general
+          // caption is used.
+          if (comp.getType() == 55) return ((zxmZ) comp).Xm7q();
+          if (comp.getType() == 87) return ((zDmZ) comp).Xm7q();
+          return ((zSmZ) comp).getCaption();
+        }
+        // Only this lowercase caption key checks the component kind. A non-matching component
+        // raises a script error instead of reaching the table.
+        throw new zzxZ(line, column, 2, comp.getName() + ":getattr: Component & attributepair mismatch. check available attribute set for thecomponent named '" + comp.getName() + "'.");
+      case 'l':
+        return ((zSmZ) comp).isClip();
+      case 'r':
+        return ((zSmZ) comp).Xoebq();
+      case 'o':
+        return ((zSmZ) comp).XXbbq();
+      case 'h':
+        return ((zSmZ) comp).isChangeable();
+      }
+      break;
+    case 'd':
+      switch (zyuZ.charAt_check(attr, 4)) {
+      case 't':
+        switch (zyuZ.charAt_check(attr, 1)) {
+        case 'a':
+          switch (((zSmZ) comp).X6bbq()) {
+          case 1: s = "Normal"; break;
+          case 2: s = "Data"; break;
+          case 3: s = "System"; break;
+          case 4: s = "Parameter"; break;
+          case 5: s = "Expression"; break;
+          case 6: s = "Group"; break;
+          case 7: s = "Summary"; break;
+          case 8: s = "Resource"; break;
+          }
+          return s;
+        case 'r':
+          // Codes 9 and 10 are named here but not in the other drawing-type branches, where they
+          // yield an empty string.
+          switch (((zSmZ) comp).Xtcbq()) {
+          case 1: s = "Label"; break;
+          case 2: s = "Image"; break;
+          case 3: s = "Barcode"; break;
+          case 4: s = "2DBarcode"; break;
+          case 7: s = "PDF417"; break;
+          case 9: s = "QRBarcode"; break;
+          case 10: s = "DataMatrixBarcode"; break;
+          case 8: s = "HTML"; break;
+          case 5: s = "User"; break;
+          }
+          return s;
+        }
+        break;
+      case 's':
+        // Data source is read from a different table key per component kind. Other kinds give an
+        // empty string, not an error.
+        if (comp is zemZ) return ((zemZ) comp).getAttr("DATASOURCENAME");
+        if (comp is zjmZ) return ((zjmZ) comp).getAttr("DATASET");
+        return "";
+      case 'r':
+        return ((zYlZ) comp).XPKq();
+      }
+      break;
+    case 'e':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'd':
+        // Types 52 to 54 report editability through zUmZ; all other types use the common flag.
+        switch (comp.getType()){
+        case 52:
+        case 53:
+        case 54:
+          return ((zUmZ) comp).X3ebq();
+        default:
+          return ((zSmZ) comp).isEditable();
+        }
+      case 'f':// effect
+        return ((zSmZ) comp).getAttr("EFFECT");
+      case 'm'://emptypagesize
+        if (comp is zZlZ)
+          return ((zZlZ) comp).XXKq();
+        else if (comp is zlmZ)
+          return ((zlmZ) comp).XXKq();
+        break;
+      case 'n'://enabledrillthru
+        return ((zZlZ) comp).isEnabled();
+      case 'x':
+        if (zyuZ.charAt_check(attr, 3) == 'r') return ((zSmZ) comp).X7bbq();
+        switch (zyuZ.charAt_check(attr, 7)) {
+        case 'A':
+          return comp.XJYq();
+        case 'B':
+          if (zyuZ.charAt_check(attr, 8) == 'y') return comp.XLYq();
+          else if (zyuZ.charAt_check(attr, 8) == 'a') return comp.XKYq();
+          break;
+        case 'N':
+          return comp.XUYq();
+        case 'c':
+          return comp.XMYq();
+        case 'd':
+          return comp.XNYq();
+        case 'h':
+          if (zyuZ.charAt_check(attr, 8) == 'm') return comp.XQYq();
+          else if (zyuZ.charAt_check(attr, 8) == 't') return comp.XRYq();
+          break;
+        case 'j':
+          return comp.XSYq();
+        case 'p':
+          if (zyuZ.charAt_check(attr, 8) == 'd') return comp.XVYq();
+          else if (zyuZ.charAt_check(attr, 8) == 'p') return comp.XXYq();
+          else if (zyuZ.charAt_check(attr, 8) == 'n') return comp.XWYq();
+          break;
+        case 's':
+          return comp.XYYq();
+        case 't':
+          if (zyuZ.charAt_check(attr, 8) == 'x') return comp.X1Yq();
+          else if (zyuZ.charAt_check(attr, 8) == 'i') return comp.XZYq();
+          break;
+        case 'x':
+          return comp.X2Yq();
+        case 'm':
+          return comp.XTYq();
+        case 'g':
+          if (zyuZ.charAt_check(attr, 8) == 'u') return comp.XPYq();
+          else if (zyuZ.charAt_check(attr, 8) == 'i') return comp.XOYq();
+          break;
+        }
+        break;
+      }
+      break;
+    case 'f':
+      switch (zyuZ.charAt_check(attr, 5)) {
+      case 'n':
+        if (zyuZ.charAt_check(attr, 1) == 'i') return ((zSmZ) comp).XXbbq();
+        return ((zZlZ) comp).X9Kq();
+      case 'a':
+        return ((zSmZ) comp).XZdbq();
+      case 'i':
+        switch (zyuZ.charAt_check(attr, 4)) {
+        case 'l':
+          // This one colour value is reported as an empty string instead of being formatted as RGB
+          // text.
+          if (((zSmZ) comp).getTextLineColor() == -268435456){
+            return "";
+          }else{
+            return zzhZ.RGBToString(((zSmZ) comp).getTextLineColor());
+          }
+        case 's':
+          return new zwxZ(((zSmZ) comp).X1dbq());
+        }
+        break;
+      case 't':
+        switch (zyuZ.charAt_check(attr, 3)) {
+        case 'm':
+          return ((zSmZ) comp).getPattern();
+        case 't':
+          switch (((zSmZ) comp).X3dbq()) {
+          case 0: s = "Plain"; break;
+          case 1: s = "Bold"; break;
+          case 2: s = "Italic"; break;
+          case 3: s = "Bold&Italic"; break;
+          }
+          return s;
+        }
+        break;
+      }
+      break;
+    case 'h':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'e':
+        return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getHeight()));
+      case 'a':
+        switch (((zSmZ) comp).getHorzAlign()){
+        case 0: return "Center";
+        case 1: return "Left";
+        case 2: return "Right";
+        case 3: return "Distributed";
+        case 4: return "Justify";
+        default: return "";
+        }
+      }
+      break;
+    case 'i':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'g'://igrid
+        return ((zZlZ) comp).XaLq();
+      case 'm':
+        switch (zyuZ.charAt_check(attr, 5)) { //imgstyle
+        case 's':
+          if (comp is z3mZ){
+            return ((z3mZ) comp).Xlibq();
+          }else{
+            return ((zSmZ) comp).getAttr("IMGSTYLE");
+          }
+        case 'u':
+          return ((z3mZ) comp).Xkibq();
+        }
+        break;
+      case 's':
+        return ((zSmZ) comp).isAndSymbol();
+      }
+      break;
+    case 'l':
+      switch (zyuZ.charAt_check(attr, 6)) {
+      case 'b':
+        return ((zSmZ) comp).XGcbq();
+      case 's':
+        if (zYuZ.equals(attr, "leftpose") || zYuZ.equals(attr, "leftpos")) {
+          return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getLeft()));
+        }
+        if (zYuZ.equals(attr, "linedashtype")) {
+          // Only dash type 0 is named; other values fall through to the attribute table.
+          if (((zJmZ) comp).Xvabq() == 0) return "Dash";
+        }
+        break;
+      case 'n':
+        if (comp is zSmZ){
+          return toAttrObject_BorderThick(((zSmZ) comp).getBorderLeft());
+        }else if (comp is z3lZ){
+          return toAttrObject_BorderThick(((z3lZ) comp).getBorderLeft());
+        }
+        break;
+      case 'g':
+        return ((zZlZ) comp).XbLq();
+      }
+      break;
+    case 'm':
+      return comp.isMovable();
+    case 'n':
+      switch (zyuZ.charAt_check(attr, 2)) {
+      case 'b':
+        return ((zSmZ) comp).isNoFrame();
+      case 'f':
+        return comp.isTransparent();
+      case 'm':
+        return comp.getName();
+      case 't':
+        return comp.X4Yq();
+      }
+      break;
+    case 'p':
+      switch (zyuZ.charAt_check(attr, 6)) {
+      case 'd':
+        if (comp is zZlZ) {
+          // pageendstop is allowed only on band types 10, 19 and 20 and on expander types 72 and
+          // 73. Any other band or expander raises a script error, and other component kinds fall
+          // to the table.
+          switch (((zZlZ) comp).getType()) {
+          case 10:
+          case 19:
+          case 20:
+            return ((zZlZ) comp).isPageEndStop();
+          default:
+            throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy band");
+          }
+        }
+        if (comp is zlmZ) {
+          switch (((zlmZ) comp).getType()) {
+          case 72:
+          case 73:
+            return ((zlmZ) comp).isPageEndStop();
+          default:
+            throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy expander");
+          }
+        }
+        break;
+      case 'e':
+        switch (zyuZ.charAt_check(attr, 8)) {
+        case 'h':
+          if (comp is zSmZ) {
+            // The preferred height is converted to the report unit and then truncated toward zero
+            // by the int cast, e.g. 12.7 units becomes 12.
+            return new zwxZ((int) parser.xmjbQ.ConvertPixelToUnit(((zSmZ) comp).getPreferedSize(((zSmZ) comp).xmjbQ.Xikbq(), 51, false).xHibQ));
+          }
+          break;
+        case 'w':
+          if (comp is zSmZ) {
+            return new zwxZ((int) parser.xmjbQ.ConvertPixelToUnit(((zSmZ) comp).getPreferedSize(((zSmZ) comp).xmjbQ.Xikbq(), 51, false).xGibQ));
+          }
+          break;
+        }
+        break;
+      case 'y':
+        // Only codes 1 to 5, 7 and 8 are named here. Any other code, including 9 and 10, gives an
+        // empty string.
+        switch (((zSmZ) comp).Xtcbq()) {
+        case 1: s = "Label"; break;
+        case 2: s = "Image"; break;
+        case 3: s = "Barcode"; break;
+        case 4: s = "2DBarcode"; break;
+        case 7: s = "PDF417"; break;
+        case 8: s = "HTML"; break;
+        case 5: s = "User"; break;
+        }
+        return s;
+      case 'l':
+        // Stored codes are split on the separator string and known codes are replaced by names;
+        // the rest stay as digits. They are then joined with commas, e.g. items "1", "3", "4" give
+        // "Label,Barcode,4".
+        items = zmBZ.split("#%$oz*&^", ((zSmZ) comp).Xucbq());
+        for (i = 0; i < items.Length; i++) {
+          if (zYuZ.equals(items[i], "1")) items[i] = "Label";
+          else if (zYuZ.equals(items[i], "2")) items[i] = "Image";
+          else if (zYuZ.equals(items[i], "3")) items[i] = "Barcode";
+          else if (zYuZ.equals(items[i], "7")) items[i] = "PDF417";
+          else if (zYuZ.equals(items[i], "8")) items[i] = "HTML";
+          else if (zYuZ.equals(items[i], "9")) items[i] = "QRBarcode";
+          else if (zYuZ.equals(items[i], "10")) items[i] = "DataMatrixBarcode";
+        }
+        s = zmBZ.join(",", items);
+        return s;
+      case 'n':
+        return comp.X5Yq();
+      case 'b':
+        return !comp.X4Yq();
+      }
+      break;
+    case 'r':
+      switch (zyuZ.charAt_check(attr, 5)) {
+      case 'l':
+        if (comp is zSmZ){
+          return toAttrObject_BorderThick(((zSmZ) comp).getBorderRight());
+        }else if (comp is z3lZ){
+          return toAttrObject_BorderThick(((z3lZ) comp).getBorderRight());
+        }
+        break;
+      case 't':
+        return new zwxZ(((zZlZ) comp).getRepeatNum());
+      case 'r':
+        return ((zYlZ) comp).XQKq();
+      }
+      break;
+    case 's':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'h':
+        return ((zSmZ) comp).XRKq();
+      case 'p':
+        return ((zSmZ) comp).getAttr("SPACING");
+      case 't':
+        // Full text direction table. An unknown code reads as Horizontal, not as an empty string.
+        switch (((zSmZ) comp).Xhebq()) {
+        case 1: return "Vertical";
+        case 2: return "Horizontal";
+        case 3: return "Vertical_2BYTE";
+        case 4: return "Clockwise";
+        case 5: return "CounterClockwise";
+        case 6: return "Horizontal_2BYTE";
+        default: return "Horizontal";
+        }
+      }
+      break;
+    case 't':
+      switch (zyuZ.charAt_check(attr, 3)) {
+      case 'p':
+        return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getTop()));
+      case 'l':
+        if (comp is zSmZ){
+          return toAttrObject_BorderThick(((zSmZ) comp).getBorderTop());
+        }else if (comp is z3lZ){
+          return toAttrObject_BorderThick(((z3lZ) comp).getBorderTop());
+        }
+        break;
+      case 'n':
+        if (zyuZ.charAt_check(attr, 10) == 't') return comp.isTransparent();
+        if (zyuZ.charAt_check(attr, 10) == 'c') return ((zSmZ) comp).XSbbq();
+        break;
+      case 't':
+        switch (((zSmZ) comp).Xhebq()) {
+        case 1: return "Vertical";
+        case 2: return "Horizontal";
+        case 3: return "Vertical_2BYTE";
+        case 4: return "Clockwise";
+        case 5: return "CounterClockwise";
+        case 6: return "Horizontal_2BYTE";
+        default: return "Horizontal";
+        }
+      }
+      break;
+    case 'u':
+      if (zyuZ.charAt_check(attr, 1) == 'p' && zYuZ.equals(attr, "upperlabelmergeto")) {
+        return ((zSmZ) comp).XGcbq();
+      }
+      break;
+    case 'v':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'a':
+        if (zYuZ.equals(attr, "valign")) {
+          switch (((zSmZ) comp).getVertAlign()) { //valign
+          case 0: return "Center";
+          case 1: return "Top";
+          case 2: return "Bottom";
+          case 3: return "Distributed";
+          case 4: return "Justify";
+          default: return "";
+          }
+        }
+        if (zYuZ.equals(attr, "value") && comp is zSmZ) {
+          return ((zSmZ) comp).getValueNoFormat();
+        }
+        break;
+      case 'i':
+        if (comp is zZlZ) return ((zZlZ) comp).isVisible();
+        if (comp is zlmZ) return ((zlmZ) comp).isVisible();
+        // For components that are neither zZlZ nor zlmZ, visibility is the negation of X5Yq().
+        return !comp.X5Yq();
+      }
+      break;
+    case 'w':
+      switch (zyuZ.charAt_check(attr, 2)) {
+      case 'r':
+        if (zyuZ.charAt_check(attr, 8) != 't') {
+          return ((zSmZ) comp).isWordWrap();
+        }
+        // Types are named only for 1, 2, 4 and 6; 6 reports both names, as 2 and 4 together. Any
+        // other value falls through to the attribute table.
+        j = ((zSmZ) comp).getWordWrapType();
+        if (j == 1) return "default";
+        if (j == 2) return "ignorespace";
+        if (j == 4) return "nonasciiword";
+        if (j == 6) return "ignorespace,nonasciiword";
+        break;
+      case 'd':
+        return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getWidth()));
+      case 'a':
+        return ((zSmZ) comp).getAttr("WRAPSPACE");
+      case 'i':
+        // The two stretch flags pick one of four directions. The horizontal flag selects
+        // LeftToRight over RightToLeft, and the vertical flag selects TopToBottom over
+        // BottomToTop.
+        if (((zSmZ) comp).getH_Stretch()) {
+          if (((zSmZ) comp).getV_Stretch()) return "LeftToRight_TopToBottom";
+          return "LeftToRight_BottomToTop";
+        }
+        if (((zSmZ) comp).getV_Stretch()) return "RightToLeft_TopToBottom";
+        return "RightToLeft_BottomToTop";
+      }
+      break;
+    case '#':
+      return new zwxZ(((zZlZ) comp).getRepeatNum());
+    case 'A':
+      switch (zyuZ.charAt_check(attr, 6)) {
+      case 'H':
+        // Align Horz.
+        switch (((zSmZ) comp).getHorzAlign()){
+        case 0: return "Center";
+        case 1: return "Left";
+        case 2: return "Right";
+        case 3: return "Distributed";
+        case 4: return "Justify";
+        default: return "";
+        }
+      case 'V': //alignv
+        switch (((zSmZ) comp).getVertAlign()){
+        case 0: return "Center";
+        case 1: return "Top";
+        case 2: return "Bottom";
+        case 3: return "Distributed";
+        case 4: return "Justify";
+        default: return "";
+        }
+      case 'g':
+        if (comp is z3lZ) {
+          return zzhZ.RGBToString(((z3lZ) comp).xlmbQ.X5Nq());
+        }
+        break;
+      case 'z':
+        if (comp is zZlZ){
+          return ((zZlZ) comp).isAutoSize();
+        }else{
+          return ((zSmZ) comp).isAutoSize();
+        }
+      }
+      break;
+    case 'B':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'a':
+        if (comp is zSmZ) {
+          // Rotation codes 0, 1 and 2 map to "0", "90" and "270". Any other code falls through to
+          // the attribute table.
+          d = ((zwxZ) ((zSmZ) comp).getAttr("BARCODE_ROTATION")).intValue();
+          if (d == 0) return "0";
+          if (d == 1) return "90";
+          if (d == 2) return "270";
+        }
+        break;
+      case 'o':
+        if (comp is zSmZ){
+          return toAttrObject_BorderThick(((zSmZ) comp).getBorderBottom());
+        }else if (comp is z3lZ){
+          return toAttrObject_BorderThick(((z3lZ) comp).getBorderBottom());
+        }
+        break;
+      case 'u':
+        // Only 1 is Submit; every other value, including 0, reads as Cancel.
+        d = ((zwxZ) ((zSmZ) comp).getAttr("BUTTONTYPE")).intValue();
+        if (d == 1) return "Submit";
+        return "Cancel";
+      }
+      break;
+    case 'C':
+      switch (zyuZ.charAt_check(attr, 3)) {
+      case 'F':
+        return ((zSmZ) comp).Xoebq();
+      case 'p':
+        return ((zSmZ) comp).isClip();
+      case 'r':
+        ch = zyuZ.charAt_check(attr, 4);
+        if (ch == 'a') {
+          return ((zSmZ) comp).getAttr("SPACING");
+        }
+        if (ch != 't') break;
+        switch (zyuZ.charAt_check(attr, 8)) {
+        case 'a':
+          if (!(comp is z3lZ)) break;
+          codes = ((z3lZ) comp).xlmbQ.X8Mq().xIlbQ;
+          if (codes == null) return "";
+          count = codes.GetCount();
+          sb = new StringBuilder();
+          // name keeps its last value across iterations. An unknown code therefore repeats the
+          // previous name, or gives an empty string if it comes first.
+          name = "";
+          for (i = 0; i < count; i++) {
+            if (i > 0) sb.Append(", ");
+            switch (codes.get(i)) {
+            case 1: name = "LeftInclined"; break;
+            case 2: name = "Scissor"; break;
+            case 3: name = "Horizontal"; break;
+            case 4: name = "RightInclined"; break;
+            case 5: name = "Plus"; break;
+            case 6: name = "Vertical"; break;
+            case 7: name = "LeftInclined2"; break;
+            case 8: name = "Scissor2"; break;
+            case 9: name = "Horizontal2"; break;
+            case 10: name = "RightInclined2"; break;
+            case 11: name = "Plus2"; break;
+            case 12: name = "Vertical2"; break;
+            case 13: name = "Empty"; break;
+            }
+            sb.Append(name);
+          }
+          return sb.ToString();
+        case 'e':
+          if (!(comp is z3lZ)) break;
+          points = ((z3lZ) comp).xlmbQ.XHOq().xFpbQ;
+          if (points == null) return "";
+          count = points.GetCount();
+          sb = new StringBuilder();
+          for (i = 0; i < count; i++) {
+            if (i > 0) sb.Append(", ");
+            // Each point is written as its x and y separated by one space, and points are joined
+            // by ", ".
+            sb.Append(zyuZ.valueOf(points.get(i).xT3Q));
+            sb.Append(" ");
+            sb.Append(zyuZ.valueOf(points.get(i).xU3Q));
+          }
+          return sb.ToString();
+        case 'k':
+          if (!(comp is z3lZ)) break;
+          codes = ((z3lZ) comp).xlmbQ.XJOq().xHpbQ;
+          if (codes == null) return "";
+          count = codes.GetCount();
+          sb = new StringBuilder();
+          for (i = 0; i < count; i++) {
+            if (i > 0) sb.Append(", ");
+            // An unknown marker code appends nothing, leaving two separators in a row. For
+            // example, codes 1, 99, 3 give "Circle, , Rectangle".
+            switch (codes.get(i)) {
+            case 1: sb.Append("Circle"); break;
+            case 2: sb.Append("Snow"); break;
+            case 3: sb.Append("Rectangle"); break;
+            case 4: sb.Append("Triangle"); break;
+            case 5: sb.Append("Diamond"); break;
+            case 6: sb.Append("LongBar"); break;
+            case 7: sb.Append("Scissor"); break;
+            case 8: sb.Append("ShortBar"); break;
+            case 9: sb.Append("Plus"); break;
+            case 10: sb.Append("HorizontalLine1"); break;
+            case 11: sb.Append("HorizontalLine2"); break;
+            case 12: sb.Append("HorizontalLine3"); break;
+            case 13: sb.Append("HorizontalLine4"); break;
+            case 14: sb.Append("HorizontalLine5"); break;
+            case 15: sb.Append("Empty"); break;
+            case 16: sb.Append("VerticalLine"); break;
+            case 17: sb.Append("InvertedTriangle"); break;
+            case 18: sb.Append("Circle_Transparent"); break;
+            case 19: sb.Append("Rectangle_Transparent"); break;
+            case 20: sb.Append("Triangle_Transparent"); break;
+            case 21: sb.Append("Diamond_Transparent"); break;
+            case 22: sb.Append("InvertedTriangle_Transparent"); break;
+            case 23: sb.Append("CircleInCircle"); break;
+            case 24: sb.Append("Star"); break;
+            case 25: sb.Append("Star_Transparent"); break;
+            case 26: sb.Append("Doughnut"); break;
+            }
+          }
+          return sb.ToString();
+        case 'o':
+          // With neither the single item nor the list set, the key goes to the attribute table.
+          // The single item is tried first, and the list form is only reached when the single item
+          // is null.
+          if (parser.xq8cQ == null && parser.xr8cQ == null) break;
+          if (parser.xr8cQ == null) {
+            switch (zyuZ.charAt_check(attr, 16)) {
+            case 'p':
+            case 'x':
+              if (parser.xq8cQ.getCaption() == null) {
+                s = "";
+              } else {
+                s = parser.xq8cQ.getCaption();
+              }
+              return s;
+            case 'n':
+              return parser.xq8cQ.XbJq();
+            case 'w':
+              parser.xq8cQ.XcJq().toString(ref s);
+              return s;
+            case 'l':
+              switch (zyuZ.charAt_check(attr, 14)) {
+              case 'c':
+                parser.xq8cQ.XaJq().toString(ref s);
+                return s;
+              case 'v':
+                // A NaN value is reported as an empty string rather than as a number.
+                if (double.IsNaN(parser.xq8cQ.getValue())) {
+                  s = "";
+                } else {
+                  s = zyuZ.valueOf(parser.xq8cQ.getValue());
+                }
+                return s;
+              }
+              break;
+            }
+          }
+          // Reached when the single item exists but its character checks matched no case. The list
+          // is not consulted then, and the key goes to the attribute table.
+          if (parser.xq8cQ != null) break;
+          switch (zyuZ.charAt_check(attr, 16)) {
+          case 'p':
+          case 'x':
+            count = parser.xr8cQ.GetCount();
+            // List results are built as a bracketed, comma-separated list of quoted strings. For
+            // example, captions "A" and null give ["A",""]. Values are inserted as they stand,
+            // with no escaping.
+            s = "[";
+            for (i = 0; i < count; i++) {
+              if (i > 0) s += ",";
+              s += "\"";
+              if (parser.xr8cQ.GetAt(i).getCaption() != null) {
+                s += parser.xr8cQ.GetAt(i).getCaption();
+              }
+              s += "\"";
+            }
+            s += "]";
+            return s;
+          case 'n':
+            count = parser.xr8cQ.GetCount();
+            s = "[";
+            for (i = 0; i < count; i++) {
+              if (i > 0) s += ",";
+              s += "\"";
+              s += parser.xr8cQ.GetAt(i).XbJq();
+              s += "\"";
+            }
+            s += "]";
+            return s;
+          case 'w':
+            count = parser.xr8cQ.GetCount();
+            s = "[";
+            for (i = 0; i < count; i++) {
+              if (i > 0) s += ",";
+              s += "\"";
+              v = "";
+              parser.xr8cQ.GetAt(i).XcJq().toString(ref v);
+              s += v;
+              s += "\"";
+            }
+            s += "]";
+            return s;
+          case 'l':
+            switch (zyuZ.charAt_check(attr, 14)) {
+            case 'c':
+              count = parser.xr8cQ.GetCount();
+              s = "[";
+              for (i = 0; i < count; i++) {
+                if (i > 0) s += ",";
+                s += "\"";
+                v = "";
+                parser.xr8cQ.GetAt(i).XaJq().toString(ref v);
+                s += v;
+                s += "\"";
+              }
+              s += "]";
+              return s;
+            case 'v':
+              count = parser.xr8cQ.GetCount();
+              s = "[";
+              for (i = 0; i < count; i++) {
+                if (i > 0) s += ",";
+                s += "\"";
+                if (double.IsNaN(parser.xr8cQ.GetAt(i).getValue())) {
+                  v = "";
+                } else {
+                  v = zyuZ.valueOf(parser.xr8cQ.GetAt(i).getValue());
+                }
+                s += v;
+                s += "\"";
+              }
+              s += "]";
+              return s;
+            }
+            break;
+          }
+          break;
+        case 'b':
+          switch (zyuZ.charAt_check(attr, 17)) {
+          case 'x': return new zwxZ(((z3lZ) comp).xlmbQ.XZOq());
+          case 'y': return new zwxZ(((z3lZ) comp).xlmbQ.X1Oq());
+          case 'z': return new zwxZ(((z3lZ) comp).xlmbQ.X2Oq());
+          }
+          break;
+        case 'r':
+          switch (zyuZ.charAt_check(attr, 13)) {
+          case 'x': return new zwxZ(((z3lZ) comp).xlmbQ.X3Oq());
+          case 'y': return new zwxZ(((z3lZ) comp).xlmbQ.X4Oq());
+          case 'z': return new zwxZ(((z3lZ) comp).xlmbQ.X5Oq());
+          }
+          break;
+        case 's':
+          // The digit at position 16 picks the y1 or y2 axis. Any other character is checked
+          // against the full x-axis name, ignoring case; the x-axis value is refused when the axis
+          // kind is 1.
+          switch (zyuZ.charAt_check(attr, 16)) {
+          case '1':
+            return new zvxZ(((z3lZ) comp).xlmbQ.XqNq());
+          case '2':
+            return new zvxZ(((z3lZ) comp).xlmbQ.XrNq());
+          default:
+            if (!zYuZ.equalsIgnoreCase(attr, "Chart_baseline_x")) break;
+            if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+              throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_baseline_x\" Item cannot be in X-axis");
+            }
+            return new zvxZ(((z3lZ) comp).xlmbQ.XsNq());
+          }
+          break;
+        case 'f':
+          switch (zyuZ.charAt_check(attr, 16)) {
+          case '1':
+            return new zwxZ(((z3lZ) comp).xlmbQ.XTOq());
+          case '2':
+            return new zwxZ(((z3lZ) comp).xlmbQ.XUOq());
+          default:
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_#ofticks_auto_x")) {
+              // Auto flags come back as the numbers 1 or 0 rather than booleans. The tick flags
+              // use zwxZ, while the min and max flags use zvxZ.
+              return new zwxZ(((z3lZ) comp).xlmbQ.XdNq() ? 1 : 0);
+            }
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_#ofticks_auto_y1")) {
+              return new zwxZ(((z3lZ) comp).xlmbQ.XiNq() ? 1 : 0);
+            }
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_#ofticks_auto_y2")) {
+              return new zwxZ(((z3lZ) comp).xlmbQ.XjNq() ? 1 : 0);
+            }
+            if (!zYuZ.equalsIgnoreCase(attr, "Chart_#ofticks_x")) break;
+            if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+              throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_#ofticks_x\" Item cannot be in X-axis");
+            }
+            return new zwxZ(((z3lZ) comp).xlmbQ.XSOq());
+          }
+          break;
+        case 'i':
+          ch = zyuZ.charAt_check(attr, 6);
+          if (ch == 'u') {
+            switch (zyuZ.charAt_check(attr, 19)) {
+            case '1':
+              return new zvxZ(((z3lZ) comp).xlmbQ.XSQq());
+            case '2':
+              return new zvxZ(((z3lZ) comp).xlmbQ.XTQq());
+            default:
+              if (!zYuZ.equalsIgnoreCase(attr, "Chart_unitofticks_x")) break;
+              // The meaning of the x-axis unit depends on the axis kind from XzQq(). Kind 3 gives
+              // a named time unit and kind 2 the raw number. Kind 1 is rejected with a script
+              // error. Any other kind, or a time unit code not listed, falls through to the
+              // attribute table.
+              if (((z3lZ) comp).xlmbQ.XzQq() == 3) {
+                unit = ((z3lZ) comp).xlmbQ.XgQq();
+                if (unit == 101) return "year";
+                if (unit == 102) return "2year";
+                if (unit == 103) return "halfyear";
+                if (unit == 201) return "quarter";
+                if (unit == 302) return "2month";
+                if (unit == 301) return "month";
+                if (unit == 402) return "2week";
+                if (unit == 401) return "week";
+                if (unit == 502) return "2day";
+                if (unit == 501) return "day";
+                if (unit == 601) return "hour";
+                if (unit == 702) return "10minute";
+                if (unit == 701) return "minute";
+                if (unit == 802) return "10second";
+                if (unit == 801) return "second";
+                break;
+              }
+              if (((z3lZ) comp).xlmbQ.XzQq() == 2) {
+                return new zvxZ(((z3lZ) comp).xlmbQ.XgQq());
+              }
+              if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+                throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_unitofticks_x\" Item cannot be in X-axis");
+              }
+              break;
+            }
+            break;
+          }
+          if (ch != 'o') break;
+          switch (zyuZ.charAt_check(attr, 14)) {
+          case '1':
+            return new zvxZ(((z3lZ) comp).xlmbQ.XVOq());
+          case '2':
+            return new zvxZ(((z3lZ) comp).xlmbQ.XWOq());
+          default:
+            if (!zYuZ.equalsIgnoreCase(attr, "Chart_origin_x")) break;
+            if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+              throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_origin_x\" Item cannot be in X-axis");
+            }
+            return new zvxZ(((z3lZ) comp).xlmbQ.XXOq());
+          }
+          break;
+        case 'n':
+          switch (zyuZ.charAt_check(attr, 11)) {
+          case '1':
+            return new zvxZ(((z3lZ) comp).xlmbQ.XHQq());
+          case '2':
+            return new zvxZ(((z3lZ) comp).xlmbQ.XIQq());
+          default:
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_min_auto_x")) {
+              return new zvxZ(((z3lZ) comp).xlmbQ.XcNq() ? 1 : 0);
+            }
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_min_auto_y1")) {
+              return new zvxZ(((z3lZ) comp).xlmbQ.XgNq() ? 1 : 0);
+            }
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_min_auto_y2")) {
+              return new zvxZ(((z3lZ) comp).xlmbQ.XhNq() ? 1 : 0);
+            }
+            if (!zYuZ.equalsIgnoreCase(attr, "Chart_min_x")) break;
+            if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+              throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_min_x\" Item cannot be in X-axis");
+            }
+            return new zvxZ(((z3lZ) comp).xlmbQ.XbQq());
+          }
+          break;
+        case 'x':
+          switch (zyuZ.charAt_check(attr, 11)) {
+          case '1':
+            return new zvxZ(((z3lZ) comp).xlmbQ.XFQq());
+          case '2':
+            return new zvxZ(((z3lZ) comp).xlmbQ.XGQq());
+          case 'o':
+            j = ((z3lZ) comp).xlmbQ.XNOq();
+            s = zyuZ.valueOf(j);
+            // The number is followed by "_" when XSSq() is false, e.g. 5 becomes "5_"; it stays
+            // plain "5" when true.
+            if (!((z3lZ) comp).xlmbQ.XSSq()) {
+              s += "_";
+            }
+            return s;
+          default:
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_max_x")) {
+              return new zvxZ(((z3lZ) comp).xlmbQ.XaQq());
+            }
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_max_auto_x")) {
+              return new zvxZ(((z3lZ) comp).xlmbQ.XbNq() ? 1 : 0);
+            }
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_max_auto_y1")) {
+              return new zvxZ(((z3lZ) comp).xlmbQ.XeNq() ? 1 : 0);
+            }
+            if (zYuZ.equalsIgnoreCase(attr, "Chart_max_auto_y2")) {
+              return new zvxZ(((z3lZ) comp).xlmbQ.XfNq() ? 1 : 0);
+            }
+            break;
+          }
+          break;
+        case 'y':
+          // A chart type with no entry in the name map returns String.Empty, since s still holds
+          // its initial value.
+          if (z5lZ.xbEbQ.containsKey(((z3lZ) comp).xlmbQ.XiDq())) {
+            s = z5lZ.xbEbQ.get(((z3lZ) comp).xlmbQ.XiDq());
+          }
+          return s;
+        case 'u':
+          switch (zyuZ.charAt_check(attr, 11)) {
+          case 'o':
+            switch (zyuZ.charAt_check(attr, 16)) {
+            case '1':
+              return new zwxZ(((z3lZ) comp).xlmbQ.XPOq());
+            case '2':
+              return new zwxZ(((z3lZ) comp).xlmbQ.XQOq());
+            default:
+              if (!zYuZ.equalsIgnoreCase(attr, "Chart_roundoff_x")) break;
+              // Same rules as the unit of ticks. Kind 3 maps the code to a name, kind 2 returns
+              // the code as a number, and kind 1 is rejected. Unlisted codes and other kinds go to
+              // the attribute table.
+              if (((z3lZ) comp).xlmbQ.XzQq() == 3) {
+                switch (((z3lZ) comp).xlmbQ.XROq()) {
+                case 101: return "year_january";
+                case 104: return "year_april";
+                case 103: return "halfyear_january";
+                case 105: return "halfyear_april";
+                case 201: return "quarter";
+                case 301: return "month";
+                case 401: return "week";
+                case 501: return "day";
+                case 601: return "hour";
+                case 701: return "minute";
+                case 801: return "second";
+                }
+                break;
+              }
+              if (((z3lZ) comp).xlmbQ.XzQq() == 2) {
+                return new zwxZ(((z3lZ) comp).xlmbQ.XROq());
+              }
+              if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+                throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
+              }
+              break;
+            }
+            break;
+          case 'u':
+            switch (zyuZ.charAt_check(attr, 15)) {
+            case '1':
+              return new zwxZ(((z3lZ) comp).xlmbQ.XKOq());
+            case '2':
+              return new zwxZ(((z3lZ) comp).xlmbQ.XLOq());
+            default:
+              if (!zYuZ.equalsIgnoreCase(attr, "Chart_roundup_x")) break;
+              // Same rules as the roundoff branch above.
+              if (((z3lZ) comp).xlmbQ.XzQq() == 3) {
+                switch (((z3lZ) comp).xlmbQ.XMOq()) {
+                case 101: return "year_january";
+                case 104: return "year_april";
+                case 103: return "halfyear_january";
+                case 105: return "halfyear_april";
+                case 201: return "quarter";
+                case 301: return "month";
+                case 401: return "week";
+                case 501: return "day";
+                case 601: return "hour";
+                case 701: return "minute";
+                case 801: return "second";
+                }
+                break;
+              }
+              if (((z3lZ) comp).xlmbQ.XzQq() == 2) {
+                return new zwxZ(((z3lZ) comp).xlmbQ.XMOq());
+              }
+              if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+                throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_roundup_x\" Item cannot be in X-axis");
+              }
+              break;
+            }
+            break;
+          }
+          break;
+        }
+        break;
+      case 't':
+        if (comp.getType() == 55) return ((zxmZ) comp).Xm7q();
+        if (comp.getType() == 87) return ((zDmZ) comp).Xm7q();
+        return ((zSmZ) comp).getCaption();
+      case 'u':
+        return ((zSmZ) comp).XXbbq();
+      case 'n':
+        return ((zSmZ) comp).isChangeable();
+      case 's':
+        switch (zyuZ.charAt_check(attr, 9)) {
+        case 'p':
+          return ((zdmZ) comp).XCMq();
+        case 't':
+          return ((zdmZ) comp).Xm2q();
+        case 'g':
+          return ((zdmZ) comp).Xn2q();
+        case 'f':
+          // Only zdmZ components are mapped, with codes 0 to 2 named; other codes and components
+          // fall through.
+          if (comp is zdmZ) {
+            d = ((zdmZ) comp).Xc2q();
+            if (d == 0) return "None";
+            if (d == 1) return "LastHorzPage";
+            if (d == 2) return "AllPage";
+          }
+          break;
+        }
+        break;
+      case 'c':
+        return comp.getAttr("CHECKED");
+      }
+      break;
+    case 'D':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'a':
+        switch (zyuZ.charAt_check(attr, 5)) {
+        case 'S':
+          // This key always yields an empty string.
+          return "";
+        case 'T':
+          switch (((zSmZ) comp).X6bbq()) {
+          case 1: s = "Normal"; break;
+          case 2: s = "Data"; break;
+          case 3: s = "System"; break;
+          case 4: s = "Parameter"; break;
+          case 5: s = "Expression"; break;
+          case 6: s = "Group"; break;
+          case 7: s = "Summary"; break;
+          case 8: s = "Resource"; break;
+          }
+          return s;
+        }
+        break;
+      case 'r':
+        switch (((zSmZ) comp).Xtcbq()) {
+        case 1: s = "Label"; break;
+        case 2: s = "Image"; break;
+        case 3: s = "Barcode"; break;
+        case 4: s = "2DBarcode"; break;
+        case 7: s = "PDF417"; break;
+        case 8: s = "HTML"; break;
+        case 5: s = "User"; break;
+        }
+        return s;
+      }
+      break;
+    case 'E':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'd':
+        switch (comp.getType()){
+        case 52:
+        case 53:
+        case 54:
+          return ((zUmZ) comp).X3ebq();
+        default:
+          return ((zSmZ) comp).isEditable();
+        }
+      case 'f':// effect
+        return ((zSmZ) comp).getAttr("EFFECT");
+      case 'x':
+        if (zyuZ.charAt_check(attr, 3) == 'r') return ((zSmZ) comp).X7bbq();
+        switch (zyuZ.charAt_check(attr, 7)) {
+        case 'A':
+          return comp.XJYq();
+        case 'B':
+          if (zyuZ.charAt_check(attr, 8) == 'y') return comp.XLYq();
+          else if (zyuZ.charAt_check(attr, 8) == 'a') return comp.XKYq();
+          break;
+        case 'N':
+          return comp.XUYq();
+        case 'c':
+          return comp.XMYq();
+        case 'd':
+          return comp.XNYq();
+        case 'h':
+          if (zyuZ.charAt_check(attr, 8) == 'm') return comp.XQYq();
+          else if (zyuZ.charAt_check(attr, 8) == 't') return comp.XRYq();
+          break;
+        case 'j':
+          return comp.XSYq();
+        case 'p':
+          if (zyuZ.charAt_check(attr, 8) == 'd') return comp.XVYq();
+          else if (zyuZ.charAt_check(attr, 8) == 'p') return comp.XXYq();
+          else if (zyuZ.charAt_check(attr, 8) == 'n') return comp.XWYq();
+          break;
+        case 's':
+          return comp.XYYq();
+        case 't':
+          if (zyuZ.charAt_check(attr, 8) == 'x') return comp.X1Yq();
+          else if (zyuZ.charAt_check(attr, 8) == 'i') return comp.XZYq();
+          break;
+        case 'x':
+          return comp.X2Yq();
+        case 'm':
+          return comp.XTYq();
+        case 'g':
+          if (zyuZ.charAt_check(attr, 8) == 'u') return comp.XPYq();
+          else if (zyuZ.charAt_check(attr, 8) == 'i') return comp.XOYq();
+          break;
+        }
+        break;
+      }
+      break;
+    case 'F':
+      switch (zyuZ.charAt_check(attr, 3)) {
+      case 'c':
+        return ((zZlZ)comp).X9Kq();
+      case 'm':
+        return ((zSmZ) comp).getPattern();
+      case 't':
+        // The bare four-letter key returns the font itself; a longer key with 'S' at position 5
+        // returns the style name.
+        if (zYuZ.length(attr) == 4){
+          return ((zSmZ) comp).XZdbq();
+        }
+        if (zyuZ.charAt_check(attr, 5) == 'S') {
+          switch (((zSmZ) comp).X3dbq()) {
+          case 0:
+            s = "Plain";
+            break;
+          case 1:
+            s = "Bold";
+            break;
+          case 2:
+            s = "Italic";
+            break;
+          case 3:
+            s = "Bold&Italic";
+            break;
+          }
+          return s;
+        }
+        break;
+      }
+      break;
+    case 'G':
+      return comp.getAttr("GROUPNAME");
+    case 'H':
+      return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getHeight()));
+    case 'I':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'g'://igrid
+        return ((zZlZ) comp).XaLq();
+      case 'm':
+        return ((zSmZ) comp).getAttr("IMGSTYLE");
+      case 'n':
+        return ((zZlZ) comp).isVisible();
+      case 's':
+        return ((zSmZ) comp).isAndSymbol();
+      }
+      break;
+    case 'L':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'a':
+        return ((zZlZ) comp).XbLq();
+      case 'i':
+        return ((zSmZ) comp).getAttr("WRAPSPACE");
+      case 'e':
+        if (zYuZ.length(attr) == 4) {
+          // The four-letter form returns the raw left position, also without conversion to the
+          // report unit.
+          return new zvxZ(((zSmZ) comp).getLeft());
+        }
+        if (zyuZ.charAt_check(attr, 4) == 'L') {
+          if (comp is zSmZ){
+            return toAttrObject_BorderThick(((zSmZ) comp).getBorderLeft());
+          }else if (comp is z3lZ){
+            return toAttrObject_BorderThick(((z3lZ) comp).getBorderLeft());
+          }
+        }
+        break;
+      }
+      break;
+    case 'M':
+      switch (zyuZ.charAt_check(attr, 1)){
+      case 'o':
+        return comp.isMovable();
+      case 'u':
+        return comp.getAttr("MULTILINE");
+      }
+      break;
+    case 'N':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'a':
+        return comp.getName();
+      case 'o':
+        return comp.isTransparent();
+      }
+      break;
+    case 'P':
+      // Every key that starts with 'P' lands here. Only 1 is POST; anything else is GET.
+      d = ((zwxZ) ((zSmZ) comp).getAttr("PROTOCOL")).intValue();
+      if (d == 1) {
+        return "POST";
+      }
+      return "GET";
+    case 'R':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'e':
+        switch (zyuZ.charAt_check(attr, 7)) {
+        case 'o'://repeatoriented
+          v = "";
+          switch (((z2mZ) comp).getBindType()){
+          case 1:
+            v = "One";
+            break;
+          case 2:
+            v = "Horizontal";
+            break;
+          case 3:
+            v = "Vertical";
+            break;
+          case 4:
+            v = "All";
+            break;
+          case 5:
+            v = "H_Limit";
+            break;
+          case 6:
+            v = "V_Limit";
+            break;
+          }
+          return v;
+        case 'v':
+          return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(((z2mZ) comp).getVGap()));
+        case 'h':
+          return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(((z2mZ) comp).getHGap()));
+        }
+        break;
+      case 'i':
+        if (comp is zSmZ){
+          return toAttrObject_BorderThick(((zSmZ) comp).getBorderRight());
+        }else if (comp is z3lZ){
+          return toAttrObject_BorderThick(((z3lZ) comp).getBorderRight());
+        }
+        break;
+      }
+      break;
+    case 'S':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'h':
+        if (comp is z3lZ) {
+          return ((z3lZ) comp).xlmbQ.XMRq();
+        }
+        break;
+      case 'i':
+        return new zwxZ(((zSmZ) comp).X1dbq());
+      case 't':
+        if (comp is zZlZ) {
+          switch (((zZlZ) comp).getType()) {
+          case 10:
+          case 19:
+          case 20:
+            return ((zZlZ) comp).isPageEndStop();
+          default:
+            throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy band");
+          }
+        }
+        if (comp is zlmZ) {
+          switch (((zlmZ) comp).getType()) {
+          case 72:
+          case 73:
+            return ((zlmZ) comp).isPageEndStop();
+          default:
+            throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy expander");
+          }
+        }
+        break;
+      case 'e':
+        return comp.getAttr("SELECTEDIDX");
+      }
+      break;
+    case 'T':
+      if (zYuZ.length(attr) == 3) {
+        // The three-letter form returns the raw top position with no unit conversion. The
+        // lowercase top key converts from pixels instead.
+        return new zvxZ(comp.getTop());
+      }
+      switch (zyuZ.charAt_check(attr, 3)) {
+      case 'L':
+        if (comp is zSmZ){
+          return toAttrObject_BorderThick(((zSmZ) comp).getBorderTop());
+        }else if (comp is z3lZ){
+          return toAttrObject_BorderThick(((z3lZ) comp).getBorderTop());
+        }
+        break;
+      case 'n':
+        return ((zSmZ) comp).XSbbq();
+      case 't':
+        // Only code 1 is reported as Vertical. Every other text direction code, including the
+        // rotated and 2-byte ones, reads as Horizontal here.
+        if (((zSmZ) comp).Xhebq() == 1) {
+          return "Vertical";
+        }
+        return "Horizontal";
+      }
+      break;
+    case 'U':
+      return comp.getAttr("URL");
+    case 'W':
+      switch (zyuZ.charAt_check(attr, 1)) {
+      case 'i':
+        return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getWidth()));
+      case 'o':
+        return ((zSmZ) comp).isWordWrap();
+      }
+      break;
+    case 'X':
+      switch (zyuZ.charAt_check(attr, 5)) {
+      case 'B':
+        if (comp is z3lZ) {
+          return ((z3lZ) comp).xlmbQ.XlQq();
+        }
+        break;
+      case 'R':
+        switch (zyuZ.charAt_check(attr, 6)) {
+        case 'e':
+          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XMSq();
+          break;
+        case 'i':
+          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XkQq();
+          break;
+        }
+        break;
+      }
+      break;
+    case 'Y':
+      switch (zyuZ.charAt_check(attr, 5)) {
+      case 'L':
+        switch (zyuZ.charAt_check(attr, 10)) {
+        case 'i':
+          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XdRq();
+          break;
+        case 'e':
+          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XUSq();
+          break;
+        case 'o':
+          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XbRq();
+          break;
+        }
+        break;
+      case 'R':
+        switch (zyuZ.charAt_check(attr, 11)) {
+        case 'i':
+          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XeRq();
+          break;
+        case 'o':
+          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XcRq();
+          break;
+        case 'e':
+          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XVSq();
+          break;
+        }
+        break;
+      case 's':
+        if (comp is z3lZ) {
+          switch (((z3lZ) comp).xlmbQ.XRQq()) {
+          case 0: return "Default";
+          case 1: return "Yes";
+          case 2: return "No";
+          default: return "";
+          }
+        }
+        break;
+      }
+      break;
+    }
+
+    // Fallback for every key not answered above. A missing entry raises a script error carrying
+    // the line and column of the call, so an unknown key never yields null.
+    if ((value = comp.getAttr(attr)) == null) {
+      throw new zzxZ(line, column, 2, comp.getName() + ":getattr[0]: unknown attribute tag: [" + attr + "]");
+    }
+    // Margin entries are stored as pixel text. They are parsed to a number and converted to the
+    // report unit; every other table entry is returned as stored.
+    if (zYuZ.equals(attr, "TOPMARGIN") || zYuZ.equals(attr, "BOTTOMMARGIN") || zYuZ.equals(attr, "LEFTMARGIN") || zYuZ.equals(attr, "RIGHTMARGIN")) {
+      return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(zyuZ._ttof(zYuZ.toString(value))));
+    }
+    return value;
+  }
+} //end of class 

@@ -1,0 +1,174 @@
+/// <summary>
+/// Named group of fields written as a field node with /Kids; nested groups come from dotted names.
+/// </summary>
+internal class zCtZ : zmtZ
+{
+    private string formName;
+    private zptZ fields;
+
+    public zCtZ(zLtZ owner, string strFormName) : base(owner, strFormName)
+    {
+        this.fields = new zptZ();
+        this.formName = strFormName;
+    }
+
+    /// <summary>
+    /// A field already in this group is ignored, so it never appears twice in /Kids.
+    /// </summary>
+    public void AddField(zmtZ Field)
+    {
+        if (this.fields.IndexOf(Field) == -1)
+        {
+            Field.setParent(this);
+            this.fields.Add(Field);
+        }
+    }
+
+    /// <summary>
+    /// Walks a dotted path such as "a.b.c", creating groups that are missing. Returns null if a
+    /// part of the path names something that is not a group.
+    /// </summary>
+    public zCtZ AddForm(string FormName)
+    {
+        string strA = FormName;
+        string strB = "";
+        int index = FormName.IndexOf('.');
+        if (index >= 0)
+        {
+            strA = zYuZ.substring(FormName, 0, index);
+            strB = FormName.Substring(index + 1);
+        }
+        zCtZ item = null;
+        for (int i = 0; i < this.fields.getCount(); i++)
+        {
+            zmtZ pControl = this.fields.getControl(i);
+            if (zYuZ.equals(pControl.getName(), strA))
+            {
+                if (pControl is zCtZ)
+                {
+                    item = (zCtZ) pControl;
+                }
+                if (item != null)
+                {
+                    break;
+                }
+                return null;
+            }
+        }
+        if (item == null)
+        {
+            item = new zCtZ(base.getOwner(), strA);
+            item.setParent(this);
+            this.fields.Add(item);
+        }
+        if (zyuZ.IsEmpty(strB))
+        {
+            return item;
+        }
+        return item.AddForm(strB);
+    }
+
+    /// <summary>
+    /// Looks up a dotted path without creating anything; returns null if any part is missing or is
+    /// not a group.
+    /// </summary>
+    public zCtZ GetForm(string FormName)
+    {
+        string strA = FormName;
+        string strB = "";
+        int index = FormName.IndexOf('.');
+        if (index >= 0)
+        {
+            strA = zYuZ.substring(FormName, 0, index);
+            strB = FormName.Substring(index + 1);
+        }
+        zCtZ zctz = null;
+        for (int i = 0; i < this.fields.getCount(); i++)
+        {
+            zmtZ pControl = this.fields.getControl(i);
+            if (zYuZ.equals(pControl.getName(), strA))
+            {
+                if (!(pControl is zCtZ))
+                {
+                    break;
+                }
+                zctz = (zCtZ) pControl;
+                break;
+            }
+        }
+        if (zctz == null)
+        {
+            return null;
+        }
+        if (zyuZ.isEmpty(strB))
+        {
+            return zctz;
+        }
+        return zctz.GetForm(strB);
+    }
+
+    /// <summary>
+    /// An empty name collects this group's fields. With Recursive, nested groups are flattened into
+    /// their fields; without it, the groups themselves are added.
+    /// </summary>
+    public void GetFields(string FormName, zptZ Dest, bool Recursive)
+    {
+        if (zyuZ.IsEmpty(FormName))
+        {
+            for (int i = 0; i < this.fields.getCount(); i++)
+            {
+                zmtZ pControl = this.fields.getControl(i);
+                if ((pControl is zCtZ) && (Recursive != false))
+                {
+                    zCtZ zctz = (zCtZ) pControl;
+                    zctz.GetFields("", Dest, Recursive);
+                    continue;
+                }
+                Dest.Add(pControl);
+            }
+        }
+        else
+        {
+            zCtZ zctz2 = this.GetForm(FormName);
+            if (zctz2 != null)
+            {
+                zctz2.GetFields("", Dest, Recursive);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Child groups are saved first so that their object numbers exist when this /Kids is written;
+    /// other fields are not saved here.
+    /// </summary>
+    public override void Save()
+    {
+        zstZ lOwner = base.getOwner().getOwner();
+        for (int i = 0; i < this.fields.getCount(); i++)
+        {
+            if (this.fields.getControl(i) is zCtZ)
+            {
+                this.fields.getControl(i).Save();
+            }
+        }
+        this.xZVcQ = lOwner.startObj(this.xZVcQ);
+        lOwner.write("/T (", 4);
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
+        lOwner.writeLine(")", 1);
+        if (this.xRJQ != null)
+        {
+            lOwner.write("/Parent ", 8);
+            lOwner.write(zVtZ.IntToStr(this.xRJQ.xZVcQ));
+            lOwner.writeLine(" 0 R", 4);
+        }
+        lOwner.write("/Kids[", 6);
+        for (int j = 0; j < this.fields.getCount(); j++)
+        {
+            lOwner.write(zVtZ.IntToStr(this.fields.getControl(j).xZVcQ));
+            lOwner.write(" 0 R ", 5);
+        }
+        lOwner.writeLine("]", 1);
+        lOwner.XZVbq();
+        lOwner.X1Vbq();
+    }
+}

@@ -1,0 +1,32 @@
+internal class zDvZ : zGxZ
+{
+    public zDvZ (int i)
+        : base (i)
+    {
+    }
+
+    public zDvZ (zAxZ p, int i)
+        : base (p, i)
+    {
+    }
+
+    /// <summary>
+    /// Pops one integer index and pushes the column title at that index of the current zenZ. Any
+    /// other argument or component is a script error.
+    /// </summary>
+    public override void interpret ()
+    {
+        jjtGetChild (0).interpret ();
+
+        //index
+        object v1 = xgbQ.xn8cQ.pop ();
+        if (v1 is zwxZ) {
+            int idx = ((zwxZ)v1).intValue ();
+            if (xgbQ.xzcbQ is zenZ) {
+                xgbQ.xn8cQ.push (((zenZ)xgbQ.xzcbQ).getColTitle (idx));
+            } else
+                throw new zzxZ (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getColPivot: this component is not CTValueShape"));
+        } else
+            throw new zzxZ (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getColPivot: arguments must be integer"));
+    }
+}

@@ -1,0 +1,50 @@
+internal class zFzZ
+{
+  private string m_data;
+
+  private bool m_trim;
+
+  public zFzZ(string data)
+  {
+    SetData(data);
+    // Trimming starts on for every instance; it is set after SetData, so only SetTrim changes it.
+    m_trim = true;
+  }
+
+  public void SetTrim(bool bTrim)
+  {
+    m_trim = bTrim;
+  }
+
+  public string GetData()
+  {
+    return m_data;
+  }
+
+  public void SetData(string data)
+  {
+    m_data = data;
+  }
+
+  public zBzZ Run()
+  {
+    zBzZ result = new zBzZ();
+    zQuZ<zCzZ> dstStack = new zQuZ<zCzZ>();
+    zLzZ args = new zLzZ(m_data);
+    // Trim setting must reach args before Run.
+    args.SetTrim(m_trim);
+    args.SetEvent_ParseNode(new zEzZ());
+    dstStack.setLength(0);
+    // The result node is pushed first, so parsed nodes attach beneath it.
+    dstStack.push(result);
+    args.Run(dstStack);
+    return result;
+  }
+
+  public static zBzZ Parse(string data, bool bTrim)
+  {
+    zFzZ rawParser = new zFzZ(data);
+    rawParser.SetTrim(bTrim);
+    return rawParser.Run();
+  }
+}

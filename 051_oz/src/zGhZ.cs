@@ -1,0 +1,17 @@
+/// <summary>
+/// A path segment that draws a line to the point.
+/// </summary>
+internal class zGhZ : zChZ {
+	private double xT3Q;
+
+	private double xU3Q;
+
+	public zGhZ(double _x, double _y) {
+		this.xT3Q = _x;
+		this.xU3Q = _y;
+	}
+
+	public void draw(z7sZ p) {
+		p.LineTo(xT3Q, xU3Q);
+	}
+}

@@ -1,0 +1,32 @@
+class zGsZ : zysZ
+{
+    /// <summary>
+    /// There is one shared instance, and the constructor is private, so every PDF null is this
+    /// object and can be compared by reference.
+    /// </summary>
+    public static readonly zGsZ xbvQ = new zGsZ();
+
+    private static readonly byte[] NULL_BYTES = new byte[] { (byte)'n', (byte)'u', (byte)'l', (byte)'l' };
+
+    /// <summary>
+    /// Private constructor for static NULL object PN container.
+    /// </summary>
+    private zGsZ()
+    {
+    }
+
+    public override void accept(zOsZ visitor)
+    {
+        visitor.visitFromNull(this);
+    }
+
+    public void writePDF(zLsZ output)
+    {
+        output.write(NULL_BYTES);
+    }
+
+    public override string ToString()
+    {
+        return "COSNull{}";
+    }
+}

@@ -1,0 +1,17 @@
+/// <summary>
+/// A path segment that moves to the point.
+/// </summary>
+internal class zHhZ : zChZ {
+	private double xT3Q;
+
+	private double xU3Q;
+
+	public zHhZ(double _x, double _y) {
+		this.xT3Q = _x;
+		this.xU3Q = _y;
+	}
+
+	public void draw(z7sZ p) {
+		p.MoveTo(xT3Q, xU3Q);
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+
+abstract class zHsZ : zysZ
+{
+    public abstract int intValue();
+    public abstract float floatValue();
+
+    /// <summary>
+    ///  This will create a new COSNumber.  If the string is an integer then a COSInteger
+    /// will be returned.  If the string is a real number then a COSFloat will be returned.
+    /// 
+    /// </summary>
+    /// <param name="number">The string representation of the number.
+    /// 
+    /// </param>
+    /// <returns> A COSNumber representing the string.
+    /// 
+    /// </returns>
+    /// <exception cref="common.io.CJIOException">If the string is not a number.
+    /// </exception>
+    public static zHsZ get(string number)
+    {
+        // For one-character input, a digit gives that integer, a lone '-' or '.' gives zEsZ.xfNcQ,
+        // and anything else throws CJIOException.
+        if (zYuZ.length(number) == 1)
+        {
+            char c = zYuZ.charAt(number, 0);
+            if ('0' <= c && c <= '9')
+            {
+                return zEsZ.get(c - '0');
+            }
+            else if (c == '-' || c == '.')
+            {
+                return zEsZ.xfNcQ;
+            }
+            else
+            {
+                throw new common.io.CJIOException("Not a number: " + number);
+            }
+        }
+        else if (number.IndexOf('.') == - 1 && number.ToLower().IndexOf('e') == - 1)
+        {
+            // With no '.' and no 'e' or 'E', the input is parsed as an integer after dropping a
+            // leading '+'. If parsing throws z9uZ, for example because the value is too large, it
+            // falls back to zDsZ. So "+12" gives 12.
+            try
+            {
+                if (zYuZ.charAt(number, 0) == '+')
+                {
+                    return zEsZ.get(zyuZ.OZInteger_parseInt(number.Substring(1)));
+                }
+                else
+                    return zEsZ.get(zyuZ.OZInteger_parseInt(number));
+
+            }
+            catch (z9uZ)
+            {
+                // 整数として解釈できない場合
+                return new zDsZ(number);
+            }
+        }
+        else
+        {
+            // Anything with a '.' or an exponent becomes zDsZ, for example "1.5" or "1e3".
+            return new zDsZ(number);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+internal class zHzZ : zCzZ
+    {
+        public zHzZ()
+        {
+        }
+        /// <summary>
+        /// The text form is whatever the inherited X2ncq returns.
+        /// </summary>
+        public override string ToString()
+        {
+            return X2ncq();
+        }
+    }

@@ -1,0 +1,92 @@
+using oz.client.dataset;
+using oz.client.util;
+using oz.client.shape.cmd;
+/// <summary>
+/// Shape wrapping a child collection of chart shapes; it paints and hit-tests them only when xKqbQ
+/// is set.
+/// </summary>
+internal class zIkZ: zzlZ
+{
+	public bool xKqbQ;
+	public zrjZ xLqbQ;
+	
+	public zGkZ xMqbQ;
+	public zIkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP):this(i, c, p, pChild, colP, true) {
+		
+	}
+	
+	public zIkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild):base(i, c, p)
+	{
+		xLqbQ = pChild;
+		xMqbQ = colP;
+		xKqbQ = bDeleteChild;
+	
+		if(xLqbQ != null) {
+			zQuZ<zikZ> comps = xLqbQ.XeGq();
+			// Sets this as chart owner of every child so children can reach it.
+			for(int x=comps.length()-1;x>-1;x--)
+			  ((zqjZ) comps.get(x)).SetChartOwner(this);
+		}
+	}
+	
+	/// <summary>
+	/// The key is xMqbQ written out with the given separator string.
+	/// </summary>
+	public override string getKey() {
+		string str = string.Empty;
+		xMqbQ.toString(ref str, "#%$oz*&^");
+		return str;
+	}
+	
+	public override void paintShape(zzhZ pDC) {
+		if(!XaGq()) 
+			return;
+			
+		if(xLqbQ != null && xKqbQ ) {
+			xLqbQ.paintShape(pDC);
+		}
+	}
+	
+	public override zikZ contains(double X, double Y) {
+		if(!XaGq()) 
+			return null;
+			
+		if(xLqbQ != null && xKqbQ) {
+			return xLqbQ.findCompByPos(X, Y);
+		}
+		return null;		
+	}
+	
+	public override zikZ containsLabel(double X, double Y) {
+		if(!XaGq()) 
+			return null;
+		
+		if(xLqbQ != null && xKqbQ) {
+			return  xLqbQ.findLabelByPos(X, Y);
+		}
+		return null;
+	}
+	
+	public override bool checkInRect(zbjZ rect) {
+		if(!XaGq()) 
+			return false;
+			
+		return xLqbQ != null && xKqbQ && xLqbQ.checkAllInRect(rect);
+	}
+	
+	public override void paintData(zzhZ pDC) {
+		if(!XaGq()) 
+			return;
+		
+		if(xLqbQ != null && xKqbQ) {
+			xLqbQ.paintData(pDC);
+		}
+	}
+
+	//for selecting items
+	public override void paintSelected(zzhZ pDC) {
+		if(xLqbQ != null && xKqbQ) {
+			xLqbQ.paintSelected(pDC);
+		}
+	}
+}

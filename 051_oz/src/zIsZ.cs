@@ -1,0 +1,77 @@
+/// <summary>
+/// Wraps another object along with an object and generation number. The writer hands out its own
+/// numbers through getObjectKey and does not read these.
+/// </summary>
+class zIsZ : zysZ
+{
+    private zysZ m_object = null;
+    private int m_nObjectNumber;
+    private int m_nGenerationNumber;
+
+    public zIsZ(zysZ _object)
+    {
+        setObject(_object);
+    }
+
+    public zysZ getDictionaryObject(zFsZ key)
+    {
+        zysZ retval = null;
+        // A target that is not a dictionary, or is null, gives null.
+        if (m_object is zBsZ)
+        {
+            retval = ((zBsZ)m_object).getDictionaryObject(key);
+        }
+        return retval;
+    }
+
+    public zysZ getItem(zFsZ key)
+    {
+        zysZ retval = null;
+        if (m_object is zBsZ)
+        {
+            retval = ((zBsZ)m_object).getItem(key);
+        }
+        return retval;
+    }
+
+    public zysZ XlSbq()
+    {
+        return m_object;
+    }
+
+    public void setObject(zysZ _object)
+    {
+        this.m_object = _object;
+    }
+    public override string ToString()
+    {
+        return "COSObject{" + m_nObjectNumber.ToString() + ", " + m_nGenerationNumber.ToString() + "}";
+    }
+
+    public int XcTbq()
+    {
+        return m_nObjectNumber;
+    }
+    public void setObjectNumber(int objectNum)
+    {
+        m_nObjectNumber = objectNum;
+    }
+    public int XbTbq()
+    {
+        return m_nGenerationNumber;
+    }
+
+    public void setGenerationNumber(int generationNumberValue)
+    {
+        m_nGenerationNumber = generationNumberValue;
+    }
+    public override void accept(zOsZ visitor)
+    {
+        // Accepting a wrapper directly writes the wrapped value inline. Only array and dictionary
+        // visits turn wrappers into references.
+        if (XlSbq() != null) // null models a dangling reference
+            XlSbq().accept(visitor);
+        else
+            zGsZ.xbvQ.accept(visitor);
+    }
+}

@@ -1,0 +1,24 @@
+/// <summary>
+/// A layer type that differs from zIkZ only in the chart type it reports.
+/// </summary>
+internal class zJkZ : zIkZ
+{
+/// <summary>
+/// Passes bDeleteChild as true.
+/// </summary>
+public zJkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP)
+	: this(i, c, p, pChild, colP, true)
+{
+}
+
+public zJkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild )
+	: base(i, c, p, pChild, colP, bDeleteChild)
+{
+}
+
+public override int getChartType()
+{
+	return x3lbQ;
+}
+
+}

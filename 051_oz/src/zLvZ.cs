@@ -1,0 +1,63 @@
+using System;
+internal class zLvZ : zGxZ
+{
+    //Attr
+    public string xv7cQ;
+
+    public zLvZ(zAxZ p, int i)
+        : base(p, i)
+    {
+    }
+
+    public zLvZ(int i)
+        : base(i)
+    {
+    }
+
+    /// <summary>
+    /// Same lookup as getcompattr, but the attribute is read through zKvZ.getattr. An unexpected
+    /// failure also appends the exception message.
+    /// </summary>
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        object v1 = xgbQ.xn8cQ.pop();
+
+        if (v1 is string) {
+            string tag = (string)v1;
+            z9lZ comp = null;
+
+            //Try to find Component by tag
+
+            try {
+                if (xgbQ.xzcbQ is zZlZ) {
+                    comp = ((zZlZ)xgbQ.xzcbQ).getComponentByName(tag);
+                } else if (xgbQ.xzcbQ is zlmZ) {
+                    comp = ((zlmZ)xgbQ.xzcbQ).getComponentByName(tag);
+                } else if (xgbQ.xzcbQ is z3lZ) {
+                    comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName(tag);
+                } else if (xgbQ.xzcbQ.getOwner() != null) {
+                    comp = xgbQ.xzcbQ.getOwner().getComponentByName(tag);
+                } else
+                    throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: getusercompattr must be called only in Bands or Labels."));
+            } catch (Exception e) {
+                throw new zzxZ(xlQ, xe8cQ, 2, zYuZ.getMessage(e));
+            }
+            if (comp == null) {
+                // If no child matches, the tag may name the owner itself.
+                if (xgbQ.xzcbQ.getOwner() != null && zYuZ.equals(tag, xgbQ.xzcbQ.getOwner().getName())) {
+                    comp = xgbQ.xzcbQ.getOwner();
+                } else
+                    throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: can't find component named '" + tag + "'"));
+            }
+            try {
+                xgbQ.xn8cQ.push(zKvZ.getattr(xgbQ, comp, xv7cQ, xlQ, xe8cQ));
+            } catch (zzxZ e) {
+                throw e;
+            } catch (Exception e) {
+                throw new zzxZ(xlQ, xe8cQ, 2, comp.getName() + ": Unknown Exception '" + comp.getName() + "'." + e.Message);
+            }
+        } else
+            throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: arguments must be string"));
+    }
+}

@@ -1,0 +1,17 @@
+/// <summary>
+/// Only changes the chart type reported by the base shape.
+/// </summary>
+internal class zOkZ : zIkZ {
+
+	public zOkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true) {
+	}
+
+	public zOkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild) : 
+            base(i, c, p, pChild, colP, bDeleteChild) {
+	}
+
+	public override int getChartType() {
+		return xWlbQ;
+	}
+
+}

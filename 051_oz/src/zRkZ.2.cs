@@ -1,0 +1,22 @@
+/// <summary>
+/// A layer type that differs from zIkZ only in the chart type it reports.
+/// </summary>
+internal class zRkZ : zIkZ
+{
+
+/// <summary>
+/// Passes bDeleteChild as true.
+/// </summary>
+public zRkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+{
+}
+
+public zRkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
+{
+}
+
+public override int getChartType()
+{
+	return x2lbQ;
+}
+}

@@ -1,0 +1,163 @@
+using System;
+
+class zRmZ : zSmZ
+{
+	private double topMargin;
+	private double bottomMargin;
+	private string charset;
+	private double noteTopMemory;
+	private double noteHeightMemory;
+	private double noteBottomMemory;
+	public zRmZ(zbmZ p)
+		: base(p)
+	{
+		// A new note field starts with both margins at 10, UTF-8 and auto size on.
+		setType(45);
+		topMargin = 10;
+		bottomMargin = 10;
+		charset = "UTF-8";
+		noteTopMemory = 0;
+		noteHeightMemory = 0;
+		noteBottomMemory = 0;
+		setAutoSize(true);
+	}
+	public zRmZ(zRmZ comp, zbmZ p)
+		: base(comp, p)
+	{
+		topMargin = comp.topMargin;
+		bottomMargin = comp.bottomMargin;
+		charset = comp.charset;
+		noteTopMemory = comp.noteTopMemory;
+		noteHeightMemory = comp.noteHeightMemory;
+		noteBottomMemory = comp.noteBottomMemory;
+	}
+	/// <summary>
+	/// XMbbq runs before the copy so that the clone picks up whatever state it updates.
+	/// </summary>
+	public override z9lZ Clone(zbmZ p)
+	{
+		XMbbq();
+		zRmZ c = new zRmZ(this, p);
+		return c;
+	}
+	//ノートフィールドの「上」メモリを設定
+	public double Xmbbq()
+	{
+		return noteTopMemory;
+	}
+	public void setNoteTopMemory(double i)
+	{
+		noteTopMemory = i;
+	}
+	//ノートフィールドの「表示高さ」メモリを設定
+	public double Xlbbq()
+	{
+		return noteHeightMemory;
+	}
+	public void setNoteHeightMemory(double i)
+	{
+		noteHeightMemory = i;
+	}
+
+	//ノートフィールドの「下」メモリを設定
+	public double Xkbbq()
+	{
+		return noteBottomMemory;
+	}
+	public void setNoteBottomMemory(double i)
+	{
+		noteBottomMemory = i;
+	}
+
+	//上の余白
+	public double Xnbbq()
+	{
+		return topMargin;
+	}
+	public void setTopMargion(double i)
+	{
+		topMargin = i;
+	}
+	//下の余白
+	public double Xibbq()
+	{
+		return bottomMargin;
+	}
+	public void setBottomMargion(double i)
+	{
+		bottomMargin = i;
+	}
+	//文字コード
+	public string Xjbbq()
+	{
+		return charset;
+	}
+	public void setCharset(string s)
+	{
+		charset = s;
+	}
+	//属性設定
+	public override bool setAttr(string name, string v)
+	{
+		if (zYuZ.equals(name, "NOTETOPMARGIN"))        // 上位置       
+			setTopMargion(zyuZ._ttof(v));
+		else if (zYuZ.equals(name, "NOTEBOTTOMMARGIN"))    // 下位置       
+			setBottomMargion(zyuZ._ttof(v));
+		else if (zYuZ.equals(name, "CHARSET"))                // 文字コード
+			setCharset(v);
+		else
+			return base.setAttr(name, v);
+		return true;
+	}
+	//属性取得
+	public override object getAttr(string name)
+	{
+		if (zYuZ.equals(name, "NOTETOPMARGIN"))        // 上位置
+			return new zvxZ(Xnbbq());
+		else if (zYuZ.equals(name, "NOTEBOTTOMMARGIN"))    // 下位置
+			return new zvxZ(Xibbq());
+		else if (zYuZ.equals(name, "CHARSET"))                // 文字コード
+			return Xjbbq();
+		else
+		{
+			object r = base.getAttr(name);
+			// A null from the base and an unknown name both end as null.
+			if (r != null) return r;
+		}
+		return null;
+	}
+	public void Xqbbq()
+	{
+		// When X6bbq returns 2 the caption is left as it is; otherwise it is replaced by the
+		// loaded text.
+		if (X6bbq() != 2)
+		{
+			string s = getContents(getCaption());
+			setCaption_internal(s);
+		}
+	}
+	private string getContents(string url)
+	{
+		string s = url;
+		// Strings shorter than 5 characters or containing a newline are treated as literal text
+		// and returned unchanged.
+		if (zYuZ.length(url) < 5) return s;
+		if (url.IndexOf('\n') >= 0) return s;
+		string head = zyuZ.substr(url, 0, 4).ToLower();
+		// Loading is tried only when the first four characters are file, http or ozp:, or contain
+		// a slash or backslash.
+		if (!zYuZ.equals(head, "file") && !zYuZ.equals(head, "http") && !zYuZ.equals(head, "ozp:")
+			&& head.IndexOf('/') < 0 && head.IndexOf('\\') < 0)
+			return s;
+		try
+		{
+			byte[] bytes = xmjbQ.X9kbq().GetItemBinary(url, false, false);
+			return zlBZ.OZMultiByteToWideChar(bytes, bytes.Length);
+		}
+		catch (Exception e)
+		{
+			zgcZ.printStackTrace_Debug(e);
+			return s;
+		}
+	}
+}

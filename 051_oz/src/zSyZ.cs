@@ -1,0 +1,68 @@
+using common.serialize.@string.@char;
+
+
+internal class zSyZ
+{
+
+    public const int xVhdQ = 13;//SIZE_OF_SECTION_DEF
+
+    public int xajdQ;
+    public int xbjdQ;
+    public int xyidQ;
+    public int xzidQ;
+    public int xAidQ;
+    public zQuZ<zTyZ> xcjdQ = new zQuZ<zTyZ>();
+
+    public zSyZ()
+    {
+        xajdQ = 0;
+        xbjdQ = 0;
+        xyidQ = 0;
+        xzidQ = 0;
+        xAidQ = 0;
+    }
+
+    public void Clear()
+    {
+        xcjdQ.clear();
+    }
+
+
+    /// <summary>
+    /// Clears first, so records from an earlier read do not remain. xbjdQ gives the number of zTyZ
+    /// records that follow the header.
+    /// </summary>
+    public void read(zRnZ stream)
+    {
+
+        Clear();
+
+        xajdQ = stream.Xbqbq();
+        xbjdQ = stream.Xaqbq();
+
+        xyidQ = stream.Xaqbq();
+        xzidQ = stream.Xaqbq();
+        xAidQ = stream.Xaqbq();
+
+
+        xcjdQ.SetCount(xbjdQ);
+        for (int i = 0; i < xbjdQ; i++)
+        {
+            zTyZ table = new zTyZ();
+            table.read(stream);
+            xcjdQ.SetAt(i, table);
+        }
+    }
+
+
+    public void write(zRnZ stream)
+    {
+
+        stream.WriteUInt32_B(xajdQ);
+        stream.WriteUInt16_B(xVhdQ);
+
+        stream.WriteUInt16_B(xyidQ);
+        stream.WriteUInt16_B(xzidQ);
+        stream.WriteUInt16_B(xAidQ);
+    }
+}

@@ -1,0 +1,30 @@
+internal class zWwZ : zGxZ
+{
+    public zWwZ(zAxZ p, int i) : base(p, i) { }
+    public zWwZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        jjtGetChild(0).interpret();
+        jjtGetChild(1).interpret();
+        object obj1 = xgbQ.xn8cQ.pop();
+        object obj2 = xgbQ.xn8cQ.pop();
+        if (obj2 is string)
+        {
+            if (obj1 is string)
+            {
+                // Same pop order as the case-sensitive compare, but zYuZ.equalsIgnoreCase ignores
+                // letter case.
+                xgbQ.xn8cQ.push(zYuZ.equalsIgnoreCase((string)obj2, (string)obj1));
+                return;
+            }
+            else
+            {
+                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":stricmp: second argument must be string: ", obj1, null, null);
+            }
+        }
+        else
+        {
+            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":stricmp: first argument must be string: ", obj2, null, null);
+        }
+    }
+}

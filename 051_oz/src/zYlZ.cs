@@ -1,0 +1,183 @@
+using System.Text;
+
+class zYlZ : z9lZ {
+    public const int xttbQ = 0;
+
+    public const int xutbQ = 1;
+
+    public const int xvtbQ = 2;
+
+    public const int xwtbQ = 3;
+
+    public const int xxtbQ = 16;
+
+    public const int xytbQ = 32;
+
+    public const int xztbQ = 48;
+
+    public const int xAtbQ = 17;
+
+    public const int xBtbQ = 34;
+
+    public const int xCtbQ = 51;
+
+    public zYlZ(zbmZ p) : this(p, false) {
+    }
+
+    public zYlZ(zbmZ p, bool bIgnoreProp) : base(p, bIgnoreProp) {
+        this.setAutoSize(false);
+        this.setAutoSmaller(false);
+        this.setAutoRightList("");
+        this.setAutoBottomList("");
+    }
+
+    public zYlZ(zYlZ comp, zbmZ p) : base(comp, p) {
+    }
+
+
+    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version)
+        : this(p, ins, version, null) {
+    }
+
+    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props) : this(p, ins, version, props, false) {
+    }
+
+    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props, bool bIgnoreProp) : base(p, ins, version, props, bIgnoreProp) {
+        // Streams without these keys still get the same defaults as a new element.
+        if (!this.xmKbQ.ContainKey(xmFbQ)) {
+            this.setAutoRightList("");
+        }
+
+        if (!this.xmKbQ.ContainKey(xnFbQ)) {
+            this.setAutoBottomList("");
+        }
+
+        if (!this.xmKbQ.ContainKey(xkFbQ)) {
+            this.setAutoSize(false);
+        }
+
+        if (!this.xmKbQ.ContainKey(xlFbQ)) {
+            this.setAutoSmaller(false);
+        }
+
+        // Without props, the two flags follow the base data in the stream, in the order writeMe
+        // writes them: auto-size, then auto-smaller.
+        if (props == null) {
+            this.setAutoSize(ins.readBoolean());
+            this.setAutoSmaller(ins.readBoolean());
+        }
+    }
+
+    public void setAutoSize(bool b) {
+        this.xmKbQ = this.xmKbQ.PutBool(xkFbQ, b);
+    }
+
+    public override bool isAutoSize() {
+        return this.xmKbQ.GetBool(xkFbQ);
+    }
+
+    public void setAutoSmaller(bool b) {
+        this.xmKbQ = this.xmKbQ.PutBool(xlFbQ, b);
+    }
+
+    public bool XRKq() {
+        return this.xmKbQ.GetBool(xlFbQ);
+    }
+
+    public string XQKq() {
+        return this.xmKbQ.GetString(xmFbQ);
+    }
+
+    public string XPKq() {
+        return this.xmKbQ.GetString(xnFbQ);
+    }
+
+    public void setAutoRightList(string s) {
+        this.xmKbQ = this.xmKbQ.PutString(xmFbQ, s);
+    }
+
+    public void setAutoBottomList(string s) {
+        this.xmKbQ = this.xmKbQ.PutString(xnFbQ, s);
+    }
+
+    public virtual zajZ autoSizeOffSet(zzhZ dc, int at) {
+        return new zajZ(0, 0);
+    }
+
+    public override void autoSizeProcess(zzhZ pDC, zQuZ<z9lZ> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
+{
+    // Subclasses return the size change; this base version returns zero, so nothing moves. The
+    // argument is xCtbQ (51) when shrinking is allowed and 3 otherwise.
+    zajZ offSet = this.autoSizeOffSet(pDC, XRKq() ? xCtbQ : 3);
+
+    zQuZ<object> rightLabels = new zQuZ<object>();
+    zQuZ<object> bottomLabels = new zQuZ<object>();
+    zQuZ<string> rightName = new zQuZ<string>();
+    string strRightName = this.XQKq();
+    // An empty list string leaves the name list empty, and findCompByName then returns at once.
+    if (zYuZ.length(strRightName) > 0) {
+        // Names in the stored list are joined by the "#%$oz*&^" separator.
+        rightName = new zQuZ<string>(zmBZ.split("#%$oz*&^", strRightName));
+    }
+
+    zQuZ<string> bottomName = new zQuZ<string>();
+    string strBottomName = this.XPKq();
+    if (zYuZ.length(strBottomName) > 0) {
+        bottomName = new zQuZ<string>(zmBZ.split("#%$oz*&^", strBottomName));
+    }
+
+    this.findCompByName(labels, rightLabels, rightName);
+    this.findCompByName(labels, bottomLabels, bottomName);
+
+    for (int i = 0; i < rightLabels.length(); i++) {
+        z9lZ comp = (z9lZ)rightLabels.get(i);
+        double old = 0;
+        // Offsets are keyed by XsYq() and added to any value already there, so shifts from several
+        // growing elements add up.
+        if (xOffsetMap.containsKey(comp.XsYq())) {
+            old = xOffsetMap.get(comp.XsYq());
+        }
+
+        old += offSet.xT3Q;
+        xOffsetMap.put(comp.XsYq(), old);
+    }
+
+    for (int i = 0; i < bottomLabels.length(); i++) {
+        z9lZ comp = (z9lZ)bottomLabels.get(i);
+        double old = 0;
+        if (yOffsetMap.containsKey(comp.XsYq())) {
+            old = yOffsetMap.get(comp.XsYq());
+        }
+
+        old += offSet.xU3Q;
+        yOffsetMap.put(comp.XsYq(), old);
+    }
+}
+
+
+    private void findCompByName(zQuZ<z9lZ> comps, zQuZ<object> newComps, zQuZ<string> arrName) {
+        if (arrName == null || arrName.length() == 0) {
+            return;
+        }
+
+        for (int i = 0; i < comps.length(); i++) {
+            for (int j = 0; j < arrName.length(); j++) {
+                z9lZ comp = comps.get(i);
+                // A name listed twice pushes the same element twice, so it gets this element's
+                // offset twice.
+                if (zYuZ.equals(comp.getName(), arrName.get(j))) {
+                    newComps.push(comp);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The two flags must follow the base data in this order to match the stream constructor.
+    /// </summary>
+    public override void writeMe(common.io.CJDataOutputStream os, int version) {
+        base.writeMe(os, version);
+        os.writeBoolean(this.isAutoSize());
+        os.writeBoolean(this.XRKq());
+    }
+}

@@ -1,0 +1,10 @@
+internal class zaxZ : zGxZ
+{
+    public zaxZ(zAxZ p, int i) : base(p, i) { }
+    public zaxZ(int i) : base(i) { }
+    public override void interpret()
+    {
+        // Only evaluates its child; whatever that child pushes is left for the parent.
+        jjtGetChild(0).interpret();
+    }
+}

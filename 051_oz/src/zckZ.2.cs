@@ -1,0 +1,24 @@
+/// <summary>
+/// Invisible cell variant: it draws no faces and is never hit. The label logic is inherited
+/// unchanged.
+/// </summary>
+internal class zckZ : zdkZ
+{
+public zckZ(zYkZ contents, zBlZ R, double data) : base(contents, R, data)
+{
+}
+
+public override zikZ contains(double X, double Y)
+{
+	return null;
+}
+
+public override bool checkInRect(zbjZ rect) 
+{
+	return false;
+}
+
+protected override void paintDetail(zzhZ pDC, int face, bool bAlpha)
+{
+}
+}

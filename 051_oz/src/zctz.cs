@@ -1,0 +1,58 @@
+/// <summary>
+/// One PDF action object. xxVcQ points to the next action in the chain and xwVcQ holds its object
+/// number (0 means not yet given).
+/// </summary>
+internal class zctZ
+{
+	private zstZ owner;
+
+	protected int xwVcQ;
+
+	public zctZ xxVcQ;
+
+	public zctZ()
+	{
+		xxVcQ = null;
+		xwVcQ = 0;
+	}
+
+	public virtual void Save()
+	{
+	}
+
+	/// <summary>
+	/// Assigns an object number only once, then queues the next chained action so every link in the
+	/// chain is written.
+	/// </summary>
+	public void XbVbq()
+	{
+		if (xwVcQ < 1)
+		{
+			xwVcQ = owner.XiWbq();
+		}
+		if (xxVcQ != null)
+		{
+			owner.appendAction(xxVcQ);
+		}
+	}
+
+	public int XaVbq()
+	{
+		return xwVcQ;
+	}
+
+	public void setActionID(int p_nID)
+	{
+		xwVcQ = p_nID;
+	}
+
+	public void setOwner(zstZ p_pOwner)
+	{
+		owner = p_pOwner;
+	}
+
+	public zstZ getOwner()
+	{
+		return owner;
+	}
+}

@@ -1,0 +1,132 @@
+using System.Text.RegularExpressions;
+using System.Windows.Controls;
+using oz.viewer.ui.item;
+
+// class: zdCZ
+internal class zdCZ : zLBZ
+{
+	public static readonly System.Windows.TextAlignment xuIQ = System.Windows.TextAlignment.Left;
+	public static readonly System.Windows.TextAlignment xwIQ = System.Windows.TextAlignment.Right;
+	public static readonly System.Windows.TextAlignment xvIQ = System.Windows.TextAlignment.Center;
+	
+	private TextBox textBox = new TextBox();
+	
+	public zdCZ()
+	{
+		textBox.Margin = new System.Windows.Thickness(0);
+
+		textBox.HorizontalAlignment = System.Windows.HorizontalAlignment.Left; 
+		
+		textBox.VerticalAlignment = System.Windows.VerticalAlignment.Center;
+	}
+
+	/// <summary>
+	/// Rejects any typed text that contains a character other than a digit, '.' or '-'. Pasted text
+	/// and repeated signs or dots are not checked.
+	/// </summary>
+	private static void NumberValidationTextBox(object sender, System.Windows.Input.TextCompositionEventArgs  e)
+	{
+		Regex regex = new Regex("[^0-9.-]+"); //regex that matches disallowed text 
+		
+		e.Handled = regex.IsMatch(e.Text);
+	}
+	/// <summary>
+	/// Registers the filter on the TextBox class, so it applies to every TextBox in the process,
+	/// not only this one. Each call adds another registration.
+	/// </summary>
+	public void XSvcq()
+	{
+		System.Windows.EventManager.RegisterClassHandler(typeof(TextBox), TextBox.PreviewTextInputEvent, new System.Windows.Input.TextCompositionEventHandler(NumberValidationTextBox), true);
+
+	}
+	public void setText(string str)
+	{
+		// Marshalled to the UI thread, so the text may not be set yet when this returns.
+		zPxZ.InvokeUI(() => textBox.Text = str);
+	}
+
+	public string XFLbq()
+	{
+		return textBox.Text;
+	}
+
+	public void setHorizontalAlignment(System.Windows.TextAlignment type)
+	{
+		textBox.TextAlignment = type;
+	}
+
+	/// <summary>
+	/// A wrapper element, when present, takes precedence over the inner text box.
+	/// </summary>
+	public override System.Windows.FrameworkElement getOriginal()
+	{
+		if(xywdQ != null)
+		{
+			return xywdQ;
+		}
+		return textBox;
+	}
+
+	public override void setEnabled(bool enabled)
+	{
+		textBox.IsEnabled = enabled;
+	}
+
+	public override bool isEnabled()
+	{
+		return textBox.IsEnabled;
+	}
+
+	internal void setEditable(bool p)
+	{
+		textBox.IsReadOnly = !p;
+	}
+
+	internal void addFocusListener(System.Windows.RoutedEventHandler gain, System.Windows.RoutedEventHandler lost)
+	{
+		if(gain != null)
+		{
+			textBox.GotFocus += gain;
+		}
+		if(lost != null)
+		{
+			textBox.LostFocus += lost;
+		}
+	}
+
+	internal void addKeyListener(System.Windows.Input.KeyEventHandler up, System.Windows.Input.KeyEventHandler down)
+	{
+		if(up != null)
+		{
+			textBox.KeyUp += up;
+		}
+		if(down != null)
+		{
+			textBox.KeyDown += down;
+		}
+	}
+
+	internal void setForeground(zJBZ c)
+	{
+		textBox.Foreground = c.XBtcq();
+	}
+
+	internal void setAutoscrolls(bool p)
+	{
+		if(p)
+		{
+			textBox.VerticalScrollBarVisibility = ScrollBarVisibility.Auto;
+			textBox.HorizontalScrollBarVisibility = ScrollBarVisibility.Auto;
+		}
+		else
+		{
+			textBox.VerticalScrollBarVisibility = ScrollBarVisibility.Hidden;
+			textBox.HorizontalScrollBarVisibility = ScrollBarVisibility.Hidden;
+		}
+	}
+
+	internal void setBackground(System.Windows.Media.SolidColorBrush solidColorBrush)
+	{
+		textBox.Background = solidColorBrush;
+	}
+} // class: zdCZ end

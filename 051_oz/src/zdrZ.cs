@@ -1,0 +1,635 @@
+using System;
+
+using common.io;
+using common.io.file;
+
+
+/// <summary>
+/// Holds all workbook state for export. Fonts, formats, fills and borders are deduplicated through
+/// the hash maps, and the list position is the style index written out.
+/// </summary>
+internal class zdrZ	//class OZXLSXWorkbook
+{
+	bool	bIsWorkbookProtected;
+	bool	bIsWorkbookR1C1Mode;
+	bool	bNeedBackup;	//工作簿備份
+	string	workbookOpenPassword;	//打開工作簿密碼
+	string	workbookWritePassword;	//設置工作簿寫入保護密碼
+	string	workbookUserName;	//設置工作簿寫入保護用戶名
+
+	int m_nCurrentSheetIdx;		//當前作用頁的索引
+	int m_nCurrentFontIdx;		//當前作用字體的索引
+	int m_nCurrentFormatIdx;	//當前作用格式的索引
+	int m_nCurrentPictureIdx;	//當前作用的图片索引
+	int m_nCurrentShapeIdx;		//當前作用的图形索引
+
+	zQuZ<z9qZ>	sheets = new zQuZ<z9qZ>();	//顯示頁集合，每個頁中保存了自己的所有格子（公共的字體、格式信息等信息保存在OZXLSXWorkbook中）
+	zQuZ<z1qZ>	fonts = new zQuZ<z1qZ>();	//字體集合
+	zQuZ<z2qZ>	formats = new zQuZ<z2qZ>();	//格式集合
+	zQuZ<z7qZ>	pictures = new zQuZ<z7qZ>();	//图片集合
+	zQuZ<z7qZ>	backgroundPictures = new zQuZ<z7qZ>();	//背景图片集合
+	zQuZ<z8qZ>	shapes = new zQuZ<z8qZ>();	//图形集合
+	z1uZ<string, zarZ> sharedStrings = new z1uZ<string, zarZ>();		//常量字符串集合[key=字符串, value=位置]
+
+	z1uZ<z1qZ, z1qZ> m_hashFonts = new z1uZ<z1qZ, z1qZ>();			//緩存字體信息, [key=字體信息, value=字體信息]
+	z1uZ<z2qZ, z2qZ> m_hashFormats = new z1uZ<z2qZ, z2qZ>();		//緩存格式信息, [key=格式信息, value=格式信息]
+	z1uZ<zZqZ, zZqZ> m_hashFills = new z1uZ<zZqZ, zZqZ>();		//緩存格式信息, [key=填充信息, value=填充信息]
+	z1uZ<zUqZ, zUqZ> m_hashBorders = new z1uZ<zUqZ, zUqZ>();		//緩存格式信息, [key=邊框信息, value=邊框信息]
+	z1uZ<string, zarZ> pictureSheets = new z1uZ<string, zarZ>();	//图片名稱集合
+	z1uZ<string, zarZ> numberFormats = new z1uZ<string, zarZ>();	//數字格式集合
+    public z1uZ<string, byte[]> x1CcQ = new z1uZ<string, byte[]>();			//pic file, [key=picPath, value=picData]
+
+
+	//查找時使用的默認鍵
+	static readonly z1qZ TEMP_OZXLSX_FONT = new z1qZ();
+    /// <summary>
+    /// Shared default lookup keys. Their equality with stored entries decides whether a default is
+    /// reused or added.
+    /// </summary>
+    static readonly z2qZ TEMP_OZXLSX_FORMAT = new z2qZ();
+    static zZqZ TEMP_OZXLSXFill = new zZqZ();
+    static readonly zUqZ TEMP_OZXLSXBorder = new zUqZ();
+    static readonly zarZ TEMP_OZXLSXString = new zarZ();
+
+	public zdrZ()
+	{
+		bIsWorkbookProtected = false;
+		bIsWorkbookR1C1Mode = false;
+		bNeedBackup = false;
+
+		m_nCurrentSheetIdx		= 0;
+		m_nCurrentFontIdx		= 0;
+		m_nCurrentFormatIdx		= 0;
+		m_nCurrentPictureIdx	= 0;
+		m_nCurrentShapeIdx		= 0;
+
+		workbookOpenPassword = "";
+		workbookWritePassword = "";
+		workbookUserName = "";
+	}
+
+	public bool XhJbq()
+	{
+		return bIsWorkbookProtected;
+	}
+	public void SetWorkbookProtected(bool value)
+	{
+		bIsWorkbookProtected = value;
+	}
+
+	public bool XiJbq()
+	{
+		return bIsWorkbookR1C1Mode;
+	}
+	public void SetWorkbookR1C1Mode(bool value)
+	{
+		bIsWorkbookR1C1Mode = value;
+	}
+
+	public bool XfJbq()
+	{
+		return bNeedBackup;
+	}
+	public void SetWorkbookBackup(bool value)
+	{
+		bNeedBackup = value;
+	}
+
+	public string XgJbq()
+	{
+		return workbookOpenPassword;
+	}
+
+	public string XjJbq()
+	{
+		return workbookWritePassword;
+	}
+
+	public string XkJbq()
+	{
+		return workbookUserName;
+	}
+
+	public int XdJbq()
+	{
+		return sheets.GetSize();
+	}
+
+	public int X2Ibq()
+	{
+		return fonts.GetSize();
+	}
+
+	public int X5Ibq()
+	{
+		return formats.GetSize();
+	}
+
+	public int XvIbq()
+	{
+		return shapes.GetSize();
+	}
+
+	public void SetFormatIndex(int formatIndex)
+	{
+		m_nCurrentFormatIdx = formatIndex;
+	}
+
+	public void SetFontIndex(int fontIndex)
+	{
+		m_nCurrentFontIdx = fontIndex;
+	}
+
+	public void SetSheetIndex(int sheetIndex)
+	{
+		m_nCurrentSheetIdx = sheetIndex;
+	}
+
+	public void SetPictureIndex(int pictureIndex)
+	{
+		m_nCurrentPictureIdx = pictureIndex;
+	}
+
+	public void SetShapeIndex(int shapeIndex)
+	{
+		m_nCurrentShapeIdx = shapeIndex;
+	}
+
+	public int X4Ibq()
+	{
+		return m_nCurrentFormatIdx;
+	}
+
+	public int X1Ibq()
+	{
+		return m_nCurrentFontIdx;
+	}
+
+	public int XbJbq()
+	{
+		return m_nCurrentSheetIdx;
+	}
+
+	public int X9Ibq()
+	{
+		return m_nCurrentPictureIdx;
+	}
+
+	public int XaJbq()
+	{
+		return m_nCurrentShapeIdx;
+	}
+
+	public z1uZ<string, zarZ> XeJbq()
+	{
+		return sharedStrings;
+	}
+
+	public z1uZ<z1qZ, z1qZ> X3Ibq()
+	{
+		return m_hashFonts;
+	}
+
+	public z1uZ<z2qZ, z2qZ> X6Ibq()
+	{
+		return m_hashFormats;
+	}
+
+    public z1uZ<zZqZ, zZqZ> XZIbq()
+	{
+		return m_hashFills;
+	}
+
+    public z1uZ<zUqZ, zUqZ> XTIbq()
+	{
+		return m_hashBorders;
+	}
+
+	public z1uZ<string, zarZ> X8Ibq()
+	{
+		return pictureSheets;
+	}
+
+	public z1uZ<string, zarZ> X7Ibq()
+	{
+		return numberFormats;
+	}
+
+	public int AddSheet(string sheetName)
+	{
+		int i;
+		for(i=0; i<sheets.GetSize(); i++)
+		{
+			// A duplicate name is refused with -1, and the current sheet index does not change.
+			if (zYuZ.equals(sheets.GetAt(i).XzFbq(), sheetName))	//SheetName不能重複
+				return -1;
+		}
+
+		z9qZ sheet = new z9qZ(sheetName);
+		sheets.Add(sheet);
+
+		// The new sheet becomes the current one, so later pictures, shapes and background images
+		// attach to it.
+		m_nCurrentSheetIdx = sheets.GetSize() - 1;
+		return sheets.GetSize() - 1;
+	}
+
+	private static z1qZ TryAddValue_OZXLSXFont(z1uZ<z1qZ, z1qZ> map, z1qZ key, z1qZ value)
+	{
+		if(map.containsKey(key))
+		{
+			return map.get(key);
+		}
+		else
+		{
+			map.put(key, value);
+		}
+		return value;
+	}
+
+	private static z1qZ TryAdd_OZXLSXFont(z1uZ<z1qZ, z1qZ> map, z1qZ key)
+	{
+		if(map.containsKey(key))
+		{
+			return map.get(key);
+		}
+		else
+		{
+			z1qZ val = new z1qZ();
+			map.put(key, val);
+			return val;
+		}
+	}
+
+	private static z2qZ TryAdd_OZXLSXFormat(z1uZ<z2qZ, z2qZ> map, z2qZ key)
+	{
+		if(map.containsKey(key))
+		{
+			return map.get(key);
+		}
+		else
+		{
+			z2qZ val = new z2qZ();
+			map.put(key, val);
+			return val;
+		}
+	}
+
+	private static zZqZ TryAdd_OZXLSXFill(z1uZ<zZqZ, zZqZ> map, zZqZ key)
+	{
+		if(map.containsKey(key))
+		{
+			return map.get(key);
+		}
+		else
+		{
+			zZqZ val = new zZqZ();
+			map.put(key, val);
+			return val;
+		}
+	}
+
+	private static zUqZ TryAdd_OZXLSXBorder(z1uZ<zUqZ, zUqZ> map, zUqZ key)
+	{
+		if(map.containsKey(key))
+		{
+			return map.get(key);
+		}
+		else
+		{
+			zUqZ val = new zUqZ();
+			map.put(key, val);
+			return val;
+		}
+	}
+
+	private static zarZ TryAdd_OZXLSXString(z1uZ<string, zarZ> map, string key)
+	{
+		if(map.containsKey(key))
+		{
+			return map.get(key);
+		}
+		else
+		{
+			zarZ val = new zarZ();
+			map.put(key, val);
+			return val;
+		}
+	}
+
+	public int AddFont()
+	{
+		// Every call adds another list entry, but all of them share the one default font instance
+		// cached under the temp key.
+		z1qZ val = TryAdd_OZXLSXFont(m_hashFonts, TEMP_OZXLSX_FONT);
+		fonts.Add(val);
+
+		m_nCurrentFontIdx = fonts.GetSize() - 1;
+		return m_nCurrentFontIdx;
+	}
+
+	public int XRIbq()
+	{
+		z2qZ val = TryAdd_OZXLSXFormat(m_hashFormats, TEMP_OZXLSX_FORMAT);
+		formats.Add(val);
+
+		m_nCurrentFormatIdx = formats.GetSize() - 1;
+		return m_nCurrentFormatIdx;
+	}
+
+	public int AddBackgroundPicture(string picPath, byte[] picData)	//背景图片
+	{
+		zarZ val = AddPicPath(picPath, picData, true);
+
+		z7qZ pic = XYIbq().AddBackgroundPicture(val.GetValue());
+		backgroundPictures.Add(pic);
+
+		return backgroundPictures.GetSize()-1;
+	}
+
+	public int AddPicture2(int col1, int row1, int col2, int row2, string picPath, byte[] picData)
+	{
+		zarZ val = AddPicPath(picPath, picData, false);
+
+		z7qZ pic = XYIbq().AddPicture(col1, row1, col2, row2, val.GetValue());
+		pictures.Add(pic);
+
+		m_nCurrentPictureIdx = pictures.GetSize()-1;
+		return m_nCurrentPictureIdx;
+	}
+
+	public int AddShape(int col1, int row1, int col2, int row2, int shapeType)
+	{
+		z8qZ shape = XYIbq().AddShape(col1, row1, col2, row2, shapeType);
+		shapes.Add(shape);
+
+		m_nCurrentShapeIdx = shapes.GetSize()-1;
+		return m_nCurrentShapeIdx;
+	}
+
+	public z1qZ GetFont(int index)
+	{
+		return fonts.GetAt(index);
+	}
+
+	public z2qZ GetFormat(int index)
+	{
+		return formats.GetAt(index);
+	}
+
+	public z7qZ GetPicture(int index)
+	{
+		return pictures.GetAt(index);
+	}
+
+	public z9qZ GetSheet(int index)
+	{
+		return sheets.GetAt(index);
+	}
+
+	public string GetSheetsName(int index)
+	{
+		return sheets.GetAt(index).XzFbq();
+	}
+
+	public z8qZ GetShape(int index)
+	{
+		return shapes.GetAt(index);
+	}
+
+	public int FindFont(string fontName, int size, int color, bool bold, bool italic)
+	{
+		return FindFont(fontName, size, color, bold, italic, false, false);
+	}
+
+	public int FindFont(string fontName, int size, int color, bool bold, bool italic, bool strikeOut)
+	{
+		return FindFont(fontName, size, color, bold, italic, strikeOut, false);
+	}
+
+	public int FindFont(string fontName, int size, int color, bool bold, bool italic, bool strikeOut, bool underline)
+	{
+		z1qZ val = new z1qZ();
+		val.SetName(fontName);
+		val.SetSize(size);
+		val.SetColor(color);
+		val.SetBold(bold);
+		val.SetItalic(italic);
+		val.SetStrike(strikeOut);
+		val.SetUnderline(underline ? 1 : 0);
+
+		// Lookup depends on the font type's equality and hash covering all seven properties that
+		// were set.
+		if (!m_hashFonts.containsKey(val))
+		{
+			z1qZ fval = TryAddValue_OZXLSXFont(m_hashFonts, val, val);
+			fonts.Add(fval);
+
+			m_nCurrentFontIdx = fonts.GetSize() - 1;
+			return m_nCurrentFontIdx;
+		}
+		else
+		{
+			z1qZ oval = m_hashFonts.get(val);
+			// The index is found by scanning, so with many fonts the lookup cost grows with the
+			// font count.
+			for(int i=0; i<fonts.GetSize(); i++)
+			{
+				if (GetFont(i).Equals(oval))
+				{
+					return i;
+				}
+			}
+
+			// -1 is returned only when the map and the list disagree.
+			return -1;
+		}
+	}
+
+	public z9qZ XYIbq()
+	{
+		return sheets.GetAt(m_nCurrentSheetIdx);
+	}
+
+	public z1qZ XUIbq()
+	{
+		return fonts.GetAt(m_nCurrentFontIdx);
+	}
+
+	public z2qZ XVIbq()
+	{
+		return formats.GetAt(m_nCurrentFormatIdx);
+	}
+
+	public z7qZ XWIbq()
+	{
+		return pictures.GetAt(m_nCurrentPictureIdx);
+	}
+
+	public z8qZ XXIbq()
+	{
+		return shapes.GetAt(m_nCurrentShapeIdx);
+	}
+
+	public void SetCurrentFont(z1qZ font)
+	{
+		// This replaces the list entry only. The hash cache still maps to the old font, so later
+		// FindFont calls may not see the change.
+		fonts.SetAt(m_nCurrentFontIdx, font);
+	}
+
+	public void SetCurrentFormat(z2qZ format)
+	{
+		formats.SetAt(m_nCurrentFormatIdx, format);
+	}
+	
+	public void SetCurrentPicture(z7qZ picture)
+	{
+		pictures.SetAt(m_nCurrentPictureIdx, picture);
+	}
+	
+	public void SetCurrentShape(z8qZ shape)
+	{
+		shapes.SetAt(m_nCurrentShapeIdx, shape);
+	}
+
+	public zarZ AddString(string key)
+	{
+		zarZ val = TryAdd_OZXLSXString(sharedStrings, key);
+        val.SetValue(key);
+        // Counts the uses of each distinct string. The value is set on every call, even when the
+        // entry already exists.
+        val.xvwcQ = val.xvwcQ + 1;
+		return val;
+	}
+
+	public zarZ AddPicPath(string path, byte[] picData, bool bBackgroundImage=false)
+	{
+		string strFileExtName = "image{0}.jpeg";	//圖片後綴名稱
+		zPxZ gCount = zPxZ.XkSbq();
+        int picIndex;
+        // The counter is global and moves forward on every call, including repeated paths. Image
+        // numbers therefore have gaps, for example image1 and then image3.
+        gCount.xNedQ = (picIndex = gCount.xNedQ) + 1;
+        string strPicName = string.Format( strFileExtName, picIndex );
+
+		zarZ val = TryAdd_OZXLSXString(pictureSheets, path);
+		// A path already registered keeps its first media name. The new name is thrown away.
+		if (!val.XIIbq())
+		{
+			val.SetValue(strPicName);
+		}
+		if (bBackgroundImage)
+			XYIbq().SetBackgroundImageName(val.GetValue());	//設置當前作用背景圖片名稱
+
+        // A later call with the same path overwrites the stored bytes for that path.
+        x1CcQ.put(path, picData);	//圖片數據
+		return val;
+	}
+
+    public zZqZ GetFill(z2qZ format)
+	{
+		zZqZ fill = format.XQGbq();
+		if (fill != null)
+			return fill;
+
+		return TryAdd_OZXLSXFill(m_hashFills, TEMP_OZXLSXFill);
+	}
+
+	public zUqZ GetBorder(z2qZ format)
+	{
+		zUqZ border = format.XPGbq();
+		if (border != null)
+			return border;
+
+		return TryAdd_OZXLSXBorder(m_hashBorders, TEMP_OZXLSXBorder);
+	}
+
+	public zarZ GetNumFmt(z2qZ format)
+	{
+		zarZ numFmt = format.XRGbq();
+		if (numFmt != null)
+			return numFmt;
+
+		// A format with no number format falls back to one shared default entry in the number
+		// format map.
+		return TryAdd_OZXLSXString(numberFormats, TEMP_OZXLSXString.XHIbq());
+	}
+
+	public void ClearCells()
+	{
+		for(int i=0; i<XdJbq(); i++)
+			GetSheet(i).Clear();
+	}
+
+	/// <summary>
+	/// Resets flags, cursors, collections and passwords. The background picture list is not cleared
+	/// here.
+	/// </summary>
+	public void Clear()
+	{
+		bIsWorkbookProtected = false;
+		bIsWorkbookR1C1Mode = false;
+		bNeedBackup = false;
+		m_nCurrentSheetIdx = 0;
+		m_nCurrentFontIdx = 0;
+		m_nCurrentFormatIdx = 0;
+		m_nCurrentPictureIdx = 0;
+		m_nCurrentShapeIdx = 0;
+
+		ClearCells();
+		sheets.RemoveAll();
+		fonts.RemoveAll();
+		formats.RemoveAll();
+		pictures.RemoveAll();
+		shapes.RemoveAll();
+
+		sharedStrings.clear();
+		m_hashFonts.clear();
+		m_hashFormats.clear();
+		m_hashFills.clear();
+		m_hashBorders.clear();
+		pictureSheets.clear();
+		numberFormats.clear();
+		x1CcQ.clear();
+
+		workbookOpenPassword = "";
+		workbookWritePassword = "";
+		workbookUserName = "";
+	}
+
+	public bool SetWorkbookOpenPassword(string strPassword)
+	{
+		workbookOpenPassword = strPassword;
+
+		// A password over 255 characters is cleared and false is returned, which leaves the
+		// workbook with no open password.
+		if (zYuZ.length(workbookOpenPassword) > 255)
+		{
+			workbookOpenPassword = "";
+			return false;
+		}
+
+		return true;
+	}
+
+	public bool SetWorkbookWritePassword(string strPassword, string strUserName)
+	{
+		workbookWritePassword	= strPassword;
+		workbookUserName		= strUserName;
+
+		// A write password over 15 characters is cleared and rejected.
+		if (zYuZ.length(workbookWritePassword) > 15)
+		{
+			workbookWritePassword = "";
+			return false;
+		}
+
+		// An empty user name returns false, but the password and name stay stored and will still
+		// be written.
+		if (workbookUserName.CompareTo("") == 0)	//用戶名不能為空
+			return false;
+
+		return true;
+	}
+}//end class OZXLSXWorkbook

@@ -1,0 +1,31 @@
+/////////////////////////////////// 導出 ///////////////////////////////////
+
+
+internal class zgrZ	//class OZXLSXStreamWriterRelationship
+{
+	/// <summary>
+	/// Ids start at 1, and each call to AddRelation returns the next one.
+	/// </summary>
+	private int fileId;
+
+	public zQuZ<zfrZ> xkDcQ = new zQuZ<zfrZ>();	//關係集合
+
+	public zgrZ()
+	{
+		fileId = 1;
+	}
+
+	/// <summary>
+	/// Returns the id just used. The first relation is rId1.
+	/// </summary>
+	public int AddRelation(int relationType, string target)
+	{
+		xkDcQ.AddTail(new zfrZ(fileId, relationType, target));
+		return fileId++;
+	}
+
+	public int XDrq()
+	{
+		return xkDcQ.GetCount();
+	}
+}//end class OZXLSXStreamWriterRelationship

@@ -1,0 +1,702 @@
+using System;
+
+/// <summary>
+/// Each getter returns the locally set attribute if there is one, and otherwise asks labelResource
+/// for the shared default. setAttr stores raw strings and converts them only when read, except for
+/// colours, font, margins and dash offsets, which are parsed straight away.
+/// </summary>
+internal class zimZ
+{
+    public zimZ() : this((z1lZ) null) { }
+
+    /// <summary>
+    /// A null resource is replaced with a new z1lZ, so labelResource is never null and the getters
+    /// can always fall back to it.
+    /// </summary>
+    public zimZ(z1lZ labelRsc)
+    {
+        if (labelRsc == null)
+            labelRsc = new z1lZ();
+        labelResource = labelRsc;
+    }
+
+    public bool XYLq()
+    {
+        // NoFrame
+        string s;
+        if (noFrame == null) s = labelResource.XYLq();
+        else s = noFrame;
+        // Only a case-insensitive "true" gives true. Any other text, including "1", gives false.
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public string XILq()
+    {
+        if (effect == null) return labelResource.XILq();
+        else return effect; //Effect
+    }
+    public int X9Lq()
+    {
+        // VAlign
+        string s;
+        if (vAlign == null) s = labelResource.X9Lq();
+        else s = vAlign;
+        return zyuZ._ttoi(s);
+    }
+    public int XWLq()
+    {
+        // HAlign
+        string s;
+        if (hAlign == null) s = labelResource.XWLq();
+        else s = hAlign;
+        return zyuZ._ttoi(s);
+    }
+    public bool XuLq()
+    {
+        // AutoSize
+        string s;
+        if (autoSize == null) s = labelResource.XuLq();
+        else s = autoSize;
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public bool XzLq()
+    {
+        // CrLfLf
+        string s;
+        if (crLfToLf == null) s = labelResource.XzLq();
+        else s = crLfToLf;
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public bool XsLq()
+    {
+        // AndSymbol
+        string s;
+        if (andSymbol == null) s = labelResource.XsLq();
+        else s = andSymbol;
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public bool XaMq()
+    {
+        // WordWrap
+        string s;
+        if (wordWrap == null) s = labelResource.XaMq();
+        else s = wordWrap;
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public int XC3q()
+    {
+        // WrapType
+        string s;
+        // Note that the fallback call here is XbMq, which does not share this method's name the
+        // way the other getters do.
+        if (wrapType == null) s = labelResource.XbMq();
+        else s = wrapType;
+        return zyuZ._ttoi(s);
+    }
+    public bool XxLq()
+    {
+        // ClipRegion
+        string s;
+        if (clip == null) s = labelResource.XxLq();
+        else s = clip;
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public int XtLq()
+    {
+        // Autofontsize
+        string s;
+        if (autoFontSize == null) s = labelResource.XtLq();
+        else s = autoFontSize;
+        int d = 0;
+        // Matching ignores case. Any value other than the four recognised words gives 0, which is
+        // the same result as "false".
+        if (zyuZ.CompareNoCase(s, "true") == 0) d = 1;
+        else if (zyuZ.CompareNoCase(s, "false") == 0) d = 0;
+        else if (zyuZ.CompareNoCase(s, "smalleronly") == 0) d = 2;
+        else if (zyuZ.CompareNoCase(s, "largeronly") == 0) d = 3;
+        return d;
+    }
+    public int XwLq()
+    {
+        // BackgroundAlpha
+        string s;
+        if (backgroundAlpha == null) s = labelResource.XwLq();
+        else s = backgroundAlpha;
+        return zyuZ._ttoi(s);
+
+    }
+    public int XSLq()
+    {
+        // FrameDrawingMode
+        string s;
+        if (frameDrawingMode == null) s = labelResource.XSLq();
+        else s = frameDrawingMode;
+        return zyuZ._ttoi(s);
+    }
+
+    public bool X6Lq()
+    {
+        // Transparent
+        string s;
+        if (transparent == null) s = labelResource.X6Lq();
+        else s = transparent;
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public double XcMq()
+    {
+        // WrapSpace
+        string s;
+        if (wrapSpace == null) s = labelResource.XcMq();
+        else s = wrapSpace;
+        return zyuZ._ttof(s);
+    }
+    public double X4Lq()
+    {
+        // Spacing
+        string s;
+        if (spacing == null) s = labelResource.X4Lq();
+        else s = spacing;
+        return zyuZ._ttof(s);
+    }
+    public double XA3q()
+    {
+        // Inclined
+        string s;
+        // The local value comes from TEXTROTATION, while the fallback comes from getInclined on
+        // the shared defaults.
+        if (inclined == null) s = labelResource.getInclined();
+        else s = inclined;
+        return zyuZ._ttof(s);
+    }
+    public int X5Lq()
+    {
+        // Stretch
+        string s;
+        if (stretch == null) s = labelResource.X5Lq();
+        else s = stretch;
+        int c = zyuZ._ttoi(s);
+        return c;
+    }
+
+    public bool XVLq()
+    {
+        // HStretch
+        string s;
+        if (hStretch == null) s = labelResource.XVLq();
+        else s = hStretch;
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public bool X8Lq()
+    {
+        // VStretch
+        string s;
+        if (vStretch == null) s = labelResource.X8Lq();
+        else s = vStretch;
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public z4iZ XLLq()
+    {
+        // Left Frame on/off
+        if (drawLeft == null) return labelResource.XLLq();
+        else return drawLeft;
+    }
+    public z4iZ XNLq()
+    {
+        // Top Frame on/off
+        if (drawTop == null) return labelResource.XNLq();
+        else return drawTop;
+    }
+    public z4iZ XMLq()
+    {
+        // Right Frame on/off
+        if (drawRight == null) return labelResource.XMLq();
+        else return drawRight;
+    }
+    public z4iZ XKLq()
+    {
+        // Bottom Frame on/off
+        if (drawBottom == null) return labelResource.XKLq();
+        else return drawBottom;
+    }
+    public z2iZ X2Lq()
+    {
+        // RadiusTopLeft
+        if (radiusTopLeft == null) return labelResource.X2Lq();
+        else return radiusTopLeft;
+    }
+    public z2iZ X3Lq()
+    {
+        // RadiusTopRight
+        if (radiusTopRight == null) return labelResource.X3Lq();
+        else return radiusTopRight;
+    }
+    public z2iZ X1Lq()
+    {
+        // RadiusBottomRight
+        if (radiusBottomRight == null) return labelResource.X1Lq();
+        else return radiusBottomRight;
+    }
+    public z2iZ XZLq()
+    {
+        // RadiusBottomLeft
+        if (radiusBottomLeft == null) return labelResource.XZLq();
+        else return radiusBottomLeft;
+    }
+
+    public zZiZ XBLq()
+    {
+        // Dash Left
+        if (dashLeft == null) return labelResource.XBLq();
+        else return dashLeft;
+    }
+    public zZiZ XGLq()
+    {
+        // Dash Right
+        if (dashRight == null) return labelResource.XGLq();
+        else return dashRight;
+    }
+    public zZiZ XHLq()
+    {
+        // Dash Top
+        if (dashTop == null) return labelResource.XHLq();
+        else return dashTop;
+    }
+    public zZiZ XALq()
+    {
+        // Dash Bottom
+        if (dashBottom == null) return labelResource.XALq();
+        else return dashBottom;
+    }
+    /// <summary>
+    /// Once any DASHOFFSET attribute has been set for this side, the local slot always wins, even
+    /// when it holds NaN from an empty value.
+    /// </summary>
+    public double XDLq()
+    {
+        // DashOffsetLeft
+        if (dashOffsetLeft == null) return labelResource.XDLq();
+        else return dashOffsetLeft[0];
+    }
+    public double XFLq()
+    {
+        if (dashOffsetTop == null) return labelResource.XFLq();
+        else return dashOffsetTop[0];
+    }
+    public double XELq()
+    {
+        if (dashOffsetRight == null) return labelResource.XELq();
+        else return dashOffsetRight[0];
+    }
+    public double XCLq()
+    {
+        // DashOffsetBottom
+        if (dashOffsetBottom == null) return labelResource.XCLq();
+        else return dashOffsetBottom[0];
+    }
+    public zbjZ XXLq()
+    {
+        // Margins
+        if (margins == null) return labelResource.XXLq();
+        else return margins;
+    }
+    public z7iZ XJLq()
+    {
+        // Font
+        if (font == null) return labelResource.XJLq();
+        else return font;
+    }
+    /// <summary>
+    /// NaN means not set and falls back to the shared default. Stored colours come from itoRGB and
+    /// are truncated back to int here.
+    /// </summary>
+    public int XPLq()
+    {
+        // FrameColor left
+        if (double.IsNaN(frameColorLeft)) return labelResource.XPLq();
+        else return (int)(frameColorLeft);
+    }
+    public int XRLq()
+    {
+        // FrameColor top
+        if (double.IsNaN(frameColorTop)) return labelResource.XRLq();
+        else return (int)(frameColorTop);
+    }
+    public int XQLq()
+    {
+        // FrameColor right
+        if (double.IsNaN(frameColorRight)) return labelResource.XQLq();
+        else return (int)(frameColorRight);
+    }
+    public int XOLq()
+    {
+        // FrameColor bottom
+        if (double.IsNaN(frameColorBottom)) return labelResource.XOLq();
+        else return (int)(frameColorBottom);
+    }
+    public int XyLq()
+    {
+        if (double.IsNaN(fgColor)) return labelResource.XyLq();
+        else return (int)(fgColor);
+    }
+    public int XvLq()
+    {
+        if (double.IsNaN(bgColor)) return labelResource.XvLq();
+        else return (int)(bgColor);
+    }
+    public int Xz3q() { return tabCount; }
+    public string Xy3q() { return tabString; }
+    /// <summary>
+    /// This rebuilds the tab string as t spaces. A zero or negative count gives an empty string.
+    /// </summary>
+    public void setTabCount(int t)
+    {
+        tabString = "";
+        for (int i = 0; i < t; i++) tabString += " ";
+        tabCount = t;
+    }
+    public bool X7Lq()
+    {
+        // UseGradient
+        string s;
+        if (useGradient == null) s = labelResource.X7Lq();
+        else s = useGradient;
+        if (zyuZ.CompareNoCase(s, "true") != 0) return false;
+        else return true;
+    }
+    public int XTLq()
+    {
+        // GradientColor
+        if (double.IsNaN(gradientColor)) return labelResource.XTLq();
+        else return (int)(gradientColor);
+    }
+    public int XULq() //Gradient type
+    {
+        string s;
+        if (gradientType == null) s = labelResource.XULq();
+        else s = gradientType;
+        return zyuZ._ttoi(s);
+    }
+    /// <summary>
+    /// Attribute names are matched in this order and only the first match applies. The method
+    /// returns false for an unknown name and leaves the object unchanged.
+    /// </summary>
+    public bool setAttr(string name, string v)
+    {
+        if (zYuZ.equals(name, "VALIGN"))
+        {
+            vAlign = v;
+        }
+        else if (zYuZ.equals(name, "HALIGN"))
+        {
+            hAlign = v;
+        }
+        else if (zYuZ.equals(name, "AUTOSIZE"))
+        {
+            autoSize = v;
+        }
+        else if (zYuZ.equals(name, "WORDWRAP"))
+        {
+            wordWrap = v;
+        }
+        else if (zYuZ.equals(name, "WRAPSPACE"))
+        {
+            wrapSpace = v;
+        }
+        else if (zYuZ.equals(name, "FGCOLOR"))
+        {
+            fgColor = zyuZ.itoRGB(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "FRAMECOLOR"))
+        {
+            // FRAMECOLOR sets all four sides at once. A side-specific attribute that comes later
+            // overrides one side, while one that came earlier is overwritten.
+            frameColorLeft = zyuZ.itoRGB(zyuZ._ttoi(v));
+            frameColorRight = frameColorLeft;
+            frameColorTop = frameColorLeft;
+            frameColorBottom = frameColorLeft;
+        }
+        else if (zYuZ.equals(name, "FRAMECOLORLEFT"))
+        {
+            frameColorLeft = zyuZ.itoRGB(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "FRAMECOLORRIGHT"))
+        {
+            frameColorRight = zyuZ.itoRGB(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "FRAMECOLORTOP"))
+        {
+            frameColorTop = zyuZ.itoRGB(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "FRAMECOLORBOTTOM"))
+        {
+            frameColorBottom = zyuZ.itoRGB(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "BGCOLOR"))
+        {
+            bgColor = zyuZ.itoRGB(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "DRAWBOTTOM"))
+        {
+            drawBottom = new z4iZ(v);
+        }
+        else if (zYuZ.equals(name, "DRAWTOP"))
+        {
+            drawTop = new z4iZ(v);
+        }
+        else if (zYuZ.equals(name, "DRAWLEFT"))
+        {
+            drawLeft = new z4iZ(v);
+        }
+        else if (zYuZ.equals(name, "DRAWRIGHT"))
+        {
+            drawRight = new z4iZ(v);
+        }
+        else if (zYuZ.equals(name, "BOTTOMMARGIN"))
+        {
+            // The first margin attribute creates margins with fixed starting values and then sets
+            // one side. From then on, XXLq returns this object for all four sides, so any side not
+            // set here keeps the fixed starting value rather than the shared default.
+            if (margins == null) margins = new zbjZ(2.0, 0.0, 2.0, 0.0);
+            margins.xFibQ = zyuZ._ttof(v);
+        }
+        else if (zYuZ.equals(name, "TOPMARGIN"))
+        {
+            if (margins == null) margins = new zbjZ(2.0, 0.0, 2.0, 0.0);
+            margins.xEibQ = zyuZ._ttof(v);
+
+        }
+        else if (zYuZ.equals(name, "LEFTMARGIN"))
+        {
+            if (margins == null) margins = new zbjZ(2.0, 0.0, 2.0, 0.0);
+            margins.xCibQ = zyuZ._ttof(v);
+        }
+        else if (zYuZ.equals(name, "RIGHTMARGIN"))
+        {
+            if (margins == null) margins = new zbjZ(2.0, 0.0, 2.0, 0.0);
+            margins.xDibQ = zyuZ._ttof(v);
+        }
+        else if (zYuZ.equals(name, "FONTNAME"))
+        {
+            // The first font attribute starts from a fixed font, not from the shared default.
+            // After that, XJLq ignores the shared font completely.
+            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            // The font is replaced with the result of each Change call, so every font attribute
+            // builds on the ones set before it.
+            font = font.ChangeName(v);
+        }
+        else if (zYuZ.equals(name, "FONTSIZE"))
+        {
+            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            font = font.ChangeSize(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "FONTSTYLE"))
+        {
+            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            font = font.ChangeStyle(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "TRANSPARENT"))
+        {
+            transparent = v;
+        }
+        else if (zYuZ.equals(name, "CLIP"))
+        {
+            clip = v;
+
+        }
+        else if (zYuZ.equals(name, "EFFECT"))
+        {
+            effect = v;
+        }
+        else if (zYuZ.equals(name, "STRETCH"))
+        {
+            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            bool hs = true, vs = true;
+            // SetStretch_old is given both flags as true and may clear either one; the results
+            // overwrite any earlier HSTRETCH or VSTRETCH values, so sending those attributes after
+            // STRETCH is the only way to override them.
+            stretch = zyuZ._toString(zTmZ.SetStretch_old(zyuZ._ttoi(v), ref hs, ref vs));
+            hStretch = (hs) ? "true" : "false";
+            vStretch = (vs) ? "true" : "false";
+            // Stretch codes 6 and 3 switch the font's ChangeUseAt flag on, and every other code
+            // switches it off. The font is only replaced when the flag actually changes.
+            bool b = ((zyuZ._ttoi(stretch) == 6) || (zyuZ._ttoi(stretch) == 3));
+            if (b != font.XrDq()) font = font.ChangeUseAt(b);
+        }
+        else if (zYuZ.equals(name, "SPACING"))
+        {
+            spacing = v;
+        }
+        else if (zYuZ.equals(name, "CRLFTOLF"))
+        {
+            crLfToLf = v;
+        }
+        else if (zYuZ.equals(name, "ANDSYMBOL"))
+        {
+            andSymbol = v;
+
+        }
+        else if (zYuZ.equals(name, "NOFRAME"))
+        {
+            noFrame = v;
+        }
+        else if (zYuZ.equals(name, "TABCOUNT"))
+        {
+            setTabCount(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "STRETCHTYPE"))
+        {
+            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            stretch = v;
+            // This repeats the STRETCH rule for codes 6 and 3, but the value is stored as given
+            // and the horizontal and vertical stretch flags are left untouched.
+            bool b = ((zyuZ._ttoi(stretch) == 6) || (zyuZ._ttoi(stretch) == 3));
+            if (b != font.XrDq()) font = font.ChangeUseAt(b);
+        }
+        else if (zYuZ.equals(name, "HSTRETCH"))
+        {
+            hStretch = v;
+        }
+        else if (zYuZ.equals(name, "VSTRETCH"))
+        {
+            vStretch = v;
+        }
+        else if (zYuZ.equals(name, "WORDWRAPTYPE"))
+        {
+            wrapType = v;
+        }
+        else if (zYuZ.equals(name, "AUTOFONTSIZE"))
+        {
+            autoFontSize = v;
+        }
+        else if (zYuZ.equals(name, "BackgroundAlpha"))
+        {
+            backgroundAlpha = v;
+        }
+        else if (zYuZ.equals(name, "FrameDrawingMode"))
+        {
+            frameDrawingMode = v;
+        }
+        else if (zYuZ.equals(name, "USEGRADIENT"))
+        {
+            useGradient = v;
+        }
+        else if (zYuZ.equals(name, "GRADIENTTYPE"))
+        {
+            gradientType = v;
+        }
+        else if (zYuZ.equals(name, "GRADIENTCOLOR"))
+        {
+            gradientColor = zyuZ.itoRGB(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "FONTSTRETCH"))
+        {
+            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            font = font.ChangeWidth(zyuZ._ttoi(v));
+        }
+        else if (zYuZ.equals(name, "RADIUSTOPLEFT"))
+        {
+            radiusTopLeft = new z2iZ(v);
+        }
+        else if (zYuZ.equals(name, "RADIUSTOPRIGHT"))
+        {
+            radiusTopRight = new z2iZ(v);
+        }
+        else if (zYuZ.equals(name, "RADIUSBOTTOMRIGHT"))
+        {
+            radiusBottomRight = new z2iZ(v);
+        }
+        else if (zYuZ.equals(name, "RADIUSBOTTOMLEFT"))
+        {
+            radiusBottomLeft = new z2iZ(v);
+        }
+        else if (zYuZ.equals(name, "TEXTROTATION"))
+        {
+            // The value is simply replaced, so clearing it first has no effect on the result.
+            if (inclined != null) inclined = null;
+            inclined = v;
+        }
+        else if (zYuZ.equals(name, "DASHLEFT"))
+        {
+            dashLeft = new zZiZ(v);
+        }
+        else if (zYuZ.equals(name, "DASHRIGHT"))
+        {
+            dashRight = new zZiZ(v);
+        }
+        else if (zYuZ.equals(name, "DASHTOP"))
+        {
+            dashTop = new zZiZ(v);
+        }
+        else if (zYuZ.equals(name, "DASHBOTTOM"))
+        {
+            dashBottom = new zZiZ(v);
+        }
+        else if (zYuZ.equals(name, "DASHOFFSETLEFT"))
+        {
+            if (dashOffsetLeft == null) dashOffsetLeft = new double[1];
+            // An empty value stores NaN. The array still exists, so the getter returns that NaN
+            // and does not fall back to the shared default.
+            if (zyuZ.IsEmpty(v)) dashOffsetLeft[0] = double.NaN;
+            else dashOffsetLeft[0] = zyuZ._ttof(v);
+        }
+        else if (zYuZ.equals(name, "DASHOFFSETRIGHT"))
+        {
+            if (dashOffsetRight == null) dashOffsetRight = new double[1];
+            if (zyuZ.IsEmpty(v)) dashOffsetRight[0] = double.NaN;
+            else dashOffsetRight[0] = zyuZ._ttof(v);
+        }
+        else if (zYuZ.equals(name, "DASHOFFSETTOP"))
+        {
+            if (dashOffsetTop == null) dashOffsetTop = new double[1];
+            if (zyuZ.IsEmpty(v)) dashOffsetTop[0] = double.NaN;
+            else dashOffsetTop[0] = zyuZ._ttof(v);
+        }
+        else if (zYuZ.equals(name, "DASHOFFSETBOTTOM"))
+        {
+            if (dashOffsetBottom == null) dashOffsetBottom = new double[1];
+            if (zyuZ.IsEmpty(v)) dashOffsetBottom[0] = double.NaN;
+            else dashOffsetBottom[0] = zyuZ._ttof(v);
+        }
+
+
+        else return false;
+
+        return true;
+    }
+
+    string hAlign, vAlign, autoSize, wordWrap, wrapSpace, stretch, hStretch, vStretch, spacing, inclined, transparent;
+    z7iZ font;
+    string clip, effect;
+    zbjZ margins;
+
+    string crLfToLf, andSymbol, noFrame, wrapType, autoFontSize, backgroundAlpha, frameDrawingMode, useGradient, gradientType;
+    z4iZ drawLeft, drawRight, drawTop, drawBottom;
+    z2iZ radiusTopLeft, radiusTopRight, radiusBottomRight, radiusBottomLeft;
+    zZiZ dashLeft, dashRight, dashTop, dashBottom;
+    double[] dashOffsetLeft, dashOffsetRight, dashOffsetTop, dashOffsetBottom;
+    /// <summary>
+    /// Colours are held as doubles only so that NaN can mark not set. Any int colour, including 0,
+    /// counts as set.
+    /// </summary>
+    double fgColor = Double.NaN;
+    double frameColorLeft = Double.NaN, frameColorTop = Double.NaN, frameColorRight = Double.NaN, frameColorBottom = Double.NaN;
+    double bgColor = Double.NaN;
+    double gradientColor = Double.NaN;
+    z1lZ labelResource;
+    /// <summary>
+    /// This default matches a tab count of 4. Keep both defaults in step, because only setTabCount
+    /// updates them together.
+    /// </summary>
+    string tabString = "    ";
+    int tabCount = 4; // Default: 4 spaces
+
+    public zSxZ xPMbQ = null;
+}

@@ -1,0 +1,47 @@
+using oz.viewer.ui.item;
+
+// class: zkiZ
+internal abstract class zkiZ : zXBZ
+{
+	/// <summary>
+	/// The owning dialog, set by SetParent when the page is added; stays null until then.
+	/// </summary>
+	protected zsiZ xDcQ;
+
+	protected zXBZ xr6Q;
+	protected bool xs6Q;
+
+	public abstract string getTitle();
+
+	public abstract bool OnApply();
+
+	public abstract void OnCancel();
+
+	public abstract void OnOK();
+
+	public abstract bool OnSetActive();
+
+	public abstract bool OnInitDialog();
+
+	protected abstract void UpdateData(bool compToVar);
+
+	/// <summary>
+	/// Every page starts with a titled preview panel that has no layout manager.
+	/// </summary>
+	public zkiZ()
+	{
+		xr6Q = new zXBZ();
+		xr6Q.setLayout(null);
+		xr6Q.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.preview"))); //$NON-NLS-1$
+	}
+
+	public void SetParent(zsiZ parent)
+	{
+		this.xDcQ = parent;
+	}
+
+	public zsiZ GetParent()
+	{
+		return this.xDcQ;
+	}
+} // end of class zkiZ

@@ -1,0 +1,19 @@
+/////////////////////////////////// 導出 ///////////////////////////////////
+
+
+internal class zkrZ : zhrZ	//class OZXLSXStreamWriterRelationships
+{
+	public zkrZ(zRnZ stream)
+        : base(stream)
+    {
+	}
+
+	/// <summary>
+	/// The header is written first, then one relationship for each entry in the set.
+	/// </summary>
+	public void WriteDocument(zgrZ relship)
+	{
+		XUJbq();
+		WRITE_RELATIONSHIPS(relship);
+	}
+}//end class OZXLSXStreamWriterRelationships

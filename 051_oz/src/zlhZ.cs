@@ -1,0 +1,90 @@
+/// <summary>
+/// Wraps one of three stream kinds; streamType records which, so casts of _in match the constructor
+/// used.
+/// </summary>
+internal sealed class zlhZ : common.io.CJDataInputStream, zmhZ {
+	public const int x4MQ = 1;
+	public const int x5MQ = 2;
+	public const int x6MQ = 3;
+	private int streamType = -1;
+	public zlhZ(zjhZ b) : base((java.io.InputStream)b) {
+		streamType = 1;
+	}
+	public zlhZ(zrhZ p) : base((java.io.InputStream)p) {
+		streamType = 2;
+	}
+	public zlhZ(zphZ f) : base((java.io.InputStream)f) {
+		streamType = 3;
+	}
+	public byte[] GetBytes() {
+		if (streamType == 1) {
+			// Returns the underlying buffer, not a copy.
+			return ((zjhZ)_in).GetBytes();
+		} if (streamType == 2) {
+			return ((zrhZ)_in).GetBytes();
+		} if (streamType == 3) {
+			return ((zphZ)_in).GetBytes();
+		} throw new java.io.IOException("not support type.");
+	}
+	public byte[] GetBytes(int off, int length) {
+		if (streamType == 1) {
+			return ((zjhZ)_in).GetBytes(off, length);
+		} if (streamType == 2) {
+			return ((zrhZ)_in).GetBytes(off, length);
+		} if (streamType == 3) {
+			return ((zphZ)_in).GetBytes(off, length);
+		} throw new java.io.IOException("not support type.");
+	}
+	public void Reset() {
+		// Only paged streams have a reset; the other kinds ignore it.
+		if (streamType == 2) {
+			((zrhZ)_in).Reset();
+		}
+	}
+	public bool SetPos(int pos, int len) {
+		if (streamType == 1) {
+			return ((zjhZ)_in).SetPos(pos, len);
+		} if (streamType == 2) {
+			return ((zrhZ)_in).SetPos(pos, len);
+		} if (streamType == 3) {
+			return ((zphZ)_in).SetPos(pos, len);
+		} return false;
+	}
+	public void PrintInfo(java.io.PrintStream os) {
+		if (streamType == 1) {
+			return;
+		} if (streamType == 2) {
+			((zrhZ)_in).PrintInfo(os);
+		}
+	}
+	public zmhZ CopyInput() {
+		// File-backed streams copy themselves; the other kinds are duplicated through a full
+		// buffer copy so the copy does not share bytes with this stream.
+		if (streamType == 3) {
+			return ((zphZ)_in).CopyInput();
+		} byte[] source = GetBytes();
+		byte[] copy = new byte[source.Length];
+		System.Array.Copy(source, 0, copy, 0, source.Length);
+		if (streamType == 1) {
+			zjhZ byteStream = new zjhZ(copy);
+			return new zlhZ(byteStream);
+		} if (streamType == 2) {
+			zrhZ pagedStream = new zrhZ(copy);
+			return new zlhZ(pagedStream);
+		} return null;
+	}
+	public void GetBytes(common.io.CJDataOutputStream dos, int off, int length) {
+		// Writes exactly the bytes returned, which may be fewer than requested if the source
+		// truncates.
+		byte[] data = GetBytes(off, length);
+		dos.write(data, 0, data.Length);
+	}
+	public zSuZ GetBytes2Array() {
+		byte[] data = GetBytes();
+		return new zSuZ(data, true);
+	}
+	public zSuZ GetBytes2Array(int off, int length) {
+		byte[] data = GetBytes(off, length);
+		return new zSuZ(data, true);
+	}
+}

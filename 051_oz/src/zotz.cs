@@ -1,0 +1,9 @@
+/// <summary>
+/// Carries no state. Each field holds its own instance.
+/// </summary>
+internal class zotZ
+{
+	public zotZ()
+	{
+	}
+}

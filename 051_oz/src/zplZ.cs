@@ -1,0 +1,44 @@
+class zplZ
+{
+    public zPlZ xA8Q;
+    public zQuZ<zajZ> xvrbQ;
+    public zolZ xyrbQ;
+    public int xocbQ;
+
+    public zplZ()
+    {
+        xA8Q = null;
+        xvrbQ = null;
+        xyrbQ = null;
+        xocbQ = 0;
+    }
+    /// <summary>
+    /// Both list constructors wrap the points in a new zQuZ, so the caller keeps its own
+    /// collection.
+    /// </summary>
+    public zplZ(zPlZ cl, zajZ[] p, zolZ shape, int color)
+    {
+        xA8Q = cl;
+        xvrbQ = new zQuZ<zajZ>(p);
+        xyrbQ = shape;
+        xocbQ = color;
+    }
+    public zplZ(zPlZ cl, zQuZ<zajZ> p, zolZ shape, int color)
+    {
+        xA8Q = cl;
+        xvrbQ = new zQuZ<zajZ>(p);
+        xyrbQ = shape;
+        xocbQ = color;
+    }
+    /// <summary>
+    /// Shares the point list with the source rather than copying it, unlike the other constructors,
+    /// so later edits to one object's points show in both.
+    /// </summary>
+    public zplZ(zplZ c)
+    {
+        this.xA8Q = c.xA8Q;
+        this.xvrbQ = c.xvrbQ;
+        this.xyrbQ = c.xyrbQ;
+        this.xocbQ = c.xocbQ;
+    }
+}

@@ -1,0 +1,67 @@
+/// <summary>
+/// Per-element conversion context. It carries the element, its neighboring nodes, the shared font
+/// and region stacks, and the compatibility flags.
+/// </summary>
+internal class ztzZ
+{
+    private zozZ generator;
+    private zCzZ element;
+    private zDzZ preNode;
+    private zDzZ nextNode;
+    private int fontPushCount;
+    private zqzZ fontStack;
+    private int regionPushCount;
+    private zuzZ regionStack;
+
+
+    private bool htmlCompatibility;
+    private bool htmlFontSizeCompatibility;
+
+    private z1uZ<string, string> properties = new z1uZ<string, string>();
+    public ztzZ(zozZ generator, zCzZ element, zDzZ preNode, zDzZ nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
+    {
+        this.generator = generator;
+        this.element = element;
+        this.preNode = preNode;
+        this.nextNode = nextNode;
+        this.fontStack = fontStack;
+        this.regionStack = regionStack;
+        fontPushCount = 0;
+        regionPushCount = 0;
+
+        htmlCompatibility = bHtmlCompatibility;
+        htmlFontSizeCompatibility = bHtmlFontSizeCompatibility;
+    }
+
+    public zozZ X1mcq() { return generator; }
+    public zCzZ XZmcq() { return element; }
+    public zDzZ X5mcq() { return preNode; }
+    public zDzZ X4mcq() { return nextNode; }
+    public zuzZ X8mcq() { return regionStack; }
+    /// <summary>
+    /// The push counts record how many entries this element added to the shared stacks, so exactly
+    /// that many can be popped when the element ends.
+    /// </summary>
+    public void PushRegion(zjzZ region)
+    {
+        regionPushCount++;
+        regionStack.Push(region);
+    }
+    /// <summary>
+    /// Pushes a copy of the current font onto the shared stack and counts it.
+    /// </summary>
+    public void X9mcq()
+    {
+        fontPushCount++;
+        fontStack.Push();
+    }
+    public int X6mcq() { return fontPushCount; }
+    public int X7mcq() { return regionPushCount; }
+    public zqzZ Xlubq() { return fontStack; }
+    public z1uZ<string, string> XYmcq()
+    {
+        return properties;
+    }
+    public bool X2mcq() { return htmlCompatibility; }
+    public bool X3mcq() { return htmlFontSizeCompatibility; }
+}

@@ -1,0 +1,2827 @@
+using System;
+
+/// <summary>
+/// Script statement node that sets one named attribute on the current component. The value comes
+/// from the first child expression, and xv7cQ holds the attribute name.
+/// </summary>
+internal class zvwZ:zGxZ {
+	public zixZ xxQ;
+	public string xv7cQ;	// attribute_name
+	public zvwZ(zAxZ p,int i):base(p,i){
+		xxQ=new zixZ();
+	}
+	public zvwZ(int i):base(i){
+		xxQ=new zixZ();
+	}
+	/*
+	 * non   ; 0.
+	 * 0-9   ; 0 - 9
+	 * A - F ; 10 - 15.
+	 * a - f ; 10 - 15.
+	*/
+	public static int hex2int(char c){
+		switch(c){
+		case '0':
+			return(0);
+		case '1':
+			return(1);
+		case '2':
+			return(2);
+		case '3':
+			return(3);
+		case '4':
+			return(4);
+		case '5':
+			return(5);
+		case '6':
+			return(6);
+		case '7':
+			return(7);
+		case '8':
+			return(8);
+		case '9':
+			return(9);
+		case 'A':case 'a':
+			return(10);
+		case 'B':case 'b':
+			return(11);
+		case 'C':case 'c':
+			return(12);
+		case 'D':case 'd':
+			return(13);
+		case 'E':case 'e':
+			return(14);
+		case 'F':case 'f':
+			return(15);
+		default:
+			zyuZ.SEND_ERROR("hex2int: setattr(\"color\", ...). invalid hex chracter:["+c+"]");
+			return 0;
+		} 
+	}
+	public override void interpret(){
+		// Evaluating child 0 pushes its result on the value stack; the pop below must follow so
+		// the stack stays balanced.
+		jjtGetChild(0).interpret();
+		Object  objval;
+		objval = xgbQ.xn8cQ.pop();
+		// Only string values are accepted, because every conversion in setattr parses text.
+		// Numbers and other objects are rejected with a script error at this node's position.
+		if(objval is String){
+			setattr(xgbQ,xgbQ.xzcbQ,xv7cQ,(String)objval,xlQ,xe8cQ);
+		}else{
+			throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setattr: arguments must be string");
+		}
+	}
+	/// <summary>
+	/// Parses a colour string into the value produced by zyuZ.RGB. Two forms are accepted:
+	/// "#RRGGBB" in hex and "$R,G,B" in decimal. Null, empty or any other leading character throws
+	/// a script error.
+	/// </summary>
+	static public int getcolor(z9lZ comp,int line,int column,String value){
+		if(value==null || zYuZ.length(value)==0){
+			throw new zzxZ(line,column,2, comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
+		}
+		int  color;
+		switch(zYuZ.charAt(value,0)){
+		case '#':
+			// The hex form needs at least 7 characters: '#' plus six digits. For "#FF8000",
+			// R=15*16+15=255, G=8*16+0=128 and B=0*16+0=0. Characters after the sixth digit are
+			// ignored.
+			if(zYuZ.length(value)>6){
+				color= zyuZ.RGB( hex2int(zYuZ.charAt(value,1))*16+hex2int(zYuZ.charAt(value,2)) ,
+						 hex2int(zYuZ.charAt(value,3))*16+hex2int(zYuZ.charAt(value,4)) ,
+						 hex2int(zYuZ.charAt(value,5))*16+hex2int(zYuZ.charAt(value,6)) 
+						 );	
+			}else{
+				throw new z9uZ("OZNumberFormatException: Null String");
+			}
+			break;
+		case '$':
+			int prR,prG,prB;
+			// The decimal form needs two commas, with the first one after the '$'. For
+			// "$255,128,0", R is the text between '$' and the first comma, G is between the
+			// commas, and B is the rest.
+			int index1comma= value.IndexOf(",");
+			if (index1comma>0){
+				int index2comma=value.IndexOf(",",index1comma+1);
+				if (index2comma>0){
+					prR=zyuZ.OZInteger_parseInt(zYuZ.substring(value,1,index1comma));
+					prG=zyuZ.OZInteger_parseInt(zYuZ.substring(value,index1comma+1,index2comma));
+					prB=zyuZ.OZInteger_parseInt(value.Substring(index2comma+1));
+				}else{
+					throw new z9uZ("OZNumberFormatException: Null String");
+				}
+
+			}else{
+				throw new z9uZ("OZNumberFormatException: Null String");
+			}
+			color=zyuZ.RGB(prR,prG,prB);
+			break;
+		default:
+			throw new zzxZ(line,column,2, comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
+		}
+		return(color);
+	}
+	/// <summary>
+	/// Strict boolean parse. "true" and "false" match in any case, and any other text throws a
+	/// script error that names the attribute. The first assignment is always replaced by the
+	/// second.
+	/// </summary>
+	static public bool StrToBool(z9lZ comp,String strAttr,String strVal,int nLine,int nColumn){
+		bool result= true;
+		result= ((zYuZ.equalsIgnoreCase(strVal,"false"))? false:true);
+		if(zYuZ.equalsIgnoreCase(strVal,"true") 
+			|| 	result==false
+		){
+			return(result);
+		}else{
+			throw new zzxZ(nLine,nColumn,2, comp.XCYq()+":setattr: \""+strAttr+"\" unknown value: "+ strVal);
+		}
+	}
+//===================================================================
+	static public void setattr(zAxZ parser,z9lZ comp,String attr,String value,int line,int column)
+	{
+		int  flag;
+		int  enumtype=0;
+		bool bflag= true;
+		String[] split;
+		String tstr;
+		String str;
+		String typeFirst,typeSecond;
+		double work;
+		int n;
+		zfBZ posDate;
+		double dlong;
+		zQuZ<String> wZQueue;
+		int  durationWeeks;
+		// Any SystemException raised by the parsing below is logged and rethrown as a script error
+		// that quotes the value. An exception of any other type passes through unchanged.
+		try{
+			switch(zyuZ.charAt_check(attr,0)){
+			case '&':
+				if(  comp is zSmZ){((zSmZ)comp).setAttr("ANDSYMBOL",zYuZ.toString(value));}
+				return;
+			case 'a':
+				// Lower-case 'a' names are told apart by their sixth character.
+				switch(zyuZ.charAt_check(attr,5)){
+				case 'i':
+					bflag= StrToBool(comp,attr,value,line,column);
+					// Each component family has its own setAutoSize. A component that is none of
+					// the first four is cast to zYlZ, so it must be of that type.
+					if(  comp is zZlZ){
+						((zZlZ)comp).setAutoSize(bflag);
+					}else if(  comp is zlmZ){
+						((zlmZ)comp).setAutoSize(bflag);
+					}else if(  comp is zdmZ){
+						((zdmZ)comp).setAutoSize(bflag);
+					}else if(  comp is zanZ){
+						((zanZ)comp).setAutoSize(bflag);
+					}else{
+						((zYlZ)comp).setAutoSize(bflag);
+					}
+					return;
+				case 'm':
+					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("ANDSYMBOL",zYuZ.toString(value));}
+					return;
+				case 'n':
+					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("ALTERNATIVETEXT",zYuZ.toString(value));}
+					return;
+				case 'o':
+					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("AUTOFONTSIZE",zYuZ.toString(value));}
+					return;
+				}
+				break;
+			case 'b':
+				// Lower-case 'b' names are told apart by their seventh character.
+				switch(zyuZ.charAt_check(attr,6)){
+				case 'c':
+					flag= getcolor(comp,line,column,value);
+					// A border colour on zSmZ sets all four edge colours to the same value.
+					if(  comp is zSmZ){
+						((zSmZ)comp).setLeftLineColor(   flag);
+						((zSmZ)comp).setTopLineColor(    flag);
+						((zSmZ)comp).setRightLineColor(  flag);
+						((zSmZ)comp).setBottomLineColor( flag);
+					}else if(  comp is z5mZ){
+						((z5mZ)comp).setLineColor(  flag);
+					}
+					return;
+				case 'r':
+					flag= getcolor(comp,line,column,value);
+					if(  comp is zSmZ){
+						((zSmZ)comp).setFillColor(flag);
+					}else if(  comp is z5mZ){
+						((z5mZ)comp).setFillColor(flag);
+					}
+					return;
+				case 'l':
+					if(  comp is zSmZ){
+						((zSmZ)comp).setBorderBottom(new z4iZ(zYuZ.toString(value)));
+					}else if(  comp is z3lZ){
+						((z3lZ)comp).setBorderBottom(new z4iZ(zYuZ.toString(value)));
+					}
+					return;
+				case 'b':
+					// Both dash names share the seventh character, so the exact name decides. Any
+					// other name with that character falls through to the generic store.
+					if(zYuZ.equals(attr,"bottomborderdash")){
+						if(  comp is zSmZ){
+							((zSmZ)comp).setBorderDashBottom(new zZiZ(zYuZ.toString(value)));
+						}else if(  comp is z3lZ){
+							((z3lZ)comp).setBorderDashBottom(new zZiZ(zYuZ.toString(value)));
+						}
+						return;
+					}else if(zYuZ.equals(attr,"bottomborderdashoffset")){
+						if(  comp is zSmZ){
+							((zSmZ)comp).setBorderDashOffsetBottom((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}else if(  comp is z3lZ){
+							((z3lZ)comp).setBorderDashOffsetBottom((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}
+						return;
+					}
+					break;
+				}
+				break;
+			case 'c':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'a':
+					// Component types 55 and 87 take this value as their item list; other zSmZ
+					// components take it as their caption.
+					if(  comp is zSmZ  ){
+						if( comp.getType()==55){
+							((zxmZ)comp).setItems(zYuZ.toString(value));
+						}		
+						else if( comp.getType()==87){
+							((zDmZ)comp).setItems(zYuZ.toString(value));
+						}		
+						else{
+							((zSmZ)comp).setCaption(zYuZ.toString(value));
+						}
+					}
+					return;
+				case 'l':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if( comp is zSmZ  ){
+						((zSmZ)comp).setClip(bflag);
+					}
+					return;
+				case 'r':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if( comp is zSmZ ){
+						((zSmZ)comp).setCRLFtoLF(bflag);
+					}
+					return;
+				case 'o':
+					if(  comp is zSmZ  ){((zSmZ)comp).setColumnName(zYuZ.toString(value));}
+					return;
+				case 'h':
+					bflag= StrToBool(comp,attr,value,line,column);
+					comp.setChangeable(bflag);
+					return;
+				}
+				break;
+			case 'd':
+				// The fifth character is 't' for both "datatype" and "drawtype", so the second
+				// character is checked next.
+				switch(zyuZ.charAt_check(attr,4)){
+				case 't':
+					switch(zyuZ.charAt_check(attr,1)){
+					case 'a':	//datatype
+						// The data type is chosen by the first letter of the value, except that
+						// "Summary" (in any case) maps to 7 while any other 'S' word maps to 3.
+						switch(zYuZ.charAt(value,0)){
+						case 'N': flag=1; break;
+						case 'D': flag=2; break;
+						case 'S':
+							if(zyuZ.equalsIgnoreCase(value,"Summary")){
+								flag=7;
+							}else{
+								flag=3;
+							}
+							break;
+						case 'P': flag=4; break;
+						case 'E': flag=5; break;
+						case 'G': flag=6; break;
+						case 'R': flag=8; break;
+						default:
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"datatype\" unknown value: '"+value+"'."
+							+ "  candidats are Normal, Data, System, Parameter, Expression.");
+						}
+						if( comp is zSmZ  ){
+							((zSmZ)comp).setDType(flag);
+						}
+						return;
+					case 'r':	//drawtype
+						// Draw type names match in any case. Note that 4 covers "2DBarcode" and
+						// that the numbers are not in list order.
+						if(zyuZ.equalsIgnoreCase(value,"Label")){
+							flag=1;
+						}else if(zyuZ.equalsIgnoreCase(value,"Image")){
+							flag=2;
+						}else if(zyuZ.equalsIgnoreCase(value,"Barcode")){
+							flag=3;
+						}else if(zyuZ.equalsIgnoreCase(value,"2DBarcode")){
+							flag=4;
+						}else if(zyuZ.equalsIgnoreCase(value,"PDF417")){
+							flag=7;
+						}else if(zyuZ.equalsIgnoreCase(value,"QRBarcode")){
+							flag=9;
+						}else if(zyuZ.equalsIgnoreCase(value,"DataMatrixBarcode")){
+							flag=10;
+						}else if(zyuZ.equalsIgnoreCase(value,"HTML")){
+							flag=8;
+						}else if(zyuZ.equalsIgnoreCase(value,"User")){
+							flag=5;
+						}else{
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"drawtype\" unknown paint type: "+value);
+						}
+						if(  comp is zSmZ  ){
+							((zSmZ)(comp)).setPType(flag);
+						}
+						return;
+					}
+					break;
+				case 'r':
+					// Comma-separated names are re-joined with the "#%$oz*&^" separator, which is
+					// the list format the component stores.
+					split=zmBZ.split(",",zYuZ.toString(value));
+					tstr=zmBZ.join("#%$oz*&^",split);
+					if(  comp is zYlZ  ){
+						((zYlZ)comp).setAutoBottomList(tstr);
+					}
+					return;
+				}
+				break;
+			case 'e':
+				switch(zyuZ.charAt_check(attr,1)){		// 2nd char
+				case 'd':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zSmZ  ){
+						// Component types 52, 53 and 54 use setEnable, which needs zUmZ; all other
+						// zSmZ types use setEditable.
+						switch(comp.getType()){
+						case 52:
+						case 53:
+						case 54:
+							((zUmZ)comp).setEnable(bflag);
+							break;
+						default:
+							((zSmZ)(comp)).setEditable(bflag);
+							break;
+						}
+					}
+					return;
+				case 'f':
+					if(  comp is zSmZ  ){
+						((zSmZ)(comp)).setAttr("EFFECT",zYuZ.toString(value));
+					}
+					return;
+				case 'n':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zZlZ   ){((zZlZ)(comp)).setEnabled(bflag);}
+					else if(  comp is zlmZ  ){((zlmZ)(comp)).setEnabled(bflag);}
+					return;
+				case 'x':
+					// Names with 'r' as the fourth character set the expression text. All other
+					// 'ex' names are export flags and need a strict boolean value.
+					if(zyuZ.charAt_check(attr,3)=='r'){
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setExpression2(zYuZ.toString(value));}
+						return;
+					}
+					bflag= StrToBool(comp,attr,value,line,column);
+					// The export format is chosen by the eighth character, and by the ninth where
+					// two formats share the eighth. If no format matches, the name falls through
+					// to the generic store.
+					switch(zyuZ.charAt_check(attr,7)){
+					case 'A':
+						comp.setExportProperty_All(bflag);
+						return;
+					case 'B':
+						if(zyuZ.charAt_check(attr,8)=='y'){
+							comp.setExportProperty_ByPrintable(bflag);
+						}else if(zyuZ.charAt_check(attr,8)=='a'){
+							comp.setExportProperty_Bankbook(bflag);
+						}
+						return;
+					case 'c':comp.setExportProperty_Csv(bflag);	return;
+					case 'd':comp.setExportProperty_Doc(bflag);	return;
+					case 'h':
+						if(zyuZ.charAt_check(attr,8)=='m'){
+							comp.setExportProperty_Hml(bflag);
+							return;
+						}else if(zyuZ.charAt_check(attr,8)=='t'){
+							comp.setExportProperty_Html(bflag);
+							return;
+						}
+						break;
+					case 'j':comp.setExportProperty_Jpg(bflag);	return;
+					case 'N':
+						comp.setExportProperty_Nothing(bflag);
+						return;
+					case 'p':
+						if(zyuZ.charAt_check(attr,8)=='d'){
+							comp.setExportProperty_Pdf(bflag);
+							return;
+						}else if(zyuZ.charAt_check(attr,8)=='p'){
+							comp.setExportProperty_Ppt(bflag);
+							return;
+						}else if(zyuZ.charAt_check(attr,8)=='n'){
+							comp.setExportProperty_Png(bflag);
+							return;
+						}
+						break;
+					case 's':comp.setExportProperty_Svg(bflag);	return;
+					case 't':
+						if(zyuZ.charAt_check(attr,8)=='x'){
+							comp.setExportProperty_Txt(bflag);
+							return;
+						}else if(zyuZ.charAt_check(attr,8)=='i'){
+							comp.setExportProperty_Tif(bflag);
+							return;
+						}
+						break;
+					case 'x':comp.setExportProperty_Xls(bflag);	return;
+					case 'm':comp.setExportProperty_Mht(bflag);	return;
+					case 'g':
+						if(zyuZ.charAt_check(attr,8)=='u'){
+							comp.setExportProperty_Gul(bflag);
+						}else if(zyuZ.charAt_check(attr,8)=='i'){
+							comp.setExportProperty_Gif(bflag);
+						}
+						return;
+					}
+					break;
+				}
+				break;
+			case 'f':
+				// Lower-case 'f' names are told apart by their sixth character, and then by other
+				// positions within each group.
+				switch(zyuZ.charAt_check(attr,5)){
+				case 'a':
+					if(  comp is zSmZ  ){
+						((zSmZ)(comp)).setFontName(zYuZ.toString(value));
+					}
+					return;
+				case 'c':
+					flag= getcolor(comp,line,column,value);
+					if(  comp is zSmZ  ){
+						((zSmZ)(comp)).setLeftLineColor(   flag);
+						((zSmZ)(comp)).setTopLineColor(    flag);
+						((zSmZ)(comp)).setRightLineColor(  flag);
+						((zSmZ)(comp)).setBottomLineColor( flag);
+					}else if(  comp is z5mZ){
+						((z5mZ)(comp)).setLineColor(  flag);
+					}
+					return;
+				case 'd':
+					if(  comp is zSmZ  ){
+						// Frame modes map Inside to 1, Center to 2 and Outside to 3. Any other
+						// value is ignored and does not raise an error.
+						if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Inside")){
+							((zSmZ)(comp)).setFrameDrawingMode(1);
+						}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Center")){
+							((zSmZ)(comp)).setFrameDrawingMode(2);
+						}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Outside")){
+							((zSmZ)(comp)).setFrameDrawingMode(3);
+						}
+					}
+					return;
+				case 'i':
+					switch(zyuZ.charAt_check(attr,4)){
+					case 'l':
+						// An empty value passes a fixed constant instead of a parsed colour. This
+						// branch casts to zSmZ without checking the type first.
+						if(zYuZ.length(value)>0){
+							flag= getcolor(comp,line,column,value);
+						}else{
+							flag= -268435456;
+						}
+						((zSmZ)comp).setTextLineColor(flag);
+						return;
+					case 's':
+						if(zYuZ.length(value)>0){
+							// A font size is parsed as a double and truncated toward zero, so
+							// "10.7" becomes 10. An empty value changes nothing.
+							work= zyuZ._ttof(value);
+							n=(int)work;
+							if(  comp is zSmZ  ){
+								((zSmZ)comp).setFontSize(n);
+							}
+						}
+						return;
+					}
+					break;
+				case 'n':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zZlZ){
+						((zZlZ)comp).setForceNewPage(bflag);
+					}else if(  comp is zlmZ){
+						((zlmZ)comp).setForceNewPage(bflag);
+					}
+					return;
+				case 'o':
+					switch(zyuZ.charAt_check(attr,1)){
+					case 'g':
+					case 'o':
+						flag= getcolor(comp,line,column,value);
+						if(  comp is zSmZ  ){
+							((zSmZ)(comp)).setTextColor(flag);
+						}else if(  comp is z5mZ){
+							((z5mZ)(comp)).setTextColor(flag);
+						}
+						return;
+					case 'i':
+						flag= getcolor(comp,line,column,value);
+						if(  comp is zSmZ  ){
+							((zSmZ)(comp)).setFillColor(flag);
+						}else if(  comp is z5mZ){
+							((z5mZ)(comp)).setFillColor(flag);
+						}
+						return;
+					}
+					break;
+				case 't':
+					switch(zyuZ.charAt_check(attr,3)){
+					case 'm':
+						if(  comp is zSmZ  ){
+							((zSmZ)(comp)).setPattern(zYuZ.toString(value));
+						}
+						return;
+					case 't':
+						// When the tenth character is 'e', this is the extended style: None=0,
+						// UnderLine=1, StrikeOut=2, DoubleStrikeOut=3. Otherwise it is the basic
+						// style.
+						if(zyuZ.charAt_check(attr,9)=='e'){
+							if(zyuZ.equalsIgnoreCase(value,"None")){
+								flag= 0;
+							}else if(zyuZ.equalsIgnoreCase(value,"UnderLine")){
+								flag= 1;
+							}else if(zyuZ.equalsIgnoreCase(value,"StrikeOut")){
+								flag= 2;
+							}else if(zyuZ.equalsIgnoreCase(value,"DoubleStrikeOut")){
+								flag= 3;
+							}else{
+								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"fontstyleEx\" unknown font styleEx: "+value);
+							}
+							if(  comp is zSmZ  ){((zSmZ)(comp)).setFontStyle2(flag);}
+						}else{
+							// "Bold&Italic" must be checked before the first-letter switch,
+							// because its leading 'B' would otherwise map to Bold.
+							if(zyuZ.equalsIgnoreCase(value,"Bold&Italic")){
+								flag= 3;
+							}else switch(zYuZ.charAt(value,0)){
+							case 'B': flag=1; break;
+							case 'P': flag=0; break;
+							case 'I': flag=2; break;
+							default:
+								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"fontstyle\" unknown font style: "+value);
+							}
+							if(  comp is zSmZ  ){((zSmZ)(comp)).setFontStyle1(flag);}
+						}
+						return;
+					}
+					break;
+				}
+				break;
+				
+			case 'h':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'a':
+					// Horizontal alignment is stored as a string code: Center=0, Left=1, Right=2,
+					// Distributed=3, Justify=4.
+					if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Center")){
+						tstr="0";
+					}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Left")){
+						tstr="1";
+					}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Right")){
+						tstr="2";
+					}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Distributed")){
+						tstr="3";
+					}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Justify")){
+						tstr="4";
+					}else{
+						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"halign\" unknown value: "+value);
+					}
+					if(  comp is zSmZ){
+						((zSmZ)comp).setAttr("HALIGN",tstr);
+					}
+					return;
+				case 'e':
+					// The value is read in document units and converted to pixels by the parser's
+					// unit converter before it is applied.
+					comp.setHeight(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+					return;
+				}
+				break;
+			case 'i':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'g':	
+					bflag= StrToBool(comp,attr,value,line,column);
+					if( comp is zZlZ  ){((zZlZ)(comp)).setIgnoreNewPage(bflag);}
+					return;
+				case 'm':
+				    // The sixth character chooses the image style ('s') or the background image
+				    // ('u'). For image style, z3mZ is checked before zSmZ and stores under a
+				    // different key.
+				    switch(zyuZ.charAt_check(attr,5)){
+					case 's':
+						if(  comp is z3mZ  ){
+							((z3mZ)(comp)).setAttr("STYLE",zYuZ.toString(value));
+						}else if(  comp is zSmZ){
+							((zSmZ)(comp)).setAttr("IMGSTYLE",zYuZ.toString(value));
+						}
+						return;
+					case 'u':
+						if(  comp is z3mZ  ){
+							((z3mZ)(comp)).setBGImage(zYuZ.toString(value));
+						}
+						return;
+					}
+					break;
+				case 's':
+					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("ANDSYMBOL",zYuZ.toString(value));}
+					return;
+				}
+				break;
+			case 'l':
+				switch(zyuZ.charAt_check(attr,6)){
+				case 'b':
+					if(  comp is zSmZ ){((zSmZ)comp).setLeftLabelMergeTo(zYuZ.toString(value));}	
+					return;
+				case 'g':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zZlZ ){
+						((zZlZ)comp).setLastPageSkip(bflag);
+					}
+					return;
+				case 's':
+					// The seventh character 's' is shared by "leftpose" and "linedashtype", so the
+					// exact name decides. The dash branch casts to zJmZ without checking, and
+					// values other than Dash or RoundDot are ignored.
+					if(zYuZ.equals(attr,"leftpose")){
+						comp.setLeft(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+						return;
+					}
+					if(zYuZ.equals(attr,"linedashtype")){
+						if(zyuZ.CompareNoCase(value,"Dash")==0){
+							((zJmZ)comp).setLineDashType(0);
+						}else if(zyuZ.CompareNoCase(value,"RoundDot")==0){
+							((zJmZ)comp).setLineDashType(1);
+						}
+						return;
+					}
+					break;
+				case 'n':
+					if(  comp is zSmZ  ){
+						((zSmZ)comp).setBorderLeft(new z4iZ(zYuZ.toString(value)));
+					}else if(  comp is z3lZ){
+						((z3lZ)comp).setBorderLeft(new z4iZ(zYuZ.toString(value)));
+					}
+					return;
+				case 'r':
+					if(zYuZ.equals(attr,"leftborderdash")){
+						if(  comp is zSmZ){
+							((zSmZ)comp).setBorderDashLeft(new zZiZ(zYuZ.toString(value)));
+						}else if(  comp is z3lZ){
+							((z3lZ)comp).setBorderDashLeft(new zZiZ(zYuZ.toString(value)));
+						}
+						return;
+					}else if(zYuZ.equals(attr,"leftborderdashoffset")){
+						if(  comp is zSmZ){
+							((zSmZ)comp).setBorderDashOffsetLeft((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}else if(  comp is z3lZ){
+							((z3lZ)comp).setBorderDashOffsetLeft((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}
+						return;
+					}
+					break;
+				}
+				break;
+			case 'm':
+				// Every lower-case 'm' name is treated as the movable flag.
+				bflag= StrToBool(comp,attr,value,line,column);
+				comp.setMovable(bflag);
+				return;
+			case 'n':
+				switch(zyuZ.charAt_check(attr,2)){
+				case 'b':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zSmZ  ){
+						// When the component's style value has any bit set in its top byte and the
+						// value is true, all four borders are replaced by the z4iZ.XFCq() border
+						// instead of setting the no-frame flag.
+						z2lZ tmpAttr= ((zSmZ)(comp)).XVbbq();
+						if( (tmpAttr!=null) && (( tmpAttr.xNubQ & 0xFF000000L)!=0) && bflag!=false){
+							((zSmZ)(comp)).setBorderLeft(z4iZ.XFCq());
+							((zSmZ)(comp)).setBorderRight(z4iZ.XFCq());
+							((zSmZ)(comp)).setBorderTop(z4iZ.XFCq());
+							((zSmZ)(comp)).setBorderBottom(z4iZ.XFCq());
+						}else{
+							((zSmZ)(comp)).setNoFrame(bflag);
+						}
+					}
+					return;
+				case 'f':	
+					bflag= StrToBool(comp,attr,value,line,column);
+					comp.setTransparent(bflag);
+					return;
+				case 't':	// notprint
+					bflag= StrToBool(comp,attr,value,line,column);
+					comp.setNoPrint(bflag);
+					return;
+				}
+				break;
+			case 'p':
+				// Names whose seventh character is 'c' or 'm' skip straight to the generic store.
+				switch(zyuZ.charAt_check(attr,6)){
+				case 'c':
+				case 'm':
+					break;
+				case 'd':
+						// The page-end stop is allowed only on zZlZ types 10, 19 and 20, and on
+						// zlmZ types 72 and 73. Any other type of those classes throws a script
+						// error.
+						if(  comp is zZlZ ){
+							switch(((zZlZ)comp).getType()){
+							case 10:
+							case 19:
+							case 20:
+								bflag= StrToBool(comp,attr,value,line,column);
+								((zZlZ)comp).setPageEndStop(bflag);
+								return;
+							default:
+								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy band");
+							}
+						}if(  comp is zlmZ ){
+							switch(((zlmZ)comp).getType()){
+							case 72:
+							case 73:
+								bflag= StrToBool(comp,attr,value,line,column);
+								((zlmZ)comp).setPageEndStop(bflag);
+								return;
+							default:
+								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy expander");
+							}
+						}
+					return;
+				case 'l':
+					// Each comma-separated draw-type name is trimmed and replaced by its numeric
+					// code. The match is case-sensitive here, and names not in the table are kept
+					// as they are. The list is then joined with the "#%$oz*&^" separator.
+					split=zmBZ.split(",",value);
+					for(n=0;n<split.Length;n++){
+						split[n]=zyuZ.TrimLeft(split[n]);
+						split[n]=zyuZ.TrimRight(split[n]);
+						if(zYuZ.equals(split[n],"Label"    )){split[n]="1";
+						}else if(zYuZ.equals(split[n],"Image"    )){split[n]="2";
+						}else if(zYuZ.equals(split[n],"Barcode"  )){split[n]="3";
+						}else if(zYuZ.equals(split[n],"PDF417"    )){split[n]="7";
+						}else if(zYuZ.equals(split[n],"HTML"    )){split[n]="8";
+						}else if(zYuZ.equals(split[n],"QRBarcode"   )){split[n]="9";
+						}
+					}
+					tstr=zmBZ.join("#%$oz*&^",split);
+					if(  comp is zSmZ ){
+						((zSmZ)(comp)).setPTypeAllowString(tstr);
+					}
+					return;
+				case 'n':	// printonly
+					bflag= StrToBool(comp,attr,value,line,column);
+					comp.setPrintOnly(bflag);
+					return;
+				case 'b':
+					bflag= StrToBool(comp,attr,value,line,column);
+					// This flag is the inverse of "no print": true clears it and false sets it.
+					comp.setNoPrint(!bflag);
+					return;
+				}
+				break;
+				
+			case 'r':
+				switch(zyuZ.charAt_check(attr,5)){
+				case 's':
+					break;
+				case 'l':
+					if(  comp is zSmZ ){
+						((zSmZ)comp).setBorderRight(new z4iZ(zYuZ.toString(value)));
+					}else if(  comp is z3lZ){
+						((z3lZ)comp).setBorderRight(new z4iZ(zYuZ.toString(value)));
+					}	
+					return;	
+				case 'b':
+					if(zYuZ.equals(attr,"rightborderdash")){
+						if(  comp is zSmZ){
+							((zSmZ)comp).setBorderDashRight(new zZiZ(zYuZ.toString(value)));
+						}else if(  comp is z3lZ){
+							((z3lZ)comp).setBorderDashRight(new zZiZ(zYuZ.toString(value)));
+						}
+						return;
+					}else if(zYuZ.equals(attr,"rightborderdashoffset")){
+						if(  comp is zSmZ){
+							((zSmZ)comp).setBorderDashOffsetRight((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}else if(  comp is z3lZ){
+							((z3lZ)comp).setBorderDashOffsetRight((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}
+						return;
+					}
+					break;
+				case 't':
+					// The repeat count is allowed only on certain band and expander types and is
+					// truncated to an integer. For example, "3.9" becomes 3.
+					if(  comp is zZlZ ){
+						switch(((zZlZ)comp).getType()){
+						case 4:
+						case 10:
+						case 19:
+						case 20:
+						case 75:
+							work= zyuZ._tcstod(value);
+							n=(int)work;
+							((zZlZ)comp).setRepeatNum(n);
+							return;
+						default:
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
+						}
+					}else if(  comp is zlmZ ){
+						switch(((zlmZ)comp).getType()){
+						case 14:
+						case 71:
+						case 72:
+						case 73:
+							work= zyuZ._tcstod(value);
+							n=(int)work;
+							((zlmZ)comp).setRepeatNum(n);
+							return;
+						default:
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
+						}
+					}
+					return;
+				case 'r':		// rightlist
+					split=zmBZ.split(",",zYuZ.toString(value));
+					tstr=zmBZ.join("#%$oz*&^",split);
+					if(  comp is zYlZ  ){
+						((zYlZ)comp).setAutoRightList(tstr);
+					}
+					return;
+				}
+				break;
+			case 's':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'h':	// shrink
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zSmZ  ){((zSmZ)comp).setAutoSmaller(bflag);}
+					return;
+				case 'p':	// spacing
+					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("SPACING",zYuZ.toString(value));}
+					return;
+				case 't':	// stretch
+					if(  comp is zSmZ  ){
+						// Stretch names are case-sensitive and map to codes 1 through 6. An
+						// unknown value falls back to 1.
+						if(zYuZ.equals(value,"Vertical")){
+							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));
+						}else if(zYuZ.equals(value,"Horizontal")){
+							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("2"));
+						}else if(zYuZ.equals(value,"Vertical_2BYTE")){
+							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("3"));
+						}else if(zYuZ.equals(value,"Clockwise")){
+							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("4"));
+						}else if(zYuZ.equals(value,"CounterClockwise")){
+							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("5"));
+						}else if(zYuZ.equals(value,"Horizontal_2BYTE")){
+							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("6"));
+						}else{
+							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));
+						}
+					}
+					return;
+				}
+				break;
+			case 't':
+				switch(zyuZ.charAt_check(attr,3)){
+				case 'm':
+				case 'o':
+					break;
+				case 'p':
+					comp.setTop(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+					return;
+				case 'l':
+					if(  comp is zSmZ ){
+						((zSmZ)comp).setBorderTop(new z4iZ(zYuZ.toString(value)));
+					}else if(  comp is z3lZ){
+						((z3lZ)comp).setBorderTop(new z4iZ(zYuZ.toString(value)));
+					}
+					return;
+				case 'b':
+					if(zYuZ.equals(attr,"topborderdash")){
+						if(  comp is zSmZ){
+							((zSmZ)comp).setBorderDashTop(new zZiZ(zYuZ.toString(value)));
+						}else if(  comp is z3lZ){
+							((z3lZ)comp).setBorderDashTop(new zZiZ(zYuZ.toString(value)));
+						}
+						return;
+					}else if(zYuZ.equals(attr,"topborderdashoffset")){
+						if(  comp is zSmZ){
+							((zSmZ)comp).setBorderDashOffsetTop((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}else if(  comp is z3lZ){
+							((z3lZ)comp).setBorderDashOffsetTop((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}
+						return;
+					}
+					break;
+				case 'n':
+					// The eleventh character chooses the transparent flag ('t') or the background
+					// alpha ('c'). The alpha branch casts to zSmZ without checking.
+					if(zyuZ.charAt_check(attr,10)=='t'){
+						bflag= StrToBool(comp,attr,value,line,column);
+						comp.setTransparent(bflag);
+					}else if(zyuZ.charAt_check(attr,10)=='c'){
+						((zSmZ)comp).setBackGroundAlpha(zyuZ._tcstoi(value));
+					}
+					return;
+				case 't':
+					if(zYuZ.equals(value,"Vertical")){
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));}
+					}else if(zYuZ.equals(value,"Horizontal")){
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("2"));}
+					}else if(zYuZ.equals(value,"Vertical_2BYTE")){
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("3"));}
+					}else if(zYuZ.equals(value,"Clockwise")){
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("4"));}
+					}else if(zYuZ.equals(value,"CounterClockwise")){
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("5"));}
+					}else if(zYuZ.equals(value,"Horizontal_2BYTE")){
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("6"));}
+					}else{
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));}
+					}
+					return;
+				}
+				break;
+			case 'u':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'p':
+					if(  comp is zSmZ ){((zSmZ)comp).setUpperLabelMergeTo(zYuZ.toString(value));}				
+					return;
+				}
+				break;
+			case 'v':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'a':
+					if(zyuZ.equalsIgnoreCase(value,"Center")){
+						tstr="0";
+					}else if(zyuZ.equalsIgnoreCase(value,"Top")){
+						tstr="1";
+					}else if(zyuZ.equalsIgnoreCase(value,"Bottom")){
+						tstr="2";
+					}else if(zyuZ.equalsIgnoreCase(value,"Distributed")){
+						tstr="3";
+					}else if(zyuZ.equalsIgnoreCase(value,"Justify")){
+						tstr="4";
+					}else{
+						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"valign\" unknown value: "+value);
+					}
+					if(  comp is zSmZ){
+					((zSmZ)(comp)).setAttr("VALIGN",tstr);
+					}
+					return;
+				case 'i':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zZlZ  ){((zZlZ)(comp)).setVisible(bflag);
+					}else if(  comp is zlmZ  ){((zlmZ)(comp)).setVisible(bflag);
+					}else                      {comp.setPrintOnly(!bflag);}
+					return;
+				}
+				break;
+			case 'w':
+				switch(zyuZ.charAt_check(attr,2)){
+				case 'r':
+					// When the ninth character is 't', this is the word-wrap type; otherwise it is
+					// the plain word-wrap value.
+					if(zyuZ.charAt_check(attr,8)=='t'){
+						if(  comp is zSmZ  ){
+							if(zyuZ.equalsIgnoreCase(value,"default")){
+								((zSmZ)(comp)).setAttr("WORDWRAPTYPE",zyuZ.valueOf("1"));
+							}else{
+								// The wrap type is a bit set: ignorespace adds 2 and nonasciiword
+								// adds 4. For example, "ignorespace, nonasciiword" gives 6. A
+								// value with no known word gives 1, the same as "default".
+								flag=0;
+								split=zmBZ.split(",",zyuZ.valueOf(value));
+								for(n=0;n<split.Length;n++){
+									split[n]=zyuZ.Trim(split[n]);
+									if(  zyuZ.CompareNoCase(split[n],"ignorespace")==0){	
+										flag|= 2;
+									}else if(  zyuZ.CompareNoCase(split[n],"nonasciiword")==0){
+									  	flag|= 4;
+									}
+								}
+								if(flag==0){flag=1;}
+								((zSmZ)(comp)).setAttr("WORDWRAPTYPE",zyuZ._toString<int>(flag));
+							}
+						}
+						return;
+					}else{
+						if(  comp is zSmZ  ){((zSmZ)comp).setAttr("WORDWRAP",zYuZ.toString(value));}						
+					}
+					return;
+				case 'd':		// width
+					comp.setWidth(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+					return;
+				case 'a':
+					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("WRAPSPACE",zYuZ.toString(value));}					
+					return;
+				case 'i':
+					if(  comp is zSmZ  ){
+						// Each direction name sets the horizontal and vertical stretch flags as a
+						// pair. An unknown name changes neither.
+						if(zYuZ.equals(value,"LeftToRight_TopToBottom")){
+							((zSmZ)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("true"));
+							((zSmZ)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("true"));
+						}else if(zYuZ.equals(value,"LeftToRight_BottomToTop")){
+							((zSmZ)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("true"));
+							((zSmZ)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("false"));
+						}else if(zYuZ.equals(value,"RightToLeft_TopToBottom")){
+							((zSmZ)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("false"));
+							((zSmZ)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("true"));
+						}else if(zYuZ.equals(value,"RightToLeft_BottomToTop")){
+							((zSmZ)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("false"));
+							((zSmZ)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("false"));
+						}
+					}
+					return;
+				}
+				break;
+			case 'B':
+				// 'B' names (the barcode attributes) are told apart by their ninth character.
+				switch(zyuZ.charAt_check(attr,8)){
+				case 'a':
+					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("APRINTSCALE",zYuZ.toString(value));}					
+					return;
+				case 'd':
+					switch(zyuZ.charAt_check(attr,12)){
+					case 'g':
+						// Data and text gaps are converted from document units to pixels before
+						// they are stored as strings.
+						comp.setAttr("DATAGAP",zyuZ.valueOf((object)parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value))));
+						return;
+					case 'p':
+						if(zyuZ.equalsIgnoreCase(value,"None"))	{
+							value="0";
+						}else if(zyuZ.equalsIgnoreCase(value,"Top")){
+							value="1";
+						}else if(zyuZ.equalsIgnoreCase(value,"Bottom")){
+							value="2";
+						}else{
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_dataposition\" unknown value: "+value);
+						}
+						comp.setAttr("DATAPOSITION",zYuZ.toString(value));
+						return;
+					}
+					break;
+				case 'h':
+					if(zyuZ.equalsIgnoreCase(value,"left"))	{
+						value="0";
+					}else if(zyuZ.equalsIgnoreCase(value,"center")){
+						value="1";
+					}else if(zyuZ.equalsIgnoreCase(value,"right")){
+						value="2";
+					}else if(zyuZ.equalsIgnoreCase(value,"distributed")){
+						value="3";
+					}else if(zyuZ.equalsIgnoreCase(value,"Justify")){
+						value="4";
+					}else{
+						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_halignment\" unknown value: "+value);
+					}
+					comp.setAttr("H_ALIGNMENT",zYuZ.toString(value));
+					return;
+				case 'm':
+					comp.setAttr("MARGIONS",zYuZ.toString(value));
+					return;
+				case 'n':
+					if(  comp is zSmZ ){
+						((zSmZ)comp).setBorderBottom(new z4iZ(zYuZ.toString(value)));
+					}else if(  comp is z3lZ){
+						((z3lZ)comp).setBorderBottom(new z4iZ(zYuZ.toString(value)));
+					}
+					return;
+				case 'o':
+					flag= getcolor(comp,line,column,value);
+					if(  comp is zSmZ  ){
+						((zSmZ)(comp)).setLeftLineColor(flag);
+						((zSmZ)(comp)).setTopLineColor(flag);
+						((zSmZ)(comp)).setRightLineColor(flag);
+						((zSmZ)(comp)).setBottomLineColor(flag);
+					}
+					return;
+				case 'r':
+					switch(zyuZ.charAt_check(attr,9)){
+					case 'a':comp.setAttr("RATIO",zYuZ.toString(value));return;
+					case 'o':
+						// Rotation values "90" and "270" become codes 1 and 2. Any other text is
+						// stored unchanged.
+						if(zyuZ.equalsIgnoreCase(value,"0")){
+							value="0";
+						}else if(zyuZ.equalsIgnoreCase(value,"90")){
+							value="1";
+						}else if(zyuZ.equalsIgnoreCase(value,"270")){
+							value="2";
+						}
+						comp.setAttr("BARCODE_ROTATION",zYuZ.toString(value));
+						return;
+					}
+					return;
+				case 't':
+					if(zyuZ.charAt_check(attr,9)=='y'){
+						// The name and style arrays are parallel: entry i of barcodeNames maps to
+						// entry i of barcodeStyles. Both arrays must stay the same length and in
+						// the same order.
+						string[] barcodeNames={"CODABAR","CODABAR_MOD16","CODE11","CODE11_MOD11","CODE11_MOD11_MOD11","CODE39","CODE39_MOD43","CODE39EXTENDED","CODE39EXTENDED_MOD43","CODE93","CODE93_MOD47","CODE93FULL","CODE93FULL_MOD47","EAN8","EAN8PLUS2","EAN8PLUS5","EAN13","EAN13PLUS2","EAN13PLUS5","STANDARD2OF5","STANDARD2OF5_MOD10","INDUSTRIAL2OF5","INDUSTRIAL2OF5_MOD10","INTERLEAVED2OF5","INTERLEAVED2OF5_MOD10","MSI","MSI_MOD10","MSI_MOD11","MSI_MOD10_MOD10","MSI_MOD10_MOD11","OPC","OPC_MOD10","POSTNET","UPCA","UPCAPLUS2","UPCAPLUS5","UPCE","UPCEPLUS2","UPCEPLUS5","CODE128A","CODE128A_MOD103","CODE128B","CODE128B_MOD103","CODE128C","CODE128C_MOD103","CODE128AUTO","CODE128AUTO_MOD103"};
+						int[] barcodeStyles={14,65550,1,65537,131073,2,65538,1048578,1114114,3,65539,1048579,1114115,5,2097157,4194309,6,2097158,4194310,16,65552,17,65553,18,65554,13,65549,131085,262157,524301,20,65556,19,10,2097162,4194314,11,2097163,4194315,21,65569,22,65570,23,65571,24,65572};
+						int barcodeIndex=0;
+						int barcodeCount=barcodeStyles.Length;
+						for(barcodeIndex=0;barcodeIndex<barcodeCount;barcodeIndex=1+barcodeIndex){
+							if(zyuZ.CompareNoCase(barcodeNames[barcodeIndex],zYuZ.toString(value))==0){break;}
+						}
+						// If the loop ran to the end without a match, the barcode name is unknown.
+						if(barcodeIndex>=barcodeCount){
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_type\" unknown value: "+value);
+						}					
+						comp.setAttr("STYLE",zyuZ._toString<int>(barcodeStyles[barcodeIndex]));
+						return;
+					}
+					switch(zyuZ.charAt_check(attr,13))
+					{
+					case 'a':
+					case 'g':
+						comp.setAttr("TEXTGAP",zyuZ.valueOf((object)parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value))));
+						return;
+					case 'o':
+					case 'p':
+						if(zyuZ.equalsIgnoreCase(value,"None"))	{
+							value="0";
+						}else if(zyuZ.equalsIgnoreCase(value,"Top")){
+							value="1";
+						}else if(zyuZ.equalsIgnoreCase(value,"Bottom")){
+							value="2";
+						}else{
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_dataposition\" unknown value: "+value);
+						}
+						comp.setAttr("TEXTPOSITION",zYuZ.toString(value));
+						return;
+					}
+					break;
+				case 's':
+					comp.setAttr("SCALE",zYuZ.toString(value));
+					return;
+				case 'p':
+					str=zYuZ.toString(value);
+					typeFirst="1";
+					typeSecond="2";
+					// Button types match case-sensitively: "Submit" stores 1 and "Cancel" stores
+					// 2. Any other value stores nothing.
+					if(zYuZ.equals(str,"Submit")){
+						comp.setAttr("BUTTONTYPE",typeFirst);
+					}else if(zYuZ.equals(str,"Cancel")){
+						comp.setAttr("BUTTONTYPE",typeSecond);
+					}
+					return;
+				}
+				break;
+			case 'G':
+				// 'G' names with 'r' as the second character set the group name. All other 'G'
+				// names are Gantt settings, chosen by the eleventh character.
+				if(zyuZ.charAt_check(attr,1)=='r'){
+	 				comp.setAttr("GROUPNAME",zYuZ.toString(value));
+					return;
+				}
+				switch(zyuZ.charAt_check(attr,10)){
+				case '#':
+					if(  comp is zZlZ ){
+						switch(((zZlZ)comp).getType()){
+						case 10:
+						case 19:
+						case 20:
+							work= zyuZ._tcstod(value);
+							n=(int)work;
+							((zZlZ)comp).setRepeatNum(n);
+							return;
+						default:
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
+						}
+					}
+					return;
+				case 'a':
+					// Gantt enumerations are chosen by the first letter of the value only. A
+					// letter not listed falls through to the generic store.
+					switch(zYuZ.charAt(value,0)){
+					case 'A':
+						if(  comp is zomZ ){
+							((zomZ)comp).setToType( 31);
+						}
+						return;
+					case 'P':
+						if(  comp is zomZ ){
+							((zomZ)comp).setToType( 32);
+						}
+						return;
+					case 'S':
+						if(  comp is zomZ ){
+							((zomZ)comp).setToType( 33);
+						}
+						return;
+					}
+					break;
+				case 'b':
+					switch(zYuZ.charAt(value,0)){
+					case 'S':
+						if(  comp is zomZ ){
+							((zomZ)comp).setPrBarType( 51);
+						}
+						return;
+					case 'U':
+						if(  comp is zomZ ){
+							((zomZ)comp).setPrBarType( 52);
+						}
+						return;
+					case 'A':
+						if(  comp is zomZ ){
+							((zomZ)comp).setPrBarType( 53);
+						}
+						return;
+					}
+					break;
+				case 'd':
+					switch(zYuZ.charAt(value,0)){
+					case 'D':
+						if(  comp is zomZ ){
+							((zomZ)comp).setWeekDisplayType( 141);
+						}
+						return;
+					case 'O':
+						if(  comp is zomZ ){
+							((zomZ)comp).setWeekDisplayType( 142);
+						}
+						return;
+					}
+					break;
+				case 't':
+					switch(zyuZ.charAt_check(attr,6)){
+					case 's':
+						if(  comp is zomZ ){
+							switch(zYuZ.charAt(value,0)){
+							case 'A': ((zomZ)comp).setFromType(  21);
+								break;
+							case 'P': ((zomZ)comp).setFromType(  22);
+								break;
+							case 'S': ((zomZ)comp).setFromType(  23);
+								break;
+							default:
+								throw new zzxZ(line,column,2,  comp.XCYq()+":setattr: \"Gantt_startdate\" Auto/Parameter/Setting is valid -  unknown value: "+value);
+							}
+							return;
+						}
+						break;
+					case 'w':
+						switch(zYuZ.charAt(value,0)){
+						case 'M':
+							if(  comp is zomZ ){
+								((zomZ)comp).setSundayOrder(102);
+							}
+							return;
+						case 'S':
+							if(  comp is zomZ ){
+								((zomZ)comp).setSundayOrder(101);
+							}
+							return;
+						}
+						break;
+					case 'h':
+						switch(zYuZ.charAt(value,0)){
+						case 'H':
+							if(  comp is zomZ ){
+								((zomZ)comp).setPrType( 1);
+							}
+							return;
+						case 'V':
+							if(  comp is zomZ ){
+								((zomZ)comp).setPrType( 2);
+							}
+							return;
+						}
+						break;
+					}
+					break;
+				case 'y':
+					if(zYuZ.charAt(value,0)=='D'){
+						if(  comp is zomZ ){
+							((zomZ)comp).setTodayType( 81);
+						}
+						return;
+					}
+					break;
+				case 'n':
+					if(zYuZ.charAt(value,0)=='D'){
+						if(  comp is zomZ ){
+							((zomZ)comp).setPlanBarType( 61);
+						}
+						return;
+					}
+					break;
+				case 's':
+					switch(zYuZ.charAt(value,0)){
+					case 'Y':
+						if(  comp is zomZ ){
+							((zomZ)comp).setTimeType( 41);
+						}
+						return;
+					case 'M':
+						if(  comp is zomZ ){
+							((zomZ)comp).setTimeType( 43);
+						}
+						return;
+					case 'D':
+						if(  comp is zomZ ){
+							((zomZ)comp).setTimeType( 45);
+						}
+						return;
+					case 'Q':
+						if(  comp is zomZ ){
+							((zomZ)comp).setTimeType( 42);
+						}
+						return;
+					case 'W':
+						if(  comp is zomZ ){
+							((zomZ)comp).setTimeType( 44);
+						}
+						return;
+					}
+					break;
+				}
+				break;
+			case 'A':
+				// 'A' names are told apart by their seventh character.
+				switch(zyuZ.charAt_check(attr,6)){
+				case 'H':
+					if(zyuZ.equalsIgnoreCase(value,"Center")){
+						value="0";
+					}else if(zyuZ.equalsIgnoreCase(value,"Left")){
+						value="1";
+					}else if(zyuZ.equalsIgnoreCase(value,"Right")){
+						value="2";
+					}else if(zyuZ.equalsIgnoreCase(value,"Distributed")){
+						value="3";
+					}else if(zyuZ.equalsIgnoreCase(value,"Justify")){
+						value="4";
+					}else{
+						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"halign\" unknown value: "+value);
+					}
+					if(  comp is zSmZ){
+						((zSmZ)comp).setAttr("HALIGN",zYuZ.toString(value));
+					}
+					return;
+				case 'V':
+					if(zyuZ.equalsIgnoreCase(value,"Center")){
+						value="0";
+					}else if(zyuZ.equalsIgnoreCase(value,"Top")){
+						value="1";
+					}else if(zyuZ.equalsIgnoreCase(value,"Bottom")){
+						value="2";
+					}else if(zyuZ.equalsIgnoreCase(value,"Distributed")){
+						value="3";
+					}else if(zyuZ.equalsIgnoreCase(value,"Justify")){
+						value="4";
+					}else{
+						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"valign\" unknown value: "+value);
+					}
+					if(  comp is zSmZ){
+						((zSmZ)comp).setAttr("VALIGN",zYuZ.toString(value));
+					}
+					return;
+				case 'g':
+					if(  comp is z3lZ ){
+						flag= getcolor(comp,line,column,value);
+						((z3lZ)comp).xlmbQ.setFillPatternColor(flag);
+						return;
+					}
+					break;
+				case 'z':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zZlZ ){
+						((zZlZ)comp).setAutoSize(bflag);
+					}else if(  comp is zYlZ ){
+						((zYlZ)comp).setAutoSize(bflag);
+					}
+					return;
+				}
+				break;
+			case 'C':
+				switch(zyuZ.charAt_check(attr,3)){
+				case 'o':
+				case 'q':
+					break;
+				case 'F':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zSmZ  ){
+						((zSmZ)comp).setCRLFtoLF(bflag);
+					}
+					return;
+				case 'p':		// Clip
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zSmZ  ){
+						((zSmZ)comp).setClip(bflag);
+					}
+					return;
+				case 'r':
+					switch(zyuZ.charAt_check(attr,4)){
+					case 'a':
+						if(  comp is zSmZ  ){((zSmZ)comp).setAttr("SPACING",zYuZ.toString(value));}					
+						return;
+					case 't':
+						switch(zyuZ.charAt_check(attr,8)){
+						case 'a':
+							if(  comp is z3lZ ){
+								if(zYuZ.length(value)>0){
+									// Each comma-separated pattern name becomes a code from 1 to
+									// 13, and blank entries are skipped. If any name is unknown,
+									// the method returns without storing the list, so the previous
+									// list is kept.
+									z2uZ	ztList=new z2uZ();
+									wZQueue = new zQuZ<String>(zmBZ.split(",",value));
+									durationWeeks=wZQueue.GetCount();
+									for(n=0;n<durationWeeks;n=1+n){
+										wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
+										if(zYuZ.length(wZQueue.@get(n))==0){continue;}
+										if     (zYuZ.equals(wZQueue.@get(n),"LeftInclined"  )){flag=1;}
+										else if(zYuZ.equals(wZQueue.@get(n),"Scissor"       )){flag=2;}
+										else if(zYuZ.equals(wZQueue.@get(n),"Horizontal"    )){flag=3;}
+										else if(zYuZ.equals(wZQueue.@get(n),"RightInclined" )){flag=4;}
+										else if(zYuZ.equals(wZQueue.@get(n),"Plus"          )){flag=5;}
+										else if(zYuZ.equals(wZQueue.@get(n),"Vertical"      )){flag=6;}
+										else if(zYuZ.equals(wZQueue.@get(n),"LeftInclined2" )){flag=7;}
+										else if(zYuZ.equals(wZQueue.@get(n),"Scissor2"      )){flag=8;}
+										else if(zYuZ.equals(wZQueue.@get(n),"Horizontal2"   )){flag=9;}
+										else if(zYuZ.equals(wZQueue.@get(n),"RightInclined2")){flag=10;}
+										else if(zYuZ.equals(wZQueue.@get(n),"Plus2"         )){flag=11;}
+										else if(zYuZ.equals(wZQueue.@get(n),"Vertical2"     )){flag=12;}
+										else if(zYuZ.equals(wZQueue.@get(n),"Empty"         )){flag=13;
+										}else{
+											return;
+										}
+										ztList.Add(flag);
+									}
+									((z3lZ)comp).xlmbQ.X8Mq().xIlbQ=ztList;
+								}
+								return;
+							}
+							break;
+						case 'k':// symbolarray
+							if(  comp is z3lZ ){
+								if(zYuZ.length(value)>0){
+									z2uZ	ztList2=new z2uZ();
+									// The same rule applies to symbol names (codes 1 to 26): a
+									// single unknown name discards the whole new list.
+									wZQueue = new zQuZ<String>(zmBZ.split(",",value));
+									durationWeeks=wZQueue.GetCount();
+									for(n=0;n<durationWeeks;n=1+n){
+										wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
+										if(zYuZ.length(wZQueue.@get(n))==0){continue;}
+										if     (zYuZ.equals(wZQueue.@get(n),"Circle"               )){flag=1;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Snow"                 )){flag=2;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Rectangle"            )){flag=3;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Triangle"             )){flag=4;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Diamond"              )){flag=5;
+										}else if(zYuZ.equals(wZQueue.@get(n),"LongBar"              )){flag=6;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Scissor"              )){flag=7;
+										}else if(zYuZ.equals(wZQueue.@get(n),"ShortBar"             )){flag=8;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Plus"                 )){flag=9;
+										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine1"      )){flag=10;
+										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine2"      )){flag=11;
+										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine3"      )){flag=12;
+										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine4"      )){flag=13;
+										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine5"      )){flag=14;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Empty"                )){flag=15;
+										}else if(zYuZ.equals(wZQueue.@get(n),"VerticalLine"         )){flag=16;
+										}else if(zYuZ.equals(wZQueue.@get(n),"InvertedTriangle"     )){flag=17;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Circle_Transparent"   )){flag=18;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Rectangle_Transparent")){flag=19;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Triangle_Transparent" )){flag=20;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Diamond_Transparent"  )){flag=21;
+										}else if(zYuZ.equals(wZQueue.@get(n),"InvertedTriangle_Transparent")){flag=22;
+										}else if(zYuZ.equals(wZQueue.@get(n),"CircleInCircle"       )){flag=23;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Star"                 )){flag=24;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Star_Transparent"     )){flag=25;
+										}else if(zYuZ.equals(wZQueue.@get(n),"Doughnut"             )){flag=26;
+										}else{
+											return;
+										}
+										ztList2.Add(flag);
+									}
+									((z3lZ)comp).xlmbQ.XJOq().xHpbQ=ztList2;
+								}
+								return;
+							}
+							break;
+						case 'l':	// colorlist
+							if(  comp is z3lZ ){
+								// Colour entries are separated by ';' because the '$R,G,B' colour
+								// form itself contains commas. Each colour is stored as an integer
+								// from RGBtoi. A blank entry still gets its separator, which keeps
+								// the positions of the other entries. For example,
+								// "#FF0000;;#0000FF" gives three slots with an empty middle slot.
+								wZQueue = new zQuZ<String>(zmBZ.split(";",value));
+								value="";
+								for(n=0;n<wZQueue.GetCount();n++){
+									wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
+									if(zYuZ.length(wZQueue.@get(n))>0){
+										value+=zyuZ._toString<int>(zyuZ.RGBtoi(getcolor(comp,line,column,wZQueue.@get(n))));
+									}
+									if(n!=wZQueue.GetCount()-1){value+="#%$oz*&^";}
+								}
+								wZQueue.RemoveAll();
+								((z3lZ)comp).xlmbQ.XINq().setList(value);
+								return;
+							}
+							break;
+						case 'e':
+							switch(zyuZ.charAt_check(attr,10)){
+							case 'a':// piearcangle
+								if(  comp is z3lZ ){
+									// The angle is clamped to the range 0..360. For example, -10
+									// becomes 0 and 400 becomes 360.
+									flag=zyuZ._tcstoi(value);
+									if(flag<0){
+										flag=0;
+									}else if(flag>360){
+										flag=360;
+									}
+									((z3lZ)comp).xlmbQ.setPieArcAngle(flag);
+								}
+								return;
+							case 'i'://coordinate
+								// Each comma-separated entry must be "x y", with a space after a
+								// non-empty x. For example, "1.5 2, 3 4" gives two points. An
+								// entry with no inner space throws.
+								if(  comp is z3lZ && zYuZ.length(value)>0){
+									zQuZ<zajZ>	ztList4=new zQuZ<zajZ>();
+									wZQueue = new zQuZ<String>(zmBZ.split(",",value));
+									durationWeeks=wZQueue.GetCount();
+									int spaceIndex=-1;
+									for(n=0;n<durationWeeks;n++){
+										wZQueue.@set(n, zyuZ.Trim(wZQueue.@get(n)));
+										if(zYuZ.length(wZQueue.@get(n))==0){continue;}
+										spaceIndex=wZQueue.@get(n).IndexOf(' ');
+										if(spaceIndex>0){
+											ztList4.Add( new zajZ((double)zyuZ._tcstof(zyuZ.left (wZQueue.@get(n),spaceIndex)),
+															   (double)zyuZ._tcstof(zyuZ.right(wZQueue.@get(n),zYuZ.length(wZQueue.@get(n))-spaceIndex-1)))
+											);
+										}else{
+											throw new zzxZ(line,column,2, comp.XCYq()+":setattr: attribute value format is illigal: ["+ value + "]");
+										}
+									}
+									((z3lZ)comp).xlmbQ.XHOq().xFpbQ=ztList4;
+								}
+								return;
+							case 's':
+								if(  comp is z3lZ ){
+									flag=zyuZ._tcstoi(value);
+									if(flag<0){
+										flag=0;
+									}else if(flag>360){
+										flag=360;
+									}
+									((z3lZ)comp).xlmbQ.setPieStartAngle(flag);
+								}
+								return;
+							}
+							break;
+						case 'o':
+							switch(zyuZ.charAt_check(attr,16)){
+							case 'p'://scriptcaption
+								if(parser.xq8cQ==null ){break;}
+								parser.xq8cQ.setScriptCaption( zYuZ.toString(value));
+								return;
+							case 'l':
+							case 'n':
+							case 'w':
+								// These names can only be read, never set.
+								throw new zzxZ(line,column,2, comp.XCYq()+":setattr[2]: the attribute '"+attr+"' works only with getattr.");
+							}
+							break;
+						case 's':
+							switch(zyuZ.charAt_check(attr,15)){
+							case 'x':		// baseline_x
+								if(  comp is z3lZ ){
+									// "MAX" passes the negative constant and "MIN" passes the
+									// positive one. Other values are parsed according to the
+									// x-axis type: 3 parses the text as a date using the chart's
+									// format and stores its time value, 2 parses it as a number,
+									// and any other type throws.
+									if(zyuZ.equalsIgnoreCase(value,"MAX")){
+										((z3lZ)comp).xlmbQ.setBaseLine_X(-3.65441351e+08);
+									}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
+										((z3lZ)comp).xlmbQ.setBaseLine_X(3.65441351e+08);
+									}else if(((z3lZ)comp).xlmbQ.XzQq()== 3){
+										posDate=oz.client.util.OZFormat.convertDate(value,((z3lZ)comp).xlmbQ.xUzbQ);
+										dlong=posDate.getTime();
+										((z3lZ)comp).xlmbQ.setBaseLine_X(dlong);
+									}else if(((z3lZ)comp).xlmbQ.XzQq()== 2){
+										((z3lZ)comp).xlmbQ.setBaseLine_X(zyuZ._tcstod(value));
+									}else{
+										throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_baseline_x\" X-axis cannot be Item");
+									}
+								}
+								return;
+							case 'y':		// baseline_y
+								if(  comp is z3lZ ){
+									if(zyuZ.charAt_check(attr,16)=='1'){
+										if(zyuZ.equalsIgnoreCase(value,"MAX")){
+											((z3lZ)comp).xlmbQ.setBaseLine_L(-3.65441351e+08);
+										}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
+											((z3lZ)comp).xlmbQ.setBaseLine_L(3.65441351e+08);
+										}else{
+											((z3lZ)comp).xlmbQ.setBaseLine_L(zyuZ._tcstod(value));
+										}
+									}else if(zyuZ.charAt_check(attr,16)=='2'){
+										if(zyuZ.equalsIgnoreCase(value,"MAX")){
+											((z3lZ)comp).xlmbQ.setBaseLine_R(-3.65441351e+08);
+										}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
+											((z3lZ)comp).xlmbQ.setBaseLine_R(3.65441351e+08);
+										}else{
+											((z3lZ)comp).xlmbQ.setBaseLine_R(zyuZ._tcstod(value));
+										}
+									}
+								}
+								return;
+							}
+							break;
+						case 'y':
+							// An unknown style name is stored as 0. This branch casts to z3lZ
+							// without checking.
+							if (z5lZ.xcEbQ.containsKey(value)){enumtype=z5lZ.xcEbQ.get(value);}
+					  		((z3lZ)comp).xlmbQ.setStyle(enumtype);
+							return; // style
+						case 'b':
+							switch(zyuZ.charAt_check(attr,17)){
+							case 'x':// Chart_period_sub_x
+								if(  comp is z3lZ ){
+									((z3lZ)(comp)).xlmbQ.setPeriodSubX(zyuZ._tcstoi(value));				
+								}
+								return;
+							case 'y':// Chart_period_sub_y
+								if(  comp is z3lZ ){
+									((z3lZ)(comp)).xlmbQ.setPeriodSubY(zyuZ._tcstoi(value));
+								}
+								return;
+							case 'z':
+								if(  comp is z3lZ ){
+									((z3lZ)(comp)).xlmbQ.setPeriodSubZ(zyuZ._tcstoi(value));
+								}
+								return;
+							}
+							break;
+						case 'r':
+							switch(zyuZ.charAt_check(attr,13)){
+							case 'x':	//Period_x
+								if(  comp is z3lZ ){
+									((z3lZ)(comp)).xlmbQ.setPeriodX(zyuZ._tcstoi(value));				
+								}
+								return;
+							case 'y':	//Period_y
+								if(  comp is z3lZ ){
+									((z3lZ)(comp)).xlmbQ.setPeriodY(zyuZ._tcstoi(value));
+								}
+								return;
+							case 'z':	//Period_Z
+								if(  comp is z3lZ ){
+									((z3lZ)(comp)).xlmbQ.setPeriodZ(zyuZ._tcstoi(value));
+								}
+								return;
+							case 't':
+								if(  comp is z3lZ ){
+									bflag= StrToBool(comp,attr,value,line,column);
+									((z3lZ)(comp)).xlmbQ.setHorizontalAxisLabel2Stair(bflag);
+								}
+								return;
+							}
+							break;
+						case 'f':
+							switch(zyuZ.charAt_check(attr,16)){
+							case '1':	//chart_fraction_y1
+								work=zyuZ._tcstod(value);
+								n=(int)work;
+								if(  comp is z3lZ ){
+					  				((z3lZ)comp).xlmbQ.setNumYTicks(n);
+								}
+								return;
+							case '2':	//chart_fraction_y2
+								work=zyuZ._tcstod(value);
+								n=(int)work;
+								if(  comp is z3lZ ){
+					  				((z3lZ)comp).xlmbQ.setNumYTicks2(n);
+								}
+								return;
+							default:
+								if(zyuZ.equalsIgnoreCase(attr,"Chart_#ofticks_auto_x")){
+									bflag= StrToBool(comp,attr,value,line,column);
+									if(  comp is z3lZ ){
+					  					((z3lZ)comp).xlmbQ.setAutoXAxisTickNum(bflag);
+									}
+									return;
+								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_#ofticks_auto_y1")){
+									bflag= StrToBool(comp,attr,value,line,column);
+									if(  comp is z3lZ ){
+					  					((z3lZ)comp).xlmbQ.setAutoYAxisTickNum_L(bflag);
+									}
+									return;
+								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_#ofticks_auto_y2")){
+									bflag= StrToBool(comp,attr,value,line,column);
+									if(  comp is z3lZ ){
+					  					((z3lZ)comp).xlmbQ.setAutoYAxisTickNum_R(bflag);
+									}
+									return;
+								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_#ofticks_x")){
+									// The x-axis type is read through a z3lZ cast before the type
+									// check below it, so comp must already be a z3lZ.
+									if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
+									){
+										throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_#ofticks_x\" Item cannot be in X-axis");
+									}
+									work=zyuZ._tcstod(value);
+									n=(int)work;
+									if(  comp is z3lZ ){
+					  					((z3lZ)comp).xlmbQ.setNumXTicks(n);
+									}
+									return;
+								}
+								break;
+							}
+							break;
+						case 'i':
+							switch(zyuZ.charAt_check(attr,6)){
+							case 'o':
+								switch(zyuZ.charAt_check(attr,14)){
+								case '1':// 
+									if(zyuZ.equalsIgnoreCase(value,"MAX")){
+										if(  comp is z3lZ ){
+					  						((z3lZ)comp).xlmbQ.setOrigin_L(-3.65441351e+08);
+					  					}
+									}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
+										if(  comp is z3lZ ){
+					  						((z3lZ)comp).xlmbQ.setOrigin_L(3.65441351e+08);
+					  					}
+									}else{
+										if(  comp is z3lZ ){
+					  						((z3lZ)comp).xlmbQ.setOrigin_L(zyuZ._tcstod(value));
+					  					}
+									}
+									return;
+								case '2':// 
+									if(zyuZ.equalsIgnoreCase(value,"MAX")){
+										if(  comp is z3lZ ){
+					  						((z3lZ)comp).xlmbQ.setOrigin_R(-3.65441351e+08);
+					  					}
+									}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
+										if(  comp is z3lZ ){
+					  						((z3lZ)comp).xlmbQ.setOrigin_R(3.65441351e+08);
+					  					}
+									}else{
+										if(  comp is z3lZ ){
+					  						((z3lZ)comp).xlmbQ.setOrigin_R(zyuZ._tcstod(value));
+					  					}
+									}
+									return;
+								default:
+									if(zyuZ.equalsIgnoreCase(attr,"Chart_origin_x")){
+										if(zyuZ.equalsIgnoreCase(value,"MAX")){
+											if(  comp is z3lZ ){
+						  						((z3lZ)comp).xlmbQ.setOrigin_X(-3.65441351e+08);
+						  					}
+										}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
+											if(  comp is z3lZ ){
+						  						((z3lZ)comp).xlmbQ.setOrigin_X(3.65441351e+08);
+						  					}
+										}else{
+											if(  comp is z3lZ ){
+												if(((z3lZ)(comp)).xlmbQ.XzQq()== 3
+												){
+													posDate=oz.client.util.OZFormat.convertDate(value,((z3lZ)comp).xlmbQ.xUzbQ);
+													dlong=posDate.getTime();
+													((z3lZ)comp).xlmbQ.setOrigin_X(dlong);
+												}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 2
+												){
+													if(  comp is z3lZ ){
+						  								((z3lZ)comp).xlmbQ.setOrigin_X(zyuZ._tcstod(value));
+						  							}
+												}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
+												){
+													throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_origin_x\" Item cannot be in X-axis");
+												}
+						  					}
+										}
+										return;
+									}
+									break;
+								}
+								break;
+							case 'u':
+								// The twentieth character is read only when the name is long
+								// enough for it. Shorter names are compared in full below.
+								if(zYuZ.length(attr)>19){
+									switch(zyuZ.charAt_check(attr,19)){
+									case '1':
+										if(zyuZ.equalsIgnoreCase(value,"AUTO")){
+											if(  comp is z3lZ ){
+												((z3lZ)comp).xlmbQ.setYGap_L(3.65441351e+08);
+											}
+										}else if(  comp is z3lZ ){
+											((z3lZ)comp).xlmbQ.setYGap_L(zyuZ._tcstod(value));
+										}
+										return;
+									case '2':
+										if(zyuZ.equalsIgnoreCase(value,"AUTO")){
+											if(  comp is z3lZ ){
+												((z3lZ)comp).xlmbQ.setYGap_R(3.65441351e+08);
+											}
+										}else if(  comp is z3lZ ){
+											((z3lZ)comp).xlmbQ.setYGap_R(zyuZ._tcstod(value));
+										}
+										return;
+									}
+								}
+								if(zyuZ.equalsIgnoreCase(attr,"Chart_unitofticks_x")){
+									if(((z3lZ)(comp)).xlmbQ.XzQq()== 3){
+										if(  comp is z3lZ ){
+											// On axis type 3, the tick unit is a named code such
+											// as year=101, month=301 or day=501. An unknown name
+											// changes nothing.
+											if(zyuZ.equalsIgnoreCase(value,"year")){
+												((z3lZ)comp).xlmbQ.setXGap(101d);
+											}else if(zyuZ.equalsIgnoreCase(value,"2year")){
+												((z3lZ)comp).xlmbQ.setXGap(102d);
+											}else if(zyuZ.equalsIgnoreCase(value,"halfyear")){
+												((z3lZ)comp).xlmbQ.setXGap(103d);
+											}else if(zyuZ.equalsIgnoreCase(value,"quarter")){
+												((z3lZ)comp).xlmbQ.setXGap(201d);
+											}else if(zyuZ.equalsIgnoreCase(value,"2month")){
+												((z3lZ)comp).xlmbQ.setXGap(302d);
+											}else if(zyuZ.equalsIgnoreCase(value,"month")){
+												((z3lZ)comp).xlmbQ.setXGap(301d);
+											}else if(zyuZ.equalsIgnoreCase(value,"2week")){
+												((z3lZ)comp).xlmbQ.setXGap(402d);
+											}else if(zyuZ.equalsIgnoreCase(value,"week")){
+												((z3lZ)comp).xlmbQ.setXGap(401d);
+											}else if(zyuZ.equalsIgnoreCase(value,"2day")){
+												((z3lZ)comp).xlmbQ.setXGap(502d);
+											}else if(zyuZ.equalsIgnoreCase(value,"day")){
+												((z3lZ)comp).xlmbQ.setXGap(501d);
+											}else if(zyuZ.equalsIgnoreCase(value,"hour")){
+												((z3lZ)comp).xlmbQ.setXGap(601d);
+											}else if(zyuZ.equalsIgnoreCase(value,"10minute")){
+												((z3lZ)comp).xlmbQ.setXGap(702d);
+											}else if(zyuZ.equalsIgnoreCase(value,"minute")){
+												((z3lZ)comp).xlmbQ.setXGap(701d);
+											}else if(zyuZ.equalsIgnoreCase(value,"10second")){
+												((z3lZ)comp).xlmbQ.setXGap(802d);
+											}else if(zyuZ.equalsIgnoreCase(value,"second")){
+												((z3lZ)comp).xlmbQ.setXGap(801d);
+											}
+										}
+									}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 2){
+										if(  comp is z3lZ ){
+											((z3lZ)comp).xlmbQ.setXGap(zyuZ._tcstod(value));
+										}
+									}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1){
+										throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_unitofticks_x\" Item cannot be in X-axis");
+									}
+									return;
+								}
+								break;
+							}
+							break;
+						case 'n':
+							switch(zyuZ.charAt_check(attr,11)){
+							case '1':	// Chart_min_y1
+								if(  comp is z3lZ ){
+				  					((z3lZ)comp).xlmbQ.setYAxisMin( zyuZ.equalsIgnoreCase(value,"AUTO")?-3.65441351e+08:zyuZ._tcstod(value));
+				  				}
+								return;
+							case '2':	// Chart_min_y2
+								if(  comp is z3lZ ){
+				  					((z3lZ)comp).xlmbQ.setYAxisMin2( zyuZ.equalsIgnoreCase(value,"AUTO")?-3.65441351e+08:zyuZ._tcstod(value));
+				  				}
+								return;
+							default:
+								if(zyuZ.equalsIgnoreCase(attr,"Chart_min_auto_x")){
+									bflag= StrToBool(comp,attr,value,line,column);
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setAutoXAxisMin(bflag);
+				  					}
+									return;
+								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_min_auto_y1")){
+									bflag= StrToBool(comp,attr,value,line,column);
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setAutoYAxisMin_L(bflag);
+				  					}
+									return;
+								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_min_auto_y2")){
+									bflag= StrToBool(comp,attr,value,line,column);
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setAutoYAxisMin_R(bflag);
+				  					}
+									return;
+								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_min_x")){
+									if(zyuZ.equalsIgnoreCase(value,"AUTO")){
+										if(  comp is z3lZ ){
+				  							((z3lZ)comp).xlmbQ.setXAxisMin(3.65441351e+08);
+										}
+									}else{
+										if(  comp is z3lZ ){
+											if(((z3lZ)(comp)).xlmbQ.XzQq()== 3
+											){
+												posDate=oz.client.util.OZFormat.convertDate(value,((z3lZ)comp).xlmbQ.xUzbQ);
+												dlong=posDate.getTime();
+												((z3lZ)comp).xlmbQ.setXAxisMin(dlong);
+											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 2
+											){
+												if(  comp is z3lZ ){
+				  									((z3lZ)comp).xlmbQ.setXAxisMin(zyuZ._tcstod(value));
+				  								}
+											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
+											){
+												throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_min_x\" Item cannot be in X-axis");
+											}
+					  					}
+									}
+									return;
+								}
+								break;
+							}
+							break;
+						case 'x':
+							switch(zyuZ.charAt_check(attr,11)){
+							case '1':	// Chart_max_y1
+								if(  comp is z3lZ ){
+				  					((z3lZ)comp).xlmbQ.setYAxisMax( zyuZ.equalsIgnoreCase(value,"AUTO")? 3.65441351e+08 : zyuZ._tcstod(value));
+				  				}
+								return;
+							case '2':	// Chart_max_y2
+								if(  comp is z3lZ ){
+				  					((z3lZ)comp).xlmbQ.setYAxisMax2( zyuZ.equalsIgnoreCase(value,"AUTO")? 3.65441351e+08 : zyuZ._tcstod(value));
+				  				}
+								return;
+							case 'o':
+								if(  comp is z3lZ ){
+									// A value such as "10_x" turns off remainder cutting and takes
+									// the number before the first '_'. A value with no '_' after
+									// the first character keeps cutting on and parses the whole
+									// value.
+									int underscoreIndex=value.IndexOf("_");
+									if(underscoreIndex>0){
+					  					((z3lZ)comp).xlmbQ.setXRemainCut(false);
+					  					((z3lZ)comp).xlmbQ.setMaxRowsNum(zyuZ._tcstoi(zYuZ.substring(value,0,underscoreIndex)));
+					  				}else{
+					  					((z3lZ)comp).xlmbQ.setXRemainCut(true);
+					  					((z3lZ)comp).xlmbQ.setMaxRowsNum(zyuZ._tcstoi(value));
+									}
+				  				}
+								return;
+							default:
+								if(zyuZ.equalsIgnoreCase(attr,"Chart_max_auto_x")){
+									bflag= StrToBool(comp,attr,value,line,column);
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setAutoXAxisMax(bflag);
+				  					}
+									return;
+								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_max_auto_y1")){
+									bflag= StrToBool(comp,attr,value,line,column);
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setAutoYAxisMax_L(bflag);
+				  					}
+									return;
+								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_max_auto_y2")){
+									bflag= StrToBool(comp,attr,value,line,column);
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setAutoYAxisMax_R(bflag);
+				  					}
+									return;
+								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_max_x")){
+									if(zyuZ.equalsIgnoreCase(value,"AUTO")){
+										if(  comp is z3lZ ){
+				  							((z3lZ)comp).xlmbQ.setXAxisMax(-3.65441351e+08);
+										}
+									}else{
+										if(  comp is z3lZ ){
+											if(((z3lZ)(comp)).xlmbQ.XzQq()== 3
+											){
+												posDate=oz.client.util.OZFormat.convertDate(value,((z3lZ)comp).xlmbQ.xUzbQ);
+												dlong=posDate.getTime();
+												((z3lZ)comp).xlmbQ.setXAxisMax(dlong);
+											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 2
+											){
+												if(  comp is z3lZ ){
+				  									((z3lZ)comp).xlmbQ.setXAxisMax(zyuZ._tcstod(value));
+				  								}
+											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
+											){
+												throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_max_x\" Item cannot be in X-axis");
+											}
+					  					}
+									}
+									return;
+								}
+								break;
+							}
+							break;
+						case 'u':
+							switch(zyuZ.charAt_check(attr,11)){
+							case 'o':
+								switch(zyuZ.charAt_check(attr,16)){
+								case '1':	// roundoff_y1
+									work=zyuZ._tcstod(value);
+									n=(int)work;
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setMinCheck(n);
+				  					}
+									return;
+								case '2':	//roundoff_y2
+									work=zyuZ._tcstod(value);
+									n=(int)work;
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setMinCheck2(n);
+				  					}		
+									return;
+								default:
+									if(zyuZ.equalsIgnoreCase(attr,"Chart_roundoff_x")){
+										if(((z3lZ)(comp)).xlmbQ.XzQq()== 3){
+											if(  comp is z3lZ ){
+												if(zyuZ.equalsIgnoreCase(value,"year_january")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(101);
+												}else if(zyuZ.equalsIgnoreCase(value,"year_april")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(104);
+												}else if(zyuZ.equalsIgnoreCase(value,"halfyear_january")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(103);
+												}else if(zyuZ.equalsIgnoreCase(value,"halfyear_april")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(105);
+												}else if(zyuZ.equalsIgnoreCase(value,"quarter")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(201);
+												}else if(zyuZ.equalsIgnoreCase(value,"month")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(301);
+												}else if(zyuZ.equalsIgnoreCase(value,"week")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(401);
+												}else if(zyuZ.equalsIgnoreCase(value,"day")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(501);
+												}else if(zyuZ.equalsIgnoreCase(value,"hour")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(601);
+												}else if(zyuZ.equalsIgnoreCase(value,"minute")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(701);
+												}else if(zyuZ.equalsIgnoreCase(value,"second")){
+													((z3lZ)comp).xlmbQ.setMinCheckX(801);
+												}
+											}
+										}else if(((z3lZ)comp).xlmbQ.XzQq()== 2){
+						  					if(  comp is z3lZ ){
+												work=zyuZ._tcstod(value);
+												n=(int)work;
+												((z3lZ)comp).xlmbQ.setMinCheckX(n);
+											}
+										}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1){
+											throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
+										}
+										return;
+									}
+									break;
+								}
+								break;
+							case 'u':
+								switch(zyuZ.charAt_check(attr,15)){
+								case '1':	// roundup_y1
+									work=zyuZ._tcstod(value);
+									n=(int)work;
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setMaxCheck(n);
+									}
+									return;
+								case '2':	// roundup_y2
+									work=zyuZ._tcstod(value);
+									n=(int)work;
+									if(  comp is z3lZ ){
+				  						((z3lZ)comp).xlmbQ.setMaxCheck2(n);
+				  					}
+									return;
+								default:
+									if(zyuZ.equalsIgnoreCase(attr,"Chart_roundup_x")){
+										if(((z3lZ)(comp)).xlmbQ.XzQq()== 3){
+											if(  comp is z3lZ ){
+												if(zyuZ.equalsIgnoreCase(value,"year_january")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(101);
+												}else if(zyuZ.equalsIgnoreCase(value,"year_april")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(104);
+												}else if(zyuZ.equalsIgnoreCase(value,"halfyear_january")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(103);
+												}else if(zyuZ.equalsIgnoreCase(value,"halfyear_april")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(105);
+												}else if(zyuZ.equalsIgnoreCase(value,"quarter")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(201);
+												}else if(zyuZ.equalsIgnoreCase(value,"month")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(301);
+												}else if(zyuZ.equalsIgnoreCase(value,"week")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(401);
+												}else if(zyuZ.equalsIgnoreCase(value,"day")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(501);
+												}else if(zyuZ.equalsIgnoreCase(value,"hour")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(601);
+												}else if(zyuZ.equalsIgnoreCase(value,"minute")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(701);
+												}else if(zyuZ.equalsIgnoreCase(value,"second")){
+													((z3lZ)comp).xlmbQ.setMaxCheckX(801);
+												}
+											}
+										}else if(((z3lZ)comp).xlmbQ.XzQq()== 2){
+						  					if(  comp is z3lZ ){
+												work=zyuZ._tcstod(value);
+												n=(int)work;
+												((z3lZ)comp).xlmbQ.setMaxCheckX(n);
+					  						}
+										}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1){
+											throw new zzxZ(line,column,2,comp.XCYq()+":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
+										}
+										return;
+									}
+									break;
+								}
+								break;
+							case '_':
+								switch(zyuZ.charAt_check(attr,12)){
+								case 'a':
+									if(  comp is z3lZ ){
+										flag=zyuZ._tcstoi(value);
+										if(flag<0){
+											flag=0;
+										}else if(flag>360){
+											flag=360;
+										}
+										((z3lZ)comp).xlmbQ.setGaugeArcAngle(flag);
+									}
+									return;
+								case 's':
+									if(  comp is z3lZ ){
+										flag=zyuZ._tcstoi(value);
+										if(flag<0){
+											flag=0;
+										}else if(flag>360){
+											flag=360;
+										}
+									  	((z3lZ)comp).xlmbQ.setGaugeStartAngle(flag);
+									}
+									return;
+								}
+								break;
+							}
+							break;
+						}
+						break;
+					}
+					break;
+				case 't':
+					if(  comp is zSmZ  ){
+						if( comp.getType()==55
+						){
+							((zxmZ)comp).setItems(value);
+						}else if( comp.getType()==87
+						){
+							((zDmZ)comp).setItems(value);
+						}else{
+							((zSmZ)comp).setCaption(value);
+						}
+					}
+					return;
+				case 'u':
+					if(  comp is zSmZ  ){((zSmZ)comp).setColumnName(zYuZ.toString(value));}
+					return;
+				case 'n':
+					bflag= StrToBool(comp,attr,value,line,column);
+					comp.setChangeable(bflag);
+					return;
+				case 's':
+					switch(zyuZ.charAt_check(attr,9)){ 
+					case 'p':
+						bflag= StrToBool(comp,attr,value,line,column);
+						if(  comp is zdmZ  ){((zdmZ)comp).setFixedPosition(bflag);
+						}
+						return;
+					case 't':
+						bflag= StrToBool(comp,attr,value,line,column);
+						if(  comp is zdmZ  ){((zdmZ)comp).setFixedTitle(bflag);}
+						return;
+					case 'g':
+						bflag= StrToBool(comp,attr,value,line,column);
+						if(  comp is zdmZ  ){((zdmZ)comp).setListType(bflag);
+						}
+						return;
+					case 'f':
+						if(  comp is zdmZ  ){
+							if(zyuZ.equalsIgnoreCase(value,"None")){
+								((zdmZ)comp).setFitToRightMargin(0);
+							}else if(zyuZ.equalsIgnoreCase(value,"LastHorzPage")){
+								((zdmZ)comp).setFitToRightMargin(1);
+							}else if(zyuZ.equalsIgnoreCase(value,"AllPage")){
+								((zdmZ)comp).setFitToRightMargin(2);
+							}
+						}
+						return;
+					}
+					break;
+				case 'c':
+					// Checking a radio button clears every other type 52 component in the same
+					// group. CHECKED is stored for any value, not only "true".
+					if(  comp is zzmZ && zyuZ.equalsIgnoreCase(value,"true") ){
+						zbmZ  webViewArea= ((zzmZ)comp).XDYq();
+						zQuZ<zUmZ>	wVList=new zQuZ<zUmZ>();
+						webViewArea.getComponentsByType<zUmZ>( 52,wVList);
+						for(n=0;n<wVList.size();n=1+n){
+							zUmZ	o=wVList.@get(n);
+							if(((zzmZ)comp).IsCorrectGroup(((zzmZ)o).XC7q(),((zzmZ)o).XD7q())	
+							&& (object)o!=(object)comp){
+								((zzmZ)o).setChecked(false);
+							}
+						}
+						wVList=null;
+					}
+					comp.setAttr("CHECKED",zYuZ.toString(value));
+					return;
+				}
+				break;
+			case 'D':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'a':
+					switch(zyuZ.charAt_check(attr,5)){
+					case 'P':	//DataPosition
+						comp.setAttr("DATAPOSITION",zYuZ.toString(value));
+						return;
+					case 'S':
+						return;
+					case 'T':
+						switch(zYuZ.charAt(value,0)){
+						case 'N': flag=1; break;
+						case 'D': flag=2; break;
+						case 'S':
+							if(zyuZ.equalsIgnoreCase(value,"Summary")){
+								flag=7;
+							}else{
+								flag=3;
+							}
+							break;
+						case 'P': flag=4; break;
+						case 'E': flag=5; break;
+						case 'G': flag=6; break;
+						case 'R': flag=8; break;
+						default:
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"datatype\" unknown value: '"+value+"'."
+							+ "  candidats are Normal, Data, System, Parameter, Expression.");
+						}
+						if( comp is zSmZ  ){
+							((zSmZ)comp).setDType(flag);
+						}
+						return;
+					}
+					break;
+				case 'r':
+					if(zyuZ.equalsIgnoreCase(value,"Label")){
+						flag=1;
+					}else if(zyuZ.equalsIgnoreCase(value,"Image")){
+						flag=2;
+					}else if(zyuZ.equalsIgnoreCase(value,"Barcode")){
+						flag=3;
+					}else if(zyuZ.equalsIgnoreCase(value,"2DBarcode")){
+						flag=4;
+					}else if(zyuZ.equalsIgnoreCase(value,"PDF417")){
+						flag=7;
+					}else if(zyuZ.equalsIgnoreCase(value,"HTML")){
+						flag=8;
+					}else if(zyuZ.equalsIgnoreCase(value,"User")){
+						flag=5;
+					}else{
+						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"drawtype\" unknown paint type: "+value);
+					}
+					if(  comp is zSmZ  ){
+						((zSmZ)(comp)).setPTypeWithCeck(flag);
+					}
+					return;
+				}
+				break;
+			case 'E':
+				switch(zyuZ.charAt_check(attr,1)){		// 2nd char
+				case 'd':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zSmZ  ){
+						switch(comp.getType()){
+						case 52:
+						case 53:
+						case 54:
+							((zUmZ)comp).setEnable(bflag);
+							break;
+						default:
+							((zSmZ)(comp)).setEditable(bflag);
+							break;
+						}
+					}
+					return;
+				case 'f':
+					if(  comp is zSmZ  ){
+						((zSmZ)(comp)).setAttr("EFFECT",zYuZ.toString(value));
+					}
+					return;
+				case 'x':
+					if(zyuZ.charAt_check(attr,3)=='r'){
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setExpression2(value);}
+						return;
+					}
+					bflag= StrToBool(comp,attr,value,line,column);
+					switch(zyuZ.charAt_check(attr,7)){
+					case 'A':
+						comp.setExportProperty_All(bflag);
+						return;
+					case 'B':
+						if(zyuZ.charAt_check(attr,8)=='y'){
+							comp.setExportProperty_ByPrintable(bflag);
+						}else if(zyuZ.charAt_check(attr,8)=='a'){
+							comp.setExportProperty_Bankbook(bflag);
+						}
+						return;
+					case 'c':comp.setExportProperty_Csv(bflag);	return;
+					case 'd':comp.setExportProperty_Doc(bflag);	return;
+					case 'h':
+						if(zyuZ.charAt_check(attr,8)=='m'){
+							comp.setExportProperty_Hml(bflag);
+							return;
+						}else if(zyuZ.charAt_check(attr,8)=='t'){
+							comp.setExportProperty_Html(bflag);
+							return;
+						}
+						break;
+					case 'j':
+						comp.setExportProperty_Jpg(bflag);
+						return;
+					case 'N':
+						comp.setExportProperty_Nothing(bflag);
+						return;
+					case 'p':
+						if(zyuZ.charAt_check(attr,8)=='d'){
+							comp.setExportProperty_Pdf(bflag);
+							return;
+						}else if(zyuZ.charAt_check(attr,8)=='p'){
+							comp.setExportProperty_Ppt(bflag);
+							return;
+						}else if(zyuZ.charAt_check(attr,8)=='n'){
+							comp.setExportProperty_Png(bflag);
+							return;
+						}
+						break;
+					case 's':comp.setExportProperty_Svg(bflag);	return;
+					case 't':
+						if(zyuZ.charAt_check(attr,8)=='x'){
+							comp.setExportProperty_Txt(bflag);
+							return;
+						}else if(zyuZ.charAt_check(attr,8)=='i'){
+							comp.setExportProperty_Tif(bflag);
+							return;
+						}
+						break;
+					case 'x':
+						comp.setExportProperty_Xls(bflag);
+						return;
+					case 'm':comp.setExportProperty_Mht(bflag);	return;
+					case 'g':
+						if(zyuZ.charAt_check(attr,8)=='u'){
+							comp.setExportProperty_Gul(bflag);
+						}else if(zyuZ.charAt_check(attr,8)=='i'){
+							comp.setExportProperty_Gif(bflag);
+						}
+						return;
+					}
+					break;
+				}
+				break;
+			case 'F':
+				switch(zyuZ.charAt_check(attr,3)){
+				case 'c':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zZlZ){
+						((zZlZ)comp).setForceNewPage(bflag);
+					}
+					return;
+				case 'l':	// fillcolor
+					flag= getcolor(comp,line,column,value);
+					if(  comp is zSmZ  ){
+						((zSmZ)(comp)).setFillColor(flag);
+					}
+					return;
+				case 'm': switch(zyuZ.charAt_check(attr,5)){
+					case 'D':
+						if(  comp is zSmZ  ){
+							if(zyuZ.equalsIgnoreCase(value,"Inside")){
+								((zSmZ)(comp)).setFrameDrawingMode(1);
+							}else if(zyuZ.equalsIgnoreCase(value,"Center")){
+								((zSmZ)(comp)).setFrameDrawingMode(2);
+							}else if(zyuZ.equalsIgnoreCase(value,"Outside")){
+								((zSmZ)(comp)).setFrameDrawingMode(3);
+							}
+						}
+						return;
+					case 't':
+						if(  comp is zSmZ){
+							((zSmZ)(comp)).setPattern(value);
+						}
+						return;
+					} break;
+				case 't':
+					// A four-character 'F' name is the font name. Longer names are told apart by
+					// their sixth character.
+					if(zYuZ.length(attr)==4){	// fontname
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setFontName(zYuZ.toString(value));}
+						return;
+					}
+					switch(zyuZ.charAt_check(attr,5)){
+					case 'C':
+						flag= getcolor(comp,line,column,value);
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setTextColor(flag);}
+						return;
+					case 'S':
+						// The basic font style is matched as in the lower-case branch. The
+						// combined name is checked before the first-letter switch.
+						if(zyuZ.equalsIgnoreCase(value,"BOLD&ITALIC")){
+							flag= 3;
+						}else switch(zYuZ.charAt(value,0)){
+						case 'B': flag=1; break;
+						case 'P': flag=0; break;
+						case 'I': flag=2; break;
+						default:
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"fontstyle\" unknown font style: "+value);
+						}
+						if(  comp is zSmZ  ){((zSmZ)(comp)).setFontStyle1(flag);}
+						return;
+					}
+					break;
+				}
+				break;
+			case 'H':	// height 
+				comp.setHeight(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+				return;
+			case 'I':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'g':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zZlZ ){
+						((zZlZ)comp).setIgnoreNewPage(bflag);
+					}
+					return;
+				case 'm':
+					if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("IMGSTYLE",zYuZ.toString(value));
+					}
+					return;
+				case 'n':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zZlZ ){
+						((zZlZ)comp).setVisible(bflag);
+					}
+					return;
+				case 's':
+					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("ANDSYMBOL",zYuZ.toString(value));}
+					return;
+				}
+				break;
+			case 'L':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'a':
+					bflag= StrToBool(comp,attr,value,line,column);
+					if(  comp is zZlZ ){
+						((zZlZ)comp).setLastPageSkip(bflag);
+					}
+					return;
+				case 'i':
+					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("WRAPSPACE",zYuZ.toString(value));}					
+					return;
+				case 'e':
+					if(zYuZ.length(attr)==4){
+						// A four-character 'L' name sets the left position directly from the
+						// number, with no unit conversion.
+						comp.setLeft(zyuZ._tcstod(value));
+						return;
+					}
+					if(zyuZ.charAt_check(attr,4)=='L'){
+						if(  comp is zSmZ ){
+							((zSmZ)comp).setBorderLeft(new z4iZ(zYuZ.toString(value)));
+						}else if(  comp is z3lZ){
+							((z3lZ)comp).setBorderLeft(new z4iZ(zYuZ.toString(value)));
+						}	
+						return;
+					}
+					break;
+				}
+				break;
+			case 'M':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'a':
+					comp.setAttr("MARGIONS",zYuZ.toString(value));
+					return;
+				case 'o':
+					bflag= StrToBool(comp,attr,value,line,column);
+					comp.setMovable(bflag);
+					return;
+				case 'u':
+					comp.setAttr("MULTILINE",zYuZ.toString(value));
+					return;
+				}
+				break;
+			case 'N':
+				bflag= StrToBool(comp,attr,value,line,column);
+				comp.setTransparent(bflag);
+				return;
+			case 'P':
+				switch(zyuZ.charAt_check(attr,2)){
+				case 'i':
+					comp.setAttr("APRINTSCALE",zYuZ.toString(value));
+					return;
+				case 'o':
+					typeFirst="1";	// post
+					typeSecond="2";	// get
+					str=zYuZ.toString(value);
+					if(zYuZ.equals(str,"POST")){
+						comp.setAttr("PROTOCOL",typeFirst);
+					}else if(zYuZ.equals(str,"GET")){
+						comp.setAttr("PROTOCOL",typeSecond);
+					}
+					return;
+
+				}
+				break;
+			case 'R':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'a':comp.setAttr("RATIO",zYuZ.toString(value));return;
+				case 'i':
+					if(  comp is zSmZ ){
+						((zSmZ)comp).setBorderRight(new z4iZ(zYuZ.toString(value)));
+					}else if(  comp is z3lZ){
+						((z3lZ)comp).setBorderRight(new z4iZ(zYuZ.toString(value)));
+					}
+					return;
+				case 'e':
+					switch(zyuZ.charAt_check(attr,7)){
+					case 'o':
+						enumtype=0;
+						if(zyuZ.equalsIgnoreCase(value,"One")){
+							enumtype=1;
+						}else if(zyuZ.equalsIgnoreCase(value,"Horizontal")){
+							enumtype=2;
+						}else if(zyuZ.equalsIgnoreCase(value,"Vertical")){
+							enumtype=3;
+						}else if(zyuZ.equalsIgnoreCase(value,"All")){
+							enumtype=4;
+						}else if(zyuZ.equalsIgnoreCase(value,"H_Limit")){
+							enumtype=5;
+						}else if(zyuZ.equalsIgnoreCase(value,"V_Limit")){
+							enumtype=6;
+						}else{
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Region_out_direction\" unknown bind type: "+value);
+						}		
+						if(  comp is z2mZ  ){
+							((z2mZ)comp).setBindType(enumtype);
+						}
+						return;
+					case 'h':
+						if(  comp is z2mZ  ){
+							((z2mZ)comp).setHGap(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+						}
+						return;
+					case 'v':
+						if(  comp is z2mZ  ){
+							((z2mZ)comp).setVGap(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+						}
+						return;
+					}
+					break;
+				}
+				break;
+			case 'S':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'c':comp.setAttr("SCALE",zYuZ.toString(value));return;
+				case 'h':
+					if(  comp is z3lZ ){
+						bflag= StrToBool(comp,attr,value,line,column);
+						((z3lZ)(comp)).xlmbQ.setFigure(bflag);
+						return;
+					}
+					break;
+				case 'i':
+					work=zyuZ._tcstod(value);
+					n=(int)work;
+					if(  comp is zSmZ  ){
+						((zSmZ)comp).setFontSize(n);
+					}
+					return;
+				case 't':
+					if(  comp is zZlZ ){
+						switch(((zZlZ)comp).getType()){
+						case 10:
+						case 19:
+						case 20:
+							bflag= StrToBool(comp,attr,value,line,column);
+							((zZlZ)comp).setPageEndStop(bflag);
+							return;
+						default:
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy band");
+						}
+					}if(  comp is zlmZ ){
+						switch(((zlmZ)comp).getType()){
+						case 72:
+						case 73:
+							bflag= StrToBool(comp,attr,value,line,column);
+							((zlmZ)comp).setPageEndStop(bflag);
+							return;
+						default:
+							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy expander");
+						}
+					}
+					return;
+				case 'e':
+					comp.setAttr("SELECTEDIDX",zYuZ.toString(value));
+					if(  comp is zxmZ  ){
+						((zxmZ)comp).Xu7q();
+					}else if(  comp is zDmZ  ){
+						((zDmZ)comp).Xu7q();
+					}
+					return;
+				}
+				break;
+			case 'T':
+				if(zYuZ.length(attr)==3){
+					// A three-character 'T' name sets the top position directly from the number,
+					// with no unit conversion.
+					comp.setTop(zyuZ._tcstod(value));
+					return;
+				}
+				switch(zyuZ.charAt_check(attr,3)){
+				case 'L':
+					if(  comp is zSmZ ){
+						((zSmZ)comp).setBorderTop(new z4iZ(zYuZ.toString(value)));
+					}else if(  comp is z3lZ){
+						((z3lZ)comp).setBorderTop(new z4iZ(zYuZ.toString(value)));
+					}
+					return;
+				case 'e':
+					switch(zyuZ.charAt_check(attr,1)){
+					case 'i':
+						comp.setAttr("TEXTPOSITION",zYuZ.toString(value));
+						return;
+					case 'y':
+						comp.setAttr("STYLE",zYuZ.toString(value));
+						return;
+					}
+					break;
+				case 'l':
+					comp.setAttr("TEXTGAP",zYuZ.toString(value));
+					return;
+				case 'n':
+					((zSmZ)comp).setBackGroundAlpha(zyuZ._tcstoi(value));
+					return;
+				case 't':
+					// Only "Horizontal" (in any case) gives 2; every other value gives 1.
+					if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.equalsIgnoreCase(value,"Horizontal")?"2":"1");
+					}
+					return;
+				}
+				break;
+			case 'U':
+				comp.setAttr("URL",zYuZ.toString(value));
+				return;
+			case 'W':
+				switch(zyuZ.charAt_check(attr,1)){
+				case 'i':
+					comp.setWidth(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+					return;
+				case 'o':
+					bflag= StrToBool(comp,attr,value,line,column);
+					// Word wrap is applied only while it is currently off, so this branch can turn
+					// it on but can never turn it off.
+					if(  comp is zSmZ && !((zSmZ)comp).isWordWrap()){
+						((zSmZ)comp).setWordWrap(bflag);
+					}
+					return;
+				}
+				break;
+			case 'X':
+				switch(zyuZ.charAt_check(attr,5)){
+				case 'B':
+					if(  comp is z3lZ ){
+						((z3lZ)comp).xlmbQ.setXItemTitle2(zYuZ.toString(value));
+					}
+					return;
+				case 'R':
+					switch(zyuZ.charAt_check(attr,6)){
+					case 'e':
+						if(  comp is z3lZ ){
+				  			bflag= StrToBool(comp,attr,value,line,column);
+				  			((z3lZ)comp).xlmbQ.setXAxisReverse(bflag);
+						}
+						return;
+					case 'i':
+						if(  comp is z3lZ ){
+							((z3lZ)comp).xlmbQ.setXItemTitle(zYuZ.toString(value));
+						}
+						return;
+					}
+					break;
+				}
+				break;
+			case 'Y':
+				switch(zyuZ.charAt_check(attr,5)){
+				case 'L':
+					switch(zyuZ.charAt_check(attr,10)){
+					case 'i':
+						if(  comp is z3lZ ){
+							((z3lZ)comp).xlmbQ.setYSeriesTitle3(zYuZ.toString(value));
+						}
+						return;
+					case 'e':
+						if(  comp is z3lZ ){
+				  			bflag= StrToBool(comp,attr,value,line,column);
+				  			((z3lZ)comp).xlmbQ.setYAxisLeftReverse(bflag);
+						}
+						return;
+					case 'o':
+						if(  comp is z3lZ ){
+							((z3lZ)comp).xlmbQ.setYSeriesTitle(zYuZ.toString(value));
+						}
+						return;
+					}
+					break;
+				case 'R':
+					switch(zyuZ.charAt_check(attr,11)){
+					case 'i':
+						if(  comp is z3lZ ){
+							((z3lZ)comp).xlmbQ.setYSeriesTitle4(zYuZ.toString(value));
+						}
+						return;
+					case 'o':
+						if(  comp is z3lZ ){
+							((z3lZ)comp).xlmbQ.setYSeriesTitle2(zYuZ.toString(value));
+						}
+						return;
+					case 'e':
+						if(  comp is z3lZ ){
+				  			bflag= StrToBool(comp,attr,value,line,column);
+				  			((z3lZ)comp).xlmbQ.setYAxisRightReverse(bflag);
+						}
+						return;
+					}
+					break;
+				case 's':
+					if(  comp is z3lZ ){
+						// The values match case-sensitively: Default=0, Yes=1, No=2. Anything else
+						// returns without changing the setting.
+						if(zYuZ.equals(value,"Default")){
+							enumtype=0;
+						}else if(zYuZ.equals(value,"Yes")){
+							enumtype=1;
+						}else if(zYuZ.equals(value,"No")){
+							enumtype=2;
+						}else{
+							return;
+						}
+				  		((z3lZ)comp).xlmbQ.setYCrossBetweenX(enumtype);
+				    }
+					return;
+				}
+				break;
+			}
+			// Names that no branch handled reach here. The four margin names are converted from
+			// document units to pixels before they are stored.
+			if(zYuZ.equals(attr,"TOPMARGIN")
+			|| zYuZ.equals(attr,"BOTTOMMARGIN")
+			|| zYuZ.equals(attr,"LEFTMARGIN")
+			|| zYuZ.equals(attr,"RIGHTMARGIN")){
+				value=zyuZ.valueOf((object)parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+			}
+			if(zYuZ.length(value)>0){
+				// A value that looks like a colour is stored as the integer from RGBtoi instead of
+				// the raw text. A malformed colour throws here.
+				if(zYuZ.charAt(value,0) =='#' || zYuZ.charAt(value,0) =='$'){
+					value =zyuZ._toString<int>(zyuZ.RGBtoi(getcolor(comp,line,column,value)));
+				}
+			}
+			// If the component rejects the name, the error is logged and then thrown as a script
+			// error at the statement's position.
+			if(!comp.setAttr( zYuZ.toString(attr),zYuZ.toString(value))){
+				zyuZ.SEND_ERROR(comp.XCYq()+":setattr[0]: unknown attribute tag: ["+zYuZ.toString(attr)+"]");
+				throw new zzxZ(line,column,2,comp.XCYq()+":setattr[0]: unknown attribute tag: ["+zYuZ.toString(attr)+"]");
+			}
+		}catch(SystemException at){
+			zyuZ.SEND_ERROR(zYuZ.getMessage(at));
+			// Parse failures inside any branch are rethrown as a number-format script error that
+			// includes the value as it stood at the moment of failure.
+			throw new zzxZ(line,column,2, comp.XCYq()+":setattr: attribute value number format is illigal: ["+value+"]");
+		}
+	}
+}
