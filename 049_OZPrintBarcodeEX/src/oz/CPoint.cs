@@ -1,0 +1,14 @@
+namespace oz
+{
+    /*
+     * CPoint
+     *
+     * Description:
+     *   point wrapping class, read by CSize
+     */
+    class CPoint
+    {
+        public int x;
+        public int y;
+    }
+}
