@@ -75,8 +75,8 @@ namespace Cylerel.Controls.Validation
             RemoveValidationErrorMethod = typeof(System.Windows.Controls.Validation).GetMethod("RemoveValidationError", BindingFlags.Static | BindingFlags.NonPublic);
         }
 
-        private static MethodInfo RaiseValidationErrorMethod;
-        private static MethodInfo RemoveValidationErrorMethod;
+        internal static MethodInfo RaiseValidationErrorMethod;
+        internal static MethodInfo RemoveValidationErrorMethod;
 
 
         /// <summary>
