@@ -456,7 +456,7 @@ namespace FenmeTia
         /// not run the finalizer again for this object.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -465,7 +465,7 @@ namespace FenmeTia
         {
             // Runs the class's finalization cleanup directly, then tells the runtime not to run it
             // a second time.
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
         #endregion

@@ -86,7 +86,7 @@ namespace FenmeTia
         public void Dispose()
         {
             // Runs the finalization cleanup now and stops the runtime from repeating it.
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
         #endregion

@@ -1,0 +1,14 @@
+// Stand-in for Microsoft.Practices.Unity, of which the parts use only the attribute that marks a property for
+// injection. The served Unity 5 package has it in namespace Unity, sealed, so it cannot be handed on to.
+using System;
+
+namespace Microsoft.Practices.Unity
+{
+    /// <summary>
+    /// Marks a property the container fills when it builds the object.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public sealed class DependencyAttribute : Attribute
+    {
+    }
+}
