@@ -5,6 +5,7 @@ namespace JALDETRO.UIFramework
     /// </summary>
     public enum ChangeAuthorityDiv
     {
+        None = 0,
         ///<summary>
         /// 조작권한: Normal, Search, Insert
         ///<Value>

@@ -14,7 +14,7 @@ namespace JALDETRO.UIFramework {
     #region interface
 
 
-    public interface IGridPagingT {
+    public partial interface IGridPagingT {
 
 	int Count { get; set; }
 	bool CountSpecified { get; set; }

@@ -5,10 +5,9 @@ namespace JALDETRO.UIFramework
     /// <summary>
     /// Count is the row count used for grid paging.
     /// </summary>
-    public interface IGridPagingT : INotifyPropertyChanged
+    public partial interface IGridPagingT : INotifyPropertyChanged
     {
         bool IsDirty { get; }
         void SetDirty(bool dirty);
-        int Count { get; set; }
     }
 }

@@ -6,11 +6,9 @@ namespace JALDETRO.UIFramework
     /// <summary>
     /// When and from which address the last access happened.
     /// </summary>
-    public interface ILastAccessInfoT : INotifyPropertyChanged
+    public partial interface ILastAccessInfoT : INotifyPropertyChanged
     {
         bool IsDirty { get; }
         void SetDirty(bool dirty);
-        DateTime LastAccessTime { get; set; }
-        string IP { set; get; }
     }
 }

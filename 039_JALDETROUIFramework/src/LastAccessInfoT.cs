@@ -14,7 +14,7 @@ namespace JALDETRO.UIFramework {
     #region interface
 
 
-    public interface ILastAccessInfoT {
+    public partial interface ILastAccessInfoT {
 
 	System.DateTime LastAccessTime { get; set; }
 	bool LastAccessTimeSpecified { get; set; }

@@ -14,7 +14,7 @@ namespace JALDETRO.UIFramework {
     #region interface
 
 
-    public interface ILayoutT {
+    public partial interface ILayoutT {
 
 	double X { get; set; }
 	bool XSpecified { get; set; }

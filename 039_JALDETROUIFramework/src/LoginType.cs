@@ -40,5 +40,12 @@ namespace JALDETRO.UIFramework
         [System.Xml.Serialization.XmlEnumAttribute("SSO")]
         [EnumMember]
         SSO,
+
+        /// <summary>Names the login paths take in SecurityService.</summary>
+        WithoutID = Unknown,
+        WithIDPassword = IDPassword,
+        WithJALDETROCertification = JALDETROCertification,
+        WithGenCertification = CommonCertification,
+        WithSSO = SSO,
     }
 }

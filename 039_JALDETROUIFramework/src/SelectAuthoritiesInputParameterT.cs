@@ -2,7 +2,6 @@
 
 namespace JALDETRO.UIFramework
 {
-    using Shared.XmlToCs;
     using System;
     using System.Windows.Markup;
 

@@ -1,8 +1,6 @@
-using JALDETRO.ExtensionMethods;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using JALDETRO.Properties;
 
 namespace JALDETRO.UIFramework
 {

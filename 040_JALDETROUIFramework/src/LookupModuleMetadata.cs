@@ -136,7 +136,7 @@ namespace JALDETRO.UIFramework
                 {
                     string message = Resources.UnhandledException_ENCRYPTED_BY_LGCNSDRM + "\r\n" + assemblyPath;
                     Trace.WriteLine(message);
-                    System.Windows.MessageBox.Show(message);
+                    ShowMessage(message);
                     break;
                 }
 
@@ -147,7 +147,7 @@ namespace JALDETRO.UIFramework
                 catch (InvalidOperationException)
                 {
                     string message = Resources.Deployment_ErrorInDocument + "\r\n" + moduleT;
-                    System.Windows.MessageBox.Show(message);
+                    ShowMessage(message);
                     break;
                 }
 
@@ -158,6 +158,15 @@ namespace JALDETRO.UIFramework
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// The message box is loaded only when one is shown, so the lookup runs where WPF is absent.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void ShowMessage(string message)
+        {
+            System.Windows.MessageBox.Show(message);
         }
     }
 }

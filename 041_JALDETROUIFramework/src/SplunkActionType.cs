@@ -14,6 +14,14 @@ namespace JALDETRO.UIFramework
         FILE_INFO,
         CURRENT_INFO,
         ERROR_INFO,
-        LOG_INOUT
+        LOG_INOUT,
+        /// <summary>
+        /// Names the worker host and the file-transfer controls use for the same records: an
+        /// unhandled exception is an ERROR_INFO record, an upload or download a FILE_INFO one.
+        /// </summary>
+        Exception = ERROR_INFO,
+        Upload = FILE_INFO,
+        DOWNLOAD_FILE = FILE_INFO,
+        DownloadFileAction = FILE_INFO
     }
 }

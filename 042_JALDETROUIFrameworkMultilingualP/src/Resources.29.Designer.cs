@@ -1,6 +1,12 @@
 namespace JALDETRO.UIFramework.Multilingual.Properties {
     public partial class Resources {
         
+        public static string UnhandledException_ENCRYPTED_BY_LGCNSDRM {
+            get {
+                return ResourceManager.GetString("UnhandledException_ENCRYPTED_BY_LGCNSDRM", resourceCulture);
+            }
+        }
+        
         /// <summary>
         ///   指定できない状態です。
         /// </summary>

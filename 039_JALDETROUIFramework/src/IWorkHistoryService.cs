@@ -1,0 +1,9 @@
+namespace JALDETRO.UIFramework
+{
+    /// <summary>
+    /// The application's history of opened screens (IApplication.WorkHistory).
+    /// </summary>
+    public interface IWorkHistoryService
+    {
+    }
+}

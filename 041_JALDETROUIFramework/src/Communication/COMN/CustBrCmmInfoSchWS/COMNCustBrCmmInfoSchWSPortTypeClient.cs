@@ -1,0 +1,90 @@
+namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class COMNCustBrCmmInfoSchWSPortTypeClient : System.ServiceModel.ClientBase<COMNCustBrCmmInfoSchWSPortType>, COMNCustBrCmmInfoSchWSPortType {
+        
+        public COMNCustBrCmmInfoSchWSPortTypeClient() {
+        }
+        
+        public COMNCustBrCmmInfoSchWSPortTypeClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public COMNCustBrCmmInfoSchWSPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public COMNCustBrCmmInfoSchWSPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public COMNCustBrCmmInfoSchWSPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveCmmUbSvcByAcListResponse COMNCustBrCmmInfoSchWSPortType.retrieveCmmUbSvcByAcList(retrieveCmmUbSvcByAcListRequest request) {
+            return base.Channel.retrieveCmmUbSvcByAcList(request);
+        }
+        
+        public CmmUbSvcByAcListSchResultVO[] retrieveCmmUbSvcByAcList(CmmUbSvcByAcListSchCondiVO CmmUbSvcByAcListSchCondiVO) {
+            retrieveCmmUbSvcByAcListRequest inValue = new retrieveCmmUbSvcByAcListRequest();
+            inValue.CmmUbSvcByAcListSchCondiVO = CmmUbSvcByAcListSchCondiVO;
+            retrieveCmmUbSvcByAcListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveCmmUbSvcByAcList(inValue);
+            return retVal.CmmUbSvcByAcListSchResultVO;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveCmmUbSvcAcByAcListResponse COMNCustBrCmmInfoSchWSPortType.retrieveCmmUbSvcAcByAcList(retrieveCmmUbSvcAcByAcListRequest request) {
+            return base.Channel.retrieveCmmUbSvcAcByAcList(request);
+        }
+        
+        public CmmUbSvcAcByAcListSchResultVO[] retrieveCmmUbSvcAcByAcList(CmmUbSvcAcByAcListSchCondiVO CmmUbSvcAcByAcListSchCondiVO) {
+            retrieveCmmUbSvcAcByAcListRequest inValue = new retrieveCmmUbSvcAcByAcListRequest();
+            inValue.CmmUbSvcAcByAcListSchCondiVO = CmmUbSvcAcByAcListSchCondiVO;
+            retrieveCmmUbSvcAcByAcListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveCmmUbSvcAcByAcList(inValue);
+            return retVal.CmmUbSvcAcByAcListSchResultVO;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveMngrUseYnResponse COMNCustBrCmmInfoSchWSPortType.retrieveMngrUseYn(retrieveMngrUseYnRequest request) {
+            return base.Channel.retrieveMngrUseYn(request);
+        }
+        
+        public MngrUseYnVO retrieveMngrUseYn(MngrUseYnSchCondiVO MngrUseYnSchCondiVO) {
+            retrieveMngrUseYnRequest inValue = new retrieveMngrUseYnRequest();
+            inValue.MngrUseYnSchCondiVO = MngrUseYnSchCondiVO;
+            retrieveMngrUseYnResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveMngrUseYn(inValue);
+            return retVal.MngrUseYnVO;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveSchXuseYnResponse COMNCustBrCmmInfoSchWSPortType.retrieveSchXuseYn(retrieveSchXuseYnRequest request) {
+            return base.Channel.retrieveSchXuseYn(request);
+        }
+        
+        public SchXuseYnVO retrieveSchXuseYn(SchXuseYnCondiVO SchXuseYnCondiVO) {
+            retrieveSchXuseYnRequest inValue = new retrieveSchXuseYnRequest();
+            inValue.SchXuseYnCondiVO = SchXuseYnCondiVO;
+            retrieveSchXuseYnResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveSchXuseYn(inValue);
+            return retVal.SchXuseYnVO;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveDtailBizDivKacdResponse COMNCustBrCmmInfoSchWSPortType.retrieveDtailBizDivKacd(retrieveDtailBizDivKacdRequest request) {
+            return base.Channel.retrieveDtailBizDivKacd(request);
+        }
+        
+        public DtailBizDivKacdVO retrieveDtailBizDivKacd(MngrUseYnSchCondiVO MngrUseYnSchCondiVO) {
+            retrieveDtailBizDivKacdRequest inValue = new retrieveDtailBizDivKacdRequest();
+            inValue.MngrUseYnSchCondiVO = MngrUseYnSchCondiVO;
+            retrieveDtailBizDivKacdResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveDtailBizDivKacd(inValue);
+            return retVal.DtailBizDivKacdVO;
+        }
+    }
+}

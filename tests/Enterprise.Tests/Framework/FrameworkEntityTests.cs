@@ -1,0 +1,88 @@
+using System;
+using System.Linq;
+using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.DataModel;
+using JALDETRO.UIFramework.FxExtension;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    public class FrameworkEntityTests
+    {
+        [Fact]
+        public void MachineSettingsTravelThroughTheirXmlForm()
+        {
+            var settings = new MachineSettingsT();
+            settings.OnDemandLibPath = "OnDemand";
+            settings.MaxWorkerCount = 7;
+            settings.AppThemeType = ThemeKindT.Brown;
+            settings.LastLoginType = "WithIDPassword";
+
+            string xml = settings.ObjectToString();
+            var back = xml.StringToObject<MachineSettingsT>();
+
+            Assert.Contains("http://schema.jaldetro.example/ProfileSettings.xsd", xml);
+            Assert.Equal("OnDemand", back.OnDemandLibPath);
+            Assert.Equal(7, back.MaxWorkerCount);
+            Assert.Equal("WithIDPassword", back.LastLoginType);
+            Assert.Equal(settings.CompanyName, back.CompanyName);
+        }
+
+        [Fact]
+        public void ModuleCatalogKeepsEachModuleThroughItsXmlForm()
+        {
+            var modules = new ModuleTCollection();
+            modules.Add(new ModuleT { ModuleName = "A", ModuleFileName = "A.dll", CodeGroupName = "GroupA" });
+            modules.Add(new ModuleT { ModuleName = "B", ModuleFileName = "B.dll", CodeGroupName = "GroupB" });
+
+            var back = SerializationExtension.StringToObject<ModuleTCollection>(SerializationExtension.ObjectToString(modules));
+
+            Assert.Equal(new[] { "A.dll", "B.dll" }, back.Select(m => m.ModuleFileName));
+            Assert.Equal(new[] { "GroupA", "GroupB" }, back.Select(m => m.CodeGroupName));
+        }
+
+        [Fact]
+        public void ObjectPassedAsObjectIsWrittenByItsOwnType()
+        {
+            object condition = new ModuleT { ModuleName = "Cond" };
+
+            string xml = condition.ObjectToString();
+
+            Assert.Equal("Cond", xml.StringToObject<ModuleT>().ModuleName);
+        }
+
+        [Fact]
+        public void TextThatIsNotTheTypesXmlIsRefused()
+        {
+            Assert.Throws<InvalidOperationException>(() => "<Other xmlns=\"urn:x\" />".StringToObject<ModuleT>());
+        }
+
+        [Fact]
+        public void TimeMapSumsTheCallsAndMarksTheFailedOnes()
+        {
+            var map = new CommunicationTimeMap();
+            map.IsStart = true;
+            var start = new DateTime(2024, 1, 1, 9, 0, 0);
+            map.HttpResponseList.Add(new HttpResponseTime { WSName = "COMN.CodeSchWS", ActionStart = start, ActionEnd = start.AddMilliseconds(120) });
+            map.HttpResponseList.Add(new HttpResponseTime { WSName = "FLED.CdSrchWS", ActionStart = start, ActionEnd = start.AddMilliseconds(80), IsError = true });
+
+            string[] result = map.GetActionMap();
+
+            Assert.Equal("200", result[0]);
+            Assert.Contains("COMN.CodeSchWS : 120ms", result[1]);
+            Assert.Contains("FLED.CdSrchWS : Error", result[1]);
+        }
+
+        [Fact]
+        public void TimeMapStartsEmptyAgainAndReportsZeroWithoutCalls()
+        {
+            var map = new CommunicationTimeMap();
+            map.HttpResponseList.Add(new HttpResponseTime { WSName = "X", ActionStart = DateTime.Now, ActionEnd = DateTime.Now.AddSeconds(1) });
+
+            map.IsStart = true;
+
+            Assert.Empty(map.HttpResponseList);
+            Assert.Equal("0", map.GetActionMap()[0]);
+        }
+    }
+}
