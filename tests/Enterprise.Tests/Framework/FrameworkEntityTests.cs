@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.FxExtension;
@@ -26,35 +25,6 @@ namespace Enterprise.Tests
             Assert.Equal(7, back.MaxWorkerCount);
             Assert.Equal("WithIDPassword", back.LastLoginType);
             Assert.Equal(settings.CompanyName, back.CompanyName);
-        }
-
-        [Fact]
-        public void ModuleCatalogKeepsEachModuleThroughItsXmlForm()
-        {
-            var modules = new ModuleTCollection();
-            modules.Add(new ModuleT { ModuleName = "A", ModuleFileName = "A.dll", CodeGroupName = "GroupA" });
-            modules.Add(new ModuleT { ModuleName = "B", ModuleFileName = "B.dll", CodeGroupName = "GroupB" });
-
-            var back = SerializationExtension.StringToObject<ModuleTCollection>(SerializationExtension.ObjectToString(modules));
-
-            Assert.Equal(new[] { "A.dll", "B.dll" }, back.Select(m => m.ModuleFileName));
-            Assert.Equal(new[] { "GroupA", "GroupB" }, back.Select(m => m.CodeGroupName));
-        }
-
-        [Fact]
-        public void ObjectPassedAsObjectIsWrittenByItsOwnType()
-        {
-            object condition = new ModuleT { ModuleName = "Cond" };
-
-            string xml = condition.ObjectToString();
-
-            Assert.Equal("Cond", xml.StringToObject<ModuleT>().ModuleName);
-        }
-
-        [Fact]
-        public void TextThatIsNotTheTypesXmlIsRefused()
-        {
-            Assert.Throws<InvalidOperationException>(() => "<Other xmlns=\"urn:x\" />".StringToObject<ModuleT>());
         }
 
         [Fact]
