@@ -74,7 +74,7 @@ internal class PatternMatcher {
                     } else if (!matchedSet.IsSingleChar) {
                         segments.Add(new Segment(this, state, ch.Value, matchedSet));
                     } else {
-                        segments.Add(new Segment(this, state, matchedSet.GetRange(0).Low, matchedSet));
+                        segments.Add(new Segment(this, state, matchedSet[0].Low, matchedSet));
                     }
                 }
             }
@@ -148,7 +148,7 @@ internal class PatternMatcher {
             if (found) {
                 lastMatch = j;
             } else {
-                segments[i].SetLocked(true);
+                segments[i].IsLocked = true;
             }
         }
     }

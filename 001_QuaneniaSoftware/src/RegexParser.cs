@@ -188,22 +188,22 @@ internal class RegexParser
 				// Adds the scanned char class category.
 				switch (c) {
 					case 'd':
-						charSet.UnionWith(CharSet.CreateDigits());
+						charSet.UnionWith(CharSet.CreateDigits);
 						break;
 					case 's':
-						charSet.UnionWith(CharSet.CreateWhitespace());
+						charSet.UnionWith(CharSet.CreateWhitespace);
 						break;
 					case 'w':
-						charSet.UnionWith(CharSet.CreateWordChars());
+						charSet.UnionWith(CharSet.CreateWordChars);
 						break;
 					case 'D':
-						charSet.UnionWith(CharSet.CreateNonDigits());
+						charSet.UnionWith(CharSet.CreateNonDigits);
 						break;
 					case 'S':
-						charSet.UnionWith(CharSet.CreateNonWhitespace());
+						charSet.UnionWith(CharSet.CreateNonWhitespace);
 						break;
 					case 'W':
-						charSet.UnionWith(CharSet.CreateNonWordChars());
+						charSet.UnionWith(CharSet.CreateNonWordChars);
 						break;
 				}
 				continue;

@@ -40,7 +40,7 @@ internal class Segment
             }
             if (IsRequired)
             {
-                return charSet.GetRange(0).Start;
+                return charSet[0].Low;
             }
             return '\0';
         }

@@ -380,10 +380,10 @@ namespace QuaneniaSoftware.Windows.Controls.Editors
                 return;
 
             SegmentList newMask = this.mask.Derive(value, IsCaseSensitive);
-            if ((newMask == null) || (LookupTable.None == newMask.Lookup()))
+            if ((newMask == null) || (LookupTable.None == newMask.Lookup))
                 newMask = this.mask.Derive(string.Empty, IsCaseSensitive);
 
-            if ((newMask == null) || (LookupTable.None == newMask.Lookup()))
+            if ((newMask == null) || (LookupTable.None == newMask.Lookup))
                 return;
 
             this.lockTextNotification = false;
@@ -404,7 +404,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors
         /// </summary>
         private void UpdateMatchedProperties()
         {
-            if ((this.mask != null) && (LookupTable.Matched == this.mask.Lookup()))
+            if ((this.mask != null) && (LookupTable.Matched == this.mask.Lookup))
             {
                 if (!IsMatched)
                     IsMatched = true;
@@ -412,7 +412,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors
                 if (IsMatchedTerminally)
                     IsMatchedTerminally = false;
             }
-            else if ((this.mask != null) && (LookupTable.MatchedTerminally == this.mask.Lookup()))
+            else if ((this.mask != null) && (LookupTable.MatchedTerminally == this.mask.Lookup))
             {
                 if (!IsMatched)
                     IsMatched = true;
@@ -755,19 +755,19 @@ namespace QuaneniaSoftware.Windows.Controls.Editors
 
             int newCaretIndex;
             SegmentList newMask = this.mask.Extract(startIndex, length, text, IsCaseSensitive, out newCaretIndex);
-            if ((newMask == null) || (LookupTable.None == newMask.Lookup()))
+            if ((newMask == null) || (LookupTable.None == newMask.Lookup))
                 return false;
 
-            StringPropertyChangingRoutedEventArgs e = new StringPropertyChangingRoutedEventArgs(TextChangingEvent, this.Text, newMask.BuildText());
+            StringPropertyChangingRoutedEventArgs e = new StringPropertyChangingRoutedEventArgs(TextChangingEvent, this.Text, newMask.BuildText);
             e.Source = this;
             this.OnTextChanging(e);
             if (e.Cancel)
                 return false;
 
-            if (string.Compare(e.NewValue, newMask.BuildText(), StringComparison.CurrentCulture) != 0)
+            if (string.Compare(e.NewValue, newMask.BuildText, StringComparison.CurrentCulture) != 0)
             {
                 newMask = this.mask.Derive(e.NewValue, IsCaseSensitive);
-                if ((newMask == null) || (LookupTable.None == newMask.Lookup()))
+                if ((newMask == null) || (LookupTable.None == newMask.Lookup))
                     return false;
             }
 
@@ -778,7 +778,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors
                 this.lockTextBinding = false;
                 try
                 {
-                    this.Text = newMask.BuildText();
+                    this.Text = newMask.BuildText;
                 }
                 finally
                 {

@@ -1040,7 +1040,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
 			if (new Rect(0, 0, this.ActualWidth, this.ActualHeight).Contains(position)) {
 				e.Handled = true;
 
-				UIElement element = FocusHelper.AttemptMoveFocusTo(this, position);
+				UIElement element = FocusHelper.FindNearestFocusable(this, position);
 				if (null != element) {
 					if (!element.IsKeyboardFocusWithin)
 						element.Focus();

@@ -8,6 +8,7 @@ using System.Windows;
 using System.Windows.Automation.Peers;
 using QuaneniaSoftware.Windows.Controls.Editors.Automation.Peers;
 using QuaneniaSoftware.Windows.Controls.Editors.Primitives;
+using PasswordBoxAutomationPeer = QuaneniaSoftware.Windows.Controls.Editors.Automation.Peers.PasswordBoxAutomationPeer;
 
 namespace QuaneniaSoftware.Windows.Controls.Editors {
 
@@ -317,9 +318,9 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
     /// </summary>
     protected sealed override void UpdateTextView() {
       if (this.PasswordIndicatorType == IndicatorType.PasswordChar)
-        TextView = new PasswordView(FontFamily, FontSize, FontStyle, FontWeight, ActualForeground, this.passwordSecure.Length, this.PasswordChar);
+        TextView = new PasswordView(FontFamily, FontSize, FontStyle, FontWeight, Foreground, this.passwordSecure.Length, this.PasswordChar);
       else
-        TextView = new PasswordView(FontFamily, FontSize, FontStyle, FontWeight, ActualForeground, this.passwordSecure.Length, this.PasswordGeometry);
+        TextView = new PasswordView(FontFamily, FontSize, FontStyle, FontWeight, Foreground, this.passwordSecure.Length, this.PasswordGeometry);
     }
 
     /// <summary>

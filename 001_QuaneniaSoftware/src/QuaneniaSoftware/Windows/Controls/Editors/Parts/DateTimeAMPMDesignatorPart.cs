@@ -48,7 +48,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		/// <c>true</c> if the control's value can be decremented; otherwise, <c>false</c>.
 		/// </value>
 		public bool CanDecrement {
-			get { return (this.SpinBehavior == PartSpinBehavior.Wrap) || !IsAM(this.StringValue); }
+			get { return (this.SpinBehavior == SpinBehavior.Wrap) || !IsAM(this.StringValue); }
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		/// <c>true</c> if the control's value can be incremented; otherwise, <c>false</c>.
 		/// </value>
 		public bool CanIncrement {
-			get { return (this.SpinBehavior == PartSpinBehavior.Wrap) || !IsPM(this.StringValue); }
+			get { return (this.SpinBehavior == SpinBehavior.Wrap) || !IsPM(this.StringValue); }
 		}
 
 		/// <summary>
@@ -67,7 +67,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		public void Decrement() {
 			if (!IsAM(this.StringValue))
 				this.StringValue = CultureInfo.CurrentCulture.DateTimeFormat.AMDesignator;
-			else if ((this.SpinBehavior == PartSpinBehavior.Wrap) && !IsPM(this.StringValue))
+			else if ((this.SpinBehavior == SpinBehavior.Wrap) && !IsPM(this.StringValue))
 				this.StringValue = CultureInfo.CurrentCulture.DateTimeFormat.PMDesignator;
 
 			this.CommitChangesToValue(PartValueCommitTriggers.SpinnerChange);
@@ -79,7 +79,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		public void Increment() {
 			if (!IsPM(this.StringValue))
 				this.StringValue = CultureInfo.CurrentCulture.DateTimeFormat.PMDesignator;
-			else if ((this.SpinBehavior == PartSpinBehavior.Wrap) && !IsAM(this.StringValue))
+			else if ((this.SpinBehavior == SpinBehavior.Wrap) && !IsAM(this.StringValue))
 				this.StringValue = CultureInfo.CurrentCulture.DateTimeFormat.AMDesignator;
 
 			this.CommitChangesToValue(PartValueCommitTriggers.SpinnerChange);

@@ -72,7 +72,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 				return DateTimeHelper.UpdateDateTime(this.EditableParts, this.EffectiveValue, dt);
 			}
 			catch (Exception ex) {
-				if (ExceptionHelper.IsCatchableExceptionType(ex))
+				if (ExceptionHelper.IsCriticalException(ex))
 					throw;
 			}
 			return null;
@@ -92,7 +92,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 				return DateTimeHelper.ToString(value, this.ExportFormatResolved);
 			}
 			catch (Exception ex) {
-				if (ExceptionHelper.IsCatchableExceptionType(ex))
+				if (ExceptionHelper.IsCriticalException(ex))
 					throw;
 			}
 

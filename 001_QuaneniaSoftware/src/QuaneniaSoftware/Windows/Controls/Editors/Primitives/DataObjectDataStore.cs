@@ -16,13 +16,13 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 			if(dataObject == null) throw new ArgumentNullException("dataObject");
 			this._dataObject = dataObject;
 		}
-		public object ReadData(string name) {
+		public object GetData(string name) {
 			return this._dataObject.GetData(name);
 		}
-		public bool HasData(string name) {
+		public bool ContainsData(string name) {
 			return this._dataObject.GetDataPresent(name);
 		}
-		public void WriteData(string name, object data, bool autoConvert) {
+		public void SetData(string name, object data, bool autoConvert) {
 			this._dataObject.SetData(name, data, autoConvert);
 		}
 		public IDataObject GetDataObject() {

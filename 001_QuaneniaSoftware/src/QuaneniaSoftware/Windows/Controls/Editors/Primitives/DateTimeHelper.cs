@@ -20,6 +20,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
         public static readonly DateTime DefaultMaxDateTime = new DateTime(9998, 12, 31);
         /// <summary>Represents the default minimum <see cref="System.DateTime" /> for editors.  This is the minimum date in the Gregorian calendar.</summary>
         public static readonly DateTime DefaultMinDateTime = new DateTime(1753, 1, 1);
+        /// <summary>The format of a date and time part group that sets none: the general date and long time pattern.</summary>
+        public const string DefaultFormat = "G";
 
         private static Regex patternRegex = new Regex("(?'Time'(d(?=[^d]|$)|D(?=[^D]|$)|f(?=[^f]|$)|F(?=[^F]|$)|h(?=[^h]|$)|H(?=[^H]|$)|m(?=[^m]|$)|M(?=[^M]|$)|s(?=[^s]|$)|S(?=[^S|$])|t(?=[^t]|$)|T(?=[^T]|$)|y(?=[^y]|$)|y+|d+|D+|f+|F+|g+|G+|h+|H+|m+|M+|s+|S+|t+|T+|o|O|r|R|s|u|U|Y))|\\.|[^\\]", RegexOptions.ExplicitCapture | RegexOptions.Compiled | RegexOptions.Singleline | RegexOptions.IgnorePatternWhitespace | RegexOptions.CultureInvariant);
 
@@ -502,5 +504,16 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
                 date = date.AddTicks(ticks);
             return date;
         }
+
+        // The members below are the names the part groups of other versions call; they hand on to the ones above.
+
+        /// <summary>Parses the text; see <see cref="ParseDateTime"/>.</summary>
+        internal static DateTime? ParseExact(string value, string format) => ParseDateTime(value, format);
+
+        /// <summary>Writes the value; see <see cref="FormatDateTime"/>.</summary>
+        internal static string ToString(DateTime? value, string format) => FormatDateTime(value, format);
+
+        /// <summary>Builds the parts of the format; see <see cref="BuildSlots"/>.</summary>
+        internal static SlottedItemCollection GetTemplatedParts(DateTimePartGroup partGroup, string format) => BuildSlots(partGroup, format);
     } // DateTimeHelper
 }

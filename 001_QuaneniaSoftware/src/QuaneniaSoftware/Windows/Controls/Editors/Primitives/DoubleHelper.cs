@@ -324,6 +324,44 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 				return false;
 			return ((text.Length < 3) || char.IsDigit(text[2]));
 		}
+
+		// The members below are the names the parts and helpers of other versions call; they hand on to the ones above.
+
+		/// <summary>Spins the value down; see <see cref="SpinDown"/>.</summary>
+		public static double Decrement(double value, double minimum, double maximum, double step, SpinBehavior spinBehavior)
+			=> SpinDown(value, minimum, maximum, step, spinBehavior);
+
+		/// <summary>Spins the value up; see <see cref="SpinUp"/>.</summary>
+		public static double Increment(double value, double minimum, double maximum, double step, SpinBehavior spinBehavior)
+			=> SpinUp(value, minimum, maximum, step, spinBehavior);
+
+		/// <summary>Builds the edit mask of a number format; see <see cref="FormatText"/>.</summary>
+		public static void GetMask(string format, bool allowNegative, bool allowNaN, bool allowInfinity, out string mask, out DoubleProcessMode processMode)
+			=> FormatText(format ?? string.Empty, allowNegative, allowNaN, allowInfinity, out mask, out processMode);
+
+		/// <summary>Returns whether the text is a valid .NET numeric format string (<c>null</c> is).</summary>
+		public static bool IsValidFormat(string format) {
+			if (format == null) return true;
+			try {
+				1.5.ToString(format, CultureInfo.InvariantCulture);
+				return true;
+			}
+			catch (FormatException) {
+				return false;
+			}
+		}
+
+		/// <summary>Parses the text written in the format; see <see cref="ParseValue"/>.</summary>
+		public static double? Parse(string text, string format) => ParseValue(text, format);
+
+		/// <summary>Parses the text written in the format; see <see cref="ParseValue"/>.</summary>
+		public static double? GetFromString(string text, string format) => ParseValue(text, format);
+
+		/// <summary>Writes the value in the format; see <see cref="FormatValue"/>.</summary>
+		public static string ToString(double value, string format) => FormatValue(value, format);
+
+		/// <summary>Writes the value in the format; see <see cref="FormatValue"/>.</summary>
+		public static string GetAsString(double value, string format) => FormatValue(value, format);
 	} //end DoubleHelper
 
 } //end namespace

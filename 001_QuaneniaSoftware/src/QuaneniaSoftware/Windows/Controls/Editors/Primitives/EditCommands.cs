@@ -1,6 +1,5 @@
 using System.Windows.Input;
 using QuaneniaSoftware.Products.Editors;
-using QuaneniaSoftware.Windows.Controls.Primitives;
 using QuaneniaSoftware.Windows.Controls;
 
 namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Windows;
 using System.Windows.Media;
 
 namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
@@ -26,6 +27,15 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
     /// <typeparam name="T">The type of value.</typeparam>
     /// <param name="value">The value to check.</param>
     /// <returns>The specified value unless it's <see langword="null"/>; otherwise, its effective value.</returns>
+    public static T GetEffectiveValue<T>(T value) {
+      return GetValueOrDefault(value);
+    }
+    public static T CreateSafePropertyValueCopy<T>(T value) {
+      T result = GetValueOrDefault(value);
+      Freezable freezable = result as Freezable;
+      if ((freezable != null) && !freezable.IsFrozen) return (T)(object)freezable.Clone();
+      return result;
+    }
     public static T GetValueOrDefault<T>(T value) {
       if (value == null) {
         object o = GetEffectiveValue(typeof(T));

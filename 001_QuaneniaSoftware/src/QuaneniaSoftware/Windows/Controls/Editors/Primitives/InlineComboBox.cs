@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using QuaneniaSoftware.Windows.Input;
 using QuaneniaSoftware.Windows.Media;
 
 namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {

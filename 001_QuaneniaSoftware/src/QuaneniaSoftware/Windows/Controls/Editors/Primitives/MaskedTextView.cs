@@ -55,9 +55,9 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
         /// Gets the number of items in the masked text including zones and literals.
         /// </summary>
         /// <returns>The number of items in the masked text including zones and literals.</returns>
-        public override int GetItemCount()
+        public override int GetMaskLength()
         {
-            var maskPrototype = this.Provider == null ? null : this.Provider.Segments();
+            var maskPrototype = this.Provider == null ? null : this.Provider.Segments;
             if (maskPrototype == null)
                 return 0;
 
@@ -68,7 +68,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
         /// Gets the minimum caret index of the visual line.
         /// </summary>
         /// <returns>The minimum caret index of the visual line.</returns>
-        public override int GetMinimumCaretIndex()
+        public override int GetStartOffset()
         {
             return 0;
         }
@@ -78,14 +78,14 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
         /// </summary>
         /// <param name="currentIndex">The current index.</param>
         /// <returns>The caret index position before the specified index typically used with backspace keyboard processing.</returns>
-        public override int GetBackspaceCaretIndex2(int currentIndex)
+        public override int GetBackspaceCaretIndex(int currentIndex)
         {
             currentIndex = base.GetBackspaceCaretIndex(currentIndex);
 
-            var maskPrototype = this.Provider == null ? null : this.Provider.Segments();
+            var maskPrototype = this.Provider == null ? null : this.Provider.Segments;
             if (maskPrototype != null)
             {
-                while ((currentIndex > this.CaretMinimum) && (!maskPrototype[currentIndex].IsAvailable()))
+                while ((currentIndex > this.CaretMinimum) && (!maskPrototype[currentIndex].IsAvailable))
                     currentIndex = base.GetBackspaceCaretIndex(currentIndex);
             }
 
@@ -98,19 +98,19 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
         /// <param name="currentIndex">The current index.</param>
         /// <param name="fullWord">true if full words should be skipped; otherwise, false.</param>
         /// <returns>The caret index position that the caret should use when it receives a next caret keyboard command.</returns>
-        public override int GetNextCaretIndex2(int currentIndex, bool fullWord)
+        public override int GetNextCaretIndex(int currentIndex, bool fullWord)
         {
             currentIndex = base.GetNextCaretIndex(currentIndex, fullWord);
 
             if (fullWord && (this.Provider != null))
             {
-                var maskPrototype = this.Provider.Segments();
-                int prototypeLength = this.Provider.SegmentCount();
+                var maskPrototype = this.Provider.Segments;
+                int prototypeLength = this.Provider.SegmentCount;
 
                 if (maskPrototype != null)
                 {
                     while ((currentIndex < this.CaretMaximum) && (currentIndex != prototypeLength) &&
-                        !(maskPrototype[currentIndex].IsAvailable() && maskPrototype[currentIndex].IsComplete()))
+                        !(maskPrototype[currentIndex].IsAvailable && maskPrototype[currentIndex].IsComplete))
                         currentIndex++;
                 }
             }
@@ -124,19 +124,19 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
         /// <param name="currentIndex">The current index.</param>
         /// <param name="fullWord">true if full words should be skipped; otherwise, false.</param>
         /// <returns>The caret index position that the caret should use when it receives a previous caret keyboard command.</returns>
-        public override int GetPreviousCaretIndex2(int currentIndex, bool fullWord)
+        public override int GetPreviousCaretIndex(int currentIndex, bool fullWord)
         {
             currentIndex = base.GetPreviousCaretIndex(currentIndex, fullWord);
 
             if (fullWord && (this.Provider != null))
             {
-                var maskPrototype = this.Provider.Segments();
-                int prototypeLength = this.Provider.SegmentCount();
+                var maskPrototype = this.Provider.Segments;
+                int prototypeLength = this.Provider.SegmentCount;
 
                 if (maskPrototype != null)
                 {
                     while ((currentIndex > this.CaretMinimum) && (currentIndex != prototypeLength) &&
-                        !(maskPrototype[currentIndex].IsAvailable() && maskPrototype[currentIndex].IsComplete()))
+                        !(maskPrototype[currentIndex].IsAvailable && maskPrototype[currentIndex].IsComplete))
                         currentIndex = base.GetPreviousCaretIndex(currentIndex, fullWord);
                 }
             }
@@ -149,33 +149,33 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
         /// </summary>
         /// <param name="index">The character index.</param>
         /// <returns>Value indicating whether the position at a given index is complete.</returns>
-        public override bool IsCaretIndexValid(int index)
+        public override bool HasCharacter(int index)
         {
             if ((index < this.CaretMinimum) || (index > this.CaretMaximum))
                 return false;
 
-            var maskPrototype = this.Provider == null ? null : this.Provider.Segments();
+            var maskPrototype = this.Provider == null ? null : this.Provider.Segments;
             if ((maskPrototype == null) || (maskPrototype.Count == 0) || (index >= maskPrototype.Count))
                 return false;
 
-            return maskPrototype[index].IsComplete();
+            return maskPrototype[index].IsComplete;
         }
 
         /// <summary>
         /// Gets a value indicating whether the caret is allowed to move to the specified index.
         /// </summary>
         /// <param name="index">The character index where the caret is potentially going to move.</param>
-        public override bool IsCaretAtBoundary(int index)
+        public override bool IsEditable(int index)
         {
             if ((index < this.CaretMinimum) || (index > this.CaretMaximum))
                 return false;
 
-            var maskPrototype = this.Provider == null ? null : this.Provider.Segments();
+            var maskPrototype = this.Provider == null ? null : this.Provider.Segments;
             if ((maskPrototype == null) || (maskPrototype.Count == 0))
                 return false;
 
             if (index < maskPrototype.Count)
-                return maskPrototype[index].IsAvailable();
+                return maskPrototype[index].IsAvailable;
 
             if (index != maskPrototype.Count)
                 return false;
@@ -183,7 +183,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
             bool allComplete = true;
             for (int l = 0; l < (index - 1); l++)
             {
-                if (!maskPrototype[l].IsComplete())
+                if (!maskPrototype[l].IsComplete)
                 {
                     allComplete = false;
                     break;
@@ -193,7 +193,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
             if (!allComplete)
                 return false;
 
-            return maskPrototype[index - 1].IsKnown();
+            return maskPrototype[index - 1].IsKnown;
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
                     var textRunProperties = new RunProperties(this.Typeface, this.FontSize, this.Foreground, null, null, BaselineAlignment.Center);
                     var promptTextRunProperties = new RunProperties(this.Typeface, this.FontSize, this.PromptBrush, null, null, BaselineAlignment.Center);
 
-                    var maskPrototype = this.Provider == null ? null : this.Provider.Segments();
+                    var maskPrototype = this.Provider == null ? null : this.Provider.Segments;
 
                     TextSource textSource;
                     if (this.PromptGeometry != null)

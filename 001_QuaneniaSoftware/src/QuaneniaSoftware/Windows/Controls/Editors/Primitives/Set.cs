@@ -54,7 +54,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
 			this.items.Keys.CopyTo(array, index);
 		}
 
-		int ICollection<T>.Count
+		public int Count
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 		
 		private Dictionary<string, object> dataStore = new Dictionary<string, object>();
 
-		public object GetValue(string format) {
+		public object GetData(string format) {
 			object value;
 
 			if (dataStore.TryGetValue(format, out value))
@@ -20,18 +20,18 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 				return null;
 		}
 
-		public bool HasKey(string format) {
+		public bool ContainsData(string format) {
 			return dataStore.ContainsKey(format);
 		}
 
-		public void SetValue(string format, object data, bool autoConvert) {
+		public void SetData(string format, object data, bool autoConvert) {
 			// Did we get new data?
 			if (data != null) {
 				dataStore.Add(format, data);
 			}
 
 			// Did we get a null to indicate data should be cleared?
-			else if (HasKey(format)) {
+			else if (ContainsData(format)) {
 				dataStore.Remove(format);
 			}
 		}

@@ -14,12 +14,22 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
 		/// <summary>
 		/// The maximum character index available for caret navigation on the line.
 		/// </summary>
-		public abstract int CaretMaximum { get; }
+		public int CaretMaximum { get { return GetStartOffset() + GetMaskLength(); } }
 
 		/// <summary>
 		/// The minimum character index available for caret navigation on the line.
 		/// </summary>
-		public abstract int CaretMinimum { get; }
+		public int CaretMinimum { get { return GetStartOffset(); } }
+
+		/// <summary>
+		/// Gets the number of caret positions after the first one: the length of the line.
+		/// </summary>
+		public abstract int GetMaskLength();
+
+		/// <summary>
+		/// Gets the first caret index of the line.
+		/// </summary>
+		public abstract int GetStartOffset();
 
 		/// <summary>
 		/// Gets the <see cref="TextLine"/>.

@@ -390,7 +390,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 						days.MinDigits = format.Length;
 					SyncBinding.CreateBinding(partGroup, TypeSpecificPartGroupBase<TimeSpan?>.InitialValueProperty, days, TypeSpecificPartBase<TimeSpan?>.InitialValueProperty, UpdateSourceTrigger.PropertyChanged);
 					days.SetBinding(Part.IsEditableProperty,
-						new Binding("IsEditablePart") {
+						new Binding("EditableParts") {
 							Source = partGroup,
 							Converter = QuaneniaSoftware.Windows.Data.IsEnumFlagSetConverter.Instance,
 							ConverterParameter = TimeSpanEditableParts.Days
@@ -408,7 +408,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 						hours.MinDigits = format.Length;
 					SyncBinding.CreateBinding(partGroup, TypeSpecificPartGroupBase<TimeSpan?>.InitialValueProperty, hours, TypeSpecificPartBase<TimeSpan?>.InitialValueProperty, UpdateSourceTrigger.PropertyChanged);
 					hours.SetBinding(Part.IsEditableProperty,
-						new Binding("IsEditablePart") {
+						new Binding("EditableParts") {
 							Source = partGroup,
 							Converter = QuaneniaSoftware.Windows.Data.IsEnumFlagSetConverter.Instance,
 							ConverterParameter = TimeSpanEditableParts.Hours
@@ -426,7 +426,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 						milliseconds.MinDigits = format.Length;
 					SyncBinding.CreateBinding(partGroup, TypeSpecificPartGroupBase<TimeSpan?>.InitialValueProperty, milliseconds, TypeSpecificPartBase<TimeSpan?>.InitialValueProperty, UpdateSourceTrigger.PropertyChanged);
 					milliseconds.SetBinding(Part.IsEditableProperty,
-						new Binding("IsEditablePart") {
+						new Binding("EditableParts") {
 							Source = partGroup,
 							Converter = QuaneniaSoftware.Windows.Data.IsEnumFlagSetConverter.Instance,
 							ConverterParameter = TimeSpanEditableParts.Milliseconds
@@ -444,7 +444,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 						minutes.MinDigits = format.Length;
 					SyncBinding.CreateBinding(partGroup, TypeSpecificPartGroupBase<TimeSpan?>.InitialValueProperty, minutes, TypeSpecificPartBase<TimeSpan?>.InitialValueProperty, UpdateSourceTrigger.PropertyChanged);
 					minutes.SetBinding(Part.IsEditableProperty,
-						new Binding("IsEditablePart") {
+						new Binding("EditableParts") {
 							Source = partGroup,
 							Converter = QuaneniaSoftware.Windows.Data.IsEnumFlagSetConverter.Instance,
 							ConverterParameter = TimeSpanEditableParts.Minutes
@@ -462,7 +462,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 						seconds.MinDigits = format.Length;
 					SyncBinding.CreateBinding(partGroup, TypeSpecificPartGroupBase<TimeSpan?>.InitialValueProperty, seconds, TypeSpecificPartBase<TimeSpan?>.InitialValueProperty, UpdateSourceTrigger.PropertyChanged);
 					seconds.SetBinding(Part.IsEditableProperty,
-						new Binding("IsEditablePart") {
+						new Binding("EditableParts") {
 							Source = partGroup,
 							Converter = QuaneniaSoftware.Windows.Data.IsEnumFlagSetConverter.Instance,
 							ConverterParameter = TimeSpanEditableParts.Seconds
@@ -477,7 +477,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 					TimeSpanSignPart sign = new TimeSpanSignPart();
 					SyncBinding.CreateBinding(partGroup, TypeSpecificPartGroupBase<TimeSpan?>.InitialValueProperty, sign, TypeSpecificPartBase<TimeSpan?>.InitialValueProperty, UpdateSourceTrigger.PropertyChanged);
 					sign.SetBinding(Part.IsEditableProperty,
-						new Binding("IsEditablePart") {
+						new Binding("EditableParts") {
 							Source = partGroup,
 							Converter = QuaneniaSoftware.Windows.Data.IsEnumFlagSetConverter.Instance,
 							ConverterParameter = TimeSpanEditableParts.Sign
@@ -496,7 +496,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 						maximumTicks.MaxDigits = format.Length;
 					SyncBinding.CreateBinding(partGroup, TypeSpecificPartGroupBase<TimeSpan?>.InitialValueProperty, maximumTicks, TypeSpecificPartBase<TimeSpan?>.InitialValueProperty, UpdateSourceTrigger.PropertyChanged);
 					maximumTicks.SetBinding(Part.IsEditableProperty,
-						new Binding("IsEditablePart") {
+						new Binding("EditableParts") {
 							Source = partGroup,
 							Converter = QuaneniaSoftware.Windows.Data.IsEnumFlagSetConverter.Instance,
 							ConverterParameter = TimeSpanEditableParts.Ticks
@@ -515,7 +515,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 						ticks.MaxDigits = format.Length;
 					SyncBinding.CreateBinding(partGroup, TypeSpecificPartGroupBase<TimeSpan?>.InitialValueProperty, ticks, TypeSpecificPartBase<TimeSpan?>.InitialValueProperty, UpdateSourceTrigger.PropertyChanged);
 					ticks.SetBinding(Part.IsEditableProperty,
-						new Binding("IsEditablePart") {
+						new Binding("EditableParts") {
 							Source = partGroup,
 							Converter = QuaneniaSoftware.Windows.Data.IsEnumFlagSetConverter.Instance,
 							ConverterParameter = TimeSpanEditableParts.Ticks

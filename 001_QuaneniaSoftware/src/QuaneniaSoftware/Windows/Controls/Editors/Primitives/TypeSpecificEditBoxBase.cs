@@ -1,5 +1,4 @@
 using QuaneniaSoftware.Properties.Shared;
-using QuaneniaSoftware.Text;
 using QuaneniaSoftware.Windows;
 using QuaneniaSoftware.Windows.Controls.Editors;
 using QuaneniaSoftware.Windows.Controls.Editors.Automation.Peers;
@@ -154,7 +153,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 				// Notify the automation peer
 				TypeSpecificEditBoxBaseAutomationPeer<T> peer = UIElementAutomationPeer.FromElement(editBox) as TypeSpecificEditBoxBaseAutomationPeer<T>;
 				if (peer != null)
-					peer.RaisePropertyChangedEvent((T)e.OldValue, (T)e.NewValue);
+					peer.RaiseValueChanged((T)e.OldValue, (T)e.NewValue);
 			}
 		}
 

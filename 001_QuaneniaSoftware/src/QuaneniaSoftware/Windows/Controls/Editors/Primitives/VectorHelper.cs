@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows;
-using QuaneniaSoftware.Utilities;
 
 namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 	/// <summary>

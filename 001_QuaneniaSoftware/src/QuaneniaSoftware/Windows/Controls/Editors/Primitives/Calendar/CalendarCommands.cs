@@ -1,4 +1,3 @@
-using QuaneniaSoftware.Windows.Controls.Editors.Internal;
 using System.Windows;
 using System.Windows.Input;
 using QuaneniaSoftware.Windows.Controls.Editors.Primitives;

@@ -40,7 +40,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives.Calendar
             IsOverflowItemProperty = DependencyProperty.Register("IsOverflowItem", typeof(bool), typeof(ViewItemBase), new FrameworkPropertyMetadata(false));
             IsPressedProperty = IsPressedPropertyKey.DependencyProperty;
             IsSelectedProperty = IsSelectedPropertyKey.DependencyProperty;
-            MonthCalendar.StateProviderProperty.OverrideMetadata(typeof(ViewItemBase), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.Inherits, new PropertyChangedCallback(ViewItemBase.OnStateProviderChanged)), MonthCalendar.CoerceStateProperty);
+            MonthCalendar.StateProviderProperty.OverrideMetadata(typeof(ViewItemBase), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.Inherits, new PropertyChangedCallback(ViewItemBase.OnStateProviderChanged)), MonthCalendar.StateProviderPropertyKey);
             KeyboardNavigation.AcceptsReturnProperty.OverrideMetadata(typeof(ViewItemBase), new FrameworkPropertyMetadata(true));
             UIElement.IsEnabledProperty.OverrideMetadata(typeof(ViewItemBase), new FrameworkPropertyMetadata(true, null, new CoerceValueCallback(ViewItemBase.CoerceIsEnabledValue)));
         }
@@ -61,7 +61,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives.Calendar
         {
             MonthCalendar calendar = this.MonthCalendar;
             if (calendar != null)
-                calendar.ChangePressedState(this, isPressed);
+                calendar.SetViewItemSelected(this, isPressed);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives.Calendar
         {
             MonthCalendar calendar = this.MonthCalendar;
             if (calendar != null)
-                calendar.RaiseItemClick(this);
+                calendar.HandleViewItemClick(this);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives.Calendar
         {
             MonthCalendar calendar = this.MonthCalendar;
             if (calendar != null)
-                calendar.RaiseItemZoomedOut(this);
+                calendar.DeselectViewItem(this);
         }
 
         /// <summary>
