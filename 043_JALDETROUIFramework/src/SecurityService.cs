@@ -5,6 +5,7 @@ using JALDETRO.UIFramework.Communication.COMN.LoginMngWS;
 using JALDETRO.UIFramework.Communication;
 using Microsoft.Practices.Composite.Logging;
 using Microsoft.Practices.Unity;
+using JALDETRO.UIFramework.Security;
 
 namespace JALDETRO.UIFramework
 {
@@ -39,19 +40,19 @@ namespace JALDETRO.UIFramework
             return this.LoginCheck(user);
         }
 
-        bool ISecurityService.Login(UserT user, ref Exception ex)
+        bool ISecurityService.Login(UserT user, ref System.Exception ex)
         {
             return this.LoginCheck(user, ref ex);
         }
 
         private bool LoginCheck(UserT user)
         {
-            Exception ex = new Exception();
+            System.Exception ex = new System.Exception();
 
             return LoginCheck(user, ref ex);
         }
 
-        private bool LoginCheck(UserT user, ref Exception ex)
+        private bool LoginCheck(UserT user, ref System.Exception ex)
         {
             bool LoginSuccess = true;
 
@@ -87,7 +88,7 @@ namespace JALDETRO.UIFramework
                         break;
                 }
             }
-            catch (Exception _ex)
+            catch (System.Exception _ex)
             {
                 ex = _ex;
 
@@ -177,7 +178,7 @@ namespace JALDETRO.UIFramework
                     }
                     
                 }
-                catch (Exception ex)
+                catch (System.Exception ex)
                 {
                     throw ex;
                 }

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace DraraLio.Data.DataEntity
+namespace JALDETRO.UIFramework
 {
 	/// <summary>
 	/// Session data for one signed-in user, readable and writable by field name. Each property
@@ -17,8 +17,10 @@ namespace DraraLio.Data.DataEntity
 		private bool isDirty;
 		private MenuSvcRoleVOCollection userServiceRoles;
 		private MenuDtailBizdivVOCollection userDtailBizdivs;
+		private LoginType userAuthority;
 		private bool userAuthoritySpecified;
 		private string cUST_NM;
+		private string cUST_ENG_NM;
 		private long cORP_CUSTNO;
 		private bool cORP_CUSTNOSpecified;
 		private string cORP_CUST_NM;
@@ -333,6 +335,7 @@ namespace DraraLio.Data.DataEntity
 				case "UserDtailBizdivs":
 					return this.UserDtailBizdivs;
 				case "UserAuthority":
+					return this.UserAuthority;
 				case "CUST_NM":
 					return this.CUST_NM;
 				case "CORP_CUSTNO":
@@ -586,6 +589,23 @@ namespace DraraLio.Data.DataEntity
 			}
 		}
 
+		public LoginType UserAuthority
+		{
+			get
+			{
+				return this.userAuthority;
+			}
+			set
+			{
+				if (this.userAuthority != value)
+				{
+					this.userAuthority = value;
+					this.userAuthoritySpecified = true;
+					this.OnPropertyChanged("UserAuthority");
+				}
+			}
+		}
+
 		/// <summary>
 		/// Unlike the other properties, this setter raises no PropertyChanged event and does not
 		/// mark the object dirty.
@@ -626,6 +646,25 @@ namespace DraraLio.Data.DataEntity
 		}
 
 
+
+		/// <summary>
+		/// English customer name; read by the framework's user-info helpers.
+		/// </summary>
+		public string CUST_ENG_NM
+		{
+			get
+			{
+				return this.cUST_ENG_NM;
+			}
+			set
+			{
+				if (this.cUST_ENG_NM != value)
+				{
+					this.cUST_ENG_NM = value;
+					this.OnPropertyChanged("CUST_ENG_NM");
+				}
+			}
+		}
 
 		public long CORP_CUSTNO
 		{

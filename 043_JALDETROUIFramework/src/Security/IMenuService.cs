@@ -1,0 +1,9 @@
+namespace JALDETRO.UIFramework.Security
+{
+    /// <summary>
+    /// Menu service the container hands to SecurityService.
+    /// </summary>
+    public interface IMenuService
+    {
+    }
+}
