@@ -4,6 +4,7 @@ using System;
 using System.Windows;
 using System.Windows.Input;
 using Infragistics.Windows.DataPresenter;
+using JALDETRO.UIFramework.UI.Controls.CommonSearchUC;
 
 namespace JALDETRO.UIFramework.UI.Controls
 {

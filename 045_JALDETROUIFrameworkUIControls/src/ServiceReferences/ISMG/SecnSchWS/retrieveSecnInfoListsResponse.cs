@@ -1,0 +1,25 @@
+namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveSecnInfoListsResponse", WrapperNamespace="http://ws.secnsch.ismg.bis.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveSecnInfoListsResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SecnInfoListsVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.secnsch.ismg.bis.safe.jaldetro/", Order=0)]
+        public SecnInfoListsVO[] SecnInfoListsVO;
+        
+        public retrieveSecnInfoListsResponse() {
+        }
+        
+        public retrieveSecnInfoListsResponse(SecnInfoListsVO[] SecnInfoListsVO) {
+            this.SecnInfoListsVO = SecnInfoListsVO;
+        }
+    }
+}
