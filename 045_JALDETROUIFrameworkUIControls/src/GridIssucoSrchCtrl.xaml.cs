@@ -5,13 +5,9 @@ using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
-using Infragistics.Controls.Editors;
 using JALDETRO.UIFramework.Infrastructure;
-using JALDETRO.UIFramework.Infrastructure.Interfaces;
 using JALDETRO.UIFramework.UI.Controls.CommonSearch;
 using JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS;
-using JALDETRO.UIFramework.Infrastructure.Interfaces.Core;
-using JALDETRO.UIFramework.Infrastructure.Interfaces.Search;
 
 namespace JALDETRO.UIFramework.UI.Controls
 {

@@ -397,4 +397,15 @@ namespace JALDETRO.UIFramework.UI.Controls
         // value
         public string Value { get; set; }
     }
+
+    /// <summary>
+    /// The area codes a JALDETROPhoneNumber offers: none, fixed lines, mobiles ("01"), or both.
+    /// </summary>
+    public enum PhoneType
+    {
+        None,
+        Fixed,
+        Mobile,
+        All
+    }
 }

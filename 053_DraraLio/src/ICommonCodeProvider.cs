@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using JALDETRO.UIFramework;
 
-namespace DraraLio
+namespace JALDETRO.UIFramework.UI
 {
     /// <summary>
     /// Supplies common code lists by code ID, optionally filtered by a higher-level code and its

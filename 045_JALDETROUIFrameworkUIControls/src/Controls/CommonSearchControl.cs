@@ -268,6 +268,16 @@ namespace JALDETRO.UIFramework.UI.Controls
             nameBox.KeyDown += (s, e) => { if (e.Key == Key.Enter) { SearchName(nameBox.Text); e.Handled = true; } };
         }
 
+        /// <summary>
+        /// The host's popup host (its shell), for a detail search shown as a dialog; null when the
+        /// application has no main window.
+        /// </summary>
+        public IPopupHost GetPopupHost()
+        {
+            if (Application.Current == null || Application.Current.MainWindow == null) return null;
+            return (Application.Current as IApplication).ServiceLocator.GetInstance<IShell>() as IPopupHost;
+        }
+
         public void SetFocusOnCodeInput()
         {
             FocusCodeInput();

@@ -86,5 +86,17 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
             retrieveDtailBizDivKacdResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveDtailBizDivKacd(inValue);
             return retVal.DtailBizDivKacdVO;
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveCmmUbAcListResponse COMNCustBrCmmInfoSchWSPortType.retrieveCmmUbAcList(retrieveCmmUbAcListRequest request) {
+            return base.Channel.retrieveCmmUbAcList(request);
+        }
+        
+        public CmmUbAcListSchResultVO[] retrieveCmmUbAcList(CmmUbAcListSchCondiVO CmmUbAcListSchCondiVO) {
+            retrieveCmmUbAcListRequest inValue = new retrieveCmmUbAcListRequest();
+            inValue.CmmUbAcListSchCondiVO = CmmUbAcListSchCondiVO;
+            retrieveCmmUbAcListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveCmmUbAcList(inValue);
+            return retVal.CmmUbAcListSchResultVO;
+        }
     }
 }
