@@ -1,7 +1,10 @@
 // Stand-in for the controls of the WinForms control suite (Telerik.WinControls.UI), each built on the WinForms
 // control it resembles, with the members the parts' designer code and callers use. Panels and group boxes draw
 // themselves from their element trees (fill, border, text); ThemeName is kept, and no theme restyles a control.
+// Like the suite's controls they take the designer's BeginInit/EndInit brackets (ISupportInitialize), which here wait
+// for nothing.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.Primitives;
@@ -20,8 +23,16 @@ namespace Telerik.WinControls.UI
     /// <summary>
     /// A panel that shows its text and draws its background and border from its element.
     /// </summary>
-    public class RadPanel : Panel
+    public class RadPanel : Panel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         private readonly RadPanelElement panelElement = new RadPanelElement();
 
         public RadPanel()
@@ -54,30 +65,60 @@ namespace Telerik.WinControls.UI
     /// <summary>
     /// A label.
     /// </summary>
-    public class RadLabel : Label
+    public class RadLabel : Label, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
     }
 
     /// <summary>
     /// A push button.
     /// </summary>
-    public class RadButton : Button
+    public class RadButton : Button, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         public string ThemeName { get; set; }
     }
 
     /// <summary>
     /// A text box.
     /// </summary>
-    public class RadTextBox : TextBox
+    public class RadTextBox : TextBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
     }
 
     /// <summary>
     /// A check box.
     /// </summary>
-    public class RadCheckBox : CheckBox
+    public class RadCheckBox : CheckBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         public bool IsChecked
         {
             get { return Checked; }
@@ -88,8 +129,16 @@ namespace Telerik.WinControls.UI
     /// <summary>
     /// A radio button.
     /// </summary>
-    public class RadRadioButton : RadioButton
+    public class RadRadioButton : RadioButton, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         public bool IsChecked
         {
             get { return Checked; }
@@ -100,8 +149,16 @@ namespace Telerik.WinControls.UI
     /// <summary>
     /// A progress bar; Value1 is its value.
     /// </summary>
-    public class RadProgressBar : ProgressBar
+    public class RadProgressBar : ProgressBar, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         public int Value1
         {
             get { return Value; }
@@ -134,8 +191,16 @@ namespace Telerik.WinControls.UI
     /// <summary>
     /// A masked edit box; with MaskType.Numeric it takes digits only.
     /// </summary>
-    public class RadMaskedEditBox : MaskedTextBox
+    public class RadMaskedEditBox : MaskedTextBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         public MaskType MaskType { get; set; }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
@@ -150,8 +215,16 @@ namespace Telerik.WinControls.UI
     /// A group box whose header and content are drawn from its element tree: element 0 holds the header (fill,
     /// border, text) and the content (fill, border).
     /// </summary>
-    public class RadGroupBox : GroupBox
+    public class RadGroupBox : GroupBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         private readonly VisualElement header = new VisualElement(new FillPrimitive(), new BorderPrimitive(), new TextPrimitive());
 
         private readonly VisualElement content = new VisualElement(new FillPrimitive(), new BorderPrimitive());

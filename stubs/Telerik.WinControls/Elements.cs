@@ -63,6 +63,11 @@ namespace Telerik.WinControls
         public bool StretchHorizontally { get; set; }
 
         /// <summary>
+        /// Whether the designer writes out this element's property values.
+        /// </summary>
+        public bool SerializeProperties { get; set; }
+
+        /// <summary>
         /// Whether mouse input on this element is passed on to its parent.
         /// </summary>
         public bool NotifyParentOnMouseInput { get; set; }

@@ -3,7 +3,6 @@ using System.IO;
 using DraraLio.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.Communication;
 
 namespace DraraLio.Controls.FileTransfer
