@@ -149,6 +149,35 @@ namespace App.CommonCodes {
             }
             return false;
         }
+
+        /// <summary> An exception the screen did not catch, on the UI thread. </summary>
+        /// <remarks> It is taken here, so the worker keeps showing its screen after the message. </remarks>
+        private void Dispatcher_UnhandledException(object sender, DispatcherUnhandledExceptionEventArgs e) {
+            e.Handled = true;
+            ReportUnhandledException(e.Exception);
+        }
+
+        /// <summary> An exception no thread caught; the process ends after it. </summary>
+        private void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e) {
+            Exception ex = e.ExceptionObject as Exception;
+            if(ex == null) { return; }
+            // The message box needs the UI thread.
+            this.Dispatcher.Invoke((Action)(() => ReportUnhandledException(ex)));
+        }
+
+        /// <summary>
+        /// Shows the exception (message and detail); one the client made itself is sent to Splunk
+        /// as well, under a new error id. A service fault (IsInternalExceptionOccurs) is only
+        /// shown, since the service reports its own faults.
+        /// </summary>
+        private void ReportUnhandledException(Exception ex) {
+            string[] strArr = new string[] { ex.Message, ex.ToString() };
+            if(!IsInternalExceptionOccurs(ex)) {
+                PostErrorLog(strArr, DateTime.Now.ToString("yyyyMMdd-HHmm-ssff"));
+            }
+            ShowGlobalError(strArr);
+        }
+
         /// <summary> Sends the error information to Splunk. </summary>
         /// <param name="strArr"> string array. </param>
         /// <param name="FaultMsg"> string. </param>

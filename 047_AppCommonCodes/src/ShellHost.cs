@@ -6,7 +6,7 @@ using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.Security;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.LoggerTrace;
+using Cylerel.Controls;
 using System.IO;
 using System.Windows;
 using System.Windows.Controls;
@@ -183,6 +183,19 @@ namespace App.CommonCodes
             }
 
             return contextArgument.Window.DialogResult;
+        }
+
+        /// <summary>
+        /// The dialog is shown with its parameter, which takes the popup window and the view's
+        /// result, so a dialog needs one.
+        /// </summary>
+        /// <param name="contextArgument">대화형 팝업 결과(사용자 지정)</param>
+        private void ValidateArgument(DialogParameter contextArgument)
+        {
+            if (contextArgument == null)
+            {
+                throw new ArgumentNullException("contextArgument");
+            }
         }
 
         #endregion

@@ -48,11 +48,66 @@ namespace App.CommonCodes
 		/// </summary>
 		private IProfileCatalogManager ProfileCatalogManager { get; set; }
 
+		/// <summary>
+		/// Hands out the worker host's services, each made on first use and kept: the common codes
+		/// and the view manager (both through the parent process), the security service, the
+		/// application's profile catalog and its shell. Any other service throws.
+		/// </summary>
+		TService IServiceLocator.GetInstance<TService>()
+		{
+			Type serviceType = typeof(TService);
+			object service;
+
+			if (serviceType == typeof(ICommonCodeProvider))
+			{
+				if (this.CommonCodeProvider == null)
+				{
+					this.CommonCodeProvider = new CommonCodeProvider();
+				}
+				service = this.CommonCodeProvider;
+			}
+			else if (serviceType == typeof(ISecurityService))
+			{
+				if (this.SecurityService == null)
+				{
+					this.SecurityService = new SecurityService();
+				}
+				service = this.SecurityService;
+			}
+			else if (serviceType == typeof(IViewManager))
+			{
+				if (this.ViewManager == null)
+				{
+					this.ViewManager = new ViewManager();
+				}
+				service = this.ViewManager;
+			}
+			else if (serviceType == typeof(IProfileCatalogManager))
+			{
+				// The worker host keeps no catalog of its own: the application's (which has none).
+				if (this.ProfileCatalogManager == null)
+				{
+					this.ProfileCatalogManager = this.App.ProfileCatalog;
+				}
+				service = this.ProfileCatalogManager;
+			}
+			else if (serviceType == typeof(IShell))
+			{
+				service = this.App.GetShell();
+			}
+			else
+			{
+				throw new InvalidOperationException(MainApplication.InvalidStateMessage);
+			}
+
+			return (TService)service;
+		}
+
 		[Obsolete]
 		IEnumerable<TService> IServiceLocator.GetAllInstances<TService>()
 		{
-			// Every IServiceLocator member throws, so no service can be resolved through this
-			// locator by type, by key or as a collection.
+			// The other IServiceLocator members throw, so a service is resolved only by its type
+			// (GetInstance<TService>()), never by key or as a collection.
 			throw new InvalidOperationException(MainApplication.InvalidStateMessage);
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.DataModel;
@@ -26,6 +27,17 @@ namespace App.CommonCodes
         }
 
         #region IViewManager メンバ
+
+        /// <summary>
+        /// The screen of this worker: the one its main window shows.
+        /// </summary>
+        public TaskView CurrentTaskViewObject
+        {
+            get
+            {
+                return this.CurrentApplication.GetMainWindow().TaskView;
+            }
+        }
 
         /// <summary>
         /// 指定したプロセス間VIEWが存在しているか確認する
@@ -93,6 +105,34 @@ namespace App.CommonCodes
         }
 
         /// <summary>
+        /// Shows the screen of viewKey, loaded in this process, as a popup (ShowPopUp); the popup
+        /// window is left in contextArgument.Window.
+        /// </summary>
+        /// <param name="viewKey">VIEW識別子</param>
+        /// <param name="contextArgument">値渡し情報</param>
+        public void ShowDialog(string viewKey, DialogParameter contextArgument)
+        {
+            this.ShowPopUp(LoadTaskView(viewKey), contextArgument);
+        }
+
+        /// <summary>
+        /// Makes the screen of viewKey from the module the parent process names for it.
+        /// </summary>
+        /// <param name="viewKey">VIEW識別子</param>
+        internal static TaskView LoadTaskView(string viewKey)
+        {
+            string typeName;
+            string assemblyPath = MainProxy.Instance.GetLocalModulePath(viewKey, out typeName);
+            // A view key the parent does not know has no module.
+            if (string.IsNullOrEmpty(assemblyPath))
+            {
+                throw new InvalidOperationException();
+            }
+
+            return Assembly.LoadFile(assemblyPath).CreateInstance(typeName) as TaskView;
+        }
+
+        /// <summary>
         /// プッシュ通信時のタブに対するアクションを行う
         /// </summary>
         /// <param name="pushData">プッシュ通信で受信したデータ</param>
@@ -121,9 +161,9 @@ namespace App.CommonCodes
 
             // The dialog settings are handed to the view only when it is a ViewBase or a
             // ViewBaseInner. Other view types get none.
-            if (view is ViewBase)
+            if (view is JALDETRO.UIFramework.UI.ViewBase)
             {
-                (view as ViewBase).Argument = parameter;
+                (view as JALDETRO.UIFramework.UI.ViewBase).Argument = parameter;
             }
             else if (view is ViewBaseInner)
             {
