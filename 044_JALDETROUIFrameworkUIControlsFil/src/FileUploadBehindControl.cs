@@ -5,8 +5,6 @@ using System.IO;
 
 namespace JALDETRO.UIFramework.UI.Controls.FileUpload {
     using Controls;
-    using JALDETRO.UIFramework.UI.Controllers;
-    using JALDETRO.UIFramework.LoggerTrace;
     public class FileUploadBehindControl : FileUploadControl, IFileTransferable {
         public  bool IsEncryptFile;
         #region IFileTransferable 멤버

@@ -14,7 +14,7 @@ namespace JALDETRO.UIFramework
     /// </summary>
     public class JALDETROComboBoxUtil
     {
-        public enum ItemType { All, Select }
+        public enum ItemType { All, Select, ALL = All, SELECT = Select }
 
         static string TEXT_ALL = "전체";
         static string TEXT_SELECT = "선택하세요";

@@ -450,7 +450,7 @@ namespace JALDETRO.UIFramework
 
         public static void AddRow(JALDETRODataGrid grid, bool placeActiveRecordFg, object addValue)
         {
-            IList ds = grid.ItemsSource;
+            IList ds = (IList)grid.ItemsSource;
             RecordCollectionBase records = grid.Records;
             // 그룹핑된 사항에 대한 처리
             
@@ -1406,6 +1406,9 @@ namespace JALDETRO.UIFramework
         }
         #endregion
 
+#if PRINT_LAYOUT_PREVIEW
+        // JALDETROPrintLayoutPreView (the preview next to a print button) is in no part, and nothing calls
+        // SetPrintLayoutPreView.
         #region Button PrintLayout PreView Image 보이기
         /// <summary>
         /// 다운타입의 버튼으로 PrintLayout PreView 보이기
@@ -1519,6 +1522,7 @@ namespace JALDETRO.UIFramework
             }
         }
         #endregion
+#endif
 
         #region JALDETRO Grid 내 Data Grid Layout 변경 내용 로컬에 저장하기
         /// <summary>

@@ -14,6 +14,8 @@ using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.UI.Controls.FileUpload;
 using JALDETRO.UIFramework.UI.Controls.FileUpload.Controls;
 using Microsoft.Practices.Composite.Logging;
+using FileItem = DraraLio.Controls.FileTransfer.FileItem;
+using FileTransferEventArgs = DraraLio.Controls.FileTransfer.FileTransferEventArgs;
 
 namespace JALDETRO.UIFramework
 {
@@ -390,7 +392,7 @@ namespace JALDETRO.UIFramework
             // The temp file is deleted only after the grid is filled, since the rows are read from
             // it.
             DeleteFile(fileNm);
-            CallSuccessEvent(CODE.SUCCESS_RETRIEVE, dataGrid.ItemsSource);
+            CallSuccessEvent(CODE.SUCCESS_RETRIEVE, (IList)dataGrid.ItemsSource);
         }
         /********* 대량 데이터 조회 End *********/
 

@@ -184,6 +184,21 @@ namespace JALDETRO.UIFramework
 			return (view.Shell as UIFramework.UI.IPopupHost).ShowDialog(viewKey, param);
         }
         
+        /// <summary>
+        /// 다이얼로그 형태로 보여주는 Method입니다. The popup keeps the size param gives.
+        /// </summary>
+        /// <param name="view">현재 window</param>
+       	/// <param name="viewKey">현재 체계의 shell.config에 등록된 key</param>
+       	/// <param name="param">팝업창 파라메터 설정</param>
+        public static bool? ShowDialog( TaskView view, string viewKey, DialogParameter param )
+        {
+        	JALDETROCommonMessage.CloseIndicator();
+
+        	if (param != null && param.Owner == null) param.Owner = Window.GetWindow(view);
+
+			return (view.Shell as UIFramework.UI.IPopupHost).ShowDialog(viewKey, param);
+        }
+
 		/// <summary>
 		/// Sizes the view itself rather than a dialog parameter, and returns the same instance.
 		/// </summary>

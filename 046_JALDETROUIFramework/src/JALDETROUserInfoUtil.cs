@@ -206,7 +206,7 @@ namespace JALDETRO.UIFramework
                     SchXuseYnVO outputVO = client.retrieveSchXuseYn(inputVO);
                     ret = outputVO.schXuseYn;
                 }
-                catch (Exception ex)
+                catch (System.Exception ex)
                 {
                     Debug.WriteLine("GetSchXuseYn ERROR :: " + ex.StackTrace);
                 }
@@ -648,7 +648,7 @@ namespace JALDETRO.UIFramework
             {
                 value = ViewHost.ViewContext.ActivatedCode;
             }
-            catch (Exception sun)
+            catch (System.Exception sun)
             {
                 Debug.WriteLine("EX::" + sun.ToString());
             }
@@ -667,7 +667,7 @@ namespace JALDETRO.UIFramework
                     seq = ViewHost.ViewContext.MenuSeq;
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 Debug.WriteLine("Exception ::" + ex.StackTrace);
             }

@@ -228,6 +228,8 @@ namespace JALDETRO.UIFramework
         #endregion
     }
 
+#if PRGM_HELPER
+    // JALDETROPrgmHelper (the person-in-charge look-up) is in no part, and nothing calls ThreadService.
     /// <summary>
     /// Struct to manage the Call to Server methods inside thread
     /// </summary>
@@ -263,4 +265,5 @@ namespace JALDETRO.UIFramework
             return service;
         }
     }
+#endif
 }

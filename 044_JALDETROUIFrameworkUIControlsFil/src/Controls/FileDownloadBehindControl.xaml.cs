@@ -219,7 +219,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls {
 		}
 		public void Transfer() {
 			if (_fileList.Count == 0)
-				throw new Exception("다운받을 파일이 목록에 없습니다.");
+				throw new System.Exception("다운받을 파일이 목록에 없습니다.");
 
 
 
@@ -382,7 +382,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls {
 									if (ProgressFlag) {
 										SetProgBar((int)ev.TotalTransferPercent, DownPer, item.FileName, ev.TransferredFileSize.ToString() + "/" + totalFileSize.ToString());
 									}
-								} catch (Exception ex) {
+								} catch (System.Exception ex) {
 									ev.ResultMessage = ex.Message;
 
 									SetErrorCallBack s = new SetErrorCallBack(SetError);
@@ -402,7 +402,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls {
 						// Only completed files are added to the log list that SetComplete or
 						// SetError sends.
 						lstUpDownLog.Add(atFileLog);
-					} catch (Exception ex) {
+					} catch (System.Exception ex) {
 						ev.ResultMessage = ex.Message;
 
 						SetErrorCallBack s = new SetErrorCallBack(SetError);
@@ -433,7 +433,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls {
 				SetCompleteCallBack sc = new SetCompleteCallBack(SetComplete);
 				this.Dispatcher.BeginInvoke(sc, DispatcherPriority.Normal, null);
 				return;
-			} catch (Exception ex) {
+			} catch (System.Exception ex) {
 				ev.ResultMessage = ex.Message;
 
 				SetErrorCallBack s = new SetErrorCallBack(SetError);
@@ -530,7 +530,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls {
 				progressWin.pbarUnit.Value = vv;
 				progressWin.lblCurrrentFile.Text = filename;
 				progressWin.lblCurrentSize.Text = TransferedSize;
-			} catch (Exception) {
+			} catch (System.Exception) {
 				// Touching the window from the worker thread throws, so the same update is retried
 				// through the window's Dispatcher.
 				SetProgCallBack prg = new SetProgCallBack(SetProgBar);
@@ -592,7 +592,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls {
 								byte[] buff1 = ws.DownloadChunk(item.GetFileFullPath(), Offset, bufferSize);
 								fs.Write(buff1, 0, buff1.Length);
 								Offset += buff1.Length;
-							} catch (Exception ex) {
+							} catch (System.Exception ex) {
 								FileTransferEventArgs ev1 = new FileTransferEventArgs();
 								ev1.ResultMessage = ex.Message;
 								if (ErrorHandler != null)
@@ -608,7 +608,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls {
 							loopIndex++;
 						}
 					}
-				} catch (Exception ex) {
+				} catch (System.Exception ex) {
 					//이벤트 전송
 					FileTransferEventArgs ev1 = new FileTransferEventArgs();
 					ev1.ResultMessage = ex.Message;

@@ -910,49 +910,6 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Windows
         }
     }
 
-    public class DownLoadFileItem
-    {
-        public string FileName { get; set; }
-        public long FileSize { get; set; }
-        public string FilePath { get; set; }
-        public DownLoadFileItem(string filePath, string fileName)
-        {
-            FilePath = filePath;
-            FileName = fileName;
-        }
-    }
-
-    public class Files
-    {
-        private string _filename;
-        public string FileName
-        {
-            get { return _filename; }
-            set { _filename = value; }
-        }
-
-        private string _filesize;
-        public string FileSize
-        {
-            get { return _filesize; }
-            set { _filesize = value; }
-        }
-
-        private string _filepath;
-        public string FilePath
-        {
-            get { return _filepath; }
-            set { _filepath = value; }
-        }
-        
-        public Files(string filename, string filesize, string filepath)
-        {
-            _filename = filename;
-            _filesize = filesize;
-            _filepath = filepath;
-        }
-    }
-
     public class DownFiles : ObservableCollection<Files>
     {
         public DownFiles()

@@ -13,7 +13,10 @@ namespace JALDETRO.UIFramework.SMS
     /// </summary>
     public class SMSAgent
     {
-        private readonly String umsurl = "http://ums.sms-gateway.example:8080/ums/common/emergencySMS.jsp";
+        /// <summary>
+        /// The gateway's address: the application setting UMS_URL, else the gateway's own address.
+        /// </summary>
+        private readonly String umsurl = System.Configuration.ConfigurationManager.AppSettings["UMS_URL"] ?? "http://ums.sms-gateway.example:8080/ums/common/emergencySMS.jsp";
 
         /// <summary>
         /// Created on first access to Instance.

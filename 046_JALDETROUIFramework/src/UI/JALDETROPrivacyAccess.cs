@@ -91,7 +91,7 @@ namespace JALDETRO.UIFramework.UI
                 // download.
                 throw;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
             }
         }
@@ -157,7 +157,7 @@ namespace JALDETRO.UIFramework.UI
                 multiAccess.Key = "";
                 throw;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
             }
 
@@ -208,7 +208,7 @@ namespace JALDETRO.UIFramework.UI
             {
                 throw;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
             }
         }

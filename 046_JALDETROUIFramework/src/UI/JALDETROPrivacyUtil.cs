@@ -135,7 +135,7 @@ namespace JALDETRO.UIFramework.UI
                 else if (srcElem is KSDEMailAddress)
                 {
                     KSDEMailAddress c = srcElem as KSDEMailAddress;
-                    context = c.Value;
+                    context = Convert.ToString(c.Value);
                 }
                 else if (srcElem is JALDETROPhoneNumber)
                 {
@@ -239,7 +239,7 @@ namespace JALDETRO.UIFramework.UI
                 else if (srcElem is JALDETROPartedTextBox)
                 {
                     JALDETROPartedTextBox c = srcElem as JALDETROPartedTextBox;
-                    context = c.Value;
+                    context = Convert.ToString(c.Value);
                 }
                 else if (srcElem is JALDETRORichTextBox)
                 {

@@ -16,7 +16,7 @@ using System.Windows.Forms;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.DataModel;
 using DraraLio.Controls;
-using DraraLio.Controls.JALDETROMtomService;
+using COMNKSDMtomPortTypeClient = JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService.COMNKSDMtomPortTypeClient;
 using DraraLio.Controls.Properties;
 using DraraLio.Helper;
 using Telerik.WinControls;

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService;
 
 namespace DraraLio.Controls.FileTransfer
 {
@@ -23,6 +24,24 @@ namespace DraraLio.Controls.FileTransfer
         public bool IsEncrypt { get; set; }
         public string ErrorMsg { get; set; }
 
+        /// <summary>
+        /// Set once the server's decrypted copy of this file has been removed.
+        /// </summary>
+        public bool IsDelete { get; set; }
+
+        /// <summary>
+        /// What the file service's GetFileInfo told of the file on the server.
+        /// </summary>
+        public JALDETROMtomResVO MTomFileInfo { get; set; }
+
+        /// <summary>
+        /// The size on the server; -1 when the service has no such file (or was not asked).
+        /// </summary>
+        public long MTomFileSize
+        {
+            get { return MTomFileInfo == null ? -1 : MTomFileInfo.fileSize; }
+        }
+
         public FileItem(string filePath, string fileName)
         {
             this.FilePath = filePath;
@@ -38,6 +57,17 @@ namespace DraraLio.Controls.FileTransfer
             this.FilePath = filePath;
             this.FileName = fileName;
             this.IsEncrypt = isEncrypt;
+        }
+
+        /// <summary>
+        /// The server path a download reads: the decrypted copy the service made for an encrypted
+        /// file, else FilePath/FileName.
+        /// </summary>
+        public string GetFileFullPath()
+        {
+            if (MTomFileInfo != null && bool.Parse(MTomFileInfo.encrypted))
+                return MTomFileInfo.filePath + "/" + MTomFileInfo.decryptFileName;
+            return FilePath + "/" + FileName;
         }
     }
 }

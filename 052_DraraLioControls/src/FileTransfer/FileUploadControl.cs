@@ -9,7 +9,7 @@ using System.IO;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.DataModel.Properties;
 using JALDETRO.UIFramework.Communication;
-using DraraLio.Controls.JALDETROMtomService;
+using COMNKSDMtomPortTypeClient = JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService.COMNKSDMtomPortTypeClient;
 using System.Threading;
 using System.ServiceModel;
 

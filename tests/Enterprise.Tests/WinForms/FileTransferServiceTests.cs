@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using DraraLio.Controls.FileTransfer;
-using DraraLio.Controls.JALDETROMtomService;
+using JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService;
 using Xunit;
 
 namespace Enterprise.Tests

@@ -1,19 +1,19 @@
-namespace DraraLio.Controls.JALDETROMtomService {
+namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="CheckFileHashResponse", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
-    public class CheckFileHashResponse {
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFileInfoResponse", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
+    public class GetFileInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.upload.comn.cmn.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string @return;
+        public JALDETROMtomResVO JALDETROMtomResVO;
         
-        public CheckFileHashResponse() {
+        public GetFileInfoResponse() {
         }
         
-        public CheckFileHashResponse(string @return) {
-            this.@return = @return;
+        public GetFileInfoResponse(JALDETROMtomResVO JALDETROMtomResVO) {
+            this.JALDETROMtomResVO = JALDETROMtomResVO;
         }
     }
 }

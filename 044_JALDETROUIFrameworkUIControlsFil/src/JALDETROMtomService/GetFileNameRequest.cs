@@ -1,19 +1,19 @@
-namespace DraraLio.Controls.JALDETROMtomService {
+namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AppendChunkFixedFileNameResponse", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
-    public class AppendChunkFixedFileNameResponse {
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFileName", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
+    public class GetFileNameRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.upload.comn.cmn.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string @return;
+        public string arg0;
         
-        public AppendChunkFixedFileNameResponse() {
+        public GetFileNameRequest() {
         }
         
-        public AppendChunkFixedFileNameResponse(string @return) {
-            this.@return = @return;
+        public GetFileNameRequest(string arg0) {
+            this.arg0 = arg0;
         }
     }
 }

@@ -1,18 +1,18 @@
-namespace DraraLio.Controls.JALDETROMtomService {
+namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="EncryptFileName", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
-    public class EncryptFileNameRequest {
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteDecFile", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
+    public class DeleteDecFileRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.upload.comn.cmn.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string arg0;
         
-        public EncryptFileNameRequest() {
+        public DeleteDecFileRequest() {
         }
         
-        public EncryptFileNameRequest(string arg0) {
+        public DeleteDecFileRequest(string arg0) {
             this.arg0 = arg0;
         }
     }

@@ -1,19 +1,19 @@
-namespace DraraLio.Controls.JALDETROMtomService {
+namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFileSizeResponse", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
-    public class GetFileSizeResponse {
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFileSize", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
+    public class GetFileSizeRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.upload.comn.cmn.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long @return;
+        public string arg0;
         
-        public GetFileSizeResponse() {
+        public GetFileSizeRequest() {
         }
         
-        public GetFileSizeResponse(long @return) {
-            this.@return = @return;
+        public GetFileSizeRequest(string arg0) {
+            this.arg0 = arg0;
         }
     }
 }

@@ -1,18 +1,18 @@
-namespace DraraLio.Controls.JALDETROMtomService {
+namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFileSize", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
-    public class GetFileSizeRequest {
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CheckFileHash", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
+    public class CheckFileHashRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.upload.comn.cmn.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string arg0;
         
-        public GetFileSizeRequest() {
+        public CheckFileHashRequest() {
         }
         
-        public GetFileSizeRequest(string arg0) {
+        public CheckFileHashRequest(string arg0) {
             this.arg0 = arg0;
         }
     }

@@ -1,18 +1,18 @@
-namespace DraraLio.Controls.JALDETROMtomService {
+namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="EncryptFileNameResponse", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
-    public class EncryptFileNameResponse {
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CheckFileHashResponse", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
+    public class CheckFileHashResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.upload.comn.cmn.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string @return;
         
-        public EncryptFileNameResponse() {
+        public CheckFileHashResponse() {
         }
         
-        public EncryptFileNameResponse(string @return) {
+        public CheckFileHashResponse(string @return) {
             this.@return = @return;
         }
     }

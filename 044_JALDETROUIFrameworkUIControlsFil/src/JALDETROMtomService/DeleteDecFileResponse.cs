@@ -1,19 +1,19 @@
-namespace DraraLio.Controls.JALDETROMtomService {
+namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="CheckFileHash", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
-    public class CheckFileHashRequest {
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteDecFileResponse", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
+    public class DeleteDecFileResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.upload.comn.cmn.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string arg0;
+        public bool @return;
         
-        public CheckFileHashRequest() {
+        public DeleteDecFileResponse() {
         }
         
-        public CheckFileHashRequest(string arg0) {
-            this.arg0 = arg0;
+        public DeleteDecFileResponse(bool @return) {
+            this.@return = @return;
         }
     }
 }

@@ -1,9 +1,9 @@
-namespace DraraLio.Controls.JALDETROMtomService {
+namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AppendChunk", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
-    public class AppendChunkRequest {
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AppendChunkFixedFileName", WrapperNamespace="http://ws.upload.comn.cmn.safe.jaldetro/", IsWrapped=true)]
+    public class AppendChunkFixedFileNameRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.upload.comn.cmn.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -17,10 +17,10 @@ namespace DraraLio.Controls.JALDETROMtomService {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long arg2;
         
-        public AppendChunkRequest() {
+        public AppendChunkFixedFileNameRequest() {
         }
         
-        public AppendChunkRequest(string arg0, byte[] arg1, long arg2) {
+        public AppendChunkFixedFileNameRequest(string arg0, byte[] arg1, long arg2) {
             this.arg0 = arg0;
             this.arg1 = arg1;
             this.arg2 = arg2;
