@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using JALDETRO.Document.Helper.HelpReader.Common;
+using HelpInfoOwner = JALDETRO.Document.HelpReader.Common.HelpInfoOwner;
 
 namespace JALDETRO.Document.Helper.HelpReader
 {

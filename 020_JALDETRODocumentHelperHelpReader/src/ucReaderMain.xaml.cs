@@ -12,6 +12,7 @@ using JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS;
 using JALDETRO.UIFramework;
 using JALDETRO.Document.Helper.HelpReader.Controls;
 using Linq.Extensions;
+using Splash = JALDETRO.Document.HelpReader.Splash;
 
 namespace JALDETRO.Document.Helper.HelpReader
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using HelpInfoOwner = JALDETRO.Document.HelpReader.Common.HelpInfoOwner;
 
 namespace JALDETRO.Document.Helper.HelpReader.Common
 {

@@ -5,6 +5,7 @@ using JALDETRO.UIFramework;
 using System.ComponentModel;
 using System.Diagnostics;
 using JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS;
+using HelpInfoOwner = JALDETRO.Document.HelpReader.Common.HelpInfoOwner;
 
 namespace JALDETRO.Document.Helper.HelpReader.Common
 {
@@ -229,7 +230,7 @@ namespace JALDETRO.Document.Helper.HelpReader.Common
                     }
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // Any failure, including a service fault, is only written to the debug output. The
                 // caller gets whatever roots were added before the failure, possibly an empty
@@ -357,7 +358,7 @@ namespace JALDETRO.Document.Helper.HelpReader.Common
                     }
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // Errors are only logged. The lists keep whatever was added before the failure.
                 System.Diagnostics.Debug.WriteLine("### [HELP] / [Help Info ERROR] / " + ex.Message);

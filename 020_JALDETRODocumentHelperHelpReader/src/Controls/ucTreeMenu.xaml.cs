@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using JALDETRO.Document.Helper.HelpReader.Common;
+using TreeHelper = JALDETRO.Document.HelpReader.TreeHelper;
 
 namespace JALDETRO.Document.Helper.HelpReader.Controls
 {

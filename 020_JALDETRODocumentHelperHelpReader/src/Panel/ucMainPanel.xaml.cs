@@ -15,6 +15,7 @@ using System.Net;
 using System.Threading;
 using System.Windows.Threading;
 using JALDETRO.UIFramework;
+using HelpInfoOwner = JALDETRO.Document.HelpReader.Common.HelpInfoOwner;
 
 namespace JALDETRO.Document.Helper.HelpReader.Panel
 {

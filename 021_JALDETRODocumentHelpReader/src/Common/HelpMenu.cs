@@ -336,7 +336,7 @@ namespace JALDETRO.Document.HelpReader.Common
             }
 
             // ▶ 5. 오류 Exception처리
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 Debug.WriteLine("### [HELP] / [WorkKnowList ERROR] / " + ex.Message);
             }
@@ -483,7 +483,7 @@ namespace JALDETRO.Document.HelpReader.Common
                     }
                 }
             }
-            catch (Exception ex){
+            catch (System.Exception ex){
                 Debug.WriteLine("### [HELP] / [Help Info ERROR] / " + ex.Message);
             }
 

@@ -24,7 +24,6 @@ using System.Security.Principal;
 
 using System.Collections.Concurrent;
 using JALDETRO.UIFramework;
-using JALDETRO.UIFramework.Communication.WebServiceData;
 
 namespace JALDETRO.Document.HelpReader.Panel
 {

@@ -1,0 +1,14 @@
+namespace JALDETRO.Document.HelpReader.Common
+{
+    /// <remarks/>
+    public enum HelpTypeCode
+    {
+        /// <remarks/>
+        AppBrowser,
+        /// <remarks/>
+        UIHelper,
+        /// <remarks/>
+        WorkKnow,
+    }
+
+}
