@@ -1,7 +1,6 @@
 using JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Controls;
 using System;
 
 namespace JALDETRO.ApplicationBrowser.HomeTab

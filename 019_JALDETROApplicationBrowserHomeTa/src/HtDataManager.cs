@@ -4,7 +4,6 @@ using System.Windows;
 using JALDETRO.UIFramework;
 using System.Threading;
 using System.Windows.Threading;
-using JALDETRO.UIFramework.UI.Controls.FileUpload;
 using Microsoft.Practices.ServiceLocation;
 
 using JALDETRO.ApplicationBrowser.HomeTab.Common;

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using JALDETRO.UIFramework.UI.Controls;
 
-namespace JALDETRO.ApplicationBrowser.HomeTab
+namespace JALDETRO.ApplicationBrowser.HomeTab.Common
 {
     /// <summary>
     /// HomeTab 에서 사용하는 Debug Log 출력 및 Message Box 호출 처리

@@ -1,4 +1,5 @@
 using System;
+using JALDETRO.ApplicationBrowser.HomeTab.Common;
 
 namespace JALDETRO.ApplicationBrowser.HomeTab
 {

@@ -1,8 +1,9 @@
 using System;
 using System.Collections.Generic;
 using JALDETRO.ApplicationBrowser.HomeTab.Common;
-using JALDETRO.ApplicationBrowser.HomeTab.COMN.CustBrCmmInfoSchWS;
+using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.Communication;
+using Exception = System.Exception;
 using JALDETRO.UIFramework.DataModel;
 namespace JALDETRO.ApplicationBrowser.HomeTab.Data
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using JALDETRO.ApplicationBrowser.HomeTab.Common;
 using JALDETRO.ApplicationBrowser.HomeTab.TRAC.DuetdayMngtWS;
 using JALDETRO.UIFramework.Communication;
+using Exception = System.Exception;
 
 namespace JALDETRO.ApplicationBrowser.HomeTab.Data
 {

@@ -7,7 +7,7 @@ using JALDETRO.ApplicationBrowser.HomeTab.Common;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Infrastructure;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWSApp;
+using Exception = System.Exception;
 using JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS;
 
 namespace JALDETRO.ApplicationBrowser.HomeTab.Data

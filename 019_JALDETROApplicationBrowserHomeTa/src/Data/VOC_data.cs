@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using JALDETRO.Common.Framework.CommunicationManager.Parameter;
-using JALDETRO.ApplicationBrowser.Framework.Common.DataModel;
-using JALDETRO.ApplicationBrowser.Framework.Utility;
-using JALDETRO.ApplicationBrowser.Framework.Mpc.Models.VOC;
 using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.UI;
 

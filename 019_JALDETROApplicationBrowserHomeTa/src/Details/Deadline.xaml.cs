@@ -6,11 +6,8 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using JALDETRO.ApplicationBrowser.HomeTab.Common;
 using JALDETRO.ApplicationBrowser.HomeTab.Data;
-using JALDETRO.ApplicationBrowser.HomeTab.Popup;
-using JALDETRO.ApplicationBrowser.HomeTab.Service;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using ServiceReference;
 
 namespace JALDETRO.ApplicationBrowser.HomeTab.Details
 {

@@ -49,5 +49,18 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [return: System.ServiceModel.MessageParameterAttribute(Name="CmmUbAcListSchResultVO")]
         retrieveCmmUbAcListResponse retrieveCmmUbAcList(retrieveCmmUbAcListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(global::JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.Exception), Action="", Name="Exception")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
+        retrieveSvcRoleListResponse retrieveSvcRoleList(retrieveSvcRoleListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(global::JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.Exception), Action="", Name="Exception")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="UserSvcRoleVO")]
+        retrieveUserSvcRoleListResponse retrieveUserSvcRoleList(retrieveUserSvcRoleListRequest request);
     }
 }

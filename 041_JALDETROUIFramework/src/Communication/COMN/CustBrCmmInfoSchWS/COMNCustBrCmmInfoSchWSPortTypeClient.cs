@@ -98,5 +98,29 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
             retrieveCmmUbAcListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveCmmUbAcList(inValue);
             return retVal.CmmUbAcListSchResultVO;
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveSvcRoleListResponse COMNCustBrCmmInfoSchWSPortType.retrieveSvcRoleList(retrieveSvcRoleListRequest request) {
+            return base.Channel.retrieveSvcRoleList(request);
+        }
+        
+        public SvcRoleVO[] retrieveSvcRoleList(SvcRoleVO SvcRoleVO) {
+            retrieveSvcRoleListRequest inValue = new retrieveSvcRoleListRequest();
+            inValue.SvcRoleVO = SvcRoleVO;
+            retrieveSvcRoleListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveSvcRoleList(inValue);
+            return retVal.SvcRoleVO;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveUserSvcRoleListResponse COMNCustBrCmmInfoSchWSPortType.retrieveUserSvcRoleList(retrieveUserSvcRoleListRequest request) {
+            return base.Channel.retrieveUserSvcRoleList(request);
+        }
+        
+        public UserSvcRoleVO[] retrieveUserSvcRoleList(UserSvcRoleSchCondiVO UserSvcRoleSchCondiVO) {
+            retrieveUserSvcRoleListRequest inValue = new retrieveUserSvcRoleListRequest();
+            inValue.UserSvcRoleSchCondiVO = UserSvcRoleSchCondiVO;
+            retrieveUserSvcRoleListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveUserSvcRoleList(inValue);
+            return retVal.UserSvcRoleVO;
+        }
     }
 }

@@ -24,6 +24,9 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MngrUseYnVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SchXuseYnCondiVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SchXuseYnVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SvcRoleVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSvcRoleSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSvcRoleVO))]
     public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int resultField;

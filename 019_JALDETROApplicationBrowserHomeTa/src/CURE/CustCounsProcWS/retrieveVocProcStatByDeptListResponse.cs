@@ -1,0 +1,25 @@
+namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveVocProcStatByDeptListResponse", WrapperNamespace="http://ws.custRelConfront.cure.bcm.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveVocProcStatByDeptListResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("VocCaltotVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.custRelConfront.cure.bcm.safe.jaldetro/", Order=0)]
+        public VocCaltotVO[] VocCaltotVO;
+        
+        public retrieveVocProcStatByDeptListResponse() {
+        }
+        
+        public retrieveVocProcStatByDeptListResponse(VocCaltotVO[] VocCaltotVO) {
+            this.VocCaltotVO = VocCaltotVO;
+        }
+    }
+}

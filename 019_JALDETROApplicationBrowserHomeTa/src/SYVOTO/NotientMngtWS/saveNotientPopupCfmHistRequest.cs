@@ -1,0 +1,25 @@
+namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveNotientPopupCfmHist", WrapperNamespace="http://ws.safesys.syvoto.bcm.safe.jaldetro/", IsWrapped=true)]
+    public partial class saveNotientPopupCfmHistRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.safesys.syvoto.bcm.safe.jaldetro/", Order=0)]
+        public NotiClauseMngtSchCondiVO NotiClauseMngtSchCondiVO;
+        
+        public saveNotientPopupCfmHistRequest() {
+        }
+        
+        public saveNotientPopupCfmHistRequest(NotiClauseMngtSchCondiVO NotiClauseMngtSchCondiVO) {
+            this.NotiClauseMngtSchCondiVO = NotiClauseMngtSchCondiVO;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveNotientPopupCfmHistResponse", WrapperNamespace="http://ws.safesys.syvoto.bcm.safe.jaldetro/", IsWrapped=true)]
+    public partial class saveNotientPopupCfmHistResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.safesys.syvoto.bcm.safe.jaldetro/", Order=0)]
+        public MessageVO MessageVO;
+        
+        public saveNotientPopupCfmHistResponse() {
+        }
+        
+        public saveNotientPopupCfmHistResponse(MessageVO MessageVO) {
+            this.MessageVO = MessageVO;
+        }
+    }
+}

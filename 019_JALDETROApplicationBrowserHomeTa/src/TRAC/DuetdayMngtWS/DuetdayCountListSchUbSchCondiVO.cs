@@ -1,0 +1,42 @@
+namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.DuetdayMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcm.trac.duetday.vo")]
+    public partial class DuetdayCountListSchUbSchCondiVO : abstractVO {
+        
+        private string userRegiSeqField;
+        
+        private string iosideTpcdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string userRegiSeq {
+            get {
+                return this.userRegiSeqField;
+            }
+            set {
+                this.userRegiSeqField = value;
+                this.RaisePropertyChanged("userRegiSeq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string iosideTpcd {
+            get {
+                return this.iosideTpcdField;
+            }
+            set {
+                this.iosideTpcdField = value;
+                this.RaisePropertyChanged("iosideTpcd");
+            }
+        }
+    }
+}
