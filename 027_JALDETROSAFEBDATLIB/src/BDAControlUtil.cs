@@ -10,7 +10,6 @@ using Infragistics.Windows.DataPresenter;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 
 namespace JALDETRO.SAFE.BDA.TLIB
 {

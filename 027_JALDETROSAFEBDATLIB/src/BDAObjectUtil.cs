@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 
-using JALDETRO.SAFE.BDA.Types;
 
 namespace JALDETRO.SAFE.BDA.TLIB
 {

@@ -373,7 +373,7 @@ namespace JALDETRO.SAFE.BDA.TLIB
                 {
                     KSDEMailAddress ctrl = control as KSDEMailAddress;
 
-                    if (string.IsNullOrEmpty(ctrl.Value))
+                    if (string.IsNullOrEmpty(Convert.ToString(ctrl.Value)))
                     {
                         ShowRequireMessageAndFocus(parent, control, label, isFocus);
                         return false;

@@ -1,9 +1,6 @@
 using JALDETRO.UIFramework.Multilingual.Properties;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
-using JALDETRO.SAFE.BDA.Types;
 using JALDETRO.UIFramework.DataModel;
-using JALDETRO.SAFE.BDA.Types.DEV;
 
 namespace JALDETRO.SAFE.BDA.TLIB
 {

@@ -11,20 +11,18 @@ using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Multilingual.Properties;
 using Infragistics.Documents.Excel;
 using Infragistics.Windows.DataPresenter.ExcelExporter;
-using JALDETRO.UIFramework.UI.Controls.ISMG.Util;
 using System.IO;
 using JALDETRO.UIFramework.Communication;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.Windows;
 using System.Reflection;
-using JALDETRO.UIFramework.TooltipControl;
 using Microsoft.Win32;
 using System.Windows.Controls.Primitives;
 using System.Globalization;
 
-using JALDETRO.UIFramework.UI.Controls.CommonSearch.Util;
 using JALDETRO.UIFramework.UI.Controls.ISMG;
+using IssucoSchWS = JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS;
 
 using Microsoft.Practices.ServiceLocation;
 using System.ServiceModel.Channels;

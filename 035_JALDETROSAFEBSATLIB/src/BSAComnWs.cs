@@ -5,7 +5,6 @@ using System.Windows;
 using System.Collections;
 using System.Linq;
 using System.Collections.ObjectModel;
-using JALDETRO.UIFramework.ExceptionHandling;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.UI;

@@ -90,13 +90,13 @@ namespace JALDETRO.SAFE.BES.TLIB.BizUtility
 					// A null result is treated as a failure rather than as an empty list.
 					if(ret != null) return ret;
 					
-					throw new Exception("금융기관 지점 조회시 에러가 발생하였습니다. 관리자에게 문의하시기 바랍니다.");
+					throw new System.Exception("금융기관 지점 조회시 에러가 발생하였습니다. 관리자에게 문의하시기 바랍니다.");
 				}
-				catch (Exception)
+				catch (System.Exception)
 				{
 					// Every failure, including the null case above, surfaces as this one message,
 					// and the inner exception is not attached.
-					throw new Exception("금융기관 지점 조회시 에러가 발생하였습니다. 관리자에게 문의하시기 바랍니다.");
+					throw new System.Exception("금융기관 지점 조회시 에러가 발생하였습니다. 관리자에게 문의하시기 바랍니다.");
 				}
 			}
 		}

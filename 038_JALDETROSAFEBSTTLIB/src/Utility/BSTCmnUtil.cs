@@ -9,8 +9,6 @@ using System.Windows.Resources;
 using System.Windows.Ink;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
-using Infragistics.Controls.Grids;
-using Infragistics.Controls;
 using Microsoft.Practices.ServiceLocation;
 using System.Windows.Controls;
 

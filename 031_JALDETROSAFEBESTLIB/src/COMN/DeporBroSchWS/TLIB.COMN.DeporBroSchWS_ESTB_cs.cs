@@ -6,8 +6,8 @@ namespace JALDETRO.SAFE.BES.TLIB.COMN.DeporBroSchWS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FncecoBroSchResultVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FncecoBroSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(COMNFncecoBroSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(COMNFncecoBroSchCondiVO))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.comn.bde.safe.jaldetro/")]
     public abstract class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
         

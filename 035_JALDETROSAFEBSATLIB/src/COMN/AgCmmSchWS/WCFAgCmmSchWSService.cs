@@ -1,7 +1,5 @@
 using Microsoft.Practices.ServiceLocation;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Infrastructure.Popup;
-using TX = JALDETRO.UIFramework.Multilingual.MultilingualUtility;
 
 namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
 {

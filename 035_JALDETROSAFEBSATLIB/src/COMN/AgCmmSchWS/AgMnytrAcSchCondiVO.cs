@@ -1,0 +1,42 @@
+namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bsa.comn.cmm.vo")]
+    public partial class AgMnytrAcSchCondiVO : abstractVO {
+        
+        private string issucoCustnoField;
+        
+        private string shrNoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string issucoCustno {
+            get {
+                return this.issucoCustnoField;
+            }
+            set {
+                this.issucoCustnoField = value;
+                this.RaisePropertyChanged("issucoCustno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string shrNo {
+            get {
+                return this.shrNoField;
+            }
+            set {
+                this.shrNoField = value;
+                this.RaisePropertyChanged("shrNo");
+            }
+        }
+    }
+}

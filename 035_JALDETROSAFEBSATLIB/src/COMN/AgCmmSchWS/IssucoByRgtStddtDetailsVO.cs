@@ -1,0 +1,42 @@
+namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bsa.comn.cmm.vo")]
+    public partial class IssucoByRgtStddtDetailsVO : abstractVO {
+        
+        private string rgtRacdField;
+        
+        private string rgtStddtField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string rgtRacd {
+            get {
+                return this.rgtRacdField;
+            }
+            set {
+                this.rgtRacdField = value;
+                this.RaisePropertyChanged("rgtRacd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string rgtStddt {
+            get {
+                return this.rgtStddtField;
+            }
+            set {
+                this.rgtStddtField = value;
+                this.RaisePropertyChanged("rgtStddt");
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Rebuilt: no surviving piece names this message's body; it carries the search condition, as the surviving
+// retrieveCasebyTrDetails and retrieveTrScaleDetails requests do.
+namespace JALDETRO.SAFE.BST.TLIB.STDC.RepoInfoPubnWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveInputNosLists", WrapperNamespace="http://ws.dcProduct.stdc.bst.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveInputNosListsRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.dcProduct.stdc.bst.safe.jaldetro/", Order=0)]
+        public RepoPubnSchCondiVO RepoPubnSchCondiVO;
+        
+        public retrieveInputNosListsRequest() {
+        }
+        
+        public retrieveInputNosListsRequest(RepoPubnSchCondiVO RepoPubnSchCondiVO) {
+            this.RepoPubnSchCondiVO = RepoPubnSchCondiVO;
+        }
+    }
+}

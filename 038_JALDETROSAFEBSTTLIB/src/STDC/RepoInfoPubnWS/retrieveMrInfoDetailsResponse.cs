@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BST.TLIB.STDC.RepoInfoPubnWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveMrInfoDetailsResponse", WrapperNamespace="http://ws.dcProduct.stdc.bst.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveMrInfoDetailsResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RepoMrInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.dcProduct.stdc.bst.safe.jaldetro/", Order=0)]
+        public RepoMrInfoVO[] RepoMrInfoVO;
+        
+        public retrieveMrInfoDetailsResponse() {
+        }
+        
+        public retrieveMrInfoDetailsResponse(RepoMrInfoVO[] RepoMrInfoVO) {
+            this.RepoMrInfoVO = RepoMrInfoVO;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BST.TLIB.STDC.RepoInfoPubnWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveTdRemaDetailsResponse", WrapperNamespace="http://ws.dcProduct.stdc.bst.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveTdRemaDetailsResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RepoTrPubnVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.dcProduct.stdc.bst.safe.jaldetro/", Order=0)]
+        public RepoTrPubnVO[] RepoTrPubnVO;
+        
+        public retrieveTdRemaDetailsResponse() {
+        }
+        
+        public retrieveTdRemaDetailsResponse(RepoTrPubnVO[] RepoTrPubnVO) {
+            this.RepoTrPubnVO = RepoTrPubnVO;
+        }
+    }
+}
