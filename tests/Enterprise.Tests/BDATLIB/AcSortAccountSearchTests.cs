@@ -1,3 +1,4 @@
+using System.Linq;
 using JALDETRO.SAFE.BDA.TLIB;
 using JALDETRO.UIFramework.UI.Controls;
 using Xunit;
