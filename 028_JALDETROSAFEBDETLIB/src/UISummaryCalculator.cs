@@ -2,7 +2,6 @@ namespace JALDETRO.SAFE.BDE.TLIB
 {
 	using System;
 	using JALDETRO.UIFramework.UI.Controls;
-	using JALDETRO.UIFramework.Infrastructure.DataModel.Common;
 	using System.Collections.Generic;
 	using System.Linq;
 	using Infragistics.Windows.DataPresenter;

@@ -14,7 +14,6 @@ using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.Multilingual;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Utility;
 
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.DataPresenter;

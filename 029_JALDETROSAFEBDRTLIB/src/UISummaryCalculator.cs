@@ -8,7 +8,6 @@ using Infragistics;
 using Infragistics.Windows.DataPresenter;
 
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 
 namespace JALDETRO.SAFE.BDR.TLIB
 {

@@ -14,10 +14,7 @@ using System.Windows.Input;
 
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Exceptions;
-using JALDETRO.UIFramework.Global;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 
 using JALDETRO.SAFE.BRM.TLIB.COMN.IssuSessDdProcRgtCmmWS;
 using JALDETRO.SAFE.BRM.TLIB.Utility;

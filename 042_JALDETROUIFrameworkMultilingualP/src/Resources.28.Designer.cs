@@ -2211,6 +2211,17 @@ namespace JALDETRO.UIFramework.Multilingual.Properties {
             }
         }
 
+        /// <summary>
+        ///   Looks up the localized string SPER4032.
+        /// </summary>
+        public static string SPER4032
+        {
+            get
+            {
+                return ResourceManager.GetString("SPER4032", resourceCulture);
+            }
+        }
+
 
 
 

@@ -42,7 +42,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             : base(gridToProcess)
         {
             rowIndex = 0;
-            parentVoList = gridToProcess.ItemsSource;
+            parentVoList = (IList)gridToProcess.ItemsSource;
             childVo = typeof(C);
             this.importExportModel = importExportModel;
         }
@@ -404,7 +404,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             : base(gridToProcess)
         {
             rowIndex = 0;
-            parentVoList = gridToProcess.ItemsSource;
+            parentVoList = (IList)gridToProcess.ItemsSource;
             this.importExportModel = importExportModel;
         }
 

@@ -6,6 +6,7 @@ using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Multilingual.Properties;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
+using JALDETRO.UIFramework.UI.Controls.AccountSearch;
 using JALDETRO.SAFE.BDE.TLIB.COMN.BizNoByDeptWS;
 using System.Windows;
 using Cylerel.Controls.Validation;

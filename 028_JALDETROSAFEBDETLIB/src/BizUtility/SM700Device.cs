@@ -11,7 +11,8 @@ using System.Windows;
 
 using JALDETRO.SAFE.BDE.TLIB.BizUtility;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.DataModel.Extension;
+using JALDETRO.SAFE.BDE.TLIB.BizUtility.Bond;
+using ExitEventArgs = JALDETRO.SAFE.BDE.TLIB.BizUtility.Bond.ExitEventArgs;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.UI;
 using DepoScr = JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS;
@@ -102,7 +103,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
 
         protected virtual void OnExit(SM700DeviceReturnCode errorCode)
         {
-            ExitEventArgs e = new ExitEventArgs(errorCode);
+            ExitEventArgs e = new ExitEventArgs((Bond.SM700DeviceReturnCode)errorCode);
             OnExit(this, e);
         }
 

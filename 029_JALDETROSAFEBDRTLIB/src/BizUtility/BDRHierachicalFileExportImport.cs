@@ -42,7 +42,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
             : base(gridToProcess)
         {
             rowIndex = 0;
-            this.parentVoList = gridToProcess.ItemsSource;
+            this.parentVoList = (IList)gridToProcess.ItemsSource;
             this.importExportModel = importExportModel;
         }
 

@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Text;
 using JALDETRO.UIFramework.UI.Controls;
+using JALDETRO.UIFramework.UI.Controls.AccountSearch;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Multilingual.Properties;

@@ -4,7 +4,6 @@ using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 
 using JALDETRO.UIFramework.Multilingual;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.SAFE.BDR.TLIB.CommVo;
 

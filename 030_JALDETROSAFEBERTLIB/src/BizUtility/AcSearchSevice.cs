@@ -561,7 +561,7 @@ namespace JALDETRO.SAFE.BER.TLIB.BizUtility
 
                 setServiceForIssucoSearchControl(acSearchControl, svcCdArr, svcRoleArr, tmnStopAcYn, filteredSvcCd, userInfo);
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 JaldetroMessageBox.Show(Options.ErrorMessage,
                     "발행인관리계좌 설정 중 에러가 발생 했습니다." + Environment.NewLine + e.Message,

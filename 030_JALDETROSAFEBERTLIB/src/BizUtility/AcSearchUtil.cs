@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.Security;
 using JALDETRO.UIFramework.UI;
 using System.Windows.Forms;
 using JALDETRO.UIFramework;
 using JALDETRO.SAFE.BER.TLIB.BizUtility;
-using JALDETRO.SAFE.BER.TLIB.PoolManager;
 using JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS;
 using JALDETRO.SAFE.BER.TLIB.DataModel;
 

@@ -8,21 +8,12 @@ using Infragistics.Windows.Editors;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.Security;
 using JALDETRO.UIFramework.UI;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.Communication;
 
 using JALDETRO.UIFramework.Multilingual;
-using JALDETRO.UIFramework.Communication.TLIB.CmmCD;
-using JALDETRO.UIFramework.Communication.COMN.CmmSvcWS;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
-using JALDETRO.UIFramework.Communication.COMN.CmmWS;
-using JALDETRO.UIFramework.Communication.COMN.UserEvalSchWS;
 using JALDETRO.UIFramework.DataModel;
-using JALDETRO.UIFramework.Communication.COMN.CodeSchWS;
-using JALDETRO.UIFramework.Communication.COMN.InqrLogSaveWS;
 using JALDETRO.SAFE.BER.TLIB.DataModel;
-using JALDETRO.UIFramework.Communication.TLIB.CorpActnCmmWS;
-using JALDETRO.UIFramework.Communication.TLIB.ActnBankCmmWS;
 using ComnIssuRegiCmmWS = JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS;
 
 namespace JALDETRO.SAFE.BER.TLIB.BizUtility

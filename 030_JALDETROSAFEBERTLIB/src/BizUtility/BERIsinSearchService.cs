@@ -7,11 +7,9 @@ using System.Windows;
 using System.Windows.Controls;
 
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.DataModel;
 using System.Reflection;
 using Infragistics.Windows.Editors;
-using JALDETRO.UIFramework.Communication.COMN.UserEvalSchWS;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.SAFE.BER.TLIB.BizUtility;
 

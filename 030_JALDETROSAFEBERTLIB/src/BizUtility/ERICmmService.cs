@@ -1,24 +1,16 @@
 using System;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.SAFE.BER.TLIB.ERIC.BrwseBbasViewWS;
-using JALDETRO.SAFE.BER.TLIB.ERIC.IssuRegiSchGetMngtWS;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections;
-using JALDETRO.SAFE.BER.TLIB.BerCodeListWS;
 using JALDETRO.SAFE.BER.TLIB.BizUtility;
-using JALDETRO.SAFE.Comm;
-using JALDETRO.UIFramework.Utility;
-using JALDETRO.SAFE.BER.TLIB.ERIC.IssuRegiTaskWS;
-using JALDETRO.SAFE.BER.TLIB.BERD;
 using JALDETRO.SAFE.BER.TLIB.ERIC;
 using System.Windows.Forms;
 using JALDETRO.SAFE.BER.TLIB.COMN;
 using JALDETRO.SAFE.BER.TLIB.ERIC.IssuAltAskCmmProcWS;
 using JALDETRO.SAFE.BER.TLIB.ERIC.RegiAskBizIntegrityCfmWS;
-using JALDETRO.SAFE.BER.TLIB.ERIC.IssuRegiCanWS;
 using System.ServiceModel.Dispatcher;
 
 namespace JALDETRO.SAFE.BER.TLIB.BizUtility

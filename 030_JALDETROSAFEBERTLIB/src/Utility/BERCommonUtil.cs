@@ -7,9 +7,9 @@ using System.Reflection;
 using System.Collections;
 
 using Infragistics.Windows.Editors;
+using Cylerel.Controls;
 
 using JALDETRO.UIFramework;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
 

@@ -37,7 +37,9 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
                     || data.GetType() == typeof(JALDETRODateTimePicker)
                     || data.GetType() == typeof(ISINSearchControl)
                     || data.GetType() == typeof(IssucoSearchControl)
+#if NATION_SEARCH_CONTROL // the nation code search control (NationSearchControl) is in no part
                     || data.GetType() == typeof(NationSearchControl)
+#endif
                     || data.GetType() == typeof(CommonSearchControl)
                     || data.GetType() == typeof(AccountSearchControl)
                     )
@@ -334,6 +336,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
                         }
                     }
                 }
+#if NATION_SEARCH_CONTROL // the nation code search control (NationSearchControl) is in no part
                 else if (data.GetType() == typeof(NationSearchControl))
                 {
                     NationSearchControl nation = data as NationSearchControl;
@@ -391,6 +394,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
                         }
                     }
                 }
+#endif
                 else if (data.GetType() == typeof(CommonSearchControl))
                 {
                     CommonSearchControl common = data as CommonSearchControl;

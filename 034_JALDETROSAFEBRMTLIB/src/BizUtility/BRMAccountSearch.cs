@@ -2,15 +2,13 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
-using JALDETRO.UIFramework.UI.COMN.COMN0011M1;
 using JALDETRO.UIFramework.UI.Controls;
+using JALDETRO.UIFramework.UI.Controls.AccountSearch;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.JALDETROBusinessException;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Multilingual;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
-using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.Util;
 
 namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
 {

@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Model;
 using JALDETRO.UIFramework.Communication;
 
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
@@ -459,6 +458,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
             }
         }
         #endregion
+#if JOB_DATE_UTIL // the framework's job-date calendar (JALDETRODateUtil.GetCurrentJobDateString, JobDate) is in no part
         #region 그리드 DTP
         public static string GridDateTimeSetting(JALDETRODateTimePicker dtp)
         {
@@ -480,6 +480,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
             return sDay;
         }
         #endregion
+#endif
         #region 메세지창 표시
         public class MessageType
         {

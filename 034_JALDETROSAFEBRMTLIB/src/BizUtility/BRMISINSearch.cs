@@ -9,12 +9,10 @@ using System.Reflection;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Model;
 using JALDETRO.UIFramework.Communication;
 
 using JALDETRO.SAFE.BRM.TLIB.Utility;
 using JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS;
-using JALDETRO.SAFE.BRM.TLIB.Utility.BizBase;
 
 
 namespace JALDETRO.SAFE.BRM.TLIB.BizUtility

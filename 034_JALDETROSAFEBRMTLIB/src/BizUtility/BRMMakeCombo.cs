@@ -7,11 +7,7 @@ using System.Windows.Controls;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.SAFE.BRM.TLIB.Utility.BizBase;
-using JALDETRO.UIFramework.JALDETROUserInfoManager.BRM001100;
 using JALDETRO.SAFE.BRM.TLIB.Utility;
-using JALDETRO.UIFramework.Utility;
-using JALDETRO.UIFramework.Model;
 using Infragistics.Windows.Editors;
 using Microsoft.Practices.ServiceLocation;
 

@@ -6,11 +6,9 @@ using System.Windows;
 using System.Windows.Controls;
 
 using JALDETRO.UIFramework;
-using JALDETRO.UIFramework.UI.COMN.COMN0011M1;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.JALDETROBusinessException;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Multilingual;
 using JALDETRO.SAFE.BRM.TLIB.Utility;

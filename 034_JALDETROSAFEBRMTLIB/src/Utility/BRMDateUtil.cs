@@ -191,6 +191,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
 
             return strDate;
         }
+#if JALDETRO_DATE_UTIL // the framework's current date, JALDETRODateUtil.GetCurrentDate(), is in no part
         /// <summary>
         /// 오늘일자를 format에 맞게 반환하는 메소드
         /// <param name="format">format정보</param>
@@ -216,6 +217,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
         {
             return JALDETRODateUtil.GetCurrentDate();
         }
+#endif
         /// <summary>
         /// 일자정보를 포맷정보에 맞게 반환하는 메소드
         /// </summary>
@@ -269,6 +271,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
         }
 
 
+#if BUZ_DATE_UTIL // the business-day calendar JALDETROBuzDateUtil is in no part, and no holiday source stands in the tree
         /// <summary>
         /// datetime정보에서 영업일을 구함.
         /// <param name="datetime">기준값</param>
@@ -388,6 +391,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
             }
             return dtReturn.ToString("yyyyMMdd");
         }
+#endif
 
     }
 }

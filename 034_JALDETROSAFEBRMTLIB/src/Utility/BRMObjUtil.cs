@@ -9,13 +9,11 @@ using System.Windows;
 
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.UI.ExtControls;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Infrastructure;
-using JALDETRO.UIFramework.Utility;
 
-using Infragistics.Windows.Helpers;
+using Cylerel.Controls;
 using Infragistics.Windows.DataPresenter;
 
 
@@ -113,6 +111,23 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
             arrsCmp = strCmp.Split(':');
 
             return view.FindName(arrsCmp[0]) as UIElement;
+        }
+
+        /// <summary>
+        /// Empties the value of one control of a search table: text boxes, editors (masked text,
+        /// date pickers), combo boxes and common searches. Other elements (titles, panels) keep
+        /// theirs.
+        /// </summary>
+        private static void SetValueClear(UIElement uie)
+        {
+            if (uie is TextBox)
+                ((TextBox)uie).Clear();
+            else if (uie is Infragistics.Windows.Editors.ValueEditor)
+                ((Infragistics.Windows.Editors.ValueEditor)uie).Value = null;
+            else if (uie is System.Windows.Controls.Primitives.Selector)
+                ((System.Windows.Controls.Primitives.Selector)uie).SelectedIndex = -1;
+            else if (uie is CommonSearchControl)
+                ((CommonSearchControl)uie).Clear();
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using JALDETRO.UIFramework.UI;
-using JALDETRO.UIFramework.UI.ExtControls;
 
 namespace JALDETRO.SAFE.BRM.TLIB.Utility
 {

@@ -5,7 +5,6 @@ namespace JALDETRO.SAFE.BDE.TLIB.Utility.ValidationRules
 
 
 	using Cylerel.Controls.Validation;
-	using JALDETRO.UIFramework.UI.Controls.Validation;
 
 	/// <summary>
 	/// diffrent style valiation rules for textbox

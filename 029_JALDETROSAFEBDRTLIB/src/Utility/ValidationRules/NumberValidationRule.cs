@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using Cylerel.Controls.Validation;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Multilingual;
-using JALDETRO.UIFramework.Utility;
 
 
 namespace JALDETRO.SAFE.BDR.TLIB.Utility.ValidationRules

@@ -1,3 +1,4 @@
+using ERICIssuAltAskCmmProcWS = JALDETRO.SAFE.BER.TLIB.ERIC.IssuAltAskCmmProcWS;
 namespace JALDETRO.SAFE.BER.TLIB.ERIC.IssuAltAskCmmProcWS {
     
     

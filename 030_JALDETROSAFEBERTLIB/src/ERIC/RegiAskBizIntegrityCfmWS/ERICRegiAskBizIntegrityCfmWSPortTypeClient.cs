@@ -1,3 +1,4 @@
+using ERICRegiAskBizIntegrityCfmWS = JALDETRO.SAFE.BER.TLIB.ERIC.RegiAskBizIntegrityCfmWS;
 namespace JALDETRO.SAFE.BER.TLIB.ERIC.RegiAskBizIntegrityCfmWS {
     
     

@@ -1,3 +1,4 @@
+using RMDMFncecoSchWS = JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS;
 namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS {
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,0 +1,42 @@
+namespace JALDETRO.SAFE.BDE.TLIB.COMN.BizNoByDeptWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bde.comn.cmm.vo")]
+    public partial class BizNoByDeptSchCondiVO : abstractVO {
+        
+        private string deptNoField;
+        
+        private string sectNoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string deptNo {
+            get {
+                return this.deptNoField;
+            }
+            set {
+                this.deptNoField = value;
+                this.RaisePropertyChanged("deptNo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string sectNo {
+            get {
+                return this.sectNoField;
+            }
+            set {
+                this.sectNoField = value;
+                this.RaisePropertyChanged("sectNo");
+            }
+        }
+    }
+}

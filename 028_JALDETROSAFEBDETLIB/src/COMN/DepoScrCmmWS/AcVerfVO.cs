@@ -1,0 +1,140 @@
+namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bde.comn.cmm.vo")]
+    public partial class AcVerfVO : abstractVO {
+        
+        private string svcCdField;
+        
+        private string svcRoleCdField;
+        
+        private int acopnoField;
+        
+        private string acopseqField;
+        
+        private string accacdField;
+        
+        private string bizTypeField;
+        
+        private string userTpcdField;
+        
+        private string sectpcdField;
+        
+        private string qibIsinYnField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string svcCd {
+            get {
+                return this.svcCdField;
+            }
+            set {
+                this.svcCdField = value;
+                this.RaisePropertyChanged("svcCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string svcRoleCd {
+            get {
+                return this.svcRoleCdField;
+            }
+            set {
+                this.svcRoleCdField = value;
+                this.RaisePropertyChanged("svcRoleCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public int acopno {
+            get {
+                return this.acopnoField;
+            }
+            set {
+                this.acopnoField = value;
+                this.RaisePropertyChanged("acopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string acopseq {
+            get {
+                return this.acopseqField;
+            }
+            set {
+                this.acopseqField = value;
+                this.RaisePropertyChanged("acopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string accacd {
+            get {
+                return this.accacdField;
+            }
+            set {
+                this.accacdField = value;
+                this.RaisePropertyChanged("accacd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string bizType {
+            get {
+                return this.bizTypeField;
+            }
+            set {
+                this.bizTypeField = value;
+                this.RaisePropertyChanged("bizType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string userTpcd {
+            get {
+                return this.userTpcdField;
+            }
+            set {
+                this.userTpcdField = value;
+                this.RaisePropertyChanged("userTpcd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        public string sectpcd {
+            get {
+                return this.sectpcdField;
+            }
+            set {
+                this.sectpcdField = value;
+                this.RaisePropertyChanged("sectpcd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        public string qibIsinYn {
+            get {
+                return this.qibIsinYnField;
+            }
+            set {
+                this.qibIsinYnField = value;
+                this.RaisePropertyChanged("qibIsinYn");
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="requestFundLdgrRem", WrapperNamespace="http://ws.cmm.comn.bde.safe.jaldetro/", IsWrapped=true)]
+    public partial class requestFundLdgrRemRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.comn.bde.safe.jaldetro/", Order=0)]
+        public FundLdgrRemSchCondiVO FundLdgrRemSchCondiVO;
+        
+        public requestFundLdgrRemRequest() {
+        }
+        
+        public requestFundLdgrRemRequest(FundLdgrRemSchCondiVO FundLdgrRemSchCondiVO) {
+            this.FundLdgrRemSchCondiVO = FundLdgrRemSchCondiVO;
+        }
+    }
+}

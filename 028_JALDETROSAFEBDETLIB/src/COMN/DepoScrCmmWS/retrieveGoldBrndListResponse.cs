@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveGoldBrndListResponse", WrapperNamespace="http://ws.cmm.comn.bde.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveGoldBrndListResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GoldBrndSchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.comn.bde.safe.jaldetro/", Order=0)]
+        public GoldBrndSchResultVO[] GoldBrndSchResultVO;
+        
+        public retrieveGoldBrndListResponse() {
+        }
+        
+        public retrieveGoldBrndListResponse(GoldBrndSchResultVO[] GoldBrndSchResultVO) {
+            this.GoldBrndSchResultVO = GoldBrndSchResultVO;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BDR.TLIB.COMN.BizNoByDeptWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveBizInfoByDept", WrapperNamespace="http://ws.cmm.comn.bcm.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveBizInfoByDeptRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.comn.bcm.safe.jaldetro/", Order=0)]
+        public BizNoByDeptSchCondiVO BizNoByDeptSchCondiVO;
+        
+        public retrieveBizInfoByDeptRequest() {
+        }
+        
+        public retrieveBizInfoByDeptRequest(BizNoByDeptSchCondiVO BizNoByDeptSchCondiVO) {
+            this.BizNoByDeptSchCondiVO = BizNoByDeptSchCondiVO;
+        }
+    }
+}

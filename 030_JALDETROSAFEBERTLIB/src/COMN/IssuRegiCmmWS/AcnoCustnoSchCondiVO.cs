@@ -1,0 +1,56 @@
+namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.ber.comn.cmm.vo")]
+    public partial class AcnoCustnoSchCondiVO : abstractVO {
+        
+        private string accacdField;
+        
+        private string acopnoField;
+        
+        private string acopseqField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string accacd {
+            get {
+                return this.accacdField;
+            }
+            set {
+                this.accacdField = value;
+                this.RaisePropertyChanged("accacd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string acopno {
+            get {
+                return this.acopnoField;
+            }
+            set {
+                this.acopnoField = value;
+                this.RaisePropertyChanged("acopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string acopseq {
+            get {
+                return this.acopseqField;
+            }
+            set {
+                this.acopseqField = value;
+                this.RaisePropertyChanged("acopseq");
+            }
+        }
+    }
+}

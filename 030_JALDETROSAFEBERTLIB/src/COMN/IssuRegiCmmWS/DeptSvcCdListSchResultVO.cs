@@ -1,0 +1,112 @@
+namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.ber.comn.cmm.vo")]
+    public partial class DeptSvcCdListSchResultVO : abstractVO {
+        
+        private string accacdField;
+        
+        private string accacdNmField;
+        
+        private string acNmField;
+        
+        private string acopnoField;
+        
+        private string acopseqField;
+        
+        private string issuRegiBizSortCdField;
+        
+        private string svcCdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string accacd {
+            get {
+                return this.accacdField;
+            }
+            set {
+                this.accacdField = value;
+                this.RaisePropertyChanged("accacd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string accacdNm {
+            get {
+                return this.accacdNmField;
+            }
+            set {
+                this.accacdNmField = value;
+                this.RaisePropertyChanged("accacdNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string acNm {
+            get {
+                return this.acNmField;
+            }
+            set {
+                this.acNmField = value;
+                this.RaisePropertyChanged("acNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string acopno {
+            get {
+                return this.acopnoField;
+            }
+            set {
+                this.acopnoField = value;
+                this.RaisePropertyChanged("acopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string acopseq {
+            get {
+                return this.acopseqField;
+            }
+            set {
+                this.acopseqField = value;
+                this.RaisePropertyChanged("acopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string issuRegiBizSortCd {
+            get {
+                return this.issuRegiBizSortCdField;
+            }
+            set {
+                this.issuRegiBizSortCdField = value;
+                this.RaisePropertyChanged("issuRegiBizSortCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string svcCd {
+            get {
+                return this.svcCdField;
+            }
+            set {
+                this.svcCdField = value;
+                this.RaisePropertyChanged("svcCd");
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BER.TLIB.ERIC.BondGenIssuRegiWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveBondGenCustRegiProc", WrapperNamespace="http://ws.bondGenIssuRegi.eric.ber.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveBondGenCustRegiProcRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bondGenIssuRegi.eric.ber.safe.jaldetro/", Order=0)]
+        public BondNewnIssuRegiSchCondiVO BondNewnIssuRegiSchCondiVO;
+        
+        public retrieveBondGenCustRegiProcRequest() {
+        }
+        
+        public retrieveBondGenCustRegiProcRequest(BondNewnIssuRegiSchCondiVO BondNewnIssuRegiSchCondiVO) {
+            this.BondNewnIssuRegiSchCondiVO = BondNewnIssuRegiSchCondiVO;
+        }
+    }
+}

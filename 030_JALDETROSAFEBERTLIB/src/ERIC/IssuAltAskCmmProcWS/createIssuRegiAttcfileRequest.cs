@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BER.TLIB.ERIC.IssuAltAskCmmProcWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="createIssuRegiAttcfile", WrapperNamespace="http://ws.issuAltAskCmmProc.eric.ber.safe.jaldetro/", IsWrapped=true)]
+    public partial class createIssuRegiAttcfileRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("IssuRegiAttcfileListVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.issuAltAskCmmProc.eric.ber.safe.jaldetro/", Order=0)]
+        public IssuRegiAttcfileListVO[] IssuRegiAttcfileListVO;
+        
+        public createIssuRegiAttcfileRequest() {
+        }
+        
+        public createIssuRegiAttcfileRequest(IssuRegiAttcfileListVO[] IssuRegiAttcfileListVO) {
+            this.IssuRegiAttcfileListVO = IssuRegiAttcfileListVO;
+        }
+    }
+}

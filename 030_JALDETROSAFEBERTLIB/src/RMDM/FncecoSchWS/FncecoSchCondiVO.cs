@@ -1,0 +1,126 @@
+namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.ber.rmdm.fncecoSch.vo")]
+    public partial class FncecoSchCondiVO : abstractVO {
+        
+        private string custnoField;
+        
+        private string fncecoBroNmField;
+        
+        private string fncecoBronoField;
+        
+        private string fncecoMoffiNmField;
+        
+        private string fncecoMofnoField;
+        
+        private string fncecoNmField;
+        
+        private string fncecoNoField;
+        
+        private string schTypeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string custno {
+            get {
+                return this.custnoField;
+            }
+            set {
+                this.custnoField = value;
+                this.RaisePropertyChanged("custno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string fncecoBroNm {
+            get {
+                return this.fncecoBroNmField;
+            }
+            set {
+                this.fncecoBroNmField = value;
+                this.RaisePropertyChanged("fncecoBroNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string fncecoBrono {
+            get {
+                return this.fncecoBronoField;
+            }
+            set {
+                this.fncecoBronoField = value;
+                this.RaisePropertyChanged("fncecoBrono");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string fncecoMoffiNm {
+            get {
+                return this.fncecoMoffiNmField;
+            }
+            set {
+                this.fncecoMoffiNmField = value;
+                this.RaisePropertyChanged("fncecoMoffiNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string fncecoMofno {
+            get {
+                return this.fncecoMofnoField;
+            }
+            set {
+                this.fncecoMofnoField = value;
+                this.RaisePropertyChanged("fncecoMofno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string fncecoNm {
+            get {
+                return this.fncecoNmField;
+            }
+            set {
+                this.fncecoNmField = value;
+                this.RaisePropertyChanged("fncecoNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string fncecoNo {
+            get {
+                return this.fncecoNoField;
+            }
+            set {
+                this.fncecoNoField = value;
+                this.RaisePropertyChanged("fncecoNo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        public string schType {
+            get {
+                return this.schTypeField;
+            }
+            set {
+                this.schTypeField = value;
+                this.RaisePropertyChanged("schType");
+            }
+        }
+    }
+}
