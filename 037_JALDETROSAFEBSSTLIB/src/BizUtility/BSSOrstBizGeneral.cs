@@ -10,9 +10,7 @@ using System.Windows;
 using System.Windows.Media.Animation;
 
 using JALDETRO.UIFramework;
-using JALDETRO.UIFramework.CommonLib;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.DataModel.Interface;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.FxExtension;
@@ -31,6 +29,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.BizUtility
 	/// </summary>
 	public class BSSOrstBizGeneral
 	{
+#if BUZ_DATE_UTIL // these members need the framework's business-day calendar JALDETROBuzDateUtil (IsBuzDd, GetBuzDdString, BuzDateType), which is in no part, and no holiday source exists in the tree; nothing calls them
 		#region 메서드 : 설정, 결제 관련 영업일 계산 공통 로직
 		/// <summary>
 		/// 거래일자 텍스트박스에 대한 로직 처리
@@ -1355,6 +1354,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.BizUtility
 			}
 		}
 		#endregion
+#endif
 
 		#region [구성원 유형] 
 		/// <summary>
@@ -1664,6 +1664,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.BizUtility
 			return vo;
 		}
 
+#if BUZ_DATE_UTIL // needs the business-day calendar JALDETROBuzDateUtil, which is in no part (see the note above the first block)
 		#region [결제준비일 여부 체크 함수]
 		/// <summary>
 		/// Returns "Y" when the settlement date in the picker equals the business day derived from
@@ -1898,5 +1899,6 @@ namespace JALDETRO.SAFE.BSS.TLIB.BizUtility
 			#endregion 
 		}
 		#endregion
+#endif
 	}
 }

@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             finally
             {
                 if (client != null)
-                    client.Dispose();
+                    ((IDisposable)client).Dispose();
             }
         }
 

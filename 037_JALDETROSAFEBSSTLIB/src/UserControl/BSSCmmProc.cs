@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (commClient != null) commClient.Dispose();
+                if (commClient != null) ((IDisposable)commClient).Dispose();
             }
 
             return retList;
@@ -63,7 +63,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (commClient != null) commClient.Dispose();
+                if (commClient != null) ((IDisposable)commClient).Dispose();
             }
 
             return retList;
@@ -120,7 +120,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (commClient != null) commClient.Dispose();
+                if (commClient != null) ((IDisposable)commClient).Dispose();
             }
 
             return retList;
@@ -155,7 +155,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (commClient != null) commClient.Dispose();
+                if (commClient != null) ((IDisposable)commClient).Dispose();
 
             }
             return rtnSchResultVO;
@@ -180,7 +180,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             acopno = parm["ACOPNO"].ToString();
             acop_seq = parm["ACOP_SEQ"].ToString();
 
-            JALDETRO.SAFE.BSS.TLIB.UsercontrolBss_COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO reqCmmUbAcntbySvcRoleListSchVO = new JALDETRO.SAFE.BSS.TLIB.UsercontrolBss_COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO();
+            JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO reqCmmUbAcntbySvcRoleListSchVO = new JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO();
             // The account number is converted to Int32 here. Values above 2,147,483,647 throw
             // OverflowException.
             reqCmmUbAcntbySvcRoleListSchVO.acopno = Convert.ToInt32(acopno);
@@ -188,10 +188,10 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             reqCmmUbAcntbySvcRoleListSchVO.svcCd = svcCd;
             reqCmmUbAcntbySvcRoleListSchVO.svcRoleCd = svcRoleCd;
 
-            UsercontrolBss_COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortTypeClient commClient = EndpointFactory.GetProxy<UsercontrolBss_COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortTypeClient>("COMN.CustBrCmmInfoSchWS");
+            JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortTypeClient commClient = EndpointFactory.GetProxy<JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortTypeClient>("COMN.CustBrCmmInfoSchWS");
             try
             {
-                JALDETRO.SAFE.BSS.TLIB.UsercontrolBss_COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO[] resCmmUbAcntbySvcRoleListSchVO = commClient.retrieveCmmUbAcntbySvcRoleList(reqCmmUbAcntbySvcRoleListSchVO);
+                JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO[] resCmmUbAcntbySvcRoleListSchVO = commClient.retrieveCmmUbAcntbySvcRoleList(reqCmmUbAcntbySvcRoleListSchVO);
                 // Only the first returned row is checked. "COMM9002" there means no valid account,
                 // and any other code counts as found.
                 if (resCmmUbAcntbySvcRoleListSchVO[0].userMsgCd.Equals("COMM9002"))
@@ -205,7 +205,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (commClient != null) commClient.Dispose();
+                if (commClient != null) ((IDisposable)commClient).Dispose();
 
             }
 
@@ -221,8 +221,8 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
         {
             string[] retList = new string[2];
 
-            JALDETRO.SAFE.BSS.TLIB.UsercontrolBss_COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO reqCmmUbAcntbySvcRoleListSchVO = new JALDETRO.SAFE.BSS.TLIB.UsercontrolBss_COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO();
-            JALDETRO.SAFE.BSS.TLIB.UsercontrolBss_COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO[] resCmmUbAcntbySvcRoleListSchVO = null;
+            JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO reqCmmUbAcntbySvcRoleListSchVO = new JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO();
+            JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.CmmUbAcntbySvcRoleListSchVO[] resCmmUbAcntbySvcRoleListSchVO = null;
 
             string acopno = "";
             string acop_seq = "";
@@ -248,7 +248,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
                 reqCmmUbAcntbySvcRoleListSchVO.svcRoleCd = s2[i];
 
 
-                UsercontrolBss_COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortTypeClient commClient = EndpointFactory.GetProxy<UsercontrolBss_COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortTypeClient>("COMN.CustBrCmmInfoSchWS");
+                JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortTypeClient commClient = EndpointFactory.GetProxy<JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortTypeClient>("COMN.CustBrCmmInfoSchWS");
                 try
                 {
                     resCmmUbAcntbySvcRoleListSchVO = commClient.retrieveCmmUbAcntbySvcRoleList(reqCmmUbAcntbySvcRoleListSchVO);
@@ -260,7 +260,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
                 }
                 finally
                 {
-                    if (commClient != null) commClient.Dispose();
+                    if (commClient != null) ((IDisposable)commClient).Dispose();
 
                 }
 
@@ -307,7 +307,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (commClient != null) commClient.Dispose();
+                if (commClient != null) ((IDisposable)commClient).Dispose();
             }
 
             return blnYn;
@@ -351,7 +351,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (commClient != null) commClient.Dispose();
+                if (commClient != null) ((IDisposable)commClient).Dispose();
             }
 
             return blnYn;
@@ -410,7 +410,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (commClient != null) commClient.Dispose();
+                if (commClient != null) ((IDisposable)commClient).Dispose();
             }
 
             return retList;
@@ -437,7 +437,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (commClient != null) commClient.Dispose();
+                if (commClient != null) ((IDisposable)commClient).Dispose();
             }
 
             return retList;
@@ -474,7 +474,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
                 }
                 finally
                 {
-                    if (commClient != null) commClient.Dispose();
+                    if (commClient != null) ((IDisposable)commClient).Dispose();
                 }
 
                 return false;

@@ -360,7 +360,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
 
         public static string getCommonCodeName(string CodeTitle, string CodeValue)
         {
-            ViewBase vb = new ViewBase();
+            JALDETRO.UIFramework.UI.ViewBase vb = new JALDETRO.UIFramework.UI.ViewBase();
             // Unlike the ServiceLocator property above, this resolves the provider through a new
             // ViewBase.
             ICommonCodeProvider provider = vb.ServiceLocator.GetInstance<ICommonCodeProvider>();

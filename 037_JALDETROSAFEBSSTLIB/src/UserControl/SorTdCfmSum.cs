@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 
-namespace JALDETRO.SAFE.BSS.TLIB.UserControl
+namespace JALDETRO.SAFE.BSS.TLIB
 {
     /// <summary>
     /// Footer sum that counts only rows whose group field matches the value passed to the

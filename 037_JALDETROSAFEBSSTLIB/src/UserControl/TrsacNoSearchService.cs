@@ -387,7 +387,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (client != null) client.Dispose();
+                if (client != null) ((IDisposable)client).Dispose();
             }
 
             return rst;
@@ -495,7 +495,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             }
             finally
             {
-                if (client != null) client.Dispose();
+                if (client != null) ((IDisposable)client).Dispose();
             }
 
             return rst;

@@ -15,7 +15,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.Utility
         /// <param name="msgType">[INPUT_MESSAGE: 항목을 입력하십시요,  INVALIDE_FORMAT_MESSAGE: 항목을 확인하십시요]</param>
         public static void ShowMessageBox(string param, MessageType msgType = MessageType.INPUT_MESSAGE)
         {
-            ShowMessageBox(null, param, msgType);
+            ShowMessageBox((DependencyObject)null, param, msgType);
         }
 
         /// <summary>

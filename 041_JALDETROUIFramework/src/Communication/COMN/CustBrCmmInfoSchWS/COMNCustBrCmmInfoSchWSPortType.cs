@@ -62,5 +62,12 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [return: System.ServiceModel.MessageParameterAttribute(Name="UserSvcRoleVO")]
         retrieveUserSvcRoleListResponse retrieveUserSvcRoleList(retrieveUserSvcRoleListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(global::JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.Exception), Action="", Name="Exception")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="CmmUbAcntbySvcRoleListSchVO")]
+        retrieveCmmUbAcntbySvcRoleListResponse retrieveCmmUbAcntbySvcRoleList(retrieveCmmUbAcntbySvcRoleListRequest request);
     }
 }

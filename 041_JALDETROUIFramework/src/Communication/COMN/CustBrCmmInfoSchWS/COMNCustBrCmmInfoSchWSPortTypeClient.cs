@@ -122,5 +122,17 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
             retrieveUserSvcRoleListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveUserSvcRoleList(inValue);
             return retVal.UserSvcRoleVO;
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveCmmUbAcntbySvcRoleListResponse COMNCustBrCmmInfoSchWSPortType.retrieveCmmUbAcntbySvcRoleList(retrieveCmmUbAcntbySvcRoleListRequest request) {
+            return base.Channel.retrieveCmmUbAcntbySvcRoleList(request);
+        }
+        
+        public CmmUbAcntbySvcRoleListSchVO[] retrieveCmmUbAcntbySvcRoleList(CmmUbAcntbySvcRoleListSchVO CmmUbAcntbySvcRoleListSchVO) {
+            retrieveCmmUbAcntbySvcRoleListRequest inValue = new retrieveCmmUbAcntbySvcRoleListRequest();
+            inValue.CmmUbAcntbySvcRoleListSchVO = CmmUbAcntbySvcRoleListSchVO;
+            retrieveCmmUbAcntbySvcRoleListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveCmmUbAcntbySvcRoleList(inValue);
+            return retVal.CmmUbAcntbySvcRoleListSchVO;
+        }
     }
 }

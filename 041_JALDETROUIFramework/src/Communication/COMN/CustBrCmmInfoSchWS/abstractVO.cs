@@ -10,6 +10,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.comn.bcm.safe.jaldetro/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CmmUbAcListSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CmmUbAcntbySvcRoleListSchVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CmmUbSvcAcByAcListSchCondiVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CmmUbSvcAcByAcListSchResultVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CmmUbSvcByAcListSchCondiVO))]

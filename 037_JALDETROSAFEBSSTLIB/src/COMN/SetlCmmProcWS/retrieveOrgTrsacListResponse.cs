@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveOrgTrsacListResponse", WrapperNamespace="http://ws.cmm.comn.bss.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveOrgTrsacListResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OrgTrsacSchListVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.comn.bss.safe.jaldetro/", Order=0)]
+        public OrgTrsacSchListVO[] OrgTrsacSchListVO;
+        
+        public retrieveOrgTrsacListResponse() {
+        }
+        
+        public retrieveOrgTrsacListResponse(OrgTrsacSchListVO[] OrgTrsacSchListVO) {
+            this.OrgTrsacSchListVO = OrgTrsacSchListVO;
+        }
+    }
+}

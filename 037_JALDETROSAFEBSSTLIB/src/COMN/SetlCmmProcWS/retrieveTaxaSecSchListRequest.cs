@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveTaxaSecSchList", WrapperNamespace="http://ws.cmm.comn.bss.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveTaxaSecSchListRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.comn.bss.safe.jaldetro/", Order=0)]
+        public TaxaSecSchSchCondiVO TaxaSecSchSchCondiVO;
+        
+        public retrieveTaxaSecSchListRequest() {
+        }
+        
+        public retrieveTaxaSecSchListRequest(TaxaSecSchSchCondiVO TaxaSecSchSchCondiVO) {
+            this.TaxaSecSchSchCondiVO = TaxaSecSchSchCondiVO;
+        }
+    }
+}

@@ -1,0 +1,113 @@
+namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Rebuilt from the surviving client and wrappers: the port type, the missing wrappers and the VOs. Inferred wire
+    // shape: each VO carries only the members its callers use (all text); the VOs' element namespace
+    // (jaldetro.safe.bss.orst.sorInvstrSetl.vo) is a guess after the service's.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.sorInvstrSetl.orst.bss.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupAskListsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupChgAskVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupChgReciVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupDtailDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupMngtDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupMngtSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupNoNmCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupNoNmVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupRegiDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupRegiSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupStatSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcgroupStatVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetDebtLmtAltDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetDebtLmtDetailsSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetDebtLmtDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetDebtLmtInputDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetDebtLmtInputSchCondiVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

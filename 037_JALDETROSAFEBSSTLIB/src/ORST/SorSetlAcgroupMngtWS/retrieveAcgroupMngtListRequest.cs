@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveAcgroupMngtList", WrapperNamespace="http://ws.sorInvstrSetl.orst.bss.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveAcgroupMngtListRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.sorInvstrSetl.orst.bss.safe.jaldetro/", Order=0)]
+        public AcgroupMngtSchCondiVO AcgroupMngtSchCondiVO;
+        
+        public retrieveAcgroupMngtListRequest() {
+        }
+        
+        public retrieveAcgroupMngtListRequest(AcgroupMngtSchCondiVO AcgroupMngtSchCondiVO) {
+            this.AcgroupMngtSchCondiVO = AcgroupMngtSchCondiVO;
+        }
+    }
+}

@@ -1,0 +1,84 @@
+namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcm.comn.cmm.vo")]
+    public partial class CmmUbAcntbySvcRoleListSchVO : abstractVO {
+        
+        private int acopnoField;
+        
+        private string acopseqField;
+        
+        private string svcCdField;
+        
+        private string svcRoleCdField;
+        
+        private string userMsgCdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public int acopno {
+            get {
+                return this.acopnoField;
+            }
+            set {
+                this.acopnoField = value;
+                this.RaisePropertyChanged("acopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string acopseq {
+            get {
+                return this.acopseqField;
+            }
+            set {
+                this.acopseqField = value;
+                this.RaisePropertyChanged("acopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string svcCd {
+            get {
+                return this.svcCdField;
+            }
+            set {
+                this.svcCdField = value;
+                this.RaisePropertyChanged("svcCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string svcRoleCd {
+            get {
+                return this.svcRoleCdField;
+            }
+            set {
+                this.svcRoleCdField = value;
+                this.RaisePropertyChanged("svcRoleCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string userMsgCd {
+            get {
+                return this.userMsgCdField;
+            }
+            set {
+                this.userMsgCdField = value;
+                this.RaisePropertyChanged("userMsgCd");
+            }
+        }
+    }
+}
