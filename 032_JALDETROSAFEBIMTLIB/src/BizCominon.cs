@@ -142,6 +142,65 @@ namespace JALDETRO.SAFE.BIM.TLIB
 			ClearControl2(Item, 0, int.MaxValue);
 		}
 
+		// The depth-limited walks the two overloads above hand on to; lost from this file and written after
+		// SetEnableAllControls (the same input controls) and the validation marks it resets.
+		private static void ClearControl(FrameworkElement Item, Int32 depth, Int32 maxDepth)
+		{
+			if (Item == null || depth > maxDepth)
+				return;
+
+			if (ClearInputControl(Item))
+				return;
+
+			for (int i = 0; i < VisualTreeHelper.GetChildrenCount(Item); i++)
+			{
+				ClearControl(VisualTreeHelper.GetChild(Item, i) as FrameworkElement, depth + 1, maxDepth);
+			}
+		}
+
+		private static void ClearControl2(FrameworkElement Item, Int32 depth, Int32 maxDepth)
+		{
+			if (Item == null || depth > maxDepth)
+				return;
+
+			if (ClearInputControl(Item))
+				return;
+
+			foreach (object child in LogicalTreeHelper.GetChildren(Item))
+			{
+				ClearControl2(child as FrameworkElement, depth + 1, maxDepth);
+			}
+		}
+
+		private static bool ClearInputControl(FrameworkElement Item)
+		{
+			Cylerel.Controls.Validation.ValidationManager.ValidationErrorReset(Item);
+			Cylerel.Controls.Validation.ValidationManager.ResetArtificialValidationError(Item);
+
+			if (Item is PasswordBox)
+				((PasswordBox)Item).Clear();
+			else if (Item is TextBox)
+				((TextBox)Item).Text = "";
+			else if (Item is JALDETROMaskedTextBox)
+				((JALDETROMaskedTextBox)Item).Text = "";
+			else if (Item is JALDETRODateTimePicker)
+				((JALDETRODateTimePicker)Item).Text = "";
+			else if (Item is JALDETROComboBox)
+				((JALDETROComboBox)Item).SelectedIndex = -1;
+			else if (Item is JALDETRORadioButton)
+				((JALDETRORadioButton)Item).IsChecked = false;
+			else if (Item is CommonSearchControl)
+			{
+				((CommonSearchControl)Item).CodeValue = "";
+				((CommonSearchControl)Item).NameValue = "";
+			}
+			else if (Item is AccountSearchControl)
+				((AccountSearchControl)Item).CurrentAccount = new AccountT();
+			else
+				return false;
+			return true;
+		}
+
 		public static void SetEnableAllControls(Panel panel, bool isEnable)
 		{
 			if (panel == null)
@@ -271,6 +330,7 @@ namespace JALDETRO.SAFE.BIM.TLIB
 			}
 		}
 
+#if BUZ_DATE_UTIL // needs JALDETRODateUtil/JobDate and the business-day calendar JALDETROBuzDateUtil, in no part
 		/// <summary>
 		/// 인수도일 확정가능일 체크
 		/// </summary>
@@ -308,6 +368,7 @@ namespace JALDETRO.SAFE.BIM.TLIB
 			}
 			return true;
 		}
+#endif
 
 		/// <summary>
 		/// 국내/해외시장구분 체크(교차거래 신청화면)
@@ -821,7 +882,7 @@ namespace JALDETRO.SAFE.BIM.TLIB
 		}
 	}
 
-	public class cmmCodeBinding : ViewBase
+	public class cmmCodeBinding : JALDETRO.UIFramework.UI.ViewBase
 	{
 		public void cmmCdDataGridBinding(JALDETRODataGrid dataGridName, string comboBoxItemsProviderKey, string commonCodeId)
 		{

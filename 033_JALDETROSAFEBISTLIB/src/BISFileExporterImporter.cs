@@ -5,10 +5,8 @@ using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.DataModel;
-using JALDETRO.UIFramework.Exception;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Infrastructure;
-using JALDETRO.UIFramework.Utility;
 
 #endregion
 

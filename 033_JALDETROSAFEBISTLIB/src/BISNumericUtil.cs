@@ -6,7 +6,6 @@ using System.Reflection.Emit;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.Communication;
 
 using Infragistics.Windows.Editors;

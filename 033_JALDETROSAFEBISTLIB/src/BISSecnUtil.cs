@@ -9,7 +9,6 @@ using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.SAFE.BIS.TLIB.ISMG.SecnMngtWS;

@@ -504,6 +504,25 @@ namespace JALDETRO.UIFramework.UI.Controls
             NamePath = "custNm";
             CodeSearchService = new CommonSearch.IssucoSearchService();
         }
+
+        /// <summary>
+        /// The condition of the issuer search (its service's BISissucoInfoSchCondiVO), made on first use.
+        /// </summary>
+        public ISMG.IssucoSchWS.IssucoInfoSchCondiVO SearchConditionVO
+        {
+            get
+            {
+                CommonSearch.IssucoSearchService service = CodeSearchService as CommonSearch.IssucoSearchService;
+                if (service == null) return null;
+                if (service.BISissucoInfoSchCondiVO == null) service.BISissucoInfoSchCondiVO = new ISMG.IssucoSchWS.IssucoInfoSchCondiVO();
+                return service.BISissucoInfoSchCondiVO;
+            }
+            set
+            {
+                CommonSearch.IssucoSearchService service = CodeSearchService as CommonSearch.IssucoSearchService;
+                if (service != null) service.BISissucoInfoSchCondiVO = value;
+            }
+        }
     }
 
     /// <summary>

@@ -10,5 +10,13 @@ namespace JALDETRO.UIFramework.FxExtension
         {
             return value == null ? null : value.Replace("\"", "'");
         }
+
+        /// <summary>
+        /// The date the text names in yyyyMMdd form (callers strip the separators first).
+        /// </summary>
+        public static System.DateTime ToDateTime(this string value)
+        {
+            return System.DateTime.ParseExact(value, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }

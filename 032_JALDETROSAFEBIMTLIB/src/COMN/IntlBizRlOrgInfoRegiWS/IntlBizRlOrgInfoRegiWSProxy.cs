@@ -5,8 +5,6 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizRlOrgInfoRegiWS {
     using System;
     using System.ServiceModel;
     using JALDETRO.UIFramework.Infrastructure;
-    using JALDETRO.UIFramework.Utility;
-    using JALDETRO.UIFramework.Communication.ServiceHelper;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -60,6 +58,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizRlOrgInfoRegiWS {
         }
     }
     
+#if THIN_PORT_TYPE_COPY // a thinner repeat (no contract name, namespace or fault) of COMNIntlBizRlOrgInfoRegiWSPortType.cs, which is built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public interface COMNIntlBizRlOrgInfoRegiWSPortType {
         
@@ -111,6 +110,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizRlOrgInfoRegiWS {
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizRlOrgInfoRegiWS.retrieveBicOrgNmResponse retrieveBicOrgNm(JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizRlOrgInfoRegiWS.retrieveBicOrgNmRequest request);
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

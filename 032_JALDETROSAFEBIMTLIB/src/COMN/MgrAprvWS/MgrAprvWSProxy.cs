@@ -4,8 +4,6 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.MgrAprvWS {
     using System;
     using System.Xml.Schema;
     using JALDETRO.UIFramework.Infrastructure;
-    using JALDETRO.UIFramework.Utility;
-    using JALDETRO.UIFramework.Communication.ServiceHelper;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,0 +1,109 @@
+namespace JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizCacdRegiWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Rebuilt from the surviving port type, client, wrappers and VOs: the base and the VOs they name.
+    // Inferred wire shape: a VO carries only the members its callers use (BizCommon.GetFrsecSetlAcnoTmn fills
+    // IntlBizRlOrgSchCondiVO's acopno/acopseq/accacd and reads ClosTimeSchCondiVO.gubun); the others are named by the
+    // wrappers only and carry none. Element namespace as DtailBizdivInputVO's.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.comn.bim.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AgentSearchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AgentSearchDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClosTimeSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DefaultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DtailBizdivCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DtailBizdivInputVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DtailBizdivListVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IntlBizCacdCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IntlBizCacdDeleteCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IntlBizCacdDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IntlBizCacdRegiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IntlBizRlOrgSchCondiVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizRlOrgInfoRegiWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="searchNoRelcoResponse", WrapperNamespace="http://ws.cmm.comn.bim.safe.jaldetro/", IsWrapped=true)]
+    public partial class searchNoRelcoResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RelcoRegiDetailsVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.comn.bim.safe.jaldetro/", Order=0)]
+        public RelcoRegiDetailsVO[] RelcoRegiDetailsVO;
+        
+        public searchNoRelcoResponse() {
+        }
+        
+        public searchNoRelcoResponse(RelcoRegiDetailsVO[] RelcoRegiDetailsVO) {
+            this.RelcoRegiDetailsVO = RelcoRegiDetailsVO;
+        }
+    }
+}

@@ -1,0 +1,106 @@
+namespace JALDETRO.SAFE.BIM.TLIB.RIGT.FrsecXrcDmanWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Rebuilt from the surviving port type, client and wrappers: the base and the VOs they name.
+    // Inferred wire shape: a VO carries only the members its callers use (IntlBizCacdList reads cd/cdNm of
+    // CmmCdAndCdNmDetailsVO); the others are named by the wrappers only and carry none. Element namespaces are
+    // guessed after the part's others (Cmm*: jaldetro.safe.bim.comn.cmm.vo; DefaultVO as IntlBizCacdRegiWS's;
+    // the rest jaldetro.safe.bim.rigt.frsecExer.vo, after the service's).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.frsecExer.rigt.bim.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CmmCdAndCdNmDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CmmDepoAcRefNoSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CmmSecnInfoSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DefaultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FrcurBondDmanReqAndReciDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FrsecSecnInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FrsecTdSetlAcComboDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FrsecTdSetlAcComboSchCondiVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace JALDETRO.SAFE.BIS.TLIB
+{
+    /// <summary>
+    /// The library's validation helper its files call (BISNumericUtil, BISSecnUtil); the class is in no part, so it
+    /// is written here after the sibling libraries' (BERValidationUtil.BERISEmpty).
+    /// </summary>
+    public static class BISValidationUtil
+    {
+        /// <summary>
+        /// Null, or text that is empty or only white space. Numbers such as 0 are not empty.
+        /// </summary>
+        public static bool BISISEmpty(object obj)
+        {
+            return obj == null || string.IsNullOrEmpty(Convert.ToString(obj).Trim());
+        }
+    }
+}

@@ -1,0 +1,101 @@
+namespace JALDETRO.SAFE.BIS.CLIB.MCO
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // The shared VO base the port types of RMDM.ZipMngtWS, RMDM.FncecoSchWS, ISMG.SecucoBroRegiWS and
+    // ISND.LmgrCustUserCtrlWS name as their known type: it stood in the business client library
+    // (JALDETRO.SAFE.BIS.CLIB), which is in no part, so it is written here, below its only users, as the other
+    // services' abstractVO. Its XML namespace is a guess after its CLR namespace.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bis.clib.mco")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JALDETRO.SAFE.BIS.TLIB.RMDM.ZipMngtWS.ZipSearchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JALDETRO.SAFE.BIS.TLIB.RMDM.ZipMngtWS.ZipInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JALDETRO.SAFE.BIS.TLIB.ISMG.SecucoBroRegiWS.SecucoBroInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JALDETRO.SAFE.BIS.TLIB.ISND.LmgrCustUserCtrlWS.InfoprCustNoListVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

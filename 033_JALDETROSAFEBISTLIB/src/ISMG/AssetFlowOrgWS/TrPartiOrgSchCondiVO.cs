@@ -1,0 +1,58 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Inferred: the members the trade-participant searches (TrPartiOrgSearchService, ...2, ...RegiSearchService,
+    // TrPartiOrgSearchControl) fill.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bis.ismg.assetFlow.vo")]
+    public partial class TrPartiOrgSchCondiVO : abstractVO {
+        
+        private string trPartiOrgNoField;
+        
+        private string trPartiOrgNmField;
+        
+        private string biznoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string trPartiOrgNo {
+            get {
+                return this.trPartiOrgNoField;
+            }
+            set {
+                this.trPartiOrgNoField = value;
+                this.RaisePropertyChanged("trPartiOrgNo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string trPartiOrgNm {
+            get {
+                return this.trPartiOrgNmField;
+            }
+            set {
+                this.trPartiOrgNmField = value;
+                this.RaisePropertyChanged("trPartiOrgNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string bizno {
+            get {
+                return this.biznoField;
+            }
+            set {
+                this.biznoField = value;
+                this.RaisePropertyChanged("bizno");
+            }
+        }
+    }
+}

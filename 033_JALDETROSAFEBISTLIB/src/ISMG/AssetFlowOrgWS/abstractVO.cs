@@ -1,0 +1,104 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Rebuilt from the surviving port type and client: the wrappers (read off the client's calls), the fault
+    // type, the base and the VOs they name. A VO carries only the members its callers use; element namespaces are
+    // guesses after the service's (DefaultVO as the part's SecnMngtWS's).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.assetFlow.ismg.bis.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DefaultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndtpSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IssucoDetailSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(KsicIndtpVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PartiOrgVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrPartiOrgSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrPartiOrgSchVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrPartiOrgVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

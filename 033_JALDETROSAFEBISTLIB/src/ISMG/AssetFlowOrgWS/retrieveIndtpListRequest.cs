@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveIndtpList", WrapperNamespace="http://ws.assetFlow.ismg.bis.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveIndtpListRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.assetFlow.ismg.bis.safe.jaldetro/", Order=0)]
+        public IndtpSchCondiVO IndtpSchCondiVO;
+        
+        public retrieveIndtpListRequest() {
+        }
+        
+        public retrieveIndtpListRequest(IndtpSchCondiVO IndtpSchCondiVO) {
+            this.IndtpSchCondiVO = IndtpSchCondiVO;
+        }
+    }
+}

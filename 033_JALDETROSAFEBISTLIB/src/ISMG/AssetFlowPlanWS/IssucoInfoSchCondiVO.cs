@@ -1,0 +1,100 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Inferred: the issuer search's VO of the same name, as 045's ISMG.IssucoSchWS copy has it (IssuinInSearchService
+    // fills issucoNo/issucoNm and lists the reply); element namespace guessed after this service's.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bis.ismg.assetFlow.vo")]
+    public partial class IssucoInfoSchCondiVO : abstractVO {
+        
+        private string issucoNoField;
+
+        private string issucoNmField;
+
+        private string custnoField;
+
+        private string listTpcdField;
+
+        private string custSortCdField;
+
+        private string agncTpcdField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string issucoNo {
+            get {
+                return this.issucoNoField;
+            }
+            set {
+                this.issucoNoField = value;
+                this.RaisePropertyChanged("issucoNo");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string issucoNm {
+            get {
+                return this.issucoNmField;
+            }
+            set {
+                this.issucoNmField = value;
+                this.RaisePropertyChanged("issucoNm");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string custno {
+            get {
+                return this.custnoField;
+            }
+            set {
+                this.custnoField = value;
+                this.RaisePropertyChanged("custno");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string listTpcd {
+            get {
+                return this.listTpcdField;
+            }
+            set {
+                this.listTpcdField = value;
+                this.RaisePropertyChanged("listTpcd");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string custSortCd {
+            get {
+                return this.custSortCdField;
+            }
+            set {
+                this.custSortCdField = value;
+                this.RaisePropertyChanged("custSortCd");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string agncTpcd {
+            get {
+                return this.agncTpcdField;
+            }
+            set {
+                this.agncTpcdField = value;
+                this.RaisePropertyChanged("agncTpcd");
+            }
+        }
+    }
+}

@@ -1,0 +1,106 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Rebuilt from the surviving port type and client: the wrappers (read off the client's calls), the base and
+    // the VOs they name. Only the issuer search's VOs carry members (see them); no caller names a member of the others,
+    // so they carry none. Element namespaces are guesses after the service's (DefaultVO as the part's SecnMngtWS's).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.assetFlow.ismg.bis.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AssetFlowPlanDetailVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AssetFlowPlanHistVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AssetFlowPlanSchVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreditEhncmtVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DefaultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GrdTrgVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IssucoInfoListsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IssucoInfoSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PlanBaseLiqsetVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PlanBaseVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveAsetFlwPlanBaseWtLiqListResponse", WrapperNamespace="http://ws.assetFlow.ismg.bis.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveAsetFlwPlanBaseWtLiqListResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PlanBaseLiqsetVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.assetFlow.ismg.bis.safe.jaldetro/", Order=0)]
+        public PlanBaseLiqsetVO[] PlanBaseLiqsetVO;
+        
+        public retrieveAsetFlwPlanBaseWtLiqListResponse() {
+        }
+        
+        public retrieveAsetFlwPlanBaseWtLiqListResponse(PlanBaseLiqsetVO[] PlanBaseLiqsetVO) {
+            this.PlanBaseLiqsetVO = PlanBaseLiqsetVO;
+        }
+    }
+}

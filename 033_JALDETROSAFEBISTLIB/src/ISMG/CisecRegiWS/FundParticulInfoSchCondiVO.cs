@@ -1,0 +1,29 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.CisecRegiWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Inferred: the member BISUserAuthUtil.GetAcopno fills; element namespace guessed after the service's.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bis.ismg.secnRegi.vo")]
+    public partial class FundParticulInfoSchCondiVO : abstractVO {
+        
+        private string fundCustnoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string fundCustno {
+            get {
+                return this.fundCustnoField;
+            }
+            set {
+                this.fundCustnoField = value;
+                this.RaisePropertyChanged("fundCustno");
+            }
+        }
+    }
+}

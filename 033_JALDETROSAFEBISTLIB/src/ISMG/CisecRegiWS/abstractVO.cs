@@ -1,0 +1,102 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISMG.CisecRegiWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Rebuilt from the surviving port type and wrappers: the base and the VOs they name. A VO carries only the
+    // members its callers use (BISUserAuthUtil fills FundParticulInfoSchCondiVO.fundCustno); the others carry none.
+    // Element namespace of the VOs is a guess after the service's.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.secnRegi.ismg.bis.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AcopnoInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CisecSecnAltAskFileSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CisecSecnAltAskFileSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundParticulInfoObjFundVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundParticulInfoSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundParticulInfoVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

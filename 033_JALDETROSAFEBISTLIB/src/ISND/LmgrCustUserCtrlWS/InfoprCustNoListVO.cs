@@ -1,0 +1,43 @@
+namespace JALDETRO.SAFE.BIS.TLIB.ISND.LmgrCustUserCtrlWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Inferred: the members LmgrCustSearchService fills (custno from Convert.ToInt64); element namespace guessed after the service's.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bis.isnd.operInfoProcs.vo")]
+    public partial class InfoprCustNoListVO : JALDETRO.SAFE.BIS.CLIB.MCO.abstractVO {
+        
+        private long custnoField;
+        
+        private string custNmField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public long custno {
+            get {
+                return this.custnoField;
+            }
+            set {
+                this.custnoField = value;
+                this.RaisePropertyChanged("custno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string custNm {
+            get {
+                return this.custNmField;
+            }
+            set {
+                this.custNmField = value;
+                this.RaisePropertyChanged("custNm");
+            }
+        }
+    }
+}

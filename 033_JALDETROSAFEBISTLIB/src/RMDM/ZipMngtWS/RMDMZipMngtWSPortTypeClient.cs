@@ -1,0 +1,52 @@
+namespace JALDETRO.SAFE.BIS.TLIB.RMDM.ZipMngtWS
+{
+    
+    // Rebuilt from the surviving port type: explicit members for every operation, a typed method where the
+    // operation's request and reply are known (retrieveZipAddr, from UserControl/ZipMngtSearchService; its reply element is the port type's ZipInfoVO,
+    // read as a list by that search). The client's name is the one its callers use.
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class RMDMZipMngtWSPortTypeClient : System.ServiceModel.ClientBase<RMDMZipMngtWSPortType>, RMDMZipMngtWSPortType {
+        
+        public RMDMZipMngtWSPortTypeClient() {
+        }
+        
+        public RMDMZipMngtWSPortTypeClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public RMDMZipMngtWSPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public RMDMZipMngtWSPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public RMDMZipMngtWSPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        saveAddrResponse RMDMZipMngtWSPortType.saveAddr(saveAddrRequest request) {
+            return base.Channel.saveAddr(request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveAddrResponse RMDMZipMngtWSPortType.retrieveAddr(retrieveAddrRequest request) {
+            return base.Channel.retrieveAddr(request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveZipAddrResponse RMDMZipMngtWSPortType.retrieveZipAddr(retrieveZipAddrRequest request) {
+            return base.Channel.retrieveZipAddr(request);
+        }
+        
+        public ZipInfoVO[] retrieveZipAddr(ZipSearchCondiVO ZipSearchCondiVO) {
+            retrieveZipAddrRequest inValue = new retrieveZipAddrRequest();
+            inValue.ZipSearchCondiVO = ZipSearchCondiVO;
+            retrieveZipAddrResponse retVal = ((RMDMZipMngtWSPortType)(this)).retrieveZipAddr(inValue);
+            return retVal.ZipInfoVO;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace JALDETRO.SAFE.BIS.TLIB.RMDM.ZipMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Inferred: the members ZipMngtSearchService fills; element namespace guessed after the service's.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bis.rmdm.etcInfoRegi.vo")]
+    public partial class ZipSearchCondiVO : JALDETRO.SAFE.BIS.CLIB.MCO.abstractVO {
+        
+        private string zipCdField;
+        
+        private string dongNmField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string zipCd {
+            get {
+                return this.zipCdField;
+            }
+            set {
+                this.zipCdField = value;
+                this.RaisePropertyChanged("zipCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string dongNm {
+            get {
+                return this.dongNmField;
+            }
+            set {
+                this.dongNmField = value;
+                this.RaisePropertyChanged("dongNm");
+            }
+        }
+    }
+}
