@@ -19,12 +19,25 @@ namespace Enterprise.Tests
             return port;
         }
 
+        /// <summary>
+        /// The key changes every getKeyValidTime() seconds; a call that straddles the change
+        /// cannot be read back, so the test starts well inside one period.
+        /// </summary>
+        static void WaitForFreshKeyPeriod(sso_test.Encrypt enc)
+        {
+            long period = enc.getKeyValidTime();
+            long now = (long)(System.DateTime.UtcNow - new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc)).TotalSeconds;
+            if (now % period > period - 10)
+                System.Threading.Thread.Sleep((int)((period - now % period + 1) * 1000));
+        }
+
         [Fact]
         public void CallSsoSendsEncryptedRequestAndDecryptsTheAgentsAnswer()
         {
             int port = FreePort();
             var agentKey = new sso_test.Encrypt();
             agentKey.setCurrentEncKey("agent-key");
+            WaitForFreshKeyPeriod(agentKey);
             using (var listener = new HttpListener())
             {
                 listener.Prefixes.Add("http://localhost:" + port + "/call/");
