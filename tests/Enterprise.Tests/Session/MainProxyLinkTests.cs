@@ -14,14 +14,14 @@ namespace Enterprise.Tests
     /// (StandInParent), both in this process.
     /// </summary>
     [Collection(StandInParent.Collection)]
-    public class MainProxyLinkTests : IDisposable
+    public class MainProxyLinkTests
     {
-        private readonly StandInParent standIn = new StandInParent();
+        private readonly StandInParent standIn;
         private readonly MainProxy main = new MainProxy(Process.GetCurrentProcess().Id);
 
-        public void Dispose()
+        public MainProxyLinkTests(StandInParent standIn)
         {
-            standIn.Dispose();
+            this.standIn = standIn;
         }
 
         [Fact]
@@ -64,10 +64,18 @@ namespace Enterprise.Tests
         public void OpenedViewCarriesItsInputToTheParent()
         {
             WorkerInitializeContext opened = null;
-            standIn.Service.ViewOpened += c => opened = c;
+            Action<WorkerInitializeContext> onOpened = c => opened = c;
+            standIn.Service.ViewOpened += onOpened;
             Hashtable condition = new Hashtable { { "ACNO", "101-01" } };
 
-            main.OpenView("BCS_0001", "계좌 조회", true, OpenParameter.To(new ArrayList { condition }));
+            try
+            {
+                main.OpenView("BCS_0001", "계좌 조회", true, OpenParameter.To(new ArrayList { condition }));
+            }
+            finally
+            {
+                standIn.Service.ViewOpened -= onOpened;
+            }
 
             Assert.Equal("BCS_0001", opened.ViewContext.ViewKey);
             Assert.Equal("계좌 조회", opened.ViewContext.ViewTitle);

@@ -10,9 +10,14 @@ namespace Enterprise.Tests
     /// <summary>
     /// The parent-process stand-in in this process: its FileMainService over a few example screens,
     /// codes and a session, answering on the link (WorkerProxy) named for this process's id, as the
-    /// worker host's link is named for its parent's. The classes that use it share one collection,
-    /// so one link answers at a time.
+    /// worker host's link is named for its parent's. One link serves the whole collection: a link
+    /// made and dropped per test could leave a wait behind that answers the next test's call.
     /// </summary>
+    [CollectionDefinition(StandInParent.Collection)]
+    public sealed class StandInParentCollection : ICollectionFixture<StandInParent>
+    {
+    }
+
     public sealed class StandInParent : IDisposable
     {
         public const string Collection = "Parent link";

@@ -20,10 +20,9 @@ namespace Enterprise.Tests
     public class WorkerHostTests : IDisposable
     {
         private static readonly FieldInfo proxyInstance = typeof(MainProxy).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static);
-        private readonly StandInParent standIn = new StandInParent();
         private readonly CommonCodeProvider provider = new CommonCodeProvider();
 
-        public WorkerHostTests()
+        public WorkerHostTests(StandInParent standIn)
         {
             // MainProxy.Instance takes the parent's id from the running WPF application, which
             // cannot run here: it is set to the link of this process's id, where the stand-in answers.
@@ -33,7 +32,6 @@ namespace Enterprise.Tests
         public void Dispose()
         {
             proxyInstance.SetValue(null, null);
-            standIn.Dispose();
         }
 
         [Fact]
