@@ -5,7 +5,6 @@ using JALDETRO.SAFE.BSR.TLIB.COMN.BSRValidationCheckWS;
 using JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbBondWS;
 using JALDETRO.SAFE.BSR.TLIB.RGTS.CdRegissuWS;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Communication.WS;
 using System.Windows;
 using JALDETRO.UIFramework.Infrastructure;
 

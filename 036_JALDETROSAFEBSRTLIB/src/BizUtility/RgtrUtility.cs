@@ -1,7 +1,6 @@
 using JALDETRO.SAFE.BSR.TLIB.COMN.BSRValidationCheckWS;
 using JALDETRO.SAFE.BSR.TLIB.RGTS.CdRegissuWS;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Communication.WS;
 using System;
 using System.Collections;
 using System.Windows;

@@ -2,6 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.UI.Controls;
+using JALDETRO.UIFramework.UI.Controls.AccountSearch;
 
 namespace JALDETRO.SAFE.BSR.TLIB.Utility
 {
