@@ -1,9 +1,5 @@
 using System;
 using JALDETRO.UIFramework;
-using JALDETRO.UIFramework.Form;
-using JALDETRO.UIFramework.Business;
-using JALDETRO.UIFramework.Utility;
-using JALDETRO.UIFramework.Business.Sequence;
 using JALDETRO.UIFramework.Communication;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

@@ -611,7 +611,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
 
                 KScomm.UnsetMatchedContext();
             }
-            catch (Exception)
+            catch (System.Exception)
             {
 
             }

@@ -16,13 +16,10 @@ using System.ServiceModel;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Infrastructure;
 using JALDETRO.UIFramework.Multilingual;
-using JALDETRO.UIFramework.Multilingual.Service;
-using JALDETRO.UIFramework.Multilingual.Service.Interface;
 using Infragistics.Windows.DataPresenter;
 using JALDETRO.UIFramework.UI.Controls.CommonSearch;
 using JALDETRO.SAFE.BELNELOR.TLIB.MSGM.TelgWrotAndInsideSenrcvWS;
@@ -97,6 +94,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
         }
 
 
+#if BUZ_DATE_UTIL // needs the business-day calendar JALDETROBuzDateUtil, in no part; nothing calls these
         /// <summary>
         /// 영업일 체크하고 영업일이 아닌경우 한국에 한하여 직전 영업일로..다른 값은 현재 월로..
         /// </summary>
@@ -140,6 +138,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
             return bRes;
         }
 
+#endif
         /// <summary>
         /// To값에서 From값을 뺐을 때 0보다 작은 경우 리턴값은 false
         /// </summary>
@@ -287,7 +286,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
             {
                 try
                 {
-                    DefaultVO defaultVO = new DefaultVO();
+                    MSGM.TelgWrotAndInsideSenrcvWS.DefaultVO defaultVO = new MSGM.TelgWrotAndInsideSenrcvWS.DefaultVO();
                     // Only the reply "DEV" means the approval server; any other reply, including
                     // null, is treated as the operation server.
                     string operSvr = proxy.retrieveIsOperSvr(defaultVO);
@@ -299,7 +298,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
 
                     return true;
                 }
-                catch (Exception e)
+                catch (System.Exception e)
                 {
                     // Service errors reach the caller.
                     throw e;

@@ -8,6 +8,24 @@ namespace JALDETRO.UIFramework.Multilingual.Properties {
         }
         
         /// <summary>
+        ///   Looks up the localized string XBCB0006.
+        /// </summary>
+        public static string XBCB0006 {
+            get {
+                return ResourceManager.GetString("XBCB0006", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up the localized string XBCB0011.
+        /// </summary>
+        public static string XBCB0011 {
+            get {
+                return ResourceManager.GetString("XBCB0011", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   指定できない状態です。
         /// </summary>
         public static string XBCS4016 {

@@ -1,7 +1,5 @@
 namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnRcvpayWS {
-    using JALDETRO.UIFramework.Communication.Client;
     using JALDETRO.UIFramework.Communication;
-    using JALDETRO.UIFramework.Communication.Command;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.ServiceModel;

@@ -1,0 +1,14 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnRcvpayWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.belnelor.bcap.bizfnRcvpay.vo")]
+    public partial class ReqDetailsListSchCondiVO : abstractVO {
+    }
+}

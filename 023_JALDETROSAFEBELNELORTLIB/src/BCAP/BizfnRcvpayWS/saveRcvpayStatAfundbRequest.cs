@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnRcvpayWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveRcvpayStatAfundb", WrapperNamespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
+    public partial class saveRcvpayStatAfundbRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", Order=0)]
+        public RcvpayStatUbAfundbSchResultVO RcvpayStatUbAfundbSchResultVO;
+        
+        public saveRcvpayStatAfundbRequest() {
+        }
+        
+        public saveRcvpayStatAfundbRequest(RcvpayStatUbAfundbSchResultVO RcvpayStatUbAfundbSchResultVO) {
+            this.RcvpayStatUbAfundbSchResultVO = RcvpayStatUbAfundbSchResultVO;
+        }
+    }
+}

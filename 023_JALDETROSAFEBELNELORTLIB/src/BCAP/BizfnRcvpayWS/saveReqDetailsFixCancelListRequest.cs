@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnRcvpayWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveReqDetailsFixCancelList", WrapperNamespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
+    public partial class saveReqDetailsFixCancelListRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ReqFixProcInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", Order=0)]
+        public ReqFixProcInfoVO[] ReqFixProcInfoVO;
+        
+        public saveReqDetailsFixCancelListRequest() {
+        }
+        
+        public saveReqDetailsFixCancelListRequest(ReqFixProcInfoVO[] ReqFixProcInfoVO) {
+            this.ReqFixProcInfoVO = ReqFixProcInfoVO;
+        }
+    }
+}

@@ -1,0 +1,117 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.CostAcMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BankAcRegiSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BankAcRegiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BankAcStatSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BankAcStatSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BizfnByVoucProcDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BizfnByVoucProcUmsEtrnsSendInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BizfnPaySchdDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BizfnReqStatSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BizfnReqStatSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustBankAcCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustBankAcVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DefaultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FrcurAcDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JaldetroAfundAcSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JaldetroAfundAcSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PartiOrgSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PartiOrgSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PreInmListSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PreInmListSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PreparationBankMngtInfoSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PreparationBankMngtInfoSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtuAcDetailsSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtuAcDetailsVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtuAcListVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.CostAcMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="procPreInmList", WrapperNamespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
+    public partial class procPreInmListRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PreInmListSchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", Order=0)]
+        public PreInmListSchResultVO[] PreInmListSchResultVO;
+        
+        public procPreInmListRequest() {
+        }
+        
+        public procPreInmListRequest(PreInmListSchResultVO[] PreInmListSchResultVO) {
+            this.PreInmListSchResultVO = PreInmListSchResultVO;
+        }
+    }
+}

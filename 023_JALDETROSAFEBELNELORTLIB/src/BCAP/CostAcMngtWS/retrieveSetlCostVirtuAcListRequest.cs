@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.CostAcMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveSetlCostVirtuAcList", WrapperNamespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveSetlCostVirtuAcListRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", Order=0)]
+        public string String;
+        
+        public retrieveSetlCostVirtuAcListRequest() {
+        }
+        
+        public retrieveSetlCostVirtuAcListRequest(string String) {
+            this.String = String;
+        }
+    }
+}

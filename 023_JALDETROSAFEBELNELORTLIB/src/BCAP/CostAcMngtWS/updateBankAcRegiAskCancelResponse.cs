@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.CostAcMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="updateBankAcRegiAskCancelResponse", WrapperNamespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
+    public partial class updateBankAcRegiAskCancelResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", Order=0)]
+        public int @int;
+        
+        public updateBankAcRegiAskCancelResponse() {
+        }
+        
+        public updateBankAcRegiAskCancelResponse(int @int) {
+            this.@int = @int;
+        }
+    }
+}

@@ -1,0 +1,109 @@
+namespace JALDETRO.SAFE.BELNELOR.TLIB.MSGM.TelgWrotAndInsideSenrcvWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // The VO namespace (jaldetro.safe.belnelor.msgm.telgMngBr.vo, on the VOs rebuilt here) is inferred from the port type's
+    // http://ws.telgMngBr.msgm.belnelor.safe.jaldetro/ in the pattern of the part's other services.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.telgMngBr.msgm.belnelor.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DefaultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrgVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SenrcvprocdataVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TelgCdSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TelgCdSchResultTestVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TelgCdSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TelgLayoutFieldVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TelgLayoutSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TelgLayoutTestSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TelgLayoutTestVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TelgSessionIdListSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TelgSysIdListVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UnitBizTypeTestVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UnitBizTypeVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
