@@ -10,7 +10,6 @@ using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.UI.Controls;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Input;
 using JALDETRO.SAFE.BCS.TLIB.BizUtility;
 
 namespace JALDETRO.SAFE.BCS.TLIB

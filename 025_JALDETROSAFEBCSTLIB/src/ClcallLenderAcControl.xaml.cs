@@ -8,7 +8,6 @@ using JALDETRO.UIFramework;
 using JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.UI;
-using JALDETRO.UIFramework.Utility;
 
 namespace JALDETRO.SAFE.BCS.TLIB
 {
@@ -234,6 +233,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
         }
 
         
+#if JOB_DATE_UTIL // defaults the search date to JALDETRODateUtil.GetCurrentJobDateString(), the job-date calendar in no part; nothing calls this
         /// <summary>
         /// 대여계좌 조회처리
         /// </summary>
@@ -359,6 +359,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
             }
         }
+#endif
     }
 
 }

@@ -7,7 +7,6 @@ namespace JALDETRO.SAFE.BCS.TLIB {
     using JALDETRO.UIFramework.Communication;
     using System.Collections;
     using JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS;
-    using JALDETRO.UIFramework.Utility;
     using JALDETRO.UIFramework;
     using System.ComponentModel;
     

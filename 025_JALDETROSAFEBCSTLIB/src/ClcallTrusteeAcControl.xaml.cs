@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS;
 
 namespace JALDETRO.SAFE.BCS.TLIB

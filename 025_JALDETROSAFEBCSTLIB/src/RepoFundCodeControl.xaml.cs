@@ -4,12 +4,10 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using JALDETRO.UIFramework;
-using JALDETRO.UIFramework.DataModel.ACNT;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.DataModel.TLIB;
 using JALDETRO.UIFramework.FxExtension;
 
 namespace JALDETRO.SAFE.BCS.TLIB

@@ -106,6 +106,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
             private RepoSecRlSchWS.RepoSecnCdSchCondiVO schCondiVO   = new RepoSecRlSchWS.RepoSecnCdSchCondiVO();
         }
 
+        private RepoSecRlSchWS.RepoSecnCdSchCondiVO schCondiVO = new RepoSecRlSchWS.RepoSecnCdSchCondiVO();
+
         public RepoSecRlSchSearchControl()
         {
             this.InitializeComponent();

@@ -13,7 +13,6 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 
 using JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS;
-using PopupUtility = JALDETRO.UIFramework.UI.Controls.PopupUtility;
 
 
 namespace JALDETRO.SAFE.BCS.TLIB

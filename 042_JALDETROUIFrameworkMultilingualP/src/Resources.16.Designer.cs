@@ -2386,5 +2386,41 @@ namespace JALDETRO.UIFramework.Multilingual.Properties {
                 return ResourceManager.GetString("FUTR0015", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up the localized string FUTR0030.
+        /// </summary>
+        public static string FUTR0030 {
+            get {
+                return ResourceManager.GetString("FUTR0030", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up the localized string FUTR0032.
+        /// </summary>
+        public static string FUTR0032 {
+            get {
+                return ResourceManager.GetString("FUTR0032", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up the localized string FUTR0037.
+        /// </summary>
+        public static string FUTR0037 {
+            get {
+                return ResourceManager.GetString("FUTR0037", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up the localized string FUTR0066.
+        /// </summary>
+        public static string FUTR0066 {
+            get {
+                return ResourceManager.GetString("FUTR0066", resourceCulture);
+            }
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace JALDETRO.UIFramework
     /// <summary>
     /// JALDETROCombobBox 유틸클래스
     /// </summary>
-    public class JALDETROComboBoxUtil
+    public static class JALDETROComboBoxUtil
     {
         public enum ItemType { All, Select, ALL = All, SELECT = Select }
 
@@ -25,8 +25,8 @@ namespace JALDETRO.UIFramework
         public static void SetFirstItemAll(JALDETROComboBox combo) { SetFirstItem(combo, null, TEXT_ALL); }
         public static void SetFirstItemAll(JALDETROComboBox combo, bool preserveSelected) { SetFirstItem(combo, null, TEXT_ALL, preserveSelected); }
 
-        public static void SetFirstItem(JALDETROComboBox combo, string value, string text) { SetFirstItem(combo, value, text, false); }
-        public static void SetFirstItem(JALDETROComboBox combo, string value, ItemType type) { SetFirstItem(combo, value, type, false); }
+        public static void SetFirstItem(this JALDETROComboBox combo, string value, string text) { SetFirstItem(combo, value, text, false); }
+        public static void SetFirstItem(this JALDETROComboBox combo, string value, ItemType type) { SetFirstItem(combo, value, type, false); }
         public static void SetFirstItem(JALDETROComboBox combo, string value, ItemType type, bool preserveSelected) { SetFirstItem(combo, value, type.Equals(ItemType.All) ? TEXT_ALL : TEXT_SELECT, preserveSelected); }
         public static void SetFirstItem(JALDETROComboBox combo, string value, string text, bool preserveSelected)
         {

@@ -12,33 +12,19 @@ using System.Xml;
 using Infragistics.Windows.DataPresenter;
 
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Communication.COMN.CommonMgrWS;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
-using JALDETRO.UIFramework.Communication.COMN.ISINInfoWSOp;
-using JALDETRO.UIFramework.Communication.COMN.UBSvcSubjSchWS;
-using JALDETRO.UIFramework.Communication.OTCC.CollateralAllFundFormationSearchWS;
-using JALDETRO.UIFramework.Communication.OTCC.OnOffBookMarkControlWS;
-using JALDETRO.UIFramework.Communication.OTCC.OTCClearingETCWSDS;
-using JALDETRO.UIFramework.Communication.OTCC.OTCClearingTradeRegiWSCOP;
 
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.SAFE.BCS.TLIB.REPO;
 using JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS;
-using JALDETRO.UIFramework.Communication.REPO.RepoBuyAftMngtWS;
-using JALDETRO.UIFramework.Communication.OMS.OMSFTREInquireWS;
 
-using JALDETRO.SAFE.BCS.TLIB.REPO.AddMNGT;
 using JALDETRO.UIFramework;
+#if OZ_REPORTER
 using OzReporter;
+#endif
 using JALDETRO.SAFE.BCS.TLIB.OTCC;
-using JALDETRO.UIFramework.Communication.BCS.OzClientWS;
-using JALDETRO.SAFE.BCS.TLIB.EXFU;
 
-using JALDETRO.UIFramework.Contract;
-using Client.REP.WS;
-using JALDETRO.SAFE.BCS.TLIB.OTCC.OtccRptObj;
-using JALDETRO.SAFE.BCS.TLIB.OMS;
 using System.Windows.Controls.Primitives;
 
 namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
@@ -461,6 +447,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             FLED = 51,
 		}
 
+#if OZ_REPORTER // prints through 050_OzReporter (OzReportParam, OZUtil, JALDETROEvneRix), which is not built; nothing calls these
         #region 처리내역상세 출력 XML생성 메서드
         /// <summary>
         /// 개시결제 처리내역상세 출력
@@ -2102,6 +2089,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             return result;
         }
         #endregion
+#endif
 
         #region 개시결제 > 성공/실패(가능/불가능) 체크
         /// <summary>
@@ -2153,6 +2141,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
         }
         #endregion
 
+#if OZ_REPORTER // prints through 050_OzReporter (OzReportParam, OZUtil, JALDETROEvneRix), which is not built; nothing calls these
         /* otcc 서비스 보증금관리대장상세 */
         public static void OtccColatmngDetails(TaskView view, Hashtable hashTable)
         {
@@ -2358,5 +2347,6 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             JALDETROEvneRix reportViewer = new JALDETROEvneRix();
             reportViewer.Show(repoParam);
         }
+#endif
     }
 }

@@ -9,7 +9,6 @@ using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.Infrastructure;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.DataModel;
 
 using JALDETRO.SAFE.BCS.TLIB.OTCC;

@@ -1,6 +1,5 @@
 namespace JALDETRO.SAFE.BCS.TLIB.Utility
 {
-    using JALDETRO.SAFE.BCS.TLIB.COMN.AcInqiWS;
     using JALDETRO.UIFramework;
     using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
     using JALDETRO.UIFramework.UI.Controls;

@@ -11,7 +11,6 @@ using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.Infrastructure;
 using JALDETRO.SAFE.BCS.TLIB.FUTR.SubtFrsecMngtWS;
 using JALDETRO.UIFramework.Multilingual.Properties;
@@ -41,7 +40,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
             if (bicNameTextBox != null)
             {
                 if (bicTextBox.Tag != null)
-                    throw new Exception(
+                    throw new System.Exception(
                         string.Format("BIM개발자에게 알림: BIC 조회된 결과의 BIC명을 {0}에 바인딩하기 위해서는 BIC 컨트롤({1})의 Tag 속성을 비워두어야 합니다.",
                         bicNameTextBox.Name, bicTextBox.Name));
                 else
@@ -69,7 +68,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
             if (bicNameTextBox != null)
             {
                 if (bicTextBox.Tag != null)
-                    throw new Exception(
+                    throw new System.Exception(
                         string.Format("BIM개발자에게 알림: BIC 조회된 결과의 BIC명을 {0}에 바인딩하기 위해서는 BIC 컨트롤({1})의 Tag 속성을 비워두어야 합니다.",
                         bicNameTextBox.Name, bicTextBox.Name));
                 else

@@ -136,7 +136,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
                     // null result as well as an empty array.
                     result = proxy.retrieveCompETFInfoList(inVO);
                 }
-                catch (Exception e)
+                catch (System.Exception e)
                 {
                     JaldetroMessageBox.Show(View, e.Message);
                     return null;
@@ -185,7 +185,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
                     // disposed by the finally block.
                     result = proxy.retrieveCompETFInfoList(inVO);
                 }
-                catch (Exception e)
+                catch (System.Exception e)
                 {
                     JaldetroMessageBox.Show(View, e.Message);
                     return null;

@@ -4,7 +4,6 @@ using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS;
 using JALDETRO.UIFramework.Multilingual.Properties;
 

@@ -212,6 +212,12 @@ namespace JALDETRO.UIFramework.UI.Controls
             set { _nameBox.Width = value; }
         }
 
+        public double AccountCategoryNameWidth
+        {
+            get { return _categoryBox.Width; }
+            set { _categoryBox.Width = value; }
+        }
+
         /// <summary>
         /// The accounts the last service search found.
         /// </summary>

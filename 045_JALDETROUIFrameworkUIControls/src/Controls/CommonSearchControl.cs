@@ -120,7 +120,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         /// <summary>
         /// The rows of the last search.
         /// </summary>
-        public IEnumerable Results { get; private set; }
+        public IEnumerable Results { get; set; }
 
         /// <summary>
         /// The row last taken.

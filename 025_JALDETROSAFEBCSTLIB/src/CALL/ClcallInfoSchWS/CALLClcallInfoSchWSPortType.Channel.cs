@@ -1,7 +1,5 @@
 namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS {
     using System.ServiceModel;
-    using JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS.v1;
-    using JALDETRO.UIFramework.Communication.v1;
     
     
     /// <summary>

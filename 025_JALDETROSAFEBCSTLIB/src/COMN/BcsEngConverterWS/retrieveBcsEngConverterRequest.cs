@@ -1,8 +1,6 @@
 namespace JALDETRO.SAFE.BCS.TLIB.COMN.BcsEngConverterWS
 {
-    using JALDETRO.UIFramework.Windows;
     using JALDETRO.UIFramework.Infrastructure;
-    using JALDETRO.UIFramework.Infrastructure.EventBroker;
     using Microsoft.Practices.ServiceLocation;
     using System.ServiceModel;
     using System.Xml.Serialization;

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="searchClcallAssiBankAcResponse", WrapperNamespace="http://ws.cmm.call.bcs.safe.jaldetro/", IsWrapped=true)]
+    public partial class searchClcallAssiBankAcResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ClcallBokerAcSrchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.call.bcs.safe.jaldetro/", Order=0)]
+        public ClcallBokerAcSrchResultVO[] ClcallBokerAcSrchResultVO;
+        
+        public searchClcallAssiBankAcResponse() {
+        }
+        
+        public searchClcallAssiBankAcResponse(ClcallBokerAcSrchResultVO[] ClcallBokerAcSrchResultVO) {
+            this.ClcallBokerAcSrchResultVO = ClcallBokerAcSrchResultVO;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCS.TLIB.COMN.IntlBizInfoSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveFrsecAvalRemqResponse", WrapperNamespace="http://ws.cmm.comn.bcs.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveFrsecAvalRemqResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.comn.bcs.safe.jaldetro/", Order=0)]
+        public string String;
+        
+        public retrieveFrsecAvalRemqResponse() {
+        }
+        
+        public retrieveFrsecAvalRemqResponse(string String) {
+            this.String = String;
+        }
+    }
+}

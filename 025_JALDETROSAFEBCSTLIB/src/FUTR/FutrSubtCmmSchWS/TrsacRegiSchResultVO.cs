@@ -1,0 +1,28 @@
+namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcs.futr.cmm.vo")]
+    public partial class TrsacRegiSchResultVO : abstractVO {
+        
+        private string trsrNmField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string trsrNm {
+            get {
+                return this.trsrNmField;
+            }
+            set {
+                this.trsrNmField = value;
+                this.RaisePropertyChanged("trsrNm");
+            }
+        }
+    }
+}

@@ -1,0 +1,105 @@
+namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.futr.bcs.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DmanPossQtySchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DmanPossQtySchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FutrSubtAcChkCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FutrSubtAcChkResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FutrSubtSecnInfoSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FutrSubtSecnInfoSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrsacCmmSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrsacCmmSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrsacLimitTaxrSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrsacLimitTaxrSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrsacRegiSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrsacRegiSchResultVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

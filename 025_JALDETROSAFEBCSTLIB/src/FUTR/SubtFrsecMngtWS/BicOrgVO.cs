@@ -1,0 +1,28 @@
+namespace JALDETRO.SAFE.BCS.TLIB.FUTR.SubtFrsecMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcs.futr.subtFrsecMngt.vo")]
+    public partial class BicOrgVO : abstractVO {
+        
+        private string bicNmField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string bicNm {
+            get {
+                return this.bicNmField;
+            }
+            set {
+                this.bicNmField = value;
+                this.RaisePropertyChanged("bicNm");
+            }
+        }
+    }
+}

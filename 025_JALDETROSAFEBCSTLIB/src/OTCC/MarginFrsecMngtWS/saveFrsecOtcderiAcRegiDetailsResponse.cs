@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCS.TLIB.OTCC.MarginFrsecMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveFrsecOtcderiAcRegiDetailsResponse", WrapperNamespace="http://ws.marginStartMngt.otcc.bcs.safe.jaldetro/", IsWrapped=true)]
+    public partial class saveFrsecOtcderiAcRegiDetailsResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.marginStartMngt.otcc.bcs.safe.jaldetro/", Order=0)]
+        public DefaultVO DefaultVO;
+        
+        public saveFrsecOtcderiAcRegiDetailsResponse() {
+        }
+        
+        public saveFrsecOtcderiAcRegiDetailsResponse(DefaultVO DefaultVO) {
+            this.DefaultVO = DefaultVO;
+        }
+    }
+}

@@ -1,0 +1,112 @@
+namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcs.otcc.otcdclMngt.vo")]
+    public partial class SvcAcByAcListSchCondiVO : abstractVO {
+        
+        private string acNmField;
+        
+        private int acopnoField;
+        
+        private string acopseqField;
+        
+        private string schResultUnitTpcdField;
+        
+        private string[] svcCdArrangField;
+        
+        private string[] svcRoleCdField;
+        
+        private string tmnStopAcSchYnField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string acNm {
+            get {
+                return this.acNmField;
+            }
+            set {
+                this.acNmField = value;
+                this.RaisePropertyChanged("acNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public int acopno {
+            get {
+                return this.acopnoField;
+            }
+            set {
+                this.acopnoField = value;
+                this.RaisePropertyChanged("acopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string acopseq {
+            get {
+                return this.acopseqField;
+            }
+            set {
+                this.acopseqField = value;
+                this.RaisePropertyChanged("acopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string schResultUnitTpcd {
+            get {
+                return this.schResultUnitTpcdField;
+            }
+            set {
+                this.schResultUnitTpcdField = value;
+                this.RaisePropertyChanged("schResultUnitTpcd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("svcCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string[] svcCdArrang {
+            get {
+                return this.svcCdArrangField;
+            }
+            set {
+                this.svcCdArrangField = value;
+                this.RaisePropertyChanged("svcCdArrang");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string[] svcRoleCd {
+            get {
+                return this.svcRoleCdField;
+            }
+            set {
+                this.svcRoleCdField = value;
+                this.RaisePropertyChanged("svcRoleCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string tmnStopAcSchYn {
+            get {
+                return this.tmnStopAcSchYnField;
+            }
+            set {
+                this.tmnStopAcSchYnField = value;
+                this.RaisePropertyChanged("tmnStopAcSchYn");
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoNoSchWS
+{
+    // Inferred wire shape: no piece of this service survives; its XML namespaces follow the part's other services and its operation the callers' use.
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveRepoNo", WrapperNamespace="http://ws.cmm.repo.bcs.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveRepoNoRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.repo.bcs.safe.jaldetro/", Order=0)]
+        public RepoNoSchCondiVO RepoNoSchCondiVO;
+        
+        public retrieveRepoNoRequest() {
+        }
+        
+        public retrieveRepoNoRequest(RepoNoSchCondiVO RepoNoSchCondiVO) {
+            this.RepoNoSchCondiVO = RepoNoSchCondiVO;
+        }
+    }
+}

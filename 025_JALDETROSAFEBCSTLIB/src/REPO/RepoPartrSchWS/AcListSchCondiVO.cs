@@ -1,0 +1,29 @@
+namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
+{
+    // Inferred wire shape: no piece of this service survives; its XML namespaces follow the part's other services and its operation the callers' use.
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcs.repo.cmm.vo")]
+    public partial class AcListSchCondiVO : abstractVO {
+        
+        private string acNmField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string acNm {
+            get {
+                return this.acNmField;
+            }
+            set {
+                this.acNmField = value;
+                this.RaisePropertyChanged("acNm");
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
+{
+    // Inferred wire shape: no piece of this service survives; its XML namespaces follow the part's other services and its operation the callers' use.
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveRepoTrOtherResponse", WrapperNamespace="http://ws.cmm.repo.bcs.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveRepoTrOtherResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RepoTrOtherSchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.repo.bcs.safe.jaldetro/", Order=0)]
+        public RepoTrOtherSchResultVO[] RepoTrOtherSchResultVO;
+        
+        public retrieveRepoTrOtherResponse() {
+        }
+        
+        public retrieveRepoTrOtherResponse(RepoTrOtherSchResultVO[] RepoTrOtherSchResultVO) {
+            this.RepoTrOtherSchResultVO = RepoTrOtherSchResultVO;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace JALDETRO.SAFE.BCS.TLIB.SLBS.PartrDetailAcRegiWS
+{
+    // Inferred wire shape: no piece of this service survives; its XML namespaces follow the part's other services and its operation the callers' use.
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcs.slbs.partrDetailAcRegi.vo")]
+    public partial class PartrAccRegiSchResultVO : abstractVO {
+        
+        private string accNmField;
+        
+        private int accNoField;
+        
+        private string partrEngNmField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string accNm {
+            get {
+                return this.accNmField;
+            }
+            set {
+                this.accNmField = value;
+                this.RaisePropertyChanged("accNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public int accNo {
+            get {
+                return this.accNoField;
+            }
+            set {
+                this.accNoField = value;
+                this.RaisePropertyChanged("accNo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string partrEngNm {
+            get {
+                return this.partrEngNmField;
+            }
+            set {
+                this.partrEngNmField = value;
+                this.RaisePropertyChanged("partrEngNm");
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace JALDETRO.SAFE.BCS.TLIB.SLBS.PartrDetailAcRegiWS
+{
+    // Inferred wire shape: no piece of this service survives; its XML namespaces follow the part's other services and its operation the callers' use.
+    using System.ServiceModel;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Name="SLBS.PartrDetailAcRegiWSPortType", Namespace="http://ws.partrDetailAcRegi.slbs.bcs.safe.jaldetro/", ConfigurationName="SLBS.PartrDetailAcRegiWS.SLBSPartrDetailAcRegiWSPortType")]
+    public interface SLBSPartrDetailAcRegiWSPortType {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(JALDETRO.SAFE.BCS.TLIB.SLBS.PartrDetailAcRegiWS.Exception), Action="", Name="Exception")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(JALDETRO.SAFE.BCS.TLIB.SLBS.PartrDetailAcRegiWS.abstractVO))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="PartrAccRegiSchResultVO")]
+        JALDETRO.SAFE.BCS.TLIB.SLBS.PartrDetailAcRegiWS.retrieveAprvPartrAccListResponse retrieveAprvPartrAccList(JALDETRO.SAFE.BCS.TLIB.SLBS.PartrDetailAcRegiWS.retrieveAprvPartrAccListRequest request);
+    }
+}

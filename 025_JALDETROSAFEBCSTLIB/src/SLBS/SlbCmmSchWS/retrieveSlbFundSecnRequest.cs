@@ -1,0 +1,26 @@
+namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
+{
+    // Inferred wire shape: nothing calls this operation; the request part is the condition VO its name pairs with.
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveSlbFundSecn", WrapperNamespace="http://ws.cmm.slbs.bcs.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveSlbFundSecnRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.slbs.bcs.safe.jaldetro/", Order=0)]
+        public FundSecnSchCondiVO FundSecnSchCondiVO;
+        
+        public retrieveSlbFundSecnRequest() {
+        }
+        
+        public retrieveSlbFundSecnRequest(FundSecnSchCondiVO FundSecnSchCondiVO) {
+            this.FundSecnSchCondiVO = FundSecnSchCondiVO;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveSlbSecnAbcDetailsResponse", WrapperNamespace="http://ws.cmm.slbs.bcs.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveSlbSecnAbcDetailsResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SlbTrPartrSecnSchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.slbs.bcs.safe.jaldetro/", Order=0)]
+        public SlbTrPartrSecnSchResultVO[] SlbTrPartrSecnSchResultVO;
+        
+        public retrieveSlbSecnAbcDetailsResponse() {
+        }
+        
+        public retrieveSlbSecnAbcDetailsResponse(SlbTrPartrSecnSchResultVO[] SlbTrPartrSecnSchResultVO) {
+            this.SlbTrPartrSecnSchResultVO = SlbTrPartrSecnSchResultVO;
+        }
+    }
+}
