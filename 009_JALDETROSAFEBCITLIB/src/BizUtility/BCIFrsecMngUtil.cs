@@ -10,7 +10,6 @@ using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.Multilingual;
-using JALDETRO.UIFramework.Utility;
 
 using JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS;
 

@@ -11,7 +11,6 @@ using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.Multilingual;
-using JALDETRO.UIFramework.Utility;
 
 namespace JALDETRO.SAFE.BCI.TLIB.BizUtility 
 {

@@ -579,12 +579,12 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
             imptDatsAccsInfoVO.workObjDatsContent = sWorkObjDatsContent;
             imptDatsAccsInfoVO.otwatchWorkTpcd = sOtwatchWorkTpcd;
 
-            // Records an access to important data for the given screen and work type. The returned
-            // VO is not inspected, so only a thrown exception shows a failure to the caller.
+            // Records an access to important data for the given screen and work type. The reply (a count)
+            // is not inspected, so only a thrown exception shows a failure to the caller.
             using (FLEDOtwatchWrtrptBizBrWSPortTypeClient proxy = EndpointFactory.GetProxy<FLEDOtwatchWrtrptBizBrWSPortTypeClient>("FLED.OtwatchWrtrptBizBrWS"))
             {
                 DefaultVO defaultVO = new DefaultVO();
-                defaultVO = proxy.registImptDatsAccsStat(imptDatsAccsInfoVO);
+                proxy.registImptDatsAccsStat(imptDatsAccsInfoVO);
             }
         }
     }

@@ -10,12 +10,10 @@ using Infragistics.Windows.Editors;
 
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Infrastructure;
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.UI.ExtControls;
 using JALDETRO.UIFramework.Multilingual;
 
 using JALDETRO.SAFE.BCI.TLIB.Utility;
@@ -551,6 +549,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
         }
         #endregion 정렬 (RedmSortComparer)
 
+#if JOB_DATE_UTIL // the framework's job-date calendar (JALDETRODateUtil.GetCurrentJobDateString) is in no part; nothing calls this
         #region 그리드 KSD날짜 컬럼 날짜 기본값
         /// <summary>
         /// 그리드 KSD날짜 컬럼 날짜 기본값
@@ -576,6 +575,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
             return date;
         }
         #endregion 그리드 KSD날짜 컬럼 날짜 기본값 
+#endif
 
         #region 화면 안내 메세지
         /// <summary>

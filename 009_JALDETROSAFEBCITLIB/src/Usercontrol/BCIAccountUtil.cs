@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS;
-using JALDETRO.UIFramework.UI.Extensions;
 using JALDETRO.UIFramework;
 using JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS;
 

@@ -7,7 +7,6 @@ using JALDETRO.SAFE.BCI.TLIB.BizUtility;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.SAFE.BCI.TLIB.REDM.CdSrchWS;
 
-using JALDETRO.UIFramework.Utility;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.Multilingual;
 using JALDETRO.UIFramework.DataModel;

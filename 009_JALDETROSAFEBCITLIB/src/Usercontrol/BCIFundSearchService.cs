@@ -466,7 +466,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
             finally
             {
                 if (client != null)
-                    client.Dispose();
+                    ((IDisposable)client).Dispose();
             }
         }
 
@@ -575,7 +575,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
             finally
             {
                 if (client != null)
-                    client.Dispose();
+                    ((IDisposable)client).Dispose();
             }
         }
     }

@@ -7,7 +7,6 @@ using System.Linq;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.SAFE.BCI.TLIB.Utility;
 using JALDETRO.SAFE.BCI.TLIB.BizUtility;
-using JALDETRO.SAFE.BCI.TLIB.Exception;
 
 using JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS;
 using JALDETRO.UIFramework;

@@ -8,6 +8,7 @@ using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.SAFE.BCI.TLIB.Utility;
 using JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS;
 using JALDETRO.SAFE.BCI.TLIB.BizUtility;
+using BCIBizUtility = JALDETRO.SAFE.BCI.TLIB.BizUtility;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
 

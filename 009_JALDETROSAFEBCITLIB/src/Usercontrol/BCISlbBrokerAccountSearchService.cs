@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 
 using JALDETRO.SAFE.BCI.TLIB.BizUtility;
-using JALDETRO.StaticUtil;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.UI.Controls;

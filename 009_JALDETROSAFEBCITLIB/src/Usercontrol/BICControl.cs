@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using JALDETRO.UIFramework.UI.Controls;
 using Cylerel.Controls.Validation;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.UI.Extensions;
 using JALDETRO.UIFramework.Multilingual.Properties;
 using JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS;
 
@@ -30,7 +29,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
 				// Tag is the only link to the name box, so an occupied Tag is refused rather than
 				// overwritten.
 				if (bicTextBox.Tag != null)
-					throw new Exception(string.Format("BIC 조회된 결과의 BIC명을 {0}에 바인딩하기 위해서는 BIC 컨트롤({1})의 Tag 속성을 비워두어야 합니다.", bicNameTextBox.Name, bicTextBox.Name));
+					throw new System.Exception(string.Format("BIC 조회된 결과의 BIC명을 {0}에 바인딩하기 위해서는 BIC 컨트롤({1})의 Tag 속성을 비워두어야 합니다.", bicNameTextBox.Name, bicTextBox.Name));
 
 				bicTextBox.Tag = bicNameTextBox;
 			}

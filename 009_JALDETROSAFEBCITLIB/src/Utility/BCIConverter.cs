@@ -1,11 +1,9 @@
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.DataPresenter;
 
-using Dx.Core;
 using Cylerel.Controls.Validation;
 
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.UI.Extensions;
 using JALDETRO.UIFramework;
 
 namespace JALDETRO.SAFE.BCI.TLIB.Utility

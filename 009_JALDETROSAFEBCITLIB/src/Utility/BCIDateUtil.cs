@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows;
 using Cylerel.Controls.Validation;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.UI.Extensions;
 using JALDETRO.UIFramework;
 
 namespace JALDETRO.SAFE.BCI.TLIB.Utility

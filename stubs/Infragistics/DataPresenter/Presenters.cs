@@ -279,6 +279,7 @@ namespace Infragistics.Windows.DataPresenter
         public bool IsActive
         {
             get { return (bool)GetValue(IsActiveProperty); }
+            set { Cell.IsActive = value; }
         }
 
         /// <summary>The element showing the cell of the record and field, or null when the record is not shown.</summary>

@@ -1,0 +1,183 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Members read off their callers in this part; the rest of the type is lost. Types are read off the use (string where nothing says otherwise).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bci.fled.ofsFundSvc.vo")]
+    public partial class LinkOrgAcSchCondiVO : abstractVO {
+        
+        private string askOrgAcopnoField;
+        
+        private string askOrgAcopseqField;
+        
+        private string invstObjOfsfundTpcdField;
+        
+        private string ofsfundLinkOrgAcNmField;
+        
+        private string ofsfundLinkOrgAcnoField;
+        
+        private string ofsfundLinkOrgTpcdField;
+        
+        private string orderOrgStdYnField;
+        
+        private string schExcurSortTypeField;
+        
+        private string setlOrgStdYnField;
+        
+        private string svcRangeTpcdField;
+        
+        private string truscoAcopnoField;
+        
+        private string truscoAcopseqField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string askOrgAcopno {
+            get {
+                return this.askOrgAcopnoField;
+            }
+            set {
+                this.askOrgAcopnoField = value;
+                this.RaisePropertyChanged("askOrgAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string askOrgAcopseq {
+            get {
+                return this.askOrgAcopseqField;
+            }
+            set {
+                this.askOrgAcopseqField = value;
+                this.RaisePropertyChanged("askOrgAcopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string invstObjOfsfundTpcd {
+            get {
+                return this.invstObjOfsfundTpcdField;
+            }
+            set {
+                this.invstObjOfsfundTpcdField = value;
+                this.RaisePropertyChanged("invstObjOfsfundTpcd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string ofsfundLinkOrgAcNm {
+            get {
+                return this.ofsfundLinkOrgAcNmField;
+            }
+            set {
+                this.ofsfundLinkOrgAcNmField = value;
+                this.RaisePropertyChanged("ofsfundLinkOrgAcNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string ofsfundLinkOrgAcno {
+            get {
+                return this.ofsfundLinkOrgAcnoField;
+            }
+            set {
+                this.ofsfundLinkOrgAcnoField = value;
+                this.RaisePropertyChanged("ofsfundLinkOrgAcno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string ofsfundLinkOrgTpcd {
+            get {
+                return this.ofsfundLinkOrgTpcdField;
+            }
+            set {
+                this.ofsfundLinkOrgTpcdField = value;
+                this.RaisePropertyChanged("ofsfundLinkOrgTpcd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string orderOrgStdYn {
+            get {
+                return this.orderOrgStdYnField;
+            }
+            set {
+                this.orderOrgStdYnField = value;
+                this.RaisePropertyChanged("orderOrgStdYn");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        public string schExcurSortType {
+            get {
+                return this.schExcurSortTypeField;
+            }
+            set {
+                this.schExcurSortTypeField = value;
+                this.RaisePropertyChanged("schExcurSortType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        public string setlOrgStdYn {
+            get {
+                return this.setlOrgStdYnField;
+            }
+            set {
+                this.setlOrgStdYnField = value;
+                this.RaisePropertyChanged("setlOrgStdYn");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        public string svcRangeTpcd {
+            get {
+                return this.svcRangeTpcdField;
+            }
+            set {
+                this.svcRangeTpcdField = value;
+                this.RaisePropertyChanged("svcRangeTpcd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        public string truscoAcopno {
+            get {
+                return this.truscoAcopnoField;
+            }
+            set {
+                this.truscoAcopnoField = value;
+                this.RaisePropertyChanged("truscoAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        public string truscoAcopseq {
+            get {
+                return this.truscoAcopseqField;
+            }
+            set {
+                this.truscoAcopseqField = value;
+                this.RaisePropertyChanged("truscoAcopseq");
+            }
+        }
+    }
+}

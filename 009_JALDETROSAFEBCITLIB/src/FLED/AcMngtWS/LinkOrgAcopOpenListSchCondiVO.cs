@@ -1,0 +1,15 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Named only by the service pieces; no caller reads or sets a member, so none is written.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bci.fled.ofsFundSvc.vo")]
+    public partial class LinkOrgAcopOpenListSchCondiVO : abstractVO {
+    }
+}

@@ -1,0 +1,43 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Members read off their callers in this part; the rest of the type is lost. Types are read off the use (string where nothing says otherwise).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bci.fled.cmm.vo")]
+    public partial class FrxchWrtrptSrchCondiVO : abstractVO {
+        
+        private string frxchWrtrptTpCdField;
+        
+        private string fx1000IncluYnField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string frxchWrtrptTpCd {
+            get {
+                return this.frxchWrtrptTpCdField;
+            }
+            set {
+                this.frxchWrtrptTpCdField = value;
+                this.RaisePropertyChanged("frxchWrtrptTpCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string fx1000IncluYn {
+            get {
+                return this.fx1000IncluYnField;
+            }
+            set {
+                this.fx1000IncluYnField = value;
+                this.RaisePropertyChanged("fx1000IncluYn");
+            }
+        }
+    }
+}

@@ -1,0 +1,407 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Members read off their callers in this part; the rest of the type is lost. Types are read off the use (string where nothing says otherwise).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bci.fled.cmm.vo")]
+    public partial class FundSrchCondiVO : abstractVO {
+        
+        private string bizExecEmpAcopnoField;
+        
+        private string bizExecEmpAcopseqField;
+        
+        private string bizmcoAcopnoField;
+        
+        private string bizmcoAcopseqField;
+        
+        private string domfundIncludeYnField;
+        
+        private string frMngodDtField;
+        
+        private string frsecInputFundYnField;
+        
+        private string frsecYnField;
+        
+        private string fundCdField;
+        
+        private string fundNmField;
+        
+        private string fundTpcdField;
+        
+        private string hedgeFundYnField;
+        
+        private string mngcoAcopnoField;
+        
+        private string mngcoAcopseqField;
+        
+        private string ofsfundIncludeYnField;
+        
+        private string pbPecuAcopnoField;
+        
+        private string pbPecuAcopseqField;
+        
+        private string pefEmpAcopnoField;
+        
+        private string pefEmpAcopseqField;
+        
+        private string pefYnField;
+        
+        private string schExcurSortTypeField;
+        
+        private string schTypeField;
+        
+        private string svcCdField;
+        
+        private string toMngodDtField;
+        
+        private string trusteeAcopnoField;
+        
+        private string trusteeAcopseqField;
+        
+        private string userIdField;
+        
+        private string viceBizmcoFundSearchYnField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string bizExecEmpAcopno {
+            get {
+                return this.bizExecEmpAcopnoField;
+            }
+            set {
+                this.bizExecEmpAcopnoField = value;
+                this.RaisePropertyChanged("bizExecEmpAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string bizExecEmpAcopseq {
+            get {
+                return this.bizExecEmpAcopseqField;
+            }
+            set {
+                this.bizExecEmpAcopseqField = value;
+                this.RaisePropertyChanged("bizExecEmpAcopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string bizmcoAcopno {
+            get {
+                return this.bizmcoAcopnoField;
+            }
+            set {
+                this.bizmcoAcopnoField = value;
+                this.RaisePropertyChanged("bizmcoAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string bizmcoAcopseq {
+            get {
+                return this.bizmcoAcopseqField;
+            }
+            set {
+                this.bizmcoAcopseqField = value;
+                this.RaisePropertyChanged("bizmcoAcopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string domfundIncludeYn {
+            get {
+                return this.domfundIncludeYnField;
+            }
+            set {
+                this.domfundIncludeYnField = value;
+                this.RaisePropertyChanged("domfundIncludeYn");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string frMngodDt {
+            get {
+                return this.frMngodDtField;
+            }
+            set {
+                this.frMngodDtField = value;
+                this.RaisePropertyChanged("frMngodDt");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string frsecInputFundYn {
+            get {
+                return this.frsecInputFundYnField;
+            }
+            set {
+                this.frsecInputFundYnField = value;
+                this.RaisePropertyChanged("frsecInputFundYn");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        public string frsecYn {
+            get {
+                return this.frsecYnField;
+            }
+            set {
+                this.frsecYnField = value;
+                this.RaisePropertyChanged("frsecYn");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        public string fundCd {
+            get {
+                return this.fundCdField;
+            }
+            set {
+                this.fundCdField = value;
+                this.RaisePropertyChanged("fundCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        public string fundNm {
+            get {
+                return this.fundNmField;
+            }
+            set {
+                this.fundNmField = value;
+                this.RaisePropertyChanged("fundNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        public string fundTpcd {
+            get {
+                return this.fundTpcdField;
+            }
+            set {
+                this.fundTpcdField = value;
+                this.RaisePropertyChanged("fundTpcd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        public string hedgeFundYn {
+            get {
+                return this.hedgeFundYnField;
+            }
+            set {
+                this.hedgeFundYnField = value;
+                this.RaisePropertyChanged("hedgeFundYn");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        public string mngcoAcopno {
+            get {
+                return this.mngcoAcopnoField;
+            }
+            set {
+                this.mngcoAcopnoField = value;
+                this.RaisePropertyChanged("mngcoAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        public string mngcoAcopseq {
+            get {
+                return this.mngcoAcopseqField;
+            }
+            set {
+                this.mngcoAcopseqField = value;
+                this.RaisePropertyChanged("mngcoAcopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=14)]
+        public string ofsfundIncludeYn {
+            get {
+                return this.ofsfundIncludeYnField;
+            }
+            set {
+                this.ofsfundIncludeYnField = value;
+                this.RaisePropertyChanged("ofsfundIncludeYn");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=15)]
+        public string pbPecuAcopno {
+            get {
+                return this.pbPecuAcopnoField;
+            }
+            set {
+                this.pbPecuAcopnoField = value;
+                this.RaisePropertyChanged("pbPecuAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=16)]
+        public string pbPecuAcopseq {
+            get {
+                return this.pbPecuAcopseqField;
+            }
+            set {
+                this.pbPecuAcopseqField = value;
+                this.RaisePropertyChanged("pbPecuAcopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=17)]
+        public string pefEmpAcopno {
+            get {
+                return this.pefEmpAcopnoField;
+            }
+            set {
+                this.pefEmpAcopnoField = value;
+                this.RaisePropertyChanged("pefEmpAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=18)]
+        public string pefEmpAcopseq {
+            get {
+                return this.pefEmpAcopseqField;
+            }
+            set {
+                this.pefEmpAcopseqField = value;
+                this.RaisePropertyChanged("pefEmpAcopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=19)]
+        public string pefYn {
+            get {
+                return this.pefYnField;
+            }
+            set {
+                this.pefYnField = value;
+                this.RaisePropertyChanged("pefYn");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=20)]
+        public string schExcurSortType {
+            get {
+                return this.schExcurSortTypeField;
+            }
+            set {
+                this.schExcurSortTypeField = value;
+                this.RaisePropertyChanged("schExcurSortType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=21)]
+        public string schType {
+            get {
+                return this.schTypeField;
+            }
+            set {
+                this.schTypeField = value;
+                this.RaisePropertyChanged("schType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=22)]
+        public string svcCd {
+            get {
+                return this.svcCdField;
+            }
+            set {
+                this.svcCdField = value;
+                this.RaisePropertyChanged("svcCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=23)]
+        public string toMngodDt {
+            get {
+                return this.toMngodDtField;
+            }
+            set {
+                this.toMngodDtField = value;
+                this.RaisePropertyChanged("toMngodDt");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=24)]
+        public string trusteeAcopno {
+            get {
+                return this.trusteeAcopnoField;
+            }
+            set {
+                this.trusteeAcopnoField = value;
+                this.RaisePropertyChanged("trusteeAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=25)]
+        public string trusteeAcopseq {
+            get {
+                return this.trusteeAcopseqField;
+            }
+            set {
+                this.trusteeAcopseqField = value;
+                this.RaisePropertyChanged("trusteeAcopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=26)]
+        public string userId {
+            get {
+                return this.userIdField;
+            }
+            set {
+                this.userIdField = value;
+                this.RaisePropertyChanged("userId");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=27)]
+        public string viceBizmcoFundSearchYn {
+            get {
+                return this.viceBizmcoFundSearchYnField;
+            }
+            set {
+                this.viceBizmcoFundSearchYnField = value;
+                this.RaisePropertyChanged("viceBizmcoFundSearchYn");
+            }
+        }
+    }
+}

@@ -1,0 +1,71 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Members read off their callers in this part; the rest of the type is lost. Types are read off the use (string where nothing says otherwise).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bci.fled.cmm.vo")]
+    public partial class SecnSellcoSrchCondiVO : abstractVO {
+        
+        private string acNmField;
+        
+        private string fundIsinField;
+        
+        private string sellcoAcopnoField;
+        
+        private string sellcoAcopseqField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string acNm {
+            get {
+                return this.acNmField;
+            }
+            set {
+                this.acNmField = value;
+                this.RaisePropertyChanged("acNm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string fundIsin {
+            get {
+                return this.fundIsinField;
+            }
+            set {
+                this.fundIsinField = value;
+                this.RaisePropertyChanged("fundIsin");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string sellcoAcopno {
+            get {
+                return this.sellcoAcopnoField;
+            }
+            set {
+                this.sellcoAcopnoField = value;
+                this.RaisePropertyChanged("sellcoAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string sellcoAcopseq {
+            get {
+                return this.sellcoAcopseqField;
+            }
+            set {
+                this.sellcoAcopseqField = value;
+                this.RaisePropertyChanged("sellcoAcopseq");
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="searchIsoNationCdListResponse", WrapperNamespace="http://ws.cmm.fled.bci.safe.jaldetro/", IsWrapped=true)]
+    public partial class searchIsoNationCdListResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CmmCdSrchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.fled.bci.safe.jaldetro/", Order=0)]
+        public CmmCdSrchResultVO[] CmmCdSrchResultVO;
+        
+        public searchIsoNationCdListResponse() {
+        }
+        
+        public searchIsoNationCdListResponse(CmmCdSrchResultVO[] CmmCdSrchResultVO) {
+            this.CmmCdSrchResultVO = CmmCdSrchResultVO;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Members read off their callers in this part; the rest of the type is lost. Types are read off the use (string where nothing says otherwise).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bci.fled.ofsFundSvc.vo")]
+    public partial class BicOrgNmSchCondiVO : abstractVO {
+        
+        private string bicField;
+        
+        private string bicCdField;
+        
+        private string bicNmField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string bic {
+            get {
+                return this.bicField;
+            }
+            set {
+                this.bicField = value;
+                this.RaisePropertyChanged("bic");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string bicCd {
+            get {
+                return this.bicCdField;
+            }
+            set {
+                this.bicCdField = value;
+                this.RaisePropertyChanged("bicCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string bicNm {
+            get {
+                return this.bicNmField;
+            }
+            set {
+                this.bicNmField = value;
+                this.RaisePropertyChanged("bicNm");
+            }
+        }
+    }
+}

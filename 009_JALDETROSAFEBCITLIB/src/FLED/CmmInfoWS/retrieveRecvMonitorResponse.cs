@@ -1,0 +1,17 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Inferred: no caller and no surviving piece names the reply's body member, so the wrapper carries none.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveRecvMonitorResponse", WrapperNamespace="http://ws.ofsFundSvc.fled.bci.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveRecvMonitorResponse {
+        
+        public retrieveRecvMonitorResponse() {
+        }
+    }
+}

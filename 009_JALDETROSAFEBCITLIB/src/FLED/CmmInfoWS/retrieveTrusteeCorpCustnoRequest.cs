@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveTrusteeCorpCustno", WrapperNamespace="http://ws.ofsFundSvc.fled.bci.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveTrusteeCorpCustnoRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.ofsFundSvc.fled.bci.safe.jaldetro/", Order=0)]
+        public TrusteeCorpCustnoSchCondiVO TrusteeCorpCustnoSchCondiVO;
+        
+        public retrieveTrusteeCorpCustnoRequest() {
+        }
+        
+        public retrieveTrusteeCorpCustnoRequest(TrusteeCorpCustnoSchCondiVO TrusteeCorpCustnoSchCondiVO) {
+            this.TrusteeCorpCustnoSchCondiVO = TrusteeCorpCustnoSchCondiVO;
+        }
+    }
+}

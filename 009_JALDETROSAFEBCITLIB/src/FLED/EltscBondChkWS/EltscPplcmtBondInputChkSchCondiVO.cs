@@ -1,0 +1,155 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Members read off their callers in this part; the rest of the type is lost. Types are read off the use (string where nothing says otherwise).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bci.fled.cmm.vo")]
+    public partial class EltscPplcmtBondInputChkSchCondiVO : abstractVO {
+        
+        private string doutAccacdField;
+        
+        private string doutAcopnoField;
+        
+        private string doutAcopseqField;
+        
+        private string procTpcdField;
+        
+        private string secnCdField;
+        
+        private string stdDtField;
+        
+        private string tdepAccacdField;
+        
+        private string tdepAcopnoField;
+        
+        private string tdepAcopseqField;
+        
+        private long trUnitAmtField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string doutAccacd {
+            get {
+                return this.doutAccacdField;
+            }
+            set {
+                this.doutAccacdField = value;
+                this.RaisePropertyChanged("doutAccacd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string doutAcopno {
+            get {
+                return this.doutAcopnoField;
+            }
+            set {
+                this.doutAcopnoField = value;
+                this.RaisePropertyChanged("doutAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string doutAcopseq {
+            get {
+                return this.doutAcopseqField;
+            }
+            set {
+                this.doutAcopseqField = value;
+                this.RaisePropertyChanged("doutAcopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string procTpcd {
+            get {
+                return this.procTpcdField;
+            }
+            set {
+                this.procTpcdField = value;
+                this.RaisePropertyChanged("procTpcd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string secnCd {
+            get {
+                return this.secnCdField;
+            }
+            set {
+                this.secnCdField = value;
+                this.RaisePropertyChanged("secnCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string stdDt {
+            get {
+                return this.stdDtField;
+            }
+            set {
+                this.stdDtField = value;
+                this.RaisePropertyChanged("stdDt");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string tdepAccacd {
+            get {
+                return this.tdepAccacdField;
+            }
+            set {
+                this.tdepAccacdField = value;
+                this.RaisePropertyChanged("tdepAccacd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        public string tdepAcopno {
+            get {
+                return this.tdepAcopnoField;
+            }
+            set {
+                this.tdepAcopnoField = value;
+                this.RaisePropertyChanged("tdepAcopno");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        public string tdepAcopseq {
+            get {
+                return this.tdepAcopseqField;
+            }
+            set {
+                this.tdepAcopseqField = value;
+                this.RaisePropertyChanged("tdepAcopseq");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        public long trUnitAmt {
+            get {
+                return this.trUnitAmtField;
+            }
+            set {
+                this.trUnitAmtField = value;
+                this.RaisePropertyChanged("trUnitAmt");
+            }
+        }
+    }
+}

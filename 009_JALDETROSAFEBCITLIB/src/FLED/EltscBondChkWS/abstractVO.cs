@@ -1,0 +1,100 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Base of the service's VOs, as svcutil writes it (paging and result attributes).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.fled.bci.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EltscFundInfoSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EltscFundInfoSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EltscPplcmtBondAcnttrLimitChkSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EltscPplcmtBondAcnttrLimitChkSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EltscPplcmtBondInputChkSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EltscPplcmtBondInputChkSchResultVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveChkEltscPplcmtBondAcnttrLimitByAcbookForSimpleBond", WrapperNamespace="http://ws.cmm.fled.bci.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveChkEltscPplcmtBondAcnttrLimitByAcbookForSimpleBondRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.fled.bci.safe.jaldetro/", Order=0)]
+        public EltscPplcmtBondAcnttrLimitChkSchCondiVO EltscPplcmtBondAcnttrLimitChkSchCondiVO;
+        
+        public retrieveChkEltscPplcmtBondAcnttrLimitByAcbookForSimpleBondRequest() {
+        }
+        
+        public retrieveChkEltscPplcmtBondAcnttrLimitByAcbookForSimpleBondRequest(EltscPplcmtBondAcnttrLimitChkSchCondiVO EltscPplcmtBondAcnttrLimitChkSchCondiVO) {
+            this.EltscPplcmtBondAcnttrLimitChkSchCondiVO = EltscPplcmtBondAcnttrLimitChkSchCondiVO;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.FundWrtrptCmmWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Members read off their callers in this part; the rest of the type is lost. Types are read off the use (string where nothing says otherwise).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bci.fled.fundWrtrpt.vo")]
+    public partial class FundWrtrptGenSchResultVO : abstractVO {
+        
+        private string dlineDtField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string dlineDt {
+            get {
+                return this.dlineDtField;
+            }
+            set {
+                this.dlineDtField = value;
+                this.RaisePropertyChanged("dlineDt");
+            }
+        }
+    }
+}

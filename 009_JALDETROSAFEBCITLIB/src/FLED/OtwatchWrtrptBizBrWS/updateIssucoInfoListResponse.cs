@@ -1,0 +1,17 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.OtwatchWrtrptBizBrWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Inferred: no caller and no surviving piece names the reply's body member, so the wrapper carries none.
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="updateIssucoInfoListResponse", WrapperNamespace="http://ws.relcoBr.fled.bci.safe.jaldetro/", IsWrapped=true)]
+    public partial class updateIssucoInfoListResponse {
+        
+        public updateIssucoInfoListResponse() {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveSecnSrchByKeyResponse", WrapperNamespace="http://ws.ofsFundSvc.fled.bci.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveSecnSrchByKeyResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FrsecSecnSrchSchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.ofsFundSvc.fled.bci.safe.jaldetro/", Order=0)]
+        public FrsecSecnSrchSchResultVO[] FrsecSecnSrchSchResultVO;
+        
+        public retrieveSecnSrchByKeyResponse() {
+        }
+        
+        public retrieveSecnSrchByKeyResponse(FrsecSecnSrchSchResultVO[] FrsecSecnSrchSchResultVO) {
+            this.FrsecSecnSrchSchResultVO = FrsecSecnSrchSchResultVO;
+        }
+    }
+}

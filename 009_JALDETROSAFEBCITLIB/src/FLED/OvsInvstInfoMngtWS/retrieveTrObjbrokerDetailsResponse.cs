@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveTrObjbrokerDetailsResponse", WrapperNamespace="http://ws.ofsFundSvc.fled.bci.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveTrObjbrokerDetailsResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FrsecTrObjBrokerSchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.ofsFundSvc.fled.bci.safe.jaldetro/", Order=0)]
+        public FrsecTrObjBrokerSchResultVO[] FrsecTrObjBrokerSchResultVO;
+        
+        public retrieveTrObjbrokerDetailsResponse() {
+        }
+        
+        public retrieveTrObjbrokerDetailsResponse(FrsecTrObjBrokerSchResultVO[] FrsecTrObjBrokerSchResultVO) {
+            this.FrsecTrObjBrokerSchResultVO = FrsecTrObjBrokerSchResultVO;
+        }
+    }
+}

@@ -1,0 +1,168 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcm.fled.retrpensac.vo")]
+    public partial class RetrPensAcSrchCondiVO : abstractVO {
+        
+        private string acopnoField;
+
+        private string acopseqField;
+
+        private string acNmField;
+
+        private string schResultUnitTpcdField;
+
+        private string schTypeField;
+
+        private string svcCdField;
+
+        private string[] svcCdArrangField;
+
+        private string[] svcRoleCdField;
+
+        private string tmnStopAcSchYnField;
+
+        private string userIdField;
+
+        private string userTypeField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string acopno {
+            get {
+                return this.acopnoField;
+            }
+            set {
+                this.acopnoField = value;
+                this.RaisePropertyChanged("acopno");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string acopseq {
+            get {
+                return this.acopseqField;
+            }
+            set {
+                this.acopseqField = value;
+                this.RaisePropertyChanged("acopseq");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string acNm {
+            get {
+                return this.acNmField;
+            }
+            set {
+                this.acNmField = value;
+                this.RaisePropertyChanged("acNm");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string schResultUnitTpcd {
+            get {
+                return this.schResultUnitTpcdField;
+            }
+            set {
+                this.schResultUnitTpcdField = value;
+                this.RaisePropertyChanged("schResultUnitTpcd");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string schType {
+            get {
+                return this.schTypeField;
+            }
+            set {
+                this.schTypeField = value;
+                this.RaisePropertyChanged("schType");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string svcCd {
+            get {
+                return this.svcCdField;
+            }
+            set {
+                this.svcCdField = value;
+                this.RaisePropertyChanged("svcCd");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string[] svcCdArrang {
+            get {
+                return this.svcCdArrangField;
+            }
+            set {
+                this.svcCdArrangField = value;
+                this.RaisePropertyChanged("svcCdArrang");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        public string[] svcRoleCd {
+            get {
+                return this.svcRoleCdField;
+            }
+            set {
+                this.svcRoleCdField = value;
+                this.RaisePropertyChanged("svcRoleCd");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        public string tmnStopAcSchYn {
+            get {
+                return this.tmnStopAcSchYnField;
+            }
+            set {
+                this.tmnStopAcSchYnField = value;
+                this.RaisePropertyChanged("tmnStopAcSchYn");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        public string userId {
+            get {
+                return this.userIdField;
+            }
+            set {
+                this.userIdField = value;
+                this.RaisePropertyChanged("userId");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        public string userType {
+            get {
+                return this.userTypeField;
+            }
+            set {
+                this.userTypeField = value;
+                this.RaisePropertyChanged("userType");
+            }
+        }
+    }
+}

@@ -1,0 +1,143 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // This part's own copy of the framework's FLED.RetrPensAcWS client (045), called through the same
+    // endpoint key: its callers read the account number as a number (acopno > 0, acopno.ToString()), so the
+    // result maps it to int (inferred; the wire shape is the same XML text).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcm.fled.retrpensac.vo")]
+    public partial class RetrPensAcSrchResultVO : abstractVO {
+        
+        private int acopnoField;
+
+        private string acopseqField;
+
+        private string accacdField;
+
+        private string accacdNmField;
+
+        private string acNmField;
+
+        private string partiOrgCdField;
+
+        private string transResultCdField;
+
+        private string transResultMsgField;
+
+        private string userMsgCdField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public int acopno {
+            get {
+                return this.acopnoField;
+            }
+            set {
+                this.acopnoField = value;
+                this.RaisePropertyChanged("acopno");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string acopseq {
+            get {
+                return this.acopseqField;
+            }
+            set {
+                this.acopseqField = value;
+                this.RaisePropertyChanged("acopseq");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string accacd {
+            get {
+                return this.accacdField;
+            }
+            set {
+                this.accacdField = value;
+                this.RaisePropertyChanged("accacd");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string accacdNm {
+            get {
+                return this.accacdNmField;
+            }
+            set {
+                this.accacdNmField = value;
+                this.RaisePropertyChanged("accacdNm");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string acNm {
+            get {
+                return this.acNmField;
+            }
+            set {
+                this.acNmField = value;
+                this.RaisePropertyChanged("acNm");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string partiOrgCd {
+            get {
+                return this.partiOrgCdField;
+            }
+            set {
+                this.partiOrgCdField = value;
+                this.RaisePropertyChanged("partiOrgCd");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string transResultCd {
+            get {
+                return this.transResultCdField;
+            }
+            set {
+                this.transResultCdField = value;
+                this.RaisePropertyChanged("transResultCd");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        public string transResultMsg {
+            get {
+                return this.transResultMsgField;
+            }
+            set {
+                this.transResultMsgField = value;
+                this.RaisePropertyChanged("transResultMsg");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        public string userMsgCd {
+            get {
+                return this.userMsgCdField;
+            }
+            set {
+                this.userMsgCdField = value;
+                this.RaisePropertyChanged("userMsgCd");
+            }
+        }
+    }
+}

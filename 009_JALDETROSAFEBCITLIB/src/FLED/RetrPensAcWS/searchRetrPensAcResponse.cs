@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="searchRetrPensAcResponse", WrapperNamespace="http://ws.retrpensac.fled.bcm.safe.jaldetro/", IsWrapped=true)]
+    public partial class searchRetrPensAcResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RetrPensAcSrchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.retrpensac.fled.bcm.safe.jaldetro/", Order=0)]
+        public RetrPensAcSrchResultVO[] RetrPensAcSrchResultVO;
+        
+        public searchRetrPensAcResponse() {
+        }
+        
+        public searchRetrPensAcResponse(RetrPensAcSrchResultVO[] RetrPensAcSrchResultVO) {
+            this.RetrPensAcSrchResultVO = RetrPensAcSrchResultVO;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace JALDETRO.SAFE.BCI.TLIB.REDM.CdSrchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    // Members read off their callers in this part; the rest of the type is lost. Types are read off the use (string where nothing says otherwise).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bci.redm.cmm.vo")]
+    public partial class CurCdListSchCondiVO : abstractVO {
+        
+        private string issuSecnTpcdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string issuSecnTpcd {
+            get {
+                return this.issuSecnTpcdField;
+            }
+            set {
+                this.issuSecnTpcdField = value;
+                this.RaisePropertyChanged("issuSecnTpcd");
+            }
+        }
+    }
+}
