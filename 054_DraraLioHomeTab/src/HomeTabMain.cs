@@ -10,14 +10,13 @@ using DraraLio.Controls;
 using System.Globalization;
 using Telerik.WinControls.UI;
 
-using DraraLio.Controls.Button;
 using JALDETRO.UIFramework.Communication;
 using DraraLio.Controls.FileTransfer;
 using System.IO;
 using Telerik.WinControls;
 using Telerik.WinControls.UI.Export;
 using DraraLio.Data.DataEntity;
-using DraraLio.HomeTab.SYVOTO.NotientMngtWS;
+using DraraLio.Controls.SYVOTO.NotientMngtWS;
 
 namespace DraraLio.HomeTab
 {
@@ -290,8 +289,8 @@ namespace DraraLio.HomeTab
             requestVo.notientDelYn = "1"; // 고정
 
             // app->svc request
-            using (DraraLio.HomeTab.SYVOTO.NotientMngtWS.SYVOTONotientMngtWSPortTypeClient client
-                 = EndpointFactory.GetProxy<DraraLio.HomeTab.SYVOTO.NotientMngtWS.SYVOTONotientMngtWSPortTypeClient>("SYVOTO.NotientMngtWS"))
+            using (DraraLio.Controls.SYVOTO.NotientMngtWS.SYVOTONotientMngtWSPortTypeClient client
+                 = EndpointFactory.GetProxy<DraraLio.Controls.SYVOTO.NotientMngtWS.SYVOTONotientMngtWSPortTypeClient>("SYVOTO.NotientMngtWS"))
             {
                 // The using block disposes the proxy. An exception from the call propagates out of
                 // Load or the page-change handler.
@@ -406,6 +405,18 @@ namespace DraraLio.HomeTab
                         e.CellElement.Text = "반려";
                         break;
                 }
+            }
+        }
+
+        /// <summary>
+        /// gridview tooltip 이벤트 : 셀의 글자를 툴팁으로 보여준다
+        /// </summary>
+        void grdTicker_ToolTipTextNeeded(object sender, ToolTipTextNeededEventArgs e)
+        {
+            var cell = sender as GridDataCellElement;
+            if (cell != null)
+            {
+                e.ToolTipText = cell.Text;
             }
         }
 

@@ -1,0 +1,72 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using DraraLio.HomeTab;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// The WinForms home tab's rules that run without its controls: the e-mail form check, the attachment
+    /// check, and the date texts its notice grid shows.
+    /// </summary>
+    public class HomeTabUtilsTests
+    {
+        [Theory]
+        [InlineData("kim.minsu@example.co.kr", true)]
+        [InlineData("\"kim minsu\"@example.com", true)]
+        [InlineData("admin@[127.0.0.1]", true)]
+        [InlineData("kim@localhost", false)]
+        [InlineData("kim..minsu@example.com", false)]
+        [InlineData("kim minsu@example.com", false)]
+        [InlineData("kim@example.c", false)]
+        public void EmailCheckAcceptsOnlyWellFormedAddresses(string address, bool expected)
+        {
+            Assert.Equal(expected, HomeTabUtils.emailCheck(address));
+        }
+
+        [Fact]
+        public void EmailCheckThrowsOnNull()
+        {
+            Assert.Throws<ArgumentNullException>(() => HomeTabUtils.emailCheck(null));
+        }
+
+        [Theory]
+        [InlineData(@"C:\Docs\Report.PDF")]
+        [InlineData(@"C:\My Docs\notice_2012.hwp")]
+        public void AllowedAttachmentPassesByItsNameAlone(string path)
+        {
+            // The folder part is cut off at the last '\', so a space there does not count.
+            Assert.True(HomeTabUtils.isPossibleAttcFile(path));
+        }
+
+        [Fact]
+        public void AttachmentWithoutExtensionThrowsBeforeAnyMessage()
+        {
+            Assert.Throws<ArgumentOutOfRangeException>(() => HomeTabUtils.isPossibleAttcFile(@"C:\Docs\README"));
+        }
+
+        [Fact]
+        public void TimestampBecomesDateTimeText()
+        {
+            Assert.Equal("2016-03-08 12:11:28", "20160308121128".ToDateTimeString());
+            Assert.Throws<ArgumentOutOfRangeException>(() => "20161308121128".ToDateTimeString());
+        }
+
+        [Fact]
+        public void ShortDateFollowsTheCurrentCulture()
+        {
+            CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                Assert.Equal("03/08/2016", "20160308".ToDateTimeToShortDate());
+                Assert.Equal("03/08/2016", "20160308121128".ToDateTimeToShortDate());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = saved;
+            }
+        }
+    }
+}
