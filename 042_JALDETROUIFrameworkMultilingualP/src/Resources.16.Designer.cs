@@ -2422,5 +2422,14 @@ namespace JALDETRO.UIFramework.Multilingual.Properties {
                 return ResourceManager.GetString("FUTR0066", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up the localized string IODA0005.
+        /// </summary>
+        public static string IODA0005 {
+            get {
+                return ResourceManager.GetString("IODA0005", resourceCulture);
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -10,6 +11,7 @@ using System.Text;
 using System.Windows;
 using Infragistics.Documents.Excel;
 using Infragistics.Windows.DataPresenter;
+using JALDETRO.UIFramework.UI.Controls;
 using Microsoft.Win32;
 
 namespace JALDETRO.UIFramework
@@ -185,8 +187,9 @@ namespace JALDETRO.UIFramework
         }
 
         /// <summary>
-        /// Writes the grid's visible fields (their labels, then a row per item) to an Excel workbook;
-        /// each value is written as its field's ExcelExportFields Type says.
+        /// Writes the grid's visible fields but its check column (their labels, then a row per
+        /// item) to an Excel workbook; each value is written as its field's ExcelExportFields Type
+        /// says, in its Format and Alignment.
         /// </summary>
         public FileProcessorResult WriteExcel()
         {
@@ -201,7 +204,7 @@ namespace JALDETRO.UIFramework
                 DataPresenterBase grid = parsingProcessor.GridToProcess;
                 if (grid != null && grid.FieldLayouts.Count > 0)
                 {
-                    IEnumerable<Field> shown = grid.FieldLayouts[0].Fields.Where(f => f.Visibility == Visibility.Visible);
+                    IEnumerable<Field> shown = grid.FieldLayouts[0].Fields.Where(f => f.Visibility == Visibility.Visible && f.Name != JALDETRODataGrid.CheckFieldName);
                     if (grid.FieldLayouts[0].Fields.Any(f => f.Row != 0 || f.Column != 0))
                         shown = shown.OrderBy(f => f.Row).ThenBy(f => f.Column);
                     foreach (Field field in shown)
@@ -231,7 +234,13 @@ namespace JALDETRO.UIFramework
                     {
                         JALDETROExcelExportFieldStyle style;
                         ExcelExportFields.TryGetValue(fields[c], out style);
-                        sheet.Rows[row].Cells[c].Value = ExcelValue(GetValue(item, fields[c]), style);
+                        WorksheetCell cell = sheet.Rows[row].Cells[c];
+                        cell.Value = ExcelValue(GetValue(item, fields[c]), style);
+                        string format = ExcelFormat(style);
+                        if (format != null)
+                            cell.CellFormat.FormatString = format;
+                        if (style != null && style.Alignment != JALDETROExcelExportFieldAlignment.Default)
+                            cell.CellFormat.Alignment = (HorizontalCellAlignment)Enum.Parse(typeof(HorizontalCellAlignment), style.Alignment.ToString());
                     }
                     row++;
                 }
@@ -335,7 +344,8 @@ namespace JALDETRO.UIFramework
                 if (parsingProcessor.isArraySetted || parsingProcessor.GridToProcess == null)
                     parsingProcessor.VoListToProcess = result;
                 else
-                    parsingProcessor.GridToProcess.ItemsSource = result;
+                    // A list the grid's AddRow and LoadListWithAddedState can grow.
+                    parsingProcessor.GridToProcess.ItemsSource = (IEnumerable)Activator.CreateInstance(typeof(ObservableCollection<>).MakeGenericType(voType), result);
                 return FileProcessorResult.Success;
             }
             catch (Exception ex)
@@ -432,6 +442,7 @@ namespace JALDETRO.UIFramework
             {
                 case JALDETROExcelExportFieldType.String:
                 case JALDETROExcelExportFieldType.ZipcodeField:
+                case JALDETROExcelExportFieldType.Custom:
                     return value.ToString();
                 case JALDETROExcelExportFieldType.Number:
                 case JALDETROExcelExportFieldType.Double:
@@ -447,6 +458,38 @@ namespace JALDETRO.UIFramework
                     return value;
                 default:
                     return value;
+            }
+        }
+
+        /// <summary>
+        /// The Excel number format of the field's style: its FormatString for a Custom field (text
+        /// when it has none), else its Format's; null leaves the cell's own.
+        /// </summary>
+        private static string ExcelFormat(JALDETROExcelExportFieldStyle style)
+        {
+            if (style == null)
+                return null;
+            if (style.Type == JALDETROExcelExportFieldType.Custom)
+                return string.IsNullOrEmpty(style.FormatString) ? "@" : style.FormatString;
+            switch (style.Format)
+            {
+                case JALDETROExcelExportFieldFormat.Normal:
+                    return "General";
+                case JALDETROExcelExportFieldFormat.Number:
+                case JALDETROExcelExportFieldFormat.NumberDefault:
+                    return "#,##0";
+                case JALDETROExcelExportFieldFormat.Numeric:
+                    return "#,##0.00";
+                case JALDETROExcelExportFieldFormat.Number_Decimal1:
+                    return "#,##0.0";
+                case JALDETROExcelExportFieldFormat.YYYYMMDD:
+                    return "yyyy-mm-dd";
+                case JALDETROExcelExportFieldFormat.YYYYMMDDSlashSeperated:
+                    return "yyyy/mm/dd";
+                case JALDETROExcelExportFieldFormat.YYYYMMDD_hhmmss:
+                    return "yyyy-mm-dd hh:mm:ss";
+                default:
+                    return null;
             }
         }
     }

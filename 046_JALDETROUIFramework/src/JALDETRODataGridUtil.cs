@@ -1546,13 +1546,14 @@ namespace JALDETRO.UIFramework
                     // setting. A value without '.' makes Substring throw.
                     string fileName2 = JALDETRO.UIFramework.DataModel.Properties.Settings.Default.WEB_SERVICE_IP_ADDRESS.Substring(0, JALDETRO.UIFramework.DataModel.Properties.Settings.Default.WEB_SERVICE_IP_ADDRESS.IndexOf("."));
                     string filePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "JALDETRO SAFE", fileName2 + "_gridlayout");
+                    grid.LayoutFileName = filePath + "\\" + fileName + ".xml";
 
                     // The default layout is captured before any saved file is applied, so it can
                     // later be restored.
                     using (MemoryStream st = new MemoryStream())
                     {
                         grid.SaveCustomizations(st);
-                        grid.GridLayoutData = st.GetBuffer();
+                        grid.GridLayoutData = st.ToArray();
                     }
 
                     if (File.Exists(filePath + "\\" + fileName + ".xml"))

@@ -70,6 +70,8 @@ namespace App.CommonCodes {
         }
 
         private MainApplication() {
+            // The framework's grid styles (cell alignments, account name cell, ...), looked up by key.
+            this.Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("/JALDETRO.UIFramework.UI.Controls;component/src/Themes/GridResources.xaml", UriKind.Relative) });
             if (this._viewCatalog == null)
                 this._viewCatalog = new ShellHost();
             if (this._serviceLocator == null)

@@ -40,6 +40,7 @@ namespace App.CommonCodes
             // is made (TaskView.ViewHost).
             this.ViewContext = context.ViewContext;
             app.ServiceLocator.GetInstance<ISecurityService>().UserSession = context.ViewContext.UserSession;
+            WorkerPrincipal.Set(MainProxy.Instance.GetCommunicationContext(), context.ViewContext.UserSession);
             this.Title = context.ViewContext.ViewTitle;
 
             this.TaskView = ViewManager.LoadTaskView(context.ViewContext.ViewKey);

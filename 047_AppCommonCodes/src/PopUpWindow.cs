@@ -1,7 +1,9 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
+using JALDETRO.UIFramework.Multiprocess;
 
 namespace App.CommonCodes
 {
@@ -113,6 +115,19 @@ namespace App.CommonCodes
         {
             isModal = true;
             return base.ShowDialog();
+        }
+
+        /// <summary>
+        /// A modal popup gives the parent its tab switching back, which ViewManager.ShowPopUp held
+        /// while it was shown.
+        /// </summary>
+        protected override void OnClosed(EventArgs e)
+        {
+            base.OnClosed(e);
+            if (isModal)
+            {
+                MainProxy.Instance.CanChangeTab(true);
+            }
         }
 
         /// <summary>

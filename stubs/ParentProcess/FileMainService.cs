@@ -3,7 +3,8 @@
 //                 module folder (the worker host's); lines starting with # are skipped
 //   codes.txt     one common code a line: CODE_ID<TAB>CODE_NAME<TAB>CODE_VALUE<TAB>DESCRIPTION<TAB>HIGHER_CODE<TAB>
 //                 HIGHER_CODE_VALUE<TAB>USE_CODE_YN<TAB>USE_CODE_VALUE_YN<TAB>SCREEN_ORDER (empty = none), # skipped
-//   session.xml   a ParentSession: the session values, the screen context with the user's session, accounts, goods
+//   session.xml   a ParentSession: the session values, the user's context, each screen's own context (Screens),
+//                 the service roles and goods of each menu (Menus), the accounts and goods of each service role
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -23,11 +24,76 @@ namespace ParentProcess
         public CommunicationContext Context { get; set; }
 
         /// <summary>
-        /// Context of every screen (rights, menu, user session); key and title are the screen's own.
+        /// The user's context: the user session and helper address of every screen, and the rights, menu and
+        /// activated code of a screen that Screens does not list.
         /// </summary>
         public ViewContext View { get; set; }
 
+        /// <summary>
+        /// Each screen's own context (by ViewKey): its activated code, rights, menu and menu service role.
+        /// </summary>
+        [XmlArrayItem("Screen")]
+        public ViewContext[] Screens { get; set; }
+
+        [XmlArrayItem("Menu")]
+        public MenuGrant[] Menus { get; set; }
+
+        [XmlArrayItem("Grant")]
+        public RoleAccounts[] Accounts { get; set; }
+
+        [XmlArrayItem("Grant")]
+        public RoleGoods[] Goods { get; set; }
+    }
+
+    /// <summary>
+    /// The service role a grant is for.
+    /// </summary>
+    public class ServiceRole
+    {
+        [XmlAttribute]
+        public string Service { get; set; }
+
+        [XmlAttribute]
+        public string Role { get; set; }
+
+        /// <summary>
+        /// Whether the grant is for svc and role; an empty svc or role asks for any.
+        /// </summary>
+        public bool IsFor(string svc, string role)
+        {
+            return (string.IsNullOrEmpty(svc) || svc == this.Service) && (string.IsNullOrEmpty(role) || role == this.Role);
+        }
+    }
+
+    /// <summary>
+    /// The accounts the user may work on for a service role.
+    /// </summary>
+    public class RoleAccounts : ServiceRole
+    {
+        [XmlElement("AccountInfo")]
         public AccountInfo[] Accounts { get; set; }
+    }
+
+    /// <summary>
+    /// The goods the user may deal in for a service role.
+    /// </summary>
+    public class RoleGoods : ServiceRole
+    {
+        [XmlElement("CommonCode")]
+        public CommonCode[] Goods { get; set; }
+    }
+
+    /// <summary>
+    /// A menu: the service roles it is used under and the goods of its detail business division.
+    /// </summary>
+    public class MenuGrant
+    {
+        [XmlAttribute]
+        public long MenuSeq { get; set; }
+
+        [XmlElement("Role")]
+        public ServiceRole[] Roles { get; set; }
+
         public CommonCode[] Goods { get; set; }
     }
 
@@ -108,7 +174,8 @@ namespace ParentProcess
         }
 
         /// <summary>
-        /// Hands the screen's context (the session's, with the screen's key and title) to ViewOpened.
+        /// Hands the screen's context (its own from Screens, else the user's; the user's session; the screen's key
+        /// and title) to ViewOpened.
         /// </summary>
         public void OpenView(string viewKey, string header, bool activate, OpenParameters parameters)
         {
@@ -118,16 +185,17 @@ namespace ParentProcess
                 throw new ArgumentException("unknown view key " + viewKey);
             }
             ViewContext view = this.session.View ?? new ViewContext();
+            ViewContext screen = (this.session.Screens ?? new ViewContext[0]).FirstOrDefault(s => s.ViewKey == viewKey) ?? view;
             Log("open {0} ({1})", viewKey, header ?? module.Title);
             this.ViewOpened?.Invoke(new WorkerInitializeContext
             {
                 Parameters = parameters,
                 ViewContext = new ViewContext
                 {
-                    ViewKey = viewKey, ViewTitle = header ?? module.Title, ActivatedCode = view.ActivatedCode,
-                    IsLimitDownload = view.IsLimitDownload, IsSearchOnly = view.IsSearchOnly, IsManager = view.IsManager,
-                    UserSession = view.UserSession, MenuSeq = view.MenuSeq, MenuServiceRole = view.MenuServiceRole,
-                    HelperUri = view.HelperUri, HelperActivatedCode = view.HelperActivatedCode
+                    ViewKey = viewKey, ViewTitle = header ?? module.Title, ActivatedCode = screen.ActivatedCode,
+                    IsLimitDownload = screen.IsLimitDownload, IsSearchOnly = screen.IsSearchOnly, IsManager = screen.IsManager,
+                    UserSession = view.UserSession, MenuSeq = screen.MenuSeq, MenuServiceRole = screen.MenuServiceRole,
+                    HelperUri = view.HelperUri, HelperActivatedCode = screen.HelperActivatedCode
                 }
             });
         }
@@ -153,11 +221,14 @@ namespace ParentProcess
         }
 
         /// <summary>
-        /// The user's service roles (the session's), one per service and role unless duplicates are allowed.
+        /// The user's service roles (the session's) that the menu is used under, one per service and role unless
+        /// duplicates are allowed.
         /// </summary>
         public MenuSvcRoleTemplate[] GetMenuSvcRoles(long menuSeq, bool allowDupBySvcRole)
         {
+            ServiceRole[] menuRoles = this.Menu(menuSeq)?.Roles ?? new ServiceRole[0];
             var roles = (this.session.View?.UserSession?.UserServiceRoles ?? new JALDETRO.UIFramework.MenuSvcRoleVOCollection())
+                .Where(r => menuRoles.Any(m => m.Service == r.svcCd && m.Role == r.svcRoleCd))
                 .Select(r => new MenuSvcRoleTemplate
                 {
                     ServiceCode = r.svcCd, ServiceName = r.svcNm, ServiceRole = r.svcRoleCd, ServiceRoleName = r.svcRoleNm,
@@ -170,19 +241,46 @@ namespace ParentProcess
             return roles.ToArray();
         }
 
+        /// <summary>
+        /// The accounts of the service role (of every role of the service for an empty role, of every grant for an
+        /// empty service), each once.
+        /// </summary>
         public AccountInfo[] GetSpecificAccount(string svc, string role)
         {
-            return this.session.Accounts ?? new AccountInfo[0];
+            return (this.session.Accounts ?? new RoleAccounts[0])
+                .Where(g => g.IsFor(svc, role))
+                .SelectMany(g => g.Accounts ?? new AccountInfo[0])
+                .GroupBy(a => a.Acopno + "\t" + a.Acopseq + "\t" + a.Accacd).Select(g => g.First())
+                .ToArray();
         }
 
+        /// <summary>
+        /// The goods of the service role, chosen as the accounts are, each once.
+        /// </summary>
         public CommonCode[] GetGoodsServiceRole(string svc, string role)
         {
-            return this.session.Goods ?? new CommonCode[0];
+            return (this.session.Goods ?? new RoleGoods[0])
+                .Where(g => g.IsFor(svc, role))
+                .SelectMany(g => g.Goods ?? new CommonCode[0])
+                .GroupBy(c => c.CodeValue).Select(g => g.First())
+                .ToArray();
         }
 
+        /// <summary>
+        /// The goods of the menu's detail business division for the session's user; another user has none here.
+        /// </summary>
         public CommonCode[] GetGoodsForDetailBizDiv(long userRegiSeq, long menuSeq)
         {
-            return this.session.Goods ?? new CommonCode[0];
+            if (userRegiSeq != (this.session.View?.UserSession?.USER_REGI_SEQ ?? 0))
+            {
+                return new CommonCode[0];
+            }
+            return this.Menu(menuSeq)?.Goods ?? new CommonCode[0];
+        }
+
+        private MenuGrant Menu(long menuSeq)
+        {
+            return (this.session.Menus ?? new MenuGrant[0]).FirstOrDefault(m => m.MenuSeq == menuSeq);
         }
     }
 }

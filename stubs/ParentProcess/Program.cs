@@ -2,7 +2,8 @@
 // the real one is a host this repository does not hold. It starts the worker host with its own process id, serves
 // the worker's calls over the link (WorkerProxy) from three input files and ends when its last worker has ended.
 //   ParentProcess.exe WORKER_HOST_EXE VIEW_KEY [INPUT_FOLDER]
-// INPUT_FOLDER (default: beside this exe) holds modules.txt, codes.txt and session.xml (formats in FileMainService).
+// INPUT_FOLDER (default: beside this exe) holds modules.txt, codes.txt and session.xml (formats in FileMainService)
+// and HELP's menu file HelperMenuT.xml; the workers start in it, and HELP reads that file from its current folder.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -22,7 +23,7 @@ namespace ParentProcess
                 return 2;
             }
             string workerHost = Path.GetFullPath(args[0]);
-            string input = args.Length > 2 ? args[2] : AppDomain.CurrentDomain.BaseDirectory;
+            string input = Path.GetFullPath(args.Length > 2 ? args[2] : AppDomain.CurrentDomain.BaseDirectory);
 
             FileMainService service = new FileMainService(input, Path.GetDirectoryName(workerHost));
             if (!service.IsViewExist(args[1]))
@@ -30,6 +31,8 @@ namespace ParentProcess
                 Console.Error.WriteLine("view key {0} is not in modules.txt", args[1]);
                 return 2;
             }
+            // The workers start in this folder (the parent's current one), where HELP finds HelperMenuT.xml.
+            Environment.CurrentDirectory = input;
             List<Process> workers = new List<Process>();
             using (WorkerProxy link = new WorkerProxy(service))
             {

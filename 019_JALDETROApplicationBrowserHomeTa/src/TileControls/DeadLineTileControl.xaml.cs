@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -28,6 +29,19 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TileControls
         {
             InitializeComponent();
             this.lblShowDetail.MouseUp += new MouseButtonEventHandler(lblShowDetail_MouseUp);
+
+            // When a DeadLineData is assigned, the counters show how many units of the loaded classes
+            // have their closing extended (all) and extended in part; any other context leaves them.
+            this.DataContextChanged += (s, e) =>
+            {
+                DeadLineData data = this.DataContext as DeadLineData;
+                if (data != null)
+                {
+                    List<DeadLineClassA> classes = data.ClassAItemList ?? new List<DeadLineClassA>();
+                    this.txtCountAllDelayed.Text = classes.Sum(c => c.StatusCount(DeadLineType.dlCloseExtn, false)).ToString();
+                    this.txtCountDelayed.Text = classes.Sum(c => c.StatusCount(DeadLineType.dlPartCloseExtn, false)).ToString();
+                }
+            };
         }
 
         private void lblShowDetail_MouseUp(object sender, MouseButtonEventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -25,6 +26,20 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TileControls
             InitializeComponent();
 
             this.lblShowDetail.MouseUp += new MouseButtonEventHandler(lblShowDetail_MouseUp);
+
+            // The work still in progress (first 100) is listed when a ProgressTaskData is assigned;
+            // any other context leaves the tile as it was.
+            this.DataContextChanged += (s, e) =>
+            {
+                ProgressTaskData data = this.DataContext as ProgressTaskData;
+                if (data != null)
+                {
+                    List<TaskItem> list = data.GetList(1, 100, null, false) ?? new List<TaskItem>();
+                    this.lstProgress.ItemsSource = list;
+                    this.lstProgress.Visibility = (list.Count > 0) ? Visibility.Visible : Visibility.Collapsed;
+                    this.lblProgressNone.Visibility = (list.Count <= 0) ? Visibility.Visible : Visibility.Collapsed;
+                }
+            };
         }
 
         private void lblShowDetail_MouseUp(object sender, MouseButtonEventArgs e)

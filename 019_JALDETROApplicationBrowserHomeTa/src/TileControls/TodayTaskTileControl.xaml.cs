@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -25,6 +26,20 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TileControls
             InitializeComponent();
 
             this.lblShowDetail.MouseUp += new MouseButtonEventHandler(lblShowDetail_MouseUp);
+
+            // Today's tasks are listed when a TodayTaskData is assigned; any other context leaves the
+            // tile as it was.
+            this.DataContextChanged += (s, e) =>
+            {
+                TodayTaskData data = this.DataContext as TodayTaskData;
+                if (data != null)
+                {
+                    List<TaskItem> list = data.TaskItemList ?? new List<TaskItem>();
+                    this.lstToday.ItemsSource = list;
+                    this.lstToday.Visibility = (list.Count > 0) ? Visibility.Visible : Visibility.Collapsed;
+                    this.lblTodayNone.Visibility = (list.Count <= 0) ? Visibility.Visible : Visibility.Collapsed;
+                }
+            };
         }
 
         private void lblShowDetail_MouseUp(object sender, MouseButtonEventArgs e)

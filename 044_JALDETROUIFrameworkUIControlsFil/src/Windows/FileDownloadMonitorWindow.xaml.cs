@@ -910,6 +910,51 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Windows
         }
     }
 
+#if FILE_TRANSFER_TYPES_COPY // repeats of 052's DownLoadFileItem and Files, which this part uses (FileTransferTypes.cs)
+    public class DownLoadFileItem
+    {
+        public string FileName { get; set; }
+        public long FileSize { get; set; }
+        public string FilePath { get; set; }
+        public DownLoadFileItem(string filePath, string fileName)
+        {
+            FilePath = filePath;
+            FileName = fileName;
+        }
+    }
+
+    public class Files
+    {
+        private string _filename;
+        public string FileName
+        {
+            get { return _filename; }
+            set { _filename = value; }
+        }
+
+        private string _filesize;
+        public string FileSize
+        {
+            get { return _filesize; }
+            set { _filesize = value; }
+        }
+
+        private string _filepath;
+        public string FilePath
+        {
+            get { return _filepath; }
+            set { _filepath = value; }
+        }
+        
+        public Files(string filename, string filesize, string filepath)
+        {
+            _filename = filename;
+            _filesize = filesize;
+            _filepath = filepath;
+        }
+    }
+#endif
+
     public class DownFiles : ObservableCollection<Files>
     {
         public DownFiles()

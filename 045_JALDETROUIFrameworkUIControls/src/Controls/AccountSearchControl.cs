@@ -34,7 +34,8 @@ namespace JALDETRO.UIFramework.UI.Controls
     public class AccountSearchControl : UserControl
     {
         public static readonly DependencyProperty CurrentAccountProperty = DependencyProperty.Register("CurrentAccount", typeof(AccountT), typeof(AccountSearchControl),
-            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (d, e) => ((AccountSearchControl)d).OnCurrentAccountChanged((AccountT)e.OldValue, (AccountT)e.NewValue)));
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (d, e) => ((AccountSearchControl)d).OnCurrentAccountChanged((AccountT)e.OldValue, (AccountT)e.NewValue),
+                (d, value) => value ?? new AccountT()));
 
         public static readonly DependencyProperty IsReadOnlyProperty = DependencyProperty.Register("IsReadOnly", typeof(bool), typeof(AccountSearchControl),
             new FrameworkPropertyMetadata(false, (d, e) => ((AccountSearchControl)d).OnReadOnlyChanged((bool)e.NewValue)));
@@ -60,6 +61,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             AllSearchCategory = true;
             UnspecificAccounts = new List<AccountT>();
             AccountTypeListCombo = new List<AccountTypeCombo>();
+            CoerceValue(CurrentAccountProperty);
 
             StackPanel panel = new StackPanel { Orientation = Orientation.Horizontal };
             panel.Children.Add(_numberBox);
@@ -96,8 +98,8 @@ namespace JALDETRO.UIFramework.UI.Controls
 
         #region Properties
         /// <summary>
-        /// The account shown. Setting an account with a number raises AccountSelected, an empty one
-        /// (or null) AccountInvalidated.
+        /// The account shown; an empty account until one is chosen (null is taken as an empty one).
+        /// Setting an account with a number raises AccountSelected, an empty one AccountInvalidated.
         /// </summary>
         public AccountT CurrentAccount
         {

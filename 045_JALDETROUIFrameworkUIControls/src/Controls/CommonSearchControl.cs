@@ -21,7 +21,11 @@ namespace JALDETRO.UIFramework.UI.Controls
     public class CommonSearchControl : UserControl
     {
         public static readonly DependencyProperty CodeValueProperty = DependencyProperty.Register("CodeValue", typeof(string), typeof(CommonSearchControl),
-            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (d, e) => ((CommonSearchControl)d).ShowCode((string)e.NewValue)));
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (d, e) =>
+            {
+                CommonSearchControl c = (CommonSearchControl)d;
+                if (!c._keepTyped) c.ShowCode((string)e.NewValue);
+            }));
 
         public static readonly DependencyProperty NameValueProperty = DependencyProperty.Register("NameValue", typeof(string), typeof(CommonSearchControl),
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (d, e) => ((CommonSearchControl)d).nameBox.Text = (string)e.NewValue ?? string.Empty));
@@ -38,6 +42,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         private readonly ListView _list = new ListView { MaxHeight = 240 };
         private bool _keysHooked;
         private bool _showing;
+        private bool _keepTyped;
 
         public CommonSearchControl()
         {
@@ -418,15 +423,25 @@ namespace JALDETRO.UIFramework.UI.Controls
         }
 
         /// <summary>
-        /// Typing over a selected code drops the selection.
+        /// Typing over a selected code drops the selection; the typed text stays.
         /// </summary>
         private void OnCodeTextChanged()
         {
             if (_showing || CodeValue == null || CodeText == CodeValue) return;
-            SetValue(CodeValueProperty, null);
+            DropCodeKeepingTyped();
             SelectedItem = null;
             NameValue = null;
             RaiseInvalidated();
+        }
+
+        /// <summary>
+        /// Empties CodeValue without showing the empty code over what was typed.
+        /// </summary>
+        protected void DropCodeKeepingTyped()
+        {
+            _keepTyped = true;
+            try { SetValue(CodeValueProperty, null); }
+            finally { _keepTyped = false; }
         }
         #endregion
     }
@@ -534,6 +549,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         private JALDETROMaskedTextBox _front;
         private JALDETROMaskedTextBox _rear;
         private bool _showingParts;
+        private string _codeFront = string.Empty;
 
         public string CodeFrontPath { get; set; }
 
@@ -552,12 +568,13 @@ namespace JALDETRO.UIFramework.UI.Controls
         }
 
         /// <summary>
-        /// The selected code's first part.
+        /// The selected code's first part: set with the selected (or given) code, emptied when the
+        /// user types.
         /// </summary>
         public string CodeFront
         {
-            get { return _front.Text; }
-            set { _showingParts = true; try { _front.Text = value ?? string.Empty; } finally { _showingParts = false; } }
+            get { return _codeFront; }
+            set { _codeFront = value ?? string.Empty; _showingParts = true; try { _front.Text = _codeFront; } finally { _showingParts = false; } }
         }
 
         public string CodeRear
@@ -633,8 +650,10 @@ namespace JALDETRO.UIFramework.UI.Controls
 
         private void OnPartChanged()
         {
-            if (_showingParts || CodeValue == null || CodeText == CodeValue) return;
-            SetValue(CodeValueProperty, null);
+            if (_showingParts) return;
+            _codeFront = string.Empty;
+            if (CodeValue == null || CodeText == CodeValue) return;
+            DropCodeKeepingTyped();
             NameValue = null;
             RaiseInvalidated();
         }

@@ -22,9 +22,10 @@ namespace JALDETRO.UIFramework.UI.Controls
     }
 
     /// <summary>
-    /// 여러 조각으로 나뉜 값을 마스크로 입력하는 컨트롤.
+    /// 여러 조각으로 나뉜 값을 마스크로 입력하는 컨트롤 (a masked editor of its own, not a
+    /// JALDETROMaskedTextBox: its text is read as its Value).
     /// </summary>
-    public class JALDETROPartedTextBox : JALDETROMaskedTextBox
+    public class JALDETROPartedTextBox : XamMaskedEditor
     {
     }
 

@@ -2,8 +2,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
 using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Data;
 using System.Windows.Documents;
+using System.Windows.Input;
 using System.Windows.Media;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
@@ -11,21 +17,23 @@ using Infragistics.Windows.DataPresenter.Events;
 namespace JALDETRO.UIFramework.UI.Controls
 {
     /// <summary>
-    /// 레코드 상태: what was done to a row since it was loaded. The callers name the same states in
-    /// several ways (Unchanged/UnChanged/Normal, Added/NewAdded/New/InsertedByUser, Updated/Modified).
+    /// 레코드 상태: what was done to a row since it was loaded, numbered in the order of
+    /// JALDETRODataGridUtil's state arrays (Unchanged, Modified, Deleted, Added). The callers name
+    /// the same states in several ways (Unchanged/UnChanged/Normal, Updated/Modified,
+    /// Added/NewAdded/New/InsertedByUser).
     /// </summary>
     public enum RecordState
     {
         Unchanged = 0,
         UnChanged = Unchanged,
         Normal = Unchanged,
-        Added = 1,
+        Modified = 1,
+        Updated = Modified,
+        Deleted = 2,
+        Added = 3,
         NewAdded = Added,
         New = Added,
-        InsertedByUser = Added,
-        Updated = 2,
-        Modified = Updated,
-        Deleted = 3
+        InsertedByUser = Added
     }
 
     /// <summary>
@@ -95,17 +103,75 @@ namespace JALDETRO.UIFramework.UI.Controls
 
     /// <summary>
     /// The framework's data grid: ItemsSource, the checked records, paging and the saved layout.
+    /// Each record gets an unchanged, unchecked tag when it is made. A layout whose
+    /// JALDETROFieldLayout.HasCheckBox is set has the check column "checkSelected" first: a click
+    /// on a record's box checks it (its tag and CheckedItems), the box in the column's header is
+    /// AllItemIsSelected and checks or unchecks every record whose box is enabled.
     /// </summary>
     public class JALDETRODataGrid : DxXamDataGrid
     {
+        /// <summary>
+        /// The name of the check column.
+        /// </summary>
+        public const string CheckFieldName = "checkSelected";
+
         public static readonly DependencyProperty AllItemIsSelectedProperty = DependencyProperty.Register(
-            "AllItemIsSelected", typeof(bool), typeof(JALDETRODataGrid), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+            "AllItemIsSelected", typeof(bool), typeof(JALDETRODataGrid), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
+                (d, e) => ((JALDETRODataGrid)d).CheckAll((bool)e.NewValue)));
 
         public static readonly DependencyProperty ShowControlPanelProperty = DependencyProperty.Register(
             "ShowControlPanel", typeof(bool), typeof(JALDETRODataGrid), new FrameworkPropertyMetadata(false));
 
+        public static readonly DependencyProperty IsCheckedRestoreProperty = DependencyProperty.Register(
+            "IsCheckedRestore", typeof(bool), typeof(JALDETRODataGrid), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+        /// <summary>
+        /// The tool bar's "default layout" button.
+        /// </summary>
+        public static readonly RoutedCommand RestoreLayoutCommand = new RoutedCommand("RestoreLayout", typeof(JALDETRODataGrid));
+
         private readonly ObservableCollection<DataRecord> _checkedItems = new ObservableCollection<DataRecord>();
         private readonly Dictionary<DataRecord, IDictionary<string, object>> _savedRecordData = new Dictionary<DataRecord, IDictionary<string, object>>();
+
+        static JALDETRODataGrid()
+        {
+            // The records under a tool bar (ShowControlPanel): "keep my layout" and "default layout".
+            FrameworkElementFactory keep = new FrameworkElementFactory(typeof(CheckBox));
+            keep.SetValue(ContentControl.ContentProperty, "레이아웃 저장");
+            keep.SetValue(FrameworkElement.MarginProperty, new Thickness(2));
+            keep.SetBinding(ToggleButton.IsCheckedProperty, new Binding("IsCheckedRestore") { RelativeSource = RelativeSource.TemplatedParent, Mode = BindingMode.TwoWay });
+            FrameworkElementFactory restore = new FrameworkElementFactory(typeof(Button));
+            restore.SetValue(ContentControl.ContentProperty, "기본 레이아웃");
+            restore.SetValue(FrameworkElement.MarginProperty, new Thickness(2));
+            restore.SetValue(ButtonBase.CommandProperty, RestoreLayoutCommand);
+            FrameworkElementFactory bar = new FrameworkElementFactory(typeof(StackPanel));
+            bar.SetValue(StackPanel.OrientationProperty, Orientation.Horizontal);
+            bar.SetValue(DockPanel.DockProperty, Dock.Top);
+            bar.SetBinding(VisibilityProperty, new Binding("ShowControlPanel") { RelativeSource = RelativeSource.TemplatedParent, Converter = new BooleanToVisibilityConverter() });
+            bar.AppendChild(keep);
+            bar.AppendChild(restore);
+            FrameworkElementFactory dock = new FrameworkElementFactory(typeof(DockPanel));
+            dock.AppendChild(bar);
+            dock.AppendChild(new FrameworkElementFactory(typeof(ContentPresenter), "PART_Host"));
+            FrameworkElementFactory border = new FrameworkElementFactory(typeof(Border));
+            border.SetValue(Border.BorderBrushProperty, new TemplateBindingExtension(BorderBrushProperty));
+            border.SetValue(Border.BorderThicknessProperty, new TemplateBindingExtension(BorderThicknessProperty));
+            border.SetValue(Border.BackgroundProperty, new TemplateBindingExtension(BackgroundProperty));
+            border.AppendChild(dock);
+            TemplateProperty.OverrideMetadata(typeof(JALDETRODataGrid), new FrameworkPropertyMetadata(new ControlTemplate(typeof(JALDETRODataGrid)) { VisualTree = border }));
+        }
+
+        public JALDETRODataGrid()
+        {
+            InitializeRecord += (s, e) =>
+            {
+                if (e.Record.Tag == null)
+                    e.Record.Tag = new AdditionalDataRecordProperties(RecordState.Unchanged, false);
+            };
+            AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler(OnCheckBoxClick));
+            CommandBindings.Add(new CommandBinding(RestoreLayoutCommand, (s, e) => RestoreDefaultLayout()));
+            Unloaded += (s, e) => SaveUserLayout();
+        }
 
         /// <summary>
         /// The rows shown (the presenter's data source).
@@ -117,6 +183,8 @@ namespace JALDETRO.UIFramework.UI.Controls
             {
                 _checkedItems.Clear();
                 _savedRecordData.Clear();
+                if (AllItemIsSelected)
+                    SetCurrentValue(AllItemIsSelectedProperty, false);
                 DataSource = value;
             }
         }
@@ -136,6 +204,83 @@ namespace JALDETRO.UIFramework.UI.Controls
         {
             get { return (bool)GetValue(AllItemIsSelectedProperty); }
             set { SetValue(AllItemIsSelectedProperty, value); }
+        }
+
+        /// <summary>
+        /// A click on a record's check box checks or unchecks the record.
+        /// </summary>
+        private void OnCheckBoxClick(object sender, RoutedEventArgs e)
+        {
+            CheckBox box = e.OriginalSource as CheckBox;
+            CellValuePresenter cvp = box == null ? null : box.TemplatedParent as CellValuePresenter;
+            if (cvp == null || cvp.Field.Name != CheckFieldName)
+                return;
+            SetChecked(cvp.Record, box.IsChecked == true);
+        }
+
+        /// <summary>
+        /// Checks or unchecks every record of the check column whose box is not disabled
+        /// (its cell's Tag false).
+        /// </summary>
+        private void CheckAll(bool check)
+        {
+            foreach (DataRecord record in DataRecords(Records).ToList())
+            {
+                if (record.FieldLayout.Fields.IndexOf(CheckFieldName) < 0 || false.Equals(record.Cells[CheckFieldName].Tag))
+                    continue;
+                SetChecked(record, check);
+            }
+        }
+
+        /// <summary>
+        /// The record's tag keeps its state and takes the check; CheckedItems gains or loses it.
+        /// </summary>
+        private void SetChecked(DataRecord record, bool check)
+        {
+            AdditionalDataRecordProperties old = record.Tag as AdditionalDataRecordProperties;
+            record.Tag = new AdditionalDataRecordProperties(old != null ? old.RecordState : RecordState.Unchanged, check);
+            if (!check)
+                _checkedItems.Remove(record);
+            else if (!_checkedItems.Contains(record))
+                _checkedItems.Add(record);
+        }
+
+        private static IEnumerable<DataRecord> DataRecords(IEnumerable<Record> records)
+        {
+            foreach (Record r in records)
+            {
+                if (r is DataRecord)
+                    yield return (DataRecord)r;
+                else if (r is GroupByRecord)
+                    foreach (DataRecord d in DataRecords(((GroupByRecord)r).ChildRecords))
+                        yield return d;
+            }
+        }
+
+        /// <summary>
+        /// A new check column: each cell a check box showing its record's check, the header a
+        /// check box bound to the grid's AllItemIsSelected.
+        /// </summary>
+        internal static Field NewCheckField()
+        {
+            FrameworkElementFactory cellBox = new FrameworkElementFactory(typeof(CheckBox));
+            cellBox.SetValue(HorizontalAlignmentProperty, HorizontalAlignment.Center);
+            cellBox.SetValue(VerticalAlignmentProperty, VerticalAlignment.Center);
+            cellBox.SetBinding(ToggleButton.IsCheckedProperty, new Binding("Cell.Record.Tag.IsChecked") { RelativeSource = RelativeSource.TemplatedParent, Mode = BindingMode.OneWay });
+            Style cellStyle = new Style(typeof(CellValuePresenter));
+            cellStyle.Setters.Add(new Setter(TemplateProperty, new ControlTemplate(typeof(CellValuePresenter)) { VisualTree = cellBox }));
+
+            FrameworkElementFactory headerBox = new FrameworkElementFactory(typeof(CheckBox));
+            headerBox.SetValue(HorizontalAlignmentProperty, HorizontalAlignment.Center);
+            headerBox.SetValue(VerticalAlignmentProperty, VerticalAlignment.Center);
+            headerBox.SetBinding(ToggleButton.IsCheckedProperty, new Binding("AllItemIsSelected") { RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor, typeof(JALDETRODataGrid), 1), Mode = BindingMode.TwoWay });
+            Style labelStyle = new Style(typeof(LabelPresenter));
+            labelStyle.Setters.Add(new Setter(TemplateProperty, new ControlTemplate(typeof(LabelPresenter)) { VisualTree = headerBox }));
+
+            Field field = new Field { Name = CheckFieldName, Label = string.Empty, DataType = typeof(bool), Width = new FieldLength(24) };
+            field.Settings.CellValuePresenterStyle = cellStyle;
+            field.Settings.LabelPresenterStyle = labelStyle;
+            return field;
         }
 
         /// <summary>
@@ -203,9 +348,52 @@ namespace JALDETRO.UIFramework.UI.Controls
         public bool UseLayoutRestore { get; set; }
 
         /// <summary>
-        /// Whether a user layout was loaded (its checked state is to be restored).
+        /// The file the user's layout is kept in (view code and grid name).
         /// </summary>
-        public bool IsCheckedRestore { get; set; }
+        public string LayoutFileName { get; set; }
+
+        /// <summary>
+        /// Whether the user's layout is kept: checked when one was loaded; the grid then writes its
+        /// layout to LayoutFileName when it is unloaded.
+        /// </summary>
+        public bool IsCheckedRestore
+        {
+            get { return (bool)GetValue(IsCheckedRestoreProperty); }
+            set { SetValue(IsCheckedRestoreProperty, value); }
+        }
+
+        private void SaveUserLayout()
+        {
+            if (!UseLayoutRestore || !IsCheckedRestore || string.IsNullOrEmpty(LayoutFileName))
+                return;
+            try
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(LayoutFileName));
+                using (FileStream file = new FileStream(LayoutFileName, FileMode.Create, FileAccess.Write))
+                    SaveCustomizations(file);
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Goes back to the default layout (GridLayoutData) and drops the user's saved one.
+        /// </summary>
+        public void RestoreDefaultLayout()
+        {
+            if (GridLayoutData == null)
+                return;
+            ClearCustomizations(CustomizationType.All);
+            using (MemoryStream data = new MemoryStream(GridLayoutData))
+                LoadCustomizations(data);
+            IsCheckedRestore = false;
+            if (!string.IsNullOrEmpty(LayoutFileName) && File.Exists(LayoutFileName))
+                File.Delete(LayoutFileName);
+        }
 
         /// <summary>
         /// Whether the grid's tool bar (layout restore, field chooser) is shown.
@@ -387,6 +575,52 @@ namespace JALDETRO.UIFramework.UI.Controls
                     _editor.Arrange(new Rect(new Point(0, 0), finalSize));
                 return finalSize;
             }
+        }
+    }
+}
+
+namespace JALDETRO.UIFramework
+{
+    /// <summary>
+    /// Whether a field layout shows the record check box column ("checkSelected").
+    /// </summary>
+    public enum HasCheckBoxOption
+    {
+        None,
+        CheckBox
+    }
+
+    /// <summary>
+    /// Settings a JALDETRO grid keeps on its field layouts.
+    /// </summary>
+    public static class JALDETROFieldLayout
+    {
+        /// <summary>
+        /// The layout's HasCheckBoxOption; None unless the layout sets it. Setting it puts the
+        /// check column first in the layout's fields, setting None again takes it out.
+        /// </summary>
+        public static readonly DependencyProperty HasCheckBoxProperty = DependencyProperty.RegisterAttached(
+            "HasCheckBox", typeof(HasCheckBoxOption), typeof(JALDETROFieldLayout), new PropertyMetadata(HasCheckBoxOption.None, OnHasCheckBoxChanged));
+
+        public static HasCheckBoxOption GetHasCheckBox(FieldLayout layout)
+        {
+            return (HasCheckBoxOption)layout.GetValue(HasCheckBoxProperty);
+        }
+
+        public static void SetHasCheckBox(FieldLayout layout, HasCheckBoxOption value)
+        {
+            layout.SetValue(HasCheckBoxProperty, value);
+        }
+
+        private static void OnHasCheckBoxChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            FieldLayout layout = d as FieldLayout;
+            if (layout == null) return;
+            int at = layout.Fields.IndexOf(UI.Controls.JALDETRODataGrid.CheckFieldName);
+            if ((HasCheckBoxOption)e.NewValue != HasCheckBoxOption.None && at < 0)
+                layout.Fields.Insert(0, UI.Controls.JALDETRODataGrid.NewCheckField());
+            else if ((HasCheckBoxOption)e.NewValue == HasCheckBoxOption.None && at >= 0)
+                layout.Fields.RemoveAt(at);
         }
     }
 }

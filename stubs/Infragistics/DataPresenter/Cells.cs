@@ -24,7 +24,13 @@ namespace Infragistics.Windows.DataPresenter
 
         public Field Field { get; private set; }
 
-        public object Tag { get; set; }
+        private object _tag;
+
+        public object Tag
+        {
+            get { return _tag; }
+            set { _tag = value; OnPropertyChanged("Tag"); }
+        }
 
         /// <summary>The data item's property value (or the cell's own value for an unbound field); setting it writes it back.</summary>
         public object Value

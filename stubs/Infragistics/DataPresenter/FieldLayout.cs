@@ -177,6 +177,9 @@ namespace Infragistics.Windows.DataPresenter
 
         public Style EditorStyle { get; set; }
 
+        /// <summary>The style of the field's label in the header.</summary>
+        public Style LabelPresenterStyle { get; set; }
+
         public IComparer SortComparer { get; set; }
 
     }

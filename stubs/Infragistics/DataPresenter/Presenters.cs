@@ -213,9 +213,25 @@ namespace Infragistics.Windows.DataPresenter
                 BorderBrush = SystemColors.ControlDarkBrush,
                 BorderThickness = new Thickness(0, 0, 1, 1),
                 Background = SystemColors.ControlBrush,
-                Child = new TextBlock { Text = Convert.ToString(f.Label), Margin = new Thickness(3, 2, 3, 2), TextTrimming = TextTrimming.CharacterEllipsis }
+                Child = new LabelPresenter(f)
             });
         }
+    }
+
+    /// <summary>Shows a field's label in the header, styled by the field's LabelPresenterStyle when one is set.</summary>
+    public class LabelPresenter : ContentControl
+    {
+        internal LabelPresenter(Field field)
+        {
+            Field = field;
+            Focusable = false;
+            Content = new TextBlock { Text = Convert.ToString(field.Label), Margin = new Thickness(3, 2, 3, 2), TextTrimming = TextTrimming.CharacterEllipsis };
+            Style style = field.Resolve(s => s.LabelPresenterStyle);
+            if (style != null)
+                Style = style;
+        }
+
+        public Field Field { get; private set; }
     }
 
     /// <summary>Base of the elements that show something of one field of one record.</summary>
@@ -248,6 +264,7 @@ namespace Infragistics.Windows.DataPresenter
         {
             _owner = owner;
             Cell = cell;
+            DataContext = cell.Record;
             BorderBrush = SystemColors.ControlLightBrush;
             BorderThickness = new Thickness(0, 0, 1, 1);
             Focusable = false;

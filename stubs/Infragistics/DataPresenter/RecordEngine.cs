@@ -68,10 +68,14 @@ namespace Infragistics.Windows.DataPresenter
             {
                 if (_dataSource is INotifyCollectionChanged oldList)
                     oldList.CollectionChanged -= OnSourceChanged;
+                else if (_dataSource is IBindingList oldBindingList)
+                    oldBindingList.ListChanged -= OnSourceListChanged;
                 _dataSource = value;
                 Records.ParentRecordManager.SourceItems = value;
                 if (_dataSource is INotifyCollectionChanged newList)
                     newList.CollectionChanged += OnSourceChanged;
+                else if (_dataSource is IBindingList newBindingList)
+                    newBindingList.ListChanged += OnSourceListChanged;
                 _byItem.Clear();
                 _activeRecord = null;
                 _activeCell = null;
@@ -274,6 +278,22 @@ namespace Infragistics.Windows.DataPresenter
         private void OnSourceChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
             Rebuild();
+        }
+
+        /// <summary>A record's Tag changed after the records were made: summaries that read tags (checked rows) are stale.</summary>
+        internal void OnRecordTagChanged()
+        {
+            if (!_rebuilding)
+                OnValuesChanged();
+        }
+
+        /// <summary>A binding list: an item's own change makes the values stale, any other change the records.</summary>
+        private void OnSourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+                OnValuesChanged();
+            else
+                Rebuild();
         }
 
         private void OnItemChanged(object sender, PropertyChangedEventArgs e)

@@ -74,7 +74,13 @@ namespace Infragistics.Windows.DataPresenter
             get { return ParentCollection == null ? -1 : ParentCollection.IndexOf(this); }
         }
 
-        public object Tag { get; set; }
+        private object _tag;
+
+        public object Tag
+        {
+            get { return _tag; }
+            set { _tag = value; OnPropertyChanged("Tag"); Manager?.OnRecordTagChanged(); }
+        }
 
         public abstract RecordType RecordType { get; }
 

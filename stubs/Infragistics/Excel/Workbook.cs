@@ -51,6 +51,25 @@ namespace Infragistics.Documents.Excel
             get { return _book; }
         }
 
+        private readonly Dictionary<string, ICellStyle> _styles = new Dictionary<string, ICellStyle>();
+
+        /// <summary>The one cell style of the workbook with this number format and alignment.</summary>
+        internal ICellStyle StyleFor(string format, HorizontalCellAlignment alignment)
+        {
+            string key = alignment + "|" + format;
+            ICellStyle style;
+            if (!_styles.TryGetValue(key, out style))
+            {
+                style = _book.CreateCellStyle();
+                style.DataFormat = _book.CreateDataFormat().GetFormat(string.IsNullOrEmpty(format) ? "General" : format);
+                style.Alignment = alignment == HorizontalCellAlignment.Left ? HorizontalAlignment.Left
+                    : alignment == HorizontalCellAlignment.Center ? HorizontalAlignment.Center
+                    : alignment == HorizontalCellAlignment.Right ? HorizontalAlignment.Right : HorizontalAlignment.General;
+                _styles[key] = style;
+            }
+            return style;
+        }
+
         internal ICellStyle DateStyle
         {
             get
@@ -258,6 +277,43 @@ namespace Infragistics.Documents.Excel
             set { Write(value); }
         }
 
+        /// <summary>The cell's number format and horizontal alignment.</summary>
+        public IWorksheetCellFormat CellFormat
+        {
+            get { return new CellFormatOfCell(this); }
+        }
+
+        private sealed class CellFormatOfCell : IWorksheetCellFormat
+        {
+            private readonly WorksheetCell _owner;
+
+            internal CellFormatOfCell(WorksheetCell owner)
+            {
+                _owner = owner;
+            }
+
+            public string FormatString
+            {
+                get { return _owner._cell.CellStyle.GetDataFormatString(); }
+                set { _owner._cell.CellStyle = _owner._row.Worksheet.Workbook.StyleFor(value, Alignment); }
+            }
+
+            public HorizontalCellAlignment Alignment
+            {
+                get
+                {
+                    switch (_owner._cell.CellStyle.Alignment)
+                    {
+                        case HorizontalAlignment.Left: return HorizontalCellAlignment.Left;
+                        case HorizontalAlignment.Center: return HorizontalCellAlignment.Center;
+                        case HorizontalAlignment.Right: return HorizontalCellAlignment.Right;
+                        default: return HorizontalCellAlignment.Default;
+                    }
+                }
+                set { _owner._cell.CellStyle = _owner._row.Worksheet.Workbook.StyleFor(FormatString, value); }
+            }
+        }
+
         private object Read(CellType type)
         {
             switch (type)
@@ -300,5 +356,22 @@ namespace Infragistics.Documents.Excel
             }
             _cell.SetCellValue(Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture));
         }
+    }
+
+    /// <summary>The number format and horizontal alignment of a cell.</summary>
+    public interface IWorksheetCellFormat
+    {
+        string FormatString { get; set; }
+
+        HorizontalCellAlignment Alignment { get; set; }
+    }
+
+    /// <summary>Horizontal alignment of a cell's content; Default leaves it to the value (text left, numbers right).</summary>
+    public enum HorizontalCellAlignment
+    {
+        Default,
+        Left,
+        Center,
+        Right
     }
 }

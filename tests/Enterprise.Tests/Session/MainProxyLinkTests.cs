@@ -60,6 +60,17 @@ namespace Enterprise.Tests
             Assert.Equal(expected, main.GetCode(codeID, higherCode, higherValue, usableOnly).Select(c => c.CodeValue));
         }
 
+        /// <summary>
+        /// The call behind JALDETROUserInfoUtil.GetSpecificAccounts (whose AccountT, a WPF element, does
+        /// not load here): two roles of one service get their own accounts.
+        /// </summary>
+        [Fact]
+        public void EachRoleOfAServiceGetsItsOwnAccounts()
+        {
+            Assert.Equal(new[] { "101" }, main.GetSpecificAccount("S100", "R10").Select(a => a.Acopno));
+            Assert.Equal(new[] { "102" }, main.GetSpecificAccount("S100", "R20").Select(a => a.Acopno));
+        }
+
         [Fact]
         public void OpenedViewCarriesItsInputToTheParent()
         {

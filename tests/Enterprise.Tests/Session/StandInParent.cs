@@ -41,7 +41,10 @@ namespace Enterprise.Tests
                 "<ParentSession><Context><HostName>127.0.0.1</HostName><ServerSSID>ssid-7</ServerSSID>" +
                 "<AppDateTime>2024-03-04T05:06:07</AppDateTime><UserEqNum>1001</UserEqNum>" +
                 "<SwitchUserAccs>Search</SwitchUserAccs><UserLoginType>SSO</UserLoginType></Context>" +
-                "<View><UserSession><CUST_NM>홍길동</CUST_NM></UserSession></View></ParentSession>", Encoding.UTF8);
+                "<View><UserSession><CUST_NM>홍길동</CUST_NM><USER_TPCD>1</USER_TPCD><DEPTNO>1100</DEPTNO></UserSession></View>" +
+                "<Accounts><Grant Service=\"S100\" Role=\"R10\"><AccountInfo><Acopno>101</Acopno><Acopseq>01</Acopseq></AccountInfo></Grant>" +
+                "<Grant Service=\"S100\" Role=\"R20\"><AccountInfo><Acopno>102</Acopno><Acopseq>01</Acopseq></AccountInfo></Grant></Accounts>" +
+                "</ParentSession>", Encoding.UTF8);
             Service = new FileMainService(input, "/opt/worker");
             link = new WorkerProxy(Service);
         }
