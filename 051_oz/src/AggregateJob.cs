@@ -1,6 +1,7 @@
+// The engine's files name this job base zMxZ.
+global using zMxZ = AggregateJob;
 using System;
 using oz.viewer;
-using oz.viewer.exp;
 using oz.viewer.util;
 using common.io;
 using java.io;

@@ -1,4 +1,3 @@
-using oz.framework.csharp;
 
 /// <summary>
 /// A list of bool values; its constructors pass straight to the base list with an initial size, an

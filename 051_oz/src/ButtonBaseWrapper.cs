@@ -1,3 +1,4 @@
+global using zGBZ = ButtonBaseWrapper;
 using System;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;

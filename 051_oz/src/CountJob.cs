@@ -1,4 +1,5 @@
-using oz.viewer.exp;
+// The engine's files name this job zlxZ.
+global using zlxZ = CountJob;
 
 /// <summary>
 /// Counts rows. doJobSummary replaces the count and doJobTotal adds each group's count, so each new

@@ -1,4 +1,3 @@
-using oz.viewer.exp;
 
 class CssFontProperty : zjzZ
 {

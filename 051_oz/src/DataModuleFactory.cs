@@ -1,3 +1,5 @@
+using OZWPFViewer_Lib;
+
 /// <summary>
 /// Maps a module type number to an input data module; 17, 18 and unknown numbers give the same
 /// module as type 1.

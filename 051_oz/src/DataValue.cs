@@ -1,4 +1,8 @@
+// The engine's files name this field value zFgZ, its read buffer zmhZ and its byte data zSuZ.
+global using zFgZ = DataValue;
 using System.Collections.Generic;
+using DataBuffer = zmhZ;
+using ByteData = zSuZ;
 
 /// <summary>
 /// An id below 1 takes the next value of a shared counter that starts at 0, so the first such row

@@ -1,5 +1,6 @@
+// The engine's files name this job zkxZ.
+global using zkxZ = DecimalAvgJob;
 using System;
-using oz.viewer.exp;
 
 /// <summary>
 /// Keeps a running sum in slot 0 and a running count in slot 1, so the average is taken over all

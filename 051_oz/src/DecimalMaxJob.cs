@@ -1,5 +1,6 @@
+// The engine's files name this job zrxZ.
+global using zrxZ = DecimalMaxJob;
 using System;
-using oz.viewer.exp;
 
 /// <summary>
 /// Decimal.MinValue marks that no group has been seen yet. Element 0 of the pair is taken as the

@@ -1,5 +1,6 @@
+// The engine's files name this job ztxZ.
+global using ztxZ = DecimalMinJob;
 using System;
-using oz.viewer.exp;
 
 /// <summary>
 /// Decimal.MaxValue marks that no group has been seen yet. Element 1 of the pair is taken as the

@@ -1,5 +1,6 @@
+// The engine's files name this job zIxZ.
+global using zIxZ = DecimalSumJob;
 using System;
-using oz.viewer.exp;
 
 /// <summary>
 /// This is the decimal form of SumJob. Its result is read through getResult_decimal, while

@@ -1,4 +1,3 @@
-using oz.viewer.exp;
 
 /// <summary>
 /// Adds no members to zHzZ, and its constructor sets nothing.

@@ -1,3 +1,6 @@
+// The engine's files name the workbook's font ExcelFont z1qZ and its fill ExcelFill zZqZ.
+global using z1qZ = ExcelFont;
+global using zZqZ = ExcelFill;
 using System;
 using System.Linq;
 

@@ -1,7 +1,6 @@
 using System;
 
 using System.Reflection;
-using oz.cframework.util;
 
 /// <summary>
 /// Caches reflected methods of an external item type so each one is looked up only once; a field

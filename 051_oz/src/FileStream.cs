@@ -1,5 +1,6 @@
 using System;
 using java.io;
+using ZbStreamBase = zRnZ;
 
 /// <summary>
 /// Presents a ZbStreamBase as a read-only Java InputStream that keeps its own read position, apart
@@ -106,7 +107,7 @@ class ZBufferedStream : ZbStreamBase
     }
     public override void Dispose()
     {
-        if (!isDisposed)
+        if (!x5JQ)
         {
             // Pending bytes are written before disposal so that they are not lost.
             Flush();

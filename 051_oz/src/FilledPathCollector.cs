@@ -1,4 +1,5 @@
-    using oz.server.OSET;
+// The engine's files name this render pass zMuZ.
+global using zMuZ = FilledPathCollector;
 
     /// <summary>
     /// A render pass that collects outlines of shapes drawn with a non-transparent pen or fill into
@@ -59,11 +60,11 @@
         {
             base.onStreamBegin(streamId);
             this.m_streamId = streamId;
-            this.m_stream = this.xncbQ.beginWrite(streamId);
+            this.m_stream = this.image.beginWrite(streamId);
         }
         protected override void onStreamEnd(int streamId)
         {
-            this.xncbQ.endWrite(this.m_streamId);
+            this.image.endWrite(this.m_streamId);
             this.m_stream = null;
             base.onStreamEnd(streamId);
         }

@@ -2,7 +2,7 @@
 /// Font description for a character shape. The parameterless constructor sets Stretch to 100 and
 /// Spacing to 0.
 /// </summary>
-internal class FontInfo
+internal class ZOneFontInfo
 {
     public int Csn;
     public int Fsn;
@@ -17,7 +17,7 @@ internal class FontInfo
     public double Spacing;
     public int Stretch;
 
-    public FontInfo()
+    public ZOneFontInfo()
     {
         this.Csn = 0;
         this.Fsn = 0;
@@ -31,12 +31,12 @@ internal class FontInfo
         this.Subscript = false;
     }
 
-    public FontInfo(int csn, int fsn, string fontName, int fontSize, int textColor)
+    public ZOneFontInfo(int csn, int fsn, string fontName, int fontSize, int textColor)
       : this(csn, fsn, fontName, fontSize, textColor, false, false, false)
     {
     }
 
-    public FontInfo(int csn, int fsn, string fontName, int fontSize, int textColor, bool isBold)
+    public ZOneFontInfo(int csn, int fsn, string fontName, int fontSize, int textColor, bool isBold)
       : this(csn, fsn, fontName, fontSize, textColor, isBold, false, false)
     {
     }
@@ -45,7 +45,7 @@ internal class FontInfo
     /// Chains to the 12-argument constructor with stretch 0, not 100, so fonts built this way get
     /// zero stretch.
     /// </summary>
-    public FontInfo(
+    public ZOneFontInfo(
       int csn,
       int fsn,
       string fontName,
@@ -62,7 +62,7 @@ internal class FontInfo
     /// 0.0, 0, false and false. Stretch is 0 here, unlike the 100 from the parameterless
     /// constructor.
     /// </summary>
-    public FontInfo(
+    public ZOneFontInfo(
       int csn,
       int fsn,
       string fontName,
@@ -85,7 +85,7 @@ internal class FontInfo
     /// <summary>
     /// Stretch is left at 0 here, as in the overload above.
     /// </summary>
-    public FontInfo(
+    public ZOneFontInfo(
       int csn,
       int fsn,
       string fontName,
@@ -107,7 +107,7 @@ internal class FontInfo
         this.Spacing = spacing;
     }
 
-    public FontInfo(
+    public ZOneFontInfo(
       int csn,
       int fsn,
       string fontName,
@@ -131,7 +131,7 @@ internal class FontInfo
         this.Stretch = stretch;
     }
 
-    public FontInfo(
+    public ZOneFontInfo(
       int csn,
       int fsn,
       string fontName,

@@ -1,3 +1,5 @@
+// The engine's files name this number format zxyZ.
+global using zxyZ = FormatDigitsNumber;
 using System;
 
 internal class FormatDigitsNumber {

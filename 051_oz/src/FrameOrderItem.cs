@@ -1,4 +1,3 @@
-using oz.report.data;
 using oz.client.util;
 using System.Windows;
 

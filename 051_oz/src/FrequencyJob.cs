@@ -1,5 +1,6 @@
+// The engine's files name this job znxZ.
+global using znxZ = FrequencyJob;
 using System;
-using oz.viewer.exp;
 using oz.viewer.util;
 
 /// <summary>

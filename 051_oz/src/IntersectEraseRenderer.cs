@@ -1,4 +1,5 @@
-using oz.server.OSET;
+// The engine's files name this render pass zLuZ.
+global using zLuZ = IntersectEraseRenderer;
 
 /// <summary>
 /// A render pass that draws nothing. It marks every path or rectangle that intersects the given
@@ -31,6 +32,13 @@ class IntersectEraseRenderer : zvCZ
             return this.m_erasedCount;
         }
         /// <summary>
+        /// The engine's files read the erased count under this name.
+        /// </summary>
+        public int XM6bq()
+        {
+            return this.m_erasedCount;
+        }
+        /// <summary>
         /// A shape is marked erased by setting bit 0x80 of its byte at xAAdQ, for example 0x05
         /// becomes 0x85. A shape that is already marked stays unchanged but is still counted.
         /// </summary>
@@ -40,7 +48,7 @@ class IntersectEraseRenderer : zvCZ
             {
                 // When the revision check fails and comments are protected, the shape is left
                 // untouched and not counted.
-                if (!this.m_template.CheckRevision_ProtectEdits(this.xNzdQ) && this.m_template.Xwkbq().GetOptAll().GetOptOZD().IsProtectComment(true))
+                if (!this.m_template.CheckRevision_ProtectEdits(this.revision) && this.m_template.Xwkbq().GetOptAll().GetOptOZD().IsProtectComment(true))
                 {
                     return;
                 }
@@ -61,11 +69,11 @@ class IntersectEraseRenderer : zvCZ
             this.m_streamId = streamId;
             // This replaces the placeholder stream with the writable one for this stream id.
             // endWrite must be paired with the same id.
-            this.m_stream = this.xncbQ.beginWrite(streamId);
+            this.m_stream = this.image.beginWrite(streamId);
         }
         protected override void onStreamEnd(int streamId)
         {
-            this.xncbQ.endWrite(this.m_streamId);
+            this.image.endWrite(this.m_streamId);
             this.m_stream = null;
             base.onStreamEnd(streamId);
         }

@@ -1,4 +1,5 @@
-using oz.viewer.exp;
+// The engine's files name this job zqxZ.
+global using zqxZ = MaxJob;
 
 /// <summary>
 /// double.MinValue marks that no group has been seen yet.

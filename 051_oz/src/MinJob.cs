@@ -1,4 +1,5 @@
-using oz.viewer.exp;
+// The engine's files name this job zsxZ.
+global using zsxZ = MinJob;
 
 /// <summary>
 /// double.MaxValue marks that no group has been seen yet.

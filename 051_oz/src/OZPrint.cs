@@ -1,3 +1,7 @@
+global using zJBZ = OZColor;
+global using zCBZ = OZAbstractButton;
+global using AbstractButton = OZAbstractButton;
+global using zzBZ = OZGraphics;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -323,6 +327,22 @@ internal class OZColor
     public Brush getBrush()
     {
         return new SolidColorBrush(color);
+    }
+
+    public static readonly OZColor xtwdQ = Black;
+    public static readonly OZColor xswdQ = White;
+
+    public SolidColorBrush XBtcq()
+    {
+        return new SolidColorBrush(color);
+    }
+
+    /// <summary>
+    /// The colour as a 32-bit ARGB pixel (alpha in the top byte, blue in the low byte).
+    /// </summary>
+    public int XF6bq()
+    {
+        return (color.A << 24) | (color.R << 16) | (color.G << 8) | color.B;
     }
 }
 internal class OZFontComboBox :oz.util.ui.JComboBox

@@ -70,10 +70,10 @@ public zsCZ(zrCZ image)
     _font = new zCCZ();
     // -1 means the image has no main stream yet, so one is made and recorded. Later recorders then
     // write into that same stream.
-    int mainStream = image.XHwcq();
+    int mainStream = image.getMainStream();
     if (mainStream == -1)
     {
-      mainStream = image.XDwcq();
+      mainStream = image.newSurfaceStream();
       image.setMainStream(mainStream);
     }
     _mainWriter = image.beginWrite(mainStream);
@@ -126,7 +126,7 @@ protected void add(zXCZ shape)
     }
   }
   else
-    _captureGroup.xrmbQ.Add((object) shape);
+    _captureGroup.xrmbQ.Add(shape);
 }
 
 protected int Xuxcq()
@@ -135,7 +135,7 @@ protected int Xuxcq()
   // the last stream id is reused. Before any change it stays -1.
   if (_penChanged)
   {
-    int stream = _image.XCwcq();
+    int stream = _image.newCompositeStream();
     zYCZ writer = _image.beginWrite(stream);
     _pen.write(_image, writer);
     _penStyleId = stream;
@@ -149,7 +149,7 @@ protected int Xtxcq()
 {
   if (_fontChanged)
   {
-    int stream = _image.XCwcq();
+    int stream = _image.newCompositeStream();
     zYCZ writer = _image.beginWrite(stream);
     _font.write(_image, writer);
     _fontStyleId = stream;
@@ -369,7 +369,7 @@ public int beginGroup(int streamId)
   // is used as it is.
   if (streamId == -1)
   {
-    streamId = _image.XDwcq();
+    streamId = _image.newSurfaceStream();
     _currentGroup.xeAdQ = false;
   }
   else

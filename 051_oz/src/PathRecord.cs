@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Controls;
-using valnolin.cframework.cp.@base;
 /// <summary>
 /// Builds one binary path record: a header byte, then opcode-tagged segments, each with its
 /// coordinates as floats and optional extension bytes.
@@ -48,6 +47,24 @@ internal class PathRecord : zBCZ
 	{
 		renderInfo = new PathRenderInfo();
 		return renderInfo;
+	}
+
+	/// <summary>
+	/// The engine's files read the path bytes, GetRenderInfo and CreateRenderInfo under these names.
+	/// </summary>
+	public zRnZ xk3bQ
+	{
+		get { return pathStream; }
+	}
+
+	public PathRenderInfo X6xcq()
+	{
+		return GetRenderInfo();
+	}
+
+	public PathRenderInfo X8xcq()
+	{
+		return CreateRenderInfo();
 	}
 
 	public PathRecord Clone()

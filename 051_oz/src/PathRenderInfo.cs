@@ -1,5 +1,4 @@
 using System.Windows;
-using valnolin.cframework.cp.@base;
 /// <summary>
 /// Holds rendering settings attached to a path record.
 /// </summary>
@@ -59,6 +58,24 @@ internal class PathRenderInfo
 	public void setFrameInfo(string str)
 	{
 		frameInfo = str;
+	}
+
+	/// <summary>
+	/// The engine's files read the pen thickness, ratio and render type under these names.
+	/// </summary>
+	public float Xbycq()
+	{
+		return penThickness;
+	}
+
+	public float Xcycq()
+	{
+		return ratio;
+	}
+
+	public int Xdycq()
+	{
+		return renderType;
 	}
 
 	/// <summary>

@@ -1,3 +1,5 @@
+using zMlZ = MaskPatternItem;
+
 /// <summary>
 /// Text filter that formats input against a stored pattern, filling open positions with a prompt
 /// character (default '_'). Parsed patterns are cached and rebuilt lazily after the pattern
@@ -33,7 +35,7 @@ class PatternStringFilter : zNlZ {
         int idx;
         int charIdx;
         bool strict = true;
-        bool emptyAllowed = XEKq();
+        bool emptyAllowed = isAllowEmpty();
         char promptChar = getPromptChar();
         // On empty input with empty not allowed, the result is the pattern skeleton. Literal
         // segments are copied, and each input segment becomes prompt characters. For example, a
@@ -49,10 +51,10 @@ class PatternStringFilter : zNlZ {
             char[] chArr = new char[length];
             int index = 0;
             for (idx = 0; idx < lpcMD.length(); idx++) {
-                string segment = lpcMD.GetAt(idx).xzhQ;
+                string segment = lpcMD.GetAt(idx).strPattern;
                 // A positive value marks a segment that takes user input. Any other segment is
                 // written out literally.
-                if (lpcMD.GetAt(idx).xFQ > 0) {
+                if (lpcMD.GetAt(idx).nType > 0) {
                     for (charIdx = 0; charIdx < zYuZ.length(segment); charIdx++) {
                         chArr[index] = promptChar;
                         index++;
@@ -131,7 +133,7 @@ class PatternStringFilter : zNlZ {
         }
         int idx;
         bool strict = true;
-        bool emptyAllowed = XEKq();
+        bool emptyAllowed = isAllowEmpty();
         char promptChar = getPromptChar();
         int bestPrimary = -1;
         int bestSecondary = -1;
@@ -191,7 +193,7 @@ class PatternStringFilter : zNlZ {
         }
         int idx;
         bool strict = true;
-        bool emptyAllowed = XEKq();
+        bool emptyAllowed = isAllowEmpty();
         char promptChar = getPromptChar();
         int bestPrimary = -1;
         int bestSecondary = -1;

@@ -1,6 +1,7 @@
+// The engine's files name this render pass zNuZ.
+global using zNuZ = RectangleEraseRenderer;
 using System;
 
-using oz.server.OSET;
 
 
 /// <summary>
@@ -33,15 +34,22 @@ class RectangleEraseRenderer : zvCZ
         {
             return this.m_result;
         }
+        /// <summary>
+        /// The engine's files read the result under this name.
+        /// </summary>
+        public int XN6bq()
+        {
+            return this.m_result;
+        }
         protected override void onStreamBegin(int streamId)
         {
             base.onStreamBegin(streamId);
             this.m_streamId = streamId;
-            this.m_stream = this.xncbQ.beginWrite(streamId);
+            this.m_stream = this.image.beginWrite(streamId);
         }
         protected override void onStreamEnd(int streamId)
         {
-            this.xncbQ.endWrite(this.m_streamId);
+            this.image.endWrite(this.m_streamId);
             this.m_stream = null;
             base.onStreamEnd(streamId);
         }
@@ -64,7 +72,7 @@ class RectangleEraseRenderer : zvCZ
             if (Math.Abs(shape.xN3Q - this.m_x1) < 0.01 && Math.Abs(shape.xO3Q - this.m_y1) < 0.01 && Math.Abs(shape.xP3Q - this.m_x2) < 0.01 && Math.Abs(shape.xQ3Q - this.m_y2) < 0.01)
             {
                 this.m_result = -1;
-                if (!this.m_template.CheckRevision_ProtectEdits(this.xNzdQ) && this.m_template.Xwkbq().GetOptAll().GetOptOZD().IsProtectComment(true))
+                if (!this.m_template.CheckRevision_ProtectEdits(this.revision) && this.m_template.Xwkbq().GetOptAll().GetOptOZD().IsProtectComment(true))
                 {
                     return;
                 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using AppletBase = zDBZ;
 
 internal class ReportApplet : AppletBase
 {
@@ -27,7 +28,7 @@ internal class ReportApplet : AppletBase
 		parameters = lowered;
 	}
 
-	internal string getParameter(string name)
+	internal override string getParameter(string name)
 	{
 		if (parameters == null)
 		{

@@ -32,8 +32,9 @@ class ResourceCommand : zICZ
 			resource.fontName = readString(stream);
 			resource.color = readInt(stream);
 			resource.fontSize = readFloat(stream);
-			resource.bold = (readByte(stream) == 0x01);
+			// The font command writes italic before bold.
 			resource.italic = (readByte(stream) == 0x01);
+			resource.bold = (readByte(stream) == 0x01);
 			resource.fontScaleX = readFloat(stream);
 			break;
 		default:

@@ -54,7 +54,7 @@ class ShapeIntersection
 		return true;
 	}
 
-	public static bool isIntersectShape(float a1x, float a1y, float a2x, float a2y, ShapeInfo shape)
+	public static bool isIntersectShape(float a1x, float a1y, float a2x, float a2y, z2CZ shape)
 	{
 		float l, r;
 		if( a1x < a2x )
@@ -79,18 +79,18 @@ class ShapeIntersection
 			b = a1y;
 		}
 
-		if( !isIntersectRect( l, t, r, b, shape.left, shape.top, shape.right, shape.bottom ) )
+		if( !isIntersectRect( l, t, r, b, shape.xN3Q, shape.xO3Q, shape.xP3Q, shape.xQ3Q ) )
 		{
 			return false;
 		}
 
 		// Bitmap shapes get a precise test against their path; other shapes accept the
 		// bounding-box result.
-		if( shape.opCode == 'B' || shape.opCode == 'D' ) // bitmap
+		if( shape.xrAdQ == 'B' || shape.xrAdQ == 'D' ) // bitmap
 		{
-			zpCZ cQuery = new zpCZ(a1x, a1y, a2x, a2y);
-			zvCZ.doPath(shape.pathStream, cQuery);
-			return cQuery.XAwcq();
+			LineIntersectionTester cQuery = new LineIntersectionTester(a1x, a1y, a2x, a2y);
+			zvCZ.doPath(shape.xk3bQ, cQuery);
+			return cQuery.IsIntersected();
 		}
 		else
 		{

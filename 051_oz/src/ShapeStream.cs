@@ -1,4 +1,3 @@
-using oz.server.OSET;
 
 
 /// <summary>
@@ -22,6 +21,21 @@ internal class ShapeStream
     public zPnZ getBuffer()
     {
         return this.m_buffer;
+    }
+    /// <summary>
+    /// The engine's files read the buffer under this name.
+    /// </summary>
+    public zPnZ Xvycq()
+    {
+        return this.m_buffer;
+    }
+    /// <summary>
+    /// Empties the buffer for a fresh write and drops the kept references.
+    /// </summary>
+    public void XKgq()
+    {
+        this.m_buffer.Clear();
+        this.m_references.RemoveAll();
     }
     /// <summary>
     /// Copies the bytes and the current position but not the references.

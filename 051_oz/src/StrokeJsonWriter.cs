@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using valnolin.cframework.cp.@base;
 /// <summary>
 /// Turns path callbacks into JSON stroke arrays of points with x, y, time and pressure. Coordinates
 /// are mapped into a box that keeps the aspect ratio nRatio (width over height).

@@ -1,4 +1,5 @@
-using oz.viewer.exp;
+// The engine's files name this job zHxZ.
+global using zHxZ = SumJob;
 
 /// <summary>
 /// Sums a field. doJobSummary replaces the sum and doJobTotal adds each group's sum, so each new

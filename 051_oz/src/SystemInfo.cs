@@ -6,12 +6,12 @@ using System;
  internal class SystemInfo {
 	  public static Boolean IsArabic()
         {
-			return ViewerContext.GetCurrent().isArabic;
+			return ViewerContext.GetInstance().isArabic;
 		}
 
 		public static void SetIsArabic(Boolean arabic)
         {
-			ViewerContext.GetCurrent().isArabic = arabic;
+			ViewerContext.GetInstance().isArabic = arabic;
 		}
 
 		internal static Boolean IsWindows()

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using oz.viewer.exp;
 
 /// <summary>
 /// Markup element that has a name, attributes and children. ToString renders it as the start tag,

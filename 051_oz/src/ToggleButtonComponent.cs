@@ -4,7 +4,6 @@ using System.Windows;
 using common.io;
 using valnolin.client.shape.cmd;
 using valnolin.client.util;
-using valnolin.cframework.cp.@base;
 using valnolin.cframework.cp.gs;
 using valnolin.cframework.cp.io;
 /// <summary>

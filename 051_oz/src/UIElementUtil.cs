@@ -1,3 +1,7 @@
+global using zEBZ = UIElementUtil;
+global using UIElementHelper = UIElementUtil;
+global using OZComponentUtil = UIElementUtil;
+global using ElementUtil = UIElementUtil;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -102,7 +102,7 @@ class VectorImageWriter : zvCZ
             output.writeChar('\n');
         }
         output.write("<page r=\"");
-        output.writeInt(xncbQ.XHwcq());
+        output.writeInt(image.getMainStream());
         output.write("\"></page>");
         if (newLine)
         {

@@ -1,3 +1,11 @@
+// The engine's files name this context zPxZ.
+global using zPxZ = ViewerContext;
+global using OZCViewerGlobal = ViewerContext;
+global using ViewerGlobal = ViewerContext;
+global using UIThread = ViewerContext;
+global using UIInvoker = ViewerContext;
+global using OZUIInvoker = ViewerContext;
+global using OZUIThread = ViewerContext;
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -107,6 +115,21 @@ internal class ViewerContext {
     public int value13;
     public int value14;
     public z1uZ<string, object> properties;
+
+    /// <summary>The reports opened so far, which numbers the names of unnamed reports.</summary>
+    public int reportCount;
+
+    /// <summary>The UI calls a new frame starts with as still waiting; set to 0 by the frame.</summary>
+    public int PendingCount;
+
+    /// <summary>Numbers the page folders of the report managers (ozpages0, ozpages1, ...).</summary>
+    public int m_nTempFolderNo;
+
+    /// <summary>Numbers the items of the reports' tables of contents.</summary>
+    public int m_nTocItemNo;
+
+    /// <summary>Set when the HTML5 SVG viewer is asked to print through PDF.</summary>
+    public bool PdfPrint;
 
     public delegate void InvokeUIDelegate();
 
@@ -224,4 +247,62 @@ internal class ViewerContext {
 
     public ViewerContext() {
     }
+
+    /// <summary>
+    /// The engine's files reach the context and these members under the following names.
+    /// </summary>
+    public static ViewerContext XkSbq() {
+        return GetInstance();
+    }
+
+    public static ViewerContext getInstance() {
+        return GetInstance();
+    }
+
+    public zSxZ xledQ { get { return currentViewer; } set { currentViewer = value; } }
+
+    public Dictionary<int, zSxZ> xnedQ { get { return viewers; } }
+
+    public WeakReference xc3Q { get { return weakReference; } set { weakReference = value; } }
+
+    public z1uZ<string, long> xmedQ { get { return longValues; } }
+
+    public z1uZ<string, object> xKedQ { get { return properties; } set { properties = value; } }
+
+    public Hashtable xRedQ { get { return sharedTable; } set { sharedTable = value; } }
+
+    public z4mZ xSedQ { get { return layout; } set { layout = value; } }
+
+    public zCzZ xHedQ { get { return tracker; } set { tracker = value; } }
+
+    /// <summary>
+    /// Counters: component ids (xjedQ, kept to 24 bits by its users), viewer ids, and the numbers
+    /// of exported images and temporary files; the image number starts at 1.
+    /// </summary>
+    public int xjedQ;
+    public int xkedQ;
+    public int xyedQ;
+    public int xAedQ;
+    public int xDedQ;
+    public int xEedQ;
+    public int xLedQ;
+    public int xNedQ = 1;
+
+    /// <summary>
+    /// The lock shared by all components while they build their default property set.
+    /// </summary>
+    public string xIRbQ = "";
+
+    /// <summary>
+    /// The export prefix of a client-side save; while it is set, exported images go to files of
+    /// their own.
+    /// </summary>
+    public string xxedQ = "";
+
+    public bool xuedQ;
+    public bool xvedQ;
+    public bool xwedQ;
+    public bool xOedQ;
+    public bool isErrorMessage;
+    public bool isArabic;
 }

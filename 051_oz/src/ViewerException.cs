@@ -1,4 +1,7 @@
+// The engine's files name this exception zgcZ as well; its base is the viewer's COZSystemError.
+global using zgcZ = ViewerException;
 using System;
+using ViewerExceptionBase = oz.viewer.common.COZSystemError;
 
 /// <summary>
 /// Adds no state or behavior; every constructor passes its arguments unchanged to

@@ -3,7 +3,7 @@
 /// chain. A set marked shared is never changed in place; a write to it returns a new child set that
 /// holds the change.
 /// </summary>
-internal class XProperties {
+internal class zSxZ {
     public const int GroupBase1 = 268435456;
     public const int GroupBase2 = 536870912;
     public const int GroupBase3 = 805306368;
@@ -21,16 +21,16 @@ internal class XProperties {
     public const int GroupFlag4 = 67108864;
     public const int GroupFlag5 = 83886080;
     public const int GroupFlagHalf = 8388608;
-    public z4uZ<object> m_values;
+    public z4uZ<object> xbfdQ;
     public int m_id;
-    public XProperties m_parent;
-    public bool m_shared;
+    public zSxZ m_parent;
+    public bool xdfdQ;
     /// <summary>
     /// A negative nID takes the next id from the global counter. If the counter hands out -1, one
     /// more id is drawn so no set ends up with -1 as its id.
     /// </summary>
-    public XProperties(int nID) {
-        m_values = null;
+    public zSxZ(int nID) {
+        xbfdQ = null;
         if (nID >= 0) {
             m_id = nID;
         } else {
@@ -40,23 +40,23 @@ internal class XProperties {
             }
         }
         m_parent = null;
-        m_shared = false;
+        xdfdQ = false;
     }
-    public XProperties() {
+    public zSxZ() {
         m_id = zPxZ.XkSbq().xkedQ++;
-        m_shared = false;
+        xdfdQ = false;
         m_parent = null;
-        m_values = null;
+        xbfdQ = null;
     }
     /// <summary>
     /// Reuses the registered set for a non-negative nID unless bIgnore is set, and reports the
     /// reuse through bRef. Only sets built from a negative nID are added to the registry, under
     /// their generated id.
     /// </summary>
-    public static XProperties MakeXProperties(int nID, bool bIgnore, ref bool bRef) {
-        System.Collections.Generic.Dictionary<int, XProperties> registry = zPxZ.XkSbq().xnedQ;
+    public static zSxZ MakeXProperties(int nID, bool bIgnore, ref bool bRef) {
+        System.Collections.Generic.Dictionary<int, zSxZ> registry = zPxZ.XkSbq().xnedQ;
         lock (registry) {
-            XProperties props;
+            zSxZ props;
             if (!bIgnore && nID >= 0 && zPxZ.XkSbq().xnedQ.ContainsKey(nID)) {
                 props = zPxZ.XkSbq().xnedQ[nID];
                 if (props != null) {
@@ -65,42 +65,42 @@ internal class XProperties {
                 }
             }
             bRef = false;
-            props = new XProperties(nID);
+            props = new zSxZ(nID);
             if (nID < 0) {
                 zPxZ.XkSbq().xnedQ.Add(props.m_id, props);
             }
             return props;
         }
     }
-    public static XProperties Create() {
-        return MakeXProperties((XProperties)null);
+    public static zSxZ XUgcq() {
+        return MakeXProperties((zSxZ)null);
     }
     /// <summary>
     /// Passing an existing set marks it shared and returns the same instance. Later writes through
     /// either holder then go to a copy, so the other holder never sees the change.
     /// </summary>
-    public static XProperties MakeXProperties(XProperties cp) {
+    public static zSxZ MakeXProperties(zSxZ cp) {
         if (cp == null) {
-            XProperties props = new XProperties();
+            zSxZ props = new zSxZ();
             return props;
         }
-        cp.m_shared = true;
+        cp.xdfdQ = true;
         return cp;
     }
-    public int GetID() {
+    public int X9xq() {
         return m_id;
     }
     public void SetID(int id) {
         m_id = id;
     }
-    public void SetParent(XProperties parent) {
+    public void SetParent(zSxZ parent) {
         m_parent = parent;
     }
-    public XProperties GetParent() {
+    public zSxZ GetParent() {
         return m_parent;
     }
     public bool Find(int k) {
-        if (m_values != null && m_values.containsKey(k)) {
+        if (xbfdQ != null && xbfdQ.containsKey(k)) {
             return true;
         }
         return m_parent != null && m_parent.Find(k);
@@ -110,8 +110,8 @@ internal class XProperties {
     /// an exception.
     /// </summary>
     private object GetVar(int k) {
-        if (m_values != null && m_values.containsKey(k)) {
-            return m_values.@get(k);
+        if (xbfdQ != null && xbfdQ.containsKey(k)) {
+            return xbfdQ.@get(k);
         }
         if (m_parent != null) {
             return m_parent.GetVar(k);
@@ -119,8 +119,8 @@ internal class XProperties {
         throw new zgcZ("property not found : " + zyuZ._toString<int>(k));
     }
     private object GetVar_(int k) {
-        if (m_values != null && m_values.containsKey(k)) {
-            return m_values.@get(k);
+        if (xbfdQ != null && xbfdQ.containsKey(k)) {
+            return xbfdQ.@get(k);
         }
         if (m_parent != null) {
             return m_parent.GetVar_(k);
@@ -133,13 +133,13 @@ internal class XProperties {
     public int GetInt(int k) {
         return (int)GetVar(k);
     }
-    public XProperties PutInt(int k, int v) {
+    public zSxZ PutInt(int k, int v) {
         return PutVar(k, v);
     }
     public string GetString(int k) {
         return zYuZ.toString(GetVar(k));
     }
-    public XProperties PutString(int k, string v) {
+    public zSxZ PutString(int k, string v) {
         return PutVar(k, v);
     }
     /// <summary>
@@ -149,45 +149,45 @@ internal class XProperties {
     public double GetFloat(int k) {
         return (float)GetVar(k);
     }
-    public XProperties PutFloat(int k, double v) {
+    public zSxZ PutFloat(int k, double v) {
         return PutVar(k, (float)v);
     }
-    public XProperties PutFloat(int k, float v) {
+    public zSxZ PutFloat(int k, float v) {
         return PutVar(k, v);
     }
     public double GetDouble(int k) {
         return (double)GetVar(k);
     }
-    public XProperties PutDouble(int k, double v) {
+    public zSxZ PutDouble(int k, double v) {
         return PutVar(k, v);
     }
     public int GetColor(int k) {
         return (int)GetVar(k);
     }
-    public XProperties PutColor(int k, int v) {
+    public zSxZ PutColor(int k, int v) {
         return PutVar(k, v);
     }
     public bool GetBool(int k) {
         return (bool)GetVar(k);
     }
-    public XProperties PutBool(int k, bool v) {
+    public zSxZ PutBool(int k, bool v) {
         return PutVar(k, v);
     }
     public object GetObject(int k) {
         return GetVar(k);
     }
-    public XProperties PutObject(int k, object v) {
+    public zSxZ PutObject(int k, object v) {
         return PutVar(k, v);
     }
     /// <summary>
     /// Always use the returned set, because a shared set yields a new child here. Callers reassign,
     /// as in xmKbQ = xmKbQ.PutInt(...). v must not be null, since v.Equals is called on it.
     /// </summary>
-    public XProperties PutVar(int k, object v) {
-        XProperties target = this;
+    public zSxZ PutVar(int k, object v) {
+        zSxZ target = this;
         // With no value map, current is NotFound. When the map exists but lacks k, current is
         // null, which still takes the first branch.
-        object current = m_values != null ? m_values.containsKey(k) ? m_values.@get(k) : null : NotFound;
+        object current = xbfdQ != null ? xbfdQ.containsKey(k) ? xbfdQ.@get(k) : null : NotFound;
         if (current != NotFound) {
             if (v.Equals(current)) {
                 return target;
@@ -198,14 +198,14 @@ internal class XProperties {
                 // the parent value shows through. A shared set instead gets a child holding the
                 // value.
                 if (current != NotFound && v.Equals(current)) {
-                    if (m_shared) {
-                        XProperties copy = Create();
+                    if (xdfdQ) {
+                        zSxZ copy = XUgcq();
                         copy.SetParent(target);
                         target = copy;
-                        target.m_values = new z4uZ<object>();
-                        target.m_values.put(k, v);
+                        target.xbfdQ = new z4uZ<object>();
+                        target.xbfdQ.put(k, v);
                     } else {
-                        m_values.@remove(k);
+                        xbfdQ.@remove(k);
                     }
                     return target;
                 }
@@ -217,17 +217,17 @@ internal class XProperties {
             }
         }
         // This is reached only when v differs from both the local and the inherited value.
-        if (m_shared) {
-            XProperties copy = Create();
+        if (xdfdQ) {
+            zSxZ copy = XUgcq();
             copy.SetParent(target);
             target = copy;
-            target.m_values = new z4uZ<object>();
-            target.m_values.put(k, v);
+            target.xbfdQ = new z4uZ<object>();
+            target.xbfdQ.put(k, v);
         } else {
-            if (m_values == null) {
-                m_values = new z4uZ<object>();
+            if (xbfdQ == null) {
+                xbfdQ = new z4uZ<object>();
             }
-            m_values.put(k, v);
+            xbfdQ.put(k, v);
         }
         return target;
     }

@@ -1,3 +1,5 @@
+// The engine's files name the chart pivot position ChartPosition zGkZ.
+global using zGkZ = ChartPosition;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.IO;

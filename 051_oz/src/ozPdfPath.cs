@@ -1,3 +1,5 @@
+// The engine's files name this path consumer zNCZ.
+global using zNCZ = OzPdfPath;
 /// <summary>
 /// All geometry is forwarded in the same order it arrives, with each point transformed.
 /// </summary>
@@ -23,6 +25,14 @@ internal class OzPdfPath : zqCZ
     }
 
     public zzhZ GetDrawingContext()
+    {
+        return drawingContext;
+    }
+
+    /// <summary>
+    /// The engine's files read the drawing context under this name.
+    /// </summary>
+    public zzhZ Xiycq()
     {
         return drawingContext;
     }

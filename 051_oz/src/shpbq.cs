@@ -1,3 +1,13 @@
+// The engine's vector image: the renderer base ImageRenderer is zvCZ, the image HiImage zrCZ, a stream
+// buffer ShapeStream zYCZ, a path record PathRecord zKCZ with its PathRenderInfo zLCZ, the pen and
+// font resource command ResourceCommand zUCZ, and the segment test ShapeIntersection zoCZ.
+global using zvCZ = oz.viewer.util.ImageRenderer;
+global using zrCZ = oz.viewer.doc.HiImage;
+global using zYCZ = ShapeStream;
+global using zKCZ = PathRecord;
+global using zLCZ = PathRenderInfo;
+global using zUCZ = ResourceCommand;
+global using zoCZ = ShapeIntersection;
 using System;
 using System.IO;
 using System.Text;
@@ -277,7 +287,7 @@ internal class zKuZ : zvCZ
     /// </summary>
     protected void doEraseShape(z2CZ shape)
     {
-        if (!template.CheckRevision_ProtectEdits(this.xNzdQ))
+        if (!template.CheckRevision_ProtectEdits(this.revision))
         {
             isBlocked = true;
         }
@@ -297,13 +307,13 @@ internal class zKuZ : zvCZ
     {
         base.onStreamBegin(streamId);
         currentStreamId = streamId;
-        currentWriter = xncbQ.beginWrite(streamId);
+        currentWriter = image.beginWrite(streamId);
     }
 
     protected override void onStreamEnd(int streamId)
     {
         // endWrite uses the id saved in onStreamBegin, not the argument.
-        xncbQ.endWrite(currentStreamId);
+        image.endWrite(currentStreamId);
         currentWriter = null;
         base.onStreamEnd(streamId);
     }
@@ -421,7 +431,7 @@ internal class zGCZ : zXCZ
         // same child stream.
         if (xdAdQ == -1)
         {
-            xdAdQ = source.XDwcq();
+            xdAdQ = source.newSurfaceStream();
         }
         // The child shapes go into their own stream. If that stream cannot be opened, the method
         // returns 0 and writes nothing into the parent.

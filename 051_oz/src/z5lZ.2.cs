@@ -5,7 +5,6 @@ using oz.client.util;
 using OZWPFViewer_Lib;
 using WGzZTMxJkJc;
 using QW;
-using pdFZAgegI5k;
 
 internal partial class z5lZ
 {
@@ -762,21 +761,21 @@ internal partial class z5lZ
 	public string XnOq()
 	{
 		if (xQDbQ.xdpbQ == null) return "";
-		return pdFZAgegI5k.zzhZ.RGBNullableArrayToString(xQDbQ.xdpbQ);
+		return zzhZ.RGBNullableArrayToString(xQDbQ.xdpbQ);
 	}
 	/// <summary>
 	/// Replaces the grid line colour table with the result of parsing the string.
 	/// </summary>
 	public void setGridLineColorTableString(string s)
 	{
-		z2uZ p = pdFZAgegI5k.zzhZ.RGBNullableArrayFromString(s);
+		z2uZ p = zzhZ.RGBNullableArrayFromString(s);
 		if (xQDbQ.xdpbQ != null) xQDbQ.xdpbQ = null;
 		xQDbQ.xdpbQ = p;
 	}
 	public string XJNq()
 	{
 		if (xdpbQ.xdpbQ == null) return "";
-		return pdFZAgegI5k.zzhZ.RGBNullableArrayToString(xdpbQ.xdpbQ);
+		return zzhZ.RGBNullableArrayToString(xdpbQ.xdpbQ);
 
 	}
 	/// <summary>
@@ -788,7 +787,7 @@ internal partial class z5lZ
 		if (xdpbQ.xdpbQ != null) xdpbQ.xdpbQ = null;
 		if (!zyuZ.isEmpty(s))
 		{
-			z2uZ colorTable = pdFZAgegI5k.zzhZ.RGBNullableArrayFromString(s);
+			z2uZ colorTable = zzhZ.RGBNullableArrayFromString(s);
 			if (colorTable.length() == 0) colorTable = null;
 			xdpbQ.xdpbQ = colorTable;
 		}
@@ -933,7 +932,7 @@ internal partial class z5lZ
 	}
 	public void setGraphBorder(zbjZ i)
 	{
-		xGmbQ = new pdFZAgegI5k.zbjZ(i);
+		xGmbQ = new zbjZ(i);
 	}
 	public int XSOq()
 	{

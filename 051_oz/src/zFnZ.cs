@@ -5,14 +5,14 @@ using System.Windows.Media;
 /// Holds pen settings. cap and join are stored as raw ints and cast to WPF PenLineCap and
 /// PenLineJoin when read.
 /// </summary>
-internal class PenInfo
+internal class zFnZ
 {
 	private double thickness;
 	private int color; //color
 	private bool insideFrame;
 	private bool roundJoin;
 
-	public bool IsRoundJoin()
+	public bool Xzpbq()
 	{
 		return roundJoin;
 	}
@@ -44,14 +44,14 @@ internal class PenInfo
 	/// <summary>
 	/// Uses cap 0 and join 0, so roundJoin stays false.
 	/// </summary>
-	public PenInfo(int color, double thick) : this(color, thick, 0, 0, false)
+	public zFnZ(int color, double thick) : this(color, thick, 0, 0, false)
 	{
 	}
 
 	/// <summary>
 	/// Passes join 2. roundJoin is set only if that value shares a bit with PenLineJoin.Round.
 	/// </summary>
-	public PenInfo(int color, double thick, bool isInsideFrame) : this(color, thick, 0, 2, isInsideFrame)
+	public zFnZ(int color, double thick, bool isInsideFrame) : this(color, thick, 0, 2, isInsideFrame)
 	{
 	}
 
@@ -63,7 +63,7 @@ internal class PenInfo
 	private int cap = 2;
 	private byte alpha = 255;
 
-	public PenInfo(int color, double thick, int cap, int join, byte alpha)
+	public zFnZ(int color, double thick, int cap, int join, byte alpha)
 	{
 		this.cap = cap;
 		this.join = join;
@@ -79,11 +79,23 @@ internal class PenInfo
 		}
 	}
 
-	public PenInfo(int color, double thick, int cap, int join) : this(color, thick, cap, join, false)
+	public zFnZ(int color, double thick, int cap, int join) : this(color, thick, cap, join, false)
 	{
 	}
 
-	public PenInfo(int color, double thick, int cap, int join, bool isInsideFrame)
+	/// <summary>
+	/// The join is given by the cap value of the same number, so PenLineCap.Round also makes a
+	/// round join.
+	/// </summary>
+	public zFnZ(int color, double thick, PenLineCap cap, PenLineCap join) : this(color, thick, (int)cap, (int)join, false)
+	{
+	}
+
+	public zFnZ(int color, double thick, PenLineCap cap, PenLineCap join, byte alpha) : this(color, thick, (int)cap, (int)join, alpha)
+	{
+	}
+
+	public zFnZ(int color, double thick, int cap, int join, bool isInsideFrame)
 	{
 		this.cap = cap;
 		this.join = join;
@@ -97,17 +109,17 @@ internal class PenInfo
 		}
 	}
 
-	public int GetColor()
+	public int X4qq()
 	{
 		return this.color; //color
 	}
 
-	public double GetThickness()
+	public double XGCq()
 	{
 		return this.thickness;
 	}
 
-	public byte GetAlpha()
+	public byte X3qq()
 	{
 		return this.alpha;
 	}
@@ -117,23 +129,23 @@ internal class PenInfo
 /// <summary>
 /// Holds a brush color as an int together with a separate alpha byte.
 /// </summary>
-internal class BrushInfo
+internal class z7fZ
 {
 	private int color; //color
 	private byte alpha = 255;
 
-	public BrushInfo(int c, byte alpha)
+	public z7fZ(int c, byte alpha)
 	{
 		color = c;
 		this.alpha = alpha;
 	}
 
-	public int GetColor()
+	public int X4qq()
 	{
 		return this.color; //color
 	}
 
-	public byte GetAlpha()
+	public byte X3qq()
 	{
 		return this.alpha;
 	}

@@ -1,4 +1,4 @@
-internal class zdmZ : zbmZ
+internal partial class zdmZ : zbmZ
 {
     private zQuZ<zZmZ> xnLbQ;
     private zQuZ<zZmZ> xoLbQ;

@@ -1,4 +1,6 @@
 using System;
+using OZWPFViewer.viewer;
+using zgBZ = DashLineDrawer;
 
 /// <summary>
 /// Emits SVG markup for one page of one document through m_writer. Output is nested: an outer group

@@ -1,3 +1,6 @@
+global using BorderFactory = zrBZ;
+global using OZBorderFactory = zrBZ;
+global using UIBorderFactory = zrBZ;
 using System.Windows.Controls;
 using oz.viewer.ui.item;
 using System.Windows;

@@ -1,4 +1,7 @@
 using System;
+using zwhZ = oz.viewer.wpf.awt.ShapePath;
+using zMhZ = oz.@internal.OZUnitRotate;
+using zNhZ = oz.@internal.OZUnitDown;
 
 internal partial class zyhZ : zzhZ
 {

@@ -1,4 +1,6 @@
 using System;
+using zwhZ = oz.viewer.wpf.awt.ShapePath;
+using OZLib = zyuZ;
 using System.IO;
 using System.Drawing;
 using System.Windows;

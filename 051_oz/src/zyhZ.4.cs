@@ -1,4 +1,6 @@
 using System;
+using OZWPFViewer.viewer;
+using zwhZ = oz.viewer.wpf.awt.ShapePath;
 
 internal partial class zyhZ : zzhZ
 {

@@ -1,4 +1,6 @@
 using System;
+using zwhZ = oz.viewer.wpf.awt.ShapePath;
+using zLhZ = oz.@internal.OZUnitLtoR;
 
 //
 using System.Windows;
@@ -813,12 +815,12 @@ internal partial class zyhZ:zzhZ
 		/// <summary>
 		/// Float variant of stoz_x, with no rounding, for sub-pixel GDI+ coordinates.
 		/// </summary>
-		public virtual float stoz_x_(double size)
+		public override float stoz_x_(double size)
 		{
 				return (float) (size * m_DrawingZoom + xOf) + m_xOrigin;
 		}
 
-		public virtual float stoz_y_(double size)
+		public override float stoz_y_(double size)
 		{
 				return (float) (size * m_DrawingZoom  + yOf) + m_yOrigin;
 		}
@@ -831,7 +833,7 @@ internal partial class zyhZ:zzhZ
 		}
 
 //-------------------------------i  Original  ------------------------
-		public virtual double ztos(int size)
+		public override double ztos(int size)
 		{ 
 			return (size/m_DrawingZoom); 
 		}
@@ -851,17 +853,17 @@ internal partial class zyhZ:zzhZ
 		}
 //-------------------------------f Original  ------------------------
 
-		public  virtual double get_dc_scale()
+		public  override double get_dc_scale()
 		{ 
 			return m_DrawingZoom; 
 		}
 
-		public  virtual double get_x_dc_offset()
+		public  override double get_x_dc_offset()
 		{ 
 			return xOf; 
 		}
 
-		public  virtual double get_y_dc_offset()
+		public  override double get_y_dc_offset()
 		{ 
 			return yOf; 
 		}

@@ -1,9 +1,7 @@
 using System;
 
 using common.io;
-using OZON.OZON_util;
 using System.Windows;
-using OZON.OZON_user;
 namespace OZON
 {
     /// <summary>
@@ -92,11 +90,11 @@ namespace OZON
             double angle;
             zajZ[] ps;
             // A zero or negative thickness draws neither the shaft nor the heads.
-            if (getThickness() <= 0.0)
+            if (Xrmbq() <= 0.0)
             {
                 return;
             }
-            switch (getLineType())
+            switch (Xwabq())
             {
                 case 1:
                     {
@@ -148,9 +146,9 @@ namespace OZON
             length = Math.Sqrt((double)((right - left) * (right - left) + (bottom - top) * (bottom - top)));
             cosAngle = (right - left) / length;
             sinAngle = (bottom - top) / length;
-            arrowType = getArrowType();
-            arrowDirection = getArrowDirection();
-            arrowLen = getArrowSize();
+            arrowType = XKKq();
+            arrowDirection = XIKq();
+            arrowLen = XJKq();
             // endX and endY mark the base of the end head, arrowLen back from (right, bottom).
             // startX and startY do the same forward from (left, top). A direction outside 1 to 3
             // draws no shaft, and since every head check below fails, no head either.
@@ -160,14 +158,14 @@ namespace OZON
                     {
                         endX = right - arrowLen * cosAngle;
                         endY = bottom - arrowLen * sinAngle;
-                        pDC.drawThinLine(left, top, endX, endY, getThickness(), getDash(), getGap(), getLineColor());
+                        pDC.drawThinLine(left, top, endX, endY, Xrmbq(), Xuabq(), Xlabq(), Xqmbq());
                         break;
                     }
                 case 2:
                     {
                         startX = left + arrowLen * cosAngle;
                         startY = top + arrowLen * sinAngle;
-                        pDC.drawThinLine(startX, startY, right, bottom, getThickness(), getDash(), getGap(), getLineColor());
+                        pDC.drawThinLine(startX, startY, right, bottom, Xrmbq(), Xuabq(), Xlabq(), Xqmbq());
                         break;
                     }
                 case 3:
@@ -176,13 +174,13 @@ namespace OZON
                         endY = bottom - arrowLen * sinAngle;
                         startX = left + arrowLen * cosAngle;
                         startY = top + arrowLen * sinAngle;
-                        pDC.drawThinLine(startX, startY, endX, endY, getThickness(), getDash(), getGap(), getLineColor());
+                        pDC.drawThinLine(startX, startY, endX, endY, Xrmbq(), Xuabq(), Xlabq(), Xqmbq());
                         break;
                     }
             }
             // Heads are filled in the line colour with the pen deselected, so no outline is drawn.
             // Both brush and pen are restored at the end.
-            brush = pDC.CreateBrush(getLineColor());
+            brush = pDC.CreateBrush(Xqmbq());
             saveBrush = pDC.SelectBrush(brush);
             savePen = pDC.SelectPen(null);
             switch (arrowType)
@@ -330,7 +328,7 @@ namespace OZON
         /// Builds a rectangle from the line box and head points, in local coordinates whose origin
         /// is (0, 0), not the paint position.
         /// </summary>
-        public zbjZ getArrowBounds()
+        public zbjZ XHKq()
         {
             // The rectangle starts as the whole box from (0, 0) to (xQrQ, xRrQ). Head points are
             // then passed to ExpandRect.
@@ -350,7 +348,7 @@ namespace OZON
             int arrowDirection;
             double arrowLen;
             double angle;
-            switch (getLineType())
+            switch (Xwabq())
             {
                 case 1:
                     {
@@ -395,9 +393,9 @@ namespace OZON
             length = Math.Sqrt((double)((right - left) * (right - left) + (bottom - top) * (bottom - top)));
             cosAngle = (right - left) / length;
             sinAngle = (bottom - top) / length;
-            arrowType = getArrowType();
-            arrowDirection = getArrowDirection();
-            arrowLen = getArrowSize();
+            arrowType = XKKq();
+            arrowDirection = XIKq();
+            arrowLen = XJKq();
             switch (arrowType)
             {
                 case 1:
@@ -516,9 +514,9 @@ namespace OZON
         public override void writeMe(CJDataOutputStream os, int version)
         {
             base.writeMe(os, version);
-            os.writeInt(getArrowType());
-            os.writeInt(getArrowDirection());
-            zyuZ.writeFloat_CPP(os, (float)getArrowSize());
+            os.writeInt(XKKq());
+            os.writeInt(XIKq());
+            zyuZ.writeFloat_CPP(os, (float)XJKq());
         }
 
         public void setArrowType(int i)
@@ -526,7 +524,7 @@ namespace OZON
             xmKbQ = xmKbQ.PutInt(xkHbQ, i);
         }
 
-        public int getArrowType()
+        public int XKKq()
         {
             return xmKbQ.GetInt(xkHbQ);
         }
@@ -536,7 +534,7 @@ namespace OZON
             xmKbQ = xmKbQ.PutInt(xlHbQ, i);
         }
 
-        public int getArrowDirection()
+        public int XIKq()
         {
             return xmKbQ.GetInt(xlHbQ);
         }
@@ -546,7 +544,7 @@ namespace OZON
             xmKbQ = xmKbQ.PutFloat(xmHbQ, i);
         }
 
-        public double getArrowSize()
+        public double XJKq()
         {
             return xmKbQ.GetFloat(xmHbQ);
         }

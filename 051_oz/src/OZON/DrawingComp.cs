@@ -1,7 +1,6 @@
 using System.Text;
 
 using common.io;
-using OZON.OZON_util;
 
 namespace OZON
 {
@@ -60,7 +59,7 @@ namespace OZON
             }
         }
 
-        public void runScript()
+        public void XdLq()
         {
             runscript_(XGYq(), null, 0);
         }
@@ -73,11 +72,11 @@ namespace OZON
         {
             base.writeMe(os, version);
             os.writeInt(zyuZ.RGBtoi(getFillColor()));
-            os.writeInt(zyuZ.RGBtoi(getLineColor()));
+            os.writeInt(zyuZ.RGBtoi(Xqmbq()));
             os.writeInt(zyuZ.RGBtoi(getTextColor()));
             // Thickness is held as a double but stored as a float, so it does not round-trip
             // exactly. For example, 0.1 reads back as about 0.100000001490116.
-            zyuZ.writeFloat_CPP(os, (float)getThickness());
+            zyuZ.writeFloat_CPP(os, (float)Xrmbq());
             os.writeUTF2(xmKbQ.GetString(x2HbQ));
         }
 
@@ -90,7 +89,7 @@ namespace OZON
             xmKbQ = xmKbQ.PutFloat(xsHbQ, i);
         }
 
-        public double getThickness()
+        public double Xrmbq()
         {
             return xmKbQ.GetFloat(xsHbQ);
         }
@@ -110,7 +109,7 @@ namespace OZON
             xmKbQ = xmKbQ.PutColor(1179656, c);
         }
 
-        public int getLineColor()
+        public int Xqmbq()
         {
             return xmKbQ.GetColor(1179656);
         }
@@ -123,6 +122,22 @@ namespace OZON
         public override int getFillColor()
         {
             return xmKbQ.GetColor(1179657);
+        }
+
+        /// <summary>
+        /// Name of a line direction code: 1 Horizontal, 2 Vertical, 3 Slash, 4 BackSlash; "" for
+        /// any other code.
+        /// </summary>
+        public string getLineTypeString(int type)
+        {
+            switch (type)
+            {
+                case 1: return "Horizontal";
+                case 2: return "Vertical";
+                case 3: return "Slash";
+                case 4: return "BackSlash";
+                default: return "";
+            }
         }
 
     }

@@ -1,7 +1,5 @@
 using common.io;
-using OZON.OZON_util;
 using System.Windows;
-using OZON.OZON_user;
 namespace OZON
 {
     /// <summary>
@@ -75,11 +73,11 @@ namespace OZON
             double right;
             double bottom;
             // A zero or negative thickness draws nothing at all.
-            if (getThickness() <= 0.0)
+            if (Xrmbq() <= 0.0)
             {
                 return;
             }
-            switch (getLineType())
+            switch (Xwabq())
             {
                 case 1:
                     {
@@ -127,7 +125,7 @@ namespace OZON
                         break;
                     }
             }
-            pDC.drawLine_insideframe2(left, top, right, bottom, getThickness(), getDash(), getGap(), getLineColor(), getLineDashType());
+            pDC.drawLine_insideframe2(left, top, right, bottom, Xrmbq(), Xuabq(), Xlabq(), Xqmbq(), Xvabq());
         }
 
         /// <summary>
@@ -178,7 +176,7 @@ namespace OZON
             }
             if (zYuZ.equals(name, "LINETYPE"))
             {
-                switch (getLineType())
+                switch (Xwabq())
                 {
                     case 1:
                         {
@@ -213,10 +211,10 @@ namespace OZON
         public override void writeMe(CJDataOutputStream os, int version)
         {
             base.writeMe(os, version);
-            os.writeInt(getLineType());
-            zyuZ.writeFloat_CPP(os, (float)getDash());
-            zyuZ.writeFloat_CPP(os, (float)getGap());
-            os.writeInt(getLineDashType());
+            os.writeInt(Xwabq());
+            zyuZ.writeFloat_CPP(os, (float)Xuabq());
+            zyuZ.writeFloat_CPP(os, (float)Xlabq());
+            os.writeInt(Xvabq());
         }
 
         public void setLineType(int i)
@@ -224,7 +222,7 @@ namespace OZON
             xmKbQ = xmKbQ.PutInt(xnHbQ, i);
         }
 
-        public int getLineType()
+        public int Xwabq()
         {
             return xmKbQ.GetInt(xnHbQ);
         }
@@ -234,7 +232,7 @@ namespace OZON
             xmKbQ = xmKbQ.PutInt(xqHbQ, i);
         }
 
-        public int getLineDashType()
+        public int Xvabq()
         {
             return xmKbQ.GetInt(xqHbQ);
         }
@@ -244,7 +242,7 @@ namespace OZON
             xmKbQ = xmKbQ.PutFloat(xoHbQ, i);
         }
 
-        public double getDash()
+        public double Xuabq()
         {
             return xmKbQ.GetFloat(xoHbQ);
         }
@@ -254,7 +252,7 @@ namespace OZON
             xmKbQ = xmKbQ.PutFloat(xpHbQ, i);
         }
 
-        public double getGap()
+        public double Xlabq()
         {
             return xmKbQ.GetFloat(xpHbQ);
         }
@@ -269,7 +267,7 @@ namespace OZON
             int top;
             int bottomRow;
             int row;
-            switch (getLineType())
+            switch (Xwabq())
             {
                 case 1:
                     {
@@ -284,7 +282,7 @@ namespace OZON
                         // The cast truncates toward zero. A top of 12.7 gives row 10, but a top of
                         // -3 gives row 0 rather than -5.
                         txtComp.xj1bQ = (int)(getTop() / 5.0) * 5;
-                        txtComp.xrrbQ = getThickness();
+                        txtComp.xrrbQ = Xrmbq();
                         comps.Add(txtComp);
                         break;
                     }
@@ -308,7 +306,7 @@ namespace OZON
                             txtComp = new zinZ(2);
                             txtComp.xk1bQ = getLeft();
                             txtComp.xj1bQ = row;
-                            txtComp.xrrbQ = getThickness();
+                            txtComp.xrrbQ = Xrmbq();
                             comps.Add(txtComp);
                         }
                         break;
@@ -332,7 +330,7 @@ namespace OZON
                                 txtComp = new zinZ(2);
                                 txtComp.xk1bQ = getLeft();
                                 txtComp.xj1bQ = row;
-                                txtComp.xrrbQ = getThickness();
+                                txtComp.xrrbQ = Xrmbq();
                                 comps.Add(txtComp);
                             }
                         }
@@ -344,7 +342,7 @@ namespace OZON
                             txtComp.xk1bQ = getLeft();
                             txtComp.xl1bQ = getWidth();
                             txtComp.xj1bQ = (int)(getTop() / 5.0) * 5;
-                            txtComp.xrrbQ = getThickness();
+                            txtComp.xrrbQ = Xrmbq();
                             comps.Add(txtComp);
                         }
                         break;

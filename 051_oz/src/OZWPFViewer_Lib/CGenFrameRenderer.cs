@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using OZUtility = zyuZ;
 
 namespace OZWPFViewer_Lib
 {

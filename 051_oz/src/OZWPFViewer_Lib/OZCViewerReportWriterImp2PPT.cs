@@ -8,6 +8,7 @@ using OZCMainFrame = oz.viewer.frame.OZCMainFrame;
 using OZFile = common.io.@file.OZFile;
 using OZMonikerFile = common.io.http.OZMonikerFile;
 using ByteArrayOutputStream = java.io.ByteArrayOutputStream;
+using OZUtil = zyuZ;
 
 namespace OZWPFViewer_Lib
 {

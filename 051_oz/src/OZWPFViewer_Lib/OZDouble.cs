@@ -50,6 +50,11 @@ internal class OZDouble
     return value;
   }
 
+  public double Xs8bq()
+  {
+    return value;
+  }
+
   public int intValue()
   {
     // The cast truncates toward zero, so 2.9 becomes 2 and -2.9 becomes -2.

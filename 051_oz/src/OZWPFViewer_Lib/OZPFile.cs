@@ -8,6 +8,8 @@ using javax.xml.parsers;
 using java.security;
 using java.util;
 using OZWPFViewer_Lib.util;
+using CStdStrUtil = zYuZ;
+using CStdLibrary = zyuZ;
 
 namespace OZWPFViewer_Lib
 {

@@ -1,4 +1,5 @@
 using System;
+using OZWPFViewer_Lib;
 
 using System.Windows;
 using System.Windows.Controls;
@@ -12,7 +13,6 @@ using Microsoft.Win32.SafeHandles;
 using Daldalix.Util;
 using Daldalix.Graphic;
 
-namespace OZWPFViewer_Lib {
 	internal partial class zyhZ:zzhZ {
 	
 		/// <summary>
@@ -303,7 +303,7 @@ namespace OZWPFViewer_Lib {
 		public void SetImageDisposable( Boolean b ) {
 			this.xVZQ = b;
 		}
-		public virtual Boolean IsImageDisposable() {
+		public override Boolean IsImageDisposable() {
 			return this.xVZQ;
 		}
 
@@ -349,4 +349,4 @@ namespace OZWPFViewer_Lib {
 	}
 	
 
-}
+

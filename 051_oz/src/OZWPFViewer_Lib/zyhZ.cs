@@ -1,4 +1,5 @@
 using System;
+using OZWPFViewer_Lib;
 using System.Windows.Media;
 using System.Windows.Controls;
 using System.Windows.Shapes;
@@ -8,8 +9,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Resources;
 using System.Windows.Media.Effects;
 
-namespace OZWPFViewer_Lib
-{
     partial class zyhZ : zzhZ
     {
         /// <summary>
@@ -1063,4 +1062,4 @@ namespace OZWPFViewer_Lib
             zcBZ.drawPattern(this, style, stoz_x(cx), stoz_y(cy), stoz_x(ex), stoz_y(ey), pp, stoz(size));
         }
     }
-}
+

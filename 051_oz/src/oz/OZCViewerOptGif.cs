@@ -1,4 +1,5 @@
 using System;
+using CModString = zYuZ;
 using oz.viewer.error;
 
 

@@ -1,8 +1,6 @@
 using System;
 using oz.client.util;
 
-namespace oz
-{
     internal partial class z3mZ : zbmZ
     {
         private const int TableFlagVerticalTitleBody = 2;
@@ -1134,4 +1132,3 @@ namespace oz
         {
         }
     }
-}

@@ -500,17 +500,17 @@ namespace ozActiveX
         public int count(zXhZ tmpDataSet, int gds)
         {
             // count passes an empty field name (index 0) and -1 for the distinct and condition
-            // fields. It reads X37bq rather than the double result.
+            // fields. It reads getResult2 rather than the double result.
             zlxZ w = new zlxZ();
             calculator(w, tmpDataSet, gds, "", -1, -1, false);
-            return w.X37bq();
+            return w.getResult2();
         }
 
         public int freq(zXhZ tmpDataSet, int gds, string fieldName, string target, int distinctField, int conditionField)
         {
             znxZ w = new znxZ(target);
             calculator(w, tmpDataSet, gds, fieldName, distinctField, conditionField, false);
-            return w.X37bq();
+            return w.getResult2();
         }
         public double getCalculatedValue(
             int func_id, string odi_key, string dataSetName, string columnName)

@@ -1,14 +1,12 @@
-namespace @virtual
-{
-	internal class zilZ : @virtual.zzlZ
+	internal class zilZ : zzlZ
 	{
-		protected @virtual.zQuZ<@virtual.zbjZ> points;
+		protected zQuZ<zbjZ> points;
 
-		protected @virtual.zajZ lineDash;
+		protected zajZ lineDash;
 
-		protected @virtual.z4DZ curve;
+		protected z4DZ curve;
 
-		public zilZ(int i, @virtual.zQuZ<@virtual.zbjZ> r, int c, @virtual.z5lZ p)
+		public zilZ(int i, zQuZ<zbjZ> r, int c, z5lZ p)
 			: base(i, c, p)
 		{
 			points = r;
@@ -16,28 +14,28 @@ namespace @virtual
 			lineDash = xlmbQ.getSeriesLine(i);
 			if (xlmbQ.XbSq())
 			{
-				@virtual.zQuZ<@virtual.zajZ> curvePoints = new @virtual.zQuZ<@virtual.zajZ>();
+				zQuZ<zajZ> curvePoints = new zQuZ<zajZ>();
 				if (r.length() > 0)
 				{
-					@virtual.zajZ firstPoint = new @virtual.zajZ(r.GetAt(0).xCibQ, r.GetAt(0).xEibQ);
+					zajZ firstPoint = new zajZ(r.GetAt(0).xCibQ, r.GetAt(0).xEibQ);
 					curvePoints.push(firstPoint);
 					for (int idx = 1; idx < r.length(); idx++)
 					{
-						curvePoints.push(new @virtual.zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ)
+						curvePoints.push(new zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ)
 							);
 						if (firstPoint.xT3Q == r.GetAt(idx).xCibQ && firstPoint.xU3Q == r.GetAt(idx).xEibQ)
 						{
-							curvePoints.SetAt(curvePoints.length() - 1, new @virtual.zajZ(r.GetAt(idx).xCibQ, r.
+							curvePoints.SetAt(curvePoints.length() - 1, new zajZ(r.GetAt(idx).xCibQ, r.
 								GetAt(idx).xEibQ));
 						}
 						else
 						{
-							curvePoints.push(new @virtual.zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ));
+							curvePoints.push(new zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ));
 						}
 					}
 					if (curvePoints.length() > 1)
 					{
-						curve = new @virtual.z4DZ(curvePoints, curvePoints.length());
+						curve = new z4DZ(curvePoints, curvePoints.length());
 					}
 					else
 					{
@@ -57,7 +55,7 @@ namespace @virtual
 			}
 		}
 
-		public override void paintShape(@virtual.zzhZ pDC)
+		public override void paintShape(zzhZ pDC)
 		{
 			if (!XaGq())
 			{
@@ -84,14 +82,14 @@ namespace @virtual
 			}
 			else
 			{
-				@virtual.zFnZ pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
-				@virtual.z7fZ oldBrush = pDC.SelectBrush(null);
-				@virtual.zFnZ oldPen = pDC.SelectPen(pen);
+				zFnZ pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
+				z7fZ oldBrush = pDC.SelectBrush(null);
+				zFnZ oldPen = pDC.SelectPen(pen);
 				pDC.BeginPath();
-				@virtual.zbjZ prevRect = points.GetAt(0);
+				zbjZ prevRect = points.GetAt(0);
 				for (int idx = 1; idx < points.GetCount(); idx++)
 				{
-					@virtual.zbjZ rect = points.GetAt(idx);
+					zbjZ rect = points.GetAt(idx);
 					if (idx == 1)
 					{
 						pDC.MoveTo(prevRect.xCibQ, prevRect.xEibQ);
@@ -108,4 +106,3 @@ namespace @virtual
 			}
 		}
 	}
-}

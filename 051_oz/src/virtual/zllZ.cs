@@ -1,6 +1,4 @@
-namespace @virtual
-{
-	internal class zllZ : @virtual.zzlZ
+	internal class zllZ : zzlZ
 	{
 		protected int seriesMark;
 
@@ -8,11 +6,11 @@ namespace @virtual
 		/// Marker centers; each rectangle's first and third fields are the center x and y, and the
 		/// other two are half-extents when useRectSize is set.
 		/// </summary>
-		protected @virtual.zQuZ<@virtual.zbjZ> points;
+		protected zQuZ<zbjZ> points;
 
 		protected bool useRectSize;
 
-		public zllZ(int i, @virtual.zQuZ<@virtual.zbjZ> r, bool w, int c, @virtual.z5lZ p)
+		public zllZ(int i, zQuZ<zbjZ> r, bool w, int c, z5lZ p)
 			: base(i, c, p)
 		{
 			points = r;
@@ -21,7 +19,7 @@ namespace @virtual
 			seriesMark = xlmbQ.getSeriesMark(xHQ);
 		}
 
-		public override void paintShape(@virtual.zzhZ pDC)
+		public override void paintShape(zzhZ pDC)
 		{
 			if (!XaGq())
 			{
@@ -32,8 +30,8 @@ namespace @virtual
 			{
 				return;
 			}
-			@virtual.zbjZ rect;
-			@virtual.zbjZ bounds;
+			zbjZ rect;
+			zbjZ bounds;
 			int idx;
 			if (useRectSize)
 			{
@@ -42,7 +40,7 @@ namespace @virtual
 					rect = points.@get(idx);
 					// Each rectangle supplies its own half-width and half-height, so markers can
 					// differ in size.
-					bounds = new @virtual.zbjZ(rect.xCibQ - rect.xDibQ, rect.xEibQ - rect.xFibQ, rect.xCibQ + rect.xDibQ, rect.xEibQ + rect.xFibQ);
+					bounds = new zbjZ(rect.xCibQ - rect.xDibQ, rect.xEibQ - rect.xFibQ, rect.xCibQ + rect.xDibQ, rect.xEibQ + rect.xFibQ);
 					fillOval(pDC, bounds,
 						xZ3Q, xZ3Q);
 				}
@@ -68,7 +66,7 @@ namespace @virtual
 					for (idx = 0; idx < points.length(); idx++)
 					{
 						rect = points.@get(idx);
-						bounds = new @virtual.zbjZ(rect.xCibQ - radius, rect.xEibQ - radius, rect.xCibQ + radius, rect.xEibQ + radius);
+						bounds = new zbjZ(rect.xCibQ - radius, rect.xEibQ - radius, rect.xCibQ + radius, rect.xEibQ + radius);
 						fillOval(pDC, bounds,
 							xZ3Q, xZ3Q);
 					}
@@ -76,4 +74,3 @@ namespace @virtual
 			}
 		}
 	}
-}

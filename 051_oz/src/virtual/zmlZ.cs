@@ -1,12 +1,10 @@
-namespace @virtual
-{
-	internal class zmlZ : @virtual.zllZ
+	internal class zmlZ : zllZ
 	{
-		protected @virtual.zajZ lineDash;
+		protected zajZ lineDash;
 
-		protected @virtual.z4DZ curve;
+		protected z4DZ curve;
 
-		public zmlZ(int i, @virtual.zQuZ<@virtual.zbjZ> r, bool w, int c, @virtual.z5lZ p)
+		public zmlZ(int i, zQuZ<zbjZ> r, bool w, int c, z5lZ p)
 			: base(i, r, w, c, p)
 		{
 			lineDash = xlmbQ.getSeriesLine(xHQ);
@@ -14,30 +12,30 @@ namespace @virtual
 			{
 				// When the first point reappears later in the series, the copy just added is
 				// replaced rather than followed by a second copy; other points are added twice.
-				@virtual.zQuZ<@virtual.zajZ> curvePoints = new @virtual.zQuZ<@virtual.zajZ>();
+				zQuZ<zajZ> curvePoints = new zQuZ<zajZ>();
 				if (r.length() > 0)
 				{
-					@virtual.zajZ firstPoint = new @virtual.zajZ(r.GetAt(0).xCibQ, r.GetAt(0).xEibQ);
+					zajZ firstPoint = new zajZ(r.GetAt(0).xCibQ, r.GetAt(0).xEibQ);
 					curvePoints.Add(firstPoint);
 					for (int idx = 1; idx < r.length(); idx++)
 					{
-						curvePoints.Add(new @virtual.zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ
+						curvePoints.Add(new zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ
 							));
 						if (firstPoint.xT3Q == r.GetAt(idx).xCibQ && firstPoint.xU3Q == r.GetAt(idx).xEibQ)
 						{
-							curvePoints.SetAt(curvePoints.length() - 1, new @virtual.zajZ(r.GetAt(idx).xCibQ, r.
+							curvePoints.SetAt(curvePoints.length() - 1, new zajZ(r.GetAt(idx).xCibQ, r.
 								GetAt(idx).xEibQ));
 						}
 						else
 						{
-							curvePoints.Add(new @virtual.zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ));
+							curvePoints.Add(new zajZ(r.GetAt(idx).xCibQ, r.GetAt(idx).xEibQ));
 						}
 					}
 					// A curve needs at least two points; with fewer, no curve is built and the
 					// curved branch of paintShape draws nothing.
 					if (curvePoints.length() > 1)
 					{
-						curve = new @virtual.z4DZ(curvePoints, curvePoints.length());
+						curve = new z4DZ(curvePoints, curvePoints.length());
 					}
 					else
 					{
@@ -55,7 +53,7 @@ namespace @virtual
 			}
 		}
 
-		public override void paintShape(@virtual.zzhZ pDC)
+		public override void paintShape(zzhZ pDC)
 		{
 			if (!XaGq())
 			{
@@ -81,16 +79,16 @@ namespace @virtual
 			}
 			else
 			{
-				@virtual.zFnZ pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
-				@virtual.z7fZ oldBrush = pDC.SelectBrush(null);
-				@virtual.zFnZ oldPen = pDC.SelectPen(pen);
+				zFnZ pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
+				z7fZ oldBrush = pDC.SelectBrush(null);
+				zFnZ oldPen = pDC.SelectPen(pen);
 				pDC.BeginPath();
 				// Expects at least one point; with an empty list GetAt(0) is reached before the
 				// loop.
-				@virtual.zbjZ prevRect = points.GetAt(0);
+				zbjZ prevRect = points.GetAt(0);
 				for (int idx = 1; idx < points.GetCount(); idx++)
 				{
-					@virtual.zbjZ rect = points.GetAt(idx);
+					zbjZ rect = points.GetAt(idx);
 					if (idx == 1)
 					{
 						pDC.MoveTo(prevRect.xCibQ, prevRect.xEibQ);
@@ -110,4 +108,3 @@ namespace @virtual
 			base.paintShape(pDC);
 		}
 	}
-}

@@ -1,23 +1,21 @@
-namespace @virtual
-{
-	internal class zpkZ : @virtual.zIkZ
+	internal class zpkZ : zIkZ
 	{
 		protected const int VERTICAL = 1;
 
 		protected const int HORIZONTAL = 2;
 
-		protected @virtual.zqlZ polygon;
+		protected zqlZ polygon;
 
 		protected int direction;
 
-		public zpkZ(int i, @virtual.zqlZ p1, int c, @virtual.z5lZ p, @virtual.zrjZ
-			 pChild, @virtual.zGkZ colP)
+		public zpkZ(int i, zqlZ p1, int c, z5lZ p, zrjZ
+			 pChild, zGkZ colP)
 			: this(i, p1, c, p, pChild, colP, false)
 		{
 		}
 
-		public zpkZ(int i, @virtual.zqlZ p1, int c, @virtual.z5lZ p, @virtual.zrjZ
-			 pChild, @virtual.zGkZ colP, bool bHorizontal)
+		public zpkZ(int i, zqlZ p1, int c, z5lZ p, zrjZ
+			 pChild, zGkZ colP, bool bHorizontal)
 			: base(i, c, p, pChild, colP)
 		{
 			if (bHorizontal)
@@ -30,7 +28,7 @@ namespace @virtual
 			}
 			if (xlmbQ.XbSq())
 			{
-				@virtual.zQuZ<@virtual.zajZ> innerPoints = new @virtual.zQuZ<@virtual.zajZ>();
+				zQuZ<zajZ> innerPoints = new zQuZ<zajZ>();
 				int size = p1.getSize();
 				// The first and last polygon points are baseline corners, so only the inner points
 				// are smoothed and the corners are added back afterwards.
@@ -38,23 +36,23 @@ namespace @virtual
 				{
 					innerPoints.Add(p1.XkJq()[idx]);
 				}
-				@virtual.z4DZ curve;
+				z4DZ curve;
 				if (p.XMNq() == 2)
 				{
-					curve = new @virtual.z4DZ(innerPoints, innerPoints.GetCount());
+					curve = new z4DZ(innerPoints, innerPoints.GetCount());
 				}
 				else
 				{
-					curve = new @virtual.z3xZ(innerPoints, innerPoints.GetCount()
+					curve = new z3xZ(innerPoints, innerPoints.GetCount()
 						);
 				}
-				@virtual.zQuZ<@virtual.zajZ> curvePoints = new @virtual.zQuZ<@virtual.zajZ>
+				zQuZ<zajZ> curvePoints = new zQuZ<zajZ>
 					();
 				curve.addPoint(curvePoints);
 				curve = null;
 				int curveCount = curvePoints.GetCount();
 				int total = curveCount + 2;
-				@virtual.zajZ[] points = new @virtual.zajZ[total];
+				zajZ[] points = new zajZ[total];
 				points[0] = p1.XkJq()[0];
 				int k;
 				if (bHorizontal)
@@ -77,7 +75,7 @@ namespace @virtual
 					}
 				}
 				points[total - 1] = p1.XkJq()[size - 1];
-				polygon = new @virtual.zqlZ(points, total);
+				polygon = new zqlZ(points, total);
 			}
 			else
 			{
@@ -85,15 +83,15 @@ namespace @virtual
 			}
 		}
 
-		public void SetPrev(@virtual.zpkZ pPrev)
+		public void SetPrev(zpkZ pPrev)
 		{
-			@virtual.zajZ[] ownPoints = polygon.XkJq();
+			zajZ[] ownPoints = polygon.XkJq();
 			int ownSize = polygon.getSize();
-			@virtual.zajZ[] prevPoints = pPrev.polygon.XkJq();
+			zajZ[] prevPoints = pPrev.polygon.XkJq();
 			int prevSize = pPrev.polygon.getSize();
 			// The merged band is this series' top edge followed by the previous series' top edge
 			// in reverse, with the four baseline corners removed. Example: 6 + 6 points give 8.
-			@virtual.zajZ[] merged = new @virtual.zajZ[ownSize + prevSize - 4];
+			zajZ[] merged = new zajZ[ownSize + prevSize - 4];
 			int f;
 			for (f = 1; f < ownSize - 1; f++)
 			{
@@ -104,11 +102,11 @@ namespace @virtual
 			{
 				merged[ownSize + prevSize - 4 - g] = prevPoints[g];
 			}
-			@virtual.zqlZ mergedPolygon = new @virtual.zqlZ(merged, ownSize + prevSize - 4);
+			zqlZ mergedPolygon = new zqlZ(merged, ownSize + prevSize - 4);
 			polygon = mergedPolygon;
 		}
 
-		public override void paintShape(@virtual.zzhZ pDC)
+		public override void paintShape(zzhZ pDC)
 		{
 			if (!XaGq())
 			{
@@ -154,7 +152,7 @@ namespace @virtual
 				if (xlmbQ.XMRq() || pDC.isChartAreaFiguresAtGrayScale())
 				{
 					// Grayscale output uses a white, opaque pattern in place of the series color.
-					@virtual.zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), polygon
+					zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), polygon
 						, fillPlain, pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : xZ3Q, pDC.isChartAreaFiguresAtGrayScale
 						() ? 255 : alpha, xlmbQ.X5Nq());
 				}
@@ -187,4 +185,3 @@ namespace @virtual
 			return xMlbQ;
 		}
 	}
-}

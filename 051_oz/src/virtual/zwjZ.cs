@@ -1,13 +1,11 @@
-namespace @virtual
-{
-	internal class zwjZ : @virtual.zKjZ
+	internal class zwjZ : zKjZ
 	{
 		protected int lastPositiveSeries;
 
 		protected int lastNegativeSeries;
 
-		public zwjZ(@virtual.zzhZ pDC, oz.client.util.OZDefaultChartModel m, @virtual.z5lZ
-			 p, @virtual.zjkZ s, @virtual.zAkZ t)
+		public zwjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ
+			 p, zjkZ s, zAkZ t)
 			: base(pDC, m, p, s, t)
 		{
 			// Stacked and percent modes get a value of 2 here; plain area gets 0.
@@ -38,7 +36,7 @@ namespace @virtual
 			return false;
 		}
 
-		protected override void basicGraph(@virtual.zcjZ d)
+		protected override void basicGraph(zcjZ d)
 		{
 			int columnCount = xNmbQ.getColumnCount();
 			if (columnCount < 1)
@@ -47,8 +45,8 @@ namespace @virtual
 			}
 			// Separate running totals keep positive-axis and negative-axis series from stacking
 			// onto each other; both are indexed by row.
-			@virtual.zWuZ positiveSums = new @virtual.zWuZ(x3mbQ);
-			@virtual.zWuZ negativeSums = new @virtual.zWuZ(x3mbQ);
+			zWuZ positiveSums = new zWuZ(x3mbQ);
+			zWuZ negativeSums = new zWuZ(x3mbQ);
 			double originX = xGmbQ.xCibQ + xPnbQ + getGapL();
 			double originY = d.xHibQ - xGmbQ.xFibQ - xZmbQ;
 			int idx = 0;
@@ -79,11 +77,11 @@ namespace @virtual
 					}
 				}
 			}
-			xrmbQ.xopbQ.xsmbQ = new @virtual.zQuZ<@virtual.zikZ>();
+			xrmbQ.xopbQ.xsmbQ = new zQuZ<zikZ>();
 			for (int series = 0; series < columnCount; series++)
 			{
 				bool positive = xNmbQ.getLRIndex(series) < 0 ? false : true;
-				@virtual.zzlZ shape;
+				zzlZ shape;
 				if (positive)
 				{
 					shape = basicSeries(d, columnCount, series, positiveSums, originX, originY);
@@ -105,10 +103,10 @@ namespace @virtual
 			{
 				for (int series = xrmbQ.xopbQ.xsmbQ.GetCount() - 1; series > -1; series--)
 				{
-					@virtual.zpkZ area = (@virtual.zpkZ)xrmbQ.xopbQ.xsmbQ.@get(series);
+					zpkZ area = (zpkZ)xrmbQ.xopbQ.xsmbQ.@get(series);
 					if (series > 0)
 					{
-						area.SetPrev((@virtual.zpkZ)xrmbQ.xopbQ.xsmbQ.@get(series - 1));
+						area.SetPrev((zpkZ)xrmbQ.xopbQ.xsmbQ.@get(series - 1));
 					}
 				}
 				for (int series = 0; series < xrmbQ.xopbQ.xsmbQ.GetCount(); series++)
@@ -127,19 +125,19 @@ namespace @virtual
 			}
 			if (XWHq())
 			{
-				@virtual.zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ
+				zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ
 					, originY, false);
 			}
 		}
 
-		protected @virtual.zzlZ basicSeries(@virtual.zcjZ d, int count, int series, @virtual.zWuZ
+		protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ
 			 lastDataArr, double tmpX, double tmpY)
 		{
 			int lrIndex = xNmbQ.getLRIndex(series);
 			reSetV(lrIndex);
 			bool positive = xNmbQ.getLRIndex(series) < 0 ? false : true;
 			bool showToolTip = xlmbQ.XaYq();
-			@virtual.zQuZ<@virtual.zajZ> polygonPoints = new @virtual.zQuZ<@virtual.zajZ>();
+			zQuZ<zajZ> polygonPoints = new zQuZ<zajZ>();
 			// Baseline for closing the polygon, computed from the axis minimum and the same
 			// scaling used for values.
 			double baseY = calV(xinbQ, xMnbQ, xhnbQ);
@@ -158,7 +156,7 @@ namespace @virtual
 			{
 				xNmbQ.first();
 			}
-			@virtual.zrjZ children = new @virtual.zrjZ();
+			zrjZ children = new zrjZ();
 			// next() returns the step, normally 1, which advances the category position by step
 			// widths.
 			while ((step = xNmbQ.next()) > 0)
@@ -266,7 +264,7 @@ namespace @virtual
 					offsetX = calV_X(xmnbQ, rowValue, xPmbQ);
 					offsetX = zyuZ.__max(offsetX, 0d);
 				}
-				@virtual.zajZ point = new @virtual.zajZ(tmpX + offsetX, tmpY - valueY);
+				zajZ point = new zajZ(tmpX + offsetX, tmpY - valueY);
 				// Missing points are left out of the polygon only when X comes from row values; on
 				// a category axis they stay in.
 				if (xnnbQ || !isNull)
@@ -275,12 +273,12 @@ namespace @virtual
 					{
 						// The polygon opens with a baseline point under the first X and closes
 						// with one under the last X.
-						polygonPoints.push(new @virtual.zajZ(tmpX + offsetX, tmpY - baseY));
+						polygonPoints.push(new zajZ(tmpX + offsetX, tmpY - baseY));
 					}
-					polygonPoints.push(new @virtual.zajZ(point));
+					polygonPoints.push(new zajZ(point));
 				}
-				@virtual.zYkZ label = setTooltipDataLabel(series, value);
-				@virtual.zxlZ item = new @virtual.zxlZ(series, point, tmpY, xlmbQ.
+				zYkZ label = setTooltipDataLabel(series, value);
+				zxlZ item = new zxlZ(series, point, tmpY, xlmbQ.
 					getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
 				// One hidden label item is kept per row, even for missing values, so that item
 				// indexes match rows.
@@ -302,10 +300,9 @@ namespace @virtual
 			int pointCount = polygonPoints.length();
 			if (pointCount != 0)
 			{
-				polygonPoints.push(new @virtual.zajZ(polygonPoints.@get(pointCount - 1).xT3Q, tmpY - baseY));
+				polygonPoints.push(new zajZ(polygonPoints.@get(pointCount - 1).xT3Q, tmpY - baseY));
 			}
-			return new @virtual.zpkZ(series, new @virtual.zqlZ(polygonPoints.toArray(), polygonPoints.length
+			return new zpkZ(series, new zqlZ(polygonPoints.toArray(), polygonPoints.length
 				()), xlmbQ.getSeriesColor(series), xlmbQ, children, xNmbQ.getColPivot(series));
 		}
 	}
-}

@@ -1,17 +1,15 @@
-namespace @virtual
-{
 	internal class zzkZ : zykZ
 	{
 		/// <summary>
 		/// Tooltip hit-testing goes through this region, built from the rectangle passed to the
 		/// constructor.
 		/// </summary>
-		protected @virtual.znlZ toolTipRegion;
+		protected znlZ toolTipRegion;
 
-		public zzkZ(@virtual.zYkZ c, @virtual.zbjZ r)
+		public zzkZ(zYkZ c, zbjZ r)
 			: base(c)
 		{
-			toolTipRegion = new @virtual.znlZ(r);
+			toolTipRegion = new znlZ(r);
 		}
 
 		public override bool containsToolTip(double X, double Y)
@@ -19,9 +17,8 @@ namespace @virtual
 			return toolTipRegion.contains(X, Y);
 		}
 
-		public override bool checkToolTipInRect(@virtual.zbjZ rect)
+		public override bool checkToolTipInRect(zbjZ rect)
 		{
 			return toolTipRegion.checkInRect(rect);
 		}
 	}
-}

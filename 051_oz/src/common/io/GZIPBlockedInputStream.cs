@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.IO;
 using common.io.Zip;
-using util.runtime;
 using java.io;
 using oz.cframework.cp.client;
 

@@ -1,5 +1,4 @@
 using System;
-using oz.viewer.exp;
 using oz.viewer;
 using common.io.Zip;
 using java.io;

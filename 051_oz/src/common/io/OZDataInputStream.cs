@@ -1,6 +1,5 @@
 using System;
 using java.io;
-using oz.viewer.exp;
 
 namespace common.io
 {

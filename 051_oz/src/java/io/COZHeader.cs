@@ -61,7 +61,7 @@ internal class COZHeader
         try
         {
             //write filetype
-            byte[] b = fType.substring(0, 3).StringToMBString();
+            byte[] b = zyuZ.StringToMBString(fType.substring(0, 3));
             pFile.write(b, 0, b.Length);
 
             //write version
@@ -397,8 +397,8 @@ internal class COZHeader
         }
         // substr's exact semantics decide the split; the user part is matched below against each
         // key in users, encrypted the same way.
-        string userInfo = line.substr(1, i - 1);
-        string encryptString = line.substr(i - 1);
+        string userInfo = zyuZ.substr(line, 1, i - 1);
+        string encryptString = zyuZ.substr(line, i - 1);
 
         bool found = false;
         // Only users registered in the static users map can be recognised; the first key that
@@ -438,7 +438,7 @@ internal class COZHeader
 
         string temp = "@";
         temp += userInfo + "/" + encryptString;
-        byte[] descriptionContent = temp.StringToMBString();
+        byte[] descriptionContent = zyuZ.StringToMBString(temp);
         SetDescription(descriptionContent.Length, descriptionContent);
     }
 }
@@ -567,6 +567,10 @@ namespace java.io
         }
 
         public IOException(string msg) : base(msg)
+        {
+        }
+
+        public IOException(string msg, System.Exception cause) : base(msg, cause)
         {
         }
     }

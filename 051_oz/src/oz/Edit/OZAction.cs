@@ -5,9 +5,7 @@ using System.Windows.Controls;
 using System.Windows;
 
 
-using OZ.Util;
 using oz.viewer.ui.item;
-using oz.viewer.ui.dialog;
 namespace OZ.Edit
 {
     class OZAction

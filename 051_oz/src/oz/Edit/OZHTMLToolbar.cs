@@ -5,8 +5,6 @@ using System.Windows.Input;
 
 using oz.util.ui;
 using oz.viewer.ui.item;
-using oz.viewer.ui.dialog;
-using OZ.Util;
 using oz.viewer.ui.util;
 namespace OZ.Edit
 {

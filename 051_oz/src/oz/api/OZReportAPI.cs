@@ -7,6 +7,7 @@ using common.io.file;
 using oz.main;
 using oz.viewer.param;
 using oz.viewer.util;
+using CommonUtil = zyuZ;
 
 namespace oz.api
 {
@@ -192,7 +193,7 @@ namespace oz.api
                 if (sb == null) {
                     return "";
                 }
-                return (StringUtil.toString(sb));
+                return (zYuZ.toString(sb));
             }
             finally {
                 // Runs on success and on exceptions alike, so one API call's flags never carry
@@ -284,7 +285,7 @@ namespace oz.api
 
                 status.m_bBrowserCompatibledIE2010 = true;
                 ieOldVerStr = (String)ho["ie_old_version"];
-                if (ieOldVerStr != null && StringUtil.equalsIgnoreCase(ieOldVerStr, "true"))
+                if (ieOldVerStr != null && zyuZ.equalsIgnoreCase(ieOldVerStr, "true"))
                 {
                     status.m_bBrowserCompatibledIE2010 = false;
                 }
@@ -297,13 +298,13 @@ namespace oz.api
                 }
 
                 splitpage = (String)ho["allow_split_page"];
-                if (splitpage != null && StringUtil.equalsIgnoreCase("true", splitpage))
+                if (splitpage != null && zyuZ.equalsIgnoreCase("true", splitpage))
                 {
                     status.m_bIsServerExportAllowSpiltPage = true;
                 }
 
                 errorimage = (String)ho["error_image_not_export"];
-                if (errorimage != null && StringUtil.equalsIgnoreCase("true", errorimage))
+                if (errorimage != null && zyuZ.equalsIgnoreCase("true", errorimage))
                 {
                     status.m_bErrorImageNotExport = true;
                 }
@@ -335,7 +336,7 @@ namespace oz.api
                     h.Append(v);
                     h.Append("^OZSEP^");
                 }
-                initInstance(StringUtil.toString(h), "^OZSEP^", null, "");
+                initInstance(zYuZ.toString(h), "^OZSEP^", null, "");
                 msg = API_ERROR_MSG.ToString();
                 // Any text in API_ERROR_MSG means the run failed. In that case null is returned
                 // instead of the partial results.
@@ -439,7 +440,7 @@ namespace oz.api
                 
                 status.m_bBrowserCompatibledIE2010 = true;
                 ieOldVerStr = (String)ho["ie_old_version"];
-                if (ieOldVerStr != null && StringUtil.equalsIgnoreCase(ieOldVerStr, "true"))
+                if (ieOldVerStr != null && zyuZ.equalsIgnoreCase(ieOldVerStr, "true"))
                 {
                     status.m_bBrowserCompatibledIE2010 = false;
                 }
@@ -460,7 +461,7 @@ namespace oz.api
                     h.Append(v);
                     h.Append("^OZSEP^");
                 }
-                initInstance(StringUtil.toString(h), "^OZSEP^", null, "");
+                initInstance(zYuZ.toString(h), "^OZSEP^", null, "");
                 OZFileOutputStream.API_USE_MSG = new Hashtable();
                 // Preview has no error check, so the collected table is returned even if the run
                 // reported errors.
@@ -474,19 +475,19 @@ namespace oz.api
 
         public static String MakeOZBinaryURL(byte[] fis)
         {
-            if (OZImageURL.urlList == null)
+            if (zkjZ.xmlbQ == null)
             {
-                OZImageURL.urlList = new HashMap<String, byte[]>();
-                OZImageURL.lastURLIndex = 1;
+                zkjZ.xmlbQ = new HashMap<String, byte[]>();
+                zkjZ.xnlbQ = 1;
             }
 
             String utcTime = CommonUtil._toString<long>(CommonUtil.getTime(DateTime.UtcNow));
             String url = "@" + utcTime + "_"
-                + OZImageURL.lastURLIndex + ";"
+                + zkjZ.xnlbQ + ";"
                 + fis.Length;
 
-            OZImageURL.urlList.put(utcTime + "_" + OZImageURL.lastURLIndex, fis);
-            OZImageURL.lastURLIndex++;
+            zkjZ.xmlbQ.put(utcTime + "_" + zkjZ.xnlbQ, fis);
+            zkjZ.xnlbQ++;
 
             return url;
         }

@@ -15,7 +15,7 @@ namespace oz.api
 		internal System.Threading.Thread _thread;
 		private OZReportAPI _api;
 		public object _result;
-        private HashMap<string, byte[]> _map;
+        private z1uZ<string, byte[]> _map;
         public System.Text.StringBuilder _API_ERROR_MSG;
         public int _s_nSDMIamgeMapID = 1;
         //======================================================================
@@ -48,18 +48,18 @@ namespace oz.api
                 // These static values are captured on the calling thread here and restored on the
                 // worker thread in Run, so both threads see the same image map, error buffer and
                 // map ID.
-                _map = ImageMapRegistry.ImageMap;
+                _map = zkjZ.xmlbQ;
                 _API_ERROR_MSG = OZReportAPI.API_ERROR_MSG;
-                _s_nSDMIamgeMapID = ImageMapRegistry.SDMImageMapID;
+                _s_nSDMIamgeMapID = zkjZ.xnlbQ;
 		}
 
 		public void  Run(object main)
 		{
             
             STAMainThread me = main as STAMainThread;
-            ImageMapRegistry.ImageMap = _map;
+            zkjZ.xmlbQ = _map;
             OZReportAPI.API_ERROR_MSG = _API_ERROR_MSG;
-            ImageMapRegistry.SDMImageMapID = _s_nSDMIamgeMapID;
+            zkjZ.xnlbQ = _s_nSDMIamgeMapID;
 			// 0 runs to the server, 2 runs through the API with the string parameters and
 			// delimiter, and any other value runs a preview using the repository.
 			if(_isServer == 0 )

@@ -1,4 +1,3 @@
-using OZViewer_Lib;
 using zuZ.mk;
 
 namespace oz.@internal

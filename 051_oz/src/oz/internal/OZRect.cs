@@ -1,5 +1,6 @@
+global using zbjZ = oz.@internal.OZRect;
+
 using System;
-using zyuZ = OZViewer_Lib.zyuZ;
 
 
 namespace oz.@internal
@@ -523,6 +524,100 @@ namespace oz.@internal
 		public override string ToString()
 		{
 			return "OZRect{left=" + left + ", top=" + top + ", right=" + right + ", bottom=" + bottom + "}";
+		}
+
+		/// <summary>
+		/// The left edge; xEibQ, xDibQ and xFibQ are the top, right and bottom edges.
+		/// </summary>
+		public double xCibQ
+		{
+			get { return left; }
+			set { left = value; }
+		}
+
+		public double xEibQ
+		{
+			get { return top; }
+			set { top = value; }
+		}
+
+		public double xDibQ
+		{
+			get { return right; }
+			set { right = value; }
+		}
+
+		public double xFibQ
+		{
+			get { return bottom; }
+			set { bottom = value; }
+		}
+
+		public double m_left
+		{
+			get { return left; }
+			set { left = value; }
+		}
+
+		public double m_top
+		{
+			get { return top; }
+			set { top = value; }
+		}
+
+		public double m_right
+		{
+			get { return right; }
+			set { right = value; }
+		}
+
+		public double m_bottom
+		{
+			get { return bottom; }
+			set { bottom = value; }
+		}
+
+		/// <summary>
+		/// The right edge, as the end point of a segment from (left, top).
+		/// </summary>
+		public double x2
+		{
+			get { return right; }
+			set { right = value; }
+		}
+
+		public double y2
+		{
+			get { return bottom; }
+			set { bottom = value; }
+		}
+
+		public double XaEq()
+		{
+			return Width();
+		}
+
+		public double XWDq()
+		{
+			return Height();
+		}
+
+		public zajZ XRDq()
+		{
+			return new zajZ((left + right) / 2, (top + bottom) / 2);
+		}
+
+		/// <summary>
+		/// The left and top edges are inside, the right and bottom edges outside.
+		/// </summary>
+		public bool PtInRect(zajZ point)
+		{
+			return left <= point.xT3Q && point.xT3Q < right && top <= point.xU3Q && point.xU3Q < bottom;
+		}
+
+		public void OffsetRect(zGnZ point)
+		{
+			OffsetRect(point.xT3Q, point.xU3Q);
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using OZViewer_Lib;
 
 namespace oz.@internal
 {

@@ -7,6 +7,8 @@ using oz.viewer.res;
 
 using System;
 using System.Collections.Generic;
+using CStringUtil = zyuZ;
+using JavaString = zYuZ;
 
 namespace oz.main
 {

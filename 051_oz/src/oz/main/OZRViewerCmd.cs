@@ -1,4 +1,5 @@
 using System;
+using ParameterProvider = zDBZ;
 
 using oz.api;
 

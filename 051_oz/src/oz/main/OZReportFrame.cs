@@ -5,6 +5,8 @@ using System;
 using System.Windows;
 using System.Windows.Media.Imaging;
 using System.Diagnostics;
+using CStringUtil = zyuZ;
+using JavaString = zYuZ;
 
 namespace oz.main
 {
@@ -124,21 +126,21 @@ namespace oz.main
             getOriginal().Visibility = Visibility.Visible;
             getOriginal().Drop += new DragEventHandler(new OZDragNDropAction(frame).drop);
 
-            System.Windows.Application.Current.MainWindow = getOriginal();
+            System.Windows.Application.Current.MainWindow = (Window)getOriginal();
                                 
 			// Show-frame mode 1 maximizes the window, 2 minimizes it, and any other value shows it
 			// normally.
 			if (frame.m_pOpt.GetOptApplet().GetShowFrameMode() == 1)
 			{
-                getOriginal().WindowState = WindowState.Maximized;
+                ((Window)getOriginal()).WindowState = WindowState.Maximized;
 			}
 			else if (frame.m_pOpt.GetOptApplet().GetShowFrameMode() == 2)
 			{
-                getOriginal().WindowState = WindowState.Minimized;
+                ((Window)getOriginal()).WindowState = WindowState.Minimized;
 			}
 			else
 			{
-                getOriginal().WindowState = WindowState.Normal;
+                ((Window)getOriginal()).WindowState = WindowState.Normal;
 			}
             
 			this.main.initMenubar();

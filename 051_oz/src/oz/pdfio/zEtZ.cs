@@ -1,5 +1,4 @@
 using System;
-using common.util;
 using common.io;
 using common.io.file;
 using oz.viewer.error;

@@ -1,3 +1,5 @@
+using OZUtil = zyuZ;
+using OZStringUtil = zyuZ;
 namespace oz.viewer
 {
 	using oz.client.net;

@@ -8,7 +8,6 @@ using System.Windows.Media.Animation;
 using System.Windows.Media.Effects;
 using System.Windows.Media.TextFormatting;
 using System.Windows.Threading;
-using z.util;
 using System.Windows.Resources;
 using System.Windows.Controls.Primitives;
 using Xceed.Wpf.Toolkit;

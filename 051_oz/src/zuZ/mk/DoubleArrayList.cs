@@ -1,3 +1,6 @@
+global using zWuZ = zuZ.mk.DoubleArrayList;
+global using DoubleVector = zuZ.mk.DoubleArrayList;
+
 using System.Collections.Generic;
 
 namespace zuZ.mk

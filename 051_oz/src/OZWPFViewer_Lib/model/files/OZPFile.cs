@@ -1,5 +1,6 @@
 using OZWPFViewer_Lib.util;
 using common.io;
+using CStdLibrary = zyuZ;
 
 namespace OZWPFViewer_Lib.model.files
 {
@@ -268,7 +269,7 @@ namespace OZWPFViewer_Lib.model.files
         /// </summary>
         public void SetCategory(string strCategory)
         {
-            string[] categories = CStringUtil.split(";", strCategory);
+            string[] categories = StringUtil.split(";", strCategory);
             for (int i = 0; i < categories.Length; i++)
             {
                 m_strCategories.Add(categories[i]);

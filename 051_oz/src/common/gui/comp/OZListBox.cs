@@ -1,6 +1,8 @@
 using System;
 using common.io;
 using oz.client.util;
+using CUtil = zyuZ;
+using JString = zYuZ;
 
 namespace common.gui.comp {
 /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using java.io;
+using CommonUtil = zyuZ;
 
 namespace common.io.http
 {

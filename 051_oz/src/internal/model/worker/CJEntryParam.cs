@@ -1,7 +1,5 @@
 using System;
-using common.exception;
 using common.io;
-using common.Util;
 using valnolin.client.util;
 
 namespace @internal.model.worker

@@ -1,4 +1,3 @@
-using common.Util;
 
 namespace @internal.model.worker
 {

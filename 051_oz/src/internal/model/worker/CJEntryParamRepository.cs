@@ -1,5 +1,4 @@
 using System;
-using common.Util;
 
 namespace @internal.model.worker
 {

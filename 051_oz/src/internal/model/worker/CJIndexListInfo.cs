@@ -1,5 +1,4 @@
 using common.io;
-using common.Util;
 
 namespace @internal.model.worker
 {

@@ -1,5 +1,4 @@
 using common.io;
-using common.Util;
 using valnolin.client.util;
 
 namespace @internal.model.worker

@@ -1,4 +1,3 @@
-using OZ.Util;
 
 namespace OZ.Edit.Style
 {

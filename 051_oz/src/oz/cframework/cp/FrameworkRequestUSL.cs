@@ -1,8 +1,4 @@
-using oz.cframework.datamodule;
 using oz.client.util;
-using oz.cframework.thread;
-using oz.cframework.exception;
-using oz.cframework.util;
 using oz.usl;
 
 

@@ -1,6 +1,4 @@
 using java.io;
-using oz.java;
-using oz.java.type;
 using common.util;
 using common.io;
 

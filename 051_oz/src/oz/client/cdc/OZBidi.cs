@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using oz.framework.csharp;
 namespace oz.client.cdc {       
     public
     class OZBidi

@@ -9,27 +9,27 @@ namespace oz.client.util
 		/// </summary>
 		public string strRowDateTypePattern = string.Empty;
 
-		protected @virtual.zGkZ rowPivot;
+		protected zGkZ rowPivot;
 
-		protected @virtual.zGkZ colPivot;
+		protected zGkZ colPivot;
 
 		protected int index;
 
-		protected @virtual.zQuZ<string> columnIdentifiers;
+		protected zQuZ<string> columnIdentifiers;
 
-		protected @virtual.zQuZ<string> rowIdentifiers;
+		protected zQuZ<string> rowIdentifiers;
 
-		protected @virtual.zQuZ<@virtual.zQuZ<@virtual.zWuZ>> dataVector;
+		protected zQuZ<zQuZ<zWuZ>> dataVector;
 
-		protected @virtual.zQuZ<@virtual.zQuZ<string>> captionVector;
+		protected zQuZ<zQuZ<string>> captionVector;
 
 		private int valueCnt;
 
 		private int allCnt;
 
-		public OZChartModel3(@virtual.zQuZ<@virtual.zQuZ<@virtual.zWuZ>> dataV, @virtual.zQuZ
-			<string> columnI, @virtual.zQuZ<string> rowI, @virtual.zQuZ<@virtual.zQuZ<string
-			>> captionV, @virtual.zGkZ rowP, @virtual.zGkZ colP)
+		public OZChartModel3(zQuZ<zQuZ<zWuZ>> dataV, zQuZ
+			<string> columnI, zQuZ<string> rowI, zQuZ<zQuZ<string
+			>> captionV, zGkZ rowP, zGkZ colP)
 		{
 			valueCnt = 0;
 			allCnt = 0;
@@ -53,14 +53,14 @@ namespace oz.client.util
 			: base(ins, version)
 		{
 			index = -1;
-			rowPivot = new @virtual.zGkZ(ins, version);
-			colPivot = new @virtual.zGkZ(ins, version);
+			rowPivot = new zGkZ(ins, version);
+			colPivot = new zGkZ(ins, version);
 			valueCnt = ins.readInt();
 			allCnt = ins.readInt();
-			columnIdentifiers = @virtual.zejZ.readStringArray(ins);
-			rowIdentifiers = @virtual.zejZ.readStringArray(ins);
-			dataVector = @virtual.zejZ.readDoubleArrayArrayArray(ins);
-			captionVector = @virtual.zejZ.readStringArrayArray(ins);
+			columnIdentifiers = zejZ.readStringArray(ins);
+			rowIdentifiers = zejZ.readStringArray(ins);
+			dataVector = zejZ.readDoubleArrayArrayArray(ins);
+			captionVector = zejZ.readStringArrayArray(ins);
 			if (captionVector == null)
 			{
 				useCaption = false;
@@ -87,7 +87,7 @@ namespace oz.client.util
 			allCnt = cp.allCnt;
 			if (cp.rowPivot != null)
 			{
-				rowPivot = new @virtual.zGkZ(cp.rowPivot);
+				rowPivot = new zGkZ(cp.rowPivot);
 			}
 			else
 			{
@@ -95,7 +95,7 @@ namespace oz.client.util
 			}
 			if (cp.colPivot != null)
 			{
-				colPivot = new @virtual.zGkZ(cp.colPivot);
+				colPivot = new zGkZ(cp.colPivot);
 			}
 			else
 			{
@@ -104,7 +104,7 @@ namespace oz.client.util
 			int idx;
 			if (cp.columnIdentifiers != null)
 			{
-				columnIdentifiers = new @virtual.zQuZ<string>();
+				columnIdentifiers = new zQuZ<string>();
 				for (idx = 0; idx < cp.columnIdentifiers.length(); idx++)
 				{
 					columnIdentifiers.push(cp.columnIdentifiers.@get(idx));
@@ -116,7 +116,7 @@ namespace oz.client.util
 			}
 			if (cp.rowIdentifiers != null)
 			{
-				rowIdentifiers = new @virtual.zQuZ<string>();
+				rowIdentifiers = new zQuZ<string>();
 				for (idx = 0; idx < cp.rowIdentifiers.length(); idx++)
 				{
 					rowIdentifiers.push(cp.rowIdentifiers.@get(idx));
@@ -128,27 +128,27 @@ namespace oz.client.util
 			}
 			if (cp.dataVector != null)
 			{
-				dataVector = new @virtual.zQuZ<@virtual.zQuZ<@virtual.zWuZ>>();
+				dataVector = new zQuZ<zQuZ<zWuZ>>();
 				for (idx = 0; idx < cp.dataVector.length(); idx++)
 				{
-					@virtual.zQuZ<@virtual.zWuZ> row = cp.dataVector.@get(idx);
+					zQuZ<zWuZ> row = cp.dataVector.@get(idx);
 					if (row == null)
 					{
 						dataVector.push(null);
 					}
 					else
 					{
-						@virtual.zQuZ<@virtual.zWuZ> rowCopy = new @virtual.zQuZ<@virtual.zWuZ>();
+						zQuZ<zWuZ> rowCopy = new zQuZ<zWuZ>();
 						for (int col = 0; col < row.length(); col++)
 						{
-							@virtual.zWuZ values = row.@get(col);
+							zWuZ values = row.@get(col);
 							if (values == null)
 							{
 								rowCopy.push(null);
 							}
 							else
 							{
-								@virtual.zWuZ valuesCopy = new @virtual.zWuZ();
+								zWuZ valuesCopy = new zWuZ();
 								for (int v = 0; v < values.length(); v++)
 								{
 									valuesCopy.push(values.@get(v));
@@ -166,17 +166,17 @@ namespace oz.client.util
 			}
 			if (cp.captionVector != null)
 			{
-				captionVector = new @virtual.zQuZ<@virtual.zQuZ<string>>();
+				captionVector = new zQuZ<zQuZ<string>>();
 				for (idx = 0; idx < cp.captionVector.length(); idx++)
 				{
-					@virtual.zQuZ<string> row = cp.captionVector.@get(idx);
+					zQuZ<string> row = cp.captionVector.@get(idx);
 					if (row == null)
 					{
 						captionVector.push(null);
 					}
 					else
 					{
-						@virtual.zQuZ<string> rowCopy = new @virtual.zQuZ<string>();
+						zQuZ<string> rowCopy = new zQuZ<string>();
 						for (int col = 0; col < row.length(); col++)
 						{
 							rowCopy.push(row.@get(col));
@@ -207,25 +207,25 @@ namespace oz.client.util
 			colPivot.writeMe(os, version);
 			os.writeInt(valueCnt);
 			os.writeInt(allCnt);
-			@virtual.zejZ.writeStringArray(os, columnIdentifiers);
-			@virtual.zejZ.writeStringArray(os, rowIdentifiers);
-			@virtual.zejZ.writeDoubleArrayArrayArray(os, dataVector);
-			@virtual.zejZ.writeStringArrayArray(os, captionVector);
+			zejZ.writeStringArray(os, columnIdentifiers);
+			zejZ.writeStringArray(os, rowIdentifiers);
+			zejZ.writeDoubleArrayArrayArray(os, dataVector);
+			zejZ.writeStringArrayArray(os, captionVector);
 			os.writeUTF2(strRowDateTypePattern);
 		}
 
-		public @virtual.zGkZ getRowPivot()
+		public zGkZ getRowPivot()
 		{
-			@virtual.zGkZ pivot = new @virtual.zGkZ(rowPivot);
-			if (@virtual.zYuZ.length(strRowDateTypePattern) != 0)
+			zGkZ pivot = new zGkZ(rowPivot);
+			if (zYuZ.length(strRowDateTypePattern) != 0)
 			{
 				// 날자 Row 자릿수변경 바인딩시에만 동작
 				string rowName = getRowName();
 				try
 				{
-					long time = @virtual.zyuZ._tcstoi64(rowName);
-					@virtual.zfBZ date = new @virtual.zfBZ(time);
-					@virtual.zeBZ calendar = new @virtual.zeBZ();
+					long time = zyuZ._tcstoi64(rowName);
+					zfBZ date = new zfBZ(time);
+					zeBZ calendar = new zeBZ();
 					calendar.setTime(date);
 					rowName = calendar.format(strRowDateTypePattern);
 					// The current row name is inserted just before the last element of the copied
@@ -244,9 +244,9 @@ namespace oz.client.util
 			return pivot;
 		}
 
-		public @virtual.zGkZ getColPivot(int column)
+		public zGkZ getColPivot(int column)
 		{
-			@virtual.zGkZ pivot = new @virtual.zGkZ(colPivot);
+			zGkZ pivot = new zGkZ(colPivot);
 			pivot.@add(getColumnName(column), pivot.getSize() - 1);
 			return pivot;
 		}
@@ -343,8 +343,8 @@ namespace oz.client.util
 			{
 				return double.NaN;
 			}
-			@virtual.zQuZ<@virtual.zWuZ> row;
-			@virtual.zWuZ values;
+			zQuZ<zWuZ> row;
+			zWuZ values;
 			double value;
 			if ((row = dataVector.@get(index)) == null || column < 0 || row.length() <= column)
 			{
@@ -375,8 +375,8 @@ namespace oz.client.util
 			{
 				return true;
 			}
-			@virtual.zQuZ<@virtual.zWuZ> row;
-			@virtual.zWuZ values;
+			zQuZ<zWuZ> row;
+			zWuZ values;
 			double value;
 			if ((row = dataVector.@get(index)) == null || column < 0 || row.length() <= column)
 			{
@@ -401,7 +401,7 @@ namespace oz.client.util
 
 		public string getCaptionAt(int column)
 		{
-			@virtual.zQuZ<string> row;
+			zQuZ<string> row;
 			if (captionVector == null || index < 0 || captionVector.length() <= index)
 			{
 				return null;
@@ -422,7 +422,7 @@ namespace oz.client.util
 			first();
 			while (next() > 0)
 			{
-				max = @virtual.zyuZ.__max(max, seriesMax2(id));
+				max = zyuZ.__max(max, seriesMax2(id));
 			}
 			return max;
 		}
@@ -436,7 +436,7 @@ namespace oz.client.util
 				value = getValueAt(col, id);
 				if (!double.IsNaN(value))
 				{
-					max = @virtual.zyuZ.__max(max, value);
+					max = zyuZ.__max(max, value);
 				}
 			}
 			return max;
@@ -448,7 +448,7 @@ namespace oz.client.util
 			first();
 			while (next() > 0)
 			{
-				min = @virtual.zyuZ.__min(min, seriesMin2(id));
+				min = zyuZ.__min(min, seriesMin2(id));
 			}
 			return min;
 		}
@@ -462,7 +462,7 @@ namespace oz.client.util
 				value = getValueAt(col, id);
 				if (!double.IsNaN(value))
 				{
-					min = @virtual.zyuZ.__min(min, value);
+					min = zyuZ.__min(min, value);
 				}
 			}
 			return min;
@@ -486,7 +486,7 @@ namespace oz.client.util
 						sum += System.Math.Abs(value);
 					}
 				}
-				max = @virtual.zyuZ.__max(max, sum);
+				max = zyuZ.__max(max, sum);
 			}
 			return max;
 		}

@@ -1,6 +1,4 @@
 using common.io;
-using ISharePaint;
-using OZ_Controls;
 
 namespace oz.client.util
 {

@@ -1,6 +1,4 @@
 using System;
-using oz.jc;
-using oz.zjc;
 using System.Linq;
 
 namespace oz.client.util

@@ -1,5 +1,4 @@
 using common.util;
-using oz.json;
 
 
 namespace oz.client.util

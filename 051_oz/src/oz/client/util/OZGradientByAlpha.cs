@@ -127,6 +127,7 @@ internal class SqlTypeMapper
 	}
 }
 
+#if VIEWER_EXCEPTION_COPY
 /// <summary>
 /// Plain exception type for viewer errors; it adds no state of its own.
 /// </summary>
@@ -140,3 +141,4 @@ internal class ViewerException : System.Exception
 	{
 	}
 }
+#endif

@@ -11,6 +11,7 @@ using oz.viewer.opt;
 using oz.viewer.frame;
 using oz.viewer.ui.item;
 using oz.viewer.param;
+using StringHelper = zYuZ;
 
 
 /// <summary> This is a class for a viewer structure program.
@@ -104,7 +105,7 @@ namespace oz.viewer.app
 
             // The session folder name is time_random_viewerID, so that viewers running at the same
             // time get different work folders.
-            System.String subDir = new StringBuilder().Append(StringUtil.valueOf(StringUtil.currentTimeMillis())).Append("_").Append(Convert.ToString(new System.Random().Next(10000))).Append("_").Append(viewerID).ToString();
+            System.String subDir = new StringBuilder().Append(zyuZ.valueOf(StringUtil.currentTimeMillis())).Append("_").Append(Convert.ToString(new System.Random().Next(10000))).Append("_").Append(viewerID).ToString();
 
             System.String home = SystemPath.GetHomePath();
 
@@ -341,7 +342,7 @@ namespace oz.viewer.app
 
         public System.String GetCachingFolder(System.String subDir)
         {
-            if (StringUtil.isEmpty(subDir))
+            if (zyuZ.isEmpty(subDir))
             {
                 return m_ozCache;
             }

@@ -4,6 +4,7 @@ using oz.viewer.frame;
 using oz.viewer.ui.dlg;
 using System;
 using System.Reflection;
+using StringCompat = zyuZ;
 namespace oz.viewer.direct
 {
 	internal class CDirectJobManager
@@ -394,7 +395,7 @@ namespace oz.viewer.direct
 		/// </summary>
 		private int ShowCustomPrintUI()
 		{
-			if (!StringUtil.IsEmpty(this.m_pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx()))
+			if (!zyuZ.IsEmpty(this.m_pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx()))
 			{
 				// A missing handler type or a missing OZ_GetUserDefinedOption method falls through
 				// to 0.
@@ -416,7 +417,7 @@ namespace oz.viewer.direct
 					});
 					// An empty reply means the user cancelled. The cancel flag is stored only when
 					// dialog options are in use, and a print notice is sent in every case.
-					if (StringUtil.IsEmpty(text))
+					if (zyuZ.IsEmpty(text))
 					{
 						if (this.m_pDoc.GetOptAll().GetOptPrint().GetUseDialogOpt())
 						{

@@ -9,6 +9,9 @@ using oz.viewer.res;
 using oz.viewer.ui.dlg;
 using oz.viewer.util;
 using oz.viewer.notify;
+using JString = zYuZ;
+using OZCUtil = zyuZ;
+using OZCLog = oz.viewer.common.COZSystemError;
 
 namespace oz.viewer.error
 {
@@ -225,17 +228,17 @@ namespace oz.viewer.error
         /// The frame is held through a WeakReference, so this returns null both before setFrame and
         /// after the frame has been collected. Callers must handle null.
         /// </summary>
-        public static OZCMainFrame getFrame() { return OZCViewerGlobal.GetInstance()._refFrame == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance()._refFrame.Target; }
+        public static OZCMainFrame getFrame() { return OZCViewerGlobal.GetInstance().weakReference == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance().weakReference.Target; }
 
         /// <summary>
         /// The status bar TextBlock and the owning thread id are captured only on the first call.
         /// Later frames replace the weak reference but keep the first frame's thread id.
         /// </summary>
         public static void setFrame(OZCMainFrame f) {
-            OZCViewerGlobal.GetInstance()._refFrame = new WeakReference(f);
-            if (OZCViewerGlobal.GetInstance()._statusBar==null) {
-                OZCViewerGlobal.GetInstance()._statusBar = new System.Windows.Controls.TextBlock();
-                OZCViewerGlobal.GetInstance()._statusThreadID = f._threadID;
+            OZCViewerGlobal.GetInstance().weakReference = new WeakReference(f);
+            if (OZCViewerGlobal.GetInstance().dispatcherTarget==null) {
+                OZCViewerGlobal.GetInstance().dispatcherTarget = new System.Windows.Controls.TextBlock();
+                OZCViewerGlobal.GetInstance().uiThreadId = f._threadID;
             }
         }
         /// <summary>
@@ -250,7 +253,7 @@ namespace oz.viewer.error
         /// <summary>
         /// Returns an empty string, not null, when no live frame exists.
         /// </summary>
-        public static string GetExceptionMsg(Int32 i) { OZCMainFrame f = OZCViewerGlobal.GetInstance()._refFrame == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance()._refFrame.Target; if (f == null) return ""; return f.GetViewerResource().GetExceptionMsg(i); }
+        public static string GetExceptionMsg(Int32 i) { OZCMainFrame f = OZCViewerGlobal.GetInstance().weakReference == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance().weakReference.Target; if (f == null) return ""; return f.GetViewerResource().GetExceptionMsg(i); }
 
         /// <summary>
         /// 예외에서 원인이 되는 모든 문자열 구하기
@@ -363,7 +366,7 @@ namespace oz.viewer.error
         {
             // The frame is read once here on the caller's thread. The UI lambda below uses this
             // snapshot even if the weak reference is cleared meanwhile.
-            OZCMainFrame m_pFrame = OZCViewerGlobal.GetInstance()._refFrame == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance()._refFrame.Target;
+            OZCMainFrame m_pFrame = OZCViewerGlobal.GetInstance().weakReference == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance().weakReference.Target;
 
             OZCViewerGlobal.InvokeUI(() =>
             {
@@ -531,7 +534,7 @@ namespace oz.viewer.error
             // --------------------------------------------------------------------------
             // Connection에서 mainframe를 넘어오지 못하여 Exception발생함.
             // --------------------------------------------------------------------------
-            OZCMainFrame m_pFrame = OZCViewerGlobal.GetInstance()._refFrame == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance()._refFrame.Target;
+            OZCMainFrame m_pFrame = OZCViewerGlobal.GetInstance().weakReference == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance().weakReference.Target;
 
             if (m_pFrame == null || m_pFrame.GetViewerResource() == null) return "";
 
@@ -542,7 +545,7 @@ namespace oz.viewer.error
 
         public static void OZNotify(string code, string strMessage, string strDetailMessage, string strReportName, bool bErrorCommand)
         {
-            OZCMainFrame pFrame = OZCViewerGlobal.GetInstance()._refFrame == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance()._refFrame.Target;
+            OZCMainFrame pFrame = OZCViewerGlobal.GetInstance().weakReference == null ? null : (OZCMainFrame)OZCViewerGlobal.GetInstance().weakReference.Target;
             // In server API mode each error is appended as a tagged block to the shared
             // API_ERROR_MSG buffer, so earlier errors are kept until something clears the buffer.
             if(oz.api.OZReportAPI.isServerAPI())

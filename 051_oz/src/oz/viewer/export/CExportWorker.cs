@@ -43,6 +43,9 @@ using oz.viewer.ui.dlg;
 using oz.viewer.util;
 using oz.viewer.coutil;
 using oz.viewer.print;
+using OZUtil = zyuZ;
+using OZStringWrapper = zYuZ;
+using StringResource = zyuZ;
 
 namespace oz.viewer.export
 {
@@ -211,7 +214,7 @@ namespace oz.viewer.export
 		public void dispose()
 		{
 			// The progress window is closed on the UI thread, and m_bTerminated is cleared first.
-			OZUtil.InvokeUIDelegate invokeUIDelegate = null;
+			zPxZ.InvokeUIDelegate invokeUIDelegate = null;
 
 			if (disposed != true)
 			{
@@ -222,7 +225,7 @@ namespace oz.viewer.export
 
 					if (invokeUIDelegate == null)
 					{
-						invokeUIDelegate = new OZUtil.InvokeUIDelegate(() =>
+						invokeUIDelegate = new zPxZ.InvokeUIDelegate(() =>
 						{
 							if (m_pProgressbar.getOriginal() is Window)
 							{
@@ -232,7 +235,7 @@ namespace oz.viewer.export
 						});
 					}
 
-					OZUtil.InvokeUI(invokeUIDelegate);
+					zPxZ.InvokeUI(invokeUIDelegate);
 					m_pProgressbar = null;
 				}
 
@@ -389,7 +392,7 @@ namespace oz.viewer.export
 		{
 			int nProgress = 0;
 			bool bThread = false;
-			OZUtil.InvokeUIDelegate invokeUIDelegate = null;
+			zPxZ.InvokeUIDelegate invokeUIDelegate = null;
 
 			nProgress = m_pOptAll.GetOptExport().GetUseProgressBar();
 
@@ -417,7 +420,7 @@ namespace oz.viewer.export
 					strTitle = CStringResource.GetStringResource("61045");
 				}
 
-				OZUtil.InvokeUI(new OZUtil.InvokeUIDelegate(() =>
+				zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
 				{
 					((OZProgressDlg)m_pProgressbar).SetDlgItemText(0, strTitle);
 					if (OZStringWrapper.length(strMessage) > 0)
@@ -444,20 +447,20 @@ namespace oz.viewer.export
 
 				if (invokeUIDelegate == null)
 				{
-					invokeUIDelegate = new OZUtil.InvokeUIDelegate(() =>
+					invokeUIDelegate = new zPxZ.InvokeUIDelegate(() =>
 					{
 						m_pProgressbar.SetPos();
 					});
 				}
 
-				OZUtil.InvokeUI(invokeUIDelegate);
+				zPxZ.InvokeUI(invokeUIDelegate);
 				m_pProgressbar.starNoThread(bThread);
 			}
 		}
 
 		private void SetPos()
 		{
-			OZUtil.InvokeUI(new OZUtil.InvokeUIDelegate(() =>
+			zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
 			{
 				m_pProgressbar.SetPos();
 			}));
@@ -983,7 +986,7 @@ namespace oz.viewer.export
 
 						int result = 0;
 						//UI에 대한 개체 Invoke 처리
-						OZUtil.InvokeUI(new OZUtil.InvokeUIDelegate(() =>
+						zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
 						{
 							OZExportConfirm pdlg = new OZExportConfirm(m_pFrame, crm_str);
 							result = pdlg.DoModal();
@@ -1891,7 +1894,7 @@ namespace oz.viewer.export
 					if (nExportTarget == 2)
 					{
 						//show the send mail dlg
-						OZUtil.InvokeUIDelegate invokeShowDialog = null;
+						zPxZ.InvokeUIDelegate invokeShowDialog = null;
 
 						// 임시 배열 복사본을 생성하여 UI조작
 						ArrayList<string> strArrfileName = new ArrayList<string>();
@@ -1921,7 +1924,7 @@ namespace oz.viewer.export
 
 						if (invokeShowDialog == null)
 						{
-							invokeShowDialog = new OZUtil.InvokeUIDelegate(() =>
+							invokeShowDialog = new zPxZ.InvokeUIDelegate(() =>
 							{
 								OZEmailDlg dlg = new OZEmailDlg(m_pFrame);
 								dlg.SetOption(pMail, strArrfileName);
@@ -1941,7 +1944,7 @@ namespace oz.viewer.export
 							});
 						}
 
-						OZUtil.InvokeUI(invokeShowDialog);
+						zPxZ.InvokeUI(invokeShowDialog);
 					}
 				}
 			}
@@ -2533,7 +2536,7 @@ namespace oz.viewer.export
 			{
 				bool nRet = false;
 				//UI 개체는 UI 스레드에서 실행하도록 한다.
-				OZUtil.InvokeUI(new OZUtil.InvokeUIDelegate(() =>
+				zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
 				{
 					nRet = m_tiffExporter.DoExport();
 				}));
@@ -3491,14 +3494,14 @@ namespace oz.viewer.export
 
 			if (m_pProgressbarMail != null)
 			{
-				OZUtil.InvokeUIDelegate invokeSetPos = null;
+				zPxZ.InvokeUIDelegate invokeSetPos = null;
 
 				if (invokeSetPos == null)
 				{
-					invokeSetPos = new OZUtil.InvokeUIDelegate(() => m_pProgressbarMail.SetPos());
+					invokeSetPos = new zPxZ.InvokeUIDelegate(() => m_pProgressbarMail.SetPos());
 				}
 
-				OZUtil.InvokeUI(invokeSetPos);
+				zPxZ.InvokeUI(invokeSetPos);
 			}
 
 			//Mail Session Setting
@@ -3571,14 +3574,14 @@ namespace oz.viewer.export
 			//PROGRESSBAR_WRITE
 			if (m_pProgressbarMail != null)
 			{
-				OZUtil.InvokeUIDelegate invokeSetPos = null;
+				zPxZ.InvokeUIDelegate invokeSetPos = null;
 
 				if (invokeSetPos == null)
 				{
-					invokeSetPos = new OZUtil.InvokeUIDelegate(() => m_pProgressbarMail.SetPos());
+					invokeSetPos = new zPxZ.InvokeUIDelegate(() => m_pProgressbarMail.SetPos());
 				}
 
-				OZUtil.InvokeUI(invokeSetPos);
+				zPxZ.InvokeUI(invokeSetPos);
 			}
 
 			int nSize = strArrfileName.GetCount();
@@ -3728,7 +3731,7 @@ namespace oz.viewer.export
 
 		private void destroyMailLoadingDlg(OZProgressDlg m_pProgressbarMail)
 		{
-			OZUtil.InvokeUIDelegate invokeUIDelegate = null;
+			zPxZ.InvokeUIDelegate invokeUIDelegate = null;
 
 			//PROGRESSBAR_DESTROY
 			if (m_pProgressbarMail != null)
@@ -3737,7 +3740,7 @@ namespace oz.viewer.export
 
 				if (invokeUIDelegate == null)
 				{
-					invokeUIDelegate = new OZUtil.InvokeUIDelegate(() =>
+					invokeUIDelegate = new zPxZ.InvokeUIDelegate(() =>
 					{
 						if (((OZProgressDlg)m_pProgressbarMail).getOriginal() is Window)
 						{
@@ -3747,7 +3750,7 @@ namespace oz.viewer.export
 					});
 				}
 
-				OZUtil.InvokeUI(invokeUIDelegate);
+				zPxZ.InvokeUI(invokeUIDelegate);
 				m_pProgressbarMail = null;
 			}
 		}

@@ -22,6 +22,8 @@ using oz.viewer.param;
 using oz.viewer.util;
 using oz.api;
 using oz.viewer.search;
+using OZStringUtil = zYuZ;
+using OZLangUtil = zyuZ;
 
 namespace oz.viewer.frame
 {

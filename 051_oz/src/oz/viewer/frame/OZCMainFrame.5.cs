@@ -42,6 +42,7 @@ using oz.viewer.doc;
 using mx4j.tools;
 using oz.viewer.ui.lista;
 using Environment = oz.cframework.cp.io.Environment;
+using JString = zYuZ;
 
 namespace oz.viewer.frame
 {
@@ -75,19 +76,19 @@ namespace oz.viewer.frame
             // Keywords are compared without regard to case. Each "_AT=" prefix branch first checks
             // that the string is longer than the prefix, so a bare "TOTAL_PAGE_AT=" with nothing
             // after it falls through to the final empty result.
-            if (StringUtil.CompareNoCase(str_item, "TOTAL_PAGE") == 0) {
+            if (zyuZ.CompareNoCase(str_item, "TOTAL_PAGE") == 0) {
 				// The page structure is requested twice here. The null check guards only this
 				// first call, so the second call is assumed to return the same object.
 				if(doc.GetPageStructure(false) == null)
 					return "";
-				result = StringUtil.valueOf(doc.GetPageStructure(false).GetTotalPage());
+				result = zyuZ.valueOf(doc.GetPageStructure(false).GetTotalPage());
             }
-            else if (JString.length(str_item) > 14 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 14), "TOTAL_PAGE_AT=") == 0) {
+            else if (JString.length(str_item) > 14 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 14), "TOTAL_PAGE_AT=") == 0) {
                 // The index is everything after the first '='. _ttoi is used rather than
                 // Convertor.strToInt, so a malformed number does not throw here; whatever _ttoi
                 // yields is passed to FindView.
                 int index = str_item.IndexOf('=');
-                int at = StringUtil._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
+                int at = zyuZ._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
 
                 // FindView returns null for an index with no view, and this branch turns that into
                 // an empty string rather than a count.
@@ -100,12 +101,12 @@ namespace oz.viewer.frame
                     return "";
                 result = String.Format("{0}", view.GetDocument().GetPageStructure(false).GetTotalPage());
             }
-            else if(JString.length(str_item) > 29 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 29), "TOTAL_PAGE_OF_REPORT_FILE_AT=") == 0) {
+            else if(JString.length(str_item) > 29 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 29), "TOTAL_PAGE_OF_REPORT_FILE_AT=") == 0) {
                 // "TOTAL_PAGE_OF_REPORT_FILE_AT=" has no length check against "TOTAL_PAGE_AT=",
                 // but it is tested after it. Because the shorter prefix is a different string, the
                 // two never collide.
                 int index = str_item.IndexOf('=');
-                int at = StringUtil._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
+                int at = zyuZ._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
 
                 // Views are grouped by report file through m_nReportIndex. The counter starts at
                 // -1 and steps up each time the report index differs from the current count, so
@@ -132,9 +133,9 @@ namespace oz.viewer.frame
                 }
 
                 // If no view matches, the result is "0", not an empty string.
-                result = StringUtil._toString(totalpage);
+                result = zyuZ._toString(totalpage);
             }
-			else if(StringUtil.CompareNoCase(str_item, "CURRENT_PAGE") == 0) {
+			else if(zyuZ.CompareNoCase(str_item, "CURRENT_PAGE") == 0) {
 				if(doc.GetPageStructure(false) == null)
 					return "";
                 // In concatenated preview, the page number comes from the page component at the
@@ -150,10 +151,10 @@ namespace oz.viewer.frame
                 else
 				    result = String.Format("{0}", doc.GetPageStructure(false).GetCurPage() + 1);
             }
-            else if (JString.length(str_item) > 16 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 16), "CURRENT_PAGE_AT=") == 0)
+            else if (JString.length(str_item) > 16 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 16), "CURRENT_PAGE_AT=") == 0)
             {
                 int index = str_item.IndexOf('=');
-                int at = StringUtil._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
+                int at = zyuZ._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
                 OZCViewerReportView view = FindView(at);
                 if (view == null)
                     return "";
@@ -169,24 +170,24 @@ namespace oz.viewer.frame
                 else
                     result = String.Format("{0}", view.GetDocument().GetPageStructure(false).GetCurPage() + 1);
             }
-            else if (StringUtil.CompareNoCase(str_item, "ACCESSIBLE_PAGECONTENTS") == 0) {
+            else if (zyuZ.CompareNoCase(str_item, "ACCESSIBLE_PAGECONTENTS") == 0) {
                 // This keyword is recognised but always answers empty.
                 result = "";
-            } else if (StringUtil.CompareNoCase(str_item, "REPORT_COUNT") == 0) {
-                result = StringUtil._toString(GetDocCount());
-            } else if (StringUtil.CompareNoCase(str_item, "CURRENT_REPORT_INDEX") == 0) {
+            } else if (zyuZ.CompareNoCase(str_item, "REPORT_COUNT") == 0) {
+                result = zyuZ._toString(GetDocCount());
+            } else if (zyuZ.CompareNoCase(str_item, "CURRENT_REPORT_INDEX") == 0) {
                 // GetDocument() is called again here instead of reusing doc. The value is the
                 // document's own index, which is the same numbering FindView and
                 // REPORTINDEX_BY_DISPLAYNAME use.
-                result = StringUtil._toString(GetDocument().GetIndex());
-            } else if (StringUtil.CompareNoCase(str_item, "INPUT_XML") == 0) {
+                result = zyuZ._toString(GetDocument().GetIndex());
+            } else if (zyuZ.CompareNoCase(str_item, "INPUT_XML") == 0) {
                 // All input and memo exports answer only in form mode (Environment.s_beForm).
                 // Otherwise they return an empty string.
                 if (Environment.s_beForm)
                     result = GetInputXML(false);
                 else
                     result = "";
-            } else if (StringUtil.CompareNoCase(str_item, "INPUT_XML_ALL") == 0) {
+            } else if (zyuZ.CompareNoCase(str_item, "INPUT_XML_ALL") == 0) {
                 if (Environment.s_beForm)
                     result = GetInputXML(true);
                 else
@@ -196,7 +197,7 @@ namespace oz.viewer.frame
                 // plain branch matches any string with that prefix, and it would parse
                 // "2,PAGE_AT=5" as a view index only. The separator must come after position 13,
                 // so an empty view number is sent to the plain branch instead.
-                if (JString.length(str_item) > 13 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 13), "INPUT_XML_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 13)
+                if (JString.length(str_item) > 13 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 13), "INPUT_XML_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 13)
                 {
                     int index = str_item.IndexOf(",PAGE_AT=");
                     int at = -1;
@@ -249,11 +250,11 @@ namespace oz.viewer.frame
                         result = GetInputXML(docAt, page2);
                     else
                         result = "";
-                } else if (JString.length(str_item) > 13 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 13), "INPUT_XML_AT=") == 0)
+                } else if (JString.length(str_item) > 13 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 13), "INPUT_XML_AT=") == 0)
                 {
                     int i2 = str_item.IndexOf('=');
                     // The rest of the string after the first '=' is parsed with _ttoi.
-                    int at = StringUtil._ttoi(str_item.Substring(i2 + 1));
+                    int at = zyuZ._ttoi(str_item.Substring(i2 + 1));
                     OZCViewerReportView view = FindView(at);
                     if (view == null)
                         return "";
@@ -263,7 +264,7 @@ namespace oz.viewer.frame
                         result = GetInputXML(doc3, null);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_XML_CURRENT_PAGE") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_XML_CURRENT_PAGE") == 0) {
                     // Only this branch checks the report manager for null. Other branches that
                     // call doc.GetReportManager() assume it exists.
                     if (doc.GetReportManager() == null)
@@ -282,22 +283,22 @@ namespace oz.viewer.frame
                         result = GetInputXML(doc4, page3);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_XML_ALL_GROUP_BY_REPORT") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_XML_ALL_GROUP_BY_REPORT") == 0) {
                     if (Environment.s_beForm)
                         result = GetInputXML(true, true);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_JSON") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_JSON") == 0) {
                     if (Environment.s_beForm)
                         result = GetInputJSON(false);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_JSON_ALL") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_JSON_ALL") == 0) {
                     if (Environment.s_beForm)
                         result = GetInputJSON(true);
                     else
                         result = "";
-                } else if (JString.length(str_item) > 14 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 14), "INPUT_JSON_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 14) {
+                } else if (JString.length(str_item) > 14 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 14), "INPUT_JSON_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 14) {
                     int indexAt = str_item.IndexOf(",PAGE_AT=");
                     int atView = -1;
 
@@ -337,10 +338,10 @@ namespace oz.viewer.frame
                         result = GetInputJSON(doc5, page4);
                     else
                         result = "";
-                } else if (JString.length(str_item) > 14 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 14), "INPUT_JSON_AT=") == 0) {
+                } else if (JString.length(str_item) > 14 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 14), "INPUT_JSON_AT=") == 0) {
 
                     int index = str_item.IndexOf('=');
-                    int atView = StringUtil._ttoi(str_item.Substring(index + 1));
+                    int atView = zyuZ._ttoi(str_item.Substring(index + 1));
 
                     OZCViewerReportView view = FindView(atView);
                     if (view == null)
@@ -354,7 +355,7 @@ namespace oz.viewer.frame
                     else
                         result = "";
 
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_JSON_CURRENT_PAGE") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_JSON_CURRENT_PAGE") == 0) {
                     if (doc.GetReportManager() == null)
                         return "";
 
@@ -367,22 +368,22 @@ namespace oz.viewer.frame
                         result = GetInputJSON(doc4, page3);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_JSON_ALL_GROUP_BY_REPORT") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_JSON_ALL_GROUP_BY_REPORT") == 0) {
                     if (Environment.s_beForm)
                         result = GetInputJSON(true, true);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "MEMO_XML") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "MEMO_XML") == 0) {
                     if (Environment.s_beForm)
                         result = GetMemoXML(false);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "MEMO_XML_ALL") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "MEMO_XML_ALL") == 0) {
                     if (Environment.s_beForm)
                         result = GetMemoXML(true);
                     else
                         result = "";
-                } else if (JString.length(str_item) > 12 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 12), "MEMO_XML_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 12) {
+                } else if (JString.length(str_item) > 12 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 12), "MEMO_XML_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 12) {
                     int indexAt = str_item.IndexOf(",PAGE_AT=");
                     int atView = -1;
 
@@ -422,10 +423,10 @@ namespace oz.viewer.frame
                         result = GetMemoXML(doc5, page4);
                     else
                         result = "";
-                } else if (JString.length(str_item) > 12 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 12), "MEMO_XML_AT=") == 0) {
+                } else if (JString.length(str_item) > 12 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 12), "MEMO_XML_AT=") == 0) {
 
                     int index = str_item.IndexOf('=');
-                    int atView = StringUtil._ttoi(str_item.Substring(index + 1));
+                    int atView = zyuZ._ttoi(str_item.Substring(index + 1));
 
                     OZCViewerReportView view = FindView(atView);
                     if (view == null)
@@ -439,7 +440,7 @@ namespace oz.viewer.frame
                     else
                         result = "";
 
-                } else if (StringUtil.CompareNoCase(str_item, "MEMO_XML_CURRENT_PAGE") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "MEMO_XML_CURRENT_PAGE") == 0) {
                     if (doc.GetReportManager() == null)
                         return "";
 
@@ -452,22 +453,22 @@ namespace oz.viewer.frame
                         result = GetMemoXML(doc4, page3);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "MEMO_XML_ALL_GROUP_BY_REPORT") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "MEMO_XML_ALL_GROUP_BY_REPORT") == 0) {
                     if (Environment.s_beForm)
                         result = GetMemoXML(true, true);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "MEMO_JSON") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "MEMO_JSON") == 0) {
                     if (Environment.s_beForm)
                         result = GetMemoJSON(false);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "MEMO_JSON_ALL") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "MEMO_JSON_ALL") == 0) {
                     if (Environment.s_beForm)
                         result = GetMemoJSON(true);
                     else
                         result = "";
-                } else if (JString.length(str_item) > 13 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 13), "MEMO_JSON_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 13) {
+                } else if (JString.length(str_item) > 13 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 13), "MEMO_JSON_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 13) {
                     int indexAt = str_item.IndexOf(",PAGE_AT=");
                     int atView = -1;
 
@@ -506,10 +507,10 @@ namespace oz.viewer.frame
                         result = GetMemoJSON(doc5, page4);
                     else
                         result = "";
-                } else if (JString.length(str_item) > 13 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 13), "MEMO_JSON_AT=") == 0) {
+                } else if (JString.length(str_item) > 13 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 13), "MEMO_JSON_AT=") == 0) {
 
                     int index = str_item.IndexOf('=');
-                    int atView = StringUtil._ttoi(str_item.Substring(index + 1));
+                    int atView = zyuZ._ttoi(str_item.Substring(index + 1));
 
                     OZCViewerReportView view = FindView(atView);
                     if (view == null)
@@ -523,7 +524,7 @@ namespace oz.viewer.frame
                     else
                         result = "";
 
-                } else if (StringUtil.CompareNoCase(str_item, "MEMO_JSON_CURRENT_PAGE") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "MEMO_JSON_CURRENT_PAGE") == 0) {
                     if (doc.GetReportManager() == null)
                         return "";
 
@@ -536,13 +537,13 @@ namespace oz.viewer.frame
                         result = GetMemoJSON(doc4, page3);
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "MEMO_JSON_ALL_GROUP_BY_REPORT") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "MEMO_JSON_ALL_GROUP_BY_REPORT") == 0) {
                     if (Environment.s_beForm)
                         result = GetMemoJSON(true, true);
                     else
                         result = "";
                     
-                } else if (JString.length(str_item) > 24 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 24), "INPUT_CHECK_VALIDITY_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 24) {
+                } else if (JString.length(str_item) > 24 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 24), "INPUT_CHECK_VALIDITY_AT=") == 0 && str_item.IndexOf(",PAGE_AT=") > 24) {
                     int indexAt = str_item.IndexOf(",PAGE_AT=");
                     int atView = -1;
 
@@ -582,9 +583,9 @@ namespace oz.viewer.frame
                         result = view.GetDocument().OnCheckValidity(page2) ? "valid" : "";
                     else
                         result = "";
-                } else if (JString.length(str_item) > 24 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 24), "INPUT_CHECK_VALIDITY_AT=") == 0) {
+                } else if (JString.length(str_item) > 24 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 24), "INPUT_CHECK_VALIDITY_AT=") == 0) {
                     int index = str_item.IndexOf('=');
-                    int atView = StringUtil._ttoi(str_item.Substring(index + 1));
+                    int atView = zyuZ._ttoi(str_item.Substring(index + 1));
 
                     OZCViewerReportView view = FindView(atView);
                     if (view == null)
@@ -597,7 +598,7 @@ namespace oz.viewer.frame
                     else
                         result = "";
 
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_CHECK_VALIDITY") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_CHECK_VALIDITY") == 0) {
                     // With concatenated pages, the active document may not own the page on screen.
                     // The owner of the current page component is checked instead.
                     if (GetGlobalOptAll().GetOptGlobal().IsConcatPage()) {
@@ -613,9 +614,9 @@ namespace oz.viewer.frame
                         result = doc.OnCheckValidity(null) ? "valid" : "";
                     else
                         result = "";
-                } else if (JString.length(str_item) > 29 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 29), "INPUT_CHECK_VALIDITY_PAGE_AT=") == 0) {
+                } else if (JString.length(str_item) > 29 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 29), "INPUT_CHECK_VALIDITY_PAGE_AT=") == 0) {
                     int index = str_item.IndexOf('=');
-                    int pageAt = StringUtil._ttoi(str_item.Substring(index + 1));
+                    int pageAt = zyuZ._ttoi(str_item.Substring(index + 1));
 
                     // pageAt is an index across all documents. The owner document is used only in
                     // concatenated-page mode; otherwise the active document is validated against
@@ -634,7 +635,7 @@ namespace oz.viewer.frame
                         result = doc.OnCheckValidity(comp) ? "valid" : "";
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_CHECK_VALIDITY_CURRENT_PAGE") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_CHECK_VALIDITY_CURRENT_PAGE") == 0) {
                     IPage comp = doc.GetReportManager().GetPageStructure(true).GetPageComponent(doc.GetReportManager().GetCurrentVPage(), doc.GetReportManager().GetCurrentHPage());
                     if (comp == null)
                         return "";
@@ -648,9 +649,9 @@ namespace oz.viewer.frame
                         result = doc.OnCheckValidity(comp) ? "valid" : "";
                     else
                         result = "";
-                } else if (JString.length(str_item) > 23 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 23), "INPUT_TRIGGER_CLICK_AT=") == 0) {
+                } else if (JString.length(str_item) > 23 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 23), "INPUT_TRIGGER_CLICK_AT=") == 0) {
                     int index = str_item.IndexOf('=');
-                    int atView = StringUtil._ttoi(str_item.Substring(index + 1));
+                    int atView = zyuZ._ttoi(str_item.Substring(index + 1));
 
                     OZCViewerReportView view = FindView(atView);
                     if (view == null)
@@ -661,7 +662,7 @@ namespace oz.viewer.frame
                     else
                         result = "";
 
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_TRIGGER_CLICK") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_TRIGGER_CLICK") == 0) {
                     if (GetGlobalOptAll().GetOptGlobal().IsConcatPage()) {
                         IPage comp = doc.GetReportManager().GetPageStructure(true).GetPageComponent(doc.GetReportManager().GetCurrentVPage(), doc.GetReportManager().GetCurrentHPage());
                         if (comp == null)
@@ -675,9 +676,9 @@ namespace oz.viewer.frame
                         result = doc.OnButtonClick(null) ? "true" : "false";
                     else
                         result = "";
-                } else if (JString.length(str_item) > 28 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 28), "INPUT_TRIGGER_CLICK_PAGE_AT=") == 0) {
+                } else if (JString.length(str_item) > 28 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 28), "INPUT_TRIGGER_CLICK_PAGE_AT=") == 0) {
                     int index = str_item.IndexOf('=');
-                    int pageAt = StringUtil._ttoi(str_item.Substring(index + 1));
+                    int pageAt = zyuZ._ttoi(str_item.Substring(index + 1));
                     IPage comp = doc.GetReportManager().GetPageComponentInAllDOc(pageAt, false);
                     if (null == comp)
                         return "";
@@ -691,7 +692,7 @@ namespace oz.viewer.frame
                         result = doc.OnButtonClick(comp) ? "true" : "false";
                     else
                         result = "";
-                } else if (StringUtil.CompareNoCase(str_item, "INPUT_TRIGGER_CLICK_CURRENT_PAGE") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INPUT_TRIGGER_CLICK_CURRENT_PAGE") == 0) {
                     IPage comp = doc.GetReportManager().GetPageStructure(true).GetPageComponent(doc.GetReportManager().GetCurrentVPage(), doc.GetReportManager().GetCurrentHPage());
                     if (comp == null)
                         return "false";
@@ -707,7 +708,7 @@ namespace oz.viewer.frame
                         result = "";
                 }
                 /* COMMENT 처리 */
-                else if (StringUtil.CompareNoCase(str_item, "COMMENT_SELECTEDPEN") == 0) {
+                else if (zyuZ.CompareNoCase(str_item, "COMMENT_SELECTEDPEN") == 0) {
                     // If no tool is selected, the result stays empty even in form mode.
                     if (Environment.s_beForm) {
                         if(GetGlobalOptAll().GetOptComment().IsPenSelected())
@@ -718,33 +719,33 @@ namespace oz.viewer.frame
                             result = "eraser";
                     }else
                         return "";
-                } else if (StringUtil.CompareNoCase(str_item, "COMMENT_PEN_THICK") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "COMMENT_PEN_THICK") == 0) {
                     if (Environment.s_beForm)
-                        result = StringUtil._toString(GetGlobalOptAll().GetOptComment().GetPenThick());
+                        result = zyuZ._toString(GetGlobalOptAll().GetOptComment().GetPenThick());
                     else
                         return "";
-                } else if (StringUtil.CompareNoCase(str_item, "COMMENT_PEN_COLOR") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "COMMENT_PEN_COLOR") == 0) {
                     // The colour is passed through RGBToString, not returned as a number.
                     if (Environment.s_beForm)
                         result = CConvUtilFromC4j.RGBToString(GetGlobalOptAll().GetOptComment().GetPenColor());
                     else
                         return "";
-                } else if (StringUtil.CompareNoCase(str_item, "COMMENT_HIGHLIGHTPEN_THICK") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "COMMENT_HIGHLIGHTPEN_THICK") == 0) {
                     if (Environment.s_beForm)
-                        result = StringUtil._toString(GetGlobalOptAll().GetOptComment().GetHighlightPenThick());
+                        result = zyuZ._toString(GetGlobalOptAll().GetOptComment().GetHighlightPenThick());
                     else
                         return "";
-                } else if (StringUtil.CompareNoCase(str_item, "COMMENT_HIGHLIGHTPEN_COLOR") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "COMMENT_HIGHLIGHTPEN_COLOR") == 0) {
                     if (Environment.s_beForm)
                         result = CConvUtilFromC4j.RGBToString(GetGlobalOptAll().GetOptComment().GetHighlightPenColor());
                     else
                         return "";
-                } else if (StringUtil.CompareNoCase(str_item, "COMMENT_HIGHLIGHTPEN_TRANSPARENCY") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "COMMENT_HIGHLIGHTPEN_TRANSPARENCY") == 0) {
                     if (Environment.s_beForm)
-                        result = StringUtil._toString(GetGlobalOptAll().GetOptComment().GetHighlightPenTransparency());
+                        result = zyuZ._toString(GetGlobalOptAll().GetOptComment().GetHighlightPenTransparency());
                     else
                         return "";
-                } else if (StringUtil.CompareNoCase(str_item, "COMMENT_MODE") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "COMMENT_MODE") == 0) {
                     if (Environment.s_beForm)
                          if(GetGlobalOptAll().GetOptComment().IsInputMode())
                             result = "input"; 
@@ -753,19 +754,19 @@ namespace oz.viewer.frame
                     else
                         return "";
                 }
-                else if (StringUtil.CompareNoCase(str_item, "DISPLAYNAME") == 0) {
+                else if (zyuZ.CompareNoCase(str_item, "DISPLAYNAME") == 0) {
                     // The display name is cast to String. It is matched exactly, with case, in
                     // REPORTINDEX_BY_DISPLAYNAME.
                     result = (String) doc.GetOptAll().GetOptConnection().GetDisplayNameForTree();
-                } else if (JString.length(str_item) > 15 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 15), "DISPLAYNAME_AT=") == 0) {
+                } else if (JString.length(str_item) > 15 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 15), "DISPLAYNAME_AT=") == 0) {
                     int index = str_item.IndexOf('=');
-                    int at = StringUtil._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
+                    int at = zyuZ._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
                     OZCViewerReportView view = FindView(at);
                     if (view == null) {
                         return "";
                     }
                     result = (String) view.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
-                } else if (JString.length(str_item) > 27 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 27), "REPORTINDEX_BY_DISPLAYNAME=") == 0) {
+                } else if (JString.length(str_item) > 27 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 27), "REPORTINDEX_BY_DISPLAYNAME=") == 0) {
                     // The first view whose display name equals the text after '=' wins. The answer
                     // is that document's index, or "-1" when the name is empty or not found.
                     String strDisplay = "";
@@ -785,7 +786,7 @@ namespace oz.viewer.frame
                             }
                         }
                     }
-                } else if (StringUtil.CompareNoCase(str_item, "MEMO_DATA") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "MEMO_DATA") == 0) {
                     // The memo data is base64 text of the bytes from SaveModiFile. A null buffer
                     // or an encoding failure leaves the result empty.
                     byte[] buf = COZZManager.SaveModiFile(doc.GetReportManager(), true);
@@ -795,9 +796,9 @@ namespace oz.viewer.frame
                         } catch (System.Exception e) {
                         }
                     }
-                } else if (JString.length(str_item) > 13 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 13), "MEMO_DATA_AT=") == 0) {
+                } else if (JString.length(str_item) > 13 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 13), "MEMO_DATA_AT=") == 0) {
                     int index = str_item.IndexOf('=');
-                    int at = StringUtil._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
+                    int at = zyuZ._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
                     OZCViewerReportView view = FindView(at);
                     if (view == null) {
                         return "";
@@ -809,7 +810,7 @@ namespace oz.viewer.frame
                         } catch (System.Exception e2) {
                         }
                     }
-                } else if (StringUtil.CompareNoCase(str_item, "EFORM_DATA") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "EFORM_DATA") == 0) {
                     if (!Environment.s_beForm)
                         return result;
 
@@ -840,12 +841,12 @@ namespace oz.viewer.frame
                         } catch (System.Exception e5) {
                         }
                     }
-                } else if (JString.length(str_item) > 14 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 14), "EFORM_DATA_AT=") == 0) {
+                } else if (JString.length(str_item) > 14 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 14), "EFORM_DATA_AT=") == 0) {
                     if (!Environment.s_beForm)
                         return result;
 
                     int index = str_item.IndexOf('=');
-                    int at = StringUtil._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
+                    int at = zyuZ._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
                     OZCViewerReportView view = FindView(at);
                     if (view == null) {
                         return "";
@@ -875,11 +876,11 @@ namespace oz.viewer.frame
                         } catch (System.Exception e8) {
                         }
                     }
-                } else if (StringUtil.CompareNoCase(str_item, "DATA_INFO") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "DATA_INFO") == 0) {
                     result = GetDataInfo(doc);
-                } else if (JString.length(str_item) > 13 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 13), "DATA_INFO_AT=") == 0) {
+                } else if (JString.length(str_item) > 13 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 13), "DATA_INFO_AT=") == 0) {
                     int index = str_item.IndexOf('=');
-                    int at = StringUtil._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
+                    int at = zyuZ._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
                     OZCViewerReportView view = FindView(at);
                     if (view == null) {
                         // A missing view answers "[]" rather than an empty string, matching the
@@ -887,18 +888,18 @@ namespace oz.viewer.frame
                         return "[]";
                     }
                     result = GetDataInfo(view.GetDocument());
-                } else if (JString.length(str_item) > 21 && StringUtil.CompareNoCase(JString.substring(str_item, 0, 21), "INVALID_INFO_JSON_AT=") == 0) {
+                } else if (JString.length(str_item) > 21 && zyuZ.CompareNoCase(JString.substring(str_item, 0, 21), "INVALID_INFO_JSON_AT=") == 0) {
                     // Outside form mode, and for an unmatched keyword, the result stays empty.
                     if (Environment.s_beForm) {
                         int index = str_item.IndexOf('=');
-                        int at = StringUtil._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
+                        int at = zyuZ._ttoi(JString.substring(str_item, index + 1, JString.length(str_item)));
                         OZCViewerReportView view = FindView(at);
                         if (view == null) {
                             return "";
                         }
                         result = MakeInvalidInfo(view.GetDocument());
                     }
-                } else if (StringUtil.CompareNoCase(str_item, "INVALID_INFO_JSON") == 0) {
+                } else if (zyuZ.CompareNoCase(str_item, "INVALID_INFO_JSON") == 0) {
                     if (Environment.s_beForm) {
                         result = MakeInvalidInfo(doc);
                     }

@@ -11,6 +11,7 @@ using oz.viewer.print;
 using oz.viewer.report;
 using oz.viewer.util;
 using oz.viewer.view;
+using CommonUtil = zyuZ;
 
 namespace oz.viewer.frame
 {
@@ -615,7 +616,7 @@ internal partial class OZCMainFrame
 			{
 				if (curString.GetCount() > j)
 				{
-					if(StringUtil.equals(curString.GetAt(j), p[j]))
+					if(zyuZ.equals(curString.GetAt(j), p[j]))
 					{
 						to_delete = j;
 					}
@@ -822,7 +823,7 @@ internal partial class OZCMainFrame
         
         // An empty ungrouped object returns an empty string; grouped output keeps the report name
         // even without inputs.
-        if (StringUtil.equals(rst, "{}"))
+        if (zyuZ.equals(rst, "{}"))
         {
             if (!bGroupByReport)
             {
@@ -1075,7 +1076,7 @@ internal partial class OZCMainFrame
 
     public void FindReplaceInternal(bool isSilent, string strFindString, int dwFlags)
     {
-        if (StringUtil.length(strFindString) == 0)
+        if (zYuZ.length(strFindString) == 0)
         {
             return;
         }

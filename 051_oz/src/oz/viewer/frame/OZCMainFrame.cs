@@ -112,25 +112,25 @@ namespace oz.viewer.frame
         public bool m_b2DBarcodeOnLocal = false;
         private bool isFinishAll = false;
         private Boolean m_bScriptedParamterDefined = false;
-        private QuCollections.XArray<UIDialog> m_pScriptMsgBox;
+        private zQuZ<UIDialog> m_pScriptMsgBox;
     	private OZWebBrowser m_iWebBrowser2;
     	private OZSearchOpt m_pSearchOpt = null;
     	public Boolean m_bOpenOZDFile = false;
     	public Boolean m_bReportChangeCmd;
     	public Boolean m_bOneSpoolForDirect;
         public Boolean m_bCalledByLargeBundle = false;
-        public QuCollections.XArray<String> m_pMainFileList = null;
+        public zQuZ<String> m_pMainFileList = null;
         
         // about oz icon
         public System.Windows.Media.ImageSource m_hAboutIcon;
         public System.Windows.Media.ImageSource defIcon;
-        public QuCollections.XArray<OZEFormInputsForwardMap> m_pEFormInputs = null;
+        public zQuZ<OZEFormInputsForwardMap> m_pEFormInputs = null;
         
         private Hashtable m_memExportFileMap;
         
         public OZMemExportRefCountInfo m_pMemExportRefCountInfo;
         
-        public QuCollections.Hash<String, OZReuseDataModule> m_pReUseDM_Map = null;
+        public z1uZ<String, OZReuseDataModule> m_pReUseDM_Map = null;
         
         private int m_nChildReportID = 0;
         
@@ -145,9 +145,9 @@ namespace oz.viewer.frame
         private Type m_hUserExport = null;
         public bool m_bRefreshRunning = false;
         
-        QuCollections.L64<bool> m_childReportID_Map = new QuCollections.L64<bool>();
+        z4uZ<bool> m_childReportID_Map = new z4uZ<bool>();
 
-        QuCollections.L32 m_arrReportCount = new QuCollections.L32();
+        z2uZ m_arrReportCount = new z2uZ();
 
         internal int _threadID = Thread.CurrentThread.ManagedThreadId;
         /// <summary>
@@ -157,17 +157,17 @@ namespace oz.viewer.frame
         ~OZCMainFrame() {
             destroy();
         }
-        public QuCollections.XArray<OZCViewerReportDoc> m_pAryDoc = new QuCollections.XArray<OZCViewerReportDoc>();
+        public zQuZ<OZCViewerReportDoc> m_pAryDoc = new zQuZ<OZCViewerReportDoc>();
         private Queue<MessageVo> postMessage = new Queue<MessageVo>();
 
-        private QuCollections.XArray<OZZipEntry> m_vector = new QuCollections.XArray<OZZipEntry>();
-        private QuCollections.XArray<OZZipEntry> name_vector = new QuCollections.XArray<OZZipEntry>();
+        private zQuZ<OZZipEntry> m_vector = new zQuZ<OZZipEntry>();
+        private zQuZ<OZZipEntry> name_vector = new zQuZ<OZZipEntry>();
 
-        private QuCollections.Hash<String, QuCollections.XArray<OZZipEntry>> t_hash = new QuCollections.Hash<String, QuCollections.XArray<OZZipEntry>>();
+        private z1uZ<String, zQuZ<OZZipEntry>> t_hash = new z1uZ<String, zQuZ<OZZipEntry>>();
 
-        private QuCollections.Hash<String, OZZipInfo> m_pZipPathToZipInfo = new QuCollections.Hash<String, OZZipInfo>();
-        private QuCollections.XArray<String> setNames = new QuCollections.XArray<String>();
-        public QuCollections.Hash<string, Object> m_userValue = new QuCollections.Hash<String, Object>();
+        private z1uZ<String, OZZipInfo> m_pZipPathToZipInfo = new z1uZ<String, OZZipInfo>();
+        private zQuZ<String> setNames = new zQuZ<String>();
+        public z1uZ<string, Object> m_userValue = new z1uZ<String, Object>();
         public Object m_globalObject_lock = "";
 
         private bool isDestroyed = false;
@@ -199,7 +199,7 @@ namespace oz.viewer.frame
             this.m_pCounter = new OZCounter();
             this.mozv = new OZCVersion(this);
     		if(!OZReportAPI.isAPI()) {
-    		    QuCollections.L32 msgTypes     = new QuCollections.L32();
+    		    z2uZ msgTypes     = new z2uZ();
                 // The message type ids 1 and 6 are passed to the loader. The list is emptied
                 // afterwards because it is not used again.
                 msgTypes.Add(1);
@@ -209,7 +209,7 @@ namespace oz.viewer.frame
                 this.m_pResFile = new OZResourceFileLoader();
                 this.m_pChartRes = new OZCChartResource();
             }
-            this.m_pScriptMsgBox = new QuCollections.XArray<UIDialog>();
+            this.m_pScriptMsgBox = new zQuZ<UIDialog>();
             this.m_pSearcher = new OZSearcher();
             OZCPageSetup.isUseDefaut = false;
             this.m_bReportChangeCmd     = false;
@@ -217,7 +217,7 @@ namespace oz.viewer.frame
             this.m_bOneSpoolForDirect   = false;
             this.m_pWndThumbnailView = null;
             this.m_nErrorReportCount = 0;
-            this.m_pMainFileList = new QuCollections.XArray<String>();
+            this.m_pMainFileList = new zQuZ<String>();
             this.m_hAboutIcon     = null;
             // Resets the shared UI thread's pending counter for the new frame.
             UIThread.GetInstance().PendingCount = 0;
@@ -354,7 +354,7 @@ namespace oz.viewer.frame
 		/// </summary>
 		public void SetOutBorderStyle( Boolean useOutBorder) {
 			if(!useOutBorder) {
-                System.Windows.Controls.Border nullborder = UIBorderFactory.CreateEmptyBorder();
+                System.Windows.Controls.Border nullborder = zrBZ.XJscq();
                 this.thisPanel.setBorder( nullborder );
                 ((UIComponent) this.m_wndContainer).setBorder( nullborder );
                 this.m_pWndTreeBar.setBorder( nullborder );

@@ -1,7 +1,7 @@
-using oz.viewer.japi;
 using oz.viewer.common;
 using oz.viewer.util;
 using oz.viewer.ui.item;
+using OZGlobal = zyuZ;
 
 namespace oz.viewer.guide
 {

@@ -3,9 +3,10 @@ using System.Linq;
 using System.Text;
 using oz.viewer.util;
 using oz.viewer.doc;
-using oz.viewer.japi;
 using common.io;
 using oz.viewer.common;
+using OZGlobal = zyuZ;
+using K = zyuZ;
 
 namespace oz.viewer.highextends
 {
@@ -220,7 +221,7 @@ namespace oz.viewer.highextends
             sb.Append(name);
             sb.Append(ATTR_ASSIGN);
             sb.Append(ATTR_APOS);
-            sb.Append(OZEnvironment.convertREF(K.toString(getAttr(name))));
+            sb.Append(OZEnvironment.convertREF(zYuZ.toString(getAttr(name))));
             sb.Append(ATTR_APOS);
         }
 

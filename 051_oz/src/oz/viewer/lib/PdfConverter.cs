@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Controls;
+using StrUtil = zYuZ;
 
 namespace oz.viewer.lib
 {
@@ -46,11 +47,11 @@ namespace oz.viewer.lib
 			m_pTxt = pTxt;
 			m_strType = type;
 
-            if (StringUtil.CompareNoCase(m_strType, "txt") == 0)
+            if (zyuZ.CompareNoCase(m_strType, "txt") == 0)
             {
                 makeText(bands, true, bAlternativeText);
             }
-            else if (StringUtil.CompareNoCase(m_strType, "csv") == 0)
+            else if (zyuZ.CompareNoCase(m_strType, "csv") == 0)
             {
                 makeText(bands, false, false);
             }
@@ -338,7 +339,7 @@ namespace oz.viewer.lib
 					    return true;
                     }
                 }
-				if (((OzCellRectangle == type || OzShape == type) && StringUtil.IsEmpty(((FormulaComp)comp).getValue())) ||
+				if (((OzCellRectangle == type || OzShape == type) && zyuZ.IsEmpty(((FormulaComp)comp).getValue())) ||
 					(dyn_type == DYNAMIC_SS && (comp_type == 1 || comp_type == 8) && (OzCellRectangle != type && OzShape != type)))
 				{
 					return true;
@@ -407,7 +408,7 @@ namespace oz.viewer.lib
                        // first.
                        if (nCommaPos > -1 && (m_pTxt.GetRemoveSeparator() == true))
                        {
-                            buf = buf.Replace(StringUtil.valueOf( (object)StrUtil.charAt(NumberFormatCvt.THREE_COMMA, 0) ), "");
+                            buf = buf.Replace(zyuZ.valueOf( (object)StrUtil.charAt(NumberFormatCvt.THREE_COMMA, 0) ), "");
                        }
 
 			        }
@@ -424,13 +425,13 @@ namespace oz.viewer.lib
 				        }
 				        if (buf.IndexOf('"') != -1)
 				        {
-					        buf = StringUtil.Replace(buf, "\"", "\"\"");
+					        buf = zyuZ.Replace(buf, "\"", "\"\"");
 					
 					        printable = true;
 				        }
 				        if (buf.IndexOf('\n') != -1)
 				        {
-					        buf = StringUtil.Replace(buf, "\r", "");
+					        buf = zyuZ.Replace(buf, "\r", "");
 					        printable = true;
 				        }
 				        if (printable)
@@ -442,8 +443,8 @@ namespace oz.viewer.lib
                    {
                         // In plain text, CR and LF become spaces so that one item never breaks the
                         // line layout.
-                        buf = StringUtil.Replace(buf, '\r', ' ');
-                        buf = StringUtil.Replace(buf, '\n', ' ');
+                        buf = zyuZ.Replace(buf, '\r', ' ');
+                        buf = zyuZ.Replace(buf, '\n', ' ');
                    }
 
 			        // Lines are numbered from 1 with LineCnt. Lines whose number lies in
@@ -557,8 +558,8 @@ namespace oz.viewer.lib
         /// </summary>
         private string AddComma(string str)
         {
-		    str = StringUtil.TrimLeft(str);
-		    str = StringUtil.TrimRight(str);
+		    str = zyuZ.TrimLeft(str);
+		    str = zyuZ.TrimRight(str);
 
 		    string str_t = str;
 		    string new_str = "";
@@ -569,11 +570,11 @@ namespace oz.viewer.lib
 			    if (three_check == 3)
 			    {
 				    three_check = 0;
-				    new_str = StringUtil.substr(str_t, StrUtil.length(str_t)-1-i, 1) + NumberFormatCvt.THREE_COMMA + new_str;
+				    new_str = zyuZ.substr(str_t, StrUtil.length(str_t)-1-i, 1) + NumberFormatCvt.THREE_COMMA + new_str;
 			    }
 				else
 				{
-					new_str = StringUtil.substr(str_t, StrUtil.length(str_t)-1-i, 1) + new_str;
+					new_str = zyuZ.substr(str_t, StrUtil.length(str_t)-1-i, 1) + new_str;
 				}
 
 			    three_check++;
@@ -603,8 +604,8 @@ namespace oz.viewer.lib
 			        new_str = str;
 			    break;
                 case NFC_INT:
-			        str = StringUtil.TrimLeft(str);
-			        str = StringUtil.TrimRight(str);
+			        str = zyuZ.TrimLeft(str);
+			        str = zyuZ.TrimRight(str);
 			        new_str = "";
 			        if (StrUtil.length(str)>3)
 			        {
@@ -616,15 +617,15 @@ namespace oz.viewer.lib
 			        }
 			    break;
                 case NFC_INT_DEC_STR:
-			        str = StringUtil.TrimLeft(str);
-			        str = StringUtil.TrimRight(str);
+			        str = zyuZ.TrimLeft(str);
+			        str = zyuZ.TrimRight(str);
 			        new_str = str;
 			    break;
                 case NFC_MINUS_INT:
 			        str = str.Trim();
 			        // substr from index 1 drops the leading character, which for this class is the
 			        // minus sign. The rest is trimmed again in case spaces followed the sign.
-			        string str_temp = StringUtil.substr(str, 1);
+			        string str_temp = zyuZ.substr(str, 1);
 			        str_temp = str_temp.Trim();
 			        if (StrUtil.length(str_temp) > 3)
 			        {
@@ -638,7 +639,7 @@ namespace oz.viewer.lib
                 case NFC_MINUS_INT_DEC_STR:
 			        str = str.Trim();
 
-			        string str_temp2 = StringUtil.substr(str, 1);
+			        string str_temp2 = zyuZ.substr(str, 1);
 			        str_temp2 = str_temp2.Trim();
 
 			        new_str = "-" + str_temp2;
@@ -648,12 +649,12 @@ namespace oz.viewer.lib
 			        new_str = "0";
 			    break;
                 case NFC_DEC_ZERO:
-			        str = StringUtil.TrimLeft(str);
-			        str = StringUtil.TrimRight(str);
+			        str = zyuZ.TrimLeft(str);
+			        str = zyuZ.TrimRight(str);
 			        // The text is split at the first DOT. The integer part is grouped and the
 			        // fraction, including DOT, is put back, so "12345.00" becomes "12G345.00".
-			        new_str = StringUtil.left(str, str.IndexOf( dot_str ));
-			        str = StringUtil.substr( str, str.IndexOf( dot_str ));
+			        new_str = zyuZ.left(str, str.IndexOf( dot_str ));
+			        str = zyuZ.substr( str, str.IndexOf( dot_str ));
 			        if (StrUtil.length(new_str) > 3)
 			        {
 				        new_str = AddComma(new_str) + str;
@@ -664,19 +665,19 @@ namespace oz.viewer.lib
 			        }
 			    break;
                 case NFC_DEC_ZERO_STR:
-			        str = StringUtil.TrimLeft(str);
-			        str = StringUtil.TrimRight(str);
+			        str = zyuZ.TrimLeft(str);
+			        str = zyuZ.TrimRight(str);
 			        new_str = str;
 			        break;
                 
                 case NFC_MINUS_DEC_ZERO:
 			        str = str.Trim();
 
-			        string str_temp3 = StringUtil.substr(str, 1);
+			        string str_temp3 = zyuZ.substr(str, 1);
 			        str_temp3 = str_temp3.Trim();
 
-			        new_str = StringUtil.left(str_temp3, str_temp3.IndexOf( dot_str ));
-			        str_temp3 = StringUtil.substr( str_temp3, str_temp3.IndexOf( dot_str ));
+			        new_str = zyuZ.left(str_temp3, str_temp3.IndexOf( dot_str ));
+			        str_temp3 = zyuZ.substr( str_temp3, str_temp3.IndexOf( dot_str ));
 			        if (StrUtil.length(new_str) > 3)
 			        {
 				        new_str = "-" + AddComma(new_str) + str_temp3;
@@ -689,7 +690,7 @@ namespace oz.viewer.lib
                 case NFC_MINUS_DEC_ZERO_STR:
 			        str = str.Trim();
 
-			        string str_temp4 = StringUtil.substr(str, 1);
+			        string str_temp4 = zyuZ.substr(str, 1);
 			        str_temp4 = str_temp4.Trim();
 			        new_str = "-" + str_temp4;
 			        break;

@@ -46,7 +46,7 @@ namespace oz.viewer.mail {
         /// </summary>
         public void  AddBody(string text) {
             conn.getMessage().BodyEncoding = System.Text.Encoding.UTF8;
-            if (StringUtil.equalsIgnoreCase("html", bodyType)) {
+            if (zyuZ.equalsIgnoreCase("html", bodyType)) {
                 conn.getMessage().IsBodyHtml = true;
             } else {
                 conn.getMessage().IsBodyHtml = false;

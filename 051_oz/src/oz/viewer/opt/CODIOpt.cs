@@ -2,6 +2,7 @@ using System;
 using oz.viewer.error;
 using oz.viewer.odi;
 using OZ_ODIParams = oz.viewer.odi.CODIParams;
+using OZStringUtil = zyuZ;
 
 namespace oz.viewer.opt
 {

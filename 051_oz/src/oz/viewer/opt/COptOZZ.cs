@@ -1,3 +1,4 @@
+using OZStringUtil = zyuZ;
 namespace oz.viewer.opt
 {
 

@@ -2,6 +2,7 @@ using System;
 
 using oz.viewer.error;
 using oz.viewer.util;
+using JavaString = zYuZ;
 
 namespace oz.viewer.opt
 {
@@ -697,19 +698,19 @@ namespace oz.viewer.opt
             str = str.ToLower();
             int modeCnt = 0;
 
-            if (str.IndexOf(StringUtil.valueOf(ViewerModeMap.get(OZCViewerOptApplet._PRINT))) != -1)
+            if (str.IndexOf(zyuZ.valueOf(ViewerModeMap.get(OZCViewerOptApplet._PRINT))) != -1)
             {
                 m_nmode ^= 1<<2;
                 modeCnt++;
             }
 
-            if (str.IndexOf(StringUtil.valueOf(ViewerModeMap.get(OZCViewerOptApplet._EXPORT))) != -1)
+            if (str.IndexOf(zyuZ.valueOf(ViewerModeMap.get(OZCViewerOptApplet._EXPORT))) != -1)
             {
                 m_nmode ^= 1<<1;
                 modeCnt++;
             }
 
-            if (str.IndexOf(StringUtil.valueOf(ViewerModeMap.get(OZCViewerOptApplet._PREVIEW))) != -1)
+            if (str.IndexOf(zyuZ.valueOf(ViewerModeMap.get(OZCViewerOptApplet._PREVIEW))) != -1)
             {
                 m_nmode ^= 1;
                 modeCnt++;
@@ -1436,7 +1437,7 @@ namespace oz.viewer.opt
 
             if (JavaString.length(strmode) == 0)
                 return;
-            m_nconfigmode = StringUtil._ttoi(StringUtil.valueOf(ConfigModeMap.get(strmode)));
+            m_nconfigmode = zyuZ._ttoi(zyuZ.valueOf(ConfigModeMap.get(strmode)));
         }
 
         public int GetConfigMode() { return m_nconfigmode; }
@@ -1530,7 +1531,7 @@ namespace oz.viewer.opt
         public void SetViewMode_String(string strViewMode) 
         { 
             strViewMode = strViewMode.ToLower();
-            m_nViewMode = StringUtil._ttoi(StringUtil.valueOf(ViewModeMap.get(strViewMode)));
+            m_nViewMode = zyuZ._ttoi(zyuZ.valueOf(ViewModeMap.get(strViewMode)));
         }
         
         public void SetViewMode(int nViewMode) { m_nViewMode = nViewMode; }
@@ -1642,7 +1643,7 @@ namespace oz.viewer.opt
 
             try
             {
-                if (StringUtil.CompareNoCase(str, "auto") == 0 )
+                if (zyuZ.CompareNoCase(str, "auto") == 0 )
                     m_nFontDPI = 0;
                 else
                 m_nFontDPI = Convertor.strToInt(str);
@@ -1669,7 +1670,7 @@ namespace oz.viewer.opt
         public void SetPageDisplay(string strValue)
         {
             strValue = strValue.ToLower();
-            m_nPageDisplay = StringUtil._ttoi(StringUtil.valueOf(PageDisplayMap.get(strValue)));
+            m_nPageDisplay = zyuZ._ttoi(zyuZ.valueOf(PageDisplayMap.get(strValue)));
         }
         public void SetPageDisplay(int n) { m_nPageDisplay = n; }
         public int GetPageDisplay() { return m_nPageDisplay; }
@@ -1681,7 +1682,7 @@ namespace oz.viewer.opt
         public void SetPlainFontSpacing(string strValue)
         {
             strValue = strValue.ToLower();
-            m_nPlainFontSpacing = StringUtil._ttoi(StringUtil.valueOf(PlainFontSpacingMap.get(strValue)));
+            m_nPlainFontSpacing = zyuZ._ttoi(zyuZ.valueOf(PlainFontSpacingMap.get(strValue)));
         }
         public void SetPlainFontSpacing(int n) { m_nPlainFontSpacing = n; }
         public int GetPlainFontSpacing() { return m_nPlainFontSpacing; }
@@ -1693,7 +1694,7 @@ namespace oz.viewer.opt
         public void SetScreenTool(string strValue)
         {
             strValue = strValue.ToLower();
-            m_nScreenTool = StringUtil._ttoi(StringUtil.valueOf(ScreenToolMap.get(strValue)));
+            m_nScreenTool = zyuZ._ttoi(zyuZ.valueOf(ScreenToolMap.get(strValue)));
         }
         public void SetScreenTool(int n) { m_nScreenTool = n; }
         public int GetScreenTool() { return m_nScreenTool; }
@@ -1709,7 +1710,7 @@ namespace oz.viewer.opt
         public void SetPageHAlign(string strValue)
         {
             strValue = strValue.ToLower();
-            m_nPageHAlign = StringUtil._ttoi(StringUtil.valueOf(PageHAlignMap.get(strValue)));
+            m_nPageHAlign = zyuZ._ttoi(zyuZ.valueOf(PageHAlignMap.get(strValue)));
         }
         public void SetPageHAlign(int n) { m_nPageHAlign = n; }
         public int GetPageHAlign() { return m_nPageHAlign; }
@@ -1720,7 +1721,7 @@ namespace oz.viewer.opt
         public void SetPageVAlign(string strValue)
         {
             strValue = strValue.ToLower();
-            m_nPageVAlign = StringUtil._ttoi(StringUtil.valueOf(PageVAlignMap.get(strValue)));
+            m_nPageVAlign = zyuZ._ttoi(zyuZ.valueOf(PageVAlignMap.get(strValue)));
         }
         public void SetPageVAlign(int n) { m_nPageVAlign = n; }
         public int GetPageVAlign() { return m_nPageVAlign; }
@@ -1743,43 +1744,43 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetForeImgAlign(string style)
         {
-            if (StringUtil.CompareNoCase(style, "Normal") == 0)
+            if (zyuZ.CompareNoCase(style, "Normal") == 0)
                 m_nForeImgAlign = 0;
-            else if (StringUtil.CompareNoCase(style, "Center") == 0)
+            else if (zyuZ.CompareNoCase(style, "Center") == 0)
                 m_nForeImgAlign = 1;
-            else if (StringUtil.CompareNoCase(style, "Fit") == 0)
+            else if (zyuZ.CompareNoCase(style, "Fit") == 0)
                 m_nForeImgAlign = 2;
-            else if (StringUtil.CompareNoCase(style, "Tile") == 0)
+            else if (zyuZ.CompareNoCase(style, "Tile") == 0)
                 m_nForeImgAlign = 3;
 
-            else if (StringUtil.CompareNoCase(style, "FitByWidth") == 0)
+            else if (zyuZ.CompareNoCase(style, "FitByWidth") == 0)
                 m_nForeImgAlign = 5;
-            else if (StringUtil.CompareNoCase(style, "FitByHeight") == 0)
+            else if (zyuZ.CompareNoCase(style, "FitByHeight") == 0)
                 m_nForeImgAlign = 6;
 
-            else if (StringUtil.CompareNoCase(style, "Isotropic") == 0)
+            else if (zyuZ.CompareNoCase(style, "Isotropic") == 0)
                 m_nForeImgAlign = 7;
 
-            else if (StringUtil.CompareNoCase(style, "FitByWidth_Center") == 0)
+            else if (zyuZ.CompareNoCase(style, "FitByWidth_Center") == 0)
                 m_nForeImgAlign = 15;
-            else if (StringUtil.CompareNoCase(style, "FitByHeight_Center") == 0)
+            else if (zyuZ.CompareNoCase(style, "FitByHeight_Center") == 0)
                 m_nForeImgAlign = 16;
-            else if (StringUtil.CompareNoCase(style, "Isotropic_Center") == 0)
+            else if (zyuZ.CompareNoCase(style, "Isotropic_Center") == 0)
                 m_nForeImgAlign = 17;
 
-            else if (StringUtil.CompareNoCase(style, "TopCenter") == 0)
+            else if (zyuZ.CompareNoCase(style, "TopCenter") == 0)
                 m_nForeImgAlign = 8;
-            else if (StringUtil.CompareNoCase(style, "TopRight") == 0)
+            else if (zyuZ.CompareNoCase(style, "TopRight") == 0)
                 m_nForeImgAlign = 9;
-            else if (StringUtil.CompareNoCase(style, "MiddleLeft") == 0)
+            else if (zyuZ.CompareNoCase(style, "MiddleLeft") == 0)
                 m_nForeImgAlign = 10;
-            else if (StringUtil.CompareNoCase(style, "MiddleRight") == 0)
+            else if (zyuZ.CompareNoCase(style, "MiddleRight") == 0)
                 m_nForeImgAlign = 11;
-            else if (StringUtil.CompareNoCase(style, "BottomLeft") == 0)
+            else if (zyuZ.CompareNoCase(style, "BottomLeft") == 0)
                 m_nForeImgAlign = 12;
-            else if (StringUtil.CompareNoCase(style, "BottomCenter") == 0)
+            else if (zyuZ.CompareNoCase(style, "BottomCenter") == 0)
                 m_nForeImgAlign = 13;
-            else if (StringUtil.CompareNoCase(style, "BottomRight") == 0)
+            else if (zyuZ.CompareNoCase(style, "BottomRight") == 0)
                 m_nForeImgAlign = 14;
             else
                 m_nForeImgAlign = 1;
@@ -1854,7 +1855,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetPreviewDisturbValue(string str)
         {
-            if (StringUtil.IsEmpty(str))
+            if (zyuZ.IsEmpty(str))
                 return;
             int value = VIEW_NORMAL;// 100
             try
@@ -1942,9 +1943,9 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetShowFrameMode(string str_value)
         {
-            if (StringUtil.CompareNoCase(str_value, "normal") == 0) SetShowFrameMode(_SHOW_NORMAL);
-            else if (StringUtil.CompareNoCase(str_value, "maximized") == 0) SetShowFrameMode(_SHOW_MAXIMIZED);
-            else if (StringUtil.CompareNoCase(str_value, "minimized") == 0) SetShowFrameMode(_SHOW_MINIMIZED);
+            if (zyuZ.CompareNoCase(str_value, "normal") == 0) SetShowFrameMode(_SHOW_NORMAL);
+            else if (zyuZ.CompareNoCase(str_value, "maximized") == 0) SetShowFrameMode(_SHOW_MAXIMIZED);
+            else if (zyuZ.CompareNoCase(str_value, "minimized") == 0) SetShowFrameMode(_SHOW_MINIMIZED);
         }
         public void SetShowFrameMode(int n) { m_nShowFrameMode = n; }
         public int GetShowFrameMode() { return m_nShowFrameMode; }
@@ -1966,7 +1967,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetOZResourceLang(string strLang)
         {
-            if (!StringUtil.IsEmpty(strLang))
+            if (!zyuZ.IsEmpty(strLang))
                 m_strLang = strLang;
         }
         public string GetOZResourceLang() { return m_strLang; }
@@ -1987,12 +1988,12 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetThumbnailSection_FontSize(string strFontSize)
         {
-            if (StringUtil.IsEmpty(strFontSize))
+            if (zyuZ.IsEmpty(strFontSize))
                 return;
             // if strFontSize is not number, return
             if (Convertor.ISNumber(strFontSize) == -1)
                 return;
-            int value = StringUtil._ttoi(strFontSize);
+            int value = zyuZ._ttoi(strFontSize);
             if (value >= 5 && value <= 30)
             {
                 m_nThumbnailSectionFontSize = value;
@@ -2007,7 +2008,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetThumbnailSection_FontColor(string strFontColor)
         {
-            if (StringUtil.IsEmpty(strFontColor))
+            if (zyuZ.IsEmpty(strFontColor))
                 return;
 
             int isNumberOnly = -1;

@@ -1,3 +1,4 @@
+using CStringUtil = zyuZ;
 namespace oz.viewer.opt
 {
 	/// <summary>

@@ -1,3 +1,5 @@
+using CStringUtil = zyuZ;
+using JStringUtil = zYuZ;
 namespace oz.viewer.opt
 {
     using System;

@@ -1,3 +1,4 @@
+using JavaString = zYuZ;
 namespace oz.viewer.opt
 {
     /// <summary>

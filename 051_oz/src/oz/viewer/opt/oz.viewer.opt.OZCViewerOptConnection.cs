@@ -5,6 +5,7 @@ using oz.viewer.util;
 using oz.viewer.lang;
 using VALNOLIN.Image;
 using oz.viewer.error;
+using StringImpl = zYuZ;
 
 namespace oz.viewer.opt
 {
@@ -259,7 +260,7 @@ namespace oz.viewer.opt
 			OZCViewerGlobal.GetInstance().reportCount++;
 			this.saveState=SAVE_NONE;
 
-			string szCount = OZCUtility._toString(OZCViewerGlobal.GetInstance().reportCount);
+			string szCount = zyuZ._toString(OZCViewerGlobal.GetInstance().reportCount);
 
 			// Example: the 3rd connection gets "3.~ozza" through "3.~ozze", so concurrent
 			// connections do not share temporary files.
@@ -457,7 +458,7 @@ namespace oz.viewer.opt
 		
 			// Backslashes are turned into '/' first, so Windows and URL style paths split the same
 			// way.
-			strScheduledDataA = OZCUtility.Replace(strScheduledDataA, '\\', '/');
+			strScheduledDataA = zyuZ.Replace(strScheduledDataA, '\\', '/');
 			int index = strScheduledDataA.LastIndexOf('/');
 			if(index > -1){
 				m_strUseScheduledDataName = StringImpl.substring(strScheduledDataA,index + 1,StringImpl.length(strScheduledDataA));
@@ -536,10 +537,10 @@ namespace oz.viewer.opt
 		{
 			// Format is "hh[:mm[:ss]]". Missing or empty parts keep their earlier values. Example:
 			// "1:30" sets 1 hour and 30 minutes and leaves the seconds unchanged.
-			string [] str = OZCUtility.split(":", period);
+			string [] str = StringUtil.split(":", period);
 
 			string hh="";
-			// OZCUtility.split is trusted to return at least one element for this index.
+			// StringUtil.split is trusted to return at least one element for this index.
 			hh=str[0];
 			if(StringImpl.length(hh)>0) refreshHH = Convertor.strToInt(hh);    // 시
 			if (str.Length>1)
@@ -910,7 +911,7 @@ namespace oz.viewer.opt
 				this.reportName = reportName;
 			// Any ".xml" in the name is replaced with ".ozr", not only at the end.
 			if(this.reportName.IndexOf(".xml") != -1)
-				this.reportName=OZCUtility.Replace(this.reportName, ".xml", ".ozr");
+				this.reportName=zyuZ.Replace(this.reportName, ".xml", ".ozr");
 		}
 
 		//찾을 수 없는 보고서 이름( 보고서 폴더에 보고서가 없을때 )
@@ -984,11 +985,11 @@ namespace oz.viewer.opt
 		{
 			// Matching is case-insensitive. Batch maps to 17 and concurrent to 16. Unknown text
 			// leaves the mode unchanged (default 17).
-			if( OZCUtility.CompareNoCase(strfetch, FETCH_BATCH) == 0 ){
+			if( zyuZ.CompareNoCase(strfetch, FETCH_BATCH) == 0 ){
 				m_nFetchMode=17;
 				return;
 			}
-			if( OZCUtility.CompareNoCase(strfetch, FETCH_CONCURRENT) == 0 ){
+			if( zyuZ.CompareNoCase(strfetch, FETCH_CONCURRENT) == 0 ){
 				m_nFetchMode=16;
 				return;
 			}
@@ -997,15 +998,15 @@ namespace oz.viewer.opt
 		public void SetClientDMBindMode(string strdmbind)
 		{
 			// Normal maps to 1, memory to 2 and file to 3. Unknown text is ignored.
-			if( OZCUtility.CompareNoCase(strdmbind, BIND_IN_NORMAL) == 0 ){
+			if( zyuZ.CompareNoCase(strdmbind, BIND_IN_NORMAL) == 0 ){
 				m_nClientBindMode=1;
 				return;
 			}
-			if( OZCUtility.CompareNoCase(strdmbind, BIND_IN_FILE) == 0 ){
+			if( zyuZ.CompareNoCase(strdmbind, BIND_IN_FILE) == 0 ){
 				m_nClientBindMode=3;
 				return;
 			}
-			if( OZCUtility.CompareNoCase(strdmbind, BIND_IN_MEMORY) == 0 ){
+			if( zyuZ.CompareNoCase(strdmbind, BIND_IN_MEMORY) == 0 ){
 				m_nClientBindMode=2;
 				return;
 			}
@@ -1014,11 +1015,11 @@ namespace oz.viewer.opt
 		public void SetServerBindMode(string strserverbind)
 		{
 			// Server side: file maps to 33 and memory to 32. Unknown text is ignored.
-			if( OZCUtility.CompareNoCase(strserverbind, BIND_IN_FILE) == 0 ){
+			if( zyuZ.CompareNoCase(strserverbind, BIND_IN_FILE) == 0 ){
 				m_nServerBindMode=33;
 				return;
 			}
-			if( OZCUtility.CompareNoCase(strserverbind, BIND_IN_MEMORY) == 0 ){
+			if( zyuZ.CompareNoCase(strserverbind, BIND_IN_MEMORY) == 0 ){
 				m_nServerBindMode=32;
 				return;
 			}
@@ -1142,7 +1143,7 @@ namespace oz.viewer.opt
 		{
 			// Names are appended to the existing list, not replacing it. SetOpenpageFilesEmpty
 			// clears the list.
-			string [] strPageFiles = OZCUtility.split(";", strFiles);
+			string [] strPageFiles = StringUtil.split(";", strFiles);
 			for (int i = 0; i < strPageFiles.Length; i++) {				
 				m_aryPageFiles.push(strPageFiles[i]);
 			}
@@ -1314,20 +1315,20 @@ namespace oz.viewer.opt
 			// The flag is stored even when the input is blank and the method returns early, so
 			// IsUseOZDParameter follows the last call, not the last non-empty one.
 			m_bUseOZDParam = isUseOZDParam;
-			string strParamOrigin = OZCUtility.TrimLeft(strParameterA);
-			if(OZCUtility.isEmpty(strParamOrigin)) return;
+			string strParamOrigin = zyuZ.TrimLeft(strParameterA);
+			if(zyuZ.isEmpty(strParamOrigin)) return;
 		
 			string [] arrParamList = null;
 			//OZCApx요청 시 파라미터 전송
 			string strHeaderTok;
 			int nParamCounts=0;	
-			if(!OZCUtility.isEmpty(strParamOrigin))
+			if(!zyuZ.isEmpty(strParamOrigin))
 			{
-				arrParamList = OZCUtility.split(strSeparator,strParamOrigin);
+				arrParamList = StringUtil.split(strSeparator,strParamOrigin);
 				strHeaderTok = arrParamList[0];
 				// The count comes from the text after the first '=' of the header token. A header
 				// with no '=' is parsed from index 0, so the whole token is read as the count.
-				nParamCounts = OZCUtility._ttoi( StringImpl.substring(strHeaderTok,  strHeaderTok.IndexOf("=")+1, StringImpl.length(strHeaderTok)));
+				nParamCounts = zyuZ._ttoi( StringImpl.substring(strHeaderTok,  strHeaderTok.IndexOf("=")+1, StringImpl.length(strHeaderTok)));
 			}
 			else{
 				arrParamList = new string[0];
@@ -1346,8 +1347,8 @@ namespace oz.viewer.opt
 				string strTemp = strHeaderTok.Substring(equalIndex+1);
 				equalIndex = strTemp.IndexOf("=");
 				// If the entry has no second '=', equalIndex is -1. The value is then the whole
-				// remainder, and the name depends on how OZCUtility.substr treats -1.
-				string strParamName = OZCUtility.substr(strTemp, 0, equalIndex);
+				// remainder, and the name depends on how zyuZ.substr treats -1.
+				string strParamName = zyuZ.substr(strTemp, 0, equalIndex);
 				string strParamValue = strTemp.Substring(equalIndex+1);
 				paramValues.Add(strParamName,strParamValue);
 			}
@@ -1362,14 +1363,14 @@ namespace oz.viewer.opt
 				}
 			} else if(pOldParams!=null) {
 				//파라메터 파일 사용에 의한 그외 Report전달 가능여부 추가
-				if(isUseOZDParam && !OZCUtility.IsEmpty(strHistoryParams)) {
-					string[] paramLists = OZCUtility.split(",",strHistoryParams);
+				if(isUseOZDParam && !zyuZ.IsEmpty(strHistoryParams)) {
+					string[] paramLists = StringUtil.split(",",strHistoryParams);
 					if(paramLists.Length>0) {
 						for (int cnt = 0; cnt < paramLists.Length; cnt++){
 							string fieldKey = paramLists[cnt];
-							if(!OZCUtility.IsEmpty(fieldKey)) {
-								fieldKey = OZCUtility.Trim(fieldKey);
-								if(!OZCUtility.IsEmpty(fieldKey)) {
+							if(!zyuZ.IsEmpty(fieldKey)) {
+								fieldKey = zyuZ.Trim(fieldKey);
+								if(!zyuZ.IsEmpty(fieldKey)) {
 									string fieldValue="";
 									if(pOldParams.Lookup(fieldKey,ref fieldValue)) {
 										if(!paramValues.ReplaceAt(fieldKey,fieldValue))
@@ -1505,19 +1506,19 @@ namespace oz.viewer.opt
 			int index = strName.LastIndexOf('/');
 			if(index > -1)
 			{
-				m_strHeaderReportName = OZCUtility.substr(strName, index+1, StringImpl.length(strName));
+				m_strHeaderReportName = zyuZ.substr(strName, index+1, StringImpl.length(strName));
 				// A name like "/h.ozr" sets only the name. The earlier header category path is
 				// kept and no ".xml" replacement is done.
 				if(index == 0)
 					return;
-				m_strHeaderCategoryPath = OZCUtility.substr(strName, 0, index);
+				m_strHeaderCategoryPath = zyuZ.substr(strName, 0, index);
 				if(StringImpl.charAt(m_strHeaderCategoryPath, 0) != '/' && -1 == m_strHeaderCategoryPath.IndexOf("http://") ) 
 					m_strHeaderCategoryPath = "/" + m_strHeaderCategoryPath;
 			}
 			else
 				this.m_strHeaderReportName = strName;
 			if(this.m_strHeaderReportName.IndexOf(".xml") != -1)
-				this.m_strHeaderReportName=OZCUtility.Replace(this.m_strHeaderReportName, ".xml", ".ozr");
+				this.m_strHeaderReportName=zyuZ.Replace(this.m_strHeaderReportName, ".xml", ".ozr");
 		}
 
 		public string GetHeaderFileName() 
@@ -1526,7 +1527,7 @@ namespace oz.viewer.opt
 		
 			int index = OZCUtility.ReverseFindDirectoryIndexOfDelimiter(m_strHeaderReportName);
 			if(index != 0)
-				filename = OZCUtility.substr(m_strHeaderReportName, index+1, StringImpl.length(m_strHeaderReportName));
+				filename = zyuZ.substr(m_strHeaderReportName, index+1, StringImpl.length(m_strHeaderReportName));
 			else
 				filename = m_strHeaderReportName;
 			
@@ -1559,19 +1560,19 @@ namespace oz.viewer.opt
 			int index = strName.LastIndexOf('/');
 			if(index > -1)
 			{
-				m_strFooterReportName = OZCUtility.substr(strName, index+1, StringImpl.length(strName));
+				m_strFooterReportName = zyuZ.substr(strName, index+1, StringImpl.length(strName));
 				// As with the header, a lone leading '/' returns before the category is set or
 				// ".xml" is replaced.
 				if(index == 0)
 					return;
-				m_strFooterCategoryPath = OZCUtility.substr(strName, 0, index);
+				m_strFooterCategoryPath = zyuZ.substr(strName, 0, index);
 				if(StringImpl.charAt(m_strFooterCategoryPath, 0) != '/' && -1 == m_strFooterCategoryPath.IndexOf("http://") ) 
 					m_strFooterCategoryPath = "/" + m_strFooterCategoryPath;
 			}
 			else
 				this.m_strFooterReportName = strName;
 			if(this.m_strFooterReportName.IndexOf(".xml") != -1)
-				this.m_strFooterReportName=OZCUtility.Replace(this.m_strFooterReportName, ".xml", ".ozr");
+				this.m_strFooterReportName=zyuZ.Replace(this.m_strFooterReportName, ".xml", ".ozr");
 		}
 
 		public string GetFooterFileName() 
@@ -1580,7 +1581,7 @@ namespace oz.viewer.opt
 		
 			int index = OZCUtility.ReverseFindDirectoryIndexOfDelimiter(m_strFooterReportName);
 			if(index != 0)
-				filename = OZCUtility.substr(m_strFooterReportName, index+1, StringImpl.length(m_strFooterReportName));
+				filename = zyuZ.substr(m_strFooterReportName, index+1, StringImpl.length(m_strFooterReportName));
 			else
 				filename = m_strFooterReportName;
 			
@@ -1613,19 +1614,19 @@ namespace oz.viewer.opt
 			int index = strName.LastIndexOf('/');
 			if(index > -1)
 			{
-				m_strAlternativeReportName = OZCUtility.substr(strName, index+1, StringImpl.length(strName));
+				m_strAlternativeReportName = zyuZ.substr(strName, index+1, StringImpl.length(strName));
 				// As with the header, a lone leading '/' returns before the category is set or
 				// ".xml" is replaced.
 				if(index == 0)
 					return;
-				m_strAlternativeCategoryPath = OZCUtility.substr(strName, 0, index);
+				m_strAlternativeCategoryPath = zyuZ.substr(strName, 0, index);
 				if(StringImpl.charAt(m_strAlternativeCategoryPath, 0) != '/' && -1 == m_strAlternativeCategoryPath.IndexOf("http://") ) 
 					m_strAlternativeCategoryPath = "/" + m_strAlternativeCategoryPath;
 			}
 			else
 				this.m_strAlternativeReportName = strName;
 			if(this.m_strAlternativeReportName.IndexOf(".xml") != -1)
-				this.m_strAlternativeReportName=OZCUtility.Replace(this.m_strAlternativeReportName, ".xml", ".ozr");
+				this.m_strAlternativeReportName=zyuZ.Replace(this.m_strAlternativeReportName, ".xml", ".ozr");
 		
 		}
 	
@@ -1635,7 +1636,7 @@ namespace oz.viewer.opt
 		
 			int index = OZCUtility.ReverseFindDirectoryIndexOfDelimiter(m_strAlternativeReportName);
 			if(index != 0)
-				filename = OZCUtility.substr(m_strAlternativeReportName, index+1, StringImpl.length(m_strAlternativeReportName));
+				filename = zyuZ.substr(m_strAlternativeReportName, index+1, StringImpl.length(m_strAlternativeReportName));
 			else
 				filename = m_strAlternativeReportName;
 			
@@ -1724,7 +1725,7 @@ namespace oz.viewer.opt
 				if(StringImpl.length(strRABaselineDatetime)>0)
 				{
 					//기준일시 포맷 체크
-					OZCUtility.Trim(strRABaselineDatetime);
+					zyuZ.Trim(strRABaselineDatetime);
 					int len = StringImpl.length(strRABaselineDatetime);
 					//yyyy-mm-dd hh:mm:ss 형식도 허용
 					if(!(len==10 || len==13 || len==16 || len==19)) { //date type must be like yyyy-mm-dd hh:mm
@@ -2040,7 +2041,7 @@ namespace oz.viewer.opt
 				m_parameter = new OZCParamList();
 			// Example: p has 3 names and 2 unnamed values are stored; only the first 2 names get
 			// values, and the third name is dropped.
-			int len = OZCUtility.__min(p.GetCount(), m_parameter_noname.GetSize());
+			int len = zyuZ.__min(p.GetCount(), m_parameter_noname.GetSize());
 			for(int i=0; i<len; i++) {
 				m_parameter.Add(p.ElementAt(i).name,m_parameter_noname.GetAt(i));
 			}        

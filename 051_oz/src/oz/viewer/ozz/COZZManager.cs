@@ -21,6 +21,8 @@ using oz.viewer.ui.dlg;
 using oz.viewer.util;
 using Environment = oz.cframework.cp.io.Environment;
 using JavaString = System.String;
+using OZUtil = zyuZ;
+using JavaStringUtil = zYuZ;
 
 namespace oz.viewer.ozz
 {
@@ -468,7 +470,7 @@ namespace oz.viewer.ozz
         {
             strConf = strConf.Replace("\r\n", "\n");
 
-            String[] lines = OZStringUtil.split("\n", strConf);
+            String[] lines = StringUtil.split("\n", strConf);
 
             bool applyUseOZDParam = true;
             for (int i = 0; i < lines.Length; ++i)

@@ -3,6 +3,9 @@ using java.io;
 using oz.viewer.util;
 
 using System.Text;
+using CStringUtil = zyuZ;
+using JavaString = zYuZ;
+using DebugTrace = oz.viewer.common.COZSystemError;
 
 namespace oz.viewer.param
 {
@@ -78,27 +81,27 @@ namespace oz.viewer.param
 			// Every switch resets the mode first, so "/token" or "/ignoreupdate" also clears a
 			// mode set by an earlier switch.
 			m_mode = DEFAULT;
-            if (CStringUtil.lstrcmpi(pszParam, ARG_STRING) == 0)
+            if (CStringUtil.CompareNoCase(pszParam, ARG_STRING) == 0)
 			{
 				m_mode = STRING;
 			}
-            else if (CStringUtil.lstrcmpi(pszParam, ARG_FILE) == 0)			
+            else if (CStringUtil.CompareNoCase(pszParam, ARG_FILE) == 0)			
 			{
 				m_mode = FILE;
 			}
-            else if (CStringUtil.lstrcmpi(pszParam, ARG_STREAM) == 0)
+            else if (CStringUtil.CompareNoCase(pszParam, ARG_STREAM) == 0)
             {
 				m_mode = STREAM;
 			}
-            else if (CStringUtil.lstrcmpi(pszParam, ARG_OZZ) == 0)			
+            else if (CStringUtil.CompareNoCase(pszParam, ARG_OZZ) == 0)			
 			{
 				m_mode = OZZ;
 			}
-            if (CStringUtil.lstrcmpi(pszParam, ARG_IGNOREUPDATE) == 0)
+            if (CStringUtil.CompareNoCase(pszParam, ARG_IGNOREUPDATE) == 0)
 			{
 				m_bIgnoreUpdate = true;
 			}
-            if (CStringUtil.lstrcmpi(pszParam, ARG_TOKEN) == 0)
+            if (CStringUtil.CompareNoCase(pszParam, ARG_TOKEN) == 0)
 			{
 				m_bHasToken = true;
 			}
@@ -162,7 +165,7 @@ namespace oz.viewer.param
 					return JavaString.GetString(bos.toByteArray());
 				}
 			}
-			catch(System.Exception e)
+			catch(global::System.Exception e)
 			{
                 DebugTrace.printStackTrace_Debug(e);
                 MessageDialog.showMessageDialog(null, "cannot read the file", "", 0);
@@ -178,7 +181,7 @@ namespace oz.viewer.param
 					}
 					bos.close();
 				}
-				catch(System.Exception)
+				catch(global::System.Exception)
 				{
 				}
 			}

@@ -18,6 +18,9 @@ using oz.viewer.report;
 using oz.viewer.res;
 using oz.viewer.ui.dlg;
 using oz.viewer.util;
+using JString = zYuZ;
+using CUtil = zyuZ;
+using CSize = zInZ;
 
 namespace oz.viewer.print
 {

@@ -45,7 +45,7 @@ namespace oz.viewer.print
 			this.m_nCol = col;
 			this.m_pPage = pPage;
 			this.m_pFrame = pFrame;
-			bBeta = m_pFrame.m_pViewer.IsBetaVersion();
+			bBeta = m_pFrame.mozv.IsBetaVersion();
 			this.m_strPageFileName = strPageFileName;
 			this.m_pDoc = pDoc;
 			m_bLastPage = false;
@@ -181,7 +181,7 @@ namespace oz.viewer.print
 				// the previous DC state.
 				if (orifont == null) return;
 				OZCFont prvFont = pDC.SelectFont(orifont);
-				pDC.TextOut(pSize.cx - 200d, pSize.cy - 45d, m_pFrame.m_pViewer.GetVersion());
+				pDC.TextOut(pSize.cx - 200d, pSize.cy - 45d, m_pFrame.mozv.GetVersion());
 				pDC.TextOut(pSize.cx - 200d, pSize.cy - 35d, "http://www.vendor.example");
 				pDC.SetTextColor(old);
 				pDC.SelectFont(prvFont);
@@ -190,7 +190,7 @@ namespace oz.viewer.print
 		}
 
 		private void PrintProtection(OZCDC pDC) {
-			if (m_pFrame.m_pViewer.IsProected()) {
+			if (m_pFrame.mozv.IsProected()) {
 				OZCSizeD pSize;
 				pSize = GetReportSize();
 				int cr = 0x00D3D3D3;

@@ -17,6 +17,7 @@ using oz.viewer.report;
 using common.io;
 using java.io;
 using System.Threading;
+using StaticApi = zyuZ;
 
 namespace oz.viewer.report
 {
@@ -767,7 +768,7 @@ namespace oz.viewer.report
 									item.pParent = prevContent;
 									prevTocLevel = curTocLevel;
 									prevContent = item;
-									if (StringUtil.length(reportName) == 0)
+									if (zYuZ.length(reportName) == 0)
 									{
 										reportName = this.m_pDoc.GetOptAll().GetOptConnection().GetDisplayNameForTree();
 									}
@@ -778,7 +779,7 @@ namespace oz.viewer.report
 									}
 									this.m_aryContentAll.Add(item);
 									this.m_mapContent.put(nCompID, item);
-									if (StringUtil.equals(one.getName(), "landerio_bmt"))
+									if (zyuZ.equals(one.getName(), "landerio_bmt"))
 									{
 										pPage.setHasTocLevel(true);
 									}
@@ -931,18 +932,18 @@ namespace oz.viewer.report
 				CONTENT parent = item;
 				while (parent != null)
 				{
-					if (StringUtil.length(path) == 0)
+					if (zYuZ.length(path) == 0)
 					{
 						path = parent.caption;
 					}
 					else
-						if (StringUtil.length(parent.caption) != 0)
+						if (zYuZ.length(parent.caption) != 0)
 					{
 						path = parent.caption + "/" + path;
 					}
 					parent = (CONTENT)parent.pParent;
 				}
-				if (StringUtil.length(item.reportName) != 0)
+				if (zYuZ.length(item.reportName) != 0)
 				{
 					path = item.reportName + "/" + path;
 				}
@@ -1727,7 +1728,7 @@ namespace oz.viewer.report
 				msg += StaticApi._toString(pages.index);
 				msg += " write error!!";
 				StaticApi.SEND_ERROR(msg);
-				StaticApi.SEND_ERROR(StringUtil.getMessage(ioexception));
+				StaticApi.SEND_ERROR(zYuZ.getMessage(ioexception));
 				try
 				{
 					if (file != null)
@@ -1826,7 +1827,7 @@ namespace oz.viewer.report
 				msg += StaticApi._toString(pages.index);
 				msg += " read error!!";
 				StaticApi.SEND_ERROR(msg);
-				StaticApi.SEND_ERROR(StringUtil.getMessage(e));
+				StaticApi.SEND_ERROR(zYuZ.getMessage(e));
 				b = null;
 				return;
 			}
@@ -2122,11 +2123,11 @@ namespace oz.viewer.report
 				int end_idx = no.IndexOf(",", start_idx);
 				if (end_idx == -1)
 				{
-					end_idx = StringUtil.length(no);
+					end_idx = zYuZ.length(no);
 				}
-				string tmp = StringUtil.substring(no, start_idx, end_idx);
+				string tmp = zYuZ.substring(no, start_idx, end_idx);
 				int idx = tmp.IndexOf("=");
-				checkp = StaticApi.right(tmp, StringUtil.length(tmp) - idx - 1);
+				checkp = StaticApi.right(tmp, zYuZ.length(tmp) - idx - 1);
 				recursive = oz.viewer.util.Convertor.ToBool(checkp, false);
 			}
 			if (recursive)
@@ -2169,11 +2170,11 @@ namespace oz.viewer.report
 				int end_idx = no.IndexOf(",", start_idx);
 				if (end_idx == -1)
 				{
-					end_idx = StringUtil.length(no);
+					end_idx = zYuZ.length(no);
 				}
-				string tmp = StringUtil.substring(no, start_idx, end_idx);
+				string tmp = zYuZ.substring(no, start_idx, end_idx);
 				int idx = tmp.IndexOf("=");
-				checkp = StaticApi.right(tmp, StringUtil.length(tmp) - idx - 1);
+				checkp = StaticApi.right(tmp, zYuZ.length(tmp) - idx - 1);
 				recursive = oz.viewer.util.Convertor.ToBool(checkp, false);
 			}
 			if (recursive)

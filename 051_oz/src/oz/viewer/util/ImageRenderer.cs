@@ -69,9 +69,9 @@ namespace oz.viewer.util {
 		public bool isAntialisingRect() { return antialiasingRect; }
 
 		public virtual void IgnoreRevision(){}
-		public virtual void render(){ render(image.XHwcq()); }
+		public virtual void render(){ render(image.getMainStream()); }
 		public void render(float x1, float y1, float x2, float y2) {
-			render(image.XHwcq(), x1, y1, x2, y2);
+			render(image.getMainStream(), x1, y1, x2, y2);
 		}
 		
 		/// <summary>

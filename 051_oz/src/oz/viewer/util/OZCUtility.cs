@@ -1,5 +1,7 @@
 using System;
 using System.Text;
+using CStringUtil = zyuZ;
+using JavaString = zYuZ;
 
 
 namespace oz.viewer.util

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Input;
+using CommonUtil = zyuZ;
 
 namespace oz.viewer.view {
 

@@ -1,6 +1,6 @@
-using valnolin.client.util;
+using oz.client.util;
 
-namespace valnolin.cframework.cp
+namespace oz.cframework.cp
 {
     internal class LoginInfo
     {

@@ -1,4 +1,4 @@
-namespace valnolin.client.util
+namespace oz.client.util
 {
 	using common.io;
 
@@ -168,7 +168,7 @@ namespace valnolin.client.util
 			}
 			else
 			{
-				throw new throwable("out of index bound. public function getName");
+				throw new System.Exception("out of index bound. public function getName");
 			}
 		}
 
@@ -187,7 +187,7 @@ namespace valnolin.client.util
 			}
 			else
 			{
-				throw new throwable("out of index bound. public function getValue");
+				throw new System.Exception("out of index bound. public function getValue");
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace valnolin.client.util
 			}
 		}
 
-		internal void findKeys(string start, CArray<string> rst)
+		internal void findKeys(string start, zQuZ<string> rst)
 		{
             int len = start.Length;
             // Keys come back in hash order, not insertion order.
@@ -263,7 +263,7 @@ namespace valnolin.client.util
             while (enumerator.MoveNext())
             {
                 string aTag = enumerator.Current;
-                if (string_Fields.equals(commonPackage.left(aTag, len), start))
+                if (zYuZ.equals(zyuZ.left(aTag, len), start))
 				{
 					rst.push(aTag);
 				}
@@ -323,7 +323,7 @@ namespace valnolin.client.util
 
 		public void trace()
 		{
-			commonPackage.SEND_DEBUG(string_Fields.toString(this));
+			zyuZ.SEND_DEBUG(zYuZ.toString(this));
 		}
 
 	}

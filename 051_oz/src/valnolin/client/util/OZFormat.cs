@@ -1,10 +1,8 @@
 using System;
 
 using valnolin.client;
-using valnolin.client.lang;
-using valnolin.client.view;
 
-namespace valnolin.client.util {
+namespace oz.client.util {
     /// <summary>
     /// Static helpers that turn a stored field value into display text (or back into a number)
     /// according to a pattern prefix: "date_" and "d_" take milliseconds, "D_" takes seconds,

@@ -1,4 +1,5 @@
-namespace valnolin.viewer.dlg
+using commonPackage = zyuZ;
+namespace oz.viewer.dlg
 {
 /// <summary>
 /// Collects form input values and writes them as UTF-8 XML. In one-file or concat mode the writing
@@ -6,19 +7,19 @@ namespace valnolin.viewer.dlg
 /// </summary>
 internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 {
-	private valnolin.client.util.CJOZAttributeList m_pInputs;
-	private valnolin.viewer.opt.OZCViewerOptEForm_Xml m_pOpt;
-	private valnolin.viewer.report.OZCViewerReportManager m_pManager;
+	private oz.client.util.CJOZAttributeList m_pInputs;
+	private oz.viewer.opt.OZCViewerOptEForm_Xml m_pOpt;
+	private oz.viewer.report.OZCViewerReportManager m_pManager;
 	private string m_strFileName; // exported file name
 	private CArray<string> m_pFileList; // list of exported files
-	private valnolin.viewer.frame.OZCMainFrame m_pFrame;
+	private oz.viewer.frame.OZCMainFrame m_pFrame;
 	private bool m_bSaveOneFile = false;
 	private bool m_bConcatPage = false;
 	private bool m_bUAC;
 	private string m_strGroupXml;
 	protected bool m_bDisposed;
 
-	public OZCViewerExportEForm_XmlDlg(valnolin.viewer.opt.OZCViewerOptEForm_Xml pXml, valnolin.viewer.report.OZCViewerReportManager pManager, string strFile, valnolin.viewer.frame.OZCMainFrame pFrame, CArray<string> pFileList)
+	public OZCViewerExportEForm_XmlDlg(oz.viewer.opt.OZCViewerOptEForm_Xml pXml, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, CArray<string> pFileList)
 	{
 		m_pOpt = pXml;
 		m_pManager = pManager;
@@ -27,7 +28,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 		m_pFileList = pFileList;
 		m_strGroupXml = "";
 		m_bUAC = m_pOpt.GetOptAll().GetOptExport().IsUAC();
-		m_pInputs = new valnolin.client.util.CJOZAttributeList();
+		m_pInputs = new oz.client.util.CJOZAttributeList();
 	}
 
 	public void Dispose()
@@ -94,7 +95,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 				{
 					nRptCount = m_pFrame.GetAryDoc().GetCount();
 				}
-				valnolin.viewer.doc.OZCViewerReportDoc pDoc;
+				oz.viewer.doc.OZCViewerReportDoc pDoc;
 				for (int i = 0; i < nRptCount; i++)
 				{
 					if (bPreview == true)
@@ -136,7 +137,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 		return true;
 	}
 
-	public void SetExportInfo(valnolin.viewer.opt.OZCViewerOptEForm_Xml opt, valnolin.viewer.report.OZCViewerReportManager pManager)
+	public void SetExportInfo(oz.viewer.opt.OZCViewerOptEForm_Xml opt, oz.viewer.report.OZCViewerReportManager pManager)
 	{
 		m_pOpt = opt;
 		m_pManager = pManager;
@@ -160,7 +161,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 		{
 			// Any failure shows an error message and returns false. The close attempt in finally
 			// still runs.
-			valnolin.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003);
+			oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003);
 			return false;
 		}
 		finally
@@ -183,7 +184,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 	{
 		if (!bAll)
 		{
-		valnolin.viewer.doc.OZCViewerReportDoc pDoc = m_pFrame.GetDocument();
+		oz.viewer.doc.OZCViewerReportDoc pDoc = m_pFrame.GetDocument();
 		if (pDoc == null)
 		{
 			return "";

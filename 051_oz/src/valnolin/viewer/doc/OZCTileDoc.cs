@@ -2,15 +2,15 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using valnolin.viewer.error;
-using valnolin.viewer.report;
-using valnolin.viewer.ui.dlg;
-using valnolin.viewer.ui.item;
-using valnolin.viewer.ui.util;
-using valnolin.viewer.view;
-using valnolin.viewer.doc;
+using oz.viewer.error;
+using oz.viewer.report;
+using oz.viewer.ui.dlg;
+using oz.viewer.ui.item;
+using oz.viewer.ui.util;
+using oz.viewer.view;
+using oz.viewer.doc;
 
-namespace valnolin.viewer.doc
+namespace oz.viewer.doc
 {
     /// <summary>
     /// Panel drawing one small tile per report page in a row and column grid, with tile selection

@@ -2,22 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-namespace valnolin.viewer.frame
+namespace oz.viewer.frame
 {
 	partial class OZCMainFrame
 	{
-		public zXBZ thisPanel;
-		public valnolin.viewer.app.OZCViewerInformation mi;
-		public valnolin.viewer.opt.OZCViewerOptAll m_pOpt;
-		public valnolin.viewer.ui.main.CToolbarManager m_pToolCtrl;
-		public valnolin.viewer.main.IContainer m_wndContainer;
-
-		public bool m_bIsUpdateOZParamToolBar;
-
-		public OZMemExportRefCountInfo m_pMemExportRefCountInfo;
-
-		public z1uZ<string, zBgZ> m_pReUseDM_Map;
-
 		/// <summary>
 		/// Applies str_param to the reports chosen by the command name. A name before '=' ending in
 		/// "_at" takes the comma-separated view indices after '='. A name ending in "_all" takes
@@ -72,7 +60,7 @@ namespace valnolin.viewer.frame
 			}
 			else
 			{
-				valnolin.viewer.doc.OZCViewerReportDoc pActiveDocument = GetDocument();
+				oz.viewer.doc.OZCViewerReportDoc pActiveDocument = GetDocument();
 				if (pActiveDocument != null)
 				{
 					string strIndex = string.Format("{0}", pActiveDocument.GetIndex());
@@ -80,9 +68,9 @@ namespace valnolin.viewer.frame
 				}
 			}
 
-			valnolin.viewer.param.reader.CIReader pReader;
-			valnolin.viewer.param.OZCViewerParameter _param = new valnolin.viewer.param.OZCViewerParameter();
-			valnolin.viewer.param.reader.CCombinedReader pCombinedReader = new valnolin.viewer.param.reader.CCombinedReader(this.mi.GetPath(), str_param, mi.getParamMap());
+			oz.viewer.param.reader.CIReader pReader;
+			oz.viewer.param.OZCViewerParameter _param = new oz.viewer.param.OZCViewerParameter();
+			oz.viewer.param.reader.CCombinedReader pCombinedReader = new oz.viewer.param.reader.CCombinedReader(this.mi.GetPath(), str_param, mi.getParamMap());
 			pCombinedReader.SetParam((zDBZ)null, str_param, str_delimiter);
 			pReader = pCombinedReader;
 
@@ -90,10 +78,10 @@ namespace valnolin.viewer.frame
 			for (int i = 0; i < lstIndices.GetSize(); i++)
 			{
 				int index = zyuZ._ttoi(lstIndices.GetAt(i));
-				valnolin.viewer.view.OZCViewerReportView pView = this.FindView(index);
+				oz.viewer.view.OZCViewerReportView pView = this.FindView(index);
 				// Each index is read through FindView, so an index with no view or no document is
 				// skipped silently instead of failing.
-				valnolin.viewer.doc.OZCViewerReportDoc pDoc = null;
+				oz.viewer.doc.OZCViewerReportDoc pDoc = null;
 				if (pView != null)
 				{
 					pDoc = pView.GetDocument();
@@ -103,8 +91,8 @@ namespace valnolin.viewer.frame
 				{
 					// The document's OZP info is copied here and restored after SetParameters, so
 					// applying new parameters never replaces it.
-					valnolin.viewer.opt.OZPInfo oldPInfo = new valnolin.viewer.opt.OZPInfo();
-					valnolin.viewer.opt.OZPInfo openPInfo = pDoc.GetOptAll().GetOptOZD().GetOZPInfo();
+					oz.viewer.opt.OZPInfo oldPInfo = new oz.viewer.opt.OZPInfo();
+					oz.viewer.opt.OZPInfo openPInfo = pDoc.GetOptAll().GetOptOZD().GetOZPInfo();
 					openPInfo.Clone(oldPInfo);
 
 					bool bSyncCommentOpt = false;
@@ -141,8 +129,8 @@ namespace valnolin.viewer.frame
 					bool bAllComment = GetGlobalOptAll().GetOptComment().IsAll();
 					bool bHideAtInput = GetGlobalOptAll().GetOptComment().IsHideAtInputMode();
 
-					valnolin.viewer.opt.OZCViewerOptAll clone = new valnolin.viewer.opt.OZCViewerOptAll();
-					valnolin.viewer.opt.OZCViewerOptAll opt = _param.getTotalOpt(pReader, pDoc.GetOptAll());
+					oz.viewer.opt.OZCViewerOptAll clone = new oz.viewer.opt.OZCViewerOptAll();
+					oz.viewer.opt.OZCViewerOptAll opt = _param.getTotalOpt(pReader, pDoc.GetOptAll());
 					opt.Clone(clone);
 					
 					// MemorySteam 참조카운트를 관리한다.
@@ -155,7 +143,7 @@ namespace valnolin.viewer.frame
 					pDoc.SetParameters(clone);
 					pDoc.GetOptAll().GetOptOZD().SetOZPInfo(oldPInfo);
 					pDoc.GetReportManager().m_pConn = clone.GetOptConnection();
-					valnolin.viewer.report.OZCViewerReportLoader pLoader = pDoc.GetLeportLoader();
+					oz.viewer.report.OZCViewerReportLoader pLoader = pDoc.GetLeportLoader();
 					if (pLoader != null)
 					{
 						pLoader.SetOpt(clone);
@@ -206,7 +194,7 @@ namespace valnolin.viewer.frame
 				index = 0;
 				while(true)
 				{
-					valnolin.viewer.view.OZCViewerReportView pReportView = FindView(index);
+					oz.viewer.view.OZCViewerReportView pReportView = FindView(index);
 					if(pReportView == null || pReportView.GetDocument().IsHidden() == false)
 					{
 						break;
@@ -219,7 +207,7 @@ namespace valnolin.viewer.frame
 				index = GetDocument().GetIndex() - 1;
 				while(true)
 				{
-					valnolin.viewer.view.OZCViewerReportView pReportView = FindView(index);
+					oz.viewer.view.OZCViewerReportView pReportView = FindView(index);
 					if(pReportView == null || pReportView.GetDocument().IsHidden() == false)
 					{
 						break;
@@ -232,7 +220,7 @@ namespace valnolin.viewer.frame
 				index = GetDocument().GetIndex() + 1;
 				while(true)
 				{
-					valnolin.viewer.view.OZCViewerReportView pReportView = FindView(index);
+					oz.viewer.view.OZCViewerReportView pReportView = FindView(index);
 					if(pReportView == null || pReportView.GetDocument().IsHidden() == false)
 					{
 						break;
@@ -245,7 +233,7 @@ namespace valnolin.viewer.frame
 				index = GetDocCount() - 1;
 				while(true)
 				{
-					valnolin.viewer.view.OZCViewerReportView pReportView = FindView(index);
+					oz.viewer.view.OZCViewerReportView pReportView = FindView(index);
 					if(pReportView == null || pReportView.GetDocument().IsHidden() == false)
 					{
 						break;
@@ -280,10 +268,10 @@ namespace valnolin.viewer.frame
 			bool keepPage = zyuZ.CompareNoCase(arr[3], "true") == 0;
 			bool bKeepEditing = zyuZ.CompareNoCase(arr[4], "true") == 0;
 
-			valnolin.viewer.doc.OZCViewerReportDoc pDoc = null;
+			oz.viewer.doc.OZCViewerReportDoc pDoc = null;
 			for (int i = 0; i < m_wndContainer.GetSize(); i++)
 			{
-				valnolin.viewer.doc.OZCViewerReportDoc pCurDoc = m_wndContainer.GetAt(i).GetDocument();
+				oz.viewer.doc.OZCViewerReportDoc pCurDoc = m_wndContainer.GetAt(i).GetDocument();
 				if (pCurDoc.GetDocIndex() == docIndex)
 				{
 					pDoc = pCurDoc;
@@ -303,14 +291,14 @@ namespace valnolin.viewer.frame
 		/// "OZFormParam,field" for form parameters. Returns the input JSON object only when the
 		/// form environment is on, the JSON parses, and its type is 1. Otherwise it returns null.
 		/// </summary>
-		private z6AZ ReBindParse(valnolin.viewer.doc.OZCViewerReportDoc pDoc, string param, string strSeparator, z1uZ<string, string> changeValues)
+		private z6AZ ReBindParse(oz.viewer.doc.OZCViewerReportDoc pDoc, string param, string strSeparator, z1uZ<string, string> changeValues)
 		{
 			z6AZ objInputValues_JSON_4Rebind = null;
-			valnolin.viewer.param.OZCViewerParameter _param = new valnolin.viewer.param.OZCViewerParameter();
-			valnolin.viewer.param.reader.OZDefaultReader reader = new valnolin.viewer.param.reader.OZDefaultReader((z1uZ<string, string>)null, this.mi.GetPath());
+			oz.viewer.param.OZCViewerParameter _param = new oz.viewer.param.OZCViewerParameter();
+			oz.viewer.param.reader.OZDefaultReader reader = new oz.viewer.param.reader.OZDefaultReader((z1uZ<string, string>)null, this.mi.GetPath());
 			reader.SetParam(param, strSeparator);
 
-			valnolin.viewer.opt.OZCViewerOptAll opt = _param.getTotalOpt(reader);
+			oz.viewer.opt.OZCViewerOptAll opt = _param.getTotalOpt(reader);
 
 			// 쿼리의 파라미터 설정으로 인한 'NullPointerException' 오류로 추가
 			if (valnolin.cframework.cp.io.Environment.s_beForm && !zyuZ.IsEmpty(opt.GetOptConnection().GetInputJSON()))
@@ -368,12 +356,12 @@ namespace valnolin.viewer.frame
 			}
 
 			// ODI
-			z1uZ<string, valnolin.viewer.odi.CODIParams> odiparams = opt.GetOptODI().GetODIParams();
+			z1uZ<string, oz.viewer.odi.CODIParams> odiparams = opt.GetOptODI().GetODIParams();
 			System.Collections.Generic.IEnumerator<string> iter = (System.Collections.Generic.IEnumerator<string>)odiparams.Keys.GetEnumerator();
 			while(((System.Collections.IEnumerator)iter).MoveNext())
 			{
 				string key = ((string)iter.Current);
-				valnolin.viewer.odi.CODIParams params_Renamed = odiparams.@get(key);
+				oz.viewer.odi.CODIParams params_Renamed = odiparams.@get(key);
 
 				for(int i = 0; i < vecOZParams.size(); i++)
 				{
@@ -451,13 +439,13 @@ namespace valnolin.viewer.frame
 				return;
 			}
 
-			valnolin.viewer.view.OZCViewerReportView pView = this.FindView(nIndex);
+			oz.viewer.view.OZCViewerReportView pView = this.FindView(nIndex);
 			if (pView == null)
 			{
 				return;
 			}
 
-			valnolin.viewer.doc.OZCViewerReportDoc pDocument = pView.GetDocument();
+			oz.viewer.doc.OZCViewerReportDoc pDocument = pView.GetDocument();
 			// A data refresh is raised to a full report re-run when the document comes from a file
 			// or project and uses OZD parameters. A document with no open file and no project
 			// keeps action 1.
@@ -488,7 +476,7 @@ namespace valnolin.viewer.frame
 		/// connection parameter set. Each key is split on ',' and strToken[1] is read, so a key
 		/// with no comma would throw here.
 		/// </summary>
-		private void ResetParamChangeValues(valnolin.viewer.doc.OZCViewerReportDoc pDoc, z1uZ<string, string> changeValues)
+		private void ResetParamChangeValues(oz.viewer.doc.OZCViewerReportDoc pDoc, z1uZ<string, string> changeValues)
 		{
 			System.Collections.Generic.IEnumerator<string> i = (System.Collections.Generic.IEnumerator<string>)pDoc.m_ParamChangeValues.Keys.GetEnumerator();
 			while(((System.Collections.IEnumerator)i).MoveNext())
@@ -507,7 +495,7 @@ namespace valnolin.viewer.frame
 				zfmZ _osp = vecOZParams.@get(i2);
 				zahZ parameter = null;
 
-				valnolin.viewer.odi.CODIParams _params = pDoc.GetOptAll().GetOptODI().GetODIParamByKey(_osp.getKey());
+				oz.viewer.odi.CODIParams _params = pDoc.GetOptAll().GetOptODI().GetODIParamByKey(_osp.getKey());
 				if(_params != null)
 				{
 					parameter = _params.GetParameter();
@@ -626,7 +614,7 @@ namespace valnolin.viewer.frame
 		/// is skipped.
 		/// </summary>
 		public void ReBindByParam(int nAction,
-			valnolin.viewer.doc.OZCViewerReportDoc pDoc,
+			oz.viewer.doc.OZCViewerReportDoc pDoc,
 			z1uZ<string, string> changeValues,
 			bool bKeepPage,
 			bool bKeepEditing,
@@ -667,7 +655,7 @@ namespace valnolin.viewer.frame
 					{
 						for (int i = 0; i < m_pToolCtrl.m_wndParamToolBar.m_ParamToolbarItems.GetCount(); i++)
 						{
-							valnolin.viewer.view.OZCParamToolbarItem pParamToolbarItem = m_pToolCtrl.m_wndParamToolBar.m_ParamToolbarItems.GetAt(i);
+							oz.viewer.view.OZCParamToolbarItem pParamToolbarItem = m_pToolCtrl.m_wndParamToolBar.m_ParamToolbarItems.GetAt(i);
 							string key = string.Format("{0},{1}", pParamToolbarItem.get_odiname(), pParamToolbarItem.get_fieldname());
 							if (changeValues.containsKey(key))
 							{
@@ -682,7 +670,7 @@ namespace valnolin.viewer.frame
 
 			if (m_pOpt.GetOptApplet().IsUserActionCommand())
 			{
-				valnolin.viewer.util.OZCJson pJSON = new valnolin.viewer.util.OZCJson();
+				oz.viewer.util.OZCJson pJSON = new oz.viewer.util.OZCJson();
 				String documentName = GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
 				pJSON.setAttribute("reportname", documentName);
 				switch(nAction)

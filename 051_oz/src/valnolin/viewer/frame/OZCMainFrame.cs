@@ -3,18 +3,20 @@ using System.IO;
 using System.Reflection;
 
 using valnolin.client.util;
-using valnolin.viewer.doc;
-using valnolin.viewer.opt;
-using valnolin.viewer.ozz;
-using valnolin.viewer.report;
-using valnolin.viewer.view;
-using valnolin.viewer.res;
+using oz.viewer.doc;
+using oz.viewer.opt;
+using oz.viewer.ozz;
+using oz.viewer.report;
+using oz.viewer.view;
+using oz.viewer.res;
 
 using common.io.file;
 using java.io;
+using JString = zyuZ;
+using DebugTrace = oz.viewer.common.COZSystemError;
 
 
-namespace valnolin.viewer.frame
+namespace oz.viewer.frame
 {
     internal partial class OZCMainFrame
    {
@@ -27,14 +29,14 @@ namespace valnolin.viewer.frame
             Type TCodeHandle = GetBarCodePrintHandle(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx());
             if (TCodeHandle == null)
             {
-                valnolin.viewer.error.OZCMessage.Showerrmsg(1020020000, 1020020014, "Fail to load library");
+                oz.viewer.error.OZCMessage.Showerrmsg(1020020000, 1020020014, "Fail to load library");
                 return 0;
             }
 
             MethodInfo getOZD = TCodeHandle.GetMethod("OZ_GetOZDFromServlet");
             if (getOZD == null)
             {
-                valnolin.viewer.error.OZCMessage.Showerrmsg(1020020000, 1020020014, "Fail to load library");
+                oz.viewer.error.OZCMessage.Showerrmsg(1020020000, 1020020014, "Fail to load library");
                 return 0;
             }
 
@@ -46,7 +48,7 @@ namespace valnolin.viewer.frame
 
             // The external export runs before the handle and length are checked, so it runs even
             // when the module returned nothing.
-            if (!StringUtil.IsEmpty(pDoc.GetOptAll().GetOptExport().GetExternalModule()))
+            if (!zyuZ.IsEmpty(pDoc.GetOptAll().GetOptExport().GetExternalModule()))
             {
                 RunExternalExport(pDoc);
             }
@@ -91,11 +93,11 @@ namespace valnolin.viewer.frame
             if (m_pOZZMng != null)
                 m_pOZZMng = null;
 
-            m_pOZZMng = new valnolin.viewer.ozz.COZZManager(pFile, filename, this, pDoc.GetOptAll().GetOptOZD().GetPassword(), false);
+            m_pOZZMng = new oz.viewer.ozz.COZZManager(pFile, filename, this, pDoc.GetOptAll().GetOptOZD().GetPassword(), false);
 
             // load EForm input
             string eformDataFilePath = pDoc.GetOptAll().GetOptOZD().GetEFormDataFilePath();
-            if (!StringUtil.isEmpty(eformDataFilePath))
+            if (!zyuZ.isEmpty(eformDataFilePath))
             {
                 common.io.CJDataInputStream eformDataFileStream = null;
                 try
@@ -103,11 +105,11 @@ namespace valnolin.viewer.frame
                     bool bUseRepositoryAgent = false;
                     // A path starting with "ozp" means a remote repository: the repository agent
                     // is set up first, and its type defaults to FROM_OZSERVER when no type is set.
-                    if (JString.equalsIgnoreCase(StringUtil.left(eformDataFilePath, 3), "ozp"))
+                    if (JString.equalsIgnoreCase(zyuZ.left(eformDataFilePath, 3), "ozp"))
                     {
-                        valnolin.client.util.CJOZAttributeList propAgent = new valnolin.client.util.CJOZAttributeList();
+                        oz.client.util.CJOZAttributeList propAgent = new oz.client.util.CJOZAttributeList();
                         string raType = pDoc.GetOptAll().GetOptConnection().GetRAType();
-                        if (!StringUtil.isEmpty(raType))
+                        if (!zyuZ.isEmpty(raType))
                         {
                             propAgent.put("repository_agent.type", raType);
                         }
@@ -115,12 +117,12 @@ namespace valnolin.viewer.frame
                         {
                             propAgent.put("repository_agent.type", "FROM_OZSERVER");
                         }
-                        valnolin.viewer.report.OZCViewerReportLoader.s_SettingRAParam(propAgent, pDoc.GetOptAll().GetOptConnection(), true);
+                        oz.viewer.report.OZCViewerReportLoader.s_SettingRAParam(propAgent, pDoc.GetOptAll().GetOptConnection(), true);
 
                         pDoc.GetRepositoryAgent().Initialize(propAgent);
                         bUseRepositoryAgent = true;
                     }
-                    else if (JString.equalsIgnoreCase(StringUtil.left(eformDataFilePath, 4), "http"))
+                    else if (JString.equalsIgnoreCase(zyuZ.left(eformDataFilePath, 4), "http"))
                     {
                         bUseRepositoryAgent = true;
                     }
@@ -154,7 +156,7 @@ namespace valnolin.viewer.frame
 
             // load EForm data
             string strEFormData = pDoc.GetOptAll().GetOptOZD().GetEFormData();
-            if (!StringUtil.isEmpty(strEFormData))
+            if (!zyuZ.isEmpty(strEFormData))
             {
                 common.io.CJDataInputStream eformDataStream = null;
                 try
@@ -162,7 +164,7 @@ namespace valnolin.viewer.frame
                     // This reads the same option that was tested above; unlike
                     // SettingReportDocumentData, the option is not cleared here.
                     string strParamValue = pDoc.GetOptAll().GetOptOZD().GetEFormData();
-                    eformDataStream = new common.io.CJDataInputStream(new BufferedInputStream(new ByteArrayInputStream(StringUtil.Base64_decode(strParamValue))));
+                    eformDataStream = new common.io.CJDataInputStream(new BufferedInputStream(new ByteArrayInputStream(zyuZ.Base64_decode(strParamValue))));
                     m_pOZZMng.LoadEFormInputs(eformDataStream);
                 }
                 catch (Exception) { }
@@ -271,7 +273,7 @@ namespace valnolin.viewer.frame
                         if (tmpDoc.IsHidden())
                         {
 
-                            ((valnolin.viewer.report.OZCViewerReportStructures)m_pRStructures).SetHiddenAt(true, tmpDoc.GetIndex());
+                            ((oz.viewer.report.OZCViewerReportStructures)m_pRStructures).SetHiddenAt(true, tmpDoc.GetIndex());
 
                             m_pWndTreeView.SelectItem(tmpDoc.GetIndex());
                             DeleteItemTree(tmpDoc.GetIndex(), true);
@@ -309,14 +311,14 @@ namespace valnolin.viewer.frame
 
 
             }
-            catch (valnolin.viewer.error.OZCException oe)
+            catch (oz.viewer.error.OZCException oe)
             {
                 DebugTrace.printStackTrace_Debug(oe);
 
                 SENDMESSAGE(27, "", pDoc);
 
                 pDoc.SetErrorReport(true);
-                valnolin.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020040011, valnolin.viewer.error.OZCMessage.GetErrorMessage(oe));
+                oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020040011, oz.viewer.error.OZCMessage.GetErrorMessage(oe));
                 CloseChildDocument(pDoc);
 
                 if (pOptCloned != null)
@@ -339,7 +341,7 @@ namespace valnolin.viewer.frame
             return CreateReportDocument(null);
         }
 
-        public OZCViewerReportDoc CreateReportDocument(valnolin.viewer.opt.OZCViewerOptAll pOptAll)
+        public OZCViewerReportDoc CreateReportDocument(oz.viewer.opt.OZCViewerOptAll pOptAll)
         {
             return CreateReportDocument(pOptAll,false);
         }
@@ -350,14 +352,14 @@ namespace valnolin.viewer.frame
         /// becomes the current document only if it needs the UI; otherwise it is kept as the direct
         /// document.
         /// </summary>
-        public OZCViewerReportDoc CreateReportDocument(valnolin.viewer.opt.OZCViewerOptAll pOptAll, bool bDirect)
+        public OZCViewerReportDoc CreateReportDocument(oz.viewer.opt.OZCViewerOptAll pOptAll, bool bDirect)
         {
             OZCViewerReportDoc pDoc;
             if (bDirect)
             {
                 pDoc = new OZCViewerReportDoc(m_pCurrentDoc);
                 m_pCurrentDoc.saveInputs(pDoc.m_inputLoadData, pDoc.m_inputLoadData.m_version);
-                pDoc.m_pModiBytes = valnolin.viewer.ozz.COZZManager.SaveModiFile(m_pCurrentDoc.GetReportManager(), false);
+                pDoc.m_pModiBytes = oz.viewer.ozz.COZZManager.SaveModiFile(m_pCurrentDoc.GetReportManager(), false);
                 pDoc.m_bModiIgnoreRevision = false;
             }
             else
@@ -409,8 +411,8 @@ namespace valnolin.viewer.frame
         /// </summary>
         private void SettingReportDocumentData(OZCViewerReportDoc pDoc)
 		{
-            valnolin.viewer.opt.OZCViewerOptAll pOpt = pDoc.GetOptAll();
-			if (!StringUtil.IsEmpty( pOpt.GetOptConnection().GetEFormDataFilePath()) )
+            oz.viewer.opt.OZCViewerOptAll pOpt = pDoc.GetOptAll();
+			if (!zyuZ.IsEmpty( pOpt.GetOptConnection().GetEFormDataFilePath()) )
 			{
 				common.io.CJDataInputStream eformDataFileStream = null;
 				try
@@ -426,11 +428,11 @@ namespace valnolin.viewer.frame
 					// 절대 경로
 					// 먼저 상대 경로와 원격 저장소를 체크해본 다음 절대 경로를 체크하도록 수정
 					bool bUseRepositoryAgent = false;
-					if (JString.equalsIgnoreCase(StringUtil.left(str, 3), "ozp") )
+					if (JString.equalsIgnoreCase(zyuZ.left(str, 3), "ozp") )
 					{
-						valnolin.client.util.CJOZAttributeList propAgent = new valnolin.client.util.CJOZAttributeList();
+						oz.client.util.CJOZAttributeList propAgent = new oz.client.util.CJOZAttributeList();
 						string raType = pDoc.GetOptAll().GetOptConnection().GetRAType();
-						if (!StringUtil.isEmpty(raType) )
+						if (!zyuZ.isEmpty(raType) )
 						{
 							propAgent.put("repository_agent.type", raType);
 						}
@@ -438,11 +440,11 @@ namespace valnolin.viewer.frame
 						{
 							propAgent.put("repository_agent.type", "FROM_OZSERVER");
 						}
-						valnolin.viewer.report.OZCViewerReportLoader.s_SettingRAParam(propAgent, pDoc.GetOptAll().GetOptConnection(),true);
+						oz.viewer.report.OZCViewerReportLoader.s_SettingRAParam(propAgent, pDoc.GetOptAll().GetOptConnection(),true);
 						pDoc.GetRepositoryAgent().Initialize( propAgent );
 						bUseRepositoryAgent = true;
 					}
-					else if (JString.equalsIgnoreCase(StringUtil.left(str, 4), "http"))
+					else if (JString.equalsIgnoreCase(zyuZ.left(str, 4), "http"))
 					{
 						bUseRepositoryAgent = true;
 					}
@@ -470,14 +472,14 @@ namespace valnolin.viewer.frame
 				}
 			}
 
-			if (!StringUtil.IsEmpty(pOpt.GetOptConnection().GetEFormData()) )
+			if (!zyuZ.IsEmpty(pOpt.GetOptConnection().GetEFormData()) )
 			{
 				common.io.CJDataInputStream eformDataStream = null;
 				try
 				{
 					string str = pOpt.GetOptConnection().GetEFormData();
 					pOpt.GetOptConnection().SetEFormData("");
-					eformDataStream = new common.io.CJDataInputStream(new BufferedInputStream(new ByteArrayInputStream(StringUtil.Base64_decode(str))));
+					eformDataStream = new common.io.CJDataInputStream(new BufferedInputStream(new ByteArrayInputStream(zyuZ.Base64_decode(str))));
 					Vector<CPropInputCalculator> calculators = new Vector<CPropInputCalculator>();
 					COZZManager.s_LoadEFormInputs(calculators,eformDataStream);
 					if( calculators.length() > 0 ) pDoc.applyInput(calculators.GetAt(0), false, true);
@@ -487,13 +489,13 @@ namespace valnolin.viewer.frame
 				}
 			}
 
-			if (!StringUtil.IsEmpty(pOpt.GetOptConnection().GetMemoData()) )
+			if (!zyuZ.IsEmpty(pOpt.GetOptConnection().GetMemoData()) )
 			{
 				try
 				{
 					string str = pOpt.GetOptConnection().GetMemoData();
 					pOpt.GetOptConnection().SetMemoData("");
-					pDoc.m_pModiBytes = StringUtil.Base64_decode(str);
+					pDoc.m_pModiBytes = zyuZ.Base64_decode(str);
 					// Memo data is applied without checking its revision, unlike the modification
 					// bytes copied in CreateReportDocument.
 					pDoc.m_bModiIgnoreRevision = true;
@@ -545,9 +547,9 @@ namespace valnolin.viewer.frame
         /// </summary>
         public void Refresh(bool bAuto)
         {
-            valnolin.viewer.doc.OZCViewerReportDoc pDoc = GetDocument();
+            oz.viewer.doc.OZCViewerReportDoc pDoc = GetDocument();
 
-            valnolin.viewer.ui.dlg.OZCRealtime dlgRefresh = pDoc.GetRefresh();
+            oz.viewer.ui.dlg.OZCRealtime dlgRefresh = pDoc.GetRefresh();
             if (dlgRefresh == null && m_pRefresh != null)
             {
                 m_pRefresh.Reset();
@@ -557,7 +559,7 @@ namespace valnolin.viewer.frame
             }
             else if (dlgRefresh == null)
             {
-                dlgRefresh = new valnolin.viewer.ui.dlg.OZCRealtime(controller);
+                dlgRefresh = new oz.viewer.ui.dlg.OZCRealtime(controller);
                 pDoc.SetRefresh(dlgRefresh);
                 dlgRefresh.SetDocument(pDoc);
             }
@@ -610,11 +612,11 @@ namespace valnolin.viewer.frame
 
             // 원격 경로 연동 이벤트 내부에서 파일의 존재 여부 체크 하면서 파일패스 수정 처리함에 따른 에러 방지 처리
             // 원격 경로 일 경우 RepositoryAgent 로드 하도록 처리 수정
-            if (JString.equalsIgnoreCase(StringUtil.left(filename, 3), "ozp"))
+            if (JString.equalsIgnoreCase(zyuZ.left(filename, 3), "ozp"))
             {
-                valnolin.client.util.CJOZAttributeList propAgent = new valnolin.client.util.CJOZAttributeList();
+                oz.client.util.CJOZAttributeList propAgent = new oz.client.util.CJOZAttributeList();
                 string raType = pDoc.GetOptAll().GetOptConnection().GetRAType();
-                if (!StringUtil.isEmpty(raType))
+                if (!zyuZ.isEmpty(raType))
                 {
                     propAgent.put("repository_agent.type", raType);
                 }
@@ -622,7 +624,7 @@ namespace valnolin.viewer.frame
                 {
                     propAgent.put("repository_agent.type", "FROM_OZSERVER");
                 }
-                valnolin.viewer.report.OZCViewerReportLoader.s_SettingRAParam(propAgent, pDoc.GetOptAll().GetOptConnection(),true);
+                oz.viewer.report.OZCViewerReportLoader.s_SettingRAParam(propAgent, pDoc.GetOptAll().GetOptConnection(),true);
                 pDoc.GetRepositoryAgent().Initialize( propAgent );
             }            
 
@@ -639,7 +641,7 @@ namespace valnolin.viewer.frame
 
                 SENDMESSAGE(27, "", pDoc);
                 pDoc.SetErrorReport(true);
-                valnolin.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020040011, valnolin.viewer.error.OZCMessage.GetErrorMessage(te));
+                oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020040011, oz.viewer.error.OZCMessage.GetErrorMessage(te));
                 CloseChildDocument(pDoc);
                 return false;
             }
@@ -688,7 +690,7 @@ namespace valnolin.viewer.frame
 			return OpenOZD(bs,filename,pDoc);
 		}
 
-        internal void ShowLoadingDialog(valnolin.viewer.doc.OZCViewerReportDoc pDoc)
+        internal void ShowLoadingDialog(oz.viewer.doc.OZCViewerReportDoc pDoc)
         {
             // Progress바 보여주기
             bool bGlobalProgressBar = GetGlobalOptAll().GetOptGlobal().IsUsePreviewProgressbar();
@@ -697,17 +699,17 @@ namespace valnolin.viewer.frame
             bool bUseGlobalProgressBar = bGlobalProgressBar && !IsDirectJob(pDoc);
             if (bUseGlobalProgressBar)
             {
-                if (!valnolin.api.OZReportAPI.isAPI() && m_ProgressGlobal == null)
+                if (!oz.api.OZReportAPI.isAPI() && m_ProgressGlobal == null)
                 {
-                    m_ProgressGlobal = new valnolin.viewer.ui.dlg.OZProgressDlg(this);
+                    m_ProgressGlobal = new oz.viewer.ui.dlg.OZProgressDlg(this);
                     m_ProgressGlobal.SetGlobalProgressBar(true);
                 }
             }
             else
             {
-                if (!valnolin.api.OZReportAPI.isAPI() && m_loadingDlg == null)
+                if (!oz.api.OZReportAPI.isAPI() && m_loadingDlg == null)
                 {
-                    m_loadingDlg = new valnolin.viewer.ui.dlg.OZProgressDlg(this);
+                    m_loadingDlg = new oz.viewer.ui.dlg.OZProgressDlg(this);
                 }
             }
 
@@ -716,7 +718,7 @@ namespace valnolin.viewer.frame
             {
                 // dialog title
                 strTile = m_pResFile.GetResourceString("PROGRESSBAR_TITLE");
-                if (!StringUtil.IsEmpty(strTile) && m_loadingDlg != null)
+                if (!zyuZ.IsEmpty(strTile) && m_loadingDlg != null)
                 {
                     m_loadingDlg.setTitle(strTile);
                 }
@@ -730,9 +732,9 @@ namespace valnolin.viewer.frame
 
             // set progress bar label
             strTile = m_pResFile.GetResourceString("PROGRESSBAR_OZ");
-            if (StringUtil.IsEmpty(strTile))
+            if (zyuZ.IsEmpty(strTile))
             {
-                strTile = valnolin.viewer.res.CStringResource.GetStringResource("61042");
+                strTile = oz.viewer.res.CStringResource.GetStringResource("61042");
             }
             if (m_loadingDlg != null)
             {
@@ -750,7 +752,7 @@ namespace valnolin.viewer.frame
 		{
             // When a frame-level e-form data file is set, each new report takes the next stored
             // input in order until the list runs out.
-            if (!StringUtil.IsEmpty(m_pOpt.GetOptGlobal().GetEformDataFile()) && m_pEFormInputs != null && m_pEFormInputs.GetCount() > 0 && m_nEFormInputsIndex < m_pEFormInputs.GetCount())
+            if (!zyuZ.IsEmpty(m_pOpt.GetOptGlobal().GetEformDataFile()) && m_pEFormInputs != null && m_pEFormInputs.GetCount() > 0 && m_nEFormInputsIndex < m_pEFormInputs.GetCount())
 			{
 				pDoc.applyInput(m_pEFormInputs.GetAt(m_nEFormInputsIndex++),false,true);
 			}
@@ -759,13 +761,13 @@ namespace valnolin.viewer.frame
 			bool bUseGlobalProgressBar = bGlobalProgressBar && !IsDirectJob(pDoc);
 			bool isLoadFinish = false;
 			string strTitle = "";
-			if (!valnolin.api.OZReportAPI.isAPI() && bUseGlobalProgressBar == true)
+			if (!oz.api.OZReportAPI.isAPI() && bUseGlobalProgressBar == true)
 			{
 				if (m_ProgressGlobal == null)
 				{
-					m_ProgressGlobal = new valnolin.viewer.ui.dlg.OZProgressDlg(this);
+					m_ProgressGlobal = new oz.viewer.ui.dlg.OZProgressDlg(this);
 					m_ProgressGlobal.SetGlobalProgressBar(true);
-					if( !StringUtil.IsEmpty(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx()) )
+					if( !zyuZ.IsEmpty(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx()) )
 					{
 						Type pTCodeHandle = GetBarCodePrintHandle(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx());
 						if( pTCodeHandle != null )
@@ -796,16 +798,16 @@ namespace valnolin.viewer.frame
 				m_ProgressGlobal.SetPos(false);
 				// dialog title
 				strTitle = m_pResFile.GetResourceString("PROGRESSBAR_TITLE");
-				if (!StringUtil.IsEmpty(strTitle) && m_loadingDlg != null)
+				if (!zyuZ.IsEmpty(strTitle) && m_loadingDlg != null)
 				{
 					m_loadingDlg.setTitle(strTitle);
 				}
 				// set progress bar label
 
 				String strText = m_pResFile.GetResourceString("PROGRESSBAR_OZ");
-				if (StringUtil.IsEmpty(strText))
+				if (zyuZ.IsEmpty(strText))
 				{
-					strText = valnolin.viewer.res.CStringResource.GetStringResource("62038");
+					strText = oz.viewer.res.CStringResource.GetStringResource("62038");
 				}  
 				strTitle = string.Format("{0} ({1}/{2})", strText, currPos, totalCount);
 				m_ProgressGlobal.SetDlgItemText(1, strTitle);
@@ -822,10 +824,10 @@ namespace valnolin.viewer.frame
 			}
 			else
 			{
-				if (!valnolin.api.OZReportAPI.isAPI() && mi.IsUseProgressBar() && m_loadingDlg == null)
+				if (!oz.api.OZReportAPI.isAPI() && mi.IsUseProgressBar() && m_loadingDlg == null)
 				{
-					m_loadingDlg = new valnolin.viewer.ui.dlg.OZProgressDlg(this);
-					if( !StringUtil.IsEmpty(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx()) )
+					m_loadingDlg = new oz.viewer.ui.dlg.OZProgressDlg(this);
+					if( !zyuZ.IsEmpty(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx()) )
 					{
 						Type pTCodeHandle = GetBarCodePrintHandle(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx());
 						if( pTCodeHandle != null )
@@ -867,7 +869,7 @@ namespace valnolin.viewer.frame
 					if (ret)
 					{
 						ChangeOptionsToAllDocument();
-						valnolin.viewer.opt.OZCViewerOptConnection pOptCon = pDoc.GetOptAll().GetOptConnection();
+						oz.viewer.opt.OZCViewerOptConnection pOptCon = pDoc.GetOptAll().GetOptConnection();
 						if (!IsDirectJob(pDoc) && pOptCon.GetRefreshTotalSeconds() > 0)
 						{
 							Refresh(true);
@@ -878,7 +880,7 @@ namespace valnolin.viewer.frame
 					}
 				 }
 
-				if (ret && JString.length(pDoc.GetOptAll().GetOptApplet().GetPostCommand())  != 0)
+				if (ret && zYuZ.length(pDoc.GetOptAll().GetOptApplet().GetPostCommand())  != 0)
 				{
 					Vector<string> vArg = new Vector<string>();
 					vArg.Add(pDoc.GetOptAll().GetOptApplet().GetPostCommand());
@@ -905,7 +907,7 @@ namespace valnolin.viewer.frame
 			catch(System.Exception e)
 			{
 				DebugTrace.printStackTrace_Debug(e);
-				valnolin.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020040011,valnolin.viewer.error.OZCMessage.GetErrorMessage(e));
+				oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020040011,oz.viewer.error.OZCMessage.GetErrorMessage(e));
 			}
 			finally
 			{
@@ -932,7 +934,7 @@ namespace valnolin.viewer.frame
         /// Example: on a 1920-wide screen a 2000-wide frame is cut to 1900 at x=10, while an
         /// 800-wide frame is centred at x=560. Set frame X or Y values take priority.
         /// </summary>
-        private void SmartFrameSize(valnolin.viewer.doc.OZCViewerReportDoc pDoc)
+        private void SmartFrameSize(oz.viewer.doc.OZCViewerReportDoc pDoc)
 		{
 			if (mi.VIEWER_TYPE == 1 || IsDirectJob(pDoc))
 			{
@@ -959,8 +961,8 @@ namespace valnolin.viewer.frame
 			frameSize.width = maxScreenSize.width + sz.width;
 			frameSize.height = maxScreenSize.height + sz.height;
 
-            int iScreenWidth = valnolin.viewer.ui.item.OZUIConst.getScreenWidthSize();
-            int iScreenHeight = valnolin.viewer.ui.item.OZUIConst.getScreenHeightSize();
+            int iScreenWidth = oz.viewer.ui.item.OZUIConst.getScreenWidthSize();
+            int iScreenHeight = oz.viewer.ui.item.OZUIConst.getScreenHeightSize();
                 
             int x;
             int y;

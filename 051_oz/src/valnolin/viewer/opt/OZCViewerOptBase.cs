@@ -1,9 +1,11 @@
-namespace valnolin.viewer.opt
+using string_Fields = zYuZ;
+using commonPackage = zyuZ;
+namespace oz.viewer.opt
 {
-	using OZCException = valnolin.viewer.error.OZCException;
-	using OZCMessage = valnolin.viewer.error.OZCMessage;
-	using Convertor = valnolin.viewer.util.Convertor;
-	using OZCUtility = valnolin.viewer.util.OZCUtility;
+	using OZCException = oz.viewer.error.OZCException;
+	using OZCMessage = oz.viewer.error.OZCMessage;
+	using Convertor = oz.viewer.util.Convertor;
+	using OZCUtility = oz.viewer.util.OZCUtility;
 
 	/// <summary>
 	/// Export options held per export format; any value left unset here falls back to the shared
@@ -777,7 +779,7 @@ namespace valnolin.viewer.opt
 
 			int index = -1;
 			CArray<string> elements = new CArray<string>();
-			StringHelper.split(",", strRange, elements);
+			StringUtil.split(",", strRange, elements);
 
 			for (int i = 0; i < elements.GetCount(); i++)
 			{

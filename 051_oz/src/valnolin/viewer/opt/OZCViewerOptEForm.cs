@@ -1,7 +1,7 @@
-namespace valnolin.viewer.opt
+namespace oz.viewer.opt
 {
-    using valnolin.viewer.error;
-    using valnolin.viewer.util;
+    using oz.viewer.error;
+    using oz.viewer.util;
     using System;
     using System.Runtime.CompilerServices;
 

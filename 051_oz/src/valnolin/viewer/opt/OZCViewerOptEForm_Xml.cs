@@ -1,4 +1,4 @@
-namespace valnolin.viewer.opt
+namespace oz.viewer.opt
 {
 	internal class OZCViewerOptEForm_Xml : OZCViewerOptBase
 	{

@@ -1,8 +1,10 @@
 using System;
 using valnolin.cframework.cp.tool;
 using valnolin.client.util;
+using OZUtil = zyuZ;
+using OZStringUtil = zYuZ;
 
-namespace valnolin.viewer.opt {
+namespace oz.viewer.opt {
 	/// <summary>
 	/// Global viewer options shared by one OZCViewerOptAll. Values set by name are mapped to the
 	/// int constants below.

@@ -1,9 +1,9 @@
 using System;
 
-using valnolin.viewer.error;
-using valnolin.viewer.util;
+using oz.viewer.error;
+using oz.viewer.util;
 
-namespace valnolin.viewer.opt
+namespace oz.viewer.opt
 {
 	/// <summary>
 	/// Holds the toolbar settings of the viewer. Most button and group fields are bit masks: bit
@@ -366,7 +366,7 @@ namespace valnolin.viewer.opt
 		/// error message is shown and the previous colour is kept.
 		/// </summary>
 		public void SetBGColor(String str) {
-			if (StringUtil.length(str) == 0)
+			if (zYuZ.length(str) == 0)
 				return;
 			int[] nRes = new int[1];
 			int rgb = Convertor.GetRGB(str, out nRes[0]);
@@ -397,10 +397,10 @@ namespace valnolin.viewer.opt
 			int w = m_nIconSize.width;
 			int h = m_nIconSize.height;
 			try {
-				if (StringUtil.length(width) != 0 ) {
+				if (zYuZ.length(width) != 0 ) {
 					w = Convertor.strToInt(width) ;
 				}
-				if (StringUtil.length(height) != 0 ) {
+				if (zYuZ.length(height) != 0 ) {
 					h = Convertor.strToInt(height);
 				}
 			}
@@ -430,10 +430,10 @@ namespace valnolin.viewer.opt
 		/// but spaces around the word are not trimmed.
 		/// </summary>
 		public void SetIconAlign(String str) {
-			if (StringUtil.length(str) != 0 ) {
+			if (zYuZ.length(str) != 0 ) {
 				str= str.ToLower();
 			}
-			if (StringUtil.length(str) == 0) { //기본이 왼쪽이므로..
+			if (zYuZ.length(str) == 0) { //기본이 왼쪽이므로..
 				m_nIconAlign= ICON_LEFT;
 				return ;
 			}
@@ -539,10 +539,10 @@ namespace valnolin.viewer.opt
 		/// selection on, while "pageselection/pagecontrol" does not.
 		/// </summary>
 		public void SetIconPos_String(String str) {
-			if (StringUtil.length(str) != 0 ) {
+			if (zYuZ.length(str) != 0 ) {
 				str= str.ToLower();
 			}
-			if (StringUtil.length(str) == 0) {
+			if (zYuZ.length(str) == 0) {
 				InitIconPos();
 				return;
 			}
@@ -623,7 +623,7 @@ namespace valnolin.viewer.opt
 		/// text returns the mode unchanged. Example: "true,disable" on 0x00 gives 0x03.
 		/// </summary>
 		private int SetToolbarMode(String str, int nToolbarMode) {
-			if(StringUtil.length(str) > 0) {
+			if(zYuZ.length(str) > 0) {
 				str= str.ToLower();
 				if(str.IndexOf("false") != -1) {
 					nToolbarMode &= ~0x01;

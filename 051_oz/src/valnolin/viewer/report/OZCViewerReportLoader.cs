@@ -3,27 +3,29 @@ using System.Net;
 using System.Text;
 using common.io;
 using common.io.@file;
-using valnolin.api;
+using oz.api;
 using valnolin.application.script.scriptobj;
 using valnolin.cframework.cp;
 using valnolin.cframework.cp.client;
 using valnolin.cframework.cp.client.xml;
 using valnolin.client.util;
-using valnolin.viewer.cache;
-using valnolin.viewer.doc;
-using valnolin.viewer.error;
-using valnolin.viewer.frame;
-using valnolin.viewer.notify;
-using valnolin.viewer.odi;
-using valnolin.viewer.opt;
-using valnolin.viewer.param;
-using valnolin.viewer.param.reader;
-using valnolin.viewer.res;
-using valnolin.viewer.thread;
-using valnolin.viewer.ui.dlg;
-using valnolin.viewer.util;
+using oz.viewer.cache;
+using oz.viewer.doc;
+using oz.viewer.error;
+using oz.viewer.frame;
+using oz.viewer.notify;
+using oz.viewer.odi;
+using oz.viewer.opt;
+using oz.viewer.param;
+using oz.viewer.param.reader;
+using oz.viewer.res;
+using oz.viewer.thread;
+using oz.viewer.ui.dlg;
+using oz.viewer.util;
+using StringFunc = zyuZ;
+using OZStringFunc = zYuZ;
 
-namespace valnolin.viewer.report {
+namespace oz.viewer.report {
 
     /**
      * OZViewer ZZ Package Loader
@@ -1113,7 +1115,7 @@ namespace valnolin.viewer.report {
                             OZCMessage.Showerrmsg(1020030000, 1020030007, "");
                             return false;
                         }
-                        pTmpBytes = StringFunc.getBytes(pIS);
+                        pTmpBytes = zYuZ.getBytes(pIS);
                         m_byte_form_data = null;
                         if (pTmpBytes != null && pTmpBytes.Length > 0) {
                             m_byte_form_data = StringFunc.Clone(pTmpBytes);        // from Instream converter to byte[]

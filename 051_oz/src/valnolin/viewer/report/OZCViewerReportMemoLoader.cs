@@ -1,7 +1,8 @@
 using System;
 using System.Text;
+using OZStringUtil = zyuZ;
 
-namespace valnolin.viewer.report
+namespace oz.viewer.report
 {
 	/// <summary>
 	/// SAX handler applying saved memos, edited labels and comments to page bands; m_curDepth holds
@@ -72,9 +73,9 @@ namespace valnolin.viewer.report
 			}
 			catch (System.Exception e)
 			{
-				valnolin.viewer.error.OZCMessage.Showerrmsg(1020250000,
+				oz.viewer.error.OZCMessage.Showerrmsg(1020250000,
 									1020250001,
-									valnolin.viewer.error.OZCMessage.GetErrorMessage(e));
+									oz.viewer.error.OZCMessage.GetErrorMessage(e));
 			}
 			finally
 			{
@@ -178,7 +179,7 @@ namespace valnolin.viewer.report
 								// Edited labels are existing components found by INDEX and get
 								// their text replaced rather than being added again.
 								m_CurLabel = (OZCComponent)m_curBands
-										.getComponent(valnolin.viewer.util.Convertor
+										.getComponent(oz.viewer.util.Convertor
 												.strToInt(attrs.getValue("INDEX")));
 								((OZCLabel)m_CurLabel).setTextEdited(true);
 							}
@@ -226,7 +227,7 @@ namespace valnolin.viewer.report
 						}
 						catch (System.Exception)
 						{
-							valnolin.viewer.error.OZCMessage.Showerrmsg(
+							oz.viewer.error.OZCMessage.Showerrmsg(
 									1020250000,
 									1020220002);
 						}

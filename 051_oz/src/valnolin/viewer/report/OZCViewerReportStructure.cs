@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using valnolin.viewer.doc;
+using oz.viewer.doc;
 
-namespace valnolin.viewer.report
+namespace oz.viewer.report
 {
 	internal partial class OZCViewerReportStructure : IReportStructureImpl
 	{

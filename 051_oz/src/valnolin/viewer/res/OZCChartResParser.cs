@@ -1,6 +1,7 @@
 using System;
+using OZStringUtil = zyuZ;
 
-namespace valnolin.viewer.res
+namespace oz.viewer.res
 {
 	/// <summary>
 	/// SAX handler feeding chart classes and their type elements, with trimmed text bodies, into

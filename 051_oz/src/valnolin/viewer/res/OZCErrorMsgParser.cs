@@ -1,6 +1,7 @@
 using System;
+using OZStringUtil = zyuZ;
 
-namespace valnolin.viewer.res
+namespace oz.viewer.res
 {
 	/// <summary>
 	/// SAX handler mapping each element's trimmed code attribute to its trimmed text.

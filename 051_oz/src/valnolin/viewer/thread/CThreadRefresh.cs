@@ -1,11 +1,11 @@
 using System;
 using System.Threading;
-using valnolin.viewer.doc;
-using valnolin.viewer.opt;
-using valnolin.viewer.frame;
-using valnolin.viewer.ui.item;
+using oz.viewer.doc;
+using oz.viewer.opt;
+using oz.viewer.frame;
+using oz.viewer.ui.item;
 
-namespace valnolin.viewer.thread
+namespace oz.viewer.thread
 {
 	/// <summary>
 	/// Background loop that, every refresh interval, rebuilds the report preview and then notifies

@@ -3,8 +3,8 @@ using System.Drawing;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Threading;
-using valnolin.viewer.report;
-using valnolin.viewer.wpf.awt;
+using oz.viewer.report;
+using oz.viewer.wpf.awt;
 using String = System.String;
 using STextArea = System.Windows.Controls.TextBox;
 using SCheckBox = System.Windows.Controls.CheckBox;
@@ -16,13 +16,13 @@ using System.Windows.Controls.Primitives;
 using Xceed.Wpf.Toolkit.Primitives;
 using Graphics = wpf.awt.Graphics;
 using System.Windows.Shapes;
-using valnolin.viewer.opt;
-using ComboBox = valnolin.viewer.wpf.awt.ComboBox;
-using Panel = valnolin.viewer.wpf.awt.Panel;
+using oz.viewer.opt;
+using ComboBox = oz.viewer.wpf.awt.ComboBox;
+using Panel = oz.viewer.wpf.awt.Panel;
 using Color = wpf.awt.Color;
 using SColor = System.Windows.Media.Color;
 
-namespace valnolin.viewer.view
+namespace oz.viewer.view
 {
     /// <summary>
     /// Class for report view

@@ -3,7 +3,6 @@ using System;
 using System.Drawing.Imaging;
 using com.selnevan;
 using com.selnevan.PCF;
-using com.selnevan.PCF.stub;
 
 namespace com.selnevan.PCF.node
 {

@@ -7,6 +7,7 @@ using oz.viewer.view;
 using cr_cs_swt.cs.preview.ui;
 using oz.viewer.obj;
 using oz.cframework.cp.io;
+using OZUtil = zyuZ;
 namespace cr_cs_swt.cs.preview.ui
 {
 	internal class OZCObjectUIWPF : OZCObjectUI

@@ -1,5 +1,3 @@
-using org.apache.pdfbox.pdfwriter;
-using org.apache.pdfbox.util;
 using System.Collections.Generic;
 
 namespace org.apache.pdfbox.cos

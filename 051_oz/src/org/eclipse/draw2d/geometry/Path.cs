@@ -1,5 +1,7 @@
 using System;
 using System.Globalization;
+using CUtil = zyuZ;
+using JString = zYuZ;
 
 namespace org.eclipse.draw2d.geometry {
 

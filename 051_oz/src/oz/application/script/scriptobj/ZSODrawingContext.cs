@@ -1,27 +1,14 @@
 using System;
 
-using oz.viewer.member;
-using oz.viewer.macro;
 
 using System.Windows;
 
-using oz.app;
-using oz.commc;
-using oz.common;
-using oz.stream;
-using oz.json;
-using oz.graph;
-using oz.jojo;
-using oz.ptn;
 using oz.xml;
 using oz.viewer;
-using oz.ozr;
-using oz.pdf;
-using oz.pdfr;
-using oz.linker;
-using oz.json.xml;
-using oz.commc.tcps;
 using oz.client.shape.cmd;
+using OZDrawingContext = zzhZ;
+using OZTemplate = z4mZ;
+using OZViewerCore = ViewerContext;
 
 
 namespace oz.application.script.scriptobj {
@@ -35,7 +22,7 @@ namespace oz.application.script.scriptobj {
 		private double m_x = 0;
 		private double m_y = 0;
 		private OZDrawingContextProperty m_property;
-		private ZListT<OZDrawingContextProperty> m_properties = new ZListT<OZDrawingContextProperty>();
+		private zQuZ<OZDrawingContextProperty> m_properties = new zQuZ<OZDrawingContextProperty>();
 		private OZTemplate m_template = null;
 		public ZSODrawingContext() {
 		}

@@ -1,7 +1,6 @@
 using oz.cframework.cp.client;
 using oz.client.util;
 using common.io;
-using oz.viewer.server.lib;
 using common;
 
 namespace oz.application.script.scriptobj

@@ -1,13 +1,6 @@
 using oz.cframework.cp.client;
-using oz.cframework.dac.client;
 using oz.viewer.report;
-using oz.client.file;
 using oz.client.util;
-using oz.client.http;
-using oz.cframework.client;
-using oz.viewer.server.connection;
-using oz.viewer.applet.dialog.util;
-using common.util;
 using common.io;
 
 namespace oz.application.script.scriptobj

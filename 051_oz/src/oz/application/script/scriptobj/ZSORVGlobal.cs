@@ -14,6 +14,7 @@ using oz.viewer.notify;
 using oz.viewer.res;
 using Environment = oz.cframework.cp.io.Environment;
 using TimeZone = oz.client.util.TimeZone;
+using OZCUtil = zyuZ;
 
 namespace oz.application.script.scriptobj
 {

@@ -1,4 +1,3 @@
-using oz.client.shape.util;
 using oz.client.util;
 using common.io;
 

@@ -1,14 +1,13 @@
 using common.io;
 using oz.client;
-using oz.client.shape.util;
 using System;
 using System.Diagnostics;
-using common.error;
-using oz.viewer.server.lib;
 using oz.client.util;
 using oz.cframework.cp.client;
 using common.util;
 using oz.viewer.util;
+using StringUtilit = zyuZ;
+using CJString = zYuZ;
 
 namespace oz.cframework.cp.client	
 {

@@ -1,15 +1,10 @@
 using System;
-using oz.client.dm;
 using oz.api;
-using oz.cp.client;
 using common.io;
 using oz.cframework.cp.message;
 using oz.client;
 using oz.client.util;
-using oz.cp.client.sdm;
-using oz.constants;
-using rfsdk.xper;
-using xca.xml;
+using StdLib = zyuZ;
 
 namespace oz.cframework.cp.client
 {

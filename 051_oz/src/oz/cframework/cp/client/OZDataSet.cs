@@ -1,8 +1,6 @@
 using common.io;
-using oz.client.shape.util;
 using oz.client.util;
-using oz.cframework.cp.client.ws;
-using oz.cframework.cp.util;
+using CJString = zYuZ;
 
 
 namespace oz.cframework.cp.client

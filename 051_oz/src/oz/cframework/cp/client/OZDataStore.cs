@@ -1,6 +1,6 @@
 using common.io;
-using oz.client.shape.util;
 using oz.client.util;
+using CJString = zYuZ;
 
 namespace oz.cframework.cp.client
 {

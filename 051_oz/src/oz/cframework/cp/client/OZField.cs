@@ -1,7 +1,8 @@
 using common.io;
 using oz.client;
-using oz.client.shape.util;
 using oz.client.util;
+using StringUtilit = zyuZ;
+using CJString = zYuZ;
 
 namespace oz.cframework.cp.client
 {

@@ -5,9 +5,9 @@ using java.io;
 using oz.cframework.cp.message;
 using oz.cframework.cp.common;
 using oz.cframework.svc.DM;
-using common.exc;
 using common.io;
 using common.lang;
+using ozcharset = zyuZ;
 
 namespace oz.cframework.cp.client
 {

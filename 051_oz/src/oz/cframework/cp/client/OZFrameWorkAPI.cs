@@ -1,3 +1,7 @@
+global using OZMD = oz.cframework.cp.client.CLongArrayEx;
+global using CLongArray = oz.cframework.cp.client.CLongArrayEx;
+global using z8uZ = oz.cframework.cp.client.CLongArrayEx;
+
 using System;
 using System.Collections.Generic;
 using System.Linq;

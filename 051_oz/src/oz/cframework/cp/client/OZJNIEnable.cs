@@ -1,6 +1,8 @@
 using common.io;
 using oz.client.util;
 using System;
+using StringUtilit = zyuZ;
+using CJString = zYuZ;
 
 namespace oz.cframework.cp.client
 {

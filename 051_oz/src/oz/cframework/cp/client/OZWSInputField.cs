@@ -1,5 +1,4 @@
 using common.io;
-using oz.cframework.ws.repository.db;
 
 namespace oz.cframework.cp.client {
 

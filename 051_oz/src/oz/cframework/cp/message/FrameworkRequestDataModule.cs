@@ -1,10 +1,5 @@
-using oz.cframework.datamodule;
 using oz.cframework.cp;
-using oz.cframework.datamodule.cp;
-using oz.cframework.exception;
-using oz.cframework.thread;
 using oz.client.util;
-using oz.cframework.util;
 
 namespace oz.cframework.cp.message{
     /// <summary>

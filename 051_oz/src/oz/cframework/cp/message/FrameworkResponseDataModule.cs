@@ -4,7 +4,7 @@ using System.Text;
 using java.io;
 using common.io;
 using common.io.Zip;
-using util.runtime;
+using RuntimeUtil = zyuZ;
 
 namespace oz.cframework.cp.message
 {

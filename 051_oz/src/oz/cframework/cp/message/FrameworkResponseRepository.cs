@@ -3,9 +3,6 @@ using oz.client.util;
 namespace oz.cframework.cp.message
 {
 	using common.io;
-	using oz.view.oz_;
-	using oz.view.oz_.awt;
-	using oz.view.oz_.awt.datatype;
 
 	/// <summary>
 	/// Reply for repository queries; which fields get filled depends on the type read first.

@@ -2,7 +2,6 @@ using oz.client.util;
 
 namespace oz.cframework.cp.message
 {
-	using view.oz_.awt.datatype;
 	using common.io;
 	using common.util;
 	

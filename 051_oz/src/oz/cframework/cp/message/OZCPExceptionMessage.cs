@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using TAux = zyuZ;
 
 namespace oz.cframework.cp.message
 {

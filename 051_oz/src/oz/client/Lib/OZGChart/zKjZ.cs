@@ -6,14 +6,10 @@ using Microsoft.Win32;
 using Microsoft.Win32.SafeHandles;
 
 
-using OZ.Common.Lib.Chart0402.utill;
 
 using OZ.Client.Lib.OZGChart;
-using OZ.Common.Lib.OZGChart;
-using OZ.Common.Lib.Hssfutil;
 
 using oz.client.util;
-using oz.client.Lib.OZGChart;
 using System.Dynamic;
 
 
@@ -27,7 +23,6 @@ using System.Runtime.CompilerServices;
 using System.Drawing.Drawing2D;
 
 
-using OZ.Client.Lib.zutill;
 
 using Xceed.Wpf.Toolkit.Primitives;
 

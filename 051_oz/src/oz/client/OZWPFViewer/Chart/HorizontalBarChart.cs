@@ -1,9 +1,5 @@
 using System;
 
-using OZ.Client.OZWPFViewer.Chart.Util;
-using OZ.Client.OZWPFViewer.UI;
-using OZ.Client.OZWPFViewer.Util;
-using OZ.Client.Util;
 
 namespace OZ.Client.OZWPFViewer.Chart {
 

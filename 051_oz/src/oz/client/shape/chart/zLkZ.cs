@@ -1,7 +1,3 @@
-using oz.file.text;
-using oz.system.collection;
-using oz.utils;
-using oz.containers;
 
 namespace oz.client.shape.chart {
 	/// <summary>

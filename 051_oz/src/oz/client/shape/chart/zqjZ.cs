@@ -1,13 +1,7 @@
 using System;
-using oz.common.win.gdiplus;
-using oz.common.win.gdiplus._internal;
-using oz.file.text;
-using oz.system.collection;
-using oz.utils;
 using oz.client.shape.chart.cmd.ColumnType;
 using oz.client.shape.chart.cmd.RowType;
 using oz.client.shape.chart.cmd.RowTypeR3D;
-using oz.containers;
 
 namespace oz.client.shape.chart {
 	/// <summary>

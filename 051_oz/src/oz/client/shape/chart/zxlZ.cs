@@ -1,8 +1,3 @@
-using oz.client.render;
-using oz.file.text;
-using oz.system.collection;
-using oz.utils;
-using oz.containers;
 
 namespace oz.client.shape.chart {
 	/// <summary>

@@ -1,10 +1,7 @@
 using System;
 namespace oz.client.shape.cmd {
 	using oz.client.util;
-	using oz.client.view;
-	using oz.client.entity;
 	using oz.client.shape;
-	using oz.client.shape.flow;
 	/// <summary>
 	/// Option names for how barcode data errors are shown; each value is the option's own name.
 	/// </summary>

@@ -1,8 +1,5 @@
 using System;
-using VALNOLIN.Lib;
-using VALNOLIN.Engine;
 using System.Runtime.InteropServices;
-using com.sun.org.apache.xpath.@internal.operations;
 using Boolean = System.Boolean;
 using Byte = System.Byte;
 using Char = System.Char;

@@ -1,7 +1,4 @@
 using System;
-using VALNOLIN.Lib;
-using VALNOLIN.Engine;
-using com.sun.org.apache.xpath.@internal.operations;
 using Boolean = System.Boolean;
 using Byte = System.Byte;
 using Char = System.Char;

@@ -1,8 +1,5 @@
 using System;
-using VALNOLIN.Lib;
 using System.Drawing;
-using VALNOLIN.Engine;
-using com.sun.org.apache.xpath.@internal.operations;
 using Boolean = System.Boolean;
 using Byte = System.Byte;
 using Char = System.Char;

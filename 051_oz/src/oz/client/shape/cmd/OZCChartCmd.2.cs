@@ -16,10 +16,10 @@ namespace oz.client.shape.cmd
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The script value goes through CMD_Check_String before it is parsed, so _ttof only
             // ever sees the checked text.
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
+            nValue = zyuZ.CMD_Check_String(nValue);
             // The thickness is parsed as a number. The getter returns it through _toStringTrim, so
             // scripts read it back as text.
-            getChartProperty().setYBaseLineLThick(OZCStaticModule.OZStaticFunc._ttof(nValue));
+            getChartProperty().setYBaseLineLThick(zyuZ._ttof(nValue));
             this.reMake();
         }
         public System.String GetYAxisRightOriginLine_Thick()
@@ -28,30 +28,30 @@ namespace oz.client.shape.cmd
             // getters return zero. They never throw.
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getThickGrid_Y_OriginR()));
+            return (zyuZ._toStringTrim(getChartProperty().getThickGrid_Y_OriginR()));
         }
         public void SetYAxisRightOriginLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
-            getChartProperty().setThickGrid_Y_OriginR(OZCStaticModule.OZStaticFunc._ttof(nValue));
+            nValue = zyuZ.CMD_Check_String(nValue);
+            getChartProperty().setThickGrid_Y_OriginR(zyuZ._ttof(nValue));
             this.reMake();
         }
         public System.String GetYAxisRightBaseLine_Thick()
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getYBaseLineRThick()));
+            return (zyuZ._toStringTrim(getChartProperty().getYBaseLineRThick()));
         }
         public void SetYAxisRightBaseLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
-            getChartProperty().setYBaseLineRThick(OZCStaticModule.OZStaticFunc._ttof(nValue));
+            nValue = zyuZ.CMD_Check_String(nValue);
+            getChartProperty().setYBaseLineRThick(zyuZ._ttof(nValue));
             this.reMake();
         }
         public System.String GetYAxisLeftOriginLine_Dash()
@@ -61,22 +61,22 @@ namespace oz.client.shape.cmd
             // The result is "dash gap" joined by one space, for example "3 2". This is the same
             // shape SetYAxisLeftOriginLine_Dash accepts, so a value read here can be passed
             // straight back.
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getYOriginLDash()) + " " + OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getYOriginLGap()));
+            return (zyuZ._toStringTrim(getChartProperty().getYOriginLDash()) + " " + zyuZ._toStringTrim(getChartProperty().getYOriginLGap()));
         }
         public void SetYAxisLeftOriginLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
+            nValue = zyuZ.CMD_Check_String(nValue);
             // The value is split on single spaces and must give exactly two parts, dash then gap.
             System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
             // Any other part count, such as "3", "3 2 1" or an empty string, is silently ignored.
             // No property changes and no redraw happens.
             if (params_Renamed.Length == 2)
             {
-                getChartProperty().setYOriginLDash(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[0]));
-                getChartProperty().setYOriginLGap(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[1]));
+                getChartProperty().setYOriginLDash(zyuZ._ttof(params_Renamed[0]));
+                getChartProperty().setYOriginLGap(zyuZ._ttof(params_Renamed[1]));
                 // The redraw sits inside the branch, so it only happens after both dash and gap
                 // have been written.
                 this.reMake();
@@ -88,21 +88,21 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns dash and gap as one space-joined pair, matching what the setter below
             // parses.
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getYBaseLineLDash()) + " " + OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getYBaseLineLGap()));
+            return (zyuZ._toStringTrim(getChartProperty().getYBaseLineLDash()) + " " + zyuZ._toStringTrim(getChartProperty().getYBaseLineLGap()));
         }
         public void SetYAxisLeftBaseLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
+            nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the base line
             // unchanged.
             System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
-                getChartProperty().setYBaseLineLDash(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[0]));
-                getChartProperty().setYBaseLineLGap(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[1]));
+                getChartProperty().setYBaseLineLDash(zyuZ._ttof(params_Renamed[0]));
+                getChartProperty().setYBaseLineLGap(zyuZ._ttof(params_Renamed[1]));
                 this.reMake();
             }
         }
@@ -112,21 +112,21 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns dash and gap as one space-joined pair, matching what the setter below
             // parses.
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getYOriginRDash()) + " " + OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getYOriginRGap()));
+            return (zyuZ._toStringTrim(getChartProperty().getYOriginRDash()) + " " + zyuZ._toStringTrim(getChartProperty().getYOriginRGap()));
         }
         public void SetYAxisRightOriginLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
+            nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the origin line
             // unchanged.
             System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
-                getChartProperty().setYOriginRDash(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[0]));
-                getChartProperty().setYOriginRGap(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[1]));
+                getChartProperty().setYOriginRDash(zyuZ._ttof(params_Renamed[0]));
+                getChartProperty().setYOriginRGap(zyuZ._ttof(params_Renamed[1]));
                 this.reMake();
             }
         }
@@ -136,21 +136,21 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns dash and gap as one space-joined pair, matching what the setter below
             // parses.
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getYBaseLineRDash()) + " " + OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getYBaseLineRGap()));
+            return (zyuZ._toStringTrim(getChartProperty().getYBaseLineRDash()) + " " + zyuZ._toStringTrim(getChartProperty().getYBaseLineRGap()));
         }
         public void SetYAxisRightBaseLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
+            nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the base line
             // unchanged.
             System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
-                getChartProperty().setYBaseLineRDash(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[0]));
-                getChartProperty().setYBaseLineRGap(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[1]));
+                getChartProperty().setYBaseLineRDash(zyuZ._ttof(params_Renamed[0]));
+                getChartProperty().setYBaseLineRGap(zyuZ._ttof(params_Renamed[1]));
                 this.reMake();
             }
         }
@@ -176,15 +176,15 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getSeriesLineThick()));
+            return (zyuZ._toStringTrim(getChartProperty().getSeriesLineThick()));
         }
         public void SetSeriesLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
-            getChartProperty().setSeriesLineThick(OZCStaticModule.OZStaticFunc._ttof(nValue));
+            nValue = zyuZ.CMD_Check_String(nValue);
+            getChartProperty().setSeriesLineThick(zyuZ._ttof(nValue));
             this.reMake();
         }
         public System.String GetSeriesLine_Dash()
@@ -193,21 +193,21 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns dash and gap as one space-joined pair, matching what the setter below
             // parses.
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getSeriesLineDash()) + " " + OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getSeriesLineGap()));
+            return (zyuZ._toStringTrim(getChartProperty().getSeriesLineDash()) + " " + zyuZ._toStringTrim(getChartProperty().getSeriesLineGap()));
         }
         public void SetSeriesLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
+            nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the series line
             // unchanged.
             System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
-                getChartProperty().setSeriesLineDash(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[0]));
-                getChartProperty().setSeriesLineGap(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[1]));
+                getChartProperty().setSeriesLineDash(zyuZ._ttof(params_Renamed[0]));
+                getChartProperty().setSeriesLineGap(zyuZ._ttof(params_Renamed[1]));
                 this.reMake();
             }
         }
@@ -410,15 +410,15 @@ namespace oz.client.shape.cmd
                 return "";
             // The colour is returned as text by RGBToString. The setter parses the same text form
             // with RGBFromString.
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getBGColorColor()));
+            return (zzhZ.RGBToString(getChartProperty().getBGColorColor()));
         }
         public void SetBackgroundColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
-            getChartProperty().setBGColorColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+            str = zyuZ.CMD_Check_String(str);
+            getChartProperty().setBGColorColor(zzhZ.RGBFromString(str));
             this.reMake();
         }
 
@@ -435,11 +435,11 @@ namespace oz.client.shape.cmd
             {
                 // Only the left line colour is read, so this reports a single side even when the
                 // four sides differ.
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getLeftLineColor()));
             }
             else
             {
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getLeftLineColor()));
             }
         }
         /// <summary>
@@ -451,22 +451,22 @@ namespace oz.client.shape.cmd
             if (this.m_pComp == null)
                 return;
             ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
+            str = zyuZ.CMD_Check_String(str);
             // The type test must come before the casts. Any component that is not an OZC6Comp is
             // cast to OZC3Comp.
             if (this.m_pComp is OZCompModule.OZC6Comp)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setLeftLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
-                ((OZCompModule.OZC6Comp)this.m_pComp).setRightLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
-                ((OZCompModule.OZC6Comp)this.m_pComp).setTopLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
-                ((OZCompModule.OZC6Comp)this.m_pComp).setBottomLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC6Comp)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((OZCompModule.OZC6Comp)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((OZCompModule.OZC6Comp)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((OZCompModule.OZC6Comp)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setLeftLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
-                ((OZCompModule.OZC3Comp)this.m_pComp).setRightLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
-                ((OZCompModule.OZC3Comp)this.m_pComp).setTopLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
-                ((OZCompModule.OZC3Comp)this.m_pComp).setBottomLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC3Comp)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((OZCompModule.OZC3Comp)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((OZCompModule.OZC3Comp)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((OZCompModule.OZC3Comp)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
         }
@@ -480,11 +480,11 @@ namespace oz.client.shape.cmd
                 return "";
             if (this.m_pComp is OZCompModule.OZC6Comp)
             {
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getLeftLineColor()));
             }
             else
             {
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getLeftLineColor()));
             }
         }
         /// <summary>
@@ -496,15 +496,15 @@ namespace oz.client.shape.cmd
             if (this.m_pComp == null)
                 return;
             ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
+            str = zyuZ.CMD_Check_String(str);
             // Any component that is not an OZC6Comp is cast to OZC3Comp.
             if (this.m_pComp is OZCompModule.OZC6Comp)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setLeftLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC6Comp)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setLeftLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC3Comp)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
         }
@@ -514,11 +514,11 @@ namespace oz.client.shape.cmd
                 return "";
             if (this.m_pComp is OZCompModule.OZC6Comp)
             {
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getRightLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getRightLineColor()));
             }
             else
             {
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getRightLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getRightLineColor()));
             }
         }
         /// <summary>
@@ -529,14 +529,14 @@ namespace oz.client.shape.cmd
             if (this.m_pComp == null)
                 return;
             ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
+            str = zyuZ.CMD_Check_String(str);
             if (this.m_pComp is OZCompModule.OZC6Comp)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setRightLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC6Comp)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setRightLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC3Comp)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
         }
@@ -546,11 +546,11 @@ namespace oz.client.shape.cmd
                 return "";
             if (this.m_pComp is OZCompModule.OZC6Comp)
             {
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getTopLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getTopLineColor()));
             }
             else
             {
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getTopLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getTopLineColor()));
             }
         }
         /// <summary>
@@ -561,14 +561,14 @@ namespace oz.client.shape.cmd
             if (this.m_pComp == null)
                 return;
             ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
+            str = zyuZ.CMD_Check_String(str);
             if (this.m_pComp is OZCompModule.OZC6Comp)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setTopLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC6Comp)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setTopLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC3Comp)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
         }
@@ -578,11 +578,11 @@ namespace oz.client.shape.cmd
                 return "";
             if (this.m_pComp is OZCompModule.OZC6Comp)
             {
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getBottomLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getBottomLineColor()));
             }
             else
             {
-                return (OZCStaticModule.OZStaticFunc.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getBottomLineColor()));
+                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getBottomLineColor()));
             }
         }
         /// <summary>
@@ -593,14 +593,14 @@ namespace oz.client.shape.cmd
             if (this.m_pComp == null)
                 return;
             ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
+            str = zyuZ.CMD_Check_String(str);
             if (this.m_pComp is OZCompModule.OZC6Comp)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setBottomLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC6Comp)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setBottomLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+                ((OZCompModule.OZC3Comp)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
         }
@@ -689,21 +689,21 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns the two Z main grid values joined by one space, the shape the setter
             // below parses.
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getZMainGrid1()) + " " + OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getZMainGrid2()));
+            return (zyuZ._toStringTrim(getChartProperty().getZMainGrid1()) + " " + zyuZ._toStringTrim(getChartProperty().getZMainGrid2()));
         }
         public void SetZAxisMainGridLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
+            nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the Z main grid
             // unchanged.
             System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
-                getChartProperty().setZMainGrid1(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[0]));
-                getChartProperty().setZMainGrid2(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[1]));
+                getChartProperty().setZMainGrid1(zyuZ._ttof(params_Renamed[0]));
+                getChartProperty().setZMainGrid2(zyuZ._ttof(params_Renamed[1]));
                 this.reMake();
             }
         }
@@ -714,21 +714,21 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns the two Z sub grid values joined by one space, the shape the setter
             // below parses.
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getZSubGrid1()) + " " + OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getZSubGrid2()));
+            return (zyuZ._toStringTrim(getChartProperty().getZSubGrid1()) + " " + zyuZ._toStringTrim(getChartProperty().getZSubGrid2()));
         }
         public void SetZAxisSubGridLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
+            nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the Z sub grid
             // unchanged.
             System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
-                getChartProperty().setZSubGrid1(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[0]));
-                getChartProperty().setZSubGrid2(OZCStaticModule.OZStaticFunc._ttof(params_Renamed[1]));
+                getChartProperty().setZSubGrid1(zyuZ._ttof(params_Renamed[0]));
+                getChartProperty().setZSubGrid2(zyuZ._ttof(params_Renamed[1]));
                 this.reMake();
             }
         }
@@ -737,30 +737,30 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getThickGrid_Z_Main()));
+            return (zyuZ._toStringTrim(getChartProperty().getThickGrid_Z_Main()));
         }
         public void SetZAxisMainGridLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
-            getChartProperty().setThickGrid_Z_Main(OZCStaticModule.OZStaticFunc._ttof(nValue));
+            nValue = zyuZ.CMD_Check_String(nValue);
+            getChartProperty().setThickGrid_Z_Main(zyuZ._ttof(nValue));
             this.reMake();
         }
         public System.String GetZAxisSubGridLine_Thick()
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc._toStringTrim(getChartProperty().getThickGrid_Z_Sub()));
+            return (zyuZ._toStringTrim(getChartProperty().getThickGrid_Z_Sub()));
         }
         public void SetZAxisSubGridLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            nValue = OZCStaticModule.OZStaticFunc.CMD_Check_String(nValue);
-            getChartProperty().setThickGrid_Z_Sub(OZCStaticModule.OZStaticFunc._ttof(nValue));
+            nValue = zyuZ.CMD_Check_String(nValue);
+            getChartProperty().setThickGrid_Z_Sub(zyuZ._ttof(nValue));
             this.reMake();
         }
 
@@ -945,7 +945,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getXAxisColor()));
+            return (zzhZ.RGBToString(getChartProperty().getXAxisColor()));
         }
         /// <summary>
         /// The text is checked by CMD_Check_String and then parsed by RGBFromString. The result is
@@ -956,8 +956,8 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
-            getChartProperty().setXAxisColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+            str = zyuZ.CMD_Check_String(str);
+            getChartProperty().setXAxisColor(zzhZ.RGBFromString(str));
             this.reMake();
 
         }
@@ -966,45 +966,45 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getSeriesLineColor()));
+            return (zzhZ.RGBToString(getChartProperty().getSeriesLineColor()));
         }
         public void SetSeriesLineColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
-            getChartProperty().setSeriesLineColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+            str = zyuZ.CMD_Check_String(str);
+            getChartProperty().setSeriesLineColor(zzhZ.RGBFromString(str));
             this.reMake();
         }
         public System.String GetXAxisMainTickColor()
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getXMainTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().getXMainTickColor()));
         }
         public void SetXAxisMainTickColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
-            getChartProperty().setXMainTickColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+            str = zyuZ.CMD_Check_String(str);
+            getChartProperty().setXMainTickColor(zzhZ.RGBFromString(str));
             this.reMake();
         }
         public System.String GetXAxisSubTickColor()
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getXSubTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().getXSubTickColor()));
         }
         public void SetXAxisSubTickColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
-            getChartProperty().setXSubTickColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+            str = zyuZ.CMD_Check_String(str);
+            getChartProperty().setXSubTickColor(zzhZ.RGBFromString(str));
             this.reMake();
         }
 
@@ -1012,15 +1012,15 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getYAxisColor()));
+            return (zzhZ.RGBToString(getChartProperty().getYAxisColor()));
         }
         public void SetYAxisColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
-            getChartProperty().setYAxisColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+            str = zyuZ.CMD_Check_String(str);
+            getChartProperty().setYAxisColor(zzhZ.RGBFromString(str));
             this.reMake();
         }
 
@@ -1028,30 +1028,30 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getYMainTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().getYMainTickColor()));
         }
         public void SetYAxisMainTickColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
-            getChartProperty().setYMainTickColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+            str = zyuZ.CMD_Check_String(str);
+            getChartProperty().setYMainTickColor(zzhZ.RGBFromString(str));
             this.reMake();
         }
         public System.String GetYAxisSubTickColor()
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getYSubTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().getYSubTickColor()));
         }
         public void SetYAxisSubTickColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
-            getChartProperty().setYSubTickColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+            str = zyuZ.CMD_Check_String(str);
+            getChartProperty().setYSubTickColor(zzhZ.RGBFromString(str));
             this.reMake();
         }
 
@@ -1059,22 +1059,22 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getYOriginLTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().getYOriginLTickColor()));
         }
         public void SetYAxisLeftOriginLineColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
             ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            str = OZCStaticModule.OZStaticFunc.CMD_Check_String(str);
-            getChartProperty().setYOriginLTickColor(OZCStaticModule.OZStaticFunc.RGBFromString(str));
+            str = zyuZ.CMD_Check_String(str);
+            getChartProperty().setYOriginLTickColor(zzhZ.RGBFromString(str));
             this.reMake();
         }
         public System.String GetYAxisLeftBaseLineColor()
         {
             if (m_pComp == null)
                 return "";
-            return (OZCStaticModule.OZStaticFunc.RGBToString(getChartProperty().getYBaseLineLTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().getYBaseLineLTickColor()));
         }
     }
 }

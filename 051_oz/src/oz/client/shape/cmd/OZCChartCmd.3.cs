@@ -1,7 +1,5 @@
 using System;
-using oz.client.command;
 using oz.client.shape;
-using oz.report.type;
 using oz.util;
 
 //*********************************************************
@@ -9,6 +7,9 @@ using oz.util;
 // class OZCChartCmd
 //
 //*********************************************************
+using OZUtil = zyuZ;
+using OZString = zYuZ;
+using OZStringUtil = zYuZ;
 
 namespace oz.client.shape.cmd
 {

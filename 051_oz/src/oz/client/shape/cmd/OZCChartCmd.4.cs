@@ -1,7 +1,7 @@
 using System;
 using oz.client.util;
-using oz.pdf.goal;
 using System.Text;
+using vc = zyuZ;
 
 namespace oz.client.shape.cmd
 {

@@ -1,5 +1,9 @@
 using System;
 using System.Windows;
+using CmdUtil = zyuZ;
+using StrUtil = zYuZ;
+using ColorUtil = zzhZ;
+using TextUtil = zmBZ;
 
 
 namespace oz.client.shape.cmd
@@ -7,8 +11,6 @@ namespace oz.client.shape.cmd
 	using _SChart_Core = shapeCtrl.comp.Chart.ChartCore;
 	using _SChart = shapeCtrl.comp.Chart.SChart;
 	using _Chart = shapeCtrl.comp.Chart.BasicChart;
-	using shapeCtrl.comp.Chart.property;
-	using lib.util.basicType;
 
 	/// <summary>
 	///  OZ制御言語Chartコマンド 

@@ -1,12 +1,8 @@
 using System;
-using oz.client.design;
-using oz.client.page;
-using oz.client.shape.comp;
-using oz.client.xobj;
 using oz.util;
-using cola.util.css;
 using oz.client.util;
-using oz.client.chart;
+using vc = zyuZ;
+using cc = zzhZ;
 
 namespace oz.client.shape.cmd {
     internal partial class OZCChartCmd : OZCCompCmd {

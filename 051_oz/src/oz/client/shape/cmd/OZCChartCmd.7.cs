@@ -1,14 +1,9 @@
 using System;
 
-using oz.cframework.cp.generic;
 using oz.cframework.cp.io;
-using oz.cframework.cp.graphics;
-using oz.cframework.cp.util;
 
-using oz.client.command;
 using oz.client.shape;
-using oz.client.serialize;
-using oz.client.shape.xml;
+using zString = zyuZ;
 
 namespace oz.client.shape.cmd
 {

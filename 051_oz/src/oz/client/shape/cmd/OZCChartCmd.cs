@@ -1,4 +1,6 @@
-using oz.client.shape.interfaceo;
+using OZCheck = zyuZ;
+using OZString = zYuZ;
+using OZStringUtil = zYuZ;
 
 namespace oz.client.shape.cmd
 {

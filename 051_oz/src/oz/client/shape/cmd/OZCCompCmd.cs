@@ -2,7 +2,25 @@ using System;
 using System.Text;
 using oz.client.shape;
 using oz.client.shape.cmd;
-using oz.client.shape.cmd.viewmain;
+using OZUtil = zyuZ;
+using OZStringUtil = zYuZ;
+using OZComponent = z9lZ;
+using OZReport = z4mZ;
+using OZLinkOption = zgnZ;
+using OZBorderThick = z4iZ;
+using OZBorderRadius = z2iZ;
+using OZDataSource = zXhZ;
+using OZDataSourceBand = zbmZ;
+using OZTableBand = zbmZ;
+using OZQueryBand = zbmZ;
+using OZJavaScriptDataSource = zXhZ;
+using OZSectionBand = zZlZ;
+using OZCalculationUtil = ozActiveX.OZGroupFunction;
+using OZJavaScriptComponent = z9hZ;
+using OZDataException = zZhZ;
+using OZParseException = zzxZ;
+using OZException = zVuZ;
+using OZNoDataException = zVuZ;
 namespace oz.client.shape.cmd
 {
     internal class OZCCompCmd : OZCmd
@@ -150,7 +168,7 @@ namespace oz.client.shape.cmd
             OZComponent comp = null;
             // Each ancestor is tried in turn: first its own name, then its band's child lookup.
             // The walk always stops at the report, even if nothing is found there.
-            for (OZComponent current = ((OZComponent)m_pComp); current != null; current = current.getParent())
+            for (OZComponent current = ((OZComponent)m_pComp); current != null; current = current.XDYq())
             {
                 if (OZStringUtil.equals(current.getName(), name))
                 {
@@ -209,12 +227,12 @@ namespace oz.client.shape.cmd
 
         public object GetParent()
         {
-            if (m_pComp == null || ((OZComponent)m_pComp).getParent() == null)
+            if (m_pComp == null || ((OZComponent)m_pComp).XDYq() == null)
                 return null;
 
             ((OZComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
 
-            return ((OZComponent)m_pComp).getParent().GetIDispatchImpl(true);
+            return ((OZComponent)m_pComp).XDYq().GetIDispatchImpl(true);
         }
 
         public object GetBand()
@@ -224,7 +242,7 @@ namespace oz.client.shape.cmd
 
             ((OZComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
 
-            for (OZComponent current = ((OZComponent)m_pComp); current != null; current = current.getParent())
+            for (OZComponent current = ((OZComponent)m_pComp); current != null; current = current.XDYq())
             {
                 // The walk stops at a component of type 200, so bands that sit above it are never
                 // returned.
@@ -838,8 +856,8 @@ namespace oz.client.shape.cmd
                 }
                 // The calculation parent starts as the component's direct parent. It is replaced
                 // by the nearest section or data-source band found before a component of type 200.
-                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.getParent());
-                for (OZComponent current = pComp; current != null; current = current.getParent())
+                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.XDYq());
+                for (OZComponent current = pComp; current != null; current = current.XDYq())
                 {
                     if (current.getType() == 200)
                         break;
@@ -948,8 +966,8 @@ namespace oz.client.shape.cmd
                             "conditionfield not found"
                                     + OZUtil.ChangeType_Bstr(null, conditionF, ""));
                 }
-                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.getParent());
-                for (OZComponent current = pComp; current != null; current = current.getParent())
+                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.XDYq());
+                for (OZComponent current = pComp; current != null; current = current.XDYq())
                 {
                     if (current.getType() == 200)
                         break;
@@ -1064,8 +1082,8 @@ namespace oz.client.shape.cmd
                             "conditionfield not found"
                                     + OZUtil.ChangeType_Bstr(null, conditionF, ""));
                 }
-                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.getParent());
-                for (OZComponent current = pComp; current != null; current = current.getParent())
+                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.XDYq());
+                for (OZComponent current = pComp; current != null; current = current.XDYq())
                 {
                     if (current.getType() == 200)
                         break;
@@ -1177,8 +1195,8 @@ namespace oz.client.shape.cmd
                             "conditionfield not found"
                                     + OZUtil.ChangeType_Bstr(null, conditionF, ""));
                 }
-                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.getParent());
-                for (OZComponent current = pComp; current != null; current = current.getParent())
+                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.XDYq());
+                for (OZComponent current = pComp; current != null; current = current.XDYq())
                 {
                     if (current.getType() == 200)
                         break;
@@ -1291,8 +1309,8 @@ namespace oz.client.shape.cmd
                             "conditionfield not found"
                                     + OZUtil.ChangeType_Bstr(null, conditionF, ""));
                 }
-                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.getParent());
-                for (OZComponent current = pComp; current != null; current = current.getParent())
+                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.XDYq());
+                for (OZComponent current = pComp; current != null; current = current.XDYq())
                 {
                     if (current.getType() == 200)
                         break;
@@ -1397,8 +1415,8 @@ namespace oz.client.shape.cmd
                             "conditionfield not found"
                                     + OZUtil.ChangeType_Bstr(null, conditionF, ""));
                 }
-                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.getParent());
-                for (OZComponent current = pComp; current != null; current = current.getParent())
+                OZCalculationUtil calUtil = new OZCalculationUtil(pTemplate, pComp.XDYq());
+                for (OZComponent current = pComp; current != null; current = current.XDYq())
                 {
                     if (current.getType() == 200)
                         break;
@@ -1688,7 +1706,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string strExport = "";
-            int property = ((OZComponent)m_pComp).getExportProperty();
+            int property = ((OZComponent)m_pComp).XwYq();
             // The "All" mask is matched exactly before the 4096 test. This way "All" is reported
             // only for that exact value, and any other mask that has the 4096 bit reads back as
             // "ByPrintable".
@@ -1873,7 +1891,7 @@ namespace oz.client.shape.cmd
         public object GetUserValue()
         {
             if (m_pComp == null) return null;
-            return ((OZComponent)m_pComp).getReport().m_userValueMap.get(((OZComponent)m_pComp).getID());
+            return ((OZComponent)m_pComp).getReport().m_userValueMap.get(((OZComponent)m_pComp).XsYq());
         }
 
         public void SetUserValue()
@@ -1884,7 +1902,7 @@ namespace oz.client.shape.cmd
         public void SetUserValue(object value)
         {
             if (m_pComp == null) return;
-            ((OZComponent)m_pComp).getReport().m_userValueMap.put(((OZComponent)m_pComp).getID(), value);
+            ((OZComponent)m_pComp).getReport().m_userValueMap.put(((OZComponent)m_pComp).XsYq(), value);
             // The page is marked to be written again, so the stored value is kept with it. A
             // component with no page changes only the map.
             if (((OZComponent)m_pComp).getPage() != null)
@@ -1961,7 +1979,7 @@ namespace oz.client.shape.cmd
         public String GetTooltipText()
         {
             if (m_pComp == null) return "";
-            return ((OZComponent)m_pComp).getTooltipText();
+            return ((OZComponent)m_pComp).XIYq();
         }
 
         public void SetTooltipText(string strTooltip)
@@ -1976,7 +1994,7 @@ namespace oz.client.shape.cmd
         public String GetAlternativeText()
         {
             if (m_pComp == null) return "";
-            return ((OZComponent)m_pComp).getAlternativeText();
+            return ((OZComponent)m_pComp).XqYq();
         }
 
         public void SetAlternativeText(string strTooltip)
@@ -2066,7 +2084,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
 
-            int type = ((OZComponent)m_pComp).getMultiscreenInputType();
+            int type = ((OZComponent)m_pComp).XzYq();
 
             // Only the bits in 240 (0xF0) carry the visibility. Both 0 and the full 240 read back
             // as "Always", and any other combination gives an empty string.
@@ -2089,7 +2107,7 @@ namespace oz.client.shape.cmd
 
             ((OZComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(4122);
             string val = str;
-            int type = ((OZComponent)m_pComp).getMultiscreenInputType();
+            int type = ((OZComponent)m_pComp).XzYq();
             // The visibility bits are cleared first, so the bits outside 240 are kept. A string
             // that is not recognised leaves the field at 0, which GetMultiscreenVisibleType reads
             // as "Always".
@@ -2150,7 +2168,7 @@ namespace oz.client.shape.cmd
 
         public object TriggerEvent(string str, object arg1, object arg2, object arg3, object arg4)
         {
-            object riret = OZJavaScriptComponent.VT_OZ_UNDEFINED;
+            object riret = OZUtil.xT5cQ;
 
             if (m_pComp == null) return riret;
 
@@ -2187,9 +2205,9 @@ namespace oz.client.shape.cmd
             OZComponent pComp = (OZComponent)m_pComp;
             // The event runs only when the component maps a method name to it. Otherwise the
             // undefined marker is returned.
-            if (pComp.methodMap.ContainKey(nEventType))
+            if (pComp.xmKbQ.ContainKey(nEventType))
             {
-                string methodName = pComp.methodMap.GetString(nEventType);
+                string methodName = pComp.xmKbQ.GetString(nEventType);
                 if (!OZUtil.IsEmpty(methodName))
                 {
                     switch (nEventType)
@@ -2202,23 +2220,23 @@ namespace oz.client.shape.cmd
                             // A missing arg1 is replaced by the report's main-processing flag.
                             // Only OnKeyReturn and OnCheckValidity pass the handler's result back.
                             pComp._InvokeEventWithIsMain(methodName, nEventType,
-                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().m_bIsMainProcessing));
+                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().Xwlbq()));
                             break;
                         case 2229774:
                             pComp._InvokeEventWithIsMain(methodName, nEventType,
-                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().m_bIsMainProcessing));
+                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().Xwlbq()));
                             break;
                         case 2229775:
                             pComp._InvokeEventWithIsMain(methodName, nEventType,
-                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().m_bIsMainProcessing));
+                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().Xwlbq()));
                             break;
                         case 2229771:
                             pComp._InvokeEventWithIsMain(methodName, nEventType,
-                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().m_bIsMainProcessing));
+                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().Xwlbq()));
                             break;
                         case 2229788:
                             riret = pComp._InvokeEventWithIsMain(methodName, nEventType,
-                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().m_bIsMainProcessing));
+                                    OZUtil.ChangeType_Bool(null, arg1, pComp.getReport().Xwlbq()));
                             break;
                         case 2229772:
                             riret = pComp._InvokeEvent(methodName, nEventType);
@@ -2240,8 +2258,8 @@ namespace oz.client.shape.cmd
         {
             String strType = "";
 
-            if (OZComponent.s_InputTypeMapS.containsKey(nType))
-                strType = OZComponent.s_InputTypeMapS.get(nType);
+            if (OZComponent.xiKbQ.containsKey(nType))
+                strType = OZComponent.xiKbQ.get(nType);
             else strType = "None";
 
             return strType;
@@ -2253,8 +2271,8 @@ namespace oz.client.shape.cmd
 
             // The lookup by name is case-sensitive, but "None" is matched without regard to case.
             // Any other name that is not known gives 0.
-            if (OZComponent.s_InputTypeMap.containsKey(strType))
-                type = OZComponent.s_InputTypeMap.get(strType);
+            if (OZComponent.xjKbQ.containsKey(strType))
+                type = OZComponent.xjKbQ.get(strType);
             else if (OZUtil.CompareNoCase(strType, "None") == 0)
                 return 44; //NONEの仕様はないので、Defaultで設定する
             return type;

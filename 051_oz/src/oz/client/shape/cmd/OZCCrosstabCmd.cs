@@ -1,11 +1,5 @@
 using System;
-using oz.client.js;
-using oz.client.os;
-using oz.client.chart.paint;
-using oz.client.data;
-using oz.client.chart.obj;
-using oz.client.xml;
-using oz.client.data.odbc;
+using CmdUtil = zyuZ;
 
 namespace oz.client.shape.cmd
 {

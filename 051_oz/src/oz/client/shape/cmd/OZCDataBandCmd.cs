@@ -1,4 +1,5 @@
 using System;
+using OZCmdMgr = zyuZ;
 
 namespace oz.client.shape.cmd
 {

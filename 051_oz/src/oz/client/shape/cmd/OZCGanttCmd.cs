@@ -1,9 +1,4 @@
 using System;
-using oz.pex.mapobject;
-using oz.pex.entity;
-using oz.service.component;
-using oz.pex.mapobject.region;
-using oz.pex.mapobject.region.gantt;
 
 namespace oz.client.shape.cmd
 {

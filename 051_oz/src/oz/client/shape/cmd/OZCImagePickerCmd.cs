@@ -1,6 +1,5 @@
 namespace oz.client.shape.cmd
 {
-    using comp;
 
 	/// <summary>
 	/// Script-facing wrapper over an image picker; with no component attached, getters return "",

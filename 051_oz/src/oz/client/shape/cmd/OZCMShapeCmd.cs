@@ -1,5 +1,4 @@
 using System;
-using oz.pex.mapobject.model;
 
 namespace oz.client.shape.cmd
 {

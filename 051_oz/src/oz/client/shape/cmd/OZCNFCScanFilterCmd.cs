@@ -1,11 +1,5 @@
-using common.util;
-using common.xml;
 
-using oz.client.container;
 using oz.client.util;
-using oz.client.view;
-using oz.droid.jni;
-using oz.windows.util;
 
 namespace oz.client.shape.cmd
 {

@@ -1,5 +1,3 @@
-using oz.client.chart.obj;
-using oz.client.js;
 
 namespace oz.client.shape.cmd
 {

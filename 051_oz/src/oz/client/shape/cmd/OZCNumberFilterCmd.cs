@@ -1,9 +1,5 @@
-using oz.client.container;
 using oz.client.util;
-using oz.client.view;
-using oz.droid.jni;
 using common.io;
-using common.xml;
 
 namespace oz.client.shape.cmd
 {

@@ -8,7 +8,7 @@ using System.Windows.Documents;
 
 
 using Font=oz.client.nd.Font;
-using oz.client.nd;
+using OZUtil = zyuZ;
 namespace oz.client.shape.cmd
 {
 internal class OZCOneCmd : OZCCompCmd 

@@ -1,26 +1,16 @@
 using System;
 using System.Windows;
 
-using oz.ce;
 using oz.cframework;
-using oz.cframework.cp.lang.Object;
 using oz.client;
-using oz.client.script;
 using oz.client.shape.cmd;
-using oz.client.shape.fio;
-using oz.client.shape.impl;
-using oz.client.shape.io;
-using oz.client.shape.marker;
-using oz.client.shape.style;
 using oz.client.util;
 using oz.viewer.doc;
 using oz.viewer.frame;
 using oz.viewer.report;
 using oz.viewer.view;
-using oz.wpfex;
-using oz.wpfex.cp.image;
-using oz.wpfex.cp.lang;
-using oz.wpfex.util;
+using OZCMarshal = zyuZ;
+using OZStringUtil = zYuZ;
 
 namespace oz.client.shape.cmd {
     /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using oz.pex.mapobject.region;
-using oz.pex.mapobject;
 
 namespace oz.client.shape.cmd
 {

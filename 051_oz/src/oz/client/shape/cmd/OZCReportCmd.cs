@@ -2,11 +2,10 @@ namespace oz.client.shape.cmd
 {
 	using System;
 	
-	using oz.data;
 	using oz.util;
-	using oz.render;
 	using oz.viewer;
 	using oz.client.shape;
+	using OZCReport = global::z3mZ;
 	using oz.viewer.report;
 	
 	

@@ -1,4 +1,6 @@
 using oz.client.shape.cmd;
+using CDynValue = zyuZ;
+using CSystem = zYuZ;
 
 namespace oz.client.shape.cmd
 {
@@ -11,34 +13,15 @@ namespace oz.client.shape.cmd
     using global::System.ComponentModel;
     using global::System.Reflection;
     using global::System.Xml;
-    using oz.commons.fx;
     using oz.client.util;
-    using oz.bca;
-    using oz.client.dpc;
     using oz.client.shape;
-    using oz.client.shape.task;
-    using oz.client.type;
-    using oz.client.sbjs;
-    using oz.viewer.bizlogic.format;
     using oz.viewer.doc;
     using oz.viewer.frame;
     using oz.viewer.report;
-    using oz.viewer.control;
     using oz.viewer.notify;
-    using oz.client.shape.prop;
-    using oz.cframework.bizlogic;
-    using oz.commons.jffi;
-    using oz.viewer.data;
-    using oz.viewer.client.datasyn;
-    using oz.viewer.client.odi;
-    using oz.viewer.client.datamodel;
-    using oz.client.data;
-    using oz.client.shape.variant;
     using oz.cframework.cp.client;
-    using oz.client.control.perform;
     using oz.cframework.cp.io;
     using oz.cframework.cp;
-    using oz.cframework.cp.jffi;
 
     internal class OZCReportTemplateCmd : OZCmd
     {

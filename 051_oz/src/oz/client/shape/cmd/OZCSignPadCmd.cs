@@ -1,9 +1,7 @@
 using System;
 using oz.cframework.cp.io;
-using oz.cframework.cp.resource;
-using oz.client.cp.drawing;
-using oz.util.cp.data;
-using oz.util.cp.utility;
+using OZUtil = zyuZ;
+using OZStringUtil = zYuZ;
 
 namespace oz.client.shape.cmd
 {

@@ -1,3 +1,4 @@
+using OZCmdMgr = zyuZ;
 namespace oz.client.shape.cmd
 {
   class OZCTShapeCmd : OZCOneCmd

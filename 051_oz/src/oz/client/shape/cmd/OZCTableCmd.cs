@@ -1,8 +1,4 @@
 using System;
-using oz.pex.mapobject;
-using oz.pex.entity;
-using oz.service.component;
-using oz.pex.mapobject.region;
 
 namespace oz.client.shape.cmd
 {

@@ -1,6 +1,5 @@
 using System;
-using oz.client.chart.obj;
-using oz.client.js;
+using CmdUtil = zyuZ;
 
 namespace oz.client.shape.cmd
 {

@@ -1,13 +1,9 @@
-using oz.cframework.cp.xml;
 using System;
 
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Controls;
 
-using oz.client.control;
-using oz.client.css;
-using oz.client.doc;
 using oz.client.shape;
 
 namespace oz.client.shape.cmd{

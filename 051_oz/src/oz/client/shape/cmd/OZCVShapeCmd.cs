@@ -1,7 +1,4 @@
 using System;
-using oz.pex.mapobject;
-using oz.pex.entity;
-using oz.service.component;
 
 namespace oz.client.shape.cmd
 {

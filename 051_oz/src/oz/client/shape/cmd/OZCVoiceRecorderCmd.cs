@@ -1,5 +1,3 @@
-using oz.client.container;
-using oz.client.visitor;
 using common.io;
 
 namespace oz.client.shape.cmd

@@ -1,13 +1,8 @@
 using System.Windows;
 using System.Printing;
-using oz.client.container;
 using oz.client.shape;
-using oz.client.visitor;
 using oz.client.util;
-using oz.client.view;
-using oz.droid.jni;
 using common.io;
-using common.xml;
 
 namespace oz.client.shape.cmd
 {

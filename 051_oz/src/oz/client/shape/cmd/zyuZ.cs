@@ -1,5 +1,4 @@
 using System.Drawing.Imaging;
-using oz.client.container;
 using oz.client.shape;
 
 namespace oz.client.shape.cmd

@@ -1,6 +1,4 @@
-using oz.jsp_dt.webring.content;
 using oz.viewer.frame;
-using oz.viewer.page.elem;
 using oz.viewer.res;
 using oz.viewer.ui.item;
 using oz.viewer.ui.util;

@@ -1,14 +1,5 @@
 using oz.client.util;
-using oz.ozchart.exception;
-using oz.ozchart.widget.chartbasic;
-using oz.ozchart.widget.element;
-using oz.ozchart.widget.interface1;
-using oz.ozchart.widget.label;
-using oz.ozchart.widget.layoutjob;
-using oz.ozchart.widget.series;
 using System;
-using oz.java.lang;
-using oz.java.awt;
 
 namespace oz.ozchart.widget.layout
 {

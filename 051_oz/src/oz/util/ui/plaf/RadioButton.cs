@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Controls;
 using System.Windows;
-using oz.util.silverlight;
-using oz.util.silverlight.context;
 using System.Windows.Media;
 
 namespace oz.util.ui.plaf

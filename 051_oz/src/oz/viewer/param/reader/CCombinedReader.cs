@@ -1,3 +1,5 @@
+using ParameterProvider = zDBZ;
+
 namespace oz.viewer.param.reader
 {
 	
@@ -10,14 +12,14 @@ namespace oz.viewer.param.reader
 		private OZHtmlReader m_pHtml = null;
 		private OZDefaultReader m_pDefault = null;
 		private OZDefaultReader m_pConf = null;
-		private System.String m_str_wndControl_param;
+		private string m_str_wndControl_param;
 		private OZParamHashMap paramMap = null;
 
-		public CCombinedReader(System.String m_str_namespace_path, OZParamHashMap paramMap):this(m_str_namespace_path, "", paramMap)
+		public CCombinedReader(string m_str_namespace_path, OZParamHashMap paramMap):this(m_str_namespace_path, "", paramMap)
 		{
 		}
 
-		public CCombinedReader(System.String m_str_namespace_path, System.String str_wndControl_param, OZParamHashMap paramMap)
+		public CCombinedReader(string m_str_namespace_path, string str_wndControl_param, OZParamHashMap paramMap)
 		{
 			m_strchild = "";
 			m_str_wndControl_param = str_wndControl_param;
@@ -27,9 +29,9 @@ namespace oz.viewer.param.reader
 		/// <summary> Load되어 있는 파라미터를 전달한다.
 		/// 
 		/// </summary>
-		public override System.String getString()
+		public override string getString()
 		{
-			System.String strParam = null;
+			string strParam = null;
 			if (m_pDefault != null)
 			{
 				if (m_pHtml != null)
@@ -40,7 +42,7 @@ namespace oz.viewer.param.reader
 			}
 			if (m_pConf != null)
 			{
-				if (m_pHtml != null && StringUtil.length(strParam) == 0)
+				if (m_pHtml != null && zYuZ.length(strParam) == 0)
 				{
 					strParam = m_pHtml.getString();
 				}
@@ -51,9 +53,9 @@ namespace oz.viewer.param.reader
 			return strParam;
 		}
 		
-		public override System.String getPrintString()
+		public override string getPrintString()
 		{
-			System.String strParam = null;
+			string strParam = null;
 			if (m_pDefault != null)
 			{
 				if (m_pHtml != null)
@@ -64,7 +66,7 @@ namespace oz.viewer.param.reader
 			}
 			if (m_pConf != null)
 			{
-				if (m_pHtml != null && StringUtil.length(strParam) == 0)
+				if (m_pHtml != null && zYuZ.length(strParam) == 0)
 				{
 					strParam = m_pHtml.getPrintString();
 				}
@@ -74,14 +76,14 @@ namespace oz.viewer.param.reader
 			return strParam;
 		}
 		
-		public override System.String get(System.String okey, System.String nkey, System.String vkey, ref int result)
+		public override string get(string okey, string nkey, string vkey, ref int result)
 		{
 			// vkey is not lower-cased here. OZHtmlReader lower-cases every name anyway.
 			okey = okey.ToLower();
 			nkey = nkey.ToLower();
 			
 			result = 0;
-			System.String strValue = "";
+			string strValue = "";
 			
 			if (m_pHtml != null)
 				strValue = m_pHtml.get(okey, nkey, vkey, ref result);
@@ -97,7 +99,7 @@ namespace oz.viewer.param.reader
 		/// <summary> 코드모드에서 Html Reader로 부터 읽는 방식일 때 설정한다.
 		/// 
 		/// </summary>
-		public void  SetParam(ParameterProvider pPx, System.String param)
+		public void  SetParam(ParameterProvider pPx, string param)
 		{
 			SetParam(pPx, param, "\n");
 		}
@@ -107,7 +109,7 @@ namespace oz.viewer.param.reader
 		/// separate configuration reader. Without one, param feeds the default reader and no
 		/// configuration reader is made.
 		/// </summary>
-		public void SetParam(ParameterProvider pPx, System.String param, System.String strSeparator)
+		public void SetParam(ParameterProvider pPx, string param, string strSeparator)
 		{
 			if (pPx != null)
 			{
@@ -121,9 +123,9 @@ namespace oz.viewer.param.reader
 			if (m_pDefault != null)
 				m_pDefault = null;
 			m_pDefault = new OZDefaultReader(null, "");
-			m_pDefault.SetParam(((StringUtil.length(m_str_wndControl_param) == 0)?param:m_str_wndControl_param), strSeparator);
+			m_pDefault.SetParam(((zYuZ.length(m_str_wndControl_param) == 0)?param:m_str_wndControl_param), strSeparator);
 
-			if (StringUtil.length(m_str_wndControl_param) != 0 && StringUtil.length(param) != 0)
+			if (zYuZ.length(m_str_wndControl_param) != 0 && zYuZ.length(param) != 0)
 			{
 				m_pConf = new OZDefaultReader(null, "");
 				m_pConf.SetParam(param, strSeparator);
@@ -137,7 +139,7 @@ namespace oz.viewer.param.reader
 		/// <summary> 자식을 설정한다.
 		/// 
 		/// </summary>
-		public override void  SetChild(System.String strchild)
+		public override void  SetChild(string strchild)
 		{
 			m_strchild = strchild;
 		}

@@ -1,8 +1,6 @@
+using K = zYuZ;
 namespace oz.viewer.param.reader {
-    using System.Text;
-
-	using global::oz.viewer.japi;
-
+    using global::System.Text;
 	using global::common.io;
 
 

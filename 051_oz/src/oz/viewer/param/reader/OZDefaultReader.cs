@@ -5,10 +5,12 @@ using System.Text;
 using java.io;
 using oz.viewer.common;
 using oz.viewer.util;
-using oz.viewer.japi;
 using common.io;
 using oz.viewer.doc;
 using oz.viewer.highextends;
+using OZGlobal = zyuZ;
+using K = zYuZ;
+using OZLog = oz.viewer.common.COZSystemError;
 
 namespace oz.viewer.param.reader
 {
@@ -25,15 +27,15 @@ namespace oz.viewer.param.reader
         /// <summary>
         /// Builder용 파라미터
         /// </summary>
-        protected Map<String, String> m_MapParamOpt_low = new Map<String, String>();
+        protected z1uZ<String, String> m_MapParamOpt_low = new z1uZ<String, String>();
 
 
-        protected Map<String, String> m_MapParamOpt = new Map<String, String>();
+        protected z1uZ<String, String> m_MapParamOpt = new z1uZ<String, String>();
 
         /// <summary>
         /// 수식에서 가져옴
         /// </summary>
-        protected Map<String, String> m_pMapScriptOpt = new Map<String, String>();
+        protected z1uZ<String, String> m_pMapScriptOpt = new z1uZ<String, String>();
 
         private String m_strchild1 = "";
 
@@ -41,7 +43,7 @@ namespace oz.viewer.param.reader
         /// The script map is kept by reference and may be null; when it is null, get falls back to
         /// the parsed parameter lines. The namespace path argument is not stored.
         /// </summary>
-        public OZDefaultReader(Map<String, String> pMapScriptOpt, String str_namespace_path)
+        public OZDefaultReader(z1uZ<String, String> pMapScriptOpt, String str_namespace_path)
         {
             this.m_pMapScriptOpt = pMapScriptOpt;
         }
@@ -51,7 +53,7 @@ namespace oz.viewer.param.reader
             // With no child prefix, the output is rebuilt from every stored pair in map order.
             // With a child prefix set, it returns only the pairs that get has already read,
             // because m_strparam grows on each successful lookup.
-            if (oz.viewer.japi.K.length(this.m_strchild1) == 0)
+            if (K.length(this.m_strchild1) == 0)
             {
                 StringBuilder str = new StringBuilder();
 
@@ -101,7 +103,7 @@ namespace oz.viewer.param.reader
             // The first occurrence of a key wins, and later duplicates that differ only in case or
             // spacing are dropped. Empty keys are ignored. m_MapParamOpt keeps the key as it was
             // written, without trimming.
-            if (!m_MapParamOpt_low.containsKey(key) && (oz.viewer.japi.K.length(key) != 0))
+            if (!m_MapParamOpt_low.containsKey(key) && (K.length(key) != 0))
             {
                 m_MapParamOpt_low.put(key, value);
                 m_MapParamOpt.put(strOrigin_key, value);
@@ -242,7 +244,7 @@ namespace oz.viewer.param.reader
                 // Every non-empty value that is read is recorded for getString, except the
                 // totalparam keys, which would otherwise end up inside their own output. The
                 // second key is compared exactly as it is spelled here.
-                if (oz.viewer.japi.K.length(str) != 0 && OZGlobal.CompareNoCase(okey, "viewer.totalparam") != 0 && OZGlobal.CompareNoCase(okey, "viewer.totoalparamseparator") != 0)
+                if (K.length(str) != 0 && OZGlobal.CompareNoCase(okey, "viewer.totalparam") != 0 && OZGlobal.CompareNoCase(okey, "viewer.totoalparamseparator") != 0)
                 {
                     this.m_strparam.Append(this.m_strchild1);
                     this.m_strparam.Append(okey);
@@ -271,7 +273,7 @@ namespace oz.viewer.param.reader
             param = param.Replace("\r", "");
             
             String[] v;
-            v = StrUtil.split(strSeparator, param);
+            v = StringUtil.split(strSeparator, param);
             for (int i = 0; i < v.Length; i++)
             {
                 this.set_1(v[i]);

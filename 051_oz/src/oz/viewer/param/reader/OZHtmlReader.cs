@@ -1,5 +1,7 @@
 using System;
 using common.io;
+using ParameterProvider = zDBZ;
+using DebugUtil = oz.viewer.common.COZSystemError;
 
 namespace oz.viewer.param.reader
 {
@@ -9,7 +11,7 @@ namespace oz.viewer.param.reader
 	/// </summary>
 	internal class OZHtmlReader:CIReader
 	{
-		private System.String m_str_wndControl_param = "";
+		private string m_str_wndControl_param = "";
 		
 		private ParameterProvider m_pPx = null;
 		
@@ -26,7 +28,7 @@ namespace oz.viewer.param.reader
 			m_pPx = pPx;
 		}
 		
-		public override void  SetChild(System.String strchild)
+		public override void  SetChild(string strchild)
 		{
 			m_strchild = strchild;
 		}
@@ -36,20 +38,20 @@ namespace oz.viewer.param.reader
 		/// the one recorded. Found values are appended as "key=value$oz$", except for the two
 		/// total-parameter keys. result is set to 1 only when a non-empty value is found.
 		/// </summary>
-		public override System.String get(System.String okey, System.String nkey, System.String vkey, ref int result)
+		public override string get(string okey, string nkey, string vkey, ref int result)
 		{
 			result = 0;
 
-			System.String str_value = "";
+			string str_value = "";
 			str_value = _PX_String(m_pPx, m_strchild + okey);
 
-			if (StringUtil.length(str_value) == 0)
+			if (zYuZ.length(str_value) == 0)
 			{
 				str_value = _PX_String(m_pPx, m_strchild + nkey);
-				if (StringUtil.length(str_value) == 0)
+				if (zYuZ.length(str_value) == 0)
 				{
 					str_value = _PX_String(m_pPx, m_strchild + vkey);
-					if (StringUtil.length(str_value) != 0)
+					if (zYuZ.length(str_value) != 0)
 						okey = vkey;
 				}
 				else
@@ -70,9 +72,9 @@ namespace oz.viewer.param.reader
 				}
 			}
 			
-			if (StringUtil.length(str_value) != 0)
+			if (zYuZ.length(str_value) != 0)
 			{
-				if (!StringUtil.equals(okey, "viewer.totalparamseparator") && !StringUtil.equals(okey, "viewer.totalparam"))
+				if (!zyuZ.equals(okey, "viewer.totalparamseparator") && !zyuZ.equals(okey, "viewer.totalparam"))
 				{
 					m_strparam.Append(m_strchild);
 					m_strparam.Append(okey);
@@ -85,7 +87,7 @@ namespace oz.viewer.param.reader
 			return str_value;
 		}
 		
-		public override System.String getString()
+		public override string getString()
 		{
 			return m_strparam.ToString();
 		}
@@ -95,20 +97,20 @@ namespace oz.viewer.param.reader
 			return 2;
 		}
 		
-		public System.String _PX_String(ParameterProvider pPx, System.String str_name)
+		public string _PX_String(ParameterProvider pPx, string str_name)
 		{
-			System.String ret = "";
+			string ret = "";
 			// Lookups always use the lower-case name. A missing provider value becomes an empty
 			// string.
 			str_name = str_name.ToLower();
 
-			if (StringUtil.length(m_str_wndControl_param) != 0)
+			if (zYuZ.length(m_str_wndControl_param) != 0)
 			{
 				return (paramMap.GetParameter(str_name));
 			}
 			else if (pPx != null)
 			{
-				System.String paramValue = pPx.getParameter(str_name);
+				string paramValue = pPx.getParameter(str_name);
 				if (paramValue == null)
 				{
 					return "";

@@ -15,6 +15,7 @@ using oz.viewer.res;
 using oz.viewer.util;
 using oz.util.ui.plaf;
 using oz.viewer.ui.jex;
+using Utility = zyuZ;
 
 namespace oz.viewer.ui.dlg
 {
@@ -220,7 +221,7 @@ namespace oz.viewer.ui.dlg
             if (basePage != null)
             {
                 bool adding_component = false;
-                Utility.convertJavaToSilverlightMargin(ref adding_component, basePage.getOriginal() as System.Windows.Controls.Canvas);
+                UIElementUtil.convertJavaToSilverlightMargin(ref adding_component, basePage.getOriginal() as System.Windows.Controls.Canvas);
 
                 basePage.OnInitDialog();
             }
@@ -228,7 +229,7 @@ namespace oz.viewer.ui.dlg
             if (extraPage != null && !m_bHidePage)
             {
                 bool adding_component = false;
-                Utility.convertJavaToSilverlightMargin(ref adding_component, extraPage.getOriginal() as System.Windows.Controls.Canvas);
+                UIElementUtil.convertJavaToSilverlightMargin(ref adding_component, extraPage.getOriginal() as System.Windows.Controls.Canvas);
                 caculateDialogSize(extraPage.getType());
                 extraPage.OnInitDialog();
             }
@@ -241,7 +242,7 @@ namespace oz.viewer.ui.dlg
             if (extraPage2 != null && !m_bHidePage)
             {
                 bool adding_component = false;
-                Utility.convertJavaToSilverlightMargin(ref adding_component, extraPage2.getOriginal() as System.Windows.Controls.Canvas);
+                UIElementUtil.convertJavaToSilverlightMargin(ref adding_component, extraPage2.getOriginal() as System.Windows.Controls.Canvas);
 
                 extraPage2.OnInitDialog();
             }

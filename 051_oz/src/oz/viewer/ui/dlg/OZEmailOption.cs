@@ -5,6 +5,7 @@ using oz.viewer.ui.item;
 using oz.viewer.util;
 using oz.viewer.res;
 using oz.util.ui;
+using CStringUtil = zyuZ;
 
 namespace oz.viewer.ui.dlg {
 

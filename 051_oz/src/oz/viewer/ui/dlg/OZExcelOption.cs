@@ -70,7 +70,7 @@ namespace oz.viewer.ui.dlg
 			m_bNexel = bNexel;
 			m_bRemoveRanges = true;
 			// The locale is compared without regard to case.
-			if (StringUtil.equalsIgnoreCase(oz.viewer.res.CResourceLoader._strResourceLocale, "ja_JP"))
+			if (zyuZ.equalsIgnoreCase(oz.viewer.res.CResourceLoader._strResourceLocale, "ja_JP"))
 			{
 				revision_width = 130;
 			}

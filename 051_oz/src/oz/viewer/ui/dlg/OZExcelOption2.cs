@@ -15,6 +15,7 @@ using oz.viewer.ui.jex;
 using oz.util.ui.plaf;
 using ozconst = oz.viewer.ui.item.OZUIConst;
 using oz.util.ui;
+using Utility = zyuZ;
 
 namespace oz.viewer.ui.dlg
 {
@@ -87,7 +88,7 @@ namespace oz.viewer.ui.dlg
             QLabel spinnerlabel;
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(Utility.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label22")));
+            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label22")));
             sheetPanel.setBounds(7, 0, 365 + revision_width, 50);
             add(sheetPanel);
 
@@ -119,7 +120,7 @@ namespace oz.viewer.ui.dlg
             //---------------Grid Lines------------------
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(Utility.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.labe131")));
+            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.labe131")));
             // The two half-width panels each take half of the extra width so together they match
             // the full-width panels.
             sheetPanel.setBounds(7, 55, 180 + revision_width / 2, 50);
@@ -134,7 +135,7 @@ namespace oz.viewer.ui.dlg
             //---------------Fit to Cell----------------
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(Utility.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label33")));
+            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label33")));
             sheetPanel.setBounds(193 + revision_width / 2, 55, 180 + revision_width / 2, 50);
             add(sheetPanel);
             
@@ -147,7 +148,7 @@ namespace oz.viewer.ui.dlg
             //---------------Zoom----------------
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(Utility.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label35")));
+            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label35")));
             sheetPanel.setBounds(7, 110, 365 + revision_width, 50);
             add(sheetPanel);
             
@@ -164,7 +165,7 @@ namespace oz.viewer.ui.dlg
             //---------------Freeze Panes----------------
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(Utility.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label37")));
+            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label37")));
             sheetPanel.setBounds(7, 165, 365 + revision_width, 50);            
             add(sheetPanel);
 

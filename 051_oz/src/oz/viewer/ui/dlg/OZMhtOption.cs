@@ -1,3 +1,5 @@
+using CStringUtil = zyuZ;
+using JavaString = zyuZ;
 namespace oz.viewer.ui.dlg {
 	using System;
 	using System.Collections.Generic;
@@ -132,7 +134,7 @@ namespace oz.viewer.ui.dlg {
 		private void SetupControls() {
 			SetSaveFont();
 			String m = m_pOptMht.GetPassword();
-			if (JavaString.length(m) != 0) {
+			if (zYuZ.length(m) != 0) {
 				m_strPassword = m;
 				m_strPasswordVerify = m;
 				this.IDC_EDIT_PASSWORD.setText(m_strPassword);

@@ -1,3 +1,4 @@
+using OZUtil = zyuZ;
 namespace oz.viewer.ui.dlg
 {
 	using System;
@@ -215,7 +216,7 @@ namespace oz.viewer.ui.dlg
 			m_ctrlPageStyle.setHorizontalAlignment(JLabel.CENTER);
 			m_ctrlPageStyle.setVerticalAlignment(JLabel.V_CENTER);
 			m_ctrlPageStyle.setOpaque(true);
-			m_ctrlPageStyle.setBorder(BorderFactory.createBlackLineBorder());
+			m_ctrlPageStyle.setBorder(zrBZ.createLineBorder(zJBZ.xtwdQ, 1));
 			m_ctrlPageStyle.setBackground(Color.white);
 			m_ctrlPageStyle.setBounds(270, 20, 170, 115);
 			grpDividePage.add(m_ctrlPageStyle);

@@ -1,3 +1,6 @@
+global using zFBZ = oz.viewer.ui.item.ButtonItem;
+global using JButton = oz.viewer.ui.item.ButtonItem;
+
 using System;
 using System.Windows;
 using oz.viewer.ui.item;

@@ -1,3 +1,7 @@
+global using zNBZ = oz.viewer.ui.item.DialogWindow;
+global using JDialog = oz.viewer.ui.item.DialogWindow;
+global using UIDialog = oz.viewer.ui.item.DialogWindow;
+
 using System;
 using System.Windows;
 using System.Windows.Media;

@@ -142,7 +142,7 @@ namespace oz.viewer.ui.item
 		/// </summary>
 		public String Value
 		{ 
-			get { return StringUtil.toString(value); } 
+			get { return zYuZ.toString(value); } 
 		}
 		public ComboBoxValue(object key, object value)
 		{
@@ -152,7 +152,7 @@ namespace oz.viewer.ui.item
 
 		public override string ToString()
 		{
-			return StringUtil.toString(value);
+			return zYuZ.toString(value);
 		}
 	}
 }

@@ -162,7 +162,7 @@ namespace oz.viewer.ui.item
 				int size = baseElement.Items.Count;
 				for(int i=0; i < size; i++)
 				{
-					if(StringUtil.equals(str, baseElement.Items[i].ToString()))
+					if(zyuZ.equals(str, baseElement.Items[i].ToString()))
 					{
 						userCreatedEvent = false;
 						baseElement.SelectedIndex = i;
@@ -189,7 +189,7 @@ namespace oz.viewer.ui.item
 							{
 								UpdateUI = () =>
 								{
-									baseElement.Items[i] = new ComboBoxValue(StringUtil.substring(str, 0, str.Length), str) { isCutomValue = true };
+									baseElement.Items[i] = new ComboBoxValue(zYuZ.substring(str, 0, str.Length), str) { isCutomValue = true };
 									baseElement.SelectedIndex = i;
 								};
 							}
@@ -207,7 +207,7 @@ namespace oz.viewer.ui.item
 						{
 							UpdateUI = () =>
 							{
-								baseElement.Items.Add(new ComboBoxValue(StringUtil.substring(str, 0, str.Length), str) { isCutomValue = true });
+								baseElement.Items.Add(new ComboBoxValue(zYuZ.substring(str, 0, str.Length), str) { isCutomValue = true });
 								baseElement.SelectedIndex = size;
 							};
 						}
@@ -235,7 +235,7 @@ namespace oz.viewer.ui.item
 
 			if(str.EndsWith("%"))
 			{
-				str = StringUtil.substring(str, 0, StringUtil.length(str) - 1);
+				str = zYuZ.substring(str, 0, zYuZ.length(str) - 1);
 			}
 			
 			return str;

@@ -66,7 +66,7 @@ namespace oz.viewer.ui.item
         {
             this.defaultLayout = false;
             controller = m;
-            this.setBorder(OZBorderFactory.createEmptyBorder());
+            this.setBorder(zrBZ.XJscq());
             this.setFloatable(false);
         }
 

@@ -23,7 +23,7 @@ namespace oz.viewer.ui.item
 			while(e.MoveNext())
 			{
 				extIndex = (int)e.Current;
-				if(StringUtil.equals(OZCViewerOptExport.TYPE_VALUES.get(extIndex), extType))
+				if(zyuZ.equals(OZCViewerOptExport.TYPE_VALUES.get(extIndex), extType))
 				{
 					break;
 				}

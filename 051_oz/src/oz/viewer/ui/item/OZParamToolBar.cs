@@ -1,3 +1,4 @@
+using CommonUtil = zyuZ;
 namespace oz.viewer.ui.item {
 
     /// <summary>
@@ -35,12 +36,12 @@ namespace oz.viewer.ui.item {
                 // Type 1 makes a combo box, type 2 a text box; any other type is ignored. A
                 // caption adds a label in front.
                 if (pParamToolBar.getType() == 1) {
-                    if (StringUtil.length(strText) > 0) {
+                    if (zYuZ.length(strText) > 0) {
                      CreateStaticText(pParamToolBar);
                     }
                     CreateComboBox(strODIName, strFieldName, pParamToolBar);
                 } else if (pParamToolBar.getType() == 2) {
-                    if (StringUtil.length(strText) > 0) {
+                    if (zYuZ.length(strText) > 0) {
                         CreateStaticText(pParamToolBar);
                     }
                     CreateTextBox(strODIName, strFieldName, pParamToolBar);
@@ -66,9 +67,9 @@ namespace oz.viewer.ui.item {
                 if (ozOptForm != null) {
                     // Overwrites strFieldName, so the field name stored on the item and used for
                     // the display value is the one read from this text.
-                    strFieldName = CommonUtil.substr(sValues, nPos + 1, StringUtil.length(sValues) - 1);
+                    strFieldName = CommonUtil.substr(sValues, nPos + 1, zYuZ.length(sValues) - 1);
                     for(int i = 0; i < ozOptForm.Count(); i++) {
-                        if (StringUtil.equals(ozOptForm.ElementAt(i).name, strFieldName)){
+                        if (zyuZ.equals(ozOptForm.ElementAt(i).name, strFieldName)){
                             vname = new Vector<string>();
                             string[] args = ArrayUtil.split("$OZ$", ozOptForm.ElementAt(i).value);
                             vname.add(args);
@@ -87,9 +88,9 @@ namespace oz.viewer.ui.item {
                 if (ozOptForm != null) {
                     // The value text is read last, so its field name wins over the one taken from
                     // the name text.
-                    strFieldName = CommonUtil.substr(sValues, nPos + 1, StringUtil.length(sValues) - 1);
+                    strFieldName = CommonUtil.substr(sValues, nPos + 1, zYuZ.length(sValues) - 1);
                     for(int i = 0; i < ozOptForm.Count(); i++) {
-                        if (StringUtil.equals(ozOptForm.ElementAt(i).name, strFieldName)){
+                        if (zyuZ.equals(ozOptForm.ElementAt(i).name, strFieldName)){
                             vvalue = new Vector<string>();
                             string[] args = ArrayUtil.split("$OZ$", ozOptForm.ElementAt(i).value);
                             vvalue.add(args);
@@ -118,7 +119,7 @@ namespace oz.viewer.ui.item {
                     pToolbarItem.setNoEvent();
                     pToolbarItem.getComboBox().addItem(new ComboBoxValue(strValue,strName));
                     // When several values match, the last matching index ends up selected.
-                    if(StringUtil.equals(strDispValue, strValue)) {
+                    if(zyuZ.equals(strDispValue, strValue)) {
                         pToolbarItem.getComboBox().setSelectedIndex(i);
                     }
                     pToolbarItem.setEvent();
@@ -166,7 +167,7 @@ namespace oz.viewer.ui.item {
             string strValue = "";
             // Form parameters check values changed at run time first, keyed as "odi,field", e.g.
             // "OZFormParam,DEPT", before the template defaults.
-            if (StringUtil.equals(strODIName, "OZFormParam")) {
+            if (zyuZ.equals(strODIName, "OZFormParam")) {
                 if (controller.mf.GetDocument().m_ParamChangeValues.size() > 0) {
                     string strKey = string.Format("{0},{1}", strODIName, strFieldName);
                     if (controller.mf.GetDocument().m_ParamChangeValues.containsKey(strKey))
@@ -184,13 +185,13 @@ namespace oz.viewer.ui.item {
                 // overrides an earlier one.
                 for (int i = 0; i < vUserTag.size(); i++) {
                     UserInfoElement pUserElement = vUserTag.get(i);
-                    if (StringUtil.equals(pUserElement.getKey(), strODIName)) {
+                    if (zyuZ.equals(pUserElement.getKey(), strODIName)) {
                         OptionList _optForm = null;
                         _optForm = pUserElement.m_optForm;
 
                         if (_optForm != null) {
                             for (int j = 0; j < _optForm.Count(); j++) {
-                                if (StringUtil.equals(_optForm.ElementAt(j).name, strFieldName)) {
+                                if (zyuZ.equals(_optForm.ElementAt(j).name, strFieldName)) {
                                     strValue = _optForm.ElementAt(j).value;
                                     break;
                                 }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
+using CommonUtil = zyuZ;
 
 namespace oz.viewer.ui.item {
     /// <summary>
@@ -87,7 +88,7 @@ namespace oz.viewer.ui.item {
         public oz.viewer.view.OZCPagesEdit m_wndEditPages = new oz.viewer.view.OZCPagesEdit();
         public OZToolBar(oz.viewer.frame.OZCMainFrameController m) {
             this.controller = m;
-            this.setBorder(BorderFactory.createEmptyBorder());
+            this.setBorder(zrBZ.XJscq());
 
             this.setFloatable(false); 
         }

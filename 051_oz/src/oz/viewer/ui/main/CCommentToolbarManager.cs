@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Controls;
+using WinCompat = zyuZ;
 
 namespace oz.viewer.ui.main {
  	/// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Windows;
+using OZUtil = zyuZ;
 
 
 namespace oz.viewer.ui.main

@@ -1,14 +1,5 @@
 using valnolin.application.script.scriptobj;
-using valnolin.cframework.cp.client;
-using OZ.BCL;
-using OZ.BCL.Js;
-using OZ.BCL.COM;
-using valnolin.cframework.cp.repository;
-using valnolin.cframework.utils;
-using valnolin.cframework.cp.repository.client;
 using System;
-using valnolin.api;
-using valnolin.report.export.utils;
 
 namespace valnolin.application.script.scriptobj
 {

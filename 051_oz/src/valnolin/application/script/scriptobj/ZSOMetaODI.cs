@@ -1,10 +1,5 @@
-using valnolin.cframework.cp.client;
 
-using valnolin.quark;
 
-using valnolin.atom.pebbles;
-using valnolin.cframework.cp;
-using valnolin.quark.user;
 
 namespace valnolin.application.script.scriptobj
 {/*----------------begin namespace----------------*/

@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using valnolin.client;
-using valnolin.client.util;
-using valnolin.application.script.util;
 using System.Xml;
-using valnolin.application.script.scriptobj.xml;
-using valnolin.application.script.environment;
 namespace valnolin.application.script.scriptobj{
 /// <summary>
 /// Describes one kind of data set built by script: its field names and types, its master set name,

@@ -1,5 +1,4 @@
 using System;
-using valnolin.cframework.cp.client;
 
 namespace valnolin.application.script.scriptobj
 {

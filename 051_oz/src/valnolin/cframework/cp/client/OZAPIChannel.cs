@@ -1,12 +1,12 @@
 using System;
 using System.Reflection;
 using java.io;
-using valnolin.cframework.cp.message;
-using valnolin.cframework.cp.message.repository;
-using valnolin.usl;
+using oz.cframework.cp.message;
+using oz.cframework.cp.message.repository;
+using oz.usl;
 
 #pragma warning disable 
-namespace valnolin.cframework.cp.client
+namespace oz.cframework.cp.client
 {
 	internal class OZAPIChannel
 	{
@@ -267,10 +267,10 @@ namespace valnolin.cframework.cp.client
 
 		private bool try_usl_check = false;
 
-		public void getUSL(String formName, String categoryName, valnolin.client.util.CJOZAttributeList attrs)
+		public void getUSL(String formName, String categoryName, oz.client.util.CJOZAttributeList attrs)
 		{
 
-			if (valnolin.api.OZReportAPI.isServerAPI() && StringUtil.equals(m_url, valnolin.api.OZReportAPI.OZSERVERURL))
+			if (oz.api.OZReportAPI.isServerAPI() && StringUtil.equals(m_url, oz.api.OZReportAPI.OZSERVERURL))
 			{
 				return;
 			}
@@ -339,7 +339,7 @@ namespace valnolin.cframework.cp.client
 								uslInfo.usl = (OZCUSLClient)Activator.CreateInstance(CnR_class);
 								if (isTCP) uslInfo.usl.setServerIP(m_ip);
 								else uslInfo.usl.setServerURL(m_url);
-								uslInfo.@params = new valnolin.client.util.CJOZAttributeList();
+								uslInfo.@params = new oz.client.util.CJOZAttributeList();
 								uslInfo.@params.putAll(attrs);
 							}
 						}
@@ -442,12 +442,12 @@ namespace valnolin.cframework.cp.client
 			return false;
 		}
 
-		public void setUSLServerParams(valnolin.client.util.CJOZAttributeList attrs)
+		public void setUSLServerParams(oz.client.util.CJOZAttributeList attrs)
 		{
 			broker.setUSLServerParams(attrs);
 		}
 
-		public valnolin.client.util.CJOZAttributeList getUSLServerParams()
+		public oz.client.util.CJOZAttributeList getUSLServerParams()
 		{
 			return broker.getUSLServerParams();
 		}

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System;
-using valnolin.client.util;
-using valnolin.cframework.cp.io;
-namespace valnolin.cframework.cp.client{
+using oz.client.util;
+using oz.cframework.cp.io;
+namespace oz.cframework.cp.client{
 /// <summary>
 /// Holds the data stores of a report plus the parameter set and include set. Data sets are looked
 /// up by name across every store in list order, so the first store holding a name wins.

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using valnolin.client.util;
+using oz.client.util;
 
 
-namespace valnolin.cframework.cp.client{
+namespace oz.cframework.cp.client{
 /// <summary>
 /// Settings for a data service reached by URL. Values start as type 1, empty URL and no HTTP GET.
 /// </summary>
@@ -30,7 +30,7 @@ internal abstract class OZServiceDataInfo{
 	}
 }
 }
-namespace valnolin.cframework.cp.client{
+namespace oz.cframework.cp.client{
 /// <summary>
 /// CSV defaults: tab columns, line feed rows, NULL as null mark, field names in the first lines and
 /// quote handling on.
@@ -93,7 +93,7 @@ internal class OZCSVDataInfo:OZServiceDataInfo{
 	public override int getDataFormat(){return 1;}
 }
 }
-namespace valnolin.cframework.cp.client{
+namespace oz.cframework.cp.client{
 internal class OZJSONDataInfo: OZServiceDataInfo{
 	public string	m_strCharSet;
 	
@@ -114,7 +114,7 @@ internal class OZJSONDataInfo: OZServiceDataInfo{
 	public override int getDataFormat(){return 2;}
 }
 }
-namespace valnolin.cframework.cp.client{
+namespace oz.cframework.cp.client{
 internal class OZXMLDataInfo:OZServiceDataInfo{
 	public OZXMLDataInfo(){
 	}

@@ -1,9 +1,9 @@
-using valnolin.cframework.cp.io;
-using valnolin.client.util;
+using oz.cframework.cp.io;
+using oz.client.util;
 using System;
 using common.io;
 
-namespace valnolin.cframework.cp.message{
+namespace oz.cframework.cp.message{
 	
 /// <summary>
 /// Base of client-server messages. Version constants are dates written as yyyymmdd, so later
@@ -54,7 +54,7 @@ internal class OZCPMessageAbstract{
 
     protected string   m_strClassName;
     protected int   m_nVersion;
-    public valnolin.cframework.cp.io.Environment env= new valnolin.cframework.cp.io.Environment();
+    public oz.cframework.cp.io.Environment env= new oz.cframework.cp.io.Environment();
 
     public OZCPMessageAbstract(){
         this.m_strClassName = "";
@@ -82,12 +82,12 @@ internal class OZCPMessageAbstract{
         this.m_strClassName = _strClassName;
     }
     
-    public  valnolin.cframework.cp.io.Environment getEnvironment(){
+    public  oz.cframework.cp.io.Environment getEnvironment(){
     	return env;
     }
 }
 }
-namespace valnolin.cframework.cp.message{
+namespace oz.cframework.cp.message{
 
 internal class OZCPRequestAbstract: OZCPMessageAbstract{
 	protected  int type;

@@ -1,11 +1,6 @@
 using System;
 using System.Text;
-using valnolin.viewer.data.forminput;
-using valnolin.viewer.view;
-using valnolin.viewer.control;
-using valnolin.viewer.doc;
-using valnolin.cframework.cp;
-using valnolin.client.util.data;
+using oz.viewer.view;
 
 namespace valnolin.client.data.forminput
 {
@@ -40,6 +35,9 @@ namespace valnolin.client.data.forminput
         private const double FunctionButtonBorderWidth = 0.75;
         private const int CssStateFocus = 4;
         private const int UpdateCheckTextCss = 16;
+        /// <summary>UpdateIC bits: a highlight style rule applies, or none does.</summary>
+        private const int xrEbQ = 32;
+        private const int xsEbQ = 64;
         private const int FunctionButtonHideFlags = 15;
         private const int FunctionButtonPreviewFlag = 2;
         private const int FunctionButtonPreviewHideFlags = 240;
@@ -56,10 +54,10 @@ namespace valnolin.client.data.forminput
             this.setFormPDFScript("");
             this.setSendable(true);
             this.setEnable(true);
-            this.xmKbQ = this.xmKbQ.PutString(zxuZ.xaIbQ, "");
-            this.xmKbQ = this.xmKbQ.PutString(zxuZ.x4HbQ, "");
-            this.xmKbQ = this.xmKbQ.PutString(zxuZ.xcIbQ, "");
-            this.xmKbQ = this.xmKbQ.PutString(zxuZ.xdIbQ, "");
+            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xaIbQ, "");
+            this.xmKbQ = this.xmKbQ.PutString(z9lZ.x4HbQ, "");
+            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xcIbQ, "");
+            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xdIbQ, "");
             this.setNextFormID("");
             this.setPrevFormID("");
             this.setPaddingLeft(0d);
@@ -106,35 +104,35 @@ namespace valnolin.client.data.forminput
             // are never overwritten.
             if (props != null)
             {
-                if (!this.xmKbQ.ContainKey(zxuZ.xzIbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xzIbQ))
                     this.setSendable(true);
-                if (!this.xmKbQ.ContainKey(zxuZ.xaIbQ))
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xaIbQ, "");
-                if (!this.xmKbQ.ContainKey(zxuZ.x4HbQ))
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.x4HbQ, "");
-                if (!this.xmKbQ.ContainKey(zxuZ.xCIbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xaIbQ))
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xaIbQ, "");
+                if (!this.xmKbQ.ContainKey(z9lZ.x4HbQ))
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.x4HbQ, "");
+                if (!this.xmKbQ.ContainKey(z9lZ.xCIbQ))
                     this.setEnable(true);
-                if (!this.xmKbQ.ContainKey(zxuZ.xlJbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xlJbQ))
                     this.setNextFormID("");
-                if (!this.xmKbQ.ContainKey(zxuZ.xmJbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xmJbQ))
                     this.setPrevFormID("");
-                if (!this.xmKbQ.ContainKey(zxuZ.xcIbQ))
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xcIbQ, "");
-                if (!this.xmKbQ.ContainKey(zxuZ.xdIbQ))
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xdIbQ, "");
-                if (!this.xmKbQ.ContainKey(zxuZ.xNJbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xcIbQ))
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xcIbQ, "");
+                if (!this.xmKbQ.ContainKey(z9lZ.xdIbQ))
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xdIbQ, "");
+                if (!this.xmKbQ.ContainKey(z9lZ.xNJbQ))
                     this.setPaddingLeft(0d);
-                if (!this.xmKbQ.ContainKey(zxuZ.xOJbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xOJbQ))
                     this.setPaddingTop(0d);
-                if (!this.xmKbQ.ContainKey(zxuZ.xPJbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xPJbQ))
                     this.setPaddingRight(0d);
-                if (!this.xmKbQ.ContainKey(zxuZ.xQJbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xQJbQ))
                     this.setPaddingBottom(0d);
-                if (!this.xmKbQ.ContainKey(zxuZ.xRJbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xRJbQ))
                     this.setAllowEmpty(false);
                 // setRequired adds or removes CSS state 2 itself. A stored Required key bypasses
                 // that setter, so the state bit has to be synced here by hand.
-                if (!this.xmKbQ.ContainKey(zxuZ.xSJbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.xSJbQ))
                     this.setRequired(false);
                 else
                     if(isRequired())
@@ -142,7 +140,7 @@ namespace valnolin.client.data.forminput
                 else
                     this.removeCSSState(2);
 
-                if (!this.xmKbQ.ContainKey(zxuZ.x5JbQ))
+                if (!this.xmKbQ.ContainKey(z9lZ.x5JbQ))
                     this.setValueMeaningCode(0);
             }
             else
@@ -150,21 +148,21 @@ namespace valnolin.client.data.forminput
                 // Versions 5051 up to but not including 7025 stored one extra string here. It must
                 // still be read to keep the stream aligned, even though later versions drop it.
                 if (version < 7025 && version >= 5051)
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xmIbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xmIbQ, ins.readUTF());
                 if (version >= 6001)
                 {
                     this.setSendable(ins.readBoolean());
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xaIbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xaIbQ, ins.readUTF());
                 }
                 else
                 {
                     this.setSendable(true);
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xaIbQ, "");
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xaIbQ, "");
                 }
                 if (version >= 6003)
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.x4HbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.x4HbQ, ins.readUTF());
                 else
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.x4HbQ, "");
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.x4HbQ, "");
                 if (version >= 6011)
                     this.setEnable(ins.readBoolean());
                 else
@@ -173,7 +171,7 @@ namespace valnolin.client.data.forminput
                 // window. For example, a file of version 6060 carries both the xmKbQ string and
                 // the index, while a file of 7030 carries neither.
                 if (version < 7027 && version >= 6057)
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.x7IbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.x7IbQ, ins.readUTF());
                 if (version < 7025 && version >= 6057)
                     this.setDataSetNotCUDIndex(ins.readInt());
                 if (version >= 6077)
@@ -188,13 +186,13 @@ namespace valnolin.client.data.forminput
                 }
                 if (version >= 6083)
                 {
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xcIbQ, ins.readUTF());
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xdIbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xcIbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xdIbQ, ins.readUTF());
                 }
                 else
                 {
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xcIbQ, "");
-                    this.xmKbQ = this.xmKbQ.PutString(zxuZ.xdIbQ, "");
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xcIbQ, "");
+                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xdIbQ, "");
                 }
                 if (version >= 6087)
                 {
@@ -256,12 +254,12 @@ namespace valnolin.client.data.forminput
 
         public void setFormPDFScript(string s)
         {
-            this.xmKbQ = this.xmKbQ.PutString(zxuZ.xpIbQ, s);
+            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xpIbQ, s);
         }
 
         public string getFormPDFScript()
         {
-            return this.xmKbQ.GetString(zxuZ.xpIbQ);
+            return this.xmKbQ.GetString(z9lZ.xpIbQ);
         }
 
         /// <summary>
@@ -272,48 +270,48 @@ namespace valnolin.client.data.forminput
         {
             base.writeMe(os, version);
             os.writeBoolean(this.isSendable());
-            os.writeUTF(this.xmKbQ.GetString(zxuZ.xaIbQ));
-            os.writeUTF(this.xmKbQ.GetString(zxuZ.x4HbQ));
+            os.writeUTF(this.xmKbQ.GetString(z9lZ.xaIbQ));
+            os.writeUTF(this.xmKbQ.GetString(z9lZ.x4HbQ));
             os.writeBoolean(this.isEnable());
             os.writeUTF(this.getNextFormID());
             os.writeUTF(this.getPrevFormID());
-            os.writeUTF(this.xmKbQ.GetString(zxuZ.xcIbQ));
-            os.writeUTF(this.xmKbQ.GetString(zxuZ.xdIbQ));
-            zyuZ.writeFloat_CPP(os, (float)this.getPaddingLeft());
-            zyuZ.writeFloat_CPP(os, (float)this.getPaddingTop());
-            zyuZ.writeFloat_CPP(os, (float)this.getPaddingRight());
-            zyuZ.writeFloat_CPP(os, (float)this.getPaddingBottom());
+            os.writeUTF(this.xmKbQ.GetString(z9lZ.xcIbQ));
+            os.writeUTF(this.xmKbQ.GetString(z9lZ.xdIbQ));
+            zyuZ.writeFloat_CPP(os, (float)this.XYebq());
+            zyuZ.writeFloat_CPP(os, (float)this.X1ebq());
+            zyuZ.writeFloat_CPP(os, (float)this.XZebq());
+            zyuZ.writeFloat_CPP(os, (float)this.XXebq());
             os.writeBoolean(this.isAllowEmpty());
             os.writeBoolean(this.isRequired());
             os.writeInt(this.getValueMeaningCode());
         }
 
-        public virtual void saveMe(valnolin.client.util.OZInputValueList s, int version)
+        public virtual void saveMe(oz.client.util.OZInputValueList s, int version)
         {
         }
 
-        public virtual void loadMe(valnolin.client.util.OZInputValueList s, int version)
+        public virtual void loadMe(oz.client.util.OZInputValueList s, int version)
         {
         }
 
         public void setSendable(bool b)
         {
-            this.xmKbQ = this.xmKbQ.PutBool(zxuZ.xzIbQ, b);
+            this.xmKbQ = this.xmKbQ.PutBool(z9lZ.xzIbQ, b);
         }
 
         public virtual bool isSendable()
         {
-            return this.xmKbQ.GetBool(zxuZ.xzIbQ);
+            return this.xmKbQ.GetBool(z9lZ.xzIbQ);
         }
 
         public void setEnable(bool b)
         {
-            this.xmKbQ = this.xmKbQ.PutBool(zxuZ.xCIbQ, b);
+            this.xmKbQ = this.xmKbQ.PutBool(z9lZ.xCIbQ, b);
         }
 
         public bool isEnable()
         {
-            return this.xmKbQ.GetBool(zxuZ.xCIbQ);
+            return this.xmKbQ.GetBool(z9lZ.xCIbQ);
         }
 
         /// <summary>
@@ -348,9 +346,9 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public bool CheckInputEvent()
         {
-            if (this.xmKbQ.ContainKey(zxuZ.xaIbQ))
+            if (this.xmKbQ.ContainKey(z9lZ.xaIbQ))
             {
-                string s = this.xmKbQ.GetString(zxuZ.xaIbQ);
+                string s = this.xmKbQ.GetString(z9lZ.xaIbQ);
                 if (!zyuZ.IsEmpty(s))
                 {
                     var eventThread = this.xmjbQ.Xhlbq();
@@ -359,7 +357,7 @@ namespace valnolin.client.data.forminput
                     }
                     else
                     {
-                        object o = this._InvokeEvent(s, zxuZ.xaIbQ);
+                        object o = this._InvokeEvent(s, z9lZ.xaIbQ);
                         return zyuZ.ChangeType_Bool(null, o, true);
                     }
                 }
@@ -373,9 +371,9 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public void OnValueChanged(bool bMain)
         {
-            if (this.xmKbQ.ContainKey(zxuZ.x4HbQ))
+            if (this.xmKbQ.ContainKey(z9lZ.x4HbQ))
             {
-                string s = this.xmKbQ.GetString(zxuZ.x4HbQ);
+                string s = this.xmKbQ.GetString(z9lZ.x4HbQ);
                 if (!zyuZ.IsEmpty(s))
                 {
                     var eventThread = this.xmjbQ.Xhlbq();
@@ -383,7 +381,7 @@ namespace valnolin.client.data.forminput
                     {
                     }
                     else
-                        this._OnEventWithIsMain(zxuZ.x4HbQ, bMain);
+                        this._OnEventWithIsMain(z9lZ.x4HbQ, bMain);
                 }
             }
             CallOZEFormInputEventCommand("OnValueChanged", bMain);
@@ -617,22 +615,22 @@ namespace valnolin.client.data.forminput
 
         public void setNextFormID(string s)
         {
-            this.xmKbQ = this.xmKbQ.PutString(zxuZ.xlJbQ, s);
+            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xlJbQ, s);
         }
 
         public string getNextFormID()
         {
-            return this.xmKbQ.GetString(zxuZ.xlJbQ);
+            return this.xmKbQ.GetString(z9lZ.xlJbQ);
         }
 
         public void setPrevFormID(string s)
         {
-            this.xmKbQ = this.xmKbQ.PutString(zxuZ.xmJbQ, s);
+            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xmJbQ, s);
         }
 
         public string getPrevFormID()
         {
-            return this.xmKbQ.GetString(zxuZ.xmJbQ);
+            return this.xmKbQ.GetString(z9lZ.xmJbQ);
         }
 
         /// <summary>
@@ -715,9 +713,9 @@ namespace valnolin.client.data.forminput
         public bool OnClicked(bool bMain)
         {
             bool bCallCommand = false;
-            if (this.xmKbQ.ContainKey(zxuZ.x5HbQ))
+            if (this.xmKbQ.ContainKey(z9lZ.x5HbQ))
             {
-                string s = this.xmKbQ.GetString(zxuZ.x5HbQ);
+                string s = this.xmKbQ.GetString(z9lZ.x5HbQ);
                 if (zYuZ.length(s) != 0)
                 {
                     var eventThread = this.xmjbQ.Xhlbq();
@@ -726,7 +724,7 @@ namespace valnolin.client.data.forminput
                     }
                     else
                     {
-                        this._OnEventWithIsMain(zxuZ.x5HbQ, bMain);
+                        this._OnEventWithIsMain(z9lZ.x5HbQ, bMain);
                         bCallCommand = true;
                     }
                 }
@@ -746,11 +744,11 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public void OnFocus(bool bMain, bool bSubScreenIgnoreCommand)
         {
-            if (this.xmKbQ.ContainKey(zxuZ.xcIbQ))
+            if (this.xmKbQ.ContainKey(z9lZ.xcIbQ))
             {
-                string s = this.xmKbQ.GetString(zxuZ.xcIbQ);
+                string s = this.xmKbQ.GetString(z9lZ.xcIbQ);
                 if (zYuZ.length(s) > 0)
-                    this._OnEventWithIsMain(zxuZ.xcIbQ, bMain);
+                    this._OnEventWithIsMain(z9lZ.xcIbQ, bMain);
             }
             if (!bSubScreenIgnoreCommand)
                 CallOZEFormInputEventCommand("OnFocus", bMain);
@@ -763,11 +761,11 @@ namespace valnolin.client.data.forminput
 
         public void OnKillFocus(bool bMain, bool bSubScreenIgnoreCommand)
         {
-            if (this.xmKbQ.ContainKey(zxuZ.xdIbQ))
+            if (this.xmKbQ.ContainKey(z9lZ.xdIbQ))
             {
-                string s = this.xmKbQ.GetString(zxuZ.xdIbQ);
+                string s = this.xmKbQ.GetString(z9lZ.xdIbQ);
                 if (zYuZ.length(s) > 0)
-                    this._OnEventWithIsMain(zxuZ.xdIbQ, bMain);
+                    this._OnEventWithIsMain(z9lZ.xdIbQ, bMain);
             }
             if (!bSubScreenIgnoreCommand)
                 CallOZEFormInputEventCommand("OnKillFocus", bMain);
@@ -833,44 +831,44 @@ namespace valnolin.client.data.forminput
             return b;
         }
 
-        public double getPaddingLeft()
+        public double XYebq()
         {
-            return this.xmKbQ.GetFloat(zxuZ.xNJbQ);
+            return this.xmKbQ.GetFloat(z9lZ.xNJbQ);
         }
 
-        public double getPaddingTop()
+        public double X1ebq()
         {
-            return this.xmKbQ.GetFloat(zxuZ.xOJbQ);
+            return this.xmKbQ.GetFloat(z9lZ.xOJbQ);
         }
 
-        public double getPaddingRight()
+        public double XZebq()
         {
-            return this.xmKbQ.GetFloat(zxuZ.xPJbQ);
+            return this.xmKbQ.GetFloat(z9lZ.xPJbQ);
         }
 
-        public double getPaddingBottom()
+        public double XXebq()
         {
-            return this.xmKbQ.GetFloat(zxuZ.xQJbQ);
+            return this.xmKbQ.GetFloat(z9lZ.xQJbQ);
         }
 
         public void setPaddingLeft(double v)
         {
-            this.xmKbQ = this.xmKbQ.PutFloat(zxuZ.xNJbQ, v);
+            this.xmKbQ = this.xmKbQ.PutFloat(z9lZ.xNJbQ, v);
         }
 
         public void setPaddingTop(double v)
         {
-            this.xmKbQ = this.xmKbQ.PutFloat(zxuZ.xOJbQ, v);
+            this.xmKbQ = this.xmKbQ.PutFloat(z9lZ.xOJbQ, v);
         }
 
         public void setPaddingRight(double v)
         {
-            this.xmKbQ = this.xmKbQ.PutFloat(zxuZ.xPJbQ, v);
+            this.xmKbQ = this.xmKbQ.PutFloat(z9lZ.xPJbQ, v);
         }
 
         public void setPaddingBottom(double v)
         {
-            this.xmKbQ = this.xmKbQ.PutFloat(zxuZ.xQJbQ, v);
+            this.xmKbQ = this.xmKbQ.PutFloat(z9lZ.xQJbQ, v);
         }
 
         public override void paintContents(zzhZ pDC, double x, double y)
@@ -884,12 +882,12 @@ namespace valnolin.client.data.forminput
 
         public void setAllowEmpty(bool b)
         {
-            this.xmKbQ = this.xmKbQ.PutBool(zxuZ.xRJbQ, b);
+            this.xmKbQ = this.xmKbQ.PutBool(z9lZ.xRJbQ, b);
         }
 
         public bool isAllowEmpty()
         {
-            return this.xmKbQ.GetBool(zxuZ.xRJbQ);
+            return this.xmKbQ.GetBool(z9lZ.xRJbQ);
         }
 
         /// <summary>
@@ -903,9 +901,9 @@ namespace valnolin.client.data.forminput
             {
                 // The offset uses 2×0.75 = 1.5 horizontally and -1.5 vertically, while the height
                 // grows by 3.0.
-                frame.OffsetRect(this.getPaddingLeft() + (dBorderWidth * 2), this.getPaddingTop() - (dBorderWidth * 2));
-                frame.xDibQ = frame.xDibQ - this.getPaddingLeft() - this.getPaddingRight();
-                frame.xFibQ = frame.xFibQ - this.getPaddingTop() - this.getPaddingBottom() + (dBorderWidth * 4);
+                frame.OffsetRect(this.XYebq() + (dBorderWidth * 2), this.X1ebq() - (dBorderWidth * 2));
+                frame.xDibQ = frame.xDibQ - this.XYebq() - this.XZebq();
+                frame.xFibQ = frame.xFibQ - this.X1ebq() - this.XXebq() + (dBorderWidth * 4);
                 if (this.XVbbq() == null && this.isNoFrame())
                     return;
                 zHnZ mar = this.getBorders(scale);
@@ -948,10 +946,10 @@ namespace valnolin.client.data.forminput
         public void UpdateICByCSSState(int nOldCSSState)
         {
             int m_CSSState = this.getCSSState();
-            if (valnolin.cframework.cp.io.Environment.s_beForm && nOldCSSState != m_CSSState)
+            if (oz.cframework.cp.io.Environment.s_beForm && nOldCSSState != m_CSSState)
             {
                 int updateCheckResult = 0;
-                string cssClassName = XHYq();
+                string cssClassName = getStyleClassName();
                 if (!zyuZ.IsEmpty(cssClassName))
                 {
                     z8mZ cssInfo = this.xmjbQ.GetCSSInfo("." + cssClassName);
@@ -1018,7 +1016,7 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public void setRequired(bool b)
         {
-            this.xmKbQ = this.xmKbQ.PutBool(zxuZ.xSJbQ, b);
+            this.xmKbQ = this.xmKbQ.PutBool(z9lZ.xSJbQ, b);
             if (b)
                 this.addCSSState(2);
             else
@@ -1027,7 +1025,7 @@ namespace valnolin.client.data.forminput
 
         public bool isRequired()
         {
-            return this.xmKbQ.GetBool(zxuZ.xSJbQ);
+            return this.xmKbQ.GetBool(z9lZ.xSJbQ);
         }
 
         public override bool setAttr(string name, string v)
@@ -1058,10 +1056,10 @@ namespace valnolin.client.data.forminput
             double mb = this.Xbebq();
             if (this.XVbbq() != null || this.xmjbQ.Xulbq())
             {
-                ml = ml + this.getPaddingLeft();
-                mt = mt + this.getPaddingTop();
-                mr = mr + this.getPaddingRight();
-                mb = mb + this.getPaddingBottom();
+                ml = ml + this.XYebq();
+                mt = mt + this.X1ebq();
+                mr = mr + this.XZebq();
+                mb = mb + this.XXebq();
             }
             return new zbjZ(ml, mt, mr, mb);
         }
@@ -1069,6 +1067,22 @@ namespace valnolin.client.data.forminput
         /// When no bit of 15 is set, the button is shown. With bit 2, it is shown only if the field
         /// is enabled on the current screen, and any other hide bit hides it.
         /// </summary>
+        /// <summary>
+        /// IsHideFunctionButton, under the name the exporters and subclasses call.
+        /// </summary>
+        public bool X4ebq()
+        {
+            return this.IsHideFunctionButton();
+        }
+
+        /// <summary>
+        /// isEnable, under the name the attribute reader calls.
+        /// </summary>
+        public bool X3ebq()
+        {
+            return this.isEnable();
+        }
+
         public bool IsHideFunctionButton()
         {
             if ((this.xmjbQ.xPWbQ & FunctionButtonHideFlags) == 0)
@@ -1098,12 +1112,12 @@ namespace valnolin.client.data.forminput
 
         public void setValueMeaningCode(int i)
         {
-            this.xmKbQ = this.xmKbQ.PutInt(zxuZ.x5JbQ, i);
+            this.xmKbQ = this.xmKbQ.PutInt(z9lZ.x5JbQ, i);
         }
 
         public int getValueMeaningCode()
         {
-            return this.xmKbQ.GetInt(zxuZ.x5JbQ);
+            return this.xmKbQ.GetInt(z9lZ.x5JbQ);
         }
     }
 }

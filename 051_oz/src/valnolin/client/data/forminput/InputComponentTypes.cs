@@ -1,15 +1,10 @@
-using valnolin.client.data.property;
-using valnolin.viewer.doc;
-
-namespace valnolin.client.data.forminput
-{
     /// <summary>
     /// Numeric field kinds and the groups they fall into for dynamic content. Several values
     /// overlap: ButtonDataSave (52) equals the check box group type in InputComponent, and
     /// ElementKind, SingleItemType and ButtonKind share the small numbers. So which table a value
     /// came from matters.
     /// </summary>
-    internal class InputComponentTypes
+    internal class z6mZ
     {
         public const int DsmListTextBox = 23;
         public const int DsmListComboBox = 24;
@@ -126,11 +121,11 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public static int getDynamicType(int type)
         {
-            if (InputComponentTypes.isDynamicShape(type))
+            if (z6mZ.isDynamicShape(type))
                 return DynamicTypeShape;
             if (type == SelectionField)
                 return DynamicTypeText;
-            else if (type == RadioButton || type == DsmType1 || type == DsmType3 || type == DsmType4 || type == CheckBox || type == DsmType2 || type == ComboType2 || InputComponentTypes.isOneICType(type))
+            else if (type == RadioButton || type == DsmType1 || type == DsmType3 || type == DsmType4 || type == CheckBox || type == DsmType2 || type == ComboType2 || z6mZ.isOneICType(type))
                 return DynamicTypeInput;
             else
                 return DynamicTypeObject;
@@ -142,13 +137,13 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public static int getDynamicTypeIC(int type)
         {
-            if (InputComponentTypes.isDynamicShape(type))
+            if (z6mZ.isDynamicShape(type))
                 return DynamicTypeShape;
             if (type == SelectionField)
                 return DynamicTypeText;
             else if (type == RadioButton || type == DsmType1 || type == DsmType3 || type == DsmType4 || type == CheckBox || type == DsmType2 || type == ComboType2)
                 return DynamicTypeInput;
-            else if (InputComponentTypes.isOneICType(type))
+            else if (z6mZ.isOneICType(type))
                 return DynamicTypeSingleItem;
             else
                 return DynamicTypeObject;
@@ -167,20 +162,20 @@ namespace valnolin.client.data.forminput
                     return -1;
                 case DsmListTextBox:
                 case DynamicContentsButton1:
-                    return InputComponentTypes.DsmListTextBox;
+                    return z6mZ.DsmListTextBox;
                 case DsmListComboBox:
                 case DynamicContentsButton2:
-                    return InputComponentTypes.DsmListComboBox;
+                    return z6mZ.DsmListComboBox;
                 case DsmListImage:
                 case DynamicContentsButton3:
-                    return InputComponentTypes.DsmListImage;
+                    return z6mZ.DsmListImage;
                 case DsmListMatrix:
                 case DynamicContentsButton4:
-                    return InputComponentTypes.DsmListMatrix;
+                    return z6mZ.DsmListMatrix;
                 case SelectionField:
-                    return InputComponentTypes.SelectionField;
+                    return z6mZ.SelectionField;
                 case CheckBox:
-                    return InputComponentTypes.CheckBox;
+                    return z6mZ.CheckBox;
                 case ButtonDataReExecute:
                 case ButtonDataSave:
                 case ButtonPrint:
@@ -230,4 +225,3 @@ namespace valnolin.client.data.forminput
             return false;
         }
     }
-}

@@ -1,5 +1,6 @@
 using System.Runtime.Remoting;
 
+using oz.client.shape.cmd;
 namespace valnolin.client.shape.cmd
 {
     /// <summary>

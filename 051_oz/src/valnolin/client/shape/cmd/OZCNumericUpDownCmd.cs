@@ -1,8 +1,7 @@
 using System;
 using valnolin.client.shape;
-using valnolin.client.util;
-using valnolin.common.xml;
  
+using oz.client.shape.cmd;
 namespace valnolin.client.shape.cmd
 {
     /// <summary>

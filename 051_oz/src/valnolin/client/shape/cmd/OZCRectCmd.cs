@@ -1,3 +1,4 @@
+using oz.client.shape.cmd;
 namespace valnolin.client.shape.cmd
 {
     /// <summary>

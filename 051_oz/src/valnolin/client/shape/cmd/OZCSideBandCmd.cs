@@ -1,5 +1,6 @@
 using System;
 
+using oz.client.shape.cmd;
 namespace valnolin.client.shape.cmd {
     internal class OZCSideBandCmd : OZCBandCmd {
         public OZCSideBandCmd(object obj)

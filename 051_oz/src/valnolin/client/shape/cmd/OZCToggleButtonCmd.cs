@@ -1,5 +1,5 @@
 using System.Windows.Controls;
-using valnolin.cframework.cp.@base;
+using oz.client.shape.cmd;
 namespace valnolin.client.shape.cmd
 {
 	internal class OZCToggleButtonCmd : OZCOneICCmd

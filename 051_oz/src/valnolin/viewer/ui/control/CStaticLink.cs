@@ -1,10 +1,11 @@
 using System;
 using System.Windows.Controls;
-using valnolin.viewer.ui.item;
+using oz.viewer.ui.item;
 using System.Windows.Input;
 using System.Windows;
+using OZStringUtil = zyuZ;
 
-namespace valnolin.viewer.ui.control
+namespace oz.viewer.ui.control
 {
 	/// <summary>
 	/// Static text showing a URL with a link cursor; underlining is applied via HTML markup.

@@ -2,17 +2,17 @@ using System;
 using System.IO;
 using System.Windows;
 using System.Windows.Controls;
-using valnolin.viewer.frame;
-using valnolin.viewer.opt;
-using valnolin.viewer.ui.item;
-using valnolin.viewer.export;
-using valnolin.viewer.error;
-using valnolin.viewer.res;
-using valnolin.viewer.ui.util;
-using valnolin.viewer.doc;
+using oz.viewer.frame;
+using oz.viewer.opt;
+using oz.viewer.ui.item;
+using oz.viewer.export;
+using oz.viewer.error;
+using oz.viewer.res;
+using oz.viewer.ui.util;
+using oz.viewer.doc;
 using valnolin.util.ui;
 
-namespace valnolin.viewer.ui.dlg
+namespace oz.viewer.ui.dlg
 {
     /// <summary>
     /// Options dialog for the delimited text export. Controls are created in the constructor, but

@@ -1,11 +1,11 @@
 using System;
 
-using valnolin.viewer.opt;
-using valnolin.viewer.error;
-using valnolin.viewer.ui.item;
-using valnolin.viewer.res;
+using oz.viewer.opt;
+using oz.viewer.error;
+using oz.viewer.ui.item;
+using oz.viewer.res;
 
-namespace valnolin.viewer.ui.dlg{
+namespace oz.viewer.ui.dlg{
     /// <summary>
     /// PDF export page built with absolute bounds; it reads options from the PDF option object in
     /// OnInitDialog and writes them back in OnApply.
@@ -38,7 +38,7 @@ namespace valnolin.viewer.ui.dlg{
 
             // The Japanese resource locale widens the panels by 130 pixels, for example 362
             // becomes 492; other locales keep the base width.
-            if (StringUtil.equalsIgnoreCase(CResourceLoader._strResourceLocale,"ja_JP")) {
+            if (zyuZ.equalsIgnoreCase(CResourceLoader._strResourceLocale,"ja_JP")) {
                 revision_width = 130;
             }else{
                 revision_width = 0;

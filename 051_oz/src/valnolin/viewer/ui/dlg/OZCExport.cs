@@ -3,21 +3,23 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows;
-using valnolin.viewer.thread;
-using valnolin.viewer.ui.dlg;
-using valnolin.viewer.ui.item;
-using valnolin.viewer.opt;
-using valnolin.viewer.frame;
-using valnolin.viewer.res;
+using oz.viewer.thread;
+using oz.viewer.ui.dlg;
+using oz.viewer.ui.item;
+using oz.viewer.opt;
+using oz.viewer.frame;
+using oz.viewer.res;
 using valnolin.util;
 using valnolin.util.ui;
-using valnolin.viewer.notify;
+using oz.viewer.notify;
 
-using valnolin.viewer.export;
-using valnolin.viewer.doc;
-using valnolin.viewer.error;
-using valnolin.viewer.report;
-namespace valnolin.viewer.ui.dlg
+using oz.viewer.export;
+using oz.viewer.doc;
+using oz.viewer.error;
+using oz.viewer.report;
+using OZCStringUtil = zyuZ;
+using OZCUtil = zyuZ;
+namespace oz.viewer.ui.dlg
 {
 	/// <summary>
 	/// Modal export dialog for one open report, or for all of them when saving into one file or
@@ -842,7 +844,7 @@ namespace valnolin.viewer.ui.dlg
 			if (m_pOptAll != null)
 			{
 				String strLockControls = m_pExport.GetLockControls();
-				if (OZCStringUtil.length(strLockControls) > 0)
+				if (zYuZ.length(strLockControls) > 0)
 				{
 					String strValue = "";
 
@@ -894,7 +896,7 @@ namespace valnolin.viewer.ui.dlg
 			if (m_pOptAll != null)
 			{
 				String strHideControls = m_pExport.GetHideControls();
-				if (OZCStringUtil.length(strHideControls) > 0)
+				if (zYuZ.length(strHideControls) > 0)
 				{
 					String strValue = "";
 
@@ -1013,7 +1015,7 @@ namespace valnolin.viewer.ui.dlg
                 // only when the format has none.
                 m_strFile = GetExportFullNameByType();
 
-                if (OZCStringUtil.length(m_strFile) == 0)
+                if (zYuZ.length(m_strFile) == 0)
                 {
                     m_strFile = m_pExport.GetFullPath();
                 }
@@ -1025,7 +1027,7 @@ namespace valnolin.viewer.ui.dlg
                     // dot is inside a folder name.
                     int nLast = m_strFile.LastIndexOf('.');
 
-                    String ext = OZCStringUtil.substring(m_strFile, nLast + 1, OZCStringUtil.length(m_strFile));
+                    String ext = zYuZ.substring(m_strFile, nLast + 1, zYuZ.length(m_strFile));
                     bool bExist = false;
 
                     IEnumerator enu = OZCViewerOptExport.TYPE_VALUES.keySet().GetEnumerator();
@@ -1060,7 +1062,7 @@ namespace valnolin.viewer.ui.dlg
                             {
                                 strType = "hml";
                             }
-                            m_strFile = OZCStringUtil.substring(m_strFile, 0, nLast + 1);
+                            m_strFile = zYuZ.substring(m_strFile, 0, nLast + 1);
                             m_strFile = m_strFile + strType;
                         }
                     }
@@ -1116,7 +1118,7 @@ namespace valnolin.viewer.ui.dlg
         {
             String type = (String)m_ctlFormat.getSelectedItem();
             String strType = map_type_names.get(type);
-            if (OZCStringUtil.length(strType) == 0)
+            if (zYuZ.length(strType) == 0)
             {
                 strType = type;
             }
@@ -1227,7 +1229,7 @@ namespace valnolin.viewer.ui.dlg
                 strType = map_type_names.get(strItem);
             }
 			String strResult = "";
-			if (strType != null && OZCStringUtil.length(strType) != 0)
+			if (strType != null && zYuZ.length(strType) != 0)
 			{
 				strResult = strType;
 			}
@@ -1332,7 +1334,7 @@ namespace valnolin.viewer.ui.dlg
             {
                 strType = map_type_names.get(strItem);
             }
-            if (strType == null || OZCStringUtil.length(strType) == 0)
+            if (strType == null || zYuZ.length(strType) == 0)
 			{
 				strType = strItem;
 			}
@@ -1445,7 +1447,7 @@ namespace valnolin.viewer.ui.dlg
                 strType = map_type_names.get(strItem);
             }
 
-            if (strType == null || OZCStringUtil.length(strType) == 0)
+            if (strType == null || zYuZ.length(strType) == 0)
             {
                 strType = strItem;
             }
@@ -1712,15 +1714,15 @@ namespace valnolin.viewer.ui.dlg
                         // separator.
                         int nSep = strResult.LastIndexOf('\\');
 
-                        strResult = m_pExport.GetZipPath() + OZCStringUtil.substring(strResult, nSep + 1, OZCStringUtil.length(strResult));
+                        strResult = m_pExport.GetZipPath() + zYuZ.substring(strResult, nSep + 1, zYuZ.length(strResult));
 					}
                     if (!(OZCStringUtil.IsEmpty(m_pExport.GetZipFilename())))
                     {
                         int nSep = strResult.LastIndexOf('\\');
-                        strResult = OZCStringUtil.substring(strResult, 0, nSep + 1) + m_pExport.GetZipFilename();
+                        strResult = zYuZ.substring(strResult, 0, nSep + 1) + m_pExport.GetZipFilename();
                         // ".zip" is added unless the last four characters already read ".zip" in
                         // any case. For example, ZIP name "bundle" gives "...\bundle.zip".
-                        if (OZCStringUtil.CompareNoCase(OZCStringUtil.substring(strResult, OZCStringUtil.length(strResult) - 4, OZCStringUtil.length(strResult)), ".zip") != 0)
+                        if (OZCStringUtil.CompareNoCase(zYuZ.substring(strResult, zYuZ.length(strResult) - 4, zYuZ.length(strResult)), ".zip") != 0)
                         {
                             strResult += ".zip";
                         }
@@ -2032,7 +2034,7 @@ namespace valnolin.viewer.ui.dlg
                             {
                                 strType = "hml";
                             }
-                            String ext = OZCStringUtil.substring(strTempFileName, nPos + 1, OZCStringUtil.length(strTempFileName));
+                            String ext = zYuZ.substring(strTempFileName, nPos + 1, zYuZ.length(strTempFileName));
                             IEnumerator enu = OZCViewerOptExport.TYPE_VALUES.keySet().GetEnumerator();
                             int sel = 0;
                             while (enu.MoveNext())
@@ -2041,7 +2043,7 @@ namespace valnolin.viewer.ui.dlg
 
                                 if (OZCStringUtil.CompareNoCase(ext, OZCViewerOptExport.TYPE_VALUES.get(sel)) == 0)
                                 {
-                                    strTempFileName = OZCStringUtil.substring(strTempFileName, 0, nPos + 1) + strType;
+                                    strTempFileName = zYuZ.substring(strTempFileName, 0, nPos + 1) + strType;
                                     m_pOptAll.GetOptExport().SetFileName(strTempFileName, true);
                                     break;
                                 }
@@ -2059,9 +2061,9 @@ namespace valnolin.viewer.ui.dlg
                 // checked, not the folder part of m_strFile.
                 const String strMask = "\\/:*?\"<>|";
 
-                for (int i = OZCStringUtil.length(strMask) - 1; i >= 0; i--)
+                for (int i = zYuZ.length(strMask) - 1; i >= 0; i--)
                 {
-                    if (strFileName.IndexOf(OZCStringUtil.charAt(strMask, i)) >= 0)
+                    if (strFileName.IndexOf(zYuZ.charAt(strMask, i)) >= 0)
                     {
                         OZCMessage.Showerrmsg(1020090000, 1020090013);
                         return;
@@ -2074,21 +2076,21 @@ namespace valnolin.viewer.ui.dlg
             int direct = m_ctrlDirection.getSelectedIndex();
 
             // File output (index 0) needs a path, unless the execute-file option is set.
-            if (direct == 0 && OZCStringUtil.length(m_strFile) == 0 && m_pOptAll.GetOptExport().IsExecuteFile() == false)
+            if (direct == 0 && zYuZ.length(m_strFile) == 0 && m_pOptAll.GetOptExport().IsExecuteFile() == false)
             {
                 OZCMessage.Showerrmsg(1020090000, 1020090001);
                 return;
             }
             if (!OZCStringUtil.IsEmpty(m_strFile))
             {
-                if (OZCStringUtil.length(m_strFile) > 4 && OZCStringUtil.CompareNoCase(OZCStringUtil.substring(m_strFile, OZCStringUtil.length(m_strFile) - 4, OZCStringUtil.length(m_strFile)), ".zip") == 0)
+                if (zYuZ.length(m_strFile) > 4 && OZCStringUtil.CompareNoCase(zYuZ.substring(m_strFile, zYuZ.length(m_strFile) - 4, zYuZ.length(m_strFile)), ".zip") == 0)
                 {
-                    m_strFile = OZCStringUtil.substring(m_strFile, 0, OZCStringUtil.length(m_strFile) - 4);
+                    m_strFile = zYuZ.substring(m_strFile, 0, zYuZ.length(m_strFile) - 4);
                 }
 
                 // A name with no separator has no folder, and file output needs a full path, so it
                 // is rejected with the same message.
-                if (m_strFile.IndexOf('\\') == -1 && m_strFile.IndexOf('/') == -1 && OZCStringUtil.length(m_strFile) != 0)
+                if (m_strFile.IndexOf('\\') == -1 && m_strFile.IndexOf('/') == -1 && zYuZ.length(m_strFile) != 0)
                 {
                     OZCMessage.Showerrmsg(1020090000, 1020090001);
                     return;
@@ -2300,11 +2302,11 @@ namespace valnolin.viewer.ui.dlg
                 // Only strDir is used here; the returned name is discarded.
                 GetExportFileNameByType(ref strDir);
 
-                if (OZCStringUtil.length(strDir) != 0)
+                if (zYuZ.length(strDir) != 0)
                 {
                     init = strDir;
                 }
-                else if (OZCStringUtil.length(m_pExport.GetPath()) != 0)
+                else if (zYuZ.length(m_pExport.GetPath()) != 0)
                 {
                     init = m_pExport.GetPath();
                 }
@@ -2347,20 +2349,20 @@ namespace valnolin.viewer.ui.dlg
 
                 // A default name with a character Windows does not allow is not pre-filled. The
                 // filter pattern is used instead.
-                for (int i = OZCStringUtil.length(_char) - 1; i >= 0; i--)
+                for (int i = zYuZ.length(_char) - 1; i >= 0; i--)
                 {
-                    if (defaultFileName.IndexOf(OZCStringUtil.charAt(_char, i)) >= 0)
+                    if (defaultFileName.IndexOf(zYuZ.charAt(_char, i)) >= 0)
                     {
                         isValidatedFilename = false;
                         break;
                     }
                 }
             }
-            if (OZCStringUtil.length(defaultFileName) != 0 && isValidatedFilename != false)
+            if (zYuZ.length(defaultFileName) != 0 && isValidatedFilename != false)
             {
                 filter = defaultFileName;
             }
-            else if (OZCStringUtil.length(m_pExport.GetFileName()) != 0 && isValidatedFilename != false)
+            else if (zYuZ.length(m_pExport.GetFileName()) != 0 && isValidatedFilename != false)
             {
                 filter = defaultFileName = m_pExport.GetFileName();
             }
@@ -2368,11 +2370,11 @@ namespace valnolin.viewer.ui.dlg
             {
                 filter = GetFileFilter();
             }
-            if (OZCStringUtil.length(strDir) != 0)
+            if (zYuZ.length(strDir) != 0)
             {
                 init = strDir;
             }
-            else if (OZCStringUtil.length(m_pExport.GetPath()) != 0)
+            else if (zYuZ.length(m_pExport.GetPath()) != 0)
             {
                 init = m_pExport.GetPath();
             }
@@ -2482,7 +2484,7 @@ namespace valnolin.viewer.ui.dlg
             {
                 value = map_type_names.get(strType);
             }
-            if (value == null || OZCStringUtil.length(value) == 0)
+            if (value == null || zYuZ.length(value) == 0)
             {
                 value = strType;
             }
@@ -2743,7 +2745,7 @@ namespace valnolin.viewer.ui.dlg
 			}
 			
 			String sExportType = GetFileType();		//export type
-			int nLen = OZCStringUtil.length(sExportType);	//length of export type
+			int nLen = zYuZ.length(sExportType);	//length of export type
 			bool bZip = m_pOptAll.GetOptExport().IsZip();		//whether export to Zip File
 			
 			// The check compares as many trailing characters as the type is long, so a name longer
@@ -2754,17 +2756,17 @@ namespace valnolin.viewer.ui.dlg
 			{
 				if (bZip)
 				{
-					if (OZCStringUtil.CompareNoCase(OZCStringUtil.substring(m_strFile, OZCStringUtil.length(m_strFile) - nLen, OZCStringUtil.length(m_strFile)), sExportType) == 0)
+					if (OZCStringUtil.CompareNoCase(zYuZ.substring(m_strFile, zYuZ.length(m_strFile) - nLen, zYuZ.length(m_strFile)), sExportType) == 0)
 					{
-						m_strFile = OZCStringUtil.substring(m_strFile, 0, OZCStringUtil.length(m_strFile) - nLen) + "zip";
+						m_strFile = zYuZ.substring(m_strFile, 0, zYuZ.length(m_strFile) - nLen) + "zip";
 						UpdateData(false);
 					}
 				}
 				else
 				{
-					if (OZCStringUtil.CompareNoCase(OZCStringUtil.substring(m_strFile, OZCStringUtil.length(m_strFile) - nLen, OZCStringUtil.length(m_strFile)), "zip") == 0)
+					if (OZCStringUtil.CompareNoCase(zYuZ.substring(m_strFile, zYuZ.length(m_strFile) - nLen, zYuZ.length(m_strFile)), "zip") == 0)
 					{
-						m_strFile = OZCStringUtil.substring(m_strFile, 0, OZCStringUtil.length(m_strFile) - 3) + sExportType;
+						m_strFile = zYuZ.substring(m_strFile, 0, zYuZ.length(m_strFile) - 3) + sExportType;
 						UpdateData(false);
 					}
 				}
@@ -2792,7 +2794,7 @@ namespace valnolin.viewer.ui.dlg
                     m_strFile = strFullPath;
             }
 
-            if (OZCStringUtil.length(m_strFile) == 0)
+            if (zYuZ.length(m_strFile) == 0)
             {
                 return;
             }

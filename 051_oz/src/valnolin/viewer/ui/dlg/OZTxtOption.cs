@@ -2,17 +2,19 @@ using System;
 using System.Windows.Input;
 using System.Windows;
 using System.Windows.Controls;
-using valnolin.viewer.opt;
-using valnolin.viewer.ui.item;
-using valnolin.viewer.ui.util;
-using valnolin.viewer.error;
-using valnolin.viewer.res;
-using valnolin.viewer.util;
+using oz.viewer.opt;
+using oz.viewer.ui.item;
+using oz.viewer.ui.util;
+using oz.viewer.error;
+using oz.viewer.res;
+using oz.viewer.util;
 using valnolin.util.ui;
 using valnolin.util.lang;
+using CStringUtil = zyuZ;
+using StringHelper = zyuZ;
 
 
-namespace  valnolin.viewer.ui.dlg{
+namespace  oz.viewer.ui.dlg{
 
 internal class OZTxtOption : CExportPropertyPage
 {
@@ -23,12 +25,12 @@ internal class OZTxtOption : CExportPropertyPage
 //                 public 
 //========================================================
 public OZTxtOption(
-    valnolin.viewer.opt.OZCViewerOptTxt pOptTxt
+    oz.viewer.opt.OZCViewerOptTxt pOptTxt
 ,bool isOnlyData)
 : this(pOptTxt, isOnlyData, false)
 {
 }
-public OZTxtOption(valnolin.viewer.opt.OZCViewerOptTxt pOptTxt
+public OZTxtOption(oz.viewer.opt.OZCViewerOptTxt pOptTxt
     ,bool isOnlyData
     , bool bCsv) : base(9)
 {
@@ -40,7 +42,7 @@ public OZTxtOption(valnolin.viewer.opt.OZCViewerOptTxt pOptTxt
 
 	// Under the ja_JP resource locale, each group panel is widened by 130 pixels for longer
 	// labels. Under any other locale the width stays 362.
-	if(StringHelper.equalsIgnoreCase(valnolin.viewer.res.CResourceLoader._strResourceLocale, "ja_JP"))
+	if(StringHelper.equalsIgnoreCase(oz.viewer.res.CResourceLoader._strResourceLocale, "ja_JP"))
 	{
 		revision_width = 130;
 	}
@@ -337,7 +339,7 @@ public override bool OnApply()
 
     m_pOptTxt.SetSaveAsTable(m_ctrlCheckSaveAsTable.getSelected());
         
-    String str = StringHelper.toString(m_ctlComboPageEncoding.getSelectedItem());
+    String str = zYuZ.toString(m_ctlComboPageEncoding.getSelectedItem());
     // The selected item is compared with the localized resource text, not a fixed key. Anything
     // other than the Unicode entry, including no selection, is saved as "ansi".
     if (StringHelper.equals(str, m_strUnicode)) {
@@ -409,7 +411,7 @@ public override String getTabTitle()
 {
     // CSV and plain text share this page, and only the tab title changes with m_bCsv.
     if (m_bCsv) {
-        return valnolin.viewer.res.CStringResource.GetStringResource("61118");
+        return oz.viewer.res.CStringResource.GetStringResource("61118");
     }
     return OZUIConst.getResource("text.save.option.tab.title");
 }
@@ -462,7 +464,7 @@ private string GetSeparatorSel()
     String str = "";
     if( m_ctlComboSeparator.getSelectedIndex() != -1 )
     {
-        str = StringHelper.toString(m_ctlComboSeparator.getSelectedItem());  
+        str = zYuZ.toString(m_ctlComboSeparator.getSelectedItem());  
     }
     return str;
     
@@ -473,7 +475,7 @@ private string GetPageDispSel()
     String str = "";
     if(m_ctlComboPageDisp.getSelectedIndex() != -1)
     {
-        str = StringHelper.toString(m_ctlComboPageDisp.getSelectedItem());  
+        str = zYuZ.toString(m_ctlComboPageDisp.getSelectedItem());  
     }
     return str;
 
@@ -649,10 +651,10 @@ private void AddStringForSeparator()
     // SEPARATORS_NAME[5] and text pages on SEPARATORS_NAME[0]. A matching stored separator then
     // overrides it.
     if( m_bCsv ) {
-        OZUIConst.SelectString(m_ctlComboSeparator, 0, valnolin.viewer.opt.OZCViewerOptTxt.SEPARATORS_NAME[5]);
+        OZUIConst.SelectString(m_ctlComboSeparator, 0, oz.viewer.opt.OZCViewerOptTxt.SEPARATORS_NAME[5]);
     }
     else {
-        OZUIConst.SelectString(m_ctlComboSeparator, 0, valnolin.viewer.opt.OZCViewerOptTxt.SEPARATORS_NAME[0]);
+        OZUIConst.SelectString(m_ctlComboSeparator, 0, oz.viewer.opt.OZCViewerOptTxt.SEPARATORS_NAME[0]);
     }
 
     // SelectString returns -1 when the stored separator matches no listed name. In that case the
@@ -728,9 +730,9 @@ private String GetCorrectType(String str)
     // its SEPARATORS_VALUE. Any other text is saved as typed.
     for(i = 0; i <7; i++)
     {
-        if(CStringUtil.CompareNoCase(str, valnolin.viewer.opt.OZCViewerOptTxt.SEPARATORS_NAME[i]) == 0)
+        if(CStringUtil.CompareNoCase(str, oz.viewer.opt.OZCViewerOptTxt.SEPARATORS_NAME[i]) == 0)
         {
-            return valnolin.viewer.opt.OZCViewerOptTxt.SEPARATORS_VALUE[i];
+            return oz.viewer.opt.OZCViewerOptTxt.SEPARATORS_VALUE[i];
         }
     }
     return str;
@@ -803,7 +805,7 @@ private const String OTHER = "Other";
 private const String NONE = "None";
 
 //---------------------------------------------------------   private variables
-private  valnolin.viewer.opt.OZCViewerOptTxt m_pOptTxt;
+private  oz.viewer.opt.OZCViewerOptTxt m_pOptTxt;
 private  bool m_isOnlyData;
 private bool m_bCsv;
 
@@ -838,4 +840,4 @@ private int revision_width;
 
 
 } // class OZTxtOption
-} // namespace  valnolin.viewer.ui.dlg
+} // namespace  oz.viewer.ui.dlg

@@ -1,9 +1,9 @@
 using System;
 
-using valnolin.viewer.opt;
+using oz.viewer.opt;
 
 
-namespace valnolin.viewer.ui.dlg{
+namespace oz.viewer.ui.dlg{
     /// <summary>
     /// Word export page; table saving and page bands as header/footer are the options the user can
     /// change.
@@ -24,8 +24,8 @@ namespace valnolin.viewer.ui.dlg{
 
             // The Japanese resource locale widens the panels and band checkbox by 130 pixels, for
             // example 365 becomes 495.
-            if (StringUtil.equalsIgnoreCase(
-                valnolin.viewer.res.CResourceLoader._strResourceLocale,"ja_JP")) {
+            if (zyuZ.equalsIgnoreCase(
+                oz.viewer.res.CResourceLoader._strResourceLocale,"ja_JP")) {
                 revision_width = 130;
             }else{
                 revision_width = 0;
@@ -33,13 +33,13 @@ namespace valnolin.viewer.ui.dlg{
 
             JPanel pPane = new JPanel();
             pPane.setLayout(null);
-            pPane.setBorder(BorderFactory.createTitledBorder(valnolin.viewer.ui.item.OZUIConst.edgeBorder(),valnolin.viewer.ui.item.OZUIConst.getResource("hangul.option.dlg.table.save.type")));
+            pPane.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(),oz.viewer.ui.item.OZUIConst.getResource("hangul.option.dlg.table.save.type")));
             pPane.setBounds(7, 5,365+revision_width, 55);
             this.add((Component)pPane);
 
             m_ctrlSaveAsTable = new JCheckBox();
             m_ctrlSaveAsTable.setBounds(22, 22, 200, 20);
-            m_ctrlSaveAsTable.setText(valnolin.viewer.ui.item.OZUIConst.getResource("1288"));
+            m_ctrlSaveAsTable.setText(oz.viewer.ui.item.OZUIConst.getResource("1288"));
             // The click handler only calls the empty UpdateData, so toggling the box changes
             // nothing until OnApply.
             m_ctrlSaveAsTable.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
@@ -48,19 +48,19 @@ namespace valnolin.viewer.ui.dlg{
 
             pPane = new JPanel();
             pPane.setLayout(null);
-            pPane.setBorder(BorderFactory.createTitledBorder(valnolin.viewer.ui.item.OZUIConst.edgeBorder(),valnolin.viewer.ui.item.OZUIConst.getResource("word.save.option.save.band.title")));
+            pPane.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(),oz.viewer.ui.item.OZUIConst.getResource("word.save.option.save.band.title")));
             pPane.setBounds(7, 65,365+revision_width, 55);
             this.add((Component)pPane);
 
             m_ctrlSaveAsXml = new JCheckBox();
             m_ctrlSaveAsXml.setBounds( 22, 22, 300+revision_width, 20);
-            m_ctrlSaveAsXml.setText(valnolin.viewer.ui.item.OZUIConst.getResource("word.save.option.save.type.label"));
+            m_ctrlSaveAsXml.setText(oz.viewer.ui.item.OZUIConst.getResource("word.save.option.save.type.label"));
             // The XML checkbox is built but not added, so only the page band checkbox occupies
             // these bounds in this panel.
             CDialogStatic.NOT_YET(this);
             m_ctrlPageBand = new JCheckBox();
             m_ctrlPageBand.setBounds( 22, 22, 300+revision_width, 20);
-            m_ctrlPageBand.setText(valnolin.viewer.ui.item.OZUIConst.getResource("word.save.option.save.band.label"));
+            m_ctrlPageBand.setText(oz.viewer.ui.item.OZUIConst.getResource("word.save.option.save.band.label"));
             pPane.add((Component)m_ctrlPageBand);
 
 
@@ -95,7 +95,7 @@ namespace valnolin.viewer.ui.dlg{
         }
 
         public override String getTabTitle() {
-            return valnolin.viewer.ui.item.OZUIConst.getResource("word.save.option.tab.title");
+            return oz.viewer.ui.item.OZUIConst.getResource("word.save.option.tab.title");
         }
 
         public override void OnInitDialog() {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 
-namespace valnolin.viewer.wpf.awt
+namespace oz.viewer.wpf.awt
 {
 	/// <summary>
 	/// Integer rectangle with exclusive right and bottom edges. Width and height are right − left

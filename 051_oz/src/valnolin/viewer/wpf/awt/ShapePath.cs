@@ -4,7 +4,7 @@ using System.Windows.Media;
 using System.Windows.Media.Effects;
 using System.Windows.Shapes;
 
-namespace valnolin.viewer.wpf.awt
+namespace oz.viewer.wpf.awt
 {
     /// <summary>
     /// Builds a WPF Path from Java2D-style drawing calls. Every coordinate is shifted by half a

@@ -1,6 +1,4 @@
 namespace O2.Other.ExtendedByTallevex.ScriptsFromPelnorix.ozViewerLib {
-      using core;
-      using core.data;
       using cs;
       using java;
 

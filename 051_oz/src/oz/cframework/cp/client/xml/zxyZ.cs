@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Text; using common.io;
+using RuntimeUtil = zyuZ;
 
 namespace oz.cframework.cp.client.xml
 {

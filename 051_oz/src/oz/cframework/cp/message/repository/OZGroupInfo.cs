@@ -4,9 +4,6 @@ using oz.client.util;
 
 using common.io;
 using common;
-using common.zip;
-using oz.cframework.kernel.item;
-using oz.cframework.kernel.convert;
 using oz.cframework.kernel.convert2;
 
 namespace oz.cframework.cp.message.repository

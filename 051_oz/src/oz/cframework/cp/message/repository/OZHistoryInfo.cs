@@ -1,3 +1,4 @@
+using JOZUtil = zyuZ;
 namespace oz.cframework.cp.message.repository {
 	using oz.cframework.cp.message.repository;
 	using common.io;

@@ -1,4 +1,6 @@
 using System;
+using TAux = zyuZ;
+using TStringAux = zYuZ;
 
 namespace oz.cframework.cp.message.repository
 {

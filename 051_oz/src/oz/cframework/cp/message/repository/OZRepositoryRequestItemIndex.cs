@@ -45,7 +45,7 @@ namespace oz.cframework.cp.message.repository
 		/// The base fields are read first, then the type code, and the type alone decides which
 		/// fields follow; this order must match write exactly.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -70,7 +70,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Mirrors read field for field; any change here needs the same change in read.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

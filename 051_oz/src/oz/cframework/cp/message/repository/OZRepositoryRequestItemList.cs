@@ -122,7 +122,7 @@ namespace oz.cframework.cp.message.repository
 		/// The base fields come first, then the type code; each code below fixes which fields
 		/// follow and in what order.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -228,7 +228,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Mirrors read field for field, so a message written here reads back into the same fields.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

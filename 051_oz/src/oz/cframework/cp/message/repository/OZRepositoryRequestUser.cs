@@ -87,7 +87,7 @@ namespace oz.cframework.cp.message.repository
 		/// The base fields come first, then the type code, which picks the fields that follow;
 		/// write must keep the same order.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -124,7 +124,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Mirrors read; any field added to a case must be added in both places.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

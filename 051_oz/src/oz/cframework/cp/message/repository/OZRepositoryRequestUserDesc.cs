@@ -44,7 +44,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// The base fields and the type code come first; only codes 107 and 108 carry more.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -66,7 +66,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Mirrors read, so the description is written only for code 107.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

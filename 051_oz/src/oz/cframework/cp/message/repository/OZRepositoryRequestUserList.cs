@@ -82,7 +82,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// The base fields and the type code come first; the fields after them depend on the code.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -116,7 +116,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Mirrors read; codes that are not listed write only the base fields and the type.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

@@ -44,7 +44,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// The base fields and the type code come first; codes 102 and 103 share one layout.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -67,7 +67,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Mirrors read; for other codes nothing follows the type.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

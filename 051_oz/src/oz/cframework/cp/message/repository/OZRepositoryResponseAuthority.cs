@@ -42,7 +42,7 @@ namespace oz.cframework.cp.message.repository
 		/// Only the four codes in the first group carry a permission byte; every other code ends
 		/// right after the type.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -82,7 +82,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Writes the permission byte for exactly the same codes that read expects it for.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

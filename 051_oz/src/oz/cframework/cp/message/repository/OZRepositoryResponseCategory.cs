@@ -53,7 +53,7 @@ namespace oz.cframework.cp.message.repository
 		/// Codes 128, 179 and 200 carry a cid, code 175 carries an item count, and the rest carry
 		/// nothing after the type.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream ins)
+		public override void read(common.io.CJDataInputStream ins)
 		{
 			base.read(ins);
 			setType(ins.readInt());
@@ -85,7 +85,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Codes 128, 179 and 200 share the single int cid layout here.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream os)
+		public override void write(common.io.CJDataOutputStream os)
 		{
 			base.write(os);
 			os.writeInt(getType());

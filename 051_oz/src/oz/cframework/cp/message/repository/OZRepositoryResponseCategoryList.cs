@@ -51,7 +51,7 @@ namespace oz.cframework.cp.message.repository
 		/// The base fields and the type code come first; the code decides whether a list, a single
 		/// info or nothing follows.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -100,7 +100,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// The list must be set for the list codes, and the single info for 171, before writing.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

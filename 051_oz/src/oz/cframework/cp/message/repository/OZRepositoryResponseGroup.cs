@@ -40,7 +40,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Only codes 113 and 304 carry a gid after the type; the other listed codes carry nothing.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -73,7 +73,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Mirrors read; only 113 and 304 write the gid.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

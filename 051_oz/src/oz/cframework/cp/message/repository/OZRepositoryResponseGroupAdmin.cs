@@ -39,7 +39,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Only code 116 carries data, a single boolean; 115, 305 and 306 end after the type.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -61,7 +61,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Mirrors read; the boolean is written only for code 116.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

@@ -68,7 +68,7 @@ namespace oz.cframework.cp.message.repository
 		/// The base fields and the type code come first; code 184 carries one group record and the
 		/// list codes carry a count followed by that many records.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -122,7 +122,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// The list must be set for the list codes, and the single info for 184, before writing.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

@@ -63,7 +63,7 @@ namespace oz.cframework.cp.message.repository
 		/// The base fields and the type code come first; each of codes 123, 124 and 201 carries a
 		/// single int, and 125 and 126 carry nothing.
 		/// </summary>
-		public override void read(oz.cframework.common.io.CJDataInputStream s)
+		public override void read(common.io.CJDataInputStream s)
 		{
 			base.read(s);
 			setType(s.readInt());
@@ -94,7 +94,7 @@ namespace oz.cframework.cp.message.repository
 		/// <summary>
 		/// Mirrors read, so each of codes 123, 124 and 201 writes exactly one int after the type.
 		/// </summary>
-		public override void write(oz.cframework.common.io.CJDataOutputStream s)
+		public override void write(common.io.CJDataOutputStream s)
 		{
 			base.write(s);
 			s.writeInt(getType());

@@ -1,15 +1,10 @@
 using System;
 using System.IO;
 
-using oz.cframework.cp.message.A;
-using oz.java;
-using oz.java.type;
-using oz.java.type.random;
 
 using oz.cframework;
 using oz.cframework.cp;
 using oz.cframework.cp.message;
-using oz.cframework.f.merge;
 
 using common.io;
 using common.io.file;

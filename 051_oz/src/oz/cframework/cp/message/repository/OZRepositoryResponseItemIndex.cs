@@ -3,8 +3,6 @@ using java.io;
 
 using oz.cframework.cp;
 using oz.cframework.cp.message;
-using oz.java;
-using oz.java.type;
 using common.io;
 
 namespace oz.cframework.cp.message.repository

@@ -4,9 +4,6 @@ using oz.cframework.cp;
 using oz.cframework.cp.message;
 using common.io;
 
-using oz.java;
-using oz.java.type;
-using oz.java.type.random;
 
 namespace oz.cframework.cp.message.repository
 {

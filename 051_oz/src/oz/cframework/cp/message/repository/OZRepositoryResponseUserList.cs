@@ -2,8 +2,6 @@ using java.io;
 
 using oz.cframework.cp;
 using oz.cframework.cp.message;
-using oz.java;
-using oz.java.type;
 using common.io;
 
 

@@ -5,9 +5,6 @@ using oz.client.util;
 using common.io;
 using common;
 
-using common.zip;
-using oz.cframework.kernel.item;
-using oz.cframework.kernel.convert;
 using oz.cframework.kernel.convert2;
 using oz.cframework.cp.message.repositoryex;
 

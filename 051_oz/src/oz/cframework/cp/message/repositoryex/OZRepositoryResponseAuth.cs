@@ -1,10 +1,6 @@
 using common.io;
-using common.zip;
-using common.image;
 using common;
 
-using oz.cframework.kernel.item;
-using oz.cframework.kernel.convert;
 using oz.cframework.cp.message.repository;
 
 namespace oz.cframework.cp.message.repositoryex

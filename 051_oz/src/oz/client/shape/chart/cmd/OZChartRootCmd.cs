@@ -1,5 +1,4 @@
 using System;
-using common.util;
 #pragma warning disable 108
 
 namespace oz.client.shape.chart.cmd

@@ -1,5 +1,4 @@
 using System;
-using oz.client.graph2d.equation3d;
 
 namespace oz.client.shape.chart.cmd
 {

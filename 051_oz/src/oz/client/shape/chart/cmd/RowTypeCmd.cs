@@ -1,6 +1,4 @@
 using System;
-using oz.client.gutil.application;
-using oz.client.shape.chart.command.bar;
 
 namespace oz.client.shape.chart.cmd
 {

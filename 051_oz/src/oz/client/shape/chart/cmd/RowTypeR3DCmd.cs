@@ -1,6 +1,4 @@
 using System;
-using oz.client.gutil.application;
-using oz.client.shape.chart.r3d;
 
 namespace oz.client.shape.chart.cmd
 {

@@ -13,6 +13,8 @@ using oz.viewer.ctrl.common.util;
 using oz.viewer.ctrl.common.profile;
 using oz.viewer.pdf.font;
 using oz.viewer.util;
+using OZUtil = zyuZ;
+using Utility = zyuZ;
 
 namespace oz.viewer.ctrl.common.xmlouty {
 	partial class OZXWriter {
@@ -707,12 +709,12 @@ namespace oz.viewer.ctrl.common.xmlouty {
 
 			// 자간처리
 			if (spacing != 0) {
-				if (StringUtil.length(paragraphString) < 2) {
+				if (zYuZ.length(paragraphString) < 2) {
 					spacing = 0;
 				} else {
 					OZFont font = pOneComp.getOZFont();
 					OZFont old = pDC.SelectFont(font);
-					spacing *= (StringUtil.length(paragraphString) - 1);
+					spacing *= (zYuZ.length(paragraphString) - 1);
 					spacing /= pDC.GetUniExtent(paragraphString);
 					pDC.SelectFont(old);
 				}
@@ -732,7 +734,7 @@ namespace oz.viewer.ctrl.common.xmlouty {
 			paragraphString = Utility.Replace(paragraphString, "\t", "<TAB/>");
 			// SystemLabel
 			if (isSystemLabel) {
-				int paragraphLen = StringUtil.length(paragraphString);
+				int paragraphLen = zYuZ.length(paragraphString);
 				string prefix = "";
 
 				// number 전에 string이 있다면 <CHAR>삽입
@@ -740,22 +742,22 @@ namespace oz.viewer.ctrl.common.xmlouty {
 
 				// find number index
 				for (i = 0; paragraphLen > i; i++) {
-					if (StringUtil.charAt(paragraphString, i) >= '0' && StringUtil.charAt(paragraphString, i) <= '9') {
+					if (zYuZ.charAt(paragraphString, i) >= '0' && zYuZ.charAt(paragraphString, i) <= '9') {
 						break;
 					}
 				}
 				if(i > 0) {
-					prefix = "<CHAR>" + StringUtil.substring(paragraphString, 0, i) + "</CHAR>";
+					prefix = "<CHAR>" + zYuZ.substring(paragraphString, 0, i) + "</CHAR>";
 					sData += prefix;
 				}
 
 				sData += "<AUTONUM NumberType=\"Page\"><AUTONUMFORMAT Type=\"Digit\" Superscript=\"false\"/></AUTONUM>\n";
 
 				// Page n/total 테이블 레이블의 CAPTION에서 숫자 추출
-				if (StringUtil.equals(pOneComp.getLabelType(), "Page_Of_Total")) {
+				if (zyuZ.equals(pOneComp.getLabelType(), "Page_Of_Total")) {
 					i = paragraphString.IndexOf('/');
 					if (i > 0) {
-						paragraphString = Utility.right(paragraphString, StringUtil.length(paragraphString) - i);
+						paragraphString = Utility.right(paragraphString, zYuZ.length(paragraphString) - i);
 					}
 				}
 				// Page n 테이블 레이블의 CAPTION에서 숫자 추출
@@ -765,13 +767,13 @@ namespace oz.viewer.ctrl.common.xmlouty {
 
 					// find number index
 					for (; i >= 0; i--) {
-						if (StringUtil.charAt(paragraphString, i) >= '0' && StringUtil.charAt(paragraphString, i) <= '9') {
+						if (zYuZ.charAt(paragraphString, i) >= '0' && zYuZ.charAt(paragraphString, i) <= '9') {
 							break;
 						}
 					}
 					// 줄바꿈 때문에 건너뜀
 					if ((paragraphLen - i) > 1) {
-						suffix = StringUtil.substring(paragraphString, i + 1, StringUtil.length(paragraphString));
+						suffix = zYuZ.substring(paragraphString, i + 1, zYuZ.length(paragraphString));
 						paragraphString = suffix;
 					}
 				}

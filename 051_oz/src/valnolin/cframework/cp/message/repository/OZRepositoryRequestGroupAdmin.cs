@@ -1,6 +1,6 @@
 using common.io;
 
-namespace valnolin.cframework.cp.message.repository
+namespace oz.cframework.cp.message.repository
 {
 	internal class OZRepositoryRequestGroupAdmin : OZCPRequestAbstract
 	{

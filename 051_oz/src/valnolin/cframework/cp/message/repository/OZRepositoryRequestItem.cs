@@ -1,7 +1,7 @@
 using System.Windows;
 using common.io;
 
-namespace valnolin.cframework.cp.message.repository
+namespace oz.cframework.cp.message.repository
 {
 	internal class OZRepositoryRequestItem : OZCPRequestAbstract
 	{

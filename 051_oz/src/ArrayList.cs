@@ -1,0 +1,266 @@
+global using IntArray = z2uZ;
+global using IntArrayList = z2uZ;
+global using IntVector = z2uZ;
+global using IntList = z2uZ;
+global using CIntArray = z2uZ;
+global using CIntArrayEx = z2uZ;
+global using z_intx = z2uZ;
+global using zRuZ = BoolArrayList;
+global using CBooleanArray = BoolArrayList;
+global using OZMB = BoolArrayList;
+global using z_boolx = BoolArrayList;
+global using z_objx = zQuZ<object>;
+
+using System.Collections.Generic;
+
+/// <summary>
+/// A Java-style list of E.
+/// </summary>
+internal class ArrayList<E> : zQuZ<E>
+{
+    public ArrayList()
+    {
+    }
+
+    public ArrayList(int initialSize) : base(initialSize)
+    {
+    }
+
+    public ArrayList(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    {
+    }
+
+    public ArrayList(E[] initialArray) : base(initialArray)
+    {
+    }
+
+    public ArrayList(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A Java-style list of E.
+/// </summary>
+internal class OZVector<E> : zQuZ<E>
+{
+    public OZVector()
+    {
+    }
+
+    public OZVector(int initialSize) : base(initialSize)
+    {
+    }
+
+    public OZVector(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    {
+    }
+
+    public OZVector(E[] initialArray) : base(initialArray)
+    {
+    }
+
+    public OZVector(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A list of E with Java-style and MFC-style members.
+/// </summary>
+internal class ZArray<E> : zQuZ<E>
+{
+    public ZArray()
+    {
+    }
+
+    public ZArray(int initialSize) : base(initialSize)
+    {
+    }
+
+    public ZArray(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    {
+    }
+
+    public ZArray(E[] initialArray) : base(initialArray)
+    {
+    }
+
+    public ZArray(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A list of E with Java-style and MFC-style members.
+/// </summary>
+internal class OZArray<E> : zQuZ<E>
+{
+    public OZArray()
+    {
+    }
+
+    public OZArray(int initialSize) : base(initialSize)
+    {
+    }
+
+    public OZArray(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    {
+    }
+
+    public OZArray(E[] initialArray) : base(initialArray)
+    {
+    }
+
+    public OZArray(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A list of E with Java-style and MFC-style members.
+/// </summary>
+internal class TArray<E> : zQuZ<E>
+{
+    public TArray()
+    {
+    }
+
+    public TArray(int initialSize) : base(initialSize)
+    {
+    }
+
+    public TArray(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    {
+    }
+
+    public TArray(E[] initialArray) : base(initialArray)
+    {
+    }
+
+    public TArray(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A list of E with Java-style and MFC-style members.
+/// </summary>
+internal class Arrayz<E> : zQuZ<E>
+{
+    public Arrayz()
+    {
+    }
+
+    public Arrayz(int initialSize) : base(initialSize)
+    {
+    }
+
+    public Arrayz(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    {
+    }
+
+    public Arrayz(E[] initialArray) : base(initialArray)
+    {
+    }
+
+    public Arrayz(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A list of E with Java-style and MFC-style members.
+/// </summary>
+internal class vector<E> : zQuZ<E>
+{
+    public vector()
+    {
+    }
+
+    public vector(int initialSize) : base(initialSize)
+    {
+    }
+
+    public vector(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    {
+    }
+
+    public vector(E[] initialArray) : base(initialArray)
+    {
+    }
+
+    public vector(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A Java-style list of E.
+/// </summary>
+internal class CJVector<E> : zQuZ<E>
+{
+    public CJVector()
+    {
+    }
+
+    public CJVector(int initialSize) : base(initialSize)
+    {
+    }
+
+    public CJVector(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    {
+    }
+
+    public CJVector(E[] initialArray) : base(initialArray)
+    {
+    }
+
+    public CJVector(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A list of E, added to at its tail.
+/// </summary>
+internal class ZLinkedList<E> : zQuZ<E>
+{
+    public ZLinkedList()
+    {
+    }
+
+    public ZLinkedList(int initialSize) : base(initialSize)
+    {
+    }
+
+    public ZLinkedList(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    {
+    }
+
+    public ZLinkedList(E[] initialArray) : base(initialArray)
+    {
+    }
+
+    public ZLinkedList(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A list of E with Java-style and MFC-style members.
+/// </summary>
+internal class CJList<E> : zQuZ<E>
+{
+    public CJList()
+    {
+    }
+
+    public CJList(int initialSize) : base(initialSize)
+    {
+    }
+
+    public CJList(IEnumerable<E> source) : base(source)
+    {
+    }
+}

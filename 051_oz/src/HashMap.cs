@@ -1,0 +1,7 @@
+/// <summary>
+/// A Java-style hash map: a null key is ignored by put and remove, gives false from containsKey,
+/// and gives default(V) from get instead of throwing.
+/// </summary>
+internal class HashMap<K, V> : z1uZ<K, V>
+{
+}

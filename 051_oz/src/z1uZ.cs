@@ -1,0 +1,14 @@
+/// <summary>
+/// The engine's Java-style map: a null key is ignored by put and remove, gives false from
+/// containsKey, and gives default(V) from get instead of throwing.
+/// </summary>
+internal class z1uZ<K, V> : SystemMap<K, V>
+{
+}
+
+/// <summary>
+/// A map keyed by int with values of type V.
+/// </summary>
+internal class z4uZ<V> : z1uZ<int, V>
+{
+}

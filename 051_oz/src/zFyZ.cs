@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// The alternative font map of a report: a face name the report asks for (compared without
+/// regard to case) and the face drawn in its place.
+/// </summary>
+internal class zFyZ
+{
+    private readonly Dictionary<string, string> map = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+    /// <summary>Draws alternative for base when bAlternative is set; otherwise base is drawn as it is.</summary>
+    public void SetStringToMAp(string baseName, string alternative, bool bAlternative)
+    {
+        if (baseName == null) return;
+        if (bAlternative && !string.IsNullOrEmpty(alternative))
+        {
+            map[baseName] = alternative;
+        }
+        else
+        {
+            map.Remove(baseName);
+        }
+    }
+
+    /// <summary>The face drawn for name.</summary>
+    public string Lookup(string name)
+    {
+        string alternative;
+        if (name != null && map.TryGetValue(name, out alternative)) return alternative;
+        return name;
+    }
+}

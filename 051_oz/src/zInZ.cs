@@ -1,0 +1,22 @@
+/// <summary>
+/// A size in whole pixels: xGibQ is the width, xHibQ the height (also read as width and height).
+/// </summary>
+internal class zInZ
+{
+    public int xGibQ;
+    public int xHibQ;
+
+    public zInZ()
+    {
+    }
+
+    public zInZ(int width, int height)
+    {
+        xGibQ = width;
+        xHibQ = height;
+    }
+
+    public int width { get { return xGibQ; } set { xGibQ = value; } }
+
+    public int height { get { return xHibQ; } set { xHibQ = value; } }
+}

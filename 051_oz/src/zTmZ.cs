@@ -1,0 +1,462 @@
+using System;
+using common.io;
+
+/// <summary>
+/// Base of the text components (labels and the input fields built on them): caption, font,
+/// colours, borders, alignment, wrapping, stretch, margins and text effects, all kept in the
+/// property map xmKbQ, and the text layout, which LabelDraw does on the lines cached in x2RbQ.
+/// </summary>
+internal class zTmZ : z9lZ, ILabel
+{
+    /// <summary>Line break that CRLFtoLF turns into "\n".</summary>
+    protected const string xYRbQ = "\r\n";
+    /// <summary>Default export option of a text component.</summary>
+    protected const int xBEbQ = EXPORT_ALL;
+
+    /// <summary>Colour keys shared with the drawing components.</summary>
+    private const int KEY_FILLCOLOR = 1179657;
+    private const int KEY_TEXTCOLOR = 1179658;
+
+    /// <summary>Effect codes and their names.</summary>
+    private static readonly string[] s_effectNames = { "", "Basic", "Shadow", "Engrave", "Outline", "Hollow", "Segments", "3D" };
+
+    /// <summary>Caption text.</summary>
+    public string xVqbQ = "";
+    /// <summary>Cached drawing data, by paint type: the laid-out lines (zQuZ of OZLabelLine) for
+    /// text, the layout object for HTML, the barcode or the image.</summary>
+    protected object x2RbQ;
+
+    public zTmZ(zbmZ p, bool bIgnoreProp)
+        : base(p, bIgnoreProp)
+    {
+    }
+
+    public zTmZ(zTmZ comp, zbmZ p)
+        : base(comp, p)
+    {
+    }
+
+    public zTmZ(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props, bool bIgnoreProp)
+        : base(p, ins, version, props, bIgnoreProp)
+    {
+    }
+
+    //=========================================================================
+    // Caption and pattern
+    //=========================================================================
+    public virtual string getCaption()
+    {
+        return xVqbQ;
+    }
+
+    /// <summary>
+    /// The value before formatting; for a plain text component, the caption.
+    /// </summary>
+    public virtual string getValueNoFormat()
+    {
+        return getCaption();
+    }
+
+    public string getPattern()
+    {
+        return xmKbQ.GetString(xyFbQ);
+    }
+
+    public void setPattern(string ptn)
+    {
+        xmKbQ = xmKbQ.PutString(xyFbQ, ptn == null ? "" : ptn);
+    }
+
+    public void setNullType(int i)
+    {
+        xmKbQ = xmKbQ.PutInt(x3FbQ, i);
+    }
+
+    public int Xfebq()
+    {
+        return xmKbQ.GetInt(x3FbQ);
+    }
+
+    public void setIsNULL(bool b)
+    {
+        xmKbQ = xmKbQ.PutBool(x4FbQ, b);
+    }
+
+    public bool isNULL()
+    {
+        return xmKbQ.GetBool(x4FbQ);
+    }
+
+    public void setCRLFtoLF(bool b)
+    {
+        xmKbQ = xmKbQ.PutBool(x2FbQ, b);
+    }
+
+    public bool Xoebq()
+    {
+        return xmKbQ.GetBool(x2FbQ);
+    }
+
+    //=========================================================================
+    // Colours
+    //=========================================================================
+    public override int getFillColor()
+    {
+        return xmKbQ.GetColor(KEY_FILLCOLOR);
+    }
+
+    public override void setFillColor(int c)
+    {
+        xmKbQ = xmKbQ.PutColor(KEY_FILLCOLOR, c);
+    }
+
+    public override int getTextColor()
+    {
+        return xmKbQ.GetColor(KEY_TEXTCOLOR);
+    }
+
+    public override void setTextColor(int c)
+    {
+        xmKbQ = xmKbQ.PutColor(KEY_TEXTCOLOR, c);
+    }
+
+    public int getTextLineColor()
+    {
+        return xmKbQ.GetColor(xTFbQ);
+    }
+
+    public void setTextLineColor(int c)
+    {
+        xmKbQ = xmKbQ.PutColor(xTFbQ, c);
+    }
+
+    public virtual int getLeftLineColor() { return xmKbQ.GetColor(xOFbQ); }
+    public void setLeftLineColor(int c) { xmKbQ = xmKbQ.PutColor(xOFbQ, c); }
+    public virtual int getRightLineColor() { return xmKbQ.GetColor(xPFbQ); }
+    public void setRightLineColor(int c) { xmKbQ = xmKbQ.PutColor(xPFbQ, c); }
+    public virtual int getTopLineColor() { return xmKbQ.GetColor(xQFbQ); }
+    public void setTopLineColor(int c) { xmKbQ = xmKbQ.PutColor(xQFbQ, c); }
+    public virtual int getBottomLineColor() { return xmKbQ.GetColor(xRFbQ); }
+    public void setBottomLineColor(int c) { xmKbQ = xmKbQ.PutColor(xRFbQ, c); }
+
+    public void setUseGradient(bool b) { xmKbQ = xmKbQ.PutBool(xLFbQ, b); }
+    public bool XEMq() { return xmKbQ.GetBool(xLFbQ); }
+    public void setGradientType(int i) { xmKbQ = xmKbQ.PutInt(xNFbQ, i); }
+    public int XtMq() { return xmKbQ.GetInt(xNFbQ); }
+    public void setGradientColor(int c) { xmKbQ = xmKbQ.PutColor(xMFbQ, c); }
+    public int XsMq() { return xmKbQ.GetColor(xMFbQ); }
+
+    //=========================================================================
+    // Borders
+    //=========================================================================
+    public virtual z4iZ getBorderTop() { return (z4iZ)xmKbQ.GetObject(xpFbQ); }
+    public void setBorderTop(z4iZ i) { xmKbQ = xmKbQ.PutObject(xpFbQ, i); }
+    public virtual z4iZ getBorderLeft() { return (z4iZ)xmKbQ.GetObject(xoFbQ); }
+    public void setBorderLeft(z4iZ i) { xmKbQ = xmKbQ.PutObject(xoFbQ, i); }
+    public virtual z4iZ getBorderBottom() { return (z4iZ)xmKbQ.GetObject(xrFbQ); }
+    public void setBorderBottom(z4iZ i) { xmKbQ = xmKbQ.PutObject(xrFbQ, i); }
+    public virtual z4iZ getBorderRight() { return (z4iZ)xmKbQ.GetObject(xqFbQ); }
+    public void setBorderRight(z4iZ i) { xmKbQ = xmKbQ.PutObject(xqFbQ, i); }
+
+    public void setBorderDashTop(zZiZ i) { xmKbQ = xmKbQ.PutObject(xEFbQ, i); }
+    public zZiZ XmMq() { return (zZiZ)xmKbQ.GetObject(xEFbQ); }
+    public void setBorderDashLeft(zZiZ i) { xmKbQ = xmKbQ.PutObject(xDFbQ, i); }
+    public zZiZ XgMq() { return (zZiZ)xmKbQ.GetObject(xDFbQ); }
+    public void setBorderDashBottom(zZiZ i) { xmKbQ = xmKbQ.PutObject(xGFbQ, i); }
+    public zZiZ XfMq() { return (zZiZ)xmKbQ.GetObject(xGFbQ); }
+    public void setBorderDashRight(zZiZ i) { xmKbQ = xmKbQ.PutObject(xFFbQ, i); }
+    public zZiZ XlMq() { return (zZiZ)xmKbQ.GetObject(xFFbQ); }
+
+    public void setBorderDashOffsetTop(double d) { xmKbQ = xmKbQ.PutFloat(xIFbQ, d); }
+    public double XkMq() { return xmKbQ.GetFloat(xIFbQ); }
+    public void setBorderDashOffsetLeft(double d) { xmKbQ = xmKbQ.PutFloat(xHFbQ, d); }
+    public double XiMq() { return xmKbQ.GetFloat(xHFbQ); }
+    public void setBorderDashOffsetBottom(double d) { xmKbQ = xmKbQ.PutFloat(xKFbQ, d); }
+    public double XhMq() { return xmKbQ.GetFloat(xKFbQ); }
+    public void setBorderDashOffsetRight(double d) { xmKbQ = xmKbQ.PutFloat(xJFbQ, d); }
+    public double XjMq() { return xmKbQ.GetFloat(xJFbQ); }
+
+    public void setBorderRadiusTopLeft(z2iZ r) { xmKbQ = xmKbQ.PutObject(xJJbQ, r); }
+    public z2iZ XpMq() { return (z2iZ)xmKbQ.GetObject(xJJbQ); }
+    public void setBorderRadiusTopRight(z2iZ r) { xmKbQ = xmKbQ.PutObject(xKJbQ, r); }
+    public z2iZ XqMq() { return (z2iZ)xmKbQ.GetObject(xKJbQ); }
+    public void setBorderRadiusBottomRight(z2iZ r) { xmKbQ = xmKbQ.PutObject(xLJbQ, r); }
+    public z2iZ XoMq() { return (z2iZ)xmKbQ.GetObject(xLJbQ); }
+    public void setBorderRadiusBottomLeft(z2iZ r) { xmKbQ = xmKbQ.PutObject(xMJbQ, r); }
+    public z2iZ XnMq() { return (z2iZ)xmKbQ.GetObject(xMJbQ); }
+
+    public void setNoFrame(bool b) { xmKbQ = xmKbQ.PutBool(xZFbQ, b); }
+    public virtual bool isNoFrame() { return xmKbQ.GetBool(xZFbQ); }
+    public virtual void setClip(bool b) { xmKbQ = xmKbQ.PutBool(x1FbQ, b); }
+    public virtual bool isClip() { return xmKbQ.GetBool(x1FbQ); }
+
+    /// <summary>
+    /// State bits (empty, required, focused ...) that select the style sheet rules; plain text
+    /// has none.
+    /// </summary>
+    public virtual int getCSSState()
+    {
+        return 0;
+    }
+
+    //=========================================================================
+    // Margins
+    //=========================================================================
+    public void setMargin_l(double d) { xmKbQ = xmKbQ.PutFloat(xVFbQ, d); }
+    public double Xcebq() { return xmKbQ.GetFloat(xVFbQ); }
+    public void setMargin_t(double d) { xmKbQ = xmKbQ.PutFloat(xWFbQ, d); }
+    public double Xeebq() { return xmKbQ.GetFloat(xWFbQ); }
+    public void setMargin_r(double d) { xmKbQ = xmKbQ.PutFloat(xXFbQ, d); }
+    public double Xdebq() { return xmKbQ.GetFloat(xXFbQ); }
+    public void setMargin_b(double d) { xmKbQ = xmKbQ.PutFloat(xYFbQ, d); }
+    public double Xbebq() { return xmKbQ.GetFloat(xYFbQ); }
+
+    /// <summary>
+    /// The margins as a rectangle: left, top, right and bottom in its four edges.
+    /// </summary>
+    public virtual zbjZ getMargin()
+    {
+        return new zbjZ(Xcebq(), Xeebq(), Xdebq(), Xbebq());
+    }
+
+    //=========================================================================
+    // Font
+    //=========================================================================
+    public void setFontName(string name) { xmKbQ = xmKbQ.PutString(x5FbQ, name == null ? "" : name); }
+    public string XZdbq() { return xmKbQ.GetString(x5FbQ); }
+    public void setFontSize(int size) { xmKbQ = xmKbQ.PutInt(x6FbQ, size); }
+    public int X1dbq() { return xmKbQ.GetInt(x6FbQ); }
+    public void setFontStyle(int style) { xmKbQ = xmKbQ.PutInt(x7FbQ, style); }
+    public int X2dbq() { return xmKbQ.GetInt(x7FbQ); }
+    public void setFontWidth(int width) { xmKbQ = xmKbQ.PutInt(xSFbQ, width); }
+    public int X6dbq() { return xmKbQ.GetInt(xSFbQ); }
+
+    public z7iZ getOZFont()
+    {
+        return new z7iZ(XZdbq(), X2dbq(), X1dbq(), X6dbq(), 0, false);
+    }
+
+    public void setOZFont(z7iZ f)
+    {
+        setFontName(f.getName());
+        setFontStyle(f.XjDq());
+        setFontSize(f.getSize());
+        setFontWidth(f.getWidth());
+    }
+
+    //=========================================================================
+    // Alignment, wrapping, stretch
+    //=========================================================================
+    public void setHorzAlign(int i) { xmKbQ = xmKbQ.PutInt(xiFbQ, i); }
+    public int getHorzAlign() { return xmKbQ.GetInt(xiFbQ); }
+    public void setVertAlign(int i) { xmKbQ = xmKbQ.PutInt(xjFbQ, i); }
+    public int getVertAlign() { return xmKbQ.GetInt(xjFbQ); }
+    public void setWordWrap(bool b) { xmKbQ = xmKbQ.PutBool(xsFbQ, b); }
+    public virtual bool isWordWrap() { return xmKbQ.GetBool(xsFbQ); }
+    public void setWordWrapType(int i) { xmKbQ = xmKbQ.PutInt(xuFbQ, i); }
+    public int getWordWrapType() { return xmKbQ.GetInt(xuFbQ); }
+    public void setAndSymbol(bool b) { xmKbQ = xmKbQ.PutBool(xvFbQ, b); }
+    public bool isAndSymbol() { return xmKbQ.GetBool(xvFbQ); }
+    public void setStretch(int i) { xmKbQ = xmKbQ.PutInt(xwFbQ, i); }
+    public int getStretch() { return xmKbQ.GetInt(xwFbQ); }
+    /// <summary>
+    /// Stretch as report files of the "STRETCH" attribute give it.
+    /// </summary>
+    public void setStretch_old(int i) { setStretch(i); }
+    public int Xhebq() { return getStretch(); }
+    public void setH_Stretch(bool b) { xmKbQ = xmKbQ.PutBool(xxFbQ, b); }
+    public bool getH_Stretch() { return xmKbQ.GetBool(xxFbQ); }
+    public void setV_Stretch(bool b) { xmKbQ = xmKbQ.PutBool(xzFbQ, b); }
+    public bool getV_Stretch() { return xmKbQ.GetBool(xzFbQ); }
+    public void setSpacing(double d) { xmKbQ = xmKbQ.PutFloat(xCFbQ, d); }
+    public double getSpacing() { return xmKbQ.GetFloat(xCFbQ); }
+    public void setWrapSpace(double d) { xmKbQ = xmKbQ.PutFloat(xUFbQ, d); }
+    public double getWrapSpace() { return xmKbQ.GetFloat(xUFbQ); }
+    public void setTextIndent(double d) { xmKbQ = xmKbQ.PutFloat(xbGbQ, d); }
+    public double getTextIndent() { return xmKbQ.GetFloat(xbGbQ); }
+    public void setPreWordWraped(bool b) { xmKbQ = xmKbQ.PutBool(xcGbQ, b); }
+    public bool isPreWordWraped() { return xmKbQ.GetBool(xcGbQ); }
+    public void setInclined(int i) { xmKbQ = xmKbQ.PutInt(xdGbQ, i); }
+    public int getInclined() { return xmKbQ.GetInt(xdGbQ); }
+
+    public void setAutoSize(bool b) { xmKbQ = xmKbQ.PutBool(x8FbQ, b); }
+    public override bool isAutoSize() { return xmKbQ.ContainKey(x8FbQ) && xmKbQ.GetBool(x8FbQ); }
+    public void setAutoSmaller(bool b) { xmKbQ = xmKbQ.PutBool(x9FbQ, b); }
+
+    public void setAutoFontSize(int i) { xmKbQ = xmKbQ.PutInt(xBFbQ, i); }
+    public int getAutoFontSize() { return xmKbQ.GetInt(xBFbQ); }
+
+    //=========================================================================
+    // Effect
+    //=========================================================================
+    public void setEffect(int i) { xmKbQ = xmKbQ.PutInt(xAFbQ, i); }
+    public int getEffect() { return xmKbQ.GetInt(xAFbQ); }
+
+    /// <summary>
+    /// Effect code of a name (Basic 1, Shadow 2, Engrave 3, Outline 4, Hollow 5, Segments 6, 3D or
+    /// Dimension 7), ignoring case; 1 for an unknown name.
+    /// </summary>
+    public static int changeEffectFromString(string name)
+    {
+        if (name != null)
+        {
+            for (int i = 1; i < s_effectNames.Length; i++)
+            {
+                if (string.Equals(s_effectNames[i], name, StringComparison.OrdinalIgnoreCase))
+                {
+                    return i;
+                }
+            }
+            if (string.Equals(name, "Dimension", StringComparison.OrdinalIgnoreCase))
+            {
+                return 7;
+            }
+        }
+        return 1;
+    }
+
+    public static string changeEffectToString(int effect)
+    {
+        return effect > 0 && effect < s_effectNames.Length ? s_effectNames[effect] : s_effectNames[1];
+    }
+
+    //=========================================================================
+    // ILabel
+    //=========================================================================
+    /// <summary>
+    /// Labels format on their own; none names an owner label.
+    /// </summary>
+    public ILabel getOwnerLabel()
+    {
+        return null;
+    }
+
+    public oz.client.util.TimeZone getTimeZone()
+    {
+        return xmjbQ == null ? oz.client.util.TimeZoneUtil.getDefault() : xmjbQ.xUzbQ;
+    }
+
+    /// <summary>
+    /// Labels run with the current formatting and HTML rules, not those of older designers.
+    /// </summary>
+    public bool getFomatCompatibility() { return false; }
+    public bool getHtmlCompatibility() { return false; }
+    public bool getHtmlFontSizeCompatibility() { return false; }
+    public bool getTrimHtmlLabelCompatibility() { return false; }
+
+    //=========================================================================
+    // Layout and paint
+    //=========================================================================
+    /// <summary>
+    /// The laid-out lines, made empty when the cache holds something else.
+    /// </summary>
+    private zQuZ<oz.client.util.OZLabelLine> lines()
+    {
+        zQuZ<oz.client.util.OZLabelLine> l = x2RbQ as zQuZ<oz.client.util.OZLabelLine>;
+        if (l == null)
+        {
+            l = new zQuZ<oz.client.util.OZLabelLine>();
+            x2RbQ = l;
+        }
+        return l;
+    }
+
+    /// <summary>
+    /// Lays the caption out again inside the given margins.
+    /// </summary>
+    public void refreshLines(zzhZ pDC, double margin_l, double margin_t, double margin_r, double margin_b)
+    {
+        zQuZ<oz.client.util.OZLabelLine> l = lines();
+        l.clear();
+        oz.client.util.LabelDraw.refreshLines(pDC, this, l, 0, margin_l, margin_t, margin_r, margin_b);
+    }
+
+    /// <summary>
+    /// How many laid-out lines from line idx fit into value (a height, or a width for vertical
+    /// text).
+    /// </summary>
+    public int getLineNum(zzhZ pDC, int idx, double value)
+    {
+        return oz.client.util.LabelDraw.getLineNum(pDC, idx, value, this, lines());
+    }
+
+    /// <summary>
+    /// Draws the laid-out lines at (x, y) inside the margins; bClipLine leaves out lines that do
+    /// not fit.
+    /// </summary>
+    public virtual void paintLabel(zzhZ pDC, double x, double y, double margin_l, double margin_t, double margin_r, double margin_b, bool bClipLine)
+    {
+        oz.client.util.LabelDraw.paintLabel(pDC, x, y, this, lines(), bClipLine, margin_l, margin_t, margin_r, margin_b);
+    }
+
+    /// <summary>
+    /// The size change that fits the label to its text, anchored as at says. With
+    /// bAutoFontSize the lines are laid out afresh first.
+    /// </summary>
+    public zcjZ autoSizeOffSet_Label(zzhZ pDC, int at, bool bAutoFontSize)
+    {
+        zbjZ m = getMargin();
+        if (bAutoFontSize || lines().size() == 0)
+        {
+            refreshLines(pDC, m.xCibQ, m.xEibQ, m.xDibQ, m.xFibQ);
+        }
+        return oz.client.util.LabelDraw.autoSizeOffSet_Label(pDC, this, lines(), at, m.xCibQ, m.xEibQ, m.xDibQ, m.xFibQ);
+    }
+
+    /// <summary>
+    /// The largest font size, from the current one down to 1, at which the caption laid out inside
+    /// the margins fits the label; mode 0 keeps the current size.
+    /// </summary>
+    public int _applyAutoFontSize(int mode, z7iZ font, zzhZ pDC, double margin_l, double margin_t, double margin_r, double margin_b)
+    {
+        int size = font.getSize();
+        if (mode == 0)
+        {
+            return size;
+        }
+        z7iZ saved = getOZFont();
+        try
+        {
+            for (; size > 1; size--)
+            {
+                setOZFont(font.ChangeSize(size));
+                zQuZ<oz.client.util.OZLabelLine> l = lines();
+                l.clear();
+                oz.client.util.LabelDraw.refreshLines(pDC, this, l, 0, margin_l, margin_t, margin_r, margin_b);
+                double h = oz.client.util.LabelDraw.getTotalHeight(pDC, this, l, margin_t, margin_b);
+                double w = oz.client.util.LabelDraw.getTotalWidth(pDC, this, l, margin_l, margin_r);
+                if (h <= getHeight() && w <= getWidth())
+                {
+                    break;
+                }
+            }
+        }
+        finally
+        {
+            setOZFont(saved);
+        }
+        return size;
+    }
+
+    /// <summary>
+    /// Size change of the label for its text; a plain label keeps its size.
+    /// </summary>
+    public virtual zajZ autoSizeOffSet(zzhZ pDC, int at)
+    {
+        return new zajZ(0, 0);
+    }
+
+    /// <summary>
+    /// The data set the owner band binds, with its group index.
+    /// </summary>
+    public zXhZ getOwnerDataSource(ref int gds)
+    {
+        zbmZ owner = getOwner();
+        gds = 0;
+        if (owner == null || (object)owner == this)
+        {
+            return null;
+        }
+        return owner.getJScriptDataSource(ref gds);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+/// <summary>
+/// A run-time error of the engine with a message, or wrapping the exception that caused it.
+/// </summary>
+internal class zVuZ : Exception
+{
+    public zVuZ(string message) : base(message)
+    {
+    }
+
+    public zVuZ(Exception cause) : base(cause == null ? "" : cause.Message, cause)
+    {
+    }
+
+    /// <summary>
+    /// The message as it was given.
+    /// </summary>
+    public string GetErrorMessageSuper()
+    {
+        return Message;
+    }
+}

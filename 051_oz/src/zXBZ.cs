@@ -1,0 +1,217 @@
+global using JPanel = zXBZ;
+global using UIPanel = zXBZ;
+
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+
+/// <summary>
+/// A panel: a canvas placing its children by their bounds (setLayout(null)), or, with a border
+/// layout, a dock panel placing them by the side given to add. A border set on the panel is shown
+/// around it: the panel's element is then the border (for a titled border, the panel sits in the
+/// border's second row). repaint hands paint the panel's graphics.
+/// </summary>
+internal class zXBZ : zLBZ
+{
+    private Panel m_panel;
+
+    private Border m_frame;
+
+    private void CheckInit()
+    {
+        if (m_panel == null)
+        {
+            zPxZ.InvokeUI(() =>
+            {
+                m_panel = new Canvas();
+            });
+        }
+    }
+
+    /// <summary>
+    /// The panel holding the children.
+    /// </summary>
+    public Panel getPanel()
+    {
+        CheckInit();
+        return m_panel;
+    }
+
+    public override FrameworkElement getOriginal()
+    {
+        if (xywdQ != null)
+        {
+            return xywdQ;
+        }
+        CheckInit();
+        return m_frame != null ? (FrameworkElement)m_frame : m_panel;
+    }
+
+    /// <summary>
+    /// null places children by their bounds; any layout object places them by side (a border
+    /// layout). Children already added move to the new panel.
+    /// </summary>
+    public void setLayout(object layout)
+    {
+        CheckInit();
+        Panel next;
+        if (layout == null)
+        {
+            if (m_panel is Canvas)
+            {
+                return;
+            }
+            next = new Canvas();
+        }
+        else
+        {
+            if (m_panel is DockPanel)
+            {
+                return;
+            }
+            next = new DockPanel { LastChildFill = true };
+        }
+        next.Background = m_panel.Background;
+        next.Width = m_panel.Width;
+        next.Height = m_panel.Height;
+        while (m_panel.Children.Count > 0)
+        {
+            UIElement child = m_panel.Children[0];
+            m_panel.Children.RemoveAt(0);
+            next.Children.Add(child);
+        }
+        Panel old = m_panel;
+        m_panel = next;
+        if (m_frame != null)
+        {
+            Border inner = InnerBorder(m_frame);
+            if (inner.Child == old)
+            {
+                inner.Child = m_panel;
+            }
+        }
+    }
+
+    public void add(zLBZ child)
+    {
+        CheckInit();
+        FrameworkElement e = child.getOriginal();
+        zLBZ old = child.getParent();
+        if (old is zXBZ && old != this)
+        {
+            ((zXBZ)old).getPanel().Children.Remove(e);
+        }
+        Panel p = LogicalTreeHelper.GetParent(e) as Panel;
+        if (p != null && p != m_panel)
+        {
+            p.Children.Remove(e);
+        }
+        child.setParent(this);
+        if (!m_panel.Children.Contains(e))
+        {
+            m_panel.Children.Add(e);
+        }
+    }
+
+    /// <summary>
+    /// With a border layout, the child goes to the given side; the last child added fills the
+    /// rest.
+    /// </summary>
+    public void add(zLBZ child, Dock side)
+    {
+        CheckInit();
+        DockPanel.SetDock(child.getOriginal(), side);
+        add(child);
+    }
+
+    public void add(UIElement e)
+    {
+        CheckInit();
+        m_panel.Children.Add(e);
+    }
+
+    public void remove(zLBZ child)
+    {
+        CheckInit();
+        m_panel.Children.Remove(child.getOriginal());
+        if (child.getParent() == this)
+        {
+            child.setParent(null);
+        }
+    }
+
+    public void removeAll()
+    {
+        CheckInit();
+        m_panel.Children.Clear();
+    }
+
+    public void setBackground(Brush brush)
+    {
+        CheckInit();
+        m_panel.Background = brush;
+    }
+
+    public void setBackground(zJBZ color)
+    {
+        setBackground(color.XBtcq());
+    }
+
+    /// <summary>
+    /// The panel is shown inside the border; null removes it.
+    /// </summary>
+    public override void setBorder(Border border)
+    {
+        CheckInit();
+        base.setBorder(border);
+        if (m_frame != null)
+        {
+            InnerBorder(m_frame).Child = null;
+        }
+        m_frame = border;
+        if (border != null)
+        {
+            double w = m_panel.Width;
+            double h = m_panel.Height;
+            InnerBorder(border).Child = m_panel;
+            if (!double.IsNaN(w))
+            {
+                m_panel.Width = double.NaN;
+                border.Width = w;
+            }
+            if (!double.IsNaN(h))
+            {
+                m_panel.Height = double.NaN;
+                border.Height = h;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The border the panel goes in: a titled border keeps it in the border of its second row.
+    /// </summary>
+    private static Border InnerBorder(Border border)
+    {
+        Grid g = border.Child as Grid;
+        if (g != null && g.Children.Count > 1 && g.Children[1] is Border)
+        {
+            return (Border)g.Children[1];
+        }
+        return border;
+    }
+
+    public virtual void paint(zzBZ g)
+    {
+    }
+
+    public zzBZ getGraphics()
+    {
+        return new zzBZ(this);
+    }
+
+    public override void repaint()
+    {
+        paint(getGraphics());
+        base.repaint();
+    }
+}

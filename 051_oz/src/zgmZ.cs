@@ -1,0 +1,16 @@
+/// <summary>
+/// A band bound to a data set: the data bands and groups that components take their rows from.
+/// </summary>
+internal interface zgmZ
+{
+    string getName();
+    string getODIName();
+    string getDataSourceName();
+    zXhZ getDataSource();
+    int getGDSIndex();
+    string getMasterName();
+    /// <summary>
+    /// The band among this one and its details whose data set holds the given field, or null.
+    /// </summary>
+    zgmZ findSourceInDetail(string odi_key, string dset_name, string field_name);
+}

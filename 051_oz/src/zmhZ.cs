@@ -1,0 +1,18 @@
+/// <summary>
+/// A data set's record input: a data stream that can be read again from a given position, copied,
+/// and whose bytes can be handed out whole.
+/// </summary>
+internal interface zmhZ
+{
+    int available();
+
+    int read(byte[] b, int off, int len);
+
+    bool SetPos(int pos, int len);
+
+    zmhZ CopyInput();
+
+    void GetBytes(common.io.CJDataOutputStream dos, int off, int length);
+
+    zSuZ GetBytes2Array(int off, int length);
+}

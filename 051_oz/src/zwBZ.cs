@@ -1,0 +1,38 @@
+/// <summary>
+/// A width and height (xQrQ, xRrQ), also read as width and height.
+/// </summary>
+internal class zwBZ
+{
+    public double xQrQ;
+    public double xRrQ;
+
+    public zwBZ()
+    {
+    }
+
+    public zwBZ(double width, double height)
+    {
+        xQrQ = width;
+        xRrQ = height;
+    }
+
+    public double width { get { return xQrQ; } set { xQrQ = value; } }
+
+    public double height { get { return xRrQ; } set { xRrQ = value; } }
+
+    public double getWidth()
+    {
+        return xQrQ;
+    }
+
+    public double getHeight()
+    {
+        return xRrQ;
+    }
+
+    public void setSize(double width, double height)
+    {
+        xQrQ = width;
+        xRrQ = height;
+    }
+}
