@@ -9,7 +9,6 @@ using Infragistics.Documents.Excel;
 using System.Text.RegularExpressions;
 using System.Reflection;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 using System.Globalization;
 using System.Collections.Generic;
 using JALDETRO.SAFE.BCM.TLIB.Utility;

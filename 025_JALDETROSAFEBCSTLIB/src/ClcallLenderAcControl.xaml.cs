@@ -233,7 +233,6 @@ namespace JALDETRO.SAFE.BCS.TLIB
         }
 
         
-#if JOB_DATE_UTIL // defaults the search date to JALDETRODateUtil.GetCurrentJobDateString(), the job-date calendar in no part; nothing calls this
         /// <summary>
         /// 대여계좌 조회처리
         /// </summary>
@@ -359,7 +358,6 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
             }
         }
-#endif
     }
 
 }

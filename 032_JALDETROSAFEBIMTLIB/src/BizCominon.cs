@@ -330,7 +330,7 @@ namespace JALDETRO.SAFE.BIM.TLIB
 			}
 		}
 
-#if BUZ_DATE_UTIL // needs JALDETRODateUtil/JobDate and the business-day calendar JALDETROBuzDateUtil, in no part
+#if BUZ_DATE_UTIL // needs the business-day calendar JALDETROBuzDateUtil, in no part
 		/// <summary>
 		/// 인수도일 확정가능일 체크
 		/// </summary>

@@ -1,3 +1,5 @@
+// The engine's files name this text element zlCZ.
+global using zlCZ = CharSpacingText;
 using System;
 using System.Globalization;
 using System.Windows;

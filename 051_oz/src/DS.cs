@@ -1,5 +1,12 @@
+// The engine's data sets derive from this class under the name zQhZ; its bind, null-data, data and
+// script errors are the engine's zZhZ, zaiZ, zVuZ and zzxZ.
+global using zQhZ = DS;
 using System;
 using System.Text;
+using OZDataBindException = zZhZ;
+using OZBindException = zaiZ;
+using OZDataException = zVuZ;
+using OZScriptException = zzxZ;
 
 internal class DS : zPhZ
 {
@@ -22,6 +29,21 @@ internal class DS : zPhZ
     protected z1uZ<string, int> distinctValues = new z1uZ<string, int>();
     protected string tempDirPath;
     protected int lastRowIndex;
+
+    /// <summary>
+    /// The engine's data sets read the data set name and the date formatter under these names.
+    /// </summary>
+    protected string dataSourceName
+    {
+        get { return dataSetName; }
+        set { dataSetName = value; }
+    }
+
+    protected zeBZ sdfConvert
+    {
+        get { return dataSourceInfo; }
+        set { dataSourceInfo = value; }
+    }
 
     /// <summary>
     /// tempDirPath is the template path plus "\oz" and is created when that path is not empty. An

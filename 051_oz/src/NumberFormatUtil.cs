@@ -1,3 +1,4 @@
+global using zupZ = NumberFormatUtil;
 using System;
 
 /// <summary>

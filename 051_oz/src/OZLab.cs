@@ -1,3 +1,5 @@
+// The engine's files name the chart's 3D matrix ChartMatrix3D znkZ.
+global using znkZ = ChartMatrix3D;
 using System;
 using common.util;
 using oz.client.util;
@@ -202,6 +204,13 @@ using oz.client.util;
     	zo = lzo;
         }
 
+    /// <summary>
+    /// The engine's files reset the matrix to the identity under this name.
+    /// </summary>
+    public void XSIq() {
+        unit();
+    }
+
     public void unit() {
         xo = 0;
         xx = 1;
@@ -305,6 +314,7 @@ class ChartEllipse
 
 }
 
+#if OZLAB_BAR3D
 // 3Dバーのラベル表示
 class Bar3DShape : zUjZ {
     protected int lineColor;
@@ -521,3 +531,4 @@ class Bar3DShape : zUjZ {
 	public virtual zPlZ GetYAxisRightTitleLabel(){ return null; }
 	public virtual zPlZ GetYAxisRightTopTitleLabel(){ return null; }
 }
+#endif

@@ -2,6 +2,7 @@ global using zJBZ = OZColor;
 global using zCBZ = OZAbstractButton;
 global using AbstractButton = OZAbstractButton;
 global using zzBZ = OZGraphics;
+global using zHcZ = OZFormDecoder;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,16 +2,11 @@ using System;
 using System.Runtime.InteropServices.ComTypes;
 using System.Text;
 
-using oz.client.ozcj;
-using oz.client.ozcj.app;
-using oz.client.shape.component;
-using oz.client.shape.component.property;
 using oz.client.util;
 
 using System.Windows;
 using System.Windows.Controls;
 
-using oz.designer.render;
 using common.io;
 
 

@@ -4,7 +4,6 @@ using System.Windows.Media;
 using System.Security.Cryptography;
 using System.Windows.Documents;
 
-using oz.viewer.file;
 
 
 partial class ZExporterHwp

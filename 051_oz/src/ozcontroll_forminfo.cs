@@ -227,7 +227,7 @@ class ozcontroll_forminfo : OZComponent
 			if(m_pParent.GetReport().m_pFrame.mi.VIEWER_TYPE != VIEWER_TYPE_SYSTEMOUT)
 				m_pParent.GetReport().m_pFrame.m_pNotifier.OZNotify( "OZEFormInputEventCommand", vec);
 			else
-				valnolin.viewer.notify.CNotifierToSystemOut.EFormInputEventCommand( vec);
+				oz.viewer.notify.CNotifierToSystemOut.EFormInputEventCommand( vec);
 		}
 	}
 

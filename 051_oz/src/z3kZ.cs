@@ -1,4 +1,3 @@
-using oz.client.dataset;
 using oz.client.util;
 /// <summary>
 /// Circle outline centered at (x, y) with radius r; it is never filled because the brush is cleared

@@ -8,19 +8,14 @@ using oz.application.script.scriptobj;
 using oz.application.script;
 using oz.cframework.cp.client;
 using oz.cframework.cp.io;
-using oz.client.async;
 using oz.client.shape.cmd;
-using oz.client.shape.raster;
-using oz.client.shape.sb;
 using oz.client.util;
-using oz.viewer.cell;
 using oz.viewer.doc;
 using oz.viewer.error;
 using oz.viewer.ozz;
 using oz.viewer.report;
 using oz.viewer.view;
 using oz.client.shape;
-using oz.client.exceptions;
 using oz.viewer.res;
 
 /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using common.io;
-using Lbj;
 using oz.client.util;
 using OZWPFViewer_Lib;
-using WGzZTMxJkJc;
-using QW;
 
 internal partial class z5lZ
 {

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
+using OZWPFViewer.viewer;
 internal class z5sZ : z3sZ
 {
   protected zSuZ paletteData = new zSuZ();

@@ -1,13 +1,7 @@
 using System;
 
-using OZ.Tooltip;
 using common;
 using common.io;
-using ozy;
-using ozy.data;
-using ozy.engine;
-using ozy.script;
-using ozy.viewer.chart;
 
 class z6lZ:z7lZ
 {

@@ -1,6 +1,7 @@
 using common.io;
 using System.Windows.Media.Imaging;
 using System.Windows.Controls;
+using OZWPFViewer.viewer;
 class z6sZ : z3sZ
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using java.sql;
 
 /// <summary>
 /// One-row system data source: dates, times, page numbers and user details, all as text.

@@ -1,4 +1,5 @@
 using System;
+using OZWPFViewer.viewer;
 
 /// <summary>
 /// Holds one report image, either decoded up front or fetched lazily by address, and converts its
@@ -231,6 +232,22 @@ internal class z8iZ
 	public ztBZ getImage()
 	{
 		return getImage(null);
+	}
+	public ztBZ Xygq()
+	{
+		return getImage();
+	}
+	public int XCDq()
+	{
+		return getImageWidth();
+	}
+	public int XBDq()
+	{
+		return getImageHeight();
+	}
+	public string XFDq()
+	{
+		return getUrl();
 	}
 	/// <summary>
 	/// Returns the image if ready, retries once in the calling thread after a failure while a

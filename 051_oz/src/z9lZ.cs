@@ -1590,6 +1590,7 @@ internal class z9lZ
     public const int x7FbQ = 2229647;
     public const int x8FbQ = 2229648;
     public const int x9FbQ = 2229649;
+    public const int xaGbQ = 2229650;
     public const int xbGbQ = 2229651;
     public const int xcGbQ = 2229652;
     public const int xdGbQ = 2229653;

@@ -1,5 +1,4 @@
 using System;
-using oz.client.dataset;
 using oz.client.util;
 //
 //collection of zBkZ (can be zDkZ or zEkZ)

@@ -1,5 +1,4 @@
 using System;
-using oz.client.dataset;
 using oz.client.util;
 /// <summary>
 /// Single label seen along x: position is its left edge and size its width; it never absorbs other

@@ -1,5 +1,4 @@
 using System;
-using oz.client.dataset;
 using oz.client.util;
 /// <summary>
 /// Single label seen along y: position is its top and size its height; it never absorbs other

@@ -1,4 +1,3 @@
-using oz.client.dataset;
 using oz.client.util;
 /// <summary>
 /// Root of one label layout pass; min and max start as the plot bounds and labels are spread within

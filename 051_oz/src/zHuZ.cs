@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
+using OZWPFViewer.viewer;
 
 internal class zHuZ : z3sZ
 {

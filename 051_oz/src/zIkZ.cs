@@ -1,4 +1,3 @@
-using oz.client.dataset;
 using oz.client.util;
 using oz.client.shape.cmd;
 /// <summary>

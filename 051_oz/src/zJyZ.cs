@@ -1,8 +1,3 @@
-using common.debug;
-using common.serialize;
-using common.serialize.@string;
-using common.serialize.@string.@char;
-using oz.viewer.ctype;
 
 /// <summary>
 /// The range and precision start at zero. The array limit defaults to 1000.

@@ -2,9 +2,7 @@ using System.Text;
 using System.Windows.Controls;
 
 using oz.viewer.doc;
-using oz.viewer.objects.CaptionParser;
 
-using com.ozstar.ozwebcore.Delegates;
 
 using common.io;
 

@@ -1,13 +1,8 @@
 using oz.viewer.frame;
 
-using system.runtime.interopservices;
 
-using system.text;
 
-using common.communication;
-using common.communication.envelope;
 
-using system.util;
 
 internal class zLxZ
 {

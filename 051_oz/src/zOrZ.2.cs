@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using oz.viewer.doc.design;
 
-using zmDesignModule;
-using java.lang;
 using java.util;
 
 internal partial class zOrZ

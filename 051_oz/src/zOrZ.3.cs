@@ -1,4 +1,5 @@
 using System;
+using OZWPFViewer.viewer;
 
 internal partial class zOrZ
 {

@@ -1,7 +1,4 @@
-using oz.graph;
 using oz.viewer.error;
-using common.serialize.@string.@char;
-using common.data;
 /// <summary>
 /// Plain holder. The integer starts at zero and both containers start empty.
 /// </summary>

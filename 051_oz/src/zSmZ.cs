@@ -1,6 +1,5 @@
 using System;
-using oz.cframework.cp.spp.drawing;
-using oz.viewer.canvas.wpf;
+using OZWPFViewer.viewer;
 
 internal class zSmZ:zTmZ{
 #region zSmZ

@@ -1,4 +1,3 @@
-using common.serialize.@string.@char;
 
 
 internal class zSyZ

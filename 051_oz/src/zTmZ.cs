@@ -231,13 +231,26 @@ internal class zTmZ : z9lZ, ILabel
     public void setFontWidth(int width) { xmKbQ = xmKbQ.PutInt(xSFbQ, width); }
     public int X6dbq() { return xmKbQ.GetInt(xSFbQ); }
 
+    /// <summary>Font style bits: 1 bold, 2 italic; decoration bits (key xaGbQ): 1 underline,
+    /// 2 strike-out.</summary>
+    public bool isFontBold() { return (X2dbq() & 1) != 0; }
+    public void setFontBold(bool b) { setFontStyle(b ? X2dbq() | 1 : X2dbq() & ~1); }
+    public bool isFontItalic() { return (X2dbq() & 2) != 0; }
+    public void setFontItalic(bool b) { setFontStyle(b ? X2dbq() | 2 : X2dbq() & ~2); }
+    private int fontDecoration() { return xmKbQ.ContainKey(xaGbQ) ? xmKbQ.GetInt(xaGbQ) : 0; }
+    public bool isFontUnderline() { return (fontDecoration() & 1) != 0; }
+    public void setFontUnderline(bool b) { xmKbQ = xmKbQ.PutInt(xaGbQ, b ? fontDecoration() | 1 : fontDecoration() & ~1); }
+    public bool isFontStrikeOut() { return (fontDecoration() & 2) != 0; }
+    public void setFontStrikeOut(bool b) { xmKbQ = xmKbQ.PutInt(xaGbQ, b ? fontDecoration() | 2 : fontDecoration() & ~2); }
+
     public z7iZ getOZFont()
     {
-        return new z7iZ(XZdbq(), X2dbq(), X1dbq(), X6dbq(), 0, false);
+        return new z7iZ(XZdbq(), X2dbq(), X1dbq(), X6dbq(), fontDecoration(), false);
     }
 
     public void setOZFont(z7iZ f)
     {
+        xmKbQ = xmKbQ.PutInt(xaGbQ, f.XkDq());
         setFontName(f.getName());
         setFontStyle(f.XjDq());
         setFontSize(f.getSize());
@@ -282,9 +295,28 @@ internal class zTmZ : z9lZ, ILabel
     public void setAutoSize(bool b) { xmKbQ = xmKbQ.PutBool(x8FbQ, b); }
     public override bool isAutoSize() { return xmKbQ.ContainKey(x8FbQ) && xmKbQ.GetBool(x8FbQ); }
     public void setAutoSmaller(bool b) { xmKbQ = xmKbQ.PutBool(x9FbQ, b); }
+    public bool isAutoSmaller() { return xmKbQ.ContainKey(x9FbQ) && xmKbQ.GetBool(x9FbQ); }
 
     public void setAutoFontSize(int i) { xmKbQ = xmKbQ.PutInt(xBFbQ, i); }
     public int getAutoFontSize() { return xmKbQ.GetInt(xBFbQ); }
+
+    /// <summary>
+    /// Name of a word wrap type: "Default" for 1, else the names of its bits joined by commas
+    /// (2 IgnoreSpace, 4 NonAsciiWord).
+    /// </summary>
+    public static string getWordWrapTypeString(int type)
+    {
+        string s = "";
+        if ((type & 2) != 0)
+        {
+            s = "IgnoreSpace";
+        }
+        if ((type & 4) != 0)
+        {
+            s = s.Length == 0 ? "NonAsciiWord" : s + ",NonAsciiWord";
+        }
+        return s.Length == 0 ? "Default" : s;
+    }
 
     //=========================================================================
     // Effect

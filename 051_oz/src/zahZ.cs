@@ -1,5 +1,9 @@
+global using zahZ = ParameterList;
+global using OZCParamList = ParameterList;
 using System.Collections.Generic;
 using System.Text;
+using TextUtil = zyuZ;
+using UrlCodec = zwyZ;
 
 
 /// <summary>
@@ -12,7 +16,7 @@ class ParameterList {
 
 	public ParameterList() {}
 
-    public ParameterList(CMap<string, string> p) {
+    public ParameterList(z1uZ<string, string> p) {
         foreach (KeyValuePair<string, string> pair in p) {
             this.Add(pair.Key, pair.Value);
         }
@@ -68,6 +72,22 @@ class ParameterList {
 		return paramList.Count;
 	}
 
+	public int XDrq() {
+		return size();
+	}
+
+	public int GetCount() {
+		return size();
+	}
+
+	public void XErq() {
+		clear();
+	}
+
+	public void RemoveAll() {
+		clear();
+	}
+
 	public ParameterPair ElementAt(int index) {
 		return paramList[index];
 	}
@@ -93,7 +113,7 @@ class ParameterList {
 		int cnt = size();
 		for(int i = 0; i < cnt; ++i) {
 			ParameterPair sp = ElementAt(i);
-			if (StringUtil.equals(sp.name, name)) {
+			if (TextUtil.equals(sp.name, name)) {
 			    sp.value = value;
 			    paramList[i] = sp;
 				paramMap[name] = value;
@@ -150,4 +170,9 @@ class ParameterList {
 class ParameterPair {
 	public string name;
     public string value;
+
+	public string xqQ {
+		get { return name; }
+		set { name = value; }
+	}
 }

@@ -1,3 +1,4 @@
+using OZWPFViewer.viewer;
 class zbuZ
 {
     private zcuZ m_ppt;

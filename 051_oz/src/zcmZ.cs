@@ -1,6 +1,4 @@
-using common.util;
 using common.io;
-using oz.json;
 using Xceed.Wpf.Toolkit;
 using oz.client.util;
 

@@ -1,7 +1,5 @@
 using System.Text;
-using common.util;
 using common.io;
-using oz.json;
 
 
 internal class zdnZ : zSmZ

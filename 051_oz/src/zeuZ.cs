@@ -2,6 +2,7 @@ using oz.viewer.error;
 using oz.viewer.frame;
 using oz.viewer.opt;
 using oz.viewer.report;
+using OZWPFViewer.viewer;
 
 /// <summary>
 /// Exports report pages as SVG: one file per page, all pages stacked vertically in one file, or a

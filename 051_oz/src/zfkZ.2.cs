@@ -1,7 +1,6 @@
 #region Using directives
 
 using oz.client.util;
-using oz.client.view;
 using System.Windows;
 
 

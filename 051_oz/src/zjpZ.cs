@@ -6,9 +6,6 @@ using oz.viewer.frame;
 using oz.viewer.opt;
 using oz.viewer.report;
 using oz.viewer.util;
-using oz.viewer.util.os;
-using oz.viewer.xshell.repositoryagent;
-using oz.viewer.zi;
 using common.io.file;
 
 /// <summary>

@@ -38,6 +38,12 @@ internal class zkBZ
         sb.Append(v.ToString("0.#######", CultureInfo.InvariantCulture));
     }
 
+    /// <summary>The value written with float precision.</summary>
+    public void writeFloat(double v)
+    {
+        writeFloat((float)v);
+    }
+
     public void writeDouble(double v)
     {
         sb.Append(v.ToString("0.###############", CultureInfo.InvariantCulture));

@@ -1,6 +1,4 @@
 using System;
-using common.compatible;
-using java.lang;
 using oz.client.util;
 using oz.cframework.cp;
 using oz.cframework.cp.client;

@@ -1,12 +1,5 @@
 using System;
 using System.Text;
-using common.script;
-using common.util;
-using oz.awt;
-using oz.awt.exform;
-using oz.awt.page;
-using oz.awt.util;
-using oz.client.pagectrl;
 using oz.client.util;
 
 internal class OZURLInfo

@@ -1,6 +1,5 @@
 using oz.viewer.view;
 using oz.cframework.cp.io;
-using oz.cframework.cp.util;
 using oz.util.ui;
 using System;
 using System.Windows;

@@ -10,6 +10,7 @@ using oz.viewer.report;
 using oz.viewer.frame;
 using common.io.file;
 using System.Drawing.Imaging;
+using OZWPFViewer.viewer;
 
 /// <summary>
 /// Writes report pages as TIFF. With the save-one-file export option the multipage writer is kept

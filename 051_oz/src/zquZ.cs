@@ -4,12 +4,8 @@ using oz.viewer.error;
 
 using oz.viewer.frame;
 using oz.viewer.opt;
-using common.@string;
-using common.@string.@char;
-using common.serialize.@string;
 using common.io.file;
 
-using oz.viewer.dialog;
 
 /// <summary>
 /// Exports report pages as WordML. Page markup is collected in contentList and written out when a

@@ -4,7 +4,6 @@ using oz.util.ui;
 using System;
 using System.Windows.Controls;
 using System.Windows.Input;
-using oz.cframework.cp.util;
 using System.Windows;
 using System.Windows.Media;
 

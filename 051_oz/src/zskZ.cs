@@ -1,5 +1,4 @@
 using System;
-using oz.client.dataset;
 using oz.client.util;
 /// <summary>
 /// Bar shape that also draws error-bar whiskers at two stored positions; a NaN position skips that

@@ -1,5 +1,4 @@
 using System;
-using oz.client.dataset;
 using oz.client.util;
 /// <summary>
 /// Bar variant whose label anchors use the horizontal extent: center, xCibQ edge or xDibQ edge,

@@ -1,9 +1,4 @@
-using ISharePaint;
-using OZ_Controls;
-using RotateData;
 using oz.client.shape.chart.cmd;
-using oz.client.shape.chart.v3.basechart;
-using HighRock_Tooltip;
 using oz.client.util;
 using common.io;
 using System;

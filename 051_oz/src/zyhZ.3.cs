@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Media;
 using System.Windows.Controls;
 using OZWPFViewer_Lib;
-using OZWPFViewer_Main;
 
 internal partial class zyhZ : zzhZ
 {

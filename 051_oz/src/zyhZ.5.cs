@@ -222,16 +222,6 @@ internal partial class zyhZ
         return GetUniExtent(c.ToString());
     }
 
-    /// <summary>The widest character of the text, in document units.</summary>
-    public double GetTextMaxCharWidth(string s)
-    {
-        double max = 0;
-        foreach (char c in s)
-        {
-            max = System.Math.Max(max, GetCharExtent(c));
-        }
-        return max;
-    }
 
     /// <summary>
     /// Adds to the open path the arc of the ellipse in x1, y1, x2, y2 (document units) from the

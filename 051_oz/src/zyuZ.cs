@@ -48,7 +48,8 @@ internal static partial class zyuZ
     /// <summary>Rounds a coordinate to the whole unit, half up.</summary>
     public static double unit_round(double d) { return Math.Floor(d + 0.5); }
 
-    public static double UNIT_ROUND(double d) { return unit_round(d); }
+    /// <summary>The coordinate rounded to a whole unit, half up.</summary>
+    public static int UNIT_ROUND(double d) { return (int)Math.Floor(d + 0.5); }
 
     /// <summary>True when both coordinates round to the same whole unit.</summary>
     public static bool unit_round_comp(double a, double b) { return unit_round(a) == unit_round(b); }
@@ -867,6 +868,24 @@ internal static partial class zyuZ
     public static void println(string s) { Console.WriteLine(s); }
 
     public static void println(object o) { Console.WriteLine(valueOf(o)); }
+
+    /// <summary>Writes the text, formatted as String.Format does, to the console.</summary>
+    public static void printf(string format, params object[] args) { Console.Write(args.Length == 0 ? format : string.Format(format, args)); }
+
+    /// <summary>
+    /// A server time (milliseconds since 1970, or a date and time in UTC) as local time
+    /// "yyyy-MM-dd HH:mm:ss"; text that is neither comes back as it is.
+    /// </summary>
+    public static string ToLocalTimeFormat(string utc)
+    {
+        long ms;
+        DateTime t;
+        if (long.TryParse(utc, out ms))
+            t = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(ms);
+        else if (!DateTime.TryParse(utc, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal, out t))
+            return utc;
+        return t.ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+    }
 
     public static void println_debug(string s) { SEND_DEBUG(s); }
 

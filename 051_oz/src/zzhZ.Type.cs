@@ -848,13 +848,72 @@ internal abstract class zzhZ : IDisposable
 
     #region images
 
-    /// <summary>The image stretched over the box, through drawImage_ in device units.</summary>
+    /// <summary>The image placed in the box by imageStyle (see drawOZImage_).</summary>
     public virtual void drawOZImage(z8iZ image, double x, double y, double cx, double cy, int imageStyle)
     {
         if (image == null) return;
-        ztBZ picture = image.getImage();
+        ztBZ picture = image.Xygq();
         if (picture == null) return;
-        drawImage_(picture, image.getUrl(), stoz_x(x), stoz_y(y), stoz(cx), stoz(cy), 0, 0, image.getImageWidth(), image.getImageHeight());
+        drawOZImage_(picture, image.XFDq(), x, y, cx, cy, image.XCDq(), image.XBDq(), imageStyle);
+    }
+
+    /// <summary>
+    /// The image of natural size w, h (document units) placed in the box by style: 0 at its size
+    /// from the top left, cut at the box; 1 centred across, 2 centred down, 3 centred both ways;
+    /// 4 as large as fits keeping its shape, centred; 5 stretched over the box; 6 and 7 covering
+    /// the box (7 keeping its shape, cut at the box). Other styles stretch over the box.
+    /// </summary>
+    public void drawOZImage_(ztBZ image, string url, double x, double y, double cx, double cy, int w, int h, int style)
+    {
+        if (image == null || cx <= 0 || cy <= 0) return;
+        int pw = image.getWidth(), ph = image.getHeight();
+        double dx = x, dy = y, dw = cx, dh = cy;
+        double sx = 0, sy = 0, sw = pw, sh = ph;
+        if (w <= 0 || h <= 0) style = 5;
+        switch (style)
+        {
+            case 0:
+            case 1:
+            case 2:
+            case 3:
+                dw = w;
+                dh = h;
+                if (style == 1 || style == 3) dx = x + (cx - w) / 2;
+                if (style == 2 || style == 3) dy = y + (cy - h) / 2;
+                // The part outside the box is cut off, from the image as well.
+                double left = Math.Max(dx, x), top = Math.Max(dy, y);
+                double right = Math.Min(dx + dw, x + cx), bottom = Math.Min(dy + dh, y + cy);
+                if (right <= left || bottom <= top) return;
+                sx = (left - dx) / dw * pw;
+                sy = (top - dy) / dh * ph;
+                sw = (right - left) / dw * pw;
+                sh = (bottom - top) / dh * ph;
+                dx = left;
+                dy = top;
+                dw = right - left;
+                dh = bottom - top;
+                break;
+            case 4:
+                {
+                    double scale = Math.Min(cx / w, cy / h);
+                    dw = w * scale;
+                    dh = h * scale;
+                    dx = x + (cx - dw) / 2;
+                    dy = y + (cy - dh) / 2;
+                }
+                break;
+            case 7:
+                {
+                    // Covers the box keeping the shape; the overflow is cut from the image.
+                    double scale = Math.Max(cx / w, cy / h);
+                    sw = pw * (cx / (w * scale));
+                    sh = ph * (cy / (h * scale));
+                    sx = (pw - sw) / 2;
+                    sy = (ph - sh) / 2;
+                }
+                break;
+        }
+        drawImage_(image, url, stoz_x(dx), stoz_y(dy), stoz(dw), stoz(dh), (int)zyuZ._round(sx), (int)zyuZ._round(sy), (int)zyuZ._round(sw), (int)zyuZ._round(sh));
     }
 
     #endregion
@@ -879,6 +938,29 @@ internal abstract class zzhZ : IDisposable
 
     /// <summary>The height of the selected font in document units.</summary>
     public double XOvq() { return Metrics().tmHeight * 72 / xH2Q; }
+
+    /// <summary>The same as XOvq: the height of a line of the selected font.</summary>
+    public double GetLineAdvance() { return XOvq(); }
+
+    /// <summary>The same as XLvq.</summary>
+    public double GetAscent() { return XLvq(); }
+
+    /// <summary>The same as XNvq.</summary>
+    public double GetDescent() { return XNvq(); }
+
+    /// <summary>The same as XPvq.</summary>
+    public int GetTextLineColor() { return XPvq(); }
+
+    /// <summary>The widest character of the text in the selected font, in document units.</summary>
+    public double GetTextMaxCharWidth(string s)
+    {
+        double max = 0;
+        foreach (char c in s)
+        {
+            max = Math.Max(max, GetUniExtent(c.ToString()));
+        }
+        return max;
+    }
 
     /// <summary>The running extents of the characters of s on hdc, in device units.</summary>
     public void OZGetTextExtentExPoint(IntPtr hdc, string s, int[] extents)

@@ -740,7 +740,7 @@ internal class zzmZ : zUmZ {
     /// early.
     /// </summary>
     public override void BindInputValue() {
-        valnolin.viewer.doc.OZCViewerReportDoc doc = this.xmjbQ.Xwkbq();
+        oz.viewer.doc.OZCViewerReportDoc doc = this.xmjbQ.Xwkbq();
         if (this.xmjbQ.xZWbQ != null) {
             zAmZ group = this.XE7q();
             string paramName = "";

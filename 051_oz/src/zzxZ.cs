@@ -26,6 +26,14 @@ internal class zzxZ : Exception
     }
 
     /// <summary>
+    /// The error kind.
+    /// </summary>
+    public int xd8cQ
+    {
+        get { return kind; }
+    }
+
+    /// <summary>
     /// The message with the script position.
     /// </summary>
     public string getMessage()

@@ -112,7 +112,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility {
             // The fields are filled into a new object, so callers always get a non-null result
             // with its own AccountT.
             MngcoFundSchResultVO resultVO = new MngcoFundSchResultVO();
-            using (FLEDCdSrchWSPortTypeClient proxy = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS;")) {
+            using (FLEDCdSrchWSPortTypeClient proxy = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS")) {
                 FundSrchResultVO container = proxy.searchMngcoByFundCustno(fundCustno);
                 resultVO.account.Acopno = container.mngcoAcopno;
                 resultVO.account.Acopseq = container.mngcoAcopseq;

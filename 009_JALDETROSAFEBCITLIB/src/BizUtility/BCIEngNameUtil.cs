@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility {
             infoVO.acopno = acopno;
             infoVO.acopseq = acopseq;
             infoVO.schType = "0";
-            using (FLEDCdSrchWSPortTypeClient xxCI60036010 = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS;")) {
+            using (FLEDCdSrchWSPortTypeClient xxCI60036010 = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS")) {
                 xxCI60036010.searchEngNameInfo(ref infoVO);
             }
             return infoVO.engNm;
@@ -27,7 +27,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility {
             EngNameInfoVO infoVO = new EngNameInfoVO();
             infoVO.fundCd = code;
             infoVO.schType = "1";
-            using (FLEDCdSrchWSPortTypeClient xxCI60036010 = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS;")) {
+            using (FLEDCdSrchWSPortTypeClient xxCI60036010 = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS")) {
                 xxCI60036010.searchEngNameInfo(ref infoVO);
             }
             return infoVO.engNm;
@@ -40,7 +40,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility {
             EngNameInfoVO infoVO = new EngNameInfoVO();
             infoVO.fundCd = code;
             infoVO.schType = "2";
-            using (FLEDCdSrchWSPortTypeClient xxCI60036010 = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS;")) {
+            using (FLEDCdSrchWSPortTypeClient xxCI60036010 = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS")) {
                 xxCI60036010.searchEngNameInfo(ref infoVO);
             }
             return infoVO.engNm;

@@ -11,7 +11,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility {
         public static FeePaymInfoVO getFeePaymInfo(string fundCd) {
             FeePaymInfoVO vo = new FeePaymInfoVO();
             vo.fundCd = fundCd;            
-            using (FLEDCdSrchWSPortTypeClient proxy = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS;")) {
+            using (FLEDCdSrchWSPortTypeClient proxy = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS")) {
                 proxy.searchFeePaymInfo(ref vo);
             }
             return vo;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility {
             // Fixed fee code sent with every account-based lookup. The custno overload does not
             // send it.
             vo.bizfnFeeCd = "50501";
-            using (FLEDCdSrchWSPortTypeClient proxy = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS;")) {
+            using (FLEDCdSrchWSPortTypeClient proxy = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS")) {
                 VirtuAcNoInfoVO[] result = proxy.searchAcntbyVirtuAcInfo(vo);
                 return result;
             }
@@ -49,7 +49,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility {
 
             VirtuAcNoInfoVO vo = new VirtuAcNoInfoVO();
             vo.custno = Int32.Parse(custno);
-            using (FLEDCdSrchWSPortTypeClient proxy = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS;")) {
+            using (FLEDCdSrchWSPortTypeClient proxy = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS")) {
                 VirtuAcNoInfoVO[] result = proxy.searchAcntbyVirtuAcInfo(vo);
                 return result;
             }

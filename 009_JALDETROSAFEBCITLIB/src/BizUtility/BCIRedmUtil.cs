@@ -549,7 +549,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
         }
         #endregion 정렬 (RedmSortComparer)
 
-#if JOB_DATE_UTIL // the framework's job-date calendar (JALDETRODateUtil.GetCurrentJobDateString) is in no part; nothing calls this
         #region 그리드 KSD날짜 컬럼 날짜 기본값
         /// <summary>
         /// 그리드 KSD날짜 컬럼 날짜 기본값
@@ -575,7 +574,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
             return date;
         }
         #endregion 그리드 KSD날짜 컬럼 날짜 기본값 
-#endif
 
         #region 화면 안내 메세지
         /// <summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.SAFE.BCM.TLIB.COMN.CustBrCmmInfoSchWS;
+using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 
 namespace JALDETRO.SAFE.BCM.TLIB.UserControl
 {

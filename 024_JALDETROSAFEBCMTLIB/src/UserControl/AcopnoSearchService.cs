@@ -3,7 +3,6 @@ using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.SAFE.BCM.TLIB.IODA.AcopWS;
 
-using IF = JALDETRO.UIFramework.Infrastructure.Composition;
 using UI = JALDETRO.UIFramework.UI;
 
 namespace JALDETRO.SAFE.BCM.TLIB.UserControl

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.SAFE.BCM.TLIB.COMN.CustBrCmmInfoSchWS;
+using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -102,7 +102,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.UserControl
                 {
                     resVO = portType.retrieveCustBrDeptList(schVo);
                 }
-                catch (Exception ex)
+                catch (System.Exception ex)
                 {
                     // Rethrowing with "throw ex" resets the exception's stack trace to this line.
                     throw ex;

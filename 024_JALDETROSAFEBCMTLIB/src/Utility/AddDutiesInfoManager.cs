@@ -4,7 +4,7 @@ using System.Linq;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.SAFE.BCM.TLIB.UserControl;
 using JALDETRO.UIFramework;
-using JALDETRO.SAFE.BCM.TLIB.COMN.CustBrCmmInfoSchWS;
+using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.UI.Controls;
 using System.Windows;

@@ -147,7 +147,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
         /// </summary>
         /// <param name="objs">체크할 객체</param>
         /// <returns>모두공백또는 0할 경우 true</returns>
-        public static bool CheckEmptyNZero(string[] objs)
+        public static bool CheckEmptyNZero(params string[] objs)
         {
             // An empty array returns true, because no element is nonblank or nonzero.
             bool ind = true;

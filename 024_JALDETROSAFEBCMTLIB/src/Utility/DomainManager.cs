@@ -2,14 +2,11 @@ using System;
 using System.Windows;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
-using JALDETRO.SAFE.BCM.TLIB.COMN.CustBrCmmInfoSchWS;
+using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using System.Collections;
-using JALDETRO.UIFramework.JALDETROAppLogic;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Multilingual;
-using JALDETRO.UIFramework.Common;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.UI.Helpers;
 using JALDETRO.UIFramework.DataModel;
 using System.Web;
 

@@ -1,16 +1,12 @@
-using JALDETRO.SAFE.BCM.TLIB.COMN.IndiCustSchWS;
 using JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.UI.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using JALDETRO.UIFramework.UI.CustomControls;
-using JALDETRO.UIFramework.UI.Framework.Controls;
 
 namespace JALDETRO.SAFE.BCM.TLIB.Utility
 {

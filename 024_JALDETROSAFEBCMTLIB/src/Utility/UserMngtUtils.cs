@@ -17,6 +17,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
         /// </summary>
         private const int CLOS_STD_TTM = 180000; // 기준마감시간(오후6시);
 
+#if PRGM_MENU_UTILS
         #region 특정 프로그램에 대한 유효성 검증
 
         /// <summary>
@@ -95,6 +96,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
         }
 
         #endregion
+#endif
 
 
         #region [업무 마감 시간 확인]

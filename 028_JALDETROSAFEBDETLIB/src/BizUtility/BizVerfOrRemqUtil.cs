@@ -52,10 +52,10 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                 finally
                 {
                     if (proxy != null)
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                 }
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 // Errors are reported to the user here and are not rethrown, so a failure reaches
                 // the caller only as a null return.
@@ -100,10 +100,10 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                 finally
                 {
                     if (proxy != null)
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                 }
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 JALDETROCommonMessage.ProcessException(exception);
             }
@@ -144,10 +144,10 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                 finally
                 {
                     if (proxy != null)
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                 }
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 JALDETROCommonMessage.ProcessException(exception);
             }
@@ -194,10 +194,10 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                 finally
                 {
                     if (proxy != null)
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                 }
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 JALDETROCommonMessage.ProcessException(exception);
             }
@@ -246,10 +246,10 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                 finally
                 {
                     if (proxy != null)
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                 }
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 JALDETROCommonMessage.ProcessException(exception);
             }
@@ -287,10 +287,10 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                 finally
                 {
                     if (proxy != null)
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                 }
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 JALDETROCommonMessage.ProcessException(exception);
             }
@@ -329,10 +329,10 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                 finally
                 {
                     if (proxy != null)
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                 }
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 JALDETROCommonMessage.ProcessException(exception);
             }
@@ -378,7 +378,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             finally
             {
                 if (proxy != null)
-                    proxy.Dispose();
+                    ((IDisposable)proxy).Dispose();
             }
             return acbookRemqSum;
 
@@ -417,7 +417,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             finally
             {
                 if (proxy != null)
-                    proxy.Dispose();
+                    ((IDisposable)proxy).Dispose();
             }
             return fundLdgrRemqSum;
 

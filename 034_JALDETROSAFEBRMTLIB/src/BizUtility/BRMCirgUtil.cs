@@ -458,7 +458,6 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
             }
         }
         #endregion
-#if JOB_DATE_UTIL // the framework's job-date calendar (JALDETRODateUtil.GetCurrentJobDateString, JobDate) is in no part
         #region 그리드 DTP
         public static string GridDateTimeSetting(JALDETRODateTimePicker dtp)
         {
@@ -480,7 +479,6 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
             return sDay;
         }
         #endregion
-#endif
         #region 메세지창 표시
         public class MessageType
         {

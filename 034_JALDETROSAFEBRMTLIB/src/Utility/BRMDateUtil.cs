@@ -191,7 +191,6 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
 
             return strDate;
         }
-#if JALDETRO_DATE_UTIL // the framework's current date, JALDETRODateUtil.GetCurrentDate(), is in no part
         /// <summary>
         /// 오늘일자를 format에 맞게 반환하는 메소드
         /// <param name="format">format정보</param>
@@ -217,7 +216,6 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
         {
             return JALDETRODateUtil.GetCurrentDate();
         }
-#endif
         /// <summary>
         /// 일자정보를 포맷정보에 맞게 반환하는 메소드
         /// </summary>

@@ -10,9 +10,10 @@ namespace JALDETRO.UIFramework.FxExtension
     public static class ProcessExtension
     {
         /// <summary>
-        /// Starts the program and returns what it wrote: its standard output, then its standard
-        /// error, each when redirected. timeoutMinutes 0 waits until the program ends; past a
-        /// longer limit the program is killed and exitCode is -1.
+        /// Starts the program and returns its standard output (when redirected), which the callers
+        /// parse (the module lookup's list) or show; the standard error (when redirected) follows
+        /// it only when the program failed (exitCode not 0). timeoutMinutes 0 waits until the
+        /// program ends; past a longer limit the program is killed and exitCode is -1.
         /// </summary>
         public static string Execute(string fileName, string workingDirectory, string arguments, int timeoutMinutes,
             bool createNoWindow, bool redirectStandardOutput, bool redirectStandardError, out int exitCode)
@@ -56,7 +57,7 @@ namespace JALDETRO.UIFramework.FxExtension
                 }
             }
 
-            return output.ToString() + error.ToString();
+            return exitCode == 0 ? output.ToString() : output.ToString() + error.ToString();
         }
     }
 }

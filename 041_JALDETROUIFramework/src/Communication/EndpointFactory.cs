@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using JALDETRO.UIFramework.DataModel.Properties;
 
 namespace JALDETRO.UIFramework.Communication
@@ -9,7 +10,8 @@ namespace JALDETRO.UIFramework.Communication
     /// The key is the service's name, the start of its contract's ConfigurationName
     /// ("FLED.CdSrchWS"); the address is the settings' WEB_SERVICE_URL filled with
     /// WEB_SERVICE_IP_ADDRESS and the key, and the binding is the framework's SOAP binding
-    /// (as the file transfer's, but with text encoding).
+    /// (as the file transfer's, but with text encoding). Its calls carry the session (fileInspector)
+    /// and are timed (CallTimeInspector).
     /// </summary>
     public static class EndpointFactory
     {
@@ -42,13 +44,21 @@ namespace JALDETRO.UIFramework.Communication
                 binding.Security.Mode = BasicHttpSecurityMode.Transport;
             }
             binding.MaxReceivedMessageSize = MaxReceivedMessageSize;
+            // A string or array in the reply may be as long as the reply itself.
+            binding.ReaderQuotas.MaxStringContentLength = MaxReceivedMessageSize;
+            binding.ReaderQuotas.MaxArrayLength = MaxReceivedMessageSize;
             if (timeoutSeconds.HasValue)
             {
                 binding.SendTimeout = TimeSpan.FromSeconds(timeoutSeconds.Value);
                 binding.ReceiveTimeout = TimeSpan.FromSeconds(timeoutSeconds.Value);
             }
 
-            return (T)Activator.CreateInstance(typeof(T), binding, new EndpointAddress(address));
+            T proxy = (T)Activator.CreateInstance(typeof(T), binding, new EndpointAddress(address));
+            ServiceEndpoint endpoint = (ServiceEndpoint)typeof(T).GetProperty("Endpoint").GetValue(proxy, null);
+            // Each call is timed and carries the session's cookie, as the file transfer's do.
+            endpoint.Behaviors.Add(new CallTimeInspector(key));
+            endpoint.Behaviors.Add(new fileInspector());
+            return proxy;
         }
 
         public static T GetExtendedProxy<T>(string key, BehaviorParameterT parameter, IWaitMessageBox waitMessageBox)

@@ -2,15 +2,15 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
-using System.Windows;
 using JALDETRO.UIFramework.DataModel;
 
 namespace JALDETRO.UIFramework.Communication
 {
     /// <summary>
-    /// Endpoint behaviour of the file-transfer clients: each request carries the session's shared
-    /// cookie (the application's, or CommunicationData's where no application runs) as its HTTP
-    /// Cookie header, so the server's log can tie the transfer to the session.
+    /// Endpoint behaviour of the file-transfer clients and of the clients EndpointFactory makes:
+    /// each request carries the session's shared cookie (the application's, or CommunicationData's
+    /// where no application runs) as its HTTP Cookie header, so the server ties the call to the
+    /// session.
     /// </summary>
     public class fileInspector : IEndpointBehavior, IClientMessageInspector
     {
@@ -33,9 +33,10 @@ namespace JALDETRO.UIFramework.Communication
 
         public object BeforeSendRequest(ref Message request, IClientChannel channel)
         {
-            string cookie = Application.Current == null
+            IApplication application = RunningApplication.Get();
+            string cookie = application == null
                 ? CommunicationData.SharedCookie
-                : (Application.Current as IApplication).SharedCookie;
+                : application.SharedCookie;
             if (string.IsNullOrEmpty(cookie))
             {
                 return null;

@@ -1,4 +1,3 @@
-using CGFormat;
 
 namespace OZWPFViewer_Lib
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using oz.pluginpack.client;
 using System.Windows;
 
 namespace OZWPFViewer_Lib

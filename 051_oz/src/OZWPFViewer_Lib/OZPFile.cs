@@ -4,10 +4,7 @@ using System.Runtime.CompilerServices;
 using java.io;
 using common.io.Zip;
 using common.io;
-using javax.xml.parsers;
-using java.security;
 using java.util;
-using OZWPFViewer_Lib.util;
 using CStdStrUtil = zYuZ;
 using CStdLibrary = zyuZ;
 

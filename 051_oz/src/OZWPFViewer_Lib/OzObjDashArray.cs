@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using OZWPFViewer_Lib.common.io;
 
 namespace OZWPFViewer_Lib
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using OZWPFViewer_Lib.common.io;
 using System.IO;
 
 namespace OZWPFViewer_Lib

@@ -1,5 +1,4 @@
 using System.Windows.Media;
-using CGFormat;
 
 
 namespace OZWPFViewer_Lib

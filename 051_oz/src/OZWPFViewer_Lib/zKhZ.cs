@@ -1,5 +1,4 @@
 using System;
-using Daldalix.Util;
 
 
 namespace OZWPFViewer_Lib {

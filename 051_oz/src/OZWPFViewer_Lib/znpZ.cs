@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using oz.viewer.ozstiff;
 
 namespace OZWPFViewer_Lib
 {

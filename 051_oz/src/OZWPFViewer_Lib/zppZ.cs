@@ -1,4 +1,3 @@
-using oz.viewer.ozstiff;
 
 namespace OZWPFViewer_Lib
 {

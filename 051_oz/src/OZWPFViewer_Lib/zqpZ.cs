@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using oz.viewer.ozstiff;
 using System.Windows.Controls;
 
 namespace OZWPFViewer_Lib

@@ -10,8 +10,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using Microsoft.Win32.SafeHandles;
 
-using Daldalix.Util;
-using Daldalix.Graphic;
 
 	internal partial class zyhZ:zzhZ {
 	

@@ -395,7 +395,7 @@ using oz.client.util;
             else if (zYuZ.equals(name, "PAPERWIDTH") == true)
                 xtSbQ.SetReportSize(new zcjZ(zyuZ._ttof(v), xtSbQ.GetReportSize().xHibQ));
             else if (zYuZ.equals(name, "PAPERHEIGHT") == true)
-                xtSbQ.SetReportSize(new oz.zcjZ(xtSbQ.GetReportSize().xGibQ, zyuZ._ttof(v)));
+                xtSbQ.SetReportSize(new zcjZ(xtSbQ.GetReportSize().xGibQ, zyuZ._ttof(v)));
             else if (zYuZ.equals(name, "LEFTMARGIN") == true)
             {
                 // The margin is read, one side is changed, and it is written back, so the other
@@ -854,7 +854,7 @@ using oz.client.util;
                         sub_device.bind_(xLSbQ, xETbQ, xAUbQ, xJTbQ, xITbQ, xbUbQ, "", "");
                         // This is the same as xAUbQ = sub_device.xAUbQ + 1.
                         xAUbQ += sub_device.xAUbQ - xAUbQ + 1;
-                        xETbQ.setString(oz.zyuZ._toString(xAUbQ), 3);
+                        xETbQ.setString(zyuZ._toString(xAUbQ), 3);
                         ((z9mZ)iband).SetSubReport(sub_report);
                     }
                 }

@@ -1,7 +1,5 @@
 using System;
-using ozUtil3;
 using System.Windows;
-using ozDataSource;
 
 #pragma warning disable 0219
 

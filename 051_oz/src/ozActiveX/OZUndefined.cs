@@ -1,10 +1,8 @@
 using System;
-using ozUtil3;
 
 using Operator = System.String;
 using AFalse = System.Boolean;
 using ATrue = System.Boolean;
-using graph;
 
 namespace ozActiveX
 {

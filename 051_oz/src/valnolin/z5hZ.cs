@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
 
-using VALNOLIN;
-
-namespace VALNOLIN
-{
     /**
      * Join DataSet : execute join operation and OutJoin operation.
      */
@@ -2335,4 +2331,3 @@ namespace VALNOLIN
             }
         }
     }
-}

@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         private string userTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acNm {
             get {
                 return this.acNmField;
@@ -41,7 +41,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -53,7 +53,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -65,7 +65,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("svcCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcCdArrang {
             get {
                 return this.svcCdArrangField;
@@ -77,7 +77,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcRoleCd {
             get {
                 return this.svcRoleCdField;
@@ -89,7 +89,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tmnStopAcSchYn {
             get {
                 return this.tmnStopAcSchYnField;
@@ -101,7 +101,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userId {
             get {
                 return this.userIdField;
@@ -113,7 +113,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userType {
             get {
                 return this.userTypeField;

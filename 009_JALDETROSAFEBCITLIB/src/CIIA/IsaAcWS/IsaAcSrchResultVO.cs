@@ -23,7 +23,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         private string roleCdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acNm {
             get {
                 return this.acNmField;
@@ -35,7 +35,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int acopno {
             get {
                 return this.acopnoField;
@@ -47,7 +47,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -59,7 +59,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partiOrgCd {
             get {
                 return this.partiOrgCdField;
@@ -71,7 +71,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string roleCd {
             get {
                 return this.roleCdField;

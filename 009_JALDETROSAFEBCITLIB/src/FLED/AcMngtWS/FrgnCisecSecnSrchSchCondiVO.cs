@@ -25,7 +25,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         private string ofsfundLinkOrgAcnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string commonCd {
             get {
                 return this.commonCdField;
@@ -37,7 +37,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ofsfundIsin {
             get {
                 return this.ofsfundIsinField;
@@ -49,7 +49,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ofsfundLinkOrgTpcd {
             get {
                 return this.ofsfundLinkOrgTpcdField;
@@ -61,7 +61,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ofsfundSecnTpcd {
             get {
                 return this.ofsfundSecnTpcdField;
@@ -73,7 +73,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ofsfundSecnNm {
             get {
                 return this.ofsfundSecnNmField;
@@ -85,7 +85,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ofsfundLinkOrgAcno {
             get {
                 return this.ofsfundLinkOrgAcnoField;

@@ -37,7 +37,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         private string truscoAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string askOrgAcopno {
             get {
                 return this.askOrgAcopnoField;
@@ -49,7 +49,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string askOrgAcopseq {
             get {
                 return this.askOrgAcopseqField;
@@ -61,7 +61,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string invstObjOfsfundTpcd {
             get {
                 return this.invstObjOfsfundTpcdField;
@@ -73,7 +73,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ofsfundLinkOrgAcNm {
             get {
                 return this.ofsfundLinkOrgAcNmField;
@@ -85,7 +85,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ofsfundLinkOrgAcno {
             get {
                 return this.ofsfundLinkOrgAcnoField;
@@ -97,7 +97,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ofsfundLinkOrgTpcd {
             get {
                 return this.ofsfundLinkOrgTpcdField;
@@ -109,7 +109,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string orderOrgStdYn {
             get {
                 return this.orderOrgStdYnField;
@@ -121,7 +121,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schExcurSortType {
             get {
                 return this.schExcurSortTypeField;
@@ -133,7 +133,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string setlOrgStdYn {
             get {
                 return this.setlOrgStdYnField;
@@ -145,7 +145,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcRangeTpcd {
             get {
                 return this.svcRangeTpcdField;
@@ -157,7 +157,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string truscoAcopno {
             get {
                 return this.truscoAcopnoField;
@@ -169,7 +169,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string truscoAcopseq {
             get {
                 return this.truscoAcopseqField;

@@ -47,7 +47,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         private string userIdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acNm {
             get {
                 return this.acNmField;
@@ -59,7 +59,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizExecEmpAcopno {
             get {
                 return this.bizExecEmpAcopnoField;
@@ -71,7 +71,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizExecEmpAcopseq {
             get {
                 return this.bizExecEmpAcopseqField;
@@ -83,7 +83,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string biznmAcopno {
             get {
                 return this.biznmAcopnoField;
@@ -95,7 +95,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string biznmAcopseq {
             get {
                 return this.biznmAcopseqField;
@@ -107,7 +107,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string frMngodDt {
             get {
                 return this.frMngodDtField;
@@ -119,7 +119,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAcopno {
             get {
                 return this.mngcoAcopnoField;
@@ -131,7 +131,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAcopseq {
             get {
                 return this.mngcoAcopseqField;
@@ -143,7 +143,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string pefEmpAcopno {
             get {
                 return this.pefEmpAcopnoField;
@@ -155,7 +155,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string pefEmpAcopseq {
             get {
                 return this.pefEmpAcopseqField;
@@ -167,7 +167,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schExcurSortType {
             get {
                 return this.schExcurSortTypeField;
@@ -179,7 +179,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schType {
             get {
                 return this.schTypeField;
@@ -191,7 +191,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;
@@ -203,7 +203,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string toMngodDt {
             get {
                 return this.toMngodDtField;
@@ -215,7 +215,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string truscoAcopno {
             get {
                 return this.truscoAcopnoField;
@@ -227,7 +227,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string truscoAcopseq {
             get {
                 return this.truscoAcopseqField;
@@ -239,7 +239,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userId {
             get {
                 return this.userIdField;

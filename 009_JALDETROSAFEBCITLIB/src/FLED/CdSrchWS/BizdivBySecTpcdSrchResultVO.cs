@@ -17,7 +17,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         private string codevalueNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string codevalue {
             get {
                 return this.codevalueField;
@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string codevalueNm {
             get {
                 return this.codevalueNmField;

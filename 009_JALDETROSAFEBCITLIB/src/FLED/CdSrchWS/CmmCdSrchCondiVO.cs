@@ -17,7 +17,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         private string param2Field;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string param1 {
             get {
                 return this.param1Field;
@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string param2 {
             get {
                 return this.param2Field;

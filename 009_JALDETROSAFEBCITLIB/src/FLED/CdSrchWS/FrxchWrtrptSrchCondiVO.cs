@@ -17,7 +17,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         private string fx1000IncluYnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string frxchWrtrptTpCd {
             get {
                 return this.frxchWrtrptTpCdField;
@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fx1000IncluYn {
             get {
                 return this.fx1000IncluYnField;

@@ -25,7 +25,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         private string tmnSvcIncluYnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acNm {
             get {
                 return this.acNmField;
@@ -37,7 +37,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -49,7 +49,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -61,7 +61,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;
@@ -73,7 +73,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcRoleCd {
             get {
                 return this.svcRoleCdField;
@@ -85,7 +85,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tmnSvcIncluYn {
             get {
                 return this.tmnSvcIncluYnField;

@@ -19,7 +19,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         private string bicNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bic {
             get {
                 return this.bicField;
@@ -31,7 +31,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bicCd {
             get {
                 return this.bicCdField;
@@ -43,7 +43,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bicNm {
             get {
                 return this.bicNmField;

@@ -15,7 +15,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         private string bicNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bicNm {
             get {
                 return this.bicNmField;

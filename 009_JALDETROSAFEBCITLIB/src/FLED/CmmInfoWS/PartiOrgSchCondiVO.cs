@@ -19,7 +19,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         private string ofsfundPartiOrgTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string corpCustNm {
             get {
                 return this.corpCustNmField;
@@ -31,7 +31,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string corpCustno {
             get {
                 return this.corpCustnoField;
@@ -43,7 +43,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ofsfundPartiOrgTpcd {
             get {
                 return this.ofsfundPartiOrgTpcdField;

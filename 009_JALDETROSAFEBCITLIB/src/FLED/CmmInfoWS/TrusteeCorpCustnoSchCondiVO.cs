@@ -21,7 +21,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         private string fundCustnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -33,7 +33,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string corpCustNm {
             get {
                 return this.corpCustNmField;
@@ -45,7 +45,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string corpCustno {
             get {
                 return this.corpCustnoField;
@@ -57,7 +57,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundCustno {
             get {
                 return this.fundCustnoField;

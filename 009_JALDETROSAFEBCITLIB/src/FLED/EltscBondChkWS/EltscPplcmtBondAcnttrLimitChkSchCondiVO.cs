@@ -35,7 +35,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         private long trUnitAmtField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacd {
             get {
                 return this.accacdField;
@@ -47,7 +47,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -59,7 +59,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -71,7 +71,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string procTpcd {
             get {
                 return this.procTpcdField;
@@ -83,7 +83,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long qtaQty {
             get {
                 return this.qtaQtyField;
@@ -95,7 +95,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnCd {
             get {
                 return this.secnCdField;
@@ -107,7 +107,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string stdDt {
             get {
                 return this.stdDtField;
@@ -119,7 +119,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tdepAccacd {
             get {
                 return this.tdepAccacdField;
@@ -131,7 +131,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tdepAcopno {
             get {
                 return this.tdepAcopnoField;
@@ -143,7 +143,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tdepAcopseq {
             get {
                 return this.tdepAcopseqField;
@@ -155,7 +155,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long trUnitAmt {
             get {
                 return this.trUnitAmtField;

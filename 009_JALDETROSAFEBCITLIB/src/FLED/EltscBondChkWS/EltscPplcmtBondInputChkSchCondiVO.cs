@@ -33,7 +33,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         private long trUnitAmtField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string doutAccacd {
             get {
                 return this.doutAccacdField;
@@ -45,7 +45,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string doutAcopno {
             get {
                 return this.doutAcopnoField;
@@ -57,7 +57,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string doutAcopseq {
             get {
                 return this.doutAcopseqField;
@@ -69,7 +69,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string procTpcd {
             get {
                 return this.procTpcdField;
@@ -81,7 +81,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnCd {
             get {
                 return this.secnCdField;
@@ -93,7 +93,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string stdDt {
             get {
                 return this.stdDtField;
@@ -105,7 +105,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tdepAccacd {
             get {
                 return this.tdepAccacdField;
@@ -117,7 +117,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tdepAcopno {
             get {
                 return this.tdepAcopnoField;
@@ -129,7 +129,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tdepAcopseq {
             get {
                 return this.tdepAcopseqField;
@@ -141,7 +141,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long trUnitAmt {
             get {
                 return this.trUnitAmtField;

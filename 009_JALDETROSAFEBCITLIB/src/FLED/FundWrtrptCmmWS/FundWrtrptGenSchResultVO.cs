@@ -15,7 +15,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.FundWrtrptCmmWS
         private string dlineDtField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string dlineDt {
             get {
                 return this.dlineDtField;

@@ -27,7 +27,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
         private string schTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bicUseYn {
             get {
                 return this.bicUseYnField;
@@ -39,7 +39,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoCd {
             get {
                 return this.brcoCdField;
@@ -51,7 +51,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoGrcdRegiTmnYn {
             get {
                 return this.brcoGrcdRegiTmnYnField;
@@ -63,7 +63,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAcopno {
             get {
                 return this.mngcoAcopnoField;
@@ -75,7 +75,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAcopseq {
             get {
                 return this.mngcoAcopseqField;
@@ -87,7 +87,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partiOrgShotnCdUseYn {
             get {
                 return this.partiOrgShotnCdUseYnField;
@@ -99,7 +99,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schType {
             get {
                 return this.schTypeField;

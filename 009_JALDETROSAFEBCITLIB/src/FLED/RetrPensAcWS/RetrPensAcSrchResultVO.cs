@@ -33,7 +33,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
         private string userMsgCdField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int acopno {
             get {
                 return this.acopnoField;
@@ -45,7 +45,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -57,7 +57,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacd {
             get {
                 return this.accacdField;
@@ -69,7 +69,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacdNm {
             get {
                 return this.accacdNmField;
@@ -81,7 +81,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acNm {
             get {
                 return this.acNmField;
@@ -93,7 +93,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partiOrgCd {
             get {
                 return this.partiOrgCdField;
@@ -105,7 +105,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string transResultCd {
             get {
                 return this.transResultCdField;
@@ -117,7 +117,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string transResultMsg {
             get {
                 return this.transResultMsgField;
@@ -129,7 +129,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userMsgCd {
             get {
                 return this.userMsgCdField;

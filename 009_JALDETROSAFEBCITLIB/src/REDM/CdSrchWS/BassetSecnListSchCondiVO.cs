@@ -17,7 +17,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.REDM.CdSrchWS
         private string secnNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.REDM.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnNm {
             get {
                 return this.secnNmField;

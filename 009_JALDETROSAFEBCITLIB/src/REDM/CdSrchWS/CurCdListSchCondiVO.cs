@@ -15,7 +15,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.REDM.CdSrchWS
         private string issuSecnTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuSecnTpcd {
             get {
                 return this.issuSecnTpcdField;

@@ -17,7 +17,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.REDM.CdSrchWS
         private string curCdNmMergeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string curCd {
             get {
                 return this.curCdField;
@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.REDM.CdSrchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string curCdNmMerge {
             get {
                 return this.curCdNmMergeField;

@@ -6,6 +6,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface SYVOTOIndiCustInfoMngtWSPortType {
         
+#if INDI_CUST_INFO_WRAPPERS
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
@@ -19,6 +20,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [return: System.ServiceModel.MessageParameterAttribute(Name="DefaultVO")]
         saveIndiInfoResponse saveIndiInfo(saveIndiInfoRequest request);
+#endif
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
@@ -27,6 +29,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [return: System.ServiceModel.MessageParameterAttribute(Name="String")]
         sendCertNoResponse sendCertNo(sendCertNoRequest request);
         
+#if INDI_CUST_INFO_WRAPPERS
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
@@ -38,6 +41,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         encryptPwdResponse encryptPwd(encryptPwdRequest request);
+#endif
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
@@ -59,6 +63,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [return: System.ServiceModel.MessageParameterAttribute(Name="AutoInformMsgAddEmpVO")]
         retriveAutoInformMsgAddEmpResponse retriveAutoInformMsgAddEmp(retriveAutoInformMsgAddEmpRequest request);
         
+#if INDI_CUST_INFO_WRAPPERS
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
@@ -72,6 +77,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [return: System.ServiceModel.MessageParameterAttribute(Name="DefaultVO")]
         updateCustInfoAltHistPwdResponse updateCustInfoAltHistPwd(updateCustInfoAltHistPwdRequest request);
+#endif
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
@@ -108,6 +114,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [return: System.ServiceModel.MessageParameterAttribute(Name="IndiInfoModfUbSchResultVO")]
         retrieveIndiInfoResponse retrieveIndiInfo(retrieveIndiInfoRequest request);
         
+#if INDI_CUST_INFO_WRAPPERS
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
@@ -258,6 +265,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [return: System.ServiceModel.MessageParameterAttribute(Name="DefaultVO")]
         saveIndiInfoDisuResponse saveIndiInfoDisu(saveIndiInfoDisuRequest request);
+#endif
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
@@ -273,6 +281,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [return: System.ServiceModel.MessageParameterAttribute(Name="MemSeceAskInfoUbSchResultVO")]
         retrieveIndiCustStatusResponse retrieveIndiCustStatus(retrieveIndiCustStatusRequest request);
         
+#if INDI_CUST_INFO_WRAPPERS
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
@@ -299,6 +308,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [return: System.ServiceModel.MessageParameterAttribute(Name="AutoInformMsgRegiUbSchResultVO")]
         retrieveAutoInformMsgListResponse retrieveAutoInformMsgList(retrieveAutoInformMsgListRequest request);
+#endif
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
@@ -307,11 +317,13 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [return: System.ServiceModel.MessageParameterAttribute(Name="AutoInformMsgRegiUbSchResultVO")]
         retrieveDirectInformMsgResponse retrieveDirectInformMsg(retrieveDirectInformMsgRequest request);
         
+#if INDI_CUST_INFO_WRAPPERS
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         retrieveDirectInformRegiSeqResponse retrieveDirectInformRegiSeq(retrieveDirectInformRegiSeqRequest request);
+#endif
 
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
@@ -327,6 +339,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [return: System.ServiceModel.MessageParameterAttribute(Name="AuthInformMsgChargrVO")]
         retriveAutoMessageChargrEmpnoResponse retriveAutoMessageChargrEmpno(retriveAutoMessageChargrEmpnoRequest request);
         
+#if INDI_CUST_INFO_WRAPPERS
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
@@ -346,6 +359,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [return: System.ServiceModel.MessageParameterAttribute(Name="String")]
         retrieveMemLoginIDByCustNmSsnoResponse retrieveMemLoginIDByCustNmSsno(retrieveMemLoginIDByCustNmSsnoRequest request);
+#endif
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
@@ -354,6 +368,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [return: System.ServiceModel.MessageParameterAttribute(Name="String")]
         retrieveMemLoginIDByCustNmSsno2Response retrieveMemLoginIDByCustNmSsno2(retrieveMemLoginIDByCustNmSsno2Request request);
         
+#if INDI_CUST_INFO_WRAPPERS
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
@@ -373,6 +388,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS {
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         retrieveMemLoginIDByCustNmEmailCellpResponse retrieveMemLoginIDByCustNmEmailCellp(retrieveMemLoginIDByCustNmEmailCellpRequest request);
+#endif
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]

@@ -60,7 +60,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         private string varreqBizTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAccacd {
             get {
                 return this.brcoAccacdField;
@@ -72,7 +72,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int brcoAcopno {
             get {
                 return this.brcoAcopnoField;
@@ -84,7 +84,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAcopseq {
             get {
                 return this.brcoAcopseqField;
@@ -96,7 +96,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brokSortCd {
             get {
                 return this.brokSortCdField;
@@ -108,7 +108,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string colatKindTpcd {
             get {
                 return this.colatKindTpcdField;
@@ -120,7 +120,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long indiCustno {
             get {
                 return this.indiCustnoField;
@@ -132,7 +132,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -144,7 +144,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAccacd {
             get {
                 return this.partrAccacdField;
@@ -156,7 +156,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int partrAcopno {
             get {
                 return this.partrAcopnoField;
@@ -168,7 +168,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAcopseq {
             get {
                 return this.partrAcopseqField;
@@ -180,7 +180,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string rqTpcd {
             get {
                 return this.rqTpcdField;
@@ -192,7 +192,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schBeginDt {
             get {
                 return this.schBeginDtField;
@@ -204,7 +204,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schDt {
             get {
                 return this.schDtField;
@@ -216,7 +216,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schExpryDt {
             get {
                 return this.schExpryDtField;
@@ -228,7 +228,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;
@@ -240,7 +240,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcRoleCd {
             get {
                 return this.svcRoleCdField;
@@ -252,7 +252,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int trOtherAcopno {
             get {
                 return this.trOtherAcopnoField;
@@ -264,7 +264,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=17)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trOtherAcopseq {
             get {
                 return this.trOtherAcopseqField;
@@ -276,7 +276,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=18)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trusteeAccacd {
             get {
                 return this.trusteeAccacdField;
@@ -288,7 +288,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=19)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int trusteeAcopno {
             get {
                 return this.trusteeAcopnoField;
@@ -300,7 +300,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=20)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trusteeAcopseq {
             get {
                 return this.trusteeAcopseqField;
@@ -312,7 +312,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=21)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long userRegiSeq {
             get {
                 return this.userRegiSeqField;
@@ -324,7 +324,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=22)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userTpcd {
             get {
                 return this.userTpcdField;
@@ -336,7 +336,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=23)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string varreqBizTpcd {
             get {
                 return this.varreqBizTpcdField;

@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         private string clcallTrnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string clcallTrno {
             get {
                 return this.clcallTrnoField;

@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         private string brcoAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAccacd {
             get {
                 return this.brcoAccacdField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAccacdNm {
             get {
                 return this.brcoAccacdNmField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAcNm {
             get {
                 return this.brcoAcNmField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int brcoAcopno {
             get {
                 return this.brcoAcopnoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAcopseq {
             get {
                 return this.brcoAcopseqField;

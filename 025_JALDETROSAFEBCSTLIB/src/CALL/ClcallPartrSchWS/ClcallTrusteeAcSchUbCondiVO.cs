@@ -30,7 +30,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         private string userTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long indiCustno {
             get {
                 return this.indiCustnoField;
@@ -42,7 +42,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAccacd {
             get {
                 return this.partrAccacdField;
@@ -54,7 +54,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int partrAcopno {
             get {
                 return this.partrAcopnoField;
@@ -66,7 +66,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAcopseq {
             get {
                 return this.partrAcopseqField;
@@ -78,7 +78,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;
@@ -90,7 +90,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcRoleCd {
             get {
                 return this.svcRoleCdField;
@@ -102,7 +102,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tddatUseYn {
             get {
                 return this.tddatUseYnField;
@@ -114,7 +114,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long userRegiSeq {
             get {
                 return this.userRegiSeqField;
@@ -126,7 +126,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userTpcd {
             get {
                 return this.userTpcdField;

@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         private string trusteeAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trusteeAccacd {
             get {
                 return this.trusteeAccacdField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trusteeAcClsfNm {
             get {
                 return this.trusteeAcClsfNmField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trusteeAcNm {
             get {
                 return this.trusteeAcNmField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int trusteeAcopno {
             get {
                 return this.trusteeAcopnoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trusteeAcopseq {
             get {
                 return this.trusteeAcopseqField;

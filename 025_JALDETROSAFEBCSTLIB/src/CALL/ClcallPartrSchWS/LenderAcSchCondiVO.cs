@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         private string userTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long indiCustno {
             get {
                 return this.indiCustnoField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAccacd {
             get {
                 return this.partrAccacdField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int partrAcopno {
             get {
                 return this.partrAcopnoField;
@@ -68,7 +68,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAcopseq {
             get {
                 return this.partrAcopseqField;
@@ -80,7 +80,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schCondiObjTpcd {
             get {
                 return this.schCondiObjTpcdField;
@@ -92,7 +92,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schDt {
             get {
                 return this.schDtField;
@@ -104,7 +104,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;
@@ -116,7 +116,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcRoleCd {
             get {
                 return this.svcRoleCdField;
@@ -128,7 +128,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long userRegiSeq {
             get {
                 return this.userRegiSeqField;
@@ -140,7 +140,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userTpcd {
             get {
                 return this.userTpcdField;

@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         private string trOtherAcPptyTypeNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trOtherAccacd {
             get {
                 return this.trOtherAccacdField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trOtherAcNm {
             get {
                 return this.trOtherAcNmField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int trOtherAcopno {
             get {
                 return this.trOtherAcopnoField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trOtherAcopseq {
             get {
                 return this.trOtherAcopseqField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trOtherAcPptyTypeNm {
             get {
                 return this.trOtherAcPptyTypeNmField;

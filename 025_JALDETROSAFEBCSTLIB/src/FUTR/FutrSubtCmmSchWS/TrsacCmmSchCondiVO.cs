@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         private string schStdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string futcoAccacd {
             get {
                 return this.futcoAccacdField;
@@ -40,7 +40,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int futcoAcopno {
             get {
                 return this.futcoAcopnoField;
@@ -52,7 +52,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string futcoAcopseq {
             get {
                 return this.futcoAcopseqField;
@@ -64,7 +64,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int futcoBrono {
             get {
                 return this.futcoBronoField;
@@ -76,7 +76,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string futcoTrsacNm {
             get {
                 return this.futcoTrsacNmField;
@@ -88,7 +88,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long futcoTrsacNo {
             get {
                 return this.futcoTrsacNoField;
@@ -100,7 +100,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schObj {
             get {
                 return this.schObjField;
@@ -112,7 +112,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schStd {
             get {
                 return this.schStdField;

@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         private string futcoTrsacNoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string futcoAccacd {
             get {
                 return this.futcoAccacdField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string futcoAcopno {
             get {
                 return this.futcoAcopnoField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string futcoAcopseq {
             get {
                 return this.futcoAcopseqField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string futcoBrono {
             get {
                 return this.futcoBronoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string futcoTrsacNo {
             get {
                 return this.futcoTrsacNoField;

@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
         private string trsrNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trsrNm {
             get {
                 return this.trsrNmField;

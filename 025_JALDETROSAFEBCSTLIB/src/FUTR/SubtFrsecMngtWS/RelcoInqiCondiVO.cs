@@ -18,7 +18,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.SubtFrsecMngtWS
         private string relcoNoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string intlBizCacd {
             get {
                 return this.intlBizCacdField;
@@ -30,7 +30,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.SubtFrsecMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string relcoNm {
             get {
                 return this.relcoNmField;
@@ -42,7 +42,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.FUTR.SubtFrsecMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string relcoNo {
             get {
                 return this.relcoNoField;

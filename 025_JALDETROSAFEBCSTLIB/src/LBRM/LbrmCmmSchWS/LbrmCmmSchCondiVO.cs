@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.LBRM.LbrmCmmSchWS
         private int slbCustnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string slbCustNm {
             get {
                 return this.slbCustNmField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.LBRM.LbrmCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int slbCustno {
             get {
                 return this.slbCustnoField;

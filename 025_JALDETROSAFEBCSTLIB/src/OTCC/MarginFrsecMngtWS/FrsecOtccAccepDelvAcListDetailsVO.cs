@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.MarginFrsecMngtWS
         private string objAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bojAccnm {
             get {
                 return this.bojAccnmField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.MarginFrsecMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string objAccacd {
             get {
                 return this.objAccacdField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.MarginFrsecMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string objAcNm {
             get {
                 return this.objAcNmField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.MarginFrsecMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string objAcopno {
             get {
                 return this.objAcopnoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.MarginFrsecMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string objAcopseq {
             get {
                 return this.objAcopseqField;

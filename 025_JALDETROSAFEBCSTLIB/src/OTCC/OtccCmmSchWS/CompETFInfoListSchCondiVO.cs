@@ -38,7 +38,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         private string secnNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacd {
             get {
                 return this.accacdField;
@@ -50,7 +50,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -62,7 +62,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -74,7 +74,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundCd {
             get {
                 return this.fundCdField;
@@ -86,7 +86,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundNm {
             get {
                 return this.fundNmField;
@@ -98,7 +98,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -110,7 +110,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAccacd {
             get {
                 return this.mngcoAccacdField;
@@ -122,7 +122,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAccacd2 {
             get {
                 return this.mngcoAccacd2Field;
@@ -134,7 +134,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAcopno {
             get {
                 return this.mngcoAcopnoField;
@@ -146,7 +146,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAcopno2 {
             get {
                 return this.mngcoAcopno2Field;
@@ -158,7 +158,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAcopseq {
             get {
                 return this.mngcoAcopseqField;
@@ -170,7 +170,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAcopseq2 {
             get {
                 return this.mngcoAcopseq2Field;
@@ -182,7 +182,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnNm {
             get {
                 return this.secnNmField;

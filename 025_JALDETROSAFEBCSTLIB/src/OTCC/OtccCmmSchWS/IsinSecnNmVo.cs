@@ -30,7 +30,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         private string secnTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string colaterAccacd {
             get {
                 return this.colaterAccacdField;
@@ -42,7 +42,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string colaterAcopno {
             get {
                 return this.colaterAcopnoField;
@@ -54,7 +54,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string colaterAcopseq {
             get {
                 return this.colaterAcopseqField;
@@ -66,7 +66,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string moggrAccacd {
             get {
                 return this.moggrAccacdField;
@@ -78,7 +78,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string moggrAcopno {
             get {
                 return this.moggrAcopnoField;
@@ -90,7 +90,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string moggrAcopseq {
             get {
                 return this.moggrAcopseqField;
@@ -102,7 +102,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string otcdclNo {
             get {
                 return this.otcdclNoField;
@@ -114,7 +114,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string otcdclVarreqRacd {
             get {
                 return this.otcdclVarreqRacdField;
@@ -126,7 +126,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnTpcd {
             get {
                 return this.secnTpcdField;

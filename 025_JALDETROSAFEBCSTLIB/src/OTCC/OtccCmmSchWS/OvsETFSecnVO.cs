@@ -18,7 +18,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         private string secnPriceStdDtField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -30,7 +30,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnNm {
             get {
                 return this.secnNmField;
@@ -42,7 +42,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnPriceStdDt {
             get {
                 return this.secnPriceStdDtField;

@@ -26,7 +26,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         private string tmnStopAcSchYnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acNm {
             get {
                 return this.acNmField;
@@ -38,7 +38,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int acopno {
             get {
                 return this.acopnoField;
@@ -50,7 +50,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -62,7 +62,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schResultUnitTpcd {
             get {
                 return this.schResultUnitTpcdField;
@@ -74,7 +74,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("svcCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcCdArrang {
             get {
                 return this.svcCdArrangField;
@@ -86,7 +86,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcRoleCd {
             get {
                 return this.svcRoleCdField;
@@ -98,7 +98,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tmnStopAcSchYn {
             get {
                 return this.tmnStopAcSchYnField;

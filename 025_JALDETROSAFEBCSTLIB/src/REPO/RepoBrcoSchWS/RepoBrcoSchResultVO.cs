@@ -23,7 +23,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoBrcoSchWS
         private string brcoAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAccacd {
             get {
                 return this.brcoAccacdField;
@@ -35,7 +35,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoBrcoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAccacdNm {
             get {
                 return this.brcoAccacdNmField;
@@ -47,7 +47,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoBrcoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAccountNm {
             get {
                 return this.brcoAccountNmField;
@@ -59,7 +59,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoBrcoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int brcoAcopno {
             get {
                 return this.brcoAcopnoField;
@@ -71,7 +71,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoBrcoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string brcoAcopseq {
             get {
                 return this.brcoAcopseqField;

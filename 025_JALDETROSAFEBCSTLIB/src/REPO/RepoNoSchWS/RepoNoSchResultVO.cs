@@ -17,7 +17,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoNoSchWS
         private long repoNoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string marginRepoNoContent {
             get {
                 return this.marginRepoNoContentField;
@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoNoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long repoNo {
             get {
                 return this.repoNoField;

@@ -15,7 +15,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         private string messageField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string message {
             get {
                 return this.messageField;

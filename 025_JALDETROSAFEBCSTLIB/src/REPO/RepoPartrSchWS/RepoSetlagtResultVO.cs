@@ -23,7 +23,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         private string aceptAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string aceptAccacd {
             get {
                 return this.aceptAccacdField;
@@ -35,7 +35,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string aceptAccanm {
             get {
                 return this.aceptAccanmField;
@@ -47,7 +47,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string aceptAcnm {
             get {
                 return this.aceptAcnmField;
@@ -59,7 +59,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string aceptAcopno {
             get {
                 return this.aceptAcopnoField;
@@ -71,7 +71,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string aceptAcopseq {
             get {
                 return this.aceptAcopseqField;

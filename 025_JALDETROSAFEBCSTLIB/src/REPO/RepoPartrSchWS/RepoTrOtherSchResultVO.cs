@@ -23,7 +23,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         private string trOtherAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trOtherAccacd {
             get {
                 return this.trOtherAccacdField;
@@ -35,7 +35,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trOtherAccacdNm {
             get {
                 return this.trOtherAccacdNmField;
@@ -47,7 +47,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trOtherAccountName {
             get {
                 return this.trOtherAccountNameField;
@@ -59,7 +59,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int trOtherAcopno {
             get {
                 return this.trOtherAcopnoField;
@@ -71,7 +71,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoPartrSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trOtherAcopseq {
             get {
                 return this.trOtherAcopseqField;

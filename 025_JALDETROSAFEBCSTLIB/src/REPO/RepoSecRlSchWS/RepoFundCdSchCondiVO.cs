@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         private string mngcoAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string buyerFundCd {
             get {
                 return this.buyerFundCdField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string buyerFundCdNm {
             get {
                 return this.buyerFundCdNmField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAccacd {
             get {
                 return this.mngcoAccacdField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long mngcoAcopno {
             get {
                 return this.mngcoAcopnoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string mngcoAcopseq {
             get {
                 return this.mngcoAcopseqField;

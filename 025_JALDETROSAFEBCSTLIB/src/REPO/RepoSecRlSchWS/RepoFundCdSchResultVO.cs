@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         private string fundCdNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundCd {
             get {
                 return this.fundCdField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundCdNm {
             get {
                 return this.fundCdNmField;

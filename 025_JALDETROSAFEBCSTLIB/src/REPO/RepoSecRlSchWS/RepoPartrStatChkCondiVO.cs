@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         private long userRegiSeqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacd {
             get {
                 return this.accacdField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int acopno {
             get {
                 return this.acopnoField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long indiCustno {
             get {
                 return this.indiCustnoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long userRegiSeq {
             get {
                 return this.userRegiSeqField;

@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         private string sellBuyTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizType {
             get {
                 return this.bizTypeField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isinNm {
             get {
                 return this.isinNmField;
@@ -68,7 +68,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string kindTpcd {
             get {
                 return this.kindTpcdField;
@@ -80,7 +80,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAccacd {
             get {
                 return this.partrAccacdField;
@@ -92,7 +92,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int partrAcopno {
             get {
                 return this.partrAcopnoField;
@@ -104,7 +104,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAcopseq {
             get {
                 return this.partrAcopseqField;
@@ -116,7 +116,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string repoNo {
             get {
                 return this.repoNoField;
@@ -128,7 +128,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schSortCd {
             get {
                 return this.schSortCdField;
@@ -140,7 +140,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sellBuyTpcd {
             get {
                 return this.sellBuyTpcdField;

@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         private string schDtField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizTpcd {
             get {
                 return this.bizTpcdField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long repoNo {
             get {
                 return this.repoNoField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schDt {
             get {
                 return this.schDtField;

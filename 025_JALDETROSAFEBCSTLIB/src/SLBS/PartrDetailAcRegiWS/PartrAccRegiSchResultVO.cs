@@ -19,7 +19,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.PartrDetailAcRegiWS
         private string partrEngNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accNm {
             get {
                 return this.accNmField;
@@ -31,7 +31,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.PartrDetailAcRegiWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int accNo {
             get {
                 return this.accNoField;
@@ -43,7 +43,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.PartrDetailAcRegiWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrEngNm {
             get {
                 return this.partrEngNmField;

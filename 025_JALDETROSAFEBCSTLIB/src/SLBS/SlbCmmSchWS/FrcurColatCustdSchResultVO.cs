@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         private string frcurColatCustdNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string frcurColatCustd {
             get {
                 return this.frcurColatCustdField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string frcurColatCustdNm {
             get {
                 return this.frcurColatCustdNmField;

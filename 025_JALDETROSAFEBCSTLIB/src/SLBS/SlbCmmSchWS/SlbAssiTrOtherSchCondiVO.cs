@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         private string partrAcNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAcNm {
             get {
                 return this.partrAcNmField;

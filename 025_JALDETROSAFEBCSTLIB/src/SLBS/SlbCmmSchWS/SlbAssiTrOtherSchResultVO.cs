@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         private string otherAcdNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string otherAcopno {
             get {
                 return this.otherAcopnoField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string otherAcopseq {
             get {
                 return this.otherAcopseqField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string otherAccacd {
             get {
                 return this.otherAccacdField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string otherAcopNm {
             get {
                 return this.otherAcopNmField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string otherAcdNm {
             get {
                 return this.otherAcdNmField;

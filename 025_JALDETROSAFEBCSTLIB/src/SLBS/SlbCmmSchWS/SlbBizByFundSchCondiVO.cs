@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         private string slbSecTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizTpcd {
             get {
                 return this.bizTpcdField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundCd {
             get {
                 return this.fundCdField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundNm {
             get {
                 return this.fundNmField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string invstadAcopno {
             get {
                 return this.invstadAcopnoField;
@@ -82,7 +82,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string invstadAcopseq {
             get {
                 return this.invstadAcopseqField;
@@ -94,7 +94,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAccacd {
             get {
                 return this.partrAccacdField;
@@ -106,7 +106,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAcopno {
             get {
                 return this.partrAcopnoField;
@@ -118,7 +118,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrAcopseq {
             get {
                 return this.partrAcopseqField;
@@ -130,7 +130,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partrSlbAccno {
             get {
                 return this.partrSlbAccnoField;
@@ -142,7 +142,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string serviceRole {
             get {
                 return this.serviceRoleField;
@@ -154,7 +154,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string slbSecTpcd {
             get {
                 return this.slbSecTpcdField;

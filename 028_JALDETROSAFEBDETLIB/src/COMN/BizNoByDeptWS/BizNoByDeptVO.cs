@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.BizNoByDeptWS
         private string bizDtailNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizNo {
             get {
                 return this.bizNoField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.BizNoByDeptWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizNm {
             get {
                 return this.bizNmField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.BizNoByDeptWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizDtailNo {
             get {
                 return this.bizDtailNoField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.BizNoByDeptWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizDtailNm {
             get {
                 return this.bizDtailNmField;

@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         private string secTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acbookEntryDt {
             get {
                 return this.acbookEntryDtField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundCustno {
             get {
                 return this.fundCustnoField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secTpcd {
             get {
                 return this.secTpcdField;

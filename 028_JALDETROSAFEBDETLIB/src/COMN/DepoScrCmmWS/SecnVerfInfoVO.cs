@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         private StkSecnVerfInfoVO stkSecnVerfInfoVOField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public BwSecnVerfInfoVO bwSecnVerfInfoVO {
             get {
                 return this.bwSecnVerfInfoVOField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secType {
             get {
                 return this.secTypeField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("stkSecnNtimeInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("stkSecnNtimeInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public StkSecnNtimeInfoVO[] stkSecnNtimeInfoVO {
             get {
                 return this.stkSecnNtimeInfoVOField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public StkSecnVerfInfoVO stkSecnVerfInfoVO {
             get {
                 return this.stkSecnVerfInfoVOField;

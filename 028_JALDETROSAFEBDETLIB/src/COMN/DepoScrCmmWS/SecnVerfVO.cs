@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         private string secTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizType {
             get {
                 return this.bizTypeField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schStddt {
             get {
                 return this.schStddtField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnIsinCd {
             get {
                 return this.secnIsinCdField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secType {
             get {
                 return this.secTypeField;

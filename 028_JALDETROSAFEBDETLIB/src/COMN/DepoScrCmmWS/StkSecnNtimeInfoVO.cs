@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         private string fmnmBfreplNtimesYnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int secnIssuNtimes {
             get {
                 return this.secnIssuNtimesField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fmnmBfreplNtimesYn {
             get {
                 return this.fmnmBfreplNtimesYnField;

@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS
         private int ocrNoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int ocrNo {
             get {
                 return this.ocrNoField;

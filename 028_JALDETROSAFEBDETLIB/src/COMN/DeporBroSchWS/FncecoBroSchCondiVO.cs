@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DeporBroSchWS
         private string secucoBroNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secucoBrono {
             get {
                 return this.secucoBronoField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.DeporBroSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secucoBroNm {
             get {
                 return this.secucoBroNmField;

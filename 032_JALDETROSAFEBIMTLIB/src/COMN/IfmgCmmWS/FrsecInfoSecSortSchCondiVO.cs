@@ -18,7 +18,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IfmgCmmWS
         private string frsecifSecSortNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string frsecifSecSortClsfTpcd {
             get {
                 return this.frsecifSecSortClsfTpcdField;
@@ -30,7 +30,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IfmgCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string frsecifSecSortCd {
             get {
                 return this.frsecifSecSortCdField;
@@ -42,7 +42,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IfmgCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string frsecifSecSortNm {
             get {
                 return this.frsecifSecSortNmField;

@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizCacdRegiWS
         private string gubunField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string gubun {
             get {
                 return this.gubunField;

@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.SetlCmmProcWS
         private string[] svcRoleCdArrangField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int acopno {
             get {
                 return this.acopnoField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("svcCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcCdArrang {
             get {
                 return this.svcCdArrangField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcRoleCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("svcRoleCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcRoleCdArrang {
             get {
                 return this.svcRoleCdArrangField;

@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.RIGT.FrsecXrcDmanWS
         private string cdNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string cd {
             get {
                 return this.cdField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.RIGT.FrsecXrcDmanWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string cdNm {
             get {
                 return this.cdNmField;

@@ -26,7 +26,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         private string trustOrgAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string invstRegno {
             get {
                 return this.invstRegnoField;
@@ -38,7 +38,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long secucoAcopno {
             get {
                 return this.secucoAcopnoField;
@@ -50,7 +50,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secucoAcopseq {
             get {
                 return this.secucoAcopseqField;
@@ -62,7 +62,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int secucoBrono {
             get {
                 return this.secucoBronoField;
@@ -74,7 +74,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long trsacNo {
             get {
                 return this.trsacNoField;
@@ -86,7 +86,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long trustOrgAcopno {
             get {
                 return this.trustOrgAcopnoField;
@@ -98,7 +98,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trustOrgAcopseq {
             get {
                 return this.trustOrgAcopseqField;

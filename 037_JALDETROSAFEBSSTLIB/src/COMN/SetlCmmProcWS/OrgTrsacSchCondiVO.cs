@@ -40,7 +40,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         private string trustOrgAcopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long fundCustno {
             get {
                 return this.fundCustnoField;
@@ -52,7 +52,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string orgType {
             get {
                 return this.orgTypeField;
@@ -64,7 +64,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schMann {
             get {
                 return this.schMannField;
@@ -76,7 +76,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int secucoAcopno {
             get {
                 return this.secucoAcopnoField;
@@ -88,7 +88,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secucoAcopseq {
             get {
                 return this.secucoAcopseqField;
@@ -100,7 +100,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int secucoBrono {
             get {
                 return this.secucoBronoField;
@@ -112,7 +112,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;
@@ -124,7 +124,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcRoleCd {
             get {
                 return this.svcRoleCdField;
@@ -136,7 +136,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trsacNm {
             get {
                 return this.trsacNmField;
@@ -148,7 +148,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trsacNmSchCondi {
             get {
                 return this.trsacNmSchCondiField;
@@ -160,7 +160,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long trsacNo {
             get {
                 return this.trsacNoField;
@@ -172,7 +172,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trsacUseYn {
             get {
                 return this.trsacUseYnField;
@@ -184,7 +184,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int trustOrgAcopno {
             get {
                 return this.trustOrgAcopnoField;
@@ -196,7 +196,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trustOrgAcopseq {
             get {
                 return this.trustOrgAcopseqField;

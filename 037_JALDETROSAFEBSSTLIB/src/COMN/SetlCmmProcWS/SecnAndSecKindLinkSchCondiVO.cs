@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         private string setlSecTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string etfYn {
             get {
                 return this.etfYnField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuSecnTpcd {
             get {
                 return this.issuSecnTpcdField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnTpcd {
             get {
                 return this.secnTpcdField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string setlSecTpcd {
             get {
                 return this.setlSecTpcdField;

@@ -24,7 +24,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         private string tdDdCmprTrPossYnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuSecnTpcd {
             get {
                 return this.issuSecnTpcdField;
@@ -36,7 +36,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string listTpcd {
             get {
                 return this.listTpcdField;
@@ -48,7 +48,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string martTypeAccordYn {
             get {
                 return this.martTypeAccordYnField;
@@ -60,7 +60,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string setlSecTpcd {
             get {
                 return this.setlSecTpcdField;
@@ -72,7 +72,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string taxaObjSecTpcd {
             get {
                 return this.taxaObjSecTpcdField;
@@ -84,7 +84,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tdDdCmprTrPossYn {
             get {
                 return this.tdDdCmprTrPossYnField;

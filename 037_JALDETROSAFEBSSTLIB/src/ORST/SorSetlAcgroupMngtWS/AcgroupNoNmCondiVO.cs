@@ -24,7 +24,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         private string svcRoleCdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acgroupAcopno {
             get {
                 return this.acgroupAcopnoField;
@@ -36,7 +36,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acgroupNm {
             get {
                 return this.acgroupNmField;
@@ -48,7 +48,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -60,7 +60,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acoprNm {
             get {
                 return this.acoprNmField;
@@ -72,7 +72,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;
@@ -84,7 +84,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcRoleCd {
             get {
                 return this.svcRoleCdField;

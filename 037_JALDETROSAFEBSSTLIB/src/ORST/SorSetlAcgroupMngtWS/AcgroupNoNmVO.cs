@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         private string acoprNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acgroupAcopno {
             get {
                 return this.acgroupAcopnoField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acgroupNm {
             get {
                 return this.acgroupNmField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acgroupSeq {
             get {
                 return this.acgroupSeqField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acoprNm {
             get {
                 return this.acoprNmField;

@@ -1,6 +1,5 @@
 using System;
 using oz.client.util;
-using OZWPFViewer.Lib.util;
 
 namespace OZWPFViewer.Lib
 {

@@ -1,5 +1,4 @@
 using oz.client.util;
-using OZWPFViewer.Lib.util;
 
 namespace OZWPFViewer.Lib
 {

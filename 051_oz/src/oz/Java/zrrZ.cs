@@ -11,7 +11,6 @@ namespace OZ.Java
     using oz.viewer.opt;
     using common.io.file;
     using common.io;
-    using common.util;
 
     class zrrZ
     {

@@ -1,7 +1,5 @@
 using System;
-using java.lang;
 using java.io;
-using java.net;
 using oz;
 using oz.api;
 using oz.viewer;

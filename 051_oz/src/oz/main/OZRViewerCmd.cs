@@ -7,10 +7,8 @@ using oz.viewer.error;
 using oz.viewer.frame;
 
 using oz.viewer.doc;
-using oz.viewer.callback;
 
 using oz.client.util;
-using oz.client.io;
 using oz.viewer.report;
 using oz.viewer.view;
 

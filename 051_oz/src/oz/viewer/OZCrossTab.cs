@@ -2,9 +2,6 @@ using OZUtil = zyuZ;
 using OZStringUtil = zyuZ;
 namespace oz.viewer
 {
-	using oz.client.net;
-	using oz.client.print;
-	using oz.client.report;
 	using oz.client.util;
 
 	// Cross Tab Type

@@ -1,6 +1,4 @@
 using viewer.lib;
-using viewer.extend.util;
-using viewer.util;
 
 namespace viewer.lib {
 	/// <summary> 该对象用来管理单选按钮的群组 </summary> 

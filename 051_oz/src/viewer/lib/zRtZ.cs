@@ -1,6 +1,4 @@
 using viewer.lib;
-using viewer.extend.util;
-using viewer.util;
 
 namespace viewer.lib {
 	internal class zRtZ : zctZ {

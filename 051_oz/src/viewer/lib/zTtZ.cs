@@ -1,7 +1,5 @@
 using System;
-using viewer.extend.util;
 using viewer.lib;
-using viewer.util;
 
 namespace viewer.lib {
 	/// <summary> 提交按钮动作类 </summary> 

@@ -1,7 +1,5 @@
 using System;
 using viewer.lib;
-using viewer.extend.util;
-using viewer.util;
 
 namespace viewer.lib {
 	/// <summary> 外观适用对象化</summary> 

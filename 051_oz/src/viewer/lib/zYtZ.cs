@@ -1,6 +1,5 @@
 using System;
 using viewer.lib;
-using viewer.extend.util;
 
 namespace viewer.lib {
 	/// <summary> PDF formFile(*.pdf)加载类 </summary> 

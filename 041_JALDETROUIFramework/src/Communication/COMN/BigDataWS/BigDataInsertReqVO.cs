@@ -18,7 +18,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         private string xdaIdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string columns {
             get {
                 return this.columnsField;
@@ -30,7 +30,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fileName {
             get {
                 return this.fileNameField;
@@ -42,7 +42,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string xdaId {
             get {
                 return this.xdaIdField;

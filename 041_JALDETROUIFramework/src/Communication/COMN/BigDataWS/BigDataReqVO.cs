@@ -20,7 +20,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         private string xdaIdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string columns {
             get {
                 return this.columnsField;
@@ -32,7 +32,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string delimiterCode {
             get {
                 return this.delimiterCodeField;
@@ -44,7 +44,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string parameters {
             get {
                 return this.parametersField;
@@ -56,7 +56,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string xdaId {
             get {
                 return this.xdaIdField;

@@ -14,7 +14,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         private string keyField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string key {
             get {
                 return this.keyField;

@@ -16,7 +16,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         private string statusField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fileName {
             get {
                 return this.fileNameField;
@@ -28,7 +28,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.BigDataWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string status {
             get {
                 return this.statusField;

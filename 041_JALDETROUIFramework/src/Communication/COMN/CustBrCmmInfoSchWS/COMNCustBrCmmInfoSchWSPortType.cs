@@ -69,5 +69,26 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [return: System.ServiceModel.MessageParameterAttribute(Name="CmmUbAcntbySvcRoleListSchVO")]
         retrieveCmmUbAcntbySvcRoleListResponse retrieveCmmUbAcntbySvcRoleList(retrieveCmmUbAcntbySvcRoleListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(global::JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.Exception), Action="", Name="Exception")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="CustBrDeptListSchResultVO")]
+        retrieveCustBrDeptListResponse retrieveCustBrDeptList(retrieveCustBrDeptListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(global::JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.Exception), Action="", Name="Exception")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="CmmUbAcListSchResultVO")]
+        retrieveCustCmmUbAcListResponse retrieveCustCmmUbAcList(retrieveCustCmmUbAcListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(global::JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.Exception), Action="", Name="Exception")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="StaffAddDutiesContentSchResultVO")]
+        retrieveStaffAddDutiesContentResponse retrieveStaffAddDutiesContent(retrieveStaffAddDutiesContentRequest request);
     }
 }

@@ -134,5 +134,41 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
             retrieveCmmUbAcntbySvcRoleListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveCmmUbAcntbySvcRoleList(inValue);
             return retVal.CmmUbAcntbySvcRoleListSchVO;
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveCustBrDeptListResponse COMNCustBrCmmInfoSchWSPortType.retrieveCustBrDeptList(retrieveCustBrDeptListRequest request) {
+            return base.Channel.retrieveCustBrDeptList(request);
+        }
+        
+        public CustBrDeptListSchResultVO[] retrieveCustBrDeptList(CustBrDeptListSchCondiVO CustBrDeptListSchCondiVO) {
+            retrieveCustBrDeptListRequest inValue = new retrieveCustBrDeptListRequest();
+            inValue.CustBrDeptListSchCondiVO = CustBrDeptListSchCondiVO;
+            retrieveCustBrDeptListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveCustBrDeptList(inValue);
+            return retVal.CustBrDeptListSchResultVO;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveCustCmmUbAcListResponse COMNCustBrCmmInfoSchWSPortType.retrieveCustCmmUbAcList(retrieveCustCmmUbAcListRequest request) {
+            return base.Channel.retrieveCustCmmUbAcList(request);
+        }
+        
+        public CmmUbAcListSchResultVO[] retrieveCustCmmUbAcList(CustCmmUbAcListSchCondiVO CustCmmUbAcListSchCondiVO) {
+            retrieveCustCmmUbAcListRequest inValue = new retrieveCustCmmUbAcListRequest();
+            inValue.CustCmmUbAcListSchCondiVO = CustCmmUbAcListSchCondiVO;
+            retrieveCustCmmUbAcListResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveCustCmmUbAcList(inValue);
+            return retVal.CmmUbAcListSchResultVO;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retrieveStaffAddDutiesContentResponse COMNCustBrCmmInfoSchWSPortType.retrieveStaffAddDutiesContent(retrieveStaffAddDutiesContentRequest request) {
+            return base.Channel.retrieveStaffAddDutiesContent(request);
+        }
+        
+        public StaffAddDutiesContentSchResultVO[] retrieveStaffAddDutiesContent(StaffListSchCondiUbCustBrVO StaffListSchCondiUbCustBrVO) {
+            retrieveStaffAddDutiesContentRequest inValue = new retrieveStaffAddDutiesContentRequest();
+            inValue.StaffListSchCondiUbCustBrVO = StaffListSchCondiUbCustBrVO;
+            retrieveStaffAddDutiesContentResponse retVal = ((COMNCustBrCmmInfoSchWSPortType)(this)).retrieveStaffAddDutiesContent(inValue);
+            return retVal.StaffAddDutiesContentSchResultVO;
+        }
     }
 }

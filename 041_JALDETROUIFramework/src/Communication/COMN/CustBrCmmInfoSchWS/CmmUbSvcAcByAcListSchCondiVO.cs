@@ -28,7 +28,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         private string tmnStopAcSchYnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacd {
             get {
                 return this.accacdField;
@@ -40,7 +40,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int acopno {
             get {
                 return this.acopnoField;
@@ -52,7 +52,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -64,7 +64,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schResultUnitTpcd {
             get {
                 return this.schResultUnitTpcdField;
@@ -76,7 +76,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;
@@ -88,7 +88,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute("svcCdArrang", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcCdArrang {
             get {
                 return this.svcCdArrangField;
@@ -100,7 +100,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcRoleCd {
             get {
                 return this.svcRoleCdField;
@@ -112,7 +112,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tmnStopAcSchYn {
             get {
                 return this.tmnStopAcSchYnField;

@@ -18,7 +18,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         private string tmnStopAcSchYnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;
@@ -30,7 +30,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("svcRoleCd", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] svcRoleCd {
             get {
                 return this.svcRoleCdField;
@@ -42,7 +42,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tmnStopAcSchYn {
             get {
                 return this.tmnStopAcSchYnField;

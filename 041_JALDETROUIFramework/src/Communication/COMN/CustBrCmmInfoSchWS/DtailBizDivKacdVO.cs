@@ -14,7 +14,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         private string dtailBizDivKacdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string dtailBizDivKacd {
             get {
                 return this.dtailBizDivKacdField;

@@ -16,7 +16,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         private string prmsGoodsCdNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string prmsGoodsCd {
             get {
                 return this.prmsGoodsCdField;
@@ -28,7 +28,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string prmsGoodsCdNm {
             get {
                 return this.prmsGoodsCdNmField;

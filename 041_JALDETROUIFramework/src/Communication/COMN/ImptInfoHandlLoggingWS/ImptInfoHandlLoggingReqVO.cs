@@ -24,7 +24,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.ImptInfoHandlLoggingWS
         private string xdaIdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fileName {
             get {
                 return this.fileNameField;
@@ -36,7 +36,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.ImptInfoHandlLoggingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string filePath {
             get {
                 return this.filePathField;
@@ -48,7 +48,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.ImptInfoHandlLoggingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string massDataYn {
             get {
                 return this.massDataYnField;
@@ -60,7 +60,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.ImptInfoHandlLoggingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string parameters {
             get {
                 return this.parametersField;
@@ -72,7 +72,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.ImptInfoHandlLoggingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string prgmId {
             get {
                 return this.prgmIdField;
@@ -84,7 +84,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.ImptInfoHandlLoggingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string xdaId {
             get {
                 return this.xdaIdField;

@@ -22,7 +22,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.IndiInfoHandlLoggingWS
         private string rsnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long cnt {
             get {
                 return this.cntField;
@@ -34,7 +34,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.IndiInfoHandlLoggingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string operationType {
             get {
                 return this.operationTypeField;
@@ -46,7 +46,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.IndiInfoHandlLoggingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string parameters {
             get {
                 return this.parametersField;
@@ -58,7 +58,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.IndiInfoHandlLoggingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string prgmId {
             get {
                 return this.prgmIdField;
@@ -70,7 +70,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.IndiInfoHandlLoggingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string rsn {
             get {
                 return this.rsnField;

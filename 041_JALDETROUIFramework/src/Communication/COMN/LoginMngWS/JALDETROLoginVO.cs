@@ -28,7 +28,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.LoginMngWS
         private string USER_TPNMField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string CERTIDN {
             get {
                 return this.CERTIDNField;
@@ -40,7 +40,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.LoginMngWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string CERTISIGN {
             get {
                 return this.CERTISIGNField;
@@ -52,7 +52,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.LoginMngWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string MEM_LOGIN_ID {
             get {
                 return this.MEM_LOGIN_IDField;
@@ -64,7 +64,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.LoginMngWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string MEM_LOGIN_PWD {
             get {
                 return this.MEM_LOGIN_PWDField;
@@ -76,7 +76,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.LoginMngWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string SSO_TYPE {
             get {
                 return this.SSO_TYPEField;
@@ -88,7 +88,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.LoginMngWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long USER_REGI_SEQ {
             get {
                 return this.USER_REGI_SEQField;
@@ -100,7 +100,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.LoginMngWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string USER_TPCD {
             get {
                 return this.USER_TPCDField;
@@ -112,7 +112,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.LoginMngWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string USER_TPNM {
             get {
                 return this.USER_TPNMField;

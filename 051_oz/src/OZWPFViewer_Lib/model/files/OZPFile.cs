@@ -1,4 +1,3 @@
-using OZWPFViewer_Lib.util;
 using common.io;
 using CStdLibrary = zyuZ;
 

@@ -1,5 +1,4 @@
 using java.io;
-using common.util;
 using common.io;
 
 namespace oz.cframework.cp

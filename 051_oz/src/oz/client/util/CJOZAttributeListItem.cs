@@ -1,6 +1,5 @@
 using System;
 
-using common.util;
 using common;
 
 namespace oz.client.util

@@ -1,6 +1,5 @@
 using System;
 using common.io;
-using common.util;
 #pragma warning disable 108
 
 namespace oz.client.util

@@ -1,4 +1,3 @@
-using common.util;
 #pragma warning disable 108
 
 namespace oz.client.util

@@ -1,4 +1,3 @@
-using common.util;
 
 
 namespace oz.client.util

@@ -4,15 +4,10 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
-using OZ.Core.GraphicsObj;
-using OZ.Core.Utils;
-using OZ.Viewer.Printing.GraphicsObj;
 using oz.viewer.ui.item;
-using OZ.Viewer.Util;
 using oz.viewer.view;
 using oz.viewer.doc;
 using oz.cframework.cp.io;
-using OZ.cframework.canvas_media_win;
 using System.Windows.Threading;
 
 namespace OZ.Viewer.GraphicsObj

@@ -1,13 +1,6 @@
 #define TRACE
 using System.Drawing.Drawing2D;
 using System.Resources;
-using OZ.Core.Cache;
-using OZ.Core.GraphicsObj;
-using OZ.Core.Loc;
-using OZ.Core.Utils;
-using OZ.Viewer.Main.Loc;
-using OZ.Viewer.Printing.GraphicsObj;
-using OZ.Viewer.Utils;
 
 namespace OZ.Viewer.GraphicsObj
 {

@@ -3,17 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Ink;
-using OZ.Core.GraphicsObj;
-using OZ.Core.Utils;
-using OZ.Viewer.Util;
 using oz.viewer.view;
-using OZ.Viewer.Printing.GraphicsObj;
 using oz.cframework.cp.io;
-using OZ.cframework.canvas_media_win;
-using OZ.Core.GraphicsObj.graphic_canvas;
-using OZ.Core.Loc;
-using OZ.framework.can.util;
-using OZ.Viewer.UI.Util;
 using oz.viewer.ui.item;
 using System.Windows.Threading;
 

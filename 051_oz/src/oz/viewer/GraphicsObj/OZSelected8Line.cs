@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Ink;
-using OZ.Core.GraphicsObj;
-using OZ.framework.canvas_media_win;
 
 namespace OZ.Viewer.GraphicsObj
 {

@@ -4,9 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Ink;
 using System.Windows.Input;
-using OZ.Core.GraphicsObj;
-using OZ.framework.canvas_media_win;
-using OZ.Viewer.Util;
 using oz.viewer.ui.item;
 
 namespace OZ.Viewer.GraphicsObj

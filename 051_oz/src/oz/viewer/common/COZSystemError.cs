@@ -1,6 +1,4 @@
 using System;
-using common.util;
-using oz.gui.control.function;
 namespace oz.viewer.common
 {
 	

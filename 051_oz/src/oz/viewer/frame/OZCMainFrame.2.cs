@@ -1,11 +1,6 @@
 using System;
-using oz.winform;
 using oz.viewer;
 using oz.viewer.ui.dlg;
-using oz.viewer.ui.etc;
-using oz.etc.awt;
-using oz.etc.lang;
-using oz.etc.util;
 using oz.viewer.res;
 using oz.viewer.frame;
 using oz.viewer.ui.main;
@@ -14,14 +9,11 @@ using oz.viewer.opt;
 using oz.viewer.view;
 using oz.viewer.error;
 using oz.viewer.report;
-using oz.viewer.chart;
-using oz.ozz.winform;
 using oz.viewer.main;
 using oz.viewer.app;
 using oz.viewer.param;
 using oz.viewer.util;
 using oz.api;
-using oz.viewer.search;
 using OZStringUtil = zYuZ;
 using OZLangUtil = zyuZ;
 

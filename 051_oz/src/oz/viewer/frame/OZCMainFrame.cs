@@ -16,7 +16,6 @@ using oz.viewer.opt;
 using oz.viewer.ozz;
 using oz.viewer.report;
 using oz.viewer.res;
-using oz.viewer.search;
 using oz.viewer.ui.dlg;
 using oz.viewer.ui.item;
 using oz.viewer.ui.main;

@@ -1,6 +1,4 @@
 using System;
-using oz.prnt;
-using oz.viewer.lib.rptcomp;
 using oz.viewer.opt;
 
 namespace oz.viewer.lib

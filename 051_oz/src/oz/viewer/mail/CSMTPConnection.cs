@@ -4,7 +4,6 @@ using System.Net.Mail;
 
 using common;
 
-using zsdk.javaclone.java.lang;
 
 namespace oz.viewer.mail
 {

@@ -1,8 +1,4 @@
 using System;
-using oz.misc.zjz;
-using oz.misc.zUuZ;
-using oz.misc._common._Param;
-using oz.util.zv;
 
 namespace oz.viewer.odi
 {

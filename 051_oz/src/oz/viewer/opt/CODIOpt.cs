@@ -3,6 +3,7 @@ using oz.viewer.error;
 using oz.viewer.odi;
 using OZ_ODIParams = oz.viewer.odi.CODIParams;
 using OZStringUtil = zyuZ;
+using OZStringSplitter = StringUtil;
 
 namespace oz.viewer.opt
 {

@@ -1,10 +1,7 @@
 using System;
 
-using oz.viewer.dialog;
 using oz.viewer.error;
 using oz.viewer.ctrl;
-using oz.viewer.etc;
-using oz.viewer.dialog;
 using oz.client.shape.cmd;
 using oz.viewer.util;
 

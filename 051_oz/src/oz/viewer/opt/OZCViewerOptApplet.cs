@@ -3,6 +3,8 @@ using System;
 using oz.viewer.error;
 using oz.viewer.util;
 using JavaString = zYuZ;
+using OZFile = zkjZ;
+using OZPath = OZSystemInfo;
 
 namespace oz.viewer.opt
 {

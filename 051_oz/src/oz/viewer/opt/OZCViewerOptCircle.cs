@@ -1,5 +1,4 @@
 using oz.viewer;
-using oz.viewer.info;
 using oz.viewer.opt;
 
 namespace oz.viewer.opt

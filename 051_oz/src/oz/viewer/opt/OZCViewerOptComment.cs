@@ -1,4 +1,3 @@
-using VALNOLIN.Bcl;
 
 
 namespace oz.viewer.opt{

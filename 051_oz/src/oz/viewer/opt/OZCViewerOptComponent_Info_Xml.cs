@@ -1,6 +1,5 @@
 using oz.viewer.report;
 using oz.viewer.frame;
-using util.components;
 
 namespace oz.viewer.opt
 {

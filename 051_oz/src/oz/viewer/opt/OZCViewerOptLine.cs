@@ -4,12 +4,10 @@ using System.Windows.Controls;
 using System.Xml.XPath;
 using oz.viewer;
 using oz.viewer.error;
-using oz.viewer.info;
 using oz.viewer.opt;
 using oz.viewer.ctrl;
 using oz.client.shape.cmd;
 using oz.viewer.util;
-using oz.viewer.design;
 
 
 namespace oz.viewer.opt

@@ -1,11 +1,9 @@
 using System;
 using oz.viewer;
 using oz.viewer.error;
-using oz.viewer.info;
 using oz.viewer.opt;
 using oz.viewer.ctrl;
 using oz.viewer.util;
-using oz.viewer.design;
 
 namespace oz.viewer.opt
 {

@@ -1,8 +1,6 @@
 using System;
 using oz.viewer.error;
-using oz.viewer.ui.kofFileView;
 using oz.viewer.util;
-using oz.viewer.exp;
 
 namespace oz.viewer.opt
 {

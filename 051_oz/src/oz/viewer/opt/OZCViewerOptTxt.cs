@@ -1,5 +1,6 @@
 using CStringUtil = zyuZ;
 using JStringUtil = zYuZ;
+using SplitUtil = StringUtil;
 namespace oz.viewer.opt
 {
     using System;

@@ -1,15 +1,9 @@
 using System;
-using oz.cframework.cp.compo;
 using oz.cframework.cp.io;
-using oz.cframework.cp.opt;
 using oz.viewer.frame;
 using oz.viewer.report;
 using oz.viewer.error;
-using oz.viewer.background;
-using common.graphic.color;
 using common.io.file;
-using util.components;
-using oz.viewer.factory;
 using common.io;
 
 /*

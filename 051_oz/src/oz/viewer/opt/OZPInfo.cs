@@ -40,7 +40,7 @@ namespace oz.viewer.opt
 		/// </summary>
 		public void SetODIURL(string ODIURL)
 		{
-			String[] urlList = oz.viewer.util.StrUtil.split(";", ODIURL);
+			String[] urlList = StringUtil.split(";", ODIURL);
 			for(int i=0;i<urlList.Length;i++)
 				m_pODIUrls.push(urlList[i]);
 		}

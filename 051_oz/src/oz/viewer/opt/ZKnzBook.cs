@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using oz.viewer.frame;
 using System.Windows;
 using oz.viewer.report;
-using oz.viewer.comp;
-using oz.wpf.util;
 using Microsoft.Win32;
 using System.Windows.Controls;
 

@@ -2,10 +2,10 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using oz.viewer.util;
-using oz.viewer.lang;
-using VALNOLIN.Image;
 using oz.viewer.error;
 using StringImpl = zYuZ;
+using OZCPages = zClZ;
+using OZE_NAME = OZSystemInfo;
 
 namespace oz.viewer.opt
 {
@@ -167,7 +167,7 @@ namespace oz.viewer.opt
 		//category path
 		private string m_strCategoryPath;
 		//page file.
-		private ZMap<string,OZCPages> m_pPages;
+		private z1uZ<string,OZCPages> m_pPages;
 		//supporting modeless parameter
 
 		private bool m_bUSL;
@@ -496,7 +496,7 @@ namespace oz.viewer.opt
 		{
 			// openFile holds the resolved path, but reportName keeps the raw argument, so
 			// GetFileName works on the unresolved text.
-			this.openFile = OZCUtility.GetParsedPath(openFile,OZE_NAME.GetModulePath(false));
+			this.openFile = zkjZ.GetParsedPath(openFile,OZE_NAME.GetModulePath(false));
 			reportName = openFile;
 		}
 		public void SetOpenFileStream(Stream openFileStream)
@@ -1127,13 +1127,13 @@ namespace oz.viewer.opt
 		}
 
 		//page 지정정보 파일 이름.
-		public void SetPages(ZMap<string,OZCPages> pPages)
+		public void SetPages(z1uZ<string,OZCPages> pPages)
 		{
 			m_pPages = pPages;
 		}
 		
 		//page 지정정보 파일 이름.
-		public ZMap<string,OZCPages> GetPages()
+		public z1uZ<string,OZCPages> GetPages()
 		{
 			return m_pPages;
 		}
@@ -1167,13 +1167,13 @@ namespace oz.viewer.opt
 		}	
 
 		//Page file Clone
-		public void ClonePages(ZMap<string,OZCPages> pPages)
+		public void ClonePages(z1uZ<string,OZCPages> pPages)
 		{
 			if(pPages==null)		return;
 			// Existing pages are dropped before copying, so the result holds only pPages' entries.
 			// A null pPages leaves the current pages as they are.
 			if(m_pPages!=null)		DeletePages();
-			if(m_pPages==null)		m_pPages = new ZMap<string,OZCPages>();
+			if(m_pPages==null)		m_pPages = new z1uZ<string,OZCPages>();
 			IEnumerator<string> iter = pPages.Keys.GetEnumerator();
 			string key = "";
 			while(iter.MoveNext()) {	
@@ -1389,7 +1389,7 @@ namespace oz.viewer.opt
 
 		public void SetOpenPageFile(string stropenpagefile)
 		{
-			m_strOpenPageFile = OZCUtility.GetParsedPath(stropenpagefile,OZE_NAME.GetModulePath(false));
+			m_strOpenPageFile = zkjZ.GetParsedPath(stropenpagefile,OZE_NAME.GetModulePath(false));
 		}
 
 		public string GetOpenPageFile()

@@ -3,6 +3,7 @@ using oz.viewer.opt;
 using oz.viewer.param.reader;
 using oz.viewer.app;
 using OZCStringUtil = zYuZ;
+using OZCParamMap = zDBZ;
 
 
 namespace oz.viewer.param { 

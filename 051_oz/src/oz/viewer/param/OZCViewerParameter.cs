@@ -1,5 +1,3 @@
-using common.util;
-using oz.viewer.dialog.eform;
 using oz.viewer.ui;
 using oz.viewer.util;
 using oz.viewer.view;

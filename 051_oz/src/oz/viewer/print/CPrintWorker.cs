@@ -2,16 +2,13 @@ using System;
 using System.Text;
 using System.Windows;
 
-using common.util.function;
 using common.io.file;
-using common.util.collection;
 
 using oz.api;
 using oz.viewer.doc;
 using oz.viewer.error;
 using oz.viewer.export;
 using oz.viewer.frame;
-using oz.viewer.global;
 using oz.viewer.notify;
 using oz.viewer.opt;
 using oz.viewer.report;

@@ -3,12 +3,9 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using System.Timers;
-using oz.viewer.manager;
 using oz.viewer.report;
 using oz.viewer.doc;
 using oz.viewer.frame;
-using oz.viewer.ctl;
-using oz.viewer.ctl.page;
 using oz.viewer.opt;
 
 namespace oz.viewer.print

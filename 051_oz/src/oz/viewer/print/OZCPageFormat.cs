@@ -1,6 +1,5 @@
 namespace oz.viewer.print
 {
-	using oz.viewer.ctl;
 	/// <summary>
 	/// Paper width, height and orientation for one sheet. Orientation 1 is the default, and
 	/// handouts pass 1 or 2.

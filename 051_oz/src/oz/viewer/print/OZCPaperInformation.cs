@@ -2,7 +2,6 @@ using System;
 namespace oz.viewer.print
 {
 	
-	using oz.viewer.Res;
 	using oz.viewer.util;
 	/// <summary>
 	/// Keeps parallel paper tables: type, size in tenths of a millimetre and name share one index,

@@ -1,6 +1,5 @@
 using System;
 using oz.viewer.print;
-using common.zqqzo;
 
 namespace oz.viewer.print
 {

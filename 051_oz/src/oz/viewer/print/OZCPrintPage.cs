@@ -5,8 +5,6 @@ using System.Timers;
 using oz.viewer.report;
 using oz.viewer.frame;
 using oz.viewer.doc;
-using oz.viewer.ctl;
-using oz.viewer.ctl.page;
 
 namespace oz.viewer.print
 {

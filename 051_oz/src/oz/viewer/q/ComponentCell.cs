@@ -1,6 +1,4 @@
 using oz.viewer.report;
-using oz.viewer.ozrd.z.q;
-using oz.viewer.ozrd.d.z.q;
 
 namespace oz.viewer.q
 {

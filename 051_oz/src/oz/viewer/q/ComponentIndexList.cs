@@ -1,4 +1,3 @@
-using oz.viewer.ozrd.z.q;
 
 namespace oz.viewer.q
 {

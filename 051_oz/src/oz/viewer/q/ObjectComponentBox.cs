@@ -1,8 +1,4 @@
-using VALNOLIN.Pdf;
-using oz.viewer.ozrd.d.surfaces.z.q;
 using oz.viewer.report;
-using oz.viewer.ozrd.z.q;
-using oz.viewer.ozrd.d.z.q;
 
 namespace oz.viewer.q
 {

@@ -1,4 +1,3 @@
-using common.zqqzo;
 namespace oz.viewer.report
 {
 	// # A generic "IReportStructure" implementation class.

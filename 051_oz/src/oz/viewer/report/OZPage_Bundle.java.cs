@@ -1,6 +1,4 @@
-using common.zqqzo;
 
-using oz.viewer.page;
 using oz.viewer.report;
 
 

@@ -1,5 +1,4 @@
 using System;
-using oz.viewer.type;
 namespace oz.viewer.res
 {
 	/// <summary>

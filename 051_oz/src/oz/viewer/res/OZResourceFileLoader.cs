@@ -1,7 +1,6 @@
 using common;
 using common.io.file;
 
-using zsdk.javaclone.java.lang;
 
 namespace oz.viewer.res
 {

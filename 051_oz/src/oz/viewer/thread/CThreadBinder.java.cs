@@ -1,8 +1,6 @@
 using System;
-using oz.viewer.ozutil;
 using oz.viewer.report;
 using oz.viewer.error;
-using common.zqqzo;
 using oz.viewer.thread;
 
 namespace oz.viewer.thread

@@ -1,8 +1,6 @@
 using System;
-using common.zqqzo;
 using oz.viewer.report;
 using oz.viewer.export;
-using oz.viewer.ozutil;
 using oz.viewer.thread;
 using oz.viewer.error;
 

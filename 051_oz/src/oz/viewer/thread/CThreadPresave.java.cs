@@ -1,5 +1,4 @@
 using System;
-using common.zqqzo;
 using oz.viewer.thread;
 using oz.viewer.report;
 

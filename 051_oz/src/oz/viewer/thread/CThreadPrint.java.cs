@@ -1,10 +1,8 @@
 using System;
 using oz.viewer.print;
 using oz.viewer.report;
-using oz.viewer.ozutil;
 using oz.viewer.error;
 using java.io;
-using common.zqqzo;
 
 namespace oz.viewer.thread
 {

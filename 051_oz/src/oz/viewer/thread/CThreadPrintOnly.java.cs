@@ -1,8 +1,6 @@
 using oz.viewer.print;
 using oz.viewer.report;
-using oz.viewer.ozutil;
 using oz.viewer.error;
-using common.zqqzo;
 using oz.viewer.frame;
 using oz.viewer.ui.dlg;
 

@@ -1,6 +1,3 @@
-using VALNOLIN.Bcl;
-using VALNOLIN.Bcl.Collections;
-using VALNOLIN.Bcl.IO;
 
 namespace oz.viewer.util {
 	/// <summary>

@@ -1,6 +1,5 @@
 using common;
 
-using zsdk.javaclone.java.lang;
 
 namespace oz.viewer.util
 {

@@ -1,5 +1,4 @@
 using oz.client.shape.cmd;
-using oz.viewer.control;
 using oz.viewer.doc;
 using oz.viewer.frame;
 using oz.viewer.report;

@@ -1,6 +1,5 @@
 using System;
 
-using zver2.runtime;
 
 namespace oz.viewer.view
 {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Reflection;
 
-using valnolin.client.util;
 using oz.viewer.doc;
 using oz.viewer.opt;
 using oz.viewer.ozz;

@@ -1,8 +1,8 @@
 using System;
-using valnolin.cframework.cp.tool;
-using valnolin.client.util;
 using OZUtil = zyuZ;
 using OZStringUtil = zYuZ;
+using OZPathUtil = zkjZ;
+using OZModuleInfo = OZSystemInfo;
 
 namespace oz.viewer.opt {
 	/// <summary>

@@ -2,6 +2,9 @@ using System;
 
 using oz.viewer.error;
 using oz.viewer.util;
+using Dimension = zInZ;
+using StringSplitter = StringUtil;
+using StringReplacer = zyuZ;
 
 namespace oz.viewer.opt
 {

@@ -5,10 +5,6 @@ using common.io;
 using common.io.@file;
 using oz.api;
 using valnolin.application.script.scriptobj;
-using valnolin.cframework.cp;
-using valnolin.cframework.cp.client;
-using valnolin.cframework.cp.client.xml;
-using valnolin.client.util;
 using oz.viewer.cache;
 using oz.viewer.doc;
 using oz.viewer.error;
@@ -24,6 +20,7 @@ using oz.viewer.ui.dlg;
 using oz.viewer.util;
 using StringFunc = zyuZ;
 using OZStringFunc = zYuZ;
+using OZCViewerReportPage = zClZ;
 
 namespace oz.viewer.report {
 
@@ -2185,7 +2182,7 @@ namespace oz.viewer.report {
             }
             BindForm(); // binding
 
-            Hashtablez<string, OZCViewerReportPage> m_pages = new Hashtablez<string, OZCViewerReportPage>();
+            z1uZ<string, OZCViewerReportPage> m_pages = new z1uZ<string, OZCViewerReportPage>();
             OZCViewerReportPage page = new OZCViewerReportPage(latterData, latterLen - r_onceRatingLength, onceRatingMask);
             m_pages.put("0", page);
             m_pConn.SetPages(m_pages);
@@ -2233,7 +2230,7 @@ namespace oz.viewer.report {
             m_pConn.GetOpenpageFiles(vec_pagefiles);
             byte[] readPureData = null;
             int pageNum = vec_pagefiles.GetCount();
-            Hashtablez<string, OZCViewerReportPage> m_pages = new Hashtablez<string, OZCViewerReportPage>();
+            z1uZ<string, OZCViewerReportPage> m_pages = new z1uZ<string, OZCViewerReportPage>();
             for (int i = 0; i < pageNum; i++) {
                 string fileName = vec_pagefiles.GetAt(i);
                 java.io.InputStream fin = null;
@@ -2318,7 +2315,7 @@ namespace oz.viewer.report {
             OZCViewerReportInformation reportInformation;
             string multiFileName = m_pConn.GetOpenMultiPageFile();
             byte[] readPureData = null;
-            Hashtablez<string, OZCViewerReportPage> m_pages = new Hashtablez<string, OZCViewerReportPage>();
+            z1uZ<string, OZCViewerReportPage> m_pages = new z1uZ<string, OZCViewerReportPage>();
 
             java.io.InputStream fin = null;
             fin = new OZFileInputStream(multiFileName);

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using oz.viewer.view;
 using cr_cs_swt.cs.preview.ui;
-using oz.viewer.obj;
 using oz.cframework.cp.io;
 using OZUtil = zyuZ;
 namespace cr_cs_swt.cs.preview.ui

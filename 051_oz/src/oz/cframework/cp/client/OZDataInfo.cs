@@ -4,7 +4,6 @@ using System;
 using System.Diagnostics;
 using oz.client.util;
 using oz.cframework.cp.client;
-using common.util;
 using oz.viewer.util;
 using StringUtilit = zyuZ;
 using CJString = zYuZ;

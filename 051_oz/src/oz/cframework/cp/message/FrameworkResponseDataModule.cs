@@ -92,7 +92,7 @@ namespace oz.cframework.cp.message
 						    	java.io.ByteArrayInputStream bis = null;
 						    	try
 						    	{
-							    	byte[] td = Zip.GZip.decompress( bos.toByteArray() );
+							    	byte[] td = common.io.Zip.GZip.decompress( bos.toByteArray() );
 							    	if ( td != null )
 						    			bis = new java.io.ByteArrayInputStream(td);
 						    	}
@@ -197,7 +197,7 @@ namespace oz.cframework.cp.message
 					        java.io.ByteArrayInputStream bis = null;
 					        try
 					        {
-						        byte[] td = Zip.GZip.decompress( bos.toByteArray() );
+						        byte[] td = common.io.Zip.GZip.decompress( bos.toByteArray() );
 						        if ( td != null )
            							bis = new java.io.ByteArrayInputStream(td);
 					        }

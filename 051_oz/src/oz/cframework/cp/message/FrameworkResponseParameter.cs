@@ -3,7 +3,6 @@ using oz.client.util;
 namespace oz.cframework.cp.message
 {
 	using common.io;
-	using common.util;
 
 	/// <summary>
 	/// Reply carrying the server's default parameters as key and value string pairs.

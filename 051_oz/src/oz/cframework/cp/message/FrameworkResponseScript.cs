@@ -3,7 +3,6 @@ using oz.client.util;
 namespace oz.cframework.cp.message
 {
 	using common.io;
-	using common.util;
 	
 	/// <summary>
 	/// Reply to a script check; on failure it carries where the error is and its message.

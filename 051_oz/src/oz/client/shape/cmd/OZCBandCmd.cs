@@ -4,6 +4,7 @@ using oz.cframework;
 using oz.client;
 using oz.client.shape.cmd;
 using oz.client.util;
+using OZBand = zZlZ;
 
 namespace oz.client.shape.cmd {
     /// <summary>
@@ -55,7 +56,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetIgnoreNewPage(bool b) {
             if (m_pComp == null) return;
-            ((OZBand)m_pComp).getReport().ThrowJSEventExcuteAllow(24);
+            ((OZBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
             ((OZBand)m_pComp).setIgnoreNewPage(b);
         }
 
@@ -84,10 +85,10 @@ namespace oz.client.shape.cmd {
         // SpaceRemained
         public bool IsSpaceRemained(double v) {
             if (m_pComp == null) return false;
-            ((OZBand)m_pComp).getReport().ThrowJSEventExcuteAllow(2);
+            ((OZBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(2);
             // Script values are in report units and the gap check works in pixels, so the value is
             // converted first.
-            v = ((OZBand)m_pComp).getReport().ConvertUnitToPixel(v);
+            v = ((OZBand)m_pComp).xmjbQ.ConvertUnitToPixel(v);
             bool isEmpty = false;
             // A positive size is tested as given; zero or a negative size falls back to the band's
             // own height, so calling this with 0 asks whether the whole band still fits.
@@ -99,9 +100,9 @@ namespace oz.client.shape.cmd {
         // GetEmptySpace
         public double GetEmptySpace() {
             if (m_pComp == null) return 0;
-            ((OZBand)m_pComp).getReport().ThrowJSEventExcuteAllow(2);
+            ((OZBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(2);
             // The empty gap is held in pixels and converted back to report units for the script.
-            return ((OZBand)m_pComp).getReport().ConvertPixelToUnit(((OZBand)m_pComp).getGap().getEmpty());
+            return ((OZBand)m_pComp).xmjbQ.ConvertPixelToUnit(((OZBand)m_pComp).getGap().getEmpty());
         }
 
         // ForceNewPage

@@ -233,7 +233,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderLeft().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderLeft().XJnq();
 		}
 		public String GetTopBorderThickness()
 		{
@@ -241,7 +241,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderTop().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderTop().XJnq();
 		}
 		public String GetRightBorderThickness()
 		{
@@ -249,7 +249,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderRight().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderRight().XJnq();
 		}
 		public String GetBottomBorderThickness()
 		{
@@ -257,7 +257,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderBottom().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderBottom().XJnq();
 		}
 		public void SetLeftBorderThickness(System.Object v)
 		{
@@ -297,7 +297,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashLeft().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderDashLeft().XJnq();
 		}
 		public String GetTopBorderDash()
 		{
@@ -305,7 +305,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashTop().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderDashTop().XJnq();
 		}
 		public String GetRightBorderDash()
 		{
@@ -313,7 +313,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashRight().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderDashRight().XJnq();
 		}
 		public String GetBottomBorderDash()
 		{
@@ -321,7 +321,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashBottom().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderDashBottom().XJnq();
 		}
 		/// <summary>
 		/// The dash text is wrapped in a StyleValue exactly as given after CMD_Check_String.
@@ -538,7 +538,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderRadiusTopLeft().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderRadiusTopLeft().XJnq();
 		}
 		public void SetTopLeftBorderRadius(System.Object v)
 		{
@@ -554,7 +554,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderRadiusTopRight().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderRadiusTopRight().XJnq();
 		}
 		public void SetTopRightBorderRadius(System.Object v)
 		{
@@ -570,7 +570,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderRadiusBottomRight().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderRadiusBottomRight().XJnq();
 		}
 		public void SetBottomRightBorderRadius(System.Object v)
 		{
@@ -586,7 +586,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderRadiusBottomLeft().toValueString();
+			return ((CrosstabComponent)m_pComp).getBorderRadiusBottomLeft().XJnq();
 		}
 		public void SetBottomLeftBorderRadius(System.Object v)
 		{

@@ -13,6 +13,14 @@ namespace oz.client.shape.cmd
 {
 internal class OZCOneCmd : OZCCompCmd 
 {
+	/// <summary>
+	/// The label this command works on.
+	/// </summary>
+	private new zSmZ m_pComp
+	{
+		get { return (zSmZ)base.m_pComp; }
+	}
+
 	//=========================================================================
 	// Constructor
 	//=========================================================================
@@ -39,8 +47,8 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
         	return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		str = zyuZ.CMD_Check_String(str);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 		m_pComp.setPattern(str);
 		m_pComp.UpdatePage(false);
     }
@@ -51,7 +59,7 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
         	return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 		m_pComp.applyPattern();
 		//Format 변경 후 위치가 변하는 경우가 존재하므로
 		m_pComp.UpdatePage(true, 15);
@@ -62,19 +70,19 @@ internal class OZCOneCmd : OZCCompCmd
 		if(m_pComp == null)
 			return "";
 
-		key = oz.client.common.OZConstFunction.CMD_Check_String(key);
+		key = zyuZ.CMD_Check_String(key);
 
 		string value = "";
 
 		// Custom properties exist only for draw type 5. Other types always return an empty string.
-		if (m_pComp.getPType() == 5)
+		if (m_pComp.Xtcbq() == 5)
 		{
 			oz.client.shape.OZCUserCompBase ucomp = (oz.client.shape.OZCUserCompBase)m_pComp.m_pUserComp;
 			if (ucomp == null)
 				return "";
 
 			object varValue = ucomp.getAttr(key);
-			value = oz.client.nd.JavaString.toString(varValue);
+			value = zYuZ.toString(varValue);
 		}
 		return value;
 		
@@ -84,13 +92,13 @@ internal class OZCOneCmd : OZCCompCmd
 		if(m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		key = oz.client.common.OZConstFunction.CMD_Check_String(key);
-		value = oz.client.common.OZConstFunction.CMD_Check_String(value);
+		key = zyuZ.CMD_Check_String(key);
+		value = zyuZ.CMD_Check_String(value);
 		
 		// For any other draw type the key is ignored, but the page is still redrawn.
-		if (m_pComp.getPType() == 5)
+		if (m_pComp.Xtcbq() == 5)
 		{
 			oz.client.shape.OZCUserCompBase ucomp = (oz.client.shape.OZCUserCompBase)m_pComp.m_pUserComp;
 			// The user component object is created and loaded when it is first needed, so a
@@ -98,7 +106,7 @@ internal class OZCOneCmd : OZCCompCmd
 			if (ucomp == null)
 			{
 				ucomp = new oz.client.shape.OZCUserCompBase();
-                ucomp.loadUserClass(m_pComp.m_pZoom.GetUserCompLoader(), m_pComp.m_pZoom.GetViewerInfo(), m_pComp.getUserCompName(), m_pComp.m_pZoom.m_pUserCompContext);
+                ucomp.loadUserClass(m_pComp.xmjbQ.GetUserCompLoader(), m_pComp.xmjbQ.GetViewerInfo(), m_pComp.XHcbq(), m_pComp.xmjbQ.m_pUserCompContext);
 				m_pComp.m_pUserComp = ucomp;
 			}
 
@@ -115,16 +123,16 @@ internal class OZCOneCmd : OZCCompCmd
 
 		// Bit 2 of the custom DC setting selects the viewer's own graphics. Otherwise a temporary
 		// DrawingBridge is built only for measuring and has to be released afterwards.
-		int nUseCustomDC = m_pComp.m_pZoom.GetUseCustomDC();
+		int nUseCustomDC = m_pComp.xmjbQ.GetUseCustomDC();
 		if ((nUseCustomDC & 2) != 0)
 		{
-			sz = m_pComp.getPreferedSize(m_pComp.m_pZoom.GetCustomGraphics(), 51, false);
+			sz = m_pComp.getPreferedSize(m_pComp.xmjbQ.GetCustomGraphics(), 51, false);
 		}
 		else
 		{
 			// This bridge belongs to this method, so release() must run after measuring, or it
 			// stays held.
-			oz.client.nd.DrawingBridge dc = new oz.client.nd.DrawingBridge(null, m_pComp.m_pZoom.m_pCanvasInfo,false,m_pComp.m_pZoom.GetDeviceInfo(),m_pComp.m_pZoom.m_pFontInfo,m_pComp.m_pZoom.GetDrawOption());
+			oz.client.nd.DrawingBridge dc = new oz.client.nd.DrawingBridge(null, m_pComp.xmjbQ.m_pCanvasInfo,false,m_pComp.xmjbQ.GetDeviceInfo(),m_pComp.xmjbQ.m_pFontInfo,m_pComp.xmjbQ.GetDrawOption());
 			sz = m_pComp.getPreferedSize(dc, 51, false);
 			dc.release();
 		}	
@@ -137,7 +145,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		oz.client.nd.SIZE sz = GetPreferedSize();
 		// The size is measured in pixels and converted to the viewer's unit for callers.
-		return m_pComp.m_pZoom.ConvertPixelToUnit(sz.cx);
+		return m_pComp.xmjbQ.ConvertPixelToUnit(sz.cx);
 	}
 	public double GetPreferedHeight()
 	{
@@ -145,7 +153,7 @@ internal class OZCOneCmd : OZCCompCmd
 			return 0;
 
 		oz.client.nd.SIZE sz = GetPreferedSize();
-		return m_pComp.m_pZoom.ConvertPixelToUnit(sz.cy);
+		return m_pComp.xmjbQ.ConvertPixelToUnit(sz.cy);
 	}
 	//Internal Margin
 	// Get - Bottom Internal Margin
@@ -154,7 +162,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.m_pZoom.ConvertPixelToUnit(m_pComp.getMargin_b());
+		return m_pComp.xmjbQ.ConvertPixelToUnit(m_pComp.Xbebq());
 	}
 	// Set - Bottom Internal Margin
 	public void SetBottomInternalMargin(double f)
@@ -162,11 +170,11 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		// The setter takes the viewer's unit and stores pixels, the reverse of what the getter
 		// returns.
-		f = m_pComp.m_pZoom.ConvertUnitToPixel(f);
+		f = m_pComp.xmjbQ.ConvertUnitToPixel(f);
 		m_pComp.setMargin_b(f);
 		// The margin changes the layout inside the element, so its buffer is invalidated before
 		// the redraw.
@@ -179,7 +187,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.m_pZoom.ConvertPixelToUnit(m_pComp.getMargin_t());
+		return m_pComp.xmjbQ.ConvertPixelToUnit(m_pComp.Xeebq());
 	}
 	// Set - Top Internal Margin
 	public void SetTopInternalMargin(double f)
@@ -187,9 +195,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		f = m_pComp.m_pZoom.ConvertUnitToPixel(f);
+		f = m_pComp.xmjbQ.ConvertUnitToPixel(f);
 		m_pComp.setMargin_t(f);
 		m_pComp.reMakeBuffer(61440);
 		m_pComp.UpdatePage(true);
@@ -200,7 +208,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.m_pZoom.ConvertPixelToUnit(m_pComp.getMargin_l());
+		return m_pComp.xmjbQ.ConvertPixelToUnit(m_pComp.Xcebq());
 	}
 	// Set - Left Internal Margin
 	public void SetLeftInternalMargin(double f)
@@ -208,9 +216,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		f = m_pComp.m_pZoom.ConvertUnitToPixel(f);
+		f = m_pComp.xmjbQ.ConvertUnitToPixel(f);
 		m_pComp.setMargin_l(f);
 		m_pComp.reMakeBuffer(61440);
 		m_pComp.UpdatePage(true);
@@ -221,7 +229,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.m_pZoom.ConvertPixelToUnit(m_pComp.getMargin_r());
+		return m_pComp.xmjbQ.ConvertPixelToUnit(m_pComp.Xdebq());
 	}
 	// Set - Right Internal Margin
 	public void SetRightInternalMargin(double f)
@@ -229,9 +237,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		f = m_pComp.m_pZoom.ConvertUnitToPixel(f);
+		f = m_pComp.xmjbQ.ConvertUnitToPixel(f);
 		m_pComp.setMargin_r(f);
 		m_pComp.reMakeBuffer(61440);
 		m_pComp.UpdatePage(true);
@@ -250,7 +258,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
 
 		m_pComp.setAndSymbol(b);
 		m_pComp.UpdatePage(false);
@@ -262,14 +270,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getTocLevel();
+		return m_pComp.XCcbq();
 	}
 	public void SetTocLevel(int i)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteAllow(26);
+        m_pComp.xmjbQ.ThrowJSEventExcuteAllow(26);
 
 		m_pComp.setTocLevel(i);
 		m_pComp.UpdatePage(false);
@@ -282,7 +290,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		int nType = m_pComp.getDType();
+		int nType = m_pComp.X6bbq();
 
 		// Unknown stored codes are reported as "Normal", matching the setter's fallback to 1.
 		if (nType == 1)
@@ -310,27 +318,27 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 
 		string t = str;
 		// Matching ignores case. Unrecognised names store 1 (Normal).
-		if (oz.client.common.OZConstFunction.CompareNoCase(t, "Normal") == 0)
+		if (zyuZ.CompareNoCase(t, "Normal") == 0)
 			m_pComp.setDType(1);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Data") == 0)
+		else if (zyuZ.CompareNoCase(t, "Data") == 0)
 			m_pComp.setDType(2);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "System") == 0)
+		else if (zyuZ.CompareNoCase(t, "System") == 0)
 			m_pComp.setDType(3);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Parameter") == 0)
+		else if (zyuZ.CompareNoCase(t, "Parameter") == 0)
 			m_pComp.setDType(4);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Expression") == 0)
+		else if (zyuZ.CompareNoCase(t, "Expression") == 0)
 			m_pComp.setDType(5);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Group") == 0)
+		else if (zyuZ.CompareNoCase(t, "Group") == 0)
 			m_pComp.setDType(6);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Summary") == 0)
+		else if (zyuZ.CompareNoCase(t, "Summary") == 0)
 			m_pComp.setDType(7);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Resource") == 0)
+		else if (zyuZ.CompareNoCase(t, "Resource") == 0)
 			m_pComp.setDType(8);
 		else
 			m_pComp.setDType(1);
@@ -353,9 +361,9 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
             return;
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setCaption(str);
         m_pComp.UpdatePage(true, 31);
@@ -368,7 +376,7 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
             return "";
 
-        int nType = m_pComp.getPType();
+        int nType = m_pComp.Xtcbq();
 
         if (nType == 1)
             return OZLABEL;
@@ -394,27 +402,27 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
             return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
         
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
 		string t = str;
         // Unrecognised names leave the draw type unchanged, but the page is still redrawn.
-        if (oz.client.common.OZConstFunction.CompareNoCase(t, OZLABEL) == 0)
+        if (zyuZ.CompareNoCase(t, OZLABEL) == 0)
             m_pComp.setPType(1);
-        else if (oz.client.common.OZConstFunction.CompareNoCase(t, OZIMAGE) == 0)
+        else if (zyuZ.CompareNoCase(t, OZIMAGE) == 0)
             m_pComp.setPType(2);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, OZBARCODE) == 0)
+		else if (zyuZ.CompareNoCase(t, OZBARCODE) == 0)
 			m_pComp.setPType(3);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "UserComponent") == 0)
+		else if (zyuZ.CompareNoCase(t, "UserComponent") == 0)
 			m_pComp.setPType(5);
-        else if (oz.client.common.OZConstFunction.CompareNoCase(t, "PDF417Barcode") == 0)
+        else if (zyuZ.CompareNoCase(t, "PDF417Barcode") == 0)
             m_pComp.setPType(7);
-        else if (oz.client.common.OZConstFunction.CompareNoCase(t, "HTML") == 0)
+        else if (zyuZ.CompareNoCase(t, "HTML") == 0)
             m_pComp.setPType(8);
-        else if (oz.client.common.OZConstFunction.CompareNoCase(t, OZQRBARCODE) == 0)
+        else if (zyuZ.CompareNoCase(t, OZQRBARCODE) == 0)
             m_pComp.setPType(9);
-        else if (oz.client.common.OZConstFunction.CompareNoCase(t, DATAMATRIXBARCODE) == 0)
+        else if (zyuZ.CompareNoCase(t, DATAMATRIXBARCODE) == 0)
             m_pComp.setPType(10);
 
         m_pComp.UpdatePage(true);
@@ -426,17 +434,17 @@ internal class OZCOneCmd : OZCCompCmd
 	{
 		if (m_pComp == null)
 			return "";
-        return oz.client.common.OZColorUtil.RGBToString(m_pComp.getFillColor());
+        return zzhZ.RGBToString(m_pComp.getFillColor());
 	}
 	public void SetBackgroundColor(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
-        m_pComp.setFillColor(oz.client.common.OZColorUtil.RGBFromString(str));
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
+        m_pComp.setFillColor(zzhZ.RGBFromString(str));
         m_pComp.UpdatePage(true);
 	}
 	//Transparent
@@ -453,7 +461,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setTransparent(b);		
         m_pComp.UpdatePage(true);
@@ -465,14 +473,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getBackGroundAlpha();
+		return m_pComp.XSbbq();
 	}
 	public void SetBackgroundAlpha(int i)
 	{
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBackGroundAlpha(i);
 		m_pComp.UpdatePage(true);
@@ -490,7 +498,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setClip(b);
 		m_pComp.UpdatePage(true);
@@ -510,7 +518,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setNoFrame(!b);
 		m_pComp.UpdatePage(true);
@@ -523,18 +531,18 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return oz.client.common.OZColorUtil.RGBToString(m_pComp.getLeftLineColor());
+		return zzhZ.RGBToString(m_pComp.getLeftLineColor());
 	}
 	public void SetBorderColor(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 		// One parsed colour is applied to all four sides. The getter reports only the left colour.
-		int c = oz.client.common.OZColorUtil.RGBFromString(str);
+		int c = zzhZ.RGBFromString(str);
 		m_pComp.setLeftLineColor(c);
 		m_pComp.setRightLineColor(c);
 		m_pComp.setTopLineColor(c);
@@ -548,7 +556,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return oz.client.common.OZColorUtil.RGBToString(m_pComp.getLeftLineColor());
+		return zzhZ.RGBToString(m_pComp.getLeftLineColor());
 	}
 	// Border Left Color 설정하기
 	public void SetLeftBorderColor(string str)
@@ -556,10 +564,10 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.setLeftLineColor(oz.client.common.OZColorUtil.RGBFromString(str));
+		str = zyuZ.CMD_Check_String(str);
+		m_pComp.setLeftLineColor(zzhZ.RGBFromString(str));
 		//SetBorderColor일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -570,7 +578,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return oz.client.common.OZColorUtil.RGBToString(m_pComp.getRightLineColor());
+		return zzhZ.RGBToString(m_pComp.getRightLineColor());
 	}
 	// Border Right Color 설정하기
 	public void SetRightBorderColor(string str)
@@ -578,10 +586,10 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.setRightLineColor(oz.client.common.OZColorUtil.RGBFromString(str));
+		str = zyuZ.CMD_Check_String(str);
+		m_pComp.setRightLineColor(zzhZ.RGBFromString(str));
 		//SetBorderColor일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -591,7 +599,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return oz.client.common.OZColorUtil.RGBToString(m_pComp.getTopLineColor());
+		return zzhZ.RGBToString(m_pComp.getTopLineColor());
 	}
 	// Border Top Color 설정하기
 	public void SetTopBorderColor(string str)
@@ -599,10 +607,10 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);		
-		m_pComp.setTopLineColor(oz.client.common.OZColorUtil.RGBFromString(str));
+		str = zyuZ.CMD_Check_String(str);		
+		m_pComp.setTopLineColor(zzhZ.RGBFromString(str));
 		//SetBorderColor일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -612,7 +620,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-        return oz.client.common.OZColorUtil.RGBToString(m_pComp.getBottomLineColor());
+        return zzhZ.RGBToString(m_pComp.getBottomLineColor());
 	}
 	// Border Bottom Color 설정하기
 	public void SetBottomBorderColor(string str)
@@ -620,10 +628,10 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.setBottomLineColor(oz.client.common.OZColorUtil.RGBFromString(str));
+		str = zyuZ.CMD_Check_String(str);
+		m_pComp.setBottomLineColor(zzhZ.RGBFromString(str));
 		//SetBorderColor일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -633,7 +641,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderLeft().toValueString();
+		return m_pComp.getBorderLeft().XJnq();
 	}
 	public void SetLeftBorderThickness()
 	{
@@ -645,7 +653,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderLeft(oz.client.shape.cmd.OZCCompCmd.ChangeVariantToBorderThick(v));
 		m_pComp.UpdatePage(true, 61472);
@@ -656,7 +664,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderTop().toValueString();
+		return m_pComp.getBorderTop().XJnq();
 	}
 	public void SetTopBorderThickness()
 	{
@@ -667,7 +675,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderTop(oz.client.shape.cmd.OZCCompCmd.ChangeVariantToBorderThick(v));
 		m_pComp.UpdatePage(true, 61472);
@@ -678,7 +686,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderRight().toValueString();
+		return m_pComp.getBorderRight().XJnq();
 	}
 	public void SetRightBorderThickness()
 	{
@@ -689,7 +697,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderRight(oz.client.shape.cmd.OZCCompCmd.ChangeVariantToBorderThick(v));
 		m_pComp.UpdatePage(true, 61472);
@@ -700,7 +708,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderBottom().toValueString();
+		return m_pComp.getBorderBottom().XJnq();
 	}
 	public void SetBottomBorderThickness()
 	{
@@ -711,7 +719,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderBottom(oz.client.shape.cmd.OZCCompCmd.ChangeVariantToBorderThick(v));
 		m_pComp.UpdatePage(true, 61472);
@@ -722,16 +730,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderDashLeft().toValueString();
+		return m_pComp.XgMq().XJnq();
 	}
 	public void SetLeftBorderDash(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderDashLeft(new oz.client.shape.OZIDashStyle(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
@@ -743,16 +751,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderDashTop().toValueString();
+		return m_pComp.XmMq().XJnq();
 	}
 	public void SetTopBorderDash(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderDashTop(new oz.client.shape.OZIDashStyle(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
@@ -764,16 +772,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderDashRight().toValueString();
+		return m_pComp.XlMq().XJnq();
 	}
 	public void SetRightBorderDash(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderDashRight(new oz.client.shape.OZIDashStyle(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
@@ -785,16 +793,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderDashBottom().toValueString();
+		return m_pComp.XfMq().XJnq();
 	}
 	public void SetBottomBorderDash(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderDashBottom(new oz.client.shape.OZIDashStyle(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
@@ -806,14 +814,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getBorderDashOffsetLeft();
+		return m_pComp.XiMq();
 	}
 	public void SetLeftBorderDashOffset(double f)
 	{
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderDashOffsetLeft(f);
 		//SetBorderDashOffset일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
@@ -825,14 +833,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getBorderDashOffsetTop();
+		return m_pComp.XkMq();
 	}
 	public void SetTopBorderDashOffset(double f)
 	{
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderDashOffsetTop(f);
 		//SetBorderDashOffset일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
@@ -844,14 +852,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getBorderDashOffsetRight();
+		return m_pComp.XjMq();
 	}
 	public void SetRightBorderDashOffset(double f)
 	{
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderDashOffsetRight(f);
 		//SetBorderDashOffset일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
@@ -863,14 +871,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getBorderDashOffsetBottom();
+		return m_pComp.XhMq();
 	}
 	public void SetBottomBorderDashOffset(double f)
 	{
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setBorderDashOffsetBottom(f);
 		//SetBorderDashOffset일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
@@ -901,15 +909,15 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
 		string t = str;
 		// Matching ignores case. Anything other than Inside or OutSide becomes mode 2 (Center).
-		if (oz.client.common.OZConstFunction.CompareNoCase(t, "Inside") == 0)
+		if (zyuZ.CompareNoCase(t, "Inside") == 0)
 			m_pComp.setFrameDrawingMode(1);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "OutSide") == 0)
+		else if (zyuZ.CompareNoCase(t, "OutSide") == 0)
 			m_pComp.setFrameDrawingMode(3);
 		else
 			m_pComp.setFrameDrawingMode(2);
@@ -924,17 +932,17 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return oz.client.common.OZColorUtil.RGBToString(m_pComp.getTextColor());
+		return zzhZ.RGBToString(m_pComp.getTextColor());
 	}
 	public void SetTextColor(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.setTextColor(oz.client.common.OZColorUtil.RGBFromString(str));
+        str = zyuZ.CMD_Check_String(str);
+		m_pComp.setTextColor(zzhZ.RGBFromString(str));
 		m_pComp.UpdatePage(true);
 	}
 	// 텍스트 라인 색상 설정하기
@@ -943,14 +951,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
         // An empty string stores the value -268435456 instead of a parsed colour.
-        if (oz.client.common.OZConstFunction.IsEmpty(str))
+        if (zyuZ.IsEmpty(str))
             m_pComp.setTextLineColor(-268435456);
         else
-            m_pComp.setTextLineColor(oz.client.common.OZColorUtil.RGBFromString(str));
+            m_pComp.setTextLineColor(zzhZ.RGBFromString(str));
         m_pComp.UpdatePage(true);
 	}
 
@@ -961,16 +969,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getFontName();
+		return m_pComp.XZdbq();
 	}
 	public void SetFontName(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 		m_pComp.setFontName(str);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -982,14 +990,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getFontSize();
+		return m_pComp.X1dbq();
 	}
 	public void SetFontSize(int i)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         // A size of 0 or below is ignored, and the current size stays as it is.
         if (i <= 0)
@@ -1013,7 +1021,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setFontBold(b);		
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -1033,7 +1041,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setFontItalic(b);		
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -1053,7 +1061,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setFontUnderline(b);		
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -1073,7 +1081,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setFontStrikeOut(b);		
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -1109,22 +1117,22 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
         // The matches are exact and case-sensitive. Unknown names keep the old direction, but the
         // buffer is still invalidated.
-        if (oz.client.nd.JavaString.equals(str, "Horizontal"))
+        if (zYuZ.equals(str, "Horizontal"))
             m_pComp.setStretch(1);
-        else if (oz.client.nd.JavaString.equals(str, "Horizontal2Bytes"))
+        else if (zYuZ.equals(str, "Horizontal2Bytes"))
             m_pComp.setStretch(6);
-        else if (oz.client.nd.JavaString.equals(str, "Vertical"))
+        else if (zYuZ.equals(str, "Vertical"))
             m_pComp.setStretch(2);
-        else if (oz.client.nd.JavaString.equals(str, "Vertical2Bytes"))
+        else if (zYuZ.equals(str, "Vertical2Bytes"))
             m_pComp.setStretch(3);
-        else if (oz.client.nd.JavaString.equals(str, "Clockwise"))
+        else if (zYuZ.equals(str, "Clockwise"))
             m_pComp.setStretch(4);
-        else if (oz.client.nd.JavaString.equals(str, "CounterClockwise"))
+        else if (zYuZ.equals(str, "CounterClockwise"))
             m_pComp.setStretch(5);
 
         m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -1159,18 +1167,18 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        strAlign = oz.client.common.OZConstFunction.CMD_Check_String(strAlign);
+        strAlign = zyuZ.CMD_Check_String(strAlign);
 		// Matching ignores case. Any unrecognised name, including an empty one, falls through to 4
 		// (Justify).
-		if (oz.client.common.OZConstFunction.CompareNoCase(strAlign, "Left") == 0)
+		if (zyuZ.CompareNoCase(strAlign, "Left") == 0)
 			m_pComp.setAttr("HALIGN", System.Convert.ToString(1));
-		else if (oz.client.common.OZConstFunction.CompareNoCase(strAlign, "Center") == 0)
+		else if (zyuZ.CompareNoCase(strAlign, "Center") == 0)
 			m_pComp.setAttr("HALIGN", System.Convert.ToString(0));
-		else if (oz.client.common.OZConstFunction.CompareNoCase(strAlign, "Right") == 0)
+		else if (zyuZ.CompareNoCase(strAlign, "Right") == 0)
 			m_pComp.setAttr("HALIGN", System.Convert.ToString(2));
-		else if (oz.client.common.OZConstFunction.CompareNoCase(strAlign, "Distributed") == 0)
+		else if (zyuZ.CompareNoCase(strAlign, "Distributed") == 0)
 			m_pComp.setAttr("HALIGN", System.Convert.ToString(3));
 		else
 			m_pComp.setAttr("HALIGN", System.Convert.ToString(4));
@@ -1206,17 +1214,17 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        strAlign = oz.client.common.OZConstFunction.CMD_Check_String(strAlign);
+        strAlign = zyuZ.CMD_Check_String(strAlign);
 		// Any unrecognised name falls through to 4 (Justify), the same as the horizontal setter.
-		if (oz.client.common.OZConstFunction.CompareNoCase(strAlign, "Top") == 0)
+		if (zyuZ.CompareNoCase(strAlign, "Top") == 0)
 			m_pComp.setAttr("VALIGN", System.Convert.ToString(1));
-		else if (oz.client.common.OZConstFunction.CompareNoCase(strAlign, "Middle") == 0)
+		else if (zyuZ.CompareNoCase(strAlign, "Middle") == 0)
 			m_pComp.setAttr("VALIGN", System.Convert.ToString(0));
-		else if (oz.client.common.OZConstFunction.CompareNoCase(strAlign, "Bottom") == 0)
+		else if (zyuZ.CompareNoCase(strAlign, "Bottom") == 0)
 			m_pComp.setAttr("VALIGN", System.Convert.ToString(2));
-		else if (oz.client.common.OZConstFunction.CompareNoCase(strAlign, "Distributed") == 0)
+		else if (zyuZ.CompareNoCase(strAlign, "Distributed") == 0)
 			m_pComp.setAttr("VALIGN", System.Convert.ToString(3));
 		else
 			m_pComp.setAttr("VALIGN", System.Convert.ToString(4));
@@ -1230,31 +1238,31 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getEffectString(m_pComp.getEffect());
+		return zTmZ.changeEffectToString(m_pComp.getEffect());
 	}
 	public void SetEffect(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 		string t = str;
 		// Unknown effect names leave the current effect unchanged.
-		if (oz.client.common.OZConstFunction.CompareNoCase(t, "Basic") == 0)
+		if (zyuZ.CompareNoCase(t, "Basic") == 0)
 			m_pComp.setEffect(1);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Engrave") == 0)
+		else if (zyuZ.CompareNoCase(t, "Engrave") == 0)
 			m_pComp.setEffect(3);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Hollow") == 0)
+		else if (zyuZ.CompareNoCase(t, "Hollow") == 0)
 			m_pComp.setEffect(5);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Segments") == 0)
+		else if (zyuZ.CompareNoCase(t, "Segments") == 0)
 			m_pComp.setEffect(6);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Shadow") == 0)
+		else if (zyuZ.CompareNoCase(t, "Shadow") == 0)
 			m_pComp.setEffect(2);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "Outline") == 0)
+		else if (zyuZ.CompareNoCase(t, "Outline") == 0)
 			m_pComp.setEffect(4);
-		else if (oz.client.common.OZConstFunction.CompareNoCase(t, "3D") == 0)
+		else if (zyuZ.CompareNoCase(t, "3D") == 0)
 			m_pComp.setEffect(7);
 		m_pComp.UpdatePage(true);
 	}
@@ -1272,7 +1280,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setSpacing(f);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -1292,7 +1300,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setWrapSpace(f);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -1305,14 +1313,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return false;
 
-		return m_pComp.isUseGradient();
+		return m_pComp.XEMq();
 	}
 	public void SetUseGradient(bool b)
 	{
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		m_pComp.setUseGradient(b);
 		m_pComp.UpdatePage(true);
@@ -1324,17 +1332,17 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return oz.client.common.OZColorUtil.RGBToString(m_pComp.getGradientColor());
+		return zzhZ.RGBToString(m_pComp.XsMq());
 	}
 	public void SetGradientColor(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.setGradientColor(oz.client.common.OZColorUtil.RGBFromString(str));
+        str = zyuZ.CMD_Check_String(str);
+		m_pComp.setGradientColor(zzhZ.RGBFromString(str));
 		m_pComp.UpdatePage(true);
 	}
 	//GradientDirection
@@ -1344,7 +1352,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		int nType = m_pComp.getGradientType();
+		int nType = m_pComp.XtMq();
 		string str = "";
 		// Each gradient type is a direction code plus a start-position offset, so this switch
 		// reads only the direction part, e.g. 65542 and 6 both report "Horizontal". Type 0 also
@@ -1384,9 +1392,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 
 		string t = str;
 
@@ -1397,7 +1405,7 @@ internal class OZCOneCmd : OZCCompCmd
             // Each case group here shares one start-position offset: 1 to 4 use 0, 65537 to 65540
             // use 65536, 0 and 5 to 8 use 4, 65541 to 65544 use 65540. Type 0 is grouped with the
             // offset-4 values, so it is kept as if it used offset 4.
-            int nType = m_pComp.getGradientType();
+            int nType = m_pComp.XtMq();
 			int useGradient = 0;
 			switch (nType)
 			{
@@ -1429,13 +1437,13 @@ internal class OZCOneCmd : OZCCompCmd
 			}
 
 			int method = 0;
-			if (oz.client.nd.JavaString.equals(t, "Horizontal"))
+			if (zYuZ.equals(t, "Horizontal"))
 				method = 2;
-			else if (oz.client.nd.JavaString.equals(t, "Vertical"))
+			else if (zYuZ.equals(t, "Vertical"))
 				method = 1;
-			else if (oz.client.nd.JavaString.equals(t, "Slash"))
+			else if (zYuZ.equals(t, "Slash"))
 				method = 4;
-			else if (oz.client.nd.JavaString.equals(t, "BackSlash"))
+			else if (zYuZ.equals(t, "BackSlash"))
 				method = 3;
 
 			// The stored gradient type is a direction code from 1 to 4 plus a start-position
@@ -1456,7 +1464,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		// Reads only the start-position part of the same combined type, e.g. 65538 reports
 		// "Reverse". Type 0 reports "FromEdge", the same as 5 to 8.
-		int nType = m_pComp.getGradientType();
+		int nType = m_pComp.XtMq();
 		string str = "";
 		switch (nType)
 		{
@@ -1493,14 +1501,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
         if (m_pComp != null)
         {
             // This switch keeps only the direction code (1 to 4) of the current gradient type and
             // drops its start-position offset, so the new offset can be added below.
-            int nType = m_pComp.getGradientType();
+            int nType = m_pComp.XtMq();
 			int newType = 0;
 			switch (nType)
 			{
@@ -1536,13 +1544,13 @@ internal class OZCOneCmd : OZCCompCmd
 			// nothing, so it is stored as "Direct".
 			int method = newType;
 			string t = str;
-			if (oz.client.nd.JavaString.equals(t, "FromEdge"))
+			if (zYuZ.equals(t, "FromEdge"))
 				method = method + 4;
-			else if (oz.client.nd.JavaString.equals(t, "FromCenter"))
+			else if (zYuZ.equals(t, "FromCenter"))
 				method = method + 65540;
-			else if (oz.client.nd.JavaString.equals(t, "Direct"))
+			else if (zYuZ.equals(t, "Direct"))
 				method = method + 0;
-			else if (oz.client.nd.JavaString.equals(t, "Reverse"))
+			else if (zYuZ.equals(t, "Reverse"))
 				method = method + 65536;
 			m_pComp.setGradientType(method);
 			m_pComp.UpdatePage(true);
@@ -1563,7 +1571,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33161120);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33161120);
 
         m_pComp.setAutoSize(b);
 		m_pComp.UpdatePage(false);
@@ -1583,7 +1591,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33161120);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33161120);
 
         m_pComp.setAutoSmaller(b);
 		m_pComp.UpdatePage(false);
@@ -1613,17 +1621,17 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33161120);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33161120);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 		string t = str;
-        if (oz.client.nd.JavaString.equals(t, "False"))
+        if (zYuZ.equals(t, "False"))
 			m_pComp.setAutoFontSize(0);
-        else if (oz.client.nd.JavaString.equals(t, "True"))
+        else if (zYuZ.equals(t, "True"))
 			m_pComp.setAutoFontSize(1);
-		else if (oz.client.nd.JavaString.equals(t, "SmallerOnly"))
+		else if (zYuZ.equals(t, "SmallerOnly"))
 			m_pComp.setAutoFontSize(2);
-		else if (oz.client.nd.JavaString.equals(t, "LargerOnly"))
+		else if (zYuZ.equals(t, "LargerOnly"))
 			m_pComp.setAutoFontSize(3);
 
 		m_pComp.UpdatePage(false);
@@ -1643,7 +1651,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setWordWrap(b);		
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -1657,23 +1665,23 @@ internal class OZCOneCmd : OZCCompCmd
 			return "";
 
 		int nType = m_pComp.getWordWrapType();
-		return m_pComp.getWordWrapTypeString(nType);
+		return zTmZ.getWordWrapTypeString(nType);
 	}
 	public void SetWordWrapType(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 
 		string t = str;
         // Lower-casing makes the keyword checks case-insensitive. "default" gives 1. Otherwise the
         // substrings set bits 2 and 4, e.g. "IgnoreSpace,NonAsciiWord" gives 6. A string matching
         // neither bit falls back to 1.
         t = t.ToLower();
-        if (oz.client.nd.JavaString.equals(t, "default"))
+        if (zYuZ.equals(t, "default"))
             m_pComp.setWordWrapType(1);
         else
         {
@@ -1705,7 +1713,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33157056);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33157056);
 
 		m_pComp.setRefCopy(b);
 		m_pComp.UpdatePage(false);
@@ -1717,14 +1725,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return false;
 
-		return m_pComp.isCRLFtoLF();
+		return m_pComp.Xoebq();
 	}
     public void SetCRLFToLF(bool b)
     {
         if (m_pComp == null)
             return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
 		
         m_pComp.setCRLFtoLF(b);
 		m_pComp.UpdatePage(false);
@@ -1744,7 +1752,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
 
 		m_pComp.setMovable(b);
 		m_pComp.UpdatePage(false);
@@ -1764,7 +1772,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
 
 		m_pComp.setEditable(b);
 		m_pComp.UpdatePage(false);
@@ -1784,7 +1792,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
 
 		m_pComp.setChangeable(b);
 		m_pComp.UpdatePage(false);
@@ -1797,14 +1805,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return false;
 
-		return !(m_pComp.isInvisible());
+		return m_pComp.IsVisible();
 	}
 	public void SetVisible(bool b)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.SetVisible(b);
 		m_pComp.UpdatePage(true, 126992);
@@ -1824,7 +1832,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setNoPrint(!b);
 		m_pComp.UpdatePage(false);
@@ -1843,9 +1851,9 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
             return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+        m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 		m_pComp.setODIName(str);
         m_pComp.UpdatePage(false);
     }
@@ -1862,9 +1870,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 		m_pComp.setODIName(str);
 		m_pComp.UpdatePage(false);
 	}
@@ -1876,16 +1884,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getColumnName();
+		return m_pComp.XXbbq();
 	}
 	public void SetParameterName(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 
 		m_pComp.setColumnName(str);
 		m_pComp.UpdatePage(false);
@@ -1905,9 +1913,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 
 		m_pComp.setDataSourceName(str);
 		m_pComp.UpdatePage(false);
@@ -1918,15 +1926,15 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getColumnName();
+		return m_pComp.XXbbq();
 	}
 	public void SetFieldName(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+		str = zyuZ.CMD_Check_String(str);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 		m_pComp.setColumnName(str);
 		m_pComp.UpdatePage(false);
 	}
@@ -1947,7 +1955,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		int nV = m_pComp.getNullType();
+		int nV = m_pComp.Xfebq();
 		if (nV == 1)
 			return "None";
 		else if (nV == 2)
@@ -1970,23 +1978,23 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(24);
+		str = zyuZ.CMD_Check_String(str);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(24);
 
 		string t = str;
-		if (oz.client.nd.JavaString.equals(t, "None"))
+		if (zYuZ.equals(t, "None"))
 			m_pComp.setNullType(1);
-        else if (oz.client.nd.JavaString.equals(t, "Slash"))
+        else if (zYuZ.equals(t, "Slash"))
 			m_pComp.setNullType(2);
-        else if (oz.client.nd.JavaString.equals(t, "BackSlash"))
+        else if (zYuZ.equals(t, "BackSlash"))
 			m_pComp.setNullType(3);
-        else if (oz.client.nd.JavaString.equals(t, "Cross"))
+        else if (zYuZ.equals(t, "Cross"))
 			m_pComp.setNullType(4);
-        else if (oz.client.nd.JavaString.equals(t, "Empty"))
+        else if (zYuZ.equals(t, "Empty"))
 			m_pComp.setNullType(5);
-        else if (oz.client.nd.JavaString.equals(t, "Zero"))
+        else if (zYuZ.equals(t, "Zero"))
 			m_pComp.setNullType(6);
-        else if(oz.client.nd.JavaString.equals(t, "Dash"))
+        else if(zYuZ.equals(t, "Dash"))
 			m_pComp.setNullType(7);
 		m_pComp.UpdatePage(true);
 	}
@@ -1996,17 +2004,17 @@ internal class OZCOneCmd : OZCCompCmd
 		if(m_pComp == null)
 			return "";
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(26);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(26);
 
-		return m_pComp.getDistinctColumnName();
+		return m_pComp.X3bbq();
 	}
 	public void SetDistinctFieldName(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+		str = zyuZ.CMD_Check_String(str);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 		// No redraw follows, so the change shows only on the next page update.
 		m_pComp.setDistinctColumnName(str);
 	}
@@ -2016,17 +2024,17 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(26);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(26);
 
-		return m_pComp.getConditionColumnName();
+		return m_pComp.XYbbq();
 	}
 	public void SetConditionFieldName(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+		str = zyuZ.CMD_Check_String(str);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 		m_pComp.setConditionColumnName(str);
 	}
 
@@ -2036,9 +2044,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(26);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(26);
 
-		int nType = m_pComp.getSummryType();
+		int nType = m_pComp.XAcbq();
 		if (nType == 0) // OZSummary.SAT_NONE
 			return "None";
 		else if (nType == 1) // OZSummary.SAT_SUM
@@ -2058,22 +2066,22 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(24);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(24);
 
 		string t = str;
-		if (oz.client.nd.JavaString.equals(t, "None"))
+		if (zYuZ.equals(t, "None"))
 			m_pComp.setSummryType(0);
-		else if (oz.client.nd.JavaString.equals(t, "Sum"))
+		else if (zYuZ.equals(t, "Sum"))
 			m_pComp.setSummryType(1);
-		else if (oz.client.nd.JavaString.equals(t, "Avg"))
+		else if (zYuZ.equals(t, "Avg"))
 			m_pComp.setSummryType(2);
-		else if (oz.client.nd.JavaString.equals(t, "Max"))
+		else if (zYuZ.equals(t, "Max"))
 			m_pComp.setSummryType(3);
-		else if (oz.client.nd.JavaString.equals(t, "Min"))
+		else if (zYuZ.equals(t, "Min"))
 			m_pComp.setSummryType(4);
-		else if (oz.client.nd.JavaString.equals(t, "Cnt"))
+		else if (zYuZ.equals(t, "Cnt"))
 			m_pComp.setSummryType(6);
 	}
 
@@ -2083,12 +2091,12 @@ internal class OZCOneCmd : OZCCompCmd
 		if(m_pComp == null)
 			return "";
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(26);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(26);
 
-		string str = m_pComp.getParentLabelName();
+		string str = m_pComp.Xlcbq();
 		// An empty parent label is reported as "Root". The setter maps "Root" back to empty, so
 		// the two round-trip.
-		if (oz.client.nd.JavaString.equals(str, ""))
+		if (zYuZ.equals(str, ""))
 			str = "Root";
 		return str;
 
@@ -2098,12 +2106,12 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 
 		// "Root" stands for no parent and is stored as an empty string.
-		if (oz.client.nd.JavaString.equals(str, "Root"))
+		if (zYuZ.equals(str, "Root"))
 			str = "";
 
 		m_pComp.setParentLabelName(str);
@@ -2116,16 +2124,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return false;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(26);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(26);
 
-		return m_pComp.isFixedNewPage();
+		return m_pComp.XKcbq();
 	}
 	public void SetFixNewPage(bool b)
 	{
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(24);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(24);
 		m_pComp.setFixedNewPage(b);
 	}
 
@@ -2135,9 +2143,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(26);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(26);
 
-		int nType = m_pComp.getGroupingRule();
+		int nType = m_pComp.Xacbq();
 		if (nType == 1)
 			return "Remove";
 		else if (nType == 2)
@@ -2154,18 +2162,18 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(24);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(24);
 
 		string t = str;
-		if (oz.client.nd.JavaString.equals(t, "Remove"))
+		if (zYuZ.equals(t, "Remove"))
 			m_pComp.setGroupingRule(1);
-		else if (oz.client.nd.JavaString.equals(t, "EmptyData"))
+		else if (zYuZ.equals(t, "EmptyData"))
 			m_pComp.setGroupingRule(2);
-		else if (oz.client.nd.JavaString.equals(t, "EmptyDataAndRunScript"))
+		else if (zYuZ.equals(t, "EmptyDataAndRunScript"))
 			m_pComp.setGroupingRule(3);
-		else if (oz.client.nd.JavaString.equals(t, "Merge"))
+		else if (zYuZ.equals(t, "Merge"))
 			m_pComp.setGroupingRule(4);
 	}
 
@@ -2176,36 +2184,36 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
 			return "";
 
-        string varName = m_pComp.getColumnName();
+        string varName = m_pComp.XXbbq();
 		// The stored column names use underscores and slashes, and this map turns them into script
 		// names. Unlisted names pass through unchanged.
-		if (oz.client.nd.JavaString.equals(varName, "Date"))
+		if (zYuZ.equals(varName, "Date"))
 			varName = "Date";
-		else if (oz.client.nd.JavaString.equals(varName, "Time"))
+		else if (zYuZ.equals(varName, "Time"))
 			varName = "Time";
-		else if (oz.client.nd.JavaString.equals(varName, "Date/Time"))
+		else if (zYuZ.equals(varName, "Date/Time"))
 			varName = "DateTime";
-		else if (oz.client.nd.JavaString.equals(varName, "Page_Number"))
+		else if (zYuZ.equals(varName, "Page_Number"))
 			varName = "PageNumber";
-		else if (oz.client.nd.JavaString.equals(varName, "Total_Page"))
+		else if (zYuZ.equals(varName, "Total_Page"))
 			varName = "TotalPage";
-		else if (oz.client.nd.JavaString.equals(varName, "Page_Of_Total"))
+		else if (zYuZ.equals(varName, "Page_Of_Total"))
 			varName = "PageOfTotal";
-		else if (oz.client.nd.JavaString.equals(varName, "Created_Date"))
+		else if (zYuZ.equals(varName, "Created_Date"))
 			varName = "CreatedDate";
-		else if (oz.client.nd.JavaString.equals(varName, "Created_Time"))
+		else if (zYuZ.equals(varName, "Created_Time"))
 			varName = "CreatedTime";
-		else if (oz.client.nd.JavaString.equals(varName, "Created_Date/Time"))
+		else if (zYuZ.equals(varName, "Created_Date/Time"))
 			varName = "CreatedDateTime";
-		else if (oz.client.nd.JavaString.equals(varName, "User_Name"))
+		else if (zYuZ.equals(varName, "User_Name"))
 			varName = "UserName";
-		else if (oz.client.nd.JavaString.equals(varName, "User_ID"))
+		else if (zYuZ.equals(varName, "User_ID"))
 			varName = "UserID";
-		else if (oz.client.nd.JavaString.equals(varName, "Creator_Name"))
+		else if (zYuZ.equals(varName, "Creator_Name"))
 			varName = "CreatorName";
-		else if (oz.client.nd.JavaString.equals(varName, "Creator_ID"))
+		else if (zYuZ.equals(varName, "Creator_ID"))
 			varName = "CreatorID";
-		else if (oz.client.nd.JavaString.equals(varName, "Location_Address"))
+		else if (zYuZ.equals(varName, "Location_Address"))
 			varName = "LocationAddress";
         return varName;
     }
@@ -2214,37 +2222,37 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
 			return;
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 		
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(8);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 
         // This is the reverse of the getter's map. "LocationAddress" has no entry here, so it is
         // stored as given.
-        if (oz.client.nd.JavaString.equals(str, "Date"))
+        if (zYuZ.equals(str, "Date"))
             str = "Date";
-        else if (oz.client.nd.JavaString.equals(str, "Time"))
+        else if (zYuZ.equals(str, "Time"))
             str = "Time";
-        else if (oz.client.nd.JavaString.equals(str, "DateTime"))
+        else if (zYuZ.equals(str, "DateTime"))
             str = "Date/Time";
-        else if (oz.client.nd.JavaString.equals(str, "PageNumber"))
+        else if (zYuZ.equals(str, "PageNumber"))
             str = "Page_Number";
-		else if (oz.client.nd.JavaString.equals(str, "TotalPage"))
+		else if (zYuZ.equals(str, "TotalPage"))
             str = "Total_Page";
-		else if (oz.client.nd.JavaString.equals(str, "PageOfTotal"))
+		else if (zYuZ.equals(str, "PageOfTotal"))
             str = "Page_Of_Total";
-		else if (oz.client.nd.JavaString.equals(str, "CreatedDate"))
+		else if (zYuZ.equals(str, "CreatedDate"))
             str = "Created_Date";
-        else if (oz.client.nd.JavaString.equals(str, "CreatedTime"))
+        else if (zYuZ.equals(str, "CreatedTime"))
             str = "Created_Time";
-        else if (oz.client.nd.JavaString.equals(str, "CreatedDateTime"))
+        else if (zYuZ.equals(str, "CreatedDateTime"))
             str = "Created_Date/Time";
-        else if(oz.client.nd.JavaString.equals(str, "UserName"))
+        else if(zYuZ.equals(str, "UserName"))
             str = "User_Name";
-        else if (oz.client.nd.JavaString.equals(str, "UserID"))
+        else if (zYuZ.equals(str, "UserID"))
             str = "User_ID";
-		else if (oz.client.nd.JavaString.equals(str, "CreatorName"))
+		else if (zYuZ.equals(str, "CreatorName"))
             str = "Creator_Name";
-		else if (oz.client.nd.JavaString.equals(str, "CreatorID"))
+		else if (zYuZ.equals(str, "CreatorID"))
             str = "Creator_ID";
         m_pComp.setColumnName(str);
         m_pComp.UpdatePage(false);
@@ -2256,16 +2264,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getSeperator();
+		return m_pComp.Xzcbq();
 	}
     public void SetPageSeparator(string str)
     {
         if (m_pComp == null)
             return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
         m_pComp.setSeperator(str);		
 		m_pComp.UpdatePage(false);
 	}
@@ -2276,18 +2284,18 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteAllow(26);
+        m_pComp.xmjbQ.ThrowJSEventExcuteAllow(26);
 
-		return m_pComp.getExpression();
+		return m_pComp.X7bbq();
 	}
     public void SetExpression(string str)
     {
         if (m_pComp == null)
             return;
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(24);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(24);
 
         m_pComp.setExpression(str);
         m_pComp.UpdatePage(false);
@@ -2451,106 +2459,106 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
             return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 
 		string barCode = str;
 		// The matches are exact and case-sensitive. An unknown name leaves the old style in place,
 		// but the buffer is still rebuilt and the page redrawn.
-		if (oz.client.nd.JavaString.equals(barCode, "CODE11"))
+		if (zYuZ.equals(barCode, "CODE11"))
 			m_pComp.setBarStyle(1);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE11_MOD11"))
+		else if (zYuZ.equals(barCode, "CODE11_MOD11"))
 			m_pComp.setBarStyle(65537);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE11_MOD11_MOD11"))
+		else if (zYuZ.equals(barCode, "CODE11_MOD11_MOD11"))
 			m_pComp.setBarStyle(131073);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE39"))
+		else if (zYuZ.equals(barCode, "CODE39"))
 			m_pComp.setBarStyle(2);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE39_MOD43"))
+		else if (zYuZ.equals(barCode, "CODE39_MOD43"))
 			m_pComp.setBarStyle(65538);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE39EXTENDED")) // CODE39_EXT
+		else if (zYuZ.equals(barCode, "CODE39EXTENDED")) // CODE39_EXT
 			m_pComp.setBarStyle(1048578);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE39EXTENDED_MOD43")) // CODE39_EXT_MOD43
+		else if (zYuZ.equals(barCode, "CODE39EXTENDED_MOD43")) // CODE39_EXT_MOD43
 			m_pComp.setBarStyle(1114114);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE93"))
+		else if (zYuZ.equals(barCode, "CODE93"))
 			m_pComp.setBarStyle(3);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE93_MOD47"))
+		else if (zYuZ.equals(barCode, "CODE93_MOD47"))
 			m_pComp.setBarStyle(65539);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE93FULL"))
+		else if (zYuZ.equals(barCode, "CODE93FULL"))
 			m_pComp.setBarStyle(1048579);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE93FULL_MOD47"))
+		else if (zYuZ.equals(barCode, "CODE93FULL_MOD47"))
 			m_pComp.setBarStyle(1114115);
-		else if (oz.client.nd.JavaString.equals(barCode, "EAN8"))
+		else if (zYuZ.equals(barCode, "EAN8"))
 			m_pComp.setBarStyle(5);
-		else if (oz.client.nd.JavaString.equals(barCode, "EAN8PLUS2"))
+		else if (zYuZ.equals(barCode, "EAN8PLUS2"))
 			m_pComp.setBarStyle(2097157);
-		else if (oz.client.nd.JavaString.equals(barCode, "EAN8PLUS5"))
+		else if (zYuZ.equals(barCode, "EAN8PLUS5"))
 			m_pComp.setBarStyle(4194309);
-		else if (oz.client.nd.JavaString.equals(barCode, "EAN13"))
+		else if (zYuZ.equals(barCode, "EAN13"))
 			m_pComp.setBarStyle(6);
-		else if (oz.client.nd.JavaString.equals(barCode, "EAN13PLUS2"))
+		else if (zYuZ.equals(barCode, "EAN13PLUS2"))
 			m_pComp.setBarStyle(2097158);
-		else if (oz.client.nd.JavaString.equals(barCode, "EAN13PLUS5"))
+		else if (zYuZ.equals(barCode, "EAN13PLUS5"))
 			m_pComp.setBarStyle(4194310);
-		else if (oz.client.nd.JavaString.equals(barCode, "UPCA")) // UCPA
+		else if (zYuZ.equals(barCode, "UPCA")) // UCPA
 			m_pComp.setBarStyle(10);
-		else if (oz.client.nd.JavaString.equals(barCode, "UPCAPLUS2"))
+		else if (zYuZ.equals(barCode, "UPCAPLUS2"))
 			m_pComp.setBarStyle(2097162);
-		else if (oz.client.nd.JavaString.equals(barCode, "UPCAPLUS5"))
+		else if (zYuZ.equals(barCode, "UPCAPLUS5"))
 			m_pComp.setBarStyle(4194314);
-		else if (oz.client.nd.JavaString.equals(barCode, "UPCE")) // UCPE
+		else if (zYuZ.equals(barCode, "UPCE")) // UCPE
 			m_pComp.setBarStyle(11);
-		else if (oz.client.nd.JavaString.equals(barCode, "UPCEPLUS2"))
+		else if (zYuZ.equals(barCode, "UPCEPLUS2"))
 			m_pComp.setBarStyle(2097163);
-		else if (oz.client.nd.JavaString.equals(barCode, "UPCEPLUS5"))
+		else if (zYuZ.equals(barCode, "UPCEPLUS5"))
 			m_pComp.setBarStyle(4194315);
-		else if (oz.client.nd.JavaString.equals(barCode, "MSI"))
+		else if (zYuZ.equals(barCode, "MSI"))
 			m_pComp.setBarStyle(13);
-		else if (oz.client.nd.JavaString.equals(barCode, "MSI_MOD10"))
+		else if (zYuZ.equals(barCode, "MSI_MOD10"))
 			m_pComp.setBarStyle(65549);
-		else if (oz.client.nd.JavaString.equals(barCode, "MSI_MOD11"))
+		else if (zYuZ.equals(barCode, "MSI_MOD11"))
 			m_pComp.setBarStyle(131085);
-		else if (oz.client.nd.JavaString.equals(barCode, "MSI_MOD10_MOD10"))
+		else if (zYuZ.equals(barCode, "MSI_MOD10_MOD10"))
 			m_pComp.setBarStyle(262157);
-		else if (oz.client.nd.JavaString.equals(barCode, "MSI_MOD10_MOD11"))
+		else if (zYuZ.equals(barCode, "MSI_MOD10_MOD11"))
 			m_pComp.setBarStyle(524301);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODABAR"))
+		else if (zYuZ.equals(barCode, "CODABAR"))
 			m_pComp.setBarStyle(14);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODABAR_MOD16"))
+		else if (zYuZ.equals(barCode, "CODABAR_MOD16"))
 			m_pComp.setBarStyle(65550);
-		else if (oz.client.nd.JavaString.equals(barCode, "STANDARD2OF5"))
+		else if (zYuZ.equals(barCode, "STANDARD2OF5"))
 			m_pComp.setBarStyle(16);
-		else if (oz.client.nd.JavaString.equals(barCode, "STANDARD2OF5_MOD10"))
+		else if (zYuZ.equals(barCode, "STANDARD2OF5_MOD10"))
 			m_pComp.setBarStyle(65552);
-		else if (oz.client.nd.JavaString.equals(barCode, "INDUSTRIAL2OF5"))
+		else if (zYuZ.equals(barCode, "INDUSTRIAL2OF5"))
 			m_pComp.setBarStyle(17);
-		else if (oz.client.nd.JavaString.equals(barCode, "INDUSTRIAL2OF5_MOD10"))
+		else if (zYuZ.equals(barCode, "INDUSTRIAL2OF5_MOD10"))
 			m_pComp.setBarStyle(65553);
-		else if (oz.client.nd.JavaString.equals(barCode, "INTERLEAVED2OF5"))
+		else if (zYuZ.equals(barCode, "INTERLEAVED2OF5"))
 			m_pComp.setBarStyle(18);
-		else if (oz.client.nd.JavaString.equals(barCode, "INTERLEAVED2OF5_MOD10"))
+		else if (zYuZ.equals(barCode, "INTERLEAVED2OF5_MOD10"))
 			m_pComp.setBarStyle(65554);
-		else if (oz.client.nd.JavaString.equals(barCode, "OPC"))
+		else if (zYuZ.equals(barCode, "OPC"))
 			m_pComp.setBarStyle(20);
-		else if (oz.client.nd.JavaString.equals(barCode, "OPC_MOD10"))
+		else if (zYuZ.equals(barCode, "OPC_MOD10"))
 			m_pComp.setBarStyle(65556);
-		else if (oz.client.nd.JavaString.equals(barCode, "POSTNET"))
+		else if (zYuZ.equals(barCode, "POSTNET"))
 			m_pComp.setBarStyle(19);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE128A"))
+		else if (zYuZ.equals(barCode, "CODE128A"))
 			m_pComp.setBarStyle(21);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE128A_MOD103"))
+		else if (zYuZ.equals(barCode, "CODE128A_MOD103"))
 			m_pComp.setBarStyle(65569);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE128B"))
+		else if (zYuZ.equals(barCode, "CODE128B"))
 			m_pComp.setBarStyle(22);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE128B_MOD103"))
+		else if (zYuZ.equals(barCode, "CODE128B_MOD103"))
 			m_pComp.setBarStyle(65570);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE128C"))
+		else if (zYuZ.equals(barCode, "CODE128C"))
 			m_pComp.setBarStyle(23);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE128C_MOD103"))
+		else if (zYuZ.equals(barCode, "CODE128C_MOD103"))
 			m_pComp.setBarStyle(65571);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE128AUTO"))
+		else if (zYuZ.equals(barCode, "CODE128AUTO"))
 			m_pComp.setBarStyle(24);
-		else if (oz.client.nd.JavaString.equals(barCode, "CODE128AUTO_MOD103"))
+		else if (zYuZ.equals(barCode, "CODE128AUTO_MOD103"))
 			m_pComp.setBarStyle(65572);
 
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -2562,16 +2570,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.m_pZoom.ConvertPixelToUnit(m_pComp.getBarDataGap());
+		return m_pComp.xmjbQ.ConvertPixelToUnit(m_pComp.getBarDataGap());
 	}
 	public void SetBarcodeDataGap(double f)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        f = m_pComp.m_pZoom.ConvertUnitToPixel(f);
+        f = m_pComp.xmjbQ.ConvertUnitToPixel(f);
 		m_pComp.setBarDataGap(f);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -2601,15 +2609,15 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 		string t = str;
-		if (oz.client.nd.JavaString.equals(t, "None"))
+		if (zYuZ.equals(t, "None"))
 			m_pComp.setBarDataPosition(0);
-		else if (oz.client.nd.JavaString.equals(t, "Top"))
+		else if (zYuZ.equals(t, "Top"))
 			m_pComp.setBarDataPosition(1);
-		else if (oz.client.nd.JavaString.equals(t, "Bottom"))
+		else if (zYuZ.equals(t, "Bottom"))
 			m_pComp.setBarDataPosition(2);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -2628,7 +2636,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setBarMargins(f);		
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -2659,15 +2667,15 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 		string t = str;
-		if (oz.client.nd.JavaString.equals(t, "Left"))
+		if (zYuZ.equals(t, "Left"))
 			m_pComp.setBarHorizontalAlignment(0); // TBarcode.HA_LEFT
-		else if (oz.client.nd.JavaString.equals(t, "Center"))
+		else if (zYuZ.equals(t, "Center"))
 			m_pComp.setBarHorizontalAlignment(1); // TBarcode.HA_CENTER
-		else if (oz.client.nd.JavaString.equals(t, "Right"))
+		else if (zYuZ.equals(t, "Right"))
 			m_pComp.setBarHorizontalAlignment(2); // TBarcode.HA_RIGHT
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -2686,7 +2694,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setBarRatio(i);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -2706,7 +2714,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setBarScale(i);		
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -2726,7 +2734,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setBarAPrintScale(i);
 		m_pComp.UpdatePage(false);
@@ -2753,7 +2761,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         // Only 90 and 270 are recognised. Every other angle, including 180, stores 0.
         int nRotate = 0;
@@ -2780,9 +2788,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);		
+        str = zyuZ.CMD_Check_String(str);		
 		m_pComp.setBarTitle(str);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -2794,16 +2802,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.m_pZoom.ConvertPixelToUnit(m_pComp.getBarTextGap());
+		return m_pComp.xmjbQ.ConvertPixelToUnit(m_pComp.getBarTextGap());
 	}
 	public void SetBarcodeTitleGap(double f)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        f = m_pComp.m_pZoom.ConvertUnitToPixel(f);
+        f = m_pComp.xmjbQ.ConvertUnitToPixel(f);
 		m_pComp.setBarTextGap(f);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -2833,15 +2841,15 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 		string t = str;
-		if (oz.client.nd.JavaString.equals(t, "None"))
+		if (zYuZ.equals(t, "None"))
 			m_pComp.setBarTextPosition(0); // TBarcode.TA_NONE
-		else if (oz.client.nd.JavaString.equals(t, "Top"))
+		else if (zYuZ.equals(t, "Top"))
 			m_pComp.setBarTextPosition(1); // TBarcode.TA_TOP
-		else if (oz.client.nd.JavaString.equals(t, "Bottom"))
+		else if (zYuZ.equals(t, "Bottom"))
 			m_pComp.setBarTextPosition(2); // TBarcode.TA_BOTTOM
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -2855,7 +2863,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		// The error option is a bit set: 1, 2 and 4 each add a name. They are joined with commas
 		// in that order, e.g. 5 gives "ShowErrorData,ShowEmptyData". 0 gives an empty string.
-		int nError = m_pComp.getBarErrorOption();
+		int nError = m_pComp.XTbbq();
 		OZVector<string> strV = new OZVector<string>();
 		if ((nError & 1) != 0) // TBarcode.SHOW_ERR_DATA
 			strV.Add("ShowErrorData");
@@ -2879,9 +2887,9 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 		// Each name is found as a substring, so any separator works and repeats add nothing. A
 		// string with none of the names clears every bit to 0.
 		int nError = 0;
@@ -2914,7 +2922,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		int useImage = m_pComp.getImageStyle();
+		int useImage = m_pComp.Xfcbq();
 		switch (useImage)
 		{
 			case 0:
@@ -2960,44 +2968,44 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 
 		string t = str;
-		if (oz.client.nd.JavaString.equals(t, "Normal"))
+		if (zYuZ.equals(t, "Normal"))
 			m_pComp.setImageStyle(0);
-		else if (oz.client.nd.JavaString.equals(t, "Center"))
+		else if (zYuZ.equals(t, "Center"))
 			m_pComp.setImageStyle(1);
-		else if (oz.client.nd.JavaString.equals(t, "Fit"))
+		else if (zYuZ.equals(t, "Fit"))
 			m_pComp.setImageStyle(2);
-		else if (oz.client.nd.JavaString.equals(t, "Tile"))
+		else if (zYuZ.equals(t, "Tile"))
 			m_pComp.setImageStyle(3);
-		else if (oz.client.nd.JavaString.equals(t, "FitByWidth"))
+		else if (zYuZ.equals(t, "FitByWidth"))
 			m_pComp.setImageStyle(5);
-		else if (oz.client.nd.JavaString.equals(t, "FitByHeight"))
+		else if (zYuZ.equals(t, "FitByHeight"))
 			m_pComp.setImageStyle(6);
-		else if (oz.client.nd.JavaString.equals(t, "Isotropic"))
+		else if (zYuZ.equals(t, "Isotropic"))
 			m_pComp.setImageStyle(7);
-		else if (oz.client.nd.JavaString.equals(t, "FitByWidth_Center"))
+		else if (zYuZ.equals(t, "FitByWidth_Center"))
 			m_pComp.setImageStyle(15);
-		else if (oz.client.nd.JavaString.equals(t, "FitByHeight_Center"))
+		else if (zYuZ.equals(t, "FitByHeight_Center"))
 			m_pComp.setImageStyle(16);
-		else if (oz.client.nd.JavaString.equals(t, "Isotropic_Center"))
+		else if (zYuZ.equals(t, "Isotropic_Center"))
 			m_pComp.setImageStyle(17);
-		else if (oz.client.nd.JavaString.equals(t, "TopCenter"))
+		else if (zYuZ.equals(t, "TopCenter"))
 			m_pComp.setImageStyle(8);
-		else if (oz.client.nd.JavaString.equals(t, "TopRight"))
+		else if (zYuZ.equals(t, "TopRight"))
 			m_pComp.setImageStyle(9);
-		else if (oz.client.nd.JavaString.equals(t, "MiddleLeft"))
+		else if (zYuZ.equals(t, "MiddleLeft"))
 			m_pComp.setImageStyle(10);
-		else if (oz.client.nd.JavaString.equals(t, "MiddleRight"))
+		else if (zYuZ.equals(t, "MiddleRight"))
 			m_pComp.setImageStyle(11);
-		else if (oz.client.nd.JavaString.equals(t, "BottomLeft"))
+		else if (zYuZ.equals(t, "BottomLeft"))
 			m_pComp.setImageStyle(12);
-		else if (oz.client.nd.JavaString.equals(t, "BottomCenter"))
+		else if (zYuZ.equals(t, "BottomCenter"))
 			m_pComp.setImageStyle(13);
-		else if (oz.client.nd.JavaString.equals(t, "BottomRight"))
+		else if (zYuZ.equals(t, "BottomRight"))
 			m_pComp.setImageStyle(14);
 		m_pComp.UpdatePage(true);
 	}
@@ -3009,14 +3017,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getPDFRowNum();
+		return m_pComp.Xpcbq();
 	}
 	public void SetPDF417RowNumber(int i)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setPDFRowNum(i);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3028,14 +3036,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getPDFColNum();
+		return m_pComp.Xncbq();
 	}
 	public void SetPDF417ColumnNumber(int i)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setPDFColNum(i);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3048,14 +3056,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getPDFECC();
+		return m_pComp.Xocbq();
 	}
 	public void SetPDF417ECC(int i)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setPDFECC(i);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3067,14 +3075,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getPDFXScale();
+		return m_pComp.Xqcbq();
 	}
 	public void SetPDF417XScale(int i)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setPDFXScale(i);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3086,14 +3094,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getPDFYScale();
+		return m_pComp.Xrcbq();
 	}
 	public void SetPDF417YScale(int i)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setPDFYScale(i);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3106,7 +3114,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		switch (m_pComp.getQREncoding())
+		switch (m_pComp.Xycbq())
 		{
 			case 0:
 				return "UTF8";
@@ -3121,14 +3129,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        strEncoding = oz.client.common.OZConstFunction.CMD_Check_String(strEncoding);
+        strEncoding = zyuZ.CMD_Check_String(strEncoding);
 
 		string t = strEncoding;
-		if (oz.client.nd.JavaString.equals(t, "UTF8"))
+		if (zYuZ.equals(t, "UTF8"))
 			m_pComp.setQREncoding(0); // OZUtil.UTF_8
-		else if (oz.client.nd.JavaString.equals(t, "ANSI"))
+		else if (zYuZ.equals(t, "ANSI"))
 			m_pComp.setQREncoding(1); // OZUtil.ANSI
 
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3141,7 +3149,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		switch (m_pComp.getDMEncoding())
+		switch (m_pComp.X5bbq())
 		{
 			case 0:
 				return "UTF8";
@@ -3156,13 +3164,13 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         // The encoding string is compared as given, with no null normalisation. Unknown values
         // keep the current encoding.
-        if (oz.client.nd.JavaString.equals(strEncoding, "UTF8"))
+        if (zYuZ.equals(strEncoding, "UTF8"))
 			m_pComp.setDMEncoding(0);
-		else if (oz.client.nd.JavaString.equals(strEncoding, "ANSI"))
+		else if (zYuZ.equals(strEncoding, "ANSI"))
 			m_pComp.setDMEncoding(1);
 
 		m_pComp.reMakeBuffer(16); 
@@ -3174,7 +3182,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		switch (m_pComp.getQRECC())
+		switch (m_pComp.Xxcbq())
 		{
 			case 0:
 				return "L";
@@ -3193,7 +3201,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         // Only null is replaced here. There is no CMD_Check_String, so the matching below is
         // exact.
@@ -3201,13 +3209,13 @@ internal class OZCOneCmd : OZCCompCmd
 			strECC = "";
 
 		string t = strECC;
-		if (oz.client.nd.JavaString.equals(t, "L"))
+		if (zYuZ.equals(t, "L"))
 			m_pComp.setQRECC(0);
-		else if (oz.client.nd.JavaString.equals(t, "M"))
+		else if (zYuZ.equals(t, "M"))
 			m_pComp.setQRECC(1);
-		else if (oz.client.nd.JavaString.equals(t, "Q"))
+		else if (zYuZ.equals(t, "Q"))
 			m_pComp.setQRECC(2);
-		else if (oz.client.nd.JavaString.equals(t, "H"))
+		else if (zYuZ.equals(t, "H"))
 			m_pComp.setQRECC(3);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -3220,16 +3228,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getUserCompName();
+		return m_pComp.XHcbq();
 	}
 	public void SetUserClass(string str)
 	{		
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 		m_pComp.setUserCompName(str);
 		m_pComp.UpdatePage(true);
 	}
@@ -3241,14 +3249,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getImageDPI();
+		return m_pComp.Xecbq();
     }
     public void SetDPI(int i)
     {
         if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
 
         m_pComp.setImageDPI(i);
 		m_pComp.UpdatePage(false);
@@ -3260,14 +3268,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return false;
 
-		return m_pComp.isImageUseThread();
+		return m_pComp.Xhcbq();
 	}
 	public void SetUseThreadAtImage(bool b)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(33156992);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(33156992);
 
         m_pComp.setImageUseThread(b);		
 		m_pComp.UpdatePage(false);
@@ -3291,13 +3299,13 @@ internal class OZCOneCmd : OZCCompCmd
         if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
         string t = str;
-        if (oz.client.common.OZConstFunction.CompareNoCase(t, "ToRight") == 0)
+        if (zyuZ.CompareNoCase(t, "ToRight") == 0)
             m_pComp.setH_Stretch(true);
-        else if (oz.client.common.OZConstFunction.CompareNoCase(t, "ToLeft") == 0)
+        else if (zyuZ.CompareNoCase(t, "ToLeft") == 0)
             m_pComp.setH_Stretch(false);
         m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
         m_pComp.UpdatePage(true);
@@ -3319,13 +3327,13 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
         string t = str;
-        if (oz.client.common.OZConstFunction.CompareNoCase(t, "ToBottom") == 0)
+        if (zyuZ.CompareNoCase(t, "ToBottom") == 0)
             m_pComp.setV_Stretch(true);
-        else if (oz.client.common.OZConstFunction.CompareNoCase(t, "ToTop") == 0)
+        else if (zyuZ.CompareNoCase(t, "ToTop") == 0)
             m_pComp.setV_Stretch(false);
         m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
         m_pComp.UpdatePage(true);
@@ -3346,7 +3354,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setTextIndent(f);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3359,14 +3367,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 100;
 
-		return m_pComp.getFontWidth();
+		return m_pComp.X6dbq();
 	}
 	public void SetFontStretch(int i)
 	{
 		if(m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         // Values outside 1 to 600 are ignored without any error. The getter returns 100 when there
         // is no component.
@@ -3406,7 +3414,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         // Only angles strictly between -90 and 90 are applied. Out-of-range input is dropped
         // without any error, after the event check has run.
@@ -3424,14 +3432,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderRadiusTopLeft().toValueString();
+		return m_pComp.XpMq().XJnq();
 	}
 	public void SetTopLeftBorderRadius(object v)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
 
@@ -3443,14 +3451,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderRadiusTopRight().toValueString();
+		return m_pComp.XqMq().XJnq();
 	}
 	public void SetTopRightBorderRadius(object v)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
 
@@ -3462,14 +3470,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderRadiusBottomRight().toValueString();
+		return m_pComp.XoMq().XJnq();
 	}
 	public void SetBottomRightBorderRadius(object v)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
 
@@ -3481,14 +3489,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getBorderRadiusBottomLeft().toValueString();
+		return m_pComp.XnMq().XJnq();
 	}
 	public void SetBottomLeftBorderRadius(object v)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
 
@@ -3508,7 +3516,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (pObj == null)
 			return "[]";
 
-		OZCZoom zoom = m_pComp.m_pZoom;
+		OZCZoom zoom = m_pComp.xmjbQ;
 		TextRunCollector collector = new TextRunCollector();
 		// The collector is attached only for this paint pass and detached before release. Painting
 		// with it captures the text runs that are returned as JSON.
@@ -3518,7 +3526,7 @@ internal class OZCOneCmd : OZCCompCmd
 		pObj.OnPaint(g, m_pComp.getCaption(), m_pComp, 0, 0, 
 				m_pComp.getWidth(), m_pComp.getHeight(), 
 				pMargin.left, pMargin.top, pMargin.right, pMargin.bottom, 
-				false, oz.client.common.OZConstFunction.RGB(160, 160, 160), m_pComp.isWordWrap());
+				false, zyuZ.RGB(160, 160, 160), m_pComp.isWordWrap());
 		// Detaching before release keeps the collector from being reached through the bridge after
 		// this call.
 		g.m_pTextRunCollector = null;
@@ -3531,14 +3539,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getQRBarcodeMargin();
+		return m_pComp.Xwcbq();
 	}
 	public void SetQRBarcodeMargin(float f)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setQRBarcodeMargin(f);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3551,14 +3559,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		return m_pComp.getDataMatrixBarcodeMargin();
+		return m_pComp.XZbbq();
 	}
 	public void SetDataMatrixBarcodeMargin(double f)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setDataMatrixBarcodeMargin(f);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3571,14 +3579,14 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return false;
 
-		return m_pComp.isDataMatrixGS1Compatible();
+		return m_pComp.X1bbq();
 	}
 	public void SetDataMatrixGS1Compatible(bool b)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteDeny(768);
+        m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         m_pComp.setDataMatrixGS1Compatible(b);
 		m_pComp.reMakeBuffer(16);
@@ -3591,16 +3599,16 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return m_pComp.getFormID();
+		return m_pComp.X57q();
 	}
 	public void SetFormID(string str)
 	{
 		if (m_pComp == null)
 			return;
 
-        m_pComp.m_pZoom.ThrowJSEventExcuteAllow(26); 
+        m_pComp.xmjbQ.ThrowJSEventExcuteAllow(26); 
 
-        str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+        str = zyuZ.CMD_Check_String(str);
 		m_pComp.setFormID(str);		
 		m_pComp.UpdatePage(false);
 	}
@@ -3614,7 +3622,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return true;
 
-		return oz.client.common.OZConstFunction.IsEmpty(m_pComp.getCaption());
+		return zyuZ.IsEmpty(m_pComp.getCaption());
 	}
 
 	// 마지막으로 작성한 양식 정보 리턴
@@ -3623,20 +3631,20 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return null;
 	
-		m_pComp.m_pZoom.ThrowJSEventExcuteDeny(26);
+		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(26);
 
-		string strFormId = m_pComp.getFormID();
+		string strFormId = m_pComp.X57q();
 		// No revision is returned when the element has no form ID or no caption.
-		if (oz.client.common.OZConstFunction.IsEmpty(strFormId))
+		if (zyuZ.IsEmpty(strFormId))
 			return null;
-		if (oz.client.common.OZConstFunction.IsEmpty(m_pComp.getCaption()))
+		if (zyuZ.IsEmpty(m_pComp.getCaption()))
 			return null;
 
 		oz.client.util.OZInputHistoryRevision pRevision = m_pComp.getInputHistoryRevision();
 		// The component's own revision is used first, and the viewer-wide revision is the
 		// fallback.
 		if (pRevision == null)
-            pRevision = m_pComp.m_pZoom.GetInputHistoryRevision();
+            pRevision = m_pComp.xmjbQ.GetInputHistoryRevision();
 
 		oz.client.shape.cmd.OZCOZDRevisionCmd pRevisionCmd = new oz.client.shape.cmd.OZCOZDRevisionCmd();
 		pRevisionCmd.Setting(pRevision);
@@ -3655,14 +3663,14 @@ internal class OZCOneCmd : OZCCompCmd
 		// the same as "False".
 		int nCalcAutoFontType = 0;
 
-		string strtType = oz.client.common.OZConstFunction.ChangeType_Bstr(null, type, "True");
-		if (oz.client.nd.JavaString.equals(strtType, "False"))
+		string strtType = zyuZ.ChangeType_Bstr(null, type, "True");
+		if (zYuZ.equals(strtType, "False"))
 			nCalcAutoFontType = 0;
-		else if (oz.client.nd.JavaString.equals(strtType, "True"))
+		else if (zYuZ.equals(strtType, "True"))
 			nCalcAutoFontType = 1;
-		else if (oz.client.nd.JavaString.equals(strtType, "SmallerOnly"))
+		else if (zYuZ.equals(strtType, "SmallerOnly"))
 			nCalcAutoFontType = 2;
-		else if (oz.client.nd.JavaString.equals(strtType, "LargerOnly"))
+		else if (zYuZ.equals(strtType, "LargerOnly"))
 			nCalcAutoFontType = 3;
 
 		if (nCalcAutoFontType == 0)
@@ -3670,15 +3678,15 @@ internal class OZCOneCmd : OZCCompCmd
 
         // The measuring context is chosen the same way as in GetPreferedSize. A temporary bridge
         // is released after use.
-        int nUseCustomDC = m_pComp.m_pZoom.GetUseCustomDC();
+        int nUseCustomDC = m_pComp.xmjbQ.GetUseCustomDC();
 
 		if ((nUseCustomDC & 2) != 0)
 		{
-			nFontSize = m_pComp.calcAutoFontSize(m_pComp.m_pZoom.GetCustomGraphics(), nFontSize, nCalcAutoFontType);
+			nFontSize = m_pComp.calcAutoFontSize(m_pComp.xmjbQ.GetCustomGraphics(), nFontSize, nCalcAutoFontType);
 		}
 		else
 		{	
-			oz.client.nd.DrawingBridge g = new oz.client.nd.DrawingBridge(null, m_pComp.m_pZoom.m_pCanvasInfo,false,m_pComp.m_pZoom.GetDeviceInfo(),m_pComp.m_pZoom.m_pFontInfo,m_pComp.m_pZoom.GetDrawOption());	
+			oz.client.nd.DrawingBridge g = new oz.client.nd.DrawingBridge(null, m_pComp.xmjbQ.m_pCanvasInfo,false,m_pComp.xmjbQ.GetDeviceInfo(),m_pComp.xmjbQ.m_pFontInfo,m_pComp.xmjbQ.GetDrawOption());	
 			nFontSize = m_pComp.calcAutoFontSize(g, nFontSize, nCalcAutoFontType);
 			g.release();
 		}
@@ -3700,7 +3708,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if(m_pComp == null)
 			return false;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(33133754);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(33133754);
 
 		// The page is redrawn only when setParamValue accepts the value. The result reports
 		// whether it did.
@@ -3721,11 +3729,11 @@ internal class OZCOneCmd : OZCCompCmd
 		if(m_pComp == null)
 			return;
 
-		m_pComp.m_pZoom.ThrowJSEventExcuteAllow(33156224);
+		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(33156224);
 
-		str = oz.client.common.OZConstFunction.CMD_Check_String(str);
+		str = zyuZ.CMD_Check_String(str);
 		// When arg1 cannot be read as a bool, the viewer's default event option is used.
-		m_pComp.CallOZEFormInputEventCommand(str, oz.client.common.OZConstFunction.ChangeType_Bool(null, arg1, m_pComp.m_pZoom.GetDefaultEventOption()));
+		m_pComp.CallOZEFormInputEventCommand(str, zyuZ.ChangeType_Bool(null, arg1, m_pComp.xmjbQ.GetDefaultEventOption()));
 	}
 }
 }

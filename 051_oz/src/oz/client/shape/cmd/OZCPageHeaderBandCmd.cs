@@ -1,3 +1,4 @@
+using OZBand = zZlZ;
 namespace oz.client.shape.cmd
 {
   class OZCPageHeaderBandCmd : OZCBandCmd
@@ -25,7 +26,7 @@ namespace oz.client.shape.cmd
       if (m_pComp == null)
         return;
 
-      ((OZBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(24);
+      ((OZBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
       ((OZBand)m_pComp).setFirstPageSkip(b);
     }
   }

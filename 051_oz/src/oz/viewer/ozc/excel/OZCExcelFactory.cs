@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using oz.viewer.excel;
 using oz.viewer.ozc;
 using oz.viewer.error;
 

@@ -1,5 +1,4 @@
 using System;
-using NPOI.POIFS.FileSystem;
 
 namespace oz.viewer.report.exporter
 {

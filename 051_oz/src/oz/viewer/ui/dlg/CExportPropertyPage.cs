@@ -9,12 +9,6 @@ using oz.viewer.res;
 using oz.viewer.util;
 using System.Windows.Interop;
 using System.Windows.Ink;
-using oz.viewer.progress;
-using OZ.SilverlightViewer;
-using oz.util.silverlight.component;
-using TALDAVO.OZ.VIEWER;
-using oz.viewer.opt.pdf;
-using OZ.Mime;
 using oz.util.ui;
 
 namespace oz.viewer.ui.dlg

@@ -5,16 +5,11 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using OZ.Viewer;
 using oz.viewer.opt;
-using oz.util.silverlight.context;
-using OZ.SilverlightViewer;
 using oz.viewer.ui.item;
-using oz.util.silverlight.component;
-using oz.viewer.opt.pdf;
 using oz.util.ui;
 using oz.viewer.res;
 using oz.viewer.util;
 using oz.util.ui.plaf;
-using oz.viewer.ui.jex;
 using Utility = zyuZ;
 
 namespace oz.viewer.ui.dlg

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 
 using System.Windows;
-using com.ozviewer.pdf;
 using oz.viewer.ctrl;
 using oz.viewer.util;
 using oz.viewer.ui.item;

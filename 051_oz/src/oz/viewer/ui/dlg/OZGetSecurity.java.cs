@@ -6,8 +6,6 @@ using oz.viewer.ui.dlg;
 using System;
 using System.Windows;
 
-using common.zqqzo;
-using oz.viewer.ozutil;
 
 namespace oz.viewer.ui.dlg {
 	class OZGetSecurity : zNBZ {

@@ -7,10 +7,8 @@ using oz.viewer.opt;
 using oz.viewer.res;
 using oz.viewer.ui.item;
 using oz.viewer.ui.util;
-using oz.viewer.utilx;
 using CStringUtil = zyuZ;
 using JStringUtil = zyuZ;
-using oz.viewer.@base;
 
 namespace oz.viewer.ui.dlg {
     /// <summary>

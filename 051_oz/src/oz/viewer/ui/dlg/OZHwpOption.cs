@@ -3,7 +3,6 @@ using System;
 using oz.viewer.ui.item;
 using oz.viewer.opt;
 using oz.viewer.res;
-using oz.viewer.ui.event_Renamed;
 
 namespace oz.viewer.ui.dlg
 {

@@ -2,8 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 
-using oz.cframework.cp.awt;
-using oz.cframework.cp.awt.@event;
 using oz.viewer.ui.item;
 using oz.viewer.res;
 using oz.viewer.frame;

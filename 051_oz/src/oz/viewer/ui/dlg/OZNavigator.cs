@@ -1,10 +1,7 @@
 using System;
-using java.awt;
 
 namespace oz.viewer.ui.dlg
 {
-    using java.awt.@event;
-    using javax.swing;
     using oz.viewer.frame;
     using oz.viewer.report;
     using oz.viewer.res;

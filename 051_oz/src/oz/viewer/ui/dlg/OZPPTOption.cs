@@ -1,7 +1,6 @@
 using System;
 
 using System.Windows;
-using com.ozviewer.pdf;
 using oz.viewer.ui.item;
 using oz.viewer.opt;
 

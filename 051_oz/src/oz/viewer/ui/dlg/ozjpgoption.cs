@@ -3,10 +3,8 @@ using System;
 using oz.viewer.res;
 using oz.viewer.ui.item;
 using oz.viewer.ui.util;
-using oz.viewer.utilx;
 using CStringUtil = zyuZ;
 using JStringUtil = zyuZ;
-using oz.viewer.@base;
 
 namespace oz.viewer.ui.dlg {
     /// <summary>

@@ -5,7 +5,6 @@ global using UIDialog = oz.viewer.ui.item.DialogWindow;
 using System;
 using System.Windows;
 using System.Windows.Media;
-using oz.viewer.cs.item;
 using oz.viewer.ui.item;
 
 namespace oz.viewer.ui.item

@@ -7,10 +7,6 @@ namespace oz.viewer.ui.item
 {
     using oz.viewer.frame;
     using oz.viewer.ui.util;
-    using OZSwing;
-    using OZSwing.Action;
-    using OZSwing.Border;
-    using OZSwing.Event;
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Input;

@@ -2,7 +2,6 @@ using System.Resources;
 using System.Windows;
 using System.Windows.Input;
 using oz.viewer.ui.item;
-using oz.viewer.dc;
 using System.Windows.Controls;
 using oz.viewer.frame;
 

@@ -1,16 +1,6 @@
-using OZDotnetControl;
-using oz.viewer.ctx;
 using oz.viewer.doc;
-using oz.viewer.doc.color;
-using oz.viewer.etc;
 using oz.viewer.frame;
-using oz.viewer.manager;
 using oz.viewer.print;
-using oz.viewer.share;
-using oz.viewer.softkeyboard;
-using oz.viewer.ui.component;
-using oz.viewer.ui.dialog;
-using oz.viewer.ui.list;
 using System;
 using System.Windows;
 

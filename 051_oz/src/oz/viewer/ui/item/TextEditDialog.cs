@@ -1,6 +1,5 @@
 using System;
 using oz.viewer.ui.item;
-using oz.viewer.api.item;
 
 
 namespace oz.viewer.ui.item

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using oz.cframework.util;
 using oz.viewer.frame;
 using oz.viewer.ui.item;
 using oz.viewer.util;

@@ -1,5 +1,4 @@
 using System;
-using oz.viewer.global;
 using System.Windows.Input;
 using oz.viewer.ui.item;
 using oz.util.ui;

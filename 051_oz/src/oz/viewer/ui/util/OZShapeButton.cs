@@ -4,8 +4,6 @@ using System.Windows.Shapes;
 
 namespace oz.viewer.ui.util
 {
-    using OZDrawLib;
-    using OZSwing;
 
     class OZShapeButton
         : OZCButton

@@ -1,5 +1,3 @@
-using VALNOLIN.Wpf;
-using oz.viewer.ui.observer;
 using System.Windows;
 using oz.viewer.ui.item;
 
@@ -7,8 +5,6 @@ using System.Windows.Controls;
 using oz.viewer.ui.layout;
 using Xceed;
 using System.Windows.Interop;
-using oz.viewer.dialog;
-using oz.viewer.dataprovider.constants;
 
 namespace oz.viewer.ui.util
 {

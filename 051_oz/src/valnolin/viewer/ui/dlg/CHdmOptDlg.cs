@@ -10,7 +10,6 @@ using oz.viewer.error;
 using oz.viewer.res;
 using oz.viewer.ui.util;
 using oz.viewer.doc;
-using valnolin.util.ui;
 
 namespace oz.viewer.ui.dlg
 {

@@ -9,8 +9,6 @@ using oz.viewer.ui.item;
 using oz.viewer.opt;
 using oz.viewer.frame;
 using oz.viewer.res;
-using valnolin.util;
-using valnolin.util.ui;
 using oz.viewer.notify;
 
 using oz.viewer.export;

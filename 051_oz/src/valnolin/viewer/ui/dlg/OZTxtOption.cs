@@ -8,8 +8,6 @@ using oz.viewer.ui.util;
 using oz.viewer.error;
 using oz.viewer.res;
 using oz.viewer.util;
-using valnolin.util.ui;
-using valnolin.util.lang;
 using CStringUtil = zyuZ;
 using StringHelper = zyuZ;
 

@@ -1,7 +1,6 @@
 using oz.cframework.cp;
 using oz.client.util;
 
-using  common.util;
 
 namespace oz.cframework.cp.message.repository{
 

@@ -4,7 +4,6 @@ using oz.client.util;
 
 using common.io;
 using common;
-using oz.cframework.kernel.convert2;
 
 namespace oz.cframework.cp.message.repository
 {

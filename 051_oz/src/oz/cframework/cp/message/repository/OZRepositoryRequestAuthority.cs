@@ -1,4 +1,4 @@
-using oz.common.io;
+using common.io;
 using System;
 
 namespace oz.cframework.cp.message.repository {
@@ -69,7 +69,7 @@ namespace oz.cframework.cp.message.repository {
         /// each command, or every later field is misread. For a command code not listed, only the
         /// base fields and the code are read.
         /// </summary>
-        public override void read(oz.common.io.CJDataInputStream s) {
+        public override void read(common.io.CJDataInputStream s) {
             base.read(s);
             // The command code has to be read before the switch, because it decides which fields
             // follow.
@@ -120,7 +120,7 @@ namespace oz.cframework.cp.message.repository {
         /// Must mirror read() field for field. For a command code not listed, only the base fields
         /// and the code are written and no payload follows.
         /// </summary>
-        public override void write(oz.common.io.CJDataOutputStream s) {
+        public override void write(common.io.CJDataOutputStream s) {
             base.write(s);
             s.writeInt(this.getType());
             switch (this.type) {

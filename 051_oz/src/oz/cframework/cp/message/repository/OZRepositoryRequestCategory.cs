@@ -1,5 +1,5 @@
 using System;
-using oz.common.io;
+using common.io;
 
 namespace oz.cframework.cp.message.repository {
     /// <summary>
@@ -65,7 +65,7 @@ namespace oz.cframework.cp.message.repository {
         /// CREATE_CATEGORY: a name string, then the parent id. A code not listed reads nothing
         /// after the command code.
         /// </summary>
-        public override void read(oz.common.io.CJDataInputStream s) {
+        public override void read(common.io.CJDataInputStream s) {
             base.read(s);
             this.setType(s.readInt());
             switch (this.type) {
@@ -104,7 +104,7 @@ namespace oz.cframework.cp.message.repository {
         /// Must mirror read(). Fields not used by the current command are left out, so their values
         /// do not matter.
         /// </summary>
-        public override void write(oz.common.io.CJDataOutputStream s) {
+        public override void write(common.io.CJDataOutputStream s) {
             base.write(s);
             s.writeInt(this.getType());
             switch (this.type) {

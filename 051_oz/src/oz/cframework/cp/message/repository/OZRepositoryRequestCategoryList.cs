@@ -1,5 +1,5 @@
 using System;
-using oz.common.io;
+using common.io;
 
 namespace oz.cframework.cp.message.repository {
     /// <summary>
@@ -54,7 +54,7 @@ namespace oz.cframework.cp.message.repository {
         /// A code not listed, and GET_ITEMLIST_WITH_PERMISSION_GROUP, read nothing after the
         /// command code.
         /// </summary>
-        public override void read(oz.common.io.CJDataInputStream s) {
+        public override void read(common.io.CJDataInputStream s) {
             base.read(s);
             this.setType(s.readInt());
             switch (this.type) {
@@ -101,7 +101,7 @@ namespace oz.cframework.cp.message.repository {
         /// <summary>
         /// Must mirror read() in field order and width.
         /// </summary>
-        public override void write(oz.common.io.CJDataOutputStream s) {
+        public override void write(common.io.CJDataOutputStream s) {
             base.write(s);
             s.writeInt(this.getType());
             switch (this.type) {

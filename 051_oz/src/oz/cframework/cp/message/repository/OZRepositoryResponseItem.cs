@@ -8,6 +8,7 @@ using oz.cframework.cp.message;
 
 using common.io;
 using common.io.file;
+using SystemOut = zyuZ;
 
 
 namespace oz.cframework.cp.message.repository
@@ -638,7 +639,7 @@ namespace oz.cframework.cp.message.repository
 		try {
 			output = new common.io.file.OZFileOutputStream( _fileName );            
 		} catch (Exception exception) {
-			throw new OZCP_Error( exception, "Couldn't open source _file: " + common.util.CUtility.getMessage(exception) );
+			throw new OZCP_Error( exception, "Couldn't open source _file: " + zYuZ.getMessage(exception) );
 		}
 		
 		
@@ -697,7 +698,7 @@ namespace oz.cframework.cp.message.repository
         
         public String getGroupName() 
         {
-            if ( common.util.CUtility.length(this.groupName) > 0)
+            if ( zYuZ.length(this.groupName) > 0)
             {
                 return groupName;
             }
@@ -716,7 +717,7 @@ namespace oz.cframework.cp.message.repository
 
         public String getCategoryName() 
         {
-            if ( common.util.CUtility.length(this.categoryName) > 0)
+            if ( zYuZ.length(this.categoryName) > 0)
             {
                 return categoryName;
             }

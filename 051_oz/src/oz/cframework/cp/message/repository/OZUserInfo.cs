@@ -5,7 +5,6 @@ using oz.client.util;
 using common.io;
 using common;
 
-using oz.cframework.kernel.convert2;
 using oz.cframework.cp.message.repositoryex;
 
 namespace oz.cframework.cp.message.repository

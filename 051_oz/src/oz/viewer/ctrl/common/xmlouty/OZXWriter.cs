@@ -1,17 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using OZ.PDF.PDFLIB;
 
 using oz.client.util;
-using oz.dotnet.windows.system.pdf.font;
-using oz.dotnet.windows.system.pdf.image;
-using oz.viewer.ctrl.common.font;
-using oz.viewer.ctrl.common.@object;
-using oz.viewer.ctrl.common.preview;
-using oz.viewer.ctrl.common.util;
-using oz.viewer.ctrl.common.profile;
-using oz.viewer.pdf.font;
 using oz.viewer.util;
 using OZUtil = zyuZ;
 using Utility = zyuZ;

@@ -1,5 +1,6 @@
 using System.Windows;
 using common.io;
+using java.io;
 
 namespace oz.cframework.cp.message.repository
 {

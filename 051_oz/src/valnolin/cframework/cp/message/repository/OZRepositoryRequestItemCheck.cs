@@ -1,4 +1,5 @@
 using common.io;
+using java.io;
 
 namespace oz.cframework.cp.message.repository
 {

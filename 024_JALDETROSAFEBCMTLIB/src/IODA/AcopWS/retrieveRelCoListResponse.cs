@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCM.TLIB.IODA.AcopWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveRelCoListResponse", WrapperNamespace="http://ws.depoAcop.ioda.bcm.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveRelCoListResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RelCoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.depoAcop.ioda.bcm.safe.jaldetro/", Order=0)]
+        public RelCoVO[] RelCoVO;
+        
+        public retrieveRelCoListResponse() {
+        }
+        
+        public retrieveRelCoListResponse(RelCoVO[] RelCoVO) {
+            this.RelCoVO = RelCoVO;
+        }
+    }
+}

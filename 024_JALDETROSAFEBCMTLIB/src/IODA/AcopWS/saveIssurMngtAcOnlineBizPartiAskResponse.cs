@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCM.TLIB.IODA.AcopWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveIssurMngtAcOnlineBizPartiAskResponse", WrapperNamespace="http://ws.depoAcop.ioda.bcm.safe.jaldetro/", IsWrapped=true)]
+    public partial class saveIssurMngtAcOnlineBizPartiAskResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.depoAcop.ioda.bcm.safe.jaldetro/", Order=0)]
+        public MessageVO MessageVO;
+        
+        public saveIssurMngtAcOnlineBizPartiAskResponse() {
+        }
+        
+        public saveIssurMngtAcOnlineBizPartiAskResponse(MessageVO MessageVO) {
+            this.MessageVO = MessageVO;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcm.syvoto.userMngt.vo")]
+    public partial class IndiInfoModfDUbSchCondiVO : abstractVO {
+        
+        private string custnoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custno {
+            get {
+                return this.custnoField;
+            }
+            set {
+                this.custnoField = value;
+                this.RaisePropertyChanged("custno");
+            }
+        }
+    }
+}

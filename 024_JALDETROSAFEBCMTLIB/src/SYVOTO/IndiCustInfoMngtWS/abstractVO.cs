@@ -1,0 +1,110 @@
+namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.IndiCustInfoMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.userMngt.syvoto.bcm.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutoInformMsgAddEmpVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutoInformMsgChargrCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutoInformMsgChargrVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutoInformMsgRegiUbSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutoInformMsgRegiUbSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DefaultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndiCustMemLoginPwdAltMngtVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndiCustPwdAltInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndiCustRegiJaldetroUbSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndiInfoDisuSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndiInfoModfDUbSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndiInfoModfUbNameSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndiInfoModfUbSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndiInfoModfUbSchResultVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MemLoginIDByCustNmEmailCellpVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MemSeceAskInfoUbSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MemSeceAskInfoUbSchResultVO))]
+    public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int resultField;
+        
+        private int pageField;
+        
+        private int pageSizeField;
+        
+        private int totalRowsField;
+        
+        private int recordStateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("result");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int page {
+            get {
+                return this.pageField;
+            }
+            set {
+                this.pageField = value;
+                this.RaisePropertyChanged("page");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("pageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int totalRows {
+            get {
+                return this.totalRowsField;
+            }
+            set {
+                this.totalRowsField = value;
+                this.RaisePropertyChanged("totalRows");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int recordState {
+            get {
+                return this.recordStateField;
+            }
+            set {
+                this.recordStateField = value;
+                this.RaisePropertyChanged("recordState");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

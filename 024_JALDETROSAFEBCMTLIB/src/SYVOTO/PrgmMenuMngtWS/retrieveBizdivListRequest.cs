@@ -1,0 +1,25 @@
+namespace JALDETRO.SAFE.BCM.TLIB.SYVOTO.PrgmMenuMngtWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveBizdivList", WrapperNamespace="http://ws.authMngt.syvoto.bcm.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveBizdivListRequest {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.authMngt.syvoto.bcm.safe.jaldetro/", Order=0)]
+        public BizdivListSchCondiVO BizdivListSchCondiVO;
+        
+        public retrieveBizdivListRequest() {
+        }
+        
+        public retrieveBizdivListRequest(BizdivListSchCondiVO BizdivListSchCondiVO) {
+            this.BizdivListSchCondiVO = BizdivListSchCondiVO;
+        }
+    }
+}

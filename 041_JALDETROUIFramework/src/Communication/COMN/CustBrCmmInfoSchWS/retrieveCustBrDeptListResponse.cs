@@ -1,0 +1,25 @@
+namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveCustBrDeptListResponse", WrapperNamespace="http://ws.cmm.comn.bcm.safe.jaldetro/", IsWrapped=true)]
+    public partial class retrieveCustBrDeptListResponse {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CustBrDeptListSchResultVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.cmm.comn.bcm.safe.jaldetro/", Order=0)]
+        public CustBrDeptListSchResultVO[] CustBrDeptListSchResultVO;
+        
+        public retrieveCustBrDeptListResponse() {
+        }
+        
+        public retrieveCustBrDeptListResponse(CustBrDeptListSchResultVO[] CustBrDeptListSchResultVO) {
+            this.CustBrDeptListSchResultVO = CustBrDeptListSchResultVO;
+        }
+    }
+}

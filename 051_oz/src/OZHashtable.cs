@@ -1,0 +1,13 @@
+/// <summary>
+/// A Java-style hash table (the engine's map: a null key is ignored by put and remove).
+/// </summary>
+internal class OZHashtable<K, V> : z1uZ<K, V>
+{
+}
+
+/// <summary>
+/// A Java-style map of the viewer's parameter readers.
+/// </summary>
+internal class OZCMap<K, V> : z1uZ<K, V>
+{
+}

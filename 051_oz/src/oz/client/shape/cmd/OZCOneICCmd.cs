@@ -1,0 +1,75 @@
+using valnolin.client.data.forminput;
+
+namespace oz.client.shape.cmd
+{
+    /// <summary>
+    /// Script commands of the input fields: their text, value and whether input is allowed, on top
+    /// of the label commands an input field shares. Without a field every getter returns its empty
+    /// value and every setter does nothing.
+    /// </summary>
+    internal class OZCOneICCmd : OZCOneCmd
+    {
+        public OZCOneICCmd()
+        {
+        }
+
+        public OZCOneICCmd(object obj)
+            : base(obj)
+        {
+        }
+
+        public virtual string GetText()
+        {
+            if (m_pComp == null)
+                return "";
+            return ((zSmZ)m_pComp).getCaption();
+        }
+
+        public virtual void SetText(string str)
+        {
+            if (m_pComp == null)
+                return;
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            str = zyuZ.CMD_Check_String(str);
+            ((zSmZ)m_pComp).setCaption(str);
+            ((z9lZ)m_pComp).UpdatePage(true);
+        }
+
+        public virtual string GetValue()
+        {
+            if (m_pComp == null)
+                return "";
+            return ((InputComponent)m_pComp).getValue();
+        }
+
+        /// <summary>
+        /// Sets the field's value; true when the field took it.
+        /// </summary>
+        public virtual bool SetValue(string str)
+        {
+            if (m_pComp == null)
+                return false;
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            str = zyuZ.CMD_Check_String(str);
+            ((InputComponent)m_pComp).setValue(str);
+            ((z9lZ)m_pComp).UpdatePage(true);
+            return true;
+        }
+
+        public virtual bool IsEditable()
+        {
+            if (m_pComp == null)
+                return false;
+            return ((InputComponent)m_pComp).isEnable();
+        }
+
+        public virtual void SetEditable(bool b)
+        {
+            if (m_pComp == null)
+                return;
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((InputComponent)m_pComp).setEnable(b);
+            ((z9lZ)m_pComp).UpdatePage(true);
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using common.io;
+
+/// <summary>
+/// Where a component sits in a table: column xJubQ and row xKubQ, spanning xLubQ columns and
+/// xMubQ rows; xNubQ identifies the table (its top 8 bits).
+/// </summary>
+internal class z2lZ
+{
+    public int xJubQ;
+    public int xKubQ;
+    public int xLubQ = 1;
+    public int xMubQ = 1;
+    public int xNubQ;
+
+    public z2lZ()
+    {
+    }
+
+    public z2lZ(z2lZ c)
+    {
+        xJubQ = c.xJubQ;
+        xKubQ = c.xKubQ;
+        xLubQ = c.xLubQ;
+        xMubQ = c.xMubQ;
+        xNubQ = c.xNubQ;
+    }
+
+    /// <summary>Reads what writeMe writes.</summary>
+    public z2lZ(CJDataInputStream ins, int version)
+    {
+        xJubQ = ins.readInt();
+        xKubQ = ins.readInt();
+        xLubQ = ins.readInt();
+        xMubQ = ins.readInt();
+        xNubQ = ins.readInt();
+    }
+
+    public void writeMe(CJDataOutputStream os, int version)
+    {
+        os.writeInt(xJubQ);
+        os.writeInt(xKubQ);
+        os.writeInt(xLubQ);
+        os.writeInt(xMubQ);
+        os.writeInt(xNubQ);
+    }
+}

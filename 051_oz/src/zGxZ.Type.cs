@@ -1,0 +1,26 @@
+/// <summary>
+/// A node of the report script's parse tree that runs against the parser's interpreter state
+/// (xgbQ): its value stack, the component the script belongs to and the error mode. xlQ and xe8cQ
+/// are the line and column the node was read at, for error messages.
+/// </summary>
+internal abstract class zGxZ : SimpleNode
+{
+    public int xlQ;
+    public int xe8cQ;
+
+    protected zGxZ(int i)
+        : base(i)
+    {
+    }
+
+    protected zGxZ(zAxZ p, int i)
+        : base(p, i)
+    {
+    }
+
+    /// <summary>The parser that built the node, which holds the interpreter state.</summary>
+    protected zAxZ xgbQ
+    {
+        get { return parser; }
+    }
+}

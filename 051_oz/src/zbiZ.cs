@@ -1,0 +1,16 @@
+/// <summary>
+/// One sort key of a data set: xT3Q packs the value type (top byte), the order (bits 20 to 23, set
+/// for ascending) and the column (low byte); xU3Q maps the values to their places for a sort by
+/// a given list, and is null otherwise.
+/// </summary>
+internal class zbiZ
+{
+    public int xT3Q;
+    public z1uZ<string, int> xU3Q;
+
+    public zbiZ(int type, z1uZ<string, int> list)
+    {
+        xT3Q = type;
+        xU3Q = list;
+    }
+}
