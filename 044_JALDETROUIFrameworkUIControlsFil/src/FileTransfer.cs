@@ -1,12 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace JALDETRO.UIFramework.UI.Controls.FileUpload
 {
     using Controls;
 
     /// <summary>
-    /// Uploads the files queued on an IFileTransferable (a FileUploadBehindControl) to UploadPath
+    /// Uploads the files queued on an IFileTransferable (an upload view or behind control) to UploadPath
     /// through its FileUploadControl; the control reports the end through its OnTransferComplete and
     /// OnTransferError. The WPF counterpart of 052's DraraLio.Controls.FileTransfer.FileTransfer.
     /// </summary>
@@ -35,23 +37,42 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload
         }
 
         /// <summary>
-        /// 파일 업로드 처리.
+        /// 파일 업로드 처리. The files are a FileUploadBehindControl's or FileUploadViewControl's list, or
+        /// the file picked on a FileUploadSingleViewControl; a failure while queuing or starting them
+        /// reaches the control's OnTransferError.
         /// </summary>
         public void Transfer()
         {
-            FileUploadBehindControl td = transferableControl as FileUploadBehindControl;
-            if (td == null)
-                return;
-
-            foreach (FileItem fe in td.FileItems())
+            try
             {
-                uploadControl.AddFile(UploadPath, Path.Combine(fe.FilePath, fe.FileName));
+                List<FileItem> files = new List<FileItem>();
+                if (transferableControl is FileUploadBehindControl)
+                {
+                    files.AddRange(((FileUploadBehindControl)transferableControl).FileItems());
+                }
+                else if (transferableControl is FileUploadViewControl)
+                {
+                    files.AddRange(((FileUploadViewControl)transferableControl).FileItems().Cast<FileItem>());
+                }
+                else if (transferableControl is FileUploadSingleViewControl && ((FileUploadSingleViewControl)transferableControl).FileItem() != null)
+                {
+                    files.Add(((FileUploadSingleViewControl)transferableControl).FileItem());
+                }
+
+                foreach (FileItem fe in files)
+                {
+                    uploadControl.AddFile(UploadPath, Path.Combine(fe.FilePath, fe.FileName));
+                }
+
+                // 업로드할 파일이 있을 때만...
+                if (files.Count > 0)
+                {
+                    uploadControl.Transfer(VisibleProgressBar);
+                }
             }
-
-            // 업로드할 파일이 있을 때만...
-            if (td.FileItems().Count > 0)
+            catch (Exception e)
             {
-                uploadControl.Transfer(VisibleProgressBar);
+                uploadControl.ReportError(e.Message);
             }
         }
     }

@@ -251,8 +251,8 @@ namespace App.CommonCodes
                 throw new InvalidOperationException();
             }
 
-            // LoadFile loads the module from its exact local path.
-            Assembly assembly = Assembly.LoadFile(assemblyPath);
+            // The module is loaded from its exact local path.
+            Assembly assembly = ScreenModules.Load(assemblyPath);
             // The view is created by its type name and must derive from TaskView.
             TaskView source = assembly.CreateInstance(name) as TaskView;
 

@@ -129,7 +129,7 @@ namespace App.CommonCodes
                 throw new InvalidOperationException();
             }
 
-            return Assembly.LoadFile(assemblyPath).CreateInstance(typeName) as TaskView;
+            return ScreenModules.Load(assemblyPath).CreateInstance(typeName) as TaskView;
         }
 
         /// <summary>

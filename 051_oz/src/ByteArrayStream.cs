@@ -1,4 +1,7 @@
 global using zSuZ = ByteArrayStream;
+global using ByteBuffer = ByteArrayStream;
+global using SharedRandomAccessFile = ByteArrayStream;
+global using SharedFileStream = ByteArrayStream;
 
 using System;
 using System.Text;
@@ -74,6 +77,11 @@ internal class ByteArrayStream
         return buf;
     }
 
+    public byte[] getBytes()
+    {
+        return buf;
+    }
+
     /// <summary>
     /// A copy of the contents.
     /// </summary>
@@ -126,6 +134,19 @@ internal class ByteArrayStream
     public void setLength(int n)
     {
         setSize(n);
+    }
+
+    public int GetLength()
+    {
+        return len;
+    }
+
+    /// <summary>
+    /// The live array, as getBytes().
+    /// </summary>
+    public byte[] GetBuffer()
+    {
+        return buf;
     }
 
     public void length(int n)
@@ -267,6 +288,30 @@ internal class ByteArrayStream
     public void writeBytes(byte[] b)
     {
         write(b, 0, b.Length);
+    }
+
+    /// <summary>
+    /// Writes count bytes of another buffer's contents from off.
+    /// </summary>
+    public void writeBytes(ByteArrayStream b, int off, int count)
+    {
+        write(b.buf, off, count);
+    }
+
+    /// <summary>
+    /// Copies up to count bytes from the position into another buffer's array at off (growing its
+    /// contents to hold them), moving this position on; returns the count copied.
+    /// </summary>
+    public int readBytes(ByteArrayStream dest, int off, int count)
+    {
+        int n = Math.Max(0, Math.Min(count, len - pos));
+        if (dest.len < off + n)
+        {
+            dest.setSize(off + n);
+        }
+        Array.Copy(buf, pos, dest.buf, off, n);
+        pos += n;
+        return n;
     }
 
     /// <summary>

@@ -1,7 +1,6 @@
 using OZ.Util;
 using OZ.Util.IO;
 using OZ.Util.Zip;
-using common.util;
 using OZ.Abstraction;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using oz.viewer.view;
-using common.util;
 using oz.cframework.cp.db;
 using oz.cframework.util;
 using System.Windows.Media;

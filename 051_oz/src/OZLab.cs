@@ -1,7 +1,6 @@
 // The engine's files name the chart's 3D matrix ChartMatrix3D znkZ.
 global using znkZ = ChartMatrix3D;
 using System;
-using common.util;
 using oz.client.util;
 #pragma warning disable 108
 

@@ -35,7 +35,7 @@ internal class OZParamSpinEditController : zUmZ
     {
         // The copy takes its caption from the source, so the empty state is recomputed here
         // instead of taken as always empty.
-        if (common.util.zyuZ.IsEmpty(getCaption()))
+        if (zyuZ.IsEmpty(getCaption()))
         {
             addCSSState(1/* OZParamCommon.ICCS_EMPTY */);
         }
@@ -73,7 +73,7 @@ internal class OZParamSpinEditController : zUmZ
         }
         // The empty state follows the caption loaded by the base class, not the empty default set
         // by the plain constructor.
-        if (common.util.zyuZ.IsEmpty(getCaption()))
+        if (zyuZ.IsEmpty(getCaption()))
         {
             addCSSState(1/* OZParamCommon.ICCS_EMPTY */);
         }
@@ -332,7 +332,7 @@ internal class OZParamSpinEditController : zUmZ
         setCaption(str);
         // Page write and change notification fire only on a real change, so setting the same text
         // again does nothing.
-        if(!common.util.zYuZ.equals(oldStr, getCaption()))
+        if(!zYuZ.equals(oldStr, getCaption()))
         {
             if(xFcbQ != null) xFcbQ.setNeedWritePage(true);
             OnValueChanged(bMain);
@@ -347,24 +347,24 @@ internal class OZParamSpinEditController : zUmZ
     public override bool setParamValue(String v)
     {
         string oldCaption = getCaption();
-        if(!XEKq() || !common.util.zyuZ.isEmpty(v))
+        if(!XEKq() || !zyuZ.isEmpty(v))
         {
             // The text is parsed as a number and formatted again with trimming, so "007" and "7.0"
             // may both end up as the same caption; an empty value is kept empty only when XEKq()
             // is true.
-            v = common.util.zyuZ._toStringTrim(common.util.zyuZ._ttof(v));
+            v = zyuZ._toStringTrim(zyuZ._ttof(v));
         }
         setCaption(v);
         // Returns true only when the stored caption actually changed, compared after the numeric
         // normalisation.
-        return !common.util.zYuZ.equals(oldCaption, getCaption());
+        return !zYuZ.equals(oldCaption, getCaption());
     }
     public override void setCaption_internal(string s)
     {
         base.setCaption_internal(s);
         // Every internal caption set keeps the empty CSS state in step with the text, also when
         // loading.
-        if (common.util.zyuZ.IsEmpty(getCaption()))
+        if (zyuZ.IsEmpty(getCaption()))
         {
             addCSSState(1/* OZParamCommon.ICCS_EMPTY */);
         }

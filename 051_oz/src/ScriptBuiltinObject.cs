@@ -1,5 +1,4 @@
 using oz.client.dtdparser;
-using common.util;
 internal abstract class ScriptBuiltinObject:ScriptObjectBase
 {
 	

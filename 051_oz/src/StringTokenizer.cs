@@ -1,4 +1,5 @@
 using System;
+using JavaString = zYuZ;
 
 /// <summary>
 /// Splits a string into tokens separated by any of a set of delimiter characters, working in

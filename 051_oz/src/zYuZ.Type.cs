@@ -84,6 +84,12 @@ internal static class zYuZ
         return (src[offset] << 24) | (src[offset + 1] << 16) | (src[offset + 2] << 8) | src[offset + 3];
     }
 
+    /// <summary>The first four bytes as putInt writes them, little endian.</summary>
+    public static int getInt(byte[] src)
+    {
+        return src[0] | (src[1] << 8) | (src[2] << 16) | (src[3] << 24);
+    }
+
     private static Encoding CharsetEncoding(string charset)
     {
         string n = (charset ?? "").Replace("-", "").Replace("_", "").ToUpperInvariant();

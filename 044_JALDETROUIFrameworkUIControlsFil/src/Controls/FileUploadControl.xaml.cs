@@ -232,6 +232,17 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls
             _UpFileList.Add(item);
         }
         /// <summary>
+        /// Reports a failure of the caller that starts the upload (FileTransfer) to OnTransferError.
+        /// </summary>
+        internal void ReportError(string message)
+        {
+            FileTransferEventArgs evar = new FileTransferEventArgs();
+            evar.ResultMessage = message;
+            if (ErrorHandler != null)
+                ErrorHandler(this, evar);
+        }
+
+        /// <summary>
         /// Clears only _fileList. Files queued in _UpFileList stay in place.
         /// </summary>
         internal void Reset()

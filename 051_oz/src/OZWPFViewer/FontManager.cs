@@ -1,3 +1,4 @@
+global using zdjZ = OZWPFViewer.FontManager;
 namespace OZWPFViewer
 {
 	/// <summary>

@@ -1,3 +1,5 @@
+global using zfBZ = OZWPFViewer_Lib.OZDate;
+
 using System;
 using oz.client.util;
 using OZWPFViewer_Lib;
@@ -139,6 +141,32 @@ internal class OZDate
   public long getTime()
   {
     return calendar.getTime();
+  }
+
+  /// <summary>
+  /// The calendar that holds the time.
+  /// </summary>
+  public Calendar xFtdQ
+  {
+    get { return calendar; }
+  }
+
+  public static z1uZ<string, long> XKrcq()
+  {
+    return GetZoneMap();
+  }
+
+  /// <summary>
+  /// The time as the text of its milliseconds since 1970, as a date field's value reads as text.
+  /// </summary>
+  public string toDateString()
+  {
+    return getTime().ToString(System.Globalization.CultureInfo.InvariantCulture);
+  }
+
+  public string XJnq()
+  {
+    return toString();
   }
 
   public string toString()

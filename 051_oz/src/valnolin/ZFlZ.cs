@@ -1,9 +1,5 @@
-using valnolin.client.util;
-using valnolin.common.xml;
 using common.io;
 
-namespace valnolin
-{
     /// <summary>
     /// ID-card scan filter (type 305): it holds the shoot action, ID info, choice prompts and the
     /// masked and unmasked image strings.
@@ -33,7 +29,7 @@ namespace valnolin
             setIDInfo("");
             setChoiceTitle("");
             setChoiceItems("");
-            m_attrs = m_attrs.PutString(OZC_IDSCANNER_OUTPUT_JSONIDINFO, "");
+            xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_OUTPUT_JSONIDINFO, "");
             m_maskedImg = m_unMaskedImg = "";
         }
         /**
@@ -45,36 +41,36 @@ namespace valnolin
 
         public void setIDInfo(string str)
         {
-            m_attrs = m_attrs.PutString(OZC_IDSCANNER_IDINFO, str);
+            xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_IDINFO, str);
         }
         public string getIDInfo()
         {
-            return m_attrs.GetString(OZC_IDSCANNER_IDINFO);
+            return xmKbQ.GetString(OZC_IDSCANNER_IDINFO);
         }
         public void setChoiceTitle(string str)
         {
-            m_attrs = m_attrs.PutString(OZC_IDSCANNER_CHOICETITLE, str);
+            xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_CHOICETITLE, str);
         }
         public string getChoiceTitle()
         {
-            return m_attrs.GetString(OZC_IDSCANNER_CHOICETITLE);
+            return xmKbQ.GetString(OZC_IDSCANNER_CHOICETITLE);
         }
         public void setChoiceItems(string str)
         {
-            m_attrs = m_attrs.PutString(OZC_IDSCANNER_CHOICEITEMS, str);
+            xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_CHOICEITEMS, str);
         }
         public string getChoiceItems()
         {
-            return m_attrs.GetString(OZC_IDSCANNER_CHOICEITEMS);
+            return xmKbQ.GetString(OZC_IDSCANNER_CHOICEITEMS);
         }
         public void setShootAction(int nVal)
         {
-            m_attrs = m_attrs.PutInt(OZC_IDSCANNER_SHOOTACTION, nVal);
+            xmKbQ = xmKbQ.PutInt(OZC_IDSCANNER_SHOOTACTION, nVal);
         }
 
         public int getShootAction()
         {
-            return m_attrs.GetInt(OZC_IDSCANNER_SHOOTACTION);
+            return xmKbQ.GetInt(OZC_IDSCANNER_SHOOTACTION);
         }
 
         public void setMaskedImage(string maskedImage)
@@ -98,5 +94,3 @@ namespace valnolin
         }
 
     }
-
-}

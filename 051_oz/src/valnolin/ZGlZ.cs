@@ -1,7 +1,3 @@
-using valnolin.common.xml;
-
-namespace valnolin
-{
     /// <summary>
     /// Image filter settings (type 304): a maximum DPI for downscaling, a JPEG quality and an edit
     /// type.
@@ -25,29 +21,28 @@ namespace valnolin
         {
             // Negative values are ignored and the previous setting is kept; 0 means no DPI limit.
             if (i < 0) return;
-            m_attrs = m_attrs.PutInt(zUmZ.OZC_IMAGEFILTER_MAXDPI, i);
+            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_IMAGEFILTER_MAXDPI, i);
         }
         public int getMaxDPI()
         {
-            return m_attrs.GetInt(zUmZ.OZC_IMAGEFILTER_MAXDPI);
+            return xmKbQ.GetInt(zUmZ.OZC_IMAGEFILTER_MAXDPI);
         }
         public void setJPGQuality(int i)
         {
             // Values outside 0..100 are ignored and the previous quality is kept.
             if (i < 0 || i > 100) return;
-            m_attrs = m_attrs.PutInt(zUmZ.OZC_IMAGEFILTER_JPGQUALITY, i);
+            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_IMAGEFILTER_JPGQUALITY, i);
         }
         public int getJPGQuality()
         {
-            return m_attrs.GetInt(zUmZ.OZC_IMAGEFILTER_JPGQUALITY);
+            return xmKbQ.GetInt(zUmZ.OZC_IMAGEFILTER_JPGQUALITY);
         }
         public void setEditType(int nType)
         {
-            m_attrs = m_attrs.PutInt(zUmZ.OZC_IMAGEFILTER_EDITTYPE, nType);
+            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_IMAGEFILTER_EDITTYPE, nType);
         }
         public int getEditType()
         {
-            return m_attrs.GetInt(zUmZ.OZC_IMAGEFILTER_EDITTYPE);
+            return xmKbQ.GetInt(zUmZ.OZC_IMAGEFILTER_EDITTYPE);
         }
     }
-}

@@ -1,7 +1,3 @@
-using valnolin.common.xml;
-
-namespace valnolin
-{
     /// <summary>
     /// Seal scan filter (type 306): a processing mode and the images before and after processing.
     /// </summary>
@@ -50,7 +46,7 @@ namespace valnolin
             setImageProcessType(SEALSCAN_PROCESS_TYPE_NORMAL);
             setPostprocessingImage("");
             setPreprocessingImage("");
-            m_attrs = m_attrs.PutString(OZC_IDSCANNER_OUTPUT_JSONIDINFO, "");
+            xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_OUTPUT_JSONIDINFO, "");
         }
         /**
          * 摄像头识别结果回调函数
@@ -61,11 +57,10 @@ namespace valnolin
 
         public void setImageProcessType(int i)
         {
-            m_attrs = m_attrs.PutInt(OZC_SEALSCANNERPROCESSTYPE, i);
+            xmKbQ = xmKbQ.PutInt(OZC_SEALSCANNERPROCESSTYPE, i);
         }
         public int getImageProcessType()
         {
-            return m_attrs.GetInt(OZC_SEALSCANNERPROCESSTYPE);
+            return xmKbQ.GetInt(OZC_SEALSCANNERPROCESSTYPE);
         }
     }
-}

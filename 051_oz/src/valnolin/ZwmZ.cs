@@ -1,13 +1,9 @@
 using System;
 using System.Drawing;
 using System.IO;
-using valnolin.client.util;
-using valnolin.common.xml;
 using common.io;
 using System.Drawing.Imaging;
 
-namespace valnolin
-{
     //在线拍照
     class zwmZ : zUmZ
     {
@@ -54,7 +50,7 @@ namespace valnolin
             m_bUserInput = false;
             setType(82);
             m_szValue = "";
-            m_attrs = m_attrs.PutString(zUmZ.OZBAttr_unConfirmedValue, "");
+            xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unConfirmedValue, "");
             setPickValue("");
             setUnPickValue("");
             setImageStyle(17);
@@ -105,9 +101,9 @@ namespace valnolin
             {
                 // With no property table, every attribute comes inline from the stream, in the
                 // same order writeMe emits them.
-                m_attrs = m_attrs.PutString(zUmZ.OZBAttr_unConfirmedValue, ins.readUTF());
-                m_attrs = m_attrs.PutString(zUmZ.OZBAttr_pickedValue, ins.readUTF());
-                m_attrs = m_attrs.PutString(zUmZ.OZBAttr_unPickedValue, ins.readUTF());
+                xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unConfirmedValue, ins.readUTF());
+                xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_pickedValue, ins.readUTF());
+                xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unPickedValue, ins.readUTF());
 
                 // Streams before version 6027 carry no image style, so the default of 17 is
                 // applied.
@@ -150,40 +146,40 @@ namespace valnolin
             {
                 // With a property table, attributes come from the table; any key it lacks gets the
                 // constructor's default so that later getters find a value.
-                if (!m_attrs.ContainKey(zUmZ.OZBAttr_pickedValue))
+                if (!xmKbQ.ContainKey(zUmZ.OZBAttr_pickedValue))
                 {
-                    m_attrs = m_attrs.PutString(zUmZ.OZBAttr_pickedValue, "");
+                    xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_pickedValue, "");
                 }
-                if (!m_attrs.ContainKey(zUmZ.OZBAttr_unPickedValue))
+                if (!xmKbQ.ContainKey(zUmZ.OZBAttr_unPickedValue))
                 {
-                    m_attrs = m_attrs.PutString(zUmZ.OZBAttr_unPickedValue, "");
+                    xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unPickedValue, "");
                 }
-                if (!m_attrs.ContainKey(zUmZ.OZBAttr_imageStyle))
+                if (!xmKbQ.ContainKey(zUmZ.OZBAttr_imageStyle))
                 {
                     setImageStyle(17);
                 }
 
-                if (!m_attrs.ContainKey(OZC_ICPK_CAMERADPI))
+                if (!xmKbQ.ContainKey(OZC_ICPK_CAMERADPI))
                 {
                     setCameraDPI(0);
                 }
-                if (!m_attrs.ContainKey(OZC_ICPK_CAMERAZOOM))
+                if (!xmKbQ.ContainKey(OZC_ICPK_CAMERAZOOM))
                 {
                     setCameraZoom(0);
                 }
-                if (!m_attrs.ContainKey(OZC_ICPK_IMAGEPICKMODE))
+                if (!xmKbQ.ContainKey(OZC_ICPK_IMAGEPICKMODE))
                 {
                     setImagePickMode(3);
                 }
-                if (!m_attrs.ContainKey(OZC_ELEMENT_ImageFILTERNAME))
+                if (!xmKbQ.ContainKey(OZC_ELEMENT_ImageFILTERNAME))
                 {
                     setImageFilterName("");
                 }
-                if (!m_attrs.ContainKey(OZC_ELEMENT_IDSCANFILTERNAME))
+                if (!xmKbQ.ContainKey(OZC_ELEMENT_IDSCANFILTERNAME))
                 {
                     setIDScanFilterName("");
                 }
-                if (!m_attrs.ContainKey(OZC_ELEMENT_SEALSCANFILTERNAME))
+                if (!xmKbQ.ContainKey(OZC_ELEMENT_SEALSCANFILTERNAME))
                 {
                     setSealScanFilterName("");
                 }
@@ -230,9 +226,9 @@ namespace valnolin
 
             os.writeString(m_szValue);
 
-            os.writeUTF(m_attrs.GetString(zUmZ.OZBAttr_unConfirmedValue));
-            os.writeUTF(m_attrs.GetString(zUmZ.OZBAttr_pickedValue));
-            os.writeUTF(m_attrs.GetString(zUmZ.OZBAttr_unPickedValue));
+            os.writeUTF(xmKbQ.GetString(zUmZ.OZBAttr_unConfirmedValue));
+            os.writeUTF(xmKbQ.GetString(zUmZ.OZBAttr_pickedValue));
+            os.writeUTF(xmKbQ.GetString(zUmZ.OZBAttr_unPickedValue));
 
             os.writeInt(getImageStyle());
             os.writeInt(getCameraDPI());
@@ -394,7 +390,7 @@ namespace valnolin
                 {
                     // When no preloaded image is supplied, one is built from the value as a URL at
                     // 72 DPI on every paint.
-                    pImg = new z8iZ(m_pOwner.GetOptE(), m_pOwner.GetBaseUrl(), false, 72, false);
+                    pImg = new z8iZ(xmjbQ.GetOptE(), xmjbQ.GetBaseUrl(), false, 72, false);
                     pImg.setUrl(m_szValue);
 
                     //在控件上画bitmap
@@ -423,7 +419,7 @@ namespace valnolin
         public override string getSaveMeValue(int version)
         {
             // The saved form is the value passed through TryBase64, tagged as "image".
-            return m_pOwner.GetOptE().TryBase64(m_szValue, "image");
+            return xmjbQ.GetOptE().TryBase64(m_szValue, "image");
         }
         //override
         public override void saveMe(client.util.OZInputValueList s, int version)
@@ -488,39 +484,39 @@ namespace valnolin
 
         public override z4iZ getBorderTop()
         {
-            return (z4iZ)m_attrs.GetObject(zUmZ.OZBAttr_borderTop);
+            return (z4iZ)xmKbQ.GetObject(zUmZ.OZBAttr_borderTop);
         }
         public override z4iZ getBorderLeft()
         {
-            return (z4iZ)m_attrs.GetObject(zUmZ.OZBAttr_borderLeft);
+            return (z4iZ)xmKbQ.GetObject(zUmZ.OZBAttr_borderLeft);
         }
         public override z4iZ getBorderBottom()
         {
-            return (z4iZ)m_attrs.GetObject(zUmZ.OZBAttr_borderBottom);
+            return (z4iZ)xmKbQ.GetObject(zUmZ.OZBAttr_borderBottom);
         }
         public override z4iZ getBorderRight()
         {
-            return (z4iZ)m_attrs.GetObject(zUmZ.OZBAttr_borderRight);
+            return (z4iZ)xmKbQ.GetObject(zUmZ.OZBAttr_borderRight);
         }
 
         public override int getLeftLineColor()
         {
-            return m_attrs.GetColor(zUmZ.OZBAttr_leftLineColor);
+            return xmKbQ.GetColor(zUmZ.OZBAttr_leftLineColor);
         }
 
         public override int getTopLineColor()
         {
-            return m_attrs.GetColor(zUmZ.OZBAttr_topLineColor);
+            return xmKbQ.GetColor(zUmZ.OZBAttr_topLineColor);
         }
 
         public override int getRightLineColor()
         {
-            return m_attrs.GetColor(zUmZ.OZBAttr_rightLineColor);
+            return xmKbQ.GetColor(zUmZ.OZBAttr_rightLineColor);
         }
 
         public override int getBottomLineColor()
         {
-            return m_attrs.GetColor(zUmZ.OZBAttr_bottomLineColor);
+            return xmKbQ.GetColor(zUmZ.OZBAttr_bottomLineColor);
         }
 
         /// <summary>
@@ -534,72 +530,72 @@ namespace valnolin
             }
             else
             {
-                return m_attrs.GetInt(zUmZ.OZBAttr_frameDrawingMode);
+                return xmKbQ.GetInt(zUmZ.OZBAttr_frameDrawingMode);
             }
         }
 
         public override bool isNoFrame()
         {
-            return m_attrs.GetBool(zUmZ.OZBAttr_noFrame);
+            return xmKbQ.GetBool(zUmZ.OZBAttr_noFrame);
         }
         public void setPickValue(string s)
         {
-            m_attrs = m_attrs.PutString(zUmZ.OZBAttr_pickedValue, s);
+            xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_pickedValue, s);
         }
         public string getPickedValue()
         {
-            return m_attrs.GetString(zUmZ.OZBAttr_pickedValue);
+            return xmKbQ.GetString(zUmZ.OZBAttr_pickedValue);
         }
         public void setUnPickValue(string s)
         {
-            m_attrs = m_attrs.PutString(zUmZ.OZBAttr_unPickedValue, s);
+            xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unPickedValue, s);
         }
         public string getUnPickedValue()
         {
-            return m_attrs.GetString(zUmZ.OZBAttr_unPickedValue);
+            return xmKbQ.GetString(zUmZ.OZBAttr_unPickedValue);
         }
         public void setCameraDPI(int i)
         {
-            m_attrs = m_attrs.PutInt(zUmZ.OZC_ICPK_CAMERADPI, i);
+            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_ICPK_CAMERADPI, i);
         }
         public int getCameraDPI()
         {
-            return m_attrs.GetInt(zUmZ.OZC_ICPK_CAMERADPI);
+            return xmKbQ.GetInt(zUmZ.OZC_ICPK_CAMERADPI);
         }
         public void setCameraZoom(int i)
         {
-            m_attrs = m_attrs.PutInt(zUmZ.OZC_ICPK_CAMERAZOOM, i);
+            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_ICPK_CAMERAZOOM, i);
         }
         public int getCameraZoom()
         {
-            return m_attrs.GetInt(zUmZ.OZC_ICPK_CAMERAZOOM);
+            return xmKbQ.GetInt(zUmZ.OZC_ICPK_CAMERAZOOM);
         }
         public void setImagePickMode(int i)
         {
-            m_attrs = m_attrs.PutInt(zUmZ.OZC_ICPK_IMAGEPICKMODE, i);
+            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_ICPK_IMAGEPICKMODE, i);
         }
         public int getImagePickMode()
         {
-            return m_attrs.GetInt(zUmZ.OZC_ICPK_IMAGEPICKMODE);
+            return xmKbQ.GetInt(zUmZ.OZC_ICPK_IMAGEPICKMODE);
         }
         public int getFlatStyle()
         {
-            return m_attrs.GetInt(OZC_ICPK_FLATSTYLE);
+            return xmKbQ.GetInt(OZC_ICPK_FLATSTYLE);
         }
         public void setFlatStyle(int c)
         {
-            m_attrs = m_attrs.PutInt(OZC_ICPK_FLATSTYLE, c);
+            xmKbQ = xmKbQ.PutInt(OZC_ICPK_FLATSTYLE, c);
         }
         public void setImageFilterName(string s)
         {
-            m_attrs = m_attrs.PutString(OZC_ELEMENT_ImageFILTERNAME, s);
+            xmKbQ = xmKbQ.PutString(OZC_ELEMENT_ImageFILTERNAME, s);
         }
         /**
 		 * 取得表单的图像过滤器的名称
 		 */
         public string getImageFilterName()
         {
-            return m_attrs.GetString(zwmZ.OZC_ELEMENT_ImageFILTERNAME);
+            return xmKbQ.GetString(zwmZ.OZC_ELEMENT_ImageFILTERNAME);
         }
         /**
          * 取表单图像过滤器
@@ -612,7 +608,7 @@ namespace valnolin
             //以名称比较，提高运行状态下的处理效率
             if (m_imageFilter != null && m_imageFilter.getName() == strFilterName) return m_imageFilter;
 
-            zHlZ pFilter = m_pOwner.FindInputFilter(strFilterName);
+            zHlZ pFilter = xmjbQ.FindInputFilter(strFilterName);
             if (pFilter == null) return null;
 
             int type = pFilter.getType();
@@ -632,7 +628,7 @@ namespace valnolin
             //以名称比较，提高运行状态下的处理效率
             if (m_IDScanFilter != null && m_IDScanFilter.getName() == strFilterName) return m_IDScanFilter;
 
-            zHlZ pFilter = m_pOwner.FindInputFilter(strFilterName);
+            zHlZ pFilter = xmjbQ.FindInputFilter(strFilterName);
             if (pFilter == null) return null;
 
             int type = pFilter.getType();
@@ -647,14 +643,14 @@ namespace valnolin
          */
         public void setIDScanFilterName(string s)
         {
-            m_attrs = m_attrs.PutString(OZC_ELEMENT_IDSCANFILTERNAME, s);
+            xmKbQ = xmKbQ.PutString(OZC_ELEMENT_IDSCANFILTERNAME, s);
         }
         /**
 		 * 取得表单的身份证扫描过滤器的名称
 		 */
         public string getIDScanFilterName()
         {
-            return m_attrs.GetString(zwmZ.OZC_ELEMENT_IDSCANFILTERNAME);
+            return xmKbQ.GetString(zwmZ.OZC_ELEMENT_IDSCANFILTERNAME);
         }
 
         /**
@@ -667,7 +663,7 @@ namespace valnolin
             //以名称比较，提高运行状态下的处理效率
             if (m_SealScanFilter != null && m_SealScanFilter.getName() == strFilterName) return m_SealScanFilter;
 
-            zHlZ pFilter = m_pOwner.FindInputFilter(strFilterName);
+            zHlZ pFilter = xmjbQ.FindInputFilter(strFilterName);
             if (pFilter == null) return null;
 
             int type = pFilter.getType();
@@ -682,14 +678,14 @@ namespace valnolin
          */
         public void setSealScanFilterName(string s)
         {
-            m_attrs = m_attrs.PutString(OZC_ELEMENT_SEALSCANFILTERNAME, s);
+            xmKbQ = xmKbQ.PutString(OZC_ELEMENT_SEALSCANFILTERNAME, s);
         }
         /**
         * 取得表单的印章扫描过滤器的名称
         */
         public string getSealScanFilterName()
         {
-            return m_attrs.GetString(zwmZ.OZC_ELEMENT_SEALSCANFILTERNAME);
+            return xmKbQ.GetString(zwmZ.OZC_ELEMENT_SEALSCANFILTERNAME);
         }
 
         /// <summary>
@@ -725,7 +721,7 @@ namespace valnolin
             zGlZ sFilter = getFilter();
             // The filter's MaxDPI overrides the form-wide limit only when it is positive; a limit
             // of 0 disables scaling.
-            int nMaxDPI = m_pOwner.GetReport().GetOptAll().GetOptEForm().GetImagePickerMaxDPI();
+            int nMaxDPI = xmjbQ.GetReport().GetOptAll().GetOptEForm().GetImagePickerMaxDPI();
             if (sFilter != null && sFilter.getMaxDPI() > 0)
             {
                 nMaxDPI = sFilter.getMaxDPI();
@@ -835,8 +831,8 @@ namespace valnolin
                     try
                     {
                         zzhZ g = null;
-                        g = new zyhZ(m_pOwner.m_gdi_hDC, true, m_pOwner.GetAntiAliasingMode(), canvas.GetHDC(), m_pOwner.GetOzViewSettings(),
-                            m_pOwner.m_gdiCacheResurceMgr, m_pOwner.GetServerLocaleInfo(), 72, 1.0, null, 3);
+                        g = new zyhZ(xmjbQ.m_gdi_hDC, true, xmjbQ.GetAntiAliasingMode(), canvas.GetHDC(), xmjbQ.GetOzViewSettings(),
+                            xmjbQ.m_gdiCacheResurceMgr, xmjbQ.GetServerLocaleInfo(), 72, 1.0, null, 3);
                         // Draws the full source rectangle into the target size, which performs the
                         // resampling.
                         g.drawImage_(pImg, "", 0, 0, nMaxWidth, nMaxHeight, 0, 0, nWidth, nHeight);
@@ -923,4 +919,3 @@ namespace valnolin
             return strBase64;
         }
     }
-}

@@ -6,10 +6,10 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// The custody/fund library: its electronic-bond placement limit check (FLED.EltscBondChkWS), the offshore
-    /// security lookup (FLED.FrgnCisecWS) and the important-data access record (FLED.OtwatchWrtrptBizBrWS), run
-    /// through the part's helpers against a SOAP server on 127.0.0.1; then the rules those helpers build the
-    /// conditions by. (The account search services are not called here: they build AccountT, a WPF element,
-    /// which does not load under Mono.)
+    /// security lookup (FLED.FrgnCisecWS), the English-name lookup (FLED.CdSrchWS) and the important-data access
+    /// record (FLED.OtwatchWrtrptBizBrWS), run through the part's helpers against a SOAP server on 127.0.0.1;
+    /// then the rules those helpers build the conditions by. (The account search services are not called here:
+    /// they build AccountT, a WPF element, which does not load under Mono.)
     /// </summary>
     [Collection("Framework settings")]
     public class BciServiceHelperTests
@@ -37,6 +37,21 @@ namespace Enterprise.Tests
                 Assert.Contains("<qtaQty>3</qtaQty>", request.Body);
                 Assert.Contains("<procTpcd>0</procTpcd>", request.Body);
                 Assert.Equal(1, answer.result);
+            }
+        }
+
+        [Fact]
+        public void AnEnglishNameIsReadFromAFullerReplyInTheServersOrder()
+        {
+            using (var server = new BizServiceServer(CmmWsns, "searchEngNameInfo",
+                "<EngNameInfoVO><schType>0</schType><acNm>가나증권</acNm><engNm>GANA SECURITIES</engNm><acopno>1001</acopno></EngNameInfoVO>"))
+            {
+                string name = BCIEngNameUtil.getAcEngName("1001", "01");
+
+                var request = server.Next();
+                Assert.Equal("/webservices/FLED.CdSrchWS", request.Path);
+                Assert.Contains("<acopno>1001</acopno>", request.Body);
+                Assert.Equal("GANA SECURITIES", name);
             }
         }
 

@@ -2,9 +2,11 @@ using System;
 using System.Linq;
 using JALDETRO.SAFE.BDE.TLIB;
 using JALDETRO.SAFE.BDE.TLIB.BizUtility;
+using JALDETRO.SAFE.BDE.TLIB.COMN.BizNoByDeptWS;
 using JALDETRO.SAFE.BDE.TLIB.COMN.DepoScrCmmWS;
 using JALDETRO.SAFE.BDE.TLIB.COMN.DeporBroSchWS;
 using JALDETRO.SAFE.BDE.TLIB.COMN.MngtCorpSchWS;
+using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.UI.Controls;
 using Xunit;
 
@@ -12,8 +14,9 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// The securities-deposit library's code helps (brokers on COMN.DeporBroSchWS, managing
-    /// companies on COMN.MngtCorpSchWS) against a SOAP server on 127.0.0.1, and its check of a
-    /// scanned certificate's issue number against the verified security.
+    /// companies on COMN.MngtCorpSchWS) and its department business lookup (COMN.BizNoByDeptWS)
+    /// against a SOAP server on 127.0.0.1, and its check of a scanned certificate's issue number
+    /// against the verified security.
     /// </summary>
     [Collection("Framework settings")]
     public class BdeCodeSearchTests
@@ -92,6 +95,27 @@ namespace Enterprise.Tests
 
                 Assert.Throws<FormatException>(() => search.SearchByCode("12A"));
                 Assert.Equal(0, server.Server.Requests.Count);
+            }
+        }
+
+        // BizUtil.GetDeptno and its siblings take a TaskView (WPF, absent under Mono); their call is made here
+        // as they make it.
+        [Fact]
+        public void ADepartmentsBusinessIsAskedOfTheCommonService()
+        {
+            using (var server = new BizServiceServer("http://ws.cmm.comn.bcm.safe.jaldetro/", "retrieveBizInfoByDept",
+                "<BizNoByDeptVO><bizNm>채권등록</bizNm><bizNo>310100</bizNo></BizNoByDeptVO>"))
+            {
+                BizNoByDeptVO answer;
+                using (var client = EndpointFactory.GetProxy<COMNBizNoByDeptWSPortTypeClient>("COMN.BizNoByDeptWS"))
+                    answer = client.retrieveBizInfoByDept(new BizNoByDeptSchCondiVO { deptNo = "3100", sectNo = "01" });
+
+                var request = server.Next();
+                Assert.Equal("/webservices/COMN.BizNoByDeptWS", request.Path);
+                Assert.Contains("<retrieveBizInfoByDept xmlns=\"http://ws.cmm.comn.bcm.safe.jaldetro/\">", request.Body);
+                Assert.Contains("<deptNo>3100</deptNo>", request.Body);
+                Assert.Equal("310100", answer.bizNo);
+                Assert.Equal("채권등록", answer.bizNm);
             }
         }
 

@@ -37,6 +37,9 @@ namespace Enterprise.Tests
             Settings.Default["WEB_SERVICE_URL"] = savedUrl;
             Settings.Default.Set_WEB_SERVICE_IP_ADDRESS(savedServer);
             CommunicationData.SharedCookie = null;
+            ServiceUri.Host = "";
+            CommunicationTimeMap.Instance.IsStart = false;
+            CommunicationTimeMap.Instance.HttpResponseList.Clear();
         }
 
         private static void UseServer(string server)
@@ -70,6 +73,38 @@ namespace Enterprise.Tests
                 Assert.Contains("<menuRegiSeq>12</menuRegiSeq>", request.Body);
                 Assert.Contains("<userRegiSeq>34</userRegiSeq>", request.Body);
                 Assert.Equal("Y", result.mngrUseYn);
+            }
+        }
+
+        [Fact]
+        public void CallCarriesTheSessionCookieAndLeavesItsTimeAndRecord()
+        {
+            using (var splunk = new TestHttpServer(r => ""))
+            using (var server = new TestHttpServer(r => Envelope(
+                "<ns2:retrieveMngrUseYnResponse xmlns:ns2=\"http://ws.cmm.comn.bcm.safe.jaldetro/\">" +
+                "<MngrUseYnVO><mngrUseYn>Y</mngrUseYn></MngrUseYnVO></ns2:retrieveMngrUseYnResponse>")))
+            {
+                UseServer("127.0.0.1:" + server.Port);
+                ServiceUri.Host = "http://127.0.0.1:" + splunk.Port + "/";
+                CommunicationData.SharedCookie = "JSESSIONID=s1";
+                CommunicationData.IsTransSplunk = true;
+                CommunicationTimeMap.Instance.IsStart = true;
+
+                using (var client = EndpointFactory.GetProxy<COMNCustBrCmmInfoSchWSPortTypeClient>("COMN.CustBrCmmInfoSchWS"))
+                {
+                    client.retrieveMngrUseYn(new MngrUseYnSchCondiVO { menuRegiSeq = 12 });
+                }
+                var request = server.Next();
+                var record = splunk.Next();
+
+                Assert.Equal("JSESSIONID=s1", request.Cookie);
+                var time = Assert.Single(CommunicationTimeMap.Instance.HttpResponseList);
+                Assert.Equal("COMN.CustBrCmmInfoSchWS.retrieveMngrUseYn", time.WSName);
+                Assert.False(time.IsError);
+                Assert.True(time.ResponseRate >= 0);
+                Assert.Equal("JSESSIONID=s1", record.Cookie);
+                Assert.StartsWith("source=www_service|", record.Body);
+                Assert.Contains("|COMN.CustBrCmmInfoSchWS.retrieveMngrUseYn|", record.Body);
             }
         }
 
@@ -162,6 +197,9 @@ namespace Enterprise.Tests
                 var binding = (BasicHttpBinding)client.Endpoint.Binding;
                 Assert.Equal(mode, binding.Security.Mode);
                 Assert.Equal(TimeSpan.FromSeconds(30), binding.SendTimeout);
+                // A reply's strings and arrays may be as long as the reply (WCF's default quota is 8,192).
+                Assert.Equal(binding.MaxReceivedMessageSize, binding.ReaderQuotas.MaxStringContentLength);
+                Assert.Equal(binding.MaxReceivedMessageSize, binding.ReaderQuotas.MaxArrayLength);
             }
         }
     }

@@ -75,6 +75,19 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ToolsModuleListIsReadDespiteAWarningOnStandardError()
+        {
+            File.WriteAllText(Path.Combine(folder, "modules.xml"), new ModuleTCollection { new ModuleT { ModuleName = "Declared" } }.ObjectToString());
+
+            // As the deployment generator runs the lookup tool and reads its output.
+            int exitCode;
+            string text = ProcessExtension.Execute("sh", folder, "-c \"cat modules.xml; echo 'warning: skipped' >&2\"", 0, true, true, true, out exitCode);
+
+            Assert.Equal(0, exitCode);
+            Assert.Equal("Declared", Assert.Single(text.StringToObject<ModuleTCollection>()).ModuleName);
+        }
+
+        [Fact]
         public void AssemblyWithoutModuleHasNoModule()
         {
             Assert.Null(new LookupModuleMetadata().GetModuleMetadata(typeof(ModuleT).Assembly.Location));

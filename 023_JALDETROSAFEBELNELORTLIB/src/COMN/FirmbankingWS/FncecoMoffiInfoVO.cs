@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.COMN.FirmbankingWS
         private string fncecoMoffiNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoMoffiNm {
             get {
                 return this.fncecoMoffiNmField;

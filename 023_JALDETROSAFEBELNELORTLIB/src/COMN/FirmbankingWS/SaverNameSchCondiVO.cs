@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.COMN.FirmbankingWS
         private string fncecoMofnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acno {
             get {
                 return this.acnoField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.COMN.FirmbankingWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoMofno {
             get {
                 return this.fncecoMofnoField;

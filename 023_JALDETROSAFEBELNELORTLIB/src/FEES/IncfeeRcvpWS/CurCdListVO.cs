@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.FEES.IncfeeRcvpWS
         private string curNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string curCd {
             get {
                 return this.curCdField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.FEES.IncfeeRcvpWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string curNm {
             get {
                 return this.curNmField;

@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.FEES.IncfeeRcvpWS
         private string schTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long acopno {
             get {
                 return this.acopnoField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.FEES.IncfeeRcvpWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.FEES.IncfeeRcvpWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custNm {
             get {
                 return this.custNmField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.FEES.IncfeeRcvpWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long custno {
             get {
                 return this.custnoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.FEES.IncfeeRcvpWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schType {
             get {
                 return this.schTypeField;

@@ -8,7 +8,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.BizNoByDeptWS
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.comn.bde.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.comn.bcm.safe.jaldetro/")]
     public partial class Exception : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string messageField;

@@ -8,7 +8,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.COMN.BizNoByDeptWS
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.comn.bde.safe.jaldetro/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.cmm.comn.bcm.safe.jaldetro/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BizNoByDeptSchCondiVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BizNoByDeptVO))]
     public abstract partial class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {

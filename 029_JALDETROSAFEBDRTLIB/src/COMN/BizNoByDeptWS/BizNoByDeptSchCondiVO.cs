@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.COMN.BizNoByDeptWS
         private string sectNoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string deptNo {
             get {
                 return this.deptNoField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.COMN.BizNoByDeptWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sectNo {
             get {
                 return this.sectNoField;

@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         private string issuRegiBizSortCdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuRegiBizSortCd {
             get {
                 return this.issuRegiBizSortCdField;

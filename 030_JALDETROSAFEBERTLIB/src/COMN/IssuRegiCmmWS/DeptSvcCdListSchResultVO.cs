@@ -26,7 +26,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         private string svcCdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacd {
             get {
                 return this.accacdField;
@@ -38,7 +38,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacdNm {
             get {
                 return this.accacdNmField;
@@ -50,7 +50,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acNm {
             get {
                 return this.acNmField;
@@ -62,7 +62,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -74,7 +74,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -86,7 +86,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuRegiBizSortCd {
             get {
                 return this.issuRegiBizSortCdField;
@@ -98,7 +98,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcCd {
             get {
                 return this.svcCdField;

@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         private string acopseqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacd {
             get {
                 return this.accacdField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacdNm {
             get {
                 return this.accacdNmField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acNm {
             get {
                 return this.acNmField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;

@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         private string issuRegiSecTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoAccacd {
             get {
                 return this.issucoAccacdField;
@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoAcopno {
             get {
                 return this.issucoAcopnoField;
@@ -46,7 +46,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoAcopseq {
             get {
                 return this.issucoAcopseqField;
@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoCustno {
             get {
                 return this.issucoCustnoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuRegiSecTpcd {
             get {
                 return this.issuRegiSecTpcdField;

@@ -24,7 +24,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.BondGenIssuRegiWS
         private string payinFinishCfmMannTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string attcfileModfPrmsYn {
             get {
                 return this.attcfileModfPrmsYnField;
@@ -36,7 +36,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.BondGenIssuRegiWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fileDelAuth {
             get {
                 return this.fileDelAuthField;
@@ -48,7 +48,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.BondGenIssuRegiWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fileModfPrmsAuth {
             get {
                 return this.fileModfPrmsAuthField;
@@ -60,7 +60,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.BondGenIssuRegiWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fileOpenAuth {
             get {
                 return this.fileOpenAuthField;
@@ -72,7 +72,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.BondGenIssuRegiWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fileSavedAuth {
             get {
                 return this.fileSavedAuthField;
@@ -84,7 +84,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.BondGenIssuRegiWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string payinFinishCfmMannTpcd {
             get {
                 return this.payinFinishCfmMannTpcdField;

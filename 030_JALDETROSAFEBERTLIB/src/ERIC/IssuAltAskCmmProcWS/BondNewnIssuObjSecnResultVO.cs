@@ -18,7 +18,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.IssuAltAskCmmProcWS
         private string issuRegiAskNoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuRegiAskDt {
             get {
                 return this.issuRegiAskDtField;
@@ -30,7 +30,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.IssuAltAskCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuRegiAskGroupNo {
             get {
                 return this.issuRegiAskGroupNoField;
@@ -42,7 +42,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.IssuAltAskCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuRegiAskNo {
             get {
                 return this.issuRegiAskNoField;

@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.IssuAltAskCmmProcWS
         private string errMsgField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string errCode {
             get {
                 return this.errCodeField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BER.TLIB.ERIC.IssuAltAskCmmProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string errMsg {
             get {
                 return this.errMsgField;

@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS
         private string schTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custno {
             get {
                 return this.custnoField;
@@ -40,7 +40,7 @@ namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoBroNm {
             get {
                 return this.fncecoBroNmField;
@@ -52,7 +52,7 @@ namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoBrono {
             get {
                 return this.fncecoBronoField;
@@ -64,7 +64,7 @@ namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoMoffiNm {
             get {
                 return this.fncecoMoffiNmField;
@@ -76,7 +76,7 @@ namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoMofno {
             get {
                 return this.fncecoMofnoField;
@@ -88,7 +88,7 @@ namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoNm {
             get {
                 return this.fncecoNmField;
@@ -100,7 +100,7 @@ namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoNo {
             get {
                 return this.fncecoNoField;
@@ -112,7 +112,7 @@ namespace JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schType {
             get {
                 return this.schTypeField;

@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BES.TLIB.COMN.DepoScrCmmWS
         private string acTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string errorTpcd {
             get {
                 return this.errorTpcdField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BES.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acType {
             get {
                 return this.acTypeField;

@@ -24,7 +24,7 @@ namespace JALDETRO.SAFE.BES.TLIB.COMN.DepoScrCmmWS
         private string acbookEntryDtField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secTpcd {
             get {
                 return this.secTpcdField;
@@ -36,7 +36,7 @@ namespace JALDETRO.SAFE.BES.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int acopno {
             get {
                 return this.acopnoField;
@@ -48,7 +48,7 @@ namespace JALDETRO.SAFE.BES.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -60,7 +60,7 @@ namespace JALDETRO.SAFE.BES.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacd {
             get {
                 return this.accacdField;
@@ -72,7 +72,7 @@ namespace JALDETRO.SAFE.BES.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -84,7 +84,7 @@ namespace JALDETRO.SAFE.BES.TLIB.COMN.DepoScrCmmWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acbookEntryDt {
             get {
                 return this.acbookEntryDtField;

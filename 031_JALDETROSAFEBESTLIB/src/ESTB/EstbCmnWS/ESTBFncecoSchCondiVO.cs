@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BES.TLIB.ESTB.EstbCmnWS
         private string fncecoBroNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoNo {
             get {
                 return this.fncecoNoField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BES.TLIB.ESTB.EstbCmnWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoNm {
             get {
                 return this.fncecoNmField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BES.TLIB.ESTB.EstbCmnWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoBrono {
             get {
                 return this.fncecoBronoField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BES.TLIB.ESTB.EstbCmnWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fncecoBroNm {
             get {
                 return this.fncecoBroNmField;

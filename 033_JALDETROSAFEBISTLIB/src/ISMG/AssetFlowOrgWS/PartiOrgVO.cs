@@ -18,7 +18,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
         private string trPartiOrgNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trPartiOrgNo {
             get {
                 return this.trPartiOrgNoField;
@@ -30,7 +30,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trPartiOrgNm {
             get {
                 return this.trPartiOrgNmField;

@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
         private string biznoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trPartiOrgNo {
             get {
                 return this.trPartiOrgNoField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trPartiOrgNm {
             get {
                 return this.trPartiOrgNmField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizno {
             get {
                 return this.biznoField;

@@ -48,7 +48,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         private string setaccCycleTermsField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoCustno {
             get {
                 return this.issucoCustnoField;
@@ -60,7 +60,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuinNo {
             get {
                 return this.issuinNoField;
@@ -72,7 +72,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custno {
             get {
                 return this.custnoField;
@@ -84,7 +84,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custNm {
             get {
                 return this.custNmField;
@@ -96,7 +96,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string engCustNm {
             get {
                 return this.engCustNmField;
@@ -108,7 +108,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string listTpcd {
             get {
                 return this.listTpcdField;
@@ -120,7 +120,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string newnListTpcd {
             get {
                 return this.newnListTpcdField;
@@ -132,7 +132,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custSortCd {
             get {
                 return this.custSortCdField;
@@ -144,7 +144,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string agncTpcd {
             get {
                 return this.agncTpcdField;
@@ -156,7 +156,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string articlsIssuWhcd {
             get {
                 return this.articlsIssuWhcdField;
@@ -168,7 +168,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string stkisueWhcd {
             get {
                 return this.stkisueWhcdField;
@@ -180,7 +180,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string comstkEltscYn {
             get {
                 return this.comstkEltscYnField;
@@ -192,7 +192,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string eltscRegiDt {
             get {
                 return this.eltscRegiDtField;
@@ -204,7 +204,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string curCd {
             get {
                 return this.curCdField;
@@ -216,7 +216,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string pval {
             get {
                 return this.pvalField;
@@ -228,7 +228,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string setaccMmdd {
             get {
                 return this.setaccMmddField;
@@ -240,7 +240,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string setaccCycleTerms {
             get {
                 return this.setaccCycleTermsField;

@@ -26,7 +26,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         private string agncTpcdField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoNo {
             get {
                 return this.issucoNoField;
@@ -38,7 +38,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoNm {
             get {
                 return this.issucoNmField;
@@ -50,7 +50,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custno {
             get {
                 return this.custnoField;
@@ -62,7 +62,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string listTpcd {
             get {
                 return this.listTpcdField;
@@ -74,7 +74,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custSortCd {
             get {
                 return this.custSortCdField;
@@ -86,7 +86,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string agncTpcd {
             get {
                 return this.agncTpcdField;

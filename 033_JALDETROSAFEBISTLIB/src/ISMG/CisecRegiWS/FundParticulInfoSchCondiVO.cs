@@ -15,7 +15,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.CisecRegiWS
         private string fundCustnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundCustno {
             get {
                 return this.fundCustnoField;

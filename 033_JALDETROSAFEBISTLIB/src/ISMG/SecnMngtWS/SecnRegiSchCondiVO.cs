@@ -19,7 +19,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecnMngtWS
         private string schTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accountNo {
             get {
                 return this.accountNoField;
@@ -31,7 +31,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecnMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accountName {
             get {
                 return this.accountNameField;
@@ -43,7 +43,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecnMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schType {
             get {
                 return this.schTypeField;

@@ -19,7 +19,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecucoBroRegiWS
         private string secucoBroNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -31,7 +31,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecucoBroRegiWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secucoBrono {
             get {
                 return this.secucoBronoField;
@@ -43,7 +43,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecucoBroRegiWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secucoBroNm {
             get {
                 return this.secucoBroNmField;

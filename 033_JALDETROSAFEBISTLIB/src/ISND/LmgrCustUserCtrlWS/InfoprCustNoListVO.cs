@@ -17,7 +17,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISND.LmgrCustUserCtrlWS
         private string custNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long custno {
             get {
                 return this.custnoField;
@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISND.LmgrCustUserCtrlWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custNm {
             get {
                 return this.custNmField;

@@ -17,7 +17,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.RMDM.ZipMngtWS
         private string dongNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string zipCd {
             get {
                 return this.zipCdField;
@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BIS.TLIB.RMDM.ZipMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string dongNm {
             get {
                 return this.dongNmField;

@@ -20,7 +20,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         private string realnmnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoCustno {
             get {
                 return this.issucoCustnoField;
@@ -32,7 +32,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string kycExecdtOnlyGb {
             get {
                 return this.kycExecdtOnlyGbField;
@@ -44,7 +44,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string payAmtSum {
             get {
                 return this.payAmtSumField;
@@ -56,7 +56,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string realnmno {
             get {
                 return this.realnmnoField;

@@ -18,7 +18,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         private string realnmnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string agRgtrNm {
             get {
                 return this.agRgtrNmField;
@@ -30,7 +30,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string agRgtrNo {
             get {
                 return this.agRgtrNoField;
@@ -42,7 +42,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string realnmno {
             get {
                 return this.realnmnoField;

@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         private string issucoNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string errorCd {
             get {
                 return this.errorCdField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoNm {
             get {
                 return this.issucoNmField;

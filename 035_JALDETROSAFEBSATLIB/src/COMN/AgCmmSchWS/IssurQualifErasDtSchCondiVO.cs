@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         private string issucoCustnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoCustno {
             get {
                 return this.issucoCustnoField;

@@ -14,7 +14,7 @@ namespace JALDETRO.SAFE.BSA.TLIB.COMN.AgCmmSchWS
         private long mailNotcSeqField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long mailNotcSeq {
             get {
                 return this.mailNotcSeqField;

@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BSR.TLIB.COMN.BSRValidationCheckWS
         private string workTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BSR.TLIB.COMN.BSRValidationCheckWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string workType {
             get {
                 return this.workTypeField;

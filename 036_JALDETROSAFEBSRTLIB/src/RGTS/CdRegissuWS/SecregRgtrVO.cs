@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BSR.TLIB.RGTS.CdRegissuWS
         private string secregRgtrRealnmnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secregRgtrNm {
             get {
                 return this.secregRgtrNmField;
@@ -28,7 +28,7 @@ namespace JALDETRO.SAFE.BSR.TLIB.RGTS.CdRegissuWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secregRgtrRealnmno {
             get {
                 return this.secregRgtrRealnmnoField;

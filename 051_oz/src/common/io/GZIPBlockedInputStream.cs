@@ -4,6 +4,7 @@ using System.IO;
 using common.io.Zip;
 using java.io;
 using oz.cframework.cp.client;
+using ConvertUtil = zYuZ;
 
 namespace common.io
 {

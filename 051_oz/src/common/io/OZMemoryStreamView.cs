@@ -70,9 +70,9 @@ internal class OZMemoryStreamView : zRnZ
 	public override int Read(byte[] buf, int offset, int length)
 	{
 		// At most the bytes left before m_nLength are copied, so a read at the end returns 0.
-		int f = util.components.zyuZ.__min(m_nLength - m_nPosition, length);
+		int f = zyuZ.__min(m_nLength - m_nPosition, length);
 
-		util.components.zyuZ.ArrayCopy<byte>(m_pSource.XWpbq(), m_nPosition, buf, offset, f);
+		zyuZ.ArrayCopy<byte>(m_pSource.XWpbq(), m_nPosition, buf, offset, f);
 		m_nPosition += f;
 		return f;
 	}

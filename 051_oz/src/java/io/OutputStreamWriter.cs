@@ -1,3 +1,4 @@
+using OZCUtil = zyuZ;
 namespace java.io 
 {
     using System;

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using Stub = zyuZ;
+using JavaCompat = zYuZ;
 
 namespace java.io
 {

@@ -30,7 +30,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS
         private string userMsgCdField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopno {
             get {
                 return this.acopnoField;
@@ -42,7 +42,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acopseq {
             get {
                 return this.acopseqField;
@@ -54,7 +54,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacd {
             get {
                 return this.accacdField;
@@ -66,7 +66,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string accacdNm {
             get {
                 return this.accacdNmField;
@@ -78,7 +78,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string acNm {
             get {
                 return this.acNmField;
@@ -90,7 +90,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string partiOrgCd {
             get {
                 return this.partiOrgCdField;
@@ -102,7 +102,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string transResultCd {
             get {
                 return this.transResultCdField;
@@ -114,7 +114,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string transResultMsg {
             get {
                 return this.transResultMsgField;
@@ -126,7 +126,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userMsgCd {
             get {
                 return this.userMsgCdField;

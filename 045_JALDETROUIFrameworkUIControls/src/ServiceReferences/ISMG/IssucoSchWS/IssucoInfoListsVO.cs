@@ -46,7 +46,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         private string setaccCycleTermsField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoCustno {
             get {
                 return this.issucoCustnoField;
@@ -58,7 +58,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuinNo {
             get {
                 return this.issuinNoField;
@@ -70,7 +70,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custno {
             get {
                 return this.custnoField;
@@ -82,7 +82,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custNm {
             get {
                 return this.custNmField;
@@ -94,7 +94,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string engCustNm {
             get {
                 return this.engCustNmField;
@@ -106,7 +106,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string listTpcd {
             get {
                 return this.listTpcdField;
@@ -118,7 +118,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string newnListTpcd {
             get {
                 return this.newnListTpcdField;
@@ -130,7 +130,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custSortCd {
             get {
                 return this.custSortCdField;
@@ -142,7 +142,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string agncTpcd {
             get {
                 return this.agncTpcdField;
@@ -154,7 +154,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string articlsIssuWhcd {
             get {
                 return this.articlsIssuWhcdField;
@@ -166,7 +166,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string stkisueWhcd {
             get {
                 return this.stkisueWhcdField;
@@ -178,7 +178,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string comstkEltscYn {
             get {
                 return this.comstkEltscYnField;
@@ -190,7 +190,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string eltscRegiDt {
             get {
                 return this.eltscRegiDtField;
@@ -202,7 +202,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string curCd {
             get {
                 return this.curCdField;
@@ -214,7 +214,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string pval {
             get {
                 return this.pvalField;
@@ -226,7 +226,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string setaccMmdd {
             get {
                 return this.setaccMmddField;
@@ -238,7 +238,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string setaccCycleTerms {
             get {
                 return this.setaccCycleTermsField;

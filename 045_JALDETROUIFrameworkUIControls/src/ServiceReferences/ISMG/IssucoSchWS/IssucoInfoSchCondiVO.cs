@@ -24,7 +24,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         private string agncTpcdField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoNo {
             get {
                 return this.issucoNoField;
@@ -36,7 +36,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoNm {
             get {
                 return this.issucoNmField;
@@ -48,7 +48,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custno {
             get {
                 return this.custnoField;
@@ -60,7 +60,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string listTpcd {
             get {
                 return this.listTpcdField;
@@ -72,7 +72,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string custSortCd {
             get {
                 return this.custSortCdField;
@@ -84,7 +84,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string agncTpcd {
             get {
                 return this.agncTpcdField;

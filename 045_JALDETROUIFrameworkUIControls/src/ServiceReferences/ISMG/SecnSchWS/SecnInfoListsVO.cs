@@ -28,7 +28,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         private string agOrgTpcdField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -40,7 +40,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string korSecnNm {
             get {
                 return this.korSecnNmField;
@@ -52,7 +52,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string engSecnNm {
             get {
                 return this.engSecnNmField;
@@ -64,7 +64,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnTpcd {
             get {
                 return this.secnTpcdField;
@@ -76,7 +76,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnKacd {
             get {
                 return this.secnKacdField;
@@ -88,7 +88,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issucoCustno {
             get {
                 return this.issucoCustnoField;
@@ -100,7 +100,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuCurCd {
             get {
                 return this.issuCurCdField;
@@ -112,7 +112,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string agOrgTpcd {
             get {
                 return this.agOrgTpcdField;

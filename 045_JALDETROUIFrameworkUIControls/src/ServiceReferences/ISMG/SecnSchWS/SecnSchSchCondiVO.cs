@@ -42,7 +42,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         private string trusteeAcopseqField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string isin {
             get {
                 return this.isinField;
@@ -54,7 +54,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnNm {
             get {
                 return this.secnNmField;
@@ -66,7 +66,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnType {
             get {
                 return this.secnTypeField;
@@ -78,7 +78,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string secnKacd {
             get {
                 return this.secnKacdField;
@@ -90,7 +90,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bondType {
             get {
                 return this.bondTypeField;
@@ -102,7 +102,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string issuSecnTpcd {
             get {
                 return this.issuSecnTpcdField;
@@ -114,7 +114,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string listType {
             get {
                 return this.listTypeField;
@@ -126,7 +126,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string etfIncluYn {
             get {
                 return this.etfIncluYnField;
@@ -138,7 +138,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string xtinSecnIncluYn {
             get {
                 return this.xtinSecnIncluYnField;
@@ -150,7 +150,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundCdType {
             get {
                 return this.fundCdTypeField;
@@ -162,7 +162,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundCd {
             get {
                 return this.fundCdField;
@@ -174,7 +174,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fundNm {
             get {
                 return this.fundNmField;
@@ -186,7 +186,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trusteeAccacd {
             get {
                 return this.trusteeAccacdField;
@@ -198,7 +198,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trusteeAcopno {
             get {
                 return this.trusteeAcopnoField;
@@ -210,7 +210,7 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string trusteeAcopseq {
             get {
                 return this.trusteeAcopseqField;

@@ -133,7 +133,7 @@ namespace common.io.httpnet
 
         public bool SendRequest(String strOption)
         {
-            byte[] pBuffer = StringUtil.getBytes(strOption);
+            byte[] pBuffer = zYuZ.getBytes(strOption);
             return SendRequest(pBuffer, pBuffer.Length);
         }
         //==> SendRequest(String strOption)

@@ -138,7 +138,7 @@ namespace oz.viewer.app
 
             // Removes work folders of other sessions. A folder's lock file is deleted first; while
             // a live session holds its file open, that delete fails and the folder is kept.
-            common.io.file.OZFile file = new common.io.file.OZFile(m_ozWork + DS);
+            global::common.io.file.OZFile file = new global::common.io.file.OZFile(m_ozWork + DS);
             System.String[] list = file.list();
 
             if (list == null)
@@ -150,12 +150,12 @@ namespace oz.viewer.app
 
             for (int i = 0; i < list.Length; i++)
             {
-                file = new common.io.file.OZFile(m_ozWork + DS + list[i]);
+                file = new global::common.io.file.OZFile(m_ozWork + DS + list[i]);
 
                 if (file.isDirectory())
                 {
                     System.String dir = file.getAbsolutePath();
-                    file = new common.io.file.OZFile(dir + DS + LOCK);
+                    file = new global::common.io.file.OZFile(dir + DS + LOCK);
 
                     java.io.FileOutputStream outputStream = null;
                     try
@@ -238,7 +238,7 @@ namespace oz.viewer.app
 
             try
             {
-                m_pLockFile = new common.io.file.OZFileOutputStream(m_subDir + "\\" + LOCK);
+                m_pLockFile = new global::common.io.file.OZFileOutputStream(m_subDir + "\\" + LOCK);
             }
             catch (System.Exception )
             {
@@ -247,7 +247,7 @@ namespace oz.viewer.app
                     // Retries only when the folder was missing and has now been created.
                     if (!FileUtil.IsExistFolder(m_subDir) && FileUtil.CreateFullPath(m_subDir))
                     {
-                        m_pLockFile = new common.io.file.OZFileOutputStream(m_subDir + "\\" + LOCK);
+                        m_pLockFile = new global::common.io.file.OZFileOutputStream(m_subDir + "\\" + LOCK);
                     }
                 }
                 catch (System.Exception )
@@ -402,7 +402,7 @@ namespace oz.viewer.app
         public System.String CreateExportFolder()
         {
             System.String folder = m_subDir + DS + "export";
-            common.io.file.OZFile file = new common.io.file.OZFile(folder);
+            global::common.io.file.OZFile file = new global::common.io.file.OZFile(folder);
             if ((!file.exists()) && (!file.mkdir()))
             {
                 OZUIConst.sendErrorMessage(m_pFrame.thisPanel, "Can't create directory [" + folder + "]");
@@ -414,7 +414,7 @@ namespace oz.viewer.app
 		
 		public void  CreateCacheFolder(System.String subDir)
 		{
-            common.io.file.OZFile file = new common.io.file.OZFile(subDir);
+            global::common.io.file.OZFile file = new global::common.io.file.OZFile(subDir);
             if ((!file.exists()) && (!file.mkdirs()))
 			{
 				// Failure throws here, whereas CreateExportFolder only reports the error and still

@@ -75,7 +75,7 @@ namespace oz.viewer.cache
 			string[] cachednames;
 			try
 			{
-				dir = new common.io.file.OZFile(cacheDir);
+				dir = new global::common.io.file.OZFile(cacheDir);
 				files = dir.listFiles();
 				cachednames = new string[files.Length];
 				for (int i = 0; i < files.Length; i++)
@@ -228,7 +228,7 @@ namespace oz.viewer.cache
 			string[] cachednames;
 			try
 			{
-				dir = new common.io.file.OZFile(cacheDir);
+				dir = new global::common.io.file.OZFile(cacheDir);
 				files = dir.listFiles();
 				cachednames = new string[files.Length];
 				for (int i = 0; i < files.Length; i++)
@@ -256,7 +256,7 @@ namespace oz.viewer.cache
 					try
 					{
 						oldcache = cacheDir + "\\" + cachednames[i];
-						new common.io.file.OZFile(oldcache).delete();
+						new global::common.io.file.OZFile(oldcache).delete();
 					}
 					catch (global::System.Exception e)
 					{
@@ -306,7 +306,7 @@ namespace oz.viewer.cache
 			java.io.OutputStream output = null;
 			try
 			{
-				output = new java.io.BufferedOutputStream(new common.io.file.OZFileOutputStream(cacheDir + "\\" + cachedName));
+				output = new java.io.BufferedOutputStream(new global::common.io.file.OZFileOutputStream(cacheDir + "\\" + cachedName));
 			}
 			catch (global::System.Exception e)
 			{
@@ -361,7 +361,7 @@ namespace oz.viewer.cache
 			java.io.OutputStream send = null;
 			try
 			{
-				send = new java.io.BufferedOutputStream(new common.io.file.OZFileOutputStream(workFolder));
+				send = new java.io.BufferedOutputStream(new global::common.io.file.OZFileOutputStream(workFolder));
 			}
 			catch (java.io.IOException e)
 			{

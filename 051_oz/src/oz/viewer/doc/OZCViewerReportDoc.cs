@@ -3,7 +3,7 @@ namespace oz.viewer.doc {
 	using System.Reflection;
 	using System.Text;
 	
-	using CJDataInputStream = common.io.CJDataInputStream;
+	using CJDataInputStream = global::common.io.CJDataInputStream;
 	using CPrintWorker = oz.viewer.print.CPrintWorker;
 	using OZCMainFrame = oz.viewer.frame.OZCMainFrame;
 	using OZCViewerOptAll = oz.viewer.opt.OZCViewerOptAll;

@@ -675,11 +675,11 @@ namespace oz.viewer.frame
 
                 if (!OZLangUtil.IsEmpty(strEformFile))
                 {
-                    common.io.CJDataInputStream objectInputStream = null;
+                    global::common.io.CJDataInputStream objectInputStream = null;
 
                     try
                     {
-                        objectInputStream = new common.io.CJDataInputStream(new java.io.BufferedInputStream(new common.io.file.OZFileInputStream(strEformFile)));
+                        objectInputStream = new global::common.io.CJDataInputStream(new java.io.BufferedInputStream(new global::common.io.file.OZFileInputStream(strEformFile)));
 
                         m_pEFormInputs = new OZList<OZCEFormInput>();
                         oz.viewer.ozz.COZZManager.s_LoadEFormInputs(m_pEFormInputs, objectInputStream);

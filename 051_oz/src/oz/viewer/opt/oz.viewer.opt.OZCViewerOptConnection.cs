@@ -6,6 +6,7 @@ using oz.viewer.error;
 using StringImpl = zYuZ;
 using OZCPages = zClZ;
 using OZE_NAME = OZSystemInfo;
+using ZByteArray = byte[];
 
 namespace oz.viewer.opt
 {
@@ -1815,8 +1816,8 @@ namespace oz.viewer.opt
 		}
 
 		//Invoke시 No name 예약어 지원, noname=,번호=,값= 으로 지정/ 별도로 블럭을 세팅하지는 않아야 한다
-		private ZArray<string> m_parameter_noname = null;	
-		public void SetParameter_NoName(ZArray<string> ary)
+		private zQuZ<string> m_parameter_noname = null;	
+		public void SetParameter_NoName(zQuZ<string> ary)
 		{
 			m_parameter_noname = ary;
 		}

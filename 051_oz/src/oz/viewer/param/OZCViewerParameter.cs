@@ -4501,7 +4501,7 @@ namespace oz.viewer.param
 					if (index_2 == 0) 
 					{
 						tmp = zYuZ.substring(value, zYuZ.length(ENCRYPT4VIEWER), zYuZ.length(value));
-						value = common.io.CPC1Decode128InputStream.Decrypt("PARAMKEY", tmp);
+						value = global::common.io.CPC1Decode128InputStream.Decrypt("PARAMKEY", tmp);
 					}
 				}
                 if (!param.Lookup(key, ref info))

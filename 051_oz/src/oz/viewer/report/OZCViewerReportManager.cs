@@ -1705,7 +1705,7 @@ namespace oz.viewer.report
 				uncompode.write(_memout.getBuffer(), 0, _memout.size());
 				uncompode.flush();
 				//zip压缩
-				byte[] compressed = common.io.Zip.GZip.compress(uncompout.getBuffer(), 0, uncompout.size());
+				byte[] compressed = global::common.io.Zip.GZip.compress(uncompout.getBuffer(), 0, uncompout.size());
 
 				//写结束
 				dataoutputstream.write(compressed, 0, compressed.Length);

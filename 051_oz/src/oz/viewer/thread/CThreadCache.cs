@@ -30,7 +30,7 @@ namespace oz.viewer.thread
 				catch (java.io.IOException e)
 				{
 					ZcPlatformInfo.printStackTrace_Debug(e);
-					throw new common.io.CJIOException(e);
+					throw new global::common.io.CJIOException(e);
 				}
 
 				 

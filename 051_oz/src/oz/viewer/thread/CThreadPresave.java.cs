@@ -25,7 +25,7 @@ namespace oz.viewer.thread
 			catch (java.io.IOException err)
 			{
 				zgcZ.printStackTrace_Debug(err);
-				throw new common.io.CJIOException((System.Exception)err);
+				throw new global::common.io.CJIOException((System.Exception)err);
 			}
 		}
 

@@ -213,7 +213,7 @@ namespace oz.viewer.util
             }
             else
             {
-                java.io.File file = new common.io.@file.OZFile(strurl);
+                java.io.File file = new global::common.io.@file.OZFile(strurl);
                 if (file.exists())
                 {
                     return false;

@@ -150,7 +150,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 		{
 			// The file goes through the frame's memory export file map, so it may not reach the
 			// file system directly.
-			pfileWriter = new java.io.OutputStreamWriter(new common.io.file.OZFileOutputStream(strRealFileName, m_pFrame.GetMemExportFileMap()), "UTF-8");
+			pfileWriter = new java.io.OutputStreamWriter(new global::common.io.file.OZFileOutputStream(strRealFileName, m_pFrame.GetMemExportFileMap()), "UTF-8");
 			// Line endings are converted to CRLF before writing, so the header's "\n" becomes
 			// "\r\n".
 			strContent = commonPackage.Replace(strContent, "\n", "\r\n");

@@ -98,7 +98,7 @@ namespace oz.viewer.frame
             string eformDataFilePath = pDoc.GetOptAll().GetOptOZD().GetEFormDataFilePath();
             if (!zyuZ.isEmpty(eformDataFilePath))
             {
-                common.io.CJDataInputStream eformDataFileStream = null;
+                global::common.io.CJDataInputStream eformDataFileStream = null;
                 try
                 {
                     bool bUseRepositoryAgent = false;
@@ -131,11 +131,11 @@ namespace oz.viewer.frame
                         ByteStream sbReturnStream = null;
                         string s = eformDataFilePath;
                         pDoc.GetRepositoryAgent().GetItemBinary(ref s, ref sbReturnStream, false, false);
-                        eformDataFileStream = new common.io.CJDataInputStream(new BufferedInputStream(new common.io.OZByteArrayInputStream(sbReturnStream)));
+                        eformDataFileStream = new global::common.io.CJDataInputStream(new BufferedInputStream(new global::common.io.OZByteArrayInputStream(sbReturnStream)));
                     }
                     else
                     {
-                        eformDataFileStream = new common.io.CJDataInputStream(new BufferedInputStream(new OZFileInputStream(eformDataFilePath)));
+                        eformDataFileStream = new global::common.io.CJDataInputStream(new BufferedInputStream(new OZFileInputStream(eformDataFilePath)));
                     }
 
                     m_pOZZMng.LoadEFormInputs(eformDataFileStream);
@@ -157,13 +157,13 @@ namespace oz.viewer.frame
             string strEFormData = pDoc.GetOptAll().GetOptOZD().GetEFormData();
             if (!zyuZ.isEmpty(strEFormData))
             {
-                common.io.CJDataInputStream eformDataStream = null;
+                global::common.io.CJDataInputStream eformDataStream = null;
                 try
                 {
                     // This reads the same option that was tested above; unlike
                     // SettingReportDocumentData, the option is not cleared here.
                     string strParamValue = pDoc.GetOptAll().GetOptOZD().GetEFormData();
-                    eformDataStream = new common.io.CJDataInputStream(new BufferedInputStream(new ByteArrayInputStream(zyuZ.Base64_decode(strParamValue))));
+                    eformDataStream = new global::common.io.CJDataInputStream(new BufferedInputStream(new ByteArrayInputStream(zyuZ.Base64_decode(strParamValue))));
                     m_pOZZMng.LoadEFormInputs(eformDataStream);
                 }
                 catch (Exception) { }
@@ -413,7 +413,7 @@ namespace oz.viewer.frame
             oz.viewer.opt.OZCViewerOptAll pOpt = pDoc.GetOptAll();
 			if (!zyuZ.IsEmpty( pOpt.GetOptConnection().GetEFormDataFilePath()) )
 			{
-				common.io.CJDataInputStream eformDataFileStream = null;
+				global::common.io.CJDataInputStream eformDataFileStream = null;
 				try
 				{
 					// !!! Very Important
@@ -454,11 +454,11 @@ namespace oz.viewer.frame
 						ByteStream sbReturnStream = null;
 						string s = str;
 						pDoc.GetRepositoryAgent().GetItemBinary(ref s, ref sbReturnStream, false, false);
-						eformDataFileStream = new common.io.CJDataInputStream(new BufferedInputStream(new common.io.OZByteArrayInputStream(sbReturnStream)));
+						eformDataFileStream = new global::common.io.CJDataInputStream(new BufferedInputStream(new global::common.io.OZByteArrayInputStream(sbReturnStream)));
 					}
 					else
 					{
-						eformDataFileStream = new common.io.CJDataInputStream(new BufferedInputStream(new OZFileInputStream(str)));
+						eformDataFileStream = new global::common.io.CJDataInputStream(new BufferedInputStream(new OZFileInputStream(str)));
 					}
 					
 					Vector<CPropInputCalculator> calculators = new Vector<CPropInputCalculator>();
@@ -473,12 +473,12 @@ namespace oz.viewer.frame
 
 			if (!zyuZ.IsEmpty(pOpt.GetOptConnection().GetEFormData()) )
 			{
-				common.io.CJDataInputStream eformDataStream = null;
+				global::common.io.CJDataInputStream eformDataStream = null;
 				try
 				{
 					string str = pOpt.GetOptConnection().GetEFormData();
 					pOpt.GetOptConnection().SetEFormData("");
-					eformDataStream = new common.io.CJDataInputStream(new BufferedInputStream(new ByteArrayInputStream(zyuZ.Base64_decode(str))));
+					eformDataStream = new global::common.io.CJDataInputStream(new BufferedInputStream(new ByteArrayInputStream(zyuZ.Base64_decode(str))));
 					Vector<CPropInputCalculator> calculators = new Vector<CPropInputCalculator>();
 					COZZManager.s_LoadEFormInputs(calculators,eformDataStream);
 					if( calculators.length() > 0 ) pDoc.applyInput(calculators.GetAt(0), false, true);

@@ -2,12 +2,13 @@ using System;
 
 using oz.viewer.error;
 using oz.viewer.util;
-using Dimension = zInZ;
 using StringSplitter = StringUtil;
 using StringReplacer = zyuZ;
 
 namespace oz.viewer.opt
 {
+	using Dimension = zInZ;
+
 	/// <summary>
 	/// Holds the toolbar settings of the viewer. Most button and group fields are bit masks: bit
 	/// 0x01 means shown and bit 0x02 means disabled. A group setter such as SetFile, SetOption or

@@ -88,7 +88,7 @@ namespace oz.viewer.thread
 							catch(java.io.IOException e)
 							{
 								OZDebug.printStackTrace_Debug(e);
-								throw new common.io.CJIOException((Exception)(e));
+								throw new global::common.io.CJIOException((Exception)(e));
 							}
                                     
                         

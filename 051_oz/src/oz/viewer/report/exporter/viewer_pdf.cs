@@ -272,7 +272,7 @@ namespace oz.viewer.report.exporter
             {
                 // The exception is caught by the PdfPage constructor, which leaves the page
                 // invalid.
-                throw new common.io.CJIOException("Contents are unknown type:");
+                throw new global::common.io.CJIOException("Contents are unknown type:");
             }
         }
 
@@ -562,10 +562,10 @@ namespace oz.viewer.report.exporter
 
                     if (pBitmap != null)
                     {
-                        common.io.@file.OZFileOutputStream pFile = null;
+                        global::common.io.@file.OZFileOutputStream pFile = null;
                         try
                         {
-                            pFile = new common.io.@file.OZFileOutputStream(file, this.pFrame.GetMemExportFileMap());
+                            pFile = new global::common.io.@file.OZFileOutputStream(file, this.pFrame.GetMemExportFileMap());
                             System.IO.MemoryStream pBuffer = new System.IO.MemoryStream();
                             (pBitmap).Save(pBuffer, System.Drawing.Imaging.ImageFormat.Png);
                             pFile.write(pBuffer.ToArray());
