@@ -1,3 +1,4 @@
+global using zenZ = CrossTabLabel;
 using System;
 using System.Text;
 using oz.viewer.data;

@@ -1,3 +1,5 @@
+global using JCheckBox = OZCheckBox;
+global using zHBZ = OZCheckBox;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -66,6 +68,16 @@ internal class OZCheckBox : zCBZ
 	/// 選択状態にする
 	/// </summary>
 	/// <param name="selected">選択にする場合はtrue</param>
+	public bool X9Bq()
+	{
+		return isSelected();
+	}
+
+	public bool getSelected()
+	{
+		return isSelected();
+	}
+
 	public void setSelected(bool selected)
 	{
 		/*

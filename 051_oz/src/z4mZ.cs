@@ -23,7 +23,7 @@ using oz.viewer.res;
 /// and script contexts, and builds pages through makeBook or makePages. The child reports it lays
 /// out are the entries of xvKbQ.
 /// </summary>
-class z4mZ : zbmZ, zRhZ {
+partial class z4mZ : zbmZ, zRhZ {
 
     /// <summary>
     /// Bind listener for the fixed-row layout. When the first page is bound, it announces the

@@ -225,6 +225,18 @@ internal class zLBZ
         }
     }
 
+    /// <summary>
+    /// Drops a style set on the element, so the theme's default style applies.
+    /// </summary>
+    public void applyDefaultStyle()
+    {
+        FrameworkElement e = getOriginal();
+        if (e != null)
+        {
+            zPxZ.InvokeUI(() => e.ClearValue(FrameworkElement.StyleProperty));
+        }
+    }
+
     public virtual void repaint()
     {
         FrameworkElement e = getOriginal();

@@ -1,5 +1,5 @@
 /// <summary>Is told of each line of text a surface draws (for selecting and finding text on a page).</summary>
 internal interface zOhZ
 {
-    void addTextLine(OZWPFViewer_Lib.zKhZ line);
+    void addTextLine(zKhZ line);
 }

@@ -1,3 +1,4 @@
+global using JLabel = zQBZ;
 using System.Windows.Controls;
 using oz.viewer.ui.item;
 
@@ -7,6 +8,10 @@ internal class zQBZ : zLBZ
 	public static readonly System.Windows.HorizontalAlignment xvIQ = System.Windows.HorizontalAlignment.Center;
 	public static readonly System.Windows.VerticalAlignment xxIQ = System.Windows.VerticalAlignment.Top;
 	public static readonly System.Windows.VerticalAlignment xhwdQ = System.Windows.VerticalAlignment.Center;
+	public static readonly System.Windows.HorizontalAlignment LEFT = System.Windows.HorizontalAlignment.Left;
+	public static readonly System.Windows.HorizontalAlignment CENTER = System.Windows.HorizontalAlignment.Center;
+	public static readonly System.Windows.HorizontalAlignment RIGHT = System.Windows.HorizontalAlignment.Right;
+	public static readonly System.Windows.VerticalAlignment V_CENTER = System.Windows.VerticalAlignment.Center;
 
 	public Label xpwdQ;
 	private string initialText;
@@ -61,6 +66,20 @@ internal class zQBZ : zLBZ
 	{
 		CheckInit();
 		xpwdQ.Cursor = c;
+	}
+
+	public string getText()
+	{
+		return XFLbq();
+	}
+
+	/// <summary>
+	/// Lays the label out again at once.
+	/// </summary>
+	public void validate()
+	{
+		CheckInit();
+		zPxZ.InvokeUI(() => xpwdQ.UpdateLayout());
 	}
 
 	public void setHorizontalAlignment(System.Windows.HorizontalAlignment type)

@@ -2,7 +2,7 @@ using System;
 using java.io;
 using System.Collections.Generic;
 
-internal class zVmZ : zbmZ, zxhZ, zUlZ {
+internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     public const int x9RbQ = 0;
     public const int xaSbQ = 1;
     public const int xbSbQ = 2;

@@ -48,8 +48,9 @@ internal class zXBZ : zLBZ
     }
 
     /// <summary>
-    /// null places children by their bounds; any layout object places them by side (a border
-    /// layout). Children already added move to the new panel.
+    /// null places children by their bounds; a WPF panel becomes the panel itself; any other
+    /// layout object places them by side (a border layout). Children already added move to the
+    /// new panel.
     /// </summary>
     public void setLayout(object layout)
     {
@@ -62,6 +63,14 @@ internal class zXBZ : zLBZ
                 return;
             }
             next = new Canvas();
+        }
+        else if (layout is Panel)
+        {
+            if (m_panel == layout)
+            {
+                return;
+            }
+            next = (Panel)layout;
         }
         else
         {

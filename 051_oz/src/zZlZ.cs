@@ -1,3 +1,4 @@
+global using zlmZ = zZlZ;
 using System;
 
 /// <summary>

@@ -1,3 +1,4 @@
+global using JTextField = zdCZ;
 using System.Text.RegularExpressions;
 using System.Windows.Controls;
 using oz.viewer.ui.item;
@@ -8,6 +9,7 @@ internal class zdCZ : zLBZ
 	public static readonly System.Windows.TextAlignment xuIQ = System.Windows.TextAlignment.Left;
 	public static readonly System.Windows.TextAlignment xwIQ = System.Windows.TextAlignment.Right;
 	public static readonly System.Windows.TextAlignment xvIQ = System.Windows.TextAlignment.Center;
+	public static readonly System.Windows.TextAlignment LEFT = System.Windows.TextAlignment.Left;
 	
 	private TextBox textBox = new TextBox();
 	
@@ -48,6 +50,33 @@ internal class zdCZ : zLBZ
 	public string XFLbq()
 	{
 		return textBox.Text;
+	}
+
+	/// <summary>
+	/// The text without the spaces around it.
+	/// </summary>
+	public string getText()
+	{
+		return XFLbq().Trim();
+	}
+
+	public string GetText_NoTrim()
+	{
+		return XFLbq();
+	}
+
+	/// <summary>
+	/// The handler runs when Enter is pressed in the field.
+	/// </summary>
+	public void addActionListener(System.Windows.RoutedEventHandler handler)
+	{
+		textBox.KeyDown += delegate (object sender, System.Windows.Input.KeyEventArgs e)
+		{
+			if (e.Key == System.Windows.Input.Key.Enter)
+			{
+				handler(this, e);
+			}
+		};
 	}
 
 	public void setHorizontalAlignment(System.Windows.TextAlignment type)

@@ -897,10 +897,10 @@ partial class zdmZ
                     .setOwner(xncbQ);
 
                 ((zenZ)(object)pCellInfo)
-                    .xcZbQ = xWLbQ
+                    .rowCell = xWLbQ
                                 .GetAt(x4LbQ);
                 ((zenZ)(object)pCellInfo)
-                    .xdZbQ = xXLbQ
+                    .colCell = xXLbQ
                                 .GetAt(x5LbQ);
 
                 ((zenZ)(object)pCellInfo)
@@ -916,7 +916,7 @@ partial class zdmZ
                 ((zenZ)(object)pCellInfo)
                     .setIsBlank(true);
                 if (((zenZ)(object)pCellInfo)
-                        .Xlnbq()
+                        .getBlankType()
                             == 6)
                 {
                     ((zenZ)(object)pCellInfo)
@@ -924,7 +924,7 @@ partial class zdmZ
                 }
 
                 else if (((zenZ)(object)pCellInfo)
-                        .Xlnbq()
+                        .getBlankType()
                             == 7)
                 {
                     ((zenZ)(object)pCellInfo)
@@ -962,10 +962,10 @@ partial class zdmZ
                 .setOwner(xncbQ);
 
             ((zenZ)(object)pCellInfo)
-                .xcZbQ = xWLbQ
+                .rowCell = xWLbQ
                             .GetAt(x4LbQ);
             ((zenZ)(object)pCellInfo)
-                .xdZbQ = xXLbQ
+                .colCell = xXLbQ
                             .GetAt(x5LbQ);
 
             ((zenZ)(object)pCellInfo)
@@ -1396,10 +1396,10 @@ partial class zdmZ
                 .setOwner(xncbQ);
 
             ((zenZ)(object)pCellInfo)
-                .xcZbQ = xWLbQ
+                .rowCell = xWLbQ
                             .GetAt(x4LbQ);
             ((zenZ)(object)pCellInfo)
-                .xdZbQ = xXLbQ
+                .colCell = xXLbQ
                             .GetAt(x5LbQ);
 
             ((zenZ)(object)pCellInfo)
@@ -1415,11 +1415,11 @@ partial class zdmZ
             // summary types of the row and column. Any other nonzero code leaves the caption
             // empty.
             if (((zenZ)(object)pCellInfo)
-                    .Xpnbq()
+                    .getPivotSummaryType()
                 != 0)
             {
                 switch (((zenZ)(object)pCellInfo)
-                            .Xpnbq())
+                            .getPivotSummaryType())
                 {
                 case 1 :
                     strCaption
@@ -1455,7 +1455,7 @@ partial class zdmZ
             }
 
             else if (((zenZ)(object)pCellInfo)
-                    .Xtnbq())
+                    .getRowPriority())
             {
                 if (zyuZ
                         .CompareNoCase(
@@ -1634,7 +1634,7 @@ partial class zdmZ
                         .setIsBlank(true);
 
                     if (((zenZ)(object)pCellInfo)
-                            .Xlnbq()
+                            .getBlankType()
                         == 6)
                     {
                         strCaption
@@ -1642,7 +1642,7 @@ partial class zdmZ
                     }
 
                     else if (((zenZ)(object)pCellInfo)
-                            .Xlnbq()
+                            .getBlankType()
                         == 7)
                     {
                         strCaption

@@ -1,5 +1,3 @@
-namespace AR_OZ_WPF_SDK
-{
 	class zVjZ : zUjZ
 	{
 		protected bool xEobQ;
@@ -821,4 +819,4 @@ namespace AR_OZ_WPF_SDK
 			return face;
 		}
 	}
-}
+

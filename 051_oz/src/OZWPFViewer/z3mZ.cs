@@ -2,8 +2,6 @@ using System;
 using System.Windows;
 using System.Drawing.Printing;
 
-namespace OZWPFViewer
-{
     internal partial class z3mZ : zbmZ
     {
         /// <summary>
@@ -1315,4 +1313,4 @@ namespace OZWPFViewer
             return true;
         }
     }
-}
+

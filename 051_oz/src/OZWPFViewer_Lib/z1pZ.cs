@@ -1,9 +1,8 @@
 using System;
+using OZWPFViewer_Lib;
 
 
 /*  Constants for special ExtenSupBookDef field Filename. */
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// External workbook definition with a file name, name type and sheet name list. The constants
     /// below are special file name values.
@@ -57,4 +56,4 @@ namespace OZWPFViewer_Lib
         public zApZ getExternNames(int Index) { return GetExternNames(Index); }
         public int XFDbq() { return GetExternNamesCount(); }
     }
-}
+

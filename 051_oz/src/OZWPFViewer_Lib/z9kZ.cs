@@ -1,7 +1,6 @@
 using System;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Pie chart.
     /// </summary>
@@ -1199,4 +1198,4 @@ namespace OZWPFViewer_Lib
                 endFace.Offset(x, y);
         }
     }
-}
+

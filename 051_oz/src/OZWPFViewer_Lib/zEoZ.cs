@@ -1,7 +1,6 @@
 using System;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Worksheet page setup. Margins of -1.0 mean unset. Repeated rows and columns use -1 for none.
     /// </summary>
@@ -217,4 +216,4 @@ namespace OZWPFViewer_Lib
         public int XCvbq() { return fitHeight; }
         public void setFitHeight(int value) { fitHeight = value; }
     }
-}
+

@@ -1,6 +1,5 @@
 using oz.client.util;
-namespace OZWPFViewer_Lib
-{
+using OZWPFViewer_Lib;
 	/// <summary>
 	/// Line graph with a horizontal value axis
 	/// </summary>
@@ -483,4 +482,4 @@ namespace OZWPFViewer_Lib
 			}
 		}
 	}
-}
+

@@ -1,5 +1,4 @@
-namespace OZWPFViewer_Lib
-{
+using OZWPFViewer_Lib;
     /// <summary>
     /// Holds the items as a singly linked chain ordered by edge; XkBq walks it one index per call.
     /// </summary>
@@ -227,4 +226,4 @@ namespace OZWPFViewer_Lib
             
         }
     }
-}
+

@@ -1,6 +1,5 @@
 using oz.client.util;
-namespace OZWPFViewer_Lib
-{
+using OZWPFViewer_Lib;
 	/// <summary>
 	/// Line graph with a vertical value axis
 	/// </summary>
@@ -471,4 +470,4 @@ namespace OZWPFViewer_Lib
 			}
 		}
 	}
-}
+

@@ -1,7 +1,7 @@
 using System;
+using OZWPFViewer_Lib;
 
 
-namespace OZWPFViewer_Lib {
 	internal abstract class zKhZ {
 
 
@@ -187,4 +187,4 @@ namespace OZWPFViewer_Lib {
 	}
 
 	
-}
+

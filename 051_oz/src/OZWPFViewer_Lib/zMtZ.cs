@@ -1,7 +1,6 @@
 using System;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Page list for one writer; the watermark flag chosen at construction is copied onto every
     /// page created through Add.
@@ -81,4 +80,4 @@ namespace OZWPFViewer_Lib
             return null;
         }
     }
-}
+

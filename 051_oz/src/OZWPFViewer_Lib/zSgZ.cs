@@ -1,6 +1,5 @@
 using System;
-namespace OZWPFViewer_Lib
-{
+using OZWPFViewer_Lib;
     /// <summary>
     /// Holds a raw data body of xpLQ bytes in the memory stream xsMQ, copied in and out in chunks.
     /// </summary>
@@ -110,4 +109,4 @@ namespace OZWPFViewer_Lib
         {
         }
     }
-}
+

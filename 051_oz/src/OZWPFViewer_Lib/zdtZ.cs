@@ -1,7 +1,6 @@
 using System;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Link annotation written as one PDF object; Save needs an action set beforehand, because the
     /// /A entry dereferences it.
@@ -10,7 +9,7 @@ namespace OZWPFViewer_Lib
     {
         zctZ action = null;
 
-        public zdtZ(OZWPFViewer_Lib.zLtZ owner)
+        public zdtZ(zLtZ owner)
             : base(owner)
         {
         }
@@ -70,4 +69,4 @@ namespace OZWPFViewer_Lib
         }
     }
 
-}
+

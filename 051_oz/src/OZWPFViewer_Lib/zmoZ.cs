@@ -1,7 +1,6 @@
 using System;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Column format entry covering columns col1 through col2, with width, format index, hidden
     /// flag and outline level.
@@ -113,4 +112,4 @@ namespace OZWPFViewer_Lib
         public Boolean Xztbq() { return unknownOptionsFlag; }
         public void setUnknownOptionsFlag(bool value) { unknownOptionsFlag = value; }
     }
-}
+

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Places page items on one shared grid and keeps a running row offset so that each later page
     /// is stacked below the rows already placed.
@@ -290,4 +289,4 @@ namespace OZWPFViewer_Lib
             }
         }
     }
-}
+

@@ -1,6 +1,5 @@
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Grid builder that snaps item positions to columns and rows independently, grouping positions
     /// within the snap distance.
@@ -112,4 +111,4 @@ namespace OZWPFViewer_Lib
             return columnPositions.GetCount();
         }
     }
-}
+

@@ -1,7 +1,6 @@
 using System;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Font entry. A new font is Arial, size 10, with color index 8, and starts with a usage count
     /// of 1.
@@ -55,4 +54,4 @@ namespace OZWPFViewer_Lib
         public int Xfubq() { return fontData.xf5bQ; }
         public void setUnderline(int value) { fontData.xf5bQ = value; }
     }
-}
+

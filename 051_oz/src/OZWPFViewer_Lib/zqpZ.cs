@@ -1,9 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Controls;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Base exporter: collects page items, drops repeated rows, closes blank space, places items on
     /// a row and column grid, and writes the cells, column widths and row heights.
@@ -1001,4 +1000,4 @@ namespace OZWPFViewer_Lib
             }
         }
     }
-}
+

@@ -1,5 +1,4 @@
-namespace OZWPFViewer_Lib
-{
+using OZWPFViewer_Lib;
     /// <summary>
     /// Type 1 variant. Batch streams come from one raw data block, and real-time streams are not
     /// supported.
@@ -52,4 +51,4 @@ namespace OZWPFViewer_Lib
             throw new java.io.IOException("unsupport");
         }
     }
-}
+

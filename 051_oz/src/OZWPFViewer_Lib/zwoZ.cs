@@ -1,7 +1,6 @@
 using System;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Sheet list placeholder. Add returns null and the count is always zero.
     /// </summary>
@@ -34,4 +33,4 @@ namespace OZWPFViewer_Lib
         public zvoZ getItems(int Index) { return GetItems(Index); }
         public int getCount() { return GetCount(); }
     }
-}
+

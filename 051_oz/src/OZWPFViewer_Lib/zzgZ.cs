@@ -1,5 +1,4 @@
-namespace OZWPFViewer_Lib
-{
+using OZWPFViewer_Lib;
     /// <summary>
     /// Page of type 0 holding the data sets in xeMQ, with a cursor in xfMQ for stepping through
     /// them.
@@ -73,4 +72,4 @@ namespace OZWPFViewer_Lib
             return xeMQ.GetCount();
         }
     }
-}
+

@@ -1,7 +1,6 @@
 using System;
+using OZWPFViewer_Lib;
 
-namespace OZWPFViewer_Lib
-{
     /// <summary>
     /// Workbook name and external reference table. Every member returns empty, null or zero, and
     /// only externCount is stored.
@@ -86,4 +85,4 @@ namespace OZWPFViewer_Lib
         public int XIubq() { return externCount; }
         public void setExternCount(int value) { externCount = value; }
     }
-}
+

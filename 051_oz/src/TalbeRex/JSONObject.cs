@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 
-namespace TalbeRex
-{
     /// <summary>
     /// A JSONObject is an unordered collection of name/value pairs. Its
     /// external form is a string wrapped in curly braces with colons between the
@@ -455,4 +453,3 @@ namespace TalbeRex
         }
 
     }
-}

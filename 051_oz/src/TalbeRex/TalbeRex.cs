@@ -6,8 +6,6 @@ using System.Windows.Media;
 using System.IO;
 using System.Windows.Automation.Peers;
 
-namespace TalbeRex
-{
     /// <summary>
     ///  refcntData
     /// </summary>
@@ -1463,5 +1461,3 @@ namespace TalbeRex
         {
         }
     };
-
-}

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 
-namespace TalbeRex
-{
     /// <summary>
     /// Holds the laid-out lines in the order they were added; selection indices passed to its
     /// methods are positions in this list.
@@ -339,4 +337,3 @@ namespace TalbeRex
             return "[" + sb.ToString();
         }
     }
-}

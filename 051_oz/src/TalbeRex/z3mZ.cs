@@ -6,8 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Effects;
 
-namespace TalbeRex
-{
     internal partial class z3mZ : zbmZ
     {
         /// <summary>
@@ -974,4 +972,3 @@ namespace TalbeRex
             return this.setPageComp(band, y, ozds, gds, myHBand, parents, p_GLnewpagedForDetail, bNoneAutoSizeFuncOnBand, bAddExp, ref num, ref flag);
         }
     }
-}

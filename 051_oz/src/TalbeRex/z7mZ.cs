@@ -2,8 +2,6 @@ using System;
 
 using System.Xml.Serialization;
 
-namespace TalbeRex
-{
 	/// <summary>
 	///The class is defined for detail band category.
 	/// </summary>
@@ -380,4 +378,3 @@ namespace TalbeRex
 
 
 	}
-}

@@ -2,8 +2,6 @@ using System;
 
 using System.Xml.Serialization;
 
-namespace TalbeRex
-{
 	/// <summary>
 	///The class is defined for detail band category.
 	/// </summary>
@@ -216,4 +214,3 @@ namespace TalbeRex
 		
 
 	}
-}

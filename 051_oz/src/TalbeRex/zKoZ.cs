@@ -1,5 +1,3 @@
-namespace TalbeRex
-{
     using System;
 
     /// <summary>
@@ -119,6 +117,3 @@ namespace TalbeRex
             return GetSheet(Index);
         }
     }
-
-
-}

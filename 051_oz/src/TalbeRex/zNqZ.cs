@@ -1,5 +1,3 @@
-namespace TalbeRex
-{
     /// <summary>
     /// Format record: stores the format of a value as font index, number format index and data words.
     /// </summary>
@@ -66,4 +64,3 @@ namespace TalbeRex
             stream.recordWord(xlucQ);
         }
     }
-}

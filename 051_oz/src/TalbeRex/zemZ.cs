@@ -2,8 +2,6 @@ using System;
 
 using System.Xml.Serialization;
 
-namespace TalbeRex
-{
 	/// <summary>
 	///The class is defined for detail band category.
 	/// </summary>
@@ -744,4 +742,3 @@ namespace TalbeRex
 			return false;
 		}
 	}
-}

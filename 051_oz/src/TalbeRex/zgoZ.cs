@@ -2,8 +2,6 @@ using System;
 using System.Text;
 using java.io;
 
-namespace TalbeRex
-{
     /// <summary>
     /// XLS Format used within an Excel Workbook
     /// 
@@ -1011,5 +1009,3 @@ namespace TalbeRex
         }
 
     }
-
-}

@@ -1,9 +1,5 @@
 using java.io;
 
-namespace TalbeRex
-{
-
-
     /// <summary>
     /// Excel workbook collection that stores the cell formats and the number format strings.
     /// </summary>
@@ -124,5 +120,3 @@ namespace TalbeRex
         }
 
     }
-
-}

@@ -1,6 +1,3 @@
-namespace TalbeRex
-{
-
     /// <summary>
     /// A named formula or range.
     /// </summary>
@@ -13,4 +10,3 @@ namespace TalbeRex
         {
         }
     }
-}

@@ -2,8 +2,6 @@ using System;
 
 using System.Xml.Serialization;
 
-namespace TalbeRex
-{
 	/// <summary>
 	///The class is defined for detail class that have header and footer.
 	/// </summary>
@@ -510,4 +508,3 @@ namespace TalbeRex
 
 		}
 	}
-}

@@ -1,5 +1,3 @@
-namespace TalbeRex
-{
     /// <summary>
     /// This vector stores named formulas or ranges.
     /// Each element is a named range.
@@ -48,5 +46,3 @@ namespace TalbeRex
             return GetCount();
         }
     }
-
-}

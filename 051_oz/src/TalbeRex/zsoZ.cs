@@ -1,7 +1,3 @@
-namespace TalbeRex
-{
-
-
     /// <summary>
     /// These are the individual fonts that are used in a cell.
     /// </summary>
@@ -97,5 +93,3 @@ namespace TalbeRex
             return GetFont(Index);
         }
     }
-
-}

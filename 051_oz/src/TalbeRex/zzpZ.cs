@@ -1,5 +1,3 @@
-namespace TalbeRex
-{
     /// <summary>
     /// Number format parser kept as a shell: formatting returns empty or null results and setting a
     /// mask stores nothing.
@@ -68,5 +66,3 @@ namespace TalbeRex
             index = value;
         }
     }
-
-}

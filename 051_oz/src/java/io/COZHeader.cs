@@ -1,3 +1,7 @@
+global using zhcZ = COZHeader;
+global using zicZ = CVersion;
+global using FileHeader = COZHeader;
+global using FileVersion = CVersion;
 using java.io;
 using common.io;
 
@@ -449,6 +453,20 @@ internal class CVersion
     public int major;
     public int minor;
     public int build;
+
+    /// <summary>
+    /// The four parts as the page files name them: Major.Minor.Step.Build, in the order the
+    /// header writes them (revision, major, minor, build); 7.0.8.5 is version 7085.
+    /// </summary>
+    public int Major { get { return revision; } set { revision = value; } }
+    public int Minor { get { return major; } set { major = value; } }
+    public int Step { get { return minor; } set { minor = value; } }
+    public int Build { get { return build; } set { build = value; } }
+
+    public int xWoQ { get { return revision; } set { revision = value; } }
+    public int xXoQ { get { return major; } set { major = value; } }
+    public int xYoQ { get { return minor; } set { minor = value; } }
+    public int xZoQ { get { return build; } set { build = value; } }
 
     /// <summary>
     /// Only revision is reset; major, minor and build keep their default of 0 from field

@@ -1,3 +1,5 @@
+global using zYBZ = OZ.WPF.PasswordFieldComponent;
+global using JPasswordField = OZ.WPF.PasswordFieldComponent;
 using System;
 using System.Windows;
 using System.Windows.Input;
@@ -18,6 +20,11 @@ namespace OZ.WPF
         {
             return this.passwordBox.Password;
         }
+        public String XFLbq()
+        {
+            return getText();
+        }
+
         public void setText(String str)
         {
             // Assigning Password raises PasswordChanged, so text-change listeners fire on
@@ -109,6 +116,11 @@ namespace OZ.WPF
             });
             return bEditable;
         }
+        public String XJucq()
+        {
+            return getPassword();
+        }
+
         public String getPassword()
         {
             return this.passwordBox.Password;

@@ -1,4 +1,5 @@
 using System;
+using OZWPFViewer_Lib;
 
 namespace oz.@internal
 {
@@ -27,7 +28,7 @@ namespace oz.@internal
 		/// </param>
 		public override void paint(zyhZ pDC, int start, int end)
 		{
-			int length = zYuZ.length(xW3Q);
+			int length = zYuZ.length(text);
 			if (length < 1)
 			{
 				return ;
@@ -42,25 +43,25 @@ namespace oz.@internal
 			}
 
 			// The column is fixed; each character is drawn on its own going down the screen.
-			int dx = pDC.stoz_x(xT3Q + xA2Q - xY3Q);
+			int dx = pDC.stoz_x(x + ascent - textSize);
 			int dy;
 			double yyy;
 			if (start > 0)
 			{
 				// The baseline of each glyph is raised by one eighth of the value from XOvq and
 				// moved down by the cumulative position.
-				dy = pDC.stoz_y(xU3Q + xA2Q - pDC.XOvq() / 8.0 + xX3Q[start - 1]);
-				yyy = xU3Q + xX3Q[start - 1];
+				dy = pDC.stoz_y(y + ascent - pDC.XOvq() / 8.0 + charPositions[start - 1]);
+				yyy = y + charPositions[start - 1];
 			}
 			else
 			{
-				dy = pDC.stoz_y(xU3Q + xA2Q - pDC.XOvq() / 8.0);
-				yyy = xU3Q;
+				dy = pDC.stoz_y(y + ascent - pDC.XOvq() / 8.0);
+				yyy = y;
 			}
 
-            OZPoint[] points = new OZPoint[]{new OZPoint(xT3Q + xA2Q - xY3Q, yyy), new OZPoint(xT3Q + xA2Q + 1.0, yyy), new OZPoint(xT3Q + xA2Q + 1.0, xU3Q + xX3Q[end] + 1.0), new OZPoint(xT3Q + xA2Q - xY3Q, xU3Q + xX3Q[end] + 1.0)};
+            zajZ[] points = new zajZ[]{new zajZ(x + ascent - textSize, yyy), new zajZ(x + ascent + 1.0, yyy), new zajZ(x + ascent + 1.0, y + charPositions[end] + 1.0), new zajZ(x + ascent - textSize, y + charPositions[end] + 1.0)};
 			pDC.FillPolygon(points, 4, zyuZ.RGB(0x33, 0x99, 0xff), 0xff);
-			z7iZ zFontTemp = pDC.SelectFont(xV3Q);
+			z7iZ zFontTemp = pDC.SelectFont(ozFont);
 			int hcolor = pDC.SetTextColor(zyuZ.RGB(0xff, 0xff, 0xff));
 
 
@@ -82,10 +83,10 @@ namespace oz.@internal
 			char[] charAcronym = new char[1];
 			for (int i = start; i <= end; i++)
 			{
-				charAcronym[0] = zYuZ.charAt(xW3Q, i);
+				charAcronym[0] = zYuZ.charAt(text, i);
                 pDC._drawString(hdc, charAcronym[0].ToString(), dx, dy);
 				// The position of the next character comes from the end of the current one.
-				dy = pDC.stoz_y(xU3Q + xA2Q - pDC.XOvq() / 8.0 + xX3Q[i]);
+				dy = pDC.stoz_y(y + ascent - pDC.XOvq() / 8.0 + charPositions[i]);
 			}
 			
 			if (!zzhZ.OZ_USE_CANVAS)

@@ -1,4 +1,5 @@
 using System;
+using OZWPFViewer_Lib;
 
 namespace oz.@internal
 {
@@ -32,7 +33,7 @@ namespace oz.@internal
 		{
 			// A negative end paints to the last character; any other range outside the text paints
 			// nothing.
-			int length = zYuZ.length(xW3Q);
+			int length = zYuZ.length(text);
 			if (length < 1)
 			{
 				return ;
@@ -53,24 +54,24 @@ namespace oz.@internal
 			int preWidth = 0;
 			if (start > 0)
 			{
-				preWidth = pDC.stoz(xX3Q[start - 1]);
+				preWidth = pDC.stoz(charPositions[start - 1]);
 			}
 			int curWidth = 0;
 			for (int i = start; i <= end; i++)
 			{
-				curWidth = pDC.stoz(xX3Q[i]);
+				curWidth = pDC.stoz(charPositions[i]);
 				zCharSize[i - start] = curWidth - preWidth;
 				preWidth = curWidth;
 			}
 			
-			double dx = xT3Q + ((start > 0)?xX3Q[start - 1]:0.0);
+			double dx = x + ((start > 0)?charPositions[start - 1]:0.0);
             // The highlight runs from the start of the selection to one unit past the last
             // character, from the top of the ascent down by the text size.
-            OZPoint[] points = new OZPoint[]{new OZPoint(dx, xU3Q - xA2Q), new OZPoint(xT3Q + xX3Q[end] + 1.0, xU3Q - xA2Q), new OZPoint(xT3Q + xX3Q[end] + 1.0, xU3Q - xA2Q + xY3Q), new OZPoint(dx, xU3Q - xA2Q + xY3Q)};
+            zajZ[] points = new zajZ[]{new zajZ(dx, y - ascent), new zajZ(x + charPositions[end] + 1.0, y - ascent), new zajZ(x + charPositions[end] + 1.0, y - ascent + textSize), new zajZ(dx, y - ascent + textSize)};
 
 			pDC.FillPolygon(points, 4, zyuZ.RGB(0x33, 0x99, 0xff), 0xff);
 
-			z7iZ zFontTemp = pDC.SelectFont(xV3Q);
+			z7iZ zFontTemp = pDC.SelectFont(ozFont);
 			
 			int bk = pDC.SetTextColor(zyuZ.RGB(255, 255, 255));
 			
@@ -95,7 +96,7 @@ namespace oz.@internal
 			
             // The text is drawn with its baseline at the unit's y because of the baseline
             // alignment set above.
-            pDC._drawString(hdc, zYuZ.substring(xW3Q, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(xU3Q), zCharSize, bCheckRtoL, 0);
+            pDC._drawString(hdc, zYuZ.substring(text, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(y), zCharSize, bCheckRtoL, 0);
 			if (!zzhZ.OZ_USE_CANVAS)
 			{
 				zzhZ.SetTextAlign(hdc, (uint) oldAlign);

@@ -1,4 +1,5 @@
 using System;
+using OZWPFViewer_Lib;
 
 namespace oz.@internal
 {
@@ -32,7 +33,7 @@ namespace oz.@internal
 		/// </param>
 		public override void paint(zyhZ pDC, int start, int end)
 		{
-			int length = zYuZ.length(xW3Q);
+			int length = zYuZ.length(text);
 			if (length < 1)
 			{
 				return ;
@@ -51,12 +52,12 @@ namespace oz.@internal
 			int preWidth = 0;
 			if (start > 0)
 			{
-				preWidth = pDC.stoz(xX3Q[start - 1]);
+				preWidth = pDC.stoz(charPositions[start - 1]);
 			}
 			int curWidth = 0;
 			for (int i = start; i <= end; i++)
 			{
-				curWidth = pDC.stoz(xX3Q[i]);
+				curWidth = pDC.stoz(charPositions[i]);
 				zCharSize[i - start] = curWidth - preWidth;
 				preWidth = curWidth;
 			}
@@ -68,11 +69,11 @@ namespace oz.@internal
 			double sinr = System.Math.Sin(rad);
 			// The start point moves along the rotated baseline, where y falls as x grows because
 			// screen y points down.
-			double dx = (xT3Q + ((start > 0)?xX3Q[start - 1] * cosr:0.0));
-			double dy = (xU3Q + ((start > 0)?- xX3Q[start - 1] * sinr:0.0));
-            OZPoint[] points = new OZPoint[]{new OZPoint(dx - xA2Q * sinr, dy - xA2Q * cosr), new OZPoint(xT3Q - xA2Q * sinr + (xX3Q[end] + 1.0) * cosr, xU3Q - xA2Q * cosr - (xX3Q[end] + 1.0) * sinr), new OZPoint(xT3Q + (xY3Q - xA2Q) * sinr + (xX3Q[end] + 1.0) * cosr, xU3Q + (xY3Q - xA2Q) * cosr - (xX3Q[end] + 1.0) * sinr), new OZPoint(dx + (xY3Q - xA2Q) * sinr, dy + (xY3Q - xA2Q) * cosr)};
+			double dx = (x + ((start > 0)?charPositions[start - 1] * cosr:0.0));
+			double dy = (y + ((start > 0)?- charPositions[start - 1] * sinr:0.0));
+            zajZ[] points = new zajZ[]{new zajZ(dx - ascent * sinr, dy - ascent * cosr), new zajZ(x - ascent * sinr + (charPositions[end] + 1.0) * cosr, y - ascent * cosr - (charPositions[end] + 1.0) * sinr), new zajZ(x + (textSize - ascent) * sinr + (charPositions[end] + 1.0) * cosr, y + (textSize - ascent) * cosr - (charPositions[end] + 1.0) * sinr), new zajZ(dx + (textSize - ascent) * sinr, dy + (textSize - ascent) * cosr)};
 			pDC.FillPolygon(points, 4, zyuZ.RGB(0x33, 0x99, 0xff), 0xff);
-			z7iZ zFontTemp = pDC.SelectFont(xV3Q);
+			z7iZ zFontTemp = pDC.SelectFont(ozFont);
 			
 			int bk = pDC.SetTextColor(zyuZ.RGB(255, 255, 255));
 			
@@ -104,7 +105,7 @@ namespace oz.@internal
 				
                 // Text is drawn only on the native path; with the canvas flag set, only the
                 // highlight is painted.
-                pDC._drawString(hdc, zYuZ.substring(xW3Q, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(dy), zCharSize, bCheckRtoL, rad);
+                pDC._drawString(hdc, zYuZ.substring(text, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(dy), zCharSize, bCheckRtoL, rad);
 				// Restore font
 				zzhZ.SelectObject(hdc, hOldFont);
 				// Release font

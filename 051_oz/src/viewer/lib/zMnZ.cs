@@ -1,6 +1,5 @@
 using viewer.lib;
 
-namespace viewer.lib {
 	internal class zMnZ : zPnZ {
 		//保存附加目标
 		private zRnZ target;
@@ -43,4 +42,4 @@ namespace viewer.lib {
 			throw new common.io.CJIOException("SInvalidStreamOperation");
 		}
 	}
-}
+

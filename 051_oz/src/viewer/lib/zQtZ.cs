@@ -1,6 +1,5 @@
 using viewer.lib;
 
-namespace viewer.lib {
 	/// <summary> 该对象用来管理单选按钮的群组 </summary> 
 	internal class zQtZ : zmtZ {
 		/// <summary> 包含的单选按钮 </summary> 
@@ -118,4 +117,4 @@ namespace viewer.lib {
 			return buttons;
 		}
 	}
-}
+

@@ -1,7 +1,6 @@
 using System;
 using viewer.lib;
 
-namespace viewer.lib {
 	/// <summary> 外观适用对象化</summary> 
 	internal class zXtZ {
 		/// <summary> 对应的文件 </summary> 
@@ -134,4 +133,4 @@ namespace viewer.lib {
 		/// <summary>返回行 </summary> 
 		private static readonly byte[] NewLine = { 0x0D, 0x0A };
 	}
-}
+

@@ -12,7 +12,7 @@ namespace oz.client.util
 	{
 		private static readonly DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
-		private readonly TimeZoneInfo zone;
+		internal readonly TimeZoneInfo zone;
 		private long time;
 
 		public Calendar() : this(TimeZoneUtil.getDefault())
@@ -25,7 +25,7 @@ namespace oz.client.util
 			time = (long)(DateTime.UtcNow - Epoch).TotalMilliseconds;
 		}
 
-		private static TimeZoneInfo zoneOf(TimeZone tz)
+		internal static TimeZoneInfo zoneOf(TimeZone tz)
 		{
 			string id = tz == null ? null : tz.getID();
 			if (string.IsNullOrEmpty(id))
@@ -65,7 +65,7 @@ namespace oz.client.util
 			time = ms;
 		}
 
-		private DateTime local()
+		internal DateTime local()
 		{
 			return TimeZoneInfo.ConvertTimeFromUtc(Epoch.AddMilliseconds(time), zone);
 		}

@@ -18,6 +18,19 @@ using common.io;
 using java.io;
 using System.Threading;
 using StaticApi = zyuZ;
+using ZPoint = zGnZ;
+using ZGraphics = zzhZ;
+using PropNode = zSxZ;
+using FileBuffer = zSuZ;
+using LabelComponent = zSmZ;
+using ComponentTypes = valnolin.client.data.forminput.InputComponentTypes;
+using DebugLog = zgcZ;
+using ReportComponent = z9lZ;
+using IntIntMap = z5uZ;
+using InflateInputStream = zCdZ;
+using BookTarget = z3fZ;
+using IBookTarget = zZfZ;
+using SplitUtil = StringUtil;
 
 namespace oz.viewer.report
 {
@@ -70,7 +83,7 @@ namespace oz.viewer.report
 		/// holds m_nPageBundleCount pages.
 		/// </summary>
 		private OZPage_Bundle PAGE_BUNDLE;
-		private IntMap<CONTENT> m_mapContent = new IntMap<CONTENT>();
+		private z4uZ<CONTENT> m_mapContent = new z4uZ<CONTENT>();
 		/// <summary>
 		/// Holds either ReportPage or OZPage_Bundle entries, never a mix. The type depends on
 		/// whether m_nPageBundleCount is above 1 and whether a page writer is set. The oldest entry
@@ -352,7 +365,7 @@ namespace oz.viewer.report
 		
 		public int getBookSize(bool isPreview)
 		{
-			ZArray<ZArray<ReportPage>> book = GetPageStructure(isPreview).GetPagesPtr(m_pDoc.GetIndex());
+			zQuZ<zQuZ<ReportPage>> book = GetPageStructure(isPreview).GetPagesPtr(m_pDoc.GetIndex());
 			if (book != null)
 			{
 				return book.size();
@@ -517,7 +530,7 @@ namespace oz.viewer.report
 		/// collects table of contents entries and applies queue or writer handling. The first call
 		/// also re-initialises the members.
 		/// </summary>
-		public void addARow(ZArray<ReportPage> aRow, ZGraphics pDC)
+		public void addARow(zQuZ<ReportPage> aRow, ZGraphics pDC)
 		{
 			if (!m_bPageInit)
 			{
@@ -678,7 +691,7 @@ namespace oz.viewer.report
 				if (m_pDoc.GetTemplate().IsFirstLabelRequired() && aRow.size() > 0)
 				{
 					ReportPage pPage1 = aRow.get(0);
-					ZArray<ReportComponent> vClds = pPage1.GetComponents();
+					zQuZ<ReportComponent> vClds = pPage1.GetComponents();
 					size = vClds.size();
 				}
 				
@@ -723,7 +736,7 @@ namespace oz.viewer.report
 					ReportPage pPage = aRow.get(i1);
 					m_PCount++;
 					pPage.m_nPCount = m_PCount;
-					ZArray<ReportComponent> vClds = pPage.GetComponents();
+					zQuZ<ReportComponent> vClds = pPage.GetComponents();
 					for (int i2 = 0; i2 < vClds.size(); i2++)
 					{
 						ReportComponent dld = vClds.get(i2);
@@ -955,13 +968,13 @@ namespace oz.viewer.report
 		/// Removes the last row from the structure and returns it so the binder can refill it.
 		/// Returns null when no rows exist yet.
 		/// </summary>
-		public ZArray<ReportPage> getCurrentRow()
+		public zQuZ<ReportPage> getCurrentRow()
 		{
-			ZArray<ZArray<ReportPage>> rows = m_pRStructures.GetPagesPtr(m_pDoc.GetIndex());
+			zQuZ<zQuZ<ReportPage>> rows = m_pRStructures.GetPagesPtr(m_pDoc.GetIndex());
 			int last = rows.size() - 1;
 			if (last == -1)
 				return null;
-			ZArray<ReportPage> arow = rows.get(last);
+			zQuZ<ReportPage> arow = rows.get(last);
 			rows.removeAt(last);
 			m_pRStructures.ResetLastRow(m_pDoc.GetIndex());
 			return arow;
@@ -1160,7 +1173,7 @@ namespace oz.viewer.report
 						hPageCnt = this.m_pRStructures.GetTotalAccPage(i - 1);
 						for (int v = 0; v < vCount; v ++)
 						{
-							ZArray<ReportPage> pRow = storage.GetPageV(v);
+							zQuZ<ReportPage> pRow = storage.GetPageV(v);
 							if (pRow != null)
 							{
 								int hCount = storage.GetTotalHPageAt(v);
@@ -1217,7 +1230,7 @@ namespace oz.viewer.report
 			}
 			for (int v = 0; v < vCount; v ++)
 			{
-				ZArray<ReportPage> pRow = storage.GetPageV(v);
+				zQuZ<ReportPage> pRow = storage.GetPageV(v);
 				if (pRow != null)
 				{
 					int hCount = storage.GetTotalHPageAt(v);
@@ -1511,7 +1524,7 @@ namespace oz.viewer.report
 			bool bEachPage = this.m_pFrame.GetGlobalOptAll().GetOptGlobal().IsEachPageNumberAtConcatPage();
 			for (int vp = 0; vp < vpageCount; vp ++)
 			{
-				ZArray<ReportPage> pRow = pStructure.GetPageV(vp);
+				zQuZ<ReportPage> pRow = pStructure.GetPageV(vp);
 				if (pRow != null)
 				{
 					int nTotalHPage = pStructure.GetTotalHPageAt(vp);//这个是H Page的总数
@@ -1685,7 +1698,7 @@ namespace oz.viewer.report
 				java.io.OutputStream dataoutputstream = new java.io.BufferedOutputStream(new OZDataOutputStream(file));
 				MemoryOutputStream _memout = new MemoryOutputStream(4096);
 				CJDataOutputStream _datamout = new CJDataOutputStream(_memout);
-				IntMap<PropNode> props = new IntMap<PropNode>();
+				z4uZ<PropNode> props = new z4uZ<PropNode>();
 				for (int i = 0; i < n; i ++)
 				{
 					ReportPage page = pages.bundle.GetAt(i);
@@ -1778,7 +1791,7 @@ namespace oz.viewer.report
 				int version = JCHeader.GetVersion().Major * 1000 + JCHeader.GetVersion().Minor * 100 + JCHeader.GetVersion().Step * 10 + JCHeader.GetVersion().Build;
 				//这个是整体版本
 				uncompin = new CJDataInputStream(new java.io.BufferedInputStream(new WrapInputStream(new InflateInputStream(new OZByteArrayInputStream(b)))));
-				IntMap<PropNode> props = new IntMap<PropNode>();
+				z4uZ<PropNode> props = new z4uZ<PropNode>();
 				IntIntMap parents = new IntIntMap();
 				int pageno = uncompin.readInt();
 				StaticApi.Assert(pages.index == pageno);
@@ -2031,7 +2044,7 @@ namespace oz.viewer.report
 
 		public ReportPage GetPageComponent(ZPoint p, bool isPreview)
 		{
-			return GetPageComponent(p.X, p.Y, isPreview);
+			return GetPageComponent(p.xT3Q, p.xU3Q, isPreview);
 		}
 
 		public void PrintByThread(CPrintWorker pWorker)

@@ -48,7 +48,7 @@ namespace oz.viewer.report
                 pages.size();
         }
 
-        public void UpdatePageStructure(CArray<CArray<PageComponent>> pages, int nStructureIndex)
+        public void UpdatePageStructure(zQuZ<zQuZ<PageComponent>> pages, int nStructureIndex)
         {
             UpdatePageStructure(pages, nStructureIndex, false);
         }
@@ -57,7 +57,7 @@ namespace oz.viewer.report
         /// An empty or null page set leaves the structure untouched unless bForceRefresh is set. In
         /// that case the collection state and the structure at nStructureIndex are reset.
         /// </summary>
-        public void UpdatePageStructure(CArray<CArray<PageComponent>> pages, int nStructureIndex, bool bForceRefresh)
+        public void UpdatePageStructure(zQuZ<zQuZ<PageComponent>> pages, int nStructureIndex, bool bForceRefresh)
         {
             if (pages == null || pages.size() == 0)
             {
@@ -603,7 +603,7 @@ namespace oz.viewer.report
         void UpdatePageInfoConcatPreview()
         {
             PageComponent comp;
-            CArray<PageComponent> pCompV;
+            zQuZ<PageComponent> pCompV;
 
             int nCount = this.m_pAryStructures.GetSize();
             int nDocTotalPage = 0;
@@ -663,7 +663,7 @@ namespace oz.viewer.report
         {
             // CODE : page count setting
             PageComponent comp;
-            CArray<PageComponent> pCompV;
+            zQuZ<PageComponent> pCompV;
 
             int totalPage = GetTotalPage();
             int docTotalPage = totalPage;
@@ -805,7 +805,7 @@ namespace oz.viewer.report
                 pStructure.CreatePages(nStructureIndex);
         }
 
-        public CArray<CArray<PageComponent>> GetPagesPtr(int nStructureIndex)
+        public zQuZ<zQuZ<PageComponent>> GetPagesPtr(int nStructureIndex)
         {
             int size = this.m_pAryStructures.GetSize();
             if (size == 0)
@@ -822,7 +822,7 @@ namespace oz.viewer.report
         /// The global vertical index is reduced by each earlier visible structure's vertical page
         /// count until it falls inside one structure.
         /// </summary>
-        public CArray<PageComponent> GetPageV(int nIndex)
+        public zQuZ<PageComponent> GetPageV(int nIndex)
         {
             int nCount = this.m_pAryStructures.GetSize();
             for (int i = 0; i < nCount; i++)

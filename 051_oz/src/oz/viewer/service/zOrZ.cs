@@ -6,9 +6,9 @@ using oz.viewer.frame;
 using oz.viewer.util;
 using oz.client.util;
 using MtImage = System.Windows.Media.Imaging;
+using OZWPFViewer.viewer;
 
 
-namespace oz.viewer.service {
 
 internal partial class zOrZ
 {
@@ -884,4 +884,4 @@ internal partial class zOrZ
         return borderColor[mostRightIndex];
     }
 }
-}
+

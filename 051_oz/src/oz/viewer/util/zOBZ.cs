@@ -2,13 +2,12 @@ using System;
 using System.IO;
 using System.Windows;
 using Microsoft.Win32;
+using oz.viewer.util;
 
 
 // The approach to filter file pattern in .net netframework is bad design. Check the following URL.
 //   https://stackoverflow.com/questions/1791475/does-a-file-dialog-filter-have-to-be-a-certain-pattern
 
-namespace oz.viewer.util
-{
     /// <summary>
     /// Wraps a shared open dialog and a shared save dialog and keeps the settings and last result
     /// for one selection.
@@ -206,4 +205,4 @@ namespace oz.viewer.util
             m_selectedFile = szSelFile;
         }
     }
-}
+

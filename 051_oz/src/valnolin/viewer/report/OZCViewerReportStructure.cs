@@ -4,7 +4,7 @@ using oz.viewer.doc;
 
 namespace oz.viewer.report
 {
-	internal partial class OZCViewerReportStructure : IReportStructureImpl
+	internal partial class OZCViewerReportStructure : IReportStructureImpl, IReportStructure
 	{
 		/// <summary>
 		/// Current page indices are zero-based; m_nCurPage is recomputed from the row and column by
@@ -17,7 +17,7 @@ namespace oz.viewer.report
 		private int m_nTotalPages;
 		private int m_nOffsetStartPage;
 		private int m_nOffsetTotalPage;
-		private OZVector<OZVector<OZCPageComponent>> m_pages;
+		private zQuZ<zQuZ<OZCPageComponent>> m_pages;
 		private bool m_bBindEnd;
 		private double m_totalWidth;
 		private double m_totalWidth2;
@@ -81,7 +81,7 @@ namespace oz.viewer.report
 			m_bBindEnd = false;
 		}
 
-		public void UpdatePageStructure(OZVector<OZVector<OZCPageComponent>> pages, int nStructureIndex)
+		public void UpdatePageStructure(zQuZ<zQuZ<OZCPageComponent>> pages, int nStructureIndex)
 		{
 			UpdatePageStructure(pages, nStructureIndex, false);
 		}
@@ -90,7 +90,7 @@ namespace oz.viewer.report
 		/// Without bForceRefresh the new row counts are added onto the existing m_nTotalPages
 		/// rather than replacing it.
 		/// </summary>
-		public void UpdatePageStructure(OZVector<OZVector<OZCPageComponent>> pages, int nStructureIndex, bool bForceRefresh)
+		public void UpdatePageStructure(zQuZ<zQuZ<OZCPageComponent>> pages, int nStructureIndex, bool bForceRefresh)
 		{
 			if (pages == null || pages.size() == 0)
 			{
@@ -374,15 +374,15 @@ namespace oz.viewer.report
 
 		public void CreatePages(int nStructureIndex)
 		{
-			m_pages = new OZVector<OZVector<OZCPageComponent>>();
+			m_pages = new zQuZ<zQuZ<OZCPageComponent>>();
 		}
 
-		public OZVector<OZVector<OZCPageComponent>> GetPagesPtr(int nStructureIndex)
+		public zQuZ<zQuZ<OZCPageComponent>> GetPagesPtr(int nStructureIndex)
 		{
 			return m_pages;
 		}
 
-		public OZVector<OZCPageComponent> GetPageV(int nIndex)
+		public zQuZ<OZCPageComponent> GetPageV(int nIndex)
 		{
 			if (nIndex < 0 || m_pages == null || m_pages.size() <= nIndex)
 			{
@@ -397,7 +397,7 @@ namespace oz.viewer.report
 			{
 				return null;
 			}
-			OZVector<OZCPageComponent> pageV = m_pages.get(m_pages.size() - 1);
+			zQuZ<OZCPageComponent> pageV = m_pages.get(m_pages.size() - 1);
 			if (pageV.size() <= 0)
 			{
 				return null;
@@ -580,7 +580,7 @@ namespace oz.viewer.report
 			double height = 0, width = 0;
 			OZCPageComponent page = null;
 			OZCViewerReportInformation rs = null;
-			OZVector<OZCPageComponent> vPage;
+			zQuZ<OZCPageComponent> vPage;
 			int vSize = 0;
 			if (m_pages != null)
 			{
@@ -775,6 +775,14 @@ namespace oz.viewer.report
 		public void SetHidden(bool b)
 		{
 			this.m_bIsHidden = b;
+		}
+
+		/// <summary>
+		/// A single report's structure has only itself to hide, whatever the index.
+		/// </summary>
+		public void SetHiddenAt(bool b, int nStructureIndex)
+		{
+			SetHidden(b);
 		}
 	}
 }

@@ -1,5 +1,3 @@
-namespace OZ.WPF.VIEWER.LIB
-{
     /// <summary>
     /// Walks an HTML element tree depth-first and builds layout blocks. It uses a font stack for
     /// inherited text style and a region stack for the container that receives new blocks.
@@ -612,7 +610,7 @@ namespace OZ.WPF.VIEWER.LIB
             if (!zyuZ.IsEmpty(s1))
             {
                 z1uZ<string, string> htStyle = e.XYmcq();
-                OZ.WPF.VIEWER.LIB.zkBZ writer = new OZ.WPF.VIEWER.LIB.zkBZ();
+                zkBZ writer = new zkBZ();
 
                 zozZ.HtmlStyleParser hsp = new zozZ.HtmlStyleParser(s1);
 
@@ -898,7 +896,7 @@ namespace OZ.WPF.VIEWER.LIB
                     // The mapped pixel size is scaled against the previous font's size out of 16.
                     // For example, size 5 (24) on 12pt gives 18. The CSS size is reset so this
                     // value is used.
-                    s3 = (int)OZ.WPF.VIEWER.LIB.zyuZ._round(e.Xlubq().Xy3bq().GetFontSize() * (s3 / 16.0));
+                    s3 = (int)zyuZ._round(e.Xlubq().Xy3bq().GetFontSize() * (s3 / 16.0));
 
                     e.Xlubq().XXmcq().SetCSSFontSize(-1);
                     e.Xlubq().XXmcq().SetFontSize(s3);
@@ -1774,4 +1772,4 @@ namespace OZ.WPF.VIEWER.LIB
         }
         #endregion
     }
-}
+

@@ -1,3 +1,5 @@
+global using zUBZ = oz.viewer.ui.item.OZMenuItem;
+global using zIBZ = oz.viewer.ui.item.OZCheckBoxMenuItem;
 using System;
 using System.Collections.Generic;
 using System.Windows;
@@ -7,6 +9,9 @@ using oz.cframework.cp.io;
 using System.Windows.Controls.Primitives;
 namespace oz.viewer.ui.item
 {
+    using OZComponent = zLBZ;
+    using Debug = zyuZ;
+
     /// <summary>
     /// Wraps a WPF ContextMenu; items are stored as their underlying WPF elements.
     /// </summary>
@@ -53,9 +58,9 @@ namespace oz.viewer.ui.item
 		 */
         public override System.Windows.FrameworkElement getOriginal()
         {
-            if (orgE != null)
+            if (xywdQ != null)
             {
-                return orgE;
+                return xywdQ;
             }
             return this.popupMenu;
         }
@@ -150,9 +155,9 @@ namespace oz.viewer.ui.item
 		 */
         public override System.Windows.FrameworkElement getOriginal()
         {
-            if (orgE != null)
+            if (xywdQ != null)
             {
-                return this.orgE;
+                return this.xywdQ;
             }
             return mi;
         }

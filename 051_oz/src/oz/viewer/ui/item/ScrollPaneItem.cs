@@ -1,3 +1,5 @@
+global using z6BZ = oz.viewer.ui.item.ScrollPaneItem;
+global using JScrollPane = oz.viewer.ui.item.ScrollPaneItem;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -113,6 +115,16 @@ namespace oz.viewer.ui.item
         public override bool isEnabled()
         {
             return scrollViewer.IsEnabled;
+        }
+
+        public double X1ucq()
+        {
+            return getViewportWidth();
+        }
+
+        public double XZucq()
+        {
+            return getViewportHeight();
         }
 
         public double getViewportWidth()

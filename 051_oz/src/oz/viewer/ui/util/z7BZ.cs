@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 
-namespace oz.viewer.ui.util
-{
     /// <summary>
     /// Adapter exposing an OZNumericUpDown through the zLBZ interface; value, text and formatting
     /// go through the spinner's model.
@@ -240,4 +238,4 @@ namespace oz.viewer.ui.util
         }
     }
 
-}
+

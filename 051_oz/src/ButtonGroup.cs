@@ -1,0 +1,37 @@
+using System.Windows;
+using oz.viewer.ui.item;
+
+/// <summary>
+/// Makes its buttons exclude each other: selecting one clears the others. Radio buttons share a
+/// group name; checkable menu items clear the others when one is clicked.
+/// </summary>
+internal class ButtonGroup
+{
+    private static int s_nextGroup;
+
+    private readonly string m_name;
+
+    private readonly zQuZ<OZMenuItem> m_items = new zQuZ<OZMenuItem>();
+
+    public ButtonGroup()
+    {
+        m_name = "ButtonGroup" + System.Threading.Interlocked.Increment(ref s_nextGroup);
+    }
+
+    public void add(z2BZ button)
+    {
+        button.setGroupName(m_name);
+    }
+
+    public void add(OZMenuItem item)
+    {
+        m_items.Add(item);
+        item.addActionListener(delegate (object sender, RoutedEventArgs e)
+        {
+            for (int i = 0; i < m_items.size(); i++)
+            {
+                m_items.get(i).setSelected(m_items.get(i) == item);
+            }
+        });
+    }
+}

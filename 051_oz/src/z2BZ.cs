@@ -1,0 +1,111 @@
+global using JRadioButton = z2BZ;
+global using RadioButtonItem = z2BZ;
+
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+
+/// <summary>
+/// A radio button; those put in one ButtonGroup exclude each other.
+/// </summary>
+internal class z2BZ : zCBZ
+{
+    public RadioButton radioButton;
+
+    public z2BZ()
+    {
+        zPxZ.InvokeUI(() =>
+        {
+            radioButton = new RadioButton();
+            radioButton.HorizontalContentAlignment = HorizontalAlignment.Left;
+            radioButton.VerticalContentAlignment = VerticalAlignment.Top;
+        });
+    }
+
+    /// <summary>
+    /// Wraps an existing control; the cast throws if it is not a RadioButton.
+    /// </summary>
+    public z2BZ(UIElement ui)
+    {
+        radioButton = (RadioButton)ui;
+    }
+
+    public override FrameworkElement getOriginal()
+    {
+        if (xywdQ != null)
+        {
+            return xywdQ;
+        }
+        return radioButton;
+    }
+
+    public void setText(string str)
+    {
+        zPxZ.InvokeUI(() => radioButton.Content = str);
+    }
+
+    /// <summary>
+    /// The indeterminate state counts as not selected.
+    /// </summary>
+    public bool isSelected()
+    {
+        bool selected = false;
+        zPxZ.InvokeUI(() => selected = radioButton.IsChecked == true);
+        return selected;
+    }
+
+    public bool X9Bq()
+    {
+        return isSelected();
+    }
+
+    public void setSelected(bool selected)
+    {
+        zPxZ.InvokeUI(() => radioButton.IsChecked = selected);
+    }
+
+    public void setForeground(zJBZ c)
+    {
+        zPxZ.InvokeUI(() => radioButton.Foreground = c.XBtcq());
+    }
+
+    public void setBackground(zJBZ c)
+    {
+        zPxZ.InvokeUI(() => radioButton.Background = c.XBtcq());
+    }
+
+    public void setHorizontalAlignment(HorizontalAlignment alignment)
+    {
+        zPxZ.InvokeUI(() => radioButton.HorizontalContentAlignment = alignment);
+    }
+
+    public void setVerticalAlignment(VerticalAlignment alignment)
+    {
+        zPxZ.InvokeUI(() => radioButton.VerticalContentAlignment = alignment);
+    }
+
+    /// <summary>
+    /// The first occurrence of the letter in the text becomes the access key.
+    /// </summary>
+    public void setMnemonic(string key)
+    {
+        zPxZ.InvokeUI(() =>
+        {
+            string text = radioButton.Content as string;
+            if (text == null || string.IsNullOrEmpty(key))
+            {
+                return;
+            }
+            int index = text.IndexOf(key, System.StringComparison.OrdinalIgnoreCase);
+            if (index >= 0)
+            {
+                radioButton.Content = text.Insert(index, "_");
+            }
+        });
+    }
+
+    internal void setGroupName(string name)
+    {
+        zPxZ.InvokeUI(() => radioButton.GroupName = name);
+    }
+}

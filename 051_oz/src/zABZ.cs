@@ -1,0 +1,54 @@
+global using ImageIcon = zABZ;
+global using OZCIcon = zABZ;
+
+using System;
+using System.Windows.Controls;
+using System.Windows.Media.Imaging;
+
+/// <summary>
+/// An icon read from an image location. Each element it hands out (Xygq, getIcon) is a new
+/// Image, since a WPF element can stand in one place only; without a readable image the element
+/// is empty.
+/// </summary>
+internal class zABZ
+{
+    private readonly BitmapImage m_source;
+
+    public zABZ(string location)
+    {
+        if (string.IsNullOrEmpty(location))
+        {
+            return;
+        }
+        try
+        {
+            BitmapImage source = new BitmapImage();
+            source.BeginInit();
+            source.UriSource = new Uri(location, UriKind.RelativeOrAbsolute);
+            source.CacheOption = BitmapCacheOption.OnLoad;
+            source.EndInit();
+            source.Freeze();
+            m_source = source;
+        }
+        catch (Exception)
+        {
+            m_source = null;
+        }
+    }
+
+    public object Xygq()
+    {
+        Image image = null;
+        zPxZ.InvokeUI(() =>
+        {
+            image = new Image();
+            image.Source = m_source;
+        });
+        return image;
+    }
+
+    public object getIcon()
+    {
+        return Xygq();
+    }
+}

@@ -1,0 +1,29 @@
+using System.Windows;
+using System.Windows.Controls;
+
+/// <summary>
+/// A menu bar: its menus stand side by side, in the order they are added.
+/// </summary>
+internal class zTBZ : zLBZ
+{
+    private Menu m_menu;
+
+    public zTBZ()
+    {
+        zPxZ.InvokeUI(() => m_menu = new Menu());
+    }
+
+    public override FrameworkElement getOriginal()
+    {
+        if (xywdQ != null)
+        {
+            return xywdQ;
+        }
+        return m_menu;
+    }
+
+    public void add(zSBZ menu)
+    {
+        zPxZ.InvokeUI(() => m_menu.Items.Add(menu.getOriginal()));
+    }
+}

@@ -1,0 +1,117 @@
+global using IPage = zVmZ;
+global using ReportPage = zVmZ;
+global using PageComponent = zVmZ;
+global using OZCPageComponent = zVmZ;
+
+/// <summary>
+/// The page as the viewer's report manager, structures and frame name its state: its place in
+/// the concatenated book (GetVPage, GetPageIndex) and in its own document (GetVPageInDoc,
+/// GetPageIndexInDoc), its flags, and its template and document.
+/// </summary>
+internal partial class zVmZ
+{
+    /// <summary>
+    /// The page count the report manager had when this page's row was laid out.
+    /// </summary>
+    public int m_nPCount
+    {
+        get { return xCSbQ; }
+        set { xCSbQ = value; }
+    }
+
+    public z4mZ m_pTemplate
+    {
+        get { return xmjbQ; }
+    }
+
+    /// <summary>
+    /// The template the page belongs to; its document is the page's document.
+    /// </summary>
+    public z4mZ m_pOwner
+    {
+        get { return xmjbQ; }
+    }
+
+    public int GetVPage()
+    {
+        return X1fbq();
+    }
+
+    public int GetVPageInDoc()
+    {
+        return X2fbq();
+    }
+
+    public int GetHPage()
+    {
+        return XHfbq();
+    }
+
+    public int GetPageIndex()
+    {
+        return XOfbq();
+    }
+
+    public int GetPageIndexInDoc()
+    {
+        return XPfbq();
+    }
+
+    /// <summary>
+    /// The page's index (from 0) in the concatenated book.
+    /// </summary>
+    public int GetPageNoConcat()
+    {
+        return XOfbq();
+    }
+
+    public int GetDocIndex()
+    {
+        return Xwfbq();
+    }
+
+    /// <summary>
+    /// True while the components are swapped out to the page file.
+    /// </summary>
+    public bool IsEmpty()
+    {
+        return X4iq();
+    }
+
+    /// <summary>
+    /// A placeholder page of a fixed-row layout that is not bound yet.
+    /// </summary>
+    public bool IsFixPage()
+    {
+        return Xlgbq();
+    }
+
+    /// <summary>
+    /// True when the page has changes not yet written to its file.
+    /// </summary>
+    public bool IsModified()
+    {
+        return Xigbq();
+    }
+
+    public bool IsEndBindPending()
+    {
+        return Xhgbq();
+    }
+
+    /// <summary>
+    /// Drops the components from memory; the page is read again from its file.
+    /// </summary>
+    public void ReleasePage()
+    {
+        Xrgbq();
+    }
+
+    /// <summary>
+    /// The page's row is laid out: the components' add-to-page events run.
+    /// </summary>
+    public void CompleteRowAdd()
+    {
+        XBgbq();
+    }
+}

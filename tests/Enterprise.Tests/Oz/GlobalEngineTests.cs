@@ -1,0 +1,147 @@
+extern alias OzEngine;
+
+using Xunit;
+
+namespace Enterprise.Tests.Oz
+{
+    /// <summary>
+    /// The report engine's own rules that run without WPF: the page queue, the input mask items and
+    /// the number format a label's pattern builds.
+    /// </summary>
+    public class GlobalEngineTests
+    {
+        private static OzEngine::PGSQueue Queue(params int[] counts)
+        {
+            var queue = new OzEngine::PGSQueue();
+            foreach (int count in counts)
+            {
+                queue.Add(new OzEngine::PGQueueElement(count));
+            }
+            return queue;
+        }
+
+        [Fact]
+        public void TheQueueCursorStopsAtTheLastElementAndACopyKeepsItsPlace()
+        {
+            var queue = Queue(3, 5, 7);
+            queue.Next();
+            queue.Next();
+            queue.Next();
+            Assert.Equal(2, queue.GetCurrentIndex());
+            Assert.Equal(7, queue.GetCurrent().GetCount());
+
+            var copy = new OzEngine::PGSQueue(queue);
+            Assert.Equal(2, copy.GetCurrentIndex());
+            Assert.Equal(3, copy.GetCount());
+            Assert.Equal(5, copy.GetAt(1).GetCount());
+
+            queue.Reset();
+            Assert.Equal(0, queue.GetCurrentIndex());
+            Assert.Equal(2, copy.GetCurrentIndex());
+        }
+
+        private static OzEngine::zQuZ<OzEngine::zQuZ<OzEngine::MaskPatternItem>> Parse(string pattern, out OzEngine::z2uZ lengths)
+        {
+            lengths = new OzEngine::z2uZ();
+            return OzEngine::MaskPatternItem.parsePattern_TextBox(pattern, lengths);
+        }
+
+        [Fact]
+        public void AMaskSplitsIntoLiteralAndInputRunsPerAlternative()
+        {
+            OzEngine::z2uZ lengths;
+            var alternatives = Parse(@"(000) 000-0000;\#aa", out lengths);
+
+            Assert.Equal(2, alternatives.GetCount());
+            var first = alternatives.GetAt(0);
+            string[] runs = { "(", "000", ") ", "000", "-", "0000" };
+            Assert.Equal(runs.Length, first.GetCount());
+            for (int i = 0; i < runs.Length; i++)
+            {
+                Assert.Equal(runs[i], first.GetAt(i).strPattern);
+                Assert.Equal(i % 2 == 0 ? -1 : 1, first.GetAt(i).nType);
+            }
+            Assert.Equal(14, lengths.GetAt(0));
+
+            // An escaped mask character is a literal.
+            var second = alternatives.GetAt(1);
+            Assert.Equal("#", second.GetAt(0).strPattern);
+            Assert.Equal(-1, second.GetAt(0).nType);
+            Assert.Equal(3, lengths.GetAt(1));
+        }
+
+        [Theory]
+        [InlineData("000-0000", "123-4567", false, true)]
+        [InlineData("000-0000", "12a-4567", false, false)]   // '0' takes digits only
+        [InlineData("000-0000", "1234567", false, false)]    // the literal must stand in place
+        [InlineData("LL-99", "ab- 7", false, true)]          // '9' also takes a blank
+        [InlineData("&&", "가나", false, true)]                // '&' takes any non-ASCII character...
+        [InlineData("&&", "가나", true, false)]                // ...unless only ASCII is allowed
+        public void ATextIsValidOnlyWhenEveryPositionMatchesItsMaskCharacter(string mask, string text, bool asciiOnly, bool valid)
+        {
+            OzEngine::z2uZ lengths;
+            var runs = Parse(mask, out lengths).GetAt(0);
+
+            Assert.Equal(valid, OzEngine::MaskPatternItem.isValid_TextBox(text, runs, lengths.GetAt(0), asciiOnly));
+        }
+
+        [Theory]
+        [InlineData("000-0000", "1234567", "123-4567")]
+        [InlineData(">LLL", "abc", "ABC")]                   // '>' raises the letters that follow
+        [InlineData("<LLL", "ABC", "abc")]                   // '<' lowers them
+        [InlineData("000-0000", "12", "12_-____")]           // open positions get the prompt character
+        public void TypedTextIsLaidOutOverTheMask(string mask, string typed, string masked)
+        {
+            OzEngine::z2uZ lengths;
+            var runs = Parse(mask, out lengths).GetAt(0);
+            int caret = 0;
+
+            string result = OzEngine::MaskPatternItem.toPattern_exec_TextBox(typed, -1, runs, lengths.GetAt(0), '_', ref caret, null, false, true);
+
+            Assert.Equal(masked, result);
+        }
+
+        [Fact]
+        public void TheValueOfAMaskedTextLeavesTheLiteralsOut()
+        {
+            OzEngine::z2uZ lengths;
+            var runs = Parse("(000) 000-0000", out lengths).GetAt(0);
+
+            Assert.Equal("0212345678", OzEngine::MaskPatternItem.getValid_TextBox("(021) 234-5678", runs));
+        }
+
+        [Theory]
+        [InlineData("#,##0.###", 1234567.8915, "1,234,567.892")]   // grouping by three, half up
+        [InlineData("#,##0.###", -1234.5, "-1,234.5")]             // the negative section's prefix
+        [InlineData("0.00", 0.005, "0.01")]
+        [InlineData("0.00", 2.5, "2.50")]                           // minimum fraction digits
+        [InlineData("000", 7, "007")]                               // minimum integer digits
+        [InlineData("ceil_#,##0", 1.01, "2")]
+        [InlineData("floor_#,##0", 1.99, "1")]
+        [InlineData("#,##0%", 0.256, "26%")]                        // percent multiplies by 100
+        [InlineData("thousand/./#,##0", 1234567, "1.234.567")]
+        [InlineData("#,##0,", 1234567, "1,235")]                    // a trailing comma scales by 1000
+        public void ANumberIsFormattedByItsPattern(string pattern, double value, string text)
+        {
+            var format = new OzEngine::FormatDigitsNumber(pattern);
+
+            Assert.Equal(text, format.format(value));
+        }
+
+        [Theory]
+        [InlineData("#,##0.###", "963,969.22", true, 963969.22)]
+        [InlineData("#,##0.###", "-0.05", true, -0.05)]
+        [InlineData("#,##0%", "25%", true, 0.25)]                    // the multiplier is undone
+        [InlineData("#,##0.###", "abc", false, double.NaN)]
+        public void AFormattedNumberIsReadBack(string pattern, string text, bool parsed, double value)
+        {
+            var format = new OzEngine::FormatDigitsNumber(pattern);
+            bool ok = false;
+
+            double result = format.parse(text, ref ok);
+
+            Assert.Equal(parsed, ok);
+            Assert.Equal(value, result, 9);
+        }
+    }
+}
