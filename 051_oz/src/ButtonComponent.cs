@@ -1,3 +1,5 @@
+// The engine's files name the push-button field ztmZ.
+global using ztmZ = ButtonComponent;
 using System;
 using common.io;
 
@@ -127,13 +129,13 @@ internal class ButtonComponent : zUmZ
         // Field order must match the stream constructor; the three version-gated values are always
         // written, so output is newest-format.
         base.writeMe(os, version);
-        os.writeInt(getBtnType());
+        os.writeInt(Xb6q());
 
         //プロトコル
-        os.writeInt(getProtocol());
+        os.writeInt(Xe6q());
 
         //URLを文字列で保存
-        os.writeString(getURL());
+        os.writeString(Xs3q());
 
         // UTF-8対応
         // S-JIS or UTF-8
@@ -145,7 +147,7 @@ internal class ButtonComponent : zUmZ
 
         // V20 炎上対応 #30975
         // ボタンスタイル
-        os.writeInt(getFlatStyle());
+        os.writeInt(Xc6q());
     }
 
     public override string getParamName()
@@ -205,7 +207,7 @@ internal class ButtonComponent : zUmZ
 
             // BtnTypeNormal is 1 here, so this is the same flat-style-1 check used by the media
             // component.
-            if (getFlatStyle() == ButtonComponent.BtnTypeNormal)
+            if (Xc6q() == ButtonComponent.BtnTypeNormal)
             {
 
                 paintButtonShape(this, pDC, x, y);
@@ -264,7 +266,7 @@ internal class ButtonComponent : zUmZ
     }
 
     // ボタンのタイプ
-    public int getBtnType()
+    public int Xb6q()
     {
         return xmKbQ.GetInt(xwHbQ);
     }
@@ -274,7 +276,7 @@ internal class ButtonComponent : zUmZ
         xmKbQ = xmKbQ.PutInt(xwHbQ, i);
     }
 
-    public int getProtocol()
+    public int Xe6q()
     {
         return xmKbQ.GetInt(xxHbQ);
     }
@@ -284,7 +286,7 @@ internal class ButtonComponent : zUmZ
         xmKbQ = xmKbQ.PutInt(xxHbQ, i);
     }
 
-    public string getURL()
+    public string Xs3q()
     {
         return xmKbQ.GetString(xyHbQ);
     }
@@ -363,8 +365,8 @@ internal class ButtonComponent : zUmZ
     // SetODIParameter追加対応
     public void SetODIParameter(string ODIParameterName, string ODIParameterValue)
     {
-        // Parameters are added only when m_odiParameters exists; nothing in this class creates it,
-        // so both calls do nothing when it is null.
+        // Parameters are added only when m_odiParameters exists (Xa6q makes it); both calls do
+        // nothing when it is null.
         if (m_odiParameters != null)
         {
             m_odiParameters.Add(ODIParameterName, ODIParameterValue);
@@ -381,15 +383,22 @@ internal class ButtonComponent : zUmZ
         }
     }
 
+    // Starts an empty ODI parameter list for the next click; SetODIParameter fills it and the
+    // submit reads it through Xd6q.
+    public void Xa6q()
+    {
+        m_odiParameters = new zahZ();
+    }
+
     // #43363（VBでボタンタグを動的に生成する機能）
-    public zahZ GetODIParameters()
+    public zahZ Xd6q()
     {
         return m_odiParameters;
     }
 
     // V20 炎上対応 #30975
     // ボタンスタイル
-    public int getFlatStyle()
+    public int Xc6q()
     {
         return xmKbQ.GetInt(xsJbQ);
     }

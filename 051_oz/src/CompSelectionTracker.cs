@@ -1,8 +1,7 @@
+// The engine's files name a component's selection tracker zUiZ.
+global using zUiZ = CompSelectionTracker;
 using Xceed.Wpf.Toolkit;
 using oz.viewer.ui.item;
-using oz.viewer.canvas;
-using oz.viewer.doc.chart;
-using oz.viewer.geom;
 /// <summary>
 /// Tracks selection of one component: eight resize handles indexed LEFT_TOP (0) clockwise to LEFT
 /// (7), plus CENTER (8) meaning the body.
@@ -65,7 +64,7 @@ class CompSelectionTracker {
 		m_handles.SetAt(7, handle);
 	}
 	public virtual void dispose() {}
-	public zVmZ getPage() {
+	public zVmZ X5Bq() {
 		return m_page;
 	}
 	public double getLeft() {
@@ -91,19 +90,19 @@ class CompSelectionTracker {
 	public bool isMovable() {
 		return m_comp.isMovable();
 	}
-	public bool isEditable() {
+	public bool X7Bq() {
 		return m_comp.isEditable();
 	}
-	public bool isChangeable() {
+	public bool X8Bq() {
 		return m_comp.isChangeable();
 	}
 	public bool isReadOnly() {
 		return m_comp.isReadOnly();
 	}
-	public z9lZ getComponent() {
+	public z9lZ X4Bq() {
 		return m_comp;
 	}
-	public bool isSelected() {
+	public bool X9Bq() {
 		return m_comp.X9Bq();
 	}
 	public bool contains(double x, double y) {
@@ -369,7 +368,7 @@ class CompSelectionTracker {
 		}
 		return oz.viewer.ui.item.OZUIConst.defaultCursor;
 	}
-	public zbjZ getRect() {
+	public zbjZ X1Bq() {
 		var r = new zbjZ(m_comp.getLeft(), m_comp.getTop(), m_comp.getLeft() + m_comp.getWidth(), m_comp.getTop() + m_comp.getHeight());
 		return r;
 	}

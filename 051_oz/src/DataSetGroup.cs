@@ -1,14 +1,16 @@
+// The engine's files name a group of data sets zPgZ.
+global using zPgZ = DataSetGroup;
 internal class DataSetGroup
 {
     public const int KindNone = 0;
 
-    public string name;
+    public string xHLQ;
 
     public const int KindFirst = 1;
 
     public const int KindSecond = 2;
 
-    public bool sign;
+    public bool x5LQ;
 
     public const int KindThird = 3;
 
@@ -17,9 +19,9 @@ internal class DataSetGroup
         return -1;
     }
 
-    public string protocolName = "";
+    public string x6LQ = "";
 
-    public string masterSetName = "";
+    public string x7LQ = "";
 
     public DataSetGroup() : this(System.String.Empty)
     {
@@ -27,28 +29,28 @@ internal class DataSetGroup
 
     public DataSetGroup(string name)
     {
-        this.metaSet = new zMgZ();
-        this.name = name;
+        this.xKLQ = new zMgZ();
+        this.xHLQ = name;
         this.nextNo = 0;
         this.deleteFrame = false;
-        this.threadFault = false;
-        this.position = -1;
+        this.xILQ = false;
+        this.xfMQ = -1;
         this.state = 0;
         this.hidden = false;
         this.aliasId = -1;
     }
 
-    public z1uZ<long, double> doubleCache = new z1uZ<long, double>();
+    public z1uZ<long, double> xxLQ = new z1uZ<long, double>();
 
-    public z1uZ<long, System.Nullable<decimal>> decimalCache = new z1uZ<long, System.Nullable<decimal>>();
+    public z1uZ<long, System.Nullable<decimal>> xyLQ = new z1uZ<long, System.Nullable<decimal>>();
 
     public void RemoveAllCache()
     {
-        this.doubleCache.clear();
-        this.decimalCache.clear();
-        for (int i = 0; i < this.dataSets.GetCount(); i++)
+        this.xxLQ.clear();
+        this.xyLQ.clear();
+        for (int i = 0; i < this.xeMQ.GetCount(); i++)
         {
-            zDgZ sub = this.dataSets.GetAt(i);
+            zDgZ sub = this.xeMQ.GetAt(i);
             if (sub != null)
             {
                 sub.RemoveAllCache();
@@ -63,12 +65,12 @@ internal class DataSetGroup
 
     public int GetSetCount()
     {
-        return this.dataSets.GetCount();
+        return this.xeMQ.GetCount();
     }
 
     public void ClearMetaSet()
     {
-        this.metaSet = null;
+        this.xKLQ = null;
     }
 
     public void SetHidden(bool v)
@@ -83,39 +85,39 @@ internal class DataSetGroup
 
     public void @add(ReportDataSet @set)
     {
-        this.dataSets.Add(@set);
+        this.xeMQ.Add(@set);
     }
 
     public void setSign(bool v)
     {
-        this.sign = v;
+        this.x5LQ = v;
     }
 
     public void setProtocolName(string v)
     {
-        this.protocolName = v;
+        this.x6LQ = v;
     }
 
     public string GetProtocolName()
     {
-        return this.protocolName;
+        return this.x6LQ;
     }
 
     public bool IsSign()
     {
-        return this.sign;
+        return this.x5LQ;
     }
 
-    public string GetName()
+    public string X1sq()
     {
-        return this.name;
+        return this.xHLQ;
     }
 
-    protected zQuZ<zDgZ> dataSets = new zQuZ<zDgZ>();
+    protected zQuZ<zDgZ> xeMQ = new zQuZ<zDgZ>();
 
     public virtual zQuZ<zDgZ> getDataSets()
     {
-        return this.dataSets;
+        return this.xeMQ;
     }
 
     public virtual ReportDataSet GetDataSet(int index)
@@ -125,31 +127,31 @@ internal class DataSetGroup
             return null;
         }
 
-        return (ReportDataSet)this.dataSets.GetAt(index);
+        return (ReportDataSet)this.xeMQ.GetAt(index);
     }
 
     public void SetDataSet(ReportDataSet hcds, int index)
     {
-        this.dataSets.SetAt(index, hcds);
+        this.xeMQ.SetAt(index, hcds);
     }
 
-    public zMgZ metaSet;
+    public zMgZ xKLQ;
     public void SetMetaSet(zMgZ hcms)
     {
-        this.metaSet = hcms;
+        this.xKLQ = hcms;
     }
 
     public zMgZ GetMetaSet()
     {
-        return this.metaSet;
+        return this.xKLQ;
     }
 
     public int CreateTmpl(common.io.CJDataOutputStream dos, int positionToWrite)
     {
         int size = 0;
-        for (int i = 0; i < this.dataSets.GetCount(); i++)
+        for (int i = 0; i < this.xeMQ.GetCount(); i++)
         {
-            ReportDataSet ds = (ReportDataSet)this.dataSets.GetAt(i);
+            ReportDataSet ds = (ReportDataSet)this.xeMQ.GetAt(i);
             if (ds != null)
             {
                 size += ds.CreateTmpl(dos, positionToWrite + size);
@@ -161,16 +163,16 @@ internal class DataSetGroup
 
     public void WriteHeader(common.io.CJDataOutputStream dos)
     {
-        dos.writeUTF2(this.name);
-        dos.writeUTF2(this.protocolName);
-        dos.writeUTF2(this.masterSetName);
-        this.metaSet.Write(dos);
-        int size = this.dataSets.GetCount();
+        dos.writeUTF2(this.xHLQ);
+        dos.writeUTF2(this.x6LQ);
+        dos.writeUTF2(this.x7LQ);
+        this.xKLQ.Write(dos);
+        int size = this.xeMQ.GetCount();
         int vsize = 0;
         int i = 0;
         for (; i < size; i++)
         {
-            if (this.dataSets.GetAt(i) != null)
+            if (this.xeMQ.GetAt(i) != null)
             {
                 vsize++;
             }
@@ -179,7 +181,7 @@ internal class DataSetGroup
         dos.writeInt(vsize);
         for (i = 0; i < size; i++)
         {
-            ReportDataSet ds = (ReportDataSet)this.dataSets.GetAt(i);
+            ReportDataSet ds = (ReportDataSet)this.xeMQ.GetAt(i);
             if (ds != null)
             {
                 ds.WriteHeader(dos);
@@ -189,9 +191,9 @@ internal class DataSetGroup
 
     public void WriteRecords(common.io.CJDataOutputStream dos)
     {
-        for (int i = 0; i < this.dataSets.GetCount(); i++)
+        for (int i = 0; i < this.xeMQ.GetCount(); i++)
         {
-            ReportDataSet ds = (ReportDataSet)this.dataSets.GetAt(i);
+            ReportDataSet ds = (ReportDataSet)this.xeMQ.GetAt(i);
             if (ds != null)
             {
                 ds.WriteRecords(dos);
@@ -199,25 +201,25 @@ internal class DataSetGroup
         }
     }
 
-    public string GetMasterSetName()
+    public string X4sq()
     {
-        return this.masterSetName;
+        return this.x7LQ;
     }
 
     public void SetMasterSetName(string masterSetName)
     {
-        this.masterSetName = masterSetName;
+        this.x7LQ = masterSetName;
     }
 
     public void Set(int index, ReportDataSet hcds)
     {
-        if (this.dataSets.GetCount() <= index)
+        if (this.xeMQ.GetCount() <= index)
         {
-            this.dataSets.Add(hcds);
+            this.xeMQ.Add(hcds);
         }
         else
         {
-            this.dataSets.SetAt(index, hcds);
+            this.xeMQ.SetAt(index, hcds);
         }
     }
 
@@ -244,7 +246,7 @@ internal class DataSetGroup
     public void SetAvailableNo(int v)
     {
         this.availableNos.AddTail(v);
-        this.dataSets.SetAt(v, null);
+        this.xeMQ.SetAt(v, null);
     }
 
     private bool deleteFrame;
@@ -254,14 +256,14 @@ internal class DataSetGroup
         this.deleteFrame = v;
     }
 
-    protected bool threadFault = false;
+    protected bool xILQ = false;
 
     public void SetThreadFault(bool v)
     {
-        this.threadFault = v;
-        for (int i = 0; i < this.dataSets.GetCount(); i++)
+        this.xILQ = v;
+        for (int i = 0; i < this.xeMQ.GetCount(); i++)
         {
-            ReportDataSet bd = (ReportDataSet)this.dataSets.GetAt(i);
+            ReportDataSet bd = (ReportDataSet)this.xeMQ.GetAt(i);
             if (bd != null)
             {
                 bd.SetThreadFault(v);
@@ -269,13 +271,13 @@ internal class DataSetGroup
         }
     }
 
-    protected zgcZ exception;
+    protected zgcZ xJLQ;
     public void SetException(zgcZ v)
     {
-        this.exception = v;
-        for (int i = 0; i < this.dataSets.GetCount(); i++)
+        this.xJLQ = v;
+        for (int i = 0; i < this.xeMQ.GetCount(); i++)
         {
-            ReportDataSet bd = (ReportDataSet)this.dataSets.GetAt(i);
+            ReportDataSet bd = (ReportDataSet)this.xeMQ.GetAt(i);
             if (bd != null)
             {
                 bd.SetException(v);
@@ -290,11 +292,11 @@ internal class DataSetGroup
         this.state = v;
     }
 
-    protected int position = -1;
+    protected int xfMQ = -1;
 
     protected int aliasId = -1;
 
-    public int GetAliasID()
+    public int XYsq()
     {
         return this.aliasId;
     }
@@ -306,10 +308,10 @@ internal class DataSetGroup
 
     public void ReadHeader(common.io.CJDataInputStream dis)
     {
-        this.name = dis.readUTF2();
-        this.protocolName = dis.readUTF2();
-        this.masterSetName = dis.readUTF2();
-        this.metaSet.Read(dis, zMgZ.ConvProtocolName2Type(this.protocolName));
+        this.xHLQ = dis.readUTF2();
+        this.x6LQ = dis.readUTF2();
+        this.x7LQ = dis.readUTF2();
+        this.xKLQ.Read(dis, zMgZ.ConvProtocolName2Type(this.x6LQ));
         dis.readInt();
     }
 
@@ -319,11 +321,11 @@ internal class DataSetGroup
 
     public void writeChange(common.io.CJDataOutputStream outs, int version)
     {
-        int cnt = this.dataSets.GetCount();
+        int cnt = this.xeMQ.GetCount();
         outs.writeInt(cnt);
         for (int i = 0; i < cnt; i++)
         {
-            ReportDataSet sub = (ReportDataSet)this.dataSets.GetAt(i);
+            ReportDataSet sub = (ReportDataSet)this.xeMQ.GetAt(i);
             sub.writeChange(outs, version);
         }
     }
@@ -333,17 +335,17 @@ internal class DataSetGroup
         int dscnt = ins.readInt();
         for (int dsi = 0; dsi < dscnt; dsi++)
         {
-            ReportDataSet sub = (ReportDataSet)this.dataSets.GetAt(dsi);
+            ReportDataSet sub = (ReportDataSet)this.xeMQ.GetAt(dsi);
             sub.readChange(ins, version);
         }
     }
 
     public bool cud_has_cud()
     {
-        int n = this.dataSets.GetCount();
+        int n = this.xeMQ.GetCount();
         for (int i = 0; i < n; i++)
         {
-            ReportDataSet ds = (ReportDataSet)this.dataSets.GetAt(i);
+            ReportDataSet ds = (ReportDataSet)this.xeMQ.GetAt(i);
             if (ds.cud_has_cud())
             {
                 return true;

@@ -2,7 +2,7 @@
 global using zFgZ = DataValue;
 using System.Collections.Generic;
 using DataBuffer = zmhZ;
-using ByteData = zSuZ;
+using ByteData = ByteArrayStream;
 
 /// <summary>
 /// An id below 1 takes the next value of a shared counter that starts at 0, so the first such row

@@ -1,3 +1,5 @@
+// The engine's files name the export entry of a dataset zhuZ.
+global using zhuZ = ExportDataSetEntry;
 /// <summary>
 /// Holds the settings of one dataset for export. The source name, master name and detail flag are
 /// read once in the constructor and are not refreshed afterwards.
@@ -14,7 +16,7 @@ internal class ExportDataSetEntry {
     private oz.cframework.cp.client.OZDataSet ozDataSet;
     private zHmZ joinDataSet;
 
-    public bool isNotExportableSets() {
+    public bool XM2bq() {
         return notExportableSets;
     }
 
@@ -36,7 +38,7 @@ internal class ExportDataSetEntry {
         return scDataSet.size();
     }
 
-    public zXhZ getDataSet() {
+    public zXhZ Xf1q() {
         return scDataSet;
     }
 
@@ -49,7 +51,7 @@ internal class ExportDataSetEntry {
         scDataSet.setGroupPosition(0, idx, hcidx);
     }
 
-    public bool hasDetails() {
+    public bool XH2bq() {
         return haveDetails;
     }
 
@@ -64,15 +66,15 @@ internal class ExportDataSetEntry {
         return masterName;
     }
 
-    public string getDataSourceName() {
+    public string XJ2bq() {
         return dataSourceName;
     }
 
-    public oz.cframework.cp.client.OZDataSet getOZDataSet() {
+    public oz.cframework.cp.client.OZDataSet XK2bq() {
         return ozDataSet;
     }
 
-    public zHmZ getJoinDataSet() {
+    public zHmZ XI2bq() {
         return joinDataSet;
     }
 }

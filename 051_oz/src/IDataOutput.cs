@@ -1,3 +1,4 @@
+global using znhZ = IDataOutput;
 using common.io;
 
 /// <summary>

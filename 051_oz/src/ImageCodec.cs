@@ -1,3 +1,4 @@
+global using zBBZ = ImageCodec;
 using System;
 using System.IO;
 using System.Windows.Media.Imaging;

@@ -1,3 +1,5 @@
+// The engine's files name an input data set zXgZ.
+global using zXgZ = InputDataSet;
 /// <summary>
 /// Holds one data set's header and the position and length of each row inside a raw data buffer,
 /// and reads or writes them on a stream.
@@ -19,18 +21,20 @@ internal class InputDataSet
     protected int rowCount;
     protected zQuZ<z6gZ> recordInfos;
     protected int rawDataSize;
-    protected znhZ outputStream;
+    protected znhZ xsLQ;
     protected int reserved1;
     protected int reserved2;
     private int recordIndex;
     private z4gZ metaSet;
     private bool mustDelete;
+    /// <summary>The set's id inside its group.</summary>
+    protected int xCMQ;
 
     public InputDataSet() : this((z4gZ)null)
     {
     }
 
-    protected string uniqueName = "";
+    protected string xAMQ = "";
 
     public InputDataSet(z4gZ m)
     {
@@ -50,12 +54,12 @@ internal class InputDataSet
 
     public void SetUniqueName(string uniqueName)
     {
-        this.uniqueName = uniqueName;
+        this.xAMQ = uniqueName;
     }
 
-    public string GetUniqueName()
+    public string XOtq()
     {
-        return uniqueName;
+        return xAMQ;
     }
 
     public void SetRowCount(int cnt)
@@ -143,7 +147,7 @@ internal class InputDataSet
     {
         rawDataSize = dis.readInt();
         rowCount = dis.readInt();
-        uniqueName = dis.readUTF2();
+        xAMQ = dis.readUTF2();
     }
 
     public void WriteRecords(common.io.CJDataOutputStream dos)
@@ -159,16 +163,16 @@ internal class InputDataSet
     {
         // A size of zero means none was set, so the output stream's current size is used; this
         // needs an output stream to be assigned.
-        rawDataSize = rawDataSize == 0 ? outputStream.size() : rawDataSize;
+        rawDataSize = rawDataSize == 0 ? xsLQ.size() : rawDataSize;
         dos.writeInt(rawDataSize);
         dos.writeInt(rowCount);
-        if (zYuZ.equals(uniqueName, ""))
+        if (zYuZ.equals(xAMQ, ""))
         {
             dos.writeUTF2("");
             return;
         }
 
-        dos.writeUTF2(uniqueName);
+        dos.writeUTF2(xAMQ);
     }
 
     /// <summary>
@@ -196,26 +200,26 @@ internal class InputDataSet
         return rawDataSize;
     }
 
-    public znhZ GetOutputStream()
+    public znhZ XLtq()
     {
-        if (outputStream != null)
+        if (xsLQ != null)
         {
-            outputStream.flush();
+            xsLQ.flush();
         }
 
-        return outputStream;
+        return xsLQ;
     }
 
     public void SetOutputStream(znhZ oStream)
     {
-        outputStream = oStream;
+        xsLQ = oStream;
     }
 
     public void Close()
     {
-        if (outputStream != null)
+        if (xsLQ != null)
         {
-            outputStream.close();
+            xsLQ.close();
         }
 
     }

@@ -1,4 +1,5 @@
-internal class JsonBoolean : JsonValue
+global using z3AZ = JsonBoolean;
+internal class JsonBoolean : z9AZ
 {
 	private bool value;
 

@@ -1,11 +1,7 @@
+global using z7AZ = JsonStringValue;
 using System;
-using oz.viewer.data;
-using oz.report.data;
 using System.Windows;
 using common.io;
-using common.draw;
-using common.paper;
-using common.json;
 using System.Windows.Controls;
 using System.Windows.Ink;
 

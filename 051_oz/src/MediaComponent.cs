@@ -1,3 +1,5 @@
+// The engine's files name the media player field zEmZ.
+global using zEmZ = MediaComponent;
 internal class MediaComponent : zUmZ
 {
     public const int AnimateGifOff = 0;
@@ -202,9 +204,9 @@ internal class MediaComponent : zUmZ
     {
         base.writeMe(os, version);
         // Flat系ボタンスタイル
-        os.writeInt(getFlatStyle());
-        os.writeString(getSource());
-        os.writeBoolean(isFullScreen());
+        os.writeInt(Xc6q());
+        os.writeString(XT9q());
+        os.writeBoolean(XW9q());
         // S-JIS or UTF-8
         os.writeUTF(xmKbQ.GetString(x5HbQ));
         // Svalue(EventID)
@@ -218,10 +220,10 @@ internal class MediaComponent : zUmZ
         // Starget
         os.writeUTF(xmKbQ.GetString(xYJbQ));
         // Controller部分表示
-        os.writeBoolean(IsControllerVisible());
+        os.writeBoolean(XV9q());
 
         // #35715
-        os.writeInt(getUseAnimateGIF()); // Use Animate GIF
+        os.writeInt(XU9q()); // Use Animate GIF
     }
 
     public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
@@ -275,7 +277,7 @@ internal class MediaComponent : zUmZ
 
             // Flat style 1 draws a button shape that includes the frame, so the frame step at the
             // end is skipped.
-            if (getFlatStyle() == 1)
+            if (Xc6q() == 1)
             {
                 // Flat系ボタンスタイル                                
                 ButtonComponent.paintButtonShape(this, pDC, x, y);
@@ -285,7 +287,7 @@ internal class MediaComponent : zUmZ
 
         // Once the player is loaded and xF2Q is 1, the label, image or HTML content is left
         // unpainted.
-        if (pDC.xF2Q != 1 || !isPlayerLoaded())
+        if (pDC.xF2Q != 1 || !XX9q())
         {
             zbjZ margin = getMargin();
             switch (Xtcbq())
@@ -320,7 +322,7 @@ internal class MediaComponent : zUmZ
     }
 
     // Flat系ボタンスタイル
-    public int getFlatStyle()
+    public int Xc6q()
     {
         return xmKbQ.GetInt(xsJbQ);
     }
@@ -425,7 +427,7 @@ internal class MediaComponent : zUmZ
         }
     }
 
-    public string getSource()
+    public string XT9q()
     {
         return xmKbQ.GetString(xZJbQ);
     }
@@ -451,12 +453,12 @@ internal class MediaComponent : zUmZ
     {
     }
 
-    public bool isPlayerLoaded()
+    public bool XX9q()
     {
         return m_bPlayerLoaded;
     }
 
-    public bool isFullScreen()
+    public bool XW9q()
     {
         return xmKbQ.GetBool(x1JbQ);
     }
@@ -467,7 +469,7 @@ internal class MediaComponent : zUmZ
     }
 
     // Controller部分表示
-    public bool IsControllerVisible()
+    public bool XV9q()
     {
         return xmKbQ.GetBool(x2JbQ);
     }
@@ -479,7 +481,7 @@ internal class MediaComponent : zUmZ
     }
 
     // Use Animate GIF ("GetAniGIF","SetAniGIF")
-    public int getUseAnimateGIF()
+    public int XU9q()
     {
         return xmKbQ.GetInt(xbKbQ);
     }
@@ -491,13 +493,13 @@ internal class MediaComponent : zUmZ
     }
 
     // URL が GIF か
-    public bool isGifSource()
+    public bool XS9q()
     {
         bool ret = false;
 
         // Takes the last three characters of the source lowered, so "a.GIF" matches; the result is
         // also cached in m_nGifSource as 1 or 0.
-        string fileName = zyuZ.right(getSource(), 3).ToLower();
+        string fileName = zyuZ.right(XT9q(), 3).ToLower();
         if (zYuZ.equals(fileName, "gif"))
         {
             ret = true;

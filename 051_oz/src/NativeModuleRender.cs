@@ -1,3 +1,5 @@
+// The engine's files name this collector of bound pages z1fZ.
+global using z1fZ = NativeModuleRender;
 using System;
 
 class NativeModuleRender : zZfZ, System.IDisposable {
@@ -5,7 +7,7 @@ class NativeModuleRender : zZfZ, System.IDisposable {
     private zzhZ deviceContext;
 
     public NativeModuleRender() {
-        // Never reassigned, so GetBoundRows never returns null.
+        // Never reassigned, so XTqq never returns null.
         boundRows = new zQuZ<zQuZ<zVmZ>>();
     }
 
@@ -20,7 +22,7 @@ class NativeModuleRender : zZfZ, System.IDisposable {
 
     }
 
-    public zQuZ<zQuZ<zVmZ>> GetBoundRows() {
+    public zQuZ<zQuZ<zVmZ>> XTqq() {
         return boundRows;
     }
 

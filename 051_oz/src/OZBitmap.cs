@@ -1,3 +1,5 @@
+// The engine's files name this off-screen drawing surface zzuZ.
+global using zzuZ = OZBitmap;
 using System;
 using System.Windows;
 using System.Drawing;
@@ -18,7 +20,7 @@ using System.IO;
 
         /// <summary>
         /// This constructor draws through a Graphics made from a device context over a 24bpp
-        /// bitmap; that HDC stays acquired until getBitmap releases it.
+        /// bitmap; that HDC stays acquired until X55bq releases it.
         /// </summary>
         public OZBitmap(int width, int height, int color) 
         {
@@ -42,17 +44,17 @@ using System.IO;
             m_32bppArgb = true;
         }
 
-        public Graphics getDrawingGraphics() 
+        public Graphics X65bq() 
         {
             return m_graphics;
         }
 
         /// <summary>
         /// The bitmap's contents are only complete after the drawing Graphics is disposed and the
-        /// HDC is released, and afterwards getDrawingGraphics returns null, so this call is
+        /// HDC is released, and afterwards X65bq returns null, so this call is
         /// one-time.
         /// </summary>
-        public Bitmap getBitmap() 
+        public Bitmap X55bq() 
         {
             m_graphics.Dispose();
             m_graphics = null;
@@ -68,7 +70,7 @@ using System.IO;
 
         public System.Windows.Controls.Image GetImage(int x, int y)
         {
-          Bitmap _bitmap = getBitmap();
+          Bitmap _bitmap = X55bq();
 
           System.IO.MemoryStream stream = new System.IO.MemoryStream();
           if (m_32bppArgb) {

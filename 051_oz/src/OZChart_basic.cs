@@ -1,3 +1,4 @@
+global using zujZ = OZChart_basic;
 using System;
 using oz.client.util;
 
@@ -27,29 +28,29 @@ class OZChart_basic
 	/// <summary>
 	/// 차트 옵션 값을 정하는 객체
 	/// </summary>
-	protected OZChartEnv myEnv;
+	protected z5lZ xlmbQ;
 
 
 	/* 아래에 bm으로 시작하는 것은 Boundary Management 약자이다. */
 	/// <summary>
 	/// 차트에 그릴 라벨, 눈금, 레전드 정보를 가지고 있는 객체
 	/// </summary>
-	protected OZXLabelInfo bmXAxisManger;
+	protected zjkZ xrmbQ;
 
 	/// <summary>
 	/// Y축 라벨 정보를 가지고 있는 객체
 	/// </summary>
-	protected OZYLabelInfo bmYAxisManger;
+	protected zAkZ xEmbQ;
 
 	/// <summary>
 	/// 그리기 대상
 	/// </summary>
-	protected OZGraphics _graphics;
+	protected zzhZ xFmbQ;
 
 	/// <summary>
 	/// 차트의 출력 영역.
 	/// </summary>
-	protected OZBounds bmChartManager;
+	protected zbjZ xGmbQ;
 	
 	/// <summary>
 	/// 차트의 타이틀 높이
@@ -74,7 +75,7 @@ class OZChart_basic
     /// <summary>
     /// 위쪽 타이틀과 레전드 사이의 여유폭
     /// </summary>
-    protected double _dLegendH;
+    protected double xImbQ;
 
 
     /// <summary>
@@ -101,25 +102,25 @@ class OZChart_basic
 	/// @param s 라벨, 눈금, 레전드 정보 객체
 	/// @param t Y축 라벨 정보 객체
 	/// </summary>
-	public OZChart_basic (OZGraphics pDC,
+	public OZChart_basic (zzhZ pDC,
 		OZDefaultChartModel m,
-		OZChartEnv p,
-		OZXLabelInfo s,
-		OZYLabelInfo t)
+		z5lZ p,
+		zjkZ s,
+		zAkZ t)
 	{
 		aChartModel = m;
-		myEnv = p;
-		bmXAxisManger = s;
-		bmYAxisManger = t;
+		xlmbQ = p;
+		xrmbQ = s;
+		xEmbQ = t;
 		_dTitleHeight = 0.0;
 		_dBottomHeight = 0.0;
 		_dLegendHeight = 0.0;
 		_dLegendW = 0.0;
 		_xMaxLabelWidth = 0.0;
-		_graphics = pDC;
+		xFmbQ = pDC;
 
 		legendTree = null;
-		_dLegendH = 0;
+		xImbQ = 0;
 	}
 	/// <summary>
 	/// 차트 종류 번호로 행 트리를 레전드로 사용하는지 판단한다.
@@ -129,27 +130,27 @@ class OZChart_basic
 	{
 		// Types below 100 or above 300 whose last digit is 3 take their legend from the row tree;
 		// every other type takes it from the column tree.
-		int subType = myEnv.XiDq();
+		int subType = xlmbQ.XiDq();
 		return (subType < 100 || subType > 300) && subType % BASE_UNIT == 3;
 	}
 
 	/// <summary> 가로 레전드를 그린다.
 	/// </summary>
-	protected void drawLegendRow(OZDimension d, double lnHeight, bool isTop)
+	protected void drawLegendRow(zcjZ d, double lnHeight, bool isTop)
 	{
 		// One empty node, or no nodes at all, means there is nothing to show, so no legend items
 		// or shapes are added.
-		OZVector<OZChartTreeNode> nodes = legendTree.grabDescendantNode(myEnv.XxOq());
-		if (nodes.length() < 1 || (nodes.length() == 1 && OZReportUtil.length(nodes.GetAt(0).getData()) == 0))
+		zQuZ<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
+		if (nodes.length() < 1 || (nodes.length() == 1 && zYuZ.length(nodes.GetAt(0).getData()) == 0))
 		{
 			return ;
 		}
 
-		OZColorVector colors = new OZColorVector();
+		zQuZ<int> colors = new zQuZ<int>();
 		// The first color is a black placeholder paired with the frame box added to shapes first;
 		// series colors follow in the same order as their symbols.
-		colors.Add(OZREPT.RGB(0, 0, 0));
-		OZVector<OZChartTreeNode> legendNodes = new OZVector<OZChartTreeNode>();
+		colors.Add(zyuZ.RGB(0, 0, 0));
+		zQuZ<OZChartTreeNode> legendNodes = new zQuZ<OZChartTreeNode>();
 		int nSeriesCount = nodes.length();
 
 		OZChartTreeNode curNode;
@@ -157,7 +158,7 @@ class OZChart_basic
 		int nSeriesIndex = 0;
 
 		// 역순일 경우 마지막 시리즈부터 시작한다.
-		if (myEnv.XxOq())
+		if (xlmbQ.XxOq())
 		{
 			for (int i = 0; i < nodes.length(); i++)
 			{
@@ -175,13 +176,13 @@ class OZChart_basic
 			awDepth = curNode.getChildDepth();
 			if (awDepth == 1)
 			{
-				bool bNotNull = myEnv.isUseLegendString(nSeriesIndex);
+				bool bNotNull = xlmbQ.isUseLegendString(nSeriesIndex);
 				if (bNotNull)
 				{
-					colors.Add(myEnv.getSeriesColor(nSeriesIndex));
+					colors.Add(xlmbQ.getSeriesColor(nSeriesIndex));
 				}
 
-				if (myEnv.XxOq())
+				if (xlmbQ.XxOq())
 				{
 					nSeriesIndex --;
 				}
@@ -201,27 +202,27 @@ class OZChart_basic
 		}
 		nodes = null;
 
-		OZVector<OZBounds> shapes = new OZVector<OZBounds>();
+		zQuZ<zbjZ> shapes = new zQuZ<zbjZ>();
 		string legendTitle = IsTitle() ? aChartModel.getLegendTitle_Pie() : aChartModel.getLegendTitle();
 		double ls_Width_2 = getLabelWidth(11, legendTitle);
-		if (!myEnv.XgSq())
+		if (!xlmbQ.XgSq())
 		{
 			ls_Width_2 = 0;
 		}
 
-		int nSymbolSize = OZREPT.__max((int) (lnHeight / 2), 2);
+		int nSymbolSize = zyuZ.__max((int) (lnHeight / 2), 2);
 		int nCircle_Diameter = nSymbolSize;
-		int awChartType = myEnv.XiDq();
-		if (myEnv.XuOq())
+		int awChartType = xlmbQ.XiDq();
+		if (xlmbQ.XuOq())
 		{
 			if (awChartType % BASE_UNIT != 2)
 			{
-				nCircle_Diameter = (int) myEnv.XtOq();
+				nCircle_Diameter = (int) xlmbQ.XtOq();
 			}
 		}
-		else if (myEnv.XMRq())
+		else if (xlmbQ.XMRq())
 		{
-			if (myEnv.isLineFigure(awChartType) || (myEnv.isPointFigure(awChartType) && awChartType % BASE_UNIT != 2))
+			if (xlmbQ.isLineFigure(awChartType) || (xlmbQ.isPointFigure(awChartType) && awChartType % BASE_UNIT != 2))
 			{
 				nCircle_Diameter *= 3;
 			}
@@ -231,17 +232,17 @@ class OZChart_basic
 		// 2 px floor when it would start past the left edge.
 		double awCenter = (d.xGibQ - _xMaxLabelWidth + ls_Width_2) / 2;
 		double legendLeft = awCenter < 0 ? 2 : awCenter + 2;
-		double legendTop = isTop ? bmChartManager.xEibQ - _dLegendHeight - _dLegendH : d.xHibQ - bmChartManager.xFibQ + 2 + myEnv.XFNq();
-		OZBounds legendBounds = new OZBounds(legendLeft, legendTop, legendLeft + _xMaxLabelWidth, legendTop + _dLegendHeight - myEnv.XFNq());
-		shapes.Add(new OZBounds(legendBounds));
+		double legendTop = isTop ? xGmbQ.xEibQ - _dLegendHeight - xImbQ : d.xHibQ - xGmbQ.xFibQ + 2 + xlmbQ.XFNq();
+		zbjZ legendBounds = new zbjZ(legendLeft, legendTop, legendLeft + _xMaxLabelWidth, legendTop + _dLegendHeight - xlmbQ.XFNq());
+		shapes.Add(new zbjZ(legendBounds));
 
 		double awRow = 0;
 		double awChildDepth = legendTree.getChildDepth() - 1;
 		double awWidth = 0;
 		double maxWidth = 0;
-		OZLabelAttribute oTemp;
+		zPlZ oTemp;
 
-		if (myEnv.XTRq())
+		if (xlmbQ.XTRq())
 		{
 			for (int i = 0; i < legendNodes.GetCount(); i++)
 			{
@@ -251,7 +252,7 @@ class OZChart_basic
 					// With uniform widths every item takes the widest item's width, so symbols
 					// line up in columns across rows.
 					double itemWidth = getLabelWidth(8, curNode.getData()) + nCircle_Diameter + 4;
-					maxWidth = OZREPT.__max(maxWidth, itemWidth);
+					maxWidth = zyuZ.__max(maxWidth, itemWidth);
 				}
 			}
 		}
@@ -259,10 +260,10 @@ class OZChart_basic
 		for (int i = 0; i < legendNodes.length(); i++)
 		{
 			curNode = legendNodes.GetAt(i);
-			oTemp = myEnv.xTzbQ.get(8).copyLabel();
+			oTemp = xlmbQ.xTzbQ.get(8).copyLabel();
 			oTemp.setCaption(curNode.getData());
 			oTemp.setKey(curNode.getAllData());
-			oTemp.autoSizeOffSet(_graphics, 51);
+			oTemp.autoSizeOffSet(xFmbQ, 51);
 			awDepth = curNode.getChildDepth();
 			double awIndent = (awChildDepth - awDepth) * 10;
 
@@ -272,14 +273,14 @@ class OZChart_basic
 			{
 				oTemp.setLeft(legendLeft + awIndent);
 				oTemp.setTop(legendTop + awRow * lnHeight);
-				bmXAxisManger.xnpbQ.Add(oTemp);
+				xrmbQ.xnpbQ.Add(oTemp);
 				awRow ++;
 				awWidth = -1;
 				continue;
 			}
 
 			double temp;
-			if (myEnv.XTRq())
+			if (xlmbQ.XTRq())
 			{
 				temp = maxWidth;
 			}
@@ -290,7 +291,7 @@ class OZChart_basic
 
 			// The last child of a parent closes its row, so the next group starts on a new line;
 			// in reverse order the first child comes last.
-			bool isLastNode = curNode == curNode.getParent().elementAt2TreeNode(myEnv.XxOq() ? 0 : curNode.getParent().getCount() - 1);
+			bool isLastNode = curNode == curNode.getParent().elementAt2TreeNode(xlmbQ.XxOq() ? 0 : curNode.getParent().getCount() - 1);
 			double awItemLeft;
 			if (awWidth < 0)
 			{
@@ -310,7 +311,7 @@ class OZChart_basic
 			double awSymbolTop = awItemTop + (lnHeight - nSymbolSize) / 2;
 			oTemp.setLeft(awItemLeft + nCircle_Diameter + 4);
 			oTemp.setTop(awItemTop);
-			shapes.Add(new OZBounds(awItemLeft + 2, awSymbolTop, awItemLeft + 2 + nCircle_Diameter, awSymbolTop + nSymbolSize));
+			shapes.Add(new zbjZ(awItemLeft + 2, awSymbolTop, awItemLeft + 2 + nCircle_Diameter, awSymbolTop + nSymbolSize));
 
 			if (awWidth < 0)
 			{
@@ -341,31 +342,31 @@ class OZChart_basic
 			{
 				awRow ++;
 			}
-			bmXAxisManger.xnpbQ.Add(oTemp);
+			xrmbQ.xnpbQ.Add(oTemp);
 		}
 		legendNodes.RemoveAll();
 		legendNodes = null;
 
-		if (myEnv.XgSq())
+		if (xlmbQ.XgSq())
 		{
-			oTemp = myEnv.xTzbQ.get(11).copyLabel();
+			oTemp = xlmbQ.xTzbQ.get(11).copyLabel();
 			oTemp.setCaption(legendTitle);
-			oTemp.autoSizeOffSet(_graphics, 51);
+			oTemp.autoSizeOffSet(xFmbQ, 51);
 			oTemp.setLeft(legendBounds.xCibQ - ls_Width_2);
 			oTemp.setTop(legendBounds.xEibQ);
 			// The title spans all legend rows, so it has to be placed after the rows are counted.
 			oTemp.setHeight(lnHeight * awRow);
-			bmXAxisManger.xhpbQ.Add(oTemp);
+			xrmbQ.xhpbQ.Add(oTemp);
 		}
-		bmXAxisManger.xqpbQ.Add(new OZLegendShape(colors, shapes, myEnv, nSeriesCount, nSymbolSize));
+		xrmbQ.xqpbQ.Add(new OZLegendShape(colors, shapes, xlmbQ, nSeriesCount, nSymbolSize));
 	}
 
 	/// <summary> 세로 레전드를 그린다.
 	/// </summary>
-	protected void drawLegendCol(OZDimension d, double lnHeight, bool isLeft, bool haveXAxis)
+	protected void drawLegendCol(zcjZ d, double lnHeight, bool isLeft, bool haveXAxis)
 	{
-		OZVector<OZChartTreeNode> nodes = legendTree.grabDescendantNode(myEnv.XxOq());
-		if (nodes.length() < 1 || (nodes.length() == 1 && OZReportUtil.length(nodes.GetAt(0).getData()) == 0))
+		zQuZ<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
+		if (nodes.length() < 1 || (nodes.length() == 1 && zYuZ.length(nodes.GetAt(0).getData()) == 0))
 		{
 			return ;
 		}
@@ -376,29 +377,29 @@ class OZChart_basic
 		// label margin and the title line; the bottom margin is removed only when no axis label
 		// margin was reported.
 		double awLength = d.xHibQ;      // 차트의 높이
-		awLength -= bmChartManager.xEibQ;
+		awLength -= xGmbQ.xEibQ;
 		double awYInsets = getLabelXInsets_Col_Legend(isLeft, haveXAxis);
 		if (awYInsets < 1)
 		{
-			awLength -= bmChartManager.xFibQ;
+			awLength -= xGmbQ.xFibQ;
 		}
 		awLength -= awYInsets;
-		if (myEnv.XgSq())
+		if (xlmbQ.XgSq())
 		{
 			awLength -= getLabelHeight(11, "A");
 		}
 
 		// awRow is how many items fit in one column; with no room at all nothing is drawn. This
 		// must stay in step with the same count in calLegend, which reserved the width.
-		int awRow = (int) OZREPT._round(awLength) / (int) OZREPT._round(lnHeight);
+		int awRow = (int) zyuZ._round(awLength) / (int) zyuZ._round(lnHeight);
 		if (awRow <= 0)
 		{
 			return ;
 		}
 
-		OZColorVector colors = new OZColorVector();
-		colors.Add(OZREPT.RGB(0, 0, 0));
-		OZVector<OZChartTreeNode> legendNodes = new OZVector<OZChartTreeNode>();
+		zQuZ<int> colors = new zQuZ<int>();
+		colors.Add(zyuZ.RGB(0, 0, 0));
+		zQuZ<OZChartTreeNode> legendNodes = new zQuZ<OZChartTreeNode>();
 		int nSeriesCount = nodes.length();
 
 		OZChartTreeNode curNode;
@@ -406,7 +407,7 @@ class OZChart_basic
 		int nSeriesIndex = 0;
 
 		// 역순일 경우 마지막 시리즈부터 시작한다.
-		if (myEnv.XxOq())
+		if (xlmbQ.XxOq())
 		{
 			for (int i = 0; i < nodes.length(); i++)
 			{
@@ -424,13 +425,13 @@ class OZChart_basic
 			awDepth = curNode.getChildDepth();
 			if (awDepth == 1)
 			{
-				bool bNotNull = myEnv.isUseLegendString(nSeriesIndex);
+				bool bNotNull = xlmbQ.isUseLegendString(nSeriesIndex);
 				if (bNotNull)
 				{
-					colors.Add(myEnv.getSeriesColor(nSeriesIndex));
+					colors.Add(xlmbQ.getSeriesColor(nSeriesIndex));
 				}
 
-				if (myEnv.XxOq())
+				if (xlmbQ.XxOq())
 				{
 					nSeriesIndex --;
 				}
@@ -449,49 +450,49 @@ class OZChart_basic
 		nodes = null;
 
 		// Legend items are centered vertically in the space left below the legend title.
-		double legendTop = bmChartManager.xEibQ + (awLength - OZREPT.__min(legendNodes.length(), awRow) * lnHeight) / 2 + (myEnv.XgSq() ? getLabelHeight(11, "A") : 0);
-		double legendBottom = legendTop + OZREPT.__min(legendNodes.length(), awRow) * lnHeight;
-		OZBounds legendBounds;
+		double legendTop = xGmbQ.xEibQ + (awLength - zyuZ.__min(legendNodes.length(), awRow) * lnHeight) / 2 + (xlmbQ.XgSq() ? getLabelHeight(11, "A") : 0);
+		double legendBottom = legendTop + zyuZ.__min(legendNodes.length(), awRow) * lnHeight;
+		zbjZ legendBounds;
 		if (isLeft)
 		{
-			legendBounds = new OZBounds(bmChartManager.xCibQ - _dLegendHeight + 2, legendTop, bmChartManager.xCibQ - myEnv.XFNq(), legendBottom);
+			legendBounds = new zbjZ(xGmbQ.xCibQ - _dLegendHeight + 2, legendTop, xGmbQ.xCibQ - xlmbQ.XFNq(), legendBottom);
 		}
 		else
 		{
-			legendBounds = new OZBounds(d.xGibQ - bmChartManager.xDibQ + 2 + myEnv.XFNq(), legendTop, d.xGibQ - bmChartManager.xDibQ + _dLegendHeight, legendBottom);
+			legendBounds = new zbjZ(d.xGibQ - xGmbQ.xDibQ + 2 + xlmbQ.XFNq(), legendTop, d.xGibQ - xGmbQ.xDibQ + _dLegendHeight, legendBottom);
 		}
 
-		int nSymbolSize = OZREPT.__max((int) (lnHeight / 2), 2);
+		int nSymbolSize = zyuZ.__max((int) (lnHeight / 2), 2);
 		int nCircle_Diameter = nSymbolSize;
-		int awChartType = myEnv.XiDq();
-		if (myEnv.XuOq())
+		int awChartType = xlmbQ.XiDq();
+		if (xlmbQ.XuOq())
 		{
 			if (awChartType % BASE_UNIT != 2)
 			{
-				nCircle_Diameter = (int) myEnv.XtOq();
+				nCircle_Diameter = (int) xlmbQ.XtOq();
 			}
 		}
-		else if (myEnv.XMRq())
+		else if (xlmbQ.XMRq())
 		{
-			if (myEnv.isLineFigure(awChartType) || (myEnv.isPointFigure(awChartType) && awChartType % BASE_UNIT != 2))
+			if (xlmbQ.isLineFigure(awChartType) || (xlmbQ.isPointFigure(awChartType) && awChartType % BASE_UNIT != 2))
 			{
 				nCircle_Diameter *= 3;
 			}
 		}
 
-		OZVector<OZBounds> shapes = new OZVector<OZBounds>();
-		shapes.Add(new OZBounds(legendBounds));
+		zQuZ<zbjZ> shapes = new zQuZ<zbjZ>();
+		shapes.Add(new zbjZ(legendBounds));
 
-		OZLabelAttribute oTemp;
-		if (myEnv.XgSq())
+		zPlZ oTemp;
+		if (xlmbQ.XgSq())
 		{
-			oTemp = myEnv.xTzbQ.get(11).copyLabel();
+			oTemp = xlmbQ.xTzbQ.get(11).copyLabel();
 			oTemp.setCaption(legendTitle);
-			oTemp.autoSizeOffSet(_graphics, 51);
+			oTemp.autoSizeOffSet(xFmbQ, 51);
 			oTemp.setLeft(legendBounds.xCibQ);
 			oTemp.setTop(legendBounds.xEibQ - oTemp.getHeight());
 			oTemp.setWidth(legendBounds.XaEq());
-			bmXAxisManger.xhpbQ.Add(oTemp);
+			xrmbQ.xhpbQ.Add(oTemp);
 		}
 
 		int awChildDepth = legendTree.getChildDepth() - 1;
@@ -501,17 +502,17 @@ class OZChart_basic
 		int nCount = 0;
 		double maxWidth = 0;
 
-		if (myEnv.XTRq())
+		if (xlmbQ.XTRq())
 		{
 			for (int i = 0; i < legendNodes.GetCount(); i++)
 			{
 				curNode = legendNodes.GetAt(i);
 				awDepth = curNode.getChildDepth();
-				oTemp = myEnv.xTzbQ.get(8).copyLabel();
+				oTemp = xlmbQ.xTzbQ.get(8).copyLabel();
 				oTemp.setCaption(curNode.getData());
 				oTemp.setKey(curNode.getAllData());
-				oTemp.autoSizeOffSet(_graphics, 51);
-				maxWidth = OZREPT.__max((awChildDepth - awDepth) * BASE_UNIT + oTemp.getWidth() + (awDepth > 1 ? 4 : (nCircle_Diameter + 6)), maxWidth);
+				oTemp.autoSizeOffSet(xFmbQ, 51);
+				maxWidth = zyuZ.__max((awChildDepth - awDepth) * BASE_UNIT + oTemp.getWidth() + (awDepth > 1 ? 4 : (nCircle_Diameter + 6)), maxWidth);
 			}
 		}
 
@@ -528,29 +529,29 @@ class OZChart_basic
 				awWidth = 0;
 			}
 
-			oTemp = myEnv.xTzbQ.get(8).copyLabel();
+			oTemp = xlmbQ.xTzbQ.get(8).copyLabel();
 			oTemp.setCaption(curNode.getData());
 			oTemp.setKey(curNode.getAllData());
-			oTemp.autoSizeOffSet(_graphics, 51);
+			oTemp.autoSizeOffSet(xFmbQ, 51);
 
-			if (myEnv.XTRq())
+			if (xlmbQ.XTRq())
 			{
 				awWidth = maxWidth;
 			}
 			else
 			{
-				awWidth = OZREPT.__max((awChildDepth - awDepth) * BASE_UNIT + oTemp.getWidth() + (awDepth > 1 ? 4 : (nCircle_Diameter + 6)), awWidth);
+				awWidth = zyuZ.__max((awChildDepth - awDepth) * BASE_UNIT + oTemp.getWidth() + (awDepth > 1 ? 4 : (nCircle_Diameter + 6)), awWidth);
 			}
 
 			double awItemLeft = awX + (awChildDepth - awDepth) * BASE_UNIT;
 			oTemp.setLeft(awItemLeft + (awDepth > 1 ? 0 : (nCircle_Diameter + 2)));
 			oTemp.setTop(awY);
-			bmXAxisManger.xnpbQ.Add(oTemp);
+			xrmbQ.xnpbQ.Add(oTemp);
 
 			if (awDepth == 1)
 			{
 				double awSymbolTop = awY + (lnHeight - nSymbolSize) / 2;
-				shapes.Add(new OZBounds(awItemLeft, awSymbolTop, awItemLeft + nCircle_Diameter, awSymbolTop + nSymbolSize));
+				shapes.Add(new zbjZ(awItemLeft, awSymbolTop, awItemLeft + nCircle_Diameter, awSymbolTop + nSymbolSize));
 			}
 
 			awY += lnHeight;
@@ -559,7 +560,7 @@ class OZChart_basic
 		legendNodes.RemoveAll();
 		legendNodes = null;
 
-		bmXAxisManger.xqpbQ.Add(new OZLegendShape(colors, shapes, myEnv, nSeriesCount, nSymbolSize));
+		xrmbQ.xqpbQ.Add(new OZLegendShape(colors, shapes, xlmbQ, nSeriesCount, nSymbolSize));
 	}
 
 	/// <summary>
@@ -569,9 +570,9 @@ class OZChart_basic
 	{
 		// The shared label for this type is changed in place (its caption is overwritten), so use
 		// copyLabel when a label is to be kept.
-		OZLabelAttribute awLabel = myEnv.xTzbQ.get(type);
+		zPlZ awLabel = xlmbQ.xTzbQ.get(type);
 		awLabel.setCaption(s);
-		awLabel.autoSizeOffSet(_graphics, 51);
+		awLabel.autoSizeOffSet(xFmbQ, 51);
 		return awLabel.getHeight();
 	}
 
@@ -580,9 +581,9 @@ class OZChart_basic
 	/// </summary>
 	protected double getLabelWidth(int type, string s)
 	{
-		OZLabelAttribute awLabel = myEnv.xTzbQ.get(type);
+		zPlZ awLabel = xlmbQ.xTzbQ.get(type);
 		awLabel.setCaption(s);
-		awLabel.autoSizeOffSet(_graphics, 51);
+		awLabel.autoSizeOffSet(xFmbQ, 51);
 		return awLabel.getWidth();
 	}
 
@@ -958,10 +959,10 @@ class OZChart_basic
 
 	/// <summary>차트 타이틀이 차지하는 영역을 잡는다.
 	/// </summary>
-	protected void setTitle()
+	protected void XjGq()
 	{
 		double dHeight_title;
-		if (myEnv.XdSq() && (OZReportUtil.length(aChartModel.getTitle()) != 0))
+		if (xlmbQ.XdSq() && (zYuZ.length(aChartModel.getTitle()) != 0))
 		{
 			dHeight_title = getLabelHeight(0, aChartModel.getTitle());	
 		}
@@ -973,16 +974,16 @@ class OZChart_basic
 		_dTitleHeight = dHeight_title;
 		// The title height is added to the top margin, so setTitle must run once, before the
 		// legend and plot area are laid out.
-		bmChartManager.xEibQ += _dTitleHeight;
-	} // setTitle()
+		xGmbQ.xEibQ += _dTitleHeight;
+	} // XjGq()
 
 	/// <summary>
 	/// 차트의 여백 중 하단 타이틀 부분을 설정한다.
 	/// </summary>
-	protected void setBottomTitle()
+	protected void XhGq()
 	{
 		double dHeight_title;
-		if (myEnv.XcSq() && (OZReportUtil.length(aChartModel.getBottomTitle()) != 0))
+		if (xlmbQ.XcSq() && (zYuZ.length(aChartModel.getBottomTitle()) != 0))
 		{
 			dHeight_title = getLabelHeight(1, aChartModel.getBottomTitle()) + 2;
 		}
@@ -993,36 +994,36 @@ class OZChart_basic
 		}
 
 		_dBottomHeight = dHeight_title;
-		bmChartManager.xFibQ += _dBottomHeight;
-	} // setBottomTitle()
+		xGmbQ.xFibQ += _dBottomHeight;
+	} // XhGq()
 
 	/// <summary>
 	/// 차트 타이틀을 그린다.
 	/// </summary>
 	/// <param name="d">차트 크기</param>
-	protected void drawTitle(OZDimension d)
+	protected void drawTitle(zcjZ d)
 	{
-		if (myEnv.XdSq() && OZReportUtil.length(aChartModel.getTitle()) > 0)
+		if (xlmbQ.XdSq() && zYuZ.length(aChartModel.getTitle()) > 0)
 		{
-			OZLabelAttribute oTemp;
+			zPlZ oTemp;
 
-			oTemp = myEnv.xTzbQ.get(0).copyLabel();
+			oTemp = xlmbQ.xTzbQ.get(0).copyLabel();
 			oTemp.setCaption(aChartModel.getTitle());
-			oTemp.autoSizeOffSet(_graphics, 51);
-			if (myEnv.XvOq() == 2)
+			oTemp.autoSizeOffSet(xFmbQ, 51);
+			if (xlmbQ.XvOq() == 2)
 			{
 				oTemp.setLeft(1);
 				// When the legend sits on top it lies between the title and the plot, so the title
 				// moves up by the legend height.
-				oTemp.setTop(bmChartManager.xEibQ - oTemp.getHeight() - _dLegendH - _dLegendHeight);
+				oTemp.setTop(xGmbQ.xEibQ - oTemp.getHeight() - xImbQ - _dLegendHeight);
 			}
 			else
 			{
 				oTemp.setLeft(1);
-				oTemp.setTop(bmChartManager.xEibQ - oTemp.getHeight() - _dLegendH);
+				oTemp.setTop(xGmbQ.xEibQ - oTemp.getHeight() - xImbQ);
 			}
 			oTemp.setWidth(d.xGibQ - 1);
-			bmXAxisManger.xhpbQ.Add(oTemp);
+			xrmbQ.xhpbQ.Add(oTemp);
 			
 			/* 라벨 키는 항상 OZ_TopTitle로 저장한다. */
 			oTemp.setKey("OZ_TopTitle");
@@ -1032,27 +1033,27 @@ class OZChart_basic
 	/// <summary>
 	/// 차트의 하단 타이틀을 그린다.
 	/// </summary>
-	protected void drawBottomTitle(OZDimension d)
+	protected void drawBottomTitle(zcjZ d)
 	{
-		if (myEnv.XcSq() && OZReportUtil.length(aChartModel.getBottomTitle()) > 0)
+		if (xlmbQ.XcSq() && zYuZ.length(aChartModel.getBottomTitle()) > 0)
 		{
-			OZLabelAttribute oTemp;
+			zPlZ oTemp;
 
-			oTemp = myEnv.xTzbQ.get(1).copyLabel();
+			oTemp = xlmbQ.xTzbQ.get(1).copyLabel();
 			oTemp.setCaption(aChartModel.getBottomTitle());
-			oTemp.autoSizeOffSet(_graphics, 51);
-			if (myEnv.XvOq() == 4)
+			oTemp.autoSizeOffSet(xFmbQ, 51);
+			if (xlmbQ.XvOq() == 4)
 			{
 				oTemp.setLeft(1);
-				oTemp.setTop(d.xHibQ - bmChartManager.xFibQ + _dLegendHeight + 2);
+				oTemp.setTop(d.xHibQ - xGmbQ.xFibQ + _dLegendHeight + 2);
 			}
 			else
 			{
 				oTemp.setLeft(1);
-				oTemp.setTop(d.xHibQ - bmChartManager.xFibQ + 2);
+				oTemp.setTop(d.xHibQ - xGmbQ.xFibQ + 2);
 			}
 			oTemp.setWidth(d.xGibQ - 1);
-			bmXAxisManger.xhpbQ.Add(oTemp);
+			xrmbQ.xhpbQ.Add(oTemp);
 			
 			/* 라벨 키는 항상 OZ_BottomTitle로 저장한다. */
 			oTemp.setKey("OZ_BottomTitle");
@@ -1063,9 +1064,9 @@ class OZChart_basic
 	/// 차트 레전드를 그린다.
 	/// </summary>
 	/// <param name="d">차트 크기</param>
-	protected void drawLegend(OZDimension d, bool haveXAxis)
+	protected void drawLegend(zcjZ d, bool haveXAxis)
 	{
-		if (!myEnv.XfSq())
+		if (!xlmbQ.XfSq())
 		{
 			return ;
 		}
@@ -1079,19 +1080,19 @@ class OZChart_basic
 
 		// Legend position code 1 is left, 2 top, 3 right and 4 bottom, matching the rules in
 		// calLegend.
-		if (myEnv.XvOq() == 3)
+		if (xlmbQ.XvOq() == 3)
 		{
 			drawLegendCol(d, ls_Height, false, haveXAxis);
 		}
-		else if (myEnv.XvOq() == 1)
+		else if (xlmbQ.XvOq() == 1)
 		{
 			drawLegendCol(d, ls_Height, true, haveXAxis);
 		}
-		else if (myEnv.XvOq() == 2)
+		else if (xlmbQ.XvOq() == 2)
 		{
 			drawLegendRow(d, ls_Height, true);
 		}
-		else if (myEnv.XvOq() == 4)
+		else if (xlmbQ.XvOq() == 4)
 		{
 			drawLegendRow(d, ls_Height, false);
 		}
@@ -1101,14 +1102,14 @@ class OZChart_basic
 	/// 차트 레전드의 바운더리를 계산한다. 값만 계산할 뿐 그리지는 않는다.
 	/// </summary>
 	/// <param name="d">차트 크기</param>
-	protected void calLegend(OZDimension d, bool haveXAxis)
+	protected void calLegend(zcjZ d, bool haveXAxis)
 	{
 		// Even without a legend, the axis title width is still reserved on the right.
-		if (!myEnv.XfSq())
+		if (!xlmbQ.XfSq())
 		{
 			if (haveXAxis)
 			{
-				bmChartManager.xDibQ += getXTitle_Width_Legend();
+				xGmbQ.xDibQ += getXTitle_Width_Legend();
 			}
 			return ;
 		}
@@ -1128,18 +1129,18 @@ class OZChart_basic
 		{
 			if (haveXAxis)
 			{
-				bmChartManager.xDibQ += getXTitle_Width_Legend();
+				xGmbQ.xDibQ += getXTitle_Width_Legend();
 			}
 			return ;
 		}
 
 
-		OZVector<OZChartTreeNode> nodes = legendTree.grabDescendantNode(myEnv.XxOq());
-		if (nodes.GetCount() < 1 || (nodes.GetCount() == 1 && OZReportUtil.length(nodes.GetAt(0).getData()) == 0))
+		zQuZ<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
+		if (nodes.GetCount() < 1 || (nodes.GetCount() == 1 && zYuZ.length(nodes.GetAt(0).getData()) == 0))
 		{
 			if (haveXAxis)
 			{
-				bmChartManager.xDibQ += getXTitle_Width_Legend();
+				xGmbQ.xDibQ += getXTitle_Width_Legend();
 			}
 			return ;
 		}
@@ -1149,27 +1150,27 @@ class OZChart_basic
         double ls_Height = getLabelHeight(8, "A");
 
 		// Any position other than top (2) or bottom (4) is laid out as a vertical column legend.
-		bool isRightLegend = (myEnv.XvOq() !=2 && myEnv.XvOq() != 4);
+		bool isRightLegend = (xlmbQ.XvOq() !=2 && xlmbQ.XvOq() != 4);
 		double awXTitle_add  = 0;
 		if (haveXAxis)
 		{
 			awXTitle_add  = getXTitle_Width_Legend();
-			bmChartManager.xDibQ += awXTitle_add ;
+			xGmbQ.xDibQ += awXTitle_add ;
 		}
-		int nCircle_Diameter =(int) OZREPT.__max(ls_Height/2, 2);
+		int nCircle_Diameter =(int) zyuZ.__max(ls_Height/2, 2);
 
-		int awChartType = myEnv.XiDq();
-		if (myEnv.XuOq())
+		int awChartType = xlmbQ.XiDq();
+		if (xlmbQ.XuOq())
 		{
 			if (awChartType%BASE_UNIT != 2)
 			{
-				nCircle_Diameter = (int) myEnv.XtOq();
+				nCircle_Diameter = (int) xlmbQ.XtOq();
 
 			}
 		}
-		else if (myEnv.XMRq())
+		else if (xlmbQ.XMRq())
 		{
-			if (myEnv.isLineFigure(awChartType) || (myEnv.isPointFigure(awChartType) && (awChartType%BASE_UNIT != 2)))
+			if (xlmbQ.isLineFigure(awChartType) || (xlmbQ.isPointFigure(awChartType) && (awChartType%BASE_UNIT != 2)))
 			{
 				// 원 크기를 3배한다.
 				nCircle_Diameter *= 3;
@@ -1178,7 +1179,7 @@ class OZChart_basic
 
 
         double ls_Width_2 = getLabelWidth(11, (IsTitle())? aChartModel.getLegendTitle_Pie() : aChartModel.getLegendTitle());
-        if (!myEnv.XgSq())
+        if (!xlmbQ.XgSq())
         {
             ls_Width_2 = 0;
         }
@@ -1189,23 +1190,23 @@ class OZChart_basic
 		if (isRightLegend)
 		{
             double awLength = d.xHibQ;      // 차트의 높이
-            awLength -= bmChartManager.xEibQ;
+            awLength -= xGmbQ.xEibQ;
 
-            double awYInsets = getLabelXInsets_Col_Legend(myEnv.XvOq() == 1, haveXAxis);
+            double awYInsets = getLabelXInsets_Col_Legend(xlmbQ.XvOq() == 1, haveXAxis);
             if (awYInsets < 1)
             {
-                awLength -= bmChartManager.xFibQ;
+                awLength -= xGmbQ.xFibQ;
             }
 
             awLength -= awYInsets;
 
-            if (myEnv.XgSq())
+            if (xlmbQ.XgSq())
             {
                 awLength -= getLabelHeight(11, "A");
             }
 
-            int awMod = (int) OZREPT._round(awLength);
-			int awRow = awMod / (int) OZREPT._round(ls_Height);
+            int awMod = (int) zyuZ._round(awLength);
+			int awRow = awMod / (int) zyuZ._round(ls_Height);
 			
 			if (awRow <= 0)
 			{
@@ -1216,7 +1217,7 @@ class OZChart_basic
 			int awchildDepth = legendTree.getChildDepth() - 1;
 			double awWidth   = 0;
 			double awXInsets = 0;
-			if (myEnv.XTRq())
+			if (xlmbQ.XTRq())
 			{
 				for (int i = 0; i < nodes.GetCount(); i++) 
 				{
@@ -1227,7 +1228,7 @@ class OZChart_basic
 					{
 						// awIsNull is true when the legend text is in use; the name reads the
 						// other way round.
-						bool awIsNull = myEnv.isUseLegendString(awNotNullCount);
+						bool awIsNull = xlmbQ.isUseLegendString(awNotNullCount);
 						awNotNullCount ++;
 						if (!awIsNull)
 						{
@@ -1235,7 +1236,7 @@ class OZChart_basic
 						}
 					}
 					awXInsets = (awchildDepth - awDepth) * BASE_UNIT + getLabelWidth(8, awNode.getData()) + (awDepth > 1? 4 : (nCircle_Diameter+6));
-					maxWidth = OZREPT.__max(awXInsets, maxWidth);
+					maxWidth = zyuZ.__max(awXInsets, maxWidth);
 				}
 			}
 			
@@ -1247,7 +1248,7 @@ class OZChart_basic
 
 				if (awDepth == 1)
 				{
-					bool awIsNull = myEnv.isUseLegendString(awNotNullCount);
+					bool awIsNull = xlmbQ.isUseLegendString(awNotNullCount);
 					awNotNullCount ++;
 					if (!awIsNull)
 					{
@@ -1263,14 +1264,14 @@ class OZChart_basic
 					awWidth = 0;
 				}
                 
-				if (myEnv.XTRq())
+				if (xlmbQ.XTRq())
 				{
 					awWidth = maxWidth;
 				}
 				else
 				{
 					awXInsets = (awchildDepth - awDepth) * BASE_UNIT + getLabelWidth(8, curNode.getData()) + (awDepth > 1? 4 : (nCircle_Diameter+6));
-					awWidth = OZREPT.__max(awXInsets, awWidth);
+					awWidth = zyuZ.__max(awXInsets, awWidth);
 				}
 
 				nCount ++;
@@ -1281,9 +1282,9 @@ class OZChart_basic
 			
 			_dLegendW += awWidth;
 
-            _dLegendW = OZREPT.__max(_dLegendW, ls_Width_2);
+            _dLegendW = zyuZ.__max(_dLegendW, ls_Width_2);
 
-			if (myEnv.XvOq() == 3)
+			if (xlmbQ.XvOq() == 3)
 			{
 				// 기본 레전드 여백이 더 크면 그냥 기본 레전드 여백을 사용하고 타이틀이 여백이 더 크면 타이틀에 맞춰 여백 조절
 				if (haveXAxis)
@@ -1297,27 +1298,27 @@ class OZChart_basic
 					else
 					{
 						_dLegendHeight = _dLegendW;
-						bmChartManager.xDibQ += -1*awXTitle_add + _dLegendHeight;
+						xGmbQ.xDibQ += -1*awXTitle_add + _dLegendHeight;
 					}
 				}
 				else
 				{
 					_dLegendHeight = _dLegendW;
-					bmChartManager.xDibQ += _dLegendHeight;
+					xGmbQ.xDibQ += _dLegendHeight;
 				}
                 // 레전드와 그래프 사이 간격
-                bmChartManager.xDibQ += myEnv.XFNq();
+                xGmbQ.xDibQ += xlmbQ.XFNq();
 			}
-			else if (myEnv.XvOq() == 1)
+			else if (xlmbQ.XvOq() == 1)
 			{
 				_dLegendHeight = _dLegendW;
-				bmChartManager.xCibQ += _dLegendHeight;
+				xGmbQ.xCibQ += _dLegendHeight;
                 // 레전드와 그래프 사이 간격
-                bmChartManager.xCibQ += myEnv.XFNq();
+                xGmbQ.xCibQ += xlmbQ.XFNq();
 			}
 			
             // 레전드와 그래프 사이 간격
-            _dLegendHeight += myEnv.XFNq();
+            _dLegendHeight += xlmbQ.XFNq();
             return ;
 		}
 
@@ -1333,7 +1334,7 @@ class OZChart_basic
 		int nNullIndex = 0;		// NULL 처리 index
 		double awXInsets2 = 0;
 
-		if (myEnv.XTRq())
+		if (xlmbQ.XTRq())
 		{
 			for (int i = 0; i < nodes.GetCount(); i++) 
 			{
@@ -1343,7 +1344,7 @@ class OZChart_basic
 				if (awDepth2 < 2)
 				{
 					awXInsets2 = getLabelWidth(8, curNode2.getData());
-					maxWidth = OZREPT.__max(maxWidth, awXInsets2);
+					maxWidth = zyuZ.__max(maxWidth, awXInsets2);
 				}
 			}
 		}
@@ -1357,20 +1358,20 @@ class OZChart_basic
 			// 차트의 Legend가 수직 방향일 경우의 처리
 			if (awDepth2 >= 2)
 			{
-				_xMaxLabelWidth = OZREPT.__max(_xMaxLabelWidth, awLabelWidth);
+				_xMaxLabelWidth = zyuZ.__max(_xMaxLabelWidth, awLabelWidth);
 				awRow2 ++;
 				awWidth2 = -1;
 			}
 			else // 차트의 Legend가 수평 방향일 경우의 처리
 			{
-				bNotNull2 = myEnv.isUseLegendString(nNullIndex);
+				bNotNull2 = xlmbQ.isUseLegendString(nNullIndex);
 				nNullIndex ++;
 
 				if (!bNotNull2)
 				{
-					if (curNode2 == curNode2.getParent().elementAt2TreeNode(myEnv.XxOq()?0:curNode2.getParent().getCount() - 1))
+					if (curNode2 == curNode2.getParent().elementAt2TreeNode(xlmbQ.XxOq()?0:curNode2.getParent().getCount() - 1))
 					{
-						_xMaxLabelWidth = OZREPT.__max(_xMaxLabelWidth, awWidth2);
+						_xMaxLabelWidth = zyuZ.__max(_xMaxLabelWidth, awWidth2);
 						awRow2 ++;
 					}
 					continue;
@@ -1378,7 +1379,7 @@ class OZChart_basic
 				
 
 				double temp = 0;
-				if (myEnv.XTRq())
+				if (xlmbQ.XTRq())
 				{
 					temp = maxWidth + nCircle_Diameter + 4;
 				}
@@ -1391,9 +1392,9 @@ class OZChart_basic
 				{
 					if (temp > d.xGibQ - ls_Width_2)
 					{
-						_xMaxLabelWidth = OZREPT.__max(_xMaxLabelWidth, temp + (awChildDepth - awDepth2) * BASE_UNIT);
+						_xMaxLabelWidth = zyuZ.__max(_xMaxLabelWidth, temp + (awChildDepth - awDepth2) * BASE_UNIT);
 						
-						if (curNode2 != curNode2.getParent().elementAt2TreeNode(myEnv.XxOq()?0:curNode2.getParent().getCount() - 1))
+						if (curNode2 != curNode2.getParent().elementAt2TreeNode(xlmbQ.XxOq()?0:curNode2.getParent().getCount() - 1))
 						{
 							awRow2 ++;
 						}
@@ -1406,7 +1407,7 @@ class OZChart_basic
 				}
 				else if ((awWidth2 + temp) > d.xGibQ - ls_Width_2)
 				{
-					_xMaxLabelWidth = OZREPT.__max(_xMaxLabelWidth, awWidth2);
+					_xMaxLabelWidth = zyuZ.__max(_xMaxLabelWidth, awWidth2);
 					awRow2 ++;
 					 
 					awWidth2 = temp + (awChildDepth - awDepth2) * BASE_UNIT;
@@ -1416,9 +1417,9 @@ class OZChart_basic
 					awWidth2 += temp;
 				}
 
-				if (curNode2 == curNode2.getParent().elementAt2TreeNode(myEnv.XxOq()?0:curNode2.getParent().getCount() - 1))
+				if (curNode2 == curNode2.getParent().elementAt2TreeNode(xlmbQ.XxOq()?0:curNode2.getParent().getCount() - 1))
 				{
-					_xMaxLabelWidth = OZREPT.__max(_xMaxLabelWidth, awWidth2);
+					_xMaxLabelWidth = zyuZ.__max(_xMaxLabelWidth, awWidth2);
 					awRow2 ++;
 				}
 			}
@@ -1430,20 +1431,20 @@ class OZChart_basic
 		// bottom margin.
 		_dLegendHeight = ls_Height * awRow2;
 
-		if (myEnv.XvOq() == 2)
+		if (xlmbQ.XvOq() == 2)
 		{
-			bmChartManager.xEibQ += _dLegendHeight;
+			xGmbQ.xEibQ += _dLegendHeight;
 			// 레전드와 그래프 사이 간격
-			bmChartManager.xEibQ += myEnv.XFNq();
+			xGmbQ.xEibQ += xlmbQ.XFNq();
 		}
 		else
 		{
-			bmChartManager.xFibQ += _dLegendHeight;
+			xGmbQ.xFibQ += _dLegendHeight;
             // 레전드와 그래프 사이 간격
-            bmChartManager.xFibQ += myEnv.XFNq();
+            xGmbQ.xFibQ += xlmbQ.XFNq();
 		}
 	
-		_dLegendHeight += myEnv.XFNq();
+		_dLegendHeight += xlmbQ.XFNq();
 	}
 
 	/* 아래 함수 getXTitle_Width_Legend, getLabelXInsets_Col_Legend 는 OZChart_basic 을 상속받아 실제 구현된다. */
@@ -1473,16 +1474,16 @@ class OZChart_basic
 		// other; any other type draws nothing.
 		if (type == 3)
 		{
-			bmXAxisManger.xtpbQ.Add(new OZLine(new OZBounds(X, Y - nLength, X, Y 
-				+ nLength), color, myEnv));
+			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y - nLength, X, Y 
+				+ nLength), color, xlmbQ));
 		}
 		else if(type == 1)
 		{
-			bmXAxisManger.xtpbQ.Add(new OZLine(new OZBounds(X, Y, X, Y + nLength), color, myEnv));
+			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y, X, Y + nLength), color, xlmbQ));
 		}
 		else  if(type == 2)
 		{
-			bmXAxisManger.xtpbQ.Add(new OZLine(new OZBounds(X, Y - nLength, X, Y), color, myEnv));
+			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y - nLength, X, Y), color, xlmbQ));
 		}
 	}
 	
@@ -1492,16 +1493,16 @@ class OZChart_basic
 	{
 		if (type == 3)
 		{
-			bmXAxisManger.xupbQ.Add(new OZLine(new OZBounds(X, Y - nLength, X, Y + nLength), 
-				color, myEnv));
+			xrmbQ.xupbQ.Add(new z6kZ(new zbjZ(X, Y - nLength, X, Y + nLength), 
+				color, xlmbQ));
 		}
 		else if(type == 1)
 		{
-			bmXAxisManger.xupbQ.Add(new OZLine(new OZBounds(X, Y - nLength, X, Y), color, myEnv));
+			xrmbQ.xupbQ.Add(new z6kZ(new zbjZ(X, Y - nLength, X, Y), color, xlmbQ));
 		}
 		else  if(type == 2)
 		{
-			bmXAxisManger.xupbQ.Add(new OZLine(new OZBounds(X, Y, X, Y + nLength), color, myEnv));
+			xrmbQ.xupbQ.Add(new z6kZ(new zbjZ(X, Y, X, Y + nLength), color, xlmbQ));
 		}
 	}
 	
@@ -1511,15 +1512,15 @@ class OZChart_basic
 	{
 		if (type == 3)
 		{
-			bmXAxisManger.xtpbQ.Add(new OZLine(new OZBounds(X - nLength, Y, X + nLength, Y), color, myEnv));
+			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X - nLength, Y, X + nLength, Y), color, xlmbQ));
 		}
 		else if(type == 1)
 		{
-			bmXAxisManger.xtpbQ.Add(new OZLine(new OZBounds(X, Y, X + nLength, Y), color, myEnv));
+			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y, X + nLength, Y), color, xlmbQ));
 		}
 		else  if(type == 2)
 		{
-			bmXAxisManger.xtpbQ.Add(new OZLine(new OZBounds(X - nLength, Y, X, Y), color, myEnv));
+			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X - nLength, Y, X, Y), color, xlmbQ));
 		}
 	}
 	
@@ -1529,16 +1530,16 @@ class OZChart_basic
 	{
 		if (type == 3)
 		{
-			bmXAxisManger.xtpbQ.Add(new OZLine(new OZBounds(X - nLength, Y, X + nLength, Y), 
-				color, myEnv));
+			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X - nLength, Y, X + nLength, Y), 
+				color, xlmbQ));
 		}
 		else if(type == 1)
 		{
-			bmXAxisManger.xtpbQ.Add(new OZLine(new OZBounds(X - nLength, Y, X, Y), color, myEnv));
+			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X - nLength, Y, X, Y), color, xlmbQ));
 		}
 		else  if(type == 2)
 		{
-			bmXAxisManger.xtpbQ.Add(new OZLine(new OZBounds(X, Y, X + nLength, Y), color, myEnv));
+			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y, X + nLength, Y), color, xlmbQ));
 		}
 	}
 			
@@ -1549,7 +1550,7 @@ class OZChart_basic
 	{
 		// Date bounds snap to the start of a unit. calUpperDate returns a value that is already on
 		// a unit boundary as it stands and moves any other value to the next boundary.
-		Calendar awCalendar = new Calendar(myEnv.xUzbQ);
+		Calendar awCalendar = new Calendar(xlmbQ.xUzbQ);
 		awCalendar.setTime(value);
 		double rawValue ;
 					
@@ -1742,7 +1743,7 @@ class OZChart_basic
 	/// </summary>
 	protected double calLowerDate(long value, int n)
 	{
-		Calendar awCalendar = new Calendar(myEnv.xUzbQ);
+		Calendar awCalendar = new Calendar(xlmbQ.xUzbQ);
 		awCalendar.setTime(value);
 		
 		switch(n) 
@@ -1872,15 +1873,15 @@ class OZChart_basic
 		int nIncI = 0 ;
 		if (awErr == d) 
 		{
-			Calendar awCalender = new Calendar(myEnv.xUzbQ);
+			Calendar awCalender = new Calendar(xlmbQ.xUzbQ);
 			awCalender.setTime(min); // min 값을 계산기에 input
 
-			Calendar awMaxCalender = new Calendar(myEnv.xUzbQ);
+			Calendar awMaxCalender = new Calendar(xlmbQ.xUzbQ);
 			awMaxCalender.setTime(max); // max 값을 계산기에 input
 			
 			while (true) 
 			{
-				awCalender.calXDate((int) myEnv.XgQq(), 1);
+				awCalender.calXDate((int) xlmbQ.XgQq(), 1);
 
 				if(awMaxCalender.before(awCalender) || nIncI > 500) break;
 				nIncI++;
@@ -1894,7 +1895,7 @@ class OZChart_basic
 	/// </summary>
 	protected virtual double getGapL()
 	{
-		return myEnv.getGapL();
+		return xlmbQ.getGapL();
 	}
 	
 	/// <summary>
@@ -1902,12 +1903,12 @@ class OZChart_basic
 	/// </summary>
 	protected virtual double getGapR()
 	{
-		return myEnv.getGapR();
+		return xlmbQ.getGapR();
 	}
 	
 	/// <summary> 기본 값을 무조건 OverRide하도록 바운더리 획득 시 사용.
 	/// </summary>
-	public virtual void paintBasic(OZDimension d)
+	public virtual void paintBasic(zcjZ d)
 	{
 	}
 

@@ -1,3 +1,4 @@
+global using CheckBoxItem = OZCheckBox;
 global using JCheckBox = OZCheckBox;
 global using zHBZ = OZCheckBox;
 using System;

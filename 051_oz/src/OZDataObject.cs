@@ -1,3 +1,5 @@
+// The engine's files name a report's data source entry zfmZ.
+global using zfmZ = OZDataObject;
 using System;
 using oz.cframework.cp.client;
 
@@ -10,7 +12,7 @@ class OZDataObject
     public const int TYPE_DEFAULT = 0;
     public const int TYPE_ALTERNATE = 1;
     /// <summary>
-    /// Service objects keep their data sets in ServiceDataInfos; the CSV exporter matches sets by
+    /// Service objects keep their data sets in xFMbQ; the CSV exporter matches sets by
     /// name there.
     /// </summary>
     public const int TYPE_SERVICE = 2;
@@ -23,10 +25,10 @@ class OZDataObject
     private String m_strUrl = "";
     private String m_strParamCharset = "";
 
-    public z1uZ<string, zXhZ> HashCommons;
-    public z1uZ<string, zhmZ> DataSetInfos;
-    public zQuZ<OZServiceDataInfo> ServiceDataInfos = new zQuZ<OZServiceDataInfo>();
-    public zahZ Options = new zahZ();
+    public z1uZ<string, zXhZ> xCMbQ;
+    public z1uZ<string, zhmZ> xDMbQ;
+    public zQuZ<OZServiceDataInfo> xFMbQ = new zQuZ<OZServiceDataInfo>();
+    public zahZ xEMbQ = new zahZ();
     public zQuZ<OZDataSet> DataSets = new zQuZ<OZDataSet>();
     private zQuZ<String> m_pUnUseDataList;
 
@@ -62,8 +64,8 @@ class OZDataObject
         this.m_strGroup = group;
         this.m_strCategory = category;
         this.m_strODIName = odiName;
-        this.HashCommons = new z1uZ<string, zXhZ>();
-        this.DataSetInfos = new z1uZ<string, zhmZ>();
+        this.xCMbQ = new z1uZ<string, zXhZ>();
+        this.xDMbQ = new z1uZ<string, zhmZ>();
         m_pUnUseDataList = new zQuZ<string>();
     }
     
@@ -170,13 +172,13 @@ class OZDataObject
     public zQuZ<String> getUnUseDataList()
     {
         zhmZ set = null;
-        if (DataSetInfos != null)
+        if (xDMbQ != null)
         {
             // Appends each unused data set name to the stored list; calling this again adds the
             // same names again.
-            foreach (string key in DataSetInfos.Keys)
+            foreach (string key in xDMbQ.Keys)
             {
-                set = DataSetInfos.get(key);
+                set = xDMbQ.get(key);
 
                 if (set != null)
                 {
@@ -193,14 +195,14 @@ class OZDataObject
 
     public void GetDataSetMaxRows(zQuZ<z7gZ> maxRowList)
     {
-        if (DataSetInfos != null)
+        if (xDMbQ != null)
         {
             zhmZ set = null;
             int iTmpMaxRows = 0; 
             z7gZ store = null;
-            foreach (string key in DataSetInfos.Keys)
+            foreach (string key in xDMbQ.Keys)
             {
-                set = DataSetInfos.get(key);
+                set = xDMbQ.get(key);
 
                 if (set != null)
                 {
@@ -219,12 +221,12 @@ class OZDataObject
 
     public void GetNotExportablesets(zQuZ<string> notExportablesets)
     {
-        if (DataSetInfos != null)
+        if (xDMbQ != null)
         {
             zhmZ set = null;
-            foreach (string key in DataSetInfos.Keys)
+            foreach (string key in xDMbQ.Keys)
             {
-                set = DataSetInfos.get(key);
+                set = xDMbQ.get(key);
 
                 if (set != null)
                 {

@@ -96,7 +96,7 @@ class OZHandlingCSV : IDisposable
             ds.get(i).GetNotExportablesets(nes);
 
             OZDataObject odi = (ds.get(i));
-            createHashtable(ds.get(i).HashCommons, nes, odi);
+            createHashtable(ds.get(i).xCMbQ, nes, odi);
             // Names are cleared after each data object because createHashtable reads the whole
             // list; leaving them would reprocess the previous object's sets.
             m_pDataSetNames.RemoveAll();
@@ -110,7 +110,7 @@ class OZHandlingCSV : IDisposable
             // path instead.
             OZDataObject odi = null;
 
-            createHashtable(m_pTemplate.xVVbQ.HashCommons, nes, odi);
+            createHashtable(m_pTemplate.xVVbQ.xCMbQ, nes, odi);
             m_pDataSetNames.RemoveAll();
         }
     }
@@ -164,13 +164,13 @@ class OZHandlingCSV : IDisposable
                 if (odi != null && odi.getType() == 2)
                 {
 
-                    zQuZ<OZServiceDataInfo> arSDI = odi.ServiceDataInfos;
+                    zQuZ<OZServiceDataInfo> arSDI = odi.xFMbQ;
                     for (int i = 0; i < arSDI.size(); i++)
                     {
                         OZServiceDataInfo sdi = arSDI.get(i);
-                        for (int j = sdi.m_pSets.size(), k = 0; k < j; k++)
+                        for (int j = sdi.m_pSets.Count, k = 0; k < j; k++)
                         {
-                            OZDataSet tempSet = sdi.m_pSets.get(k);
+                            OZDataSet tempSet = sdi.m_pSets[k];
                             String name = tempSet.getName();
                             if (zYuZ.equals(m_pDataSetNames.GetAt(idx), name))
                             {
@@ -194,7 +194,7 @@ class OZHandlingCSV : IDisposable
                         if (idx < m_pTemplate.xVVbQ.xbNbQ.GetCount())
                         {
                             string name = m_pTemplate.xVVbQ.xbNbQ.GetAt(idx);
-                            zhmZ dbc = m_pTemplate.xVVbQ.DataSetInfos.get(name);
+                            zhmZ dbc = m_pTemplate.xVVbQ.xDMbQ.get(name);
                             if (dbc != null && dbc is zHmZ)
                             {
                                 joinSet = (zHmZ)dbc;

@@ -1,3 +1,5 @@
+// The engine's files name the spin-edit field zymZ.
+global using zymZ = OZParamSpinEditController;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -6,8 +8,6 @@ using common.io;
 
 using oz.client.util;
 
-using zoz.ext.zpj;
-using zoz.ext.zyj;
 
 /// <summary>	スピンｴﾃﾞｨｯﾄｺﾝﾄﾛｰﾙクラス。	 </summary>
 internal class OZParamSpinEditController : zUmZ

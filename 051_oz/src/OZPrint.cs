@@ -17,6 +17,8 @@ using System.Windows.Media.Imaging;
 using Point = System.Windows.Point;
 using Font = System.Windows.Media.FontFamily;
 using System.Windows;
+using OZWPFViewer.viewer;
+using zwhZ = oz.viewer.wpf.awt.ShapePath;
 
 
 internal class OZGraphics

@@ -1,4 +1,6 @@
-using PGCntrServ = zPgZ;
+// The engine's files name this factory zQgZ.
+global using zQgZ = PGCntServFactoryHelper;
+using PGCntrServ = DataSetGroup;
 using PGImageContent = zOgZ;
 using PGTextContentServ = zzgZ;
 

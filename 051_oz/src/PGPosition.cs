@@ -1,3 +1,5 @@
+// The engine's files name a record's position and length z6gZ.
+global using z6gZ = PGPosition;
 	/// <summary>
 	/// Both fields start at -1 when default-constructed, marking a position not yet read or set.
 	/// </summary>
@@ -23,7 +25,7 @@
 			m_length = length;
 		}
 
-		public int GetPosition()
+		public int X1tq()
 		{
 			return m_position;
 		}

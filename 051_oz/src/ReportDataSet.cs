@@ -1,13 +1,15 @@
+// The engine's files name a report data set zugZ.
+global using zugZ = ReportDataSet;
 internal class ReportDataSet : zDgZ
 {
-    new public System.String getName()
+    public System.String getName()
     {
-        return this.name;
+        return this.xHLQ;
     }
 
-    new public void setName(System.String n)
+    public void setName(System.String n)
     {
-        this.name = n;
+        this.xHLQ = n;
     }
 
     private string typeName(int type)
@@ -15,51 +17,51 @@ internal class ReportDataSet : zDgZ
         return zthZ.javaSQLTypeToString(type);
     }
 
-    public TreeMapImpl<zRgZ> createdRows;
-    public TreeMapImpl<zQuZ<zQuZ<zFgZ>>> updatedRows;
+    public TreeMapImpl<zRgZ> xBLQ;
+    public TreeMapImpl<zQuZ<zQuZ<zFgZ>>> xCLQ;
     public TreeMapImpl<zQuZ<zFgZ>> deletedRows;
 
     public const System.String ByteArraySetType = "ByteArraySet";
 
     public const System.String UtfSetType = "UTFSet";
 
-    public zQuZ<z1uZ<long, double>> doubleCache = new zQuZ<z1uZ<long, double>>();
+    public zQuZ<z1uZ<long, double>> xxLQ = new zQuZ<z1uZ<long, double>>();
 
-    public zQuZ<z1uZ<long, System.Nullable<decimal>>> decimalCache = new zQuZ<z1uZ<long, System.Nullable<decimal>>>();
+    public zQuZ<z1uZ<long, System.Nullable<decimal>>> xyLQ = new zQuZ<z1uZ<long, System.Nullable<decimal>>>();
 
-    public z1uZ<string, zQuZ<object>> objectCache = new z1uZ<string, zQuZ<object>>();
+    public z1uZ<string, zQuZ<object>> xzLQ = new z1uZ<string, zQuZ<object>>();
 
-    public int cacheIndex = -1;
+    public int xALQ = -1;
 
-    public void RemoveAllCache()
+    public override void RemoveAllCache()
     {
-        this.doubleCache = new zQuZ<z1uZ<long, double>>();
-        this.decimalCache = new zQuZ<z1uZ<long, System.Nullable<decimal>>>();
-        this.objectCache = new z1uZ<string, zQuZ<object>>();
+        this.xxLQ = new zQuZ<z1uZ<long, double>>();
+        this.xyLQ = new zQuZ<z1uZ<long, System.Nullable<decimal>>>();
+        this.xzLQ = new z1uZ<string, zQuZ<object>>();
     }
 
     public void InitCache(int cnt)
     {
-        if (this.doubleCache.GetCount() == cnt)
+        if (this.xxLQ.GetCount() == cnt)
         {
             return;
         }
 
         this.RemoveAllCache();
-        this.doubleCache.SetCount(cnt);
+        this.xxLQ.SetCount(cnt);
         for (int i = 0; i < cnt; i++)
         {
-            this.doubleCache.SetAt(i, new z1uZ<long, double>());
+            this.xxLQ.SetAt(i, new z1uZ<long, double>());
         }
 
-        this.decimalCache.SetCount(cnt);
+        this.xyLQ.SetCount(cnt);
         for (int i = 0; i < cnt; i++)
         {
-            this.decimalCache.SetAt(i, new z1uZ<long, System.Nullable<decimal>>());
+            this.xyLQ.SetAt(i, new z1uZ<long, System.Nullable<decimal>>());
         }
     }
 
-    protected System.String name = "";
+    protected System.String xHLQ = "";
 
     public virtual bool trymove(int row, zQuZ<zFgZ> pDataFieldsArray)
     {
@@ -90,39 +92,39 @@ internal class ReportDataSet : zDgZ
 
     protected int rawDataSize = 0;
 
-    protected int rowCount;
+    protected int xPKQ;
 
-    protected zQuZ<z6gZ> recordInfos;
+    protected zQuZ<z6gZ> xFLQ;
 
     private int masterSetNo = -1;
 
     protected zQuZ<z6gZ> dummyRecordInfos;
     private int dummyRecordIndex;
-    protected zmhZ inputStream;
+    protected zmhZ xtLQ;
     private bool mustDelete;
-    protected bool threadFault;
+    protected bool xILQ;
     public virtual void Init()
     {
         this.rawDataSize = 0;
         this.isSet = false;
         this.dummyRecordIndex = 0;
-        this.threadFault = false;
-        this.rowCount = 0;
-        this.inputStream = null;
+        this.xILQ = false;
+        this.xPKQ = 0;
+        this.xtLQ = null;
         if (this.dummyRecordInfos != null)
         {
             this.dummyRecordInfos.RemoveAll();
         }
 
-        if (this.recordInfos != null)
+        if (this.xFLQ != null)
         {
-            this.recordInfos.RemoveAll();
+            this.xFLQ.RemoveAll();
         }
 
         this.ClearCud();
     }
 
-    private zMgZ metaSet;
+    private zMgZ xKLQ;
     public void SetMustDelete(bool bMustDelete)
     {
         this.mustDelete = bMustDelete;
@@ -140,16 +142,16 @@ internal class ReportDataSet : zDgZ
 
     public zQuZ<zFgZ> getFields()
     {
-        if (this.metaSet == null)
+        if (this.xKLQ == null)
         {
             return null;
         }
 
         zQuZ<zFgZ> keyNames = new zQuZ<zFgZ>();
-        zQuZ<zjgZ> metaFields = this.metaSet.XMsq();
+        zQuZ<zjgZ> metaFields = this.xKLQ.XMsq();
         if (metaFields != null)
         {
-            this.metaSet.XQsq();
+            this.xKLQ.XQsq();
             for (int i = 0; i < metaFields.GetCount(); i++)
             {
                 zFgZ hcMf = metaFields.GetAt(i);
@@ -165,16 +167,16 @@ internal class ReportDataSet : zDgZ
 
     public void setRowCount(int rowCount)
     {
-        this.rowCount = rowCount;
-        if (this.recordInfos == null)
+        this.xPKQ = rowCount;
+        if (this.xFLQ == null)
         {
-            this.recordInfos = new zQuZ<z6gZ>();
+            this.xFLQ = new zQuZ<z6gZ>();
         }
     }
 
-    public int getRowCount()
+    public override int getRowCount()
     {
-        return this.getRealRowCount() + (this.createdRows != null ? this.createdRows.Count : 0) - (this.deletedRows != null ? this.deletedRows.Count : 0);
+        return this.getRealRowCount() + (this.xBLQ != null ? this.xBLQ.Count : 0) - (this.deletedRows != null ? this.deletedRows.Count : 0);
     }
 
     public int getFetchedRowCount()
@@ -185,12 +187,12 @@ internal class ReportDataSet : zDgZ
             return -1;
         }
 
-        return count + (this.createdRows != null ? this.createdRows.Count : 0) - (this.deletedRows != null ? this.deletedRows.Count : 0);
+        return count + (this.xBLQ != null ? this.xBLQ.Count : 0) - (this.deletedRows != null ? this.deletedRows.Count : 0);
     }
 
     public virtual int getRealRowCount()
     {
-        return this.rowCount;
+        return this.xPKQ;
     }
 
     public virtual int getRealFetchedRowCount()
@@ -200,47 +202,47 @@ internal class ReportDataSet : zDgZ
 
     public void SetRecordInfos(zQuZ<z6gZ> info)
     {
-        this.recordInfos = info;
+        this.xFLQ = info;
     }
 
     public virtual void SetRecordInfo(int length, int pos)
     {
         z6gZ recordInfo = new z6gZ(pos, length);
-        if (this.recordInfos == null)
+        if (this.xFLQ == null)
         {
-            this.recordInfos = new zQuZ<z6gZ>();
+            this.xFLQ = new zQuZ<z6gZ>();
         }
 
-        this.recordInfos.@add(recordInfo);
+        this.xFLQ.@add(recordInfo);
     }
 
     public int GetRecordLength(int p)
     {
-        if (p >= this.rowCount)
+        if (p >= this.xPKQ)
         {
             return -1;
         }
 
-        z6gZ recordInfo = this.recordInfos.@get(p);
+        z6gZ recordInfo = this.xFLQ.@get(p);
         return recordInfo.GetLength();
     }
 
     public zSuZ GetRecordData(int p)
     {
-        if (p >= this.rowCount)
+        if (p >= this.xPKQ)
         {
             return null;
         }
 
-        if (p >= this.recordInfos.size() || p < 0)
+        if (p >= this.xFLQ.size() || p < 0)
         {
             return null;
         }
 
-        z6gZ recordInfo = this.recordInfos.@get(p);
+        z6gZ recordInfo = this.xFLQ.@get(p);
         int pos = recordInfo.X1tq();
         int len = recordInfo.GetLength();
-        zmhZ tmpIS = this.inputStream.CopyInput();
+        zmhZ tmpIS = this.xtLQ.CopyInput();
         zSuZ data;
         if (tmpIS != null)
         {
@@ -249,7 +251,7 @@ internal class ReportDataSet : zDgZ
         }
         else
         {
-            data = this.inputStream.GetBytes2Array(pos, len);
+            data = this.xtLQ.GetBytes2Array(pos, len);
         }
 
         return data;
@@ -260,12 +262,12 @@ internal class ReportDataSet : zDgZ
         if (this.dummyRecordInfos == null)
         {
             this.dummyRecordInfos = new zQuZ<z6gZ>();
-            if (zYuZ.equals(this.name, "OZParam"))
+            if (zYuZ.equals(this.xHLQ, "OZParam"))
             {
-                this.rowCount = 1;
+                this.xPKQ = 1;
             }
 
-            for (int i = 0; i < this.rowCount; i++)
+            for (int i = 0; i < this.xPKQ; i++)
             {
                 this.dummyRecordInfos.Add(new z6gZ());
             }
@@ -277,12 +279,12 @@ internal class ReportDataSet : zDgZ
 
     public void SetInputStream(zmhZ hcis)
     {
-        this.inputStream = hcis;
+        this.xtLQ = hcis;
     }
 
     public zmhZ GetInputStream()
     {
-        return this.inputStream;
+        return this.xtLQ;
     }
 
     public void SetRawDataSize(int size)
@@ -302,9 +304,9 @@ internal class ReportDataSet : zDgZ
     private int GetMaxRecordLength()
     {
         int max = -1;
-        for (int i = 0; i < this.rowCount; i++)
+        for (int i = 0; i < this.xPKQ; i++)
         {
-            z6gZ ri = this.recordInfos.@get(i);
+            z6gZ ri = this.xFLQ.@get(i);
             int len = ri.GetLength();
             if (len > max)
             {
@@ -318,17 +320,17 @@ internal class ReportDataSet : zDgZ
     private bool isSet;
     public zMgZ GetMetaSet()
     {
-        return this.metaSet;
+        return this.xKLQ;
     }
 
     public void SetMetaSet(zMgZ hcms)
     {
-        this.metaSet = hcms;
+        this.xKLQ = hcms;
     }
 
     public int CreateTmpl(common.io.CJDataOutputStream dos, int positionToWrite)
     {
-        if (this.inputStream == null || this.rowCount == 0)
+        if (this.xtLQ == null || this.xPKQ == 0)
         {
             return 0;
         }
@@ -342,11 +344,11 @@ internal class ReportDataSet : zDgZ
         zSuZ work = new zSuZ();
         work.setLength(maxSize);
         int size = 0;
-        for (int i = 0; i < this.rowCount; i++)
+        for (int i = 0; i < this.xPKQ; i++)
         {
-            z6gZ ri = this.recordInfos.@get(i);
-            this.inputStream.SetPos(ri.X1tq(), ri.GetLength());
-            int len = this.inputStream.read(work.XW6bq(), 0, ri.GetLength());
+            z6gZ ri = this.xFLQ.@get(i);
+            this.xtLQ.SetPos(ri.X1tq(), ri.GetLength());
+            int len = this.xtLQ.read(work.XW6bq(), 0, ri.GetLength());
             work.setPosition(0);
             dos.write(work, 0, len);
             size += len;
@@ -357,34 +359,34 @@ internal class ReportDataSet : zDgZ
 
     public virtual void Read(common.io.CJDataInputStream dis, int protocolType)
     {
-        this.name = dis.readUTF2();
-        if (this.metaSet == null)
+        this.xHLQ = dis.readUTF2();
+        if (this.xKLQ == null)
         {
-            this.metaSet = new zMgZ();
+            this.xKLQ = new zMgZ();
         }
 
-        this.metaSet.Read(dis, protocolType);
-        this.SetMetaSet(this.metaSet);
+        this.xKLQ.Read(dis, protocolType);
+        this.SetMetaSet(this.xKLQ);
         this.rawDataSize = dis.readInt();
-        this.rowCount = dis.readInt();
+        this.xPKQ = dis.readInt();
         dis.readUTF2();
         this.rawDataSize = dis.readInt();
-        if (this.recordInfos != null)
+        if (this.xFLQ != null)
         {
-            this.recordInfos.RemoveAll();
+            this.xFLQ.RemoveAll();
         }
         else
         {
-            this.recordInfos = new zQuZ<z6gZ>();
+            this.xFLQ = new zQuZ<z6gZ>();
         }
 
         z6gZ record;
         int i;
-        for (i = 0; i < this.rowCount; i++)
+        for (i = 0; i < this.xPKQ; i++)
         {
             record = new z6gZ();
             record.Read(dis);
-            this.recordInfos.@add(record);
+            this.xFLQ.@add(record);
         }
 
         zSuZ buffer = new zSuZ();
@@ -398,13 +400,13 @@ internal class ReportDataSet : zDgZ
 
     public virtual void Write(common.io.CJDataOutputStream dos)
     {
-        dos.writeUTF2(this.name);
-        this.metaSet.Write(dos);
+        dos.writeUTF2(this.xHLQ);
+        this.xKLQ.Write(dos);
         this.WriteHeader(dos);
-        int available = this.inputStream.available();
+        int available = this.xtLQ.available();
         dos.writeInt(available);
         this.WriteRecords(dos);
-        for (int i = 0; i < this.rowCount; i++)
+        for (int i = 0; i < this.xPKQ; i++)
         {
             zSuZ data = this.GetRecordData(i);
             if (data != null)
@@ -418,7 +420,7 @@ internal class ReportDataSet : zDgZ
     public void WriteHeader(common.io.CJDataOutputStream dos)
     {
         dos.writeInt(this.rawDataSize);
-        dos.writeInt(this.rowCount);
+        dos.writeInt(this.xPKQ);
         dos.writeUTF2("");
     }
 
@@ -426,17 +428,17 @@ internal class ReportDataSet : zDgZ
     {
         if (this.dummyRecordInfos == null)
         {
-            int size = this.recordInfos.size();
+            int size = this.xFLQ.size();
             for (int i = 0; i < size; i++)
             {
-                z6gZ record = this.recordInfos.@get(i);
+                z6gZ record = this.xFLQ.@get(i);
                 record.Write(dos);
             }
 
             return;
         }
 
-        for (int i = 0; i < this.rowCount; i++)
+        for (int i = 0; i < this.xPKQ; i++)
         {
             z6gZ record = this.dummyRecordInfos.GetAt(i);
             record.Write(dos);
@@ -494,21 +496,21 @@ internal class ReportDataSet : zDgZ
 
     public void SetThreadFault(bool v)
     {
-        this.threadFault = v;
+        this.xILQ = v;
     }
 
-    public bool IsThreadFault()
+    public bool Xdsq()
     {
-        return this.threadFault;
+        return this.xILQ;
     }
 
-    protected zgcZ exception;
+    protected zgcZ xJLQ;
     public void SetException(zgcZ v)
     {
-        this.exception = v;
+        this.xJLQ = v;
     }
 
-    public bool ResetCud()
+    public bool X4rq()
     {
         bool flag = this.cud_has_cud();
         this.ClearCud();
@@ -517,33 +519,33 @@ internal class ReportDataSet : zDgZ
 
     public void ClearCud()
     {
-        this.createdRows = null;
-        this.updatedRows = null;
+        this.xBLQ = null;
+        this.xCLQ = null;
         this.deletedRows = null;
     }
 
     public int conv(int i)
     {
         int cnt = i;
-        if (this.createdRows != null && !this.createdRows.IsEmpty())
+        if (this.xBLQ != null && !this.xBLQ.isEmpty())
         {
-            zavZ<int, zRgZ>.Entry ent = this.createdRows.findFirstKeyAfter(i);
+            zavZ<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
             if (ent == null)
             {
-                ent = this.createdRows.getMax();
+                ent = this.xBLQ.getMax();
             }
             else if (ent.getKey() != i)
             {
-                ent = this.createdRows.prevEntry(ent);
+                ent = this.xBLQ.prevEntry(ent);
             }
 
-            for (; ent != null; ent = this.createdRows.prevEntry(ent))
+            for (; ent != null; ent = this.xBLQ.prevEntry(ent))
             {
                 cnt--;
             }
         }
 
-        if (this.deletedRows != null && !this.deletedRows.IsEmpty())
+        if (this.deletedRows != null && !this.deletedRows.isEmpty())
         {
             zavZ<int, zQuZ<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(cnt);
             if (ent == null)
@@ -570,7 +572,7 @@ internal class ReportDataSet : zDgZ
     public int reverse_conv(int nRealIndex)
     {
         int n = nRealIndex;
-        if (this.deletedRows != null && !this.deletedRows.IsEmpty())
+        if (this.deletedRows != null && !this.deletedRows.isEmpty())
         {
             zavZ<int, zQuZ<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(nRealIndex);
             if (ent == null)
@@ -588,22 +590,22 @@ internal class ReportDataSet : zDgZ
             }
         }
 
-        if (this.createdRows != null && !this.createdRows.IsEmpty())
+        if (this.xBLQ != null && !this.xBLQ.isEmpty())
         {
-            zavZ<int, zRgZ>.Entry ent = this.createdRows.findFirstKeyAfter(n);
+            zavZ<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(n);
             if (ent == null)
             {
-                ent = this.createdRows.getMax();
+                ent = this.xBLQ.getMax();
             }
             else if (ent.getKey() != n)
             {
-                ent = this.createdRows.prevEntry(ent);
+                ent = this.xBLQ.prevEntry(ent);
             }
 
-            for (; ent != null; ent = this.createdRows.prevEntry(ent))
+            for (; ent != null; ent = this.xBLQ.prevEntry(ent))
             {
                 n++;
-                for (; this.createdRows.containsKey(n); n++)
+                for (; this.xBLQ.containsKey(n); n++)
                 {
                 }
             }
@@ -614,9 +616,9 @@ internal class ReportDataSet : zDgZ
 
     public int cud_conv(int i)
     {
-        if (this.createdRows != null && this.createdRows.containsKey(i))
+        if (this.xBLQ != null && this.xBLQ.containsKey(i))
         {
-            zRgZ tr = this.createdRows.@get(i);
+            zRgZ tr = this.xBLQ.@get(i);
             return -1 * tr.xYcQ;
         }
         else
@@ -628,15 +630,15 @@ internal class ReportDataSet : zDgZ
     public int cud_d(int i, zQuZ<zFgZ> v)
     {
         int nextId = 0;
-        if (this.createdRows != null && this.createdRows.containsKey(i))
+        if (this.xBLQ != null && this.xBLQ.containsKey(i))
         {
-            zavZ<int, zRgZ>.Entry ent = this.createdRows.findFirstKeyAfter(i);
-            for (; ent != null; ent = this.createdRows.prevEntry(ent))
+            zavZ<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
+            for (; ent != null; ent = this.xBLQ.prevEntry(ent))
             {
                 nextId--;
             }
 
-            this.createdRows.Remove(i);
+            this.xBLQ.Remove(i);
         }
         else
         {
@@ -646,9 +648,9 @@ internal class ReportDataSet : zDgZ
                 return 0;
             }
 
-            if (this.updatedRows != null && this.updatedRows.containsKey(nextId))
+            if (this.xCLQ != null && this.xCLQ.containsKey(nextId))
             {
-                this.updatedRows.Remove(nextId);
+                this.xCLQ.Remove(nextId);
             }
 
             if (this.deletedRows == null)
@@ -659,15 +661,15 @@ internal class ReportDataSet : zDgZ
             this.deletedRows.put(nextId, v);
         }
 
-        if (this.createdRows != null)
+        if (this.xBLQ != null)
         {
-            zavZ<int, zRgZ>.Entry ent = this.createdRows.findFirstKeyAfter(i);
+            zavZ<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
             for (; ent != null;)
             {
                 zavZ<int, zRgZ>.Entry e2 = ent;
-                ent = this.createdRows.nextEntry(ent);
-                this.createdRows.put(e2.getKey() - 1, e2.getValue());
-                this.createdRows.Remove(e2.getKey());
+                ent = this.xBLQ.nextEntry(ent);
+                this.xBLQ.put(e2.getKey() - 1, e2.getValue());
+                this.xBLQ.Remove(e2.getKey());
             }
         }
 
@@ -676,26 +678,26 @@ internal class ReportDataSet : zDgZ
 
     public bool cud_c(int i, zQuZ<zFgZ> v)
     {
-        if (this.createdRows == null)
+        if (this.xBLQ == null)
         {
-            this.createdRows = new TreeMapImpl<zRgZ>();
+            this.xBLQ = new TreeMapImpl<zRgZ>();
         }
 
-        zavZ<int, zRgZ>.Entry ent = this.createdRows.getMax();
+        zavZ<int, zRgZ>.Entry ent = this.xBLQ.getMax();
         for (; ent != null;)
         {
             zavZ<int, zRgZ>.Entry e2 = ent;
-            ent = this.createdRows.prevEntry(ent);
+            ent = this.xBLQ.prevEntry(ent);
             if (e2.getKey() < i)
             {
                 break;
             }
 
-            this.createdRows.put(e2.getKey() + 1, e2.getValue());
-            this.createdRows.Remove(e2.getKey());
+            this.xBLQ.put(e2.getKey() + 1, e2.getValue());
+            this.xBLQ.Remove(e2.getKey());
         }
 
-        this.createdRows.put(i, new zRgZ(0, v));
+        this.xBLQ.put(i, new zRgZ(0, v));
         return true;
     }
 
@@ -706,9 +708,9 @@ internal class ReportDataSet : zDgZ
             return false;
         }
 
-        if (this.updatedRows == null)
+        if (this.xCLQ == null)
         {
-            this.updatedRows = new TreeMapImpl<zQuZ<zQuZ<zFgZ>>>();
+            this.xCLQ = new TreeMapImpl<zQuZ<zQuZ<zFgZ>>>();
         }
 
         zQuZ<zQuZ<zFgZ>> fa = new zQuZ<zQuZ<zFgZ>>(2);
@@ -717,15 +719,15 @@ internal class ReportDataSet : zDgZ
         fa.@get(0).@set(col, v);
         fa.@set(1, new zQuZ<zFgZ>(s.length()));
         zyuZ.ArrayCopy<zFgZ>((System.Collections.Generic.List<zFgZ>)s, 0, (System.Collections.Generic.List<zFgZ>)fa.@get(1), 0, s.length());
-        this.updatedRows.put(nRealIndex, fa);
+        this.xCLQ.put(nRealIndex, fa);
         return true;
     }
 
     public int cud_c_sid(int i)
     {
-        if (this.createdRows != null && this.createdRows.containsKey(i))
+        if (this.xBLQ != null && this.xBLQ.containsKey(i))
         {
-            zRgZ tr = this.createdRows.@get(i);
+            zRgZ tr = this.xBLQ.@get(i);
             return tr.xYcQ;
         }
 
@@ -734,16 +736,16 @@ internal class ReportDataSet : zDgZ
 
     public bool HasInsertOrDelete()
     {
-        return this.createdRows != null && !this.createdRows.IsEmpty() || this.deletedRows != null && !this.deletedRows.IsEmpty();
+        return this.xBLQ != null && !this.xBLQ.isEmpty() || this.deletedRows != null && !this.deletedRows.isEmpty();
     }
 
     public bool cud_has_cud()
     {
-        if (this.createdRows == null || this.createdRows.IsEmpty())
+        if (this.xBLQ == null || this.xBLQ.isEmpty())
         {
-            if (this.updatedRows == null || this.updatedRows.IsEmpty())
+            if (this.xCLQ == null || this.xCLQ.isEmpty())
             {
-                return this.deletedRows != null && !this.deletedRows.IsEmpty();
+                return this.deletedRows != null && !this.deletedRows.isEmpty();
             }
         }
 
@@ -752,7 +754,7 @@ internal class ReportDataSet : zDgZ
 
     public int cud_get_mark(int i)
     {
-        if (this.createdRows != null && this.createdRows.containsKey(i))
+        if (this.xBLQ != null && this.xBLQ.containsKey(i))
         {
             return 1;
         }
@@ -763,7 +765,7 @@ internal class ReportDataSet : zDgZ
             return -1;
         }
 
-        if (this.updatedRows != null && this.updatedRows.containsKey(nRealIndex))
+        if (this.xCLQ != null && this.xCLQ.containsKey(nRealIndex))
         {
             return 2;
         }
@@ -786,14 +788,13 @@ internal class ReportDataSet : zDgZ
 
     public void writeChange(common.io.CJDataOutputStream outs, int version)
     {
-        if (this.createdRows != null)
+        if (this.xBLQ != null)
         {
-            outs.writeInt(this.createdRows.Count);
-            foreach (System.Collections.Generic.KeyValuePair<int, zRgZ> ent in this.createdRows)
+            outs.writeInt(this.xBLQ.Count);
+            foreach (int rowIndex in this.xBLQ.Keys)
             {
-                int rowIndex = ent.Key;
                 outs.writeInt(rowIndex);
-                zRgZ tr = ent.Value;
+                zRgZ tr = this.xBLQ.get(rowIndex);
                 outs.writeInt(tr.xYcQ);
                 outs.writeInt(tr.xhMQ.size());
                 for (int i = 0; i < tr.xhMQ.size(); i++)
@@ -808,14 +809,13 @@ internal class ReportDataSet : zDgZ
             outs.writeInt(0);
         }
 
-        if (this.updatedRows != null)
+        if (this.xCLQ != null)
         {
-            outs.writeInt(this.updatedRows.Count);
-            foreach (System.Collections.Generic.KeyValuePair<int, zQuZ<zQuZ<zFgZ>>> ent in this.updatedRows)
+            outs.writeInt(this.xCLQ.Count);
+            foreach (int rowIndex in this.xCLQ.Keys)
             {
-                int rowIndex = ent.Key;
                 outs.writeInt(rowIndex);
-                zQuZ<zQuZ<zFgZ>> upd = ent.Value;
+                zQuZ<zQuZ<zFgZ>> upd = this.xCLQ.get(rowIndex);
                 outs.writeInt(upd[0].size());
                 for (int i = 0; i < upd[0].size(); i++)
                 {
@@ -839,11 +839,10 @@ internal class ReportDataSet : zDgZ
         if (this.deletedRows != null)
         {
             outs.writeInt(this.deletedRows.Count);
-            foreach (System.Collections.Generic.KeyValuePair<int, zQuZ<zFgZ>> ent in this.deletedRows)
+            foreach (int rowIndex in this.deletedRows.Keys)
             {
-                int rowIndex = ent.Key;
                 outs.writeInt(rowIndex);
-                zQuZ<zFgZ> orig = ent.Value;
+                zQuZ<zFgZ> orig = this.deletedRows.get(rowIndex);
                 outs.writeInt(orig.size());
                 for (int i = 0; i < orig.size(); i++)
                 {
@@ -867,7 +866,7 @@ internal class ReportDataSet : zDgZ
         int tmpI, tmpJ;
         if (tmpCnt > 0)
         {
-            this.createdRows = new TreeMapImpl<zRgZ>();
+            this.xBLQ = new TreeMapImpl<zRgZ>();
             for (tmpI = 0; tmpI < tmpCnt; tmpI++)
             {
                 rowIndex = ins.readInt();
@@ -880,14 +879,14 @@ internal class ReportDataSet : zDgZ
                     fs.@add(input);
                 }
 
-                this.createdRows.put(rowIndex, new zRgZ(cId, fs));
+                this.xBLQ.put(rowIndex, new zRgZ(cId, fs));
             }
         }
 
         tmpCnt = ins.readInt();
         if (tmpCnt > 0)
         {
-            this.updatedRows = new TreeMapImpl<zQuZ<zQuZ<zFgZ>>>();
+            this.xCLQ = new TreeMapImpl<zQuZ<zQuZ<zFgZ>>>();
             for (tmpI = 0; tmpI < tmpCnt; tmpI++)
             {
                 rowIndex = ins.readInt();
@@ -908,7 +907,7 @@ internal class ReportDataSet : zDgZ
                     fa[1].@add(input);
                 }
 
-                this.updatedRows.put(rowIndex, fa);
+                this.xCLQ.put(rowIndex, fa);
             }
         }
 

@@ -1,3 +1,4 @@
+global using zUjZ = Shape3D;
 class Shape3D : zqjZ, zkkZ {
   protected double[] vertices;
   protected double[] projected;
@@ -10,6 +11,15 @@ class Shape3D : zqjZ, zkkZ {
   private bool isTransformed;
   private znkZ matrix;
   protected zYkZ data;
+  // The names the chart piece classes (zWjZ, zdkZ, zfkZ, zVjZ) use for the same state.
+  protected double[] xtobQ => vertices;
+  protected double[] xuobQ => projected;
+  protected int xxobQ => vertexCount;
+  protected bool xyobQ { get => visible; set => visible = value; }
+  protected int xzobQ => labelPos;
+  protected bool xAobQ => reversePos;
+  protected zajZ[] xkQ => polygon;
+  public int xZ3Q => shapeColor;
 
   public Shape3D(zYkZ t, int maxPoint, z5lZ p):base(p) {
     // The buffer stores three doubles per point, so maxPoint points need maxPoint * 3 slots;
@@ -113,6 +123,10 @@ class Shape3D : zqjZ, zkkZ {
     // matrix.
     isTransformed = false;
     paintCheck();
+  }
+
+  public void XAIq() {
+    Transform();
   }
 
   public void Transform() {

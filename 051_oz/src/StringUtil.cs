@@ -7,7 +7,7 @@ using System.Text;
 /// <summary>
 /// String splitting and joining helpers
 /// </summary>
-internal class StringUtil {
+internal partial class StringUtil {
 
     #region Constructors
 

@@ -1,3 +1,8 @@
+// The engine's files name the report's data set summary zmmZ, a data set entry zhmZ and a
+// maximum-row entry z7gZ.
+global using zmmZ = DataSetSummary;
+global using zhmZ = DataSetItem;
+global using z7gZ = DataSetMaxRow;
 using common.io;
 using System;
 
@@ -5,20 +10,20 @@ using System;
 /// Data sources and data sets of a report, keyed by name, plus a separate name list.
 /// </summary>
 internal class DataSetSummary{
-    public z1uZ<string, zXhZ> dataSourceMap;
-    public z1uZ<string, DataSetItem> dataSetMap;
+    public z1uZ<string, zXhZ> xCMbQ;
+    public z1uZ<string, DataSetItem> xDMbQ;
     /// <summary>
-    /// dataSetMap 에서 이름만으로 찾기가 귀찮아서 따로 모음
+    /// xDMbQ 에서 이름만으로 찾기가 귀찮아서 따로 모음
     /// </summary>
-    public zQuZ<string> dataSetNames;
+    public zQuZ<string> xbNbQ;
 
     /// <summary>
     /// 생성자
     /// </summary>
     public DataSetSummary() {
-        this.dataSourceMap = new z1uZ<string, zXhZ>();
-        this.dataSetMap = new z1uZ<string, DataSetItem> ();
-        this.dataSetNames = new zQuZ<string>();
+        this.xCMbQ = new z1uZ<string, zXhZ>();
+        this.xDMbQ = new z1uZ<string, DataSetItem> ();
+        this.xbNbQ = new zQuZ<string>();
     }
 
     /// <summary>
@@ -26,12 +31,12 @@ internal class DataSetSummary{
     /// out.
     /// </summary>
     public void GetDataSetMaxRows(zQuZ<DataSetMaxRow> maxRowList) {
-        if (this.dataSetMap != null) {
+        if (this.xDMbQ != null) {
             DataSetItem e = null;
-            foreach (string key1 in this.dataSetMap.Keys) {
-                e = dataSetMap.@get(key1);
+            foreach (string key1 in this.xDMbQ.Keys) {
+                e = xDMbQ.@get(key1);
                 if (e != null) {
-                    int nMaxRow = zyuZ._ttoi(e.GetMaxRow());
+                    int nMaxRow = zyuZ._ttoi(e.Xv3q());
                     if (nMaxRow > 0) {
                         DataSetMaxRow maxRow = new DataSetMaxRow(nMaxRow, e.getName());
                         maxRowList.push(maxRow);
@@ -45,12 +50,12 @@ internal class DataSetSummary{
     /// Adds the map key, which may differ from the set's NAME attribute.
     /// </summary>
     public void GetNotExportablesets(zQuZ<string> notExportablesets) {
-        if (this.dataSetMap != null) {
+        if (this.xDMbQ != null) {
             DataSetItem e = null;
-            foreach (string key1 in this.dataSetMap.Keys) {
-                e = dataSetMap.@get(key1);
+            foreach (string key1 in this.xDMbQ.Keys) {
+                e = xDMbQ.@get(key1);
                 if (e != null) {
-                    if (e.IsExportable() == false)
+                    if (e.Xw3q() == false)
                         notExportablesets.Add(key1);
                 }
             }
@@ -88,19 +93,19 @@ internal class DataSetItem {
         return this.name;
     }
 
-    public bool IsUsed() {
+    public bool Xx3q() {
         return this.used;
     }
 
-    public bool IsExportable() {
+    public bool Xw3q() {
         return this.exportable;
     }
 
-    public string GetMaxRow() {
+    public string Xv3q() {
         return this.maxRow;
     }
 
-    public zQuZ<zFgZ> GetFields() {
+    public zQuZ<zFgZ> Xu3q() {
         return this.fields;
     }
 

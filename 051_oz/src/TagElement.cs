@@ -1,3 +1,4 @@
+global using zCzZ = TagElement;
 using System;
 using System.Collections;
 
@@ -172,6 +173,27 @@ class TagElement : zDzZ
             s += zYuZ.toString(m_childlist.get(i));
         }
         return s;
+    }
+
+    // The names the markup parser and the HTML drawing use for the same members.
+    public z1uZ<String, String> XVncq()
+    {
+        return GetAttributes();
+    }
+
+    public zQuZ<Object> XWncq()
+    {
+        return GetChildList();
+    }
+
+    public String XXncq()
+    {
+        return GetElementName();
+    }
+
+    protected String X2ncq()
+    {
+        return ToBodyString();
     }
 
     /// <summary>

@@ -1,3 +1,4 @@
+global using zYkZ = ChartDataPoint;
 // The engine's files name the chart pivot position ChartPosition zGkZ.
 global using zGkZ = ChartPosition;
 using System.Collections.Generic;
@@ -36,6 +37,11 @@ using common.io;
 
 
         public bool applyFormat;
+
+        // The names the chart pieces use for the same fields.
+        public bool xYqbQ { get => hasElement; set => hasElement = value; }
+        public zgnZ xZqbQ { get => element; set => element = value; }
+        public bool x1qbQ => applyFormat;
 	
         /// <summary>
         /// Copies share the same position objects as the source. The script caption and element are

@@ -1,3 +1,5 @@
+// The engine's files name this component (type 42) z2mZ.
+global using z2mZ = T_Component;
 /// <summary>
 /// Component with a binding mode, gaps, header positions and page heights; its heights come from
 /// the base type unless the bind type is I_USER_HEIGHT.
@@ -31,6 +33,15 @@ internal class T_Component : z3mZ, zVlZ {
 	 * bug 10996
 	 */
 	public bool has_large_bundle;
+
+	/// <summary>
+	/// Layout state set by the report while it places this component's regions: the space left to
+	/// the right edge, the right edge and the top reached, and the stretch flag.
+	/// </summary>
+	public double xxTbQ;
+	public double xyTbQ;
+	public double xzTbQ;
+	public bool xCTbQ;
 
 	public T_Component(zbmZ p) : base(p) {
 		setType(42);
@@ -89,7 +100,7 @@ internal class T_Component : z3mZ, zVlZ {
 	public void setFixedPosition(bool b) {
 		fixed_position = b;
 	}
-	public bool isFixedPosition() {
+	public bool XCMq() {
 		return fixed_position;
 	}
 

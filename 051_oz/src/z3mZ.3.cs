@@ -842,7 +842,7 @@ internal partial class z3mZ : zbmZ
 						bool tempoSetBeforeop2 = xPTbQ;
 						this.setBasicExpander2(pfExpander);
 						xPTbQ = tempoSetBeforeop2;
-						this.XYibq();
+						this.nextPage();
 						this.setBasicExpander(phExpander, pfExpander);
 						xPTbQ = true;
 						xSTbQ = true;
@@ -924,7 +924,7 @@ internal partial class z3mZ : zbmZ
 							bool tempoSetBeforeop2 = xPTbQ;
 							this.setBasicExpander2(pfExpander);
 							xPTbQ = tempoSetBeforeop2;
-							this.XYibq();
+							this.nextPage();
 							this.setBasicExpander(phExpander, pfExpander);
 							xPTbQ = true;
 							xSTbQ = true;

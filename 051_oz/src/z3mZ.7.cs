@@ -19,7 +19,7 @@ internal partial class z3mZ : zbmZ
 		xvUbQ.setLeft(leftMargin + mainTitle.getWidth());
 		Xjibq();
 		if (count.GetAt(xJTbQ) == 0) {
-			XYibq();
+			nextPage();
 		}
 
 		for (int i = 0; i < ct.Xj1q(); i++) {
@@ -199,7 +199,7 @@ internal partial class z3mZ : zbmZ
 
 /// <summary>
 /// Prints the column title row across column pages. number counts the columns left on the current
-/// column page; at zero, XYibq moves to the next page and the count is reloaded from count.
+/// column page; at zero, nextPage moves to the next page and the count is reloaded from count.
 /// </summary>
 private void setHorizontalTitle(zcmZ ct, z2uZ count) {
 		//set Title
@@ -214,7 +214,7 @@ private void setHorizontalTitle(zcmZ ct, z2uZ count) {
 			if (ct.getTFlag(6)) {
 				for (int k = 0; k < ct.getSubColNum(i); k++) {
 					if (number == 0) {
-						XYibq();
+						nextPage();
 						number = count.GetAt(xJTbQ);
 						// On fixed-title layouts each new column page starts after the row title
 						// width taken from Xk1q.
@@ -241,7 +241,7 @@ private void setHorizontalTitle(zcmZ ct, z2uZ count) {
 				}
 				if (ct.hasSummary(3) > 0) {
 					if (number == 0) {
-						XYibq();
+						nextPage();
 						number = count.GetAt(xJTbQ);
 						if (ct.XB1q()) {
 							xvUbQ.setLeft(
@@ -265,7 +265,7 @@ private void setHorizontalTitle(zcmZ ct, z2uZ count) {
 				}
 			} else {
 				if (number == 0) {
-					XYibq();
+					nextPage();
 					number = count.GetAt(xJTbQ);
 					if (ct.XB1q()) {
 						xvUbQ.setLeft(
@@ -293,7 +293,7 @@ private void setHorizontalTitle(zcmZ ct, z2uZ count) {
 
 		if (ct.hasSummary(2) > 0) {
 			if (number == 0) {
-				XYibq();
+				nextPage();
 				number = count.GetAt(xJTbQ);
 				if (ct.XB1q()) {
 					xvUbQ.setLeft(xvUbQ.getLeft() + ct.Xk1q().getWidth());
@@ -331,7 +331,7 @@ private bool setRowTitle(double margin, zdnZ tmpTitle,
 		if (fixedTitle) {
 			xaUbQ.addComponent(tmpTitle);
 			for (int i = (xJTbQ + 1); i < xITbQ; i++) {
-				XYibq();
+				nextPage();
 				newTitle = (zdnZ)tmpTitle.copyMe();
 				newTitle.setLeft(
 						xvUbQ.getLeft() + margin);
@@ -341,7 +341,7 @@ private bool setRowTitle(double margin, zdnZ tmpTitle,
 			// When the starting page was 1, Xjibq alone does not restore it, so XYibq moves
 			// forward once more.
 			if (count == 1) {
-				XYibq();
+				nextPage();
 			}
 			xvUbQ.setLeft(left);
 		} else {
@@ -364,7 +364,7 @@ private bool setVerticalTitle(double margin, zenZ tmpTitle,
 		if (fixedTitle) {
 			xaUbQ.addComponent(tmpTitle);
 			for (int i = (xJTbQ + 1); i < xITbQ; i++) {
-				XYibq();
+				nextPage();
 				newTitle = (zenZ)tmpTitle.copyMe();
 				newTitle.setLeft(
 						xvUbQ.getLeft() + margin);
@@ -372,7 +372,7 @@ private bool setVerticalTitle(double margin, zenZ tmpTitle,
 			}
 			Xjibq();
 			if (count == 1) {
-				XYibq();
+				nextPage();
 			}
 			xvUbQ.setLeft(left);
 		} else {
@@ -461,7 +461,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, z2uZ count) {
 			if (ct.getTFlag(6)) {
 				for (int k = 0; k < ct.getSubColNum(i); k++) {
 					if (number == 0) {
-						XYibq();
+						nextPage();
 						number = count.GetAt(xJTbQ);
 						if (ct.XB1q()) {
 							xvUbQ.setLeft(
@@ -513,7 +513,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, z2uZ count) {
 				}
 				if (ct.getTFlag(7)) {
 					if (number == 0) {
-						XYibq();
+						nextPage();
 						number = count.GetAt(xJTbQ);
 						if (ct.XB1q()) {
 							xvUbQ.setLeft(
@@ -585,7 +585,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, z2uZ count) {
 				}
 			} else {
 				if (number == 0) {
-					XYibq();
+					nextPage();
 					number = count.GetAt(xJTbQ);
 					if (ct.XB1q()) {
 						xvUbQ.setLeft(
@@ -645,7 +645,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, z2uZ count) {
 			}
 
 			if (number == 0) {
-				XYibq();
+				nextPage();
 				number = count.GetAt(xJTbQ);
 				if (ct.XB1q()) {
 					xvUbQ.setLeft(
@@ -773,7 +773,7 @@ private bool summarySubRow(zcmZ ct, int mainRow, z2uZ count) {
 			if (ct.getTFlag(6)) {
 				for (int k = 0; k < ct.getSubColNum(i); k++) {
 					if (number == 0) {
-						XYibq();
+						nextPage();
 						number = count.GetAt(xJTbQ);
 						if (ct.XB1q()) {
 							xvUbQ.setLeft(
@@ -864,7 +864,7 @@ private bool summarySubRow(zcmZ ct, int mainRow, z2uZ count) {
 					searchKey.@add(dataKey.getKey(2)/*MS*/, 2);
 
 					if (number == 0) {
-						XYibq();
+						nextPage();
 						number = count.GetAt(xJTbQ);
 						if (ct.XB1q()) {
 							xvUbQ.setLeft(
@@ -942,7 +942,7 @@ private bool summarySubRow(zcmZ ct, int mainRow, z2uZ count) {
 				}
 			} else {
 				if (number == 0) {
-					XYibq();
+					nextPage();
 					number = count.GetAt(xJTbQ);
 					if (ct.XB1q()) {
 						xvUbQ.setLeft(
@@ -1028,7 +1028,7 @@ private bool summarySubRow(zcmZ ct, int mainRow, z2uZ count) {
 			searchKey.@add(dataKey.getKey(0)/*SB*/, 0);
 
 			if (number == 0) {
-				XYibq();
+				nextPage();
 				number = count.GetAt(xJTbQ);
 				if (ct.XB1q()) {
 					xvUbQ.setLeft(

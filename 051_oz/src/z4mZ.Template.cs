@@ -3,11 +3,59 @@ global using OZCReportTemplate = z4mZ;
 global using ReportTemplate = z4mZ;
 
 /// <summary>
-/// The report template as the viewer names it.
+/// The report template as the viewer names its state and getters.
 /// </summary>
 internal partial class z4mZ
 {
+    /// <summary>
+    /// Drawing compatibility bits set from the viewer's compatibility option (1 spacing, 2 word
+    /// wrap, 4 minus sign format, 8 underline, 16 HTML labels, ...).
+    /// </summary>
+    public int m_nVersionFlags
+    {
+        get { return xxWbQ; }
+        set { xxWbQ = value; }
+    }
+
+    /// <summary>
+    /// Input component compatibility bits (1 input rendering, 4 combo box type, 8 toolbar
+    /// buttons, 512 flat buttons, ...).
+    /// </summary>
+    public int m_nInputFlags
+    {
+        get { return xyWbQ; }
+        set { xyWbQ = value; }
+    }
+
+    public int m_nFunctionButtonDisplayType
+    {
+        get { return xPWbQ; }
+        set { xPWbQ = value; }
+    }
+
+    public z6AZ m_pInputValues_JSON
+    {
+        get { return xZWbQ; }
+        set { xZWbQ = value; }
+    }
+
+    public z6AZ m_pInputValues_JSON_m3
+    {
+        get { return x1WbQ; }
+        set { x1WbQ = value; }
+    }
+
+    public zFyZ m_pFontSystem
+    {
+        get { return xQWbQ; }
+    }
+
     public oz.viewer.doc.OZCViewerReportDoc GetReportDoc()
+    {
+        return Xwkbq();
+    }
+
+    public oz.viewer.doc.OZCViewerReportDoc GetViewerDoc()
     {
         return Xwkbq();
     }
@@ -15,5 +63,93 @@ internal partial class z4mZ
     public oz.viewer.doc.OZCViewerReportDoc GetDocument()
     {
         return Xwkbq();
+    }
+
+    public oz.viewer.report.OZCViewerReportInformation GetReportInformation()
+    {
+        return Xukbq();
+    }
+
+    public oz.viewer.report.OZCViewerReportInformation GetReportInfo()
+    {
+        return Xukbq();
+    }
+
+    /// <summary>
+    /// The template's reports (its components).
+    /// </summary>
+    public zQuZ<z9lZ> getComponentAll()
+    {
+        return X5Zq();
+    }
+
+    public zQuZ<z9lZ> GetReports()
+    {
+        return X5Zq();
+    }
+
+    public zahZ GetFormParams()
+    {
+        return Xykbq();
+    }
+
+    public string GetName()
+    {
+        return getName();
+    }
+
+    public bool IsAntialiasing()
+    {
+        return Xplbq();
+    }
+
+    public bool getAntialiasing()
+    {
+        return Xplbq();
+    }
+
+    public int GetScreenTool()
+    {
+        return Xflbq();
+    }
+
+    public bool IsMainScreen()
+    {
+        return Xwlbq();
+    }
+
+    public long GetTodayTime()
+    {
+        return Xjlbq();
+    }
+
+    public string GetCreatorName()
+    {
+        return Xdlbq();
+    }
+
+    public string GetCreatorID()
+    {
+        return Xclbq();
+    }
+
+    public bool IsLargeBundle()
+    {
+        return Xvlbq();
+    }
+
+    public int GetReportType()
+    {
+        return X8kbq();
+    }
+
+    public oz.client.util.OZInputHistoryRevision GetLatestInputHistoryRevision()
+    {
+        return XMkbq();
+    }
+
+    public oz.client.util.OZInputHistoryRevision GetInputHistoryRevision()
+    {
+        return XMkbq();
     }
 }

@@ -80,11 +80,11 @@ class z6pZ
 		Group.AddChild(OPT);
 		Group.AddChild(new z5oZ(0, 4));
 		// The drawing group is written in continuation mode, because the container can exceed a
-		// single record's size limit. XbDbq then ends that mode.
+		// single record's size limit. EndCONTINUEWrite then ends that mode.
 		Stream.BeginCONTINUEWrite(zNpZ.xHecQ);
 		Stream.WriteHeader(zNpZ.xNfcQ, Group.Size());
 		Group.Write(Stream);
-		Stream.XbDbq();
+		Stream.EndCONTINUEWrite();
 		Group = null;
 	}
 
@@ -557,7 +557,7 @@ class z6pZ
 				// The record length is only known after all the names are written. A header with
 				// length 0 is written first, its position is remembered, and at the end it is
 				// rewritten with the real total before seeking back to the end.
-				int SBMPos = writer.XjDbq();
+				int SBMPos = writer.getPosition();
 				writer.WriteHeader(zNpZ.xngcQ, 0);
 				writer.recordWord(Externs.getSupBooks(i).XIDbq().size());
 				writer.recordWord(St.Length);
@@ -656,7 +656,7 @@ class z6pZ
 				// Stores where this record's body will begin, the current position plus the header
 				// size, so WriteSheetHeader can later seek back and fill in the sheet's start
 				// offset. The record is written with a placeholder position of 0 for now.
-				workbook.XBxbq().getItems(i).setBOUNDSHEETFilePos(writer.XjDbq() + z9pZ.XJzbq());
+				workbook.XBxbq().getItems(i).setBOUNDSHEETFilePos(writer.getPosition() + z9pZ.XJzbq());
 				SunBound.xbtcQ = 0;
 				SunBound.xZ9bQ = 512;
 				SunBound.xdacQ = Buf.Length - 1;
@@ -675,7 +675,7 @@ class z6pZ
 			{
 				byte[] Buf = workbook.XQBbq().getItems(i).XMxbq();
 				SunBound = new zhqZ();
-				workbook.XQBbq().getItems(i).setBOUNDSHEETFilePos(writer.XjDbq() + z9pZ.XJzbq());
+				workbook.XQBbq().getItems(i).setBOUNDSHEETFilePos(writer.getPosition() + z9pZ.XJzbq());
 				SunBound.xbtcQ = 0;
 				SunBound.xZ9bQ = 0;
 				SunBound.xdacQ = Buf.Length - 1;
@@ -1455,7 +1455,7 @@ class z6pZ
 	/// </summary>
 	protected void WriteSheetHeader()
 	{
-		int SheetStart = writer.XjDbq();
+		int SheetStart = writer.getPosition();
 		// Jumps back to the stored slot, overwrites it with the sheet's start offset, then returns
 		// to the end of the stream with Seek(0, 2) so later records are appended rather than
 		// overwriting earlier data.

@@ -40,6 +40,10 @@ internal class z9lZ
     /// fresh layout regardless of cached sizes.</summary>
     public const int xfEbQ = 0xFFFF;
     public const int xkEbQ = 0x10000;
+    /// <summary>Single flag bits 10 and 11: a page's radio-input and add-to-page-event flags, and
+    /// bit 11 of the template's input flags (IgnoreTextoutVertMargin).</summary>
+    public const int xLEbQ = 0x400;
+    public const int xMEbQ = 0x800;
 
     /// <summary>Multi-screen flags: 16 and 32 show on the main and sub screen, 1/256 and 2/512
     /// enable input there. With none of a group's bits set, every screen is allowed.</summary>

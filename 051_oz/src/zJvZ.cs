@@ -176,12 +176,12 @@ internal class zJvZ : zGxZ
                 }
                 break;
             case 'e':
-                // Not in the header list. It converts the Xuibq() pixel count to units and rounds
+                // Not in the header list. It converts the getRemainingHeight() pixel count to units and rounds
                 // it; Math.Round rounds halves to even, so 2.5 gives 2. With no XPCq() the result
                 // is 0.
                 if (zYuZ.equals(v2, "empty_space")) {
                     if (xgbQ.xzcbQ.XPCq() != null) {
-                        xgbQ.xn8cQ.push(new zvxZ(System.Math.Round(xgbQ.xmjbQ.ConvertPixelToUnit(xgbQ.xzcbQ.XPCq().Xuibq()))));
+                        xgbQ.xn8cQ.push(new zvxZ(System.Math.Round(xgbQ.xmjbQ.ConvertPixelToUnit(xgbQ.xzcbQ.XPCq().getRemainingHeight()))));
                     } else {
                         xgbQ.xn8cQ.push(new zvxZ(0));
                     }

@@ -1,3 +1,4 @@
+global using OZWindow = zLBZ;
 global using UIComponent = zLBZ;
 global using UIControlHandlerSWT = zLBZ;
 global using JComponent = zLBZ;

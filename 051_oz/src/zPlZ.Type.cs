@@ -2,7 +2,7 @@
 /// A text label of a chart (axis labels, titles, data values, legend items), placed and drawn by
 /// the chart's layout.
 /// </summary>
-internal interface zPlZ
+internal interface zPlZ : zikZ
 {
     double getLeft();
     double getTop();

@@ -221,7 +221,7 @@ internal class zPpZ : IDisposable
 		//Write CONTINUE
 		Stream.WriteHeader(zNpZ.x5ecQ, 0);
 		//Record new header point
-		context.xJucQ = Stream.XjDbq() - 2;
+		context.xJucQ = Stream.getPosition() - 2;
 		//Full length available again
 		context.xKucQ = x7kcQ;
 	}
@@ -424,7 +424,7 @@ internal class zPpZ : IDisposable
 			zRqZ context = new zRqZ();
 			context.xKucQ = x7kcQ;
 			Stream.WriteHeader(zNpZ.xkgcQ, 0);
-			context.xJucQ = Stream.XjDbq() - 2;
+			context.xJucQ = Stream.getPosition() - 2;
 			Stream.recordUInt(x6kcQ);
 			context.xKucQ -= z3pZ.xvscQ;
 			Stream.recordUInt(x3kcQ.size());

@@ -1,3 +1,4 @@
+using zBnZ = OZWPFViewer_Lib.OzUser;
 using System;
 using OZWPFViewer.viewer;
 
@@ -324,7 +325,7 @@ public zSmZ(zSmZ comp,zbmZ p):base(comp,p){
 
         if(Xtcbq()==5 && comp.x2RbQ!=null){
             zBnZ tcu=new zBnZ();
-            tcu.loadUserClass(xmjbQ.XUkbq(),xmjbQ.XmFq(),XHcbq(),xmjbQ.xQibQ,((zBnZ)comp.x2RbQ).xE2bQ);
+            tcu.loadUserClass(xmjbQ.XUkbq(),xmjbQ.XmFq(),XHcbq(),xmjbQ.xQibQ,((zBnZ)comp.x2RbQ).m_userObject);
             x2RbQ=tcu;
         }else{
         x2RbQ=null;

@@ -1,3 +1,4 @@
+global using zSlZ = zTmZ;
 using System;
 using common.io;
 
@@ -263,7 +264,7 @@ internal class zTmZ : z9lZ, ILabel
     public void setHorzAlign(int i) { xmKbQ = xmKbQ.PutInt(xiFbQ, i); }
     public int getHorzAlign() { return xmKbQ.GetInt(xiFbQ); }
     public void setVertAlign(int i) { xmKbQ = xmKbQ.PutInt(xjFbQ, i); }
-    public int getVertAlign() { return xmKbQ.GetInt(xjFbQ); }
+    public virtual int getVertAlign() { return xmKbQ.GetInt(xjFbQ); }
     public void setWordWrap(bool b) { xmKbQ = xmKbQ.PutBool(xsFbQ, b); }
     public virtual bool isWordWrap() { return xmKbQ.GetBool(xsFbQ); }
     public void setWordWrapType(int i) { xmKbQ = xmKbQ.PutInt(xuFbQ, i); }

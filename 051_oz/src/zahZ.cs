@@ -175,4 +175,9 @@ class ParameterPair {
 		get { return name; }
 		set { name = value; }
 	}
+
+	public string xzhQ {
+		get { return value; }
+		set { this.value = value; }
+	}
 }

@@ -1,3 +1,4 @@
+using zDlZ = SubNameGroup;
 using common.io;
 using Xceed.Wpf.Toolkit;
 using oz.client.util;
@@ -713,7 +714,7 @@ internal class zcmZ : zbmZ
 
     public int getSubRowNum(int position)
     {
-        return mainRows[position].XFJq();
+        return mainRows[position].getNum();
     }
 
     public string getSubRowName(int mainPos, int subPos)
@@ -870,7 +871,7 @@ internal class zcmZ : zbmZ
 
     public int getSubColNum(int position)
     {
-        return mainCols[position].XFJq();
+        return mainCols[position].getNum();
     }
 
     public string getSubColName(int mainPos, int subPos)

@@ -1,3 +1,4 @@
+global using TextFieldItem = zdCZ;
 global using JTextField = zdCZ;
 using System.Text.RegularExpressions;
 using System.Windows.Controls;

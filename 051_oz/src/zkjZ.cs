@@ -1311,7 +1311,7 @@ internal class zkjZ
 					{
 						return false;
 					}
-					zQuZ<string> fileList = new zQuZ<string>();
+					CArrayTemplate<string> fileList = new CArrayTemplate<string>();
 					ozpInfo.GetFileList(fileList);
 					int count = fileList.GetCount();
 					for (int i = 0; i < count; i++)

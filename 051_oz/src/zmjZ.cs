@@ -1,3 +1,8 @@
+global using zmjZ = OZURLInfo;
+global using zCmZ = OZTextBoxComponent;
+using zElZ = BarcodeScanFilterComp;
+using zIlZ = NFCScanFilterShape;
+using zJlZ = NumberFilterShape;
 using System;
 using System.Text;
 using oz.client.util;
@@ -40,6 +45,25 @@ internal class OZURLInfo
     public string strWebServerRoot;
 
     public string strAdditionalPath;
+
+    // The names the repository agent and the exporters use for the same fields.
+    public string xwlbQ { get => strFrom; set => strFrom = value; }
+    public string xxlbQ { get => strUserID; set => strUserID = value; }
+    public string xylbQ { get => strPassword; set => strPassword = value; }
+    public string xzlbQ { get => strServerIP; set => strServerIP = value; }
+    public int xAlbQ { get => nPort; set => nPort = value; }
+    public string xBlbQ { get => strURL; set => strURL = value; }
+    public string xClbQ { get => strOZPFilePath; set => strOZPFilePath = value; }
+    public string xDlbQ { get => strCategory; set => strCategory = value; }
+    public string xElbQ { get => strItemName; set => strItemName = value; }
+    public string xFlbQ { get => strLocalRoot; set => strLocalRoot = value; }
+    public string xGlbQ { get => strWebServerRoot; set => strWebServerRoot = value; }
+    public string xHlbQ { get => strAdditionalPath; set => strAdditionalPath = value; }
+
+    public string XNFq()
+    {
+        return GetItemPath();
+    }
 
     public OZURLInfo()
 		: this(null)
@@ -319,7 +343,7 @@ internal class OZTextBoxComponent : zUmZ
 		m_textFilter = comp.m_textFilter;
 		m_barcodeFilter = comp.m_barcodeFilter;
 		m_nfcFilter = comp.m_nfcFilter;
-		if (G.IsEmpty(getCaption()))
+		if (zyuZ.IsEmpty(getCaption()))
 		{
 			addCSSState(1);
 		}
@@ -487,7 +511,7 @@ internal class OZTextBoxComponent : zUmZ
 		}
 		// CSS state 1 marks an empty caption. It is recomputed after loading so styling matches
 		// the loaded text.
-		if (G.IsEmpty(getCaption()))
+		if (zyuZ.IsEmpty(getCaption()))
 		{
 			addCSSState(1);
 		}
@@ -495,6 +519,42 @@ internal class OZTextBoxComponent : zUmZ
 		{
 			removeCSSState(1);
 		}
+	}
+
+    // The names the text box's screen control and the exporters use for the same settings.
+    public bool XG8q()
+	{
+		return isMultiLine();
+	}
+
+    public int XF8q()
+	{
+		return getMaxLength();
+	}
+
+    public int XE8q()
+	{
+		return getKeyBoardType();
+	}
+
+    public int XC9q()
+	{
+		return getReturnKeyType();
+	}
+
+    public zNlZ XD9q()
+	{
+		return getTextFilter();
+	}
+
+    public int XF9q()
+	{
+		return getTextInputMode();
+	}
+
+    public bool XG9q()
+	{
+		return isShowPasswordChar();
 	}
 
     public override bool isPrintOnly()
@@ -695,7 +755,7 @@ internal class OZTextBoxComponent : zUmZ
 			{
 				// Without the Xulbq frame mode, a fixed 0.4-wide black frame is drawn.
 				double num2 = 0.4;
-				pDC.paintSolidFrame(1, x, y, xQrQ, xRrQ, num2, num2, num2, num2, G.RGB(0, 0, 0));
+				pDC.paintSolidFrame(1, x, y, xQrQ, xRrQ, num2, num2, num2, num2, zyuZ.RGB(0, 0, 0));
 			}
 		}
 	}
@@ -762,7 +822,7 @@ internal class OZTextBoxComponent : zUmZ
     public override void setCaption_internal(string s)
 	{
 		base.setCaption_internal(s);
-		if (G.IsEmpty(getCaption()))
+		if (zyuZ.IsEmpty(getCaption()))
 		{
 			addCSSState(1);
 		}
@@ -1125,10 +1185,10 @@ internal class OZTextBoxComponent : zUmZ
 		if (xmKbQ.ContainKey(xgIbQ))
 		{
 			string text = xmKbQ.GetString(xgIbQ);
-			if (!G.IsEmpty(text))
+			if (!zyuZ.IsEmpty(text))
 			{
 				object retOutObj = _InvokeEventWithIsMain(text, xgIbQ, bMain);
-				result = G.ChangeType_Bool(null, retOutObj, true);
+				result = zyuZ.ChangeType_Bool(null, retOutObj, true);
 			}
 		}
 		CallOZEFormInputEventCommand("OnKeyReturn", bMain);

@@ -292,7 +292,7 @@ class zrnZ : zXBZ, zpnZ
     {
         if (this.x51bQ is zcCZ)
         {
-            return ((zcCZ)x51bQ).XFLbq();
+            return ((zcCZ)x51bQ).getText();
         }
         return ((zYBZ)x51bQ).XFLbq();
     }

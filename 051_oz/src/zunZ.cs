@@ -47,9 +47,9 @@ internal class zunZ: z7BZ, zpnZ
 
         zmCZ model = new zmCZ();
         model.xYxdQ = component.XEKq();
-        model.setMaximum(component.Xw7q());
-        model.setMinimum(component.Xx7q());
-        model.setStepSize(component.Xv7q());
+        model.setMaximum(component.getMaxVal());
+        model.setMinimum(component.getMinVal());
+        model.setStepSize(component.getIncrement());
         string initTxt = component.getCaption();
         // An empty caption on a field that allows blanks starts as NaN rather than a parsed
         // number.
@@ -279,8 +279,8 @@ internal class zunZ: z7BZ, zpnZ
             return;
         }
         double dblVal = zyuZ._ttof(s);
-        double min = component.Xx7q();
-        double max = component.Xw7q();
+        double min = component.getMinVal();
+        double max = component.getMaxVal();
         // Minimum is applied first, so if min > max the value ends up at max; with min 0 and max
         // 10, text "15" becomes "10".
         if (min > dblVal) { dblVal = min; }

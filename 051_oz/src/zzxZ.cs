@@ -20,7 +20,7 @@ internal class zzxZ : Exception
         this.text = message;
     }
 
-    public zzxZ(int line, int column, int kind, string message, object a, string op, object b)
+    public zzxZ(int line, int column, int kind, string message, object a, object op, object b)
         : this(line, column, kind, message + a + op + b)
     {
     }

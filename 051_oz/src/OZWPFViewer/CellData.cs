@@ -1,3 +1,4 @@
+global using z3pZ = OZWPFViewer.Col2RC;
 namespace OZWPFViewer
 {
 	using System;
@@ -230,6 +231,14 @@ namespace OZWPFViewer
 		public static readonly int BOOLEAN_SIZE = 4;
 		public static readonly int CHAR_SIZE = 8;
 		public static readonly bool UNICODE = true;
+		// The names the Excel record writers use for the same sizes.
+		public static int x9kcQ => BYTE_SIZE;
+		public static int xalcQ => SHORT_SIZE;
+		public static int xvscQ => INT_SIZE;
+		public static int xwscQ => LONG_SIZE;
+		public static int xxscQ => BOOLEAN_SIZE;
+		public static int xyscQ => CHAR_SIZE;
+		public static bool xzscQ => UNICODE;
 		public static string IntToStr(int n)
 		{
 			return "" + n;

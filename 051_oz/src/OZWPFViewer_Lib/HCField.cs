@@ -1,3 +1,5 @@
+// The engine's files name this class zjgZ.
+global using zjgZ = OZWPFViewer_Lib.HCField;
 using common.io;
 using oz.client.util;
 using OZWPFViewer_Lib;

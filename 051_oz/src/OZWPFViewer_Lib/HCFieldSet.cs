@@ -1,3 +1,5 @@
+// The engine's files name this class zMgZ.
+global using zMgZ = OZWPFViewer_Lib.HCFieldSet;
 using OZWPFViewer_Lib;
 using common.io;
 
@@ -33,7 +35,7 @@ internal class HCFieldSet
     }
   }
 
-  public void Clear()
+  public void XHsq()
   {
     ClearDataFields();
     ClearCalcFields();
@@ -56,12 +58,12 @@ internal class HCFieldSet
     calcFields = flds;
   }
 
-  public zQuZ<HCField> GetDataFields()
+  public zQuZ<HCField> XMsq()
   {
     return dataFields;
   }
 
-  public zQuZ<HCField> GetCalcFields()
+  public zQuZ<HCField> XLsq()
   {
     return calcFields;
   }
@@ -271,7 +273,7 @@ internal class HCFieldSet
     }
   }
 
-  public int GetProtocolType()
+  public int XQsq()
   {
     return protocolType;
   }

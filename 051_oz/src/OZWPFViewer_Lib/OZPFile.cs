@@ -1,3 +1,4 @@
+global using zByZ = OZWPFViewer_Lib.OZPFile;
 using System;
 using System.Text;
 using System.Runtime.CompilerServices;

@@ -1,3 +1,4 @@
+global using z6AZ = JSONObject;
 using System;
 using System.Linq;
 using System.Text;
@@ -8,23 +9,23 @@ using System.Text;
     /// names and values, and commas between the values and names. Keys keep
     /// the order in which they were added.
     /// </summary>
-    class JSONObject:JSONValue
+    class JSONObject:z9AZ
     {
 
         /**
          * Shared object that stands for a JSON <code>null</code> value.
          */
-        public static readonly JSONNull NULL = new JSONNull();
+        public static readonly z9AZ xbvQ = new JSONNull();
 
         /**
          * The map where the JSONObject's properties are kept.
          */
-        private JSONMap<string, JSONValue> m_map = new JSONMap<string, JSONValue>();
+        private z1uZ<string, z9AZ> m_map = new z1uZ<string, z9AZ>();
         /// <summary>
         /// Keeps insertion order for stringify and keys(), since m_map is only used for lookup.
         /// Every key added to m_map must also be appended here exactly once.
         /// </summary>
-        private CA<string> m_keys = new CA<string>();
+        private zQuZ<string> m_keys = new zQuZ<string>();
 
         /// <summary>
         /// Construct an empty JSONObject.
@@ -35,38 +36,38 @@ using System.Text;
         }
 
         /// <summary>
-        /// Construct a JSONObject from a JSONTokener.
+        /// Construct a JSONObject from a z8AZ.
         /// </summary>
-        /// <param name="x"> JSONTokener object containing the source string.
+        /// <param name="x"> z8AZ object containing the source string.
         /// </param>
-        /// <exception cref="JSONException">
+        /// <exception cref="zgcZ">
         ///              If there is a syntax error in the source string or a
         ///              duplicated key.
         /// </exception>
-        public JSONObject(JSONTokener x)
+        public JSONObject(z8AZ x)
             : base(1)
         {
             char c;
             string key;
 
-            if (x.nextClean() != '{')
+            if (x.Xbrcq() != '{')
             {
-                throw new JSONException("A JSONObject text must begin with '{'");
+                throw new zgcZ("A JSONObject text must begin with '{'");
             }
             for (; ; )
             {
-                c = x.nextClean();
+                c = x.Xbrcq();
                 switch (c)
                 {
                     case (char)0:
-                        throw new JSONException("A JSONObject text must end with '}'");
+                        throw new zgcZ("A JSONObject text must end with '}'");
                     case '}':
                         return;
                     default:
-                        x.back();
+                        x.X9qcq();
                         // Keys are read through nextValue(true) and converted with getString. The
                         // loop ends on '}' or fails on end of input (char 0).
-                        key = x.nextValue(true).getString();
+                        key = x.Xdrcq(true).getString();
                         break;
                 }
 
@@ -74,35 +75,35 @@ using System.Text;
                  * The key is followed by ':'.
                  */
 
-                c = x.nextClean();
+                c = x.Xbrcq();
                 if (c != ':')
                 {
-                    throw new JSONException("Expected a ':' after a key");
+                    throw new zgcZ("Expected a ':' after a key");
                 }
 
                 // putOnce makes a repeated key in the source text a parse error instead of an
                 // overwrite.
-                this.putOnce(key, x.nextValue());
+                this.putOnce(key, x.Xdrcq());
 
                 /*
                  * Pairs are separated by ','.
                  */
-                switch (x.nextClean())
+                switch (x.Xbrcq())
                 {
                     case ',':
                     // ';' is accepted as a pair separator like ','. A separator directly before
                     // '}' (a trailing comma) is allowed.
                     case ';':
-                        if (x.nextClean() == '}')
+                        if (x.Xbrcq() == '}')
                         {
                             return;
                         }
-                        x.back();
+                        x.X9qcq();
                         break;
                     case '}':
                         return;
                     default:
-                        throw new JSONException("Expected a ',' or '}'");
+                        throw new zgcZ("Expected a ',' or '}'");
                 }
             }
         }
@@ -114,10 +115,10 @@ using System.Text;
          * 
          * @param key
          * @param value
-         * @throws JSONException
+         * @throws zgcZ
          *             if the key is a duplicate
          */
-        public void putOnce(string key, JSONValue value)
+        public void putOnce(string key, z9AZ value)
         {
             // A null key or null value is silently ignored. To store a JSON null, use
             // JSONObject.NULL, which is a real value.
@@ -125,7 +126,7 @@ using System.Text;
             {
                 if (this.opt(key) != null)
                 {
-                    throw new JSONException("Duplicate key \"" + key + "\"");
+                    throw new zgcZ("Duplicate key \"" + key + "\"");
                 }
                 this.m_map.put(key, value);
                 this.m_keys.Add(key);
@@ -142,12 +143,12 @@ using System.Text;
         {
             // Copies in src's key order. Keys already present keep their position, and their
             // values are replaced. Values are shared with src, not cloned.
-            CA<string> arys = src.keys();
+            zQuZ<string> arys = src.keys();
             int count = arys.length();
             string key;
             for (int i = 0; i < count; i++) {
                 key = arys.GetAt(i);
-                JSONValue value = src.m_map.get(key);
+                z9AZ value = src.m_map.get(key);
 
                 if (!(this.m_map.containsKey(key))) {
                     this.m_keys.Add(key);
@@ -162,19 +163,19 @@ using System.Text;
          * @param key
          *            A key string.
          * @return The object associated with the key.
-         * @throws JSONException
+         * @throws zgcZ
          *             if the key is not found.
          */
-        public JSONValue get(string key)
+        public z9AZ get(string key)
         {
             if (key == null)
             {
-                throw new JSONException("Null key.");
+                throw new zgcZ("Null key.");
             }
-            JSONValue object1 = this.opt(key);
+            z9AZ object1 = this.opt(key);
             if (object1 == null)
             {
-                throw new JSONException("JSONObject[" + key + "] not found.");
+                throw new zgcZ("JSONObject[" + key + "] not found.");
             }
             return object1;
         }
@@ -195,7 +196,7 @@ using System.Text;
         {
             // Compares by reference against the shared NULL instance, so a missing key is not
             // reported as null.
-            return (object)JSONObject.NULL == (object)this.opt(key);
+            return (object)JSONObject.xbvQ == (object)this.opt(key);
         }
 
         /**
@@ -203,7 +204,7 @@ using System.Text;
          * 
          * @return The list of the keys.
          */
-        public CA<string> keys()
+        public zQuZ<string> keys()
         {
             // Returns the live key list itself, so changes by the caller alter this object's order
             // and contents.
@@ -216,7 +217,7 @@ using System.Text;
          *            A key string.
          * @return An object which is the value, or null if there is no value.
          */
-        public JSONValue opt(string key)
+        public z9AZ opt(string key)
         {
             return key == null ? null : this.m_map.get(key);
         }
@@ -242,7 +243,7 @@ using System.Text;
             StringBuilder sb = new StringBuilder();
             sb.Append('{');
 
-            CA<string> keys = this.keys();
+            zQuZ<string> keys = this.keys();
             bool bNext = false;
             string key;
             int length = keys.length();
@@ -255,7 +256,7 @@ using System.Text;
                 key = keys.GetAt(i);
                 sb.Append(ConvertString(key));
                 sb.Append(':');
-                JSONValue value = this.m_map.get(key);
+                z9AZ value = this.m_map.get(key);
                 sb.Append(value.stringify());
             }
             sb.Append('}');
@@ -277,15 +278,15 @@ using System.Text;
                 if (end_pos < 0) {
                     return strTag;
                 }
-                strRet = CLib.substr(strTag, start_pos + 1, end_pos - start_pos - 1);
-                strRet = CLib.Trim(strRet);
+                strRet = zyuZ.substr(strTag, start_pos + 1, end_pos - start_pos - 1);
+                strRet = zyuZ.Trim(strRet);
                 if (!int.TryParse(strRet,
                         System.Globalization.NumberStyles.Integer,
                         System.Globalization.NumberFormatInfo.InvariantInfo,
                         out pIndex)) {
                     return strTag;
                 }
-                return CLib.substr(strTag, 0, start_pos);
+                return zyuZ.substr(strTag, 0, start_pos);
             }
             return strTag;
         }
@@ -303,20 +304,20 @@ using System.Text;
             int arrayIndex=-1;
             strToken=findArrayIndex(strToken,ref arrayIndex);
 
-            JSONValue value;
+            z9AZ value;
             if (this.m_map.containsKey(strToken)) {
                 if (arrayIndex > -1) {
                     value=this.m_map.get(strToken);
                     if (value.getType() != 2) {
-                        value = new JSONArray();
+                        value = new z2AZ();
                         this.m_map.put(strToken, value);
                     }
-                    ((JSONArray)value).putToken(arrayIndex, aryTokens, index + 1, strValue);
+                    ((z2AZ)value).putToken(arrayIndex, aryTokens, index + 1, strValue);
                     return;
                 }
 
                 if (aryTokens.Length - 1 == index) {
-                    this.m_map.put(strToken, new JSONString(strValue));
+                    this.m_map.put(strToken, new z7AZ(strValue));
                     return;
                 }
                 value = this.m_map.get(strToken);
@@ -330,13 +331,13 @@ using System.Text;
                 // stay in step for the new entry.
                 this.m_keys.add(strToken);
                 if (arrayIndex > -1) {
-                    value = new JSONArray();
+                    value = new z2AZ();
                     this.m_map.put(strToken, value);
-                    ((JSONArray)value).putToken(arrayIndex, aryTokens, index + 1, strValue);
+                    ((z2AZ)value).putToken(arrayIndex, aryTokens, index + 1, strValue);
                     return;
                 }
                 if (aryTokens.Length - 1 == index) {
-                    this.m_map.put(strToken, new JSONString(strValue));
+                    this.m_map.put(strToken, new z7AZ(strValue));
                     return;
                 }
                 value = new JSONObject();
@@ -349,12 +350,12 @@ using System.Text;
         /// Collects every object reached by the path. An array at this step is handed the same
         /// index, so its elements are matched against the same token.
         /// </summary>
-        public void selectObjects(string[] aryTokens, int index, CA<JSONObject> selects) {
+        public void selectObjects(string[] aryTokens, int index, zQuZ<JSONObject> selects) {
             if (aryTokens.Length <= index) {
                 return;
             }
             string strToken = aryTokens[index];
-            JSONValue value=this.opt(strToken);
+            z9AZ value=this.opt(strToken);
             if (value == null) {
                 return;
             }
@@ -366,7 +367,7 @@ using System.Text;
                 }
                 ((JSONObject)value).selectObjects(aryTokens, index + 1, selects);
             } else if (value_type == 2) {
-                ((JSONArray)value).selectObjects(aryTokens,index, selects);
+                ((z2AZ)value).selectObjects(aryTokens,index, selects);
             }
         }
         /// <summary>
@@ -374,7 +375,7 @@ using System.Text;
         /// an array picks that element. A plain token on an array that is not the last step
         /// descends into element 0. An index on an object or scalar yields null.
         /// </summary>
-        public JSONValue selectSingleVar(string[] aryTokens,int index) {
+        public z9AZ selectSingleVar(string[] aryTokens,int index) {
             if (aryTokens.Length <= index) {
                 return null;
             }
@@ -382,7 +383,7 @@ using System.Text;
             int arrayIndex = -1;
             strToken = findArrayIndex(strToken, ref arrayIndex);
 
-            JSONValue value=this.opt(strToken);
+            z9AZ value=this.opt(strToken);
             if (value == null) {
                 return null;
             }
@@ -396,12 +397,12 @@ using System.Text;
                 }
             } else if (value_type == 2) {
                 if (arrayIndex > -1) {
-                    return ((JSONArray)value).selectSingleVar(aryTokens, index, arrayIndex);
+                    return ((z2AZ)value).selectSingleVar(aryTokens, index, arrayIndex);
                 }
                 if (aryTokens.Length == (index + 1)) {
                     return value;
                 }
-                return ((JSONArray)value).selectSingleVar(aryTokens, index, 0);
+                return ((z2AZ)value).selectSingleVar(aryTokens, index, 0);
             } else {
                 if (aryTokens.Length == (index + 1)) {
                     return value;
@@ -414,8 +415,8 @@ using System.Text;
 
             StringBuilder sb = new StringBuilder();
             sb.Append('\"');
-            for (int i = 0; i < JavaString.length(value);i++ ) {
-                char c = JavaString.charAt(value, i);
+            for (int i = 0; i < zYuZ.length(value);i++ ) {
+                char c = zYuZ.charAt(value, i);
                 if (c < ' ') {
                     // Control characters must always be escaped.
                     switch (c) {
@@ -435,7 +436,7 @@ using System.Text;
                             sb.Append("\\t");
                             continue;
                     }
-                    string strTmp = "\\u00" + CLib.hex(JavaString.charAt(value, i));
+                    string strTmp = "\\u00" + ((int)c).ToString("x2");
                     sb.Append(strTmp);
 
                 } else {

@@ -1,8 +1,10 @@
+// The engine's files name a group's summary settings zZmZ.
+global using zZmZ = OZ.GroupSummary;
 namespace OZ
 {
 	/// <summary>
 	/// Holds one report group's aggregation functions, sort order, page-break and visibility
-	/// settings. With several aggregations, currentIndex walks through the per-aggregation labels
+	/// settings. With several xfTbQ, currentIndex walks through the per-aggregation labels
 	/// and summary IDs.
 	/// </summary>
 	internal class GroupSummary
@@ -17,10 +19,10 @@ namespace OZ
         public const int SUM_CNT = 3; // CNT() カウント
         public const int SUM_AVG = 4; // AVG() 平均値
 
-        public zQuZ<string> aggregations; // 集計モード 
-        public zQuZ<zdnZ> sumLabels; // 集計値ラベル
-        public int aggregationCount; // 集計の数
-        public int[] summaryIds; // 集計ID
+        public zQuZ<string> xfTbQ; // 集計モード 
+        public zQuZ<zdnZ> xgTbQ; // 集計値ラベル
+        public int xhTbQ; // 集計の数
+        public int[] xiTbQ; // 集計ID
 
         private int sortType; // ソート方法
         private zdnZ pivotLabel; // 集計ラベル
@@ -53,13 +55,13 @@ namespace OZ
 
             // A new group starts with one aggregation, "NON", together with one summary ID of 0
             // and a label list sized to match.
-            aggregations = new zQuZ<string>();
-            aggregations.add("NON");
+            xfTbQ = new zQuZ<string>();
+            xfTbQ.add("NON");
             sortType = 0;
-            summaryIds = new int[1];
-            aggregationCount = 1;
-            sumLabels = new zQuZ<zdnZ>(aggregationCount);
-            zyuZ.Fill<int>(summaryIds, 0, 0, aggregationCount);
+            xiTbQ = new int[1];
+            xhTbQ = 1;
+            xgTbQ = new zQuZ<zdnZ>(xhTbQ);
+            zyuZ.Fill<int>(xiTbQ, 0, 0, xhTbQ);
         }
 
         /// <summary>
@@ -84,25 +86,25 @@ namespace OZ
 
             int i;
             // The aggregation list is sized first and then filled with set().
-            aggregations = new zQuZ<string>(comp.aggregations.size());
-            for (i = 0; i < comp.aggregations.size(); i++)
+            xfTbQ = new zQuZ<string>(comp.xfTbQ.size());
+            for (i = 0; i < comp.xfTbQ.size(); i++)
             {
-                aggregations.set(i, comp.aggregations.get(i));
+                xfTbQ.set(i, comp.xfTbQ.get(i));
             }
             sortType = comp.sortType;
-            aggregationCount = comp.aggregationCount;
+            xhTbQ = comp.xhTbQ;
 
-            sumLabels = new zQuZ<zdnZ>();
-            for (i = 0; i < comp.sumLabels.length(); i++)
+            xgTbQ = new zQuZ<zdnZ>();
+            for (i = 0; i < comp.xgTbQ.length(); i++)
             {
                 // まれになくなるのでちゃんとクローン作成
-                if (comp.sumLabels.get(i) == null)
+                if (comp.xgTbQ.get(i) == null)
                 {
-                    sumLabels.add(comp.sumLabels.get(i));
+                    xgTbQ.add(comp.xgTbQ.get(i));
                 }
                 else
                 {
-                    sumLabels.add((zdnZ)comp.sumLabels.get(i).Clone(p));
+                    xgTbQ.add((zdnZ)comp.xgTbQ.get(i).Clone(p));
                 }
             }
             if (comp.pivotLabel == null)
@@ -114,16 +116,16 @@ namespace OZ
                 pivotLabel = (zdnZ)comp.pivotLabel.Clone(p);
             }
 
-            summaryIds = new int[comp.summaryIds.Length];
-            for (i = 0; i < comp.summaryIds.Length; i++)
+            xiTbQ = new int[comp.xiTbQ.Length];
+            for (i = 0; i < comp.xiTbQ.Length; i++)
             {
-                summaryIds[i] = comp.summaryIds[i];
+                xiTbQ[i] = comp.xiTbQ[i];
             }
         }
 
-        public int getAggregationCount()
+        public int XIhbq()
         {
-            return aggregationCount;
+            return xhTbQ;
         }
 
         public void setPivotLabel(zdnZ label)
@@ -131,12 +133,12 @@ namespace OZ
             pivotLabel = label;
         }
 
-        public zdnZ getPivotLabel()
+        public zdnZ XGhbq()
         {
             return pivotLabel;
         }
 
-        public zdnZ getLabel()
+        public zdnZ XFhbq()
         {
             return pivotLabel;
         }
@@ -159,9 +161,9 @@ namespace OZ
         /**
         * 集計モードの取得
         */
-        public string getAggregation()
+        public string XXabq()
         {
-            return aggregations.get(currentIndex);
+            return xfTbQ.get(currentIndex);
         }
 
         /**
@@ -174,7 +176,7 @@ namespace OZ
         /**
         * フィールドIDを返します
         */
-        public int getFieldID()
+        public int XEhbq()
         {
             return fieldId;
         }
@@ -186,14 +188,14 @@ namespace OZ
         {
             // This writes to the slot for the current aggregation. It does not move the index
             // forward.
-            summaryIds[currentIndex] = id;
+            xiTbQ[currentIndex] = id;
         }
         /**
         * 集計IDを返します
         */
-        public int getSummaryID()
+        public int XKhbq()
         {
-            return summaryIds[currentIndex];
+            return xiTbQ[currentIndex];
         }
 
         /**
@@ -232,7 +234,7 @@ namespace OZ
 
         /// <summary>
         /// The value is applied only while the index is on the last aggregation, so it is set once
-        /// per full cycle through the aggregations.
+        /// per full cycle through the xfTbQ.
         /// </summary>
         public void setSummaryBindInLast(bool b)
         {
@@ -252,12 +254,17 @@ namespace OZ
             return noSummaryBind;
         }
 
-        public bool isForceNewPage()
+        public bool X9Kq()
         {
             return forceNewPage;
         }
 
-        public bool isOmitSum()
+        public bool XNhbq()
+        {
+            return noSummary;
+        }
+
+        public bool XOhbq()
         {
             return omitSum;
         }
@@ -275,7 +282,7 @@ namespace OZ
             omitSum = b;
         }
 
-        public bool isInvisible()
+        public bool X4abq()
         {
             return invisible;
         }
@@ -289,7 +296,7 @@ namespace OZ
         /**
         * ソート方法の取得
         */
-        public int getSortType()
+        public int XHhbq()
         {
             return sortType;
         }
@@ -313,8 +320,8 @@ namespace OZ
             }
             else
             {
-                sumLabels.set(currentIndex, label);
-                nextIndex();
+                xgTbQ.set(currentIndex, label);
+                XLhbq();
             }
             labelCount++;
         }
@@ -324,27 +331,27 @@ namespace OZ
        */
         public void addSumLabel(zdnZ label)
         {
-            sumLabels.set(currentIndex, label);
-            nextIndex();
+            xgTbQ.set(currentIndex, label);
+            XLhbq();
         }
 
         /**
        * 集計ラベルの取得
        */
-        public zdnZ getSumLabel()
+        public zdnZ XJhbq()
         {
-            return sumLabels.get(currentIndex);
+            return xgTbQ.get(currentIndex);
         }
 
         /**
         * キーのインクリメント
         */
-        public void nextIndex()
+        public void XLhbq()
         {
-            // The index wraps to 0 after the last aggregation. For example, with 3 aggregations it
+            // The index wraps to 0 after the last aggregation. For example, with 3 xfTbQ it
             // goes 0, 1, 2, 0.
             currentIndex++;
-            if (currentIndex >= aggregationCount)
+            if (currentIndex >= xhTbQ)
             {
                 currentIndex = 0;
             }
@@ -356,7 +363,7 @@ namespace OZ
         */
         public bool isLastIndex()
         {
-            if (currentIndex == aggregationCount - 1)
+            if (currentIndex == xhTbQ - 1)
             {
                 return true;
             }
@@ -384,17 +391,17 @@ namespace OZ
                 // this new size, which discards any earlier ones, so this must come before
                 // SUMMARYID.
                 string[] parts = zmBZ.split(" ", v);
-                aggregationCount = parts.Length;
-                aggregations = new zQuZ<string>(aggregationCount);
+                xhTbQ = parts.Length;
+                xfTbQ = new zQuZ<string>(xhTbQ);
                 int i;
-                for (i = 0; i < aggregationCount; i++)
+                for (i = 0; i < xhTbQ; i++)
                 {
-                    aggregations.set(i, parts[i]);
+                    xfTbQ.set(i, parts[i]);
                 }
 
-                sumLabels = new zQuZ<zdnZ>(aggregationCount);
-                summaryIds = new int[aggregationCount];
-                zyuZ.Fill<int>(summaryIds, 0, 0, aggregationCount);
+                xgTbQ = new zQuZ<zdnZ>(xhTbQ);
+                xiTbQ = new int[xhTbQ];
+                zyuZ.Fill<int>(xiTbQ, 0, 0, xhTbQ);
             }
             else if (zyuZ.CompareNoCase(name, "GROUPID") == 0)
             { // グループID
@@ -405,12 +412,12 @@ namespace OZ
             else if (zyuZ.CompareNoCase(name, "SUMMARYID") == 0)
             { // 集計ID
                 // One ID is read for each aggregation, matched by position. If there are fewer
-                // parts than aggregationCount, the indexing fails.
+                // parts than xhTbQ, the indexing fails.
                 string[] parts = zmBZ.split(" ", v);
                 int i;
-                for (i = 0; i < aggregationCount; i++)
+                for (i = 0; i < xhTbQ; i++)
                 {
-                    summaryIds[i] = zyuZ._ttoi(parts[i]);
+                    xiTbQ[i] = zyuZ._ttoi(parts[i]);
                 }
             }
             else if (zyuZ.CompareNoCase(name, "FORCENEWPAGE") == 0)
@@ -437,7 +444,7 @@ namespace OZ
             }
         }
 
-        public bool isForceNewPageByPivot()
+        public bool X2abq()
         {
             return forceNewPageByPivot;
         }

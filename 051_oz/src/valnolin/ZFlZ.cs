@@ -9,6 +9,11 @@ using common.io;
         public const int SHOOTACTION_CAMERA = 0; //使用摄像头拍摄
         public const int SHOOTACTION_IMPORT = 1; //导入文件
         public const int SHOOTACTION_USERDEFINED = 2; //自定义
+        /// <summary>Property-map keys of the ID-card scan filter; the filter output is the model's xfIbQ.</summary>
+        public const int OZC_IDSCANNER_IDINFO = 2229858;
+        public const int OZC_IDSCANNER_CHOICETITLE = 2229859;
+        public const int OZC_IDSCANNER_CHOICEITEMS = 2229860;
+        public const int OZC_IDSCANNER_SHOOTACTION = 2229862;
         /// <summary>
         /// The masked and unmasked images are plain fields, not attributes, so nothing in this
         /// class saves them.
@@ -29,7 +34,7 @@ using common.io;
             setIDInfo("");
             setChoiceTitle("");
             setChoiceItems("");
-            xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_OUTPUT_JSONIDINFO, "");
+            xmKbQ = xmKbQ.PutString(xfIbQ, "");
             m_maskedImg = m_unMaskedImg = "";
         }
         /**
@@ -43,7 +48,7 @@ using common.io;
         {
             xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_IDINFO, str);
         }
-        public string getIDInfo()
+        public string XPJq()
         {
             return xmKbQ.GetString(OZC_IDSCANNER_IDINFO);
         }
@@ -51,7 +56,7 @@ using common.io;
         {
             xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_CHOICETITLE, str);
         }
-        public string getChoiceTitle()
+        public string XOJq()
         {
             return xmKbQ.GetString(OZC_IDSCANNER_CHOICETITLE);
         }
@@ -59,7 +64,7 @@ using common.io;
         {
             xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_CHOICEITEMS, str);
         }
-        public string getChoiceItems()
+        public string XNJq()
         {
             return xmKbQ.GetString(OZC_IDSCANNER_CHOICEITEMS);
         }
@@ -68,7 +73,7 @@ using common.io;
             xmKbQ = xmKbQ.PutInt(OZC_IDSCANNER_SHOOTACTION, nVal);
         }
 
-        public int getShootAction()
+        public int XRJq()
         {
             return xmKbQ.GetInt(OZC_IDSCANNER_SHOOTACTION);
         }

@@ -7,6 +7,10 @@
         public const int IMG_FILTER_MAXDPI = 0;
         public const int IMG_FILTER_JPGQUALITY = 1;
         public const int IMG_FILTER_EDITTYPE = 2;
+        /// <summary>Property-map keys of the image filter.</summary>
+        public const int OZC_IMAGEFILTER_MAXDPI = 2229854;
+        public const int OZC_IMAGEFILTER_JPGQUALITY = 2229855;
+        public const int OZC_IMAGEFILTER_EDITTYPE = 2229856;
 
         public zGlZ(zbmZ p)
             : base(p)
@@ -21,28 +25,28 @@
         {
             // Negative values are ignored and the previous setting is kept; 0 means no DPI limit.
             if (i < 0) return;
-            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_IMAGEFILTER_MAXDPI, i);
+            xmKbQ = xmKbQ.PutInt(OZC_IMAGEFILTER_MAXDPI, i);
         }
-        public int getMaxDPI()
+        public int X2Jq()
         {
-            return xmKbQ.GetInt(zUmZ.OZC_IMAGEFILTER_MAXDPI);
+            return xmKbQ.GetInt(OZC_IMAGEFILTER_MAXDPI);
         }
         public void setJPGQuality(int i)
         {
             // Values outside 0..100 are ignored and the previous quality is kept.
             if (i < 0 || i > 100) return;
-            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_IMAGEFILTER_JPGQUALITY, i);
+            xmKbQ = xmKbQ.PutInt(OZC_IMAGEFILTER_JPGQUALITY, i);
         }
-        public int getJPGQuality()
+        public int X1Jq()
         {
-            return xmKbQ.GetInt(zUmZ.OZC_IMAGEFILTER_JPGQUALITY);
+            return xmKbQ.GetInt(OZC_IMAGEFILTER_JPGQUALITY);
         }
         public void setEditType(int nType)
         {
-            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_IMAGEFILTER_EDITTYPE, nType);
+            xmKbQ = xmKbQ.PutInt(OZC_IMAGEFILTER_EDITTYPE, nType);
         }
-        public int getEditType()
+        public int XZJq()
         {
-            return xmKbQ.GetInt(zUmZ.OZC_IMAGEFILTER_EDITTYPE);
+            return xmKbQ.GetInt(OZC_IMAGEFILTER_EDITTYPE);
         }
     }

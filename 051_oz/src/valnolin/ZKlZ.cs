@@ -10,6 +10,8 @@
         public const int SEALSCAN_PROCESS_TYPE_SUGGESTED_IMAGE = 3; //按照印章内容进行裁剪+尽量接近1:1
         public const int SEALSCAN_PROCESS_TYPE_RULED_IMAGE = 4; //按照印章内容进行裁剪+按照标准规格缩放
         public const int SEALSCAN_PROCESS_TYPE_CUSTOM_PROCESS = 5; //按照服务器扩展命令进行处理
+        /// <summary>Property-map key of the processing mode; the filter output is the model's xfIbQ.</summary>
+        public const int OZC_SEALSCANNERPROCESSTYPE = 2229864;
         /// <summary>
         /// The pre- and post-processing images are plain fields, not attributes, and the
         /// constructor sets both to empty.
@@ -21,7 +23,7 @@
         {
             m_sPostprocessingImage = str;
         }
-        public string getPostprocessingImage()
+        public string XqKq()
         {
             return m_sPostprocessingImage;
         }
@@ -29,7 +31,7 @@
         {
             m_sPreprocessingImage = str;
         }
-        public string getPreprocessingImage()
+        public string XrKq()
         {
             return m_sPreprocessingImage;
         }
@@ -46,7 +48,7 @@
             setImageProcessType(SEALSCAN_PROCESS_TYPE_NORMAL);
             setPostprocessingImage("");
             setPreprocessingImage("");
-            xmKbQ = xmKbQ.PutString(OZC_IDSCANNER_OUTPUT_JSONIDINFO, "");
+            xmKbQ = xmKbQ.PutString(xfIbQ, "");
         }
         /**
          * 摄像头识别结果回调函数
@@ -59,7 +61,7 @@
         {
             xmKbQ = xmKbQ.PutInt(OZC_SEALSCANNERPROCESSTYPE, i);
         }
-        public int getImageProcessType()
+        public int XpKq()
         {
             return xmKbQ.GetInt(OZC_SEALSCANNERPROCESSTYPE);
         }

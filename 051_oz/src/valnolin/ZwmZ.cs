@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using common.io;
 using System.Drawing.Imaging;
+using OZWPFViewer.viewer;
 
     //在线拍照
     class zwmZ : zUmZ
@@ -10,7 +11,7 @@ using System.Drawing.Imaging;
         //BMPProperty
         public const int IMG_STYLE_TRIM = 0;
         /// <summary>
-        /// Selector values for getImageStyle(); the active style is handed to drawOZImage when a
+        /// Selector values for Xfcbq(); the active style is handed to drawOZImage when a
         /// picture is painted.
         /// </summary>
         public const int IMG_STYLE_HCENTER = 1;
@@ -25,6 +26,18 @@ using System.Drawing.Imaging;
         /// favour of this value.
         /// </summary>
         public const int JPGQUALITY = 100;
+
+        /// <summary>
+        /// Property-map keys of the picture field, beside the model's keys in z9lZ.
+        /// </summary>
+        public const int OZBAttr_pickedValue = 2229813;
+        public const int OZBAttr_unPickedValue = 2229814;
+        public const int OZC_ICPK_CAMERADPI = 2229825;
+        public const int OZC_ICPK_CAMERAZOOM = 2229826;
+        public const int OZC_ICPK_IMAGEPICKMODE = 2229827;
+        public const int OZC_ELEMENT_ImageFILTERNAME = 2229853;
+        public const int OZC_ELEMENT_IDSCANFILTERNAME = 2229857;
+        public const int OZC_ELEMENT_SEALSCANFILTERNAME = 2229863;
 
         /// <summary>
         /// Cleared by every constructor, including the copy constructor, so a clone never inherits
@@ -50,7 +63,7 @@ using System.Drawing.Imaging;
             m_bUserInput = false;
             setType(82);
             m_szValue = "";
-            xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unConfirmedValue, "");
+            xmKbQ = xmKbQ.PutString(x5HbQ, "");
             setPickValue("");
             setUnPickValue("");
             setImageStyle(17);
@@ -101,9 +114,9 @@ using System.Drawing.Imaging;
             {
                 // With no property table, every attribute comes inline from the stream, in the
                 // same order writeMe emits them.
-                xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unConfirmedValue, ins.readUTF());
-                xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_pickedValue, ins.readUTF());
-                xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unPickedValue, ins.readUTF());
+                xmKbQ = xmKbQ.PutString(x5HbQ, ins.readUTF());
+                xmKbQ = xmKbQ.PutString(OZBAttr_pickedValue, ins.readUTF());
+                xmKbQ = xmKbQ.PutString(OZBAttr_unPickedValue, ins.readUTF());
 
                 // Streams before version 6027 carry no image style, so the default of 17 is
                 // applied.
@@ -146,15 +159,15 @@ using System.Drawing.Imaging;
             {
                 // With a property table, attributes come from the table; any key it lacks gets the
                 // constructor's default so that later getters find a value.
-                if (!xmKbQ.ContainKey(zUmZ.OZBAttr_pickedValue))
+                if (!xmKbQ.ContainKey(OZBAttr_pickedValue))
                 {
-                    xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_pickedValue, "");
+                    xmKbQ = xmKbQ.PutString(OZBAttr_pickedValue, "");
                 }
-                if (!xmKbQ.ContainKey(zUmZ.OZBAttr_unPickedValue))
+                if (!xmKbQ.ContainKey(OZBAttr_unPickedValue))
                 {
-                    xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unPickedValue, "");
+                    xmKbQ = xmKbQ.PutString(OZBAttr_unPickedValue, "");
                 }
-                if (!xmKbQ.ContainKey(zUmZ.OZBAttr_imageStyle))
+                if (!xmKbQ.ContainKey(xfHbQ))
                 {
                     setImageStyle(17);
                 }
@@ -201,7 +214,7 @@ using System.Drawing.Imaging;
         public override z9lZ Clone(zbmZ p)
         {
             // CheckOptE runs before the copy is built.
-            CheckOptE();
+            XMbbq();
 
             zwmZ pIC = new zwmZ(this, p);
             return pIC;
@@ -226,22 +239,22 @@ using System.Drawing.Imaging;
 
             os.writeString(m_szValue);
 
-            os.writeUTF(xmKbQ.GetString(zUmZ.OZBAttr_unConfirmedValue));
-            os.writeUTF(xmKbQ.GetString(zUmZ.OZBAttr_pickedValue));
-            os.writeUTF(xmKbQ.GetString(zUmZ.OZBAttr_unPickedValue));
+            os.writeUTF(xmKbQ.GetString(x5HbQ));
+            os.writeUTF(xmKbQ.GetString(OZBAttr_pickedValue));
+            os.writeUTF(xmKbQ.GetString(OZBAttr_unPickedValue));
 
-            os.writeInt(getImageStyle());
-            os.writeInt(getCameraDPI());
-            os.writeInt(getCameraZoom());
-            os.writeInt(getImagePickMode());
+            os.writeInt(Xfcbq());
+            os.writeInt(XT6q());
+            os.writeInt(XU6q());
+            os.writeInt(X26q());
 
-            os.writeInt(getFlatStyle());
+            os.writeInt(Xc6q());
 
-            os.writeString(getImageFilterName());
+            os.writeString(X16q());
 
-            os.writeString(getIDScanFilterName());
+            os.writeString(XX6q());
 
-            os.writeString(getSealScanFilterName());
+            os.writeString(X56q());
 
             os.writeString(getEditValue());
         }
@@ -264,12 +277,12 @@ using System.Drawing.Imaging;
             // value itself; an empty value reports the unpicked value.
             if (!zyuZ.IsEmpty(m_szValue))
             {
-                string tmpVal = getPickedValue();
+                string tmpVal = X36q();
                 if (zyuZ.IsEmpty(tmpVal)) return m_szValue;
                 return tmpVal;
             }
 
-            return getUnPickedValue();
+            return X66q();
         }
 
         //override
@@ -306,15 +319,15 @@ using System.Drawing.Imaging;
         public override void paintMySelf(zzhZ pDC, double x, double y)
         {
             // Painting happens only for m_procID 2, 3 or 4; any other pass draws nothing.
-            if (pDC.m_procID == 2 || pDC.m_procID == 3 || pDC.m_procID == 4)
+            if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
             {
-                if (GetOptE() != null) this.paintBackground(pDC, x, y);
+                if (XVbbq() != null) this.paintBackground(pDC, x, y);
                 this.paintMySelf_(pDC, true, x, y, null, false);
             }
         }
         public override void paintContents(zzhZ pDC, double x, double y)
         {
-            if (pDC.m_procID == 2 || pDC.m_procID == 3 || pDC.m_procID == 4)
+            if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
             {
                 this.paintMySelf_(pDC, true, x, y, null, false);
             }
@@ -341,7 +354,7 @@ using System.Drawing.Imaging;
 
                     // Flat style 1 draws a button outline that stands in for the frame, so the
                     // frame is suppressed.
-                    if (getFlatStyle() == 1)
+                    if (Xc6q() == 1)
                     {
                         ztmZ.paintButtonShape(this, pDC, x, y);
                         bNeedPaintFrame = false;
@@ -353,16 +366,16 @@ using System.Drawing.Imaging;
                     zbjZ margin = getMargin();
                     // Caption modes: 2 draws an image, 1 a label and 8 HTML; any other mode shows
                     // no caption.
-                    switch (getCaptionMode())
+                    switch (Xtcbq())
                     {
                         case 2:
                             this.paintImage(pDC, x, y);
                             break;
                         case 1:
-                            this.paintLabel(pDC, x, y, margin.m_left, margin.m_right, margin.m_top, margin.m_bottom, bEnable);
+                            this.paintLabel(pDC, x, y, margin.xCibQ, margin.xEibQ, margin.xDibQ, margin.xFibQ, bEnable);
                             break;
                         case 8:
-                            this.paintHTML(pDC, x, y, margin.m_left, margin.m_right, margin.m_top, margin.m_bottom, bEnable);
+                            this.paintHTML(pDC, x, y, margin.xCibQ, margin.xEibQ, margin.xDibQ, margin.xFibQ, bEnable);
                             break;
                     }
                 }
@@ -384,17 +397,17 @@ using System.Drawing.Imaging;
                 if (pImg != null)
                 {
                     //在控件上画bitmap
-                    pDC.drawOZImage(pImg, px, py, pWidth, pHeight, getImageStyle());
+                    pDC.drawOZImage(pImg, px, py, pWidth, pHeight, Xfcbq());
                 }
                 else
                 {
                     // When no preloaded image is supplied, one is built from the value as a URL at
                     // 72 DPI on every paint.
-                    pImg = new z8iZ(xmjbQ.GetOptE(), xmjbQ.GetBaseUrl(), false, 72, false);
+                    pImg = new z8iZ(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
                     pImg.setUrl(m_szValue);
 
                     //在控件上画bitmap
-                    pDC.drawOZImage(pImg, px, py, pWidth, pHeight, getImageStyle());
+                    pDC.drawOZImage(pImg, px, py, pWidth, pHeight, Xfcbq());
                 }
 
                 if (hClipLanvevex != null)
@@ -406,7 +419,7 @@ using System.Drawing.Imaging;
             if (bNeedPaintFrame)
             {
                 // Fields with OptE present report frame mode 2 and get no frame from this call.
-                if (GetOptE() == null && !isNoFrame())
+                if (XVbbq() == null && !isNoFrame())
                     this.paintFrame(pDC, x, y);
             }
         }
@@ -419,15 +432,15 @@ using System.Drawing.Imaging;
         public override string getSaveMeValue(int version)
         {
             // The saved form is the value passed through TryBase64, tagged as "image".
-            return xmjbQ.GetOptE().TryBase64(m_szValue, "image");
+            return xmjbQ.X9kbq().TryBase64(m_szValue, "image");
         }
         //override
-        public override void saveMe(client.util.OZInputValueList s, int version)
+        public override void saveMe(oz.client.util.OZInputValueList s, int version)
         {
             s.putN_One(this, version, getSaveMeValue(version));
         }
         //override
-        public override void loadMe(client.util.OZInputValueList s, int version)
+        public override void loadMe(oz.client.util.OZInputValueList s, int version)
         {
             string szValue = "";
             // The value is left as it is when the list holds no entry for this field.
@@ -442,7 +455,7 @@ using System.Drawing.Imaging;
         /// </summary>
         public void OnChange(string str, bool bMain)
         {
-            if (CObjectUtil.equals(str, m_szValue)) return;
+            if (zYuZ.equals(str, m_szValue)) return;
 
             int iOldCSSState = getCSSState();
 
@@ -450,7 +463,7 @@ using System.Drawing.Imaging;
 
             // Marks the page dirty before the change notification, so that handlers see it already
             // flagged.
-            if (m_pPage != null) m_pPage.setNeedWritePage(true);
+            if (xFcbQ != null) xFcbQ.setNeedWritePage(true);
 
             OnValueChanged(bMain);
 
@@ -461,10 +474,10 @@ using System.Drawing.Imaging;
         {
             string oldValue = m_szValue;
 
-            string tmpVal = getUnPickedValue();
+            string tmpVal = X66q();
             // A parameter equal to the unpicked value clears the field, the inverse of
             // getParamValue for an empty value.
-            if (CObjectUtil.equals(tmpVal, v))
+            if (zYuZ.equals(tmpVal, v))
             {
                 setValue("");
             }
@@ -474,7 +487,7 @@ using System.Drawing.Imaging;
             }
 
             // Only a real change resets the edit value and reports true.
-            if (!CObjectUtil.equals(oldValue, m_szValue))
+            if (!zYuZ.equals(oldValue, m_szValue))
             {
                 setEditValue("");
                 return true;
@@ -484,39 +497,39 @@ using System.Drawing.Imaging;
 
         public override z4iZ getBorderTop()
         {
-            return (z4iZ)xmKbQ.GetObject(zUmZ.OZBAttr_borderTop);
+            return (z4iZ)xmKbQ.GetObject(xpFbQ);
         }
         public override z4iZ getBorderLeft()
         {
-            return (z4iZ)xmKbQ.GetObject(zUmZ.OZBAttr_borderLeft);
+            return (z4iZ)xmKbQ.GetObject(xoFbQ);
         }
         public override z4iZ getBorderBottom()
         {
-            return (z4iZ)xmKbQ.GetObject(zUmZ.OZBAttr_borderBottom);
+            return (z4iZ)xmKbQ.GetObject(xrFbQ);
         }
         public override z4iZ getBorderRight()
         {
-            return (z4iZ)xmKbQ.GetObject(zUmZ.OZBAttr_borderRight);
+            return (z4iZ)xmKbQ.GetObject(xqFbQ);
         }
 
         public override int getLeftLineColor()
         {
-            return xmKbQ.GetColor(zUmZ.OZBAttr_leftLineColor);
+            return xmKbQ.GetColor(xOFbQ);
         }
 
         public override int getTopLineColor()
         {
-            return xmKbQ.GetColor(zUmZ.OZBAttr_topLineColor);
+            return xmKbQ.GetColor(xQFbQ);
         }
 
         public override int getRightLineColor()
         {
-            return xmKbQ.GetColor(zUmZ.OZBAttr_rightLineColor);
+            return xmKbQ.GetColor(xPFbQ);
         }
 
         public override int getBottomLineColor()
         {
-            return xmKbQ.GetColor(zUmZ.OZBAttr_bottomLineColor);
+            return xmKbQ.GetColor(xRFbQ);
         }
 
         /// <summary>
@@ -524,67 +537,67 @@ using System.Drawing.Imaging;
         /// </summary>
         public override int getFrameDrawingMode()
         {
-            if (GetOptE() != null)
+            if (XVbbq() != null)
             {
                 return 2;
             }
             else
             {
-                return xmKbQ.GetInt(zUmZ.OZBAttr_frameDrawingMode);
+                return xmKbQ.GetInt(xiGbQ);
             }
         }
 
         public override bool isNoFrame()
         {
-            return xmKbQ.GetBool(zUmZ.OZBAttr_noFrame);
+            return xmKbQ.GetBool(xtFbQ);
         }
         public void setPickValue(string s)
         {
-            xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_pickedValue, s);
+            xmKbQ = xmKbQ.PutString(OZBAttr_pickedValue, s);
         }
-        public string getPickedValue()
+        public string X36q()
         {
-            return xmKbQ.GetString(zUmZ.OZBAttr_pickedValue);
+            return xmKbQ.GetString(OZBAttr_pickedValue);
         }
         public void setUnPickValue(string s)
         {
-            xmKbQ = xmKbQ.PutString(zUmZ.OZBAttr_unPickedValue, s);
+            xmKbQ = xmKbQ.PutString(OZBAttr_unPickedValue, s);
         }
-        public string getUnPickedValue()
+        public string X66q()
         {
-            return xmKbQ.GetString(zUmZ.OZBAttr_unPickedValue);
+            return xmKbQ.GetString(OZBAttr_unPickedValue);
         }
         public void setCameraDPI(int i)
         {
-            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_ICPK_CAMERADPI, i);
+            xmKbQ = xmKbQ.PutInt(OZC_ICPK_CAMERADPI, i);
         }
-        public int getCameraDPI()
+        public int XT6q()
         {
-            return xmKbQ.GetInt(zUmZ.OZC_ICPK_CAMERADPI);
+            return xmKbQ.GetInt(OZC_ICPK_CAMERADPI);
         }
         public void setCameraZoom(int i)
         {
-            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_ICPK_CAMERAZOOM, i);
+            xmKbQ = xmKbQ.PutInt(OZC_ICPK_CAMERAZOOM, i);
         }
-        public int getCameraZoom()
+        public int XU6q()
         {
-            return xmKbQ.GetInt(zUmZ.OZC_ICPK_CAMERAZOOM);
+            return xmKbQ.GetInt(OZC_ICPK_CAMERAZOOM);
         }
         public void setImagePickMode(int i)
         {
-            xmKbQ = xmKbQ.PutInt(zUmZ.OZC_ICPK_IMAGEPICKMODE, i);
+            xmKbQ = xmKbQ.PutInt(OZC_ICPK_IMAGEPICKMODE, i);
         }
-        public int getImagePickMode()
+        public int X26q()
         {
-            return xmKbQ.GetInt(zUmZ.OZC_ICPK_IMAGEPICKMODE);
+            return xmKbQ.GetInt(OZC_ICPK_IMAGEPICKMODE);
         }
-        public int getFlatStyle()
+        public int Xc6q()
         {
-            return xmKbQ.GetInt(OZC_ICPK_FLATSTYLE);
+            return xmKbQ.GetInt(xsJbQ);
         }
         public void setFlatStyle(int c)
         {
-            xmKbQ = xmKbQ.PutInt(OZC_ICPK_FLATSTYLE, c);
+            xmKbQ = xmKbQ.PutInt(xsJbQ, c);
         }
         public void setImageFilterName(string s)
         {
@@ -593,18 +606,18 @@ using System.Drawing.Imaging;
         /**
 		 * 取得表单的图像过滤器的名称
 		 */
-        public string getImageFilterName()
+        public string X16q()
         {
-            return xmKbQ.GetString(zwmZ.OZC_ELEMENT_ImageFILTERNAME);
+            return xmKbQ.GetString(OZC_ELEMENT_ImageFILTERNAME);
         }
         /**
          * 取表单图像过滤器
          */
-        public zGlZ getFilter()
+        public zGlZ XZ6q()
         {
             // Resolves the image filter by name, caching the result; a name that matches nothing
             // or is not of type 304 yields null without clearing the cache.
-            string strFilterName = getImageFilterName();
+            string strFilterName = X16q();
             //以名称比较，提高运行状态下的处理效率
             if (m_imageFilter != null && m_imageFilter.getName() == strFilterName) return m_imageFilter;
 
@@ -621,10 +634,10 @@ using System.Drawing.Imaging;
         /**
          * 取表单的身份证扫描过滤器
          */
-        public zFlZ getIDScanFilter()
+        public zFlZ XW6q()
         {
-            // Same lookup as getFilter, but it accepts only type 305.
-            string strFilterName = getIDScanFilterName();
+            // Same lookup as XZ6q, but it accepts only type 305.
+            string strFilterName = XX6q();
             //以名称比较，提高运行状态下的处理效率
             if (m_IDScanFilter != null && m_IDScanFilter.getName() == strFilterName) return m_IDScanFilter;
 
@@ -648,18 +661,18 @@ using System.Drawing.Imaging;
         /**
 		 * 取得表单的身份证扫描过滤器的名称
 		 */
-        public string getIDScanFilterName()
+        public string XX6q()
         {
-            return xmKbQ.GetString(zwmZ.OZC_ELEMENT_IDSCANFILTERNAME);
+            return xmKbQ.GetString(OZC_ELEMENT_IDSCANFILTERNAME);
         }
 
         /**
         * 取表单的印章提取过滤器
         */
-        public zKlZ getSealScanFilter()
+        public zKlZ X46q()
         {
-            // Same lookup as getFilter, but it accepts only type 306.
-            string strFilterName = getSealScanFilterName();
+            // Same lookup as XZ6q, but it accepts only type 306.
+            string strFilterName = X56q();
             //以名称比较，提高运行状态下的处理效率
             if (m_SealScanFilter != null && m_SealScanFilter.getName() == strFilterName) return m_SealScanFilter;
 
@@ -683,9 +696,9 @@ using System.Drawing.Imaging;
         /**
         * 取得表单的印章扫描过滤器的名称
         */
-        public string getSealScanFilterName()
+        public string X56q()
         {
-            return xmKbQ.GetString(zwmZ.OZC_ELEMENT_SEALSCANFILTERNAME);
+            return xmKbQ.GetString(OZC_ELEMENT_SEALSCANFILTERNAME);
         }
 
         /// <summary>
@@ -718,13 +731,13 @@ using System.Drawing.Imaging;
             // otherwise, or for a null or empty stream, it returns an empty string.
             string strBase64 = "";
             if (stream == null || stream.GetLength() == 0) return strBase64;
-            zGlZ sFilter = getFilter();
+            zGlZ sFilter = XZ6q();
             // The filter's MaxDPI overrides the form-wide limit only when it is positive; a limit
             // of 0 disables scaling.
-            int nMaxDPI = xmjbQ.GetReport().GetOptAll().GetOptEForm().GetImagePickerMaxDPI();
-            if (sFilter != null && sFilter.getMaxDPI() > 0)
+            int nMaxDPI = xmjbQ.Xwkbq().GetOptAll().GetOptEForm().GetImagePickerMaxDPI();
+            if (sFilter != null && sFilter.X2Jq() > 0)
             {
-                nMaxDPI = sFilter.getMaxDPI();
+                nMaxDPI = sFilter.X2Jq();
             }
 
             ztBZ pImg = null;
@@ -831,13 +844,13 @@ using System.Drawing.Imaging;
                     try
                     {
                         zzhZ g = null;
-                        g = new zyhZ(xmjbQ.m_gdi_hDC, true, xmjbQ.GetAntiAliasingMode(), canvas.GetHDC(), xmjbQ.GetOzViewSettings(),
-                            xmjbQ.m_gdiCacheResurceMgr, xmjbQ.GetServerLocaleInfo(), 72, 1.0, null, 3);
+                        g = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), canvas.X65bq(), xmjbQ.X5kbq(),
+                            xmjbQ.xxWbQ, xmjbQ.Xxkbq(), 72, 1.0, null, 3);
                         // Draws the full source rectangle into the target size, which performs the
                         // resampling.
                         g.drawImage_(pImg, "", 0, 0, nMaxWidth, nMaxHeight, 0, 0, nWidth, nHeight);
                         g.Dispose();
-                        bmpCanvas = canvas.GetBitmap();
+                        bmpCanvas = canvas.X55bq();
                     }
                     finally
                     {
@@ -876,9 +889,9 @@ using System.Drawing.Imaging;
                             int nImageJPGQuality = JPGQUALITY;
                             // The filter's quality is used only when it lies in 0..100; otherwise
                             // the default of 100 applies.
-                            if (sFilter != null && sFilter.getJPGQuality() >= 0 && sFilter.getJPGQuality() <= JPGQUALITY)
+                            if (sFilter != null && sFilter.X1Jq() >= 0 && sFilter.X1Jq() <= JPGQUALITY)
                             {
-                                nImageJPGQuality = sFilter.getJPGQuality();
+                                nImageJPGQuality = sFilter.X1Jq();
                             }
                             ztBZ.saveJpg_gdiplus(bmpCanvas, ms, nImageJPGQuality);
                         }

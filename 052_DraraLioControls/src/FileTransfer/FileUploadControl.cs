@@ -117,8 +117,7 @@ namespace DraraLio.Controls.FileTransfer
 
         internal void AddFile(string uploadPath,string filePath)
         {
-            // The directory and the name are stored separately and joined again with a backslash
-            // when the file is read.
+            // The directory and the name are stored separately and joined again when the file is read.
             FileItem fItem = new FileItem(Path.GetDirectoryName(filePath), Path.GetFileName(filePath), IsEncryptFile);
             fItem.UploadPath = uploadPath;
             // Files are queued only in _UpFileList. DeleteAllFile and Reset clear _fileList only,
@@ -265,7 +264,7 @@ namespace DraraLio.Controls.FileTransfer
             long ret = 0;
             foreach (FileItem item in _fileList)
             {
-                ret += new FileInfo(item.FilePath + "\\" + item.FileName).Length;
+                ret += new FileInfo(Path.Combine(item.FilePath, item.FileName)).Length;
             }
 
             return ret;
@@ -382,7 +381,7 @@ namespace DraraLio.Controls.FileTransfer
                     ChunkCnt = 0;
                     bufferSize = 32768;
                     byte[] bytes = new byte[bufferSize];
-                    long FileLength = new FileInfo(item.FilePath + "\\" + item.FileName).Length;
+                    long FileLength = new FileInfo(Path.Combine(item.FilePath, item.FileName)).Length;
                     // An empty file stops the whole run. Files already appended are not reported
                     // through the completion event.
                     if (FileLength <= 0)
@@ -405,7 +404,7 @@ namespace DraraLio.Controls.FileTransfer
                     ev.TransferredFileName = item.FileName;
                     ev.TotalFileCount = _UpFileList.Count.ToString();
                     
-                    using (FileStream stream = new FileStream(item.FilePath + "\\" + item.FileName, FileMode.Open, FileAccess.Read))
+                    using (FileStream stream = new FileStream(Path.Combine(item.FilePath, item.FileName), FileMode.Open, FileAccess.Read))
                     {
                         stream.Position = ChunkCnt;
 

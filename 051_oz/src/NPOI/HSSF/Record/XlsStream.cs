@@ -1,3 +1,4 @@
+global using zQpZ = NPOI.HSSF.Record.XlsStream;
 namespace NPOI.HSSF.Record
 {
     using common.io;

@@ -12,6 +12,7 @@ using oz.viewer.util;
 using oz.viewer.view;
 using oz.viewer.app;
 using oz.viewer.ui.dlg;
+using oz.viewer.report;
 
 namespace oz.viewer.frame
 {
@@ -599,6 +600,89 @@ namespace oz.viewer.frame
             {
                 m_pApp.setTitle(str);
             }
+        }
+
+        // ------------------------------------------------------------------ active report
+
+        public void SetActiveReport(int nIndex)
+        {
+            SetActiveReport(nIndex, true, false, false);
+        }
+
+        public void SetActiveReport(int nIndex, bool bSelectTree)
+        {
+            SetActiveReport(nIndex, bSelectTree, false, false);
+        }
+
+        /// <summary>
+        /// Makes the report shown at nIndex of the container the active one: its view comes to
+        /// the front and the toolbars, zoom and navigator follow it. bSelectTree also selects it
+        /// in the report tree; unless bIgnoreCommand the host is told (user action
+        /// "SelectReport"); bRepaint draws the view again.
+        /// </summary>
+        public void SetActiveReport(int nIndex, bool bSelectTree, bool bIgnoreCommand, bool bRepaint)
+        {
+            OZCViewerReportView pView = m_wndContainer == null ? null : m_wndContainer.GetAt(nIndex);
+            if (pView == null)
+            {
+                return;
+            }
+            OZCViewerReportDoc pDoc = pView.GetDocument();
+            if (m_pCurrentDoc != pDoc)
+            {
+                m_pCurrentDoc = pDoc;
+                m_wndContainer.SetActiveView(pView);
+                if ((pDoc.GetOptAll().GetOptToolbar().GetParameter() & 1) != 0)
+                {
+                    RefreshToolBar(pDoc);
+                    RefreshCommentToolBar(pDoc);
+                }
+            }
+            RefreshUIControl(pDoc, !bSelectTree);
+            if (bRepaint)
+            {
+                pView.Invalidate();
+            }
+            if (!bIgnoreCommand && isUserActionCommand())
+            {
+                OZCJson obj = new OZCJson();
+                obj.setAttribute("index", nIndex);
+                obj.setAttribute("reportname", pDoc.GetOptAll().GetOptConnection().GetDisplayNameForTree());
+                UserActionCommand("SelectReport", obj.GetString());
+            }
+        }
+
+        /// <summary>
+        /// Selects the report's item in the report tree.
+        /// </summary>
+        public void SelectItemOnTree(OZCViewerReportDoc pDoc)
+        {
+            if (pDoc == null || m_pWndTreeView == null)
+            {
+                return;
+            }
+            m_pWndTreeView.SelectItem(pDoc.GetIndex());
+        }
+
+        /// <summary>
+        /// Builds the comment toolbar again from the report's comment options (e-forms only).
+        /// </summary>
+        public void RefreshCommentToolBar(OZCViewerReportDoc pDoc)
+        {
+            if (m_pCommentToolCtrl == null || !oz.cframework.cp.io.Environment.s_beForm)
+            {
+                return;
+            }
+            if (pDoc == null)
+            {
+                pDoc = GetDocument();
+            }
+            OZCViewerOptComment pOpt = pDoc != null ? pDoc.GetOptAll().GetOptComment() : m_pOpt.GetOptComment();
+            UIThread.InvokeUI(delegate ()
+            {
+                m_pCommentToolCtrl.InitToolbars(pOpt);
+                m_pCommentToolCtrl.DockingToolBar();
+            });
         }
     }
 }

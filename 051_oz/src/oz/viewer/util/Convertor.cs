@@ -19,6 +19,14 @@ namespace oz.viewer.util
             return n.ToString(CultureInfo.InvariantCulture);
         }
 
+        /// <summary>
+        /// A length given in document units: written as the nearest whole number.
+        /// </summary>
+        public static string IntToString(double d)
+        {
+            return IntToString((long)Math.Round(d, MidpointRounding.AwayFromZero));
+        }
+
         public static string FloatToString(float f)
         {
             return f.ToString(CultureInfo.InvariantCulture);

@@ -14,7 +14,7 @@ namespace oz.viewer.view
 
 	using OZEnvironment = global::oz.cframework.cp.io.Environment;
 
-	internal partial class OZCViewerReportView : OZView
+	internal partial class OZCViewerReportView
 	{
 		/// <summary>
 		/// Scrolls the view so comp_position on pPage comes into sight. When a fixed frame is set,

@@ -9,7 +9,7 @@ using oz.cframework.cp.io;
 
 namespace oz.viewer.view
 {
-    internal partial class OZCViewerReportView : ReportView
+    internal partial class OZCViewerReportView
     {
 		/// <summary>
 		/// Finds the input that focus moves to from pComp, going forward when bNext is true and

@@ -1,4 +1,5 @@
 using System;
+using ReportViewBase = zXBZ;
 
 
 namespace oz.viewer.view

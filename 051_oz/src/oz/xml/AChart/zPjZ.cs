@@ -1,3 +1,4 @@
+global using zPjZ = oz.xml.AChart.zPjZ;
 using System;
 using util;
 using oz.client.util;

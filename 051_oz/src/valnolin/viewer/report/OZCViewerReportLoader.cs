@@ -21,6 +21,17 @@ using oz.viewer.util;
 using StringFunc = zyuZ;
 using OZStringFunc = zYuZ;
 using OZCViewerReportPage = zClZ;
+using oz.cframework.cp.client;
+using oz.cframework.cp.client.xml;
+using OZCReportElement = z9lZ;
+using IDataModule = zBgZ;
+using ParamSet = ParameterList;
+using JSON_Map = z6AZ;
+using HOZClientRepositoryAgent = zkjZ;
+using ByteArray = ByteArrayStream;
+using Dimensionz = zcjZ;
+using Insets = oz.@internal.OZRect;
+using CJOZAttributeList = oz.client.util.CJOZAttributeList;
 
 namespace oz.viewer.report {
 
@@ -153,7 +164,7 @@ namespace oz.viewer.report {
             m_strErrMsg = comp.m_strErrMsg;
 
             m_p_hcdm_rc_array = null;
-            Arrayz<OZCReportElement> componentAll = comp.m_rc_template.getComponentAll();
+            zQuZ<OZCReportElement> componentAll = comp.m_rc_template.getComponentAll();
             int count = componentAll.size();
             m_p_hcdm_rc_array = new Arrayz<IDataModule>(count);
             for (int index = 0; index < count; index++) {
@@ -699,7 +710,7 @@ namespace oz.viewer.report {
                 m_rc_template._OnEvent(2229763);
 
                 //////////////// when launch virtual environment, process RFParamConfigKey.config
-                Hashtablez<string, string> rfMap_config = m_rc_template.GetRFParamConfigDefineMap();
+                z1uZ<string, string> rfMap_config = m_rc_template.GetRFParamConfigDefineMap();
                 if (!rfMap_config.isEmpty()) {
                     OZDefaultReader pReader = new OZDefaultReader(rfMap_config, m_pFrame.mi.GetPath());
                     bool ShowTree = m_pFrame.GetGlobalOptAll().GetOptApplet().IsShowTree();
@@ -1156,7 +1167,7 @@ namespace oz.viewer.report {
                 }
                 try {
                     if (bReCreateData || m_p_hcdm_rc_array == null) {
-                        Arrayz<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
+                        zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
                         m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentAll.size());
 
                         int nDocumentIndex = 0;
@@ -1287,7 +1298,7 @@ namespace oz.viewer.report {
             return true;
         }
 
-        private void LoadCUDData(Arrayz<OZCReportElement> odiList) {
+        private void LoadCUDData(zQuZ<OZCReportElement> odiList) {
             byte[] abyteBuff = m_pDoc.m_pCUDByte;
             if (abyteBuff != null) {
                 java.io.ByteArrayInputStream tmpin = new java.io.ByteArrayInputStream(abyteBuff, 0, abyteBuff.Length);
@@ -1359,7 +1370,7 @@ namespace oz.viewer.report {
             if (m_rc_template.m_pODI_SetArray != null) {
                 java.io.OutputStream outFile = new java.io.BufferedOutputStream(new OZFileOutputStream(strWorkingFolder + "\\" + strDataName));
                 CJDataOutputStream pOut = new CJDataOutputStream(outFile);
-                Arrayz<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
+                zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
                 int nODISize = aComponentAll.size();
                 pOut.writeInt(nODISize);
                 for (int i = 0; i < nODISize; i++) {
@@ -1531,7 +1542,7 @@ namespace oz.viewer.report {
                     StringFunc.SEND_INFO(CStringResource.GetStringResource("61030"));        // "Getting data module...";
 
                     try {
-                        Arrayz<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
+                        zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
                         m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentAll.size());
                         int nDocumentIndex = 0;
                         if (m_pDoc != null) {
@@ -1770,7 +1781,7 @@ namespace oz.viewer.report {
                             m_p_hcdm_rc_array = null;
                             CJDataInputStream pIStream = null;
                             if (!StringFunc.isEmpty(s_use_schedule_data)) {
-                                Arrayz<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
+                                zQuZ<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
                                 if (aComponentArray.size() == 1) {
                                     if ((OZStringFunc.length(s_use_schedule_data) > 5) && (StringFunc._tcsncmp(s_use_schedule_data, "#XML:", 5) == 0)) {
                                         m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentArray.size());
@@ -1848,7 +1859,7 @@ namespace oz.viewer.report {
                             } else {
                                 if (m_dataLaunchMode == LAUNCH_UNKNOWN) {
                                     m_p_hcdm_rc_array = null;
-                                    Arrayz<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
+                                    zQuZ<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
                                     m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentArray.size());
                                     for (int i = 0; i < aComponentArray.size(); i++) {
                                         OZCReportElement subReport = aComponentArray.get(i);
@@ -1864,7 +1875,7 @@ namespace oz.viewer.report {
                                 } else {
                                     if (m_rc_template.getComponentAll().size() == 0) {
                                         RemoveHCDataModules();
-                                        Arrayz<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
+                                        zQuZ<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
                                         m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentArray.size());
                                         MakeCrossRef(m_p_hcdm_rc_array);
                                     } else {
@@ -1935,9 +1946,9 @@ namespace oz.viewer.report {
             Arrayz<IDataModule> p_hcdm_rc_array = null;
             try {
                 OZCReportElement subReport;
-                Arrayz<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
+                zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
                 p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentAll.size());
-                Hashtablez<string, CODISet> map = new Hashtablez<string, CODISet>();
+                z1uZ<string, CODISet> map = new z1uZ<string, CODISet>();
 
                 CODISet pODISet = null;
                 if (pIStream != null) {
@@ -2810,7 +2821,7 @@ namespace oz.viewer.report {
                     }
                     if (m_pFrame.GetGlobalOptAll().GetOptGlobal().GetReUseDatamoduleType() == 1) {
                         if (m_pFrame.m_pReUseDM_Map == null) {
-                            m_pFrame.m_pReUseDM_Map = new Hashtablez<string, IDataModule>();
+                            m_pFrame.m_pReUseDM_Map = new z1uZ<string, IDataModule>();
                         }
                         string sb = odi_rc.getServerURL() + "|";
                         sb += odi_rc.getServerIP() + ":" + odi_rc.getServerPort() + "|";

@@ -27,7 +27,7 @@ namespace oz.viewer.view
     /// <summary>
     /// Class for report view
     /// </summary>
-    internal partial class OZCViewerReportView : OZCViewerBaseView
+    internal partial class OZCViewerReportView
     {
         /// <summary>
         /// Panel that forwards paint and resize events to the owning report view; drawing always

@@ -9,6 +9,11 @@ using common.io;
 using oz.cframework.cp.message;
 using oz.cframework.cp.message.repository;
 using oz.cframework.cp.message.repositoryex;
+using OZRepositoryRequestItem = oz.cframework.cp.message.repositoryex.OZRepositoryRequestItem;
+using OZRepositoryResponseItem = oz.cframework.cp.message.repositoryex.OZRepositoryResponseItem;
+using OZRepositoryRequestCategory = oz.cframework.cp.message.repositoryex.OZRepositoryRequestCategory;
+using OZRepositoryResponseCategory = oz.cframework.cp.message.repositoryex.OZRepositoryResponseCategory;
+using OZLogger = zyuZ;
 
 namespace oz.cframework.cp.client
 {

@@ -1,3 +1,4 @@
+global using zKjZ = OZ.Client.Lib.OZGChart.zKjZ;
 using System;
 using System.Drawing.Imaging;
 using System.Globalization;
@@ -10,6 +11,7 @@ using Microsoft.Win32.SafeHandles;
 using OZ.Client.Lib.OZGChart;
 
 using oz.client.util;
+using oz.xml.AChart;
 using System.Dynamic;
 
 

@@ -1,3 +1,4 @@
+global using zLkZ = oz.client.shape.chart.zLkZ;
 
 namespace oz.client.shape.chart {
 	/// <summary>

@@ -1,3 +1,4 @@
+global using zNkZ = oz.client.shape.chart.zNkZ;
 
 namespace oz.client.shape.chart {
 	/// <summary>

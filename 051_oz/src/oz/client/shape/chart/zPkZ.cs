@@ -1,3 +1,4 @@
+global using zPkZ = oz.client.shape.chart.zPkZ;
 
 namespace oz.client.shape.chart {
 	/// <summary>

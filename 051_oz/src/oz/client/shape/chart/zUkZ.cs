@@ -1,3 +1,4 @@
+global using zUkZ = oz.client.shape.chart.zUkZ;
 
 namespace oz.client.shape.chart {
 	/// <summary>

@@ -1,3 +1,4 @@
+global using zqjZ = oz.client.shape.chart.zqjZ;
 using System;
 using oz.client.shape.chart.cmd.ColumnType;
 using oz.client.shape.chart.cmd.RowType;

@@ -1,3 +1,4 @@
+global using zxlZ = oz.client.shape.chart.zxlZ;
 
 namespace oz.client.shape.chart {
 	/// <summary>

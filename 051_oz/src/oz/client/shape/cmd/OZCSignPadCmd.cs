@@ -2,6 +2,7 @@ using System;
 using oz.cframework.cp.io;
 using OZUtil = zyuZ;
 using OZStringUtil = zYuZ;
+using OZSignPad = zBmZ;
 
 namespace oz.client.shape.cmd
 {
@@ -92,7 +93,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((OZSignPad)m_pComp).getSignImageWidth();
+			return ((OZSignPad)m_pComp).XP8q();
 		}
 		//署名画像幅設定
 		public void SetSignImageWidth(int i)
@@ -112,7 +113,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((OZSignPad)m_pComp).getSignImageHeight();
+			return ((OZSignPad)m_pComp).XO8q();
 		}
 		//署名画像高さ設定
 		public void SetSignImageHeight(int i)
@@ -132,7 +133,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			int type = ((OZSignPad)m_pComp).getSignImageFormat();
+			int type = ((OZSignPad)m_pComp).XN8q();
 			switch (type)
 			{
 				case c_nImageTypePNG1: return "PNG_1bit";
@@ -196,7 +197,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((OZSignPad)m_pComp).getSignPenThickness();
+			return ((OZSignPad)m_pComp).XW8q();
 		}
 		//ペン太さ設定
 		public void SetSignPenThickness(double i)
@@ -221,7 +222,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return OZColorUtil.RGBToString(((OZSignPad)m_pComp).getSignPenColor());
+			return OZColorUtil.RGBToString(((OZSignPad)m_pComp).XV8q());
 		}
 		//ペン色設定
 		public void SetSignPenColor(String str)
@@ -241,7 +242,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((OZSignPad)m_pComp).getClickMargin_l();
+			return ((OZSignPad)m_pComp).Xy8q();
 		}
 		//クリックマージン(左右)設定
 		public void SetLeftClickMargin(double i)
@@ -261,7 +262,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((OZSignPad)m_pComp).getClickMargin_t();
+			return ((OZSignPad)m_pComp).XA8q();
 		}
 		//クリックマージン(上下)設定
 		public void SetTopClickMargin(double i)
@@ -281,7 +282,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((OZSignPad)m_pComp).getClickMargin_r();
+			return ((OZSignPad)m_pComp).Xz8q();
 		}
 		//クリックマージン(左右)設定
 		public void SetRightClickMargin(double i)
@@ -301,7 +302,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((OZSignPad)m_pComp).getClickMargin_b();
+			return ((OZSignPad)m_pComp).Xx8q();
 		}
 		//クリックマージン(上下)設定
 		public void SetBottomClickMargin(double i)
@@ -322,7 +323,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((OZSignPad)m_pComp).getSignedValue();
+			return ((OZSignPad)m_pComp).XX8q();
 		}
 		//署名済み値設定
 		public void SetSignedValue(String str)
@@ -343,7 +344,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((OZSignPad)m_pComp).getUnSignedValue();
+			return ((OZSignPad)m_pComp).XY8q();
 		}
 		//未署名値設定
 		public void SetUnSignedValue(String str)
@@ -367,7 +368,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((OZSignPad)m_pComp).GetGroupName();
+			return ((OZSignPad)m_pComp).XC7q();
 		}
 		//署名欄グループ名設定
 		public void SetGroupName(String str)
@@ -414,7 +415,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			int nTemp = ((OZSignPad)m_pComp).getFlatStyle();
+			int nTemp = ((OZSignPad)m_pComp).Xc6q();
 			if (nTemp == 0)
 			{
 				return "Flat";
@@ -506,11 +507,11 @@ namespace oz.client.shape.cmd
 			// picks which copy is read or written.
 			if (is_main_thread)
 			{
-				type = ((OZSignPad)m_pComp).getSignPadType();
+				type = ((OZSignPad)m_pComp).XR8q();
 			}
 			else
 			{
-				type = ((OZSignPad)m_pComp).getMultiscreenSignPadType();
+				type = ((OZSignPad)m_pComp).XJ8q();
 			}
 			switch (type)
 			{
@@ -602,11 +603,11 @@ namespace oz.client.shape.cmd
 			int type;
 			if (is_main_thread)
 			{
-				type = ((OZSignPad)m_pComp).getSignPadViewType();
+				type = ((OZSignPad)m_pComp).XS8q();
 			}
 			else
 			{
-				type = ((OZSignPad)m_pComp).getMultiscreenSignPadViewType();
+				type = ((OZSignPad)m_pComp).XK8q();
 			}
 			switch (type)
 			{
@@ -685,7 +686,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return ((OZSignPad)m_pComp).isTracingOutline();
+			return ((OZSignPad)m_pComp).X38q();
 		}
 		//アウトライン記録モード状態設定
 		public void SetTracingOutline(Boolean b)
@@ -705,7 +706,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((OZSignPad)m_pComp).getExtraParam();
+			return ((OZSignPad)m_pComp).XC8q();
 		}
 		//拡張パラメータ設定
 		public void SetExtraParam(String str)
@@ -725,7 +726,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((OZSignPad)m_pComp).getExternalModule();
+			return ((OZSignPad)m_pComp).XB8q();
 		}
 		//外部モジュール設定
 		public void SetExternalModule(String str)
@@ -745,7 +746,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			int nShape = ((OZSignPad)m_pComp).getGuidelineShape();
+			int nShape = ((OZSignPad)m_pComp).XD8q();
 			switch (nShape)
 			{
 				case GUIDELINE_NONE: return "None";
@@ -782,11 +783,11 @@ namespace oz.client.shape.cmd
 			int mode;
 			if (is_main_thread)
 			{
-				mode = ((OZSignPad)m_pComp).getSignInputMode();
+				mode = ((OZSignPad)m_pComp).XQ8q();
 			}
 			else
 			{
-				mode = ((OZSignPad)m_pComp).getMultiscreenSignInputMode();
+				mode = ((OZSignPad)m_pComp).XI8q();
 			}
 			switch (mode)
 			{
@@ -851,11 +852,11 @@ namespace oz.client.shape.cmd
 			int nmode;
 			if (is_main_thread)
 			{
-				nmode = ((OZSignPad)m_pComp).getAvailableSignInputMode();
+				nmode = ((OZSignPad)m_pComp).Xw8q();
 			}
 			else
 			{
-				nmode = ((OZSignPad)m_pComp).getMultiscreenAvailableSignInputMode();
+				nmode = ((OZSignPad)m_pComp).XH8q();
 			}
 			String str = "";
 			// The mode is a bit set: 1 is Sign and 2 is Keypad. Both bits are listed as
@@ -926,9 +927,9 @@ namespace oz.client.shape.cmd
 			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
 			if (is_main_thread)
 			{
-				return ((OZSignPad)m_pComp).isIgnoreLastSignInputMode();
+				return ((OZSignPad)m_pComp).X18q();
 			}
-			return ((OZSignPad)m_pComp).isMultiscreenIgnoreLastSignInputMode();
+			return ((OZSignPad)m_pComp).X28q();
 		}
 		//最終入力モード無視状態設定
 		public void SetIgnoreLastSignInputMode(Boolean b, Object is_main)
@@ -956,7 +957,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			int ntype = ((OZSignPad)m_pComp).getKeyBoardType();
+			int ntype = ((OZSignPad)m_pComp).XE8q();
 			if (ntype == KEYBOARDTYPE_DEFAULT)
 				return "Default";
 			else if (ntype == KEYBOARDTYPE_ENGLISH)
@@ -1052,7 +1053,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return ((OZSignPad)m_pComp).isMultiLine();
+			return ((OZSignPad)m_pComp).XG8q();
 		}
 		//複数行を可能を設定
 		public void SetMultiLine(Boolean b)
@@ -1115,7 +1116,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((OZSignPad)m_pComp).getMaxLength();
+			return ((OZSignPad)m_pComp).XF8q();
 		}
 		//テキスト描画最大文字数値設定
 		public void SetMaxLength(int i)
@@ -1131,15 +1132,15 @@ namespace oz.client.shape.cmd
 		public String GetSignPadGroup()
 		{
 			// A pad with no group name returns "" rather than a list.
-			if (m_pComp == null || OZUtil.IsEmpty(((OZSignPad)m_pComp).GetGroupName()))
+			if (m_pComp == null || OZUtil.IsEmpty(((OZSignPad)m_pComp).XC7q()))
 			{
 				return "";
 			}
-			OZMultiRef<OZSignPad> groupSignPads = ((OZSignPad)m_pComp).GetGroup();
+			zQuZ<OZSignPad> groupSignPads = ((OZSignPad)m_pComp).XL8q();
 			OZStringWriter sb = new OZStringWriter();
 			// The list follows the order given by GetGroup. The current pad is included only if
 			// GetGroup returns it.
-			for (int i = 0; i < groupSignPads.GetSize(); i++)
+			for (int i = 0; i < groupSignPads.size(); i++)
 			{
 				OZSignPad spad = groupSignPads.GetAt(i);
 				String str_item = spad.getShowingObject();

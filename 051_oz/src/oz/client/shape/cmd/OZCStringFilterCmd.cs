@@ -25,7 +25,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return true;
             }
-            return ((PatternStringFilter)m_pComp).XEKq();
+            return ((PatternStringFilter)m_pComp).isAllowEmpty();
         }
 
         public void SetPattern(string str) {

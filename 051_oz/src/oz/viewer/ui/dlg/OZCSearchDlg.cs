@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
+using oz.viewer.ui.item;
 
 namespace oz.viewer.ui.dlg {
     using OZUIConst = oz.viewer.ui.item.OZUIConst;

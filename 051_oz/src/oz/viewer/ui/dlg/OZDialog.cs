@@ -2,10 +2,10 @@ namespace oz.viewer.ui.dlg {
 	/// <summary>
 	/// Message methods have empty bodies, so posting or sending through this class has no effect.
 	/// </summary>
-	internal class OZDialog
+	internal class OZDialog : oz.viewer.ui.item.DialogWindow
 	{
 
-			public OZDialog()
+			public OZDialog() : base(null)
 			{
 			}
 			public void PostMessage(int msg, object lparam, object wparam)

@@ -1,6 +1,7 @@
 global using zNBZ = oz.viewer.ui.item.DialogWindow;
 global using JDialog = oz.viewer.ui.item.DialogWindow;
 global using UIDialog = oz.viewer.ui.item.DialogWindow;
+global using OZCDialog = oz.viewer.ui.item.DialogWindow;
 
 using System;
 using System.Windows;
@@ -31,6 +32,22 @@ namespace oz.viewer.ui.item
         private System.Windows.Controls.Canvas canvas;
         private System.Windows.Window frame = null;
         public bool cancelClose;
+
+        /// <summary>
+        /// True: closing the window only hides it (a non-modal dialog shown again); cleared before
+        /// the window is to close for good.
+        /// </summary>
+        public bool HideOnClose
+        {
+            get { return cancelClose; }
+            set { cancelClose = value; }
+        }
+
+        public bool cancelOnClose
+        {
+            get { return cancelClose; }
+            set { cancelClose = value; }
+        }
         private bool marginConverted;
         private bool visible;
         /// <summary>
@@ -143,6 +160,17 @@ namespace oz.viewer.ui.item
             child.setParent(this);
             System.Windows.FrameworkElement original = child.getOriginal();
             canvas.Children.Add(original);
+        }
+
+        /// <summary>
+        /// Takes every control off the dialog.
+        /// </summary>
+        public void removeAll()
+        {
+            CheckInit();
+            zPxZ.InvokeUI(delegate {
+                canvas.Children.Clear();
+            });
         }
 
         public void add(System.Windows.Controls.Control child)

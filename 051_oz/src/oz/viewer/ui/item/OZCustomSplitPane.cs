@@ -41,7 +41,7 @@ namespace oz.viewer.ui.item
             if (!p)
             {
                 // Runs on the UI thread, so it can be called from any thread.
-                OZCThread.InvokeUI(delegate()
+                zPxZ.InvokeUI(delegate()
                 {
                     m_spliter.BorderThickness = new Thickness(0, 0, 0, 0);
                 });
@@ -141,9 +141,9 @@ namespace oz.viewer.ui.item
 
         public override FrameworkElement getOriginal()
         {
-            if (original != null)
+            if (xywdQ != null)
             {
-                return original;
+                return xywdQ;
             }
             return m_grid;
         }

@@ -1,3 +1,4 @@
+global using zcCZ = oz.viewer.ui.item.TextAreaItem;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Input;

@@ -281,7 +281,7 @@ namespace valnolin.client.data.forminput
             zyuZ.writeFloat_CPP(os, (float)this.X1ebq());
             zyuZ.writeFloat_CPP(os, (float)this.XZebq());
             zyuZ.writeFloat_CPP(os, (float)this.XXebq());
-            os.writeBoolean(this.isAllowEmpty());
+            os.writeBoolean(this.XEKq());
             os.writeBoolean(this.isRequired());
             os.writeInt(this.getValueMeaningCode());
         }
@@ -344,7 +344,7 @@ namespace valnolin.client.data.forminput
         /// If the call comes in on the event thread itself, the script is skipped and the method
         /// returns true, so a script cannot re-enter itself.
         /// </summary>
-        public bool CheckInputEvent()
+        public bool Xd8q()
         {
             if (this.xmKbQ.ContainKey(z9lZ.xaIbQ))
             {
@@ -885,7 +885,7 @@ namespace valnolin.client.data.forminput
             this.xmKbQ = this.xmKbQ.PutBool(z9lZ.xRJbQ, b);
         }
 
-        public bool isAllowEmpty()
+        public bool XEKq()
         {
             return this.xmKbQ.GetBool(z9lZ.xRJbQ);
         }

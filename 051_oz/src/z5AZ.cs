@@ -1,0 +1,22 @@
+/// <summary>
+/// A JSON number or other bare literal (type 4), kept as the text it was read or written as.
+/// </summary>
+internal class z5AZ : z9AZ
+{
+    private string value;
+
+    public z5AZ(string v) : base(4)
+    {
+        value = v;
+    }
+
+    public override string getString()
+    {
+        return value;
+    }
+
+    public override string stringify()
+    {
+        return value;
+    }
+}

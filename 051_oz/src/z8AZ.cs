@@ -1,0 +1,168 @@
+using System.Text;
+
+/// <summary>
+/// Reads JSON values from a text: objects (z6AZ), arrays (z2AZ), quoted strings (z7AZ), true and
+/// false (z3AZ), null (z6AZ.xbvQ) and any other bare literal as text (z5AZ).
+/// </summary>
+internal class z8AZ
+{
+    private string source;
+    private int index;
+
+    public z8AZ(string s)
+    {
+        source = s == null ? "" : s;
+        index = 0;
+    }
+
+    /// <summary>
+    /// Steps back one character, so the last character read is read again.
+    /// </summary>
+    public void X9qcq()
+    {
+        if (index > 0)
+        {
+            index--;
+        }
+    }
+
+    /// <summary>
+    /// The next character; 0 past the end.
+    /// </summary>
+    private char next()
+    {
+        char c = index < source.Length ? source[index] : (char)0;
+        index++;
+        return c;
+    }
+
+    /// <summary>
+    /// The next character that is not white space; 0 past the end.
+    /// </summary>
+    public char Xbrcq()
+    {
+        for (; ; )
+        {
+            char c = next();
+            if (c == 0 || c > ' ')
+            {
+                return c;
+            }
+        }
+    }
+
+    private string nextString(char quote)
+    {
+        StringBuilder sb = new StringBuilder();
+        for (; ; )
+        {
+            char c = next();
+            switch (c)
+            {
+                case (char)0:
+                case '\n':
+                case '\r':
+                    throw new zgcZ("Unterminated string");
+                case '\\':
+                    c = next();
+                    switch (c)
+                    {
+                        case 'b':
+                            sb.Append('\b');
+                            break;
+                        case 't':
+                            sb.Append('\t');
+                            break;
+                        case 'n':
+                            sb.Append('\n');
+                            break;
+                        case 'f':
+                            sb.Append('\f');
+                            break;
+                        case 'r':
+                            sb.Append('\r');
+                            break;
+                        case 'u':
+                            if (index + 4 > source.Length)
+                            {
+                                throw new zgcZ("Illegal escape.");
+                            }
+                            sb.Append((char)System.Convert.ToInt32(source.Substring(index, 4), 16));
+                            index += 4;
+                            break;
+                        case '"':
+                        case '\'':
+                        case '\\':
+                        case '/':
+                            sb.Append(c);
+                            break;
+                        default:
+                            throw new zgcZ("Illegal escape.");
+                    }
+                    break;
+                default:
+                    if (c == quote)
+                    {
+                        return sb.ToString();
+                    }
+                    sb.Append(c);
+                    break;
+            }
+        }
+    }
+
+    public z9AZ Xdrcq()
+    {
+        return Xdrcq(false);
+    }
+
+    /// <summary>
+    /// The next value. A key (isKey) that stands without quotes is taken as a string, not as a
+    /// number or literal.
+    /// </summary>
+    public z9AZ Xdrcq(bool isKey)
+    {
+        char c = Xbrcq();
+        switch (c)
+        {
+            case '"':
+            case '\'':
+                return new z7AZ(nextString(c));
+            case '{':
+                X9qcq();
+                return new z6AZ(this);
+            case '[':
+                X9qcq();
+                return new z2AZ(this);
+        }
+        StringBuilder sb = new StringBuilder();
+        while (c >= ' ' && ",:]}/\\\"[{;=#".IndexOf(c) < 0)
+        {
+            sb.Append(c);
+            c = next();
+        }
+        X9qcq();
+        string s = sb.ToString().Trim();
+        if (s.Length == 0)
+        {
+            throw new zgcZ("Missing value");
+        }
+        if (isKey)
+        {
+            return new z7AZ(s);
+        }
+        if (s.Equals("true", System.StringComparison.OrdinalIgnoreCase))
+        {
+            return new z3AZ(true);
+        }
+        if (s.Equals("false", System.StringComparison.OrdinalIgnoreCase))
+        {
+            return new z3AZ(false);
+        }
+        if (s.Equals("null", System.StringComparison.OrdinalIgnoreCase))
+        {
+            return z6AZ.xbvQ;
+        }
+        return new z5AZ(s);
+    }
+}

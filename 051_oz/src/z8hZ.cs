@@ -1,0 +1,29 @@
+/// <summary>
+/// The master a grouping is joined to: the master's data set (named by ODI and data set, found
+/// when the report is cross-referenced), the master's GDS level, the join field pairs (master
+/// field, own field) with their indexes once resolved, whether all master rows are used, and the
+/// join state (master row group, rows matched so far, a new detail pending).
+/// </summary>
+internal class z8hZ
+{
+    public zXhZ dataSource;
+    public string xD5Q;
+    public string xE5Q;
+    public bool xH5Q;
+    public zQuZ<string> conditions_field = new zQuZ<string>();
+    public zQuZ<string> myfields_FULLY = new zQuZ<string>();
+    public z2uZ conditions_field_index_FULLY = new z2uZ();
+    public z2uZ myfields_index_FULLY = new z2uZ();
+    public int state_mode_idx;
+    public bool useAllRows;
+    public int state_gdsRowIndex = -1;
+    public int state_maxGroupRowIndex;
+    public bool isNewDetail = true;
+
+    // The names the band and data-source classes use for the same fields.
+    public zXhZ xC5Q { get => dataSource; set => dataSource = value; }
+    public zQuZ<string> xJ5Q => conditions_field;
+    public zQuZ<string> xL5Q => myfields_FULLY;
+    public int xM5Q { get => state_mode_idx; set => state_mode_idx = value; }
+    public bool xN5Q { get => useAllRows; set => useAllRows = value; }
+}

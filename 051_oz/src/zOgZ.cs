@@ -1,0 +1,9 @@
+/// <summary>
+/// The data sets of an image content (PGCommon.PG_IMAGE), kept as a group like the text content's.
+/// </summary>
+internal class zOgZ : zPgZ
+{
+    public zOgZ(string name) : base(name)
+    {
+    }
+}

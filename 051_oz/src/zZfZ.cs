@@ -1,0 +1,12 @@
+/// <summary>
+/// Receives a report's pages while it binds: each bound row of pages, then the end of binding;
+/// it supplies the drawing context the binder measures with.
+/// </summary>
+internal interface zZfZ : System.IDisposable
+{
+    void oneRowBinded(zQuZ<zVmZ> aRow, int index, bool bPage, bool blastPageAdd);
+
+    void finish();
+
+    zzhZ GetDC();
+}

@@ -1,0 +1,29 @@
+/// <summary>
+/// A piece of a chart that can be picked on screen: a shape (zqjZ) or a chart label (z4lZ). It
+/// paints itself, answers hit tests by point and by rectangle (contains may return a child
+/// piece), tells its chart type and key, gives its link and hands out its script object.
+/// </summary>
+internal interface zikZ
+{
+    bool IsVisible();
+
+    int getChartType();
+
+    string getKey();
+
+    zikZ contains(double X, double Y);
+
+    zikZ containsLabel(double X, double Y);
+
+    bool checkInRect(zbjZ rect);
+
+    void paintShape(zzhZ pDC);
+
+    void paintData(zzhZ pDC);
+
+    void paintSelected(zzhZ pDC);
+
+    zgnZ _getLinkOpt();
+
+    object GetIDispatchImpl(bool bAddRef, z5lZ pChartProperty);
+}

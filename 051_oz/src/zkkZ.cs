@@ -1,0 +1,14 @@
+/// <summary>
+/// A chart piece that carries a data point and shows its tooltip: hit tests by point and by
+/// rectangle, the data point and its tooltip text.
+/// </summary>
+internal interface zkkZ
+{
+    bool containsToolTip(double X, double Y);
+
+    bool checkToolTipInRect(zbjZ rect);
+
+    zYkZ getData();
+
+    string getToolTip();
+}

@@ -1,0 +1,28 @@
+/// <summary>
+/// A fill-in field event handed to the report view: a button submit (button, template, button
+/// type, protocol and target address) or a radio click (group name, page and index).
+/// </summary>
+internal class zxnZ
+{
+    /// <summary>Button type; only type 1 submits.</summary>
+    public int xt2bQ;
+    /// <summary>Protocol the inputs are sent with.</summary>
+    public int xu2bQ;
+    /// <summary>Radio group name, page and index of the clicked radio.</summary>
+    public string xv2bQ;
+    public int xw2bQ;
+    public int xx2bQ;
+    public z4mZ xy2bQ;
+    public ztmZ xz2bQ;
+    /// <summary>Address the inputs go to.</summary>
+    public string xqlbQ;
+
+    public zxnZ(ztmZ button, z4mZ template, int type, int method, string resource)
+    {
+        xz2bQ = button;
+        xy2bQ = template;
+        xt2bQ = type;
+        xu2bQ = method;
+        xqlbQ = resource;
+    }
+}
