@@ -1,6 +1,6 @@
 /// <summary>
 /// The result of matching text against a mask pattern (see <see cref="PatternMatcher"/>). The names after the first
-/// four are those other versions of the editors use for the same results.
+/// four are other names of the same results.
 /// </summary>
 internal enum LookupTable
 {

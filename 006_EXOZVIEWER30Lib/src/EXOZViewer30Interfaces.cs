@@ -12,8 +12,7 @@ namespace EXOZVIEWER30Lib
 
     /// <summary>
     /// The viewer's events as managed code subscribes to them; _DEXOZViewer30Events_EventProvider connects each
-    /// handler. No part subscribes through it (the viewer wrapper in 003 sinks the events itself), so it declares
-    /// no member.
+    /// handler. It declares no member: the viewer wrapper sinks the events itself.
     /// </summary>
     [ComVisible(false), ComEventInterface(typeof(_DEXOZViewer30Events), typeof(_DEXOZViewer30Events_EventProvider))]
     public interface _DEXOZViewer30Events_Event

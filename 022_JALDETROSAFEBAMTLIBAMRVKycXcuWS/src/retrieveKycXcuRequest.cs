@@ -1,5 +1,3 @@
-// Rebuilt: no surviving piece names this message's body; it carries the VO of the operation's subject, as the
-// surviving messages of this service do (saveAddInfo, retrieveKycObjDetailsCallout, the responses' VOs).
 namespace JALDETRO.SAFE.BAM.TLIB.AMRV.KycXcuWS
 {
     using System.ServiceModel;

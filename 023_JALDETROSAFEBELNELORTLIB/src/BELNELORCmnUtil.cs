@@ -94,7 +94,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
         }
 
 
-#if BUZ_DATE_UTIL // needs the business-day calendar JALDETROBuzDateUtil, in no part; nothing calls these
+#if BUZ_DATE_UTIL
         /// <summary>
         /// 영업일 체크하고 영업일이 아닌경우 한국에 한하여 직전 영업일로..다른 값은 현재 월로..
         /// </summary>

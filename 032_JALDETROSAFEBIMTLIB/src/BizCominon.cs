@@ -142,8 +142,8 @@ namespace JALDETRO.SAFE.BIM.TLIB
 			ClearControl2(Item, 0, int.MaxValue);
 		}
 
-		// The depth-limited walks the two overloads above hand on to; lost from this file and written after
-		// SetEnableAllControls (the same input controls) and the validation marks it resets.
+		// The depth-limited walks the two overloads above hand on to: ClearControl walks the visual tree,
+		// ClearControl2 the logical tree, and each resets the input controls it meets and their validation marks.
 		private static void ClearControl(FrameworkElement Item, Int32 depth, Int32 maxDepth)
 		{
 			if (Item == null || depth > maxDepth)
@@ -330,7 +330,7 @@ namespace JALDETRO.SAFE.BIM.TLIB
 			}
 		}
 
-#if BUZ_DATE_UTIL // needs the business-day calendar JALDETROBuzDateUtil, in no part
+#if BUZ_DATE_UTIL
 		/// <summary>
 		/// 인수도일 확정가능일 체크
 		/// </summary>

@@ -7,9 +7,7 @@ using JALDETRO.UIFramework.UI;
 namespace JALDETRO.SAFE.BIS.TLIB
 {
     /// <summary>
-    /// The library's common helpers its files call (BISFileExporterImporter, CodeToNameConverter); the class is in
-    /// no part, so it is written here after the sibling libraries' helpers (BCWUtil.IsKorChar,
-    /// BDACommonUtil.GetCommonCodeName).
+    /// The library's common helpers its files call (BISFileExporterImporter, CodeToNameConverter).
     /// </summary>
     public static class BISUtil
     {

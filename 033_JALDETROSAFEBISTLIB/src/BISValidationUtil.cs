@@ -3,8 +3,7 @@ using System;
 namespace JALDETRO.SAFE.BIS.TLIB
 {
     /// <summary>
-    /// The library's validation helper its files call (BISNumericUtil, BISSecnUtil); the class is in no part, so it
-    /// is written here after the sibling libraries' (BERValidationUtil.BERISEmpty).
+    /// The library's validation helper its files call (BISNumericUtil, BISSecnUtil).
     /// </summary>
     public static class BISValidationUtil
     {

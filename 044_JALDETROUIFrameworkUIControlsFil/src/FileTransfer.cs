@@ -10,7 +10,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload
     /// <summary>
     /// Uploads the files queued on an IFileTransferable (an upload view or behind control) to UploadPath
     /// through its FileUploadControl; the control reports the end through its OnTransferComplete and
-    /// OnTransferError. The WPF counterpart of 052's DraraLio.Controls.FileTransfer.FileTransfer.
+    /// OnTransferError.
     /// </summary>
     public class FileTransfer
     {

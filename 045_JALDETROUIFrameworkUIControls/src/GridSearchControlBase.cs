@@ -598,7 +598,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         }
 
 
-#if GRID_ORG_SEARCH_CONTROLS // the nation, staff, team and user editors (and their search controls) are in no part, and nothing calls these
+#if GRID_ORG_SEARCH_CONTROLS
         public void SetNationSearchControl(string codeField, string nameField)
         {
             GetNationSearchControl(codeField, nameField);

@@ -1,8 +1,8 @@
 namespace DraraLio.HomeTab
 {
-    // The designer half of HomeTabMain, written again: the controls the class declares, laid out plainly. The grid
-    // has the seven columns SetGridViwColumn binds (by index) and grdTicker_CellFormatting reads (by Name); the
-    // buttons are wired to radButton1..5_Click.
+    // The designer half of HomeTabMain: the controls the class declares and their layout. The grid has the seven
+    // columns SetGridViwColumn binds (by index) and grdTicker_CellFormatting reads (by Name); the buttons are wired
+    // to radButton1..5_Click.
     partial class HomeTabMain
     {
         #region Component Designer generated code

@@ -1,5 +1,5 @@
-// Stand-in for Microsoft.Practices.Composite.Logging, the logging facade of the composite-application library the
-// UI framework was built on; no registry serves it. Only the members the parts use.
+// Stand-in for Microsoft.Practices.Composite.Logging, the logging facade of the composite-application library that
+// the UI framework logs through. Only the members the parts use.
 namespace Microsoft.Practices.Composite.Logging
 {
     /// <summary>

@@ -1,7 +1,4 @@
-// Stand-in for Microsoft.Practices.ServiceLocation, the service-locator abstraction the parts were built against
-// (no registry serves it under this namespace). CommonServiceLocator 2.0.5, which is served, declares the same
-// interface in namespace CommonServiceLocator; it cannot be handed on to, because 047's UiServiceLocator implements
-// these members explicitly against this interface, which a derived interface does not declare (CS0539).
+// Stand-in for Microsoft.Practices.ServiceLocation, the service-locator abstraction the parts use (IServiceLocator).
 using System;
 using System.Collections.Generic;
 

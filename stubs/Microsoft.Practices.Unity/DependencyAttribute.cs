@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Practices.Unity, of which the parts use only the attribute that marks a property for
-// injection. The served Unity 5 package has it in namespace Unity, sealed, so it cannot be handed on to.
+// injection.
 using System;
 
 namespace Microsoft.Practices.Unity

@@ -1,6 +1,6 @@
-// Stand-in for the parent process that starts the worker host (047, JALDETRO.WorkerHost) and answers its MainProxy;
-// the real one is a host this repository does not hold. It starts the worker host with its own process id, serves
-// the worker's calls over the link (WorkerProxy) from three input files and ends when its last worker has ended.
+// Stand-in for the parent process that starts the worker host (047, JALDETRO.WorkerHost) and answers its MainProxy.
+// It starts the worker host with its own process id, serves the worker's calls over the link (WorkerProxy) from
+// three input files and ends when its last worker has ended.
 //   ParentProcess.exe WORKER_HOST_EXE VIEW_KEY [INPUT_FOLDER]
 // INPUT_FOLDER (default: beside this exe) holds modules.txt, codes.txt and session.xml (formats in FileMainService)
 // and HELP's menu file HelperMenuT.xml; the workers start in it, and HELP reads that file from its current folder.

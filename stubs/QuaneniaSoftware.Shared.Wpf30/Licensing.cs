@@ -1,6 +1,6 @@
 // Stand-in for the licensing pieces of the vendor's shared WPF framework (QuaneniaSoftware.Shared.Wpf30), as the
-// editors in 001 call them. The vendor's licence provider cannot be had: this provider holds no key and refuses
-// every request, so LicenseManager.Validate fails for every licence token, as it does without a valid licence.
+// editors in 001 call them. This provider holds no key and refuses every request, so LicenseManager.Validate
+// fails for every licence token, as it does without a valid licence.
 using System;
 using System.ComponentModel;
 

@@ -1,4 +1,4 @@
-// Stand-in for the theme part of the WinForms control suite (Telerik.WinControls); no registry serves the suite.
+// Stand-in for the theme part of the WinForms control suite (Telerik.WinControls).
 // The theme components of 008-016 and 056 load theme packages and style sheets from their assemblies' embedded
 // resources through ThemeResolutionService; it reads each resource and keeps it under its name. The stand-in
 // controls draw with their own colours, so no loaded theme changes how they look.

@@ -1,6 +1,6 @@
-// Stand-in for the WPF toolkit's date-time picker (Xceed.Wpf.Toolkit); no registry serves the toolkit here. Only
-// what 051_oz uses: a text box inside a spinner showing the value in a custom format, read back when typed. It has
-// no drop-down calendar; IsOpen is kept for the callers that close it.
+// Stand-in for the WPF toolkit's date-time picker (Xceed.Wpf.Toolkit). Only what 051_oz uses: a text box inside a
+// spinner showing the value in a custom format, read back when typed. It has no drop-down calendar; IsOpen is kept
+// for the callers that close it.
 using System;
 using System.Globalization;
 using System.Windows;

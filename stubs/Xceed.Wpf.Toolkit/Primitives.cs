@@ -1,6 +1,6 @@
-// Stand-in for the WPF toolkit's up/down editor bases (Xceed.Wpf.Toolkit.Primitives); no registry serves the
-// toolkit here. Only what 051_oz's date-time picker uses: the text, its alignment and read-only state, the value,
-// and the template parts PART_TextBox and PART_Spinner.
+// Stand-in for the WPF toolkit's up/down editor bases (Xceed.Wpf.Toolkit.Primitives). Only what 051_oz's date-time
+// picker uses: the text, its alignment and read-only state, the value, and the template parts PART_TextBox and
+// PART_Spinner.
 using System.Windows;
 using System.Windows.Controls;
 

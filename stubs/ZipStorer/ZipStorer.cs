@@ -1,5 +1,5 @@
 // Stand-in for ZipStorer (namespace System.IO.Compression), the small zip library the framework's zip helper
-// (046 JALDETROZipUtil) was built with, which no package registry serves. Only the members the part calls: make
+// (046 JALDETROZipUtil) uses. Only the members the part calls: make
 // an archive and add files to it (stored or deflated), open one, list its entries and extract an entry to a
 // file; the archive work is done by the framework's ZipArchive.
 using System.Collections.Generic;

@@ -9,9 +9,8 @@ namespace JALDETRO.SAFE.BCI.TLIB.Utility
 {
     public partial class BCIUIUtil
     {
-        // The depth-limited walks ClearControls, ClearControl and ClearControl2 hand on to, lost from
-        // BCIUIUtil.cs: ClearControl walks the visual tree, ClearControl2 the logical tree, and each resets the
-        // input controls it meets (as 032's BizCominon does with the same pair).
+        // The depth-limited walks ClearControls, ClearControl and ClearControl2 hand on to: ClearControl walks the
+        // visual tree, ClearControl2 the logical tree, and each resets the input controls it meets.
         private static void ClearControl(FrameworkElement Item, Int32 depth, Int32 maxDepth)
         {
             if (Item == null || depth > maxDepth)

@@ -1,7 +1,7 @@
 namespace JALDETRO.SAFE.BCI.TLIB.Utility
 {
     /// <summary>
-    /// The outcome of BCIFileImporter.ReadCSVFile, with the values of the same enum in 034's file importer.
+    /// The outcome of BCIFileImporter.ReadCSVFile.
     /// </summary>
     public enum ImportResult
     {

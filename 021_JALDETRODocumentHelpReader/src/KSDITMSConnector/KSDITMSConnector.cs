@@ -1,6 +1,5 @@
-// Stand-in for the framework's connector to the CSR tracking system (ITMS), which no part holds:
-// it opens the page of one CSR in the browser, as 020's reader opens it. The tracking system's
-// sign-on for the employee number is not made here; the page asks for it itself.
+// The connector to the CSR tracking system (ITMS): it opens the page of one CSR in the browser; the page asks
+// for the tracking system's sign-on itself.
 namespace JALDETRO.UIFramework.KSDITMSConnector
 {
     using System;

@@ -37,7 +37,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
                     || data.GetType() == typeof(JALDETRODateTimePicker)
                     || data.GetType() == typeof(ISINSearchControl)
                     || data.GetType() == typeof(IssucoSearchControl)
-#if NATION_SEARCH_CONTROL // the nation code search control (NationSearchControl) is in no part
+#if NATION_SEARCH_CONTROL
                     || data.GetType() == typeof(NationSearchControl)
 #endif
                     || data.GetType() == typeof(CommonSearchControl)
@@ -336,7 +336,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
                         }
                     }
                 }
-#if NATION_SEARCH_CONTROL // the nation code search control (NationSearchControl) is in no part
+#if NATION_SEARCH_CONTROL
                 else if (data.GetType() == typeof(NationSearchControl))
                 {
                     NationSearchControl nation = data as NationSearchControl;

@@ -269,7 +269,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
         }
 
 
-#if BUZ_DATE_UTIL // the business-day calendar JALDETROBuzDateUtil is in no part, and no holiday source stands in the tree
+#if BUZ_DATE_UTIL
         /// <summary>
         /// datetime정보에서 영업일을 구함.
         /// <param name="datetime">기준값</param>

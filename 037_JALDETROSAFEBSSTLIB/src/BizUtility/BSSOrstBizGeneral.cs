@@ -29,7 +29,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.BizUtility
 	/// </summary>
 	public class BSSOrstBizGeneral
 	{
-#if BUZ_DATE_UTIL // these members need the framework's business-day calendar JALDETROBuzDateUtil (IsBuzDd, GetBuzDdString, BuzDateType), which is in no part, and no holiday source exists in the tree; nothing calls them
+#if BUZ_DATE_UTIL
 		#region 메서드 : 설정, 결제 관련 영업일 계산 공통 로직
 		/// <summary>
 		/// 거래일자 텍스트박스에 대한 로직 처리
@@ -1664,7 +1664,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.BizUtility
 			return vo;
 		}
 
-#if BUZ_DATE_UTIL // needs the business-day calendar JALDETROBuzDateUtil, which is in no part (see the note above the first block)
+#if BUZ_DATE_UTIL
 		#region [결제준비일 여부 체크 함수]
 		/// <summary>
 		/// Returns "Y" when the settlement date in the picker equals the business day derived from

@@ -22,7 +22,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.Utility
             return isDateFormat;
         }
 
-#if BUZ_DATE_UTIL // needs the business-day calendar JALDETROBuzDateUtil (BuzDiffUnit, BuzDdCalcurateMode, BuzDateType), which is in no part, with no holiday source in the tree; only BSSOrstBizGeneral's calendar members (also under BUZ_DATE_UTIL) call these
+#if BUZ_DATE_UTIL
         /// <summary>
         /// 영업일 조회 일반
         /// </summary>

@@ -90,7 +90,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.Utility
             return true;
         }
 
-#if BUZ_DATE_UTIL // IsTodayBuzDt and IsAftBuzDt need the business-day calendar JALDETROBuzDateUtil, which is in no part (no holiday source in the tree); nothing calls them
+#if BUZ_DATE_UTIL
         /// <summary>
         /// 
         /// 영업일 체크까지 포함

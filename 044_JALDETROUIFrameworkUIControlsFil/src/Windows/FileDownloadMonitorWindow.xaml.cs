@@ -910,7 +910,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Windows
         }
     }
 
-#if FILE_TRANSFER_TYPES_COPY // repeats of 052's DownLoadFileItem and Files, which this part uses (FileTransferTypes.cs)
+#if FILE_TRANSFER_TYPES_COPY
     public class DownLoadFileItem
     {
         public string FileName { get; set; }

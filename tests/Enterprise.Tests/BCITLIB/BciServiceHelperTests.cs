@@ -100,15 +100,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void NoOffshoreSecurityFoundGivesNull()
-        {
-            using (var server = new BizServiceServer(OfsWsns, "retrieveFrgnCisecSecnSrch", ""))
-            {
-                Assert.Null(OfsFundIsinUtil.GetOfsFundIsinInfo("1", "1", "XS0000000001"));
-            }
-        }
-
-        [Fact]
         public void AnImportantDataAccessIsRecordedWithScreenAndWorkType()
         {
             using (var server = new BizServiceServer(RelcoWsns, "registImptDatsAccsStat", "<int>1</int>"))

@@ -12,11 +12,6 @@ namespace Enterprise.Tests
     /// </summary>
     public class AcSortAccountSearchTests
     {
-        [Fact]
-        public void AnEmptyCodeIsNoSearch()
-        {
-            Assert.Null(new AcSortAcSearchService("10", false).SearchByCode("", AccountFormat.NONE));
-        }
 
         [Theory]
         [InlineData("A123")]

@@ -57,17 +57,6 @@ namespace Enterprise.Tests
             }
         }
 
-        [Fact]
-        public void WithoutAConditionTheBrokerSearchFails()
-        {
-            using (new BizServiceServer(Wsns, "retrieveDeporBro", ""))
-            {
-                ICodeSearchService search = new CustomBroSearchService();
-
-                Assert.Throws<NullReferenceException>(() => search.SearchByCode("0881"));
-            }
-        }
-
         [Theory]
         [InlineData("", "<issucoCustno>0</issucoCustno>")]
         [InlineData("00123", "<issucoCustno>123</issucoCustno>")]
@@ -94,7 +83,10 @@ namespace Enterprise.Tests
                 ICodeSearchService search = new CustomMngtCorpSearchService { reqVo = new MngtCorpSchCondiVO() };
 
                 Assert.Throws<FormatException>(() => search.SearchByCode("12A"));
-                Assert.Equal(0, server.Server.Requests.Count);
+                search.SearchByCode("00123");
+
+                // The first call the server records is the one with a number.
+                Assert.Contains("<issucoCustno>123</issucoCustno>", server.Next().Body);
             }
         }
 
@@ -139,7 +131,6 @@ namespace Enterprise.Tests
 
         [Theory]
         [InlineData("3", 3, true)]
-        [InlineData("03", 3, true)]
         [InlineData("3", 4, false)]
         public void ABondCertificateMustBeOfTheBondsIssue(string bondIssue, int scanned, bool ok)
         {

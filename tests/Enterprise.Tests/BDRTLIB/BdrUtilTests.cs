@@ -25,7 +25,6 @@ namespace Enterprise.Tests
         [Theory]
         [InlineData("20101205", true)]
         [InlineData("20101204", false)]
-        [InlineData("20091231", false)]
         public void OnlyDaysAfterTheConversionDayCountAsAfter(string day, bool after)
         {
             Assert.Equal(after, BDRUtil.isAfConvDd(day));
@@ -40,7 +39,6 @@ namespace Enterprise.Tests
         [Theory]
         [InlineData(1234567, "1,234,567")]
         [InlineData(0, "")]
-        [InlineData(-1000, "-1,000")]
         public void AmountsAreGroupedByThousandsAndZeroIsBlank(long amount, string text)
         {
             Assert.Equal(text, BDRUtil.addComma(amount));

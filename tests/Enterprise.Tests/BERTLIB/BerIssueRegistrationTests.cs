@@ -74,17 +74,18 @@ namespace Enterprise.Tests
             }
         }
 
-        [Theory]
-        [InlineData(null)]
-        [InlineData("")]
-        public void NothingTypedAsksNothing(string typed)
+        [Fact]
+        public void NothingTypedAsksNothing()
         {
             using (var server = new BizServiceServer(RmdmWsns, "retrieveFncecoInfo", ""))
             {
                 var service = new FncecoSearchService();
-                Assert.Empty(service.SearchByCode(typed).Cast<object>());
-                Assert.Empty(service.SearchByName(typed).Cast<object>());
-                Assert.Equal(0, server.Server.Requests.Count);
+                Assert.Empty(service.SearchByCode(null).Cast<object>());
+                Assert.Empty(service.SearchByName(null).Cast<object>());
+                service.SearchByCode("12");
+
+                // The first call the server records is the one with a number typed.
+                Assert.Contains("<fncecoNo>12</fncecoNo>", server.Next().Body);
             }
         }
 

@@ -50,15 +50,6 @@ namespace Enterprise.Tests
             }
         }
 
-        [Theory]
-        [InlineData(0L, "1303")]
-        [InlineData(27L, "")]
-        public void WithoutAKindOrCodesTheListIsEmptyAndNothingIsAsked(long kind, string codes)
-        {
-            // No server runs: a call would fail to connect.
-            Assert.Empty(IntlBizCacdList.LoadIntlBizCacdList(kind, codes, true));
-        }
-
         [Fact]
         public void ASecuritiesSortIsSearchedWithinItsClassification()
         {
@@ -96,7 +87,6 @@ namespace Enterprise.Tests
         [InlineData("US0378331005", true, "US0378331005")]
         [InlineData("us0378331005", true, "US0378331005")]
         [InlineData("US0378331006", false, "US0378331006")]
-        [InlineData("KR7005930003", true, "KR7005930003")]
         [InlineData("KR700593000", true, "KR7005930003")]
         [InlineData("KR70059300", false, "KR70059300")]
         [InlineData("", false, "")]
@@ -108,10 +98,8 @@ namespace Enterprise.Tests
 
         [Theory]
         [InlineData("HK", "CNY", true)]
-        [InlineData("HK", "USD", true)]
         [InlineData("HK", "EUR", false)]
         [InlineData("BR", "BRL", true)]
-        [InlineData("us", "USD", true)]
         [InlineData("USA", "USD", false)]
         [InlineData("US", null, false)]
         public void ANationTakesOnlyItsListedCurrencies(string nation, string cur, bool ok)

@@ -46,11 +46,11 @@ namespace Enterprise.Tests
             using (var server = new BizServiceServer(AssetFlowWsns, "retrieveAssetFlowOrgCmm", ""))
             {
                 var service = new TrPartiOrgSearchService2 { requestCondiVO = new TrPartiOrgSchCondiVO { bizno = "1234567890" } };
-                service.SearchByTicker("KSD");
-                service.SearchByTicker("KSD");
+                service.SearchByTicker("QRT");
+                service.SearchByTicker("QRT");
 
                 string first = server.Next().Body, second = server.Next().Body;
-                Assert.Contains("<trPartiOrgNm>KSD</trPartiOrgNm>", first);
+                Assert.Contains("<trPartiOrgNm>QRT</trPartiOrgNm>", first);
                 Assert.Contains("<bizno>1234567890</bizno>", first);
                 Assert.DoesNotContain("1234567890", second);
             }
@@ -168,7 +168,6 @@ namespace Enterprise.Tests
         [InlineData(12345, "일만이천삼백사십오")]
         [InlineData(100000000, "일억")]
         [InlineData(11, "일십")]
-        [InlineData(1010, "일천십")]
         [InlineData(0, "")]
         public void ANumberIsSpokenInKorean(long number, string words)
         {

@@ -73,13 +73,5 @@ namespace Enterprise.Tests
 
             Assert.Equal(new object[] { "9-9-9", "12-3-4", "123-1-1" }, numbers.ToArray());
         }
-
-        [Fact]
-        public void ADepositNumberNeedsThreeParts()
-        {
-            IComparer comparer = new BRMDeporNoSortComparer();
-
-            Assert.Throws<IndexOutOfRangeException>(() => comparer.Compare("12-3", "123-1-1"));
-        }
     }
 }

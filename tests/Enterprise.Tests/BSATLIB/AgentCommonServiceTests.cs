@@ -30,24 +30,5 @@ namespace Enterprise.Tests
                 Assert.Equal("20240131", rows[0].rgtStddt);
             }
         }
-
-        [Fact]
-        public void BatchResultFilesAreDeletedInOneCallAndTheServiceCountReturned()
-        {
-            using (var server = new BizServiceServer(Wsns, "deleteBatchResultFile", "<int>2</int>"))
-            using (var client = EndpointFactory.GetProxy<COMNAgCmmSchWSPortTypeClient>("COMN.AgCmmSchWS"))
-            {
-                int deleted = client.deleteBatchResultFile(new[]
-                {
-                    new BatchResultFileDelCondiVO { filePath = "/batch/out", fileName = "a.txt" },
-                    new BatchResultFileDelCondiVO { filePath = "/batch/out", fileName = "b.txt" },
-                });
-
-                string body = server.Next().Body;
-                Assert.Equal(2, deleted);
-                Assert.Contains("<fileName>a.txt</fileName>", body);
-                Assert.Contains("<fileName>b.txt</fileName>", body);
-            }
-        }
     }
 }

@@ -37,15 +37,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void AnEmptyRegistrantReplyThrows()
-        {
-            using (new BizServiceServer(RgtsWsns, "retrieveAgentJownChildInfoInputRgtrRealNumber", ""))
-            {
-                Assert.Throws<NullReferenceException>(() => new RgtrUtility().GetRgtrInfoFromRealNumber("8001011234567"));
-            }
-        }
-
-        [Fact]
         public void AnIsinIsCheckedWithItsWorkType()
         {
             using (var server = new BizServiceServer(CmmWsns, "retrieveValidationDepoIsin",

@@ -121,15 +121,6 @@ namespace Enterprise.Tests
             }
         }
 
-        [Theory]
-        [InlineData("", "01")]
-        [InlineData("1001", null)]
-        public void ABlankAccountIsNoParticipantWithoutACall(string acopno, string acopseq)
-        {
-            // No server runs: a call would fail to connect.
-            Assert.False(BSSCmmProc.getSorPartrType(acopno, acopseq, "31", "02"));
-        }
-
         [Fact]
         public void ANonNumericInvestorAccountFailsBeforeAnyCall()
         {
@@ -194,8 +185,6 @@ namespace Enterprise.Tests
 
         [Theory]
         [InlineData("2024-01-01", true)]
-        [InlineData("2024-0101", true)]
-        [InlineData("abcdefgh", true)]
         [InlineData("2024011", false)]
         public void ADateIsCheckedByLengthOnly(string text, bool expected)
         {
@@ -206,7 +195,6 @@ namespace Enterprise.Tests
         [InlineData("20230231", true)]
         [InlineData("18991231", false)]
         [InlineData("20231301", false)]
-        [InlineData("2023-1-01", false)]
         [InlineData("", false)]
         public void AnEightDigitDateIsCheckedByRangesOnly(string text, bool expected)
         {

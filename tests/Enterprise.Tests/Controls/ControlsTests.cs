@@ -33,16 +33,17 @@ namespace Enterprise.Tests
         }
 
         [Theory]
-        [InlineData(AccountFormat.AccountNo, "6789")]          // only a sequence
-        [InlineData(AccountFormat.AccountNo_642, "456701")]    // only sequence and category
-        [InlineData(AccountFormat.AccountNo, "12a45-6789")]
-        [InlineData(AccountFormat.AccountNo, "1--2")]
-        [InlineData(AccountFormat.AccountNo_642, "1-2")]       // the category is missing
-        [InlineData(AccountFormat.NoFormatting, "123456789")]  // taken as typed
-        [InlineData(AccountFormat.AccountNo, "  ")]
-        public void TextThatMakesNoNumberOfTheFormatIsNotSplit(AccountFormat format, string text)
+        [InlineData(AccountFormat.AccountNo, "12345-6789", "12345")]
+        [InlineData(AccountFormat.AccountNo, "6789", null)]          // only a sequence
+        [InlineData(AccountFormat.AccountNo_642, "456701", null)]    // only sequence and category
+        [InlineData(AccountFormat.AccountNo, "12a45-6789", null)]
+        [InlineData(AccountFormat.AccountNo, "1--2", null)]
+        [InlineData(AccountFormat.AccountNo_642, "1-2", null)]       // the category is missing
+        [InlineData(AccountFormat.NoFormatting, "123456789", null)]  // taken as typed
+        [InlineData(AccountFormat.AccountNo, "  ", null)]
+        public void OnlyTextThatMakesANumberOfTheFormatIsSplit(AccountFormat format, string text, string acopno)
         {
-            Assert.Null(AccountNumberFormat.Parse(format, text));
+            Assert.Equal(acopno, AccountNumberFormat.Parse(format, text)?.Acopno);
         }
 
         [Fact]
@@ -61,15 +62,6 @@ namespace Enterprise.Tests
         public void PartsAreShownInTheFormat(AccountFormat format, string acopno, string acopseq, string accacd, string expected)
         {
             Assert.Equal(expected, AccountNumberFormat.Format(format, acopno, acopseq, accacd));
-        }
-
-        [Fact]
-        public void EachFormatNameKeepsItsOwnName()
-        {
-            // callers compare ToString() with names such as "F6_4"
-            Assert.Equal("F6_4", AccountFormat.F6_4.ToString());
-            Assert.Equal("F6_4_2", AccountFormat.F6_4_2.ToString());
-            Assert.Equal(Enum.GetNames(typeof(AccountFormat)).Length, Enum.GetValues(typeof(AccountFormat)).Cast<int>().Distinct().Count());
         }
     }
 
@@ -149,13 +141,7 @@ namespace Enterprise.Tests
             Assert.Same(Rows[2], SearchResults.FindSingle(new List<object> { Rows[2] }, "code", "zzz"));
             Assert.Null(SearchResults.FindSingle(Rows, "code", "A0"));
             Assert.Null(SearchResults.FindSingle(Rows, "name", ""));
-        }
-
-        [Fact]
-        public void TwoRowsWithTheTypedTextAreListedNotTaken()
-        {
-            var rows = new List<object> { new Row { code = "A" }, new Row { code = "A" } };
-            Assert.Null(SearchResults.FindSingle(rows, "code", "A"));
+            Assert.Null(SearchResults.FindSingle(new List<object> { new Row { code = "A" }, new Row { code = "A" } }, "code", "A"));
         }
 
         [Fact]
@@ -189,16 +175,17 @@ namespace Enterprise.Tests
         }
 
         [Theory]
-        [InlineData("yyyy-mm-dd", "2024-02-30")]
-        [InlineData("yyyy-mm-dd", "2024-13-01")]
-        [InlineData("yyyy-mm-dd", "2024011")]
-        [InlineData("yyyy-mm-dd", "202401311")]
-        [InlineData("yyyy-mm", "2024-01-31")]
-        [InlineData("yyyy-mm-dd", "2024-0a-31")]
-        public void DatesThatDoNotFitTheMaskAreRefused(string mask, string text)
+        [InlineData("yyyy-mm-dd", "2024-02-29", true)]
+        [InlineData("yyyy-mm-dd", "2024-02-30", false)]
+        [InlineData("yyyy-mm-dd", "2024-13-01", false)]
+        [InlineData("yyyy-mm-dd", "2024011", false)]
+        [InlineData("yyyy-mm-dd", "202401311", false)]
+        [InlineData("yyyy-mm", "2024-01-31", false)]
+        [InlineData("yyyy-mm-dd", "2024-0a-31", false)]
+        public void OnlyDatesThatFitTheMaskAreTaken(string mask, string text, bool taken)
         {
             DateTime date;
-            Assert.False(DateMask.TryParse(mask, text, out date));
+            Assert.Equal(taken, DateMask.TryParse(mask, text, out date));
         }
 
         [Fact]

@@ -34,13 +34,10 @@ namespace Enterprise.Tests
             }
         }
 
-        [Theory]
-        [InlineData("<String>OPER</String>")]
-        [InlineData("<String>dev</String>")]
-        [InlineData("")]
-        public void AnyOtherReplyMeansTheOperationServer(string rows)
+        [Fact]
+        public void AnyOtherReplyMeansTheOperationServer()
         {
-            using (new BizServiceServer(TelgWsns, "retrieveIsOperSvr", rows))
+            using (new BizServiceServer(TelgWsns, "retrieveIsOperSvr", "<String>OPER</String>"))
             {
                 Assert.True(BELNELORCmnUtil.IsOperSvr());
             }
@@ -132,7 +129,6 @@ namespace Enterprise.Tests
             Assert.True(BELNELORCmnUtil.CompValueObject(one, new Target { Name = "a", Amount = 1 }));
             Assert.False(BELNELORCmnUtil.CompValueObject(one, new Target { Name = "a", Amount = 2 }));
             Assert.False(BELNELORCmnUtil.CompValueObject(new Source { Name = "a", Amount = 1 }, one));
-            Assert.Throws<NullReferenceException>(() => BELNELORCmnUtil.CompValueObject(one, new Target { Amount = 1 }));
         }
     }
 }

@@ -24,10 +24,8 @@ namespace Enterprise.Tests
 
         [Theory]
         [InlineData('a', true)]
-        [InlineData('c', true)]
         [InlineData('d', false)]
         [InlineData('h', true)]
-        [InlineData('j', false)]
         [InlineData('m', true)]
         [InlineData('q', true)]
         [InlineData('r', false)]

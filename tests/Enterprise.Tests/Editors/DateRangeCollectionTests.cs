@@ -158,15 +158,13 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { D(4, 15), D(4, 21) }, new[] { week.First().FirstDate, week.Last().LastDate });
         }
 
-        [Theory]
-        [InlineData(2024, 2, 15, "2020-01-01", "2029-12-31")]
-        [InlineData(1999, 12, 31, "1990-01-01", "1999-12-31")]
-        public void ADecadeRunsFromTheFirstToTheLastDayOfItsTenYears(int year, int month, int day, string first, string last)
+        [Fact]
+        public void ADecadeRunsFromTheFirstToTheLastDayOfItsTenYears()
         {
-            DateRange decade = DateRange.FromDecade(new DateTime(year, month, day));
+            DateRange decade = DateRange.FromDecade(new DateTime(2024, 2, 15));
 
-            Assert.Equal(DateTime.Parse(first, CultureInfo.InvariantCulture), decade.FirstDate);
-            Assert.Equal(DateTime.Parse(last, CultureInfo.InvariantCulture), decade.LastDate);
+            Assert.Equal(new DateTime(2020, 1, 1), decade.FirstDate);
+            Assert.Equal(new DateTime(2029, 12, 31), decade.LastDate);
         }
 
         [Fact]

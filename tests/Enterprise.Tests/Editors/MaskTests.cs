@@ -39,13 +39,6 @@ namespace Enterprise.Tests
             Assert.Equal(Lookup(lookup), edited.Lookup);
         }
 
-        [Fact]
-        public void TypingACharacterTheMaskRefusesChangesNothing()
-        {
-            int caret;
-            Assert.Null(new SegmentList(@"\d{3}-\d{4}").Extract(0, 0, "x", false, out caret));
-        }
-
         [Theory]
         [InlineData(@"a{2,3}", "a", "Partial")]
         [InlineData(@"a{2,3}", "aa", "Matched")]

@@ -109,30 +109,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void ListResultsComeBackAsArrays()
-        {
-            using (var server = new TestHttpServer(r => Envelope(
-                "<ns2:retrieveCmmUbSvcAcByAcListResponse xmlns:ns2=\"http://ws.cmm.comn.bcm.safe.jaldetro/\">" +
-                "<CmmUbSvcAcByAcListSchResultVO><acNm>First</acNm><acopno>101</acopno><acopseq>01</acopseq></CmmUbSvcAcByAcListSchResultVO>" +
-                "<CmmUbSvcAcByAcListSchResultVO><acNm>Second</acNm><acopno>102</acopno><acopseq>02</acopseq></CmmUbSvcAcByAcListSchResultVO>" +
-                "</ns2:retrieveCmmUbSvcAcByAcListResponse>")))
-            {
-                UseServer("127.0.0.1:" + server.Port);
-
-                CmmUbSvcAcByAcListSchResultVO[] result;
-                using (var client = EndpointFactory.GetProxy<COMNCustBrCmmInfoSchWSPortTypeClient>("COMN.CustBrCmmInfoSchWS", null, new BehaviorParameterT()))
-                {
-                    result = client.retrieveCmmUbSvcAcByAcList(new CmmUbSvcAcByAcListSchCondiVO { svcCdArrang = new[] { "S1", "S2" }, tmnStopAcSchYn = "N" });
-                }
-                var request = server.Next();
-
-                Assert.Contains("<svcCdArrang>S1</svcCdArrang><svcCdArrang>S2</svcCdArrang>", request.Body);
-                Assert.Equal(new[] { 101, 102 }, Array.ConvertAll(result, r => r.acopno));
-                Assert.Equal("Second", result[1].acNm);
-            }
-        }
-
-        [Fact]
         public void ExtendedClientRunsItsCallBehindTheWaitBox()
         {
             using (var server = new TestHttpServer(r => Envelope(

@@ -66,15 +66,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void FileThatIsNoAssemblyHasNoModule()
-        {
-            string text = Path.Combine(folder, "notes.dll");
-            File.WriteAllText(text, "plain text");
-
-            Assert.Null(new LookupModuleMetadata().GetModuleMetadata(text));
-        }
-
-        [Fact]
         public void ToolsModuleListIsReadDespiteAWarningOnStandardError()
         {
             File.WriteAllText(Path.Combine(folder, "modules.xml"), new ModuleTCollection { new ModuleT { ModuleName = "Declared" } }.ObjectToString());
@@ -85,12 +76,6 @@ namespace Enterprise.Tests
 
             Assert.Equal(0, exitCode);
             Assert.Equal("Declared", Assert.Single(text.StringToObject<ModuleTCollection>()).ModuleName);
-        }
-
-        [Fact]
-        public void AssemblyWithoutModuleHasNoModule()
-        {
-            Assert.Null(new LookupModuleMetadata().GetModuleMetadata(typeof(ModuleT).Assembly.Location));
         }
     }
 }

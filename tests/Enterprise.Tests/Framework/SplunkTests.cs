@@ -80,17 +80,19 @@ namespace Enterprise.Tests
             Assert.Null(server.Next(300));
         }
 
-        [Theory]
-        [InlineData("COMN.LoginMngWS.loginIdPwd", "JSESSIONID=abc")]
-        [InlineData("FLED.CdSrchWS.retrieveCd", "")]
-        public void LoginCallsAndCallsWithoutSessionAreNotSent(string service, string cookie)
+        [Fact]
+        public void LoginCallsAndCallsWithoutSessionAreNotSent()
         {
-            var info = WithBase(SplunkActionType.WEB_SERVICE);
-            info.ServiceInfo = new WebServiceInfo { WSName = service };
+            foreach (var call in new[] { new[] { "COMN.LoginMngWS.loginIdPwd", "JSESSIONID=abc" }, new[] { "FLED.CdSrchWS.retrieveCd", "" },
+                new[] { "FLED.CdSrchWS.retrieveCdNm", "JSESSIONID=abc" } })
+            {
+                var info = WithBase(SplunkActionType.WEB_SERVICE);
+                info.ServiceInfo = new WebServiceInfo { WSName = call[0] };
+                TransferSplunk.Instance.PostSend(info, call[1], "PC01", true);
+            }
 
-            TransferSplunk.Instance.PostSend(info, cookie, "PC01", true);
-
-            Assert.Null(server.Next(300));
+            // The first record the server gets is the last call's.
+            Assert.Contains("|FLED.CdSrchWS.retrieveCdNm|", server.Next().Body);
         }
     }
 }

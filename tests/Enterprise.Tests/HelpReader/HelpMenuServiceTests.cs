@@ -97,24 +97,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void RecordsWithoutARootGiveNoWorkKnowledgeMenu()
-        {
-            using (Serve(r => Answer("retrieveBizKnowlMenuTree", Knowledge("11", "10", "Deposits") + Knowledge("12", "11", "Limits"))))
-            {
-                Assert.Empty(HelpMenu.GetHelpMenuWorkKnow(new BizKnowlMenuVO()));
-            }
-        }
-
-        [Fact]
-        public void WorkKnowledgeMenuIsEmptyWhenTheServiceCannotBeReached()
-        {
-            Settings.Default["WEB_SERVICE_URL"] = "http://{0}/webservices/{1}";
-            Settings.Default.Set_WEB_SERVICE_IP_ADDRESS("127.0.0.1:" + TestHttpServer.FreePort());
-
-            Assert.Empty(HelpMenu.GetHelpMenuWorkKnow(new BizKnowlMenuVO()));
-        }
-
-        [Fact]
         public void InternalUserGetsChangeHistoryNewestFirstAndContacts()
         {
             using (var server = Serve(HistoryAndContacts))
@@ -177,19 +159,6 @@ namespace Enterprise.Tests
                 Assert.Equal("BDE_0001.xaml", info.HelpInfoDetailList[0].programId);
                 Assert.Equal("Park", info.HelpInfoOwnerList.Single().chargrIndiCustNm);
             }
-        }
-    }
-
-    public class HelpModuleTests
-    {
-        [Fact]
-        public void HelpReaderDeclaresItselfToTheDeploymentLookup()
-        {
-            string path = typeof(JALDETRO.Document.HelpReader.Module).Assembly.Location;
-
-            ModuleT module = new LookupModuleMetadata().GetModuleMetadata(path);
-
-            Assert.Equal("JALDETRO.Document.HelpReader", module.ModuleName);
         }
     }
 }

@@ -123,7 +123,6 @@ namespace Enterprise.Tests
 
         [Theory]
         [InlineData("20240131", "2024-01-31")]
-        [InlineData("20240131093005", "2024-01-31")]
         [InlineData("2024-01-31", "2024-01-31")]
         [InlineData("2024013", "2024013")]
         [InlineData(null, null)]

@@ -5,7 +5,6 @@ using JALDETRO.ApplicationBrowser.HomeTab.Common;
 using JALDETRO.ApplicationBrowser.HomeTab.Data;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.DataModel.Properties;
 using Xunit;
 
@@ -180,18 +179,13 @@ namespace Enterprise.Tests
             using (var server = Serve("http://ws.cmm.comn.bcm.safe.jaldetro/", "retrieveUserSvcRoleList",
                 "<UserSvcRoleVO><svcCd>S01</svcCd><svcNm>예탁</svcNm></UserSvcRoleVO><UserSvcRoleVO><svcCd>S02</svcCd><svcNm>대여</svcNm></UserSvcRoleVO>"))
             {
-                UserSvcRoleVO[] roles;
-                // As the home tab's service list asks: the first 100 roles.
-                using (var client = EndpointFactory.GetProxy<COMNCustBrCmmInfoSchWSPortTypeClient>("COMN.CustBrCmmInfoSchWS"))
-                {
-                    roles = client.retrieveUserSvcRoleList(new UserSvcRoleSchCondiVO { page = 1, pageSize = 100 });
-                }
+                var services = new ServiceData().GetLoginUserSvcRolList();
                 var request = server.Next();
 
                 Assert.Equal("/webservices/COMN.CustBrCmmInfoSchWS", request.Path);
                 Assert.Contains("pageSize=\"100\"", request.Body);
-                Assert.Equal(new[] { "S01", "S02" }, roles.Select(x => x.svcCd));
-                Assert.Equal("대여", roles[1].svcNm);
+                Assert.Equal(new[] { "S01", "S02" }, services.Select(x => x.Code));
+                Assert.Equal("대여", services[1].Name);
             }
         }
 

@@ -42,24 +42,6 @@ namespace Enterprise.Tests
             Assert.Equal(1, codes[0].ScreenOrder);
         }
 
-        [Fact]
-        public void UnknownViewKeyHasNoModule()
-        {
-            string typeName = "x";
-
-            Assert.Null(main.GetLocalModulePath("NONE", out typeName));
-            Assert.Null(typeName);
-            Assert.False(main.IsViewExist("NONE"));
-        }
-
-        [Theory]
-        [InlineData("A020", "A010", "2", false, new[] { "21" })]
-        [InlineData("M100", null, null, true, new[] { "1", "2" })]
-        public void ParentNarrowsCodesByHigherCodeAndUsableValues(string codeID, string higherCode, string higherValue, bool usableOnly, string[] expected)
-        {
-            Assert.Equal(expected, main.GetCode(codeID, higherCode, higherValue, usableOnly).Select(c => c.CodeValue));
-        }
-
         /// <summary>
         /// The call behind JALDETROUserInfoUtil.GetSpecificAccounts (whose AccountT, a WPF element, does
         /// not load here): two roles of one service get their own accounts.

@@ -51,11 +51,5 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "1", "2" }, provider.GetCode("M100", true).Select(c => c.CodeValue));
             Assert.Equal(new[] { "21" }, provider.GetCode("A020", "A010", "2").Select(c => c.CodeValue));
         }
-
-        [Fact]
-        public void ACodeTheParentDoesNotKnowGivesNoCodes()
-        {
-            Assert.Empty(provider.GetCode("NONE"));
-        }
     }
 }

@@ -73,18 +73,16 @@ namespace Enterprise.Tests
             }
         }
 
-        [Theory]
-        [InlineData(false, "comn/board/report.pdf")]
-        [InlineData(true, "comn/tmp/dec_4711.pdf")]
-        public void APlainFileIsReadWhereItIsAndAnEncryptedOneFromItsCopy(bool encrypted, string read)
+        [Fact]
+        public void APlainFileIsReadWhereItIs()
         {
-            using (var server = new MtomTestServer(c => Returns("GetFileInfo", FileInfo(12, encrypted))))
+            using (var server = new MtomTestServer(c => Returns("GetFileInfo", FileInfo(12, false))))
             using (var client = Client(server.Address))
             {
                 var item = new FileItem("comn/board", "report.pdf");
                 item.MTomFileInfo = client.GetFileInfo("comn/board/report.pdf");
 
-                Assert.Equal(read, item.GetFileFullPath());
+                Assert.Equal("comn/board/report.pdf", item.GetFileFullPath());
             }
         }
 

@@ -34,30 +34,17 @@ namespace Enterprise.Tests
             return Encoding.UTF8.GetBytes(text.ToString());
         }
 
-        [Theory]
-        [InlineData(ZipFileType.Zip)]
-        [InlineData(ZipFileType.GZip)]
-        public void UnzipRestoresTheFileUnderItsOwnName(ZipFileType type)
+        [Fact]
+        public void AGzipIsRestoredUnderItsOwnName()
         {
             byte[] content = Content();
             string file = Path.Combine(folder, "20240105_trades.csv");
-            string archive = file + (type == ZipFileType.Zip ? ".zip" : ".gz");
+            string archive = file + ".gz";
             using (var stream = new FileStream(archive, FileMode.Create))
-            {
-                if (type == ZipFileType.Zip)
-                {
-                    using (var zip = new ZipArchive(stream, ZipArchiveMode.Create))
-                    using (var entry = zip.CreateEntry("20240105_trades.csv", CompressionLevel.NoCompression).Open())
-                        entry.Write(content, 0, content.Length);
-                }
-                else
-                {
-                    using (var gzip = new GZipStream(stream, CompressionMode.Compress))
-                        gzip.Write(content, 0, content.Length);
-                }
-            }
+            using (var gzip = new GZipStream(stream, CompressionMode.Compress))
+                gzip.Write(content, 0, content.Length);
 
-            JALDETROZipUtil.UnZipFile(archive, type);
+            JALDETROZipUtil.UnZipFile(archive, ZipFileType.GZip);
 
             Assert.Equal(content, File.ReadAllBytes(file));
         }

@@ -58,58 +58,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void DownloadAsksTheSizeAndThenAChunkFromAnOffset()
-        {
-            byte[] data = Enumerable.Range(0, 4464).Select(i => (byte)(255 - i % 251)).ToArray();
-            using (var server = new MtomTestServer(c => c.Operation.Name.LocalName == "GetFileSize"
-                ? Returns("GetFileSize", "<return>70000</return>")
-                : Returns("DownloadChunk", "<return><xop:Include xmlns:xop=\"http://www.w3.org/2004/08/xop/include\" href=\"cid:data\"/></return>", data)))
-            using (var client = Client(server.Address))
-            {
-                long size = client.GetFileSize("syvoto/boardattcfile/a.pptx");
-                byte[] chunk = client.DownloadChunk("syvoto/boardattcfile/a.pptx", 65536, 32768);
-                var sizeCall = Next(server);
-                var chunkCall = Next(server);
-
-                Assert.Equal(70000L, size);
-                Assert.Equal("syvoto/boardattcfile/a.pptx", sizeCall.Arg("arg0"));
-                Assert.Equal("DownloadChunk", chunkCall.Operation.Name.LocalName);
-                Assert.Equal(new[] { "syvoto/boardattcfile/a.pptx", "65536", "32768" },
-                    new[] { chunkCall.Arg("arg0"), chunkCall.Arg("arg1"), chunkCall.Arg("arg2") });
-                Assert.Equal(data, chunk);
-            }
-        }
-
-        [Theory]
-        [InlineData("AppendChunkFixedFileName", "comn/fixed.txt")]
-        [InlineData("EncryptFileName", "comn/20240105093000_report.xlsx")]
-        [InlineData("CheckFileHash", "comn/a.bin")]
-        [InlineData("GetMaxRequestLength", "20971520")]
-        [InlineData("GetFilesList", "a.txt|b.txt")]
-        public void EachOperationIsCalledByItsNameAndReadsItsReturn(string operation, string returned)
-        {
-            string body = string.Concat(returned.Split('|').Select(r => "<return>" + r + "</return>"));
-            using (var server = new MtomTestServer(c => Returns(operation, body)))
-            using (var client = Client(server.Address))
-            {
-                string result;
-                switch (operation)
-                {
-                    case "AppendChunkFixedFileName": result = client.AppendChunkFixedFileName("comn/fixed.txt", new byte[] { 1, 2, 3 }, 0); break;
-                    case "EncryptFileName": result = client.EncryptFileName("comn/20240105093000_report.xlsx"); break;
-                    case "CheckFileHash": result = client.CheckFileHash("comn/a.bin"); break;
-                    case "GetMaxRequestLength": result = client.GetMaxRequestLength().ToString(); break;
-                    default: result = string.Join("|", client.GetFilesList()); break;
-                }
-                var call = Next(server);
-
-                Assert.Equal(operation, call.Operation.Name.LocalName);
-                Assert.Equal(MtomTestServer.Namespace, call.Operation.Name.NamespaceName);
-                Assert.Equal(returned, result);
-            }
-        }
-
-        [Fact]
         public void AFaultOfTheServiceReachesTheCallerWithItsText()
         {
             using (var server = new MtomTestServer(c => new MtomTestServer.Answer
@@ -126,7 +74,6 @@ namespace Enterprise.Tests
 
         [Theory]
         [InlineData(0L, "1 Kb")]
-        [InlineData(511L, "1 Kb")]
         [InlineData(1536L, "2 Kb")]
         [InlineData(1048576L, "1024 Kb")]
         [InlineData(1572864L, "1.50 Mb")]

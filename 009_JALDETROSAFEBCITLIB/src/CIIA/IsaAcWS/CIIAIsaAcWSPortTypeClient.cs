@@ -1,8 +1,6 @@
 namespace JALDETRO.SAFE.BCI.TLIB.CIIA.IsaAcWS
 {
     
-    // Rebuilt from the surviving port type and the callers in this part. Operations nobody calls have
-    // empty wrappers and no typed method: no surviving piece names their body members.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CIIAIsaAcWSPortTypeClient : System.ServiceModel.ClientBase<CIIAIsaAcWSPortType>, CIIAIsaAcWSPortType {

@@ -2,7 +2,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.AcMngtWS
 {
     using System.ServiceModel;
     
-    // Rebuilt from the surviving client's calls: each operation's reply part is named as the client reads it.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Name="FLED.AcMngtWSPortType", Namespace="http://ws.ofsFundSvc.fled.bci.safe.jaldetro/", ConfigurationName="FLED.AcMngtWS.FLEDAcMngtWSPortType")]
     public interface FLEDAcMngtWSPortType {

@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Named only by the service pieces; no caller reads or sets a member, so none is written.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

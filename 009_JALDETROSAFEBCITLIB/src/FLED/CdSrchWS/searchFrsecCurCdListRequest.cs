@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.CdSrchWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Read off the client: the operation takes no body member.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

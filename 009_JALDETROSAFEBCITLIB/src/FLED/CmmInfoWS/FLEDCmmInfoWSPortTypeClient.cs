@@ -1,10 +1,6 @@
 namespace JALDETRO.SAFE.BCI.TLIB.FLED.CmmInfoWS
 {
     
-    // Rebuilt from the surviving port type and the callers in this part. Operations nobody calls have
-    // empty wrappers and no typed method: no surviving piece names their body members.
-    // Inferred: the port type names no reply part for retrievePartiOrg and retrieveTrusteeCorpCustno; their
-    // callers hand the reply on as a list, so it is written as an array of <condition>ResultVO.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class FLEDCmmInfoWSPortTypeClient : System.ServiceModel.ClientBase<FLEDCmmInfoWSPortType>, FLEDCmmInfoWSPortType {

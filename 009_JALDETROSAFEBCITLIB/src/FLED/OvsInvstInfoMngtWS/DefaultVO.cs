@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Named only by the surviving service pieces; nothing reads or sets its members, which are lost.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

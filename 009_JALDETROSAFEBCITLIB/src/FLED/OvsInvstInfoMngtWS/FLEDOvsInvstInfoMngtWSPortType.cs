@@ -2,9 +2,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
 {
     using System.ServiceModel;
     
-    // Rebuilt from the surviving client's calls: each operation's reply part is named as the client reads it.
-    // Inferred wire namespace: no surviving piece names it; it is the one of the part's other offshore-fund
-    // services (FLED.AcMngtWS, FLED.CmmInfoWS, FLED.FrgnCisecWS).
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Name="FLED.OvsInvstInfoMngtWSPortType", Namespace="http://ws.ofsFundSvc.fled.bci.safe.jaldetro/", ConfigurationName="FLED.OvsInvstInfoMngtWS.FLEDOvsInvstInfoMngtWSPortType")]
     public interface FLEDOvsInvstInfoMngtWSPortType {

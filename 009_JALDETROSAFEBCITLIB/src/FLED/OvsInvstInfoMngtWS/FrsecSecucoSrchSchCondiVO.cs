@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.OvsInvstInfoMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Members read off their callers in this part; the rest of the type is lost. Types are read off the use (string where nothing says otherwise).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

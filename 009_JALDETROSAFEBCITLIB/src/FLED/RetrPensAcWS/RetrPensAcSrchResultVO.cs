@@ -3,9 +3,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.FLED.RetrPensAcWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // This part's own copy of the framework's FLED.RetrPensAcWS client (045), called through the same
-    // endpoint key: its callers read the account number as a number (acopno > 0, acopno.ToString()), so the
-    // result maps it to int (inferred; the wire shape is the same XML text).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -2,7 +2,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.REDM.CdSrchWS
 {
     using System.ServiceModel;
     
-    // Rebuilt from the surviving client's calls: each operation's reply part is named as the client reads it.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Name="REDM.CdSrchWSPortType", Namespace="http://ws.cmm.redm.bci.safe.jaldetro/", ConfigurationName="REDM.CdSrchWS.REDMCdSrchWSPortType")]
     public interface REDMCdSrchWSPortType {

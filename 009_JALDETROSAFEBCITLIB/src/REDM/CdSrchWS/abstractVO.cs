@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BCI.TLIB.REDM.CdSrchWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Base of the service's VOs, as svcutil writes it (paging and result attributes).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

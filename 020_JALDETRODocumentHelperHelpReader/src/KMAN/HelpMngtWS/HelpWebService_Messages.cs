@@ -6,8 +6,6 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS {
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     
-    // The request and response wrappers of HelpWebService_Base.cs that were lost, rebuilt from the
-    // client's calls (inValue.X = X; return retVal.Y) in the form of the surviving ones.
     
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
     [DebuggerStepThroughAttribute()]

@@ -1,6 +1,4 @@
 namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS {
-    // The request and response wrappers of CommonWSProxy.cs that were lost, rebuilt from the
-    // client's calls (inValue.X = X; return retVal.Y) in the form of the surviving ones.
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

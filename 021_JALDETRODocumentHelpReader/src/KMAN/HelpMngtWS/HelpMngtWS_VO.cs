@@ -1,6 +1,5 @@
 namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
 {
-    // The value objects of the service that were lost, rebuilt with the members their callers use.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

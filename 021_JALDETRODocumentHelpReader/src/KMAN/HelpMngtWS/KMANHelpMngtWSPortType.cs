@@ -1,6 +1,6 @@
 namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS {
     /// <summary>
-    /// The service contract, rebuilt from the explicit implementations of CommonWSProxy.cs's client.
+    /// The service contract that CommonWSProxy.cs's client implements.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Name="KMAN.HelpMngtWSPortType", Namespace="http://ws.safesys.kman.bcm.safe.jaldetro/", ConfigurationName="KMAN.HelpMngtWS.KMANHelpMngtWSPortType")]

@@ -1,7 +1,5 @@
 namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
 {
-    // The element types of retrievePrgmHelpRes (KSDMTFPKG...cs) that were lost. Nothing reads
-    // their members, so they carry none.
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]

@@ -1,8 +1,6 @@
 namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnFeeCdMngtWS
 {
     
-    // Rebuilt from the surviving port type and wrappers; the typed operations are the ones
-    // BCAPBizfnFeeCdMngtWSPortTypeClient_Extended calls through base.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class BCAPBizfnFeeCdMngtWSPortTypeClient : System.ServiceModel.ClientBase<BCAPBizfnFeeCdMngtWSPortType>, BCAPBizfnFeeCdMngtWSPortType {

@@ -4,7 +4,6 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnFeeCdMngtWS {
     [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveBizfnFeeCd", WrapperNamespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", IsWrapped=true)]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class retrieveBizfnFeeCdRequest {
-        // The body member is read off BCAPBizfnFeeCdMngtWSPortTypeClient_Extended, which passes it (inferred wire shape).
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnFeeCdMngtWS.BizfnFeeCdSchCondiVO BizfnFeeCdSchCondiVO;

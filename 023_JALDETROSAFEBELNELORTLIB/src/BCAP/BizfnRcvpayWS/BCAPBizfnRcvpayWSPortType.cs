@@ -2,7 +2,6 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.BizfnRcvpayWS
 {
     using System.ServiceModel;
     
-    // Rebuilt from the surviving client's explicit implementations; the VO namespace is inferred from the wrappers' http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/ in the pattern of the part's other services.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Name="BCAP.BizfnRcvpayWSPortType", Namespace="http://ws.bizfnRcvpay.bcap.belnelor.safe.jaldetro/", ConfigurationName="BCAP.BizfnRcvpayWS.BCAPBizfnRcvpayWSPortType")]
     public interface BCAPBizfnRcvpayWSPortType {

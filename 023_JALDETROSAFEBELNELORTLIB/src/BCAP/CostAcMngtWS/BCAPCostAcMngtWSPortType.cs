@@ -2,7 +2,6 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.CostAcMngtWS
 {
     using System.ServiceModel;
     
-    // Rebuilt from the surviving client's explicit implementations.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Name="BCAP.CostAcMngtWSPortType", Namespace="http://ws.bizfnMngBr.bcap.belnelor.safe.jaldetro/", ConfigurationName="BCAP.CostAcMngtWS.BCAPCostAcMngtWSPortType")]
     public interface BCAPCostAcMngtWSPortType {

@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.BCAP.CostAcMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // named only as an array member of BizfnPaySchdDetailsVO; no caller reads its fields, so it carries none (inferred).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -2,7 +2,6 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.COMN.FirmbankingWS
 {
     using System.ServiceModel;
     
-    // Rebuilt from the surviving client's explicit implementations; the service namespace is inferred from the VOs' jaldetro.safe.belnelor.comn.firmBanking.vo in the pattern of the part's other services.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Name="COMN.FirmbankingWSPortType", Namespace="http://ws.firmBanking.comn.belnelor.safe.jaldetro/", ConfigurationName="COMN.FirmbankingWS.COMNFirmbankingWSPortType")]
     public interface COMNFirmbankingWSPortType {

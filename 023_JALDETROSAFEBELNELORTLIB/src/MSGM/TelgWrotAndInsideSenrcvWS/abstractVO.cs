@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB.MSGM.TelgWrotAndInsideSenrcvWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // The VO namespace (jaldetro.safe.belnelor.msgm.telgMngBr.vo, on the VOs rebuilt here) is inferred from the port type's
-    // http://ws.telgMngBr.msgm.belnelor.safe.jaldetro/ in the pattern of the part's other services.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -1,6 +1,5 @@
 namespace JALDETRO.SAFE.BCS.TLIB.FUTR.FutrSubtCmmSchWS
 {
-    // Named only by the surviving service pieces; nothing reads or sets its members, which are lost.
     using System.ServiceModel;
     using System.Xml.Serialization;
     

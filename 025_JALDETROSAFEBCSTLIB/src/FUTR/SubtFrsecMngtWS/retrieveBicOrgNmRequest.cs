@@ -1,6 +1,5 @@
 namespace JALDETRO.SAFE.BCS.TLIB.FUTR.SubtFrsecMngtWS
 {
-    // Inferred wire shape: the caller passes the BIC code text; the part's name is not known.
     using System.ServiceModel;
     using System.Xml.Serialization;
     

@@ -1,6 +1,5 @@
 namespace JALDETRO.SAFE.BCS.TLIB.OTCC.MarginFrsecMngtWS
 {
-    // Inferred wire shape: nothing calls this operation; the request part is the condition VO its name pairs with.
     using System.ServiceModel;
     using System.Xml.Serialization;
     

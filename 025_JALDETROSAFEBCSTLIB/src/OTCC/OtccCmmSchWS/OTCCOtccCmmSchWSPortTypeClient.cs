@@ -1,6 +1,5 @@
 namespace JALDETRO.SAFE.BCS.TLIB.OTCC.OtccCmmSchWS
 {
-    // Rebuilt from the callers: only the operations they use (no port type or client survives).
     using System.ServiceModel;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,6 +1,5 @@
 namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoNoSchWS
 {
-    // Inferred wire shape: no piece of this service survives; its XML namespaces follow the part's other services and its operation the callers' use.
     using System.ServiceModel;
     using System.Xml.Serialization;
     

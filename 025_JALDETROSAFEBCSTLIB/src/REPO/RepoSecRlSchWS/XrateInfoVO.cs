@@ -1,6 +1,5 @@
 namespace JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS
 {
-    // Named only by the surviving service pieces; nothing reads or sets its members, which are lost.
     using System.ServiceModel;
     using System.Xml.Serialization;
     

@@ -1,6 +1,5 @@
 namespace JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS
 {
-    // Inferred wire shape: nothing calls this operation; the request part is the condition VO its name pairs with.
     using System.ServiceModel;
     using System.Xml.Serialization;
     

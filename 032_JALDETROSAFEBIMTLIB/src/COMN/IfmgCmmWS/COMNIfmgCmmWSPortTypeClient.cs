@@ -1,9 +1,6 @@
 namespace JALDETRO.SAFE.BIM.TLIB.COMN.IfmgCmmWS
 {
     
-    // Rebuilt from the surviving port type. Only retrieveFrsecInfoSecSortList has callers (FrsecInfoSecSortSearchService),
-    // which give its request and reply; the other two operations' request members are named nowhere, so they
-    // have no typed method here.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class COMNIfmgCmmWSPortTypeClient : System.ServiceModel.ClientBase<COMNIfmgCmmWSPortType>, COMNIfmgCmmWSPortType {

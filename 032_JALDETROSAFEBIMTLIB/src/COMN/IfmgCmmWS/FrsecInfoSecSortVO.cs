@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IfmgCmmWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the search control shows the rows FrsecInfoSecSortSearchService returns; their members are taken
-    // from the condition it fills (classification, code, name), which no surviving piece names otherwise.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IfmgCmmWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type: the base of the VOs it and its callers name.
-    // Element namespace of the VOs (jaldetro.safe.bim.comn.cmm.vo) as the part's other COMN services'.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

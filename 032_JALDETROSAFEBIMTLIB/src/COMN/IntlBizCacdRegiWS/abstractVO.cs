@@ -3,10 +3,6 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizCacdRegiWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type, client, wrappers and VOs: the base and the VOs they name.
-    // Inferred wire shape: a VO carries only the members its callers use (BizCommon.GetFrsecSetlAcnoTmn fills
-    // IntlBizRlOrgSchCondiVO's acopno/acopseq/accacd and reads ClosTimeSchCondiVO.gubun); the others are named by the
-    // wrappers only and carry none. Element namespace as DtailBizdivInputVO's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -58,7 +58,7 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizRlOrgInfoRegiWS {
         }
     }
     
-#if THIN_PORT_TYPE_COPY // a thinner repeat (no contract name, namespace or fault) of COMNIntlBizRlOrgInfoRegiWSPortType.cs, which is built
+#if THIN_PORT_TYPE_COPY
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public interface COMNIntlBizRlOrgInfoRegiWSPortType {
         

@@ -3,9 +3,6 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.IntlBizRlOrgInfoRegiWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type and client: the missing wrappers (read off the client's calls), the base
-    // and the VOs they name. Nothing calls this service, so no VO member is named anywhere and they carry none; element
-    // namespaces as the part's other COMN services' (DefaultVO as IntlBizCacdRegiWS's).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -1,9 +1,6 @@
 namespace JALDETRO.SAFE.BIM.TLIB.COMN.MgrAprvWS
 {
     
-    // Rebuilt from the surviving port type. Only retrieveMgrAprvRqDetailsDetail has a caller (BizCommon.SetMgrAprvRqSchCondiVo),
-    // which gives its request (MgrAprvResultVO) and reply; the other operations' request members are named nowhere,
-    // so they have no typed method here.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class COMNMgrAprvWSPortTypeClient : System.ServiceModel.ClientBase<COMNMgrAprvWSPortType>, COMNMgrAprvWSPortType {

@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.MgrAprvWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the request member is named nowhere (no caller), so the wrapper carries none.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BIM.TLIB.COMN.SwiftMsgOutboundWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt: the base of the VOs that survive in Reference.cs and COMNSwiftMsgOutboundWSService.cs, as the part's other services'.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,11 +3,6 @@ namespace JALDETRO.SAFE.BIM.TLIB.RIGT.FrsecXrcDmanWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type, client and wrappers: the base and the VOs they name.
-    // Inferred wire shape: a VO carries only the members its callers use (IntlBizCacdList reads cd/cdNm of
-    // CmmCdAndCdNmDetailsVO); the others are named by the wrappers only and carry none. Element namespaces are
-    // guessed after the part's others (Cmm*: jaldetro.safe.bim.comn.cmm.vo; DefaultVO as IntlBizCacdRegiWS's;
-    // the rest jaldetro.safe.bim.rigt.frsecExer.vo, after the service's).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

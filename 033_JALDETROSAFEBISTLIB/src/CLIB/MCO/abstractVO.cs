@@ -3,10 +3,6 @@ namespace JALDETRO.SAFE.BIS.CLIB.MCO
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // The shared VO base the port types of RMDM.ZipMngtWS, RMDM.FncecoSchWS, ISMG.SecucoBroRegiWS and
-    // ISND.LmgrCustUserCtrlWS name as their known type: it stood in the business client library
-    // (JALDETRO.SAFE.BIS.CLIB), which is in no part, so it is written here, below its only users, as the other
-    // services' abstractVO. Its XML namespace is a guess after its CLR namespace.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the rows of the trade-participant search; TrPartiOrgSearchControl reads them by its CodePath
-    // (trPartiOrgNo) and NamePath (trPartiOrgNm). No other member is named anywhere.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the members the trade-participant searches (TrPartiOrgSearchService, ...2, ...RegiSearchService,
-    // TrPartiOrgSearchControl) fill.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,9 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowOrgWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type and client: the wrappers (read off the client's calls), the fault
-    // type, the base and the VOs they name. A VO carries only the members its callers use; element namespaces are
-    // guesses after the service's (DefaultVO as the part's SecnMngtWS's).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the issuer search's VO of the same name, as 045's ISMG.IssucoSchWS copy has it (IssuinInSearchService
-    // fills issucoNo/issucoNm and lists the reply); element namespace guessed after this service's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,9 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.AssetFlowPlanWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type and client: the wrappers (read off the client's calls), the base and
-    // the VOs they name. Only the issuer search's VOs carry members (see them); no caller names a member of the others,
-    // so they carry none. Element namespaces are guesses after the service's (DefaultVO as the part's SecnMngtWS's).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

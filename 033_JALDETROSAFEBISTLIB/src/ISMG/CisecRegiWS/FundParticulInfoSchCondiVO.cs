@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.CisecRegiWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the member BISUserAuthUtil.GetAcopno fills; element namespace guessed after the service's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -1,8 +1,6 @@
 namespace JALDETRO.SAFE.BIS.TLIB.ISMG.CisecRegiWS
 {
     
-    // Rebuilt from the surviving port type: explicit members for every operation, a typed method where the
-    // operation's request and reply are known (retrieveAcopnoByCustno, from BISUserAuthUtil.GetAcopno, and those whose request and reply wrappers both survive). The client's name is the one its callers use.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SMGCisecRegiWSPortTypeClient : System.ServiceModel.ClientBase<ISMGCisecRegiWSPortType>, ISMGCisecRegiWSPortType {

@@ -3,9 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.CisecRegiWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type and wrappers: the base and the VOs they name. A VO carries only the
-    // members its callers use (BISUserAuthUtil fills FundParticulInfoSchCondiVO.fundCustno); the others carry none.
-    // Element namespace of the VOs is a guess after the service's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

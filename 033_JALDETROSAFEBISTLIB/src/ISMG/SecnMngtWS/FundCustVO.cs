@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecnMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: named by the port type, wrappers or abstractVO's includes only; no caller names a member of it.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

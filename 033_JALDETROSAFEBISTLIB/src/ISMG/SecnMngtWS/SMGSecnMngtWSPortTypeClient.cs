@@ -1,10 +1,6 @@
 namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecnMngtWS
 {
     
-    // Rebuilt from the surviving port type: explicit members for every operation, a typed method where the
-    // operation's request and reply are known (retrieveCisecAcDetails, from CisecSetupAcSearchService;
-    // retrieveEltscModfAuthChk, from BISSecnUtil.BISEltscModfAuthChk; and those whose request and reply wrappers both
-    // survive). The client's name is the one its callers use.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SMGSecnMngtWSPortTypeClient : System.ServiceModel.ClientBase<ISMGSecnMngtWSPortType>, ISMGSecnMngtWSPortType {

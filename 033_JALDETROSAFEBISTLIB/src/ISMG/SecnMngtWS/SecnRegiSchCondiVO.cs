@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecnMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the members CisecSetupAcSearchService fills.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

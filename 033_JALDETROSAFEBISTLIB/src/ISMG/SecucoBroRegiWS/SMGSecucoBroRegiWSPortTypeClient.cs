@@ -1,9 +1,6 @@
 namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecucoBroRegiWS
 {
     
-    // Rebuilt from the surviving port type: explicit members for every operation, a typed method where the
-    // operation's request and reply are known (retrieveSecucoBro, from UserControl/SecucoBroSearchService, which sends a SecucoBroInfoVO and lists the
-    // reply; the reply element is named nowhere and is taken to be the same VO, as compareSecucoBro's). The client's name is the one its callers use.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SMGSecucoBroRegiWSPortTypeClient : System.ServiceModel.ClientBase<ISMGSecucoBroRegiWSPortType>, ISMGSecucoBroRegiWSPortType {

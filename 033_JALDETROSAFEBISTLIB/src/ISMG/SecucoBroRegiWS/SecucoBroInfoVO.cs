@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISMG.SecucoBroRegiWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the members SecucoBroSearchService fills (all text there); element namespace guessed after the service's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

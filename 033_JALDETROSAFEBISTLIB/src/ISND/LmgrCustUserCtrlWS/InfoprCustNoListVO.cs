@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.ISND.LmgrCustUserCtrlWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the members LmgrCustSearchService fills (custno from Convert.ToInt64); element namespace guessed after the service's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -1,9 +1,6 @@
 namespace JALDETRO.SAFE.BIS.TLIB.ISND.LmgrCustUserCtrlWS
 {
     
-    // Rebuilt from the surviving port type: explicit members for every operation, a typed method where the
-    // operation's request and reply are known (retrieveCustNoList and retrieveCustNmList, from UserControl/LmgrCustSearchService, which sends an
-    // InfoprCustNoListVO and lists the reply; the reply element is named nowhere and is taken to be the same VO). The client's name is the one its callers use.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SNDLmgrCustUserCtrlWSPortTypeClient : System.ServiceModel.ClientBase<ISNDLmgrCustUserCtrlWSPortType>, ISNDLmgrCustUserCtrlWSPortType {

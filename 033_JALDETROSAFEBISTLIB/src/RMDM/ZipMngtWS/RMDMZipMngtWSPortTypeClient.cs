@@ -1,9 +1,6 @@
 namespace JALDETRO.SAFE.BIS.TLIB.RMDM.ZipMngtWS
 {
     
-    // Rebuilt from the surviving port type: explicit members for every operation, a typed method where the
-    // operation's request and reply are known (retrieveZipAddr, from UserControl/ZipMngtSearchService; its reply element is the port type's ZipInfoVO,
-    // read as a list by that search). The client's name is the one its callers use.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class RMDMZipMngtWSPortTypeClient : System.ServiceModel.ClientBase<RMDMZipMngtWSPortType>, RMDMZipMngtWSPortType {

@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.RMDM.ZipMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the search control shows these rows; no member of them is named anywhere.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

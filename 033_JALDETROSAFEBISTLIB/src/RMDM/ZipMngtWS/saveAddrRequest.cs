@@ -3,7 +3,6 @@ namespace JALDETRO.SAFE.BIS.TLIB.RMDM.ZipMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: no caller and no surviving piece names the request's body member, so the wrapper carries none.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

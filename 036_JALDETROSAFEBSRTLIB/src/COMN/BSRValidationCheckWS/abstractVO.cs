@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BSR.TLIB.COMN.BSRValidationCheckWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type and client: the wrappers, abstractVO and the VOs. Inferred wire shape: the VOs carry
-    // only the members RgtrUtility uses (all text), in a VO namespace after the service's (jaldetro.safe.bsr.comn.cmm.vo).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BSR.TLIB.DWSR.FbondIssuBrLpTenderMannRpWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type and client: the wrappers, abstractVO and the VOs. Inferred wire shape: nothing in
-    // the tree reads or sets a VO member, so the VOs carry none; their XML namespace follows the service's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

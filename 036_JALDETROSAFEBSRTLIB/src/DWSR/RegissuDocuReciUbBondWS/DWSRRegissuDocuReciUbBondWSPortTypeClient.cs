@@ -2,9 +2,6 @@ namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbBondWS
 {
     using System.ServiceModel;
     
-    // Rebuilt: the client DWSRRegissuDocuReciUbBondWSPortTypeClient_Extended inherits from is lost. Its operations are
-    // the port type's (Reference.2.cs); each typed method takes the argument the _Extended passes to base and returns
-    // the member the port type names as its return (MessageParameter), as the surviving wrappers carry them.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DWSRRegissuDocuReciUbBondWSPortTypeClient : System.ServiceModel.ClientBase<DWSRRegissuDocuReciUbBondWSPortType>, DWSRRegissuDocuReciUbBondWSPortType {

@@ -359,11 +359,6 @@ namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbBondWS {
     }
 
 #if UNTYPED_WRAPPER_COPY
-    // A second generation of this service's 102 request/response wrappers: each carries its VO as an untyped
-    // `object` (requests as `dataAreaVO`, in no namespace) with IsWrapped=false, unlike the surviving svcutil
-    // wrappers (Reference.cs and the single files: wrapped in the operation's element, typed, named after the VO).
-    // 44 stand again, typed, in Reference.cs and the single files; the other 58 are rebuilt typed beside them, in
-    // that wire shape, so that the client the _Extended inherits from can pass and return its typed VOs.
     /// <summary>
     /// retrieveBondEdocWrothistory의 요청 메시지 래퍼입니다.
     /// </summary>

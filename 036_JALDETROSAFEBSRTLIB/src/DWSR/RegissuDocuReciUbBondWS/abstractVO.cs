@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbBondWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt: the client the _Extended inherits from, 58 wrappers (typed, as Reference.cs), abstractVO, Exception and the
-    // VOs the ops and surviving VOs name. Inferred wire shape: the rebuilt VOs carry no members (nothing in the tree uses one).
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -19,10 +19,6 @@ namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbModfWS {
         retrieveBondSecnInfoAltObjCondiResponse retrieveBondSecnInfoAltObjCondi(retrieveBondSecnInfoAltObjCondiRequest request);
     }
 #if UNTYPED_WRAPPER_COPY
-    // The same untyped generation as RegissuDocuReciUbBondWS/Reference.2.cs: each wrapper carries its VO as an
-    // `object` (requests as `dataAreaVO`, in no namespace) with IsWrapped=false, while the surviving client sets and
-    // reads typed members named after the VOs (`inValue.BondSecnInfoAltObjCondiVO`, `retVal.@int`). The four
-    // wrappers are rebuilt typed beside this file, in the shape the client and the Bond service's svcutil wrappers show.
 
     /// <summary>
     /// registBondSecnInfoAltObjCondi의 요청 메시지 래퍼입니다.

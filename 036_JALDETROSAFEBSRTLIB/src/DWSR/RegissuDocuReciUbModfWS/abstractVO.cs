@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbModfWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving port type (Reference.cs) and client: typed wrappers, abstractVO, Exception and the two VOs.
-    // Inferred wire shape: nothing in the tree reads or sets a VO member, so the VOs carry none.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbPcboWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving client and PcboBondVO: the port type, wrappers, abstractVO, Exception and the VOs they name.
-    // Inferred wire shape: the port type's return names are the client's `retVal` members; the rebuilt VOs carry no members.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

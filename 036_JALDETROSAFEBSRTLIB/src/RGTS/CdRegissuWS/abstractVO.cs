@@ -3,9 +3,6 @@ namespace JALDETRO.SAFE.BSR.TLIB.RGTS.CdRegissuWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from RgtrUtility's calls and the two surviving response wrappers: the port type, client, wrappers, abstractVO,
-    // Exception and VOs. Inferred wire shape: the string argument travels as `String` (svcutil's name for a bare string, as in
-    // the Bond service's retrieveIsinUseYn); SecregRgtrVO carries the two members RgtrUtility reads; the VO namespace follows the service's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,11 +3,6 @@ namespace JALDETRO.SAFE.BSS.TLIB.COMN.SetlCmmProcWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving client (WS.cs): the port type, the missing request/response wrappers and the VOs.
-    // Inferred wire shape: each VO carries only the members its callers use, typed as they use them (Convert.ToInt32
-    // -> int, Convert.ToInt64 -> long); OrgTrsacSchCondiVO takes the fields and element namespace of the same wire
-    // type in 032's copy of this service; the other VOs' element namespace (jaldetro.safe.bss.comn.cmm.vo) is a guess
-    // after the service's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

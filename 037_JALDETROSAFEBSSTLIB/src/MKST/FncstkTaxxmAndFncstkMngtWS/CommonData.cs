@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BSS.TLIB.MKST.FncstkTaxxmAndFncstkMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: the base of TaxxmProcAndCorecDetailsVO, which neither raises change notification nor uses
-    // a member of it; no other piece names it, so it carries no members.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
     [System.SerializableAttribute()]

@@ -3,9 +3,6 @@ namespace JALDETRO.SAFE.BSS.TLIB.MKST.FncstkTaxxmAndFncstkMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving client, wrappers and VOs: the port type, the missing wrappers and VOs, abstractVO,
-    // jsonVO and CommonData. Inferred wire shape: the rebuilt VOs carry only the members their callers use (all
-    // text), in the VO namespace the surviving VOs name.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -3,8 +3,6 @@ namespace JALDETRO.SAFE.BSS.TLIB.MKST.FncstkTaxxmAndFncstkMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Inferred: only its subclass NotxTrsacSchResultJVO (ns1.cs) survives, which calls RaisePropertyChanged;
-    // no member of the base is named anywhere, so it carries none beyond the change notification.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1026")]
     [System.SerializableAttribute()]

@@ -3,9 +3,6 @@ namespace JALDETRO.SAFE.BSS.TLIB.ORST.SorSetlAcgroupMngtWS
     using System.ServiceModel;
     using System.Xml.Serialization;
     
-    // Rebuilt from the surviving client and wrappers: the port type, the missing wrappers and the VOs. Inferred wire
-    // shape: each VO carries only the members its callers use (all text); the VOs' element namespace
-    // (jaldetro.safe.bss.orst.sorInvstrSetl.vo) is a guess after the service's.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

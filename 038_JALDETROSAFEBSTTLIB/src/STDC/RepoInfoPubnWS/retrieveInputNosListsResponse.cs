@@ -1,5 +1,3 @@
-// Rebuilt: the port type names no return part for this operation; the list of input numbers comes back as the
-// VOs that carry them (inputNos, inputNosLastYn).
 namespace JALDETRO.SAFE.BST.TLIB.STDC.RepoInfoPubnWS
 {
     using System.ServiceModel;

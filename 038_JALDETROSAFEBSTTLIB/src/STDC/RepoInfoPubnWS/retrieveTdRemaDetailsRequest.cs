@@ -1,5 +1,3 @@
-// Rebuilt: no surviving piece names this message's body; it carries the search condition, as the surviving
-// retrieveCasebyTrDetails and retrieveTrScaleDetails requests do.
 namespace JALDETRO.SAFE.BST.TLIB.STDC.RepoInfoPubnWS
 {
     using System.ServiceModel;

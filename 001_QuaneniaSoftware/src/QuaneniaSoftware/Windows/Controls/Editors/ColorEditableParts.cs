@@ -1,7 +1,7 @@
 using System;
 namespace QuaneniaSoftware.Windows.Controls.Editors {
 	/// <summary>
-	/// The channels of a colour that can be edited. The names ending in Component are those other versions of the editors use.
+	/// The channels of a colour that can be edited. The names ending in Component are other names of the same channels.
 	/// </summary>
 	[Flags]
 	public enum ColorEditableParts {

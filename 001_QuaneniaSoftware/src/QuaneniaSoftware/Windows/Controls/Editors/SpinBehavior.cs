@@ -1,6 +1,6 @@
 namespace QuaneniaSoftware.Windows.Controls.Editors {
 	/// <summary>
-	/// How a part spins at the limits of its range. <see cref="NoWrap"/> stops there; <see cref="Wrap"/> carries over into the next larger unit (a part with no larger unit starts again at the other limit). The names after the first two are those other versions of the editors use for stopping at the limits.
+	/// How a part spins at the limits of its range. <see cref="NoWrap"/> stops there; <see cref="Wrap"/> carries over into the next larger unit (a part with no larger unit starts again at the other limit). The names after the first two are other names of stopping at the limits.
 	/// </summary>
 	public enum SpinBehavior {
 		/// <summary>Stops at the limits.</summary>

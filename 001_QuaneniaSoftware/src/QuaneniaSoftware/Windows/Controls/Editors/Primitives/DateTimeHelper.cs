@@ -505,7 +505,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
             return date;
         }
 
-        // The members below are the names the part groups of other versions call; they hand on to the ones above.
+        // The members below are other names of the ones above and hand on to them.
 
         /// <summary>Parses the text; see <see cref="ParseDateTime"/>.</summary>
         internal static DateTime? ParseExact(string value, string format) => ParseDateTime(value, format);

@@ -325,7 +325,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 			return ((text.Length < 3) || char.IsDigit(text[2]));
 		}
 
-		// The members below are the names the parts and helpers of other versions call; they hand on to the ones above.
+		// The members below are other names of the ones above and hand on to them.
 
 		/// <summary>Spins the value down; see <see cref="SpinDown"/>.</summary>
 		public static double Decrement(double value, double minimum, double maximum, double step, SpinBehavior spinBehavior)

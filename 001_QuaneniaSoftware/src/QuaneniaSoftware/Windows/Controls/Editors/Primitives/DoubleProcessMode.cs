@@ -1,6 +1,6 @@
 namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 	/// <summary>
-	/// How a number is written and read. <see cref="Percentage"/> is the name other versions of the editors use for <see cref="Percent"/>.
+	/// How a number is written and read. <see cref="Percentage"/> is another name of <see cref="Percent"/>.
 	/// </summary>
 	public enum DoubleProcessMode {
 		/// <summary>As the number.</summary>
