@@ -1407,8 +1407,6 @@ namespace JALDETRO.UIFramework
         #endregion
 
 #if PRINT_LAYOUT_PREVIEW
-        // JALDETROPrintLayoutPreView (the preview next to a print button) is in no part, and nothing calls
-        // SetPrintLayoutPreView.
         #region Button PrintLayout PreView Image 보이기
         /// <summary>
         /// 다운타입의 버튼으로 PrintLayout PreView 보이기

@@ -229,7 +229,6 @@ namespace JALDETRO.UIFramework
     }
 
 #if PRGM_HELPER
-    // JALDETROPrgmHelper (the person-in-charge look-up) is in no part, and nothing calls ThreadService.
     /// <summary>
     /// Struct to manage the Call to Server methods inside thread
     /// </summary>

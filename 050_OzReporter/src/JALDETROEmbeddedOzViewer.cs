@@ -329,7 +329,7 @@ namespace OzReporter
                         foreach(string f in file)
                             File.Delete(f);
                     }
-                    catch(Exception e)
+                    catch(System.Exception e)
                     {
                         System.Diagnostics.Debug.WriteLine("Oz Data Xml File Delete Error : " + e.Message);
                     }

@@ -3,8 +3,6 @@ using System.Windows;
 using JALDETRO.UIFramework.DataModel;
 using System.Diagnostics;
 using System.Collections.Generic;
-using JALDETRO.UIFramework.UI.JALDETROMessageBox;
-using JALDETRO.UIFramework.UI.WPF.Control;
 
 namespace OzReporter
 {

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 using System.IO;
 using System.Reflection;
 using JALDETRO.UIFramework.DataModel;
-using JALDETRO.UIFramework.UI.WPF.Control;
+using EnumUtils = JALDETRO.UIFramework.JALDETROEnumUtils;
 
 namespace OzReporter
 {

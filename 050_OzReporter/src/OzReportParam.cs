@@ -5,7 +5,7 @@ using System.Text;
 
 using JALDETRO.UIFramework.UI;
 
-using JALDETRO.UIFramework.DataModel;using JALDETRO.UIFramework.Communication;using JALDETRO.UIFramework.Infrastructure.Utility;using JALDETRO.UIFramework.Communication.Logging;
+using JALDETRO.UIFramework.DataModel;using JALDETRO.UIFramework.Communication;
 namespace OzReporter {
 	/// <summary>
 	/// Holds every setting the report viewer is started with and renders them as its parameter

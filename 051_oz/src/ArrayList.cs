@@ -5,6 +5,7 @@ global using IntList = z2uZ;
 global using CIntArray = z2uZ;
 global using CIntArrayEx = z2uZ;
 global using z_intx = z2uZ;
+global using OZIntArray = z2uZ;
 global using zRuZ = BoolArrayList;
 global using CBooleanArray = BoolArrayList;
 global using OZMB = BoolArrayList;
@@ -261,6 +262,34 @@ internal class CJList<E> : zQuZ<E>
     }
 
     public CJList(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A Java-style list of E.
+/// </summary>
+internal class JList<E> : zQuZ<E>
+{
+    public JList()
+    {
+    }
+
+    public JList(IEnumerable<E> source) : base(source)
+    {
+    }
+}
+
+/// <summary>
+/// A list of E with Java-style and MFC-style members.
+/// </summary>
+internal class TList<E> : zQuZ<E>
+{
+    public TList()
+    {
+    }
+
+    public TList(IEnumerable<E> source) : base(source)
     {
     }
 }

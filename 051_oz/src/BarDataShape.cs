@@ -1,3 +1,4 @@
+global using zwkZ = BarDataShape;
 /// <summary>
 /// Base shape for a bar's data point. Holds the bar rectangle, an optional data label and, for
 /// label position 10 only, a leader line. Subclasses supply the geometry for hit testing and
@@ -20,6 +21,11 @@ internal class BarDataShape : zzlZ, zkkZ
     private zYkZ data;
 
     protected z6kZ leaderLine;
+
+    // The names the chart piece classes (z1kZ, z2kZ, zXkZ, zolZ, ...) use for the same state.
+    public zbjZ xcqbQ { get => barRect; set => barRect = value; }
+    protected zPlZ xGobQ { get => label; set => label = value; }
+    protected bool xAobQ => reversed;
 
     public BarDataShape(int i, zbjZ r, int c, z5lZ p, zYkZ t, int labelPos) : base(i, c, p)
     {

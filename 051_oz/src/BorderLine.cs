@@ -18,7 +18,7 @@ internal class BorderLine
         optional = border.optional;
     }
 
-    public int GetColor()
+    public int X4qq()
     {
         return color;
     }
@@ -51,7 +51,7 @@ internal class BorderLine
     /// <summary>
     /// Styles 0 to 13 map to spreadsheet border style names; any other value yields "ERROR".
     /// </summary>
-    public string GetStyleName()
+    public string X8Fbq()
     {
         switch (style)
         {

@@ -262,7 +262,7 @@ internal class ButtonComponent : zUmZ
             bw = bw - pButton.XYebq() - pButton.XZebq();
             bh = bh - pButton.X1ebq() - pButton.XXebq();
         }
-        valnolin.client.util.InputControlDraw.DrawButton(pButton, pDC, bx, by, bw, bh);
+        oz.client.util.InputControlDraw.DrawButton(pButton, pDC, bx, by, bw, bh);
     }
 
     // ボタンのタイプ

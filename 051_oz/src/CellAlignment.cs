@@ -1,3 +1,5 @@
+// The engine's files name a cell format's alignment zSqZ.
+global using zSqZ = CellAlignment;
 internal class CellAlignment
 {
     private int horizontal;
@@ -31,7 +33,7 @@ internal class CellAlignment
         wrapText = align.wrapText;
     }
 
-    public int GetHorizontal()
+    public int XEFbq()
     {
         return horizontal;
     }
@@ -41,7 +43,7 @@ internal class CellAlignment
         horizontal = value;
     }
 
-    public int GetVertical()
+    public int XHFbq()
     {
         return vertical;
     }
@@ -134,7 +136,7 @@ internal class CellAlignment
     /// <summary>
     /// Returns the stored encoding, not the converted angle.
     /// </summary>
-    public int GetRawTextRotation()
+    public int XGFbq()
     {
         return textRotation;
     }
@@ -174,7 +176,7 @@ internal class CellAlignment
         }
     }
 
-    public int hashCode()
+    public int XIFbq()
     {
         // Uses the same fields as equals, so equal alignments hash alike; shrinkToFit sets bit 12
         // (4096) and wrapText bit 21 (2097152).

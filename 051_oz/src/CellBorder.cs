@@ -1,3 +1,5 @@
+// The engine's files name a cell format's border zUqZ.
+global using zUqZ = CellBorder;
 /// <summary>
 /// A direction is one of the flags 1 left, 2 top, 4 right, 8 bottom or 16 diagonal; 65535 sets the
 /// four sides but not the diagonal. Getters return -1 for anything else, including 65535.
@@ -31,7 +33,7 @@ internal class CellBorder
         diagonal = new BorderLine(border.diagonal);
     }
 
-    public int GetID()
+    public int X9xq()
     {
         return id;
     }
@@ -41,27 +43,27 @@ internal class CellBorder
         id = value;
     }
 
-    public BorderLine GetLeft()
+    public BorderLine XYFbq()
     {
         return left;
     }
 
-    public BorderLine GetRight()
+    public BorderLine XZFbq()
     {
         return right;
     }
 
-    public BorderLine GetTop()
+    public BorderLine X1Fbq()
     {
         return top;
     }
 
-    public BorderLine GetBottom()
+    public BorderLine XVFbq()
     {
         return bottom;
     }
 
-    public BorderLine GetDiagonal()
+    public BorderLine XWFbq()
     {
         return diagonal;
     }
@@ -74,7 +76,7 @@ internal class CellBorder
         diagonal.SetOptional(dir);
     }
 
-    public int GetDirDiagonal()
+    public int XXFbq()
     {
         return diagonal.GetOptional();
     }
@@ -112,15 +114,15 @@ internal class CellBorder
         switch (dir)
         {
             case 1:
-                return left.GetColor();
+                return left.X4qq();
             case 2:
-                return top.GetColor();
+                return top.X4qq();
             case 4:
-                return right.GetColor();
+                return right.X4qq();
             case 8:
-                return bottom.GetColor();
+                return bottom.X4qq();
             case 16:
-                return diagonal.GetColor();
+                return diagonal.X4qq();
             default:
                 return -1;
         }

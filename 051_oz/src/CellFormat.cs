@@ -1,3 +1,5 @@
+// The engine's files name a workbook cell format z2qZ.
+global using z2qZ = CellFormat;
 using System;
 
 internal class CellFormat
@@ -47,7 +49,7 @@ internal class CellFormat
         font = value;
     }
 
-    public z1qZ GetFont()
+    public z1qZ Xlubq()
     {
         return font;
     }
@@ -57,7 +59,7 @@ internal class CellFormat
         fill = value;
     }
 
-    public zZqZ GetFill()
+    public zZqZ XQGbq()
     {
         return fill;
     }
@@ -67,7 +69,7 @@ internal class CellFormat
         border = value;
     }
 
-    public CellBorder GetBorder()
+    public CellBorder XPGbq()
     {
         return border;
     }
@@ -77,7 +79,7 @@ internal class CellFormat
         numFmt = value;
     }
 
-    public StringEntry GetNumFmt()
+    public StringEntry XRGbq()
     {
         return numFmt;
     }
@@ -87,7 +89,7 @@ internal class CellFormat
         align = value;
     }
 
-    public zSqZ GetAlign()
+    public zSqZ XOGbq()
     {
         return align;
     }

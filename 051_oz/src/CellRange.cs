@@ -1,13 +1,13 @@
 /// <summary>
 /// The constructor takes its arguments in column-first order, unlike the field order.
 /// </summary>
-internal class CellRange
+internal class zTqZ
 {
     private int startRow;
     private int startCol;
     private int endRow;
     private int endCol;
-    public CellRange()
+    public zTqZ()
     {
         startRow = 0;
         startCol = 0;
@@ -15,7 +15,7 @@ internal class CellRange
         endCol = 0;
     }
 
-    public CellRange(int startCol, int startRow, int endCol, int endRow)
+    public zTqZ(int startCol, int startRow, int endCol, int endRow)
     {
         this.startCol = startCol;
         this.startRow = startRow;
@@ -23,22 +23,22 @@ internal class CellRange
         this.endRow = endRow;
     }
 
-    public int GetStartRow()
+    public int XPFbq()
     {
         return startRow;
     }
 
-    public int GetStartCol()
+    public int XOFbq()
     {
         return startCol;
     }
 
-    public int GetEndRow()
+    public int XNFbq()
     {
         return endRow;
     }
 
-    public int GetEndCol()
+    public int XMFbq()
     {
         return endCol;
     }

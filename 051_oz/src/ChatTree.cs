@@ -1,3 +1,4 @@
+global using zcnZ = ChatTree;
 internal class ChatTree
 {
     private zQmZ root;
@@ -21,4 +22,9 @@ internal class ChatTree
     public int GetChildCount() { return currentNode.XQabq(); }
     public int GetLeafCount() { return currentNode.XZabq(); }
     public zQuZ<zQmZ> GetChildren() { return currentNode.XOabq(); }
+    // The names the crosstab uses for the same members.
+    public zQmZ Xcnbq() { return GetCurrentNode(); }
+    public zQmZ Xdnbq() { return GetRoot(); }
+    public int XQabq() { return GetChildCount(); }
+    public zQuZ<zQmZ> XOabq() { return GetChildren(); }
 }

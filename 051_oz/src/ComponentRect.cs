@@ -31,7 +31,7 @@ internal class ComponentRect : z5mZ {
 
     // overridden for display
     public override void paintMySelf(zzhZ pDC, double x, double y) {
-        double fRR = getRound();
+        double fRR = X3hbq();
         double f = Xrmbq();
         // Any positive radius draws rounded corners, using the same value for both corner axes.
         if (fRR > 0) {
@@ -60,14 +60,14 @@ internal class ComponentRect : z5mZ {
         base.writeMe(os, version);
         // The radius is stored as a float after the base data, so any precision beyond float is
         // lost on save.
-        zyuZ.writeFloat_CPP(os, (float)getRound());
+        zyuZ.writeFloat_CPP(os, (float)X3hbq());
     }
 
     public void setRound(double i) {
         xmKbQ = xmKbQ.PutFloat(xrHbQ, i);
     }
 
-    public double getRound() {
+    public double X3hbq() {
         return xmKbQ.GetFloat(xrHbQ);
     }
 }

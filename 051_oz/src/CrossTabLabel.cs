@@ -1,13 +1,8 @@
 global using zenZ = CrossTabLabel;
 using System;
 using System.Text;
-using oz.viewer.data;
-using oz.report.data;
 using System.Windows;
 using common.io;
-using common.draw;
-using common.paper;
-using common.json;
 using System.Windows.Controls;
 using System.Windows.Ink;
 

@@ -287,6 +287,13 @@ internal class DataSetGroup
 
     public int state = 0;
 
+    /// <summary>
+    /// As the data-module client names them: a text set list (PGCntServFactoryHelper's type 17), and
+    /// the state of a list ready to take data (the state SetBindingStateWithSTART gives).
+    /// </summary>
+    public const int CONCURRENT = 17;
+    public const int STATE_READY = 1;
+
     public void SetState(int v)
     {
         this.state = v;

@@ -1,3 +1,5 @@
+// The engine's files name this font of the HTML drawing model zpzZ.
+global using zpzZ = DrawingFont;
 using System;
 
 /// <summary>
@@ -194,7 +196,7 @@ internal class DrawingFont
         fontStyle = tolargevalue(num, GetLineStyle());
     }
 
-    public bool GetUnderline()
+    public bool XJGbq()
     {
         int num = GetLineStyle();
         if (num != 1 && num != 4)
@@ -631,12 +633,12 @@ internal class DrawingFont
         return (i >> 4) & 0xF;
     }
 
-    public void PushSuperscript()
+    public void XUmcq()
     {
         scripts.push(true);
     }
 
-    public void PushSubscript()
+    public void XTmcq()
     {
         scripts.push(false);
     }

@@ -1,3 +1,5 @@
+// The engine's files name a line of drawings z7yZ.
+global using z7yZ = DrawingLine;
 /// <summary>
 /// A line of drawings laid out left to right. When the line's own background is set, it covers the
 /// whole client rectangle instead of per-run highlights.
@@ -116,7 +118,7 @@ internal class DrawingLine : z1yZ
 			{
 				// Only the first and last text runs get the remaining width as their justify size.
 				// All other runs get zero and stay untrimmed.
-				if (flag && (((DrawingText)drawing3).isLineEnd || ((DrawingText)drawing3).isLineStart))
+				if (flag && (((DrawingText)drawing3).x6jdQ || ((DrawingText)drawing3).x7jdQ))
 				{
 					drawing3.Paint(dc, num, offsetY - descent, clientWidth - num + offsetX, clientHeight, wrapSpace, num2, printAndSymbol, bForceColor, clrForce);
 				}

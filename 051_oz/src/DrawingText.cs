@@ -1,14 +1,16 @@
+// The engine's files name a run of text zazZ.
+global using zazZ = DrawingText;
 /// <summary>
-/// One run of text in a single font. isLineStart and isLineEnd mark the runs that open or close a
+/// One run of text in a single font. x7jdQ and x6jdQ mark the runs that open or close a
 /// line.
 /// </summary>
 internal class DrawingText : z2yZ
 {
 	private string content;
 
-	public bool isLineEnd;
+	public bool x6jdQ;
 
-	public bool isLineStart;
+	public bool x7jdQ;
 
 	private bool isBackground;
 
@@ -22,17 +24,17 @@ internal class DrawingText : z2yZ
 		// first and last runs in justify mode.
 		if (justifySize != 0.0)
 		{
-			if (isLineStart)
+			if (x7jdQ)
 			{
 				text = zyuZ.TrimLeft(text);
 			}
-			if (isLineEnd)
+			if (x6jdQ)
 			{
 				text = zyuZ.TrimRight(text);
 			}
 		}
 		// Only the closing run passes the justify size on, so only that run stretches.
-		Xgkcq().TextOut(dc, spacing, printAndSymbol, bForceColor, clrForce, offsetX, num, isLineEnd ? justifySize : 0.0, text, -1);
+		Xgkcq().TextOut(dc, spacing, printAndSymbol, bForceColor, clrForce, offsetX, num, x6jdQ ? justifySize : 0.0, text, -1);
 	}
 
 	public DrawingText()
@@ -59,8 +61,8 @@ internal class DrawingText : z2yZ
 		: base(font, false)
 	{
 		content = data;
-		isLineEnd = false;
-		isLineStart = false;
+		x6jdQ = false;
+		x7jdQ = false;
 		isBackground = isBackgroundDrawing;
 	}
 
@@ -68,8 +70,8 @@ internal class DrawingText : z2yZ
 	{
 		base.CopyFrom(obj);
 		content = ((DrawingText)obj).content;
-		isLineEnd = ((DrawingText)obj).isLineEnd;
-		isLineStart = ((DrawingText)obj).isLineStart;
+		x6jdQ = ((DrawingText)obj).x6jdQ;
+		x7jdQ = ((DrawingText)obj).x7jdQ;
 		isBackground = ((DrawingText)obj).isBackground;
 	}
 
@@ -90,7 +92,7 @@ internal class DrawingText : z2yZ
 	{
 		// Mirrors the left trim done when painting, so a justified opening run is measured without
 		// its leading whitespace.
-		if (bJustifyChek && isLineStart)
+		if (bJustifyChek && x7jdQ)
 		{
 			string text = content;
 			return base.GetWidth(dc, spacing, bJustifyChek) + Xgkcq().GetExtentWidth(dc, spacing, zyuZ.TrimLeft(text));

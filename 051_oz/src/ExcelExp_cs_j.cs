@@ -1,6 +1,8 @@
-// The engine's files name the workbook's font ExcelFont z1qZ and its fill ExcelFill zZqZ.
+// The engine's files name the workbook's font ExcelFont z1qZ, its fill ExcelFill zZqZ and a cell
+// range CellRange z4qZ.
 global using z1qZ = ExcelFont;
 global using zZqZ = ExcelFill;
+global using z4qZ = CellRange;
 using System;
 using System.Linq;
 

@@ -1,3 +1,5 @@
+// The engine's files name these export helpers zcrZ.
+global using zcrZ = ExportUtil;
 internal class ExportUtil
 {
     private const string HexDigits = "0123456789ABCDEF";

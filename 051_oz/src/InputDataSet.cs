@@ -18,12 +18,12 @@ internal class InputDataSet
     public const int StateRead = 16;
     public const int StateWrite = 32;
     public int State;
-    protected int rowCount;
-    protected zQuZ<z6gZ> recordInfos;
+    protected int xPKQ;
+    protected zQuZ<z6gZ> xzMQ;
     protected int rawDataSize;
     protected znhZ xsLQ;
-    protected int reserved1;
-    protected int reserved2;
+    protected int xyMQ;
+    protected int xBMQ;
     private int recordIndex;
     private z4gZ metaSet;
     private bool mustDelete;
@@ -64,11 +64,11 @@ internal class InputDataSet
 
     public void SetRowCount(int cnt)
     {
-        rowCount = cnt;
+        xPKQ = cnt;
         // The row list is created only when rows are expected, so a count of zero leaves it null.
-        if (rowCount > 0 && recordInfos == null)
+        if (xPKQ > 0 && xzMQ == null)
         {
-            recordInfos = new zQuZ<z6gZ>();
+            xzMQ = new zQuZ<z6gZ>();
         }
 
     }
@@ -77,24 +77,24 @@ internal class InputDataSet
     {
         // With no rows expected the list may be null, so the call is ignored instead of adding to
         // it.
-        if (rowCount == 0)
+        if (xPKQ == 0)
         {
             return;
         }
         z6gZ info = new z6gZ(pos, length);
-        recordInfos.@add(info);
+        xzMQ.@add(info);
         recordIndex++;
     }
 
     public void SetRecordInfos(zQuZ<z6gZ> rInfo)
     {
-        recordInfos = rInfo;
+        xzMQ = rInfo;
     }
 
     public void Reset()
     {
         // Only a fully filled set rewinds; a partly filled one keeps its index.
-        if (recordIndex == rowCount)
+        if (recordIndex == xPKQ)
         {
             recordIndex = 0;
         }
@@ -102,40 +102,40 @@ internal class InputDataSet
 
     public zQuZ<z6gZ> GetRecordInfos()
     {
-        return recordInfos;
+        return xzMQ;
     }
 
     public int GetRowCount()
     {
-        return rowCount;
+        return xPKQ;
     }
 
     public void ReadRecords(common.io.CJDataInputStream dis)
     {
         // A null list means the set came from a stream rather than being built for writing, so it
         // is marked as read.
-        if (recordInfos == null)
+        if (xzMQ == null)
         {
             State = StateRead;
-            recordInfos = new zQuZ<z6gZ>();
+            xzMQ = new zQuZ<z6gZ>();
         }
 
-        for (int row = 0; row < rowCount; row++)
+        for (int row = 0; row < xPKQ; row++)
         {
             z6gZ info = new z6gZ();
             info.Read(dis);
-            recordInfos.@add(info);
+            xzMQ.@add(info);
         }
     }
 
     /// <summary>
-    /// Reads into existing entries, so the list must already hold at least rowCount items.
+    /// Reads into existing entries, so the list must already hold at least xPKQ items.
     /// </summary>
     public void ReadRecords(common.io.CJDataInputStream dis, int positionToRead)
     {
-        for (int row = 0; row < rowCount; row++)
+        for (int row = 0; row < xPKQ; row++)
         {
-            z6gZ info = recordInfos.@get(row);
+            z6gZ info = xzMQ.@get(row);
             info.Read(dis, positionToRead);
         }
     }
@@ -146,15 +146,15 @@ internal class InputDataSet
     public void ReadHeader(common.io.CJDataInputStream dis)
     {
         rawDataSize = dis.readInt();
-        rowCount = dis.readInt();
+        xPKQ = dis.readInt();
         xAMQ = dis.readUTF2();
     }
 
     public void WriteRecords(common.io.CJDataOutputStream dos)
     {
-        for (int row = 0; row < rowCount; row++)
+        for (int row = 0; row < xPKQ; row++)
         {
-            z6gZ info = recordInfos.@get(row);
+            z6gZ info = xzMQ.@get(row);
             info.Write(dos);
         }
     }
@@ -165,7 +165,7 @@ internal class InputDataSet
         // needs an output stream to be assigned.
         rawDataSize = rawDataSize == 0 ? xsLQ.size() : rawDataSize;
         dos.writeInt(rawDataSize);
-        dos.writeInt(rowCount);
+        dos.writeInt(xPKQ);
         if (zYuZ.equals(xAMQ, ""))
         {
             dos.writeUTF2("");
@@ -182,9 +182,9 @@ internal class InputDataSet
     public void WriteData(common.io.CJDataOutputStream dos, znhZ dmos)
     {
         byte[] bytes = null;
-        for (int row = 0; row < rowCount; row++)
+        for (int row = 0; row < xPKQ; row++)
         {
-            z6gZ info = recordInfos.@get(row);
+            z6gZ info = xzMQ.@get(row);
             bytes = dmos.GetBytes(info.X1tq(), info.GetLength());
             dos.write(bytes, 0, bytes.Length);
         }

@@ -1,5 +1,9 @@
+global using zPmZ = LineShape;
 internal class LineShape : zSmZ
 {
+    /// <summary>Property-map key of the line's visibility, beside the model's keys in z9lZ.</summary>
+    public const int xKHbQ = 2229747;
+
     public LineShape(zbmZ p) : base(p)
     {
         this.setType(61);

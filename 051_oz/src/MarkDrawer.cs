@@ -1,3 +1,4 @@
+global using ziBZ = MarkDrawer;
 using System;
 
 class MarkDrawer

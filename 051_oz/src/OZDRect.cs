@@ -1,3 +1,5 @@
+using OZWPFViewer_Lib;
+
 /// <summary>
 /// Rectangle held as four OZDouble edges; the copy constructor shares the edge values.
 /// </summary>

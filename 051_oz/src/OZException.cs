@@ -25,6 +25,12 @@ internal class OZException : ViewerException
     {
         return GetErrorMessageSuper();
     }
+
+    /// <summary>The message of any exception; "" for null.</summary>
+    public static string getMessage(Exception e)
+    {
+        return zYuZ.getMessage(e);
+    }
 }
 
 /// <summary>
@@ -81,6 +87,10 @@ internal class OZCPException : ViewerException
     public OZCPException(Exception e, string msg) : base(e, msg)
     {
     }
+
+    public OZCPException(int code, string msg) : base(msg, code)
+    {
+    }
 }
 
 /// <summary>
@@ -127,6 +137,21 @@ internal class OZDataManagerException : ViewerException
     }
 
     public OZDataManagerException(Exception e, string msg) : base(e, msg)
+    {
+    }
+}
+
+/// <summary>
+/// An error in a data description: a missing store, an unknown server type, or the server's error
+/// for a data request, with its code.
+/// </summary>
+internal class OZError : ViewerException
+{
+    public OZError(string msg) : base(msg)
+    {
+    }
+
+    public OZError(string msg, int code) : base(msg, code)
     {
     }
 }

@@ -168,9 +168,9 @@ class OZHandlingCSV : IDisposable
                     for (int i = 0; i < arSDI.size(); i++)
                     {
                         OZServiceDataInfo sdi = arSDI.get(i);
-                        for (int j = sdi.m_pSets.Count, k = 0; k < j; k++)
+                        for (int j = sdi.m_pSets.size(), k = 0; k < j; k++)
                         {
-                            OZDataSet tempSet = sdi.m_pSets[k];
+                            OZDataSet tempSet = sdi.m_pSets.get(k);
                             String name = tempSet.getName();
                             if (zYuZ.equals(m_pDataSetNames.GetAt(idx), name))
                             {

@@ -1,4 +1,5 @@
 global using zJBZ = OZColor;
+global using zKcZ = OZSystemInfo;
 global using zCBZ = OZAbstractButton;
 global using AbstractButton = OZAbstractButton;
 global using zzBZ = OZGraphics;
@@ -765,6 +766,19 @@ internal class OZSystemInfo
     {
         if (osType == OZSystemInfo.OS_WINDOWS) return true;
         return false;
+    }
+    // The names the repository agent, the drawing surfaces and the link handling use.
+    public static bool Xjgq()
+    {
+        return isWindowsOS();
+    }
+    public static int[] Xcgq()
+    {
+        return getScreenDpi();
+    }
+    public static zwBZ Xdgq()
+    {
+        return getScreenSize();
     }
     public static String GetModulePath(Boolean bFull)
     {

@@ -1,3 +1,5 @@
+// The engine's files name the report's script host zNxZ.
+global using zNxZ = ScriptHost;
 using System;
 using System.Diagnostics.Eventing.Reader;
 using System.Text;
@@ -15,24 +17,24 @@ internal sealed class ScriptHost
 	/// </summary>
 	private const int FirstLineNumber = 1;
 	private int nextLineNumber;
-	public long ownerThreadId;
-	public bool initialized = false;
-	public ScriptEngine engine;
+	public long x2ddQ;
+	public bool x3ddQ = false;
+	public ScriptEngine x4ddQ;
 	public string scriptMessage = "";
 	private System.Text.StringBuilder scriptBuffer = new System.Text.StringBuilder();
 	/// <summary>
 	/// Maps the first line of each fragment to its key. A line inside a fragment belongs to the
 	/// nearest smaller key.
 	/// </summary>
-	private oz.orutil.common.ozHashMapIntObj<string> lineKeyMap = new oz.orutil.common.ozHashMapIntObj<string>();
-	private oz.orutil.common.ArrayList<ScriptFunction> callbacks = new oz.orutil.common.ArrayList<ScriptFunction>();
-	private oz.orutil.common.IntLinkedList callbackEvents = new oz.orutil.common.IntLinkedList();
+	private zavZ<int, string> lineKeyMap = new zavZ<int, string>();
+	private zQuZ<ScriptFunction> callbacks = new zQuZ<ScriptFunction>();
+	private z2uZ callbackEvents = new z2uZ();
 	/// <summary>
 	/// Entries with the same index in callbacks, callbackEvents, callbackEventStacks and
 	/// callbackMainScreens describe one callback. All four must grow together.
 	/// </summary>
-	private oz.orutil.common.ArrayList<oz.orutil.common.IntLinkedList> callbackEventStacks = new oz.orutil.common.ArrayList<oz.orutil.common.IntLinkedList>();
-	private oz.orutil.common.IntLinkedList callbackMainScreens = new oz.orutil.common.IntLinkedList();
+	private zQuZ<z2uZ> callbackEventStacks = new zQuZ<z2uZ>();
+	private z2uZ callbackMainScreens = new z2uZ();
 
 	public ScriptHost()
 	{
@@ -43,118 +45,118 @@ internal sealed class ScriptHost
 	/// Set to true before the try, so it stays true even when engine setup throws and false is
 	/// returned. Append then runs scripts directly instead of buffering them.
 	/// </summary>
-	public bool Initialize()
+	public bool XBgcq()
 	{
-		this.initialized = true;
+		this.x3ddQ = true;
 
 		try
 		{
-			this.ownerThreadId = Thread.CurrentThread.ManagedThreadId;
-			this.engine = new ScriptEngine();
+			this.x2ddQ = Thread.CurrentThread.ManagedThreadId;
+			this.x4ddQ = new ScriptEngine();
 
 			// Each constant object is exposed to template scripts under its class name.
 			// Registering a name again replaces the earlier value, so the repeated names below are
 			// harmless.
-			this.engine.SetParameter("ArrowShapeConst", new oz.client.shape.cmd.ArrowShapeConst());
-			this.engine.SetParameter("ArrowTypeConst", new oz.client.shape.cmd.ArrowTypeConst());
-			this.engine.SetParameter("AutoFontSizeConst", new oz.client.shape.cmd.AutoFontSizeConst());
-			this.engine.SetParameter("BarcodeDataPositionConst", new oz.client.shape.cmd.BarcodeDataPositionConst());
-			this.engine.SetParameter("BarcodeHorizontalAlignmentConst", new oz.client.shape.cmd.BarcodeHorizontalAlignmentConst());
-			this.engine.SetParameter("BarcodeStyleConst", new oz.client.shape.cmd.BarcodeStyleConst());
-			this.engine.SetParameter("BarcodeTitlePositionConst", new oz.client.shape.cmd.BarcodeTitlePositionConst());
-			this.engine.SetParameter("BorderLocationConst", new oz.client.shape.cmd.BorderLocationConst());
-			this.engine.SetParameter("BorderTypeConst", new oz.client.shape.cmd.BorderTypeConst());
-			this.engine.SetParameter("ButtonAlignmentConst", new oz.client.shape.cmd.ButtonAlignmentConst());
-			this.engine.SetParameter("ChartAreaFigureConst", new oz.client.shape.cmd.ChartAreaFigureConst());
-			this.engine.SetParameter("ChartCustomBarTypeConst", new oz.client.shape.cmd.ChartCustomBarTypeConst());
-			this.engine.SetParameter("ChartCustomStyleConst", new oz.client.shape.cmd.ChartCustomStyleConst());
-			this.engine.SetParameter("ChartGaugeBarPositionConst", new oz.client.shape.cmd.ChartGaugeBarPositionConst());
-			this.engine.SetParameter("ChartGaugeDataPositionConst", new oz.client.shape.cmd.ChartGaugeDataPositionConst());
-			this.engine.SetParameter("ChartLabelTypeConst", new oz.client.shape.cmd.ChartLabelTypeConst());
-			this.engine.SetParameter("ChartLegendPositionConst", new oz.client.shape.cmd.ChartLegendPositionConst());
-			this.engine.SetParameter("ChartMarkFigureConst", new oz.client.shape.cmd.ChartMarkFigureConst());
-			this.engine.SetParameter("ChartOutDirectionConst", new oz.client.shape.cmd.ChartOutDirectionConst());
-			this.engine.SetParameter("ChartPieArrangeTypeConst", new oz.client.shape.cmd.ChartPieArrangeTypeConst());
-			this.engine.SetParameter("ChartPieAxisLabelPositionConst", new oz.client.shape.cmd.ChartPieAxisLabelPositionConst());
-			this.engine.SetParameter("ChartStyleConst", new oz.client.shape.cmd.ChartStyleConst());
-			this.engine.SetParameter("ChartTextPositionConst", new oz.client.shape.cmd.ChartTextPositionConst());
-			this.engine.SetParameter("ChartTickTypeConst", new oz.client.shape.cmd.ChartTickTypeConst());
-			this.engine.SetParameter("ChartYCrossBetweenXConst", new oz.client.shape.cmd.ChartYCrossBetweenXConst());
-			this.engine.SetParameter("DataFieldTypeConst", new oz.client.shape.cmd.DataFieldTypeConst());
-			this.engine.SetParameter("DataTypeConst", new oz.client.shape.cmd.DataTypeConst());
-			this.engine.SetParameter("DrawingTypeConst", new oz.client.shape.cmd.DrawingTypeConst());
-			this.engine.SetParameter("EffectConst", new oz.client.shape.cmd.EffectConst());
-			this.engine.SetParameter("ExportOptionConst", new oz.client.shape.cmd.ExportOptionConst());
-			this.engine.SetParameter("FitToRightMarginConst", new oz.client.shape.cmd.FitToRightMarginConst());
-			this.engine.SetParameter("GradientDirectionConst", new oz.client.shape.cmd.GradientDirectionConst());
-			this.engine.SetParameter("GradientStartPositionConst", new oz.client.shape.cmd.GradientStartPositionConst());
-			this.engine.SetParameter("GradientTypeConst", new oz.client.shape.cmd.GradientTypeConst());
-			this.engine.SetParameter("GroupingRuleConst", new oz.client.shape.cmd.GroupingRuleConst());
-			this.engine.SetParameter("HorizontalAlignmentConst", new oz.client.shape.cmd.HorizontalAlignmentConst());
-			this.engine.SetParameter("ImageAlignmentConst", new oz.client.shape.cmd.ImageAlignmentConst());
-			this.engine.SetParameter("LineTypeConst", new oz.client.shape.cmd.LineTypeConst());
-			this.engine.SetParameter("MeasureUnitConst", new oz.client.shape.cmd.MeasureUnitConst());
-			this.engine.SetParameter("GutterPositionConst", new oz.client.shape.cmd.GutterPositionConst());
-			this.engine.SetParameter("NullTypeConst", new oz.client.shape.cmd.NullTypeConst());
-			this.engine.SetParameter("PaperOrientationConst", new oz.client.shape.cmd.PaperOrientationConst());
-			this.engine.SetParameter("PaperTypeConst", new oz.client.shape.cmd.PaperTypeConst());
-			this.engine.SetParameter("ProtocolConst", new oz.client.shape.cmd.ProtocolConst());
-			this.engine.SetParameter("RegionOutDirectionConst", new oz.client.shape.cmd.RegionOutDirectionConst());
-			this.engine.SetParameter("ReportTypeConst", new oz.client.shape.cmd.ReportTypeConst());
-			this.engine.SetParameter("RowHeightOptionConst", new oz.client.shape.cmd.RowHeightOptionConst());
-			this.engine.SetParameter("SortOptionConst", new oz.client.shape.cmd.SortOptionConst());
-			this.engine.SetParameter("SortOrderConst", new oz.client.shape.cmd.SortOrderConst());
-			this.engine.SetParameter("SummaryTypeConst", new oz.client.shape.cmd.SummaryTypeConst());
-			this.engine.SetParameter("SystemFieldNameConst", new oz.client.shape.cmd.SystemFieldNameConst());
-			this.engine.SetParameter("TextAlignmentConst", new oz.client.shape.cmd.TextAlignmentConst());
-			this.engine.SetParameter("TextDirectionConst", new oz.client.shape.cmd.TextDirectionConst());
-			this.engine.SetParameter("HorizontalTextAlignmentConst", new oz.client.shape.cmd.HorizontalTextAlignmentConst());
-			this.engine.SetParameter("VerticalTextAlignmentConst", new oz.client.shape.cmd.VerticalTextAlignmentConst());
-			this.engine.SetParameter("WordWrapTypeConst", new oz.client.shape.cmd.WordWrapTypeConst());
-			this.engine.SetParameter("WriteDirectionConst", new oz.client.shape.cmd.WriteDirectionConst());
-			this.engine.SetParameter("BarcodeErrorOption", new oz.client.shape.cmd.BarcodeErrorOption());
-			this.engine.SetParameter("DataToShowOnDataLabelConst", new oz.client.shape.cmd.DataToShowOnDataLabelConst());
-			this.engine.SetParameter("QRECCConst", new oz.client.shape.cmd.QRECCConst());
-			this.engine.SetParameter("QREncodingConst", new oz.client.shape.cmd.QREncodingConst());
-			this.engine.SetParameter("SignImageFormatConst", new oz.client.shape.cmd.SignImageFormatConst());
-			this.engine.SetParameter("HorizontalCheckAlignmentConst", new oz.client.shape.cmd.HorizontalCheckAlignmentConst());
-			this.engine.SetParameter("CheckStyleConst", new oz.client.shape.cmd.CheckStyleConst());
-			this.engine.SetParameter("MessageBoxOptionsConst", new oz.client.shape.cmd.MessageBoxOptionsConst());
-			this.engine.SetParameter("ReBindTypeConst", new oz.client.shape.cmd.ReBindTypeConst());
-			this.engine.SetParameter("PivotSummaryTypeConst", new oz.client.shape.cmd.PivotSummaryTypeConst());
-			this.engine.SetParameter("HorizontalWriteDirectionConst", new oz.client.shape.cmd.HorizontalWriteDirectionConst());
-			this.engine.SetParameter("VerticalWriteDirectionConst", new oz.client.shape.cmd.VerticalWriteDirectionConst());
-			this.engine.SetParameter("BlankTypeConst", new oz.client.shape.cmd.BlankTypeConst());
-			this.engine.SetParameter("DataMatrixEncodingConst", new oz.client.shape.cmd.DataMatrixEncodingConst());
-			this.engine.SetParameter("ImagePickModeConst", new oz.client.shape.cmd.ImagePickModeConst());
-			this.engine.SetParameter("MultiscreenInputTypeConst", new oz.client.shape.cmd.MultiscreenInputTypeConst());
-			this.engine.SetParameter("MultiscreenVisibleTypeConst", new oz.client.shape.cmd.MultiscreenVisibleTypeConst());
-			this.engine.SetParameter("MultiscreenEnableTypeConst", new oz.client.shape.cmd.MultiscreenEnableTypeConst());
-			this.engine.SetParameter("RadarGridTypeConst", new oz.client.shape.cmd.RadarGridTypeConst());
-			this.engine.SetParameter("LineDashTypeConst", new oz.client.shape.cmd.LineDashTypeConst());
-			this.engine.SetParameter("TextInputModeConst", new oz.client.shape.cmd.TextInputModeConst());
-			this.engine.SetParameter("CheckFrameStyleConst", new oz.client.shape.cmd.CheckFrameStyleConst());
-			this.engine.SetParameter("KeyboardTypeConst", new oz.client.shape.cmd.KeyboardTypeConst());
-			this.engine.SetParameter("MessageBoxOptionsConst", new oz.client.shape.cmd.MessageBoxOptionsConst());
-			this.engine.SetParameter("ExcelPageOrderConst", new oz.client.shape.cmd.ExcelPageOrderConst());
-			this.engine.SetParameter("FlatStyleConst", new oz.client.shape.cmd.FlatStyleConst());
-			this.engine.SetParameter("TextInputModeConst", new oz.client.shape.cmd.TextInputModeConst());
-			this.engine.SetParameter("BarcodeScanTypeConst", new oz.client.shape.cmd.BarcodeScanTypeConst());
-			this.engine.SetParameter("ShootActionConst", new oz.client.shape.cmd.ShootActionConst());
-			this.engine.SetParameter("ImageProcessTypeConst", new oz.client.shape.cmd.ImageProcessTypeConst());
-			this.engine.SetParameter("ReturnKeyTypeConst", new oz.client.shape.cmd.ReturnKeyTypeConst());
-			this.engine.SetParameter("LocationUpdateTypeConst", new oz.client.shape.cmd.LocationUpdateTypeConst());
-			this.engine.SetParameter("InputTypeConst", new oz.client.shape.cmd.InputTypeConst());
-			this.engine.SetParameter("GuidelineShapeConst", new oz.client.shape.cmd.GuidelineShapeConst());
-			this.engine.SetParameter("SignInputModeConst", new oz.client.shape.cmd.SignInputModeConst());
-			this.engine.SetParameter("UseAnimateGIFConst", new oz.client.shape.cmd.UseAnimateGIFConst());
-			this.engine.SetParameter("SignPadViewTypeConst", new oz.client.shape.cmd.SignPadViewTypeConst());
+			this.x4ddQ.SetParameter("ArrowShapeConst", new valnolin.client.shape.cmd.ArrowShapeConst());
+			this.x4ddQ.SetParameter("ArrowTypeConst", new valnolin.client.shape.cmd.ArrowTypeConst());
+			this.x4ddQ.SetParameter("AutoFontSizeConst", new valnolin.client.shape.cmd.AutoFontSizeConst());
+			this.x4ddQ.SetParameter("BarcodeDataPositionConst", new valnolin.client.shape.cmd.BarcodeDataPositionConst());
+			this.x4ddQ.SetParameter("BarcodeHorizontalAlignmentConst", new valnolin.client.shape.cmd.BarcodeHorizontalAlignmentConst());
+			this.x4ddQ.SetParameter("BarcodeStyleConst", new valnolin.client.shape.cmd.BarcodeStyleConst());
+			this.x4ddQ.SetParameter("BarcodeTitlePositionConst", new valnolin.client.shape.cmd.BarcodeTitlePositionConst());
+			this.x4ddQ.SetParameter("BorderLocationConst", new valnolin.client.shape.cmd.BorderLocationConst());
+			this.x4ddQ.SetParameter("BorderTypeConst", new valnolin.client.shape.cmd.BorderTypeConst());
+			this.x4ddQ.SetParameter("ButtonAlignmentConst", new valnolin.client.shape.cmd.ButtonAlignmentConst());
+			this.x4ddQ.SetParameter("ChartAreaFigureConst", new valnolin.client.shape.cmd.ChartAreaFigureConst());
+			this.x4ddQ.SetParameter("ChartCustomBarTypeConst", new valnolin.client.shape.cmd.ChartCustomBarTypeConst());
+			this.x4ddQ.SetParameter("ChartCustomStyleConst", new valnolin.client.shape.cmd.ChartCustomStyleConst());
+			this.x4ddQ.SetParameter("ChartGaugeBarPositionConst", new valnolin.client.shape.cmd.ChartGaugeBarPositionConst());
+			this.x4ddQ.SetParameter("ChartGaugeDataPositionConst", new valnolin.client.shape.cmd.ChartGaugeDataPositionConst());
+			this.x4ddQ.SetParameter("ChartLabelTypeConst", new valnolin.client.shape.cmd.ChartLabelTypeConst());
+			this.x4ddQ.SetParameter("ChartLegendPositionConst", new valnolin.client.shape.cmd.ChartLegendPositionConst());
+			this.x4ddQ.SetParameter("ChartMarkFigureConst", new valnolin.client.shape.cmd.ChartMarkFigureConst());
+			this.x4ddQ.SetParameter("ChartOutDirectionConst", new valnolin.client.shape.cmd.ChartOutDirectionConst());
+			this.x4ddQ.SetParameter("ChartPieArrangeTypeConst", new valnolin.client.shape.cmd.ChartPieArrangeTypeConst());
+			this.x4ddQ.SetParameter("ChartPieAxisLabelPositionConst", new valnolin.client.shape.cmd.ChartPieAxisLabelPositionConst());
+			this.x4ddQ.SetParameter("ChartStyleConst", new valnolin.client.shape.cmd.ChartStyleConst());
+			this.x4ddQ.SetParameter("ChartTextPositionConst", new oz.client.shape.cmd.ChartTextPositionConst());
+			this.x4ddQ.SetParameter("ChartTickTypeConst", new oz.client.shape.cmd.ChartTickTypeConst());
+			this.x4ddQ.SetParameter("ChartYCrossBetweenXConst", new oz.client.shape.cmd.ChartYCrossBetweenXConst());
+			this.x4ddQ.SetParameter("DataFieldTypeConst", new oz.client.shape.cmd.DataFieldTypeConst());
+			this.x4ddQ.SetParameter("DataTypeConst", new oz.client.shape.cmd.DataTypeConst());
+			this.x4ddQ.SetParameter("DrawingTypeConst", new oz.client.shape.cmd.DrawingTypeConst());
+			this.x4ddQ.SetParameter("EffectConst", new oz.client.shape.cmd.EffectConst());
+			this.x4ddQ.SetParameter("ExportOptionConst", new oz.client.shape.cmd.ExportOptionConst());
+			this.x4ddQ.SetParameter("FitToRightMarginConst", new oz.client.shape.cmd.FitToRightMarginConst());
+			this.x4ddQ.SetParameter("GradientDirectionConst", new oz.client.shape.cmd.GradientDirectionConst());
+			this.x4ddQ.SetParameter("GradientStartPositionConst", new oz.client.shape.cmd.GradientStartPositionConst());
+			this.x4ddQ.SetParameter("GradientTypeConst", new oz.client.shape.cmd.GradientTypeConst());
+			this.x4ddQ.SetParameter("GroupingRuleConst", new oz.client.shape.cmd.GroupingRuleConst());
+			this.x4ddQ.SetParameter("HorizontalAlignmentConst", new oz.client.shape.cmd.HorizontalAlignmentConst());
+			this.x4ddQ.SetParameter("ImageAlignmentConst", new oz.client.shape.cmd.ImageAlignmentConst());
+			this.x4ddQ.SetParameter("LineTypeConst", new oz.client.shape.cmd.LineTypeConst());
+			this.x4ddQ.SetParameter("MeasureUnitConst", new oz.client.shape.cmd.MeasureUnitConst());
+			this.x4ddQ.SetParameter("GutterPositionConst", new oz.client.shape.cmd.GutterPositionConst());
+			this.x4ddQ.SetParameter("NullTypeConst", new oz.client.shape.cmd.NullTypeConst());
+			this.x4ddQ.SetParameter("PaperOrientationConst", new oz.client.shape.cmd.PaperOrientationConst());
+			this.x4ddQ.SetParameter("PaperTypeConst", new oz.client.shape.cmd.PaperTypeConst());
+			this.x4ddQ.SetParameter("ProtocolConst", new oz.client.shape.cmd.ProtocolConst());
+			this.x4ddQ.SetParameter("RegionOutDirectionConst", new oz.client.shape.cmd.RegionOutDirectionConst());
+			this.x4ddQ.SetParameter("ReportTypeConst", new oz.client.shape.cmd.ReportTypeConst());
+			this.x4ddQ.SetParameter("RowHeightOptionConst", new oz.client.shape.cmd.RowHeightOptionConst());
+			this.x4ddQ.SetParameter("SortOptionConst", new oz.client.shape.cmd.SortOptionConst());
+			this.x4ddQ.SetParameter("SortOrderConst", new oz.client.shape.cmd.SortOrderConst());
+			this.x4ddQ.SetParameter("SummaryTypeConst", new oz.client.shape.cmd.SummaryTypeConst());
+			this.x4ddQ.SetParameter("SystemFieldNameConst", new oz.client.shape.cmd.SystemFieldNameConst());
+			this.x4ddQ.SetParameter("TextAlignmentConst", new oz.client.shape.cmd.TextAlignmentConst());
+			this.x4ddQ.SetParameter("TextDirectionConst", new oz.client.shape.cmd.TextDirectionConst());
+			this.x4ddQ.SetParameter("HorizontalTextAlignmentConst", new oz.client.shape.cmd.HorizontalTextAlignmentConst());
+			this.x4ddQ.SetParameter("VerticalTextAlignmentConst", new oz.client.shape.cmd.VerticalTextAlignmentConst());
+			this.x4ddQ.SetParameter("WordWrapTypeConst", new oz.client.shape.cmd.WordWrapTypeConst());
+			this.x4ddQ.SetParameter("WriteDirectionConst", new oz.client.shape.cmd.WriteDirectionConst());
+			this.x4ddQ.SetParameter("BarcodeErrorOption", new oz.client.shape.cmd.BarcodeErrorOption());
+			this.x4ddQ.SetParameter("DataToShowOnDataLabelConst", new oz.client.shape.cmd.DataToShowOnDataLabelConst());
+			this.x4ddQ.SetParameter("QRECCConst", new oz.client.shape.cmd.QRECCConst());
+			this.x4ddQ.SetParameter("QREncodingConst", new oz.client.shape.cmd.QREncodingConst());
+			this.x4ddQ.SetParameter("SignImageFormatConst", new oz.client.shape.cmd.SignImageFormatConst());
+			this.x4ddQ.SetParameter("HorizontalCheckAlignmentConst", new oz.client.shape.cmd.HorizontalCheckAlignmentConst());
+			this.x4ddQ.SetParameter("CheckStyleConst", new oz.client.shape.cmd.CheckStyleConst());
+			this.x4ddQ.SetParameter("MessageBoxOptionsConst", new oz.client.shape.cmd.MessageBoxOptionsConst());
+			this.x4ddQ.SetParameter("ReBindTypeConst", new oz.client.shape.cmd.ReBindTypeConst());
+			this.x4ddQ.SetParameter("PivotSummaryTypeConst", new oz.client.shape.cmd.PivotSummaryTypeConst());
+			this.x4ddQ.SetParameter("HorizontalWriteDirectionConst", new oz.client.shape.cmd.HorizontalWriteDirectionConst());
+			this.x4ddQ.SetParameter("VerticalWriteDirectionConst", new oz.client.shape.cmd.VerticalWriteDirectionConst());
+			this.x4ddQ.SetParameter("BlankTypeConst", new oz.client.shape.cmd.BlankTypeConst());
+			this.x4ddQ.SetParameter("DataMatrixEncodingConst", new oz.client.shape.cmd.DataMatrixEncodingConst());
+			this.x4ddQ.SetParameter("ImagePickModeConst", new oz.client.shape.cmd.ImagePickModeConst());
+			this.x4ddQ.SetParameter("MultiscreenInputTypeConst", new oz.client.shape.cmd.MultiscreenInputTypeConst());
+			this.x4ddQ.SetParameter("MultiscreenVisibleTypeConst", new oz.client.shape.cmd.MultiscreenVisibleTypeConst());
+			this.x4ddQ.SetParameter("MultiscreenEnableTypeConst", new oz.client.shape.cmd.MultiscreenEnableTypeConst());
+			this.x4ddQ.SetParameter("RadarGridTypeConst", new oz.client.shape.cmd.RadarGridTypeConst());
+			this.x4ddQ.SetParameter("LineDashTypeConst", new oz.client.shape.cmd.LineDashTypeConst());
+			this.x4ddQ.SetParameter("TextInputModeConst", new oz.client.shape.cmd.TextInputModeConst());
+			this.x4ddQ.SetParameter("CheckFrameStyleConst", new oz.client.shape.cmd.CheckFrameStyleConst());
+			this.x4ddQ.SetParameter("KeyboardTypeConst", new oz.client.shape.cmd.KeyboardTypeConst());
+			this.x4ddQ.SetParameter("MessageBoxOptionsConst", new oz.client.shape.cmd.MessageBoxOptionsConst());
+			this.x4ddQ.SetParameter("ExcelPageOrderConst", new oz.client.shape.cmd.ExcelPageOrderConst());
+			this.x4ddQ.SetParameter("FlatStyleConst", new oz.client.shape.cmd.FlatStyleConst());
+			this.x4ddQ.SetParameter("TextInputModeConst", new oz.client.shape.cmd.TextInputModeConst());
+			this.x4ddQ.SetParameter("BarcodeScanTypeConst", new oz.client.shape.cmd.BarcodeScanTypeConst());
+			this.x4ddQ.SetParameter("ShootActionConst", new oz.client.shape.cmd.ShootActionConst());
+			this.x4ddQ.SetParameter("ImageProcessTypeConst", new oz.client.shape.cmd.ImageProcessTypeConst());
+			this.x4ddQ.SetParameter("ReturnKeyTypeConst", new oz.client.shape.cmd.ReturnKeyTypeConst());
+			this.x4ddQ.SetParameter("LocationUpdateTypeConst", new oz.client.shape.cmd.LocationUpdateTypeConst());
+			this.x4ddQ.SetParameter("InputTypeConst", new oz.client.shape.cmd.InputTypeConst());
+			this.x4ddQ.SetParameter("GuidelineShapeConst", new oz.client.shape.cmd.GuidelineShapeConst());
+			this.x4ddQ.SetParameter("SignInputModeConst", new oz.client.shape.cmd.SignInputModeConst());
+			this.x4ddQ.SetParameter("UseAnimateGIFConst", new oz.client.shape.cmd.UseAnimateGIFConst());
+			this.x4ddQ.SetParameter("SignPadViewTypeConst", new oz.client.shape.cmd.SignPadViewTypeConst());
 
 
 		}
 		catch (Exception e)
 		{
-			OzLogger.printStackTrace_Debug(e);
+			zgcZ.printStackTrace_Debug(e);
 			return false;
 		}
 
@@ -202,7 +204,7 @@ internal sealed class ScriptHost
 		this.nextLineNumber = cp.nextLineNumber;
 		this.scriptBuffer.Append(cp.scriptBuffer);
 
-		oz.orutil.common.ozHashMap<int, string>.Entry entry = cp.lineKeyMap.getMin();
+		zavZ<int, string>.Entry entry = cp.lineKeyMap.getMin();
 		while (entry != null)
 		{
 			this.lineKeyMap.put(entry.getKey(), entry.getValue());
@@ -210,12 +212,12 @@ internal sealed class ScriptHost
 		}
 	}
 
-	public void Append(ScriptHost cp, ReportTemplate pReportTemplate)
+	public void Append(ScriptHost cp, z4mZ pReportTemplate)
 	{
 		// Converts to a 0-based offset, because the other host's keys start at 1. If this host is
 		// at 3 and the other has key 1, the new key is 3.
 		int nStartLine = this.nextLineNumber - 1; //startLine을 0 base로 수정.
-		oz.orutil.common.ozHashMap<int, string>.Entry entry = cp.lineKeyMap.getMin();
+		zavZ<int, string>.Entry entry = cp.lineKeyMap.getMin();
 		while (entry != null)
 		{
 			this.lineKeyMap.put(nStartLine + entry.getKey(), entry.getValue());
@@ -224,10 +226,10 @@ internal sealed class ScriptHost
 
 		// Adds the other host's next-line value in full, which includes its own starting 1.
 		this.nextLineNumber += cp.nextLineNumber;
-		if (this.initialized)
+		if (this.x3ddQ)
 		{
 			// Once initialized, the appended code runs right away inside the same
-			// Global/ReportTemplate scopes that GetFullScript uses. It is not kept in the buffer.
+			// Global/ReportTemplate scopes that XGYq uses. It is not kept in the buffer.
 			RunScript("with (Global){with (ReportTemplate){" + cp.scriptBuffer + "}}", nStartLine + 1, pReportTemplate.GetIDispatchImplGlobal(true), pReportTemplate.GetIDispatchImpl(true));
 		}
 		else
@@ -241,7 +243,7 @@ internal sealed class ScriptHost
 	/// only when the engine lacks them. Then it wraps the buffer in the Global and ReportTemplate
 	/// scopes.
 	/// </summary>
-	public string GetFullScript()
+	public string XGYq()
 	{
 		System.Text.StringBuilder sbFlush = new System.Text.StringBuilder();
 
@@ -277,19 +279,19 @@ internal sealed class ScriptHost
 		{
 			if (globalObj != null)
 			{
-				this.engine.SetParameter("Global", globalObj);
+				this.x4ddQ.SetParameter("Global", globalObj);
 			}
 
 			if (templateObj != null)
 			{
-				this.engine.SetParameter("ReportTemplate", templateObj);
+				this.x4ddQ.SetParameter("ReportTemplate", templateObj);
 			}
 
-			this.engine.Run(scriptText);
+			this.x4ddQ.Run(scriptText);
 		}
 		catch (Exception e)
 		{
-			OzLogger.printStackTrace_Debug(e);
+			zgcZ.printStackTrace_Debug(e);
 			return false;
 		}
 
@@ -301,15 +303,15 @@ internal sealed class ScriptHost
 	/// and its main screen value. Copying the stack keeps later changes to the template from
 	/// reaching the saved context.
 	/// </summary>
-	public int RegCallBackJSFunc(ReportTemplate template, ScriptFunction callback)
+	public int RegCallBackJSFunc(z4mZ template, ScriptFunction callback)
 	{
         this.callbacks.Add(callback); //callback 함수 등록
 
-		int nEvent = template.GetJSEventExcute(); //JSEvent
+		int nEvent = template.XIkbq(); //JSEvent
 		this.callbackEvents.Add(nEvent);
 
-		oz.orutil.common.IntLinkedList pJSEventExcuteStack = template.GetJSEventExcuteStack();
-		oz.orutil.common.IntLinkedList pJSEventExcuteStackClone = new oz.orutil.common.IntLinkedList();
+		z2uZ pJSEventExcuteStack = template.XJkbq();
+		z2uZ pJSEventExcuteStackClone = new z2uZ();
 		int nIndex;
 		if (pJSEventExcuteStack != null)
 		{
@@ -320,7 +322,7 @@ internal sealed class ScriptHost
 		}
         this.callbackEventStacks.Add(pJSEventExcuteStackClone);
 
-		int nMainScreen_JS = template.GetMainScreen_JS(); //MainScreen
+		int nMainScreen_JS = template.XPkbq(); //MainScreen
 		this.callbackMainScreens.Add(nMainScreen_JS);
 
 		// Returns a 1-based handle (the new count), so 0 can mean "no callback".
@@ -330,7 +332,7 @@ internal sealed class ScriptHost
 	/// <summary>
 	/// fObj is the handle from RegCallBackJSFunc. A handle of 0 or one out of range is ignored.
 	/// </summary>
-	public void InvokeCallBackJSFunc(ReportTemplate template, int fObj, object[] args)
+	public void InvokeCallBackJSFunc(z4mZ template, int fObj, object[] args)
 	{
 		if (fObj == 0) return;
 		int iIndex = fObj;
@@ -340,19 +342,19 @@ internal sealed class ScriptHost
 		ScriptFunction JSCallBackFunc = this.callbacks.GetAt(iIndex);
 		int nEvent = this.callbackEvents.GetAt(iIndex);
 
-		oz.orutil.common.IntLinkedList pJSEventExcuteStack = this.callbackEventStacks.GetAt(iIndex);
+		z2uZ pJSEventExcuteStack = this.callbackEventStacks.GetAt(iIndex);
 		int nMainScreen_JS = this.callbackMainScreens.GetAt(iIndex);
 
         // Only the function slot is cleared. A second call with the same handle passes null to
         // ExecuteFunction, and any exception from that is caught and reported below.
         this.callbacks.SetAt(iIndex, null); //메모리 해제 목적
 
-		int nJSEventExcute = template.GetJSEventExcute();
-		oz.orutil.common.IntLinkedList pJSEventExcuteStackBak = template.GetJSEventExcuteStack();
-		int nMainScreen_JSBak = template.GetMainScreen_JS();
+		int nJSEventExcute = template.XIkbq();
+		z2uZ pJSEventExcuteStackBak = template.XJkbq();
+		int nMainScreen_JSBak = template.XPkbq();
 
-        ReportTemplate BakTemplate = ScriptContext.GetInstance().CurrentTemplate;
-		ScriptContext.GetInstance().CurrentTemplate = template;
+        z4mZ BakTemplate = zPxZ.XkSbq().xSedQ;
+		zPxZ.XkSbq().xSedQ = template;
 
 		// Runs with the current event flags OR'd with the saved ones, and with the saved stack and
 		// screen. The finally block puts back the template state and the current template even if
@@ -365,30 +367,30 @@ internal sealed class ScriptHost
 		{
 			bool bConstructor;
 
-			this.engine.ExecuteFunction(JSCallBackFunc, this.engine.GlobalScope, out bConstructor, args);
+			this.x4ddQ.ExecuteFunction(JSCallBackFunc, this.x4ddQ.GlobalScope, out bConstructor, args);
 		}
 		catch (Exception ee)
 		{
-			ErrorReporter.SEND_ERROR(JavaLang.getMessage(ee));
-			OzLogger.printStackTrace_Debug(ee);
+			zyuZ.SEND_ERROR(zYuZ.getMessage(ee));
+			zgcZ.printStackTrace_Debug(ee);
 		}
 		finally
 		{
 			template.SetJSEventExcuteStack(pJSEventExcuteStackBak);
 			template.SetJSEventExcute(nJSEventExcute);
 			template.SetMainScreen_JS(nMainScreen_JSBak);
-			ScriptContext.GetInstance().CurrentTemplate = BakTemplate;
+			zPxZ.XkSbq().xSedQ = BakTemplate;
 		}
 	}
 
 	public ScriptObject FindFunction(string funcName)
 	{
-		return this.engine.GlobalScope[funcName];
+		return this.x4ddQ.GlobalScope[funcName];
 	}
 
-	public ScriptScope GetGlobalScope()
+	public ScriptScope XDgcq()
 	{
-		return this.engine.GlobalScope;
+		return this.x4ddQ.GlobalScope;
 	}
 
 }

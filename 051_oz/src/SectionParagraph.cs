@@ -1,3 +1,5 @@
+// The engine's files name a paragraph of the document body zCrZ.
+global using zCrZ = SectionParagraph;
 /// <summary>
 /// Builds one paragraph's records and writes them in a fixed order: header, text, char shapes, line
 /// segments, then section definition and detail when this is a section paragraph, then
@@ -235,17 +237,17 @@ internal class SectionParagraph : zxrZ
         this.paraHeader.setControlMask(0x00010000);
     }
 
-    public ParaHeader getParaHeader()
+    public ParaHeader XGvbq()
     {
         return this.paraHeader;
     }
 
-    public ParaText getParaText()
+    public ParaText XFLbq()
     {
         return this.paraText;
     }
 
-    public ParaCharShape getParaCharShape()
+    public ParaCharShape XALbq()
     {
         return this.paraCharShape;
     }
@@ -255,12 +257,12 @@ internal class SectionParagraph : zxrZ
         return this.paraLineSeg;
     }
 
-    public zGrZ getSectionDetail()
+    public zGrZ XELbq()
     {
         return this.sectionDetail;
     }
 
-    public SectionDefineCtrl getSectionDefine()
+    public SectionDefineCtrl XDLbq()
     {
         return this.sectionDefine;
     }

@@ -1,3 +1,5 @@
+// The engine's files name the shape property dialog zQiZ.
+global using zQiZ = ShapeProp;
 using System;
 
 using oz.viewer.frame;

@@ -1,12 +1,15 @@
+// The engine's files name a workbook's string entry zarZ.
+global using zarZ = StringEntry;
 internal class StringEntry
 {
     private string value;
     private int id;
     private bool valueSet;
     public bool used;
-    public int index;
+    /// <summary>How often the string is used in the workbook.</summary>
+    public int xvwcQ;
     /// <summary>
-    /// The copy takes only the text; the id resets to 0 and the public used and index fields keep
+    /// The copy takes only the text; the id resets to 0 and the public used and xvwcQ fields keep
     /// their defaults.
     /// </summary>
     public StringEntry(StringEntry value)
@@ -34,17 +37,17 @@ internal class StringEntry
         valueSet = true;
     }
 
-    public int GetID()
+    public int X9xq()
     {
         return id;
     }
 
-    public bool IsValueSet()
+    public bool XIIbq()
     {
         return valueSet;
     }
 
-    public string GetText()
+    public string XHIbq()
     {
         return value;
     }

@@ -1,3 +1,5 @@
+// The engine's obfuscated files name this tokenizer zzdZ.
+global using zzdZ = StringTokenizer;
 using System;
 using JavaString = zYuZ;
 
@@ -259,6 +261,27 @@ internal class StringTokenizer
     public object nextElement()
     {
         return nextToken();
+    }
+
+    /// <summary>hasMoreTokens, nextToken, hasMoreElements and nextElement as the obfuscated files name them.</summary>
+    public bool XNnq()
+    {
+        return hasMoreTokens();
+    }
+
+    public string XQnq()
+    {
+        return nextToken();
+    }
+
+    public bool XMnq()
+    {
+        return hasMoreElements();
+    }
+
+    public object XPnq()
+    {
+        return nextElement();
     }
 
     /// <summary>

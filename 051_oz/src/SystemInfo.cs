@@ -1,3 +1,5 @@
+global using zRxZ = SystemInfo;
+
 using System;
 
  /// <summary>
@@ -33,5 +35,26 @@ using System;
 			string windir = Environment.GetEnvironmentVariables()["windir"].ToString();
 			string fontsDir = windir + "\\Fonts\\";
 			return fontsDir;
+		}
+
+		/// <summary>The engine's names of the checks above.</summary>
+		public static Boolean XIgcq()
+        {
+			return IsArabic();
+		}
+
+		internal static Boolean XJgcq()
+        {
+			return IsWindows();
+		}
+
+		internal static Boolean XKgcq()
+        {
+			return IsWindows8OrLater();
+		}
+
+		internal static string XHgcq()
+        {
+			return GetFontsFolder();
 		}
 }

@@ -1,10 +1,7 @@
-using oz.viewer.data;
-using oz.report.data;
+// The engine's files name a formatted text page z4yZ.
+global using z4yZ = TextPage;
 using System.Windows;
 using common.io;
-using common.draw;
-using common.paper;
-using common.json;
 using System.Windows.Controls;
 using System.Windows.Ink;
 
@@ -70,7 +67,7 @@ internal class TextPage : z9yZ {
 	/// <summary>
 	/// Returns a copy with the drawings flattened into it; this page is left as it is.
 	/// </summary>
-	public TextPage getNormalize() {
+	public TextPage XBkcq() {
 		TextPage res = (TextPage)Clone();
 		WriteFlat( res );
 		return res;

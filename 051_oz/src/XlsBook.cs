@@ -1,3 +1,5 @@
+// The engine's obfuscated files name this workbook zEpZ.
+global using zEpZ = XlsBook;
 using System;
 using System.Drawing;
 internal class XlsBook

@@ -8,7 +8,7 @@ using System.Windows.Controls;
 /// and GetNextSibling return new wrappers on each call, so compare nodes by getOriginal(), not by
 /// wrapper reference.
 /// </summary>
-internal class clTreeNode
+internal partial class clTreeNode
 {
     private TreeViewItem Item;
     private clTreeNode Parent;

@@ -1,7 +1,5 @@
 using System.Windows.Media;
 using common.io;
-using common.io.data.datamodel;
-using common.util.msg;
 using oz.client.util;
 using System;
 using Colors = System.Windows.Media.Colors;

@@ -912,7 +912,7 @@ internal partial class z3mZ : zbmZ
                     }
                 }
             }
-            XQibq();
+            finishLastPage();
             return bAgain;
         }
     }

@@ -152,4 +152,27 @@ internal partial class z4mZ
     {
         return XMkbq();
     }
+
+    /// <summary>
+    /// The report's global values that the host sets and reads by name; reads and writes take
+    /// GlobalLock.
+    /// </summary>
+    public z1uZ<string, object> GlobalVariables
+    {
+        get { return xeWbQ; }
+    }
+
+    public object GlobalLock
+    {
+        get { return xfWbQ; }
+    }
+
+    /// <summary>
+    /// The global variables of the report's scripts: each name holds its variable node, whose
+    /// value is the variable's value.
+    /// </summary>
+    public z1uZ<string, object> GlobalProperties
+    {
+        get { return xIVbQ; }
+    }
 }

@@ -5,41 +5,46 @@
 /// </summary>
 internal partial class z5lZ
 {
-    public const int xovbQ = 15;
-    public const int xpvbQ = 16;
-    public const int xtvbQ = 21;
-    public const int xuvbQ = 22;
-    public const int xvvbQ = 24;
-    public const int xwvbQ = 25;
-    public const int xzvbQ = 29;
-    public const int xAvbQ = 40;
-    public const int xCvbQ = 43;
-    public const int xDvbQ = 44;
-    public const int xEvbQ = 49;
-    public const int xGvbQ = 54;
-    public const int xIvbQ = 64;
-    public const int xJvbQ = 71;
-    public const int xKvbQ = 80;
-    public const int xNvbQ = 93;
-    public const int xOvbQ = 94;
-    public const int xPvbQ = 100;
-    public const int xcwbQ = 255;
-    public const int xdwbQ = 256;
-    public const int xmwbQ = 272;
-    public const int xnwbQ = 274;
-    public const int xowbQ = 276;
-    public const int xvwbQ = 440;
-    public const int xwwbQ = 444;
-    public const int xxwbQ = 449;
-    public const int xywbQ = 471;
-    public const int xzwbQ = 472;
-    public const int xAwbQ = 474;
-    public const int xBwbQ = 476;
-    public const int xJwbQ = 500;
-    public const int xMwbQ = 508;
-    public const int xPwbQ = 512;
-    public const double xNzbQ = -365441351.0;
-    public const double xOzbQ = 365441351.0;
+    /// <summary>
+    /// The X value type (setXValueType) of a date axis.
+    /// </summary>
+    public const int SCALE_TYPE_DATE = 5;
+
+    public readonly int xovbQ = 15;
+    public readonly int xpvbQ = 16;
+    public readonly int xtvbQ = 21;
+    public readonly int xuvbQ = 22;
+    public readonly int xvvbQ = 24;
+    public readonly int xwvbQ = 25;
+    public readonly int xzvbQ = 29;
+    public readonly int xAvbQ = 40;
+    public readonly int xCvbQ = 43;
+    public readonly int xDvbQ = 44;
+    public readonly int xEvbQ = 49;
+    public readonly int xGvbQ = 54;
+    public readonly int xIvbQ = 64;
+    public readonly int xJvbQ = 71;
+    public readonly int xKvbQ = 80;
+    public readonly int xNvbQ = 93;
+    public readonly int xOvbQ = 94;
+    public readonly int xPvbQ = 100;
+    public readonly int xcwbQ = 255;
+    public readonly int xdwbQ = 256;
+    public readonly int xmwbQ = 272;
+    public readonly int xnwbQ = 274;
+    public readonly int xowbQ = 276;
+    public readonly int xvwbQ = 440;
+    public readonly int xwwbQ = 444;
+    public readonly int xxwbQ = 449;
+    public readonly int xywbQ = 471;
+    public readonly int xzwbQ = 472;
+    public readonly int xAwbQ = 474;
+    public readonly int xBwbQ = 476;
+    public readonly int xJwbQ = 500;
+    public readonly int xMwbQ = 508;
+    public readonly int xPwbQ = 512;
+    public readonly double xNzbQ = -365441351.0;
+    public readonly double xOzbQ = 365441351.0;
 
     public int x1AbQ;
     public double x1BbQ;

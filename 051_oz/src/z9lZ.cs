@@ -898,6 +898,15 @@ internal class z9lZ
     }
 
     /// <summary>
+    /// Shifts the components an auto-sized component names (to its right and below it) by how
+    /// much it grew, adding to xOffsetMap and yOffsetMap; a component that does not auto-size
+    /// shifts none.
+    /// </summary>
+    public virtual void autoSizeProcess(zzhZ pDC, zQuZ<z9lZ> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
+    {
+    }
+
+    /// <summary>
     /// A fill colour for components that have none: white.
     /// </summary>
     public virtual int getFillColor()

@@ -365,7 +365,7 @@ internal class zBjZ : zRjZ
 
                 // A pattern of exactly "STRING" is replaced by a date pattern on this axis; any
                 // other pattern is kept.
-                if (xlmbQ.XzQq() == oz.common.aS.AsO3)
+                if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
                 {
                     if ("STRING".Equals(template.getPattern()))
                     {
@@ -1020,7 +1020,7 @@ internal class zBjZ : zRjZ
                 drawThickR(xlmbQ.XqQq(), (int)(xlmbQ.XpQq()), reW, X3, ty - xVnbQ);
             }
         }
-        else if (xlmbQ.XzQq() == oz.common.aS.AsO3)
+        else if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
         {
             // Value positions on this axis are offset by getGapL, and the same offset is used for
             // grid lines and base values.
@@ -2674,7 +2674,7 @@ internal class zBjZ : zRjZ
                 xrmbQ.xqpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
             }
         }
-        else if (xlmbQ.XzQq() == oz.common.aS.AsO3)
+        else if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
         {
             X1 -= getGapL();
             int heS = laQ;
@@ -3087,7 +3087,7 @@ internal class zBjZ : zRjZ
                     xrmbQ.xrpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                 }
             }
-            else if (xlmbQ.XzQq() == oz.common.aS.AsO3)
+            else if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
             {
                 X1 -= getGapL();
                 double ty = 0;

@@ -16,6 +16,20 @@ internal class zGnZ
         xU3Q = y;
     }
 
+    /// <summary>xT3Q, as the viewer's files name it.</summary>
+    public int x
+    {
+        get { return xT3Q; }
+        set { xT3Q = value; }
+    }
+
+    /// <summary>xU3Q, as the viewer's files name it.</summary>
+    public int y
+    {
+        get { return xU3Q; }
+        set { xU3Q = value; }
+    }
+
     public zGnZ(zGnZ p)
     {
         xT3Q = p.xT3Q;

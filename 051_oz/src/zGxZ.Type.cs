@@ -23,4 +23,10 @@ internal abstract class zGxZ : SimpleNode
     {
         get { return parser; }
     }
+
+    /// <summary>The node's children, null while it has none.</summary>
+    protected zQuZ<zuxZ> xycQ
+    {
+        get { return children; }
+    }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using java.util;
 
 internal partial class zOrZ
 {

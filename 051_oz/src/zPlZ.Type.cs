@@ -31,11 +31,12 @@ internal interface zPlZ : zikZ
     /// <summary>
     /// Grows or shrinks the label to its text, anchored as at says; returns the size change.
     /// </summary>
-    zajZ autoSizeOffSet(zzhZ pDC, int at);
+    zajZ autoSizeOffSet(zzhZ pDC, int at = 51);
     /// <summary>
     /// The chart element under the point, or null.
     /// </summary>
     zikZ contains(double x, double y);
     void paintData(zzhZ pDC);
     zPlZ copyLabel();
+    zPlZ copyLabel(zbmZ p, z5lZ prop);
 }

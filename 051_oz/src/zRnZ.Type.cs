@@ -77,6 +77,14 @@ internal abstract class zRnZ : IDisposable
         Write(new byte[] { (byte)n, (byte)(n >> 8), (byte)(n >> 16), (byte)(n >> 24) }, 0, 4);
     }
 
+    /// <summary>
+    /// Writes the low 32 bits of n, low byte first.
+    /// </summary>
+    public void WriteUInt32_L(long n)
+    {
+        WriteInt32_L((int)n);
+    }
+
     public void WriteInt16_B(int n)
     {
         Write(new byte[] { (byte)(n >> 8), (byte)n }, 0, 2);
@@ -148,6 +156,30 @@ internal abstract class zRnZ : IDisposable
     public int Xbqbq()
     {
         return X5pbq();
+    }
+
+    /// <summary>
+    /// The next length bytes (fewer at the end) as upper-case hex, two digits a byte.
+    /// </summary>
+    public string ReadToHexString(int length)
+    {
+        byte[] b = new byte[length];
+        int done = 0;
+        while (done < length)
+        {
+            int r = Read(b, done, length - done);
+            if (r <= 0)
+            {
+                break;
+            }
+            done += r;
+        }
+        System.Text.StringBuilder sb = new System.Text.StringBuilder(done * 2);
+        for (int i = 0; i < done; i++)
+        {
+            sb.Append(b[i].ToString("X2"));
+        }
+        return sb.ToString();
     }
 
     private byte[] readFully(int n)

@@ -7,7 +7,7 @@ using common.io;
 /// colours, borders, alignment, wrapping, stretch, margins and text effects, all kept in the
 /// property map xmKbQ, and the text layout, which LabelDraw does on the lines cached in x2RbQ.
 /// </summary>
-internal class zTmZ : z9lZ, ILabel
+internal class zTmZ : zYlZ, ILabel
 {
     /// <summary>Line break that CRLFtoLF turns into "\n".</summary>
     protected const string xYRbQ = "\r\n";
@@ -293,10 +293,7 @@ internal class zTmZ : z9lZ, ILabel
     public void setInclined(int i) { xmKbQ = xmKbQ.PutInt(xdGbQ, i); }
     public int getInclined() { return xmKbQ.GetInt(xdGbQ); }
 
-    public void setAutoSize(bool b) { xmKbQ = xmKbQ.PutBool(x8FbQ, b); }
-    public override bool isAutoSize() { return xmKbQ.ContainKey(x8FbQ) && xmKbQ.GetBool(x8FbQ); }
-    public void setAutoSmaller(bool b) { xmKbQ = xmKbQ.PutBool(x9FbQ, b); }
-    public bool isAutoSmaller() { return xmKbQ.ContainKey(x9FbQ) && xmKbQ.GetBool(x9FbQ); }
+    public bool isAutoSmaller() { return XRKq(); }
 
     public void setAutoFontSize(int i) { xmKbQ = xmKbQ.PutInt(xBFbQ, i); }
     public int getAutoFontSize() { return xmKbQ.GetInt(xBFbQ); }
@@ -474,7 +471,7 @@ internal class zTmZ : z9lZ, ILabel
     /// <summary>
     /// Size change of the label for its text; a plain label keeps its size.
     /// </summary>
-    public virtual zajZ autoSizeOffSet(zzhZ pDC, int at)
+    public override zajZ autoSizeOffSet(zzhZ pDC, int at)
     {
         return new zajZ(0, 0);
     }

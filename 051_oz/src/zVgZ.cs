@@ -21,6 +21,11 @@ internal abstract class zVgZ
     public   const    int   xuKQ     = 1;
     public   const    int   xvKQ     = 2;
     public   const    int   xwKQ = 3;
+
+    /// <summary>The module kinds (DataModuleFactory's types) as the data-module client names them.</summary>
+    public const int BATCH = xuKQ;
+    public const int MEMORY = xvKQ;
+    public const int FILE = xwKQ;
     protected   int      xpLQ;
 
     public zVgZ()

@@ -2,6 +2,7 @@ global using IPage = zVmZ;
 global using ReportPage = zVmZ;
 global using PageComponent = zVmZ;
 global using OZCPageComponent = zVmZ;
+global using OZCViewerWrappedPage = zVmZ;
 
 /// <summary>
 /// The page as the viewer's report manager, structures and frame name its state: its place in
@@ -113,5 +114,53 @@ internal partial class zVmZ
     public void CompleteRowAdd()
     {
         XBgbq();
+    }
+
+    /// <summary>
+    /// The report tree's contents entry of the page (setTocTreeHandle).
+    /// </summary>
+    public znCZ GetTreeIndex()
+    {
+        return XWfbq();
+    }
+
+    /// <summary>The page's row in its own document.</summary>
+    public int GetVIndex()
+    {
+        return X2fbq();
+    }
+
+    /// <summary>The page's row in the concatenated book.</summary>
+    public int GetTotalVIndex()
+    {
+        return X1fbq();
+    }
+
+    public int GetHIndex()
+    {
+        return XHfbq();
+    }
+
+    /// <summary>The page's index (from 0) in the concatenated book.</summary>
+    public int GetTotalPageIndex()
+    {
+        return XOfbq();
+    }
+
+    /// <summary>The page's top in the laid-out pages, page gaps not counted.</summary>
+    public double GetTop()
+    {
+        return XXfbq();
+    }
+
+    /// <summary>The page's left in the laid-out pages, page gaps not counted.</summary>
+    public double GetLeft()
+    {
+        return XKfbq();
+    }
+
+    public double GetHeight()
+    {
+        return getHeight();
     }
 }

@@ -98,6 +98,13 @@ internal static class zYuZ
         if (n == "UTF16LE" || n == "UNICODE") return Encoding.Unicode;
         if (n == "ASCII" || n == "USASCII") return Encoding.ASCII;
         if (n == "ISO88591" || n == "LATIN1") return Encoding.GetEncoding(28591);
-        return Encoding.GetEncoding(charset);
+        try
+        {
+            return Encoding.GetEncoding(charset);
+        }
+        catch (ArgumentException)
+        {
+            throw new z1xZ(charset);
+        }
     }
 }

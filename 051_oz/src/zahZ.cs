@@ -80,6 +80,27 @@ class ParameterList {
 		return size();
 	}
 
+	public int Size() {
+		return size();
+	}
+
+	public int Count {
+		get { return size(); }
+	}
+
+	public ParameterPair this[int index] {
+		get { return ElementAt(index); }
+	}
+
+	/// <summary>
+	/// The parameters in the form writePostParam writes them: "name=value&amp;" for each, URL-encoded.
+	/// </summary>
+	public string GetParamString() {
+		StringBuilder sb = new StringBuilder();
+		writePostParam(sb);
+		return sb.ToString();
+	}
+
 	public void XErq() {
 		clear();
 	}
@@ -179,5 +200,13 @@ class ParameterPair {
 	public string xzhQ {
 		get { return value; }
 		set { this.value = value; }
+	}
+
+	public string Name {
+		get { return name; }
+	}
+
+	public string Value {
+		get { return value; }
 	}
 }

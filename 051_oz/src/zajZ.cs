@@ -1,3 +1,4 @@
+global using zTxZ = zajZ;
 /// <summary>
 /// A point in report coordinates: xT3Q across, xU3Q down.
 /// </summary>
@@ -20,5 +21,19 @@ internal class zajZ
     {
         xT3Q = p.xT3Q;
         xU3Q = p.xU3Q;
+    }
+
+    /// <summary>xT3Q, as the viewer's files name it.</summary>
+    public double x
+    {
+        get { return xT3Q; }
+        set { xT3Q = value; }
+    }
+
+    /// <summary>xU3Q, as the viewer's files name it.</summary>
+    public double y
+    {
+        get { return xU3Q; }
+        set { xU3Q = value; }
     }
 }

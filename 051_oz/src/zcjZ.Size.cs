@@ -22,4 +22,30 @@ internal class zcjZ
         xHibQ = size.xHibQ;
     }
 
+    /// <summary>The width (xGibQ), as the viewer's files name it.</summary>
+    public double width
+    {
+        get { return xGibQ; }
+        set { xGibQ = value; }
+    }
+
+    /// <summary>The height (xHibQ), as the viewer's files name it.</summary>
+    public double height
+    {
+        get { return xHibQ; }
+        set { xHibQ = value; }
+    }
+
+    public double Width
+    {
+        get { return xGibQ; }
+        set { xGibQ = value; }
+    }
+
+    public double Height
+    {
+        get { return xHibQ; }
+        set { xHibQ = value; }
+    }
+
 }

@@ -1,3 +1,4 @@
+using System;
 /// <summary>
 /// One tree-map cell drawn as a box of eight projected corners. Corners 0-3 lie at depth -xLrbQ and
 /// corners 4-7 lie xeQ further back. xuobQ keeps the projected corners as x,y,z triples, so corner

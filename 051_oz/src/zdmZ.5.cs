@@ -1,28 +1,5 @@
 internal partial class zdmZ : zbmZ
 {
-    private zQuZ<zZmZ> xnLbQ;
-    private zQuZ<zZmZ> xoLbQ;
-    private int xqLbQ;
-    private int xrLbQ;
-    private int xsLbQ;
-    private zQuZ<zQuZ<zdnZ>> xxLbQ;
-    private zQuZ<zQuZ<zQuZ<zenZ>>> xyLbQ;
-    private int xALbQ;
-    private int xBLbQ;
-    private int xJLbQ;
-    private int xKLbQ;
-    protected bool xNLbQ;
-    protected bool x4KbQ;
-    private zQuZ<zPmZ> xQLbQ;
-    private double xRLbQ;
-    private double xSLbQ;
-    protected bool x6LbQ;
-    private bool x7LbQ;
-    private bool x8LbQ;
-    private bool xcMbQ;
-    private int xdMbQ;
-    private int xeMbQ;
-    private z2uZ xiMbQ;
 
     public void XdLq()
 	{

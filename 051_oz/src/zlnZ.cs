@@ -12,6 +12,18 @@ internal class zlnZ
 	public bool printRowEnd = false;
 	public string xmlInnerText = "";
 	public int findoffset = -1;
+	// The state of a group label while the report is bound: its name (xqQ) and group (xO1bQ),
+	// the group index and caption last printed, whether the caption changed, the cell it was last
+	// drawn in (merged cells grow it), and the page it was last printed on.
+	public string xqQ = "";
+	public string xO1bQ = "";
+	public int xN1bQ = -1;
+	public string xL1bQ;
+	public bool xM1bQ;
+	public bool xQ1bQ;
+	public bool xR1bQ;
+	public int xwSbQ = -1;
+	public z9lZ xP1bQ { get => dDraw; set => dDraw = value; }
 	public zlnZ()
 	{
 		this.init();
@@ -25,5 +37,11 @@ internal class zlnZ
 		getNextRow = false;
 		printRowEnd = false;
 		findoffset = -1;
+		xN1bQ = -1;
+		xL1bQ = null;
+		xM1bQ = false;
+		xQ1bQ = false;
+		xR1bQ = false;
+		xwSbQ = -1;
 	}
 }

@@ -11,22 +11,22 @@ internal abstract class ztgZ : zBgZ {
 	private bool bindingComplete;
 	protected z9fZ xnLQ = new z9fZ();
 	protected zQuZ<zPgZ> xoLQ = new zQuZ<zPgZ>();
-	public abstract void InitBatchReportStream(zVgZ idm);
-	public abstract void InitRTReportStream();
-	public abstract int GetType();
-	public void SetAddress(string p, int v, string t, int notHiddenListCount) {
+	public abstract override void InitBatchReportStream(zVgZ idm);
+	public abstract override void InitRTReportStream();
+	public abstract override int GetType();
+	public override void SetAddress(string p, int v, string t, int notHiddenListCount) {
 		xnLQ.SetAddress(p, v, t, notHiddenListCount);
 	}
-	public z9fZ GetAddress() {
+	public override z9fZ GetAddress() {
 		return xnLQ;
 	}
-	public void ReadAddress(common.io.CJDataInputStream dis) {
+	public override void ReadAddress(common.io.CJDataInputStream dis) {
 		xnLQ.Read(dis);
 	}
-	public zmhZ GetInputStream() {
+	public override zmhZ GetInputStream() {
 		return xtLQ;
 	}
-	public zPgZ GetSetListByAliasID(int id) {
+	public override zPgZ GetSetListByAliasID(int id) {
 		for (int i = 0; i < xoLQ.GetCount(); i++) {
 			zPgZ setList = xoLQ.GetAt(i);
 			if (setList.XYsq() == id) {
@@ -34,24 +34,24 @@ internal abstract class ztgZ : zBgZ {
 			}
 		} return null;
 	}
-	public void WriteToOutputStream(byte[] data, int off, int len) {
+	public override void WriteToOutputStream(byte[] data, int off, int len) {
 		try {
 			xsLQ.write(data, off, len);
 		} catch (java.io.IOException e) {
 			throw new common.io.CJIOException(e);
 		}
 	}
-	public void SetBodySize(int size) {
+	public override void SetBodySize(int size) {
 		xpLQ = size;
 	}
-	public void addList(zPgZ hcsl) {
+	public override void addList(zPgZ hcsl) {
 		xoLQ.Add(hcsl);
 	}
 	/// <summary>
 	/// A body size of zero is taken as unset and computed from the datasets before being written,
 	/// so WriteReportBody reads the same length.
 	/// </summary>
-	public bool Write(common.io.CJDataOutputStream dos) {
+	public override bool Write(common.io.CJDataOutputStream dos) {
 		WriteAddress(dos);
 		WriteHeader(dos);
 		if (xpLQ == 0) {
@@ -118,14 +118,14 @@ internal abstract class ztgZ : zBgZ {
 			input.GetBytes(dos, 0, xpLQ);
 		}
 	}
-	public void getDataSetNames(zQuZ<string> rtArray) {
+	public override void getDataSetNames(zQuZ<string> rtArray) {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
 			zPgZ setList = xoLQ.GetAt(i);
 			rtArray.Add(setList.X1sq());
 		}
 	}
-	public zPgZ getSetList(string name) {
+	public override zPgZ getSetList(string name) {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
 			zPgZ setList = xoLQ.GetAt(i);
@@ -137,29 +137,29 @@ internal abstract class ztgZ : zBgZ {
 	public void SetThreadFault() {
 		SetThreadFault(true);
 	}
-	public void SetThreadFault(bool v) {
+	public override void SetThreadFault(bool v) {
 		for (int i = 0; i < xoLQ.GetCount(); i++) {
 			zPgZ setList = xoLQ.GetAt(i);
 			setList.SetThreadFault(v);
 		}
 	}
-	public void SetException(zgcZ v) {
+	public override void SetException(zgcZ v) {
 		for (int i = 0; i < xoLQ.GetCount(); i++) {
 			zPgZ setList = xoLQ.GetAt(i);
 			setList.SetException(v);
 		}
 	}
-	public void SetBindingState(bool v) {
+	public override void SetBindingState(bool v) {
 		bindingComplete = v;
 	}
-	public bool GetBindingState() {
+	public override bool GetBindingState() {
 		return bindingComplete;
 	}
 	/// <summary>
 	/// Polls every 5 ms with no timeout; returns only after SetBindingState(true) on another
 	/// thread.
 	/// </summary>
-	public void WaitBindingComplete() {
+	public override void WaitBindingComplete() {
 		while (true) {
 			if (bindingComplete) {
 				break;
@@ -172,7 +172,7 @@ internal abstract class ztgZ : zBgZ {
 	/// <summary>
 	/// Lists named in invalidDataset get state 3, all others state 1.
 	/// </summary>
-	public void SetBindingStateWithSTART(zQuZ<string> invalidDataset) {
+	public override void SetBindingStateWithSTART(zQuZ<string> invalidDataset) {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
 			zPgZ setList = xoLQ.GetAt(i);
@@ -189,14 +189,14 @@ internal abstract class ztgZ : zBgZ {
 			}
 		}
 	}
-	public void SetBindingStateWithEND() {
+	public override void SetBindingStateWithEND() {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
 			zPgZ setList = xoLQ.GetAt(i);
 			setList.SetState(3);
 		}
 	}
-	public void AssignAliasID(bool refresh) {
+	public override void AssignAliasID(bool refresh) {
 		int count = xoLQ.GetCount();
 		{
 			int aliasID;
@@ -218,12 +218,12 @@ internal abstract class ztgZ : zBgZ {
 		// result is negative, which later reads as unassigned.
 		return current << 24;
 	}
-	public void AppFetchEnd() {
+	public override void AppFetchEnd() {
 		if (xsLQ != null) {
 			xsLQ.close();
 		}
 	}
-	public void writeChange(common.io.CJDataOutputStream outs, int version) {
+	public override void writeChange(common.io.CJDataOutputStream outs, int version) {
 		int count = xoLQ.GetCount();
 		outs.writeInt(count);
 		for (int i = 0; i < count; i++) {
@@ -231,7 +231,7 @@ internal abstract class ztgZ : zBgZ {
 			setList.writeChange(outs, version);
 		}
 	}
-	public void readChange(common.io.CJDataInputStream ins, int version) {
+	public override void readChange(common.io.CJDataInputStream ins, int version) {
 		int count = ins.readInt();
 		// Relies on the stored count not exceeding the lists held here.
 		for (int i = 0; i < count; i++) {
@@ -239,7 +239,7 @@ internal abstract class ztgZ : zBgZ {
 			setList.readChange(ins, version);
 		}
 	}
-	public bool cud_has_cud() {
+	public override bool cud_has_cud() {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
 			zPgZ setList = xoLQ.GetAt(i);

@@ -287,7 +287,7 @@ internal class zxiZ : zkiZ
 				// Each loop pass overwrites the same "imagestyle" key, so with several items the
 				// log keeps only the last changeable item's old value; "compname" is overwritten
 				// in the same way.
-				oZCJson3.setAttribute("imagestyle", (object)comp.getImageStyleString(comp.Xfcbq()));
+				oZCJson3.setAttribute("imagestyle", (object)zSmZ.changeImageStyleToString(comp.Xfcbq()));
 			}
 			// If the combo text matches no known display string (for example, nothing is
 			// selected), the item's existing style is left as it is.
@@ -297,7 +297,7 @@ internal class zxiZ : zkiZ
 			}
 			if (flag)
 			{
-				oZCJson2.setAttribute("imagestyle", (object)comp.getImageStyleString(comp.Xfcbq()));
+				oZCJson2.setAttribute("imagestyle", (object)zSmZ.changeImageStyleToString(comp.Xfcbq()));
 			}
 		}
 		// The change is logged only when the main frame reports a user action command. The report

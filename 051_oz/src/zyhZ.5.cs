@@ -170,7 +170,7 @@ internal partial class zyhZ
     }
 
     /// <summary>Makes the canvas font of the selected font.</summary>
-    private void Xfvq()
+    public void Xfvq()
     {
         UpdateTextFont();
     }

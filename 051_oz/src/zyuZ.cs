@@ -692,6 +692,19 @@ internal static partial class zyuZ
         return 0;
     }
 
+    /// <summary>n bytes from aOffset against the text's characters from bOffset.</summary>
+    public static int strncmp(byte[] a, int aOffset, string b, int bOffset, int n)
+    {
+        for (int i = 0; i < n; i++)
+        {
+            int x = aOffset + i < a.Length ? a[aOffset + i] : 0;
+            int y = bOffset + i < b.Length ? b[bOffset + i] : 0;
+            if (x != y) return x < y ? -1 : 1;
+            if (x == 0) return 0;
+        }
+        return 0;
+    }
+
     /// <summary>The first n bytes against the text's characters.</summary>
     public static int strncmp(byte[] a, string b, int n)
     {

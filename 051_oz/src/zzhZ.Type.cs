@@ -400,6 +400,9 @@ internal abstract class zzhZ : IDisposable
     /// <summary>The colour of underlines and strike-out lines.</summary>
     public int XPvq() { return m_textLineColor; }
 
+    /// <summary>The compatibility flags of the report.</summary>
+    public int XKvq() { return xI2Q; }
+
     /// <summary>Sets who is told of each text line drawn; returns the one set before.</summary>
     public virtual zOhZ SetTextLineListener(zOhZ listener)
     {

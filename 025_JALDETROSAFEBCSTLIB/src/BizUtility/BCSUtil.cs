@@ -20,9 +20,7 @@ using JALDETRO.SAFE.BCS.TLIB.REPO;
 using JALDETRO.SAFE.BCS.TLIB.REPO.RepoSecRlSchWS;
 
 using JALDETRO.UIFramework;
-#if OZ_REPORTER
 using OzReporter;
-#endif
 using JALDETRO.SAFE.BCS.TLIB.OTCC;
 
 using System.Windows.Controls.Primitives;
@@ -447,8 +445,8 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             FLED = 51,
 		}
 
-#if OZ_REPORTER // prints through 050_OzReporter (OzReportParam, OZUtil, JALDETROEvneRix), which is not built; nothing calls these
         #region 처리내역상세 출력 XML생성 메서드
+#if OZ_REPORTER
         /// <summary>
         /// 개시결제 처리내역상세 출력
         /// </summary>
@@ -552,6 +550,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
                 reportViewer.Show(list.ToArray());
             }
         }
+#endif
 
         static private OzReportParam GetPrintFsetlSetlDetails(Hashtable ht, bool showTree)
         {
@@ -1751,6 +1750,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             repoParam.DisplayName = "불이행처리상세내역";
             return repoParam;
         }
+#if BUZ_DATE_UTIL
         // RTM 환매신청내역 BCS-43170
         static private OzReportParam GetPrintRtmRpDetails(Hashtable ht, bool showTree)
         {
@@ -1832,6 +1832,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             repoParam.DisplayName = "RTM환매신청내역상세";
             return repoParam;
         }
+#endif
         //종목별 증거금률 변경상세 [BCS-34683]
         private static OzReportParam GetPrintMarginRateAltDetail(Hashtable ht, bool showTree)
         {
@@ -2089,7 +2090,6 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             return result;
         }
         #endregion
-#endif
 
         #region 개시결제 > 성공/실패(가능/불가능) 체크
         /// <summary>
@@ -2141,7 +2141,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
         }
         #endregion
 
-#if OZ_REPORTER // prints through 050_OzReporter (OzReportParam, OZUtil, JALDETROEvneRix), which is not built; nothing calls these
+#if OZ_REPORTER
         /* otcc 서비스 보증금관리대장상세 */
         public static void OtccColatmngDetails(TaskView view, Hashtable hashTable)
         {

@@ -47,6 +47,7 @@ namespace OZPrintBarcodeEX
         public string szFileTempPath = "";
         public bool m_bUseSpProtect;
 
+        public bool m_bShowCustomPrintUI;
         public bool m_bShowCopies;
         public int m_nMaxCopies;
         public int m_nCopies;

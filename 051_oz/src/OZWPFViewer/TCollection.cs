@@ -1,3 +1,5 @@
+// The engine's obfuscated files name this collection zkoZ.
+global using zkoZ = OZWPFViewer.TCollection;
 namespace OZWPFViewer
 {
 	using System;
@@ -10,6 +12,12 @@ namespace OZWPFViewer
 	{
 		private int FNextID;
 		public JList<TCollectionItem> FItems = new JList<TCollectionItem>();
+
+		/// <summary>The items, as the engine's obfuscated files name them.</summary>
+		public JList<TCollectionItem> xN4bQ
+		{
+			get { return FItems; }
+		}
 		public TCollection()
 		{
 			;

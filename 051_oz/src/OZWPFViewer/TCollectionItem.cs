@@ -1,3 +1,5 @@
+// The engine's obfuscated files name this collection item zloZ.
+global using zloZ = OZWPFViewer.TCollectionItem;
 namespace OZWPFViewer
 {
 	using System;
@@ -114,6 +116,18 @@ namespace OZWPFViewer
 		public int getIndex()
 		{
 			return GetIndex();
+		}
+
+		/// <summary>The index (getIndex), as the engine's obfuscated files name it.</summary>
+		public int XVnbq()
+		{
+			return GetIndex();
+		}
+
+		/// <summary>The owning collection (getCollection), as the engine's obfuscated files name it.</summary>
+		public TCollection Xptbq()
+		{
+			return FCollection;
 		}
 
 		public void setIndex(int value)

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using common.io;
 
 namespace OZWPFViewer_Lib
 {

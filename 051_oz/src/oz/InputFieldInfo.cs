@@ -1,3 +1,5 @@
+// The engine's files name a toolbar input field's description zWmZ.
+global using zWmZ = OZ.InputFieldInfo;
 namespace OZ
 {
 	/// <summary>
@@ -103,12 +105,12 @@ namespace OZ
             return mode;
         }
 
-        public string getDisplayText()
+        public string Xmhbq()
         {
             return displayText;
         }
 
-        public string getValuesText()
+        public string Xphbq()
         {
             return valuesText;
         }

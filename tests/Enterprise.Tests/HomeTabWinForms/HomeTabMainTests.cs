@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 using DraraLio.HomeTab;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.DataModel.Properties;
@@ -35,6 +37,21 @@ namespace Enterprise.Tests
 
         [Fact]
         public void LoadListsTheFirstPageOfNoticesAndTheirCount()
+        {
+            // The tab runs on a thread of its own, as the shell's window thread.
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try { LoadOnThisThread(); }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        private void LoadOnThisThread()
         {
             using (var server = new TestHttpServer(r => "<S:Envelope xmlns:S=\"http://schemas.xmlsoap.org/soap/envelope/\"><S:Body>" +
                 "<ns2:retrieveNotiClauseMngtDetailsResponse xmlns:ns2=\"http://ws.safesys.syvoto.bcm.safe.jaldetro/\">" +

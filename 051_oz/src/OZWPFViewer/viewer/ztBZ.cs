@@ -1,3 +1,4 @@
+global using ztBZ = OZWPFViewer.viewer.ztBZ;
 using System;
 using System.Linq;
 using System.Text;

@@ -21,5 +21,16 @@ namespace common.io
         {
             return base.buf;
         }
+
+        public void writeByte(int b)
+        {
+            write(b);
+        }
+
+        /// <summary>The first len bytes of b.</summary>
+        public void writeBytes(byte[] b, int len)
+        {
+            write(b, 0, len);
+        }
     }
 }

@@ -1,3 +1,4 @@
+global using zrrZ = OZ.Java.zrrZ;
 namespace OZ.Java
 {
     using System;

@@ -9,6 +9,8 @@ using System;
 using System.Collections.Generic;
 using CStringUtil = zyuZ;
 using JavaString = zYuZ;
+using OZTokenizer = StringTokenizer;
+using OZAbstractFactory = SystemInfo;
 
 namespace oz.main
 {
@@ -369,10 +371,12 @@ namespace oz.main
 			return str;
 		}
 
+#if VIEWER_CONSOLE
 		public static void _ClearConsole(string mode)
 		{
 			OZGlobalConsoles.ClearConsole(mode);
 		}
+#endif
 
 		public static void _DrawForBrowser(DrawContext pDC, COZCReport pOZCReport)
 		{

@@ -1,5 +1,15 @@
 using System;
 using ParameterProvider = zDBZ;
+using RepositoryAgent = zkjZ;
+using RepositoryAgentProperties = @internal.model.worker.CJEntryParamRepository;
+using CRuntime = zyuZ;
+using ClientTemplate = z4mZ;
+using PropVariant = zVvZ;
+using PropInteger = OZWPFViewer_Lib.OZInteger;
+using PropDouble = OZWPFViewer_Lib.OZDouble;
+using JsonValue = z9AZ;
+using JsonTokener = z8AZ;
+using JsonObject = z6AZ;
 
 using oz.api;
 
@@ -42,7 +52,7 @@ namespace oz.main
 			
 			
 			m_pRepositoryAgent = new RepositoryAgent();
-			m_pRepositoryAgent.Initialize(_pProperties.GetAttributeList());
+			m_pRepositoryAgent.Initialize(_pProperties.GetParamList());
 		}
 	
 		public void CallExternalModule(String strExternalModule, String nDocIndex, String bUsePagefile, String param1, String param2, String param3)
@@ -132,10 +142,10 @@ namespace oz.main
 			
 			String skinName = style;
 			int nID = -1;
-			nID = ChartStyleTable.StyleIds.get(skinName);
+			nID = z5lZ.xcEbQ.get(skinName);
 			// The key check matters because the lookup result alone doesn't show whether the name
 			// was found. A style whose stored id is -1 is treated as unknown.
-			if (!ChartStyleTable.StyleIds.containsKey(skinName) || nID == -1)
+			if (!z5lZ.xcEbQ.containsKey(skinName) || nID == -1)
 				return false;
 
 			OZCViewerReportManager pRptManager = pDoc.GetReportManager();
@@ -202,6 +212,7 @@ namespace oz.main
 				if (pDoc.GetTemplate().GlobalVariables.containsKey(key))
 				{
 					Object varTemp = pDoc.GetTemplate().GlobalVariables.get(key);
+#if SCRIPT_ENGINE_VALUES
 					if (varTemp is ScriptObject)
 					{
 						ScriptObject pVariant = varTemp as ScriptObject;
@@ -230,7 +241,9 @@ namespace oz.main
 							retVal = null;
 						}
 					}
-					else if (varTemp is String || varTemp is Boolean)
+					else
+#endif
+					if (varTemp is String || varTemp is Boolean)
 					{
 						retVal = varTemp;
 					}
@@ -248,16 +261,18 @@ namespace oz.main
 					PropVariant pPropVariant = (PropVariant)pDoc.GetTemplate().GlobalProperties.get(key);
 					// Integer and double properties are rebuilt from their text form. Float and
 					// string properties give null, and any other value is returned as it is.
-					if (pPropVariant.Value is PropInteger)
-						retVal = CRuntime._ttoi(pPropVariant.Value.ToString());
-					else if (pPropVariant.Value is PropDouble)
-						retVal = CRuntime._ttof(pPropVariant.Value.ToString());
-					else if (pPropVariant.Value is PropFloat)
+					if (pPropVariant.xr7cQ is PropInteger)
+						retVal = CRuntime._ttoi(pPropVariant.xr7cQ.ToString());
+					else if (pPropVariant.xr7cQ is PropDouble)
+						retVal = CRuntime._ttof(pPropVariant.xr7cQ.ToString());
+#if SCRIPT_ENGINE_VALUES
+					else if (pPropVariant.xr7cQ is PropFloat)
 						retVal = null;
-					else if (pPropVariant.Value is PropString)
+					else if (pPropVariant.xr7cQ is PropString)
 						retVal = null;
+#endif
 					else
-						retVal = pPropVariant.Value;
+						retVal = pPropVariant.xr7cQ;
 				}
 				else
 				{
@@ -312,19 +327,19 @@ namespace oz.main
 				// PropDouble, so large 64-bit values can lose precision.
 				if (varValue is sbyte || varValue is Int16 || varValue is Int32 || varValue is byte || varValue is UInt16 || varValue is UInt32)
 				{
-					pPropVariant.Value = new PropInteger(Convert.ToInt32(varValue));
+					pPropVariant.xr7cQ = new PropInteger(Convert.ToInt32(varValue));
 				}
 				else if (varValue is Single || varValue is double || varValue is Decimal || varValue is UInt64 || varValue is Int64)
 				{
-					pPropVariant.Value = new PropDouble(Convert.ToDouble(varValue));
+					pPropVariant.xr7cQ = new PropDouble(Convert.ToDouble(varValue));
 				}
 				else if (varValue is String)
 				{
-					pPropVariant.Value = varValue;
+					pPropVariant.xr7cQ = varValue;
 				}
 				else if (varValue is Boolean)
 				{
-					pPropVariant.Value = varValue;
+					pPropVariant.xr7cQ = varValue;
 				}
 				else
 				{
@@ -478,7 +493,7 @@ namespace oz.main
 			
 			try
 			{
-				jsonObject = ojsonlocation.NextValue();
+				jsonObject = ojsonlocation.Xdrcq();
 				ojson_location = ((JsonObject) jsonObject).opt("accuracy");
 				if (ojson_location != null)
 				{
@@ -529,7 +544,7 @@ namespace oz.main
 			JsonTokener ojsonaddress = new JsonTokener(addressinfo);
 			try
 			{
-				jsonObject = ojsonaddress.NextValue();
+				jsonObject = ojsonaddress.Xdrcq();
 				ojson_location = ((JsonObject) jsonObject).opt("fullAddress");
 				if (ojson_location != null)
 				{

@@ -1,4 +1,5 @@
 using System;
+using OZConfiguration = zyuZ;
 using System.Runtime.CompilerServices;
 
 namespace oz.main

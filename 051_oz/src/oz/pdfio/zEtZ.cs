@@ -1,3 +1,4 @@
+global using zEtZ = oz.pdfio.zEtZ;
 using System;
 using common.io;
 using common.io.file;

@@ -1,3 +1,4 @@
+global using zejZ = @internal.model.worker.CJArrayStreamHelper;
 using common.io;
 
 namespace @internal.model.worker

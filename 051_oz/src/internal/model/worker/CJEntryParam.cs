@@ -1,6 +1,6 @@
 using System;
 using common.io;
-using valnolin.client.util;
+using oz.client.util;
 
 namespace @internal.model.worker
 {

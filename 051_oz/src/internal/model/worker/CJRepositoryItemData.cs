@@ -1,5 +1,5 @@
 using common.io;
-using valnolin.client.util;
+using oz.client.util;
 
 namespace @internal.model.worker
 {

@@ -302,6 +302,8 @@ namespace oz.cframework.errorcode
         /// when a value is added, so search the whole table.
         /// </summary>
         public const int COMMON_PROTOCOL_SERVER_FORCE_LOGOUT = 10901001;
+        /// <summary>The server found no service at the address of an external transaction.</summary>
+        public const int ERR_EXT_TRANSACTION_URLNOTFOUND = 10901002;
 
         /*
 	 * 	10902000 COMMON_PROTOCOL_CLIENT
@@ -398,5 +400,12 @@ namespace oz.cframework.errorcode
         public const int INVALID_ADMIN_DELETE_USER = 909106;
         public const int INVALID_ADMIN_UPDATE_USERNAME = 909107;
         public const int FAILED_LOGIN = 909108;
+
+        /*
+	 * 	HTTP status codes an external transaction reports, and the digit count of the codes above
+	 */
+        public const int NOT_FOUND_REQUEST_SERVICE = 404;
+        public const int OZINTERNALERROR = 500;
+        public const int OZ_INTERNAL_ERROR_LEN = 8;
     }
 }

@@ -135,6 +135,15 @@ namespace oz.client.util
 			setLocal(compose(year, month, date, t.Hour, t.Minute, t.Second, t.Millisecond));
 		}
 
+		/// <summary>
+		/// Sets the date (month from 0) and the time of day to the second, keeping the milliseconds.
+		/// </summary>
+		public void set(int year, int month, int date, int hourOfDay, int minute, int second)
+		{
+			DateTime t = local();
+			setLocal(compose(year, month, date, hourOfDay, minute, second, t.Millisecond));
+		}
+
 		private static DateTime compose(int year, int month, int day, int hour, int minute, int second, int ms)
 		{
 			return new DateTime(1, 1, 1).AddYears(year - 1).AddMonths(month).AddDays(day - 1)

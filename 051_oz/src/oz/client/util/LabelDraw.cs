@@ -4,6 +4,10 @@ using UniString = zYuZ;
 using DeviceContext = zzhZ;
 using LabelModel = ILabel;
 using DoubleSize = zcjZ;
+using TextLineListener = zOhZ;
+using LinePen = zFnZ;
+using FillBrush = z7fZ;
+using SplitUtil = StringUtil;
 
 namespace oz.client.util {
     class LabelDraw {

@@ -38,7 +38,7 @@ namespace oz.client.util
         }
         public override String ToString()
         {
-            return IntArrayUtil.toString(keys);
+            return keys.ToString();
         }
 
         public IntArray getKeys()

@@ -3,6 +3,7 @@ using common.io;
 using oz.viewer.ozz;
 using oz.viewer.util;
 using System;
+using OZConvert = zyuZ;
 
 namespace oz.client.util
 {

@@ -5,6 +5,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;
+using TString = zyuZ;
+using TObject = zYuZ;
 
 namespace oz.util.ui
 {
@@ -276,14 +278,14 @@ namespace oz.util.ui
 		{
 		}
 
-		public void setForeground(Color c)
+		public void setForeground(OZColor c)
 		{
-			_this.Foreground = c.getPeer();
+			_this.Foreground = c.getBrush();
 		}
 
-		public void setBackground(Color c)
+		public void setBackground(OZColor c)
 		{
-			_this.Background = c.getPeer();
+			_this.Background = c.getBrush();
 		}
 
 		internal void setAutoscrolls(bool p)
@@ -305,9 +307,9 @@ namespace oz.util.ui
 
 		public override FrameworkElement getOriginal()
 		{
-			if (widgetElement != null)
+			if (xywdQ != null)
 			{
-				return widgetElement;
+				return xywdQ;
 			}
 			return _this;
 		}

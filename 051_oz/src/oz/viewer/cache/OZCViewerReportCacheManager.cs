@@ -1,6 +1,6 @@
+using ZcPlatformInfo = ViewerException;
 using System;
 
-using java = oz.java;
 
 using common = oz.viewer.common;
 using doc = oz.viewer.doc;

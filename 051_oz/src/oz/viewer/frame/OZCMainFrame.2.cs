@@ -83,9 +83,9 @@ namespace oz.viewer.frame
                 m_pSearcher.SelectComponent(pPageComp, m_pPageCtrl, nCompID, bPointUpTOCLabel);
             }
 
-            if (m_pWndTreeView.GetTreeCtrl().GetSelectedItem() != null)
+            if (m_pWndTreeView.GetTreeCtrl().getSelectedItem() != null)
             {
-                oz.viewer.ui.OZCTreeViewItem hSel = m_pWndTreeView.GetTreeCtrl().GetSelectedItem();
+                OZTreeItem hSel = m_pWndTreeView.GetTreeCtrl().getSelectedItem();
                 if (hSel != null)
                 {
                     m_pWndTreeView.SyncTreeViewImage(hSel, pDoc.GetIndex());

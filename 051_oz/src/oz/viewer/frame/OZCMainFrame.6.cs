@@ -5,6 +5,7 @@ using System.Windows.Interop;
 using System.Windows.Media.Effects;
 using System.Windows.Media.Animation;
 using oz.client.util;
+using oz.main;
 using oz.viewer.doc;
 using oz.viewer.opt;
 using oz.viewer.print;

@@ -434,6 +434,12 @@ namespace oz.viewer.frame
                 case 1136:
                     OnCreateChildReports(param1 as zQuZ<OZCViewerOptAll>);
                     break;
+                case OZCEventID.Id.OZ_REPORT_REFRESH:
+                    if (param1 is OZCViewerReportDoc)
+                    {
+                        RefreshUIControl((OZCViewerReportDoc)param1);
+                    }
+                    break;
                 case 2131:
                     OnCloseDocByDocIndex(param1, param2);
                     break;
@@ -683,6 +689,19 @@ namespace oz.viewer.frame
                 m_pCommentToolCtrl.InitToolbars(pOpt);
                 m_pCommentToolCtrl.DockingToolBar();
             });
+        }
+
+        /// <summary>
+        /// Hands a location update to the document's report, which runs its location script; the
+        /// result is the script's answer, "" when there is no report.
+        /// </summary>
+        public string OnLocationUpdated(bool bSuccess, string strUpdateType, LocationInfoObj pInfo, OZCViewerReportDoc pDoc)
+        {
+            if (pDoc == null || pDoc.GetTemplate() == null)
+            {
+                return "";
+            }
+            return pDoc.GetTemplate().OnLocationUpdated(bSuccess, strUpdateType, pInfo);
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 
 using oz.viewer.error;
-using oz.viewer.ctrl;
 using oz.client.shape.cmd;
 using oz.viewer.util;
 

@@ -1,4 +1,5 @@
 using OZStringUtil = zyuZ;
+using OZString = zYuZ;
 namespace oz.viewer.opt
 {
 

@@ -3,7 +3,6 @@ using System;
 using oz.viewer;
 using oz.viewer.error;
 using oz.viewer.opt;
-using oz.viewer.ctrl;
 
 namespace oz.viewer.opt
 {

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using oz.viewer;
 using oz.viewer.error;
 using oz.viewer.opt;
-using oz.viewer.ctrl;
 using oz.client.shape.cmd;
 using oz.viewer.util;
 

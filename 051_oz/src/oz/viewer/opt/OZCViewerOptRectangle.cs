@@ -2,7 +2,6 @@ using System;
 using oz.viewer;
 using oz.viewer.error;
 using oz.viewer.opt;
-using oz.viewer.ctrl;
 using oz.viewer.util;
 
 namespace oz.viewer.opt

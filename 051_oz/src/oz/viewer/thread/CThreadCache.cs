@@ -1,6 +1,6 @@
+using ZcPlatformInfo = ViewerException;
 using oz.viewer.cache;
 
-using java = oz.java;
 
 using common = oz.viewer.common;
 

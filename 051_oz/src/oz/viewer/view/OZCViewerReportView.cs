@@ -1,5 +1,7 @@
 using System;
 using ReportViewBase = zXBZ;
+using Point = zajZ;
+using IntPoint = zGnZ;
 
 
 namespace oz.viewer.view
@@ -31,7 +33,6 @@ namespace oz.viewer.view
 		private OZCViewerReportDoc m_pDoc;
 		public IOZCEventHandler eventHandler;
 		private int m_NoPrintCheck;
-		private BufferedImage m_pImg;
 		public oz.viewer.print.CPrintWorker m_pPrintWorker;
 		private Vector<OZCViewerWrappedPage> curPages;
 		private bool m_bIgnoreScroll;
@@ -58,11 +59,11 @@ namespace oz.viewer.view
 			// check for this first.
 			if (OZReportAPI.isAPI()==false)
 			{
-				zver2.runtime.zzPrg.InvokeUI( new zver2.runtime.zzPrg.InvokeUIDelegate( delegate()
+				zPxZ.InvokeUI( new zPxZ.InvokeUIDelegate( delegate()
 				{
 					thisPanel = new OZViewPanel(this);
 					thisPanel.setLayout(null);
-					thisPanel.setBackground(new zver2.runtime.zzColor(oz.viewer.ui.item.OZUIConst.DEFAULT_MENU_COLOR));
+					thisPanel.setBackground(oz.viewer.ui.item.OZUIConst.DEFAULT_MENU_COLOR_BRUSH);
 
 					// OZCViewerReportViewでマウスコントロールをするので、パネルから直接受け取る
 					thisPanel.addMouseMotionListener(new System.Windows.Input.MouseEventHandler(this.mouseMoved));
@@ -73,6 +74,8 @@ namespace oz.viewer.view
 					thisPanel.getOriginal().VerticalAlignment = System.Windows.VerticalAlignment.Top;
 
 					thisPanel.getOriginal().MouseWheel += new System.Windows.Input.MouseWheelEventHandler(this.mouseWheelMoved);
+
+					CreateScrollPane();
 				}));
 			}
 		}
@@ -93,7 +96,7 @@ namespace oz.viewer.view
 			{
 				_lastOnSize = System.DateTime.Now;
 
-				zver2.runtime.zzPrg.InvokeUI( new zver2.runtime.zzPrg.InvokeUIDelegate( delegate()
+				zPxZ.InvokeUI( new zPxZ.InvokeUIDelegate( delegate()
 				{
 				if (!_wasSetScroll)
 				{
@@ -205,11 +208,11 @@ namespace oz.viewer.view
 			return scale2;
 		}
 
-		public void ScrollByPageRect(OZCViewerWrappedPage page, Rect2D.Double comp_position, bool isOffset)
+		public void ScrollByPageRect(OZCViewerWrappedPage page, zbjZ comp_position, bool isOffset)
 		{
 			ScrollByPageRect(page, comp_position, isOffset, false);
 		}
-		public void ScrollByPageRect(OZCViewerWrappedPage page, Rect2D.Double comp_position, bool isOffset, bool bMoveTop)
+		public void ScrollByPageRect(OZCViewerWrappedPage page, zbjZ comp_position, bool isOffset, bool bMoveTop)
 		{
 			if (thisPanel == null)
 			{
@@ -219,8 +222,7 @@ namespace oz.viewer.view
 
 			IntPoint scroll_pos = new IntPoint((int)comp_position.left, (int)comp_position.top);
 
-			Rectangle panel_region = thisPanel.getBounds();
-			Bounds dim = new Bounds(panel_region);
+			zbjZ dim = new zbjZ(0, 0, GetScrollWidth(), GetScrollHeight());
 			// A 56 pixel band inside each panel edge is treated as outside, so a target close to
 			// an edge is still scrolled into full view.
 			int BorderWidth = 56;
@@ -389,7 +391,7 @@ namespace oz.viewer.view
 
 		private void setAccessibleDescription()
 		{
-			zver2.runtime.zzUtil.NOT_YET( "OZCViewerReportView-setAccessibleDescription");
+			zyuZ.NOT_YET( "OZCViewerReportView-setAccessibleDescription");
 		}
 
 		private Vector<OZCViewerWrappedPage> GetWrapPages()
@@ -467,13 +469,11 @@ namespace oz.viewer.view
 					Point scroll_pos = GetScrollPosition();
 					double scale2 = getScale(null);
 
-					Rect2D.Double view_rect = new Rect2D.Double();
+					zbjZ view_rect = new zbjZ();
 					view_rect.left = (scroll_pos.x - m_pDoc.m_Offset1.x * scale2) / scale2;
 					view_rect.top = (scroll_pos.y - m_pDoc.m_Offset1.y * scale2) / scale2;
-					Rectangle comp_region = thisPanel.getBounds();
-					Bounds comp_size = new Bounds(comp_region);
-					view_rect.right = (comp_size.getWidth() + scroll_pos.x - m_pDoc.m_Offset1.x * scale2) / scale2;
-					view_rect.bottom = (comp_size.getHeight() + scroll_pos.y - m_pDoc.m_Offset1.y * scale2) / scale2;
+					view_rect.right = (GetScrollWidth() + scroll_pos.x - m_pDoc.m_Offset1.x * scale2) / scale2;
+					view_rect.bottom = (GetScrollHeight() + scroll_pos.y - m_pDoc.m_Offset1.y * scale2) / scale2;
 
 
 					double nLastStructureHeight = 0d;
@@ -574,7 +574,7 @@ namespace oz.viewer.view
 				{
 					// In single-column mode every page adds its own gap, so the page index counts
 					// the gaps above it; otherwise one gap is counted per row.
-					split = pageMiddle.GetTop() + pageMiddle.GetPageIndex() * m_pDoc.getYPAGE_MARGIN() / scale2;//対象ページの上端
+					split = pageMiddle.GetTop() + pageMiddle.GetPageIndexInDoc() * m_pDoc.getYPAGE_MARGIN() / scale2;//対象ページの上端
 				}
 				else
 				{
@@ -641,11 +641,11 @@ namespace oz.viewer.view
 		}
 
 
-		private void FindPagesIn(double scale2, IReportStructure ps, Rect2D.Double view_rect, double nLastStructureHeight, Vector<OZCViewerWrappedPage> find_pages)
+		private void FindPagesIn(double scale2, IReportStructure ps, zbjZ view_rect, double nLastStructureHeight, Vector<OZCViewerWrappedPage> find_pages)
 		{
 			// The rectangle is copied because it is shifted into this structure's local
 			// coordinates, and the caller reuses the original for each structure.
-			view_rect = new Rect2D.Double(view_rect);
+			view_rect = new zbjZ(view_rect);
 			view_rect.top -= nLastStructureHeight;
 			view_rect.bottom -= nLastStructureHeight;
 			int nPageDisplay = m_pDoc.GetReportManager().GetPageDisplay();
@@ -766,7 +766,7 @@ namespace oz.viewer.view
 									{
 										OZCViewerReportInformation info = page.GetReportInformation();
 										double top, bottom;
-										top = page.GetTop() + page.GetPageIndex() * m_pDoc.getYPAGE_MARGIN() / scale2;
+										top = page.GetTop() + page.GetPageIndexInDoc() * m_pDoc.getYPAGE_MARGIN() / scale2;
 										bottom = top + info.GetReportSizeX(bMargin).height * info.GetRatio();
 										// Pages in a row are laid out in order, so once a match is
 										// followed by a miss, no later page in that row can match.
@@ -911,7 +911,7 @@ namespace oz.viewer.view
 		/// </summary>
 		private OZCViewerWrappedPage ChoosePageIn_Double(IReportStructure ps, Vector<OZCViewerWrappedPage> tempV, OZCViewerWrappedPage page, double _x, int v, int h,bool bConcatEndBind)
 		{
-			if ((bConcatEndBind ? page.GetTotalPageIndex() : page.GetPageIndex()) % 2 == 0)
+			if ((bConcatEndBind ? page.GetTotalPageIndex() : page.GetPageIndexInDoc()) % 2 == 0)
 			{
 				if (_x <= m_pDoc.GetReportManager().GetPageStructure(true).GetTotalWidth())
 				{
@@ -982,7 +982,7 @@ namespace oz.viewer.view
 				// Row top in side-by-side continuous mode adds one gap per pair of pages, since
 				// integer division halves the page index first; page index 5 gives 5/2 = 2 gaps
 				// above it.
-				double split = ipPage.GetTop() + (bConcatEndBind ? ipPage.GetTotalPageIndex() : ipPage.GetPageIndex()) / 2 * m_pDoc.getYPAGE_MARGIN() / scale2;
+				double split = ipPage.GetTop() + (bConcatEndBind ? ipPage.GetTotalPageIndex() : ipPage.GetPageIndexInDoc()) / 2 * m_pDoc.getYPAGE_MARGIN() / scale2;
 				if (split < _y)
 				{
 					OZCViewerReportInformation info = ipPage.GetReportInformation();
@@ -991,7 +991,7 @@ namespace oz.viewer.view
 					if (maxRows > 1)
 					{
 						ipPage = tempV.get(maxRows - 1);
-						split = ipPage.GetTop() + (bConcatEndBind ? ipPage.GetTotalPageIndex() : ipPage.GetPageIndex()) / 2 * m_pDoc.getYPAGE_MARGIN() / scale2;
+						split = ipPage.GetTop() + (bConcatEndBind ? ipPage.GetTotalPageIndex() : ipPage.GetPageIndexInDoc()) / 2 * m_pDoc.getYPAGE_MARGIN() / scale2;
 					}
 					split += ipPage.GetHeight();
 
@@ -1009,7 +1009,7 @@ namespace oz.viewer.view
 								tempV = ps.GetPageV(mid + 1);
 								// The gap falls after the row's last page; which page starts the
 								// next pair depends on whether that last page was left or right.
-								if ((bConcatEndBind ? ipPage.GetTotalPageIndex() : ipPage.GetPageIndex()) % 2 == 0)
+								if ((bConcatEndBind ? ipPage.GetTotalPageIndex() : ipPage.GetPageIndexInDoc()) % 2 == 0)
 								{
 									if (ps.GetTotalHPageAt(mid + 1) > 1)
 									{
@@ -1065,7 +1065,7 @@ namespace oz.viewer.view
 								ipPage = tempV.get(i);
 								if (ipPage != null)
 								{
-									double r = ipPage.GetTop() + (bConcatEndBind ? ipPage.GetTotalPageIndex() : ipPage.GetPageIndex()) / 2 * m_pDoc.getYPAGE_MARGIN() / scale2;
+									double r = ipPage.GetTop() + (bConcatEndBind ? ipPage.GetTotalPageIndex() : ipPage.GetPageIndexInDoc()) / 2 * m_pDoc.getYPAGE_MARGIN() / scale2;
 									if (_y >= r)
 									{
 										r += ipPage.GetHeight();
@@ -1194,7 +1194,7 @@ namespace oz.viewer.view
 					tempPage = tempV.get(i);
 					if (tempPage != null)
 					{
-						double top = tempPage.GetTop() + tempPage.GetPageIndex() * m_pDoc.getYPAGE_MARGIN() / scale2;
+						double top = tempPage.GetTop() + tempPage.GetPageIndexInDoc() * m_pDoc.getYPAGE_MARGIN() / scale2;
 						if (_y >= top)
 						{
 							info = tempPage.GetReportInformation();

@@ -1,6 +1,5 @@
 global using zPjZ = oz.xml.AChart.zPjZ;
 using System;
-using util;
 using oz.client.util;
 
 namespace oz.xml.AChart

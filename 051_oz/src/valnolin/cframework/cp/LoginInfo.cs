@@ -4,9 +4,9 @@ namespace oz.cframework.cp
 {
     internal class LoginInfo
     {
-        public static CJOZStringKeyCache<string, LoginInfo> global_OZCPCache()
+        public static z1uZ<string, LoginInfo> global_OZCPCache()
         {
-            return ozWPFGlobal.getInstance().loginInfoCache;
+            return ViewerContext.GetInstance().loginInfos;
         }
         public bool isCheckLogin;
         public int m_session;

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using oz.viewer.doc;
+using oz.viewer.opt;
 
 namespace oz.viewer.report
 {

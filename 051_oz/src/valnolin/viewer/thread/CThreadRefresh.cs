@@ -4,6 +4,8 @@ using oz.viewer.doc;
 using oz.viewer.opt;
 using oz.viewer.frame;
 using oz.viewer.ui.item;
+using OZCViewerMessageConst = oz.viewer.frame.OZCEventID.Id;
+using OZDebug = ViewerException;
 
 namespace oz.viewer.thread
 {

@@ -170,7 +170,7 @@ namespace oz.cframework.cp.client
 		public CJParameterSource getAllParameter()
 		{
 			OZField field = null;
-			CJVector<OZField> fields = null;
+			zQuZ<OZField> fields = null;
 			
 			fields = paramSource.getFieldList();
 			m_Parameter.clear();
@@ -200,7 +200,7 @@ namespace oz.cframework.cp.client
 
 			if( store == null ) throw new OZError("Store doesn't exist.");
 
-			CJVector<OZAction> actions = null;
+			zQuZ<OZAction> actions = null;
 			OZAction action = null;
 			actions = store.getActionList();
 			int set_cnt = -1;
@@ -688,7 +688,7 @@ namespace oz.cframework.cp.client
 		/// </summary>
 		public OZDataSet GetSet(string set_name)
 		{
-			CJVector<OZDataStore> stores = null;
+			zQuZ<OZDataStore> stores = null;
 			
 			stores = getDataStoreList();
 
@@ -712,20 +712,20 @@ namespace oz.cframework.cp.client
 	    }
 
 
-		public OZDataManager GetDataModule()
+		public zBgZ GetDataModule()
 		{
 			return _GetDataModule(OZCFConstant.StringToConst(getClientDMType()), 
 										 OZCFConstant.StringToConst(getFetchType()));
 		}
 		
-		public OZDataManager GetConcurrentDataModule()
+		public zBgZ GetConcurrentDataModule()
 		{
 			return _GetDataModule(OZCFConstant.StringToConst(getClientDMType()), 
 										 16);
 		}
 
 
-		private OZDataManager _GetDataModule(int dmType, int fetchMode)
+		private zBgZ _GetDataModule(int dmType, int fetchMode)
 		{
 			// Concurrent fetch (16) is not used with data manager type 1, which is switched to 2.
 			if(fetchMode == 16 &&
@@ -733,8 +733,8 @@ namespace oz.cframework.cp.client
 			{
 				dmType = 2;
 			}
-			OZDataManager dm = OZDataManagerFactory.GetInstance(dmType);
-			CJVector<OZDataStore> stores = getDataStoreList();
+			zBgZ dm = HCDataModuleFactory.GetInstance(dmType);
+			zQuZ<OZDataStore> stores = getDataStoreList();
 			
 			if(stores == null)
 				return dm;
@@ -742,16 +742,16 @@ namespace oz.cframework.cp.client
 			OZDataStore store = null;
 			OZDataSet	set= null;
 			
-			OZDataList dl = null;
+			DataSetGroup dl = null;
 			// Mode 17 gives lists of type 17; every other mode falls back to 16.
 			if(fetchMode == 17)
-				dl = OZDataListFactory.GetInstance(17, "OZParam");
+				dl = PGCntServFactoryHelper.GetInstance(17, "OZParam");
 			else
-				dl = OZDataListFactory.GetInstance(16, "OZParam");
+				dl = PGCntServFactoryHelper.GetInstance(16, "OZParam");
 			// The "OZParam" list is always added first, before the lists of the data sets.
 			dm.addList(dl);
 			
-			CJVector<OZDataSet> sets = null;
+			zQuZ<OZDataSet> sets = null;
 			for(int i = 0 ; i < stores.size() ; i++ )
 			{
 				store = null;
@@ -763,9 +763,9 @@ namespace oz.cframework.cp.client
 					set = sets.get(j);
 
 					if(fetchMode == 17)
-						dl = OZDataListFactory.GetInstance(17, set.getName());
+						dl = PGCntServFactoryHelper.GetInstance(17, set.getName());
 					else
-						dl = OZDataListFactory.GetInstance(16, set.getName());
+						dl = PGCntServFactoryHelper.GetInstance(16, set.getName());
 			
 					string masterSetName = set.getMasterSetName();
 					// Master set name is set only when the MASTERSET attribute is not empty.

@@ -5,6 +5,24 @@ using oz.cframework.cp.message;
 using oz.client;
 using oz.client.util;
 using StdLib = zyuZ;
+using IDataModule = zBgZ;
+using OZDataModule = HCDataModuleFactory;
+using VirtualIDataModule = zVgZ;
+using VirtualDataModule = DataModuleFactory;
+using GeneralDataModuleAccessor = DataModuleConverter;
+using OZDataSetGroup = zZgZ;
+using IMetaSet = z4gZ;
+using IDataSet = InputDataSet;
+using OZDataSetStore = zYgZ;
+using OZDataSetOZText = zUgZ;
+using DataFieldInfoPackage = zTgZ;
+using DataSetPosInfo = PGPosition;
+using JavaSQLTypes = zthZ;
+using OZRepositoryAgent = zkjZ;
+using OZReportPackageInfo = zByZ;
+using JSONValue = z9AZ;
+using JSONArray = z2AZ;
+using JSONTokener = z8AZ;
 
 namespace oz.cframework.cp.client
 {
@@ -87,7 +105,7 @@ internal class OZDataManager
 	/// <param name="doForceRefresh"></param>
 	/// <returns></returns>
 	
-	public FrameworkRequestDataModule GetDataRequest(OZDataInfo odi_rc, bool doForceRefresh, ArrayList<System.String> invalidDataset, ArrayList<MaxRowInfo> maxList)
+	public FrameworkRequestDataModule GetDataRequest(OZDataInfo odi_rc, bool doForceRefresh, zQuZ<System.String> invalidDataset, zQuZ<MaxRowInfo> maxList)
 	{
 		System.String categoryName = odi_rc.getCategory();
 		// A leading "/" is added only when the category is longer than one character. Categories
@@ -243,7 +261,7 @@ internal class OZDataManager
 		return temp_hashKey;
 	}
 	
-	public IDataModule getHCDataModule(System.String odi_key, bool doForceRefresh, ArrayList<System.String> invalidDataset, ArrayList<MaxRowInfo> maxrow, int docIndex)
+	public IDataModule getHCDataModule(System.String odi_key, bool doForceRefresh, zQuZ<System.String> invalidDataset, zQuZ<MaxRowInfo> maxrow, int docIndex)
 	{
 		IDataModule oz_idm = null;
 
@@ -258,7 +276,7 @@ internal class OZDataManager
 		IntArrayList mstRowIdxs = new IntArrayList();
 		System.String hash_key = getDSrcHashKey(pDataInfo, "", mstRowIdxs, strODIParams);
 		
-		System.String strPath = pDataInfo.GetOZURLInfo().SzPath;
+		System.String strPath = pDataInfo.GetOZURLInfo().strOZPFilePath;
 		OZReportPackageInfo pOzpInfo = GetOzpInfo(strPath);
 
 		if (pOzpInfo != null)
@@ -277,7 +295,7 @@ internal class OZDataManager
 			// one hash and one file name.
 			if (!find && m_pRepositoryAgent != null)
 			{
-				find = pOzpInfo.GetFile(m_pRepositoryAgent.GetCategory() + "/" + pDataInfo.getCategory(), actual_filename, ref sfs);
+				find = pOzpInfo.GetFile(m_pRepositoryAgent.XbFq() + "/" + pDataInfo.getCategory(), actual_filename, ref sfs);
 			}
 			if (!find)
 			{
@@ -297,7 +315,7 @@ internal class OZDataManager
 				
 				if (!find && m_pRepositoryAgent != null)
 				{
-					find = pOzpInfo.GetFile(m_pRepositoryAgent.GetCategory() + "/" + pDataInfo.getCategory(), actual_filename, ref sfs);
+					find = pOzpInfo.GetFile(m_pRepositoryAgent.XbFq() + "/" + pDataInfo.getCategory(), actual_filename, ref sfs);
 				}
 				if (!find)
 				{
@@ -317,7 +335,7 @@ internal class OZDataManager
 				
 				if (!find && m_pRepositoryAgent != null)
 				{
-					find = pOzpInfo.GetFile(m_pRepositoryAgent.GetCategory() + "/" + pDataInfo.getCategory(), actual_filename, ref sfs);
+					find = pOzpInfo.GetFile(m_pRepositoryAgent.XbFq() + "/" + pDataInfo.getCategory(), actual_filename, ref sfs);
 				}
 				if (!find)
 				{
@@ -357,7 +375,7 @@ internal class OZDataManager
 						
 						IDataModule newIdm = OZDataModule.GetInstance(1);
 						GeneralDataModuleAccessor dma = new GeneralDataModuleAccessor(idmv, newIdm);
-						dma.Open();
+						dma.Convert();
 						newIdm.InitBatchReportStream(idmv);
 						return newIdm;
 					}
@@ -427,14 +445,14 @@ internal class OZDataManager
 						oz_idm = pDataInfo.GetDataModule();
 						oz_idm.SetBindingStateWithSTART(invalidDataset);
 						int threadIndex = - 1;
-						oz_idm = api.getDataModule(m_nID, threadIndex, pDataInfo.getName(), pDataInfo.getCategory(), allParams, pDataInfo.getDoCompress(), doForceRefresh, OZDataModuleType.StringToConst(pDataInfo.getClientDMType()), OZDataModuleType.StringToConst(pDataInfo.getFetchType()), invalidDataset, maxrow, OZDataModuleType.StringToConst(pDataInfo.getServerDMType()), oz_idm, docIndex, findeable?hash_key:"", user_pool, m_pRepositoryAgent.project_name);
+						oz_idm = api.getDataModule(m_nID, threadIndex, pDataInfo.getName(), pDataInfo.getCategory(), allParams, pDataInfo.getDoCompress(), doForceRefresh, OZDataModuleType.StringToConst(pDataInfo.getClientDMType()), OZDataModuleType.StringToConst(pDataInfo.getFetchType()), invalidDataset, maxrow, OZDataModuleType.StringToConst(pDataInfo.getServerDMType()), oz_idm, docIndex, findeable?hash_key:"", user_pool, m_pRepositoryAgent.xhlbQ);
 						// threadIndex is passed by value and is never reassigned, so -1 is always
 						// what gets stored under the hash key.
 						m_ThreadIndex_Hash.put(hash_key, threadIndex);
 					}
 					else
 					{
-						oz_idm = api.getDataModule(m_nID, pDataInfo.getName(), pDataInfo.getCategory(), allParams, pDataInfo.getDoCompress(), doForceRefresh, OZDataModuleType.StringToConst(pDataInfo.getClientDMType()), OZDataModuleType.StringToConst(pDataInfo.getFetchType()), invalidDataset, maxrow, OZDataModuleType.StringToConst(pDataInfo.getServerDMType()), docIndex, findeable?hash_key:"", user_pool, m_pRepositoryAgent.project_name);
+						oz_idm = api.getDataModule(m_nID, pDataInfo.getName(), pDataInfo.getCategory(), allParams, pDataInfo.getDoCompress(), doForceRefresh, OZDataModuleType.StringToConst(pDataInfo.getClientDMType()), OZDataModuleType.StringToConst(pDataInfo.getFetchType()), invalidDataset, maxrow, OZDataModuleType.StringToConst(pDataInfo.getServerDMType()), docIndex, findeable?hash_key:"", user_pool, m_pRepositoryAgent.xhlbQ);
 						// A shared file is written only when the result can be found later and the
 						// client DM type constant is 1. Failing to write it aborts the whole
 						// fetch.
@@ -463,7 +481,7 @@ internal class OZDataManager
 		idmv.Read(dIn);
 		IDataModule newIdm = OZDataModule.GetInstance(1);
 		GeneralDataModuleAccessor dma = new GeneralDataModuleAccessor(idmv, newIdm);
-		dma.Open();
+		dma.Convert();
 		newIdm.InitBatchReportStream(idmv);
 		return newIdm;
 	}
@@ -473,7 +491,7 @@ internal class OZDataManager
 		OZDataSetGroup idsGrp;
 		// Data sets are cached by the decimal string of their alias ID, so repeated packets for
 		// the same alias add to one data set.
-		IDataSet idsOut = idm.GetDataSetHash().Get(nAliasID + "");
+		IDataSet idsOut = idm.XKtq().Get(nAliasID + "");
 		if (idsOut == null)
 		{
 			// The upper 8 bits of the alias ID pick the data set group. For example, alias
@@ -491,11 +509,11 @@ internal class OZDataManager
 			idsOut = OZDataSetStore.GetInstance(storeType);
 			
 			idsOut.SetUniqueName(nAliasID + "");
-			idm.GetDataSetHash().Put(idsOut.GetUniqueName(), idsOut);
+			idm.XKtq().Put(idsOut.XOtq(), idsOut);
 			idsGrp.AddDataSet(idsOut);
 			
-			idsOut.SetRecordInfos(new ArrayList<DataSetPosInfo>());
-			idsOut.executeDynamicLength = 16;
+			idsOut.SetRecordInfos(new zQuZ<DataSetPosInfo>());
+			idsOut.State = 16;
 		}
 		return idsOut;
 	}
@@ -533,7 +551,7 @@ internal class OZDataManager
 				case 17: 
 					strName = pIn.readUTF2();
 					pGrp = new OZDataSetGroup(strName);
-					pGrp.ReadHeader(pIn, vDM.GetDataSetHash(), false);
+					pGrp.ReadHeader(pIn, vDM.XKtq(), false);
 					// If a group with the same name already exists, the new header is still read
 					// so the stream stays aligned, but the new group is dropped.
 					if (vDM.GetDataSetGrp(strName) == null)
@@ -566,7 +584,7 @@ internal class OZDataManager
 							if (nOneReadSize > 0)
 							{
 								vDSOut.setPosition(0);
-								vDM.GetFullTextStream().write(vDSOut.GetBuffer(), 0, nOneReadSize);
+								vDM.XLtq().write(vDSOut.GetBuffer(), 0, nOneReadSize);
 							}
 						}
 						pDS.GetRecordInfos().add(new DataSetPosInfo(bodySize - nTotalSizeLeft, nTotalSizeLeft));
@@ -607,12 +625,12 @@ internal class OZDataManager
 		
 		newIdm = OZDataModule.GetInstance(1);
 		dma = new GeneralDataModuleAccessor(vDM, newIdm);
-		dma.Open();
+		dma.Convert();
 		newIdm.InitBatchReportStream(vDM);
 		return newIdm;
 	}
 	
-	public IDataModule getFXDataModule(System.String odi_key, System.String strURL, ParameterMap parameters, int dmType, int docIndex, System.String enc, ArrayList<OZDataSet> pSets)
+	public IDataModule getFXDataModule(System.String odi_key, System.String strURL, ParameterMap parameters, int dmType, int docIndex, System.String enc, zQuZ<OZDataSet> pSets)
 	{
 		System.String temp_key = odi_key + "|";
 		
@@ -628,7 +646,7 @@ internal class OZDataManager
 		return idm;
 	}
 	
-	public IDataModule getFXDataModule(System.String odi_key, byte[] pData, int nLength, int dmType, int docIndex, ArrayList<OZDataSet> pSets, ParameterMap _params)
+	public IDataModule getFXDataModule(System.String odi_key, byte[] pData, int nLength, int dmType, int docIndex, zQuZ<OZDataSet> pSets, ParameterMap _params)
 	{
 		System.String temp_key = odi_key + "|";
 		
@@ -716,7 +734,7 @@ internal class OZDataManager
 				}
 				if (m_pRepositoryAgent != null)
 				{
-					api.getUSL("", "", m_pRepositoryAgent.GetProjectPort());
+					api.getUSL("", "", m_pRepositoryAgent.XkFq());
 				}
 				api.loginToServer();
 				if (m_pRepositoryAgent != null)
@@ -725,7 +743,7 @@ internal class OZDataManager
 					// because other managers write to it too.
 					lock (LoginInfo.global_OZCPCache())
 					{
-						m_pRepositoryAgent.GetUslToServer().putAll(api.getUSLServerParams());
+						m_pRepositoryAgent.XlFq().putAll(api.getUSLServerParams());
 					}
 				}
 				return ;
@@ -766,7 +784,7 @@ internal class OZDataManager
 	/// <param name="pSets"></param>
 	/// <param name="_params"></param>
 	/// <returns></returns>
-	public static VirtualIDataModule makeIDataModuleFromXMLData(oz.cframework.cp.client.xml.OZXPath xpath, ArrayList<OZDataSet> pSets, ParameterMap _params)
+	public static VirtualIDataModule makeIDataModuleFromXMLData(oz.cframework.cp.client.xml.OZXPath xpath, zQuZ<OZDataSet> pSets, ParameterMap _params)
 	{
 		try
 		{
@@ -811,7 +829,7 @@ internal class OZDataManager
 			outputSetGrp0.SetHidden(false);
 			outputSetGrp0.SetMasterSetName("");
 			IMetaSet loutputMeta0 = outputSetGrp0.GetMetaSet();
-			ArrayList<DataFieldInfoPackage> fieldInfos = new ArrayList<DataFieldInfoPackage>();
+			zQuZ<DataFieldInfoPackage> fieldInfos = new zQuZ<DataFieldInfoPackage>();
 			if (nodes0 != null)
 			{
 				while (nodes0.next())
@@ -853,7 +871,7 @@ internal class OZDataManager
 				}
 			}
 
-			ArrayList<OZField> pTargetFields = null;
+			zQuZ<OZField> pTargetFields = null;
 			// When the XML has no PARAM nodes, the OZParam fields come from the OZParam set
 			// definition, and the values come from _params.
 			if (nParam == 0 && pSets != null && _params != null)
@@ -887,9 +905,9 @@ internal class OZDataManager
 			
 			OZDataSetOZText textData0 = new OZDataSetOZText();
 			textData0.SetMetaSet(loutputMeta0);
-			textData0.SetOutputStream(tempDM.GetFullTextStream());
+			textData0.SetOutputStream(tempDM.XLtq());
 			textData0.SetMustDelete(false);
-			textData0.InitWrite();
+			textData0.XCtq();
 			outputSetGrp0.AddDataSet(textData0);
 			
 			if (nParam > 0)
@@ -947,11 +965,11 @@ internal class OZDataManager
 				}
 			}
 			// OZParam always has exactly one row, even when it has no fields.
-			textData0.FinishWrite();
+			textData0.Xzsq();
 			
 			nodes0 = xpath.selectNodeList("./OZDATASETINFOS/DATASETINFO");
-			ArrayList<System.String> arMaster = null;
-			HashMap<System.String, ArrayList<System.String>> hasDetailCheck = new HashMap<System.String, ArrayList<System.String>>();
+			zQuZ<System.String> arMaster = null;
+			HashMap<System.String, zQuZ<System.String>> hasDetailCheck = new HashMap<System.String, zQuZ<System.String>>();
 			// Data set definitions come from the XML DATASETINFO nodes when there are any.
 			// Otherwise they come from pSets. OZParam and unnamed sets are skipped.
 			if (nodes0.getSize() > 0)
@@ -976,9 +994,9 @@ internal class OZDataManager
 						outputSetGrp0.SetMasterSetName(szMaster);
 						
 						loutputMeta0 = outputSetGrp0.GetMetaSet();
-						if (loutputMeta0.GetDataFields() == null)
+						if (loutputMeta0.XMsq() == null)
 						{
-							fieldInfos = new ArrayList<DataFieldInfoPackage>();
+							fieldInfos = new zQuZ<DataFieldInfoPackage>();
 							oz.cframework.cp.client.xml.OZNodeList fieldNodes0 = node.selectNodeList("./FIELDINFO/FIELD");
 							while (fieldNodes0.next())
 							{
@@ -1022,10 +1040,10 @@ internal class OZDataManager
 
 						// hasDetailCheck maps each master name to its detail set names. Key ""
 						// holds the top-level sets.
-						ArrayList<System.String> lst1;
+						zQuZ<System.String> lst1;
 						if (!hasDetailCheck.containsKey(szMaster))
 						{
-							lst1 = new ArrayList<System.String>();
+							lst1 = new zQuZ<System.String>();
 							hasDetailCheck.put(szMaster, lst1);
 						}
 						else
@@ -1058,11 +1076,11 @@ internal class OZDataManager
 						outputSetGrp0.SetMasterSetName(szMaster);
 						
 						loutputMeta0 = outputSetGrp0.GetMetaSet();
-						if (loutputMeta0.GetDataFields() == null)
+						if (loutputMeta0.XMsq() == null)
 						{
-							fieldInfos = new ArrayList<DataFieldInfoPackage>();
+							fieldInfos = new zQuZ<DataFieldInfoPackage>();
 
-							ArrayList<OZField> pFields = pSet.getFieldList();
+							zQuZ<OZField> pFields = pSet.getFieldList();
 							for (int j = 0; j < pFields.length(); j++)
 							{
 								OZField pField = pFields.GetAt(j);
@@ -1083,10 +1101,10 @@ internal class OZDataManager
 						}
 						tempDM.AddDataSetGrp(outputSetGrp0);
 
-						ArrayList<System.String> lst1;
+						zQuZ<System.String> lst1;
 						if (!hasDetailCheck.containsKey(szMaster))
 						{
-							lst1 = new ArrayList<System.String>();
+							lst1 = new zQuZ<System.String>();
 							hasDetailCheck.put(szMaster, lst1);
 						}
 						else
@@ -1122,17 +1140,17 @@ internal class OZDataManager
 			
 			// Any group that received no data set gets an empty one, so every declared group can
 			// still be read.
-			for (int i = 0; i < tempDM.GetNumDataSetGroup(); i++)
+			for (int i = 0; i < tempDM.XJtq(); i++)
 			{
 				OZDataSetGroup lOutDSGrp = tempDM.GetDataSetGrp(i);
-				if (lOutDSGrp.GetNumDataSets() < 1)
+				if (lOutDSGrp.XTtq() < 1)
 				{
 					loutputMeta0 = lOutDSGrp.GetMetaSet();
 					textData0 = new OZDataSetOZText();
 					textData0.SetMetaSet(loutputMeta0);
-					textData0.SetOutputStream(tempDM.GetFullTextStream());
+					textData0.SetOutputStream(tempDM.XLtq());
 					textData0.SetMustDelete(false);
-					textData0.InitWrite();
+					textData0.XCtq();
 					lOutDSGrp.AddDataSet(textData0);
 				}
 			}
@@ -1146,7 +1164,7 @@ internal class OZDataManager
 		
 	}
 	
-	private static void MakeDataSetFromXML(int nVer, oz.cframework.cp.client.xml.OZNodeList record_nodes, HashMap<System.String, ArrayList<System.String>> hasDetailCheck, System.String dataSetName, VirtualIDataModule dm)
+	private static void MakeDataSetFromXML(int nVer, oz.cframework.cp.client.xml.OZNodeList record_nodes, HashMap<System.String, zQuZ<System.String>> hasDetailCheck, System.String dataSetName, VirtualIDataModule dm)
 	{
 		try
 		{
@@ -1157,9 +1175,9 @@ internal class OZDataManager
 			// per master record, which keeps the master/detail row alignment.
 			OZDataSetOZText outputData = new OZDataSetOZText();
 			outputData.SetMetaSet(meta);
-			outputData.SetOutputStream(dm.GetFullTextStream());
+			outputData.SetOutputStream(dm.XLtq());
 			outputData.SetMustDelete(false);
-			outputData.InitWrite();
+			outputData.XCtq();
 			grp.AddDataSet(outputData);
 			
 			// A null record list leaves an empty data set in place for this master row.
@@ -1168,12 +1186,12 @@ internal class OZDataManager
 				return ;
 			}
 			
-			ArrayList<DataFieldInfoPackage> fList = meta.GetDataFields();
+			zQuZ<DataFieldInfoPackage> fList = meta.XMsq();
 			int listSize = fList.GetCount();
 			
 			if (listSize > 0)
 			{
-				ArrayList<System.String> detList = null;
+				zQuZ<System.String> detList = null;
 				if (hasDetailCheck.containsKey(dataSetName))
 				{
 					detList = hasDetailCheck.get(dataSetName);
@@ -1196,7 +1214,7 @@ internal class OZDataManager
 								{
 									try
 									{
-										outputData.fillData(fieldInfo.GetFieldType(), szValue);
+										outputData.fillData(fieldInfo.Xitq(), szValue);
 										continue;
 									}
 									catch (System.Exception)
@@ -1204,7 +1222,7 @@ internal class OZDataManager
 									}
 								}
 							}
-							outputData.fillNullData(fieldInfo.GetFieldType());
+							outputData.fillNullData(fieldInfo.Xitq());
 						}
 					}
 					else
@@ -1213,20 +1231,20 @@ internal class OZDataManager
 						for (int i = 0; i < listSize; i++)
 						{
 							DataFieldInfoPackage fieldInfo = fList.GetAt(i);
-							System.String xpath2 = System.String.Format("./COL[@NAME={0}]", fieldInfo.GetFieldName());
+							System.String xpath2 = System.String.Format("./COL[@NAME={0}]", fieldInfo.Xhtq());
 							System.String szValue = record_nodes.getCurrentNode().selectSingleNodeString(xpath2);
 							if (szValue != null)
 							{
 								try
 								{
-									outputData.fillData(fieldInfo.GetFieldType(), szValue);
+									outputData.fillData(fieldInfo.Xitq(), szValue);
 									continue;
 								}
 								catch (System.Exception)
 								{
 								}
 							}
-							outputData.fillNullData(fieldInfo.GetFieldType());
+							outputData.fillNullData(fieldInfo.Xitq());
 						}
 					}
 					
@@ -1245,7 +1263,7 @@ internal class OZDataManager
 						}
 					}
 					
-					outputData.FinishWrite();
+					outputData.Xzsq();
 				}
 			}
 		}
@@ -1256,12 +1274,12 @@ internal class OZDataManager
 		}
 	}
 
-	public static VirtualIDataModule makeIDataModuleFromFixedJSONData(JSONTokener tokener, ArrayList<OZDataSet> pSets, ParameterMap _params)
+	public static VirtualIDataModule makeIDataModuleFromFixedJSONData(JSONTokener tokener, zQuZ<OZDataSet> pSets, ParameterMap _params)
 	{
 		try
 		{
 			JSONObject rootObj = null;
-			JSONValue rootVal = tokener.getNextValue();
+			JSONValue rootVal = tokener.Xdrcq();
 			// The root must be a JSON object, which is type 1.
 			if (rootVal != null && rootVal.getType() == 1)
 			{
@@ -1290,9 +1308,9 @@ internal class OZDataManager
 			outputSetGrp0.SetHidden(false);
 			outputSetGrp0.SetMasterSetName("");
 			IMetaSet loutputMeta0 = outputSetGrp0.GetMetaSet();
-			ArrayList<DataFieldInfoPackage> fieldInfos = new ArrayList<DataFieldInfoPackage>();
+			zQuZ<DataFieldInfoPackage> fieldInfos = new zQuZ<DataFieldInfoPackage>();
 			DataFieldInfoPackage pFieldInfo = null;
-			ArrayList<OZField> pTargetFields = null;
+			zQuZ<OZField> pTargetFields = null;
 			// Parameter fields are taken from the keys of the JSON OZParam object, in key order,
 			// when they match a field of the OZParam set.
 			if (paramObj != null && pSets != null)
@@ -1305,7 +1323,7 @@ internal class OZDataManager
 					}
 				}
 				
-				ArrayList<System.String> numkeys = paramObj.AllKeys();
+				zQuZ<System.String> numkeys = paramObj.keys();
 				for (int k = 0; k < numkeys.length(); k++)
 				{
 					System.String key = numkeys.GetAt(k);
@@ -1359,14 +1377,14 @@ internal class OZDataManager
 			
 			OZDataSetOZText textData0 = new OZDataSetOZText();
 			textData0.SetMetaSet(loutputMeta0);
-			textData0.SetOutputStream(tempDM.GetFullTextStream());
+			textData0.SetOutputStream(tempDM.XLtq());
 			textData0.SetMustDelete(false);
-			textData0.InitWrite();
+			textData0.XCtq();
 			outputSetGrp0.AddDataSet(textData0);
 			
 			if (nParam > 0)
 			{
-				ArrayList<System.String> numkeys = paramObj.AllKeys();
+				zQuZ<System.String> numkeys = paramObj.keys();
 				for (int k = 0; k < numkeys.length(); k++ )
 				{
 					System.String key = numkeys.GetAt(k);
@@ -1423,10 +1441,10 @@ internal class OZDataManager
 				}
 			}
 
-			textData0.FinishWrite();
+			textData0.Xzsq();
 			
-		ArrayList<System.String> arMaster = null;
-		HashMap<System.String, ArrayList<System.String>> hasDetailCheck = new HashMap<System.String, ArrayList<System.String>>();
+		zQuZ<System.String> arMaster = null;
+		HashMap<System.String, zQuZ<System.String>> hasDetailCheck = new HashMap<System.String, zQuZ<System.String>>();
 		if (pSets != null)
 		{
 			for (int i = 0; i < pSets.length(); i++)
@@ -1448,10 +1466,10 @@ internal class OZDataManager
 					outputSetGrp0.SetMasterSetName(szMaster);
 					
 					loutputMeta0 = outputSetGrp0.GetMetaSet();
-					if (loutputMeta0.GetDataFields() == null)
+					if (loutputMeta0.XMsq() == null)
 					{
-						fieldInfos = new ArrayList<DataFieldInfoPackage>();
-						ArrayList<OZField> pFields = pSet.getFieldList();
+						fieldInfos = new zQuZ<DataFieldInfoPackage>();
+						zQuZ<OZField> pFields = pSet.getFieldList();
 						for (int j = 0; j < pFields.length(); j++)
 						{
 							OZField pField = pFields.GetAt(j);
@@ -1468,10 +1486,10 @@ internal class OZDataManager
 					}
 					tempDM.AddDataSetGrp(outputSetGrp0);
 
-					ArrayList<System.String> lst1;
+					zQuZ<System.String> lst1;
 					if (!hasDetailCheck.containsKey(szMaster))
 					{
-						lst1 = new ArrayList<System.String>();
+						lst1 = new zQuZ<System.String>();
 						hasDetailCheck.put(szMaster, lst1);
 					}
 					else
@@ -1503,17 +1521,17 @@ internal class OZDataManager
 		}
 		hasDetailCheck.clear();
 		
-		for (int i = 0; i < tempDM.GetNumDataSetGroup(); i++)
+		for (int i = 0; i < tempDM.XJtq(); i++)
 		{
 			OZDataSetGroup lOutDSGrp = tempDM.GetDataSetGrp(i);
-			if (lOutDSGrp.GetNumDataSets() < 1)
+			if (lOutDSGrp.XTtq() < 1)
 			{
 				loutputMeta0 = lOutDSGrp.GetMetaSet();
 				textData0 = new OZDataSetOZText();
 				textData0.SetMetaSet(loutputMeta0);
-				textData0.SetOutputStream(tempDM.GetFullTextStream());
+				textData0.SetOutputStream(tempDM.XLtq());
 				textData0.SetMustDelete(false);
-				textData0.InitWrite();
+				textData0.XCtq();
 				lOutDSGrp.AddDataSet(textData0);
 			}
 		}
@@ -1526,7 +1544,7 @@ internal class OZDataManager
 	}
 }
 
-private static void MakeDataSetFromJSON(JSONArray record_nodes, HashMap<System.String, ArrayList<System.String>> hasDetailCheck, System.String dataSetName, VirtualIDataModule dm)
+private static void MakeDataSetFromJSON(JSONArray record_nodes, HashMap<System.String, zQuZ<System.String>> hasDetailCheck, System.String dataSetName, VirtualIDataModule dm)
 {
 	try
 	{
@@ -1535,28 +1553,28 @@ private static void MakeDataSetFromJSON(JSONArray record_nodes, HashMap<System.S
 		
 		OZDataSetOZText outputData = new OZDataSetOZText();
 		outputData.SetMetaSet(meta);
-		outputData.SetOutputStream(dm.GetFullTextStream());
+		outputData.SetOutputStream(dm.XLtq());
 		outputData.SetMustDelete(false);
-		outputData.InitWrite();
+		outputData.XCtq();
 		grp.AddDataSet(outputData);
 		
 		if (record_nodes == null) {
 			return ;
 		}
 		
-		ArrayList<DataFieldInfoPackage> fList = meta.GetDataFields();
+		zQuZ<DataFieldInfoPackage> fList = meta.XMsq();
 		int listSize = fList.GetCount();
 		
 		if (listSize > 0)
 		{
-			ArrayList<System.String> detList = null;
+			zQuZ<System.String> detList = null;
 			if (hasDetailCheck.containsKey(dataSetName))
 			{
 				detList = hasDetailCheck.get(dataSetName);
 			}
 			
 			JSONObject recordobj;
-			for (int i = 0; i < record_nodes.GetLength(); i++)
+			for (int i = 0; i < record_nodes.X46bq(); i++)
 			{
 				JSONValue recordval = record_nodes.opt(i);
 				// Array elements that are not objects are skipped and produce no row.
@@ -1568,19 +1586,19 @@ private static void MakeDataSetFromJSON(JSONArray record_nodes, HashMap<System.S
 				for (int j = 0; j < listSize; j++)
 				{
 					DataFieldInfoPackage fieldInfo = fList.GetAt(j);
-					JSONValue val = recordobj.opt(fieldInfo.GetFieldName());
+					JSONValue val = recordobj.opt(fieldInfo.Xhtq());
 					if (val != null && val.getType() > 0)
 					{
 						try
 						{
-							outputData.fillData(fieldInfo.GetFieldType(), val.getString_stringify());
+							outputData.fillData(fieldInfo.Xitq(), val.getString_stringify());
 							continue;
 						}
 						catch (System.Exception)
 						{
 						}
 					}
-					outputData.fillNullData(fieldInfo.GetFieldType());
+					outputData.fillNullData(fieldInfo.Xitq());
 				}
 				
 				if (detList != null)
@@ -1598,7 +1616,7 @@ private static void MakeDataSetFromJSON(JSONArray record_nodes, HashMap<System.S
 						}
 					}
 				}
-				outputData.FinishWrite();
+				outputData.Xzsq();
 			}
 		}
 	}
@@ -1739,14 +1757,14 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 	// An empty null mark turns off null matching, so every cell is converted as data.
 	bool doNull = ((nullString.Length == 0)?false:true);
 	
-	ArrayList<System.String> partial_col = new ArrayList<System.String>();
+	zQuZ<System.String> partial_col = new zQuZ<System.String>();
 	
-	ArrayList<OZDataSet> dataSets = pInfo.m_pSets;
+	zQuZ<OZDataSet> dataSets = pInfo.m_pSets;
 	// All sets are read from the same reader in order. A set ends at a line holding only the set
 	// separator.
 	for (int ioi = 0; ioi < dataSets.size(); )
 	{
-		ArrayList<System.String> d = new ArrayList<System.String>();
+		zQuZ<System.String> d = new zQuZ<System.String>();
 		bool doRevision = false;
 		
 		// Rows are rejoined only for plain files with no header rows and no quoting, where a row
@@ -1758,7 +1776,7 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 		
 		OZDataSet pDataSet = dataSets.get(ioi);
 		ioi++;
-		ArrayList<OZField> fields = pDataSet.getFieldList();
+		zQuZ<OZField> fields = pDataSet.getFieldList();
 
 		int i;
 		OZField f;
@@ -1779,9 +1797,9 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 		IMetaSet outMeta = outGrp.GetMetaSet();
 		int col_count = 0;
 		IntArrayList fields1 = new IntArrayList();
-		ArrayList<System.String> alNames = new ArrayList<System.String>();
+		zQuZ<System.String> alNames = new zQuZ<System.String>();
 		
-		if (outMeta.GetDataFields() == null)
+		if (outMeta.XMsq() == null)
 		{
 			if (pInfo.m_bFieldNameInclude == true)
 			{
@@ -1879,7 +1897,7 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 				}
 			}
 
-			ArrayList<DataFieldInfoPackage> outFields = new ArrayList<DataFieldInfoPackage>();
+			zQuZ<DataFieldInfoPackage> outFields = new zQuZ<DataFieldInfoPackage>();
 			for (int j = 0; j < col_count; j++)
 			{
 				DataFieldInfoPackage pFInfo = new DataFieldInfoPackage();
@@ -1899,15 +1917,15 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 		OZDataSetOZText outDSSet = new OZDataSetOZText();
 
 		outDSSet.SetMetaSet(outDSGM);
-		outDSSet.SetOutputStream(dm.GetFullTextStream());
+		outDSSet.SetOutputStream(dm.XLtq());
 		outDSSet.SetMustDelete(false);
-		outDSSet.InitWrite();
+		outDSSet.XCtq();
 		outDSG.AddDataSet(outDSSet);
 		
 		partial_col.RemoveAll();
 		if (col_count > 0)
 		{
-			ArrayList<System.String> lineBuf = null;
+			zQuZ<System.String> lineBuf = null;
 			System.String value;
 			
 			bool isEndRow = false;
@@ -2009,7 +2027,7 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 										}
 									}
 
-									outDSSet.FinishWrite();
+									outDSSet.Xzsq();
 									lineBuf = null;
 									partial_col.RemoveAll();
 									// A line that did not fit into the partial row becomes a row
@@ -2070,7 +2088,7 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 							outDSSet.fillNullData(fields1.get(k));
 						}
 					}
-					outDSSet.FinishWrite();
+					outDSSet.Xzsq();
 					lineBuf = null;
 				}
 			} 
@@ -2084,13 +2102,13 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 	}
 }
 
-private static void makeIDataModuleFromMeta(ArrayList<OZDataSet> sets, VirtualIDataModule dm, HashMap<System.String, ArrayList<OZDataSet>> hasDetailCheck)
+private static void makeIDataModuleFromMeta(zQuZ<OZDataSet> sets, VirtualIDataModule dm, HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck)
 {
 	for (int i = 0; i < sets.size(); i++)
 	{
 		OZDataSet dataset = sets.get(i);
 		
-		ArrayList<OZDataSet> lst1 = null;
+		zQuZ<OZDataSet> lst1 = null;
 		System.String masterSetName = dataset.getMasterSetName();
 		// Detail sets are indexed under their master name. Top-level sets are not added to the
 		// map.
@@ -2098,7 +2116,7 @@ private static void makeIDataModuleFromMeta(ArrayList<OZDataSet> sets, VirtualID
 		{
 			if (hasDetailCheck.containsKey(masterSetName) == false)
 			{
-				lst1 = new ArrayList<OZDataSet>();
+				lst1 = new zQuZ<OZDataSet>();
 				hasDetailCheck.put(masterSetName, lst1);
 			}
 			else
@@ -2118,12 +2136,12 @@ private static void makeIDataModuleFromMeta(ArrayList<OZDataSet> sets, VirtualID
 		outDSG.SetMasterSetName(masterSetName);
 
 		IMetaSet meta = outDSG.GetMetaSet();
-		if (meta.GetDataFields() == null)
+		if (meta.XMsq() == null)
 		{
-			ArrayList<OZField> fields = dataset.getFieldList();
+			zQuZ<OZField> fields = dataset.getFieldList();
 			OZField field;
 			int size = fields.size();
-			ArrayList<DataFieldInfoPackage> fieldInfos = new ArrayList<DataFieldInfoPackage>();
+			zQuZ<DataFieldInfoPackage> fieldInfos = new zQuZ<DataFieldInfoPackage>();
 			for (int j = 0; j < size; j++)
 			{
 				field = fields.get(j);
@@ -2140,7 +2158,7 @@ private static void makeIDataModuleFromMeta(ArrayList<OZDataSet> sets, VirtualID
 	}
 }
 
-private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePath, OZDataSet dataset, oz.cframework.cp.client.xml.OZXPath plDomStart, VirtualIDataModule dm, HashMap<System.String, ArrayList<OZDataSet>> hasDetailCheck)
+private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePath, OZDataSet dataset, oz.cframework.cp.client.xml.OZXPath plDomStart, VirtualIDataModule dm, HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck)
 {
 	OZDataSetGroup outDSG = dm.GetDataSetGrp(dataset.getName());
 	if (outDSG == null)
@@ -2152,9 +2170,9 @@ private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePa
 	OZDataSetOZText outDSSet = new OZDataSetOZText();
 
 	outDSSet.SetMetaSet(outDSGM);
-	outDSSet.SetOutputStream(dm.GetFullTextStream());
+	outDSSet.SetOutputStream(dm.XLtq());
 	outDSSet.SetMustDelete(false);
-	outDSSet.InitWrite();
+	outDSSet.XCtq();
 	outDSG.AddDataSet(outDSSet);
 	if (plDomStart == null)
 	{
@@ -2165,9 +2183,9 @@ private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePa
 	// path after the master's base path.
 	oz.cframework.cp.client.xml.OZNodeList records = plDomStart.selectNodeList(strBasePath);
 	
-	ArrayList<OZField> fields = dataset.getFieldList();
+	zQuZ<OZField> fields = dataset.getFieldList();
 	int size = fields.size();
-	ArrayList<System.String> fieldpaths = new ArrayList<System.String>();
+	zQuZ<System.String> fieldpaths = new zQuZ<System.String>();
 	
 	IntArrayList paramTypes = new IntArrayList();
 	for (int i = 0; i < size; i++)
@@ -2201,12 +2219,12 @@ private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePa
 				outDSSet.fillNullData(paramTypes.GetAt(i));
 			}
 		}
-		outDSSet.FinishWrite();
+		outDSSet.Xzsq();
 	}
 	
 	if (hasDetailCheck.containsKey(dataset.getName()))
 	{
-		ArrayList<OZDataSet> details = hasDetailCheck.get(dataset.getName());
+		zQuZ<OZDataSet> details = hasDetailCheck.get(dataset.getName());
 		int detailSize = details.size();
 		for (int j = 0; j < detailSize; j++)
 		{
@@ -2243,7 +2261,7 @@ private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePa
 
 public static void makeIDataModuleFromXMLDataService(OZXMLDataInfo xmlInfo, oz.cframework.cp.client.xml.OZXPath pDocument, VirtualIDataModule dm)
 {
-	HashMap<System.String, ArrayList<OZDataSet>> hasDetailCheck = new HashMap<System.String, ArrayList<OZDataSet>>();
+	HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck = new HashMap<System.String, zQuZ<OZDataSet>>();
 	oz.cframework.cp.client.xml.OZXPath plDomStart = pDocument;
 	
 	makeIDataModuleFromMeta(xmlInfo.m_pSets, dm, hasDetailCheck);
@@ -2260,7 +2278,7 @@ public static void makeIDataModuleFromXMLDataService(OZXMLDataInfo xmlInfo, oz.c
 	return ;
 }
 
-private static void makeIDataModuleFromJSONDataServiceSet(System.String strBasePath, OZDataSet dataset, JSONValue plDomStart, VirtualIDataModule dm, HashMap<System.String, ArrayList<OZDataSet>> hasDetailCheck)
+private static void makeIDataModuleFromJSONDataServiceSet(System.String strBasePath, OZDataSet dataset, JSONValue plDomStart, VirtualIDataModule dm, HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck)
 {
 	OZDataSetGroup outDSG = dm.GetDataSetGrp(dataset.getName());
 	if (outDSG == null)
@@ -2272,16 +2290,16 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 	OZDataSetOZText outDSSet = new OZDataSetOZText();
 
 	outDSSet.SetMetaSet(outDSGM);
-	outDSSet.SetOutputStream(dm.GetFullTextStream());
+	outDSSet.SetOutputStream(dm.XLtq());
 	outDSSet.SetMustDelete(false);
-	outDSSet.InitWrite();
+	outDSSet.XCtq();
 	outDSG.AddDataSet(outDSSet);
 	if (plDomStart == null)
 	{
 		return ;
 	}
 
-	ArrayList<JSONObject> records = new ArrayList<JSONObject>();
+	zQuZ<JSONObject> records = new zQuZ<JSONObject>();
 	// "$" means the start node itself, or every object element when the start node is an array.
 	if (System.String.Equals(strBasePath, "$"))
 	{
@@ -2292,7 +2310,7 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 		else if (plDomStart.getType() == 2)
 		{
 			JSONArray arval = (JSONArray)plDomStart;
-			int dsp = arval.GetLength();
+			int dsp = arval.X46bq();
 			for (int ii = 0; ii < dsp; ii++)
 			{
 				JSONValue element = arval.get(ii);
@@ -2316,7 +2334,7 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 		else if (plDomStart.getType() == 2)
 		{
 			JSONArray arval = (JSONArray)plDomStart;
-			int dsp = arval.GetLength();
+			int dsp = arval.X46bq();
 			for (int ii = 0; ii < dsp; ii++)
 			{
 				JSONValue element = arval.get(ii);
@@ -2327,10 +2345,10 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 	}
 	
 	int count = records.GetCount();
-	ArrayList<OZField> fields = dataset.getFieldList();
+	zQuZ<OZField> fields = dataset.getFieldList();
 	int size = fields.size();
 	
-	ArrayList<System.String[]> jsonpathsArray = new ArrayList<System.String[]>();
+	zQuZ<System.String[]> jsonpathsArray = new zQuZ<System.String[]>();
 	
 	OZField field;
 	System.String[] jsonpaths;
@@ -2367,12 +2385,12 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 				outDSSet.fillNullData(paramTypes.GetAt(i));
 			}
 		}
-		outDSSet.FinishWrite();
+		outDSSet.Xzsq();
 	}
 	
 	if (hasDetailCheck.containsKey(dataset.getName()))
 	{
-		ArrayList<OZDataSet> details = hasDetailCheck.get(dataset.getName());
+		zQuZ<OZDataSet> details = hasDetailCheck.get(dataset.getName());
 		int detailSize = details.size();
 		for (int j = 0; j < detailSize; j++)
 		{
@@ -2412,7 +2430,7 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 /// <param name="dm"></param>
 public static void makeIDataModuleFromJSONData(OZJSONDataInfo jsonInfo, System.String strJsonData, VirtualIDataModule dm)
 {
-	HashMap<System.String, ArrayList<OZDataSet>> hasDetailCheck = new HashMap<System.String, ArrayList<OZDataSet>>();
+	HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck = new HashMap<System.String, zQuZ<OZDataSet>>();
 
 	if (StdLib.IsEmpty(strJsonData) == true)
 	{
@@ -2420,7 +2438,7 @@ public static void makeIDataModuleFromJSONData(OZJSONDataInfo jsonInfo, System.S
 	}
 
 	JSONTokener tok=new JSONTokener(strJsonData);
-	JSONValue obj=tok.getNextValue();
+	JSONValue obj=tok.Xdrcq();
 	// The document must start with a JSON object or array. Anything else is treated as bad input.
 	if (obj==null || (obj.getType()!=1 && obj.getType()!=2))
 		throw new java.io.IOException("error in json format");

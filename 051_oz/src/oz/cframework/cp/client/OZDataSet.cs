@@ -7,19 +7,19 @@ namespace oz.cframework.cp.client
 {
 	class OZDataSet : OZJNIEnable 
 	{
-		private CJVector<OZField> fields;
-		private CJVector<OZJNIEnable> calFields;
-		private CJVector<OZJNIEnable> ws_dacs;
+		private zQuZ<OZField> fields;
+		private zQuZ<OZJNIEnable> calFields;
+		private zQuZ<OZJNIEnable> ws_dacs;
 		/// <summary>
 		/// The map keeps the first field added under each name, so lookups find the earliest of
 		/// duplicate names.
 		/// </summary>
-		private CJHashMap<string, OZField> fieldmap = new CJHashMap<string, OZField>();
+		private HashMap<string, OZField> fieldmap = new HashMap<string, OZField>();
 		public OZDataSet()
 		{
 			attr_list = new CJOZAttributeList();
-			fields = new CJVector<OZField>();
-			ws_dacs = new CJVector<OZJNIEnable>();
+			fields = new zQuZ<OZField>();
+			ws_dacs = new zQuZ<OZJNIEnable>();
 			
 		}
 		
@@ -35,7 +35,7 @@ namespace oz.cframework.cp.client
 		/// Iterates backwards so the first field of a duplicate name is put last and wins in the
 		/// map; the existing map is not cleared first.
 		/// </summary>
-		public void setFieldList(CJVector<OZField> _fields)
+		public void setFieldList(zQuZ<OZField> _fields)
 		{
 			fields = _fields;
 			for(int i = fields.size() -1 ; i >= 0; i--)
@@ -44,17 +44,17 @@ namespace oz.cframework.cp.client
 			}
 		}
 		
-		public CJVector<OZField> getFieldList()
+		public zQuZ<OZField> getFieldList()
 		{
 			return fields;
 		}
 
-		public void setCalFieldList(CJVector<OZJNIEnable> _fields)
+		public void setCalFieldList(zQuZ<OZJNIEnable> _fields)
 		{
 			calFields = _fields;
 		}
 		
-		public CJVector<OZJNIEnable> getCalFieldList()
+		public zQuZ<OZJNIEnable> getCalFieldList()
 		{
 			return calFields;
 		}
@@ -116,7 +116,7 @@ namespace oz.cframework.cp.client
 		public void removeAllField()
 		{
 			fields.RemoveAll();
-			fieldmap = new CJHashMap<string, OZField>();
+			fieldmap = new HashMap<string, OZField>();
 		}
 
 
@@ -151,12 +151,12 @@ namespace oz.cframework.cp.client
 			ws_dacs.add(dac);
 		}
 
-		public void setWSDacList(CJVector<OZJNIEnable> _list)
+		public void setWSDacList(zQuZ<OZJNIEnable> _list)
 		{
 			ws_dacs = _list;
 		}
 
-		public CJVector<OZJNIEnable> getWSDacList()
+		public zQuZ<OZJNIEnable> getWSDacList()
 		{
 			return ws_dacs;
 		}

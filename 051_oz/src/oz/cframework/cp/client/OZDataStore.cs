@@ -6,8 +6,8 @@ namespace oz.cframework.cp.client
 {
 	class OZDataStore : OZJNIEnable 
 	{
-		private CJVector<OZDataSet> m_pSets;
-		private CJVector<OZAction> m_pActions;
+		private zQuZ<OZDataSet> m_pSets;
+		private zQuZ<OZAction> m_pActions;
 
 		/// <summary>
 		/// A store without a name is called "temp" until read() loads the attributes from the
@@ -20,20 +20,20 @@ namespace oz.cframework.cp.client
 
 		public OZDataStore(string _strName)
 		{
-			m_pSets 		= new CJVector<OZDataSet>();
-			m_pActions 		= new CJVector<OZAction>();
+			m_pSets 		= new zQuZ<OZDataSet>();
+			m_pActions 		= new zQuZ<OZAction>();
 			attr_list		= new CJOZAttributeList();
 			
 			attr_list.put("NAME", _strName);
 		}
 
 
-		public CJVector<OZDataSet> getDataSetList()
+		public zQuZ<OZDataSet> getDataSetList()
 		{
 			return m_pSets;
 		}
 
-		public CJVector<OZAction> getActionList()
+		public zQuZ<OZAction> getActionList()
 		{
 			return m_pActions;
 		}
@@ -43,7 +43,7 @@ namespace oz.cframework.cp.client
 			m_pSets.add(dset_rc);
 		}
 
-		public void addSetList(CJVector<OZDataSet> rhs)
+		public void addSetList(zQuZ<OZDataSet> rhs)
 		{
 		    for( int i = 0 ; i < rhs.size() ; ++i )
 		        addSet(rhs.get(i));

@@ -3,6 +3,7 @@ using oz.client;
 using oz.client.util;
 using StringUtilit = zyuZ;
 using CJString = zYuZ;
+using SQLTypeUtil = zthZ;
 
 namespace oz.cframework.cp.client
 {

@@ -3,11 +3,21 @@ using System.Collections.Generic;
 using System.Text;
 using java.io;
 using oz.cframework.cp.message;
-using oz.cframework.cp.common;
+using common;
 using oz.cframework.svc.DM;
 using common.io;
 using common.lang;
 using ozcharset = zyuZ;
+using OZJSONObject = z8AZ;
+using IReportStream = zBgZ;
+using IDataModule = zVgZ;
+using OZDataModule = DataModuleFactory;
+using OZReportStream = HCDataModuleFactory;
+using OZReportAgent = DataModuleConverter;
+using IBindingStream = DataSetGroup;
+using OZBindingStream = PGCntServFactoryHelper;
+using OZErrorCode = oz.cframework.errorcode.OZErrorCode;
+using OER = oz.cframework.errorcode.OZErrorCode;
 
 namespace oz.cframework.cp.client
 {
@@ -160,7 +170,7 @@ namespace oz.cframework.cp.client
         /*
         * Applet전용 메소드 <br>
         */
-        public IReportStream getFXDataModule(CJParameterModelList parameters, int nID, int thread_index, int dmType, int idx, String enc, List<OZDataSet> pSets)
+        public IReportStream getFXDataModule(CJParameterModelList parameters, int nID, int thread_index, int dmType, int idx, String enc, zQuZ<OZDataSet> pSets)
         {
             IReportStream report_rc;
             CJDataInputStream iStream = null;
@@ -202,7 +212,7 @@ namespace oz.cframework.cp.client
 
 
             }
-            catch (oz.cframework.cp.common.exception.OZAPIException e)
+            catch (common.exception.OZAPIException e)
             {
                 throw e;
             }
@@ -294,7 +304,7 @@ namespace oz.cframework.cp.client
                 result = new oz.cframework.cp.client.api.OZCSVStringReader(iStream);
                 result.SetCharset(encoding);
             }
-            catch (oz.cframework.cp.common.exception.OZAPIException e)
+            catch (common.exception.OZAPIException e)
             {
                 throw e;
             }
@@ -357,10 +367,10 @@ namespace oz.cframework.cp.client
                 }
                 iStream.close(); 
                 iStream = null;
-                return oz.cframework.cp.common.source.OZCharsetBytes.OZMultiByteToWideChar(opStream.getBuffer(), opStream.size(), encoding);
+                return common.source.OZCharsetBytes.OZMultiByteToWideChar(opStream.getBuffer(), opStream.size(), encoding);
   
             }
-            catch (oz.cframework.cp.common.exception.OZAPIException e)
+            catch (common.exception.OZAPIException e)
             {
                 throw e;
             }
@@ -402,7 +412,7 @@ namespace oz.cframework.cp.client
                 }
                 return result;
             }
-            catch (oz.cframework.cp.common.exception.OZAPIException e)
+            catch (common.exception.OZAPIException e)
             {
                 throw e;
             }
@@ -421,7 +431,7 @@ namespace oz.cframework.cp.client
          * Applet전용 메소드 <br>
          */
         public IReportStream getFXDataModule(byte[] pData,
-            int nLength, int nID, int thread_index, int dmType, int idx,  List<OZDataSet> pSets, CJParameterModelList _params)
+            int nLength, int nID, int thread_index, int dmType, int idx,  zQuZ<OZDataSet> pSets, CJParameterModelList _params)
         {
             IReportStream report_rc;
             CJDataInputStream iStream = null;
@@ -436,7 +446,7 @@ namespace oz.cframework.cp.client
                         thread_index, dmType, idx, pSets, _params, strCharSet);
 
             }
-            catch (oz.cframework.cp.common.exception.OZAPIException e)
+            catch (common.exception.OZAPIException e)
             {
                 throw e;
             }
@@ -456,7 +466,7 @@ namespace oz.cframework.cp.client
          * Applet전용 메소드 <br>
          */
         private IReportStream getFXDataModule_(int nType, 
-            ref CJDataInputStream refIn, int nID, int thread_index, int dmType, int idx,  List<OZDataSet> pSets, CJParameterModelList _params, String strCharSet)
+            ref CJDataInputStream refIn, int nID, int thread_index, int dmType, int idx,  zQuZ<OZDataSet> pSets, CJParameterModelList _params, String strCharSet)
         {
             CJDataInputStream iStream = refIn;
             IReportStream result = null;
@@ -481,7 +491,7 @@ namespace oz.cframework.cp.client
     
                 } else if (nType == SDM_BATCH)
                 {
-                    oz.cframework.svc.DM.IDataModule idm = null;
+                    IDataModule idm = null;
                     
                     switch (dmType)
                     {
@@ -517,18 +527,18 @@ namespace oz.cframework.cp.client
                     switch (dmType)
                     {
                         case IReportStream.DM_TYPE_FILE_CACHE:
-                            result = oz.cframework.svc.DM.OZReportStream.GetInstance(IReportStream.REPORT_FILE);
+                            result = OZReportStream.GetInstance(IReportStream.REPORT_FILE);
                             break;
                         default:
-                            result = oz.cframework.svc.DM.OZReportStream.GetInstance(REPORT_STREAM_MEMORY);
+                            result = OZReportStream.GetInstance(REPORT_STREAM_MEMORY);
                             break;
                     }
     
-                    oz.cframework.svc.DM.IBindingStream bs = null;
+                    IBindingStream bs = null;
                     int nDMCountForConcurrent = iStream.readInt();
                     for (int i = 0; i < nDMCountForConcurrent; i++)
                     {
-                        bs = oz.cframework.svc.DM.OZBindingStream.GetInstance(IBindingStream.CONCURRENT,
+                        bs = OZBindingStream.GetInstance(IBindingStream.CONCURRENT,
                                                             iStream.readUTF2());
                         bs.SetMasterSetName(iStream.readUTF2());
                         bs.SetState(IBindingStream.STATE_READY);
@@ -552,19 +562,19 @@ namespace oz.cframework.cp.client
                     String szErr = doc.selectSingleNodeString("./OZERROR");
                     if (szErr != null && !common.lang.OZString.equals("", szErr))
                     {
-                        throw new oz.cframework.cp.common.exception.OZAPIException(szErr);
+                        throw new common.exception.OZAPIException(szErr);
                     }
                     
-                    oz.cframework.svc.DM.IDataModule idm = OZDataManager.makeIDataModuleFromXMLData(doc, pSets, _params);
+                    IDataModule idm = OZDataManager.makeIDataModuleFromXMLData(doc, pSets, _params);
                     if (idm == null)
                     {
-                        throw new oz.cframework.cp.common.exception.OZAPIException("error in xml data");
+                        throw new common.exception.OZAPIException("error in xml data");
                     } else
                     {
-                        result = oz.cframework.svc.DM.OZReportStream.GetInstance(REPORT_STREAM_BATCH);
+                        result = OZReportStream.GetInstance(REPORT_STREAM_BATCH);
     
                         OZReportAgent ra = new OZReportAgent(idm, result);
-                        ra.runAllocateReport();
+                        ra.Convert();
                         result.InitBatchReportStream(idm);
                         idm = null;
                     }
@@ -599,27 +609,27 @@ namespace oz.cframework.cp.client
                     }
 
                     iStream = null;
-                    string document = oz.cframework.cp.common.source.OZCharsetBytes.OZMultiByteToWideChar(opStream.getBuffer(), opStream.size(), strCharSet);
+                    string document = common.source.OZCharsetBytes.OZMultiByteToWideChar(opStream.getBuffer(), opStream.size(), strCharSet);
  
                     
-                    if (oz.cframework.cp.common.utils.OZxString.IsEmpty(document))
+                    if (common.utils.OZxString.IsEmpty(document))
                     {
-                        throw new oz.cframework.cp.common.exception.OZAPIException("error in json data");
+                        throw new common.exception.OZAPIException("error in json data");
                     }
                     
                     OZJSONObject rootNode = new OZJSONObject(document);
 
-                    oz.cframework.svc.DM.IDataModule idm = OZDataManager.makeIDataModuleFromFixedJSONData(rootNode, pSets, _params);
+                    IDataModule idm = OZDataManager.makeIDataModuleFromFixedJSONData(rootNode, pSets, _params);
                     if (idm == null)
                     {
-                        throw new oz.cframework.cp.common.exception.OZAPIException("error in json data");
+                        throw new common.exception.OZAPIException("error in json data");
                     }
                     else
                     {
-                        result = oz.cframework.svc.DM.OZReportStream.GetInstance(REPORT_STREAM_BATCH);
+                        result = OZReportStream.GetInstance(REPORT_STREAM_BATCH);
 
                         OZReportAgent ra = new OZReportAgent(idm, result);
-                        ra.runAllocateReport();
+                        ra.Convert();
                         result.InitBatchReportStream(idm);
                         idm = null;
                     }
@@ -641,23 +651,23 @@ namespace oz.cframework.cp.client
         /**
          * Applet전용 메소드 <br>
          */
-        private oz.cframework.svc.DM.IReportStream runBasicReport(
-                oz.cframework.svc.DM.IDataModule idm)
+        private IReportStream runBasicReport(
+                IDataModule idm)
         {
             Util.SEND_DEBUG("Run Basic Module Report :::");
-            oz.cframework.svc.DM.IReportStream result;
+            IReportStream result;
             try
             {
                 result = OZReportStream.GetInstance(REPORT_STREAM_BATCH);
                 OZReportAgent report = new OZReportAgent(idm,
                         result);
-                report.runAllocateReport();
+                report.Convert();
                 result.InitBatchReportStream(idm);
 
             }
             catch (Exception e)
             {
-                throw new oz.cframework.cp.common.exception.OZAPIException(e);
+                throw new common.exception.OZAPIException(e);
             }
             return result;
         }
@@ -665,25 +675,25 @@ namespace oz.cframework.cp.client
         /**
          * Applet전용 메소드 <br>
          */
-        private oz.cframework.svc.DM.IReportStream runFileReport(
-                int nID, int index,  oz.cframework.svc.DM.IDataModule idm,
+        private IReportStream runFileReport(
+                int nID, int index,  IDataModule idm,
                 String dsrc_hash_key, common.io.CJDataInputStream pIn)
         {
-            oz.cframework.svc.DM.IReportStream result = null;
+            IReportStream result = null;
             Util.SEND_DEBUG("Run File Module Report :::");
 
             try
             {
-                result = oz.cframework.svc.DM.OZReportStream.GetInstance(
-                            oz.cframework.svc.DM.IReportStream.REPORT_FILE);
+                result = OZReportStream.GetInstance(
+                            IReportStream.REPORT_FILE);
 
-                oz.cframework.svc.DM.OZReportAgent report = new oz.cframework.svc.DM.OZReportAgent(
+                OZReportAgent report = new OZReportAgent(
                         idm, result);
-                report.runAllocateReport();
+                report.Convert();
                 result.InitBatchReportStream(idm);
 
                 oz.cframework.svc.DM.IReportHandler hdl = oz.cframework.svc.DM.OZReportRequestFactory.GetInstance(
-                            oz.cframework.cp.common.CPMessageType.SUB_MSG_INITIALIZE_REPORT_REQUEST,
+                            common.CPMessageType.SUB_MSG_INITIALIZE_REPORT_REQUEST,
                             index, nID);
                 hdl.SetViewerHandle(broker.GetViewerHandle());
 
@@ -706,7 +716,7 @@ namespace oz.cframework.cp.client
             }
             catch (Exception e)
             {
-                throw new oz.cframework.cp.common.exception.OZAPIException(e);
+                throw new common.exception.OZAPIException(e);
             }
             return result;
         }
@@ -714,20 +724,20 @@ namespace oz.cframework.cp.client
         /**
          * Applet전용 메소드 <br>
          */
-        private oz.cframework.svc.DM.IReportStream runMemoryReport(
-            int nID, int index,  oz.cframework.svc.DM.IDataModule idm,
+        private IReportStream runMemoryReport(
+            int nID, int index,  IDataModule idm,
                 String dsrc_hash_key, common.io.CJDataInputStream pIn)
         {
-            oz.cframework.svc.DM.IReportStream result = null;
+            IReportStream result = null;
             Util.SEND_DEBUG("Run Memory Module Report :::");
 
             try
             {
-                result = oz.cframework.svc.DM.OZReportStream.GetInstance(REPORT_STREAM_MEMORY);
+                result = OZReportStream.GetInstance(REPORT_STREAM_MEMORY);
 
-                oz.cframework.svc.DM.OZReportAgent report = new oz.cframework.svc.DM.OZReportAgent(
+                OZReportAgent report = new OZReportAgent(
                         idm, result);
-                report.runAllocateReport();
+                report.Convert();
                 result.InitBatchReportStream(idm);
 
                 oz.cframework.svc.DM.IReportHandler hdl = oz.cframework.svc.DM.OZReportRequestFactory.GetInstance(
@@ -756,7 +766,7 @@ namespace oz.cframework.cp.client
             }
             catch (Exception e)
             {
-                throw new oz.cframework.cp.common.exception.OZAPIException(e);
+                throw new common.exception.OZAPIException(e);
             }
 
             return result;
@@ -765,12 +775,12 @@ namespace oz.cframework.cp.client
         /**
          * Applet전용 메소드 <br>
          */
-        private oz.cframework.svc.DM.IReportStream RunRealTimeReport(
-            int nID, oz.cframework.svc.DM.IDataModule idm,
-            oz.cframework.svc.DM.IReportStream hcdmx_rc, int idx, int thread_index,
+        private IReportStream RunRealTimeReport(
+            int nID, IDataModule idm,
+            IReportStream hcdmx_rc, int idx, int thread_index,
             String dsrc_hash_key, common.io.CJDataInputStream iStream, Object conn)
         {
-            oz.cframework.svc.DM.IReportStream result = hcdmx_rc;
+            IReportStream result = hcdmx_rc;
 
             oz.cframework.svc.DM.IReportHandler hdl = oz.cframework.svc.DM.OZReportRequestFactory.GetInstance(common.CPMessageType.SUB_MSG_REAL_INITIALIZE_REPORT_REQUEST,
                             idx, nID);
@@ -821,10 +831,10 @@ namespace oz.cframework.cp.client
                         "invalid protocol version.");
                 }
                 int i = 0;
-                while (ozcharset.isspace(b[i]))
+                while (ozcharset.isspace((char)b[i]))
                 { 
                     ++i;
-                    if (ozcharset.isspace(b[i]) == false)
+                    if (ozcharset.isspace((char)b[i]) == false)
                     {
                         break;
                     }
@@ -1003,7 +1013,7 @@ namespace oz.cframework.cp.client
                 
                 while (true)
                 {
-                    if (ozcharset.isspace(b[0]))
+                    if (ozcharset.isspace((char)b[0]))
                     {
                         b[0] = b[1];
                         b[1] = b[2];
@@ -1067,7 +1077,7 @@ namespace oz.cframework.cp.client
                             throw new CJIOException(
                                 "invalid protocol version.");
                         }
-                        String shdom = oz.cframework.cp.common.source.OZCharsetBytes.MBStringToString(b, 0, nLen);
+                        String shdom = common.source.OZCharsetBytes.MBStringToString(b, 0, nLen);
                         shdom = common.io.CPC1Decode128InputStream.Decrypt("", shdom, false);
 
                         int nLen2 = iStream.readInt();
@@ -1227,7 +1237,7 @@ namespace oz.cframework.cp.client
                 String charSet = "";
                 symbol = getFXType(ref iStream, ref charSet);
             }
-            catch (oz.cframework.cp.common.exception.OZAPIException e)
+            catch (common.exception.OZAPIException e)
             {
                 throw e;
             }
@@ -1282,8 +1292,8 @@ namespace oz.cframework.cp.client
                                     int idx,
                                     String dsrc_hash_key, string strSDMHostParam, string strBaselineDatetime)
         {
-            List<String> invalidDataset = new List<String>();
-            List<zMaxRow> maxList = new List<zMaxRow>();
+            zQuZ<String> invalidDataset = new zQuZ<String>();
+            zQuZ<zMaxRow> maxList = new zQuZ<zMaxRow>();
             
             return getDataModule(nID, itemName, categoryName, parameters,
                                 doCompress, doForceRefresh, dmType, 
@@ -1310,8 +1320,8 @@ namespace oz.cframework.cp.client
                String categoryName, CJParameterModelList parameters,
                bool doCompress, bool doForceRefresh, int dmType,
                int fetchMode,
-               List<String> invalidDataset,
-               List<zMaxRow> maxList, int cacheDMType,
+               zQuZ<String> invalidDataset,
+               zQuZ<zMaxRow> maxList, int cacheDMType,
                int idx,
                String dsrc_hash_key, string strSDMHostParam)
         {
@@ -1336,8 +1346,8 @@ namespace oz.cframework.cp.client
                         String categoryName, CJParameterModelList parameters,
                         bool doCompress,
                         bool doForceRefresh, int dmType, int fetchMode,
-                        List<String> invalidDataset,
-                        List<zMaxRow> maxList,
+                        zQuZ<String> invalidDataset,
+                        zQuZ<zMaxRow> maxList,
                         int cacheDMType, int idx, String dsrc_hash_key, string strSDMHostParam,
                         string strBaselineDatetime)
         {
@@ -1389,7 +1399,7 @@ namespace oz.cframework.cp.client
                             strURLbuild.Append(OZString.URLEncode(parameters[i].value));
                         }
                         if (OZString.length(strSDMHostParam) > 7)
-                            strURLbuild.Append(oz.cframework.cp.common.utils.OZxString.right(strSDMHostParam, OZString.length(strSDMHostParam) - 7));
+                            strURLbuild.Append(common.utils.OZxString.right(strSDMHostParam, OZString.length(strSDMHostParam) - 7));
                         broker.send2HTTP(strURLbuild.ToString());
                     }
                     else
@@ -1402,9 +1412,9 @@ namespace oz.cframework.cp.client
                 {
                     message = new oz.cframework.cp.message.FrameworkRequestDataModule();
                     setUserInMessage(message);
-                    message.setType(oz.cframework.cp.common.CPMessageType.MODULE_GET_REQUEST);
+                    message.setType(common.CPMessageType.MODULE_GET_REQUEST);
                     message.setItemName(itemName);
-                    message.setItemType(oz.cframework.cp.common.CPMessageType.ODI_CODE_HDM_X);
+                    message.setItemType(common.CPMessageType.ODI_CODE_HDM_X);
                     message.setCategoryName(categoryName);
                     message.setParameters(parameters);
                     message.setCompress(doCompress);
@@ -1441,7 +1451,7 @@ namespace oz.cframework.cp.client
             }
             catch (Exception e)
             {
-                throw new oz.cframework.cp.common.exception.OZAPIException(e);
+                throw new common.exception.OZAPIException(e);
             }
             finally
             {
@@ -1478,8 +1488,8 @@ namespace oz.cframework.cp.client
                         String categoryName, CJParameterModelList parameters,
                         bool doCompress, bool doForceRefresh, int dmType,
                         int fetchMode,
-                        List<String> invalidDataset,
-                        List<zMaxRow> maxList, int cacheDMType,
+                        zQuZ<String> invalidDataset,
+                        zQuZ<zMaxRow> maxList, int cacheDMType,
                         IReportStream hcdmx_rc, int idx, String dsrc_hash_key, string strSDMHostParam)
         {
             return getDataModule(nID, thread_index, itemName, categoryName, parameters, doCompress, doForceRefresh, dmType, fetchMode, invalidDataset, maxList, cacheDMType, hcdmx_rc, idx, dsrc_hash_key, strSDMHostParam, "");
@@ -1504,8 +1514,8 @@ namespace oz.cframework.cp.client
             String categoryName, CJParameterModelList parameters,
             bool doCompress, bool doForceRefresh, int dmType,
             int fetchMode,
-            List<String> invalidDataset,
-            List<zMaxRow> maxList, int cacheDMType,
+            zQuZ<String> invalidDataset,
+            zQuZ<zMaxRow> maxList, int cacheDMType,
             IReportStream hcdmx_rc, int idx, String dsrc_hash_key, string strSDMHostParam, string strBaselineDatetime)
         {
             FrameworkRequestDataModule message = null;
@@ -1552,7 +1562,7 @@ namespace oz.cframework.cp.client
                             strURLbuild.Append(OZString.URLEncode(parameters[i].value));
                         }
                         if (OZString.length(strSDMHostParam) > 7)
-                            strURLbuild.Append(oz.cframework.cp.common.utils.OZxString.right(strSDMHostParam, OZString.length(strSDMHostParam) - 7));
+                            strURLbuild.Append(common.utils.OZxString.right(strSDMHostParam, OZString.length(strSDMHostParam) - 7));
                         broker.send2HTTP(strURLbuild.ToString());
                     }
                     else
@@ -1565,9 +1575,9 @@ namespace oz.cframework.cp.client
                 {
                     message = new oz.cframework.cp.message.FrameworkRequestDataModule();
                     setUserInMessage(message);
-                    message.setType(oz.cframework.cp.common.CPMessageType.MODULE_GET_REQUEST);
+                    message.setType(common.CPMessageType.MODULE_GET_REQUEST);
                     message.setItemName(itemName);
-                    message.setItemType(oz.cframework.cp.common.CPMessageType.ODI_CODE_HDM_X);
+                    message.setItemType(common.CPMessageType.ODI_CODE_HDM_X);
                     message.setCategoryName(categoryName);
                     message.setParameters(parameters);
                     message.setCompress(doCompress);
@@ -1614,7 +1624,7 @@ namespace oz.cframework.cp.client
             catch (Exception e)
             {
                 report_rc.SetBindingStateWithEND();
-                throw new oz.cframework.cp.common.exception.OZAPIException(e);
+                throw new common.exception.OZAPIException(e);
             }
             return report_rc;
         }
@@ -1653,7 +1663,7 @@ namespace oz.cframework.cp.client
                 nErrorCode  = response.getErrorCode();
                 strResponse = response.getResposeMessage();
             }
-            catch (oz.cframework.cp.common.exception.OZAPIException e)
+            catch (common.exception.OZAPIException e)
             {
                 nErrorCode = e.getErrorCode();
 

@@ -14,6 +14,8 @@ using OZRepositoryResponseItem = oz.cframework.cp.message.repositoryex.OZReposit
 using OZRepositoryRequestCategory = oz.cframework.cp.message.repositoryex.OZRepositoryRequestCategory;
 using OZRepositoryResponseCategory = oz.cframework.cp.message.repositoryex.OZRepositoryResponseCategory;
 using OZLogger = zyuZ;
+using URLUtil = zwyZ;
+using oz.cframework.errorcode;
 
 namespace oz.cframework.cp.client
 {
@@ -27,18 +29,18 @@ namespace oz.cframework.cp.client
             : this(ip, port, id, pwd, true)
         {
         }
-        public OZFrameWorkAPI(String ip, int port, String id, String pwd, bool bAutoLogin)            
+        public OZFrameWorkAPI(String ip, int port, String id, String pwd, bool bConnectOnly)            
             : 
-            base(ip, port, id, pwd, bAutoLogin)
+            base(ip, port, id, pwd, bConnectOnly)
         {            
         }
         public OZFrameWorkAPI(String url, String id, String pwd)
             : this(url, id, pwd, true)
         {
         }
-        public OZFrameWorkAPI(String url, String id, String pwd, bool bAutoLogin)
+        public OZFrameWorkAPI(String url, String id, String pwd, bool bConnectOnly)
             :
-            base(url, id, pwd, bAutoLogin)
+            base(url, id, pwd, bConnectOnly)
         {
         }
         public VersionInfo getServerInfo()
@@ -63,10 +65,10 @@ namespace oz.cframework.cp.client
             }
         }
 
-        public CArrayEx<CJDataInputStream> getDirectItems(int nStartIndex, int nOKCount, CArrayEx<string> _itemNames, CIntArrayEx _itemTypes, CArrayEx<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
+        public zQuZ<CJDataInputStream> getDirectItems(int nStartIndex, int nOKCount, zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
         {
             int length = _itemNames.GetCount();
-            CArrayEx<string> itemIDs= new CArrayEx<string>(length);
+            zQuZ<string> itemIDs= new zQuZ<string>(length);
             CLongArrayEx modifiedTimes= new CLongArrayEx(length);
             CBooleanArray compress = new CBooleanArray(length);
             CBooleanArray objStreams = new CBooleanArray(length);
@@ -78,8 +80,8 @@ namespace oz.cframework.cp.client
                 objStreams.set(i, false);
             }
             CIntArrayEx errorCodes= new CIntArrayEx(length);
-            CArrayEx<string> errorMsgs= new CArrayEx<string>(length);
-            CArrayEx<CJDataInputStream> itemStreams = getItemsEx(nStartIndex, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, null,_strBaselineDatetime);
+            zQuZ<string> errorMsgs= new zQuZ<string>(length);
+            zQuZ<CJDataInputStream> itemStreams = getItemsEx(nStartIndex, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, null,_strBaselineDatetime);
             // Only the first nOKCount entries are checked, using the caller's count. A message
             // that is null or empty counts as success.
             for (int i = 0; i < nOKCount; ++i)
@@ -94,9 +96,9 @@ namespace oz.cframework.cp.client
             }
             return itemStreams;
         }
-        CArrayEx<CJDataInputStream> getItemsEx(int nStartIndex, int nOKCount
-			, CArrayEx<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
-			, CIntArrayEx _pErrorCodes, CArrayEx<string> _pErrorMsgs)
+        zQuZ<CJDataInputStream> getItemsEx(int nStartIndex, int nOKCount
+			, zQuZ<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
+			, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs)
         {
             // This uses no cache keys and an empty baseline datetime.
             return getItemsEx(nStartIndex, nOKCount, _pItemIDs, _pModifiedTimes, _pIsCompress, _pIsObjStreams, _pErrorCodes, _pErrorMsgs, null, "");
@@ -104,9 +106,9 @@ namespace oz.cframework.cp.client
 
 
 
-        CArrayEx<CJDataInputStream> getItemsEx(int nStartIndex, int nOKCount
-			, CArrayEx<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
-			, CIntArrayEx _pErrorCodes, CArrayEx<string> _pErrorMsgs, CArrayEx<string> _pLocalCacheKeys, string _strBaselineDatetime)
+        zQuZ<CJDataInputStream> getItemsEx(int nStartIndex, int nOKCount
+			, zQuZ<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
+			, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs, zQuZ<string> _pLocalCacheKeys, string _strBaselineDatetime)
 		{
 			OZRepositoryRequestItem request = new OZRepositoryRequestItem();
 			OZRepositoryResponseItem response = null;
@@ -175,7 +177,7 @@ namespace oz.cframework.cp.client
 		{
 			int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            CArrayEx<string> errorMsg= new CArrayEx<string>(length);
+            zQuZ<string> errorMsg= new zQuZ<string>(length);
 			int nOKCount = 1;
 			// The caller's slot 0 seeds the request, so _rtnModifiedTime must hold at least one
 			// element. The server's time is written back to that same slot.
@@ -183,7 +185,7 @@ namespace oz.cframework.cp.client
 			
 			// The one-element arrays mirror the batch call, with object streams off and
 			// compression as the caller chose.
-			CJDataInputStream itemStream = getItemsEx(0, nOKCount, new CArrayEx<string>(length, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+			CJDataInputStream itemStream = getItemsEx(0, nOKCount, new zQuZ<string>(length, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
 				, modifiedTimes, new CBooleanArray(length, _bDoCompress), new CBooleanArray(length, false), errorCode, errorMsg, null, _strBaselineDatetime).get(0);
 			
             if (errorMsg.get(0) != null && StringUtil.length(errorMsg.get(0)) > 0)
@@ -200,11 +202,11 @@ namespace oz.cframework.cp.client
             String _strLocalCacheKey = makeLocalCacheKey(strCategoryName, _strItemName, false);
 			int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            CArrayEx<string> errorMsg= new CArrayEx<string>(length);
+            zQuZ<string> errorMsg= new zQuZ<string>(length);
 			int nOKCount = 1;
 			CLongArrayEx modifiedTimes= new CLongArrayEx(length, _rtnModifiedTime.get(0));
 
-            CJDataInputStream itemStream = getItemsEx(0, nOKCount, new CArrayEx<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+            CJDataInputStream itemStream = getItemsEx(0, nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
                , modifiedTimes, new CBooleanArray(1, _bDoCompress), new CBooleanArray(1, false), errorCode, errorMsg, null, _strBaselineDatetime).get(0);
 
 			// No error check is made here, so the caller gets whatever stream slot 0 holds even
@@ -213,15 +215,15 @@ namespace oz.cframework.cp.client
 			return itemStream;
 		}
 
-		public CArrayEx<CJDataInputStream> getDirectItems2(CArrayEx<string> _itemNames, CIntArrayEx _itemTypes, CArrayEx<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems)
+		public zQuZ<CJDataInputStream> getDirectItems2(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems)
 		{
             return getDirectItems2(_itemNames, _itemTypes, _categoryNames, _rtnModifiedTimes, _compressItems, "");
         }
-        public CArrayEx<CJDataInputStream> getDirectItems2(CArrayEx<string> _itemNames, CIntArrayEx _itemTypes, CArrayEx<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
+        public zQuZ<CJDataInputStream> getDirectItems2(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
         {
             int tempLength = _itemNames.GetCount();
-            CArrayEx<string> categoryArray = new CArrayEx<string>(tempLength);
-            CArrayEx<string> itemKeyArray = new CArrayEx<string>(tempLength);
+            zQuZ<string> categoryArray = new zQuZ<string>(tempLength);
+            zQuZ<string> itemKeyArray = new zQuZ<string>(tempLength);
             for (int i = 0; i < tempLength; ++i)
             {
                 String strCategoryName = checkCategoryName(_categoryNames.get(i));
@@ -232,7 +234,7 @@ namespace oz.cframework.cp.client
             }
 
             int length = _itemNames.GetCount();
-            CArrayEx<string> itemIDs= new CArrayEx<string>(length);
+            zQuZ<string> itemIDs= new zQuZ<string>(length);
             CLongArrayEx modifiedTimes= new CLongArrayEx(length);
             CBooleanArray compress = new CBooleanArray(length);
             CBooleanArray objStreams = new CBooleanArray(length);
@@ -247,9 +249,9 @@ namespace oz.cframework.cp.client
             }
 
             CIntArrayEx errorCodes= new CIntArrayEx(length);
-            CArrayEx<string> errorMsgs= new CArrayEx<string>(length);
+            zQuZ<string> errorMsgs= new zQuZ<string>(length);
 			int nOKCount = length;
-            CArrayEx<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray,_strBaselineDatetime);
+            zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray,_strBaselineDatetime);
             for (int i=0; i<length; ++i)
 			{
                 // Any non-null message aborts the whole batch here, even an empty one. The
@@ -273,11 +275,11 @@ namespace oz.cframework.cp.client
 		{
 			int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            CArrayEx<string> errorMsg= new CArrayEx<string>(length);
+            zQuZ<string> errorMsg= new zQuZ<string>(length);
 			int nOKCount = 1;
 			CLongArrayEx modifiedTimes= new CLongArrayEx(length, _rtnModifiedTime.get(0));
 
-            CJDataInputStream itemStream = getItemsEx(0, nOKCount, new CArrayEx<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+            CJDataInputStream itemStream = getItemsEx(0, nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
                , modifiedTimes, new CBooleanArray(1, true), new CBooleanArray(1, true), errorCode, errorMsg,null, _strBaselineDatetime).get(0);
 
 			// Errors are neither thrown nor logged here. Slot 0 of the caller's array is
@@ -293,25 +295,25 @@ namespace oz.cframework.cp.client
 			
             int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            CArrayEx<string> errorMsg= new CArrayEx<string>(length);
+            zQuZ<string> errorMsg= new zQuZ<string>(length);
 			int nOKCount = 1;
 			CLongArrayEx modifiedTimes= new CLongArrayEx(length, _rtnModifiedTime.get(0));
             
-			CJDataInputStream itemStream = getItemsEx(0, nOKCount, new CArrayEx<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
-				, modifiedTimes, new CBooleanArray(1, true), new CBooleanArray(1, true), errorCode, errorMsg, new CArrayEx<string>(1,_strLocalCacheKey), _strBaselineDatetime).get(0);
+			CJDataInputStream itemStream = getItemsEx(0, nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+				, modifiedTimes, new CBooleanArray(1, true), new CBooleanArray(1, true), errorCode, errorMsg, new zQuZ<string>(1,_strLocalCacheKey), _strBaselineDatetime).get(0);
 
 			_rtnModifiedTime.set(0, modifiedTimes.get(0));
 			return itemStream;
 		}
 
-		public CArrayEx<CJDataInputStream> getOZDataInfo_streams(CArrayEx<string> _itemNames, CIntArrayEx _itemTypes, CArrayEx<string> _categoryNames, CLongArrayEx _rtnModifiedTimes)
+		public zQuZ<CJDataInputStream> getOZDataInfo_streams(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes)
 		{
             return getOZDataInfo_streams(_itemNames, _itemTypes, _categoryNames, _rtnModifiedTimes, "");
         }
-        public CArrayEx<CJDataInputStream> getOZDataInfo_streams(CArrayEx<string> _itemNames, CIntArrayEx _itemTypes, CArrayEx<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, string _strBaselineDatetime)
+        public zQuZ<CJDataInputStream> getOZDataInfo_streams(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, string _strBaselineDatetime)
 		{
             int length = _itemNames.GetCount();
-            CArrayEx<string> itemIDs= new CArrayEx<string>(length);
+            zQuZ<string> itemIDs= new zQuZ<string>(length);
             CLongArrayEx modifiedTimes= new CLongArrayEx(length);
             CBooleanArray compress = new CBooleanArray(length);
             CBooleanArray objStreams = new CBooleanArray(length);
@@ -325,9 +327,9 @@ namespace oz.cframework.cp.client
                 objStreams.set(i, true);                
             }
             CIntArrayEx errorCodes= new CIntArrayEx(length);
-            CArrayEx<string> errorMsgs= new CArrayEx<string>(length);
+            zQuZ<string> errorMsgs= new zQuZ<string>(length);
 			int nOKCount = length;
-			CArrayEx<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs,null, _strBaselineDatetime);
+			zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs,null, _strBaselineDatetime);
 			for (int i=0; i<length; ++i)
 			{
                 // For data-info batches, failures are only logged. Every slot's modified time is
@@ -343,15 +345,15 @@ namespace oz.cframework.cp.client
 			return itemStreams;
 		}
 
-		public CArrayEx<CJDataInputStream> getOZDataInfo_streams2(CArrayEx<string> _itemNames, CIntArrayEx _itemTypes, CArrayEx<string> _categoryNames, CLongArrayEx _rtnModifiedTimes)
+		public zQuZ<CJDataInputStream> getOZDataInfo_streams2(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes)
 		{
             return getOZDataInfo_streams2(_itemNames, _itemTypes, _categoryNames, _rtnModifiedTimes, "");
         }
-        public CArrayEx<CJDataInputStream> getOZDataInfo_streams2(CArrayEx<string> _itemNames, CIntArrayEx _itemTypes, CArrayEx<string> _categoryNames, CLongArrayEx _rtnModifiedTimes,string _strBaselineDatetime)
+        public zQuZ<CJDataInputStream> getOZDataInfo_streams2(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes,string _strBaselineDatetime)
 		{
             int tempLength = _itemNames.GetCount();
-            CArrayEx<string> categoryArray = new CArrayEx<string>(tempLength);
-            CArrayEx<string> itemKeyArray = new CArrayEx<string>(tempLength);
+            zQuZ<string> categoryArray = new zQuZ<string>(tempLength);
+            zQuZ<string> itemKeyArray = new zQuZ<string>(tempLength);
             for (int i = 0; i < tempLength; ++i)
             {
                 String strCategoryName = checkCategoryName(_categoryNames.get(i));
@@ -362,7 +364,7 @@ namespace oz.cframework.cp.client
             }
 
 			int length = _itemNames.GetCount();
-            CArrayEx<string> itemIDs= new CArrayEx<string>(length);
+            zQuZ<string> itemIDs= new zQuZ<string>(length);
             CLongArrayEx modifiedTimes= new CLongArrayEx(length);
             CBooleanArray compress = new CBooleanArray(length);
             CBooleanArray objStreams = new CBooleanArray(length);
@@ -374,9 +376,9 @@ namespace oz.cframework.cp.client
                 objStreams.set(i, true);                
             }
             CIntArrayEx errorCodes= new CIntArrayEx(length);
-            CArrayEx<string> errorMsgs= new CArrayEx<string>(length);
+            zQuZ<string> errorMsgs= new zQuZ<string>(length);
 			int nOKCount = length;
-            CArrayEx<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray, _strBaselineDatetime);
+            zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray, _strBaselineDatetime);
             for (int i=0; i<length; ++i)
 			{
                 if (errorMsgs.get(i) != null && errorCodes.get(i) != (int)ErrorCode.SUCCESS)
@@ -456,10 +458,10 @@ namespace oz.cframework.cp.client
 		{
             int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            CArrayEx<string> errorMsg= new CArrayEx<string>(length);
+            zQuZ<string> errorMsg= new zQuZ<string>(length);
 
             // The destroy flag is always true for single deletes. A failure is logged, not thrown.
-            deleteItemEx(new CArrayEx<string>(1, _itemID), new CBooleanArray(1, true), "", errorCode, errorMsg);
+            deleteItemEx(new zQuZ<string>(1, _itemID), new CBooleanArray(1, true), "", errorCode, errorMsg);
 
 			if (errorMsg.get(0) != null && errorCode.get(0) != (int)ErrorCode.SUCCESS)
 			{
@@ -489,9 +491,9 @@ namespace oz.cframework.cp.client
 
 			int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            CArrayEx<string> errorMsg= new CArrayEx<string>(length);
+            zQuZ<string> errorMsg= new zQuZ<string>(length);
 			
-			CArrayEx<string> newCategoryID = createCategoryEx(new CArrayEx<string>(1, _strCategoryName), new CArrayEx<string>(1, _parentCategoryID), "", errorCode, errorMsg);
+			zQuZ<string> newCategoryID = createCategoryEx(new zQuZ<string>(1, _strCategoryName), new zQuZ<string>(1, _parentCategoryID), "", errorCode, errorMsg);
 
 			return newCategoryID.get(0);
 		}
@@ -500,9 +502,9 @@ namespace oz.cframework.cp.client
         {
             int length = 1;
             CIntArrayEx errorCode= new CIntArrayEx(length);
-            CArrayEx<string> errorMsg = new CArrayEx<string>(length);
-            String itemID = createItemEx(new CArrayEx<string>(1, _strItemName),new CArrayEx<string>(1, _strItemDescription),new CArrayEx<string>(1, _categoryID),
-                new CBooleanArray(1, true), new CArrayEx<CJDataInputStream>(1, _jdis), _comment, errorCode, errorMsg).get(0);
+            zQuZ<string> errorMsg = new zQuZ<string>(length);
+            String itemID = createItemEx(new zQuZ<string>(1, _strItemName),new zQuZ<string>(1, _strItemDescription),new zQuZ<string>(1, _categoryID),
+                new CBooleanArray(1, true), new zQuZ<CJDataInputStream>(1, _jdis), _comment, errorCode, errorMsg).get(0);
 
 			// The returned ID is handed back even when an error was logged.
 			if (errorMsg.get(0) != null && errorCode.get(0) != (int)ErrorCode.SUCCESS)
@@ -513,8 +515,8 @@ namespace oz.cframework.cp.client
             return itemID;
         }
 
-        CArrayEx<string> createItemEx(CArrayEx<string> _pItemNames, CArrayEx<string> _pDescriptions, CArrayEx<string> _pCategoryIDs,
-			CBooleanArray _pIsCompress, CArrayEx<CJDataInputStream> _pItemStreams, string _strComment, CIntArrayEx _pErrorCodes, CArrayEx<string> _pErrorMsgs) 
+        zQuZ<string> createItemEx(zQuZ<string> _pItemNames, zQuZ<string> _pDescriptions, zQuZ<string> _pCategoryIDs,
+			CBooleanArray _pIsCompress, zQuZ<CJDataInputStream> _pItemStreams, string _strComment, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs) 
 		{
 			OZRepositoryRequestItem request = new OZRepositoryRequestItem();
 			OZRepositoryResponseItem response = null;
@@ -547,8 +549,8 @@ namespace oz.cframework.cp.client
 			}			
 		}
 		
-		CArrayEx<string> createCategoryEx(CArrayEx<string> _pCategoryNames, CArrayEx<string> _pParentCategoryIDs,
-			string _strComment, CIntArrayEx _pErrorCodes, CArrayEx<string> _pErrorMsgs) 
+		zQuZ<string> createCategoryEx(zQuZ<string> _pCategoryNames, zQuZ<string> _pParentCategoryIDs,
+			string _strComment, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs) 
 		{
 			OZRepositoryRequestCategory request = new OZRepositoryRequestCategory();
 			OZRepositoryResponseCategory response = null;
@@ -560,8 +562,8 @@ namespace oz.cframework.cp.client
 				setUserInMessage(request);
 
 				request.setCPType(2);
-				request.setcNames(_pCategoryNames);
-				request.setpcIDs(_pParentCategoryIDs);
+				request.setcNames(new vector<string>(_pCategoryNames));
+				request.setpcIDs(new vector<string>(_pParentCategoryIDs));
 				request.setcComment(_strComment);
 	            
 				broker.sendMessage(request);
@@ -579,7 +581,7 @@ namespace oz.cframework.cp.client
 		}
 
 
-		CBooleanArray deleteItemEx(CArrayEx<string> _pItemIDs, CBooleanArray _pIsDestorys, string _strComment, CIntArrayEx _pErrorCodes, CArrayEx<string> _pErrorMsgs) 
+		CBooleanArray deleteItemEx(zQuZ<string> _pItemIDs, CBooleanArray _pIsDestorys, string _strComment, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs) 
 		{
 			OZRepositoryRequestItem request = new OZRepositoryRequestItem();
 			OZRepositoryResponseItem response = null;
@@ -732,13 +734,13 @@ namespace oz.cframework.cp.client
     /// This is a typed alias, so long arrays can be passed where the signatures require
     /// CLongArrayEx.
     /// </summary>
-    internal class CLongArrayEx : CArrayEx<long>
+    internal class CLongArrayEx : zQuZ<long>
     {
         public CLongArrayEx(){}
         public CLongArrayEx(int initialSize) : base(initialSize) { }
         public CLongArrayEx(int initialSize, long defaultValue) : base(initialSize, defaultValue) { }
         public CLongArrayEx(long[] initialArray) : base(initialArray) { }
-        public CLongArrayEx(CArrayEx<long> source) : base(source) { } 
+        public CLongArrayEx(zQuZ<long> source) : base(source) { } 
         public CLongArrayEx(IEnumerable<long> source) : base(source) { }
     }
 }

@@ -22,8 +22,8 @@ namespace oz.cframework.cp.io
         private int cpYourVersion = OZCPMessageAbstract.OZ30_CP_VERSION_AFTER_CURRENT;
         private string user = "";
         private string password = "";
-        private string sessionID = "";
-        private string userID = "";
+        private int sessionID;
+        private int userID;
         private string clientIP = "";
         private string clientOS = "";
         private string jvmVersion = "";
@@ -68,12 +68,12 @@ namespace oz.cframework.cp.io
             timeZone = s ?? "";
         }
 
-        public string getSessionID()
+        public int getSessionID()
         {
             return sessionID;
         }
 
-        public string getUserID()
+        public int getUserID()
         {
             return userID;
         }
@@ -112,8 +112,8 @@ namespace oz.cframework.cp.io
             os.writeInt(OZCPMessageAbstract.OZ30_CP_VERSION_AFTER_CURRENT);
             os.writeString(user);
             os.writeString(password);
-            os.writeString(sessionID);
-            os.writeString(userID);
+            os.writeInt(sessionID);
+            os.writeInt(userID);
             os.writeString(clientIP);
             os.writeString(clientOS);
             os.writeString(jvmVersion);
@@ -128,8 +128,8 @@ namespace oz.cframework.cp.io
             cpYourVersion = ins.readInt();
             user = ins.readString();
             password = ins.readString();
-            sessionID = ins.readString();
-            userID = ins.readString();
+            sessionID = ins.readInt();
+            userID = ins.readInt();
             clientIP = ins.readString();
             clientOS = ins.readString();
             jvmVersion = ins.readString();

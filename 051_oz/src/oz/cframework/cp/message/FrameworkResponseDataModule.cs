@@ -5,6 +5,8 @@ using java.io;
 using common.io;
 using common.io.Zip;
 using RuntimeUtil = zyuZ;
+using IDataModule = zVgZ;
+using IParameters = ParameterList;
 
 namespace oz.cframework.cp.message
 {

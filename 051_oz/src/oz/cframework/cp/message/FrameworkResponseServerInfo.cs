@@ -4,12 +4,12 @@ namespace oz.cframework.cp.message
 
 	/// <summary>
 	/// Reply to a server-information request: the base fields, the type code, and for the version
-	/// request the server's version text.
+	/// request the server's versions (system, runtime, server, protocol and data-module streaming).
 	/// </summary>
 	internal class FrameworkResponseServerInfo : OZCPResponseAbstract
 	{
 		protected int type;
-		protected string version = "";
+		protected oz.cframework.cp.client.VersionInfo versionInfo = new oz.cframework.cp.client.VersionInfo();
 
 		public FrameworkResponseServerInfo()
 		{
@@ -26,14 +26,20 @@ namespace oz.cframework.cp.message
 			return type;
 		}
 
+		/// <summary>The server's version text.</summary>
 		public string getVersion()
 		{
-			return version;
+			return versionInfo.oZServerVersion;
 		}
 
 		public void setVersion(string s)
 		{
-			version = s;
+			versionInfo.oZServerVersion = s;
+		}
+
+		public oz.cframework.cp.client.VersionInfo getVersionInfo()
+		{
+			return versionInfo;
 		}
 
 		public override void read(CJDataInputStream ins)
@@ -42,7 +48,8 @@ namespace oz.cframework.cp.message
 			setType(ins.readInt());
 			if (type == FrameworkTypeConstant.GET_SERVER_VERSION_INFO)
 			{
-				version = ins.readString();
+				versionInfo = new oz.cframework.cp.client.VersionInfo();
+				versionInfo.read(ins);
 			}
 		}
 
@@ -52,7 +59,7 @@ namespace oz.cframework.cp.message
 			os.writeInt(getType());
 			if (type == FrameworkTypeConstant.GET_SERVER_VERSION_INFO)
 			{
-				os.writeString(version);
+				versionInfo.write(os);
 			}
 		}
 	}

@@ -14,7 +14,7 @@ namespace oz.client.shape.chart {
 
 
 		public zxlZ(int i, zajZ poi, double o, int c, z5lZ p, zYkZ t, int labelPos)
-			: base(i, (object)null, c, p, t, labelPos) {
+			: base(i, (zbjZ)null, c, p, t, labelPos) {
 			xHrbQ = o;
 
 			if (poi != null) {

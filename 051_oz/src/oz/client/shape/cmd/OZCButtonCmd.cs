@@ -4,6 +4,7 @@ using oz.cframework.cp.io;
 
 using oz.client.shape;
 using zString = zyuZ;
+using ZOZButton = ButtonComponent;
 
 namespace oz.client.shape.cmd
 {
@@ -30,7 +31,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
 
-            int protocol = ((ZOZButton)m_pComp).GetProtocol();
+            int protocol = ((ZOZButton)m_pComp).Xe6q();
             switch (protocol)
             {
                 case 1:
@@ -88,14 +89,14 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZButton)m_pComp).setProtocol(7);
             }
-            ((ZOZBase)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
 
         public string GetURL()
         {
             if (m_pComp == null)
                 return "";
-            return ((ZOZButton)m_pComp).GetURL();
+            return ((ZOZButton)m_pComp).Xs3q();
         }
         public void SetURL(string str)
         {
@@ -103,7 +104,7 @@ namespace oz.client.shape.cmd
                 return;
             str = zString.CMD_Check_String(str);
             ((ZOZButton)m_pComp).setURL(str);
-            ((ZOZBase)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
 
         /// <summary>
@@ -149,7 +150,7 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZButton)m_pComp).setBtnType(100);
             }
-            ((ZOZBase)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
 
         public void SetFormPDFScript(string str)
@@ -158,7 +159,7 @@ namespace oz.client.shape.cmd
                 return;
             str = zString.CMD_Check_String(str);
             ((OZCFormBase)m_pComp).setFormPDFScript(str);
-            ((ZOZBase)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
 
         /// <summary>
@@ -170,9 +171,9 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
 
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteAllow(33156224);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33156224);
             string strXML = "";
-            strXML = ((ZOZBase)m_pComp).thisptr.getDocument().m_pFrame.GetInputXML(SaveAllReport, false);
+            strXML = ((z9lZ)m_pComp).xmjbQ.getDocument().m_pFrame.GetInputXML(SaveAllReport, false);
             return strXML;
         }
         public string GetInputJSON(bool SaveAllReport)
@@ -180,9 +181,9 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
 
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteAllow(66560);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(66560);
             string strXML = "";
-            strXML = ((ZOZBase)m_pComp).thisptr.getDocument().m_pFrame.GetInputJSON(SaveAllReport, false);
+            strXML = ((z9lZ)m_pComp).xmjbQ.getDocument().m_pFrame.GetInputJSON(SaveAllReport, false);
             return strXML;
         }
 
@@ -191,7 +192,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return;
 
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteAllow(1024);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(1024);
 
             // Outside form mode the permission check still runs, but the parameter is not set.
             if (oz.cframework.cp.io.Environment.s_beForm == false)
@@ -208,7 +209,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return;
 
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteAllow(33128576);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33128576);
 
             // When not in form mode the call returns after the permission check and nothing is
             // submitted.
@@ -216,12 +217,12 @@ namespace oz.client.shape.cmd
                 return;
 
             ((ZOZButton)m_pComp).SetODIParameters();
-            ((ZOZButton)m_pComp).OnClicked(((ZOZBase)m_pComp).thisptr.GetPreviewer());
+            ((ZOZButton)m_pComp).OnClicked(((z9lZ)m_pComp).xmjbQ.GetPreviewer());
 
             // The event reads the button's state after OnClicked, so changes made in that handler
             // are what gets submitted.
-            ICSubmitEvent evt = new ICSubmitEvent(((ZOZButton)m_pComp), ((ZOZBase)m_pComp).thisptr, ((ZOZButton)m_pComp).GetButtonType(), ((ZOZButton)m_pComp).GetProtocol(), ((ZOZButton)m_pComp).GetURL());
-            ((ZOZBase)m_pComp).thisptr.getDocument().GetReportView().OnICSubmit(evt, 0);
+            ICSubmitEvent evt = new ICSubmitEvent(((ZOZButton)m_pComp), ((ZOZBase)m_pComp).thisptr, ((ZOZButton)m_pComp).GetButtonType(), ((ZOZButton)m_pComp).Xe6q(), ((ZOZButton)m_pComp).Xs3q());
+            ((z9lZ)m_pComp).xmjbQ.getDocument().GetReportView().OnICSubmit(evt, 0);
         }
 
         /// <summary>
@@ -243,13 +244,13 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZButton)m_pComp).setFlatStyle(1);
             }
-            ((ZOZBase)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
         public string GetFlatStyle()
         {
             if (m_pComp == null)
                 return "";
-            int i = ((ZOZButton)m_pComp).GetFlatStyle();
+            int i = ((ZOZButton)m_pComp).Xc6q();
             switch (i)
             {
                 case 0:
@@ -269,7 +270,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
 
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteAllow(0);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
             return "";
         }
         public override bool SetValue(string strV)
@@ -277,7 +278,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return false;
 
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteAllow(0);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
             return false;
         }
     }

@@ -1,6 +1,6 @@
 namespace oz.client.shape.cmd
 {
-    internal partial class OZCChartCmd : OZCCompCmdModule.OZCCompCmd
+    internal partial class OZCChartCmd : OZCCompCmd
     {
       
         /// <summary>
@@ -13,7 +13,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return ;
             
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The script value goes through CMD_Check_String before it is parsed, so _ttof only
             // ever sees the checked text.
             nValue = zyuZ.CMD_Check_String(nValue);
@@ -28,13 +28,13 @@ namespace oz.client.shape.cmd
             // getters return zero. They never throw.
             if (m_pComp == null)
                 return "";
-            return (zyuZ._toStringTrim(getChartProperty().getThickGrid_Y_OriginR()));
+            return (zyuZ._toStringTrim(getChartProperty().XDPq()));
         }
         public void SetYAxisRightOriginLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setThickGrid_Y_OriginR(zyuZ._ttof(nValue));
             this.reMake();
@@ -43,13 +43,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zyuZ._toStringTrim(getChartProperty().getYBaseLineRThick()));
+            return (zyuZ._toStringTrim(getChartProperty().XQQq()));
         }
         public void SetYAxisRightBaseLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setYBaseLineRThick(zyuZ._ttof(nValue));
             this.reMake();
@@ -61,16 +61,16 @@ namespace oz.client.shape.cmd
             // The result is "dash gap" joined by one space, for example "3 2". This is the same
             // shape SetYAxisLeftOriginLine_Dash accepts, so a value read here can be passed
             // straight back.
-            return (zyuZ._toStringTrim(getChartProperty().getYOriginLDash()) + " " + zyuZ._toStringTrim(getChartProperty().getYOriginLGap()));
+            return (zyuZ._toStringTrim(getChartProperty().X3Qq()) + " " + zyuZ._toStringTrim(getChartProperty().X4Qq()));
         }
         public void SetYAxisLeftOriginLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // The value is split on single spaces and must give exactly two parts, dash then gap.
-            System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
+            System.String[] params_Renamed = StringUtil.split(" ", nValue);
             // Any other part count, such as "3", "3 2 1" or an empty string, is silently ignored.
             // No property changes and no redraw happens.
             if (params_Renamed.Length == 2)
@@ -88,17 +88,17 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns dash and gap as one space-joined pair, matching what the setter below
             // parses.
-            return (zyuZ._toStringTrim(getChartProperty().getYBaseLineLDash()) + " " + zyuZ._toStringTrim(getChartProperty().getYBaseLineLGap()));
+            return (zyuZ._toStringTrim(getChartProperty().XKQq()) + " " + zyuZ._toStringTrim(getChartProperty().XLQq()));
         }
         public void SetYAxisLeftBaseLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the base line
             // unchanged.
-            System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
+            System.String[] params_Renamed = StringUtil.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
                 getChartProperty().setYBaseLineLDash(zyuZ._ttof(params_Renamed[0]));
@@ -112,17 +112,17 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns dash and gap as one space-joined pair, matching what the setter below
             // parses.
-            return (zyuZ._toStringTrim(getChartProperty().getYOriginRDash()) + " " + zyuZ._toStringTrim(getChartProperty().getYOriginRGap()));
+            return (zyuZ._toStringTrim(getChartProperty().X6Qq()) + " " + zyuZ._toStringTrim(getChartProperty().X7Qq()));
         }
         public void SetYAxisRightOriginLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the origin line
             // unchanged.
-            System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
+            System.String[] params_Renamed = StringUtil.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
                 getChartProperty().setYOriginRDash(zyuZ._ttof(params_Renamed[0]));
@@ -136,17 +136,17 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns dash and gap as one space-joined pair, matching what the setter below
             // parses.
-            return (zyuZ._toStringTrim(getChartProperty().getYBaseLineRDash()) + " " + zyuZ._toStringTrim(getChartProperty().getYBaseLineRGap()));
+            return (zyuZ._toStringTrim(getChartProperty().XOQq()) + " " + zyuZ._toStringTrim(getChartProperty().XPQq()));
         }
         public void SetYAxisRightBaseLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the base line
             // unchanged.
-            System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
+            System.String[] params_Renamed = StringUtil.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
                 getChartProperty().setYBaseLineRDash(zyuZ._ttof(params_Renamed[0]));
@@ -162,13 +162,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return (getChartProperty().getLegendRect_thick());
+            return (getChartProperty().XEOq());
         }
         public void  SetLegendRect_Thick(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLegendRect_thick(nValue);
             this.reMake();
         }
@@ -176,13 +176,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zyuZ._toStringTrim(getChartProperty().getSeriesLineThick()));
+            return (zyuZ._toStringTrim(getChartProperty().XvPq()));
         }
         public void SetSeriesLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setSeriesLineThick(zyuZ._ttof(nValue));
             this.reMake();
@@ -193,17 +193,17 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns dash and gap as one space-joined pair, matching what the setter below
             // parses.
-            return (zyuZ._toStringTrim(getChartProperty().getSeriesLineDash()) + " " + zyuZ._toStringTrim(getChartProperty().getSeriesLineGap()));
+            return (zyuZ._toStringTrim(getChartProperty().XtPq()) + " " + zyuZ._toStringTrim(getChartProperty().XuPq()));
         }
         public void SetSeriesLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the series line
             // unchanged.
-            System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
+            System.String[] params_Renamed = StringUtil.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
                 getChartProperty().setSeriesLineDash(zyuZ._ttof(params_Renamed[0]));
@@ -215,13 +215,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return (getChartProperty().getLegendRect_round());
+            return (getChartProperty().XzOq());
         }
         public void  SetLegendRect_Round(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLegendRect_round(nValue);
             this.reMake();
         }
@@ -229,13 +229,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return (getChartProperty().getBarThickness());
+            return (getChartProperty().XpNq());
         }
         public void SetBarThickness(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setBarThickness(nValue);
             this.reMake();
         }
@@ -243,13 +243,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return (getChartProperty().getAxisThick());
+            return (getChartProperty().XkNq());
         }
         public void SetAxisThick(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setAxisThick(nValue);
             this.reMake();
         }
@@ -259,16 +259,16 @@ namespace oz.client.shape.cmd
                 return 0.0;
             // Margins are stored in pixels and reported in the report's unit. The setter converts
             // the other way, so a value read here and written back round-trips.
-            return ((OZCompModule.OZCComp) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getLeftMargin());
+            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XsOq());
         }
         public void SetLeftMargin(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The incoming value is in report units. It is converted to pixels first because the
             // chart property stores pixels.
-            nValue = ((OZCompModule.OZCComp) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setLeftMargin(nValue);
             this.reMake();
         }
@@ -276,16 +276,16 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((OZCompModule.OZCComp) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getRightMargin());
+            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XoPq());
         }
         public void SetRightMargin(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing, as with the left
             // margin.
-            nValue = ((OZCompModule.OZCComp) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setRightMargin(nValue);
             this.reMake();
         }
@@ -293,16 +293,16 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((OZCompModule.OZCComp) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getTopMargin());
+            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XKPq());
         }
         public void SetTopMargin(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing, as with the left
             // margin.
-            nValue = ((OZCompModule.OZCComp) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setTopMargin(nValue);
             this.reMake();
         }
@@ -310,16 +310,16 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((OZCompModule.OZCComp) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getBottomMargin());
+            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XzNq());
         }
         public void SetBottomMargin(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing, as with the left
             // margin.
-            nValue = ((OZCompModule.OZCComp) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setBottomMargin(nValue);
             this.reMake();
         }
@@ -328,13 +328,13 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return 0.0;
             // This reads the tooltip thickness value and returns it with no unit conversion.
-            return (getChartProperty().getToolTipThick());
+            return (getChartProperty().XIPq());
         }
         public void SetTooltipRange(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setToolTipThick(nValue);
             this.reMake();
         }
@@ -343,15 +343,15 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return 0.0;
             // Pie gaps are stored in pixels and reported in report units, like the margins.
-            return ((OZCompModule.OZCComp) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getPieVertGap());
+            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XdPq());
         }
         public void SetPieVerticalGap(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing.
-            nValue = ((OZCompModule.OZCComp) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setPieVertGap(nValue);
             this.reMake();
         }
@@ -359,15 +359,15 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((OZCompModule.OZCComp) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getPieHoriGap());
+            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().X8Oq());
         }
         public void SetPieHorizontalGap(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing.
-            nValue = ((OZCompModule.OZCComp) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setPieHoriGap(nValue);
             this.reMake();
         }
@@ -376,15 +376,15 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return 0.0;
             // Inner gaps are stored in pixels and reported in report units.
-            return ((OZCompModule.OZCComp) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getGapL());
+            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getGapL());
         }
         public void SetInnerLeftGap(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing.
-            nValue = ((OZCompModule.OZCComp) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setGapL(nValue);
             this.reMake();
         }
@@ -392,15 +392,15 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((OZCompModule.OZCComp) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getGapR());
+            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getGapR());
         }
         public void SetInnerRightGap(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing.
-            nValue = ((OZCompModule.OZCComp) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setGapR(nValue);
             this.reMake();
         }
@@ -410,13 +410,13 @@ namespace oz.client.shape.cmd
                 return "";
             // The colour is returned as text by RGBToString. The setter parses the same text form
             // with RGBFromString.
-            return (zzhZ.RGBToString(getChartProperty().getBGColorColor()));
+            return (zzhZ.RGBToString(getChartProperty().XuNq()));
         }
         public void SetBackgroundColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setBGColorColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -431,15 +431,15 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
                 // Only the left line colour is read, so this reports a single side even when the
                 // four sides differ.
-                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getLeftLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getLeftLineColor()));
             }
         }
         /// <summary>
@@ -450,25 +450,25 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             // The type test must come before the casts. Any component that is not an OZC6Comp is
             // cast to OZC3Comp.
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
-                ((OZCompModule.OZC6Comp)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
-                ((OZCompModule.OZC6Comp)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
-                ((OZCompModule.OZC6Comp)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((z6lZ)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((z6lZ)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((z6lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((z6lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
-                ((OZCompModule.OZC3Comp)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
-                ((OZCompModule.OZC3Comp)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
-                ((OZCompModule.OZC3Comp)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((z3lZ)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((z3lZ)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((z3lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((z3lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
-            ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
+            ((z9lZ)this.m_pComp).UpdatePage(true);
         }
         /// <summary>
         /// This reads the left side only. Any component that is not an OZC6Comp is cast to
@@ -478,13 +478,13 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
-                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getLeftLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getLeftLineColor()));
             }
         }
         /// <summary>
@@ -495,30 +495,30 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             // Any component that is not an OZC6Comp is cast to OZC3Comp.
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((z6lZ)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((z3lZ)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
             }
-            ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
+            ((z9lZ)this.m_pComp).UpdatePage(true);
         }
         public System.String GetRightBorderColor()
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
-                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getRightLineColor()));
+                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getRightLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getRightLineColor()));
+                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getRightLineColor()));
             }
         }
         /// <summary>
@@ -528,29 +528,29 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((z6lZ)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((z3lZ)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
             }
-            ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
+            ((z9lZ)this.m_pComp).UpdatePage(true);
         }
         public System.String GetTopBorderColor()
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
-                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getTopLineColor()));
+                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getTopLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getTopLineColor()));
+                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getTopLineColor()));
             }
         }
         /// <summary>
@@ -560,29 +560,29 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((z6lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((z3lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
             }
-            ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
+            ((z9lZ)this.m_pComp).UpdatePage(true);
         }
         public System.String GetBottomBorderColor()
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
-                return (zzhZ.RGBToString(((OZCompModule.OZC6Comp)this.m_pComp).getBottomLineColor()));
+                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getBottomLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZCompModule.OZC3Comp)this.m_pComp).getBottomLineColor()));
+                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getBottomLineColor()));
             }
         }
         /// <summary>
@@ -592,17 +592,17 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((OZCompModule.OZCComp)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            if (this.m_pComp is OZCompModule.OZC6Comp)
+            if (this.m_pComp is z6lZ)
             {
-                ((OZCompModule.OZC6Comp)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((z6lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
-                ((OZCompModule.OZC3Comp)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((z3lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
-            ((OZCompModule.OZCComp)this.m_pComp).UpdatePage(true);
+            ((z9lZ)this.m_pComp).UpdatePage(true);
         }
 
         /// <summary>
@@ -612,13 +612,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return (getChartProperty().getBarThick());
+            return (getChartProperty().XoNq());
         }
         public void SetBarThick(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setBarThick(nValue);
             this.reMake();
         }
@@ -626,13 +626,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return (getChartProperty().getPointThick());
+            return (getChartProperty().XfPq());
         }
         public void SetPointThick(double nValue)
         {
             if (m_pComp == null)
                 return;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPointThick(nValue);
             this.reMake();
         }
@@ -640,13 +640,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return (getChartProperty().getLineThick());
+            return (getChartProperty().XmJq());
         }
         public void SetLineThick(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLineThick(nValue);
             this.reMake();
         }
@@ -655,7 +655,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getPeriodZ());
+            return (getChartProperty().X5Oq());
         }
         /// <summary>
         /// The period is stored as an integer exactly as given. Nothing here checks its range.
@@ -664,7 +664,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPeriodZ(nValue);
             this.reMake();
         }
@@ -672,13 +672,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getPeriodSubZ());
+            return (getChartProperty().X2Oq());
         }
         public void SetZAxisSubPeriod(int nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPeriodSubZ(nValue);
             this.reMake();
         }
@@ -689,17 +689,17 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns the two Z main grid values joined by one space, the shape the setter
             // below parses.
-            return (zyuZ._toStringTrim(getChartProperty().getZMainGrid1()) + " " + zyuZ._toStringTrim(getChartProperty().getZMainGrid2()));
+            return (zyuZ._toStringTrim(getChartProperty().XoRq()) + " " + zyuZ._toStringTrim(getChartProperty().XpRq()));
         }
         public void SetZAxisMainGridLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the Z main grid
             // unchanged.
-            System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
+            System.String[] params_Renamed = StringUtil.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
                 getChartProperty().setZMainGrid1(zyuZ._ttof(params_Renamed[0]));
@@ -714,17 +714,17 @@ namespace oz.client.shape.cmd
                 return "";
             // This returns the two Z sub grid values joined by one space, the shape the setter
             // below parses.
-            return (zyuZ._toStringTrim(getChartProperty().getZSubGrid1()) + " " + zyuZ._toStringTrim(getChartProperty().getZSubGrid2()));
+            return (zyuZ._toStringTrim(getChartProperty().XtRq()) + " " + zyuZ._toStringTrim(getChartProperty().XuRq()));
         }
         public void SetZAxisSubGridLine_Dash(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the Z sub grid
             // unchanged.
-            System.String[] params_Renamed = OZCBaseModule.OZBaseString.split(" ", nValue);
+            System.String[] params_Renamed = StringUtil.split(" ", nValue);
             if (params_Renamed.Length == 2)
             {
                 getChartProperty().setZSubGrid1(zyuZ._ttof(params_Renamed[0]));
@@ -737,13 +737,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zyuZ._toStringTrim(getChartProperty().getThickGrid_Z_Main()));
+            return (zyuZ._toStringTrim(getChartProperty().XFPq()));
         }
         public void SetZAxisMainGridLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setThickGrid_Z_Main(zyuZ._ttof(nValue));
             this.reMake();
@@ -752,13 +752,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zyuZ._toStringTrim(getChartProperty().getThickGrid_Z_Sub()));
+            return (zyuZ._toStringTrim(getChartProperty().XGPq()));
         }
         public void SetZAxisSubGridLine_Thick(System.String nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setThickGrid_Z_Sub(zyuZ._ttof(nValue));
             this.reMake();
@@ -769,7 +769,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getPieStartAngle());
+            return (getChartProperty().XbPq());
         }
         /// <summary>
         /// The angle is an integer stored as given. Nothing here checks its range.
@@ -778,7 +778,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieStartAngle(nValue);
             this.reMake();
         }
@@ -787,13 +787,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getGaugeStartAngle());
+            return (getChartProperty().XiOq());
         }
         public void SetGaugeStartAngle(int nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGaugeStartAngle(nValue);
             this.reMake();
         }
@@ -803,7 +803,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getPieArcAngle());
+            return (getChartProperty().X7Oq());
         }
         /// <summary>
         /// The arc angle is an integer stored as given. Nothing here checks its range.
@@ -812,7 +812,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieArcAngle(nValue);
             this.reMake();
         }
@@ -820,13 +820,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getGaugeArcAngle());
+            return (getChartProperty().XaOq());
         }
         public void SetGaugeLengthAngle(int nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGaugeArcAngle(nValue);
             this.reMake();
         }
@@ -836,7 +836,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getPieThick());
+            return (getChartProperty().XcPq());
         }
         /// <summary>
         /// The percent value is stored as given. Nothing here limits it to 0 to 100.
@@ -845,7 +845,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieThick(nValue);
             this.reMake();
         }
@@ -853,13 +853,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getGaugeThick());
+            return (getChartProperty().XjOq());
         }
         public void SetGaugeAxisThickPercent(int nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGaugeThick(nValue);
             this.reMake();
         }
@@ -868,13 +868,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return getChartProperty().getGaugePinThick();
+            return getChartProperty().XhOq();
         }
         public void SetGaugeBarThick(int nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGaugePinThick(nValue);
             this.reMake();
         }
@@ -884,7 +884,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getGradientColorDepth());
+            return (getChartProperty().XkOq());
         }
         /// <summary>
         /// The depth is stored as given. Nothing here checks its range.
@@ -893,7 +893,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGradientColorDepth(nValue);
             this.reMake();
         }
@@ -901,13 +901,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getOutLineColorDepth());
+            return (getChartProperty().XYOq());
         }
         public void SetOutLineColorDepth(int nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setOutLineColorDepth(nValue);
             this.reMake();
         }
@@ -915,13 +915,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return getChartProperty().getPieXYRatioPercent();
+            return getChartProperty().XePq();
         }
         public void SetPieXYRatioPercent(int nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieXYRatioPercent(nValue);
             this.reMake();
         }
@@ -929,13 +929,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return (getChartProperty().getPieSplitPercent());
+            return (getChartProperty().XaPq());
         }
         public void SetPieSplitPercent(int nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieSplitPercent(nValue);
             this.reMake();
         }
@@ -945,7 +945,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().getXAxisColor()));
+            return (zzhZ.RGBToString(getChartProperty().X6Pq()));
         }
         /// <summary>
         /// The text is checked by CMD_Check_String and then parsed by RGBFromString. The result is
@@ -955,7 +955,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setXAxisColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -966,13 +966,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().getSeriesLineColor()));
+            return (zzhZ.RGBToString(getChartProperty().XsPq()));
         }
         public void SetSeriesLineColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setSeriesLineColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -981,13 +981,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().getXMainTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().XoQq()));
         }
         public void SetXAxisMainTickColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setXMainTickColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -996,13 +996,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().getXSubTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().XwQq()));
         }
         public void SetXAxisSubTickColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setXSubTickColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1012,13 +1012,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().getYAxisColor()));
+            return (zzhZ.RGBToString(getChartProperty().XBQq()));
         }
         public void SetYAxisColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setYAxisColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1028,13 +1028,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().getYMainTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().XZQq()));
         }
         public void SetYAxisMainTickColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setYMainTickColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1043,13 +1043,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().getYSubTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().XhRq()));
         }
         public void SetYAxisSubTickColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setYSubTickColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1059,13 +1059,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().getYOriginLTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().X5Qq()));
         }
         public void SetYAxisLeftOriginLineColor(System.String str)
         {
             if (m_pComp == null)
                 return ;
-            ((OZCompModule.OZCComp) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setYOriginLTickColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1074,7 +1074,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().getYBaseLineLTickColor()));
+            return (zzhZ.RGBToString(getChartProperty().XJQq()));
         }
     }
 }

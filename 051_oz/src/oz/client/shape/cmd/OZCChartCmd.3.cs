@@ -29,11 +29,11 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// The deny check above runs before any setting is changed. If it throws, the chart is
 			// neither changed nor redrawn.
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setYBaseLineLColor(OZColor.RGBFromString(str));
+			getChartProperty().setYBaseLineLColor(zzhZ.RGBFromString(str));
 			// Every setter ends with reMake so the chart is redrawn with the new setting.
 			reMake();            
 		}
@@ -50,7 +50,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return OZColor.RGBToString(getChartProperty().getYOriginRTickColor());
+			return zzhZ.RGBToString(getChartProperty().X8Qq());
 		}
 
 		//----------------------------------------	
@@ -65,9 +65,9 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setYOriginRTickColor(OZColor.RGBFromString(str));
+			getChartProperty().setYOriginRTickColor(zzhZ.RGBFromString(str));
 			reMake();
 		}
 
@@ -83,7 +83,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-            return OZColor.RGBToString(getChartProperty().getYBaseLineRColor());
+            return zzhZ.RGBToString(getChartProperty().XNQq());
 		}
 
 		//----------------------------------------	
@@ -98,9 +98,9 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setYBaseLineRColor(OZColor.RGBFromString(str));
+			getChartProperty().setYBaseLineRColor(zzhZ.RGBFromString(str));
 			reMake();
 		}
 
@@ -116,7 +116,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return OZColor.RGBToString(getChartProperty().getZMainTickColor());
+			return zzhZ.RGBToString(getChartProperty().XqRq());
 		}
 
 		//----------------------------------------	
@@ -131,9 +131,9 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setZMainTickColor(OZColor.RGBFromString(str));
+			getChartProperty().setZMainTickColor(zzhZ.RGBFromString(str));
 			reMake();
 		}
 
@@ -149,7 +149,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return OZColor.RGBToString(getChartProperty().getZSubTickColor());
+			return zzhZ.RGBToString(getChartProperty().XvRq());
 		}
 
 		//----------------------------------------	
@@ -164,9 +164,9 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setZSubTickColor(OZColor.RGBFromString(str));
+			getChartProperty().setZSubTickColor(zzhZ.RGBFromString(str));
 			reMake();
 		}
 
@@ -184,7 +184,7 @@ namespace oz.client.shape.cmd
 
             // The stored list holds numeric style codes as strings. The codes are turned back into
             // the names that SetChartCustomStyles accepts.
-            OZVector<string> list = getChartProperty().getCustomStyles();
+            zQuZ<string> list = getChartProperty().XUNq();
 
 			int count = list.GetCount();
 
@@ -276,14 +276,14 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strStyles = str;
 
             // The input is a comma-separated list of style names. For example, "Line, Bar_3D" is
             // stored as 0 and 71 joined by the separator literal.
-            string[] strArray = OZStringUtil.split(",", strStyles);
+            string[] strArray = StringUtil.split(",", strStyles);
 
 			int count = strArray.Length;
 
@@ -377,7 +377,7 @@ namespace oz.client.shape.cmd
 
 			// Tick types are stored as 1 to 4. Any other stored value reads back as an empty
 			// string.
-			int tick = getChartProperty().getXMainTickType();
+			int tick = getChartProperty().XqQq();
 
 			switch (tick)
 			{
@@ -409,7 +409,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -446,7 +446,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			int tick = getChartProperty().getXSubTickType();
+			int tick = getChartProperty().XyQq();
 
 			switch (tick)
 			{
@@ -478,7 +478,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -512,7 +512,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			double val = getChartProperty().getGapInnerBar();
+			double val = getChartProperty().X8Nq();
 
 			// This value is the marker that SetBarSeriesGap stores for an empty input. The marker
 			// is reported back as an empty string rather than as a number.
@@ -534,7 +534,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -562,7 +562,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			int tick = getChartProperty().getYMainTickType();
+			int tick = getChartProperty().X2Qq();
 
 			switch (tick)
 			{
@@ -594,7 +594,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -629,7 +629,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			int tick = getChartProperty().getYSubTickType();
+			int tick = getChartProperty().XjRq();
 
 			switch (tick)
 			{
@@ -661,7 +661,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -695,7 +695,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			double val = getChartProperty().getYGap_L();
+			double val = getChartProperty().XSQq();
 
 			// The value gap uses the positive marker. Empty input stores it, and reading it back
 			// gives an empty string.
@@ -717,7 +717,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 
@@ -745,7 +745,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			double val = getChartProperty().getYGap_R();
+			double val = getChartProperty().XTQq();
 
 			if (val == 3.65441351e+08)
 				return "";
@@ -765,7 +765,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 
@@ -794,7 +794,7 @@ namespace oz.client.shape.cmd
 
 			// The right minimum uses the positive marker, while the maxima use the negative
 			// marker. Each getter must compare with the same sign its setter writes.
-			double val = getChartProperty().getYAxisMin2();
+			double val = getChartProperty().XIQq();
 
 			if (val == 3.65441351e+08)
 				return "";
@@ -814,7 +814,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			string strVal = OZUtil.CMD_Check_String(str);
 
 			string strVal2 = strVal;
@@ -843,7 +843,7 @@ namespace oz.client.shape.cmd
 				return "";
 
 			// The maxima use the negative marker for the unset case.
-			double val = getChartProperty().getYAxisMax();
+			double val = getChartProperty().XFQq();
 
 			if (val == -3.65441351e+08)
 				return "";
@@ -863,7 +863,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -891,7 +891,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			double val = getChartProperty().getYAxisMax2();
+			double val = getChartProperty().XGQq();
 
 			if (val == -3.65441351e+08)
 				return "";
@@ -911,7 +911,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -939,7 +939,7 @@ namespace oz.client.shape.cmd
 
 			// The origin uses the two markers as keywords. The positive marker reads back as "MIN"
 			// and the negative one as "MAX".
-			double origin = getChartProperty().getOrigin_L();
+			double origin = getChartProperty().XVOq();
 			if (origin == 3.65441351e+08)
 				return "MIN";
 
@@ -961,7 +961,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -992,7 +992,7 @@ namespace oz.client.shape.cmd
 				return "";
 
 			// This uses the same MIN/MAX marker encoding as the origin.
-			double baseLine = getChartProperty().getBaseLine_L();
+			double baseLine = getChartProperty().XqNq();
 			string rval = "";
 			if (baseLine == 3.65441351e+08)
 				rval = "MIN";
@@ -1017,7 +1017,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -1048,7 +1048,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			double origin = getChartProperty().getOrigin_R();
+			double origin = getChartProperty().XWOq();
 			string rval = "";
 			if (origin == 3.65441351e+08)
 				rval = "MIN";
@@ -1073,7 +1073,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			string strVal = str;
 			// This is the same exact-match MIN/MAX encoding as the left origin.
@@ -1101,7 +1101,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			double baseLine = getChartProperty().getBaseLine_R();
+			double baseLine = getChartProperty().XrNq();
 			string rval = "";
 			if (baseLine == 3.65441351e+08)
 				rval = "MIN";
@@ -1126,7 +1126,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -1156,7 +1156,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			int tick = getChartProperty().getZMainTickType();
+			int tick = getChartProperty().XsRq();
 
 			switch (tick)
 			{
@@ -1188,7 +1188,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -1225,7 +1225,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			int tick = getChartProperty().getZSubTickType();
+			int tick = getChartProperty().XxRq();
 
 			switch (tick)
 			{
@@ -1257,7 +1257,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -1308,15 +1308,15 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The title is stored in the chart property.
 			getChartProperty().setTitle(str);
 
 			// A 3D chart also takes the title through its painter model, so both are updated
 			// before the redraw.
-			if (m_pComp is OZCChart3D)
-				((OZCChart3D)m_pComp).GetPainter().getModel().setTitle(str);
+			if (m_pComp is z6lZ)
+				((z6lZ)m_pComp).XbYq().getModel().setTitle(str);
 
 			reMake();
 		}
@@ -1333,7 +1333,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return getChartProperty().getBottomTitle();
+			return getChartProperty().XANq();
 		}
 
 		//----------------------------------------	
@@ -1348,13 +1348,13 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D painter model is updated as well, as in SetTopTitle.
 			getChartProperty().setBottomTitle(str);
 
-			if (m_pComp is OZCChart3D)
-				((OZCChart3D)m_pComp).GetPainter().getModel().setBottomTitle(str);
+			if (m_pComp is z6lZ)
+				((z6lZ)m_pComp).XbYq().getModel().setBottomTitle(str);
 
 			reMake();
 		}
@@ -1371,7 +1371,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return getChartProperty().getXItemTitle();
+			return getChartProperty().XkQq();
 		}
 
 		//----------------------------------------	
@@ -1386,13 +1386,13 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setXTitle.
 			getChartProperty().setXItemTitle(str);
 
-			if (m_pComp is OZCChart3D)
-				((OZCChart3D)m_pComp).GetPainter().getModel().setXTitle(str);
+			if (m_pComp is z6lZ)
+				((z6lZ)m_pComp).XbYq().getModel().setXTitle(str);
 
 			reMake();
 		}
@@ -1409,7 +1409,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return getChartProperty().getXItemTitle2();
+			return getChartProperty().XlQq();
 		}
 
 		//----------------------------------------	
@@ -1424,13 +1424,13 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setXTitle2.
 			getChartProperty().setXItemTitle2(str);
 
-			if (m_pComp is OZCChart3D)
-				((OZCChart3D)m_pComp).GetPainter().getModel().setXTitle2(str);
+			if (m_pComp is z6lZ)
+				((z6lZ)m_pComp).XbYq().getModel().setXTitle2(str);
 
 			reMake();
 		}
@@ -1447,7 +1447,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return getChartProperty().getYSeriesTitle();
+			return getChartProperty().XbRq();
 		}
 
 		//----------------------------------------	
@@ -1462,13 +1462,13 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setYTitle_L.
 			getChartProperty().setYSeriesTitle(str);
 
-			if (m_pComp is OZCChart3D)
-				((OZCChart3D)m_pComp).GetPainter().getModel().setYTitle_L(str);
+			if (m_pComp is z6lZ)
+				((z6lZ)m_pComp).XbYq().getModel().setYTitle_L(str);
 
 			reMake();
 		}
@@ -1485,7 +1485,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return getChartProperty().getYSeriesTitle2();
+			return getChartProperty().XcRq();
 		}
 
 		//----------------------------------------	
@@ -1500,13 +1500,13 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setYTitle_R.
 			getChartProperty().setYSeriesTitle2(str);
 
-			if (m_pComp is OZCChart3D)
-				((OZCChart3D)m_pComp).GetPainter().getModel().setYTitle_R(str);
+			if (m_pComp is z6lZ)
+				((z6lZ)m_pComp).XbYq().getModel().setYTitle_R(str);
 
 			reMake();
 		}
@@ -1523,7 +1523,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return getChartProperty().getYSeriesTitle3();
+			return getChartProperty().XdRq();
 		}
 
 		//----------------------------------------	
@@ -1538,13 +1538,13 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setYTitle_L2.
 			getChartProperty().setYSeriesTitle3(str);
 
-			if (m_pComp is OZCChart3D)
-				((OZCChart3D)m_pComp).GetPainter().getModel().setYTitle_L2(str);
+			if (m_pComp is z6lZ)
+				((z6lZ)m_pComp).XbYq().getModel().setYTitle_L2(str);
 
 			reMake();
 		}
@@ -1561,7 +1561,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return getChartProperty().getYSeriesTitle4();
+			return getChartProperty().XeRq();
 		}
 
 		//----------------------------------------	
@@ -1576,13 +1576,13 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setYTitle_R2.
 			getChartProperty().setYSeriesTitle4(str);
 
-			if (m_pComp is OZCChart3D)
-				((OZCChart3D)m_pComp).GetPainter().getModel().setYTitle_R2(str);
+			if (m_pComp is z6lZ)
+				((z6lZ)m_pComp).XbYq().getModel().setYTitle_R2(str);
 
 			reMake();
 		}
@@ -1599,7 +1599,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return OZColor.RGBToString(getChartProperty().getLegendRect_FrameColor());
+			return zzhZ.RGBToString(getChartProperty().XyOq());
 
 		}
 
@@ -1615,9 +1615,9 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setLegendRect_FrameColor(OZColor.RGBFromString(str));
+			getChartProperty().setLegendRect_FrameColor(zzhZ.RGBFromString(str));
 			reMake();
 		}
 
@@ -1633,7 +1633,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return OZColor.RGBToString(getChartProperty().getLegendRect_BGColor());
+			return zzhZ.RGBToString(getChartProperty().XwOq());
 		}
 
 		//----------------------------------------	
@@ -1648,9 +1648,9 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setLegendRect_BGColor(OZColor.RGBFromString(str));
+			getChartProperty().setLegendRect_BGColor(zzhZ.RGBFromString(str));
 			reMake();
 		}
 
@@ -1666,7 +1666,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return OZColor.RGBToString(getChartProperty().getBGColorColor());
+			return zzhZ.RGBToString(getChartProperty().XuNq());
 		}
 
 		//----------------------------------------	
@@ -1681,9 +1681,9 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setBGColorColor(OZColor.RGBFromString(str));
+			getChartProperty().setBGColorColor(zzhZ.RGBFromString(str));
 			reMake();
 		}
 
@@ -1701,7 +1701,7 @@ namespace oz.client.shape.cmd
 
 			// Legend positions are stored as 1 to 4, meaning Left, Top, Right and Bottom. Other
 			// values read back as an empty string.
-			int pos = getChartProperty().getLegendPos();
+			int pos = getChartProperty().XvOq();
 
 			switch (pos)
 			{
@@ -1733,7 +1733,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strPos = str;
@@ -1772,7 +1772,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return getChartProperty().getLegendTitle();
+			return getChartProperty().XGOq();
 		}
 
 		//----------------------------------------	
@@ -1787,13 +1787,13 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// A 3D chart also receives the legend title through its painter model.
 			getChartProperty().setLegendTitle(str);
 
-			if (m_pComp is OZCChart3D)
-				((OZCChart3D)m_pComp).GetPainter().getModel().setLegendTitle(str);
+			if (m_pComp is z6lZ)
+				((z6lZ)m_pComp).XbYq().getModel().setLegendTitle(str);
 
 			reMake();
 		}
@@ -1812,7 +1812,7 @@ namespace oz.client.shape.cmd
 
 			// Label positions are stored as 0 to 10, and 0 is "Default". Other values read back as
 			// an empty string.
-			int pos = getChartProperty().getDataStringPos();
+			int pos = getChartProperty().X2Nq();
 
 			switch (pos)
 			{
@@ -1865,7 +1865,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strPos = str;
@@ -1925,7 +1925,7 @@ namespace oz.client.shape.cmd
 				return "";
 
 			// Only 1 and 2 have names. Any other stored value reads back as an empty string.
-			int barType = getChartProperty().getCustomBarType();
+			int barType = getChartProperty().XPNq();
 
 			switch (barType)
 			{
@@ -1951,7 +1951,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strBarType = str;
@@ -2011,7 +2011,7 @@ namespace oz.client.shape.cmd
 				return "";
 
             // The colour table is returned in the string form kept by the chart property.
-            return getChartProperty().getColorTableString();
+            return getChartProperty().XJNq();
 		}
 
 		//----------------------------------------	
@@ -2026,7 +2026,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((OZCChart)m_pComp).m_pReportTemplate.ThrowJSEventExcuteDeny(832);
+			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strColors = str;

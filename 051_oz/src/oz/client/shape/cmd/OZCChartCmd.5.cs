@@ -30,7 +30,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ColorUtil.RGBToString(getChartProperty().getXBaseLineColor());
+			return ColorUtil.RGBToString(getChartProperty().XcQq());
 		}
 
 		/// <summary>
@@ -61,7 +61,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return CmdUtil._toStringTrim(getChartProperty().getThickGrid_X_Origin());
+			return CmdUtil._toStringTrim(getChartProperty().XzPq());
 		}
 
 		/// <summary>
@@ -92,7 +92,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return CmdUtil._toStringTrim(getChartProperty().getXBaseLineThick());
+			return CmdUtil._toStringTrim(getChartProperty().XfQq());
 		}
 
 		/// <summary>
@@ -122,8 +122,8 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			return
-				CmdUtil._toStringTrim(getChartProperty().getXOriginDash()) + " " +
-				CmdUtil._toStringTrim(getChartProperty().getXOriginGap());
+				CmdUtil._toStringTrim(getChartProperty().XrQq()) + " " +
+				CmdUtil._toStringTrim(getChartProperty().XsQq());
 		}
 
 		/// <summary>
@@ -158,7 +158,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return CmdUtil._toStringTrim(getChartProperty().getXBaseLineDash()) + " " + CmdUtil._toStringTrim(getChartProperty().getXBaseLineGap());
+			return CmdUtil._toStringTrim(getChartProperty().XdQq()) + " " + CmdUtil._toStringTrim(getChartProperty().XeQq());
 		}
 
 		/// <summary>
@@ -193,7 +193,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isAutoXAxisMax();
+			return getChartProperty().XbNq();
 		}
 
 		/// <summary>
@@ -221,7 +221,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isAutoXAxisMin();
+			return getChartProperty().XcNq();
 		}
 
 		/// <summary>
@@ -249,7 +249,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isAutoXAxisTickNum();
+			return getChartProperty().XdNq();
 		}
 
 		/// <summary>
@@ -492,7 +492,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return getChartProperty().getLinkScript();
+			return getChartProperty().XIOq();
 		}
 
 		/// <summary>
@@ -522,7 +522,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string value_Renamed = "";
-			int i = getChartProperty().getYCrossBetweenX();
+			int i = getChartProperty().XRQq();
 			// Stored values other than 0–2 return an empty string.
 			switch (i)
 			{
@@ -589,7 +589,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isXAxisReverse();
+			return getChartProperty().XMSq();
 		}
 
 		/// <summary>
@@ -617,7 +617,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isYAxisLeftReverse();
+			return getChartProperty().XUSq();
 		}
 
 		/// <summary>
@@ -645,7 +645,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isYAxisRightReverse();
+			return getChartProperty().XVSq();
 		}
 
 		/// <summary>
@@ -675,7 +675,7 @@ namespace oz.client.shape.cmd
 			}
 			// Only the left axis is read, although SetYReverse writes both sides, so this can
 			// disagree with IsYAxisRightReverse after the axes are set separately.
-			return getChartProperty().isYAxisLeftReverse();
+			return getChartProperty().XUSq();
 		}
 
 		/// <summary>
@@ -1304,7 +1304,7 @@ namespace oz.client.shape.cmd
 			}
 			// This table must stay the exact inverse of the one in SetGradientType. Any stored
 			// value not listed returns an empty string.
-			int i = getChartProperty().getGradientType();
+			int i = getChartProperty().XtMq();
 			switch (i)
 			{
 					
@@ -1371,7 +1371,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getMaxSeriesNum();
+			return getChartProperty().XOOq();
 		}
 
 		/// <summary>
@@ -1397,7 +1397,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getMaxTickNum();
+			return getChartProperty().XNOq();
 		}
 
 		/// <summary>
@@ -1410,8 +1410,6 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			// The setter writes setMaxRowsNum while the getter reads getMaxTickNum, so a value set
-			// here is not what GetXAxisMaxTickNum returns unless the property links the two.
 			getChartProperty().setMaxRowsNum(i);
 			reMake();
 		}

@@ -3,6 +3,7 @@ using oz.util;
 using oz.client.util;
 using vc = zyuZ;
 using cc = zzhZ;
+using OZCChartProperty = z5lZ;
 
 namespace oz.client.shape.cmd {
     internal partial class OZCChartCmd : OZCCompCmd {
@@ -14,16 +15,16 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetGradientStartPosition(string str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The event check comes before the input is read, so a denied call throws before any
             // setting changes.
             str = vc.CMD_Check_String(str);
             if (m_pComp != null) {
                 int from = 0;
-                if (m_pComp is OZCChart) {
-                    from = ((OZCChart)m_pComp).getGradientType();
+                if (m_pComp is z6lZ) {
+                    from = ((z6lZ)m_pComp).XtMq();
                 } else {
-                    from = ((OZCLegend)m_pComp).getGradientType();
+                    from = ((z3lZ)m_pComp).XtMq();
                 }
                 // Any current code outside the listed cases leaves the base at 0, so the new code
                 // is just the offsets for the chosen style.
@@ -75,49 +76,49 @@ namespace oz.client.shape.cmd {
                 }
 
                 // m_pComp must be an OZCChart or an OZCLegend. Anything else fails on the cast.
-                if (m_pComp is OZCChart) {
-                    ((OZCChart)m_pComp).setGradientType(gradientType);
+                if (m_pComp is z6lZ) {
+                    ((z6lZ)m_pComp).setGradientType(gradientType);
                 } else {
-                    ((OZCLegend)m_pComp).setGradientType(gradientType);
+                    ((z3lZ)m_pComp).setGradientType(gradientType);
                 }
-                ((OZCComp)m_pComp).UpdatePage(true);
+                ((z9lZ)m_pComp).UpdatePage(true);
             }
         }
 
         public bool IsMovable() {
             if (m_pComp == null) return false;
-            return ((OZCComp)m_pComp).isMovable();
+            return ((z9lZ)m_pComp).isMovable();
         }
         
         public void SetMovable(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
-            ((OZCComp)m_pComp).setMovable(b);
-            ((OZCComp)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).setMovable(b);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
         
         public bool IsEditable() {
             if (m_pComp == null) return false;
-            return ((OZCComp)m_pComp).isEditable();
+            return ((z9lZ)m_pComp).isEditable();
         }
         
         public void SetEditable(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
-            ((OZCComp)m_pComp).setEditable(b);
-            ((OZCComp)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).setEditable(b);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
         
         public bool IsChangeable() {
             if (m_pComp == null) return false;
-            return ((OZCComp)m_pComp).isChangeable();
+            return ((z9lZ)m_pComp).isChangeable();
         }
         
         public void SetChangeable(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
-            ((OZCComp)m_pComp).setChangeable(b);
-            ((OZCComp)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).setChangeable(b);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
         
         /// <summary>
@@ -126,7 +127,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public bool IsVisible() {
             if (m_pComp == null) return false;
-            return !((OZCComp)m_pComp).isPrintOnly();
+            return !((z9lZ)m_pComp).isPrintOnly();
         }
 
         /// <summary>
@@ -135,9 +136,9 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetVisible(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
-            ((OZCComp)m_pComp).setPrintOnly(!b);
-            ((OZCComp)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).setPrintOnly(!b);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
 
         /// <summary>
@@ -145,14 +146,14 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public bool IsPrintable() {
             if (m_pComp == null) return false;
-            return !((OZCComp)m_pComp).isNoPrint();
+            return !((z9lZ)m_pComp).isNoPrint();
         }
         
         public void SetPrintable(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
-            ((OZCComp)m_pComp).setNoPrint(!b);
-            ((OZCComp)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).setNoPrint(!b);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
         
         /// <summary>
@@ -160,7 +161,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public double GetChartVerticalGap() {
             if (m_pComp == null) return 0;
-            return ((OZCComp)m_pComp).m_pReport.ConvertPixelToUnit(getChartProperty().getChartVertGap());
+            return ((z9lZ)m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XGNq());
         }
         
         /// <summary>
@@ -170,14 +171,14 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetChartVerticalGap(double f) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteAllow(26);
-            f = ((OZCComp)m_pComp).m_pReport.ConvertUnitToPixel(f);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            f = ((z9lZ)m_pComp).getReport().ConvertUnitToPixel(f);
             getChartProperty().setChartVertGap(f);
         }
 
         public double GetChartHorizontalGap() {
             if (m_pComp == null) return 0;
-            return ((OZCComp)m_pComp).m_pReport.ConvertPixelToUnit(getChartProperty().getChartHoriGap());
+            return ((z9lZ)m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XDNq());
         }
         
         /// <summary>
@@ -186,8 +187,8 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetChartHorizontalGap(double f) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteAllow(26);
-            f = ((OZCComp)m_pComp).m_pReport.ConvertUnitToPixel(f);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            f = ((z9lZ)m_pComp).getReport().ConvertUnitToPixel(f);
             getChartProperty().setChartHoriGap(f);
         }
 
@@ -198,10 +199,10 @@ namespace oz.client.shape.cmd {
         /// </summary>
         private OZCChartProperty getChartProperty() {
             if (m_pComp == null) return null;
-            if (m_pComp is OZCChart) {
-                return ((OZCChart)m_pComp).getChartView().GetChartProperty();
+            if (m_pComp is z6lZ) {
+                return ((z6lZ)m_pComp).XbYq().GetChartProperty();
             } else {
-                return ((OZCLegend)m_pComp).m_property;
+                return ((z3lZ)m_pComp).xlmbQ;
             }
         }
 
@@ -213,9 +214,9 @@ namespace oz.client.shape.cmd {
         public bool IsShowEmptyChart() {
             if (m_pComp == null) return false;
             bool b = false;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteAllow(26);
-            if (!(m_pComp is OZCChart)) {
-                b = ((OZCLegend)m_pComp).isShowEmptyChart();
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            if (!(m_pComp is z6lZ)) {
+                b = ((z3lZ)m_pComp).XDMq();
             }
             return b;
         }
@@ -226,9 +227,9 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetShowEmptyChart(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteAllow(26);
-            if (!(m_pComp is OZCChart)) {
-                ((OZCLegend)m_pComp).setShowEmptyChart(b);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            if (!(m_pComp is z6lZ)) {
+                ((z3lZ)m_pComp).setShowEmptyChart(b);
             }
         }
 
@@ -237,10 +238,10 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public String GetODIName() {
             if (m_pComp == null) return "";
-            if (m_pComp is OZCChart) {
-                return ((OZCChart)m_pComp).getODIName();
+            if (m_pComp is z6lZ) {
+                return ((z6lZ)m_pComp).getODIName();
             } else {
-                return ((OZCLegend)m_pComp).getODIName();
+                return ((z3lZ)m_pComp).getODIName();
             }
         }
 
@@ -249,16 +250,16 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public String GetDataSetName() {
             if (m_pComp == null) return "";
-            if (m_pComp is OZCChart) {
-                return ((OZCChart)m_pComp).getDataSourceName();
+            if (m_pComp is z6lZ) {
+                return ((z6lZ)m_pComp).getDataSourceName();
             } else {
-                return ((OZCLegend)m_pComp).getDataSourceName();
+                return ((z3lZ)m_pComp).getDataSourceName();
             }
         }
 
         public bool IsLogYAxisLeft() {
             if (m_pComp == null) return false;
-            return getChartProperty().isLogYAxisLeft();
+            return getChartProperty().XWRq();
         }
 
         /// <summary>
@@ -266,31 +267,31 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetLogYAxisLeft(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLogYAxisLeft(b);
             reMake();
         }
 
         public bool IsLogYAxisRight() {
             if (m_pComp == null) return false;
-            return getChartProperty().isLogYAxisRight();
+            return getChartProperty().XXRq();
         }
 
         public void SetLogYAxisRight(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLogYAxisRight(b);
             reMake();
         }
 
         public bool IsLogXAxis() {
             if (m_pComp == null) return false;
-            return getChartProperty().isLogXAxis();
+            return getChartProperty().XVRq();
         }
 
         public void SetLogXAxis(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLogXAxis(b);
             reMake();
         }
@@ -300,7 +301,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public String GetChartOutDirection() {
             if (m_pComp == null) return "";
-            int direction = getChartProperty().getBind_Type();
+            int direction = getChartProperty().XvNq();
             switch (direction) {
             case 4:return "One";
             case 3:return "Horizontal";
@@ -319,7 +320,7 @@ namespace oz.client.shape.cmd {
         public void SetChartOutDirection(String str) {
             if (m_pComp == null) return;
             str = vc.CMD_Check_String(str);
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteAllow(26);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
             String s2 = str;
             if (vc.CompareNoCase(s2, "One") == 0) {
                 getChartProperty().setBind_Type(4);
@@ -341,8 +342,8 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public bool IsFixPosition() {
             if (m_pComp == null) return false;
-            if (m_pComp is OZCChart) return false;
-            return ((OZCLegend)m_pComp).IsFixedPosition();
+            if (m_pComp is z6lZ) return false;
+            return ((z3lZ)m_pComp).XCMq();
         }
 
         /// <summary>
@@ -351,79 +352,79 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetFixPosition(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteAllow(26);
-            if (m_pComp is OZCChart) return;
-            ((OZCLegend)m_pComp).setFixedPosition(b);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            if (m_pComp is z6lZ) return;
+            ((z3lZ)m_pComp).setFixedPosition(b);
         }
 
         public double GetXAxisMainTickLength() {
             if (m_pComp == null) return 0;
-            return getChartProperty().getXMainTickLength();
+            return getChartProperty().XpQq();
         }
 
         public void SetXAxisMainTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setXMainTickLength(nValue);
             reMake();
         }
 
         public double GetXAxisSubTickLength() {
             if (m_pComp == null) return 0;
-            return getChartProperty().getXSubTickLength();
+            return getChartProperty().XxQq();
         }
 
         public void SetXAxisSubTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setXSubTickLength(nValue);
             reMake();
         }
 
         public double GetYAxisMainTickLength() {
             if (m_pComp == null) return 0;
-            return getChartProperty().getYMainTickLength();
+            return getChartProperty().X1Qq();
         }
 
         public void SetYAxisMainTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setYMainTickLength(nValue);
             reMake();
         }
 
         public double GetYAxisSubTickLength() {
             if (m_pComp == null) return 0;
-            return getChartProperty().getYSubTickLength();
+            return getChartProperty().XiRq();
         }
 
         public void SetYAxisSubTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setYSubTickLength(nValue);
             reMake();
         }
 
         public double GetZAxisMainTickLength() {
             if (m_pComp == null) return 0;
-            return getChartProperty().getZMainTickLength();
+            return getChartProperty().XrRq();
         }
 
         public void SetZAxisMainTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setZMainTickLength(nValue);
             reMake();
         }
 
         public double GetZAxisSubTickLength() {
             if (m_pComp == null) return 0;
-            return getChartProperty().getZSubTickLength();
+            return getChartProperty().XwRq();
         }
 
         public void SetZAxisSubTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setZSubTickLength(nValue);
             reMake();
         }
@@ -434,15 +435,15 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void reMake() {
             if (m_pComp == null) return;
-            if (m_pComp is OZCChart) {
-                ((OZCChart)m_pComp).getChartView().reMake();
-                ((OZCComp)m_pComp).UpdatePage(true);
+            if (m_pComp is z6lZ) {
+                ((z6lZ)m_pComp).XbYq().reMake();
+                ((z9lZ)m_pComp).UpdatePage(true);
             }
         }
 
         public String GetLegendRect_ShadowColor() {
             if (m_pComp == null) return "";
-            return cc.RGBToString(getChartProperty().getLegendRect_ShadowColor());
+            return cc.RGBToString(getChartProperty().XAOq());
         }
 
         /// <summary>
@@ -451,7 +452,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetLegendRect_ShadowColor(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setLegendRect_ShadowColor(cc.RGBFromString(str));
             reMake();
@@ -459,31 +460,31 @@ namespace oz.client.shape.cmd {
 
         public double GetLegendRect_ShadowHorizontalThick() {
             if (m_pComp == null) return 0;
-            return getChartProperty().getLegendRect_ShadowHorzThick();
+            return getChartProperty().XBOq();
         }
 
         public void SetLegendRect_ShadowHorizontalThick(double nValue) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLegendRect_ShadowHorzThick(nValue);
             reMake();
         }
 
         public double GetLegendRect_ShadowVerticalThick() {
             if (m_pComp == null) return 0;
-            return getChartProperty().getLegendRect_ShadowVertThick();
+            return getChartProperty().XCOq();
         }
 
         public void SetLegendRect_ShadowVerticalThick(double nValue) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLegendRect_ShadowVertThick(nValue);
             reMake();
         }
 
         public String GetXAxisLine_Thick() {
             if (m_pComp == null) return "";
-            String sAxisThick = vc._toStringTrim(getChartProperty().getXAxisLineThick());
+            String sAxisThick = vc._toStringTrim(getChartProperty().X9Pq());
             return sAxisThick;
         }
 
@@ -492,7 +493,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetXAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setXAxisLineThick(vc._ttof(str));
             reMake();
@@ -500,7 +501,7 @@ namespace oz.client.shape.cmd {
 
         public String GetXAxisLine_Dash() {
             if (m_pComp == null) return "";
-            String sDashStyle = vc._toStringTrim(getChartProperty().getXAxisLineDash()) + " " + vc._toStringTrim(getChartProperty().getXAxisLineGap());
+            String sDashStyle = vc._toStringTrim(getChartProperty().X7Pq()) + " " + vc._toStringTrim(getChartProperty().X8Pq());
             return sDashStyle;
         }
 
@@ -511,7 +512,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetXAxisLine_Dash(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             OZArray<String> array = new OZArray<String>();
             SplitStringToArray(str, array);
@@ -524,13 +525,13 @@ namespace oz.client.shape.cmd {
 
         public String GetYAxisLine_Thick() {
             if (m_pComp == null) return "";
-            String sAxisThick = vc._toStringTrim(getChartProperty().getYAxisLineThick());
+            String sAxisThick = vc._toStringTrim(getChartProperty().XEQq());
             return sAxisThick;
         }
         
         public void SetYAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setYAxisLineThick(vc._ttof(str));
             reMake();
@@ -538,7 +539,7 @@ namespace oz.client.shape.cmd {
 
         public String GetYAxisLine_Dash() {
             if (m_pComp == null) return "";
-            String sDashStyle = vc._toStringTrim(getChartProperty().getYAxisLineDash()) + " " + vc._toStringTrim(getChartProperty().getYAxisLineGap());
+            String sDashStyle = vc._toStringTrim(getChartProperty().XCQq()) + " " + vc._toStringTrim(getChartProperty().XDQq());
             return sDashStyle;
         }
 
@@ -549,7 +550,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetYAxisLine_Dash(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             OZArray<String> array = new OZArray<String>();
             SplitStringToArray(str, array);
@@ -562,7 +563,7 @@ namespace oz.client.shape.cmd {
 
         public String GetDataLinkLineThick() {
             if (m_pComp == null) return "";
-            String strThick = vc._toStringTrim(getChartProperty().getDataLinkLineThick());
+            String strThick = vc._toStringTrim(getChartProperty().X1Nq());
             return strThick;
         }
 
@@ -571,7 +572,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLinkLineThick(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLinkLineThick(vc._ttof(str));
             reMake();
@@ -581,8 +582,8 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return "";
             // While automatic colour is on, this returns an empty string rather than the stored
             // colour, so passing the result back to the setter keeps automatic colour on.
-            if (getChartProperty().isDataLinkLineAutoColor()) return "";
-            return cc.RGBToString(getChartProperty().getDataLinkLineColor());
+            if (getChartProperty().XJRq()) return "";
+            return cc.RGBToString(getChartProperty().XXNq());
         }
 
         /// <summary>
@@ -599,7 +600,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLinkLineColor(Object value) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             String strValue = vc.ChangeType_Bstr(null, value, "");
             getChartProperty().setDataLinkLineAutoColor(vc.IsEmpty(strValue));
             if (!vc.IsEmpty(strValue)) 
@@ -609,7 +610,7 @@ namespace oz.client.shape.cmd {
 
         public String GetDataLinkLineLength() {
             if (m_pComp == null) return "";
-            String strDataLineLength = vc._toStringTrim(getChartProperty().getDataLinkLineLength());
+            String strDataLineLength = vc._toStringTrim(getChartProperty().XZNq());
             return strDataLineLength;
         }
 
@@ -618,7 +619,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLinkLineLength(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLinkLineLength(vc._ttof(str));
             reMake();
@@ -626,7 +627,7 @@ namespace oz.client.shape.cmd {
 
         public String GetDataLinkLineGap() {
             if (m_pComp == null) return "";
-            String strDataLineGap = vc._toStringTrim(getChartProperty().getDataLinkLineGap());
+            String strDataLineGap = vc._toStringTrim(getChartProperty().XYNq());
             return strDataLineGap;
         }
 
@@ -635,7 +636,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLinkLineGap(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLinkLineGap(vc._ttof(str));
             reMake();
@@ -648,7 +649,7 @@ namespace oz.client.shape.cmd {
         public String GetDataToShowOnDataLabel() {
             if (m_pComp == null) return "";
             String str = "";
-            int f = getChartProperty().getDataToShowOnDataLabel();
+            int f = getChartProperty().X4Nq();
             if ((f & 1) != 0) {
                 str = "Series";
             }
@@ -677,7 +678,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataToShowOnDataLabel(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             // Worked example: "value, Series" gives 4 | 1 = 5, which GetDataToShowOnDataLabel
             // returns as "Series, Value". Duplicate names set the same bit again and have no
@@ -701,7 +702,7 @@ namespace oz.client.shape.cmd {
 
         public String GetDataLabelSeparator() {
             if (m_pComp == null) return "";
-            String strDataLabelSeparator = getChartProperty().getDataLabelSeparator();
+            String strDataLabelSeparator = getChartProperty().XWNq();
 
             return strDataLabelSeparator;
         }
@@ -711,7 +712,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLabelSeparator(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLabelSeparator(str);
             reMake();
@@ -719,19 +720,19 @@ namespace oz.client.shape.cmd {
 
         public bool IsTooltipSameAsDataLabel() {
             if (m_pComp == null) return false;
-            return getChartProperty().isTooltipSameAsDataLabel();
+            return getChartProperty().XBSq();
         }
         
         public void SetTooltipSameAsDataLabel(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setTooltipSameAsDataLabel(b);
             reMake();
         }
 
         public String GetDataLabelPercentageFormat() {
             if (m_pComp == null) return "";
-            return getChartProperty().getDataLabelPercentageFormat();
+            return getChartProperty().XVNq();
         }
 
         /// <summary>
@@ -739,7 +740,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLabelPercentageFormat(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLabelPercentageFormat(str);
             reMake();
@@ -747,24 +748,24 @@ namespace oz.client.shape.cmd {
 
         public double GetGapFromPieToSideLabel() {
             if (m_pComp == null) return 0;
-            return getChartProperty().getGapFromPieToSideLabel();
+            return getChartProperty().X7Nq();
         }
 
         public void SetGapFromPieToSideLabel(double n) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGapFromPieToSideLabel(n);
             reMake();
         }
 
         public String GetLeft3DAxisLineColor() {
             if (m_pComp == null) return "";
-            return cc.RGBToString(getChartProperty().getLeft3DAxisLineColor());
+            return cc.RGBToString(getChartProperty().XpOq());
         }
 
         public void SetLeft3DAxisLineColor(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setLeft3DAxisLineColor(cc.RGBFromString(str));
             reMake();
@@ -772,13 +773,13 @@ namespace oz.client.shape.cmd {
 
         public String GetLeft3DAxisLine_Thick() {
             if (m_pComp == null) return "";
-            String strAxisThick = vc._toStringTrim(getChartProperty().getLeft3DAxisLineThick());
+            String strAxisThick = vc._toStringTrim(getChartProperty().XqOq());
             return strAxisThick;
         }
 
         public void SetLeft3DAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setLeft3DAxisLineThick(vc._ttof(str));
             reMake();
@@ -786,24 +787,24 @@ namespace oz.client.shape.cmd {
 
         public bool IsLeft3DAxisFaceTransparent() {
             if (m_pComp == null) return false;
-            return getChartProperty().isLeft3DAxisTransparent();
+            return getChartProperty().XSRq();
         }
         
         public void SetLeft3DAxisFaceTransparent(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLeft3DAxisTransparent(b);
             reMake();
         }
 
         public String GetLeft3DAxisFaceColor() {
             if (m_pComp == null) return "";
-            return cc.RGBToString(getChartProperty().getLeft3DAxisFaceColor());
+            return cc.RGBToString(getChartProperty().XoOq());
         }
 
         public void SetLeft3DAxisFaceColor(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setLeft3DAxisFaceColor(cc.RGBFromString(str));
             reMake();
@@ -811,12 +812,12 @@ namespace oz.client.shape.cmd {
 
         public String GetRight3DAxisLineColor() {
             if (m_pComp == null) return "";
-            return cc.RGBToString(getChartProperty().getRight3DAxisLineColor());
+            return cc.RGBToString(getChartProperty().XmPq());
         }
 
         public void SetRight3DAxisLineColor(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setRight3DAxisLineColor(cc.RGBFromString(str));
             reMake();
@@ -824,13 +825,13 @@ namespace oz.client.shape.cmd {
 
         public String GetRight3DAxisLine_Thick() {
             if (m_pComp == null) return "";
-            String strAxisThick = vc._toStringTrim(getChartProperty().getRight3DAxisLineThick());
+            String strAxisThick = vc._toStringTrim(getChartProperty().XnPq());
             return strAxisThick;
         }
 
         public void SetRight3DAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setRight3DAxisLineThick(vc._ttof(str));
             reMake();
@@ -838,24 +839,24 @@ namespace oz.client.shape.cmd {
 
         public bool IsRight3DAxisFaceTransparent() {
             if (m_pComp == null) return false;
-            return getChartProperty().isRight3DAxisTransparent();
+            return getChartProperty().XaSq();
         }
         
         public void SetRight3DAxisFaceTransparent(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setRight3DAxisTransparent(b);
             reMake();
         }
 
         public String GetRight3DAxisFaceColor() {
             if (m_pComp == null) return "";
-            return cc.RGBToString(getChartProperty().getRight3DAxisFaceColor());
+            return cc.RGBToString(getChartProperty().XlPq());
         }
 
         public void SetRight3DAxisFaceColor(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setRight3DAxisFaceColor(cc.RGBFromString(str));
             reMake();
@@ -863,12 +864,12 @@ namespace oz.client.shape.cmd {
 
         public String GetBottom3DAxisLineColor() {
             if (m_pComp == null) return "";
-            return cc.RGBToString(getChartProperty().getBottom3DAxisLineColor());
+            return cc.RGBToString(getChartProperty().XxNq());
         }
 
         public void SetBottom3DAxisLineColor(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBottom3DAxisLineColor(cc.RGBFromString(str));
             reMake();
@@ -876,13 +877,13 @@ namespace oz.client.shape.cmd {
 
         public String GetBottom3DAxisLine_Thick() {
             if (m_pComp == null) return "";
-            String strAxisThick = vc._toStringTrim(getChartProperty().getBottom3DAxisLineThick());
+            String strAxisThick = vc._toStringTrim(getChartProperty().XyNq());
             return strAxisThick;
         }
 
         public void SetBottom3DAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBottom3DAxisLineThick(vc._ttof(str));
             reMake();
@@ -890,24 +891,24 @@ namespace oz.client.shape.cmd {
 
         public bool IsBottom3DAxisFaceTransparent() {
             if (m_pComp == null) return false;
-            return getChartProperty().isBottom3DAxisTransparent();
+            return getChartProperty().XERq();
         }
         
         public void SetBottom3DAxisFaceTransparent(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setBottom3DAxisTransparent(b);
             reMake();
         }
 
         public String GetBottom3DAxisFaceColor() {
             if (m_pComp == null) return "";
-            return cc.RGBToString(getChartProperty().getBottom3DAxisFaceColor());
+            return cc.RGBToString(getChartProperty().XwNq());
         }
 
         public void SetBottom3DAxisFaceColor(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBottom3DAxisFaceColor(cc.RGBFromString(str));
             reMake();
@@ -915,12 +916,12 @@ namespace oz.client.shape.cmd {
 
         public String GetBack3DAxisLineColor() {
             if (m_pComp == null) return "";
-            return cc.RGBToString(getChartProperty().getBack3DAxisLineColor());
+            return cc.RGBToString(getChartProperty().XmNq());
         }
 
         public void SetBack3DAxisLineColor(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBack3DAxisLineColor(cc.RGBFromString(str));
             reMake();
@@ -928,13 +929,13 @@ namespace oz.client.shape.cmd {
 
         public String GetBack3DAxisLine_Thick() {
             if (m_pComp == null) return "";
-            String strAxisThick = vc._toStringTrim(getChartProperty().getBack3DAxisLineThick());
+            String strAxisThick = vc._toStringTrim(getChartProperty().XnNq());
             return strAxisThick;
         }
 
         public void SetBack3DAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBack3DAxisLineThick(vc._ttof(str));
             reMake();
@@ -942,24 +943,24 @@ namespace oz.client.shape.cmd {
 
         public bool IsBack3DAxisFaceTransparent() {
             if (m_pComp == null) return false;
-            return getChartProperty().isBack3DAxisTransparent();
+            return getChartProperty().XCRq();
         }
         
         public void SetBack3DAxisFaceTransparent(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setBack3DAxisTransparent(b);
             reMake();
         }
 
         public String GetBack3DAxisFaceColor() {
             if (m_pComp == null) return "";
-            return cc.RGBToString(getChartProperty().getBack3DAxisFaceColor());
+            return cc.RGBToString(getChartProperty().XlNq());
         }
 
         public void SetBack3DAxisFaceColor(String str) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBack3DAxisFaceColor(cc.RGBFromString(str));
             reMake();
@@ -967,31 +968,31 @@ namespace oz.client.shape.cmd {
 
         public bool IsXAxisLabelInclined() {
             if (m_pComp == null) return false;
-            return getChartProperty().isXLabelInclined();
+            return getChartProperty().XRSq();
         }
 
         public void SetXAxisLabelInclined(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setXLabelInclined(b);
             reMake();
         }
         
         public bool IsYAxisLeftLabelInclined() {
             if (m_pComp == null) return false;
-            return getChartProperty().isYLeftLabelInclined();
+            return getChartProperty().XWSq();
         }
         
         public void SetYAxisLeftLabelInclined(bool b) {
             if (m_pComp == null) return;
-            ((OZCComp)m_pComp).m_pReport.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setYLeftLabelInclined(b);
             reMake();
         }
         
         public bool IsYAxisRightLabelInclined() {
             if (m_pComp == null) return false;
-            return getChartProperty().isYRightLabelInclined();
+            return getChartProperty().XXSq();
         }
     }
 }

@@ -18,7 +18,7 @@ namespace oz.client.shape.cmd
             // With no bound component this is a no-op, and the permission check is skipped too.
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             // The property is set only after the permission check, so a denied call changes
             // nothing.
@@ -33,14 +33,14 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return false;
-            return getChartProperty().getZLabelInclined();
+            return getChartProperty().X2Sq();
         }
 
         public void SetZAxisLabelInclined(bool b)
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setZLabelInclined(b);
             reMake();
@@ -74,7 +74,7 @@ namespace oz.client.shape.cmd
                 // Repaints a pending remake first, so the script sees the current visual tree
                 // rather than a stale one.
                 RefreshChart();
-                ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(26);
+                ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(26);
                 // The permission check runs before the object is handed out, so a denied call
                 // never exposes the unit.
                 return ((ZOZChart)m_pComp).GetVisualUnit().GetIDispatchImpl(true);
@@ -89,12 +89,12 @@ namespace oz.client.shape.cmd
         {
             if ((m_pComp is ZOZChart) && (((ZOZChart)m_pComp).GetVisualUnit().isRemake() == true))
             {
-                int paintMode = ((ZOZBase)m_pComp).thisptr.GetPaintMode();
+                int paintMode = ((z9lZ)m_pComp).xmjbQ.GetPaintMode();
                 if ((paintMode & 64) == 0)
                 {
                     // Builds a throwaway paint context from the current document, page count, page
                     // width and view mode to bind the chart's drawing.
-                    ZPaintGraph paintGraph = new ZPaintGraph(null, ((ZOZBase)m_pComp).thisptr.m_doc, false, ((ZOZBase)m_pComp).thisptr.GetAsyncPageCount(), ((ZOZBase)m_pComp).thisptr.m_pageWidth, ((ZOZBase)m_pComp).thisptr.GetPageViewMode());
+                    ZPaintGraph paintGraph = new ZPaintGraph(null, ((z9lZ)m_pComp).xmjbQ.m_doc, false, ((z9lZ)m_pComp).xmjbQ.GetAsyncPageCount(), ((z9lZ)m_pComp).xmjbQ.m_pageWidth, ((z9lZ)m_pComp).xmjbQ.GetPageViewMode());
                     ((ZOZChart)m_pComp).paintMySelf_Bind(paintGraph);
                 }
             }
@@ -108,7 +108,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            if (getChartProperty().getCurveType() == 2)
+            if (getChartProperty().XMNq() == 2)
                 return "cardinal_spline";
             return "cubic_bezier";
         }
@@ -121,7 +121,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             // The input is passed through CMD_Check_String before it is compared.
             str = zString.CMD_Check_String(str);
@@ -141,7 +141,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
             getChartProperty().setCustomCompatibilityYCrossBetweenX(b);
             reMake();
         }
@@ -150,7 +150,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return getChartProperty().getColorAlpha();
+            return getChartProperty().XHNq();
         }
         /// <summary>
         /// Only the low byte is kept, so 256 becomes 0 and -1 becomes 255; callers should pass 0 to
@@ -160,7 +160,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             getChartProperty().setColorAlpha((byte)i);
             reMake();
@@ -174,7 +174,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            if (getChartProperty().getRadarGridType() == 1)
+            if (getChartProperty().XhPq() == 1)
                 return this.OZCIRCLE;
             return "Polygon";
         }
@@ -187,7 +187,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             string tmpStr = str;
             if (zString.CompareNoCase(tmpStr, this.OZCIRCLE) == 0)
@@ -209,7 +209,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             // Entries are kept as strings and are not parsed as numbers here, so non-numeric text
             // is stored as given.
@@ -234,7 +234,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             string[] strList = zStringUtil.split(",", str);
             zVector<string> arrayStr = new zVector<string>();
@@ -259,7 +259,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            zVector<string> arrayStr = getChartProperty().getUnUseLegend();
+            zVector<string> arrayStr = getChartProperty().XOPq();
             for (int i = 0; i < arrayStr.GetCount(); i++)
             {
                 if (i > 0)
@@ -274,7 +274,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            zVector<string> arrayStr = getChartProperty().getUnUseData();
+            zVector<string> arrayStr = getChartProperty().XLPq();
             for (int i = 0; i < arrayStr.GetCount(); i++)
             {
                 if (i > 0)
@@ -308,7 +308,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             if (m_pComp is ZOZChart)
                 ((ZOZChart)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
@@ -331,7 +331,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             if (m_pComp is ZOZChart)
                 ((ZOZChart)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
@@ -354,7 +354,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             if (m_pComp is ZOZChart)
                 ((ZOZChart)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
@@ -377,7 +377,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             if (m_pComp is ZOZChart)
                 ((ZOZChart)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
@@ -389,13 +389,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return getChartProperty().getRadarStartAngle();
+            return getChartProperty().XiPq();
         }
         public void SetRadarStartAngle(int nValue)
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setRadarStartAngle(nValue);
             reMake();
@@ -405,13 +405,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0;
-            return getChartProperty().getLeftAxisMinPosition();
+            return getChartProperty().XrOq();
         }
         public void SetLeftAxisMinPosition(double v)
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(832);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setLeftAxisMinPosition(v);
             reMake();
@@ -433,7 +433,7 @@ namespace oz.client.shape.cmd
                 return;
             s = zString.CMD_Check_String(s);
 
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteAllow(26);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
             // For a single ZOZChart the alias is never changed, so this call does nothing.
             if (m_pComp is ZOZChart)
                 return;

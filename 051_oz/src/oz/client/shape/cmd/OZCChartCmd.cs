@@ -66,7 +66,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				if(iStyle == getChartProperty().getStyle() || iStyle == -1)
+				if(iStyle == getChartProperty().XiDq() || iStyle == -1)
 				{
 					return;
 				}
@@ -103,7 +103,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				iStyle = getChartProperty().getStyle();
+				iStyle = getChartProperty().XiDq();
 				if(OZChartConst.StyleConvertIntToString.containsKey(iStyle))
 				{
 					strStyle = OZChartConst.StyleConvertIntToString.get(iStyle);
@@ -262,7 +262,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowXAxis();
+			return getChartProperty().XkSq();
 		}
 		/// <summary>
 		/// X軸を表示するかを設定する
@@ -290,7 +290,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowSeriesLine();
+			return getChartProperty().XjSq();
 		}
 		/// <summary>
 		/// X軸上部線を表示するかを設定する
@@ -316,7 +316,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowOppositeXAxis();
+			return getChartProperty().XhSq();
 		}
 		/// <summary>
 		/// X軸を上部に表示するかを設定する
@@ -342,7 +342,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowXMainTick();
+			return getChartProperty().XoSq();
 		}
 		/// <summary>
 		/// X軸の主目盛りを表示するかを設定する
@@ -368,7 +368,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowXSubTick();
+			return getChartProperty().XpSq();
 		}
 		/// <summary>
 		/// X軸の補助目盛りを表示するかを設定する
@@ -394,7 +394,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowXLabel();
+			return getChartProperty().XnSq();
 		}
 		/// <summary>
 		/// X軸のラベルを表示するか設定する
@@ -420,7 +420,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowChartTitle();
+			return getChartProperty().XdSq();
 		}
 		/// <summary>
 		/// 上部タイトルを表示するか設定する
@@ -446,7 +446,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowBottomTitle();
+			return getChartProperty().XcSq();
 		}
 		/// <summary>
 		/// 下部タイトルを表示するか設定する
@@ -472,7 +472,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowXAxisTitle();
+			return getChartProperty().XlSq();
 		}
 		/// <summary>
 		/// X軸左部タイトルを表示するか設定する
@@ -498,7 +498,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowXAxisTitle2();
+			return getChartProperty().XmSq();
 		}
 		/// <summary>
 		/// X軸右部タイトルを表示するか設定する
@@ -524,7 +524,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowYAxisTitle();
+			return getChartProperty().XrSq();
 		}
 		/// <summary>
 		/// Y軸左部タイトルを表示するか設定する
@@ -550,7 +550,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowYAxisTitle2();
+			return getChartProperty().XsSq();
 		}
 		/// <summary>
 		/// Y軸右部タイトルを表示するか設定する
@@ -576,7 +576,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowZAxis();
+			return getChartProperty().XxSq();
 		}
 		/// <summary>
 		/// Z軸を表示するかを設定する
@@ -602,7 +602,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowZMainTick();
+			return getChartProperty().XzSq();
 		}
 		/// <summary>
 		/// Z軸の主目盛りを表示するかを設定する
@@ -628,7 +628,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowZSubTick();
+			return getChartProperty().XASq();
 		}
 		/// <summary>
 		/// Z軸の補助目盛りを表示するかを設定する
@@ -654,7 +654,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowZLabel();
+			return getChartProperty().XySq();
 		}
 		/// <summary>
 		/// Z軸のラベルを表示するかを設定する
@@ -680,7 +680,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowLegend();
+			return getChartProperty().XfSq();
 		}
 		/// <summary>
 		/// 凡例を表示するかを設定する
@@ -706,7 +706,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowLegendTitle();
+			return getChartProperty().XgSq();
 		}
 		/// <summary>
 		/// 凡例タイトルを表示するかを設定する
@@ -732,7 +732,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isLegendRect_show();
+			return getChartProperty().XDOq();
 		}
 		/// <summary>
 		/// 凡例枠を表示するかを設定する
@@ -758,7 +758,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isLegendRect_descending();
+			return getChartProperty().XxOq();
 		}
 		/// <summary>
 		/// 凡例の並びが逆順であるか設定する
@@ -784,7 +784,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isFillBackground();
+			return getChartProperty().XNRq();
 		}
 		/// <summary>
 		/// グラフ領域の背景を塗りつぶすかを設定する
@@ -861,7 +861,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isGradient();
+			return getChartProperty().XPRq();
 		}
 		/// <summary>
 		/// グラフのデータ間にグラデーションを付けるかを設定する
@@ -887,7 +887,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowData();
+			return getChartProperty().XeSq();
 		}
 		/// <summary>
 		/// グラフのデータを表示するかを設定する
@@ -913,7 +913,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isFigure();
+			return getChartProperty().XMRq();
 		}
 		/// <summary>
 		/// グラフのデータを表示するかを設定する
@@ -939,7 +939,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isRound();
+			return getChartProperty().XbSq();
 		}
 		/// <summary>
 		/// 線を滑らかに表示するかを設定する
@@ -965,7 +965,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isLegendRect_transparent();
+			return getChartProperty().XFOq();
 		}
 		/// <summary>
 		/// 凡例の背景を塗りつぶすかを設定する
@@ -991,7 +991,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isPieReverse();
+			return getChartProperty().X5Rq();
 		}
 		/// <summary>
 		/// 円グラフで増減方向を逆に表示するかを設定する
@@ -1017,7 +1017,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isGaugeReverse();
+			return getChartProperty().XORq();
 		}
 		/// <summary>
 		/// 扇形グラフで増減方向を逆に表示するかを設定する
@@ -1043,7 +1043,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowYAxis();
+			return getChartProperty().XqSq();
 		}
 		/// <summary>
 		/// Y軸を表示するかを設定する
@@ -1069,7 +1069,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowOppositeYAxis();
+			return getChartProperty().XiSq();
 		}
 		/// <summary>
 		/// Y軸左部線を表示するかを設定する
@@ -1095,7 +1095,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowYMainTick();
+			return getChartProperty().XvSq();
 		}
 		/// <summary>
 		/// Y軸の主目盛りを表示するかを設定する
@@ -1121,7 +1121,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowYSubTick();
+			return getChartProperty().XwSq();
 		}
 		/// <summary>
 		/// Y軸の補助目盛りを表示するかを設定する
@@ -1147,7 +1147,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowYLabel();
+			return getChartProperty().XtSq();
 		}
 		/// <summary>
 		/// Y軸左部のラベルを表示するか設定する
@@ -1173,7 +1173,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isShowYLabel2();
+			return getChartProperty().XuSq();
 		}
 		/// <summary>
 		/// Y軸右上部のラベルを表示するか設定する
@@ -1199,7 +1199,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isOutLine();
+			return getChartProperty().X3Rq();
 		}
 		/// <summary>
 		/// バーの周りの線を表示するかを設定する
@@ -1225,7 +1225,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isAutoYAxisMax_L();
+			return getChartProperty().XeNq();
 		}
 		/// <summary>
 		/// Y軸左部最大値が自動で決定するかを設定する
@@ -1251,7 +1251,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isAutoYAxisMin_L();
+			return getChartProperty().XgNq();
 		}
 		/// <summary>
 		/// Y軸左部最小値が自動で決定するかを設定する
@@ -1277,7 +1277,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isAutoYAxisTickNum_L();
+			return getChartProperty().XiNq();
 		}
 		/// <summary>
 		/// Y軸左部目盛数が自動で決定するかを設定する
@@ -1303,7 +1303,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isAutoYAxisMax_R();
+			return getChartProperty().XfNq();
 		}
 		/// <summary>
 		/// Y軸右上部最大値が自動で決定するかを設定する
@@ -1329,7 +1329,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isAutoYAxisMin_R();
+			return getChartProperty().XhNq();
 		}
 		/// <summary>
 		/// Y軸右上部最小値が自動で決定するかを設定する
@@ -1355,7 +1355,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return getChartProperty().isAutoYAxisTickNum_R();
+			return getChartProperty().XjNq();
 		}
 		/// <summary>
 		/// Y軸右上部目盛数が自動で決定するかを設定する
@@ -1388,7 +1388,7 @@ namespace oz.client.shape.cmd
 			// Returns the two dash values as "length gap", separated by one space. This is the
 			// same shape that SetXAxisMainGridLine_Dash accepts, so the result can be passed
 			// straight back.
-			return OZCheck._toStringTrim(getChartProperty().getXMainGrid1()) + " " + OZCheck._toStringTrim(getChartProperty().getXMainGrid2());
+			return OZCheck._toStringTrim(getChartProperty().XmQq()) + " " + OZCheck._toStringTrim(getChartProperty().XnQq());
 		}
 		/// <summary>
 		/// 主目盛補助線の間隔をセットする。
@@ -1439,7 +1439,7 @@ namespace oz.client.shape.cmd
 			}
 			// Same "length gap" format as the main grid getter; the result can be fed back to
 			// SetXAxisSubGridLine_Dash.
-			return OZCheck._toStringTrim(getChartProperty().getXSubGrid1()) + " " + OZCheck._toStringTrim(getChartProperty().getXSubGrid2());
+			return OZCheck._toStringTrim(getChartProperty().XuQq()) + " " + OZCheck._toStringTrim(getChartProperty().XvQq());
 		}
 
 		/// <summary>
@@ -1483,7 +1483,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return OZCheck._toStringTrim(getChartProperty().getThickGrid_X_Main());
+			return OZCheck._toStringTrim(getChartProperty().XyPq());
 		}
 		/// <summary>
 		/// X軸主目盛補助線の太さをセットする。
@@ -1518,7 +1518,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return OZCheck._toStringTrim(getChartProperty().getThickGrid_X_Sub());
+			return OZCheck._toStringTrim(getChartProperty().XAPq());
 		}
 		/// <summary>
 		/// X軸補助目盛補助線の太さをセットする。
@@ -1551,7 +1551,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getGapBar();
+			return getChartProperty().X6Nq();
 		}
 		/// <summary>
 		/// グラフが棒グラフの時データ間のギャップをセットする。
@@ -1585,7 +1585,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getPeriodX();
+			return getChartProperty().X3Oq();
 		}
 		/// <summary>
 		/// X軸主目盛の間隔をセットする。
@@ -1619,7 +1619,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getPeriodSubX();
+			return getChartProperty().XZOq();
 		}
 		/// <summary>
 		/// X軸補助目盛の間隔をセットする。
@@ -1651,7 +1651,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getPeriodY();
+			return getChartProperty().X4Oq();
 		}
 		/// <summary>
 		/// Y軸主目盛の間隔をセットする。
@@ -1683,7 +1683,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getPeriodSubY();
+			return getChartProperty().X1Oq();
 		}
 		/// <summary>
 		/// Y軸補助目盛の間隔をセットする。
@@ -1715,7 +1715,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getNumYTicks();
+			return getChartProperty().XTOq();
 		}
 		/// <summary>
 		/// Y軸左部目盛の最小値も表示する。
@@ -1729,7 +1729,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			double dYAxisMin = getChartProperty().getYAxisMin();
+			double dYAxisMin = getChartProperty().XHQq();
 			// 3.65441351e+08 is the stored marker for "minimum chosen automatically". It is shown
 			// to scripts as "", which SetYAxisLeftValueMin accepts to restore automatic mode, so
 			// the getter and setter round-trip.
@@ -1803,7 +1803,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getNumYTicks2();
+			return getChartProperty().XUOq();
 		}
 		/// <summary>
 		/// Y軸右上部目盛数をセットする。
@@ -1838,7 +1838,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getMinCheck();
+			return getChartProperty().XPOq();
 		}
 		/// <summary>
 		/// Y軸左部最小値の端数処理設定値を表示する。
@@ -1879,7 +1879,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getMinCheck2();
+			return getChartProperty().XQOq();
 		}
 		/// <summary>
 		/// Y軸右上部最小値の端数処理設定値をセットする。
@@ -1917,7 +1917,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getMaxCheck();
+			return getChartProperty().XKOq();
 		}
 		/// <summary>
 		/// Y軸左部最大値の端数処理設定値をセットする。
@@ -1955,7 +1955,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return getChartProperty().getMaxCheck2();
+			return getChartProperty().XLOq();
 		}
 		/// <summary>
 		/// Y軸右上部最大値の端数処理設定値をセットする。
@@ -1993,7 +1993,7 @@ namespace oz.client.shape.cmd
 			}
 			// Same "length gap" format as the X grid getters, so the value can be passed back to
 			// the matching setter.
-			return OZCheck._toStringTrim(getChartProperty().getYMainGrid1()) + " " + OZCheck._toStringTrim(getChartProperty().getYMainGrid2());
+			return OZCheck._toStringTrim(getChartProperty().XXQq()) + " " + OZCheck._toStringTrim(getChartProperty().XYQq());
 		}
 		/// <summary>
 		/// 主目盛補助線の間隔をセットする。
@@ -2037,7 +2037,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return OZCheck._toStringTrim(getChartProperty().getYSubGrid1()) + " " + OZCheck._toStringTrim(getChartProperty().getYSubGrid2());
+			return OZCheck._toStringTrim(getChartProperty().XfRq()) + " " + OZCheck._toStringTrim(getChartProperty().XgRq());
 		}
 		/// <summary>
 		/// 補助目盛補助線の間隔をセットする。
@@ -2080,7 +2080,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return OZCheck._toStringTrim(getChartProperty().getThickGrid_Y_Main());
+			return OZCheck._toStringTrim(getChartProperty().XBPq());
 		}
 		/// <summary>
 		/// Y軸主目盛補助線の太さをセットする。
@@ -2114,7 +2114,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return OZCheck._toStringTrim(getChartProperty().getThickGrid_Y_Sub());
+			return OZCheck._toStringTrim(getChartProperty().XEPq());
 		}
 		/// <summary>
 		/// Y軸補助目盛補助線の太さをセットする。
@@ -2147,7 +2147,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return OZCheck._toStringTrim(getChartProperty().getThickGrid_Y_OriginL());
+			return OZCheck._toStringTrim(getChartProperty().XCPq());
 		}
 		/// <summary>
 		/// Y軸左原点線の太さをセットする。
@@ -2183,7 +2183,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			// This class has a getter for the left base line thickness but no matching setter.
-			return OZCheck._toStringTrim(getChartProperty().getThickGrid_Y_BaseL());
+			return OZCheck._toStringTrim(getChartProperty().XMQq());
 		}
 	}
 

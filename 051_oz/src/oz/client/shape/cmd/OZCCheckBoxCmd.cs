@@ -4,6 +4,8 @@ using System.Windows;
 using System.Windows.Controls;
 
 using oz.client.shape;
+using OZCCheckBox = CheckBoxInputComponent;
+using OZValue = zyuZ;
 
 namespace oz.client.shape.cmd{
 	/// <summary>
@@ -27,7 +29,7 @@ namespace oz.client.shape.cmd{
         {
             // With no bound component, a script reads the box as unchecked.
             if (m_pComp == null) return false;
-            return ((OZCCheckBox)m_pComp).IsChecked();
+            return ((OZCCheckBox)m_pComp).isChecked();
         }
 
         /// <summary>
@@ -37,7 +39,7 @@ namespace oz.client.shape.cmd{
         public void SetChecked(bool b)
         {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_VALUE);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_VALUE);	// BCI4JNI.DLL'のメソッド利用不許可
             ((OZCCheckBox)m_pComp).setChecked(b);
             ((OZCCheckBox)m_pComp).UpdatePage(true, OZConst.OZC_UPATE_VALUE);
         }
@@ -55,7 +57,7 @@ namespace oz.client.shape.cmd{
         public void SetCheckedValue(string str)
         {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_PARSED);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_PARSED);	// BCI4JNI.DLL'のメソッド利用不許可
             // Normalize the script string before storing it, as the other string setters do.
             str = OZValue.CMD_Check_String(str);
             ((OZCCheckBox)m_pComp).setCheckValue(str);
@@ -76,7 +78,7 @@ namespace oz.client.shape.cmd{
         public void SetUnCheckedValue(string str)
         {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_PARSED);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_PARSED);	// BCI4JNI.DLL'のメソッド利用不許可
             str = OZValue.CMD_Check_String(str);
             ((OZCCheckBox)m_pComp).setUnCheckValue(str);
             ((OZCCheckBox)m_pComp).UpdatePage(false);
@@ -100,7 +102,7 @@ namespace oz.client.shape.cmd{
             String ret = "";
 
             // Any alignment code other than left, center or right falls through and yields "".
-            switch( ((OZCCheckBox)m_pComp).GetCheckHorzAlign() ){
+            switch( ((OZCCheckBox)m_pComp).getCheckHorzAlign() ){
             case OZCConst.OZC_LEFT	: ret = "Left"; break;
             case OZCConst.OZC_CENTER: ret = "Center"; break;
             case OZCConst.OZC_RIGHT	: ret = "Right"; break;
@@ -111,7 +113,7 @@ namespace oz.client.shape.cmd{
         public void SetHorizontalCheckAlignment(String strAlign)
         {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
             // Null becomes "" so the case-insensitive compares below run without a null argument.
             // An unknown name leaves the alignment unchanged but the page still refreshes.
             if (strAlign == null) strAlign = "";
@@ -141,7 +143,7 @@ namespace oz.client.shape.cmd{
         public override void SetEditable(bool b)
         {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_EDITBALE);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_EDITBALE);	// BCI4JNI.DLL'のメソッド利用不許可
             ((OZCCheckBox)m_pComp).setEnable(b);
             ((OZCCheckBox)m_pComp).UpdatePage(true, OZConst.OZC_UPATE_EDITABLE);
         }
@@ -149,7 +151,7 @@ namespace oz.client.shape.cmd{
         public void SetCheckFrameStyle(String strStyle)
         {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
             strStyle = OZValue.CMD_Check_String(strStyle);
             // Names match without regard to case. An unrecognised style keeps the current frame
             // style.
@@ -173,7 +175,7 @@ namespace oz.client.shape.cmd{
             if (m_pComp == null) return "";
             String ret = "";
 
-            switch (((OZCCheckBox)m_pComp).GetCheckFrameStyle()) {
+            switch (((OZCCheckBox)m_pComp).getCheckFrameStyle()) {
             case OZConst.OZC_FRAME_STANDARD: ret = "Standard";  break;
             case OZConst.OZC_FRAME_XP:		  ret = "WindowsXP"; break;
             case OZConst.OZC_FRAME_FLAT:	  ret = "Flat";		 break;
@@ -187,7 +189,7 @@ namespace oz.client.shape.cmd{
         /// </summary>
         public void SetCheckFrameColor(String strColor) {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
             int col = OZColorUtil.RGBFromString(strColor);
             ((OZCCheckBox)m_pComp).setCheckFrameColor(col);
             ((OZCCheckBox)m_pComp).UpdatePage(true);
@@ -195,7 +197,7 @@ namespace oz.client.shape.cmd{
 
         public String GetCheckFrameColor() { 
             if(m_pComp==null) return "";
-            return OZColorUtil.RGBToString(((OZCCheckBox)m_pComp).GetCheckFrameColor()); 
+            return OZColorUtil.RGBToString(((OZCCheckBox)m_pComp).getCheckFrameColor()); 
         }
 
         /// <summary>
@@ -205,7 +207,7 @@ namespace oz.client.shape.cmd{
         public void SetCheckFrameSize(double i)
         {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
             ((OZCCheckBox)m_pComp).setCheckFrameSize(i);
             ((OZCCheckBox)m_pComp).reMakeBuffer(OZConst.OZC_UPATE_BUFFER);
             ((OZCCheckBox)m_pComp).UpdatePage(true);
@@ -214,13 +216,13 @@ namespace oz.client.shape.cmd{
         public double GetCheckFrameSize()
         {
             if (m_pComp == null) return 0;
-            return ((OZCCheckBox)m_pComp).GetCheckFrameSize();
+            return ((OZCCheckBox)m_pComp).getCheckFrameSize();
         }
 
         public void SetCheckFrameThickness(double i)
         {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
             ((OZCCheckBox)m_pComp).setCheckFrameThick(i);
             ((OZCCheckBox)m_pComp).UpdatePage(true);
         }
@@ -228,12 +230,12 @@ namespace oz.client.shape.cmd{
         public double GetCheckFrameThickness() 
         {
             if (m_pComp == null) return 0;
-            return ((OZCCheckBox)m_pComp).GetCheckFrameThick();
+            return ((OZCCheckBox)m_pComp).getCheckFrameThick();
         }
 
         public void SetCheckMarkColor(String strColor) {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
             int col = OZColorUtil.RGBFromString(strColor);
             ((OZCCheckBox)m_pComp).setCheckMarkColor(col);
             ((OZCCheckBox)m_pComp).UpdatePage(true);
@@ -241,12 +243,12 @@ namespace oz.client.shape.cmd{
 
         public String GetCheckMarkColor() { 
             if(m_pComp==null) return "";
-            return OZColorUtil.RGBToString(((OZCCheckBox)m_pComp).GetCheckMarkColor());
+            return OZColorUtil.RGBToString(((OZCCheckBox)m_pComp).getCheckMarkColor());
         }
 
         public void SetCheckFrameBackgroundColor(String strColor){
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
             int col = OZColorUtil.RGBFromString(strColor);
             ((OZCCheckBox)m_pComp).setCheckFrameBackgroundColor(col);
             ((OZCCheckBox)m_pComp).UpdatePage(true);
@@ -254,7 +256,7 @@ namespace oz.client.shape.cmd{
 
         public String GetCheckFrameBackgroundColor() { 
             if (m_pComp == null) return "";
-            return OZColorUtil.RGBToString(((OZCCheckBox)m_pComp).GetCheckFrameBackgroundColor());
+            return OZColorUtil.RGBToString(((OZCCheckBox)m_pComp).getCheckFrameBackgroundColor());
         }
 
         /// <summary>
@@ -264,7 +266,7 @@ namespace oz.client.shape.cmd{
         /// </summary>
         public void SetCheckStyle(String strStyle) {
             if (m_pComp == null) return;
-            ((OZCCheckBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCCheckBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_ALL);	// BCI4JNI.DLL'のメソッド利用不許可
             if (strStyle == null) strStyle = "";
 
             if (OZValue.CompareNoCase(strStyle, "Check") == 0) {
@@ -283,7 +285,7 @@ namespace oz.client.shape.cmd{
         public String GetCheckStyle() { 
             if (m_pComp == null) return "";
             String ret = "";
-            switch(((OZCCheckBox)m_pComp).GetCheckStyle()) {
+            switch(((OZCCheckBox)m_pComp).getCheckStyle()) {
             case OZConst.OZC_STYLE_RECTANGLE: ret = "Check"; break;
             case OZConst.OZC_STYLE_RADIO:	  ret = "Radio";  break;
             case OZConst.OZC_STYLE_CIRCLE:	  ret = OZCIRCLE;		 break;

@@ -1,5 +1,6 @@
 using System;
 using CmdUtil = zyuZ;
+using CrosstabComponent = zdmZ;
 
 namespace oz.client.shape.cmd
 {
@@ -22,7 +23,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return ((CrosstabComponent)m_pComp).isFixedPosition();
+			return ((CrosstabComponent)m_pComp).XCMq();
 		}
 		public void SetFixPosition(bool b)
 		{
@@ -38,7 +39,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return ((CrosstabComponent)m_pComp).isListType();
+			return ((CrosstabComponent)m_pComp).Xn2q();
 		}
 		/// <summary>
 		/// Same as SetPrintListType. Both names set the same list mode.
@@ -61,7 +62,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return ((CrosstabComponent)m_pComp).isMergeCell();
+			return ((CrosstabComponent)m_pComp).Xo2q();
 		}
 		public void SetMergeCell(bool b)
 		{
@@ -77,7 +78,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return ((CrosstabComponent)m_pComp).isRowPivotHExtend();
+			return ((CrosstabComponent)m_pComp).Xq2q();
 		}
 		public void SetExtendRowPivot(bool b)
 		{
@@ -93,7 +94,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return ((CrosstabComponent)m_pComp).isFixedTitle();
+			return ((CrosstabComponent)m_pComp).Xm2q();
 		}
 		public void SetFixTitle(bool b)
 		{
@@ -121,7 +122,7 @@ namespace oz.client.shape.cmd
 			{
 				return -1;
 			}
-			return ((CrosstabComponent)m_pComp).getFixedTopLevelRowCount();
+			return ((CrosstabComponent)m_pComp).Xf2q();
 		}
 		public void SetFixedTopLevelColumnCount(int i)
 		{
@@ -137,7 +138,7 @@ namespace oz.client.shape.cmd
 			{
 				return -1;
 			}
-			return ((CrosstabComponent)m_pComp).getFixedTopLevelColumnCount();
+			return ((CrosstabComponent)m_pComp).Xe2q();
 		}
 		/// <summary>
 		/// Maps the stored code to a name: 0 None, 1 LastHorizontalPage, 2 AllPages. Any other code
@@ -149,7 +150,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			int n=((CrosstabComponent)m_pComp).getFitToRightMargin();
+			int n=((CrosstabComponent)m_pComp).Xc2q();
 			String str="None";
 			switch(n)
 			{
@@ -181,7 +182,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getDataSetName();
+			return ((CrosstabComponent)m_pComp).X1sq();
 		}
 		/// <summary>
 		/// Turns a script axis argument into an int. A string is 1 only when it equals "x" ignoring
@@ -297,7 +298,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashLeft().XJnq();
+			return ((CrosstabComponent)m_pComp).XgMq().XJnq();
 		}
 		public String GetTopBorderDash()
 		{
@@ -305,7 +306,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashTop().XJnq();
+			return ((CrosstabComponent)m_pComp).XmMq().XJnq();
 		}
 		public String GetRightBorderDash()
 		{
@@ -313,7 +314,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashRight().XJnq();
+			return ((CrosstabComponent)m_pComp).XlMq().XJnq();
 		}
 		public String GetBottomBorderDash()
 		{
@@ -321,7 +322,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashBottom().XJnq();
+			return ((CrosstabComponent)m_pComp).XfMq().XJnq();
 		}
 		/// <summary>
 		/// The dash text is wrapped in a StyleValue exactly as given after CMD_Check_String.
@@ -368,7 +369,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0.0;
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashOffsetLeft();
+			return ((CrosstabComponent)m_pComp).XiMq();
 		}
 		public double GetTopBorderDashOffset()
 		{
@@ -376,7 +377,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0.0;
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashOffsetTop();
+			return ((CrosstabComponent)m_pComp).XkMq();
 		}
 		public double GetRightBorderDashOffset()
 		{
@@ -384,7 +385,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0.0;
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashOffsetRight();
+			return ((CrosstabComponent)m_pComp).XjMq();
 		}
 		public double GetBottomBorderDashOffset()
 		{
@@ -392,7 +393,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0.0;
 			}
-			return ((CrosstabComponent)m_pComp).getBorderDashOffsetBottom();
+			return ((CrosstabComponent)m_pComp).XhMq();
 		}
 		public void SetLeftBorderDashOffset(double f)
 		{
@@ -436,7 +437,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			int n=((CrosstabComponent)m_pComp).getOuterLineType();
+			int n=((CrosstabComponent)m_pComp).Xj2q();
 			String str="None";
 			switch(n)
 			{
@@ -511,7 +512,7 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			s=CmdUtil.CMD_Check_String(s);
-			int n=((CrosstabComponent)m_pComp).getFitToRightMargin();
+			int n=((CrosstabComponent)m_pComp).Xc2q();
 			String str=s;
 			if(StringUtil.equals(("None"), str))
 			{
@@ -538,7 +539,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderRadiusTopLeft().XJnq();
+			return ((CrosstabComponent)m_pComp).XpMq().XJnq();
 		}
 		public void SetTopLeftBorderRadius(System.Object v)
 		{
@@ -554,7 +555,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderRadiusTopRight().XJnq();
+			return ((CrosstabComponent)m_pComp).XqMq().XJnq();
 		}
 		public void SetTopRightBorderRadius(System.Object v)
 		{
@@ -570,7 +571,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderRadiusBottomRight().XJnq();
+			return ((CrosstabComponent)m_pComp).XoMq().XJnq();
 		}
 		public void SetBottomRightBorderRadius(System.Object v)
 		{
@@ -586,7 +587,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((CrosstabComponent)m_pComp).getBorderRadiusBottomLeft().XJnq();
+			return ((CrosstabComponent)m_pComp).XnMq().XJnq();
 		}
 		public void SetBottomLeftBorderRadius(System.Object v)
 		{

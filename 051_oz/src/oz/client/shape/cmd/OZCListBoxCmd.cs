@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 
 using oz.client.shape;
+using OZValue = zyuZ;
 
 namespace oz.client.shape.cmd{
 	/// <summary>
@@ -121,7 +122,7 @@ namespace oz.client.shape.cmd{
             if (m_pComp == null) return;
             str = OZValue.CMD_Check_String(str);
 
-            ((OZCListBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_VALUE);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCListBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_VALUE);	// BCI4JNI.DLL'のメソッド利用不許可
         	((OZCListBox)m_pComp).setItems(str);
         	((OZCListBox)m_pComp).RedrawCurrentCaption();
         	((OZCListBox)m_pComp).UpdatePage(true, OZConst.OZC_UPATE_TEXT);

@@ -2,6 +2,7 @@ using oz.cframework.cp.io;
 
 using oz.client.shape;
 using zString = zyuZ;
+using ZOZRadio = zzmZ;
 
 namespace oz.client.shape.cmd
 {
@@ -24,7 +25,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return ((ZOZRadio)m_pComp).GetGroupName();
+            return ((ZOZRadio)m_pComp).XC7q();
         }
         /// <summary>
         /// Setting a new name resets the group index to 0, so the button joins the first group with
@@ -34,11 +35,11 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteAllow(26);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
             str = zString.CMD_Check_String(str);
             ((ZOZRadio)m_pComp).SetGroupName(str);
             ((ZOZRadio)m_pComp).SetGroupNameIndex(0);
-            ((ZOZBase)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
 
         public bool IsChecked()
@@ -54,7 +55,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(33157056);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(33157056);
             if (b)
             {
                 int paintMode;
@@ -64,7 +65,7 @@ namespace oz.client.shape.cmd
                 OZCFormBase form;
                 ZOZFormBase formBase;
 
-                paintMode = ((ZOZBase)m_pComp).thisptr.GetPaintMode();
+                paintMode = ((z9lZ)m_pComp).xmjbQ.GetPaintMode();
                 // If any of bits 2, 8 or 16 of the paint mode are set, peers are found through the
                 // bound data package; otherwise the viewer's object list is searched.
                 if ((paintMode & 26) != 0)
@@ -75,7 +76,7 @@ namespace oz.client.shape.cmd
                     for (i = 0; i < (int)lst.size(); i++)
                     {
                         form = (OZCFormBase)lst.get(i);
-                        if (((ZOZRadio)m_pComp).IsCorrectGroup(((ZOZRadio)form).GetGroupName(), ((ZOZRadio)form).GetGroupNameIndex()) == true)
+                        if (((ZOZRadio)m_pComp).IsCorrectGroup(((ZOZRadio)form).XC7q(), ((ZOZRadio)form).XD7q()) == true)
                         {
                             if (form != m_pComp)
                             {
@@ -95,14 +96,14 @@ namespace oz.client.shape.cmd
                     lst = null;
 
                     ((ZOZRadio)m_pComp).setChecked(b);
-                    ((ZOZBase)m_pComp).UpdatePage(true, 15);
+                    ((z9lZ)m_pComp).UpdatePage(true, 15);
                     return;
                 }
                 else
                 {
                     // In this branch this button is checked inside the loop when it is reached, so
                     // it stays unchecked if it is missing from the list.
-                    zVector<ZOZBase> lstCharts = ((ZOZBase)m_pComp).thisptr.GetObjectList();
+                    zVector<ZOZBase> lstCharts = ((z9lZ)m_pComp).xmjbQ.GetObjectList();
                     for (int j = 0; j < (int)lstCharts.size(); j++)
                     {
                         ZOZBase pTmp = lstCharts.get(j);
@@ -110,7 +111,7 @@ namespace oz.client.shape.cmd
                         if (nType == 52)
                         {
                             form = (OZCFormBase)pTmp;
-                            if (((ZOZRadio)m_pComp).IsCorrectGroup(((ZOZRadio)form).GetGroupName(), ((ZOZRadio)form).GetGroupNameIndex()) == true)
+                            if (((ZOZRadio)m_pComp).IsCorrectGroup(((ZOZRadio)form).XC7q(), ((ZOZRadio)form).XD7q()) == true)
                             {
                                 if (form == m_pComp)
                                 {
@@ -135,23 +136,23 @@ namespace oz.client.shape.cmd
             }
 
             ((ZOZRadio)m_pComp).setChecked(b);
-            ((ZOZBase)m_pComp).UpdatePage(true, 15);
+            ((z9lZ)m_pComp).UpdatePage(true, 15);
         }
         public string GetCheckedValue()
         {
             if (m_pComp == null)
                 return "";
 
-            return ((ZOZRadio)m_pComp).GetCheckValue();
+            return ((ZOZRadio)m_pComp).Xv6q();
         }
         public void SetCheckedValue(string str)
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(2816);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2816);
             str = zString.CMD_Check_String(str);
             ((ZOZRadio)m_pComp).setCheckValue(str);
-            ((ZOZBase)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
 
         public void SetFormPDFScript(string str)
@@ -160,7 +161,7 @@ namespace oz.client.shape.cmd
                 return;
             str = zString.CMD_Check_String(str);
             ((OZCFormBase)m_pComp).setFormPDFScript(str);
-            ((ZOZBase)m_pComp).UpdatePage(false);
+            ((z9lZ)m_pComp).UpdatePage(false);
         }
 
         public override bool IsEditable()
@@ -177,16 +178,16 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(33156992);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(33156992);
             ((OZCFormBase)m_pComp).setEnable(b);
-            ((ZOZBase)m_pComp).UpdatePage(true, 50397200);
+            ((z9lZ)m_pComp).UpdatePage(true, 50397200);
         }
 
         public void SetRadioFrameStyle(string strStyle)
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             // Style names are matched case-insensitively; an unknown name keeps the current style
             // but still repaints.
@@ -203,7 +204,7 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZRadio)m_pComp).setRadioFrameStyle(2);
             }
-            ((ZOZBase)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
         public string GetRadioFrameStyle()
         {
@@ -211,7 +212,7 @@ namespace oz.client.shape.cmd
                 return "";
 
             string str = "";
-            switch (((ZOZRadio)m_pComp).GetRadioFrameStyle())
+            switch (((ZOZRadio)m_pComp).XI7q())
             {
                 case 0:
                     str = "Standard";
@@ -229,35 +230,35 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             // The colour string is converted with RGBFromString; GetRadioFrameColor turns it back
             // with RGBToString.
             int n = ZUnit.RGBFromString(strColor);
             ((ZOZRadio)m_pComp).setRadioFrameColor(n);
-            ((ZOZBase)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
         public string GetRadioFrameColor()
         {
             if (m_pComp == null)
                 return "";
-            return ZUnit.RGBToString(((ZOZRadio)m_pComp).GetRadioFrameColor());
+            return ZUnit.RGBToString(((ZOZRadio)m_pComp).XG7q());
         }
         public void SetRadioFrameBackgroundColor(string strColor)
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             int n = ZUnit.RGBFromString(strColor);
             ((ZOZRadio)m_pComp).setRadioFrameBackgroundColor(n);
-            ((ZOZBase)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
         public string GetRadioFrameBackgroundColor()
         {
             if (m_pComp == null)
                 return "";
-            return ZUnit.RGBToString(((ZOZRadio)m_pComp).GetRadioFrameBackgroundColor());
+            return ZUnit.RGBToString(((ZOZRadio)m_pComp).XF7q());
         }
         /// <summary>
         /// The cached buffer is rebuilt because a size change alters the drawn mark; a thickness
@@ -267,47 +268,47 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
             ((ZOZRadio)m_pComp).setRadioFrameSize(i);
-            ((ZOZBase)m_pComp).reMakeBuffer(61440);
-            ((ZOZBase)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).reMakeBuffer(61440);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
         public double GetRadioFrameSize()
         {
             if (m_pComp == null)
                 return 0;
-            return ((ZOZRadio)m_pComp).GetRadioFrameSize();
+            return ((ZOZRadio)m_pComp).XH7q();
         }
         public void SetRadioFrameThickness(double i)
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
             ((ZOZRadio)m_pComp).setRadioFrameThick(i);
-            ((ZOZBase)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
         public double GetRadioFrameThickness()
         {
             if (m_pComp == null)
                 return 0;
-            return ((ZOZRadio)m_pComp).GetRadioFrameThick();
+            return ((ZOZRadio)m_pComp).XJ7q();
         }
 
         public void SetCheckMarkColor(string strColor)
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             int n = ZUnit.RGBFromString(strColor);
             ((ZOZRadio)m_pComp).setRadioMarkColor(n);
-            ((ZOZBase)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
         public string GetCheckMarkColor()
         {
             if (m_pComp == null)
                 return "";
-            return ZUnit.RGBToString(((ZOZRadio)m_pComp).GetRadioMarkColor());
+            return ZUnit.RGBToString(((ZOZRadio)m_pComp).XM7q());
         }
 
         /// <summary>
@@ -318,7 +319,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             strStyle = zString.CMD_Check_String(strStyle);
             if (zString.CompareNoCase(strStyle, "Check") == 0)
@@ -333,8 +334,8 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZRadio)m_pComp).setCheckStyle(2);
             }
-            ((ZOZBase)m_pComp).reMakeBuffer(61440);
-            ((ZOZBase)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).reMakeBuffer(61440);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
         public string GetCheckStyle()
         {
@@ -342,7 +343,7 @@ namespace oz.client.shape.cmd
                 return "";
 
             string checkStyle = "";
-            int nCheckStyle = ((ZOZRadio)m_pComp).GetCheckStyle();
+            int nCheckStyle = ((ZOZRadio)m_pComp).Xu6q();
             switch (nCheckStyle)
             {
                 case 1:
@@ -363,7 +364,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string align = "";
-            int horzAlign = ((ZOZRadio)m_pComp).GetRadioHorzAlign();
+            int horzAlign = ((ZOZRadio)m_pComp).XL7q();
 
             switch (horzAlign)
             {
@@ -387,7 +388,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZBase)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             string s = align;
             if (zString.CompareNoCase(s, "Left") == 0)
@@ -402,7 +403,7 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZRadio)m_pComp).setRadioHorzAlign(2);
             }
-            ((ZOZBase)m_pComp).UpdatePage(true);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using OZRegionComponent = T_Component;
 
 namespace oz.client.shape.cmd
 {
@@ -23,7 +24,7 @@ namespace oz.client.shape.cmd
             {
                 return false;
             }
-            return ((OZRegionComponent)m_pComp).isFixedPosition();
+            return ((OZRegionComponent)m_pComp).XCMq();
         }
 
         public void SetFixPosition(Boolean b)

@@ -102,9 +102,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(26);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setSignImageWidth(i);
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 		//署名画像高さ取得
 		public int GetSignImageHeight()
@@ -122,9 +122,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(26);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setSignImageHeight(i);
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 		//署名画像フォーマット取得
 		public String GetSignImageFormat()
@@ -154,7 +154,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(26);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			strType = OZUtil.CMD_Check_String(strType);
 			// An unrecognised name leaves type at 0, which matches none of the format codes, and 0
 			// is still stored.
@@ -188,7 +188,7 @@ namespace oz.client.shape.cmd
 				type = c_nImageTypeBMP8;
 			}
 			((OZSignPad)m_pComp).setSignImageFormat(type);
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		//ペン太さ取得
 		public double GetSignPenThickness()
@@ -206,13 +206,13 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(26);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			// Zero and negative widths are ignored. No event check failure occurs for them, and no
 			// page update is made.
 			if (i > 0)
 			{
 				((OZSignPad)m_pComp).setSignPenThickness(i);
-				((OZPage)m_pComp).UpdatePage(true, SAVE_AREA_SIGNPAD);
+				((z9lZ)m_pComp).UpdatePage(true, SAVE_AREA_SIGNPAD);
 			}
 		}
 		//ペン色取得
@@ -222,7 +222,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return OZColorUtil.RGBToString(((OZSignPad)m_pComp).XV8q());
+			return zzhZ.RGBToString(((OZSignPad)m_pComp).XV8q());
 		}
 		//ペン色設定
 		public void SetSignPenColor(String str)
@@ -231,9 +231,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(26);
-			((OZSignPad)m_pComp).setSignPenColor(OZColorUtil.RGBFromString(str));
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZSignPad)m_pComp).setSignPenColor(zzhZ.RGBFromString(str));
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 		//クリックマージン(左右)取得
 		public double GetLeftClickMargin()
@@ -251,9 +251,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(26);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setClickMargin_l(i);
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 		//クリックマージン(上下)取得
 		public double GetTopClickMargin()
@@ -271,9 +271,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(26);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setClickMargin_t(i);
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 		//クリックマージン(左右)取得
 		public double GetRightClickMargin()
@@ -291,9 +291,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(26);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setClickMargin_r(i);
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 		//クリックマージン(上下)取得
 		public double GetBottomClickMargin()
@@ -311,9 +311,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(26);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setClickMargin_b(i);
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 
 		//署名済み値取得
@@ -332,10 +332,10 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteDeny(2048);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
 			str = OZUtil.CMD_Check_String(str);
 			((OZSignPad)m_pComp).setSignValue(str);
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		//未署名値取得
 		public String GetUnSignedValue()
@@ -353,10 +353,10 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteDeny(2048);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
 			str = OZUtil.CMD_Check_String(str);
 			((OZSignPad)m_pComp).setUnSignValue(str);
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		#endregion
 
@@ -377,10 +377,10 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteDeny(2048);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
 			str = OZUtil.CMD_Check_String(str);
 			((OZSignPad)m_pComp).SetGroupName(str);
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 
 		#endregion
@@ -394,7 +394,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteDeny(768);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 			// No CMD_Check_String normalisation is done here. Names other than "Flat" and
 			// "Standard" leave the style unchanged, but the page is still redrawn.
 			String tmpStr = str;
@@ -406,7 +406,7 @@ namespace oz.client.shape.cmd
 			{
 				((OZSignPad)m_pComp).setFlatStyle(1);
 			}
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 		//スタイル取得
 		public String GetFlatStyle()
@@ -454,7 +454,7 @@ namespace oz.client.shape.cmd
 					if (vpath.GetInitData() == null || vpath.GetInitData().getTraceRangeFlag() >= 0)
 					{
 						//Path設定
-						OZStringWriter sw = new OZStringWriter();
+						zkBZ sw = new zkBZ();
 						// The output has the form {"width":W,"height":H followed by the path
 						// written by jSONGraphics, then the closing brace.
 						sw.write("{");
@@ -474,7 +474,7 @@ namespace oz.client.shape.cmd
 						OZVPathParser.doPath(vpath.svgData, jSONGraphics);
 						jSONGraphics.endPath();
 						sw.writeChar('}');
-						return sw.getString();
+						return sw.XJnq();
 					}
 				}
 			}
@@ -489,7 +489,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return GetSignPadType(((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			return GetSignPadType(((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 		}
 		//署名欄の種類取得
 		public String GetSignPadType(Object is_main)
@@ -501,7 +501,7 @@ namespace oz.client.shape.cmd
 			// When is_main cannot be converted, the default comes from pageflow.isMainThread().
 			// The view type, input mode and caret methods use getCMDARGV_IS_RENDER() as their
 			// default instead.
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.isMainThread());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.isMainThread());
 			int type;
 			// Each setting has a separate copy for the main screen and the multiscreen. The flag
 			// picks which copy is read or written.
@@ -531,7 +531,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			SetSignPadType(str, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			SetSignPadType(str, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 		}
 		//署名欄の種類設定
 		public void SetSignPadType(String str, Object is_main)
@@ -540,8 +540,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.isMainThread());
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.isMainThread());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			// -1 marks an unrecognised name. In that case nothing is stored and the page is not
 			// updated.
@@ -580,7 +580,7 @@ namespace oz.client.shape.cmd
 				{
 					((OZSignPad)m_pComp).setMultiscreenSignPadType(type);
 				}
-				((OZPage)m_pComp).UpdatePage(false);
+				((z9lZ)m_pComp).UpdatePage(false);
 			}
 		}
 		//署名欄の表示形式取得
@@ -590,7 +590,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return GetSignPadViewType(((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			return GetSignPadViewType(((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 		}
 		//署名欄の表示形式取得
 		public String GetSignPadViewType(Object is_main)
@@ -599,7 +599,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			int type;
 			if (is_main_thread)
 			{
@@ -627,7 +627,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			SetSignPadViewType(str, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			SetSignPadViewType(str, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 		}
 		//署名欄の表示形式設定
 		public void SetSignPadViewType(String str, Object is_main)
@@ -636,8 +636,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			int type = -1;
 			if (OZUtil.CompareNoCase(tmpStr, "Default") == 0)
@@ -676,8 +676,8 @@ namespace oz.client.shape.cmd
 					((OZSignPad)m_pComp).setMultiscreenSignPadViewType(type);
 				}
 			}
-			((OZPage)m_pComp).UpdatePage(false);
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		//アウトライン記録モード状態取得
 		public Boolean IsTracingOutline()
@@ -695,9 +695,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(4122);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
 			((OZSignPad)m_pComp).setTracingOutline(b);
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		//拡張パラメータ取得
 		public String GetExtraParam()
@@ -715,9 +715,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(4122);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
 			((OZSignPad)m_pComp).setExtraParam(str);
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		//外部モジュール取得
 		public String GetExternalModule()
@@ -735,9 +735,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(4122);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
 			((OZSignPad)m_pComp).setExternalModule(str);
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		//ガイドライン種類
 		public String GetGuidelineShape()
@@ -763,7 +763,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(4122);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
 		}
 		//入力モード取得
 		public String GetSignInputMode()
@@ -779,7 +779,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			int mode;
 			if (is_main_thread)
 			{
@@ -809,8 +809,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			if (is_main_thread)
 			{
@@ -834,7 +834,7 @@ namespace oz.client.shape.cmd
 					((OZSignPad)m_pComp).setMultiscreenSignInputMode(SIGNPAD_INPUT_KEYPAD);
 				}
 			}
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		//使用可能入力モード取得
 		public String GetAvailableSignInputMode()
@@ -848,7 +848,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			int nmode;
 			if (is_main_thread)
 			{
@@ -891,8 +891,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			// Matching is by substring after lowering the case. For example, "Sign,Keypad" gives
 			// 3, while text containing neither word gives 0, which GetAvailableSignInputMode
@@ -915,7 +915,7 @@ namespace oz.client.shape.cmd
 			{
 				((OZSignPad)m_pComp).setMultiscreenAvailableSignInputMode(mode);
 			}
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		//最終入力モード無視状態取得
 		public Boolean IsIgnoreLastSignInputMode(Object is_main)
@@ -924,7 +924,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			if (is_main_thread)
 			{
 				return ((OZSignPad)m_pComp).X18q();
@@ -938,8 +938,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			if (is_main_thread)
 			{
 				((OZSignPad)m_pComp).setIgnoreLastSignInputMode(b);
@@ -948,7 +948,7 @@ namespace oz.client.shape.cmd
 			{
 				((OZSignPad)m_pComp).setMultiscreenIgnoreLastSignInputMode(b);
 			}
-			((OZPage)m_pComp).UpdatePage(false);
+			((z9lZ)m_pComp).UpdatePage(false);
 		}
 		//キーボード種類取得
 		public String GetKeyboardType()
@@ -1044,7 +1044,7 @@ namespace oz.client.shape.cmd
 			{
 				((OZSignPad)m_pComp).setKeyBoardType(KEYBOARDTYPE_KATAKANA_HALF);
 			}
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 		//複数行が可能か
 		public Boolean IsMultiLine()
@@ -1062,9 +1062,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteDeny(33156224);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(33156224);
 			((OZSignPad)m_pComp).setMultiLine(b);
-			((OZPage)m_pComp).UpdatePage(true);
+			((z9lZ)m_pComp).UpdatePage(true);
 		}
 		//カレット位置取得
 		public int GetCaretIndex()
@@ -1078,14 +1078,14 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(33038464);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);
 			// Outside form mode, the caret is read as 0 and writes are ignored. This check runs
 			// after the event check.
 			if (!oz.cframework.cp.io.Environment.s_beForm)
 			{
 				return 0;
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			// Argument 1 selects the caret position from the text selection.
 			return ((OZSignPad)m_pComp).GetTextSelection(1, is_main_thread);
 		}
@@ -1101,12 +1101,12 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZPage)m_pComp).pageflow.ThrowJSEventExcuteAllow(33038464);
+			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);
 			if (!oz.cframework.cp.io.Environment.s_beForm)
 			{
 				return;
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).pageflow.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
 			((OZSignPad)m_pComp).SetTextSelection(i, 0, is_main_thread);
 		}
 		//テキスト描画最大文字数値取得
@@ -1137,7 +1137,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			zQuZ<OZSignPad> groupSignPads = ((OZSignPad)m_pComp).XL8q();
-			OZStringWriter sb = new OZStringWriter();
+			zkBZ sb = new zkBZ();
 			// The list follows the order given by GetGroup. The current pad is included only if
 			// GetGroup returns it.
 			for (int i = 0; i < groupSignPads.size(); i++)
@@ -1151,11 +1151,11 @@ namespace oz.client.shape.cmd
 				// A grouped pad that has no showing object is listed under its name instead.
 				if (OZUtil.IsEmpty(str_item))
 				{
-					sb.write(OZStringUtil.ConvertString(spad.getName()));
+					sb.write(z6AZ.ConvertString(spad.getName()));
 				}
 				else
 				{
-					sb.write(OZStringUtil.ConvertString(str_item));
+					sb.write(z6AZ.ConvertString(str_item));
 				}
 			}
 			//リストの終了記号
@@ -1163,7 +1163,7 @@ namespace oz.client.shape.cmd
 			// The separator is written only when the writer already holds text, so items are
 			// comma-separated without a leading comma. The closing bracket is appended to the
 			// buffer and the opening one is prefixed here, for example ["a","b"].
-			return "[" + sb.getString();
+			return "[" + sb.XJnq();
 		}
 
 		#endregion

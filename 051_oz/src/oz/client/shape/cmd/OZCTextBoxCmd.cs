@@ -5,6 +5,8 @@ using System.Windows.Input;
 using System.Windows.Controls;
 
 using oz.client.shape;
+using OZCTextBox = OZTextBoxComponent;
+using OZValue = zyuZ;
 
 namespace oz.client.shape.cmd{
 	/// <summary>
@@ -26,12 +28,12 @@ namespace oz.client.shape.cmd{
         public bool IsMultiLine()
         {
             if (m_pComp == null) return false;
-            return ((OZCTextBox)m_pComp).IsMultiLine();
+            return ((OZCTextBox)m_pComp).isMultiLine();
         }
 
 		public void SetMultiLine(bool b) {
             if (m_pComp == null) return;
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_LAYOUT);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_LAYOUT);	// BCI4JNI.DLL'のメソッド利用不許可
             ((OZCTextBox)m_pComp).setMultiLine(b);
             ((OZCTextBox)m_pComp).UpdatePage(true);
         }	
@@ -49,7 +51,7 @@ namespace oz.client.shape.cmd{
 	
 		public int GetMaxLength( ) {
             if (m_pComp == null) return 0;
-            return ((OZCTextBox)m_pComp).GetMaxLength(); 
+            return ((OZCTextBox)m_pComp).getMaxLength(); 
         }
 
 		/// <summary>
@@ -64,7 +66,7 @@ namespace oz.client.shape.cmd{
 
 		public bool IsHidden( ) {
             if (m_pComp == null) return false;
-            return ((OZCTextBox)m_pComp).IsHidden(); 
+            return ((OZCTextBox)m_pComp).isHidden(); 
         }
 
 	
@@ -94,7 +96,7 @@ namespace oz.client.shape.cmd{
 		/// </summary>
 		public String GetKeyboardType() {
             if (m_pComp == null) return "";
-		    int val = ((OZCTextBox)m_pComp).GetKeyBoardType();
+		    int val = ((OZCTextBox)m_pComp).getKeyBoardType();
 			if( val == OZKeyboardKind.KEY_DEFAULT		) return "Default"; 
 			if( val == OZKeyboardKind.KEY_ENGLISH		) return "English"; 
 			if( val == OZKeyboardKind.KEY_NUMERIC_DEC	) return "Numeric"; 
@@ -135,7 +137,7 @@ namespace oz.client.shape.cmd{
 		
 		public String GetKeyboardParameter() {
             if (m_pComp == null) return "";
-            return ((OZCTextBox)m_pComp).GetKeyBoardParameter(); 
+            return ((OZCTextBox)m_pComp).getKeyBoardParameter(); 
         }
 		
 		public void SetKeyboardParameter(String str) {
@@ -151,7 +153,7 @@ namespace oz.client.shape.cmd{
         }
 		public override void SetEditable(bool b){
             if (m_pComp == null) return;
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_EDITBALE);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_EDITBALE);	// BCI4JNI.DLL'のメソッド利用不許可
             ((OZCTextBox)m_pComp).setEnable(b);
             ((OZCTextBox)m_pComp).UpdatePage(true, OZConst.OZC_UPATE_EDITABLE);
         }
@@ -162,7 +164,7 @@ namespace oz.client.shape.cmd{
         {
             if (m_pComp == null) return;
             str = OZValue.CMD_Check_String(str);
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_VALUE);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_VALUE);	// BCI4JNI.DLL'のメソッド利用不許可
             ((OZCTextBox)m_pComp).setCaption(str);
             ((OZCTextBox)m_pComp).UpdatePage(true, OZConst.OZC_UPATE_VALUE);
         }
@@ -171,9 +173,9 @@ namespace oz.client.shape.cmd{
 		public void SetShowPasswordChar(bool bShow) {
             if (m_pComp == null) return;
 
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_LAYOUT);	// BCI4JNI.DLL'のメソッド利用不許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(OZReportService.OZE_EVENT_FLAG_SET_LAYOUT);	// BCI4JNI.DLL'のメソッド利用不許可
             // If the state is already as requested, return early so the page is not refreshed.
-            if (((OZCTextBox)m_pComp).IsShowPasswordChar() == bShow)
+            if (((OZCTextBox)m_pComp).isShowPasswordChar() == bShow)
                 return;
             ((OZCTextBox)m_pComp).setShowPasswordChar(bShow);
             ((OZCTextBox)m_pComp).UpdatePage(true);
@@ -182,7 +184,7 @@ namespace oz.client.shape.cmd{
 
 		public  bool IsShowPasswordChar() {
             if (m_pComp == null) return false;
-            return ((OZCTextBox)m_pComp).IsShowPasswordChar(); 
+            return ((OZCTextBox)m_pComp).isShowPasswordChar(); 
         }
 	
 	
@@ -195,7 +197,7 @@ namespace oz.client.shape.cmd{
 		public int GetCaretIndex(Object is_main) {
             // -1 marks "no caret available". Callers must treat it separately from index 0.
             if (m_pComp == null) return -1;
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
             // The caret exists only in form mode. Outside it the call reports -1 even when a
             // component is present.
             if (oz.cframework.cp.io.Environment.s_beForm == false)
@@ -209,7 +211,7 @@ namespace oz.client.shape.cmd{
 		public void SetCaretIndex(int i) { SetCaretIndex(i, null); }
 		public void SetCaretIndex(int i, Object is_main) {
 		    if (m_pComp == null) return;
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
 
             if (oz.cframework.cp.io.Environment.s_beForm == false)
                 return;
@@ -225,7 +227,7 @@ namespace oz.client.shape.cmd{
 		public int GetSelectionStart() { return GetSelectionStart(null); }
 		public int GetSelectionStart(Object is_main) {
             if (m_pComp == null) return -1;
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
 
             if (oz.cframework.cp.io.Environment.s_beForm == false)
                 return -1;
@@ -236,7 +238,7 @@ namespace oz.client.shape.cmd{
 		public int GetSelectionLength() { return GetSelectionLength(null); }
 		public int GetSelectionLength(Object is_main) {
             if (m_pComp == null) return -1;
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
 
             if (oz.cframework.cp.io.Environment.s_beForm == false)
                 return -1;
@@ -248,7 +250,7 @@ namespace oz.client.shape.cmd{
 		public void SetSelection(int s, int l) { SetSelection( s, l, null); }
 		public void SetSelection(int s, int l, Object is_main) {
 		    if (m_pComp == null) return;
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);	// BCI4JNI.DLL'のメソッド利用許可
 
             if (oz.cframework.cp.io.Environment.s_beForm == false)
                 return;
@@ -274,7 +276,7 @@ namespace oz.client.shape.cmd{
         public String GetTextFilterName() 
         {
             if (m_pComp == null) return "";
-            return ((OZCTextBox)m_pComp).GetTextFilterName(); 
+            return ((OZCTextBox)m_pComp).getTextFilterName(); 
         }
 
 
@@ -283,7 +285,7 @@ namespace oz.client.shape.cmd{
         /// </summary>
         public Object GetTextFilter() { 
             if (m_pComp == null) return null;
-            OZScriptFilter filter = (OZScriptFilter)((OZCTextBox)m_pComp).GetTextFilter();
+            OZScriptFilter filter = (OZScriptFilter)((OZCTextBox)m_pComp).getTextFilter();
             if (filter != null) return filter.GetIDispatchImpl(true);
             return null; 
         }
@@ -301,7 +303,7 @@ namespace oz.client.shape.cmd{
 		public void SetTextInputMode(String str) { 
             if (m_pComp == null) return;
 
-            ((OZCTextBox)m_pComp).ReqPage.ThrowJSEventExcuteAllow(4122);	// BCI4JNI.DLL'のメソッド利用許可
+            ((OZCTextBox)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);	// BCI4JNI.DLL'のメソッド利用許可
 
             // The barcode mode name comes from the OZBARCODE constant, so GetTextInputMode returns
             // the same text for it.
@@ -317,7 +319,7 @@ namespace oz.client.shape.cmd{
 
 		public String GetTextInputMode() { 
             if (m_pComp == null) return "";
-            int mode = ((OZCTextBox)m_pComp).GetTextInputMode(); 
+            int mode = ((OZCTextBox)m_pComp).getTextInputMode(); 
 			if( mode == OZReportConst.OZF_INPUT_KEYBOARD) return "Keyboard";
 			if( mode == OZReportConst.OZF_INPUT_BARCODE ) return OZBARCODE;
 			if( mode == OZReportConst.OZF_INPUT_NFC ) return "NFC";
@@ -339,13 +341,13 @@ namespace oz.client.shape.cmd{
 
         public String GetBarcodeScanFilterName() { 
             if (m_pComp == null) return "";
-            return ((OZCTextBox)m_pComp).GetBarcodeFilterName(); 
+            return ((OZCTextBox)m_pComp).getBarcodeFilterName(); 
         }
 
 
         public Object GetBarcodeScanFilter() { 
             if (m_pComp == null) return null;
-            OZReportBarcodeFilter filter = (OZReportBarcodeFilter)((OZCTextBox)m_pComp).GetBarcodeFilter();
+            OZReportBarcodeFilter filter = (OZReportBarcodeFilter)((OZCTextBox)m_pComp).getBarcodeFilter();
             if (filter != null) return filter.GetIDispatchImpl(true);
             return null;
         }
@@ -362,13 +364,13 @@ namespace oz.client.shape.cmd{
 
 		public String GetNFCScanFilterName() { 
             if (m_pComp == null) return "";
-            return ((OZCTextBox)m_pComp).GetNFCFilterName(); 
+            return ((OZCTextBox)m_pComp).getNFCFilterName(); 
         }
 
 
         public Object GetNFCScanFilter() { 
             if (m_pComp == null) return null;
-            OZNFCFilter filter = (OZNFCFilter)((OZCTextBox)m_pComp).GetNFCFilter();
+            OZNFCFilter filter = (OZNFCFilter)((OZCTextBox)m_pComp).getNFCFilter();
             if (filter != null) return filter.GetIDispatchImpl(true);
             return null;
         }
@@ -381,7 +383,7 @@ namespace oz.client.shape.cmd{
 
 		public String GetReturnKeyType() { 
             if (m_pComp == null) return ""; 
-		    int v = ((OZCTextBox)m_pComp).GetReturnKeyType(); 
+		    int v = ((OZCTextBox)m_pComp).getReturnKeyType(); 
 			if( v == OZKeyboardKind.OZ_KEYEVENT_RETURNKEY_DEFAULT )	 return "Default"; 
 			if( v == OZKeyboardKind.OZ_KEYEVENT_RETURNKEY_DONE )	 return "Done";
 			if( v == OZKeyboardKind.OZ_KEYEVENT_RETURNKEY_GO )	 return "Go";

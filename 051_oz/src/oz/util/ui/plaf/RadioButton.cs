@@ -2,6 +2,7 @@ using System;
 using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Media;
+using Utility = ViewerContext;
 
 namespace oz.util.ui.plaf
 {
@@ -88,20 +89,20 @@ namespace oz.util.ui.plaf
             this.radio.HorizontalContentAlignment = h;
         }
 
-        public void setForeground(java.awt.Color c)
+        public void setForeground(OZColor c)
         {            
-            this.radio.Foreground = c.GetBrush();
+            this.radio.Foreground = c.getBrush();
         }
 
-        public void setBackground(java.awt.Color c)
+        public void setBackground(OZColor c)
         {
-            this.radio.Background = c.GetBrush();
+            this.radio.Background = c.getBrush();
         }
 
         public override FrameworkElement getOriginal()
         {
-            if (this.original_sil != null)
-                return this.original_sil;
+            if (this.xywdQ != null)
+                return this.xywdQ;
             else
                 return this.radio;
         }

@@ -7,7 +7,6 @@ using oz.viewer.common;
 using oz.viewer.util;
 using common.io;
 using oz.viewer.doc;
-using oz.viewer.highextends;
 using OZGlobal = zyuZ;
 using K = zYuZ;
 using OZLog = oz.viewer.common.COZSystemError;

@@ -47,7 +47,11 @@ namespace oz.viewer.ui.dlg
 			OZUIConst.CenterWindow(pFrame, this);
 
 			m_strAboutProductName = pFrame.GetAboutProductName();
-			m_hstyle = pFrame.GetAboutProductIcon();
+			string strIcon = pFrame.GetAboutProductIcon();
+			if (!string.IsNullOrEmpty(strIcon))
+			{
+				m_hstyle = new System.Windows.Media.Imaging.BitmapImage(new Uri(strIcon, UriKind.RelativeOrAbsolute));
+			}
 
 			ImageLabel = new JLabel();
 			ImageLabel.setBounds(30, 30, 32, 32);
@@ -84,7 +88,7 @@ namespace oz.viewer.ui.dlg
 			add(copyrightLabel2);
 
 			IDC_ABOUT_JALTALIN = new JLabel();
-			IDC_ABOUT_JALTALIN.setBorder(BorderFactory.createEtchedBorder());
+			IDC_ABOUT_JALTALIN.setBorder(BorderFactory.createEtchedBorder(1));
 			IDC_ABOUT_JALTALIN.setBounds(80, 75, 400, 85);
 			add(IDC_ABOUT_JALTALIN);
 

@@ -17,10 +17,9 @@ namespace oz.viewer.ui.dlg {
 
         public OZCPageTile(OZNavigator pNavigator) {
             this.m_pNavigator = pNavigator;
-            BorderLayout content = new BorderLayout();
-            setLayout(content);
+            setLayout(new System.Windows.Controls.DockPanel { LastChildFill = true });
             setVisible(false);
-            setBackground(JColor.WHITE);
+            setBackground(zJBZ.White);
         }
 
         public void init() {

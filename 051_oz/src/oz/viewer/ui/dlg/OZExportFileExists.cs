@@ -2,7 +2,6 @@ using System;
 using System.IO;
 
 using System.Windows;
-using oz.viewer.ctrl;
 using oz.viewer.util;
 using oz.viewer.ui.item;
 using oz.viewer.opt;
@@ -141,8 +140,8 @@ namespace oz.viewer.ui.dlg
 
             GetFileInformation(str, ref format, ref fileName, ref defaultExt);
 
-            oz.viewer.ui.item.zOBZ fileDlg = null;
-            fileDlg = new oz.viewer.ui.item.zOBZ();
+            zOBZ fileDlg = null;
+            fileDlg = new zOBZ();
 
             fileDlg.setCurrentDirectory(dir);
             fileDlg.setSelectedFile(fileName);

@@ -22,6 +22,9 @@ namespace oz.viewer.ui.item
         /// </summary>
         public static readonly int WINDOW_CLOSE_OPERATION;
 
+        /// <summary>The engine's name of WINDOW_CLOSE_OPERATION: closing by the user is refused.</summary>
+        public static readonly int xAwdQ = WINDOW_CLOSE_OPERATION;
+
         public static bool sharedFlag;
 
         public delegate void DialogDelegate();
@@ -321,6 +324,29 @@ namespace oz.viewer.ui.item
         }
 
         public DialogWindow getDialog()
+        {
+            return this;
+        }
+
+        /// <summary>
+        /// The dialog's root pane, which takes its default button: the dialog itself.
+        /// </summary>
+        public DialogWindow XLtcq()
+        {
+            return this;
+        }
+
+        public DialogWindow getRootPane()
+        {
+            return this;
+        }
+
+        public DialogWindow getRootPanel()
+        {
+            return this;
+        }
+
+        public DialogWindow getContentPane()
         {
             return this;
         }

@@ -35,6 +35,12 @@ namespace oz.viewer.ui.item
             return textBox.Text;
         }
 
+        /// <summary>The text, as the engine's dialogs read it.</summary>
+        public string XFLbq()
+        {
+            return getText();
+        }
+
         public void setText(string str)
         {
             textBox.Text = str;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 using oz.viewer.res;
-using oz.viewer.service;
 using Xceed.Wpf.Toolkit;
 
 

@@ -76,7 +76,7 @@ namespace oz.viewer.ui.main
 			TreeData.strID = "";
 			TreeData.treeIcon = OZUIConst.ROOT_NODE_ICON;
 			TreeData.displayText = strTitle;
-			TreeData.aryChild = new OZArray();
+			TreeData.aryChild = new OZArray<int>();
 
 			OZTreeItem hItem = new OZTreeItem(TreeData, m_PtrArray.Add(TreeData));
 
@@ -270,7 +270,7 @@ namespace oz.viewer.ui.main
                 TreeData.strTreeName = strName;
                 TreeData.displayText = strName;
                 TreeData.treeIcon = OZUIConst.REPORT_NODE_ICON;
-                TreeData.aryChild = new OZArray();
+                TreeData.aryChild = new OZArray<int>();
 
                 nItemData = (int)(m_PtrArray.Add(TreeData));
             }
@@ -311,7 +311,7 @@ namespace oz.viewer.ui.main
         /// Recursively re-adds the nodes listed in aryChild and unhides their documents. hChild is
         /// assigned inside the UI callback before the recursion uses it.
         /// </summary>
-        private void ShowAllChilds(OZArray aryChild, OZTreeItem hParent)
+        private void ShowAllChilds(OZArray<int> aryChild, OZTreeItem hParent)
         {
             OZTreeData TreeData = null;
             for (int i = 0; i < aryChild.GetCount(); i++)
@@ -373,7 +373,7 @@ namespace oz.viewer.ui.main
                 TreeData.tocLevel = -1;
                 TreeData.displayText = strName;
                 TreeData.treeIcon = OZUIConst.CONTENT_NODE_ICON;
-                TreeData.aryChild = new OZArray();
+                TreeData.aryChild = new OZArray<int>();
 
                 nItemData = (int)(m_PtrArray.Add(TreeData));
             }
@@ -462,7 +462,7 @@ namespace oz.viewer.ui.main
 				TreeData.strID = "";
 				TreeData.displayText = strName;
 				TreeData.treeIcon = OZUIConst.CONTENT_NODE_ICON;
-				TreeData.aryChild = new OZArray();
+				TreeData.aryChild = new OZArray<int>();
 
                 nData = (int)(m_PtrArray.Add(TreeData));
 				OZTreeItem hChild = new OZTreeItem(TreeData, nData);

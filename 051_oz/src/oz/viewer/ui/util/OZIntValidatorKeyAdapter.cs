@@ -12,8 +12,8 @@ namespace oz.viewer.ui.util
     /// </summary>
     class OZIntValidatorKeyAdapter
     {
-        OZOptionDlg parent;
-        public OZIntValidatorKeyAdapter(OZOptionDlg parent)
+        zLBZ parent;
+        public OZIntValidatorKeyAdapter(zLBZ parent)
         {
             this.parent = parent;
         }
@@ -25,7 +25,7 @@ namespace oz.viewer.ui.util
                 try
                 {
                     // Any exception thrown here counts as not a whole number.
-                    OZ_Util.checkIntValue(txt.Text,true);
+                    int.Parse(txt.Text.Trim(), System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch (Exception)
                 {
@@ -33,7 +33,7 @@ namespace oz.viewer.ui.util
                     // A failing text box is emptied and refocused; a combo box only warns and
                     // keeps its text.
                     txt.Text = "";
-                    OZUIUtil.Focus(txt);
+                    UIElementUtil.Focus(txt);
                 }
             }
             else if (sender is JComboBox)
@@ -41,7 +41,7 @@ namespace oz.viewer.ui.util
                 JComboBox txt = (JComboBox)sender;
                 try
                 {
-                    OZ_Util.checkIntValue(txt.getText(),true);
+                    int.Parse(txt.getText().Trim(), System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch (Exception)
                 {

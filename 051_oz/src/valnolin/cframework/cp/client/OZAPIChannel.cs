@@ -4,6 +4,9 @@ using java.io;
 using oz.cframework.cp.message;
 using oz.cframework.cp.message.repository;
 using oz.usl;
+using ModuleUtil = OZSystemInfo;
+using ErrorReporter = common.lang.Util;
+using ExceptionUtil = common.lang.Util;
 
 #pragma warning disable 
 namespace oz.cframework.cp.client

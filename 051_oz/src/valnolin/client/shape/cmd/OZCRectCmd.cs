@@ -93,7 +93,7 @@ namespace valnolin.client.shape.cmd
                 return 0;
             }
             // Rounding is read back through X3hbq and written through setRound.
-            return ((z1mZ)m_pComp).getRound();
+            return ((z1mZ)m_pComp).X3hbq();
         }
         
         public void SetRoundingValue(double f)

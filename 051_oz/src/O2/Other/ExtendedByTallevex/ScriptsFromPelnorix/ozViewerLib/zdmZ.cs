@@ -1,6 +1,4 @@
-namespace O2.Other.ExtendedByTallevex.ScriptsFromPelnorix.ozViewerLib {
-      using cs;
-      using java;
+using java;
 
       internal partial class zdmZ : zbmZ {
 
@@ -1072,4 +1070,3 @@ namespace O2.Other.ExtendedByTallevex.ScriptsFromPelnorix.ozViewerLib {
                   xVLbQ.RemoveAll();
             }
       }
-}

@@ -1,3 +1,4 @@
+global using z2sZ = com.devexpress.OZScripts.common.codecs.z2sZ;
 namespace com.devexpress.OZScripts.common.codecs
 {
 	/// <summary>

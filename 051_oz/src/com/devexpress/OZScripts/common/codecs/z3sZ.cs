@@ -1,3 +1,4 @@
+global using z3sZ = com.devexpress.OZScripts.common.codecs.z3sZ;
 namespace com.devexpress.OZScripts.common.codecs
 {
 	internal class z3sZ

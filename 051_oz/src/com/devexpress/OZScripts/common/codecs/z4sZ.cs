@@ -1,3 +1,4 @@
+global using z4sZ = com.devexpress.OZScripts.common.codecs.z4sZ;
 namespace com.devexpress.OZScripts.common.codecs
 {
 	/// <summary>

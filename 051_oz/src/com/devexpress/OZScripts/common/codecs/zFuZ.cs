@@ -1,3 +1,4 @@
+global using zFuZ = com.devexpress.OZScripts.common.codecs.zFuZ;
 using System;
 
 using common.io;

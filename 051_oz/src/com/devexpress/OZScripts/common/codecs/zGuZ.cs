@@ -1,3 +1,4 @@
+global using zGuZ = com.devexpress.OZScripts.common.codecs.zGuZ;
 using common.io;
 
 namespace com.devexpress.OZScripts.common.codecs

@@ -1,3 +1,4 @@
+global using zRsZ = com.devexpress.OZScripts.common.codecs.zRsZ;
 using System;
 
 using String = System.String;

@@ -1,3 +1,4 @@
+global using zWsZ = com.devexpress.OZScripts.common.codecs.zWsZ;
 using java.io;
 
 using IOException = java.io.IOException;

@@ -1,3 +1,4 @@
+global using zatZ = com.devexpress.OZScripts.common.codecs.zatZ;
 using System;
 
 using Math = System.Math;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text; using common.io;
 using RuntimeUtil = zyuZ;
+using ConvertUtil = zYuZ;
 
 namespace oz.cframework.cp.client.xml
 {
@@ -38,7 +39,7 @@ namespace oz.cframework.cp.client.xml
                     // Strips trailing zero bytes and whitespace, which the XML reader would
                     // otherwise reject after the root element; an all-padding input shrinks to
                     // length zero.
-                    while ( ch == 0 || RuntimeUtil.isspace(ch) ) {
+                    while ( ch == 0 || RuntimeUtil.isspace((char)ch) ) {
                         len--;
                         if ( len <= 0 )
                             break;

@@ -1,0 +1,16 @@
+/// <summary>
+/// The data sets of an input data module by their unique names.
+/// </summary>
+internal class z2gZ : z1uZ<string, zXgZ>
+{
+    public void Put(string name, zXgZ ids)
+    {
+        put(name, ids);
+    }
+
+    /// <summary>The data set of the name, or null.</summary>
+    public zXgZ Get(string name)
+    {
+        return get(name);
+    }
+}

@@ -1,0 +1,305 @@
+/// <summary>
+/// Something drawn into a formatted text block (a run of text, a line, a table, ...): its font, its
+/// padding and the list that holds it, with the measuring and painting every such object has.
+/// </summary>
+internal class z2yZ
+{
+    private zpzZ font;
+    private zbjZ padding;
+    private z1yZ parent;
+    /// <summary>
+    /// Set for objects that only carry the background of their list; they are left out when the
+    /// block is flattened.
+    /// </summary>
+    private bool inherited;
+
+    public z2yZ() : this(null, false)
+    {
+    }
+
+    public z2yZ(zpzZ font, bool inherited)
+    {
+        this.font = font ?? new zpzZ();
+        parent = null;
+        SetPadding(0, 0, 0, 0);
+        this.inherited = inherited;
+    }
+
+    /// <summary>
+    /// Draws the object inside the area left by its padding.
+    /// </summary>
+    protected virtual void OnPaint(zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight,
+        double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
+    {
+    }
+
+    /// <summary>
+    /// Copies what a subclass holds beyond its own fields, such as a list's children, into result.
+    /// </summary>
+    protected virtual void OnCopy(z2yZ result)
+    {
+    }
+
+    public virtual z2yZ Clone()
+    {
+        z2yZ clone = new z2yZ(Xgkcq(), inherited);
+        clone.CopyFrom(this);
+        return clone;
+    }
+
+    /// <summary>
+    /// Takes the font (shared) and a copy of the padding of obj; the copy belongs to no list.
+    /// </summary>
+    protected virtual void CopyFrom(z2yZ obj)
+    {
+        font = obj.font;
+        padding = new zbjZ(obj.padding);
+        parent = null;
+    }
+
+    /// <summary>
+    /// A deep copy: Clone, then OnCopy for what the subclass holds.
+    /// </summary>
+    public z2yZ Copy()
+    {
+        z2yZ result = Clone();
+        OnCopy(result);
+        return result;
+    }
+
+    /// <summary>
+    /// The font.
+    /// </summary>
+    public zpzZ Xgkcq()
+    {
+        return font;
+    }
+
+    /// <summary>
+    /// The padding (left, top, right, bottom).
+    /// </summary>
+    public zbjZ Xhkcq()
+    {
+        return padding;
+    }
+
+    /// <summary>
+    /// Paints the object into the given box less its padding: offset 10, width 100 and padding 5
+    /// on each side give x 15 and width 90.
+    /// </summary>
+    public void Paint(zzhZ dc, double offsetX, double offsetY, double width, double height, double wrapSpace,
+        double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
+    {
+        double x = offsetX + padding.left;
+        double y = offsetY + padding.top;
+        double w = width - (padding.left + padding.right);
+        double h = height - (padding.top + padding.bottom);
+        OnPaint(dc, x, y, w, h, wrapSpace, spacing, printAndSymbol, bForceColor, clrForce);
+    }
+
+    /// <summary>
+    /// The height of the object when wrapped at wrapSpace; here only the vertical padding.
+    /// </summary>
+    public virtual double GetHeight(zzhZ dc, double wrapSpace)
+    {
+        return padding.top + padding.bottom;
+    }
+
+    public virtual double GetDescent(zzhZ dc)
+    {
+        return Xgkcq().GetDescent(dc);
+    }
+
+    /// <summary>
+    /// The width of the object; here only the horizontal padding.
+    /// </summary>
+    public virtual double GetWidth(zzhZ dc, double spacing, bool bJustifyChek)
+    {
+        return padding.left + padding.right;
+    }
+
+    public void SetPadding(double left, double top, double right, double bottom)
+    {
+        padding = new zbjZ(left, top, right, bottom);
+    }
+
+    public z1yZ GetParent()
+    {
+        return parent;
+    }
+
+    public void SetParent(z1yZ value)
+    {
+        parent = value;
+    }
+
+    /// <summary>
+    /// Appends the object's text.
+    /// </summary>
+    public virtual void GetContents(System.Text.StringBuilder sb)
+    {
+    }
+
+    /// <summary>
+    /// Adds a clone of the object to the last line of parent, starting a line in parent's font when
+    /// parent does not end with one; background-only objects are left out.
+    /// </summary>
+    public virtual void WriteFlat(z9yZ parent)
+    {
+        if (inherited)
+        {
+            return;
+        }
+        z7yZ line = parent.X6kcq();
+        if (line == null)
+        {
+            line = new z7yZ(parent.Xgkcq());
+            parent.Add(line);
+        }
+        line.Add(Clone());
+    }
+
+    public virtual bool IsBackgroundDrawing()
+    {
+        return false;
+    }
+
+    public virtual bool IsTextDrawing()
+    {
+        return false;
+    }
+}
+
+/// <summary>
+/// A drawing that holds other drawings in order, with a horizontal and a vertical alignment (-1
+/// while unset).
+/// </summary>
+internal class z1yZ : z2yZ
+{
+    private int horizontalAlignment;
+    private int verticalAlignment;
+    private zQuZ<z2yZ> drawings = new zQuZ<z2yZ>();
+
+    public z1yZ() : this(null)
+    {
+    }
+
+    public z1yZ(zpzZ font) : base(font, false)
+    {
+        horizontalAlignment = -1;
+        verticalAlignment = -1;
+    }
+
+    /// <summary>
+    /// Copies the children into result; Clone gives the list without them.
+    /// </summary>
+    protected override void OnCopy(z2yZ result)
+    {
+        base.OnCopy(result);
+        z1yZ list = (z1yZ)result;
+        for (int i = 0; i < GetCount(); i++)
+        {
+            list.Add(GetDrawing(i).Copy());
+        }
+    }
+
+    protected override void CopyFrom(z2yZ obj)
+    {
+        base.CopyFrom(obj);
+        horizontalAlignment = ((z1yZ)obj).horizontalAlignment;
+        verticalAlignment = ((z1yZ)obj).verticalAlignment;
+    }
+
+    public override z2yZ Clone()
+    {
+        z1yZ clone = new z1yZ(Xgkcq());
+        clone.CopyFrom(this);
+        return clone;
+    }
+
+    /// <summary>
+    /// The horizontal alignment.
+    /// </summary>
+    public int Xckcq()
+    {
+        return horizontalAlignment;
+    }
+
+    public void SetHorizontalAlignment(int alignment)
+    {
+        horizontalAlignment = alignment;
+    }
+
+    /// <summary>
+    /// The vertical alignment.
+    /// </summary>
+    public int Xdkcq()
+    {
+        return verticalAlignment;
+    }
+
+    public void SetVerticalAlignment(int alignment)
+    {
+        verticalAlignment = alignment;
+    }
+
+    public bool IsEmpty()
+    {
+        return drawings.GetCount() == 0;
+    }
+
+    public void Clear()
+    {
+        drawings.Clear();
+    }
+
+    /// <summary>
+    /// Appends the drawing and makes this list its parent.
+    /// </summary>
+    public void Add(z2yZ drawing)
+    {
+        drawing.SetParent(this);
+        drawings.Add(drawing);
+    }
+
+    public int GetCount()
+    {
+        return drawings.GetCount();
+    }
+
+    public z2yZ GetDrawing(int index)
+    {
+        return drawings.GetAt(index);
+    }
+}
+
+/// <summary>
+/// A block of lines: the flattened form of formatted text, which the drawings write themselves into
+/// line by line.
+/// </summary>
+internal class z9yZ : z1yZ
+{
+    public z9yZ() : this(null)
+    {
+    }
+
+    public z9yZ(zpzZ font) : base(font)
+    {
+    }
+
+    public override z2yZ Clone()
+    {
+        z9yZ clone = new z9yZ(Xgkcq());
+        clone.CopyFrom(this);
+        return clone;
+    }
+
+    /// <summary>
+    /// The line the next drawing goes into: the last drawing when it is a line, else null.
+    /// </summary>
+    public z7yZ X6kcq()
+    {
+        int count = GetCount();
+        return count > 0 ? GetDrawing(count - 1) as z7yZ : null;
+    }
+}

@@ -1,0 +1,69 @@
+global using IOZCEventHandler = zLiZ;
+global using OZDesignEventHandler = zLiZ;
+global using OZViewerDesignEventHandler = zGiZ;
+global using OZCEventIO = zGiZ;
+
+/// <summary>
+/// The report view's event handler as the view and the frame call it: selection and text
+/// selection, the wrapped input controls of the pages, comments, and its release.
+/// </summary>
+internal interface zLiZ
+{
+    void Delete();
+
+    void ReposControl();
+
+    void deselectAll(bool bUpdateAccessible);
+
+    void DoSelectText(bool bSelect);
+
+    bool selectedTextCopy();
+
+    int GetTextSelection(z9lZ pComp, int type);
+
+    void SetTextSelection(z9lZ pComp, int start, int len);
+
+    zWiZ FindWrappingCompVector(zVmZ pPage);
+
+    zUiZ FindWrappingCompFromOZCComp(z9lZ pComp);
+
+    void UpdateCommentView(zVmZ pPage);
+
+    void UpdateInputEnable();
+
+    void UpdateInputVisible();
+
+    void Wrap(zQuZ<zVmZ> curPages);
+
+    void paintAll(zzhZ pDC, int nPageIndex);
+
+    void UpdateWrap(z9lZ comp, int type);
+
+    void UpdateIC(zUmZ pComp, int type);
+
+    void ICSubmit(object wParam);
+
+    void ICRadioClicked(object wParam, bool bMain);
+
+    void setEditMode(bool b);
+
+    int getAddMemoMode();
+
+    void OnLButtonDown(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ point, int nClickCount);
+
+    void OnLButtonUp(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ p);
+
+    void OnLButtonDblClk(System.Windows.Input.ModifierKeys flag, zGnZ p);
+
+    void OnMouseDrag(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ p);
+
+    void OnMouseMove(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ p);
+
+    void OnRButtonDown(System.Windows.Input.ModifierKeys flag, zGnZ p);
+
+    void OnRButtonUp(System.Windows.Input.ModifierKeys flag, zGnZ p);
+
+    bool OnKeyDown(System.Windows.Input.Key nChar, int repCnt, System.Windows.Input.ModifierKeys flags);
+
+    bool OnKeyUp(System.Windows.Input.Key nChar, int nRepCnt, System.Windows.Input.ModifierKeys nFlags);
+}

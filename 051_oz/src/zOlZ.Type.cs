@@ -1,0 +1,25 @@
+using common.io;
+
+/// <summary>
+/// The drawing core of a chart shown on a page: it keeps the chart property, sizes, styles and
+/// paints the chart, answers tooltips and takes the mouse.
+/// </summary>
+internal interface zOlZ
+{
+    z5lZ GetChartProperty();
+    zOlZ copyMe(z5lZ p);
+    void setWidthNHeight(double width, double height);
+    bool isRemake();
+    void ApplyRemake(zzhZ pDC, double x, double y);
+    void paintMySelf(zzhZ pDC, double x, double y);
+    void reMake();
+    void reStyle();
+    bool IsR3D();
+    oz.client.util.OZDefaultChartModel getModel();
+    zYkZ getTooltipData(double x, double y);
+    void getTooltipDataInRect(zbjZ rect, zQuZ<zkkZ> arr);
+    void mouseClicked(zGnZ p, int clickCount, bool isShiftDown);
+    void mousePressed(zGnZ p);
+    void mouseDragged(zGnZ p);
+    void writeMe(CJDataOutputStream os, int version);
+}

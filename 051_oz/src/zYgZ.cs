@@ -1,0 +1,15 @@
+/// <summary>
+/// Makes the data set of an input data module for its kind: 1, a byte-array set (zUgZ); any other
+/// kind, a plain data set that keeps its rows' places in the body.
+/// </summary>
+internal class zYgZ
+{
+    public static zXgZ GetInstance(int type)
+    {
+        if (type == 1)
+        {
+            return new zUgZ();
+        }
+        return new zXgZ();
+    }
+}

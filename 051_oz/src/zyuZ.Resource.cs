@@ -1,0 +1,29 @@
+using System.IO;
+
+/// <summary>
+/// The viewer's images and cursors, read from the resource folder beside the viewer's module.
+/// </summary>
+internal static partial class zyuZ
+{
+    /// <summary>
+    /// The location of a viewer image by its file name ("rootNode.png"), under resource/image.
+    /// </summary>
+    public static string getImage(string name)
+    {
+        return OZSystemInfo.GetModulePath(false) + "resource/image/" + name;
+    }
+
+    /// <summary>
+    /// Opens a resource by its path under the module folder ("/resource/image/handcurs.cur");
+    /// null when there is no such file.
+    /// </summary>
+    public static Stream getUserResourceStream(string path)
+    {
+        string file = OZSystemInfo.GetModulePath(false) + path.TrimStart('/');
+        if (!File.Exists(file))
+        {
+            return null;
+        }
+        return File.OpenRead(file);
+    }
+}
