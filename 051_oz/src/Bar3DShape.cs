@@ -1,3 +1,5 @@
+// The engine's files name the 3D bar Bar3DShape zqkZ.
+global using zqkZ = Bar3DShape;
 /// <summary>
 /// Bar drawn as a 3D box whose depth faces are shifted by thickness to the right and upward.
 /// </summary>
@@ -8,6 +10,9 @@ internal class Bar3DShape : BarDataShape
     protected int patternIndex;
 
     protected zqlZ outline;
+
+    // The name the 3D bar pieces (zrkZ) use for the same state.
+    protected double x5pbQ => thickness;
 
     public Bar3DShape(int i, zbjZ r, double thick, int c, int patternIndex, z5lZ p, zYkZ t, int labelPos) : base(i, r,
         c, p, t, labelPos)

@@ -26,6 +26,7 @@ internal class BarDataShape : zzlZ, zkkZ
     public zbjZ xcqbQ { get => barRect; set => barRect = value; }
     protected zPlZ xGobQ { get => label; set => label = value; }
     protected bool xAobQ => reversed;
+    protected int xdqbQ { get => direction; set => direction = value; }
 
     public BarDataShape(int i, zbjZ r, int c, z5lZ p, zYkZ t, int labelPos) : base(i, c, p)
     {

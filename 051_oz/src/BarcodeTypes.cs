@@ -1,3 +1,5 @@
+// The barcode factory zLfZ extends these constants under the name zKfZ.
+global using zKfZ = BarcodeTypes;
 /// <summary>
 /// Barcode type numbers; each extended value is the base type plus a multiple of 65536, e.g. 65537
 /// = 1 + 65536 and 2097157 = 5 + 32 x 65536.

@@ -1,3 +1,5 @@
+global using zuBZ = ButtonGroup;
+
 using System.Windows;
 using oz.viewer.ui.item;
 

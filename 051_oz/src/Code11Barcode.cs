@@ -1,3 +1,4 @@
+global using zOfZ = Code11Barcode;
 /// <summary>
 /// Barcode for digits and '-', with one or two optional check characters.
 /// </summary>

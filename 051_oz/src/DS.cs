@@ -46,6 +46,58 @@ internal class DS : zPhZ
     }
 
     /// <summary>
+    /// The data set classes built on this one read the template, the master names, the ODI name,
+    /// the calculated fields, the cursor flag and the last row under these names.
+    /// </summary>
+    public z4mZ x63Q
+    {
+        get { return ReportTemplate; }
+        set { ReportTemplate = value; }
+    }
+
+    public string x83Q
+    {
+        get { return masterName; }
+        set { masterName = value; }
+    }
+
+    public string x93Q
+    {
+        get { return masterODIName; }
+        set { masterODIName = value; }
+    }
+
+    public string xHLQ
+    {
+        get { return dataSetName; }
+        set { dataSetName = value; }
+    }
+
+    public string xa4Q
+    {
+        get { return odiName; }
+        set { odiName = value; }
+    }
+
+    public zQuZ<zFgZ> xb4Q
+    {
+        get { return calFields; }
+        set { calFields = value; }
+    }
+
+    public bool xc4Q
+    {
+        get { return InvalidCursor; }
+        set { InvalidCursor = value; }
+    }
+
+    public int xg4Q
+    {
+        get { return lastRowIndex; }
+        set { lastRowIndex = value; }
+    }
+
+    /// <summary>
     /// tempDirPath is the template path plus "\oz" and is created when that path is not empty. An
     /// empty template path leaves tempDirPath empty, so byteToURL keeps images in memory instead of
     /// writing files.

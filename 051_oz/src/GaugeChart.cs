@@ -183,7 +183,7 @@ internal class GaugeChart : zNjZ
                 }
                 if (showScaleLabels)
                 {
-                    zolZ label = xlmbQ.xTzbQ.get(7).copyLabel();
+                    zPlZ label = xlmbQ.xTzbQ.get(7).copyLabel();
                     if (!double.IsNaN(tickValue))
                     {
                         // On a full circle the first and last labels fall on the same spot, so the
@@ -364,7 +364,7 @@ internal class GaugeChart : zNjZ
                     }
                     if (showScaleLabels)
                     {
-                        zolZ label = xlmbQ.xTzbQ.get(7).copyLabel();
+                        zPlZ label = xlmbQ.xTzbQ.get(7).copyLabel();
                         // Tick value = step value (xknbQ) times i, plus the minimum.
                         double tickValue = xknbQ * (double)i + xhnbQ;
                         if (!double.IsNaN(tickValue))
@@ -519,7 +519,7 @@ internal class GaugeChart : zNjZ
             {
                 dirX = -System.Math.Cos(angle);
                 dirY = -System.Math.Sin(angle);
-                zolZ label = needle.GetLabel();
+                zPlZ label = needle.GetLabel();
                 if (valueLabelPos == 1)
                 {
                     label.setLeft(centerX + (width * (1d - thickness) / 2d * dirX - label.getWidth() * (1d + dirX) / 2d));
@@ -597,7 +597,7 @@ internal class GaugeChart : zNjZ
         // it would say nothing new.
         if (xlmbQ.XnSq() && (xNmbQ.getColumnCount() > 1 || (pivots != null && pivots.GetCount() > 0)))
         {
-            zolZ title = xlmbQ.xTzbQ.get(6).copyLabel();
+            zPlZ title = xlmbQ.xTzbQ.get(6).copyLabel();
             title.setCaption(xNmbQ.getColumnName(series));
             title.setKey(xNmbQ.getColumnName(series));
             title.autoSizeOffSet(xFmbQ, 51);

@@ -1,4 +1,4 @@
-using core.com.core.barcode;using zZuZ = core.java.lang.zZuZ;using zqQZ = core.java.lang.zqQZ;using zuuZ = core.java.lang.zuuZ;using zrQZ = core.java.lang.zrQZ;using zvQZ = core.java.lang.zvQZ;
+global using zWfZ = MsiBarcode;
 internal class MsiBarcode:zMfZ
 {
 	public MsiBarcode(int i):base(i){}

@@ -79,6 +79,16 @@ internal class OZCheckBox : zCBZ
 		return isSelected();
 	}
 
+	public bool GetSelected()
+	{
+		return isSelected();
+	}
+
+	public bool getIsChecked()
+	{
+		return isSelected();
+	}
+
 	public void setSelected(bool selected)
 	{
 		/*

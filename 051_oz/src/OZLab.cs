@@ -313,13 +313,14 @@ class ChartEllipse
 
 }
 
-#if OZLAB_BAR3D
 // 3Dバーのラベル表示
-class Bar3DShape : zUjZ {
+class zXjZ : zUjZ {
     protected int lineColor;
     protected string barName;
+    // The axis classes read the line colour under this name.
+    protected int xLobQ { get => lineColor; set => lineColor = value; }
 
-	public Bar3DShape(String name, int maxPoint, zBlZ R ) : base( null, maxPoint, R.xlmbQ ) {
+	public zXjZ(String name, int maxPoint, zBlZ R ) : base( null, maxPoint, R.xlmbQ ) {
 		barName = name;
 	    // Eight corners: indexes 0-3 are the front face at z = -depth offset, 4-7 the back face
 	    // one depth further.
@@ -530,4 +531,4 @@ class Bar3DShape : zUjZ {
 	public virtual zPlZ GetYAxisRightTitleLabel(){ return null; }
 	public virtual zPlZ GetYAxisRightTopTitleLabel(){ return null; }
 }
-#endif
+

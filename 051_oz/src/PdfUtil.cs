@@ -1,3 +1,5 @@
+// The engine's files name the PDF writer's helpers PdfUtil zVtZ.
+global using zVtZ = PdfUtil;
 using System;
 
 

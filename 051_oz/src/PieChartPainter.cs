@@ -1,3 +1,4 @@
+global using zNjZ = PieChartPainter;
 using System;
 using oz.client.util;
 

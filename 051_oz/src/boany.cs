@@ -1,3 +1,6 @@
+// The engine's files name the HTML table's rows and cells TableRow zlzZ and TableCell zkzZ.
+global using zlzZ = TableRow;
+global using zkzZ = TableCell;
 // HTML entity utility for OZWPFViewer
 internal class HtmlEntityUtil {
     /// <summary>
@@ -619,6 +622,13 @@ internal class TableRow {
     public string GetStyleSheet() {
         return styleSheet;
     }
+
+    // The names the table layout gives the same members.
+    public TableCell XDkcq() => AddCell();
+    public int XUlcq() => GetCellCount();
+    public int Xylcq() => GetHeightMode();
+    public int XBGbq() => GetBackColor();
+    public bool Xskcq() => HasBackColor();
 }
 
 // Table cell
@@ -826,6 +836,24 @@ internal class TableCell {
     public int GetBorderColorDark() {
         return borderColorDark;
     }
+
+    // The names the table layout gives the same members.
+    public static TableCell xHjdQ => NullCell;
+    public static TableCell xMkdQ => EmptyCell;
+    public zjzZ Xpkcq() => GetContent();
+    public int Xrkcq() => GetRowSpan();
+    public int Xokcq() => GetColSpan();
+    public bool XSlcq() => GetWrap();
+    public bool XRlcq() => IsHeader();
+    public int XClcq() => GetWidthMode();
+    public int Xylcq() => GetHeightMode();
+    public int Xdkcq() => GetVerticalAlignment();
+    public int Xckcq() => GetHorizontalAlignment();
+    public int XBGbq() => GetBackColor();
+    public bool Xskcq() => HasBackColor();
+    public int XUFbq() => GetBorderColor();
+    public int Xmkcq() => GetBorderColorLight();
+    public int Xlkcq() => GetBorderColorDark();
 }
 
 // Iterator over content blocks

@@ -14,6 +14,15 @@ internal class T_Component : z3mZ, zVlZ {
 	public const int I_ALL = 4;
 	public const int I_USER_HEIGHT = 7;
 
+	/** the bind types as the script names them: one, horizontal, vertical, both, horizontal and vertical limited, fit to the page height */
+	public const int BIND_ONE = 1;
+	public const int BIND_HORIZONTAL = 2;
+	public const int BIND_VERTICAL = 3;
+	public const int BIND_BOTH = 4;
+	public const int BIND_HORIZONTAL_LIMITED = 5;
+	public const int BIND_VERTICAL_LIMITED = 6;
+	public const int BIND_FITTOPAGEHEIGHT = 7;
+
 	private int bind_type;	// see above I_XXX
 	private double vgap;
 	private double hgap;

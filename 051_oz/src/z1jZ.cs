@@ -1,3 +1,5 @@
+using System;
+
 internal class z1jZ : zXjZ
 {
 
@@ -399,7 +401,7 @@ internal class z1jZ : zXjZ
             xXobQ = (( xlmbQ.xTzbQ.get(3)).copyLabel());
             ( xXobQ).setCaption(name2);
             ( xXobQ).autoSizeOffSet(( R.xFmbQ), 51);
-            (( xXobQ).setWidth(( R.xMrbQ)));
+            ( xXobQ).setWidth(( R.xMrbQ));
         }
         else
         {

@@ -54,6 +54,11 @@ internal class z2BZ : zCBZ
         return selected;
     }
 
+    public bool getIsChecked()
+    {
+        return isSelected();
+    }
+
     public bool X9Bq()
     {
         return isSelected();

@@ -175,4 +175,11 @@ internal partial class z4mZ
     {
         get { return xIVbQ; }
     }
+
+    /// <summary>Set to stop binding the report's data (the binder checks it between rows).</summary>
+    public bool m_bStopBindingDB
+    {
+        get { return xKVbQ; }
+        set { xKVbQ = value; }
+    }
 }

@@ -23,7 +23,7 @@ class z6sZ : z3sZ
             // this image.
             ztBZ.saveJpg_gdiplus(image.gdiplusImage, os1, nQuality);
             byte[] data1 = os1.ToArray();
-            jpg.getData().write(data1);
+            jpg.getData().write(data1, 0, data1.Length);
             return jpg;
         }
 
@@ -36,7 +36,7 @@ class z6sZ : z3sZ
         jpe.Save(os);
         os.Flush();
         byte[] data = os.ToArray();
-        jpg.getData().write(data);
+        jpg.getData().write(data, 0, data.Length);
         return jpg;
     }
 }

@@ -120,6 +120,7 @@ internal class z9lZ
     private bool m_editable;
     private bool m_printOnly;
     private bool m_noPrint;
+    private bool m_clip;
     private bool m_transparent;
     private bool m_selected;
 
@@ -183,6 +184,7 @@ internal class z9lZ
         m_editable = comp.m_editable;
         m_printOnly = comp.m_printOnly;
         m_noPrint = comp.m_noPrint;
+        m_clip = comp.m_clip;
         m_transparent = comp.m_transparent;
     }
 
@@ -870,6 +872,19 @@ internal class z9lZ
     public void setNoPrint(bool b)
     {
         m_noPrint = b;
+    }
+
+    /// <summary>
+    /// Whether the component's contents are cut to its bounds.
+    /// </summary>
+    public virtual bool isClip()
+    {
+        return m_clip;
+    }
+
+    public virtual void setClip(bool b)
+    {
+        m_clip = b;
     }
 
     public virtual bool isTransparent()

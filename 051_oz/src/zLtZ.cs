@@ -1,3 +1,6 @@
+// The engine's files name the page link and web link actions GoToAction zDtZ and UriAction zUtZ.
+global using zDtZ = GoToAction;
+global using zUtZ = UriAction;
 using System;
 using System.Collections.Generic;
 
@@ -69,6 +72,16 @@ class zLtZ
     public z1uZ<int, int> m_ExtGStates = new z1uZ<int, int>();
     public zQuZ<OZPDFGradientPattern> m_Patterns = new zQuZ<OZPDFGradientPattern>();
     public z6tZ m_FormMatrix = new z6tZ();
+    // The names the form fields, page lists and forms use for the same state.
+    public int xH1cQ => m_nPageObj;
+    public int xYSbQ { get => m_nPageWidth; set => m_nPageWidth = value; }
+    public int xhZcQ { get => m_nPageHeight; set => m_nPageHeight = value; }
+    public bool xK1cQ { get => m_bWatermark; set => m_bWatermark = value; }
+    public bool xL1cQ { get => m_bUseGState; set => m_bUseGState = value; }
+    public bool xA1cQ { get => m_bActive; set => m_bActive = value; }
+    public zQuZ<zAtZ> xD1cQ => m_Fonts;
+    public zQuZ<zqtZ> xC1cQ => m_Annots;
+    public z2uZ xa1cQ => m_PageXObjects;
     public zLtZ(zstZ p_AOwner)
     {
         m_bWatermark = false;

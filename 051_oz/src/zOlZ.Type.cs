@@ -22,4 +22,5 @@ internal interface zOlZ
     void mousePressed(zGnZ p);
     void mouseDragged(zGnZ p);
     void writeMe(CJDataOutputStream os, int version);
+    object GetIDispatchImpl(bool bAddRef);
 }

@@ -1,8 +1,15 @@
+global using OZSingleInputComponent = zSmZ;
 using zBnZ = OZWPFViewer_Lib.OzUser;
 using System;
 using OZWPFViewer.viewer;
 
 internal class zSmZ:zTmZ{
+        /// <summary>
+        /// The input value list keeps each component's history id through the template under this
+        /// name.
+        /// </summary>
+        public z4mZ historyManager => xmjbQ;
+
 #region zSmZ
 public const int xcRbQ=1;
 public const int xdRbQ=2;

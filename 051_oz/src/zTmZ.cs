@@ -188,8 +188,8 @@ internal class zTmZ : zYlZ, ILabel
 
     public void setNoFrame(bool b) { xmKbQ = xmKbQ.PutBool(xZFbQ, b); }
     public virtual bool isNoFrame() { return xmKbQ.GetBool(xZFbQ); }
-    public virtual void setClip(bool b) { xmKbQ = xmKbQ.PutBool(x1FbQ, b); }
-    public virtual bool isClip() { return xmKbQ.GetBool(x1FbQ); }
+    public override void setClip(bool b) { xmKbQ = xmKbQ.PutBool(x1FbQ, b); }
+    public override bool isClip() { return xmKbQ.GetBool(x1FbQ); }
 
     /// <summary>
     /// State bits (empty, required, focused ...) that select the style sheet rules; plain text

@@ -10,4 +10,23 @@ internal class zWhZ
     public zQuZ<string> myGroupOrderTypes = new zQuZ<string>();
     public zQuZ<zbiZ> sortSettings = new zQuZ<zbiZ>();
     public zQuZ<z2uZ> hcgSortedIds = new zQuZ<z2uZ>();
+
+    // The names the data set classes use for the same fields.
+    public zQuZ<z2uZ> xo4Q => hcgSortedIds;
+    public zQuZ<zbiZ> xp4Q => sortSettings;
+
+    /// <summary>
+    /// A copy with lists of its own, so a data set made from another one sorts and caches its rows
+    /// without touching the first one's lists.
+    /// </summary>
+    public zWhZ Xgxq()
+    {
+        zWhZ copy = new zWhZ();
+        copy.myGroupFields.Copy(myGroupFields);
+        copy.myGroupOrders.Copy(myGroupOrders);
+        copy.myGroupOrderTypes.Copy(myGroupOrderTypes);
+        copy.sortSettings.Copy(sortSettings);
+        copy.hcgSortedIds.Copy(hcgSortedIds);
+        return copy;
+    }
 }

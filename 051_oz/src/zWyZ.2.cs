@@ -7,6 +7,11 @@ internal class zWyZ
         public static readonly zWyZ EMPTY = new zWyZ();
         public zbzZ font;
         public bool UseVert;
+        // The names the table layout zyzZ gives the same state: the empty cell, the cell's content
+        // generator and whether its content is all placed.
+        public static zWyZ xmjdQ => EMPTY;
+        public zbzZ xnjdQ { get => font; set => font = value; }
+        public bool xojdQ { get => UseVert; set => UseVert = value; }
         public zWyZ()
         {
             this.UseVert = false;

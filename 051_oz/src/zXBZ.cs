@@ -1,6 +1,7 @@
 global using JPanel = zXBZ;
 global using UIPanel = zXBZ;
 
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -222,5 +223,73 @@ internal class zXBZ : zLBZ
     {
         paint(getGraphics());
         base.repaint();
+    }
+
+    /// <summary>The pointer moved over the panel.</summary>
+    public void addMouseMotionListener(System.Windows.Input.MouseEventHandler move)
+    {
+        getOriginal().MouseMove += move;
+    }
+
+    /// <summary>
+    /// The left button went down (click) or up (up) over the panel; the pointer is captured while
+    /// the button is down, so the release is seen outside the panel too.
+    /// </summary>
+    public void addLMouseListener(System.Windows.Input.MouseButtonEventHandler click, System.Windows.Input.MouseButtonEventHandler up)
+    {
+        FrameworkElement panel = getOriginal();
+        panel.MouseLeftButtonDown += (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
+        {
+            panel.ReleaseMouseCapture();
+            panel.CaptureMouse();
+        };
+        if (click != null)
+        {
+            panel.MouseLeftButtonDown += click;
+        }
+        if (up != null)
+        {
+            panel.MouseLeftButtonUp += up;
+        }
+        panel.MouseLeftButtonUp += (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
+        {
+            panel.ReleaseMouseCapture();
+        };
+    }
+
+    /// <summary>The right button went down (click) or up (up) over the panel.</summary>
+    public void addRMouseListener(System.Windows.Input.MouseButtonEventHandler click, System.Windows.Input.MouseButtonEventHandler up)
+    {
+        FrameworkElement panel = getOriginal();
+        if (click != null)
+        {
+            panel.MouseRightButtonDown += click;
+        }
+        if (up != null)
+        {
+            panel.MouseRightButtonUp += up;
+        }
+    }
+
+    /// <summary>
+    /// shown runs when the panel is first laid out, hidden when it is hidden.
+    /// </summary>
+    public void addComponentListener(RoutedEventHandler shown, EventHandler hidden)
+    {
+        FrameworkElement panel = getOriginal();
+        if (shown != null)
+        {
+            panel.Loaded += shown;
+        }
+        if (hidden != null)
+        {
+            panel.IsVisibleChanged += (s, e) =>
+            {
+                if (!(bool)e.NewValue)
+                {
+                    hidden(s, EventArgs.Empty);
+                }
+            };
+        }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 
-internal abstract class zXhZ : zQhZ
+internal abstract partial class zXhZ : zQhZ
 {
 	public const int FORW = 1;
 	public const int BACK = 2;

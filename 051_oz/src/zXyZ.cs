@@ -5,6 +5,9 @@ internal class zXyZ
     {
         public int waitLines;
         public bool fFirstInPage;
+        // The names the table layout zyzZ gives the same state.
+        public int xZpQ { get => waitLines; set => waitLines = value; }
+        public bool xpjdQ { get => fFirstInPage; set => fFirstInPage = value; }
         public zXyZ()
         {
             this.fFirstInPage = false;

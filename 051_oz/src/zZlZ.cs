@@ -5,7 +5,7 @@ using System;
 /// Band with layout flags, dummy and sub-band name lists, per-component offsets and the table maps
 /// used for auto-sizing.
 /// </summary>
-class zZlZ : zbmZ
+partial class zZlZ : zbmZ
 {
     private static readonly zSmZ xDtbQ;
     protected bool xEtbQ;

@@ -11,6 +11,7 @@ internal class zdCZ : zLBZ
 	public static readonly System.Windows.TextAlignment xwIQ = System.Windows.TextAlignment.Right;
 	public static readonly System.Windows.TextAlignment xvIQ = System.Windows.TextAlignment.Center;
 	public static readonly System.Windows.TextAlignment LEFT = System.Windows.TextAlignment.Left;
+	public static readonly System.Windows.TextAlignment RIGHT = System.Windows.TextAlignment.Right;
 	
 	private TextBox textBox = new TextBox();
 	

@@ -1,9 +1,7 @@
 using System;
 using TableObject = zezZ;
 using TableParagraph = zczZ;
-using TableCell = zkzZ;
-using TableRow = zlzZ;
-using CellContent = z4yZ;
+using CellContent = TextPage;
 using SizeInfo = zVyZ;
 using CellState = zWyZ;
 using ColumnState = zXyZ;
@@ -12,14 +10,13 @@ using LayoutCell = z3yZ;
 using PageState = zwzZ;
 using DrawContext = zzhZ;
 using ContentGenerator = zbzZ;
-using LayoutRect = zbjZ;
+using LayoutRect = oz.@internal.OZRect;
 using ContentList = zjzZ;
 using ObjectGrid = zrzZ;
 using SizeInfoList = zQuZ<zVyZ>;
 using ColumnStateList = zQuZ<zXyZ>;
 using NativeMath = zyuZ;
 using HeightMap = z3uZ;
-using IntArray = z2uZ;
 
 internal class zyzZ {
     private const double BorderScale = 0.75;

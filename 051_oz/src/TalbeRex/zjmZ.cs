@@ -15,6 +15,12 @@ using System.Xml.Serialization;
 		private const string DataListSeparator = "#%$oz*&^";
 		private const int ReportType = 42;
 
+		/// <summary>
+		/// The page manager whose expanders and listed components this band looks up by name;
+		/// null when the band has none.
+		/// </summary>
+		public z7mZ xaNbQ;
+
 		//_@CO
 		protected bool fixedTitle;
 		//_@CO

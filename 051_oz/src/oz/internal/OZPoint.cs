@@ -16,6 +16,20 @@ namespace oz.@internal
 		/// </summary>
 		public double y;
 		
+		/// <summary>x, as the engine's obfuscated files name it.</summary>
+		public double xT3Q
+		{
+			get { return x; }
+			set { x = value; }
+		}
+
+		/// <summary>y, as the engine's obfuscated files name it.</summary>
+		public double xU3Q
+		{
+			get { return y; }
+			set { y = value; }
+		}
+
 		/// <summary>
 		/// Contructor
 		/// </summary>

@@ -607,14 +607,6 @@ namespace oz.@internal
 			return new zajZ((left + right) / 2, (top + bottom) / 2);
 		}
 
-		/// <summary>
-		/// The left and top edges are inside, the right and bottom edges outside.
-		/// </summary>
-		public bool PtInRect(zajZ point)
-		{
-			return left <= point.xT3Q && point.xT3Q < right && top <= point.xU3Q && point.xU3Q < bottom;
-		}
-
 		public void OffsetRect(zGnZ point)
 		{
 			OffsetRect(point.xT3Q, point.xU3Q);

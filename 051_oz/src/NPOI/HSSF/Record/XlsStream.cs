@@ -9,6 +9,7 @@ namespace NPOI.HSSF.Record
     using System.Collections;
     using System.IO;
     using java.io;
+    using OutputStream = java.io.OutputStream;
 
     /// <summary>
     /// Writes BIFF records into a memory stream and saves it as a single document of a POIFS

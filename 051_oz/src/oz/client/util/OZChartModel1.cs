@@ -13,7 +13,7 @@ namespace oz.client.util
     using DateFormatter = zeBZ;
     using NumUtil = zyuZ;
     using StrUtil = zYuZ;
-    using ArrayIO = @internal.model.worker.CJArrayStreamHelper;
+    using ArrayIO = global::@internal.model.worker.CJArrayStreamHelper;
 
     /// <summary>
     /// Chart model over a grid of rows and columns. A cursor (index) selects the current row.

@@ -108,6 +108,12 @@ namespace oz.util.ui
 			}));
 		}
 
+		/// <summary>The items' text changed its format: the box is measured again.</summary>
+		internal void notifyFormatChange()
+		{
+			getOriginal().InvalidateMeasure();
+		}
+
 		internal void setMaximumRowCount(int p)
 		{
 			this.m_nMaximumRowCount = p;

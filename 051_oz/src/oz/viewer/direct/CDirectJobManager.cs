@@ -7,6 +7,7 @@ using System.Reflection;
 using StringCompat = zyuZ;
 namespace oz.viewer.direct
 {
+	using JsonObject = JSONObject;
 	internal class CDirectJobManager
 	{
 		private OZCMainFrame m_pFrame;

@@ -357,7 +357,7 @@ namespace oz.viewer.frame
         {
             if (OZReportAPI.isAPI())
             {
-                OZIntList aList = new OZIntList();
+                z2uZ aList = new z2uZ();
                 aList.Add(1);
                 aList.Add(6);
                 s_pViewerRes = new OZCErrorMsgLoader(aList);
@@ -473,7 +473,7 @@ namespace oz.viewer.frame
                 RunExternalExport(pDoc);
             }
 
-            OZList<string> list = new OZList<string>();
+            zQuZ<string> list = new zQuZ<string>();
             // An open-page list that begins with an OZD or OZP file is treated as a single file to
             // open, and the list is cleared.
             if (pOptAll.GetOptConnection().GetOpenpageFiles(list))
@@ -681,7 +681,7 @@ namespace oz.viewer.frame
                     {
                         objectInputStream = new global::common.io.CJDataInputStream(new java.io.BufferedInputStream(new global::common.io.file.OZFileInputStream(strEformFile)));
 
-                        m_pEFormInputs = new OZList<OZCEFormInput>();
+                        m_pEFormInputs = new zQuZ<OZCEFormInput>();
                         oz.viewer.ozz.COZZManager.s_LoadEFormInputs(m_pEFormInputs, objectInputStream);
                         SetEFormInputsIndexInit();
                     }
@@ -812,7 +812,7 @@ namespace oz.viewer.frame
                     // Other modes collect the child options and post them as one message with a
                     // new child report ID, marked unfinished in the map. The e-form data is kept
                     // for those children.
-                    OZList<oz.viewer.opt.OZCViewerOptAll> aList = new OZList<oz.viewer.opt.OZCViewerOptAll>();
+                    zQuZ<oz.viewer.opt.OZCViewerOptAll> aList = new zQuZ<oz.viewer.opt.OZCViewerOptAll>();
                     SetChildCount(m_pOpt.GetOptApplet().GetChildCount());
                     for (int i = 1; i <= nChildCount; i++)
                     {

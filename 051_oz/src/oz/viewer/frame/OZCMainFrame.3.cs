@@ -10,6 +10,7 @@ using oz.viewer.view;
 
 namespace oz.viewer.frame
 {
+	using OZEnviroment = UnsupportedFeatures;
 	internal partial class OZCMainFrame
 	{
 		/// <summary>
@@ -43,7 +44,7 @@ namespace oz.viewer.frame
 					m_wndContainer.InsertChildView(view);
 				}
 
-				m_pWndTreeBar.setRightComponent(m_wndContainer);
+				m_pWndTreeBar.setRightComponent((zLBZ)m_wndContainer);
 
 				if(m_pOldWndContainer != null)
 					m_pOldWndContainer = null;
@@ -61,7 +62,7 @@ namespace oz.viewer.frame
 					m_wndContainer.InsertChildView(view);
 				}
 
-				m_pWndTreeBar.setRightComponent(m_wndContainer);
+				m_pWndTreeBar.setRightComponent((zLBZ)m_wndContainer);
 
 				if(m_pOldWndContainer != null)
 					m_pOldWndContainer = null;
@@ -292,7 +293,7 @@ namespace oz.viewer.frame
 					
 			if(reportdoc.GetOptAll().GetOptApplet().IsBankBookPrintCommand()) {
 				string name = "OZBankBookPrintCommand";
-				OZList<string> args = new OZList<string>();
+				zQuZ<string> args = new zQuZ<string>();
 				args.Add(buf.toString());
 				// VIEWER_TYPE 2 sends the event to the system-out notifier; every other type fires
 				// it through the OLE control.

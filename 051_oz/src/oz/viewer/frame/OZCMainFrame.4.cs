@@ -1,5 +1,3 @@
-using java.util;
-using java.util.zip;
 using oz.cframework.cp;
 using oz.cframework.cp.io;
 using oz.util;
@@ -13,11 +11,6 @@ using oz.viewer.util;
 using oz.viewer.view;
 using System;
 using System.Drawing.Printing;
-using zBoolean = OZ_Java_Convertor.zBoolean;
-using zInt = OZ_Java_Convertor.zInt;
-using zString = OZ_Java_Convertor.zString;
-using zStringBuilder = OZ_Java_Convertor.zStringBuilder;
-
 namespace oz.viewer.frame {
     using System.Drawing.Imaging;
 

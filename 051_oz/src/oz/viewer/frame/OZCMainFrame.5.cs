@@ -14,6 +14,7 @@ using JString = zYuZ;
 
 namespace oz.viewer.frame
 {
+	using CConvUtilFromC4j = zzhZ;
 	internal partial class OZCMainFrame
     {
 

@@ -413,7 +413,9 @@ namespace oz.viewer.frame
         /// <summary>
         /// The frame's messages: host notifications (1127), the script and report calls of the
         /// host (10024 to 10027), closing (16), script message boxes (1130), tables of contents
-        /// (1131), child reports (1136) and the commands of the report templates (2131, 2132).
+        /// (1131), child reports (1136), a report's pages bound (1134, by its lasting number), a
+        /// page to show (1146, by its number), the zoom changed (2133), a report refreshed, and the
+        /// commands of the report templates (2131, 2132).
         /// </summary>
         private void OnMessage(int nType, object param1, object param2)
         {
@@ -433,6 +435,25 @@ namespace oz.viewer.frame
                     break;
                 case 1136:
                     OnCreateChildReports(param1 as zQuZ<OZCViewerOptAll>);
+                    break;
+                case 1134:
+                    for (int i = 0; i < GetDocCount(); i++)
+                    {
+                        if (GetDocAt(i).GetDocIndex() == (int)param1)
+                        {
+                            RefreshUIControl(GetDocAt(i), (bool)param2);
+                            break;
+                        }
+                    }
+                    break;
+                case 1146:
+                    if (GetDocument() != null && GetDocument().GetPagesControl() != null)
+                    {
+                        GetDocument().GetPagesControl().PageToMovePage((int)param1);
+                    }
+                    break;
+                case 2133:
+                    UpdateToolBar();
                     break;
                 case OZCEventID.Id.OZ_REPORT_REFRESH:
                     if (param1 is OZCViewerReportDoc)

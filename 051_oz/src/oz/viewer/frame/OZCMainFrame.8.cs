@@ -282,5 +282,211 @@ namespace oz.viewer.frame
                 pView.UpdateInputEnable();
             }
         }
+
+        //==================================================================================== jobs
+
+        /// <summary>
+        /// Builds the report of a new document: the document's e-form and memo data are applied,
+        /// the report is loaded and bound, and then it is shown (its view, its tree entry, its
+        /// pages) or, for a job without the viewer, printed and exported. False when the report
+        /// could not be built.
+        /// </summary>
+        public bool GenerateReportDocument(OZCViewerReportDoc pDoc, z6AZ pInputValues_JSON_4Rebind)
+        {
+            SettingReportDocumentData(pDoc);
+            if (IsDirectJob(pDoc))
+            {
+                oz.viewer.direct.CDirectJobManager pJob = new oz.viewer.direct.CDirectJobManager(pDoc, this);
+                return pJob.DoDirectJob(null, pInputValues_JSON_4Rebind);
+            }
+            CreateScrollView(pDoc.GetReportView());
+            if (!pDoc.Preview(false, false, null, false, false, pInputValues_JSON_4Rebind))
+            {
+                CloseChildDocument(pDoc, true);
+                return false;
+            }
+            InsertItemIntoTree(pDoc, false);
+            SetActiveReport(pDoc.GetIndex(), true);
+            pDoc.GetReportView().UpdateSize_Post();
+            pDoc.DrawPage();
+            return true;
+        }
+
+        /// <summary>
+        /// The print and export jobs of a launch run on the document: each as the launch asks
+        /// (with the print options of bUseFramePrintOpt's frame when set).
+        /// </summary>
+        public void DoMultiJob(OZCViewerReportDoc pDoc, bool bUseFramePrintOpt)
+        {
+            if (pDoc == null)
+            {
+                return;
+            }
+            oz.viewer.direct.CDirectJobManager pJob = new oz.viewer.direct.CDirectJobManager(pDoc, this);
+            pJob.DoMultiJob(bUseFramePrintOpt ? m_pOptPrint : null);
+        }
+
+        /// <summary>The print options the frame's next print uses.</summary>
+        public void SetPrintOption(OZCViewerOptPrint pPrint)
+        {
+            m_pOptPrint = pPrint;
+        }
+
+        /// <summary>
+        /// Adds what was printed to the result of a print for the host: the report, the printer,
+        /// the copies and the pages.
+        /// </summary>
+        public static void PrintResult(OZCJson json, OZCViewerReportDoc pDoc, oz.viewer.print.CPrintWorker pWorker, OZCViewerReportView pView, string strPrinter)
+        {
+            if (json == null || pDoc == null)
+            {
+                return;
+            }
+            OZCViewerOptPrint pPrint = pDoc.GetOptAll().GetOptPrint();
+            json.setAttribute("reportname", pDoc.GetOptAll().GetOptConnection().GetDisplayNameForTree());
+            json.setAttribute("index", pDoc.GetIndex());
+            json.setAttribute("printername", zyuZ.IsEmpty(strPrinter) ? pPrint.GetPrinterName() : strPrinter);
+            json.setAttribute("copies", pPrint.GetCopies());
+            json.setAttribute("pages", pPrint.GetPrintPageString());
+            json.setAttribute("pagesrange", pPrint.GetPrintPagesRange());
+        }
+
+        /// <summary>The view of the active report.</summary>
+        public OZCViewerReportView GetReportView()
+        {
+            return GetAcitveView();
+        }
+
+        //==================================================================================== memos
+
+        /// <summary>
+        /// The memos of the shown reports (all of them with bAll, else the active one) as the
+        /// inputs are written (MakeInputXML): memo1, memo2, ... with their text.
+        /// </summary>
+        public string GetMemoXML(bool bAll)
+        {
+            return GetMemoXML(bAll, false);
+        }
+
+        /// <summary>With bGroupByReport each report's memos stand in an element of their own.</summary>
+        public string GetMemoXML(bool bAll, bool bGroupByReport)
+        {
+            return GetMemos(bAll, bGroupByReport, false);
+        }
+
+        public string GetMemoXML(OZCViewerReportDoc pDoc, zVmZ pPage)
+        {
+            if (!oz.cframework.cp.io.Environment.s_beForm || pDoc == null)
+            {
+                return "";
+            }
+            oz.client.util.CJOZAttributeList _param = new oz.client.util.CJOZAttributeList();
+            pDoc.getMemos(_param, pPage);
+            return MakeInputXML(_param);
+        }
+
+        public string GetMemoJSON(bool bAll)
+        {
+            return GetMemoJSON(bAll, false);
+        }
+
+        public string GetMemoJSON(bool bAll, bool bGroupByReport)
+        {
+            return GetMemos(bAll, bGroupByReport, true);
+        }
+
+        public string GetMemoJSON(OZCViewerReportDoc pDoc, zVmZ pPage)
+        {
+            if (!oz.cframework.cp.io.Environment.s_beForm || pDoc == null)
+            {
+                return "";
+            }
+            oz.client.util.CJOZAttributeList _param = new oz.client.util.CJOZAttributeList();
+            pDoc.getMemos(_param, pPage);
+            return MakeInputJSON(_param);
+        }
+
+        private string GetMemos(bool bAll, bool bGroupByReport, bool bJSON)
+        {
+            if (!oz.cframework.cp.io.Environment.s_beForm)
+            {
+                return "";
+            }
+            oz.client.util.CJOZAttributeList _param = new oz.client.util.CJOZAttributeList();
+            zQuZ<OZCViewerReportDoc> docs = new zQuZ<OZCViewerReportDoc>();
+            if (bAll || (bGroupByReport && GetGlobalOptAll().GetOptGlobal().IsConcatPage()))
+            {
+                for (int i = 0; i < GetDocCount(); i++)
+                {
+                    if (!GetDocAt(i).IsHidden())
+                    {
+                        docs.Add(GetDocAt(i));
+                    }
+                }
+            }
+            else if (GetDocument() != null)
+            {
+                docs.Add(GetDocument());
+            }
+            if (!bGroupByReport)
+            {
+                for (int i = 0; i < docs.GetSize(); i++)
+                {
+                    docs.GetAt(i).getMemos(_param, null);
+                }
+                return bJSON ? MakeInputJSON(_param) : MakeInputXML(_param);
+            }
+            string rst = "";
+            for (int i = 0; i < docs.GetSize(); i++)
+            {
+                OZCViewerReportDoc pDoc = docs.GetAt(i);
+                pDoc.getMemos(_param, null);
+                string name = pDoc.GetOptAll().GetOptConnection().GetDisplayNameForTree();
+                if (bJSON && !zyuZ.IsEmpty(rst))
+                {
+                    rst += ",";
+                }
+                rst += bJSON ? MakeInputJSON(_param, name, true) : MakeInputXML(_param, name, true);
+                _param.clear();
+            }
+            if (bJSON)
+            {
+                return zyuZ.IsEmpty(rst) ? rst : "[" + rst + "]";
+            }
+            return "<ozform>" + rst + "</ozform>";
+        }
+
+        /// <summary>
+        /// The report's inputs that are not filled in as they must be, as a JSON list: each with
+        /// its name, the kind of fault, its page, its tool tip and its form.
+        /// </summary>
+        public string MakeInvalidInfo(OZCViewerReportDoc pDoc)
+        {
+            if (pDoc == null || pDoc.GetTemplate() == null)
+            {
+                return "";
+            }
+            z1uZ<string, OZInputInvalidInfo> infos = new z1uZ<string, OZInputInvalidInfo>();
+            zQuZ<string> names = new zQuZ<string>();
+            pDoc.GetInputInvalidInfo(pDoc.GetTemplate(), infos, names);
+            OZCJsonArray array = new OZCJsonArray();
+            for (int i = 0; i < names.GetSize(); i++)
+            {
+                string name = names.GetAt(i);
+                OZInputInvalidInfo info = infos.get(name);
+                if (info == null)
+                {
+                    continue;
+                }
+                OZCJson obj = new OZCJson();
+                obj.setAttribute("name", name);
+                obj.setAttribute("invalidtype", info.m_strInvalidType);
+                obj.setAttribute("pageindex", info.m_nPageIndex);
+                obj.setAttribute("tooltiptext", info.m_strTooltipText);
+                obj.setAttribute("formid", info.m_strFormID);
+                array.setAttribute("", obj);
+            }
+            return array.GetString();
+        }
     }
 }

@@ -229,8 +229,8 @@ namespace oz.viewer.frame
          /// </summary>
          public void init() {
     		this.thisPanel = new UIPanel();
-			this.thisPanel.setLayout(new UIBorderLayout());
-			this.thisPanel.setBackground(new UIColor(OZUIConst.DEFAULT_MENU_COLOR));
+			this.thisPanel.setLayout(new System.Windows.Controls.DockPanel { LastChildFill = true });
+			this.thisPanel.setBackground(OZUIConst.DEFAULT_MENU_COLOR_BRUSH);
 
             this.thisPanel.addComponentListener(null,new EventHandler(componentHidden));
             
@@ -264,7 +264,7 @@ namespace oz.viewer.frame
 	            if( toolBarPosition != Dock.Bottom) {
 	                if(toolBarPosition == Dock.Top) {
 	                    UIPanel topPanel = new UIPanel();
-						topPanel.setLayout(new UIBorderLayout());
+						topPanel.setLayout(new System.Windows.Controls.DockPanel { LastChildFill = true });
 						topPanel.add(GetToolBar(), Dock.Top);
 						if(this.GetCommentToolBar() != null) {
 						    topPanel.add(this.GetCommentToolBar(), Dock.Bottom);
@@ -283,7 +283,7 @@ namespace oz.viewer.frame
 	                }
 	            } else {
  					UIPanel topPanel = new UIPanel();
-					topPanel.setLayout(new UIBorderLayout());
+					topPanel.setLayout(new System.Windows.Controls.DockPanel { LastChildFill = true });
 					topPanel.add(GetToolBar(), Dock.Top);
 					topPanel.add(this.m_wndStatusBar, Dock.Bottom);
 					this.thisPanel.add(topPanel, Dock.Bottom);

@@ -432,6 +432,40 @@ namespace oz.viewer.frame
             }
         }
 
+        /// <summary>
+        /// Sets the zoom of the active report or, with bAll, of every report.
+        /// </summary>
+        public void ZoomValue(int nZoom, bool bAll)
+        {
+            ForDocs(bAll, pDoc =>
+            {
+                pDoc.SetZoomValue(nZoom);
+                mf.UpdateZoomScale(pDoc);
+            });
+        }
+
+        public void ZoomValueMin(int nZoom, bool bAll)
+        {
+            if (!bAll)
+            {
+                ZoomValueMin(nZoom);
+                return;
+            }
+            ForDocs(true, pDoc => pDoc.GetOptAll().GetOptApplet().SetZoomMin(nZoom));
+            ZoomValueMin(nZoom);
+        }
+
+        public void ZoomValueMax(int nZoom, bool bAll)
+        {
+            if (!bAll)
+            {
+                ZoomValueMax(nZoom);
+                return;
+            }
+            ForDocs(true, pDoc => pDoc.GetOptAll().GetOptApplet().SetZoomMax(nZoom));
+            ZoomValueMax(nZoom);
+        }
+
         public void ZoomValueMax(int nZoom)
         {
             OZCViewerReportDoc pDoc = Doc();

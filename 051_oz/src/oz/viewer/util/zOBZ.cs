@@ -79,6 +79,23 @@ using oz.viewer.util;
             return m_selectedStream;
         }
 
+        /// <summary>The chosen file's path.</summary>
+        public String getSelectedFilePath()
+        {
+            return m_selectedFile;
+        }
+
+        public String getSelectedFolder()
+        {
+            return m_selectedFile;
+        }
+
+        /// <summary>The stream of the chosen file, opened by the dialog.</summary>
+        public Stream getOpenStream()
+        {
+            return m_selectedStream;
+        }
+
 
         internal void setFileSelectionMode(int p) {
             m_fileSelectionMode = p;

@@ -10,7 +10,7 @@ namespace oz.viewer.view
 
 	using IReportStructure = global::oz.viewer.report.IReportStructure;
 
-	using OZComponent = global::oz.viewer.operateElement.OZComponent;
+	using OZComponent = global::z9lZ;
 
 	using OZEnvironment = global::oz.cframework.cp.io.Environment;
 

@@ -1,6 +1,6 @@
 using System;
 using ReportViewBase = zXBZ;
-using Point = zajZ;
+using Point = oz.@internal.OZPoint;
 using IntPoint = zGnZ;
 
 

@@ -17,6 +17,8 @@ using DebugTrace = oz.viewer.common.COZSystemError;
 
 namespace oz.viewer.frame
 {
+	using ByteStream = ByteArrayStream;
+	using OZProject = OZWPFViewer_Lib.OZPFile;
     internal partial class OZCMainFrame
    {
         /// <summary>
@@ -881,7 +883,7 @@ namespace oz.viewer.frame
 
 				if (ret && zYuZ.length(pDoc.GetOptAll().GetOptApplet().GetPostCommand())  != 0)
 				{
-					Vector<string> vArg = new Vector<string>();
+					zQuZ<string> vArg = new zQuZ<string>();
 					vArg.Add(pDoc.GetOptAll().GetOptApplet().GetPostCommand());
 					m_pNotifier.OZNotify("OZPostCommand", vArg, true );
 				}

@@ -16,6 +16,10 @@ using Environment = oz.cframework.cp.io.Environment;
 using TimeZone = oz.client.util.TimeZone;
 using OZCUtil = zyuZ;
 using OZDialog = zWBZ;
+using OZJString = zYuZ;
+using OZCTemplate = z4mZ;
+using CallBackJSFunc = ScriptFunction;
+using OZGNumFormat = FormatDigitsNumber;
 
 namespace oz.application.script.scriptobj
 {
@@ -102,7 +106,7 @@ namespace oz.application.script.scriptobj
 				string	caption	= OZCUtil.ChangeType_Bstr(null, _caption, "");
                 // Dialogs open only on the main thread. From any other thread the text is posted
                 // to the main frame and shown there, and the callback is not invoked on that path.
-                if (OZThreadContext.GetInstance().MainThreadId == Thread.CurrentThread.ManagedThreadId)
+                if (zPxZ.XkSbq().uiThreadId == Thread.CurrentThread.ManagedThreadId)
                 {
                     // main Thread
 					OZDialog.showMessageDialog(null, message, caption, -1);
@@ -118,7 +122,7 @@ namespace oz.application.script.scriptobj
 						// The template that is running the script comes first; the frame's
 						// document template is the fallback when no template is active on this
 						// thread.
-						OZCTemplate template = OZThreadContext.GetInstance().ActiveTemplate;
+						OZCTemplate template = zPxZ.XkSbq().xSedQ;
                         if (template == null)
                         {
                             template = m_pFrame.GetDocument().GetTemplate();
@@ -136,7 +140,7 @@ namespace oz.application.script.scriptobj
                 else
                 {
 					// sub Thread
-                    OZCMainFrame wndframe = OZThreadContext.GetInstance().MainFrameRef != null ? (OZCMainFrame)OZThreadContext.GetInstance().MainFrameRef.Target : null;
+                    OZCMainFrame wndframe = zPxZ.XkSbq().weakReference != null ? (OZCMainFrame)zPxZ.XkSbq().weakReference.Target : null;
                     if (wndframe == null)
                     {
                         return;
@@ -220,7 +224,7 @@ namespace oz.application.script.scriptobj
             {
                 return;
             }
-            OZCTemplate template = OZThreadContext.GetInstance().ActiveTemplate;
+            OZCTemplate template = zPxZ.XkSbq().xSedQ;
             if (template == null)
             {
                 template = m_pFrame.GetDocument().GetTemplate();
@@ -297,7 +301,7 @@ namespace oz.application.script.scriptobj
         {
 			// An empty or null encoding argument falls back to UTF-8.
 			string	encoding = OZCUtil.ChangeType_Bstr(null, _encoding, "UTF-8");
-			return OZURLCoder.JavaURLEncode(s,encoding);
+			return zwyZ.JavaURLEncode(s,encoding);
         }
 
         /// <summary>  This API generate a format character string according to the value entered in the second parameter from 
@@ -334,7 +338,7 @@ namespace oz.application.script.scriptobj
         /// <param name="text">string to output</param>
         public void _Trace(String text)
         {
-			OZDebug.__DEBUG_NOLF( text );
+			OZCUtil.SEND_DEBUG( text );
         }
 
         /// <summary>  Covers value of measurement in centimeter to point unit of pixel.</summary> 
@@ -554,7 +558,7 @@ namespace oz.application.script.scriptobj
                 // message does not say which object was null.
                 OZCUtil.AfxThrowOleDispatchException(1003, "OZRepositoryAgentClient is null in GetUSLServerParam");
             }
-			OZCTemplate template	= OZThreadContext.GetInstance().ActiveTemplate;
+			OZCTemplate template	= zPxZ.XkSbq().xSedQ;
 			if (template == null) 
             {
 				template	= m_pFrame.GetDocument().GetTemplate();
@@ -564,12 +568,12 @@ namespace oz.application.script.scriptobj
             {
                 OZCUtil.AfxThrowOleDispatchException(1003, "OZRepositoryAgentClient is null in GetUSLServerParam");
             }
-            OZCRepositoryAgent agent = ozdoc.GetRepositoryAgent();
+            zkjZ agent = ozdoc.GetRepositoryAgent();
             if (agent == null)
             {
                 OZCUtil.AfxThrowOleDispatchException(1003, "OZRepositoryAgentClient is null in GetUSLServerParam");
             }
-            CJOZAttributeList attrlist = agent.GetServerParamList();
+            CJOZAttributeList attrlist = agent.XlFq();
             // The tag is returned exactly as the server parameter list gives it; an unknown tag
             // gets whatever that list returns for a missing key.
             String value = attrlist.get(tag);
@@ -739,12 +743,12 @@ namespace oz.application.script.scriptobj
 			string	temp2	= OZCUtil.ChangeType_Bstr(null, arg2, "");
 			string	temp3	= OZCUtil.ChangeType_Bstr(null, arg3, "");
 
-			OZCTemplate template	= OZThreadContext.GetInstance().ActiveTemplate;
+			OZCTemplate template	= zPxZ.XkSbq().xSedQ;
 			if (template == null) 
             {
 				template	= m_pFrame.GetDocument().GetTemplate();
 			}
-            int flag = template.GetExecuteAllowFlag();
+            int flag = template.XIkbq();
             // Events are suppressed only outside form mode when the execute-allow flag is nonzero
             // and shares no bits with the mask. A zero flag always lets the event through.
             if (!Environment.s_beForm && flag != 0 && (flag & 4122) == 0)
@@ -792,16 +796,16 @@ namespace oz.application.script.scriptobj
 		public String _GetURLTextContents_GET(String strURL) 
         {
 			strURL = OZCUtil.CMD_Check_String(strURL);
-			HttpConnection http = null;
+			common.io.httpnet.NetConnection http = null;
             try {
-				http	= HttpConnectionFactory.CreateConnection();
+				http	= common.io.httpnet.NetConnectionFactory.CreateConnection();
                 // If the request will not open, this throws a dispatch exception; the exception is
                 // then caught below and thrown again with the generic error text.
                 if (http.OpenRequest(strURL, "GET")) 
                 {
                     http.SendRequest();
-                    HttpWebResponse pResponse = http.GetResponse();
-                    String charset = http.GetCharset();
+                    HttpWebResponse pResponse = http.GetHttpWebResponse();
+                    String charset = http.GetContentEncoding();
                     System.Text.Encoding encoding;
                     // With no charset in the response, the system default ANSI code page decodes
                     // the body, so non-ASCII text may not decode as the server meant.
@@ -821,9 +825,9 @@ namespace oz.application.script.scriptobj
 					OZCUtil.AfxThrowOleDispatchException(1003, "Error: Failed to http : invalid request url" + strURL);	
                 }
             } 
-            catch (HttpConnectionException e) 
+            catch (OZNetConException e) 
             {
-				OZCUtil.AfxThrowOleDispatchException(1003, "Error: Failed to http : error " + e.getMessage());	
+				OZCUtil.AfxThrowOleDispatchException(1003, "Error: Failed to http : error " + OZJString.getMessage(e));	
             } 
             catch (Exception e) 
             {
@@ -868,17 +872,17 @@ namespace oz.application.script.scriptobj
         {
 			strURL = OZCUtil.CMD_Check_String(strURL);
 			strParam = OZCUtil.CMD_Check_String(strParam);
-			HttpConnection http = null;
+			common.io.httpnet.NetConnection http = null;
             try {
-				http	= HttpConnectionFactory.CreateConnection();
+				http	= common.io.httpnet.NetConnectionFactory.CreateConnection();
                 if (http.OpenRequest(strURL, "POST")) 
                 {
                     // The parameter string is sent as the body exactly as given, so the caller
                     // must URL-encode it beforehand.
                     http.SetRequestHeaderContentType("application/x-www-form-urlencoded");
                     http.SendRequest(strParam);
-                    HttpWebResponse pResponse = http.GetResponse();
-                    String charset = http.GetCharset();
+                    HttpWebResponse pResponse = http.GetHttpWebResponse();
+                    String charset = http.GetContentEncoding();
                     System.Text.Encoding encoding;
                     if (string.IsNullOrEmpty(charset))
                     {
@@ -896,9 +900,9 @@ namespace oz.application.script.scriptobj
 					OZCUtil.AfxThrowOleDispatchException(1003, "Error: Failed to http : invalid request url" + strURL);	
                 }
             } 
-            catch (HttpConnectionException e) 
+            catch (OZNetConException e) 
             {
-				OZCUtil.AfxThrowOleDispatchException(1003, "Error: Failed to http : error " + e.getMessage());	
+				OZCUtil.AfxThrowOleDispatchException(1003, "Error: Failed to http : error " + OZJString.getMessage(e));	
             } 
             catch (Exception e) 
             {

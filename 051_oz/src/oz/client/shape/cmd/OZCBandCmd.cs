@@ -25,29 +25,29 @@ namespace oz.client.shape.cmd {
             // The dummy header count is read from the band's dummy header; with no component this
             // reports 0 instead of failing.
             if (m_pComp == null) return 0;
-            return ((OZBand)m_pComp).getDummyHeader().GetCount();
+            return ((OZBand)m_pComp).X2Kq().GetCount();
         }
 
         public void SetDummyHeaderCount(int i) {
             if (m_pComp == null) return;
-            ((OZBand)m_pComp).getDummyHeader().SetCount(i);
+            ((OZBand)m_pComp).X2Kq().SetCount(i);
         }
 
         // FooterRepeat
         public int GetDummyFooterCount() {
             if (m_pComp == null) return 0;
-            return ((OZBand)m_pComp).getDummyFooter().GetCount();
+            return ((OZBand)m_pComp).XZKq().GetCount();
         }
 
         public void SetDummyFooterCount(int i) {
             if (m_pComp == null) return;
-            ((OZBand)m_pComp).getDummyFooter().SetCount(i);
+            ((OZBand)m_pComp).XZKq().SetCount(i);
         }
 
         // IgnoreNewPage
         public bool IsIgnoreNewPage() {
             if (m_pComp == null) return false;
-            return ((OZBand)m_pComp).isIgnoreNewPage();
+            return ((OZBand)m_pComp).XaLq();
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace oz.client.shape.cmd {
         // TopToDownAlign
         public bool IsTopToDownAlign() {
             if (m_pComp == null) return false;
-            return ((OZBand)m_pComp).isTopToDownAlign();
+            return ((OZBand)m_pComp).XcLq();
         }
 
         public void SetTopToDownAlign(bool b) {
@@ -92,8 +92,8 @@ namespace oz.client.shape.cmd {
             bool isEmpty = false;
             // A positive size is tested as given; zero or a negative size falls back to the band's
             // own height, so calling this with 0 asks whether the whole band still fits.
-            if (v > 0) isEmpty = !((OZBand)m_pComp).getGap().needNewPage2(v);
-            else isEmpty = !((OZBand)m_pComp).getGap().needNewPage2(((OZBand)m_pComp).getHeight());
+            if (v > 0) isEmpty = !((OZBand)m_pComp).XPCq().needNewPage2(v);
+            else isEmpty = !((OZBand)m_pComp).XPCq().needNewPage2(((OZBand)m_pComp).getHeight());
             return isEmpty;
         }
 
@@ -102,13 +102,13 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return 0;
             ((OZBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(2);
             // The empty gap is held in pixels and converted back to report units for the script.
-            return ((OZBand)m_pComp).xmjbQ.ConvertPixelToUnit(((OZBand)m_pComp).getGap().getEmpty());
+            return ((OZBand)m_pComp).xmjbQ.ConvertPixelToUnit(((OZBand)m_pComp).XPCq().getRemainingHeight());
         }
 
         // ForceNewPage
         public bool IsForceNewPage() {
             if (m_pComp == null) return false;
-            return ((OZBand)m_pComp).isForceNewPage();
+            return ((OZBand)m_pComp).X9Kq();
         }
 
         public void SetForceNewPage(bool b) {

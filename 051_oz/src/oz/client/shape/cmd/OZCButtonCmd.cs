@@ -114,7 +114,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            int btnType = ((ZOZButton)m_pComp).GetButtonType();
+            int btnType = ((ZOZButton)m_pComp).Xb6q();
             switch (btnType)
             {
                 case 1:
@@ -158,7 +158,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return;
             str = zString.CMD_Check_String(str);
-            ((OZCFormBase)m_pComp).setFormPDFScript(str);
+            ((valnolin.client.data.forminput.InputComponent)m_pComp).setFormPDFScript(str);
             ((z9lZ)m_pComp).UpdatePage(false);
         }
 
@@ -173,7 +173,7 @@ namespace oz.client.shape.cmd
 
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33156224);
             string strXML = "";
-            strXML = ((z9lZ)m_pComp).xmjbQ.getDocument().m_pFrame.GetInputXML(SaveAllReport, false);
+            strXML = ((z9lZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputXML(SaveAllReport, false);
             return strXML;
         }
         public string GetInputJSON(bool SaveAllReport)
@@ -183,7 +183,7 @@ namespace oz.client.shape.cmd
 
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(66560);
             string strXML = "";
-            strXML = ((z9lZ)m_pComp).xmjbQ.getDocument().m_pFrame.GetInputJSON(SaveAllReport, false);
+            strXML = ((z9lZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputJSON(SaveAllReport, false);
             return strXML;
         }
 
@@ -216,13 +216,13 @@ namespace oz.client.shape.cmd
             if (oz.cframework.cp.io.Environment.s_beForm == false)
                 return;
 
-            ((ZOZButton)m_pComp).SetODIParameters();
-            ((ZOZButton)m_pComp).OnClicked(((z9lZ)m_pComp).xmjbQ.GetPreviewer());
+            ((ZOZButton)m_pComp).Xa6q();
+            ((ZOZButton)m_pComp).OnClicked(((z9lZ)m_pComp).xmjbQ.Xwlbq());
 
             // The event reads the button's state after OnClicked, so changes made in that handler
             // are what gets submitted.
-            ICSubmitEvent evt = new ICSubmitEvent(((ZOZButton)m_pComp), ((ZOZBase)m_pComp).thisptr, ((ZOZButton)m_pComp).GetButtonType(), ((ZOZButton)m_pComp).Xe6q(), ((ZOZButton)m_pComp).Xs3q());
-            ((z9lZ)m_pComp).xmjbQ.getDocument().GetReportView().OnICSubmit(evt, 0);
+            zxnZ evt = new zxnZ(((ZOZButton)m_pComp), ((z9lZ)m_pComp).xmjbQ, ((ZOZButton)m_pComp).Xb6q(), ((ZOZButton)m_pComp).Xe6q(), ((ZOZButton)m_pComp).Xs3q());
+            ((z9lZ)m_pComp).xmjbQ.Xwkbq().GetReportView().OnICSubmit(evt, 0);
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((ZOZButton)m_pComp).thisptr.ThrowJSEventExcuteDeny(768);
+            ((ZOZButton)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             string tmpStr = str;
             if (zString.CompareNoCase(tmpStr, "Flat") == 0)

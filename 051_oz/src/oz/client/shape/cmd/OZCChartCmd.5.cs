@@ -3,14 +3,11 @@ using System.Windows;
 using CmdUtil = zyuZ;
 using StrUtil = zYuZ;
 using ColorUtil = zzhZ;
-using TextUtil = zmBZ;
+using TextUtil = StringUtil;
 
 
 namespace oz.client.shape.cmd
 {
-	using _SChart_Core = shapeCtrl.comp.Chart.ChartCore;
-	using _SChart = shapeCtrl.comp.Chart.SChart;
-	using _Chart = shapeCtrl.comp.Chart.BasicChart;
 
 	/// <summary>
 	///  OZ制御言語Chartコマンド 
@@ -42,7 +39,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// The script argument is normalised before the colour is parsed.
 			str = CmdUtil.CMD_Check_String(str);
 
@@ -73,7 +70,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = CmdUtil.CMD_Check_String(nValue);
 
 			// The text is parsed with _ttof; how malformed input is handled depends on that
@@ -104,7 +101,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = CmdUtil.CMD_Check_String(nValue);
 
 			getChartProperty().setXBaseLineThick(CmdUtil._ttof(nValue));
@@ -135,7 +132,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = CmdUtil.CMD_Check_String(nValue);
 			// Exactly two space-separated tokens, dash then gap, are required, matching what the
 			// getter returns, e.g. "4 2". Any other count changes nothing and skips the redraw.
@@ -170,7 +167,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = CmdUtil.CMD_Check_String(nValue);
 			// Same "dash gap" format as the origin line; with a token count other than two,
 			// neither value is set.
@@ -205,7 +202,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setAutoXAxisMax(b);
 			reMake();
@@ -233,7 +230,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setAutoXAxisMin(b);
 			reMake();
@@ -261,7 +258,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoXAxisTickNum(b);
 			reMake();
 		}
@@ -276,7 +273,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return ((_SChart_Core) m_pComp).isClip();
+			return ((z9lZ) m_pComp).isClip();
 		}
 
 		/// <summary>
@@ -288,9 +285,9 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			((_SChart_Core) m_pComp).setClip(b);
-			((_SChart_Core) m_pComp).UpdatePage(true);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).setClip(b);
+			((z9lZ) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -322,13 +319,13 @@ namespace oz.client.shape.cmd
 			}
 			// With no chart, 0.0 is returned, which is the same as a real zero-width border.
 			double drawTop = 0.0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				drawTop = ((_SChart) m_pComp).getBorderTop().getThick();
+				drawTop = ((z6lZ) m_pComp).getBorderTop().XGCq();
 			}
 			else
 			{
-				drawTop = ((_Chart) m_pComp).getBorderTop().getThick();
+				drawTop = ((z3lZ) m_pComp).getBorderTop().XGCq();
 			}
 			return drawTop;
 		}
@@ -342,17 +339,17 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			// Each non-_SChart component is cast to _Chart, so every component reaching this class
-			// must be one of the two types. The plain thickness is wrapped in a new BorderThick,
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			// Each non-z6lZ component is cast to z3lZ, so every component reaching this class
+			// must be one of the two types. The plain thickness is wrapped in a new z4iZ,
 			// and nothing is redrawn here.
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderTop(new BorderThick(f));
+				((z6lZ) m_pComp).setBorderTop(new z4iZ(f));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderTop(new BorderThick(f));
+				((z3lZ) m_pComp).setBorderTop(new z4iZ(f));
 			}
 		}
 
@@ -367,13 +364,13 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double drawLeft = 0.0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				drawLeft = ((_SChart) m_pComp).getBorderLeft().getThick();
+				drawLeft = ((z6lZ) m_pComp).getBorderLeft().XGCq();
 			}
 			else
 			{
-				drawLeft = ((_Chart) m_pComp).getBorderLeft().getThick();
+				drawLeft = ((z3lZ) m_pComp).getBorderLeft().XGCq();
 			}
 			return drawLeft;
 		}
@@ -387,14 +384,14 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderLeft(new BorderThick(f));
+				((z6lZ) m_pComp).setBorderLeft(new z4iZ(f));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderLeft(new BorderThick(f));
+				((z3lZ) m_pComp).setBorderLeft(new z4iZ(f));
 			}
 		}
 
@@ -409,13 +406,13 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double drawBottom = 0.0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				drawBottom = ((_SChart) m_pComp).getBorderBottom().getThick();
+				drawBottom = ((z6lZ) m_pComp).getBorderBottom().XGCq();
 			}
 			else
 			{
-				drawBottom = ((_Chart) m_pComp).getBorderBottom().getThick();
+				drawBottom = ((z3lZ) m_pComp).getBorderBottom().XGCq();
 			}
 			return drawBottom;
 		}
@@ -429,14 +426,14 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderBottom(new BorderThick(f));
+				((z6lZ) m_pComp).setBorderBottom(new z4iZ(f));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderBottom(new BorderThick(f));
+				((z3lZ) m_pComp).setBorderBottom(new z4iZ(f));
 			}
 		}
 
@@ -451,13 +448,13 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double drawRight = 0.0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				drawRight = ((_SChart) m_pComp).getBorderRight().getThick();
+				drawRight = ((z6lZ) m_pComp).getBorderRight().XGCq();
 			}
 			else
 			{
-				drawRight = ((_Chart) m_pComp).getBorderRight().getThick();
+				drawRight = ((z3lZ) m_pComp).getBorderRight().XGCq();
 			}
 			return drawRight;
 		}
@@ -471,14 +468,14 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderRight(new BorderThick(f));
+				((z6lZ) m_pComp).setBorderRight(new z4iZ(f));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderRight(new BorderThick(f));
+				((z3lZ) m_pComp).setBorderRight(new z4iZ(f));
 			}
 		}
 
@@ -504,11 +501,11 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteAllow(26);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteAllow(26);
 			getChartProperty().setLinkScript(str);
-			((_SChart_Core) m_pComp).UpdatePage(false);
+			((z9lZ) m_pComp).UpdatePage(false);
 		}
 
 		/// <summary>
@@ -552,7 +549,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
 			int i;
 			// Only "Default", "Yes" and "No" map to 0, 1 and 2; anything else returns without
@@ -601,7 +598,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setXAxisReverse(b);
 			reMake();
@@ -629,7 +626,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setYAxisLeftReverse(b);
 			reMake();
@@ -657,7 +654,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setYAxisRightReverse(b);
 			reMake();
@@ -687,7 +684,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			// Both Y axes are set to the same value before a single reMake.
 			getChartProperty().setYAxisLeftReverse(b);
@@ -706,13 +703,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				bt = ((_SChart) m_pComp).getBorderBottom().getThickAsStr();
+				bt = ((z6lZ) m_pComp).getBorderBottom().XJnq();
 			}
 			else
 			{
-				bt = ((_Chart) m_pComp).getBorderBottom().getThickAsStr();
+				bt = ((z3lZ) m_pComp).getBorderBottom().XJnq();
 			}
 			return bt;
 		}
@@ -726,16 +723,16 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// ChangeVariantToBorderThick converts the script value; unlike SetDrawBottom, which
 			// takes a plain double, this accepts any object.
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderBottom(ChangeVariantToBorderThick(v));
+				((z6lZ) m_pComp).setBorderBottom(ChangeVariantToBorderThick(v));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderBottom(ChangeVariantToBorderThick(v));
+				((z3lZ) m_pComp).setBorderBottom(ChangeVariantToBorderThick(v));
 			}
 		}
 
@@ -750,13 +747,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				bt = ((_SChart) m_pComp).getBorderLeft().getThickAsStr();
+				bt = ((z6lZ) m_pComp).getBorderLeft().XJnq();
 			}
 			else
 			{
-				bt = ((_Chart) m_pComp).getBorderLeft().getThickAsStr();
+				bt = ((z3lZ) m_pComp).getBorderLeft().XJnq();
 			}
 			return bt;
 		}
@@ -770,14 +767,14 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderLeft(ChangeVariantToBorderThick(v));
+				((z6lZ) m_pComp).setBorderLeft(ChangeVariantToBorderThick(v));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderLeft(ChangeVariantToBorderThick(v));
+				((z3lZ) m_pComp).setBorderLeft(ChangeVariantToBorderThick(v));
 			}
 		}
 
@@ -792,13 +789,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				bt = ((_SChart) m_pComp).getBorderTop().getThickAsStr();
+				bt = ((z6lZ) m_pComp).getBorderTop().XJnq();
 			}
 			else
 			{
-				bt = ((_Chart) m_pComp).getBorderTop().getThickAsStr();
+				bt = ((z3lZ) m_pComp).getBorderTop().XJnq();
 			}
 			return bt;
 		}
@@ -812,14 +809,14 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderTop(ChangeVariantToBorderThick(v));
+				((z6lZ) m_pComp).setBorderTop(ChangeVariantToBorderThick(v));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderTop(ChangeVariantToBorderThick(v));
+				((z3lZ) m_pComp).setBorderTop(ChangeVariantToBorderThick(v));
 			}
 		}
 
@@ -834,13 +831,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				bt = ((_SChart) m_pComp).getBorderRight().getThickAsStr();
+				bt = ((z6lZ) m_pComp).getBorderRight().XJnq();
 			}
 			else
 			{
-				bt = ((_Chart) m_pComp).getBorderRight().getThickAsStr();
+				bt = ((z3lZ) m_pComp).getBorderRight().XJnq();
 			}
 			return bt;
 		}
@@ -854,14 +851,14 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderRight(ChangeVariantToBorderThick(v));
+				((z6lZ) m_pComp).setBorderRight(ChangeVariantToBorderThick(v));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderRight(ChangeVariantToBorderThick(v));
+				((z3lZ) m_pComp).setBorderRight(ChangeVariantToBorderThick(v));
 			}
 		}
 
@@ -876,13 +873,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				bt = ((_SChart) m_pComp).getBorderDashBottom().getThickAsStr();
+				bt = ((z6lZ) m_pComp).XfMq().XJnq();
 			}
 			else
 			{
-				bt = ((_Chart) m_pComp).getBorderDashBottom().getThickAsStr();
+				bt = ((z3lZ) m_pComp).XfMq().XJnq();
 			}
 			return bt;
 		}
@@ -896,17 +893,17 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
 			// The raw pattern string is passed to BorderDash unparsed. The getters read it back
 			// through getThickAsStr.
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashBottom(new BorderDash(f));
+				((z6lZ) m_pComp).setBorderDashBottom(new zZiZ(f));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashBottom(new BorderDash(f));
+				((z3lZ) m_pComp).setBorderDashBottom(new zZiZ(f));
 			}
 		}
 
@@ -921,13 +918,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				bt = ((_SChart) m_pComp).getBorderDashLeft().getThickAsStr();
+				bt = ((z6lZ) m_pComp).XgMq().XJnq();
 			}
 			else
 			{
-				bt = ((_Chart) m_pComp).getBorderDashLeft().getThickAsStr();
+				bt = ((z3lZ) m_pComp).XgMq().XJnq();
 			}
 			return bt;
 		}
@@ -941,15 +938,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashLeft(new BorderDash(f));
+				((z6lZ) m_pComp).setBorderDashLeft(new zZiZ(f));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashLeft(new BorderDash(f));
+				((z3lZ) m_pComp).setBorderDashLeft(new zZiZ(f));
 			}
 		}
 
@@ -964,13 +961,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				bt = ((_SChart) m_pComp).getBorderDashTop().getThickAsStr();
+				bt = ((z6lZ) m_pComp).XmMq().XJnq();
 			}
 			else
 			{
-				bt = ((_Chart) m_pComp).getBorderDashTop().getThickAsStr();
+				bt = ((z3lZ) m_pComp).XmMq().XJnq();
 			}
 			return bt;
 		}
@@ -984,15 +981,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashTop(new BorderDash(f));
+				((z6lZ) m_pComp).setBorderDashTop(new zZiZ(f));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashTop(new BorderDash(f));
+				((z3lZ) m_pComp).setBorderDashTop(new zZiZ(f));
 			}
 		}
 
@@ -1007,13 +1004,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				bt = ((_SChart) m_pComp).getBorderDashRight().getThickAsStr();
+				bt = ((z6lZ) m_pComp).XlMq().XJnq();
 			}
 			else
 			{
-				bt = ((_Chart) m_pComp).getBorderDashRight().getThickAsStr();
+				bt = ((z3lZ) m_pComp).XlMq().XJnq();
 			}
 			return bt;
 		}
@@ -1027,15 +1024,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashRight(new BorderDash(f));
+				((z6lZ) m_pComp).setBorderDashRight(new zZiZ(f));
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashRight(new BorderDash(f));
+				((z3lZ) m_pComp).setBorderDashRight(new zZiZ(f));
 			}
 		}
 
@@ -1048,15 +1045,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashOffsetBottom(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((z6lZ) m_pComp).setBorderDashOffsetBottom(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashOffsetBottom(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((z3lZ) m_pComp).setBorderDashOffsetBottom(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 		}
 
@@ -1069,15 +1066,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashOffsetLeft(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((z6lZ) m_pComp).setBorderDashOffsetLeft(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashOffsetLeft(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((z3lZ) m_pComp).setBorderDashOffsetLeft(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 		}
 
@@ -1090,15 +1087,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashOffsetTop(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((z6lZ) m_pComp).setBorderDashOffsetTop(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashOffsetTop(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((z3lZ) m_pComp).setBorderDashOffsetTop(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 		}
 
@@ -1111,15 +1108,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashOffsetRight(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((z6lZ) m_pComp).setBorderDashOffsetRight(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashOffsetRight(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((z3lZ) m_pComp).setBorderDashOffsetRight(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 		}
 
@@ -1133,16 +1130,16 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setUseGradient(val);
+				((z6lZ) m_pComp).setUseGradient(val);
 			}
 			else
 			{
-				((_Chart) m_pComp).setUseGradient(val);
+				((z3lZ) m_pComp).setUseGradient(val);
 			}
-			((_SChart_Core) m_pComp).UpdatePage(true);
+			((z9lZ) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1154,11 +1151,11 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				return ((_SChart) m_pComp).isUseGradient();
+				return ((z6lZ) m_pComp).XEMq();
 			}
-			return ((_Chart) m_pComp).isUseGradient();
+			return ((z3lZ) m_pComp).XEMq();
 		}
 
 		/// <summary>
@@ -1170,17 +1167,17 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setGradientColor(ColorUtil.RGBFromString(str));
+				((z6lZ) m_pComp).setGradientColor(ColorUtil.RGBFromString(str));
 			}
 			else
 			{
-				((_Chart) m_pComp).setGradientColor(ColorUtil.RGBFromString(str));
+				((z3lZ) m_pComp).setGradientColor(ColorUtil.RGBFromString(str));
 			}
-			((_SChart_Core) m_pComp).UpdatePage(true);
+			((z9lZ) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1192,11 +1189,11 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				return ColorUtil.RGBToString(((_SChart) m_pComp).getGradientColor());
+				return ColorUtil.RGBToString(((z6lZ) m_pComp).XsMq());
 			}
-			return ColorUtil.RGBToString(((_Chart) m_pComp).getGradientColor());
+			return ColorUtil.RGBToString(((z3lZ) m_pComp).XsMq());
 		}
 
 		/// <summary>
@@ -1208,7 +1205,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
 			// Every reversed name is its forward counterpart plus 65536, for example Left_Right 2
 			// and Right_Left 65538. The direction and start-position commands rely on this split,
@@ -1383,9 +1380,9 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteAllow(26);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteAllow(26);
 			getChartProperty().setMaxSeriesNum(i);
-			((_SChart_Core) m_pComp).UpdatePage(false);
+			((z9lZ) m_pComp).UpdatePage(false);
 		}
 
 		/// <summary>
@@ -1409,7 +1406,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setMaxRowsNum(i);
 			reMake();
 		}
@@ -1424,13 +1421,13 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double tmp = 0.0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				tmp =((_SChart) m_pComp).getBorderDashOffsetLeft();
+				tmp =((z6lZ) m_pComp).XiMq();
 			}
 			else
 			{
-				tmp = ((_Chart) m_pComp).getBorderDashOffsetLeft();
+				tmp = ((z3lZ) m_pComp).XiMq();
 			}
 			return tmp;
 		}
@@ -1444,18 +1441,18 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// Unlike the string overload, this one always stores the number as given and then
 			// redraws with UpdatePage(true); the string overloads do not redraw.
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashOffsetLeft(f);
+				((z6lZ) m_pComp).setBorderDashOffsetLeft(f);
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashOffsetLeft(f);
+				((z3lZ) m_pComp).setBorderDashOffsetLeft(f);
 			}
-			((_SChart_Core) m_pComp).UpdatePage(true);
+			((z9lZ) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1468,13 +1465,13 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double tmp = 0.0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				tmp = ((_SChart) m_pComp).getBorderDashOffsetTop();
+				tmp = ((z6lZ) m_pComp).XkMq();
 			}
 			else
 			{
-				tmp = ((_Chart) m_pComp).getBorderDashOffsetTop();
+				tmp = ((z3lZ) m_pComp).XkMq();
 			}
 			return tmp;
 		}
@@ -1488,16 +1485,16 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashOffsetTop(f);
+				((z6lZ) m_pComp).setBorderDashOffsetTop(f);
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashOffsetTop(f);
+				((z3lZ) m_pComp).setBorderDashOffsetTop(f);
 			}
-			((_SChart_Core) m_pComp).UpdatePage(true);
+			((z9lZ) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1510,13 +1507,13 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double tmp = 0.0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				tmp = ((_SChart) m_pComp).getBorderDashOffsetRight();
+				tmp = ((z6lZ) m_pComp).XjMq();
 			}
 			else
 			{
-				tmp = ((_Chart) m_pComp).getBorderDashOffsetRight();
+				tmp = ((z3lZ) m_pComp).XjMq();
 			}
 			return tmp;
 		}
@@ -1530,16 +1527,16 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashOffsetRight(f);
+				((z6lZ) m_pComp).setBorderDashOffsetRight(f);
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashOffsetRight(f);
+				((z3lZ) m_pComp).setBorderDashOffsetRight(f);
 			}
-			((_SChart_Core) m_pComp).UpdatePage(true);
+			((z9lZ) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1552,13 +1549,13 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double tmp = 0.0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				tmp = ((_SChart) m_pComp).getBorderDashOffsetBottom();
+				tmp = ((z6lZ) m_pComp).XhMq();
 			}
 			else
 			{
-				tmp = ((_Chart) m_pComp).getBorderDashOffsetBottom();
+				tmp = ((z3lZ) m_pComp).XhMq();
 			}
 			return tmp;
 		}
@@ -1572,16 +1569,16 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
-			if (m_pComp is _SChart)
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			if (m_pComp is z6lZ)
 			{
-				((_SChart) m_pComp).setBorderDashOffsetBottom(f);
+				((z6lZ) m_pComp).setBorderDashOffsetBottom(f);
 			}
 			else
 			{
-				((_Chart) m_pComp).setBorderDashOffsetBottom(f);
+				((z3lZ) m_pComp).setBorderDashOffsetBottom(f);
 			}
-			((_SChart_Core) m_pComp).UpdatePage(true);
+			((z9lZ) m_pComp).UpdatePage(true);
 		}
 
 
@@ -1595,13 +1592,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			int i = 0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				i = ((_SChart) m_pComp).getGradientType();
+				i = ((z6lZ) m_pComp).XtMq();
 			}
 			else
 			{
-				i = ((_Chart) m_pComp).getGradientType();
+				i = ((z3lZ) m_pComp).XtMq();
 			}
 			string value_Renamed = "";
 			// 0 counts as Horizontal here and as FromEdge in GetGradientStartPosition, matching
@@ -1651,7 +1648,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((_SChart_Core) m_pComp).eventGuard.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
 			// m_pComp was already checked above, so this branch is always taken here.
 			if (m_pComp != null)
@@ -1660,13 +1657,13 @@ namespace oz.client.shape.cmd
 				// GetGradientType go through getChartProperty(); both paths must refer to the same
 				// value for direction and type to stay consistent.
 				int i = 0;
-				if (m_pComp is _SChart)
+				if (m_pComp is z6lZ)
 				{
-					i = ((_SChart) m_pComp).getGradientType();
+					i = ((z6lZ) m_pComp).XtMq();
 				}
 				else
 				{
-					i = ((_Chart) m_pComp).getGradientType();
+					i = ((z3lZ) m_pComp).XtMq();
 				}
 				int direction = 0;
 				int j;
@@ -1716,15 +1713,15 @@ namespace oz.client.shape.cmd
 				// Example: current type 2 (Left_Right, offset 0) with "Slash" gives 0 + 4 = 4,
 				// which is LeftTop_BottomRight in SetGradientType's table.
 				j = j + direction;
-				if (m_pComp is _SChart)
+				if (m_pComp is z6lZ)
 				{
-					((_SChart) m_pComp).setGradientType(j);
+					((z6lZ) m_pComp).setGradientType(j);
 				}
 				else
 				{
-					((_Chart) m_pComp).setGradientType(j);
+					((z3lZ) m_pComp).setGradientType(j);
 				}
-				((_SChart_Core) m_pComp).UpdatePage(true);
+				((z9lZ) m_pComp).UpdatePage(true);
 			}
 		}
 
@@ -1738,13 +1735,13 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			int i = 0;
-			if (m_pComp is _SChart)
+			if (m_pComp is z6lZ)
 			{
-				i = ((_SChart) m_pComp).getGradientType();
+				i = ((z6lZ) m_pComp).XtMq();
 			}
 			else
 			{
-				i = ((_Chart) m_pComp).getGradientType();
+				i = ((z3lZ) m_pComp).XtMq();
 			}
 			string value_Renamed = "";
 			// The grouping follows the same four offsets SetGradientDirection uses: 1–4 Direct,

@@ -50,26 +50,26 @@ namespace oz.client.shape.cmd
         /// Splits on single spaces and drops empty pieces, so runs of spaces add no entries; "a  b"
         /// gives two items.
         /// </summary>
-        void SplitStringToArray(string str, zVector<string> strArray)
+        void SplitStringToArray(string str, zQuZ<string> strArray)
         {
-            string[] strLst = zStringUtil.split(" ", str);
+            string[] strLst = StringUtil.split(" ", str);
             for (int i = 0; i < strLst.Length; i++)
             {
-                if (zStringHelper.length(strLst[i]) > 0)
+                if (zYuZ.length(strLst[i]) > 0)
                     strArray.Add(strLst[i]);
             }
         }
 
         /// <summary>
         /// Returns the chart's visual unit as a script object, or null for an empty binding or a
-        /// non-ZOZChart component.
+        /// non-z6lZ component.
         /// </summary>
         public object GetChartRootUnit()
         {
             if (m_pComp == null)
                 return null;
 
-            if (m_pComp is ZOZChart)
+            if (m_pComp is z6lZ)
             {
                 // Repaints a pending remake first, so the script sees the current visual tree
                 // rather than a stale one.
@@ -77,25 +77,22 @@ namespace oz.client.shape.cmd
                 ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(26);
                 // The permission check runs before the object is handed out, so a denied call
                 // never exposes the unit.
-                return ((ZOZChart)m_pComp).GetVisualUnit().GetIDispatchImpl(true);
+                return ((z6lZ)m_pComp).XbYq().GetIDispatchImpl(true);
             }
             return null;
         }
         /// <summary>
-        /// Paints only when the visual unit is flagged for remake and bit 64 of the paint mode is
-        /// clear; otherwise nothing is painted.
+        /// Paints only when the visual unit is flagged for remake; otherwise nothing is painted.
         /// </summary>
         void RefreshChart()
         {
-            if ((m_pComp is ZOZChart) && (((ZOZChart)m_pComp).GetVisualUnit().isRemake() == true))
+            if ((m_pComp is z6lZ) && (((z6lZ)m_pComp).XbYq().isRemake() == true))
             {
-                int paintMode = ((z9lZ)m_pComp).xmjbQ.GetPaintMode();
-                if ((paintMode & 64) == 0)
+                // Binds the chart's drawing on the report's current drawing context, when it has one.
+                zzhZ pDC = ((z9lZ)m_pComp).xmjbQ.Xikbq();
+                if (pDC != null)
                 {
-                    // Builds a throwaway paint context from the current document, page count, page
-                    // width and view mode to bind the chart's drawing.
-                    ZPaintGraph paintGraph = new ZPaintGraph(null, ((z9lZ)m_pComp).xmjbQ.m_doc, false, ((z9lZ)m_pComp).xmjbQ.GetAsyncPageCount(), ((z9lZ)m_pComp).xmjbQ.m_pageWidth, ((z9lZ)m_pComp).xmjbQ.GetPageViewMode());
-                    ((ZOZChart)m_pComp).paintMySelf_Bind(paintGraph);
+                    ((z6lZ)m_pComp).paintMySelf_Bind(pDC);
                 }
             }
         }
@@ -175,7 +172,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             if (getChartProperty().XhPq() == 1)
-                return this.OZCIRCLE;
+                return OZCIRCLE;
             return "Polygon";
         }
 
@@ -190,7 +187,7 @@ namespace oz.client.shape.cmd
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             string tmpStr = str;
-            if (zString.CompareNoCase(tmpStr, this.OZCIRCLE) == 0)
+            if (zString.CompareNoCase(tmpStr, OZCIRCLE) == 0)
             {
                 getChartProperty().setRadarGridType(1);
             }
@@ -213,12 +210,12 @@ namespace oz.client.shape.cmd
 
             // Entries are kept as strings and are not parsed as numbers here, so non-numeric text
             // is stored as given.
-            string[] strList = zStringUtil.split(",", str);
-            zVector<string> arrayStr = new zVector<string>();
+            string[] strList = StringUtil.split(",", str);
+            zQuZ<string> arrayStr = new zQuZ<string>();
             for (int i = 0; i < strList.Length; i++)
             {
                 strList[i] = zString.Trim(strList[i]);
-                if (zStringHelper.length(strList[i]) > 0)
+                if (zYuZ.length(strList[i]) > 0)
                     arrayStr.Add(strList[i]);
             }
 
@@ -236,12 +233,12 @@ namespace oz.client.shape.cmd
                 return;
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
-            string[] strList = zStringUtil.split(",", str);
-            zVector<string> arrayStr = new zVector<string>();
+            string[] strList = StringUtil.split(",", str);
+            zQuZ<string> arrayStr = new zQuZ<string>();
             for (int i = 0; i < strList.Length; i++)
             {
                 strList[i] = zString.Trim(strList[i]);
-                if (zStringHelper.length(strList[i]) > 0)
+                if (zYuZ.length(strList[i]) > 0)
                     arrayStr.Add(strList[i]);
             }
 
@@ -259,7 +256,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            zVector<string> arrayStr = getChartProperty().XOPq();
+            zQuZ<string> arrayStr = getChartProperty().XOPq();
             for (int i = 0; i < arrayStr.GetCount(); i++)
             {
                 if (i > 0)
@@ -274,7 +271,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            zVector<string> arrayStr = getChartProperty().XLPq();
+            zQuZ<string> arrayStr = getChartProperty().XLPq();
             for (int i = 0; i < arrayStr.GetCount(); i++)
             {
                 if (i > 0)
@@ -285,7 +282,7 @@ namespace oz.client.shape.cmd
         }
 
         /// <summary>
-        /// Any component that is not a ZOZChart is cast to ZOZCharts, so only those two types may
+        /// Any component that is not a z6lZ is cast to z3lZ, so only those two types may
         /// be bound here.
         /// </summary>
         public string GetTopLeftBorderRadius()
@@ -293,10 +290,10 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            if (m_pComp is ZOZChart)
-                str = ((ZOZChart)m_pComp).getBorderRadiusTopLeft().GetRadiusString();
+            if (m_pComp is z6lZ)
+                str = ((z6lZ)m_pComp).XpMq().XJnq();
             else
-                str = ((ZOZCharts)m_pComp).getBorderRadiusTopLeft().GetRadiusString();
+                str = ((z3lZ)m_pComp).XpMq().XJnq();
             return str;
         }
 
@@ -310,10 +307,10 @@ namespace oz.client.shape.cmd
                 return;
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
-            if (m_pComp is ZOZChart)
-                ((ZOZChart)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            if (m_pComp is z6lZ)
+                ((z6lZ)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
-                ((ZOZCharts)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+                ((z3lZ)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
 
         public string GetTopRightBorderRadius()
@@ -321,10 +318,10 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            if (m_pComp is ZOZChart)
-                str = ((ZOZChart)m_pComp).getBorderRadiusTopRight().GetRadiusString();
+            if (m_pComp is z6lZ)
+                str = ((z6lZ)m_pComp).XqMq().XJnq();
             else
-                str = ((ZOZCharts)m_pComp).getBorderRadiusTopRight().GetRadiusString();
+                str = ((z3lZ)m_pComp).XqMq().XJnq();
             return str;
         }
         public void SetTopRightBorderRadius(object v)
@@ -333,10 +330,10 @@ namespace oz.client.shape.cmd
                 return;
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
-            if (m_pComp is ZOZChart)
-                ((ZOZChart)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            if (m_pComp is z6lZ)
+                ((z6lZ)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
-                ((ZOZCharts)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+                ((z3lZ)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
 
         public string GetBottomRightBorderRadius()
@@ -344,10 +341,10 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            if (m_pComp is ZOZChart)
-                str = ((ZOZChart)m_pComp).getBorderRadiusBottomRight().GetRadiusString();
+            if (m_pComp is z6lZ)
+                str = ((z6lZ)m_pComp).XoMq().XJnq();
             else
-                str = ((ZOZCharts)m_pComp).getBorderRadiusBottomRight().GetRadiusString();
+                str = ((z3lZ)m_pComp).XoMq().XJnq();
             return str;
         }
         public void SetBottomRightBorderRadius(object v)
@@ -356,10 +353,10 @@ namespace oz.client.shape.cmd
                 return;
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
-            if (m_pComp is ZOZChart)
-                ((ZOZChart)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            if (m_pComp is z6lZ)
+                ((z6lZ)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
-                ((ZOZCharts)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+                ((z3lZ)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
 
         public string GetBottomLeftBorderRadius()
@@ -367,10 +364,10 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            if (m_pComp is ZOZChart)
-                str = ((ZOZChart)m_pComp).getBorderRadiusBottomLeft().GetRadiusString();
+            if (m_pComp is z6lZ)
+                str = ((z6lZ)m_pComp).XnMq().XJnq();
             else
-                str = ((ZOZCharts)m_pComp).getBorderRadiusBottomLeft().GetRadiusString();
+                str = ((z3lZ)m_pComp).XnMq().XJnq();
             return str;
         }
         public void SetBottomLeftBorderRadius(object v)
@@ -379,10 +376,10 @@ namespace oz.client.shape.cmd
                 return;
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
-            if (m_pComp is ZOZChart)
-                ((ZOZChart)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            if (m_pComp is z6lZ)
+                ((z6lZ)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
-                ((ZOZCharts)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+                ((z3lZ)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
 
         public int GetRadarStartAngle()
@@ -425,7 +422,7 @@ namespace oz.client.shape.cmd
         }
         /// <summary>
         /// The write permission is checked before the type test, and the alias is only set for
-        /// non-ZOZChart components.
+        /// non-z6lZ components.
         /// </summary>
         public void SetValueFieldDisplayName(int i, string s)
         {
@@ -434,8 +431,8 @@ namespace oz.client.shape.cmd
             s = zString.CMD_Check_String(s);
 
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
-            // For a single ZOZChart the alias is never changed, so this call does nothing.
-            if (m_pComp is ZOZChart)
+            // For a single z6lZ the alias is never changed, so this call does nothing.
+            if (m_pComp is z6lZ)
                 return;
 
             getChartProperty().setValueFieldAlias(i, s);

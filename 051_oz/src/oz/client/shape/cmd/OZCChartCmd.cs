@@ -4,9 +4,6 @@ using OZStringUtil = zYuZ;
 
 namespace oz.client.shape.cmd
 {
-	using IChartStyle = oz.client.shape.interfaceo.IChartStyle;
-	using OZChartConst = oz.client.shape.OZChartConst;
-	using OZChartComp = oz.client.shape.obj.OZChartComp;
 
 	/// <summary>
 	/// グラフ用のコマンドクラス
@@ -39,30 +36,30 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			style = OZCheck.CMD_Check_String(style);
 
 			string strStyle = style;
 			int iStyle = -1;
 			// A style name not found in the name-to-number table leaves iStyle at -1, which the
 			// checks below treat as "ignore the call": nothing changes and no redraw happens.
-			if(OZChartConst.StyleConvertStringToInt.containsKey(strStyle) != false)
+			if(z5lZ.xcEbQ.containsKey(strStyle) != false)
 			{
-				iStyle = OZChartConst.StyleConvertStringToInt.get(strStyle);
+				iStyle = z5lZ.xcEbQ.get(strStyle);
 			}
-			// Components that implement IChartStyle keep their own style, so it is read and
+			// Charts shown on a page (z7lZ) keep their own style, so it is read and
 			// written there; any other chart stores it in the chart property. Getters and setters
 			// must pick the same branch, or a set style would never read back.
-			if(m_pComp is IChartStyle)
+			if(m_pComp is z7lZ)
 			{
 				// Returning when the style is unchanged avoids a redraw that would change nothing.
 				// The -1 test also rejects unknown names, so an unknown name never overwrites a
 				// valid style.
-				if(iStyle == ((IChartStyle) m_pComp).getStyle() || iStyle == -1)
+				if(iStyle == ((z7lZ) m_pComp).XiDq() || iStyle == -1)
 				{
 					return;
 				}
-				((IChartStyle) m_pComp).setStyle(iStyle);
+				((z7lZ) m_pComp).setStyle(iStyle);
 			}
 			else
 			{
@@ -90,23 +87,23 @@ namespace oz.client.shape.cmd
 			// reach the caller.
 			int iStyle = 0;
 			string strStyle = "";
-			if(m_pComp is IChartStyle)
+			if(m_pComp is z7lZ)
 			{
-				iStyle = ((IChartStyle) m_pComp).getStyle();
+				iStyle = ((z7lZ) m_pComp).XiDq();
 				// A stored style number that has no name in the number-to-name table is reported
 				// as "" instead of failing. So SetChartStyle(GetChartStyle()) does nothing for
 				// such a style.
-				if(OZChartConst.StyleConvertIntToString.containsKey(iStyle))
+				if(z5lZ.xbEbQ.containsKey(iStyle))
 				{
-					strStyle = OZChartConst.StyleConvertIntToString.get(iStyle);
+					strStyle = z5lZ.xbEbQ.get(iStyle);
 				}
 			}
 			else
 			{
 				iStyle = getChartProperty().XiDq();
-				if(OZChartConst.StyleConvertIntToString.containsKey(iStyle))
+				if(z5lZ.xbEbQ.containsKey(iStyle))
 				{
-					strStyle = OZChartConst.StyleConvertIntToString.get(iStyle);
+					strStyle = z5lZ.xbEbQ.get(iStyle);
 				}
 			}
 			return strStyle;
@@ -180,9 +177,9 @@ namespace oz.client.shape.cmd
 			}
 			strLabel = OZCheck.CMD_Check_String(strLabel);
 
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteAllow(26);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteAllow(26);
 
-			// The numbers are slots in PLabelList and do not follow the order of the names:
+			// The numbers are slots in the label list xTzbQ and do not follow the order of the names:
 			// "YRightAxisLabel" is 12, "ZAxisLabel" 10, "LegendTitle" 11, "Legend" 8 and
 			// "DataLabel" 9. Change a number only together with how the list is filled.
 			int nType;
@@ -247,9 +244,9 @@ namespace oz.client.shape.cmd
 				// result.
 				return null;
 			}
-			// The cast assumes every slot used above holds an OZComponentAttribute. The returned
+			// The cast assumes every slot used above holds a z4lZ. The returned
 			// object is the script-facing wrapper of that label, not a copy of its settings.
-			OZComponentAttribute comp = (OZComponentAttribute) getChartProperty().PLabelList.GetAt(nType);
+			z4lZ comp = (z4lZ) getChartProperty().xTzbQ.GetAt(nType);
 			return comp.GetIDispatchImpl(true);
 		}
 		/// <summary>
@@ -274,7 +271,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXAxis(b);
 			// Every setter redraws, even when the new value equals the old one. Only SetChartStyle
 			// skips redundant redraws.
@@ -302,7 +299,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowSeriesLine(b);
 			reMake();
 		}
@@ -328,7 +325,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowOppositeXAxis(b);
 			reMake();
 		}
@@ -354,7 +351,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXMainTick(b);
 			reMake();
 		}
@@ -380,7 +377,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXSubTick(b);
 			reMake();
 		}
@@ -406,7 +403,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXLabel(b);
 			reMake();
 		}
@@ -432,7 +429,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowChartTitle(b);
 			reMake();
 		}
@@ -458,7 +455,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowBottomTitle(b);
 			reMake();
 		}
@@ -484,7 +481,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXAxisTitle(b);
 			reMake();
 		}
@@ -510,7 +507,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXAxisTitle2(b);
 			reMake();
 		}
@@ -536,7 +533,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYAxisTitle(b);
 			reMake();
 		}
@@ -562,7 +559,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYAxisTitle2(b);
 			reMake();
 		}
@@ -588,7 +585,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowZAxis(b);
 			reMake();
 		}
@@ -614,7 +611,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowZMainTick(b);
 			reMake();
 		}
@@ -640,7 +637,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowZSubTick(b);
 			reMake();
 		}
@@ -666,7 +663,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowZLabel(b);
 			reMake();
 		}
@@ -692,7 +689,7 @@ namespace oz.client.shape.cmd
 			{
 					return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowLegend(b);
 			reMake();
 		}
@@ -718,7 +715,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowLegendTitle(b);
 			reMake();
 		}
@@ -744,7 +741,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setLegendRect_show(b);
 			reMake();
 		}
@@ -770,7 +767,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setLegendRect_descending(b);
 			reMake();
 		}
@@ -796,7 +793,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setFillBackground(b);
 			reMake();
 		}
@@ -822,7 +819,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setTransparent(b);
 			reMake();
 		}
@@ -873,7 +870,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setGradient(b);
 			reMake();
 		}
@@ -899,7 +896,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowData(b);
 			reMake();
 		}
@@ -925,7 +922,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setFigure(b);
 			reMake();
 		}
@@ -951,7 +948,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setRound(b);
 			reMake();
 		}
@@ -977,7 +974,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setLegendRect_transparent(b);
 			reMake();
 		}
@@ -1003,7 +1000,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setPieReverse(b);
 			reMake();
 		}
@@ -1029,7 +1026,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setGaugeReverse(b);
 			reMake();
 		}
@@ -1055,7 +1052,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYAxis(b);
 			reMake();
 		}
@@ -1081,7 +1078,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowOppositeYAxis(b);
 			reMake();
 		}
@@ -1107,7 +1104,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYMainTick(b);
 			reMake();
 		}
@@ -1133,7 +1130,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYSubTick(b);
 			reMake();
 		}
@@ -1159,7 +1156,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYLabel(b);
 			reMake();
 		}
@@ -1185,7 +1182,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYLabel2(b);
 			reMake();
 		}
@@ -1211,7 +1208,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setOutLine(b);
 			reMake();
 		}
@@ -1237,7 +1234,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisMax_L(b);
 			reMake();
 		}
@@ -1263,7 +1260,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisMin_L(b);
 			reMake();
 		}
@@ -1289,7 +1286,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisTickNum_L(b);
 			reMake();
 		}
@@ -1315,7 +1312,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisMax_R(b);
 			reMake();
 		}
@@ -1341,7 +1338,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisMin_R(b);
 			reMake();
 		}
@@ -1367,7 +1364,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisTickNum_R(b);
 			reMake();
 		}
@@ -1406,11 +1403,11 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// The value must split into exactly two parts on single spaces, e.g. "4 2" gives
 			// length 4 and gap 2.
-			string[] dash = OZStringUtil.split(" ", nValue);
+			string[] dash = StringUtil.split(" ", nValue);
 			// Any other count, such as "4", "4 2 1" or "4  2" with a double space if split keeps
 			// empty parts, is ignored without error and without a redraw. Both values are set
 			// together or not at all.
@@ -1458,11 +1455,11 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// As for the main grid, only exactly two space-separated parts are applied; anything
 			// else is dropped silently.
-			string[] dash = OZStringUtil.split(" ", nValue);
+			string[] dash = StringUtil.split(" ", nValue);
 			if(dash.Length == 2)
 			{
 				getChartProperty().setXSubGrid1(OZCheck._ttof(dash[0]));
@@ -1498,7 +1495,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// The thickness comes in as text and is converted by _ttof. No range is checked here,
 			// so zero or negative values pass through to the property.
@@ -1533,7 +1530,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			getChartProperty().setThickGrid_X_Sub(OZCheck._ttof(nValue));
 			reMake();
@@ -1566,7 +1563,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// The gap is a percentage per the doc, but no range is checked here; the value is
 			// stored as given.
 			getChartProperty().setGapBar(nValue);
@@ -1600,7 +1597,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// Periods are stored as given, including zero or negatives; any checking is left to
 			// the chart property and the redraw.
 			getChartProperty().setPeriodX(nValue);
@@ -1634,7 +1631,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setPeriodSubX(nValue);
 			reMake();
 		}
@@ -1666,7 +1663,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setPeriodY(nValue);
 			reMake();
 		}
@@ -1698,7 +1695,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setPeriodSubY(nValue);
 			reMake();
 		}
@@ -1752,7 +1749,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZCheck.CMD_Check_String(str);
 			// An empty string means "automatic" and stores the marker value instead of a number.
 			// It uses setYAxisMin2, while a real number goes through setYAxisMin; keep these two
@@ -1784,7 +1781,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// The tick count is stored as given with no range check; zero or negative values reach
 			// the property unchanged.
 			getChartProperty().setNumYTicks(nValue);
@@ -1818,7 +1815,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setNumYTicks2(nValue);
 			reMake();
 		}
@@ -1857,7 +1854,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// Per the doc, 1 to 4 mean automatic, none, round up and round down. Other values are
 			// not rejected here.
 			getChartProperty().setMinCheck(nValue);
@@ -1897,7 +1894,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setMinCheck2(nValue);
 			reMake();
 		}
@@ -1935,7 +1932,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setMaxCheck(nValue);
 			reMake();
 		}
@@ -1973,7 +1970,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setMaxCheck2(nValue);
 			reMake();
 		}
@@ -2011,11 +2008,11 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// Only exactly two space-separated parts are applied; otherwise both Y main grid
 			// values stay as they were and no redraw occurs.
-			string[] dash = OZStringUtil.split(" ", nValue);
+			string[] dash = StringUtil.split(" ", nValue);
 			if(dash.Length == 2)
 			{
 				getChartProperty().setYMainGrid1(OZCheck._ttof(dash[0]));
@@ -2055,11 +2052,11 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// As for the main grid, a value that does not split into exactly two parts is ignored
 			// silently.
-			string[] dash = OZStringUtil.split(" ", nValue);
+			string[] dash = StringUtil.split(" ", nValue);
 			if(dash.Length == 2)
 			{
 				getChartProperty().setYSubGrid1(OZCheck._ttof(dash[0]));
@@ -2095,7 +2092,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// The text is converted by _ttof; no range is checked here.
 			getChartProperty().setThickGrid_Y_Main(OZCheck._ttof(nValue));
@@ -2129,7 +2126,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			getChartProperty().setThickGrid_Y_Sub(OZCheck._ttof(nValue));
 			reMake();
@@ -2162,7 +2159,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((OZChartComp) m_pComp).JSEventChecker.ThrowJSEventExcuteDeny(832);
+			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// Origin line thickness is text converted by _ttof with no range check, like the other
 			// thickness setters.

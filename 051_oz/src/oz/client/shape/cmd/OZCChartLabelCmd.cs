@@ -21,9 +21,9 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return "";
-      ((OZComponent)m_pComp).m_pContext.ThrowJSEventExcuteAllow(64);
+      ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(64);
 
-      switch (((OZChartLabel)m_pComp).getChartType())
+      switch (((z4lZ)m_pComp).getChartType())
       {
         case 0: // TopTitle
         case 1: // BottomTitle
@@ -38,7 +38,7 @@ namespace oz.client.shape.cmd
           return "";
       }
 
-      string value = ((OZChartLabel)m_pComp).getKey();
+      string value = ((z4lZ)m_pComp).getKey();
       // The key stores commas as this separator token, so it is turned back into commas for
       // script.
       value = OZCmdMgr.Replace(value, "#%$oz*&^", ",");
@@ -53,7 +53,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return "";
-      switch (((OZChartLabel)m_pComp).getChartType())
+      switch (((z4lZ)m_pComp).getChartType())
       {
         case 0: // TopTitle
           return "TopTitle";

@@ -6,6 +6,7 @@ using System.Windows.Controls;
 using oz.client.shape;
 using OZCCheckBox = CheckBoxInputComponent;
 using OZValue = zyuZ;
+using OZColorUtil = zzhZ;
 
 namespace oz.client.shape.cmd{
 	/// <summary>
@@ -47,7 +48,7 @@ namespace oz.client.shape.cmd{
         public string GetCheckedValue()
         {
             if (m_pComp == null) return "";
-            return ((OZCCheckBox)m_pComp).GetCheckedValue();
+            return ((OZCCheckBox)m_pComp).getCheckValue();
         }
 
         /// <summary>
@@ -68,7 +69,7 @@ namespace oz.client.shape.cmd{
         public string GetUnCheckedValue()
         {
             if (m_pComp == null) return "";
-            return ((OZCCheckBox)m_pComp).GetUnCheckedValue();
+            return ((OZCCheckBox)m_pComp).getUnCheckValue();
         }
 
         /// <summary>

@@ -19,7 +19,6 @@ using OZCalculationUtil = ozActiveX.OZGroupFunction;
 using OZJavaScriptComponent = z9hZ;
 using OZDataException = zZhZ;
 using OZParseException = zzxZ;
-using OZException = zVuZ;
 using OZNoDataException = zVuZ;
 namespace oz.client.shape.cmd
 {
@@ -416,7 +415,7 @@ namespace oz.client.shape.cmd
             int nMouseButtonMask = 0;
             // The mouse buttons are given as a comma list in any case, for example "Left, right",
             // which gives mask 3. Unknown names add nothing, so "Middle" alone gives 0.
-            foreach (var part in OZStringUtil.split(",", mouseButtonString))
+            foreach (var part in StringUtil.split(",", mouseButtonString))
             {
                 mouseButtonString = OZUtil.Trim(part);
                 if (OZUtil.CompareNoCase(mouseButtonString, "Left") == 0)
@@ -623,13 +622,13 @@ namespace oz.client.shape.cmd
                 }
                 else if (left.Length == 0 && OZUtil.CompareNoCase(ds1, "OZEFormData") == 0)
                 {
-                    var efd = pTemplate.getEFormData().GetEFormDataByName(ds2);
+                    var efd = pTemplate.Xwkbq().GetEFormDataByName(ds2);
 
                     return efd;
                 }
                 else if (left.Length == 0 && OZUtil.CompareNoCase(ds1, "OZInputJson") == 0)
                 {
-                    var efd = pTemplate.getEFormData().GetJsonDataByName(ds2);
+                    var efd = pTemplate.Xwkbq().GetJsonDataByName(ds2);
                     if (efd == null)
                         return val;
                     // JSON entries are converted by type code: 3 is returned as a string, 5 as a
@@ -663,13 +662,13 @@ namespace oz.client.shape.cmd
                     pTemplate.ThrowJSEventExcuteAllow(18);
                     int clevel = 0;
                     OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                    pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
+                    pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
                 }
                 else
                 {
                     // OZParam is resolved without a script datasource and at level 0, and it does
                     // not call the permission check made with 18.
-                    pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, null, 0, pComp, left, ds1, ds2, ref nGroup);
+                    pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, null, 0, pComp, left, ds1, ds2, ref nGroup);
                 }
                 if (pDataSource == null)
                 {
@@ -804,7 +803,7 @@ namespace oz.client.shape.cmd
                 int nGroup = 0;
                 int clevel = 0;
                 OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
+                pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
                 if (pDataSource == null)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
@@ -920,7 +919,7 @@ namespace oz.client.shape.cmd
                 int nGroup = 0;
                 int clevel = 0;
                 OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
+                pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
                 if (pDataSource == null)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
@@ -1036,7 +1035,7 @@ namespace oz.client.shape.cmd
                 int nGroup = 0;
                 int clevel = 0;
                 OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
+                pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
                 if (pDataSource == null)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
@@ -1149,7 +1148,7 @@ namespace oz.client.shape.cmd
                 int nGroup = 0;
                 int clevel = 0;
                 OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
+                pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
                 if (pDataSource == null)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
@@ -1263,7 +1262,7 @@ namespace oz.client.shape.cmd
                 int nGroup = 0;
                 int clevel = 0;
                 OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
+                pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
                 if (pDataSource == null)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
@@ -1369,7 +1368,7 @@ namespace oz.client.shape.cmd
                 int nGroup = 0;
                 int clevel = 0;
                 OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, keyText, compName, "", ref nGroup);
+                pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, keyText, compName, "", ref nGroup);
                 if (pDataSource == null)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
@@ -1478,7 +1477,7 @@ namespace oz.client.shape.cmd
                 int nGroup = 0;
                 int clevel = 0;
                 OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, keyText, compName, "",
+                pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, keyText, compName, "",
                         ref nGroup);
                 if (pDataSource == null)
                 {
@@ -1531,7 +1530,7 @@ namespace oz.client.shape.cmd
                 int nGroup = 0;
                 int clevel = 0;
                 OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, keyText, compName, "", ref nGroup);
+                pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, keyText, compName, "", ref nGroup);
                 if (pDataSource == null)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
@@ -1540,10 +1539,9 @@ namespace oz.client.shape.cmd
                 }
                 try
                 {
-                    // When nGroup is negative or the process type is 16, the method returns the
-                    // index after the last row instead of the current row. The source comment
-                    // calls this the preview case.
-                    if (nGroup < 0 || pTemplate.getProcessType() == 16)
+                    // When nGroup is negative or the report is previewed, the method returns the
+                    // index after the last row instead of the current row.
+                    if (nGroup < 0 || (pTemplate.Xwkbq() != null && pTemplate.Xwkbq().GetOptAll().GetOptApplet().IsPreview()))
                     {
                         // プレビュー時は常にEOFの次のインデックスを返す
                         return pDataSource.getLastRowIndex() + 1;
@@ -1562,7 +1560,7 @@ namespace oz.client.shape.cmd
                     OZUtil.AfxThrowOleDispatchException(1003,
                             "GetDataSetRowIndex: " + e.GetErrorMessageSuper());
                 }
-                catch(OZException e)
+                catch(zVuZ e)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
                     "GetDataSetRowIndex: " + e.GetErrorMessageSuper());
@@ -1769,7 +1767,7 @@ namespace oz.client.shape.cmd
                 {
                     // Under OZEFormData and OZInputJson, "null" means only that no entry exists by
                     // that name. The stored value itself is not checked.
-                    var efd = pTemplate.getEFormData().GetEFormDataByName(ds2);
+                    var efd = pTemplate.Xwkbq().GetEFormDataByName(ds2);
                     if (efd == null)
                     {
                         return true;
@@ -1778,7 +1776,7 @@ namespace oz.client.shape.cmd
                 }
                 else if (left.Length == 0 && OZUtil.CompareNoCase(ds1, "OZInputJson") == 0)
                 {
-                    var efd = pTemplate.getEFormData().GetJsonDataByName(ds2);
+                    var efd = pTemplate.Xwkbq().GetJsonDataByName(ds2);
                     if (efd == null)
                     {
                         return true;
@@ -1790,11 +1788,11 @@ namespace oz.client.shape.cmd
                     pTemplate.ThrowJSEventExcuteAllow(18);
                     int clevel = 0;
                     OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                    pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
+                    pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, left, ds1, ds2, ref nGroup);
                 }
                 else
                 {
-                    pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, null, 0, pComp, left, ds1, ds2, ref nGroup);
+                    pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, null, 0, pComp, left, ds1, ds2, ref nGroup);
                 }
                 if (pDataSource == null)
                 {
@@ -1933,7 +1931,7 @@ namespace oz.client.shape.cmd
                 int nGroup = 0;
                 int clevel = 0;
                 OZJavaScriptDataSource jsds = pComp.getJScriptDataSource(ref clevel);
-                pDataSource = OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, keyText, compName, "", ref nGroup);
+                pDataSource = (OZDataSource)OZJavaScriptComponent.getDataSource(pTemplate, jsds, clevel, pComp, keyText, compName, "", ref nGroup);
                 if (pDataSource == null)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
@@ -1959,7 +1957,7 @@ namespace oz.client.shape.cmd
                     OZUtil.AfxThrowOleDispatchException(1003,
                             "IsDataSetLastRow: " + e.GetErrorMessageSuper());
                 }
-                catch (OZException e)
+                catch (zVuZ e)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
                             "IsDataSetLastRow: " + e.GetErrorMessageSuper());

@@ -23,7 +23,7 @@ namespace oz.client.shape.cmd
             {
                 return false;
             }
-            return ((OZMShape)m_pComp).getBorder();
+            return ((zPmZ)m_pComp).getBorder();
         }
 
         public void SetShowDividingLine(Boolean b)
@@ -32,10 +32,10 @@ namespace oz.client.shape.cmd
             {
                 return;
             }
-            ((OZMShape)m_pComp).setBorder(b);
+            ((zPmZ)m_pComp).setBorder(b);
             // The page is refreshed right after the flag changes so that the line is redrawn.
             // Without this step the change would not appear until the next update.
-            m_pComp.UpdatePage(true);
+            ((z9lZ)m_pComp).UpdatePage(true);
         }
     }
 }

@@ -1,3 +1,4 @@
+using NoteComponent = zRmZ;
 
 namespace oz.client.shape.cmd
 {
@@ -19,8 +20,8 @@ namespace oz.client.shape.cmd
 			{
 				return 0.0;
 			}
-			((NoteComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
-			return ((NoteComponent)m_pComp).getTopMargin();
+			((NoteComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
+			return ((NoteComponent)m_pComp).Xnbbq();
 		}
 		/// <summary>
 		/// The value is passed to the component as given, with no range check here.
@@ -31,7 +32,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((NoteComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
+			((NoteComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
 			((NoteComponent)m_pComp).setTopMargion(f);
 		}
 		public double GetBottomNoteMargin()
@@ -40,8 +41,8 @@ namespace oz.client.shape.cmd
 			{
 				return 0.0;
 			}
-			((NoteComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
-			return ((NoteComponent)m_pComp).getBottomMargin();
+			((NoteComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
+			return ((NoteComponent)m_pComp).Xibbq();
 		}
 		public void SetBottomNoteMargin(double f)
 		{
@@ -49,7 +50,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((NoteComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
+			((NoteComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
 			((NoteComponent)m_pComp).setBottomMargion(f);
 		}
 	}

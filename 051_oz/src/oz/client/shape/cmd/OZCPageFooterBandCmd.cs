@@ -20,7 +20,7 @@ namespace oz.client.shape.cmd
       if (m_pComp == null)
         return false;
 
-      return ((OZBand)m_pComp).IsLastPageSkip();
+      return ((OZBand)m_pComp).XbLq();
     }
     public void SetLastPageSkip(int ozcid, bool b)
     {

@@ -19,7 +19,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return false;
-      return ((OZBand)m_pComp).IsFirstPageSkip();
+      return ((OZBand)m_pComp).X8Kq();
     }
     public void SetFirstPageSkip(bool b)
     {

@@ -330,7 +330,7 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZRadio)m_pComp).setCheckStyle(0);
             }
-            else if (zString.CompareNoCase(strStyle, this.OZCIRCLE) == 0)
+            else if (zString.CompareNoCase(strStyle, OZCIRCLE) == 0)
             {
                 ((ZOZRadio)m_pComp).setCheckStyle(2);
             }
@@ -353,7 +353,7 @@ namespace oz.client.shape.cmd
                     checkStyle = "Radio";
                     break;
                 case 2:
-                    checkStyle = this.OZCIRCLE;
+                    checkStyle = OZCIRCLE;
                     break;
             }
             return checkStyle;

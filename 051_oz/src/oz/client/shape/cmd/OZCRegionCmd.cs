@@ -1,5 +1,6 @@
 using System;
 using OZRegionComponent = T_Component;
+using EBrowserTypes = zyuZ;
 
 namespace oz.client.shape.cmd
 {
@@ -119,7 +120,7 @@ namespace oz.client.shape.cmd
             {
                 return 0;
             }
-            return ((OZRegionComponent)m_pComp).xJJW.ConvertPixelToUnit(((OZRegionComponent)m_pComp).getHGap());
+            return ((OZRegionComponent)m_pComp).xmjbQ.ConvertPixelToUnit(((OZRegionComponent)m_pComp).getHGap());
         }
 
         /// <summary>
@@ -132,7 +133,7 @@ namespace oz.client.shape.cmd
             {
                 return;
             }
-            f = ((OZRegionComponent)m_pComp).xJJW.ConvertUnitToPixel(f); ;
+            f = ((OZRegionComponent)m_pComp).xmjbQ.ConvertUnitToPixel(f); ;
             ((OZRegionComponent)m_pComp).setHGap(f);
         }
 
@@ -142,7 +143,7 @@ namespace oz.client.shape.cmd
             {
                 return 0;
             }
-            return ((OZRegionComponent)m_pComp).xJJW.ConvertPixelToUnit(((OZRegionComponent)m_pComp).getVGap());
+            return ((OZRegionComponent)m_pComp).xmjbQ.ConvertPixelToUnit(((OZRegionComponent)m_pComp).getVGap());
         }
 
         /// <summary>
@@ -154,7 +155,7 @@ namespace oz.client.shape.cmd
             {
                 return;
             }
-            f = ((OZRegionComponent)m_pComp).xJJW.ConvertUnitToPixel(f);
+            f = ((OZRegionComponent)m_pComp).xmjbQ.ConvertUnitToPixel(f);
             ((OZRegionComponent)m_pComp).setVGap(f);
         }
     }

@@ -1,3 +1,4 @@
+using OZSubReportBand = z9mZ;
 namespace oz.client.shape.cmd
 {
   /// <summary>
@@ -27,7 +28,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return "";
-      return ((OZSubReportBand)m_pComp).GetSubReportName();
+      return ((OZSubReportBand)m_pComp).XMmbq();
     }
 
 

@@ -7,6 +7,8 @@ using System.Windows.Controls;
 using oz.client.shape;
 using OZCTextBox = OZTextBoxComponent;
 using OZValue = zyuZ;
+using OZNFCFilter = NFCScanFilterShape;
+using OZReportBarcodeFilter = BarcodeScanFilterComp;
 
 namespace oz.client.shape.cmd{
 	/// <summary>
@@ -203,7 +205,7 @@ namespace oz.client.shape.cmd{
             if (oz.cframework.cp.io.Environment.s_beForm == false)
                 return -1;
 
-            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).ReqPage.GetMainContainer());
+            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).xmjbQ.XRjbq());
 
             return ((OZCTextBox)m_pComp).GetTextSelection(OZConst.OZF_TEXT_CURSOR, b_main);
         }
@@ -219,7 +221,7 @@ namespace oz.client.shape.cmd{
             // A negative index is clamped to 0. Zero length puts a bare caret there with no
             // selection.
             if (i < 0) i = 0;
-            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).ReqPage.GetMainContainer());
+            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).xmjbQ.XRjbq());
             ((OZCTextBox)m_pComp).SetTextSelection(i, 0, b_main);
         }
 	
@@ -231,7 +233,7 @@ namespace oz.client.shape.cmd{
 
             if (oz.cframework.cp.io.Environment.s_beForm == false)
                 return -1;
-            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).ReqPage.GetMainContainer());
+            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).xmjbQ.XRjbq());
             return ((OZCTextBox)m_pComp).GetTextSelection(OZConst.OZF_TEXT_SELECT, b_main);
         }
 	
@@ -242,7 +244,7 @@ namespace oz.client.shape.cmd{
 
             if (oz.cframework.cp.io.Environment.s_beForm == false)
                 return -1;
-            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).ReqPage.GetMainContainer());
+            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).xmjbQ.XRjbq());
             return ((OZCTextBox)m_pComp).GetTextSelection(OZConst.OZF_TEXT_LENGTH, b_main);
         }
 	
@@ -257,7 +259,7 @@ namespace oz.client.shape.cmd{
 
             // Only the start is clamped. The length l is passed through unchanged.
             if (s < 0) s = 0;
-            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).ReqPage.GetMainContainer());
+            bool b_main = OZValue.ChangeType_Bool(null, is_main, ((OZCTextBox)m_pComp).xmjbQ.XRjbq());
             ((OZCTextBox)m_pComp).SetTextSelection(s, l, b_main);
         }
 
@@ -285,7 +287,7 @@ namespace oz.client.shape.cmd{
         /// </summary>
         public Object GetTextFilter() { 
             if (m_pComp == null) return null;
-            OZScriptFilter filter = (OZScriptFilter)((OZCTextBox)m_pComp).getTextFilter();
+            zNlZ filter = ((OZCTextBox)m_pComp).getTextFilter();
             if (filter != null) return filter.GetIDispatchImpl(true);
             return null; 
         }

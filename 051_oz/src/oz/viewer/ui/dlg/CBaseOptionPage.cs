@@ -9,6 +9,14 @@ using oz.viewer.report;
 
 namespace oz.viewer.ui.dlg
 {
+	using OZTextField = zdCZ;
+	using OZPassword = OZ.WPF.PasswordFieldComponent;
+	using OZPanel = zXBZ;
+	using CBorderFactory = zrBZ;
+	using OZLabel = zQBZ;
+	using OZButtonGroup = ButtonGroup;
+	using OZRadioButton = z2BZ;
+	using zString = zyuZ;
     /// <summary>
     /// Export settings tab. Controls are read back into the m_check* fields by UpdateData(true),
     /// and OnApply then writes those fields and a few live control states into opt.
@@ -354,8 +362,8 @@ namespace oz.viewer.ui.dlg
             // Passwords are read only when zip is checked. Otherwise an empty string is passed to
             // SetZipPassword.
             if ( bZip ) {
-                strPassword = oz.zString.valueOf(this.m_editZipPassword.getPassword());
-                strPasswordVerify = oz.zString.valueOf(this.m_editZipPasswordVerify.getPassword());
+                strPassword = zString.valueOf(this.m_editZipPassword.getPassword());
+                strPasswordVerify = zString.valueOf(this.m_editZipPasswordVerify.getPassword());
 
                 // An ordinal-independent CompareTo is used only for equality here. Any difference,
                 // including one field left empty, blocks apply.
@@ -747,7 +755,7 @@ namespace oz.viewer.ui.dlg
                         if (page != null) {
                             if (page is OZExcelOption || page is OZExcelOption2) {
                                 bool bHeaderFooterIsShown = false;
-                                oz.zConvUtil.convertJavaToSilverlightMargin(ref bHeaderFooterIsShown, page.getOriginal() as Canvas);
+                                UIElementUtil.convertJavaToSilverlightMargin(ref bHeaderFooterIsShown, page.getOriginal() as Canvas);
                             }
                         }
                     }
@@ -819,7 +827,7 @@ namespace oz.viewer.ui.dlg
                         if (page != null){
                             if (page is OZExcelOption || page is OZExcelOption2) {
                                 bool bHeaderFooterIsShown = false;
-                                oz.zConvUtil.convertJavaToSilverlightMargin(ref bHeaderFooterIsShown, page.getOriginal() as Canvas);
+                                UIElementUtil.convertJavaToSilverlightMargin(ref bHeaderFooterIsShown, page.getOriginal() as Canvas);
                             }
                         }
                     }

@@ -67,6 +67,9 @@ namespace oz.viewer.ui.dlg
 
         public CSaveOptionSheet GetParent() { return parent; }
 
+        /// <summary>The tabs of the sheet the page stands in; null before it is added to one.</summary>
+        public TabbedPane getTabbedPane() { return parent == null ? null : parent.getTabbedPane(); }
+
         /// <summary>
         /// OK on a page applies its values; a false result keeps the sheet open.
         /// </summary>

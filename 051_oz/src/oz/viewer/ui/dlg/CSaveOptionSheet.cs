@@ -1,3 +1,4 @@
+using CButton = oz.viewer.ui.item.ButtonItem;
 using System;
 using System.Net.Mime;
 using System.Windows;
@@ -304,6 +305,11 @@ namespace oz.viewer.ui.dlg
         public CExportPropertyPage GetPage(int i)
         {
             return tab.getComponentAt(i) as CExportPropertyPage;
+        }
+
+        public TabbedPane getTabbedPane()
+        {
+            return tab;
         }
 
         public int GetTabCount()

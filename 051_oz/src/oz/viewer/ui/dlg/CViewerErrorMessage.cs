@@ -9,6 +9,12 @@ using OZComponentListener = System.Windows.RoutedEventHandler;
 
 namespace oz.viewer.ui.dlg
 {
+	using Label = zQBZ;
+	using TextArea = oz.viewer.ui.item.TextAreaItem;
+	using Button = oz.viewer.ui.item.ButtonItem;
+	using ScrollPane = oz.viewer.ui.item.ScrollPaneItem;
+	using OZSystem = zyuZ;
+	using OZRect = oz.@internal.OZRect;
 	using CStringResource = oz.viewer.res.CStringResource;
 	using OZCMainFrame = oz.viewer.frame.OZCMainFrame;
 	using OZUIConst = oz.viewer.ui.item.OZUIConst;

@@ -5,6 +5,13 @@ using OZActionListener = System.Windows.RoutedEventHandler;
 
 namespace oz.viewer.ui.dlg
 {
+	using OZCTemplate = z4mZ;
+	using OZErrorUtil = zYuZ;
+	using TextField = zdCZ;
+	using Label = zQBZ;
+	using Button = oz.viewer.ui.item.ButtonItem;
+	using OZSystem = zyuZ;
+	using Panel = zXBZ;
 	using Convertor = oz.viewer.util.Convertor;
 	using OZCException = oz.viewer.error.OZCException;
 	using OZCMainFrame = oz.viewer.frame.OZCMainFrame;

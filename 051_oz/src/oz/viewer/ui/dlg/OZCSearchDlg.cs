@@ -4,6 +4,8 @@ using System.Windows.Input;
 using oz.viewer.ui.item;
 
 namespace oz.viewer.ui.dlg {
+	using LabelItem = zQBZ;
+	using PanelItem = zXBZ;
     using OZUIConst = oz.viewer.ui.item.OZUIConst;
     using CStringResource = oz.viewer.res.CStringResource;
 

@@ -1,5 +1,8 @@
 namespace oz.viewer.ui.dlg
 {
+	using JSpinner = z7BZ;
+	using SpinnerNumberModel = zmCZ;
+	using TextUtil = zyuZ;
 	using System;
 	using System.Collections;
 	using oz.viewer.opt;
@@ -15,7 +18,7 @@ namespace oz.viewer.ui.dlg
 	/// options in OnInitDialog and writes them back in OnApply. Some handlers reach into the tab at
 	/// index 1, which must be an OZExcelOption2.
 	/// </summary>
-	internal class OZExcelOption : oz.viewer.ui.dlg.export.CExportPropertyPage
+	internal class OZExcelOption : CExportPropertyPage
 	{
 		private const long serialVersionUID = 4252662908983345200L;
 		private oz.viewer.opt.OZCViewerOptExcel m_pOptExcel;
@@ -24,29 +27,29 @@ namespace oz.viewer.ui.dlg
 		/// false when a single stored range is present, and SetRemoveRange is then used instead.
 		/// </summary>
 		private bool m_bRemoveRanges;
-		private javax.swing.JRadioButton m_ctrlSaveModeForm;
-		private javax.swing.JRadioButton m_ctrlSaveModeCrossTab;
-		private javax.swing.JCheckBox m_ctrlSaveModeList;
-		private javax.swing.JRadioButton m_ctrlSaveunitColumn;
-		private javax.swing.JRadioButton m_ctrlSaveunitPage;
-		private javax.swing.JRadioButton m_ctrlSaveunitPageColum;
-		private javax.swing.JRadioButton m_ctrlSaveunitPageRow;
-		public javax.swing.JCheckBox m_ctrlRemoveBlank;
+		private JRadioButton m_ctrlSaveModeForm;
+		private JRadioButton m_ctrlSaveModeCrossTab;
+		private JCheckBox m_ctrlSaveModeList;
+		private JRadioButton m_ctrlSaveunitColumn;
+		private JRadioButton m_ctrlSaveunitPage;
+		private JRadioButton m_ctrlSaveunitPageColum;
+		private JRadioButton m_ctrlSaveunitPageRow;
+		public JCheckBox m_ctrlRemoveBlank;
 		private oz.util.ui.JComboBox m_ctrlFont;
-		private javax.swing.JComboBox m_ctlFontSize;
-		private javax.swing.JCheckBox m_ctrlRemoveLine;
-		private javax.swing.JTextField m_ctrlRemoveRanges;
-		private javax.swing.JRadioButton m_ctrlFirstExcept;
-		private javax.swing.JRadioButton m_ctrlFirstOnly;
-		private javax.swing.JRadioButton m_ctrlAll;
-		private javax.swing.JLabel m_ctrlExcelComment;
-		private javax.swing.JCheckBox m_ctrlSaveToInt;
-		private javax.swing.JTextField m_ctrlFormat;
-		private javax.swing.JCheckBox m_ctrlSaveNumberFormat;
-		private javax.swing.JCheckBox m_ctrlSaveToGeneral;
-		private javax.swing.JSpinner m_spinCellMinWidth;
-		private javax.swing.JSpinner m_spinCellMinHeight;
-		private javax.swing.JCheckBox m_checkSaveByHtml;
+		private JComboBox m_ctlFontSize;
+		private JCheckBox m_ctrlRemoveLine;
+		private JTextField m_ctrlRemoveRanges;
+		private JRadioButton m_ctrlFirstExcept;
+		private JRadioButton m_ctrlFirstOnly;
+		private JRadioButton m_ctrlAll;
+		private JLabel m_ctrlExcelComment;
+		private JCheckBox m_ctrlSaveToInt;
+		private JTextField m_ctrlFormat;
+		private JCheckBox m_ctrlSaveNumberFormat;
+		private JCheckBox m_ctrlSaveToGeneral;
+		private JSpinner m_spinCellMinWidth;
+		private JSpinner m_spinCellMinHeight;
+		private JCheckBox m_checkSaveByHtml;
 		/// <summary>
 		/// Selects the alternate tab title resource.
 		/// </summary>
@@ -78,44 +81,44 @@ namespace oz.viewer.ui.dlg
 			{
 				revision_width = 0;
 			}
-			javax.swing.JPanel panel = new javax.swing.JPanel();
+			JPanel panel = new JPanel();
 			panel.setLayout(null);
-			panel.setBorder(javax.swing.BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label1")));
+			panel.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label1")));
 			panel.setBounds(7.0, 0.0, 365 + revision_width, 80.0);
 			add(panel);
 			// Each new ButtonGroup starts a separate exclusive set. Form and cross tab form one
 			// set. The list checkbox stays outside it so it can be toggled on its own.
-			javax.swing.ButtonGroup buttonGroup = new javax.swing.ButtonGroup();
-			m_ctrlSaveModeForm = new javax.swing.JRadioButton();
+			ButtonGroup buttonGroup = new ButtonGroup();
+			m_ctrlSaveModeForm = new JRadioButton();
 			m_ctrlSaveModeForm.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 			m_ctrlSaveModeForm.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label2"));
 			m_ctrlSaveModeForm.setBounds(23.0, 17.0, 200.0, 20.0);
 			buttonGroup.add(m_ctrlSaveModeForm);
 			panel.add(m_ctrlSaveModeForm);
-			m_ctrlSaveModeCrossTab = new javax.swing.JRadioButton();
+			m_ctrlSaveModeCrossTab = new JRadioButton();
 			m_ctrlSaveModeCrossTab.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 			m_ctrlSaveModeCrossTab.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label3"));
 			m_ctrlSaveModeCrossTab.setBounds(23.0, 37.0, 200.0, 20.0);
 			buttonGroup.add(m_ctrlSaveModeCrossTab);
 			panel.add(m_ctrlSaveModeCrossTab);
-			m_ctrlSaveModeList = new javax.swing.JCheckBox();
+			m_ctrlSaveModeList = new JCheckBox();
 			m_ctrlSaveModeList.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 			m_ctrlSaveModeList.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label4"));
 			m_ctrlSaveModeList.setBounds(46.0, 57.0, 240.0, 20.0);
 			panel.add(m_ctrlSaveModeList);
-			panel = new javax.swing.JPanel();
+			panel = new JPanel();
 			panel.setLayout(null);
-			panel.setBorder(javax.swing.BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label5")));
+			panel.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label5")));
 			panel.setBounds(7.0, 85.0, 365 + revision_width, 75.0);
 			add(panel);
-			buttonGroup = new javax.swing.ButtonGroup();
-			m_ctrlSaveunitColumn = new javax.swing.JRadioButton();
+			buttonGroup = new ButtonGroup();
+			m_ctrlSaveunitColumn = new JRadioButton();
 			m_ctrlSaveunitColumn.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 			m_ctrlSaveunitColumn.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label6"));
 			m_ctrlSaveunitColumn.setBounds(23.0, 15.0, 200.0, 20.0);
 			buttonGroup.add(m_ctrlSaveunitColumn);
 			panel.add(m_ctrlSaveunitColumn);
-			m_ctrlSaveunitPage = new javax.swing.JRadioButton();
+			m_ctrlSaveunitPage = new JRadioButton();
 			m_ctrlSaveunitPage.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 			m_ctrlSaveunitPage.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label7"));
 			m_ctrlSaveunitPage.setBounds(23.0, 35.0, 200.0, 20.0);
@@ -124,133 +127,133 @@ namespace oz.viewer.ui.dlg
 			// Page-by-column and page-by-row get their own group, so either one can stay selected
 			// whether the unit is column or page. They have no listener because only their
 			// selection is read, in SetOptoinsUp.
-			buttonGroup = new javax.swing.ButtonGroup();
-			m_ctrlSaveunitPageColum = new javax.swing.JRadioButton();
+			buttonGroup = new ButtonGroup();
+			m_ctrlSaveunitPageColum = new JRadioButton();
 			m_ctrlSaveunitPageColum.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label8"));
 			m_ctrlSaveunitPageColum.setBounds(46.0, 55.0, 150.0, 18.0);
 			buttonGroup.add(m_ctrlSaveunitPageColum);
 			panel.add(m_ctrlSaveunitPageColum);
-			m_ctrlSaveunitPageRow = new javax.swing.JRadioButton();
+			m_ctrlSaveunitPageRow = new JRadioButton();
 			m_ctrlSaveunitPageRow.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label9"));
 			m_ctrlSaveunitPageRow.setBounds(196.0, 55.0, 150.0, 18.0);
 			buttonGroup.add(m_ctrlSaveunitPageRow);
 			panel.add(m_ctrlSaveunitPageRow);
-			panel = new javax.swing.JPanel();
+			panel = new JPanel();
 			panel.setLayout(null);
-			panel.setBorder(javax.swing.BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label10")));
+			panel.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label10")));
 			panel.setBounds(7.0, 167.0, 365 + revision_width, 40.0);
 			add(panel);
-			m_ctrlRemoveBlank = new javax.swing.JCheckBox();
+			m_ctrlRemoveBlank = new JCheckBox();
 			m_ctrlRemoveBlank.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 			m_ctrlRemoveBlank.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label11"));
 			m_ctrlRemoveBlank.setBounds(23.0, 15.0, 210.0, 20.0);
 			panel.add(m_ctrlRemoveBlank);
-			panel = new javax.swing.JPanel();
+			panel = new JPanel();
 			panel.setLayout(null);
-			panel.setBorder(javax.swing.BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label12")));
+			panel.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label12")));
 			panel.setBounds(7.0, 215.0, 365 + revision_width, 45.0);
 			add(panel);
 			m_ctrlFont = new oz.util.ui.JComboBox();
 			m_ctrlFont.setBounds(70.0, 19.0, 150.0, 20.0);
 			m_ctrlFont.setEditable(true);
 			panel.add(m_ctrlFont);
-			javax.swing.JLabel label = new javax.swing.JLabel();
+			JLabel label = new JLabel();
 			label.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label29"));
 			label.setLabelFor(m_ctrlFont);
 			label.setBounds(10.0, 15.0, 60.0, 20.0);
 			panel.add(label);
-			m_ctlFontSize = new javax.swing.JComboBox();
+			m_ctlFontSize = new JComboBox();
 			m_ctlFontSize.setBounds(280.0, 19.0, 70.0, 20.0);
 			m_ctlFontSize.setEditable(true);
 			panel.add(m_ctlFontSize);
-			label = new javax.swing.JLabel();
+			label = new JLabel();
 			label.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.labe130"));
 			label.setLabelFor(m_ctlFontSize);
 			label.setBounds(230.0, 15.0, 50.0, 20.0);
 			panel.add(label);
-			panel = new javax.swing.JPanel();
+			panel = new JPanel();
 			panel.setLayout(null);
-			panel.setBorder(javax.swing.BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label14")));
+			panel.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label14")));
 			panel.setBounds(7.0, 264.0, 365 + revision_width, 105.0);
 			add(panel);
-			m_ctrlRemoveLine = new javax.swing.JCheckBox();
+			m_ctrlRemoveLine = new JCheckBox();
 			m_ctrlRemoveLine.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 			m_ctrlRemoveLine.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label15"));
 			m_ctrlRemoveLine.setBounds(23.0, 17.0, 160.0, 20.0);
 			panel.add(m_ctrlRemoveLine);
-			m_ctrlRemoveRanges = new javax.swing.JTextField();
+			m_ctrlRemoveRanges = new JTextField();
 			m_ctrlRemoveRanges.setBounds(28.0, 41.0, 150.0, 20.0);
 			panel.add(m_ctrlRemoveRanges);
 			// The three page-scope radios have no listener. Their state is read only in
 			// SetOptoinsUp.
-			buttonGroup = new javax.swing.ButtonGroup();
-			m_ctrlFirstExcept = new javax.swing.JRadioButton();
+			buttonGroup = new ButtonGroup();
+			m_ctrlFirstExcept = new JRadioButton();
 			m_ctrlFirstExcept.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label16"));
 			m_ctrlFirstExcept.setBounds(190.0, 14.0, 150.0, 17.0);
 			buttonGroup.add(m_ctrlFirstExcept);
 			panel.add(m_ctrlFirstExcept);
-			m_ctrlFirstOnly = new javax.swing.JRadioButton();
+			m_ctrlFirstOnly = new JRadioButton();
 			m_ctrlFirstOnly.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label17"));
 			m_ctrlFirstOnly.setBounds(190.0, 31.0, 150.0, 17.0);
 			buttonGroup.add(m_ctrlFirstOnly);
 			panel.add(m_ctrlFirstOnly);
-			m_ctrlAll = new javax.swing.JRadioButton();
+			m_ctrlAll = new JRadioButton();
 			m_ctrlAll.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label18"));
 			m_ctrlAll.setBounds(190.0, 48.0, 150.0, 17.0);
 			buttonGroup.add(m_ctrlAll);
 			panel.add(m_ctrlAll);
-			m_ctrlExcelComment = new javax.swing.JLabel();
+			m_ctrlExcelComment = new JLabel();
 			m_ctrlExcelComment.setBounds(28.0, 62.0, 350.0, 40.0);
 			panel.add(m_ctrlExcelComment);
-			panel = new javax.swing.JPanel();
+			panel = new JPanel();
 			panel.setLayout(null);
-			panel.setBorder(javax.swing.BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label19")));
+			panel.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label19")));
 			panel.setBounds(7.0, 375.0, 365 + revision_width, 85.0);
 			add(panel);
-			m_ctrlSaveToInt = new javax.swing.JCheckBox();
+			m_ctrlSaveToInt = new JCheckBox();
 			m_ctrlSaveToInt.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 			m_ctrlSaveToInt.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label20"));
 			m_ctrlSaveToInt.setBounds(23.0, 17.0, 240.0, 20.0);
 			panel.add(m_ctrlSaveToInt);
-			m_ctrlFormat = new javax.swing.JTextField();
+			m_ctrlFormat = new JTextField();
 			m_ctrlFormat.setBounds(263.0, 17.0, 95.0, 20.0);
 			panel.add(m_ctrlFormat);
-			m_ctrlSaveNumberFormat = new javax.swing.JCheckBox();
+			m_ctrlSaveNumberFormat = new JCheckBox();
 			m_ctrlSaveNumberFormat.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label21"));
 			m_ctrlSaveNumberFormat.setBounds(46.0, 40.0, 250.0, 20.0);
 			panel.add(m_ctrlSaveNumberFormat);
-			m_ctrlSaveToGeneral = new javax.swing.JCheckBox();
+			m_ctrlSaveToGeneral = new JCheckBox();
 			m_ctrlSaveToGeneral.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 			m_ctrlSaveToGeneral.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label28"));
 			m_ctrlSaveToGeneral.setBounds(23.0, 64.0, 240.0, 20.0);
 			panel.add(m_ctrlSaveToGeneral);
-			panel = new javax.swing.JPanel();
+			panel = new JPanel();
 			panel.setLayout(null);
-			panel.setBorder(javax.swing.BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label25")));
+			panel.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label25")));
 			panel.setBounds(7.0, 465.0, 365 + revision_width, 50.0);
 			add(panel);
-			m_spinCellMinWidth = new javax.swing.JSpinner();
+			m_spinCellMinWidth = new JSpinner();
 			m_spinCellMinWidth.setBounds(63.0, 21.0, 40.0, 20.0);
 			panel.add(m_spinCellMinWidth);
-			label = new javax.swing.JLabel();
+			label = new JLabel();
 			label.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label23-1"));
 			label.setLabelFor(m_spinCellMinWidth);
 			label.setBounds(28.0, 21.0, 40.0, 20.0);
 			panel.add(label);
-			label = new javax.swing.JLabel();
+			label = new JLabel();
 			label.setText(oz.viewer.ui.item.OZUIConst.getResource("pt"));
 			label.setLabelFor(m_spinCellMinWidth);
 			label.setBounds(107.0, 21.0, 20.0, 20.0);
 			panel.add(label);
-			m_spinCellMinHeight = new javax.swing.JSpinner();
+			m_spinCellMinHeight = new JSpinner();
 			m_spinCellMinHeight.setBounds(198.0, 21.0, 40.0, 20.0);
 			panel.add(m_spinCellMinHeight);
-			label = new javax.swing.JLabel();
+			label = new JLabel();
 			label.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label24-1"));
 			label.setLabelFor(m_spinCellMinHeight);
 			label.setBounds(158.0, 21.0, 40.0, 20.0);
 			panel.add(label);
-			label = new javax.swing.JLabel();
+			label = new JLabel();
 			label.setText(oz.viewer.ui.item.OZUIConst.getResource("pt"));
 			label.setLabelFor(m_spinCellMinHeight);
 			label.setBounds(245.0, 21.0, 20.0, 20.0);
@@ -258,12 +261,12 @@ namespace oz.viewer.ui.dlg
 			// The HTML option is offered only for the non-xlsx format.
 			if (!m_bXlsx)
 			{
-				panel = new javax.swing.JPanel();
+				panel = new JPanel();
 				panel.setLayout(null);
-				panel.setBorder(javax.swing.BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label26")));
+				panel.setBorder(BorderFactory.createTitledBorder(oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label26")));
 				panel.setBounds(7.0, 520.0, 365 + revision_width, 45.0);
 				add(panel);
-				m_checkSaveByHtml = new javax.swing.JCheckBox();
+				m_checkSaveByHtml = new JCheckBox();
 				m_checkSaveByHtml.addActionListener(new System.Windows.RoutedEventHandler(actionPerformed));
 				m_checkSaveByHtml.setText(oz.viewer.ui.item.OZUIConst.getResource("excel.option.dlg.label27"));
 				m_checkSaveByHtml.setBounds(23.0, 21.0, 300.0, 20.0);
@@ -271,14 +274,14 @@ namespace oz.viewer.ui.dlg
 			}
 			// Both spinners take whole values from 0 to 100 and start at 1. SetCellMinSizeControls
 			// overwrites the start value only in form mode.
-			javax.swing.SpinnerNumberModel model = new javax.swing.SpinnerNumberModel();
-			model = new javax.swing.SpinnerNumberModel();
+			SpinnerNumberModel model = new SpinnerNumberModel();
+			model = new SpinnerNumberModel();
 			model.setMaximum(100.0);
 			model.setMinimum(0.0);
 			model.setValue(1.0);
 			m_spinCellMinWidth.setModel(model);
 			m_spinCellMinWidth.notifyFormatChange();
-			model = new javax.swing.SpinnerNumberModel();
+			model = new SpinnerNumberModel();
 			model.setMaximum(100.0);
 			model.setMinimum(0.0);
 			model.setValue(1.0);
@@ -459,7 +462,7 @@ namespace oz.viewer.ui.dlg
 		
 		private void SetSaveFont()
 		{
-			System.Collections.Generic.List<string> lstFont = FontUtil.GetSystemFonts();
+			System.Collections.Generic.List<string> lstFont = OZFontList.getFontNames();
 			System.Collections.Generic.IEnumerator<string> iter = (System.Collections.Generic.IEnumerator<string>)lstFont.GetEnumerator();
 			// The empty first item means no font is set. SetOptoinsUp turns an empty text into a
 			// cleared font flag.
@@ -619,12 +622,12 @@ namespace oz.viewer.ui.dlg
 			bool enabled = m_ctrlRemoveBlank.isSelected();
 			if (enabled)
 			{
-				((OZExcelOption2)((javax.swing.JTabbedPane)getTabbedPane()).getComponentAt(1)).m_checkAutoSelect.setEnabled(false);
-				((OZExcelOption2)((javax.swing.JTabbedPane)getTabbedPane()).getComponentAt(1)).m_checkAutoSelect.setSelected(false);
+				((OZExcelOption2)((JTabbedPane)getTabbedPane()).getComponentAt(1)).m_checkAutoSelect.setEnabled(false);
+				((OZExcelOption2)((JTabbedPane)getTabbedPane()).getComponentAt(1)).m_checkAutoSelect.setSelected(false);
 			}
 			else
 			{
-				((OZExcelOption2)((javax.swing.JTabbedPane)getTabbedPane()).getComponentAt(1)).m_checkAutoSelect.setEnabled(true);
+				((OZExcelOption2)((JTabbedPane)getTabbedPane()).getComponentAt(1)).m_checkAutoSelect.setEnabled(true);
 			}
 		}
 		
@@ -833,7 +836,7 @@ namespace oz.viewer.ui.dlg
 				{
 					m_checkSaveByHtml.setSelected(true);
 				}
-				((OZExcelOption2)((javax.swing.JTabbedPane)getTabbedPane()).getComponentAt(1)).m_checkShowGridLine.setSelected(m_pOptExcel.IsShowGridLines());
+				((OZExcelOption2)((JTabbedPane)getTabbedPane()).getComponentAt(1)).m_checkShowGridLine.setSelected(m_pOptExcel.IsShowGridLines());
 			}
 		}
 		

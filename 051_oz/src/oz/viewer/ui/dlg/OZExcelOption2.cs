@@ -15,6 +15,13 @@ using Utility = zyuZ;
 
 namespace oz.viewer.ui.dlg
 {
+	using CCheckBox = OZCheckBox;
+	using TextField = zdCZ;
+	using QLabel = zQBZ;
+	using CNumberBox = z7BZ;
+	using SpinnerModel = zmCZ;
+	using SpinnerNumberModel = zmCZ;
+	using ComboBox = oz.util.ui.JComboBox;
     /// <summary>
     /// Spreadsheet export page for fit-to-page size, grid lines, shrink-to-fit, zoom and frozen
     /// rows and columns; it writes into the OZCViewerOptExcel passed in.
@@ -438,7 +445,7 @@ namespace oz.viewer.ui.dlg
             m_pOptExcel.SetZoom(m_ctrlZoom.getValue().ToString());
 
             int nFreeze = 0;
-            String sFreeze = m_ctrlFreezePanes_Row.GetValue();
+            String sFreeze = m_ctrlFreezePanes_Row.getText();
             // An empty row box means no frozen rows.
             if (sFreeze.equals("") == false)
             {
@@ -446,7 +453,7 @@ namespace oz.viewer.ui.dlg
             }
             // The xlsx flag is passed along so the option can apply the limits of that format.
             m_pOptExcel.SetFreezePanesRow(nFreeze, m_bXlsx);
-            m_pOptExcel.SetFreezePanesColumn(m_ctrlFreezePanes_Col.GetValue(), m_bXlsx);
+            m_pOptExcel.SetFreezePanesColumn(m_ctrlFreezePanes_Col.getText(), m_bXlsx);
 
             return true;
         }

@@ -11,6 +11,13 @@ using CStringUtil = zyuZ;
 using JStringUtil = zyuZ;
 
 namespace oz.viewer.ui.dlg {
+	using ZTF_LABEL = zQBZ;
+	using ZTF_EDIT = zdCZ;
+	using MyJPanel = zXBZ;
+	using ZTF_PASSWD = OZ.WPF.PasswordFieldComponent;
+	using ZTF_CHECK = OZCheckBox;
+	using OZCXmlFileChooser = zOBZ;
+	using OZCJFileChooser = oz.viewer.ui.item.ButtonItem;
     /// <summary>
     /// Export property page for HTML output. OnInitDialog loads the option object into the fields
     /// and controls, and OnApply writes them back. UpdateData moves values between the fields and

@@ -6,6 +6,8 @@ using oz.viewer.res;
 
 namespace oz.viewer.ui.dlg
 {
+	using CButton = OZCheckBox;
+	using CStatic = zXBZ;
 	internal class OZHwpOption:CExportPropertyPage
 	{
 		private const long serialVersionUID = 8476348821018297647L;

@@ -1,6 +1,7 @@
 using CStringUtil = zyuZ;
 using JavaString = zyuZ;
 namespace oz.viewer.ui.dlg {
+	using JFontSizeComboBox = oz.util.ui.JComboBox;
 	using System;
 	using System.Collections.Generic;
 	using oz.viewer.opt;
@@ -143,7 +144,7 @@ namespace oz.viewer.ui.dlg {
 		}
 
 		private void SetSaveFont() {
-			List<string> fonts = FontUtil.jfontNames();
+			List<string> fonts = OZFontList.getFontNames();
 			var csr = fonts.GetEnumerator();
 			// The leading empty item is index 0, which means no save font is chosen.
 			m_ctrlFont.addItem("");

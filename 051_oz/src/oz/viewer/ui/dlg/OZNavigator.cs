@@ -2,6 +2,8 @@ using System;
 
 namespace oz.viewer.ui.dlg
 {
+	using OZImageUtil = zyuZ;
+	using OZPanel = zXBZ;
     using oz.viewer.frame;
     using oz.viewer.report;
     using oz.viewer.res;

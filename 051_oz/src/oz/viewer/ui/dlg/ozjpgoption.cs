@@ -7,6 +7,10 @@ using CStringUtil = zyuZ;
 using JStringUtil = zyuZ;
 
 namespace oz.viewer.ui.dlg {
+	using ZTF_SPINNERNUMBER = z7BZ;
+	using ZTF_LABEL = zQBZ;
+	using MyJPanel = zXBZ;
+	using ACUINumberModel = zmCZ;
     /// <summary>
     /// Export property page for JPEG output, with a zoom ratio and a compression quality, both in
     /// percent.

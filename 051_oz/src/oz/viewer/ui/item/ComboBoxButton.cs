@@ -4,6 +4,8 @@ using OZActionEvent = System.EventArgs;
 
 namespace oz.viewer.ui.item
 {
+	using MenuItem = oz.viewer.ui.item.OZCheckBoxMenuItem;
+	using OZSystem = zyuZ;
 	/// <summary>
 	/// Toolbar button with a drop-down arrow that opens a shared zoom and page-layout menu. The
 	/// menu and its items are static, so every instance shares them and their selection and enabled

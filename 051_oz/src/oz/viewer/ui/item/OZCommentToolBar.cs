@@ -5,6 +5,13 @@ using oz.viewer.frame;
 
 namespace oz.viewer.ui.item
 {
+	using OZTextUtil = zYuZ;
+	using OZImageUtil = zyuZ;
+	using OZImageIcon = zABZ;
+	using OZCToolBar = oz.viewer.ui.item.ToolBarPanel;
+	using OZCButton = oz.viewer.ui.item.ButtonItem;
+	using OZTMSize = zwBZ;
+	using OZViewer = ViewerContext;
     using oz.viewer.frame;
     using oz.viewer.ui.util;
     using System.Windows;
@@ -71,7 +78,7 @@ namespace oz.viewer.ui.item
         /// border and focus painting, then applies image, tooltip, size and colour and adds it to
         /// the bar.
         /// </summary>
-        protected void setButton(OZAbstractButton button, String image, String tooltip)
+        protected void setButton(ButtonBaseWrapper button, String image, String tooltip)
         {
             button.registerKeyboardAction(this.controller.listener.actionPerformed, Key.Enter);
 
@@ -98,7 +105,7 @@ namespace oz.viewer.ui.item
         /// Every button gets the shared buttonSize; the toolbar colour is applied only when one has
         /// been set, otherwise the button keeps its own background.
         /// </summary>
-        protected  void setButton(OZAbstractButton button)
+        protected  void setButton(ButtonBaseWrapper button)
         {
             button.setPreferredSize(this.buttonSize);
             if (this.toolbarColor != null)

@@ -1,5 +1,6 @@
 using CommonUtil = zyuZ;
 namespace oz.viewer.ui.item {
+	using LabelItem = zQBZ;
 
     /// <summary>
     /// Builds the report parameter inputs shown on the toolbar from the template's parameter

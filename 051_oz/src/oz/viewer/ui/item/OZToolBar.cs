@@ -4,6 +4,11 @@ using System.Windows.Input;
 using CommonUtil = zyuZ;
 
 namespace oz.viewer.ui.item {
+	using ToggleButtonItem = ToggleButtonWrapper;
+	using AbstractButtonItem = ButtonBaseWrapper;
+	using ImageIconItem = zABZ;
+	using LabelItem = zQBZ;
+	using ColorValue = OZColor;
     /// <summary>
     /// Main viewer toolbar; buttons are public fields filled by the code that lays out the toolbar.
     /// </summary>

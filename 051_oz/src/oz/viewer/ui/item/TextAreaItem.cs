@@ -96,6 +96,15 @@ namespace oz.viewer.ui.item
             textBox.Background = c;
         }
 
+        internal void setFont(zyBZ font)
+        {
+            textBox.FontFamily = font.x3vdQ;
+            textBox.FontSize = font.xUjbQ;
+            textBox.FontStretch = font.stretch;
+            textBox.FontWeight = font.x5vdQ;
+            textBox.FontStyle = font.xTjbQ;
+        }
+
         internal zyBZ getFont()
         {
             return new zyBZ(textBox.FontFamily, textBox.FontSize, textBox.FontStretch, textBox.FontWeight, textBox.FontStyle);

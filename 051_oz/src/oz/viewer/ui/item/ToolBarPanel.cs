@@ -86,15 +86,15 @@ namespace oz.viewer.ui.item
             });
         }
 
-        public void setBackground(UIColor c)
+        public void setBackground(OZColor c)
         {
-            panel.Background = c.getPaint();
+            panel.Background = c.getBrush();
         }
 
         public override FrameworkElement getOriginal()
         {
-            if (outerElement != null)
-                return outerElement;
+            if (xywdQ != null)
+                return xywdQ;
             else
                 return panel;
         }
@@ -147,7 +147,7 @@ namespace oz.viewer.ui.item
             
         }
 
-        public override void setPreferredSize(UIDimension d)
+        public override void setPreferredSize(zwBZ d)
         {
             // Zero or negative heights are ignored. A WrapPanel gets its item height, a horizontal
             // StackPanel its height, and a vertical StackPanel uses the value as its width.

@@ -1,6 +1,8 @@
 namespace oz.viewer.ui.main {
 	using System.Text;
 	using System.Windows.Controls;
+	using JTextArea = oz.viewer.ui.item.TextAreaItem;
+	using JColor = OZColor;
 
 	/// <summary>
 	/// Read-only output pane showing one message at a time.
@@ -20,7 +22,7 @@ namespace oz.viewer.ui.main {
 			this.setHorizontalScrollBarPolicy(ScrollBarVisibility.Auto);
 			this.setVerticalScrollBarPolicy(ScrollBarVisibility.Auto);
 
-			this.add(textArea);
+			this.setView(textArea);
 
 		}
 

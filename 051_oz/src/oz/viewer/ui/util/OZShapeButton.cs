@@ -4,6 +4,9 @@ using System.Windows.Shapes;
 
 namespace oz.viewer.ui.util
 {
+	using OZCButton = oz.viewer.ui.item.ButtonItem;
+	using OZDimension = zwBZ;
+	using OZImageUtil = zyuZ;
 
     class OZShapeButton
         : OZCButton
@@ -20,7 +23,7 @@ namespace oz.viewer.ui.util
 
         private int m_nType = 0;
         private int m_nPenType = 0;
-        private OZColor m_Color = OZColor.BLACK;
+        private OZColor m_Color = OZColor.Black;
 
         public OZShapeButton()
         {            
@@ -32,13 +35,13 @@ namespace oz.viewer.ui.util
             // dot.
             if (this.m_nType >= OZShapeButton.COLOR1)
             {
-                OZDimension dContents = this.getContentSize();
+                OZDimension dContents = new OZDimension(getWidth(), getHeight());
                 
                 Rectangle objButton = new Rectangle();
                 objButton.Fill = this.m_Color.getBrush();
                 objButton.Width = dContents.width;
                 objButton.Height = dContents.height;
-                ((ContentControl)buttonContainer).Content = objButton;
+                ((ContentControl)button).Content = objButton;
                 return;
             }
             
@@ -84,7 +87,7 @@ namespace oz.viewer.ui.util
             // Width and height are twice the radius, e.g. radius 7 gives a 14 by 14 dot.
             objSize.Width = nSize * 2;
             objSize.Height = nSize * 2;
-            ((ContentControl)buttonContainer).Content = objSize;
+            ((ContentControl)button).Content = objSize;
         }
 
         public void setButtonOption(int nType, int nPenType, int penColor, int nTran)

@@ -1,3 +1,5 @@
+using SpinnerDefaultEditor = zvBZ;
+using Spinner = z7BZ;
 using System.Windows;
 
 namespace oz.viewer.ui.util {

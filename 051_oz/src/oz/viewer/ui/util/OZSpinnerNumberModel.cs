@@ -1,3 +1,5 @@
+using SpinnerModel = zmCZ;
+using CStdLib = zyuZ;
 using System;
 
 namespace oz.viewer.ui.util {

@@ -4,6 +4,11 @@ using System.ComponentModel;
 namespace oz.viewer.ui.util
 {
     /// <summary>
+    /// The work an OZSwingWorker runs in the background; its result is the worker's result.
+    /// </summary>
+    internal delegate object OZSwingWorkerHandelr();
+
+    /// <summary>
     /// スレッド処理
     /// </summary>
     internal class OZSwingWorker : BackgroundWorker

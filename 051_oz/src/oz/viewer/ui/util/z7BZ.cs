@@ -31,6 +31,12 @@ using System.Windows.Input;
         {
             m_spinner.InvalidateMeasure();
         }
+
+        /// <summary>The number format of the model changed: the field is measured again.</summary>
+        public void notifyFormatChange()
+        {
+            Xkucq();
+        }
         /// <summary>
         /// xywdQ, when set, replaces the spinner as the element handed out to callers.
         /// </summary>
@@ -133,6 +139,46 @@ using System.Windows.Input;
         internal void Xhvcq()
         {
             m_spinner.setModel(m_spinner.getModel());
+        }
+
+        /// <summary>The spinner starts from its model's value, range and step.</summary>
+        internal void init_setValue()
+        {
+            Xhvcq();
+        }
+
+        public const HorizontalAlignment JTextField_RIGHT = HorizontalAlignment.Right;
+
+        public zvBZ getEditor()
+        {
+            return XABq();
+        }
+
+        /// <summary>
+        /// The field takes only what a number is written with: digits, a sign and a decimal
+        /// point.
+        /// </summary>
+        internal void installDocumentFilter()
+        {
+            zPxZ.InvokeUI(() =>
+            {
+                m_spinner.ApplyTemplate();
+                TextBox edit = m_spinner.Template.FindName("Edit", m_spinner) as TextBox;
+                if (edit != null)
+                {
+                    edit.PreviewTextInput += (s, e) =>
+                    {
+                        foreach (char c in e.Text)
+                        {
+                            if (!char.IsDigit(c) && c != '-' && c != '+' && c != '.')
+                            {
+                                e.Handled = true;
+                                return;
+                            }
+                        }
+                    };
+                }
+            });
         }
 
 

@@ -35,7 +35,7 @@ namespace valnolin.client.shape.cmd
 			if (m_pComp != null)
 			{
 				((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33128576);
-				if (valnolin.cframework.cp.io.Environment.s_beForm)
+				if (oz.cframework.cp.io.Environment.s_beForm)
 				{
 					((ToggleButtonComponent)m_pComp)._OnClicked(((z9lZ)m_pComp).xmjbQ.XRjbq(), 0);
 					((z9lZ)m_pComp).UpdatePage(true, 15);

@@ -13,6 +13,8 @@ using oz.viewer.doc;
 
 namespace oz.viewer.ui.dlg
 {
+	using JComboBox = oz.util.ui.JComboBox;
+	using OZCFileChooser = zOBZ;
     /// <summary>
     /// Options dialog for the delimited text export. Controls are created in the constructor, but
     /// the separator and encoding lists are filled and the saved options loaded only when DoModal
@@ -266,7 +268,7 @@ namespace oz.viewer.ui.dlg
         {
             for (int i = 0; i < 6; i++)
             {
-                if (str.CompareNoCase(OZCViewerOptHdm.SEPARATORS_NAME[i]) == 0)
+                if (zyuZ.CompareNoCase(str, OZCViewerOptHdm.SEPARATORS_NAME[i]) == 0)
                 {
                     return OZCViewerOptHdm.SEPARATORS_VALUE[i];
                 }
@@ -279,7 +281,7 @@ namespace oz.viewer.ui.dlg
             UpdateData(true);
 
             // An empty path stops here with an error message and the dialog stays open.
-            if (m_strFile.IsEmpty())
+            if (zyuZ.IsEmpty(m_strFile))
             {
                 OZCMessage.Showerrmsg(1020090000, 1020090001);
                 return;
@@ -294,7 +296,7 @@ namespace oz.viewer.ui.dlg
             // from earlier in the dialog's life, and the text typed in the box is not split.
             if (m_strFile.LastIndexOf("/") > 0)
             {
-                filePath = m_strFile.Left(m_strFile.LastIndexOf("/"));
+                filePath = zyuZ.left(m_strFile, m_strFile.LastIndexOf("/"));
                 fileName = m_strFile.Substring(m_strFile.LastIndexOf("/") + 1);
             }
             // A name with no dot gets the configured extension, for example "a" becomes "a.txt". A
@@ -304,7 +306,7 @@ namespace oz.viewer.ui.dlg
             if (separator == -1)
             {
                 string ext = this.m_pOptAll.GetOptHdm().GetExtension();
-                if (!ext.IsEmpty())
+                if (!zyuZ.IsEmpty(ext))
                 {
                     fileName += ('.' + ext);
                 }
@@ -372,13 +374,13 @@ namespace oz.viewer.ui.dlg
                 fmt = m_strFile.Substring(index + 1);
             } else {
                 string ext = this.m_pOptAll.GetOptHdm().GetExtension();
-                if (!ext.IsEmpty()) {
+                if (!zyuZ.IsEmpty(ext)) {
                     fmt = ext;
                 }
             }
             OZCFileChooser fileDlg = new OZCFileChooser();
             String flag = "Text Files";
-            if (fmt.CompareNoCase("xml") == 0) {
+            if (zyuZ.CompareNoCase(fmt, "xml") == 0) {
                 flag = "XML Document";
             }
             String fileFormat = string.Format("{0} (*.{1})", flag, fmt);
@@ -438,13 +440,13 @@ namespace oz.viewer.ui.dlg
             // is replaced by ".txt".
             fileName = m_pOptAll.GetOptHdm().GetFileName();
             m_strFile = m_pOptAll.GetOptHdm().GetFullPath();
-            if (!m_strFile.IsEmpty())
+            if (!zyuZ.IsEmpty(m_strFile))
             {
                 int index_dot = m_strFile.LastIndexOf('.');
                 if (index_dot == -1)
                 {
                     String ext = m_pOptAll.GetOptHdm().GetExtension();
-                    if (!ext.IsEmpty())
+                    if (!zyuZ.IsEmpty(ext))
                     {
                         m_strFile += ('.' + ext);
                     } else {
@@ -456,14 +458,14 @@ namespace oz.viewer.ui.dlg
                     String prefix = m_strFile.Substring(0, index_dot);
                     String guess = m_strFile.Substring(index_dot + 1);
                     String ext = m_pOptAll.GetOptHdm().GetOldExtension();
-                    if (ext.IsEmpty())
+                    if (zyuZ.IsEmpty(ext))
                     {
                         if (guess.Length == 0 || (
-                             guess.CompareNoCase("txt") != 0 
-                             && guess.CompareNoCase("csv") != 0
-                             && guess.CompareNoCase("xls") != 0
-                             && guess.CompareNoCase("xlsx") != 0
-                             && guess.CompareNoCase("xml") != 0)
+                             zyuZ.CompareNoCase(guess, "txt") != 0 
+                             && zyuZ.CompareNoCase(guess, "csv") != 0
+                             && zyuZ.CompareNoCase(guess, "xls") != 0
+                             && zyuZ.CompareNoCase(guess, "xlsx") != 0
+                             && zyuZ.CompareNoCase(guess, "xml") != 0)
                            )
                         {
 

@@ -6,6 +6,8 @@ using oz.viewer.ui.item;
 using oz.viewer.res;
 
 namespace oz.viewer.ui.dlg{
+	using Component = zLBZ;
+	using CDialogStatic = zyuZ;
     /// <summary>
     /// PDF export page built with absolute bounds; it reads options from the PDF option object in
     /// OnInitDialog and writes them back in OnApply.

@@ -13,6 +13,7 @@ using StringHelper = zyuZ;
 
 
 namespace  oz.viewer.ui.dlg{
+	using JComboBox = oz.util.ui.JComboBox;
 
 internal class OZTxtOption : CExportPropertyPage
 {

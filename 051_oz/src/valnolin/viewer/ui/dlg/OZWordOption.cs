@@ -4,6 +4,8 @@ using oz.viewer.opt;
 
 
 namespace oz.viewer.ui.dlg{
+	using Component = zLBZ;
+	using CDialogStatic = zyuZ;
     /// <summary>
     /// Word export page; table saving and page bands as header/footer are the options the user can
     /// change.

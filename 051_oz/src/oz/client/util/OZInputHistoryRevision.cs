@@ -1,0 +1,30 @@
+namespace oz.client.util
+{
+    /// <summary>
+    /// One saved revision of a form's input values: the history record it was read from, the
+    /// milestone that record carries, and the values the revision set (each with its kind, text and
+    /// the slot id of its input in the value list).
+    /// </summary>
+    internal class OZInputHistoryRevision
+    {
+        public oz.viewer.ozz.COZZHistory m_history;
+        public int m_milestone;
+
+        private readonly z2uZ m_types = new z2uZ();
+        private readonly zQuZ<string> m_values = new zQuZ<string>();
+        private readonly z2uZ m_ids = new z2uZ();
+
+        public OZInputHistoryRevision(oz.viewer.ozz.COZZHistory history)
+        {
+            m_history = history;
+            m_milestone = history == null ? 0 : history.GetMilestone();
+        }
+
+        public void AddItem(int type, string value, int id)
+        {
+            m_types.Add(type);
+            m_values.Add(value);
+            m_ids.Add(id);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+/// <summary>
+/// A calculated field (type 2): its value is its expression, which the data set compiles into a
+/// script environment (zciZ) kept with the field and runs for each row.
+/// </summary>
+internal class zAgZ : HCField
+{
+    private string expression = "";
+    private zciZ env;
+
+    public zAgZ(int fieldType) : base(2, fieldType)
+    {
+    }
+
+    public void setExpression(string exp)
+    {
+        expression = exp == null ? "" : exp;
+    }
+
+    public override string getString()
+    {
+        return expression;
+    }
+
+    public void setEnv(zciZ e)
+    {
+        env = e;
+    }
+
+    /// <summary>
+    /// The compiled script of the expression, or null before the data set has compiled it.
+    /// </summary>
+    public object XAsq()
+    {
+        return env;
+    }
+}

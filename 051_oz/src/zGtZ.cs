@@ -1,0 +1,32 @@
+/// <summary>
+/// A form field that holds a value (text, choice, check box, radio button, signature). Beside the
+/// actions of every field it may have a calculate action, written as /C in the field's /AA
+/// dictionary and listed in the form's /CO calculation order.
+/// </summary>
+internal class zGtZ : zmtZ
+{
+    protected zctZ xaYcQ;
+
+    public zGtZ(zLtZ p_pAOwner, string p_strAName)
+        : base(p_pAOwner, p_strAName)
+    {
+    }
+
+    public zctZ XbYbq()
+    {
+        return xaYcQ;
+    }
+
+    /// <summary>
+    /// The base leaves /AA open, so /C goes into the same dictionary.
+    /// </summary>
+    public override string CalcActions()
+    {
+        string actions = base.CalcActions();
+        if (xaYcQ != null)
+        {
+            actions = actions + "/C " + zVtZ.IntToStr(xaYcQ.XaVbq()) + " 0 R";
+        }
+        return actions;
+    }
+}

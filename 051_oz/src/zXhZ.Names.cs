@@ -1,0 +1,30 @@
+/// <summary>
+/// The data set classes built on zXhZ (the group data set adapter, the join data set) read its
+/// cursors, field lists, grouping, sort and filter state, and call its helpers, under these names.
+/// </summary>
+internal abstract partial class zXhZ
+{
+	public zQuZ<zQuZ<zFgZ>> xs4Q { get => fields; set => fields = value; }
+	public zQuZ<zQuZ<zFgZ>> xt4Q { get => pre_fields; set => pre_fields = value; }
+	public int[] xu4Q { get => gdsGroupIndex; set => gdsGroupIndex = value; }
+	public int[] xv4Q { get => gdsRowIndex; set => gdsRowIndex = value; }
+	public int xw4Q { get => gds_cnt; set => gds_cnt = value; }
+	public z1uZ<string, int> xy4Q { get => field_index_map; set => field_index_map = value; }
+	public bool xz4Q { get => fields_updated; set => fields_updated = value; }
+	public zQuZ<z3hZ> xA4Q { get => GroupingInfoList; set => GroupingInfoList = value; }
+	public z2uZ[] xC4Q { get => rowIndex_; set => rowIndex_ = value; }
+	public z2uZ[] xD4Q { get => gdsRowIndex_; set => gdsRowIndex_ = value; }
+	public z4uZ<z3hZ> xE4Q { get => gdsGroupingInfoMap; set => gdsGroupingInfoMap = value; }
+	public int xH4Q { get => CurrentHCIndex; set => CurrentHCIndex = value; }
+	public bool xI4Q { get => sortedByGDS; set => sortedByGDS = value; }
+	public int xJ4Q { get => filterFieldSortState; set => filterFieldSortState = value; }
+	public int xK4Q { get => filterFieldIndex; set => filterFieldIndex = value; }
+	public zWhZ xM4Q { get => sortSettingList; set => sortSettingList = value; }
+	public zXhZ xN4Q { get => m_MasterDataSource; set => m_MasterDataSource = value; }
+
+	public zXhZ Xtxq() { return GetMasterDataSource(); }
+	public int Xsxq() { return GetDataSetLevel(); }
+	protected void Xkxq() { clearFields(); }
+	protected void XFxq() { setDataSetSortSetting(); }
+	protected void XHxq() { setHcgSortInfo(); }
+}

@@ -1,0 +1,24 @@
+/// <summary>
+/// A page drawn on other pages as a form XObject. It is saved once, as the form its page writes
+/// when marked as a watermark page; xsZcQ is the name the pages' resources give it and xtZcQ its
+/// object number, -1 until it is saved.
+/// </summary>
+internal class zZtZ
+{
+    public string xsZcQ;
+    public int xtZcQ = -1;
+    private readonly zLtZ page;
+
+    public zZtZ(zLtZ page, string name)
+    {
+        this.page = page;
+        page.xK1cQ = true;
+        xsZcQ = name;
+    }
+
+    public void Save(zstZ document)
+    {
+        page.Save();
+        xtZcQ = page.xH1cQ;
+    }
+}
