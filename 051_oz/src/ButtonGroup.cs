@@ -5,7 +5,7 @@ using oz.viewer.ui.item;
 
 /// <summary>
 /// Makes its buttons exclude each other: selecting one clears the others. Radio buttons share a
-/// group name; checkable menu items clear the others when one is clicked.
+/// group name; toggle buttons and checkable menu items clear the others when one is clicked.
 /// </summary>
 internal class ButtonGroup
 {
@@ -15,6 +15,8 @@ internal class ButtonGroup
 
     private readonly zQuZ<OZMenuItem> m_items = new zQuZ<OZMenuItem>();
 
+    private readonly zQuZ<ToggleButtonWrapper> m_toggles = new zQuZ<ToggleButtonWrapper>();
+
     public ButtonGroup()
     {
         m_name = "ButtonGroup" + System.Threading.Interlocked.Increment(ref s_nextGroup);
@@ -23,6 +25,21 @@ internal class ButtonGroup
     public void add(z2BZ button)
     {
         button.setGroupName(m_name);
+    }
+
+    /// <summary>
+    /// A toggle button stays pressed when clicked and releases the others of the group.
+    /// </summary>
+    public void add(ToggleButtonWrapper button)
+    {
+        m_toggles.Add(button);
+        button.addActionListener(delegate (object sender, RoutedEventArgs e)
+        {
+            for (int i = 0; i < m_toggles.size(); i++)
+            {
+                m_toggles.get(i).setSelected(m_toggles.get(i) == button);
+            }
+        });
     }
 
     public void add(OZMenuItem item)

@@ -2,6 +2,7 @@ global using zSuZ = ByteArrayStream;
 global using ByteBuffer = ByteArrayStream;
 global using SharedRandomAccessFile = ByteArrayStream;
 global using SharedFileStream = ByteArrayStream;
+global using OZByteBuffer = ByteArrayStream;
 
 using System;
 using System.Text;
@@ -17,6 +18,7 @@ internal class ByteArrayStream
     private byte[] buf;
     private int len;
     private int pos;
+    private bool bigEndian;
 
     public ByteArrayStream() : this(0)
     {
@@ -82,6 +84,11 @@ internal class ByteArrayStream
         return buf;
     }
 
+    public byte[] GetBytes()
+    {
+        return buf;
+    }
+
     /// <summary>
     /// A copy of the contents.
     /// </summary>
@@ -137,6 +144,11 @@ internal class ByteArrayStream
     }
 
     public int GetLength()
+    {
+        return len;
+    }
+
+    public int getLength()
     {
         return len;
     }
@@ -333,11 +345,37 @@ internal class ByteArrayStream
     }
 
     /// <summary>
-    /// Writes value as four bytes, low byte first.
+    /// The byte order of the numbers written and read: low byte first unless set to big endian.
+    /// </summary>
+    public void setEndian(Endian endian)
+    {
+        bigEndian = endian == Endian.EN_BIG_ENDIAN;
+    }
+
+    /// <summary>
+    /// Writes value as four bytes, low byte first (high byte first when set to big endian).
     /// </summary>
     public void writeInt(int value)
     {
-        write(BitConverter.GetBytes(value), 0, 4);
+        byte[] b = BitConverter.GetBytes(value);
+        if (bigEndian)
+        {
+            Array.Reverse(b);
+        }
+        write(b, 0, 4);
+    }
+
+    /// <summary>
+    /// Writes the low 16 bits of value as two bytes in the stream's byte order.
+    /// </summary>
+    public void writeShort(int value)
+    {
+        byte[] b = BitConverter.GetBytes((short)value);
+        if (bigEndian)
+        {
+            Array.Reverse(b);
+        }
+        write(b, 0, 2);
     }
 
     /// <summary>
@@ -355,6 +393,35 @@ internal class ByteArrayStream
     }
 
     /// <summary>
+    /// Reads data in place from offset on.
+    /// </summary>
+    public static ByteArrayStream wrap(byte[] data, int offset)
+    {
+        ByteArrayStream stream = new ByteArrayStream(data, true);
+        stream.setPosition(offset);
+        return stream;
+    }
+
+    /// <summary>
+    /// Reads four bytes in the stream's byte order, as writeInt writes them.
+    /// </summary>
+    public int readInt()
+    {
+        if (pos + 4 > len)
+        {
+            throw new IndexOutOfRangeException("end of buffer");
+        }
+        byte[] b = new byte[4];
+        Array.Copy(buf, pos, b, 0, 4);
+        if (bigEndian)
+        {
+            Array.Reverse(b);
+        }
+        pos += 4;
+        return BitConverter.ToInt32(b, 0);
+    }
+
+    /// <summary>
     /// The multibyte text of length bytes from offset; the position does not move.
     /// </summary>
     public string MBStringToString(int offset, int length)
@@ -366,4 +433,13 @@ internal class ByteArrayStream
     {
         writeBytes(Encoding.UTF8.GetBytes(text ?? ""));
     }
+}
+
+/// <summary>
+/// The byte order of a buffer's numbers.
+/// </summary>
+internal enum Endian
+{
+    EN_LITTLE_ENDIAN,
+    EN_BIG_ENDIAN
 }

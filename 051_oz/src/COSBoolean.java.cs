@@ -1,3 +1,5 @@
+// The PDF writer's visitor names this object zAsZ.
+global using zAsZ = COSBoolean;
 /// <summary>
 /// This class represents a boolean object in the PDF document.
 /// </summary>

@@ -1,3 +1,5 @@
+// The PDF writer's visitor names this object zNsZ.
+global using zNsZ = COSString;
 using System;
 
 /// <summary>

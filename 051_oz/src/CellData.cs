@@ -109,3 +109,17 @@ internal class CellData
         formula = "";
     }
 }
+
+/// <summary>
+/// The cell type codes of CellData.
+/// </summary>
+internal static class CELLTYPE
+{
+    public const int EMPTY = 0;
+    public const int NUMBER = 1;
+    public const int STRING = 2;
+    /// <summary>A formula with a number result.</summary>
+    public const int FORMULA1 = 6;
+    /// <summary>A formula with a string result.</summary>
+    public const int FORMULA2 = 7;
+}

@@ -1,3 +1,5 @@
+// The engine's files name the check box input field CheckBoxInputComponent zumZ.
+global using zumZ = CheckBoxInputComponent;
 using common.io;
 using oz.client.util;
 
@@ -636,6 +638,17 @@ internal class CheckBoxInputComponent : zUmZ
 	{
 		return this.xmKbQ.GetInt(x1IbQ);
 	}
+
+	// The names the exporters and drawing helpers use for the same members.
+	public bool Xx6q() => isChecked();
+	public int Xu6q() => getCheckStyle();
+	public int Xs6q() => getCheckHorzAlign();
+	public int Xq6q() => getCheckFrameStyle();
+	public int Xo6q() => getCheckFrameColor();
+	public double Xp6q() => getCheckFrameSize();
+	public double Xr6q() => getCheckFrameThick();
+	public int Xt6q() => getCheckMarkColor();
+	public int Xn6q() => getCheckFrameBackgroundColor();
 
 	/// <summary>
 	/// After the base class accepts "CHECKED", the CSS state is brought back in line with the new

@@ -6,6 +6,12 @@ using oz.viewer.frame;
 using oz.viewer.opt;
 using oz.viewer.report;
 using oz.viewer.res;
+using CModPath = zyuZ;
+using CModString = zYuZ;
+using CModHelper = ViewerContext;
+using CViewerComponent = zVmZ;
+using OZDefine = zzhZ;
+using OZCanvas = OZBitmap;
 
 /// <summary>
 /// Writes each selected report page to its own GIF file and adds every written path to the caller's
@@ -16,11 +22,11 @@ internal class ExportGif {
 	private OZCViewerReportManager m_viewerReportManager;
 	private string m_viewerReportname;
 	private OZCMainFrame m_mainFrame;
-	private AList<string> m_pExportFileList;
+	private zQuZ<string> m_pExportFileList;
 	private string m_sFilePath;
 	private string m_sFileName;
 
-	public ExportGif(OZCViewerOptGif opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, AList<string> pFileList) {
+	public ExportGif(OZCViewerOptGif opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList) {
 		m_viewerOpt = opt;
 		m_viewerReportManager = pManager;
 		m_viewerReportname = strFile;
@@ -55,12 +61,12 @@ internal class ExportGif {
 		String filename = "";
 
 		CViewerComponent pViewerComponent = null;
-		AMap<string, int> ExportNameMap = new AMap<string, int>();
-		AList<string> validPage;
-		AList<CInteger> tmpValidPage;
+		z1uZ<string, int> ExportNameMap = new z1uZ<string, int>();
+		zQuZ<string> validPage;
+		zQuZ<zGnZ> tmpValidPage;
 		try {
-			validPage = new AList<string>();
-			tmpValidPage = ExportCommon.getValidPageNum(m_viewerOpt, m_viewerReportManager, validPage,
+			validPage = new zQuZ<string>();
+			tmpValidPage = zNrZ.getValidPageNum(m_viewerOpt, m_viewerReportManager, validPage,
 					2097152);
 			if (tmpValidPage == null) {
 				OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -107,7 +113,7 @@ internal class ExportGif {
 
 		return true;
 	}
-	private void makePage(CViewerComponent page, String file, String format, AList<string> fileList) {
+	private void makePage(CViewerComponent page, String file, String format, zQuZ<string> fileList) {
 		int dpi = m_mainFrame.GetDocument().GetDisplayDPI();
 		// Report sizes are in points, 72 to the inch, so the display DPI converts them to pixels;
 		// 595 points at 96 DPI gives about 793 pixels.
@@ -123,16 +129,12 @@ internal class ExportGif {
 					CModPath.RGB(255,255,255));
 				System.Drawing.Bitmap destimage = null;
 				try {
-					CGraphics graphics = new CGraphics(
-							page.m_data.m_graphLinkTable, true, page.m_data.GetTextLinkTable(), _image.GetGraphics(),
-							page.m_data.GetGlobalBrushTable(), page.m_data.m_globalPenTable,
-							page.m_data.GetGlobalPictureTable(), dpi, rate, null,
-							3);
+					zyhZ graphics = new zyhZ(page.xmjbQ.xQWbQ, true, false, _image.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, rate, null, 3);
 
 					page.print(graphics, page, 4);
 					graphics.Dispose();
 
-					destimage = _image.GetImage();
+					destimage = _image.X55bq();
 				} finally {
 					_image.Dispose();
 				}

@@ -1,3 +1,5 @@
+// The engine's files name a page's export settings ExportOption zAuZ.
+global using zAuZ = ExportOption;
 /// <summary>
 /// Export settings for a report. Most passwords, ZIP name parts and TIFF fields are set-once: a
 /// setter does nothing while the field already holds text.
@@ -357,5 +359,31 @@ internal class ExportOption {
     public bool IsPrintNewPaper() {
         return this.bPrintNewPaper;
     }   
+
+    // The names the pages and exporters use for the same members.
+    public string XAfbq() { return GetExcelOpenPassword(); }
+    public string Xyfbq() { return GetExcelModifyPassword(); }
+    public string Xzfbq() { return GetModifyPasswordUserName(); }
+    public string XzFbq() { return GetSheetName(); }
+    public string XFfbq() { return GetExcelSheetPrintTitleRows(); }
+    public string XEfbq() { return GetExcelSheetPrintTitleColumns(); }
+    public string XDfbq() { return GetExcelSheetPageOrder(); }
+    public string XBfbq() { return GetExcelSheetBGImagePath(); }
+    public string XJfbq() { return GetHtmlPassword(); }
+    public string XMfbq() { return GetMhtPassword(); }
+    public string Xorq() { return GetPrefix(); }
+    public string X95bq() { return GetPostfix(); }
+    public int X85bq() { return GetExportType(); }
+    public string XSfbq() { return GetSubFolderPath(); }
+    public string X6fbq() { return GetZipPassword(); }
+    public string X5fbq() { return GetZipFilename_Prefix(); }
+    public string X4fbq() { return GetZipFilename_Postfix(); }
+    public string XUfbq() { return GetTiffEncodeMode(); }
+    public string XTfbq() { return GetTiffDpi(); }
+    public string XVfbq() { return GetTiffJpgQuality(); }
+    public string XZfbq() { return GetUserPassword(); }
+    public string XLfbq() { return GetMasterPassword(); }
+    public bool X75bq() { return IsDuplexPrintContinuously(); }
+    public bool Xngbq() { return IsPrintNewPaper(); }
 
 }

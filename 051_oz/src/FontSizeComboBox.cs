@@ -32,6 +32,17 @@ class FontSizeComboBox : oz.util.ui.JComboBox
     }
 
     /// <summary>
+    /// Appends the default sizes, selecting none.
+    /// </summary>
+    public void addDefaultFontSizeList()
+    {
+        for (int i = 0; i < fontsize_num; i++)
+        {
+            this.addItem(String.Format("{0}", fontSizes[i]));
+        }
+    }
+
+    /// <summary>
     /// Matches the exact decimal text, so "10.0" or " 10" returns -1.
     /// </summary>
     public int FindFontSizeItemIndex(String str)

@@ -1,3 +1,5 @@
+// The event a POIFS reader hands to its listener is NPOI's.
+using zVDZ = NPOI.POIFS.EventFileSystem.POIFSReaderEvent;
 /// <summary>
 /// Receives one call per event from a POIFS reader, and evt carries that event.
 /// </summary>

@@ -1,3 +1,5 @@
+global using zUlZ = IPaintDelegate;
+
 internal interface IPaintDelegate
 {
     /// <summary>

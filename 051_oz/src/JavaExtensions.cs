@@ -50,6 +50,16 @@ internal static class JavaExtensions
         return o.ToString();
     }
 
+    public static string _toString(this double d)
+    {
+        return zyuZ._toString(d);
+    }
+
+    public static int _ttoi(this string s)
+    {
+        return zyuZ._ttoi(s);
+    }
+
     public static int getInt(this byte[] o)
     {
         return o.getInt(0);

@@ -1,3 +1,4 @@
+global using zhBZ = LocaleInfoHelper;
 class LocaleInfoHelper
 {
     public const int LANG_NEUTRAL = 0x0;
@@ -26,6 +27,9 @@ class LocaleInfoHelper
     public static readonly int LANG_USER_DEFAULT = MAKELANGID(0x00, 0x1);
     public static readonly int LOCALE_SYSTEM_DEFAULT = MAKELCID(LANG_SYSTEM_DEFAULT, 0x0);
     public static readonly int LOCALE_USER_DEFAULT = MAKELCID(LANG_USER_DEFAULT, 0x0);
+    // The engine's files name the two default locales so.
+    public static readonly int xLudQ = LOCALE_SYSTEM_DEFAULT;
+    public static readonly int xMudQ = LOCALE_USER_DEFAULT;
 
     public const int LOCALE_SENGLANGUAGE = 0x1001;
     public const int LOCALE_ICOUNTRY = 0x05;

@@ -1,7 +1,6 @@
 using oz.viewer.error;
 using oz.viewer.opt;
 using oz.viewer.print;
-using oz.viewer.service;
 using oz.viewer.util;
 
 /// <summary>

@@ -1,3 +1,13 @@
+global using zukZ = OZColumnTypeCell;
+using OZBarPiece = BarDataShape;
+using OZRect = oz.@internal.OZRect;
+using OZChart = z5lZ;
+using OZChartTypeNode = ChartDataPoint;
+using OZDC = zzhZ;
+using OZChartItem = zikZ;
+using OZPoint = oz.@internal.OZPoint;
+using OZColorUtil = zyuZ;
+using OZPatternPainter = zcBZ;
 using System;
 
 /// <summary>객체에 대한 정보를 관리하는 차트 구분자 클래스</summary>
@@ -29,12 +39,12 @@ class OZColumnTypeCell : OZBarPiece
     /// <seealso cref="OZZOrderItem">
     public override void paintShape(OZDC pDC)
     {
-        if (!isVisible())
+        if (!XaGq())
         {
             return;
         }
 
-        if (m_crFrame == COLOR_NONE)
+        if (xZ3Q == COLOR_NONE)
         {
             return;
         }
@@ -45,16 +55,16 @@ class OZColumnTypeCell : OZBarPiece
 
         // Orientation 1 measures the bar vertically, so a cell whose top is not above its bottom
         // has nothing to draw; any other orientation checks the horizontal extent instead.
-        if (m_nOrientation == 1)
+        if (direction == 1)
         {
-            if (m_rect.top >= m_rect.bottom)
+            if (barRect.top >= barRect.bottom)
             {
                 return;
             }
         }
         else
         {
-            if (m_rect.left >= m_rect.right)
+            if (barRect.left >= barRect.right)
             {
                 return;
             }
@@ -64,40 +74,40 @@ class OZColumnTypeCell : OZBarPiece
 
         // A transparent chart draws only the one-unit outline in the frame colour and skips
         // gradient, pattern, fill and border.
-        if (m_chart.isTransparent())
+        if (xlmbQ.isTransparent())
         {
-            drawThickRect(pDC, m_rect, m_crFrame, 1.00);
+            drawThickRect(pDC, barRect, xZ3Q, 1.00);
             return;
         }
-        int nAlpha = m_chart.getAlpha();
+        int nAlpha = xlmbQ.XHNq();
 
         // Gradients are skipped in grayscale mode so the pattern path below can render the cell
         // instead.
-        if (m_chart.isGradient()
+        if (xlmbQ.XPRq()
             && !pDC.isChartAreaFiguresAtGrayScale())
         {
             // The second gradient colour is the frame colour shifted by the chart's gradient
             // brightness.
-            int crShadow = OZColorUtil.darker_brighter(m_crFrame,
-                                                    m_chart.getGradientBrightness());
-            int i = m_chart.getGradientType();
+            int crShadow = OZColorUtil.darker_brighter(xZ3Q,
+                                                    xlmbQ.XkOq());
+            int i = xlmbQ.XtMq();
             // Type 0 picks a direction from orientation: 5 for orientation 2, otherwise 6.
             if (i == 0)
             {
-                pDC.Gradient(m_rect.left, m_rect.top,
-                             m_rect.width(), m_rect.height(),
-                             m_nOrientation == 2 ? 5 : 6,
-                             m_crFrame, crShadow, nAlpha);
+                pDC.Gradient(barRect.left, barRect.top,
+                             barRect.Width(), barRect.Height(),
+                             direction == 2 ? 5 : 6,
+                             xZ3Q, crShadow, nAlpha);
             }
             else
             {
                 // The low 16 bits give the gradient direction; any bit set in the high 16 bits
                 // swaps the start and end colours.
-                pDC.Gradient(m_rect.left, m_rect.top,
-                             m_rect.width(), m_rect.height(),
+                pDC.Gradient(barRect.left, barRect.top,
+                             barRect.Width(), barRect.Height(),
                              i & 0xffff,
-                             ((i & 0xffff0000) != 0x0) ? crShadow : m_crFrame,
-                             ((i & 0xffff0000) != 0x0) ? m_crFrame : crShadow,
+                             ((i & 0xffff0000) != 0x0) ? crShadow : xZ3Q,
+                             ((i & 0xffff0000) != 0x0) ? xZ3Q : crShadow,
                              nAlpha);
             }
             // Once a gradient has filled the cell, the pattern is drawn without its own colour and
@@ -106,33 +116,33 @@ class OZColumnTypeCell : OZBarPiece
         }
 
         // Pattern;
-        if (m_chart.isPattern()
+        if (xlmbQ.XMRq()
             || pDC.isChartAreaFiguresAtGrayScale())
         {
             // In grayscale mode the pattern always uses white at full alpha 0xFF, whatever the
             // frame colour and chart alpha are.
             OZPatternPainter.drawPattern(pDC,
-                    m_chart.getSeriesArea(m_nPatternIndex),
-                    m_rect.left, m_rect.top,
-                    m_rect.width(), m_rect.height(),
+                    xlmbQ.getSeriesArea(m_nPatternIndex),
+                    barRect.left, barRect.top,
+                    barRect.Width(), barRect.Height(),
                     bDrawColor,
                     pDC.isChartAreaFiguresAtGrayScale()
                         ? OZColorUtil.RGB(0xFF, 0xFF, 0xFF)
-                        : m_crFrame,
+                        : xZ3Q,
                     pDC.isChartAreaFiguresAtGrayScale()
                         ? 0xFF
                         : nAlpha,
-                    m_chart.getPatternOption());
+                    xlmbQ.X5Nq());
         }
         else if (bDrawColor)
         {
             // Plain fill only when neither gradient nor pattern has painted the cell.
-            pDC.FillAlphaRect(m_rect, m_crFrame, nAlpha, true);
+            pDC.FillAlphaRect(barRect, xZ3Q, nAlpha, true);
         }
 
         // Grayscale mode forces a black border even when the chart has borders turned off, so
         // cells stay separable without colour.
-        if (m_chart.isDrawBorder()
+        if (xlmbQ.X3Rq()
             || pDC.isChartAreaFiguresAtGrayScale())
         {
             int cr;
@@ -142,15 +152,15 @@ class OZColumnTypeCell : OZBarPiece
             }
             else
             {
-                cr = OZColorUtil.darker_brighter(m_crFrame,
-                                              m_chart.getBorderBrightness());
+                cr = OZColorUtil.darker_brighter(xZ3Q,
+                                              xlmbQ.XYOq());
             }
 
             // A cell whose top and bottom coincide gets no border, so zero-height cells leave no
             // stray line.
-            if (m_rect.top != m_rect.bottom)
+            if (barRect.top != barRect.bottom)
             {
-                drawThickRect(pDC, m_rect, cr, 1.00);
+                drawThickRect(pDC, barRect, cr, 1.00);
             }
         }
     }
@@ -159,17 +169,17 @@ class OZColumnTypeCell : OZBarPiece
     /// <param name = "Y">당 y 좌표</param>
     public override OZChartItem contains(double X, double Y)
     {
-        if (!isVisible())
+        if (!XaGq())
             return null;
 
-        if (m_crFrame == COLOR_NONE)
+        if (xZ3Q == COLOR_NONE)
             return null;
 
         OZPoint pt = new OZPoint();
         pt.x = X;
         pt.y = Y;
         // Hit testing ignores the show flag, so a hidden cell can still be picked.
-        if (m_rect.PtInRectRound(pt))
+        if (barRect.PtInRectRound(pt))
         {
             return this;
         }
@@ -180,29 +190,29 @@ class OZColumnTypeCell : OZBarPiece
     /// <param name = "r">당 REct </param>
     public override bool checkInRect(OZRect r)
     {
-        if (!isVisible())
+        if (!XaGq())
             return false;
 
-        if (m_crFrame == COLOR_NONE)
+        if (xZ3Q == COLOR_NONE)
             return false;
 
         // Same visibility and no-colour rules as contains, applied to a rectangle test.
-        return m_rect.checkInRect(r);
+        return barRect.checkInRect(r);
     }
 
     /// <summary>선택되었을때의 shape를 보여주기 위하여 호출되는 메소드</summary>
     /// <seealso cref='OZOleShapeProxy>'
     public override void paintSelected(OZDC pDC)
     {
-        pDC.Rectangle(m_rect.left, m_rect.top,
-                    m_rect.right, m_rect.bottom);
+        pDC.Rectangle(barRect.left, barRect.top,
+                    barRect.right, barRect.bottom);
     }
 
     /// <summary>chart 형을 반환하는 OLE 메소드</summary>
     /// <seealso cref='OZOleShapeProxy>'
     public override int getChartType()
     {
-        return m_nType;
+        return x7lbQ;
     }
 
     public void SetShow(bool b)

@@ -52,6 +52,15 @@ internal class OZGraphics
             panel = (Panel)g.getOriginal();
         }
     }
+    /// <summary>
+    /// The panel drawn on as a canvas, which the drawing contexts paint on; null when the panel
+    /// lays its children out otherwise.
+    /// </summary>
+    public System.Windows.Controls.Canvas xl3cQ
+    {
+        get { return panel as System.Windows.Controls.Canvas; }
+    }
+
     public void setStroke(z9BZ stroke)
     {
         pen = stroke;
@@ -293,6 +302,10 @@ internal class OZColor
     public static readonly OZColor Gray = new OZColor(128, 128, 128);
     public static readonly OZColor Blue = new OZColor(0, 0, 255);
     public static readonly OZColor Yellow = new OZColor(255, 255, 0);
+    /// <summary>The page tiles' colours: the border, the check mark, and both of a previewed tile.</summary>
+    public static readonly OZColor TileBorder = Gray;
+    public static readonly OZColor TileCheck = Black;
+    public static readonly OZColor TilePreview = Blue;
 
     public Color color;
     public OZColor(Color c)

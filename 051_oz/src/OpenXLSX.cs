@@ -1,8 +1,33 @@
+// The workbook writer names the sheet z9qZ and the picture z7qZ; the sheet's cells, shared strings,
+// merges, shapes, anchors and part writers are the engine's export types.
+global using z9qZ = XlsxSheet;
+global using z7qZ = XlsxPicture;
+using XlsxCell = CellData;
+using SharedString = StringEntry;
+using MergeTable = z5qZ;
+using MergeArea = CellRange;
+using XlsxShape = z8qZ;
+using CellAnchor = zTqZ;
+using TextBuilder = zkBZ;
+using XlsxStream = zRnZ;
+using XlsxPartWriter = zhrZ;
+using ExtendedAnchor = zXqZ;
+using AnchorProperties = z6qZ;
+using XlsxHelper = ExportUtil;
+using StringHelper = zYuZ;
 using System;
 using System.Collections.Generic;
 
 internal class XlsxSheet
 {
+    // The workbook and drawing writers read the sheet under these names.
+    public string XzFbq() { return GetSheetName(); }
+    public int XtIbq() { return GetPictureCount(); }
+    public int XvIbq() { return GetShapeCount(); }
+    public int XfIbq() { return GetBackgroundPictureCount(); }
+    public string XeIbq() { return GetBackgroundImageName(); }
+    public HashMap<string, SharedString> XpIbq() { return GetHyperLinks(); }
+
 
     //
     // 概要:
@@ -96,7 +121,7 @@ internal class XlsxSheet
     //
     // 概要:
     //     シートセル管理テーブル
-    public TreeMap<long, XlsxCell> cells = new TreeMap<long, XlsxCell>();
+    public zavZ<long, XlsxCell> cells = new zavZ<long, XlsxCell>();
     //
     // 概要:
     //     結合管理テーブル
@@ -116,15 +141,15 @@ internal class XlsxSheet
     //
     // 概要:
     //     シェイプ管理テーブル
-    private ObjectArray<XlsxShape> shapes = new ObjectArray<XlsxShape>();
+    private zQuZ<XlsxShape> shapes = new zQuZ<XlsxShape>();
     //
     // 概要:
     //     画像管理テーブル
-    private ObjectArray<XlsxPicture> pictures = new ObjectArray<XlsxPicture>();
+    private zQuZ<XlsxPicture> pictures = new zQuZ<XlsxPicture>();
     //
     // 概要:
     //     背景画像管理テーブル
-    private ObjectArray<XlsxPicture> backgroundPictures = new ObjectArray<XlsxPicture>();
+    private zQuZ<XlsxPicture> backgroundPictures = new zQuZ<XlsxPicture>();
     //
     // 概要:
     //     コンストラクタ
@@ -687,7 +712,7 @@ internal class XlsxSheet
                 {
                     if (cell_tmp.GetCellType() == CELLTYPE.STRING)
                     {
-                        GetCell(col1, row1).SetStringValue(cell_tmp.GetSharedString());
+                        GetCell(col1, row1).SetStringValue(cell_tmp.GetStringValue());
                     }
 
                     if (cell_tmp.GetCellType() == CELLTYPE.NUMBER)
@@ -741,7 +766,7 @@ internal class XlsxSheet
         var _name = new TextBuilder();
         _name.write(keyToName(col));
         _name.writeInt(row);
-        string _key = _name.GetText();
+        string _key = _name.XJnq();
 
         SharedString _data = null;
         if (hyperlinks.containsKey(_key))
@@ -1036,7 +1061,7 @@ internal class SharedStringsWriter : XlsxPartWriter
     public void WriteDocument(HashMap<string, SharedString> table)
     {
         //XMLヘッダーを付加
-        WriteXmlHeader();
+        XUJbq();
 
         //sharedStrings
         WRITE_SST(table);
@@ -1059,7 +1084,7 @@ internal class SharedStringsWriter : XlsxPartWriter
             SharedString _data = _pair.Value; //in
             // "count" is the total number of uses, while uniqueCount is the number of table
             // entries. Example: two entries used 3 and 1 times give count=4 and uniqueCount=2.
-            _use_count += _data.useCount;
+            _use_count += _data.xvwcQ;
         }
 
         _content.write("<sst xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" count=\"");
@@ -1068,7 +1093,7 @@ internal class SharedStringsWriter : XlsxPartWriter
         _content.writeInt(table.size());
         _content.write("\">");
 
-        WriteToStream(_content.GetText());
+        WriteToStream(_content.XJnq());
 
         //以下高速モード:挟み込みタグ方式、stringの先頭、末尾にタグあり
         //string_si_startタグ
@@ -1114,7 +1139,7 @@ internal class SheetWriter : XlsxPartWriter
     public void WriteDocument(XlsxSheet sheet)
     {
         //XMLヘッダー付加
-        WriteXmlHeader();
+        XUJbq();
 
         // Child elements are written in a fixed order, following the element sequence of the
         // worksheet schema. Reordering these calls can make the file unreadable.
@@ -1143,20 +1168,20 @@ internal class SheetWriter : XlsxPartWriter
             _content.writeInt(_rIndex);
             _content.write("\"/>");
 
-            WriteToStream(_content.GetText());
+            WriteToStream(_content.XJnq());
         }
 
         //back
         _rIndex = sheet.GetBackgroundRID();
         if (_rIndex != -1)
         {
-            _content.Reset();
+            _content.XKgq();
 
             _content.write("<picture r:id=\"rId");
             _content.writeInt(_rIndex);
             _content.write("\"/>");
 
-            WriteToStream(_content.GetText());
+            WriteToStream(_content.XJnq());
         }
 
         WriteToStream("</worksheet>");
@@ -1198,9 +1223,9 @@ internal class SheetWriter : XlsxPartWriter
             _content.writeDouble(_width);
             _content.write("\" customWidth=\"1\"/>");
 
-            WriteToStream(_content.GetText());
+            WriteToStream(_content.XJnq());
 
-            _content.Reset();
+            _content.XKgq();
         }
 
         WriteToStream("</cols>");
@@ -1246,7 +1271,7 @@ internal class SheetWriter : XlsxPartWriter
                 }
 
                 //row
-                _content.Reset();
+                _content.XKgq();
                 _content.write("<row r=\"");
                 _content.writeInt(_row);
                 _content.write("\"");
@@ -1265,7 +1290,7 @@ internal class SheetWriter : XlsxPartWriter
                     _content.write(">");
                 }
 
-                WriteToStream(_content.GetText());
+                WriteToStream(_content.XJnq());
 
                 _nowRow = _row;
             }
@@ -1307,7 +1332,7 @@ internal class SheetWriter : XlsxPartWriter
             _content.write("\" ");
         }
 
-        CELLTYPE _type = cell.GetCellType();
+        int _type = cell.GetCellType();
         switch (_type)
         {
         case CELLTYPE.STRING:
@@ -1337,7 +1362,7 @@ internal class SheetWriter : XlsxPartWriter
             // For a string cell, the value is the shared string's ID, so SharedStringsWriter must
             // already have numbered it.
             _content.write("<v>");
-            _content.writeInt(cell.GetSharedString().GetID());
+            _content.writeInt(cell.GetStringValue().X9xq());
             _content.write("</v>");
             break;
         case CELLTYPE.NUMBER:
@@ -1362,7 +1387,7 @@ internal class SheetWriter : XlsxPartWriter
 
         _content.write("</c>");
 
-        WriteToStream(_content.GetText());
+        WriteToStream(_content.XJnq());
     }
     //
     // 概要:
@@ -1375,30 +1400,30 @@ internal class SheetWriter : XlsxPartWriter
         var _content = new TextBuilder();
 
         MergeTable _tab = sheet.GetMerges();
-        int _size = _tab.GetMergeCount();
+        int _size = _tab.XDrq();
 
         if (_size == 0)
         {
             return;
         }
 
-        _content.Reset();
+        _content.XKgq();
         _content.write("<mergeCells count=\"");
         _content.writeInt(_size);
         _content.write("\">");
 
-        WriteToStream(_content.GetText());
+        WriteToStream(_content.XJnq());
 
         string _tmp1 = "<mergeCell ref=\"";
         string _tmp2 = "\"/>";
 
-        var _entry = _tab.areas.getMin();
+        var _entry = _tab.xzvcQ.getMin();
         while (_entry != null)
         {
             MergeArea _data = _entry.getValue(); //in
             
-            _entry = _tab.areas.nextEntry(_entry);
-            _content.Reset();
+            _entry = _tab.xzvcQ.nextEntry(_entry);
+            _content.XKgq();
             _content.write(_tmp1);
             _content.write(keyToName(_data.GetCol1()));
             _content.writeInt(_data.GetRow1());
@@ -1407,7 +1432,7 @@ internal class SheetWriter : XlsxPartWriter
             _content.writeInt(_data.GetRow2());
             _content.write(_tmp2);
 
-            WriteToStream(_content.GetText());
+            WriteToStream(_content.XJnq());
         }
 
         WriteToStream("</mergeCells>");
@@ -1442,13 +1467,13 @@ internal class SheetWriter : XlsxPartWriter
             _content.write("<hyperlink ref=\"");
             _content.write(_key);
             _content.write("\" r:id=\"rId");
-            _content.writeInt(_data.GetID());
+            _content.writeInt(_data.X9xq());
             _content.write("\"/>");
         }
 
         _content.write("</hyperlinks>");
 
-        WriteToStream(_content.GetText());
+        WriteToStream(_content.XJnq());
     }
     //
     // 概要:
@@ -1469,7 +1494,7 @@ internal class SheetWriter : XlsxPartWriter
 
         _content.write("/>");
 
-        WriteToStream(_content.GetText());
+        WriteToStream(_content.XJnq());
     }
     //
     // 概要:
@@ -1499,7 +1524,7 @@ internal class SheetWriter : XlsxPartWriter
         _content.writeDouble(_tab.GetFooterMargin(0));
         _content.write("\"/>");
 
-        WriteToStream(_content.GetText());
+        WriteToStream(_content.XJnq());
     }
     //
     // 概要:
@@ -1518,7 +1543,7 @@ internal class SheetWriter : XlsxPartWriter
         _content.write(sheet.GetFooter());
         _content.write("</oddFooter></headerFooter>");
 
-        WriteToStream(_content.GetText());
+        WriteToStream(_content.XJnq());
     }
     //
     // 概要:
@@ -1540,7 +1565,7 @@ internal class SheetWriter : XlsxPartWriter
         _content.writeInt(sheet.GetFitHeight());
         _content.write("\"/>");
 
-        WriteToStream(_content.GetText());
+        WriteToStream(_content.XJnq());
     }
     //
     // 概要:
@@ -1720,12 +1745,23 @@ internal class SheetWriter : XlsxPartWriter
 
             _content.write("</rowBreaks>");
 
-            WriteToStream(_content.GetText());
+            WriteToStream(_content.XJnq());
         }
     }
 }
 internal class XlsxPicture
 {
+    // The workbook and drawing writers read the picture under these names.
+    public int X9xq() { return GetID(); }
+    public int XlHbq() { return GetRID(); }
+    public string XjHbq() { return GetPicName(); }
+    public string XkHbq() { return GetPicPath(); }
+    public CellAnchor XgHbq() { return GetAnchor(); }
+    public ExtendedAnchor XhHbq() { return GetExtendedAnchor(); }
+    public AnchorProperties XPGbq() { return GetAnchorProperties(); }
+    public bool XnHbq() { return GetUseTransparentColor(); }
+    public string XmHbq() { return GetTransparentColor(); }
+
     //永続ID
     private int id;
 

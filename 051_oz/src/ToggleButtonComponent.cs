@@ -1,11 +1,12 @@
+// The engine's files name the toggle button input field ToggleButtonComponent zDmZ.
+global using zDmZ = ToggleButtonComponent;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using common.io;
 using valnolin.client.shape.cmd;
-using valnolin.client.util;
-using valnolin.cframework.cp.gs;
-using valnolin.cframework.cp.io;
+using oz.client.util;
+using oz.cframework.cp.io;
 /// <summary>
 /// A button that cycles through a list of items. The selection is -1 when nothing is selected, and
 /// CSS state 1 marks that empty state.
@@ -331,6 +332,11 @@ internal class ToggleButtonComponent : zUmZ
 	{
 		base.setCaption_internal(GetCaptionByIndex(getSelection()));
 	}
+
+	// The names the attribute scripts and exporters use for the same members.
+	public string Xm7q() => getItems();
+	public int Xo7q() => getSelection();
+	public void Xu7q() => updateCaptionFromSelection();
 
 	public string GetCaptionByIndex(int selectedIdx)
 	{

@@ -1,10 +1,9 @@
+global using zfCZ = ToggleButtonWrapper;
 using System;
 using System.Printing;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows;
-using oz.util.ui.IB.Render.Win;
-using oz.util.ui.ImageButtons;
 using oz.util.ui;
 using System.Windows.Input;
 using System.Windows.Media;
@@ -16,6 +15,8 @@ using System.Windows.Media;
 class ToggleButtonWrapper : ButtonBaseWrapper
 {
     ToggleButton _toggleButton;
+    // The image button shown in place of the toggle button, when one is set.
+    private FrameworkElement _ImageButton;
     private Style _originFocusVisualStyle;
 
     public ToggleButtonWrapper(System.Windows.UIElement o)

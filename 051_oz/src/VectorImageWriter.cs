@@ -1,3 +1,5 @@
+// The view factory names the vector writer zxCZ.
+global using zxCZ = VectorImageWriter;
 using System;
 using System.Collections.Generic;
 using System.Windows;

@@ -1,8 +1,8 @@
+// The engine's files name the voice recorder input field VoiceRecorderShape zFmZ.
+global using zFmZ = VoiceRecorderShape;
 using System;
 using common.io;
-using oz.client.view;
 using oz.client.util;
-using common.xml;
 
 /// <summary>
 /// Voice-recorder input field. The caption shows "before record" text while the value is empty and
@@ -380,6 +380,9 @@ internal class VoiceRecorderShape : zUmZ
     {
         return xmKbQ.GetInt(xsJbQ);
     }
+
+    // The name the option dialogs use for the same member.
+    public int Xc6q() => getFlatStyle();
 
     public void setFlatStyle(int c)
     {

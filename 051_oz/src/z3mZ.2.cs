@@ -753,6 +753,10 @@ internal partial class z3mZ : zbmZ
         return nextPage(0.0);
     }
 
+    // The names the other pieces of this class use for the next and the first horizontal page.
+    private bool XYibq() { return nextPage(); }
+    private bool Xjibq() { return firstPage(); }
+
     /// <summary>
     /// Moves to the next horizontal page of the current set. Pages already created are revisited by
     /// index. Past the last one, a new page is appended and given the page footer and basic layout.

@@ -239,7 +239,7 @@ internal partial class z3mZ : zbmZ
                     // xWTbQ is cleared so that the nested region call can report through it. That
                     // result decides below whether the cursor snaps to the band bottom.
                     xWTbQ = false;
-                    if (!setRegionPage((z3mZ) compMem, ozds, gds, myHBand, parents, band, (zlmZ) null,
+                    if (!setRegionPage((z2mZ) compMem, ozds, gds, myHBand, parents, band, (zlmZ) null,
                         ref pIsHorzPageMasterFixed))
                     {
                         if (oldTopSet == xvUbQ.getTop())
@@ -1028,7 +1028,7 @@ internal partial class z3mZ : zbmZ
     /// Overload for callers that do not need the horizontal master-fixed result; that result is
     /// discarded.
     /// </summary>
-    private bool setRegionPage(z3mZ region, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, zZlZ band)
+    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, zZlZ band)
     {
         bool is_horz_page_master_fixed = false;
         return setRegionPage(region, ozds, gds, myHBand, parents, band, (zlmZ) null, ref is_horz_page_master_fixed);

@@ -5,7 +5,7 @@ using Xceed.Wpf;
 internal partial class z3mZ : zbmZ 
 { 
     //region
-    private bool setRegionPage(z3mZ region, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents,
+    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents,
         zZlZ band, zlmZ expander,ref bool pIsHorzPageMasterFixed) 
     {   
         double a, b;

@@ -1,5 +1,6 @@
 /// <summary>
-/// A rectangle: left (xT3Q), top (xU3Q), width (xQrQ) and height (xRrQ).
+/// A rectangle: left (xT3Q), top (xU3Q), width (xQrQ) and height (xRrQ), also read as x, y,
+/// width and height.
 /// </summary>
 internal class z4BZ
 {
@@ -15,4 +16,12 @@ internal class z4BZ
         xQrQ = width;
         xRrQ = height;
     }
+
+    public double x { get { return xT3Q; } set { xT3Q = value; } }
+
+    public double y { get { return xU3Q; } set { xU3Q = value; } }
+
+    public double width { get { return xQrQ; } set { xQrQ = value; } }
+
+    public double height { get { return xRrQ; } set { xRrQ = value; } }
 }

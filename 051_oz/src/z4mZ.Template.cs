@@ -65,6 +65,19 @@ internal partial class z4mZ
         return Xwkbq();
     }
 
+    public oz.viewer.doc.OZCViewerReportDoc GetDoc()
+    {
+        return Xwkbq();
+    }
+
+    /// <summary>
+    /// The options of the template's document.
+    /// </summary>
+    public oz.viewer.opt.OZCViewerOptAll GetOptAll()
+    {
+        return Xwkbq() == null ? null : Xwkbq().GetOptAll();
+    }
+
     public oz.viewer.report.OZCViewerReportInformation GetReportInformation()
     {
         return Xukbq();
@@ -76,11 +89,41 @@ internal partial class z4mZ
     }
 
     /// <summary>
+    /// The template's data sources (ODIs), in the order of its data modules.
+    /// </summary>
+    public zQuZ<zfmZ> getComponentAll()
+    {
+        return XVkbq();
+    }
+
+    /// <summary>
     /// The template's reports (its components).
     /// </summary>
-    public zQuZ<z9lZ> getComponentAll()
+    public zQuZ<z9lZ> getFormList()
     {
         return X5Zq();
+    }
+
+    public string GetUniqueID()
+    {
+        return XCYq();
+    }
+
+    /// <summary>
+    /// The viewer options the report's scripts set (lower-case keys), read as viewer parameters.
+    /// </summary>
+    public z1uZ<string, string> GetRFParamConfigDefineMap()
+    {
+        return XWkbq();
+    }
+
+    /// <summary>
+    /// The data modules bound to the template's data sources.
+    /// </summary>
+    public zQuZ<zBgZ> m_pODI_SetArray
+    {
+        get { return xJVbQ; }
+        set { xJVbQ = value; }
     }
 
     public zQuZ<z9lZ> GetReports()
@@ -118,6 +161,27 @@ internal partial class z4mZ
         return Xwlbq();
     }
 
+    public bool IsMain()
+    {
+        return Xwlbq();
+    }
+
+    /// <summary>
+    /// The template's input components in form order.
+    /// </summary>
+    public zQuZ<z9lZ> GetTemplate()
+    {
+        return XFkbq();
+    }
+
+    /// <summary>
+    /// The document the template shows (its index is the report's place in a concatenation).
+    /// </summary>
+    public oz.viewer.doc.OZCViewerReportDoc GetPage()
+    {
+        return Xwkbq();
+    }
+
     public long GetTodayTime()
     {
         return Xjlbq();
@@ -139,6 +203,11 @@ internal partial class z4mZ
     }
 
     public int GetReportType()
+    {
+        return X8kbq();
+    }
+
+    public int GetTemplateType()
     {
         return X8kbq();
     }

@@ -3122,9 +3122,9 @@ partial class z4mZ : zbmZ, zRhZ {
 	    	case 52: {
 				// A radio component matching by its own name gives its own value. Otherwise the
 				// value comes from its group object, or from the checked member of its group.
-				String inputCalValue = ((zvmZ)inputComp).X57q();
+				String inputCalValue = ((zSmZ)inputComp).X57q();
 				if (zyuZ.IsEmpty(inputCalValue)) {
-					inputCalValue = ((zvmZ)inputComp).getName();
+					inputCalValue = ((zSmZ)inputComp).getName();
 				}
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(strName)) {
 					return inputComp.getParamNumValue();
@@ -3180,9 +3180,9 @@ partial class z4mZ : zbmZ, zRhZ {
     	String val;
     	switch (inputComp.getType()) {
 	    	case 52: {
-				String inputCalValue = ((zvmZ)inputComp).X57q();
+				String inputCalValue = ((zSmZ)inputComp).X57q();
 				if (zyuZ.IsEmpty(inputCalValue)) {
-					inputCalValue = ((zvmZ)inputComp).getName();
+					inputCalValue = ((zSmZ)inputComp).getName();
 				}
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(strName)) {
 					return inputComp.getParamValue();
@@ -3447,9 +3447,9 @@ partial class z4mZ : zbmZ, zRhZ {
     		// With bIgnoreRadioGroup set, a radio component is returned only when it matched by
     		// its own name, not by its group name.
     		if(bIgnoreRadioGroup && tmpIC != null && tmpIC.getType() == 52) {
-    			String inputCalValue = ((zvmZ)tmpIC).X57q();
+    			String inputCalValue = ((zSmZ)tmpIC).X57q();
 				if (zyuZ.IsEmpty(inputCalValue)) {
-					inputCalValue = ((zvmZ)tmpIC).getName();
+					inputCalValue = ((zSmZ)tmpIC).getName();
 				}
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(name)) {
 					return tmpIC;
@@ -3493,7 +3493,7 @@ partial class z4mZ : zbmZ, zRhZ {
 			        case 82:
 			        case 87:
 			        case 88:
-						zvmZ inputComp = (zvmZ)comp;
+						zSmZ inputComp = (zSmZ)comp;
 						String inputCalValue = inputComp.X57q();
 						if (zyuZ.IsEmpty(inputCalValue)) {
 							inputCalValue = inputComp.getName();
@@ -3503,7 +3503,7 @@ partial class z4mZ : zbmZ, zRhZ {
 						}
 						break;
 			        case 52:
-			            zvmZ inputComp2 = (zvmZ)comp;
+			            zSmZ inputComp2 = (zSmZ)comp;
 						String inputCalValue2 = inputComp2.X57q();
 						if (zyuZ.IsEmpty(inputCalValue2)) {
 							inputCalValue2 = inputComp2.getName();
@@ -3529,7 +3529,7 @@ partial class z4mZ : zbmZ, zRhZ {
 			            }
 			            break;
 			        case 44:
-			            zvmZ inputComp3 = (zvmZ)comp;
+			            zSmZ inputComp3 = (zSmZ)comp;
 						String inputCalValue3 = inputComp3.X57q();
 						if (!zyuZ.IsEmpty(inputCalValue3) && !m_inputCompMap.containsKey(inputCalValue3)) {
 							m_inputCompMap.put(inputCalValue3, inputComp3);
@@ -3542,9 +3542,9 @@ partial class z4mZ : zbmZ, zRhZ {
 		if (m_inputCompMap.containsKey(name)) {
 			zSmZ aComp = (zSmZ)m_inputCompMap.get(name);
     		if(bIgnoreRadioGroup && aComp != null && aComp.getType() == 52) {
-    			String inputCalValue = ((zvmZ)aComp).X57q();
+    			String inputCalValue = ((zSmZ)aComp).X57q();
 				if (zyuZ.IsEmpty(inputCalValue)) {
-					inputCalValue = ((zvmZ)aComp).getName();
+					inputCalValue = ((zSmZ)aComp).getName();
 				}
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(name)) {
 					return aComp;
@@ -3587,7 +3587,7 @@ partial class z4mZ : zbmZ, zRhZ {
 		        case 82:
 		        case 87:
 		        case 88:
-					zvmZ inputComp = (zvmZ)comp;
+					zSmZ inputComp = (zSmZ)comp;
 					String inputCalValue = inputComp.X57q();
 					if (zyuZ.IsEmpty(inputCalValue)) {
 						inputCalValue = inputComp.getName();
@@ -3597,7 +3597,7 @@ partial class z4mZ : zbmZ, zRhZ {
 					}
 					break;
 		        case 52:
-		            zvmZ inputComp2 = (zvmZ)comp;
+		            zSmZ inputComp2 = (zSmZ)comp;
 					String inputCalValue2 = inputComp2.X57q();
 					if (zyuZ.IsEmpty(inputCalValue2)) {
 						inputCalValue2 = inputComp2.getName();
@@ -3620,7 +3620,7 @@ partial class z4mZ : zbmZ, zRhZ {
 		            }
 		            break;
 		        case 44:
-		            zvmZ inputComp3 = (zvmZ)comp;
+		            zSmZ inputComp3 = (zSmZ)comp;
 					String inputCalValue3 = inputComp3.X57q();
 					if (!zyuZ.IsEmpty(inputCalValue3) && inputCalValue3.Equals(name)) {
 						return inputComp3;

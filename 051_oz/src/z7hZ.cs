@@ -1,4 +1,5 @@
 using System;
+using java.sql;
 
 /// <summary>
 /// One-row system data source: dates, times, page numbers and user details, all as text.
@@ -13,7 +14,7 @@ internal class z7hZ : z4hZ
 	private zQuZ<z1hZ> cols;
 	public z7hZ(z4mZ pReportTemplate) : base(pReportTemplate, "", "OZSystem")
 	{
-		template = pReportTemplate;
+		ReportTemplate = pReportTemplate;
 		cols = new zQuZ<z1hZ>();
 		rowDataList = new zQuZ<object>();
 		// The field count stays at 13, so Location_Address at index 13 is never matched by name or
@@ -51,15 +52,15 @@ internal class z7hZ : z4hZ
 		string userName = "";
 		string userID = "";
 		string locationAddress = "";
-		if (template != null)
+		if (ReportTemplate != null)
 		{
-			this.start = template.getCreateTime();
-			this.end = template.getCreateEndTime();
-			creatorName = template.getCreateName();
-			creatorID = template.getCreateID();
-			userName = template.getModifyName();
-			userID = template.getModifyID();
-			locationAddress = template.getLocationAddress();
+			this.start = ReportTemplate.Xjlbq();
+			this.end = ReportTemplate.Xelbq();
+			creatorName = ReportTemplate.Xdlbq();
+			creatorID = ReportTemplate.Xclbq();
+			userName = ReportTemplate.Xllbq();
+			userID = ReportTemplate.Xklbq();
+			locationAddress = ReportTemplate.XNkbq();
 		}
 		else
 		{
@@ -206,7 +207,7 @@ internal class z7hZ : z4hZ
 	}
 	public override string ToString()
 	{
-		string temp = "DATASET NAME is " + datasetName;
+		string temp = "DATASET NAME is " + dataSetName;
 		return temp;
 	}
 	/// <summary>
@@ -294,7 +295,7 @@ internal class z7hZ : z4hZ
 		int f = getFieldIndex(fName);
 		if (f < 0)
 		{
-			throw new zZhZ("OZCSysSource: isFieldNull: illigal field index number: " + f, datasetName, "");
+			throw new zZhZ("OZCSysSource: isFieldNull: illigal field index number: " + f, dataSetName, "");
 		}
 		return false;
 	}

@@ -237,6 +237,10 @@ internal class z8iZ
 	{
 		return getImage();
 	}
+	public ztBZ XyDq()
+	{
+		return getImage0();
+	}
 	public int XCDq()
 	{
 		return getImageWidth();

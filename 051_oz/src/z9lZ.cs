@@ -9,7 +9,7 @@ using oz.application.script.scriptobj;
 /// declared at the end of this class; an event key holds the name of the script function the
 /// template compiled for that event.
 /// </summary>
-internal class z9lZ
+internal partial class z9lZ
 {
     /// <summary>Export option bits, as the script's ExportOption names them.</summary>
     public const int EXPORT_PDF = 2;
@@ -94,7 +94,7 @@ internal class z9lZ
     public double xQrQ;
     public double xRrQ;
     /// <summary>Link option, null when the component links nowhere.</summary>
-    protected zgnZ xombQ;
+    protected internal zgnZ xombQ;
     /// <summary>Script command object handed out by GetIDispatchImpl, and the script context
     /// it was made for.</summary>
     protected object xpmbQ;
@@ -806,7 +806,7 @@ internal class z9lZ
     //=========================================================================
     // Flags
     //=========================================================================
-    public bool isMovable()
+    public virtual bool isMovable()
     {
         return m_movable;
     }
@@ -816,7 +816,7 @@ internal class z9lZ
         m_movable = b;
     }
 
-    public bool isChangeable()
+    public virtual bool isChangeable()
     {
         return m_changeable;
     }
@@ -826,7 +826,7 @@ internal class z9lZ
         m_changeable = b;
     }
 
-    public bool isEditable()
+    public virtual bool isEditable()
     {
         return m_editable;
     }
@@ -834,6 +834,29 @@ internal class z9lZ
     public void setEditable(bool b)
     {
         m_editable = b;
+    }
+
+    /// <summary>
+    /// The input history revision a memo was last edited in; a protected document refuses edits
+    /// to memos of a recorded revision.
+    /// </summary>
+    private int m_lastEditRevision;
+
+    public int getLastEditRevision()
+    {
+        return m_lastEditRevision;
+    }
+
+    public void setLastEditRevision(int revision)
+    {
+        m_lastEditRevision = revision;
+    }
+
+    /// <summary>
+    /// Memos move their last edit revision on to the revision being recorded.
+    /// </summary>
+    public virtual void UpdateLastRevision()
+    {
     }
 
     /// <summary>
@@ -1373,18 +1396,19 @@ internal class z9lZ
 
     /// <summary>
     /// Runs script code on the component: the code is compiled once as a function of the
-    /// component's script object, data set and row index, then called.
+    /// component's script object, data set and row index, then called. False when the code does
+    /// not compile.
     /// </summary>
-    public void runscript_(string script, zXhZ dataSource, int row)
+    public bool runscript_(string script, zXhZ dataSource, int row)
     {
         if (xmjbQ == null || script == null || script.Length == 0)
         {
-            return;
+            return true;
         }
         zNxZ ctx = xmjbQ.Xpkbq();
         if (ctx == null)
         {
-            return;
+            return true;
         }
         string funcName = z4mZ.__ToSafeJSFunctionName("OZScript." + XCYq() + "." + XsYq() + ".Run");
         if (!(ctx.FindFunction(funcName) is zhfZ))
@@ -1393,9 +1417,13 @@ internal class z9lZ
                 + "try{with (This){\n" + script + "\n}}catch(oze){Global._ERROR(\"<<Script Error reporting.>>" + funcName
                 + " \"+oze.message);}};}}\n";
             int iGlobalID = ctx.AddJScriptLine(funcName, code);
-            ctx.RunScript(code, iGlobalID, null, null);
+            if (!ctx.RunScript(code, iGlobalID, null, null))
+            {
+                return false;
+            }
         }
         invokeFunction(funcName, new object[] { GetIDispatchImpl(true), dataSource, row });
+        return true;
     }
 
     private object invokeFunction(string funcName, object[] args)
@@ -1741,6 +1769,8 @@ internal class z9lZ
     public const int xnIbQ = 2229785;
     public const int xoIbQ = 2229786;
     public const int xpIbQ = 2229787;
+    public const int xqIbQ = 2229788;
+    public const int xrIbQ = 2229789;
     public const int xsIbQ = 2229790;
     public const int xtIbQ = 2229791;
     public const int xuIbQ = 2229792;

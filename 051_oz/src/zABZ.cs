@@ -14,6 +14,14 @@ internal class zABZ
 {
     private readonly BitmapImage m_source;
 
+    /// <summary>The icon's description (its tooltip text), when one is given.</summary>
+    private readonly string m_description;
+
+    public zABZ(string location, string description) : this(location)
+    {
+        m_description = description;
+    }
+
     public zABZ(string location)
     {
         if (string.IsNullOrEmpty(location))

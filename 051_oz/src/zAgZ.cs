@@ -2,7 +2,7 @@
 /// A calculated field (type 2): its value is its expression, which the data set compiles into a
 /// script environment (zciZ) kept with the field and runs for each row.
 /// </summary>
-internal class zAgZ : HCField
+internal class zAgZ : zjgZ
 {
     private string expression = "";
     private zciZ env;

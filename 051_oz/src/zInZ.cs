@@ -1,5 +1,6 @@
 /// <summary>
-/// A size in whole pixels: xGibQ is the width, xHibQ the height (also read as width and height).
+/// A size in whole pixels: xGibQ is the width, xHibQ the height (also read as width and height,
+/// or cx and cy).
 /// </summary>
 internal class zInZ
 {
@@ -19,4 +20,8 @@ internal class zInZ
     public int width { get { return xGibQ; } set { xGibQ = value; } }
 
     public int height { get { return xHibQ; } set { xHibQ = value; } }
+
+    public int cx { get { return xGibQ; } set { xGibQ = value; } }
+
+    public int cy { get { return xHibQ; } set { xHibQ = value; } }
 }

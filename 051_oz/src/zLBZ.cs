@@ -260,4 +260,13 @@ internal class zLBZ
     {
         setSize(size.xQrQ, size.xRrQ);
     }
+
+    public virtual void setToolTipText(string text)
+    {
+        FrameworkElement e = getOriginal();
+        if (e != null)
+        {
+            e.ToolTip = string.IsNullOrEmpty(text) ? null : text;
+        }
+    }
 }

@@ -998,6 +998,254 @@ internal partial class zOrZ
         return true;
     }
     /// <summary>
+    /// Appends pTmp to the right of pTable when their rows can be aligned, and returns true on
+    /// success; the mirror of __mergeTable_V, with rows and columns, tops and lefts exchanged.
+    /// pTmp itself is left in place; the caller removes it from the map and the export list.
+    /// </summary>
+    private static bool __mergeTable_H(zkmZ pTable, zkmZ pTmp, bool bIgnoreCellSize)
+    {
+        // Fast path: both tables have the same vertical bounds and the same row-index-to-edge
+        // map, compared entry by entry in enumeration order. Columns are then simply appended.
+        if (pTable.x5MbQ.Count == pTmp.x5MbQ.Count && pTable.xWMbQ == pTmp.xWMbQ && pTable.xXMbQ == pTmp.xXMbQ)
+        {
+            IEnumerator<KeyValuePair<int, int>> itTable = pTable.x5MbQ.GetEnumerator();
+            IEnumerator<KeyValuePair<int, int>> itTmp = pTmp.x5MbQ.GetEnumerator();
+            bool bSame = true;
+            while (itTable.MoveNext() && itTmp.MoveNext())
+            {
+                KeyValuePair<int, int> pairTable = itTable.Current;
+                KeyValuePair<int, int> pairTmp = itTmp.Current;
+                if (pairTable.Key != pairTmp.Key || pairTable.Value != pairTmp.Value)
+                {
+                    bSame = false;
+                    break;
+                }
+            }
+            if (bSame)
+            {
+                zQuZ<z9lZ> listTmpComps = pTmp.X5Zq();
+                int count = listTmpComps.size();
+                for (int i = 0; i < count; i++)
+                {
+                    z9lZ comp = listTmpComps.get(i);
+                    pTable.addComponent(comp);
+                    z2lZ cell = pTmp.x7MbQ.get((zSmZ)comp);
+                    cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
+                    cell.xNubQ = pTable.xSMQ;
+                    // Columns of the right table are shifted by the left table's column count,
+                    // x2MbQ. For example, with 3 left columns, right column 0 becomes column 3.
+                    cell.xJubQ += pTable.x2MbQ;
+                    pTable.xTMbQ = zyuZ.__max(pTable.xTMbQ, cell.xJubQ + cell.xLubQ);
+                    pTable.x7MbQ.put((zSmZ)comp, cell);
+                    pTable.x6MbQ.put(cell.xJubQ, (int)zyuZ.unit_round(comp.getLeft()));
+                    pTable.x6MbQ.put(cell.xJubQ + cell.xLubQ, (int)zyuZ.unit_round(comp.getLeft() + comp.getWidth()));
+                }
+                pTable.x1MbQ = pTmp.x1MbQ;
+                pTable.x2MbQ += pTmp.x2MbQ;
+                return true;
+            }
+        }
+        // When the bounds differ, merging continues only with bIgnoreCellSize, by building a
+        // shared set of row edges.
+        if (pTable.xWMbQ != pTmp.xWMbQ || pTable.xXMbQ != pTmp.xXMbQ)
+        {
+            if (!bIgnoreCellSize)
+            {
+                return false;
+            }
+        }
+        z6uZ<int> mapRows = new z6uZ<int>();
+        int nTopTable = 0;
+        int nTopTmp = 0;
+        int nBottomTable = 0;
+        int nBottomTmp = 0;
+        zQuZ<z9lZ> listComps = pTable.X5Zq();
+        int nCount = listComps.size();
+        for (int j = 0; j < nCount; j++)
+        {
+            z9lZ comp = listComps.get(j);
+            int nTop = (int)zyuZ.unit_round(comp.getTop());
+            int nBottom = (int)zyuZ.unit_round(comp.getTop() + comp.getHeight());
+            mapRows.put(nTop, 0);
+            mapRows.put(nBottom, 0);
+            nTopTable = zyuZ.__min(nTopTable, nTop);
+            nBottomTable = zyuZ.__max(nBottomTable, nBottom);
+        }
+        listComps = pTmp.X5Zq();
+        nCount = listComps.size();
+        for (int k = 0; k < nCount; k++)
+        {
+            z9lZ comp = listComps.get(k);
+            int nTop = (int)zyuZ.unit_round(comp.getTop());
+            int nBottom = (int)zyuZ.unit_round(comp.getTop() + comp.getHeight());
+            mapRows.put(nTop, 0);
+            mapRows.put(nBottom, 0);
+            nTopTmp = zyuZ.__min(nTopTmp, nTop);
+            nBottomTmp = zyuZ.__max(nBottomTmp, nBottom);
+        }
+        if (nTopTable != nTopTmp || nBottomTable != nBottomTmp)
+        {
+            if (!bIgnoreCellSize)
+            {
+                return false;
+            }
+        }
+        zavZ<int, int>.Entry entry = mapRows.getMin();
+        int nIndex = 0;
+        while (entry != null)
+        {
+            int nKey = entry.getKey();
+            entry = mapRows.nextEntry(entry);
+            mapRows.put(nKey, nIndex);
+            nIndex++;
+        }
+        // Edges one unit apart count as one row line, as for the columns in __mergeTable_V.
+        entry = mapRows.getMax();
+        int nPrevKey = -1;
+        while (entry != null)
+        {
+            int nKey = entry.getKey();
+            int nValue = entry.getValue();
+            entry = mapRows.prevEntry(entry);
+            if (nPrevKey == nKey + 1)
+            {
+                int nRemoved = nKey;
+                mapRows.Remove(nRemoved);
+                zavZ<int, int>.Entry next = mapRows.FindFirstKeyAfter(nRemoved);
+                while (next != null)
+                {
+                    nKey = next.getKey();
+                    nValue = next.getValue();
+                    next = mapRows.nextEntry(next);
+                    mapRows.put(nKey, nValue - 1);
+                }
+            }
+            else
+            {
+                nPrevKey = nKey;
+            }
+        }
+        // New row positions for both tables are computed in full before pTable is changed. If any
+        // component cannot be placed, false is returned with pTable still as it was.
+        z1uZ<zSmZ, z2lZ> tableCell = new z1uZ<zSmZ, z2lZ>();
+        if (!PlaceRows(pTable, mapRows, tableCell))
+        {
+            return false;
+        }
+        z1uZ<zSmZ, z2lZ> tmpCell = new z1uZ<zSmZ, z2lZ>();
+        if (!PlaceRows(pTmp, mapRows, tmpCell))
+        {
+            return false;
+        }
+        pTable.xTMbQ = 0;
+        pTable.xSMbQ = 0;
+        pTable.x2MbQ = 0;
+        pTable.xYMbQ = 0;
+        // x7MbQ is rebuilt from the recomputed cells. Column indices of the left table are kept,
+        // and only the row indices change.
+        pTable.x7MbQ.clear();
+        foreach (zSmZ key in tableCell.Keys)
+        {
+            z2lZ cell = tableCell.get(key);
+            pTable.xTMbQ = zyuZ.__max(pTable.xTMbQ, cell.xJubQ + cell.xLubQ);
+            pTable.xSMbQ = zyuZ.__max(pTable.xSMbQ, cell.xKubQ + cell.xMubQ);
+            pTable.x2MbQ = zyuZ.__max(pTable.x2MbQ, cell.xJubQ + cell.xLubQ);
+            pTable.xYMbQ = zyuZ.__max(pTable.xYMbQ, cell.xKubQ + cell.xMubQ);
+            pTable.x7MbQ.put(key, cell);
+        }
+        listComps = pTable.X5Zq();
+        nCount = listComps.size();
+        pTable.x5MbQ.Clear();
+        for (int n = 0; n < nCount; n++)
+        {
+            z9lZ comp = listComps.get(n);
+            z2lZ cell = pTable.x7MbQ.get((zSmZ)comp);
+            if (cell != null)
+            {
+                pTable.x5MbQ.put(cell.xKubQ, (int)zyuZ.unit_round(comp.getTop()));
+                pTable.x5MbQ.put(cell.xKubQ + cell.xMubQ, (int)zyuZ.unit_round(comp.getTop() + comp.getHeight()));
+            }
+        }
+        // The column offset is read after the left table's columns are recounted, so the right
+        // table starts right after them.
+        int nColOffset = pTable.x2MbQ;
+        foreach (zSmZ key in tmpCell.Keys)
+        {
+            z2lZ cell = tmpCell.get(key);
+            if (cell == null)
+            {
+                cell = new z2lZ();
+            }
+            cell.xNubQ = pTable.xSMQ;
+            cell.xJubQ += nColOffset;
+            pTable.xTMbQ = zyuZ.__max(pTable.xTMbQ, cell.xJubQ + cell.xLubQ);
+            pTable.xSMbQ = zyuZ.__max(pTable.xSMbQ, cell.xKubQ + cell.xMubQ);
+            pTable.x2MbQ = zyuZ.__max(pTable.x2MbQ, cell.xJubQ + cell.xLubQ);
+            pTable.xYMbQ = zyuZ.__max(pTable.xYMbQ, cell.xKubQ + cell.xMubQ);
+            pTable.x7MbQ.put(key, cell);
+        }
+        // Components of the right table are added only here, after their cells are in x7MbQ, and
+        // the edge maps are filled from those cells.
+        listComps = pTmp.X5Zq();
+        nCount = listComps.size();
+        for (int idx = 0; idx < nCount; idx++)
+        {
+            z9lZ comp = listComps.get(idx);
+            pTable.addComponent(comp);
+            z2lZ cell = pTable.x7MbQ.get((zSmZ)comp);
+            if (cell != null)
+            {
+                pTable.x6MbQ.put(cell.xJubQ, (int)zyuZ.unit_round(comp.getLeft()));
+                pTable.x6MbQ.put(cell.xJubQ + cell.xLubQ, (int)zyuZ.unit_round(comp.getLeft() + comp.getWidth()));
+                pTable.x5MbQ.put(cell.xKubQ, (int)zyuZ.unit_round(comp.getTop()));
+                pTable.x5MbQ.put(cell.xKubQ + cell.xMubQ, (int)zyuZ.unit_round(comp.getTop() + comp.getHeight()));
+            }
+        }
+        pTable.xZMbQ = zyuZ.__min(pTable.xZMbQ, pTmp.xZMbQ);
+        pTable.x1MbQ = zyuZ.__max(pTable.x1MbQ, pTmp.x1MbQ);
+        pTable.xWMbQ = zyuZ.__min(pTable.xWMbQ, pTmp.xWMbQ);
+        pTable.xXMbQ = zyuZ.__max(pTable.xXMbQ, pTmp.xXMbQ);
+        pTable.x3MbQ = zyuZ.__min(pTable.x3MbQ, pTmp.x3MbQ);
+        pTable.x4MbQ = zyuZ.__max(pTable.x4MbQ, pTmp.x4MbQ);
+        return true;
+    }
+
+    /// <summary>
+    /// Gives each cell of the table its row and row span on the shared row lines; false when a cell
+    /// falls on no line or would span no row.
+    /// </summary>
+    private static bool PlaceRows(zkmZ table, z6uZ<int> mapRows, z1uZ<zSmZ, z2lZ> cells)
+    {
+        zQuZ<z9lZ> listComps = table.X5Zq();
+        int nCount = listComps.size();
+        for (int i = 0; i < nCount; i++)
+        {
+            z9lZ comp = listComps.get(i);
+            zavZ<int, int>.Entry entry = mapRows.findFirstKeyAfter((int)zyuZ.unit_round(comp.getTop()));
+            if (entry == null)
+            {
+                return false;
+            }
+            int nRow = entry.getValue();
+            entry = mapRows.findFirstKeyAfter((int)zyuZ.unit_round(comp.getTop() + comp.getHeight()));
+            if (entry == null)
+            {
+                return false;
+            }
+            int nRowSpan = entry.getValue() - nRow;
+            if (nRowSpan <= 0)
+            {
+                return false;
+            }
+            z2lZ cell = table.x7MbQ.get((zSmZ)comp);
+            cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
+            cell.xKubQ = nRow;
+            cell.xMubQ = nRowSpan;
+            cells.put((zSmZ)comp, cell);
+        }
+        return true;
+    }
+    /// <summary>
     /// Joins tables side by side. Tables are bucketed by halved left edge. Each table repeatedly
     /// absorbs a table whose left equals its current right. This mirrors mergeTable_V.
     /// </summary>

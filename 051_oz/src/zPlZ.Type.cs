@@ -39,4 +39,5 @@ internal interface zPlZ : zikZ
     void paintData(zzhZ pDC);
     zPlZ copyLabel();
     zPlZ copyLabel(zbmZ p, z5lZ prop);
+    void writeMe(common.io.CJDataOutputStream os, int version);
 }

@@ -12,6 +12,10 @@ internal class zSBZ : zLBZ
 
     private readonly string m_title;
 
+    public zSBZ() : this(null)
+    {
+    }
+
     public zSBZ(string title)
     {
         m_title = title;
@@ -34,6 +38,22 @@ internal class zSBZ : zLBZ
     public void add(OZMenuItem item)
     {
         zPxZ.InvokeUI(() => m_menu.Items.Add(item.getOriginal()));
+    }
+
+    /// <summary>
+    /// Takes out every item and separator, so the items can be added to another menu.
+    /// </summary>
+    public void removeAll()
+    {
+        zPxZ.InvokeUI(() => m_menu.Items.Clear());
+    }
+
+    /// <summary>
+    /// Selecting the menu opens its item list; clearing it closes the list.
+    /// </summary>
+    public void setSelected(bool selected)
+    {
+        zPxZ.InvokeUI(() => m_menu.IsSubmenuOpen = selected);
     }
 
     /// <summary>

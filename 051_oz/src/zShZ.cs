@@ -1,3 +1,5 @@
+// The label and chart files name the same cursor hold zThZ.
+global using zThZ = zShZ;
 using System.Threading;
 
 /// <summary>

@@ -3084,7 +3084,7 @@ public override void writeMe(common.io.CJDataOutputStream os, int version){
 
     os.writeInt(XSbbq());
     os.writeInt(getFrameDrawingMode());
-    os.writeBoolean(X9dbq());
+    os.writeBoolean(isNULL());
     os.writeBoolean(XEMq());
     os.writeInt(XtMq());
     os.writeInt(zyuZ.RGBtoi(XsMq()));
@@ -3384,7 +3384,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                     }
                     ret.@add(copyToLabel(tmp.ToString(),h,ptype,ps,startWrap));
                 }else{
-                    ret.@add(null);
+                    ret.@add((z9lZ)null);
                 }
 
                 while(lineIndex<tlv.GetCount()) {
@@ -3467,7 +3467,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                     lastLabel=copyToLabel(tmp.ToString(),h,ptype,ps,startWrap);
                     ret.@add(lastLabel);
                 }else{
-                    ret.@add(null);
+                    ret.@add((z9lZ)null);
                 }
                 firstPages--;
 
@@ -3595,7 +3595,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                 for(int i=0;i<sz;i++){
                     // An empty first chunk means nothing fits on the first page.
                     if(i==0 && zYuZ.length( v.GetAt(i))==0){
-                        ret.@add(null);
+                        ret.@add((z9lZ)null);
                     }else{
                         ret.@add(copyToLabel(v.GetAt(i),h,ptype,ps,false));
                     }
@@ -3667,7 +3667,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                         ,xmjbQ.xrWbQ.@get(XsYq()));
                 }
                }else{
-                   ret.@add(null);
+                   ret.@add((z9lZ)null);
                }
 
             }
@@ -4435,6 +4435,54 @@ public static string changeImageStyleToString(int style ) {
 }
 
 
+/// <summary>
+/// Names of the alignment codes for the action log: horizontally 1 Left, 0 Center, 2 Right,
+/// 3 Distribute, 4 Justify; vertically 1 Top, 0 Center, 2 Bottom, 3 Distribute, 4 Justify.
+/// </summary>
+public string getHorzAlignString(int align) {
+    switch(align){
+        case 1: return "Left";
+        case 2: return "Right";
+        case 3: return "Distribute";
+        case 4: return "Justify";
+    }
+    return "Center";
+}
+
+public string getVertAlignString(int align) {
+    switch(align){
+        case 1: return "Top";
+        case 2: return "Bottom";
+        case 3: return "Distribute";
+        case 4: return "Justify";
+    }
+    return "Center";
+}
+
+/// <summary>
+/// Names of the barcode codes for the action log: the bars align 0 Left, 1 Center, 2 Right; the
+/// title and the data text stand 0 nowhere (None), 1 above (Top), 2 below (Bottom).
+/// </summary>
+public string getBarcodeHorzAlignString(int align) {
+    switch(align){
+        case 1: return "Center";
+        case 2: return "Right";
+    }
+    return "Left";
+}
+
+public string getTextpositionString(int position) {
+    switch(position){
+        case 1: return "Top";
+        case 2: return "Bottom";
+    }
+    return "None";
+}
+
+public string getDatapositionString(int position) {
+    return getTextpositionString(position);
+}
+
 public void setFixedNewPage(bool b) { xmKbQ=xmKbQ.PutBool(xYHbQ, b); }
 public bool XKcbq() {return xmKbQ.GetBool(xYHbQ); }
 
@@ -5120,7 +5168,7 @@ public override void paint(zzhZ pDC) {
         /// clip is used only when some corner has both width and height above 0 and clipStartFrame
         /// succeeds; otherwise a rectangle clip is used.
         /// </summary>
-        protected override object StartClipping(zzhZ pDC, double x, double y) {
+        public override object StartClipping(zzhZ pDC, double x, double y) {
             if(isClip()) {
                 //clip with radial
                 z2iZ topleft=XpMq() ;
@@ -5157,7 +5205,7 @@ public override void paint(zzhZ pDC) {
                             x+xQrQ,y+xRrQ))};
         }
 
-        protected override void EndClipping(object o, zzhZ pDC) {
+        public override void EndClipping(object o, zzhZ pDC) {
             if((bool)((object[])o)[0]) {
                 pDC.clipEndFrame(((object[])o)[1]);
             } else {

@@ -3,6 +3,8 @@ global using ReportPage = zVmZ;
 global using PageComponent = zVmZ;
 global using OZCPageComponent = zVmZ;
 global using OZCViewerWrappedPage = zVmZ;
+global using OZPage = zVmZ;
+global using OZCViewerPageLayout = zVmZ;
 
 /// <summary>
 /// The page as the viewer's report manager, structures and frame name its state: its place in
@@ -72,11 +74,77 @@ internal partial class zVmZ
     }
 
     /// <summary>
+    /// The page's input components in the order the prev/next navigation walks them.
+    /// </summary>
+    public zQuZ<zUmZ> m_pvHighlights
+    {
+        get { return xKSbQ; }
+    }
+
+    /// <summary>The page's row in the page structure.</summary>
+    public int GetPageFrameX()
+    {
+        return X1fbq();
+    }
+
+    /// <summary>The page's column in its row.</summary>
+    public int GetPageFrameY()
+    {
+        return XHfbq();
+    }
+
+    /// <summary>
+    /// A fixed frame of this page alone; pages carry none, so the report's own fixed frame (its
+    /// report information's m_rFixedFrame) applies.
+    /// </summary>
+    public zbjZ m_rPageFixedFrame
+    {
+        get { return null; }
+    }
+
+    /// <summary>
+    /// The index of the report (report information) the page belongs to within its document.
+    /// </summary>
+    public int GetComponentIndex()
+    {
+        return Xvfbq();
+    }
+
+    /// <summary>
+    /// The page's number (from 0) as its page-number labels count it.
+    /// </summary>
+    public int GetPageNumber()
+    {
+        return Xufbq();
+    }
+
+    /// <summary>
+    /// The template the page belongs to, as the frame and the page structures name it.
+    /// </summary>
+    public z4mZ Owner
+    {
+        get { return xmjbQ; }
+    }
+
+    public z4mZ m_pFile
+    {
+        get { return xmjbQ; }
+    }
+
+    /// <summary>
     /// True while the components are swapped out to the page file.
     /// </summary>
     public bool IsEmpty()
     {
         return X4iq();
+    }
+
+    /// <summary>
+    /// True while the page's components are in memory, so positions taken on them still hold.
+    /// </summary>
+    public bool IsValid()
+    {
+        return !IsEmpty();
     }
 
     /// <summary>

@@ -11,6 +11,8 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     public const int xeSbQ = 5;
     public const int xfSbQ = 6;
     public const int xgSbQ = 7;
+    /// <summary>The state flag after xLEbQ and xMEbQ: the page has a system page.</summary>
+    public const int xBEbQ = 0x1000;
     int docIndex;
     int docDocIndex;
     int curVIndex;
@@ -997,20 +999,20 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             zicZ Header = new zicZ();
             // The header digits make up the version the reader rebuilds. Bundle: 7,0,8,5 gives
             // 7085, or 7086 with doNotEmpty. Otherwise: 7,1,8,5 gives 7185.
-            Header.xWoQ = 7;
-            Header.xYoQ = 8;
+            Header.revision = 7;
+            Header.minor = 8;
             if (bPageBundle) {
-                Header.xXoQ = 0;
+                Header.major = 0;
                 if (doNotEmpty) {
-                    Header.xZoQ = 6;
+                    Header.build = 6;
                 }
                 else {
-                    Header.xZoQ = 5;
+                    Header.build = 5;
                 }
             }
             else {
-                Header.xXoQ = 1;
-                Header.xZoQ = 5;
+                Header.major = 1;
+                Header.build = 5;
             }
             zoFile.SetVersion(Header);
             zoFile.WriteHeader(zoBuffer);
@@ -1376,12 +1378,12 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     buffer_Raw = null;
                     return;
                 }
-                if (zyuZ.CompareNoCase(file.XPdq(), "OPZ") == 0) {
+                if (zyuZ.CompareNoCase(file.GetFileType(), "OPZ") == 0) {
                     bCompress = true;
                 }
                 // Example: header digits 7,0,8,6 give 7086.
-                versioninfo = file.Xhcq().xWoQ * 1000 + file.Xhcq().xXoQ * 100
-                        + file.Xhcq().xYoQ * 10 + file.Xhcq().xZoQ;
+                versioninfo = file.GetVersion().revision * 1000 + file.GetVersion().major * 100
+                        + file.GetVersion().minor * 10 + file.GetVersion().build;
             }
         }
         catch (Exception ex) {

@@ -272,6 +272,14 @@ internal class zXBZ : zLBZ
     }
 
     /// <summary>
+    /// Runs when the panel's size changes.
+    /// </summary>
+    public SizeChangedEventHandler ComponentResized
+    {
+        set { getOriginal().SizeChanged += value; }
+    }
+
+    /// <summary>
     /// shown runs when the panel is first laid out, hidden when it is hidden.
     /// </summary>
     public void addComponentListener(RoutedEventHandler shown, EventHandler hidden)

@@ -22,6 +22,18 @@ internal abstract partial class zXhZ
 	public zWhZ xM4Q { get => sortSettingList; set => sortSettingList = value; }
 	public zXhZ xN4Q { get => m_MasterDataSource; set => m_MasterDataSource = value; }
 
+	/// <summary>
+	/// Set while the cursor stands on no row: a move sets it before trying and a successful move
+	/// clears it (the data set's InvalidCursor).
+	/// </summary>
+	protected bool zeta_skip { get => InvalidCursor; set => InvalidCursor = value; }
+
+	/// <summary>
+	/// Set while the rows are written out as the detail of a spreadsheet: a missing row then reads
+	/// as 0 instead of throwing.
+	/// </summary>
+	public bool xlsDetail;
+
 	public zXhZ Xtxq() { return GetMasterDataSource(); }
 	public int Xsxq() { return GetDataSetLevel(); }
 	protected void Xkxq() { clearFields(); }

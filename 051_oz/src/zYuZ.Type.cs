@@ -47,6 +47,12 @@ internal static class zYuZ
 
     public static string GetString(byte[] b) { return b == null ? "" : Encoding.Default.GetString(b); }
 
+    /// <summary>The bytes read in the named charset.</summary>
+    public static string GetString(byte[] b, string charset) { return b == null ? "" : CharsetEncoding(charset).GetString(b); }
+
+    /// <summary>count bytes from offset read in the system's default code page.</summary>
+    public static string GetString(byte[] b, int offset, int count) { return b == null ? "" : Encoding.Default.GetString(b, offset, count); }
+
     /// <summary>Java's getChars: characters begin..end-1 copied into dst at dstBegin.</summary>
     public static void getChars(string s, int begin, int end, char[] dst, int dstBegin)
     {

@@ -101,6 +101,14 @@ class ParameterList {
 		return sb.ToString();
 	}
 
+	/// <summary>
+	/// The key under which a data module fetched with these parameters is kept: the parameters
+	/// as GetParamString writes them.
+	/// </summary>
+	public string generateCacheKey() {
+		return GetParamString();
+	}
+
 	public void XErq() {
 		clear();
 	}
@@ -208,5 +216,15 @@ class ParameterPair {
 
 	public string Value {
 		get { return value; }
+	}
+
+	public string strName {
+		get { return name; }
+		set { name = value; }
+	}
+
+	public string strValue {
+		get { return value; }
+		set { this.value = value; }
 	}
 }

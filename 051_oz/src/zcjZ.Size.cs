@@ -48,4 +48,28 @@ internal class zcjZ
         set { xHibQ = value; }
     }
 
+    public double w
+    {
+        get { return xGibQ; }
+        set { xGibQ = value; }
+    }
+
+    public double h
+    {
+        get { return xHibQ; }
+        set { xHibQ = value; }
+    }
+
+    public double cx
+    {
+        get { return xGibQ; }
+        set { xGibQ = value; }
+    }
+
+    public double cy
+    {
+        get { return xHibQ; }
+        set { xHibQ = value; }
+    }
+
 }

@@ -131,7 +131,7 @@ internal class zfkZ : zUjZ
 					xGobQ.setLeft(centerX);
 					xGobQ.setTop(centerY - xGobQ.getHeight() - firstGap - secondGap);
 
-					int lineColor = OZColor.RGB(0, 0, 0);
+					int lineColor = zyuZ.RGB(0, 0, 0);
 					if(xlmbQ.XJRq())
 					{
 						lineColor = xZ3Q;
@@ -373,7 +373,7 @@ internal class zfkZ : zUjZ
 		{
 			// Fill first, then a darker outline, so the edge is drawn over the fill.
 			pDC.FillPolygon(xkQ, 4, c, baseColor);
-			drawPolygon(pDC, xkQ, 4, OZColor.darker(c));
+			drawPolygon(pDC, xkQ, 4, zyuZ.darker(c));
 		}
 	}
 }

@@ -514,7 +514,7 @@ internal class zmiZ : zkiZ
 				string wordwrapTypeStr = zyuZ._toString<int>(wordwrapType);
 				if (record)
 				{
-					oldJs.setAttribute("wordwraptype", tmat2.getWordWrapTypeString(tmat2.getWordWrapType()));
+					oldJs.setAttribute("wordwraptype", zTmZ.getWordWrapTypeString(tmat2.getWordWrapType()));
 				}
 				if (!zyuZ.IsEmpty(wordwrapTypeStr))
 				{
@@ -522,7 +522,7 @@ internal class zmiZ : zkiZ
 				}
 				if (record)
 				{
-					newJs.setAttribute("wordwraptype", tmat2.getWordWrapTypeString(tmat2.getWordWrapType()));
+					newJs.setAttribute("wordwraptype", zTmZ.getWordWrapTypeString(tmat2.getWordWrapType()));
 				}
 			}
 			

@@ -55,6 +55,22 @@ internal partial class zyhZ
     /// <summary>True when no pen is selected.</summary>
     private bool xwZQ;
 
+    /// <summary>Releases a context made only to measure or lay out; the same as Dispose.</summary>
+    public void XSuq()
+    {
+        Dispose();
+    }
+
+    /// <summary>
+    /// A fill without a pen is outlined in the brush colour while antialiasing; the same as
+    /// bRoundPen.
+    /// </summary>
+    public bool xKZQ
+    {
+        get { return bRoundPen; }
+        set { bRoundPen = value; }
+    }
+
     /// <summary>The font of the canvas text; the same as mtb.</summary>
     private zyBZ xmZQ
     {

@@ -14,6 +14,14 @@ internal static partial class zyuZ
     }
 
     /// <summary>
+    /// The location of an image by its path under the module folder ("/oz/resource/HAlignL.gif").
+    /// </summary>
+    public static string getImageByUserResource(string path)
+    {
+        return OZSystemInfo.GetModulePath(false) + path.TrimStart('/');
+    }
+
+    /// <summary>
     /// Opens a resource by its path under the module folder ("/resource/image/handcurs.cur");
     /// null when there is no such file.
     /// </summary>
@@ -25,5 +33,18 @@ internal static partial class zyuZ
             return null;
         }
         return File.OpenRead(file);
+    }
+
+    /// <summary>
+    /// Reads a resource by its path under the module folder; null when there is no such file.
+    /// </summary>
+    public static java.io.InputStream getUserResource(string path)
+    {
+        string file = OZSystemInfo.GetModulePath(false) + path.TrimStart('/');
+        if (!File.Exists(file))
+        {
+            return null;
+        }
+        return new java.io.FileInputStream(file);
     }
 }

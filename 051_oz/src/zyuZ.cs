@@ -1032,4 +1032,17 @@ internal static partial class zyuZ
     }
 
     #endregion
+
+    /// <summary>The bytes a stream gives up to its end.</summary>
+    public static byte[] getBytes(java.io.InputStream input)
+    {
+        java.io.ByteArrayOutputStream bytes = new java.io.ByteArrayOutputStream();
+        byte[] buffer = new byte[4096];
+        int n;
+        while ((n = input.read(buffer)) > 0)
+        {
+            bytes.write(buffer, 0, n);
+        }
+        return bytes.toByteArray();
+    }
 }

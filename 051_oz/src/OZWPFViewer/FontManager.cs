@@ -37,6 +37,14 @@ namespace OZWPFViewer
             cpz_debug.NOT_YET("FontManager");
         }
 
+        /// <summary>
+        /// The face name of the system's default user-interface font.
+        /// </summary>
+        public static string GetDefaultSystemFont()
+        {
+            return System.Drawing.SystemFonts.DefaultFont.Name;
+        }
+
         #region Constructor
         public FontManager()
         {

@@ -5,9 +5,11 @@ using System.Runtime.CompilerServices;
 using java.io;
 using common.io.Zip;
 using common.io;
-using java.util;
 using CStdStrUtil = zYuZ;
 using CStdLibrary = zyuZ;
+using OZPHeaderFileTag = COZHeader;
+using OZPVersion = CVersion;
+using OZFile = common.io.@file.OZRandomAccessFile;
 
 namespace OZWPFViewer_Lib
 {
@@ -82,7 +84,7 @@ namespace OZWPFViewer_Lib
             // Save writes this description text: "UserPassword_Entered" for a custom password and
             // "NoPassword_Entered" for the default. Both sides are upper-cased before a
             // case-insensitive compare.
-            string text = CStdLibrary.MBStringToString(pTag.GetDescriptionTextR());
+            string text = pTag.GetDescriptionTextR();
             string desc = "UserPassword_Entered" ;
             return CStdLibrary.equalsIgnoreCase(desc.ToUpper(), text.ToUpper());			            
         }
@@ -456,10 +458,10 @@ namespace OZWPFViewer_Lib
             
             OZPHeaderFileTag pOzpHeaderFileTag = new OZPHeaderFileTag("OZP");
             OZPVersion pOzpVersion = new OZPVersion();
-            pOzpVersion.m_VersionH = 3;
-            pOzpVersion.m_VersionHSub = 0;
-            pOzpVersion.m_VersionL = 0;
-            pOzpVersion.m_VersionLSub = 1;
+            pOzpVersion.revision = 3;
+            pOzpVersion.major = 0;
+            pOzpVersion.minor = 0;
+            pOzpVersion.build = 1;
             pOzpHeaderFileTag.SetVersion(pOzpVersion);
 
             // The description text tells HasUserPassword, on a later open, whether a custom
@@ -479,12 +481,12 @@ namespace OZWPFViewer_Lib
 
             byte[] pBuffer;
 
-            pBuffer = ozEncode128OutputStream.toByteArray();
+            pBuffer = byteArrayOutputStream.toByteArray();
 
             ozEncode128OutputStream.close();
 
             
-            output.writeBytes(pBuffer, 0, pBuffer.Length);
+            output.write(pBuffer, 0, pBuffer.Length);
             pBuffer = null;
             byteArrayOutputStream = null;
             chTempFileBuffer = null;
@@ -821,7 +823,7 @@ namespace OZWPFViewer_Lib
                     OZByteBuffer chTempConfigBuffer = pTempConfigByteBuffer;
                     chTempConfigBuffer.setPosition(0);
                     chTempConfigBuffer.setEndian(Endian.EN_BIG_ENDIAN);
-                    strConfigText = CStdLibrary.readWideString(chTempConfigBuffer, chTempConfigBuffer.GetLength() / 2);
+                    strConfigText = CStdLibrary.WStringToString(chTempConfigBuffer.GetBytes(), 0, true);
                     strConfigText = CStdLibrary.Replace(strConfigText, "ozp:///", "ozp://");
                     this.m_baseCategoryMappedUrlConfigText.put(strBaseCategory, strConfigText);
                 }

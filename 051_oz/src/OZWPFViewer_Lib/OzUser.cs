@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.IO;
+using common.io;
 
 namespace OZWPFViewer_Lib
 {

@@ -38,7 +38,7 @@ using OZWPFViewer_Lib;
             pWriter.write("/Rect [", 7);
             // Only the first rectangle coordinate is rounded to an int; the other three are
             // written as they are stored.
-            pWriter.write(zyuZ.valueOf((int)Math.Round(xVVcQ)));
+            pWriter.write(zyuZ.valueOf((int)Math.Round((double)xVVcQ)));
             pWriter.write(" ", 1);
             pWriter.write(zyuZ.valueOf(xYVcQ));
             pWriter.write(" ", 1);

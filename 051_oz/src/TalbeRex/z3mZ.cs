@@ -181,7 +181,7 @@ using System.Windows.Media.Effects;
                                     // If the region is not placed, the width used so far and this
                                     // component's right edge are dropped, so it adds nothing to
                                     // the result.
-                                    if (!this.setRegionPage((z3mZ)comp, ozds, gds, null, null, null, expander, ref regionFlag))
+                                    if (!this.setRegionPage((z2mZ)comp, ozds, gds, null, null, null, expander, ref regionFlag))
                                     {
                                         usedWidth = 0.0;
                                         right = 0.0;

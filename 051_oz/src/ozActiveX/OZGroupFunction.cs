@@ -1,3 +1,5 @@
+// The engine's files name the group function calculator zoxZ.
+global using zoxZ = ozActiveX.OZGroupFunction;
 using System;
 using System.Windows;
 

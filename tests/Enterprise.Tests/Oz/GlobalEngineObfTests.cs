@@ -7,7 +7,7 @@ namespace Enterprise.Tests.Oz
     /// <summary>
     /// Rules of the engine's obfuscated global classes that run without WPF: the URL encoding of
     /// parameter values (zwyZ), with its base64 form and its fall-back when the character set is
-    /// not known.
+    /// not known; the zlib page data the pages are written and read with (zDdZ, zCdZ).
     /// </summary>
     public class GlobalEngineObfTests
     {
@@ -21,6 +21,37 @@ namespace Enterprise.Tests.Oz
         public void AParameterValueIsUrlEncodedInItsCharacterSet(string value, string encoding, string expected)
         {
             Assert.Equal(expected, OzEngine::zwyZ.JavaURLEncode(value, encoding));
+        }
+
+        // Compressed page data (files above version 3013) is zlib data; a stream without the zlib
+        // header is read as raw deflate.
+        [Theory]
+        [InlineData(new byte[] { 0x78, 0x9C, 0xCB, 0x48, 0xCD, 0xC9, 0xC9, 0x07, 0x00, 0x06, 0x2C, 0x02, 0x15 })]
+        [InlineData(new byte[] { 0xCB, 0x48, 0xCD, 0xC9, 0xC9, 0x07, 0x00 })]
+        public void CompressedPageDataIsInflated(byte[] data)
+        {
+            var input = new OzEngine::common.io.CJDataInputStream(new OzEngine::common.io.WrapInputStream(
+                new OzEngine::zCdZ(new OzEngine::java.io.ByteArrayInputStream(data))));
+            byte[] text = new byte[5];
+            input.readFully(text);
+            Assert.Equal("hello", System.Text.Encoding.ASCII.GetString(text));
+        }
+
+        [Fact]
+        public void APageWrittenCompressedReadsBack()
+        {
+            var bytes = new OzEngine::java.io.ByteArrayOutputStream();
+            var output = new OzEngine::common.io.CJDataOutputStream(new OzEngine::common.io.WrapOutputStream(new OzEngine::zDdZ(bytes)));
+            output.writeUTF("page text");
+            output.writeInt(7086);
+            output.close();
+
+            byte[] written = bytes.toByteArray();
+            Assert.Equal(0x78, written[0]);
+            var input = new OzEngine::common.io.CJDataInputStream(new OzEngine::common.io.WrapInputStream(
+                new OzEngine::zCdZ(new OzEngine::java.io.ByteArrayInputStream(written))));
+            Assert.Equal("page text", input.readUTF());
+            Assert.Equal(7086, input.readInt());
         }
     }
 }

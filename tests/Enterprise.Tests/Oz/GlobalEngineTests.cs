@@ -5,8 +5,8 @@ using Xunit;
 namespace Enterprise.Tests.Oz
 {
     /// <summary>
-    /// The report engine's own rules that run without WPF: the page queue, the input mask items and
-    /// the number format a label's pattern builds.
+    /// The report engine's own rules that run without WPF: the page queue, the input mask items, the
+    /// number format a label's pattern builds and the barcode a label's style code picks.
     /// </summary>
     public class GlobalEngineTests
     {
@@ -142,6 +142,26 @@ namespace Enterprise.Tests.Oz
 
             Assert.Equal(parsed, ok);
             Assert.Equal(value, result, 9);
+        }
+
+        [Theory]
+        [InlineData(13, "1234", "<1234>")]              // MSI without a check digit
+        [InlineData(65549, "1234", "<12344>")]          // MSI MOD10
+        [InlineData(131073, "12", "<1240<")]            // Code 11 with two check characters
+        [InlineData(19, "1", "<1<")]                    // POSTNET frames the digits
+        public void ABarcodeOfTheStyleCodeGetsTheCheckCharactersItNames(int style, string data, string symbols)
+        {
+            var barcode = OzEngine::zLfZ.newInstance(style);
+
+            barcode.setData(data);
+
+            Assert.Equal(symbols, barcode.getFormat());
+        }
+
+        [Fact]
+        public void AStyleCodeWithNoBarcodeIsRefused()
+        {
+            Assert.Throws<OzEngine::zVuZ>(() => OzEngine::zLfZ.newInstance(2097159));
         }
     }
 }

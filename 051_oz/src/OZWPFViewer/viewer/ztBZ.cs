@@ -344,6 +344,16 @@ namespace OZWPFViewer.viewer
             return _graphics;
         }
 
+        public zzBZ XYuq()
+        {
+            return getCanvasGraphics();
+        }
+
+        public BitmapSource XQscq()
+        {
+            return getWPFGraphics();
+        }
+
         public zzBZ getCanvasGraphics()
         {
             if (_graphics != null)

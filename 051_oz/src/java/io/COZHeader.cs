@@ -111,6 +111,37 @@ internal class COZHeader
         return true;
     }
 
+    /// <summary>
+    /// Writes the same header into a byte buffer, the layout ParseHeader(ByteArrayStream) reads.
+    /// </summary>
+    public bool WriteHeader(ByteArrayStream pFile)
+    {
+        if (pFile == null || fType.length() != 3)
+        {
+            return false;
+        }
+        byte[] b = zyuZ.StringToMBString(fType.substring(0, 3));
+        pFile.write(b, 0, b.Length);
+        pFile.writeByte(version.revision);
+        pFile.writeByte(version.major);
+        pFile.writeByte(version.minor);
+        pFile.writeByte(version.build);
+        if ((dLen > 0) && (description != null))
+        {
+            pFile.writeByte(dLen & 0xff);
+            pFile.writeByte((dLen >> 8) & 0xff);
+            pFile.writeByte(0);
+            pFile.write(description, 0, dLen);
+        }
+        else
+        {
+            pFile.writeByte(0);
+            pFile.writeByte(0);
+            pFile.writeByte(0);
+        }
+        return true;
+    }
+
     public int ParseHeader(byte[] pFile)
     {
         return ParseHeader(ByteArrayStream.wrap(pFile), 0);

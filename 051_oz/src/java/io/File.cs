@@ -141,5 +141,23 @@ namespace java.io
 			}
 			return files;
 		}
+
+		/// <summary>
+		/// The names of the files and directories in this directory; null when it is not a
+		/// directory.
+		/// </summary>
+		public string[] list()
+		{
+			if (!Directory.Exists(path))
+			{
+				return null;
+			}
+			string[] entries = Directory.GetFileSystemEntries(path);
+			for (int i = 0; i < entries.Length; i++)
+			{
+				entries[i] = System.IO.Path.GetFileName(entries[i]);
+			}
+			return entries;
+		}
 	}
 }

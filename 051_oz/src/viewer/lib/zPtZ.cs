@@ -30,7 +30,7 @@ namespace viewer.lib {
 			// group.
 			for (int i = 0; i < fieldVector.GetCount(); i++) {
 				zQtZ field = fieldVector.GetAt(i);
-				if (viewer.extend.util.zyuZ.CompareNoCase(p_strAName, field.XlVbq()) == 0) {
+				if (zyuZ.CompareNoCase(p_strAName, field.XlVbq()) == 0) {
 					group = field;
 					blnFound = true;
 					break;
@@ -146,13 +146,13 @@ namespace viewer.lib {
 			//写下外观字典和特性字典
 			_out.write("/MK <<", 6);
 			_out.write("/CA (", 5); //图标的复杂文本
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(viewer.util.zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "l")));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "l")));
 			_out.write(") ", 2);
 
 			_out.write("/AC (", 5); //按钮的复杂文本
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(viewer.util.zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
 			_out.write(")/RC (", 6); //按钮激活时的复杂文本
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(viewer.util.zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
 			_out.write(")", 1);
 
 			if (XBVbq() != -1) {
@@ -181,7 +181,7 @@ namespace viewer.lib {
 			_out.write("/DA (", 5);
 			// The default appearance string is "/<font> <size> Tf r g b rg", with each colour
 			// channel divided by 255, so a channel value of 255 becomes 1.0.
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(viewer.util.zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()))));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()))));
 			_out.write(" Tf ", 4);
 			_out.write(zVtZ.FormatFloat(zyuZ.GetRValue(XzBbq().XRBq()) / 255.0));
 			_out.write(" ", 1);
@@ -227,7 +227,7 @@ namespace viewer.lib {
 		/// <summary>设置导出值，并检查组内名称是否重复</summary> 
 		private void SetExportValue(byte[] p_strValue) {
 			string strValue;
-			strValue = viewer.extend.util.zyuZ.MBStringToString(p_strValue);
+			strValue = zyuZ.MBStringToString(p_strValue);
 			strValue = strValue.Replace(" ", "_");
 
 			// 检查输入的名称是否重复
@@ -240,12 +240,12 @@ namespace viewer.lib {
 				str = ((zPtZ)group.XrZbq().getControl(i)).getName();
 				str = str.ToUpper();
 				strValue = strValue.ToUpper();
-				if (viewer.extend.util.zYuZ.equals(str, strValue)) {
+				if (zYuZ.equals(str, strValue)) {
 					throw new zytZ("SExportValuePresent");
 				}
 			}
 
-			exportValue = viewer.extend.util.zyuZ.StringToMBString(strValue);
+			exportValue = zyuZ.StringToMBString(strValue);
 		}
 
 		//这个例程创建单选按钮的流式对象
@@ -256,16 +256,16 @@ namespace viewer.lib {
 			int[] rc = new int[3];
 			int[] rb = new int[3];
 			int[] rg = new int[3];
-			rc[0] = viewer.extend.util.zyuZ.GetRValue(xHcbQ.XRBq());
-			rc[1] = viewer.extend.util.zyuZ.GetGValue(xHcbQ.XRBq());
-			rc[2] = viewer.extend.util.zyuZ.GetBValue(xHcbQ.XRBq());
-			rb[0] = viewer.extend.util.zyuZ.GetRValue(XRBq());
-			rb[1] = viewer.extend.util.zyuZ.GetGValue(XRBq());
-			rb[2] = viewer.extend.util.zyuZ.GetBValue(XRBq());
+			rc[0] = zyuZ.GetRValue(xHcbQ.XRBq());
+			rc[1] = zyuZ.GetGValue(xHcbQ.XRBq());
+			rc[2] = zyuZ.GetBValue(xHcbQ.XRBq());
+			rb[0] = zyuZ.GetRValue(XRBq());
+			rb[1] = zyuZ.GetGValue(XRBq());
+			rb[2] = zyuZ.GetBValue(XRBq());
 
-			rg[0] = viewer.extend.util.zyuZ.GetRValue(0x00444444);
-			rg[1] = viewer.extend.util.zyuZ.GetGValue(0x00444444);
-			rg[2] = viewer.extend.util.zyuZ.GetBValue(0x00444444);
+			rg[0] = zyuZ.GetRValue(0x00444444);
+			rg[1] = zyuZ.GetGValue(0x00444444);
+			rg[2] = zyuZ.GetBValue(0x00444444);
 
 			double dDiameter = 8.0;
 			// The outer color of the border
@@ -289,7 +289,7 @@ namespace viewer.lib {
 
 			// When there is no caption, the circle is centred horizontally instead of being placed
 			// at x = 4.5.
-			if (viewer.extend.util.zyuZ.IsEmpty(xg6Q)) {
+			if (zyuZ.IsEmpty(xg6Q)) {
 				x = pCheck.xYSbQ / 2.0 - 0.25;
 			}
 
@@ -297,22 +297,22 @@ namespace viewer.lib {
 
 			//draw outside light border and the main circle
 			pCheck.SetRGBColorFill(1.0, 1.0, 1.0);
-			pCheck.SetRGBColorStroke(viewer.extend.util.zyuZ.GetRValue(bttnOuterBorderColor) / 255.0,
-				viewer.extend.util.zyuZ.GetGValue(bttnOuterBorderColor) / 255.0, viewer.extend.util.zyuZ.GetBValue(bttnOuterBorderColor) / 255.0);
+			pCheck.SetRGBColorStroke(zyuZ.GetRValue(bttnOuterBorderColor) / 255.0,
+				zyuZ.GetGValue(bttnOuterBorderColor) / 255.0, zyuZ.GetBValue(bttnOuterBorderColor) / 255.0);
 			pCheck.Circle(x, h, w);
 			pCheck.FillAndStroke();
 
 			//draw the circle at the center, which is smaller than the circle draws before, as the border
 			pCheck.SetLineWidth(0.5);
-			pCheck.SetRGBColorStroke(viewer.extend.util.zyuZ.GetRValue(bttnMidBorderColor) / 255.0,
-				viewer.extend.util.zyuZ.GetGValue(bttnMidBorderColor) / 255.0, viewer.extend.util.zyuZ.GetBValue(bttnMidBorderColor) / 255.0);
+			pCheck.SetRGBColorStroke(zyuZ.GetRValue(bttnMidBorderColor) / 255.0,
+				zyuZ.GetGValue(bttnMidBorderColor) / 255.0, zyuZ.GetBValue(bttnMidBorderColor) / 255.0);
 			pCheck.Arc(x - w, h - w, x - w + dDiameter, h + w, 45.0, 225.0);
 			pCheck.Stroke();
 
 			//draw the dark color(right bottom)
 			pCheck.SetLineWidth(0.8);
-			pCheck.SetRGBColorStroke(viewer.extend.util.zyuZ.GetRValue(bttnInnerBorderColor) / 255.0,
-				viewer.extend.util.zyuZ.GetGValue(bttnInnerBorderColor) / 255.0, viewer.extend.util.zyuZ.GetBValue(bttnInnerBorderColor) / 255.0);
+			pCheck.SetRGBColorStroke(zyuZ.GetRValue(bttnInnerBorderColor) / 255.0,
+				zyuZ.GetGValue(bttnInnerBorderColor) / 255.0, zyuZ.GetBValue(bttnInnerBorderColor) / 255.0);
 			pCheck.Arc(x - w + 0.5, h - w + 0.5, x - w - 0.5 + dDiameter, h + w - 0.5, 45.0, 225.0);
 			pCheck.Stroke();
 
@@ -334,9 +334,9 @@ namespace viewer.lib {
 			// The caption is written as single-byte text unless the font entry's flags call for
 			// UCS-2 big-endian.
 			if (pEntry.x5YcQ || !pEntry.xXYcQ) {
-				buf = viewer.util.zWtZ.ToCStringA(xg6Q);
+				buf = zWtZ.ToCStringA(xg6Q);
 			} else {
-				buf = viewer.util.zWtZ.ToUCS2B(xg6Q);
+				buf = zWtZ.ToUCS2B(xg6Q);
 			}
 			// The caption starts at x = 2w + 4 = 12, to the right of the circle.
 			pCheck.TextBox(new zHnZ((int)(w * 2.0 + 4.0), 0, pCheck.xYSbQ, pCheck.xhZcQ - 2), buf, 0, 1);
@@ -349,8 +349,8 @@ namespace viewer.lib {
 			//draw outside light border and the main circle
 			pUnCheck.SetLineWidth(1.0);
 			pUnCheck.SetRGBColorFill(1.0, 1.0, 1.0);
-			pUnCheck.SetRGBColorStroke(viewer.extend.util.zyuZ.GetRValue(bttnOuterBorderColor) / 255.0,
-				viewer.extend.util.zyuZ.GetGValue(bttnOuterBorderColor) / 255.0, viewer.extend.util.zyuZ.GetBValue(bttnOuterBorderColor) / 255.0);
+			pUnCheck.SetRGBColorStroke(zyuZ.GetRValue(bttnOuterBorderColor) / 255.0,
+				zyuZ.GetGValue(bttnOuterBorderColor) / 255.0, zyuZ.GetBValue(bttnOuterBorderColor) / 255.0);
 			// The unchecked circle is always placed at x = w + 0.5, even when the checked circle
 			// is centred because there is no caption.
 			pUnCheck.Circle(w + 0.5, h, w);
@@ -358,15 +358,15 @@ namespace viewer.lib {
 
 			//draw the circle at the center, which is smaller than the circle draws before, as the border
 			pUnCheck.SetLineWidth(0.5);
-			pUnCheck.SetRGBColorStroke(viewer.extend.util.zyuZ.GetRValue(bttnMidBorderColor) / 255.0,
-				viewer.extend.util.zyuZ.GetGValue(bttnMidBorderColor) / 255.0, viewer.extend.util.zyuZ.GetBValue(bttnMidBorderColor) / 255.0);
+			pUnCheck.SetRGBColorStroke(zyuZ.GetRValue(bttnMidBorderColor) / 255.0,
+				zyuZ.GetGValue(bttnMidBorderColor) / 255.0, zyuZ.GetBValue(bttnMidBorderColor) / 255.0);
 			pUnCheck.Arc(0.5, h - w, 0.5 + dDiameter, h + w, 45.0, 225.0);
 			pUnCheck.Stroke();
 
 			//draw the dark color(right bottom)
 			pUnCheck.SetLineWidth(0.8);
-			pUnCheck.SetRGBColorStroke(viewer.extend.util.zyuZ.GetRValue(bttnInnerBorderColor) / 255.0,
-				viewer.extend.util.zyuZ.GetGValue(bttnInnerBorderColor) / 255.0, viewer.extend.util.zyuZ.GetBValue(bttnInnerBorderColor) / 255.0);
+			pUnCheck.SetRGBColorStroke(zyuZ.GetRValue(bttnInnerBorderColor) / 255.0,
+				zyuZ.GetGValue(bttnInnerBorderColor) / 255.0, zyuZ.GetBValue(bttnInnerBorderColor) / 255.0);
 			pUnCheck.Arc(1.0, h - w + 0.5, dDiameter, h + w - 0.5, 45.0, 225.0);
 			pUnCheck.Stroke();
 

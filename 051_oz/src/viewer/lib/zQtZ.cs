@@ -30,7 +30,7 @@ using viewer.lib;
 			pDoc.writeLine("/FT /Btn", 8);
 
 			pDoc.write("/T (", 4);
-			pDoc.writeBytes(viewer.util.zVtZ.EscapeSpecialChar2(viewer.util.zatZ.EncodeBytes(pDoc.xLWcQ, pDoc.xaVcQ, xZVcQ, viewer.util.zVtZ.ToUnicode(getName()))));
+			pDoc.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(pDoc.xLWcQ, pDoc.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
 			pDoc.writeLine(")", 1);
 
 			//写母选字典键

@@ -36,7 +36,7 @@ namespace viewer.lib {
 			_out.writeLine("]", 1);
 
 			_out.write("/T (", 4);
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(viewer.util.zatZ.EncodeBytes(_out.xLWcQ, _out.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(_out.xLWcQ, _out.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
 			_out.writeLine(")", 1);
 
 			// 获取父亲数据字典

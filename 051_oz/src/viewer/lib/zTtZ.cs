@@ -26,7 +26,7 @@ namespace viewer.lib {
 			includeEmptyFields = false;
 			// setURL rejects an empty string, so the constructor sets a non-empty default to keep
 			// url valid from the start.
-			setURL(viewer.extend.util.zyuZ.StringToMBString("http://www.vendor.example"));
+			setURL(zyuZ.StringToMBString("http://www.vendor.example"));
 			fields = new zptZ();
 			submitType = 0;
 		}
@@ -50,7 +50,7 @@ namespace viewer.lib {
 					flag |= 8;
 				}
 				flag |= 4;
-				sub_url = viewer.extend.util.zyuZ.StringToMBString("");
+				sub_url = zyuZ.StringToMBString("");
 			} else {
 				sub_url = zyuZ.StringToMBString("#FDF");
 			}
@@ -67,9 +67,9 @@ namespace viewer.lib {
 			//提交表单Action动作
 			getOwner().writeLine("/S /SubmitForm", 14);
 			getOwner().write("/F <</FS /URL /F (", 18);
-			getOwner().writeBytes(viewer.util.zVtZ.EscapeSpecialChar2(viewer.util.zatZ.EncodeBytes(getOwner().xLWcQ,
-				getOwner().xaVcQ, XaVbq(), viewer.extend.util.zyuZ.StringToMBString(
-				viewer.extend.util.zyuZ.MBStringToString(url) + viewer.extend.util.zyuZ.MBStringToString(sub_url)))));
+			getOwner().writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(getOwner().xLWcQ,
+				getOwner().xaVcQ, XaVbq(), zyuZ.StringToMBString(
+				zyuZ.MBStringToString(url) + zyuZ.MBStringToString(sub_url)))));
 			getOwner().writeLine(")>>", 3);
 
 			//写表单域列表
@@ -118,7 +118,7 @@ namespace viewer.lib {
 		public void setURL(byte[] p_strValue) {
 			// The bytes are decoded to a string before the emptiness test, so an empty byte array
 			// is rejected with zytZ.
-			if (viewer.extend.util.zyuZ.IsEmpty(viewer.extend.util.zyuZ.MBStringToString(p_strValue))) {
+			if (zyuZ.IsEmpty(zyuZ.MBStringToString(p_strValue))) {
 				throw new zytZ("SURLCannotBeEmpty");
 			}
 			url = p_strValue;

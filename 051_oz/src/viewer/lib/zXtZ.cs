@@ -25,7 +25,7 @@ using viewer.lib;
 			//获得ObjID
 			objectId = document.XiWbq();
 			//作成名称
-			name = viewer.extend.util.zyuZ.StringToMBString("XF" + objectId);
+			name = zyuZ.StringToMBString("XF" + objectId);
 		}
 
 		///<summary>获得对象ID</summary> 
@@ -45,7 +45,7 @@ using viewer.lib;
 
 		/// <summary> 向Stream追加写入指定行 </summary> 
 		public void writeAction(string p_strAction) {
-			byte[] bytes = viewer.extend.util.zYuZ.getBytes(p_strAction);
+			byte[] bytes = zYuZ.getBytes(p_strAction);
 			writeAction(bytes, 0, bytes.Length);
 		}
 
@@ -102,7 +102,7 @@ using viewer.lib;
 					document.XTWbq();
 					//写流的内容
 					_stream.SetPosition(0);
-					viewer.util.zatZ.EncodeStream(document.XtWbq(), document.xaVcQ, objectId, _stream);
+					zatZ.EncodeStream(document.XtWbq(), document.xaVcQ, objectId, _stream);
 					document.xKjQ.WriteStream(_stream, 0, _stream.GetLength());
 					document.writeLine(" ", 1);
 				} catch (System.Exception) {
@@ -117,7 +117,7 @@ using viewer.lib;
 				document.XTWbq();
 				//写流的内容
 				content.SetPosition(0);
-				viewer.util.zatZ.EncodeStream(document.XtWbq(), document.xaVcQ, objectId, content);
+				zatZ.EncodeStream(document.XtWbq(), document.xaVcQ, objectId, content);
 				document.xKjQ.WriteStream(content, 0, content.GetLength());
 				document.xKjQ.Write(NewLine, 0, NewLine.Length);
 			}

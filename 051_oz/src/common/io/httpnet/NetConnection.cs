@@ -1,3 +1,5 @@
+global using zDnZ = common.io.httpnet.NetConnection;
+global using zEnZ = common.io.httpnet.NetConnectionFactory;
 using System;
 using System.Net;
 using java.io;
@@ -384,6 +386,14 @@ namespace common.io.httpnet
             System.Net.Cache.HttpRequestCachePolicy httpRequestCachePolicy = new System.Net.Cache.HttpRequestCachePolicy(System.Net.Cache.HttpRequestCacheLevel.NoCacheNoStore);
             request.CachePolicy = httpRequestCachePolicy;
         }
+
+        // The names the engine's obfuscated files use for the same calls.
+        public bool Xupbq() { return SendRequest(); }
+        public bool Xrpbq() { return is_OK_Response(); }
+        public InputStream Xnpbq() { return GetResponseInputStream(); }
+        public HttpStatusCode Xspbq() { return GetResponseCode(); }
+        public byte[] Xlpbq() { return GetResponseBinary(); }
+        public String Xhpbq() { return GetResponseHeader(); }
 
     }
 }

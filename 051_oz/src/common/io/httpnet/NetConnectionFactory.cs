@@ -9,5 +9,10 @@ namespace common.io.httpnet
         {
             return new NetConnection();
         }
+
+        public static NetConnection Xypbq()
+        {
+            return CreateConnection();
+        }
     }
 }

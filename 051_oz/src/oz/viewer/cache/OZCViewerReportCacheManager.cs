@@ -13,6 +13,12 @@ using util = oz.viewer.util;
 
 namespace oz.viewer.cache
 {
+	using ZcString = global::zyuZ;
+	using GString = global::zYuZ;
+	using GByteBuffer = global::ByteArrayStream;
+	using ZcFactory = global::COZHeader;
+	using ZpEncode = global::OZFormEncoder;
+
 	// * Calss to handle caching of form (or dev part)
 	// ***************************
 	internal class OZCViewerReportCacheManager

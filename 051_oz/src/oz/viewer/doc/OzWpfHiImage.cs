@@ -1,3 +1,5 @@
+// The engine's files name the renderer onto a drawing surface zwCZ.
+global using zwCZ = oz.viewer.doc.WpfHiImageRenderer;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,6 +9,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Effects;
 using System.Drawing.Drawing2D;
+using zQnZ = common.io.OZMemoryStreamView;
 
 
 namespace oz.viewer.doc

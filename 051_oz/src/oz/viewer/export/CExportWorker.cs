@@ -22,6 +22,29 @@ using oz.viewer.print;
 using OZUtil = zyuZ;
 using OZStringWrapper = zYuZ;
 using StringResource = zyuZ;
+using CViewerTiffExporter = zouZ;
+using COZExcelExporter = zjpZ;
+using CViewerWordExporter = zquZ;
+using CViewerPPTExporter = PptExporter;
+using CViewerTextExporter = zmuZ;
+using CViewerHtmlExport = zqrZ;
+using CViewerHwpExporter = zNrZ;
+using CViewerHwp97Exporter = zKrZ;
+using CViewerMhtExport = zssZ;
+using CViewerEFormXmlExport = oz.viewer.dlg.OZCViewerExportEForm_XmlDlg;
+using CViewerSvgExporter = zeuZ;
+using CViewerOpzExport = zwsZ;
+using OZComponentInfoXmlExport = oz.viewer.opt.OZCViewerXmlExport;
+using CViewPngExporter = oz.viewer.report.exporter.PdfExportInfo;
+using CViewGifExporter = ExportGif;
+using COZHdmExporter = zfuZ;
+using OZCViewerReport = z4mZ;
+using OZReportPageSize = zcjZ;
+using OZReportPageMargin = oz.@internal.OZRect;
+using OZProcessUtil = OZSystemInfo;
+using OZFile = zTuZ;
+using ZipOutputStream = ICSharpCode.SharpZipLib.Zip.ZipOutputStream;
+using ZipEntry = ICSharpCode.SharpZipLib.Zip.ZipEntry;
 
 namespace oz.viewer.export
 {
@@ -72,8 +95,10 @@ namespace oz.viewer.export
 		private ArrayList<string> m_pFileList;
 		private string m_strTmpExt;
 
+#if PDF_EXPORTER
 		// PDF Exporter
 		private CViewerPdfExporter m_pdfExporter;
+#endif
 
 		// TIFF Exporter
 		private CViewerTiffExporter m_tiffExporter;
@@ -153,7 +178,9 @@ namespace oz.viewer.export
 			m_bPdf = true;
 			m_bProgress = bProgress;
 			m_bExtensionAdded = false;
+#if PDF_EXPORTER
 			m_pdfExporter = null;
+#endif
 			m_tiffExporter = null;
 			m_excelExporter = null;
 			m_wordExporter = null;
@@ -241,11 +268,13 @@ namespace oz.viewer.export
 
 		private void DeletePDF()
 		{
+#if PDF_EXPORTER
 			if (m_pdfExporter != null)
 			{
 				m_pdfExporter.Dispose();
 				m_pdfExporter = null;
 			}
+#endif
 		}
 
 		private void DeleteTiff()
@@ -996,7 +1025,7 @@ namespace oz.viewer.export
 
 				bool bEnableHwp = false;
 				bool bEnableGul = false;
-				string lang = OZLocaleInfo.LanguageSetInfo();
+				string lang = StringResource.GetLocale();
 				if (OZReportAPI.isServerAPI() || StringResource.CompareNoCase(lang, "ko_kr") == 0 || StringResource.CompareNoCase(lang, "en_us") == 0)
 				{
 					bEnableHwp = true;
@@ -1740,7 +1769,7 @@ namespace oz.viewer.export
 							{
 								if (pDocBackup.GetOptAll().GetOptExport().IsZip())
 								{
-									HashMap<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
+									z1uZ<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
 
 									// Only the first zip path in the map is opened. The loop exits
 									// after one entry in every case.
@@ -1834,7 +1863,7 @@ namespace oz.viewer.export
 				// For a zip export the list is rebuilt so that only the zip files are mailed, not
 				// the files packed into them.
 				pArrFileList.RemoveAll();
-				HashMap<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
+				z1uZ<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
 				OZMemExportInfo m_pZipInfo = null;
 				string key = "";
 
@@ -2187,7 +2216,7 @@ namespace oz.viewer.export
 				m_pptExporter.SetExportInfo(m_pOptAll.GetOptPpt(), m_pManager);
 			}
 
-			if (m_pptExporter.DoExport())
+			if (m_pptExporter.Export())
 			{
 				if (!m_pOptAll.GetOptExport().IsSaveOneFile() || m_pOptAll.GetOptApplet().IsExportCommand() && m_pFrame.GetChildCount() == 0)
 				{
@@ -2220,7 +2249,7 @@ namespace oz.viewer.export
 				m_wordExporter.SetExportInfo(m_pOptAll.GetOptWord(), m_pManager);
 			}
 
-			if (m_wordExporter.DoExport())
+			if (m_wordExporter.XJpbq())
 			{
 				if (!m_pOptAll.GetOptExport().IsSaveOneFile() || m_pOptAll.GetOptApplet().IsExportCommand() && m_pFrame.GetChildCount() == 0)
 				{
@@ -2237,6 +2266,7 @@ namespace oz.viewer.export
 		{
 			m_bError = false;
 
+#if PDF_EXPORTER
 			//PDF
 			if (m_pdfExporter != null && !(m_pOptAll.GetOptExport().IsSaveOneFile()))
 			{
@@ -2272,6 +2302,7 @@ namespace oz.viewer.export
 				}
 				return Notify(1, 3);
 			}
+#endif
 			Notify(0, 3);
 			return false;
 		}
@@ -2335,7 +2366,7 @@ namespace oz.viewer.export
 				m_textExporter.SetExportInfo(optTxt, m_pManager);
 			}
 
-			if (m_textExporter.DoExport())
+			if (m_textExporter.XJpbq())
 			{
 				if (!m_pOptAll.GetOptExport().IsSaveOneFile() || m_pOptAll.GetOptApplet().IsExportCommand() && m_pFrame.GetChildCount() == 0)
 				{
@@ -2371,7 +2402,7 @@ namespace oz.viewer.export
 				m_htmlExporter.SetExportInfo(m_pOptAll.GetOptHtml(), m_pManager);
 			}
 
-			if (m_htmlExporter.DoExport())
+			if (m_htmlExporter.XJpbq())
 			{
 				if (!m_pOptAll.GetOptExport().IsSaveOneFile() || m_pOptAll.GetOptApplet().IsExportCommand() && m_pFrame.GetChildCount() == 0)
 				{
@@ -2409,7 +2440,7 @@ namespace oz.viewer.export
 				m_svgExporter.SetExportInfo(m_pOptAll.GetOptSvg(), m_pManager);
 			}
 
-			if (m_svgExporter.DoExport())
+			if (m_svgExporter.XJpbq())
 			{
 				if (!m_pOptAll.GetOptExport().IsSaveOneFile() || m_pOptAll.GetOptApplet().IsExportCommand() && m_pFrame.GetChildCount() == 0)
 				{
@@ -2514,7 +2545,7 @@ namespace oz.viewer.export
 				//UI 개체는 UI 스레드에서 실행하도록 한다.
 				zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
 				{
-					nRet = m_tiffExporter.DoExport();
+					nRet = m_tiffExporter.XJpbq();
 				}));
 
 				if (nRet)
@@ -2629,10 +2660,12 @@ namespace oz.viewer.export
 
 					//00086419 ODFF 키 DRM 작업시 Exception 발생
 					m_pOZZManager.CreateSaver();
+#if NEW_DRM
 					if (ReportInfo.HasNewDRM() && m_pOZZManager.GetSaveOZProject() != null)
 					{
 						m_pOZZManager.GetSaveOZProject().SetDoNotEncrypt(pOption.IsDoNotEncrypt());
 					}
+#endif
 
 					// With include-report set, every document of the frame is saved into one OZD.
 					// It uses GetAryDoc when that holds documents and the frame's document list
@@ -2768,7 +2801,7 @@ namespace oz.viewer.export
 
 			COZHdmExporter exporter = new COZHdmExporter(m_pOptAll.GetOptHdm(), strExt, _strHDM_Header, pReport, m_pFileList);
 			exporter.SetFrame(m_pFrame);
-			if (exporter.DoExport())
+			if (exporter.XJpbq())
 			{
 				return Notify(1, 13);
 			}
@@ -2796,7 +2829,7 @@ namespace oz.viewer.export
 				m_hwpExporter.SetExportInfo(m_pOptAll.GetOptHwp(), m_pManager);
 			}
 
-			if (m_hwpExporter.DoExport())
+			if (m_hwpExporter.XJpbq())
 			{
 				if (!m_pOptAll.GetOptExport().IsSaveOneFile() || m_pOptAll.GetOptApplet().IsExportCommand() && m_pFrame.GetChildCount() == 0)
 				{
@@ -2829,7 +2862,7 @@ namespace oz.viewer.export
 				m_hwp97Exporter.SetExportInfo(m_pOptAll.GetOptHwp97(), m_pManager);
 			}
 
-			if (m_hwp97Exporter.DoExport())
+			if (m_hwp97Exporter.XJpbq())
 			{
 				if (!m_pOptAll.GetOptExport().IsSaveOneFile() || m_pOptAll.GetOptApplet().IsExportCommand() && m_pFrame.GetChildCount() == 0)
 				{
@@ -2862,7 +2895,7 @@ namespace oz.viewer.export
 				m_mthExporter.SetExportInfo(m_pOptAll.GetOptMht(), m_pManager);
 			}
 
-			if (m_mthExporter.DoExport())
+			if (m_mthExporter.XJpbq())
 			{
 				if (!m_pOptAll.GetOptExport().IsSaveOneFile() || m_pOptAll.GetOptApplet().IsExportCommand() && m_pFrame.GetChildCount() == 0)
 				{
@@ -2895,7 +2928,7 @@ namespace oz.viewer.export
 				m_Component_Info_xmlExporter.SetExportInfo(m_pOptAll.GetOptComponent_Info_Xml(), m_pManager);
 			}
 
-			if (m_Component_Info_xmlExporter.DoExport())
+			if (m_Component_Info_xmlExporter.ExportXml())
 			{
 				if (!m_pOptAll.GetOptExport().IsSaveOneFile() || m_pOptAll.GetOptApplet().IsExportCommand() && m_pFrame.GetChildCount() == 0)
 				{
@@ -3336,7 +3369,7 @@ namespace oz.viewer.export
 					}
 					else if (nRangeMode == 4)
 					{
-						ArrayList<OZCRange> pArray;
+						zQuZ<zGnZ> pArray;
 
 						pArray = m_pManager.changeTo1DBook(pOpt.GetSaveRanges());
 
@@ -3796,7 +3829,7 @@ namespace oz.viewer.export
 			string strFileName = "";
 			string subPath = "";
 
-			HashMap<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
+			z1uZ<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
 			m_pOptAll.GetOptExport().GetExportFormat();
 
 			// Zips are built only from the in-memory export map. Each entry is stored under its
@@ -3850,7 +3883,7 @@ namespace oz.viewer.export
 								subPath = OZStringWrapper.substring(subPath, subPath.LastIndexOf('/') + 1, OZStringWrapper.length(subPath));
 
 								jarOut.PutNextEntry(new ZipEntry(subPath));
-								jarOut.Write(contents);
+								jarOut.Write(contents, 0, contents.Length);
 							}
 						}
 

@@ -10,6 +10,8 @@ using oz.viewer.view;
 
 namespace oz.viewer.frame
 {
+    using OZWebComponent = global::zVmZ;
+    using OZStringBuffer = global::zkBZ;
 	using OZEnviroment = UnsupportedFeatures;
 	internal partial class OZCMainFrame
 	{

@@ -13,6 +13,10 @@ using oz.viewer.report;
 using oz.viewer.util;
 using oz.viewer.view;
 using CommonUtil = zyuZ;
+using CharBuffer = zkBZ;
+using TokenUtil = StringUtil;
+using XmlUtil = zamZ;
+using JsonTokenTree = JSONObject;
 
 namespace oz.viewer.frame
 {
@@ -335,7 +339,7 @@ internal partial class OZCMainFrame
                 strModule = String.Format("{0}{1}",
                     szFilePath, strExternalModule);
             }
-            m_hUserExport = CommonUtil.getAssemblyType(strModule, "OZPrintBarcodeEX.OZPrintBarcodeEX");
+            m_hUserExport = AssemblyLoader.getAssemblyType(strModule, "OZPrintBarcodeEX.OZPrintBarcodeEX");
         }
         return m_hUserExport;
     }

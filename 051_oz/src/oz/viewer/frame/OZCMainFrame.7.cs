@@ -286,6 +286,19 @@ namespace oz.viewer.frame
             return m_memExportFileMap;
         }
 
+        /// <summary>
+        /// The zip archives of the export, by their path, with the files that go into each.
+        /// </summary>
+        public z1uZ<string, OZZipInfo> GetZipPathToZipInfo()
+        {
+            return m_pZipPathToZipInfo;
+        }
+
+        public void RemoveZipPathToZipInfo()
+        {
+            m_pZipPathToZipInfo.clear();
+        }
+
         public void SetMemExportFileMap(Hashtable map)
         {
             m_memExportFileMap = map;

@@ -460,6 +460,37 @@ namespace oz.viewer.frame
         /// The report's inputs that are not filled in as they must be, as a JSON list: each with
         /// its name, the kind of fault, its page, its tool tip and its form.
         /// </summary>
+        /// <summary>
+        /// The document's data as a JSON list: per data set of each data source (ODI), its ODI
+        /// name, its name and its number of rows.
+        /// </summary>
+        public string GetDataInfo(OZCViewerReportDoc pDoc)
+        {
+            OZCJsonArray array = new OZCJsonArray();
+            if (pDoc == null || pDoc.GetTemplate() == null)
+            {
+                return array.GetString();
+            }
+            zQuZ<zfmZ> odis = pDoc.GetTemplate().XVkbq();
+            for (int i = 0; odis != null && i < odis.GetSize(); i++)
+            {
+                zfmZ odi = odis.GetAt(i);
+                if (odi == null || odi.xCMbQ == null)
+                {
+                    continue;
+                }
+                foreach (zXhZ dataSet in odi.xCMbQ.Values)
+                {
+                    OZCJson obj = new OZCJson();
+                    obj.setAttribute("odiname", odi.getKey());
+                    obj.setAttribute("datasetname", dataSet.getDataSourceName());
+                    obj.setAttribute("rowcount", (int)dataSet.getTotalSetRowCount());
+                    array.setAttribute("", obj);
+                }
+            }
+            return array.GetString();
+        }
+
         public string MakeInvalidInfo(OZCViewerReportDoc pDoc)
         {
             if (pDoc == null || pDoc.GetTemplate() == null)

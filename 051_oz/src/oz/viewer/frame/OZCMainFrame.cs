@@ -20,6 +20,7 @@ using oz.viewer.ui.dlg;
 using oz.viewer.ui.item;
 using oz.viewer.ui.main;
 using oz.viewer.view;
+using OZReuseDataModule = zBgZ;
 
 namespace oz.viewer.frame
 {

@@ -22,7 +22,7 @@ namespace oz.viewer.opt
         /// <summary>
         /// Null after a reset until a component is set.
         /// </summary>
-        Comps.BasePageComp hcComp;
+        zVmZ hcComp;
         int child;
         bool first;
         public OZSearchOpt()
@@ -82,14 +82,14 @@ namespace oz.viewer.opt
 		/// <summary>
 		/// 검색을 시작한 HPageComp 리턴
 		/// </summary>
-        public Comps.BasePageComp getHCComp()
+        public zVmZ getHCComp()
         {
             return hcComp;
         }
 		/// <summary>
 		/// 검색을 시작한 HPageComp 지정
 		/// </summary>
-        public void setHCComp(Comps.BasePageComp ahcComp)
+        public void setHCComp(zVmZ ahcComp)
         {
             this.hcComp = ahcComp;
         }

@@ -1150,7 +1150,7 @@ namespace oz.viewer.opt
 			}
 		}
 		//format:filename;{filename<;>}+ open_page_file 이름 반환		
-		public bool GetOpenpageFiles(ZArray<string> arys)
+		public bool GetOpenpageFiles(zQuZ<string> arys)
 		{
 			// Returns false and leaves arys unchanged when no page files were set.
 			if(m_aryPageFiles.length()==0)	return false;

@@ -18,6 +18,17 @@ using oz.viewer.util;
 using JString = zYuZ;
 using CUtil = zyuZ;
 using CSize = zInZ;
+using OZCViewerPage = zVmZ;
+using CPagePos = zGnZ;
+using Arr_impl = z2uZ;
+using OZSepStringTokenizer = StringTokenizer;
+using CSizeF = zcjZ;
+using CMargin = oz.@internal.OZRect;
+#if BANKBOOK_TEXT_FILES
+using CVOption_SunbTok = zKnZ;
+using CVOption_STextTok = znuZ;
+#endif
+using OZFile = java.io.File;
 
 namespace oz.viewer.print
 {
@@ -35,13 +46,13 @@ namespace oz.viewer.print
         private OZCPrintScaledOpt m_pScaledOpt;
         private string m_strPaper;
         private OZCViewerReportInformation m_pReport;
-        private LinkedListK<OZCPrintPage> m_book;
+        private zQuZ<OZCPrintPage> m_book;
 
         private int m_nPrintedPages;
         public bool m_bError;
         private bool m_bFinished;
         private int m_nTotalPages;
-        private LinkedListK<CPagePos> m_pselectedpages;
+        private zQuZ<CPagePos> m_pselectedpages;
 
         public OZProgressDlg m_progress;
 
@@ -97,7 +108,7 @@ namespace oz.viewer.print
             m_strFile = "";
 
             m_bError = false;
-            m_book = new LinkedListK<OZCPrintPage>();
+            m_book = new zQuZ<OZCPrintPage>();
             m_pDriver = new OZCViewerPrintJob(pFrame, pDoc, this);
             m_strMultiSpoolOriName = "";
             m_bOneSpool = false;            
@@ -119,7 +130,7 @@ namespace oz.viewer.print
             return m_pReport;
         }
 
-        public LinkedListK<CPagePos> GetSelected()
+        public zQuZ<CPagePos> GetSelected()
         {
             return m_pselectedpages;
         }
@@ -472,7 +483,7 @@ namespace oz.viewer.print
             if(m_pOpt.GetUseSPLPerCollate()) {
                 if(m_pOpt.GetPrintPage() == 1) {
                     //모두 출력
-                    spoolpage = m_pManager.GetTotalPages();
+                    spoolpage = m_pManager.GetTotalPages(false);
                 }
                 else if(m_pOpt.GetPrintPage() == 2) {
                     //현재 페이지 출력
@@ -948,7 +959,7 @@ namespace oz.viewer.print
             // event.
             if (m_pFrame.mi.VIEWER_TYPE != 2)
             {
-                LinkedListK<string> parameters = new LinkedListK<string>();
+                zQuZ<string> parameters = new zQuZ<string>();
                 parameters.Add(msg);
                 parameters.Add(code);
                 parameters.Add(m_pManager.GetReportName());
@@ -1098,7 +1109,7 @@ namespace oz.viewer.print
         private int All(CSize ss)
         {
             int i = 0;
-            m_nTotalPages = m_pManager.GetTotalPages() * m_pOpt.GetCopies();
+            m_nTotalPages = m_pManager.GetTotalPages(false) * m_pOpt.GetCopies();
             if( m_pOpt.isUsePrintStop() && m_progress != null ){
 
 		        m_progress.PostMessage(1138, m_nTotalPages, 0);
@@ -1112,7 +1123,7 @@ namespace oz.viewer.print
             // per-document options, only the slice belonging to this worker's document is printed.
             // For example, index 2 prints from the end of document 1 up to the end of document 2.
             int nStart = 0;
-            int nEnd = m_pManager.GetTotalVPages();
+            int nEnd = m_pManager.GetTotalVPages(false);
             int j = 0;
             if (m_pFrame.GetGlobalOptAll().GetOptGlobal().IsUseEachPrintOptAtConcatPage() && m_pManager.GetPageStructure(false).IsConcatPage())
             {
@@ -1169,10 +1180,10 @@ namespace oz.viewer.print
                         || hModule.GetMethod("OZ_Get2DCodeDataEx2") != null)
                     {
                         int nTotalSize = 4;
-                        LinkedListK<string> aryFileNames = new LinkedListK<string>();
+                        zQuZ<string> aryFileNames = new zQuZ<string>();
                         for (int ii = nStart; ii < nEnd; ii++)
                         {
-                            for (int jj = 0; jj < m_pManager.GetTotalHPageAt(ii); jj++)
+                            for (int jj = 0; jj < m_pManager.GetTotalHPageAt(ii, false); jj++)
                             {
                                 try
                                 {
@@ -1202,7 +1213,7 @@ namespace oz.viewer.print
             if (m_pOpt.GetCollates())
             {
                 bool bNewCopy = false;
-                m_pDriver.SetPageCount(m_pManager.GetTotalPages() * m_pOpt.GetCopies());
+                m_pDriver.SetPageCount(m_pManager.GetTotalPages(false) * m_pOpt.GetCopies());
                 for (int z = 0; z < m_pOpt.GetCopies(); z++)
                 {
                     if (z > 0)
@@ -1211,7 +1222,7 @@ namespace oz.viewer.print
                     }
                     for (int ii = nStart; ii < nEnd; ii++)
                     {
-                        for (int jj = 0; jj < m_pManager.GetTotalHPageAt(ii); jj++)
+                        for (int jj = 0; jj < m_pManager.GetTotalHPageAt(ii, false); jj++)
                         {
                             j++;
                             try
@@ -1258,8 +1269,8 @@ namespace oz.viewer.print
                                     // The last-page flag is set only on the final page of the
                                     // whole structure, not on the final page of this document's
                                     // slice.
-                                    if (ii == (m_pManager.GetTotalVPages() - 1)
-                                        && jj == m_pManager.GetTotalHPageAt(ii) - 1)
+                                    if (ii == (m_pManager.GetTotalVPages(false) - 1)
+                                        && jj == m_pManager.GetTotalHPageAt(ii, false) - 1)
                                     {
                                         pPage.SetLastPage(true);
                                     }
@@ -1298,7 +1309,7 @@ namespace oz.viewer.print
             {
                 for (int ii = nStart; ii < nEnd; ii++)
                 {
-                    for (int jj = 0; jj < m_pManager.GetTotalHPageAt(ii); jj++)
+                    for (int jj = 0; jj < m_pManager.GetTotalHPageAt(ii, false); jj++)
                     {
                         for (int z = 0; z < m_pOpt.GetCopies(); z++)
                         {
@@ -1331,8 +1342,8 @@ namespace oz.viewer.print
                                     }
                                 }
 
-                                if (ii == (m_pManager.GetTotalVPages() - 1)
-                                    && jj == m_pManager.GetTotalHPageAt(ii) - 1)
+                                if (ii == (m_pManager.GetTotalVPages(false) - 1)
+                                    && jj == m_pManager.GetTotalHPageAt(ii, false) - 1)
                                 {
                                     pPage.SetLastPage(true);
                                 }
@@ -1364,7 +1375,7 @@ namespace oz.viewer.print
                 }
             }
             
-            string range = string.Format("{0}-{1}", nRangeStart, m_pManager.GetTotalPages());
+            string range = string.Format("{0}-{1}", nRangeStart, m_pManager.GetTotalPages(false));
             m_pOpt.SetPrintPagesRange(range);
             return i;
         }
@@ -1432,7 +1443,7 @@ namespace oz.viewer.print
                         || hModule.GetMethod("OZ_Get2DCodeDataEx2") != null)
                     {
                         int nTotalSize = 4;
-                        LinkedListK<string> aryFileNames = new LinkedListK<string>();
+                        zQuZ<string> aryFileNames = new zQuZ<string>();
                         try
                         {
                             int nIndex = m_pManager.GetCurrentVPage();
@@ -1544,7 +1555,7 @@ namespace oz.viewer.print
                 range += 1;
             } else if (m_pOpt.GetOptAll().GetOptGlobal().IsConcatPreview()) {
 				OZCViewerPage get = m_pManager.GetPageStructure(true).GetPageComponent(m_pManager.GetCurrentVPage(), m_pManager.GetCurrentHPage());
-				range = get.GetConcatPageIndex() + 1;
+				range = get.GetPageNoConcat() + 1;
 			} else {
                 range = m_pManager.GetCurrentPage() + 1;
             }
@@ -1556,7 +1567,7 @@ namespace oz.viewer.print
         private int Range(CSize ss)
         {
             int i = 0;            
-            LinkedListK<CPagePos> ary = m_pManager.changeTo1DBook(m_pOpt.GetPageSelection());
+            zQuZ<CPagePos> ary = m_pManager.changeTo1DBook(m_pOpt.GetPageSelection());
             int mary = ary.GetCount();
             OZCViewerReportDoc pTmpDoc = null;
             // An empty selection marks the job as finished with no pages, and nothing is printed.
@@ -1608,7 +1619,7 @@ namespace oz.viewer.print
                         || hModule.GetMethod("OZ_Get2DCodeDataEx2") != null)
                     {
                         int nTotalSize = 4;
-                        LinkedListK<string> aryFileNames = new LinkedListK<string>();
+                        zQuZ<string> aryFileNames = new zQuZ<string>();
                         
                         for (int ii = 0; ii < mary; ii++)
                         {                            
@@ -1819,7 +1830,7 @@ namespace oz.viewer.print
         private int SelectedReport(CSize ss)
         {
             int i = 0;
-            LinkedListK<CPagePos> ary = new LinkedListK<CPagePos>();
+            zQuZ<CPagePos> ary = new zQuZ<CPagePos>();
             Arr_impl arrReport = new Arr_impl();            
 
             IReportStructure stc = m_pManager.GetPageStructure(false);
@@ -1881,7 +1892,7 @@ namespace oz.viewer.print
                         
                         int nCount = 0;
                         int nV = 1;
-                        for (int ii = 0; ii < m_pManager.GetTotalVPages(); ii++)
+                        for (int ii = 0; ii < m_pManager.GetTotalVPages(false); ii++)
                         {
                             bool bFind = false;
                             OZCViewerPage ps = m_pManager.GetPageComponent(ii, 0, false);
@@ -1909,7 +1920,7 @@ namespace oz.viewer.print
                                     }
                                 }
                             }
-                            int nHPages = m_pManager.GetTotalHPageAt(ii);
+                            int nHPages = m_pManager.GetTotalHPageAt(ii, false);
                             for (int j = 0; j < nHPages; j++)
                             {
                                 if (bFind)
@@ -1995,7 +2006,7 @@ namespace oz.viewer.print
                     || execFunc_BarCodeData_3 != null))
                 {
                     int nTotalSize = 4;
-                    LinkedListK<string> aryFileNames = new LinkedListK<string>();                    
+                    zQuZ<string> aryFileNames = new zQuZ<string>();                    
                     for (int ii = 0; ii < mary; ii++)
                     {
                         CPagePos rc = ary.GetAt(ii);
@@ -2294,7 +2305,7 @@ namespace oz.viewer.print
                             pPage.setWorker(this);
                             // The number is recorded before the skip checks, so skipped pages
                             // still appear in the reported range.
-                            printedpages.Add((m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview()) ? pPage.getPage().GetConcatPageIndex() + 1 : pPage.getPage().GetPageIndex() + 1);
+                            printedpages.Add((m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview()) ? pPage.getPage().GetPageNoConcat() + 1 : pPage.getPage().GetPageIndex() + 1);
                             pTmpDoc = pPage.m_pDoc;
                             if (pTmpDoc.GetOptAll().GetOptPrint().IsSkip())
                             {
@@ -2339,7 +2350,7 @@ namespace oz.viewer.print
                         {
                             OZCPrintPage pPage = m_pManager.GetPrintPage(rc.x, rc.y);                            
                             pPage.setWorker(this);
-                            printedpages.Add((m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview()) ? pPage.getPage().GetConcatPageIndex() + 1 : pPage.getPage().GetPageIndex() + 1);
+                            printedpages.Add((m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview()) ? pPage.getPage().GetPageNoConcat() + 1 : pPage.getPage().GetPageIndex() + 1);
                             pTmpDoc = pPage.m_pDoc;
                             if (pTmpDoc.GetOptAll().GetOptPrint().IsSkip())
                             {
@@ -2774,7 +2785,7 @@ namespace oz.viewer.print
         /// page files are then passed to the richest data entry point the module exports, tried in
         /// the order Ex2, Ex, plain.
         /// </summary>
-        public bool Make2DCodeBinary(Type hInst, LinkedListK<string> aryFileNames, int nTotalSize, object dwPrintEx_TlsIndex)
+        public bool Make2DCodeBinary(Type hInst, zQuZ<string> aryFileNames, int nTotalSize, object dwPrintEx_TlsIndex)
         {
             System.Reflection.MethodInfo execFunc = hInst.GetMethod("OZ_IsSendOzd");
             if (execFunc != null)
@@ -2900,7 +2911,7 @@ namespace oz.viewer.print
         /// module. Each file adds its size plus 29 bytes, times the number of copies, to the
         /// running total. For example, a 1000-byte file with 2 copies adds (1000 + 29) × 2 = 2058.
         /// </summary>
-        public int Make2DCodeFile(OZCViewerPage page_RC, LinkedListK<string> aryFileNames, int nIsTextData, int nTotalSize, int nCopies, OZCViewerOptAll pOptAll)
+        public int Make2DCodeFile(OZCViewerPage page_RC, zQuZ<string> aryFileNames, int nIsTextData, int nTotalSize, int nCopies, OZCViewerOptAll pOptAll)
         {
             int nEachTotalSize = 0;
             int nFileSize = 0;
@@ -2939,6 +2950,7 @@ namespace oz.viewer.print
                 nEachTotalSize *= nCopies;
                 nTotalSize += nEachTotalSize;
             }
+#if BANKBOOK_TEXT_FILES
             if ((nIsTextData & 2) == 1)
             {
                 CVOption_SunbTok bopt = new CVOption_SunbTok(null, null, m_pOpt.GetOptAll().GetOptBankbook());
@@ -3000,6 +3012,7 @@ namespace oz.viewer.print
                 nEachTotalSize *= nCopies;
                 nTotalSize += nEachTotalSize;
             }
+#endif
             return nTotalSize;
         }
 
@@ -3012,13 +3025,13 @@ namespace oz.viewer.print
             int firstPaper = -1;
             bool firstOrientation = true;
             IReportStructure repStc = this.m_pManager.GetPageStructure(false);
-            LinkedListK<LinkedListK<OZCViewerPage>> tallavik = repStc.GetPagesPtr(0);
+            zQuZ<zQuZ<OZCViewerPage>> tallavik = repStc.GetPagesPtr(0);
             if (tallavik == null || tallavik.size() <= 0)
             {
                 return false;
             }
             {
-                LinkedListK<OZCViewerPage> list;
+                zQuZ<OZCViewerPage> list;
                 OZCViewerPage page;
                 int vLen = repStc.GetTotalVPage();
                 for (int i = 0; i < vLen; ++i)

@@ -10,6 +10,9 @@ using oz.viewer.opt;
 
 namespace oz.viewer.print
 {
+	using OZCPageDC = zAhZ;
+	using OZCSize = zInZ;
+
 	/// <summary>
 	/// Prints several report pages onto one sheet as handouts. Every slot must be filled through
 	/// addPage before print(), or the loop throws.
@@ -34,7 +37,8 @@ namespace oz.viewer.print
 		{
 			// A fresh format and option set is built for each page, because its report size and
 			// orientation can differ from the others.
-			pDC.Flush();
+			// The sheet is drawn on a canvas of its own.
+			pDC.Xqwq();
 			for (int i=0;i<pages.Length;i++)
 			{
 				pages[i].getWorker().processProgressBar();
@@ -63,7 +67,7 @@ namespace oz.viewer.print
 				// Page ratio is applied on top of the handout scale, and the scale is restored
 				// afterwards so the next slot is not compounded. For example, 0.5 x 0.8 gives 0.4.
 				if (ratio != 1.0) {
-					float scale = pDC.GetScale();
+					float scale = pDC.Xiwq();
 					pDC.SetScale_float((float)(scale * ratio));
 					pages[i].Print();
 					pDC.SetScale_float(scale);
@@ -75,8 +79,8 @@ namespace oz.viewer.print
 				if (sm_mthOZ_PrintPerOZPage != null)
 				{
 					Object[] args = new Object[] { pages[i].m_pDoc.dwPrintEx_TlsIndex,
-					m_Graphic, pIntensivePrint.m_nPageIndex, i, pIntensivePrint.GetPrintPos(i).m_nRow, pIntensivePrint.GetPrintPos(i).m_nCol,
-					pDC.GetPageIndex(), bLastPage, i == pBook.GetSize()-1, null };
+					m_Graphic, pIntensivePrint.m_nPageIndex, i, (int)pIntensivePrint.GetPrintPos(i).y, (int)pIntensivePrint.GetPrintPos(i).x,
+					job.GetPageIndex(), bLastPage, i == pBook.GetSize()-1, null };
 					sm_mthOZ_PrintPerOZPage.Invoke(null, args);
 				}
 			}
@@ -94,7 +98,7 @@ namespace oz.viewer.print
 		private OZCMainFrame m_pFrame;
 		private OZCViewerOptPrint m_pOpt;
 		private System.Reflection.MethodInfo sm_mthOZ_PrintPerOZPage;
-		private OZCBook<OZCPrintPage> pBook;
+		private zQuZ<OZCPrintPage> pBook;
 		private bool bLastPage;
 		private OZCSize size;
 		private Object pq;
@@ -106,7 +110,7 @@ namespace oz.viewer.print
 		/// was given to the constructor.
 		/// </summary>
 		public void setExternalValue(System.Reflection.MethodInfo lpfnOZ_PrintPerOZPage,
-		  OZCBook<OZCPrintPage> pBook, OZCSize size, bool bLastPage, Graphics nativeGraphics) {
+		  zQuZ<OZCPrintPage> pBook, OZCSize size, bool bLastPage, Graphics nativeGraphics) {
 			this.sm_mthOZ_PrintPerOZPage = lpfnOZ_PrintPerOZPage;
 			this.pBook = pBook;
 			this.bLastPage = bLastPage;

@@ -1,5 +1,7 @@
 namespace oz.viewer.print
 {
+	using OZCSize = zInZ;
+
 	/// <summary>
 	/// Paper width, height and orientation for one sheet. Orientation 1 is the default, and
 	/// handouts pass 1 or 2.

@@ -3,6 +3,8 @@ using System;
 namespace oz.viewer.print
 {
 	using System.Printing;
+	using OZCDC = zzhZ;
+	using OZCSize = zInZ;
 	/// <summary>
 	/// The program's own paper codes and names, with conversions to Windows DMPAPER codes and to
 	/// the print system's PageMediaSizeName values.

@@ -8,6 +8,13 @@ using oz.viewer.doc;
 
 namespace oz.viewer.print
 {
+	using OZCPageDC = zAhZ;
+	using OZCDC = zzhZ;
+	using OZCPage = zVmZ;
+	using OZCRect = zbjZ;
+	using OZCSizeD = zcjZ;
+	using OZCFont = z7iZ;
+
 	/// <summary>
 	/// Prints one report page onto the device context set by setDC. Either it is re-fetched from
 	/// the manager by row and column, or the page held since construction is used.
@@ -75,11 +82,11 @@ namespace oz.viewer.print
 		/// </summary>
 		public void BackUpDC() {
 			if (pDC == null) return;
-			mxoff = pDC.GetPhysicalOffsetX();
-			myoff = pDC.GetPhysicalOffsetY();
-			mscale = pDC.GetScale();
-			mxprint = pDC.GetPrintPosX();
-			myprint = pDC.GetPrintPosY();
+			mxoff = pDC.Xdwq();
+			myoff = pDC.Xewq();
+			mscale = pDC.Xiwq();
+			mxprint = pDC.Xkwq();
+			myprint = pDC.Xmwq();
 		}
 
 		public void RecoverDC() {
@@ -99,10 +106,9 @@ namespace oz.viewer.print
 			if (m_pManager != null) {
 				OZCPage pPage = m_pManager.GetPageComponent(m_nRow, m_nCol, false);
 
-				// The DC font is reset from the page's own DC so earlier pages cannot leave their
-				// font on this one.
-				pDC.pPage = pPage;
-				pDC.ResetFont(pPage.m_pPageDC.m_strFaceName, pPage.m_pPageDC.GetFontSize(), pPage.m_pPageDC.m_nFontStyle, pPage.m_pPageDC.GetFontColor());
+				// The DC keeps the page it prints, whose components it paints again under
+				// blended fills.
+				pDC.x32Q = pPage;
 				pPage.print((OZCDC)pDC, (OZCPage)pPage, 0, pRect);
 
 				PrintBeta(pDC);
@@ -113,8 +119,7 @@ namespace oz.viewer.print
 			} 
 			else  
 			{
-				pDC.pPage = m_pPage;
-				pDC.ResetFont(m_pPage.m_pPageDC.m_strFaceName, m_pPage.m_pPageDC.GetFontSize(), m_pPage.m_pPageDC.m_nFontStyle, m_pPage.m_pPageDC.GetFontColor());
+				pDC.x32Q = m_pPage;
 				m_pPage.print((OZCDC)pDC, (OZCPage)m_pPage, 0, pRect);
 				PrintBeta(pDC);
 				PrintProtection(pDC);
@@ -179,11 +184,10 @@ namespace oz.viewer.print
 				// the previous DC state.
 				if (orifont == null) return;
 				OZCFont prvFont = pDC.SelectFont(orifont);
-				pDC.TextOut(pSize.cx - 200d, pSize.cy - 45d, m_pFrame.mozv.GetVersion());
-				pDC.TextOut(pSize.cx - 200d, pSize.cy - 35d, "http://www.vendor.example");
+				pDC.DrawString(pSize.cx - 200d, pSize.cy - 45d, m_pFrame.mozv.GetVersion(), 0, 1, false, 0, 0);
+				pDC.DrawString(pSize.cx - 200d, pSize.cy - 35d, "http://www.vendor.example", 0, 1, false, 0, 0);
 				pDC.SetTextColor(old);
 				pDC.SelectFont(prvFont);
-				font.Dispose();
 			}
 		}
 
@@ -197,10 +201,9 @@ namespace oz.viewer.print
 				if (orifont == null) return;
 				OZCFont prvFont = pDC.SelectFont(orifont);
 				int old = pDC.SetTextColor(cr);
-				pDC.TextOut(pSize.cx - 160d, pSize.cy - 40d, "Printed by OZ Designer");
+				pDC.DrawString(pSize.cx - 160d, pSize.cy - 40d, "Printed by OZ Designer", 0, 1, false, 0, 0);
 				pDC.SetTextColor(old);
 				pDC.SelectFont(prvFont);
-				font.Dispose();
 			}
 		}
 		/// <summary>
@@ -209,7 +212,8 @@ namespace oz.viewer.print
 		/// </summary>
 		public System.Windows.Controls.Canvas print()
 		{
-			pDC.Flush();
+			// Each sheet is drawn on a canvas of its own.
+			pDC.Xqwq();
 			if(job != null){
 				job.prePrint(this, pDC.CLIP);
 			}

@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using oz.viewer.doc;
+using MathUtil = zyuZ;
 
 namespace oz.viewer.report
 {

@@ -4,6 +4,12 @@ using System.Resources;
 
 namespace oz.viewer.res
 {
+    using ResourceBundle_ko = OZResourceBundleKo;
+    using ResourceBundle_ja = global::ResourceBundleJa;
+    using ResourceBundle_zh_CN = global::ViewerResourcesZhCn;
+    using ResourceBundle_zh_TW = ViewerResource_zh_TW;
+    using ResourceBundle_en = global::EnglishResourceBundle;
+
     class ResourceBundle
     {
         public static CultureInfo locale;

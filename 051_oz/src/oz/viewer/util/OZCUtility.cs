@@ -9,6 +9,9 @@ namespace oz.viewer.util
     using System.Runtime.CompilerServices;
 
     using OZReportAPI = oz.api.OZReportAPI;
+    using FontManager = OZWPFViewer.FontManager;
+    using OZDate = OZWPFViewer_Lib.OZDate;
+    using JavaDate = global::zeBZ;
 
     /// <summary>
     /// Helpers for console output, path separators, time text, file download and URL detection.
@@ -162,6 +165,7 @@ namespace oz.viewer.util
             }
         }
 
+#if REMOTE_CONNECTION
         /// <summary>
         /// pFileSrc ЗЮКЮХЭ ЦФРЯРЛ ДйПюЗЮЕхЧбДй. </summary>
         /// <param name="pFileSrc"> OZHTTPConnection гьДТ OZHTTP2Connection </param>
@@ -191,6 +195,7 @@ namespace oz.viewer.util
                 b = null;
             }
         }
+#endif
 
         /// <summary>
         /// http:// https:// ЗЮ НУРлЧЯДТСі ЦЧКАЧбДй

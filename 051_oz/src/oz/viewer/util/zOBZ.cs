@@ -22,6 +22,9 @@ using oz.viewer.util;
         /// </summary>
         public const int  FILES_AND_DIRECTORIES = 0;
 
+        /// <summary>What showSaveDialog and showOpenDialog return when a file was chosen.</summary>
+        public const int  APPROVE_OPTION = 0;
+
         private String   m_fileFilter="";
         private bool     m_acceptAllFileFilter = false;
         private String   m_dialogTitle="";

@@ -1,5 +1,6 @@
 namespace oz.viewer.view {
 	using System.Windows;
+	using ScrollPosition = oz.@internal.OZPoint;
 
 	/// <summary>
 	/// Drag-to-scroll helper for the report view.

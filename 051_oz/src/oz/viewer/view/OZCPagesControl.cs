@@ -9,6 +9,11 @@ using System.Windows;
 using System.Windows.Controls;
 
 namespace oz.viewer.view {
+	using ZComponent = global::zVmZ;
+	using ZException = oz.viewer.error.OZCException;
+	using ZUIInvoker = global::ViewerContext;
+	using ZString = global::zyuZ;
+
 	/// <summary>
 	/// Keeps one report structure's current page in step with the frame's tree, thumbnails,
 	/// navigator and views, and reports page changes; every move goes through ChangePage.
@@ -471,7 +476,7 @@ namespace oz.viewer.view {
 			if (isWriteActionLog) {
 				if (m_pDoc.GetOptAll().GetOptApplet().IsPageChangeCommand()) {
 					string CMD_OZ_PAGE_CHANGE_COMMAND = "OZPageChangeCommand";
-					ZList<string> args = new ZList<string>();
+					zQuZ<string> args = new zQuZ<string>();
 
 					ZComponent page = m_pStructure.GetPageComponent(nVPage, nHPage);
 					// Sends the component index of the page when it exists, and falls back to the
@@ -515,7 +520,7 @@ namespace oz.viewer.view {
 						} else {
 							json.setAttribute("index", m_pStructure.GetCurPage() + 1);
 						}
-						m_pFrame.UserActionCommand("MovePage", json.GetString(), true);
+						m_pFrame.UserActionCommand("MovePage", json.GetString());
 					}
 				}
 			}

@@ -1,4 +1,6 @@
 using oz.viewer.ui.item;
+using OZPoint = oz.@internal.OZPoint;
+using OZRect = oz.@internal.OZRect;
 
 namespace oz.viewer.view
 {

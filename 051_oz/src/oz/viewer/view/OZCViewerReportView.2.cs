@@ -14,6 +14,24 @@ namespace oz.viewer.view
 
 	using OZEnvironment = global::oz.cframework.cp.io.Environment;
 
+	using OZRectangle = global::oz.@internal.OZRect;
+
+	using Insets = global::oz.@internal.OZRect;
+
+	using Point = global::oz.@internal.OZPoint;
+
+	using OZPoint = global::oz.@internal.OZPoint;
+
+	using OZMath = global::zyuZ;
+
+	using OZCComponent = global::z9lZ;
+
+	using OZWrappingComponent = global::CompSelectionTracker;
+
+	using ZComponent = global::zLBZ;
+
+	using ZSize = global::zcjZ;
+
 	internal partial class OZCViewerReportView
 	{
 		/// <summary>
@@ -50,20 +68,20 @@ namespace oz.viewer.view
 			getScale(null);
 			OZCViewerReportInformation reportInformation = pPage.GetReportInformation();
 			double ratio = reportInformation.GetRatio();
-			ZScrollPane scrollPane = getScrollPane();
-			bool flag = scrollPane.HasVScrollBar();
-			bool flag2 = scrollPane.HasHScrollBar();
+			System.Windows.Controls.ScrollViewer scrollPane = getScrollPane().scrollViewer;
+			bool flag = scrollPane.ComputedVerticalScrollBarVisibility == System.Windows.Visibility.Visible;
+			bool flag2 = scrollPane.ComputedHorizontalScrollBarVisibility == System.Windows.Visibility.Visible;
 			int num = 0;
 			// A missing scroll bar leaves its maximum at 0, so the final clamp pins that axis to
 			// 0.
 			if (flag)
 			{
-				num = scrollPane.GetVScrollMax();
+				num = (int)scrollPane.ScrollableHeight;
 			}
 			int num2 = 0;
 			if (flag2)
 			{
-				num2 = scrollPane.GetHScrollMax();
+				num2 = (int)scrollPane.ScrollableWidth;
 			}
 			Dimension dimension = new Dimension(GetScrollWidth(), GetScrollHeight());
 			OZPoint scrollPosition = GetScrollPosition();
@@ -471,9 +489,9 @@ namespace oz.viewer.view
 			oZRectangle.left = (scrollPosition.x - m_pDoc.m_Offset1.x * scale) / scale;
 			oZRectangle.top = (scrollPosition.y - m_pDoc.m_Offset1.y * scale) / scale;
 			ZSize viewSize = thisPanel.GetViewSize();
-			Insets viewRect = new Insets(viewSize);
-			oZRectangle.right = (viewRect.getWidth() + scrollPosition.x - m_pDoc.m_Offset1.x * scale) / scale;
-			oZRectangle.bottom = (viewRect.getHeight() + scrollPosition.y - m_pDoc.m_Offset1.y * scale) / scale;
+			Insets viewRect = new Insets(0, 0, viewSize.width, viewSize.height);
+			oZRectangle.right = (viewRect.Width() + scrollPosition.x - m_pDoc.m_Offset1.x * scale) / scale;
+			oZRectangle.bottom = (viewRect.Height() + scrollPosition.y - m_pDoc.m_Offset1.y * scale) / scale;
 			double num = 0.0;
 			double num2 = 0.0;
 			// Substructures are stacked vertically. Each one contributes its height plus one Y
@@ -570,7 +588,7 @@ namespace oz.viewer.view
 			}
 			bool next = true;
 			m_pDoc.GetReportManager().GetPageDisplay();
-			HashMap<object> hashMap = new HashMap<object>();
+			HashMap<object, object> hashMap = new HashMap<object, object>();
 			hashMap.put(pCurrentEditComp.GetCompID(), null);
 			OZCComponent nextPrevInput = getNextPrevInput(pCurrentEditComp, next);
 			while (true)
@@ -649,11 +667,13 @@ namespace oz.viewer.view
 				if (oZWrappingComponent != null)
 				{
 					OZComponent compRef = oZWrappingComponent.GetCompRef();
+#if FORM_TEMPLATE_CHECKS
 					if (!compRef.m_pOzScr.IsEnableTabNavigation())
 					{
 						return true;
 					}
-					HashMap<object> hashMap = new HashMap<object>();
+#endif
+					HashMap<object, object> hashMap = new HashMap<object, object>();
 					hashMap.put(compRef.GetCompID(), null);
 					OZCComponent oZComponent = FindPrevNextInputComponent(!bIsSHIFTpressed, (OZCComponent)compRef);
 					while (true)

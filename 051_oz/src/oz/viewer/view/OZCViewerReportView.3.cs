@@ -9,6 +9,13 @@ using oz.cframework.cp.io;
 
 namespace oz.viewer.view
 {
+    using OZCViewerInputComp = global::valnolin.client.data.forminput.InputComponent;
+    using OZCViewerRadioInputComp = global::zzmZ;
+    using OZCViewerSignComp = global::zBmZ;
+    using OZCViewerComponent = global::z9lZ;
+    using OZConstLib = global::z6mZ;
+    using Util = global::zyuZ;
+
     internal partial class OZCViewerReportView
     {
 		/// <summary>
@@ -27,7 +34,7 @@ namespace oz.viewer.view
 			// model counts as not required.
 			if( pComp.getType() == 52 )
 			{
-				var radioInput = ((OZCViewerRadioInputComp)pComp).getTextModel();
+				var radioInput = ((OZCViewerRadioInputComp)pComp).XE7q();
 				if ( radioInput != null )
 				{
 					bIsRequired = radioInput.isRequired();
@@ -40,9 +47,9 @@ namespace oz.viewer.view
 
             string nextPrevName;
             if (bNext)
-                nextPrevName = pComp.getNextInput();
+                nextPrevName = pComp.getNextFormID();
             else
-                nextPrevName = pComp.getPrevInput();
+                nextPrevName = pComp.getPrevFormID();
 			IReportStructure pageStruct, pageStruct2 = null;
 			
             // With no explicit target name, the search goes by component order in the template and
@@ -600,12 +607,22 @@ namespace oz.viewer.view
 		/// Same required test as at the top of getNextPrevInput. Type 52 uses the radio text model,
 		/// and a missing text model counts as not required.
 		/// </summary>
+		public OZCViewerInputComp getNextPrevInput(OZCViewerComponent pComp, bool bNext)
+		{
+			return getNextPrevInput((OZCViewerInputComp)pComp, bNext);
+		}
+
+		private bool IsEmptyValue(OZCViewerComponent pComp)
+		{
+			return IsEmptyValue((OZCViewerInputComp)pComp);
+		}
+
 		private bool IsRequired(OZCViewerInputComp pComp)
 		{
 			var isRequired = false;
 			if( pComp.getType() == 52 )
 			{
-				var radioInput = ((OZCViewerRadioInputComp)pComp).getTextModel();
+				var radioInput = ((OZCViewerRadioInputComp)pComp).XE7q();
 				if ( radioInput != null )
 				{
 					isRequired = radioInput.isRequired();
@@ -625,10 +642,10 @@ namespace oz.viewer.view
         {
 			if( pComp.getType() == 52 )
 			{
-				var radioInput = ((OZCViewerRadioInputComp)pComp).getTextModel();
+				var radioInput = ((OZCViewerRadioInputComp)pComp).XE7q();
 				if ( radioInput != null )
 				{
-					if (((OZCViewerRadioInputComp)pComp).GetSelectedRadioButton(-1)!=null)
+					if (!Util.IsEmpty(radioInput.getParamValue()))
 					{
 						return false;
 					}
@@ -654,6 +671,7 @@ namespace oz.viewer.view
 			if(eventHandler != null) eventHandler.DoSelectText(false);
 		}
 
+#if VIEWER_PAINT_DELEGATE
 		#region paintDelegate(UISensePainter pDC, OZCViewerComponent comp, bool bNoFrame, int nIndexInPage)
         /// <summary>
         /// Paints one component. Custom input painting applies only when an event handler exists,
@@ -858,6 +876,7 @@ namespace oz.viewer.view
 			comp.paint(pDC);
 		}
 		#endregion
+#endif
 		/*
 		 * 임시 화면 도구 UPdate
 		 */
@@ -909,8 +928,8 @@ namespace oz.viewer.view
                         {
                             var signHigh = (OZCViewerSignComp)pHighlightComp;
                             var signCheck = (OZCViewerSignComp)pCheckComp;
-                            if (!Util.IsEmpty(signHigh.GetControlID()) &&
-                                    signHigh.GetControlID() == signCheck.GetControlID())
+                            if (!Util.IsEmpty(signHigh.XC7q()) &&
+                                    signHigh.XC7q() == signCheck.XC7q())
                             {
                                 return false;
                             }
@@ -929,8 +948,8 @@ namespace oz.viewer.view
                         {
                             var radioHigh = (OZCViewerRadioInputComp)pHighlightComp;
                             var radioCheck = (OZCViewerRadioInputComp)pCheckComp;
-                            if (!Util.IsEmpty(radioHigh.GetControlID()) &&
-                                    radioHigh.IsCorrectGroup(radioCheck.GetControlID(), radioCheck.GetName()))
+                            if (!Util.IsEmpty(radioHigh.XC7q()) &&
+                                    radioHigh.IsCorrectGroup(radioCheck.XC7q(), radioCheck.XD7q()))
                             {
                                 return false;
                             }

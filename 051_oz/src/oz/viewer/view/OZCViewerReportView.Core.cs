@@ -403,6 +403,35 @@ namespace oz.viewer.view
             return new zbjZ(rect.left * scale + off.xT3Q, rect.top * scale + off.xU3Q, rect.right * scale + off.xT3Q, rect.bottom * scale + off.xU3Q);
         }
 
+        /// <summary>
+        /// Scrolls the view so the component comes into sight (bMoveTop: near the top-left of the
+        /// view).
+        /// </summary>
+        public void MoveComponent(zVmZ page, z9lZ comp, bool bMoveTop)
+        {
+            if (page == null || comp == null)
+            {
+                return;
+            }
+            zbjZ rect = new zbjZ(comp.getLeft(), comp.getTop(), comp.getLeft() + comp.getWidth(), comp.getTop() + comp.getHeight());
+            MoveComponentByRect(page, rect, false, bMoveTop);
+        }
+
+        /// <summary>
+        /// True when the report keeps a fixed frame: a part of its report information nIndex that
+        /// stays in view while scrolling.
+        /// </summary>
+        public bool CheckFixedFrame(int nIndex)
+        {
+            z4mZ template = m_pDoc == null ? null : m_pDoc.GetTemplate();
+            if (template == null || template.X5Zq().size() == 0 || !(template.X5Zq().get(0) is z3mZ))
+            {
+                return false;
+            }
+            oz.viewer.report.OZCViewerReportInformation info = ((z3mZ)template.X5Zq().get(0)).GetReportInformation(nIndex);
+            return info != null && info.m_rFixedFrame != null && !info.m_rFixedFrame.IsRectNull();
+        }
+
         //==================================================================================== painting
 
         /// <summary>

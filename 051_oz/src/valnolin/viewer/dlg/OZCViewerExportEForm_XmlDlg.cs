@@ -11,7 +11,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 	private oz.viewer.opt.OZCViewerOptEForm_Xml m_pOpt;
 	private oz.viewer.report.OZCViewerReportManager m_pManager;
 	private string m_strFileName; // exported file name
-	private CArray<string> m_pFileList; // list of exported files
+	private zQuZ<string> m_pFileList; // list of exported files
 	private oz.viewer.frame.OZCMainFrame m_pFrame;
 	private bool m_bSaveOneFile = false;
 	private bool m_bConcatPage = false;
@@ -19,7 +19,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 	private string m_strGroupXml;
 	protected bool m_bDisposed;
 
-	public OZCViewerExportEForm_XmlDlg(oz.viewer.opt.OZCViewerOptEForm_Xml pXml, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, CArray<string> pFileList)
+	public OZCViewerExportEForm_XmlDlg(oz.viewer.opt.OZCViewerOptEForm_Xml pXml, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, zQuZ<string> pFileList)
 	{
 		m_pOpt = pXml;
 		m_pManager = pManager;
@@ -193,12 +193,12 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 		{
 			// In concat mode the current page can belong to a different report, so its owning
 			// document replaces the frame's document.
-			OZCCPage pPageComponent = pDoc.GetReportManager().GetPageStructure(true).GetPageComponent(pDoc.GetReportManager().GetCurrentVPage(), pDoc.GetReportManager().GetCurrentHPage());
+			zVmZ pPageComponent = pDoc.GetReportManager().GetPageStructure(true).GetPageComponent(pDoc.GetReportManager().GetCurrentVPage(), pDoc.GetReportManager().GetCurrentHPage());
 			if (pPageComponent == null)
 			{
 				return "";
 			}
-			pDoc = pPageComponent.m_pOwner.GetDoc();
+			pDoc = pPageComponent.m_pOwner.GetDocument();
 		}
 
 		pDoc.getInputs(pDoc.GetTemplate(), m_pInputs);

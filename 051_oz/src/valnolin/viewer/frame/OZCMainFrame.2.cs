@@ -301,7 +301,7 @@ namespace oz.viewer.frame
 			oz.viewer.opt.OZCViewerOptAll opt = _param.getTotalOpt(reader);
 
 			// 쿼리의 파라미터 설정으로 인한 'NullPointerException' 오류로 추가
-			if (valnolin.cframework.cp.io.Environment.s_beForm && !zyuZ.IsEmpty(opt.GetOptConnection().GetInputJSON()))
+			if (oz.cframework.cp.io.Environment.s_beForm && !zyuZ.IsEmpty(opt.GetOptConnection().GetInputJSON()))
 			{
 				string strJSON = opt.GetOptConnection().GetInputJSON();
 				z8AZ objDeserializer = new z8AZ(strJSON);

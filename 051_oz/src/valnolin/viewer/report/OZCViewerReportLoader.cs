@@ -23,15 +23,38 @@ using OZStringFunc = zYuZ;
 using OZCViewerReportPage = zClZ;
 using oz.cframework.cp.client;
 using oz.cframework.cp.client.xml;
-using OZCReportElement = z9lZ;
+using OZCReportElement = OZDataObject;
 using IDataModule = zBgZ;
 using ParamSet = ParameterList;
 using JSON_Map = z6AZ;
+using JSONParser = z8AZ;
+using JSON = z9AZ;
 using HOZClientRepositoryAgent = zkjZ;
 using ByteArray = ByteArrayStream;
 using Dimensionz = zcjZ;
 using Insets = oz.@internal.OZRect;
 using CJOZAttributeList = oz.client.util.CJOZAttributeList;
+using ServerInfo = OZURLInfo;
+using OZReportForm = z3mZ;
+using OZReportProcessing = zZlZ;
+using oz.application.script.scriptobj;
+using HCHCObject = OZFormDecoder;
+using OZCEncryptionManager = OZFormEncoder;
+using OZRating = COZHeader;
+using DataModuleBinder = DataModuleConverter;
+using IDataInfoModule = zVgZ;
+using ViewerDataInfo = DataModuleFactory;
+using ViewerDataValue = HCDataModuleFactory;
+using CConstantEnum = oz.cframework.cp.client.OZDataModuleType;
+using CVariablePair = DataSetMaxRow;
+using OZDICollection = zZgZ;
+using MetaSet = z4gZ;
+using OZDSArray = zUgZ;
+using OZDataField = zTgZ;
+using OZEngineException = OZException;
+using OZJsFunction = ScriptFunction;
+using OZThrowException = Jint.Runtime.JavaScriptException;
+using Param = ParameterPair;
 
 namespace oz.viewer.report {
 
@@ -103,7 +126,7 @@ namespace oz.viewer.report {
         private OZCMainFrame m_pFrame;
 
         private OZCReportTemplate m_rc_template = null;
-        private Arrayz<IDataModule> m_p_hcdm_rc_array = null; // hcdm array
+        private zQuZ<IDataModule> m_p_hcdm_rc_array = null; // hcdm array
 
         public OZCViewerReportLoader(OZCViewerReportDoc pDoc, OZCViewerOptConnection pConn, bool bRefresh, bool bDirect, bool bIgnoreLargeBundle, OZCMainFrame pFrame, OZCViewerOptApplet pOptApplet, JSON_Map pInputValues_JSON_old, JSON_Map pInputValues_JSON_4Rebind, bool bKeepEditing) {
             m_pConn = pConn;
@@ -166,7 +189,7 @@ namespace oz.viewer.report {
             m_p_hcdm_rc_array = null;
             zQuZ<OZCReportElement> componentAll = comp.m_rc_template.getComponentAll();
             int count = componentAll.size();
-            m_p_hcdm_rc_array = new Arrayz<IDataModule>(count);
+            m_p_hcdm_rc_array = new zQuZ<IDataModule>(count);
             for (int index = 0; index < count; index++) {
                 if (comp.m_p_hcdm_rc_array != null)
                     m_p_hcdm_rc_array.set(index, comp.m_p_hcdm_rc_array.get(index));
@@ -215,7 +238,7 @@ namespace oz.viewer.report {
          */
         public void SetUpEnvironments() {
             Notify(0, 1);
-            Arrayz<string> vecStrPageFile = new Arrayz<string>();
+            zQuZ<string> vecStrPageFile = new zQuZ<string>();
             if (m_pConn.GetOpenpageFiles(vecStrPageFile)) {        // pagefiles
                 m_launchMode = LAUNCH_FROM_PAGEFILES;
                 m_formLaunchMode = LAUNCH_FROM_PAGEFILES;
@@ -271,7 +294,7 @@ namespace oz.viewer.report {
 
                 // server connection defined per ODI
                 if (StringFunc.isEmpty(formServer) && StringFunc.isEmpty(formServlet)) {
-                    Arrayz<string> odiKeys = m_pConn.GetOptAll().GetOptODI().GetODINames();
+                    zQuZ<string> odiKeys = m_pConn.GetOptAll().GetOptODI().GetODINames();
                     for (int index = 0; index < odiKeys.GetSize(); ++index) {
                         CODIParams odiParams = m_pConn.GetOptAll().GetOptODI().GetODIParamByKey(odiKeys.GetAt(index));
                         formServer = odiParams.GetOZServerIP();
@@ -541,7 +564,7 @@ namespace oz.viewer.report {
             if (m_pConn == null)
                 return false;
 
-            Arrayz<string> keys = m_pConn.GetOptAll().GetOptODI().GetODINames();
+            zQuZ<string> keys = m_pConn.GetOptAll().GetOptODI().GetODINames();
             if (keys != null) {
                 for (int index = 0; index < keys.GetCount(); ++index) {
                     string key = keys.ElementAt(index);
@@ -573,7 +596,7 @@ namespace oz.viewer.report {
                 m_strExternalFunctions = m_pDoc.GetOptAll().GetOptApplet().GetExternalFunctions();
                 strPath = m_pDoc.GetOptAll().GetOptApplet().GetExternalFunctionsPath();
                 if (OZStringFunc.length(m_strExternalFunctions) == 0 && OZStringFunc.length(strPath) != 0) {
-                    string[] Paths = StringUtility.splitByWChar('|', strPath);
+                    string[] Paths = strPath.Split('|');
                     for (int iFunc = 0; iFunc < Paths.Length; iFunc++) {
                         bool bError = false;
                         ByteArray strFunc = null;
@@ -590,7 +613,7 @@ namespace oz.viewer.report {
                                 if (OZStringFunc.length(m_strExternalFunctions) > 0) {
                                     m_strExternalFunctions += "\n";
                                 }
-                                m_strExternalFunctions += OZStringReader.OZMultiByteToWideChar(strFunc.getBytes(), strFunc.getLength());
+                                m_strExternalFunctions += zlBZ.OZMultiByteToWideChar(strFunc.getBytes(), strFunc.getLength());
                                 strFunc = null;
                             }
                         } catch (Exception) {
@@ -616,7 +639,7 @@ namespace oz.viewer.report {
                         }
                     }
                     if (strFunc != null) {
-                        m_strExternalReplaceScriptPath = OZStringReader.OZMultiByteToWideChar(strFunc.getBytes(), strFunc.getLength());
+                        m_strExternalReplaceScriptPath = zlBZ.OZMultiByteToWideChar(strFunc.getBytes(), strFunc.getLength());
                         strFunc = null;
                     }
                 } catch (Exception) {
@@ -705,8 +728,10 @@ namespace oz.viewer.report {
                     m_rc_template.AddJScript(script_key, code);
                 }
 
+#if FORM_TEMPLATE_CHECKS
                 m_rc_template.CheckEvent();
                 m_rc_template.SetLocalFont();
+#endif
                 m_rc_template._OnEvent(2229763);
 
                 //////////////// when launch virtual environment, process RFParamConfigKey.config
@@ -748,7 +773,7 @@ namespace oz.viewer.report {
                             m_pFrame.GetGlobalOptAll().GetOptApplet().SetShowThumbnail(ShowThumbnail);
                         }
                     }
-                    m_pFrame.SetScriptedParameterDefine();
+                    m_pFrame.SetScriptedParameterDefine(true);
                 }
                 ////////////////
 
@@ -757,7 +782,9 @@ namespace oz.viewer.report {
                 m_rc_template.SetUseExtendHangul(m_pDoc.GetOptAll().GetOptApplet().IsUseExtendHangul());
                 m_rc_template.SetPlainFontSpacing(m_pDoc.GetOptAll().GetOptApplet().GetPlainFontSpacing());
                 ///////////////////////////
+#if FORM_TEMPLATE_CHECKS
                 m_rc_template.m_bUseFixMasterAtHorzBinding = m_pDoc.GetOptAll().GetOptApplet().IsUseFixMasterAtHorzBinding();
+#endif
                 m_rc_template.m_nFunctionButtonDisplayType = m_pDoc.GetOptAll().GetOptEForm().GetFunctionButton_DisplayType();
                 if (m_pDoc.GetOptAll().GetOptEForm().GetFunctionButton_PreviewOnly()) {
                     m_rc_template.m_nFunctionButtonDisplayType |= 1;
@@ -924,11 +951,15 @@ namespace oz.viewer.report {
                     m_rc_template.m_nInputFlags |= 1;
                 }
 
+#if FORM_TEMPLATE_CHECKS
                 if (strCompatibility.IndexOf("html_widespace_51") >= 0) {
                     OZCViewerUtility.TRACE_BM();
                 }
+#endif
 
+#if FORM_TEMPLATE_CHECKS
                 m_rc_template.m_nFormParamFlags = m_pDoc.GetOptAll().GetOptEForm().GetHideControls(); // form parameter...
+#endif
                 //viewer only...
                 int nAlterFontCount = m_pDoc.GetOptAll().GetOptFont().GetArrayCount();
                 if (nAlterFontCount > 0) {
@@ -936,8 +967,9 @@ namespace oz.viewer.report {
                         m_rc_template.SetAlternativeFontMap(m_pDoc.GetOptAll().GetOptFont().GetBasicFont(ii), m_pDoc.GetOptAll().GetOptFont().GetAlterFont(ii), true);
                         m_rc_template.SetAlternativeFontMap(m_pDoc.GetOptAll().GetOptFont().GetBasicFont(ii), m_pDoc.GetOptAll().GetOptFont().GetReplaceFont(ii), false);
                     }
-
+#if FORM_TEMPLATE_CHECKS
                     m_rc_template.m_pFontSystem.FontInfoSort();
+#endif
                 }
                 m_rc_template.SetImageDisposable(m_pDoc.GetOptAll().GetOptPrint().IsImageDisposable());
 
@@ -947,11 +979,11 @@ namespace oz.viewer.report {
                     m_rc_template.m_pInputValues_JSON = m_pInputValues_JSON_old;
                     m_rc_template.m_pInputValues_JSON_m3 = m_pInputValues_JSON_4Rebind;
                     // rebind form in the part editing
-                    if (m_rc_template.m_pInputValues_JSON == null && valnolin.cframework.cp.io.Environment.s_beForm && !StringFunc.IsEmpty(m_pDoc.GetOptAll().GetOptConnection().GetInputJSON())) {
+                    if (m_rc_template.m_pInputValues_JSON == null && oz.cframework.cp.io.Environment.s_beForm && !StringFunc.IsEmpty(m_pDoc.GetOptAll().GetOptConnection().GetInputJSON())) {
                         string strForm = m_pDoc.GetOptAll().GetOptConnection().GetInputJSON();
                         JSONParser parser = new JSONParser(strForm);
                         try {
-                            JSON pjson = parser.parse();
+                            JSON pjson = parser.Xdrcq();
                             if (pjson.getType() == 1) {
                                 m_rc_template.m_pInputValues_JSON = (JSON_Map)pjson;
                             }
@@ -978,9 +1010,11 @@ namespace oz.viewer.report {
                     }
                 }
 
+#if FORM_TEMPLATE_CHECKS
                 if (m_rc_template.haveStaticFormUpdate()) {
                     bLargeBundle = false;
                 }
+#endif
                 m_pDoc.settingOpt(m_rc_template, bLargeBundle);
             } catch (OZCException e) {
                 m_byte_form_data = null; // destruct form data
@@ -997,7 +1031,7 @@ namespace oz.viewer.report {
         }
 
         /** for multiple page **/
-        private bool MakeCrossRef(Arrayz<IDataModule> p_hcdm_rc_array) {
+        private bool MakeCrossRef(zQuZ<IDataModule> p_hcdm_rc_array) {
             m_rc_template.makeCrossRef(p_hcdm_rc_array);
             if (m_pDoc.GetOptAll().GetOptInformation().IsBMT()) {
                 m_pFrame.BMTOUT(CStringResource.GetStringResource("61076") + OZCUtility.GetSystemTime());
@@ -1123,10 +1157,10 @@ namespace oz.viewer.report {
                             OZCMessage.Showerrmsg(1020030000, 1020030007, "");
                             return false;
                         }
-                        pTmpBytes = zYuZ.getBytes(pIS);
+                        pTmpBytes = pIS.readToEnd();
                         m_byte_form_data = null;
                         if (pTmpBytes != null && pTmpBytes.Length > 0) {
-                            m_byte_form_data = StringFunc.Clone(pTmpBytes);        // from Instream converter to byte[]
+                            m_byte_form_data = StringFunc.Clone(pTmpBytes, pTmpBytes.Length);        // from Instream converter to byte[]
                         }
                         pIS = null;
                         pTmpBytes = null;
@@ -1168,7 +1202,7 @@ namespace oz.viewer.report {
                 try {
                     if (bReCreateData || m_p_hcdm_rc_array == null) {
                         zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
-                        m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentAll.size());
+                        m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentAll.size());
 
                         int nDocumentIndex = 0;
                         if (m_pDoc != null) {
@@ -1206,8 +1240,8 @@ namespace oz.viewer.report {
                                         nFetchType = pElement.GetFetchMode();
                                         nClientDMType = pElement.GetClientDMBindMode();
                                     }
-                                    Arrayz<string> pUserKeys = subReport.getUserKeys();
-                                    Arrayz<string> aUserKeys = new Arrayz<string>();
+                                    zQuZ<string> pUserKeys = subReport.getUnUseDataList();
+                                    zQuZ<string> aUserKeys = new zQuZ<string>();
                                     if (pUserKeys != null) {
                                         for (int j = 0; j < pUserKeys.GetCount(); j++) {
                                             aUserKeys.AddTail(pUserKeys.GetAt(j));
@@ -1230,10 +1264,10 @@ namespace oz.viewer.report {
                                     pOZDataInfo.setServerDMType(CConstantEnum.ConstToString(nServerDMType));
                                     pOZDataInfo.setDoCompress(m_pConn.GetCompressedDataModule());
                                     pOZDataInfo.setParameters(pParam);
-                                    subReport.m_aParam.ReplaceAt(pOZDataInfo.getAllParameter());
+                                    subReport.xEMbQ.ReplaceAt(pOZDataInfo.getAllParameter());
 
                                     m_pDoc.GetDataManager().retrieveOZDataInfo(pOZDataInfo, 2);
-                                    IDataModule p_hcdm_rc = m_pDoc.GetDataManager().getHCDataModule(pOZDataInfo.getKey(), m_pConn.GetRefreshCache(), aUserKeys, new Arrayz<CVariablePair>(), nDocumentIndex);
+                                    IDataModule p_hcdm_rc = m_pDoc.GetDataManager().getHCDataModule(pOZDataInfo.getKey(), m_pConn.GetRefreshCache(), aUserKeys, new zQuZ<oz.cframework.cp.message.MaxRowInfo>(), nDocumentIndex);
                                     if (p_hcdm_rc != null) {
                                         m_p_hcdm_rc_array.set(i, p_hcdm_rc);
                                     }
@@ -1263,7 +1297,7 @@ namespace oz.viewer.report {
                 m_byte_form_data = null;
 
                 if (hco.GetData() != null) {
-                    m_byte_form_data = StringFunc.Clone(hco.GetData());
+                    m_byte_form_data = StringFunc.Clone(hco.GetData(), hco.getDataLength());
                 }
                 if (m_byte_form_data == null) {
                     return false;
@@ -1427,9 +1461,9 @@ namespace oz.viewer.report {
             StringFunc.SEND_INFO(CStringResource.GetStringResource("61028"));        // "Getting form(data) module...\n";
             try {
                 HOZClientRepositoryAgent pp = m_pDoc.GetRepositoryAgent();
-                if (pp != null && pp.HasLicenseCheckSocket()) {
-                    lock (USLInfo.global_OZCPCache()) {
-                        CJOZAttributeList attrlist = pp.GetAttributeList();
+                if (pp != null && pp.X2Eq()) {
+                    lock (oz.cframework.cp.LoginInfo.global_OZCPCache()) {
+                        CJOZAttributeList attrlist = pp.XkFq();
                         ParamSet attrParam = m_pConn.GetRAUSLParameter();
                         if (attrParam == null)
                             attrParam = m_pConn.GetParameter();
@@ -1472,10 +1506,10 @@ namespace oz.viewer.report {
 
                         ServerInfo serverInfo = new ServerInfo();
                         m_pDoc.GetRepositoryAgent().ProcessOZURL(ref strURL, serverInfo);
-                        if (serverInfo.m_strType != "FROM_OZSERVER") {
+                        if (serverInfo.strFrom != "FROM_OZSERVER") {
                             bool reachable = false;
                             try {
-                                reachable = m_pDoc.GetRepositoryAgent().CheckOZServer(serverInfo.m_strFileID, serverInfo.m_strServletPath);
+                                reachable = m_pDoc.GetRepositoryAgent().CheckOZServer(serverInfo.strItemName, serverInfo.strCategory);
                             } catch (Exception e) {
                                 OZException.printStackTrace_Debug(e);
                             }
@@ -1485,7 +1519,7 @@ namespace oz.viewer.report {
                         byte[] pTmpBytes = pIS.readToEnd();
                         m_byte_form_data = null;
                         if (pTmpBytes != null && pTmpBytes.Length > 0) {
-                            m_byte_form_data = StringFunc.Clone(pTmpBytes);        // from Instream converter to byte[]
+                            m_byte_form_data = StringFunc.Clone(pTmpBytes, pTmpBytes.Length);        // from Instream converter to byte[]
                         }
                     }
                     m_pFrame.SENDMESSAGE(23, "");
@@ -1543,7 +1577,7 @@ namespace oz.viewer.report {
 
                     try {
                         zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
-                        m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentAll.size());
+                        m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentAll.size());
                         int nDocumentIndex = 0;
                         if (m_pDoc != null) {
                             nDocumentIndex = m_pDoc.GetDocIndex();
@@ -1552,15 +1586,15 @@ namespace oz.viewer.report {
                         if (!m_pDoc.GetRepositoryAgent().GetServerCPVersion(ref nServerCacheVersion)) {
                             nServerCacheVersion = 0;
                         }
-                        Arrayz<OZDataInfo> odiList;
+                        zQuZ<OZDataInfo> odiList;
                         if (nServerCacheVersion >= 20041026 && aComponentAll.size() > 1) {
-                            Arrayz<string> vCategory = new Arrayz<string>();
-                            Arrayz<string> vODIName = new Arrayz<string>();
+                            zQuZ<string> vCategory = new zQuZ<string>();
+                            zQuZ<string> vODIName = new zQuZ<string>();
                             for (int i = 0; i < aComponentAll.size(); ++i) {
                                 OZCReportElement pODI = aComponentAll.get(i);
                                 if (pODI.getType() == 0) {
                                     string odiName = pODI.getODIName();
-                                    string categoryName = pODI.getCategoryURL();
+                                    string categoryName = pODI.getCategory();
                                     if (OZStringFunc.equals(odiName, "OZR")) {
                                         odiName = m_pConn.GetFullFileName();
                                         categoryName = m_pConn.GetCategoryPath();
@@ -1581,12 +1615,12 @@ namespace oz.viewer.report {
                             odiList = m_pDoc.GetRepositoryAgent().GetOZDataInfoInstances(vODIName, vCategory, (m_pConn.GetDecodedReportName() > 0));
 
                         } else {
-                            odiList = new Arrayz<OZDataInfo>();
+                            odiList = new zQuZ<OZDataInfo>();
                             for (int i = 0; i < aComponentAll.size(); ++i) {
                                 OZCReportElement pODI = aComponentAll.get(i);
                                 if (pODI.getType() == 0) {
                                     string odiName = pODI.getODIName();
-                                    string categoryName = pODI.getCategoryURL();
+                                    string categoryName = pODI.getCategory();
                                     if (OZStringFunc.equals(odiName, "OZR")) {
                                         odiName = m_pConn.GetFullFileName();
                                         categoryName = m_pConn.GetCategoryPath();
@@ -1693,10 +1727,10 @@ namespace oz.viewer.report {
                     CJDataInputStream pIS = null;
                     ServerInfo serverInfo = new ServerInfo();
                     m_pDoc.GetRepositoryAgent().ProcessOZURL(ref strRealURL, serverInfo);
-                    if (serverInfo.m_strType != "FROM_OZSERVER") {
+                    if (serverInfo.strFrom != "FROM_OZSERVER") {
                         bool reachable = false;
                         try {
-                            reachable = m_pDoc.GetRepositoryAgent().CheckOZServer(serverInfo.m_strFileID, serverInfo.m_strServletPath);
+                            reachable = m_pDoc.GetRepositoryAgent().CheckOZServer(serverInfo.strItemName, serverInfo.strCategory);
                         } catch (Exception e) {
                             OZException.printStackTrace_Debug(e);
                         }
@@ -1708,7 +1742,7 @@ namespace oz.viewer.report {
                     byte[] pTmpBytes = pIS.readToEnd();
                     m_byte_form_data = null;
                     if (pTmpBytes != null && pTmpBytes.Length > 0) {
-                        m_byte_form_data = StringFunc.Clone(pTmpBytes);        // from Instream converter to byte[]
+                        m_byte_form_data = StringFunc.Clone(pTmpBytes, pTmpBytes.Length);        // from Instream converter to byte[]
                     }
                     pIS = null;
                     pTmpBytes = null;
@@ -1724,14 +1758,14 @@ namespace oz.viewer.report {
                     hco.Parse(m_byte_form_data);
                     m_byte_form_data = null;
                     if (hco.GetData() != null) {
-                        m_byte_form_data = StringFunc.Clone(hco.GetData());
+                        m_byte_form_data = StringFunc.Clone(hco.GetData(), hco.getDataLength());
                     }
                 } else if (m_pConn.GetPreSaveData()) {
                     HCHCObject hco = new HCHCObject();
                     hco.Parse(m_byte_form_data);
                     m_byte_form_data = null;
                     if (hco.GetData() != null) {
-                        m_byte_form_data = StringFunc.Clone(hco.GetData());
+                        m_byte_form_data = StringFunc.Clone(hco.GetData(), hco.getDataLength());
                     }
                     if (m_byte_form_data == null) {
                         string msg = "";
@@ -1784,14 +1818,14 @@ namespace oz.viewer.report {
                                 zQuZ<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
                                 if (aComponentArray.size() == 1) {
                                     if ((OZStringFunc.length(s_use_schedule_data) > 5) && (StringFunc._tcsncmp(s_use_schedule_data, "#XML:", 5) == 0)) {
-                                        m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentArray.size());
+                                        m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentArray.size());
                                         OZCReportElement subReport = aComponentArray.get(0);
                                         m_p_hcdm_rc_array.set(0, GetHCDataModuleByXML(subReport, s_use_schedule_data));
                                     } else {
                                         bool bUseServerScript = false;
                                         ServerInfo pServerInfo = new ServerInfo();
                                         if (m_pDoc.GetRepositoryAgent().MakeURLInfoObject(s_use_schedule_data, pServerInfo) != -1) {
-                                            if (OZStringFunc.length(pServerInfo.m_strFileID) > 0 && pServerInfo.m_strFileID.ToLower().IndexOf(".js") > 0 && pServerInfo.m_strFileID.ToLower().IndexOf(".jsp") <= 0) {
+                                            if (OZStringFunc.length(pServerInfo.strItemName) > 0 && pServerInfo.strItemName.ToLower().IndexOf(".js") > 0 && pServerInfo.strItemName.ToLower().IndexOf(".jsp") <= 0) {
                                                 bUseServerScript = true;
                                             } else {
                                                 bUseServerScript = false;
@@ -1819,7 +1853,7 @@ namespace oz.viewer.report {
                                             }
 
                                             if (pParam != null && m_pConn.IsParamNameIgnoreCase()) {
-                                                pParam.RenameParameter(subReport.m_aParam);
+                                                pParam.RenameParameter(subReport.xEMbQ);
                                             }
 
                                             CODISet pODISet = GetODISetBySDM(subReport, s_use_schedule_data, pParam);
@@ -1828,7 +1862,7 @@ namespace oz.viewer.report {
                                                 byte[] odidataArray = pODISet.GetODIData();
                                                 int iODIBuffLength = pODISet.GetODIDataLength();
 
-                                                m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentArray.size());
+                                                m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentArray.size());
                                                 m_p_hcdm_rc_array.set(0, GetHCDataModuleByBytes(odidataArray, iODIBuffLength, subReport.getKey(), nClientDMType));
                                             }
                                         }
@@ -1860,7 +1894,7 @@ namespace oz.viewer.report {
                                 if (m_dataLaunchMode == LAUNCH_UNKNOWN) {
                                     m_p_hcdm_rc_array = null;
                                     zQuZ<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
-                                    m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentArray.size());
+                                    m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentArray.size());
                                     for (int i = 0; i < aComponentArray.size(); i++) {
                                         OZCReportElement subReport = aComponentArray.get(i);
                                         if (subReport.getType() == 0) {
@@ -1876,7 +1910,7 @@ namespace oz.viewer.report {
                                     if (m_rc_template.getComponentAll().size() == 0) {
                                         RemoveHCDataModules();
                                         zQuZ<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
-                                        m_p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentArray.size());
+                                        m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentArray.size());
                                         MakeCrossRef(m_p_hcdm_rc_array);
                                     } else {
                                         RemoveHCDataModules();
@@ -1920,7 +1954,7 @@ namespace oz.viewer.report {
         private void Notify(int step, int state) {
             if (m_pFrame.mi.VIEWER_TYPE != 2) {
                 if (m_pConn.GetOptAll().GetOptApplet().GetProgressCommand() || m_pConn.GetOptAll().GetOptApplet().IsUserActionCommand()) {
-                    Arrayz<string> aResult = new Arrayz<string>();
+                    OZArray<string> aResult = new OZArray<string>();
                     aResult.Add(Convertor.IntToString(step));
                     aResult.Add(Convertor.IntToString(state));
                     aResult.Add(m_pConn.GetDisplayNameForTree());
@@ -1942,12 +1976,12 @@ namespace oz.viewer.report {
         /**
          * Load data module(s) from SDM file.
          */
-        private Arrayz<IDataModule> GetHCDataModuleBySDM(CJDataInputStream pIStream) {
-            Arrayz<IDataModule> p_hcdm_rc_array = null;
+        private zQuZ<IDataModule> GetHCDataModuleBySDM(CJDataInputStream pIStream) {
+            zQuZ<IDataModule> p_hcdm_rc_array = null;
             try {
                 OZCReportElement subReport;
                 zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
-                p_hcdm_rc_array = new Arrayz<IDataModule>(aComponentAll.size());
+                p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentAll.size());
                 z1uZ<string, CODISet> map = new z1uZ<string, CODISet>();
 
                 CODISet pODISet = null;
@@ -2003,7 +2037,7 @@ namespace oz.viewer.report {
                             OZDataInfo pOZDataInfo = null;
                             if (subReport.getType() == 0) {
                                 string odiName = subReport.getODIName();
-                                string categoryName = subReport.getCategoryURL();
+                                string categoryName = subReport.getCategory();
                                 if (OZStringFunc.equals(odiName, "OZR")) {
                                     odiName = m_pConn.GetFullFileName();
                                     categoryName = m_pConn.GetCategoryPath();
@@ -2043,7 +2077,7 @@ namespace oz.viewer.report {
                             }
 
                             if (pSubReportInfo.GetParameter() != null && m_pConn.IsParamNameIgnoreCase()) {
-                                pSubReportInfo.GetParameter().RenameParameter(subReport.m_aParam);
+                                pSubReportInfo.GetParameter().RenameParameter(subReport.xEMbQ);
                             }
                             pODISet = GetODISetBySDM(subReport, s_file_name, pSubReportInfo.GetParameter());
                             map.put(subReport.getKey(), pODISet);
@@ -2080,7 +2114,7 @@ namespace oz.viewer.report {
             pInfo_Data.Read(dIn);
             IDataModule datamodule = ViewerDataValue.GetInstance(1);
             DataModuleBinder p_hpdm_input = new DataModuleBinder(pInfo_Data, datamodule);
-            p_hpdm_input.BindExternal();
+            p_hpdm_input.Convert();
             datamodule.InitBatchReportStream(pInfo_Data); // for "FROM_IGNORE_..."
             return datamodule;
         }
@@ -2116,7 +2150,7 @@ namespace oz.viewer.report {
             hco.Parse(pChars);
             m_byte_form_data = null;
             if (hco.GetData() != null) {
-                m_byte_form_data = StringFunc.Clone(hco.GetData());
+                m_byte_form_data = StringFunc.Clone(hco.GetData(), hco.getDataLength());
             }
             if (m_byte_form_data == null) {
                 return false;
@@ -2142,6 +2176,7 @@ namespace oz.viewer.report {
             ByteArray readData = StringFunc.ReadFile(m_openFilename);
             byte[] readPureData = new byte[readData.size()];
             readData.readBytes(readPureData, 0, readData.size());
+            readData.setPosition(0);
             int formerLen = readData.readInt();
             if (formerLen < 0 || formerLen > readPureData.Length - 4) {
                 return false;
@@ -2162,7 +2197,7 @@ namespace oz.viewer.report {
                     formerData = null;
                     return false;
                 }
-                onceRatingMask = twiceRating.GetPack().ver1 * 1000 + twiceRating.GetPack().ver2 * 100 + twiceRating.GetPack().ver3 * 10 + twiceRating.GetPack().ver4;
+                onceRatingMask = twiceRating.GetVersion().revision * 1000 + twiceRating.GetVersion().major * 100 + twiceRating.GetVersion().minor * 10 + twiceRating.GetVersion().build;
                 latterData = new byte[latterLen - r_twiceRatingLength];
                 Array.Copy(readPureData, 4 + formerLen + r_twiceRatingLength, latterData, 0, latterLen - r_twiceRatingLength);
                 return false;
@@ -2172,7 +2207,7 @@ namespace oz.viewer.report {
                 formerData = null;
                 return false;
             }
-            onceRatingMask = onceRating.GetPack().ver1 * 1000 + onceRating.GetPack().ver2 * 100 + onceRating.GetPack().ver3 * 10 + onceRating.GetPack().ver4;
+            onceRatingMask = onceRating.GetVersion().revision * 1000 + onceRating.GetVersion().major * 100 + onceRating.GetVersion().minor * 10 + onceRating.GetVersion().build;
             latterData = new byte[latterLen - r_onceRatingLength];
             Array.Copy(readPureData, 4 + formerLen + r_onceRatingLength, latterData, 0, latterLen - r_onceRatingLength);
 
@@ -2182,7 +2217,7 @@ namespace oz.viewer.report {
             hco.Parse(formerData);
             m_byte_form_data = null;
             if (hco.GetData() != null) {
-                m_byte_form_data = StringFunc.Clone(hco.GetData());
+                m_byte_form_data = StringFunc.Clone(hco.GetData(), hco.getDataLength());
             }
             hco = null;
 
@@ -2237,7 +2272,7 @@ namespace oz.viewer.report {
 
             // 1. load every page into memory
             OZCViewerReportInformation reportInformation;
-            Arrayz<string> vec_pagefiles = new Arrayz<string>();
+            zQuZ<string> vec_pagefiles = new zQuZ<string>();
             m_pConn.GetOpenpageFiles(vec_pagefiles);
             byte[] readPureData = null;
             int pageNum = vec_pagefiles.GetCount();
@@ -2291,7 +2326,7 @@ namespace oz.viewer.report {
                 if (r_ratingLength < 1 || r_ratingLength > readPureLength) {
                     return false;
                 }
-                int nRatingMask = rating.GetPack().ver1 * 1000 + rating.GetPack().ver2 * 100 + rating.GetPack().ver3 * 10 + rating.GetPack().ver4;
+                int nRatingMask = rating.GetVersion().revision * 1000 + rating.GetVersion().major * 100 + rating.GetVersion().minor * 10 + rating.GetVersion().build;
 
                 readPureData = new byte[readPureLength - r_ratingLength];
                 Array.Copy(pageData, r_ratingLength, readPureData, 0, readPureLength - r_ratingLength);
@@ -2377,7 +2412,7 @@ namespace oz.viewer.report {
                 if (r_ratingLength < 1 || r_ratingLength > readPureLength) {
                     return false;
                 }
-                int nRatingMask = rating.GetPack().ver1 * 1000 + rating.GetPack().ver2 * 100 + rating.GetPack().ver3 * 10 + rating.GetPack().ver4;
+                int nRatingMask = rating.GetVersion().revision * 1000 + rating.GetVersion().major * 100 + rating.GetVersion().minor * 10 + rating.GetVersion().build;
 
                 readPureData = new byte[readPureLength - r_ratingLength];
                 Array.Copy(pageData, r_ratingLength, readPureData, 0, readPureLength - r_ratingLength);
@@ -2422,10 +2457,9 @@ namespace oz.viewer.report {
                 }
             }
 
-            OZSDMScript scriptObj = new OZSDMScript();
-            scriptObj.CreateScriptParser();
-            scriptObj.RunScript(pJSCode);
-            object m_methodObj = scriptObj.m_scope[tmpmethodname];
+            ScriptEngine scriptObj = new ScriptEngine();
+            scriptObj.Run(pJSCode);
+            object m_methodObj = scriptObj.GlobalScope[tmpmethodname];
             if (!(m_methodObj is OZJsFunction)) {
                 return null;
             }
@@ -2437,11 +2471,11 @@ namespace oz.viewer.report {
             bool bReturned;
 
             try {
-                retObj = scriptObj.m_context.ExecuteFunction(method, null, out bReturned, args);
+                retObj = scriptObj.ExecuteFunction(method, null, out bReturned, args);
             } catch (Exception e) {
                 if (e is OZThrowException) {
                     OZThrowException te = (OZThrowException)e;
-                    throw new OZCException(te.Value.Value.ToString(), true);
+                    throw new OZCException(te.Error.ToString(), true);
                 }
                 throw new OZCException(e.Message, true);
             }
@@ -2563,7 +2597,7 @@ namespace oz.viewer.report {
             bool bUseServerScript = false;
             ServerInfo pServerInfo = new ServerInfo();
             if (m_pDoc.GetRepositoryAgent().MakeURLInfoObject(dmName, pServerInfo) != -1) {
-                if (OZStringFunc.length(pServerInfo.m_strFileID) > 0 && pServerInfo.m_strFileID.ToLower().IndexOf(".js") > 0 && pServerInfo.m_strFileID.ToLower().IndexOf(".jsp") <= 0) {
+                if (OZStringFunc.length(pServerInfo.strItemName) > 0 && pServerInfo.strItemName.ToLower().IndexOf(".js") > 0 && pServerInfo.strItemName.ToLower().IndexOf(".jsp") <= 0) {
                     bUseServerScript = true;
                 } else {
                     bUseServerScript = false;
@@ -2571,7 +2605,7 @@ namespace oz.viewer.report {
             }
 
             if (pParam != null) {
-                odi.m_aParam.ReplaceAt(pParam);
+                odi.xEMbQ.ReplaceAt(pParam);
             }
 
             java.io.ByteArrayOutputStream bis = new java.io.ByteArrayOutputStream();
@@ -2641,7 +2675,7 @@ namespace oz.viewer.report {
 
                 string odiFileName;
                 string odiCategory;
-                string categoryName = odi.getCategoryURL();
+                string categoryName = odi.getCategory();
                 string odiName = odi.getODIName();
                 if (OZStringFunc.equals(odiName, "OZR")) {
                     odiName = m_pConn.GetFullFileName();
@@ -2691,6 +2725,17 @@ namespace oz.viewer.report {
         }
 
         /**
+         * The data sets' row limits as the data request carries them.
+         */
+        private static zQuZ<oz.cframework.cp.message.MaxRowInfo> ToMaxRowInfos(zQuZ<CVariablePair> maxRows) {
+            zQuZ<oz.cframework.cp.message.MaxRowInfo> infos = new zQuZ<oz.cframework.cp.message.MaxRowInfo>();
+            for (int i = 0; i < maxRows.GetCount(); i++) {
+                infos.Add(new oz.cframework.cp.message.MaxRowInfo(maxRows.GetAt(i).GetSetName(), maxRows.GetAt(i).GetMaxRow()));
+            }
+            return infos;
+        }
+
+        /**
          * Loads the data module for an ODI.
          */
         private IDataModule GetDataModule(OZCReportElement odi, OZDataInfo odi_rc) {
@@ -2709,7 +2754,7 @@ namespace oz.viewer.report {
             bool compressed = false;
             bool bareConnect = false;
             bool isDisconnectCache = false;
-            Arrayz<CVariablePair> maxRows = null;
+            zQuZ<CVariablePair> maxRows = null;
             string s_use_schedule_data;
             string s_use_schedule_dir;
             string frameworkUrl;
@@ -2801,20 +2846,20 @@ namespace oz.viewer.report {
                     }
                 }
                 odi_rc.setParameters(pParam);
-                odi.m_aParam.ReplaceAt(odi_rc.getAllParameter());
+                odi.xEMbQ.ReplaceAt(odi_rc.getAllParameter());
                 m_pDoc.GetDataManager().retrieveOZDataInfo(odi_rc, 2);
 
                 if (OZStringFunc.length(s_use_schedule_data) > 0) {
                     p_hcdm_rc = m_pDoc.GetDataManager().getHCUSDM(odi_rc.getKey(), s_use_schedule_data, s_use_schedule_dir);
                 } else {
-                    Arrayz<string> pUserKeys = odi.getUserKeys();
-                    Arrayz<string> aUserKeys = new Arrayz<string>();
+                    zQuZ<string> pUserKeys = odi.getUnUseDataList();
+                    zQuZ<string> aUserKeys = new zQuZ<string>();
                     if (pUserKeys != null) {
                         for (int j = 0; j < pUserKeys.GetCount(); j++) {
                             aUserKeys.AddTail(pUserKeys.GetAt(j));
                         }
                     }
-                    Arrayz<CVariablePair> dataSetMaxRows = new Arrayz<CVariablePair>();
+                    zQuZ<CVariablePair> dataSetMaxRows = new zQuZ<CVariablePair>();
                     if (maxRows == null || maxRows.GetCount() == 0) {
                         odi.GetDataSetMaxRows(dataSetMaxRows);
                         maxRows = dataSetMaxRows;
@@ -2834,8 +2879,8 @@ namespace oz.viewer.report {
                             if (paramCnt > 0)
                                 sb += ",";
                             CVariablePair pMaxRow = maxRows.GetAt(paramCnt);
-                            sb += pMaxRow.GetName() + ":";
-                            sb += StringFunc._toString(pMaxRow.GetValue());
+                            sb += pMaxRow.GetSetName() + ":";
+                            sb += StringFunc._toString(pMaxRow.GetMaxRow());
                         }
                         sb += "|";
                         for (paramCnt = 0; paramCnt < aUserKeys.GetCount(); paramCnt++) {
@@ -2856,7 +2901,7 @@ namespace oz.viewer.report {
                                 p_info_Data_test.Read(inoo);
                                 p_hcdm_rc = ViewerDataValue.GetInstance(1);
                                 DataModuleBinder p_hcdm_rc_oz = new DataModuleBinder(p_info_Data_test, p_hcdm_rc);
-                                p_hcdm_rc_oz.BindExternal();
+                                p_hcdm_rc_oz.Convert();
                                 p_hcdm_rc.InitBatchReportStream(p_info_Data_test);
                                 p_hcdm_rc_oz = null;
                                 p_info_Data_test = null;
@@ -2871,24 +2916,24 @@ namespace oz.viewer.report {
                             }
                         } else {
                             p_hcdm_rc = m_pDoc.GetDataManager().getHCDataModule(odi_rc.getKey(),
-                                    m_pConn.GetRefreshCache(), aUserKeys, maxRows, nDocumentIndex);
+                                    m_pConn.GetRefreshCache(), aUserKeys, ToMaxRowInfos(maxRows), nDocumentIndex);
                             m_pFrame.m_pReUseDM_Map.put(hcCode, p_hcdm_rc);
                         }
                     } else {
                         p_hcdm_rc = m_pDoc.GetDataManager().getHCDataModule(odi_rc.getKey(),
-                                m_pConn.GetRefreshCache(), aUserKeys, maxRows, nDocumentIndex);
+                                m_pConn.GetRefreshCache(), aUserKeys, ToMaxRowInfos(maxRows), nDocumentIndex);
                     }
                 }
                 odi_rc = null;
             } else {
                 if (odi.getType() == 1) {
-                    ParamSet odiParam = new ParamSet(odi.m_aParam);
+                    ParamSet odiParam = new ParamSet(odi.xEMbQ);
                     if (pParam != null) {
                         odiParam.ReplaceAt(pParam);
                     }
                     pParam = odiParam;
                     if (StringFunc.isEmpty(frameworkUrl)) {
-                        frameworkUrl = odi.getFrameworkURL();
+                        frameworkUrl = odi.getUrl();
                     }
                     frameworkUrl = conv_formparam(frameworkUrl);
                     if (StringFunc._tcsncmp(frameworkUrl, "<", 1) == 0) {
@@ -2897,31 +2942,31 @@ namespace oz.viewer.report {
                         if (xmlValue != null && !OZStringFunc.equals("", xmlValue)) {
                             throw new OZCPException(xmlValue);
                         }
-                        IDataInfoModule pDataModule = OZDataManager.makeIDataModuleFromXMLData(pODIDoc, odi.m_dataSetArray, pParam);
+                        IDataInfoModule pDataModule = OZDataManager.makeIDataModuleFromXMLData(pODIDoc, odi.DataSets, pParam);
                         if (pDataModule == null) {
                             throw new OZCPException("error in xml data");
                         }
                         p_hcdm_rc = ViewerDataValue.GetInstance(1);
                         DataModuleBinder p_hcdm_rc_oz = new DataModuleBinder(pDataModule, p_hcdm_rc);
-                        p_hcdm_rc_oz.BindExternal();
+                        p_hcdm_rc_oz.Convert();
                         p_hcdm_rc.InitBatchReportStream(pDataModule);
                         pDataModule = null;
                     } else if (StringFunc._tcsncmp(frameworkUrl, "{", 1) == 0 || StringFunc._tcsncmp(frameworkUrl, "[", 1) == 0) {
                         JSONParser pODIDoc = new JSONParser(frameworkUrl);
 
-                        IDataInfoModule pDataModule = OZDataManager.makeIDataModuleFromFixedJSONData(pODIDoc, odi.m_dataSetArray, pParam);
+                        IDataInfoModule pDataModule = OZDataManager.makeIDataModuleFromFixedJSONData(pODIDoc, odi.DataSets, pParam);
                         if (pDataModule == null) {
                             throw new OZCPException("error in json data");
                         }
                         p_hcdm_rc = ViewerDataValue.GetInstance(1);
                         DataModuleBinder p_hcdm_rc_oz = new DataModuleBinder(pDataModule, p_hcdm_rc);
-                        p_hcdm_rc_oz.BindExternal();
+                        p_hcdm_rc_oz.Convert();
                         p_hcdm_rc.InitBatchReportStream(pDataModule);
                         pDataModule = null;
 
                     } else {
                         if (!m_pDoc.GetRepositoryAgent().CheckFromOZP(frameworkUrl) && StringFunc._tcsncmp(frameworkUrl, "http", 4) == 0) {
-                            p_hcdm_rc = m_pDoc.GetDataManager().getFXDataModule(odi.getKey(), frameworkUrl, pParam, nClientDMType, nDocumentIndex, odi.getDataSetArray(), odi.m_dataSetArray);
+                            p_hcdm_rc = m_pDoc.GetDataManager().getFXDataModule(odi.getKey(), frameworkUrl, pParam, nClientDMType, nDocumentIndex, odi.getParamCharset(), odi.DataSets);
                         } else {
                             ByteArray response = null;
                             try {
@@ -2930,7 +2975,7 @@ namespace oz.viewer.report {
                                 OZException.printStackTrace_Debug(e);
                             }
                             if (response != null) {
-                                p_hcdm_rc = m_pDoc.GetDataManager().getFXDataModule(odi.getKey(), response.getBytes(), response.getLength(), nClientDMType, nDocumentIndex, odi.m_dataSetArray, pParam);
+                                p_hcdm_rc = m_pDoc.GetDataManager().getFXDataModule(odi.getKey(), response.getBytes(), response.getLength(), nClientDMType, nDocumentIndex, odi.DataSets, pParam);
                             } else {
                                 throw new CJIOException("error in fx data " + frameworkUrl);
                             }
@@ -2938,7 +2983,7 @@ namespace oz.viewer.report {
                     }
                 } else if (odi.getType() == 2) {
                     // data set...
-                    Arrayz<OZServiceDataInfo> pDataInfoArray = odi.m_serviceDataInfoArray;
+                    zQuZ<OZServiceDataInfo> pDataInfoArray = odi.xFMbQ;
 
                     IDataInfoModule dm1 = ViewerDataInfo.GetInstance(1);
                     dm1.SetAddress("OZBINDEDDATAMODULE", 2040, "", 0);
@@ -2948,15 +2993,15 @@ namespace oz.viewer.report {
                     dic.SetHidden(false);
                     dic.SetMasterSetName("");
                     MetaSet ms1 = dic.GetMetaSet();
-                    ms1.SetDataFields(new Arrayz<OZDataField>());
+                    ms1.SetDataFields(new zQuZ<OZDataField>());
                     dm1.AddDataSetGrp(dic);
                     OZDSArray ids1 = new OZDSArray();
                     ids1.SetMetaSet(ms1);
-                    ids1.SetOutputStream(dm1.GetVariablePool());
+                    ids1.SetOutputStream(dm1.XLtq());
                     ids1.SetMustDelete(false);
-                    ids1.InitData();
+                    ids1.XCtq();
                     dic.AddDataSet(ids1);
-                    ids1.DataBindEnd();
+                    ids1.Xzsq();
 
                     for (int i = 0; i < pDataInfoArray.size(); ++i) {
                         OZServiceDataInfo dataInfo = pDataInfoArray.get(i);
@@ -3044,7 +3089,7 @@ namespace oz.viewer.report {
                                             OZException.printStackTrace_Debug(e);
                                         }
                                         if (pFrmResponse != null) {
-                                            strJSON = OZStringReader.OZMultiByteToWideChar(pFrmResponse.getBytes(), pFrmResponse.getLength(), jsonInfo.m_strCharSet);
+                                            strJSON = zlBZ.OZMultiByteToWideChar(pFrmResponse.getBytes(), pFrmResponse.getLength(), jsonInfo.m_strCharSet);
                                         } else {
                                             throw new java.io.IOException("error in json data " + frameworkUrl);
                                         }
@@ -3108,21 +3153,21 @@ namespace oz.viewer.report {
                         }
                     }
 
-                    for (int i = 0; i < dm1.GetDataSetGrpCount(); ++i) {// write zero info
+                    for (int i = 0; i < dm1.XJtq(); ++i) {// write zero info
                         OZDICollection dic1 = dm1.GetDataSetGrp(i);
-                        if (dic1.GetDataSetCount() < 1) {
+                        if (dic1.XTtq() < 1) {
                             ms1 = dic1.GetMetaSet();
                             ids1 = new OZDSArray();
                             ids1.SetMetaSet(ms1);
-                            ids1.SetOutputStream(dm1.GetVariablePool());
+                            ids1.SetOutputStream(dm1.XLtq());
                             ids1.SetMustDelete(false);
-                            ids1.InitData();
+                            ids1.XCtq();
                             dic1.AddDataSet(ids1);
                         }
                     }
                     p_hcdm_rc = ViewerDataValue.GetInstance(1);
                     DataModuleBinder p_hcdm_rc_oz = new DataModuleBinder(dm1, p_hcdm_rc);
-                    p_hcdm_rc_oz.BindExternal();
+                    p_hcdm_rc_oz.Convert();
                     p_hcdm_rc.InitBatchReportStream(dm1);
 
                     dm1 = null;
@@ -3188,13 +3233,13 @@ namespace oz.viewer.report {
         public void MakeHeaderOZR(OZCReportTemplate m_rc_header_template) {
             OZReportForm headerForm = (OZReportForm)m_rc_header_template.getFormList().get(0);
 
-            if (headerForm.GetProcHeader() != null) {
+            if (headerForm.XGibq() != null) {
                 OZReportForm curForm = (OZReportForm)m_rc_template.getFormList().get(0);
-                if (curForm.GetProcHeader() != null) {
-                    OZReportProcessing oldProc = curForm.GetProcHeader();
+                if (curForm.XGibq() != null) {
+                    OZReportProcessing oldProc = curForm.XGibq();
                     curForm.removeComponent(oldProc);
                 }
-                OZReportProcessing newProc = headerForm.GetProcHeader();
+                OZReportProcessing newProc = headerForm.XGibq();
                 newProc.setTemplate(m_rc_template);
                 newProc.setParent(curForm);
                 curForm.addComponent(newProc);
@@ -3210,13 +3255,13 @@ namespace oz.viewer.report {
         public void MakeFooterOZR(OZCReportTemplate m_rc_footer_template) {
             OZReportForm footerForm = (OZReportForm)m_rc_footer_template.getFormList().get(0);
 
-            if (footerForm.GetProcFooter() != null) {
+            if (footerForm.XFibq() != null) {
                 OZReportForm curForm = (OZReportForm)m_rc_template.getFormList().get(0);
-                if (curForm.GetProcFooter() != null) {
-                    OZReportProcessing oldProc = curForm.GetProcFooter();
+                if (curForm.XFibq() != null) {
+                    OZReportProcessing oldProc = curForm.XFibq();
                     curForm.removeComponent(oldProc);
                 }
-                OZReportProcessing newProc = footerForm.GetProcFooter();
+                OZReportProcessing newProc = footerForm.XFibq();
                 newProc.setTemplate(m_rc_template);
                 newProc.setParent(curForm);
                 curForm.addComponent(newProc);

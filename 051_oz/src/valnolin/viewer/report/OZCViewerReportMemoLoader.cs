@@ -1,6 +1,15 @@
 using System;
 using System.Text;
 using OZStringUtil = zyuZ;
+using OZJString = zYuZ;
+using OZCComponent = z9lZ;
+using OZCLabel = zSmZ;
+using OZCBand = zbmZ;
+using OZCMemoLabel = zMmZ;
+using OZCMemoLine = zNmZ;
+using OZCMemoArrow = zKmZ;
+using OZCMemoRectangle = zOmZ;
+using OZCMemoCircle = zLmZ;
 
 namespace oz.viewer.report
 {
@@ -211,13 +220,13 @@ namespace oz.viewer.report
 								if (OZJString.length(strMargin_x) != 0)
 								{
 									m_CurLabel.setAttr("LEFT",
-											OZStringUtil._toString(m_curBands.GetReportInformation().GetReportMargin().x
+											OZStringUtil._toString(m_curBands.GetReportInformation().GetReportMargin().left
 											+ OZStringUtil._ttof(strMargin_x)));
 								}
 								if (OZJString.length(strMargin_y) != 0)
 								{
 									m_CurLabel.setAttr("TOP",
-											OZStringUtil._toString(m_curBands.GetReportInformation().GetReportMargin().y
+											OZStringUtil._toString(m_curBands.GetReportInformation().GetReportMargin().top
 											+ OZStringUtil._ttof(strMargin_y)));
 								}
 	                            m_curBands.addComponent(m_CurLabel);

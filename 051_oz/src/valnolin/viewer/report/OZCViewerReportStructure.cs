@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using oz.viewer.doc;
 using oz.viewer.opt;
+using eReportManagerOptions = oz.viewer.opt.OZCViewerOptionConst;
 
 namespace oz.viewer.report
 {

@@ -10,17 +10,19 @@ using STextArea = System.Windows.Controls.TextBox;
 using SCheckBox = System.Windows.Controls.CheckBox;
 using System.Windows;
 using System.Windows.Media.Effects;
-using Point = wpf.awt.Point;
-using Rectangle = wpf.awt.Rectangle;
+using Point = oz.@internal.OZPoint;
+using Rectangle = oz.viewer.wpf.awt.Rectangle;
 using System.Windows.Controls.Primitives;
 using Xceed.Wpf.Toolkit.Primitives;
-using Graphics = wpf.awt.Graphics;
+using Graphics = OZGraphics;
 using System.Windows.Shapes;
 using oz.viewer.opt;
-using ComboBox = oz.viewer.wpf.awt.ComboBox;
-using Panel = oz.viewer.wpf.awt.Panel;
-using Color = wpf.awt.Color;
 using SColor = System.Windows.Media.Color;
+using OZCComponent = z9lZ;
+using OZCBaseComponent = z9lZ;
+using OZWComponent = CompSelectionTracker;
+using Component = CompSelectionTracker;
+using DispatcherHelper = ViewerContext;
 
 namespace oz.viewer.view
 {
@@ -74,6 +76,22 @@ namespace oz.viewer.view
                     this.pView.OnSize();
             }
 
+            /// <summary>
+            /// The part of the panel on screen; the panel covers the view's viewport, so this is the
+            /// whole panel.
+            /// </summary>
+            public Rectangle GetVisibleRect()
+            {
+                System.Windows.FrameworkElement panel = this.getOriginal();
+                return new Rectangle(0, 0, panel.ActualWidth, panel.ActualHeight);
+            }
+
+            public zcjZ GetViewSize()
+            {
+                System.Windows.FrameworkElement panel = this.getOriginal();
+                return new zcjZ(panel.ActualWidth, panel.ActualHeight);
+            }
+
             public OZCViewerReportView pView;
         }
 
@@ -99,7 +117,7 @@ namespace oz.viewer.view
         {
             // Highlights are the page's ordered list of input fields; the search walks this list
             // and then neighbouring pages in page-structure order.
-            ArrayList<OZCComponent> pvHighlights = pCurrentEditwComp.m_pOwnerPage.m_pvHighlights;
+            zQuZ<zUmZ> pvHighlights = pCurrentEditwComp.m_pOwnerPage.m_pvHighlights;
             if (pvHighlights == null)
                 return null;
 
@@ -107,7 +125,7 @@ namespace oz.viewer.view
             OZCComponent pCompRet = null;
             // A component that is not in its own page's highlight list yields null instead of a
             // neighbour.
-            int nIdx = pvHighlights.indexOf(pCurrentEditwComp);
+            int nIdx = pvHighlights.indexOf(pCurrentEditwComp as zUmZ);
             if (nIdx < 0)
                 return pCompRet;
 
@@ -388,7 +406,7 @@ namespace oz.viewer.view
 
             if (pCurrentEditComp.m_pOwnerPage.m_pvHighlights != null)
             {
-                int nIndex = pCurrentEditComp.m_pOwnerPage.m_pvHighlights.indexOf(pCurrentEditComp);
+                int nIndex = pCurrentEditComp.m_pOwnerPage.m_pvHighlights.indexOf(pCurrentEditComp as zUmZ);
                 if (nIndex >= 0)
                 {
                     // If the highlight search runs and finds nothing, the method returns at once
@@ -405,7 +423,7 @@ namespace oz.viewer.view
             // The fallback follows getNextPrevInput links. Visited components are keyed by
             // hashCode, so a cycle in the chain ends the search with null instead of looping
             // forever. Two components with equal hash codes would also stop it early.
-            Hashtable<int, int> visitHash = new Hashtable<int, int>();
+            HashMap<int, int> visitHash = new HashMap<int, int>();
             visitHash.put(pCurrentEditComp.hashCode(), 0);
 
             OZCComponent pEditComp = getNextPrevInput(pCurrentEditComp, bNext);
@@ -492,7 +510,7 @@ namespace oz.viewer.view
                 if (comp == null)
                     return null;
 
-                return ((OZWBaseComponent)comp).findSPreferedComponent();
+                return comp;
             }
 
             return null;

@@ -56,7 +56,7 @@
                 _index = 0;
                 // Entities are decoded before splitting, so an encoded ":" or ";" in a value acts
                 // as a separator.
-                _code = OZ.WPFViewer.LIB.zNzZ.ProcessHTML4Entity(code);
+                _code = zNzZ.ProcessHTML4Entity(code);
             }
 
             /// <summary>

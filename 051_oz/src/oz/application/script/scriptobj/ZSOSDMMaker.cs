@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
 using oz.cframework.cp.client;
+using valnolin.application.script.scriptobj;
+using zCgZ = HCDataModuleFactory;
+using zWgZ = DataModuleFactory;
+using zbgZ = DataModuleConverter;
+using z1gZ = FileDataModule;
 
 namespace oz.application.script.scriptobj
 {
@@ -126,7 +131,7 @@ namespace oz.application.script.scriptobj
             // i holds the count and j is the index. Each type name is mapped to its numeric SQL
             // type code.
             for(int i = fieldType.GetCount(), j = 0 ; j < i ; j++) {
-                fieldTypesInteger.Add(zyuZ.stringToJavaSQLType(fieldType[j]) );
+                fieldTypesInteger.Add(zthZ.stringToJavaSQLType(fieldType[j]) );
             }
             pHCDM.setFieldType(fieldTypesInteger);
             pHCDM.setMasterSetName("");
@@ -258,19 +263,19 @@ namespace oz.application.script.scriptobj
         /// <param name="obj">field name 배열 또는 master set name</param>
         /// <param name="obj1">field type 배열</param>
         /// <returns>생성된 data set, 없으면 null</returns>
-        public object AddDataSet(string name, object obj, object obj1){
+        public object AddDataSet(string name, Jint.Native.JsValue obj, Jint.Native.JsValue obj1){
             // Both arrays are read by string index keys "0", "1" and so on. Each element is cast
             // to string, so a non-string element throws.
             if(zyuZ.IsJsArray(obj) && zyuZ.IsJsArray(obj1)){
                 zqfZ fieldNameValue = obj as zqfZ;
                 zQuZ<string> fieldName = new zQuZ<string>();
                 for(int i = 0; i < fieldNameValue.Length; i++){
-                    fieldName.Add((string)fieldNameValue[i+""].Value);
+                    fieldName.Add((string)fieldNameValue[i+""].ToObject());
                 }
                 zqfZ fieldTypeValue = obj1 as zqfZ;
                 zQuZ<string> fieldType = new zQuZ<string>();
                 for(int i = 0; i < fieldTypeValue.Length; i++){
-                    fieldType.Add((string)fieldTypeValue[i+""].Value);
+                    fieldType.Add((string)fieldTypeValue[i+""].ToObject());
                 }
 
                 ZSOSDMMakerDetailList set = addDataSetList(name, fieldName, fieldType);
@@ -279,7 +284,7 @@ namespace oz.application.script.scriptobj
                 }
                 return null;
             }else if(zyuZ.IsJsString(obj)){
-                string name2 = obj as string;
+                string name2 = obj.ToObject() as string;
 
                 this.addDataSet(name, name2);
                 return null;
@@ -479,7 +484,7 @@ namespace oz.application.script.scriptobj
                 {
                     __dataEngine = zCgZ.GetInstance(3);
                     zbgZ pFilter = new zbgZ(m_MadeIDM, __dataEngine);
-                    pFilter.Xyrq();
+                    pFilter.Convert();
                     ((zHgZ)__dataEngine).InitSDMStream((z1gZ)m_MadeIDM);
                     __dataEngine.AppFetchEnd();
                 }
@@ -487,7 +492,7 @@ namespace oz.application.script.scriptobj
                 {
                     __dataEngine = zCgZ.GetInstance(1);
                     zbgZ pFilter = new zbgZ(m_MadeIDM, __dataEngine);
-                    pFilter.Xyrq();
+                    pFilter.Convert();
                     __dataEngine.InitBatchReportStream(m_MadeIDM);
                     __dataEngine.AppFetchEnd();
                 }
@@ -545,7 +550,7 @@ namespace oz.application.script.scriptobj
                 {
                     __dataEngine = zCgZ.GetInstance(3);
                     zbgZ pFilter = new zbgZ(_dataserObject, __dataEngine);
-                    pFilter.Xyrq();
+                    pFilter.Convert();
                     ((zHgZ)__dataEngine).InitSDMStream((z1gZ)_dataserObject);
                     __dataEngine.AppFetchEnd();
                 }
@@ -553,7 +558,7 @@ namespace oz.application.script.scriptobj
                 {
                     __dataEngine = zCgZ.GetInstance(1);
                     zbgZ pFilter = new zbgZ(_dataserObject, __dataEngine);
-                    pFilter.Xyrq();
+                    pFilter.Convert();
                     __dataEngine.InitBatchReportStream(_dataserObject);
                     __dataEngine.AppFetchEnd();
                 }
@@ -604,7 +609,7 @@ namespace oz.application.script.scriptobj
         /// <param name="_colSep">Data column separator</param>
         /// <param name="_mdSep">Master/detail separator</param>
         /// <returns>true if parsing is perfectly done false otherwise</returns>
-        public bool ParseData(object _ozurl, object _data, object _paramSourceData, object _rowSep, object _colSep, object _mdSep)
+        public bool ParseData(object _ozurl, Jint.Native.JsValue _data, object _paramSourceData, object _rowSep, object _colSep, object _mdSep)
         {
             // Only sets without a master end up in this list. Position j here pairs with the j-th
             // string in _data.
@@ -670,7 +675,7 @@ namespace oz.application.script.scriptobj
                     zqfZ arr = _data as zqfZ;
                     for (int i = 0; i < arr.Length; i++)
                     {
-                        datasets.Add((string)arr[i + ""].Value);
+                        datasets.Add((string)arr[i + ""].ToObject());
                     }
                 }
             }
@@ -679,7 +684,7 @@ namespace oz.application.script.scriptobj
             {
                 // A value that is not a string makes this cast throw out of ParseData, even in
                 // ParseDataEx mode, where the exception becomes a "Fail:" message.
-                string strMasterData = (string)_data;
+                string strMasterData = (string)_data.ToObject();
                 if (zyuZ.IsEmpty(strMasterData))
                 {
                     if (m_bUseParseData) return false;
@@ -889,7 +894,7 @@ namespace oz.application.script.scriptobj
             return true;
         }
 
-        public string ParseDataEx(object ozurl,object data, object paramSourceData, object _rowSep, object _colSep, object _mdSep)
+        public string ParseDataEx(object ozurl,Jint.Native.JsValue data, object paramSourceData, object _rowSep, object _colSep, object _mdSep)
         {
             // ParseData checks this flag to choose between returning false and throwing. It is
             // restored after the call, but is not restored if something other than Exception
@@ -952,12 +957,12 @@ namespace oz.application.script.scriptobj
 
         public string ChangeFieldTypeToString(int type)
         {
-            return zyuZ.javaSQLTypeToString(type);
+            return zthZ.javaSQLTypeToString(type);
         }
 
         public int ChangeFieldTypeToInt(string name)
         {
-            return zyuZ.stringToJavaSQLType(name);
+            return zthZ.stringToJavaSQLType(name);
         }
 
         public string GetTempPath()

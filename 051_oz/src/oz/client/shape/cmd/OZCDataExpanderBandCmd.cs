@@ -1,5 +1,8 @@
 using System;
 using OZCmdMgr = zyuZ;
+using OZDataExpanderBand = zjmZ;
+using OZStringSplitter = StringUtil;
+using OZStrUtil = zYuZ;
 
 namespace oz.client.shape.cmd
 {
@@ -68,7 +71,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return false;
-      return ((OZDataExpanderBand)m_pComp).IsFixedMaster();
+      return ((OZDataExpanderBand)m_pComp).Xc3q();
 
     }
     public void SetFixMaster(bool b)
@@ -76,14 +79,14 @@ namespace oz.client.shape.cmd
       if (m_pComp == null)
         return;
 
-      ((OZDataExpanderBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(24);
+      ((OZDataExpanderBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
       ((OZDataExpanderBand)m_pComp).setFixedMaster(b);
     }
     public bool IsFixTitle()
     {
       if (m_pComp == null)
         return false;
-      return ((OZDataExpanderBand)m_pComp).IsFixedTitle();
+      return ((OZDataExpanderBand)m_pComp).Xm2q();
 
     }
     public void SetFixTitle(bool b)
@@ -91,14 +94,14 @@ namespace oz.client.shape.cmd
       if (m_pComp == null)
         return;
 
-      ((OZDataExpanderBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(24);
+      ((OZDataExpanderBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
       ((OZDataExpanderBand)m_pComp).setFixedTitle(b);
     }
     public bool IsEmptyDataBand()
     {
       if (m_pComp == null)
         return false;
-      return ((OZDataExpanderBand)m_pComp).IsEmptyDataBand();
+      return ((OZDataExpanderBand)m_pComp).XXKq();
     }
 
     /// <summary>
@@ -109,7 +112,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp != null)
       {
-        OZList<string> pList = ((OZDataExpanderBand)m_pComp).GetDataBandNameList();
+        zQuZ<string> pList = ((OZDataExpanderBand)m_pComp).X62q();
         if ((object)pList == null || pList.GetCount() == 0)
           return "";
 
@@ -128,12 +131,12 @@ namespace oz.client.shape.cmd
       {
         str = OZCmdMgr.CMD_Check_String(str);
 
-        ((OZDataExpanderBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(8);
+        ((OZDataExpanderBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
 
-        OZList<string> nameList = ((OZDataExpanderBand)m_pComp).GetDataBandNameList();
+        zQuZ<string> nameList = ((OZDataExpanderBand)m_pComp).X62q();
         string[] strVec = OZStringSplitter.split(",", str);
 
-        OZList<string> bndlist = new OZList<string>();
+        zQuZ<string> bndlist = new zQuZ<string>();
         for (int i = 0; i < strVec.Length; i++)
         {
           string trimstr = OZCmdMgr.Trim(strVec[i]);

@@ -1,3 +1,4 @@
+using OZExpanderBand = zZlZ;
 namespace oz.client.shape.cmd
 {
   class OZCExpanderCmd : OZCCompCmd
@@ -18,31 +19,31 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return 0;
-      return ((OZExpanderBand)m_pComp).GetDummyHeaderList().GetCount();
+      return ((OZExpanderBand)m_pComp).X2Kq().GetCount();
     }
     public void SetDummyHeaderCount(int i)
     {
       if (m_pComp == null)
         return;
-      ((OZExpanderBand)m_pComp).GetDummyHeaderList().SetCount(i);
+      ((OZExpanderBand)m_pComp).X2Kq().SetCount(i);
     }
     public int GetDummyFooterCount()
     {
       if (m_pComp == null)
         return 0;
-      return ((OZExpanderBand)m_pComp).GetDummyFooterList().GetCount();
+      return ((OZExpanderBand)m_pComp).XZKq().GetCount();
     }
     public void SetDummyFooterCount(int i)
     {
       if (m_pComp == null)
         return;
-      ((OZExpanderBand)m_pComp).GetDummyFooterList().SetCount(i);
+      ((OZExpanderBand)m_pComp).XZKq().SetCount(i);
     }
     public bool IsForceNewPage()
     {
       if (m_pComp == null)
         return false;
-      return ((OZExpanderBand)m_pComp).IsForceNewPage();
+      return ((OZExpanderBand)m_pComp).X9Kq();
     }
     public void SetForceNewPage(bool b)
     {
@@ -127,13 +128,13 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return false;
-      ((OZExpanderBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(2);
-      v = ((OZExpanderBand)m_pComp).m_pContext.ConvertUnitToPixel(v);
+      ((OZExpanderBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(2);
+      v = ((OZExpanderBand)m_pComp).xmjbQ.ConvertUnitToPixel(v);
       bool ret;
       if (v > 0)
-        ret = !((OZExpanderBand)m_pComp).GetLayout().needNewPage2(v);
+        ret = !((OZExpanderBand)m_pComp).XPCq().needNewPage2(v);
       else
-        ret = !((OZExpanderBand)m_pComp).GetLayout().needNewPage2(((OZExpanderBand)m_pComp).getHeight());
+        ret = !((OZExpanderBand)m_pComp).XPCq().needNewPage2(((OZExpanderBand)m_pComp).getHeight());
       return ret;
     }
 
@@ -144,8 +145,8 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return 0;
-      ((OZExpanderBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(2);
-      return ((OZExpanderBand)m_pComp).m_pContext.ConvertPixelToUnit(((OZExpanderBand)m_pComp).GetLayout().GetEmptySpace());
+      ((OZExpanderBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(2);
+      return ((OZExpanderBand)m_pComp).xmjbQ.ConvertPixelToUnit(((OZExpanderBand)m_pComp).XPCq().getRemainingHeight());
     }
 
   }

@@ -1227,7 +1227,7 @@ namespace oz.client.shape.cmd
 
 						if (_i != null)
 						{
-							ztBZ.saveJpg_gdiplus(_i, bOut, (long)100);
+							ztBZ.saveJpg_gdiplus(_i, bOut, 100);
 						}
 					}
 					else if (zYuZ.equalsIgnoreCase(format, "bmp")) // BMP form

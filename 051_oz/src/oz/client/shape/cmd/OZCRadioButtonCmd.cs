@@ -3,6 +3,9 @@ using oz.cframework.cp.io;
 using oz.client.shape;
 using zString = zyuZ;
 using ZOZRadio = zzmZ;
+using ZUnit = zzhZ;
+using OZCFormBase = valnolin.client.data.forminput.InputComponent;
+using ZOZBase = z9lZ;
 
 namespace oz.client.shape.cmd
 {
@@ -46,7 +49,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return false;
-            return ((ZOZRadio)m_pComp).GetChecked();
+            return ((ZOZRadio)m_pComp).Xx6q();
         }
         /// <summary>
         /// Checking a button unchecks the others in its group; unchecking changes only this button.
@@ -60,7 +63,7 @@ namespace oz.client.shape.cmd
             {
                 int paintMode;
                 ZPluginPackageFile package;
-                zVector<ZOZBase> lst;
+                zQuZ<ZOZBase> lst;
                 int i;
                 OZCFormBase form;
                 ZOZFormBase formBase;
@@ -71,7 +74,7 @@ namespace oz.client.shape.cmd
                 if ((paintMode & 26) != 0)
                 {
                     package = ((ZOZRadio)m_pComp).getBindDataPackageFile();
-                    lst = new zVector<ZOZBase>();
+                    lst = new zQuZ<ZOZBase>();
                     package.getComponentsByType<ZOZBase>(52, lst);
                     for (i = 0; i < (int)lst.size(); i++)
                     {
@@ -103,7 +106,7 @@ namespace oz.client.shape.cmd
                 {
                     // In this branch this button is checked inside the loop when it is reached, so
                     // it stays unchecked if it is missing from the list.
-                    zVector<ZOZBase> lstCharts = ((z9lZ)m_pComp).xmjbQ.GetObjectList();
+                    zQuZ<ZOZBase> lstCharts = ((z9lZ)m_pComp).xmjbQ.GetObjectList();
                     for (int j = 0; j < (int)lstCharts.size(); j++)
                     {
                         ZOZBase pTmp = lstCharts.get(j);

@@ -1,6 +1,38 @@
 using oz.client.shape.cmd;
 using CDynValue = zyuZ;
 using CSystem = zYuZ;
+using IOZCOMPONENT = z9lZ;
+using OZReport = z3mZ;
+using OZDataPackage = zXhZ;
+using OZDataSetInfo = zXhZ;
+using OZConnection = OZDataObject;
+using OZColumnVariant = DataValue;
+using OZVariantFactory = OZWPFViewer_Lib.HCFieldSet;
+using ODException = zZhZ;
+using ODMParser = z8AZ;
+using ODMData = z9AZ;
+using ODMObject = JSONObject;
+using OZStringDictionary = ParameterList;
+using OZVariable = zVvZ;
+using HDouble = OZWPFViewer_Lib.OZInteger;
+using HFloat = OZWPFViewer_Lib.OZDouble;
+using CDate = OZWPFViewer_Lib.OZDate;
+using CStringUtil = StringUtil;
+using CCharArrayWriter = zkBZ;
+using OZRadioGroup = zAmZ;
+using OZC_UI_IMPL_SIG = zbmZ;
+using OZUIComponent = valnolin.client.data.forminput.InputComponent;
+using OZInputRadioButton = zzmZ;
+using OZInputFormText = zSmZ;
+using OZPageComponent = zVmZ;
+using OZInputFilter = zHlZ;
+using OZIFBarcodeScan = BarcodeScanFilterComp;
+using OZIFIDScan = zFlZ;
+using OZIFImage = zGlZ;
+using OZIFNumberText = NumberFilterShape;
+using OZIFSealScan = zKlZ;
+using OZIFStringText = PatternStringFilter;
+using OZIFNFCScan = NFCScanFilterShape;
 
 namespace oz.client.shape.cmd
 {
@@ -62,7 +94,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZReportTemplate)m_pComp).m_dataProvider.GetOptAll().GetOptConnection().GetDisplayName();
+            return ((OZReportTemplate)m_pComp).GetViewerDoc().GetOptAll().GetOptConnection().GetDisplayName();
         }
 
         public void SetDisplayName(string str)
@@ -73,7 +105,7 @@ namespace oz.client.shape.cmd
             }
             str = CDynValue.CMD_Check_String(str);
             ((OZReportTemplate)m_pComp).ThrowJSEventExcuteAllow(25);
-            ((OZReportTemplate)m_pComp).m_dataProvider.GetOptAll().GetOptConnection().SetDisplayName(str);
+            ((OZReportTemplate)m_pComp).GetViewerDoc().GetOptAll().GetOptConnection().SetDisplayName(str);
         }
 
         public string GetReportType()
@@ -120,9 +152,9 @@ namespace oz.client.shape.cmd
         {
             if (name == null) name = "";
             object v;
-            lock (((OZReportTemplate)m_pComp).fxGlobalLock)
+            lock (((OZReportTemplate)m_pComp).GlobalLock)
             {
-                bool hasKey = ((OZReportTemplate)m_pComp).fxGlobal.TryGetValue(name, out v);
+                bool hasKey = ((OZReportTemplate)m_pComp).GlobalVariables.TryGetValue(name, out v);
                 return hasKey ? v : (object)null;
             }
         }
@@ -130,43 +162,38 @@ namespace oz.client.shape.cmd
         public void SetGlobal(string name, object value)
         {
             if (name == null) name = "";
-            lock (((OZReportTemplate)m_pComp).fxGlobalLock)
+            lock (((OZReportTemplate)m_pComp).GlobalLock)
             {
-                ((OZReportTemplate)m_pComp).fxGlobal.put(name, value);
+                ((OZReportTemplate)m_pComp).GlobalVariables.put(name, value);
             }
         }
 
         /// <summary>
         /// Script variables are converted for the caller: HDouble is read as an integer and HFloat
-        /// as a float, both through their string form, while CDate and OZPath values are returned
-        /// as null.
+        /// as a float, both through their string form, while CDate values are returned as null.
         /// </summary>
         public object GetGlobalOZScript(string name)
         {
             if (name == null) name = "";
-            object v = ((OZReportTemplate)m_pComp).fxGlobalOZScript.get((object)name);
+            object v = ((OZReportTemplate)m_pComp).GlobalProperties.get(name);
             if (v != null)
             {
                 OZVariable vv = (OZVariable)v;
-                if (vv.value_ is HDouble)
+                if (vv.xr7cQ is HDouble)
                 {
-                    v = CDynValue._ttoi(vv.value_.ToString());
+                    v = CDynValue._ttoi(vv.xr7cQ.ToString());
                 }
-                else if (vv.value_ is HFloat)
+                else if (vv.xr7cQ is HFloat)
                 {
-                    v = CDynValue._ttof(vv.value_.ToString());
+                    v = CDynValue._ttof(vv.xr7cQ.ToString());
                 }
-                else if (vv.value_ is CDate)
-                {
-                    v = null;
-                }
-                else if (vv.value_ is OZPath)
+                else if (vv.xr7cQ is CDate)
                 {
                     v = null;
                 }
                 else
                 {
-                    v = vv.value_;
+                    v = vv.xr7cQ;
                 }
             }
             return v;
@@ -179,7 +206,7 @@ namespace oz.client.shape.cmd
         public string GetMeasureUnit()
         {
             string lRetValue = "Centimeter";
-            switch (((OZReportTemplate)m_pComp).GetMeasureUnit())
+            switch (((OZReportTemplate)m_pComp).Xmkbq())
             {
                 case 4:
                     lRetValue = "Centimeter";
@@ -246,8 +273,8 @@ namespace oz.client.shape.cmd
             // An empty container path selects the connection form that uses the school id and
             // protocol; otherwise the container path form is used. Both reuse the repository
             // agent's host and port.
-            if (CDynValue.IsEmpty(ra.m_sContPath)) dmapi.setConnectionInfo(ra.m_school_id, ra.m_ra_protocol, ra.m_ra_hostname, ra.m_ra_portnum, false);
-            else dmapi.setConnectionInfo(ra.m_sContPath, ra.m_ra_hostname, ra.m_ra_portnum, false);
+            if (CDynValue.IsEmpty(ra.x9kbQ)) dmapi.setConnectionInfo(ra.x8kbQ, ra.xVkbQ, ra.xalbQ, ra.xblbQ, false);
+            else dmapi.setConnectionInfo(ra.x9kbQ, ra.xalbQ, ra.xblbQ, false);
 
             bool error = false;
             int errorCode = 0;
@@ -264,16 +291,16 @@ namespace oz.client.shape.cmd
                 this.SetODIParams(odiParam_, ref params_);
             }
             dmapi.RequestTransactionFunc(odiUrl_, jsonData_, params_, ref error, ref errorCode, ref errorMessage);
-            oz.cframework.cp.jffi.Function func_ = null;
-            if (pFunc is oz.cframework.cp.jffi.Function)
+            zhfZ func_ = null;
+            if (pFunc is zhfZ)
             {
-                func_ = (oz.cframework.cp.jffi.Function)pFunc;
+                func_ = (zhfZ)pFunc;
             }
             if (func_ != null)
             {
                 // The callback is registered first so it has a key to be invoked with.
                 int nKey = pFrame.GetDocument().GetTemplate().RegCallBackJSFunc(func_);
-                pFrame.GetDocument().GetTemplate().InvokeCallBackJSFunc(nKey, error, errorCode, errorMessage);
+                pFrame.GetDocument().GetTemplate().InvokeCallBackJSFunc(nKey, new object[] { error, errorCode, errorMessage });
             }
 
             return;
@@ -290,7 +317,7 @@ namespace oz.client.shape.cmd
             ODMData parser = null;
             try
             {
-                parser = odm_params._toODMData();
+                parser = odm_params.Xdrcq();
             }
             catch (Exception e)
             {
@@ -299,8 +326,8 @@ namespace oz.client.shape.cmd
             if (parser != null && parser.getType() == 1)
             {
                 ODMObject objParser = (ODMObject)parser;
-                CArray<string> nameArray = new CArray<string>(); ;
-                nameArray = objParser.getNameArray();
+                zQuZ<string> nameArray = new zQuZ<string>(); ;
+                nameArray = objParser.keys();
                 int len = nameArray.GetCount();
                 
                 for (int i = 0; i < len; i++)
@@ -511,17 +538,17 @@ namespace oz.client.shape.cmd
 
             // Opmodes with any of the 4128 bits ask the page renderer for the page; otherwise the
             // page at the current vertical and horizontal position of the page structure is used.
-            int m_eOpMode = ((OZReportTemplate)m_pComp).GetOpMode();
+            int m_eOpMode = ((OZReportTemplate)m_pComp).XIkbq();
             if (m_eOpMode != 0
                 && (m_eOpMode & 4128) != 0)
             {
-                if (((OZReportTemplate)m_pComp).GetPageRenderer() != null) return ((OZReportTemplate)m_pComp).GetPageRenderer().GetIDispatchImpl(true);
+                if (((OZReportTemplate)m_pComp).Xokbq() != null) return ((OZReportTemplate)m_pComp).Xokbq().GetIDispatchImpl(true);
             }
             else
             {
-                OZPageComponent pPageComp = ((OZReportTemplate)m_pComp).m_dataProvider.GetReportManager().GetPageStructure(true).GetPageComponent(
-                    ((OZReportTemplate)m_pComp).m_dataProvider.GetReportManager().GetCurrentVPage(),
-                    ((OZReportTemplate)m_pComp).m_dataProvider.GetReportManager().GetCurrentHPage());
+                OZPageComponent pPageComp = ((OZReportTemplate)m_pComp).GetViewerDoc().GetReportManager().GetPageStructure(true).GetPageComponent(
+                    ((OZReportTemplate)m_pComp).GetViewerDoc().GetReportManager().GetCurrentVPage(),
+                    ((OZReportTemplate)m_pComp).GetViewerDoc().GetReportManager().GetCurrentHPage());
                 if (pPageComp != null) return pPageComp.GetIDispatchImpl(true);
             }
             return null;
@@ -532,7 +559,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null) return null;
             ((OZReportTemplate)m_pComp).ThrowJSEventExcuteAllow(33156256);
 
-            OZPageComponent pPageComp = ((OZReportTemplate)m_pComp).m_dataProvider.GetReportManager().GetPageComponentInAllDOc(nPageIndex, false);
+            OZPageComponent pPageComp = ((OZReportTemplate)m_pComp).GetViewerDoc().GetReportManager().GetPageComponentInAllDOc(nPageIndex, false);
             if (pPageComp != null) return pPageComp.GetIDispatchImpl(true);
             return null;
         }
@@ -541,7 +568,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return 0;
             ((OZReportTemplate)m_pComp).ThrowJSEventExcuteAllow(33156256);
-            return ((OZReportTemplate)m_pComp).m_dataProvider.GetPageStructure(false).GetTotalPage();
+            return ((OZReportTemplate)m_pComp).GetViewerDoc().GetPageStructure(false).GetTotalPage();
         }
 
         public string GetDataSetSorting(string name)
@@ -634,7 +661,7 @@ namespace oz.client.shape.cmd
             string key = dataset_path;
             string odiName = String.Empty;
             CDynValue.DOTSPLIT(ref key, ref odiName);
-            CArray<OZConnection> conns = ((OZReportTemplate)m_pComp).GetConnections();
+            zQuZ<OZConnection> conns = ((OZReportTemplate)m_pComp).XVkbq();
             OZConnection conn = null;
             OZDataSetInfo pack = null;
             for (int i = 0; i < conns.size(); i++)
@@ -642,7 +669,7 @@ namespace oz.client.shape.cmd
                 conn = conns.get(i);
                 if (CSystem.length(key) == 0 || CSystem.equals(conn.getKey(), key))
                 {
-                    pack = conn.m_dsMap.get(odiName);
+                    pack = conn.xCMbQ.get(odiName);
                     if (pack != null)
                     {
                         break;
@@ -655,17 +682,17 @@ namespace oz.client.shape.cmd
             }
             if (pack != null && conn != null)
             {
-                return conn.getKey() + "/" + pack.getName();
+                return conn.getKey() + "/" + pack.getDataSourceName();
             }
 
             // ExtendedData is reached either by that exact connection name or as the fallback when
             // no connection name was given.
             if ((CSystem.length(key) == 0 || CSystem.equals(key, "ExtendedData")))
             {
-                pack = ((OZReportTemplate)m_pComp).extendedPackage.m_dsMap.get(odiName);
+                pack = ((OZReportTemplate)m_pComp).xVVbQ.xCMbQ.get(odiName);
                 if (pack != null)
                 {
-                    return "ExtendedData" + "/" + pack.getName();
+                    return "ExtendedData" + "/" + pack.getDataSourceName();
                 }
             }
             return "";
@@ -805,7 +832,7 @@ namespace oz.client.shape.cmd
         
         public string GetOZResourceLanguage()
         {
-            string lang = ((OZReportTemplate)m_pComp).GetOZResourceLangRegionCode();
+            string lang = ((OZReportTemplate)m_pComp).XXkbq();
             // Codes of two characters or fewer give "", so a bare "en" yields no language. A
             // longer code gives its first two characters as the language and its last two as the
             // country; for example "ko_KR" gives "ko" and "KR".
@@ -814,7 +841,7 @@ namespace oz.client.shape.cmd
         
         public string GetOZResourceCountry()
         {
-            string lang = ((OZReportTemplate)m_pComp).GetOZResourceLangRegionCode();
+            string lang = ((OZReportTemplate)m_pComp).XXkbq();
             return lang.Length <= 2 ? "" : lang.Substring(lang.Length - 2);
         }
         
@@ -877,7 +904,7 @@ namespace oz.client.shape.cmd
         /// when pArray is not a JS array, and also when any value has a field type that MakeValue
         /// rejects; callers pass that null on to AddRow or InsertRow.
         /// </summary>
-        private CArray<OZColumnVariant> ValueConv(OZDataPackage ods, object pArray)
+        private CArray<OZColumnVariant> ValueConv(OZDataPackage ods, Jint.Native.JsValue pArray)
         {
             CArray<OZColumnVariant> m_colVts = null;
             if (CDynValue.IsJsArray(pArray))
@@ -889,7 +916,7 @@ namespace oz.client.shape.cmd
                     // Elements are read by string index "0", "1", ... and kept as strings so
                     // MakeValue converts them by field type; a null element stays null and becomes
                     // a null field.
-                    object val = jsArr["" + i].Value;
+                    object val = jsArr["" + i].ToObject();
                     if (val == null)
                     {
                         valueArray.Add(null);
@@ -947,10 +974,10 @@ namespace oz.client.shape.cmd
             {
                 // With no connection name, the first dataset of that name across the data sources
                 // is used.
-                CArray<OZDataPackage> list = ((OZReportTemplate)m_pComp).getDataSourcesByName(odiName);
+                zQuZ<zPhZ> list = ((OZReportTemplate)m_pComp).getDataSourcesByName(odiName);
                 if (list.size() > 0)
                 {
-                    target = list.get(0);
+                    target = (OZDataPackage)list.get(0);
                 }
             }
             else
@@ -973,7 +1000,7 @@ namespace oz.client.shape.cmd
             return this.AddDataSetRow(key, null);
         }
 
-        public bool AddDataSetRow(string key, object pArray)
+        public bool AddDataSetRow(string key, Jint.Native.JsValue pArray)
         {
             if (m_pComp == null)
             {
@@ -993,7 +1020,7 @@ namespace oz.client.shape.cmd
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "ExtendedData dataset is not support. : " + key);
             }
-            if (target.GetMasterColumn() != null || target.IsUseMaster())
+            if (target.GetMasterDataSource() != null)
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "master-detail dataset is not support. : " + key);
             }
@@ -1025,7 +1052,7 @@ namespace oz.client.shape.cmd
             return this.InsertDataSetRow(key, nIndex, null);
         }
         
-        public bool InsertDataSetRow(string key, int nIndex, object pArray)
+        public bool InsertDataSetRow(string key, int nIndex, Jint.Native.JsValue pArray)
         {
             if (m_pComp == null)
             {
@@ -1043,7 +1070,7 @@ namespace oz.client.shape.cmd
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "ExtendedData dataset is not support. : " + key);
             }
-            if (target.GetMasterColumn() != null || target.IsUseMaster())
+            if (target.GetMasterDataSource() != null)
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "master-detail dataset is not support. : " + key);
             }
@@ -1086,7 +1113,7 @@ namespace oz.client.shape.cmd
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "ExtendedData dataset is not support. : " + key);
             }
-            if (target.GetMasterColumn() != null || target.IsUseMaster())
+            if (target.GetMasterDataSource() != null)
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "master-detail dataset is not support. : " + key);
             }
@@ -1130,7 +1157,7 @@ namespace oz.client.shape.cmd
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "ExtendedData dataset is not support. : " + key);
             }
-            if (target.GetMasterColumn() != null || target.IsUseMaster())
+            if (target.GetMasterDataSource() != null)
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "master-detail dataset is not support. : " + key);
             }
@@ -1180,7 +1207,7 @@ namespace oz.client.shape.cmd
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "ExtendedData dataset is not support. : " + key);
             }
-            if (target.GetMasterColumn() != null || target.IsUseMaster())
+            if (target.GetMasterDataSource() != null)
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "master-detail dataset is not support. : " + key);
             }
@@ -1227,7 +1254,7 @@ namespace oz.client.shape.cmd
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "ExtendedData dataset is not support. : " + key);
             }
-            if (target.GetMasterColumn() != null || target.IsUseMaster())
+            if (target.GetMasterDataSource() != null)
             {
                 CDynValue.AfxThrowOleDispatchException(1003, "master-detail dataset is not support. : " + key);
             }
@@ -1255,7 +1282,7 @@ namespace oz.client.shape.cmd
         /// null var marks the field null and returns true; the binary types (-4, -3, -2, 2004) are
         /// always stored as null whatever var holds.
         /// </summary>
-        public static bool MakeValue(object m_pOZScriptContainer, oz.client.shape.variant.OZColumnVariant field, object var, int fType)
+        public static bool MakeValue(object m_pOZScriptContainer, OZColumnVariant field, object var, int fType)
         {
             if (var == null)
             {
@@ -1532,11 +1559,11 @@ namespace oz.client.shape.cmd
             bool isEnable;
             OZRadioGroup rdGroup;
 
-            OZDictionary<string, int> mapRadioName_Enable = new OZDictionary<string, int>();
+            z1uZ<string, int> mapRadioName_Enable = new z1uZ<string, int>();
 
             CCharArrayWriter buf_Comps = new CCharArrayWriter();
             String strCompName;
-            CArray<IOZCOMPONENT> comps = ((OZReportTemplate)m_pComp).GetInputComps();
+            zQuZ<IOZCOMPONENT> comps = ((OZReportTemplate)m_pComp).XFkbq();
             IOZCOMPONENT comp;
             for (int n = comps.size(), k = 0; k < n; k++)
             {
@@ -1552,10 +1579,10 @@ namespace oz.client.shape.cmd
                     // 1577 reads that state from mapRadioName_Enable.
                     if (dwStatus != 0 && nComp == 52 && (dwStatus & 262148) != 0)
                     {
-                        rdGroup = ((OZInputRadioButton)comp).GetRadioGroup();
+                        rdGroup = ((OZInputRadioButton)comp).XE7q();
                         if (rdGroup != null)
                         {
-                            isEnable = ((OZInputRadioButton)comp).IsMultiScreenEnable(comp.m_myReport.IsMulti_MainScrEable());
+                            isEnable = ((OZInputRadioButton)comp).IsMultiScreenEnable(comp.xmjbQ.Xwlbq());
                             // The map stores 1 for enabled and -1 for disabled, and a later button
                             // of the same group overwrites an earlier one; a missing key or 0
                             // means the state is unknown and is not filtered on.
@@ -1578,7 +1605,7 @@ namespace oz.client.shape.cmd
                     case 87:
                         {
                             OZUIComponent uicomp = (OZUIComponent)comp;
-                            strCompName = uicomp.GetInputName();
+                            strCompName = uicomp.getParamName();
                             // Components without an input name fall back to their component name;
                             // if both are empty the component is left out of the list.
                             if (CDynValue.IsEmpty(strCompName)) strCompName = uicomp.getName();
@@ -1614,10 +1641,10 @@ namespace oz.client.shape.cmd
                                 // still informs its group.
                                 if ((dwStatus & 262148) != 0)
                                 {
-                                    isEnable = uicomp.IsMultiScreenEnable(comp.m_myReport.IsMulti_MainScrEable());
+                                    isEnable = uicomp.IsMultiScreenEnable(comp.xmjbQ.Xwlbq());
                                     if (nComp == 52)
                                     {
-                                        rdGroup = ((OZInputRadioButton)uicomp).GetRadioGroup();
+                                        rdGroup = ((OZInputRadioButton)uicomp).XE7q();
                                         if (rdGroup != null)
                                         {
                                             mapRadioName_Enable.put(rdGroup.getParamName(), isEnable ? 1 : -1);
@@ -1640,7 +1667,7 @@ namespace oz.client.shape.cmd
                     case 88:
                         {
                             OZUIComponent uicomp = (OZUIComponent)comp;
-                            strCompName = uicomp.GetInputName();
+                            strCompName = uicomp.getParamName();
                             if (CDynValue.IsEmpty(strCompName)) strCompName = uicomp.getName();
                             if (CDynValue.IsEmpty(strCompName))
                             {
@@ -1650,7 +1677,7 @@ namespace oz.client.shape.cmd
                             {
                                 if ((dwStatus & 262148) != 0)
                                 {
-                                    isEnable = uicomp.IsMultiScreenEnable(comp.m_myReport.IsMulti_MainScrEable());
+                                    isEnable = uicomp.IsMultiScreenEnable(comp.xmjbQ.Xwlbq());
                                     if (((dwStatus & 4) != 0) != isEnable)
                                     {
                                         continue;
@@ -1667,7 +1694,7 @@ namespace oz.client.shape.cmd
                     case 44:
                         {
                             OZInputFormText inputbuttonsicomp = (OZInputFormText)comp;
-                            strCompName = inputbuttonsicomp.GetInputName();
+                            strCompName = inputbuttonsicomp.X57q();
                             if (CDynValue.IsEmpty(strCompName))
                             {
                                 continue;
@@ -1694,12 +1721,12 @@ namespace oz.client.shape.cmd
                         break;
                 }
             }
-            CArray<OZRadioGroup> list;
+            zQuZ<OZRadioGroup> list;
             // Radio groups are listed by their parameter name only when the filter includes the
             // bit for type 81 (1024), and the no-filter value uint.MaxValue includes it.
             if ((lCompFilter & 1024) != 0)
             {
-                list = ((OZReportTemplate)m_pComp).GetRadioGroups();
+                list = ((OZReportTemplate)m_pComp).X7kbq();
                 for (int j = 0; j < list.size(); j++)
                 {
                     rdGroup = list.get(j);
@@ -1914,7 +1941,7 @@ namespace oz.client.shape.cmd
             {
                 OZRadioGroup newRdGroup = new OZRadioGroup((OZC_UI_IMPL_SIG)(OZReportTemplate)m_pComp);
                 newRdGroup.setFormID(new_name);
-                ((OZReportTemplate)m_pComp).GetRadioGroups().Add(newRdGroup);
+                ((OZReportTemplate)m_pComp).X7kbq().Add(newRdGroup);
                 return newRdGroup.GetIDispatchImpl(true);
             }
             return null;
@@ -1926,7 +1953,7 @@ namespace oz.client.shape.cmd
             {
                 return true;
             }
-            return ((OZReportTemplate)m_pComp).IsMulti_MainScrEable();
+            return ((OZReportTemplate)m_pComp).Xwlbq();
         }
         
         public string TriggerExternalEvent()
@@ -2004,7 +2031,7 @@ namespace oz.client.shape.cmd
                 return null;
             }
 
-            CArray<OZInputHistoryRevision> revisions = ((OZReportTemplate)m_pComp).GetViewerDoc().m_InputHistoryRevisions;
+            zQuZ<OZInputHistoryRevision> revisions = ((OZReportTemplate)m_pComp).GetViewerDoc().m_InputHistoryRevisions;
             OZInputHistoryRevision lRevision = null;
             if (i < revisions.GetCount())
             {

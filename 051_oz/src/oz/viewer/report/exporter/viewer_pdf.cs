@@ -7,6 +7,13 @@ using oz.viewer.res;
 
 namespace oz.viewer.report.exporter
 {
+    using ViewerUtil = zyuZ;
+    using ViewerString = zYuZ;
+    using VuPage = zVmZ;
+    using VuCanvas = zzhZ;
+    using BitmapCanvas = OZBitmap;
+
+#if PDF_PAGE_IMPORT
     /// <summary>
     /// Wraps one page of a source PdfDoc as a reusable form stream that keeps the crop box and
     /// rotation. m_fWidth and m_fHeight hold the crop box size before rotation.
@@ -403,16 +410,18 @@ namespace oz.viewer.report.exporter
         public bool m_bUsed;
     }
 
+
+#endif
     class PdfExportInfo
     {
         private OZCViewerOptPng opt;
         private OZCViewerReportManager pManager;
         private string sFile;
         private OZCMainFrame pFrame;
-        private ViewerArray<string> m_pFileList;
+        private zQuZ<string> m_pFileList;
         private string sStart;
         private string sName;
-        public PdfExportInfo(OZCViewerOptPng opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, ViewerArray<string> pFileList)
+        public PdfExportInfo(OZCViewerOptPng opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList)
         {
             this.opt = opt;
             this.pManager = pManager;
@@ -456,11 +465,11 @@ namespace oz.viewer.report.exporter
             }
 
             string sTempFile = "";
-            ViewerMap<string, int> nameMap = new ViewerMap<string, int>();
+            z1uZ<string, int> nameMap = new z1uZ<string, int>();
             try
             {
-                ViewerArray<string> docids = new ViewerArray<string>();
-                ViewerArray<OZCNumber> pageArray = OZCViewerCanvas.getValidPageNum(opt, pManager, docids, 1048576);
+                zQuZ<string> docids = new zQuZ<string>();
+                zQuZ<zGnZ> pageArray = zNrZ.getValidPageNum(opt, pManager, docids, 1048576);
                 if (pageArray == null)
                 {
                     OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -523,14 +532,14 @@ namespace oz.viewer.report.exporter
         /// <param name="file">파일명</param>
         /// <param name="format">출력 포맷</param>
         /// <param name="fileList">출력된 파일 이름을 저장할 리스트</param>
-        private void makePage(VuPage page, string file, string format, ViewerArray<string> fileList)
+        private void makePage(VuPage page, string file, string format, zQuZ<string> fileList)
         {
             int dpi = pFrame.GetDocument().GetDisplayDPI();
 
             // Report size is in points (1/72 inch). For example, a 595-point width at 96 DPI gives
             // about 793 pixels, which the zoom then scales.
-            double width = page.GetReportInformation().GetReportSize().m_nWidth * dpi / 72.0;
-            double height = page.GetReportInformation().GetReportSize().m_nHeight * dpi / 72.0;
+            double width = page.GetReportInformation().GetReportSize().width * dpi / 72.0;
+            double height = page.GetReportInformation().GetReportSize().height * dpi / 72.0;
 
             // Drawing runs on the UI thread.
             UIInvoker.InvokeUI(new UIInvoker.InvokeUIDelegate(() =>
@@ -545,13 +554,13 @@ namespace oz.viewer.report.exporter
 
                     try
                     {
-                        oz.viewer.canvas.OZCCanvas pCanvas = new oz.viewer.canvas.OZCCanvas(page.m_tab.m_pDoc, true, page.m_tab.GetFont(), pBitmapCanvas.GetGraphicsLib(), page.m_tab.GetCollection(), page.m_tab.m_pReportInfo, page.m_tab.GetImageCache(), dpi, fZoom, null, 3);
+                        zyhZ pCanvas = new zyhZ(page.xmjbQ.xQWbQ, true, false, pBitmapCanvas.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, fZoom, null, 3);
 
                         page.print(pCanvas, page, 4);
 
                         pCanvas.Dispose();
 
-                        pBitmap = pBitmapCanvas.GetBitmap();
+                        pBitmap = pBitmapCanvas.X55bq();
                     }
                     finally
                     {
@@ -600,6 +609,7 @@ namespace oz.viewer.opt
 	using OZCException     = oz.viewer.error.OZCException;
 	using OZCMessage       = oz.viewer.error.OZCMessage;
 	using Convertor        = oz.viewer.util.Convertor;
+	using ViewerString     = zYuZ;
 
 
 	/// <summary>

@@ -14,7 +14,7 @@ namespace oz.viewer.ui.dlg
 	using Button = oz.viewer.ui.item.ButtonItem;
 	using ScrollPane = oz.viewer.ui.item.ScrollPaneItem;
 	using OZSystem = zyuZ;
-	using OZRect = oz.@internal.OZRect;
+	using OZRect = z4BZ;
 	using CStringResource = oz.viewer.res.CStringResource;
 	using OZCMainFrame = oz.viewer.frame.OZCMainFrame;
 	using OZUIConst = oz.viewer.ui.item.OZUIConst;
@@ -186,7 +186,7 @@ namespace oz.viewer.ui.dlg
 		public int DoModal()
 		{
 			OZUIConst.CenterWindow(this);
-			this.onInitDialog();
+			// componentShown, the open handler, fills the controls when the window is shown.
 			this.setVisible(true);
 			return doModal;
 		}
@@ -205,8 +205,8 @@ namespace oz.viewer.ui.dlg
 		/// </summary>
 		public void HideDialog()
 		{
-			OZRect rcDlgWin = getWindowRect();
-			OZRect rcDetail = IDC_MESSAGE_DETAIL.getWindowRect();
+			OZRect rcDlgWin = XFtcq();
+			OZRect rcDetail = IDC_MESSAGE_DETAIL.XFtcq();
 			if(m_bHide)
 			{
 				this.setBounds(rcDlgWin.x, rcDlgWin.y, rcDlgWin.width, rcDetail.y + rcDetail.height + 35);
@@ -229,25 +229,25 @@ namespace oz.viewer.ui.dlg
 		/// </summary>
 		public void ResizeControls(double nMoveSize)
 		{
-			OZRect rcThis = this.getWindowRect();
+			OZRect rcThis = this.XFtcq();
 			this.setBounds(rcThis.x, rcThis.y, rcThis.width, rcThis.height - nMoveSize);
-			OZRect rect = IDC_STATIC_ERRORCODE.getWindowRect();
+			OZRect rect = IDC_STATIC_ERRORCODE.XFtcq();
 			IDC_STATIC_ERRORCODE.setBounds(rect.x, rect.y - nMoveSize, rect.width, rect.height);
-			IDC_MESSAGE_ERROR_CODE.getBounds(rect);
+			rect = IDC_MESSAGE_ERROR_CODE.XFtcq();
 			IDC_MESSAGE_ERROR_CODE.setBounds(rect.x, rect.y - nMoveSize, rect.width, rect.height);
-			IDC_STATIC_GENERAL.getBounds(rect);
+			rect = IDC_STATIC_GENERAL.XFtcq();
 			IDC_STATIC_GENERAL.setBounds(rect.x, rect.y - nMoveSize, rect.width, rect.height);
-			IDC_STATIC_DETAIL.getBounds(rect);
+			rect = IDC_STATIC_DETAIL.XFtcq();
 			IDC_STATIC_DETAIL.setBounds(rect.x, rect.y - nMoveSize, rect.width, rect.height);
-			IDC_MESSAGE_DETAIL.getBounds(rect);
+			rect = IDC_MESSAGE_DETAIL.XFtcq();
 			IDC_MESSAGE_DETAIL.setBounds(rect.x, rect.y - nMoveSize, rect.width, rect.height);
-			IDOK.getBounds(rect);
+			rect = IDOK.XFtcq();
 			IDOK.setBounds(rect.x, rect.y - nMoveSize, rect.width, rect.height);
 
-			IDC_MESSAGE_EDIT_MSG.getBounds(rect);
+			rect = IDC_MESSAGE_EDIT_MSG.XFtcq();
 			IDC_MESSAGE_EDIT_MSG.setBounds(rect.x, rect.y - nMoveSize, rect.width, rect.height);
 
-			IDC_MESSAGE_EDIT_MSG_DETAIL_SP.getBounds(rect);
+			rect = IDC_MESSAGE_EDIT_MSG_DETAIL_SP.XFtcq();
 			IDC_MESSAGE_EDIT_MSG_DETAIL_SP.setBounds(rect.x, rect.y - nMoveSize, rect.width, rect.height);
 
 		}
@@ -304,14 +304,14 @@ namespace oz.viewer.ui.dlg
 			// The full height is recorded before the first HideDialog call, which then collapses
 			// the details. So the dialog opens collapsed, and the first toggle restores this
 			// height.
-			OZRect rect = this.getWindowRect();
+			OZRect rect = this.XFtcq();
 			m_nHeight = rect.height;
 			HideDialog();
 			if(OZSystem.IsEmpty(m_strUserMessage) && OZSystem.IsEmpty(m_LinkURL.GetURL()))
 			{
 				double nMoveSize;
-				OZRect R_General = IDC_STATIC_MESSAGE.getWindowRect();
-				OZRect R_ErrorCode = IDC_STATIC_ERRORCODE.getWindowRect();
+				OZRect R_General = IDC_STATIC_MESSAGE.XFtcq();
+				OZRect R_ErrorCode = IDC_STATIC_ERRORCODE.XFtcq();
 				// With neither a user message nor a link, the space between the two labels is
 				// removed and both are parked off-screen at zero size.
 				nMoveSize = R_ErrorCode.y - R_General.y;
@@ -327,14 +327,14 @@ namespace oz.viewer.ui.dlg
 				int cnt = OZSystem.replaceAll(m_strUserMessage,"\\n","\n").Split(new char[]{'\n'}).Length + 1;
 
 				IDC_STATIC_MESSAGE.setText(m_strUserMessage);
-				OZRect R_Link = IDC_STATIC_MESSAGE.getWindowRect();
+				OZRect R_Link = IDC_STATIC_MESSAGE.XFtcq();
 				double linkHeight = R_Link.height;
 				IDC_STATIC_MESSAGE.setBounds(R_Link.x,R_Link.y,R_Link.width,R_Link.height * cnt);
 				// This is negative, so ResizeControls grows the dialog and pushes the controls
 				// down by the extra label height.
 				double moveSize = (R_Link.height * cnt - linkHeight) * -1;
-				R_Link = IDC_STATIC_MESSAGE.getWindowRect();
-				R_Link = IDC_STATIC_LINKURL.getWindowRect();
+				R_Link = IDC_STATIC_MESSAGE.XFtcq();
+				R_Link = IDC_STATIC_LINKURL.XFtcq();
 				IDC_STATIC_LINKURL.setBounds(R_Link.x ,R_Link.y - moveSize,R_Link.width, R_Link.height );
 				ResizeControls(moveSize);
 			}

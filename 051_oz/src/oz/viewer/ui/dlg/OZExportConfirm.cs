@@ -30,7 +30,7 @@ class OZExportConfirm : zNBZ
 		setTitle (OZUIConst.getResource ("save.path.confirm.text"));
 		setSize (400, 170);
 		
-		XVtcq ();
+		setTopmost ();
 		m_ctlEditPath = new zcCZ ();
 		m_ctlEditPath.setBounds (10, 30, 375, 70);
 		m_ctlEditPath.setEditable (false);

@@ -8,6 +8,10 @@ using oz.viewer.frame;
 
 namespace oz.viewer.ui.dlg
 {
+    using zWindowCore = zNBZ;
+    using zButton = zFBZ;
+    using zLabel = zQBZ;
+
     /// <summary>
     /// Modal dialog asking whether a linked file should be saved or run; DoModal returns 0 for save
     /// or run and 1 for cancel, and GetMode tells which.

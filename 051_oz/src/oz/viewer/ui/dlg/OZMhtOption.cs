@@ -1,7 +1,7 @@
 using CStringUtil = zyuZ;
 using JavaString = zyuZ;
 namespace oz.viewer.ui.dlg {
-	using JFontSizeComboBox = oz.util.ui.JComboBox;
+	using JFontSizeComboBox = FontSizeComboBox;
 	using System;
 	using System.Collections.Generic;
 	using oz.viewer.opt;

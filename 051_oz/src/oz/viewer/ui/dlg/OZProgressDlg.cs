@@ -37,6 +37,22 @@ class OZProgressDlg : zNBZ, IDisposable
 	bool m_bGlobalProgress;
 	private System.Windows.Threading.DispatcherTimer poseMessageTimer;
 
+	/// <summary>
+	/// True while closing the window is refused (setDefaultCloseOperation); the print and export
+	/// workers clear it before they close the window for good.
+	/// </summary>
+	public bool bCloseValueDelegation
+	{
+		get { return cancelClose; }
+		set { cancelClose = value; }
+	}
+
+	public bool m_bTerminated
+	{
+		get { return cancelClose; }
+		set { cancelClose = value; }
+	}
+
 
 	/// <summary>
 	/// 진행상태 다이얼로그를 생성합니다.

@@ -13,6 +13,8 @@ namespace oz.viewer.ui.dlg
 	using oz.viewer.res;
 	using oz.viewer.ui.item;
 	using oz.viewer.util;
+	using JSpinner = z7BZ;
+	using StringHelper = zYuZ;
 
 	/// <summary>
 	/// Modal dialog that edits the print options held in m_pPrint and some state on the parent
@@ -217,7 +219,7 @@ namespace oz.viewer.ui.dlg
 			m_ctrlPageStyle.setVerticalAlignment(JLabel.V_CENTER);
 			m_ctrlPageStyle.setOpaque(true);
 			m_ctrlPageStyle.setBorder(zrBZ.createLineBorder(zJBZ.xtwdQ, 1));
-			m_ctrlPageStyle.setBackground(Color.white);
+			m_ctrlPageStyle.setBackground(OZColor.White);
 			m_ctrlPageStyle.setBounds(270, 20, 170, 115);
 			grpDividePage.add(m_ctrlPageStyle);
 
@@ -360,7 +362,7 @@ namespace oz.viewer.ui.dlg
 			if (oz.viewer.ui.item.OZUIConst.SelectString(this.m_printTray, -1, this.m_pPrint.GetPrintTrayName()) == -1)
 			{
 				int[] defaultPaper = new int[1];
-				if (oz.viewer.OZ_MAIN.OZ_USE_CANVAS)
+				if (zzhZ.OZ_USE_CANVAS)
 				{
 					defaultPaper[0] = m_pWorker.GetDriver().getDefaultTray(m_pWorker.getCurrentPrinterName());
 					oz.viewer.ui.item.OZUIConst.SelectString(this.m_printTray, -1, m_pWorker.GetPaper().GetTrayNameOfType(defaultPaper[0]));
@@ -796,7 +798,7 @@ namespace oz.viewer.ui.dlg
 		/// </summary>
 		private string GetPagesPerSheet()
 		{
-			string strData = oz.viewer.util.StringHelper.toString(m_ctrlPagesPerSheet.getSelectedItem());
+			string strData = StringHelper.toString(m_ctrlPagesPerSheet.getSelectedItem());
 			m_pPrintSetup.SetPagesPerSheet(strData);
 			m_pPrint.SetPagesInOne(strData);
 			return strData;
@@ -866,7 +868,7 @@ namespace oz.viewer.ui.dlg
 		/// </summary>
 		public void OnSelchangeComboPrintTray()
 		{
-			string str = oz.viewer.util.StringHelper.toString(m_printTray.getSelectedItem());
+			string str = StringHelper.toString(m_printTray.getSelectedItem());
 			m_pPrint.SetPrintTrayName(str);
 		}
 
@@ -958,7 +960,7 @@ namespace oz.viewer.ui.dlg
 	        {
 		        if (m_pFrame.mi.VIEWER_TYPE != 2)
                 {
-				JArrayList<string> pData = new JArrayList<string>();
+				zQuZ<string> pData = new zQuZ<string>();
 				string strLocalizeMessage = "";
 				if (OZCMessage.getFrame() != null)
 				{
@@ -1060,7 +1062,7 @@ namespace oz.viewer.ui.dlg
 				this.Notify();
 			}
 
-			strData = oz.viewer.util.StringHelper.toString(m_ctrlRatios.getValue());
+			strData = StringHelper.toString(m_ctrlRatios.getValue());
 			try
 			{
 				int iValue = oz.viewer.util.Convertor.strToInt(strData);

@@ -6,6 +6,8 @@ namespace oz.viewer.ui.item
 {
 	using MenuItem = oz.viewer.ui.item.OZCheckBoxMenuItem;
 	using OZSystem = zyuZ;
+	using Button = ButtonItem;
+	using PopupMenu = OZPopupMenu;
 	/// <summary>
 	/// Toolbar button with a drop-down arrow that opens a shared zoom and page-layout menu. The
 	/// menu and its items are static, so every instance shares them and their selection and enabled
@@ -78,7 +80,7 @@ namespace oz.viewer.ui.item
 			this.frame = frame;
 			// The menu is built only while it is empty, so later instances do not add duplicate
 			// items or listeners.
-			if(ComboBoxButton.viewMenu.getItemCount() == 0)
+			if(ComboBoxButton.viewMenu.getComponentCount() == 0)
 			{
 				// Each group makes its items mutually exclusive. The first holds the zoom modes
 				// and the second, after the separator, the page layouts.
@@ -126,17 +128,17 @@ namespace oz.viewer.ui.item
 			item.addActionListener(new System.Windows.RoutedEventHandler(this.frame.getController().listener.actionPerformed));
 			// A second listener closes the popup after the frame listener has handled the item.
 			item.addActionListener(new System.Windows.RoutedEventHandler((System.Object sender, System.Windows.RoutedEventArgs e) =>
-				ComboBoxButton.viewMenu.closePopup()));
+				ComboBoxButton.viewMenu.hide()));
 			item.setText(OZUIConst.getResource(label));
 			menu.add(item);
 		}
 
-		public void setAutoSize(Dimension buttonSize)
+		public void setAutoSize(zwBZ buttonSize)
 		{
 			button.setPreferredSize(buttonSize);
 			// The arrow part keeps a fixed width of COMBO_BUTTON_WIDTH (12) and takes its height
 			// from the main button.
-			comboBox.setPreferredSize(new Dimension(COMBO_BUTTON_WIDTH, buttonSize.height));
+			comboBox.setPreferredSize(new zwBZ(COMBO_BUTTON_WIDTH, buttonSize.height));
 		}
 
 		public void changeDropDownStyle()
@@ -159,7 +161,7 @@ namespace oz.viewer.ui.item
 			comboBox.setToolTipText(tooltip);
 		}
 
-		public void setButtonBackground(Color c)
+		public void setButtonBackground(OZColor c)
 		{
 			button.setBackground(c);
 			comboBox.setBackground(c);

@@ -8,6 +8,8 @@ using oz.viewer.util;
 
 namespace oz.viewer.ui.item
 {
+	using NumberUtil = zyuZ;
+
 	/// <summary>
 	/// Editable zoom box whose items are ComboBoxValue entries keyed by zoom number and shown as
 	/// text such as "150%".
@@ -29,7 +31,7 @@ namespace oz.viewer.ui.item
 			setAlignmentY(VerticalAlignment.Top);
 
 
-			this.setPreferredSize(new Dimension(65,22));
+			this.setPreferredSize(new zwBZ(65,22));
 			// Selection changes go through actionPerformed; typed text is applied only on the
 			// navigation and Enter keys handled in keyPressed.
 			addActionListener(this.actionPerformed);
@@ -97,7 +99,7 @@ namespace oz.viewer.ui.item
 			{
 				// Matches on the numeric key, so an entry for 150 is found whether the user typed
 				// "150" or "150%".
-				if(NumberUtil.valueOf(((ComboBoxValue)getItemAt(i)).key).Equals(dZoom))
+				if(NumberUtil.valueOf(((ComboBoxValue)getItemAt(i)).key).Equals(NumberUtil.valueOf(dZoom)))
 				{
 					isFind = true;
 					break;

@@ -95,7 +95,7 @@ namespace oz.viewer.ui.item
             setButton2(button, image, tooltip);
         }
 
-        protected void setButton2(OZAbstractButton button, String image, String tooltip)
+        protected void setButton2(ButtonBaseWrapper button, String image, String tooltip)
         {
             this.changeButton(button, image, tooltip);
             setButton(button);
@@ -118,7 +118,7 @@ namespace oz.viewer.ui.item
         /// <summary>
         /// 버튼모양 바꾸기
         /// </summary>        
-        public void changeButton(OZAbstractButton button, String image, String tooltip)
+        public void changeButton(ButtonBaseWrapper button, String image, String tooltip)
         {
             if (button == null)
             {

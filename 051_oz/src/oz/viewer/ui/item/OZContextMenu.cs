@@ -255,7 +255,7 @@ namespace oz.viewer.ui.item
 			// built it last, not only this one's.
 			if (currentPopupMenu != null)
 			{
-				currentPopupMenu.reset();
+				currentPopupMenu.dispose();
 				currentPopupMenu = null;
 			}
 
@@ -269,9 +269,9 @@ namespace oz.viewer.ui.item
 		{
 			// The old submenus are reset before they are replaced, which detaches the shared
 			// static items so they can be added to the new submenus.
-			MENU_DRAWTYPE.reset();
-			MENU_VIEW_MODE.reset();
-			MENU_PAGE_DISPLAY.reset();
+			MENU_DRAWTYPE.removeAll();
+			MENU_VIEW_MODE.removeAll();
+			MENU_PAGE_DISPLAY.removeAll();
 
 			//Create Sub Menu
 			MENU_VIEW_MODE = new OZMenu(OZUIConst.getResource("hand.popup.view.mode.label"));

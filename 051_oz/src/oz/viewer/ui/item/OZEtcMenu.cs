@@ -11,6 +11,7 @@ namespace oz.viewer.ui.item
 	using Document = oz.viewer.doc.OZCViewerReportDoc;
 	using OptToolbar = oz.viewer.opt.OZCViewerOptEtcMenu;
 	using MainFrame = oz.viewer.frame.OZCMainFrame;
+	using OZComponent = zLBZ;
 
 	/**
 	 * 報表檢視器的 ETC 彈出選單，依選項建立選單項目並設定其啟用與勾選狀態。
@@ -455,9 +456,9 @@ namespace oz.viewer.ui.item
 				bool enabled = (doc.GetOptAll().GetOptToolbar().GetAddMemo()
 					& hideStyle) == 0;
 				memoItem.setEnabled(enabled);
-				// Template mode 1 disables every annotation tool regardless of the toolbar bit;
-				// line and arrow are also left untouched when there is no template.
-				if ((doc.GetTemplate() != null && doc.GetTemplate().GetMode() == 1))
+				// The hand tool (screen tool 1) disables every annotation tool regardless of the toolbar
+				// bit; line and arrow are also left untouched when there is no template.
+				if ((doc.GetTemplate() != null && doc.GetTemplate().GetScreenTool() == 1))
 				{
 					memoItem.setEnabled(false);
 				}
@@ -467,7 +468,7 @@ namespace oz.viewer.ui.item
 				bool enabled = (doc.GetOptAll().GetOptToolbar().GetLine()
 					& hideStyle) == 0;
 				lineItem.setEnabled(enabled);
-				if ((doc.GetTemplate() != null && doc.GetTemplate().GetMode() == 1))
+				if ((doc.GetTemplate() != null && doc.GetTemplate().GetScreenTool() == 1))
 				{
 					lineItem.setEnabled(false);
 				}
@@ -477,7 +478,7 @@ namespace oz.viewer.ui.item
 				bool enabled = (doc.GetOptAll().GetOptToolbar().GetArrow()
 					& hideStyle) == 0;
 				arrowItem.setEnabled(enabled);
-				if ((doc.GetTemplate() != null && doc.GetTemplate().GetMode() == 1))
+				if ((doc.GetTemplate() != null && doc.GetTemplate().GetScreenTool() == 1))
 				{
 					arrowItem.setEnabled(false);
 				}
@@ -487,7 +488,7 @@ namespace oz.viewer.ui.item
 				bool enabled = (doc.GetOptAll().GetOptToolbar()
 					.GetRectangle() & hideStyle) == 0;
 				rectItem.setEnabled(enabled);
-				if ((doc.GetTemplate() != null && doc.GetTemplate().GetMode() == 1))
+				if ((doc.GetTemplate() != null && doc.GetTemplate().GetScreenTool() == 1))
 				{
 					rectItem.setEnabled(false);
 				}
@@ -497,7 +498,7 @@ namespace oz.viewer.ui.item
 				bool enabled = (doc.GetOptAll().GetOptToolbar()
 					.GetCircle() & hideStyle) == 0;
 				circleItem.setEnabled(enabled);
-				if ((doc.GetTemplate() != null && doc.GetTemplate().GetMode() == 1))
+				if ((doc.GetTemplate() != null && doc.GetTemplate().GetScreenTool() == 1))
 				{
 					circleItem.setEnabled(false);
 				}
@@ -543,7 +544,7 @@ namespace oz.viewer.ui.item
 				{
 					handItem.setSelected(false);
 				}
-				else if (doc.GetTemplate() != null && doc.GetTemplate().GetMode() == 1)
+				else if (doc.GetTemplate() != null && doc.GetTemplate().GetScreenTool() == 1)
 				{
 					handItem.setSelected(true);
 				}
@@ -558,7 +559,7 @@ namespace oz.viewer.ui.item
 				{
 					editItem.setSelected(false);
 				}
-				else if (doc.GetTemplate() != null && doc.GetTemplate().GetMode() == 2)
+				else if (doc.GetTemplate() != null && doc.GetTemplate().GetScreenTool() == 2)
 				{
 					editItem.setSelected(true);
 				}
@@ -573,7 +574,7 @@ namespace oz.viewer.ui.item
 				{
 					textselectItem.setSelected(false);
 				}
-				else if (doc.GetTemplate() != null && doc.GetTemplate().GetMode() == 3)
+				else if (doc.GetTemplate() != null && doc.GetTemplate().GetScreenTool() == 3)
 				{
 					textselectItem.setSelected(true);
 				}
@@ -600,7 +601,7 @@ namespace oz.viewer.ui.item
 			if (treeItem != null)
 			{
 				treeItem.setSelected(frame.m_pWndTreeBar.IsWindowVisible()
-					&& frame.m_pWndTreeBar.getSelectedComponent()
+					&& frame.m_pWndTreeBar.getLeftComponent()
 					== frame.m_pWndTreeView);
 			}
 
@@ -609,7 +610,7 @@ namespace oz.viewer.ui.item
 				thumbnailItem.setSelected(frame.m_pWndTreeBar
 					.IsWindowVisible()
 					&& frame.m_pWndTreeBar
-						.getSelectedComponent() == frame.m_pWndThumbnailView);
+						.getLeftComponent() == frame.m_pWndThumbnailView);
 			}
 
 			if (navigationItem != null)

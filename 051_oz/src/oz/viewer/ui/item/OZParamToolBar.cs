@@ -1,6 +1,10 @@
 using CommonUtil = zyuZ;
 namespace oz.viewer.ui.item {
 	using LabelItem = zQBZ;
+	using ParamToolBarDef = zWmZ;
+	using OptionList = zahZ;
+	using UserInfoElement = zfmZ;
+	using ArrayUtil = zmBZ;
 
     /// <summary>
     /// Builds the report parameter inputs shown on the toolbar from the template's parameter
@@ -26,7 +30,7 @@ namespace oz.viewer.ui.item {
         public void init() {
             Vector<ParamToolBarDef> aParamToolBar = new Vector<ParamToolBarDef>();
             if (controller.mf.GetDocument() != null)
-                aParamToolBar = controller.mf.GetDocument().GetTemplate().GetParamToolbar();
+                aParamToolBar = controller.mf.GetDocument().GetTemplate().X4kbq();
             ParamToolBarDef pParamToolBar = null;
 
             for (int idx = 0; idx < aParamToolBar.GetCount(); idx++) {
@@ -55,13 +59,13 @@ namespace oz.viewer.ui.item {
         /// "#OZFormParam.", from a form parameter whose value lists entries joined by "$OZ$".
         /// </summary>
         public void CreateComboBox(string strODIName, string strFieldName, ParamToolBarDef pParamToolBar) {
-            OZCToolBarCombo pToolbarItem = new OZCToolBarCombo(controller, pParamToolBar.GetDataSource());
-            pToolbarItem.getComboBox().setPreferredSize(new Dimension(pParamToolBar.getWidth(), 22));
+            OZCToolBarCombo pToolbarItem = new OZCToolBarCombo(controller, pParamToolBar.getAction());
+            pToolbarItem.getComboBox().setPreferredSize(new zwBZ(pParamToolBar.getWidth(), 22));
 
             Vector<string> vname = null;
             Vector<string> vvalue = null;
 
-            string sValues = pParamToolBar.GetNameText();
+            string sValues = pParamToolBar.Xmhbq();
             int nPos     = sValues.IndexOf("#OZFormParam.");
             if(nPos > -1) {
                 OptionList ozOptForm = controller.mf.GetDocument().GetOptAll().GetOptConnection().GetParameter();
@@ -69,7 +73,7 @@ namespace oz.viewer.ui.item {
                     // Overwrites strFieldName, so the field name stored on the item and used for
                     // the display value is the one read from this text.
                     strFieldName = CommonUtil.substr(sValues, nPos + 1, zYuZ.length(sValues) - 1);
-                    for(int i = 0; i < ozOptForm.Count(); i++) {
+                    for(int i = 0; i < ozOptForm.Count; i++) {
                         if (zyuZ.equals(ozOptForm.ElementAt(i).name, strFieldName)){
                             vname = new Vector<string>();
                             string[] args = ArrayUtil.split("$OZ$", ozOptForm.ElementAt(i).value);
@@ -79,10 +83,10 @@ namespace oz.viewer.ui.item {
                     }
                 }
             } else {
-                vname = pParamToolBar.GetNames();
+                vname = pParamToolBar.getTexts();
             }
 
-            sValues = pParamToolBar.GetValueText();
+            sValues = pParamToolBar.Xphbq();
             nPos     = sValues.IndexOf("#OZFormParam.");
             if(nPos > -1) {
                 OptionList ozOptForm = controller.mf.GetDocument().GetOptAll().GetOptConnection().GetParameter();
@@ -90,7 +94,7 @@ namespace oz.viewer.ui.item {
                     // The value text is read last, so its field name wins over the one taken from
                     // the name text.
                     strFieldName = CommonUtil.substr(sValues, nPos + 1, zYuZ.length(sValues) - 1);
-                    for(int i = 0; i < ozOptForm.Count(); i++) {
+                    for(int i = 0; i < ozOptForm.Count; i++) {
                         if (zyuZ.equals(ozOptForm.ElementAt(i).name, strFieldName)){
                             vvalue = new Vector<string>();
                             string[] args = ArrayUtil.split("$OZ$", ozOptForm.ElementAt(i).value);
@@ -100,7 +104,7 @@ namespace oz.viewer.ui.item {
                     }
                 }
             } else {
-                vvalue = pParamToolBar.GetValues();
+                vvalue = pParamToolBar.getValues();
             }
 
             string strDispValue = GetDisplayVlaue(strODIName, strFieldName);
@@ -137,10 +141,10 @@ namespace oz.viewer.ui.item {
         }
 
         public void CreateTextBox(string strODIName, string strFieldName, ParamToolBarDef pParamToolBar) {
-            OZCToolBarText pToolbarItem = new OZCToolBarText(controller, pParamToolBar.GetDataSource());
-            pToolbarItem.getTextField().setPreferredSize(new Dimension(pParamToolBar.getWidth(), 22));
+            OZCToolBarText pToolbarItem = new OZCToolBarText(controller, pParamToolBar.getAction());
+            pToolbarItem.getTextField().setPreferredSize(new zwBZ(pParamToolBar.getWidth(), 22));
             pToolbarItem.getTextField().setBorder(OZUIConst.blackBorder());
-            pToolbarItem.getTextField().setHorizontalAlignment(TextFieldItem.DEFAULT_ALIGNMENT);
+            pToolbarItem.getTextField().setHorizontalAlignment(System.Windows.TextAlignment.Left);
             string strValue = GetDisplayVlaue(strODIName, strFieldName);
             pToolbarItem.getTextField().setText(strValue);
             pToolbarItem.set_Type(1);
@@ -154,7 +158,7 @@ namespace oz.viewer.ui.item {
         public void CreateStaticText(ParamToolBarDef pParamToolBar) {
             OZCToolBarStatic pToolbarItem = new OZCToolBarStatic();
             pToolbarItem.getLabel().setOpaque(false);
-            pToolbarItem.getLabel().setSize(new Dimension(CommonUtil.GetTextExtent(pToolbarItem.getComponent(), pParamToolBar.getCaption()), 22));
+            pToolbarItem.getLabel().setPreferredSize(new zwBZ(CommonUtil.GetTextExtent(pToolbarItem.getComponent(), pParamToolBar.getCaption()), 22));
             pToolbarItem.set_Type(2);
             pToolbarItem.getLabel().setText(pParamToolBar.getCaption());
             m_ParamToolbarItems.Add(pToolbarItem);
@@ -175,23 +179,23 @@ namespace oz.viewer.ui.item {
                         return controller.mf.GetDocument().m_ParamChangeValues.get(strKey);
                 }
 
-                OptionList optForm = controller.mf.GetDocument().GetTemplate().GetOptConnInfo();
+                OptionList optForm = controller.mf.GetDocument().GetTemplate().GetFormParams();
                 string _strValue = "";
                 if (optForm.Lookup(strFieldName, ref _strValue)) {
                     strValue = _strValue;
                 }
             } else {
-                Vector<UserInfoElement> vUserTag = controller.mf.GetDocument().GetTemplate().GetListUserTag();
+                Vector<UserInfoElement> vUserTag = controller.mf.GetDocument().GetTemplate().XVkbq();
                 // Scans every user tag; if several share the ODI name, a match in a later one
                 // overrides an earlier one.
                 for (int i = 0; i < vUserTag.size(); i++) {
                     UserInfoElement pUserElement = vUserTag.get(i);
                     if (zyuZ.equals(pUserElement.getKey(), strODIName)) {
                         OptionList _optForm = null;
-                        _optForm = pUserElement.m_optForm;
+                        _optForm = pUserElement.xEMbQ;
 
                         if (_optForm != null) {
-                            for (int j = 0; j < _optForm.Count(); j++) {
+                            for (int j = 0; j < _optForm.Count; j++) {
                                 if (zyuZ.equals(_optForm.ElementAt(j).name, strFieldName)) {
                                     strValue = _optForm.ElementAt(j).value;
                                     break;
@@ -228,7 +232,7 @@ namespace oz.viewer.ui.item {
                 toolbarManager.add(m_ParamToolbarItems.get(idx).getComponent());
 
                 LabelItem labelWhiteSpace = new LabelItem();
-                labelWhiteSpace.setPreferredSize(new Dimension(TOOLBAR_GAP, 22));
+                labelWhiteSpace.setPreferredSize(new zwBZ(TOOLBAR_GAP, 22));
                 toolbarManager.add((UIComponent)labelWhiteSpace);
             }
         }

@@ -1,4 +1,8 @@
+global using zliZ = oz.viewer.ui.item.OZWindowCtrl_Image;
+
 namespace oz.viewer.ui.item {
+	using OZButton_Image = ImageToggleButton;
+
 	/// <summary>
 	/// Image control that sets its image through the button image of its base.
 	/// </summary>
@@ -7,6 +11,9 @@ namespace oz.viewer.ui.item {
 		}
 		public void SetImagePath(string str) {
 			base.SetButtonImage(str);
+		}
+		public bool X9Bq() {
+			return isSelected();
 		}
 		public OZWindowCtrl_Image() {
 		}

@@ -27,6 +27,7 @@ namespace oz.viewer.ui.item
         private Panel panel = new StackPanel();
         private List<UIComponent> components = new List<UIComponent>();
         public bool borderPainted = true;
+        public bool defaultLayout = true;
         public ToolBarPanel() : base()
         {
             panel.Background = OZUIConst.DEFAULT_TOOLBAR_BACK;

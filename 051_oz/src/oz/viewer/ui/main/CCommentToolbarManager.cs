@@ -3,6 +3,11 @@ using System.Windows.Controls;
 using WinCompat = zyuZ;
 
 namespace oz.viewer.ui.main {
+	using JPoint = zGnZ;
+	using JColor = OZColor;
+	using IntSize = zInZ;
+	using DoubleSize = zwBZ;
+	using JSeparator = zQBZ;
  	/// <summary>
  	/// Comment toolbar that rebuilds its pen, highlighter, eraser, clear, size and color buttons
  	/// from an OZCViewerOptComment. Call SetToolbarOption or InitToolbars before DockingToolBar,
@@ -98,11 +103,11 @@ namespace oz.viewer.ui.main {
 			// Icons are 26x26, so each button is 33x32 (26+7 by 26+6).
 			IntSize z = new IntSize (26,  26);
 
-			buttonSize = new DoubleSize (z.Width + 7, z.Height + 6);
+			buttonSize = new DoubleSize (z.width + 7, z.height + 6);
 			// Vertical docks (Left or Right) get 12 extra width, giving 45x32. Horizontal docks
 			// use the 33x32 button size.
 			if(dwDockPos == 2 || dwDockPos == 4) {	
-				setPreferredSize(new DoubleSize(buttonSize.Width + 12, buttonSize.Height));
+				setPreferredSize(new DoubleSize(buttonSize.width + 12, buttonSize.height));
 			} else {
 				setPreferredSize(buttonSize);
 			}
@@ -509,7 +514,7 @@ namespace oz.viewer.ui.main {
 		private JSeparator createSeperator() {
 			oz.viewer.ui.util.OZToolBarSeperator sep = new oz.viewer.ui.util.OZToolBarSeperator ();
 			// Separators take the current button height, so SetIconSizes must have run first.
-			sep.setPreferredSize(new DoubleSize (8, buttonSize.Height));
+			sep.setPreferredSize(new DoubleSize (8, buttonSize.height));
 			sep.setIconSize();
 			return sep;
 		}

@@ -184,7 +184,7 @@ namespace oz.viewer.ui.main
             else if (pTool.GetDocking() == 1)
             {
                 //MIOS-2837
-                Xhwcq();
+                setOrientation();
                 dwDockPos = 2;
                 // Side-docked toolbars run vertically, so separators are turned off there whatever
                 // the options said.
@@ -194,7 +194,7 @@ namespace oz.viewer.ui.main
             else if (pTool.GetDocking() == 2)
             {
 
-                Xhwcq();
+                setOrientation();
                 dwDockPos = 4;
                 m_bUseSeparator = false;
             }
@@ -476,7 +476,7 @@ namespace oz.viewer.ui.main
             zPxZ.InvokeUI(delegate()
             {
                 // 쓰레드 내부에서는 UI 조작을 할 수 없다.
-                XKIq();
+                removeAll();
                 // Only indices 0 to 12 are read, so code 13 (exit) is placed only if it appears
                 // within those 13 slots; a code that appears twice adds its group twice.
                 for (int i = 0; i < 13; i++)
@@ -1232,7 +1232,7 @@ namespace oz.viewer.ui.main
                         // When the label is reused, its text is cleared before the layout is done
                         // again.
                         m_wndStaticPages.setText("");
-                        Xkucq();
+                        validate();
                     }
                     m_wndStaticPages.setPreferredSize(new zwBZ(nlength, buttonSize.xRrQ));
                     this.add(m_wndStaticPages);

@@ -5,6 +5,6 @@ namespace oz.viewer.ui.util
 	/// </summary>
 	internal abstract class OZComboBoxRenderer
 	{
-		public abstract void update(string currentData, Graphics currentPanel);
+		public abstract void update(string currentData, OZGraphics currentPanel);
 	}
 }

@@ -8,13 +8,15 @@ using System.Windows.Interop;
 
 namespace oz.viewer.ui.util
 {
+    using OZIconButton = zQBZ;
+
     class OZToolBarSeperator : OZIconButton
     {
         public OZToolBarSeperator()
         {
                 // Centre the icon both ways so the separator sits mid-slot in the toolbar.
-                setHorizontalAlignment(OZIconButton.HCENTER);
-                setVerticalAlignment(OZIconButton.VCENTER);
+                setHorizontalAlignment(HorizontalAlignment.Center);
+                setVerticalAlignment(VerticalAlignment.Center);
         }
 
         internal void setIconSize()

@@ -234,13 +234,13 @@ namespace oz.viewer.ui.util
                     setOpaque(false);
                     setFocusPainted(false);
                     setBorderPainted(false);
-                    xiwdQ.Template = s_transparentButtonTemplate;
+                    button.Template = s_transparentButtonTemplate;
                     return;
                 }
                 setOpaque(true);
                 setFocusPainted(true);
                 setBorderPainted(true);
-                xiwdQ.Template = s_defaultButtonTemplate;
+                button.Template = s_defaultButtonTemplate;
                 });
         }
 

@@ -1,5 +1,9 @@
 using valnolin.application.script.scriptobj;
 using System;
+using oz.api;
+using oz.cframework.cp.client;
+using oz.application.script.scriptobj;
+using RepositoryAgent = zkjZ;
 
 namespace valnolin.application.script.scriptobj
 {
@@ -32,7 +36,7 @@ namespace valnolin.application.script.scriptobj
                 // name, so "Msxml2.DOMDocument" and "xmldom" both yield a document.
                 if (strClsID != null && strClsID.Length > 0 && strClsID.ToUpper().IndexOf("XML") != -1 && strClsID.ToUpper().IndexOf("DOM") != -1)
                 {
-					return new script.scriptobj.xml.Document();
+					return new global::oz.application.script.scriptobj.xml.Document();
 				}
                 // A string naming any other type returns null rather than throwing; only a
                 // non-string argument throws.
@@ -42,7 +46,7 @@ namespace valnolin.application.script.scriptobj
         }
         public string _GetModulePath()
         {
-			return Utils.GetModuleFolder();
+			return OZSystemInfo.GetModulePath(false);
 		}
         public string _GetParamValue(string paramName)
         {
@@ -115,7 +119,7 @@ namespace valnolin.application.script.scriptobj
         {
             return _GetParamNames(null);
         }
-        public int _GetParamNames(Object pArray)
+        public int _GetParamNames(Jint.Native.JsValue pArray)
         {
             // Without a script array nothing is filled and -1 is returned, so the parameterless
             // overload always returns -1.
@@ -124,7 +128,7 @@ namespace valnolin.application.script.scriptobj
                 JsArray array = pArray as JsArray;
                 // Length is set first so that entries left from a longer earlier array are
                 // dropped.
-                array.Length = m_ParamNames.length();
+                array.Set("length", m_ParamNames.length());
 
                 for (int i = 0; i < m_ParamNames.length(); i++)
                 {
@@ -138,12 +142,12 @@ namespace valnolin.application.script.scriptobj
         {
             return _GetParamValues(null);
         }
-        public int _GetParamValues(Object pArray)
+        public int _GetParamValues(Jint.Native.JsValue pArray)
         {
             if (JsGlobal.IsJsArray(pArray))
             {
                 JsArray array = pArray as JsArray;
-                array.Length = m_ParamValues.length();
+                array.Set("length", m_ParamValues.length());
 
                 for (int i = 0; i < m_ParamValues.length(); i++)
                 {

@@ -1,6 +1,8 @@
 
 
 
+using oz.cframework.cp.client;
+
 namespace valnolin.application.script.scriptobj
 {/*----------------begin namespace----------------*/
 
@@ -35,7 +37,7 @@ namespace valnolin.application.script.scriptobj
 			m_rcODI.setAttr(strName,strValue);
 		}
 
-		public void GetDataStores(object obj)
+		public void GetDataStores(Jint.Native.JsValue obj)
 		{
 			// A non-array argument is left untouched.
 			if (zyuZ.IsJsArray(obj) == true)
@@ -45,7 +47,7 @@ namespace valnolin.application.script.scriptobj
 				int i;
 				int c = rcList.size();
 				// Entries use the string keys "0" to count minus one.
-				ay.Length = c;
+				ay.Set("length", c);
 				OZDataStore rcStore;
 				for(i = 0; i < c; i++)
 				{
@@ -55,7 +57,7 @@ namespace valnolin.application.script.scriptobj
 				}
 			}
 		}
-		public void GetDataSets(object obj)
+		public void GetDataSets(Jint.Native.JsValue obj)
 		{
 			if (zyuZ.IsJsArray(obj) == true)
 			{
@@ -83,7 +85,7 @@ namespace valnolin.application.script.scriptobj
 				}
 				// Length is set only after the loop, because the total count of data sets across
 				// all stores is known only then.
-				ay.Length = k;
+				ay.Set("length", k);
 			}
 		}
 		public object GetParamSet()

@@ -79,7 +79,8 @@ internal class ZSOSDMMakerDetailList{
 }
 }
 namespace valnolin.application.script.scriptobj{
-using Element = valnolin.application.script.scriptobj.xml.Element;
+using Element = global::oz.application.script.scriptobj.xml.Element;
+using ElementCollection = global::oz.application.script.scriptobj.xml.ElementCollection;
 /// <summary>
 /// Rows are stored flat: each row adds one value per field, so row r column c sits at r times the
 /// column count plus c.
@@ -164,7 +165,7 @@ internal class ZSOSDMMakerDataSet{
 		var fieldType2 = new List<int>();
 		int n = fieldType.Count;
 		for(int i=0;i<n;i++){
-			fieldType2.Add(ScriptObjectUtil.stringToJavaSQLType(fieldType[i]));
+			fieldType2.Add(zthZ.stringToJavaSQLType(fieldType[i]));
 		}
 		detail.setFieldType(fieldType2);
 		detail.setMasterSetName(getName());
@@ -186,8 +187,8 @@ internal class ZSOSDMMakerDataSet{
 	/// first call defines its fields. Each call adds a new empty row block to that list and returns
 	/// it. Not a script array returns null.
 	/// </summary>
-	public  object AddDetailSet(string name, object obj, object obj1){
-		if(valnolin.application.script.util.ScriptObjectUtil.IsJsArray(obj)){
+	public  object AddDetailSet(string name, Jint.Native.JsValue obj, Jint.Native.JsValue obj1){
+		if(zyuZ.IsJsArray(obj)){
 			var a = obj as ArrayObject;
 			var b = obj1 as ArrayObject;
 			ZSOSDMMakerDetailList dl = findDetailList(name);
@@ -195,11 +196,11 @@ internal class ZSOSDMMakerDataSet{
 				var fieldType = new List<string>();
 				int i=0; 
 				for(i=0;i<a.Length;i++){
-					fieldType.Add((string)a[""+i].Value);
+					fieldType.Add((string)a[""+i].ToObject());
 				}
 				var fieldTypes = new List<string>();
 				for(int i1=0;i1<b.Length;i1++){
-					fieldTypes.Add((string)b[""+i1].Value);
+					fieldTypes.Add((string)b[""+i1].ToObject());
 				}
 				dl = addDataSetList(name, fieldType, fieldTypes);
 			}
@@ -211,13 +212,13 @@ internal class ZSOSDMMakerDataSet{
 	/// Null elements become empty strings. A row whose length differs from the field count is
 	/// dropped without notice.
 	/// </summary>
-	public  void AddRow(object obj){
-		if(ScriptObjectUtil.IsJsArray(obj)){
+	public  void AddRow(Jint.Native.JsValue obj){
+		if(zyuZ.IsJsArray(obj)){
 			ArrayObject a = obj as ArrayObject;
 			var rs = new List<string>();
 
 			for(int i=0;i<a.Length;i++){
-				object o = a[i.ToString()].Value;
+				object o = a[i.ToString()].ToObject();
 				if(o == null)rs.Add("");
 				else rs.Add(o.ToString());
 			}

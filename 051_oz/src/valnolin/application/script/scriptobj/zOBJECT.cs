@@ -1,4 +1,6 @@
 using System;
+using oz.cframework.cp.client;
+using oz.application.script.scriptobj;
 
 namespace valnolin.application.script.scriptobj
 {
@@ -20,13 +22,13 @@ namespace valnolin.application.script.scriptobj
         public string GetAttribute(string strName) { return m_rcDataSet.getAttr(strName); }
         public void SetAttribute(string strName, string strValue) { m_rcDataSet.setAttr(strName, strValue); }
 
-        public void GetFields(object obj)
+        public void GetFields(Jint.Native.JsValue obj)
         {
             // Arguments that are not script arrays are ignored and left unchanged.
             if (JsHelper.IsJsArray(obj))
             {
                 JsArray rcArray = obj as JsArray;
-                PtrList<OZField> rcFieldList = m_rcDataSet.getFieldList();
+                zQuZ<OZField> rcFieldList = m_rcDataSet.getFieldList();
 
                 // With no field list, the script array keeps its previous contents and length.
                 if(rcFieldList != null)
@@ -35,7 +37,7 @@ namespace valnolin.application.script.scriptobj
                     int nSize = rcFieldList.size();
                     // The array is sized before it is filled, so its length always equals the
                     // field count.
-                    rcArray.Length = rcFieldList.size();
+                    rcArray.Set("length", rcFieldList.size());
 
                     for (int i = 0; i < nSize; i++)
                     {
@@ -111,14 +113,14 @@ namespace valnolin.application.script.scriptobj
         public string GetAttribute(string strName) { return m_rcStore.getAttr(strName); }
         public void SetAttribute(string strName, string strValue) { m_rcStore.setAttr(strName, strValue); }
 
-        public void GetDataSets(Object obj)
+        public void GetDataSets(Jint.Native.JsValue obj)
         {
             if (JsHelper.IsJsArray(obj))
             {
                 JsArray rcArray = obj as JsArray;
-                PtrList<OZDataSet> rcSetList = m_rcStore.getDataSetList();
+                zQuZ<OZDataSet> rcSetList = m_rcStore.getDataSetList();
                 int nSize = rcSetList.size();
-                rcArray.Length = nSize;
+                rcArray.Set("length", nSize);
 
                 OZDataSet rcSet;
                 for (int i = 0; i < nSize; i++)
@@ -130,13 +132,13 @@ namespace valnolin.application.script.scriptobj
             }
         }
 
-        public void GetDataActions(Object obj)
+        public void GetDataActions(Jint.Native.JsValue obj)
         {
             if (JsHelper.IsJsArray(obj))
             {
                 JsArray rcArray = obj as JsArray;
-                PtrList<OZAction> rcActionList = m_rcStore.getActionList();
-                int nSize = rcActionList.size(); rcArray.Length = nSize;
+                zQuZ<OZAction> rcActionList = m_rcStore.getActionList();
+                int nSize = rcActionList.size(); rcArray.Set("length", nSize);
 
                 OZAction rcAction;
                 for (int i = 0; i < nSize; i++)

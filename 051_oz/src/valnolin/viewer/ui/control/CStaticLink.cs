@@ -7,6 +7,8 @@ using OZStringUtil = zyuZ;
 
 namespace oz.viewer.ui.control
 {
+	using OZStaticText = zQBZ;
+
 	/// <summary>
 	/// Static text showing a URL with a link cursor; underlining is applied via HTML markup.
 	/// </summary>

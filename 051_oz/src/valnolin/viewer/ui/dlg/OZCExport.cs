@@ -17,6 +17,15 @@ using oz.viewer.error;
 using oz.viewer.report;
 using OZCStringUtil = zyuZ;
 using OZCUtil = zyuZ;
+using oz.util.ui;
+using OZCTextField = zdCZ;
+using OZCButton = oz.viewer.ui.item.ButtonItem;
+using StringList = zQuZ<string>;
+using OZCTokenizer = StringUtil;
+using OZCFileDialog = zOBZ;
+using JFileChooser_Fields = zOBZ;
+using ZipOutputStream = ICSharpCode.SharpZipLib.Zip.ZipOutputStream;
+using ZipEntry = ICSharpCode.SharpZipLib.Zip.ZipEntry;
 namespace oz.viewer.ui.dlg
 {
 	/// <summary>
@@ -58,7 +67,7 @@ namespace oz.viewer.ui.dlg
         private CExportPropertyPage extraOption2;
         private OZCMainFrameController controller;
 
-        private Map<string, string> map_type_names = new Map<string, string>();
+        private z1uZ<string, string> map_type_names = new z1uZ<string, string>();
         //}}AFX_DATA
 		
 		public OZCExport():this(false, null, null, 100)
@@ -255,7 +264,7 @@ namespace oz.viewer.ui.dlg
 					// Only the leading "[" is stripped and only the right side is trimmed. Spaces
 					// after "[" or around the comma stay in both parts and so take part in the
 					// exact comparisons below.
-					strFormatItem = OZCStringUtil.TrimLeft(strFormatItem, "[");
+					strFormatItem = strFormatItem.TrimStart('[');
 					strFormatItem = OZCStringUtil.TrimRight(strFormatItem);
 					int nIndex = strFormatItem.IndexOf(",");
 					if (nIndex >= 0)
@@ -1591,7 +1600,7 @@ namespace oz.viewer.ui.dlg
         /// name. The target stream is flushed but not closed here; the caller keeps ownership of
         /// it.
         /// </summary>
-        private void compressZip(Map<String, byte[]> data, Stream target)
+        private void compressZip(z1uZ<String, byte[]> data, Stream target)
         {
             ZipOutputStream zOut = new ZipOutputStream(target);
             foreach (String key in data.Keys)
@@ -1605,7 +1614,7 @@ namespace oz.viewer.ui.dlg
                 filename = filename.Substring(index + 1);
                 ZipEntry entry = new ZipEntry(filename);
                 zOut.PutNextEntry(entry);
-                zOut.Write(data.get(key));
+                zOut.Write(data.get(key), 0, data.get(key).Length);
                 zOut.Flush();
             }
             // CloseEntry and Finish run once, after the loop; PutNextEntry on the next key ends
@@ -2403,7 +2412,7 @@ namespace oz.viewer.ui.dlg
 
             if (fd.showSaveDialog(this) == JFileChooser_Fields.APPROVE_OPTION)
             {
-                m_strFile = fd.getSelectedFile();
+                m_strFile = fd.getSelectedFilePath();
                 // The check is case-sensitive. A name already ending in the extension is kept as
                 // typed.
                 if (!m_strFile.EndsWith("." + defaultFileName))
@@ -2412,7 +2421,7 @@ namespace oz.viewer.ui.dlg
                     // appended instead of its own.
                     if (OZCStringUtil.equals(defaultFileName, OZCViewerOptExport.TYPE_VALUES.get(OZConstants.EXPORT_HWP_97)))
                     {
-                        if (!OZCStringUtil.toLowerCase(m_strFile).EndsWith(".hml"))
+                        if (!m_strFile.ToLower().EndsWith(".hml"))
                         {
                             defaultFileName = OZCViewerOptExport.TYPE_VALUES.get(OZConstants.EXPORT_HWP_30_LOW);
                             m_strFile = m_strFile + "." + defaultFileName;
@@ -2422,7 +2431,7 @@ namespace oz.viewer.ui.dlg
                         {
                             // For JPG, a name ending in ".bmp" is kept as typed instead of getting
                             // the JPG extension.
-                            if (!OZCStringUtil.toLowerCase(m_strFile).EndsWith(".bmp"))
+                            if (!m_strFile.ToLower().EndsWith(".bmp"))
                             {
                                 m_strFile = m_strFile + "." + defaultFileName;
                             }

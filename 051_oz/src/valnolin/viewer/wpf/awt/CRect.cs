@@ -3,6 +3,8 @@ using System.Windows;
 
 namespace oz.viewer.wpf.awt
 {
+	using CSize = global::zInZ;
+
 	/// <summary>
 	/// Integer rectangle with exclusive right and bottom edges. Width and height are right − left
 	/// and bottom − top, and they go negative if the edges are swapped.
@@ -54,7 +56,7 @@ namespace oz.viewer.wpf.awt
       bottom = rect.bottom;
     }
 
-    public CRect(global::wpf.awt.Rectangle r)
+    public CRect(Rectangle r)
     {
       left = (int)r.x;
       top = (int)r.y;

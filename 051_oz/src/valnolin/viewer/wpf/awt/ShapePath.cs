@@ -6,6 +6,8 @@ using System.Windows.Shapes;
 
 namespace oz.viewer.wpf.awt
 {
+    using CPointD = global::oz.@internal.OZPoint;
+
     /// <summary>
     /// Builds a WPF Path from Java2D-style drawing calls. Every coordinate is shifted by half a
     /// pixel so one-pixel strokes fall on pixel centres and are not blurred across two pixels.

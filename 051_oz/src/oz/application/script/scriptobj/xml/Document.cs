@@ -16,7 +16,7 @@ namespace oz.application.script.scriptobj.xml
 		}
 		public void load(object path)
 		{
-			if(oz.script.js.zyuZ.IsJsString(path)){
+			if(zyuZ.IsJsString(path)){
 				try{
 					// Each load builds a new document, discarding the previous one.
 					xDoc = new XmlDocument();
@@ -32,7 +32,7 @@ namespace oz.application.script.scriptobj.xml
 			}
 		}
 		public void loadXML(object data){
-			if(oz.script.js.zyuZ.IsJsString(data)){
+			if(zyuZ.IsJsString(data)){
 				try{
 					xDoc = new XmlDocument();
 					// A null resolver stops the document from fetching external DTDs or entities
@@ -47,8 +47,8 @@ namespace oz.application.script.scriptobj.xml
 			}
 		}
 		public void setProperty(object key,object value){
-			if(oz.script.js.zyuZ.IsJsString(key) && oz.script.js.zyuZ.IsJsString(value)){
-				if(oz.script.js.zYuZ.equalsIgnoreCase("SelectionLanguage", (string)key) && oz.script.js.zYuZ.equalsIgnoreCase("xpath", (string)value)){
+			if(zyuZ.IsJsString(key) && zyuZ.IsJsString(value)){
+				if(zYuZ.equalsIgnoreCase("SelectionLanguage", (string)key) && zYuZ.equalsIgnoreCase("xpath", (string)value)){
 					// The manager is tied to the current document's name table, so call this after
 					// load or loadXML; a later load replaces xDoc and leaves this manager on the
 					// old table. Any other key/value pair is ignored.
@@ -60,7 +60,7 @@ namespace oz.application.script.scriptobj.xml
 		}
 		public ElementCollection selectNodes(object xpath)
 		{
-			if(oz.script.js.zyuZ.IsJsString(xpath)){
+			if(zyuZ.IsJsString(xpath)){
 				XmlNodeList nodes = xDoc.SelectNodes((string)xpath,nsmgr);
 				return new ElementCollection(nodes);
 			}else{

@@ -1,0 +1,41 @@
+/// <summary>
+/// The component as the report view and the frame name its owners: its page (m_pOwnerPage,
+/// m_pLogPage), its template (m_pOzScr, m_pDoc, Template) and its id.
+/// </summary>
+internal partial class z9lZ
+{
+    public int GetCompID()
+    {
+        return XsYq();
+    }
+
+    public zVmZ m_pOwnerPage
+    {
+        get { return getPage(); }
+    }
+
+    public zVmZ m_pLogPage
+    {
+        get { return getPage(); }
+    }
+
+    public z4mZ m_pOzScr
+    {
+        get { return xmjbQ; }
+    }
+
+    public z4mZ m_pDoc
+    {
+        get { return xmjbQ; }
+    }
+
+    public z4mZ Template
+    {
+        get { return xmjbQ; }
+    }
+
+    public int hashCode()
+    {
+        return GetHashCode();
+    }
+}

@@ -1,0 +1,41 @@
+/// <summary>
+/// Type 3 variant. The rows come from the file a file data module wrote them to: all data sets
+/// read their part through one stream on that file. Real-time streams are not supported.
+/// </summary>
+internal class zHgZ : ztgZ
+{
+    public override int GetType()
+    {
+        return 3;
+    }
+
+    public override void InitBatchReportStream(zVgZ idm)
+    {
+        InitSDMStream((FileDataModule)idm);
+    }
+
+    public void InitSDMStream(FileDataModule idm)
+    {
+        xqLQ = 17;
+        zlhZ lDis = new zlhZ(new zphZ(idm.GetFileName()));
+        for (int i = 0; i < xoLQ.GetCount(); ++i)
+        {
+            zPgZ lPage = xoLQ.GetAt(i);
+            for (int j = lPage.GetDataSetCount(), k = 0; k < j; ++k)
+            {
+                zugZ lReport = lPage.GetDataSet(k);
+                if (lReport != null)
+                {
+                    lReport.SetInputStream(lDis);
+                    lReport.SetIsSet(true);
+                }
+            }
+        }
+    }
+
+    public override void InitRTReportStream()
+    {
+        xqLQ = 16;
+        throw new java.io.IOException("unsupport");
+    }
+}

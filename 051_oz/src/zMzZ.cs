@@ -1,0 +1,7 @@
+/// <summary>
+/// Receives the nodes the markup parser finds, in document order.
+/// </summary>
+internal interface zMzZ
+{
+    void execute(MarkupParser sender, ParserNode node, object state);
+}

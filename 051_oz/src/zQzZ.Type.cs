@@ -1,0 +1,21 @@
+using System.IO;
+using System.Windows.Media.Imaging;
+
+/// <summary>
+/// BMP decoder of the image codec.
+/// </summary>
+internal class zQzZ
+{
+    /// <summary>
+    /// Reads a Windows bitmap; data that is no bitmap throws.
+    /// </summary>
+    public ztBZ Decode(Stream input)
+    {
+        long start = input.Position;
+        new BmpBitmapDecoder(input, BitmapCreateOptions.PreservePixelFormat, BitmapCacheOption.OnLoad);
+        input.Position = start;
+        ztBZ image = new ztBZ();
+        image.SetSource(input);
+        return image;
+    }
+}

@@ -1,0 +1,31 @@
+/// <summary>
+/// The crop of a picture in a spreadsheet drawing, in thousandths of a percent of each side: top,
+/// bottom, left and right; 0 keeps the whole picture.
+/// </summary>
+internal class zXqZ
+{
+    private int top;
+    private int bottom;
+    private int left;
+    private int right;
+
+    public int X1Fbq()
+    {
+        return top;
+    }
+
+    public int XVFbq()
+    {
+        return bottom;
+    }
+
+    public int XYFbq()
+    {
+        return left;
+    }
+
+    public int XZFbq()
+    {
+        return right;
+    }
+}

@@ -1,0 +1,36 @@
+// The engine's files name the deflater zbDZ.
+global using zbDZ = ICSharpCode.SharpZipLib.Zip.Compression.Deflater;
+using ICSharpCode.SharpZipLib.Zip.Compression;
+using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
+
+/// <summary>
+/// Compresses what is written to it (deflate) into the stream under it; Close writes the last
+/// block. Without a deflater of its own it writes the zlib format at the default level.
+/// </summary>
+internal class zlDZ : DeflaterOutputStream
+{
+    public zlDZ(System.IO.Stream stream) : base(stream, new Deflater(Deflater.DEFAULT_COMPRESSION, false))
+    {
+    }
+
+    public zlDZ(System.IO.Stream stream, Deflater deflater) : base(stream, deflater)
+    {
+    }
+
+    public zlDZ(java.io.OutputStream stream) : this(new java.io.WrapStream(stream))
+    {
+    }
+
+    public void write(byte[] b, int off, int len)
+    {
+        Write(b, off, len);
+    }
+}
+
+/// <summary>
+/// The deflater's compression strategies.
+/// </summary>
+internal static class zgDZ
+{
+    public const DeflateStrategy x2rbQ = DeflateStrategy.Default;
+}
