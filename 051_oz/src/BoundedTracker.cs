@@ -1,6 +1,9 @@
+// The engine's files name the bounded tracker zIiZ.
+global using zIiZ = BoundedTracker;
 #region
 
 using oz.viewer.ui.item;
+using zwhZ = oz.viewer.wpf.awt.ShapePath;
 
 #endregion
 

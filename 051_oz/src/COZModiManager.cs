@@ -1,3 +1,9 @@
+global using zzcZ = COZModiManager;
+global using OZZFormInputs = COZModiManager;
+global using OZEFormInputsForwardMap = COZModiManager;
+global using OZCEFormInput = COZModiManager;
+global using CPropInputCalculator = COZModiManager;
+
 using OZ.Util;
 
     /// <summary>
@@ -22,7 +28,14 @@ using OZ.Util;
         /// Public flag that this class never sets itself.
         /// </summary>
         public bool _changed;
-        public generic.CArrayList<oz.viewer.ozz.COZZHistory> _historyList = new generic.CArrayList<oz.viewer.ozz.COZZHistory>();
+        /// <summary>
+        /// The input history read with the data, oldest first.
+        /// </summary>
+        public zQuZ<oz.viewer.ozz.COZZHistory> m_histories = new zQuZ<oz.viewer.ozz.COZZHistory>();
+        /// <summary>
+        /// True when each history record carries its own input data.
+        /// </summary>
+        public bool m_bHasHistory;
 
         public COZModiManager()
         {
@@ -144,5 +157,76 @@ using OZ.Util;
         public byte[] GetInputData2()
         {
             return _inputData2;
+        }
+    
+
+        public int GetModiLength()
+        {
+            return _modiSize;
+        }
+
+        public int GetChangeParamLength()
+        {
+            return _changeParamSize;
+        }
+
+        public int GetInputDataLength()
+        {
+            return _inputDataSize;
+        }
+
+        public int GetCUDDataLength()
+        {
+            return _cudDataSize;
+        }
+
+        public bool XAfq()
+        {
+            return _hidden;
+        }
+
+        public byte[] Xyfq()
+        {
+            return _modi;
+        }
+
+        public byte[] Xsfq()
+        {
+            return _cudData;
+        }
+
+        public byte[] Xqfq()
+        {
+            return _changeParam;
+        }
+
+        public byte[] Xufq()
+        {
+            return _inputData;
+        }
+
+        public int Xxfq()
+        {
+            return _inputDataSize;
+        }
+
+        public byte[] Xvfq()
+        {
+            return _inputData2;
+        }
+
+        public int Xwfq()
+        {
+            return _inputData2Size;
+        }
+
+        public zQuZ<oz.viewer.ozz.COZZHistory> xuqQ
+        {
+            get { return m_histories; }
+        }
+
+        public bool xvqQ
+        {
+            get { return m_bHasHistory; }
         }
     }

@@ -9,6 +9,10 @@ internal class CellAlignment
     private bool shrinkToFit;
     private bool wrapText;
 
+    // The workbook writer (XLSXBook) reads the alignment under these names.
+    public int getHorizontal() { return XEFbq(); }
+    public int getVertical() { return XHFbq(); }
+
     public CellAlignment()
     {
         horizontal = 0;

@@ -18,6 +18,9 @@ internal class CellBorder
     /// different ids.
     /// </summary>
     public bool used;
+
+    // The workbook writer (XLSXBook) reads the diagonal under this name.
+    public int GetDirDiagonal() { return XXFbq(); }
     public CellBorder()
     {
         id = -1;

@@ -12,6 +12,12 @@ internal class CellFormat
     public zZqZ fill;
     public CellBorder border;
     public StringEntry numFmt;
+
+    // The workbook writer (XLSXBook) reads the format's parts under these names.
+    public zSqZ getAlignment() { return XOGbq(); }
+    public zZqZ getFill() { return XQGbq(); }
+    public CellBorder getBorder() { return XPGbq(); }
+    public StringEntry getNumFmt() { return XRGbq(); }
     public CellFormat()
     {
         id = -1;

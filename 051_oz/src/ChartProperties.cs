@@ -1,6 +1,8 @@
 using System;
+using str = zYuZ;
+using conv = zyuZ;
 
-internal partial class ChartProperties {
+internal partial class z5lZ {
     // Chart Layout
     // Color Table
     // Line Table
@@ -31,13 +33,13 @@ internal partial class ChartProperties {
             // The four table settings pass the raw text to the table's own list parser. No number
             // or colour conversion happens at this level.
             if (str.equals(name, "COLOR_TABLE")) {
-                getColorTable().setList(v);
+                XINq().setList(v);
             } else if (str.equals(name, "LINE_TABLE")) {
-                getLineTable().setList(v);
+                XHOq().setList(v);
             } else if (str.equals(name, "AREA_TABLE")) {
-                getAreaTable().setList(v);
+                X8Mq().setList(v);
             } else if (str.equals(name, "MARK_TABLE")) {
-                getMarkTable().setList(v);
+                XJOq().setList(v);
             } else if (str.equals(name, "LEGEND")) {
                 // Every boolean setting in this method is true only when the text is "true" in any
                 // letter case. Any other text, including "1", "yes" or an empty string, gives
@@ -76,7 +78,7 @@ internal partial class ChartProperties {
             } else if (str.equals(name, "MIN_CHECK2")) {
                 setMinCheck2(conv._ttoi(v));
             } else if (str.equals(name, "BaseValues")) {
-                getBaseValueTable().setList(v);
+                XtNq().setList(v);
             } else if (str.equals(name, "GAP_L")) {
                 setGapL(conv._ttof(v));
             } else if (str.equals(name, "GAP_R")) {
@@ -169,14 +171,14 @@ internal partial class ChartProperties {
                 setLogYAxisRight((v.ToLower() == "true")? true: false);
             } else if (str.equals(name, "ANGLE_OPT")) {
                 // ANGLE_OPT feeds both chart kinds. The gauge gets the value unchanged. The pie
-                // keeps the low 16 bits as they are, while the angle field starting at ANGLE_SHIFT
+                // keeps the low 16 bits as they are, while the angle field starting at xpvbQ
                 // is converted from the gauge angle convention to the pie one with (450 - a) % 360
                 // and then cut back to 16 bits.
                 setGaugeAngleOpt(conv._ttoi(v));
                 // Worked numbers for the angle field: a = 90 gives 360 % 360 = 0, a = 0 gives 90,
                 // and a = 180 gives 270. A field above 450 makes the C# remainder negative: a =
                 // 500 gives -50, which the & 65535 turns into 65486 before shifting.
-                setPieAngleOpt((conv._ttoi(v) & 65535) | ((((450 - (conv._ttoi(v) >> ANGLE_SHIFT)) % 360) & 65535) << ANGLE_SHIFT));
+                setPieAngleOpt((conv._ttoi(v) & 65535) | ((((450 - (conv._ttoi(v) >> xpvbQ)) % 360) & 65535) << xpvbQ));
             } else if (str.equals(name, "ANGLE_START")) {
                 // ANGLE_START sets the gauge start angle as given and the pie start angle
                 // converted by the same (450 - a) % 360 rule. For example, 90 becomes 0 and 0
@@ -280,15 +282,15 @@ internal partial class ChartProperties {
                 setUnUseLegendString(v);
             } else if (str.equals(name, "PIE_OPT")) {
                 // PIE_OPT writes three values from one integer. The whole value is stored as the
-                // pie option. The field starting at bit 8, masked by PIE_THICK_MASK, is p.
+                // pie option. The field starting at bit 8, masked by xcwbQ, is p.
                 setPieOpt(conv._ttoi(v));
                 // The shift happens before the mask, so only bits from 8 upward count toward p.
                 // The low byte stays only in the stored pie option.
-                int p = (conv._ttoi(v) >> 8) & PIE_THICK_MASK;
+                int p = (conv._ttoi(v) >> 8) & xcwbQ;
                 // Pie thickness and gauge thickness are complementary. If p is 5, the pie gets
-                // PIE_THICK_MAX - 5 and the gauge gets 5. A later PIE_AXIS_THICK or
+                // xPvbQ - 5 and the gauge gets 5. A later PIE_AXIS_THICK or
                 // GAUGE_AXIS_THICK overrides the matching half.
-                setPieThick(PIE_THICK_MAX - p);
+                setPieThick(xPvbQ - p);
                 setGaugeThick(p);
             } else if (str.equals(name, "PIE_ARRANGE")) {
                 setArrangePie(conv._ttoi(v));
@@ -343,42 +345,42 @@ internal partial class ChartProperties {
             // practice means uppercase X, Y and Z names.
             if (str.equals(name, "YAXISMIN2")) {
                 // An empty value is a request to clear the axis bound, so it stores the
-                // BASELINE_MINVALUE sentinel instead of parsing. Only the exact empty string is
+                // xNzbQ sentinel instead of parsing. Only the exact empty string is
                 // caught here; whitespace goes through conv._ttof.
                 if (v == "") {
-                    setYAxisMin2(BASELINE_MINVALUE);
+                    setYAxisMin2(xNzbQ);
                 } else {
                     setYAxisMin2(conv._ttof(v));
                 }
             } else if (str.equals(name, "YAXISMAX2")) {
-                // Clearing a maximum uses BASELINE_MAXVALUE, the counterpart sentinel to the
+                // Clearing a maximum uses xOzbQ, the counterpart sentinel to the
                 // minimum's.
                 if (v == "") {
-                    setYAxisMax2(BASELINE_MAXVALUE);
+                    setYAxisMax2(xOzbQ);
                 } else {
                     setYAxisMax2(conv._ttof(v));
                 }
             } else if (str.equals(name, "YAXISMIN")) {
                 if (v == "") {
-                    setYAxisMin(BASELINE_MINVALUE);
+                    setYAxisMin(xNzbQ);
                 } else {
                     setYAxisMin(conv._ttof(v));
                 }
             } else if (str.equals(name, "YAXISMAX")) {
                 if (v == "") {
-                    setYAxisMax(BASELINE_MAXVALUE);
+                    setYAxisMax(xOzbQ);
                 } else {
                     setYAxisMax(conv._ttof(v));
                 }
             } else if (str.equals(name, "XAXISMIN")) {
                 if (v == "") {
-                    setXAxisMin(BASELINE_MINVALUE);
+                    setXAxisMin(xNzbQ);
                 } else {
                     setXAxisMin(conv._ttof(v));
                 }
             } else if (str.equals(name, "XAXISMAX")) {
                 if (v == "") {
-                    setXAxisMax(BASELINE_MAXVALUE);
+                    setXAxisMax(xOzbQ);
                 } else {
                     setXAxisMax(conv._ttof(v));
                 }
@@ -447,7 +449,7 @@ internal partial class ChartProperties {
             } else if (str.equals(name, "YTREE_COUNT")) {
                 setCountYTree(conv._ttoi(v));
             } else if (str.equals(name, "YGird_COLOR_TABLE")) {
-                getYGridColorTable().setList(v);
+                XmOq().setList(v);
             } else if (str.equals(name, "YCrossBetweenX")) {
                 setYCrossBetweenX(conv._ttoi(v));
             } else if (str.equals(name, "XAxisApplyWordWrap")) {
@@ -535,25 +537,25 @@ internal partial class ChartProperties {
                 // Base lines accept the exact words "MIN" and "MAX", case-sensitive, for the two
                 // sentinels. Any other text, including "min", is parsed as a number.
                 if (v == "MIN") {
-                    setBaseLine_X(BASELINE_MINVALUE);
+                    setBaseLine_X(xNzbQ);
                 } else if (v == "MAX") {
-                    setBaseLine_X(BASELINE_MAXVALUE);
+                    setBaseLine_X(xOzbQ);
                 } else {
                     setBaseLine_X(conv._ttof(v));
                 }
             } else if (str.equals(name, "baseLine_L")) {
                 if (v == "MIN") {
-                    setBaseLine_L(BASELINE_MINVALUE);
+                    setBaseLine_L(xNzbQ);
                 } else if (v == "MAX") {
-                    setBaseLine_L(BASELINE_MAXVALUE);
+                    setBaseLine_L(xOzbQ);
                 } else {
                     setBaseLine_L(conv._ttof(v));
                 }
             } else if (str.equals(name, "baseLine_R")) {
                 if (v == "MIN") {
-                    setBaseLine_R(BASELINE_MINVALUE);
+                    setBaseLine_R(xNzbQ);
                 } else if (v == "MAX") {
-                    setBaseLine_R(BASELINE_MAXVALUE);
+                    setBaseLine_R(xOzbQ);
                 } else {
                     setBaseLine_R(conv._ttof(v));
                 }
@@ -568,25 +570,25 @@ internal partial class ChartProperties {
                 // Origins follow the same "MIN"/"MAX" sentinel rule as the base lines. An empty
                 // string is not a sentinel here and is passed to conv._ttof.
                 if (v == "MIN") {
-                    setOrigin_X(BASELINE_MINVALUE);
+                    setOrigin_X(xNzbQ);
                 } else if (v == "MAX") {
-                    setOrigin_X(BASELINE_MAXVALUE);
+                    setOrigin_X(xOzbQ);
                 } else {
                     setOrigin_X(conv._ttof(v));
                 }
             } else if (str.equals(name, "origin_L")) {
                 if (v == "MIN") {
-                    setOrigin_L(BASELINE_MINVALUE);
+                    setOrigin_L(xNzbQ);
                 } else if (v == "MAX") {
-                    setOrigin_L(BASELINE_MAXVALUE);
+                    setOrigin_L(xOzbQ);
                 } else {
                     setOrigin_L(conv._ttof(v));
                 }
             } else if (str.equals(name, "origin_R")) {
                 if (v == "MIN") {
-                    setOrigin_R(BASELINE_MINVALUE);
+                    setOrigin_R(xNzbQ);
                 } else if (v == "MAX") {
-                    setOrigin_R(BASELINE_MAXVALUE);
+                    setOrigin_R(xOzbQ);
                 } else {
                     setOrigin_R(conv._ttof(v));
                 }
@@ -675,22 +677,22 @@ internal partial class ChartProperties {
             // This branch takes everything from 'x' upward, which means lowercase x, y and z
             // names.
             if (str.equals(name, "xGap")) {
-                // An empty gap clears the value with BASELINE_MINVALUE, the same sentinel the axis
+                // An empty gap clears the value with xNzbQ, the same sentinel the axis
                 // minimums use.
                 if (v == "") {
-                    setXGap(BASELINE_MINVALUE);
+                    setXGap(xNzbQ);
                 } else {
                     setXGap(conv._ttof(v));
                 }
             } else if (str.equals(name, "yGap_L")) {
                 if (v == "") {
-                    setYGap_L(BASELINE_MINVALUE);
+                    setYGap_L(xNzbQ);
                 } else {
                     setYGap_L(conv._ttof(v));
                 }
             } else if (str.equals(name, "yGap_R")) {
                 if (v == "") {
-                    setYGap_R(BASELINE_MINVALUE);
+                    setYGap_R(xNzbQ);
                 } else {
                     setYGap_R(conv._ttof(v));
                 }

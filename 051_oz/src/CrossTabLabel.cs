@@ -11,6 +11,20 @@ using System.Windows.Ink;
 /// the data links (crossData, keys) are set afterwards by the setters and are never saved.
 /// </summary>
 internal class CrossTabLabel : zSmZ {
+	// Blank types: the diagonal lines paintLabel draws, an empty cell, or a zero.
+	public const int DIONAL_LINE = 2;
+	public const int DIONAL_BACKLINE = 3;
+	public const int DIONAL_CROSS = 4;
+	public const int CONST_EMPTY = 5;
+	public const int CONST_ZERO = 6;
+
+	// Pivot summary types: the cell's own function over the row's and column's summary types.
+	public const int SUMMARY_TYPE_DEFAULT = 0;
+	public const int SUMMARY_TYPE_SUM = 1;
+	public const int SUMMARY_TYPE_MAX = 2;
+	public const int SUMMARY_TYPE_MIN = 3;
+	public const int SUMMARY_TYPE_AVG = 4;
+
 	private int groupTableType = 0;
 
 	private String rawCaption = "";

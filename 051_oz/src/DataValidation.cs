@@ -1,3 +1,5 @@
+// The engine's files name this class zooZ.
+global using zooZ = DataValidation;
 /// <summary>
 /// One data-validation rule: message titles and texts as raw byte strings, two formula expressions
 /// held as bytes with separate lengths, and the cell areas the rule covers.
@@ -69,6 +71,19 @@ internal class DataValidation : zloZ
   {
     return this.rawExpression2Len;
   }
+  // The names the sheet writer gives the same members.
+  public ValidationAreas XSFq() { return getAreas(); }
+  public byte[] XStbq() { return getInputTitle(); }
+  public byte[] XOtbq() { return getErrorTitle(); }
+  public byte[] XRtbq() { return getInputMsg(); }
+  public byte[] XNtbq() { return getErrorMsg(); }
+  public byte[] XVtbq() { return getRawExpression1(); }
+  public int XTtbq() { return getRawExpression1Len(); }
+  public byte[] XWtbq() { return getRawExpression2(); }
+  public int XUtbq() { return getRawExpression2Len(); }
+  public int XZtbq() { return getValidationType(); }
+  public int XYtbq() { return getValidationStyle(); }
+  public int XXtbq() { return getValidationOperator(); }
   public ValidationAreas getAreas()
   {
     return this.areas;

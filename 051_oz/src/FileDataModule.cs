@@ -236,7 +236,7 @@ internal class FileDataModule : zVgZ
         }
         catch (System.Security.SecurityException ex)
         {
-            throw new oz.cframework.cp.OZCPException(
+            throw new OZCPException(
                 ex, 
                 "Fail to delete " + 
                 file + 

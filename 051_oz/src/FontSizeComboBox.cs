@@ -1,3 +1,5 @@
+global using zMcZ = FontSizeComboBox;
+
 using System;
 
 

@@ -1,3 +1,5 @@
+global using zoiZ = FormatChangeFontPage;
+
 using oz.util.ui;
 using oz.viewer.frame;
 using oz.viewer.res;
@@ -339,7 +341,7 @@ internal class FormatChangeFontPage : zkiZ
     }
     private void SetFontSize() {
 
-        fontSizeComboBox.Xqgq();
+        fontSizeComboBox.initFontSizes();
     }
     private void InitializeNumberModel() {
 
@@ -739,7 +741,7 @@ internal class FormatChangeFontPage : zkiZ
 
                 if (_isUserActionCommand)
                 {
-                    v_characterobject_old.setAttribute("effect", v_comp.getEffectString(v_comp.getEffect()));
+                    v_characterobject_old.setAttribute("effect", zSmZ.changeEffectToString(v_comp.getEffect()));
                 }
 
                 // If no effect button is selected, each item keeps its own effect.
@@ -774,7 +776,7 @@ internal class FormatChangeFontPage : zkiZ
 
                 if (_isUserActionCommand)
                 {
-                    v_characterobject_new.setAttribute("effect", v_comp.getEffectString(v_comp.getEffect()));
+                    v_characterobject_new.setAttribute("effect", zSmZ.changeEffectToString(v_comp.getEffect()));
                 }
 
                 if (_isUserActionCommand){

@@ -3,6 +3,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
+using APPDispatcher = ViewerContext;
+using Color = OZColor;
+using Graphics = OZGraphics;
+using Rectangle = oz.viewer.wpf.awt.Rectangle;
 
 /// <summary>
 /// Panel container that keeps its own child list in widgets, in the same order as panel.Children so
@@ -33,7 +37,7 @@ internal class Layout : UIControlHandlerSWT
 	/// <summary>
 	/// 背景色
 	/// </summary>
-	private Color bgColor = Color.white;
+	private Color bgColor = Color.White;
 	/// <summary>
 	/// 子ウィジェット
 	/// </summary>
@@ -251,7 +255,7 @@ internal class Layout : UIControlHandlerSWT
 	/// <param name="c"></param>
 	public	void setBackground(Color c)
 	{
-		panel.Background = c.getPeer();
+		panel.Background = c.getBrush();
 		bgColor = c;
 	}
 
@@ -302,7 +306,7 @@ internal class Layout : UIControlHandlerSWT
 	public Point getViewPosition()
 	{
 		ScrollViewer sv = null;
-		Point rt = null;
+		Point rt;
 		APPDispatcher.InvokeUI(new APPDispatcher.InvokeUIDelegate(() =>
 		{
 			sv = panel.Parent as ScrollViewer;
@@ -419,9 +423,9 @@ internal class Layout : UIControlHandlerSWT
 	/// <returns></returns>
     public override FrameworkElement getOriginal()
     {
-        if (widgetElement != null)
+        if (xywdQ != null)
         {
-            return widgetElement;
+            return xywdQ;
         }
         return panel;
     }
@@ -599,7 +603,7 @@ internal class Layout : UIControlHandlerSWT
 		{
 			// The icon fills this Layout's current size, offset 5 to the left, and is added last
 			// so it stacks above earlier children.
-			var i = (Image)imageIcon.getOriginalInstance();
+			var i = (Image)imageIcon.Xygq();
 			i.Margin = new Thickness(-5, 0, 0, 0);
 			i.Width = getWidth();
 			i.Height = getHeight();

@@ -46,4 +46,9 @@ internal class LineInfo : StreamWritable
     {
         return this.m_lineAttribute;
     }
+
+    public LineAttribute XfLbq()
+    {
+        return this.m_lineAttribute;
+    }
 }

@@ -1,3 +1,4 @@
+global using zaBZ = OZCImageCreator;
 using System;
 using System.IO;
 using System.Collections;

@@ -23,14 +23,14 @@ class OZColumnTypeCell : OZBarPiece
     /// <summary>
     /// Lets a visible cell be hidden from painting alone; hit tests do not consult this flag.
     /// </summary>
-    protected bool m_bShow;
+    protected bool x9pbQ;
 
     public OZColumnTypeCell(int i, OZRect r, int c, int patternIndex,
                             OZChart p, OZChartTypeNode t, int labelPos)
         : base(i, r, c, p, t, labelPos)
     {
         m_nPatternIndex = patternIndex;
-        m_bShow = true;
+        x9pbQ = true;
     }
 
     /// <summary>노드를 보여준다.
@@ -48,7 +48,7 @@ class OZColumnTypeCell : OZBarPiece
         {
             return;
         }
-        if (!m_bShow)
+        if (!x9pbQ)
         {
             return;
         }
@@ -217,6 +217,6 @@ class OZColumnTypeCell : OZBarPiece
 
     public void SetShow(bool b)
     {
-        m_bShow = b;
+        x9pbQ = b;
     }
 }

@@ -1,5 +1,7 @@
 #region IncludeNamespaces
 
+global using zpiZ = OZCommonLinePage;
+
 using System;
 using System.Windows.Controls;
 using System.Windows;
@@ -7,18 +9,37 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using oz.viewer.frame;
-using oz.viewer.ui.dialog;
-using oz.viewer.ctrl.design;
 using System.Text;
 using oz.viewer.util;
-using oz.viewer.script.design;
-using oz.viewer.comp;
 using oz.viewer.res;
 using oz.viewer.ui.item;
-using oz.viewer.ui.part;
+
+using OZBaseComponent = zSmZ;
+using OZCChartLineType_CBX = oz.util.ui.JComboBox;
+using OZCColor = OZColor;
+using OZCColor_CCD = zFiZ;
+using OZCColorButton = ImageToggleButton;
+using OZCColorDlg = zKBZ;
+using OZCComponent = zsiZ;
+using OZCContainerComponent = zPiZ;
+using OZCImage = zABZ;
+using OZCLabel_t = zQBZ;
+using OZCLineStyle_CBX = OZDDaschStyleCombo;
+using OZCommonUtility = zyuZ;
+using OZCPage = zkiZ;
+using OZLabelComp = z4lZ;
+using OZPoint = zGnZ;
+using OZRect = zHnZ;
+using OZUIUtil = zzhZ;
+using OZUnit = z4iZ;
+using OZUnit2 = zZiZ;
 
 #endregion IncludeNamespaces
 
+/// <summary>
+/// The line page of the format dialog: thickness, dash style and colour of each border side of
+/// the selected items, with a clickable sample.
+/// </summary>
 class OZCommonLinePage : OZCPage{
 	#region variablesDeclaration
 	private const int border = 320;
@@ -118,7 +139,7 @@ class OZCommonLinePage : OZCPage{
         _lineSample = new OZCLineSample(this);
         _lineSample.addLMouseListener(null, mousePressed);
         _lineSample.setBounds(border, BTN_OFFSET, LABEL_WIDTH, LABEL_HEIGHT);
-        _lineSample.setBorder(OZBorderFactory.createBorder());
+        _lineSample.setBorder(OZBorderFactory.XMscq());
         this.add(_lineSample);
 
         leftButton = new OZCColorButton();
@@ -190,11 +211,11 @@ class OZCommonLinePage : OZCPage{
 
     public override bool OnInitDialog()
     {
-        // isUsedInSingleMode makes the setup run once; later activations of the page skip the
+        // xs6Q makes the setup run once; later activations of the page skip the
         // combo filling, which would otherwise add the items a second time.
-        if (isUsedInSingleMode)
+        if (xs6Q)
             return true;
-        isUsedInSingleMode = true;
+        xs6Q = true;
         InitStrings();
         InitStyle();
         InitReportState();
@@ -327,22 +348,22 @@ class OZCommonLinePage : OZCPage{
         // The thickness shown comes from the first non-zero side in the order left, top, right,
         // bottom; with all sides zero it falls back to "0.125".
         OZUnit unit = new OZUnit("0.125");
-        if (_borders.borderLeft.GetValue() != 0)
+        if (_borders.borderLeft.XGCq() != 0)
             unit = _borders.borderLeft;
-        else if (_borders.borderTop.GetValue() != 0)
+        else if (_borders.borderTop.XGCq() != 0)
             unit = _borders.borderTop;
-        else if (_borders.borderRight.GetValue() != 0)
+        else if (_borders.borderRight.XGCq() != 0)
             unit = _borders.borderRight;
-        else if (_borders.borderBottom.GetValue() != 0)
+        else if (_borders.borderBottom.XGCq() != 0)
             unit = _borders.borderBottom;
-        thicknessText = unit.GetText() + unitSuffix;
+        thicknessText = unit.XJnq() + unitSuffix;
 
         // All four dash slots are read from the left dash here; InitReportState later reads each
         // side separately.
-        _dashes.borderLeft = label.getBorderDashLeft();
-        _dashes.borderRight = label.getBorderDashLeft();
-        _dashes.borderTop = label.getBorderDashLeft();
-        _dashes.borderBottom = label.getBorderDashLeft();
+        _dashes.borderLeft = label.XgMq();
+        _dashes.borderRight = label.XgMq();
+        _dashes.borderTop = label.XgMq();
+        _dashes.borderBottom = label.XgMq();
 
         bool b1 = false;
         OZUnit2 unit2 = null;
@@ -371,7 +392,7 @@ class OZCommonLinePage : OZCPage{
 
         // b1 is set only when some dash slot is non-null, so unit2 is never dereferenced when
         // null; with none, the solid style "" is shown.
-        styleText = b1 ? unit2.GetText() : "";
+        styleText = b1 ? unit2.XJnq() : "";
 
         leftLineColor = label.getLeftLineColor();
         rightLineColor = label.getRightLineColor();
@@ -382,22 +403,22 @@ class OZCommonLinePage : OZCPage{
         // checked.
         if (leftLocked == false)
         {
-            if (_borders.borderLeft.GetValue() != 0)
+            if (_borders.borderLeft.XGCq() != 0)
                 leftChecked = true;
         }
         if (rightLocked == false)
         {
-            if (_borders.borderRight.GetValue() != 0)
+            if (_borders.borderRight.XGCq() != 0)
                 rightChecked = true;
         }
         if (topLocked == false)
         {
-            if (_borders.borderTop.GetValue() != 0)
+            if (_borders.borderTop.XGCq() != 0)
                 topChecked = true;
         }
         if (bottomLocked == false)
         {
-            if (_borders.borderBottom.GetValue() != 0)
+            if (_borders.borderBottom.XGCq() != 0)
                 bottomChecked = true;
         }
 
@@ -437,10 +458,10 @@ class OZCommonLinePage : OZCPage{
         _borders.borderRight = label.getBorderRight();
         _borders.borderBottom = label.getBorderBottom();
 
-        _dashes.borderLeft = label.getBorderDashLeft();
-        _dashes.borderRight = label.getBorderDashRight();
-        _dashes.borderTop = label.getBorderDashTop();
-        _dashes.borderBottom = label.getBorderDashBottom();
+        _dashes.borderLeft = label.XgMq();
+        _dashes.borderRight = label.XlMq();
+        _dashes.borderTop = label.XmMq();
+        _dashes.borderBottom = label.XfMq();
         UpdateData(false);
     }
 
@@ -458,7 +479,7 @@ class OZCommonLinePage : OZCPage{
             OZCJson OZJson = new OZCJson();
             OZCJson newValueJson = new OZCJson();
             OZCJson oldValueJson = new OZCJson();
-            OZCMainFrame frame = OZCell.mainFrame;
+            OZCMainFrame frame = OZCell.xC8Q;
             bool bUserCommand = false;
 
             // The old and new values are logged only when the frame records user actions;
@@ -471,7 +492,7 @@ class OZCommonLinePage : OZCPage{
                 string reportName = frame.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
                 OZJson.setAttribute("reportname", reportName);
             }
-            OZCContainerComponent container = OZCell.GetSelectedContainer();
+            OZCContainerComponent container = OZCell.XZzq();
 
             int nCnt = container.size();
             for (int i = 0; i < nCnt; i++)
@@ -518,61 +539,61 @@ class OZCommonLinePage : OZCPage{
                                                   OZUIUtil.RGBToString(baseComp.getBottomLineColor()));
 
                     if (bUserCommand == true)
-                        oldValueJson.setAttribute("leftframethickness", baseComp.getBorderLeft().GetText());
+                        oldValueJson.setAttribute("leftframethickness", baseComp.getBorderLeft().XJnq());
                     // Null border or dash slots leave the component's value unchanged.
                     if (this._borders.borderLeft != null)
                         baseComp.setBorderLeft(this._borders.borderLeft);
                     if (bUserCommand == true)
-                        newValueJson.setAttribute("leftframethickness", baseComp.getBorderLeft().GetText());
+                        newValueJson.setAttribute("leftframethickness", baseComp.getBorderLeft().XJnq());
 
                     if (bUserCommand == true)
-                        oldValueJson.setAttribute("topframethickness", baseComp.getBorderTop().GetText());
+                        oldValueJson.setAttribute("topframethickness", baseComp.getBorderTop().XJnq());
                     if (this._borders.borderTop != null)
                         baseComp.setBorderTop(this._borders.borderTop);
                     if (bUserCommand == true)
-                        newValueJson.setAttribute("topframethickness", baseComp.getBorderTop().GetText());
+                        newValueJson.setAttribute("topframethickness", baseComp.getBorderTop().XJnq());
 
                     if (bUserCommand == true)
-                        oldValueJson.setAttribute("rightframethickness", baseComp.getBorderRight().GetText());
+                        oldValueJson.setAttribute("rightframethickness", baseComp.getBorderRight().XJnq());
                     if (this._borders.borderRight != null)
                         baseComp.setBorderRight(this._borders.borderRight);
                     if (bUserCommand == true)
-                        newValueJson.setAttribute("rightframethickness", baseComp.getBorderRight().GetText());
+                        newValueJson.setAttribute("rightframethickness", baseComp.getBorderRight().XJnq());
 
                     if (bUserCommand == true)
-                        oldValueJson.setAttribute("bottomframethickness", baseComp.getBorderBottom().GetText());
+                        oldValueJson.setAttribute("bottomframethickness", baseComp.getBorderBottom().XJnq());
                     if (this._borders.borderBottom != null)
                         baseComp.setBorderBottom(this._borders.borderBottom);
                     if (bUserCommand == true)
-                        newValueJson.setAttribute("bottomframethickness", baseComp.getBorderBottom().GetText());
+                        newValueJson.setAttribute("bottomframethickness", baseComp.getBorderBottom().XJnq());
 
                     if (bUserCommand == true)
-                        oldValueJson.setAttribute("leftframedash", baseComp.getBorderDashLeft().GetText());
+                        oldValueJson.setAttribute("leftframedash", baseComp.XgMq().XJnq());
                     if (this._dashes.borderLeft != null)
                         baseComp.setBorderDashLeft(this._dashes.borderLeft);
                     if (bUserCommand == true)
-                        newValueJson.setAttribute("leftframedash", baseComp.getBorderDashLeft().GetText());
+                        newValueJson.setAttribute("leftframedash", baseComp.XgMq().XJnq());
 
                     if (bUserCommand == true)
-                        oldValueJson.setAttribute("rightframedash", baseComp.getBorderDashRight().GetText());
+                        oldValueJson.setAttribute("rightframedash", baseComp.XlMq().XJnq());
                     if (this._dashes.borderRight != null)
                         baseComp.setBorderDashRight(this._dashes.borderRight);
                     if (bUserCommand == true)
-                        newValueJson.setAttribute("rightframedash", baseComp.getBorderDashRight().GetText());
+                        newValueJson.setAttribute("rightframedash", baseComp.XlMq().XJnq());
 
                     if (bUserCommand == true)
-                        oldValueJson.setAttribute("topframedash", baseComp.getBorderDashTop().GetText());
+                        oldValueJson.setAttribute("topframedash", baseComp.XmMq().XJnq());
                     if (this._dashes.borderTop != null)
                         baseComp.setBorderDashTop(this._dashes.borderTop);
                     if (bUserCommand == true)
-                        newValueJson.setAttribute("topframedash", baseComp.getBorderDashTop().GetText());
+                        newValueJson.setAttribute("topframedash", baseComp.XmMq().XJnq());
 
                     if (bUserCommand == true)
-                        oldValueJson.setAttribute("bottomframedash", baseComp.getBorderDashBottom().GetText());
+                        oldValueJson.setAttribute("bottomframedash", baseComp.XfMq().XJnq());
                     if (this._dashes.borderBottom != null)
                         baseComp.setBorderDashBottom(this._dashes.borderBottom);
                     if (bUserCommand == true)
-                        newValueJson.setAttribute("bottomframedash", baseComp.getBorderDashBottom().GetText());
+                        newValueJson.setAttribute("bottomframedash", baseComp.XfMq().XJnq());
                 }
             }
             if (bUserCommand == true)
@@ -602,7 +623,7 @@ class OZCommonLinePage : OZCPage{
     public override void OnOK()
     {
         // OK applies only when the page was initialised; OnApply applies every time.
-        if (!isUsedInSingleMode)return;
+        if (!xs6Q)return;
         ApplyToSelection();
     }
 
@@ -610,36 +631,36 @@ class OZCommonLinePage : OZCPage{
     {
         // Fixed bounds for the preview host; the preview cell is resized to 370 by 87
         // (LABEL_HEIGHT - 23).
-        this.parentsDlg.setBounds(5, 245, 450, 120);
+        this.xr6Q.setBounds(5, 245, 450, 120);
 
         OZCComponent theCell = this.GetParent();
         if (theCell == null)
             return true;
 
-        if (theCell.GetPreviewCell() == null)
+        if (theCell.XYzq() == null)
             return true;
 
-        theCell.GetPreviewCell().setVisible(true);
+        theCell.XYzq().setVisible(true);
 
-        OZRect ezSim = new OZRect(theCell.GetPreviewCell().getBounds());
-        OZRect ezSF = new OZRect(this.parentsDlg.getBounds());
+        OZRect ezSim = new OZRect(theCell.XYzq().XFtcq());
+        OZRect ezSF = new OZRect(this.xr6Q.XFtcq());
 
-        if (ezSim.getWidth() != 370)
-            ezSim.width = 370;
-        if (ezSim.getHeight() != LABEL_HEIGHT - 23)
-            ezSim.height = LABEL_HEIGHT - 23;
+        if (ezSim.XaEq() != 370)
+            ezSim.xDibQ = 370;
+        if (ezSim.XWDq() != LABEL_HEIGHT - 23)
+            ezSim.xFibQ = LABEL_HEIGHT - 23;
 
         // Centred across and placed 22 above the bottom edge: with a 450 by 120 host, the offsets
         // are (450 - 370) / 2 = 40 and (120 - 87) - 22 = 11.
-        int nXOffSet = (ezSF.getWidth() - ezSim.getWidth()) / 2;
+        int nXOffSet = (ezSF.XaEq() - ezSim.XaEq()) / 2;
 
-        int nYOffSet = (ezSF.getHeight() - ezSim.getHeight()) - 22;
-        theCell.GetPreviewCell().SetParent(this.parentsDlg);
-        theCell.GetPreviewCell().setBounds(nXOffSet, nYOffSet, ezSim.getWidth(), ezSim.getHeight());
-        this.parentsDlg.add(theCell.GetPreviewCell());
-        this.add(this.parentsDlg);
+        int nYOffSet = (ezSF.XWDq() - ezSim.XWDq()) - 22;
+        theCell.XYzq().SetParent(this.xr6Q);
+        theCell.XYzq().setBounds(nXOffSet, nYOffSet, ezSim.XaEq(), ezSim.XWDq());
+        this.xr6Q.add(theCell.XYzq());
+        this.add(this.xr6Q);
 
-        theCell.GetPreviewCell().repaint();
+        theCell.XYzq().repaint();
         this._lineSample.repaint();
         return true;
     }
@@ -655,7 +676,7 @@ class OZCommonLinePage : OZCPage{
 
             // The real preview cell is updated first, then the page's own sample, both from the
             // same fields, so the two always match.
-            OZLabelComp label = theCell.GetPreviewCell().GetLabel();
+            OZLabelComp label = theCell.XYzq().GetLabel();
             label.setLeftLineColor(leftLineColor);
             label.setRightLineColor(rightLineColor);
             label.setTopLineColor(topLineColor);
@@ -670,7 +691,7 @@ class OZCommonLinePage : OZCPage{
             label.setBorderDashTop(this._dashes.borderTop);
             label.setBorderDashBottom(this._dashes.borderBottom);
             label.reMakeBuffer();
-            theCell.GetPreviewCell().repaint();
+            theCell.XYzq().repaint();
 
             OZLabelComp sample = this._lineSample.GetLabel();
 
@@ -702,7 +723,7 @@ class OZCommonLinePage : OZCPage{
     private void OnButtonClicked(){
         // The colour is applied to the preview only through the second callback; the first
         // callback only updates the button.
-        OZCColorDlg.showDialog(this, OZUIConst.getResource("color.text.message"), colorButton.getColor(), 
+        OZCColorDlg.showDialog(this, OZUIConst.getResource("color.text.message"), colorButton.Xvtcq(), 
                                 delegate (OZCColor tmpColor)  {
                                      colorButton.setBackground(tmpColor);
                                     }, null,
@@ -806,6 +827,20 @@ class OZCommonLinePage : OZCPage{
         RefreshImages();
     }
 
+    /// <summary>
+    /// Redraws the side buttons and the sample after their states or the picks changed.
+    /// </summary>
+    private void RefreshImages()
+    {
+        OZCColorButton[] buttons = { topButton, middleButton, bottomButton, leftButton, centerButton, rightButton,
+            emptyButton, allButton, outsideButton, insideButton, userButton };
+        foreach (OZCColorButton button in buttons)
+        {
+            button.repaint();
+        }
+        _lineSample.repaint();
+    }
+
     private void OnBnClickedPreview(Point clickedP)
     {
         string str0 = OZCommonUtility.valueOf(thicknessCombo.getSelectedItem());
@@ -843,8 +878,8 @@ class OZCommonLinePage : OZCPage{
                 // A click that would switch a side off keeps it on when its thickness, dash text
                 // or colour differs from the current picks, so the first click on a side that
                 // differs restyles it and only a click on a side that already matches clears it.
-                if (_borders.borderLeft.GetValue() != uit.GetValue() || str1.CompareTo(_dashes.borderLeft.GetText()) != 0 ||
-                    leftLineColor != this.colorButton.getColor().getRGB())
+                if (_borders.borderLeft.XGCq() != uit.XGCq() || str1.CompareTo(_dashes.borderLeft.XJnq()) != 0 ||
+                    leftLineColor != this.colorButton.Xvtcq().getRGB())
                 {
                     leftChecked = true;
                 }
@@ -860,7 +895,7 @@ class OZCommonLinePage : OZCPage{
             {
                 _borders.borderLeft = uit;
                 _dashes.borderLeft = uit2;
-                leftLineColor = this.colorButton.getColor().getRGB();
+                leftLineColor = this.colorButton.Xvtcq().getRGB();
             }
             leftLocked = false;
             ApplyToPreview();
@@ -870,8 +905,8 @@ class OZCommonLinePage : OZCPage{
             rightChecked = !rightChecked;
             if (rightChecked == false)
             {
-                if (_borders.borderRight.GetValue() != uit.GetValue() || str1.CompareTo(_dashes.borderRight.GetText()) != 0 ||
-                    rightLineColor != this.colorButton.getColor().getRGB())
+                if (_borders.borderRight.XGCq() != uit.XGCq() || str1.CompareTo(_dashes.borderRight.XJnq()) != 0 ||
+                    rightLineColor != this.colorButton.Xvtcq().getRGB())
                 {
                     rightChecked = true;
                 }
@@ -885,7 +920,7 @@ class OZCommonLinePage : OZCPage{
             {
                 _borders.borderRight = uit;
                 _dashes.borderRight = uit2;
-                rightLineColor = this.colorButton.getColor().getRGB();
+                rightLineColor = this.colorButton.Xvtcq().getRGB();
             }
 
             rightLocked = false;
@@ -896,8 +931,8 @@ class OZCommonLinePage : OZCPage{
             topChecked = !topChecked;
             if (topChecked == false)
             {
-                if (_borders.borderTop.GetValue() != uit.GetValue() || str1.CompareTo(_dashes.borderTop.GetText()) != 0 ||
-                    topLineColor != this.colorButton.getColor().getRGB())
+                if (_borders.borderTop.XGCq() != uit.XGCq() || str1.CompareTo(_dashes.borderTop.XJnq()) != 0 ||
+                    topLineColor != this.colorButton.Xvtcq().getRGB())
                 {
                     topChecked = true;
                 }
@@ -912,7 +947,7 @@ class OZCommonLinePage : OZCPage{
             {
                 _borders.borderTop = uit;
                 _dashes.borderTop = uit2;
-                topLineColor = this.colorButton.getColor().getRGB();
+                topLineColor = this.colorButton.Xvtcq().getRGB();
             }
 
             topLocked = false;
@@ -923,9 +958,9 @@ class OZCommonLinePage : OZCPage{
             bottomChecked = !bottomChecked;
             if (bottomChecked == false)
             {
-                if (_borders.borderBottom.GetValue() != uit.GetValue() ||
-                    str1.CompareTo(_dashes.borderBottom.GetText()) != 0 ||
-                    bottomLineColor != this.colorButton.getColor().getRGB())
+                if (_borders.borderBottom.XGCq() != uit.XGCq() ||
+                    str1.CompareTo(_dashes.borderBottom.XJnq()) != 0 ||
+                    bottomLineColor != this.colorButton.Xvtcq().getRGB())
                 {
                     bottomChecked = true;
                 }
@@ -939,7 +974,7 @@ class OZCommonLinePage : OZCPage{
             {
                 _borders.borderBottom = uit;
                 _dashes.borderBottom = uit2;
-                bottomLineColor = this.colorButton.getColor().getRGB();
+                bottomLineColor = this.colorButton.Xvtcq().getRGB();
             }
 
             bottomLocked = false;
@@ -980,7 +1015,7 @@ class OZCommonLinePage : OZCPage{
                 {
                     _borders.borderTop = new OZUnit(thicknessText);
                     _dashes.borderTop = new OZUnit2(styleText);
-                    topLineColor = this.colorButton.getColor().getRGB();
+                    topLineColor = this.colorButton.Xvtcq().getRGB();
                 }
                 UpdateData(false);
             }
@@ -1015,7 +1050,7 @@ class OZCommonLinePage : OZCPage{
                 {
                     _borders.borderBottom = new OZUnit(thicknessText);
                     _dashes.borderBottom = new OZUnit2(styleText);
-                    bottomLineColor = this.colorButton.getColor().getRGB();
+                    bottomLineColor = this.colorButton.Xvtcq().getRGB();
                 }
                 UpdateData(false);
             }
@@ -1050,7 +1085,7 @@ class OZCommonLinePage : OZCPage{
                 {
                     _borders.borderLeft = new OZUnit(thicknessText);
                     _dashes.borderLeft = new OZUnit2(styleText);
-                    leftLineColor = this.colorButton.getColor().getRGB();
+                    leftLineColor = this.colorButton.Xvtcq().getRGB();
                 }
                 UpdateData(false);
             }
@@ -1085,7 +1120,7 @@ class OZCommonLinePage : OZCPage{
                 {
                     _borders.borderRight = new OZUnit(thicknessText);
                     _dashes.borderRight = new OZUnit2(styleText);
-                    rightLineColor = this.colorButton.getColor().getRGB();
+                    rightLineColor = this.colorButton.Xvtcq().getRGB();
                 }
                 UpdateData(false);
             }
@@ -1171,10 +1206,10 @@ class OZCommonLinePage : OZCPage{
             _borders = new OZBorder(uit, uit, uit, uit);
             _dashes = new OZBorderColor(uit2, uit2, uit2, uit2);
 
-            topLineColor = this.colorButton.getColor().getRGB();
-            leftLineColor = this.colorButton.getColor().getRGB();
-            rightLineColor = this.colorButton.getColor().getRGB();
-            bottomLineColor = this.colorButton.getColor().getRGB();
+            topLineColor = this.colorButton.Xvtcq().getRGB();
+            leftLineColor = this.colorButton.Xvtcq().getRGB();
+            rightLineColor = this.colorButton.Xvtcq().getRGB();
+            bottomLineColor = this.colorButton.Xvtcq().getRGB();
         }
         UpdateData(false);
 
@@ -1235,10 +1270,10 @@ class OZCommonLinePage : OZCPage{
         _borders = new OZBorder(uit, uit, uit, uit);
         _dashes = new OZBorderColor(uit2, uit2, uit2, uit2);
 
-        topLineColor = this.colorButton.getColor().getRGB();
-        leftLineColor = this.colorButton.getColor().getRGB();
-        rightLineColor = this.colorButton.getColor().getRGB();
-        bottomLineColor = this.colorButton.getColor().getRGB();
+        topLineColor = this.colorButton.Xvtcq().getRGB();
+        leftLineColor = this.colorButton.Xvtcq().getRGB();
+        rightLineColor = this.colorButton.Xvtcq().getRGB();
+        bottomLineColor = this.colorButton.Xvtcq().getRGB();
 
         // In user mode the outside button is not shown as selected even though its sides were
         // applied.
@@ -1263,7 +1298,7 @@ class OZCommonLinePage : OZCPage{
 
     private void OnColorClicked(){
 
-        OZCColorDlg.showDialog(this, OZUIConst.getResource("color.text.message"), colorButton.getColor(), 
+        OZCColorDlg.showDialog(this, OZUIConst.getResource("color.text.message"), colorButton.Xvtcq(), 
                                 delegate (OZCColor tmpColor)  {
                                         colorButton.setBackground(tmpColor);
                                         // In user or empty mode picking a colour only updates the
@@ -1275,13 +1310,13 @@ class OZCommonLinePage : OZCPage{
                                             return;
                                         }
                                         if (bottomChecked == true)// 底部边框
-                                            bottomLineColor = colorButton.getColor().getRGB();
+                                            bottomLineColor = colorButton.Xvtcq().getRGB();
                                         if (leftChecked == true)// 左边框
-                                            leftLineColor = colorButton.getColor().getRGB();
+                                            leftLineColor = colorButton.Xvtcq().getRGB();
                                         if (rightChecked == true)// 右边框
-                                            rightLineColor = colorButton.getColor().getRGB();
+                                            rightLineColor = colorButton.Xvtcq().getRGB();
                                         if (topChecked == true)// 顶部边框
-                                            topLineColor = colorButton.getColor().getRGB();
+                                            topLineColor = colorButton.Xvtcq().getRGB();
                                     },null, 
                                 delegate(object sender, EventArgs e){
                                     ApplyToPreview();

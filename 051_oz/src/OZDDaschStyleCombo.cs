@@ -2,6 +2,9 @@ using oz.util;
 using oz.util.ui;
 using oz.viewer.ui.util;
 using System.Windows;
+using OZCRect = oz.viewer.wpf.awt.CRect;
+using OZTokenizer = StringTokenizer;
+using WinAPI = zyuZ;
 
 /// <summary>
 /// Dropdown of dashed line styles whose items are drawn as sample lines by the nested renderer.

@@ -11,3 +11,10 @@ internal class OZHashtable<K, V> : z1uZ<K, V>
 internal class OZCMap<K, V> : z1uZ<K, V>
 {
 }
+
+/// <summary>
+/// A Java-style map of the link and form parameters.
+/// </summary>
+internal class OZMap<K, V> : z1uZ<K, V>
+{
+}

@@ -1,13 +1,16 @@
+global using zriZ = OZPreview;
+
 using System.Windows;
 using System.Windows.Controls;
-using oz.bean;
-using oz.bean.report;
-
-using oz.bean.oscontrol;
-using oz.bean.event1;
 using oz.util;
 using oz.viewer.ui.util;
-using oz.viewer.bean;
+using OZBean = zXBZ;
+using OZChartWizardFormatLineColor = zsiZ;
+using OZGraphicsBase = zzhZ;
+using OZImageCreater = OZBitmap;
+using OZObject = z4lZ;
+using OZRect = oz.@internal.OZRect;
+using WinAPI = zyuZ;
 
 /// <summary>
 /// Preview panel that draws the current chart label either into an image or straight onto the
@@ -34,6 +37,27 @@ internal class OZPreview : OZBean
         this.label = label;
     }
 
+    /// <summary>
+    /// Leaves the panel it stood in and takes parent as its parent.
+    /// </summary>
+    public void SetParent(zXBZ parent)
+    {
+        zLBZ old = getParent();
+        if (old is zXBZ && old != parent)
+        {
+            ((zXBZ)old).remove(this);
+        }
+        setParent(parent);
+    }
+
+    /// <summary>
+    /// Removes what the last paint drew.
+    /// </summary>
+    private void preparePaint()
+    {
+        getPanel().Children.Clear();
+    }
+
     public override void paint(OZGraphics g)
     {
         // label must be set through SetLabel first; paint dereferences it without a check.
@@ -51,7 +75,8 @@ internal class OZPreview : OZBean
             Image image = null;
             try
             {
-                OZMemGraphics memGraphics = new OZMemGraphics(label.bndry.zerox, true, false, imageCreater.getGraphics(), label.bndry.getZoom(), label.bndry.unit, label.bndry.getUnitScale());
+                z4mZ t = label.xmjbQ;
+                OZGraphicsBase memGraphics = new zyhZ(t.xQWbQ, true, false, imageCreater.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, 1, null);
                 label.paint(memGraphics);
                 memGraphics.Dispose();
                 image = imageCreater.GetImage(0, 0);
@@ -63,12 +88,13 @@ internal class OZPreview : OZBean
             }
             if (image != null)
             {
-                (getOriginal() as Canvas).Children.Add(image);
+                getPanel().Children.Add(image);
             }
         }
         if (OZGraphicsBase.OZ_USE_CANVAS)
         {
-            OZGraphicsBase g1 = new OZMemGraphics(getOriginal() as Canvas, label.bndry.zerox, false, label.bndry.getZoom(), label.bndry.unit, label.bndry.getUnitScale());
+            z4mZ t = label.xmjbQ;
+            OZGraphicsBase g1 = new zyhZ(getPanel() as Canvas, t.xQWbQ, false, t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, 1, null, 1);
             OZRect r = new OZRect(x, y, x + width, y + height);
             // Clip to the panel bounds so the label cannot draw outside it, then clear the clip
             // afterwards.

@@ -3,6 +3,7 @@ global using zKcZ = OZSystemInfo;
 global using zCBZ = OZAbstractButton;
 global using AbstractButton = OZAbstractButton;
 global using zzBZ = OZGraphics;
+global using zFcZ = OZFontComboBox;
 global using zHcZ = OZFormDecoder;
 using System;
 using System.Collections.Generic;
@@ -30,7 +31,7 @@ internal class OZGraphics
     private Rectangle dragRect = null;
     private Path dragPath = null;
     private Point offset = new Point(0, 0);
-    public OZGraphics(zXBZ g)
+    public OZGraphics(zLBZ g)
     {
         if (g.getOriginal() is Border)
         {
@@ -56,6 +57,14 @@ internal class OZGraphics
     /// The panel drawn on as a canvas, which the drawing contexts paint on; null when the panel
     /// lays its children out otherwise.
     /// </summary>
+    /// <summary>
+    /// The panel drawn on.
+    /// </summary>
+    public Panel getOriginal()
+    {
+        return panel;
+    }
+
     public System.Windows.Controls.Canvas xl3cQ
     {
         get { return panel as System.Windows.Controls.Canvas; }
@@ -254,6 +263,17 @@ internal class OZGraphics
         path.Translate(offset.X, offset.Y);
         panel.Children.Add(path.Data);
         dragPath = path.Data;
+    }
+
+    /// <summary>
+    /// Drops the pen, the colour, the offset and the drag shapes.
+    /// </summary>
+    internal void reset()
+    {
+        clearDragShapes();
+        brush = null;
+        pen = null;
+        offset = new Point(0, 0);
     }
 
     internal void clearDragShapes()

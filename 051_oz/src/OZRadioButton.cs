@@ -1,24 +1,30 @@
+global using zvnZ = OZRadioButton;
+
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Markup;
 
-using oz.cframework.cp.awt;
-using oz.cframework.cp.awt.@event;
 using oz.cframework.cp.io;
-using oz.cframework.cp.lang;
 using oz.viewer.doc;
 using oz.viewer.view;
-using oz.viewer.internal2;
 
 using Environment = oz.cframework.cp.io.Environment;
+using OZINSRadioBox_1 = zzmZ;
+using OZINSRadioBox_1_MouseAdapter = ztnZ;
+using OZINSRadioNoHe = zzmZ;
+using OZRadioBox = zAmZ;
+using OZRadioButtonBase = oz.util.ui.plaf.RadioButton;
+using OZRadioButtonUiPara = zxnZ;
+using OZRect2 = zHnZ;
+using OZRect2D = z4BZ;
 
 /// <summary>
 /// Radio button whose face is rendered by the report item itself into an image, so it looks the
 /// same as the printed report; clicks, focus and Tab are forwarded to the report view.
 /// </summary>
-internal class OZRadioButton : OZRadioButtonBase
+internal class OZRadioButton : OZRadioButtonBase, zpnZ
 {
     private OZINSRadioBox_1 m_pCheck;
     private OZCViewerReportView p_wnd;
@@ -64,10 +70,10 @@ internal class OZRadioButton : OZRadioButtonBase
         text = text.Replace("&", "&&");
         setText(text);
 
-        this.setBounds(new OZRect2D(rect.x, rect.y, rect.width(), rect.height()));
+        this.setBounds(new OZRect2D(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
         this.setVerticalAlignment(GetAlignV());
         this.setHorizontalAlignment(GetAlignH());
-        this.setSelected(m_pCheck.getCheckedStatus());
+        this.setSelected(m_pCheck.Xx6q());
         // In form mode the WPF chrome is replaced by a bare ContentPresenter template, so only the
         // image drawn by paint is visible.
         if (Environment.s_beForm)
@@ -78,14 +84,14 @@ internal class OZRadioButton : OZRadioButtonBase
             String templateXaml =
             "<ControlTemplate xmlns='http://schemas.microsoft.com/winfx/2006/xaml/presentation' " +
             "TargetType=\"RadioButton\"><ContentPresenter/></ControlTemplate>";
-            ((Control)p_BaseControl).Template =
+            ((Control)getOriginal()).Template =
                 (ControlTemplate)XamlReader.Parse(templateXaml);
         }
         this.setVisible(true);
         this.setCursor(Cursors.Arrow);
-        // Parts spanning several screens stay fully transparent but still take input; their look
-        // comes from repainting the whole panel.
-        if (m_pCheck.m_paramGroup.m_bMultiScreenPart)
+        // With Xulbq the button stays fully transparent but still takes input; the page draws the
+        // item, and repainting the whole panel shows its look.
+        if (m_pCheck.xmjbQ.Xulbq())
         {
             this.getOriginal().Opacity = 0;
         }
@@ -117,17 +123,17 @@ internal class OZRadioButton : OZRadioButtonBase
     {
         // The group checks below run only in form mode and only when this item is already checked;
         // everything else goes straight to the view's click handling.
-        if (Environment.s_beForm && m_pCheck.getCheckedStatus())
+        if (Environment.s_beForm && m_pCheck.Xx6q())
         {
-            OZRadioBox radioBox = m_pCheck.getGroupAsOZRadioBox();
+            OZRadioBox radioBox = m_pCheck.XE7q();
             if (radioBox != null)
             {
-                if (radioBox.getGroupOptionAsBoolean())
+                if (radioBox.isUnCheckable())
                 {   // for Group option of RadioBox object.
                     // With the group option, clicking an already checked button calls OnClicked2
                     // with false, and the view's click handler is skipped.
-                    m_pCheck.OnClicked2(false, m_pCheck.m_paramGroup.m_iScreenID);
-                    if (m_pCheck.m_paramGroup.m_bMultiScreenPart)
+                    m_pCheck.OnClicked2(false, m_pCheck.xmjbQ.Xwlbq());
+                    if (m_pCheck.xmjbQ.Xulbq())
                     {
                         p_wnd.thisPanel.repaint();
                     }
@@ -137,12 +143,12 @@ internal class OZRadioButton : OZRadioButtonBase
                     }
                     return;
                 }
-                else if (radioBox.getHiddenGroupOptionAsBoolean())
+                else if (radioBox.Xa8q())
                 {   // for Hidden Group option of RadioBox object.
                     // With the hidden group option, count the checked buttons of this same group,
                     // stopping at two, since only "more than one" matters.
                     int groupCount = 0;
-                    var listRadioNoHe = m_pCheck.m_paramGroup.getListRadioNoHe();
+                    var listRadioNoHe = m_pCheck.XK7q();
                     for (int i = 0; i < listRadioNoHe.size(); ++i)
                     {
                         OZINSRadioNoHe objRadioNoHe = listRadioNoHe.get(i);
@@ -150,8 +156,8 @@ internal class OZRadioButton : OZRadioButtonBase
                         {
                             OZINSRadioBox_1 temp = (OZINSRadioBox_1)objRadioNoHe;
                             // Check only selected item which belongs my OZRadioBox object.
-                            if (ReferenceEquals(temp.getGroupAsOZRadioBox(), radioBox) &&
-                                temp.getCheckedStatus())
+                            if (ReferenceEquals(temp.XE7q(), radioBox) &&
+                                temp.Xx6q())
                             {
                                 groupCount++;
                                 if (groupCount > 1)
@@ -165,8 +171,8 @@ internal class OZRadioButton : OZRadioButtonBase
                     // still returns without notifying the view.
                     if (groupCount > 1)
                     {
-                        m_pCheck.OnClicked2(false, m_pCheck.m_paramGroup.m_iScreenID);
-                        if (m_pCheck.m_paramGroup.m_bMultiScreenPart)
+                        m_pCheck.OnClicked2(false, m_pCheck.xmjbQ.Xwlbq());
+                        if (m_pCheck.xmjbQ.Xulbq())
                         {
                             p_wnd.thisPanel.repaint();
                         }
@@ -180,11 +186,11 @@ internal class OZRadioButton : OZRadioButtonBase
             }
         }
         OZRadioButtonUiPara @uipara =
-          new OZRadioButtonUiPara(m_pCheck.m_paramGroup, m_pCheck.getName(), m_pCheck.getOuterNo(), m_pCheck.getChecked());
-        p_wnd.OnICRadioClicked(@uipara, m_pCheck.m_paramGroup.m_iScreenID);
-        // A multi-screen part has no visible face of its own, so the whole panel is repainted
-        // instead.
-        if (m_pCheck.m_paramGroup.m_bMultiScreenPart)
+          new OZRadioButtonUiPara(m_pCheck.XC7q(), m_pCheck.XD7q(), m_pCheck.XsYq(), m_pCheck.xmjbQ);
+        p_wnd.OnICRadioClicked(@uipara, m_pCheck.xmjbQ.Xwlbq() ? 0 : 1);
+        // A transparent button (Xulbq) has no visible face of its own, so the whole panel is
+        // repainted instead.
+        if (m_pCheck.xmjbQ.Xulbq())
         {
             p_wnd.thisPanel.repaint();
         }
@@ -270,7 +276,7 @@ internal class OZRadioButton : OZRadioButtonBase
         if (Environment.s_beForm)
         {
             this.radio = new OZRadioButtonPanel(this);
-            ((ContentControl)this.p_BaseControl).Content = this.radio.getOriginal();
+            ((ContentControl)getOriginal()).Content = this.radio.getOriginal();
             this.radio.update();
         }
         else
@@ -279,7 +285,7 @@ internal class OZRadioButton : OZRadioButtonBase
         }
     }
 
-    internal class OZRadioButtonPanel : zContainerCore_1, oz.cframework.cp.awt.@event.IZListener
+    internal class OZRadioButtonPanel : zXBZ
     {
         public OZRadioButton pView;
 
@@ -290,10 +296,10 @@ internal class OZRadioButton : OZRadioButtonBase
 
         public override void repaint()
         {
-            this.paint(containerObject);
+            this.paint(getGraphics());
         }
 
-        public override void paint(zCustomPaintContext g)
+        public override void paint(zzBZ g)
         {
             this.pView.paint(this);
         }
@@ -301,7 +307,7 @@ internal class OZRadioButton : OZRadioButtonBase
         public void update()
         {
                     // Painting is marshalled through Invoke so it runs on the panel's own thread.
-                    Invoke(() =>
+                    zPxZ.InvokeUI(() =>
                     {
                         repaint();
                     });
@@ -310,59 +316,29 @@ internal class OZRadioButton : OZRadioButtonBase
 
     public void paint(OZRadioButtonPanel g)
     {
-        Panel panel = g.getOriginal() as Panel;
+        Canvas canvas = g.getPanel() as Canvas;
+        if (canvas == null)
+        {
+            return;
+        }
 
-        OZCViewerReportDoc reportDoc = p_wnd.GetDocument();
-
-        // The bitmap is one pixel larger than the control on each axis, e.g. 80x20 gives 81x21, so
-        // the right and bottom edges are not clipped.
-        OZCGraphicManager3 gmtemp = new OZCGraphicManager3((int)getWidth() + 1, (int)getHeight() + 1);
-        System.Windows.Controls.Image img = null;
-        // Temporary property changes for multi-screen drawing are applied here and always undone
-        // in the finally block, even when painting throws.
-        Object[]  _change_prop = m_pCheck.Start_ChangeProp(((m_pCheck.m_paramGroup.m_bMultiScreenPart) && (m_pCheck.IsMultiScreenEnable(m_pCheck.m_paramGroup.m_iScreenID))));
+        z4mZ t = m_pCheck.xmjbQ;
+        // The item is drawn at the panel's origin at the scale of its page in the view; its
+        // background is left out when the page itself draws the item under a transparent button.
+        // Any previous drawing is removed first, so repeated paints never stack.
+        canvas.Children.Clear();
+        zyhZ dc = new zyhZ(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1);
         try
         {
-            OZGraphics orgGraphics = new OZGraphics(m_pCheck.m_paramGroup.m_pDoc,
-                true, true, gmtemp.getGraphicalDC(), 0,
-                m_pCheck.m_paramGroup.m_dCharSet, m_pCheck.m_paramGroup.m_iLineHeightGrow, (float)reportDoc.GetDisplayDPI(),
-                (float)reportDoc.GetZoomScale() / 100f * m_pCheck.m_pOZCPart.GetReportInformation().GetRatio(), null);
-            if (m_pCheck.getPainter() != null)
+            if (!t.Xulbq())
             {
-                // The item is drawn at its user position shifted to the origin, so it lands at 0,0
-                // of the bitmap; the background is left out for multi-screen parts.
-                if (!m_pCheck.m_paramGroup.m_bMultiScreenPart)
-                {
-                    m_pCheck.paintBackground(orgGraphics, -m_pCheck.getUserX(), -m_pCheck.getUserY());
-                }
-                m_pCheck.paintMySelf_(orgGraphics, this.isEnabled(), -m_pCheck.getUserX(), -m_pCheck.getUserY());
+                m_pCheck.paintBackground(dc, 0, 0);
             }
-            else
-            {
-                if (m_pCheck.m_paramGroup.m_bMultiScreenPart)
-                {
-                    m_pCheck.paintMySelf_(orgGraphics, this.isEnabled(),-m_pCheck.getUserX(), -m_pCheck.getUserY());
-                }
-                else
-                {
-                    m_pCheck.paintMySelf_(orgGraphics, this.isEnabled(),0,0);
-                }
-            }
-            orgGraphics.Dispose();
-            img = gmtemp.GetImage(0, 0);
+            m_pCheck.paintMySelf_(dc, this.isEnabled(), 0, 0);
         }
         finally
         {
-            gmtemp.Dispose();
-            if (_change_prop != null) m_pCheck.End_ChangeProp(_change_prop);
-        }
-
-        // Any previous image is removed first, so repeated paints never stack; if rendering gave
-        // no image the panel stays empty.
-        panel.Children.RemoveRange(0, panel.Children.Count);
-        if (img != null)
-        {
-            panel.Children.Add(img);
+            dc.Dispose();
         }
     }
     private void OnSize(Object source, SizeChangedEventArgs e)
@@ -378,15 +354,24 @@ internal class OZRadioButton : OZRadioButtonBase
         }
     }
 
+    /// <summary>
+    /// The button shows itself unless it was made fully transparent, the page drawing the item
+    /// under it.
+    /// </summary>
+    public bool IsControlShow()
+    {
+        return getOriginal().Opacity > 0;
+    }
+
     // + event move to panel
     private void OnSetFocus(Object sender,  RoutedEventArgs e)
     {
-        m_pCheck.OnFocus(m_pCheck.m_paramGroup.m_iScreenID);
+        m_pCheck.OnFocus(m_pCheck.xmjbQ.Xwlbq());
     }
 
     private void OnKillFocus(Object sender,  RoutedEventArgs e)
     {
-        m_pCheck.OnKillFocus(m_pCheck.m_paramGroup.m_iScreenID);
+        m_pCheck.OnKillFocus(m_pCheck.xmjbQ.Xwlbq());
     }
     // - event move to panel
 }

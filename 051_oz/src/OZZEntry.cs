@@ -19,7 +19,7 @@ class OZZEntry
     private bool uniCodeFormparam;
     private bool uniCodeODIparam;
     private bool uniCodeConf;
-    public zzcZ entryInfo = new zzcZ();
+    public zzcZ m_inputs = new zzcZ();
     public OZZEntry()
     {
         formCount = 0;

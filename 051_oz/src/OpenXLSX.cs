@@ -1761,6 +1761,9 @@ internal class XlsxPicture
     public AnchorProperties XPGbq() { return GetAnchorProperties(); }
     public bool XnHbq() { return GetUseTransparentColor(); }
     public string XmHbq() { return GetTransparentColor(); }
+    // The workbook writer (XLSXBook) edits the picture's border line and crop under these names.
+    public AnchorProperties getLine() { return GetAnchorProperties(); }
+    public ExtendedAnchor getCrop() { return GetExtendedAnchor(); }
 
     //永続ID
     private int id;

@@ -1,3 +1,19 @@
+global using zyiZ = Pdf417FormatPage;
+
+using BarcodeComp = zSmZ;
+using CompCollection = zPiZ;
+using CompLabel = z4lZ;
+using FormatPage = zkiZ;
+using FormatSheet = zsiZ;
+using IntegerValue = OZWPFViewer_Lib.OZInteger;
+using ObjectUtil = zYuZ;
+using UILabel = zQBZ;
+using UITextField = zdCZ;
+
+/// <summary>
+/// The PDF417 page of the format dialog: rows, columns, error correction, scales and image style
+/// of the selected barcodes.
+/// </summary>
 internal class Pdf417FormatPage : FormatPage
 	{
 	// Pairs of string resource id and image style name, in combo box order.
@@ -75,9 +91,9 @@ internal class Pdf417FormatPage : FormatPage
 		{
 		// Values are loaded only once per page; later activations keep whatever the user has
 		// typed.
-		if (initialized)
+		if (xs6Q)
 			return true;
-		initialized = true;
+		xs6Q = true;
 		LoadValues();
 		return true;
 		}
@@ -114,7 +130,7 @@ internal class Pdf417FormatPage : FormatPage
 		bool sameStyle = true;
 		// Every selected component is compared against the sheet's label; the cast assumes the
 		// selection holds only BarcodeComp items.
-		CompCollection comps = sheet.GetSelectedComps();
+		CompCollection comps = sheet.XZzq();
 		for (int count = comps.size(), index = 0; index < count; index++)
 			{
 			BarcodeComp comp = (BarcodeComp)comps.getOZCCompAt(index);
@@ -191,7 +207,7 @@ internal class Pdf417FormatPage : FormatPage
 		oz.viewer.util.OZCJson action = new oz.viewer.util.OZCJson();
 		oz.viewer.util.OZCJson newValues = new oz.viewer.util.OZCJson();
 		oz.viewer.util.OZCJson oldValues = new oz.viewer.util.OZCJson();
-		oz.viewer.frame.OZCMainFrame mainFrame = sheet.MainFrame;
+		oz.viewer.frame.OZCMainFrame mainFrame = sheet.xC8Q;
 		bool logAction = false;
 		if (mainFrame != null && mainFrame.isUserActionCommand())
 			logAction = true;
@@ -201,7 +217,7 @@ internal class Pdf417FormatPage : FormatPage
 			action.setAttribute("reportname", reportName);
 			}
 
-		CompCollection comps = sheet.GetSelectedComps();
+		CompCollection comps = sheet.XZzq();
 		for (int count = comps.size(), index = 0; index < count; index++)
 			{
 			BarcodeComp comp = (BarcodeComp)comps.getOZCCompAt(index);
@@ -231,11 +247,11 @@ internal class Pdf417FormatPage : FormatPage
 					}
 				}
 			if (logAction)
-				oldValues.setAttribute("imagestyle", comp.getImageStyleString(comp.GetImageStyle()));
+				oldValues.setAttribute("imagestyle", BarcodeComp.changeImageStyleToString(comp.Xfcbq()));
 			if (!StringUtil.IsEmpty(style))
 				comp.setAttr("IMGSTYLE", style);
 			if (logAction)
-				newValues.setAttribute("imagestyle", comp.getImageStyleString(comp.GetImageStyle()));
+				newValues.setAttribute("imagestyle", BarcodeComp.changeImageStyleToString(comp.Xfcbq()));
 			}
 
 		if (logAction)
@@ -260,7 +276,7 @@ internal class Pdf417FormatPage : FormatPage
 		{
 		// Skips applying when the page was never shown, since the string members would still be ""
 		// and would reset the style to "Fit".
-		if (!initialized)
+		if (!xs6Q)
 			return;
 		ApplyValues();
 		}
@@ -270,11 +286,11 @@ internal class Pdf417FormatPage : FormatPage
 		FormatSheet sheet = GetParent();
 		if (sheet == null)
 			return true;
-		if (sheet.GetPreviewPanel() == null)
+		if (sheet.XYzq() == null)
 			return true;
 		// This page has no preview, so the sheet's shared preview panel is hidden while it is
 		// active.
-		sheet.GetPreviewPanel().setVisible(false);
+		sheet.XYzq().setVisible(false);
 		return true;
 		}
 
@@ -283,11 +299,11 @@ internal class Pdf417FormatPage : FormatPage
 		if (compToVar)
 			{
 			styleValue = StringUtil.valueOf(styleCombo.getSelectedItem());
-			rowValue = rowField.GetText();
-			colValue = colField.GetText();
-			eccValue = eccField.GetText();
-			xScaleValue = xScaleField.GetText();
-			yScaleValue = yScaleField.GetText();
+			rowValue = rowField.XFLbq();
+			colValue = colField.XFLbq();
+			eccValue = eccField.XFLbq();
+			xScaleValue = xScaleField.XFLbq();
+			yScaleValue = yScaleField.XFLbq();
 			return;
 			}
 		styleCombo.setSelectedItem(styleValue);

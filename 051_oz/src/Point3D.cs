@@ -1,5 +1,10 @@
+global using zAlZ = Point3D;
 class Point3D {
   public double X, Y, Z;
+  // The names the 3D chart builders (zMjZ) use for the coordinates.
+  public double xT3Q => X;
+  public double xU3Q => Y;
+  public double xJrbQ => Z;
   public Point3D(double x, double y, double z) {
     X = x;
     Y = y;

@@ -1,3 +1,5 @@
+// The engine's obfuscated files name this presentation writer zcuZ.
+global using zcuZ = PptCustClass;
 using System;
 using System.Collections;
 using common.io.file;
@@ -22,6 +24,26 @@ internal class PptCustClass
     public static PptCustClass getInstance()
     {
         return instance_;
+    }
+
+    public static PptCustClass Xg1bq()
+    {
+        return getInstance();
+    }
+
+    public Object XH1bq()
+    {
+        return SlideShow_create();
+    }
+
+    public Object XX1bq()
+    {
+        return TextBox_create();
+    }
+
+    public Object Xh1bq()
+    {
+        return Line_create();
     }
 
     // hide ctor
@@ -313,7 +335,7 @@ internal class PptCustClass
     public int Picture_getTransparentColor(Object param1)
     {
         EscherOptRecord escherOptRecord = (EscherOptRecord)Shape.getEscherChild(((Shape)param1).getSpContainer(), EscherOptRecord.RECORD_ID);
-        EscherSimpleProperty escherSimpleProperty = (EscherSimpleProperty) (Shape.getEscherProperty(escherOptRecord, EscherProperties.BLIP__TRANSPARENT)); 
+        EscherSimpleProperty escherSimpleProperty = (EscherSimpleProperty) (Shape.getEscherProperty(escherOptRecord, EscherProperties.BLIP__TRANSPARENTCOLOR)); 
         // Returns 0 when the shape has no transparent-colour property, so 0 cannot be told apart
         // from an explicit 0.
         if (escherSimpleProperty != null) {
@@ -328,7 +350,7 @@ internal class PptCustClass
         Picture shape = (Picture)param1;
         EscherOptRecord opt = (EscherOptRecord)Shape.getEscherChild(shape.getSpContainer(),
             EscherOptRecord.RECORD_ID);
-        Shape.setEscherProperty(opt, EscherProperties.BLIP__TRANSPARENT, val);
+        Shape.setEscherProperty(opt, EscherProperties.BLIP__TRANSPARENTCOLOR, val);
     }
 
     public void Picture_setCropFromLeft(Object param1, int val)

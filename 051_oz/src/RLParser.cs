@@ -1,3 +1,5 @@
+// The engine's files name this parser zuCZ.
+global using zuCZ = RLParser;
 using System;
 
 /// <summary>
@@ -69,6 +71,12 @@ class RLParser : zWCZ, zMzZ
 	public zrCZ GetImage()
 	{
 		return image;
+	}
+
+	/// <summary>The image (GetImage), as the engine's files name it.</summary>
+	public zrCZ Xygq()
+	{
+		return GetImage();
 	}
 
 	//////////////////////////////////////////////////////////////////

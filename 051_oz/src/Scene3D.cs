@@ -1,3 +1,4 @@
+global using zgkZ = Scene3D;
 class Scene3D {
   public zQuZ<Shape3D> models;
   public Point3D origin;

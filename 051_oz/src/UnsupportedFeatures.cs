@@ -1,3 +1,5 @@
+using RuntimeUtil = zyuZ;
+
 /// <summary>
 /// Every member only reports the feature through RuntimeUtil.NOT_YET and returns a fixed value;
 /// callers get no real result.

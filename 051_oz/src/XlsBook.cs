@@ -4,6 +4,42 @@ using System;
 using System.Drawing;
 internal class XlsBook
 {
+  // The engine's obfuscated files (the BIFF writer z6pZ, the print settings zEoZ) read the
+  // workbook under these names.
+  public zKoZ XQBbq() { return getSheets(); }
+  public int XQCq() { return getVersion(); }
+  public zsoZ XABbq() { return getFonts(); }
+  public zhoZ XBBbq() { return getFormats(); }
+  public zeoZ XmBbq() { return getAreaNames(); }
+  public zzoZ XGBbq() { return getExternNames(); }
+  public z4pZ XVBbq() { return getWorkbook(); }
+  public zMpZ XIBbq() { return getOptionsDialog(); }
+  public zDpZ XyBbq() { return getBookExtras(); }
+  public zZpZ XSBbq() { return getBookRecords(); }
+  public zwoZ XBxbq() { return getFileCharts(); }
+  public zDoZ XKBbq() { return getPictures(); }
+  public zHoZ XlBbq() { return getCurrentSheetItem(); }
+  public z2uZ xBdcQ { get { return paletteColors; } }
+  public string X3ubq() { return getFilename(); }
+  public string XTBbq() { return getUserName(); }
+  public int XpBbq() { return getCodepage(); }
+  public int XJBbq() { return getPictureOptions(); }
+  public int XwBbq() { return getDefaultCountryIndex(); }
+  public int XUBbq() { return getWinIniCountry(); }
+  public bool XWBbq() { return getWriteDefaultData(); }
+  public bool XLBbq() { return getPreserveMacros(); }
+  public bool XDBbq() { return getIsMac(); }
+  public bool XNBbq() { return getReadOnly(); }
+  public bool XoBbq() { return getBookProtected(); }
+  public bool XMBbq() { return getProt4Rev(); }
+  public bool XnBbq() { return getBackup(); }
+  public bool XvBbq() { return getDateSystem1904(); }
+  public bool XOBbq() { return getRefreshAll(); }
+  public bool XPBbq() { return getSaveRecalc(); }
+  public int X2Bbq() { return GetTotalDrawingCount(); }
+  public int XZBbq() { return GetTotalShapeCount(); }
+  public int XhBbq() { return GetTotalNoteCount(); }
+  public int XxCbq() { return GetTotalReferenceItemCount(); }
   private int version;
   public z2uZ paletteColors = new z2uZ();
   private zhoZ formats;

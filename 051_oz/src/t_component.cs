@@ -155,7 +155,7 @@ internal class T_Component : z3mZ, zVlZ {
 		is_child = b;
 	}
 
-	public bool isChild() {
+	public bool XOabq() {
 		return is_child;
 	}
 	

@@ -295,6 +295,69 @@ internal class z9yZ : z1yZ
     }
 
     /// <summary>
+    /// Paints the drawings one below the other, each at its own height, wrapSpace apart.
+    /// </summary>
+    protected override void OnPaint(zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight,
+        double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
+    {
+        double y = offsetY;
+        for (int i = 0; i < GetCount(); i++)
+        {
+            z2yZ drawing = GetDrawing(i);
+            double height = drawing.GetHeight(dc, wrapSpace);
+            drawing.Paint(dc, offsetX, y, clientWidth, height, wrapSpace, spacing, printAndSymbol, bForceColor, clrForce);
+            y += height + wrapSpace;
+        }
+    }
+
+    /// <summary>
+    /// The heights of the drawings with wrapSpace between each two, plus the padding: three lines
+    /// of 10 with wrapSpace 2 give 34.
+    /// </summary>
+    public override double GetHeight(zzhZ dc, double wrapSpace)
+    {
+        double height = 0;
+        int count = GetCount();
+        for (int i = 0; i < count; i++)
+        {
+            height += GetDrawing(i).GetHeight(dc, wrapSpace);
+        }
+        if (count > 1)
+        {
+            height += wrapSpace * (count - 1);
+        }
+        return base.GetHeight(dc, wrapSpace) + height;
+    }
+
+    /// <summary>
+    /// The widest drawing, plus the padding.
+    /// </summary>
+    public override double GetWidth(zzhZ dc, double spacing, bool bJustifyChek)
+    {
+        double width = 0;
+        for (int i = 0; i < GetCount(); i++)
+        {
+            width = System.Math.Max(width, GetDrawing(i).GetWidth(dc, spacing, bJustifyChek));
+        }
+        return base.GetWidth(dc, spacing, bJustifyChek) + width;
+    }
+
+    /// <summary>
+    /// The text of the drawings, a line feed between each two.
+    /// </summary>
+    public override void GetContents(System.Text.StringBuilder sb)
+    {
+        for (int i = 0; i < GetCount(); i++)
+        {
+            if (i > 0)
+            {
+                sb.Append('\n');
+            }
+            GetDrawing(i).GetContents(sb);
+        }
+    }
+
+    /// <summary>
     /// The line the next drawing goes into: the last drawing when it is a line, else null.
     /// </summary>
     public z7yZ X6kcq()

@@ -25,7 +25,7 @@ internal class z5qZ
     public bool TryAdd(z4qZ data)
     {
         zQuZ<long> delkey_list = new zQuZ<long>();
-        long key = zcrZ.key64(data.X2Gbq(), data.XZGbq());
+        long key = zcrZ.key64(data.GetRow1(), data.GetCol1());
 
         // Entries with keys below the start key are not checked.
         zavZ<long, z4qZ>.Entry entry = xzvcQ.findFirstKeyAfter(key);

@@ -9,6 +9,13 @@ class z6qZ
     private int widthEmu;
     private bool drawBorder;
 
+    // The workbook writer (XLSXBook) reads the line under these names.
+    public int GetLineColor() { return X4qq(); }
+    public int GetLineStyle() { return X7Fbq(); }
+    public int GetDash() { return X8Gbq(); }
+    public int GetWeightInPt() { return XcHbq(); }
+    public bool GetDrawBorder() { return XaHbq(); }
+
     public z6qZ()
     {
         color = 0;

@@ -40,6 +40,9 @@ internal class z7iZ
     /// <summary>The line decoration: 0 none, 1 underline, 2 strike out, 3 double strike out.</summary>
     public int XkDq() { return decoration; }
 
+    /// <summary>Style in the low four bits, decoration in the next four (the packed form the text styles take).</summary>
+    public int XiDq() { return (style & 0xF) | ((decoration & 0xF) << 4); }
+
     public bool XmDq() { return (style & 1) != 0; }
 
     public bool XnDq() { return (style & 2) != 0; }

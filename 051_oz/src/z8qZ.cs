@@ -99,6 +99,16 @@ class z8qZ
         return anchorOffset;
     }
 
+    // The workbook writer (XLSXBook) reads the shape's line and fill under these names.
+    public int GetLineColor() { return XDHbq(); }
+    public int GetLineStyle() { return XGHbq(); }
+    public int GetLineDash() { return XEHbq(); }
+    public double GetLineWeightInPt() { return XJHbq(); }
+    public int GetFillColor() { return XxHbq(); }
+    public int GetFillStyle() { return XyHbq(); }
+    public bool GetDrawFill() { return XvHbq(); }
+    public bool GetDrawLine() { return XwHbq(); }
+
     public int XDHbq()
     {
         return lineColor;

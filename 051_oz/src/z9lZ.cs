@@ -1498,8 +1498,10 @@ internal partial class z9lZ
         map.put(25, "valnolin.client.shape.cmd.OZCLineCmd");
         map.put(49, "valnolin.client.shape.cmd.OZCArrowCmd");
         map.put(34, "oz.client.shape.cmd.OZCChartCmd");
+        map.put(41, "oz.client.shape.cmd.OZCTableCmd");
         map.put(44, "oz.client.shape.cmd.OZCOneCmd");
         map.put(45, "oz.client.shape.cmd.OZCRadioButtonGroupCmd");
+        map.put(46, "oz.client.shape.cmd.OZCGanttCmd");
         map.put(51, "oz.client.shape.cmd.OZCButtonCmd");
         map.put(52, "oz.client.shape.cmd.OZCRadioButtonCmd");
         map.put(53, "oz.client.shape.cmd.OZCCheckBoxCmd");
@@ -1509,11 +1511,12 @@ internal partial class z9lZ
         map.put(58, "oz.client.shape.cmd.OZCVoiceRecorderCmd");
         map.put(59, "oz.client.shape.cmd.OZCDateTimePickerCmd");
         map.put(60, "valnolin.client.shape.cmd.OZCNumericUpDownCmd");
+        map.put(63, "oz.client.shape.cmd.OZCTShapeCmd");
+        map.put(64, "oz.client.shape.cmd.OZCVShapeCmd");
         map.put(82, "oz.client.shape.cmd.OZCImagePickerCmd");
         map.put(87, "valnolin.client.shape.cmd.OZCToggleButtonCmd");
         map.put(88, "oz.client.shape.cmd.OZCVideoPlayerCmd");
         map.put(100, "oz.client.shape.cmd.OZCReportCmd");
-        map.put(300, "oz.client.shape.cmd.OZCTableCmd");
         map.put(301, "oz.client.shape.cmd.OZCNumberFilterCmd");
         map.put(302, "oz.client.shape.cmd.OZCStringFilterCmd");
         map.put(303, "oz.client.shape.cmd.OZBarcodeScanFilterCmd");

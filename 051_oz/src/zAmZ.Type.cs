@@ -18,6 +18,7 @@ internal class zAmZ : zUmZ
     /// </summary>
     private string valueIndex = "-2";
     private bool multiSelectable;
+    private bool unCheckable;
     private string unCheckValue = "";
 
     public zAmZ(zbmZ p)
@@ -38,6 +39,7 @@ internal class zAmZ : zUmZ
         : base(comp, p)
     {
         multiSelectable = comp.multiSelectable;
+        unCheckable = comp.unCheckable;
         unCheckValue = comp.unCheckValue;
         valueIndex = "-2";
     }
@@ -65,9 +67,86 @@ internal class zAmZ : zUmZ
         return multiSelectable;
     }
 
-    public bool Xb8q()
+    /// <summary>
+    /// Switching multi-select changes how the checked buttons read: the cache is scanned again.
+    /// </summary>
+    public void SetMultiSelectable(bool b)
     {
-        return isRequired();
+        multiSelectable = b;
+        valueIndex = "-2";
+    }
+
+    public bool isUnCheckable()
+    {
+        return unCheckable;
+    }
+
+    public void SetUnCheckable(bool b)
+    {
+        unCheckable = b;
+    }
+
+    /// <summary>
+    /// The value the group sends when no button is checked.
+    /// </summary>
+    public string getUnCheckedValue()
+    {
+        return unCheckValue;
+    }
+
+    public void setUnCheckValue(string s)
+    {
+        unCheckValue = s == null ? "" : s;
+    }
+
+    /// <summary>
+    /// The first button of the group, in report order, that is enabled on the given screen.
+    /// </summary>
+    public zzmZ GetFirstValidButton(bool bIsMain)
+    {
+        zQuZ<zzmZ> buttons = GetButtons();
+        for (int i = 0; i < buttons.size(); i++)
+        {
+            if (buttons.@get(i).IsMultiScreenEnable(bIsMain))
+            {
+                return buttons.@get(i);
+            }
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// The bounds that hold every button of the group enabled on the given screen and placed on
+    /// the page of the first one; null when none is.
+    /// </summary>
+    public zbjZ GetValidRadioButtonsRect(bool bIsMain)
+    {
+        zzmZ first = GetFirstValidButton(bIsMain);
+        if (first == null)
+        {
+            return null;
+        }
+        zVmZ page = first.getPage();
+        zbjZ rect = null;
+        zQuZ<zzmZ> buttons = GetButtons();
+        for (int i = 0; i < buttons.size(); i++)
+        {
+            zzmZ rb = buttons.@get(i);
+            if (!rb.IsMultiScreenEnable(bIsMain) || rb.getPage() != page)
+            {
+                continue;
+            }
+            zbjZ r = new zbjZ(rb.getLeft(), rb.getTop(), rb.getLeft() + rb.getWidth(), rb.getTop() + rb.getHeight());
+            if (rect == null)
+            {
+                rect = r;
+            }
+            else
+            {
+                rect.UnionRect(new zbjZ(rect), r);
+            }
+        }
+        return rect;
     }
 
     /// <summary>

@@ -1421,7 +1421,7 @@ internal class zGiZ : zLiZ
 			for (int i = 0; i < nSize; i++)
 			{
 				comp = pageWcomp.getElementAt(i);
-				zbjZ tmpBounds = (this.reportView.translateBounds(comp.X5Bq(), rect));
+				zbjZ tmpBounds = (this.reportView.translateBounds(comp.X5Bq(), new zbjZ(rect.xCibQ, rect.xEibQ, rect.xDibQ, rect.xFibQ)));
 				if (comp.included(tmpBounds) == true)
 				{
 					list.Add(pageWcomp.getElementAt(i));
@@ -1445,7 +1445,7 @@ internal class zGiZ : zLiZ
 			if (selectedChart != null)
 			{
 				z9lZ chmp = selectedChart.X4Bq();
-				zbjZ tbounds2 = (this.reportView.translateBounds(selectedChart.X5Bq(), rect));
+				zbjZ tbounds2 = (this.reportView.translateBounds(selectedChart.X5Bq(), new zbjZ(rect.xCibQ, rect.xEibQ, rect.xDibQ, rect.xFibQ)));
 				zgnZ tLinkOpt = (((z6lZ)chmp).getLinkOpt(tbounds2));
 				if (tLinkOpt != null)
 				{

@@ -21,6 +21,17 @@ internal class zHnZ
         xFibQ = b;
     }
 
+    /// <summary>
+    /// The rectangle x, y, width, height with its edges cut to whole units.
+    /// </summary>
+    public zHnZ(z4BZ r)
+    {
+        xCibQ = (int)r.x;
+        xEibQ = (int)r.y;
+        xDibQ = (int)(r.x + r.width);
+        xFibQ = (int)(r.y + r.height);
+    }
+
     public zHnZ(zHnZ r)
     {
         xCibQ = r.xCibQ;

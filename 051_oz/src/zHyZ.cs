@@ -311,9 +311,8 @@ internal class zHyZ {
 	/// </summary>
 	private void loadCodePageFile(int codePage, string path, string codepage) {
 		try {
-			FileInputStream fileInputStream = new FileInputStream(path + codepage + ".txt");
-			BufferedReader bufferedReader = new BufferedReader(new InputStreamReader(fileInputStream));
-			string text = bufferedReader.readLine();
+			System.IO.StreamReader bufferedReader = new System.IO.StreamReader(path + codepage + ".txt", System.Text.Encoding.Default);
+			string text = bufferedReader.ReadLine();
 			string[] array;
 			while (text != null) {
 				text = removeComment(text);
@@ -324,7 +323,7 @@ internal class zHyZ {
 						setCodePage((char)zyuZ.parseInt(array[1]), codePage);
 					}
 				}
-				text = bufferedReader.readLine();
+				text = bufferedReader.ReadLine();
 			}
 		} catch (System.Exception) {
 		}

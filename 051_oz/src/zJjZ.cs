@@ -3,6 +3,26 @@ using System.Linq;
 using System.Windows;
 
 internal class zJjZ : zKjZ {
+    // The names this chart's code gives the base's state.
+    private oz.client.util.OZChartModel1 engine => xNmbQ;
+    private z5lZ chart => xlmbQ;
+    private zjkZ graphObject => xrmbQ;
+    private zAkZ eventHandler => xEmbQ;
+    private double tRectGapLeft => xPnbQ;
+    private double tRectGapRight => xQnbQ;
+    private double tRectGapTop => xZmbQ;
+    private double overlap => xtnbQ;
+    private double groupInterval => xVnbQ;
+    private bool isStacked => xWnbQ;
+    private bool isSeriesOverlap => xpnbQ;
+    private bool isSet3ndGroupStack => xnnbQ;
+    private double stack3ndGroupInterval => xUnbQ;
+    private bool useEmptyDataZero => xqnbQ;
+    private double zero => xinbQ;
+    private double smallestV => xhnbQ;
+    private double maxValue => xmnbQ;
+    private double minValue => xPmbQ;
+
     public zJjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
         : base(pDC, m, p, s, t) {
     }
@@ -13,7 +33,7 @@ internal class zJjZ : zKjZ {
 
     protected override Boolean isAdditionalX() {
         // Only graph type 1 gets the half-step offset.
-        Int32 type = this.chart.getGraphType();
+        Int32 type = this.chart.XRQq();
         if (type == 1)
             return true;
 
@@ -25,9 +45,9 @@ internal class zJjZ : zKjZ {
     }
 
     protected override void basicGraph(zcjZ d) {
-        if (chart.getChartType() == 40)
+        if (chart.XiDq() == 40)
             drawLineGraph3D_Z(d);
-        else if (chart.getChartType() == 440)
+        else if (chart.XiDq() == 440)
             drawLineGraph3D_Z2(d);
     }
 
@@ -36,7 +56,7 @@ internal class zJjZ : zKjZ {
         if (seriesCount < 1)
             return;
 
-        Double seriesWidth = this.chart.getSeriesWidth();
+        Double seriesWidth = this.chart.XpNq();
         zzlZ tmpSeries = null;
 
         for (int series = 0; series < seriesCount; series++) {
@@ -44,12 +64,12 @@ internal class zJjZ : zKjZ {
             // steps, and the last series sits at the axis. Each step moves right and up by overlap
             // + seriesWidth. For 3 series with width 10 and overlap 2, the offsets are 24, 12 and
             // 0.
-            Double tmpX = this.axisList.axisX + this.tRectGapLeft + this.getGapL() + (this.overlap + seriesWidth) * (seriesCount - series - 1);
-            Double tmpY = d.bottom - this.axisList.axisY - tRectGapTop - (this.overlap + seriesWidth) * (seriesCount - series - 1);
+            Double tmpX = xGmbQ.xCibQ + this.tRectGapLeft + this.getGapL() + (this.overlap + seriesWidth) * (seriesCount - series - 1);
+            Double tmpY = d.xHibQ - xGmbQ.xFibQ - tRectGapTop - (this.overlap + seriesWidth) * (seriesCount - series - 1);
 
             tmpSeries = this.basicSeries(d, seriesCount, series, tmpX, tmpY, seriesWidth);
             if (null != tmpSeries)
-                this.graphObject.list.Add(tmpSeries);
+                this.graphObject.xopbQ.Add(tmpSeries);
         }
     }
 
@@ -58,27 +78,27 @@ internal class zJjZ : zKjZ {
         if (seriesCount < 1)
             return;
 
-        double tmpY = d.bottom - this.axisList.axisY - tRectGapTop;
+        double tmpY = d.xHibQ - xGmbQ.xFibQ - tRectGapTop;
         // The available length is split into seriesCount * 3 - 1 units. Each series takes 2 units
         // of thickness plus a 1-unit gap, and the last series has no trailing gap. For 3 series
         // and 80 available, widthZ is 10, the thickness is 20, and the series start at 0, 30 and
         // 60.
-        Double widthZ = (d.height - this.axisList.axisZ - this.axisList.axisX - this.tRectGapLeft - this.tRectGapRight - this.getGapL() - this.getGapR() - this.groupInterval + this.graphObject.depth) / (seriesCount * 3 - 1);
+        Double widthZ = (d.xGibQ - xGmbQ.xDibQ - xGmbQ.xCibQ - this.tRectGapLeft - this.tRectGapRight - this.getGapL() - this.getGapR() - this.groupInterval + this.graphObject.xBpbQ) / (seriesCount * 3 - 1);
         double new_thick3D = widthZ * 2;
 
         zzlZ tmpSeries = null;
         for (int series = 0; series < seriesCount; series++) {
-            double tmpX = this.axisList.axisX + this.tRectGapLeft + this.getGapL() + (new_thick3D + widthZ) * series;
+            double tmpX = xGmbQ.xCibQ + this.tRectGapLeft + this.getGapL() + (new_thick3D + widthZ) * series;
             tmpSeries = this.basicSeries(d, seriesCount, series, tmpX, tmpY, new_thick3D);
             if (null != tmpSeries)
-                this.graphObject.list.Add(tmpSeries);
+                this.graphObject.xopbQ.Add(tmpSeries);
         }
     }
 
     protected zzlZ basicSeries(zcjZ d, Int32 count, Int32 series, Double tmpX, Double tmpY, Double _thick3D) {
         Int32 realSeries = this.engine.getLRIndex(series);
         reSetV(realSeries);
-        Boolean showToolTip = this.chart.showSeriesToolTip();
+        Boolean showToolTip = this.chart.XaYq();
         zQuZ<zbjZ> seriesPoints = new zQuZ<zbjZ>();
         zbjZ p = null;
 

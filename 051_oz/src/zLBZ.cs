@@ -66,6 +66,15 @@ internal class zLBZ
     }
 
     /// <summary>
+    /// The cursor shown over the component; the arrow when it sets none.
+    /// </summary>
+    public Cursor XAucq()
+    {
+        FrameworkElement e = getOriginal();
+        return (e != null && e.Cursor != null) ? e.Cursor : Cursors.Arrow;
+    }
+
+    /// <summary>
     /// The position inside the parent's canvas.
     /// </summary>
     public virtual void setLocation(double x, double y)

@@ -45,6 +45,10 @@ internal interface zLiZ
 
     void ICRadioClicked(object wParam, bool bMain);
 
+    void ICSetFocus(z9lZ myComp, bool bSubScreenIgnoreCommand);
+
+    void ICKillFocus(z9lZ myComp, bool bSubScreenIgnoreCommand);
+
     void setEditMode(bool b);
 
     int getAddMemoMode();

@@ -6,14 +6,17 @@ using oz.viewer.frame;
 
 internal class zLxZ
 {
+    /// <summary>
+    /// Holds the frame (weakly) as the viewer's main window, the one MsgBox posts to.
+    /// </summary>
     public static void SetHWnd(oz.viewer.frame.OZCMainFrame frame)
     {
-
+        zPxZ.XkSbq().xc3Q = frame == null ? null : new System.WeakReference(frame);
     }
 
     /// <summary>
     /// Does nothing when running as an API or when no main frame is held. Otherwise the text is
-    /// posted to the frame.
+    /// posted to the frame as a script message box (text first, then title).
     /// </summary>
     public static void MsgBox(string strtitle, string strtext)
     {
@@ -22,6 +25,6 @@ internal class zLxZ
         {
             return;
         }
-        frame.PostMessage_Flash(WM_OZNOTIFY_COMMAND.MSGBOX_DESC_COMMAND, strtitle, strtext);
+        frame.PostMessage_Flash(1130, strtext, strtitle);
     }
 }

@@ -3,7 +3,7 @@ using zBnZ = OZWPFViewer_Lib.OzUser;
 using System;
 using OZWPFViewer.viewer;
 
-internal class zSmZ:zTmZ{
+internal partial class zSmZ:zTmZ{
         /// <summary>
         /// The input value list keeps each component's history id through the template under this
         /// name.
@@ -325,6 +325,7 @@ public zSmZ(zbmZ p,bool useDefault):base(p, true){
 /// </summary>
 public zSmZ(zSmZ comp,zbmZ p):base(comp,p){
     xGRbQ=comp.xGRbQ;
+    CopyTableCell(comp);
 
     x2ubQ=comp.x2ubQ;
     x6ubQ=comp.x6ubQ;
@@ -2732,6 +2733,26 @@ public void setPType(int i) { if(xmKbQ.Find(xgGbQ) && Xtcbq()==i) return ; clear
 public void setPTypeWithCeck(int i) { if(isAllowable(i)) setPType(i); }
 public int Xtcbq() { return xmKbQ.GetInt(xgGbQ); }
 
+/// <summary>
+/// The name of a paint type, in lower case as the user action records write it (1 label, 2 image,
+/// 3 barcode, 4 2dbarcode, 5 user, 7 pdf417, 8 html, 9 qrbarcode, 10 datamatrixbarcode); "" for
+/// any other.
+/// </summary>
+public string getTypeString(int type) {
+    switch(type){
+        case 1: return "label";
+        case 2: return "image";
+        case 3: return "barcode";
+        case 4: return "2dbarcode";
+        case 5: return "user";
+        case 7: return "pdf417";
+        case 8: return "html";
+        case 9: return "qrbarcode";
+        case 10: return "datamatrixbarcode";
+        default: return "";
+    }
+}
+
 public void setBackGroundAlpha(int i) {     xmKbQ=xmKbQ.PutInt(xhGbQ, i ); }
 public int XSbbq() { return xmKbQ.GetInt(xhGbQ); }
 
@@ -4304,6 +4325,18 @@ public unsafe z8iZ X4bbq(){
 
     public void setQREncoding(int i) { xmKbQ=xmKbQ.PutInt(xVGbQ, i); }
     public void setQRECC(int i) { xmKbQ=xmKbQ.PutInt(xWGbQ, i); }
+    /// <summary>The letter of a QR error correction level: 0 L, 1 M, 2 Q, 3 H, else "".</summary>
+    public string getQRECCString(int ecc)
+    {
+        switch (ecc)
+        {
+            case 0: return "L";
+            case 1: return "M";
+            case 2: return "Q";
+            case 3: return "H";
+            default: return "";
+        }
+    }
     public void setQRBarcodeMargin(double i) { if(i>=0) xmKbQ=xmKbQ.PutFloat( xXGbQ, i); }
 
     public double XZbbq() { return xmKbQ.GetFloat(xZGbQ);}
@@ -4447,6 +4480,23 @@ public string getHorzAlignString(int align) {
         case 4: return "Justify";
     }
     return "Center";
+}
+
+/// <summary>
+/// Names of the text stretch codes for the action log, as the property names give them: 1
+/// Horizontal, 2 Vertical, 3 Vertical2, 4 ClockWise, 5 CountClockWise, 6 Horizontal2; any other
+/// code is None.
+/// </summary>
+public string getStretchString(int stretch) {
+    switch(stretch){
+        case 1: return valnolin.client.shape.cmd.COMP_PROPERTY_ENUM.STRETCH_HORIZONTAL;
+        case 2: return valnolin.client.shape.cmd.COMP_PROPERTY_ENUM.STRETCH_VERTICAL;
+        case 3: return valnolin.client.shape.cmd.COMP_PROPERTY_ENUM.STRETCH_VERTICAL_2BYTE;
+        case 4: return valnolin.client.shape.cmd.COMP_PROPERTY_ENUM.STRETCH_CLOCKWISE;
+        case 5: return valnolin.client.shape.cmd.COMP_PROPERTY_ENUM.STRETCH_COUNTCLOCKWISE;
+        case 6: return valnolin.client.shape.cmd.COMP_PROPERTY_ENUM.STRETCH_HORIZONTAL_2BYTE;
+    }
+    return "None";
 }
 
 public string getVertAlignString(int align) {

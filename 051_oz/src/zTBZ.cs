@@ -22,6 +22,14 @@ internal class zTBZ : zLBZ
         return m_menu;
     }
 
+    /// <summary>
+    /// Draws the bar's border, or none.
+    /// </summary>
+    public void setBorderPainted(bool b)
+    {
+        zPxZ.InvokeUI(() => m_menu.BorderThickness = new Thickness(b ? 1 : 0));
+    }
+
     public void add(zSBZ menu)
     {
         zPxZ.InvokeUI(() => m_menu.Items.Add(menu.getOriginal()));

@@ -233,7 +233,7 @@ internal class zTmZ : zYlZ, ILabel
     public int X6dbq() { return xmKbQ.GetInt(xSFbQ); }
 
     /// <summary>Font style bits: 1 bold, 2 italic; decoration bits (key xaGbQ): 1 underline,
-    /// 2 strike-out.</summary>
+    /// 2 strike-out, 4 double strike-out.</summary>
     public bool isFontBold() { return (X2dbq() & 1) != 0; }
     public void setFontBold(bool b) { setFontStyle(b ? X2dbq() | 1 : X2dbq() & ~1); }
     public bool isFontItalic() { return (X2dbq() & 2) != 0; }
@@ -243,6 +243,15 @@ internal class zTmZ : zYlZ, ILabel
     public void setFontUnderline(bool b) { xmKbQ = xmKbQ.PutInt(xaGbQ, b ? fontDecoration() | 1 : fontDecoration() & ~1); }
     public bool isFontStrikeOut() { return (fontDecoration() & 2) != 0; }
     public void setFontStrikeOut(bool b) { xmKbQ = xmKbQ.PutInt(xaGbQ, b ? fontDecoration() | 2 : fontDecoration() & ~2); }
+    public bool Xsebq() { return (fontDecoration() & 4) != 0; }
+    public void setFontStrikeOut2(bool b) { xmKbQ = xmKbQ.PutInt(xaGbQ, b ? fontDecoration() | 4 : fontDecoration() & ~4); }
+    public bool Xpebq() { return isFontBold(); }
+    public bool Xqebq() { return isFontItalic(); }
+    public bool Xtebq() { return isFontUnderline(); }
+    public bool Xrebq() { return isFontStrikeOut(); }
+    /// <summary>Bold and italic of the font style: 0 plain, 1 bold, 2 italic, 3 both.</summary>
+    public int X3dbq() { return X2dbq() & 3; }
+    public void setFontStyle1(int style) { setFontStyle((X2dbq() & ~3) | (style & 3)); }
 
     public z7iZ getOZFont()
     {
@@ -277,6 +286,11 @@ internal class zTmZ : zYlZ, ILabel
     /// Stretch as report files of the "STRETCH" attribute give it.
     /// </summary>
     public void setStretch_old(int i) { setStretch(i); }
+    /// <summary>
+    /// The stretch type an old "STRETCH" value gives, as setStretch_old stores it; the horizontal
+    /// and vertical stretch flags are attributes of their own and stay as they are.
+    /// </summary>
+    public static int SetStretch_old(int i, ref bool bHStretch, ref bool bVStretch) { return i; }
     public int Xhebq() { return getStretch(); }
     public void setH_Stretch(bool b) { xmKbQ = xmKbQ.PutBool(xxFbQ, b); }
     public bool getH_Stretch() { return xmKbQ.GetBool(xxFbQ); }

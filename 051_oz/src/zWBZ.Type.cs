@@ -3,6 +3,7 @@ global using OZOptionPane = zWBZ;
 global using NewMessageBox = zWBZ;
 global using DBox = zWBZ;
 global using CMessageBox = zWBZ;
+global using zVBZ = zWBZ;
 
 using System.Windows;
 
@@ -21,6 +22,14 @@ internal class zWBZ
     public const int WARNING_MESSAGE = 2;
 
     public const int QUESTION_MESSAGE = 3;
+
+    /// <summary>
+    /// Shows the message with the given buttons and no icon.
+    /// </summary>
+    public static MessageBoxResult Show(zLBZ parent, string message, string title, MessageBoxButton buttons)
+    {
+        return showConfirmDialog(parent, message, title, PLAIN_MESSAGE, buttons);
+    }
 
     public static void showMessageDialog(object parent, string message, string title, int messageType)
     {

@@ -150,10 +150,58 @@ internal class zXBZ : zLBZ
         }
     }
 
+    /// <summary>
+    /// The child's place in the stacking order: 0 is the front-most child, -1 for a component that
+    /// is no child of this panel.
+    /// </summary>
+    public int getComponentZOrder(zLBZ child)
+    {
+        CheckInit();
+        int index = m_panel.Children.IndexOf(child.getOriginal());
+        return (index < 0) ? -1 : m_panel.Children.Count - 1 - index;
+    }
+
+    /// <summary>
+    /// Moves a child to a place in the stacking order (0 the front-most); a child not yet in the
+    /// panel is added there.
+    /// </summary>
+    public void setComponentZOrder(zLBZ child, int zOrder)
+    {
+        CheckInit();
+        FrameworkElement e = child.getOriginal();
+        if (m_panel.Children.Contains(e))
+        {
+            m_panel.Children.Remove(e);
+        }
+        else
+        {
+            child.setParent(this);
+        }
+        int index = m_panel.Children.Count - zOrder;
+        index = System.Math.Max(0, System.Math.Min(m_panel.Children.Count, index));
+        m_panel.Children.Insert(index, e);
+    }
+
     public void removeAll()
     {
         CheckInit();
         m_panel.Children.Clear();
+    }
+
+    /// <summary>
+    /// Makes sure the panel's element stands.
+    /// </summary>
+    internal void Xeucq()
+    {
+        CheckInit();
+    }
+
+    /// <summary>
+    /// Clears the panel for a fresh paint: every child goes.
+    /// </summary>
+    public void XKgq()
+    {
+        removeAll();
     }
 
     public void setBackground(Brush brush)
@@ -223,6 +271,12 @@ internal class zXBZ : zLBZ
     {
         paint(getGraphics());
         base.repaint();
+    }
+
+    /// <summary>A key went down while the panel had the focus.</summary>
+    public void addKeyListener(System.Windows.Input.KeyEventHandler handler)
+    {
+        getOriginal().KeyDown += handler;
     }
 
     /// <summary>The pointer moved over the panel.</summary>

@@ -145,7 +145,6 @@ internal abstract partial class zXhZ : zQhZ
 
 	public void resetFields()
 	{
-		fieldInfos = null;
 		if (fields != null)
 		{
 			fields = null;
@@ -860,11 +859,11 @@ internal abstract partial class zXhZ : zQhZ
 		default:
 		{
 			bool isExtHan = false;
-			// Extended Hangul conversion is applied only when a character-set setting is present
-			// and asks for it.
-			if (m_zds_enumR_OvcCharSetType != null)
+			// Extended Hangul conversion is applied only when a report template is present and
+			// asks for it.
+			if (ReportTemplate != null)
 			{
-				isExtHan = m_zds_enumR_OvcCharSetType.useExtendHangul();
+				isExtHan = ReportTemplate.Xylbq();
 			}
 
 			return isExtHan ? zQhZ.convertExtendHangul(fld.getString()) : fld.getString();

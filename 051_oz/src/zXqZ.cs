@@ -9,6 +9,26 @@ internal class zXqZ
     private int left;
     private int right;
 
+    public void SetTop(int value)
+    {
+        top = value;
+    }
+
+    public void SetBottom(int value)
+    {
+        bottom = value;
+    }
+
+    public void SetLeft(int value)
+    {
+        left = value;
+    }
+
+    public void SetRight(int value)
+    {
+        right = value;
+    }
+
     public int X1Fbq()
     {
         return top;

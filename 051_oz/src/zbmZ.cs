@@ -58,6 +58,33 @@ class zbmZ : z9lZ
     {
         return this;
     }
+    /// <summary>
+    /// The data band this band takes its rows from, as the group functions follow it: a data band
+    /// itself; a header (5), footer (7) or group header (76) the data band its parent name names;
+    /// a data footer (21) that of the data band or group header its parent name names; any other
+    /// band none (null).
+    /// </summary>
+    public zgmZ getConnectedChild()
+    {
+        if (this is zgmZ)
+            return (zgmZ)this;
+        z3mZ report = XPCq();
+        if (!(this is zZlZ) || report == null)
+            return null;
+        switch (getType())
+        {
+            case 5:
+            case 7:
+            case 76:
+                return report.getDataBandByName(getParentName()) as zgmZ;
+            case 21:
+                zZlZ parent = report.getDataBandByName(getParentName());
+                if (parent == null)
+                    parent = report.getGroupFooterByName(getParentName());
+                return parent == null || parent == this ? null : parent.getConnectedChild();
+        }
+        return null;
+    }
     public virtual void addComponent(z9lZ pObj)
     {
         xvKbQ.add(pObj);

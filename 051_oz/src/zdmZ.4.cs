@@ -989,4 +989,94 @@ internal partial class zdmZ : zbmZ {
 			}
 			pages.push(listNow);
 	}
+
+	/// <summary>
+	/// Copies the main title shapes onto a page at the page's top left, widens them by the grown
+	/// header levels when xcMbQ is set, gives each its cell index by title type (1 one merged cell
+	/// over the full depth, 2 one column per shape, 3 one row per shape) and the outer border by
+	/// xeMbQ (1 only on the first page row and column, 2 on every page). With pColSpan each
+	/// shape's left and right edges are recorded by column index.
+	/// </summary>
+	private void makeMainTitleShapes(zImZ bounds, zQuZ<z9lZ> page, int rIdx, int cIdx, int nCellIndexID,
+		int totalDepthW, int totalDepthH, zWuZ pColSpan) {
+		xhMbQ = int.MinValue;
+		xgMbQ = int.MinValue;
+		for (int i = 0; i < xQLbQ.size(); i++) {
+			zSmZ shape = (zSmZ)xQLbQ.get(i).copyMe();
+			shape.setOwner(xncbQ);
+			shape.setTop(shape.getTop() + bounds.getTop());
+			if (xcMbQ) {
+				if (xdMbQ == 2) {
+					double w = 0;
+					for (int k = 0; k < i; k++)
+						w += xiMbQ.get(k);
+					shape.setLeft(shape.getLeft() + bounds.getLeft() + w);
+				}
+				else
+					shape.setLeft(shape.getLeft() + bounds.getLeft());
+				switch (xdMbQ) {
+					case 1:
+					case 3:
+						shape.setWidth(shape.getWidth() + xjMbQ);
+						break;
+					case 2:
+						shape.setWidth(shape.getWidth() + xiMbQ.get(i));
+						break;
+				}
+			}
+			else {
+				shape.setLeft(shape.getLeft() + bounds.getLeft());
+			}
+			shape.setBindCaption();
+			switch (xdMbQ) {
+				case 1:
+					shape.SetCellIndex(nCellIndexID, 0, 0, totalDepthW, totalDepthH);
+					break;
+				case 2:
+					shape.SetCellIndex(nCellIndexID, i, 0, 1, totalDepthH);
+					break;
+				case 3:
+					shape.SetCellIndex(nCellIndexID, 0, i, totalDepthW, 1);
+					break;
+			}
+			z2lZ r = shape.XVbbq();
+			switch (xeMbQ) {
+				case 1:
+					if (r.xKubQ == 0 && rIdx == 0) {
+						shape.setBorderTop(getBorderTop());
+						shape.setBorderDashTop(XmMq());
+						shape.setBorderDashOffsetTop(XkMq());
+						if (r.xJubQ == 0 && cIdx == 0) {
+							shape.setBorderRadiusTopLeft(XpMq());
+						}
+					}
+					if (r.xJubQ == 0 && cIdx == 0) {
+						shape.setBorderLeft(getBorderLeft());
+						shape.setBorderDashLeft(XgMq());
+						shape.setBorderDashOffsetLeft(XiMq());
+					}
+					break;
+				case 2:
+					if (r.xKubQ == 0) {
+						shape.setBorderTop(getBorderTop());
+						shape.setBorderDashTop(XmMq());
+						shape.setBorderDashOffsetTop(XkMq());
+						if (r.xJubQ == 0) {
+							shape.setBorderRadiusTopLeft(XpMq());
+						}
+					}
+					if (r.xJubQ == 0) {
+						shape.setBorderLeft(getBorderLeft());
+						shape.setBorderDashLeft(XgMq());
+						shape.setBorderDashOffsetLeft(XiMq());
+					}
+					break;
+			}
+			if (pColSpan != null) {
+				pColSpan.set(r.xJubQ, shape.getLeft());
+				pColSpan.set(r.xJubQ + r.xLubQ, shape.getLeft() + shape.getWidth());
+			}
+			page.add(shape);
+		}
+	}
 }

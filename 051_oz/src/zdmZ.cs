@@ -1749,4 +1749,18 @@ partial class zdmZ
             }
         }
     }
+
+    /// <summary>
+    /// The width of a data key: every row pivot plus every column pivot; in list or dummy mode
+    /// (x6LbQ) one side collapses to a single slot, e.g. 3 row pivots give 3 + 1 = 4.
+    /// </summary>
+    private int Xa2q() {
+        if (!x6LbQ) {
+            return xqLbQ + xrLbQ;
+        }
+        if (x8LbQ) {
+            return xqLbQ + 1;
+        }
+        return xrLbQ + 1;
+    }
 }

@@ -51,6 +51,29 @@ internal class zdrZ	//class OZXLSXWorkbook
     static readonly zUqZ TEMP_OZXLSXBorder = new zUqZ();
     static readonly zarZ TEMP_OZXLSXString = new zarZ();
 
+	// The workbook writer (XLSXBook) reads the workbook under these names.
+	public z9qZ getSheet() { return XYIbq(); }
+	public z2qZ GetCurrentFormat() { return XVIbq(); }
+	public z1qZ GetCurrentFont() { return XUIbq(); }
+	public z7qZ GetCurrentPicture() { return XWIbq(); }
+	public z8qZ GetCurrentShape() { return XXIbq(); }
+	public z1uZ<z2qZ, z2qZ> getCellFormatIndexMap() { return X6Ibq(); }
+	public z1uZ<z1qZ, z1qZ> getCellFontIndexMap() { return X3Ibq(); }
+	public z1uZ<zZqZ, zZqZ> getCellFillIndexMap() { return XZIbq(); }
+	public z1uZ<zUqZ, zUqZ> getCellBorderIndexMap() { return XTIbq(); }
+	public z1uZ<string, zarZ> getStrNumFmtMap() { return X7Ibq(); }
+	public int getSheetIndex() { return XbJbq(); }
+	public int getFormatIndex() { return X4Ibq(); }
+	public int getFontIndex() { return X1Ibq(); }
+	public int getPictureIndex() { return X9Ibq(); }
+	public int getShapeIndex() { return XaJbq(); }
+	public bool GetWorkbookProtected() { return XhJbq(); }
+	public bool GetWorkbookR1C1Mode() { return XiJbq(); }
+	public bool GetWorkbookBackup() { return XfJbq(); }
+	public int GetFormatCount() { return X5Ibq(); }
+	public int GetFontCount() { return X2Ibq(); }
+	public int AddFormat() { return XRIbq(); }
+
 	public zdrZ()
 	{
 		bIsWorkbookProtected = false;

@@ -22,6 +22,15 @@ internal class zfsZ : zxrZ
     }
 
     /// <summary>
+    /// Places the record under another one after it was made (the document information's style
+    /// records are made on their own and added under the id mappings record).
+    /// </summary>
+    public void setParent(zfsZ value)
+    {
+        parent = value;
+    }
+
+    /// <summary>
     /// The parent record, or null for a record at the top level.
     /// </summary>
     public zfsZ XDYq()

@@ -478,7 +478,7 @@ internal class zmiZ : zkiZ
 					((zCmZ) tmat2).setMultiLine(xw6Q.X9Bq());
 					
 					OZCViewerReportView view = tmat2.xmjbQ.Xwkbq().GetReportView();
-					view.UpdateIC(tmat2, PropertyChanged);
+					view.UpdateIC((zCmZ) tmat2, PropertyChanged);
 				}
 				else
 				{

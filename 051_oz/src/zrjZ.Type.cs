@@ -28,6 +28,14 @@ internal class zrjZ
     }
 
     /// <summary>
+    /// Puts the piece at the given place in paint order; index 0 paints it first, under the rest.
+    /// </summary>
+    public void InsertAt(int index, zikZ comp)
+    {
+        comps.InsertAt(index, comp);
+    }
+
+    /// <summary>
     /// Walks from the last piece, so the topmost one wins where pieces overlap; the result is
     /// what the piece's own test returns, which may be a child of it.
     /// </summary>

@@ -30,6 +30,17 @@ internal class zsiZ : zNBZ
 	public zziZ xM8Q = new zziZ();
 
 	/// <summary>
+	/// How the dialog edits: in navigation mode (bNavivationMode) the fill page keeps the fill
+	/// transparency editable outside form mode.
+	/// </summary>
+	public DesignInfo designInfo = new DesignInfo();
+
+	public class DesignInfo
+	{
+		public bool bNavivationMode;
+	}
+
+	/// <summary>
 	/// Fixed 495 by 470 modal window; the tab pane and the two buttons are placed by absolute
 	/// bounds inside it.
 	/// </summary>

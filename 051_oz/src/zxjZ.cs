@@ -104,7 +104,7 @@ internal class zxjZ : zKjZ
 			}
 			if (XWHq())
 			{
-				zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, arrowReverse: true, xGmbQ.xEibQ, baseY, withLinearGauce: false);
+				zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ, baseY, false);
 			}
 		}
 	}
@@ -363,7 +363,7 @@ internal class zxjZ : zKjZ
 				item.xU3Q -= _thick3D / 2.0;
 			}
 			zxlZ marker = new zxlZ(series, item, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, dataLabel, xlmbQ.getDataStringPos2(1));
-			marker.SetShow(value: false);
+			marker.SetShow(false);
 			marker.initLabelPos();
 			// In this mode markers are collected first and added in reverse afterwards, so labels
 			// end up in the reverse order of the x order. Tooltips are registered only for markers
@@ -373,7 +373,7 @@ internal class zxjZ : zKjZ
 				labels.xsmbQ.push(marker);
 				if (isMissing)
 				{
-					marker.SetVisible(value: false);
+					marker.SetVisible(false);
 				}
 			}
 			else
@@ -381,7 +381,7 @@ internal class zxjZ : zKjZ
 				labels.Add(marker);
 				if (isMissing)
 				{
-					marker.SetVisible(value: false);
+					marker.SetVisible(false);
 				}
 				else if (showToolTip)
 				{
@@ -598,14 +598,14 @@ internal class zxjZ : zKjZ
 			zYkZ dataLabel = setTooltipDataLabel(series, value);
 			zajZ p = new zajZ(segment.xDibQ, segment.xFibQ);
 			zxlZ marker = new zxlZ(series, p, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, dataLabel, xlmbQ.getDataStringPos2(1));
-			marker.SetShow(value: false);
+			marker.SetShow(false);
 			marker.initLabelPos();
 			if (xWnbQ && !xpnbQ)
 			{
 				labels.xsmbQ.push(marker);
 				if (isMissing)
 				{
-					marker.SetVisible(value: false);
+					marker.SetVisible(false);
 				}
 			}
 			else
@@ -613,7 +613,7 @@ internal class zxjZ : zKjZ
 				labels.Add(marker);
 				if (isMissing)
 				{
-					marker.SetVisible(value: false);
+					marker.SetVisible(false);
 				}
 				else if (showToolTip)
 				{

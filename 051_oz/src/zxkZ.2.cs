@@ -329,8 +329,8 @@ class zxkZ : zOlZ
         // The link and tooltip usage flags are reset only when bDeleted is false.
         if (chartProperty != null && !bDeleted)
         {
-            chartProperty.SetUsedLink(bUsedLink: false);
-            chartProperty.SetUsedTooltip(bUsedTooltip: false);
+            chartProperty.SetUsedLink(false);
+            chartProperty.SetUsedTooltip(false);
         }
     }
 

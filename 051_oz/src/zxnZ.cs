@@ -17,6 +17,18 @@ internal class zxnZ
     /// <summary>Address the inputs go to.</summary>
     public string xqlbQ;
 
+    /// <summary>
+    /// A click on the radio button index of the group named groupName (the groupIndex-th group of
+    /// that name) in template.
+    /// </summary>
+    public zxnZ(string groupName, int groupIndex, int index, z4mZ template)
+    {
+        xv2bQ = groupName;
+        xw2bQ = groupIndex;
+        xx2bQ = index;
+        xy2bQ = template;
+    }
+
     public zxnZ(ztmZ button, z4mZ template, int type, int method, string resource)
     {
         xz2bQ = button;

@@ -79,7 +79,7 @@ internal partial class zyhZ
     }
 
     /// <summary>Who is told of the text lines drawn; the same as m_fig.</summary>
-    private zOhZ xqZQ
+    internal zOhZ xqZQ
     {
         get { return m_fig; }
         set { m_fig = value; }
@@ -292,5 +292,23 @@ internal partial class zyhZ
     public override void OffsetWindowOrg(double x, double y)
     {
         OffsetWindowOrg_Core(stoz(x), stoz(y));
+    }
+    /// <summary>The canvas this context draws on (null when it only measures).</summary>
+    public System.Windows.Controls.Canvas XYuq()
+    {
+        return m_Canvas;
+    }
+
+    /// <summary>
+    /// Takes the font settings of another report: its alternative font manager, plain font spacing,
+    /// compatibility and font dpi (0 or less: 72), as the constructor does.
+    /// </summary>
+    public void ResetFont(zFyZ pAlternativeFontManager, int nPlainFontSpacing, int nCompatibility, int fontdpi)
+    {
+        xL2Q = pAlternativeFontManager;
+        xG2Q = nPlainFontSpacing;
+        xI2Q = nCompatibility;
+        xJ2Q = fontdpi <= 0;
+        xH2Q = xJ2Q ? 72 : fontdpi;
     }
 }

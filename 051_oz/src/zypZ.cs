@@ -1,4 +1,3 @@
-using OZWPFViewer.Lib;
 internal class zypZ
     {
         /// <summary>

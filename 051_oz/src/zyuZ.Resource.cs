@@ -47,4 +47,18 @@ internal static partial class zyuZ
         }
         return new java.io.FileInputStream(file);
     }
+
+    /// <summary>
+    /// Opens a resource by its path under the module folder as an engine stream, read only; null
+    /// when there is no such file.
+    /// </summary>
+    public static zRnZ getOZStreamByUserResource(string path)
+    {
+        string file = OZSystemInfo.GetModulePath(false) + path.TrimStart('/');
+        if (!File.Exists(file))
+        {
+            return null;
+        }
+        return new zOnZ(file, 0);
+    }
 }

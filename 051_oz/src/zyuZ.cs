@@ -596,6 +596,13 @@ internal static partial class zyuZ
         os.write(b, 0, b.Length);
     }
 
+    /// <summary>The first len characters of UTF-16 little endian bytes.</summary>
+    public static string readWideString(byte[] b, int len)
+    {
+        if (b == null) return "";
+        return Encoding.Unicode.GetString(b, 0, System.Math.Min(len * 2, b.Length & ~1));
+    }
+
     /// <summary>The text in UTF-16 little endian written to the stream.</summary>
     public static void writeWideString(java.io.ByteArrayOutputStream os, string s)
     {

@@ -1028,6 +1028,60 @@ internal abstract class zzhZ : IDisposable
     }
 
     /// <summary>
+    /// The number of characters s draws with its superscript and subscript marks taken out (the
+    /// count GetUniExtent_Exponent gives).
+    /// </summary>
+    public int GetCharLenth_Exponent(string s)
+    {
+        int count = 0;
+        if (string.IsNullOrEmpty(s)) return 0;
+        bool mark = false;
+        foreach (char c in s)
+        {
+            if (!mark && (c == '^' || c == '_'))
+            {
+                mark = true;
+                continue;
+            }
+            mark = false;
+            count++;
+        }
+        return count;
+    }
+
+    private int[] m_extents;
+
+    /// <summary>
+    /// Measures the running extents of s once in the selected font, so that mac__OZTextExtentW can
+    /// give the width of any part of it; true when it could. EndTextExtent drops them.
+    /// </summary>
+    public bool mac__OZBeginTextExtent(string s)
+    {
+        m_extents = null;
+        if (string.IsNullOrEmpty(s) || xK2Q == IntPtr.Zero) return false;
+        int[] extents = new int[s.Length];
+        Struct_Size size;
+        if (!GetTextExtentExPoint(xK2Q, s, s.Length, 0, IntPtr.Zero, extents, out size)) return false;
+        m_extents = extents;
+        return true;
+    }
+
+    /// <summary>The width of count characters from start of the text begun with mac__OZBeginTextExtent, in document units.</summary>
+    public double mac__OZTextExtentW(int start, int count)
+    {
+        if (m_extents == null || count <= 0) return 0;
+        int end = Math.Min(start + count, m_extents.Length) - 1;
+        if (end < start) return 0;
+        int width = m_extents[end] - (start > 0 ? m_extents[start - 1] : 0);
+        return width * 72 / xH2Q;
+    }
+
+    public void EndTextExtent()
+    {
+        m_extents = null;
+    }
+
+    /// <summary>
     /// Draws one line of text at x, y through DrawString2, unturned. type picks the
     /// direction: 1 and 6 horizontal, 2 stacked vertically, 3 and 4 turned by -90 degrees, 5 by
     /// 90 degrees. Returns false when nothing could be drawn.

@@ -452,7 +452,7 @@ class zzjZ : zKjZ {
             for (int j = StackObject.XeGq().length() - 1; j > -1; j--) {
                 xrmbQ.xopbQ.Add(StackObject.XeGq().GetAt(j));
                 if (showToolTip && StackObject.XeGq().GetAt(j).IsVisible())
-                    xEmbQ.addToolTip(StackObject.XeGq().GetAt(j));
+                    xEmbQ.addToolTip((zkkZ)StackObject.XeGq().GetAt(j));
             }
         }
         switch (style) {
@@ -625,7 +625,7 @@ class zzjZ : zKjZ {
             for (int j = labels.xsmbQ.length() - 1; j > -1; j--) {
                 labels.Add(labels.xsmbQ.GetAt(j));
                 if (showToolTip && labels.xsmbQ.GetAt(j).IsVisible())
-                    xEmbQ.addToolTip(labels.xsmbQ.GetAt(j));
+                    xEmbQ.addToolTip((zkkZ)labels.xsmbQ.GetAt(j));
             }
         }
 
@@ -933,7 +933,7 @@ class zzjZ : zKjZ {
             for (int j = labels.xsmbQ.GetCount() - 1; j > -1; j--) {
                 labels.Add(labels.xsmbQ.GetAt(j));
                 if (showToolTip && labels.xsmbQ.GetAt(j).IsVisible())
-                    xEmbQ.addToolTip(labels.xsmbQ.GetAt(j));
+                    xEmbQ.addToolTip((zkkZ)labels.xsmbQ.GetAt(j));
             }
         }
 

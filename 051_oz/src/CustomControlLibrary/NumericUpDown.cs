@@ -103,10 +103,15 @@ namespace CustomControlLibrary
             }
         }
 
-        /// <summary>The value as the field shows it.</summary>
+        /// <summary>The value as the field shows it; setting it reads the text as typed text is read.</summary>
         public string ValueString
         {
             get { return m_valueString; }
+            set
+            {
+                Value = ParseValue(value);
+                updateValueString();
+            }
         }
 
         public bool IsReadOnly

@@ -8,6 +8,8 @@ namespace OZWPFViewer
 	using System.Windows.Media;
 	using System.IO;
 	using System.Runtime.CompilerServices;
+	using JavaSupport = zyuZ;
+	using string2bytearray = zYuZ;
 
 	/// <summary>
 	/// Base record for one cell: a packed row/column key and a format index. Subclasses report
@@ -386,7 +388,7 @@ namespace OZWPFViewer
 		/// </summary>
 		public static int XColorToTColor(int XC)
 		{
-			return FormatPalette.PaletteArray[XC];
+			return zNpZ.xHjcQ[XC];
 		}
 
 		/// <summary>
@@ -411,7 +413,7 @@ namespace OZWPFViewer
 			// value, entry 8 is returned.
 			for (int i = 8; i < 64; i++)
 			{
-				int Param = FormatPalette.PaletteArray[i];
+				int Param = zNpZ.xHjcQ[i];
 				int RR = Param & 0xff;
 				int GG = (Param & 0xff00) >> 8;
 				int BB = (Param & 0xff0000) >> 16;
@@ -513,19 +515,19 @@ namespace OZWPFViewer
 				int B = nColNumber % 26;
 				if (A >= 26)
 				{
-					strTemp = string2bytearray.toString(64 + A / 26);
+					strTemp = string2bytearray.toString((char)(64 + A / 26));
 					strColName += strTemp;
 
-					strTemp = string2bytearray.toString(64 + A % 26);
+					strTemp = string2bytearray.toString((char)(64 + A % 26));
 					strColName += strTemp;
 				}
 				else if (A > 0)
 				{
-					strTemp = string2bytearray.toString(64 + A);
+					strTemp = string2bytearray.toString((char)(64 + A));
 					strColName += strTemp;
 				}
 
-				strTemp = string2bytearray.toString(65 + B);
+				strTemp = string2bytearray.toString((char)(65 + B));
 				strColName += strTemp;
 			}
 			catch (Exception)

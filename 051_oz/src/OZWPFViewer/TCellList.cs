@@ -14,7 +14,7 @@ namespace OZWPFViewer
 		private int FMaxCol;
 		private int FMinRow;
 		private int FMaxRow;
-		private IntMap<TCell> FList = new IntMap<TCell>();
+		private z4uZ<TCell> FList = new z4uZ<TCell>();
 		public TCellList()
 		{
 			;
@@ -25,7 +25,7 @@ namespace OZWPFViewer
 			Clear();
 		}
 
-		public IntMap<TCell> getList()
+		public z4uZ<TCell> getList()
 		{
 			return FList;
 		}

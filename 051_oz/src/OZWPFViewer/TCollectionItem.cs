@@ -124,6 +124,12 @@ namespace OZWPFViewer
 			return GetIndex();
 		}
 
+		/// <summary>The id (getID), as the engine's obfuscated files name it.</summary>
+		public int XCJq()
+		{
+			return FID;
+		}
+
 		/// <summary>The owning collection (getCollection), as the engine's obfuscated files name it.</summary>
 		public TCollection Xptbq()
 		{

@@ -2,6 +2,18 @@ using System;
 using System.Collections;
 using System.IO;
 using System.IO.Compression;
+// The workbook, its formats, fonts, fills, borders, cells and shared strings, and the package
+// writer are the engine's export types.
+using XLSXWorkbook = zdrZ;
+using XLSXFormat = CellFormat;
+using XLSXFont = ExcelFont;
+using XLSXFill = ExcelFill;
+using XLSXBorder = CellBorder;
+using XLSXCell = CellData;
+using XLSXWriter = zYqZ;
+using OZExcelString = StringEntry;
+using OZExBook = IExcelWriter;
+using OZZlibUtil = zyuZ;
 
 namespace OZWPFViewer
 {
@@ -50,9 +62,9 @@ namespace OZWPFViewer
         /// is taken out of the map before it changes, because its key would no longer match where
         /// it is stored.
         /// </summary>
-        private XLSXFont BeginUpdate_OZXLSXFont(OZHashtable<XLSXFont, XLSXFont> map, XLSXFont key)
+        private XLSXFont BeginUpdate_OZXLSXFont(z1uZ<XLSXFont, XLSXFont> map, XLSXFont key)
         {
-            if (key.bCreateNewItem)
+            if (key.isDefault)
             {
                 return new XLSXFont(key);
             }
@@ -67,7 +79,7 @@ namespace OZWPFViewer
         /// Once edited, the font is swapped for an equal one already in the map if there is one, so
         /// identical fonts share one entry. Otherwise it is stored under its new value.
         /// </summary>
-        private XLSXFont EndUpdate_OZXLSXFont(OZHashtable<XLSXFont, XLSXFont> map, XLSXFont key)
+        private XLSXFont EndUpdate_OZXLSXFont(z1uZ<XLSXFont, XLSXFont> map, XLSXFont key)
         {
             if (map.containsKey(key))
             {
@@ -84,9 +96,9 @@ namespace OZWPFViewer
         /// Same pattern for cell formats. Always pair it with EndUpdate_OZXLSXFormat, or the format
         /// is left out of the map.
         /// </summary>
-        private XLSXFormat BeginUpdate_OZXLSXFormat(OZHashtable<XLSXFormat, XLSXFormat> map, XLSXFormat key)
+        private XLSXFormat BeginUpdate_OZXLSXFormat(z1uZ<XLSXFormat, XLSXFormat> map, XLSXFormat key)
         {
-            if (key.bCreateNewItem)
+            if (key.used)
             {
                 return new XLSXFormat(key);
             }
@@ -101,7 +113,7 @@ namespace OZWPFViewer
         /// Returns the pooled equal format when one exists. Callers must use the return value, not
         /// the object they passed in.
         /// </summary>
-        private XLSXFormat EndUpdate_OZXLSXFormat(OZHashtable<XLSXFormat, XLSXFormat> map, XLSXFormat key)
+        private XLSXFormat EndUpdate_OZXLSXFormat(z1uZ<XLSXFormat, XLSXFormat> map, XLSXFormat key)
         {
             if (map.containsKey(key))
             {
@@ -118,9 +130,9 @@ namespace OZWPFViewer
         /// Same pattern for fills. It copies or unmaps the fill before its pattern or colors
         /// change.
         /// </summary>
-        private XLSXFill BeginUpdate_OZXLSXFill(OZHashtable<XLSXFill, XLSXFill> map, XLSXFill key)
+        private XLSXFill BeginUpdate_OZXLSXFill(z1uZ<XLSXFill, XLSXFill> map, XLSXFill key)
         {
-            if (key.bCreateNewItem)
+            if (key.isDefault)
             {
                 return new XLSXFill(key);
             }
@@ -134,7 +146,7 @@ namespace OZWPFViewer
         /// <summary>
         /// Folds the edited fill into an equal pooled fill, or adds it to the pool.
         /// </summary>
-        private XLSXFill EndUpdate_OZXLSXFill(OZHashtable<XLSXFill, XLSXFill> map, XLSXFill key)
+        private XLSXFill EndUpdate_OZXLSXFill(z1uZ<XLSXFill, XLSXFill> map, XLSXFill key)
         {
             if (map.containsKey(key))
             {
@@ -150,9 +162,9 @@ namespace OZWPFViewer
         /// <summary>
         /// Same pattern for borders. It copies or unmaps the border before a side changes.
         /// </summary>
-        private XLSXBorder BeginUpdate_OZXLSXBorder(OZHashtable<XLSXBorder, XLSXBorder> map, XLSXBorder key)
+        private XLSXBorder BeginUpdate_OZXLSXBorder(z1uZ<XLSXBorder, XLSXBorder> map, XLSXBorder key)
         {
-            if (key.bCreateNewItem)
+            if (key.used)
             {
                 return new XLSXBorder(key);
             }
@@ -166,7 +178,7 @@ namespace OZWPFViewer
         /// <summary>
         /// Folds the edited border into an equal pooled border, or adds it to the pool.
         /// </summary>
-        private XLSXBorder EndUpdate_OZXLSXBorder(OZHashtable<XLSXBorder, XLSXBorder> map, XLSXBorder key)
+        private XLSXBorder EndUpdate_OZXLSXBorder(z1uZ<XLSXBorder, XLSXBorder> map, XLSXBorder key)
         {
             if (map.containsKey(key))
             {
@@ -183,15 +195,15 @@ namespace OZWPFViewer
         /// The string map is keyed by getKey(), not by the object. The old key is removed before
         /// SetValue changes it.
         /// </summary>
-        private OZExcelString BeginUpdate_OZXLSXString(OZHashtable<string, OZExcelString> map, OZExcelString value)
+        private OZExcelString BeginUpdate_OZXLSXString(z1uZ<string, OZExcelString> map, OZExcelString value)
         {
-            if (value.bCreateNewItem)
+            if (value.used)
             {
                 return new OZExcelString(value);
             }
             else
             {
-                map.remove(value.getKey());
+                map.remove(value.GetValue());
                 return value;
             }
         }
@@ -199,15 +211,15 @@ namespace OZWPFViewer
         /// <summary>
         /// Looks the value up by its new key, so equal number-format strings end up as one entry.
         /// </summary>
-        private OZExcelString EndUpdate_OZXLSXString(OZHashtable<string, OZExcelString> map, OZExcelString value)
+        private OZExcelString EndUpdate_OZXLSXString(z1uZ<string, OZExcelString> map, OZExcelString value)
         {
-            if (map.containsKey(value.getKey()))
+            if (map.containsKey(value.GetValue()))
             {
-                return map.get(value.getKey());
+                return map.get(value.GetValue());
             }
             else
             {
-                map.put(value.getKey(), value);
+                map.put(value.GetValue(), value);
                 return value;
             }
         }
@@ -288,7 +300,7 @@ namespace OZWPFViewer
         // Get the pattern of a cell
         public int GetCellFillPattern()
         {
-            return workbook.GetCurrentFormat().getFill().getPattern();
+            return workbook.GetCurrentFormat().getFill().GetPattern();
         }
 
         // Set the pattern of a cell
@@ -310,7 +322,7 @@ namespace OZWPFViewer
         // Get the fore color of a cell
         public int GetCellFillForeColor()
         {
-            return workbook.GetCurrentFormat().getFill().getForeColor();
+            return workbook.GetCurrentFormat().getFill().GetForeColor();
         }
 
         // Set the fore color of a cell
@@ -330,7 +342,7 @@ namespace OZWPFViewer
         // Get the back color of a cell
         public int GetCellFillBackColor()
         {
-            return workbook.GetCurrentFormat().getFill().getBackColor();
+            return workbook.GetCurrentFormat().getFill().GetBackColor();
         }
 
         // Set the back color of a cell
@@ -456,7 +468,7 @@ namespace OZWPFViewer
         // Get the name of the current font
         public string GetFontName()
         {
-            return workbook.GetCurrentFont().getName();
+            return workbook.GetCurrentFont().GetName();
         }
 
         // Set the name of the current font
@@ -474,7 +486,7 @@ namespace OZWPFViewer
         // Get the color of the current font
         public int GetFontColor()
         {
-            return workbook.GetCurrentFont().getColor();
+            return workbook.GetCurrentFont().GetColor();
         }
 
         // Set the color of the current font
@@ -507,7 +519,7 @@ namespace OZWPFViewer
         public bool GetUnderline()
         {
             // Any underline value above zero counts as underlined.
-            return workbook.GetCurrentFont().getUnderline() > 0;
+            return workbook.GetCurrentFont().GetUnderline() > 0;
         }
 
         // Set the underline of the current font
@@ -539,7 +551,7 @@ namespace OZWPFViewer
         // Get the strike out of the current font
         public bool GetStrikeOut()
         {
-            return workbook.GetCurrentFont().getStrike();
+            return workbook.GetCurrentFont().GetStrike();
         }
 
         // Set the strike out of the current font
@@ -555,7 +567,7 @@ namespace OZWPFViewer
         // Get the font size of the current font
         public int GetFontSize()
         {
-            return workbook.GetCurrentFont().getSize();
+            return workbook.GetCurrentFont().GetSize();
         }
 
         // Set the font size of the current font
@@ -1073,25 +1085,25 @@ namespace OZWPFViewer
                 // The format and each of its parts are flagged, so the next setter that edits any
                 // of them copies it instead of changing the shared object. The index returned is
                 // the same one passed in.
-                cellFormat.bCreateNewItem = true;
+                cellFormat.used = true;
                 if (cellFormat.font != null)
                 {
-                    cellFormat.font.bCreateNewItem  = true;
+                    cellFormat.font.isDefault  = true;
                 }
 
                 if (cellFormat.fill != null)
                 {
-                    cellFormat.fill.bCreateNewItem = true;
+                    cellFormat.fill.isDefault = true;
                 }
 
                 if (cellFormat.border != null)
                 {
-                    cellFormat.border.bCreateNewItem = true;
+                    cellFormat.border.used = true;
                 }
 
                 if (cellFormat.numFmt != null)
                 {
-                    cellFormat.numFmt.bCreateNewItem = true;
+                    cellFormat.numFmt.used = true;
                 }
             }
 
@@ -1212,8 +1224,8 @@ namespace OZWPFViewer
         {
             // The high byte of the value is written first and the low byte last, each as a
             // two-digit hex pair, then upper-cased.
-            string strColor = string.Format("{0}{1}{2}", OZZlibUtil.hex((byte)(nNewValue >> 16)),
-                OZZlibUtil.hex((byte)(nNewValue >> 8)), OZZlibUtil.hex((byte)(nNewValue)));
+            string strColor = string.Format("{0}{1}{2}", OZZlibUtil.hex_l((byte)(nNewValue >> 16)),
+                OZZlibUtil.hex_l((byte)(nNewValue >> 8)), OZZlibUtil.hex_l((byte)(nNewValue)));
             strColor = strColor.ToUpper();
             workbook.GetCurrentPicture().SetTransparentColor(strColor);
         }
@@ -1322,7 +1334,7 @@ namespace OZWPFViewer
         // Get the show formatulas value
         public bool GetShowFormulas()
         {
-            return workbook.getSheet().getShowFormula();
+            return workbook.getSheet().GetShowFormula();
         }
 
         // Set the show formatulas value

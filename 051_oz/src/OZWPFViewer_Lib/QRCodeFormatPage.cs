@@ -1,3 +1,5 @@
+global using zAiZ = OZWPFViewer_Lib.QRCodeFormatPage;
+
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -3,6 +3,9 @@ using System;
 using common.io;
 namespace OZWPFViewer_Lib
 {
+    using Tok = zyuZ;
+    using OZTokenizer = StringTokenizer;
+
     class ozLinkInfo
     {
         // for browser option

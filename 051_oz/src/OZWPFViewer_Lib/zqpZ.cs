@@ -48,7 +48,7 @@ using OZWPFViewer_Lib;
         /// Collects one page's items with no row offset. Each item is clipped to the page's
         /// top-left corner.
         /// </summary>
-        public void makeExcel(zVmZ page
+        public virtual void makeExcel(zVmZ page
                 , double l_margin, double t_margin, bool first_page)
         {
             zQuZ<z9lZ> vComp = page.X5Zq();
@@ -119,7 +119,7 @@ using OZWPFViewer_Lib;
         /// Adds one page below the rows already collected, using the running offset, so several
         /// pages end up on one sheet.
         /// </summary>
-        public void makeExcel2(zVmZ page
+        public virtual void makeExcel2(zVmZ page
                 ,double l_margin, double t_margin,int page_height, int page_num, bool first_page)
         {
             zQuZ<z9lZ> vComp;
@@ -472,7 +472,7 @@ using OZWPFViewer_Lib;
         protected void writeExcel(zQoZ iExcel, int default_CellFormat, zVmZ page, oz.viewer.report.OZCViewerReportManager pManager)
         {
             int col;
-            oz.viewer.ozstiff.zyhZ FontMeasure = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(),page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
+            zyhZ FontMeasure = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(),page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
 
             int i;
             int xnum = getXNum();
@@ -530,13 +530,13 @@ using OZWPFViewer_Lib;
                 }
                 else
                 {
-                    oz.viewer.ozstiff.z7iZ font = comp.getOZFont();
+                    z7iZ font = comp.getOZFont();
                     pszFont = (font.getName());
                     if (comp.xmjbQ.xQWbQ != null)
                     {
                         pszFont = comp.xmjbQ.xQWbQ.Lookup((font.getName()));
                     }
-                    pszFont = oz.viewer.ozstiff.z7iZ.s_getInternalFontName(pszFont, font.XrDq());
+                    pszFont = z7iZ.s_getInternalFontName(pszFont, font.XrDq());
                 }
 
                 // For rotation mode 3 the font name has its "@" characters removed.
@@ -573,9 +573,9 @@ using OZWPFViewer_Lib;
                 }
 
                 // Long captions are cut to 32767 characters.
-                if (oz.v3.base_.zYuZ.length(pszCaption) > 32767)
+                if (zYuZ.length(pszCaption) > 32767)
                 {
-                    pszCaption = oz.v3.base_.zYuZ.substring(pszCaption, 0, 32767);
+                    pszCaption = zYuZ.substring(pszCaption, 0, 32767);
                 }
 
                 zgnZ l;
@@ -610,7 +610,7 @@ using OZWPFViewer_Lib;
                     {
                         bool numberMode = false;
                         bool toEmpty = false;
-                        if (oz.v3.base_.zYuZ.length(pszCaption) == 0 || oz.v3.base_.zYuZ.equals(pszCaption, ""))
+                        if (zYuZ.length(pszCaption) == 0 || zYuZ.equals(pszCaption, ""))
                         {
                             pszCaption = "";
                         }
@@ -648,7 +648,7 @@ using OZWPFViewer_Lib;
                                         bRet = zupZ.IsNumberFormat(comp.getPattern());
                                         if (bRet)
                                         {
-                                            oz.v3.data_.zxyZ fmt = new oz.v3.data_.zxyZ();
+                                            zxyZ fmt = new zxyZ();
                                             fmt.applyPattern(comp.getPattern());
                                             bool bRef = true;
                                             double newVal = fmt.parse(pszCaption, ref bRef);
@@ -679,7 +679,7 @@ using OZWPFViewer_Lib;
                                         numberMode = true;
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, zYuZ.charAt(zupZ.xJccQ,0) + "", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, zYuZ.charAt(zupZ.ThousandSeparator,0) + "", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         nval = zyuZ._ttof(pszCaption);
@@ -696,7 +696,7 @@ using OZWPFViewer_Lib;
                                         pszCaption = zyuZ.Replace(pszCaption, "-", "");
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, zYuZ.charAt(zupZ.xJccQ, 0) + "", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, zYuZ.charAt(zupZ.ThousandSeparator, 0) + "", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         nval = zyuZ._ttof(pszCaption);
@@ -716,7 +716,7 @@ using OZWPFViewer_Lib;
                                         numberMode = true;
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, zupZ.xJccQ[0] + "", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, zupZ.ThousandSeparator[0] + "", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         if (toNumberF)
@@ -738,7 +738,7 @@ using OZWPFViewer_Lib;
                                         pszCaption = zyuZ.Replace(pszCaption, "-", "");
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, zupZ.xJccQ[0]+"", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, zupZ.ThousandSeparator[0]+"", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         if (toNumberF)
@@ -818,7 +818,7 @@ using OZWPFViewer_Lib;
                         if (comp.getV_Stretch())
                         {
                             pszCaption = zbuZ.reverseLineString(pszCaption, "\n");
-                            pszCaption = oz.v3.base_.zyuZ.MakeReverse(pszCaption);
+                            pszCaption = zyuZ.MakeReverse(pszCaption);
                         }
                         if (!comp.getH_Stretch())
                         {
@@ -830,7 +830,7 @@ using OZWPFViewer_Lib;
                         if (!comp.getH_Stretch())
                         {
                             pszCaption = zbuZ.reverseLineString(pszCaption, "\n");
-                            pszCaption = oz.v3.base_.zyuZ.MakeReverse(pszCaption);
+                            pszCaption = zyuZ.MakeReverse(pszCaption);
                         }
                         if (!comp.getV_Stretch())
                         {
@@ -919,7 +919,7 @@ using OZWPFViewer_Lib;
                     }
                     col = iExcel.FindCellFormat(col);
                 }
-                if (pszCaption == null || oz.v3.base_.zYuZ.length(pszCaption) == 0)
+                if (pszCaption == null || zYuZ.length(pszCaption) == 0)
                 {
                     iExcel.WriteBlank(odd_comp.xT3Q, odd_comp.xU3Q, col);
                 }

@@ -1,15 +1,23 @@
+// The engine's files name the text lines of a page zTiZ.
+global using zTiZ = TextLines;
 using System;
 using System.Linq;
 using System.Text;
 using System.Windows;
+using TextLine = zKhZ;
+using Device = zyhZ;
+using Point = oz.@internal.OZPoint;
+using Rect = oz.@internal.OZRect;
+using JsonText = oz.viewer.util.OZCJson;
+using ColorUtils = zduZ;
 
     /// <summary>
     /// Holds the laid-out lines in the order they were added; selection indices passed to its
     /// methods are positions in this list.
     /// </summary>
-    class TextLines:Disposable
+    class TextLines : zOhZ
     {
-        CA<TextLine> m_lines = new CA<TextLine>();
+        zQuZ<TextLine> m_lines = new zQuZ<TextLine>();
 
         public TextLines()
         {
@@ -88,16 +96,16 @@ using System.Windows;
         /// Walks from the last line back to the first, so where lines overlap the later-added line
         /// wins. Returns (-1, -1) when no line contains the point.
         /// </summary>
-        public TextLine.LocationData findTextLineIndex(Point pt) {
+        public zGnZ findTextLineIndex(Point pt) {
             int count = this.m_lines.GetCount();
             for (int i = count - 1; i >= 0; i--) {
                 TextLine pLine = this.m_lines.GetAt(i);
                 int pos = pLine.checkPoint(pt);
                 if (pos >= 0) {
-                    return new TextLine.LocationData(i, pos);
+                    return new zGnZ(i, pos);
                 }
             }
-            return new TextLine.LocationData(-1, -1);
+            return new zGnZ(-1, -1);
         }
 
         /// <summary>
@@ -106,7 +114,7 @@ using System.Windows;
         /// checkRect. The last fallback is the pivot line itself, clamped so that the selection
         /// never crosses the pivot character.
         /// </summary>
-        public TextLine.LocationData findEndTextLineIndex(Rect checkRect, Point pt,int pivot,int pivotChar,bool _direction) {
+        public zGnZ findEndTextLineIndex(Rect checkRect, Point pt,int pivot,int pivotChar,bool _direction) {
             int count = this.m_lines.GetCount();
             TextLine pLine;
             int pos;
@@ -115,7 +123,7 @@ using System.Windows;
                 pLine = this.m_lines.GetAt(i);
                 pos = pLine.checkPoint(pt);
                 if (pos >= 0) {
-                    return new TextLine.LocationData(i, pos);
+                    return new zGnZ(i, pos);
                 }
             }
 
@@ -128,7 +136,7 @@ using System.Windows;
                     pLine = this.m_lines.GetAt(i);
                     pos = pLine.checkRect(checkRect, _direction);
                     if (pos >= 0) {
-                        return new TextLine.LocationData(i, pos);
+                        return new zGnZ(i, pos);
                     }
                 }
 
@@ -138,9 +146,9 @@ using System.Windows;
                     // On the pivot line a forward hit counts only at or after pivotChar. Otherwise
                     // -1 is returned as the character, which callers treat as "to end of line".
                     if (pos >= 0&&pos>=pivotChar) {
-                        return new TextLine.LocationData(pivot, pos);
+                        return new zGnZ(pivot, pos);
                     }
-                    return new TextLine.LocationData(pivot, -1);
+                    return new zGnZ(pivot, -1);
                 }
             } else {
                 // Clamping a too-large pivot to the last line keeps the scan below from reading
@@ -151,7 +159,7 @@ using System.Windows;
                     pLine = this.m_lines.GetAt(i);
                     pos = pLine.checkRect(checkRect, _direction);
                     if (pos >= 0) {
-                        return new TextLine.LocationData(i, pos);
+                        return new zGnZ(i, pos);
                     }
                 }
 
@@ -161,14 +169,14 @@ using System.Windows;
                     // Backward drag: on the pivot line only hits at or before pivotChar count.
                     // Otherwise the line start (0) is used.
                     if (pos >= 0 && pos <= pivotChar) {
-                        return new TextLine.LocationData(pivot, pos);
+                        return new zGnZ(pivot, pos);
                     }
-                    return new TextLine.LocationData(pivot, 0);
+                    return new zGnZ(pivot, 0);
                 }
             }
 
 
-            return new TextLine.LocationData(-1, -1);
+            return new zGnZ(-1, -1);
         }
 
         public double getTextLineRad(int i) {
@@ -208,7 +216,7 @@ using System.Windows;
                 nEnd_char = nStart_Char;
             } else {
                 pLine = this.m_lines.GetAt(nStart_Line);
-                pText = pLine.getText();
+                pText = pLine.GetText();
                 if (nEnd_Char < 0) {
                     sbRet.Append(pText.Substring(nStart_Char));
                 } else {
@@ -218,15 +226,15 @@ using System.Windows;
             }
 
             pLine = this.m_lines.GetAt(nStart);
-            pText = pLine.getText();
+            pText = pLine.GetText();
 
             double rad = pLine.getRad();
-            Point pt = pLine.getPosition();
+            Point pt = pLine.GetCenter();
 
             sbRet.Append(pText.Substring(nStart_char));
             for (int i = nStart + 1; i <= nEnd; i++) {
                 TextLine pNextLine = this.m_lines.GetAt(i);
-                pText = pNextLine.getText();
+                pText = pNextLine.GetText();
                 // Lines with the same rotation (or both at ±90°, treated as one orientation) are
                 // joined with a space when CheckSameLine says they sit on the same baseline as the
                 // previous line. Otherwise a CRLF is used. A change of rotation always starts a
@@ -245,7 +253,7 @@ using System.Windows;
                 }
                 // The previous line's position is tracked per line, so the same-line check
                 // compares neighbours and not the first line.
-                pt = pNextLine.getPosition();
+                pt = pNextLine.GetCenter();
                 if (i < nEnd) {
                     sbRet.Append(pText);
                 } else {
@@ -267,11 +275,11 @@ using System.Windows;
                 return "";
             }
             TextLine pLine = this.m_lines.GetAt(nStartLine);
-            return pLine.getText();
+            return pLine.GetText();
         }
 
         /// <summary>
-        /// Builds a JSON array with one object per line. "top" is m_top minus the ascent, so it is
+        /// Builds a JSON array with one object per line. "top" is the line's y minus the ascent, so it is
         /// the top of the glyph box rather than the baseline. "width" is the last character
         /// position plus 1; for example, a last position of 99 gives a width of 100.
         /// </summary>
@@ -287,43 +295,43 @@ using System.Windows;
                     sb.Append(",");
                 }
                 sb.Append("{\"text\":");
-                sb.Append(JSONObject.ConvertString(pLine.m_text));
+                sb.Append(JsonText.ConvertString(pLine.text));
 
                 sb.Append(",\"left\":");
                 // Floats are appended with the current culture's formatting, so the decimal
                 // separator follows that culture.
-                sb.Append(((float)pLine.m_left));
+                sb.Append(((float)pLine.x));
 
                 sb.Append(",\"top\":");
-                sb.Append(((float)pLine.m_top - pLine.m_ascent));
+                sb.Append(((float)pLine.y - pLine.ascent));
 
                 sb.Append(",\"width\":");
-                sb.Append(((float)pLine.m_charPositions[pLine.m_text.Length-1]+1));
+                sb.Append(((float)pLine.charPositions[pLine.text.Length-1]+1));
 
                 sb.Append(",\"height\":");
-                sb.Append(((float)pLine.m_height));
+                sb.Append(((float)pLine.textSize));
 
                 sb.Append(",\"font_name\":");
-                sb.Append(JSONObject.ConvertString(pLine.m_font.getName()));
+                sb.Append(JsonText.ConvertString(pLine.ozFont.getName()));
 
                 sb.Append(",\"font_bold\":");
-                sb.Append(pLine.m_font.isBold() == true ? "true" : "false");
+                sb.Append(pLine.ozFont.XmDq() == true ? "true" : "false");
 
                 sb.Append(",\"font_italic\":");
-                sb.Append(pLine.m_font.isItalic() == true ? "true" : "false");
+                sb.Append(pLine.ozFont.XnDq() == true ? "true" : "false");
 
                 sb.Append(",\"font_underline\":");
-                sb.Append(pLine.m_font.isUnderline() == true ? "true" : "false");
+                sb.Append((pLine.ozFont.XkDq() == 1) == true ? "true" : "false");
 
                 sb.Append(",\"font_strikeout\":");
-                sb.Append(pLine.m_font.isStrikeout() == true ? "true" : "false");
+                sb.Append((pLine.ozFont.XkDq() >= 2) == true ? "true" : "false");
                 
                 sb.Append(",\"font_size\":");
-                sb.Append((int)pLine.m_font.getSize());
+                sb.Append((int)pLine.ozFont.getSize());
 
                 sb.Append(",\"font_color\":");
                 sb.Append("\"");
-                sb.Append(ColorUtils.convertColor(pLine.m_color));
+                sb.Append(ColorUtils.convertColor(pLine.color));
                 sb.Append("\"");
 
                 sb.Append("}");

@@ -247,14 +247,14 @@ namespace ozActiveX
                     {
                         // clearAppropriateSet runs before every doJobTotal, but not before doJob
                         // or doJobSummary.
-                        tmpDataSet.clearAppropriateSet();
+                        tmpDataSet.clearDistinctValues();
                         w.doJobTotal(tmpDataSet, gds, fieldIndex, distinctField, conditionField, bIgnoreError);
                     }
                     else if (bandPath.GetSize() < 2)
                     {
                         zgmZ mandatoryBand1 = bandPath.get(0);
 
-                        mandatoryBand1.getDataSource().clearAppropriateSet();
+                        mandatoryBand1.getDataSource().clearDistinctValues();
                         w.doJobTotal(mandatoryBand1.getDataSource(), mandatoryBand1.getGDSIndex(),
                             fieldIndex, distinctField, conditionField, bIgnoreError);
                     }
@@ -266,7 +266,7 @@ namespace ozActiveX
                     }
                     break;
                 default:
-                    tmpDataSet.clearAppropriateSet();
+                    tmpDataSet.clearDistinctValues();
                     w.doJobTotal(tmpDataSet, gds, fieldIndex, distinctField, conditionField, bIgnoreError);
                     break;
             }
@@ -343,7 +343,7 @@ namespace ozActiveX
                     zbmZ pDet = ((z9lZ)t).getParentBand();
                     // This dereferences m_pOwnerBand. It is non-null on every call from
                     // calculator_, because a null owner takes the default branch there.
-                    if ((pDet == null) || (pDet == m_pOwnerBand.getOwnerReport2()))
+                    if ((pDet == null) || (pDet == m_pOwnerBand.getPReport()))
                         break;
                     zXhZ dataSourceOfThis = t.getDataSource();
 
@@ -608,7 +608,7 @@ namespace ozActiveX
                     break;
 
                 case (OZGroupFunction.OPERATOR_GREATER_OR_EQUAL):
-                    result = tmpDataSet.XBxq();
+                    result = tmpDataSet.getTotalSetRowCount();
                     break;
             }
             return result;
@@ -693,7 +693,7 @@ namespace ozActiveX
                     break;
 
                 case (OZGroupFunction.OPERATOR_GREATER_OR_EQUAL):
-                    result = new Decimal(tmpDataSet.XBxq());
+                    result = new Decimal(tmpDataSet.getTotalSetRowCount());
                     break;
             }
             return result;

@@ -109,6 +109,15 @@ namespace common.io
             writeUTFBytes(Encoding.UTF8.GetBytes(str));
         }
 
+        /// <summary>
+        /// The number of bytes writeUTF2 writes for str.
+        /// </summary>
+        public static int writeUTFCnt(string str)
+        {
+            int length = Encoding.UTF8.GetByteCount(str ?? "");
+            return length >= 0xFFFF ? 6 + length : 2 + length;
+        }
+
         public void writeUTF2(string str)
         {
             writeUTFBytes(Encoding.UTF8.GetBytes(str ?? ""));

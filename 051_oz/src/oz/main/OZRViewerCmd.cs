@@ -9,7 +9,7 @@ using PropInteger = OZWPFViewer_Lib.OZInteger;
 using PropDouble = OZWPFViewer_Lib.OZDouble;
 using JsonValue = z9AZ;
 using JsonTokener = z8AZ;
-using JsonObject = z6AZ;
+using JsonObject = JSONObject;
 
 using oz.api;
 

@@ -7,6 +7,14 @@ namespace OZ.Util
     /// </summary>
     internal static class COZUtil
     {
+        /// <summary>
+        /// A copy of the first count bytes (zero-filled past the end of b).
+        /// </summary>
+        public static byte[] Clone(byte[] b, int count)
+        {
+            return zyuZ.Clone(b, count);
+        }
+
         public static void SEND_DEBUG(string msg, Exception e)
         {
             oz.api.OZLogger.debug((msg ?? "") + (e == null ? "" : e.ToString()));

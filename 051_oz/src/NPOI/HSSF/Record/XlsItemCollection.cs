@@ -1,3 +1,5 @@
+// The engine's files name this collection (the vertical page breaks of a page setup) zMoZ.
+global using zMoZ = NPOI.HSSF.Record.XlsItemCollection;
 namespace NPOI.HSSF.Record
 {
     using System;

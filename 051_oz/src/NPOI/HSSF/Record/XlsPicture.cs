@@ -354,6 +354,12 @@ namespace NPOI.HSSF.Record
 			Stream.Write(memPicture, 0, size);
 		}
 
+		// The workbook and the BIFF writer read the picture's file name and number under these
+		// names.
+		public string X3ubq() { return getFilename(); }
+
+		public int X6ubq() { return getItemID(); }
+
 		public int getItemID()
 		{
 			return itemId;

@@ -1,3 +1,5 @@
+// The engine's obfuscated files name the workbook's picture collection zDoZ.
+global using zDoZ = NPOI.HSSF.Record.XlsPictures;
 namespace NPOI.HSSF.Record
 {
     using NPOI.Util;

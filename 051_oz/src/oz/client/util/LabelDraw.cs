@@ -347,7 +347,7 @@ namespace oz.client.util {
             } else {
                 // Font flag 64 selects fractional positioning. Without it, centred offsets are
                 // truncated to whole units so text lands on integer positions.
-                bool fractionalPos = (pDC.GetFontFlags() & 64) != 0;
+                bool fractionalPos = (pDC.XKvq() & 64) != 0;
 
                 switch (nStretch) {
                     case 1:
@@ -952,7 +952,7 @@ namespace oz.client.util {
             }
 
             int nStretch = label.getStretch();
-            bool fractionalPos = (pDC.GetFontFlags() & 64) != 0;
+            bool fractionalPos = (pDC.XKvq() & 64) != 0;
 
             switch (nStretch) {
                 case 1:
@@ -2466,7 +2466,7 @@ namespace oz.client.util {
             // Line 단위 WW 여부 판단
             bool ignoreNoDivision = (wordWrapType & 4) != 0;
 
-            bool opt = (pDC.GetFontFlags() & 2) != 0;
+            bool opt = (pDC.XKvq() & 2) != 0;
 
             // When the device context can measure prefixes of uniStr directly, that measurement is
             // used as long as tab expansion did not change the fragment. Otherwise the expanded
@@ -2827,7 +2827,7 @@ namespace oz.client.util {
                 case 6: {
                         double tabW5, TEMP;
 
-                        tabW5 = pDC.GetCharExtent(SPACE_CHAR) + space;
+                        tabW5 = pDC.GetUniExtent(SPACE_CHAR) + space;
 
                         TEMP = pDC.GetUniExtent(sb.ToString()) + space * (sb.Length - 1);
 

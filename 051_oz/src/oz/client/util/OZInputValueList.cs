@@ -4,6 +4,7 @@ using oz.viewer.ozz;
 using oz.viewer.util;
 using System;
 using OZConvert = zyuZ;
+using OZRadioComponent = zzmZ;
 
 namespace oz.client.util
 {

@@ -267,7 +267,6 @@ namespace oz.viewer.direct
 						oZCExport.SetDocument(this.m_pDoc);
 						this.m_pFrame.m_pModalDlg = oZCExport;
 						oZCExport.setModal(true);
-						oZCExport.InitDialog();
 						oZCExport.DoModal(delegate(object sender, EventArgs ev)
 						{
 							this.m_pFrame.m_pModalDlg = null;

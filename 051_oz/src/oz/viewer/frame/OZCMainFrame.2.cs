@@ -16,6 +16,7 @@ using oz.viewer.util;
 using oz.api;
 using OZStringUtil = zYuZ;
 using OZLangUtil = zyuZ;
+using OZCComponent = zVmZ;
 
 namespace oz.viewer.frame
 {
@@ -524,7 +525,7 @@ namespace oz.viewer.frame
                     object original = m_ProgressGlobal.getOriginal();
                     if (original is System.Windows.Window)
                     {
-                        m_ProgressGlobal.IsRunning = false;
+                        m_ProgressGlobal.cancelOnClose = false;
                         ((System.Windows.Window)original).Close();
                     }
                 });

@@ -256,7 +256,7 @@ namespace oz.viewer.frame
         /// <summary>
         /// Tells the host how far a report's loading went: the report, the step and its state.
         /// </summary>
-        public void OZProgressNotify(OZCViewerReportDoc pDoc, string strCommand, OZArray<string> args)
+        public void OZProgressNotify(OZCViewerReportDoc pDoc, string strCommand, zQuZ<string> args)
         {
             if (mi != null && mi.VIEWER_TYPE == OZCViewerInformation.TYPE_EXE)
             {

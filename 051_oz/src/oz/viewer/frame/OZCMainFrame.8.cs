@@ -519,5 +519,30 @@ namespace oz.viewer.frame
             }
             return array.GetString();
         }
+
+        /// <summary>
+        /// Starts the document's external modules before its report runs, as RunWithOpt does: the
+        /// print module's answer (-1 stops, also 0 without a 2D barcode address; 1 means the module
+        /// took the job; 2 marks the 2D barcode as local), else the export module is set up.
+        /// Returns -1 to stop, 1 when the module took the job, 0 to go on.
+        /// </summary>
+        private int InitExternal(OZCViewerReportDoc pDoc)
+        {
+            if (!zyuZ.IsEmpty(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx()))
+            {
+                int nResult = RunOZDWithExternal(pDoc);
+                if (nResult == 2)
+                {
+                    m_b2DBarcodeOnLocal = true;
+                    return 0;
+                }
+                if (nResult == -1 || (nResult == 0 && zyuZ.IsEmpty(pDoc.GetOptAll().GetOptConnection().Get2DBarcodeURL())))
+                    return -1;
+                return nResult == 1 ? 1 : 0;
+            }
+            if (!zyuZ.IsEmpty(pDoc.GetOptAll().GetOptExport().GetExternalModule()))
+                RunExternalExport(pDoc);
+            return 0;
+        }
     }
 }

@@ -20,7 +20,10 @@ using oz.viewer.ui.dlg;
 using oz.viewer.ui.item;
 using oz.viewer.ui.main;
 using oz.viewer.view;
+using oz.viewer.util;
 using OZReuseDataModule = zBgZ;
+using OZZipEntry = ICSharpCode.SharpZipLib.Zip.ZipEntry;
+using WindowHandleManager = zLxZ;
 
 namespace oz.viewer.frame
 {

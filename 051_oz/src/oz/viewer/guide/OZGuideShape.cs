@@ -1,7 +1,13 @@
+// The engine's files name the guide shape zJiZ.
+global using zJiZ = oz.viewer.guide.OZGuideShape;
 using oz.viewer.common;
 using oz.viewer.util;
 using oz.viewer.ui.item;
 using OZGlobal = zyuZ;
+using OZXyz = oz.@internal.OZPoint;
+using OZRectD = oz.@internal.OZRect;
+using OZGeneralPath = oz.viewer.wpf.awt.ShapePath;
+using OZCanvas = System.Windows.Controls.Canvas;
 
 namespace oz.viewer.guide
 {
@@ -32,6 +38,13 @@ namespace oz.viewer.guide
 
 		protected OZCanvas m_parent;
 		public OZColor m_UsingColor;
+
+		/// <summary>The colour of the outline; the same as m_UsingColor.</summary>
+		public OZColor xDbbQ
+		{
+			get { return m_UsingColor; }
+			set { m_UsingColor = value; }
+		}
 		private int x;
 		private int y;
 		private int width;
@@ -175,7 +188,7 @@ namespace oz.viewer.guide
 
 		public void moveFrom(OZGraphics g, OZXyz oriPoint, OZRectD r)
 		{
-			moveFrom(g, oriPoint, new OZXyz(r.Left, r.Top), (int)(r.Right - r.Left), (int)(r.Bottom - r.Top));
+			moveFrom(g, oriPoint, new OZXyz(r.xCibQ, r.xEibQ), (int)(r.xDibQ - r.xCibQ), (int)(r.xFibQ - r.xEibQ));
 		}
 
 		public virtual void moveTo(OZGraphics g, OZXyz desPoint)
@@ -297,12 +310,12 @@ namespace oz.viewer.guide
 
 		public void resizeFrom(OZGraphics g, OZXyz spotPoint, OZRectD r)
 		{
-			resizeFrom(g, spotPoint, new OZXyz(r.Left, r.Top), (int)(r.Right - r.Left), (int)(r.Bottom - r.Top));
+			resizeFrom(g, spotPoint, new OZXyz(r.xCibQ, r.xEibQ), (int)(r.xDibQ - r.xCibQ), (int)(r.xFibQ - r.xEibQ));
 		}
 
 		public void resizeFrom(OZGraphics g, int @where, OZRectD r)
 		{
-			resizeFrom(g, where, new OZXyz(r.Left, r.Top), (int)(r.Right - r.Left), (int)(r.Bottom - r.Top));
+			resizeFrom(g, where, new OZXyz(r.xCibQ, r.xEibQ), (int)(r.xDibQ - r.xCibQ), (int)(r.xFibQ - r.xEibQ));
 		}
 
 		public virtual void resizeTo(OZGraphics g, OZXyz desPoint)
@@ -386,20 +399,30 @@ namespace oz.viewer.guide
 			height = lasty < endy ? endy - lasty : lasty - endy;
 		}
 
-		public OZRect getGuideRect()
+		public zHnZ getGuideRect()
 		{
 			// Right and Bottom are exclusive of size in the sense that Right = x + width.
-			return new OZRect() { Left = x, Top = y, Right = x + width, Bottom = y + height };
+			return new zHnZ(x, y, x + width, y + height);
+		}
+
+		public zHnZ XvBq()
+		{
+			return getGuideRect();
 		}
 
 		public virtual void remove(OZGraphics g)
 		{
-			g.clearOverlay();
+			g.clearDragShapes();
 		}
 
 		public OZXyz getSpotPoint()
 		{
 			return mSpotPoint;
+		}
+
+		public OZXyz XuBq()
+		{
+			return getSpotPoint();
 		}
 
 	}

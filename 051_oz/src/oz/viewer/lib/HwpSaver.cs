@@ -1,9 +1,14 @@
+// A piece of the HWP saver zOrZ: its writer is the text buffer zkBZ, its border/fill and paragraph
+// entries are ztrZ and zSrZ, and the components it checks are z9lZ and the image label zSmZ.
 using System;
 using oz.viewer.opt;
+using HwpWriter = zkBZ;
+using HBORDERFILLINFO = ztrZ;
+using HFONTSETTING = zSrZ;
+using OZCRptComp = z9lZ;
+using OZCImage = zSmZ;
 
-namespace oz.viewer.lib
-{
-    partial class HwpSaver
+    partial class zOrZ
     {
         /// <summary>
         /// Writes the paragraph-shape list. Eleven fixed shapes (Id 0 to 10) come first, then one
@@ -235,7 +240,7 @@ namespace oz.viewer.lib
                 // below.
                 if (type == 82 || type == 57)
                 {
-                    OZCImage img = (OZCImage)comp;
+                    zUmZ img = (zUmZ)comp;
                     if (img.getValue().Length != 0)
                     {
                         return opt.IsSaveImage();
@@ -244,7 +249,7 @@ namespace oz.viewer.lib
                 // Kinds 1 and 5 count as labels. The barcode variants each have their own option.
                 // Kind 8 follows the HTML option. Any other kind breaks out of the switch and
                 // returns false.
-                switch (((OZCImage)comp).getImageKind())
+                switch (((OZCImage)comp).Xtcbq())
                 {
                     case 1:
                     case 5:
@@ -288,4 +293,3 @@ namespace oz.viewer.lib
             return false;
         }
     }
-}

@@ -23,6 +23,15 @@ using Environment = oz.cframework.cp.io.Environment;
 using JavaString = System.String;
 using OZUtil = zyuZ;
 using JavaStringUtil = zYuZ;
+using OZProject = OZWPFViewer_Lib.OZPFile;
+using OZJsonObject = JSONObject;
+using OZJsonParser = z8AZ;
+using OZJsonValue = z9AZ;
+using OZPageComponent = zVmZ;
+using OZPageInfo = zGnZ;
+using OZByteData = ByteArrayStream;
+using OZDatasetDef = OZDataObject;
+using OZCEnvironment = OZURLInfo;
 
 namespace oz.viewer.ozz
 {
@@ -286,13 +295,13 @@ namespace oz.viewer.ozz
 
                 JavaString startupStr;
 
-                if (_ozz.IsStartupConfWide())
+                if (_ozz.IsUniCodeMode_Conf())
                 {
-                    startupStr = OZUtil.WStringToString(_ozz.GetStartupConf());
+                    startupStr = OZUtil.WStringToString(_ozz.GetConf());
                 }
                 else
                 {
-                    startupStr = OZUtil.MBStringToString(_ozz.GetStartupConf());
+                    startupStr = OZUtil.MBStringToString(_ozz.GetConf());
                 }
                 bool applyUseOZDParam = ParseStartupConf(startupStr, pDoc, pConn);
 
@@ -347,7 +356,7 @@ namespace oz.viewer.ozz
                                 OZJsonParser inReader = new OZJsonParser(jsonInput);
                                 try
                                 {
-                                    OZJsonValue value = inReader.Parse();
+                                    OZJsonValue value = inReader.Xdrcq();
                                     if (value.getType() == 1)
                                     {
                                         jsonObject = (OZJsonObject)value;
@@ -360,7 +369,7 @@ namespace oz.viewer.ozz
                             LoadUserDefineParam(this.m_pFrame, pConn, startupConfStr);
                         }
                     }
-                    if (_ozz.IsParamWide())
+                    if (_ozz.IsUniCodeMode_Formparam())
                     {
                         param = OZUtil.WStringToString(_ozz.GetParam());
                     }
@@ -371,13 +380,13 @@ namespace oz.viewer.ozz
                     pConn.SetParameters(param, pConn.GetOptAll().GetOptOZD().GetOZPInfo().GetSeparator(), applyUseOZDParam, pConn.GetOptAll().GetOptOZD().GetHistoryParams());
 
                     JavaString odiargs;
-                    if (_ozz.IsOdiParamWide())
+                    if (_ozz.IsUniCodeMode_ODIparam())
                     {
-                        odiargs = OZUtil.WStringToString(_ozz.GetOdiParam());
+                        odiargs = OZUtil.WStringToString(_ozz.GetODIParam());
                     }
                     else
                     {
-                        odiargs = OZUtil.MBStringToString(_ozz.GetOdiParam());
+                        odiargs = OZUtil.MBStringToString(_ozz.GetODIParam());
                     }
                     if (!OZUtil.IsEmpty(odiargs))
                     {
@@ -406,14 +415,14 @@ namespace oz.viewer.ozz
                 this.m_pFormByte = formByte;
                 if (formByte != null)
                 {
-                    this.m_pOpener.Save(pConn.GetTempFormName(), formByte, _ozz.GetFormLength());
+                    this.m_pOpener.Save(pConn.GetTempFormName(), formByte, _ozz.GetFormCount());
                 }
 
                 formByte = _ozz.GetData();
                 this.m_pDataByte = formByte;
                 if (formByte != null)
                 {
-                    this.m_pOpener.Save(pConn.GetTempDataName(), formByte, _ozz.GetDataLength());
+                    this.m_pOpener.Save(pConn.GetTempDataName(), formByte, _ozz.GetDataCount());
                 }
 
                 formByte = _ozz.m_inputs.GetModi();
@@ -427,9 +436,9 @@ namespace oz.viewer.ozz
                 this.m_pParamByte = formByte;
                 if (formByte != null)
                 {
-                    this.m_pOpener.Save(pConn.GetTempParamName(), formByte, _ozz.GetParamLength());
+                    this.m_pOpener.Save(pConn.GetTempParamName(), formByte, _ozz.GetParamCount());
 
-                    int lenParam = _ozz.GetParamLength();
+                    int lenParam = _ozz.GetParamCount();
                     byte[] _bytes = new byte[lenParam + 1];
                     OZDParamBlock pin = new OZDParamBlock();
                     pin.Parse(formByte);
@@ -678,12 +687,12 @@ namespace oz.viewer.ozz
         private bool SavePages(OZCViewerReportManager pManager, OZCViewerOptConnection pConn) 
 	    {
             SaveOZZ(pManager, pConn);
-		    OZVector<OZPageInfo> vPages = pManager.changeTo1DBook();
+		    zQuZ<OZPageInfo> vPages = pManager.changeTo1DBook();
 		    if (vPages == null) {
 			    return false;
 		    }
 		    OZPageComponent compon = null;
-		    OZHashMap<JavaString, OZByteData> pages = new OZHashMap<JavaString, OZByteData>();
+		    z1uZ<JavaString, OZByteData> pages = new z1uZ<JavaString, OZByteData>();
 		    int nsize = vPages.GetSize();
 		    for (int i = 0; i < nsize; i++)
             {
@@ -876,7 +885,7 @@ namespace oz.viewer.ozz
         {
             s_LoadEFormInputs(m_pEFormInputs, ins);
         }
-        public static void s_LoadEFormInputs(OZVector<OZZFormInputs> pEFormInputs, CJDataInputStream ins)
+        public static void s_LoadEFormInputs(Vector<OZZFormInputs> pEFormInputs, CJDataInputStream ins)
         {
             pEFormInputs.RemoveAll();
             int version = ins.readInt();
@@ -1016,7 +1025,7 @@ namespace oz.viewer.ozz
                     ins.writeInt(0);
                 }
 
-                OZVector<OZDatasetDef> vTemplate = pManager.GetReportTemplate().GetDatasetDefs();
+                zQuZ<OZDatasetDef> vTemplate = pManager.GetReportTemplate().XVkbq();
 
                 ByteArrayOutputStream byte_out = new ByteArrayOutputStream();
                 CJDataOutputStream ds = new CJDataOutputStream(byte_out);
@@ -1025,10 +1034,10 @@ namespace oz.viewer.ozz
                 ds.writeInt(vTemplate.size());
                 for (int ztemp = 0; ztemp < vTemplate.size(); ztemp++)
                 {
-                    if (pManager.GetReportTemplate().mTemplate.GetAt(ztemp).cud_has_cud())
+                    if (pManager.GetReportTemplate().xJVbQ.GetAt(ztemp).cud_has_cud())
                     {
                         ds.writeBoolean(true);
-                        pManager.GetReportTemplate().mTemplate.GetAt(ztemp).writeChange(ds, 1001);
+                        pManager.GetReportTemplate().xJVbQ.GetAt(ztemp).writeChange(ds, 1001);
                     }
                     else
                     {
@@ -1066,7 +1075,7 @@ namespace oz.viewer.ozz
 
 	    private bool SaveOZP(OZCViewerReportManager pManager, OZCViewerOptConnection pConn)
 	    {
-            if (!pManager.m_pDoc.GetRepositoryAgent().IsMemoryCache() && !pManager.m_pDoc.GetRepositoryAgent().IsFileCache())
+            if (!pManager.m_pDoc.GetRepositoryAgent().XwFq() && !pManager.m_pDoc.GetRepositoryAgent().XtFq())
             {
                 OZCMessage.Showerrmsg(1020040000, 1020040008, "saving ozd is only supported when clientcachetype value includes memory or file");
                 return false;
@@ -1123,7 +1132,7 @@ namespace oz.viewer.ozz
 
             JavaString useScheduledDataFullpath = pConn.GetUseScheduledDataFullpath();
 
-            OZVector<OZDatasetDef> vTemplate = pManager.GetReportTemplate().GetDatasetDefs();
+            zQuZ<OZDatasetDef> vTemplate = pManager.GetReportTemplate().XVkbq();
             for (int i = 0; i < vTemplate.size(); i++)
             {
                 OZDatasetDef def = vTemplate.get(i);
@@ -1160,7 +1169,7 @@ namespace oz.viewer.ozz
                         filename = hashcodeString + ".sdm";
                     }
 
-                    pManager.GetReportTemplate().mTemplate.get(i).Write(outputStream);
+                    pManager.GetReportTemplate().xJVbQ.get(i).Write(outputStream);
                     if (!exist)
                     {
                         JavaString ozderivedkeyfull = def.getODIName();
@@ -1209,8 +1218,8 @@ namespace oz.viewer.ozz
                     if (pManager.m_pDoc.m_InputHistoryWithData)
                     {
                         OZVector<COZZHistory> histories = new OZVector<COZZHistory>();
-                        OZProject prevOZProject = pManager.m_pDoc.GetRepositoryAgent().GetOzpInfo(pManager.m_pDoc.GetRepositoryAgent().m_currentOzpKey);
-                        JavaString prevBaseCategory = pManager.m_pDoc.GetRepositoryAgent().GetBaseCategory();
+                        OZProject prevOZProject = pManager.m_pDoc.GetRepositoryAgent().GetOzpInfo(pManager.m_pDoc.GetRepositoryAgent().xclbQ);
+                        JavaString prevBaseCategory = pManager.m_pDoc.GetRepositoryAgent().XbFq();
                         byte[] historyfile = prevOZProject.GetBytes(prevBaseCategory, "report.history");
                         if (historyfile.Length > 0)
                         {
@@ -1218,7 +1227,7 @@ namespace oz.viewer.ozz
                             historyfile = null;
                         }
                         histroy = new COZZHistory();
-                        histroy.Setting(pConn, pManager.GetReportTemplate(), this.m_save_time, pManager.GetReportTemplate().GetFormRevision());
+                        histroy.Setting(pConn, pManager.GetReportTemplate(), this.m_save_time, pManager.GetReportTemplate().XLkbq());
                         histroy.m_bHidden = pManager.m_pDoc.IsHidden();
 
                         int index = histories.GetCount();
@@ -1344,7 +1353,7 @@ namespace oz.viewer.ozz
                         if (m_pOzz.IsIncludeEditHistory() && pManager.m_pDoc.m_InputHistoryRevisions.GetCount() == 0)
                         {
                             histroy = new COZZHistory();
-                            histroy.Setting(pConn, pManager.GetReportTemplate(), this.m_save_time, pManager.GetReportTemplate().GetFormRevision());
+                            histroy.Setting(pConn, pManager.GetReportTemplate(), this.m_save_time, pManager.GetReportTemplate().XLkbq());
                             histroy.m_bHidden = pManager.m_pDoc.IsHidden();
                         }
 
@@ -1504,8 +1513,8 @@ namespace oz.viewer.ozz
                             OZVector<COZZHistory> histories = new OZVector<COZZHistory>();
                             if (pManager.m_pDoc.m_InputHistoryRevisions.GetCount() > 0)
                             {
-                                OZProject prevOZProject = pManager.m_pDoc.GetRepositoryAgent().GetOzpInfo(pManager.m_pDoc.GetRepositoryAgent().m_currentOzpKey);
-                                JavaString prevBaseCategory = pManager.m_pDoc.GetRepositoryAgent().GetBaseCategory();
+                                OZProject prevOZProject = pManager.m_pDoc.GetRepositoryAgent().GetOzpInfo(pManager.m_pDoc.GetRepositoryAgent().xclbQ);
+                                JavaString prevBaseCategory = pManager.m_pDoc.GetRepositoryAgent().XbFq();
                                 byte[] historyfile = prevOZProject.GetBytes(prevBaseCategory, "report.history");
                                 if (historyfile.Length > 0)
                                 {
@@ -1514,7 +1523,7 @@ namespace oz.viewer.ozz
                                 }
                             }
                             histroy = new COZZHistory();
-                            histroy.Setting(pConn, pManager.GetReportTemplate(), this.m_save_time, pManager.GetReportTemplate().GetFormRevision());
+                            histroy.Setting(pConn, pManager.GetReportTemplate(), this.m_save_time, pManager.GetReportTemplate().XLkbq());
                             histroy.m_bHidden = pManager.m_pDoc.IsHidden();
                             histories.Add(histroy); // Snapshot save when single ozd is opened.
                             try
@@ -1675,7 +1684,7 @@ namespace oz.viewer.ozz
             try
             {
                 JavaString formURL = pManager.m_pDoc.GetFormURL();
-                OZVector<JavaString> odiURLS = pManager.m_pDoc.GetOdiURLS();
+                zQuZ<JavaString> odiURLS = pManager.m_pDoc.GetOdiURLS();
                 int size = odiURLS.GetSize();
                 for (int i = 0; i < size; i++)
                 {
@@ -1762,11 +1771,11 @@ namespace oz.viewer.ozz
 
         public static byte[] SaveCUDFile(OZReportTemplate pTemplate)
         {
-            OZVector<OZDatasetDef> vTemplate = pTemplate.GetDatasetDefs();
+            zQuZ<OZDatasetDef> vTemplate = pTemplate.XVkbq();
             bool hasCUD = false;
             for (int ztemp = 0; ztemp < vTemplate.size(); ztemp++)
             {
-                if (pTemplate.mTemplate.GetAt(ztemp).cud_has_cud())
+                if (pTemplate.xJVbQ.GetAt(ztemp).cud_has_cud())
                 {
                     hasCUD = true;
                     break;
@@ -1782,10 +1791,10 @@ namespace oz.viewer.ozz
                     ds.writeInt(vTemplate.size());
                     for (int ztemp = 0; ztemp < vTemplate.size(); ++ztemp)
                     {
-                        if (pTemplate.mTemplate.GetAt(ztemp).cud_has_cud())
+                        if (pTemplate.xJVbQ.GetAt(ztemp).cud_has_cud())
                         {
                             ds.writeBoolean(true);
-                            pTemplate.mTemplate.GetAt(ztemp).writeChange(ds, 1001);
+                            pTemplate.xJVbQ.GetAt(ztemp).writeChange(ds, 1001);
                         }
                         else
                         {
@@ -1822,7 +1831,7 @@ namespace oz.viewer.ozz
             sb.Append("$OZ$");
 
             // dmtype
-            OZHashMap<JavaString, CODIParams> odiParams = pConn.GetOptAll().GetOptODI().GetODIParams();
+            z1uZ<JavaString, CODIParams> odiParams = pConn.GetOptAll().GetOptODI().GetODIParams();
             foreach (JavaString key in odiParams.Keys)
             {
                 CODIParams obj = odiParams.get(key);
@@ -1881,7 +1890,7 @@ namespace oz.viewer.ozz
             }
         }
 
-        private static byte[] SaveChangeParams(OZHashMap<JavaString, JavaString> paramChanges)
+        private static byte[] SaveChangeParams(z1uZ<JavaString, JavaString> paramChanges)
         {
             StringBuilder sb = new StringBuilder();
             foreach (KeyValuePair<JavaString, JavaString> paramItem in paramChanges)

@@ -21,10 +21,11 @@ using StaticApi = zyuZ;
 using ZPoint = zGnZ;
 using ZGraphics = zzhZ;
 using PropNode = zSxZ;
-using FileBuffer = zSuZ;
+using FileBuffer = ByteArrayStream;
 using LabelComponent = zSmZ;
-using ComponentTypes = valnolin.client.data.forminput.InputComponentTypes;
-using DebugLog = zgcZ;
+using ComponentTypes = z6mZ;
+using DebugLog = ViewerException;
+using ZButton = zLBZ;
 using ReportComponent = z9lZ;
 using IntIntMap = z5uZ;
 using InflateInputStream = zCdZ;
@@ -344,12 +345,12 @@ namespace oz.viewer.report
 			{
 				m_Template.makeBook(pTarget);
 			}
-			catch (BindStopException)
+			catch (zZxZ)
 			{
-				m_Template.m_bBindRunning = false;
+				m_Template.xKVbQ = false;
 				pTarget.finish();
 			}
-			catch (ReportException ex)
+			catch (zVuZ ex)
 			{
 				((BookTarget)pTarget).SetBindError(true);
 				pTarget.finish();
@@ -691,7 +692,7 @@ namespace oz.viewer.report
 				if (m_pDoc.GetTemplate().IsFirstLabelRequired() && aRow.size() > 0)
 				{
 					ReportPage pPage1 = aRow.get(0);
-					zQuZ<ReportComponent> vClds = pPage1.GetComponents();
+					zQuZ<ReportComponent> vClds = pPage1.X5Zq();
 					size = vClds.size();
 				}
 				
@@ -736,7 +737,7 @@ namespace oz.viewer.report
 					ReportPage pPage = aRow.get(i1);
 					m_PCount++;
 					pPage.m_nPCount = m_PCount;
-					zQuZ<ReportComponent> vClds = pPage.GetComponents();
+					zQuZ<ReportComponent> vClds = pPage.X5Zq();
 					for (int i2 = 0; i2 < vClds.size(); i2++)
 					{
 						ReportComponent dld = vClds.get(i2);
@@ -744,7 +745,7 @@ namespace oz.viewer.report
 						if (ComponentTypes.isOneType(dld.getType()))
 						{
 							LabelComponent one = (LabelComponent)dld;
-							curTocLevel = one.GetTocLevel();
+							curTocLevel = one.XCcbq();
 							if (curTocLevel > -1)
 							{
 								String tocString = one.getTocString(pDC);
@@ -801,7 +802,7 @@ namespace oz.viewer.report
 						}
 						else if (34 == dld.getType())
 						{
-							((DataSetComponent)dld).setParent(null);
+							dld.setParent(null);
 						}
 					}
 					
@@ -1808,13 +1809,13 @@ namespace oz.viewer.report
 					pos = idx;
 					PropNode node = ReportComponent.s_readProp(uncompin, version, ref pos, false);
 					idx = pos;
-					props.put(node.GetOid(), node);
-					parents.put(node.GetOid(), idx);
+					props.put(node.X9xq(), node);
+					parents.put(node.X9xq(), idx);
 				}
 				foreach (PropNode node in props.Values)
 				{
 					PropNode iter = node;
-					idx = parents.get(iter.GetOid());
+					idx = parents.get(iter.X9xq());
 					PropNode parent = null;
 					if (idx != -1)
 					{
@@ -1851,7 +1852,7 @@ namespace oz.viewer.report
 					if (uncompin != null)
 						uncompin.close();
 					if (b != null)
-						b.Release();
+						b.XKgq();
 				}
 				catch (System.Exception)
 				{

@@ -666,7 +666,7 @@ namespace oz.viewer.view
 				OZWrappingComponent oZWrappingComponent = oZDesignEventHandler.FindWrappingCompFromControl(pWnd);
 				if (oZWrappingComponent != null)
 				{
-					OZComponent compRef = oZWrappingComponent.GetCompRef();
+					OZComponent compRef = oZWrappingComponent.X4Bq();
 #if FORM_TEMPLATE_CHECKS
 					if (!compRef.m_pOzScr.IsEnableTabNavigation())
 					{

@@ -621,6 +621,23 @@ namespace oz.viewer.view
             }
         }
 
+        /// <summary>Gives the input component's control the focus; bMain false is the sub screen.</summary>
+        public void OnICSetFocus(z9lZ pComp, bool bMain)
+        {
+            if (eventHandler != null)
+            {
+                eventHandler.ICSetFocus(pComp, !bMain);
+            }
+        }
+
+        public void OnICKillFocus(z9lZ pComp, bool bMain)
+        {
+            if (eventHandler != null)
+            {
+                eventHandler.ICKillFocus(pComp, !bMain);
+            }
+        }
+
         //==================================================================================== input
 
         private zGnZ PanelPoint(MouseEventArgs e)

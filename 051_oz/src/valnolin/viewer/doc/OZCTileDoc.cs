@@ -12,6 +12,9 @@ using oz.viewer.doc;
 
 namespace oz.viewer.doc
 {
+    using OZPoint = oz.@internal.OZPoint;
+    using OZRect = oz.@internal.OZRect;
+
     /// <summary>
     /// Panel drawing one small tile per report page in a row and column grid, with tile selection
     /// by click, shift-click, double-click and drag, and arrow-key paging.
@@ -92,7 +95,7 @@ namespace oz.viewer.doc
             OZCTile tile = new OZCTile();
             zGnZ pnt1 = GetPoint(row, col);
             tile.SetSelected(false);
-            tile.SetPoint(pnt1);
+            tile.SetPoint(ToTilePoint(pnt1));
             tile.SetIndex(mnIndex);
             tile.SetPageIndex(row, col);
             if (f)
@@ -188,6 +191,11 @@ namespace oz.viewer.doc
         /// The grid pitch is 21 px, which is a 16 px tile plus a gap. Position 0 is offset to 1, so
         /// column 2 starts at x = 42.
         /// </summary>
+        private static OZPoint ToTilePoint(zGnZ p)
+        {
+            return new OZPoint(p.xT3Q, p.xU3Q);
+        }
+
         public zGnZ GetPoint(int row, int col)
         {
             zGnZ pnt = new zGnZ();
@@ -224,7 +232,7 @@ namespace oz.viewer.doc
             for (int i = 0; i < mbox.GetSize(); i++)
             {
                 OZCTile tile = mbox.GetAt(i);
-                if (tile.IsClicked(point))
+                if (tile.IsClicked(ToTilePoint(point)))
                 {
                     tile.SetState(1);
                     // The manager's selection is refreshed even when the click misses every tile.
@@ -241,7 +249,7 @@ namespace oz.viewer.doc
             for (int i = 0; i < mbox.GetSize(); i++)
             {
                 OZCTile tile = mbox.GetAt(i);
-                if (tile.IsClicked(point))
+                if (tile.IsClicked(ToTilePoint(point)))
                 {
                     tile.SetState(2);
                     tile.SetSelected(true);
@@ -264,7 +272,7 @@ namespace oz.viewer.doc
             for (int i = 0; i < mbox.GetSize(); i++)
             {
                 OZCTile tile = mbox.GetAt(i);
-                if (tile.IsDoubleClicked(point))
+                if (tile.IsDoubleClicked(ToTilePoint(point)))
                 {
                     tile.SetState(2);
                     tile.SetSelected(true);
@@ -273,7 +281,7 @@ namespace oz.viewer.doc
             SetSelectedPages();
         }
 
-        public void SetDraggedTile(zHnZ rectTracker, bool bShifted)
+        public void SetDraggedTile(OZRect rectTracker, bool bShifted)
         {
             if (!bShifted)
             {
@@ -300,7 +308,7 @@ namespace oz.viewer.doc
         public void SetView(z6BZ pView)
         {
             m_pView = pView;
-            setSize(pView.getSize());
+            setSize(pView.getSize().width, pView.getSize().height);
         }
 
         public void SetCurrentScroll()
@@ -340,7 +348,7 @@ namespace oz.viewer.doc
         {
             // Reports every selected tile to the manager, which CreateTile reads back to restore
             // state 2 after tiles are rebuilt.
-            Vector<zGnZ> arrPages = new Vector<zGnZ>();
+            ZArray<zGnZ> arrPages = new ZArray<zGnZ>();
             for (int i = 0; i < mbox.GetSize(); i++)
             {
                 OZCTile tile = mbox.GetAt(i);
@@ -418,7 +426,7 @@ namespace oz.viewer.doc
         {
             if (dragRect.isDragingEnd())
             {
-                dragRect.drawDragRect(this.XYuq(), e.GetPosition((IInputElement)sender), false);
+                dragRect.drawDragRect(this.getGraphics(), e.GetPosition((IInputElement)sender), false);
                 SetDraggedTile(dragRect.getDragArea(), ((Keyboard.Modifiers & ModifierKeys.Shift) != 0));
                 repaint();
             }
@@ -429,7 +437,7 @@ namespace oz.viewer.doc
         {
             if (isDrag)
             {
-                dragRect.drawDragRect(this.XYuq(), e.GetPosition((IInputElement)sender), true);
+                dragRect.drawDragRect(this.getGraphics(), e.GetPosition((IInputElement)sender), true);
             }
         }
 

@@ -76,7 +76,7 @@ namespace oz.viewer.frame
             ByteStream bbs = new ByteStream();
             // GetBuffer returns the whole internal array, which can be longer than os.Length, so
             // trailing unused bytes may follow the packaged data.
-            bbs.write(os.GetBuffer());
+            bbs.writeBytes(os.GetBuffer());
             if (!OpenOZD(bbs, pDoc.GetOptAll().GetOptConnection().GetOpenFile(), pDoc))
                 return 0;
 
@@ -930,6 +930,7 @@ namespace oz.viewer.frame
 			}
 		}
 
+#if SMART_FRAME_SIZE
         /// <summary>
         /// Sizes the frame so the report's scroll area fits, keeping the frame's border size.
         /// Example: on a 1920-wide screen a 2000-wide frame is cut to 1900 at x=10, while an
@@ -993,6 +994,7 @@ namespace oz.viewer.frame
 
             m_pApp.setBounds(new FrameRect(x, y, frameSize.width, frameSize.height));
 		}
+#endif
 
 		/// <summary>
 		/// Marks every document as multi-document when there are two or more, and clears the flag

@@ -26,7 +26,7 @@ using oz.cframework.cp.client.xml;
 using OZCReportElement = OZDataObject;
 using IDataModule = zBgZ;
 using ParamSet = ParameterList;
-using JSON_Map = z6AZ;
+using JSON_Map = JSONObject;
 using JSONParser = z8AZ;
 using JSON = z9AZ;
 using HOZClientRepositoryAgent = zkjZ;

@@ -127,7 +127,7 @@
         /// </summary>
         static readonly z1uZ<string, System.Action<ztzZ>> _elementHandlers;
 
-        private OZ.WPF.VIEWER.LIB.RenderStructure.zqzZ _fontStack;
+        private zqzZ _fontStack;
 
         private zSlZ _label;
 
@@ -194,10 +194,10 @@
         /// counters are fields that persist between calls. The root container is pushed and then
         /// popped as the result.
         /// </summary>
-        public zdzZ Generate(zCzZ elem, OZ.WPF.VIEWER.LIB.RenderStructure.zpzZ defaultFont)
+        public zdzZ Generate(zCzZ elem, zpzZ defaultFont)
         {
             _lastTagName = "__HTML_BEGIN__";
-            _fontStack = new OZ.WPF.VIEWER.LIB.RenderStructure.zqzZ(defaultFont);
+            _fontStack = new zqzZ(defaultFont);
 
             zdzZ container = new zdzZ(_fontStack.XXmcq());
             container.SetHorizontalAlignment(xCjdQ);
@@ -291,9 +291,9 @@
                     {
                         preNode2 = (zDzZ)elem.XWncq().get(i + 1);
                     }
-                    if (obj is OZ.WPFViewer.LIB.RenderStructure.zGzZ)
+                    if (obj is zGzZ)
                     {
-                        string o = ((OZ.WPFViewer.LIB.RenderStructure.zGzZ)obj).GetData();
+                        string o = ((zGzZ)obj).GetData();
 
                         if (zYuZ.length(o) > 0)
                         {
@@ -301,7 +301,7 @@
                             // After a text run, the previous element is set to a shared marker
                             // from zPxZ. ProcessElement_Paragraph compares against this marker to
                             // tell that text preceded it.
-                            curPreElem = OZ.WPFViewer.LIB.RenderStructure.zPxZ.XkSbq().xHedQ;
+                            curPreElem = zPxZ.XkSbq().xHedQ;
                         }
                     }
                     if (obj is zCzZ)
@@ -480,7 +480,7 @@
             {
                 d1 = e.Xlubq().XXmcq().GetFontSize();
             }
-            if (zYuZ.equals(s4, "__HTML_BEGIN__") && (object)preObj != (object)OZ.WPFViewer.LIB.RenderStructure.zPxZ.XkSbq().xHedQ
+            if (zYuZ.equals(s4, "__HTML_BEGIN__") && (object)preObj != (object)zPxZ.XkSbq().xHedQ
             || zYuZ.equals(s4, xQkdQ)
             || zYuZ.equals(s4, xaldQ))
             {
@@ -537,7 +537,7 @@
             // so the line height does not follow the surrounding text size.
             if (e.X2mcq())
             {
-                OZ.WPFViewer.LIB.RenderStructure.zpzZ brFont = new OZ.WPFViewer.LIB.RenderStructure.zpzZ();
+                zpzZ brFont = new zpzZ();
                 e.X8mcq().XXmcq().Add(new zhzZ(brFont, false));
             }
             else
@@ -915,7 +915,7 @@
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
 
-            OZ.WPFViewer.LIB.RenderStructure.zezZ table = new OZ.WPFViewer.LIB.RenderStructure.zezZ(e.Xlubq().XXmcq());
+            zezZ table = new zezZ(e.Xlubq().XXmcq());
 
             blk.SetTable(table);
             table.SetDomElementName(x7kdQ);
@@ -1061,11 +1061,11 @@
         {
             zjzZ blk = e.X8mcq().Xcncq();
 
-            OZ.WPFViewer.LIB.RenderStructure.zezZ tbl = blk.XOlcq();
+            zezZ tbl = blk.XOlcq();
 
             if (tbl != null)
             {
-                OZ.WPFViewer.LIB.RenderStructure.zlzZ r = tbl.AddRow();
+                zlzZ r = tbl.AddRow();
 
                 string s1 = e.XZmcq().GetValue("bgcolor");
 
@@ -1099,7 +1099,7 @@
             }
         }
 
-        private static void process_cell(ztzZ e, OZ.WPFViewer.LIB.RenderStructure.zezZ table, OZ.WPFViewer.LIB.RenderStructure.zkzZ cell)
+        private static void process_cell(ztzZ e, zezZ table, zkzZ cell)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
             cell.SetContent(blk);
@@ -1263,15 +1263,15 @@
         {
             zjzZ blk = e.X8mcq().Xcncq();
 
-            OZ.WPFViewer.LIB.RenderStructure.zezZ tbl = blk.XOlcq();
+            zezZ tbl = blk.XOlcq();
 
             if (tbl != null)
             {
-                OZ.WPFViewer.LIB.RenderStructure.zlzZ row = tbl.Xzlcq();
+                zlzZ row = tbl.Xzlcq();
 
                 if (row != null)
                 {
-                    OZ.WPFViewer.LIB.RenderStructure.zkzZ cell = row.XDkcq();
+                    zkzZ cell = row.XDkcq();
 
                     process_cell(e, tbl, cell);
                 }
@@ -1286,18 +1286,18 @@
         {
             zjzZ blk = e.X8mcq().Xcncq();
 
-            OZ.WPFViewer.LIB.RenderStructure.zezZ tbl = blk.XOlcq();
+            zezZ tbl = blk.XOlcq();
 
             if (tbl != null)
             {
-                OZ.WPFViewer.LIB.RenderStructure.zlzZ row = tbl.Xzlcq();
+                zlzZ row = tbl.Xzlcq();
 
                 if (row != null)
                 {
                     e.X9mcq();
                     e.Xlubq().XXmcq().SetBold(true);
 
-                    OZ.WPFViewer.LIB.RenderStructure.zkzZ cell = row.XDkcq();
+                    zkzZ cell = row.XDkcq();
                     cell.SetHeader(true);
 
                     process_cell(e, tbl, cell);
@@ -1327,7 +1327,7 @@
             // When the region is empty, GetCount() is 0, so the || stops before GetBlock is called
             // with -1.
             if (e.X8mcq().XXmcq().GetCount() <= 0
-            || !(e.X8mcq().XXmcq().GetBlock(e.X8mcq().XXmcq().GetCount() - 1) is OZ.WPFViewer.LIB.RenderStructure.zfzZ))
+            || !(e.X8mcq().XXmcq().GetBlock(e.X8mcq().XXmcq().GetCount() - 1) is zfzZ))
             {
                 e.X8mcq().XXmcq().Add(new zhzZ(0.0));
             }
@@ -1350,7 +1350,7 @@
             {
                 if (e.X2mcq())
                 {
-                    OZ.WPFViewer.LIB.RenderStructure.zpzZ ulFont = new OZ.WPFViewer.LIB.RenderStructure.zpzZ();
+                    zpzZ ulFont = new zpzZ();
                     e.X8mcq().XXmcq().Add(new zhzZ(ulFont, true));
                 }
                 else
@@ -1377,7 +1377,7 @@
             {
                 if (e.X2mcq())
                 {
-                    OZ.WPFViewer.LIB.RenderStructure.zpzZ olFont = new OZ.WPFViewer.LIB.RenderStructure.zpzZ();
+                    zpzZ olFont = new zpzZ();
                     e.X8mcq().XXmcq().Add(new zhzZ(olFont, true));
                 }
                 else
@@ -1429,7 +1429,7 @@
             {
                 if (e.X2mcq())
                 {
-                    OZ.WPFViewer.LIB.RenderStructure.zpzZ f = new OZ.WPFViewer.LIB.RenderStructure.zpzZ();
+                    zpzZ f = new zpzZ();
                     e.X8mcq().XXmcq().Add(new zhzZ(f, true));
                 }
                 else
@@ -1440,7 +1440,7 @@
 
             if (e.X2mcq())
             {
-                OZ.WPFViewer.LIB.RenderStructure.zpzZ brFont = new OZ.WPFViewer.LIB.RenderStructure.zpzZ();
+                zpzZ brFont = new zpzZ();
                 e.X8mcq().XXmcq().Add(new zhzZ(brFont, true));
             }
             else
@@ -1505,7 +1505,7 @@
             {
                 if (e.X2mcq())
                 {
-                    OZ.WPFViewer.LIB.RenderStructure.zpzZ dlFont = new OZ.WPFViewer.LIB.RenderStructure.zpzZ();
+                    zpzZ dlFont = new zpzZ();
                     e.X8mcq().XXmcq().Add(new zhzZ(dlFont, true));
                 }
                 else
@@ -1615,7 +1615,7 @@
 
             if (!zyuZ.IsEmpty(s3))
             {
-                OZ.WPFViewer.LIB.z8iZ imgOrigin = null;
+                z8iZ imgOrigin = null;
 
                 bool isWidthGreaterHeight = false;
 

@@ -1,5 +1,12 @@
 using System;
 using OZCmdMgr = zyuZ;
+using OZBand = zZlZ;
+using OZBandDataInfo = zgmZ;
+using OZDataBand = zemZ;
+using OZGroupBand = zsmZ;
+using OZReportException = zVuZ;
+using OZStringSplitter = StringUtil;
+using OZStrUtil = zYuZ;
 
 namespace oz.client.shape.cmd
 {
@@ -24,7 +31,7 @@ namespace oz.client.shape.cmd
 
       if (!(m_pComp is OZDataBand))
         return "";
-      return ((OZDataBand)m_pComp).GetMasterName();
+      return ((OZDataBand)m_pComp).getMasterName();
     }
 
     public void SetMasterName(string str)
@@ -46,7 +53,7 @@ namespace oz.client.shape.cmd
 
       if (!(m_pComp is OZDataBand))
         return 0;
-      OZList<string> r = ((OZDataBand)m_pComp).GetSubBandList();
+      zQuZ<string> r = ((OZDataBand)m_pComp).X3Kq();
       if ((object)r != null)
         return r.GetCount();
       return 0;
@@ -59,7 +66,7 @@ namespace oz.client.shape.cmd
 
       if (!(m_pComp is OZDataBand))
         return;
-      ((OZDataBand)m_pComp).GetSubBandList().SetCount(i);
+      ((OZDataBand)m_pComp).X3Kq().SetCount(i);
     }
     /// <summary>
     /// Types 7, 5 and 76 take the ODI name from the parent data band, and type 21 from the parent
@@ -75,8 +82,8 @@ namespace oz.client.shape.cmd
       // for OZCDataBand::GetODIName()
       if (nType == 7 || nType == 5 || nType == 76)
       {
-        OZBand m_pParent = ((OZDataBand)m_pComp).GetLayout().getDataBandByName(((OZDataBand)m_pComp).getParentName());
-        OZBandDataInfo data = m_pParent.GetDataInfo();
+        OZBand m_pParent = ((OZDataBand)m_pComp).XPCq().getDataBandByName(((OZDataBand)m_pComp).getParentName());
+        OZBandDataInfo data = (m_pParent as OZBandDataInfo);
 
         return data.getODIName();
 
@@ -93,13 +100,13 @@ namespace oz.client.shape.cmd
         try
         {
           // find databand
-          OZBand pParent = ((OZDataBand)m_pComp).GetLayout().getDataBandByName(parentName);
+          OZBand pParent = ((OZDataBand)m_pComp).XPCq().getDataBandByName(parentName);
           if (pParent == null)
           {
             // find groupband
-            pParent = ((OZDataBand)m_pComp).GetLayout().getGroupFooterByName(parentName);
+            pParent = ((OZDataBand)m_pComp).XPCq().getGroupFooterByName(parentName);
           }
-          pGrpFtr = pParent.GetDataInfo();
+          pGrpFtr = (pParent as OZBandDataInfo);
         }
         catch (OZReportException)
         {
@@ -140,8 +147,8 @@ namespace oz.client.shape.cmd
       // for OZCDataBand::GetDataSource()
       if (nType == 7 || nType == 5 || nType == 76)
       {
-        OZBand parent = ((OZBand)m_pComp).GetLayout().getDataBandByName(((OZBand)m_pComp).getParentName());
-        OZBandDataInfo data = parent.GetDataInfo();
+        OZBand parent = ((OZBand)m_pComp).XPCq().getDataBandByName(((OZBand)m_pComp).getParentName());
+        OZBandDataInfo data = (parent as OZBandDataInfo);
 
         return data.getDataSourceName();
 
@@ -155,13 +162,13 @@ namespace oz.client.shape.cmd
         try
         {
           // find databand
-          OZBand parent = ((OZDataBand)m_pComp).GetLayout().getDataBandByName(parentName);
+          OZBand parent = ((OZDataBand)m_pComp).XPCq().getDataBandByName(parentName);
           if (parent == null)
           {
             // find groupband
-            parent = ((OZDataBand)m_pComp).GetLayout().getGroupFooterByName(parentName);
+            parent = ((OZDataBand)m_pComp).XPCq().getGroupFooterByName(parentName);
           }
-          grpftr = parent.GetDataInfo();
+          grpftr = (parent as OZBandDataInfo);
         }
         catch (OZReportException)
         {
@@ -202,13 +209,13 @@ namespace oz.client.shape.cmd
       // for OZCGroupHeaderBand::GetGroupingFieldName()
       if (nType == 76)
       {
-        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).GetLayout().getDataBandByName(((OZDataBand)m_pComp).getParentName());
-        return parent.GetGroupingFieldName();
+        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).XPCq().getDataBandByName(((OZDataBand)m_pComp).getParentName());
+        return parent.X15q();
 
       }
       // for OZCGroupBand::GetGroupingFieldName()
       if (nType == 75)
-        return ((OZGroupBand)m_pComp).GetGroupingFieldName();
+        return ((OZGroupBand)m_pComp).X15q();
       return "";
     }
 
@@ -222,14 +229,14 @@ namespace oz.client.shape.cmd
         return;
       str = OZCmdMgr.CMD_Check_String(str);
 
-      ((OZDataBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(8);
+      ((OZDataBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
 
       int nType = ((OZDataBand)m_pComp).getType();
 
       // for OZCGroupHeaderBand::SetGroupingFieldName()
       if (nType == 76)
       {
-        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).GetLayout().getDataBandByName(((OZDataBand)m_pComp).getParentName());
+        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).XPCq().getDataBandByName(((OZDataBand)m_pComp).getParentName());
         parent.setGroupingFieldName(str);
         return;
       }
@@ -249,13 +256,13 @@ namespace oz.client.shape.cmd
       // for OZCGroupHeaderBand::GetGroupingFieldSortOrder()
       if (nType == 76)
       {
-        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).GetLayout().getDataBandByName(((OZDataBand)m_pComp).getParentName());
-        return parent.GetGroupingFieldSortState();
+        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).XPCq().getDataBandByName(((OZDataBand)m_pComp).getParentName());
+        return parent.X35q();
 
       }
       // for OZCGroupBand::GetGroupingFieldSortOrder()
       if (nType == 75)
-        return ((OZGroupBand)m_pComp).GetGroupingFieldSortState();
+        return ((OZGroupBand)m_pComp).X35q();
       return "";
     }
     public void SetGroupingFieldSortOrder(string str)
@@ -264,14 +271,14 @@ namespace oz.client.shape.cmd
         return;
       str = OZCmdMgr.CMD_Check_String(str);
 
-      ((OZDataBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(8);
+      ((OZDataBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
 
       int nType = ((OZDataBand)m_pComp).getType();
 
       // for OZCGroupHeaderBand::SetGroupingFieldsSortState()
       if (nType == 76)
       {
-        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).GetLayout().getDataBandByName(((OZDataBand)m_pComp).getParentName());
+        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).XPCq().getDataBandByName(((OZDataBand)m_pComp).getParentName());
         parent.setGroupingFieldSortState(str);
         return;
       }
@@ -290,13 +297,13 @@ namespace oz.client.shape.cmd
       // for OZCGroupHeaderBand::GetGroupingFieldSortOption()
       if (nType == 76)
       {
-        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).GetLayout().getDataBandByName(((OZDataBand)m_pComp).getParentName());
-        return parent.GetGroupingFieldSortType();
+        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).XPCq().getDataBandByName(((OZDataBand)m_pComp).getParentName());
+        return parent.X55q();
 
       }
       // for OZCGroupBand::GetGroupingFieldSortOption()
       if (nType == 75)
-        return ((OZGroupBand)m_pComp).GetGroupingFieldSortType();
+        return ((OZGroupBand)m_pComp).X55q();
       return "";
     }
     public void SetGroupingFieldSortOption(string str)
@@ -305,14 +312,14 @@ namespace oz.client.shape.cmd
         return;
       str = OZCmdMgr.CMD_Check_String(str);
 
-      ((OZDataBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(8);
+      ((OZDataBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
 
       int nType = ((OZDataBand)m_pComp).getType();
 
       // for OZCGroupHeaderBand::SetGroupingFieldSortType()
       if (nType == 76)
       {
-        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).GetLayout().getDataBandByName(((OZDataBand)m_pComp).getParentName());
+        OZGroupBand parent = (OZGroupBand)(object)((OZDataBand)m_pComp).XPCq().getDataBandByName(((OZDataBand)m_pComp).getParentName());
         parent.setGroupingFieldSortType(str);
         return;
       }
@@ -329,7 +336,7 @@ namespace oz.client.shape.cmd
       if (!(m_pComp is OZDataBand))
         return false;
 
-      return ((OZDataBand)m_pComp).IsFixedGroupHeader();
+      return ((OZDataBand)m_pComp).Xa3q();
 
     }
     public void SetFixPriorGroupHeader(bool b)
@@ -340,7 +347,7 @@ namespace oz.client.shape.cmd
       if (!(m_pComp is OZDataBand))
         return;
 
-      ((OZDataBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(8);
+      ((OZDataBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
       ((OZDataBand)m_pComp).setFixedGroupHeaer(b);
     }
     public bool IsFixMaster()
@@ -351,7 +358,7 @@ namespace oz.client.shape.cmd
       if (!(m_pComp is OZDataBand))
         return false;
 
-      return ((OZDataBand)m_pComp).IsFixedMaster();
+      return ((OZDataBand)m_pComp).Xc3q();
 
     }
     public void SetFixMaster(bool b)
@@ -362,7 +369,7 @@ namespace oz.client.shape.cmd
       if (!(m_pComp is OZDataBand))
         return;
 
-      ((OZDataBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(24);
+      ((OZDataBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
       ((OZDataBand)m_pComp).setFixedMaster_(b);
     }
     public bool IsFixTitle()
@@ -373,7 +380,7 @@ namespace oz.client.shape.cmd
       if (!(m_pComp is OZDataBand))
         return false;
 
-      return ((OZDataBand)m_pComp).IsFixedHeader();
+      return ((OZDataBand)m_pComp).Xb3q();
 
     }
     public void SetFixTitle(bool b)
@@ -384,14 +391,14 @@ namespace oz.client.shape.cmd
       if (!(m_pComp is OZDataBand))
         return;
 
-      ((OZDataBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(24);
+      ((OZDataBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
       ((OZDataBand)m_pComp).setFixedHeader(b);
     }
     public bool IsEmptyDataBand()
     {
       if (m_pComp == null)
         return false;
-      return ((OZDataBand)m_pComp).IsEmptyDataBand();
+      return ((OZDataBand)m_pComp).XXKq();
     }
     /// <summary>
     /// The names are held with an internal separator and returned joined by commas.
@@ -400,7 +407,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp != null && m_pComp is OZDataBand)
       {
-        OZList<string> pList = ((OZDataBand)m_pComp).GetDataBandNameList();
+        zQuZ<string> pList = ((OZDataBand)m_pComp).X62q();
         if ((object)pList == null || pList.GetCount() == 0)
           return "";
 
@@ -419,12 +426,12 @@ namespace oz.client.shape.cmd
       {
         str = OZCmdMgr.CMD_Check_String(str);
 
-        ((OZDataBand)m_pComp).m_pContext.ThrowJSEventExcuteAllow(8);
+        ((OZDataBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
 
-        OZList<string> nameList = ((OZDataBand)m_pComp).GetDataBandNameList();
+        zQuZ<string> nameList = ((OZDataBand)m_pComp).X62q();
         string[] strVec = OZStringSplitter.split(",", str);
 
-        OZList<string> bndlist = new OZList<string>();
+        zQuZ<string> bndlist = new zQuZ<string>();
         for (int i = 0; i < strVec.Length; i++)
         {
           string trimstr = OZCmdMgr.Trim(strVec[i]);

@@ -3,6 +3,13 @@ using System;
 
 namespace oz.client.shape.cmd
 {
+    using ZComp_DateTimePicker = zvmZ;
+    using OZComBase = z9lZ;
+    using ZCalendar = zeBZ;
+    using ZDate = zfBZ;
+    using ZString = zyuZ;
+    using ZYUtil = zYuZ;
+
     /// <summary>
     /// Scripting commands for a date-time picker. Every call does nothing, or returns "", when no
     /// component is bound.
@@ -43,11 +50,11 @@ namespace oz.client.shape.cmd
         private String ConvertMaxMinDate(String strCaption)
         {
             ZCalendar caledar = new ZCalendar();
-            caledar.setTimeZone(((OZComBase)m_pComp).m_pFile.m_sTimeZone);
+            caledar.setTimeZone(((OZComBase)m_pComp).xmjbQ.xUzbQ);
             ZDate date = null;
             if (ZYUtil.length(strCaption) == 0 || ZString.CompareNoCase(strCaption, "TODAY") == 0)
             {
-                date = new ZDate(((OZComBase)m_pComp).m_pFile.getSystemTime());
+                date = new ZDate(((OZComBase)m_pComp).xmjbQ.Xjlbq());
             }
             else
             {
@@ -114,7 +121,7 @@ namespace oz.client.shape.cmd
         public void SetPattern(String str)
         {
             if (m_pComp == null) return;
-            ((OZComBase)m_pComp).m_pFile.ThrowJSEventExcuteDeny(768);
+            ((OZComBase)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
             // The caption is parsed with the old pattern before the pattern is replaced. It is
             // then re-rendered with the new one, so the date itself is kept.
             ZDate date = ((ZComp_DateTimePicker)m_pComp).ChangePatternDate(((ZComp_DateTimePicker)m_pComp).getCaption());

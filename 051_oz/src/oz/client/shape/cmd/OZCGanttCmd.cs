@@ -1,4 +1,7 @@
 using System;
+using EBrowserTypes = zyuZ;
+using OZGanttComponent = zomZ;
+using OZGanttTaskDiagrammer = zomZ;
 
 namespace oz.client.shape.cmd
 {

@@ -5,6 +5,9 @@ using System.Windows.Controls;
 
 using oz.client.shape;
 using OZValue = zyuZ;
+using OZCSVFileR = oz.cframework.cp.client.api.OZCSVStringReader;
+using OZStringWriter = zkBZ;
+using JSONWriter = JSONObject;
 
 namespace oz.client.shape.cmd{
 	/// <summary>
@@ -152,7 +155,7 @@ namespace oz.client.shape.cmd{
             OZStringWriter sb = new OZStringWriter();
             try
             {
-                OZStringArray arr = new OZStringArray();
+                zQuZ<string> arr = new zQuZ<string>();
                 while (true)
                 {
                     // Clear the array so each row starts without fields left over from the
@@ -199,7 +202,7 @@ namespace oz.client.shape.cmd{
             // Any parse exception is swallowed above, so the array is still closed and holds the
             // entries read up to that point.
             sb.writeChar(']');
-            return "[" + sb.toString();
+            return "[" + sb.XJnq();
         }
 
     }

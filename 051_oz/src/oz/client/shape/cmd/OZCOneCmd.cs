@@ -7,7 +7,6 @@ using System.Windows.Media;
 using System.Windows.Documents; 
 
 
-using Font=oz.client.nd.Font;
 using OZUtil = zyuZ;
 namespace oz.client.shape.cmd
 {
@@ -60,7 +59,7 @@ internal class OZCOneCmd : OZCCompCmd
         	return;
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
-		m_pComp.applyPattern();
+		m_pComp.Xvbbq();
 		//Format 변경 후 위치가 변하는 경우가 존재하므로
 		m_pComp.UpdatePage(true, 15);
     }
@@ -77,7 +76,7 @@ internal class OZCOneCmd : OZCCompCmd
 		// Custom properties exist only for draw type 5. Other types always return an empty string.
 		if (m_pComp.Xtcbq() == 5)
 		{
-			oz.client.shape.OZCUserCompBase ucomp = (oz.client.shape.OZCUserCompBase)m_pComp.m_pUserComp;
+			OZWPFViewer_Lib.OzUser ucomp = (OZWPFViewer_Lib.OzUser)m_pComp.m_pUserComp;
 			if (ucomp == null)
 				return "";
 
@@ -100,13 +99,13 @@ internal class OZCOneCmd : OZCCompCmd
 		// For any other draw type the key is ignored, but the page is still redrawn.
 		if (m_pComp.Xtcbq() == 5)
 		{
-			oz.client.shape.OZCUserCompBase ucomp = (oz.client.shape.OZCUserCompBase)m_pComp.m_pUserComp;
+			OZWPFViewer_Lib.OzUser ucomp = (OZWPFViewer_Lib.OzUser)m_pComp.m_pUserComp;
 			// The user component object is created and loaded when it is first needed, so a
 			// property can be set before it has ever been drawn.
 			if (ucomp == null)
 			{
-				ucomp = new oz.client.shape.OZCUserCompBase();
-                ucomp.loadUserClass(m_pComp.xmjbQ.GetUserCompLoader(), m_pComp.xmjbQ.GetViewerInfo(), m_pComp.XHcbq(), m_pComp.xmjbQ.m_pUserCompContext);
+				ucomp = new OZWPFViewer_Lib.OzUser();
+                ucomp.loadUserClass(m_pComp.xmjbQ.XUkbq(), m_pComp.xmjbQ.XmFq(), m_pComp.XHcbq(), m_pComp.xmjbQ.xQibQ);
 				m_pComp.m_pUserComp = ucomp;
 			}
 
@@ -117,43 +116,27 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.UpdatePage(true);
 	}
 	//Size
-	private oz.client.nd.SIZE GetPreferedSize()
+	private zcjZ GetPreferedSize()
 	{
-		oz.client.nd.SIZE sz = new oz.client.nd.SIZE();
-
-		// Bit 2 of the custom DC setting selects the viewer's own graphics. Otherwise a temporary
-		// DrawingBridge is built only for measuring and has to be released afterwards.
-		int nUseCustomDC = m_pComp.xmjbQ.GetUseCustomDC();
-		if ((nUseCustomDC & 2) != 0)
-		{
-			sz = m_pComp.getPreferedSize(m_pComp.xmjbQ.GetCustomGraphics(), 51, false);
-		}
-		else
-		{
-			// This bridge belongs to this method, so release() must run after measuring, or it
-			// stays held.
-			oz.client.nd.DrawingBridge dc = new oz.client.nd.DrawingBridge(null, m_pComp.xmjbQ.m_pCanvasInfo,false,m_pComp.xmjbQ.GetDeviceInfo(),m_pComp.xmjbQ.m_pFontInfo,m_pComp.xmjbQ.GetDrawOption());
-			sz = m_pComp.getPreferedSize(dc, 51, false);
-			dc.release();
-		}	
-		return sz;
+		// Measured on the template's drawing context, the one the report is bound with.
+		return m_pComp.getPreferedSize(m_pComp.xmjbQ.Xikbq(), 51, false);
 	}
 	public double GetPreferedWidth()
 	{
 		if (m_pComp == null)
 			return 0;
 
-		oz.client.nd.SIZE sz = GetPreferedSize();
+		zcjZ sz = GetPreferedSize();
 		// The size is measured in pixels and converted to the viewer's unit for callers.
-		return m_pComp.xmjbQ.ConvertPixelToUnit(sz.cx);
+		return m_pComp.xmjbQ.ConvertPixelToUnit(sz.xGibQ);
 	}
 	public double GetPreferedHeight()
 	{
 		if (m_pComp == null)
 			return 0;
 
-		oz.client.nd.SIZE sz = GetPreferedSize();
-		return m_pComp.xmjbQ.ConvertPixelToUnit(sz.cy);
+		zcjZ sz = GetPreferedSize();
+		return m_pComp.xmjbQ.ConvertPixelToUnit(sz.xHibQ);
 	}
 	//Internal Margin
 	// Get - Bottom Internal Margin
@@ -741,7 +724,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		m_pComp.setBorderDashLeft(new oz.client.shape.OZIDashStyle(str));
+		m_pComp.setBorderDashLeft(new zZiZ(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -762,7 +745,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		m_pComp.setBorderDashTop(new oz.client.shape.OZIDashStyle(str));
+		m_pComp.setBorderDashTop(new zZiZ(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -783,7 +766,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		m_pComp.setBorderDashRight(new oz.client.shape.OZIDashStyle(str));
+		m_pComp.setBorderDashRight(new zZiZ(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -804,7 +787,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		m_pComp.setBorderDashBottom(new oz.client.shape.OZIDashStyle(str));
+		m_pComp.setBorderDashBottom(new zZiZ(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -3391,7 +3374,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if(m_pComp == null)
 			return "";
 
-		return m_pComp.getHwpCellFieldName();
+		return m_pComp.Xdcbq();
 	}
 	public void SetHwpCellFieldName(string str)
 	{
@@ -3516,21 +3499,18 @@ internal class OZCOneCmd : OZCCompCmd
 		if (pObj == null)
 			return "[]";
 
-		OZCZoom zoom = m_pComp.xmjbQ;
 		TextRunCollector collector = new TextRunCollector();
-		// The collector is attached only for this paint pass and detached before release. Painting
-		// with it captures the text runs that are returned as JSON.
-		oz.client.nd.DrawingBridge g = new oz.client.nd.DrawingBridge(zoom.m_pCanvasInfo, false, false, null, zoom.GetDeviceInfo(), zoom.m_pFontInfo, zoom.GetDrawOption(), 72, 1d, null, 1);	
-		g.m_pTextRunCollector = collector;
-		oz.client.common.OZMargin pMargin = m_pComp.getMargin();
+		// The collector listens to the template's drawing context only for this paint pass; the
+		// listener set before is put back afterwards. Painting with it captures the text runs
+		// that are returned as JSON.
+		zzhZ g = m_pComp.xmjbQ.Xikbq();
+		zOhZ oldListener = g.SetTextLineListener(collector);
+		zbjZ pMargin = m_pComp.getMargin();
 		pObj.OnPaint(g, m_pComp.getCaption(), m_pComp, 0, 0, 
 				m_pComp.getWidth(), m_pComp.getHeight(), 
 				pMargin.left, pMargin.top, pMargin.right, pMargin.bottom, 
 				false, zyuZ.RGB(160, 160, 160), m_pComp.isWordWrap());
-		// Detaching before release keeps the collector from being reached through the bridge after
-		// this call.
-		g.m_pTextRunCollector = null;
-		g.release();
+		g.SetTextLineListener(oldListener);
 
 		return collector.toJSONString();
 	}
@@ -3640,7 +3620,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (zyuZ.IsEmpty(m_pComp.getCaption()))
 			return null;
 
-		oz.client.util.OZInputHistoryRevision pRevision = m_pComp.getInputHistoryRevision();
+		oz.client.util.OZInputHistoryRevision pRevision = m_pComp.X77q();
 		// The component's own revision is used first, and the viewer-wide revision is the
 		// fallback.
 		if (pRevision == null)
@@ -3676,20 +3656,8 @@ internal class OZCOneCmd : OZCCompCmd
 		if (nCalcAutoFontType == 0)
 			return nFontSize;
 
-        // The measuring context is chosen the same way as in GetPreferedSize. A temporary bridge
-        // is released after use.
-        int nUseCustomDC = m_pComp.xmjbQ.GetUseCustomDC();
-
-		if ((nUseCustomDC & 2) != 0)
-		{
-			nFontSize = m_pComp.calcAutoFontSize(m_pComp.xmjbQ.GetCustomGraphics(), nFontSize, nCalcAutoFontType);
-		}
-		else
-		{	
-			oz.client.nd.DrawingBridge g = new oz.client.nd.DrawingBridge(null, m_pComp.xmjbQ.m_pCanvasInfo,false,m_pComp.xmjbQ.GetDeviceInfo(),m_pComp.xmjbQ.m_pFontInfo,m_pComp.xmjbQ.GetDrawOption());	
-			nFontSize = m_pComp.calcAutoFontSize(g, nFontSize, nCalcAutoFontType);
-			g.release();
-		}
+        // Measured on the same drawing context as GetPreferedSize.
+		nFontSize = m_pComp.calcAutoFontSize(m_pComp.xmjbQ.Xikbq(), nFontSize, nCalcAutoFontType);
 		return nFontSize;
 	}
 
@@ -3732,8 +3700,8 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(33156224);
 
 		str = zyuZ.CMD_Check_String(str);
-		// When arg1 cannot be read as a bool, the viewer's default event option is used.
-		m_pComp.CallOZEFormInputEventCommand(str, zyuZ.ChangeType_Bool(null, arg1, m_pComp.xmjbQ.GetDefaultEventOption()));
+		// When arg1 cannot be read as a bool, whether the template is the main screen is used.
+		m_pComp.CallOZEFormInputEventCommand(str, zyuZ.ChangeType_Bool(null, arg1, m_pComp.xmjbQ.IsMain()));
 	}
 }
 }

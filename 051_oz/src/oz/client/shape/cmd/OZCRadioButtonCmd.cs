@@ -6,6 +6,8 @@ using ZOZRadio = zzmZ;
 using ZUnit = zzhZ;
 using OZCFormBase = valnolin.client.data.forminput.InputComponent;
 using ZOZBase = z9lZ;
+using ZOZFormBase = zAmZ;
+using ZPluginPackageFile = zbmZ;
 
 namespace oz.client.shape.cmd
 {
@@ -68,12 +70,12 @@ namespace oz.client.shape.cmd
                 OZCFormBase form;
                 ZOZFormBase formBase;
 
-                paintMode = ((z9lZ)m_pComp).xmjbQ.GetPaintMode();
+                paintMode = ((z9lZ)m_pComp).xmjbQ.XIkbq();
                 // If any of bits 2, 8 or 16 of the paint mode are set, peers are found through the
                 // bound data package; otherwise the viewer's object list is searched.
                 if ((paintMode & 26) != 0)
                 {
-                    package = ((ZOZRadio)m_pComp).getBindDataPackageFile();
+                    package = ((ZOZRadio)m_pComp).XDYq();
                     lst = new zQuZ<ZOZBase>();
                     package.getComponentsByType<ZOZBase>(52, lst);
                     for (i = 0; i < (int)lst.size(); i++)
@@ -83,10 +85,10 @@ namespace oz.client.shape.cmd
                         {
                             if (form != m_pComp)
                             {
-                                formBase = ((ZOZRadio)form).GetICGroup();
+                                formBase = ((ZOZRadio)form).XE7q();
                                 // A peer in a valid IC group is left alone, since that group
                                 // manages its own checked state.
-                                if (formBase == null || formBase.IsCorrectGroup() == false)
+                                if (formBase == null || formBase.Xa8q() == false)
                                 {
                                     ((ZOZRadio)form).setChecked(false);
                                     form.UpdatePage(true, 15);
@@ -106,7 +108,7 @@ namespace oz.client.shape.cmd
                 {
                     // In this branch this button is checked inside the loop when it is reached, so
                     // it stays unchecked if it is missing from the list.
-                    zQuZ<ZOZBase> lstCharts = ((z9lZ)m_pComp).xmjbQ.GetObjectList();
+                    zQuZ<ZOZBase> lstCharts = ((z9lZ)m_pComp).xmjbQ.XFkbq();
                     for (int j = 0; j < (int)lstCharts.size(); j++)
                     {
                         ZOZBase pTmp = lstCharts.get(j);
@@ -122,8 +124,8 @@ namespace oz.client.shape.cmd
                                 }
                                 else
                                 {
-                                    formBase = ((ZOZRadio)form).GetICGroup();
-                                    if (formBase == null || formBase.IsCorrectGroup() == false)
+                                    formBase = ((ZOZRadio)form).XE7q();
+                                    if (formBase == null || formBase.Xa8q() == false)
                                     {
                                         ((ZOZRadio)form).setChecked(false);
                                     }
@@ -452,7 +454,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return null;
-            ZOZFormBase formBase = ((ZOZRadio)m_pComp).GetICGroup();
+            ZOZFormBase formBase = ((ZOZRadio)m_pComp).XE7q();
             if (formBase != null)
                 return formBase.GetIDispatchImpl(true);
             return null;

@@ -10,9 +10,16 @@ using oz.viewer.frame;
 using oz.viewer.report;
 using oz.viewer.view;
 using OZCMarshal = zyuZ;
-using OZStringUtil = zYuZ;
+using OZStringUtil = JSONObject;
 
 namespace oz.client.shape.cmd {
+    using OZAbstractShape = z9lZ;
+    using OZShape = z9lZ;
+    using OZRadioButtonGroup = zAmZ;
+    using OZRadioButton = zzmZ;
+    using OZCStringBuffer = zkBZ;
+    using OZCRect = zbjZ;
+
     /// <summary>
     /// Script commands for a radio-button group. Button-level calls scan every shape in the report
     /// and keep only type-52 shapes whose group is this component.
@@ -29,7 +36,7 @@ namespace oz.client.shape.cmd {
         // FormID
         public string GetFormID() {
             if (m_pComp == null) return "";
-            return ((OZRadioButtonGroup)m_pComp).getFormID();
+            return ((OZRadioButtonGroup)m_pComp).X57q();
         }
 
         public void SetFormID(string str) {
@@ -113,7 +120,7 @@ namespace oz.client.shape.cmd {
 
             // The stored value is a bit field; only the exact values below have names, and any
             // other mix of bits reads back as an empty string.
-            int n = ((OZRadioButtonGroup)m_pComp).getMultiscreenInputType();
+            int n = ((OZRadioButtonGroup)m_pComp).XzYq();
 
             switch (n) {
             case 0:
@@ -178,23 +185,23 @@ namespace oz.client.shape.cmd {
             // The whole value string is split into a list once, and that same list is then offered
             // to every button in the group.
             String str = strV;
-            OZCArrayList<String> list = new OZCArrayList<String>();
+            zQuZ<String> list = new zQuZ<String>();
             ((OZRadioButtonGroup) m_pComp).parseMultiValue(str, list);
 
             bool isSetted = false;
-            OZCArrayList<OZAbstractShape> shapes = ((OZAbstractShape)m_pComp).getReport().getShapes();
+            zQuZ<OZAbstractShape> shapes = ((OZAbstractShape)m_pComp).getReport().XFkbq();
             for (int i = 0; i < shapes.size(); i++) {
                 OZAbstractShape abstractShape = shapes.get(i);
                 if (abstractShape.getType() == 52) {
                     OZRadioButton button = (OZRadioButton) abstractShape;
-                    if (((OZRadioButtonGroup) button.getGroup()) == m_pComp) {
+                    if (((OZRadioButtonGroup) button.XE7q()) == m_pComp) {
                         // Only buttons that report a change have their page marked for rewrite and
                         // their view refreshed. The method returns true if at least one button
                         // changed.
                         if (button.setParamValues(list)) {
                             isSetted = true;
-                            if (button.m_page != null) button.m_page.setNeedWritePage(true);
-                            OZCViewerReportView view = ((OZAbstractShape)m_pComp).getReport().getReportDoc().GetReportView();
+                            if (button.getPage() != null) button.getPage().setNeedWritePage(true);
+                            OZCViewerReportView view = ((OZAbstractShape)m_pComp).getReport().GetReportDoc().GetReportView();
                             view.UpdateIC(button, 15);
                         }
                     }
@@ -228,7 +235,7 @@ namespace oz.client.shape.cmd {
         public string GetMultiscreenEnableType() {
             if (m_pComp == null) return "";
 
-            int n = ((OZShape)m_pComp).getMultiscreenInputType();
+            int n = ((OZShape)m_pComp).XzYq();
 
             // Mask 3840 keeps only the enable bits. For example, 4095 & 3840 = 3840 gives "Always"
             // and 256 gives "MainScreenOnly".
@@ -251,7 +258,7 @@ namespace oz.client.shape.cmd {
 
             // This string is not passed through the marshal check, unlike the other setters.
             String strType = str;
-            int n = ((OZAbstractShape)m_pComp).getMultiscreenInputType();
+            int n = ((OZAbstractShape)m_pComp).XzYq();
 
             // The enable bits are cleared and the other mode bits are kept, so an unknown name
             // resets only the enable part to "Default".
@@ -295,10 +302,10 @@ namespace oz.client.shape.cmd {
             // An empty group has no revision to report.
             if ((((OZRadioButtonGroup)m_pComp).getCSSState() & 1) != 0) return null;
 
-            OZInputHistoryRevision rev = ((OZRadioButtonGroup) m_pComp).getOZDRevision();
+            OZInputHistoryRevision rev = ((OZRadioButtonGroup) m_pComp).X77q();
             // When the group has no revision of its own, the report-level revision is used
             // instead.
-            if (rev == null) rev = ((OZAbstractShape)m_pComp).getReport().getOZDRevision();
+            if (rev == null) rev = ((OZAbstractShape)m_pComp).getReport().XMkbq();
 
             OZCOZDRevisionCmd cmd = new OZCOZDRevisionCmd();
             cmd.Setting(rev);
@@ -313,23 +320,23 @@ namespace oz.client.shape.cmd {
 
         public bool IsMultiSelectable() {
             if (m_pComp == null) return false;
-            return ((OZRadioButtonGroup)m_pComp).IsMultiSelectable();
+            return ((OZRadioButtonGroup)m_pComp).Xa8q();
         }
 
         public string GetRadioButtons() {
             // With no component the result is still valid JSON, an empty array.
             if (m_pComp == null) return "[]";
 
-            OZCArrayList<OZAbstractShape> shapes = ((OZRadioButtonGroup)m_pComp).getReport().getShapes();
+            zQuZ<OZAbstractShape> shapes = ((OZRadioButtonGroup)m_pComp).getReport().XFkbq();
             OZCStringBuffer sb = new OZCStringBuffer();
 
             for (int i = 0; i < shapes.size(); i++) {
                 OZAbstractShape abstractShape = shapes.get(i);
                 if (abstractShape.getType() == 52) {
                     OZRadioButton button = (OZRadioButton) abstractShape;
-                    if (((OZRadioButtonGroup) button.getGroup()) == m_pComp) {
+                    if (((OZRadioButtonGroup) button.XE7q()) == m_pComp) {
 
-                        string formID = button.getFormID();
+                        string formID = button.X57q();
                         // A comma goes before every entry except the first; the buffer holds only
                         // entries, so its size tells whether one has been written.
                         if (sb.size() > 0) {
@@ -349,7 +356,7 @@ namespace oz.client.shape.cmd {
             sb.writeChar(']');
             // The closing bracket is written into the buffer and the opening bracket is added
             // here. Two buttons give ["a","b"] once ConvertString has quoted them.
-            return "[" + sb.toString();
+            return "[" + sb.XJnq();
         }
         
 
@@ -368,16 +375,16 @@ namespace oz.client.shape.cmd {
         public string GetItemsJSON() {
             if (m_pComp == null) return "[]";
 
-            OZCArrayList<OZAbstractShape> shapes = ((OZRadioButtonGroup)m_pComp).getReport().getShapes();
+            zQuZ<OZAbstractShape> shapes = ((OZRadioButtonGroup)m_pComp).getReport().XFkbq();
             OZCStringBuffer sb = new OZCStringBuffer();
 
             for (int i = 0; i < shapes.size(); i++) {
                 OZAbstractShape abstractShape = shapes.get(i);
                 if (abstractShape.getType() == 52) {
                     OZRadioButton button = (OZRadioButton) abstractShape;
-                    if (((OZRadioButtonGroup) button.getGroup()) == m_pComp) {
+                    if (((OZRadioButtonGroup) button.XE7q()) == m_pComp) {
 
-                        string formID = button.getFormID();
+                        string formID = button.X57q();
                         if (sb.size() > 0) {
                             sb.writeChar(',');
                         }
@@ -403,13 +410,13 @@ namespace oz.client.shape.cmd {
                 }
             }
             sb.writeChar(']');
-            return "[" + sb.toString();
+            return "[" + sb.XJnq();
         }
 
         // SetFocus
         public void SetFocus() {
             if (m_pComp == null) return;
-            SetFocus(((OZAbstractShape)m_pComp).getReport().GetMainFlag());
+            SetFocus(((OZAbstractShape)m_pComp).getReport().Xwlbq());
         }
 
         public void SetFocus(object is_main) {
@@ -426,26 +433,26 @@ namespace oz.client.shape.cmd {
             if (screen_mode == "SubScreenIgnoreCommand") {
                 isMain = false;
             } else {
-                isMain = OZCMarshal.ChangeType_Bool(null, is_main, ((OZAbstractShape)m_pComp).getReport().GetMainFlag());
+                isMain = OZCMarshal.ChangeType_Bool(null, is_main, ((OZAbstractShape)m_pComp).getReport().Xwlbq());
             }
 
             OZRadioButton button = ((OZRadioButtonGroup)m_pComp).GetFirstValidButton(isMain);
             if (button == null) return;
 
             bool isInputActiv = false;
-            OZCViewerReportView reportView = ((OZAbstractShape)m_pComp).getReport().getReportDoc().GetReportView();
+            OZCViewerReportView reportView = ((OZAbstractShape)m_pComp).getReport().GetReportDoc().GetReportView();
             // Focus is passed to the view only while its input is enabled; otherwise the call does
             // nothing.
             isInputActiv = reportView.m_isInputEnable;
             if (isInputActiv) {
-                ((OZAbstractShape)m_pComp).getReport().getReportDoc().GetReportView().OnICSetFocus(button, isMain);
+                ((OZAbstractShape)m_pComp).getReport().GetReportDoc().GetReportView().OnICSetFocus(button, isMain);
             }
         }
 
         // KillFocus
         public void KillFocus() {
             if (m_pComp == null) return;
-            KillFocus(((OZAbstractShape)m_pComp).getReport().GetMainFlag());
+            KillFocus(((OZAbstractShape)m_pComp).getReport().Xwlbq());
         }
 
         public void KillFocus(object is_main) {
@@ -459,19 +466,19 @@ namespace oz.client.shape.cmd {
             if (screen_mode == "SubScreenIgnoreCommand") {
                 isMain = false;
             } else {
-                isMain = OZCMarshal.ChangeType_Bool(null, is_main, ((OZAbstractShape)m_pComp).getReport().GetMainFlag());
+                isMain = OZCMarshal.ChangeType_Bool(null, is_main, ((OZAbstractShape)m_pComp).getReport().Xwlbq());
             }
 
             OZRadioButton button = ((OZRadioButtonGroup)m_pComp).GetFirstValidButton(isMain);
             if (button == null) return;
 
-            ((OZAbstractShape)m_pComp).getReport().getReportDoc().GetReportView().OnICKillFocus(button, isMain);
+            ((OZAbstractShape)m_pComp).getReport().GetReportDoc().GetReportView().OnICKillFocus(button, isMain);
         }
 
         // EnsureVisible
         public void EnsureVisible() {
             if (m_pComp == null) return;
-            EnsureVisible(((OZAbstractShape)m_pComp).getReport().GetMainFlag());
+            EnsureVisible(((OZAbstractShape)m_pComp).getReport().Xwlbq());
         }
 
         public void EnsureVisible(object is_main) {
@@ -480,9 +487,9 @@ namespace oz.client.shape.cmd {
 
             if (! oz.cframework.cp.io.Environment.s_beForm) return;
 
-            bool isMain = OZCMarshal.ChangeType_Bool(null, is_main, ((OZAbstractShape)m_pComp).getReport().GetMainFlag());
+            bool isMain = OZCMarshal.ChangeType_Bool(null, is_main, ((OZAbstractShape)m_pComp).getReport().Xwlbq());
 
-            OZCViewerReportDoc doc = ((OZAbstractShape)m_pComp).getReport().getReportDoc();
+            OZCViewerReportDoc doc = ((OZAbstractShape)m_pComp).getReport().GetReportDoc();
             // In concatenated page or preview mode the active view's document is used. Otherwise
             // this report is made the active report.
             if (doc.m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || 
@@ -498,7 +505,7 @@ namespace oz.client.shape.cmd {
 
             OZPage targPage = null, pPage = null;
             OZRadioButtonGroup pButtonsAll = null;
-            OZCArrayList<OZRadioButtonGroup> buttonGroups = doc.GetTemplate().GetOZRadioButtonGroups();
+            zQuZ<OZRadioButtonGroup> buttonGroups = doc.GetTemplate().X7kbq();
 
             bool isDone = false;
 
@@ -507,10 +514,10 @@ namespace oz.client.shape.cmd {
             for (int i = 0; i < buttonGroups.size(); i++) {
                 pButtonsAll = buttonGroups.GetAt(i);
 
-                if (pButtonsAll.getID() == ((OZAbstractShape)m_pComp).getID()) {
+                if (pButtonsAll.XsYq() == ((OZAbstractShape)m_pComp).XsYq()) {
                     OZRadioButton button = pButtonsAll.GetFirstValidButton(isMain);
                     if (button != null) {					
-                        targPage = button.m_page;
+                        targPage = button.getPage();
                         for (int j = 0; j < doc.GetReportManager().GetTotalVPages(true); j++) {
                             for (int k = 0; k < doc.GetReportManager().GetTotalHPageAt(j, true); k++) {
                                 pPage = doc.GetReportManager().GetPageStructure(true).GetPageComponent(j, k);
@@ -535,7 +542,7 @@ namespace oz.client.shape.cmd {
             if (isDone == true) {
                 // When the screen option is off, a main-screen request ends here, while a
                 // sub-screen request is carried out on the main screen instead.
-                if (! ((OZAbstractShape)m_pComp).getReport().IsEnableScreen()) {
+                if (! ((OZAbstractShape)m_pComp).getReport().xIWbQ) {
                     if (isMain) {
                         return;
                     } else {
@@ -544,8 +551,8 @@ namespace oz.client.shape.cmd {
                 }
 
                 if (isMain) {
-                    int page = pPage.getVPageNumber();
-                    int cell = pPage.getHPageNumber();
+                    int page = pPage.GetVIndex();
+                    int cell = pPage.GetHIndex();
                     OZCViewerReportManager rmngr = doc.GetReportManager();
                     IReportStructure rstr = rmngr.GetPageStructure(true);
                     if(rstr.IsCorrectPage(page, cell)) {
@@ -579,13 +586,13 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return false;
             ((OZAbstractShape)m_pComp).getReport().ThrowJSEventExcuteAllow(33156256);
 
-            OZCArrayList<OZAbstractShape> mShapes = ((OZAbstractShape)m_pComp).getReport().getShapes();
+            zQuZ<OZAbstractShape> mShapes = ((OZAbstractShape)m_pComp).getReport().XFkbq();
             for (int i = 0; i < mShapes.size(); i++) {
                 OZAbstractShape abstractShape = mShapes.get(i);
                 if (abstractShape.getType() == 52) {
                     OZRadioButton button = (OZRadioButton) abstractShape;
-                    if (((OZRadioButtonGroup) button.getGroup()) == m_pComp) {
-                        return button.getEnable();
+                    if (((OZRadioButtonGroup) button.XE7q()) == m_pComp) {
+                        return button.isEnable();
                     }
                 }
             }
@@ -599,12 +606,12 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return;
             ((OZAbstractShape)m_pComp).getReport().ThrowJSEventExcuteAllow(33156256);
 
-            OZCArrayList<OZAbstractShape> mShapes = ((OZAbstractShape)m_pComp).getReport().getShapes();
+            zQuZ<OZAbstractShape> mShapes = ((OZAbstractShape)m_pComp).getReport().XFkbq();
             for (int i = 0; i < mShapes.size(); i++) {
                 OZAbstractShape abstractShape = mShapes.get(i);
                 if (abstractShape.getType() == 52) {
                     OZRadioButton button = (OZRadioButton) abstractShape;
-                    if (((OZRadioButtonGroup) button.getGroup()) == m_pComp) {
+                    if (((OZRadioButtonGroup) button.XE7q()) == m_pComp) {
                         button.setEnable(b);
                         button.UpdatePage(true, 50397200);
                     }

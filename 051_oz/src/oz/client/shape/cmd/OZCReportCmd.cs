@@ -6,6 +6,11 @@ namespace oz.client.shape.cmd
 	using oz.viewer;
 	using oz.client.shape;
 	using OZCReport = global::z3mZ;
+	using OZDataComponent = global::z9lZ;
+	using OZPoint = global::oz.@internal.OZRect;
+	using OZRenderBorder = global::z4iZ;
+	using OZSize = global::zcjZ;
+	using OZStipple = global::zZiZ;
 	using oz.viewer.report;
 	
 	
@@ -38,7 +43,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return "";
 			}
-			return ((OZCReport)m_pComp).Xlibq();
+			return ((OZCReport)m_pComp).getBGStyleName();
 		}
 		/// <summary>
 		/// Matching ignores case. The codes are not consecutive: 4 is never assigned, and the
@@ -143,7 +148,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return "";
 			}
-			return ((OZCReport)m_pComp).Xkibq();
+			return ((OZCReport)m_pComp).getBGImage();
 		}
 		public void SetBackgroundImageURL(string str)
 		{
@@ -602,7 +607,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return false;
 			}
-			return ((OZCReport)m_pComp).XOibq();
+			return ((OZCReport)m_pComp).isPageBorder();
 		}
 		public void SetShowPageBorder(bool b)
 		{
@@ -885,7 +890,7 @@ namespace oz.client.shape.cmd
 		public string GetBindingOrderList()
 		{
 			if (m_pComp != null) {
-				zQuZ<string> bands = ((OZCReport)m_pComp).X62q();
+				zQuZ<string> bands = ((OZCReport)m_pComp).getNameList();
 				// Both a null list and an empty list give "", so a caller cannot tell them apart.
 				if (object.Equals(bands, null) || bands.GetCount() == 0) {
 					return "";
@@ -899,7 +904,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp != null) {
 				str = zyuZ.CMD_Check_String(str);
 				((OZCReport)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
-				zQuZ<string> bands = ((OZCReport)m_pComp).X62q();
+				zQuZ<string> bands = ((OZCReport)m_pComp).getNameList();
 				// An empty or null input yields an empty ordered list, so setDataBandName receives
 				// an empty join.
 				string[] names = zmBZ.split(",", str);
@@ -990,7 +995,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return "";
 			}
-			return zyuZ._toString<OZStipple>(((OZCReport)m_pComp).XgMq());
+			return zyuZ._toString<OZStipple>(((OZCReport)m_pComp).getBorderDashLeft());
 		}
 		/// <summary>
 		/// str is passed to OZStipple as given, without CMD_Check_String, unlike the other string
@@ -1008,7 +1013,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return "";
 			}
-			return zyuZ._toString<OZStipple>(((OZCReport)m_pComp).XmMq());
+			return zyuZ._toString<OZStipple>(((OZCReport)m_pComp).getBorderDashTop());
 		}
 		public void SetTopBorderDash(string str)
 		{
@@ -1022,7 +1027,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return "";
 			}
-			return zyuZ._toString<OZStipple>(((OZCReport)m_pComp).XlMq());
+			return zyuZ._toString<OZStipple>(((OZCReport)m_pComp).getBorderDashRight());
 		}
 		public void SetRightBorderDash(string str)
 		{
@@ -1036,7 +1041,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return "";
 			}
-			return zyuZ._toString<OZStipple>(((OZCReport)m_pComp).XfMq());
+			return zyuZ._toString<OZStipple>(((OZCReport)m_pComp).getBorderDashBottom());
 		}
 		public void SetBottomBorderDash(string str)
 		{
@@ -1053,7 +1058,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return 0d;
 			}
-			return ((OZCReport)m_pComp).XiMq();
+			return ((OZCReport)m_pComp).getBorderDashOffsetLeft();
 		}
 		public void SetLeftBorderDashOffset(double f)
 		{
@@ -1067,7 +1072,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return 0d;
 			}
-			return ((OZCReport)m_pComp).XkMq();
+			return ((OZCReport)m_pComp).getBorderDashOffsetTop();
 		}
 		public void SetTopBorderDashOffset(double f)
 		{
@@ -1081,7 +1086,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return 0d;
 			}
-			return ((OZCReport)m_pComp).XjMq();
+			return ((OZCReport)m_pComp).getBorderDashOffsetRight();
 		}
 		public void SetRightBorderDashOffset(double f)
 		{
@@ -1095,7 +1100,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return 0d;
 			}
-			return ((OZCReport)m_pComp).XhMq();
+			return ((OZCReport)m_pComp).getBorderDashOffsetBottom();
 		}
 		public void SetBottomBorderDashOffset(double f)
 		{
@@ -1191,7 +1196,7 @@ namespace oz.client.shape.cmd
 			}
 			// The radius is read back as a string. The setter converts any value through
 			// ChangeVariantToBorderRadius.
-			return ((OZCReport)m_pComp).XpMq().XJnq();
+			return ((OZCReport)m_pComp).getBorderRadiusTopLeft().XJnq();
 		}
 		public void SetTopLeftBorderRadius(object v)
 		{
@@ -1206,7 +1211,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return "";
 			}
-			return ((OZCReport)m_pComp).XqMq().XJnq();
+			return ((OZCReport)m_pComp).getBorderRadiusTopRight().XJnq();
 		}
 		public void SetTopRightBorderRadius(object v)
 		{
@@ -1221,7 +1226,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return "";
 			}
-			return ((OZCReport)m_pComp).XoMq().XJnq();
+			return ((OZCReport)m_pComp).getBorderRadiusBottomRight().XJnq();
 		}
 		public void SetBottomRightBorderRadius(object v)
 		{
@@ -1236,7 +1241,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) {
 				return "";
 			}
-			return ((OZCReport)m_pComp).XnMq().XJnq();
+			return ((OZCReport)m_pComp).getBorderRadiusBottomLeft().XJnq();
 		}
 		public void SetBottomLeftBorderRadius(object v)
 		{

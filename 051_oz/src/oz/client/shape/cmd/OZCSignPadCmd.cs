@@ -3,6 +3,9 @@ using oz.cframework.cp.io;
 using OZUtil = zyuZ;
 using OZStringUtil = zYuZ;
 using OZSignPad = zBmZ;
+using OZVPath = PathRecord;
+using OZVPathGraphics = StrokeJsonWriter;
+using OZVPathParser = oz.viewer.util.ImageRenderer;
 
 namespace oz.client.shape.cmd
 {
@@ -451,7 +454,7 @@ namespace oz.client.shape.cmd
 				{
 					// A path with no init data is exported. One whose trace range flag is negative
 					// is not exported and falls through to "{}".
-					if (vpath.GetInitData() == null || vpath.GetInitData().getTraceRangeFlag() >= 0)
+					if (vpath.GetRenderInfo() == null || vpath.GetRenderInfo().getRenderType() >= 0)
 					{
 						//Path設定
 						zkBZ sw = new zkBZ();
@@ -465,13 +468,13 @@ namespace oz.client.shape.cmd
 						// orgwidth stays 0 when there is no init data. It is passed to
 						// OZVPathGraphics together with the current field width and height.
 						float orgwidth = 0;
-						if (vpath.GetInitData() != null)
+						if (vpath.GetRenderInfo() != null)
 						{
-							orgwidth = vpath.GetInitData().getOrgWidth();
+							orgwidth = vpath.GetRenderInfo().getRatio();
 						}
 						OZVPathGraphics jSONGraphics = new OZVPathGraphics(sw, orgwidth, (float)((OZSignPad)m_pComp).getWidth(), (float)((OZSignPad)m_pComp).getHeight());
 						jSONGraphics.beginPath(false);
-						OZVPathParser.doPath(vpath.svgData, jSONGraphics);
+						OZVPathParser.doPath(vpath.xk3bQ, jSONGraphics);
 						jSONGraphics.endPath();
 						sw.writeChar('}');
 						return sw.XJnq();
@@ -489,7 +492,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return GetSignPadType(((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			return GetSignPadType(((z9lZ)m_pComp).xmjbQ.Xwlbq());
 		}
 		//署名欄の種類取得
 		public String GetSignPadType(Object is_main)
@@ -498,10 +501,10 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			// When is_main cannot be converted, the default comes from pageflow.isMainThread().
+			// When is_main cannot be converted, the default comes from pageflow.XRjbq().
 			// The view type, input mode and caret methods use getCMDARGV_IS_RENDER() as their
 			// default instead.
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.isMainThread());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.XRjbq());
 			int type;
 			// Each setting has a separate copy for the main screen and the multiscreen. The flag
 			// picks which copy is read or written.
@@ -531,7 +534,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			SetSignPadType(str, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			SetSignPadType(str, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 		}
 		//署名欄の種類設定
 		public void SetSignPadType(String str, Object is_main)
@@ -541,7 +544,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.isMainThread());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.XRjbq());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			// -1 marks an unrecognised name. In that case nothing is stored and the page is not
 			// updated.
@@ -590,7 +593,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return GetSignPadViewType(((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			return GetSignPadViewType(((z9lZ)m_pComp).xmjbQ.Xwlbq());
 		}
 		//署名欄の表示形式取得
 		public String GetSignPadViewType(Object is_main)
@@ -599,7 +602,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			int type;
 			if (is_main_thread)
 			{
@@ -627,7 +630,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			SetSignPadViewType(str, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			SetSignPadViewType(str, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 		}
 		//署名欄の表示形式設定
 		public void SetSignPadViewType(String str, Object is_main)
@@ -637,7 +640,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			int type = -1;
 			if (OZUtil.CompareNoCase(tmpStr, "Default") == 0)
@@ -779,7 +782,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			int mode;
 			if (is_main_thread)
 			{
@@ -810,7 +813,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			if (is_main_thread)
 			{
@@ -848,7 +851,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			int nmode;
 			if (is_main_thread)
 			{
@@ -892,7 +895,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			// Matching is by substring after lowering the case. For example, "Sign,Keypad" gives
 			// 3, while text containing neither word gives 0, which GetAvailableSignInputMode
@@ -924,7 +927,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			if (is_main_thread)
 			{
 				return ((OZSignPad)m_pComp).X18q();
@@ -939,7 +942,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			if (is_main_thread)
 			{
 				((OZSignPad)m_pComp).setIgnoreLastSignInputMode(b);
@@ -1085,7 +1088,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			// Argument 1 selects the caret position from the text selection.
 			return ((OZSignPad)m_pComp).GetTextSelection(1, is_main_thread);
 		}
@@ -1106,7 +1109,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.getCMDARGV_IS_RENDER());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
 			((OZSignPad)m_pComp).SetTextSelection(i, 0, is_main_thread);
 		}
 		//テキスト描画最大文字数値取得
@@ -1143,7 +1146,7 @@ namespace oz.client.shape.cmd
 			for (int i = 0; i < groupSignPads.size(); i++)
 			{
 				OZSignPad spad = groupSignPads.GetAt(i);
-				String str_item = spad.getShowingObject();
+				String str_item = spad.X57q();
 				if (sb.size() > 0)
 				{
 					sb.writeChar(',');

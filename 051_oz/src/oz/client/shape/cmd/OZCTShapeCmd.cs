@@ -1,4 +1,10 @@
 using OZCmdMgr = zyuZ;
+using OZStrUtil = zYuZ;
+using OZComponent = z9lZ;
+using OZShapeComp = zdnZ;
+using OZDataSource = zPhZ;
+using OZDataSetComp = zXhZ;
+using OZDataSourceFinder = z9hZ;
 namespace oz.client.shape.cmd
 {
   class OZCTShapeCmd : OZCOneCmd
@@ -24,17 +30,17 @@ namespace oz.client.shape.cmd
       // compare.
       compname = OZCmdMgr.CMD_Check_String(compname);
 
-      ((OZShapeComp)m_pComp).m_pContext.ThrowJSEventExcuteAllow(26);
+      ((OZShapeComp)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-      OZChildNode c = ((OZShapeComp)m_pComp).m_pFirstChild;
-      while (c != null)
+      zQmZ node = ((OZShapeComp)m_pComp).x4YbQ;
+      zQuZ<zQmZ> children = node == null ? null : node.XOabq();
+      for (int i = 0; children != null && i < children.size(); i++)
       {
-        OZShapeComp pComp = c.GetComponent();
+        OZShapeComp pComp = children.get(i).XTabq();
         if (pComp != null && OZStrUtil.equals(pComp.getName(), compname))
         {
           return pComp.GetIDispatchImpl(true);
         }
-        c = c.GetNext();
       }
       return base.GetComponentByName(compname);
     }
@@ -63,9 +69,9 @@ namespace oz.client.shape.cmd
       // ignoreGrouping to bool
       bool bIgnoreGrouping = OZCmdMgr.ChangeType_Bool(null, ignoreGrouping, false);
 
-      // Only when grouping is honoured and the design mode is not 16 does the shape's own data row
+      // Only when grouping is honoured outside e-form mode does the shape's own data row
       // take part; otherwise the generic lookup runs with row -1.
-      if (!bIgnoreGrouping && ((OZComponent)m_pComp).m_pContext.GetDesigMode() != 16)
+      if (!bIgnoreGrouping && ((OZComponent)m_pComp).xmjbQ.Xrlbq() == false)
       {
 
         // ds ref find!
@@ -89,7 +95,7 @@ namespace oz.client.shape.cmd
 
         // Built-in names with no source prefix and direct OZParam keys never resolve to a data
         // set, so they skip the row-bound path.
-        if (((OZComponent)m_pComp).m_pContext != null)
+        if (((OZComponent)m_pComp).xmjbQ != null)
         {
           // 特殊变数名称
           if (OZStrUtil.length(realkey) == 0 &&
@@ -111,10 +117,10 @@ namespace oz.client.shape.cmd
             else
             {
               // find ref DataSource!
-              ((OZComponent)m_pComp).m_pContext.ThrowJSEventExcuteAllow(18);
+              ((OZComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(18);
               int dr_type = 0;
               OZDataSetComp comp_type = ((OZComponent)m_pComp).getJScriptDataSource(ref dr_type);
-              ds = OZDataSourceFinder.getDataSource(((OZComponent)m_pComp).m_pContext, comp_type, dr_type, (OZComponent)m_pComp, realkey, key_name, key_table, ref db_type);
+              ds = OZDataSourceFinder.getDataSource(((OZComponent)m_pComp).xmjbQ, comp_type, dr_type, (OZComponent)m_pComp, realkey, key_name, key_table, ref db_type);
 
               if (ds != null)
               {
@@ -124,7 +130,7 @@ namespace oz.client.shape.cmd
                 if ((object)comp_type == (object)ds)
                 {
                   // is same ref DataSetComp
-                  return OZCCompCmd.GetDataSetValue_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).m_pContext, irow, bIgnoreGrouping, ((OZShapeComp)m_pComp).GetDataRowIndex());
+                  return OZCCompCmd.GetDataSetValue_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).xmjbQ, irow, bIgnoreGrouping, ((OZShapeComp)m_pComp).Xfnbq());
 
                 }
               }
@@ -133,7 +139,7 @@ namespace oz.client.shape.cmd
         }
       }
 
-      return OZCCompCmd.GetDataSetValue_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).m_pContext, irow, bIgnoreGrouping, -1);
+      return OZCCompCmd.GetDataSetValue_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).xmjbQ, irow, bIgnoreGrouping, -1);
     }
 
     public override bool IsDataSetValueNull(string key)
@@ -155,7 +161,7 @@ namespace oz.client.shape.cmd
       // ignoreGrouping to bool
       bool bIgnoreGrouping = OZCmdMgr.ChangeType_Bool(null, ignoreGrouping, false);
 
-      if (!bIgnoreGrouping && ((OZComponent)m_pComp).m_pContext.GetDesigMode() != 16)
+      if (!bIgnoreGrouping && ((OZComponent)m_pComp).xmjbQ.Xrlbq() == false)
       {
 
         // ds ref find!
@@ -174,7 +180,7 @@ namespace oz.client.shape.cmd
           realkey = "";
         }
 
-        if (((OZComponent)m_pComp).m_pContext != null)
+        if (((OZComponent)m_pComp).xmjbQ != null)
         {
           // 特殊变数名称
           if (OZStrUtil.length(realkey) == 0 &&
@@ -194,17 +200,17 @@ namespace oz.client.shape.cmd
             else
             {
               // find ref DataSource!
-              ((OZComponent)m_pComp).m_pContext.ThrowJSEventExcuteAllow(18);
+              ((OZComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(18);
               int dr_type = 0;
               OZDataSetComp comp_type = ((OZComponent)m_pComp).getJScriptDataSource(ref dr_type);
-              ds = OZDataSourceFinder.getDataSource(((OZComponent)m_pComp).m_pContext, comp_type, dr_type, (OZComponent)m_pComp, realkey, key_name, key_table, ref db_type);
+              ds = OZDataSourceFinder.getDataSource(((OZComponent)m_pComp).xmjbQ, comp_type, dr_type, (OZComponent)m_pComp, realkey, key_name, key_table, ref db_type);
 
               if (ds != null)
               {
                 if ((object)comp_type == (object)ds)
                 {
                   // is same ref DataSetComp
-                  return OZCCompCmd.IsDataSetValueNull_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).m_pContext, bIgnoreGrouping, ((OZShapeComp)m_pComp).GetDataRowIndex());
+                  return OZCCompCmd.IsDataSetValueNull_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).xmjbQ, bIgnoreGrouping, ((OZShapeComp)m_pComp).Xfnbq());
 
                 }
               }
@@ -213,7 +219,7 @@ namespace oz.client.shape.cmd
         }
       }
 
-      return OZCCompCmd.IsDataSetValueNull_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).m_pContext, bIgnoreGrouping, -1);
+      return OZCCompCmd.IsDataSetValueNull_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).xmjbQ, bIgnoreGrouping, -1);
     }
 
     /// <summary>
@@ -231,25 +237,25 @@ namespace oz.client.shape.cmd
       string keyName = "";
       OZCmdMgr.DOTSPLIT(ref tableName, ref keyName);
 
-      if (((OZComponent)m_pComp).m_pContext != null && ((OZComponent)m_pComp).m_pContext.GetDesigMode() != 16)
+      if (((OZComponent)m_pComp).xmjbQ != null && ((OZComponent)m_pComp).xmjbQ.Xrlbq() == false)
       {
-        ((OZComponent)m_pComp).m_pContext.ThrowJSEventExcuteAllow(18);
+        ((OZComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(18);
         int dr_type = 0;
         OZDataSetComp comp_type = ((OZComponent)m_pComp).getJScriptDataSource(ref dr_type);
-        ds = OZDataSourceFinder.getDataSource(((OZComponent)m_pComp).m_pContext, comp_type, dr_type, (OZComponent)m_pComp, tableName, keyName, "", ref db_type);
+        ds = OZDataSourceFinder.getDataSource(((OZComponent)m_pComp).xmjbQ, comp_type, dr_type, (OZComponent)m_pComp, tableName, keyName, "", ref db_type);
 
         if (ds != null)
         {
           if ((object)comp_type == (object)ds)
           {
             // is same ref DataSetComp
-            return ((OZShapeComp)m_pComp).GetDataRowIndex();
+            return ((OZShapeComp)m_pComp).Xfnbq();
 
           }
         }
       }
 
-      return OZCCompCmd.GetDataSetRowIndex_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).m_pContext);
+      return OZCCompCmd.GetDataSetRowIndex_s(key, (OZComponent)m_pComp, ((OZComponent)m_pComp).xmjbQ);
     }
   }
 }

@@ -1,4 +1,9 @@
 using System;
+using EBrowserTypes = zyuZ;
+using OZTableComponent = zanZ;
+using OZInteger = OZWPFViewer_Lib.OZInteger;
+using OZStrokeDash = zZiZ;
+using OZTableBodyObject = zSmZ;
 
 namespace oz.client.shape.cmd
 {
@@ -307,7 +312,7 @@ namespace oz.client.shape.cmd
         }
 
         /// <summary>
-        /// Border getters return the value's ToString() text, while the setters accept any script
+        /// Border getters return the value's text (XJnq), while the setters accept any script
         /// value and convert it with ChangeVariantToBorderThick. Reading and writing back therefore
         /// passes through that text form.
         /// </summary>
@@ -317,7 +322,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderLeft().ToString();
+            return ((OZTableComponent)m_pComp).getBorderLeft().XJnq();
         }
 
         public void SetLeftBorderThickness(Object v)
@@ -335,7 +340,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderTop().ToString();
+            return ((OZTableComponent)m_pComp).getBorderTop().XJnq();
         }
 
         public void SetTopBorderThickness(Object v)
@@ -353,7 +358,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderRight().ToString();
+            return ((OZTableComponent)m_pComp).getBorderRight().XJnq();
         }
 
         public void SetRightBorderThickness(Object v)
@@ -371,7 +376,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderBottom().ToString();
+            return ((OZTableComponent)m_pComp).getBorderBottom().XJnq();
         }
 
         public void SetBottomBorderThickness(Object v)
@@ -393,7 +398,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderDashLeft().ToString();
+            return ((OZTableComponent)m_pComp).getBorderDashLeft().XJnq();
         }
 
         /// <summary>
@@ -416,7 +421,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderDashTop().ToString();
+            return ((OZTableComponent)m_pComp).getBorderDashTop().XJnq();
         }
 
         public void SetTopBorderDash(String str)
@@ -435,7 +440,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderDashRight().ToString();
+            return ((OZTableComponent)m_pComp).getBorderDashRight().XJnq();
         }
 
         public void SetRightBorderDash(String str)
@@ -454,7 +459,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderDashBottom().ToString();
+            return ((OZTableComponent)m_pComp).getBorderDashBottom().XJnq();
         }
 
         public void SetBottomBorderDash(String str)
@@ -607,7 +612,7 @@ namespace oz.client.shape.cmd
             {
                 return 0;
             }
-            ((OZTableComponent)m_pComp).xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
+            ((OZTableComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
             // Counts the current titles list, so the result can change after RemoveTableValue or a
             // relayout.
             return ((OZTableComponent)m_pComp).GetTableTitles().size();
@@ -619,7 +624,7 @@ namespace oz.client.shape.cmd
             {
                 return 0;
             }
-            ((OZTableComponent)m_pComp).xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
+            ((OZTableComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
             return ((OZTableComponent)m_pComp).GetTableValues().size();
         }
 
@@ -634,7 +639,7 @@ namespace oz.client.shape.cmd
                 return null;
             }
 
-            ((OZTableComponent)m_pComp).xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
+            ((OZTableComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
             // Only the upper bound is checked here. A negative nIndex is passed on to get().
             if (nIndex < GetTableTitleCount())
             {
@@ -650,7 +655,7 @@ namespace oz.client.shape.cmd
                 return null;
             }
 
-            ((OZTableComponent)m_pComp).xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
+            ((OZTableComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
             // Same upper bound check as for titles, against the value count.
             if (nIndex < GetTableValueCount())
             {
@@ -671,7 +676,7 @@ namespace oz.client.shape.cmd
             {
                 return;
             }
-            ((OZTableComponent)m_pComp).xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
+            ((OZTableComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
 
             ((OZTableComponent)m_pComp).removeBody(nIndex);
         }
@@ -708,7 +713,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderRadiusTopLeft().ToString();
+            return ((OZTableComponent)m_pComp).getBorderRadiusTopLeft().XJnq();
         }
 
         public void SetTopLeftBorderRadius(Object v)
@@ -726,7 +731,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderRadiusTopRight().ToString();
+            return ((OZTableComponent)m_pComp).getBorderRadiusTopRight().XJnq();
         }
 
         public void SetTopRightBorderRadius(Object v)
@@ -744,7 +749,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderRadiusBottomRight().ToString();
+            return ((OZTableComponent)m_pComp).getBorderRadiusBottomRight().XJnq();
         }
 
         public void SetBottomRightBorderRadius(Object v)
@@ -762,7 +767,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            return ((OZTableComponent)m_pComp).getBorderRadiusBottomLeft().ToString();
+            return ((OZTableComponent)m_pComp).getBorderRadiusBottomLeft().XJnq();
         }
 
         public void SetBottomLeftBorderRadius(Object v)

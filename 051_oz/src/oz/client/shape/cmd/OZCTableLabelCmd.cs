@@ -1,5 +1,7 @@
 using System;
 using CmdUtil = zyuZ;
+using LabelComponent = zSmZ;
+using TableLabelComponent = zSmZ;
 
 namespace oz.client.shape.cmd
 {
@@ -26,8 +28,8 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
-			String str=((TableLabelComponent)m_pComp).getParentLabelName();
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
+			String str=((TableLabelComponent)m_pComp).Xlcbq();
 			if(StringUtil.equals(str, ""))
 			{
 				// Mirrors SetPriorLabel, which turns "Root" back into an empty name, so a read
@@ -43,7 +45,7 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			str=CmdUtil.CMD_Check_String(str);
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
 			// "Root" is stored as an empty parent name, the reverse of GetPriorLabel.
 			if(StringUtil.equals(str, "Root"))
 			{
@@ -57,7 +59,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
 			return ((LabelComponent)m_pComp).isGrouping();
 		}
 		public void SetGrouping(bool b)
@@ -66,7 +68,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
 			((LabelComponent)m_pComp).setGrouping(b);
 		}
 		public bool IsAutoSplit()
@@ -75,7 +77,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
 			return ((LabelComponent)m_pComp).isAutoSplit();
 		}
 		public void SetAutoSplit(bool b)
@@ -84,7 +86,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(24);
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(24);
 			((LabelComponent)m_pComp).setAutoSplit(b);
 		}
 		/// <summary>
@@ -97,7 +99,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(2);
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(2);
 			return ((LabelComponent)m_pComp).getRightGroupingCount();
 		}
 		public void SetRightGroupingCount(int i)
@@ -106,7 +108,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(2);
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(2);
 			((LabelComponent)m_pComp).setRightGroupingCount(i);
 		}
 		public int GetLeftGroupingCount()
@@ -115,7 +117,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(2);
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(2);
 			return ((LabelComponent)m_pComp).getLeftGroupingCount();
 		}
 		public void SetLeftGroupingCount(int i)
@@ -124,7 +126,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((LabelComponent)m_pComp).jsEventControl.ThrowJSEventExcuteAllow(2);
+			((LabelComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(2);
 			((LabelComponent)m_pComp).setLeftGroupingCount(i);
 		}
 	}

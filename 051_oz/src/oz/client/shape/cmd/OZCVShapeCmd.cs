@@ -1,4 +1,9 @@
 using System;
+using EBrowserTypes = zyuZ;
+using OZVectorShape = CrossTabLabel;
+using OZDataSource = zPhZ;
+using ScriptDataSource = zXhZ;
+using PO3Object = z9lZ;
 
 namespace oz.client.shape.cmd
 {
@@ -27,7 +32,7 @@ namespace oz.client.shape.cmd
                 return "";
             }
             // The event check runs before the type test, so it happens even when the result is "".
-            m_pComp.xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
             if (m_pComp is OZVectorShape)
             {
                 return ((OZVectorShape)m_pComp).getColTitle(depth);
@@ -41,7 +46,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            m_pComp.xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
             if (m_pComp is OZVectorShape)
             {
                 return ((OZVectorShape)m_pComp).getRowTitle(depth);
@@ -74,29 +79,29 @@ namespace oz.client.shape.cmd
                 return 0;
             }
             strSummaryTypeConst = EBrowserTypes.CMD_Check_String(strSummaryTypeConst);
-            m_pComp.xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
-            PObjCollection<String> aRowPivots = new PObjCollection<String>();
-            PObjCollection<String> aColPivots = new PObjCollection<String>();
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
+            zQuZ<String> aRowPivots = new zQuZ<String>();
+            zQuZ<String> aColPivots = new zQuZ<String>();
             int nCount = 0;
             PJSArray arr;
             // A value that is not a script array is ignored, which leaves that axis empty.
             if (EBrowserTypes.IsJsArray(_pRowPivots))
             {
                 arr = _pRowPivots as PJSArray;
-                nCount = arr.Length;
+                nCount = (int)arr.Length;
 
                 for (int i = 0; i < nCount; i++)
                 {
                     // Elements are read by their index turned into a string key, such as "0", "1"
                     // and so on.
-                    Object obj = (arr["" + i].Value);
+                    Object obj = (arr["" + i].ToObject());
                     if (obj == null)
                     {
                         // A null element stops the call and returns -1 instead of asking for a
                         // summary with a gap in the keys.
                         return -1;
                     }
-                    aRowPivots.Add(EBrowserTypes.toString(obj));
+                    aRowPivots.Add(zYuZ.toString(obj));
                 }
             }
 
@@ -105,22 +110,22 @@ namespace oz.client.shape.cmd
                 arr = _pColPivots as PJSArray;
                 // nCount and arr are reused from the row loop, so they are set again before the
                 // column pass.
-                nCount = arr.Length;
+                nCount = (int)arr.Length;
 
                 for (int i = 0; i < nCount; i++)
                 {
-                    Object obj = (arr["" + i].Value);
+                    Object obj = (arr["" + i].ToObject());
                     if (obj == null)
                     {
                         return -1;
                     }
-                    aColPivots.Add(EBrowserTypes.toString(obj));
+                    aColPivots.Add(zYuZ.toString(obj));
                 }
             }
 
             // Both lists are passed as arrays in the order the script gave them. An empty list is
             // passed when that argument was not a script array.
-            double retV = ((OZVectorShape)m_pComp).getSummary(strSummaryTypeConst, aRowPivots.toArray(), aColPivots.toArray());
+            double retV = ((OZVectorShape)m_pComp).getSummary(strSummaryTypeConst, aRowPivots.ToArray(), aColPivots.ToArray());
             return retV;
         }
 
@@ -135,22 +140,22 @@ namespace oz.client.shape.cmd
                 return null;
             }
             compname = EBrowserTypes.CMD_Check_String(compname);
-            m_pComp.xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
-            oz.pex.mapobject.region.OZVectorShapeTitleArea aColTitle = ((OZVectorShape)m_pComp).GetColTitleArea();
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
+            zQmZ aColTitle = ((OZVectorShape)m_pComp).colCell;
             // Walks the linked list through GetNext until it reaches null. Areas that have no
             // component are skipped.
-            for (; aColTitle != null; aColTitle = aColTitle.GetNext())
+            for (; aColTitle != null; aColTitle = aColTitle.XDYq())
             {
-                PO3Object pComp = aColTitle.GetComponent();
+                PO3Object pComp = aColTitle.XTabq();
                 if (pComp != null && EBrowserTypes.equals(pComp.getName(), compname))
                 {
                     return pComp.GetIDispatchImpl(true);
                 }
             }
-            aColTitle = ((OZVectorShape)m_pComp).GetRowTitleArea();
-            for (; aColTitle != null; aColTitle = aColTitle.GetNext())
+            aColTitle = ((OZVectorShape)m_pComp).rowCell;
+            for (; aColTitle != null; aColTitle = aColTitle.XDYq())
             {
-                PO3Object pComp = aColTitle.GetComponent();
+                PO3Object pComp = aColTitle.XTabq();
                 if (pComp != null && EBrowserTypes.equals(pComp.getName(), compname))
                 {
                     return pComp.GetIDispatchImpl(true);
@@ -193,7 +198,7 @@ namespace oz.client.shape.cmd
             {
                 return;
             }
-            m_pComp.xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SET_CALL);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SET_CALL);
             str = EBrowserTypes.CMD_Check_String(str);
             System.String a = str;
 
@@ -251,7 +256,7 @@ namespace oz.client.shape.cmd
             // be converted becomes false.
             int intIndex = EBrowserTypes.ChangeType_I4(null, index, -1);
             Boolean bIgnoreGrouping = EBrowserTypes.ChangeType_Bool(null, ignoreGrouping, false);
-            if (!bIgnoreGrouping && m_pComp.xJJW.getRunMode() != OZView.RUN_EFORM)
+            if (!bIgnoreGrouping && !((z9lZ)m_pComp).xmjbQ.Xrlbq())
             {
                 OZDataSource aTestDS = null;
                 int aTestODIType = 0;
@@ -270,31 +275,31 @@ namespace oz.client.shape.cmd
                     aTestODIName = "";
                 }
 
-                if (m_pComp.xJJW != null)
+                if (((z9lZ)m_pComp).xmjbQ != null)
                 {
                     // A key that has no ODI part and names one of the built-in tables listed here
                     // skips the data source test and goes to the shared lookup.
-                    if ((EBrowserTypes.length(aTestODIName) != 0) || ((EBrowserTypes.CompareNoCase(aTestTableName, "OZFormParam") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZSystem") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZResource") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZEFormData") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZInputJson") != 0)))
+                    if ((zYuZ.length(aTestODIName) != 0) || ((EBrowserTypes.CompareNoCase(aTestTableName, "OZFormParam") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZSystem") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZResource") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZEFormData") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZInputJson") != 0)))
                     {
                         // "OZParam" is also sent to the shared lookup without the data source
                         // test.
                         if (EBrowserTypes.CompareNoCase(aTestTableName, "OZParam") != 0)
                         {
-                            m_pComp.xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
+                            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
                             int aTestJSArrInd = 0;
-                            ScriptDataSource aTestJSDS = m_pComp.getJScriptDataSource(ref aTestJSArrInd);
-                            aTestDS = OZDataSource.getDataSource(m_pComp.xJJW, aTestJSDS, aTestJSArrInd, m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
+                            ScriptDataSource aTestJSDS = ((z9lZ)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
+                            aTestDS = z9hZ.getDataSource(((z9lZ)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (z9lZ)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
                             // Compares references, not contents. Only the exact data source object
                             // that belongs to this shape selects the item index.
                             if ((aTestDS != null) && ((Object)aTestJSDS == (Object)aTestDS))
                             {
-                                return ((OZCCompCmd.GetDataSetValue_s(key, m_pComp, m_pComp.xJJW, intIndex, bIgnoreGrouping, ((OZVectorShape)m_pComp).getEformItemIndex())));
+                                return ((OZCCompCmd.GetDataSetValue_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ, intIndex, bIgnoreGrouping, ((OZVectorShape)m_pComp).getDataRowIndex())));
                             }
                         }
                     }
                 }
             }
-            return(OZCCompCmd.GetDataSetValue_s(key, m_pComp, m_pComp.xJJW, intIndex, bIgnoreGrouping, -1));
+            return(OZCCompCmd.GetDataSetValue_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ, intIndex, bIgnoreGrouping, -1));
         }
 
         public override Boolean IsDataSetValueNull(String key)
@@ -315,7 +320,7 @@ namespace oz.client.shape.cmd
             }
             key = EBrowserTypes.CMD_Check_String(key);
             Boolean bIgnoreGrouping = EBrowserTypes.ChangeType_Bool(null, ignoreGrouping, false);
-            if (!bIgnoreGrouping && m_pComp.xJJW.getRunMode() != OZView.RUN_EFORM)
+            if (!bIgnoreGrouping && !((z9lZ)m_pComp).xmjbQ.Xrlbq())
             {
                 OZDataSource aTestDS = null;
                 int aTestODIType = 0;
@@ -330,25 +335,25 @@ namespace oz.client.shape.cmd
                     aTestODIName = "";
                 }
 
-                if (m_pComp.xJJW != null)
+                if (((z9lZ)m_pComp).xmjbQ != null)
                 {
-                    if (((EBrowserTypes.length(aTestODIName) != 0) || ((EBrowserTypes.CompareNoCase(aTestTableName, "OZFormParam") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZSystem") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZResource") != 0))))
+                    if (((zYuZ.length(aTestODIName) != 0) || ((EBrowserTypes.CompareNoCase(aTestTableName, "OZFormParam") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZSystem") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZResource") != 0))))
                     {
                         if (EBrowserTypes.CompareNoCase(aTestTableName, "OZParam") != 0)
                         {
-                            m_pComp.xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
+                            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
                             int aTestJSArrInd = 0;
-                            ScriptDataSource aTestJSDS = m_pComp.getJScriptDataSource(ref aTestJSArrInd);
-                            aTestDS = OZDataSource.getDataSource(m_pComp.xJJW, aTestJSDS, aTestJSArrInd, m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
+                            ScriptDataSource aTestJSDS = ((z9lZ)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
+                            aTestDS = z9hZ.getDataSource(((z9lZ)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (z9lZ)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
                             if ((aTestDS != null) && ((Object)aTestJSDS == (Object)aTestDS))
                             {
-                                return ((OZCCompCmd.IsDataSetValueNull_s(key, m_pComp, m_pComp.xJJW, bIgnoreGrouping, ((OZVectorShape)m_pComp).getEformItemIndex())));
+                                return ((OZCCompCmd.IsDataSetValueNull_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ, bIgnoreGrouping, ((OZVectorShape)m_pComp).getDataRowIndex())));
                             }
                         }
                     }
                 }
             }
-            return (OZCCompCmd.IsDataSetValueNull_s(key, m_pComp, m_pComp.xJJW, bIgnoreGrouping, -1));
+            return (OZCCompCmd.IsDataSetValueNull_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ, bIgnoreGrouping, -1));
         }
 
         /// <summary>
@@ -363,18 +368,18 @@ namespace oz.client.shape.cmd
             String aDSKEY = EBrowserTypes.ChangeType_Bstr(null, key, "");
             String aColName = "";
             EBrowserTypes.DOTSPLIT(ref aDSKEY, ref aColName);
-            if (m_pComp.xJJW != null && m_pComp.xJJW.getRunMode() != OZView.RUN_EFORM)
+            if (((z9lZ)m_pComp).xmjbQ != null && !((z9lZ)m_pComp).xmjbQ.Xrlbq())
             {
-                m_pComp.xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
+                ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
                 int aTestJSArrInd = 0;
-                ScriptDataSource aTestJSDS = m_pComp.getJScriptDataSource(ref aTestJSArrInd);
-                aTestDS = OZDataSource.getDataSource(m_pComp.xJJW, aTestJSDS, aTestJSArrInd, m_pComp, aDSKEY, aColName, "", ref aTestODIType);
+                ScriptDataSource aTestJSDS = ((z9lZ)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
+                aTestDS = z9hZ.getDataSource(((z9lZ)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (z9lZ)m_pComp, aDSKEY, aColName, "", ref aTestODIType);
                 if ((aTestDS != null) && ((Object)aTestJSDS == (Object)aTestDS))
                 {
-                    return ((OZVectorShape)m_pComp).getEformItemIndex();
+                    return ((OZVectorShape)m_pComp).getDataRowIndex();
                 }
             }
-            return OZCCompCmd.GetDataSetRowIndex_s(key, m_pComp, m_pComp.xJJW);
+            return OZCCompCmd.GetDataSetRowIndex_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ);
         }
 
         /// <summary>
@@ -424,7 +429,7 @@ namespace oz.client.shape.cmd
             {
                 return;
             }
-            m_pComp.xJJW.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SET_CALL);
+            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SET_CALL);
             str = EBrowserTypes.CMD_Check_String(str);
             System.String a = str;
 

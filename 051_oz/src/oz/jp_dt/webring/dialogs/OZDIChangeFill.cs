@@ -1,3 +1,5 @@
+global using zniZ = oz.jp_dt.webring.dialogs.OZDIChangeFill;
+
 using oz.viewer.frame;
 using oz.viewer.res;
 using oz.viewer.ui.item;
@@ -10,6 +12,22 @@ using System.Windows.Controls;
 
 namespace oz.jp_dt.webring.dialogs
 {
+    using CColorUtil = zzhZ;
+    using CStringUtil = zyuZ;
+    using OZButtonGroup = ButtonGroup;
+    using OZChartUIParam = zsiZ;
+    using OZCLabel = z4lZ;
+    using OZCNormalComp = zSmZ;
+    using OZColorDialog = zKBZ;
+    using OZCompList = zPiZ;
+    using OZCUIFunc = z6mZ;
+    using OZDIPropPropty = zkiZ;
+    using OZGroupBox = zXBZ;
+    using OZLabel = zQBZ;
+    using OZRadioButton = z2BZ;
+    using OZRect = zHnZ;
+    using OZSpinner = z7BZ;
+
     /// <summary>
     /// Properties page that edits transparency, fill colour, fill alpha and gradient for the
     /// selected chart components, previewing every change on the manipulator label before it is
@@ -207,11 +225,11 @@ namespace oz.jp_dt.webring.dialogs
         /// </summary>
         public override bool OnInitDialog()
         {
-            if (m_initState)
+            if (xs6Q)
             {
                 return true;
             }
-            m_initState = true;
+            xs6Q = true;
 
             initMemberVar();
             initCompValue();
@@ -230,7 +248,7 @@ namespace oz.jp_dt.webring.dialogs
             sp_fillAlpha.setModel(model);
             sp_fillAlpha.addValueStringChangeListener(keyReleased);
             sp_fillAlpha.addChangeListener(stateChanged);
-            sp_fillAlpha.refreshEditor();
+            sp_fillAlpha.Xkucq();
         }
 
         /// <summary>
@@ -263,7 +281,7 @@ namespace oz.jp_dt.webring.dialogs
             bool bUseGradient = true;
             bool bGradientType = true;
 
-            OZCompList v = param.GetCompList();
+            OZCompList v = param.XZzq();
             int cnt = v.size();
 
             for (int i = 0; i < cnt; ++i)
@@ -286,25 +304,25 @@ namespace oz.jp_dt.webring.dialogs
                     m_bSingleLabel = false;
                 }
 
-                if (label.getBackGroundAlpha() != comp.getBackGroundAlpha())
+                if (label.XSbbq() != comp.XSbbq())
                 {
                     bBackgroundAlpha = false;
                     m_bSingleLabel = false;
                 }
 
-                if (label.isUseGradient() != comp.isUseGradient())
+                if (label.XEMq() != comp.XEMq())
                 {
                     bUseGradient = false;
                     m_bSingleLabel = false;
                 }
 
-                if (label.getGradientColor() != comp.getGradientColor())
+                if (label.XsMq() != comp.XsMq())
                 {
                     m_bGradationColorUniform = false;
                     m_bSingleLabel = false;
                 }
 
-                if (label.getGradientType() != comp.getGradientType())
+                if (label.XtMq() != comp.XtMq())
                 {
                     bGradientType = false;
                     m_bSingleLabel = false;
@@ -335,7 +353,7 @@ namespace oz.jp_dt.webring.dialogs
 
             if (bBackgroundAlpha)
             {
-                m_strFillAlpha = string.Format("{0}", label.getBackGroundAlpha());
+                m_strFillAlpha = string.Format("{0}", label.XSbbq());
             }
 
             // Outside form mode, alpha editing is disabled whenever navigation mode is off; in
@@ -360,7 +378,7 @@ namespace oz.jp_dt.webring.dialogs
 
             if (bUseGradient)
             {
-                m_bGradation = label.isUseGradient();
+                m_bGradation = label.XEMq();
 
                 cb_useGradation.setSelected(m_bGradation);
                 b_gradationColor.setEnabled(m_bGradation);
@@ -391,14 +409,14 @@ namespace oz.jp_dt.webring.dialogs
 
             if (m_bGradationColorUniform)
             {
-                b_gradationColor.setBackground(new OZColor(label.getGradientColor()));
+                b_gradationColor.setBackground(new OZColor(label.XsMq()));
             }
 
             // The stored type is left as is when it differs across the selection, so no direction
             // or corner radio is preselected.
             if (bGradientType)
             {
-                SetGradientStyle(label.getGradientType());
+                SetGradientStyle(label.XtMq());
             }
 
             // For dynamic type 8 the gradient checkbox is locked, except for the same label types
@@ -445,7 +463,7 @@ namespace oz.jp_dt.webring.dialogs
             OZCJson newValue = new OZCJson();
             OZCJson oldValue = new OZCJson();
 
-            OZCMainFrame mainFrame = param.mainFrame;
+            OZCMainFrame mainFrame = param.xC8Q;
 
             bool bUacEvent = false;
 
@@ -464,7 +482,7 @@ namespace oz.jp_dt.webring.dialogs
                 value.setAttribute("reportname", strMsg);
             }
 
-            OZCompList v = param.GetCompList();
+            OZCompList v = param.XZzq();
             int cnt = v.size();
 
             for (int i = 0; i < cnt; ++i)
@@ -512,7 +530,7 @@ namespace oz.jp_dt.webring.dialogs
                 // m_bFillColorUniform.
                 if (m_bFillColorUniform)
                 {
-                    comp.setFillColor(b_fillColor.getColor().getRGB());
+                    comp.setFillColor(b_fillColor.Xvtcq().getRGB());
                 }
 
                 if (bUacEvent)
@@ -522,7 +540,7 @@ namespace oz.jp_dt.webring.dialogs
 
                 if (bUacEvent)
                 {
-                    oldValue.setAttribute("backgroundalpha", comp.getBackGroundAlpha());
+                    oldValue.setAttribute("backgroundalpha", comp.XSbbq());
                 }
 
                 // An empty alpha string means alpha was mixed and the user never edited it, so
@@ -534,12 +552,12 @@ namespace oz.jp_dt.webring.dialogs
 
                 if (bUacEvent)
                 {
-                    newValue.setAttribute("backgroundalpha", comp.getBackGroundAlpha());
+                    newValue.setAttribute("backgroundalpha", comp.XSbbq());
                 }
 
                 if (bUacEvent)
                 {
-                    oldValue.setAttribute("usegradient", CStringUtil._toString_Bool(comp.isUseGradient()));
+                    oldValue.setAttribute("usegradient", CStringUtil._toString_Bool(comp.XEMq()));
                 }
 
                 if (cb_useGradation.getState() != 2)
@@ -549,27 +567,27 @@ namespace oz.jp_dt.webring.dialogs
 
                 if (bUacEvent)
                 {
-                    newValue.setAttribute("usegradient", CStringUtil._toString_Bool(comp.isUseGradient()));
+                    newValue.setAttribute("usegradient", CStringUtil._toString_Bool(comp.XEMq()));
                 }
 
                 if (bUacEvent)
                 {
-                    oldValue.setAttribute("gradientcolor", CColorUtil.RGBToString(comp.getGradientColor()));
+                    oldValue.setAttribute("gradientcolor", CColorUtil.RGBToString(comp.XsMq()));
                 }
 
                 if (m_bGradationColorUniform)
                 {
-                    comp.setGradientColor(b_gradationColor.getColor().getRGB());
+                    comp.setGradientColor(b_gradationColor.Xvtcq().getRGB());
                 }
 
                 if (bUacEvent)
                 {
-                    newValue.setAttribute("gradientcolor", CColorUtil.RGBToString(comp.getGradientColor()));
+                    newValue.setAttribute("gradientcolor", CColorUtil.RGBToString(comp.XsMq()));
                 }
 
                 if (bUacEvent)
                 {
-                    oldValue.setAttribute("gradienttype", getGradationString(comp.getGradientType()));
+                    oldValue.setAttribute("gradienttype", getGradationString(comp.XtMq()));
                 }
 
                 // 0 means no direction was selected, so the stored type is kept; this also means
@@ -582,7 +600,7 @@ namespace oz.jp_dt.webring.dialogs
 
                 if (bUacEvent)
                 {
-                    newValue.setAttribute("gradienttype", getGradationString(comp.getGradientType()));
+                    newValue.setAttribute("gradienttype", getGradationString(comp.XtMq()));
                 }
             }
 
@@ -609,7 +627,7 @@ namespace oz.jp_dt.webring.dialogs
         /// </summary>
         public override void OnOK()
         {
-            if (m_initState == false)
+            if (xs6Q == false)
             {
                 return;
             }
@@ -623,7 +641,7 @@ namespace oz.jp_dt.webring.dialogs
         /// </summary>
         public override bool OnSetActive()
         {
-            m_sheet.setBounds(5, 245, 450, 120);
+            xr6Q.setBounds(5, 245, 450, 120);
 
             OZChartUIParam param = GetParent();
             if (param == null)
@@ -633,36 +651,36 @@ namespace oz.jp_dt.webring.dialogs
 
             if (m_bSingleLabel)
             {
-                param.GetManipulator().setVisible(true);
+                param.XYzq().setVisible(true);
             }
             else
             {
-                param.GetManipulator().setVisible(false);
+                param.XYzq().setVisible(false);
             }
 
             OZRect rc;
             OZRect rclbl;
-            rclbl = new OZRect(param.GetManipulator().getBounds());
-            rc = new OZRect(m_sheet.getBounds());
+            rclbl = new OZRect(param.XYzq().XFtcq());
+            rc = new OZRect(xr6Q.XFtcq());
 
             // Forces the preview to 370x87 and centres it horizontally, 22 pixels above the sheet
             // bottom; with the 450x120 sheet that gives x=40 and y=11.
-            if (rclbl.getWidth() != 370)
+            if (rclbl.XaEq() != 370)
             {
-                rclbl.width = 370;
+                rclbl.xDibQ = 370;
             }
-            if (rclbl.getHeight() != 87)
+            if (rclbl.XWDq() != 87)
             {
-                rclbl.height = 87;
+                rclbl.xFibQ = 87;
             }
 
-            int _x = (rc.getWidth() - rclbl.getWidth()) / 2;
-            int _y = rc.getHeight() - rclbl.getHeight() - 22;
-            param.GetManipulator().SetParent(m_sheet);
-            param.GetManipulator().setBounds(_x, _y, rclbl.getWidth(), rclbl.getHeight());
-            m_sheet.add(param.GetManipulator());
-            this.add(m_sheet);
-            param.GetManipulator().repaint();
+            int _x = (rc.XaEq() - rclbl.XaEq()) / 2;
+            int _y = rc.XWDq() - rclbl.XWDq() - 22;
+            param.XYzq().SetParent(xr6Q);
+            param.XYzq().setBounds(_x, _y, rclbl.XaEq(), rclbl.XWDq());
+            xr6Q.add(param.XYzq());
+            this.add(xr6Q);
+            param.XYzq().repaint();
 
             return true;
         }
@@ -683,21 +701,21 @@ namespace oz.jp_dt.webring.dialogs
                     return;
                 }
 
-                OZCLabel label = param.GetManipulator().GetLabel();
+                OZCLabel label = param.XYzq().GetLabel();
 
                 m_bTransparent = cb_setTransparent.isSelected();
                 label.setTransparent(m_bTransparent);
-                label.setFillColor(b_fillColor.getColor().getRGB());
+                label.setFillColor(b_fillColor.Xvtcq().getRGB());
                 label.setBackGroundAlpha(CStringUtil._ttoi(m_strFillAlpha));
 
                 m_bGradation = cb_useGradation.isSelected();
                 label.setUseGradient(m_bGradation);
-                label.setGradientColor(b_gradationColor.getColor().getRGB());
+                label.setGradientColor(b_gradationColor.Xvtcq().getRGB());
                 int _InteType = Get_setGradientType();
                 label.setGradientType(_InteType);
 
                 label.reMakeBuffer();
-                param.GetManipulator().repaint();
+                param.XYzq().repaint();
             }
             catch (Exception)
             {
@@ -737,7 +755,7 @@ namespace oz.jp_dt.webring.dialogs
         {
             // The first callback only records the picked colour; the preview refresh runs in the
             // closing handler.
-            OZColorDialog.showDialog(this, OZUIConst.getResource("color.text.message"), b_fillColor.getColor(),
+            OZColorDialog.showDialog(this, OZUIConst.getResource("color.text.message"), b_fillColor.Xvtcq(),
                 
                 new OZColorDialog.DialogDelegate((tmpColor) =>
                 {
@@ -961,7 +979,7 @@ namespace oz.jp_dt.webring.dialogs
 
         private void btn_gradationColorClick()
         {
-            OZColorDialog.showDialog(this, OZUIConst.getResource("color.text.message"), b_gradationColor.getColor(),
+            OZColorDialog.showDialog(this, OZUIConst.getResource("color.text.message"), b_gradationColor.Xvtcq(),
                     new OZColorDialog.DialogDelegate((tmpColor) =>
                     {
                         b_gradationColor.setBackground(tmpColor);
@@ -1140,7 +1158,7 @@ namespace oz.jp_dt.webring.dialogs
         /// </summary>
         public void keyReleased(object sender, EventArgs ce)
         {
-            sp_fillAlpha.setText(sp_fillAlpha.getEditorText());
+            sp_fillAlpha.setText(sp_fillAlpha.Xgvcq());
             sp_fillAlphaStateChanged();
         }
 

@@ -3,6 +3,8 @@ using System.Windows.Controls;
 
 namespace oz.jp_dt.webring.dialogs
 {
+    using OZFIComboBox = zFiZ;
+
     /// <summary>
     /// Colour picker shown as a combo box whose underlying control is a Button; its background
     /// shows the current colour.

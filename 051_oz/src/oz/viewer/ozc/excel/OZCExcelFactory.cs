@@ -1,7 +1,12 @@
+// The engine's obfuscated files name this factory z8pZ.
+global using z8pZ = oz.viewer.ozc.excel.OZCExcelFactory;
 using System;
 using System.Runtime.CompilerServices;
 using oz.viewer.ozc;
 using oz.viewer.error;
+using OZExcelWriter = IExcelWriter;
+using OZXlsxWriter = OZWPFViewer.XLSXBook;
+using Debug = ViewerException;
 
 namespace oz.viewer.ozc.excel
 {

@@ -1,7 +1,10 @@
 using System;
+using NPOI.POIFS.FileSystem;
 
 namespace oz.viewer.report.exporter
 {
+    using ViewerRuntimeException = global::ViewerException;
+
     internal class FileSystem
     {
         public static POIFSFileSystem GetPOIFS()
@@ -12,7 +15,7 @@ namespace oz.viewer.report.exporter
             }
             catch (Exception e)
             {
-                ViewerUtil.println_debug(e);
+                ViewerRuntimeException.printStackTrace_Debug(e);
                 // Failures are logged and rethrown wrapped in ViewerRuntimeException.
                 throw new ViewerRuntimeException(e);
             }

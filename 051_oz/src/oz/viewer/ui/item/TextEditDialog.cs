@@ -1,3 +1,4 @@
+global using zhiZ = oz.viewer.ui.item.TextEditDialog;
 using System;
 using oz.viewer.ui.item;
 

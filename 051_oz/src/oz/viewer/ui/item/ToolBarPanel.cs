@@ -72,6 +72,22 @@ namespace oz.viewer.ui.item
             return components.Count;
         }
 
+        /// <summary>
+        /// The number of items on the bar.
+        /// </summary>
+        public int GetToolbarCount()
+        {
+            return getComponentCount();
+        }
+
+        /// <summary>
+        /// 0 when the bar holds no item, so the frame hides it; else the number of items.
+        /// </summary>
+        public int GetVisibleFlag()
+        {
+            return getComponentCount();
+        }
+
         internal void setBorderPainted(bool p)
         {
             borderPainted = p;

@@ -1,3 +1,4 @@
+global using zsBZ = oz.viewer.ui.layout.BorderLayout;
 using System.Windows.Controls;
 
 

@@ -1009,6 +1009,11 @@ namespace valnolin.client.data.forminput
             }
         }
 
+        public bool Xb8q()
+        {
+            return isRequired();
+        }
+
         /// <summary>
         /// The Required flag and CSS state 2 are kept in step. Anything that changes Required
         /// without going through this setter must resync the bit, as setAttr and the constructor

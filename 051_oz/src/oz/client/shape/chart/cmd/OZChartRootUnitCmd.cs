@@ -1,4 +1,10 @@
 using System;
+using Block3D_GRAPH = Scene3D;
+using Block3D_GRAPH_2DTYPE = zXjZ;
+using Z3DLabelShape = zPlZ;
+using ZBlock_BACKBOARD = zikZ;
+using ZChartRootUnitShape = zxkZ;
+using ZStringUtil = zyuZ;
 
 namespace oz.client.shape.chart.cmd
 {
@@ -39,12 +45,12 @@ namespace oz.client.shape.chart.cmd
 		public int GetShapeCount()
 		{
 			// A chart with no backboard reports zero shapes rather than failing.
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return 0;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arSHAPE = getMShape().m_pBackBoard.m_pShapeManage.GetSHAPE();
+			zQuZ<ZBlock_BACKBOARD> arSHAPE = getMShape().xrmbQ.xopbQ.XeGq();
 			return arSHAPE.GetCount();
 		}
 		
@@ -53,7 +59,7 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetShape(int nIndex)
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
@@ -62,7 +68,7 @@ namespace oz.client.shape.chart.cmd
 			// past the count.
 			if(nIndex < 0) return null;
 			
-			TArray<ZBlock_BACKBOARD> arSHAPE = getMShape().m_pBackBoard.m_pShapeManage.GetSHAPE();
+			zQuZ<ZBlock_BACKBOARD> arSHAPE = getMShape().xrmbQ.xopbQ.XeGq();
 			if(arSHAPE.GetCount() <= nIndex)
 			{
 				return null;
@@ -77,24 +83,24 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public int GetXAxisLabelCount()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return 0;
 			}
 			
 			// R3D charts keep their tick labels in the 3D graph's block collection instead of the
 			// backboard's label managers, so the two kinds of chart take separate paths.
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
 				// The scan runs from the last block back to the first, and the first non-null
 				// label list wins, so a later block hides the labels of earlier ones.
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
 					// Empty slots in the collection are skipped; a block that is not a
 					// Block3D_GRAPH_2DTYPE makes the cast throw.
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetXAxisLabels();
+					if(graph.models.get(i) == null)continue;
+					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetXAxisLabels();
 					if(labels != null)
 					{
 						return labels.GetCount();		
@@ -104,7 +110,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arXCategory = getMShape().m_pBackBoard.m_pXAxisLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arXCategory = getMShape().xrmbQ.xjpbQ.XeGq();
 			return arXCategory.GetCount();
 		}
 		
@@ -113,20 +119,20 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetXAxisLabel(int nIndex)
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
 			if(nIndex<0) return null;
 			
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetXAxisLabels();
+					if(graph.models.get(i) == null)continue;
+					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetXAxisLabels();
 					if(labels != null)
 					{
 						// The index is checked only against the list that was found; the scan does
@@ -138,7 +144,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arXCategory = getMShape().m_pBackBoard.m_pXAxisLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arXCategory = getMShape().xrmbQ.xjpbQ.XeGq();
 			if(arXCategory.GetCount() <= nIndex)
 			{
 				return null;
@@ -151,20 +157,20 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public int GetYLeftAxisLabelCount()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return 0;
 			}
 			
 			// This follows the same backward scan over the 3D blocks as the X axis count, but
 			// reads the left Y labels.
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYLeftAxisLabels();
+					if(graph.models.get(i) == null)continue;
+					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYLeftAxisLabels();
 					if(labels != null)
 					{
 						return labels.GetCount();		
@@ -173,7 +179,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arYLeftCategory = getMShape().m_pBackBoard.m_pYLeftAxisLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arYLeftCategory = getMShape().xrmbQ.xlpbQ.XeGq();
 			return arYLeftCategory.GetCount();
 		}
 		
@@ -182,20 +188,20 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetYLeftAxisLabel(int nIndex)
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
 			if(nIndex < 0) return null;
 			
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYLeftAxisLabels();
+					if(graph.models.get(i) == null)continue;
+					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYLeftAxisLabels();
 					if(labels != null)
 					{
 						if(labels.GetCount()<=nIndex)return null;
@@ -205,7 +211,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arYLeftCategory = getMShape().m_pBackBoard.m_pYLeftAxisLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arYLeftCategory = getMShape().xrmbQ.xlpbQ.XeGq();
 			if(arYLeftCategory.GetCount() <= nIndex)
 			{
 				return null;
@@ -218,20 +224,20 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public int GetYRightAxisLabelCount()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return 0;
 			}
 			
 			// This follows the same backward scan over the 3D blocks as the X axis count, but
 			// reads the right Y labels.
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYRightAxisLabels();
+					if(graph.models.get(i) == null)continue;
+					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYRightAxisLabels();
 					if(labels != null)
 					{
 						return labels.GetCount();		
@@ -240,7 +246,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arYRightCategory = getMShape().m_pBackBoard.m_pYRightAxisLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arYRightCategory = getMShape().xrmbQ.xmpbQ.XeGq();
 			return arYRightCategory.GetCount();
 		}
 		
@@ -249,20 +255,20 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetYRightAxisLabel(int nIndex)
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
 			if(nIndex < 0) return null;
 			
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYRightAxisLabels();
+					if(graph.models.get(i) == null)continue;
+					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYRightAxisLabels();
 					if(labels != null)
 					{
 						if(labels.GetCount()<=nIndex)return null;
@@ -272,7 +278,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arYRightCategory = getMShape().m_pBackBoard.m_pYRightAxisLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arYRightCategory = getMShape().xrmbQ.xmpbQ.XeGq();
 			if(arYRightCategory.GetCount() <= nIndex)
 			{
 				return null;
@@ -285,20 +291,20 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public int GetZAxisLabelCount()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return 0;
 			}
 			
 			// This follows the same backward scan over the 3D blocks as the X axis count, but
 			// reads the Z labels.
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetZAxisLabels();
+					if(graph.models.get(i) == null)continue;
+					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetZAxisLabels();
 					if(labels != null)
 					{
 						return labels.GetCount();		
@@ -307,7 +313,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arZCategory = getMShape().m_pBackBoard.m_pZAxisLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arZCategory = getMShape().xrmbQ.xkpbQ.XeGq();
 			return arZCategory.GetCount();
 		}
 		
@@ -316,20 +322,20 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetZAxisLabel(int nIndex)
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
 			if(nIndex < 0) return null;
 			
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					TArray<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetZAxisLabels();
+					if(graph.models.get(i) == null)continue;
+					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetZAxisLabels();
 					if(labels != null)
 					{
 						if(labels.GetCount()<=nIndex)return null;
@@ -339,7 +345,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arZCategory = getMShape().m_pBackBoard.m_pZAxisLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arZCategory = getMShape().xrmbQ.xkpbQ.XeGq();
 			if(arZCategory.GetCount() <= nIndex)
 			{
 				return null;
@@ -354,12 +360,12 @@ namespace oz.client.shape.chart.cmd
 		{
 			// Legend labels are read only from the backboard; R3D charts take no separate path
 			// here.
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return 0;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().m_pBackBoard.m_pLegendLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().xrmbQ.xnpbQ.XeGq();
 			return arLegendItemCaption.GetCount();
 		}
 		
@@ -368,14 +374,14 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetLegendLabel(int nIndex)
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
 			if(nIndex < 0) return null;
 			
-			TArray<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().m_pBackBoard.m_pLegendLabelManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().xrmbQ.xnpbQ.XeGq();
 			if(arLegendItemCaption.GetCount() <= nIndex)
 			{
 				return null;
@@ -388,14 +394,14 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetTopTitleLabel()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
 			// Titles share one manager and are told apart by getChartType: 0 top, 1 bottom, 2 X
 			// right, 3 X bottom, 4 Y left top, 5 Y left, 11 legend.
-			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -414,12 +420,12 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetBottomTitleLabel()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -437,12 +443,12 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetLegendTitleLabel()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -459,20 +465,20 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetXAxisBottomTitleLabel()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
 			// In R3D mode the title comes from the last block that has one; the backboard title
 			// manager is not consulted.
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetXAxisBottomTitleLabel();
+					if(graph.models.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetXAxisBottomTitleLabel();
 					if(shape != null)
 					{
 						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
@@ -481,7 +487,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -498,18 +504,18 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetXAxisRightTitleLabel()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetXAxisRightTitleLabel();
+					if(graph.models.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetXAxisRightTitleLabel();
 					if(shape != null)
 					{
 						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
@@ -518,7 +524,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -536,18 +542,18 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetYAxisLeftTitleLabel()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYAxisLeftTitleLabel();
+					if(graph.models.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYAxisLeftTitleLabel();
 					if(shape != null)
 					{
 						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
@@ -556,7 +562,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -573,18 +579,18 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetYAxisLeftTopTitleLabel()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYAxisLeftTopTitleLabel();
+					if(graph.models.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYAxisLeftTopTitleLabel();
 					if(shape != null)
 					{
 						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
@@ -593,7 +599,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pTitleManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -610,18 +616,18 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetYAxisRightTitleLabel()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYAxisRightTitleLabel();
+					if(graph.models.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYAxisRightTitleLabel();
 					if(shape != null)
 					{
 						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
@@ -632,7 +638,7 @@ namespace oz.client.shape.chart.cmd
 			
 			// Right-side Y titles live in m_pRightTitleManage and reuse the types 5 and 4 from the
 			// left-side titles, so the manager and the type number must be changed together.
-			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pRightTitleManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xipbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -649,18 +655,18 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public Object GetYAxisRightTopTitleLabel()
 		{
-			if(getMShape().m_pBackBoard == null)
+			if(getMShape().xrmbQ == null)
 			{
 				return null;
 			}
 			
-			if(getMShape().m_pBackBoard.IsR3D())
+			if(getMShape().xrmbQ.IsR3D())
 			{
-				Block3D_GRAPH graph = getMShape().m_pBackBoard.m_pR3DGraph;
-				for(int i = graph.m_pBlockCollection.GetCount()-1; i >-1; i--)
+				Block3D_GRAPH graph = getMShape().xrmbQ.xApbQ;
+				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
-					if(graph.m_pBlockCollection.get(i) == null)continue;
-					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.m_pBlockCollection.get(i)).GetYAxisRightTopTitleLabel();
+					if(graph.models.get(i) == null)continue;
+					Z3DLabelShape shape = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYAxisRightTopTitleLabel();
 					if(shape != null)
 					{
 						return shape.GetIDispatchImpl(true, getMShape().GetChartProperty());		
@@ -669,7 +675,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			TArray<ZBlock_BACKBOARD> arTitle = getMShape().m_pBackBoard.m_pRightTitleManage.GetItemShapes();
+			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xipbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);

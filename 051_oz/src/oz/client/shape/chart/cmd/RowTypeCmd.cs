@@ -1,3 +1,7 @@
+using Z3DLabelShape = zPlZ;
+using ZColor = zzhZ;
+using ZContainer = oz.client.shape.chart.zqjZ;
+using ZRectItem3DShape = BarDataShape;
 using System;
 
 namespace oz.client.shape.chart.cmd
@@ -21,7 +25,7 @@ namespace oz.client.shape.chart.cmd
 		public string GetSeriesName()
 		{
 			// Despite its name this returns the series text, written out through XStr.toString.
-			oz.client.gutil.graph.XStr seriesType = ((ZRectItem3DShape)m_pShape).getData().GetSerieInt();
+			ChartPosition seriesType = ((ZRectItem3DShape)m_pShape).getData().getColPosition();
 			string strValue = "";
 			seriesType.toString(ref strValue);
 			return strValue;
@@ -33,7 +37,7 @@ namespace oz.client.shape.chart.cmd
 		public string GetItemName()
 		{
 			// The ordinate value holds the item name for this data point.
-			oz.client.gutil.graph.XStr dataName = ((ZRectItem3DShape)m_pShape).getData().GetOrdinateInt();
+			ChartPosition dataName = ((ZRectItem3DShape)m_pShape).getData().getRowPosition();
 			string strValue = "";
 			dataName.toString(ref strValue);
 			return strValue;
@@ -57,7 +61,7 @@ namespace oz.client.shape.chart.cmd
 		public Object GetParentShape()
 		{
 			// There is no null check; a shape with no parent throws here.
-			ZContainer parentShape = m_pShape.GetParent();
+			ZContainer parentShape = m_pShape.X9Fq();
 			return parentShape.GetIDispatchImpl(true, m_pShape.GetChartProperty());
 		}
 		
@@ -97,7 +101,7 @@ namespace oz.client.shape.chart.cmd
 		public string GetColor()
 		{
 			// The colour is held as an integer in m_nColor and is formatted as #RRGGBB text.
-			return ZColor.RGBToString(((ZRectItem3DShape)m_pShape).m_nColor);
+			return ZColor.RGBToString(((ZRectItem3DShape)m_pShape).xZ3Q);
 		}
 		
 		/// <summary>
@@ -106,7 +110,7 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public void SetColor(string strColor)
 		{
-			((ZRectItem3DShape)m_pShape).m_nColor = ZColor.RGBFromString(strColor);
+			((ZRectItem3DShape)m_pShape).xZ3Q = ZColor.RGBFromString(strColor);
 		}
 		
 		/// <summary>

@@ -1,3 +1,7 @@
+using Block3D_GRAPH_2DSHAPE = Shape3D;
+using Z3DLabelShape = zPlZ;
+using ZColor = zzhZ;
+using ZContainer = oz.client.shape.chart.zqjZ;
 using System;
 
 namespace oz.client.shape.chart.cmd
@@ -22,7 +26,7 @@ namespace oz.client.shape.chart.cmd
 		{
 			// This has the same accessors as RowTypeCmd, but the shape is cast to
 			// Block3D_GRAPH_2DSHAPE for R3D charts.
-			oz.client.gutil.graph.XStr seriesType = ((Block3D_GRAPH_2DSHAPE)m_pShape).getData().GetSerieInt();
+			ChartPosition seriesType = ((Block3D_GRAPH_2DSHAPE)m_pShape).getData().getColPosition();
 			string strValue = "";
 			seriesType.toString(ref strValue);
 			return strValue;
@@ -33,7 +37,7 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public string GetItemName()
 		{
-			oz.client.gutil.graph.XStr dataName = ((Block3D_GRAPH_2DSHAPE)m_pShape).getData().GetOrdinateInt();
+			ChartPosition dataName = ((Block3D_GRAPH_2DSHAPE)m_pShape).getData().getRowPosition();
 			string strValue = "";
 			dataName.toString(ref strValue);
 			return strValue;
@@ -56,7 +60,7 @@ namespace oz.client.shape.chart.cmd
 		public Object GetParentShape()
 		{
 			// There is no null check; a shape with no parent throws here.
-			ZContainer parentShape = m_pShape.GetParent();
+			ZContainer parentShape = m_pShape.X9Fq();
 			return parentShape.GetIDispatchImpl(true, m_pShape.GetChartProperty());
 		}
 		
@@ -95,7 +99,7 @@ namespace oz.client.shape.chart.cmd
 		public string GetColor()
 		{
 			// The colour is held as an integer in m_nColor and is formatted as #RRGGBB text.
-			return ZColor.RGBToString(((Block3D_GRAPH_2DSHAPE)m_pShape).m_nColor);
+			return ZColor.RGBToString(((Block3D_GRAPH_2DSHAPE)m_pShape).shapeColor);
 		}
 		
 		/// <summary>
@@ -104,7 +108,7 @@ namespace oz.client.shape.chart.cmd
 		/// </summary>
 		public void SetColor(string strColor)
 		{
-			((Block3D_GRAPH_2DSHAPE)m_pShape).m_nColor = ZColor.RGBFromString(strColor);
+			((Block3D_GRAPH_2DSHAPE)m_pShape).shapeColor = ZColor.RGBFromString(strColor);
 		}
 		
 		/// <summary>

@@ -1,3 +1,6 @@
+using OZBarPiece = BarDataShape;
+using OZPointPiece = oz.client.shape.chart.zxlZ;
+
 namespace oz.client.shape.chart.cmd.RowType
 {
     /// <summary>RowType에 대한 Command를 처리하는 클래스</summary>
@@ -36,7 +39,7 @@ namespace oz.client.shape.chart.cmd.RowType
             OZBarPiece bar = (OZBarPiece)m_pShape;
             // Returns the raw left edge of the bar's rectangle in chart coordinates, not a value
             // relative to the plot area.
-            return bar.m_rect.left;
+            return bar.barRect.left;
         }
 
         /// <summary>  래퍼런스를 반환 </summary>
@@ -44,7 +47,7 @@ namespace oz.client.shape.chart.cmd.RowType
         {
             OZBarPiece bar = (OZBarPiece)m_pShape;
             // Same cast and null rules as GetLeft; top is the rectangle's stored top edge.
-            return bar.m_rect.top;
+            return bar.barRect.top;
         }
 
         /// <summary>  래퍼런스를 반환 </summary>
@@ -53,7 +56,7 @@ namespace oz.client.shape.chart.cmd.RowType
             OZBarPiece bar = (OZBarPiece)m_pShape;
             // Width comes from the rectangle, so a collapsed bar with left equal to right reports
             // 0.
-            return bar.m_rect.width();
+            return bar.barRect.Width();
         }
 
         /// <summary>  래퍼런스를 반환 </summary>
@@ -61,7 +64,7 @@ namespace oz.client.shape.chart.cmd.RowType
         {
             OZBarPiece bar = (OZBarPiece)m_pShape;
             // Height comes from the rectangle; an empty bar with top equal to bottom reports 0.
-            return bar.m_rect.height();
+            return bar.barRect.Height();
         }
 
         /// <summary>  래퍼런스를 반환 </summary>
@@ -71,7 +74,7 @@ namespace oz.client.shape.chart.cmd.RowType
 
             // Midpoint of the horizontal edges, e.g. left 10 and right 30 give 20; double division
             // keeps half units such as 10 and 15 giving 12.5.
-            return (bar.m_rect.left + bar.m_rect.right) / 2;
+            return (bar.barRect.left + bar.barRect.right) / 2;
         }
 
         /// <summary>  래퍼런스를 반환 </summary>
@@ -80,7 +83,7 @@ namespace oz.client.shape.chart.cmd.RowType
             OZBarPiece bar = (OZBarPiece)m_pShape;
 
             // Midpoint of the vertical edges, e.g. top 40 and bottom 100 give 70.
-            return (bar.m_rect.top + bar.m_rect.bottom) / 2;
+            return (bar.barRect.top + bar.barRect.bottom) / 2;
         }
     }
 
@@ -202,7 +205,7 @@ namespace oz.client.shape.chart.cmd.RowType
             // OZPointPiece.
             OZPointPiece point = (OZPointPiece)m_pShape;
             // A point piece has no rectangle, so its stored point serves directly as the centre.
-            return point.m_point.x;
+            return point.xlqbQ.xT3Q;
         }
 
         /// <summary>  래퍼런스를 반환 </summary>
@@ -211,7 +214,7 @@ namespace oz.client.shape.chart.cmd.RowType
             OZPointPiece point = (OZPointPiece)m_pShape;
 
             // The y value is the point's own coordinate, returned unchanged.
-            return point.m_point.y;
+            return point.xlqbQ.xU3Q;
         }
     }
 }

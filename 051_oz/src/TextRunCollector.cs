@@ -1,0 +1,43 @@
+using System.Globalization;
+using System.Text;
+
+/// <summary>
+/// Collects the lines of text a surface draws while it is set as the surface's text line listener,
+/// and gives them as a JSON array: one object a line with its text, position (x, y of the
+/// baseline start), font name, size and style, and colour.
+/// </summary>
+internal class TextRunCollector : zOhZ
+{
+    private readonly zQuZ<zKhZ> runs = new zQuZ<zKhZ>();
+
+    public void addTextLine(zKhZ line)
+    {
+        if (line != null)
+            runs.Add(line);
+    }
+
+    public string toJSONString()
+    {
+        StringBuilder sb = new StringBuilder("[");
+        for (int i = 0; i < runs.GetCount(); i++)
+        {
+            zKhZ run = runs.GetAt(i);
+            z6AZ o = new z6AZ();
+            o.putOnce("text", new z7AZ(run.text ?? ""));
+            o.putOnce("x", new z5AZ(run.x.ToString(CultureInfo.InvariantCulture)));
+            o.putOnce("y", new z5AZ(run.y.ToString(CultureInfo.InvariantCulture)));
+            if (run.ozFont != null)
+            {
+                o.putOnce("fontName", new z7AZ(run.ozFont.getName()));
+                o.putOnce("fontSize", new z5AZ(run.ozFont.getSize().ToString(CultureInfo.InvariantCulture)));
+                o.putOnce("fontStyle", new z5AZ(run.ozFont.XjDq().ToString(CultureInfo.InvariantCulture)));
+            }
+            o.putOnce("color", new z7AZ(zzhZ.RGBToString(run.color)));
+            if (i > 0)
+                sb.Append(',');
+            sb.Append(o.stringify());
+        }
+        sb.Append(']');
+        return sb.ToString();
+    }
+}

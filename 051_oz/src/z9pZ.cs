@@ -1,0 +1,10 @@
+/// <summary>
+/// A BIFF record header: the record id and the length of the body that follows, two words.
+/// </summary>
+internal class z9pZ
+{
+    public static int XJzbq()
+    {
+        return 4;
+    }
+}

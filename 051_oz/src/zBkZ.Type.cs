@@ -1,0 +1,20 @@
+using System;
+/// <summary>
+/// A node of the chart's label layout along one axis: a single label (zDkZ, zEkZ) or a group of
+/// nodes (zCkZ) that is moved and spread as one.
+/// </summary>
+internal interface zBkZ
+{
+	void offset(double d);
+	double getCenter();
+	double getMin();
+	double getMax();
+	double getSize();
+	bool TryAddHead(zBkZ item);
+	bool TryAddTail(zBkZ item);
+	void sortItems();
+	void offSetItems(bool bVertical);
+	int getLeafCount();
+	zPlZ getMinLeaf();
+	zPlZ getMaxLeaf();
+}

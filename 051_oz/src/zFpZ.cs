@@ -1,0 +1,7 @@
+/// <summary>
+/// One section of a number format mask, as the number format parser (zzpZ) hands it to its
+/// date-time and number formatting.
+/// </summary>
+internal class zFpZ
+{
+}

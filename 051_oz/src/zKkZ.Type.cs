@@ -1,0 +1,21 @@
+/// <summary>
+/// Shape holding the bar pieces of one series as its children; it paints and hit-tests them
+/// through zIkZ and reports itself as a bar chart.
+/// </summary>
+internal class zKkZ : zIkZ
+{
+
+	public zKkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+	{
+	}
+
+	public zKkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
+	{
+	}
+
+	public override int getChartType()
+	{
+		return zqjZ.xSlbQ;
+	}
+
+}

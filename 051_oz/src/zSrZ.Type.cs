@@ -1,0 +1,23 @@
+/// <summary>
+/// One collected paragraph shape of the HWP saver's PARASHAPELIST: its Id, fixed line spacing,
+/// alignment code, left and right margins and first-line indent.
+/// </summary>
+internal class zSrZ
+{
+    public int Id;
+    public int LineSpacing;
+    public int Align;
+    public int LeftMargin;
+    public int RightMargin;
+    public int Indent;
+
+    public zSrZ(int id, int lineSpacing, int align, int leftMargin, int rightMargin, int indent)
+    {
+        Id = id;
+        LineSpacing = lineSpacing;
+        Align = align;
+        LeftMargin = leftMargin;
+        RightMargin = rightMargin;
+        Indent = indent;
+    }
+}

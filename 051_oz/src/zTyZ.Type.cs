@@ -1,0 +1,19 @@
+/// <summary>
+/// One entry of a TrueType font's table directory (the records after the offset table zSyZ): the
+/// table's four-letter tag, its checksum, and its offset and length in the file.
+/// </summary>
+internal class zTyZ
+{
+    public int tag;
+    public int checkSum;
+    public int offset;
+    public int length;
+
+    public void read(zRnZ stream)
+    {
+        tag = stream.Xbqbq();
+        checkSum = stream.Xbqbq();
+        offset = stream.Xbqbq();
+        length = stream.Xbqbq();
+    }
+}

@@ -1,0 +1,572 @@
+/// <summary>
+/// Table (type 41): a header row of title labels and a body row of value labels, the body repeated
+/// once for every row of the table's data set. With titles on (HAVETITLE), the children whose top
+/// is the smallest form the header and the others the body; with titles off every child is body.
+/// Children stand in table coordinates. makeTable lays the rows out down the first page area and
+/// goes on in the next page area when a row no longer fits, with the header again on every page
+/// when the titles are fixed (FIXTITLE).
+/// </summary>
+internal class zanZ : zbmZ
+{
+    private string odiName = "";
+    private string dataSourceName = "";
+    private zXhZ dataSet;
+    private int groupIndex;
+    private int dataCount;
+
+    private int rowCount;
+    private bool fixForm;
+    private bool showRowNumber;
+    private bool haveTitle;
+    private bool fixTitle;
+    private bool evenHeightAtGrouping;
+    private bool emptyLabelToPageEnd;
+    private bool fixedPosition;
+    private int emptyTableRowCount;
+    private bool autoSize;
+    private int outerLineType;
+
+    private z4iZ borderTop;
+    private z4iZ borderLeft;
+    private z4iZ borderBottom;
+    private z4iZ borderRight;
+    private zZiZ borderDashTop;
+    private zZiZ borderDashLeft;
+    private zZiZ borderDashBottom;
+    private zZiZ borderDashRight;
+    private double borderDashOffsetTop;
+    private double borderDashOffsetLeft;
+    private double borderDashOffsetBottom;
+    private double borderDashOffsetRight;
+    private z2iZ borderRadiusTopLeft;
+    private z2iZ borderRadiusTopRight;
+    private z2iZ borderRadiusBottomRight;
+    private z2iZ borderRadiusBottomLeft;
+
+    // Where the last makeTable ended: right edge, bottom of the last row, bottom of its page area.
+    private double limitLeft;
+    private double limitTop;
+    private double limitBottom;
+
+    /// <summary>
+    /// A new table has titles, thin solid borders and no fixed rows.
+    /// </summary>
+    public zanZ(zbmZ p)
+        : base(p)
+    {
+        setType(41);
+        haveTitle = true;
+        borderTop = new z4iZ(0.125);
+        borderLeft = new z4iZ(0.125);
+        borderBottom = new z4iZ(0.125);
+        borderRight = new z4iZ(0.125);
+        borderDashTop = new zZiZ("");
+        borderDashLeft = new zZiZ("");
+        borderDashBottom = new zZiZ("");
+        borderDashRight = new zZiZ("");
+        borderDashOffsetTop = double.NaN;
+        borderDashOffsetLeft = double.NaN;
+        borderDashOffsetBottom = double.NaN;
+        borderDashOffsetRight = double.NaN;
+        borderRadiusTopLeft = z2iZ.XFCq();
+        borderRadiusTopRight = z2iZ.XFCq();
+        borderRadiusBottomRight = z2iZ.XFCq();
+        borderRadiusBottomLeft = z2iZ.XFCq();
+    }
+
+    /// <summary>
+    /// Copy constructor: the children are cloned by the base; the bound data set is shared.
+    /// </summary>
+    public zanZ(zanZ comp, zbmZ p)
+        : base(comp, p)
+    {
+        odiName = comp.odiName;
+        dataSourceName = comp.dataSourceName;
+        dataSet = comp.dataSet;
+        groupIndex = comp.groupIndex;
+        rowCount = comp.rowCount;
+        fixForm = comp.fixForm;
+        showRowNumber = comp.showRowNumber;
+        haveTitle = comp.haveTitle;
+        fixTitle = comp.fixTitle;
+        evenHeightAtGrouping = comp.evenHeightAtGrouping;
+        emptyLabelToPageEnd = comp.emptyLabelToPageEnd;
+        fixedPosition = comp.fixedPosition;
+        emptyTableRowCount = comp.emptyTableRowCount;
+        autoSize = comp.autoSize;
+        outerLineType = comp.outerLineType;
+        borderTop = comp.borderTop;
+        borderLeft = comp.borderLeft;
+        borderBottom = comp.borderBottom;
+        borderRight = comp.borderRight;
+        borderDashTop = comp.borderDashTop;
+        borderDashLeft = comp.borderDashLeft;
+        borderDashBottom = comp.borderDashBottom;
+        borderDashRight = comp.borderDashRight;
+        borderDashOffsetTop = comp.borderDashOffsetTop;
+        borderDashOffsetLeft = comp.borderDashOffsetLeft;
+        borderDashOffsetBottom = comp.borderDashOffsetBottom;
+        borderDashOffsetRight = comp.borderDashOffsetRight;
+        borderRadiusTopLeft = comp.borderRadiusTopLeft;
+        borderRadiusTopRight = comp.borderRadiusTopRight;
+        borderRadiusBottomRight = comp.borderRadiusBottomRight;
+        borderRadiusBottomLeft = comp.borderRadiusBottomLeft;
+    }
+
+    public override z9lZ Clone(zbmZ p)
+    {
+        return new zanZ(this, p);
+    }
+
+    //=========================================================================
+    // Attributes by name
+    //=========================================================================
+    public override bool setAttr(string name, string v)
+    {
+        switch (name)
+        {
+            case "ROWCOUNT": rowCount = zyuZ._ttoi(v); return true;
+            case "ISFIXFORM": fixForm = s_isTrue(v); return true;
+            case "SHOWCOUNT": showRowNumber = s_isTrue(v); return true;
+            case "HAVETITLE": haveTitle = s_isTrue(v); return true;
+            case "FIXTITLE": fixTitle = s_isTrue(v); return true;
+            case "EVENHEIGHTATGROUPING": evenHeightAtGrouping = s_isTrue(v); return true;
+            case "EMPTYLABELTOPAGEEND": emptyLabelToPageEnd = s_isTrue(v); return true;
+            case "TABLEFIXEDPOS": fixedPosition = s_isTrue(v); return true;
+            case "EMPTYTABLEROWCOUNT": emptyTableRowCount = zyuZ._ttoi(v); return true;
+        }
+        return base.setAttr(name, v);
+    }
+
+    /// <summary>
+    /// The row count comes back as an OZInteger, the flags as booleans.
+    /// </summary>
+    public override object getAttr(string name)
+    {
+        switch (name)
+        {
+            case "ROWCOUNT": return new zwxZ(rowCount);
+            case "ISFIXFORM": return fixForm;
+            case "SHOWCOUNT": return showRowNumber;
+            case "HAVETITLE": return haveTitle;
+            case "FIXTITLE": return fixTitle;
+            case "EVENHEIGHTATGROUPING": return evenHeightAtGrouping;
+            case "EMPTYLABELTOPAGEEND": return emptyLabelToPageEnd;
+            case "TABLEFIXEDPOS": return fixedPosition;
+            case "EMPTYTABLEROWCOUNT": return new zwxZ(emptyTableRowCount);
+        }
+        return base.getAttr(name);
+    }
+
+    private static bool s_isTrue(string v)
+    {
+        return zyuZ.CompareNoCase(v, "true") == 0 || v == "1";
+    }
+
+    public void SetShowRowNumber(bool b)
+    {
+        showRowNumber = b;
+    }
+
+    public int GetEmptyTableRowCount()
+    {
+        return emptyTableRowCount;
+    }
+
+    public void SetEmptyTableRowCount(int n)
+    {
+        emptyTableRowCount = n;
+    }
+
+    public string getODIName()
+    {
+        return odiName;
+    }
+
+    public void setODIName(string s)
+    {
+        odiName = s;
+    }
+
+    public string getDataSourceName()
+    {
+        return dataSourceName;
+    }
+
+    public void setDataSourceName(string s)
+    {
+        dataSourceName = s;
+    }
+
+    public override bool isAutoSize()
+    {
+        return autoSize;
+    }
+
+    public void setAutoSize(bool b)
+    {
+        autoSize = b;
+    }
+
+    /// <summary>Outer frame: 0 none, 1 around the whole table, 2 around each page's part.</summary>
+    public int getOuterLineType()
+    {
+        return outerLineType;
+    }
+
+    public void setOuterLineType(int n)
+    {
+        outerLineType = n;
+    }
+
+    public z4iZ getBorderTop() { return borderTop; }
+    public void setBorderTop(z4iZ b) { borderTop = b; }
+    public z4iZ getBorderLeft() { return borderLeft; }
+    public void setBorderLeft(z4iZ b) { borderLeft = b; }
+    public z4iZ getBorderBottom() { return borderBottom; }
+    public void setBorderBottom(z4iZ b) { borderBottom = b; }
+    public z4iZ getBorderRight() { return borderRight; }
+    public void setBorderRight(z4iZ b) { borderRight = b; }
+
+    public zZiZ getBorderDashTop() { return borderDashTop; }
+    public void setBorderDashTop(zZiZ d) { borderDashTop = d; }
+    public zZiZ getBorderDashLeft() { return borderDashLeft; }
+    public void setBorderDashLeft(zZiZ d) { borderDashLeft = d; }
+    public zZiZ getBorderDashBottom() { return borderDashBottom; }
+    public void setBorderDashBottom(zZiZ d) { borderDashBottom = d; }
+    public zZiZ getBorderDashRight() { return borderDashRight; }
+    public void setBorderDashRight(zZiZ d) { borderDashRight = d; }
+
+    public double getBorderDashOffsetTop() { return borderDashOffsetTop; }
+    public void setBorderDashOffsetTop(double f) { borderDashOffsetTop = f; }
+    public double getBorderDashOffsetLeft() { return borderDashOffsetLeft; }
+    public void setBorderDashOffsetLeft(double f) { borderDashOffsetLeft = f; }
+    public double getBorderDashOffsetBottom() { return borderDashOffsetBottom; }
+    public void setBorderDashOffsetBottom(double f) { borderDashOffsetBottom = f; }
+    public double getBorderDashOffsetRight() { return borderDashOffsetRight; }
+    public void setBorderDashOffsetRight(double f) { borderDashOffsetRight = f; }
+
+    public z2iZ getBorderRadiusTopLeft() { return borderRadiusTopLeft; }
+    public void setBorderRadiusTopLeft(z2iZ r) { borderRadiusTopLeft = r; }
+    public z2iZ getBorderRadiusTopRight() { return borderRadiusTopRight; }
+    public void setBorderRadiusTopRight(z2iZ r) { borderRadiusTopRight = r; }
+    public z2iZ getBorderRadiusBottomRight() { return borderRadiusBottomRight; }
+    public void setBorderRadiusBottomRight(z2iZ r) { borderRadiusBottomRight = r; }
+    public z2iZ getBorderRadiusBottomLeft() { return borderRadiusBottomLeft; }
+    public void setBorderRadiusBottomLeft(z2iZ r) { borderRadiusBottomLeft = r; }
+
+    //=========================================================================
+    // Header and body
+    //=========================================================================
+    private double HeaderTop()
+    {
+        double top = double.MaxValue;
+        for (int i = 0; i < xvKbQ.size(); i++)
+        {
+            top = zyuZ.__min(top, xvKbQ.get(i).getTop());
+        }
+        return top;
+    }
+
+    /// <summary>The title labels, in child order; empty with titles off.</summary>
+    public zQuZ<z9lZ> GetTableTitles()
+    {
+        zQuZ<z9lZ> titles = new zQuZ<z9lZ>();
+        if (!haveTitle)
+        {
+            return titles;
+        }
+        double top = HeaderTop();
+        for (int i = 0; i < xvKbQ.size(); i++)
+        {
+            if (xvKbQ.get(i).getTop() == top)
+            {
+                titles.Add(xvKbQ.get(i));
+            }
+        }
+        return titles;
+    }
+
+    /// <summary>The value labels of the body row, in child order.</summary>
+    public zQuZ<z9lZ> GetTableValues()
+    {
+        zQuZ<z9lZ> values = new zQuZ<z9lZ>();
+        double top = haveTitle ? HeaderTop() : double.NaN;
+        for (int i = 0; i < xvKbQ.size(); i++)
+        {
+            if (xvKbQ.get(i).getTop() != top)
+            {
+                values.Add(xvKbQ.get(i));
+            }
+        }
+        return values;
+    }
+
+    /// <summary>
+    /// Takes the value label at index (as GetTableValues counts) out of the body.
+    /// </summary>
+    public void removeBody(int index)
+    {
+        zQuZ<z9lZ> values = GetTableValues();
+        if (index < 0 || index >= values.size())
+        {
+            return;
+        }
+        removeComponent(values.get(index));
+    }
+
+    //=========================================================================
+    // Data
+    //=========================================================================
+    /// <summary>
+    /// With no data set yet, the one named by the ODI and data set names is looked up; the group
+    /// index is the caller's when the caller's data set is the table's, else 0.
+    /// </summary>
+    public void setUpDataSet(zXhZ ozds, int gds)
+    {
+        if (dataSet == null)
+        {
+            int v = 0;
+            dataSet = z9hZ.getDataSource(xmjbQ, ozds, gds, this, odiName, dataSourceName, "", ref v) as zXhZ;
+            groupIndex = v < 0 ? 0 : v;
+            return;
+        }
+        groupIndex = dataSet == ozds ? gds : 0;
+    }
+
+    public override zXhZ getJScriptDataSource(ref int gds)
+    {
+        if (dataSet == null)
+        {
+            return base.getJScriptDataSource(ref gds);
+        }
+        gds = groupIndex;
+        return dataSet;
+    }
+
+    public void XdLq()
+    {
+        runscript_(XGYq(), null, 0);
+    }
+
+    /// <summary>The count of data rows makeTableData found.</summary>
+    public int XTmbq()
+    {
+        return dataCount;
+    }
+
+    /// <summary>
+    /// Puts the data set's cursor before the first row of the table's group and counts the rows;
+    /// false when there is no data set or no row.
+    /// </summary>
+    public bool makeTableData(zzhZ pDC, zXhZ ozds, int gds)
+    {
+        dataCount = 0;
+        if (dataSet == null)
+        {
+            setUpDataSet(ozds, gds);
+        }
+        if (dataSet == null)
+        {
+            return false;
+        }
+        RewindData();
+        while (dataSet.nextRow(groupIndex))
+        {
+            dataCount++;
+        }
+        RewindData();
+        return dataCount > 0;
+    }
+
+    private void RewindData()
+    {
+        if (dataSet.getGroupIndex(groupIndex) < 0)
+        {
+            dataSet.setGroupPosition(groupIndex, 0, 0);
+        }
+        else
+        {
+            dataSet.first(groupIndex);
+        }
+    }
+
+    //=========================================================================
+    // Layout
+    //=========================================================================
+    public double getLimitLeft()
+    {
+        return limitLeft;
+    }
+
+    public double getLimitTop()
+    {
+        return limitTop;
+    }
+
+    public double getLimitBottom()
+    {
+        return limitBottom;
+    }
+
+    /// <summary>
+    /// The table's rows as pages: vertical pages, each one horizontal page, each the labels placed
+    /// on it. The first page is init, the next ones newOne (their left edge is the table's). The
+    /// body takes one row for each data row, then, in a fixed form, empty rows up to ROWCOUNT, then
+    /// EMPTYTABLEROWCOUNT more empty rows, and with EMPTYLABELTOPAGEEND empty rows down to the end
+    /// of the last page.
+    /// </summary>
+    public zQuZ<zQuZ<zQuZ<zSmZ>>> makeTable(zImZ init, zImZ newOne, zXhZ ozds, int gds, bool bNewVersion)
+    {
+        zQuZ<zQuZ<zQuZ<zSmZ>>> pages = new zQuZ<zQuZ<zQuZ<zSmZ>>>();
+        zQuZ<z9lZ> titles = GetTableTitles();
+        zQuZ<z9lZ> values = GetTableValues();
+        double titleTop = RowTop(titles);
+        double titleHeight = RowBottom(titles) - titleTop;
+        double bodyTop = RowTop(values);
+        double bodyHeight = RowBottom(values) - bodyTop;
+        double x = init.getLeft();
+        double y = init.getTop();
+        double bottom = init.Xkabq();
+        double right = x;
+        zQuZ<zSmZ> cells = new zQuZ<zSmZ>();
+        int rowsOnPage = 0;
+
+        if (haveTitle && titles.size() > 0)
+        {
+            right = zyuZ.__max(right, PlaceRow(titles, titleTop, x, y, cells, false));
+            y += titleHeight;
+        }
+        int rows = 0;
+        if (dataSet != null && values.size() > 0)
+        {
+            RewindData();
+            while (dataSet.nextRow(groupIndex))
+            {
+                if (rowsOnPage > 0 && y + bodyHeight > bottom)
+                {
+                    NextPage(pages, ref cells, newOne, ref y, ref bottom, titles, titleTop, titleHeight, x);
+                    rowsOnPage = 0;
+                }
+                right = zyuZ.__max(right, PlaceRow(values, bodyTop, x, y, cells, true));
+                y += bodyHeight;
+                rowsOnPage++;
+                rows++;
+            }
+        }
+        int emptyRows = (fixForm && rowCount > rows ? rowCount - rows : 0) + zyuZ.__max(emptyTableRowCount, 0);
+        for (int i = 0; i < emptyRows && values.size() > 0 && bodyHeight > 0; i++)
+        {
+            if (rowsOnPage > 0 && y + bodyHeight > bottom)
+            {
+                NextPage(pages, ref cells, newOne, ref y, ref bottom, titles, titleTop, titleHeight, x);
+                rowsOnPage = 0;
+            }
+            PlaceEmptyRow(values, bodyTop, x, y, cells);
+            y += bodyHeight;
+            rowsOnPage++;
+        }
+        if (emptyLabelToPageEnd && values.size() > 0 && bodyHeight > 0)
+        {
+            while (y + bodyHeight <= bottom)
+            {
+                PlaceEmptyRow(values, bodyTop, x, y, cells);
+                y += bodyHeight;
+            }
+        }
+        if (cells.size() > 0)
+        {
+            zQuZ<zQuZ<zSmZ>> page = new zQuZ<zQuZ<zSmZ>>();
+            page.Add(cells);
+            pages.Add(page);
+        }
+        limitLeft = right;
+        limitTop = y;
+        limitBottom = bottom;
+        return pages;
+    }
+
+    private void NextPage(zQuZ<zQuZ<zQuZ<zSmZ>>> pages, ref zQuZ<zSmZ> cells, zImZ newOne, ref double y, ref double bottom,
+        zQuZ<z9lZ> titles, double titleTop, double titleHeight, double x)
+    {
+        zQuZ<zQuZ<zSmZ>> page = new zQuZ<zQuZ<zSmZ>>();
+        page.Add(cells);
+        pages.Add(page);
+        // The previous page ends at its area's bottom; the caller moves on from there.
+        limitBottom = bottom;
+        cells = new zQuZ<zSmZ>();
+        y = newOne.getTop();
+        bottom = newOne.Xkabq();
+        if (haveTitle && fixTitle && titles.size() > 0)
+        {
+            PlaceRow(titles, titleTop, x, y, cells, false);
+            y += titleHeight;
+        }
+    }
+
+    private static double RowTop(zQuZ<z9lZ> row)
+    {
+        double top = row.size() > 0 ? double.MaxValue : 0;
+        for (int i = 0; i < row.size(); i++)
+        {
+            top = zyuZ.__min(top, row.get(i).getTop());
+        }
+        return top;
+    }
+
+    private static double RowBottom(zQuZ<z9lZ> row)
+    {
+        double bottom = 0;
+        for (int i = 0; i < row.size(); i++)
+        {
+            bottom = zyuZ.__max(bottom, row.get(i).getTop() + row.get(i).getHeight());
+        }
+        return bottom;
+    }
+
+    /// <summary>
+    /// Places a copy of each label of the row with its top at y; a body copy takes its caption
+    /// from the data set's current row. Returns the right edge of the row.
+    /// </summary>
+    private double PlaceRow(zQuZ<z9lZ> row, double rowTop, double x, double y, zQuZ<zSmZ> cells, bool bBind)
+    {
+        double right = x;
+        for (int i = 0; i < row.size(); i++)
+        {
+            zSmZ label = row.get(i) as zSmZ;
+            if (label == null)
+            {
+                continue;
+            }
+            zSmZ cell = (zSmZ)label.Clone(this);
+            cell.setLeft(x + label.getLeft());
+            cell.setTop(y + label.getTop() - rowTop);
+            if (bBind)
+            {
+                cell.setDataSource(dataSet, groupIndex);
+                cell.setBindCaption();
+                cell.XRbbq();
+            }
+            cells.Add(cell);
+            right = zyuZ.__max(right, cell.getLeft() + cell.getWidth());
+        }
+        return right;
+    }
+
+    private void PlaceEmptyRow(zQuZ<z9lZ> row, double rowTop, double x, double y, zQuZ<zSmZ> cells)
+    {
+        for (int i = 0; i < row.size(); i++)
+        {
+            zSmZ label = row.get(i) as zSmZ;
+            if (label == null)
+            {
+                continue;
+            }
+            zSmZ cell = (zSmZ)label.Clone(this);
+            cell.setLeft(x + label.getLeft());
+            cell.setTop(y + label.getTop() - rowTop);
+            cell.setCaption_internal("");
+            cells.Add(cell);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+/// <summary>
+/// The state an HTML export keeps while it writes its pages: the z-index of the next layer
+/// (xNDcQ), the layer counter (xODcQ), the image counter (xPDcQ), the border classes written so
+/// far (xQDcQ, eight values each) and the class each layer takes among them (xTDcQ), the style
+/// names written (xRDcQ), and which horizontal (left, right, center: xUDcQ) and vertical (top,
+/// bottom: xVDcQ) alignment classes are written.
+/// </summary>
+internal class zsrZ
+{
+    public int xNDcQ = 0;
+    public int xODcQ = 0;
+    public int xPDcQ = 0;
+    public zQuZ<int[]> xQDcQ = new zQuZ<int[]>();
+    public zQuZ<string> xRDcQ = new zQuZ<string>();
+    public zQuZ<int> xTDcQ = new zQuZ<int>();
+    public bool[] xUDcQ = new bool[3];
+    public bool[] xVDcQ = new bool[2];
+}

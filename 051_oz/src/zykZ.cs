@@ -1,0 +1,31 @@
+/// <summary>
+/// A tooltip-only chart piece: it carries a data point and its tooltip text; subclasses say where
+/// it is hit.
+/// </summary>
+internal abstract class zykZ : zkkZ
+{
+    protected zYkZ data;
+
+    public zykZ(zYkZ c)
+    {
+        data = c;
+    }
+
+    public abstract bool containsToolTip(double X, double Y);
+
+    public abstract bool checkToolTipInRect(zbjZ rect);
+
+    public zYkZ getData()
+    {
+        return data;
+    }
+
+    public virtual string getToolTip()
+    {
+        if (data != null)
+        {
+            return data.getToolTip();
+        }
+        return "";
+    }
+}
