@@ -1,6 +1,8 @@
+// The engine's files name this image entry zMrZ.
+global using zMrZ = Base64ImageEntry;
 internal class Base64ImageEntry
 {
-    public string Base64Data;
-    public string Extension;
-    public int ImageId;
+    public string xuJcQ;
+    public string xvJcQ;
+    public int xwJcQ;
 }

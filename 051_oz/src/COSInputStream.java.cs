@@ -1,3 +1,5 @@
+// The PDF writer names the stream object zMsZ.
+global using zMsZ = COSStream;
 /// <summary>
 /// This class represents a stream object in a PDF document.
 /// </summary>
@@ -21,7 +23,7 @@ internal class COSStream : zBsZ
 	/// 
 	/// @return The raw data for the stream. 
 	/// </summary>
-	public byte[] getRawBuffer()
+	public byte[] X5Tbq()
 	{
 		return buffer;
 	}

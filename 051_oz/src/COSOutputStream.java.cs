@@ -1,3 +1,5 @@
+// The PDF writer and the PDF objects name this output zLsZ.
+global using zLsZ = COSOutputStream;
 /// <summary>
 /// This is a simple OuputStream wrapper class that allows one to count
 /// the number of bytes written.
@@ -37,7 +39,7 @@ internal class COSOutputStream : java.io.OutputStream
 	/// This will get the number of bytes that have been written.
 	/// @return The number of bytes written.
 	/// </summary>
-	public int getPos()
+	public int XWTbq()
 	{
 		return outputStream.GetPosition();
 	}
@@ -69,7 +71,7 @@ internal class COSOutputStream : java.io.OutputStream
 	/// <exception cref="CJIOException"> if something went wrong </exception>
 	public override void write(byte[] b, int off, int len)
 	{
-		// Every write, including the CRLF and LF markers, clears the new-line flag. Only writeEOL
+		// Every write, including the CRLF and LF markers, clears the new-line flag. Only X1Tbq
 		// sets it.
 		setOnNewLine(false);
 		outputStream.Write(b, off, len);
@@ -103,9 +105,9 @@ internal class COSOutputStream : java.io.OutputStream
 	/// @throws IOException
 	/// 
 	/// </summary>
-	public void writeCRLF()
+	public void XZTbq()
 	{
-		// Unlike writeEOL, this always writes and leaves the flag cleared, so a following writeEOL
+		// Unlike X1Tbq, this always writes and leaves the flag cleared, so a following X1Tbq
 		// still adds a line feed.
 		write(CRLF, 0, 2);
 	}
@@ -115,14 +117,14 @@ internal class COSOutputStream : java.io.OutputStream
 	/// 
 	/// @throws IOException
 	/// </summary>
-	public void writeEOL()
+	public void X1Tbq()
 	{
-		// Repeated writeEOL calls emit at most one line feed until some other byte is written.
+		// Repeated X1Tbq calls emit at most one line feed until some other byte is written.
 		if (isOnNewLine() == false)
 		{
 			write(EOL, 0, 1);
 			// This must follow the write, because write clears the flag. In the other order,
-			// consecutive writeEOL calls would each emit a line feed.
+			// consecutive X1Tbq calls would each emit a line feed.
 			setOnNewLine(true);
 		}
 	}

@@ -676,4 +676,14 @@ internal class DrawingFont
     {
         return tagName;
     }
+
+    // The names the HTML writers and the exporters give the same members.
+    public int XFmcq() => GetForeground();
+    public bool XKmcq() => IsCSSColor();
+    public bool XLmcq() => HasBackground();
+    public int X2kcq() => GetBackground();
+    public int XHmcq() => GetBaseFontSize();
+    public int Xxmcq() => GetCSSFontSize();
+    public int Xymcq() => GetCSSLineHeight();
+    public int XJmcq() => GetWrapSpace();
 }

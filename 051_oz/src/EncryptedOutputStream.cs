@@ -1,3 +1,5 @@
+// The workbook writer names this stream zEuZ.
+global using zEuZ = EncryptedOutputStream;
 using System;
 using System.Collections;
 using System.IO;

@@ -1,34 +1,38 @@
+// The engine's files name this character shape zurZ.
+global using zurZ = ZOneFontInfo;
+
 /// <summary>
-/// Font description for a character shape. The parameterless constructor sets Stretch to 100 and
-/// Spacing to 0.
+/// Font description for a character shape: id (xeEcQ), face id (xfEcQ), face name, size, colour,
+/// bold, italic, underline, superscript, subscript, spacing (x8tbQ) and width ratio (x5tbQ). The
+/// parameterless constructor sets the ratio to 100 and the spacing to 0.
 /// </summary>
 internal class ZOneFontInfo
 {
-    public int Csn;
-    public int Fsn;
-    public string FontName;
-    public int FontSize;
-    public int TextColor;
-    public bool Bold;
-    public bool Italic;
-    public bool Underline;
-    public bool Superscript;
-    public bool Subscript;
-    public double Spacing;
-    public int Stretch;
+    public int xeEcQ;
+    public int xfEcQ;
+    public string xgEcQ;
+    public int xhEcQ;
+    public int xiEcQ;
+    public bool xjEcQ;
+    public bool xkEcQ;
+    public bool xlEcQ;
+    public bool xmEcQ;
+    public bool xnEcQ;
+    public double x8tbQ;
+    public int x5tbQ;
 
     public ZOneFontInfo()
     {
-        this.Csn = 0;
-        this.Fsn = 0;
-        this.FontName = "";
-        this.FontSize = 0;
-        this.TextColor = 0;
-        this.Bold = this.Italic = this.Underline = false;
-        this.Spacing = 0.0;
-        this.Stretch = 100;
-        this.Superscript = false;
-        this.Subscript = false;
+        this.xeEcQ = 0;
+        this.xfEcQ = 0;
+        this.xgEcQ = "";
+        this.xhEcQ = 0;
+        this.xiEcQ = 0;
+        this.xjEcQ = this.xkEcQ = this.xlEcQ = false;
+        this.x8tbQ = 0.0;
+        this.x5tbQ = 100;
+        this.xmEcQ = false;
+        this.xnEcQ = false;
     }
 
     public ZOneFontInfo(int csn, int fsn, string fontName, int fontSize, int textColor)
@@ -72,14 +76,14 @@ internal class ZOneFontInfo
       bool isItalic,
       bool bUnderLine)
     {
-        this.Csn = csn;
-        this.Fsn = fsn;
-        this.FontName = fontName;
-        this.FontSize = fontSize;
-        this.TextColor = textColor;
-        this.Bold = isBold;
-        this.Italic = isItalic;
-        this.Underline = bUnderLine;
+        this.xeEcQ = csn;
+        this.xfEcQ = fsn;
+        this.xgEcQ = fontName;
+        this.xhEcQ = fontSize;
+        this.xiEcQ = textColor;
+        this.xjEcQ = isBold;
+        this.xkEcQ = isItalic;
+        this.xlEcQ = bUnderLine;
     }
 
     /// <summary>
@@ -96,15 +100,15 @@ internal class ZOneFontInfo
       bool bUnderLine,
       double spacing)
     {
-        this.Csn = csn;
-        this.Fsn = fsn;
-        this.FontName = fontName;
-        this.FontSize = fontSize;
-        this.TextColor = textColor;
-        this.Bold = isBold;
-        this.Italic = isItalic;
-        this.Underline = bUnderLine;
-        this.Spacing = spacing;
+        this.xeEcQ = csn;
+        this.xfEcQ = fsn;
+        this.xgEcQ = fontName;
+        this.xhEcQ = fontSize;
+        this.xiEcQ = textColor;
+        this.xjEcQ = isBold;
+        this.xkEcQ = isItalic;
+        this.xlEcQ = bUnderLine;
+        this.x8tbQ = spacing;
     }
 
     public ZOneFontInfo(
@@ -119,16 +123,16 @@ internal class ZOneFontInfo
       double spacing,
       int stretch)
     {
-        this.Csn = csn;
-        this.Fsn = fsn;
-        this.FontName = fontName;
-        this.FontSize = fontSize;
-        this.TextColor = textColor;
-        this.Bold = isBold;
-        this.Italic = isItalic;
-        this.Underline = bUnderLine;
-        this.Spacing = spacing;
-        this.Stretch = stretch;
+        this.xeEcQ = csn;
+        this.xfEcQ = fsn;
+        this.xgEcQ = fontName;
+        this.xhEcQ = fontSize;
+        this.xiEcQ = textColor;
+        this.xjEcQ = isBold;
+        this.xkEcQ = isItalic;
+        this.xlEcQ = bUnderLine;
+        this.x8tbQ = spacing;
+        this.x5tbQ = stretch;
     }
 
     public ZOneFontInfo(
@@ -145,17 +149,17 @@ internal class ZOneFontInfo
       double spacing,
       int stretch)
     {
-        this.Csn = csn;
-        this.Fsn = fsn;
-        this.FontName = fontName;
-        this.FontSize = fontSize;
-        this.TextColor = textColor;
-        this.Bold = isBold;
-        this.Italic = isItalic;
-        this.Underline = bUnderLine;
-        this.Spacing = spacing;
-        this.Stretch = stretch;
-        this.Superscript = bSuper;
-        this.Subscript = bSub;
+        this.xeEcQ = csn;
+        this.xfEcQ = fsn;
+        this.xgEcQ = fontName;
+        this.xhEcQ = fontSize;
+        this.xiEcQ = textColor;
+        this.xjEcQ = isBold;
+        this.xkEcQ = isItalic;
+        this.xlEcQ = bUnderLine;
+        this.x8tbQ = spacing;
+        this.x5tbQ = stretch;
+        this.xmEcQ = bSuper;
+        this.xnEcQ = bSub;
     }
 }

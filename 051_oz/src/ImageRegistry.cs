@@ -1,17 +1,19 @@
+// The engine's files name this image list zyrZ.
+global using zyrZ = ImageRegistry;
 /// <summary>
 /// Assigns image ids from one counter shared by monikers, repositories and Base64 images, so ids
 /// are unique across all three.
 /// </summary>
 internal class ImageRegistry
 {
-    public int LastId;
-    public z1uZ<string, int> Monikers = new z1uZ<string, int>();
-    public z1uZ<string, int> Repositories = new z1uZ<string, int>();
-    public zQuZ<Base64ImageEntry> Base64Images = new zQuZ<Base64ImageEntry>();
+    public int xSMQ;
+    public z1uZ<string, int> xbIcQ = new z1uZ<string, int>();
+    public z1uZ<string, int> xcIcQ = new z1uZ<string, int>();
+    public zQuZ<zMrZ> xdIcQ = new zQuZ<zMrZ>();
 
     public ImageRegistry()
     {
-        this.LastId = 0;
+        this.xSMQ = 0;
     }
 
     /// <summary>
@@ -19,40 +21,40 @@ internal class ImageRegistry
     /// </summary>
     public int AddMoniker(string strUrl)
     {
-        if (this.Monikers.containsKey(strUrl))
+        if (this.xbIcQ.containsKey(strUrl))
         {
-            return this.Monikers.get(strUrl);
+            return this.xbIcQ.get(strUrl);
         }
-        this.LastId++;
-        int num = this.LastId;
-        this.Monikers.put(strUrl, num);
+        this.xSMQ++;
+        int num = this.xSMQ;
+        this.xbIcQ.put(strUrl, num);
         return num;
     }
 
     public int AddRepository(string strUrl)
     {
-        if (this.Repositories.containsKey(strUrl))
+        if (this.xcIcQ.containsKey(strUrl))
         {
-            return this.Repositories.get(strUrl);
+            return this.xcIcQ.get(strUrl);
         }
-        this.LastId++;
-        int num = this.LastId;
-        this.Repositories.put(strUrl, num);
+        this.xSMQ++;
+        int num = this.xSMQ;
+        this.xcIcQ.put(strUrl, num);
         return num;
     }
 
     /// <summary>
-    /// Uses the caller's id and leaves LastId untouched. Those ids can therefore collide with ones
+    /// Uses the caller's id and leaves xSMQ untouched. Those ids can therefore collide with ones
     /// later issued by the counter.
     /// </summary>
     public int AddRepositoryEx(string strUrl, int pictureID)
     {
-        if (this.Repositories.containsKey(strUrl))
+        if (this.xcIcQ.containsKey(strUrl))
         {
-            return this.Repositories.get(strUrl);
+            return this.xcIcQ.get(strUrl);
         }
         int num = pictureID;
-        this.Repositories.put(strUrl, num);
+        this.xcIcQ.put(strUrl, num);
         return num;
     }
 
@@ -61,12 +63,12 @@ internal class ImageRegistry
     /// </summary>
     public int AddBase64(string strBase64, string strExt)
     {
-        this.LastId++;
-        Base64ImageEntry entry = new Base64ImageEntry();
-        entry.Base64Data = strBase64;
-        entry.ImageId = this.LastId;
-        entry.Extension = strExt;
-        this.Base64Images.AddTail(entry);
-        return this.LastId;
+        this.xSMQ++;
+        zMrZ entry = new zMrZ();
+        entry.xuJcQ = strBase64;
+        entry.xwJcQ = this.xSMQ;
+        entry.xvJcQ = strExt;
+        this.xdIcQ.AddTail(entry);
+        return this.xSMQ;
     }
 }

@@ -1,3 +1,5 @@
+// The engine's files name this parser zLzZ.
+global using zLzZ = MarkupParser;
 using System;
 
 /// <summary>

@@ -5,6 +5,7 @@ global using AbstractButton = OZAbstractButton;
 global using zzBZ = OZGraphics;
 global using zFcZ = OZFontComboBox;
 global using zHcZ = OZFormDecoder;
+global using zJcZ = OZFormEncoder;
 using System;
 using System.Collections.Generic;
 using System.Linq;

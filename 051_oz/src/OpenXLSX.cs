@@ -2,6 +2,9 @@
 // merges, shapes, anchors and part writers are the engine's export types.
 global using z9qZ = XlsxSheet;
 global using z7qZ = XlsxPicture;
+// The workbook writer (zYqZ) names the shared strings writer zlrZ and the sheet writer zmrZ.
+global using zlrZ = SharedStringsWriter;
+global using zmrZ = SheetWriter;
 using XlsxCell = CellData;
 using SharedString = StringEntry;
 using MergeTable = z5qZ;
@@ -1058,7 +1061,7 @@ internal class SharedStringsWriter : XlsxPartWriter
     //
     // 引数:
     //   table:
-    public void WriteDocument(HashMap<string, SharedString> table)
+    public void WriteDocument(z1uZ<string, SharedString> table)
     {
         //XMLヘッダーを付加
         XUJbq();
@@ -1072,7 +1075,7 @@ internal class SharedStringsWriter : XlsxPartWriter
     //
     // 引数:
     //   table:
-    private void WRITE_SST(HashMap<string, SharedString> table)
+    private void WRITE_SST(z1uZ<string, SharedString> table)
     {
         var _content = new TextBuilder();
 

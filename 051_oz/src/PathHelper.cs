@@ -1,3 +1,5 @@
+// The engine's files name this path helper zNcZ.
+global using zNcZ = PathHelper;
 class PathHelper
 {
 

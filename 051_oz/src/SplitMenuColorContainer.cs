@@ -1,3 +1,11 @@
+// The engine's obfuscated files name this record z5oZ; its base, header, stream and record
+// types are the engine's drawing record types.
+global using z5oZ = SplitMenuColorContainer;
+using MSORecord = zToZ;
+using MSOHeader = z9oZ;
+using MSORecordType = z8oZ;
+using RecordStream = NPOI.HSSF.Record.XlsStream;
+
 internal class SplitMenuColorContainer : MSORecord
 {
     public SplitMenuColorContainer(int Version, int Instance) : base(Version, Instance)

@@ -1,5 +1,6 @@
 // The engine's obfuscated files name this tokenizer zzdZ.
 global using zzdZ = StringTokenizer;
+global using zvyZ = StringTokenizer;
 using System;
 using JavaString = zYuZ;
 
@@ -282,6 +283,17 @@ internal class StringTokenizer
     public object XPnq()
     {
         return nextElement();
+    }
+
+    /// <summary>hasMoreTokens and nextToken as the export writers name them.</summary>
+    public bool XFhcq()
+    {
+        return hasMoreTokens();
+    }
+
+    public string XEhcq()
+    {
+        return nextToken();
     }
 
     /// <summary>

@@ -1,3 +1,5 @@
+// The engine's files name this view factory zyCZ.
+global using zyCZ = ViewFactory;
 class ViewFactory
 {
 	/// <summary>

@@ -225,7 +225,7 @@ internal class ViewerContext {
 
     public string text3 = "";
     
-    public int value15 = 1709647602;
+    public int xGedQ = 1709647602;
     
     public zCzZ tracker = new zCzZ();
 

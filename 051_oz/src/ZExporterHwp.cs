@@ -3,20 +3,21 @@ using System.Windows;
 using System.Windows.Media;
 using System.Security.Cryptography;
 using System.Windows.Documents;
+using oz.viewer.util;
 
 
 
-partial class ZExporterHwp
+internal partial class zOrZ
 {
-    void makeHtml(ZDCHwpBox pDC, ZCompObj pOneComp, ZPage page)
+    void makeHtml(zzhZ pDC, zSmZ pOneComp, zVmZ page)
     {
-        // Positions are taken relative to the export origin (m_dStartLeft, m_dStartTop) and scaled
-        // by zDpmMilli * zConvertUnit, then rounded to whole units; size uses the same scale
+        // Positions are taken relative to the export origin (xiJcQ, xjJcQ) and scaled
+        // by xJJcQ * xKJcQ, then rounded to whole units; size uses the same scale
         // without the offset.
-        Int32 left = (Int32)Convertor._round((pOneComp.getLeft() - m_dStartLeft) * zDpmMilli * zConvertUnit);
-        Int32 top = (Int32)Convertor._round((pOneComp.getTop() - m_dStartTop) * zDpmMilli * zConvertUnit);
-        Int32 width = (Int32)Convertor._round(pOneComp.getWidth() * zDpmMilli * zConvertUnit);
-        Int32 height = (Int32)Convertor._round(pOneComp.getHeight() * zDpmMilli * zConvertUnit);
+        Int32 left = (Int32)zyuZ._round((pOneComp.getLeft() - xiJcQ) * xJJcQ * xKJcQ);
+        Int32 top = (Int32)zyuZ._round((pOneComp.getTop() - xjJcQ) * xJJcQ * xKJcQ);
+        Int32 width = (Int32)zyuZ._round(pOneComp.getWidth() * xJJcQ * xKJcQ);
+        Int32 height = (Int32)zyuZ._round(pOneComp.getHeight() * xJJcQ * xKJcQ);
 
         // The four corner points run clockwise from the local origin, so the shape always spans
         // exactly width by height in its own frame, whatever its page position.
@@ -29,15 +30,15 @@ partial class ZExporterHwp
         sz += "\" X3=\"0\" Y3=\"";
         sz += oz.viewer.util.Convertor.IntToString(height);
         sz += "\">";
-        m_pFile.write(sz);
+        xqJcQ.write(sz);
 
         // The text object type is passed so the shape tag takes the text branch, where Protect
         // follows the save-mode option.
-        m_pFile.write(makeShapeObTag(left, top, width, height, REALHWP_OBJECT_TEXT));
+        xqJcQ.write(makeShapeObTag(left, top, width, height, xlJcQ));
 
-        m_pFile.write("<DRAWINGOBJECT>");
+        xqJcQ.write("<DRAWINGOBJECT>");
 
-        m_pFile.write(makeShapeComTag(width, height));
+        xqJcQ.write(makeShapeComTag(width, height));
 
         // bNoBorder is set only when a frame exists but at least one side has zero width;
         // makeOutline then draws the sides one by one after the rectangle is closed.
@@ -56,31 +57,31 @@ partial class ZExporterHwp
                 // The thinnest of the four sides is used so the shared outline is never heavier
                 // than any side. For sides 0.3, 0.5, 0.5 and 0.4 the width is 0.3 before scaling.
                 dBorderWidth = pOneComp.getBorderTop().XGCq();
-                dBorderWidth = Convertor.__min(dBorderWidth, pOneComp.getBorderRight().XGCq());
-                dBorderWidth = Convertor.__min(dBorderWidth, pOneComp.getBorderBottom().XGCq());
-                dBorderWidth = Convertor.__min(dBorderWidth, pOneComp.getBorderLeft().XGCq());
+                dBorderWidth = zyuZ.__min(dBorderWidth, pOneComp.getBorderRight().XGCq());
+                dBorderWidth = zyuZ.__min(dBorderWidth, pOneComp.getBorderBottom().XGCq());
+                dBorderWidth = zyuZ.__min(dBorderWidth, pOneComp.getBorderLeft().XGCq());
 
                 Int32 borderColor = s_getBorderColor(pOneComp);
                 Int32 nColor = convertColor(borderColor);
                 sz = "<LINESHAPE Color=\"";
                 sz += oz.viewer.util.Convertor.IntToString(nColor);
                 sz += "\" Width=\"";
-                sz += oz.viewer.util.Convertor.IntToString(dBorderWidth * zDpmMilli * zConvertUnit);
+                sz += oz.viewer.util.Convertor.IntToString(dBorderWidth * xJJcQ * xKJcQ);
                 sz += "\" Style=\"Solid\" EndCap=\"Flat\"/>\n";
-                m_pFile.write(sz);
+                xqJcQ.write(sz);
             }
             else
             {
                 // The box gets an invisible line here because the visible sides are written later
                 // as separate LINE objects.
-                m_pFile.write("<LINESHAPE Width=\"0\" Style=\"None\"/>\n");
+                xqJcQ.write("<LINESHAPE Width=\"0\" Style=\"None\"/>\n");
                 bNoBorder = true;
             }
         }
         else
         {
             // With no frame nothing is drawn, and makeOutline is not called either.
-            m_pFile.write("<LINESHAPE Style=\"None\"/>\n");
+            xqJcQ.write("<LINESHAPE Style=\"None\"/>\n");
         }
 
         
@@ -93,10 +94,10 @@ partial class ZExporterHwp
             sz += oz.viewer.util.Convertor.IntToString(borderColor);
             sz += "\" HatchColor=\"0\"/>\n";
             sz += "</FILLBRUSH>\n";
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
         }
 
-        ZFixedPage hFixedPage = pOneComp.getHTMLFixedPageToFlat(pDC);
+        z4yZ hFixedPage = pOneComp.getHTMLFixedPageToFlat(pDC);
 
         // The DRAWTEXT block is written only when flattened page content exists; otherwise the
         // shape is closed with no text body.
@@ -106,13 +107,13 @@ partial class ZExporterHwp
             sz = "<DRAWTEXT LastWidth=\"";
             sz += oz.viewer.util.Convertor.IntToString(width);
             sz += "\">";
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
 
             // The margin must come before the PARALIST, and makeParaList leaves the PARALIST open
             // for the paragraphs that follow.
-            m_pFile.write(setMargin(pOneComp));
+            xqJcQ.write(setMargin(pOneComp));
 
-            m_pFile.write(makeParaList(pOneComp));
+            xqJcQ.write(makeParaList(pOneComp));
 
             bool hide1LastParabr = false;
 
@@ -125,10 +126,10 @@ partial class ZExporterHwp
 
             for (Int32 i = 0; i < nCount; i++)
             {
-                if (hFixedPage.GetDrawing(i) is ZOneParaList)
+                if (hFixedPage.GetDrawing(i) is z7yZ)
                 {
                     //2012-04-18 작성
-                    ZOneParaList pOnePara = (ZOneParaList)hFixedPage.GetDrawing(i);
+                    z7yZ pOnePara = (z7yZ)hFixedPage.GetDrawing(i);
 
                     Int32 horzAlign = pOnePara.Xckcq();
 
@@ -148,7 +149,7 @@ partial class ZExporterHwp
                     {
                         if (pOnePara.GetDrawing(j).IsTextDrawing())
                         {
-                            ZOneTextDrawing pOneText = (ZOneTextDrawing)pOnePara.GetDrawing(j);
+                            zazZ pOneText = (zazZ)pOnePara.GetDrawing(j);
                             string szText = pOneText.GetData();
 
                             double font_size = pOneText.Xgkcq().GetFontSize();
@@ -161,7 +162,7 @@ partial class ZExporterHwp
                                 if (i == 0 || !hide1LastParabr)
                                 {
                                     //2012-04-18 작성
-                                    m_pFile.write(makeParaShape(pOneComp, horzAlign, font_size));
+                                    xqJcQ.write(makeParaShape(pOneComp, horzAlign, font_size));
                                     bPara = true;
                                 }
                             }
@@ -194,7 +195,7 @@ partial class ZExporterHwp
                             // The indent spaces are written once, before the first run of the
                             // paragraph. They use a char shape with no underline and 100% stretch,
                             // so the padding is never underlined or squeezed.
-                            if (j == 0 && !Convertor.IsEmpty(szT1))
+                            if (j == 0 && !zyuZ.IsEmpty(szT1))
                             {
                                 Int32 nFontInd = makeFontInfo((Int32)font_size, sFName, fontColor, bBold, bItalic,
                                     false, nSuper, nSub, 0, 100, pOneComp);
@@ -212,7 +213,7 @@ partial class ZExporterHwp
                                 sz += "\">";
                                 sz += "<CHAR>" + szT1;
                                 sz += "</CHAR></TEXT>\n";
-                                m_pFile.write(sz);
+                                xqJcQ.write(sz);
                             }
 
                             // The same style parameters always map to the same index, because
@@ -231,26 +232,26 @@ partial class ZExporterHwp
                             sz += oz.viewer.util.Convertor.IntToString(nFontInd2);
                             sz += "\">";
 
-                            m_pFile.write(sz);
+                            xqJcQ.write(sz);
 
                             // Escaping must run before the tab replacement. Otherwise the angle
                             // brackets of the inserted <TAB/> element would be escaped too.
-                            szText = zOZUtil.convertREF(szText);     // < > & " ' 문자 치환
+                            szText = zamZ.convertREF(szText);     // < > & " ' 문자 치환
                             szText = szText.Replace("\t", "<TAB/>");
 
                             bool bToc = SettingToc(pOneComp, page);
 
                             sz = "<CHAR>" + szText;
 
-                            m_pFile.write(sz);
+                            xqJcQ.write(sz);
 
-                            m_pFile.write("</CHAR>\n");
+                            xqJcQ.write("</CHAR>\n");
 
                             // The bookmark end is placed inside TEXT, right after the characters,
                             // so that it closes around this run.
                             if (bToc)
                             {
-                                m_pFile.write("<FIELDEND Type=\"Bookmark\" Editable=\"false\" Property=\"2\"/>\n");
+                                xqJcQ.write("<FIELDEND Type=\"Bookmark\" Editable=\"false\" Property=\"2\"/>\n");
                             }
 
                             sz = "</TEXT>\n";
@@ -262,7 +263,7 @@ partial class ZExporterHwp
                                 sz += "<TEXT><FIELDEND Type=\"Hyperlink\" Editable=\"false\" Property=\"0\"/><CHAR/></TEXT>\n";
                             }
 
-                            m_pFile.write(sz);
+                            xqJcQ.write(sz);
                         }
                         else if (!bPara && j == count - 1)
                         {
@@ -274,8 +275,8 @@ partial class ZExporterHwp
                             if (i == 0 || !hide1LastParabr)
                             {
                                 //2012-04-18 작성
-                                m_pFile.write(makeParaShape(pOneComp, horzAlign, font_size));
-                                m_pFile.write("</P>");
+                                xqJcQ.write(makeParaShape(pOneComp, horzAlign, font_size));
+                                xqJcQ.write("</P>");
                             }
                         }
                     }
@@ -285,7 +286,7 @@ partial class ZExporterHwp
                         //2012-04-18 작성
                         if (i == nCount - 1 || !hide1LastParabr)
                         {
-                            m_pFile.write("</P>");
+                            xqJcQ.write("</P>");
                         }
                     }
 
@@ -295,13 +296,13 @@ partial class ZExporterHwp
                         // paragraph keeps a para shape, so its alignment and height are preserved.
                         if (horzAlign == 1)
                         {
-                            m_pFile.write("<P/>");
+                            xqJcQ.write("<P/>");
                         }
                         else
                         {
                             float font_size = pOneComp.X1dbq();
-                            m_pFile.write(makeParaShape(pOneComp, horzAlign, font_size));
-                            m_pFile.write("</P>");
+                            xqJcQ.write(makeParaShape(pOneComp, horzAlign, font_size));
+                            xqJcQ.write("</P>");
                         }
                     }
                 }
@@ -311,13 +312,13 @@ partial class ZExporterHwp
             // empty.
             if (nCount == 0)
             {
-                m_pFile.write("<P></P>");
+                xqJcQ.write("<P></P>");
             }
 
-            m_pFile.write("</PARALIST></DRAWTEXT>");
+            xqJcQ.write("</PARALIST></DRAWTEXT>");
         }
 
-        m_pFile.write("</DRAWINGOBJECT></RECTANGLE>\n");
+        xqJcQ.write("</DRAWINGOBJECT></RECTANGLE>\n");
 
         // This is written after </RECTANGLE> so that the side lines are separate top-level shapes
         // drawn over the box.
@@ -331,12 +332,12 @@ partial class ZExporterHwp
     /// This draws each visible side as its own LINE, so each side keeps its own width, colour and
     /// style.
     /// </summary>
-    void makeOutline(ZCompObj pOneComp)
+    void makeOutline(zSmZ pOneComp)
     {
-        Int32 left = (Int32)Convertor._round((pOneComp.getLeft() - m_dStartLeft) * zDpmMilli * zConvertUnit);
-        Int32 top = (Int32)Convertor._round((pOneComp.getTop() - m_dStartTop) * zDpmMilli * zConvertUnit);
-        Int32 width = (Int32)Convertor._round(pOneComp.getWidth() * zDpmMilli * zConvertUnit);
-        Int32 height = (Int32)Convertor._round(pOneComp.getHeight() * zDpmMilli * zConvertUnit);
+        Int32 left = (Int32)zyuZ._round((pOneComp.getLeft() - xiJcQ) * xJJcQ * xKJcQ);
+        Int32 top = (Int32)zyuZ._round((pOneComp.getTop() - xjJcQ) * xJJcQ * xKJcQ);
+        Int32 width = (Int32)zyuZ._round(pOneComp.getWidth() * xJJcQ * xKJcQ);
+        Int32 height = (Int32)zyuZ._round(pOneComp.getHeight() * xJJcQ * xKJcQ);
 
         string sz = "";
         double dBorderWidth = 0.0;
@@ -349,16 +350,16 @@ partial class ZExporterHwp
             sz += oz.viewer.util.Convertor.IntToString(width);
             sz += "\" EndY=\"0\" IsReverseHY=\"false\">";
 
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
 
             // The top line has zero height and sits at the box's top-left corner.
-            m_pFile.write(makeShapeObTag(left, top, width, 0));
+            xqJcQ.write(makeShapeObTag(left, top, width, 0));
 
-            m_pFile.write("<DRAWINGOBJECT>\n");
+            xqJcQ.write("<DRAWINGOBJECT>\n");
 
-            m_pFile.write(makeShapeComTag(width, height));
+            xqJcQ.write(makeShapeComTag(width, height));
 
-            dBorderWidth = dBorderWidth * zDpmMilli * zConvertUnit;
+            dBorderWidth = dBorderWidth * xJJcQ * xKJcQ;
             Int32 borderColor = convertColor(pOneComp.getTopLineColor());
             sz = "<LINESHAPE Color=\"";
             sz += oz.viewer.util.Convertor.IntToString(borderColor);
@@ -367,7 +368,7 @@ partial class ZExporterHwp
             sz += "\" ";
             sz += "Style=\"" + sStyle + "\" ";
             sz += "EndCap=\"Flat\" HeadStyle=\"Normal\" TailStyle=\"Normal\" HeadSize=\"MediumMedium\" TailSize=\"MediumMedium\"/>\n</DRAWINGOBJECT></LINE>\n";
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
         }
 
         if (pOneComp.getBorderRight().XGCq() > 0.0)
@@ -379,16 +380,16 @@ partial class ZExporterHwp
             sz += oz.viewer.util.Convertor.IntToString(height);
             sz += "\" IsReverseHY=\"false\">";
 
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
 
             // The right side is placed at left + width, with zero width.
-            m_pFile.write(makeShapeObTag(left + width, top, 0, height));
+            xqJcQ.write(makeShapeObTag(left + width, top, 0, height));
 
-            m_pFile.write("<DRAWINGOBJECT>\n");
+            xqJcQ.write("<DRAWINGOBJECT>\n");
 
-            m_pFile.write(makeShapeComTag(width, height));
+            xqJcQ.write(makeShapeComTag(width, height));
 
-            dBorderWidth = dBorderWidth * zDpmMilli * zConvertUnit;
+            dBorderWidth = dBorderWidth * xJJcQ * xKJcQ;
             Int32 borderColor = convertColor(pOneComp.getRightLineColor());
             sz = "<LINESHAPE Color=\"";
             sz += oz.viewer.util.Convertor.IntToString(borderColor);
@@ -397,7 +398,7 @@ partial class ZExporterHwp
             sz += "\" ";
             sz += "Style=\"" + sStyle + "\" ";
             sz += "EndCap=\"Flat\" HeadStyle=\"Normal\" TailStyle=\"Normal\" HeadSize=\"MediumMedium\" TailSize=\"MediumMedium\"/>\n</DRAWINGOBJECT></LINE>\n";
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
         }
 
         if (pOneComp.getBorderBottom().XGCq() > 0.0)
@@ -408,17 +409,17 @@ partial class ZExporterHwp
             sz += oz.viewer.util.Convertor.IntToString(width);
             sz += "\" EndY=\"0\" IsReverseHY=\"false\">";
 
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
 
             // The bottom side is placed at top + height. It is defined left to right, just like
             // the top.
-            m_pFile.write(makeShapeObTag(left, top + height, width, 0));
+            xqJcQ.write(makeShapeObTag(left, top + height, width, 0));
 
-            m_pFile.write("<DRAWINGOBJECT>\n");
+            xqJcQ.write("<DRAWINGOBJECT>\n");
 
-            m_pFile.write(makeShapeComTag(width, height));
+            xqJcQ.write(makeShapeComTag(width, height));
 
-            dBorderWidth = dBorderWidth * zDpmMilli * zConvertUnit;
+            dBorderWidth = dBorderWidth * xJJcQ * xKJcQ;
             Int32 borderColor = convertColor(pOneComp.getBottomLineColor());
             sz = "<LINESHAPE Color=\"";
             sz += oz.viewer.util.Convertor.IntToString(borderColor);
@@ -427,7 +428,7 @@ partial class ZExporterHwp
             sz += "\" ";
             sz += "Style=\"" + sStyle + "\" ";
             sz += "EndCap=\"Flat\" HeadStyle=\"Normal\" TailStyle=\"Normal\" HeadSize=\"MediumMedium\" TailSize=\"MediumMedium\"/>\n</DRAWINGOBJECT></LINE>\n";
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
         }
 
         if (pOneComp.getBorderLeft().XGCq() > 0.0)
@@ -439,16 +440,16 @@ partial class ZExporterHwp
             sz += oz.viewer.util.Convertor.IntToString(height);
             sz += "\" IsReverseHY=\"false\">";
 
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
 
             // The left side sits at the box's origin, with zero width.
-            m_pFile.write(makeShapeObTag(left, top, 0, height));
+            xqJcQ.write(makeShapeObTag(left, top, 0, height));
 
-            m_pFile.write("<DRAWINGOBJECT>\n");
+            xqJcQ.write("<DRAWINGOBJECT>\n");
 
-            m_pFile.write(makeShapeComTag(width, height));
+            xqJcQ.write(makeShapeComTag(width, height));
 
-            dBorderWidth = dBorderWidth * zDpmMilli * zConvertUnit;
+            dBorderWidth = dBorderWidth * xJJcQ * xKJcQ;
             Int32 borderColor = convertColor(pOneComp.getLeftLineColor());
             sz = "<LINESHAPE Color=\"";
             sz += oz.viewer.util.Convertor.IntToString(borderColor);
@@ -457,22 +458,22 @@ partial class ZExporterHwp
             sz += "\" ";
             sz += "Style=\"" + sStyle + "\" ";
             sz += "EndCap=\"Flat\" HeadStyle=\"Normal\" TailStyle=\"Normal\" HeadSize=\"MediumMedium\" TailSize=\"MediumMedium\"/>\n</DRAWINGOBJECT></LINE>\n";
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
         }
     }
     /// <summary>
     /// Text boxes use TEXTMARGIN; only table cells pass true to get CELLMARGIN.
     /// </summary>
-    string setMargin(ZCompObj pOneComp) { return setMargin(pOneComp, false); }
-    string setMargin(ZCompObj pOneComp, bool bCell)
+    string setMargin(zSmZ pOneComp) { return setMargin(pOneComp, false); }
+    string setMargin(zSmZ pOneComp, bool bCell)
     {
-        Int32 nMarginTop = (Int32)Convertor._round(pOneComp.Xeebq() * zDpmMilli * zConvertUnit);
+        Int32 nMarginTop = (Int32)zyuZ._round(pOneComp.Xeebq() * xJJcQ * xKJcQ);
 
         // Cells get an extra 120 units of top margin, added after scaling, so it is in output
         // units.
         if (bCell) nMarginTop += 120;
 
-        Int32 nBottomMargin = (Int32)Convertor._round(pOneComp.Xbebq() * zDpmMilli * zConvertUnit);
+        Int32 nBottomMargin = (Int32)zyuZ._round(pOneComp.Xbebq() * xJJcQ * xKJcQ);
 
         string sz;
 
@@ -484,69 +485,69 @@ partial class ZExporterHwp
         Int32 nLeftMargin = 0;
         Int32 nRightMargin = 0;
 
-        ComponentType nType = pOneComp.getType();
+        int nType = pOneComp.getType();
 
-        if (nType == ComponentType.TBL || nType == ComponentType.TBL_TREE)
+        if (nType == 59 || nType == 60)
         {
             // For right-aligned tables that fail X4ebq, 12 is added to the right margin before
             // scaling.
-            if (pOneComp.getHorzAlign() == 2 && !((ZOneTable)pOneComp).X4ebq())
+            if (pOneComp.getHorzAlign() == 2 && !((zUmZ)pOneComp).X4ebq())
             {
                 //불균등 분할테이블에 우측 정렬에 마진 오른쪽 기본값 처리함. 12 더하는 것 작성
-                nRightMargin = (Int32)Convertor._round((pOneComp.Xdebq() + 12.0) * zDpmMilli * zConvertUnit);
+                nRightMargin = (Int32)zyuZ._round((pOneComp.Xdebq() + 12.0) * xJJcQ * xKJcQ);
             }
-        } else if (nType == ComponentType.CHT) 
+        } else if (nType == 53) 
         {
             // When Xu6q is 2 no side margin is reserved. Otherwise the chart item width Xp6q plus
             // a gap of 2 is added on the side Xs6q names (0 for left, 2 for right). A left margin
             // of 3 with width 20 gives 25 before scaling.
-            if (((ZOneChart)pOneComp).Xu6q() != 2)
+            if (((zumZ)pOneComp).Xu6q() != 2)
             {
-                if (((ZOneChart)pOneComp).Xs6q() == 0) 
+                if (((zumZ)pOneComp).Xs6q() == 0) 
                 {
                     // 차트항목을 왼쪽에 배치한 경우
                     // 차트항목 폭:X6, 여분:2
-                    nLeftMargin = (Int32)Convertor._round((pOneComp.Xcebq() + ((ZOneChart)pOneComp).Xp6q() + 2.0) * zDpmMilli * zConvertUnit);
-                } else if (((ZOneChart)pOneComp).Xs6q() == 2) 
+                    nLeftMargin = (Int32)zyuZ._round((pOneComp.Xcebq() + ((zumZ)pOneComp).Xp6q() + 2.0) * xJJcQ * xKJcQ);
+                } else if (((zumZ)pOneComp).Xs6q() == 2) 
                 {
                     // 차트항목업을 오른쪽 배치한 경우
                     // 차트항목 폭:X6, 여분:2
-                    nRightMargin = (Int32)Convertor._round((pOneComp.Xdebq() + ((ZOneChart)pOneComp).Xp6q() + 2.0) * zDpmMilli * zConvertUnit);
+                    nRightMargin = (Int32)zyuZ._round((pOneComp.Xdebq() + ((zumZ)pOneComp).Xp6q() + 2.0) * xJJcQ * xKJcQ);
                 }
             }
-        } else if (nType == ComponentType.LGD) 
+        } else if (nType == 52) 
         {
             // The legend follows the same rule as the chart, using XL7q for the side and XH7q for
             // the item width.
-            if (((ZOneLegend)pOneComp).Xu6q() != 2)
+            if (((zzmZ)pOneComp).Xu6q() != 2)
             {
-                if (((ZOneLegend)pOneComp).XL7q() == 0)
+                if (((zzmZ)pOneComp).XL7q() == 0)
                 {
                     // 범례항목을 왼쪽에 배치한 경우
                     // 범례항목 폭:X6, 여분:2
-                    nLeftMargin = (Int32)Convertor._round((pOneComp.Xcebq() + ((ZOneLegend)pOneComp).XH7q() + 2.0) * zDpmMilli * zConvertUnit);
-                } else if (((ZOneLegend)pOneComp).XL7q() == 2)
+                    nLeftMargin = (Int32)zyuZ._round((pOneComp.Xcebq() + ((zzmZ)pOneComp).XH7q() + 2.0) * xJJcQ * xKJcQ);
+                } else if (((zzmZ)pOneComp).XL7q() == 2)
                 {
                     // 범례항목을 오른쪽 배치한 경우
                     // 범례항목 폭:X6, 여분:2
-                    nRightMargin = (Int32)Convertor._round((pOneComp.Xdebq() + ((ZOneLegend)pOneComp).XH7q() + 2.0) * zDpmMilli * zConvertUnit);
+                    nRightMargin = (Int32)zyuZ._round((pOneComp.Xdebq() + ((zzmZ)pOneComp).XH7q() + 2.0) * xJJcQ * xKJcQ);
                 }
             }
-        } else if (nType == ComponentType.PIC)
+        } else if (nType == 55)
         {
             // For pictures, 12 is added on the right only when both the picture and the component
             // are aligned right (2), and on the left only when both are centred (1).
-            if (!((ZOnePicture)pOneComp).X4ebq())
+            if (!((zxmZ)pOneComp).X4ebq())
             {
-                if (((ZOnePicture)pOneComp).Xi7q() == 2 && pOneComp.getHorzAlign() == 2)
+                if (((zxmZ)pOneComp).Xi7q() == 2 && pOneComp.getHorzAlign() == 2)
                 {
                     //이미지 우측 정렬의 마진 오른쪽 기본값. 12 더하는 것 작성
-                    nRightMargin = (Int32)Convertor._round((pOneComp.Xdebq() + 12.0) * zDpmMilli * zConvertUnit);
+                    nRightMargin = (Int32)zyuZ._round((pOneComp.Xdebq() + 12.0) * xJJcQ * xKJcQ);
                 }
                 // 이미지 가운데 정렬의 마진 왼쪽 기본값. 12 더하는 것 작성
-                else if (((ZOnePicture)pOneComp).Xi7q() == 1 && pOneComp.getHorzAlign() == 1)
+                else if (((zxmZ)pOneComp).Xi7q() == 1 && pOneComp.getHorzAlign() == 1)
                 {
-                    nLeftMargin = (Int32)Convertor._round((pOneComp.Xcebq() + 12.0) * zDpmMilli * zConvertUnit);
+                    nLeftMargin = (Int32)zyuZ._round((pOneComp.Xcebq() + 12.0) * xJJcQ * xKJcQ);
                 }
             }
         }
@@ -568,26 +569,26 @@ partial class ZExporterHwp
     method : makeFontInfo()
     ------------------------------------------------------------------------*/
     Int32 makeFontInfo(Int32 fontSize, string fontName, Int32 fontColor, bool isBold, bool isItalic,
-        bool bUnderLine, bool bSuper, bool bSub, Double spacing, Int32 stretch, ZCompObj pOne)
+        bool bUnderLine, bool bSuper, bool bSub, Double spacing, Int32 stretch, zSmZ pOne)
     {
         // Returns an index into the char shape list. Equal parameter sets always share one index,
         // and new entries are numbered in order of creation from the current list sizes. Removing
         // an entry would therefore shift later indices and break earlier references.
-        ZOZFont pFont = pOne.getOZFont();
+        z7iZ pFont = pOne.getOZFont();
 
         // 글꼴 변경 옵션 설정
-        if (pOne.m_pStyleMng.m_pFontMapper != null)
+        if (pOne.xmjbQ.xQWbQ != null)
         {
             // The font mapper runs before the internal-name lookup, so a mapped name is itself
             // resolved to an installed font.
-            fontName = pOne.m_pStyleMng.m_pFontMapper.Lookup(fontName);
+            fontName = pOne.xmjbQ.xQWbQ.Lookup(fontName);
         }
 
 
 
         // font를 실제로 설치된 것으로 하기. 이미 만들어진 버전에서 강제로 바꿈
-        fontName = ZOZFont.s_getInternalFontName(fontName, pFont.XrDq());
-        fontName = Convertor.TrimLeft(fontName);        // _SIGNEL; MyEzFont Bold..
+        fontName = z7iZ.s_getInternalFontName(fontName, pFont.XrDq());
+        fontName = zyuZ.TrimLeft(fontName);        // _SIGNEL; MyEzFont Bold..
 
         string fontUniqueName = fontName;
         Int32 nFontNameInd, nFontInfoInd, rgb;
@@ -619,31 +620,31 @@ partial class ZExporterHwp
         // 폰트 이름 목록에 같은 이름이 있다면 NameIndex 값만 리턴한다.
         // 개체별 폰트 사이즈, 색상, bold, italic 정보를 얻기 위하여 폰트 이름의 키를 폰트 이름 + 폰트 사이즈+폰트 색상.. 으로 변경한다.
         // 리턴 값으로는 fontInfoList Index값
-        if (m_FontNameList.containsKey(fontUniqueName))
+        if (x5IcQ.containsKey(fontUniqueName))
         {
             // A known font name reuses its name index, and only the char shape entry may be new.
-            nFontNameInd = m_FontNameList.get(fontUniqueName);
+            nFontNameInd = x5IcQ.get(fontUniqueName);
 
-            if (m_FontInfoList.containsKey(key2))
+            if (x6IcQ.containsKey(key2))
             {
-                nFontInfoInd = m_FontInfoList.get(key2);
+                nFontInfoInd = x6IcQ.get(key2);
                 return nFontInfoInd;
             }
 
-            nFontInfoInd = m_FontInfoList.size();
-            m_FontInfoList.put(key2, nFontInfoInd);
-            m_pFontList.AddTail(new ZOneFontInfo(nFontInfoInd, nFontNameInd, fontUniqueName, fontSize, rgb, isBold, isItalic, bUnderLine, bSuper, bSub, spacing, stretch));
+            nFontInfoInd = x6IcQ.size();
+            x6IcQ.put(key2, nFontInfoInd);
+            xrJcQ.AddTail(new zurZ(nFontInfoInd, nFontNameInd, fontUniqueName, fontSize, rgb, isBold, isItalic, bUnderLine, bSuper, bSub, spacing, stretch));
             return nFontInfoInd;
         }
 
         // Name indices are assigned in first-seen order, separately from char shape indices.
-        nFontNameInd = m_FontNameList.size();
-        m_FontNameList.put(fontUniqueName, nFontNameInd);
+        nFontNameInd = x5IcQ.size();
+        x5IcQ.put(fontUniqueName, nFontNameInd);
 
-        nFontInfoInd = m_FontInfoList.size();
-        m_FontInfoList.put(key2, nFontInfoInd);
+        nFontInfoInd = x6IcQ.size();
+        x6IcQ.put(key2, nFontInfoInd);
 
-        m_pFontList.AddTail(new ZOneFontInfo(nFontInfoInd, nFontNameInd, fontUniqueName, fontSize, rgb, isBold, isItalic, bUnderLine, bSuper, bSub, spacing, stretch));
+        xrJcQ.AddTail(new zurZ(nFontInfoInd, nFontNameInd, fontUniqueName, fontSize, rgb, isBold, isItalic, bUnderLine, bSuper, bSub, spacing, stretch));
         return nFontInfoInd;
     }
 
@@ -658,14 +659,14 @@ partial class ZExporterHwp
         string sz = "<SHAPEOBJECT InstId=\"";
         // InstId comes from a shared counter that is incremented on every call, so each shape in
         // the document gets a distinct id.
-        sz += oz.viewer.util.Convertor.IntToString(ZOZUtil.XkSbq().xGedQ);
-        ZOZUtil.XkSbq().xGedQ++;
+        sz += oz.viewer.util.Convertor.IntToString(zPxZ.XkSbq().xGedQ);
+        zPxZ.XkSbq().xGedQ++;
 
         // Table 개체는 셀분할테이블 개체보다 z값을 크게 주어야하므로 별개로 처리한다.
-        if (!m_bHeaderFooter && nShapeType == REALHWP_OBJECT_TABLECELL)
+        if (!xPJcQ && nShapeType == xmJcQ)
         {
             sz += "\" ZOrder=\"1\" NumberingType=\"Table\" ";
-            if (m_pOpt.GetVertRelToPara() == true)
+            if (xzJcQ.GetVertRelToPara() == true)
             {
                 sz += "TextWrap=\"TopAndBottom\" Lock=\"false\">";
             }
@@ -678,7 +679,7 @@ partial class ZExporterHwp
         {
             sz += "\" ZOrder=\"1\" NumberingType=\"Figure\" ";
 
-            if (!m_bHeaderFooter && m_pOpt.GetVertRelToPara() == true)
+            if (!xPJcQ && xzJcQ.GetVertRelToPara() == true)
             {
                 sz += "TextWrap=\"TopAndBottom\" Lock=\"false\">";
             }
@@ -695,9 +696,9 @@ partial class ZExporterHwp
         sz += oz.viewer.util.Convertor.IntToString(height);
         sz += "\" WidthRelTo=\"Absolute\" HeightRelTo=\"Absolute\" ";
 
-        if (nShapeType == REALHWP_OBJECT_TEXT || nShapeType == REALHWP_OBJECT_TABLECELL)
+        if (nShapeType == xlJcQ || nShapeType == xmJcQ)
         {
-            if (m_pOpt.GetSavemode())
+            if (xzJcQ.GetSavemode())
             {
                 sz += "Protect=\"true\"/>\n";
             }
@@ -711,7 +712,7 @@ partial class ZExporterHwp
             sz += "Protect=\"false\"/>\n";
         }
 
-        if (m_pOpt.IsTreatAsChar())
+        if (xzJcQ.IsTreatAsChar())
         {
             sz += "<POSITION TreatAsChar=\"true";
         }
@@ -722,20 +723,20 @@ partial class ZExporterHwp
 
         // 셀분할 테이블에 대해서는 문단에 대한 상대 위치로 배치
 
-        if (!m_bHeaderFooter && m_pOpt.GetVertRelToPara() == true)
+        if (!xPJcQ && xzJcQ.GetVertRelToPara() == true)
         {
             //2012-04-02 작성
-            if (nShapeType == REALHWP_OBJECT_TABLECELL)
+            if (nShapeType == xmJcQ)
             {
                 // With para-relative placement, cell tables are offset from the page height
-                // tracked so far, and other shapes from m_dBottomPos. The tracking update at the
+                // tracked so far, and other shapes from xNJcQ. The tracking update at the
                 // end of this method runs after the offset, so a shape never shifts against its
                 // own height.
-                top = 0.0 + top - m_dPageHeight;
+                top = 0.0 + top - xOJcQ;
             }
             else
             {
-                top -= m_dBottomPos;
+                top -= xNJcQ;
             }
             sz += "\" VertRelTo=\"Para";
         }
@@ -746,18 +747,18 @@ partial class ZExporterHwp
 
         sz += "\" HorzRelTo=\"Paper\" VertAlign=\"Top\" HorzAlign=\"Left\" VertOffset=\"";
         // In a header or footer starting at the report's top margin, the offset is converted back
-        // to paper coordinates by adding m_dStartTop back. A top of 0 then becomes m_dStartTop,
+        // to paper coordinates by adding xjJcQ back. A top of 0 then becomes xjJcQ,
         // scaled.
-        if (m_bHeaderFooter && m_dStartTop == m_pReportInfo.GetReportMarginRounded().xEibQ)
+        if (xPJcQ && xjJcQ == xAJcQ.GetReportMarginRounded().xEibQ)
         {
-            top = ((orgTop / zDpmMilli / zConvertUnit) + m_dStartTop) * zDpmMilli * zConvertUnit;
+            top = ((orgTop / xJJcQ / xKJcQ) + xjJcQ) * xJJcQ * xKJcQ;
         }
 
         sz += oz.viewer.util.Convertor.IntToString(top);
         sz += "\" HorzOffset=\"";
         sz += oz.viewer.util.Convertor.IntToString(left);
 
-        if (m_bHeaderFooter)
+        if (xPJcQ)
         {
             sz += "\" FlowWithText=\"false";
         }
@@ -767,7 +768,7 @@ partial class ZExporterHwp
         }
 
         // Cell tables are not allowed to overlap; every other shape may overlap.
-        if (!m_bHeaderFooter && nShapeType == REALHWP_OBJECT_TABLECELL)
+        if (!xPJcQ && nShapeType == xmJcQ)
         {
             // 셀분할 테이블이 겹치도록 하기 (현재 HWP 뷰어에서는 지원하지 않음)
             sz += "\" AllowOverlap=\"false\"/>\n";
@@ -781,9 +782,9 @@ partial class ZExporterHwp
 
         // The page height records the lowest bottom edge seen, using the top before any shift. It
         // only ever grows.
-        if (m_dPageHeight < orgTop + height)
+        if (xOJcQ < orgTop + height)
         {
-            m_dPageHeight = orgTop + height;
+            xOJcQ = orgTop + height;
         }
         return sz;
     }
@@ -814,7 +815,7 @@ partial class ZExporterHwp
         return sz;
     }
 
-    string makeParaList(ZCompObj pOneComp)
+    string makeParaList(zSmZ pOneComp)
     {
         string sz = "";
 
@@ -830,7 +831,7 @@ partial class ZExporterHwp
         else
         {
             // Horizontal text wraps by squeezing only with para-relative placement.
-            if (m_pOpt.GetVertRelToPara())
+            if (xzJcQ.GetVertRelToPara())
             {
                 sz += "<PARALIST TextDirection=\"0\" LineWrap=\"Squeeze\" ";
             }
@@ -866,13 +867,13 @@ partial class ZExporterHwp
         return sz;
     }
 
-    string makeParaShape(ZCompObj pOneComp, Int32 horzAlign, double font_size)
+    string makeParaShape(zSmZ pOneComp, Int32 horzAlign, double font_size)
     {
         return makeParaShape(pOneComp, horzAlign, font_size, 0);
     }
 
     // 2014-12-12 메모필드의 앞 공백(indentOffset) 표시를 위해 fIndent 매개변수 추가
-    string makeParaShape(ZCompObj pOneComp, Int32 horzAlign, double font_size, double fIndent)
+    string makeParaShape(zSmZ pOneComp, Int32 horzAlign, double font_size, double fIndent)
     {
         string sz = "";
         // Para shape ids start at 11, and addParaList returns the offset from there.
@@ -880,24 +881,24 @@ partial class ZExporterHwp
 
         //2012-01-05 ParaShape의 ID 11부터 다다음과 같음(ParaRel)
         iParaIndex += addParaList(pOneComp, horzAlign, font_size, fIndent);
-        sz = "<P ParaShape=\"" + Convertor._toString<Int32>(iParaIndex) + "\">";
+        sz = "<P ParaShape=\"" + zyuZ._toString<Int32>(iParaIndex) + "\">";
         return sz;
     }
 
-    void makeRect(ZORectangle pOneRect)
+    void makeRect(z1mZ pOneRect)
     {
         string sz = "";
         string os;
 
-        Int32 left = (Int32)Convertor._round((pOneRect.getLeft() - m_dStartLeft) * zDpmMilli * zConvertUnit);
-        Int32 top = (Int32)Convertor._round((pOneRect.getTop() - m_dStartTop) * zDpmMilli * zConvertUnit);
-        Int32 width = (Int32)Convertor._round(pOneRect.getWidth() * zDpmMilli * zConvertUnit);
-        Int32 height = (Int32)Convertor._round(pOneRect.getHeight() * zDpmMilli * zConvertUnit);
+        Int32 left = (Int32)zyuZ._round((pOneRect.getLeft() - xiJcQ) * xJJcQ * xKJcQ);
+        Int32 top = (Int32)zyuZ._round((pOneRect.getTop() - xjJcQ) * xJJcQ * xKJcQ);
+        Int32 width = (Int32)zyuZ._round(pOneRect.getWidth() * xJJcQ * xKJcQ);
+        Int32 height = (Int32)zyuZ._round(pOneRect.getHeight() * xJJcQ * xKJcQ);
 
         // The corner ratio is 50 times the radius X3hbq over the shorter side, capped at 50. A
         // radius of 5 on a 20 by 40 rectangle gives 12.5 before rounding.
-        double min = Convertor.__min(pOneRect.getWidth(), pOneRect.getHeight());
-        Int32 ratio = (Int32)Convertor._round(50.0 * pOneRect.X3hbq() / min);
+        double min = zyuZ.__min(pOneRect.getWidth(), pOneRect.getHeight());
+        Int32 ratio = (Int32)zyuZ._round(50.0 * pOneRect.X3hbq() / min);
         if (ratio > 50)
             ratio = 50;
 
@@ -922,23 +923,23 @@ partial class ZExporterHwp
         sz = os + oz.viewer.util.Convertor.IntToString(height);
         os = sz;
         sz = os + "\">\n";
-        m_pFile.write(sz);
+        xqJcQ.write(sz);
 
-        m_pFile.write(makeShapeObTag(left, top, width, height));
+        xqJcQ.write(makeShapeObTag(left, top, width, height));
 
-        m_pFile.write("<DRAWINGOBJECT>\n");
+        xqJcQ.write("<DRAWINGOBJECT>\n");
 
-        m_pFile.write(makeShapeComTag(width, height));
+        xqJcQ.write(makeShapeComTag(width, height));
 
         double rectLineWidth = pOneRect.Xrmbq();
         // A zero line width means no outline, not a hairline.
         if (rectLineWidth == 0.0)
         {
-            m_pFile.write("<LINESHAPE Style=\"None\"/>\n");
+            xqJcQ.write("<LINESHAPE Style=\"None\"/>\n");
         }
         else
         {
-            rectLineWidth = rectLineWidth * zDpmMilli * zConvertUnit;
+            rectLineWidth = rectLineWidth * xJJcQ * xKJcQ;
             Int32 rectLineColor = convertColor(pOneRect.Xqmbq());
             sz = "";
             sz += "<LINESHAPE Color=\"";
@@ -946,7 +947,7 @@ partial class ZExporterHwp
             sz += "\" Width=\"";
             sz += oz.viewer.util.Convertor.IntToString(rectLineWidth);
             sz += "\" Style=\"Solid\" EndCap=\"Flat\"/>\n";
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
         }
 
         if (!pOneRect.isTransparent())
@@ -955,18 +956,18 @@ partial class ZExporterHwp
             sz = "<FILLBRUSH><WINDOWBRUSH FaceColor=\"";
             sz += oz.viewer.util.Convertor.IntToString(rectFillColor);
             sz += "\" HatchColor=\"0\"/></FILLBRUSH>";
-            m_pFile.write(sz);
+            xqJcQ.write(sz);
         }
 
-        m_pFile.write("</DRAWINGOBJECT></RECTANGLE>\n");
+        xqJcQ.write("</DRAWINGOBJECT></RECTANGLE>\n");
     }
 
-    void makeLine(ZOLine pOneLine)
+    void makeLine(zJmZ pOneLine)
     {
-        Int32 left = (Int32)Convertor._round((pOneLine.getLeft() - m_dStartLeft) * zDpmMilli * zConvertUnit);
-        Int32 top = (Int32)Convertor._round((pOneLine.getTop() - m_dStartTop) * zDpmMilli * zConvertUnit);
-        Int32 width = (Int32)Convertor._round(pOneLine.getWidth() * zDpmMilli * zConvertUnit);
-        Int32 height = (Int32)Convertor._round(pOneLine.getHeight() * zDpmMilli * zConvertUnit);
+        Int32 left = (Int32)zyuZ._round((pOneLine.getLeft() - xiJcQ) * xJJcQ * xKJcQ);
+        Int32 top = (Int32)zyuZ._round((pOneLine.getTop() - xjJcQ) * xJJcQ * xKJcQ);
+        Int32 width = (Int32)zyuZ._round(pOneLine.getWidth() * xJJcQ * xKJcQ);
+        Int32 height = (Int32)zyuZ._round(pOneLine.getHeight() * xJJcQ * xKJcQ);
 
         string sz = "";
         // Xwabq sets the direction: 1 is horizontal, 2 is vertical, 3 runs from bottom-left to
@@ -978,15 +979,15 @@ partial class ZExporterHwp
                 sz += oz.viewer.util.Convertor.IntToString(width);
                 sz += "\" EndY=\"0\" IsReverseHY=\"false\">";
 
-                m_pFile.write(sz);
+                xqJcQ.write(sz);
 
                 // A horizontal line is given zero shape height even when the component has a
                 // height.
-                m_pFile.write(makeShapeObTag(left, top, width, 0));
+                xqJcQ.write(makeShapeObTag(left, top, width, 0));
 
-                m_pFile.write("<DRAWINGOBJECT>\n");
+                xqJcQ.write("<DRAWINGOBJECT>\n");
 
-                m_pFile.write(makeShapeComTag(width, height));
+                xqJcQ.write(makeShapeComTag(width, height));
                 break;
             case 2:                                     // 수직
                 sz = "<LINE StartX=\"0\" StartY=\"0\" EndX=\"0\" ";
@@ -994,13 +995,13 @@ partial class ZExporterHwp
                 sz += oz.viewer.util.Convertor.IntToString(height);
                 sz += "\" IsReverseHY=\"false\">";
 
-                m_pFile.write(sz);
+                xqJcQ.write(sz);
 
-                m_pFile.write(makeShapeObTag(left, top, 0, height));
+                xqJcQ.write(makeShapeObTag(left, top, 0, height));
 
-                m_pFile.write("<DRAWINGOBJECT>\n");
+                xqJcQ.write("<DRAWINGOBJECT>\n");
 
-                m_pFile.write(makeShapeComTag(width, height));
+                xqJcQ.write(makeShapeComTag(width, height));
                 break;
             case 3:                             // 2
                 // StartY is the height and EndY is 0, so this line rises from left to right.
@@ -1010,13 +1011,13 @@ partial class ZExporterHwp
                 sz += oz.viewer.util.Convertor.IntToString(width);
                 sz += "\" EndY=\"0\" IsReverseHY=\"false\">";
 
-                m_pFile.write(sz);
+                xqJcQ.write(sz);
 
-                m_pFile.write(makeShapeObTag(left, top, width, height));
+                xqJcQ.write(makeShapeObTag(left, top, width, height));
 
-                m_pFile.write("<DRAWINGOBJECT>\n");
+                xqJcQ.write("<DRAWINGOBJECT>\n");
 
-                m_pFile.write(makeShapeComTag(width, height));
+                xqJcQ.write(makeShapeComTag(width, height));
                 break;
             case 4:                             // 1
                 sz = "<LINE StartX=\"0\" StartY=\"0\" EndX=\"";
@@ -1025,18 +1026,18 @@ partial class ZExporterHwp
                 sz += oz.viewer.util.Convertor.IntToString(height);
                 sz += "\" IsReverseHY=\"false\">";
 
-                m_pFile.write(sz);
+                xqJcQ.write(sz);
 
-                m_pFile.write(makeShapeObTag(left, top, width, height));
+                xqJcQ.write(makeShapeObTag(left, top, width, height));
 
-                m_pFile.write("<DRAWINGOBJECT>\n");
+                xqJcQ.write("<DRAWINGOBJECT>\n");
 
-                m_pFile.write(makeShapeComTag(width, height));
+                xqJcQ.write(makeShapeComTag(width, height));
                 break;
         }
 
         double lineWidth = pOneLine.Xrmbq();
-        lineWidth = lineWidth * zDpmMilli * zConvertUnit;
+        lineWidth = lineWidth * xJJcQ * xKJcQ;
         Int32 lineColor = convertColor(pOneLine.Xqmbq());
         sz = "<LINESHAPE Color=\"";
         sz += oz.viewer.util.Convertor.IntToString(lineColor);
@@ -1059,6 +1060,6 @@ partial class ZExporterHwp
             sz += "Style=\"Solid\" ";
         }
         sz += "EndCap=\"Flat\" HeadStyle=\"Normal\" TailStyle=\"Normal\" HeadSize=\"MediumMedium\" TailSize=\"MediumMedium\"/></DRAWINGOBJECT></LINE>";
-        m_pFile.write(sz);
+        xqJcQ.write(sz);
     }
 }

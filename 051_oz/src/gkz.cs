@@ -211,6 +211,11 @@ using common.io;
             return value;
         }
 
+        // The names the chart scripts give the category and the row and column positions.
+        public string XbJq() => getCategory();
+        public ChartPosition XcJq() => getRowPosition();
+        public ChartPosition XaJq() => getColPosition();
+
 
     }
 	

@@ -4,6 +4,13 @@
 /// </summary>
 internal class z1uZ<K, V> : SystemMap<K, V>
 {
+    /// <summary>
+    /// The keys, live: they change with the map.
+    /// </summary>
+    public System.Collections.Generic.ICollection<K> keySet()
+    {
+        return Keys;
+    }
 }
 
 /// <summary>

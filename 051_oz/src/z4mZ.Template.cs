@@ -245,6 +245,57 @@ internal partial class z4mZ
         get { return xIVbQ; }
     }
 
+    /// <summary>
+    /// The writer that takes each bound page out of memory as soon as it is bound; null while pages
+    /// stay in the report manager's page queue.
+    /// </summary>
+    public object m_pPageWriter;
+
+    /// <summary>Lays the report's pages one under another, whatever the page display.</summary>
+    public bool m_bPaging;
+
+    /// <summary>
+    /// The first row of pages counts as shown only once its first page holds components.
+    /// </summary>
+    public bool m_bFirstLabelRequired;
+
+    private ZArray<oz.viewer.report.LoadFunction> m_loadFunctions = new ZArray<oz.viewer.report.LoadFunction>();
+
+    public bool IsFirstLabelRequired()
+    {
+        return m_bFirstLabelRequired;
+    }
+
+    /// <summary>
+    /// The parts that take the document's saved input values back when binding has ended.
+    /// </summary>
+    public ZArray<oz.viewer.report.LoadFunction> GetLoadFunctions()
+    {
+        return m_loadFunctions;
+    }
+
+    /// <summary>
+    /// True when the template hands each page over as it is bound (makeBook's single-report
+    /// binding: a PDF page, or neither a large bundle nor report type 2), false when all pages are
+    /// built first.
+    /// </summary>
+    public bool IsPageByPage()
+    {
+        return m_hasPDFPage || (!m_largeBundle && m_reportType != 2);
+    }
+
+    /// <summary>
+    /// True when the document's report file is an XML file (its name ends in ".xml").
+    /// </summary>
+    public bool IsXmlFile()
+    {
+        oz.viewer.opt.OZCViewerOptAll opt = GetOptAll();
+        if (opt == null || opt.GetOptConnection() == null)
+            return false;
+        string name = opt.GetOptConnection().GetFullFileName();
+        return name != null && name.EndsWith(".xml", System.StringComparison.OrdinalIgnoreCase);
+    }
+
     /// <summary>Set to stop binding the report's data (the binder checks it between rows).</summary>
     public bool m_bStopBindingDB
     {

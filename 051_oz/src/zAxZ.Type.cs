@@ -27,10 +27,10 @@ internal class zAxZ
 
     public int xp8cQ;
 
-    /// <summary>The input item the script is run for, or the items when it runs for several.</summary>
-    public zUmZ xq8cQ;
+    /// <summary>The chart data point a tooltip script is run for, or the points when it runs for several.</summary>
+    public zYkZ xq8cQ;
 
-    public zQuZ<zUmZ> xr8cQ;
+    public zQuZ<zYkZ> xr8cQ;
 
     /// <summary>On an error, a node pushes an empty value and goes on rather than throwing.</summary>
     public bool xE8cQ;

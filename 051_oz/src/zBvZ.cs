@@ -330,12 +330,12 @@ internal class zBvZ : zGxZ {
         switch (zyuZ.charAt_check(attr, 5)) { //imgstyle
         case 's':
           if (comp is z3mZ){
-            return ((z3mZ) comp).Xlibq();
+            return ((z3mZ) comp).getBGStyleName();
           }else{
             return ((zSmZ) comp).getAttr("IMGSTYLE");
           }
         case 'u':
-          return ((z3mZ) comp).Xkibq();
+          return ((z3mZ) comp).getBGImage();
         }
         break;
       case 's':

@@ -1,3 +1,5 @@
+// The markup parser front (zFzZ) names the root of a parsed document zBzZ.
+global using zBzZ = zHzZ;
 internal class zHzZ : zCzZ
     {
         public zHzZ()

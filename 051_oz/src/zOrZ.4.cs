@@ -158,7 +158,7 @@ internal partial class zOrZ {
 
     // 폰트를 초기화 한다
     // "바탕"/"굴림" 10, 9 포인트와 "바탕" 8 포인트, 0x000000, BOLD = FALSE, ITALIC = FALSE
-    private void initFontList() {
+    private void X8Lbq() {
         // Only x6IcQ is cleared here, and x5IcQ gets its two entries through put.
         x6IcQ.clear();
         // These values are the font ids that the FONTID attributes and the second zurZ argument
@@ -233,7 +233,7 @@ internal partial class zOrZ {
     }
 
     // TYPEINFO TAG를 생성해 준다
-    private string makeTypeInfoTag() {
+    private string XMMbq() {
         string outs;
 
         outs = "<TYPEINFO FamilyType=\"2\" SerifStyle=\"11\" Weight=\"6\" Proportion=\"0\" Contrast=\"0\" StrokeVariation=\"1\" ArmStyle=\"1\" Letterform=\"1\" Midline=\"1\" XHeight=\"1\"/>\n";
@@ -244,7 +244,7 @@ internal partial class zOrZ {
     }
 
     // 디폴트 탭 설정이다.
-    private string makeDefaultTabList() {
+    private string XjMbq() {
         string outs = "";
 
         // Count must equal the number of TABDEF elements that follow, which is four.
@@ -305,7 +305,7 @@ internal partial class zOrZ {
             zurZ charShape = xrJcQ.get(i);
 
             // Shapes 0 to 4 are already written as the fixed blocks above and also sit in xrJcQ
-            // from initFontList. Skipping them keeps each Id from being written twice, so new
+            // from X8Lbq. Skipping them keeps each Id from being written twice, so new
             // shapes must use an Id of 5 or more.
             if(charShape.xeEcQ < 5)
                 continue;

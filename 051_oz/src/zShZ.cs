@@ -35,4 +35,9 @@ internal class zShZ
     {
         Xbxq();
     }
+
+    public void restore()
+    {
+        Xbxq();
+    }
 }

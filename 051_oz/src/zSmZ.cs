@@ -5288,7 +5288,7 @@ public override void paint(zzhZ pDC) {
         public string XBcbq(){ return xmKbQ.GetString( xGJbQ);}
 
         protected int X27q(){ return  xmKbQ.GetInt(x9IbQ); }
-        protected void setDataSetNotCUDIndex(int i){ xmKbQ=xmKbQ.PutInt(x9IbQ, i); }
+        public void setDataSetNotCUDIndex(int i){ xmKbQ=xmKbQ.PutInt(x9IbQ, i); }
 
         /// <summary>
         /// From version 2002, every "[...]" segment is removed before "_" + XCYq() + "_" + index is

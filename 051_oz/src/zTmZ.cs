@@ -245,6 +245,9 @@ internal class zTmZ : zYlZ, ILabel
     public void setFontStrikeOut(bool b) { xmKbQ = xmKbQ.PutInt(xaGbQ, b ? fontDecoration() | 2 : fontDecoration() & ~2); }
     public bool Xsebq() { return (fontDecoration() & 4) != 0; }
     public void setFontStrikeOut2(bool b) { xmKbQ = xmKbQ.PutInt(xaGbQ, b ? fontDecoration() | 4 : fontDecoration() & ~4); }
+    /// <summary>The extended font style, one line decoration: 0 none, 1 underline, 2 strike-out,
+    /// 3 double strike-out.</summary>
+    public void setFontStyle2(int style) { xmKbQ = xmKbQ.PutInt(xaGbQ, (fontDecoration() & ~7) | (style == 1 ? 1 : style == 2 ? 2 : style == 3 ? 4 : 0)); }
     public bool Xpebq() { return isFontBold(); }
     public bool Xqebq() { return isFontItalic(); }
     public bool Xtebq() { return isFontUnderline(); }

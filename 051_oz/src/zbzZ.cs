@@ -418,7 +418,7 @@ internal class zbzZ
         if (region != null)
         {
             line.SetHorizontalAlignment(region.Xckcq());
-            for (zjzZ r = region; r != null; r = r.GetParent())
+            for (zjzZ r = region; r != null && r != document.GetParent(); r = r.GetParent())
             {
                 if (r.HasBackground())
                 {
@@ -436,7 +436,7 @@ internal class zbzZ
     private double Indent(zczZ block, bool firstLine)
     {
         double indent = 0;
-        for (zjzZ r = block.GetParent(); r != null; r = r.GetParent())
+        for (zjzZ r = block.GetParent(); r != null && r != document.GetParent(); r = r.GetParent())
         {
             indent += r.Xhkcq().left;
             if (firstLine && !startedRegions.Contains(r))
@@ -450,7 +450,7 @@ internal class zbzZ
     private double RightIndent(zczZ block)
     {
         double indent = 0;
-        for (zjzZ r = block.GetParent(); r != null; r = r.GetParent())
+        for (zjzZ r = block.GetParent(); r != null && r != document.GetParent(); r = r.GetParent())
         {
             indent += r.Xhkcq().right;
         }
@@ -528,7 +528,7 @@ internal class zbzZ
             Piece p = linePieces.GetAt(k);
             pagePieces.Add(p);
             zjzZ region = items.GetAt(p.item).block.GetParent();
-            for (zjzZ r = region; r != null; r = r.GetParent())
+            for (zjzZ r = region; r != null && r != document.GetParent(); r = r.GetParent())
             {
                 startedRegions.Add(r);
             }

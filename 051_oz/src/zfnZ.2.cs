@@ -195,7 +195,7 @@ internal class zfnZ : zoxZ
 			case OPERATE_MULTIPLY:
 				if (op1.getType() && op2.getType())
 				{
-					if (exp.useDecimal())
+					if (m_pReport.Xolbq())
 					{
 						s.push(new MinUnit(this, "" + (op2.dval * op1.dval)));
 					}
@@ -212,7 +212,7 @@ internal class zfnZ : zoxZ
 			case OPERATE_DIVISION:
 				if (op1.getType() && op2.getType())
 				{
-					if (exp.useDecimal())
+					if (m_pReport.Xolbq())
 					{
 						s.push(new MinUnit(this, "" + (op2.dval / op1.dval)));
 					}
@@ -229,7 +229,7 @@ internal class zfnZ : zoxZ
 			case OPERATE_POSITIVE_SIGNAL:
 				if (op1.getType() && op2.getType())
 				{
-					if (exp.useDecimal())
+					if (m_pReport.Xolbq())
 					{
 						s.push(new MinUnit(this, "" + (op2.dval + op1.dval)));
 					}
@@ -247,7 +247,7 @@ internal class zfnZ : zoxZ
 			case OPERATE_NEGATIVE_SIGNAL:
 				if (op1.getType() && op2.getType())
 				{
-					if (exp.useDecimal())
+					if (m_pReport.Xolbq())
 					{
 						s.push(new MinUnit(this, "" + (op2.dval - op1.dval)));
 					}
@@ -264,7 +264,7 @@ internal class zfnZ : zoxZ
 			case OPERATE_PERCENT:
 				if (op1.getType() && op2.getType())
 				{
-					if (exp.useDecimal())
+					if (m_pReport.Xolbq())
 					{
 						s.push(new MinUnit(this, "" + (op2.dval % op1.dval)));
 					}
@@ -302,7 +302,7 @@ internal class zfnZ : zoxZ
 				this.sval = statement;
 				try
 				{
-					if (exp.exp.useDecimal())
+					if (exp.m_pReport.Xolbq())
 					{
 						this.dval = (decimal?)zyuZ._ttom(statement);
 					}
@@ -352,7 +352,7 @@ internal class zfnZ : zoxZ
 					}
 				case 3:
 					{
-						if (exp.exp.useDecimal())
+						if (exp.m_pReport.Xolbq())
 						{
 							dval = getParseValWithFunc_decimal(poly.get(0), poly.get(1), poly.get(2));
 							sval = zyuZ._toString(dval);
@@ -373,8 +373,8 @@ internal class zfnZ : zoxZ
 			// afterwards.
 			int rowIndex = 0;
 			int gdsIndex = 0;
-			zXhZ gInst = exp.gc.getJScriptDataSource(ref gdsIndex);
-			zPhZ tempDs = z9hZ.getDataSource(exp.exp, gInst, gdsIndex, exp.gc, exp.odi_key, dataSetName, columnName, ref rowIndex);
+			zXhZ gInst = exp.m_pOwnerBand.getJScriptDataSource(ref gdsIndex);
+			zPhZ tempDs = z9hZ.getDataSource(exp.m_pReport, gInst, gdsIndex, exp.m_pOwnerBand, exp.odi_key, dataSetName, columnName, ref rowIndex);
 			type = VAL_F;
 			if (tempDs == null)
 			{
@@ -402,7 +402,7 @@ internal class zfnZ : zoxZ
 					case java.sql.Types.BIGINT:
 					case java.sql.Types.SMALLINT:
 						{
-							if (exp.exp.useDecimal())
+							if (exp.m_pReport.Xolbq())
 							{
 								dval = tempDs.getForcedDecimal(rowIndex, tempDs.getFieldIndex(columnName));
 								sval = "" + dval;
@@ -421,11 +421,11 @@ internal class zfnZ : zoxZ
 							type = VAL_F;
 							// A text field counts as numeric only when string conversion is
 							// enabled and the text parses.
-							if (exp.exp.isConvertStringToNumber())
+							if (exp.m_pReport.Xjkbq())
 							{
 								try
 								{
-									if (exp.exp.useDecimal())
+									if (exp.m_pReport.Xolbq())
 									{
 										dval = zyuZ._ttom(sval);
 									}

@@ -1368,7 +1368,7 @@ internal class zkjZ
 				{
 					return false;
 				}
-				zQuZ<string> fileList2 = new zQuZ<string>();
+				CArrayTemplate<string> fileList2 = new CArrayTemplate<string>();
 				ozpInfo2.GetFileList(fileList2);
 				int count2 = fileList2.GetCount();
 				for (int j = 0; j < count2; j++)
@@ -1912,7 +1912,7 @@ internal class zkjZ
 		{
 			try
 			{
-				oZMonikerFile.open(strURL, bForceRefresh: false);
+				oZMonikerFile.open(strURL, false);
 			}
 			catch (System.Exception ex)
 			{

@@ -1,5 +1,6 @@
-// The engine's files name the deflater zbDZ.
+// The engine's files name the deflater zbDZ and the inflater zhDZ.
 global using zbDZ = ICSharpCode.SharpZipLib.Zip.Compression.Deflater;
+global using zhDZ = ICSharpCode.SharpZipLib.Zip.Compression.Inflater;
 using ICSharpCode.SharpZipLib.Zip.Compression;
 using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 

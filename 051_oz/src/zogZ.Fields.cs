@@ -31,6 +31,64 @@ internal class zogZ : zjgZ
         setString(strReadValue);
     }
 
+    /// <summary>
+    /// Reads the value from a record of a byte array set: a null flag, then the text (a two-byte
+    /// length, 0xFFFF and a four-byte length for a long one, and the UTF-8 bytes).
+    /// </summary>
+    public override void readValue(zmhZ buff)
+    {
+        if (ReadBoolean(buff))
+        {
+            setNull(true);
+            return;
+        }
+        setNull(false);
+        setString(ReadUTF(buff));
+    }
+
+    internal static byte[] ReadFully(zmhZ buff, int length)
+    {
+        byte[] b = new byte[length];
+        int off = 0;
+        while (off < length)
+        {
+            int n = buff.read(b, off, length - off);
+            if (n <= 0)
+            {
+                throw new common.io.CJIOException("record ends early");
+            }
+            off += n;
+        }
+        return b;
+    }
+
+    internal static int ReadInt(zmhZ buff)
+    {
+        byte[] b = ReadFully(buff, 4);
+        return (b[0] << 24) | (b[1] << 16) | (b[2] << 8) | b[3];
+    }
+
+    internal static long ReadLong(zmhZ buff)
+    {
+        return ((long)ReadInt(buff) << 32) | (uint)ReadInt(buff);
+    }
+
+    internal static bool ReadBoolean(zmhZ buff)
+    {
+        return ReadFully(buff, 1)[0] != 0;
+    }
+
+    internal static string ReadUTF(zmhZ buff)
+    {
+        byte[] b = ReadFully(buff, 2);
+        int length = (b[0] << 8) | b[1];
+        if (length == 0xFFFF)
+        {
+            length = ReadInt(buff);
+        }
+        return System.Text.Encoding.UTF8.GetString(ReadFully(buff, length));
+    }
+
     public override void setBoolean(bool v)
     {
         setString(v ? "TRUE" : "FALSE");
@@ -146,6 +204,16 @@ internal class zfgZ : zjgZ
         setString(strReadValue);
     }
 
+    /// <summary>
+    /// Reads the value from a record: a four-byte length and the bytes; length 0 is null.
+    /// </summary>
+    public override void readValue(zmhZ buff)
+    {
+        int length = zogZ.ReadInt(buff);
+        data = length > 0 ? zogZ.ReadFully(buff, length) : new byte[0];
+        setNull(length <= 0);
+    }
+
     public override void CopyValue(zFgZ target)
     {
         target.setNull(isNullValue);
@@ -176,6 +244,13 @@ internal class zpgZ : zogZ
 {
     public zpgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zpgZ(type, fieldType); }
+    /// <summary>The text of the number; an empty text is null.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        string text = ReadUTF(buff);
+        setNull(text.Length == 0);
+        setString(text);
+    }
 }
 
 /// <summary>A tiny or small integer field.</summary>
@@ -183,6 +258,13 @@ internal class zngZ : zogZ
 {
     public zngZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zngZ(type, fieldType); }
+    /// <summary>A four-byte number; int.MinValue is null.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        int v = ReadInt(buff);
+        setNull(v == int.MinValue);
+        setString(v == int.MinValue ? "" : zyuZ.valueOf(v));
+    }
 }
 
 /// <summary>An integer field.</summary>
@@ -190,6 +272,13 @@ internal class zlgZ : zogZ
 {
     public zlgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zlgZ(type, fieldType); }
+    /// <summary>A null flag, then a four-byte number.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        bool isNull = ReadBoolean(buff);
+        setNull(isNull);
+        setString(isNull ? "" : zyuZ.valueOf(ReadInt(buff)));
+    }
 }
 
 /// <summary>A big integer field.</summary>
@@ -197,6 +286,13 @@ internal class zmgZ : zogZ
 {
     public zmgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zmgZ(type, fieldType); }
+    /// <summary>A null flag, then an eight-byte number.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        bool isNull = ReadBoolean(buff);
+        setNull(isNull);
+        setString(isNull ? "" : zyuZ.valueOf(ReadLong(buff)));
+    }
 }
 
 /// <summary>A real field.</summary>
@@ -204,6 +300,13 @@ internal class zkgZ : zogZ
 {
     public zkgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zkgZ(type, fieldType); }
+    /// <summary>A null flag, then a four-byte float.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        bool isNull = ReadBoolean(buff);
+        setNull(isNull);
+        setString(isNull ? "" : zyuZ.valueOf(System.BitConverter.ToSingle(System.BitConverter.GetBytes(ReadInt(buff)), 0)));
+    }
 }
 
 /// <summary>A float or double field.</summary>
@@ -211,6 +314,13 @@ internal class zigZ : zogZ
 {
     public zigZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zigZ(type, fieldType); }
+    /// <summary>A null flag, then an eight-byte double.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        bool isNull = ReadBoolean(buff);
+        setNull(isNull);
+        setString(isNull ? "" : zyuZ.valueOf(System.BitConverter.Int64BitsToDouble(ReadLong(buff))));
+    }
 }
 
 /// <summary>A bit field: "TRUE" or "FALSE".</summary>
@@ -218,6 +328,12 @@ internal class zggZ : zogZ
 {
     public zggZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zggZ(type, fieldType); }
+    /// <summary>The value byte alone; a bit is never null.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        setNull(false);
+        setBoolean(ReadBoolean(buff));
+    }
 }
 
 /// <summary>A date field ("yyyy-MM-dd").</summary>
@@ -225,6 +341,20 @@ internal class zhgZ : zogZ
 {
     public zhgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zhgZ(type, fieldType); }
+    /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        long ms = ReadLong(buff);
+        setNull(ms == 8000000000000000L);
+        if (ms == 8000000000000000L)
+        {
+            setString("");
+            return;
+        }
+        oz.client.util.Calendar c = new oz.client.util.Calendar();
+        c.setTime(ms);
+        setString(string.Format("{0:D4}-{1:D2}-{2:D2}", c.get(1), c.get(2) + 1, c.get(5)));
+    }
 }
 
 /// <summary>A time field ("HH:mm:ss").</summary>
@@ -232,6 +362,20 @@ internal class zqgZ : zogZ
 {
     public zqgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zqgZ(type, fieldType); }
+    /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        long ms = ReadLong(buff);
+        setNull(ms == 8000000000000000L);
+        if (ms == 8000000000000000L)
+        {
+            setString("");
+            return;
+        }
+        oz.client.util.Calendar c = new oz.client.util.Calendar();
+        c.setTime(ms);
+        setString(string.Format("{0:D2}:{1:D2}:{2:D2}", c.get(11), c.get(12), c.get(13)));
+    }
 }
 
 /// <summary>A timestamp field ("yyyy-MM-dd HH:mm:ss.fff").</summary>
@@ -239,4 +383,18 @@ internal class zrgZ : zogZ
 {
     public zrgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zrgZ(type, fieldType); }
+    /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
+    public override void readValue(zmhZ buff)
+    {
+        long ms = ReadLong(buff);
+        setNull(ms == 8000000000000000L);
+        if (ms == 8000000000000000L)
+        {
+            setString("");
+            return;
+        }
+        oz.client.util.Calendar c = new oz.client.util.Calendar();
+        c.setTime(ms);
+        setString(string.Format("{0:D4}-{1:D2}-{2:D2} {3:D2}:{4:D2}:{5:D2}.{6:D3}", c.get(1), c.get(2) + 1, c.get(5), c.get(11), c.get(12), c.get(13), c.get(14)));
+    }
 }

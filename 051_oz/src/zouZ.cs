@@ -150,7 +150,7 @@ class zouZ : System.IDisposable
                 validPageNum = zNrZ.getValidPageNum(this.options, this.reportManager, null, 1024);
                 if (validPageNum == null)
                 {
-                    oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001, new object[0]);
+                    oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);
                     return false;
                 }
                 int size = validPageNum.GetSize();
@@ -265,7 +265,7 @@ class zouZ : System.IDisposable
                 validPageNum = zNrZ.getValidPageNum(this.options, this.reportManager, pageSuffixes, 1024);
                 if (validPageNum == null)
                 {
-                    oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001, new object[0]);
+                    oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);
                     return false;
                 }
                 int size2 = validPageNum.GetSize();
@@ -305,10 +305,7 @@ class zouZ : System.IDisposable
         {
             zgcZ.printStackTrace_Debug(ex);
             string @string = oz.viewer.res.CStringResource.GetStringResource("61158");
-            oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090012, new object[]
-            {
-                @string
-            });
+            oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090012, @string);
         }
         return true;
     }
@@ -375,10 +372,7 @@ class zouZ : System.IDisposable
         }
         catch (Exception e2)
         {
-            oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003, new object[]
-            {
-                oz.viewer.error.OZCMessage.getCauseMesssage(e2)
-            });
+            oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003, oz.viewer.error.OZCMessage.getCauseMesssage(e2));
             return;
         }
         finally

@@ -301,25 +301,25 @@ internal class zzmZ : zUmZ {
             if (checkStyle == 0) {
                 switch (this.XL7q()) {
                     case 0:
-                        valnolin.client.util.InputControlDraw.DrawRadioButton(this, pDC, drawX + 1.5, drawY, drawHeight, bEnable);
+                        oz.client.util.InputControlDraw.DrawRadioButton(this, pDC, drawX + 1.5, drawY, drawHeight, bEnable);
                         break;
                     case 1:
-                        valnolin.client.util.InputControlDraw.DrawRadioButton(this, pDC, drawX + ((drawWidth - this.XH7q()) / 2.0), drawY, drawHeight, bEnable);
+                        oz.client.util.InputControlDraw.DrawRadioButton(this, pDC, drawX + ((drawWidth - this.XH7q()) / 2.0), drawY, drawHeight, bEnable);
                         break;
                     case 2:
-                        valnolin.client.util.InputControlDraw.DrawRadioButton(this, pDC, (drawX + drawWidth) - this.XH7q() - 1.5, drawY, drawHeight, bEnable);
+                        oz.client.util.InputControlDraw.DrawRadioButton(this, pDC, (drawX + drawWidth) - this.XH7q() - 1.5, drawY, drawHeight, bEnable);
                         break;
                 }
             } else {
                 switch (this.XL7q()) {
                     case 0:
-                        valnolin.client.util.InputControlDraw.DrawCheckBox(this, pDC, drawX + 1.5, drawY, drawHeight, bEnable);
+                        oz.client.util.InputControlDraw.DrawCheckBox(this, pDC, drawX + 1.5, drawY, drawHeight, bEnable);
                         break;
                     case 1:
-                        valnolin.client.util.InputControlDraw.DrawCheckBox(this, pDC, drawX + ((drawWidth - this.XH7q()) / 2.0), drawY, drawHeight, bEnable);
+                        oz.client.util.InputControlDraw.DrawCheckBox(this, pDC, drawX + ((drawWidth - this.XH7q()) / 2.0), drawY, drawHeight, bEnable);
                         break;
                     case 2:
-                        valnolin.client.util.InputControlDraw.DrawCheckBox(this, pDC, (drawX + drawWidth) - this.XH7q() - 1.5, drawY, drawHeight, bEnable);
+                        oz.client.util.InputControlDraw.DrawCheckBox(this, pDC, (drawX + drawWidth) - this.XH7q() - 1.5, drawY, drawHeight, bEnable);
                         break;
                 }
             }
@@ -440,14 +440,14 @@ internal class zzmZ : zUmZ {
         return "y";
     }
 
-    public override void saveMe(valnolin.client.util.OZInputValueList s, int version) {
+    public override void saveMe(oz.client.util.OZInputValueList s, int version) {
         s.putN_One(this, version, this.getSaveMeValue(version));
     }
 
     /// <summary>
     /// Only "y" and "n" change the state; any other saved value leaves it as it is.
     /// </summary>
-    public override void loadMe(valnolin.client.util.OZInputValueList s, int version) {
+    public override void loadMe(oz.client.util.OZInputValueList s, int version) {
         string szsavedId = "";
         if (s.getN_One(this, version, ref szsavedId)) {
             if (zYuZ.equals(szsavedId, "y")) {

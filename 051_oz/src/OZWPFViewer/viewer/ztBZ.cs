@@ -349,6 +349,14 @@ namespace OZWPFViewer.viewer
             return getCanvasGraphics();
         }
 
+        /// <summary>
+        /// The graphics to draw into the bitmap with (createGraphics).
+        /// </summary>
+        public zzBZ XOscq()
+        {
+            return getGraphics();
+        }
+
         public BitmapSource XQscq()
         {
             return getWPFGraphics();

@@ -38,6 +38,14 @@ namespace java.io
 		}
 
 		/// <summary>
+		/// Whether the file or directory carries the hidden attribute.
+		/// </summary>
+		public bool isHidden()
+		{
+			return exists() && (System.IO.File.GetAttributes(path) & FileAttributes.Hidden) != 0;
+		}
+
+		/// <summary>
 		/// The length of the file in bytes; 0 when it does not exist or is a directory.
 		/// </summary>
 		public long length()

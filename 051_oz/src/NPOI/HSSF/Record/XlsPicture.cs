@@ -360,6 +360,17 @@ namespace NPOI.HSSF.Record
 
 		public int X6ubq() { return getItemID(); }
 
+		/// <summary>
+		/// Deletes the picture's file when it is a temporary file of its own.
+		/// </summary>
+		public void X5ubq()
+		{
+			if (isTempFile && filename != null && System.IO.File.Exists(filename))
+			{
+				System.IO.File.Delete(filename);
+			}
+		}
+
 		public int getItemID()
 		{
 			return itemId;

@@ -525,6 +525,22 @@ namespace NPOI.HSSF.Record
             saveVBA = value;
         }
 
+        /// <summary>
+        /// Adds the extra streams (getExtraObjects) to the compound file beside the workbook
+        /// stream, when macros are kept (getSaveVBA).
+        /// </summary>
+        public void XxDbq()
+        {
+            if (!saveVBA || extraObjects == null || fileSystem == null)
+            {
+                return;
+            }
+            for (int i = 0; i < extraObjects.getCount(); i++)
+            {
+                fileSystem.CreateDocument(new System.IO.MemoryStream(extraObjects.getContent(i)), extraObjects.getName(i));
+            }
+        }
+
         public zDpZ getExtraObjects()
         {
             return extraObjects;

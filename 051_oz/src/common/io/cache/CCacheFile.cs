@@ -109,6 +109,35 @@ namespace common.io.cache
 			stream.Write(b, off, len);
 		}
 
+		public void write(byte[] b)
+		{
+			write(b, 0, b.Length);
+		}
+
+		public void write(zSuZ b)
+		{
+			write(b.XW6bq(), 0, b.size());
+		}
+
+		/// <summary>
+		/// Reads the file from its start into b, at most b.Length bytes.
+		/// </summary>
+		public int read(byte[] b)
+		{
+			return read(b, b.Length);
+		}
+
+		/// <summary>
+		/// Appends the whole file to buffer.
+		/// </summary>
+		public int read(zSuZ buffer)
+		{
+			byte[] b = new byte[getLength()];
+			int n = read(b, b.Length);
+			buffer.writeBytes(b, 0, n);
+			return n;
+		}
+
 		public long getModifiedTime()
 		{
 			DateTime t = File.GetLastWriteTimeUtc(filePath);

@@ -2942,53 +2942,62 @@ namespace oz.viewer.export
 
 		private OZCViewerOptBase GetExportOpt(int format)
 		{
+			return GetExportOpt(m_pOptAll, format);
+		}
+
+		/// <summary>
+		/// The option page of an export format number (OZConstants.EXPORT_*) in the given options;
+		/// null for a format without its own page.
+		/// </summary>
+		internal static OZCViewerOptBase GetExportOpt(OZCViewerOptAll pOptAll, int format)
+		{
 			int nType = format;
 			switch (nType)
 			{
 				case 0:
-					return m_pOptAll.GetOptExcel();
+					return pOptAll.GetOptExcel();
 				case 1:
-					return m_pOptAll.GetOptPpt();
+					return pOptAll.GetOptPpt();
 				case 2:
 				case 21:
-					return m_pOptAll.GetOptWord();
+					return pOptAll.GetOptWord();
 				case 3:
-					return m_pOptAll.GetOptPDF();
+					return pOptAll.GetOptPDF();
 				case 4:
-					return m_pOptAll.GetOptText();
+					return pOptAll.GetOptText();
 				case 5:
-					return m_pOptAll.GetOptCsv();
+					return pOptAll.GetOptCsv();
 				case 6:
-					return m_pOptAll.GetOptSvg();
+					return pOptAll.GetOptSvg();
 				case 8:
-					return m_pOptAll.GetOptHtml();
+					return pOptAll.GetOptHtml();
 				case 9:
-					return m_pOptAll.GetOptJpeg();
+					return pOptAll.GetOptJpeg();
 				case 10:
-					return m_pOptAll.GetOptTiff();
+					return pOptAll.GetOptTiff();
 				case 11:
-					return m_pOptAll.GetOptOZD();
+					return pOptAll.GetOptOZD();
 				case 13:
 					return null;
 				case 14:
 				case 15:
-					return m_pOptAll.GetOptHwp();
+					return pOptAll.GetOptHwp();
 				case 16:
-					return m_pOptAll.GetOptHwp97();
+					return pOptAll.GetOptHwp97();
 				case 19:
-					return m_pOptAll.GetOptMht();
+					return pOptAll.GetOptMht();
 				case 22:
-					return m_pOptAll.GetOptEForm_Xml();
+					return pOptAll.GetOptEForm_Xml();
 				case 20:
 					return null;
 				case 23:
-					return m_pOptAll.GetOptXlsx();
+					return pOptAll.GetOptXlsx();
 				case 24:
-					return m_pOptAll.GetOptPng();
+					return pOptAll.GetOptPng();
 				case 25:
-					return m_pOptAll.GetOptGif();
+					return pOptAll.GetOptGif();
 				case 27:
-					return m_pOptAll.GetOptComponent_Info_Xml();
+					return pOptAll.GetOptComponent_Info_Xml();
 				default :
 					return null;
 			}

@@ -521,6 +521,25 @@ namespace oz.viewer.frame
         }
 
         /// <summary>
+        /// Whether the export of the given format ("pdf", "xls", ... as OZCViewerOptExport.TYPE_VALUES
+        /// names it) runs as a large bundle: the format's own option page answers, else the export
+        /// options.
+        /// </summary>
+        public bool GetLargeBundleValue(OZCViewerOptAll pOpt, string strType)
+        {
+            foreach (int format in OZCViewerOptExport.TYPE_VALUES.keySet())
+            {
+                if (string.Compare(OZCViewerOptExport.TYPE_VALUES.get(format), strType, StringComparison.OrdinalIgnoreCase) != 0)
+                    continue;
+                OZCViewerOptBase pBase = oz.viewer.export.CExportWorker.GetExportOpt(pOpt, format);
+                if (pBase != null)
+                    return pBase.GetCheckLargeBundleExport();
+                break;
+            }
+            return pOpt.GetOptExport().GetCheckLargeBundleExport();
+        }
+
+        /// <summary>
         /// Starts the document's external modules before its report runs, as RunWithOpt does: the
         /// print module's answer (-1 stops, also 0 without a 2D barcode address; 1 means the module
         /// took the job; 2 marks the 2D barcode as local), else the export module is set up.

@@ -308,7 +308,7 @@ internal class PptExporter : IDisposable
     /// </summary>
     private bool ExportPpt()
     {
-        zQuZ<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, (int[])null, 16);
+        zQuZ<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
         if (pages == null)
         {
             OZCMessage.Showerrmsg(1020120000, 1020220001);
@@ -441,7 +441,7 @@ internal class PptExporter : IDisposable
     /// </summary>
     private bool ExportHtml()
     {
-      zQuZ<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, (int[]) null, 16);
+      zQuZ<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
       if (pages == null)
       {
         OZCMessage.Showerrmsg(1020120000, 1020220001);

@@ -63,7 +63,7 @@ namespace oz.viewer.guide
 
 		public OZGuideShape()
 		{
-			m_UsingColor = OZColor.black;
+			m_UsingColor = OZColor.Black;
 			this.m_where = -1;
 			this.mSpotPoint.x = 0;
 			this.mSpotPoint.y = 0;
@@ -78,7 +78,7 @@ namespace oz.viewer.guide
 
 		public OZGuideShape(OZXyz sPoint)
 		{
-			m_UsingColor = OZColor.black;
+			m_UsingColor = OZColor.Black;
 			this.m_where = -1;
 			this.mSpotPoint.x = 0;
 			this.mSpotPoint.y = 0;
@@ -93,7 +93,7 @@ namespace oz.viewer.guide
 
 		public OZGuideShape(int sX, int sY)
 		{
-			m_UsingColor = OZColor.black;
+			m_UsingColor = OZColor.Black;
 			this.m_where = -1;
 			this.mSpotPoint.x = 0;
 			this.mSpotPoint.y = 0;
@@ -105,7 +105,7 @@ namespace oz.viewer.guide
 
 		public OZGuideShape(OZXyz sPoint, OZXyz ePoint)
 		{
-			m_UsingColor = OZColor.black;
+			m_UsingColor = OZColor.Black;
 			this.m_where = -1;
 			this.mSpotPoint.x = 0;
 			this.mSpotPoint.y = 0;
@@ -127,7 +127,7 @@ namespace oz.viewer.guide
 
 		public OZGuideShape(int sX, int sY, int eX, int eY)
 		{
-			m_UsingColor = OZColor.black;
+			m_UsingColor = OZColor.Black;
 			this.m_where = -1;
 			this.mSpotPoint.x = 0;
 			this.mSpotPoint.y = 0;

@@ -1,20 +1,22 @@
+// The engine's files name this index set zQrZ.
+global using zQrZ = HwpIndexSet;
 namespace oz.viewer.opt
 {
 }
 
 class HwpIndexSet
 {
-    public int Index1;
-    public int Index2;
-    public int Index3;
+    public int xYJcQ;
+    public int xZJcQ;
+    public int x1JcQ;
     /// <summary>
     /// Resets all three indexes to zero so the same set can be reused.
     /// </summary>
     public void Clear()
     {
-        Index1 = 0;
-        Index2 = 0;
-        Index3 = 0;
+        xYJcQ = 0;
+        xZJcQ = 0;
+        x1JcQ = 0;
     }
 }
 class ParaShapeInfo

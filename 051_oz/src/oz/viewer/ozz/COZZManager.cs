@@ -32,6 +32,8 @@ using OZPageInfo = zGnZ;
 using OZByteData = ByteArrayStream;
 using OZDatasetDef = OZDataObject;
 using OZCEnvironment = OZURLInfo;
+using OZDHeader = COZHeader;
+using OZDHeaderVersion = CVersion;
 
 namespace oz.viewer.ozz
 {
@@ -1173,7 +1175,7 @@ namespace oz.viewer.ozz
                     if (!exist)
                     {
                         JavaString ozderivedkeyfull = def.getODIName();
-                        JavaString ozderivedkeycategory = def.GetCategory();
+                        JavaString ozderivedkeycategory = def.getCategory();
                         if (JavaStringUtil.equals(ozderivedkeyfull, "OZR"))
                         {
                             ozderivedkeyfull = pConn.GetFullFileName();

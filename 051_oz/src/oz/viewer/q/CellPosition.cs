@@ -1,3 +1,6 @@
+// The MHT grid writer (ztsZ) names this class zfpZ.
+global using zfpZ = oz.viewer.q.CellPosition;
+
 namespace oz.viewer.q
 {
     /// <summary>
@@ -7,11 +10,11 @@ namespace oz.viewer.q
     {
         public CellPosition(int row, int column)
         {
-            Row = row;
-            Column = column;
+            xT3Q = row;
+            xU3Q = column;
         }
 
-        public int Row;
-        public int Column;
+        public int xT3Q;
+        public int xU3Q;
     }
 }

@@ -1,14 +1,16 @@
+// The MHT grid writer (ztsZ) names this class zepZ.
+global using zepZ = oz.viewer.q.ComponentIndexList;
 
 namespace oz.viewer.q
 {
     /// <summary>
-    /// Keeps Count equal to the number of stored indices; callers read Count directly, so it must
+    /// Keeps xubcQ equal to the number of stored indices; callers read xubcQ directly, so it must
     /// only change through addComp and delComp.
     /// </summary>
     class ComponentIndexList
     {
-        public int Count;
-        public bool Flag;
+        public int xubcQ;
+        public bool xvbcQ;
         IntList indices;
 
         // *************************************************************************
@@ -19,8 +21,8 @@ namespace oz.viewer.q
         //--------------------------------------------------------------------------
         public ComponentIndexList()
         {
-            Count = 0;
-            Flag = false;
+            xubcQ = 0;
+            xvbcQ = false;
             indices = new IntList();
         }
 
@@ -30,7 +32,7 @@ namespace oz.viewer.q
         public void addComp(int index)
         {
             indices.push(index);
-            Count++;
+            xubcQ++;
         }
 
         //--------------------------------------------------------------------------
@@ -43,7 +45,7 @@ namespace oz.viewer.q
                 if (indices.get(i) == index)
                 {
                     indices.RemoveAt(i);
-                    Count--;
+                    xubcQ--;
                     return;
                 }
             }

@@ -1874,7 +1874,7 @@ namespace oz.viewer.report
 			return rt;
 		}
 
-		public ZArray<ZPoint> changeTo1DBook_page(ZArray<string> pages)
+		public ZArray<ZPoint> changeTo1DBook_page(zQuZ<string> pages)
 		{
 			ZArray<ZPoint> rt = new ZArray<ZPoint>();
 			for (int i = 0; i < GetPageStructure(false).GetTotalVPage(); i++)
@@ -1909,7 +1909,7 @@ namespace oz.viewer.report
 			return rt;
 		}
 
-		public ZArray<ZPoint> changeTo1DBook_page(int start, int end, ZArray<string> pages)
+		public ZArray<ZPoint> changeTo1DBook_page(int start, int end, zQuZ<string> pages)
 		{
 			ZArray<ZPoint> rt = new ZArray<ZPoint>();
 			ZArray<ZPoint> tmpBook = changeTo1DBook();
@@ -1952,7 +1952,7 @@ namespace oz.viewer.report
 			return rt;
 		}
 
-		public ZArray<ZPoint> changeTo1DBook_page(string str, ZArray<string> pages)
+		public ZArray<ZPoint> changeTo1DBook_page(string str, zQuZ<string> pages)
 		{
 			ZArray<ZPoint> rt = new ZArray<ZPoint>();
 			ZArray<ZPoint> tmpBook = changeTo1DBook();

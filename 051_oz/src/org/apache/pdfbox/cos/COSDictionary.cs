@@ -1,7 +1,17 @@
+// The PDF writer and the PDF objects name the dictionary zBsZ.
+global using zBsZ = org.apache.pdfbox.cos.COSDictionary;
 using System.Collections.Generic;
+using System.Text;
 
 namespace org.apache.pdfbox.cos
 {
+	using COSBase = global::zysZ;
+	using COSName = global::zFsZ;
+	using COSObject = global::zIsZ;
+	using COSNull = global::zGsZ;
+	using COSInteger = global::zEsZ;
+	using ICOSVisitor = global::zOsZ;
+
 	/**
 	 * This class represents a PDF Dictionary object.
 	 */
@@ -10,13 +20,13 @@ namespace org.apache.pdfbox.cos
 		/**
 		 * Map of COSName to COSBase objects.
 		 */
-		protected Hashtable<string, COSBase> items = new Hashtable<string, COSBase>();
+		protected z1uZ<string, COSBase> items = new z1uZ<string, COSBase>();
 
 		/// <summary>
 		/// Insertion order of the keys in items. It must hold exactly the keys of items; setItem
 		/// keeps the two in step.
 		/// </summary>
-		protected Vector<COSName> nameKeys = new Vector<COSName>();
+		protected zQuZ<COSName> nameKeys = new zQuZ<COSName>();
 
 		/**
 		 * Constructor.
@@ -59,7 +69,7 @@ namespace org.apache.pdfbox.cos
 			// get the stored value unresolved.
 			if (retval is COSObject)
 			{
-				retval = ((COSObject)retval).getObject();
+				retval = ((COSObject)retval).XlSbq();
 			}
 			if (retval is COSNull)
 			{
@@ -182,7 +192,7 @@ namespace org.apache.pdfbox.cos
 			return items.get(key.getName());
 		}
 
-		public Vector<COSName> getKeys()
+		public zQuZ<COSName> XWSbq()
 		{
 			// Returns the live list, not a copy. Changing it breaks its match with items.
 			return nameKeys;
@@ -210,7 +220,7 @@ namespace org.apache.pdfbox.cos
 
 		public void addAll(COSDictionary dic)
 		{
-			Vector<COSName> vec = dic.getKeys();
+			zQuZ<COSName> vec = dic.XWSbq();
 			for ( int i = 0; i < vec.GetCount(); i++)
 			{
 				COSName key = vec.GetAt(i);
@@ -218,7 +228,7 @@ namespace org.apache.pdfbox.cos
 				// Copies every entry and overwrites existing keys, except that a "Size" entry
 				// already present here is kept. A "Size" from dic is added only when this
 				// dictionary has none.
-				if (!Utils.equals(key.getName(), "Size") || !items.containsKey("Size"))
+				if (!zYuZ.equals(key.getName(), "Size") || !items.containsKey("Size"))
 				{
 					setItem(key, val);
 				}
@@ -260,24 +270,24 @@ namespace org.apache.pdfbox.cos
 			if (@base is COSDictionary)
 			{
 				StringBuilder builder = new StringBuilder();
-				builder.append("COSDictionary{");
-				Vector<COSName> keyList = ((COSDictionary)@base).getKeys();
+				builder.Append("COSDictionary{");
+				zQuZ<COSName> keyList = ((COSDictionary)@base).XWSbq();
 				for (int i = 0; i < keyList.GetCount(); i++)
 				{ 
 					COSName key= keyList.GetAt(i);
 					COSBase val = ((COSDictionary)@base).getItem(key);
-					builder.append(key.getName());
-					builder.append(":");
-					builder.append(getDictionaryString(val, objs));
-					builder.append(";");
+					builder.Append(key.getName());
+					builder.Append(":");
+					builder.Append(getDictionaryString(val, objs));
+					builder.Append(";");
 				}
-				builder.append("}");
+				builder.Append("}");
 				if (@base is COSStream)
 				{
 					((COSStream)@base).getFilteredLength();
-					builder.append("COSStream{");
-					builder.append("hashCode");
-					builder.append("}");
+					builder.Append("COSStream{");
+					builder.Append("hashCode");
+					builder.Append("}");
 				}
 				return builder.ToString();
 			}
@@ -286,11 +296,11 @@ namespace org.apache.pdfbox.cos
 				if (@base is COSObject)
 				{
 					COSObject obj = (COSObject)@base;
-					return "COSObject{" + getDictionaryString(obj.getObject(), objs) + "}";
+					return "COSObject{" + getDictionaryString(obj.XlSbq(), objs) + "}";
 				}
 				else
 				{
-					return Utils.toString(@base);
+					return @base.ToString();
 				}
 			}
 		}

@@ -1064,8 +1064,8 @@ using java;
                   int q = xVLbQ.GetCount();
                   for (a = 0; a < q; a++) {
                         t258 = xVLbQ.GetAt(a);
-                        t258.xcZbQ = null;
-                        t258.xdZbQ = null;
+                        t258.rowCell = null;
+                        t258.colCell = null;
                   }
                   xVLbQ.RemoveAll();
             }

@@ -1,3 +1,4 @@
+global using zXsZ = com.devexpress.OZScripts.common.codecs.zXsZ;
 namespace com.devexpress.OZScripts.common.codecs
 {
 	internal class zXsZ
@@ -10,7 +11,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			}
 			else
 			{
-				throw new common.io.CJIOException("Invalid filter: " + filterName);
+				throw new global::common.io.CJIOException("Invalid filter: " + filterName);
 			}
 		}
 	}

@@ -38,7 +38,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			}
 			catch (Exception e)
 			{
-				throw new common.io.CJIOException(e);
+				throw new global::common.io.CJIOException(e);
 			}
 			return new zVsZ(parameters);
 		}

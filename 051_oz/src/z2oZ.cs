@@ -1,0 +1,34 @@
+/// <summary>
+/// The Office drawing property table (OPT): property ids with their 4-byte values. The record's
+/// instance is the number of properties.
+/// </summary>
+internal class z2oZ : zToZ
+{
+    private zQuZ<int[]> properties = new zQuZ<int[]>();
+
+    public z2oZ(int Version, int Instance)
+        : base(Version, Instance)
+    {
+    }
+
+    public void AddValue(int ID, int Val)
+    {
+        properties.add(new int[] { ID, Val });
+    }
+
+    public override int Size()
+    {
+        return z9oZ.XJzbq() + 6 * properties.size();
+    }
+
+    public override void Write(zQpZ Stream)
+    {
+        instance = properties.size();
+        WriteMSOHeader(z8oZ.RecordOpt, XKzbq(), Stream);
+        for (int i = 0; i < properties.size(); i++)
+        {
+            Stream.recordWord(properties.get(i)[0]);
+            Stream.recordUInt(properties.get(i)[1]);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// The PDF document as an object of the writer's visitor (zOsZ.visitFromDocument).
+/// </summary>
+class zCsZ : zysZ
+{
+    public override void accept(zOsZ visitor)
+    {
+        visitor.visitFromDocument(this);
+    }
+}

@@ -1,0 +1,66 @@
+/// <summary>
+/// A PDF real number, kept as the text it was given and as its value.
+/// </summary>
+class zDsZ : zHsZ
+{
+    private readonly float value;
+    private readonly string valueAsString;
+
+    /// <summary>
+    /// Text that is not a number throws z9uZ.
+    /// </summary>
+    public zDsZ(string aFloat)
+    {
+        float v;
+        if (!float.TryParse(aFloat, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out v))
+        {
+            throw new z9uZ("Error expected floating point number actual='" + aFloat + "'");
+        }
+        value = v;
+        valueAsString = aFloat;
+    }
+
+    public zDsZ(float aFloat)
+    {
+        value = aFloat;
+        valueAsString = aFloat.ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public override int intValue()
+    {
+        return (int)value;
+    }
+
+    public override float floatValue()
+    {
+        return value;
+    }
+
+    public override void accept(zOsZ visitor)
+    {
+        visitor.visitFromFloat(this);
+    }
+
+    /// <summary>
+    /// Writes the value in plain decimal form, as PDF allows no exponent.
+    /// </summary>
+    public void writePDF(zLsZ output)
+    {
+        output.write(System.Text.Encoding.ASCII.GetBytes(((decimal)value).ToString(System.Globalization.CultureInfo.InvariantCulture)));
+    }
+
+    public override bool Equals(object o)
+    {
+        return o is zDsZ && ((zDsZ)o).value.Equals(value);
+    }
+
+    public override int GetHashCode()
+    {
+        return value.GetHashCode();
+    }
+
+    public override string ToString()
+    {
+        return "COSFloat{" + valueAsString + "}";
+    }
+}

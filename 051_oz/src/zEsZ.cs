@@ -1,0 +1,76 @@
+/// <summary>
+/// A PDF integer. The values -100 to 256 are shared instances, so get gives the same object for
+/// them; xfNcQ is zero.
+/// </summary>
+class zEsZ : zHsZ
+{
+    private const int LOW = -100;
+    private const int HIGH = 256;
+    private static readonly zEsZ[] STATIC = new zEsZ[HIGH - LOW + 1];
+
+    public static readonly zEsZ xfNcQ = get(0);
+
+    private readonly long value;
+
+    private zEsZ(long val)
+    {
+        value = val;
+    }
+
+    public static zEsZ get(long val)
+    {
+        if (LOW <= val && val <= HIGH)
+        {
+            int index = (int)val - LOW;
+            if (STATIC[index] == null)
+            {
+                STATIC[index] = new zEsZ(val);
+            }
+            return STATIC[index];
+        }
+        return new zEsZ(val);
+    }
+
+    public override int intValue()
+    {
+        return (int)value;
+    }
+
+    public override float floatValue()
+    {
+        return value;
+    }
+
+    public long longValue()
+    {
+        return value;
+    }
+
+    public override void accept(zOsZ visitor)
+    {
+        visitor.visitFromInt(this);
+    }
+
+    /// <summary>
+    /// Writes the value as decimal digits, with a leading '-' when negative.
+    /// </summary>
+    public void writePDF(zLsZ output)
+    {
+        output.write(System.Text.Encoding.ASCII.GetBytes(value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+    }
+
+    public override bool Equals(object o)
+    {
+        return o is zEsZ && ((zEsZ)o).value == value;
+    }
+
+    public override int GetHashCode()
+    {
+        return value.GetHashCode();
+    }
+
+    public override string ToString()
+    {
+        return "COSInt{" + value + "}";
+    }
+}

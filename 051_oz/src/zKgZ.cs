@@ -1,0 +1,104 @@
+/// <summary>
+/// The viewer's side of a memory data module (module kind 2): the rows the server sends after the
+/// module go to a memory stream, and every data set reads them from there while they arrive.
+/// Real-time streams are not supported.
+/// </summary>
+internal class zKgZ : ztgZ
+{
+    /// <summary>
+    /// Reads the memory the rows are written to, at any position already written.
+    /// </summary>
+    private sealed class MemoryInput : zmhZ
+    {
+        private readonly zkhZ memory;
+        private int position;
+
+        public MemoryInput(zkhZ memory, int position)
+        {
+            this.memory = memory;
+            this.position = position;
+        }
+
+        public int available()
+        {
+            return System.Math.Max(0, memory.size() - position);
+        }
+
+        public int read(byte[] b, int off, int len)
+        {
+            int n = System.Math.Min(len, memory.size() - position);
+            if (n <= 0)
+            {
+                return -1;
+            }
+            System.Array.Copy(memory.GetBufferPointer(), position, b, off, n);
+            position += n;
+            return n;
+        }
+
+        /// <summary>
+        /// Moves to pos when len bytes from there are written; else false.
+        /// </summary>
+        public bool SetPos(int pos, int len)
+        {
+            if (pos < 0 || len < 0 || pos + len > memory.size())
+            {
+                return false;
+            }
+            position = pos;
+            return true;
+        }
+
+        public zmhZ CopyInput()
+        {
+            return new MemoryInput(memory, position);
+        }
+
+        public void GetBytes(common.io.CJDataOutputStream dos, int off, int length)
+        {
+            dos.write(memory.GetBufferPointer(), off, length);
+        }
+
+        public zSuZ GetBytes2Array(int off, int length)
+        {
+            byte[] copy = new byte[length];
+            System.Array.Copy(memory.GetBufferPointer(), off, copy, 0, length);
+            return new zSuZ(copy);
+        }
+    }
+
+    public override int GetType()
+    {
+        return 2;
+    }
+
+    /// <summary>
+    /// Opens the memory the rows go to and gives every data set of every page a reader on it.
+    /// </summary>
+    public override void InitBatchReportStream(zVgZ idm)
+    {
+        xqLQ = 17;
+        zkhZ memory = new zkhZ();
+        xsLQ = new zohZ(memory);
+        xtLQ = new MemoryInput(memory, 0);
+        for (int i = 0; i < xoLQ.GetCount(); ++i)
+        {
+            zPgZ page = xoLQ.GetAt(i);
+            for (int j = page.GetDataSetCount(), k = 0; k < j; ++k)
+            {
+                zugZ report = page.GetDataSet(k);
+                if (report != null)
+                {
+                    report.SetInputStream(xtLQ);
+                    report.SetIsSet(true);
+                }
+            }
+        }
+    }
+
+    public override void InitRTReportStream()
+    {
+        xqLQ = 16;
+        throw new java.io.IOException("unsupport");
+    }
+}

@@ -1,0 +1,98 @@
+/// <summary>
+/// An entry of the shared string table (zPpZ): the hash of its bytes, the reference count, the
+/// type flags (bit 0 wide characters, bit 3 formatting runs, bit 2 an extra data block), the
+/// length in characters and the stored bytes.
+/// </summary>
+internal class zxpZ
+{
+	public int xQccQ;
+	public int xaacQ;
+	public int xZ9bQ;
+	public int xmbcQ;
+	public byte[] xPGQ;
+}
+
+/// <summary>
+/// Narrow string (type 0).
+/// </summary>
+internal class zRpZ : zxpZ
+{
+}
+
+/// <summary>
+/// Wide string (type 1).
+/// </summary>
+internal class zYpZ : zxpZ
+{
+}
+
+/// <summary>
+/// Narrow string with formatting runs (type 8); xtlcQ is the number of runs that follow the text.
+/// </summary>
+internal class zWpZ : zxpZ
+{
+	public int xtlcQ;
+}
+
+/// <summary>
+/// Wide string with formatting runs (type 9).
+/// </summary>
+internal class zXpZ : zWpZ
+{
+}
+
+/// <summary>
+/// Narrow string with an extra data block (type 4); xslcQ is the block's size in bytes.
+/// </summary>
+internal class zSpZ : zxpZ
+{
+	public int xslcQ;
+}
+
+/// <summary>
+/// Wide string with an extra data block (type 5).
+/// </summary>
+internal class zVpZ : zSpZ
+{
+}
+
+/// <summary>
+/// Narrow string with formatting runs and an extra data block (type 12).
+/// </summary>
+internal class zTpZ : zWpZ
+{
+	public int xslcQ;
+}
+
+/// <summary>
+/// Wide string with formatting runs and an extra data block (type 13).
+/// </summary>
+internal class zUpZ : zTpZ
+{
+}
+
+/// <summary>
+/// A formatting run of a string: the character position where it starts and the font index, one
+/// word each.
+/// </summary>
+internal class zGpZ
+{
+	/// <summary>
+	/// The size of one run in bytes.
+	/// </summary>
+	public static int XJzbq()
+	{
+		return 4;
+	}
+}
+
+/// <summary>
+/// The state of the shared string table writer: the stream position of the open record's length
+/// word, the space left in that record and the length last written there.
+/// </summary>
+internal class zRqZ
+{
+	public int xJucQ;
+	public int xKucQ;
+	public int xMrbQ;
+}
