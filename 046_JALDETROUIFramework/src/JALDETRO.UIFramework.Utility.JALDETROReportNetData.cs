@@ -1,5 +1,4 @@
 using Infragistics.Windows.DataPresenter;
-using JALDETRO.UIFramework.LoggerTrace;
 
 #if DEBUG
 using System.Diagnostics;
@@ -17,12 +16,9 @@ using System.Windows.Markup;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 
-using Excel = Microsoft.Office.Interop.Excel;
-using Infragistics.Windows.Helpers;
 using Infragistics.Windows.Reporting;
 
 using JALDETRO.UIFramework.ReportControls;
-using IMessageBoxService = JALDETRO.UIFramework.UI.Controls.IMessageBoxService;
 using JALDETRO.UIFramework.UI.Controls;
 
 namespace JALDETRO.UIFramework
@@ -52,7 +48,7 @@ namespace JALDETRO.UIFramework
         /// <summary>
         /// Output Orientation (Landscape, Portlate)
         /// </summary>
-        public enum OrientationMode { Landscape, Portlate };
+        public enum OrientationMode { Landscape, Portlate, Portrait = Portlate };
 
         /// <summary>
         /// Data Grid Type

@@ -208,7 +208,7 @@ namespace JALDETRO.UIFramework
             grid.Foreground = Brushes.Black;
 
             //보고서 출력할 대상 그리드의 가로 길이 정의.
-            grid.Width = (Orientation == JALDETROReportNetData.OrientationMode.Portrait ? GRID_WIDTH_LANDSCAPE : GRID_WIDTH_PORTRAIT);
+            grid.Width = (Orientation == JALDETROReportNetData.OrientationMode.Portrait ? GRID_WIDTH_PORTRAIT : GRID_WIDTH_LANDSCAPE);
             
             //HeaderPlacement Property가 OnTopOnly일 때만 SortedFields의 Grouping Field를 확인
             bool hasGroupSet = false;
@@ -226,11 +226,11 @@ namespace JALDETRO.UIFramework
                         {
                             if (grid != null)
                             {
-                                OpenGroupByRow(0);
+                                OpenGroupByRow(index);
 
                                 // Index numbers are reassigned after group rows are opened,
                                 // because opening groups changes the visible order.
-                                if (listGrid[0].HasIndex)
+                                if (listGrid[index].HasIndex)
                                     ReassignAllIndex(grid.Records, true);
                             }
 

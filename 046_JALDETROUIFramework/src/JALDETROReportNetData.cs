@@ -13,7 +13,6 @@ using System.Windows.Xps.Packaging;
 
 using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.UI.ExtControls;
 using JALDETRO.UIFramework.Infrastructure;
 using JALDETRO.UIFramework.Multiprocess;
 

@@ -1,6 +1,5 @@
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Reporting;
-using Infragistics.Windows.Reporting.Data;
 using Infragistics.Windows.Reporting.Events;
 using JALDETRO.UIFramework.ReportControls;
 using JALDETRO.UIFramework.UI;

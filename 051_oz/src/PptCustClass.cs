@@ -548,22 +548,22 @@ internal class PptCustClass
 
     public void TableCell_setBorderRight(Object param1, Object param2)
     {
-        ((TableCell)param1).setBorderRight((Line)param2);
+        ((NPOI.HSLF.Model.TableCell)param1).setBorderRight((Line)param2);
     }
 
     public void TableCell_setBorderLeft(Object param1, Object param2)
     {
-        ((TableCell)param1).setBorderLeft((Line)param2);
+        ((NPOI.HSLF.Model.TableCell)param1).setBorderLeft((Line)param2);
     }
 
     public void TableCell_setBorderTop(Object param1, Object param2)
     {
-        ((TableCell)param1).setBorderTop((Line)param2);
+        ((NPOI.HSLF.Model.TableCell)param1).setBorderTop((Line)param2);
     }
 
     public void TableCell_setBorderBottom(Object param1, Object param2)
     {
-        ((TableCell)param1).setBorderBottom((Line)param2);
+        ((NPOI.HSLF.Model.TableCell)param1).setBorderBottom((Line)param2);
     }
 
     public void TextBox_addRun(Object param1, String strText)

@@ -261,6 +261,14 @@ internal partial class z4mZ
 
     private ZArray<oz.viewer.report.LoadFunction> m_loadFunctions = new ZArray<oz.viewer.report.LoadFunction>();
 
+    /// <summary>The template lays out an HTML form, which has no page setup.</summary>
+    public bool m_bHtml;
+
+    public bool IsHtml()
+    {
+        return m_bHtml;
+    }
+
     public bool IsFirstLabelRequired()
     {
         return m_bFirstLabelRequired;

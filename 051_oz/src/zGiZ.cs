@@ -5933,4 +5933,322 @@ internal class zGiZ : zLiZ
 	private void UpdateHighlight(zWiZ wCompVector)
 	{
 	}
+
+	/// <summary>
+	/// Saves the image of the component the context menu was opened on as a PNG file the user
+	/// chooses: the image a picture, PDF417, QR code or DataMatrix label or an image input holds,
+	/// else the component as drawn, at its size.
+	/// </summary>
+	public void OnMenuSaveAsImage()
+	{
+		z9lZ comp = this.selectedComp;
+		if (comp == null)
+		{
+			return;
+		}
+		string path = ChooseSaveFile(comp.getName() + ".png");
+		if (path == null)
+		{
+			return;
+		}
+		try
+		{
+			ztBZ held = HeldImage(comp);
+			if (held != null && held.gdiplusImage != null)
+			{
+				held.gdiplusImage.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+				return;
+			}
+			int width = System.Math.Max(1, (int)System.Math.Ceiling(comp.getWidth()));
+			int height = System.Math.Max(1, (int)System.Math.Ceiling(comp.getHeight()));
+			z4mZ template = comp.xmjbQ;
+			zzuZ org = new zzuZ(width, height, zyuZ.RGB(255, 255, 255));
+			System.Drawing.Bitmap bitmap = null;
+			try
+			{
+				zyhZ dc = new zyhZ(template.xQWbQ, true, template.Xplbq(), org.X65bq(),
+						template.X5kbq(), template.xxWbQ, template.Xxkbq(), 72, 1, null, 3);
+				comp.paintMySelf(dc, 0, 0);
+				dc.Dispose();
+				bitmap = org.X55bq();
+			}
+			finally
+			{
+				org.Dispose();
+			}
+			bitmap.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+			bitmap.Dispose();
+		}
+		catch (System.Exception e)
+		{
+			zgcZ.printStackTrace_Debug(e);
+			oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003);
+		}
+	}
+
+	/// <summary>
+	/// The image a component holds: an image input's value, or a label's picture (paint type 2),
+	/// PDF417 (7), QR code (9) or DataMatrix (10) image; null for others.
+	/// </summary>
+	private ztBZ HeldImage(z9lZ comp)
+	{
+		z8iZ image = null;
+		int type = comp.getType();
+		if (type == 82)
+		{
+			string value = ((zUmZ)comp).getValue();
+			if (zyuZ.IsEmpty(value))
+			{
+				return null;
+			}
+			image = new z8iZ(comp.xmjbQ.X9kbq(), comp.xmjbQ.Xwfbq(), false, 72, false);
+			image.setUrl(value);
+		}
+		else if (z6mZ.isOneType(type))
+		{
+			zSmZ label = (zSmZ)comp;
+			int paintType = label.Xtcbq();
+			if (paintType == 2)
+			{
+				image = comp.xmjbQ.x8VbQ.getImage(label.getCaption(), false, label.Xecbq());
+			}
+			else if (paintType == 7)
+			{
+				image = label.Xmcbq();
+			}
+			else if (paintType == 9)
+			{
+				image = label.Xvcbq();
+			}
+			else if (paintType == 10)
+			{
+				image = label.X4bbq();
+			}
+		}
+		return image == null ? null : image.getImage();
+	}
+
+	/// <summary>
+	/// The cells of the table the context menu was opened on: the components of its page whose
+	/// cell information names the same table.
+	/// </summary>
+	private zQuZ<zSmZ> SelectedTableCells()
+	{
+		zQuZ<zSmZ> cells = new zQuZ<zSmZ>();
+		zSmZ comp = this.selectedComp as zSmZ;
+		if (comp == null || comp.XVbbq() == null || comp.xFcbQ == null)
+		{
+			return cells;
+		}
+		int tableId = comp.XVbbq().xNubQ;
+		zQuZ<z9lZ> comps = comp.xFcbQ.X5Zq();
+		for (int i = 0; i < comps.size(); i++)
+		{
+			zSmZ cell = comps.get(i) as zSmZ;
+			if (cell != null && cell.XVbbq() != null && cell.XVbbq().xNubQ == tableId)
+			{
+				cells.add(cell);
+			}
+		}
+		return cells;
+	}
+
+	private string ChooseSaveFile(string defaultName)
+	{
+		zOBZ fc = new zOBZ();
+		fc.setFileHidingEnabled(true);
+		fc.setAcceptAllFileFilterUsed(true);
+		fc.setSelectedFile(defaultName);
+		fc.setDialogTitle(oz.viewer.ui.item.OZUIConst.getResource("save.path.dlg.title.label"));
+		if (fc.showSaveDialog(this.mainFrame == null ? null : this.mainFrame.thisPanel) != 0 || zyuZ.IsEmpty(fc.XXtcq()))
+		{
+			return null;
+		}
+		return fc.XXtcq();
+	}
+
+	/// <summary>
+	/// Saves the table the context menu was opened on as one PNG image: its cells drawn at their
+	/// places on the page, cut to the box around them.
+	/// </summary>
+	public void OnMenuSaveTableAsPNG()
+	{
+		zQuZ<zSmZ> cells = SelectedTableCells();
+		if (cells.size() == 0)
+		{
+			return;
+		}
+		string path = ChooseSaveFile(this.selectedComp.getName() + ".png");
+		if (path == null)
+		{
+			return;
+		}
+		double left = double.MaxValue, top = double.MaxValue, right = double.MinValue, bottom = double.MinValue;
+		for (int i = 0; i < cells.size(); i++)
+		{
+			zSmZ cell = cells.get(i);
+			left = System.Math.Min(left, cell.getLeft());
+			top = System.Math.Min(top, cell.getTop());
+			right = System.Math.Max(right, cell.getLeft() + cell.getWidth());
+			bottom = System.Math.Max(bottom, cell.getTop() + cell.getHeight());
+		}
+		try
+		{
+			z4mZ template = this.selectedComp.xmjbQ;
+			zzuZ org = new zzuZ(System.Math.Max(1, (int)System.Math.Ceiling(right - left)), System.Math.Max(1, (int)System.Math.Ceiling(bottom - top)), zyuZ.RGB(255, 255, 255));
+			System.Drawing.Bitmap bitmap = null;
+			try
+			{
+				zyhZ dc = new zyhZ(template.xQWbQ, true, template.Xplbq(), org.X65bq(),
+						template.X5kbq(), template.xxWbQ, template.Xxkbq(), 72, 1, null, 3);
+				for (int i = 0; i < cells.size(); i++)
+				{
+					zSmZ cell = cells.get(i);
+					cell.paintMySelf(dc, cell.getLeft() - left, cell.getTop() - top);
+				}
+				dc.Dispose();
+				bitmap = org.X55bq();
+			}
+			finally
+			{
+				org.Dispose();
+			}
+			bitmap.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+			bitmap.Dispose();
+		}
+		catch (System.Exception e)
+		{
+			zgcZ.printStackTrace_Debug(e);
+			oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003);
+		}
+	}
+
+	/// <summary>
+	/// Saves the table the context menu was opened on as an HTML table (UTF-8): one cell per table
+	/// cell at its row and column, with its row and column spans and its text.
+	/// </summary>
+	public void OnMenuSaveTableAsHTML()
+	{
+		zQuZ<zSmZ> cells = SelectedTableCells();
+		if (cells.size() == 0)
+		{
+			return;
+		}
+		string path = ChooseSaveFile(this.selectedComp.getName() + ".html");
+		if (path == null)
+		{
+			return;
+		}
+		int rows = 0, cols = 0;
+		for (int i = 0; i < cells.size(); i++)
+		{
+			z2lZ info = cells.get(i).XVbbq();
+			rows = System.Math.Max(rows, info.xKubQ + info.xMubQ);
+			cols = System.Math.Max(cols, info.xJubQ + info.xLubQ);
+		}
+		zSmZ[,] starts = new zSmZ[rows, cols];
+		bool[,] covered = new bool[rows, cols];
+		for (int i = 0; i < cells.size(); i++)
+		{
+			zSmZ cell = cells.get(i);
+			z2lZ info = cell.XVbbq();
+			if (info.xKubQ < 0 || info.xJubQ < 0 || covered[info.xKubQ, info.xJubQ])
+			{
+				continue;
+			}
+			starts[info.xKubQ, info.xJubQ] = cell;
+			for (int r = info.xKubQ; r < info.xKubQ + info.xMubQ; r++)
+			{
+				for (int c = info.xJubQ; c < info.xJubQ + info.xLubQ; c++)
+				{
+					covered[r, c] = true;
+				}
+			}
+		}
+		System.Text.StringBuilder html = new System.Text.StringBuilder();
+		html.Append("<html>\n<head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\"></head>\n<body>\n");
+		html.Append("<table border=\"1\" cellspacing=\"0\" style=\"border-collapse:collapse\">\n");
+		for (int r = 0; r < rows; r++)
+		{
+			html.Append("<tr>");
+			for (int c = 0; c < cols; c++)
+			{
+				zSmZ cell = starts[r, c];
+				if (cell != null)
+				{
+					z2lZ info = cell.XVbbq();
+					html.Append("<td");
+					if (info.xMubQ > 1)
+					{
+						html.Append(" rowspan=\"").Append(info.xMubQ).Append("\"");
+					}
+					if (info.xLubQ > 1)
+					{
+						html.Append(" colspan=\"").Append(info.xLubQ).Append("\"");
+					}
+					html.Append(">");
+					html.Append(System.Net.WebUtility.HtmlEncode(cell.getCaption() ?? "").Replace("\n", "<br>"));
+					html.Append("</td>");
+				}
+				else if (!covered[r, c])
+				{
+					html.Append("<td></td>");
+				}
+			}
+			html.Append("</tr>\n");
+		}
+		html.Append("</table>\n</body>\n</html>\n");
+		try
+		{
+			System.IO.File.WriteAllText(path, html.ToString(), new System.Text.UTF8Encoding(false));
+		}
+		catch (System.Exception e)
+		{
+			zgcZ.printStackTrace_Debug(e);
+			oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003);
+		}
+	}
+
+	/// <summary>
+	/// Clears the input the context menu was opened on: an image, sign or text value becomes
+	/// empty, a radio or toggle selection becomes none, a check box, combo or date value becomes
+	/// empty. The menu offers it only for an input that holds a value.
+	/// </summary>
+	public void OnMenuInitilizeInputData()
+	{
+		z9lZ comp = this.selectedComp;
+		if (comp == null)
+		{
+			return;
+		}
+		int type = comp.getType();
+		if (type == 82 || type == 57 || type == 58)
+		{
+			((zUmZ)comp).setValue("");
+		}
+		else if (type == 55)
+		{
+			((zxmZ)comp).setSelection(-1);
+		}
+		else if (type == 87)
+		{
+			((zDmZ)comp).setSelection(-1);
+		}
+		else if (type == 60 || type == 59 || type == 54)
+		{
+			((zUmZ)comp).setParamValue("");
+		}
+		else
+		{
+			return;
+		}
+		for (int i = 0; i < this.selection.size(); i++)
+		{
+			if (this.selection.getElementAt(i).X4Bq() == comp)
+			{
+				this.selection.getElementAt(i).X5Bq().setNeedWritePage(true);
+			}
+		}
+		this.reportView.update();
+	}
 }

@@ -219,6 +219,9 @@ internal class zPrZ
         int pictureId = writer.XGNbq();
         writer.beginPicture((int)zyuZ._round(comp.getLeft()), (int)zyuZ._round(comp.getTop()),
             (int)zyuZ._round(comp.getWidth()), (int)zyuZ._round(comp.getHeight()), pictureId);
+        // Placed on the paper like the other shapes of the page.
+        writer.setObjectHorzRelTo(0);
+        writer.setObjectVertRelTo(0);
         writer.XVNbq();
     }
 

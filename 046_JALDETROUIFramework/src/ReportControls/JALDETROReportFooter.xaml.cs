@@ -24,6 +24,9 @@ namespace JALDETRO.UIFramework.ReportControls
 
             if (_this == null)
                 return;
+
+            _this.lblPage.Content = e.NewValue;
+            _this.SetVisibility((int)e.NewValue);
         }
 
         EmbeddedVisualReportSection section;
@@ -62,7 +65,7 @@ namespace JALDETRO.UIFramework.ReportControls
         public string PrintDatetime
         {
             get { return _PrintDatetime; }
-            set { _PrintDatetime = value; }
+            set { _PrintDatetime = value; lblDttm.Content = value; }
         }
 
         /// <summary>
@@ -73,7 +76,7 @@ namespace JALDETRO.UIFramework.ReportControls
         {
             get { return _PrintUserInfo; }
 
-            set { _PrintUserInfo = value; }
+            set { _PrintUserInfo = value; lblUser.Content = value; }
         }
 
         /// <summary>

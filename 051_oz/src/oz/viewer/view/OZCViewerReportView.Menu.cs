@@ -74,5 +74,33 @@ namespace oz.viewer.view
             if (handler != null)
                 handler.OnMenuChartEdit();
         }
+
+        public void OnMenuSaveAsImage()
+        {
+            zGiZ handler = MenuHandler();
+            if (handler != null)
+                handler.OnMenuSaveAsImage();
+        }
+
+        public void OnMenuInitilizeInputData()
+        {
+            zGiZ handler = MenuHandler();
+            if (handler != null)
+                handler.OnMenuInitilizeInputData();
+        }
+
+        public void OnMenuSaveTableAsPNG()
+        {
+            zGiZ handler = MenuHandler();
+            if (handler != null)
+                handler.OnMenuSaveTableAsPNG();
+        }
+
+        public void OnMenuSaveTableAsHTML()
+        {
+            zGiZ handler = MenuHandler();
+            if (handler != null)
+                handler.OnMenuSaveTableAsHTML();
+        }
     }
 }
