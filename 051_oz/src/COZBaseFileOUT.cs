@@ -5,7 +5,7 @@
 internal abstract class COZBaseFileOUT : COZBaseOutput
 {
 
-    public oz.util.ByteArrayEx _fileData;
+    public zSuZ _fileData;
     public int _fileCnt;
 
     public string _FileName;
@@ -16,11 +16,11 @@ internal abstract class COZBaseFileOUT : COZBaseOutput
 
     protected string _outFile;
 
-    public abstract bool Save(oz.util.ByteArrayOutputStreamEx output);
+    public abstract bool Save(zSuZ output);
 
     public abstract void CreateHeader();
 
-    public abstract void ReplaceItem(string strCategory, string strItemName, oz.util.ByteArrayEx pByte, int nByteLen);
+    public abstract void ReplaceItem(string strCategory, string strItemName, zSuZ pByte, int nByteLen);
 
     public COZBaseFileOUT()
     {
@@ -51,7 +51,7 @@ internal abstract class COZBaseFileOUT : COZBaseOutput
     {
         try
         {
-            _ozfile.PutFile(strCategory, strItemName, new oz.util.ByteArrayEx(buffer));
+            _ozfile.PutFile(strCategory, strItemName, new zSuZ(buffer));
         }
         catch (System.Exception e)
         {
@@ -65,13 +65,13 @@ internal abstract class COZBaseFileOUT : COZBaseOutput
     /// </summary>
     public void Save(System.Collections.Hashtable pMemExportFileMap)
     {
-        oz.util.ByteArrayEx o = new oz.util.ByteArrayEx();
-        Save((oz.util.ByteArrayOutputStreamEx)o);
+        zSuZ o = new zSuZ();
+        Save(o);
         java.io.OutputStream os = null;
         try
         {
             os = new common.io.file.OZFileOutputStream(_outFile, pMemExportFileMap);
-            os.write(o.toByteArray(), 0, o.size());
+            os.write(o.XwCq(), 0, o.size());
         }
         finally
         {

@@ -1,14 +1,19 @@
 using OZ.Util;
-using OZ.Util.IO;
-using OZ.Util.Zip;
-using OZ.Abstraction;
 
     /// <summary>
     /// Reader for a single archive. It holds one form, one data and one modi part, and a later
     /// entry of the same kind replaces the earlier one.
     /// </summary>
-    internal class COZFileInputOutput : COZBaseZipFileOUT
+    internal class COZFileInputOutput : OZDReader
     {
+        private int _formSize;
+        private int _dataSize;
+        private int _modiSize;
+        private int _paramSize;
+        private byte[] _param;
+        private readonly System.Collections.Generic.List<z1uZ<string, zSuZ>> _pageListList = new System.Collections.Generic.List<z1uZ<string, zSuZ>>();
+        private readonly System.Collections.Generic.List<string> _titleList = new System.Collections.Generic.List<string>();
+
         /// <summary>
         /// Stays true until GetOZZ has run once.
         /// </summary>
@@ -16,91 +21,91 @@ using OZ.Abstraction;
 
         public COZFileInputOutput(string strWorkingFolder)
         {
-            this._workingFolder = strWorkingFolder;
+            this.basePath = strWorkingFolder;
             m_fHasMore = true;
         }
 
         /// <summary>
         /// Only the first size bytes are kept, and any earlier data is replaced.
         /// </summary>
-        public override void SetData(int size, byte[] buf)
+        public void SetData(int size, byte[] buf)
         {
             _dataSize = size;
-            _data = COZUtil.Clone(buf, size);
+            xopQ = COZUtil.Clone(buf, size);
         }
 
-        public override void SetForm(int size, byte[] buf)
+        public void SetForm(int size, byte[] buf)
         {
             _formSize = size;
-            _form = COZUtil.Clone(buf, size);
+            xnpQ = COZUtil.Clone(buf, size);
         }
 
-        public override void SetModi(int size, byte[] buf)
+        public void SetModi(int size, byte[] buf)
         {
             _modiSize = size;
-            _modi = COZUtil.Clone(buf, size);
+            xppQ = COZUtil.Clone(buf, size);
         }
 
-        public override void SetParam(int size, byte[] buf) {
+        public void SetParam(int size, byte[] buf) {
             _paramSize = size;
             _param = COZUtil.Clone(buf, size);
         }
 
-        public override void SetPages(generic.CHashMap<string, COZBaseArea> pages)
+        public void SetPages(z1uZ<string, zSuZ> pages)
         {
             _pageListList.Add(pages);
         }
 
-        public override void InPutTitle(string str)
+        public void InPutTitle(string str)
         {
             _titleList.Add(str);
         }
 
-        public override void AddStartupConf(string strCategory)
+        public void AddStartupConf(string strCategory)
         {
         }
 
         /// <summary>
-        /// The whole file is read into _buffer before the decoder is created.
+        /// The whole file is read into zipData before the decoder is created.
         /// </summary>
-        public override void ReadData(AbstractFileAdapter file)
+        public override void ReadData(zuuZ file)
         {
             int nSize = file.available();
-            _buffer = new byte[nSize];
-            file.readBytes(_buffer, 0, nSize);
-            ZipDecoder zipDecoder = getDecoder();
-                oz.util.ByteArrayEx tempEx = new oz.util.ByteArrayEx();
+            zipData = new byte[nSize];
+            file.readBytes(zipData, 0, nSize);
+            zHDZ zipDecoder = OpenZipStream();
+                zSuZ tempEx = new zSuZ();
                 int entrySize = 0;
                 try
                 {
                     // Entry names are compared exactly, ignoring case: "a" is the form, "b" the
                     // data and "c" the modi. Entries with any other name are skipped.
-                    for (ZipEntries entry = zipDecoder.GetNextEntryXtoA(); entry != null; entry = zipDecoder.GetNextEntryXtoA())
+                    for (zEDZ entry = zipDecoder.XdAcq(); entry != null; entry = zipDecoder.XdAcq())
                     {
                         if (entry != null)
                         {
                             try
                             {
-                                if (OZException.equalsIgnoreCase(entry.Name, "a"))
+                                if (zYuZ.equalsIgnoreCase(entry.Name, "a"))
                                 {
                                     // tempEx is reused, so it is rewound before each entry.
                                     // entrySize is passed along with the bytes to give the real
                                     // length.
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
-                                    SetForm(entrySize, tempEx.toByteArray());
+                                    SetForm(entrySize, tempEx.XwCq());
                                 }
-                                else if (OZException.equalsIgnoreCase(entry.Name, "b"))
+                                else if (zYuZ.equalsIgnoreCase(entry.Name, "b"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
-                                    SetData(entrySize, tempEx.toByteArray());
+                                    SetData(entrySize, tempEx.XwCq());
                                 }
-                                else if (OZException.equalsIgnoreCase(entry.Name, "c"))
+                                else if (zYuZ.equalsIgnoreCase(entry.Name, "c"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
-                                    SetModi(entrySize, tempEx.toByteArray());
+                                    SetModi(entrySize, tempEx.XwCq());
                                 }
 
                             }
@@ -119,7 +124,7 @@ using OZ.Abstraction;
                 }
                 catch (System.Exception t)
                 {
-                    throw new COZGetZipError(t);
+                    throw new oz.viewer.ozz.OZDException("OZZ ZIP Error", t);
                 }
                 finally
                 {
@@ -146,9 +151,9 @@ using OZ.Abstraction;
         /// <summary>
         /// Produces report data once. Later calls return null.
         /// </summary>
-        public override COZReportData GetOZZ(int nMaxRevision, int nMaxMilestone)
+        public override OZZEntry GetOZZ(int nMaxRevision, int nMaxMilestone)
         {
-            COZReportData oReportData = new COZReportData();
+            OZZEntry oReportData = new OZZEntry();
 
             if (!m_fHasMore)
             {
@@ -156,35 +161,35 @@ using OZ.Abstraction;
             }
             // Cleared before decoding, so a failed read is not retried on the next call.
             m_fHasMore = false;
-            ZipDecoder zipDecoder = getDecoder();
-                oz.util.ByteArrayEx tempEx = new oz.util.ByteArrayEx();
+            zHDZ zipDecoder = OpenZipStream();
+                zSuZ tempEx = new zSuZ();
                 int entrySize = 0;
                 try
                 {
                     // Missing entries raise no error. The report data simply lacks that part.
-                    for (ZipEntries entry = zipDecoder.GetNextEntryXtoA(); entry != null; entry = zipDecoder.GetNextEntryXtoA())
+                    for (zEDZ entry = zipDecoder.XdAcq(); entry != null; entry = zipDecoder.XdAcq())
                     {
                         if (entry != null)
                         {
                             try
                             {
-                                if (OZException.equalsIgnoreCase(entry.Name, "a"))
+                                if (zYuZ.equalsIgnoreCase(entry.Name, "a"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
-                                    oReportData.AddForm(tempEx.toByteArray(), entrySize);
+                                    oReportData.AddForm(tempEx.XwCq(), entrySize);
                                 }
-                                else if (OZException.equalsIgnoreCase(entry.Name, "b"))
+                                else if (zYuZ.equalsIgnoreCase(entry.Name, "b"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
-                                    oReportData.AddData(tempEx.toByteArray(), entrySize);
+                                    oReportData.AddData(tempEx.XwCq(), entrySize);
                                 }
-                                else if (OZException.equalsIgnoreCase(entry.Name, "c"))
+                                else if (zYuZ.equalsIgnoreCase(entry.Name, "c"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
-                                    oReportData._modiManager.AddModi(tempEx.toByteArray(), entrySize);
+                                    oReportData.m_inputs.AddModi(tempEx.XwCq(), entrySize);
                                 }
                             }
                             catch(System.Exception t2)
@@ -203,7 +208,7 @@ using OZ.Abstraction;
                     }
 
                 } catch (System.Exception t) {
-                    throw new COZGetZipError(t);
+                    throw new oz.viewer.ozz.OZDException("OZZ ZIP Error", t);
                 } finally {
                     if (zipDecoder != null) {
                         try {
@@ -219,7 +224,7 @@ using OZ.Abstraction;
         /// <summary>
         /// Read-only: bytes handed in here are discarded.
         /// </summary>
-        public override void PutFile(string strCategory, string strItemName, byte[] file)
+        public void PutFile(string strCategory, string strItemName, byte[] file)
         {
         }
 

@@ -1,3 +1,5 @@
+// The 3D chart builder names this unlabelled copy of the numeric X axis z7jZ.
+global using z7jZ = XAxisGridShape;
 using System;
 
 using oz.client.util;

@@ -1,3 +1,5 @@
+// The 3D chart builder names this unlabelled copy of the numeric depth-first X axis z8jZ.
+global using z8jZ = XZAxisGridShape;
 using System;
 using oz.client.util;
 

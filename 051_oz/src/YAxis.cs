@@ -1,3 +1,5 @@
+// The 3D chart builder names this left value axis z4jZ.
+global using z4jZ = YAxis;
 using System;
 
 /// <summary>

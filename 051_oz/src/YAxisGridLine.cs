@@ -1,3 +1,5 @@
+// The 3D chart builder names this value-axis grid lines zYjZ.
+global using zYjZ = YAxisGridLine;
 using System;
 
 /// <summary>

@@ -1528,8 +1528,8 @@ internal partial class z9lZ
     }
 
     /// <summary>
-    /// Makes the command for comp: the class listed for its type, else the band command for bands,
-    /// else the general component command.
+    /// Makes the command for comp: the class listed for its type, else the data band command for data
+    /// bands and the band command for other bands, else the general component command.
     /// </summary>
     private static object s_createCmd(z9lZ comp)
     {
@@ -1541,7 +1541,7 @@ internal partial class z9lZ
         }
         else if (comp is zZlZ)
         {
-            name = "oz.client.shape.cmd.OZCBandCmd";
+            name = comp is zemZ ? "oz.client.shape.cmd.OZCDataBandCmd" : "oz.client.shape.cmd.OZCBandCmd";
         }
         else
         {

@@ -367,6 +367,7 @@ public override void writeMeEx(CJDataOutputStream os, z4uZ<zSxZ> props, int vers
 /// the unsign value.
 /// </summary>
 public override string getParamValue() {
+#if SIGN_PAD_FOCUSED_EDITOR
 	if(!OZReportAPI.isAPI()) {
 		if(zwnZ.xs2bQ != null) {
 			object focusobj = System.Windows.Input.Keyboard.FocusedElement;
@@ -386,6 +387,7 @@ public override string getParamValue() {
 			}
 		}
 	}
+#endif
 
 	if(!zyuZ.IsEmpty(m_strValue)) {
 		string sign = XX8q();

@@ -3346,7 +3346,11 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                 setCaption_internal(zyuZ.Replace(getCaption(), xYRbQ, "\n"));
             int ps=getStretch();
 
+#if LABEL_XYDBQ
             bool vl = zYuZ.length(XYdbq())>0;
+#else
+            bool vl = false;
+#endif
             bool tv=getV_Stretch();
             bool th=getH_Stretch();
             oz.client.util.OZLabelLine line;

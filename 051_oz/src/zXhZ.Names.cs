@@ -36,6 +36,7 @@ internal abstract partial class zXhZ
 
 	public zXhZ Xtxq() { return GetMasterDataSource(); }
 	public int Xsxq() { return GetDataSetLevel(); }
+	public void Xaxq() { clearDistinctValues(); }
 	protected void Xkxq() { clearFields(); }
 	protected void XFxq() { setDataSetSortSetting(); }
 	protected void XHxq() { setHcgSortInfo(); }

@@ -2,6 +2,7 @@ using oz.viewer.error;
 using oz.viewer.frame;
 using oz.viewer.opt;
 using oz.viewer.report;
+using zKnZ = oz.viewer.frame.DoOZBankbook;
 
 /// <summary>
 /// Exports pages as plain text or CSV, starting a new file on each group change or whenever the CSV
@@ -210,6 +211,7 @@ internal class zmuZ : System.IDisposable
 						string strResult = dataExport.Export(somePage);
 						writer.write(strResult);
 					}
+#if TEXT_PAGE_WRITER
 					else
 					{
 						#pragma warning disable 219
@@ -218,6 +220,7 @@ internal class zmuZ : System.IDisposable
 						znuZ PageExporter = new znuZ(txtOpt, somePage, writer, isFirstCSVFile, isLastTXTFile, pageIndex, exportType, false);
 						#pragma warning restore 219
 					}
+#endif
 					pageIndex++;
 				}
 			}
@@ -288,6 +291,7 @@ internal class zmuZ : System.IDisposable
 			{
 				if (!someComp.X1Yq()) continue;
 			}
+#if TEXT_PAGE_WRITER
 			if (znuZ.chk_Type(someComp)) /*only remove topmost same values */
 			{
 				nTop = (int)someComp.getTop();
@@ -297,6 +301,7 @@ internal class zmuZ : System.IDisposable
 					htRowList.put(nTop, nTop);
 				}
 			}
+#endif
 		}
 		return htRowList.size();
 	}

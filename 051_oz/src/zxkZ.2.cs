@@ -356,7 +356,7 @@ class zxkZ : zOlZ
                 xrmbQ.xBpbQ = xExtend;
             }
         }
-        zujZ painter;
+        zujZ painter = null;
         // XFRq is checked before X7Rq, so when both are set the zvjZ painter is used and chartRect
         // is not rebuilt.
         if (chartProperty.XFRq())
@@ -388,15 +388,21 @@ class zxkZ : zOlZ
             }
             else if (chartType > 500 && chartType % 10 == 9)
             {
+#if CHART_PAINTERS_EXTRA
                 painter = new zFjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
+#endif
             }
             else if (chartType == 8)
             {
+#if CHART_PAINTERS_EXTRA
                 painter = new zOjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
+#endif
             }
             else if (chartType == 508)
             {
+#if CHART_PAINTERS_EXTRA
                 painter = new zHjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
+#endif
             }
             else if (chartType == 40 || chartType == 440)
             {
@@ -412,11 +418,15 @@ class zxkZ : zOlZ
             }
             else if (chartType > 600 && chartType % 10 == 3)
             {
+#if CHART_PAINTERS_EXTRA
                 painter = new zAjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
+#endif
             }
             else if ((chartType < 100 || chartType > 300) && chartType % 10 == 3)
             {
+#if CHART_PAINTERS_EXTRA
                 painter = new zLjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
+#endif
             }
             else if (chartType < 100 && (chartType % 10 == 6 || chartType % 10 == 7))
             {

@@ -9,6 +9,34 @@ using OZFile = common.io.@file.OZFile;
 using OZMonikerFile = common.io.http.OZMonikerFile;
 using ByteArrayOutputStream = java.io.ByteArrayOutputStream;
 using OZUtil = zyuZ;
+using OZCMemWriter = zkBZ;
+using OZTextBox = zSmZ;
+using OZComponent = z9lZ;
+using OZCDC = zzhZ;
+using OZCanvasDC = zyhZ;
+using OZImageList = ImageRegistry;
+using BitmapSize = zcjZ;
+using OZCommonPrinter = zOrZ;
+using OZComponentType = z6mZ;
+using OZTableCellInfo = z2lZ;
+using BorderExtentStruct = oz.@internal.OZRect;
+using OZValueComponent = valnolin.client.data.forminput.InputComponent;
+using OZTable = zkmZ;
+using OZRect = ComponentRect;
+using OZOval = ComponentOval;
+using OZLine = OZON.LineComp;
+using OZArrow = OZON.ArrowComp;
+using OZComboBox = zxmZ;
+using OZFontManager = z7iZ;
+using OZString = zYuZ;
+using OZImageECIA = zkjZ;
+using OZByteArrayInputStream = ByteArrayStream;
+using OZNumberArray = zuZ.mk.DoubleArrayList;
+using FixedPage = TextPage;
+using Segment = DrawingLine;
+using OZCImage = OZWPFViewer.viewer.ztBZ;
+using OZImageFactory = z8iZ;
+using OZImageInfo = Base64ImageEntry;
 
 namespace OZWPFViewer_Lib
 {
@@ -30,12 +58,12 @@ namespace OZWPFViewer_Lib
 
         private OZCViewerOptPpt m_PPT = null;
         private OZCViewerReportManager viewerReportManager = null;
-        private Vector<string> viewerAppletFlags = null;
+        private zQuZ<string> viewerAppletFlags = null;
         private OZCMemWriter m_AppBuf = null;
         private OZCMainFrame m_ozFrame = null;
 
-        private Variant<string, string> m_mapImages = null;
-        private Variant<string, BitmapSize> m_mapImagesSize = null;
+        private z1uZ<string, string> m_mapImages = null;
+        private z1uZ<string, BitmapSize> m_mapImagesSize = null;
 
         private int nCntImages = 0;
         private int m_nCntShapeType = 0;
@@ -46,7 +74,7 @@ namespace OZWPFViewer_Lib
         private string NameW2Table;
         private bool exceptTable;
 
-        public OZCViewerReportWriterImp2PPT(OZCViewerOptPpt pPPT, OZPage page, OZCMemWriter mem_writer, OZCViewerReportManager pManager, OZImageList pImageList, OZCMainFrame pFrame, Variant<string, string> pMapImages, Variant<string, BitmapSize> pMapImagesSize)
+        public OZCViewerReportWriterImp2PPT(OZCViewerOptPpt pPPT, OZPage page, OZCMemWriter mem_writer, OZCViewerReportManager pManager, OZImageList pImageList, OZCMainFrame pFrame, z1uZ<string, string> pMapImages, z1uZ<string, BitmapSize> pMapImagesSize)
         {
             m_PPT = pPPT;
             m_AppBuf = mem_writer;
@@ -75,15 +103,15 @@ namespace OZWPFViewer_Lib
         /// </summary>
         private void writePPT(OZPage page)
         {
-            OZCanvasDC pOZCDC = new OZCanvasDC((Canvas)null, page.m_context.m_fontCaseCache, false, page.m_context.getDeviceDpi(), page.m_context.m_scale, page.m_context.getPixelRatio());
+            OZCanvasDC pOZCDC = new OZCanvasDC((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
             OZComponent oneComp;
             OZTextBox aTable = null;
             int oneCompType = -1;
 
-            Vector<OZComponent> compInPage = page.getComponents();
-            Vector<OZComponent> aTableList = new Vector<OZComponent>();
-            Variant<string, OZComponent> mapTables = new Variant<string, OZComponent>();
+            zQuZ<OZComponent> compInPage = page.X5Zq();
+            zQuZ<OZComponent> aTableList = new zQuZ<OZComponent>();
+            z1uZ<string, OZComponent> mapTables = new z1uZ<string, OZComponent>();
 
             int nCntComp = compInPage.size();
             for (int i = 0; i < nCntComp; i++)
@@ -91,7 +119,7 @@ namespace OZWPFViewer_Lib
                 oneComp = compInPage.get(i);
                 // Components that do not exist or that the PPT options exclude are dropped before
                 // either pass.
-                if (!oneComp.isComponentExist() || !OZCommonPrinter.chk_Type(oneComp, m_PPT))
+                if (!oneComp.XXYq() || !OZCommonPrinter.chk_Type(oneComp, m_PPT))
                 {
                     continue;
                 }
@@ -108,7 +136,7 @@ namespace OZWPFViewer_Lib
                     continue;
                 }
 
-                OZTableCellInfo cellInfo = aTable.getTableCellInfo();
+                OZTableCellInfo cellInfo = aTable.XVbbq();
                 // When the options save tables as tables and the text box belongs to a table,
                 // setTableInit records it in mapTables. The box itself is then kept only if it is
                 // not a table cell and is not drawn as an image (draw type 2).
@@ -116,7 +144,7 @@ namespace OZWPFViewer_Lib
                 {
                     OZCommonPrinter.setTableInit(mapTables, aTableList, page, cellInfo, (OZTextBox)oneComp);
 
-                    if (!OZCommonPrinter.chk_TableCell(aTable) && aTable.getDrawType() != 2)
+                    if (!OZCommonPrinter.chk_TableCell(aTable) && aTable.Xtcbq() != 2)
                     {
                         aTableList.add(oneComp);
                     }
@@ -156,7 +184,7 @@ namespace OZWPFViewer_Lib
                 if (dynamicType == 7)
                 {
                     OZTextBox textBox = (OZTextBox)aTableList.get(n);
-                    int drawType = textBox.getDrawType();
+                    int drawType = textBox.Xtcbq();
 
                     // For text boxes, draw type 1 becomes a text label, 8 becomes HTML text and 2
                     // becomes a picture. Any other draw type is rendered to a bitmap by
@@ -196,7 +224,7 @@ namespace OZWPFViewer_Lib
                     if (((oneCompType == 82 || oneCompType == 57) && OZUtil.IsEmpty(((OZValueComponent)inputComp).getValue()))
                         || (oneCompType == 58 || oneCompType == 51 || oneCompType == 54 || oneCompType == 87 || oneCompType == 88))
                     {
-                        int drawType = inputComp.getDrawType();
+                        int drawType = inputComp.Xtcbq();
 
                         if (drawType == 1)
                         {
@@ -275,17 +303,17 @@ namespace OZWPFViewer_Lib
         private void makeTable(OZCDC pOZCDC, OZTable pTable, OZPage page)
         {
             OZCMemWriter pStrBufferTable = new OZCMemWriter();
-            pTable.getComponents();
+            pTable.X5Zq();
 
             BorderExtentStruct allLineWidth = new BorderExtentStruct();
 
-            Vector<Vector<OZTextBox>> arrComp = OZCommonPrinter.makeTableMetrics(pTable, allLineWidth);
+            zQuZ<zQuZ<OZTextBox>> arrComp = OZCommonPrinter.makeTableMetrics(pTable, allLineWidth);
             // A null metrics result means the table has nothing to lay out, and nothing is
             // written.
             if (arrComp == null) return;
 
-            int nX = pTable.m_nCols;
-            int nY = pTable.m_nRows;
+            int nX = pTable.xTMbQ;
+            int nY = pTable.xSMbQ;
 
             OZNumberArray arr_row_height = new OZNumberArray();
             OZNumberArray arr_col_width = new OZNumberArray();
@@ -333,7 +361,7 @@ namespace OZWPFViewer_Lib
                         OZUtil._round(posY) * 8,
                         OZUtil._round(width) * 8,
                         OZUtil._round(height) * 8,
-                        outRowHeightBuffer.getBuffer());
+                        outRowHeightBuffer.XJnq());
             pStrBufferTable.write(strLine);
 
             // 도형 그리기
@@ -406,7 +434,7 @@ namespace OZWPFViewer_Lib
                     }
                     else
                     {
-                        OZTableCellInfo ts = pTable.m_cellInfos.get(oneLine);
+                        OZTableCellInfo ts = pTable.x7MbQ.get(oneLine);
                         if (ts == null)
                         {
                             ts = new OZTableCellInfo();
@@ -415,7 +443,7 @@ namespace OZWPFViewer_Lib
                         // A spanned cell is found in every slot it covers. It is written only at
                         // its top-left slot, and the slots where its own column or row index is
                         // smaller than x or y are skipped.
-                        if (ts.m_nCol < x || ts.m_nRow < y)
+                        if (ts.xJubQ < x || ts.xKubQ < y)
                         {
                             continue;
                         }
@@ -463,7 +491,7 @@ namespace OZWPFViewer_Lib
                         colorStr = convertColorToString(oneLine.getFillColor());
                         // A transparent cell gets no fill unless it is drawn as an image, because
                         // the image is carried in a v:fill child.
-                        if (oneLine.isTransparent() && oneLine.getDrawType() != 2)
+                        if (oneLine.isTransparent() && oneLine.Xtcbq() != 2)
                         {
                             strLine += "\" filled=3D\"f";
                             strLine += "\">\n";
@@ -483,13 +511,13 @@ namespace OZWPFViewer_Lib
                         // Alpha runs from 0 to 255 and is scaled to a 0–100 percentage: 255*0.392
                         // = 99.96 rounds to 100, and 128 gives 50, which is written as opacity
                         // 0.5. Both 0 and 100 write no opacity.
-                        int imagetrans = (int)OZUtil._round(oneLine.getAlpha() * 0.392);
+                        int imagetrans = (int)OZUtil._round(oneLine.XSbbq() * 0.392);
 
-                        if (imagetrans != 0 && imagetrans != 100 || oneLine.getDrawType() == 2)
+                        if (imagetrans != 0 && imagetrans != 100 || oneLine.Xtcbq() == 2)
                         {
                             strLine = "<v:fill";
                             pStrBufferShape.write(strLine);
-                            if (oneLine.getDrawType() == 2)
+                            if (oneLine.Xtcbq() == 2)
                             {
                                 // With bTableLabel true, makeImage only registers the image and
                                 // returns its map key. That key becomes the frame-type fill source
@@ -526,7 +554,7 @@ namespace OZWPFViewer_Lib
                                 // Horizontal alignment 4 on a cell that is not rotated by 1 or 3
                                 // uses the raw caption, so the viewer does its own wrapping
                                 // instead of the measured line breaks.
-                                if (oneLine.getRotation() != 1 && oneLine.getRotation() != 3 && oneLine.getHorzAlign() == 4)
+                                if (oneLine.Xhebq() != 1 && oneLine.Xhebq() != 3 && oneLine.getHorzAlign() == 4)
                                 {
                                     str = oneLine.getCaption();
                                 }
@@ -537,7 +565,7 @@ namespace OZWPFViewer_Lib
                         }
 
                         bool bHorz = false;
-                        int nRotation = oneLine.getRotation();
+                        int nRotation = oneLine.Xhebq();
 
                         // Rotations 1, 3, 4 and 5 lay text out sideways, and the textbox insets
                         // then take up the spare width. Rotation values not listed leave bHorz
@@ -557,7 +585,7 @@ namespace OZWPFViewer_Lib
                         }
 
                         float fWrapSpace = OZUtil.UNIT_ROUND(oneLine.getWrapSpace());
-                        float fFontSize = oneLine.getFontSize();
+                        float fFontSize = oneLine.X1dbq();
 
                         // The line pitch is the wrap space, scaled down when it is 10 or more,
                         // plus the font size plus 2.5. For example, wrap 12 with font 9 gives
@@ -580,10 +608,10 @@ namespace OZWPFViewer_Lib
                             fWrapSpace = 1f;
                         }
 
-                        float L0 = (float)oneLine.getMarginLeft();
-                        float T0 = (float)oneLine.getMarginTop();
+                        float L0 = (float)oneLine.Xcebq();
+                        float T0 = (float)oneLine.Xeebq();
                         float R0 = 0f;
-                        float B0 = (float)oneLine.getMarginBottom();
+                        float B0 = (float)oneLine.Xbebq();
                         float gap = 0f;
 
                         int nLine = numberLine(str);
@@ -677,7 +705,7 @@ namespace OZWPFViewer_Lib
 
                         string pszRect = " from=3D\"{0},{1}\" to=3D\"{2},{3}\"";
                         //=============================================================================================
-                        float _border1_width = (float)oneLine.getBorderLeft().getThickness();
+                        float _border1_width = (float)oneLine.getBorderLeft().XGCq();
                         // Border line ids add "_Line" and a counter that runs across the whole
                         // table, so every line id within the group is unique.
                         strLine = string.Format("<v:line id=3D\"{0}\" style=3D'position:absolute'", string.Concat(NameW2Table, strShape, "_Line", nCntBorderLine));
@@ -705,7 +733,7 @@ namespace OZWPFViewer_Lib
                         nCntBorderLine++;
 
                         //=============================================================================================
-                        float _border2_width = (float)oneLine.getBorderTop().getThickness();
+                        float _border2_width = (float)oneLine.getBorderTop().XGCq();
                         strLine = string.Format("<v:line id=3D\"{0}\" style=3D'position:absolute'", string.Concat(NameW2Table, strShape, "_Line", nCntBorderLine));
                         pStrBufferLine.write(strLine);
 
@@ -728,7 +756,7 @@ namespace OZWPFViewer_Lib
 
                         nCntBorderLine++;
                         //=============================================================================================
-                        float _border3_width = (float)oneLine.getBorderRight().getThickness();
+                        float _border3_width = (float)oneLine.getBorderRight().XGCq();
                         strLine = string.Format("<v:line id=3D\"{0}\" style=3D'position:absolute'", string.Concat(NameW2Table, strShape, "_Line", nCntBorderLine));
                         pStrBufferLine.write(strLine);
 
@@ -751,7 +779,7 @@ namespace OZWPFViewer_Lib
 
                         nCntBorderLine++;
                         //=============================================================================================
-                        float _border4_width = (float)oneLine.getBorderBottom().getThickness();
+                        float _border4_width = (float)oneLine.getBorderBottom().XGCq();
                         strLine = string.Format("<v:line id=3D\"{0}\" style=3D'position:absolute'", string.Concat(NameW2Table, strShape, "_Line", nCntBorderLine));
                         pStrBufferLine.write(strLine);
 
@@ -781,11 +809,11 @@ namespace OZWPFViewer_Lib
                         // The font name goes through the context's case cache when there is one,
                         // then is mapped to an internal name and written as numeric character
                         // entities.
-                        if (oneLine.m_context.m_fontCaseCache != null)
+                        if (oneLine.xmjbQ.xQWbQ != null)
                         {
-                            strFontName = oneLine.m_context.m_fontCaseCache.Lookup(oneFont.getName());
+                            strFontName = oneLine.xmjbQ.xQWbQ.Lookup(oneFont.getName());
                         }
-                        strFontName = OZFontManager.s_getInternalFontName(strFontName, oneFont.isKorean());
+                        strFontName = OZFontManager.s_getInternalFontName(strFontName, oneFont.XrDq());
                         strFontName = convertUnicode(strFontName);
 
                         colorStr = convertColorToString(oneLine.getTextColor());
@@ -802,7 +830,7 @@ namespace OZWPFViewer_Lib
 
                             // HTML-drawn cells are written from their laid-out segments. Plain
                             // cells are written one div per line of text.
-                            if (oneLine.getDrawType() == 8)
+                            if (oneLine.Xtcbq() == 8)
                             {
                                 AddHtmlTag(page, oneLine, pStrBufferCell, strShapeID, strFontName, colorStr, fFontSize);
                             }
@@ -860,11 +888,11 @@ namespace OZWPFViewer_Lib
             // The writing order is fixed: group header, all cell rects, all border lines, the
             // group close, then the text divs. The divs come after the group and refer to rects
             // that were written earlier.
-            m_AppBuf.write(pStrBufferTable.getBuffer());
-            m_AppBuf.write(pStrBufferShape.getBuffer());
-            m_AppBuf.write(pStrBufferLine.getBuffer());
+            m_AppBuf.write(pStrBufferTable.XJnq());
+            m_AppBuf.write(pStrBufferShape.XJnq());
+            m_AppBuf.write(pStrBufferLine.XJnq());
             m_AppBuf.write("</v:group>\n");
-            m_AppBuf.write(pStrBufferCell.getBuffer());
+            m_AppBuf.write(pStrBufferCell.XJnq());
 
             pStrBufferLine = null;
             pStrBufferShape = null;
@@ -890,7 +918,7 @@ namespace OZWPFViewer_Lib
         /// </summary>
         private void AddHtmlTag(OZPage page, OZTextBox pOne, OZCMemWriter pBufCell, string strID, string font_name, string strTextColor, float font_size)
         {
-            OZCanvasDC pn = new OZCanvasDC((Canvas)null, page.m_context.m_fontCaseCache, false, page.m_context.getDeviceDpi(), page.m_context.m_scale, page.m_context.getPixelRatio());
+            OZCanvasDC pn = new OZCanvasDC((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
             FixedPage fixPage = pOne.getHTMLFixedPageToFlat(pn);
             if (fixPage != null)
@@ -905,7 +933,7 @@ namespace OZWPFViewer_Lib
                         Segment seg = (Segment)fixPage.GetDrawing(n2);
 
                         // 줄단위의 정렬
-                        int n3 = seg.WhatAlign();
+                        int n3 = seg.Xckcq();
                         // With segment alignment 4, the alignment of the previous segment is
                         // reused.
                         if (n3 != 4)
@@ -940,14 +968,14 @@ namespace OZWPFViewer_Lib
                             {
                                 DrawingText itxt = (DrawingText)seg.GetDrawing(i);
 
-                                font_size = itxt.GetStyle().GetFontSize();
+                                font_size = itxt.Xgkcq().GetFontSize();
                                 string str = itxt.GetData();
                                 str = convertUnicode(str);
 
                                 // 아래첨자, 윗첨자처리
-                                if (itxt.GetStyle().Script().GetCount() > 0)
+                                if (itxt.Xgkcq().Script().GetCount() > 0)
                                 {
-                                    if (itxt.GetStyle().Script().GetAt(0))
+                                    if (itxt.Xgkcq().Script().GetAt(0))
                                     {
                                         strLine = string.Format("<span style=3D'font-family:{0};color:{1};font-size:{2}pt;top:-.45em;mso-text-raise:30%%'>{3}</span>", font_name, strTextColor, font_size * 0.63, str);
                                     }
@@ -1008,7 +1036,7 @@ namespace OZWPFViewer_Lib
             strLine = strLine + Convertor.FloatToString(height) + strCoordUnit;
 
             bool bHorz = false;
-            int align = pOneComp.getRotation();
+            int align = pOneComp.Xhebq();
 
             switch (align)
             {
@@ -1026,7 +1054,7 @@ namespace OZWPFViewer_Lib
 
             // Horizontal alignment 4, unless rotated by 1 or 3, lets the shape wrap its text.
             // Everything else is written without wrapping, one line per div.
-            if (pOneComp.getRotation() != 1 && pOneComp.getRotation() != 3 && pOneComp.getHorzAlign() == 4)
+            if (pOneComp.Xhebq() != 1 && pOneComp.Xhebq() != 3 && pOneComp.getHorzAlign() == 4)
             {
                 strLine += ";mso-wrap-style:square";
             }
@@ -1066,12 +1094,12 @@ namespace OZWPFViewer_Lib
             {
                 strLine += "\" stroked=3D\"f";
             }
-            else if (pOneComp.getBorderTop().getThickness() > 0 && pOneComp.getBorderRight().getThickness() > 0 && pOneComp.getBorderBottom().getThickness() > 0 && pOneComp.getBorderLeft().getThickness() > 0)
+            else if (pOneComp.getBorderTop().XGCq() > 0 && pOneComp.getBorderRight().XGCq() > 0 && pOneComp.getBorderBottom().XGCq() > 0 && pOneComp.getBorderLeft().XGCq() > 0)
             {
-                float line_width = (float)pOneComp.getBorderTop().getThickness();
-                line_width = OZUtil.__min(line_width, (float)pOneComp.getBorderRight().getThickness());
-                line_width = OZUtil.__min(line_width, (float)pOneComp.getBorderBottom().getThickness());
-                line_width = OZUtil.__min(line_width, (float)pOneComp.getBorderLeft().getThickness());
+                float line_width = (float)pOneComp.getBorderTop().XGCq();
+                line_width = OZUtil.__min(line_width, (float)pOneComp.getBorderRight().XGCq());
+                line_width = OZUtil.__min(line_width, (float)pOneComp.getBorderBottom().XGCq());
+                line_width = OZUtil.__min(line_width, (float)pOneComp.getBorderLeft().XGCq());
                 strLine += "\" strokeweight=3D\"";
                 strLine = strLine + Convertor.IntToString(line_width) + strCoordUnit;
             }
@@ -1085,7 +1113,7 @@ namespace OZWPFViewer_Lib
             pStrBufferlabel.write(strLine);
 
             // 도형 채우기값을 넣어준다.
-            int nImageTransparency = (int)OZUtil._round(pOneComp.getAlpha() * 0.392);
+            int nImageTransparency = (int)OZUtil._round(pOneComp.XSbbq() * 0.392);
 
             switch (nImageTransparency)
             {
@@ -1104,7 +1132,7 @@ namespace OZWPFViewer_Lib
             {
                 str = pOneComp.getLinesToString(pOZCDC);
 
-                if (pOneComp.getRotation() != 1 && pOneComp.getRotation() != 3 && pOneComp.getHorzAlign() == 4)
+                if (pOneComp.Xhebq() != 1 && pOneComp.Xhebq() != 3 && pOneComp.getHorzAlign() == 4)
                 {
                     str = pOneComp.getCaption();
                 }
@@ -1114,7 +1142,7 @@ namespace OZWPFViewer_Lib
             }
 
             float fWrapSpace = OZUtil.UNIT_ROUND(pOneComp.getWrapSpace());
-            float fFontSize = pOneComp.getFontSize();
+            float fFontSize = pOneComp.X1dbq();
 
             if (fWrapSpace >= 10f)
             {
@@ -1134,38 +1162,38 @@ namespace OZWPFViewer_Lib
                 fWrapSpace = 1f;
             }
 
-            float L0 = (float)pOneComp.getMarginLeft();
-            float T0 = (float)pOneComp.getMarginTop();
-            float R0 = (float)pOneComp.getMarginRight();
-            float B0 = (float)pOneComp.getMarginBottom();
+            float L0 = (float)pOneComp.Xcebq();
+            float T0 = (float)pOneComp.Xeebq();
+            float R0 = (float)pOneComp.Xdebq();
+            float B0 = (float)pOneComp.Xbebq();
 
             // Types 59 and 60, right-aligned without input alignment, reserve 12pt on the right.
             // This matches the 12x12 control image drawn by paintInputControl.
             if (nType == 59 || nType == 60)
             {
-                if (pOneComp.getHorzAlign() == 2 && !((OZValueComponent)pOneComp).isAlignInput())
+                if (pOneComp.getHorzAlign() == 2 && !((OZValueComponent)pOneComp).X4ebq())
                 {
                     R0 += 12f;
                 }
             }
             else if (nType == 52)
             {
-                OZCheckBox checkBox = (OZCheckBox)pOneComp;
+                zzmZ checkBox = (zzmZ)pOneComp;
                 // Check and radio boxes reserve 1.1 times the button width on the side where the
                 // button sits, plus 2pt for buttons narrower than 10. For example, a width of 8
                 // gives 8.8 + 2 = 10.8pt.
-                if (checkBox.getButtonPosition() == 0)
+                if (checkBox.XL7q() == 0)
                 {
-                    L0 += (float)(checkBox.getButtonWidth() * 1.1);
-                    if (checkBox.getButtonWidth() < 10)
+                    L0 += (float)(checkBox.XH7q() * 1.1);
+                    if (checkBox.XH7q() < 10)
                     {
                         L0 += 2f;
                     }
                 }
-                else if (checkBox.getButtonPosition() == 2)
+                else if (checkBox.XL7q() == 2)
                 {
-                    R0 += (float)(checkBox.getButtonWidth() * 1.1);
-                    if (checkBox.getButtonWidth() < 10)
+                    R0 += (float)(checkBox.XH7q() * 1.1);
+                    if (checkBox.XH7q() < 10)
                     {
                         R0 += 2f;
                     }
@@ -1173,25 +1201,25 @@ namespace OZWPFViewer_Lib
             }
             else if (nType == 53)
             {
-                OZRadioButton radioButton = (OZRadioButton)pOneComp;
-                if (radioButton.getButtonPosition() == 0)
+                CheckBoxInputComponent radioButton = (CheckBoxInputComponent)pOneComp;
+                if (radioButton.Xs6q() == 0)
                 {
-                    L0 += (float)(radioButton.getButtonWidth() * 1.1);
-                    if (radioButton.getButtonWidth() < 10)
+                    L0 += (float)(radioButton.Xp6q() * 1.1);
+                    if (radioButton.Xp6q() < 10)
                     {
                         L0 += 2f;
                     }
                 }
-                else if (radioButton.getButtonPosition() == 2)
+                else if (radioButton.Xs6q() == 2)
                 {
-                    R0 += (float)(radioButton.getButtonWidth() * 1.1);
-                    if (radioButton.getButtonWidth() < 10)
+                    R0 += (float)(radioButton.Xp6q() * 1.1);
+                    if (radioButton.Xp6q() < 10)
                     {
                         R0 += 2f;
                     }
                 }
             }
-            else if (nType == 55 && !((OZValueComponent)pOneComp).isAlignInput())
+            else if (nType == 55 && !((OZValueComponent)pOneComp).X4ebq())
             {
                 if (((OZComboBox)pOneComp).getButtonAlign() == 2 && pOneComp.getHorzAlign() == 2)
                 {
@@ -1280,31 +1308,31 @@ namespace OZWPFViewer_Lib
             // The stretch flags decide whether the line order and the characters are reversed
             // before writing, with a separate combination for each rotation group. The reversal
             // calls are applied in the order shown, so reordering them changes the result.
-            if (pOneComp.getRotation() == 5)
+            if (pOneComp.Xhebq() == 5)
             {
                 if (pOneComp.getV_Stretch())
                 {
-                    str = OZTextUtil.reverseLineString(str, "\n");
+                    str = zbuZ.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
                 if (!pOneComp.getH_Stretch())
                 {
                     str = OZUtil.MakeReverse(str);
-                    str = OZTextUtil.reverseLineString(str, "\n");
+                    str = zbuZ.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
             }
-            else if (pOneComp.getRotation() == 2 || pOneComp.getRotation() == 6)
+            else if (pOneComp.Xhebq() == 2 || pOneComp.Xhebq() == 6)
             {
                 if (!pOneComp.getH_Stretch())
                 {
-                    str = OZTextUtil.reverseLineString(str, "\n");
+                    str = zbuZ.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
                 if (!pOneComp.getV_Stretch())
                 {
                     str = OZUtil.MakeReverse(str);
-                    str = OZTextUtil.reverseLineString(str, "\n");
+                    str = zbuZ.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
             }
@@ -1312,13 +1340,13 @@ namespace OZWPFViewer_Lib
             {
                 if (!pOneComp.getV_Stretch())
                 {
-                    str = OZTextUtil.reverseLineString(str, "\n");
+                    str = zbuZ.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
                 if (pOneComp.getH_Stretch())
                 {
                     str = OZUtil.MakeReverse(str);
-                    str = OZTextUtil.reverseLineString(str, "\n");
+                    str = zbuZ.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
             }
@@ -1351,11 +1379,11 @@ namespace OZWPFViewer_Lib
             OZFontManager oneFont = pOneComp.getOZFont();
 
             string strFontName = oneFont.getName();
-            if (pOneComp.m_context.m_fontCaseCache != null)
+            if (pOneComp.xmjbQ.xQWbQ != null)
             {
-                strFontName = pOneComp.m_context.m_fontCaseCache.Lookup(oneFont.getName());
+                strFontName = pOneComp.xmjbQ.xQWbQ.Lookup(oneFont.getName());
             }
-            strFontName = OZFontManager.s_getInternalFontName(strFontName, oneFont.isKorean());
+            strFontName = OZFontManager.s_getInternalFontName(strFontName, oneFont.XrDq());
             strFontName = convertUnicode(strFontName);
 
             string strColor = convertColorToString(pOneComp.getTextColor());
@@ -1416,7 +1444,7 @@ namespace OZWPFViewer_Lib
                 strToken = OZUtil.Tokenize(str, '\n', ref off);
             }
 
-            m_AppBuf.write(pStrBufferlabel.getBuffer());
+            m_AppBuf.write(pStrBufferlabel.XJnq());
 
             nCntShapeType++;
 
@@ -1491,14 +1519,14 @@ namespace OZWPFViewer_Lib
             {
                 strLine += "\" stroked=3D\"f";
             }
-            else if (pOneComp.getBorderTop().getThickness() > 0 && pOneComp.getBorderRight().getThickness() > 0 && pOneComp.getBorderBottom().getThickness() > 0 && pOneComp.getBorderLeft().getThickness() > 0)
+            else if (pOneComp.getBorderTop().XGCq() > 0 && pOneComp.getBorderRight().XGCq() > 0 && pOneComp.getBorderBottom().XGCq() > 0 && pOneComp.getBorderLeft().XGCq() > 0)
             {
                 // Unlike the label, the full frame here is stroked with the thickest of the four
                 // sides.
-                float line_width = (float)pOneComp.getBorderTop().getThickness();
-                line_width = OZUtil.__max(line_width, (float)pOneComp.getBorderRight().getThickness());
-                line_width = OZUtil.__max(line_width, (float)pOneComp.getBorderBottom().getThickness());
-                line_width = OZUtil.__max(line_width, (float)pOneComp.getBorderLeft().getThickness());
+                float line_width = (float)pOneComp.getBorderTop().XGCq();
+                line_width = OZUtil.__max(line_width, (float)pOneComp.getBorderRight().XGCq());
+                line_width = OZUtil.__max(line_width, (float)pOneComp.getBorderBottom().XGCq());
+                line_width = OZUtil.__max(line_width, (float)pOneComp.getBorderLeft().XGCq());
                 strLine += "\" strokeweight=3D\"";
                 strLine = strLine + Convertor.IntToString(line_width) + strCoordUnit;
             }
@@ -1511,7 +1539,7 @@ namespace OZWPFViewer_Lib
             strLine += "\">\n";
             pStrBufferHtml.write(strLine);
 
-            int nImageTransparency = (int)OZUtil._round(pOneComp.getAlpha() * 0.392);
+            int nImageTransparency = (int)OZUtil._round(pOneComp.XSbbq() * 0.392);
 
             switch (nImageTransparency)
             {
@@ -1535,7 +1563,7 @@ namespace OZWPFViewer_Lib
             }
 
             float fWrapSpace = OZUtil.UNIT_ROUND(pOneComp.getWrapSpace());
-            float fFontSize = pOneComp.getFontSize();
+            float fFontSize = pOneComp.X1dbq();
 
             if (fWrapSpace >= 10f)
             {
@@ -1555,10 +1583,10 @@ namespace OZWPFViewer_Lib
                 fWrapSpace = 1f;
             }
 
-            float L0 = (float)pOneComp.getMarginLeft();
-            float T0 = (float)pOneComp.getMarginTop();
-            float R0 = (float)pOneComp.getMarginRight();
-            float B0 = (float)pOneComp.getMarginBottom();
+            float L0 = (float)pOneComp.Xcebq();
+            float T0 = (float)pOneComp.Xeebq();
+            float R0 = (float)pOneComp.Xdebq();
+            float B0 = (float)pOneComp.Xbebq();
 
             float fIMGHeight = 0f;
             int nLine = numberLine(str);
@@ -1591,11 +1619,11 @@ namespace OZWPFViewer_Lib
             OZFontManager oneFont = pOneComp.getOZFont();
 
             string strFontName = oneFont.getName();
-            if (pOneComp.m_context.m_fontCaseCache != null)
+            if (pOneComp.xmjbQ.xQWbQ != null)
             {
-                strFontName = pOneComp.m_context.m_fontCaseCache.Lookup(oneFont.getName());
+                strFontName = pOneComp.xmjbQ.xQWbQ.Lookup(oneFont.getName());
             }
-            strFontName = OZFontManager.s_getInternalFontName(strFontName, oneFont.isKorean());
+            strFontName = OZFontManager.s_getInternalFontName(strFontName, oneFont.XrDq());
             strFontName = convertUnicode(strFontName);
 
             // A missing laid-out page writes an empty outer div.
@@ -1613,7 +1641,7 @@ namespace OZWPFViewer_Lib
                     Segment seg = (Segment)fixPage.GetDrawing(n2);
 
                     // 줄단위의 정렬
-                    int n3 = seg.WhatAlign();
+                    int n3 = seg.Xckcq();
                     if (n3 != 4)
                     {
                         if (n3 == 1)
@@ -1656,11 +1684,11 @@ namespace OZWPFViewer_Lib
                             string strData = itxt.GetData();
                             strData = convertUnicode(strData);
 
-                            fFontSize = itxt.GetStyle().GetFontSize();
-                            strFontName = itxt.GetStyle().GetFontName();
-                            if (pOneComp.m_context.m_fontCaseCache != null)
+                            fFontSize = itxt.Xgkcq().GetFontSize();
+                            strFontName = itxt.Xgkcq().GetFontName();
+                            if (pOneComp.xmjbQ.xQWbQ != null)
                             {
-                                strFontName = pOneComp.m_context.m_fontCaseCache.Lookup(strFontName);
+                                strFontName = pOneComp.xmjbQ.xQWbQ.Lookup(strFontName);
                             }
                             // The Korean flag is always false for run fonts, unlike the component
                             // font above.
@@ -1668,15 +1696,15 @@ namespace OZWPFViewer_Lib
                             strFontName = convertUnicode(strFontName);
 
                             string strText = "";
-                            if (itxt.GetStyle().GetBold())
+                            if (itxt.Xgkcq().GetBold())
                             {
                                 strText += "<b>";
                             }
-                            if (itxt.GetStyle().GetItalic())
+                            if (itxt.Xgkcq().GetItalic())
                             {
                                 strText += "<i>";
                             }
-                            if (itxt.GetStyle().GetUnderline())
+                            if (itxt.Xgkcq().XJGbq())
                             {
                                 strText += "<u>";
                             }
@@ -1684,9 +1712,9 @@ namespace OZWPFViewer_Lib
                             // 아래첨자, 윗첨자처리
                             bool top_script = false;
                             bool bottom_script = false;
-                            if (itxt.GetStyle().Script().GetCount() > 0)
+                            if (itxt.Xgkcq().Script().GetCount() > 0)
                             {
-                                if (itxt.GetStyle().Script().GetAt(0))
+                                if (itxt.Xgkcq().Script().GetAt(0))
                                 {
                                     top_script = true;
                                 }
@@ -1698,20 +1726,20 @@ namespace OZWPFViewer_Lib
 
                             strText += strData;
 
-                            if (itxt.GetStyle().GetBold())
+                            if (itxt.Xgkcq().GetBold())
                             {
                                 strText += "</b>";
                             }
-                            if (itxt.GetStyle().GetItalic())
+                            if (itxt.Xgkcq().GetItalic())
                             {
                                 strText += "</i>";
                             }
-                            if (itxt.GetStyle().GetUnderline())
+                            if (itxt.Xgkcq().XJGbq())
                             {
                                 strText += "</u>";
                             }
 
-                            string strColor = convertColorToString(itxt.GetStyle().GetTextColor());
+                            string strColor = convertColorToString(itxt.Xgkcq().XFmcq());
 
                             if (top_script)
                             {
@@ -1735,7 +1763,7 @@ namespace OZWPFViewer_Lib
             }
             pStrBufferHtml.write("</div>\n");
 
-            m_AppBuf.write(pStrBufferHtml.getBuffer());
+            m_AppBuf.write(pStrBufferHtml.XJnq());
 
             nCntShapeType++;
 
@@ -1771,21 +1799,21 @@ namespace OZWPFViewer_Lib
         {
             // Writes one line for each side with a thickness above zero, with its own width and
             // color. Sides of zero thickness are skipped.
-            if (pOneComp.getBorderTop().getThickness() > 0)
+            if (pOneComp.getBorderTop().XGCq() > 0)
             {
-                makeOutline(pOneComp, (float)pOneComp.getBorderTop().getThickness(), new BorderExtentStruct(0, 1, 0, 0), pOneComp.getTopLineColor());
+                makeOutline(pOneComp, (float)pOneComp.getBorderTop().XGCq(), new BorderExtentStruct(0, 1, 0, 0), pOneComp.getTopLineColor());
             }
-            if (pOneComp.getBorderRight().getThickness() > 0)
+            if (pOneComp.getBorderRight().XGCq() > 0)
             {
-                makeOutline(pOneComp, (float)pOneComp.getBorderRight().getThickness(), new BorderExtentStruct(0, 0, 1, 0), pOneComp.getRightLineColor());
+                makeOutline(pOneComp, (float)pOneComp.getBorderRight().XGCq(), new BorderExtentStruct(0, 0, 1, 0), pOneComp.getRightLineColor());
             }
-            if (pOneComp.getBorderBottom().getThickness() > 0)
+            if (pOneComp.getBorderBottom().XGCq() > 0)
             {
-                makeOutline(pOneComp, (float)pOneComp.getBorderBottom().getThickness(), new BorderExtentStruct(0, 0, 0, 1), pOneComp.getBottomLineColor());
+                makeOutline(pOneComp, (float)pOneComp.getBorderBottom().XGCq(), new BorderExtentStruct(0, 0, 0, 1), pOneComp.getBottomLineColor());
             }
-            if (pOneComp.getBorderLeft().getThickness() > 0)
+            if (pOneComp.getBorderLeft().XGCq() > 0)
             {
-                makeOutline(pOneComp, (float)pOneComp.getBorderLeft().getThickness(), new BorderExtentStruct(1, 0, 0, 0), pOneComp.getLeftLineColor());
+                makeOutline(pOneComp, (float)pOneComp.getBorderLeft().XGCq(), new BorderExtentStruct(1, 0, 0, 0), pOneComp.getLeftLineColor());
             }
         }
 
@@ -1884,11 +1912,11 @@ namespace OZWPFViewer_Lib
                 strLine += colorStr;
             }
 
-            colorStr = convertColorToString(((OZOval)pOneCircle).getLineColor());
+            colorStr = convertColorToString(((OZOval)pOneCircle).Xqmbq());
             strLine += "\" strokecolor=3D\"";
             strLine += colorStr;
 
-            float line_width = (float)((OZOval)pOneCircle).getLineWidth();
+            float line_width = (float)((OZOval)pOneCircle).Xrmbq();
 
             // A zero line width turns the stroke off. Any other width is written in whole points.
             if (line_width == 0f)
@@ -1906,7 +1934,7 @@ namespace OZWPFViewer_Lib
 
             pCircleBuffer.write("</v:oval>\n");
 
-            m_AppBuf.write(pCircleBuffer.getBuffer());
+            m_AppBuf.write(pCircleBuffer.XJnq());
 
             pCircleBuffer = null;
         }
@@ -1922,7 +1950,7 @@ namespace OZWPFViewer_Lib
             float height = (float)pOneRect.getHeight();
 
             string strLine;
-            if (pOneRect.getRoundSize() == 0)
+            if (pOneRect.X3hbq() == 0)
             {
                 strLine = string.Format("<v:rect id=3D\"{0}\" style=3D'position:absolute", this.NameW2Table);
             }
@@ -1940,18 +1968,18 @@ namespace OZWPFViewer_Lib
             strLine += ";height:";
             strLine = strLine + Convertor.FloatToString(height) + strCoordUnit + "'";
 
-            if (pOneRect.getRoundSize() != 0)
+            if (pOneRect.X3hbq() != 0)
             {
                 float Round;
                 if (width <= height)
                 {
                     // arcsize is half the round size divided by the shorter side. For example,
                     // round 20 on a 100x50 rect gives 10/50 = 0.2.
-                    Round = (float)(pOneRect.getRoundSize() / 2.0) / width;
+                    Round = (float)(pOneRect.X3hbq() / 2.0) / width;
                 }
                 else
                 {
-                    Round = (float)(pOneRect.getRoundSize() / 2.0) / height;
+                    Round = (float)(pOneRect.X3hbq() / 2.0) / height;
                 }
 
                 strLine += "arcsize=\"";
@@ -1971,11 +1999,11 @@ namespace OZWPFViewer_Lib
                 strLine += colorStr;
             }
 
-            colorStr = convertColorToString(pOneRect.getLineColor());
+            colorStr = convertColorToString(pOneRect.Xqmbq());
             strLine += "\" strokecolor=3D\"";
             strLine += colorStr;
 
-            float line_width = (float)pOneRect.getLineWidth();
+            float line_width = (float)pOneRect.Xrmbq();
             if (line_width == 0f)
             {
                 strLine += "\" stroked=3D\"f";
@@ -1989,7 +2017,7 @@ namespace OZWPFViewer_Lib
             strLine += "\">\n";
             pRectBuffer.write(strLine);
 
-            if (pOneRect.getRoundSize() == 0)
+            if (pOneRect.X3hbq() == 0)
             {
                 pRectBuffer.write("</v:rect>\n");
             }
@@ -1998,7 +2026,7 @@ namespace OZWPFViewer_Lib
                 pRectBuffer.write("</v:roundrect>\n");
             }
 
-            m_AppBuf.write(pRectBuffer.getBuffer());
+            m_AppBuf.write(pRectBuffer.XJnq());
 
             pRectBuffer = null;
         }
@@ -2014,7 +2042,7 @@ namespace OZWPFViewer_Lib
             float height = (float)pOneLine.getHeight();
 
             string strFormat = string.Format("<v:line id=3D\"{0}\" style=3D'position:absolute", this.NameW2Table);
-            int line_direction = pOneLine.getDirection();
+            int line_direction = pOneLine.Xwabq();
 
             // Direction 1 is a horizontal line along the top edge, 2 a vertical line down the left
             // edge, 3 the diagonal from bottom-right to top-left and 4 the diagonal from top-left
@@ -2056,11 +2084,11 @@ namespace OZWPFViewer_Lib
             pLineBuffer.write(strFormat);
 
             // 세부 색상 정보
-            float line_width = (float)pOneLine.getLineWidth();
+            float line_width = (float)pOneLine.Xrmbq();
             strFormat = "\" strokeweight=3D\"";
             strFormat = strFormat + Convertor.IntToString(line_width) + strCoordUnit;
 
-            string colorStr = convertColorToString(pOneLine.getLineColor());
+            string colorStr = convertColorToString(pOneLine.Xqmbq());
             strFormat += "\" strokecolor=3D\"";
             strFormat += colorStr;
 
@@ -2071,14 +2099,14 @@ namespace OZWPFViewer_Lib
             strFormat = "<v:stroke";
             if (pOneLine is OZArrow)
             {
-                int l1 = (int)((OZArrow)pOneLine).getArrowSize();
+                int l1 = (int)((OZArrow)pOneLine).XJKq();
 
                 // An arrow size of 0 or less writes a plain stroke with no arrowheads and no dash.
                 if (l1 > 0)
                 {
                     string _str = "";
 
-                    switch (((OZArrow)pOneLine).getArrowShape())
+                    switch (((OZArrow)pOneLine).XKKq())
                     {
                         case 1: _str = "block"; break;
                         case 2: _str = "classic"; break;
@@ -2088,7 +2116,7 @@ namespace OZWPFViewer_Lib
                         case 6: _str = "oval"; break;
                     }
 
-                    int nLineArrow = ((OZArrow)pOneLine).getArrowDirection();
+                    int nLineArrow = ((OZArrow)pOneLine).XIKq();
 
                     // 선의 진행방향에 따른 간단한 역체크
                     if (line_direction == 2 || line_direction == 3)
@@ -2098,7 +2126,7 @@ namespace OZWPFViewer_Lib
                     }
 
                     // 대시 + 화살표
-                    if (pOneLine.getDashLength() > 0 && pOneLine.getDashGap() > 0)
+                    if (pOneLine.Xuabq() > 0 && pOneLine.Xlabq() > 0)
                     {
                         strFormat += " dashstyle=\"dash\"";
                     }
@@ -2126,12 +2154,12 @@ namespace OZWPFViewer_Lib
                 }
             }
             // dot
-            else if (pOneLine.getLineStyle() == 1)
+            else if (pOneLine.Xvabq() == 1)
             {
                 strFormat += " dashstyle=3D\"1 1\" endcap=3D\"round";
             }
             // 선 일반 + 대시
-            else if (pOneLine.getDashLength() > 0 && pOneLine.getDashGap() > 0)
+            else if (pOneLine.Xuabq() > 0 && pOneLine.Xlabq() > 0)
             {
                 strFormat += " dashstyle=\"dash";
             }
@@ -2142,7 +2170,7 @@ namespace OZWPFViewer_Lib
             //=============================================================================================
             pLineBuffer.write("</v:line>\n");
 
-            m_AppBuf.write(pLineBuffer.getBuffer());
+            m_AppBuf.write(pLineBuffer.XJnq());
             pLineBuffer = null;
         }
 
@@ -2203,9 +2231,9 @@ namespace OZWPFViewer_Lib
 
             // When bit 1 of the context flags is clear, the label is shrunk to one line, font size
             // + 4. For example, font 10 gives a 14pt-high label.
-            if ((comp.m_context.m_nFlags & 1) == 0)
+            if ((comp.xmjbQ.xyWbQ & 1) == 0)
             {
-                double fontSize = ((OZTextBox)comp).getFontSize();
+                double fontSize = ((OZTextBox)comp).X1dbq();
                 float valueByComp = (float)fontSize + 4f;
 
                 // ListBox 이미지를 위해 높이를 임시로 바꾼다.
@@ -2233,7 +2261,7 @@ namespace OZWPFViewer_Lib
 
             if (image != null && image.Length > 0)
             {
-                string img_base64 = MiscUtil.imgEncCopy(image);
+                string img_base64 = Convert.ToBase64String(image);
                 m_ImageList.AddBase64(img_base64, "jpg");
 
                 float posX2 = (float)(comp.getLeft() + aa.xPos);
@@ -2245,9 +2273,9 @@ namespace OZWPFViewer_Lib
                 string src = "";
                 // src ends up with the hash key of the last entry in the list. The image just
                 // added is expected to be that last entry.
-                foreach (OZImageInfo aImageInfo in m_ImageList.m_vectorHash)
+                foreach (OZImageInfo aImageInfo in m_ImageList.xdIcQ)
                 {
-                    src = aImageInfo.m_strHashKey;
+                    src = aImageInfo.xuJcQ;
                 }
 
                 // Each control image takes the next "image{n}.jpg" id, and nCntImages is advanced
@@ -2285,7 +2313,7 @@ namespace OZWPFViewer_Lib
 
                 pStrBufferImg.write("</v:shape>\n");
 
-                m_AppBuf.write(pStrBufferImg.getBuffer());
+                m_AppBuf.write(pStrBufferImg.XJnq());
 
                 pStrBufferImg = null;
             }
@@ -2324,7 +2352,7 @@ namespace OZWPFViewer_Lib
             // Fit type 3 with no image offset always renders the component to a bitmap instead of
             // resolving a source. An empty source with any other fit writes nothing and returns
             // "".
-            if (img_comp.getImageOffset() >= 0 || img_comp.getImageFitType() != 3)
+            if (img_comp.Xgcbq() >= 0 || img_comp.Xfcbq() != 3)
             {
                 if (!OZUtil.IsEmpty(strVal))
                 {
@@ -2333,7 +2361,7 @@ namespace OZWPFViewer_Lib
                     // files that are cleared when missing, and 4 is a protocol URL. Any other
                     // code, including sources from an OZP, is fetched as a repository item, and
                     // the bitmap rendering is the fallback when nothing comes back.
-                    OZImageECIA pEcia = comp.m_context.getECIA();
+                    OZImageECIA pEcia = comp.xmjbQ.X9kbq();
                     if (pEcia != null)
                     {
                         OZURLInfo urlInfo = new OZURLInfo();
@@ -2349,13 +2377,13 @@ namespace OZWPFViewer_Lib
 
                         if (nRet == 6) // 리포지토리
                         {
-                            strVal = urlInfo.m_strRepPath + urlInfo.GetRelativePath();
+                            strVal = urlInfo.xGlbQ + urlInfo.XNFq();
                         }
                         else if (nRet != 4) // 4: 프로토콜
                         {
                             if (nRet == 2) // 로컬 이미지 경로
                             {
-                                strVal = urlInfo.m_strOzsFsRelativePath;
+                                strVal = urlInfo.xHlbQ;
 
                                 if (!new OZFile(strVal).exists())
                                 {
@@ -2364,7 +2392,7 @@ namespace OZWPFViewer_Lib
                             }
                             else if (nRet == 5) // 로컬 템플릿 경로
                             {
-                                strVal = urlInfo.m_strOzsFsRelativePath;
+                                strVal = urlInfo.xHlbQ;
 
                                 if (!new OZFile(strVal).exists())
                                 {
@@ -2387,7 +2415,6 @@ namespace OZWPFViewer_Lib
                                 {
                                     // The stream here only proves the item exists. makeSubImage
                                     // fetches it again by path.
-                                    pFile.close();
                                     pFile = null;
 
                                     strKey = makeSubImage(comp, m_ImageList.AddRepository(strVal), 1, layout, pStrBufferTarget, bTableLabel);
@@ -2446,7 +2473,7 @@ namespace OZWPFViewer_Lib
 
             if (image != null && image.Length > 0)
             {
-                string img_base64 = MiscUtil.imgEncCopy(image);
+                string img_base64 = Convert.ToBase64String(image);
                 return m_ImageList.AddBase64(img_base64, "jpg");
             }
 
@@ -2479,9 +2506,9 @@ namespace OZWPFViewer_Lib
             if (nFlags == 0)
             {
                 // Key: 이미지 경로, value: 이미지 인덱스
-                foreach (string pair1 in m_ImageList.m_indexOfMoniker.Keys)
+                foreach (string pair1 in m_ImageList.xbIcQ.Keys)
                 {
-                    int img_url = m_ImageList.m_indexOfMoniker[pair1];
+                    int img_url = m_ImageList.xbIcQ[pair1];
                     if (img_url == nID)
                     {
                         strKey = string.Format("image_0_{0}.jpg", img_url);
@@ -2500,17 +2527,17 @@ namespace OZWPFViewer_Lib
                                     ifile.read(outStream);
                                     byte[] imageData = outStream.toByteArray();
 
-                                    if (img_comp != null && (img_comp.getImageOffset() >= 0 || img_comp.getImageFitType() != 2))
+                                    if (img_comp != null && (img_comp.Xgcbq() >= 0 || img_comp.Xfcbq() != 2))
                                     {
                                         if (m_mapImagesSize.containsKey(strKey))
                                         {
                                             BitmapSize bmSize = m_mapImagesSize.get(strKey);
-                                            _w = bmSize.m_iWidth;
-                                            _h = bmSize.m_iHeight;
+                                            _w = bmSize.xGibQ;
+                                            _h = bmSize.xHibQ;
                                         }
                                         else
                                         {
-                                            OZCImage Image1 = img_comp.getImage();
+                                            OZCImage Image1 = ImageOf(img_comp);
                                             if (Image1 == null)
                                             {
                                                 Image1 = OZImageFactory.CreatePictureObject(imageData);
@@ -2527,13 +2554,13 @@ namespace OZWPFViewer_Lib
                                             _w = (int)(Image1.getWidth() * 72 / 96.0);
                                             _h = (int)(Image1.getHeight() * 72 / 96.0);
 
-                                            img_comp.disposeImage();
+                                            img_comp.XObbq();
 
                                             m_mapImagesSize.put(strKey, new BitmapSize(_w, _h));
                                         }
                                     }
 
-                                    s = MiscUtil.imgEncCopy(imageData);
+                                    s = Convert.ToBase64String(imageData);
                                     m_mapImages.put(strKey, s);
                                 }
                                 catch (Exception)
@@ -2548,11 +2575,11 @@ namespace OZWPFViewer_Lib
                         else
                         {
                             s = m_mapImages.get(strKey);
-                            if (img_comp != null && (img_comp.getImageOffset() >= 0 || img_comp.getImageFitType() != 2) && m_mapImagesSize.containsKey(strKey))
+                            if (img_comp != null && (img_comp.Xgcbq() >= 0 || img_comp.Xfcbq() != 2) && m_mapImagesSize.containsKey(strKey))
                             {
                                 BitmapSize pt = m_mapImagesSize.get(strKey);
-                                _w = pt.m_iWidth;
-                                _h = pt.m_iHeight;
+                                _w = pt.xGibQ;
+                                _h = pt.xHibQ;
                             }
                         }
                     }
@@ -2560,12 +2587,12 @@ namespace OZWPFViewer_Lib
             }
             else if (nFlags == 1)
             {
-                OZImageECIA pEcia = comp.m_context.getECIA();
+                OZImageECIA pEcia = comp.xmjbQ.X9kbq();
 
                 // Key: 이미지 경로, value: 이미지 인덱스
-                foreach (string pair2 in m_ImageList.m_indexOfRepository.Keys)
+                foreach (string pair2 in m_ImageList.xcIcQ.Keys)
                 {
-                    int img_ozp_url = m_ImageList.m_indexOfRepository.get(pair2);
+                    int img_ozp_url = m_ImageList.xcIcQ.get(pair2);
                     if (img_ozp_url == nID)
                     {
                         strKey = string.Format("image_1_{0}.jpg", img_ozp_url);
@@ -2592,20 +2619,20 @@ namespace OZWPFViewer_Lib
 
                                     if (pFile != null)
                                     {
-                                        if (img_comp != null && (img_comp.getImageOffset() >= 0 || img_comp.getImageFitType() != 2))
+                                        if (img_comp != null && (img_comp.Xgcbq() >= 0 || img_comp.Xfcbq() != 2))
                                         {
                                             if (m_mapImagesSize.containsKey(strKey))
                                             {
                                                 BitmapSize bmSize = m_mapImagesSize.get(strKey);
-                                                _w = bmSize.m_iWidth;
-                                                _h = bmSize.m_iHeight;
+                                                _w = bmSize.xGibQ;
+                                                _h = bmSize.xHibQ;
                                             }
                                             else
                                             {
-                                                OZCImage Image1 = img_comp.getImage();
+                                                OZCImage Image1 = ImageOf(img_comp);
                                                 if (Image1 == null)
                                                 {
-                                                    Image1 = OZImageFactory.CreatePictureObject(pFile.toByteArray());
+                                                    Image1 = OZImageFactory.CreatePictureObject(pFile.XwCq());
                                                 }
                                                 // If the picture cannot be decoded, the size is
                                                 // cached as -1 x -1, and cropping is then skipped
@@ -2613,14 +2640,13 @@ namespace OZWPFViewer_Lib
                                                 _w = (Image1 != null) ? (int)(Image1.getWidth() * 72 / 96.0) : -1;
                                                 _h = (Image1 != null) ? (int)(Image1.getHeight() * 72 / 96.0) : -1;
 
-                                                img_comp.disposeImage();
+                                                img_comp.XObbq();
 
                                                 m_mapImagesSize.put(strKey, new BitmapSize(_w, _h));
                                             }
                                         }
 
-                                        strData = MiscUtil.imgEncCopy(pFile.toByteArray());
-                                        pFile.close();
+                                        strData = Convert.ToBase64String(pFile.XwCq());
                                         pFile = null;
                                     }
                                 }
@@ -2637,11 +2663,11 @@ namespace OZWPFViewer_Lib
                         }
 
                         s = m_mapImages.get(strKey);
-                        if (img_comp != null && (img_comp.getImageOffset() >= 0 || img_comp.getImageFitType() != 2) && m_mapImagesSize.containsKey(strKey))
+                        if (img_comp != null && (img_comp.Xgcbq() >= 0 || img_comp.Xfcbq() != 2) && m_mapImagesSize.containsKey(strKey))
                         {
                             BitmapSize pt = m_mapImagesSize.get(strKey);
-                            _w = pt.m_iWidth;
-                            _h = pt.m_iHeight;
+                            _w = pt.xGibQ;
+                            _h = pt.xHibQ;
                         }
                         break;
                     }
@@ -2649,14 +2675,14 @@ namespace OZWPFViewer_Lib
             }
             else
             {
-                foreach (OZImageInfo aImageInfo in m_ImageList.m_vectorHash)
+                foreach (OZImageInfo aImageInfo in m_ImageList.xdIcQ)
                 {
-                    if (aImageInfo.m_nIndex == nID)
+                    if (aImageInfo.xwJcQ == nID)
                     {
                         strKey = string.Format("image_2_{0}.jpg", nID);
                         if (!m_mapImages.containsKey(strKey))
                         {
-                            s = aImageInfo.m_strHashKey;
+                            s = aImageInfo.xuJcQ;
                             m_mapImages.put(strKey, s);
                             break;
                         }
@@ -2694,15 +2720,15 @@ namespace OZWPFViewer_Lib
             // makeOthers (exceptTable) and layout 0 get no stroke.
             if (layout != 0 && !exceptTable && img_comp != null)
             {
-                if (img_comp.getImageOffset() >= 0 || img_comp.getImageFitType() != 3)
+                if (img_comp.Xgcbq() >= 0 || img_comp.Xfcbq() != 3)
                 {
                     //  라인 그리기
-                    if (!img_comp.isNoFrame() && img_comp.getBorderTop().getThickness() > 0 && img_comp.getBorderRight().getThickness() > 0 && img_comp.getBorderBottom().getThickness() > 0 && img_comp.getBorderLeft().getThickness() > 0)
+                    if (!img_comp.isNoFrame() && img_comp.getBorderTop().XGCq() > 0 && img_comp.getBorderRight().XGCq() > 0 && img_comp.getBorderBottom().XGCq() > 0 && img_comp.getBorderLeft().XGCq() > 0)
                     {
-                        border_width = (float)img_comp.getBorderTop().getThickness();
-                        border_width = OZUtil.__min(border_width, (float)img_comp.getBorderRight().getThickness());
-                        border_width = OZUtil.__min(border_width, (float)img_comp.getBorderBottom().getThickness());
-                        border_width = OZUtil.__min(border_width, (float)img_comp.getBorderLeft().getThickness());
+                        border_width = (float)img_comp.getBorderTop().XGCq();
+                        border_width = OZUtil.__min(border_width, (float)img_comp.getBorderRight().XGCq());
+                        border_width = OZUtil.__min(border_width, (float)img_comp.getBorderBottom().XGCq());
+                        border_width = OZUtil.__min(border_width, (float)img_comp.getBorderLeft().XGCq());
                         color = true;
                     }
                 }
@@ -2759,15 +2785,15 @@ namespace OZWPFViewer_Lib
             // positive.
             if (img_comp != null && _w > 0 && _h > 0 && width > 0 && height > 0)
             {
-                if (img_comp.getImageOffset() >= 0 || img_comp.getImageFitType() != 2)
+                if (img_comp.Xgcbq() >= 0 || img_comp.Xfcbq() != 2)
                 {
                     string strFormat = "";
 
                     // A non-negative image offset forces crop mode 0, where the offset is the
                     // number of points cut from the top. A negative offset is treated as zero and
                     // the fit type decides.
-                    double ratio = img_comp.getImageOffset();
-                    int codeType = img_comp.getImageFitType();
+                    double ratio = img_comp.Xgcbq();
+                    int codeType = img_comp.Xfcbq();
 
                     if (ratio >= 0)
                     {
@@ -2897,7 +2923,7 @@ namespace OZWPFViewer_Lib
             // the caller writes the markup.
             if (pStrBufferTarget == null)
             {
-                m_AppBuf.write(pStrBuffer.getBuffer());
+                m_AppBuf.write(pStrBuffer.XJnq());
             }
 
             if (pStrBufferTarget == null)
@@ -2914,29 +2940,29 @@ namespace OZWPFViewer_Lib
             // order. For example, with all three on, "x" becomes "<b><i><u>x</b></i></u>".
             string _Str = "";
 
-            if (pOneComp.isBold())
+            if (pOneComp.Xpebq())
             {
                 _Str += "<b>";
             }
-            if (pOneComp.isItalic())
+            if (pOneComp.Xqebq())
             {
                 _Str += "<i>";
             }
-            if (pOneComp.isUnderline())
+            if (pOneComp.Xtebq())
             {
                 _Str += "<u>";
             }
             _Str += strToken;
 
-            if (pOneComp.isBold())
+            if (pOneComp.Xpebq())
             {
                 _Str += "</b>";
             }
-            if (pOneComp.isItalic())
+            if (pOneComp.Xqebq())
             {
                 _Str += "</i>";
             }
-            if (pOneComp.isUnderline())
+            if (pOneComp.Xtebq())
             {
                 _Str += "</u>";
             }
@@ -2948,6 +2974,15 @@ namespace OZWPFViewer_Lib
         /// "&amp;#65;&amp;#66;". Markup characters in the text therefore cannot break the
         /// surrounding HTML.
         /// </summary>
+        /// <summary>
+        /// The picture the component holds already, or null when it has none loaded.
+        /// </summary>
+        private static OZCImage ImageOf(OZTextBox comp)
+        {
+            z8iZ image = comp.Xjcbq();
+            return image == null ? null : image.XyDq();
+        }
+
         public static string convertUnicode(string src)
         {
             System.Text.StringBuilder buf = new System.Text.StringBuilder();

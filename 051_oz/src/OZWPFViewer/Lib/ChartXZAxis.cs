@@ -1,3 +1,5 @@
+// The 3D chart builder names this category axis zZjZ.
+global using zZjZ = OZWPFViewer.Lib.ChartXZAxis;
 using System;
 using oz.client.util;
 

@@ -1,3 +1,5 @@
+// The 3D chart builder names this unlabelled copy of the category axis z6jZ.
+global using z6jZ = OZWPFViewer.Lib.ChartXZAxisNoLabels;
 using oz.client.util;
 
 namespace OZWPFViewer.Lib

@@ -33,6 +33,11 @@ internal class COZHeader
     }
 
     public static readonly SystemMap<string, object> users = new SystemMap<string, object>();
+
+    /// <summary>
+    /// Passwords of the protected forms opened in this session, by password.
+    /// </summary>
+    public static readonly SystemMap<string, object> s_formPasswords = new SystemMap<string, object>();
      
     public string userKey;
 

@@ -83,11 +83,12 @@ namespace NPOI.HSLF.Model
         {
             EscherContainerRecord spcont = new EscherContainerRecord();
             spcont.RecordId = EscherContainerRecord.SP_CONTAINER;
-            spcont.Options = 15;
+            spcont.Version = 15;
 
             EscherSpRecord sp = new EscherSpRecord();
             sp.RecordId = EscherSpRecord.RECORD_ID;
-            sp.Options = (short)((shapeType << 4) | 2);
+            sp.Version = 2;
+            sp.Instance = (short)shapeType;
             sp.Flags = EscherSpRecord.FLAG_HAVEANCHOR | EscherSpRecord.FLAG_HASSHAPETYPE | (isChild ? EscherSpRecord.FLAG_CHILD : 0);
             spcont.AddChildRecord(sp);
 
@@ -286,18 +287,18 @@ namespace NPOI.HSLF.Model
         {
             _escherContainer = new EscherContainerRecord();
             _escherContainer.RecordId = EscherContainerRecord.SPGR_CONTAINER;
-            _escherContainer.Options = 15;
+            _escherContainer.Version = 15;
 
             EscherContainerRecord spcont = new EscherContainerRecord();
             spcont.RecordId = EscherContainerRecord.SP_CONTAINER;
-            spcont.Options = 15;
+            spcont.Version = 15;
             EscherSpgrRecord spgr = new EscherSpgrRecord();
             spgr.RecordId = EscherSpgrRecord.RECORD_ID;
-            spgr.Options = 1;
+            spgr.Version = 1;
             spcont.AddChildRecord(spgr);
             EscherSpRecord sp = new EscherSpRecord();
             sp.RecordId = EscherSpRecord.RECORD_ID;
-            sp.Options = 2;
+            sp.Version = 2;
             sp.Flags = EscherSpRecord.FLAG_GROUP | EscherSpRecord.FLAG_HAVEANCHOR;
             spcont.AddChildRecord(sp);
             EscherClientAnchorRecord anchor = new EscherClientAnchorRecord();
@@ -330,21 +331,19 @@ namespace NPOI.HSLF.Model
     /// </summary>
     internal class TableCell : TextBox
     {
-        private Line borderLeft;
-        private Line borderTop;
-        private Line borderRight;
-        private Line borderBottom;
+        // Left, top, right, bottom.
+        private readonly Line[] borders = new Line[4];
 
         public TableCell() : base(ShapeRectangle, true)
         {
         }
 
-        public void setBorderLeft(Line line) => borderLeft = line;
+        public void setBorderLeft(Line line) => borders[0] = line;
 
-        public void setBorderTop(Line line) => borderTop = line;
+        public void setBorderTop(Line line) => borders[1] = line;
 
-        public void setBorderRight(Line line) => borderRight = line;
+        public void setBorderRight(Line line) => borders[2] = line;
 
-        public void setBorderBottom(Line line) => borderBottom = line;
+        public void setBorderBottom(Line line) => borders[3] = line;
     }
 }

@@ -141,6 +141,38 @@ internal partial class OZCMainFrame
         }
     }
 
+    /// <summary>
+    /// Whether the documents a print reaches are in step for printing nCopies copies: every one
+    /// of them has finished binding. All visible documents are reached when bAllDoc is set or the
+    /// pages are concatenated (page numbers run across documents); otherwise only the document at
+    /// nDocIndex. With no copy to print there is nothing to print.
+    /// </summary>
+    public bool CheckSyncAllDoc(bool bAllDoc, int nCopies, int nDocIndex)
+    {
+        if (nCopies < 1)
+        {
+            return false;
+        }
+        if (m_wndContainer == null)
+        {
+            return true;
+        }
+        bool bEvery = bAllDoc || GetGlobalOptAll().GetOptGlobal().IsConcatPage();
+        for (int iDocLoop = 0; iDocLoop < m_wndContainer.GetSize(); iDocLoop++)
+        {
+            OZCViewerReportDoc pDoc = m_wndContainer.GetAt(iDocLoop).GetDocument();
+            if (pDoc == null || pDoc.IsHidden() || (!bEvery && pDoc.GetIndex() != nDocIndex))
+            {
+                continue;
+            }
+            if (!pDoc.GetReportManager().IsBindFinished())
+            {
+                return false;
+            }
+        }
+        return true;
+    }
+
     public bool PageNext()
     {
         int nCurrentPage = GetWantPageInfo(false);

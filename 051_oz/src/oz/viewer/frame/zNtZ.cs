@@ -5,6 +5,7 @@ using oz.viewer.error;
 using oz.viewer.opt;
 using oz.viewer.frame;
 using common.io.@file;
+using zauZ = OZWPFViewer_Lib.OZCViewerReportWriterImp2PPT;
 
 namespace oz.viewer.frame
 {

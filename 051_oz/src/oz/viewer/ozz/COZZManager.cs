@@ -136,7 +136,7 @@ namespace oz.viewer.ozz
 
                 this.m_pOpener.SetOZProject(ozp);
 
-                if (OZDInfos.IsOZPFormat())
+                if (OZDInfos.Xteq())
                 {
                     this.m_pFile.setPosition(0);
                     if (ozp.HasUserPassword(this.m_pFile))
@@ -180,7 +180,7 @@ namespace oz.viewer.ozz
                     this.m_pFile.setPosition(0);
                     this.m_pOpener.Open(this.m_pFile);
 
-                    this.m_bmemo = this.m_pOpener.GetInfos().IsMemoAllowed();
+                    this.m_bmemo = this.m_pOpener.X4dq().Xseq();
                     return true;
                 }
 
@@ -193,7 +193,7 @@ namespace oz.viewer.ozz
                 throw new OZCException(exception);
             }
 
-            OZDInfos infos = this.m_pOpener.GetInfos();
+            OZDInfos infos = this.m_pOpener.X4dq();
 
             JavaString pass2 = "";
             if (OZReportAPI.isAPI())
@@ -209,7 +209,7 @@ namespace oz.viewer.ozz
                 if (infos.HasPassword())
                 {
                     OZZPassword pass = new OZZPassword(this.m_pFrame.getController());
-                    if (OZDInfos.IsOZPFormat())
+                    if (OZDInfos.Xteq())
                     {
                         pass.SetOzp(true);
                     }
@@ -230,7 +230,7 @@ namespace oz.viewer.ozz
                     while ((ret = pass.DoModal()) == IDOK)
                     {
                         pass2 = pass.GetPassword();
-                        if (OZDInfos.IsOZPFormat())
+                        if (OZDInfos.Xteq())
                         {
                             if (this.m_pOpener.Validate(pass2))
                             {
@@ -271,7 +271,7 @@ namespace oz.viewer.ozz
                     throw e;
                 }
             }
-            this.m_bmemo = infos.IsMemoAllowed();
+            this.m_bmemo = infos.Xseq();
             return true;
         }
 
@@ -288,11 +288,11 @@ namespace oz.viewer.ozz
             OZZEntry _ozz = this.m_pOpener.GetOZZ(
                     pConn.GetOptAll().GetOptOZD().GetMaxRevision(),
                     pConn.GetOptAll().GetOptOZD().GetMaxMilestone());
-            if (OZDInfos.IsOZPFormat())
+            if (OZDInfos.Xteq())
             {
                 if (this.m_pOpener.GetOZProject() != null)
                 {
-                    pConn.GetOptAll().GetOptOZD().SetDoNotEncrypt(this.m_pOpener.GetOZProject().IsDoNotEncrypt());
+                    pConn.GetOptAll().GetOptOZD().SetDoNotEncrypt(this.m_pOpener.GetOZProject().GetDoNotEncrypt());
                 }
 
                 JavaString startupStr;
@@ -307,12 +307,12 @@ namespace oz.viewer.ozz
                 }
                 bool applyUseOZDParam = ParseStartupConf(startupStr, pDoc, pConn);
 
-                pConn.GetOptAll().GetOptOZD().SetBaseCategory(this.m_pOpener.GetInfos().GetCategory(this.m_index));
+                pConn.GetOptAll().GetOptOZD().SetBaseCategory(this.m_pOpener.X4dq().GetCategory(this.m_index));
 
                 if (m_index < m_pEFormInputs.length())
                 {
                     OZZFormInputs formInputs = m_pEFormInputs.GetAt(m_index);
-                    JavaString formCategory = this.m_pOpener.GetInfos().GetCategory(m_index);
+                    JavaString formCategory = this.m_pOpener.X4dq().GetCategory(m_index);
                     if (formInputs.GetModi() != null)
                     {
                         _ozz.m_inputs.AddModi(formInputs.GetModi(), formInputs.GetModiLength());
@@ -582,7 +582,7 @@ namespace oz.viewer.ozz
         public void CreateSaver()
         {
 		
-		    if( OZDInfos.IsOZPFormat() ) {
+		    if( OZDInfos.Xteq() ) {
 			    this.m_pVersion = new OZDVersion(3, 1, 1, 1);
 		    } else {
 			    if ( this.m_pOzz.IsKeepPages() ) {
@@ -601,7 +601,7 @@ namespace oz.viewer.ozz
 
         public void CloseSaver(Hashtable pMemExportFileMap)
         {
-		    if( OZDInfos.IsOZPFormat() ) {
+		    if( OZDInfos.Xteq() ) {
 			    this.m_pSaver.SetWorkingFolder(this.m_pFrame.mi.GetWorkingFolder());
 			    try {
 				    this.m_pSaver.CreateHeader();
@@ -1872,7 +1872,7 @@ namespace oz.viewer.ozz
                         sb.Append("$OZ$");
                         for (int arg = 0; arg < paramStack.GetCount(); ++arg)
                         {
-                            odiParam = String.Format("odi.{0}.args{1}={2}={3}", key, arg + 1, paramStack.ElementAt(arg).paramName, paramStack.ElementAt(arg).paramValue);
+                            odiParam = String.Format("odi.{0}.args{1}={2}={3}", key, arg + 1, paramStack.ElementAt(arg).name, paramStack.ElementAt(arg).value);
                             sb.Append(odiParam);
                             sb.Append("$OZ$");
                         }
@@ -2560,7 +2560,7 @@ namespace oz.viewer.ozz
 
         public bool IsMulOZD()
         {
-            return this.m_pOpener.IsMultiOZD();
+            return this.m_pOpener.HasMultipleOZZ();
         }
     }
 }

@@ -41,6 +41,7 @@ using oz.application.script.scriptobj;
 using HCHCObject = OZFormDecoder;
 using OZCEncryptionManager = OZFormEncoder;
 using OZRating = COZHeader;
+using OZEnvironment = oz.cframework.cp.io.Environment;
 using DataModuleBinder = DataModuleConverter;
 using IDataInfoModule = zVgZ;
 using ViewerDataInfo = DataModuleFactory;

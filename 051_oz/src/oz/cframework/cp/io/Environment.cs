@@ -19,6 +19,17 @@ namespace oz.cframework.cp.io
 
         public static string s_strProcessorID;
 
+        /// <summary>
+        /// The viewer works on an OZP project package: reports and data are read from the package
+        /// rather than from the report server.
+        /// </summary>
+        public static bool s_bOZPMode;
+
+        public static bool IsOZPMode()
+        {
+            return s_bOZPMode;
+        }
+
         private int cpYourVersion = OZCPMessageAbstract.OZ30_CP_VERSION_AFTER_CURRENT;
         private string user = "";
         private string password = "";

@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using OZ.Viewer;
 using System.Windows.Controls;
 using oz.viewer.ui.item;
 using oz.viewer;

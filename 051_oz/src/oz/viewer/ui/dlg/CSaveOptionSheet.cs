@@ -4,7 +4,7 @@ using System.Net.Mime;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using OZ.Viewer;
+using oz.viewer;
 using oz.viewer.opt;
 using oz.viewer.ui.item;
 using oz.util.ui;

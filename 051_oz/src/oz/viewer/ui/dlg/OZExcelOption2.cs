@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using OZ.Viewer;
 using System.Windows.Controls;
 using System.Windows.Input;
 using oz.viewer.ui.item;

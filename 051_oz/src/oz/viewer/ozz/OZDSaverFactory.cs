@@ -1,0 +1,18 @@
+namespace oz.viewer.ozz
+{
+    /// <summary>
+    /// Makes the writer of a report file for a version: an OZD file of form, data and modi for
+    /// the types 1 and 2. An OZP package (type 3) is saved by the package itself.
+    /// </summary>
+    internal class OZDSaverFactory
+    {
+        public static OZDSaver GetSaver(OZDVersion version, string strFile, string strPassword, bool bMemoAllowed)
+        {
+            if (version.m_nType == 1 || version.m_nType == 2)
+            {
+                return new OZDFileWriter(version, strFile, strPassword, bMemoAllowed);
+            }
+            throw new OZDException("no writer for OZD type " + version.m_nType);
+        }
+    }
+}

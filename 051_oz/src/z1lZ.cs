@@ -1,0 +1,67 @@
+/// <summary>
+/// The built-in defaults of a label, which the template's default label style zimZ falls back to
+/// for every attribute the report leaves unset: the attributes it reads from text as text
+/// ("true"/"false", numbers, the effect name), the others as values. They are the values a new
+/// label starts with: black text and frame on white, a 1/8 frame on each side with no dash and
+/// square corners, clipped, opaque (alpha 255), frame mode 1, centred, stretch 1 both ways, no
+/// word wrap (wrap type 1), no automatic font size, no margins, the "Dialog" font at 10 points,
+/// and a gradient of type 6 towards white, off.
+/// </summary>
+internal class z1lZ
+{
+    public string XYLq() { return "false"; }
+    public string XILq() { return zTmZ.changeEffectToString(1); }
+    public string X9Lq() { return "0"; }
+    public string XWLq() { return "0"; }
+    public string XuLq() { return "false"; }
+    public string XzLq() { return "false"; }
+    public string XsLq() { return "false"; }
+    public string XaMq() { return "false"; }
+    public string XbMq() { return "1"; }
+    public string XxLq() { return "true"; }
+    public string XtLq() { return "false"; }
+    public string XwLq() { return "255"; }
+    public string XSLq() { return "1"; }
+    public string X6Lq() { return "false"; }
+    public string XcMq() { return "0"; }
+    public string X4Lq() { return "0"; }
+    public string getInclined() { return "0"; }
+    public string X5Lq() { return "1"; }
+    public string XVLq() { return "true"; }
+    public string X8Lq() { return "true"; }
+
+    public z4iZ XLLq() { return new z4iZ(1d / 8); }
+    public z4iZ XNLq() { return new z4iZ(1d / 8); }
+    public z4iZ XMLq() { return new z4iZ(1d / 8); }
+    public z4iZ XKLq() { return new z4iZ(1d / 8); }
+
+    public z2iZ X2Lq() { return z2iZ.XFCq(); }
+    public z2iZ X3Lq() { return z2iZ.XFCq(); }
+    public z2iZ X1Lq() { return z2iZ.XFCq(); }
+    public z2iZ XZLq() { return z2iZ.XFCq(); }
+
+    public zZiZ XBLq() { return new zZiZ(""); }
+    public zZiZ XGLq() { return new zZiZ(""); }
+    public zZiZ XHLq() { return new zZiZ(""); }
+    public zZiZ XALq() { return new zZiZ(""); }
+
+    public double XDLq() { return double.NaN; }
+    public double XFLq() { return double.NaN; }
+    public double XELq() { return double.NaN; }
+    public double XCLq() { return double.NaN; }
+
+    public zbjZ XXLq() { return new zbjZ(0, 0, 0, 0); }
+
+    public z7iZ XJLq() { return new z7iZ("Dialog", 0, 10); }
+
+    public int XPLq() { return zyuZ.RGB(0, 0, 0); }
+    public int XRLq() { return zyuZ.RGB(0, 0, 0); }
+    public int XQLq() { return zyuZ.RGB(0, 0, 0); }
+    public int XOLq() { return zyuZ.RGB(0, 0, 0); }
+    public int XyLq() { return zyuZ.RGB(0, 0, 0); }
+    public int XvLq() { return zyuZ.RGB(255, 255, 255); }
+
+    public string X7Lq() { return "false"; }
+    public int XTLq() { return zyuZ.RGB(255, 255, 255); }
+    public string XULq() { return "6"; }
+}

@@ -1,0 +1,20 @@
+// The report file readers take a file input as zuuZ and write through zvuZ: both are the byte buffer.
+global using zuuZ = ByteArrayStream;
+global using zvuZ = ByteArrayStream;
+
+/// <summary>
+/// Reads a zip archive entry by entry: XdAcq moves to the next entry (null after the last),
+/// Read takes the bytes of the current one.
+/// </summary>
+internal class zHDZ : ICSharpCode.SharpZipLib.Zip.ZipInputStream
+{
+    public zHDZ(System.IO.Stream input)
+        : base(input)
+    {
+    }
+
+    public zEDZ XdAcq()
+    {
+        return GetNextEntry();
+    }
+}
