@@ -9,7 +9,6 @@ using System;
 internal class zkcZ
 {
     private oz.viewer.ozz.OZDVersion m_version = new oz.viewer.ozz.OZDVersion(0, 0, 0, 0);
-    private int m_nFlag;
     private byte[] m_versionMD;
     private byte[] m_passwordMD;
     private byte[] m_formMD;
@@ -19,12 +18,20 @@ internal class zkcZ
     private bool m_bMemoAllowed;
     private string m_strCategory = "";
 
+    private static bool s_bOZPFormat;
+
     /// <summary>
-    /// True while the viewer runs on an OZP package.
+    /// Whether the report file opened last is an OZP package (else an OZD file); files are saved
+    /// in the same format.
     /// </summary>
     public static bool Xteq()
     {
-        return oz.cframework.cp.io.Environment.IsOZPMode();
+        return s_bOZPFormat;
+    }
+
+    public static void SetOZPFormat(bool b)
+    {
+        s_bOZPFormat = b;
     }
 
     public oz.viewer.ozz.OZDVersion Xhcq()
@@ -37,13 +44,7 @@ internal class zkcZ
     /// </summary>
     public void SetFlag(int flag)
     {
-        m_nFlag = flag;
         m_bMemoAllowed = (flag & 1) != 0;
-    }
-
-    public int GetFlag()
-    {
-        return m_nFlag;
     }
 
     public void SetVersionMD(byte[] md, int count)

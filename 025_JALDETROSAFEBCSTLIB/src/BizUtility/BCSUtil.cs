@@ -446,7 +446,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
 		}
 
         #region 처리내역상세 출력 XML생성 메서드
-#if OZ_REPORTER
+#if BUZ_DATE_UTIL
         /// <summary>
         /// 개시결제 처리내역상세 출력
         /// </summary>
@@ -2141,7 +2141,6 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
         }
         #endregion
 
-#if OZ_REPORTER
         /* otcc 서비스 보증금관리대장상세 */
         public static void OtccColatmngDetails(TaskView view, Hashtable hashTable)
         {
@@ -2347,6 +2346,5 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             JALDETROEvneRix reportViewer = new JALDETROEvneRix();
             reportViewer.Show(repoParam);
         }
-#endif
     }
 }

@@ -1933,6 +1933,12 @@ namespace oz.viewer.ozz
             }
         }
 
+            /// <summary>
+            /// Writes what the form's input components are (version 1004, the count, then for each its
+            /// type and what that kind holds): parameter name, whether it is sent (sendable and not read
+            /// only), component name, the kind's values (check value and group, unchecked value, items,
+            /// date pattern and time zone, image values, label text) and the value sent.
+            /// </summary>
             private byte[] SaveInputMetas(OZCViewerReportManager pManager)
             {
                 try
@@ -1942,14 +1948,14 @@ namespace oz.viewer.ozz
 
                     ds.writeInt(1004);
                     int ver = 2003;
-                    OZVector<AbstractFormComponentDef> formCompss = pManager.m_pDoc.GetTemplate().GetFormComponents();
+                    zQuZ<z9lZ> formCompss = pManager.m_pDoc.GetTemplate().XFkbq();
 
                     int count = formCompss.size();
                     ds.writeInt(count);
 
                     for (int i = 0; i < count; ++i)
                     {
-                        AbstractFormComponentDef item = formCompss.get(i);
+                        z9lZ item = formCompss.get(i);
                         int type = item.getType();
                         ds.writeInt(type);
 
@@ -1961,17 +1967,9 @@ namespace oz.viewer.ozz
                                 ds.writeBoolean(false);
                                 break;
                             case 52:
-                                AbstractParamDef checkDef = (AbstractParamDef)item;
-                                OZParameter boundParam = ((AbstractValueDef)checkDef).getBoundParam();
-                                JavaString labelParam;
-                                if (boundParam != null)
-                                {
-                                    labelParam = boundParam.getParamName();
-                                }
-                                else
-                                {
-                                    labelParam = ((AbstractValueDef)checkDef).getLabelParamName();
-                                }
+                                zzmZ checkDef = (zzmZ)item;
+                                zAmZ boundParam = checkDef.XE7q();
+                                JavaString labelParam = boundParam != null ? boundParam.getParamName() : "";
 
                                 JavaString formCompParam = checkDef.getParamName();
                                 if (!checkDef.isReadOnly())
@@ -1984,12 +1982,12 @@ namespace oz.viewer.ozz
                                             ds.writeBoolean(true);
                                             ds.writeString(checkDef.getFormCompName(ver));
                                             ds.writeString(labelParam);
-                                            ds.writeString(((AbstractValueDef)checkDef).getCheckedValue());
+                                            ds.writeString(checkDef.Xv6q());
                                             ds.writeString(checkDef.getTocString(null));
-                                            ds.writeString(boundParam != null ? boundParam.getSendLabel() : "");
-                                            ds.writeBoolean(boundParam != null ? boundParam.isMultivalue() : false);
+                                            ds.writeString("");
+                                            ds.writeBoolean(boundParam.Xa8q());
                                             ds.writeBoolean(false);
-                                            ds.writeString(boundParam.getSendLabel());
+                                            ds.writeString("");
                                             break;
                                         }
                                     }
@@ -1999,10 +1997,10 @@ namespace oz.viewer.ozz
                                         ds.writeBoolean(true);
                                         ds.writeString(checkDef.getFormCompName(ver));
                                         ds.writeString(labelParam);
-                                        ds.writeString(((AbstractValueDef)checkDef).getCheckedValue());
+                                        ds.writeString(checkDef.Xv6q());
                                         ds.writeString(checkDef.getTocString(null));
-                                        ds.writeString(boundParam != null ? boundParam.getSendLabel() : "");
-                                        bool hasMultiValue = boundParam != null ? boundParam.isMultivalue() : false;
+                                        ds.writeString("");
+                                        bool hasMultiValue = boundParam != null ? boundParam.Xa8q() : false;
                                         ds.writeBoolean(hasMultiValue);
                                         ds.writeBoolean(true);
                                         if (hasMultiValue)
@@ -2021,18 +2019,18 @@ namespace oz.viewer.ozz
                                 ds.writeBoolean(false);
                                 ds.writeString(checkDef.getFormCompName(ver));
                                 ds.writeString(labelParam);
-                                ds.writeString(((AbstractValueDef)checkDef).getCheckedValue());
+                                ds.writeString(checkDef.Xv6q());
                                 ds.writeString(checkDef.getTocString(null));
-                                ds.writeString(boundParam != null ? boundParam.getSendLabel() : "");
-                                ds.writeBoolean(boundParam != null ? boundParam.isMultivalue() : false);
+                                ds.writeString("");
+                                ds.writeBoolean(boundParam != null ? boundParam.Xa8q() : false);
                                 break;
                             case 59:
-                                OZDateTimeDef dateDef = (OZDateTimeDef)item;
+                                zvmZ dateDef = (zvmZ)item;
                                 ds.writeString(dateDef.getParamName());
                                 ds.writeBoolean(dateDef.isSendable() && !dateDef.isReadOnly());
                                 ds.writeString(dateDef.getFormCompName(ver));
                                 ds.writeString(dateDef.getPattern());
-                                ds.writeString(dateDef.m_format.m_dataType.getID());
+                                ds.writeString(dateDef.getTimeZone().getID());
                                 if (dateDef.isSendable() && !dateDef.isReadOnly())
                                 {
                                     formCompParam = dateDef.getParamValue();
@@ -2043,18 +2041,18 @@ namespace oz.viewer.ozz
                                     }
                                     else
                                     {
-                                        CDate date = dateDef.ChangePatternDate(formCompParam);
+                                        zfBZ date = dateDef.ChangePatternDate(formCompParam);
                                         ds.writeLong(date.getTime());
                                     }
                                 }
                                 break;
                             case 53:
-                                OZToggleDef toggleDef = (OZToggleDef)item;
+                                zumZ toggleDef = (zumZ)item;
                                 ds.writeString(toggleDef.getParamName());
                                 ds.writeBoolean(toggleDef.isSendable() && !toggleDef.isReadOnly());
                                 ds.writeString(toggleDef.getFormCompName(ver));
-                                ds.writeString(toggleDef.getCheckedValue());
-                                ds.writeString(toggleDef.getUncheckedValue());
+                                ds.writeString(toggleDef.getCheckValue());
+                                ds.writeString(toggleDef.getUnCheckValue());
                                 ds.writeString(toggleDef.getTocString(null));
                                 if (toggleDef.isSendable() && !toggleDef.isReadOnly())
                                 {
@@ -2062,29 +2060,29 @@ namespace oz.viewer.ozz
                                 }
                                 break;
                             case 55:
-                                OZComboDef comboDef = (OZComboDef)item;
+                                zxmZ comboDef = (zxmZ)item;
                                 ds.writeString(comboDef.getParamName());
                                 ds.writeBoolean(comboDef.isSendable() && !comboDef.isReadOnly());
                                 ds.writeString(comboDef.getFormCompName(ver));
-                                ds.writeString(comboDef.getItemList());
+                                ds.writeString(comboDef.Xm7q());
                                 if (comboDef.isSendable() && !comboDef.isReadOnly())
                                 {
                                     ds.writeString(comboDef.getParamValue());
                                 }
                                 break;
                             case 87:
-                                OZListDef listDef = (OZListDef)item;
+                                zDmZ listDef = (zDmZ)item;
                                 ds.writeString(listDef.getParamName());
                                 ds.writeBoolean(listDef.isSendable() && !listDef.isReadOnly());
                                 ds.writeString(listDef.getFormCompName(ver));
-                                ds.writeString(listDef.getItemList());
+                                ds.writeString(listDef.Xm7q());
                                 if (listDef.isSendable() && !listDef.isReadOnly())
                                 {
                                     ds.writeString(listDef.getParamValue());
                                 }
                                 break;
                             case 60:
-                                AbstractParamDef textDef = (AbstractParamDef)item;
+                                zUmZ textDef = (zUmZ)item;
                                 ds.writeString(textDef.getParamName());
                                 ds.writeBoolean(textDef.isSendable() && !textDef.isReadOnly());
                                 ds.writeString(textDef.getFormCompName(ver));
@@ -2094,18 +2092,18 @@ namespace oz.viewer.ozz
                                 }
                                 break;
                             case 57:
-                                OZImageDef imageDef = (OZImageDef)item;
+                                zBmZ imageDef = (zBmZ)item;
                                 ds.writeString(imageDef.getParamName());
                                 ds.writeBoolean(imageDef.isSendable() && !imageDef.isReadOnly());
                                 ds.writeString(imageDef.getFormCompName(ver));
-                                ds.writeString(imageDef.getImgURL());
-                                ds.writeString(imageDef.getSignImgURL());
+                                ds.writeString(imageDef.XY8q());
+                                ds.writeString(imageDef.XX8q());
                                 if (imageDef.isSendable() && !imageDef.isReadOnly())
                                 {
                                     formCompParam = imageDef.getParamValue();
                                     if (JavaStringUtil.length(formCompParam) > 13 && JavaStringUtil.substring(formCompParam, 0, 13).CompareTo("data:image/oz") == 0)
                                     {
-                                        if (imageDef.getImageType() == 512)
+                                        if (imageDef.XN8q() == 512)
                                         {
                                             ds.writeBoolean(false);
                                         }
@@ -2116,7 +2114,7 @@ namespace oz.viewer.ozz
                                             ds.writeString(formCompParam);
                                         }
                                     }
-                                    else if (!OZUtil.IsEmpty(formCompParam) && (JavaStringUtil.equals(formCompParam, imageDef.getImgURL()) || JavaStringUtil.equals(formCompParam, imageDef.getSignImgURL())))
+                                    else if (!OZUtil.IsEmpty(formCompParam) && (JavaStringUtil.equals(formCompParam, imageDef.XY8q()) || JavaStringUtil.equals(formCompParam, imageDef.XX8q())))
                                     {
                                         ds.writeBoolean(true);
                                         ds.writeString(formCompParam);
@@ -2128,16 +2126,16 @@ namespace oz.viewer.ozz
                                 }
                                 break;
                             case 82:
-                                OZHyperDef hyperDef = (OZHyperDef)item;
+                                zwmZ hyperDef = (zwmZ)item;
                                 ds.writeString(hyperDef.getParamName());
                                 ds.writeBoolean(hyperDef.isSendable() && !hyperDef.isReadOnly());
                                 ds.writeString(hyperDef.getFormCompName(ver));
-                                ds.writeString(hyperDef.getImgURL());
-                                ds.writeString(hyperDef.getSignImgURL());
+                                ds.writeString(hyperDef.X66q());
+                                ds.writeString(hyperDef.X36q());
                                 if (hyperDef.isSendable() && !hyperDef.isReadOnly())
                                 {
                                     formCompParam = hyperDef.getParamValue();
-                                    if (!OZUtil.IsEmpty(formCompParam) && (JavaStringUtil.equals(formCompParam, hyperDef.getImgURL()) || JavaStringUtil.equals(formCompParam, hyperDef.getSignImgURL())))
+                                    if (!OZUtil.IsEmpty(formCompParam) && (JavaStringUtil.equals(formCompParam, hyperDef.X66q()) || JavaStringUtil.equals(formCompParam, hyperDef.X36q())))
                                     {
                                         ds.writeBoolean(true);
                                         ds.writeString(formCompParam);
@@ -2150,7 +2148,7 @@ namespace oz.viewer.ozz
                             
                                 break;
                             case 58:
-                                AbstractParamDef radioDef = (AbstractParamDef)item;
+                                zUmZ radioDef = (zUmZ)item;
                                 ds.writeString(radioDef.getParamName());
                                 ds.writeBoolean(radioDef.isSendable() && !radioDef.isReadOnly());
                                 ds.writeString(radioDef.getFormCompName(ver));
@@ -2161,15 +2159,15 @@ namespace oz.viewer.ozz
                                 }
                                 break;
                             case 54:
-                                AbstractParamDef paramDef = (AbstractParamDef)item;
+                                zUmZ paramDef = (zUmZ)item;
                                 ds.writeString(paramDef.getParamName());
                                 ds.writeBoolean(paramDef.isSendable() && !paramDef.isReadOnly());
                                 ds.writeString(paramDef.getFormCompName(ver));
                                 break;
                             case 44:
-                                ds.writeString(((OZLabelDef)item).getText());
+                                ds.writeString(((zSmZ)item).getCaption());
                                 ds.writeBoolean(true);
-                                ds.writeString(((OZLabelDef)item).getFormCompName(ver));
+                                ds.writeString(((zSmZ)item).getFormCompName(ver));
                                 break;
                             default:
                                 ds.writeString("");
@@ -2381,7 +2379,7 @@ namespace oz.viewer.ozz
             sb.Append("$OZ$");
 
             // Image Align
-            JavaString szConvertParam = OZLabelDef.changeImageStyleToString(pConn.GetOptAll().GetOptApplet().GetForeImgAlign());
+            JavaString szConvertParam = zSmZ.changeImageStyleToString(pConn.GetOptAll().GetOptApplet().GetForeImgAlign());
             sb.Append("viewer.foregroundimagealign=");
             sb.Append(szConvertParam);
             sb.Append("$OZ$");

@@ -1,8 +1,9 @@
 namespace oz.viewer.ozz
 {
     /// <summary>
-    /// Makes the reader of a report file: the package reader while the viewer runs on an OZP
-    /// package, else the reader of an OZD file (its "OZD" header followed by "OZZ").
+    /// Makes the reader of a report file by its header: the package reader for an OZP package
+    /// ("OZP"), else the reader of an OZD file ("OZD" followed by "OZZ"), and notes which format
+    /// was opened (OZDInfos.Xteq).
     /// </summary>
     internal class OZDOpenerFactory
     {
@@ -16,7 +17,11 @@ namespace oz.viewer.ozz
 
         public OZDOpener GetOpener(OZByteBuffer pFile)
         {
-            if (OZDInfos.Xteq())
+            int pos = pFile.position();
+            bool bPackage = new COZHeader("OZP").ParseHeader(pFile) != 0;
+            pFile.setPosition(pos);
+            OZDInfos.SetOZPFormat(bPackage);
+            if (bPackage)
             {
                 m_pOpener = new OZDPackageReader(m_strWorkingFolder);
                 return m_pOpener;

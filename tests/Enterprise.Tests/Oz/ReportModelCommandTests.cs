@@ -1,0 +1,149 @@
+extern alias OzEngine;
+
+using Xunit;
+using OzEngine::oz.client.util;
+
+namespace Enterprise.Tests.Oz
+{
+    /// <summary>
+    /// The chart data mapping: data rows keyed by their series and X values into one row per key
+    /// (OZDataTable_String), the keys read back per level as series and items, the rows of a scatter
+    /// chart put in numeric order, and the chart model built from them.
+    /// </summary>
+    public class ReportModelCommandTests
+    {
+        private static OzEngine::zQuZ<string> Strings(params string[] items)
+        {
+            var list = new OzEngine::zQuZ<string>();
+            foreach (string s in items)
+                list.Add(s);
+            return list;
+        }
+
+        private static OzEngine::zuZ.mk.DoubleArrayList Row(params double[] values)
+        {
+            var row = new OzEngine::zuZ.mk.DoubleArrayList();
+            foreach (double v in values)
+                row.Add(v);
+            return row;
+        }
+
+        private static string Join(OzEngine::zQuZ<string> list)
+        {
+            var items = new string[list.GetCount()];
+            for (int i = 0; i < items.Length; i++)
+                items[i] = list.GetAt(i);
+            return string.Join(",", items);
+        }
+
+        /// <summary>
+        /// Keys the rows (series, X, value) as the chart mapping does, one table row per key, and
+        /// sums the values of a repeated key.
+        /// </summary>
+        private static OZDataTable_String Table(params string[][] rows)
+        {
+            var table = new OZDataTable_String(2);
+            foreach (string[] row in rows)
+            {
+                var key = new OZCDataKey(2);
+                key.add(row[0], 0);
+                key.add(row[1], 1);
+                double value = double.Parse(row[2]);
+                if (table.init(key))
+                    table.put_double(0, table.get_double(0) + value);
+                else
+                    table.put_double(0, value);
+            }
+            return table;
+        }
+
+        [Fact]
+        public void RowsOfOneSeriesAndXKeyBecomeOneItemOfTheChart()
+        {
+            var table = Table(
+                new[] { "East", "Jan", "10" },
+                new[] { "West", "Jan", "4" },
+                new[] { "East", "Feb", "5" },
+                new[] { "East", "Jan", "7" });
+
+            var east = new OZCDataKey(2);
+            east.add("East", 0);
+            east.add("Jan", 1);
+            Assert.True(table.init2(east));
+            Assert.Equal(17.0, table.get_double(0));
+
+            var none = new OZCDataKey(2);
+            none.add("West", 0);
+            none.add("Feb", 1);
+            Assert.False(table.init2(none));
+            Assert.True(double.IsNaN(table.get_double(0)));
+        }
+
+        [Theory]
+        [InlineData(null, 0, "East,West")]  // the series, in the order the rows bring them
+        [InlineData(null, 1, "Jan,Feb")]    // the items over all series, each once
+        [InlineData("East", 1, "Jan,Feb")]  // the items of one series
+        [InlineData("West", 1, "Jan")]
+        public void TheKeysOfALevelAreReadBackPerSeries(string series, int level, string keys)
+        {
+            var table = Table(
+                new[] { "East", "Jan", "10" },
+                new[] { "West", "Jan", "4" },
+                new[] { "East", "Feb", "5" },
+                new[] { "East", "Jan", "7" });
+            OZCSearchKey search = null;
+            if (series != null)
+            {
+                search = new OZCSearchKey(2);
+                search.add(series, 0);
+            }
+
+            Assert.Equal(keys, Join(table.getkeys(level, search)));
+        }
+
+        [Fact]
+        public void ScatterRowsAreSortedByTheirNumericNameWithTheirValuesAndCaptions()
+        {
+            var names = Strings("10", "2.5", "7");
+            var values = new OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>();
+            values.Add(Row(100));
+            values.Add(Row(25));
+            values.Add(Row(70));
+            var captions = new OzEngine::zQuZ<OzEngine::zQuZ<string>>();
+            captions.Add(Strings("ten"));
+            captions.Add(Strings("two and a half"));
+            captions.Add(Strings("seven"));
+
+            OzEngine::zTjZ.sort_For_X(values, names, captions, null, null);
+
+            Assert.Equal(new[] { 2.5, 7, 10 }, new[] { double.Parse(names.GetAt(0)), double.Parse(names.GetAt(1)), double.Parse(names.GetAt(2)) });
+            Assert.Equal(new[] { 25.0, 70, 100 }, new[] { values.GetAt(0).GetAt(0), values.GetAt(1).GetAt(0), values.GetAt(2).GetAt(0) });
+            Assert.Equal(new[] { "two and a half", "seven", "ten" }, new[] { captions.GetAt(0).GetAt(0), captions.GetAt(1).GetAt(0), captions.GetAt(2).GetAt(0) });
+        }
+
+        [Theory]
+        [InlineData(true, 1, 30.0)]  // the left axis holds the plan series
+        [InlineData(true, -1, 45.0)] // the right axis the actual series; its empty cell is skipped
+        [InlineData(false, 1, 45.0)] // without axis assignment every series is on the left
+        public void ASeriesMaximumCoversTheSeriesOfItsAxisAndSkipsEmptyCells(bool rightAxis, int axis, double max)
+        {
+            // Rows and series as the chart mapping hands them to the model: one row per X key, one
+            // value per series, double.MaxValue where a key has no data.
+            var values = new OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>();
+            values.Add(Row(10, 45));
+            values.Add(Row(30, double.MaxValue));
+            values.Add(Row(20, 5));
+            var model = new OZChartModel1(values, Strings("Plan", "Actual"), Strings("Jan", "Feb", "Mar"),
+                null, null, null, null, null, true);
+            if (rightAxis)
+            {
+                var sides = new OzEngine::z2uZ();
+                sides.Add(1);
+                sides.Add(-1);
+                model.setRightColVector(sides);
+            }
+
+            Assert.Equal(max, model.seriesMax(axis));
+        }
+    }
+}
