@@ -52,12 +52,13 @@ namespace Enterprise.Tests.Oz
         [InlineData("line")]
         [InlineData("script")]
         [InlineData("argument")]
+        [InlineData("combined")]
         public void AnEncryptedValueIsReadAsItsText(string where)
         {
             string coded = Marker + CPC1Encode128OutputStream.Encrypt("PARAMKEY", Plain);
             int found = 0;
             string value = null;
-            OZDefaultReader reader;
+            CIReader reader;
             if (where == "argument")
             {
                 reader = Lines("connection.args1=dept=" + coded);
@@ -67,7 +68,9 @@ namespace Enterprise.Tests.Oz
             {
                 var script = new OzEngine::z1uZ<string, string>();
                 script.put("connection.reportname", coded);
-                reader = where == "line" ? Lines("connection.reportname=" + coded) : new OZDefaultReader(script, "");
+                var combined = new CCombinedReader("", null);
+                combined.SetParam(null, "connection.reportname=" + coded);
+                reader = where == "line" ? Lines("connection.reportname=" + coded) : where == "script" ? new OZDefaultReader(script, "") : (CIReader)combined;
                 value = reader.get("reportname", "connection.reportname", "", ref found);
             }
 

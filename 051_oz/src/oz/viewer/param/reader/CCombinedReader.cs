@@ -84,15 +84,18 @@ namespace oz.viewer.param.reader
 			
 			result = 0;
 			string strValue = "";
+			CIReader pReader = null;
 			
 			if (m_pHtml != null)
-				strValue = m_pHtml.get(okey, nkey, vkey, ref result);
+				strValue = (pReader = m_pHtml).get(okey, nkey, vkey, ref result);
 
 			if (result == 0 && m_pDefault != null)
-				strValue = m_pDefault.get(okey, nkey, vkey, ref result);
+				strValue = (pReader = m_pDefault).get(okey, nkey, vkey, ref result);
 				
 			if (result == 0 && m_pConf != null)
-				strValue = m_pConf.get(okey, nkey, vkey, ref result);
+				strValue = (pReader = m_pConf).get(okey, nkey, vkey, ref result);
+			// The encrypted state is that of the reader that was read last.
+			m_nEncrypt = (pReader == null) ? 0 : pReader.GetEncrypted();
 			return strValue;
 		}
 		

@@ -7,7 +7,7 @@ namespace oz.viewer.param.reader {
     internal class CIReader {
 		private const  string ENCRYPT4VIEWER = "[encryptedforviewer].";
 
-		private int m_nEncrypt;
+		protected int m_nEncrypt;
 
 		protected StringBuilder m_strparam = new StringBuilder();
 
