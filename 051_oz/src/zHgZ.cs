@@ -9,9 +9,16 @@ internal class zHgZ : ztgZ
         return 3;
     }
 
+    /// <summary>
+    /// The rows the server sends after the module are written to a new file of the module's, which
+    /// every data set reads.
+    /// </summary>
     public override void InitBatchReportStream(zVgZ idm)
     {
-        InitSDMStream((FileDataModule)idm);
+        FileDataModule module = (FileDataModule)idm;
+        module.SetOutputFileName(new zsgZ().CreateFileName(zEyZ.Xzicq()));
+        xsLQ = new zqhZ(module.GetFileName());
+        InitSDMStream(module);
     }
 
     public void InitSDMStream(FileDataModule idm)

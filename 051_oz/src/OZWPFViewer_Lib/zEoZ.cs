@@ -117,9 +117,8 @@ using OZWPFViewer_Lib;
             {
                 return result;
             }
-            // This takes characters 0 through a-2, dropping the one just before the colon.
             // Unparsable text maps to -2, which the check below rejects.
-            b = z3pZ.StrToIntDef(zYuZ.substring(S, 0, a - 1), -2);
+            b = z3pZ.StrToIntDef(zYuZ.substring(S, 0, a), -2);
             if (b < -1)
             {
                 return result;

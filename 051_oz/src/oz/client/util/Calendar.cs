@@ -5,7 +5,8 @@ namespace oz.client.util
 	/// <summary>
 	/// A point in time read and changed through calendar fields in a time zone, with Java's field
 	/// numbers (0 era, 1 year, 2 month from 0, 5 day of the month, 7 day of the week from 1 =
-	/// Sunday, 11 hour of the day, 12 minute, 13 second, 14 millisecond). The
+	/// Sunday, 11 hour of the day, 12 minute, 13 second, 14 millisecond; set also takes 10, the hour
+	/// of the morning or afternoon the time is in). The
 	/// time is kept as milliseconds since 1970 (UTC); fields set out of range roll over.
 	/// </summary>
 	internal class Calendar
@@ -117,6 +118,7 @@ namespace oz.client.util
 				case 2: month = value; break;
 				case 5: day = value; break;
 				case 7: day += value - ((int)t.DayOfWeek + 1); break;
+				case 10: hour = hour / 12 * 12 + value; break;
 				case 11: hour = value; break;
 				case 12: minute = value; break;
 				case 13: second = value; break;
