@@ -366,7 +366,7 @@ internal class XlsBook
       throw new zVuZ("Not support");
     }
     // Any sheet reference items force one EXTERNSHEET entry, pointing at a SUPBOOK keyed by
-    // z1pZ.xulcQ, to be added before writing. Each write call adds another one.
+    // z1pZ.xulcQ, to be added before writing (once: the extern list returns the one it holds).
     if (this.GetTotalReferenceItemCount() > 0)
     {
       this.externNames.AddEXTERNSHEET(this.externNames.AddSUPBOOK(z1pZ.xulcQ, null), 0, 0, false);

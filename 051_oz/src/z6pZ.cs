@@ -530,8 +530,8 @@ class z6pZ
 		zzoZ Externs = workbook.XGBbq();
 		// If there are entries in XmBbq, a supporting-book entry plus an extern-sheet entry is
 		// added before anything is written. This way the counts and lists written by
-		// WriteExternCount and WriteExternSheets include it. Note that this mutates the workbook's
-		// extern list each time it is called.
+		// WriteExternCount and WriteExternSheets include it. The extern list keeps one such pair;
+		// later calls find it.
 		if (workbook.XmBbq().getCount() > 0)
 		{
 			Externs.AddEXTERNSHEET(Externs.AddSUPBOOK(z1pZ.xulcQ, null), 0, 0, false);

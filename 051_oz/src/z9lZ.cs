@@ -1500,8 +1500,8 @@ internal partial class z9lZ
         map.put(34, "oz.client.shape.cmd.OZCChartCmd");
         map.put(41, "oz.client.shape.cmd.OZCTableCmd");
         map.put(44, "oz.client.shape.cmd.OZCOneCmd");
-        map.put(45, "oz.client.shape.cmd.OZCRadioButtonGroupCmd");
         map.put(46, "oz.client.shape.cmd.OZCGanttCmd");
+        map.put(50, "oz.client.shape.cmd.OZCRadioButtonGroupCmd");
         map.put(51, "oz.client.shape.cmd.OZCButtonCmd");
         map.put(52, "oz.client.shape.cmd.OZCRadioButtonCmd");
         map.put(53, "oz.client.shape.cmd.OZCCheckBoxCmd");
@@ -1511,12 +1511,15 @@ internal partial class z9lZ
         map.put(58, "oz.client.shape.cmd.OZCVoiceRecorderCmd");
         map.put(59, "oz.client.shape.cmd.OZCDateTimePickerCmd");
         map.put(60, "valnolin.client.shape.cmd.OZCNumericUpDownCmd");
+        map.put(61, "oz.client.shape.cmd.OZCMShapeCmd");
+        map.put(62, "oz.client.shape.cmd.OZCChartLabelCmd");
         map.put(63, "oz.client.shape.cmd.OZCTShapeCmd");
         map.put(64, "oz.client.shape.cmd.OZCVShapeCmd");
         map.put(82, "oz.client.shape.cmd.OZCImagePickerCmd");
         map.put(87, "valnolin.client.shape.cmd.OZCToggleButtonCmd");
         map.put(88, "oz.client.shape.cmd.OZCVideoPlayerCmd");
         map.put(100, "oz.client.shape.cmd.OZCReportCmd");
+        map.put(300, "oz.client.shape.cmd.OZCPDFDocCmd");
         map.put(301, "oz.client.shape.cmd.OZCNumberFilterCmd");
         map.put(302, "oz.client.shape.cmd.OZCStringFilterCmd");
         map.put(303, "oz.client.shape.cmd.OZBarcodeScanFilterCmd");
@@ -1528,8 +1531,9 @@ internal partial class z9lZ
     }
 
     /// <summary>
-    /// Makes the command for comp: the class listed for its type, else the data band command for data
-    /// bands and the band command for other bands, else the general component command.
+    /// Makes the command for comp: the class listed for its type, else for bands the command of the
+    /// band's class (data, sub-report, data expander, side and PDF page bands) or kind (page header 1,
+    /// page footer 9) and the band command for other bands, else the general component command.
     /// </summary>
     private static object s_createCmd(z9lZ comp)
     {
@@ -1541,7 +1545,14 @@ internal partial class z9lZ
         }
         else if (comp is zZlZ)
         {
-            name = comp is zemZ ? "oz.client.shape.cmd.OZCDataBandCmd" : "oz.client.shape.cmd.OZCBandCmd";
+            name = comp is zemZ ? "oz.client.shape.cmd.OZCDataBandCmd"
+                : comp is z9mZ ? "oz.client.shape.cmd.OZCSubReportBandCmd"
+                : comp is zjmZ ? "oz.client.shape.cmd.OZCDataExpanderBandCmd"
+                : comp is z7mZ ? "valnolin.client.shape.cmd.OZCSideBandCmd"
+                : comp is zYmZ ? "oz.client.shape.cmd.OZCPDFPageCmd"
+                : type == 1 ? "oz.client.shape.cmd.OZCPageHeaderBandCmd"
+                : type == 9 ? "oz.client.shape.cmd.OZCPageFooterBandCmd"
+                : "oz.client.shape.cmd.OZCBandCmd";
         }
         else
         {

@@ -9,7 +9,9 @@ using OZWPFViewer_Lib;
     /// </summary>
     class z1pZ
     {
-        public static readonly string xulcQ = "\u0001\u0004\0";
+        // The book of the workbook's own sheets: one character, written as its two UTF-16 bytes
+        // 01 04, the marker of internal references.
+        public static readonly string xulcQ = "\u0401";
         public static readonly int xvlcQ = 0;
         public static readonly int xwlcQ = 1;
         public static readonly int xxlcQ = 2;
@@ -23,6 +25,7 @@ using OZWPFViewer_Lib;
         private String filename;
         private int nameType;
         private zQuZ<String> sheetNames = new zQuZ<String>();
+        private zQuZ<zApZ> externNames = new zQuZ<zApZ>();
 
         public z1pZ()
         {
@@ -32,21 +35,24 @@ using OZWPFViewer_Lib;
         }
         private zApZ GetExternNames(int Index)
         {
-            return null;
+            return externNames.get(Index);
         }
         private int GetExternNamesCount()
         {
-            return 0;
+            return externNames.size();
         }
         /// <summary>
-        /// Always returns 0 and stores nothing.
+        /// Adds the name and returns its index.
         /// </summary>
         public int AddEXTERNNAME(zApZ N)
         {
-            return 0;
+            externNames.add(N);
+            return externNames.size() - 1;
         }
         public void Clear()
         {
+            sheetNames.clear();
+            externNames.clear();
         }
         public String X3ubq() { return filename; }
         public void setFilename(String value) { filename = value; }

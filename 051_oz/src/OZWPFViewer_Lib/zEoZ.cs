@@ -74,8 +74,7 @@ using OZWPFViewer_Lib;
             footer = Value;
         }
         /// <summary>
-        /// Parses "first:last" and registers a print-titles name. The stored row1 and row2 fields
-        /// are never updated here, so the getter keeps returning the old range.
+        /// Parses "first:last", keeps it and registers a print-titles name with it and the columns.
         /// </summary>
         private void SetRowsOnEachPage(String Value)
         {
@@ -89,6 +88,8 @@ using OZWPFViewer_Lib;
             zKoZ collection = (zKoZ)sheet.Xptbq();
             zEpZ parent = collection.getOwner();
             parent.XGBbq().AddNAME_PrintColsRows(sheet.XCJq(), col1, col2, a, b);
+            row1 = a;
+            row2 = b;
         }
         private void SetColsOnEachPage(String Value)
         {
@@ -101,6 +102,8 @@ using OZWPFViewer_Lib;
             zKoZ collection = (zKoZ)sheet.Xptbq();
             zEpZ parent = collection.getOwner();
             parent.XGBbq().AddNAME_PrintColsRows(sheet.XCJq(), a, b, row1, row2);
+            col1 = a;
+            col2 = b;
         }
         /// <summary>
         /// Accepts "b:c" where both parts are at least -1 and c is not less than b. A negative on
