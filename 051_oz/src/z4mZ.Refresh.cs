@@ -19,7 +19,7 @@ internal partial class z4mZ
     }
 
     /// <summary>
-    /// Each input component of the template marks its page to be written again and redrawn, so
+    /// Each input component of the template marks its page to be rewritten and redrawn, so
     /// pages written out later carry the refreshed values.
     /// </summary>
     public void RefreshExcelUpdateUI()

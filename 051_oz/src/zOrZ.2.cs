@@ -1141,7 +1141,7 @@ internal partial class zOrZ
         pTable.xSMbQ = 0;
         pTable.x2MbQ = 0;
         pTable.xYMbQ = 0;
-        // x7MbQ is rebuilt from the recomputed cells. Column indices of the left table are kept,
+        // x7MbQ is made anew from the recomputed cells. Column indices of the left table are kept,
         // and only the row indices change.
         pTable.x7MbQ.clear();
         foreach (zSmZ key in tableCell.Keys)

@@ -105,7 +105,7 @@ internal class zxmZ : zUmZ
                 addCSSState(1);
             }
         }
-        // The caption is always rebuilt from the selection index and the items, whatever value was
+        // The caption is always made anew from the selection index and the items, whatever value was
         // loaded as the caption.
         Xu7q();
     }
