@@ -211,7 +211,6 @@ internal class zmuZ : System.IDisposable
 						string strResult = dataExport.Export(somePage);
 						writer.write(strResult);
 					}
-#if TEXT_PAGE_WRITER
 					else
 					{
 						#pragma warning disable 219
@@ -220,7 +219,6 @@ internal class zmuZ : System.IDisposable
 						znuZ PageExporter = new znuZ(txtOpt, somePage, writer, isFirstCSVFile, isLastTXTFile, pageIndex, exportType, false);
 						#pragma warning restore 219
 					}
-#endif
 					pageIndex++;
 				}
 			}
@@ -291,7 +289,6 @@ internal class zmuZ : System.IDisposable
 			{
 				if (!someComp.X1Yq()) continue;
 			}
-#if TEXT_PAGE_WRITER
 			if (znuZ.chk_Type(someComp)) /*only remove topmost same values */
 			{
 				nTop = (int)someComp.getTop();
@@ -301,7 +298,6 @@ internal class zmuZ : System.IDisposable
 					htRowList.put(nTop, nTop);
 				}
 			}
-#endif
 		}
 		return htRowList.size();
 	}

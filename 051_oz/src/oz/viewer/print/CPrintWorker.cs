@@ -24,10 +24,8 @@ using Arr_impl = z2uZ;
 using OZSepStringTokenizer = StringTokenizer;
 using CSizeF = zcjZ;
 using CMargin = oz.@internal.OZRect;
-#if BANKBOOK_TEXT_FILES
-using CVOption_SunbTok = zKnZ;
+using CVOption_SunbTok = oz.viewer.frame.DoOZBankbook;
 using CVOption_STextTok = znuZ;
-#endif
 using OZFile = java.io.File;
 
 namespace oz.viewer.print
@@ -2950,12 +2948,11 @@ namespace oz.viewer.print
                 nEachTotalSize *= nCopies;
                 nTotalSize += nEachTotalSize;
             }
-#if BANKBOOK_TEXT_FILES
             if ((nIsTextData & 2) == 1)
             {
                 CVOption_SunbTok bopt = new CVOption_SunbTok(null, null, m_pOpt.GetOptAll().GetOptBankbook());
                 string rString = bopt.Export(page_RC);
-                sTempPath = page_RC.GetTempFilePrefix() + ".opt";
+                sTempPath = page_RC.XRfbq() + ".opt";
                 OZFileOutputStream file = null;
                 try
                 {
@@ -2984,7 +2981,7 @@ namespace oz.viewer.print
             }
             if ((nIsTextData & 4) == 1)
             {
-                sTempPath = page_RC.GetTempFilePrefix() + ".txt";
+                sTempPath = page_RC.XRfbq() + ".txt";
 
                 OZFileOutputStream file = null;
                 try
@@ -3012,7 +3009,6 @@ namespace oz.viewer.print
                 nEachTotalSize *= nCopies;
                 nTotalSize += nEachTotalSize;
             }
-#endif
             return nTotalSize;
         }
 
