@@ -327,7 +327,12 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
         // background is left out when the page itself draws the item under a transparent button.
         // Any previous drawing is removed first, so repeated paints never stack.
         canvas.Children.Clear();
-        zyhZ dc = new zyhZ(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1);
+        // Without canvas drawing the item is drawn on a transparent bitmap one pixel larger than
+        // the control on each axis, shown at the panel's origin.
+        zzuZ surface = zzhZ.OZ_USE_CANVAS ? null : new zzuZ((int)getWidth() + 1, (int)getHeight() + 1);
+        zyhZ dc = surface == null
+            ? new zyhZ(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1)
+            : new zyhZ(t.xQWbQ, true, t.Xplbq(), surface.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1);
         try
         {
             if (!t.Xulbq())
@@ -339,6 +344,10 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
         finally
         {
             dc.Dispose();
+        }
+        if (surface != null)
+        {
+            canvas.Children.Add(surface.GetImage(0, 0));
         }
     }
     private void OnSize(Object source, SizeChangedEventArgs e)

@@ -177,7 +177,7 @@ internal abstract class zzhZ : IDisposable
     #endregion
 
     /// <summary>True when the screen surface draws WPF shapes on a canvas rather than through GDI+.</summary>
-    public static bool OZ_USE_CANVAS = true;
+    public static bool OZ_USE_CANVAS = false;
 
     /// <summary>The kind of surface: 2 screen, 3 print, 4 image, others for the export writers.</summary>
     public int xF2Q;

@@ -479,11 +479,19 @@ namespace oz.viewer.view
                     canvas.Children.Add(paper);
 
                     double zoom = m_pDoc.GetZoomScale() / 100 * info.GetRatio() * m_pDoc.GetBaseScale();
-                    zyhZ dc = new zyhZ(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), m_pDoc.GetDisplayDPI(), zoom, null, 1);
+                    // Without canvas drawing the page is drawn on a bitmap of the paper's size, and
+                    // the bitmap is shown where the paper lies.
+                    zzuZ surface = zzhZ.OZ_USE_CANVAS ? null : new zzuZ(Math.Max(1, (int)Math.Ceiling(paper.Width)), Math.Max(1, (int)Math.Ceiling(paper.Height)), zyuZ.RGB(255, 255, 255));
+                    zyhZ dc = surface == null
+                        ? new zyhZ(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), m_pDoc.GetDisplayDPI(), zoom, null, 1)
+                        : new zyhZ(t.xQWbQ, true, t.Xplbq(), surface.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), m_pDoc.GetDisplayDPI(), zoom, null, 1);
                     try
                     {
-                        dc.SetOffSetX(off.xT3Q);
-                        dc.SetOffSetY(off.xU3Q);
+                        if (surface == null)
+                        {
+                            dc.SetOffSetX(off.xT3Q);
+                            dc.SetOffSetY(off.xU3Q);
+                        }
                         page.paint(dc);
                         if (eventHandler != null)
                         {
@@ -493,6 +501,13 @@ namespace oz.viewer.view
                     finally
                     {
                         dc.Dispose();
+                    }
+                    if (surface != null)
+                    {
+                        Image image = surface.GetImage(0, 0);
+                        Canvas.SetLeft(image, off.xT3Q);
+                        Canvas.SetTop(image, off.xU3Q);
+                        canvas.Children.Add(image);
                     }
                 }
             }
