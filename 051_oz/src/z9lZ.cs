@@ -1531,15 +1531,37 @@ internal partial class z9lZ
     }
 
     /// <summary>
-    /// Makes the command for comp: the class listed for its type, else for bands the command of the
-    /// band's class (data, sub-report, data expander, side and PDF page bands) or kind (page header 1,
-    /// page footer 9) and the band command for other bands, else the general component command.
+    /// Makes the command for comp: the command of its class (note, cross-tab, region, Gantt bar) or,
+    /// for a label in a table, the table label command; else the class listed for its type; else for
+    /// bands the command of the band's class (data, sub-report, data expander, side and PDF page
+    /// bands) or kind (page header 1, tail 6, page footer 9) and the band command for other bands;
+    /// else the general component command.
     /// </summary>
     private static object s_createCmd(z9lZ comp)
     {
         string name;
         int type = comp.getType();
-        if (s_cmdClassNames.containsKey(type))
+        if (comp is zRmZ)
+        {
+            name = "oz.client.shape.cmd.OZCNoteCmd";
+        }
+        else if (comp is zdmZ)
+        {
+            name = "oz.client.shape.cmd.OZCCrosstabCmd";
+        }
+        else if (comp is z2mZ)
+        {
+            name = "oz.client.shape.cmd.OZCRegionCmd";
+        }
+        else if (comp is oz.client.shape.cmd.run.zpmZ)
+        {
+            name = "oz.client.shape.cmd.OZCGanttBarCmd";
+        }
+        else if (type == 44 && comp.XDYq() is zanZ)
+        {
+            name = "oz.client.shape.cmd.OZCTableLabelCmd";
+        }
+        else if (s_cmdClassNames.containsKey(type))
         {
             name = s_cmdClassNames.get(type);
         }
@@ -1551,6 +1573,7 @@ internal partial class z9lZ
                 : comp is z7mZ ? "valnolin.client.shape.cmd.OZCSideBandCmd"
                 : comp is zYmZ ? "oz.client.shape.cmd.OZCPDFPageCmd"
                 : type == 1 ? "oz.client.shape.cmd.OZCPageHeaderBandCmd"
+                : type == 6 ? "oz.client.shape.cmd.OZCTailBandCmd"
                 : type == 9 ? "oz.client.shape.cmd.OZCPageFooterBandCmd"
                 : "oz.client.shape.cmd.OZCBandCmd";
         }

@@ -1,5 +1,6 @@
 extern alias OzEngine;
 
+using System.Runtime.Serialization;
 using Xunit;
 using OzEngine::oz.client.util;
 
@@ -8,7 +9,8 @@ namespace Enterprise.Tests.Oz
     /// <summary>
     /// The chart data mapping: data rows keyed by their series and X values into one row per key
     /// (OZDataTable_String), the keys read back per level as series and items, the rows of a scatter
-    /// chart put in numeric order, and the chart model built from them.
+    /// chart put in numeric order, and the chart model built from them; and the script command each
+    /// component hands out.
     /// </summary>
     public class ReportModelCommandTests
     {
@@ -144,6 +146,48 @@ namespace Enterprise.Tests.Oz
             }
 
             Assert.Equal(max, model.seriesMax(axis));
+        }
+
+        /// <summary>
+        /// A component of the kind as the command table sees it: its class, type and parent. The
+        /// constructors set up the component's property sheet, which needs WPF, so the object is
+        /// made without them.
+        /// </summary>
+        private static OzEngine::z9lZ Component(string kind)
+        {
+            System.Type type;
+            int code = 44;
+            OzEngine::zbmZ parent = null;
+            switch (kind)
+            {
+                case "note": type = typeof(OzEngine::zRmZ); code = 45; break;
+                case "crosstab": type = typeof(OzEngine::zdmZ); code = 33; break;
+                case "region": type = typeof(OzEngine::T_Component); code = 42; break;
+                case "gantt bar": type = typeof(OzEngine::oz.client.shape.cmd.run.zpmZ); code = 47; break;
+                case "table label":
+                    type = typeof(OzEngine::zSmZ);
+                    parent = (OzEngine::zbmZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zanZ));
+                    break;
+                case "label": type = typeof(OzEngine::zSmZ); break;
+                default: type = typeof(OzEngine::zZlZ); code = 6; break;
+            }
+            var comp = (OzEngine::z9lZ)FormatterServices.GetUninitializedObject(type);
+            comp.setType(code);
+            comp.setParent(parent);
+            return comp;
+        }
+
+        [Theory]
+        [InlineData("note", "OZCNoteCmd")]
+        [InlineData("crosstab", "OZCCrosstabCmd")]
+        [InlineData("region", "OZCRegionCmd")]
+        [InlineData("gantt bar", "OZCGanttBarCmd")]
+        [InlineData("table label", "OZCTableLabelCmd")]
+        [InlineData("label", "OZCOneCmd")] // a label outside a table keeps the label command
+        [InlineData("tail band", "OZCTailBandCmd")]
+        public void AComponentGetsTheCommandOfItsKind(string kind, string command)
+        {
+            Assert.Equal("oz.client.shape.cmd." + command, Component(kind).GetIDispatchImpl(false).GetType().FullName);
         }
     }
 }
