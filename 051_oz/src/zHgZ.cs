@@ -1,6 +1,7 @@
 /// <summary>
-/// Type 3 variant. The rows come from the file a file data module wrote them to: all data sets
-/// read their part through one stream on that file. Real-time streams are not supported.
+/// Type 3 variant. The rows come from the file a file data module wrote them to, or, in real time,
+/// from a file of its own the rows are written to as they arrive: all data sets read their part
+/// through one stream on that file.
 /// </summary>
 internal class zHgZ : ztgZ
 {
@@ -40,9 +41,15 @@ internal class zHgZ : ztgZ
         }
     }
 
+    /// <summary>
+    /// Opens a new file the rows the server sends are written to, and a stream on it the data sets
+    /// read while it is written.
+    /// </summary>
     public override void InitRTReportStream()
     {
         xqLQ = 16;
-        throw new java.io.IOException("unsupport");
+        string fileName = new zsgZ().CreateFileName(zEyZ.Xzicq());
+        xsLQ = new zqhZ(fileName);
+        xtLQ = new zlhZ(new zphZ(fileName));
     }
 }

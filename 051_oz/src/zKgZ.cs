@@ -1,7 +1,7 @@
 /// <summary>
 /// The viewer's side of a memory data module (module kind 2): the rows the server sends after the
-/// module go to a memory stream, and every data set reads them from there while they arrive.
-/// Real-time streams are not supported.
+/// module, or in real time, go to a memory stream, and every data set reads them from there while
+/// they arrive.
 /// </summary>
 internal class zKgZ : ztgZ
 {
@@ -96,9 +96,14 @@ internal class zKgZ : ztgZ
         }
     }
 
+    /// <summary>
+    /// Opens the memory the rows the server sends go to, and the reader the data sets read it with.
+    /// </summary>
     public override void InitRTReportStream()
     {
         xqLQ = 16;
-        throw new java.io.IOException("unsupport");
+        zkhZ memory = new zkhZ();
+        xsLQ = new zohZ(memory);
+        xtLQ = new MemoryInput(memory, 0);
     }
 }

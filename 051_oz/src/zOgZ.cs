@@ -6,4 +6,9 @@ internal class zOgZ : zPgZ
     public zOgZ(string name) : base(name)
     {
     }
+
+    public override int GetDataSetCount()
+    {
+        return xeMQ.GetCount();
+    }
 }

@@ -803,7 +803,8 @@ namespace oz.cframework.cp.client
                 _iStream = iStream;
             }
 
-            hdl.Set(conn, _iStream, null, result);
+            result.InitRTReportStream();
+            hdl.Set(conn, _iStream, idm, result);
 
             if (this.m_bRunThread == true)
             {

@@ -204,6 +204,10 @@ namespace oz.cframework.svc.DM
             }
         }
 
+        /// <summary>
+        /// The data set the alias names; a concurrent stream's data set is made at its first block,
+        /// with its list's fields, reading the report stream's rows as they are written.
+        /// </summary>
         private zugZ DataSetOf(int aliasID)
         {
             zPgZ list = report.GetSetListByAliasID(aliasID & SET_LIST_MASK);
@@ -212,7 +216,16 @@ namespace oz.cframework.svc.DM
                 return null;
             }
             int setIndex = aliasID & ~SET_LIST_MASK;
-            return setIndex < list.GetDataSetCount() ? list.GetDataSet(setIndex) : null;
+            if (realTime && setIndex >= list.GetSetCount())
+            {
+                zugZ fetched = new OZWPFViewer_Lib.zxgZ();
+                fetched.setName(list.X1sq());
+                fetched.SetMetaSet(list.GetMetaSet());
+                fetched.SetInputStream(report.GetInputStream());
+                fetched.SetIsSet(true);
+                list.Set(setIndex, fetched);
+            }
+            return setIndex < list.GetSetCount() ? list.GetDataSet(setIndex) : null;
         }
 
         private void Close()
