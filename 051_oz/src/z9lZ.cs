@@ -113,7 +113,7 @@ internal partial class z9lZ
     private int m_compID;
     private int m_exportProperty = EXPORT_ALL;
     private string m_exportProperties = "";
-    private int m_bandType;
+    protected int m_bandType;
     private int m_multiscreenInputType;
     private bool m_movable;
     private bool m_changeable;

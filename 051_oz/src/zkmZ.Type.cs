@@ -48,18 +48,16 @@ internal class zkmZ : zbmZ
     /// <summary>Set once the table has been merged into a group.</summary>
     public bool x9MbQ;
 
-    private int bandType;
-
     public zkmZ(zbmZ p)
         : base(p)
     {
     }
 
     /// <summary>
-    /// The type of the band the table's cells came from.
+    /// The type of the band the table's cells came from, as XrYq gives it.
     /// </summary>
     public void setBandType(int type)
     {
-        bandType = type;
+        m_bandType = type;
     }
 }
