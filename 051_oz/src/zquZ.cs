@@ -290,7 +290,6 @@ internal class zquZ : System.IDisposable
                     string fileName, z1uZ<string, int> pMapBookMark,
                     bool firstPage, bool lastPage, zQrZ pHwpVal, int nRealIndex, bool secondPage)
     {
-#if WORD_PAGE_WRITER
         zkBZ bodyContents = new zkBZ();
 
         var pageMargin_x = page.GetReportInformation().GetReportMarginRounded().xEibQ;
@@ -491,7 +490,6 @@ internal class zquZ : System.IDisposable
             }
         }
         nNewMakeWordData = null;
-#endif
     }
 
     /// <summary>
