@@ -2,8 +2,9 @@
 // does not hold. Its one window is the open form named "TabForm", which 052's IntanceNavigator.Shell and
 // JaldetroMessageBox.Shell find, and on whose thread the file transfers report.
 //   WinFormsShell.exe SESSION_FILE
-// SESSION_FILE holds the signed-in user's session as a <UserSession> element (the parent stand-in's session.xml
-// serves). The web-service server comes from the settings in WinFormsShell.exe.config.
+// SESSION_FILE holds the signed-in user's session as a <UserSession> element and the session's cookie as a
+// <SharedCookie> element, which the home tab's service calls carry (the parent stand-in's session.xml serves). The
+// web-service server comes from the settings in WinFormsShell.exe.config.
 using System;
 using System.IO;
 using System.Linq;
@@ -12,6 +13,7 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using DraraLio.HomeTab;
 using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.DataModel;
 
 namespace WinFormsShell
 {
@@ -32,11 +34,14 @@ namespace WinFormsShell
     public static class Program
     {
         /// <summary>
-        /// The first UserSession element of the file.
+        /// The first UserSession element of the file; its first SharedCookie element becomes the cookie of the
+        /// service calls (CommunicationData.SharedCookie).
         /// </summary>
         public static UserSessionT ReadSession(string path)
         {
-            XElement element = XDocument.Load(path).Descendants("UserSession").First();
+            XDocument document = XDocument.Load(path);
+            CommunicationData.SharedCookie = (string)document.Descendants("SharedCookie").FirstOrDefault();
+            XElement element = document.Descendants("UserSession").First();
             using (var reader = element.CreateReader())
             {
                 return (UserSessionT)new XmlSerializer(typeof(UserSessionT), new XmlRootAttribute("UserSession")).Deserialize(reader);

@@ -21,7 +21,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService
         private long fileSizeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string decryptFileName {
             get {
                 return this.decryptFileNameField;
@@ -33,7 +33,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string encrypted {
             get {
                 return this.encryptedField;
@@ -45,7 +45,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string filePath {
             get {
                 return this.filePathField;
@@ -57,7 +57,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.JALDETROMtomService
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long fileSize {
             get {
                 return this.fileSizeField;

@@ -28,7 +28,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         private string VOC_PSTAT_CDField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FIRST_REGI_DTTM_FROM {
             get {
                 return this.FIRST_REGI_DTTM_FROMField;
@@ -40,7 +40,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FIRST_REGI_DTTM_TO {
             get {
                 return this.FIRST_REGI_DTTM_TOField;
@@ -52,7 +52,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string VOC_REGIR_INDI_CUSTNO {
             get {
                 return this.VOC_REGIR_INDI_CUSTNOField;
@@ -64,7 +64,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vodProcrEmpNo {
             get {
                 return this.vodProcrEmpNoField;
@@ -76,7 +76,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string VOC_CACD {
             get {
                 return this.VOC_CACDField;
@@ -88,7 +88,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string VOC_DTAIL_CACD {
             get {
                 return this.VOC_DTAIL_CACDField;
@@ -100,7 +100,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocBizTpcd {
             get {
                 return this.vocBizTpcdField;
@@ -112,7 +112,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string VOC_PSTAT_CD {
             get {
                 return this.VOC_PSTAT_CDField;

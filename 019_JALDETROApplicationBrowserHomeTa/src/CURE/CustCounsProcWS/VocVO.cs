@@ -64,7 +64,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         private int schCountField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocMngtYy {
             get {
                 return this.vocMngtYyField;
@@ -76,7 +76,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocNo {
             get {
                 return this.vocNoField;
@@ -88,7 +88,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocCacd {
             get {
                 return this.vocCacdField;
@@ -100,7 +100,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocCacdNm {
             get {
                 return this.vocCacdNmField;
@@ -112,7 +112,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocDtailCacd {
             get {
                 return this.vocDtailCacdField;
@@ -124,7 +124,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocDtailCacdNm {
             get {
                 return this.vocDtailCacdNmField;
@@ -136,7 +136,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocBizTpcd {
             get {
                 return this.vocBizTpcdField;
@@ -148,7 +148,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocBizTpcdNm {
             get {
                 return this.vocBizTpcdNmField;
@@ -160,7 +160,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocTitleNm {
             get {
                 return this.vocTitleNmField;
@@ -172,7 +172,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocContent {
             get {
                 return this.vocContentField;
@@ -184,7 +184,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocRegiDt {
             get {
                 return this.vocRegiDtField;
@@ -196,7 +196,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocRegirNm {
             get {
                 return this.vocRegirNmField;
@@ -208,7 +208,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocRegirIndiCustno {
             get {
                 return this.vocRegirIndiCustnoField;
@@ -220,7 +220,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocPstatCd {
             get {
                 return this.vocPstatCdField;
@@ -232,7 +232,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocPstatCdNm {
             get {
                 return this.vocPstatCdNmField;
@@ -244,7 +244,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocCoNm {
             get {
                 return this.vocCoNmField;
@@ -256,7 +256,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocCustNm {
             get {
                 return this.vocCustNmField;
@@ -268,7 +268,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=17)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocReciPathTpcd {
             get {
                 return this.vocReciPathTpcdField;
@@ -280,7 +280,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=18)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocReciPathTpcdNm {
             get {
                 return this.vocReciPathTpcdNmField;
@@ -292,7 +292,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=19)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocCopeSchdDt {
             get {
                 return this.vocCopeSchdDtField;
@@ -304,7 +304,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=20)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocCopeContent1 {
             get {
                 return this.vocCopeContent1Field;
@@ -316,7 +316,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=21)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocCopeContent2 {
             get {
                 return this.vocCopeContent2Field;
@@ -328,7 +328,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=22)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocCopeContent3 {
             get {
                 return this.vocCopeContent3Field;
@@ -340,7 +340,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=23)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocReplySatisftnRsnContent {
             get {
                 return this.vocReplySatisftnRsnContentField;
@@ -352,7 +352,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=24)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string vocProcDeptNm {
             get {
                 return this.vocProcDeptNmField;
@@ -364,7 +364,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.CURE.CustCounsProcWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=25)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int schCount {
             get {
                 return this.schCountField;

@@ -32,7 +32,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         private string notientDelYnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notibodKacd {
             get {
                 return this.notibodKacdField;
@@ -44,7 +44,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientBizTpcd {
             get {
                 return this.notientBizTpcdField;
@@ -56,7 +56,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientDetailClsfContent {
             get {
                 return this.notientDetailClsfContentField;
@@ -68,7 +68,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string condiSrchCd {
             get {
                 return this.condiSrchCdField;
@@ -80,7 +80,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schwd {
             get {
                 return this.schwdField;
@@ -92,7 +92,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string aprvDtFrom {
             get {
                 return this.aprvDtFromField;
@@ -104,7 +104,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string aprvDtTo {
             get {
                 return this.aprvDtToField;
@@ -116,7 +116,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int pgIndex {
             get {
                 return this.pgIndexField;
@@ -128,7 +128,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int pgSize {
             get {
                 return this.pgSizeField;
@@ -140,7 +140,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientDelYn {
             get {
                 return this.notientDelYnField;

@@ -34,7 +34,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         private string fileListField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientSeq {
             get {
                 return this.notientSeqField;
@@ -46,7 +46,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string firstRegiDttm {
             get {
                 return this.firstRegiDttmField;
@@ -58,7 +58,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientBizTpcd {
             get {
                 return this.notientBizTpcdField;
@@ -70,7 +70,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientDetailClsfContent {
             get {
                 return this.notientDetailClsfContentField;
@@ -82,7 +82,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientTitleNm {
             get {
                 return this.notientTitleNmField;
@@ -94,7 +94,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientContent {
             get {
                 return this.notientContentField;
@@ -106,7 +106,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string deptNm {
             get {
                 return this.deptNmField;
@@ -118,7 +118,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string writerNm {
             get {
                 return this.writerNmField;
@@ -130,7 +130,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientRegiStcd {
             get {
                 return this.notientRegiStcdField;
@@ -142,7 +142,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientAprvDt {
             get {
                 return this.notientAprvDtField;
@@ -154,7 +154,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.SYVOTO.NotientMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fileList {
             get {
                 return this.fileListField;

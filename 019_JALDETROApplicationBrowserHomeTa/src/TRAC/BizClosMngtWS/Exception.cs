@@ -14,7 +14,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         private string messageField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string message {
             get {
                 return this.messageField;

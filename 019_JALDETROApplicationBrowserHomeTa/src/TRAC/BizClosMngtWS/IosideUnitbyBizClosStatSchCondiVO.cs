@@ -16,7 +16,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         private string iosideTpcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userRegiSeq {
             get {
                 return this.userRegiSeqField;
@@ -28,7 +28,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string iosideTpcd {
             get {
                 return this.iosideTpcdField;

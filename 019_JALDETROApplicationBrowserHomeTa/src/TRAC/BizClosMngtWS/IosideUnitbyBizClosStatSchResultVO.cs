@@ -28,7 +28,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         private string closUbExtnTtmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizClosLclsCd {
             get {
                 return this.bizClosLclsCdField;
@@ -40,7 +40,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizClosLclsNm {
             get {
                 return this.bizClosLclsNmField;
@@ -52,7 +52,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizClosMclsCd {
             get {
                 return this.bizClosMclsCdField;
@@ -64,7 +64,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizClosMclsNm {
             get {
                 return this.bizClosMclsNmField;
@@ -76,7 +76,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizClosSclsCd {
             get {
                 return this.bizClosSclsCdField;
@@ -88,7 +88,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizClosSclsNm {
             get {
                 return this.bizClosSclsNmField;
@@ -100,7 +100,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizClosStatCd {
             get {
                 return this.bizClosStatCdField;
@@ -112,7 +112,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.BizClosMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string closUbExtnTtm {
             get {
                 return this.closUbExtnTtmField;

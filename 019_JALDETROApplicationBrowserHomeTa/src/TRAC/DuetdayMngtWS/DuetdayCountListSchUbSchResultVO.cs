@@ -20,7 +20,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.DuetdayMngtWS
         private int duetdayCntField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string svcNm {
             get {
                 return this.svcNmField;
@@ -32,7 +32,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.DuetdayMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string prgmId {
             get {
                 return this.prgmIdField;
@@ -44,7 +44,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.DuetdayMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string prgmNm {
             get {
                 return this.prgmNmField;
@@ -56,7 +56,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.TRAC.DuetdayMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int duetdayCnt {
             get {
                 return this.duetdayCntField;

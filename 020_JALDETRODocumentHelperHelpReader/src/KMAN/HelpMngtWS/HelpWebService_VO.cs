@@ -13,7 +13,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         private string supaDeptnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizKnowlUseTpcd {
             get {
                 return this.bizKnowlUseTpcdField;
@@ -25,7 +25,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string supaDeptno {
             get {
                 return this.supaDeptnoField;
@@ -52,7 +52,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         private string bizKnowlMenuNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizKnowlMenuRegiSeq {
             get {
                 return this.bizKnowlMenuRegiSeqField;
@@ -64,7 +64,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string higherBizKnowlMenuRegiSeq {
             get {
                 return this.higherBizKnowlMenuRegiSeqField;
@@ -76,7 +76,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizKnowlMenuNm {
             get {
                 return this.bizKnowlMenuNmField;
@@ -119,7 +119,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         private string prgmIdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string menuRegiSeq {
             get {
                 return this.menuRegiSeqField;
@@ -131,7 +131,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string prgmId {
             get {
                 return this.prgmIdField;
@@ -154,7 +154,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         private PrgmChargrVO[] prgmChargrVOField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("prgmChargrVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("prgmChargrVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public PrgmChargrVO[] prgmChargrVO {
             get {
                 return this.prgmChargrVOField;
@@ -209,7 +209,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         private string contentsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string csrNo {
             get {
                 return this.csrNoField;
@@ -221,7 +221,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string programId {
             get {
                 return this.programIdField;
@@ -233,7 +233,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string programName {
             get {
                 return this.programNameField;
@@ -245,7 +245,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string updateRequester {
             get {
                 return this.updateRequesterField;
@@ -257,7 +257,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string programUpdater {
             get {
                 return this.programUpdaterField;
@@ -269,7 +269,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string programUpdateDate {
             get {
                 return this.programUpdateDateField;
@@ -281,7 +281,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string title {
             get {
                 return this.titleField;
@@ -293,7 +293,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string contents {
             get {
                 return this.contentsField;
@@ -340,7 +340,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         private string sectNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string prgmId {
             get {
                 return this.prgmIdField;
@@ -352,7 +352,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string chargrIndiCustno {
             get {
                 return this.chargrIndiCustnoField;
@@ -364,7 +364,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string chargrTelno {
             get {
                 return this.chargrTelnoField;
@@ -376,7 +376,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string firstRegirNo {
             get {
                 return this.firstRegirNoField;
@@ -388,7 +388,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string firstRegiDttm {
             get {
                 return this.firstRegiDttmField;
@@ -400,7 +400,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string lastModfrNo {
             get {
                 return this.lastModfrNoField;
@@ -412,7 +412,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string lastModfDttm {
             get {
                 return this.lastModfDttmField;
@@ -424,7 +424,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string chargrIndiCustNm {
             get {
                 return this.chargrIndiCustNmField;
@@ -436,7 +436,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string emailaddr {
             get {
                 return this.emailaddrField;
@@ -448,7 +448,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string deptno {
             get {
                 return this.deptnoField;
@@ -460,7 +460,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sectNo {
             get {
                 return this.sectNoField;
@@ -472,7 +472,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string deptNm {
             get {
                 return this.deptNmField;
@@ -484,7 +484,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sectNm {
             get {
                 return this.sectNmField;

@@ -13,7 +13,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         private string supaDeptnoField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizKnowlUseTpcd {
             get {
                 return this.bizKnowlUseTpcdField;
@@ -25,7 +25,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string supaDeptno {
             get {
                 return this.supaDeptnoField;
@@ -52,7 +52,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         private string bizKnowlMenuNmField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizKnowlMenuRegiSeq {
             get {
                 return this.bizKnowlMenuRegiSeqField;
@@ -64,7 +64,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string higherBizKnowlMenuRegiSeq {
             get {
                 return this.higherBizKnowlMenuRegiSeqField;
@@ -76,7 +76,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bizKnowlMenuNm {
             get {
                 return this.bizKnowlMenuNmField;
@@ -119,7 +119,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         private string prgmIdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string menuRegiSeq {
             get {
                 return this.menuRegiSeqField;
@@ -131,7 +131,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string prgmId {
             get {
                 return this.prgmIdField;
@@ -154,7 +154,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         private PrgmChargrVO[] prgmChargrVOField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("prgmChargrVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("prgmChargrVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public PrgmChargrVO[] prgmChargrVO {
             get {
                 return this.prgmChargrVOField;

@@ -30,7 +30,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         private string notientDelYnField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notibodKacd {
             get {
                 return this.notibodKacdField;
@@ -42,7 +42,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientBizTpcd {
             get {
                 return this.notientBizTpcdField;
@@ -54,7 +54,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientRegiStcd {
             get {
                 return this.notientRegiStcdField;
@@ -66,7 +66,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string teamCd {
             get {
                 return this.teamCdField;
@@ -78,7 +78,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string condiSrchCd {
             get {
                 return this.condiSrchCdField;
@@ -90,7 +90,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string schwd {
             get {
                 return this.schwdField;
@@ -102,7 +102,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string firstRegiDtFrom {
             get {
                 return this.firstRegiDtFromField;
@@ -114,7 +114,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string firstRegiDtTo {
             get {
                 return this.firstRegiDtToField;
@@ -126,7 +126,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int pgIndex {
             get {
                 return this.pgIndexField;
@@ -138,7 +138,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int pgSize {
             get {
                 return this.pgSizeField;
@@ -150,7 +150,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientDelYn {
             get {
                 return this.notientDelYnField;

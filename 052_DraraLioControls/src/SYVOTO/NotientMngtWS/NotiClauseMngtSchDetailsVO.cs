@@ -34,7 +34,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         private string fileListField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientSeq {
             get {
                 return this.notientSeqField;
@@ -46,7 +46,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string firstRegiDttm {
             get {
                 return this.firstRegiDttmField;
@@ -58,7 +58,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientBizTpcd {
             get {
                 return this.notientBizTpcdField;
@@ -70,7 +70,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientTitleNm {
             get {
                 return this.notientTitleNmField;
@@ -82,7 +82,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientContent {
             get {
                 return this.notientContentField;
@@ -94,7 +94,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string deptNm {
             get {
                 return this.deptNmField;
@@ -106,7 +106,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string writerNm {
             get {
                 return this.writerNmField;
@@ -118,7 +118,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string writerTelAreaNo {
             get {
                 return this.writerTelAreaNoField;
@@ -130,7 +130,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string writerTelAno {
             get {
                 return this.writerTelAnoField;
@@ -142,7 +142,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string writerTelSvcNo {
             get {
                 return this.writerTelSvcNoField;
@@ -154,7 +154,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientRegiStcd {
             get {
                 return this.notientRegiStcdField;
@@ -166,7 +166,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string notientAprvDt {
             get {
                 return this.notientAprvDtField;
@@ -178,7 +178,7 @@ namespace DraraLio.Controls.SYVOTO.NotientMngtWS {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string fileList {
             get {
                 return this.fileListField;
