@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Media;
+using zgBZ = DashLineDrawer;
 
 internal partial class zBhZ : zzhZ
 {

@@ -6,7 +6,6 @@ using System.Windows.Media.TextFormatting;
 
 using oz.api;
 using oz.client.cdc;
-using WPF.JSBarCode.Barcodes;
 using ZXing;
 using System.Runtime.InteropServices;
 

@@ -221,23 +221,6 @@ internal partial class zyhZ
         }
     }
 
-    /// <summary>The width of the text in document units.</summary>
-    public double GetTextExtent(string s)
-    {
-        return GetUniExtent(s);
-    }
-
-    /// <summary>The width of count characters of the text from start, in document units.</summary>
-    public double GetTextExtent(string s, int start, int count)
-    {
-        return GetUniExtent(s.Substring(start, count));
-    }
-
-    public double GetCharExtent(char c)
-    {
-        return GetUniExtent(c.ToString());
-    }
-
 
     /// <summary>
     /// Adds to the open path the arc of the ellipse in x1, y1, x2, y2 (document units) from the

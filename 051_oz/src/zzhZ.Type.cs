@@ -973,6 +973,32 @@ internal abstract class zzhZ : IDisposable
         GetTextExtentExPoint(hdc, s, s.Length, 0, IntPtr.Zero, extents, out size);
     }
 
+    /// <summary>The width of the text in document units.</summary>
+    public double GetTextExtent(string s)
+    {
+        return GetUniExtent(s);
+    }
+
+    /// <summary>The width of count characters of the text from start, in document units.</summary>
+    public double GetTextExtent(string s, int start, int count)
+    {
+        return GetUniExtent(s.Substring(start, count));
+    }
+
+    public double GetCharExtent(char c)
+    {
+        return GetUniExtent(c.ToString());
+    }
+
+    /// <summary>The width of s on hdc, in device units.</summary>
+    public int OZGetTextExtentWidth(IntPtr hdc, string s)
+    {
+        if (string.IsNullOrEmpty(s)) return 0;
+        Struct_Size size;
+        GetTextExtentPoint32(hdc, s, s.Length, out size);
+        return size.cx;
+    }
+
     /// <summary>The width of s in the selected font, in document units.</summary>
     public double GetUniExtent(string s)
     {

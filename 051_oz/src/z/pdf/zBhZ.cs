@@ -13,51 +13,50 @@ using System.Windows.Controls.Primitives;
 using Xceed.Wpf.Toolkit;
 using System.Windows.Annotations;
 using oz.viewer.frame;
-using z.pdf;
 
 
 
-namespace z.pdf
-{
 internal partial class zBhZ : zzhZ
 {
-    private string m_dvText = "";
-    private OZCMainFrame m_mainFrame;
-    private bool m_bReserved1;
-    private int m_nCurrentFontSize;
-    private FontKey m_fontKey = new FontKey();
-    private int m_nFontDpi;
-    private bool m_bReserved2;
-    private zkjZ m_pRA;
-    private IntPtr m_hMemDC = IntPtr.Zero;
-    private IntPtr m_hGdiObject = IntPtr.Zero;
-    private double m_dScale;
-    private bool m_bFontEmbed;
-    private bool m_bReserved3;
-    private bool m_bReserved4;
-    private int m_nJpgQuality;
-    private z7sZ m_pdfWriter;
+    private string xb3Q = "";
+    private OZCMainFrame xc3Q;
+    private bool xd3Q;
+    private int xe3Q;
+    private FontKey xf3Q = new FontKey();
+    private int xg3Q;
+    private bool xh3Q;
+    private zkjZ xi3Q;
+    private IntPtr xj3Q = IntPtr.Zero;
+    private IntPtr xnZQ = IntPtr.Zero;
+    private double xk3Q;
+    private bool xl3Q;
+    private bool xm3Q;
+    private bool xn3Q;
+    private int xo3Q;
+    private z7sZ xkQ;
     private bool m_bEvenOdd = true;
-    private z1uZ<string, int> m_nameIndexMap = new z1uZ<string, int>();
+    private z1uZ<string, int> xq3Q = new z1uZ<string, int>();
     private double m_dPageHeight;
     private double m_dPageWidth;
-    private double m_dOffsetX;
-    private double m_dOffsetY;
-    private zFnZ m_pFn = null;
-    private z7fZ m_pF = null;
-    private bool m_bFill;
-    private bool m_bStroke;
-    private bool m_bFirstPage;
-    private bool m_bDocStarted;
+    private double xt3Q;
+    private double xu3Q;
+    private zFnZ xv3Q = null;
+    private z7fZ xw3Q = null;
+    private bool xx3Q;
+    private bool xy3Q;
+    private bool xz3Q;
+    private bool xA3Q;
     private string m_fileName;
     private bool m_bOptionFlag;
     private int m_nOptionValue;
-    private zHyZ m_helper = zHyZ.XLzbq();
-    private int m_nCodePage = z7uZ.getCodePage(System.Globalization.CultureInfo.CurrentCulture);
+    private zHyZ xC3Q = zHyZ.XLzbq();
+    private int xD3Q = z7uZ.getCodePage(System.Globalization.CultureInfo.CurrentCulture);
 
-    private z1uZ<string, object> m_objectMap = new z1uZ<string, object>();
+    private z1uZ<string, object> xE3Q = new z1uZ<string, object>();
 
-    private zQuZ<zChZ> m_entries = new zQuZ<zChZ>();
+    private zQuZ<zChZ> xF3Q = new zQuZ<zChZ>();
+    private bool xQZQ;
+    private int xRZQ;
 
     [System.Runtime.InteropServices.DllImport("gdi32.dll", EntryPoint = "GetGlyphIndicesW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
     private static extern uint GetGlyphIndices(IntPtr hdc, String lpsz, int c, [System.Runtime.InteropServices.Out] ushort[] pgi, uint fl);
@@ -71,36 +70,36 @@ internal partial class zBhZ : zzhZ
         m_fileName = fileName;
         m_dPageHeight = (792);
         m_dPageWidth = (612);
-        m_dOffsetX = (0);
-        m_dOffsetY = (0);
-        m_pFn = null;
-        m_pF = null;
+        xt3Q = (0);
+        xu3Q = (0);
+        xv3Q = null;
+        xw3Q = null;
 
         if (xH2Q > minfontdpi)
         {
-            m_nFontDpi = (int)(xH2Q);
+            xg3Q = (int)(xH2Q);
         }
         else
         {
-            m_nFontDpi = minfontdpi;
+            xg3Q = minfontdpi;
         }
 
-        m_hMemDC = zzhZ.CreateCompatibleDC(System.IntPtr.Zero);
-        zzhZ.SetMapMode(m_hMemDC, 1);
+        xj3Q = zzhZ.CreateCompatibleDC(System.IntPtr.Zero);
+        zzhZ.SetMapMode(xj3Q, 1);
 
-        m_bFill = false;
-        m_bStroke = false;
-        m_pdfWriter = pp;
-        m_bFirstPage = true;
-        m_mainFrame = pFrame;
-        m_bReserved1 = false;
-        m_nCurrentFontSize = 1;
-        m_bFontEmbed = bFontEmbedd;
-        m_dScale = 1;
-        m_bReserved2 = false;
-        m_bReserved3 = false;
-        m_bReserved4 = false;
-        m_nJpgQuality = nJpgQuality;
+        xx3Q = false;
+        xy3Q = false;
+        xkQ = pp;
+        xz3Q = true;
+        xc3Q = pFrame;
+        xd3Q = false;
+        xe3Q = 1;
+        xl3Q = bFontEmbedd;
+        xk3Q = 1;
+        xh3Q = false;
+        xm3Q = false;
+        xn3Q = false;
+        xo3Q = nJpgQuality;
     }
 
     public override int stoz(double size)
@@ -122,18 +121,18 @@ internal partial class zBhZ : zzhZ
     {
         if (!x5JQ)
         {
-            if (m_hMemDC != System.IntPtr.Zero)
+            if (xj3Q != System.IntPtr.Zero)
             {
                 System.IntPtr hOldObj = zzhZ.GetStockObject(16);
 
-                zzhZ.SelectObject(m_hMemDC, hOldObj);
-                zzhZ.DeleteDC(m_hMemDC);
-                m_hMemDC = System.IntPtr.Zero;
+                zzhZ.SelectObject(xj3Q, hOldObj);
+                zzhZ.DeleteDC(xj3Q);
+                xj3Q = System.IntPtr.Zero;
 
-                if (m_hGdiObject != System.IntPtr.Zero)
+                if (xnZQ != System.IntPtr.Zero)
                 {
-                    zzhZ.DeleteObject(m_hGdiObject);
-                    m_hGdiObject = System.IntPtr.Zero;
+                    zzhZ.DeleteObject(xnZQ);
+                    xnZQ = System.IntPtr.Zero;
                 }
             }
 
@@ -144,49 +143,49 @@ internal partial class zBhZ : zzhZ
 
     public void begin_page(double width, double height, zkjZ pRA)
     {
-        m_pRA = pRA;
+        xi3Q = pRA;
 
-        if (m_bFirstPage)
+        if (xz3Q)
         {
             // The document is opened only once, on the first page; every later page goes through
             // NewPage instead. Any JavaScript action is therefore attached to the document a
             // single time.
-            m_pdfWriter.BeginDoc(m_mainFrame.GetMemExportFileMap());
-            m_bDocStarted = true;
+            xkQ.BeginDoc(xc3Q.GetMemExportFileMap());
+            xA3Q = true;
 
             if (zPxZ.XkSbq().xOedQ)
             {
-                m_pdfWriter.AddJavaScriptAction("this.print(\"false\");");
+                xkQ.AddJavaScriptAction("this.print(\"false\");");
             }
         }
         else
         {
-            m_pdfWriter.NewPage();
+            xkQ.NewPage();
         }
 
-        m_bFirstPage = false;
+        xz3Q = false;
 
         m_dPageHeight = height;
         m_dPageWidth = width;
 
-        m_pdfWriter.SetPageWidth((int)width);
-        m_pdfWriter.SetPageHeight((int)height);
+        xkQ.SetPageWidth((int)width);
+        xkQ.SetPageHeight((int)height);
 
         // Font state is cleared on every page so the first text on the new page sets its font
         // again.
-        m_fontKey.clear();
+        xf3Q.clear();
 
         // A scale other than 1 pushes a graphics state here. XIwq pops it again and tests the same
-        // condition, so m_dScale must not change between begin_page and XIwq, or the save/restore
+        // condition, so xk3Q must not change between begin_page and XIwq, or the save/restore
         // pairs will no longer match.
-        if (m_dScale != 1)
+        if (xk3Q != 1)
         {
-            m_pdfWriter.GStateSave();
-            m_pdfWriter.Scale(1 / m_dScale, 1 / m_dScale);
+            xkQ.GStateSave();
+            xkQ.Scale(1 / xk3Q, 1 / xk3Q);
             // The scaling is anchored at the page origin, so the content is shifted back
             // vertically. For example, with height 792 and scale 0.5 the shift is 1584 - 396 =
             // 1188; with scale 2 it is 0.
-            m_pdfWriter.Translate(0, height * 2 - height * m_dScale);
+            xkQ.Translate(0, height * 2 - height * xk3Q);
         }
     }
 
@@ -196,26 +195,26 @@ internal partial class zBhZ : zzhZ
     /// </summary>
     public void XIwq()
     {
-        if (m_dScale != 1)
+        if (xk3Q != 1)
         {
-            m_pdfWriter.GStateRestore();
+            xkQ.GStateRestore();
         }
     }
 
     public override void OffsetWindowOrg(double x, double y)
     {
-        m_dOffsetX -= x;
-        m_dOffsetY -= y;
+        xt3Q -= x;
+        xu3Q -= y;
     }
 
     public override int SetTextColor(int crColor)
     {
         int ret = base.SetTextColor(crColor);
 
-        m_pdfWriter.SetRGBColorStroke(zyuZ.GetRValue2(xD2Q), zyuZ.GetGValue2(xD2Q),zyuZ.GetBValue2(xD2Q));
-        m_pdfWriter.SetRGBColorFill(zyuZ.GetRValue2(xD2Q),zyuZ.GetGValue2(xD2Q),zyuZ.GetBValue2(xD2Q));
-        m_pdfWriter.SetTransparencyStroke(1.0);
-        m_pdfWriter.SetTransparency(1.0);
+        xkQ.SetRGBColorStroke(zyuZ.GetRValue2(xD2Q), zyuZ.GetGValue2(xD2Q),zyuZ.GetBValue2(xD2Q));
+        xkQ.SetRGBColorFill(zyuZ.GetRValue2(xD2Q),zyuZ.GetGValue2(xD2Q),zyuZ.GetBValue2(xD2Q));
+        xkQ.SetTransparencyStroke(1.0);
+        xkQ.SetTransparency(1.0);
 
         return ret;
     }
@@ -231,11 +230,11 @@ internal partial class zBhZ : zzhZ
         //CLIPPING REGION START
         if (r == null)
         {
-            m_pdfWriter.GStateRestore();
+            xkQ.GStateRestore();
         }
         else
         {
-            m_pdfWriter.GStateSave();
+            xkQ.GStateSave();
 
             double x1;
             double x2;
@@ -249,16 +248,16 @@ internal partial class zBhZ : zzhZ
             y1 = (convertY(r.xFibQ));
             y2 = (convertX(r.xDibQ));
 
-            m_pdfWriter.MoveTo(x2, x1); //상 좌
-            m_pdfWriter.LineTo(y2, x1); //상 우
-            m_pdfWriter.LineTo(y2, y1); //하 우
-            m_pdfWriter.LineTo(x2, y1); //하 좌
-            m_pdfWriter.LineTo(x2, x1); //가상 선
+            xkQ.MoveTo(x2, x1); //상 좌
+            xkQ.LineTo(y2, x1); //상 우
+            xkQ.LineTo(y2, y1); //하 우
+            xkQ.LineTo(x2, y1); //하 좌
+            xkQ.LineTo(x2, x1); //가상 선
 
             // NewPath discards the rectangle after it becomes the clip, so it is neither stroked
             // nor filled later.
-            m_pdfWriter.Clip();
-            m_pdfWriter.NewPath();
+            xkQ.Clip();
+            xkQ.NewPath();
         }
         //CLIPPING REGION END
 
@@ -276,39 +275,39 @@ internal partial class zBhZ : zzhZ
     }
 
     /// <summary>
-    /// When fill is off, the path is stroked even if m_bStroke is false. Only fill-and-stroke and
+    /// When fill is off, the path is stroked even if xy3Q is false. Only fill-and-stroke and
     /// fill-only choose between the even-odd and nonzero rules. The rule resets to even-odd
     /// afterwards, so a nonzero request applies only to one path.
     /// </summary>
     public override void EndPath()
     {
-        if (m_bStroke && m_bFill)
+        if (xy3Q && xx3Q)
         {
             if (m_bEvenOdd)
             {
-                m_pdfWriter.EoFillAndStroke();
+                xkQ.EoFillAndStroke();
             }
             else
             {
-                m_pdfWriter.FillAndStroke();
+                xkQ.FillAndStroke();
             }
         }
         else
         {
-            if (m_bFill)
+            if (xx3Q)
             {
                 if (m_bEvenOdd)
                 {
-                    m_pdfWriter.EoFill();
+                    xkQ.EoFill();
                 }
                 else
                 {
-                    m_pdfWriter.Fill();
+                    xkQ.Fill();
                 }
             }
             else
             {
-                m_pdfWriter.Stroke();
+                xkQ.Stroke();
             }
         }
 
@@ -321,7 +320,7 @@ internal partial class zBhZ : zzhZ
 
         // Angles arrive in radians, and the writer takes a start and an end angle in degrees. For
         // example, s = π/2 with arcLength = π gives 90 to 270.
-        m_pdfWriter.Arc(convertX(x1), convertY(y1), convertX(x2), convertY(y2), s * 180.0 / System.Math.PI, (s + arcLength) * 180.0 / System.Math.PI);
+        xkQ.Arc(convertX(x1), convertY(y1), convertX(x2), convertY(y2), s * 180.0 / System.Math.PI, (s + arcLength) * 180.0 / System.Math.PI);
 
         EndPath();
     }
@@ -332,7 +331,7 @@ internal partial class zBhZ : zzhZ
 
         // Same conversion as Arc: the end angle is the start angle plus the sweep, both in
         // degrees.
-        m_pdfWriter.Pie(convertX(x1), convertY(y1), convertX(x2), convertY(y2), s * 180.0 / System.Math.PI, (s + arcLength) * 180.0 / System.Math.PI);
+        xkQ.Pie(convertX(x1), convertY(y1), convertX(x2), convertY(y2), s * 180.0 / System.Math.PI, (s + arcLength) * 180.0 / System.Math.PI);
 
         EndPath();
     }
@@ -346,7 +345,7 @@ internal partial class zBhZ : zzhZ
 
         // Without stroking, fewer than three points cannot enclose any area to fill, so nothing is
         // drawn. With stroking, one or two points still produce a line path.
-        if (!m_bStroke)
+        if (!xy3Q)
         {
             if (nCount < 3)
             {
@@ -356,11 +355,11 @@ internal partial class zBhZ : zzhZ
 
         BeginPath();
 
-        m_pdfWriter.MoveTo(convertX(lpPoints[0].xT3Q), convertY(lpPoints[0].xU3Q));
+        xkQ.MoveTo(convertX(lpPoints[0].xT3Q), convertY(lpPoints[0].xU3Q));
 
         for (int i = 1; i < nCount; i++)
         {
-            m_pdfWriter.LineTo(convertX(lpPoints[i].xT3Q), convertY(lpPoints[i].xU3Q));
+            xkQ.LineTo(convertX(lpPoints[i].xT3Q), convertY(lpPoints[i].xU3Q));
         }
 
         // A closing segment back to the first point is added only when the last point differs from
@@ -368,10 +367,10 @@ internal partial class zBhZ : zzhZ
         if (lpPoints[0].xT3Q != lpPoints[nCount - 1].xT3Q ||
            lpPoints[0].xU3Q != lpPoints[nCount - 1].xU3Q)
         {
-            m_pdfWriter.LineTo(convertX(lpPoints[0].xT3Q), convertY(lpPoints[0].xU3Q));
+            xkQ.LineTo(convertX(lpPoints[0].xT3Q), convertY(lpPoints[0].xU3Q));
         }
 
-        m_pdfWriter.ClosePath();
+        xkQ.ClosePath();
 
         EndPath();
     }
@@ -387,14 +386,14 @@ internal partial class zBhZ : zzhZ
             return;
         }
 
-        m_pdfWriter.MoveTo(convertX(lpPoints[0].xT3Q), convertY(lpPoints[0].xU3Q));
+        xkQ.MoveTo(convertX(lpPoints[0].xT3Q), convertY(lpPoints[0].xU3Q));
 
         for (int i = 1; i < nCount; i++)
         {
-            m_pdfWriter.LineTo(convertX(lpPoints[i].xT3Q), convertY(lpPoints[i].xU3Q));
+            xkQ.LineTo(convertX(lpPoints[i].xT3Q), convertY(lpPoints[i].xU3Q));
         }
 
-        m_pdfWriter.Stroke();
+        xkQ.Stroke();
     }
 
 
@@ -402,7 +401,7 @@ internal partial class zBhZ : zzhZ
     {
         BeginPath();
 
-        m_pdfWriter.Rectangle(convertX(x1), convertY(y1), convertX(x2), convertY(y2));
+        xkQ.Rectangle(convertX(x1), convertY(y1), convertX(x2), convertY(y2));
 
         EndPath();
     }
@@ -415,7 +414,7 @@ internal partial class zBhZ : zzhZ
     {
         BeginPath();
 
-        m_pdfWriter.Rectangle(x1, y1, x2, y2);
+        xkQ.Rectangle(x1, y1, x2, y2);
 
         EndPath();
     }
@@ -433,26 +432,53 @@ internal partial class zBhZ : zzhZ
     /// </summary>
     public override void FillAlphaRect(zbjZ lpRect, int clr, int alpha, bool bInflateRect)
     {
-        m_pdfWriter.GStateSave();
-        m_pdfWriter.SetRGBColorFill(zyuZ.GetRValue2(clr), zyuZ.GetGValue2(clr), zyuZ.GetBValue2(clr));
-        m_pdfWriter.Rectangle(convertX(lpRect.xCibQ), convertY(lpRect.xEibQ), convertX(lpRect.xDibQ), convertY(lpRect.xFibQ));
-        m_pdfWriter.SetTransparency((double)alpha / 255.0);
-        m_pdfWriter.Fill();
-        m_pdfWriter.GStateRestore();
+        xkQ.GStateSave();
+        xkQ.SetRGBColorFill(zyuZ.GetRValue2(clr), zyuZ.GetGValue2(clr), zyuZ.GetBValue2(clr));
+        xkQ.Rectangle(convertX(lpRect.xCibQ), convertY(lpRect.xEibQ), convertX(lpRect.xDibQ), convertY(lpRect.xFibQ));
+        xkQ.SetTransparency((double)alpha / 255.0);
+        xkQ.Fill();
+        xkQ.GStateRestore();
     }
 
     public override void FillSolidRect(double x, double y, double cx, double cy, int clr, bool bInflateRect)
     {
         // The colour and opacity are set inside a saved state, so the current text colour and
         // stroke settings are unchanged afterwards.
-        m_pdfWriter.GStateSave();
-        m_pdfWriter.SetRGBColorFill(zyuZ.GetRValue2(clr), zyuZ.GetGValue2(clr), zyuZ.GetBValue2(clr));
-        m_pdfWriter.Rectangle(convertX(x), convertY(y), convertX(x + cx), convertY(y + cy));
-        m_pdfWriter.SetTransparency(1.0);
-        m_pdfWriter.Fill();
-        m_pdfWriter.GStateRestore();
+        xkQ.GStateSave();
+        xkQ.SetRGBColorFill(zyuZ.GetRValue2(clr), zyuZ.GetGValue2(clr), zyuZ.GetBValue2(clr));
+        xkQ.Rectangle(convertX(x), convertY(y), convertX(x + cx), convertY(y + cy));
+        xkQ.SetTransparency(1.0);
+        xkQ.Fill();
+        xkQ.GStateRestore();
     }
 
+
+    /// <summary>
+    /// Fills the four border sides in the frame colour: mode 1 inside the box, mode 2 centred on
+    /// its edges and mode 3 outside it. Sides of width 0 are skipped.
+    /// </summary>
+    public override void paintSolidFrame(int mode, double x, double y, double w, double h, double left, double top, double right, double bottom, int color)
+    {
+        double l = x, t = y, r = x + w, b = y + h;
+        if (mode == 2)
+        {
+            l -= left / 2;
+            t -= top / 2;
+            r += right / 2;
+            b += bottom / 2;
+        }
+        else if (mode == 3)
+        {
+            l -= left;
+            t -= top;
+            r += right;
+            b += bottom;
+        }
+        if (top > 0) FillSolidRect(l, t, r - l, top, color);
+        if (left > 0) FillSolidRect(l, t, left, b - t, color);
+        if (bottom > 0) FillSolidRect(l, b - bottom, r - l, bottom, color);
+        if (right > 0) FillSolidRect(r - right, t, right, b - t, color);
+    }
 
     public override void drawOZImage(z8iZ image, double x, double y, double cx, double cy, int imageStyle)
     {
@@ -472,18 +498,18 @@ internal partial class zBhZ : zzhZ
 
     public void drawBMP(ztBZ bitmap, double x, double y, double cx, double cy)
     {
-        m_pdfWriter.GStateSave();
+        xkQ.GStateSave();
 
         // A failure while embedding the image is only logged. The graphics state is still
         // restored, so the save/restore nesting stays balanced.
         try {
-            m_pdfWriter.ShowImageEx(bitmap, convertX(x), convertY(y), convertX(x + cx) - convertX(x), convertY(y + cy) - convertY(y), 0, m_nJpgQuality);
+            xkQ.ShowImageEx(bitmap, convertX(x), convertY(y), convertX(x + cx) - convertX(x), convertY(y + cy) - convertY(y), 0, xo3Q);
         }
         catch (System.Exception e) {
             zgcZ.printStackTrace_Debug(e);
         }
 
-        m_pdfWriter.GStateRestore();
+        xkQ.GStateRestore();
     }
 
 
@@ -501,7 +527,7 @@ internal partial class zBhZ : zzhZ
 
         if (nRotation != 0)
         {
-            m_pdfWriter.BeginText();
+            xkQ.BeginText();
 
             // A negative textWidth means the caller did not measure the text, so it is measured
             // here. The same measured width is then used for the decoration length.
@@ -512,7 +538,7 @@ internal partial class zBhZ : zzhZ
 
             drawInclineString(str, x, y - XLvq(), spacing, printAndSymbol, maxWidth, nRotation, justifySize, nAdjust, textWidth);
 
-            m_pdfWriter.EndText();
+            xkQ.EndText();
 
             rendering = xC2Q.XkDq();
 
@@ -530,11 +556,11 @@ internal partial class zBhZ : zzhZ
             {
                 case (int)ozFontVertical.OZ_FONT_VERTICAL_ROLATION_90:
                     {
-                        m_pdfWriter.BeginText();
+                        xkQ.BeginText();
 
                         drawStringV(str, x, y, spacing, justifySize);
 
-                        m_pdfWriter.EndText();
+                        xkQ.EndText();
 
                         rendering = xC2Q.XkDq();
 
@@ -550,7 +576,7 @@ internal partial class zBhZ : zzhZ
                 case (int)ozFontVertical.OZ_FONT_VERTICAL_HROLATION_NONE:
                 case (int)ozFontVertical.OZ_FONT_VERTICAL_CHECKFLAG:
                     {
-                        m_pdfWriter.BeginText();
+                        xkQ.BeginText();
 
                         if (textWidth < 0)
                         {
@@ -559,7 +585,7 @@ internal partial class zBhZ : zzhZ
 
                         drawStringH(str, x, y, spacing, justifySize, nAdjust, textWidth);
 
-                        m_pdfWriter.EndText();
+                        xkQ.EndText();
 
                         rendering = xC2Q.XkDq();
 
@@ -572,7 +598,7 @@ internal partial class zBhZ : zzhZ
                 case (int)ozFontVertical.OZ_FONT_VERTICAL_ROLATION_270:
                 case (int)ozFontVertical.OZ_FONT_VERTICAL_HROLATION_270:
                     {
-                        m_pdfWriter.BeginText();
+                        xkQ.BeginText();
 
                         if (textWidth < 0)
                         {
@@ -581,7 +607,7 @@ internal partial class zBhZ : zzhZ
 
                         drawInclineString(str, x, y - XLvq(), spacing, printAndSymbol, maxWidth, -90, justifySize, nAdjust, textWidth);
 
-                        m_pdfWriter.EndText();
+                        xkQ.EndText();
 
                         rendering = xC2Q.XkDq();
 
@@ -593,7 +619,7 @@ internal partial class zBhZ : zzhZ
                     break;
                 case (int)ozFontVertical.OZ_FONT_VERTICAL_HROLATION_90:
                 {
-                    m_pdfWriter.BeginText();
+                    xkQ.BeginText();
 
                     // The string is reversed before measuring and drawing, so that the characters
                     // read in the correct order when rotated by 90.
@@ -606,7 +632,7 @@ internal partial class zBhZ : zzhZ
 
                     drawInclineString(temp, x, y - XLvq(), spacing, printAndSymbol, maxWidth, 90, justifySize, nAdjust, textWidth);
 
-                    m_pdfWriter.EndText();
+                    xkQ.EndText();
 
                     rendering = xC2Q.XkDq();
 
@@ -640,7 +666,7 @@ internal partial class zBhZ : zzhZ
         lf.lfCharSet = 1;
         // A negative lfHeight asks GDI for the character height. For example, size 12 at 96 dpi
         // gives 16, and -16·2/3 in integer arithmetic is -10.
-        lf.lfHeight    = -(int)zyuZ._round(xC2Q.getSize()* m_nFontDpi/ 72.0)*2/3;
+        lf.lfHeight    = -(int)zyuZ._round(xC2Q.getSize()* xg3Q/ 72.0)*2/3;
         lf.lfFaceName = faceName;
 
         bool isBold = (xC2Q.XjDq() != 0)?true:false;
@@ -824,10 +850,10 @@ internal partial class zBhZ : zzhZ
             hDefFont = MakeHFontFromOZFont_Exponent();
         }
         
-        // The font currently selected in m_hMemDC is saved so each reduced run can put it back.
+        // The font currently selected in xj3Q is saved so each reduced run can put it back.
         // Measuring must use the full-size font between runs.
-        IntPtr hCurMemFont = zzhZ.GetCurrentObject(m_hMemDC, 6);
-        IntPtr hCurFont = MakeHFontFromScaleFont_Exponent(m_hMemDC);
+        IntPtr hCurMemFont = zzhZ.GetCurrentObject(xj3Q, 6);
+        IntPtr hCurFont = MakeHFontFromScaleFont_Exponent(xj3Q);
         
         double x_add = 0;
         double y_add = 0;
@@ -846,7 +872,7 @@ internal partial class zBhZ : zzhZ
 
             if (nRotation > 0)
             {
-                m_pdfWriter.BeginText();
+                xkQ.BeginText();
 
                 all_str_length = GetUniExtent_Exponent(str, bReverse, ref line_count);
 
@@ -877,11 +903,11 @@ internal partial class zBhZ : zzhZ
                     else
                     {
                         // Each reduced run temporarily changes the font size, the font selected in
-                        // m_hMemDC and xH2Q. All three must be restored before the next run, or
+                        // xj3Q and xH2Q. All three must be restored before the next run, or
                         // later measurements would use the reduced metrics.
-                        m_nCurrentFontSize = xC2Q.getSize() * 2 / 3;
+                        xe3Q = xC2Q.getSize() * 2 / 3;
 
-                        zzhZ.SelectObject(m_hMemDC, hCurFont);
+                        zzhZ.SelectObject(xj3Q, hCurFont);
 
                         double ascent;
 
@@ -938,12 +964,12 @@ internal partial class zBhZ : zzhZ
                             zzhZ.SelectObject(xK2Q, xM2Q);
                         }
 
-                        zzhZ.SelectObject(m_hMemDC, hCurMemFont);
-                        m_nCurrentFontSize = xC2Q.getSize();
+                        zzhZ.SelectObject(xj3Q, hCurMemFont);
+                        xe3Q = xC2Q.getSize();
                     }
                 }
 
-                m_pdfWriter.EndText();
+                xkQ.EndText();
 
                 // Undoes the shift made before the loop, so the decoration starts at the caller's
                 // original point.
@@ -958,7 +984,7 @@ internal partial class zBhZ : zzhZ
             }
             else
             {
-                m_pdfWriter.BeginText();
+                xkQ.BeginText();
 
                 for (i = 0; i < list.GetCount(); i++)
                 {
@@ -976,9 +1002,9 @@ internal partial class zBhZ : zzhZ
                     }
                     else
                     {
-                        m_nCurrentFontSize = xC2Q.getSize() * 2 / 3;
+                        xe3Q = xC2Q.getSize() * 2 / 3;
 
-                        zzhZ.SelectObject(m_hMemDC, hCurFont);
+                        zzhZ.SelectObject(xj3Q, hCurFont);
 
                         double ascent;
 
@@ -1027,13 +1053,13 @@ internal partial class zBhZ : zzhZ
                             zzhZ.SelectObject(xK2Q, xM2Q);
                         }
 
-                        zzhZ.SelectObject(m_hMemDC, hCurMemFont);
+                        zzhZ.SelectObject(xj3Q, hCurMemFont);
 
-                        m_nCurrentFontSize = xC2Q.getSize();
+                        xe3Q = xC2Q.getSize();
                     }
                 }
                 
-                m_pdfWriter.EndText();
+                xkQ.EndText();
 
                 int rendering = xC2Q.XkDq();
 
@@ -1057,7 +1083,7 @@ internal partial class zBhZ : zzhZ
                         string text;
                         int type;
 
-                        m_pdfWriter.BeginText();
+                        xkQ.BeginText();
 
                         for (i = 0; i < list.GetCount(); i++)
                         {
@@ -1075,9 +1101,9 @@ internal partial class zBhZ : zzhZ
                             }
                             else
                             {
-                                m_nCurrentFontSize = xC2Q.getSize() * 2 / 3;
+                                xe3Q = xC2Q.getSize() * 2 / 3;
 
-                                zzhZ.SelectObject(m_hMemDC, hCurFont);
+                                zzhZ.SelectObject(xj3Q, hCurFont);
 
                                 if (xJ2Q)
                                 {
@@ -1124,13 +1150,13 @@ internal partial class zBhZ : zzhZ
                                     zzhZ.SelectObject(xK2Q, xM2Q);
                                 }
 
-                                zzhZ.SelectObject(m_hMemDC, hCurMemFont);
+                                zzhZ.SelectObject(xj3Q, hCurMemFont);
 
-                                m_nCurrentFontSize = xC2Q.getSize();
+                                xe3Q = xC2Q.getSize();
                             }
                         }
 
-                        m_pdfWriter.EndText();
+                        xkQ.EndText();
 
                         int rendering = xC2Q.XkDq();
 
@@ -1148,7 +1174,7 @@ internal partial class zBhZ : zzhZ
                         string text;
                         int type;
 
-                        m_pdfWriter.BeginText();
+                        xkQ.BeginText();
 
                         for (i = 0; i < list.GetCount(); i++)
                         {
@@ -1167,9 +1193,9 @@ internal partial class zBhZ : zzhZ
                             }
                             else
                             {
-                                m_nCurrentFontSize = xC2Q.getSize() * 2 / 3;
+                                xe3Q = xC2Q.getSize() * 2 / 3;
 
-                                zzhZ.SelectObject(m_hMemDC, hCurFont);
+                                zzhZ.SelectObject(xj3Q, hCurFont);
 
                                 if (xJ2Q)
                                 {
@@ -1214,13 +1240,13 @@ internal partial class zBhZ : zzhZ
                                     zzhZ.SelectObject(xK2Q, xM2Q);
                                 }
 
-                                zzhZ.SelectObject(m_hMemDC, hCurMemFont);
+                                zzhZ.SelectObject(xj3Q, hCurMemFont);
 
-                                m_nCurrentFontSize = xC2Q.getSize();
+                                xe3Q = xC2Q.getSize();
                             }
                         }
 
-                        m_pdfWriter.EndText();
+                        xkQ.EndText();
 
                         int rendering = xC2Q.XkDq();
 
@@ -1239,7 +1265,7 @@ internal partial class zBhZ : zzhZ
                     string text;
                     int type;
 
-                    m_pdfWriter.BeginText();
+                    xkQ.BeginText();
 
                     for (i = 0; i < list.GetCount(); i++)
                     {
@@ -1256,9 +1282,9 @@ internal partial class zBhZ : zzhZ
                         }
                         else
                         {
-                            m_nCurrentFontSize = xC2Q.getSize() * 2 / 3;
+                            xe3Q = xC2Q.getSize() * 2 / 3;
 
-                            zzhZ.SelectObject(m_hMemDC, hCurFont);
+                            zzhZ.SelectObject(xj3Q, hCurFont);
 
                             double ascent;
 
@@ -1302,13 +1328,13 @@ internal partial class zBhZ : zzhZ
                                 zzhZ.SelectObject(xK2Q, xM2Q);
                             }
 
-                            zzhZ.SelectObject(m_hMemDC, hCurMemFont);
+                            zzhZ.SelectObject(xj3Q, hCurMemFont);
 
-                            m_nCurrentFontSize = xC2Q.getSize();
+                            xe3Q = xC2Q.getSize();
                         }
                     }
                     
-                    m_pdfWriter.EndText();
+                    xkQ.EndText();
 
                     int rendering = xC2Q.XkDq();
 
@@ -1326,7 +1352,7 @@ internal partial class zBhZ : zzhZ
                     string text;
                     int type;
 
-                    m_pdfWriter.BeginText();
+                    xkQ.BeginText();
 
                     // Runs are drawn last to first, matching the reversed order that text rotated
                     // by 90 uses in DrawString2.
@@ -1345,9 +1371,9 @@ internal partial class zBhZ : zzhZ
                         }
                         else
                         {
-                            m_nCurrentFontSize = xC2Q.getSize() * 2 / 3;
+                            xe3Q = xC2Q.getSize() * 2 / 3;
 
-                            zzhZ.SelectObject(m_hMemDC, hCurFont);
+                            zzhZ.SelectObject(xj3Q, hCurFont);
 
                             double ascent;
 
@@ -1391,13 +1417,13 @@ internal partial class zBhZ : zzhZ
                                 zzhZ.SelectObject(xK2Q, xM2Q);
                             }
 
-                            zzhZ.SelectObject(m_hMemDC, hCurMemFont);
+                            zzhZ.SelectObject(xj3Q, hCurMemFont);
 
-                            m_nCurrentFontSize = xC2Q.getSize();
+                            xe3Q = xC2Q.getSize();
                         }
                     }
                     
-                    m_pdfWriter.EndText();
+                    xkQ.EndText();
 
                     int rendering = xC2Q.XkDq();
 
@@ -1428,5 +1454,4 @@ internal partial class zBhZ : zzhZ
 
         return (true);
     }
-}
 }

@@ -95,10 +95,8 @@ namespace oz.viewer.export
 		private ArrayList<string> m_pFileList;
 		private string m_strTmpExt;
 
-#if PDF_EXPORTER
 		// PDF Exporter
 		private CViewerPdfExporter m_pdfExporter;
-#endif
 
 		// TIFF Exporter
 		private CViewerTiffExporter m_tiffExporter;
@@ -178,9 +176,7 @@ namespace oz.viewer.export
 			m_bPdf = true;
 			m_bProgress = bProgress;
 			m_bExtensionAdded = false;
-#if PDF_EXPORTER
 			m_pdfExporter = null;
-#endif
 			m_tiffExporter = null;
 			m_excelExporter = null;
 			m_wordExporter = null;
@@ -268,13 +264,11 @@ namespace oz.viewer.export
 
 		private void DeletePDF()
 		{
-#if PDF_EXPORTER
 			if (m_pdfExporter != null)
 			{
 				m_pdfExporter.Dispose();
 				m_pdfExporter = null;
 			}
-#endif
 		}
 
 		private void DeleteTiff()
@@ -2266,7 +2260,6 @@ namespace oz.viewer.export
 		{
 			m_bError = false;
 
-#if PDF_EXPORTER
 			//PDF
 			if (m_pdfExporter != null && !(m_pOptAll.GetOptExport().IsSaveOneFile()))
 			{
@@ -2302,7 +2295,6 @@ namespace oz.viewer.export
 				}
 				return Notify(1, 3);
 			}
-#endif
 			Notify(0, 3);
 			return false;
 		}
