@@ -31,6 +31,12 @@ internal class z7sZ
     private int fontWidth = 100;
 
     private string javaScript;
+    private string userPassword;
+    private string ownerPassword;
+    private int permissions;
+    private byte[] fileId;
+    private byte[] ownerEntry;
+    private byte[] userEntry;
     private readonly string[] info = new string[5];
     private readonly List<Outline> outlines = new List<Outline>();
     /// <summary>The glyphs each font of embedded glyphs drew, with the text each stands for.</summary>
@@ -67,6 +73,18 @@ internal class z7sZ
     }
 
     /// <summary>
+    /// Encrypts the file (RC4, 40 bits) when either password is set: the user password opens it,
+    /// the owner password opens it with every right; permissions are the PDF's permission bits
+    /// (4 print, 8 modify, 16 copy, 32 annotate and fill in).
+    /// </summary>
+    public void SetPasswords(string user, string owner, int permissions)
+    {
+        userPassword = user ?? "";
+        ownerPassword = owner ?? "";
+        this.permissions = permissions;
+    }
+
+    /// <summary>
     /// Starts the file and its first page. With a memory map the file's bytes go into it under
     /// the file name instead of the disk.
     /// </summary>
@@ -77,6 +95,11 @@ internal class z7sZ
         doc = new zstZ(output, 72, compression);
         doc.writeLine("%PDF-" + (doc.xJWcQ / 10) + "." + (doc.xJWcQ % 10));
         doc.writeBytes(new byte[] { (byte)'%', 0xE2, 0xE3, 0xCF, 0xD3, 13, 10 });
+        fileId = zatZ.md5hash(Encoding.UTF8.GetBytes(fileName + DateTime.Now.Ticks));
+        if (!string.IsNullOrEmpty(userPassword) || !string.IsNullOrEmpty(ownerPassword))
+        {
+            MakeEncryption();
+        }
         page = doc.xKWcQ.Add();
     }
 
@@ -312,7 +335,7 @@ internal class z7sZ
         {
             if (!string.IsNullOrEmpty(info[i]))
             {
-                doc.writeLine(keys[i] + TextString(info[i]));
+                doc.writeLine(keys[i] + TextString(info[i], infoId));
             }
         }
         doc.XZVbq();
@@ -327,10 +350,20 @@ internal class z7sZ
         }
         if (javaScript != null)
         {
-            doc.writeLine("/OpenAction << /S /JavaScript /JS " + TextString(javaScript) + " >>");
+            doc.writeLine("/OpenAction << /S /JavaScript /JS " + TextString(javaScript, catalogId) + " >>");
         }
         doc.XZVbq();
         doc.X1Vbq();
+
+        int encrypt = 0;
+        if (doc.xLWcQ)
+        {
+            encrypt = doc.startObj(0);
+            doc.writeLine("/Filter /Standard /V 1 /R 2 /P " + permissions);
+            doc.writeLine("/O <" + Hex(ownerEntry) + "> /U <" + Hex(userEntry) + ">");
+            doc.XZVbq();
+            doc.X1Vbq();
+        }
 
         int count = doc.XaWbq();
         int xref = output.GetPosition();
@@ -343,7 +376,8 @@ internal class z7sZ
             doc.write(offset > 0 ? offset.ToString("D10") + " 00000 n\r\n" : "0000000000 65535 f\r\n");
         }
         doc.writeLine("trailer");
-        doc.writeLine("<< /Size " + (count + 1) + " /Root " + catalogId + " 0 R /Info " + infoId + " 0 R >>");
+        doc.writeLine("<< /Size " + (count + 1) + " /Root " + catalogId + " 0 R /Info " + infoId + " 0 R /ID [<" + Hex(fileId) + "> <" + Hex(fileId) + ">]"
+            + (encrypt > 0 ? " /Encrypt " + encrypt + " 0 R" : "") + " >>");
         doc.writeLine("startxref");
         doc.writeLine(xref.ToString());
         doc.write("%%EOF");
@@ -526,7 +560,7 @@ internal class z7sZ
             int at = siblings.IndexOf(i);
             zLtZ target = pages.GetPage(o.pageIndex >= 0 ? o.pageIndex : 0);
             doc.startObj(o.id);
-            doc.writeLine("/Title " + TextString(o.title));
+            doc.writeLine("/Title " + TextString(o.title, o.id));
             doc.writeLine("/Parent " + (o.parent < 0 ? root : outlines[o.parent].id) + " 0 R");
             if (at > 0)
             {
@@ -554,15 +588,66 @@ internal class z7sZ
         return root;
     }
 
-    /// <summary>A text string in UTF-16 with its byte order mark, as a hexadecimal string.</summary>
-    private static string TextString(string s)
+    /// <summary>
+    /// A text string of object id in UTF-16 with its byte order mark, as a hexadecimal string
+    /// (encrypted in an encrypted file).
+    /// </summary>
+    private string TextString(string s, int id)
     {
-        StringBuilder hex = new StringBuilder("<FEFF");
-        foreach (byte b in Encoding.BigEndianUnicode.GetBytes(s ?? ""))
+        byte[] text = Encoding.BigEndianUnicode.GetBytes("\uFEFF" + (s ?? ""));
+        return "<" + Hex(zatZ.EncodeBytes(doc.xLWcQ, doc.xaVcQ, id, text)) + ">";
+    }
+
+    private static string Hex(byte[] bytes)
+    {
+        StringBuilder hex = new StringBuilder();
+        foreach (byte b in bytes)
         {
             hex.Append(b.ToString("X2"));
         }
-        return hex.Append(">").ToString();
+        return hex.ToString();
+    }
+
+    /// <summary>The password padding of the standard security handler.</summary>
+    private static readonly byte[] Padding = {
+        0x28, 0xBF, 0x4E, 0x5E, 0x4E, 0x75, 0x8A, 0x41, 0x64, 0x00, 0x4E, 0x56, 0xFF, 0xFA, 0x01, 0x08,
+        0x2E, 0x2E, 0x00, 0xB6, 0xD0, 0x68, 0x3E, 0x80, 0x2F, 0x0C, 0xA9, 0xFE, 0x64, 0x53, 0x69, 0x7A };
+
+    private static byte[] Padded(string password)
+    {
+        byte[] bytes = Encoding.GetEncoding(1252).GetBytes(password);
+        byte[] padded = new byte[32];
+        int n = Math.Min(32, bytes.Length);
+        Array.Copy(bytes, padded, n);
+        Array.Copy(Padding, 0, padded, n, 32 - n);
+        return padded;
+    }
+
+    /// <summary>
+    /// The standard security handler, revision 2: the owner entry is the padded user password
+    /// under the key of the owner password's digest (the user password stands for an empty owner
+    /// password), the file key the digest of the padded user password, the owner entry, the
+    /// permissions and the file identifier, and the user entry the padding under the file key.
+    /// </summary>
+    private void MakeEncryption()
+    {
+        byte[] ownerKey = new byte[5];
+        Array.Copy(zatZ.md5hash(Padded(ownerPassword.Length > 0 ? ownerPassword : userPassword)), ownerKey, 5);
+        ownerEntry = Padded(userPassword);
+        new z2tZ(ownerKey).encrypt(ownerEntry);
+
+        byte[] input = new byte[32 + 32 + 4 + fileId.Length];
+        Array.Copy(Padded(userPassword), 0, input, 0, 32);
+        Array.Copy(ownerEntry, 0, input, 32, 32);
+        zYuZ.putInt(input, 64, permissions);
+        Array.Copy(fileId, 0, input, 68, fileId.Length);
+        byte[] key = new byte[5];
+        Array.Copy(zatZ.md5hash(input), key, 5);
+
+        userEntry = (byte[])Padding.Clone();
+        new z2tZ(key).encrypt(userEntry);
+        doc.xLWcQ = true;
+        doc.xaVcQ = key;
     }
 
     /// <summary>The CMap that maps each drawn glyph number back to its text.</summary>

@@ -87,5 +87,26 @@ namespace Enterprise.Tests
                 Assert.Equal("Detail", Assert.Single(root.Children).Title);
             }
         }
+
+        [Fact]
+        public void APasswordEncryptsTheFileSoOnlyThePasswordOpensIt()
+        {
+            var writer = new PdfWriter("locked.pdf", 1);
+            writer.SetInfo("Statement", "", "", "", "");
+            writer.SetPasswords("secret", "owner", -64 | 4);
+            var files = new Hashtable();
+            writer.BeginDoc(files);
+            writer.SetFont("Arial", 12, false, false);
+            DrawText(writer, "Total", 20, 40);
+            writer.EndDoc();
+
+            byte[] pdf = (byte[])files["locked.pdf"];
+            Assert.ThrowsAny<System.Exception>(() => PdfDocument.Open(pdf).GetPage(1));
+            using (var doc = PdfDocument.Open(pdf, new ParsingOptions { Password = "secret" }))
+            {
+                Assert.Equal("Statement", doc.Information.Title);
+                Assert.Equal("Total", doc.GetPage(1).Text);
+            }
+        }
     }
 }

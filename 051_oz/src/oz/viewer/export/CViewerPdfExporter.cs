@@ -11,10 +11,10 @@ namespace oz.viewer.export
 	/// <summary>
 	/// Writes the selected report pages into PDF files: each page is drawn by the PDF drawing
 	/// surface zBhZ through the PDF writer z7sZ, at the report's size in points, with the PDF
-	/// options' document information, font embedding, minimum font resolution and JPEG quality. A
-	/// page whose split name differs from the previous page's starts a new file. With the
-	/// save-one-file export option the file stays open across DoExport calls, so the pages of
-	/// several reports go into one file, which Dispose finishes.
+	/// options' document information, passwords and permissions, font embedding, minimum font
+	/// resolution and JPEG quality. A page whose split name differs from the previous page's
+	/// starts a new file. With the save-one-file export option the file stays open across DoExport
+	/// calls, so the pages of several reports go into one file, which Dispose finishes.
 	/// </summary>
 	internal class CViewerPdfExporter : IDisposable
 	{
@@ -119,6 +119,12 @@ namespace oz.viewer.export
 			m_strCurrentFile = file;
 			m_writer = new z7sZ(file, 1);
 			m_writer.SetInfo(m_pOpt.GetTitle(), m_pOpt.GetSubject(), m_pOpt.GetAuthor(), m_pOpt.GetKeyWord(), m_pOpt.GetCreator());
+			// Printing, copying and the changes the option allows: 1 comments and form fields, 2 the
+			// page layout, 3 anything.
+			int changeable = m_pOpt.GetChangeable();
+			int permissions = -64 | (m_pOpt.GetPrintable() ? 4 : 0) | (m_pOpt.IsContentsCopy() ? 16 : 0)
+				| ((changeable & 2) != 0 ? 8 : 0) | ((changeable & 1) != 0 ? 32 : 0);
+			m_writer.SetPasswords(m_pOpt.GetUserPassword(), m_pOpt.GetMasterPassword(), permissions);
 			z4mZ report = page.xmjbQ;
 			zPxZ.InvokeUI(delegate ()
 			{
