@@ -71,17 +71,20 @@ internal class OZXmlParser {
                         }
                         break;
                     case XmlNodeType.Text:
+                    case XmlNodeType.CDATA:
                         parser.MoveToContent();
                         // ReadContentAsString consumes the text and leaves the reader on the next
                         // node, which the loop's Read would otherwise skip. The calls below raise
                         // the event for that node here: a start event if it is an element start,
-                        // or an end event if it is an element end.
+                        // with its end when the element is empty, or an end event if it is an
+                        // element end.
                         string text = parser.ReadContentAsString();
                         char[] chars = new char[text.Length];
                         zYuZ.getChars(text, 0, text.Length, chars, 0);
                         this.m_handler.characters(chars, 0, text.Length);
                         processStartElement(parser); 
-                        if (parser.NodeType == XmlNodeType.EndElement) {
+                        parser.MoveToElement();
+                        if (parser.NodeType == XmlNodeType.EndElement || parser.IsEmptyElement) {
                             processEndElement(parser);
                         }
                         break;

@@ -1299,7 +1299,7 @@ partial class z4mZ : zbmZ, zRhZ {
                     }
 
                     for (int j = 0; j < cntPages; j++) {
-                        zVmZ threadPage = new zVmZ(xDcQ, this, Xukbq(), false);
+                        zVmZ threadPage = new zVmZ(xDcQ, this, page.GetReportInformation() != null ? page.GetReportInformation() : Xukbq(), false);
                         threadPage.setEmpty(true);
                         threadPage.readPageEx(-1, input, (int) page.Xhcq(), map);
                         
@@ -1308,7 +1308,7 @@ partial class z4mZ : zbmZ, zRhZ {
                         listener.oneRowBinded(threadPages, 0, true, false);
                     }
                 } else {
-                    zVmZ threadPage = new zVmZ(xDcQ, this, Xukbq(), false);
+                    zVmZ threadPage = new zVmZ(xDcQ, this, page.GetReportInformation() != null ? page.GetReportInformation() : Xukbq(), false);
                     threadPage.setEmpty(true);
                     threadPage.readPage(-1, input, page.Xhcq(), true);
 

@@ -58,4 +58,12 @@ internal class zClZ
     {
         return m_nVersion;
     }
+
+    /// <summary>
+    /// The paper information a page file gave the page; null for a page of a report's own run.
+    /// </summary>
+    public OZCViewerReportInformation GetReportInformation()
+    {
+        return m_pInformation;
+    }
 }

@@ -23,6 +23,25 @@ internal class zFyZ
         }
     }
 
+    /// <summary>
+    /// Follows chained alternatives to their end (A drawn as B and B as C gives A drawn as C), so
+    /// that every lookup takes one step. A chain that comes back to a face it passed stops there.
+    /// </summary>
+    public void FontInfoSort()
+    {
+        foreach (string baseName in new List<string>(map.Keys))
+        {
+            HashSet<string> seen = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { baseName };
+            string face = map[baseName];
+            string next;
+            while (map.TryGetValue(face, out next) && seen.Add(face))
+            {
+                face = next;
+            }
+            map[baseName] = face;
+        }
+    }
+
     /// <summary>The face drawn for name.</summary>
     public string Lookup(string name)
     {

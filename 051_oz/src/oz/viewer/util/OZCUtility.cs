@@ -117,6 +117,15 @@ namespace oz.viewer.util
         }
 
         /// <summary>
+        /// Writes the current system time to the engine's information log, marking a point of the
+        /// report's run.
+        /// </summary>
+        public static void TRACE_BM()
+        {
+            zyuZ.SEND_INFO(GetSystemTime());
+        }
+
+        /// <summary>
         /// ЧЯГЊРЧ ФГИЏХЭИІ РаДТДй.
         /// </summary>
         public static string ReadSystemInForUTF()

@@ -667,12 +667,10 @@ namespace oz.viewer.view
 				if (oZWrappingComponent != null)
 				{
 					OZComponent compRef = oZWrappingComponent.X4Bq();
-#if FORM_TEMPLATE_CHECKS
 					if (!compRef.m_pOzScr.IsEnableTabNavigation())
 					{
 						return true;
 					}
-#endif
 					HashMap<object, object> hashMap = new HashMap<object, object>();
 					hashMap.put(compRef.GetCompID(), null);
 					OZCComponent oZComponent = FindPrevNextInputComponent(!bIsSHIFTpressed, (OZCComponent)compRef);

@@ -56,6 +56,7 @@ using OZEngineException = OZException;
 using OZJsFunction = ScriptFunction;
 using OZThrowException = Jint.Runtime.JavaScriptException;
 using Param = ParameterPair;
+using OZCViewerUtility = oz.viewer.util.OZCUtility;
 
 namespace oz.viewer.report {
 
@@ -249,6 +250,7 @@ namespace oz.viewer.report {
                 m_formLaunchMode = LAUNCH_FROM_MUTIPAGEFILE;
                 m_dataLaunchMode = LAUNCH_FROM_MUTIPAGEFILE;
             } else if (!StringFunc.isEmpty(m_pConn.GetOpenPageFile())) {        // pagefile
+                m_launchMode = LAUNCH_FROM_PAGEFILE;
                 m_formLaunchMode = LAUNCH_FROM_PAGEFILE;
                 m_dataLaunchMode = LAUNCH_FROM_PAGEFILE;
             } else if (m_pConn.GetPages() != null) {        // pages
@@ -729,10 +731,8 @@ namespace oz.viewer.report {
                     m_rc_template.AddJScript(script_key, code);
                 }
 
-#if FORM_TEMPLATE_CHECKS
                 m_rc_template.CheckEvent();
                 m_rc_template.SetLocalFont();
-#endif
                 m_rc_template._OnEvent(2229763);
 
                 //////////////// when launch virtual environment, process RFParamConfigKey.config
@@ -783,9 +783,7 @@ namespace oz.viewer.report {
                 m_rc_template.SetUseExtendHangul(m_pDoc.GetOptAll().GetOptApplet().IsUseExtendHangul());
                 m_rc_template.SetPlainFontSpacing(m_pDoc.GetOptAll().GetOptApplet().GetPlainFontSpacing());
                 ///////////////////////////
-#if FORM_TEMPLATE_CHECKS
                 m_rc_template.m_bUseFixMasterAtHorzBinding = m_pDoc.GetOptAll().GetOptApplet().IsUseFixMasterAtHorzBinding();
-#endif
                 m_rc_template.m_nFunctionButtonDisplayType = m_pDoc.GetOptAll().GetOptEForm().GetFunctionButton_DisplayType();
                 if (m_pDoc.GetOptAll().GetOptEForm().GetFunctionButton_PreviewOnly()) {
                     m_rc_template.m_nFunctionButtonDisplayType |= 1;
@@ -952,15 +950,11 @@ namespace oz.viewer.report {
                     m_rc_template.m_nInputFlags |= 1;
                 }
 
-#if FORM_TEMPLATE_CHECKS
                 if (strCompatibility.IndexOf("html_widespace_51") >= 0) {
                     OZCViewerUtility.TRACE_BM();
                 }
-#endif
 
-#if FORM_TEMPLATE_CHECKS
                 m_rc_template.m_nFormParamFlags = m_pDoc.GetOptAll().GetOptEForm().GetHideControls(); // form parameter...
-#endif
                 //viewer only...
                 int nAlterFontCount = m_pDoc.GetOptAll().GetOptFont().GetArrayCount();
                 if (nAlterFontCount > 0) {
@@ -968,9 +962,7 @@ namespace oz.viewer.report {
                         m_rc_template.SetAlternativeFontMap(m_pDoc.GetOptAll().GetOptFont().GetBasicFont(ii), m_pDoc.GetOptAll().GetOptFont().GetAlterFont(ii), true);
                         m_rc_template.SetAlternativeFontMap(m_pDoc.GetOptAll().GetOptFont().GetBasicFont(ii), m_pDoc.GetOptAll().GetOptFont().GetReplaceFont(ii), false);
                     }
-#if FORM_TEMPLATE_CHECKS
                     m_rc_template.m_pFontSystem.FontInfoSort();
-#endif
                 }
                 m_rc_template.SetImageDisposable(m_pDoc.GetOptAll().GetOptPrint().IsImageDisposable());
 
@@ -1011,11 +1003,9 @@ namespace oz.viewer.report {
                     }
                 }
 
-#if FORM_TEMPLATE_CHECKS
                 if (m_rc_template.haveStaticFormUpdate()) {
                     bLargeBundle = false;
                 }
-#endif
                 m_pDoc.settingOpt(m_rc_template, bLargeBundle);
             } catch (OZCException e) {
                 m_byte_form_data = null; // destruct form data
@@ -2272,73 +2262,18 @@ namespace oz.viewer.report {
             m_rc_template.addComponent(m_dynamicForm);
 
             // 1. load every page into memory
-            OZCViewerReportInformation reportInformation;
             zQuZ<string> vec_pagefiles = new zQuZ<string>();
             m_pConn.GetOpenpageFiles(vec_pagefiles);
-            byte[] readPureData = null;
             int pageNum = vec_pagefiles.GetCount();
             z1uZ<string, OZCViewerReportPage> m_pages = new z1uZ<string, OZCViewerReportPage>();
             for (int i = 0; i < pageNum; i++) {
-                string fileName = vec_pagefiles.GetAt(i);
-                java.io.InputStream fin = null;
-                CJDataInputStream dis;
-                int readPureLength;
-                try {
-                    fin = new OZFileInputStream(fileName);
-                    dis = new CJDataInputStream(new java.io.BufferedInputStream(fin));
-                    readPureLength = fin.available() - 25;
-                    if (readPureLength < 0) {
-                        return false;
-                    }
-                } finally {
-                    try {
-                        if (fin != null) {
-                            fin.close();
-                        }
-                    } catch (Exception) {
-                    }
-                }
-                reportInformation = new OZCViewerReportInformation(m_pDoc, 0, 0, new Dimensionz(100d, 100d), 0d, 0d, 0d, 0d);
-
-                bool orient = dis.readBoolean();            // 1
-                reportInformation.SetReportOrientation(orient);
-
-                float doubleprop = StringFunc.readFloat_CPP(dis);
-                Dimensionz dim = new Dimensionz();
-                dim.width = doubleprop;
-                doubleprop = StringFunc.readFloat_CPP(dis);
-                dim.height = doubleprop;
-                reportInformation.SetReportSize(dim);
-
-                Insets insets = new Insets();
-
-                insets.left = StringFunc.readFloat_CPP(dis);
-                insets.top = StringFunc.readFloat_CPP(dis);
-                insets.right = StringFunc.readFloat_CPP(dis);
-                insets.bottom = StringFunc.readFloat_CPP(dis);
-
-                reportInformation.SetReportMargin(insets);
-
-                byte[] pageData = new byte[readPureLength];
-                dis.read(pageData, 0, readPureLength);
-                OZRating rating = new OZRating("OPZ");
-                int r_ratingLength = rating.ParseHeader(ByteArray.wrap(pageData));
-                dis = null;
-                if (r_ratingLength < 1 || r_ratingLength > readPureLength) {
+                OZCViewerReportPage page = ReadPageFile(vec_pagefiles.GetAt(i), m_pDoc);
+                if (page == null) {
                     return false;
                 }
-                int nRatingMask = rating.GetVersion().revision * 1000 + rating.GetVersion().major * 100 + rating.GetVersion().minor * 10 + rating.GetVersion().build;
-
-                readPureData = new byte[readPureLength - r_ratingLength];
-                Array.Copy(pageData, r_ratingLength, readPureData, 0, readPureLength - r_ratingLength);
-                OZCViewerReportPage page = new OZCViewerReportPage(readPureData, readPureLength - r_ratingLength, nRatingMask, reportInformation);
-                page.m_bMultiPageFile = true;
                 string key = i.ToString();
                 m_pages.put(key, page);
                 m_pConn.SetPages(m_pages);
-                if (readPureData != null) {
-                    readPureData = null;
-                }
             }
 
             if (m_pConn.GetPages() == null)
@@ -2359,74 +2294,11 @@ namespace oz.viewer.report {
             m_rc_template.addComponent(m_dynamicForm);
 
             // 1. load every page into memory
-            OZCViewerReportInformation reportInformation;
-            string multiFileName = m_pConn.GetOpenMultiPageFile();
-            byte[] readPureData = null;
-            z1uZ<string, OZCViewerReportPage> m_pages = new z1uZ<string, OZCViewerReportPage>();
-
-            java.io.InputStream fin = null;
-            fin = new OZFileInputStream(multiFileName);
-            int nFileLength = fin.available();
-            CJDataInputStream dis = new CJDataInputStream(new java.io.BufferedInputStream(fin));
-            int pageNumber = dis.readInt();
-            for (int i = 0; i < pageNumber; i++) {
-                int readPureLength;
-                try {
-                    readPureLength = dis.readInt() - 25;
-                    if (readPureLength < 0 || readPureLength > nFileLength) {
-                        return false;
-                    }
-                } finally {
-                    try {
-                        if (fin != null) {
-                            fin.close();
-                        }
-                    } catch (Exception) {
-                    }
-                }
-
-                reportInformation = new OZCViewerReportInformation(m_pDoc, 0, 0, new Dimensionz(100d, 100d), 0d, 0d, 0d, 0d);
-
-                bool orient = dis.readBoolean();            // 1
-                reportInformation.SetReportOrientation(orient);
-
-                float doubleprop = StringFunc.readFloat_CPP(dis);
-                Dimensionz dim = new Dimensionz();
-                dim.width = doubleprop;
-                doubleprop = StringFunc.readFloat_CPP(dis);
-                dim.height = doubleprop;
-                reportInformation.SetReportSize(dim);
-
-                Insets insets = new Insets();
-
-                insets.left = StringFunc.readFloat_CPP(dis);
-                insets.top = StringFunc.readFloat_CPP(dis);
-                insets.right = StringFunc.readFloat_CPP(dis);
-                insets.bottom = StringFunc.readFloat_CPP(dis);
-
-                reportInformation.SetReportMargin(insets);
-
-                byte[] pageData = new byte[readPureLength];
-                dis.read(pageData, 0, readPureLength);
-                OZRating rating = new OZRating("OPZ");
-                int r_ratingLength = rating.ParseHeader(ByteArray.wrap(pageData));
-                if (r_ratingLength < 1 || r_ratingLength > readPureLength) {
-                    return false;
-                }
-                int nRatingMask = rating.GetVersion().revision * 1000 + rating.GetVersion().major * 100 + rating.GetVersion().minor * 10 + rating.GetVersion().build;
-
-                readPureData = new byte[readPureLength - r_ratingLength];
-                Array.Copy(pageData, r_ratingLength, readPureData, 0, readPureLength - r_ratingLength);
-                OZCViewerReportPage page = new OZCViewerReportPage(readPureData, readPureLength - r_ratingLength, nRatingMask, reportInformation);
-                page.m_bMultiPageFile = true;
-                string key = i.ToString();
-                m_pages.put(key, page);
+            z1uZ<string, OZCViewerReportPage> m_pages = ReadMultiPageFile(m_pConn.GetOpenMultiPageFile(), m_pDoc);
+            if (m_pages == null)
+                return false;
+            if (m_pages.size() > 0)
                 m_pConn.SetPages(m_pages);
-                if (readPureData != null) {
-                    readPureData = null;
-                }
-            }
-            dis = null;
 
             if (m_pConn.GetPages() == null)
                 return false;
@@ -2435,6 +2307,109 @@ namespace oz.viewer.report {
 
             return true;
 
+        }
+
+        /**
+         * One page file: the page record fills the whole file. Null when the file is too short or
+         * its page lacks the OPZ header.
+         */
+        internal static OZCViewerReportPage ReadPageFile(string fileName, OZCViewerReportDoc pDoc) {
+            java.io.InputStream fin = null;
+            try {
+                fin = new OZFileInputStream(fileName);
+                CJDataInputStream dis = new CJDataInputStream(new java.io.BufferedInputStream(fin));
+                int readPureLength = fin.available() - 25;
+                if (readPureLength < 0) {
+                    return null;
+                }
+                return ReadPageRecord(dis, readPureLength, pDoc);
+            } finally {
+                try {
+                    if (fin != null) {
+                        fin.close();
+                    }
+                } catch (Exception) {
+                }
+            }
+        }
+
+        /**
+         * A multi-page file: the page count, then for each page the length of its record and the
+         * record. The pages are keyed "0", "1", ... in file order; null when a length or a page
+         * header is out of place.
+         */
+        internal static z1uZ<string, OZCViewerReportPage> ReadMultiPageFile(string multiFileName, OZCViewerReportDoc pDoc) {
+            z1uZ<string, OZCViewerReportPage> m_pages = new z1uZ<string, OZCViewerReportPage>();
+            java.io.InputStream fin = null;
+            try {
+                fin = new OZFileInputStream(multiFileName);
+                int nFileLength = fin.available();
+                CJDataInputStream dis = new CJDataInputStream(new java.io.BufferedInputStream(fin));
+                int pageNumber = dis.readInt();
+                for (int i = 0; i < pageNumber; i++) {
+                    int readPureLength = dis.readInt() - 25;
+                    if (readPureLength < 0 || readPureLength > nFileLength) {
+                        return null;
+                    }
+                    OZCViewerReportPage page = ReadPageRecord(dis, readPureLength, pDoc);
+                    if (page == null) {
+                        return null;
+                    }
+                    string key = i.ToString();
+                    m_pages.put(key, page);
+                }
+            } finally {
+                try {
+                    if (fin != null) {
+                        fin.close();
+                    }
+                } catch (Exception) {
+                }
+            }
+            return m_pages;
+        }
+
+        /**
+         * One page record: the orientation, the paper width and height, the left, top, right and
+         * bottom margins, then readPureLength bytes of page data behind their OPZ header. Null when
+         * the header does not parse.
+         */
+        private static OZCViewerReportPage ReadPageRecord(CJDataInputStream dis, int readPureLength, OZCViewerReportDoc pDoc) {
+            OZCViewerReportInformation reportInformation = new OZCViewerReportInformation(pDoc, 0, 0, new Dimensionz(100d, 100d), 0d, 0d, 0d, 0d);
+
+            bool orient = dis.readBoolean();            // 1
+            reportInformation.SetReportOrientation(orient);
+
+            float doubleprop = StringFunc.readFloat_CPP(dis);
+            Dimensionz dim = new Dimensionz();
+            dim.width = doubleprop;
+            doubleprop = StringFunc.readFloat_CPP(dis);
+            dim.height = doubleprop;
+            reportInformation.SetReportSize(dim);
+
+            Insets insets = new Insets();
+
+            insets.left = StringFunc.readFloat_CPP(dis);
+            insets.top = StringFunc.readFloat_CPP(dis);
+            insets.right = StringFunc.readFloat_CPP(dis);
+            insets.bottom = StringFunc.readFloat_CPP(dis);
+
+            reportInformation.SetReportMargin(insets);
+
+            byte[] pageData = new byte[readPureLength];
+            dis.read(pageData, 0, readPureLength);
+            OZRating rating = new OZRating("OPZ");
+            int r_ratingLength = rating.ParseHeader(ByteArray.wrap(pageData));
+            if (r_ratingLength < 1 || r_ratingLength > readPureLength) {
+                return null;
+            }
+            int nRatingMask = rating.GetVersion().revision * 1000 + rating.GetVersion().major * 100 + rating.GetVersion().minor * 10 + rating.GetVersion().build;
+
+            byte[] readPureData = new byte[readPureLength - r_ratingLength];
+            Array.Copy(pageData, r_ratingLength, readPureData, 0, readPureLength - r_ratingLength);
+            OZCViewerReportPage page = new OZCViewerReportPage(readPureData, readPureLength - r_ratingLength, nRatingMask, reportInformation);
+            page.m_bMultiPageFile = true;
+            return page;
         }
 
         private CODISet RunODIScript(string odiUrl, string strCode, ParamSet pParam) {

@@ -1,25 +1,488 @@
-// Stand-in for the report form reader (form bytes to template): it reads no forms and refuses each with the loader's error.
 using System;
 using oz.cframework.cp.client;
 using oz.viewer.doc;
 using oz.viewer.error;
 
 namespace oz.viewer.report {
-    internal class OZCViewerScriptCreator {
-        private readonly int m_nDocumentIndex;
 
+    /// <summary>
+    /// Reads a report form into a template. The form is the OZR file header and the form's XML
+    /// text (OZRFormElement); its elements, named as OZRTag names them, become the engine's model
+    /// objects: the outermost OZREPORT the template, each OZREPORT in it (or the outermost one,
+    /// when it holds none) a report, bands in the reports, components in the bands, data modules
+    /// with their data sets and fields, form parameters, resources and scripts. Each object takes
+    /// its element's attributes through its own setAttr, which passes over the names it does not
+    /// know; an element the engine has no class for is passed over with what it holds.
+    /// </summary>
+    internal class OZCViewerScriptCreator {
+        private readonly OZCViewerReportDoc m_pDoc;
+        private readonly OZDataManager m_pDataManager;
+        private readonly zkjZ m_pRepositoryAgent;
+        private readonly int m_nDocumentIndex;
+        private readonly string m_strWorkingFolder;
+        private readonly string m_strPath;
+        private readonly string m_strLang;
+        private readonly string m_strUserCompExtraParam;
+        private readonly long m_lTodayTime;
+        private readonly string m_strJScriptPrefix;
+        private readonly string m_strExternalFunctions;
+        private readonly string m_strExternalReplaceScript;
+        private readonly string m_strCreatorName;
+        private readonly string m_strCreatorID;
+
+        /// <summary>
+        /// strExternalReplaceScriptPath holds the text of the viewer's replace script (read from the
+        /// path the applet option names); strJScriptPrefix starts the keys of the template's
+        /// scripts ("OZScript", and "OZScriptH", "OZScriptF", "OZScriptA" for the header, footer and
+        /// alternative forms).
+        /// </summary>
         public OZCViewerScriptCreator(OZCViewerReportDoc pDoc, OZDataManager pDataManager, zkjZ pRepositoryAgent, int nDocumentIndex,
                                       string strWorkingFolder, string strPath, string strLang, string strUserCompExtraParam, long lTodayTime,
                                       string strJScriptPrefix, string strExternalFunctions, string strExternalReplaceScriptPath,
                                       string strCreatorName, string strCreatorID) {
+            m_pDoc = pDoc;
+            m_pDataManager = pDataManager;
+            m_pRepositoryAgent = pRepositoryAgent;
             m_nDocumentIndex = nDocumentIndex;
+            m_strWorkingFolder = strWorkingFolder;
+            m_strPath = strPath;
+            m_strLang = strLang;
+            m_strUserCompExtraParam = strUserCompExtraParam;
+            m_lTodayTime = lTodayTime;
+            m_strJScriptPrefix = strJScriptPrefix;
+            m_strExternalFunctions = strExternalFunctions;
+            m_strExternalReplaceScript = strExternalReplaceScriptPath;
+            m_strCreatorName = strCreatorName;
+            m_strCreatorID = strCreatorID;
         }
 
         /**
-         * Reads a report form into a template. Forms are not read by this build: every call ends in the loader's error.
+         * Reads the first nLength bytes of a form into a new template of the document. The viewer's
+         * external functions follow the form's scripts, and its replace script comes last, so that
+         * its functions take the place of the form's functions of the same name.
          */
         public OZCReportTemplate getReport(byte[] pFormData, int nLength) {
-            throw new OZCException("Report forms (" + (nLength + 1) + " bytes, document " + m_nDocumentIndex + ") are not read by this build.", false);
+            OZRFormElement root = OZRFormElement.Parse(pFormData, nLength);
+            if (root.m_nCode != 1) {
+                throw new OZCException("The form starts with " + root.m_strName + ", not with " + OZRTag.OZREPORT + ".", false);
+            }
+            OZCReportTemplate template = new OZCReportTemplate(m_pDoc, m_pDataManager, m_pRepositoryAgent, m_nDocumentIndex,
+                    m_strWorkingFolder, m_strPath, m_strUserCompExtraParam);
+            template.SetSavedTodayTime(m_lTodayTime);
+            template.SetSavedCreatorName(m_strCreatorName);
+            template.SetSavedCreatorID(m_strCreatorID);
+            template.SetOZResourceLocale(m_strLang);
+
+            new FormBuilder(this, template).Walk(root, null);
+            if (template.getFormList().size() == 0) {
+                throw new OZCException("The form holds no report.", false);
+            }
+
+            if (!zyuZ.IsEmpty(m_strExternalFunctions)) {
+                template.AddJScript(ScriptKey(template, "ExternalFunctions"), m_strExternalFunctions);
+            }
+            if (!zyuZ.IsEmpty(m_strExternalReplaceScript)) {
+                template.AddJScript(ScriptKey(template, "ReplaceScript"), m_strExternalReplaceScript);
+            }
+            return template;
+        }
+
+        private string ScriptKey(OZCReportTemplate template, string name) {
+            return m_strJScriptPrefix + "." + template.GetUniqueID() + "." + name;
+        }
+
+        /// <summary>
+        /// Builds the template's model from the form's elements. What an element becomes depends
+        /// on its code and on the object its enclosing element became.
+        /// </summary>
+        private class FormBuilder : OZRFormWalker {
+            private readonly OZCViewerScriptCreator m_creator;
+            private readonly OZCReportTemplate m_template;
+
+            public FormBuilder(OZCViewerScriptCreator creator, OZCReportTemplate template) {
+                m_creator = creator;
+                m_template = template;
+            }
+
+            protected override object Make(OZRFormElement element, object owner) {
+                int code = element.m_nCode;
+                if (owner == null) {
+                    if (code != 1) {
+                        return null;
+                    }
+                    return HoldsReports(element) ? (object)m_template : NewReport(new z3mZ(m_template));
+                }
+                if (code == 920) {
+                    // EVENT: the script of its owner
+                    return owner is z9lZ ? element : null;
+                }
+                if (owner is z4mZ) {
+                    return MakeInTemplate(element);
+                }
+                if (owner is z3mZ) {
+                    return MakeBand(code, (z3mZ)owner);
+                }
+                if (owner is z3lZ) {
+                    // CHARTLABEL: one of the chart's own labels, found by its name
+                    return code == 750 ? ((z3lZ)owner).getLabelByName(element.GetAttr("NAME")) : null;
+                }
+                if (owner is zbmZ) {
+                    return MakeComponent(code, (zbmZ)owner);
+                }
+                if (owner is zfmZ) {
+                    return MakeInDataModule(code, owner);
+                }
+                if (owner is zmmZ) {
+                    if (code == 224) {
+                        return new zHmZ();
+                    }
+                    return IsDataSet(code) ? new zhmZ() : null;
+                }
+                if (owner is zhmZ) {
+                    // CALCULATEFIELD
+                    return code == 209 ? element : null;
+                }
+                if (owner is OZServiceDataInfo) {
+                    return code == 216 || code == 217 || code == 227 || code == 913 ? new OZDataSet() : null;
+                }
+                if (owner is OZDataSet) {
+                    return code == 205 || code == 222 || code == 228 || code == 229 ? new OZField() : null;
+                }
+                return null;
+            }
+
+            private static bool HoldsReports(OZRFormElement element) {
+                for (int i = 0; i < element.m_children.size(); i++) {
+                    if (element.m_children.get(i).m_nCode == 1) {
+                        return true;
+                    }
+                }
+                return false;
+            }
+
+            /// <summary>
+            /// A report takes the next report index of the template and the paper information of
+            /// the document, which its attributes then set.
+            /// </summary>
+            private z3mZ NewReport(z3mZ report) {
+                int index = m_template.getFormList().size();
+                report.CreateReportInformation(new OZCViewerReportInformation(m_creator.m_pDoc, index, 0, new zcjZ(100d, 100d), 0d, 0d, 0d, 0d), index, 0);
+                return report;
+            }
+
+            private object MakeInTemplate(OZRFormElement element) {
+                switch (element.m_nCode) {
+                    case 1:
+                        return NewReport(new z3mZ(m_template));
+                    case 936:   // OZPDFDOCUMENT
+                        return NewReport(new zXmZ(m_template));
+                    case 211:   // OZDATAMODULE
+                        return new zfmZ();
+                    case 223:   // OZEXTENDEDDATA
+                        return m_template.xVVbQ;
+                    case 104:   // DEFAULTLABEL
+                        return new zimZ();
+                    case 540:   // OZICRADIOBUTTONGROUP
+                        return new zAmZ(m_template);
+                    case 552:
+                        return new NumberFilterShape(m_template);
+                    case 553:
+                        return new PatternStringFilter(m_template);
+                    case 554:
+                        return new BarcodeScanFilterComp(m_template);
+                    case 555:
+                        return new zGlZ(m_template);
+                    case 556:
+                        return new zFlZ(m_template);
+                    case 557:
+                        return new zKlZ(m_template);
+                    case 558:
+                        return new NFCScanFilterShape(m_template);
+                    case 901:   // OZFONTDESC
+                    case 905:   // OZFORMPARAM
+                    case 910:   // FORMCALCULATEFIELD
+                    case 942:   // OZRESOURCE
+                        return element;
+                    case 904:   // OZFORMPARAMS
+                    case 941:   // OZRESOURCES
+                    case 542:   // OZICRADIOBUTTONGROUPROOT
+                    case 551:   // OZICINPUTFILTERROOT
+                        return m_template;
+                }
+                return null;
+            }
+
+            private static object MakeBand(int code, z3mZ report) {
+                switch (code) {
+                    case 3:     // OZBAND
+                    case 33:    // OZBACKBAND
+                    case 34:    // OZVIRTUALBAND
+                    case 36:    // OZFOREBAND
+                    case 934:   // OZGROUPHEADERBAND
+                    case 935:   // OZGROUPFOOTERBAND
+                        return new zZlZ(report);
+                    case 4:     // OZDATABAND
+                        return new zemZ(report);
+                    case 5:     // OZSIDEBAND
+                        return new z7mZ(report);
+                    case 35:    // OZSUBREPORTBAND
+                        return new z9mZ(report);
+                    case 933:   // OZGROUPBAND
+                        return new zsmZ(report);
+                    case 701:   // OZEXPANDER
+                    case 702:   // OZDATAEXPANDER
+                        return new zjmZ(report);
+                    case 937:   // OZPDFPAGE
+                        return new zYmZ(report);
+                }
+                return null;
+            }
+
+            private static object MakeComponent(int code, zbmZ p) {
+                switch (code) {
+                    case 301:   // OZLINE
+                        return new zJmZ(p);
+                    case 302:   // OZRECT
+                        return new z1mZ(p);
+                    case 303:   // OZCIRCLE
+                        return new z8lZ(p);
+                    case 320:   // OZARROW
+                        return new zXlZ(p);
+                    case 304:   // OZLABEL
+                    case 305:   // OZFORMATLABEL
+                    case 306:   // OZDATALABEL
+                    case 307:   // OZIMAGEDATALABEL
+                    case 308:   // OZDBURLIMAGE
+                    case 309:   // OZBARCODE
+                    case 310:   // OZPARAMLABEL
+                    case 311:   // OZSYSTEMLABEL
+                    case 312:   // OZIMAGE
+                    case 313:   // OZEXPLABEL
+                    case 314:   // OZGROUPLABEL2
+                    case 315:   // OZBARCODE2
+                    case 390:   // ONESHAPE
+                    case 404:   // OZCTVALUETITLESHAPE
+                    case 405:   // OZCTMAINTITLESHAPE
+                    case 520:   // OZTTLABEL
+                    case 803:   // OZGANTTLABEL
+                    case 804:   // OZGTBARTITLE
+                    case 805:   // GTPLANLABEL
+                    case 806:   // GTRESULTLABEL
+                    case 810:   // OZTABLELABEL
+                    case 820:   // OZTABLESTATIC
+                        return new zSmZ(p);
+                    case 316:   // OZNOTE
+                        return new zRmZ(p);
+                    case 401:   // OZCROSSTAB
+                        return new zdmZ(p);
+                    case 406:   // OZCROSSTAB2
+                        return new zrmZ(p);
+                    case 402:   // OZCTTITLESHAPE
+                        return new zdnZ(p);
+                    case 403:   // OZCTVALUESHAPE
+                        return new zenZ(p);
+                    case 501:   // OZCHART
+                        return new z3lZ(p);
+                    case 514:   // OZTABLE
+                        return new zanZ(p);
+                    case 801:   // OZGANTT
+                        return new zomZ(p);
+                    case 802:   // OZGTBAR
+                        return new oz.client.shape.cmd.run.zpmZ(p);
+                    case 531:
+                    case 561:   // button
+                        return new ztmZ(p);
+                    case 532:
+                    case 562:   // radio button
+                        return new zzmZ(p);
+                    case 533:
+                    case 563:   // check box
+                        return new zumZ(p);
+                    case 534:
+                    case 564:   // text box
+                        return new zCmZ(p);
+                    case 535:
+                    case 565:   // list box
+                        return new zxmZ(p);
+                    case 536:
+                    case 566:   // sign pad
+                        return new zBmZ(p);
+                    case 537:
+                    case 567:   // voice recorder
+                        return new zFmZ(p);
+                    case 538:
+                    case 568:   // date-time picker
+                        return new zvmZ(p);
+                    case 539:
+                    case 569:   // numeric up-down
+                        return new zymZ(p);
+                    case 541:
+                    case 571:   // image picker
+                        return new zwmZ(p);
+                    case 543:
+                    case 572:   // toggle button
+                        return new zDmZ(p);
+                    case 544:
+                    case 573:   // video player
+                        return new zEmZ(p);
+                }
+                return null;
+            }
+
+            /// <summary>
+            /// A data module holds the data sets of its ODI, the sets of its framework data
+            /// (OZFXSET) and the items of its data service (CSV, XML and JSON).
+            /// </summary>
+            private static object MakeInDataModule(int code, object owner) {
+                switch (code) {
+                    case 913:   // OZFXSET
+                        return new OZDataSet();
+                    case 915:   // OZCSVITEM
+                        return new OZCSVDataInfo();
+                    case 917:   // OZXMLITEM
+                        return new OZXMLDataInfo();
+                    case 918:   // OZJSONITEM
+                        return new OZJSONDataInfo();
+                    case 907:   // OZODILIST
+                    case 908:   // OZODIITEM
+                    case 912:   // OZFXITEM
+                    case 914:   // OZDATASERVICE
+                        return owner;
+                }
+                return IsDataSet(code) ? new zhmZ() : null;
+            }
+
+            /// <summary>
+            /// OZQUERY (SQLDATASOURCE), OZUDSET, OZSHADOWDATASET, OZXMLSET, OZCSVSET, OZSDMSET,
+            /// OZPIVOTINGSET and OZJSONSET.
+            /// </summary>
+            private static bool IsDataSet(int code) {
+                switch (code) {
+                    case 201:
+                    case 208:
+                    case 213:
+                    case 216:
+                    case 217:
+                    case 218:
+                    case 219:
+                    case 227:
+                        return true;
+                }
+                return false;
+            }
+
+            protected override void SetAttr(object made, string name, string value) {
+                if (made is z3mZ) {
+                    // a report's element holds the template's settings as well as the report's
+                    if (!((z3mZ)made).setAttr(name, value)) {
+                        m_template.setAttr(name, value);
+                    }
+                } else if (made is z9lZ) {
+                    ((z9lZ)made).setAttr(name, value);
+                } else if (made is zfmZ) {
+                    ((zfmZ)made).setAttr(name, value);
+                } else if (made is zhmZ) {
+                    ((zhmZ)made).setAttr(name, value);
+                } else if (made is zimZ) {
+                    ((zimZ)made).setAttr(name, value);
+                } else if (made is OZServiceDataInfo) {
+                    OZServiceDataInfo info = (OZServiceDataInfo)made;
+                    if (!info.setAttr(name, value)) {
+                        // where the item's data comes from: 1 a URL, 2 a URL with form parameters,
+                        // 3 base64 text, 4 the text itself
+                        if (zYuZ.equals(name, "TYPE")) {
+                            info.m_nType = zyuZ._ttoi(value);
+                        } else if (zYuZ.equals(name, "URL")) {
+                            info.m_strURL = value;
+                        }
+                    }
+                } else if (made is OZJNIEnable) {
+                    ((OZJNIEnable)made).attr_list.put(name, value);
+                }
+            }
+
+            protected override void Attach(OZRFormElement element, object made, object owner) {
+                if (made is OZRFormElement) {
+                    AttachValue(element, owner);
+                } else if (made is z3mZ) {
+                    m_template.addComponent((z3mZ)made);
+                } else if (made is zAmZ && owner is z4mZ) {
+                    m_template.X7kbq().Add((zAmZ)made);
+                } else if (made is zHlZ && owner is z4mZ) {
+                    m_template.AddInputFilter((zHlZ)made);
+                } else if (made is z9lZ && !(owner is z3lZ) && !(made is z4mZ)) {
+                    z9lZ comp = (z9lZ)made;
+                    if (comp is zSmZ && !zyuZ.IsEmpty(element.m_strText.Trim())) {
+                        ((zSmZ)comp).setCaption(element.m_strText);
+                    }
+                    ((zbmZ)owner).addComponent(comp);
+                } else if (made is zfmZ) {
+                    m_template.XVkbq().add((zfmZ)made);
+                } else if (made is zhmZ) {
+                    zhmZ set = (zhmZ)made;
+                    if (owner is zfmZ) {
+                        ((zfmZ)owner).xDMbQ.put(set.getName(), set);
+                    } else {
+                        zmmZ extended = (zmmZ)owner;
+                        extended.xDMbQ.put(set.getName(), set);
+                        extended.xbNbQ.Add(set.getName());
+                    }
+                } else if (made is OZServiceDataInfo) {
+                    ((zfmZ)owner).xFMbQ.add((OZServiceDataInfo)made);
+                } else if (made is OZDataSet) {
+                    if (owner is zfmZ) {
+                        ((zfmZ)owner).DataSets.add((OZDataSet)made);
+                    } else {
+                        ((OZServiceDataInfo)owner).m_pSets.add((OZDataSet)made);
+                    }
+                } else if (made is OZField) {
+                    ((OZDataSet)owner).add((OZField)made);
+                } else if (made is zimZ) {
+                    m_template.setDefaultLabel((zimZ)made);
+                }
+            }
+
+            /// <summary>
+            /// The elements that hold a value of their owner: a form parameter or resource (NAME,
+            /// VALUE and the parameter's field TYPE, text when none), a calculated field of the
+            /// template or of a data set (NAME, TYPE and its expression PARSINGCODE, else its text),
+            /// a font of the form (FONTNAME) and a script (its text).
+            /// </summary>
+            private void AttachValue(OZRFormElement element, object owner) {
+                string name = element.GetAttr("NAME");
+                switch (element.m_nCode) {
+                    case 905:
+                        m_template.Xykbq().Add(name, element.GetAttr("VALUE"));
+                        m_template.X6kbq().put(name, element.HasAttr("TYPE") ? zyuZ._ttoi(element.GetAttr("TYPE")) : java.sql.Types.VARCHAR);
+                        break;
+                    case 942:
+                        m_template.Xalbq().Add(name, element.GetAttr("VALUE"));
+                        break;
+                    case 910:
+                        m_template.Xkkbq().Add(CalculatedField(element));
+                        break;
+                    case 209:
+                        ((zhmZ)owner).Xu3q().Add(CalculatedField(element));
+                        break;
+                    case 901:
+                        m_template.AddFormFont(element.GetAttr("FONTNAME"));
+                        break;
+                    case 920:
+                        if (owner is z4mZ) {
+                            m_template.AddJScript(m_creator.ScriptKey(m_template, zyuZ.IsEmpty(name) ? "Global" : name), element.m_strText);
+                        } else {
+                            ((z9lZ)owner).setScriptCode(element.m_strText);
+                        }
+                        break;
+                }
+            }
+
+            private static zAgZ CalculatedField(OZRFormElement element) {
+                zAgZ field = new zAgZ(zyuZ._ttoi(element.GetAttr("TYPE")));
+                field.setFieldName(element.GetAttr("NAME"));
+                field.setExpression(element.HasAttr("PARSINGCODE") ? element.GetAttr("PARSINGCODE") : element.m_strText);
+                return field;
+            }
         }
     }
 }

@@ -1,0 +1,129 @@
+using System;
+using System.Drawing;
+using System.Drawing.Text;
+
+/// <summary>
+/// What the viewer settles on a template once its form is read: the script that defines the event
+/// handlers, the faces of the form's fonts that this machine lacks, the binding and form-parameter
+/// options, and whether the form changes its pages while they are shown.
+/// </summary>
+internal partial class z4mZ
+{
+    /// <summary>
+    /// A horizontally bound report keeps its fixed master band on every page (the applet's
+    /// UseFixMasterAtHorzBinding option).
+    /// </summary>
+    public bool m_bUseFixMasterAtHorzBinding;
+
+    /// <summary>
+    /// The e-form hides the form parameter controls (its HideControls option).
+    /// </summary>
+    public bool m_nFormParamFlags;
+
+    /// <summary>
+    /// The font faces the form declares (its OZFONTDESC elements), in form order.
+    /// </summary>
+    private readonly zQuZ<string> m_formFonts = new zQuZ<string>();
+
+    public void AddFormFont(string face)
+    {
+        if (!zyuZ.IsEmpty(face) && !m_formFonts.Contains(face))
+        {
+            m_formFonts.Add(face);
+        }
+    }
+
+    public zQuZ<string> GetFormFonts()
+    {
+        return m_formFonts;
+    }
+
+    /// <summary>
+    /// Event handlers are functions of the template's script: the script runs once here, before the
+    /// first event, so that every handler the form and the viewer's shims declare is defined.
+    /// </summary>
+    public void CheckEvent()
+    {
+        XOlbq();
+    }
+
+    /// <summary>
+    /// Each face the form declares that is not installed here is drawn in the system's default
+    /// font. The viewer's own font options, set afterwards, take precedence.
+    /// </summary>
+    public void SetLocalFont()
+    {
+        if (m_formFonts.GetCount() == 0)
+        {
+            return;
+        }
+        z1uZ<string, string> installed = new z1uZ<string, string>();
+        string localFont;
+        try
+        {
+            using (InstalledFontCollection fonts = new InstalledFontCollection())
+            {
+                foreach (FontFamily family in fonts.Families)
+                {
+                    installed.put(family.Name.ToLower(), family.Name);
+                }
+            }
+            localFont = oz.viewer.util.OZCUtility.GetDefaultSystemFont();
+        }
+        catch (Exception e)
+        {
+            zgcZ.printStackTrace_Debug(e);
+            return;
+        }
+        for (int i = 0; i < m_formFonts.GetCount(); i++)
+        {
+            string face = m_formFonts.GetAt(i);
+            if (!installed.containsKey(face.ToLower()))
+            {
+                xQWbQ.SetStringToMAp(face, localFont, true);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The form changes its pages while they are shown when it has input: radio button groups,
+    /// input filters or input components in its bands. Such pages are kept, not bundled.
+    /// </summary>
+    public bool haveStaticFormUpdate()
+    {
+        if (m_radioGroups.GetCount() > 0 || m_inputFilters.GetCount() > 0)
+        {
+            return true;
+        }
+        for (int i = 0; i < xvKbQ.size(); i++)
+        {
+            if (xvKbQ.get(i) is zbmZ && hasInputComponent((zbmZ)xvKbQ.get(i)))
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    private static bool hasInputComponent(zbmZ container)
+    {
+        zQuZ<z9lZ> children = container.X5Zq();
+        for (int i = 0; i < children.size(); i++)
+        {
+            z9lZ child = children.get(i);
+            if (child is zUmZ || (child is zbmZ && hasInputComponent((zbmZ)child)))
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Tab moves the focus from one input component to the next; templates keep it on.
+    /// </summary>
+    public bool IsEnableTabNavigation()
+    {
+        return true;
+    }
+}
