@@ -979,7 +979,7 @@ class z6pZ
 		{
 			zIqZ Hyper = new zIqZ();
 			Buf = z3pZ.ToMultibyte1bHeader(workbook.XQBbq().getItems(sheetIndex).XLxbq().XEvbq());
-			Hyper.xmbcQ = workbook.XQBbq().getItems(sheetIndex).XLxbq().XEvbq().Length / 2;
+			Hyper.xmbcQ = Buf.Length / 2;
 			Hyper.xPGQ = Buf;
 			writer.WriteHeader(zNpZ.xsfcQ, Hyper.XJzbq());
 			Hyper.write(writer);
@@ -1162,9 +1162,10 @@ class z6pZ
 			MSODrawing.WriteObject(NotesCount, writer);
 			NotesCount++;
 			// The outer header's length is the object record plus four sub-record headers: the one
-			// written next and the three empty ones that follow the object body. Both sizes must
-			// stay in step with what is actually written.
-			writer.WriteHeader(zNpZ.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4);
+			// written next and the three that follow the object body (the clipboard format and the
+			// picture options, with a word each, and the empty end). Both sizes must stay in step
+			// with what is actually written.
+			writer.WriteHeader(zNpZ.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4 + 4);
 			writer.WriteHeader(zNpZ.x3jcQ, Obj.XJzbq());
 			Obj.init();
 			Obj.xXscQ = 8;
@@ -1174,15 +1175,17 @@ class z6pZ
 			Index++;
 			Obj.xZ9bQ = 17;
 			Obj.write(writer);
+			writer.WriteHeader(zNpZ.xZjcQ, 2);
+			writer.recordWord(0xFFFF);
+			writer.WriteHeader(zNpZ.x1jcQ, 2);
+			writer.recordWord(0);
 			writer.WriteHeader(zNpZ.xYjcQ, 0);
-			writer.WriteHeader(zNpZ.xZjcQ, 0);
-			writer.WriteHeader(zNpZ.x1jcQ, 0);
 		}
 		for (i = 0; i < workbook.XQBbq().getItems(sheetIndex).XSxbq().getCount(); i++)
 		{
 			MSODrawing.WriteObject(NotesCount, writer);
 			NotesCount++;
-			writer.WriteHeader(zNpZ.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4);
+			writer.WriteHeader(zNpZ.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4 + 4);
 			writer.WriteHeader(zNpZ.x3jcQ, Obj.XJzbq());
 			Obj.init();
 			Obj.xXscQ = 8;
@@ -1190,9 +1193,11 @@ class z6pZ
 			Index++;
 			Obj.xZ9bQ = 17;
 			Obj.write(writer);
+			writer.WriteHeader(zNpZ.xZjcQ, 2);
+			writer.recordWord(0xFFFF);
+			writer.WriteHeader(zNpZ.x1jcQ, 2);
+			writer.recordWord(0);
 			writer.WriteHeader(zNpZ.xYjcQ, 0);
-			writer.WriteHeader(zNpZ.xZjcQ, 0);
-			writer.WriteHeader(zNpZ.x1jcQ, 0);
 		}
 		if (MSODrawing != null)
 		{

@@ -311,9 +311,20 @@ internal class zHoZ : zloZ
                 byte[] bytes = new byte[text.getSize()];
                 System.Array.Copy(text.getStringValue(), bytes, bytes.Length);
                 byte[] unicode = z3pZ.ToMultibyte1bHeader(bytes);
-                writer.WriteHeader(RECORD_LABEL, 6 + 2 + unicode.Length);
+                // A record holds at most 8224 bytes: a longer text goes on in CONTINUE records,
+                // each opening with the text's option byte, and no character is split.
+                int part = System.Math.Min(unicode.Length, 8215);
+                writer.WriteHeader(RECORD_LABEL, 6 + 2 + part);
                 WriteCellHead(writer, row, col, xf);
-                writer.WriteUnicodeStr16(unicode);
+                writer.recordWord(unicode[0] == 1 ? (unicode.Length - 1) / 2 : unicode.Length - 1);
+                writer.Write(unicode, 0, part);
+                for (int at = part; at < unicode.Length; at += part)
+                {
+                    part = System.Math.Min(unicode.Length - at, 8222);
+                    writer.WriteHeader(zNpZ.x5ecQ, 1 + part);
+                    writer.recordByte(unicode[0]);
+                    writer.Write(unicode, at, part);
+                }
             }
             else if (cell is TBooleanCell || cell is TBoolErrStringCell)
             {

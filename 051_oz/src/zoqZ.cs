@@ -1,6 +1,7 @@
 /// <summary>
 /// The FILESHARING record: the read-only recommendation, the hash of the write password, and the
-/// name of the user who set it (a count and an option byte; the writer keeps it empty).
+/// name of the user who set it (a count, and an option byte when the name is not empty; the writer
+/// keeps it empty).
 /// </summary>
 internal class zoqZ
 {
@@ -11,7 +12,7 @@ internal class zoqZ
 
     public int XJzbq()
     {
-        return 7;
+        return xntcQ > 0 ? 7 : 6;
     }
 
     public void write(zQpZ stream)
@@ -19,6 +20,6 @@ internal class zoqZ
         stream.recordWord(xaIQ);
         stream.recordWord(xmtcQ);
         stream.recordWord(xntcQ);
-        stream.recordByte(xeacQ);
+        if (xntcQ > 0) stream.recordByte(xeacQ);
     }
 }

@@ -1,7 +1,8 @@
 /// <summary>
 /// The FONT record from version 32 on: height in twips, option flags, colour index, weight,
 /// escapement, underline, family, character set, a reserved byte, the name's character count and
-/// the name as stored (its option byte first).
+/// the name as stored (its option byte first, then two bytes a character); the stored buffer may run
+/// on past the name, and the record carries the name alone.
 /// </summary>
 internal class zpqZ
 {
@@ -19,7 +20,12 @@ internal class zpqZ
 
     public int XJzbq()
     {
-        return 15 + xkecQ.Length;
+        return 15 + NameLength();
+    }
+
+    private int NameLength()
+    {
+        return System.Math.Min(xkecQ.Length, 1 + 2 * xdacQ);
     }
 
     public void write(zQpZ stream)
@@ -34,6 +40,6 @@ internal class zpqZ
         stream.recordByte(xutcQ);
         stream.recordByte(xZscQ);
         stream.recordByte(xdacQ);
-        stream.Write(xkecQ, 0, xkecQ.Length);
+        stream.Write(xkecQ, 0, NameLength());
     }
 }

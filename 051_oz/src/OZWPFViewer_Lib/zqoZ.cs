@@ -23,9 +23,10 @@ using OZWPFViewer_Lib;
         }
         public override void Assign(zloZ Source)
         {
-            // Shares the source's font data object instead of copying it, so later setters on
-            // either font change both. The usage count is not copied.
-            fontData = ((zqoZ)Source).fontData;
+            // Copies the source's font data, so later setters change this font alone. The usage
+            // count is not copied.
+            zroZ source = ((zqoZ)Source).fontData;
+            fontData = new zroZ { xb5bQ = source.xb5bQ, xc5bQ = source.xc5bQ, x73bQ = source.x73bQ, xd5bQ = source.xd5bQ, xe5bQ = source.xe5bQ, xf5bQ = source.xf5bQ };
             name = ((zqoZ)Source).name;
         }
 

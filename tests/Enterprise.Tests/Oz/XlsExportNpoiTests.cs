@@ -1,0 +1,76 @@
+extern alias OzEngine;
+
+using System.Collections;
+using System.IO;
+using NPOI.HSSF.UserModel;
+using Xunit;
+
+namespace Enterprise.Tests.Oz
+{
+    /// <summary>
+    /// An XLS export opens in NPOI: its fonts, cell text, page footer and shapes read back.
+    /// </summary>
+    public class XlsExportNpoiTests
+    {
+        [Fact]
+        public void ExportOpensInNpoiWithItsFontsAndText()
+        {
+            var writer = NewWriter();
+            int title = writer.AddCellFormat();
+            writer.SetCellFontIndex(writer.FindFont("Tahoma", 14, 0, true, false));
+            int body = writer.AddCellFormat();
+            writer.SetCellFontIndex(writer.FindFont("굴림", 9, 0, false, true));
+            writer.WriteString(0, 0, title, "Total");
+            writer.WriteString(1, 2, body, "합계");
+
+            var book = Open(writer);
+            var sheet = book.GetSheetAt(0);
+            AssertCell(book, sheet.GetRow(0).GetCell(0), "Total", "Tahoma", 14, true);
+            AssertCell(book, sheet.GetRow(2).GetCell(1), "합계", "굴림", 9, false);
+        }
+
+        // The footer, a shape's object record and a text longer than one record each have a
+        // writing branch of their own.
+        [Theory]
+        [InlineData("footer")]
+        [InlineData("shape")]
+        [InlineData("long text")]
+        public void RecordsOfTheirOwnBranchOpenInNpoi(string part)
+        {
+            var writer = NewWriter();
+            string text = part == "long text" ? new string('가', 5000) : "Text";
+            writer.WriteString(0, 0, writer.AddCellFormat(), text);
+            if (part == "footer") writer.SetFooter("&CPage");
+            if (part == "shape") writer.AddShape(1, 1, 3, 3, 1);
+
+            var sheet = Open(writer).GetSheetAt(0);
+            Assert.Equal(text, sheet.GetRow(0).GetCell(0).StringCellValue);
+            Assert.Equal(part == "footer" ? "Page" : "", sheet.Footer.Center);
+            Assert.Equal(part == "shape" ? 1 : 0, (sheet.DrawingPatriarch as HSSFPatriarch)?.Children.Count ?? 0);
+        }
+
+        private static OzEngine::OZXLSWriter NewWriter()
+        {
+            var writer = new OzEngine::OZXLSWriter();
+            writer.Open("export.xls");
+            writer.AddSheet("Sheet1");
+            return writer;
+        }
+
+        private static HSSFWorkbook Open(OzEngine::OZXLSWriter writer)
+        {
+            var files = new Hashtable();
+            writer.Save(files);
+            return new HSSFWorkbook(new MemoryStream((byte[])files["export.xls"]));
+        }
+
+        private static void AssertCell(HSSFWorkbook book, NPOI.SS.UserModel.ICell cell, string text, string fontName, int size, bool bold)
+        {
+            Assert.Equal(text, cell.StringCellValue);
+            var font = cell.CellStyle.GetFont(book);
+            Assert.Equal(fontName, font.FontName);
+            Assert.Equal(size, font.FontHeightInPoints);
+            Assert.Equal(bold, font.IsBold);
+        }
+    }
+}
