@@ -1174,6 +1174,30 @@ internal partial class z9lZ
             case "PRINTONLY": setPrintOnly(s_toBool(v)); return true;
             case "NOPRINT": setNoPrint(s_toBool(v)); return true;
             case "TRANSPARENT": setTransparent(s_toBool(v)); return true;
+            case "TOOLTIPTEXT": setTooltipText(v); return true;
+            case "MULTISCREENINPUTTYPE": setMultiscreenInputType(zyuZ._ttoi(v)); return true;
+            case "EXPORT": setExportProperty(zyuZ._ttoi(v)); return true;
+        }
+        // drawing shapes: fill and line colour as integer text (zyuZ.itoRGB), line thickness, the
+        // rectangle's corner radius and the line's dash and gap lengths
+        OZON.DrawingComp drawing = this as OZON.DrawingComp;
+        if (drawing != null)
+        {
+            switch (name)
+            {
+                case "BGCOLOR": drawing.setFillColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
+                case "FRAMECOLOR": drawing.setLineColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
+                case "THICKNESS": drawing.setThickness(zyuZ._ttof(v)); return true;
+                case "ROUND":
+                    if (drawing is ComponentRect) { ((ComponentRect)drawing).setRound(zyuZ._ttof(v)); return true; }
+                    break;
+                case "DASH":
+                    if (drawing is OZON.LineComp) { ((OZON.LineComp)drawing).setDash(zyuZ._ttof(v)); return true; }
+                    break;
+                case "GAP":
+                    if (drawing is OZON.LineComp) { ((OZON.LineComp)drawing).setGap(zyuZ._ttof(v)); return true; }
+                    break;
+            }
         }
         return false;
     }
@@ -1199,6 +1223,28 @@ internal partial class z9lZ
             case "PRINTONLY": return isPrintOnly();
             case "NOPRINT": return isNoPrint();
             case "TRANSPARENT": return isTransparent();
+            case "TOOLTIPTEXT": return XIYq();
+            case "MULTISCREENINPUTTYPE": return new zwxZ(XzYq());
+            case "EXPORT": return new zwxZ(XwYq());
+        }
+        OZON.DrawingComp drawing = this as OZON.DrawingComp;
+        if (drawing != null)
+        {
+            switch (name)
+            {
+                case "BGCOLOR": return new zwxZ(zyuZ.RGBtoi(drawing.getFillColor()));
+                case "FRAMECOLOR": return new zwxZ(zyuZ.RGBtoi(drawing.Xqmbq()));
+                case "THICKNESS": return new zvxZ(drawing.Xrmbq());
+                case "ROUND":
+                    if (drawing is ComponentRect) return new zvxZ(((ComponentRect)drawing).X3hbq());
+                    break;
+                case "DASH":
+                    if (drawing is OZON.LineComp) return new zvxZ(((OZON.LineComp)drawing).Xuabq());
+                    break;
+                case "GAP":
+                    if (drawing is OZON.LineComp) return new zvxZ(((OZON.LineComp)drawing).Xlabq());
+                    break;
+            }
         }
         return zyuZ.xT5cQ;
     }

@@ -368,6 +368,271 @@ internal class zTmZ : zYlZ, ILabel
     }
 
     //=========================================================================
+    // Attributes by name
+    //=========================================================================
+    /// <summary>
+    /// Sets the text, frame, font, barcode and data binding attributes of a label, and the
+    /// attributes of the input components built on it, after the base declines the name. Flags
+    /// count as true for "true" in any case, colours arrive as integer text (zyuZ.itoRGB), borders,
+    /// dashes and radii as their pattern text. EFFECT, STRETCH, AUTOFONTSIZE, IMGSTYLE, PAINTTYPE
+    /// and PRIORLABELNAME are the label's own; FRAMECOLOR sets all four line colours there.
+    /// </summary>
+    public override bool setAttr(string name, string v)
+    {
+        if (base.setAttr(name, v))
+        {
+            return true;
+        }
+        switch (name)
+        {
+            case "HALIGN": setHorzAlign(zyuZ._ttoi(v)); return true;
+            case "VALIGN": setVertAlign(zyuZ._ttoi(v)); return true;
+            case "AUTOSIZE": setAutoSize(s_isTrue(v)); return true;
+            case "WORDWRAP": setWordWrap(s_isTrue(v)); return true;
+            case "WORDWRAPTYPE": setWordWrapType(zyuZ._ttoi(v)); return true;
+            case "WRAPSPACE": setWrapSpace(zyuZ._ttof(v)); return true;
+            case "SPACING": setSpacing(zyuZ._ttof(v)); return true;
+            case "CRLFTOLF": setCRLFtoLF(s_isTrue(v)); return true;
+            case "ANDSYMBOL": setAndSymbol(s_isTrue(v)); return true;
+            case "NOFRAME": setNoFrame(s_isTrue(v)); return true;
+            case "CLIP": setClip(s_isTrue(v)); return true;
+            case "STRETCHTYPE": setStretch(zyuZ._ttoi(v)); return true;
+            case "HSTRETCH": setH_Stretch(s_isTrue(v)); return true;
+            case "VSTRETCH": setV_Stretch(s_isTrue(v)); return true;
+            case "TEXTROTATION": setInclined((int)zyuZ._ttof(v)); return true;
+            case "FGCOLOR": setTextColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
+            case "BGCOLOR": setFillColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
+            case "FRAMECOLORLEFT": setLeftLineColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
+            case "FRAMECOLORRIGHT": setRightLineColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
+            case "FRAMECOLORTOP": setTopLineColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
+            case "FRAMECOLORBOTTOM": setBottomLineColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
+            case "DRAWLEFT": setBorderLeft(new z4iZ(v)); return true;
+            case "DRAWRIGHT": setBorderRight(new z4iZ(v)); return true;
+            case "DRAWTOP": setBorderTop(new z4iZ(v)); return true;
+            case "DRAWBOTTOM": setBorderBottom(new z4iZ(v)); return true;
+            case "DASHLEFT": setBorderDashLeft(new zZiZ(v)); return true;
+            case "DASHRIGHT": setBorderDashRight(new zZiZ(v)); return true;
+            case "DASHTOP": setBorderDashTop(new zZiZ(v)); return true;
+            case "DASHBOTTOM": setBorderDashBottom(new zZiZ(v)); return true;
+            case "DASHOFFSETLEFT": setBorderDashOffsetLeft(zyuZ._ttof(v)); return true;
+            case "DASHOFFSETRIGHT": setBorderDashOffsetRight(zyuZ._ttof(v)); return true;
+            case "DASHOFFSETTOP": setBorderDashOffsetTop(zyuZ._ttof(v)); return true;
+            case "DASHOFFSETBOTTOM": setBorderDashOffsetBottom(zyuZ._ttof(v)); return true;
+            case "RADIUSTOPLEFT": setBorderRadiusTopLeft(new z2iZ(v)); return true;
+            case "RADIUSTOPRIGHT": setBorderRadiusTopRight(new z2iZ(v)); return true;
+            case "RADIUSBOTTOMRIGHT": setBorderRadiusBottomRight(new z2iZ(v)); return true;
+            case "RADIUSBOTTOMLEFT": setBorderRadiusBottomLeft(new z2iZ(v)); return true;
+            case "USEGRADIENT": setUseGradient(s_isTrue(v)); return true;
+            case "GRADIENTTYPE": setGradientType(zyuZ._ttoi(v)); return true;
+            case "GRADIENTCOLOR": setGradientColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
+            case "LEFTMARGIN": setMargin_l(zyuZ._ttof(v)); return true;
+            case "TOPMARGIN": setMargin_t(zyuZ._ttof(v)); return true;
+            case "RIGHTMARGIN": setMargin_r(zyuZ._ttof(v)); return true;
+            case "BOTTOMMARGIN": setMargin_b(zyuZ._ttof(v)); return true;
+            case "FONTNAME": setFontName(v); return true;
+            case "FONTSIZE": setFontSize(zyuZ._ttoi(v)); return true;
+            case "FONTSTYLE": setFontStyle(zyuZ._ttoi(v)); return true;
+            case "FONTSTRETCH": setFontWidth(zyuZ._ttoi(v)); return true;
+        }
+        zSmZ label = this as zSmZ;
+        if (label == null)
+        {
+            return false;
+        }
+        switch (name)
+        {
+            case "BackgroundAlpha": label.setBackGroundAlpha(zyuZ._ttoi(v)); return true;
+            case "FrameDrawingMode": label.setFrameDrawingMode(zyuZ._ttoi(v)); return true;
+            // data binding: the data module (ODI), its data set, the field and the kind of value
+            case "ODINAME": label.setODIName(v); return true;
+            case "DATASETNAME": label.setDataSourceName(v); return true;
+            case "COLNAME": label.setColumnName(v); return true;
+            case "DATATYPE": label.setDType(zyuZ._ttoi(v)); return true;
+            // barcode: CAPTION is its title, gaps and margins in pixels
+            case "CAPTION": label.setBarTitle(v); return true;
+            case "STYLE": label.setBarStyle(zyuZ._ttoi(v)); return true;
+            case "RATIO": label.setBarRatio(zyuZ._ttoi(v)); return true;
+            case "SCALE": label.setBarScale(zyuZ._ttof(v)); return true;
+            case "APRINTSCALE": label.setBarAPrintScale(zyuZ._ttoi(v)); return true;
+            case "MARGIONS": label.setBarMargins(zyuZ._ttof(v)); return true;
+            case "TEXTGAP": label.setBarTextGap(zyuZ._ttof(v)); return true;
+            case "TEXTPOSITION": label.setBarTextPosition(zyuZ._ttoi(v)); return true;
+            case "DATAGAP": label.setBarDataGap(zyuZ._ttof(v)); return true;
+            case "DATAPOSITION": label.setBarDataPosition(zyuZ._ttoi(v)); return true;
+            case "H_ALIGNMENT": label.setBarHorizontalAlignment(zyuZ._ttoi(v)); return true;
+            case "BARCODE_ROTATION": label.setBarRotation(zyuZ._ttoi(v)); return true;
+            case "BARCODE_ERROROPTION": label.setBarErrorOption(zyuZ._ttoi(v)); return true;
+            case "PDF417_ROWNUM": label.setPDFRowNum(zyuZ._ttoi(v)); return true;
+            case "PDF417_COLNUM": label.setPDFColNum(zyuZ._ttoi(v)); return true;
+            case "PDF417_ECC": label.setPDFECC(zyuZ._ttoi(v)); return true;
+            case "PDF417_XSCALE": label.setPDFXScale(zyuZ._ttoi(v)); return true;
+            case "PDF417_YSCALE": label.setPDFYScale(zyuZ._ttoi(v)); return true;
+            case "QR_ENCODING": label.setQREncoding(zyuZ._ttoi(v)); return true;
+            case "QR_ECC": label.setQRECC(zyuZ._ttoi(v)); return true;
+            case "QR_MARGIN": label.setQRBarcodeMargin(zyuZ._ttof(v)); return true;
+            case "DM_ENCODING": label.setDMEncoding(zyuZ._ttoi(v)); return true;
+            case "DM_MARGIN": label.setDataMatrixBarcodeMargin(zyuZ._ttof(v)); return true;
+            // input components
+            case "REQUIRED":
+                if (this is zUmZ) { ((zUmZ)this).setRequired(s_isTrue(v)); return true; }
+                break;
+            case "CHECKED":
+                if (this is zumZ) { ((zumZ)this).setChecked(s_isTrue(v)); return true; }
+                if (this is zzmZ) { ((zzmZ)this).setChecked(s_isTrue(v)); return true; }
+                break;
+            case "GROUPNAME":
+                if (this is zzmZ) { ((zzmZ)this).SetGroupName(v); return true; }
+                break;
+            case "MULTILINE":
+                if (this is zCmZ) { ((zCmZ)this).setMultiLine(s_isTrue(v)); return true; }
+                if (this is zBmZ) { ((zBmZ)this).setMultiLine(s_isTrue(v)); return true; }
+                break;
+            case "BUTTONTYPE":
+                if (this is ztmZ) { ((ztmZ)this).setBtnType(zyuZ._ttoi(v)); return true; }
+                break;
+            case "PROTOCOL":
+                if (this is ztmZ) { ((ztmZ)this).setProtocol(zyuZ._ttoi(v)); return true; }
+                break;
+            case "URL":
+                if (this is ztmZ) { ((ztmZ)this).setURL(v); return true; }
+                break;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Value of an attribute named as in setAttr: numbers as zwxZ and zvxZ, colours as the
+    /// integer zyuZ.RGBtoi makes, borders, dashes and radii as their pattern text; zyuZ.xT5cQ for a
+    /// name this component does not know.
+    /// </summary>
+    public override object getAttr(string name)
+    {
+        object ret = base.getAttr(name);
+        if (ret != zyuZ.xT5cQ)
+        {
+            return ret;
+        }
+        switch (name)
+        {
+            case "HALIGN": return new zwxZ(getHorzAlign());
+            case "VALIGN": return new zwxZ(getVertAlign());
+            case "AUTOSIZE": return isAutoSize();
+            case "WORDWRAP": return isWordWrap();
+            case "WORDWRAPTYPE": return new zwxZ(getWordWrapType());
+            case "WRAPSPACE": return new zvxZ(getWrapSpace());
+            case "SPACING": return new zvxZ(getSpacing());
+            case "CRLFTOLF": return Xoebq();
+            case "ANDSYMBOL": return isAndSymbol();
+            case "NOFRAME": return isNoFrame();
+            case "CLIP": return isClip();
+            case "STRETCHTYPE": return new zwxZ(getStretch());
+            case "HSTRETCH": return getH_Stretch();
+            case "VSTRETCH": return getV_Stretch();
+            case "TEXTROTATION": return new zwxZ(getInclined());
+            case "FGCOLOR": return new zwxZ(zyuZ.RGBtoi(getTextColor()));
+            case "BGCOLOR": return new zwxZ(zyuZ.RGBtoi(getFillColor()));
+            case "FRAMECOLORLEFT": return new zwxZ(zyuZ.RGBtoi(getLeftLineColor()));
+            case "FRAMECOLORRIGHT": return new zwxZ(zyuZ.RGBtoi(getRightLineColor()));
+            case "FRAMECOLORTOP": return new zwxZ(zyuZ.RGBtoi(getTopLineColor()));
+            case "FRAMECOLORBOTTOM": return new zwxZ(zyuZ.RGBtoi(getBottomLineColor()));
+            case "DRAWLEFT": return getBorderLeft().XJnq();
+            case "DRAWRIGHT": return getBorderRight().XJnq();
+            case "DRAWTOP": return getBorderTop().XJnq();
+            case "DRAWBOTTOM": return getBorderBottom().XJnq();
+            case "DASHLEFT": return XgMq().XJnq();
+            case "DASHRIGHT": return XlMq().XJnq();
+            case "DASHTOP": return XmMq().XJnq();
+            case "DASHBOTTOM": return XfMq().XJnq();
+            case "DASHOFFSETLEFT": return new zvxZ(XiMq());
+            case "DASHOFFSETRIGHT": return new zvxZ(XjMq());
+            case "DASHOFFSETTOP": return new zvxZ(XkMq());
+            case "DASHOFFSETBOTTOM": return new zvxZ(XhMq());
+            case "RADIUSTOPLEFT": return XpMq().XJnq();
+            case "RADIUSTOPRIGHT": return XqMq().XJnq();
+            case "RADIUSBOTTOMRIGHT": return XoMq().XJnq();
+            case "RADIUSBOTTOMLEFT": return XnMq().XJnq();
+            case "USEGRADIENT": return XEMq();
+            case "GRADIENTTYPE": return new zwxZ(XtMq());
+            case "GRADIENTCOLOR": return new zwxZ(zyuZ.RGBtoi(XsMq()));
+            case "LEFTMARGIN": return new zvxZ(Xcebq());
+            case "TOPMARGIN": return new zvxZ(Xeebq());
+            case "RIGHTMARGIN": return new zvxZ(Xdebq());
+            case "BOTTOMMARGIN": return new zvxZ(Xbebq());
+            case "FONTNAME": return XZdbq();
+            case "FONTSIZE": return new zwxZ(X1dbq());
+            case "FONTSTYLE": return new zwxZ(X2dbq());
+            case "FONTSTRETCH": return new zwxZ(X6dbq());
+        }
+        zSmZ label = this as zSmZ;
+        if (label == null)
+        {
+            return zyuZ.xT5cQ;
+        }
+        switch (name)
+        {
+            case "BackgroundAlpha": return new zwxZ(label.XSbbq());
+            case "FrameDrawingMode": return new zwxZ(label.getFrameDrawingMode());
+            case "PAINTTYPE": return new zwxZ(label.Xtcbq());
+            case "ODINAME": return label.getODIName();
+            case "DATASETNAME": return label.getDataSourceName();
+            case "COLNAME": return label.XXbbq();
+            case "DATATYPE": return new zwxZ(label.X6bbq());
+            case "CAPTION": return label.getBarTitle();
+            case "STYLE": return new zwxZ(label.getBarStyle());
+            case "RATIO": return new zwxZ(label.getBarRatio());
+            case "SCALE": return new zvxZ(label.getBarScale());
+            case "APRINTSCALE": return new zwxZ(label.getBarAPrintScale());
+            case "MARGIONS": return new zvxZ(label.getBarMargins());
+            case "TEXTGAP": return new zvxZ(label.getBarTextGap());
+            case "TEXTPOSITION": return new zwxZ(label.getBarTextPosition());
+            case "DATAGAP": return new zvxZ(label.getBarDataGap());
+            case "DATAPOSITION": return new zwxZ(label.getBarDataPosition());
+            case "H_ALIGNMENT": return new zwxZ(label.getBarHorizontalAlignment());
+            case "BARCODE_ROTATION": return new zwxZ(label.getBarRotation());
+            case "BARCODE_ERROROPTION": return new zwxZ(label.XTbbq());
+            case "PDF417_ROWNUM": return new zwxZ(label.Xpcbq());
+            case "PDF417_COLNUM": return new zwxZ(label.Xncbq());
+            case "PDF417_ECC": return new zwxZ(label.Xocbq());
+            case "PDF417_XSCALE": return new zwxZ(label.Xqcbq());
+            case "PDF417_YSCALE": return new zwxZ(label.Xrcbq());
+            case "QR_ENCODING": return new zwxZ(label.Xycbq());
+            case "QR_ECC": return new zwxZ(label.Xxcbq());
+            case "QR_MARGIN": return new zvxZ(label.Xwcbq());
+            case "DM_ENCODING": return new zwxZ(label.X5bbq());
+            case "DM_MARGIN": return new zvxZ(label.XZbbq());
+            case "REQUIRED":
+                if (this is zUmZ) return ((zUmZ)this).isRequired();
+                break;
+            case "CHECKED":
+                if (this is zumZ) return ((zumZ)this).isChecked();
+                if (this is zzmZ) return ((zzmZ)this).Xx6q();
+                break;
+            case "GROUPNAME":
+                if (this is zzmZ) return ((zzmZ)this).XC7q();
+                break;
+            case "MULTILINE":
+                if (this is zCmZ) return ((zCmZ)this).isMultiLine();
+                if (this is zBmZ) return ((zBmZ)this).XG8q();
+                break;
+            case "BUTTONTYPE":
+                if (this is ztmZ) return new zwxZ(((ztmZ)this).Xb6q());
+                break;
+            case "PROTOCOL":
+                if (this is ztmZ) return new zwxZ(((ztmZ)this).Xe6q());
+                break;
+            case "URL":
+                if (this is ztmZ) return ((ztmZ)this).Xs3q();
+                break;
+        }
+        return zyuZ.xT5cQ;
+    }
+
+    private static bool s_isTrue(string v)
+    {
+        return zyuZ.CompareNoCase(v, "true") == 0;
+    }
+
+    //=========================================================================
     // ILabel
     //=========================================================================
     /// <summary>
