@@ -1,3 +1,5 @@
+// The data export (zfuZ) names this writer zkuZ.
+global using zkuZ = OZCViewerXmlDataWriter;
 using System;
 using System.IO;
 using System.Linq;
@@ -527,6 +529,10 @@ class OZCViewerXmlDataWriter : IDisposable
     public bool HasRecords()
     {
         return m_hasRecords;
+    }
+    public bool XQ2bq()
+    {
+        return HasRecords();
     }
     /// <summary>
     /// Record files are removed through deleteInServerAPI only when records were written.

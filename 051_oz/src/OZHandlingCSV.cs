@@ -1,3 +1,5 @@
+// The data export (zfuZ) names this writer ziuZ.
+global using ziuZ = OZHandlingCSV;
 using System;
 using System.Linq;
 using System.Text;
@@ -655,6 +657,11 @@ class OZHandlingCSV : IDisposable
     public bool IsWritten()
     {
         return m_bWritten;
+    }
+
+    public bool XQ2bq()
+    {
+        return IsWritten();
     }
 
     public void Dispose()
