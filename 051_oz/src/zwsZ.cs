@@ -68,6 +68,9 @@ internal class zwsZ
 		s = s.Replace(@"\", "\\");
 		s = s.Replace("/", "\\");
 		b = (byte[])OZFileOutputStream.API_USE_MSG[s];
+		// Outside the memory-file API writePage wrote the page to the file itself.
+		if (b == null)
+			b = File.ReadAllBytes(s);
 
 		bool flg;
 		OZCViewerReportInformation ri = page.GetReportInformation();
