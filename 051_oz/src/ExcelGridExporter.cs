@@ -1,3 +1,5 @@
+// The workbook export names the save mode 3 sheet writer ztpZ.
+global using ztpZ = ExcelGridExporter;
 using oz.viewer.frame;
 using oz.viewer.opt;
 
