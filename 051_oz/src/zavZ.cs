@@ -26,6 +26,11 @@ internal class zavZ<K, V>
             return key;
         }
 
+        public K Key
+        {
+            get { return key; }
+        }
+
         public V getValue()
         {
             return value;

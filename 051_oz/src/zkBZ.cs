@@ -62,6 +62,11 @@ internal class zkBZ
         return sb[index];
     }
 
+    public void setChar(int index, char c)
+    {
+        sb[index] = c;
+    }
+
     /// <summary>
     /// The characters from start up to, not including, end.
     /// </summary>

@@ -2,7 +2,7 @@ using oz.viewer.error;
 using oz.viewer.frame;
 using oz.viewer.opt;
 using oz.viewer.report;
-using zKnZ = oz.viewer.frame.DoOZBankbook;
+using zKnZ = oz.viewer.opt.ZKnzBook;
 
 /// <summary>
 /// Exports pages as plain text or CSV, starting a new file on each group change or whenever the CSV

@@ -12,6 +12,7 @@ namespace oz.viewer.frame
 {
     using OZWebComponent = global::zVmZ;
     using OZStringBuffer = global::zkBZ;
+    using DoOZBankbook = oz.viewer.opt.ZKnzBook;
 	using OZEnviroment = UnsupportedFeatures;
 	internal partial class OZCMainFrame
 	{

@@ -5,6 +5,11 @@ using System.Windows;
 using oz.viewer.report;
 using Microsoft.Win32;
 using System.Windows.Controls;
+using ZVmzPage = zVmZ;
+using ZInzText = zinZ;
+using ZKuzString = zkBZ;
+using ZYhzPartialDraw = zyhZ;
+using ZL9zComponent = z9lZ;
 
 namespace oz.viewer.opt
 {
@@ -36,7 +41,7 @@ namespace oz.viewer.opt
         //
         // X좌표(m_x) 순으로 정렬
         //
-        private void BubbleSort(ZQuzObject<ZInzText> text_comps)
+        private void BubbleSort(zQuZ<ZInzText> text_comps)
         {
             int nSize = text_comps.GetCount();
             ZInzText zTmp;
@@ -65,7 +70,7 @@ namespace oz.viewer.opt
         //
         // 해당 라인의 선을 문자로 바꿔서 OutStringStream에 붙임.
         //
-        private String ProcessLine(ZQuzObject<ZInzText> array, double pixelPerEngChar, ref double width)
+        private String ProcessLine(zQuZ<ZInzText> array, double pixelPerEngChar, ref double width)
         {
             width = DEC_TRIM_BOTTOM;
             ZKuzString OutStringStream = new ZKuzString();
@@ -99,14 +104,14 @@ namespace oz.viewer.opt
             }
             return OutStringStream.XJnq();
         }
-        private String ProcessARow(ZQuzObject<ZInzText> array, double pixelPerEngChar, ref double width)
+        private String ProcessARow(zQuZ<ZInzText> array, double pixelPerEngChar, ref double width)
         {
             width = DEC_TRIM_BOTTOM;
             ZKuzString OutStringStream = new ZKuzString();
             char block_c = (char)124; //사각형의 |
             int last_pipe_idx = -1;
 
-            ZMuzObject<int> HCharAlreadyOutputM = new ZMuzObject<int>();			// key => X 값, val => 그려짐 여부
+            zavZ<int, int> HCharAlreadyOutputM = new zavZ<int, int>();			// key => X 값, val => 그려짐 여부
 
             int nCount = array.GetCount();
             for (int i = 0; i < nCount; i++)
@@ -147,9 +152,9 @@ namespace oz.viewer.opt
                                 for (int j = 0; j < zTC.m_txt.length(); j++)
                                 {
                                     c = zTC.m_txt.charAt(j);
-                                    // Moves the start left by the text's estimated width so that
-                                    // it ends near m_x. For example, "AB" at m_x 52 starts at 52 -
-                                    // 2 * 2.6 = 46.8.
+                                    // Moves the start left by half the text's estimated width so
+                                    // that it is centred on m_x. For example, "AB" at m_x 52 starts
+                                    // at 52 - 2 * 2.6 = 46.8.
                                     x_pos -= (c & 0xff00) > 0 ? pixelPerEngChar : pixelPerEngChar / 2;
                                 }
                             }
@@ -158,7 +163,8 @@ namespace oz.viewer.opt
                                 for (int j = 0; j < zTC.m_txt.length(); j++)
                                 {
                                     c = zTC.m_txt.charAt(j);
-                                    // For example, "AB" at m_x 52 starts at 52 - 2 * 5.2 = 41.6.
+                                    // The whole width, so that the text ends at m_x. For example,
+                                    // "AB" at m_x 52 starts at 52 - 2 * 5.2 = 41.6.
                                     x_pos -= (c & 0xff00) > 0 ? (pixelPerEngChar) * 2 : pixelPerEngChar;
                                 }
                             }
@@ -199,10 +205,10 @@ namespace oz.viewer.opt
             }
             return OutStringStream.XJnq();
         }
-        private String ProcessRows(ZMuzObject<ZBuz> rowCompMap, double pixelPerRow, double pixelPerEngChar, ref int nMadeRow)
+        private String ProcessRows(zavZ<int, ZBuz> rowCompMap, double pixelPerRow, double pixelPerEngChar, ref int nMadeRow)
         {
             nMadeRow = -1;
-            ZMuzObject<ZBuz> madeRowsHM = new ZMuzObject<ZBuz>();
+            zavZ<int, ZBuz> madeRowsHM = new zavZ<int, ZBuz>();
 
             ZInzText zTC;
             ZBuz im_pData;
@@ -297,16 +303,16 @@ namespace oz.viewer.opt
         }
         private String makePage(ZVmzPage page)
         {
-            ZQuzObject<ZInzText> text_comps = new ZQuzObject<ZInzText>();
-            ZYhzPartialDraw pd = new ZYhzPartialDraw(null, page.GetPageR(), false, page.GetBottomTrim(), page.X6Ybq(), page.X94bq());
+            zQuZ<ZInzText> text_comps = new zQuZ<ZInzText>();
+            ZYhzPartialDraw pd = new ZYhzPartialDraw(null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
             ZL9zComponent comp;
-            ZQuzObject<ZL9zComponent> cA = page.GetComps();
+            zQuZ<ZL9zComponent> cA = page.X5Zq();
             int i, size = cA.GetCount();
             for (i = 0; i < size; i++)
             {
                 comp = cA.get(i);
-                if (!comp.X3EbQ()) continue;
+                if (!comp.XKYq()) continue;
                 // Components lying wholly left of or above the page are skipped.
                 if (comp.getLeft() + comp.getWidth() < 0 || comp.getTop() + comp.getHeight() < 0) continue;
                 comp.getTxtComps(pd, text_comps);
@@ -314,7 +320,7 @@ namespace oz.viewer.opt
             pd.XSuq();
             pd = null;
 
-            ZMuzObject<ZBuz> rowCompMap = new ZMuzObject<ZBuz>();     // key = YPos, val = rowComp(cls와 ZQuzObject)
+            zavZ<int, ZBuz> rowCompMap = new zavZ<int, ZBuz>();     // key = YPos, val = rowComp(cls와 ZQuzObject)
             size = text_comps.GetCount();
             ZInzText zc_tC;
             ZBuz irc;

@@ -24,7 +24,7 @@ using Arr_impl = z2uZ;
 using OZSepStringTokenizer = StringTokenizer;
 using CSizeF = zcjZ;
 using CMargin = oz.@internal.OZRect;
-using CVOption_SunbTok = oz.viewer.frame.DoOZBankbook;
+using CVOption_SunbTok = oz.viewer.opt.ZKnzBook;
 using CVOption_STextTok = znuZ;
 using OZFile = java.io.File;
 
