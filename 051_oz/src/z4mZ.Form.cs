@@ -10,15 +10,24 @@ using System.Drawing.Text;
 internal partial class z4mZ
 {
     /// <summary>
-    /// A horizontally bound report keeps its fixed master band on every page (the applet's
-    /// UseFixMasterAtHorzBinding option).
+    /// A horizontally bound report repeats its master bands above each new horizontal page (the
+    /// applet's UseFixMasterAtHorzBinding option); the layout reads it as xOWbQ.
     /// </summary>
-    public bool m_bUseFixMasterAtHorzBinding;
+    public bool m_bUseFixMasterAtHorzBinding
+    {
+        get { return xOWbQ; }
+        set { xOWbQ = value; }
+    }
 
     /// <summary>
-    /// The e-form hides the form parameter controls (its HideControls option).
+    /// The e-form hides its input components: they are neither shown nor printed nor exported (its
+    /// HideControls option); the input components read it as xEWbQ.
     /// </summary>
-    public bool m_nFormParamFlags;
+    public bool m_nFormParamFlags
+    {
+        get { return xEWbQ; }
+        set { xEWbQ = value; }
+    }
 
     /// <summary>
     /// The font faces the form declares (its OZFONTDESC elements), in form order.

@@ -125,6 +125,8 @@ internal class zanZ : zbmZ
     {
         switch (name)
         {
+            case "ODINAME": odiName = v; return true;
+            case "DATASETNAME": dataSourceName = v; return true;
             case "ROWCOUNT": rowCount = zyuZ._ttoi(v); return true;
             case "ISFIXFORM": fixForm = s_isTrue(v); return true;
             case "SHOWCOUNT": showRowNumber = s_isTrue(v); return true;
@@ -145,6 +147,8 @@ internal class zanZ : zbmZ
     {
         switch (name)
         {
+            case "ODINAME": return odiName;
+            case "DATASETNAME": return dataSourceName;
             case "ROWCOUNT": return new zwxZ(rowCount);
             case "ISFIXFORM": return fixForm;
             case "SHOWCOUNT": return showRowNumber;

@@ -649,8 +649,9 @@ using System.Windows.Media.Effects;
         /// <summary>
         /// Repeats the header bands of the enclosing levels (parents, from the outermost in) and
         /// then of myHBand. Without bAddExp each header is painted straight down from the cursor.
-        /// With bAddExp, and only when xmjbQ.xOWbQ is set, the headers are stacked just above the
-        /// current top and the top is then put back.
+        /// With bAddExp (a page break inside a horizontal binding), and only when xmjbQ.xOWbQ is
+        /// set (the viewer's UseFixMasterAtHorzBinding option), the headers are stacked just above
+        /// the current top and the top is then put back.
         /// </summary>
         private void setMasterBands(zQuZ<zZlZ> parents, zZlZ myHBand, zXhZ ozds, int gds, bool bAddExp)
         {

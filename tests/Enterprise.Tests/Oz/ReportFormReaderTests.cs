@@ -2,6 +2,7 @@ extern alias OzEngine;
 
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Text;
 using OzEngine::oz.viewer.report;
 using Xunit;
@@ -10,8 +11,10 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The report form reader's walk of a form (its OZR header and XML text: elements to their
-    /// codes, attributes in form order, unknown elements passed over with their content), and the
-    /// page-file loader's reading of a page file and a multi-page file.
+    /// codes, attributes in form order, unknown elements passed over with their content), the
+    /// bindings the form's tables and cross-tabs take from their attributes, the loader's options
+    /// as the engine reads them, and the page-file loader's reading of a page file and a
+    /// multi-page file.
     /// </summary>
     public class ReportFormReaderTests
     {
@@ -112,6 +115,56 @@ namespace Enterprise.Tests.Oz
         {
             byte[] form = Form(text);
             Assert.Throws<OzEngine::oz.viewer.error.OZCException>(() => OZRFormElement.Parse(form, form.Length - 1));
+        }
+
+        /// <summary>A component made without its constructor, which reaches the WPF dispatcher.</summary>
+        private static T New<T>() where T : OzEngine::z9lZ
+        {
+            var comp = (T)FormatterServices.GetUninitializedObject(typeof(T));
+            comp.xmKbQ = (OzEngine::zSxZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
+            return comp;
+        }
+
+        [Fact]
+        public void TablesAndCrossTabsBindByTheirDataModuleAndDataSet()
+        {
+            var table = New<OzEngine::zanZ>();
+            Assert.True(table.setAttr("ODINAME", "deposits"));
+            Assert.True(table.setAttr("DATASETNAME", "balance"));
+            Assert.Equal("deposits", table.getODIName());
+            Assert.Equal("balance", table.getDataSourceName());
+            Assert.Equal("balance", table.getAttr("DATASETNAME"));
+
+            var crossTab = New<OzEngine::zdmZ>();
+            Assert.True(crossTab.setAttr("ODINAME", "deposits"));
+            Assert.True(crossTab.setAttr("DATASET", "monthly"));
+            Assert.True(crossTab.setAttr("ROWCNT", "2"));
+            Assert.Equal("deposits", crossTab.getODIName());
+            Assert.Equal("monthly", crossTab.X1sq());
+            // read back past the base, which answers NOT_FOUND for the names it does not know
+            Assert.Equal("monthly", crossTab.getAttr("DATASET"));
+            Assert.Equal("2", OzEngine::zYuZ.toString(crossTab.getAttr("ROWCNT")));
+            Assert.False(crossTab.setAttr("NOSUCHATTRIBUTE", "1"));
+            Assert.Same(OzEngine::zyuZ.NOT_FOUND, crossTab.getAttr("NOSUCHATTRIBUTE"));
+        }
+
+        [Fact]
+        public void TheLoadersOptionsReachWhatTheEngineReads()
+        {
+            var template = (OzEngine::z4mZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z4mZ));
+            var checkBox = New<OzEngine::CheckBoxInputComponent>();
+            checkBox.xmjbQ = template;
+
+            template.m_nFormParamFlags = true;
+            Assert.True(checkBox.isPrintOnly());
+            Assert.True(checkBox.isNoPrint());
+            template.m_nFormParamFlags = false;
+            Assert.False(checkBox.isPrintOnly());
+
+            template.m_bUseFixMasterAtHorzBinding = true;
+            Assert.True(template.xOWbQ);
+            template.m_bUseFixMasterAtHorzBinding = false;
+            Assert.False(template.xOWbQ);
         }
 
         /// <summary>One page record: orientation, paper size, margins, then the page bytes behind

@@ -9,10 +9,13 @@ namespace oz.viewer.report {
     /// Reads a report form into a template. The form is the OZR file header and the form's XML
     /// text (OZRFormElement); its elements, named as OZRTag names them, become the engine's model
     /// objects: the outermost OZREPORT the template, each OZREPORT in it (or the outermost one,
-    /// when it holds none) a report, bands in the reports, components in the bands, data modules
-    /// with their data sets and fields, form parameters, resources and scripts. Each object takes
-    /// its element's attributes through its own setAttr, which passes over the names it does not
-    /// know; an element the engine has no class for is passed over with what it holds.
+    /// when it holds none, which then holds what the template keeps as well) a report, bands in
+    /// the reports and regions, components and regions in the bands, the labels of a table's rows
+    /// and cells in the table, a cross-tab's pivots, value cells, value titles and main titles in
+    /// the cross-tab, data modules with their data sets and fields, form parameters, parameter
+    /// tool bar fields, resources and scripts. Each object takes its element's attributes through
+    /// its own setAttr, which passes over the names it does not know; an element the engine has
+    /// no class for is passed over with what it holds.
     /// </summary>
     internal class OZCViewerScriptCreator {
         private readonly OZCViewerReportDoc m_pDoc;
@@ -99,6 +102,12 @@ namespace oz.viewer.report {
             private readonly OZCViewerScriptCreator m_creator;
             private readonly OZCReportTemplate m_template;
 
+            /// <summary>The report of a form whose outermost OZREPORT holds no OZREPORT.</summary>
+            private z3mZ m_oneReport;
+
+            /// <summary>The cross-tab whose elements are being read.</summary>
+            private zdmZ m_crossTab;
+
             public FormBuilder(OZCViewerScriptCreator creator, OZCReportTemplate template) {
                 m_creator = creator;
                 m_template = template;
@@ -110,7 +119,11 @@ namespace oz.viewer.report {
                     if (code != 1) {
                         return null;
                     }
-                    return HoldsReports(element) ? (object)m_template : NewReport(new z3mZ(m_template));
+                    if (HoldsReports(element)) {
+                        return m_template;
+                    }
+                    m_oneReport = NewReport(new z3mZ(m_template));
+                    return m_oneReport;
                 }
                 if (code == 920) {
                     // EVENT: the script of its owner
@@ -120,11 +133,29 @@ namespace oz.viewer.report {
                     return MakeInTemplate(element);
                 }
                 if (owner is z3mZ) {
-                    return MakeBand(code, (z3mZ)owner);
+                    object band = MakeBand(code, (z3mZ)owner);
+                    if (band == null && owner == m_oneReport && code != 1 && code != 936) {
+                        // the one report's element holds the template's parts; a list of them
+                        // hands its items on to the report's element
+                        object kept = MakeInTemplate(element);
+                        return kept == m_template ? owner : kept;
+                    }
+                    return band;
                 }
                 if (owner is z3lZ) {
                     // CHARTLABEL: one of the chart's own labels, found by its name
                     return code == 750 ? ((z3lZ)owner).getLabelByName(element.GetAttr("NAME")) : null;
+                }
+                if (owner is zdmZ) {
+                    return MakeInCrossTab(element, (zdmZ)owner);
+                }
+                if (owner is zZmZ) {
+                    // OZCTTITLESHAPE: the pivot's label, then the labels of its summaries
+                    return code == 402 ? new zdnZ(m_crossTab) : null;
+                }
+                if (owner is zanZ && (code == 252 || code == 253)) {
+                    // TD, TR: the cells and rows of a table hold the table's labels
+                    return owner;
                 }
                 if (owner is zbmZ) {
                     return MakeComponent(code, (zbmZ)owner);
@@ -202,11 +233,14 @@ namespace oz.viewer.report {
                     case 905:   // OZFORMPARAM
                     case 910:   // FORMCALCULATEFIELD
                     case 942:   // OZRESOURCE
+                    case 930:   // OZPARAMETERTOOLBARCOMBOBOX
+                    case 931:   // OZPARAMETERTOOLBARTEXTBOX
                         return element;
                     case 904:   // OZFORMPARAMS
                     case 941:   // OZRESOURCES
                     case 542:   // OZICRADIOBUTTONGROUPROOT
                     case 551:   // OZICINPUTFILTERROOT
+                    case 932:   // OZPARAMETERTOOLBARS
                         return m_template;
                 }
                 return null;
@@ -325,8 +359,55 @@ namespace oz.viewer.report {
                     case 544:
                     case 573:   // video player
                         return new zEmZ(p);
+                    case 705:   // OZREGION
+                        return new z2mZ(p);
                 }
                 return null;
+            }
+
+            /// <summary>
+            /// A cross-tab holds its row and column pivots (OZCTPIVOTS: the first ROWCNT of them
+            /// are rows), its value pivots (OZCTVALUEPIVOTS, whose attributes lay out the value
+            /// cells and titles), its value cells, value titles and main titles; its other elements
+            /// are components as in a band.
+            /// </summary>
+            private object MakeInCrossTab(OZRFormElement element, zdmZ ct) {
+                m_crossTab = ct;
+                switch (element.m_nCode) {
+                    case 411:   // OZCTPIVOTS
+                        ct.initNativePivots();
+                        return ct;
+                    case 412:   // OZCTVALUEPIVOTS
+                        for (int i = 0; i < element.m_attrNames.size(); i++) {
+                            ct.setVAttr(element.m_attrNames.get(i), element.m_attrValues.get(i));
+                        }
+                        return ct;
+                    case 421:   // OZCTGROUPPIVOT
+                    case 423:   // OZCTVALUEPIVOT
+                        return new zZmZ();
+                    case 403:   // OZCTVALUESHAPE
+                        return new zenZ(ct);
+                    case 404:   // OZCTVALUETITLESHAPE
+                        return new zdnZ(ct);
+                    case 405:   // OZCTMAINTITLESHAPE
+                        return new zPmZ(ct);
+                }
+                return MakeComponent(element.m_nCode, ct);
+            }
+
+            private static bool AddToCrossTab(int code, zdmZ ct, z9lZ comp) {
+                switch (code) {
+                    case 403:
+                        ct.addValueLabel((zenZ)comp);
+                        return true;
+                    case 404:
+                        ct.addValueTitleLabel((zdnZ)comp);
+                        return true;
+                    case 405:
+                        ct.addMainTitles((zPmZ)comp);
+                        return true;
+                }
+                return false;
             }
 
             /// <summary>
@@ -372,7 +453,7 @@ namespace oz.viewer.report {
             }
 
             protected override void SetAttr(object made, string name, string value) {
-                if (made is z3mZ) {
+                if (made is z3mZ && !(made is z2mZ)) {
                     // a report's element holds the template's settings as well as the report's
                     if (!((z3mZ)made).setAttr(name, value)) {
                         m_template.setAttr(name, value);
@@ -385,6 +466,8 @@ namespace oz.viewer.report {
                     ((zhmZ)made).setAttr(name, value);
                 } else if (made is zimZ) {
                     ((zimZ)made).setAttr(name, value);
+                } else if (made is zZmZ) {
+                    ((zZmZ)made).setAttr(name, value);
                 } else if (made is OZServiceDataInfo) {
                     OZServiceDataInfo info = (OZServiceDataInfo)made;
                     if (!info.setAttr(name, value)) {
@@ -404,18 +487,28 @@ namespace oz.viewer.report {
             protected override void Attach(OZRFormElement element, object made, object owner) {
                 if (made is OZRFormElement) {
                     AttachValue(element, owner);
-                } else if (made is z3mZ) {
+                } else if (made is z3mZ && !(made is z2mZ)) {
                     m_template.addComponent((z3mZ)made);
-                } else if (made is zAmZ && owner is z4mZ) {
+                } else if (made is zAmZ && KeptByTemplate(owner)) {
                     m_template.X7kbq().Add((zAmZ)made);
-                } else if (made is zHlZ && owner is z4mZ) {
+                } else if (made is zHlZ && KeptByTemplate(owner)) {
                     m_template.AddInputFilter((zHlZ)made);
                 } else if (made is z9lZ && !(owner is z3lZ) && !(made is z4mZ)) {
                     z9lZ comp = (z9lZ)made;
                     if (comp is zSmZ && !zyuZ.IsEmpty(element.m_strText.Trim())) {
                         ((zSmZ)comp).setCaption(element.m_strText);
                     }
-                    ((zbmZ)owner).addComponent(comp);
+                    if (owner is zZmZ) {
+                        ((zZmZ)owner).setLabel((zdnZ)comp);
+                    } else if (!(owner is zdmZ) || !AddToCrossTab(element.m_nCode, (zdmZ)owner, comp)) {
+                        ((zbmZ)owner).addComponent(comp);
+                    }
+                } else if (made is zZmZ) {
+                    if (element.m_nCode == 421) {
+                        ((zdmZ)owner).addPivots((zZmZ)made);
+                    } else {
+                        ((zdmZ)owner).addValPivots((zZmZ)made);
+                    }
                 } else if (made is zfmZ) {
                     m_template.XVkbq().add((zfmZ)made);
                 } else if (made is zhmZ) {
@@ -443,10 +536,20 @@ namespace oz.viewer.report {
             }
 
             /// <summary>
+            /// The template keeps what the outermost OZREPORT holds, and in a form of one report what
+            /// that report's element holds beside its bands.
+            /// </summary>
+            private bool KeptByTemplate(object owner) {
+                return owner is z4mZ || owner == m_oneReport;
+            }
+
+            /// <summary>
             /// The elements that hold a value of their owner: a form parameter or resource (NAME,
             /// VALUE and the parameter's field TYPE, text when none), a calculated field of the
             /// template or of a data set (NAME, TYPE and its expression PARSINGCODE, else its text),
-            /// a font of the form (FONTNAME) and a script (its text).
+            /// a font of the form (FONTNAME), a field of the parameter tool bar (a combo box or a text
+            /// box: ODINAME, FIELDNAME, CAPTION, DISPLAYTEXT and VALUES joined by "$OZ$", ACTION,
+            /// WIDTH and MODE) and a script (its text).
             /// </summary>
             private void AttachValue(OZRFormElement element, object owner) {
                 string name = element.GetAttr("NAME");
@@ -466,6 +569,13 @@ namespace oz.viewer.report {
                         break;
                     case 901:
                         m_template.AddFormFont(element.GetAttr("FONTNAME"));
+                        break;
+                    case 930:
+                    case 931:
+                        m_template.X4kbq().Add(new zWmZ(element.GetAttr("ODINAME"), element.GetAttr("FIELDNAME"),
+                                element.m_nCode == 930 ? 1 : 2, element.GetAttr("CAPTION"), element.GetAttr("DISPLAYTEXT"),
+                                element.GetAttr("VALUES"), zyuZ._ttoi(element.GetAttr("ACTION")),
+                                zyuZ._ttoi(element.GetAttr("WIDTH")), zyuZ._ttoi(element.GetAttr("MODE"))));
                         break;
                     case 920:
                         if (owner is z4mZ) {
