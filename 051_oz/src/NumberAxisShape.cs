@@ -1,14 +1,16 @@
+// The 3D chart builder names this right value axis z5jZ.
+global using z5jZ = NumberAxisShape;
 using System;
 
-internal class NumberAxisShape : AxisShape
+internal class NumberAxisShape : zXjZ
 {
 	protected int m_LayoutLevelsNum;
 
-	protected VectorExt<NumberLabel> m_vZTick;
+	protected zQuZ<zPlZ> m_vZTick;
 
-	protected NumberLabel m_OtherYLabel;
+	protected zPlZ m_OtherYLabel;
 
-	protected NumberLabel m_OtherY2Label;
+	protected zPlZ m_OtherY2Label;
 
 	protected double m_dXInsets;
 
@@ -24,11 +26,11 @@ internal class NumberAxisShape : AxisShape
 
 	protected double m_dMin;
 
-	public NumberAxisShape(string name, string name2, PlotArea R, int Ycount, double YIncrement, double VIncre, double Vmin, double Vmax, double origin, double baseLine_Y, double YInsets, double YInsets2, bool bShowOppositeYAxis, int numY, bool m_bLogYAxisRight)
+	public NumberAxisShape(string name, string name2, zBlZ R, int Ycount, double YIncrement, double VIncre, double Vmin, double Vmax, double origin, double baseLine_Y, double YInsets, double YInsets2, bool bShowOppositeYAxis, int numY, bool m_bLogYAxisRight)
 		: base(name, 8 + (Ycount + 1) * 4 + 8, R)
 	{
-		bool reverseShape = icLayoutSetting.getPDLayoutSetting().isReverseShape();
-		m_dTick = R.m_dXTick;
+		bool reverseShape = xlmbQ.XUSq();
+		m_dTick = R.xMrbQ;
 		m_dXInsets = YInsets;
 		m_dXInsets2 = YInsets2;
 		m_LayoutLevelsNum = Ycount;
@@ -80,10 +82,10 @@ internal class NumberAxisShape : AxisShape
 						// bottom, or to the top when reversed.
 						num5 = ((!reverseShape) ? 0.0 : (YIncrement * (double)numY));
 					}
-					addVert(R.m_dX, R.m_dY + R.m_dHeight - num5, 0.0 - R.m_dZ - R.m_dDepth);
-					addVert(R.m_dX, R.m_dY + R.m_dHeight - num5, 0.0 - R.m_dZ);
-					addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num5, 0.0 - R.m_dZ);
-					addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num5, 0.0 - R.m_dZ - R.m_dDepth);
+					addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num5, 0.0 - R.xLrbQ - R.xeQ);
+					addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num5, 0.0 - R.xLrbQ);
+					addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num5, 0.0 - R.xLrbQ);
+					addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num5, 0.0 - R.xLrbQ - R.xeQ);
 				}
 			}
 			// After the loop, num holds the last power of ten (10^(ceil(log10 Vmin) + decades)).
@@ -116,10 +118,10 @@ internal class NumberAxisShape : AxisShape
 				{
 					num7 = ((!reverseShape) ? 0.0 : (YIncrement * (double)numY));
 				}
-				addVert(R.m_dX, R.m_dY + R.m_dHeight - num7, 0.0 - R.m_dZ - R.m_dDepth);
-				addVert(R.m_dX, R.m_dY + R.m_dHeight - num7, 0.0 - R.m_dZ);
-				addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num7, 0.0 - R.m_dZ);
-				addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num7, 0.0 - R.m_dZ - R.m_dDepth);
+				addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num7, 0.0 - R.xLrbQ - R.xeQ);
+				addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num7, 0.0 - R.xLrbQ);
+				addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num7, 0.0 - R.xLrbQ);
+				addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num7, 0.0 - R.xLrbQ - R.xeQ);
 				// Minor lines are added only between majors, so none are placed above the last
 				// power of ten in this loop.
 				if ((double)j < decades)
@@ -151,10 +153,10 @@ internal class NumberAxisShape : AxisShape
 						{
 							num10 = ((!reverseShape) ? 0.0 : (YIncrement * (double)numY));
 						}
-						addVert(R.m_dX, R.m_dY + R.m_dHeight - num10, 0.0 - R.m_dZ - R.m_dDepth);
-						addVert(R.m_dX, R.m_dY + R.m_dHeight - num10, 0.0 - R.m_dZ);
-						addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num10, 0.0 - R.m_dZ);
-						addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num10, 0.0 - R.m_dZ - R.m_dDepth);
+						addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num10, 0.0 - R.xLrbQ - R.xeQ);
+						addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num10, 0.0 - R.xLrbQ);
+						addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num10, 0.0 - R.xLrbQ);
+						addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num10, 0.0 - R.xLrbQ - R.xeQ);
 					}
 				}
 			}
@@ -192,10 +194,10 @@ internal class NumberAxisShape : AxisShape
 						{
 							num13 = ((!reverseShape) ? 0.0 : (YIncrement * (double)numY));
 						}
-						addVert(R.m_dX, R.m_dY + R.m_dHeight - num13, 0.0 - R.m_dZ - R.m_dDepth);
-						addVert(R.m_dX, R.m_dY + R.m_dHeight - num13, 0.0 - R.m_dZ);
-						addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num13, 0.0 - R.m_dZ);
-						addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num13, 0.0 - R.m_dZ - R.m_dDepth);
+						addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num13, 0.0 - R.xLrbQ - R.xeQ);
+						addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num13, 0.0 - R.xLrbQ);
+						addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num13, 0.0 - R.xLrbQ);
+						addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num13, 0.0 - R.xLrbQ - R.xeQ);
 					}
 				}
 			}
@@ -206,17 +208,17 @@ internal class NumberAxisShape : AxisShape
 			{
 				if (reverseShape)
 				{
-					addVert(R.m_dX, R.m_dY + R.m_dHeight - YIncrement * (double)(Ycount - m), 0.0 - R.m_dZ - R.m_dDepth);
-					addVert(R.m_dX, R.m_dY + R.m_dHeight - YIncrement * (double)(Ycount - m), 0.0 - R.m_dZ);
-					addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - YIncrement * (double)(Ycount - m), 0.0 - R.m_dZ);
-					addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - YIncrement * (double)(Ycount - m), 0.0 - R.m_dZ - R.m_dDepth);
+					addVert(R.xMrQ, R.xKrbQ + R.xYrQ - YIncrement * (double)(Ycount - m), 0.0 - R.xLrbQ - R.xeQ);
+					addVert(R.xMrQ, R.xKrbQ + R.xYrQ - YIncrement * (double)(Ycount - m), 0.0 - R.xLrbQ);
+					addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - YIncrement * (double)(Ycount - m), 0.0 - R.xLrbQ);
+					addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - YIncrement * (double)(Ycount - m), 0.0 - R.xLrbQ - R.xeQ);
 				}
 				else
 				{
-					addVert(R.m_dX, R.m_dY + R.m_dHeight - YIncrement * (double)m, 0.0 - R.m_dZ - R.m_dDepth);
-					addVert(R.m_dX, R.m_dY + R.m_dHeight - YIncrement * (double)m, 0.0 - R.m_dZ);
-					addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - YIncrement * (double)m, 0.0 - R.m_dZ);
-					addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - YIncrement * (double)m, 0.0 - R.m_dZ - R.m_dDepth);
+					addVert(R.xMrQ, R.xKrbQ + R.xYrQ - YIncrement * (double)m, 0.0 - R.xLrbQ - R.xeQ);
+					addVert(R.xMrQ, R.xKrbQ + R.xYrQ - YIncrement * (double)m, 0.0 - R.xLrbQ);
+					addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - YIncrement * (double)m, 0.0 - R.xLrbQ);
+					addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - YIncrement * (double)m, 0.0 - R.xLrbQ - R.xeQ);
 				}
 			}
 		}
@@ -235,52 +237,52 @@ internal class NumberAxisShape : AxisShape
 			num15 = (origin - Vmin) / VIncre * YIncrement;
 			num16 = (baseLine_Y - Vmin) / VIncre * YIncrement;
 		}
-		addVert(R.m_dX, R.m_dY + R.m_dHeight - num15, 0.0 - R.m_dZ - R.m_dDepth);
-		addVert(R.m_dX, R.m_dY + R.m_dHeight - num15, 0.0 - R.m_dZ);
-		addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num15, 0.0 - R.m_dZ);
-		addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num15, 0.0 - R.m_dZ - R.m_dDepth);
-		addVert(R.m_dX, R.m_dY + R.m_dHeight - num16, 0.0 - R.m_dZ - R.m_dDepth);
-		addVert(R.m_dX, R.m_dY + R.m_dHeight - num16, 0.0 - R.m_dZ);
-		addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num16, 0.0 - R.m_dZ);
-		addVert(R.m_dX + R.m_dWidth, R.m_dY + R.m_dHeight - num16, 0.0 - R.m_dZ - R.m_dDepth);
-		gnumOfArc = icLayoutSetting.getPDLayoutSetting().getNumOfArc();
+		addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num15, 0.0 - R.xLrbQ - R.xeQ);
+		addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num15, 0.0 - R.xLrbQ);
+		addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num15, 0.0 - R.xLrbQ);
+		addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num15, 0.0 - R.xLrbQ - R.xeQ);
+		addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num16, 0.0 - R.xLrbQ - R.xeQ);
+		addVert(R.xMrQ, R.xKrbQ + R.xYrQ - num16, 0.0 - R.xLrbQ);
+		addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num16, 0.0 - R.xLrbQ);
+		addVert(R.xMrQ + R.xMrbQ, R.xKrbQ + R.xYrQ - num16, 0.0 - R.xLrbQ - R.xeQ);
+		xLobQ = xlmbQ.XBQq();
 		// The captions and value labels are built only when the opposite axis is not shown.
 		// paintData returns early in that case, so the null fields are never read there.
-		if (icLayoutSetting.getPDLayoutSetting().isYLabelVisible() && !bShowOppositeYAxis)
+		if (xlmbQ.XrSq() && !bShowOppositeYAxis)
 		{
-			m_OtherYLabel = icLayoutSetting.getPDLayoutSetting().getYOppositeLabel().copyLabel();
+			m_OtherYLabel = xlmbQ.xTzbQ.get(4).copyLabel();
 			m_OtherYLabel.setCaption(name);
-			m_OtherYLabel.autoSizeOffSet(R.m_DevContext, 51);
+			m_OtherYLabel.autoSizeOffSet(R.xFmbQ, 51);
 		}
 		else
 		{
 			m_OtherYLabel = null;
 		}
-		if (icLayoutSetting.getPDLayoutSetting().isY2LabelVisible() && !bShowOppositeYAxis)
+		if (xlmbQ.XsSq() && !bShowOppositeYAxis)
 		{
-			m_OtherY2Label = icLayoutSetting.getPDLayoutSetting().getY2OppositeLabel().copyLabel();
+			m_OtherY2Label = xlmbQ.xTzbQ.get(5).copyLabel();
 			m_OtherY2Label.setCaption(name2);
-			m_OtherY2Label.autoSizeOffSet(R.m_DevContext, 51);
-			m_OtherY2Label.setHeight(R.m_dHeight);
+			m_OtherY2Label.autoSizeOffSet(R.xFmbQ, 51);
+			m_OtherY2Label.setHeight(R.xYrQ);
 		}
 		else
 		{
 			m_OtherY2Label = null;
 		}
-		if (icLayoutSetting.getPDLayoutSetting().isYAxisValueVisible() && !bShowOppositeYAxis)
+		if (xlmbQ.XuSq() && !bShowOppositeYAxis)
 		{
-			m_vZTick = new VectorExt<NumberLabel>();
-			NumberLabel numberLabel = null;
-			int num17 = icLayoutSetting.getPDLayoutSetting().getAxisTickLayout();
-			NumberLabel numberLabel2 = icLayoutSetting.getPDLayoutSetting().getZLabel().copyLabel();
-			if (icLayoutSetting.getPDLayoutSetting().isXYValueIncline())
+			m_vZTick = new zQuZ<zPlZ>();
+			zPlZ numberLabel = null;
+			int num17 = xlmbQ.X4Oq();
+			zPlZ numberLabel2 = xlmbQ.xTzbQ.get(12).copyLabel();
+			if (xlmbQ.XXSq())
 			{
 				// Both branches give 45, so the incline does not depend on reverseShape.
 				numberLabel2.setInclined((int)(((!reverseShape) ? 45.0 : 45.0) % 90.0));
 			}
 			else
 			{
-				numberLabel2.applyWordWrap(wordWrap: false);
+				numberLabel2.applyWordWrap(false);
 			}
 			if (m_bLogYAxisRight)
 			{
@@ -302,7 +304,7 @@ internal class NumberAxisShape : AxisShape
 						numberLabel = numberLabel2.copyLabel();
 						// Minor lines get blank captions. Only powers of ten are labelled.
 						numberLabel.setCaption("");
-						numberLabel.autoSizeOffSet(R.m_DevContext, 51);
+						numberLabel.autoSizeOffSet(R.xFmbQ, 51);
 						numberLabel.setWidth(YInsets2 - m_dTick);
 						m_vZTick.Add(numberLabel);
 					}
@@ -313,13 +315,13 @@ internal class NumberAxisShape : AxisShape
 					numberLabel = numberLabel2.copyLabel();
 					if (!double.IsNaN(num16))
 					{
-						numberLabel.setCaption(JavaSupport.ToJavaString(num16));
+						numberLabel.setCaption(zyuZ._toJavaString(num16));
 					}
 					else
 					{
 						numberLabel.setCaption("");
 					}
-					numberLabel.autoSizeOffSet(R.m_DevContext, 51);
+					numberLabel.autoSizeOffSet(R.xFmbQ, 51);
 					numberLabel.setWidth(YInsets2 - m_dTick);
 					m_vZTick.Add(numberLabel);
 					if ((double)num18 >= decades)
@@ -330,7 +332,7 @@ internal class NumberAxisShape : AxisShape
 					{
 						numberLabel = numberLabel2.copyLabel();
 						numberLabel.setCaption("");
-						numberLabel.autoSizeOffSet(R.m_DevContext, 51);
+						numberLabel.autoSizeOffSet(R.xFmbQ, 51);
 						numberLabel.setWidth(YInsets2 - m_dTick);
 						m_vZTick.Add(numberLabel);
 					}
@@ -343,7 +345,7 @@ internal class NumberAxisShape : AxisShape
 						{
 							numberLabel = numberLabel2.copyLabel();
 							numberLabel.setCaption("");
-							numberLabel.autoSizeOffSet(R.m_DevContext, 51);
+							numberLabel.autoSizeOffSet(R.xFmbQ, 51);
 							numberLabel.setWidth(YInsets2 - m_dTick);
 							m_vZTick.Add(numberLabel);
 						}
@@ -361,21 +363,21 @@ internal class NumberAxisShape : AxisShape
 					num16 = VIncre * (double)num21 + Vmin;
 					if (!double.IsNaN(num16))
 					{
-						numberLabel.setCaption(JavaSupport.ToJavaString(num16));
+						numberLabel.setCaption(zyuZ._toJavaString(num16));
 					}
 					else
 					{
 						numberLabel.setCaption("");
 					}
-					numberLabel.autoSizeOffSet(R.m_DevContext, 51);
+					numberLabel.autoSizeOffSet(R.xFmbQ, 51);
 					numberLabel.setWidth(YInsets2 - m_dTick);
 					m_vZTick.Add(numberLabel);
 				}
 				// An extra origin label is appended at index Ycount + 1. paintData places it on
 				// the origin line's vertices.
 				numberLabel = numberLabel2.copyLabel();
-				numberLabel.setCaption(JavaSupport.ToJavaString(origin));
-				numberLabel.autoSizeOffSet(R.m_DevContext, 51);
+				numberLabel.setCaption(zyuZ._toJavaString(origin));
+				numberLabel.autoSizeOffSet(R.xFmbQ, 51);
 				numberLabel.setWidth(YInsets2 - m_dTick);
 				m_vZTick.Add(numberLabel);
 			}
@@ -387,42 +389,42 @@ internal class NumberAxisShape : AxisShape
 		}
 	}
 
-	public override void paintData(DevContext pDC)
+	public override void paintData(zzhZ pDC)
 	{
-		if (!isShowAxis() || m_bShowOppositeYAxis)
+		if (!XaGq() || m_bShowOppositeYAxis)
 		{
 			return;
 		}
-		if (icLayoutSetting.getPDLayoutSetting().isYLabelVisible())
+		if (xlmbQ.XrSq())
 		{
 			// The vertex pairs used here come from the first gridline's corners. The caption is
 			// centred across the front edge and set just above it.
-			m_OtherYLabel.setLeft((m_dAVert[0] + m_dAVert[3]) / 2.0 - m_OtherYLabel.getWidth() / 2.0);
-			m_OtherYLabel.setTop(m_dAVert[1] - m_OtherYLabel.getHeight());
+			m_OtherYLabel.setLeft((xuobQ[0] + xuobQ[3]) / 2.0 - m_OtherYLabel.getWidth() / 2.0);
+			m_OtherYLabel.setTop(xuobQ[1] - m_OtherYLabel.getHeight());
 			m_OtherYLabel.paintData(pDC);
 		}
-		if (icLayoutSetting.getPDLayoutSetting().isY2LabelVisible())
+		if (xlmbQ.XsSq())
 		{
-			m_OtherY2Label.setLeft((m_dAVert[0] + m_dAVert[9]) / 2.0 + m_dXInsets - m_OtherY2Label.getWidth() - m_dTick + 2.0);
-			m_OtherY2Label.setTop((m_dAVert[1] + m_dAVert[10]) / 2.0 - m_OtherY2Label.getHeight() / 2.0);
+			m_OtherY2Label.setLeft((xuobQ[0] + xuobQ[9]) / 2.0 + m_dXInsets - m_OtherY2Label.getWidth() - m_dTick + 2.0);
+			m_OtherY2Label.setTop((xuobQ[1] + xuobQ[10]) / 2.0 - m_OtherY2Label.getHeight() / 2.0);
 			m_OtherY2Label.paintData(pDC);
 		}
-		if (!icLayoutSetting.getPDLayoutSetting().isYAxisValueVisible())
+		if (!xlmbQ.XuSq())
 		{
 			return;
 		}
 		int i = 27;
 		// Label 0 is placed at vertex 9 (array index 27), the first gridline after the 8 leading
 		// vertices. Each gridline's vertex k starts at array index (8 + k) * 3.
-		NumberLabel numberLabel = m_vZTick.GetAt(0);
-		numberLabel.setLeft(m_dAVert[i] + 4.0);
-		if (icLayoutSetting.getPDLayoutSetting().isXYValueIncline())
+		zPlZ numberLabel = m_vZTick.GetAt(0);
+		numberLabel.setLeft(xuobQ[i] + 4.0);
+		if (xlmbQ.XXSq())
 		{
-			numberLabel.setTop(m_dAVert[i + 1] - numberLabel.getHeight());
+			numberLabel.setTop(xuobQ[i + 1] - numberLabel.getHeight());
 		}
 		else
 		{
-			numberLabel.setTop(m_dAVert[i + 1] - numberLabel.getHeight() / 2.0);
+			numberLabel.setTop(xuobQ[i + 1] - numberLabel.getHeight() / 2.0);
 		}
 		numberLabel.paintData(pDC);
 		if (m_bLogYAxisRight)
@@ -446,14 +448,14 @@ internal class NumberAxisShape : AxisShape
 				// forward, so each decade label lands on its own gridline.
 				i = (8 + num3 * 4 + 1) * 3;
 				numberLabel = m_vZTick.GetAt(num3);
-				numberLabel.setLeft(m_dAVert[i] + 4.0);
-				if (icLayoutSetting.getPDLayoutSetting().isXYValueIncline())
+				numberLabel.setLeft(xuobQ[i] + 4.0);
+				if (xlmbQ.XXSq())
 				{
-					numberLabel.setTop(m_dAVert[i + 1] - numberLabel.getHeight());
+					numberLabel.setTop(xuobQ[i + 1] - numberLabel.getHeight());
 				}
 				else
 				{
-					numberLabel.setTop(m_dAVert[i + 1] - numberLabel.getHeight() / 2.0);
+					numberLabel.setTop(xuobQ[i + 1] - numberLabel.getHeight() / 2.0);
 				}
 				numberLabel.paintData(pDC);
 				num3++;
@@ -468,45 +470,45 @@ internal class NumberAxisShape : AxisShape
 			}
 			return;
 		}
-		int num5 = icLayoutSetting.getPDLayoutSetting().getAxisTickLayout();
+		int num5 = xlmbQ.X4Oq();
 		// Starts at the first multiple of the layout step. Label 0 was already drawn above, and
 		// other levels stay unlabelled.
 		for (int l = num5; l < m_LayoutLevelsNum + 1; l += num5)
 		{
 			i = (8 + l * 4 + 1) * 3;
 			numberLabel = m_vZTick.GetAt(l);
-			numberLabel.setLeft(m_dAVert[i] + 4.0);
-			if (icLayoutSetting.getPDLayoutSetting().isXYValueIncline())
+			numberLabel.setLeft(xuobQ[i] + 4.0);
+			if (xlmbQ.XXSq())
 			{
-				numberLabel.setTop(m_dAVert[i + 1] - numberLabel.getHeight());
+				numberLabel.setTop(xuobQ[i + 1] - numberLabel.getHeight());
 			}
 			else
 			{
-				numberLabel.setTop(m_dAVert[i + 1] - numberLabel.getHeight() / 2.0);
+				numberLabel.setTop(xuobQ[i + 1] - numberLabel.getHeight() / 2.0);
 			}
 			numberLabel.paintData(pDC);
 		}
 		i = (8 + (m_LayoutLevelsNum + 1) * 4 + 1) * 3;
 		numberLabel = m_vZTick.GetAt(m_LayoutLevelsNum + 1);
-		numberLabel.setLeft(m_dAVert[i] + 4.0);
-		if (icLayoutSetting.getPDLayoutSetting().isXYValueIncline())
+		numberLabel.setLeft(xuobQ[i] + 4.0);
+		if (xlmbQ.XXSq())
 		{
-			numberLabel.setTop(m_dAVert[i + 1] - numberLabel.getHeight());
+			numberLabel.setTop(xuobQ[i + 1] - numberLabel.getHeight());
 		}
 		else
 		{
-			numberLabel.setTop(m_dAVert[i + 1] - numberLabel.getHeight() / 2.0);
+			numberLabel.setTop(xuobQ[i + 1] - numberLabel.getHeight() / 2.0);
 		}
 		numberLabel.paintData(pDC);
 	}
 
-	public override void paintShape(DevContext pDC)
+	public override void paintShape(zzhZ pDC)
 	{
-		if (!isShowAxis())
+		if (!XaGq())
 		{
 			return;
 		}
-		if (icLayoutSetting.getPDLayoutSetting().isYCoodVisible())
+		if (xlmbQ.XqSq())
 		{
 			base.paintShape(pDC);
 		}
@@ -519,9 +521,9 @@ internal class NumberAxisShape : AxisShape
 			{
 				if (!(num2 * (double)i < m_dMin))
 				{
-					if (icLayoutSetting.getPDLayoutSetting().isMinTickerVisible())
+					if (xlmbQ.XwSq())
 					{
-						paintAxisTick(pDC, 8 + num3 * 4, icLayoutSetting.getPDLayoutSetting().getYMinTickPosi());
+						paintAxisTick(pDC, 8 + num3 * 4, xlmbQ.XhRq());
 					}
 					num3++;
 				}
@@ -531,27 +533,27 @@ internal class NumberAxisShape : AxisShape
 			for (double num4 = 0.0; num4 <= num; num4 += 1.0)
 			{
 				num2 = System.Math.Pow(10.0, System.Math.Ceiling(System.Math.Log10(m_dMin)) + num4);
-				if (icLayoutSetting.getPDLayoutSetting().isMajorTickerVisible())
+				if (xlmbQ.XvSq())
 				{
-					paintAxisTick(pDC, 8 + num3 * 4, m_nMajorTickPosi);
+					paintAxisTick(pDC, 8 + num3 * 4, xZ3Q);
 				}
 				num3++;
-				if (icLayoutSetting.getPDLayoutSetting().isMinTickerVisible() && num4 < num)
+				if (xlmbQ.XwSq() && num4 < num)
 				{
 					for (int j = 2; j <= 9; j++)
 					{
-						paintAxisTick(pDC, 8 + num3 * 4, icLayoutSetting.getPDLayoutSetting().getYMinTickPosi());
+						paintAxisTick(pDC, 8 + num3 * 4, xlmbQ.XhRq());
 						num3++;
 					}
 				}
 			}
-			if (icLayoutSetting.getPDLayoutSetting().isMinTickerVisible() && num > 0.0)
+			if (xlmbQ.XwSq() && num > 0.0)
 			{
 				for (int k = 2; k <= 9; k++)
 				{
 					if (!(num2 * (double)k > m_dMax))
 					{
-						paintAxisTick(pDC, 8 + num3 * 4, icLayoutSetting.getPDLayoutSetting().getYMinTickPosi());
+						paintAxisTick(pDC, 8 + num3 * 4, xlmbQ.XhRq());
 						num3++;
 					}
 				}
@@ -559,8 +561,8 @@ internal class NumberAxisShape : AxisShape
 		}
 		else
 		{
-			int axisTickLayout = icLayoutSetting.getPDLayoutSetting().getAxisTickLayout();
-			int xCmtzCaptionLayout = icLayoutSetting.getPDLayoutSetting().getXCmtzCaptionLayout();
+			int axisTickLayout = xlmbQ.X4Oq();
+			int xCmtzCaptionLayout = xlmbQ.X1Oq();
 			int num5 = 0;
 			int num6 = axisTickLayout;
 			// Level 0 is skipped, and each level that is a multiple of axisTickLayout gets a major
@@ -570,9 +572,9 @@ internal class NumberAxisShape : AxisShape
 			{
 				if (l == num6)
 				{
-					if (icLayoutSetting.getPDLayoutSetting().isMajorTickerVisible())
+					if (xlmbQ.XvSq())
 					{
-						paintAxisTick(pDC, 8 + l * 4, m_nMajorTickPosi);
+						paintAxisTick(pDC, 8 + l * 4, xZ3Q);
 					}
 					num6 += axisTickLayout;
 					num5 = 0;
@@ -580,9 +582,9 @@ internal class NumberAxisShape : AxisShape
 				else if ((num5 + 1) % xCmtzCaptionLayout == 0)
 				{
 					num5++;
-					if (icLayoutSetting.getPDLayoutSetting().isMinTickerVisible())
+					if (xlmbQ.XwSq())
 					{
-						paintAxisTick(pDC, 8 + l * 4, icLayoutSetting.getPDLayoutSetting().getYMinTickPosi());
+						paintAxisTick(pDC, 8 + l * 4, xlmbQ.XhRq());
 					}
 				}
 				else
@@ -590,12 +592,12 @@ internal class NumberAxisShape : AxisShape
 					num5++;
 				}
 			}
-			if (icLayoutSetting.getPDLayoutSetting().isMajorTickerVisible())
+			if (xlmbQ.XvSq())
 			{
 				// The last two lines are the origin and the baseline, drawn dashed with their own
 				// colour settings.
-				paintAxisDashTick(pDC, 8 + (m_LayoutLevelsNum + 1) * 4, icLayoutSetting.getPDLayoutSetting().isYColorFadeIn(), icLayoutSetting.getPDLayoutSetting().getYLighterAngle(), icLayoutSetting.getPDLayoutSetting().getYDarkerColor(), icLayoutSetting.getPDLayoutSetting().getYLighterColor());
-				paintAxisDashTick(pDC, 8 + (m_LayoutLevelsNum + 2) * 4, icLayoutSetting.getPDLayoutSetting().isY2ColorFadeIn(), icLayoutSetting.getPDLayoutSetting().getY2LighterAngle(), icLayoutSetting.getPDLayoutSetting().getY2DarkerColor(), icLayoutSetting.getPDLayoutSetting().getY2LighterColor());
+				paintAxisDashTick(pDC, 8 + (m_LayoutLevelsNum + 1) * 4, xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ.X5Qq());
+				paintAxisDashTick(pDC, 8 + (m_LayoutLevelsNum + 2) * 4, xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ.XJQq());
 			}
 		}
 	}

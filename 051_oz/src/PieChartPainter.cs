@@ -1,4 +1,4 @@
-global using zNjZ = PieChartPainter;
+global using zLjZ = PieChartPainter;
 using System;
 using oz.client.util;
 

@@ -387,7 +387,6 @@ class zMjZ : zPjZ
 				tti = setTooltipDataLabel(c, y1);
 				switch (type)
 				{
-#if CHART_3D_LINE_PIECE
 					case 90:
 						rgo.xMrQ = graphLeft + lastPos;
 						rgo.xKrbQ = rightGraphY - pt3d.xU3Q - gapMinBarLeft;
@@ -423,7 +422,6 @@ class zMjZ : zPjZ
 							lastPos = curPos;
 						}
 						break;
-#endif
 					case 94:
 						rgo.xMrQ = graphLeft + lastPos;
 						rgo.xKrbQ = rightGraphY - pt3d.xU3Q - gapMinBarLeft;
@@ -985,10 +983,8 @@ class zMjZ : zPjZ
 				reSetV(1);
 			ro.make(r.xMrQ + r.xMrbQ + getGapR(), r.xKrbQ, r.xLrbQ, axisWidth, r.xYrQ, r.xeQ);
 			ro.xZ3Q = r.xlmbQ.XZQq();
-#if CHART_3D_AXES_EXTRA
 			axis = new z5jZ(xNmbQ.getYTitle_R(), xNmbQ.getYTitle_R2(), ro, XJHq(), xjnbQ, xknbQ, xhnbQ, xinbQ, xMnbQ, xNnbQ, xQnbQ, xSnbQ, reverseP, xlnbQ, xrnbQ);
 			xrmbQ.xApbQ.insert(axis);
-#endif
 		}
 		// The X axis runs under the plot across both gaps, and it always uses the XoQq colour.
 		ro.make(r.xMrQ - getGapL(), r.xKrbQ + r.xYrQ, r.xLrbQ, r.xMrbQ + getGapL() + getGapR(), axisWidth, r.xeQ);
@@ -1032,11 +1028,9 @@ class zMjZ : zPjZ
             }
 			if (xWnbQ)
 			{
-#if CHART_3D_AXES_EXTRA
 				axis = new z2jZ(xNmbQ.getXTitle(), xNmbQ.getXTitle2(), ro, (int)sizeX, xUnbQ, colCount, ZIncrement,
                     exp, (long)xPmbQ, (long)xmnbQ, xXmbQ, xOnbQ, xZmbQ, xNmbQ, xVmbQ, xsnbQ);
 				xrmbQ.xApbQ.insert(axis);
-#endif
 				if (xlmbQ.XhSq())
 				{
 					ro.xKrbQ = r.xKrbQ - axisWidth;

@@ -418,15 +418,11 @@ class zxkZ : zOlZ
             }
             else if (chartType > 600 && chartType % 10 == 3)
             {
-#if CHART_PAINTERS_EXTRA
                 painter = new zAjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
-#endif
             }
             else if ((chartType < 100 || chartType > 300) && chartType % 10 == 3)
             {
-#if CHART_PAINTERS_EXTRA
                 painter = new zLjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
-#endif
             }
             else if (chartType < 100 && (chartType % 10 == 6 || chartType % 10 == 7))
             {

@@ -1,20 +1,20 @@
+// The 3D chart builder names this labelled numeric depth-first X axis z2jZ.
+global using z2jZ = OZWPFViewer_Lib.Chart3DShape1;
 using System;
-using System.Collections.Generic;
-using System.Windows;
 
 namespace OZWPFViewer_Lib
 {
     /// <summary>
     /// 3D 차트에 공통 기능 가진 클래스.
     /// </summary>
-    class Chart3DShape1 : Chart3DShape
+    class Chart3DShape1 : zXjZ
     {
         protected int xCount; //X축 갯수.
         protected int zCount; //Z축 데이터 갯수.
-        protected List<ZLabel1> zAxisLabels; //Z축 축 Label
-        protected List<ZLabel1> xAxisLabels;//X축 축 Label.
-        protected ZLabel1 rightTitleLabel;//X축 오른쪽 타이틀 라벨.
-        protected ZLabel1 bottomTitleLabel;//X축 하단 타이틀 라벨.
+        protected zQuZ<zPlZ> zAxisLabels; //Z축 축 Label
+        protected zQuZ<zPlZ> xAxisLabels;//X축 축 Label.
+        protected zPlZ rightTitleLabel;//X축 오른쪽 타이틀 라벨.
+        protected zPlZ bottomTitleLabel;//X축 하단 타이틀 라벨.
         protected double titleOffset;//하단 타이틀 라벨 offset
         protected double shapeHeight;
         protected oz.client.util.OZChartModel1 chartModel;
@@ -26,7 +26,7 @@ namespace OZWPFViewer_Lib
         /// calls below fixes the indices that paintData and paintShape compute, so any reordering
         /// must be matched there.
         /// </summary>
-        public Chart3DShape1(String name, String name2, Bounds R, int Zcount, double ZIncrement, int Xcount, double XIncrement,
+        public Chart3DShape1(String name, String name2, zBlZ R, int Zcount, double ZIncrement, int Xcount, double XIncrement,
                 double HIncre, long Hmin, long Hmax, double origin, double baseLine_X, double XInsets, oz.client.util.OZChartModel1 model, int numY_X, bool m_bLogXAxis
                 )
             : base(name, 16 + Xcount * 4 + Zcount * 4, R)
@@ -344,7 +344,7 @@ namespace OZWPFViewer_Lib
             // touch the template.
             if (xlmbQ.XlSq())
             { //Right Title
-                rightTitleLabel = xlmbQ.xTzbQ[2].copyLabel();
+                rightTitleLabel = xlmbQ.xTzbQ.get(2).copyLabel();
                 rightTitleLabel.setCaption(name);
                 rightTitleLabel.autoSizeOffSet(R.xFmbQ, 51);
             }
@@ -353,7 +353,7 @@ namespace OZWPFViewer_Lib
 
             if (xlmbQ.XmSq())
             { //Bottom Title
-                bottomTitleLabel = xlmbQ.xTzbQ[3].copyLabel();
+                bottomTitleLabel = xlmbQ.xTzbQ.get(3).copyLabel();
                 bottomTitleLabel.setCaption(name2);
                 bottomTitleLabel.autoSizeOffSet(R.xFmbQ, 51);
                 // The bottom title spans the full floor width, so that paintData can center it
@@ -368,7 +368,7 @@ namespace OZWPFViewer_Lib
             // columns.
             if (xlmbQ.XySq())
             {
-                ZLabel1 xlabel = xlmbQ.xTzbQ[10].copyLabel();
+                zPlZ xlabel = xlmbQ.xTzbQ.get(10).copyLabel();
                 if (xlmbQ.XRSq())
                 {
                     xlabel.setInclined(45);
@@ -378,7 +378,7 @@ namespace OZWPFViewer_Lib
                     xlabel.applyWordWrap(true);
                 }
 
-                zAxisLabels = new List<ZLabel1>();
+                zAxisLabels = new zQuZ<zPlZ>();
 
                 // setDepthCol changes the model's current depth. Every later getColumnCount,
                 // getHeight and getColumnName call reads that depth, so it is reset to 0 after the
@@ -411,7 +411,7 @@ namespace OZWPFViewer_Lib
                         {
                             tmpHeight = model.getHeight(i);
 
-                            ZLabel1 colLabel = xlabel.copyLabel();
+                            zPlZ colLabel = xlabel.copyLabel();
                             // The label spans the whole group: tmpHeight merged columns of
                             // tmpCountCol slots, each about 2/3 of an X slot wide. With
                             // XIncrement=30, tmpHeight=2 and tmpCountCol=1, the width is 40.
@@ -448,15 +448,15 @@ namespace OZWPFViewer_Lib
                 zAxisLabels = null;
             }
 
-            ZLabel1 xlabel1 = null;
+            zPlZ xlabel1 = null;
 
             if (xlmbQ.XnSq())
             { //X axis label
-                xAxisLabels = new List<ZLabel1>();
+                xAxisLabels = new zQuZ<zPlZ>();
                 // This value is the label step. It sets label height to that many Z slots, so a
                 // label covers the gap until the next drawn label.
                 double tmpCount = xlmbQ.X3Oq();
-                ZLabel1 tmpLabel = xlmbQ.xTzbQ[6].copyLabel();
+                zPlZ tmpLabel = xlmbQ.xTzbQ.get(6).copyLabel();
                 if (xlmbQ.X2Sq())
                 {
                     tmpLabel.setInclined(-45);
@@ -583,7 +583,7 @@ namespace OZWPFViewer_Lib
         /// With a device context, this draws. With null, it only positions labels and adds them to
         /// shapes, in draw order. findCompByPos relies on the null path.
         /// </summary>
-        public void paintData(zzhZ pDC, List<ZLabel1> shapes)
+        public void paintData(zzhZ pDC, zQuZ<zPlZ> shapes)
         {
             if (XaGq() == false)
                 return;
@@ -617,7 +617,7 @@ namespace OZWPFViewer_Lib
                 int tmpCountCol = xlmbQ.X5Oq();
                 double first_y = 0;
                 int first_x = 8;
-                ZLabel1 xlabel;
+                zPlZ xlabel;
                 int depthCount = chartModel.getDepthCountCol();
                 int tmpHeight = 1;
                 int totalLabel = 0;
@@ -732,7 +732,7 @@ namespace OZWPFViewer_Lib
                 int first_x = 8 + xCount * 4;
                 int index = (first_x + 1) * 3;
                 // Label 0 is always drawn. The loops below start from the next visible step.
-                ZLabel1 xlabel = xAxisLabels[0];
+                zPlZ xlabel = xAxisLabels[0];
                 xlabel.setLeft(xuobQ[index] + 3);
                 if (xlmbQ.XRSq())
                 {
@@ -844,13 +844,13 @@ namespace OZWPFViewer_Lib
         /// Collects labels without drawing and tests them from last to first, so the label drawn on
         /// top is hit first. Returns null when no label contains the point.
         /// </summary>
-        public override G0606Z_JwCwwZ findCompByPos(double X, double Y)
+        public override zikZ findCompByPos(double X, double Y)
         {
-            List<ZLabel1> tmpV = new List<ZLabel1>();
+            zQuZ<zPlZ> tmpV = new zQuZ<zPlZ>();
             paintData(null, tmpV);
-            for (int i = tmpV.Count - 1; i > -1; i--)
+            for (int i = tmpV.GetCount() - 1; i > -1; i--)
             {
-                G0606Z_JwCwwZ comp = tmpV[i].contains(X, Y);
+                zikZ comp = tmpV.GetAt(i).contains(X, Y);
                 if (comp != null)
                     return comp;
             }
@@ -997,19 +997,19 @@ namespace OZWPFViewer_Lib
             }
         }
 
-        public override List<ZLabel1> GetXAxisLabels()
+        public override zQuZ<zPlZ> GetXAxisLabels()
         {
             return xAxisLabels;
         }
-        public override List<ZLabel1> GetZAxisLabels()
+        public override zQuZ<zPlZ> GetZAxisLabels()
         {
             return zAxisLabels;
         }
-        public override ZLabel1 GetXAxisBottomTitleLabel()
+        public override zPlZ GetXAxisBottomTitleLabel()
         {
             return bottomTitleLabel;
         }
-        public override ZLabel1 GetXAxisRightTitleLabel()
+        public override zPlZ GetXAxisRightTitleLabel()
         {
             return rightTitleLabel;
         }

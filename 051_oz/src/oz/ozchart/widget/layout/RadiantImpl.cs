@@ -1,16 +1,17 @@
+global using zNjZ = oz.ozchart.widget.layout.RadiantImpl;
 using oz.client.util;
 using System;
 
 namespace oz.ozchart.widget.layout
 {
-	using ConvertSupport = java.lang.ConvertSupport;
+	using ConvertSupport = zyuZ;
 
 	/// <summary>
 	/// Radar (polar) chart layout. XJGq fixes the value range that sets the radius, XIGq fixes the
 	/// category range that sets the angle when categories are numeric, drawAxis draws rings, spokes
 	/// and labels, and basicSeries builds one polygon per series.
 	/// </summary>
-	internal class RadiantImpl : AbstractLayout
+	internal class RadiantImpl : zLjZ
 	{
 		/// <summary>
 		/// Category value covered by one angular step. In non-circular mode the full 360 degrees
@@ -43,7 +44,21 @@ namespace oz.ozchart.widget.layout
 		protected bool isYTypeLog;
 		protected bool isXTypeLog;
 		protected bool isXRangeAxis;
-		public RadiantImpl(ChartCanvas pDC, OZDefaultChartModel m, LayoutManager p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+		/// <summary>
+		/// The pie painter's model, and the value axis state under the names the gauge painter
+		/// reads: bounds, step, step length, ring count, log scale, stacking side and log
+		/// category axis.
+		/// </summary>
+		protected OZChartModel1 xNmbQ => pieModel;
+		protected double xhnbQ { get => yLowerBound; set => yLowerBound = value; }
+		protected double xinbQ { get => yUpperBound; set => yUpperBound = value; }
+		protected double xknbQ { get => yGap; set => yGap = value; }
+		protected double xjnbQ { get => yGapLength; set => yGapLength = value; }
+		protected int xlnbQ { get => yLineNumber; set => yLineNumber = value; }
+		protected bool xrnbQ { get => isYTypeLog; set => isYTypeLog = value; }
+		protected int xonbQ { get => xAxisPos; set => xAxisPos = value; }
+		protected bool xsnbQ { get => isXRangeAxis; set => isXRangeAxis = value; }
+		public RadiantImpl(zzhZ pDC, OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
 		{
 			yUpperBound = 0.0;
 			xStart = 0.0;
@@ -1141,7 +1156,7 @@ namespace oz.ozchart.widget.layout
 						}
 						if (isYTypeLog)
 						{
-							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
+							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
 						}
 						else
 						{
@@ -1313,7 +1328,7 @@ namespace oz.ozchart.widget.layout
 						}
 						if (isYTypeLog)
 						{
-							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
+							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
 						}
 						else
 						{

@@ -1,0 +1,16 @@
+/// <summary>
+/// One series of a radar chart: its outline runs through the segments between its points (the
+/// first segment, from the centre, is not drawn) and closes back to the first point; the points
+/// are its children.
+/// </summary>
+internal class zulZ : zklZ
+{
+	public zulZ(int i, zQuZ<zbjZ> r, int c, z5lZ p, zrjZ pChild, zGkZ colP) : base(i, r, c, p, pChild, colP)
+	{
+	}
+
+	public override int getChartType()
+	{
+		return xQlbQ;
+	}
+}
