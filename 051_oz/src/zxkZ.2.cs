@@ -388,21 +388,15 @@ class zxkZ : zOlZ
             }
             else if (chartType > 500 && chartType % 10 == 9)
             {
-#if CHART_PAINTERS_EXTRA
                 painter = new zFjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
-#endif
             }
             else if (chartType == 8)
             {
-#if CHART_PAINTERS_EXTRA
                 painter = new zOjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
-#endif
             }
             else if (chartType == 508)
             {
-#if CHART_PAINTERS_EXTRA
                 painter = new zHjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
-#endif
             }
             else if (chartType == 40 || chartType == 440)
             {

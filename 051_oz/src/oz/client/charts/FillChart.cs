@@ -1,3 +1,4 @@
+global using zFjZ = oz.client.charts.FillChart;
 using System;
 using oz.client.util;
 
@@ -8,7 +9,7 @@ namespace oz.client.charts
     /// series. Per-series style codes 1, 4 and 8 are drawn as bars, areas and steps. The category
     /// axis runs along the device height, so X positions are subtracted from a bottom origin.
     /// </summary>
-    internal class FillChart : BasicStackChart
+    internal class FillChart : zBjZ
     {
         /// <summary>
         /// Half of the extra space reserved at each end of the category axis so bars at the first
@@ -60,7 +61,7 @@ namespace oz.client.charts
         /// Works out the end gap (dLengthPer) and the stacking mode once, before layout. basicGraph
         /// recounts the side indexes, because layout may run again.
         /// </summary>
-        public FillChart(PaintDevice pDC, OZDefaultChartModel m, LegendLabelDrawInfoContainer p, ChartDataSet s, ChartToolTip t)
+        public FillChart(zzhZ pDC, OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
             : base(pDC, m, p, s, t)
         {
             this.m_bForce = false;
@@ -70,7 +71,7 @@ namespace oz.client.charts
 
             // With no series, the gap is zero and the stacking scan below runs zero times, so the
             // mode becomes 3.
-            int nSeriesCount = this.m_ds.getColumnCount();
+            int nSeriesCount = this.xNmbQ.getColumnCount();
 
             if (nSeriesCount < 1)
             {
@@ -79,16 +80,16 @@ namespace oz.client.charts
             else
             {
                 // Number of series drawn as bars. When it is 0, no end gap is needed.
-                int nBarCnt = this.m_cmodel.getCustomBarCnt(nSeriesCount);
+                int nBarCnt = this.xlmbQ.getCustomBarCnt(nSeriesCount);
 
                 if (nBarCnt > 0)
                 {
-                    if (this.m_cmodel.isStacked() || this.m_cmodel.isPercentStacked())
+                    if (this.xlmbQ.XARq() || this.xlmbQ.X4Rq())
                     {
                         // Fixed-position categories: when bars sit on both sides, the two columns
                         // share one category, so a full bar width is reserved at each end.
                         // Otherwise half a bar width is reserved.
-                        if (!this.m_bRangeAllocation)
+                        if (!this.xnnbQ)
                         {
                             this.m_nNegFirstIndex = -1;
                             this.m_nNegSecondIndex = -1;
@@ -98,8 +99,8 @@ namespace oz.client.charts
                             // step.
                             for (int i = 0; i < nSeriesCount; ++i)
                             {
-                                bool bPositive = this.m_ds.getLRIndex(i) >= 0;
-                                int nCusStyle = this.m_cmodel.getCustomStyle_ToClass(i);
+                                bool bPositive = this.xNmbQ.getLRIndex(i) >= 0;
+                                int nCusStyle = this.xlmbQ.getCustomStyle_ToClass(i);
 
                                 if (bPositive)
                                 {
@@ -127,31 +128,31 @@ namespace oz.client.charts
 
                             if ((m_nPosFirstIndex > 0) && (m_nPosSecondIndex > 0))
                             {
-                                this.dLengthPer = this.m_cmodel.getBarWidth();
+                                this.dLengthPer = this.xlmbQ.XoNq();
                             }
                             else
                             {
-                                this.dLengthPer = this.m_cmodel.getBarWidth() / 2.0d;
+                                this.dLengthPer = this.xlmbQ.XoNq() / 2.0d;
                             }
                         }
                         else
                         {
                             // Under range allocation this half-width is overwritten to 0 below,
                             // because bars are then sized inside the tick interval.
-                            this.dLengthPer = this.m_cmodel.getBarWidth() / 2.0d;
+                            this.dLengthPer = this.xlmbQ.XoNq() / 2.0d;
                         }
                     }
-                    else if (this.m_cmodel.getClustered() == 2)
+                    else if (this.xlmbQ.XPNq() == 2)
                     {
                         // Clustered mode 2 stacks the bars into one column, so only half of one
                         // bar width hangs past the tick.
-                        this.dLengthPer = this.m_cmodel.getBarWidth() / 2.0d;
+                        this.dLengthPer = this.xlmbQ.XoNq() / 2.0d;
                     }
-                    else if (!this.m_bRangeAllocation)
+                    else if (!this.xnnbQ)
                     {
                         // Side-by-side bars: the cluster is nBarCnt bars wide, centered on the
                         // tick, so half of it overhangs. Example: width 10 with 3 bars gives 15.
-                        this.dLengthPer = this.m_cmodel.getBarWidth() * nBarCnt / 2.0d;
+                        this.dLengthPer = this.xlmbQ.XoNq() * nBarCnt / 2.0d;
                     }
                     else
                     {
@@ -165,7 +166,7 @@ namespace oz.client.charts
 
                 // Range allocation places bars inside each tick interval, so no end gap is needed.
                 // m_bForce then moves points to the interval middle.
-                if (this.m_bRangeAllocation && nBarCnt > 0)
+                if (this.xnnbQ && nBarCnt > 0)
                 {
                     this.m_bForce = true;
                     this.dLengthPer = 0.0d;
@@ -175,29 +176,29 @@ namespace oz.client.charts
             // Stacking mode 3 means custom stacking, where bar series stack separately from other
             // styles. Mode 0 is used only when a bar series follows a non-bar series on the same
             // side and the data holds no negatives.
-            if (this.m_cmodel.isStacked() || this.m_cmodel.isPercentStacked())
+            if (this.xlmbQ.XARq() || this.xlmbQ.X4Rq())
             {
-                this.m_nStackingMode = 3;
+                this.xonbQ = 3;
                 bool bMinusOnly = true;
 
                 // Positive-side scan. A bar series (style 1) that appears after any non-bar series
                 // ends custom mode.
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
-                    if (this.m_ds.getLRIndex(i) < 0)
+                    if (this.xNmbQ.getLRIndex(i) < 0)
                     {
                         continue;
                     }
 
-                    if (this.m_cmodel.getCustomStyle_ToClass(i) == 1)
+                    if (this.xlmbQ.getCustomStyle_ToClass(i) == 1)
                     {
                         if (!bMinusOnly)
                         {
-                            this.m_nStackingMode = 0;
+                            this.xonbQ = 0;
                             break;
                         }
 
-                        this.m_nStackingMode = 3;
+                        this.xonbQ = 3;
                     }
                     else
                     {
@@ -206,25 +207,25 @@ namespace oz.client.charts
                 }
 
                 // The negative side is checked only if the positive side still allows custom mode.
-                if (this.m_nStackingMode == 3)
+                if (this.xonbQ == 3)
                 {
                     bMinusOnly = true;
                     for (int i = 0; i < nSeriesCount; ++i)
                     {
-                        if (this.m_ds.getLRIndex(i) >= 0)
+                        if (this.xNmbQ.getLRIndex(i) >= 0)
                         {
                             continue;
                         }
 
-                        if (this.m_cmodel.getCustomStyle_ToClass(i) == 1)
+                        if (this.xlmbQ.getCustomStyle_ToClass(i) == 1)
                         {
                             if (!bMinusOnly)
                             {
-                                this.m_nStackingMode = 0;
+                                this.xonbQ = 0;
                                 break;
                             }
 
-                            this.m_nStackingMode = 3;
+                            this.xonbQ = 3;
                         }
                         else
                         {
@@ -235,9 +236,9 @@ namespace oz.client.charts
 
                 // Negative values force custom mode again, because the bar stacks then need
                 // separate positive and negative running sums.
-                if ((this.m_nStackingMode == 0) && (this.m_ds.hasMinus()))
+                if ((this.xonbQ == 0) && (this.xNmbQ.hasMinus()))
                 {
-                    this.m_nStackingMode = 3;
+                    this.xonbQ = 3;
                 }
             }
         }
@@ -253,13 +254,13 @@ namespace oz.client.charts
         /// </summary>
         protected override bool isAdditionalX()
         {
-            if (this.m_cmodel.isHorizontal() && this.m_cmodel.getSubType() == 2 && this.m_cmodel.getChartType() == 509 &&
-                this.m_cmodel.getClustered() == 1 && this.m_cmodel.getCustomBarCnt(this.m_ds.getColumnCount()) > 1)
+            if (this.xlmbQ.XRQq() == 2 && this.xlmbQ.XiDq() == 509 &&
+                this.xlmbQ.XPNq() == 1 && this.xlmbQ.getCustomBarCnt(this.xNmbQ.getColumnCount()) > 1)
             {
                 return false;
             }
 
-            int nSubType = this.m_cmodel.getSubType();
+            int nSubType = this.xlmbQ.XRQq();
 
             if (nSubType == 1)
             {
@@ -280,9 +281,9 @@ namespace oz.client.charts
         /// shared running sums. Otherwise each style group (area 4, step 8, bar 1, then the rest)
         /// is drawn with its own sums, reset between groups.
         /// </summary>
-        protected override void basicGraph(DrawArea pDC)
+        protected override void basicGraph(zcjZ pDC)
         {
-            int nSeriesCount = this.m_ds.getColumnCount();
+            int nSeriesCount = this.xNmbQ.getColumnCount();
 
             if (nSeriesCount < 1)
             {
@@ -291,16 +292,16 @@ namespace oz.client.charts
 
             // Running stack totals per category, kept apart for positive-axis and negative-axis
             // series so each side stacks on its own.
-            DoubleVector dPosLastDataArr = new DoubleVector(this.m_nCategoryCount);
-            DoubleVector dNegLastDataArr = new DoubleVector(this.m_nCategoryCount);
+            zWuZ dPosLastDataArr = new zWuZ(this.x3mbQ);
+            zWuZ dNegLastDataArr = new zWuZ(this.x3mbQ);
 
             // Origin of the category axis: the bottom of the plot, inset by the left gaps.
             // Category positions are subtracted from it.
-            double dTmpX = pDC.Height - this.m_gp.Bottom - this.m_dGap_L - this.getGapL();
+            double dTmpX = pDC.xHibQ - this.xGmbQ.xFibQ - this.xPnbQ - this.getGapL();
             // Origin of the value axis.
-            double dTmpY = this.m_gp.Left + this.m_dValueOffset;
+            double dTmpY = this.xGmbQ.xCibQ + this.xZmbQ;
 
-            for (int i = 0; i < this.m_nCategoryCount; ++i)
+            for (int i = 0; i < this.x3mbQ; ++i)
             {
                 dPosLastDataArr.set(i, 0.0d);
                 dNegLastDataArr.set(i, 0.0d);
@@ -315,8 +316,8 @@ namespace oz.client.charts
 
             for (int i = 0; i < nSeriesCount; ++i)
             {
-                bool bPositive = this.m_ds.getLRIndex(i) >= 0;
-                int nCusStyle = this.m_cmodel.getCustomStyle_ToClass(i);
+                bool bPositive = this.xNmbQ.getLRIndex(i) >= 0;
+                int nCusStyle = this.xlmbQ.getCustomStyle_ToClass(i);
 
                 if (bPositive)
                 {
@@ -351,28 +352,28 @@ namespace oz.client.charts
 
             // The per-series slot table is indexed by series number. Null entries are skipped when
             // the draw list is filled.
-            this.m_vpDisplay.m_seriesList.m_eft = new Vector<ChartSeriesInfo>();
-            this.m_vpDisplay.m_seriesList.m_eft.SetCount(nSeriesCount);
+            this.xrmbQ.xopbQ.xsmbQ = new zQuZ<zikZ>();
+            this.xrmbQ.xopbQ.xsmbQ.SetCount(nSeriesCount);
 
-            DrawSeriesInfo pSD;
+            zzlZ pSD;
 
-            if (this.m_cmodel.isStacked() || this.m_cmodel.isPercentStacked())
+            if (this.xlmbQ.XARq() || this.xlmbQ.X4Rq())
             {
-                IntVector vtCusStyle = new IntVector();
+                z2uZ vtCusStyle = new z2uZ();
 
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
-                    vtCusStyle.Add(this.m_cmodel.getCustomStyle_ToClass(i));
+                    vtCusStyle.Add(this.xlmbQ.getCustomStyle_ToClass(i));
                 }
 
                 // Second-level sums used by custom stacking: array 1 holds positive values and
                 // array 2 holds negative values, for each axis side.
-                DoubleVector dPosLastDataArr1 = new DoubleVector(this.m_nCategoryCount);
-                DoubleVector dPosLastDataArr2 = new DoubleVector(this.m_nCategoryCount);
-                DoubleVector dNegLastDataArr1 = new DoubleVector(this.m_nCategoryCount);
-                DoubleVector dNegLastDataArr2 = new DoubleVector(this.m_nCategoryCount);
+                zWuZ dPosLastDataArr1 = new zWuZ(this.x3mbQ);
+                zWuZ dPosLastDataArr2 = new zWuZ(this.x3mbQ);
+                zWuZ dNegLastDataArr1 = new zWuZ(this.x3mbQ);
+                zWuZ dNegLastDataArr2 = new zWuZ(this.x3mbQ);
 
-                for (int i = 0; i < this.m_nCategoryCount; ++i)
+                for (int i = 0; i < this.x3mbQ; ++i)
                 {
                     dPosLastDataArr1.set(i, 0.0d);
                     dPosLastDataArr2.set(i, 0.0d);
@@ -382,7 +383,7 @@ namespace oz.client.charts
 
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
-                    if (this.m_ds.getLRIndex(i) >= 0)
+                    if (this.xNmbQ.getLRIndex(i) >= 0)
                     {
                         pSD = this.basicSeries(pDC, nSeriesCount, i, dPosLastDataArr, dPosLastDataArr1, dPosLastDataArr2, dTmpX, dTmpY, vtCusStyle);
                     }
@@ -391,29 +392,29 @@ namespace oz.client.charts
                         pSD = this.basicSeries(pDC, nSeriesCount, i, dNegLastDataArr, dNegLastDataArr1, dNegLastDataArr2, dTmpX, dTmpY, vtCusStyle);
                     }
 
-                    this.m_vpDisplay.m_seriesList.m_eft.SetAt(i, pSD);
+                    this.xrmbQ.xopbQ.xsmbQ.SetAt(i, pSD);
                 }
 
                 // Bars, areas and steps are added to the draw list before the other styles, so
                 // lines and markers paint on top of them.
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
-                    int nBarStyle = this.m_cmodel.getCustomStyle_ToClass(i);
+                    int nBarStyle = this.xlmbQ.getCustomStyle_ToClass(i);
 
                     if (nBarStyle != 1 && nBarStyle != 4 && nBarStyle != 8)
                     {
                         continue;
                     }
 
-                    if (this.m_vpDisplay.m_seriesList.m_eft.get(i) != null)
+                    if (this.xrmbQ.xopbQ.xsmbQ.get(i) != null)
                     {
-                        this.m_vpDisplay.m_seriesList.Add(this.m_vpDisplay.m_seriesList.m_eft.get(i));
+                        this.xrmbQ.xopbQ.Add(this.xrmbQ.xopbQ.xsmbQ.get(i));
                     }
                 }
 
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
-                    int nBarStyle = this.m_cmodel.getCustomStyle_ToClass(i);
+                    int nBarStyle = this.xlmbQ.getCustomStyle_ToClass(i);
 
                     if (nBarStyle == 1)
                         continue;
@@ -422,20 +423,20 @@ namespace oz.client.charts
                     if (nBarStyle == 8)
                         continue;
 
-                    if (this.m_vpDisplay.m_seriesList.m_eft.get(i) != null)
+                    if (this.xrmbQ.xopbQ.xsmbQ.get(i) != null)
                     {
-                        this.m_vpDisplay.m_seriesList.Add(this.m_vpDisplay.m_seriesList.m_eft.get(i));
+                        this.xrmbQ.xopbQ.Add(this.xrmbQ.xopbQ.xsmbQ.get(i));
                     }
                 }
             }
             else
             {
-                DoubleVector dPosPercentData1 = new DoubleVector(this.m_nCategoryCount);
-                DoubleVector dPosPercentData2 = new DoubleVector(this.m_nCategoryCount);
-                DoubleVector dNegPercentData1 = new DoubleVector(this.m_nCategoryCount);
-                DoubleVector dNegPercentData2 = new DoubleVector(this.m_nCategoryCount);
+                zWuZ dPosPercentData1 = new zWuZ(this.x3mbQ);
+                zWuZ dPosPercentData2 = new zWuZ(this.x3mbQ);
+                zWuZ dNegPercentData1 = new zWuZ(this.x3mbQ);
+                zWuZ dNegPercentData2 = new zWuZ(this.x3mbQ);
 
-                for (int i = 0; i < this.m_nCategoryCount; ++i)
+                for (int i = 0; i < this.x3mbQ; ++i)
                 {
                     dPosPercentData1.set(i, 0.0d);
                     dPosPercentData2.set(i, 0.0d);
@@ -447,12 +448,12 @@ namespace oz.client.charts
                 // so earlier series paint above later ones.
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
-                    int nStyle = this.m_cmodel.getCustomStyle_ToInt(i);
+                    int nStyle = this.xlmbQ.getCustomStyle_ToInt(i);
 
                     if (nStyle != 4)
                         continue;
 
-                    if (this.m_ds.getLRIndex(i) >= 0)
+                    if (this.xNmbQ.getLRIndex(i) >= 0)
                     {
                         pSD = this.basicSeries(pDC, nSeriesCount, i, dPosLastDataArr, dPosPercentData1, dPosPercentData2, dTmpX, dTmpY, null);
                     }
@@ -461,25 +462,25 @@ namespace oz.client.charts
                         pSD = this.basicSeries(pDC, nSeriesCount, i, dNegLastDataArr, dNegPercentData1, dNegPercentData2, dTmpX, dTmpY, null);
                     }
 
-                    this.m_vpDisplay.m_seriesList.m_eft.SetAt(i, pSD);
+                    this.xrmbQ.xopbQ.xsmbQ.SetAt(i, pSD);
                 }
 
                 for (int i = nSeriesCount - 1; i >= 0; --i)
                 {
-                    int nStyle = this.m_cmodel.getCustomStyle_ToInt(i);
+                    int nStyle = this.xlmbQ.getCustomStyle_ToInt(i);
 
                     if (nStyle != 4)
                         continue;
 
-                    if (this.m_vpDisplay.m_seriesList.m_eft.GetAt(i) != null)
+                    if (this.xrmbQ.xopbQ.xsmbQ.GetAt(i) != null)
                     {
-                        this.m_vpDisplay.m_seriesList.Add(this.m_vpDisplay.m_seriesList.m_eft.GetAt(i));
+                        this.xrmbQ.xopbQ.Add(this.xrmbQ.xopbQ.xsmbQ.GetAt(i));
                     }
                 }
 
                 // Every style group stacks from zero, so one group's totals never lift another
                 // group.
-                for (int i = 0; i < this.m_nCategoryCount; ++i)
+                for (int i = 0; i < this.x3mbQ; ++i)
                 {
                     dPosLastDataArr.set(i, 0.0d);
                     dNegLastDataArr.set(i, 0.0d);
@@ -492,12 +493,12 @@ namespace oz.client.charts
 
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
-                    int nStyle = this.m_cmodel.getCustomStyle_ToInt(i);
+                    int nStyle = this.xlmbQ.getCustomStyle_ToInt(i);
 
                     if (nStyle != 8)
                         continue;
 
-                    if (this.m_ds.getLRIndex(i) >= 0)
+                    if (this.xNmbQ.getLRIndex(i) >= 0)
                     {
                         pSD = this.basicSeries(pDC, nSeriesCount, i, dPosLastDataArr, dPosPercentData1, dPosPercentData2, dTmpX, dTmpY, null);
                     }
@@ -506,23 +507,23 @@ namespace oz.client.charts
                         pSD = this.basicSeries(pDC, nSeriesCount, i, dNegLastDataArr, dNegPercentData1, dNegPercentData2, dTmpX, dTmpY, null);
                     }
 
-                    this.m_vpDisplay.m_seriesList.m_eft.SetAt(i, pSD);
+                    this.xrmbQ.xopbQ.xsmbQ.SetAt(i, pSD);
                 }
 
                 for (int i = nSeriesCount - 1; i >= 0; --i)
                 {
-                    int nStyle = this.m_cmodel.getCustomStyle_ToInt(i);
+                    int nStyle = this.xlmbQ.getCustomStyle_ToInt(i);
 
                     if (nStyle != 8)
                         continue;
 
-                    if (this.m_vpDisplay.m_seriesList.m_eft.GetAt(i) != null)
+                    if (this.xrmbQ.xopbQ.xsmbQ.GetAt(i) != null)
                     {
-                        this.m_vpDisplay.m_seriesList.Add(this.m_vpDisplay.m_seriesList.m_eft.GetAt(i));
+                        this.xrmbQ.xopbQ.Add(this.xrmbQ.xopbQ.xsmbQ.GetAt(i));
                     }
                 }
 
-                for (int i = 0; i < this.m_nCategoryCount; ++i)
+                for (int i = 0; i < this.x3mbQ; ++i)
                 {
                     dPosLastDataArr.set(i, 0.0d);
                     dNegLastDataArr.set(i, 0.0d);
@@ -535,12 +536,12 @@ namespace oz.client.charts
 
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
-                    int nStyle = this.m_cmodel.getCustomStyle_ToInt(i);
+                    int nStyle = this.xlmbQ.getCustomStyle_ToInt(i);
 
                     if (nStyle != 1)
                         continue;
 
-                    if (this.m_ds.getLRIndex(i) >= 0)
+                    if (this.xNmbQ.getLRIndex(i) >= 0)
                     {
                         pSD = this.basicSeries(pDC, nSeriesCount, i, dPosLastDataArr, dPosPercentData1, dPosPercentData2, dTmpX, dTmpY, null);
                     }
@@ -549,25 +550,25 @@ namespace oz.client.charts
                         pSD = this.basicSeries(pDC, nSeriesCount, i, dNegLastDataArr, dNegPercentData1, dNegPercentData2, dTmpX, dTmpY, null);
                     }
 
-                    this.m_vpDisplay.m_seriesList.m_eft.SetAt(i, pSD);
+                    this.xrmbQ.xopbQ.xsmbQ.SetAt(i, pSD);
                 }
 
                 for (int i = nSeriesCount - 1; i >= 0; --i)
                 {
-                    int nStyle = this.m_cmodel.getCustomStyle_ToInt(i);
+                    int nStyle = this.xlmbQ.getCustomStyle_ToInt(i);
 
                     if (nStyle != 1)
                         continue;
 
-                    if (this.m_vpDisplay.m_seriesList.m_eft.GetAt(i) != null)
+                    if (this.xrmbQ.xopbQ.xsmbQ.GetAt(i) != null)
                     {
-                        this.m_vpDisplay.m_seriesList.Add(this.m_vpDisplay.m_seriesList.m_eft.GetAt(i));
+                        this.xrmbQ.xopbQ.Add(this.xrmbQ.xopbQ.xsmbQ.GetAt(i));
                     }
                 }
 
                 // The remaining lines and markers use only the plain sums and get no custom
                 // arrays.
-                for (int i = 0; i < this.m_nCategoryCount; ++i)
+                for (int i = 0; i < this.x3mbQ; ++i)
                 {
                     dPosLastDataArr.set(i, 0.0d);
                     dNegLastDataArr.set(i, 0.0d);
@@ -575,14 +576,14 @@ namespace oz.client.charts
 
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
-                    int nStyle = this.m_cmodel.getCustomStyle_ToInt(i);
+                    int nStyle = this.xlmbQ.getCustomStyle_ToInt(i);
 
                     if (nStyle == 1
                         || nStyle == 4
                         || nStyle == 8)
                         continue;
 
-                    if (this.m_ds.getLRIndex(i) >= 0)
+                    if (this.xNmbQ.getLRIndex(i) >= 0)
                     {
                         pSD = this.basicSeries(pDC, nSeriesCount, i, dPosLastDataArr, null, null, dTmpX, dTmpY, null);
                     }
@@ -595,10 +596,10 @@ namespace oz.client.charts
                     // the area, step and bar groups.
                     if (pSD != null)
                     {
-                        this.m_vpDisplay.m_seriesList.Add(pSD);
+                        this.xrmbQ.xopbQ.Add(pSD);
                     }
 
-                    this.m_vpDisplay.m_seriesList.m_eft.SetAt(i, pSD);
+                    this.xrmbQ.xopbQ.xsmbQ.SetAt(i, pSD);
                 }
             }
         }
@@ -608,35 +609,35 @@ namespace oz.client.charts
         /// custom arrays carry stack totals between series and are updated here. specialCheck holds
         /// per-series style codes for custom sums, or null.
         /// </summary>
-        protected DrawSeriesInfo basicSeries(DrawArea pDC, int count, int series, DoubleVector lastDataArr, DoubleVector lastDataArr1, DoubleVector lastDataArr2, double tmpX, double tmpY, IntVector specialCheck)
+        protected zzlZ basicSeries(zcjZ pDC, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, z2uZ specialCheck)
         {
-            int nBarCount = this.m_cmodel.getCustomBarCnt(count);
-            int nAreaCnt = this.m_cmodel.getCustomAreaCnt(count);
-            int nStepCount = this.m_cmodel.getCustomStepCnt(count);
+            int nBarCount = this.xlmbQ.getCustomBarCnt(count);
+            int nAreaCnt = this.xlmbQ.getCustomAreaCnt(count);
+            int nStepCount = this.xlmbQ.getCustomStepCnt(count);
 
-            int nLR = this.m_ds.getLRIndex(series);
+            int nLR = this.xNmbQ.getLRIndex(series);
             // Selects the value scale of this series' axis, so calV maps values onto the right
             // axis.
             this.reSetV(nLR);
 
-            bool bPositive = (this.m_ds.getLRIndex(series) >= 0);
+            bool bPositive = (this.xNmbQ.getLRIndex(series) >= 0);
 
-            bool labelVisible = this.m_cmodel.isToolTipVisible();
+            bool labelVisible = this.xlmbQ.XaYq();
             // Pixel offset of the base value, where bars and areas start.
-            double dBasevalue = this.calV(this.m_dValueScaleMin, this.m_dOriginValue, this.m_dBaseValue);
+            double dBasevalue = this.calV(this.xinbQ, this.xMnbQ, this.xhnbQ);
 
-            Vector<DisplayLine> vtLine = new Vector<DisplayLine>();
-            DisplayLine pNDL;
-            DisplayLine pPrevBar = null;
-            Vector<DisplayPoint> fpg = null;
+            zQuZ<zbjZ> vtLine = new zQuZ<zbjZ>();
+            zbjZ pNDL;
+            zbjZ pPrevBar = null;
+            zQuZ<zajZ> fpg = null;
 
             int nChartType;
 
             // Chart types ending in 9 are mixed charts, so the per-series style decides the
             // drawing, and the bar, area and step counters give cluster slots.
-            if (this.m_cmodel.getChartType() % 10 == 9)
+            if (this.xlmbQ.XiDq() % 10 == 9)
             {
-                nChartType = this.m_cmodel.getCustomStyle_ToInt(series);
+                nChartType = this.xlmbQ.getCustomStyle_ToInt(series);
                 if (nChartType == 1)
                 {
                     ++this.m_nNegCount;
@@ -652,7 +653,9 @@ namespace oz.client.charts
             }
             else
             {
-                nChartType = this.m_cmodel.getChartType();
+                // Any other chart draws every series in its own style, whose horizontal code runs
+                // 500 above the style code (508, the step chart, is style 8).
+                nChartType = this.xlmbQ.XiDq() - 500;
             }
 
             bool bShow = false;
@@ -676,7 +679,7 @@ namespace oz.client.charts
                 case 21:
                     // Stacked range-rect bars use the custom positive and negative sums only in
                     // mode 3.
-                    if (this.m_nStackingMode == 3)
+                    if (this.xonbQ == 3)
                     {
                         bCustomStack = true;
                     }
@@ -687,9 +690,9 @@ namespace oz.client.charts
                     break;
             }
 
-            DisplayTooltipData pPrevTooltip = null;
+            zYkZ pPrevTooltip = null;
             double dCategoryPos = 0.0d;
-            double dEndX = this.m_gp.Top + this.m_dGap_R + this.getGapR();
+            double dEndX = this.xGmbQ.xEibQ + this.xQnbQ + this.getGapR();
             double dPrevValue = 0.0d;
             bool bNull;
             bool bPrevNull = false;
@@ -710,47 +713,47 @@ namespace oz.client.charts
 
             // Under range allocation, X starts at the first row's tick offset. first() also resets
             // the data cursor for the loop below.
-            if (this.m_bRangeAllocation)
+            if (this.xnnbQ)
             {
-                dCategoryPos += this.m_dTickInterval * this.m_ds.first();
+                dCategoryPos += this.xUnbQ * this.xNmbQ.first();
                 if (this.isAdditionalX())
                 {
-                    dShiftX = this.m_dTickInterval / 2.0d;
+                    dShiftX = this.xUnbQ / 2.0d;
                 }
             }
             else
             {
-                this.m_ds.first();
+                this.xNmbQ.first();
             }
 
             double dLastY = 0.0d;
             double dY = Double.NaN, dY2 = Double.NaN;
-            double dLineWidth = this.m_cmodel.getLineWidth() + 1.0d;
+            double dLineWidth = this.xlmbQ.XfPq() + 1.0d;
 
-            DisplayPointContainer sct = new DisplayPointContainer();
+            zrjZ sct = new zrjZ();
 
             double dSingleBarW = 0.0d;
             double dCalcWidth, dBarW, dGapW, dBarPos;
             double dTErr, dBErr;
-            DisplayTooltipData sct_tool;
+            zYkZ sct_tool;
 
             // next() returns how many categories the current row spans. It returns 0 once the rows
             // run out.
-            while ((nCategoryCnt = this.m_ds.next()) > 0)
+            while ((nCategoryCnt = this.xNmbQ.next()) > 0)
             {
                 ++nIndex;
 
                 dY = Double.NaN;
                 dY2 = Double.NaN;
 
-                dCurData = this.m_ds.getValueAt(series);
+                dCurData = this.xNmbQ.getValueAt(series);
                 dRealData = dCurData;
 
                 // With a value X axis, rows that have no X value are skipped entirely, but nIndex
                 // still advances for them.
-                if (!this.m_bRangeAllocation)
+                if (!this.xnnbQ)
                 {
-                    dRowValue = this.m_ds.getRowValue();
+                    dRowValue = this.xNmbQ.getRowValue();
 
                     if (Double.IsNaN(dRowValue))
                     {
@@ -765,73 +768,73 @@ namespace oz.client.charts
                 // report as empty, so the line goes on through it.
                 if (bNull)
                 {
-                    if (!this.m_bRangeAllocation && !this.m_ds.getEmptyAt(series))
+                    if (!this.xnnbQ && !this.xNmbQ.getEmptyAt(series))
                     {
                         bEmpty = true;
                     }
 
-                    if (this.m_bLower)
+                    if (this.xqnbQ)
                     {
-                        dRealData = this.m_dValueScaleMin;
+                        dRealData = this.xinbQ;
                     }
                     else
                     {
-                        dRealData = this.m_dBaseValue;
+                        dRealData = this.xhnbQ;
                     }
                 }
 
                 // Custom stacking: positive values add to array 1 and negative values to array 2,
                 // so negatives grow down from the base. dData is the pixel height of this segment.
-                if (this.m_cmodel.isStacked() && bCustomStack)
+                if (this.xlmbQ.XARq() && bCustomStack)
                 {
                     if (!bNull)
                     {
                         if (dRealData >= 0.0d)
                         {
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dStartY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                dStartY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                             }
                             else
                             {
-                                dLastY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                dLastY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                             }
 
                             lastDataArr1.set(nIndex, lastDataArr1.get(nIndex) + dRealData);
                             dRealData = lastDataArr1.get(nIndex);
 
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dLastY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                                dLastY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                             }
                             else
                             {
-                                dStartY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                                dStartY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                             }
 
                             dData = (dStartY - dLastY);
                         }
                         else
                         {
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dLastY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                dLastY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                             }
                             else
                             {
-                                dStartY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                dStartY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                             }
 
                             lastDataArr2.set(nIndex, lastDataArr2.get(nIndex) + dRealData);
                             dRealData = lastDataArr2.get(nIndex);
 
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dStartY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                                dStartY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                             }
                             else
                             {
-                                dLastY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                                dLastY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                             }
 
                             dData = (dStartY - dLastY);
@@ -842,21 +845,21 @@ namespace oz.client.charts
                         // A missing value gets a zero-height segment at the current positive
                         // total.
                         dRealData = lastDataArr1.get(nIndex);
-                        dStartY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                        dStartY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                         dData = 0.0d;
                     }
                 }
-                else if (this.m_cmodel.isStacked())
+                else if (this.xlmbQ.XARq())
                 {
                     dStartY = 0.0d;
-                    if (this.m_bLower)
+                    if (this.xqnbQ)
                     {
-                        dStartY = this.calV(this.m_dValueScaleMin, lastDataArr.get(nIndex), this.m_dBaseValue);
+                        dStartY = this.calV(this.xinbQ, lastDataArr.get(nIndex), this.xhnbQ);
                     }
                     else
                     {
                         // The first series starts its stack at pixel 0, not at the mapped zero.
-                        dLastY = series == 0 ? 0.0d : this.calV(this.m_dValueScaleMin, lastDataArr.get(nIndex), this.m_dBaseValue);
+                        dLastY = series == 0 ? 0.0d : this.calV(this.xinbQ, lastDataArr.get(nIndex), this.xhnbQ);
                     }
 
                     if (!bNull)
@@ -866,24 +869,24 @@ namespace oz.client.charts
 
                     dRealData = lastDataArr.get(nIndex);
 
-                    if (this.m_bLower)
+                    if (this.xqnbQ)
                     {
-                        dLastY = this.calV(this.m_dValueScaleMin, lastDataArr.get(nIndex), this.m_dBaseValue);
+                        dLastY = this.calV(this.xinbQ, lastDataArr.get(nIndex), this.xhnbQ);
                     }
                     else
                     {
-                        dStartY = this.calV(this.m_dValueScaleMin, lastDataArr.get(nIndex), this.m_dBaseValue);
+                        dStartY = this.calV(this.xinbQ, lastDataArr.get(nIndex), this.xhnbQ);
                     }
 
                     dData = (dStartY - dLastY);
                 }
-                else if (this.m_cmodel.isPercentStacked() && bCustomStack)
+                else if (this.xlmbQ.X4Rq() && bCustomStack)
                 {
                     // Custom percent stacking: each value is scaled against its side's total for
                     // this category. Example: 30 of a total 120 becomes 25.
                     if (!bNull)
                     {
-                        double dSum = this.m_ds.sumForX_Custom((bPositive) ? 1 : -1, specialCheck, true);
+                        double dSum = this.xNmbQ.sumForX_Custom((bPositive) ? 1 : -1, specialCheck, true);
 
                         // A zero total makes the point count as missing instead of dividing by
                         // zero.
@@ -899,13 +902,13 @@ namespace oz.client.charts
                         if (dRealData >= 0.0d)
                         {
                             dStartY = 0.0d;
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dStartY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                dStartY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                             }
                             else
                             {
-                                dLastY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                dLastY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                             }
 
                             lastDataArr1.set(nIndex, lastDataArr1.get(nIndex) + dRealData);
@@ -918,26 +921,26 @@ namespace oz.client.charts
                                 dRealData = series == this.m_nNegFirstIndex || series == this.m_nNegSecondIndex ? 100.0d : dRealData;
                             }
 
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dLastY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                                dLastY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                             }
                             else
                             {
-                                dStartY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                                dStartY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                             }
 
                             dData = (dStartY - dLastY);
                         }
                         else
                         {
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dLastY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                dLastY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                             }
                             else
                             {
-                                dStartY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                dStartY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                             }
 
                             lastDataArr2.set(nIndex, lastDataArr2.get(nIndex) + dRealData);
@@ -948,13 +951,13 @@ namespace oz.client.charts
                                 dRealData = series == this.m_nNegFirstIndex || series == this.m_nNegSecondIndex ? -100.0d : dRealData;
                             }
 
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dStartY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                                dStartY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                             }
                             else
                             {
-                                dLastY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                                dLastY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                             }
 
                             dData = (dStartY - dLastY);
@@ -963,32 +966,32 @@ namespace oz.client.charts
                     else
                     {
                         dRealData = lastDataArr1.get(nIndex);
-                        dStartY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                        dStartY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                         dData = 0.0d;
                     }
                 }
-                else if (this.m_cmodel.isPercentStacked())
+                else if (this.xlmbQ.X4Rq())
                 {
-                    if (this.m_bLower)
+                    if (this.xqnbQ)
                     {
-                        dLastY = this.calV(this.m_dValueScaleMin, lastDataArr.get(nIndex), this.m_dBaseValue);
+                        dLastY = this.calV(this.xinbQ, lastDataArr.get(nIndex), this.xhnbQ);
                     }
                     else
                     {
-                        dLastY = series == 0 ? 0.0d : this.calV(this.m_dValueScaleMin, lastDataArr.get(nIndex), this.m_dBaseValue);
+                        dLastY = series == 0 ? 0.0d : this.calV(this.xinbQ, lastDataArr.get(nIndex), this.xhnbQ);
                     }
 
                     if (!bNull)
                     {
                         double dSum = 0.0d;
 
-                        if (this.m_nStackingMode == 3)
+                        if (this.xonbQ == 3)
                         {
-                            dSum = this.m_ds.sumForX_Custom((bPositive) ? 1 : -1, specialCheck, false);
+                            dSum = this.xNmbQ.sumForX_Custom((bPositive) ? 1 : -1, specialCheck, false);
                         }
                         else
                         {
-                            dSum = this.m_ds.sumForX((bPositive) ? 1 : -1);
+                            dSum = this.xNmbQ.sumForX((bPositive) ? 1 : -1);
                         }
 
                         if (dSum == 0.0d)
@@ -1009,31 +1012,31 @@ namespace oz.client.charts
                     // the stack always reaches the top.
                     if ((series == this.m_nNegFirstIndex) || (series == this.m_nNegSecondIndex))
                     {
-                        if (this.m_dBaseValue == 0.0d)
+                        if (this.xhnbQ == 0.0d)
                         {
                             dRealData = 100.0d;
                         }
                     }
 
-                    dStartY = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                    dStartY = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                     dData = (dStartY - dLastY);
                 }
                 else
                 {
-                    dData = this.calV(this.m_dValueScaleMin, dRealData, this.m_dBaseValue);
+                    dData = this.calV(this.xinbQ, dRealData, this.xhnbQ);
                     dStartY = dData;
                 }
 
                 // Pixel offsets below 0 would draw past the axis origin, so they are clamped to 0.
-                dData = MathUtil.__max(dData, 0.0d);
-                dStartY = MathUtil.__max(dStartY, 0.0d);
+                dData = zyuZ.__max(dData, 0.0d);
+                dStartY = zyuZ.__max(dStartY, 0.0d);
 
-                if (this.m_bRangeAllocation)
+                if (this.xnnbQ)
                 {
                     // Reversed axis: positions are measured back from the full axis length.
-                    if (this.m_bReverseX)
+                    if (this.xpnbQ)
                     {
-                        dX = this.m_dPreCalcXFactor - dCategoryPos;
+                        dX = this.xmnbQ - dCategoryPos;
                         if (nIndex == 0)
                         {
                             dFirstX = dX;
@@ -1043,7 +1046,7 @@ namespace oz.client.charts
                         // with a row spanning 2 shifts by 40.
                         if (this.isAdditionalX())
                         {
-                            dX -= this.m_dTickInterval * nCategoryCnt;
+                            dX -= this.xUnbQ * nCategoryCnt;
                             dOffX = dX;
                         }
                         else
@@ -1061,7 +1064,7 @@ namespace oz.client.charts
 
                         if (this.isAdditionalX())
                         {
-                            dOffX = dX + this.m_dTickInterval * nCategoryCnt;
+                            dOffX = dX + this.xUnbQ * nCategoryCnt;
                         }
                         else
                         {
@@ -1071,12 +1074,12 @@ namespace oz.client.charts
 
                     // Advances by the span of the row, so rows covering several categories take
                     // their full width.
-                    dCategoryPos += this.m_dTickInterval * nCategoryCnt;
+                    dCategoryPos += this.xUnbQ * nCategoryCnt;
                 }
                 else
                 {
-                    dX = this.calV_X(this.m_dPreCalcXFactor, dRowValue, this.m_dXExtentRange);
-                    dX = MathUtil.__max(dX, 0.0d);
+                    dX = this.calV_X(this.xmnbQ, dRowValue, this.xPmbQ);
+                    dX = zyuZ.__max(dX, 0.0d);
 
                     if (nIndex == 0)
                     {
@@ -1097,27 +1100,27 @@ namespace oz.client.charts
                     case 20:
                     case 22:
                     case 25:
-                        if (!this.m_cmodel.isStacked() && !this.m_cmodel.isPercentStacked())
+                        if (!this.xlmbQ.XARq() && !this.xlmbQ.X4Rq())
                         {
-                            if (this.m_bRangeAllocation || bEmpty)
+                            if (this.xnnbQ || bEmpty)
                             {
                                 // Fixed categories or silent missing values: a missing point still
                                 // ends a segment (marked broken), and the line after a gap
                                 // restarts as a single point.
                                 if (bNull)
                                 {
-                                    pNDL = new DisplayLine(tmpY + dPrevValue, -dShiftX + (tmpX - dPrevX), tmpY + dStartY, -dShiftX + (tmpX - dX));
+                                    pNDL = new zbjZ(tmpY + dPrevValue, -dShiftX + (tmpX - dPrevX), tmpY + dStartY, -dShiftX + (tmpX - dX));
                                     bBroken = true;
                                 }
                                 else if (bPrevNull)
                                 {
-                                    pNDL = new DisplayLine(tmpY + dStartY, -dShiftX + (tmpX - dX), tmpY + dStartY, -dShiftX + (tmpX - dX));
-                                    vtLine.push(new DisplayLine(pNDL));
+                                    pNDL = new zbjZ(tmpY + dStartY, -dShiftX + (tmpX - dX), tmpY + dStartY, -dShiftX + (tmpX - dX));
+                                    vtLine.push(new zbjZ(pNDL));
                                 }
                                 else
                                 {
-                                    pNDL = new DisplayLine(tmpY + dPrevValue, -dShiftX + (tmpX - dPrevX), tmpY + dStartY, -dShiftX + (tmpX - dX));
-                                    vtLine.push(new DisplayLine(pNDL));
+                                    pNDL = new zbjZ(tmpY + dPrevValue, -dShiftX + (tmpX - dPrevX), tmpY + dStartY, -dShiftX + (tmpX - dX));
+                                    vtLine.push(new zbjZ(pNDL));
                                 }
                             }
                             else if (!bNull)
@@ -1126,81 +1129,81 @@ namespace oz.client.charts
                                 // line bridges the gap.
                                 if (bBroken)
                                 {
-                                    pNDL = new DisplayLine(tmpY + dData, tmpX - dX, tmpY + dData, tmpX - dX);
+                                    pNDL = new zbjZ(tmpY + dData, tmpX - dX, tmpY + dData, tmpX - dX);
                                 }
                                 else if (bPrevNull && vtLine.GetCount() > 0)
                                 {
-                                    pNDL = new DisplayLine(vtLine.GetAt(vtLine.GetCount() - 1).Right, vtLine.GetAt(vtLine.GetCount() - 1).Bottom, tmpY + dData, tmpX - dX);
+                                    pNDL = new zbjZ(vtLine.GetAt(vtLine.GetCount() - 1).xDibQ, vtLine.GetAt(vtLine.GetCount() - 1).xFibQ, tmpY + dData, tmpX - dX);
                                 }
                                 else
                                 {
-                                    pNDL = new DisplayLine(tmpY + dPrevValue, tmpX - dPrevX, tmpY + dData, tmpX - dX);
+                                    pNDL = new zbjZ(tmpY + dPrevValue, tmpX - dPrevX, tmpY + dData, tmpX - dX);
                                 }
 
-                                vtLine.Add(new DisplayLine(pNDL));
+                                vtLine.Add(new zbjZ(pNDL));
                                 bBroken = false;
                             }
                             else
                             {
-                                pNDL = new DisplayLine(tmpY + dPrevValue, tmpX - dPrevX, tmpY + dData, tmpX - dX);
+                                pNDL = new zbjZ(tmpY + dPrevValue, tmpX - dPrevX, tmpY + dData, tmpX - dX);
                             }
                         }
                         else
                         {
-                            pNDL = new DisplayLine(tmpY + dPrevValue, -dShiftX + (tmpX - dPrevX), tmpY + dStartY, -dShiftX + (tmpX - dX));
-                            vtLine.push(new DisplayLine(pNDL));
+                            pNDL = new zbjZ(tmpY + dPrevValue, -dShiftX + (tmpX - dPrevX), tmpY + dStartY, -dShiftX + (tmpX - dX));
+                            vtLine.push(new zbjZ(pNDL));
                         }
 
                         // The error bar top is kept at least one line width past the point on the
                         // value side, so it stays visible.
-                        dTErr = this.m_ds.getTErrorAt(series);
+                        dTErr = this.xNmbQ.getTErrorAt(series);
                         if (Double.IsNaN(dTErr) || dTErr <= 0.0d)
                         {
                             dY = Double.NaN;
                         }
                         else
                         {
-                            dY = this.calV(this.m_dValueScaleMin, dRealData + dTErr, this.m_dBaseValue);
+                            dY = this.calV(this.xinbQ, dRealData + dTErr, this.xhnbQ);
 
-                            dY = MathUtil.__max(dY, 0.0d);
+                            dY = zyuZ.__max(dY, 0.0d);
 
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dY = MathUtil.__min(dY, dData - dLineWidth);
+                                dY = zyuZ.__min(dY, dData - dLineWidth);
                             }
                             else
                             {
-                                dY = MathUtil.__max(dY, dData + dLineWidth);
+                                dY = zyuZ.__max(dY, dData + dLineWidth);
                             }
 
                             dY = tmpY + dY;
                         }
 
-                        dBErr = this.m_ds.getBErrorAt(series);
+                        dBErr = this.xNmbQ.getBErrorAt(series);
                         if (Double.IsNaN(dBErr) || dBErr <= 0.0d)
                         {
                             dY2 = Double.NaN;
                         }
                         else
                         {
-                            dY2 = this.calV(this.m_dValueScaleMin, dRealData - dBErr, this.m_dBaseValue);
+                            dY2 = this.calV(this.xinbQ, dRealData - dBErr, this.xhnbQ);
 
-                            dY2 = MathUtil.__max(dY2, 0.0d);
+                            dY2 = zyuZ.__max(dY2, 0.0d);
 
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dY2 = MathUtil.__max(dY2, dData + dLineWidth);
+                                dY2 = zyuZ.__max(dY2, dData + dLineWidth);
                             }
                             else
                             {
-                                dY2 = MathUtil.__min(dY2, dData - dLineWidth);
+                                dY2 = zyuZ.__min(dY2, dData - dLineWidth);
                             }
 
                             dY2 = tmpY + dY2;
                         }
 
                         sct_tool = this.setTooltipDataLabel(series, dRealData);
-                        DisplayLineChart tmp = new DisplayLineChart(series, pNDL, dY, dY2, tmpY, this.m_cmodel.getSeriesColor(series), this.m_cmodel, sct_tool, this.m_cmodel.getDataStringPos2(1));
+                        zvlZ tmp = new zvlZ(series, pNDL, dY, dY2, tmpY, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(1));
                         tmp.SetShow(bShow);
                         tmp.initLabelPos();
                         sct.Add(tmp);
@@ -1211,31 +1214,31 @@ namespace oz.client.charts
                         }
                         else if (labelVisible)
                         {
-                            this.m_toolTip.addToolTip(tmp);
+                            this.xEmbQ.addToolTip(tmp);
                         }
 
                         break;
                     case 8:
                         if (fpg == null)
                         {
-                            fpg = new Vector<DisplayPoint>();
+                            fpg = new zQuZ<zajZ>();
                         }
 
                         // Clustered steps stack their own running totals here, after the main
                         // stacking above.
-                        if (nStepCount > 1 && this.m_cmodel.getClustered() == 2)
+                        if (nStepCount > 1 && this.xlmbQ.XPNq() == 2)
                         {
                             if (!bNull)
                             {
                                 if (dRealData >= 0.0d)
                                 {
                                     lastDataArr1.set(nIndex, lastDataArr1.get(nIndex) + dRealData);
-                                    dStartY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                    dStartY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                                 }
                                 else
                                 {
                                     lastDataArr2.set(nIndex, lastDataArr2.get(nIndex) + dRealData);
-                                    dStartY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                    dStartY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                                 }
                             }
                             else
@@ -1247,57 +1250,57 @@ namespace oz.client.charts
 
                         // The step outline changes level halfway between neighboring categories.
                         // The first and last points reach the axis start and end.
-                        if (this.m_bReverseX)
+                        if (this.xpnbQ)
                         {
                             if (nIndex == 0)
                             {
-                                fpg.push(new DisplayPoint(tmpY, -dShiftX + tmpX - dX));
-                                fpg.push(new DisplayPoint(tmpY + dStartY, -dShiftX + tmpX - dX));
+                                fpg.push(new zajZ(tmpY, -dShiftX + tmpX - dX));
+                                fpg.push(new zajZ(tmpY + dStartY, -dShiftX + tmpX - dX));
                             }
-                            else if (nIndex == this.m_nCategoryCount - 1)
+                            else if (nIndex == this.x3mbQ - 1)
                             {
-                                fpg.push(new DisplayPoint(tmpY + dPrevValue, -dShiftX + (tmpX - dX - (dPrevX - dX) / 2.0d)));
-                                fpg.push(new DisplayPoint(tmpY + dStartY, -dShiftX + (tmpX - dX - (dPrevX - dX) / 2.0d)));
-                                fpg.push(new DisplayPoint(tmpY + dStartY, -dShiftX + dEndX + this.m_dPreCalcXFactor));
-                                fpg.push(new DisplayPoint(tmpY, -dShiftX + dEndX + this.m_dPreCalcXFactor));
+                                fpg.push(new zajZ(tmpY + dPrevValue, -dShiftX + (tmpX - dX - (dPrevX - dX) / 2.0d)));
+                                fpg.push(new zajZ(tmpY + dStartY, -dShiftX + (tmpX - dX - (dPrevX - dX) / 2.0d)));
+                                fpg.push(new zajZ(tmpY + dStartY, -dShiftX + dEndX + this.xmnbQ));
+                                fpg.push(new zajZ(tmpY, -dShiftX + dEndX + this.xmnbQ));
                             }
                             else
                             {
-                                fpg.push(new DisplayPoint(tmpY + dPrevValue, -dShiftX + (tmpX - dX - (dPrevX - dX) / 2.0d)));
-                                fpg.push(new DisplayPoint(tmpY + dStartY, -dShiftX + (tmpX - dX - (dPrevX - dX) / 2.0d)));
+                                fpg.push(new zajZ(tmpY + dPrevValue, -dShiftX + (tmpX - dX - (dPrevX - dX) / 2.0d)));
+                                fpg.push(new zajZ(tmpY + dStartY, -dShiftX + (tmpX - dX - (dPrevX - dX) / 2.0d)));
                             }
                         }
                         else if (nIndex == 0)
                         {
-                            fpg.push(new DisplayPoint(tmpY, -dShiftX + tmpX));
-                            fpg.push(new DisplayPoint(tmpY + dStartY, -dShiftX + tmpX));
+                            fpg.push(new zajZ(tmpY, -dShiftX + tmpX));
+                            fpg.push(new zajZ(tmpY + dStartY, -dShiftX + tmpX));
                         }
-                        else if (nIndex == this.m_nCategoryCount - 1)
+                        else if (nIndex == this.x3mbQ - 1)
                         {
-                            fpg.push(new DisplayPoint(tmpY + dPrevValue, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)));
-                            fpg.push(new DisplayPoint(tmpY + dStartY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)));
-                            fpg.push(new DisplayPoint(tmpY + dStartY, -dShiftX + dEndX));
-                            fpg.push(new DisplayPoint(tmpY, -dShiftX + dEndX));
+                            fpg.push(new zajZ(tmpY + dPrevValue, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)));
+                            fpg.push(new zajZ(tmpY + dStartY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)));
+                            fpg.push(new zajZ(tmpY + dStartY, -dShiftX + dEndX));
+                            fpg.push(new zajZ(tmpY, -dShiftX + dEndX));
                         }
                         else
                         {
-                            fpg.push(new DisplayPoint(tmpY + dPrevValue, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)));
-                            fpg.push(new DisplayPoint(tmpY + dStartY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)));
+                            fpg.push(new zajZ(tmpY + dPrevValue, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)));
+                            fpg.push(new zajZ(tmpY + dStartY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)));
                         }
 
                         sct_tool = this.setTooltipDataLabel(series, dRealData);
-                        DisplayRangeRectChart tmpStep = null;
+                        zukZ tmpStep = null;
 
                         // Each step rectangle belongs to the previous category, because its right
                         // edge is known only once the next X is available. The last category gets
                         // its own rectangle below.
                         if (nIndex == 1)
                         {
-                            tmpStep = new DisplayRangeRectChart(series, new DisplayLine(tmpY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d), tmpY + dPrevValue, -dShiftX + tmpX), this.m_cmodel.getSeriesColor(series), nIndex - 1, this.m_cmodel, pPrevTooltip, this.m_cmodel.getDataStringPos2(3));
+                            tmpStep = new zukZ(series, new zbjZ(tmpY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d), tmpY + dPrevValue, -dShiftX + tmpX), this.xlmbQ.getSeriesColor(series), nIndex - 1, this.xlmbQ, pPrevTooltip, this.xlmbQ.getDataStringPos2(3));
                         }
                         else if (nIndex > 1)
                         {
-                            tmpStep = new DisplayRangeRectChart(series, new DisplayLine(tmpY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d), tmpY + dPrevValue, -dShiftX + (tmpX - (dPrevX + dPrevPrevX) / 2.0d)), this.m_cmodel.getSeriesColor(series), nIndex - 1, this.m_cmodel, pPrevTooltip, this.m_cmodel.getDataStringPos2(3));
+                            tmpStep = new zukZ(series, new zbjZ(tmpY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d), tmpY + dPrevValue, -dShiftX + (tmpX - (dPrevX + dPrevPrevX) / 2.0d)), this.xlmbQ.getSeriesColor(series), nIndex - 1, this.xlmbQ, pPrevTooltip, this.xlmbQ.getDataStringPos2(3));
                         }
 
                         if (tmpStep != null)
@@ -1312,13 +1315,13 @@ namespace oz.client.charts
                             }
                             else if (labelVisible)
                             {
-                                this.m_toolTip.addToolTip(tmpStep);
+                                this.xEmbQ.addToolTip(tmpStep);
                             }
                         }
 
-                        if (nIndex == this.m_nCategoryCount - 1)
+                        if (nIndex == this.x3mbQ - 1)
                         {
-                            tmpStep = new DisplayRangeRectChart(series, new DisplayLine(tmpY, -dShiftX + dEndX, tmpY + dStartY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)), this.m_cmodel.getSeriesColor(series), nIndex, this.m_cmodel, sct_tool, this.m_cmodel.getDataStringPos2(3));
+                            tmpStep = new zukZ(series, new zbjZ(tmpY, -dShiftX + dEndX, tmpY + dStartY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)), this.xlmbQ.getSeriesColor(series), nIndex, this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(3));
                             tmpStep.SetShow(false);
                             tmpStep.initLabelPos();
                             sct.Add(tmpStep);
@@ -1329,7 +1332,7 @@ namespace oz.client.charts
                             }
                             else if (labelVisible)
                             {
-                                this.m_toolTip.addToolTip(tmpStep);
+                                this.xEmbQ.addToolTip(tmpStep);
                             }
                         }
 
@@ -1340,24 +1343,24 @@ namespace oz.client.charts
                     case 24:
                         if (fpg == null)
                         {
-                            fpg = new Vector<DisplayPoint>();
+                            fpg = new zQuZ<zajZ>();
                         }
 
-                        DisplayPoint pt = null;
+                        zajZ pt = null;
 
-                        if (nAreaCnt > 1 && this.m_cmodel.getClustered() == 2)
+                        if (nAreaCnt > 1 && this.xlmbQ.XPNq() == 2)
                         {
                             if (!bNull)
                             {
                                 if (dRealData >= 0.0d)
                                 {
                                     lastDataArr1.set(nIndex, lastDataArr1.get(nIndex) + dRealData);
-                                    dStartY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                    dStartY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                                 }
                                 else
                                 {
                                     lastDataArr2.set(nIndex, lastDataArr2.get(nIndex) + dRealData);
-                                    dStartY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                    dStartY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                                 }
                             }
                             else
@@ -1368,33 +1371,33 @@ namespace oz.client.charts
 
                             // The first area point is anchored at the base value, so the polygon
                             // closes back to the axis.
-                            pt = new DisplayPoint(tmpY + dStartY, -dShiftX + (tmpX - dX));
+                            pt = new zajZ(tmpY + dStartY, -dShiftX + (tmpX - dX));
 
-                            if (this.m_bRangeAllocation || !bNull)
+                            if (this.xnnbQ || !bNull)
                             {
                                 if (fpg.GetCount() == 0)
                                 {
-                                    fpg.Add(new DisplayPoint(tmpY + dBasevalue, -dShiftX + (tmpX - dX)));
+                                    fpg.Add(new zajZ(tmpY + dBasevalue, -dShiftX + (tmpX - dX)));
                                 }
-                                fpg.Add(new DisplayPoint(pt));
+                                fpg.Add(new zajZ(pt));
                             }
                         }
                         else
                         {
-                            pt = new DisplayPoint(tmpY + dStartY, -dShiftX + (tmpX - dX));
+                            pt = new zajZ(tmpY + dStartY, -dShiftX + (tmpX - dX));
 
-                            if (this.m_bRangeAllocation || !bNull)
+                            if (this.xnnbQ || !bNull)
                             {
                                 if (fpg.GetCount() == 0)
                                 {
-                                    fpg.Add(new DisplayPoint(tmpY + dBasevalue, -dShiftX + (tmpX - dX)));
+                                    fpg.Add(new zajZ(tmpY + dBasevalue, -dShiftX + (tmpX - dX)));
                                 }
-                                fpg.Add(new DisplayPoint(pt));
+                                fpg.Add(new zajZ(pt));
                             }
                         }
 
                         sct_tool = this.setTooltipDataLabel(series, dRealData);
-                        DisplayPointChart tmpPointChart = new DisplayPointChart(series, pt, tmpY, this.m_cmodel.getSeriesColor(series), this.m_cmodel, sct_tool, this.m_cmodel.getDataStringPos2(1));
+                        zxlZ tmpPointChart = new zxlZ(series, pt, tmpY, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(1));
                         tmpPointChart.SetShow(false);
                         tmpPointChart.initLabelPos();
                         sct.Add(tmpPointChart);
@@ -1405,12 +1408,12 @@ namespace oz.client.charts
                         }
                         else if (labelVisible)
                         {
-                            this.m_toolTip.addToolTip(tmpPointChart);
+                            this.xEmbQ.addToolTip(tmpPointChart);
                         }
                         break;
                     case 1:
                         // A bar never extends past its own top.
-                        dData = MathUtil.__min(dData, dStartY);
+                        dData = zyuZ.__min(dData, dStartY);
 
                         double dBarEnd = dStartY > dBasevalue ? tmpY + dStartY : tmpY + dBasevalue;
                         double dBarLength = Math.Abs(dStartY - dBasevalue);
@@ -1419,36 +1422,36 @@ namespace oz.client.charts
 
                         if (nBarCount > 1)
                         {
-                            if (this.m_cmodel.getClustered() == 1)
+                            if (this.xlmbQ.XPNq() == 1)
                             {
-                                if (this.m_bRangeAllocation)
+                                if (this.xnnbQ)
                                 {
                                     // Divides the tick interval into nBarCount bars plus gaps.
                                     // Example: tick 100, category gap 20, ratio 0.5 and 3 bars
                                     // give (100-20+10)/3-10 = 20.
-                                    dCalcWidth = (this.m_dTickInterval - this.m_dCategoryGap + this.m_dBarGapRatio * this.m_dCategoryGap) / nBarCount - this.m_dBarGapRatio * this.m_dCategoryGap;
-                                    dBarW = MathUtil.__min(dCalcWidth, this.m_cmodel.getBarWidth());
-                                    dBarW = MathUtil.__max(dBarW, 0.0d);
+                                    dCalcWidth = (this.xUnbQ - this.xunbQ + this.xvnbQ * this.xunbQ) / nBarCount - this.xvnbQ * this.xunbQ;
+                                    dBarW = zyuZ.__min(dCalcWidth, this.xlmbQ.XoNq());
+                                    dBarW = zyuZ.__max(dBarW, 0.0d);
 
                                     // If the bar width setting is narrower than the fitted width,
                                     // the gaps widen to fill the tick.
                                     if (dBarW == dCalcWidth)
                                     {
-                                        dGapW = this.m_dCategoryGap;
+                                        dGapW = this.xunbQ;
                                     }
                                     else
                                     {
-                                        dGapW = (this.m_dTickInterval - dBarW * nBarCount) / ((nBarCount - 1) * this.m_dBarGapRatio + 1.0d);
+                                        dGapW = (this.xUnbQ - dBarW * nBarCount) / ((nBarCount - 1) * this.xvnbQ + 1.0d);
                                     }
 
-                                    if (this.m_cmodel.isHorizontal() && this.m_cmodel.getSubType() == 2 && this.m_cmodel.getChartType() == 509 &&
-                                        this.m_cmodel.getClustered() == 1 && this.m_cmodel.getCustomBarCnt(this.m_ds.getColumnCount()) > 1)
+                                    if (this.xlmbQ.XRQq() == 2 && this.xlmbQ.XiDq() == 509 &&
+                                        this.xlmbQ.XPNq() == 1 && this.xlmbQ.getCustomBarCnt(this.xNmbQ.getColumnCount()) > 1)
                                     {
                                         dShiftX = 0.0d;
                                     }
                                     else if (!this.isAdditionalX())
                                     {
-                                        dShiftX = this.m_dTickInterval / 2.0d;
+                                        dShiftX = this.xUnbQ / 2.0d;
                                     }
                                     else
                                     {
@@ -1457,15 +1460,15 @@ namespace oz.client.charts
 
                                     // Slot m_nNegCount counts bar series drawn so far, so each bar
                                     // moves by one bar plus one gap.
-                                    dBarPos = tmpX - dX - (dBarW + this.m_dBarGapRatio * dGapW) * this.m_nNegCount - dGapW / 2.0d - dBarW + dShiftX;
-                                    pNDL = new DisplayLine(dBarEnd - dBarLength, dBarPos, dBarEnd, dBarPos + dBarW);
+                                    dBarPos = tmpX - dX - (dBarW + this.xvnbQ * dGapW) * this.m_nNegCount - dGapW / 2.0d - dBarW + dShiftX;
+                                    pNDL = new zbjZ(dBarEnd - dBarLength, dBarPos, dBarEnd, dBarPos + dBarW);
                                 }
                                 else
                                 {
                                     // Side-by-side bars are laid out from the half-cluster offset.
                                     // Example: width 10 with dLengthPer 15 puts slot 0 at
-                                    // X-5..X+5... from +15 down to +5.
-                                    pNDL = new DisplayLine(dBarEnd - dBarLength, tmpX - dX + this.dLengthPer - this.m_cmodel.getBarWidth() * (this.m_nNegCount + 1), dBarEnd, tmpX - dX + this.dLengthPer - this.m_cmodel.getBarWidth() * this.m_nNegCount);
+                                    // X-5..xT3Q+5... from +15 down to +5.
+                                    pNDL = new zbjZ(dBarEnd - dBarLength, tmpX - dX + this.dLengthPer - this.xlmbQ.XoNq() * (this.m_nNegCount + 1), dBarEnd, tmpX - dX + this.dLengthPer - this.xlmbQ.XoNq() * this.m_nNegCount);
                                 }
 
                                 nLabelPos = 1;
@@ -1478,53 +1481,53 @@ namespace oz.client.charts
                                 {
                                     if (dRealData >= 0.0d)
                                     {
-                                        if (this.m_bLower)
+                                        if (this.xqnbQ)
                                         {
-                                            dStartY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                            dStartY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                                         }
                                         else
                                         {
-                                            dLastY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                            dLastY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                                         }
 
                                         lastDataArr1.set(nIndex, lastDataArr1.get(nIndex) + dRealData);
 
-                                        if (this.m_bLower)
+                                        if (this.xqnbQ)
                                         {
-                                            dLastY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                            dLastY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                                         }
                                         else
                                         {
-                                            dStartY = this.calV(this.m_dValueScaleMin, lastDataArr1.get(nIndex), this.m_dBaseValue);
+                                            dStartY = this.calV(this.xinbQ, lastDataArr1.get(nIndex), this.xhnbQ);
                                         }
 
                                         dData = dStartY - dLastY;
-                                        isReverse = this.m_bLower;
+                                        isReverse = this.xqnbQ;
                                     }
                                     else
                                     {
-                                        if (this.m_bLower)
+                                        if (this.xqnbQ)
                                         {
-                                            dLastY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                            dLastY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                                         }
                                         else
                                         {
-                                            dStartY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                            dStartY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                                         }
 
                                         lastDataArr2.set(nIndex, lastDataArr2.get(nIndex) + dRealData);
 
-                                        if (this.m_bLower)
+                                        if (this.xqnbQ)
                                         {
-                                            dStartY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                            dStartY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                                         }
                                         else
                                         {
-                                            dLastY = this.calV(this.m_dValueScaleMin, lastDataArr2.get(nIndex), this.m_dBaseValue);
+                                            dLastY = this.calV(this.xinbQ, lastDataArr2.get(nIndex), this.xhnbQ);
                                         }
 
                                         dData = dStartY - dLastY;
-                                        isReverse = !this.m_bLower;
+                                        isReverse = !this.xqnbQ;
                                     }
                                 }
                                 else
@@ -1533,52 +1536,52 @@ namespace oz.client.charts
                                     dStartY = 0.0d;
                                 }
 
-                                dSingleBarW = this.m_bRangeAllocation ? MathUtil.__min(this.m_dTickInterval - this.m_dCategoryGap, this.m_cmodel.getBarWidth()) : this.m_cmodel.getBarWidth();
-                                dSingleBarW = MathUtil.__max(dSingleBarW, 0.0d);
+                                dSingleBarW = this.xnnbQ ? zyuZ.__min(this.xUnbQ - this.xunbQ, this.xlmbQ.XoNq()) : this.xlmbQ.XoNq();
+                                dSingleBarW = zyuZ.__max(dSingleBarW, 0.0d);
 
-                                if (this.m_bRangeAllocation)
+                                if (this.xnnbQ)
                                 {
                                     // With bars on both axis sides, positive bars take the first
                                     // half of the category and negative bars the second.
                                     if (this.m_nPosFirstIndex > 0 && this.m_nPosSecondIndex > 0)
                                     {
-                                        dCalcWidth = (this.m_dTickInterval - this.m_dCategoryGap + this.m_dBarGapRatio * this.m_dCategoryGap) / 2.0d - this.m_dBarGapRatio * this.m_dCategoryGap;
-                                        dBarW = MathUtil.__min(dCalcWidth, this.m_cmodel.getBarWidth());
-                                        dBarW = MathUtil.__max(dBarW, 0.0d);
+                                        dCalcWidth = (this.xUnbQ - this.xunbQ + this.xvnbQ * this.xunbQ) / 2.0d - this.xvnbQ * this.xunbQ;
+                                        dBarW = zyuZ.__min(dCalcWidth, this.xlmbQ.XoNq());
+                                        dBarW = zyuZ.__max(dBarW, 0.0d);
 
                                         if (dBarW == dCalcWidth)
                                         {
-                                            dGapW = this.m_dCategoryGap;
+                                            dGapW = this.xunbQ;
                                         }
                                         else
                                         {
-                                            dGapW = (this.m_dTickInterval - dBarW * 2.0d) / (this.m_dBarGapRatio + 1.0d);
+                                            dGapW = (this.xUnbQ - dBarW * 2.0d) / (this.xvnbQ + 1.0d);
                                         }
 
                                         if (!this.isAdditionalX())
                                         {
-                                            dShiftX = this.m_dTickInterval / 2.0d;
+                                            dShiftX = this.xUnbQ / 2.0d;
                                         }
                                         else
                                         {
                                             dShiftX = 0.0d;
                                         }
 
-                                        dBarPos = tmpX - dX - (dBarW + this.m_dBarGapRatio * dGapW) * (bPositive ? 0 : 1) - dGapW / 2.0d - dBarW + dShiftX;
-                                        pNDL = new DisplayLine(tmpY + dStartY - dData, dBarPos, tmpY + dStartY, dBarPos + dBarW);
+                                        dBarPos = tmpX - dX - (dBarW + this.xvnbQ * dGapW) * (bPositive ? 0 : 1) - dGapW / 2.0d - dBarW + dShiftX;
+                                        pNDL = new zbjZ(tmpY + dStartY - dData, dBarPos, tmpY + dStartY, dBarPos + dBarW);
                                     }
                                     else
                                     {
-                                        pNDL = new DisplayLine(tmpY + dStartY - dData, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), tmpY + dStartY, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
+                                        pNDL = new zbjZ(tmpY + dStartY - dData, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), tmpY + dStartY, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
                                     }
                                 }
                                 else if (this.m_nPosFirstIndex > 0 && this.m_nPosSecondIndex > 0)
                                 {
-                                    pNDL = new DisplayLine(tmpY + dStartY - dData, tmpX - dX + this.dLengthPer - dSingleBarW * ((bPositive ? 0 : 1) + 1), tmpY + dStartY, tmpX - dX + this.dLengthPer - dSingleBarW * (bPositive ? 0 : 1));
+                                    pNDL = new zbjZ(tmpY + dStartY - dData, tmpX - dX + this.dLengthPer - dSingleBarW * ((bPositive ? 0 : 1) + 1), tmpY + dStartY, tmpX - dX + this.dLengthPer - dSingleBarW * (bPositive ? 0 : 1));
                                 }
                                 else
                                 {
-                                    pNDL = new DisplayLine(tmpY + dStartY - dData, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), tmpY + dStartY, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
+                                    pNDL = new zbjZ(tmpY + dStartY - dData, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), tmpY + dStartY, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
                                 }
 
                                 nLabelPos = 3;
@@ -1586,60 +1589,60 @@ namespace oz.client.charts
                         }
                         else
                         {
-                            dSingleBarW = this.m_bRangeAllocation ? MathUtil.__min(this.m_dTickInterval - this.m_dCategoryGap, this.m_cmodel.getBarWidth()) : this.m_cmodel.getBarWidth();
-                            dSingleBarW = MathUtil.__max(dSingleBarW, 0.0d);
-                            pNDL = new DisplayLine(dBarEnd - dBarLength, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), dBarEnd, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
+                            dSingleBarW = this.xnnbQ ? zyuZ.__min(this.xUnbQ - this.xunbQ, this.xlmbQ.XoNq()) : this.xlmbQ.XoNq();
+                            dSingleBarW = zyuZ.__max(dSingleBarW, 0.0d);
+                            pNDL = new zbjZ(dBarEnd - dBarLength, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), dBarEnd, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
                             nLabelPos = 1;
                         }
 
                         sct_tool = this.setTooltipDataLabel(series, dRealData);
 
-                        dTErr = this.m_ds.getTErrorAt(series);
+                        dTErr = this.xNmbQ.getTErrorAt(series);
                         if (Double.IsNaN(dTErr) || dTErr <= 0.0d)
                         {
                             dY = Double.NaN;
                         }
                         else
                         {
-                            dY = this.calV(this.m_dValueScaleMin, dRealData + dTErr, this.m_dBaseValue);
-                            dY = MathUtil.__max(dY, 0.0d);
+                            dY = this.calV(this.xinbQ, dRealData + dTErr, this.xhnbQ);
+                            dY = zyuZ.__max(dY, 0.0d);
 
                             // Error bar ends are clamped so they never fall inside the bar.
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dY = MathUtil.__min(dY, dData);
+                                dY = zyuZ.__min(dY, dData);
                             }
                             else
                             {
-                                dY = MathUtil.__max(dY, dData);
+                                dY = zyuZ.__max(dY, dData);
                             }
 
                             dY = tmpY + dY;
                         }
 
-                        dBErr = this.m_ds.getBErrorAt(series);
+                        dBErr = this.xNmbQ.getBErrorAt(series);
                         if (Double.IsNaN(dBErr) || dBErr <= 0.0d)
                         {
                             dY2 = Double.NaN;
                         }
                         else
                         {
-                            dY2 = this.calV(this.m_dValueScaleMin, dRealData - dBErr, this.m_dBaseValue);
-                            dY2 = MathUtil.__max(dY2, 0.0d);
+                            dY2 = this.calV(this.xinbQ, dRealData - dBErr, this.xhnbQ);
+                            dY2 = zyuZ.__max(dY2, 0.0d);
 
-                            if (this.m_bLower)
+                            if (this.xqnbQ)
                             {
-                                dY2 = MathUtil.__max(dY2, dData);
+                                dY2 = zyuZ.__max(dY2, dData);
                             }
                             else
                             {
-                                dY2 = MathUtil.__min(dY2, dData);
+                                dY2 = zyuZ.__min(dY2, dData);
                             }
 
                             dY2 = tmpY + dY2;
                         }
 
-                        DisplayBarChart db = new DisplayBarChart(series, pNDL, dY, dY2, this.m_cmodel.getSeriesColor(series), series, this.m_cmodel, sct_tool, this.m_cmodel.getDataStringPos2(nLabelPos));
+                        zskZ db = new zskZ(series, pNDL, dY, dY2, this.xlmbQ.getSeriesColor(series), series, this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(nLabelPos));
                         db.setReversePos(isReverse);
                         sct.Add(db);
 
@@ -1649,62 +1652,62 @@ namespace oz.client.charts
                         }
                         else if (labelVisible)
                         {
-                            this.m_toolTip.addToolTip(db);
+                            this.xEmbQ.addToolTip(db);
                         }
 
                         break;
                     case 11:
                     case 21:
-                        dData = MathUtil.__min(dData, dStartY);
+                        dData = zyuZ.__min(dData, dStartY);
 
-                        dSingleBarW = this.m_bRangeAllocation ? MathUtil.__min(this.m_dTickInterval - this.m_dCategoryGap, this.m_cmodel.getBarWidth()) : this.m_cmodel.getBarWidth();
-                        dSingleBarW = MathUtil.__max(dSingleBarW, 0.0d);
+                        dSingleBarW = this.xnnbQ ? zyuZ.__min(this.xUnbQ - this.xunbQ, this.xlmbQ.XoNq()) : this.xlmbQ.XoNq();
+                        dSingleBarW = zyuZ.__max(dSingleBarW, 0.0d);
 
-                        if (this.m_bRangeAllocation)
+                        if (this.xnnbQ)
                         {
                             if (this.m_nPosFirstIndex > 0 && this.m_nPosSecondIndex > 0)
                             {
-                                dCalcWidth = (this.m_dTickInterval - this.m_dCategoryGap + this.m_dBarGapRatio * this.m_dCategoryGap) / 2.0d - this.m_dBarGapRatio * this.m_dCategoryGap;
-                                dBarW = MathUtil.__min(dCalcWidth, this.m_cmodel.getBarWidth());
-                                dBarW = MathUtil.__max(dBarW, 0.0d);
+                                dCalcWidth = (this.xUnbQ - this.xunbQ + this.xvnbQ * this.xunbQ) / 2.0d - this.xvnbQ * this.xunbQ;
+                                dBarW = zyuZ.__min(dCalcWidth, this.xlmbQ.XoNq());
+                                dBarW = zyuZ.__max(dBarW, 0.0d);
 
                                 if (dBarW == dCalcWidth)
                                 {
-                                    dGapW = this.m_dCategoryGap;
+                                    dGapW = this.xunbQ;
                                 }
                                 else
                                 {
-                                    dGapW = (this.m_dTickInterval - dBarW * 2.0d) / (this.m_dBarGapRatio + 1.0d);
+                                    dGapW = (this.xUnbQ - dBarW * 2.0d) / (this.xvnbQ + 1.0d);
                                 }
 
                                 if (!this.isAdditionalX())
                                 {
-                                    dShiftX = this.m_dTickInterval / 2.0d;
+                                    dShiftX = this.xUnbQ / 2.0d;
                                 }
                                 else
                                 {
                                     dShiftX = 0.0d;
                                 }
 
-                                dBarPos = tmpX - dX - (dBarW + this.m_dBarGapRatio * dGapW) * (bPositive ? 0 : 1) - dGapW / 2.0d - dBarW + dShiftX;
-                                pNDL = new DisplayLine(tmpY + dStartY - dData, dBarPos, tmpY + dStartY, dBarPos + dBarW);
+                                dBarPos = tmpX - dX - (dBarW + this.xvnbQ * dGapW) * (bPositive ? 0 : 1) - dGapW / 2.0d - dBarW + dShiftX;
+                                pNDL = new zbjZ(tmpY + dStartY - dData, dBarPos, tmpY + dStartY, dBarPos + dBarW);
                             }
                             else
                             {
-                                pNDL = new DisplayLine(tmpY + dStartY - dData, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), tmpY + dStartY, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
+                                pNDL = new zbjZ(tmpY + dStartY - dData, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), tmpY + dStartY, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
                             }
                         }
                         else if (this.m_nPosFirstIndex > 0 && this.m_nPosSecondIndex > 0)
                         {
-                            pNDL = new DisplayLine(tmpY + dStartY - dData, tmpX - dX + this.dLengthPer - dSingleBarW * ((bPositive ? 0 : 1) + 1), tmpY + dStartY, tmpX - dX + this.dLengthPer - dSingleBarW * (bPositive ? 0 : 1));
+                            pNDL = new zbjZ(tmpY + dStartY - dData, tmpX - dX + this.dLengthPer - dSingleBarW * ((bPositive ? 0 : 1) + 1), tmpY + dStartY, tmpX - dX + this.dLengthPer - dSingleBarW * (bPositive ? 0 : 1));
                         }
                         else
                         {
-                            pNDL = new DisplayLine(tmpY + dStartY - dData, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), tmpY + dStartY, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
+                            pNDL = new zbjZ(tmpY + dStartY - dData, -dShiftX + (tmpX - dX - dSingleBarW / 2.0d), tmpY + dStartY, -dShiftX + (tmpX - dX + dSingleBarW / 2.0d));
                         }
 
                         sct_tool = this.setTooltipDataLabel(series, dRealData);
-                        DisplayRectChart dr = new DisplayRangeRectChart(series, pNDL, this.m_cmodel.getSeriesColor(series), series, this.m_cmodel, sct_tool, this.m_cmodel.getDataStringPos2(3));
+                        zukZ dr = new zukZ(series, pNDL, this.xlmbQ.getSeriesColor(series), series, this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(3));
                         dr.initLabelPos();
                         sct.Add(dr);
 
@@ -1714,24 +1717,24 @@ namespace oz.client.charts
                         }
                         else if (labelVisible)
                         {
-                            this.m_toolTip.addToolTip(dr);
+                            this.xEmbQ.addToolTip(dr);
                         }
 
                         // Connector lines join consecutive bar ends. They are skipped only when
                         // both this value and the previous one are missing.
                         if (!bNull || !bPrevNull)
                         {
-                            if (this.m_cmodel.isConnectLine() && pPrevBar != null
+                            if (this.xlmbQ.XjSq() && pPrevBar != null
                                 && (nChartType == 11 || nChartType == 21 || nChartType == 212 || nChartType == 222))
                             {
                                 // The connector runs from the far edge of the previous bar to the
                                 // far edge of this bar. Which edge that is depends on the
                                 // lower-axis and reversed-X settings.
-                                double dFromX = this.m_bLower ? pPrevBar.Left : pPrevBar.Right;
-                                double dFromY = this.m_bReverseX ? pPrevBar.Bottom : pPrevBar.Top;
-                                double dToX = this.m_bLower ? pNDL.Left : pNDL.Right;
-                                double dToY = this.m_bReverseX ? pNDL.Top : pNDL.Bottom;
-                                this.m_vpDisplay.m_connectLines.Add(new DisplayConnectLine(new DisplayLine(dFromX, dFromY, dToX, dToY), this.m_cmodel.getConnectLineColor(), this.m_cmodel.getConnectLineWidth(), this.m_cmodel.getConnectLineStyle(), this.m_cmodel.getConnectLineOpacity(), this.m_cmodel));
+                                double dFromX = this.xqnbQ ? pPrevBar.xCibQ : pPrevBar.xDibQ;
+                                double dFromY = this.xpnbQ ? pPrevBar.xFibQ : pPrevBar.xEibQ;
+                                double dToX = this.xqnbQ ? pNDL.xCibQ : pNDL.xDibQ;
+                                double dToY = this.xpnbQ ? pNDL.xEibQ : pNDL.xFibQ;
+                                this.xrmbQ.xvpbQ.Add(new z4kZ(new zbjZ(dFromX, dFromY, dToX, dToY), this.xlmbQ.XsPq(), this.xlmbQ.XtPq(), this.xlmbQ.XuPq(), this.xlmbQ.XvPq(), this.xlmbQ));
                             }
                         }
 
@@ -1751,29 +1754,29 @@ namespace oz.client.charts
             // a tooltip responds over the whole category.
             if (bShow)
             {
-                var vtList = sct.GetList();
+                var vtList = sct.XeGq();
                 int size = vtList.GetCount();
 
                 for (int i = 0; i < size; i++)
                 {
-                    DisplaySeriesChart dsc = (DisplaySeriesChart)vtList.GetAt(i);
+                    zwkZ dsc = (zwkZ)vtList.GetAt(i);
 
                     if (i == 0)
                     {
-                        dsc.Bounds.Left = tmpX - dFirstX;
+                        dsc.xcqbQ.xCibQ = tmpX - dFirstX;
                     }
                     else
                     {
-                        dsc.Bounds.Left = (dsc.Bounds.Bottom + ((DisplaySeriesChart)vtList.GetAt(i - 1)).Bounds.Bottom) / 2.0d;
+                        dsc.xcqbQ.xCibQ = (dsc.xcqbQ.xFibQ + ((zwkZ)vtList.GetAt(i - 1)).xcqbQ.xFibQ) / 2.0d;
                     }
 
                     if (i == size - 1)
                     {
-                        dsc.Bounds.Top = tmpX - dOffX;
+                        dsc.xcqbQ.xEibQ = tmpX - dOffX;
                     }
                     else
                     {
-                        dsc.Bounds.Top = (dsc.Bounds.Bottom + ((DisplaySeriesChart)vtList.GetAt(i + 1)).Bounds.Bottom) / 2.0d;
+                        dsc.xcqbQ.xEibQ = (dsc.xcqbQ.xFibQ + ((zwkZ)vtList.GetAt(i + 1)).xcqbQ.xFibQ) / 2.0d;
                     }
                 }
             }
@@ -1788,7 +1791,7 @@ namespace oz.client.charts
                 case 15:
                 case 20:
                 case 25:
-                    return new DrawPolyLineSeries(series, vtLine, this.m_cmodel.getSeriesColor(series), this.m_cmodel, sct, this.m_ds.getColPivot(series));
+                    return new zklZ(series, vtLine, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series));
 
                 case 4:
                 case 14:
@@ -1796,25 +1799,25 @@ namespace oz.client.charts
                     // The polygon closes with a point on the base at the last X.
                     if (fpg.length() != 0)
                     {
-                        fpg.add(new DisplayPoint(fpg.get(0).X, fpg.get(fpg.length() - 1).Y));
+                        fpg.add(new zajZ(fpg.get(0).xT3Q, fpg.get(fpg.length() - 1).xU3Q));
                     }
 
                     tmpSize = fpg.length();
-                    return new DrawPolygonSeries(series, new DisplayPointList(fpg, tmpSize), this.m_cmodel.getSeriesColor(series), this.m_cmodel, sct, this.m_ds.getColPivot(series), true);
+                    return new zpkZ(series, new zqlZ(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
 
                 case 8:
                     tmpSize = fpg.length();
-                    return new DrawPolygonSeries(series, new DisplayPointList(fpg, tmpSize), this.m_cmodel.getSeriesColor(series), this.m_cmodel, sct, this.m_ds.getColPivot(series), true);
+                    return new zpkZ(series, new zqlZ(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
 
                 case 2:
                 case 12:
                 case 22:
-                    return new DrawMarkerSeries(series, this.m_cmodel.getSeriesColor(series), this.m_cmodel, sct, this.m_ds.getColPivot(series));
+                    return new zVkZ(series, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series));
 
                 case 1:
                 case 11:
                 case 21:
-                    return new DrawRectSeries(series, this.m_cmodel.getSeriesColor(series), this.m_cmodel, sct, this.m_ds.getColPivot(series));
+                    return new zKkZ(series, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series));
 
                 default:
                     return null;
@@ -1826,12 +1829,12 @@ namespace oz.client.charts
         /// </summary>
         protected override double getGapL()
         {
-            return this.m_cmodel.getGapL() + this.dLengthPer;
+            return this.xlmbQ.getGapL() + this.dLengthPer;
         }
 
         protected override double getGapR()
         {
-            return this.m_cmodel.getGapR() + this.dLengthPer;
+            return this.xlmbQ.getGapR() + this.dLengthPer;
         }
 
         /// <summary>
@@ -1839,41 +1842,41 @@ namespace oz.client.charts
         /// clustered charts with more than one bar, area or step series use int codes. Any other
         /// case returns null.
         /// </summary>
-        protected override IntVector getSpecialCheck()
+        protected override z2uZ getSpecialCheck()
         {
-            int nSeriesCount = this.m_ds.getColumnCount();
+            int nSeriesCount = this.xNmbQ.getColumnCount();
 
             if (nSeriesCount < 1)
             {
                 return null;
             }
 
-            IntVector specialArr;
+            z2uZ specialArr;
             int i;
 
-            if (this.m_nStackingMode == 3)
+            if (this.xonbQ == 3)
             {
-                specialArr = new IntVector();
+                specialArr = new z2uZ();
                 for (i = 0; i < nSeriesCount; i++)
                 {
-                    specialArr.Add(this.m_cmodel.getCustomStyle_ToClass(i));
+                    specialArr.Add(this.xlmbQ.getCustomStyle_ToClass(i));
                 }
                 return specialArr;
             }
 
-            int nBarCount = this.m_cmodel.getCustomBarCnt(nSeriesCount);
+            int nBarCount = this.xlmbQ.getCustomBarCnt(nSeriesCount);
 
-            int nAreaCnt = this.m_cmodel.getCustomAreaCnt(nSeriesCount);
-            int nStepCount = this.m_cmodel.getCustomStepCnt(nSeriesCount);
+            int nAreaCnt = this.xlmbQ.getCustomAreaCnt(nSeriesCount);
+            int nStepCount = this.xlmbQ.getCustomStepCnt(nSeriesCount);
 
             if ((nBarCount > 1) || (nAreaCnt > 1) || (nStepCount > 1))
             {
-                if ((this.m_cmodel.isStacked()) || (this.m_cmodel.isPercentStacked()) || (this.m_cmodel.getClustered() == 2))
+                if ((this.xlmbQ.XARq()) || (this.xlmbQ.X4Rq()) || (this.xlmbQ.XPNq() == 2))
                 {
-                    specialArr = new IntVector();
+                    specialArr = new z2uZ();
                     for (i = 0; i < nSeriesCount; i++)
                     {
-                        specialArr.Add(this.m_cmodel.getCustomStyle_ToInt(i));
+                        specialArr.Add(this.xlmbQ.getCustomStyle_ToInt(i));
                     }
                     return specialArr;
                 }
@@ -1892,29 +1895,29 @@ namespace oz.client.charts
         /// Horizontal type-509 clustered bars size ticks from the grid count, not from the category
         /// count. A count of 0 is treated as 1 to avoid dividing by zero.
         /// </summary>
-        protected override void calcTickInterval(DrawArea pDC)
+        protected override void calcTickInterval(zcjZ pDC)
         {
-            if (this.m_cmodel.isHorizontal() && this.m_cmodel.getSubType() == 2
-                && this.m_cmodel.getChartType() == 509
-                && this.m_cmodel.getClustered() == 1
-                && this.m_cmodel.getCustomBarCnt(this.m_ds.getColumnCount()) > 1)
+            if (this.xlmbQ.XRQq() == 2
+                && this.xlmbQ.XiDq() == 509
+                && this.xlmbQ.XPNq() == 1
+                && this.xlmbQ.getCustomBarCnt(this.xNmbQ.getColumnCount()) > 1)
             {
                 int nTickCnt = this.getGridXCount();
                 nTickCnt = (nTickCnt > 0) ? nTickCnt : 1;
 
-                if (this.m_bKeepTickSize)
+                if (this.xWnbQ)
                 {
-                    this.m_dTickInterval = (double)this.m_nQuantitativeStandard / nTickCnt;
+                    this.xUnbQ = (double)this.xVnbQ / nTickCnt;
                 }
                 else
                 {
                     // The available length is the plot height minus margins, gaps, the
                     // quantitative standard and both end gaps, shared equally among the ticks.
-                    this.m_dTickInterval = (double)(pDC.Height - m_gp.Top - m_gp.Bottom
-                        - m_dGap_L - m_dGap_R - this.m_nQuantitativeStandard - getGapL() - getGapR()) / nTickCnt;
+                    this.xUnbQ = (double)(pDC.xHibQ - xGmbQ.xEibQ - xGmbQ.xFibQ
+                        - xPnbQ - xQnbQ - this.xVnbQ - getGapL() - getGapR()) / nTickCnt;
                 }
 
-                this.m_dPreCalcXFactor = (this.m_dTickInterval) * nTickCnt;
+                this.xmnbQ = (this.xUnbQ) * nTickCnt;
 
                 return;
             }
@@ -1923,16 +1926,16 @@ namespace oz.client.charts
         }
 
         /// <summary>
-        /// The horizontal type-509 clustered bar layout uses m_nTmpPosMaxCount as its grid count.
+        /// The horizontal type-509 clustered bar layout uses xTnbQ as its grid count.
         /// </summary>
         protected override int getGridXCount()
         {
-            if (this.m_cmodel.isHorizontal() && m_cmodel.getSubType() == 2
-               && m_cmodel.getChartType() == 509
-               && m_cmodel.getClustered() == 1
-               && m_cmodel.getCustomBarCnt(this.m_ds.getColumnCount()) > 1)
+            if (xlmbQ.XRQq() == 2
+               && xlmbQ.XiDq() == 509
+               && xlmbQ.XPNq() == 1
+               && xlmbQ.getCustomBarCnt(this.xNmbQ.getColumnCount()) > 1)
             {
-                return this.m_nTmpPosMaxCount;
+                return this.xTnbQ;
             }
 
             return base.getGridXCount();
