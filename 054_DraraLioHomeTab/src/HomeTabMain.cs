@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using JALDETRO.UIFramework;
 
@@ -294,7 +295,20 @@ namespace DraraLio.HomeTab
             {
                 // The using block disposes the proxy. An exception from the call propagates out of
                 // Load or the page-change handler.
-                responseVo = client.retrieveNotiClauseMngtDetails(requestVo);
+                // The call runs without the window's synchronization context: under Mono the HTTP
+                // stack may post the reply's handling to it, which runs it on the first window's
+                // thread (this one, waiting here for the reply, or one that has ended), and the call
+                // would wait out its timeout.
+                SynchronizationContext windowContext = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                try
+                {
+                    responseVo = client.retrieveNotiClauseMngtDetails(requestVo);
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(windowContext);
+                }
             }
 
             // AddRange throws if the service returns null instead of an empty array.

@@ -10,8 +10,8 @@ using Xunit;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// Tests of WinForms controls: they run alone, after the others (under Mono a service call from a control's thread
-    /// can miss its reply while other tests run beside it).
+    /// Tests of WinForms controls: they run alone, after the others (they point the framework's settings at servers of
+    /// their own).
     /// </summary>
     [CollectionDefinition(Name, DisableParallelization = true)]
     public class WinFormsControls
