@@ -1,9 +1,20 @@
+global using zBlZ = Box3D;
 class Box3D {
   public double X, Y, Z;
   public double Width, Depth, Height;
   public int Color;
   public z5lZ Owner;
   public zzhZ Dc;
+  // The names the 3D chart, its axes and its pieces use for the same fields.
+  public double xMrQ { get => X; set => X = value; }
+  public double xKrbQ { get => Y; set => Y = value; }
+  public double xLrbQ { get => Z; set => Z = value; }
+  public double xMrbQ { get => Width; set => Width = value; }
+  public double xYrQ { get => Height; set => Height = value; }
+  public double xeQ { get => Depth; set => Depth = value; }
+  public int xZ3Q { get => Color; set => Color = value; }
+  public z5lZ xlmbQ { get => Owner; set => Owner = value; }
+  public zzhZ xFmbQ { get => Dc; set => Dc = value; }
   public void make(double X, double Y, double Z) {
     this.X = X;
     this.Y = Y;

@@ -1,3 +1,4 @@
+global using zekZ = Segment3D;
 class Segment3D:Shape3D {
   protected bool rising;
   protected bool hidden;

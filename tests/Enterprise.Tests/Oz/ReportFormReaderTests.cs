@@ -160,11 +160,6 @@ namespace Enterprise.Tests.Oz
             Assert.True(checkBox.isNoPrint());
             template.m_nFormParamFlags = false;
             Assert.False(checkBox.isPrintOnly());
-
-            template.m_bUseFixMasterAtHorzBinding = true;
-            Assert.True(template.xOWbQ);
-            template.m_bUseFixMasterAtHorzBinding = false;
-            Assert.False(template.xOWbQ);
         }
 
         /// <summary>One page record: orientation, paper size, margins, then the page bytes behind

@@ -1467,7 +1467,7 @@ namespace oz.client.charts
                                 {
                                     // Side-by-side bars are laid out from the half-cluster offset.
                                     // Example: width 10 with dLengthPer 15 puts slot 0 at
-                                    // X-5..xT3Q+5... from +15 down to +5.
+                                    // X-5..X+5... from +15 down to +5.
                                     pNDL = new zbjZ(dBarEnd - dBarLength, tmpX - dX + this.dLengthPer - this.xlmbQ.XoNq() * (this.m_nNegCount + 1), dBarEnd, tmpX - dX + this.dLengthPer - this.xlmbQ.XoNq() * this.m_nNegCount);
                                 }
 

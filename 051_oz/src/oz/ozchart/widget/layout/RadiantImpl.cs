@@ -1156,7 +1156,7 @@ namespace oz.ozchart.widget.layout
 						}
 						if (isYTypeLog)
 						{
-							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
+							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
 						}
 						else
 						{
@@ -1328,7 +1328,7 @@ namespace oz.ozchart.widget.layout
 						}
 						if (isYTypeLog)
 						{
-							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
+							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
 						}
 						else
 						{
