@@ -1,4 +1,12 @@
+global using zLmZ = OZXMemoCircle;
 using System.Text;
+using OZXCircle = ComponentOval;
+using OZXContainer = zbmZ;
+using OZXPage = zVmZ;
+using OZXmlUtil = zamZ;
+using OZString = zYuZ;
+using OZStringUtil = zyuZ;
+using OZProperty = zSxZ;
 
 internal class OZXMemoCircle : OZXCircle
 {
@@ -104,7 +112,7 @@ internal class OZXMemoCircle : OZXCircle
         /// When props is null the revision comes from the binary stream, which holds it only from
         /// version 7083 on; older streams and props without the key default to 0.
         /// </summary>
-        public OZXMemoCircle(OZXContainer p, common.io.CJDataInputStream ins, int version, OZList<OZProperty> props) : base(p, ins, version, props)
+        public OZXMemoCircle(OZXContainer p, common.io.CJDataInputStream ins, int version, z4uZ<OZProperty> props) : base(p, ins, version, props)
         {
             if (props == null)
             {

@@ -1,4 +1,12 @@
+global using zNmZ = OZXMemoLine;
 using System.Text;
+using OZXLine = OZON.LineComp;
+using OZXContainer = zbmZ;
+using OZXPage = zVmZ;
+using OZXmlUtil = zamZ;
+using OZString = zYuZ;
+using OZStringUtil = zyuZ;
+using OZProperty = zSxZ;
 
 internal class OZXMemoLine : OZXLine
 {
@@ -101,7 +109,7 @@ internal class OZXMemoLine : OZXLine
 	/// The revision is read after the base data only when props is null and the version is 7083 or
 	/// later; otherwise it defaults to 0.
 	/// </summary>
-	public OZXMemoLine(OZXContainer p, common.io.CJDataInputStream ins, int version, OZList<OZProperty> props)
+	public OZXMemoLine(OZXContainer p, common.io.CJDataInputStream ins, int version, z4uZ<OZProperty> props)
 		: base(p, ins, version, props)
 	{
 		if (props == null)

@@ -1,12 +1,20 @@
+global using zOmZ = OZXMemoRectangle;
 using System.Text;
+using OZXRectangle = ComponentRect;
+using OZXContainer = zbmZ;
+using OZXPage = zVmZ;
+using OZXmlUtil = zamZ;
+using OZString = zYuZ;
+using OZStringUtil = zyuZ;
+using OZProperty = zSxZ;
 
 internal class OZXMemoRectangle : OZXRectangle
     {
         /// <summary>
-        /// The tag name is OZMEMOLINE, the same as the memo line, and GetXmlString writes that
-        /// literal too.
+        /// The tag name is OZMEMORECTANGLE, which the memo loader reads back as a rectangle;
+        /// GetXmlString writes that literal too.
         /// </summary>
-        private const string TAG_NAME = "OZMEMOLINE";
+        private const string TAG_NAME = "OZMEMORECTANGLE";
 
         private const string SPACE = " ";
 
@@ -67,14 +75,14 @@ internal class OZXMemoRectangle : OZXRectangle
         }
 
         /// <summary>
-        /// The element is written as OZMEMOLINE, but the attribute set is a rectangle's, with
-        /// BGCOLOR, TRANSPARENT and ROUND.
+        /// The element is written as OZMEMORECTANGLE, with a rectangle's attribute set: BGCOLOR,
+        /// TRANSPARENT and ROUND.
         /// </summary>
         public string GetXmlString(OZXPage pPage)
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
             stringBuilder.Append("<");
-            stringBuilder.Append("OZMEMOLINE");
+            stringBuilder.Append("OZMEMORECTANGLE");
             AddNoMargin(stringBuilder, pPage);
             AddAttr("NAME", stringBuilder);
             AddAttr("LEFT", stringBuilder);
@@ -97,7 +105,7 @@ internal class OZXMemoRectangle : OZXRectangle
             stringBuilder.Append(getLastEditRevision());
             stringBuilder.Append("\"");
             stringBuilder.Append(">");
-            stringBuilder.Append("</OZMEMOLINE>");
+            stringBuilder.Append("</OZMEMORECTANGLE>");
             return OZString.toString(stringBuilder);
         }
 
@@ -109,7 +117,7 @@ internal class OZXMemoRectangle : OZXRectangle
         /// Revisions exist in the stream only from version 7083; older data and props without the
         /// key fall back to revision 0.
         /// </summary>
-        public OZXMemoRectangle(OZXContainer p, common.io.CJDataInputStream ins, int version, OZList<OZProperty> props) : base(p, ins, version, props)
+        public OZXMemoRectangle(OZXContainer p, common.io.CJDataInputStream ins, int version, z4uZ<OZProperty> props) : base(p, ins, version, props)
         {
             if (props == null)
             {

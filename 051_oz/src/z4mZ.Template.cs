@@ -60,6 +60,11 @@ internal partial class z4mZ
         return Xwkbq();
     }
 
+    public oz.viewer.doc.OZCViewerReportDoc GetViewerReportDoc()
+    {
+        return Xwkbq();
+    }
+
     public oz.viewer.doc.OZCViewerReportDoc GetDocument()
     {
         return Xwkbq();

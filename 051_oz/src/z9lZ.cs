@@ -859,6 +859,24 @@ internal partial class z9lZ
     {
     }
 
+    // The names the memo shapes give the position, the report template, the property map, the
+    // revision's key in it and the revision.
+    protected double m_dLeft => xCibQ;
+    protected double m_dTop => xEibQ;
+    protected double Left => xCibQ;
+    protected double Top => xEibQ;
+    protected z4mZ m_pContainer => xmjbQ;
+    protected z4mZ m_pParent => xmjbQ;
+    protected zSxZ m_pProps => xmKbQ;
+    protected zSxZ m_SetPropHashtable => xmKbQ;
+    public const int KEY_LASTEDITREVISION = xeKbQ;
+    public const int _PROPERTY_LASTEDITREVISION_INT = xeKbQ;
+
+    public int GetLastEditRevision()
+    {
+        return getLastEditRevision();
+    }
+
     /// <summary>
     /// Neither movable, resizable nor editable: the component cannot be selected.
     /// </summary>

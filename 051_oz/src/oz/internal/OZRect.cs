@@ -577,6 +577,26 @@ namespace oz.@internal
 			set { bottom = value; }
 		}
 
+		public double m_dLeft
+		{
+			get { return left; }
+		}
+
+		public double m_dTop
+		{
+			get { return top; }
+		}
+
+		public double Left
+		{
+			get { return left; }
+		}
+
+		public double Top
+		{
+			get { return top; }
+		}
+
 		/// <summary>
 		/// The right edge, as the end point of a segment from (left, top).
 		/// </summary>

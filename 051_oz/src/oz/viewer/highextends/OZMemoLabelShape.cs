@@ -1,3 +1,4 @@
+global using zMmZ = oz.viewer.highextends.OZMemoLabelShape;
 using System;
 using System.Linq;
 using System.Text;
@@ -7,6 +8,10 @@ using common.io;
 using oz.viewer.common;
 using OZGlobal = zyuZ;
 using K = zyuZ;
+using OZCaptionShape = zSmZ;
+using OZShapeFactory = zbmZ;
+using OZProperty = zSxZ;
+using OZEnvironment = oz.cframework.cp.io.Environment;
 
 namespace oz.viewer.highextends
 {
@@ -60,7 +65,7 @@ namespace oz.viewer.highextends
         }
 
         //Designer된 파일에서 로드
-        public OZMemoLabelShape(OZShapeFactory p, CJDataInputStream ins, int version, OZStrMap<OZProperty> props)
+        public OZMemoLabelShape(OZShapeFactory p, CJDataInputStream ins, int version, z4uZ<OZProperty> props)
             : base(p, ins, version, props)
         {
             if (props == null)

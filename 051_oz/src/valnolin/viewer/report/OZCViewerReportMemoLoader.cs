@@ -5,11 +5,11 @@ using OZJString = zYuZ;
 using OZCComponent = z9lZ;
 using OZCLabel = zSmZ;
 using OZCBand = zbmZ;
-using OZCMemoLabel = zMmZ;
-using OZCMemoLine = zNmZ;
+using OZCMemoLabel = oz.viewer.highextends.OZMemoLabelShape;
+using OZCMemoLine = OZXMemoLine;
 using OZCMemoArrow = zKmZ;
-using OZCMemoRectangle = zOmZ;
-using OZCMemoCircle = zLmZ;
+using OZCMemoRectangle = OZXMemoRectangle;
+using OZCMemoCircle = OZXMemoCircle;
 
 namespace oz.viewer.report
 {

@@ -30,6 +30,22 @@ namespace oz.cframework.cp.io
             return s_bOZPMode;
         }
 
+        /// <summary>
+        /// The font a new memo label takes: "Dialog", the engine's default face.
+        /// </summary>
+        public static string getDefaultFontName()
+        {
+            return "Dialog";
+        }
+
+        /// <summary>
+        /// Escapes text for an XML attribute or element, as zamZ.convertREF does.
+        /// </summary>
+        public static string convertREF(string s)
+        {
+            return zamZ.convertREF(s);
+        }
+
         private int cpYourVersion = OZCPMessageAbstract.OZ30_CP_VERSION_AFTER_CURRENT;
         private string user = "";
         private string password = "";
