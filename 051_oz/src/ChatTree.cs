@@ -27,4 +27,9 @@ internal class ChatTree
     public zQmZ Xdnbq() { return GetRoot(); }
     public int XQabq() { return GetChildCount(); }
     public zQuZ<zQmZ> XOabq() { return GetChildren(); }
+    public zQmZ getRoot() { return GetRoot(); }
+    /// <summary>
+    /// The title leaves are added into this same tree, so the root they start from is its root.
+    /// </summary>
+    public zQmZ getVRoot() { return GetRoot(); }
 }

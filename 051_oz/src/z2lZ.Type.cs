@@ -43,4 +43,9 @@ internal class z2lZ
         os.writeInt(xMubQ);
         os.writeInt(xNubQ);
     }
+
+    // The names the cross-tab reads the column, the row and the column span by.
+    public int mColIndex { get { return xJubQ; } }
+    public int mRowIndex { get { return xKubQ; } }
+    public int mNumOfCols { get { return xLubQ; } }
 }

@@ -50,6 +50,12 @@ internal partial class z4mZ
         get { return xQWbQ; }
     }
 
+    /// <summary>Whether numbers are summed as decimals (Xolbq), as the cross-tab names it.</summary>
+    public bool getDes()
+    {
+        return Xolbq();
+    }
+
     public oz.viewer.doc.OZCViewerReportDoc GetReportDoc()
     {
         return Xwkbq();

@@ -34,6 +34,18 @@ internal partial class z9lZ
         get { return xmjbQ; }
     }
 
+    /// <summary>The band that owns the component (xncbQ), as the cross-tab names it.</summary>
+    public zbmZ mOwnerPage
+    {
+        get { return xncbQ; }
+    }
+
+    /// <summary>The report template, as the cross-tab names it.</summary>
+    public z4mZ mApp
+    {
+        get { return xmjbQ; }
+    }
+
     public int hashCode()
     {
         return GetHashCode();

@@ -95,4 +95,9 @@ class zImZ
 		if (top > maxHeight)
 			maxHeight = top;
 	}
+
+	// The names the cross-tab reads the bottom, right and height by.
+	public double getBottom() { return Xkabq(); }
+	public double getRight() { return Xoabq(); }
+	public double getHeight() { return Xlabq(); }
 }

@@ -715,4 +715,9 @@ class zQmZ
     {
         return forceNewPageByPivot;
     }
+
+    // The names the cross-tab reads a node's children and leaves by.
+    public zQuZ<zQmZ> getChildrenVector() { return XOabq(); }
+    public int getNumOfChildren() { return XQabq(); }
+    public int getNumOfLeaves() { return XZabq(); }
 }

@@ -4,6 +4,9 @@
 /// </summary>
 internal partial class zSmZ
 {
+    /// <summary>The label's place in its table (XVbbq), under the name the cross-tab reads it by.</summary>
+    public z2lZ GetCellIDData() { return XVbbq(); }
+
     private bool m_autoSplit;
     private bool m_grouping;
     private int m_leftGroupingCount;

@@ -1083,4 +1083,10 @@ internal partial class zdmZ : zbmZ
 		}
 	}
 
+	// The names the cross-tab's title shapes read the dashes, dash offsets and top left radius by.
+	public zZiZ getBorderDashTop() { return XmMq(); }
+	public double getBorderDashOffsetTop() { return XkMq(); }
+	public z2iZ getBorderRadiusTopLeft() { return XpMq(); }
+	public zZiZ getBorderDashLeft() { return XgMq(); }
+	public double getBorderDashOffsetLeft() { return XiMq(); }
 }

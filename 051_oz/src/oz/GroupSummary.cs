@@ -454,6 +454,10 @@ namespace OZ
         {
             forceNewPageByPivot = b;
         }
+
+        // The names the cross-tab reads the aggregation and the sort type by.
+        public string GetSummaryStringBind() { return XXabq(); }
+        public int GetFieldNameHashcode() { return XHhbq(); }
     }
 
 }

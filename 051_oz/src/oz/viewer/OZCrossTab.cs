@@ -1,11 +1,28 @@
 using OZUtil = zyuZ;
 using OZStringUtil = zyuZ;
-namespace oz.viewer
-{
+using OZXCrossTree = ChatTree;
+using OZXCrossNode = zQmZ;
+using OZLimit = zImZ;
+using OZPageItem = z9lZ;
+using OZArray = zuZ.mk.DoubleArrayList;
+using OZShape = zSmZ;
+using ShapeCellID = z2lZ;
+using OZDataSet = zXhZ;
+using OZPDC = zzhZ;
+using OZAttributeData = OZ.GroupSummary;
+using OZNumberArray = z2uZ;
+using OZFieldNotFoundException = zZhZ;
+using OZBaseException = System.Exception;
+using OZInternalException = zZxZ;
+using OZDebugUtil = ViewerException;
+using OZCellShape = CrossTabLabel;
+using OZSummaryCell = zdnZ;
+using OZInteger = OZWPFViewer_Lib.OZInteger;
+using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 	using oz.client.util;
 
 	// Cross Tab Type
-	internal partial class OZCrossTab : OZObject
+	internal partial class zdmZ : zbmZ
 	{
         //=-------------------------------------------------------------------
         // Crosstab이 생성한 Cell들 중에서 실제로 출력되는 Cell들만 선택한다.
@@ -182,7 +199,7 @@ namespace oz.viewer
         //  Title Cell Shape들을 생성하여 page를 채운다.
         //  cell range 정보도 넣어준다.
         //--------------------------------------------------------------------
-		private void makeMainTitleShapes(OZLimit tmpLimit, OZVector<OZPageItem> page,
+		private void makeMainTitleShapes(OZLimit tmpLimit, zQuZ<OZPageItem> page,
 			int rIdx, int cIdx, int nCellIndexID,
 			int totalDepthW, int totalDepthH, OZArray pColSpan)
 		{
@@ -462,8 +479,8 @@ namespace oz.viewer
 				tmpRowPivotName, tmpColPivotName, tmpSummaryValueType, 
 				tmpCrossKeySize, tmpRowPivotSize, mApp.getDes());
 
-			OZHashMap<string, double> tmpHash = new OZHashMap<string, double>();
-			OZHashMap<string, double> tmpAvgHash = new OZHashMap<string, double>();
+			z1uZ<string, double> tmpHash = new z1uZ<string, double>();
+			z1uZ<string, double> tmpAvgHash = new z1uZ<string, double>();
 
 			while (xkjbQ.nextRow(x6ubQ))
 			{
@@ -948,7 +965,7 @@ namespace oz.viewer
 		public override object getAttr(string name)
 		{
 			object v = base.getAttr(name);
-			if (v != null)
+			if (v != OZUtil.NOT_FOUND)
 				return v;
 
 			if (OZUtil.CompareNoCase(name, "DATASET") == 0)
@@ -1021,7 +1038,7 @@ namespace oz.viewer
 			}
 			else 
 			{
-				return null;
+				return OZUtil.NOT_FOUND;
 			}
 		}
 
@@ -1037,10 +1054,10 @@ namespace oz.viewer
 			// so those attributes must be set before any V attribute.
 			if (!xzLbQ)
 			{
-				xyLbQ = new OZVector<OZVector<OZVector<OZCellShape>>>(xALbQ);
+				xyLbQ = new zQuZ<zQuZ<zQuZ<OZCellShape>>>(xALbQ);
 				for (int row = 0; row < xyLbQ.size(); row++)
 				{
-					OZVector<OZVector<OZCellShape>> col = new OZVector<OZVector<OZCellShape>>(xBLbQ);
+					zQuZ<zQuZ<OZCellShape>> col = new zQuZ<zQuZ<OZCellShape>>(xBLbQ);
 					xyLbQ.set(row, col);
 
 					col = xyLbQ.get(row);
@@ -1061,7 +1078,7 @@ namespace oz.viewer
 				if (OZStringUtil.equals(v, "2"))
 				{
 					x4KbQ = true;
-					xxLbQ = new OZVector<OZVector<OZSummaryCell>>(xBLbQ);
+					xxLbQ = new zQuZ<zQuZ<OZSummaryCell>>(xBLbQ);
 					for (int cl = 0; cl < xxLbQ.size(); cl++)
 					{
 						OZVector<OZSummaryCell> s = new OZVector<OZSummaryCell>(xsLbQ);
@@ -1071,7 +1088,7 @@ namespace oz.viewer
 				else if (OZStringUtil.equals(v, "1")) 
 				{
 					x4KbQ = false;
-					xxLbQ = new OZVector<OZVector<OZSummaryCell>>(xALbQ);
+					xxLbQ = new zQuZ<zQuZ<OZSummaryCell>>(xALbQ);
 					for (int cl = 0; cl < xxLbQ.size(); cl++)
 					{
 						OZVector<OZSummaryCell> s = new OZVector<OZSummaryCell>(xsLbQ);
@@ -1108,7 +1125,7 @@ namespace oz.viewer
 			OZXCrossNode ptNode = pRowTree.getRoot();
 			pRowTree.setCurNode(ptNode);
 
-			OZVector<OZXCrossNode> lsVector = ptNode.getChildrenVector();
+			zQuZ<OZXCrossNode> lsVector = ptNode.getChildrenVector();
 			int number = ptNode.getNumOfChildren();
 
 			for (int i = 0; i < number; i++) 
@@ -1134,4 +1151,3 @@ namespace oz.viewer
 			return true;
 		}
 	}
-}

@@ -1,0 +1,119 @@
+extern alias OzEngine;
+
+using OzEngine::common.io;
+using OzEngine::java.io;
+using OzEngine::oz.cframework.cp.client;
+using OzEngine::oz.client.util;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Xunit;
+
+namespace Enterprise.Tests.Oz
+{
+    /// <summary>
+    /// The cross-tab's data table, built from the rows of its data set: one cell for each row and
+    /// column key, its value pivot summed up there.
+    /// </summary>
+    public class CrossTabDataTests
+    {
+        /// <summary>
+        /// A concurrent stream of one set list "sales" with the text fields REGION and MONTH, the
+        /// number field AMOUNT and the rows given.
+        /// </summary>
+        private static byte[] SalesStream(params string[][] rows)
+        {
+            var bytes = new ByteArrayOutputStream();
+            var os = new CJDataOutputStream(bytes);
+            os.writeShort(18);
+            foreach (char c in "ORDINARYCONCURRENT")
+                os.write(c);
+            os.writeInt(1);
+            os.writeUTF2("sales");
+            os.writeUTF2("");
+
+            os.writeByte(17); // the set list's header: its fields, each a kind, type, name and flag
+            os.writeUTF2("sales");
+            os.writeUTF2("sales");
+            os.writeUTF2("UTFSet");
+            os.writeUTF2("");
+            os.writeInt(3);
+            foreach (var field in new[] { ("REGION", 12), ("MONTH", 12), ("AMOUNT", 4) })
+            {
+                os.writeInt(1);
+                os.writeInt(field.Item2);
+                os.writeUTF2(field.Item1);
+                os.writeBoolean(false);
+            }
+            os.writeInt(0);
+            os.writeInt(0);
+            foreach (string[] values in rows)
+            {
+                var row = new ByteArrayOutputStream();
+                var rs = new CJDataOutputStream(row);
+                rs.writeBoolean(false);
+                rs.writeUTF2(values[0]);
+                rs.writeBoolean(false);
+                rs.writeUTF2(values[1]);
+                rs.writeUTF2(values[2]);
+                byte[] data = row.toByteArray();
+                os.writeByte(18);
+                os.writeInt(0);
+                os.writeInt(data.Length);
+                os.write(data, 0, data.Length);
+            }
+            os.writeByte(19);
+            os.writeInt(0);
+            os.writeByte(21);
+            return bytes.toByteArray();
+        }
+
+        private static OzEngine::OZ.GroupSummary Pivot(string field, string aggregation, string sortType)
+        {
+            var pivot = new OzEngine::OZ.GroupSummary();
+            pivot.setAttr("FIELDNAME", field);
+            pivot.setAttr("AGGREGATION", aggregation);
+            pivot.setAttr("SORTTYPE", sortType);
+            return pivot;
+        }
+
+        [Fact]
+        public void RowsOfTheSameKeysAreSummedIntoOneCellAndTheRowKeysSortAsTheirPivotSays()
+        {
+            byte[] stream = SalesStream(new[] { "East", "Jan", "1" }, new[] { "West", "Jan", "5" }, new[] { "East", "Jan", "2" });
+            var api = new OZFrameDMAPI();
+            api.m_bRunThread = false;
+            api.broker = (OzEngine::common.MessageBroker)FormatterServices.GetUninitializedObject(typeof(OzEngine::common.MessageBroker));
+            var report = api.getFXDataModule(stream, stream.Length, 0, -1, 2, 0, null, null);
+            var template = (OzEngine::z4mZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z4mZ));
+            var dataSet = new OzEngine::z4hZ(template, "", "sales");
+            dataSet.x63Q = template;
+            dataSet.setHCDataSet(report.getSetList("sales"));
+
+            // made without its constructor, which reaches the WPF dispatcher
+            var crossTab = (OzEngine::zdmZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zdmZ));
+            crossTab.xmKbQ = (OzEngine::zSxZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
+            crossTab.xmjbQ = template;
+            crossTab.setAttr("ROWCNT", "1");
+            crossTab.setAttr("COLCNT", "1");
+            crossTab.setAttr("VALUECNT", "1");
+            crossTab.initNativePivots();
+            crossTab.addPivots(Pivot("REGION", "NON", "2")); // text, descending
+            crossTab.addPivots(Pivot("MONTH", "NON", "0"));
+            crossTab.addValPivots(Pivot("AMOUNT", "SUM", "0"));
+            crossTab.setDataSet(dataSet);
+
+            // no band data set: the cross-tab positions its own at the start of group 0
+            Assert.True(crossTab.makeCTData(null, null, 0));
+
+            var table = (OZDataTable_Cross)typeof(OzEngine::zdmZ).GetField("xCLbQ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(crossTab);
+            var regions = new OzEngine::zQuZ<string>();
+            table.getkeys(0, regions);
+            Assert.Equal(new[] { "West", "East" }, regions);
+            var east = new OZCDataKey(2);
+            east.add("East", 0);
+            east.add("Jan", 1);
+            Assert.True(table.init(east, 0));
+            Assert.Equal(3.0, double.Parse(table.get_String(0)));
+        }
+    }
+}
