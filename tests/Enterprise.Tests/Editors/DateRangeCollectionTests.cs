@@ -159,6 +159,25 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void TheDaysOfAMonthAreFoundWholeUnderACultureWithAnotherCalendar()
+        {
+            CultureInfo saved = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");   // its default calendar is the Thai Buddhist one
+            try
+            {
+                IDateRangeCollection thursdays = DateRangeCollection.FromMonthAndDayOfWeek(D(2, 1), DayOfWeek.Thursday);
+                IDateRangeCollection week = DateRangeCollection.FromMonthAndWeek(D(2, 1), 9, CalendarWeekRule.FirstDay, DayOfWeek.Monday);
+
+                Assert.Equal(D(2, 29), thursdays.Last().LastDate);
+                Assert.Equal(D(2, 29), week.Last().LastDate);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = saved;
+            }
+        }
+
+        [Fact]
         public void ADecadeRunsFromTheFirstToTheLastDayOfItsTenYears()
         {
             DateRange decade = DateRange.FromDecade(new DateTime(2024, 2, 15));

@@ -733,9 +733,9 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
 		/// <returns>The collection of matching dates.</returns>
 		public static IDateRangeCollection FromMonthAndDayOfWeek(DateTime date, DayOfWeek dayOfWeek) {
 			DateRangeList result = new DateRangeList();
-			// The month length comes from the current culture's calendar, which is also used to
-			// test each day's weekday.
-			int daysInMonth = CultureInfo.CurrentCulture.Calendar.GetDaysInMonth(date.Year, date.Month);
+			// The month length comes from the Gregorian calendar, matching the date's year and
+			// month. The current culture's calendar tests each day's weekday.
+			int daysInMonth = DateTime.DaysInMonth(date.Year, date.Month);
 			for (int day = 1; day <= daysInMonth; day++) {
 				DateTime checkDay = new DateTime(date.Year, date.Month, day);
 				if (CultureInfo.CurrentCulture.Calendar.GetDayOfWeek(checkDay) == dayOfWeek) {
@@ -755,7 +755,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
 		/// <returns>The collection of matching dates.</returns>
 		public static IDateRangeCollection FromMonthAndWeek(DateTime date, int week, CalendarWeekRule calendarWeekRule, DayOfWeek firstDayOfWeek) {
 			DateRangeList result = new DateRangeList();
-			int daysInMonth = CultureInfo.CurrentCulture.Calendar.GetDaysInMonth(date.Year, date.Month);
+			int daysInMonth = DateTime.DaysInMonth(date.Year, date.Month);
 			for (int day = 1; day <= daysInMonth; day++) {
 				DateTime checkDay = new DateTime(date.Year, date.Month, day);
 				// The week number is a week of the year, not of the month. Only days of this month
