@@ -149,9 +149,9 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 				if (val != null) {
 					// Either bound may be null to leave that side open. The bound object itself is
 					// returned, not a copy of the value.
-					if (minValue != null && val.CompareTo(minValue) == -1)
+					if (minValue != null && val.CompareTo(minValue) < 0)
 						return minValue;
-					else if (maxValue != null && val.CompareTo(maxValue) == 1)
+					else if (maxValue != null && val.CompareTo(maxValue) > 0)
 						return maxValue;
 				}
 				return value;
