@@ -34,10 +34,11 @@ namespace Cylerel.Controls.Designer
             }
             //Setting change position for targetcontrol
             #region Adjust position mechanisms
-            Canvas.SetLeft(TargetControl, Canvas.GetLeft(TargetControl) + e.HorizontalChange);
-            // Canvas.GetTop returns NaN when Top was never set, which makes the new position NaN
-            // too.
-            Canvas.SetTop(TargetControl, Canvas.GetTop(TargetControl) + e.VerticalChange);
+            double left = Canvas.GetLeft(TargetControl);
+            Canvas.SetLeft(TargetControl, (double.IsNaN(left) ? 0 : left) + e.HorizontalChange);
+            // Canvas.GetTop returns NaN when Top was never set, so it is treated as 0.
+            double top = Canvas.GetTop(TargetControl);
+            Canvas.SetTop(TargetControl, (double.IsNaN(top) ? 0 : top) + e.VerticalChange);
             #endregion
         }
     }
