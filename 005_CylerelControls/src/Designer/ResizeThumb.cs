@@ -21,6 +21,18 @@ namespace Cylerel.Controls.Designer
             DragDelta += new DragDeltaEventHandler(ResizeThumb_DragDelta);
         }
 
+        private static double CanvasTopOrZero(UIElement element)
+        {
+            double top = Canvas.GetTop(element);
+            return double.IsNaN(top) ? 0 : top;
+        }
+
+        private static double CanvasLeftOrZero(UIElement element)
+        {
+            double left = Canvas.GetLeft(element);
+            return double.IsNaN(left) ? 0 : left;
+        }
+
         public override void OnApplyTemplate()
         {
             base.OnApplyTemplate();
@@ -79,7 +91,7 @@ namespace Cylerel.Controls.Designer
                         changeHeight = e.VerticalChange;
                         if (!VerticalIsInversed)
                         {
-                            Canvas.SetTop(TargetControl, Canvas.GetTop(TargetControl) + changeHeight);
+                            Canvas.SetTop(TargetControl, CanvasTopOrZero(TargetControl) + changeHeight);
                         }
                         break;
                     case VerticalAlignment.Bottom:
@@ -87,7 +99,7 @@ namespace Cylerel.Controls.Designer
                         changeHeight = e.VerticalChange * -1;
                         if (VerticalIsInversed)
                         {
-                            Canvas.SetTop(TargetControl, Canvas.GetTop(TargetControl) - changeHeight);
+                            Canvas.SetTop(TargetControl, CanvasTopOrZero(TargetControl) - changeHeight);
                         }
                         break;
                 }
@@ -106,7 +118,7 @@ namespace Cylerel.Controls.Designer
                 }
                 else
                 {
-                    Canvas.SetTop(TargetControl, Canvas.GetTop(TargetControl) + newHeight);
+                    Canvas.SetTop(TargetControl, CanvasTopOrZero(TargetControl) + newHeight);
                     TargetControl.Height = newHeight * -1;
                     InverseVertical();
                 }
@@ -116,14 +128,14 @@ namespace Cylerel.Controls.Designer
                         changeWidth = e.HorizontalChange;
                         if (!HorizontalIsInversed)
                         {
-                            Canvas.SetLeft(TargetControl, Canvas.GetLeft(TargetControl) + changeWidth);
+                            Canvas.SetLeft(TargetControl, CanvasLeftOrZero(TargetControl) + changeWidth);
                         }
                         break;
                     case HorizontalAlignment.Right:
                         changeWidth = e.HorizontalChange * -1;
                         if (HorizontalIsInversed)
                         {
-                            Canvas.SetLeft(TargetControl, Canvas.GetLeft(TargetControl) - changeWidth);
+                            Canvas.SetLeft(TargetControl, CanvasLeftOrZero(TargetControl) - changeWidth);
                         }
                         break;
                 }
@@ -140,7 +152,7 @@ namespace Cylerel.Controls.Designer
                 }
                 else
                 {
-                    Canvas.SetLeft(TargetControl, Canvas.GetLeft(TargetControl) + newWidth);
+                    Canvas.SetLeft(TargetControl, CanvasLeftOrZero(TargetControl) + newWidth);
                     TargetControl.Width = newWidth * -1;
                     InverseHorizontal();
                 }
