@@ -85,15 +85,15 @@ namespace Cylerel.Controls
         /// </summary>
         private void MinimizeItem(FrameworkElement item, int insertIndex)
         {
-            // The number of slots per row comes from the item's MinWidth, and rows stack upward
-            // using MinHeight. Example: canvas width 350, MinWidth 100 gives 3 per row, so slot 4
-            // lands in row 1, column 1.
-            int col = (int)(this.dragCanvas.ActualWidth / item.MinWidth);
+            // The number of slots per row comes from minimizedWidth (at least one), and rows stack
+            // upward using minimizedHeight. Example: canvas width 350, minimizedWidth 100 gives 3 per
+            // row, so slot 4 lands in row 1, column 1.
+            int col = Math.Max(1, (int)(this.dragCanvas.ActualWidth / minimizedWidth));
             var minRow = insertIndex / col;
             var minCol = insertIndex % col;
 
             Canvas.SetLeft(item, minCol * minimizedWidth);
-            Canvas.SetTop(item, this.dragCanvas.ActualHeight - item.MinHeight * (minRow + 1));
+            Canvas.SetTop(item, this.dragCanvas.ActualHeight - minimizedHeight * (minRow + 1));
         }
 
         /// <summary>
