@@ -15,7 +15,7 @@ namespace Cylerel.Controls.Validation
         public override ValidationResult Validate(object value, CultureInfo cultureInfo)
         {
             ValidationResult result = new ValidationResult(true, null);
-            double number;
+            double number = 0;
             // Only a boxed double is used directly. Any other type, int included, goes through
             // ToString and TryParse with the current thread culture.
             if (value is double)
@@ -26,7 +26,7 @@ namespace Cylerel.Controls.Validation
             {
                 // After a failed parse, number is 0 and the range check still runs, but the result
                 // stays a failure either way.
-                if (!double.TryParse(value.ToString(), out number))
+                if (value == null || !double.TryParse(value.ToString(), out number))
                 {
                     result = new ValidationResult(false, ErrorMessage);
                 }
