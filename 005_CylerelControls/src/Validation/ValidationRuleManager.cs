@@ -64,17 +64,14 @@ namespace Cylerel.Controls.Validation
         /// <param name="propertyName">a String of PropertyName</param>
         /// <param name="rule">an instance of ValidationRule</param>
         private ValidationRuleManager(Type type, string propertyName, ValidationRuleBase rule)
+            : this(type)
         {
-            // Builds a manager holding only the registered rule, without reading attributes from
-            // the type.
+            // Builds a manager holding the type's attribute rules plus the registered rule.
             if (type.GetProperty(propertyName) == null)
             {
                 throw new ArgumentException("PropertyName doesn't exist in that Type");
             }
-            List<ValidationRuleBase> validationRuleList = new List<ValidationRuleBase>();
-            validationRuleList.Add(rule);
-            validationRuleDic.Add(propertyName, validationRuleList);
-            propertyInfoDic.Add(propertyName, type.GetProperty(propertyName));
+            AddRule(type.GetProperty(propertyName), rule);
         }
 
         /// <summary>
