@@ -364,7 +364,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
 				// alertSetlOrgCd must not be null. For these two organizations a fixed BIC is
 				// placed ahead of the fetched ones, so it becomes the default when no placeholder
 				// is added.
-				if(alertSetlOrgCd.Equals("CEDELULL"))
+				if(alertSetlOrgCd.Equals("CEDEL"))
 				{
 					CommonCodeT commonCode = new CommonCodeT();
 					commonCode.CodeValueDescription = "CEDELULL";
