@@ -358,7 +358,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
                         for (int i = 0; i < fieldName.Length; ++i)
                         {
                             JALDETROExcelExportFieldStyle style = processor.ExcelExportFields[fieldName[i]];
-                            style.Type = JALDETROExcelExportFieldType.DateTime;
+                            style.Type = JALDETROExcelExportFieldType.Double;
                         }
 
                         break;
@@ -431,7 +431,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
                             style.Type = JALDETROExcelExportFieldType.String;
                         break;
                     case "stringToDouble":
-                            style.Type = JALDETROExcelExportFieldType.DateTime;
+                            style.Type = JALDETROExcelExportFieldType.Double;
                         break;
                 }
             }
