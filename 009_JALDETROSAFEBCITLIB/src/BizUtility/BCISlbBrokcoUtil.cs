@@ -25,9 +25,10 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
                 switch (selectedIndex)
                 {
                     case 0:
-                        // AccountName is kept in case 0 but cleared in case 3.
+                        // AccountName is cleared in case 0 as well as in case 3.
                         brokcoAcno.CurrentAccount.Acopno = string.Empty;
                         brokcoAcno.CurrentAccount.Acopseq = string.Empty;
+                        brokcoAcno.CurrentAccount.AccountName = string.Empty;
                         brokcoAcno.IsEnabled = false;
                         break;
                     case 3:
