@@ -48,8 +48,9 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
             {
                 using (FLEDCdSrchWSPortTypeClient client = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS"))
                 {
-                   // Sends the condition left by the last search call; a direct call reuses that
-                   // condition.
+                   // Sends the condition left by the last search call with the current fund code;
+                   // a direct call reuses the rest of that condition.
+                   srchCondiVO.fundCd = FundCdSearchControl.CodeValue;
                    AcSrchResultVO[] vos = client.searchFundSellco(srchCondiVO);
                     foreach (AcSrchResultVO item in vos)
                     {
