@@ -12,8 +12,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
     public class BCIIssucoSearchService : ICodeSearchService
     {
         /// <summary>
-        /// Shared between calls, so a code search keeps any name set by an earlier name search, and
-        /// the reverse.
+        /// Shared between calls; each search clears the criterion set by the other kind of search.
         /// </summary>
         public IssucoSrchCondiVO srchCondiVO = new IssucoSrchCondiVO();
         #region ICodeSearchService
@@ -21,12 +20,14 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
         public System.Collections.IEnumerable SearchByCode(string code)
         {
             srchCondiVO.issuinNo = code;
+            srchCondiVO.issuinNm = null;
             return Search(srchCondiVO);
         }
 
         public System.Collections.IEnumerable SearchByName(string name)
         {
             srchCondiVO.issuinNm = name;
+            srchCondiVO.issuinNo = null;
             return Search(srchCondiVO);
         }
 
