@@ -118,11 +118,12 @@ namespace JALDETRO.SAFE.BCI.TLIB.Utility
         /// </summary>
         public static void SetGridFieldSetting(JALDETRODataGrid dataGrid, string[] fieldName, string[] fieldProperty, string[] isBool)
         {
-            // A count mismatch only shows the message. The loop below still runs and indexes all
-            // three arrays by fieldName.Length.
+            // A count mismatch shows the message and returns before the loop below, which indexes
+            // all three arrays by fieldName.Length.
             if (!(fieldName.Length == fieldProperty.Length && fieldName.Length == isBool.Length))
             {
                 JaldetroMessageBox.Show(dataGrid, Options.OK, "데이터의 갯수가 일치하지 않습니다.\n데이터를 확인해주시기 바랍니다.", MessageBoxType.Error);
+                return;
             }
 
             FieldLayout layout = dataGrid.FieldLayouts[0];
