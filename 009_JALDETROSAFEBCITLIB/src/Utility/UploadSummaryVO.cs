@@ -1825,6 +1825,11 @@ namespace JALDETRO.SAFE.BCI.TLIB.Utility
             this.ErrorSetlAmt3 = 0;
             this.ErrorSetlAmt4 = 0;
             this.ErrorSetlAmt5 = 0;
+            this.ErrorFee1 = 0;
+            this.ErrorFee2 = 0;
+            this.ErrorFee3 = 0;
+            this.ErrorFee4 = 0;
+            this.ErrorFee5 = 0;
 
             // The three withholding groups are reset in the same File, Normal, Error order in
             // which they are declared.

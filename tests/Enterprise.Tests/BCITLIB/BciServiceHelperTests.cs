@@ -1,5 +1,6 @@
 using JALDETRO.SAFE.BCI.TLIB.BizUtility;
 using JALDETRO.SAFE.BCI.TLIB.FLED.EltscBondChkWS;
+using JALDETRO.SAFE.BCI.TLIB.Utility;
 using Xunit;
 
 namespace Enterprise.Tests
@@ -79,6 +80,16 @@ namespace Enterprise.Tests
             Assert.Equal("1", input.procTpcd);
             Assert.Equal("1", input.doutAcopno);
             Assert.Equal("20", input.tdepAccacd);
+        }
+
+        [Fact]
+        public void ClearingAnUploadSummaryResetsItsErrorFees()
+        {
+            var summary = new UploadSummaryVO { ErrorFee1 = 10, ErrorFee5 = 50 };
+
+            summary.Clear();
+
+            Assert.Equal(new[] { 0m, 0m }, new[] { summary.ErrorFee1, summary.ErrorFee5 });
         }
 
         [Theory]
