@@ -419,7 +419,7 @@ namespace Infragistics.Controls.Charts
 
 			try
 			{
-				if (DataSource == null)
+				if (DataSource == null || DataSource.Result == null)
 				{
 					Legend.Items = null;
 					return;
