@@ -92,8 +92,8 @@ namespace JALDETRO.ApplicationBrowser.HomeTab
         /// <returns></returns>
         public LinkIcon GetLinkIcon()
         {
-            // Expects a ComboBoxItem to be selected in cmbIcon. Validate checks only the two text
-            // boxes.
+            // Expects a ComboBoxItem to be selected in cmbIcon. Validate checks the two text
+            // boxes and that an icon is selected.
             string icon = (cmbIcon.SelectedItem as ComboBoxItem).Tag.ToString();
             string linkName = txtLinkName.Text;
             string link = txtLink.Text;
@@ -103,9 +103,9 @@ namespace JALDETRO.ApplicationBrowser.HomeTab
         }
 
         /// <summary>
-        /// Checks run in order: name not blank, link not blank, then link an absolute URI. The
-        /// first failing box gets focus. Text without a scheme, such as a bare host name, fails the
-        /// last check.
+        /// Checks run in order: name not blank, link not blank, link an absolute URI, then an icon
+        /// selected. The first failing control gets focus. Text without a scheme, such as a bare
+        /// host name, fails the URI check.
         /// </summary>
         public bool Validate()
         {
@@ -127,6 +127,12 @@ namespace JALDETRO.ApplicationBrowser.HomeTab
                     txtLink.Focus();
                     return false;
                 }
+            }
+
+            if (!(cmbIcon.SelectedItem is ComboBoxItem))
+            {
+                cmbIcon.Focus();
+                return false;
             }
 
             return true;
