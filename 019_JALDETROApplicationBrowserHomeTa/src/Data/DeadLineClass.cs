@@ -34,7 +34,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
             {
                 // The counters pass false, so only item statuses are tallied, never those of this
                 // group or its sub-groups.
-                return _countTheEnd = _countTheEnd + StatusCount(DeadLineType.dlCloseFinish, false);
+                return _countTheEnd + StatusCount(DeadLineType.dlCloseFinish, false);
             }
             set
             {
@@ -47,7 +47,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
         {
             get
             {
-                return _countBeforeEnd = _countBeforeEnd + StatusCount(DeadLineType.dlCloseBefore, false);
+                return _countBeforeEnd + StatusCount(DeadLineType.dlCloseBefore, false);
             }
             set
             {
@@ -60,7 +60,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
         {
             get
             {
-                return _countAllDelayed = _countAllDelayed + StatusCount(DeadLineType.dlCloseExtn, false);
+                return _countAllDelayed + StatusCount(DeadLineType.dlCloseExtn, false);
             }
             set
             {
@@ -73,7 +73,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
         {
             get
             {
-                return _countDelayed = _countDelayed + StatusCount(DeadLineType.dlPartCloseExtn, false);
+                return _countDelayed + StatusCount(DeadLineType.dlPartCloseExtn, false);
             }
             set
             {

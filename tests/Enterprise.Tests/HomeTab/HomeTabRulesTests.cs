@@ -105,6 +105,9 @@ namespace Enterprise.Tests
             // The group itself and its first sub-group count; the third sub-group has no delayed unit, so it does not.
             Assert.Equal(5, deposit.StatusCount(DeadLineType.dlCloseExtn, true));
             Assert.Equal(0, new DeadLineClassA { Status = DeadLineType.dlCloseExtn }.StatusCount(DeadLineType.dlCloseExtn, true));
+            // The group's counters give the same count on every read.
+            Assert.Equal(3, deposit.CountAllDelayed);
+            Assert.Equal(3, deposit.CountAllDelayed);
         }
 
         [Theory]
