@@ -155,7 +155,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
                                     "SearchString:" + condi.SearchString);
                 // The search list is replaced as a whole. On failure SetUpdateStatus records the
                 // error, and the completion handler skips SearchComplete.
-                noticeSearchList = SearchNoticeListFromServer(e.Argument as NoticeSearchCondition);
+                noticeSearchList = SearchNoticeListFromServer(e.Argument as NoticeSearchCondition) ?? new List<NoticeItem>();
             }
             catch (Exception E)
             {
@@ -233,7 +233,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
             try
             {
                 // With no argument the first batch is loaded. Otherwise the argument is the batch
-                // index, and currentPage is set to match it before the fetch.
+                // index, and currentPage is set to match it once the fetch returns a list.
                 if (e.Argument == null)
                 {
                     currentPage = 1;
@@ -241,8 +241,8 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
                 }
                 else
                 {
-                    currentPage = Convert.ToInt32(e.Argument);
-                    noticeItemList = GetListFromServer(Convert.ToInt32(e.Argument), CACHE_PAGE_SIZE * pageSize);
+                    List<NoticeItem> fetched = GetListFromServer(Convert.ToInt32(e.Argument), CACHE_PAGE_SIZE * pageSize);
+                    if (fetched != null) { currentPage = Convert.ToInt32(e.Argument); noticeItemList = fetched; }
                 }
             }
             catch (Exception E)
@@ -290,6 +290,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
 
             int start = (PageNo - 1) * PageSize + 1;
             int end = start + PageSize - 1;
+            int cacheStart = (currentPage - 1) * pageSize * CACHE_PAGE_SIZE + 1;
 
             // NaN means nothing is cached, whether the list is null or empty. GetList then returns
             // null.
@@ -301,11 +302,11 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
             {
                 return DataRange.NaN;
             }
-            else if (startItemNo > start)                                       // 데이타가 Start 다음에 있다.
+            else if (cacheStart > start)                                        // 데이타가 Start 다음에 있다.
             {
                 return DataRange.Before;
             }
-            else if (startItemNo + noticeItemList.Count - 1 < end)          // 데이타가 End 뒤에 있다.
+            else if (cacheStart + noticeItemList.Count - 1 < end)           // 데이타가 End 뒤에 있다.
             {
                 if (PageNo == 1 && noticeItemList.Count < PageSize)
                     return DataRange.In;
@@ -412,10 +413,10 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
                 if (isSearchMode == true)   itemList = noticeSearchList;
                 else                        itemList = noticeItemList;
 
-                // lastItemId is set here to the size of the chosen list. GetNextItem relies on
+                // lastItemId is set here to the highest id in the chosen list. GetNextItem relies on
                 // this, because its first step calls this overload before comparing against
                 // lastItemId.
-                lastItemId = itemList.Count;
+                lastItemId = itemList.Count > 0 ? itemList.Max(x => x.id) : 0;
 
                 if (itemList.Where(x => x.notientSeq == notientSeq) != null)
                     return itemList.Where(x => x.notientSeq == notientSeq).FirstOrDefault();
@@ -491,7 +492,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
             {
                 if (CurrentItem != null)
                 {
-                    // Ids run from 1 up to the list count, so an id at or beyond lastItemId is
+                    // Ids are consecutive within the list, so an id at or beyond lastItemId is
                     // treated as the last notice. An information box is shown and null is
                     // returned.
                     if (CurrentItem.id >= lastItemId)

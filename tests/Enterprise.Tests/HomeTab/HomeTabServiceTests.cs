@@ -97,6 +97,9 @@ namespace Enterprise.Tests
                 var page = data.GetList(13, 10);
                 Assert.Equal("901", page[0].notientSeq);
                 Assert.Equal("2024-01-31", page[0].iDate);
+                // Page 1 lies before this batch; the next notice is found within it.
+                Assert.Null(data.GetList(1, 10));
+                Assert.Equal("902", data.GetNextItem("901", false).notientSeq);
             }
         }
 
