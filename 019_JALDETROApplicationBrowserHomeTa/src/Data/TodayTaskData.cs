@@ -91,9 +91,11 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
 
             try
             {
-                // GetListFromServer catches its own errors and returns null, so after a failed
-                // call taskItemList can be null.
-                taskItemList = GetListFromServer();
+                // GetListFromServer catches its own errors and returns null, so the list is only
+                // replaced when the call did not fail.
+                List<TaskItem> loadedList = GetListFromServer();
+                if (currentStatus != DataStatus.Error)
+                    taskItemList = loadedList;
             }
             catch (Exception ex)
             {
@@ -124,7 +126,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
             int start = (PageNo - 1) * PageSize + 1;
             int end = start + PageSize - 1;
 
-            if (taskItemList.Where(x => x.id >= start && x.id <= end) != null)
+            if (taskItemList != null)
                 return taskItemList.Where(x => x.id >= start && x.id <= end).ToList();
             else
                 return null;
@@ -136,7 +138,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
             int end = start + PageSize - 1;
 
             // No items of this service name yields null rather than an empty list.
-            if (taskItemList.Where(x => x.ServiceName == SearchTypeName).Count() <= 0)
+            if (taskItemList == null || taskItemList.Where(x => x.ServiceName == SearchTypeName).Count() <= 0)
                 return null;
 
             List<TaskItem> SearchResult = new List<TaskItem>();

@@ -217,6 +217,32 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ServicesFaultAfterALoadKeepsTheTasksLoaded()
+        {
+            bool fail = false;
+            using (var server = new TestHttpServer(r => "<S:Envelope xmlns:S=\"http://schemas.xmlsoap.org/soap/envelope/\"><S:Body>" + (fail
+                ? "<S:Fault><faultcode>S:Server</faultcode><faultstring>DB down</faultstring></S:Fault>"
+                : "<ns2:retrieveDuetdayCountListResponse xmlns:ns2=\"http://ws.duetday.trac.bcm.safe.jaldetro/\">" +
+                  "<DuetdayCountListSchUbSchResultVO><svcNm>예탁</svcNm><prgmId>P1</prgmId><duetdayCnt>3</duetdayCnt></DuetdayCountListSchUbSchResultVO>" +
+                  "</ns2:retrieveDuetdayCountListResponse>") + "</S:Body></S:Envelope>"))
+            {
+                UseServer("127.0.0.1:" + server.Port);
+                var data = new TodayTaskData(60, 15);
+                Assert.True(Load(data.UpdateCurrentPage, h => data.UpdateComplete += h));
+                Assert.NotNull(server.Next());
+
+                fail = true;
+                data.UpdateCurrentPage();
+                Assert.NotNull(server.Next());
+                data.WaitForNoBusy();
+                Thread.Sleep(200);
+
+                Assert.Equal(DataStatus.Error, data.CurrentStatus);
+                Assert.Equal(new[] { "P1" }, data.GetList(1, 15).Select(x => x.ProgramID));
+            }
+        }
+
+        [Fact]
         public void EmptyVocListIsNoCasesNotAnError()
         {
             using (var server = Serve("http://ws.custRelConfront.cure.bcm.safe.jaldetro/", "retrieveVocList", ""))
