@@ -342,9 +342,9 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
                 HtMessage.DebugLog(string.Format("VOCData.GetRange.4: vocItemList.Count({0}) < 0", vocItemList.Count));
                 return DataRange.NaN;
             }
-            else if ((startItemNo > start))
+            else if (start < ((currentPage - 1) * pageSize * CACHE_PAGE_SIZE) + 1 || start > ((currentPage - 1) * pageSize * CACHE_PAGE_SIZE) + vocItemList.Count)
             {
-                HtMessage.DebugLog(string.Format("VOCData.GetRange.5: startItemNo({0}) > start({1})", startItemNo, start));
+                HtMessage.DebugLog(string.Format("VOCData.GetRange.5: start({0}) is outside cache block {1}", start, currentPage));
                 return DataRange.Before;
             }
             else
@@ -644,10 +644,9 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
                     return null;
                 }
 
-                // Ids are taken to run contiguously from 1 to the list count, so the last case is
-                // the one whose id equals lastItemId. The GetItem call above has just set
-                // lastItemId for the same list.
-                if (item.id >= lastItemId)
+                // Ids are taken to run contiguously, so the last case is the one with no case at
+                // the next id in the same list.
+                if (GetItem(item.id + 1, isSearchMode) == null)
                 {
                     HtMessage.MessageBoxInfo("마지막 글입니다.");
                     return null;
@@ -946,7 +945,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
                     vocVo = proxy.retrieveVocList(condition);
                     // Results are sorted newest registration first before numbering, so id 1 is
                     // the most recent case in the window.
-                    return ConverterVOCItem.ConvertVOCItemList(startItemNo, vocVo.OrderByDescending(o => o.vocRegiDt).ToArray());
+                    return ConverterVOCItem.ConvertVOCItemList(startItemNo, (vocVo ?? new VocVO[0]).OrderByDescending(o => o.vocRegiDt).ToArray());
                 }
             }
             catch (Exception er)
@@ -999,7 +998,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
                     vocVo = proxy.retrieveVocList(searchVO);
                     HtMessage.DebugLogWebSvcResponseTtm("VOC(Search)", "CURE.CustCounsProcWS.retrieveVocLists: " + ((vocVo == null) ? "null" : "Data:" + vocVo.Length.ToString()));
                     // Search results are numbered from 1, newest registration first.
-                    return ConverterVOCItem.ConvertVOCItemList(1, vocVo.OrderByDescending(o => o.vocRegiDt).ToArray());
+                    return ConverterVOCItem.ConvertVOCItemList(1, (vocVo ?? new VocVO[0]).OrderByDescending(o => o.vocRegiDt).ToArray());
                 }
             }
             catch (Exception e)

@@ -87,6 +87,20 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void PagesPastTheCachedBatchAreNotServedFromIt()
+        {
+            var notices = new NoticeData(60, 10);
+            notices.NoticeItemList = Enumerable.Range(1, 25).Select(i => new NoticeItem { id = i, notientSeq = i.ToString() }).ToList();
+            var voc = new VOCData(60, 7);
+            voc.VOCItemList = Enumerable.Range(1, 6).Select(i => new VOCItem { id = i, Code = "V" + i }).ToList();
+
+            Assert.Equal(DataRange.After, notices.GetRange(5, 10));
+            Assert.Null(notices.GetList(5, 10));
+            Assert.Equal("V6", Assert.Single(voc.GetList(2, 5)).Code);
+            Assert.Null(voc.GetList(3, 5));
+        }
+
+        [Fact]
         public void DeadlineCountsTakeTheUnitsAndTheClassesOnlyWhenAsked()
         {
             var deposit = new DeadLineClassA
