@@ -130,7 +130,9 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Details.DetailsItem
                 return;
 
             // If no Style resource matches the Tag key, the label is left without a style.
-            this.linkIconItem.Icon = ((this.cmbIcon.SelectedItem as ComboBoxItem).Tag).ToString();
+            ComboBoxItem selectedIcon = this.cmbIcon.SelectedItem as ComboBoxItem;
+            if (selectedIcon != null)
+                this.linkIconItem.Icon = (selectedIcon.Tag).ToString();
             this.lblLinkImage.Style = this.TryFindResource(this.linkIconItem.Icon) as Style;
 
             this.lblLinkImage.Visibility = Visibility.Visible;
@@ -165,7 +167,9 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Details.DetailsItem
         /// </summary>
         public LinkIcon GetLinkIcon()
         {
-            this.linkIconItem.Icon = ((this.cmbIcon.SelectedItem as ComboBoxItem).Tag).ToString();
+            ComboBoxItem selectedIcon = this.cmbIcon.SelectedItem as ComboBoxItem;
+            if (selectedIcon != null)
+                this.linkIconItem.Icon = (selectedIcon.Tag).ToString();
             this.linkIconItem.LinkName = this.txtLinkName.Text;
             this.linkIconItem.LInk = this.txtLink.Text;
 
