@@ -287,11 +287,12 @@ namespace JALDETRO.ApplicationBrowser.HomeTab
 
         private void serviceWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // On error the method returns before HideLoadingPanel, so the loading grid stays
-            // shown.
+            // On error the error panel is shown in place of the loading grid and the method
+            // returns before HideLoadingPanel.
             if (e.Error != null)
             {
                 HtMessage.DebugLogException("HomeTab  serviceWorker_RunWorkerCompleted: Error" + e.Error.Message);
+                ShowErrorPanel();
 
                 return;
             }
@@ -507,6 +508,10 @@ namespace JALDETRO.ApplicationBrowser.HomeTab
                     if (!pos.Column.Equals(0))
                     {
                         pos.Column += pos.Column;
+                    }
+                    if (pos.ColumnSpan > 1)
+                    {
+                        pos.ColumnSpan += pos.ColumnSpan - 1;
                     }
                 });
             }
@@ -755,7 +760,7 @@ namespace JALDETRO.ApplicationBrowser.HomeTab
             HtMessage.DebugLog("HomeTabMain.HideLoadingPanel()");
 
             grdMain.Visibility = Visibility.Visible;
-            grdDetail.Visibility = Visibility.Visible;
+            grdDetail.Visibility = Visibility.Collapsed;
             grdLoading.Visibility = Visibility.Collapsed;
             grdDttmStop.Visibility = Visibility.Collapsed;
             grdError.Visibility = Visibility.Collapsed;
