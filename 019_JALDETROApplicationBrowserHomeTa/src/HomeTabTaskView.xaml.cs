@@ -76,6 +76,8 @@ namespace JALDETRO.ApplicationBrowser.HomeTab
                 HtMessage.ParentObject = this;
 
                 // Event handlers (call TaskView) from the main content control
+                this.mainContent.CallTaskView -= mainContent_CallTaskView;
+                this.mainContent.CallPopupView -= mainContent_CallPopupView;
                 this.mainContent.CallTaskView += new EventHandler<EventTaskViewArgs>(mainContent_CallTaskView);
                 this.mainContent.CallPopupView += new EventHandler<EventTaskViewArgs>(mainContent_CallPopupView);
             }
