@@ -89,7 +89,7 @@ namespace JALDETRO.Document.Helper.HelpReader
             {
                 // The "as" cast yields null for any other identity type, and reading UserSession
                 // then throws inside the worker; the exception surfaces in RunWorkerCompleted's
-                // e.Error, which this handler does not read.
+                // e.Error, where the handler stops before touching the menus.
                 UserSessionT session = (principal.Identity as JALDETROUserIdentity).UserSession;
                 if (session != null)
                 {
@@ -107,6 +107,13 @@ namespace JALDETRO.Document.Helper.HelpReader
         void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             ShowHourGlass(false);
+
+            if (e.Error != null)
+            {
+                Debug.WriteLine("### >>>>>>> worker_RunWorkerCompleted : Error [" + e.Error.Message + "]");
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
 
             uiUcLeftPanel.HelpLoaded();
 
