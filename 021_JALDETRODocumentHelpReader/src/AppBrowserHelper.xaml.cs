@@ -124,6 +124,12 @@ namespace JALDETRO.Document.HelpReader {
         /// <param name="sender">sender</param>
         /// <param name="e">Event Args</param>
         void worker_RunWorkerCompleted ( object sender , RunWorkerCompletedEventArgs e ) {
+            if (e.Error != null) {
+                this.helpReaderMain.ShowHourGlass(false);
+                System.Windows.MessageBox.Show(e.Error.Message);
+                return;
+            }
+
             this.helpReaderMain.HelpListAppBrowser = this.HelpListAppBrowser;
             this.helpReaderMain.HelpListUIHelper = this.HelpListUIHelper;
             this.helpReaderMain.HelpListWorkKnow = this.HelpListWorkKnow;
