@@ -490,9 +490,9 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         
         private string firstRegirOrgNmField;
         
-        private System.DateTime firstRegirUserIdField;
+        private string firstRegirUserIdField;
         
-        private System.DateTime firstRegirNmField;
+        private string firstRegirNmField;
         
         private string firstRegirDt15Field;
         
@@ -594,7 +594,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public System.DateTime firstRegirUserId {
+        public string firstRegirUserId {
             get {
                 return this.firstRegirUserIdField;
             }
@@ -605,7 +605,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public System.DateTime firstRegirNm {
+        public string firstRegirNm {
             get {
                 return this.firstRegirNmField;
             }
