@@ -171,7 +171,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
             string sectno = JALDETROUserInfoUtil.GetSectno(view);
             string deptno = JALDETROUserInfoUtil.GetDeptno(view);
 
-            ChargDeptByBizTypeVO[] bizTypeList = getBizTypeCd(deptNo, view);
+            ChargDeptByBizTypeVO[] bizTypeList = getBizTypeCd(deptNo, view) ?? new ChargDeptByBizTypeVO[0];
             IList<ChargDeptByBizTypeVO> itemsSource = new BindingList<ChargDeptByBizTypeVO>();
             IList<ChargDeptByBizTypeVO> itemsSourceIT = new BindingList<ChargDeptByBizTypeVO>();
 
@@ -244,7 +244,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
                 deptNo = "150900";
             }
 
-            ChargDeptByBizTypeVO[] bizTypeList = getBizTypeCd(deptNo, view);
+            ChargDeptByBizTypeVO[] bizTypeList = getBizTypeCd(deptNo, view) ?? new ChargDeptByBizTypeVO[0];
             IList<ChargDeptByBizTypeVO> itemsSource = new BindingList<ChargDeptByBizTypeVO>();
 
             Hashtable tempHash = new Hashtable();
