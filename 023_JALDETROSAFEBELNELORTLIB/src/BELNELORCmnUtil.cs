@@ -80,7 +80,7 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
             {
                 // Every source property must exist on the target, and the first value that differs
                 // ends the loop with false.
-                if (target.GetType().GetProperty(fromProperty.Name).GetValue(target, null).Equals(fromProperty.GetValue(source, null)))
+                if (object.Equals(target.GetType().GetProperty(fromProperty.Name).GetValue(target, null), fromProperty.GetValue(source, null)))
                 {
                     rtvBool = true;
                 }
@@ -240,13 +240,19 @@ namespace JALDETRO.SAFE.BELNELOR.TLIB
 
             if (byteLenoftxt > maxLength)
             {
-                // Cut at the byte count, e.g. maxLength 5 on three characters of 2 bytes each
-                // keeps 5 of 6 bytes, so the last character is split.
+                // Cut at the byte count, then back to whole characters, e.g. maxLength 5 on three
+                // characters of 2 bytes each keeps the first two characters.
                 byte[] bytetxt = System.Text.Encoding.Default.GetBytes(source);
                 byte[] newbytetxt = new byte[maxLength];
                 System.Array.Copy(bytetxt, newbytetxt, maxLength);
 
                 str = System.Text.Encoding.Default.GetString(newbytetxt);
+                int charLen = Math.Min(str.Length, source.Length);
+                while (charLen > 0 && System.Text.Encoding.Default.GetByteCount(source.Substring(0, charLen)) > maxLength)
+                {
+                    charLen--;
+                }
+                str = source.Substring(0, charLen);
                 textBox.Text = str;
                 // The caret moves to the end of the trimmed text only when asked.
                 if(bMoveFocus)

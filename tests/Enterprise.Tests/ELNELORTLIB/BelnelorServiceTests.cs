@@ -129,6 +129,7 @@ namespace Enterprise.Tests
             Assert.True(BELNELORCmnUtil.CompValueObject(one, new Target { Name = "a", Amount = 1 }));
             Assert.False(BELNELORCmnUtil.CompValueObject(one, new Target { Name = "a", Amount = 2 }));
             Assert.False(BELNELORCmnUtil.CompValueObject(new Source { Name = "a", Amount = 1 }, one));
+            Assert.True(BELNELORCmnUtil.CompValueObject(new Target { Amount = 1 }, new Target { Amount = 1 }));
         }
     }
 }
