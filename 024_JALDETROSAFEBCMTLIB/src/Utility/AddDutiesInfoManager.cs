@@ -435,9 +435,9 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
 
                             if (sectno.Equals(JALDETROUserInfoUtil.GetSectno(view)))
                             {
-                                // Offset by one because the selection handler put the blank
-                                // caption row at index 0.
-                                cboStaffOposSect.SelectedIndex = s + 1;
+                                // Offset by one only for a department head, the case in which
+                                // the selection handler put the blank caption row at index 0.
+                                cboStaffOposSect.SelectedIndex = IsDeptMgrYn(deptno) ? s + 1 : s;
                             }
                         }
                     }
