@@ -232,9 +232,10 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
             {
                 if (item.CanWrite)
                 {
-                    // Numeric properties are set to null, which fits only nullable types. Every
+                    // Numeric and nullable properties are set to null, which fits only nullable types. Every
                     // other writable property is set to "".
-                    if (item.PropertyType == typeof(int) || item.PropertyType == typeof(Int16) || item.PropertyType == typeof(Int32))
+                    if (item.PropertyType == typeof(int) || item.PropertyType == typeof(Int16) || item.PropertyType == typeof(Int32)
+                        || Nullable.GetUnderlyingType(item.PropertyType) != null)
                         item.SetValue(obj, null, null);
                     else
                         item.SetValue(obj, "", null);
@@ -249,7 +250,8 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
             {
                 // Each property value is copied reference by reference, so objects inside the copy
                 // stay shared with the source.
-                item.SetValue(obj1, item.GetValue(obj, null), null);
+                if (item.CanWrite)
+                    item.SetValue(obj1, item.GetValue(obj, null), null);
             }
 
             return obj1;
@@ -265,7 +267,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
                 {
                     // Only properties with the same name in both objects are copied, and the
                     // result is the target obj1.
-                    if (item.Name == item1.Name)
+                    if (item.Name == item1.Name && item1.CanWrite)
                         item1.SetValue(obj1, item.GetValue(obj, null), null);
                 }
             }
@@ -624,7 +626,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
                     {
                         if (s.Property.Equals(Infragistics.Windows.Editors.XamMaskedEditor.MaskProperty))
                         {
-                            if (mask == null) continue;
+                            if (mask != null) continue;
                         }
                         else if (s.Property.Equals(Infragistics.Windows.Editors.XamMaskedEditor.DataModeProperty))
                         {
@@ -695,7 +697,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
                     {
                         if (s.Property.Equals(Infragistics.Windows.Editors.XamMaskedEditor.MaskProperty))
                         {
-                            if (mask == null) continue;
+                            if (mask != null) continue;
                         }
                         else if (s.Property.Equals(Infragistics.Windows.Editors.XamMaskedEditor.DataModeProperty))
                         {

@@ -102,5 +102,28 @@ namespace Enterprise.Tests
         {
             Assert.Equal(korean, Util.IsHangleExist(text));
         }
+
+        public class Row
+        {
+            public string Name { get; set; }
+            public int? Count { get; set; }
+            public string Label { get { return "row"; } }
+        }
+
+        [Fact]
+        public void AValueObjectIsClearedAndCopiedPastItsNullableAndReadOnlyMembers()
+        {
+            var row = new Row { Name = "a", Count = 3 };
+
+            var copy = (Row)ControlHelper.CopyToVO(row);
+            ControlHelper.ClearVOValue(row);
+
+            Assert.Equal("", row.Name);
+            Assert.Null(row.Count);
+            Assert.Equal("a", copy.Name);
+            Assert.Equal(3, copy.Count);
+            Assert.Same(copy, ControlHelper.CopyToVO(row, copy));
+            Assert.Null(copy.Count);
+        }
     }
 }
