@@ -16,7 +16,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
             {
                 new JALDETRO.SAFE.BCS.TLIB.COMN.BcsEngConverterWS.BcsEngConverterVO(){
                     korStr          = currentAccount.AccountNo ,                    
-                    convType        = "ACCOUNT_TO_ENG_NM" }
+                    convType        = "ACCOUNT_ENG_NAME" }
             }.ToArray();
 
             List<JALDETRO.SAFE.BCS.TLIB.COMN.BcsEngConverterWS.BcsEngConverterVO> outData3 = new List<JALDETRO.SAFE.BCS.TLIB.COMN.BcsEngConverterWS.BcsEngConverterVO>();
