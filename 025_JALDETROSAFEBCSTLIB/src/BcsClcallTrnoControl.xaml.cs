@@ -62,7 +62,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     comboBox.SelectedIndex = 0;
                     return;
                 }
-                else if (CallVOList.FindAll(t => t.clcallTrno.Equals(value)).Count == 1)
+                else if (CallVOList.FindAll(t => t.clcallTrno == "" + value).Count == 1)
                 {//콤보박스에 미리 추가한 경우
                     comboBox.SelectedValue = value;
                     return;
@@ -100,9 +100,14 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     return new ClcallTrnoSrchResultVO();
 
                 // Looks the selected number up among the fetched rows. When the selection was set
-                // only through the SelectedCallNo setter, no row may match, and indexing [0] then
-                // throws.
-                return CallVOList.FindAll(t => long.Parse(t.clcallTrno) == SelectedCallNo)[0];
+                // only through the SelectedCallNo setter, no row may match, and an empty VO is
+                // returned then.
+                long selected = SelectedCallNo;
+                return CallVOList.FirstOrDefault(t =>
+                {
+                    long parsed;
+                    return long.TryParse(t.clcallTrno, out parsed) && parsed == selected;
+                }) ?? new ClcallTrnoSrchResultVO();
             }
         }
         //조회 조건
@@ -260,9 +265,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
         {
             using (CALLClcallInfoSchWSPortTypeClient client = EndpointFactory.GetProxy<CALLClcallInfoSchWSPortTypeClient>("CALL.ClcallInfoSchWS", new BehaviorParameterT()))
             {
-                // The copy is taken before the service call, so if the call throws,
-                // LastedSearchCondition already matches and a later Once open skips the fetch
-                // until the condition changes or the user right-clicks.
+                // The copy is taken before the service call; if the call throws, the drop-down
+                // handler resets LastedSearchCondition, so a later Once open fetches again.
                 BCSUtil.CopyVO(SearchCondition, LastedSearchCondition);
                 // The row list is replaced as a whole; SelectedCallNoVO and the NotExist option
                 // both read it.
@@ -434,13 +438,24 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 bool? Result = CheckCallNoSearchConditions();
                 if (Result == true) return;
             }
-            // The indicator is closed only when the fetch returns normally; an exception from the
-            // service skips CloseIndicator.
+            // The indicator is closed whether the fetch returns normally or throws.
             JALDETROCommonMessage.ShowIndicator(comboBox);
-            bool? Result2 = SearchCallNoFromWebService();
-            if (Result2 == true)
-                SetExtraComboBoxAfterSearch();
-            JALDETROCommonMessage.CloseIndicator();
+            try
+            {
+                bool? Result2 = SearchCallNoFromWebService();
+                if (Result2 == true)
+                    SetExtraComboBoxAfterSearch();
+            }
+            catch (Exception ex)
+            {
+                LastedSearchCondition = new ClcallTrnoSrchCondiVO();
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            finally
+            {
+                JALDETROCommonMessage.CloseIndicator();
+            }
             eventKey = false;
             // The fetch runs while the drop-down is opening and swaps ItemsSource, so the control
             // opens the list again explicitly.
