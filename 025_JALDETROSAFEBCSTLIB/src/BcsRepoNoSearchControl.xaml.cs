@@ -472,8 +472,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 // the call then fails.
                 BCSUtil.CopyVO(SearchCondition, LastedSearchCondition);
 
-                // ToList throws if the service returns null.
-                RepoVOList = proxy.retrieveRepoNo(SearchCondition).ToList();
+                // A null result from the service is treated as an empty list.
+                RepoVOList = (proxy.retrieveRepoNo(SearchCondition) ?? Enumerable.Empty<RepoNoSchResultVO>()).ToList();
                 
                 IList<CommonCodeT> repoNoList = new BindingList<CommonCodeT>();
                 int index = 0;
@@ -561,7 +561,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
             {
                 BCSUtil.CopyVO(SearchCondition, LastedSearchCondition);
 
-                RepoVOList = proxy.retrieveRepoNo(SearchCondition).ToList();
+                RepoVOList = (proxy.retrieveRepoNo(SearchCondition) ?? Enumerable.Empty<RepoNoSchResultVO>()).ToList();
             }
             
             // An empty result clears the list without raising RepoNoSelected for the reset.
