@@ -1729,6 +1729,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
 
             string p_param4 = "jaldetro.safe.bcs.zzrp.xda.repoMarginRem.SelectSellerMarginDetails";
             NameValueCollection p_param4_args = new NameValueCollection();
+            p_param4_args.Add("SCH_DT", schDt);
             p_param4_args.Add("REPO_NO", repoNo);
             string p_param4_value = OZUtil.MakeUDSParam(p_param4_args);
             ozParams.Add("P_PARAM4", p_param4 + p_param4_value);
