@@ -148,12 +148,13 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     if (!string.IsNullOrEmpty(code))
                     {
                         // The code is expected as "number-sequence", for example "123-01" gives
-                        // number 123 and sequence "01"; a code without '-' makes conNo[1] throw.
+                        // number 123 and sequence "01"; a code without '-' searches with an empty sequence.
                         string[] conNo = code.Split('-');
 
-                        // An empty number part such as "-01" searches with number 0.
-                        SchCondi.partrAcopno = string.IsNullOrEmpty(conNo[0]) ? 0 : int.Parse(conNo[0]);     // 당사자계약번호
-                        SchCondi.partrAcopseq = conNo[1]; //당사자계약순번
+                        // An empty or non-numeric number part such as "-01" searches with number 0.
+                        int acopno;
+                        SchCondi.partrAcopno = int.TryParse(conNo[0], out acopno) ? acopno : 0;     // 당사자계약번호
+                        SchCondi.partrAcopseq = conNo.Length > 1 ? conNo[1] : ""; //당사자계약순번
                     }
 
                     //조회구분코드 따른 검색조건 설정
