@@ -214,8 +214,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 }
                 else
                 {
-                    // With no results, the previous list stays in place and only the current
-                    // account is reset.
+                    // With no results, the list is emptied and the current account is reset.
+                    this.brcoAccount.SpecificAccounts = accounts;
                     this.brcoAccount.CurrentAccount = new AccountT();
                 }
             }
