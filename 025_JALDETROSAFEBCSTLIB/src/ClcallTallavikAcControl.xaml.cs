@@ -153,7 +153,7 @@ namespace JALDETRO.SAFE.BCS.TLIB {
                             // number.
                             string[] accData = code.Split('-');
                             clcallBokerAcSrchCondiVO.partrAcopno = string.IsNullOrEmpty(accData[0])?0:int.Parse(accData[0]);//계좌번호
-                            clcallBokerAcSrchCondiVO.partrAcopseq = accData[1];//계좌순번
+                            clcallBokerAcSrchCondiVO.partrAcopseq = accData.Length > 1 ? accData[1] : "";//계좌순번
                         }
                     }
                     ClcallBokerAcSrchResultVO[] clcallBokerAcSrchResultVOArray = clCallClcallPartrSchWSPortTypeClient.searchClcallBokerAc(clcallBokerAcSrchCondiVO);
