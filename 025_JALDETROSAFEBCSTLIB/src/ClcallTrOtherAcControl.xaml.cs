@@ -242,8 +242,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     accountTs.Add(tempT);
                 }
 
-                // With no results, SpecificAccounts keeps the list from the previous call and only
-                // the current account is cleared.
+                // With no results, SpecificAccounts is replaced by the empty list and the current
+                // account is cleared.
                 if (accountTs.Count > 0)
                 {
                     this.trOtherAccount.SpecificAccounts = accountTs;
@@ -258,6 +258,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 }
                 else
                 {
+                    this.trOtherAccount.SpecificAccounts = accountTs;
                     this.trOtherAccount.CurrentAccount = new AccountT();
                 }
             }
