@@ -402,17 +402,17 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 {
                     searchCondiVo.trOtherAcopno = 0;
                     searchCondiVo.trOtherAcopseq = "";
-                    searchCondiVo.trusteeAccacd = "";
+                    searchCondiVo.trOtherAccacd = "";
                 }
                 else
                 {
                     searchCondiVo.trOtherAcopno = int.Parse(trOtherAc.Acopno);
                     searchCondiVo.trOtherAcopseq = trOtherAc.Acopseq;
-                    searchCondiVo.trusteeAccacd = trOtherAc.Accacd;
+                    searchCondiVo.trOtherAccacd = trOtherAc.Accacd;
                 }
 
-                // Runs after the other-account block and assigns trusteeAccacd again, so the value
-                // from this block is the one the service receives.
+                // Runs after the other-account block and sets the trustee account fields, including
+                // trusteeAccacd.
                 if (trusteeAc == null)
                 {
                     searchCondiVo.trusteeAcopno = 0;

@@ -43,6 +43,8 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
         
         private string svcRoleCdField;
         
+        private string trOtherAccacdField;
+        
         private int trOtherAcopnoField;
         
         private string trOtherAcopseqField;
@@ -248,6 +250,18 @@ namespace JALDETRO.SAFE.BCS.TLIB.CALL.ClcallInfoSchWS
             set {
                 this.svcRoleCdField = value;
                 this.RaisePropertyChanged("svcRoleCd");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string trOtherAccacd {
+            get {
+                return this.trOtherAccacdField;
+            }
+            set {
+                this.trOtherAccacdField = value;
+                this.RaisePropertyChanged("trOtherAccacd");
             }
         }
         
