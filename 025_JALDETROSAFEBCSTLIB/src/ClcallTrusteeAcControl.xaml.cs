@@ -245,8 +245,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     isTrustee = false;
                 }
 
-                // With no results the previous SpecificAccounts list is left in place and only the
-                // current account is cleared.
+                // With no results the SpecificAccounts list is emptied and the current account is
+                // cleared.
                 if (specificAccounts.Count > 0)
                 {
                     TrusteeAccount.SpecificAccounts = specificAccounts;
@@ -259,6 +259,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 }
                 else 
                 {
+                    TrusteeAccount.SpecificAccounts = specificAccounts;
                     TrusteeAccount.CurrentAccount = new AccountT();
                 }
             }
