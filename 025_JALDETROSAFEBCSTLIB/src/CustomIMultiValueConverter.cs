@@ -26,7 +26,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                             // values[0] is read as a transaction type code; an unset binding
                             // arrives as the UnsetValue sentinel, which is filtered below by its
                             // string form.
-                            tranTpcd = values[0].ToString();
+                            tranTpcd = values[0] != null ? values[0].ToString() : null;
                             if (!(values[1] is Int64))
                             {
                                 return " ";
