@@ -18,7 +18,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
             else if (value is double)
             {
                 int iDecCount = 0;
-                int.TryParse(parameter.ToString(), out iDecCount);
+                int.TryParse(parameter == null ? null : parameter.ToString(), out iDecCount);
                 
                 // Truncates rather than rounds before formatting. Example: 1.239 with 2 digits
                 // gives 123.9 → 123 → 1.23, shown "1.23", not "1.24".
