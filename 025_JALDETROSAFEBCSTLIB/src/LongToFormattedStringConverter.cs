@@ -85,7 +85,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
             if (value is string)
             {
-                return long.Parse(value as string);
+                return long.Parse(value as string, NumberStyles.Integer | NumberStyles.AllowThousands);
             }
             else return 0;            
         }
