@@ -29,6 +29,14 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 int scale = int.Parse(parameter as string);
                 return (long)value * Math.Pow(10, scale);
             }
+            else if (value is string)
+            {
+                int scale = int.Parse(parameter as string);
+                double d;
+                if (double.TryParse((string)value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, culture, out d))
+                    return (long)Math.Round(d * Math.Pow(10, scale));
+                return 0;
+            }
             else
                 return 0;
         }
