@@ -17,9 +17,9 @@ namespace JALDETRO.SAFE.BCS.TLIB
             {
                 int scale = int.Parse(parameter as string);
                 double val = (long)value / Math.Pow(10, scale);
-                // Digit count is the distance between the scale and the number's length minus one.
-                // For 12345 and scale 2: |2 - 4| = 2, so "123.45".
-                return val.ToString("N" + Math.Abs(scale - (((long)value).ToString().Length - 1)));
+                // Digit count is the scale.
+                // For 12345 and scale 2: 2 digits, so "123.45".
+                return val.ToString("N" + scale);
             }
             else
                 return "0";
@@ -30,7 +30,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
             if (value is long || value is string)
             {
                 int scale = int.Parse(parameter as string);
-                return (long)value * Math.Pow(10, scale);
+                return System.Convert.ToDouble(value, culture) * Math.Pow(10, scale);
             }
             else
                 return 0;
