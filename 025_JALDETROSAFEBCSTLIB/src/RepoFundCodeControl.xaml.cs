@@ -36,7 +36,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
             // At construction the account is a fresh AccountT with no fields set, so searches
             // return null until an account is assigned.
-            fundContorl.CodeSearchService = new CodeSearchService(_AccountT);
+            fundContorl.CodeSearchService = new CodeSearchService(_AccountT) { resultList = this.resultList };
             fundContorl.CodeSelected += new EventHandler<CodeSelectedEventArgs>(fundContorl_CodeSelected);
             fundContorl.CodeTitle = "펀드코드";
             fundContorl.NameTitle = "펀드명";
@@ -104,7 +104,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 tmpAccount = value;
                 // The search service keeps the account it was built with, so a new service is
                 // needed for the new account to take effect.
-                fundContorl.CodeSearchService = new CodeSearchService(tmpAccount);
+                fundContorl.CodeSearchService = new CodeSearchService(tmpAccount) { resultList = this.resultList };
             }
         }
         /// <summary>
@@ -201,6 +201,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
             AccountT _AccountT = new AccountT();
 
+            internal IList<REPO.RepoSecRlSchWS.RepoFundCdSchResultVO> resultList = new List<REPO.RepoSecRlSchWS.RepoFundCdSchResultVO>();
+
 
 
             public System.Collections.IEnumerable SearchByCode(string code)
@@ -266,18 +268,18 @@ namespace JALDETRO.SAFE.BCS.TLIB
         }
 
         /// <summary>
-        /// This list is static, so every instance of the control and every CodeSearchService share
-        /// it. The last search by any of them fills it, CurrentFundCdVO reads from it, and Clear
+        /// This list belongs to one instance of the control and is shared with its CodeSearchService.
+        /// The last search of this control fills it, CurrentFundCdVO reads from it, and Clear
         /// empties it.
         /// </summary>
-        static IList<REPO.RepoSecRlSchWS.RepoFundCdSchResultVO> resultList = new List<REPO.RepoSecRlSchWS.RepoFundCdSchResultVO>();
+        IList<REPO.RepoSecRlSchWS.RepoFundCdSchResultVO> resultList = new List<REPO.RepoSecRlSchWS.RepoFundCdSchResultVO>();
 
         /// <summary>
         /// 초기화
         /// </summary>
         public void Clear()
         {
-            // This also empties the shared result list for every other instance.
+            // This empties the result list of this instance only.
             resultList.Clear();
             fundContorl.CodeValue = "";
             fundContorl.NameValue = "";
