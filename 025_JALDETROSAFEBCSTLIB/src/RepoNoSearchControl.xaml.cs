@@ -117,7 +117,10 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 {
                     // A number missing from the loaded rows is added as a new item so it can still
                     // be shown as selected.
-                    cboRepoNo.Items.Add(new CommonCodeT() { CodeValue=value.ToString(), CodeValueDescription= value.ToString() });
+                    CommonCodeT newItem = new CommonCodeT() { CodeValue=value.ToString(), CodeValueDescription= value.ToString() };
+                    IList<CommonCodeT> source = cboRepoNo.ItemsSource as IList<CommonCodeT>;
+                    if (source != null) source.Add(newItem);
+                    else cboRepoNo.Items.Add(newItem);
                     cboRepoNo.SelectedValue = value;
                 }
             }
@@ -152,7 +155,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
             {
                 // "0" is the code of the extra first entry, so it returns an empty VO instead of
                 // searching the list.
-                if (cboRepoNo.SelectedValue.ToString().Equals("0"))
+                if (cboRepoNo.SelectedValue == null || cboRepoNo.SelectedValue.ToString().Equals("0"))
                 {
                     return new RepoNoSchWS.RepoNoSchResultVO();
                 }
