@@ -243,6 +243,9 @@ namespace JALDETRO.SAFE.BCS.TLIB
         {
             get
             {
+                if (this.isinContorl.Results == null)
+                    return "";
+
                 foreach (var o in this.isinContorl.Results)
                 {
                     var item = o as RepoSecRlSchWS.RepoSecnCdSchResultVO;
