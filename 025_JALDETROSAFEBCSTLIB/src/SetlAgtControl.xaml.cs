@@ -189,11 +189,11 @@ namespace JALDETRO.SAFE.BCS.TLIB
             foreach (RepoSetlagtResultVO vo in list)
             {
                 UIFramework.AccountT headTeamT = new UIFramework.AccountT();
-                // The loop stops at the first row with no accepting account number, so the rows
-                // after it are dropped even if they are filled.
+                // A row with no accepting account number is skipped, and the rows
+                // after it are still added when they are filled.
                 if (vo.aceptAcopno == null || vo.aceptAcopno.Equals("")) 
                 {
-                    break; 
+                    continue; 
                 }
                 headTeamT.Acopno = vo.aceptAcopno;
                 headTeamT.Acopseq = vo.aceptAcopseq;
