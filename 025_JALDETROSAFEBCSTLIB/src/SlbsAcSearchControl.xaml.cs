@@ -774,7 +774,12 @@ namespace JALDETRO.SAFE.BCS.TLIB
             FundSearchConditionVo.partrAcopseq = Account.Acopseq;
             FundSearchConditionVo.partrAccacd = Account.Accacd;
 
-            if (_useSlbsAccountSearch) retriveSlbsAccounts(Account);
+            if (_useSlbsAccountSearch)
+            {
+                retriveSlbsAccounts(Account);
+                // 대차계정이 없어 선택이 해제된 경우 처리하지 않는다.
+                if (string.IsNullOrEmpty(CurrentAccountNo)) return;
+            }
 
             if (!_useAddtionalAccountSearch) return;
             // 계좌선택정보가 없는 경우 처리하지 않는다.
