@@ -186,7 +186,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
             public IEnumerable SearchByCode(string code, AccountFormat format)
             {
                 // The code and format arguments are unused. The result depends only on SchCondi,
-                // including any partrAcNm left by an earlier name search.
+                // including any partrAcNm the owner has set on it.
                 using (SLBSSlbCmmSchWSPortTypeClient wsClient = EndpointFactory.GetProxy<SLBSSlbCmmSchWSPortTypeClient>("SLBS.SlbCmmSchWS"))
                 {
                     var result = wsClient.retrieveSlbAssiTrOther(SchCondi);
@@ -223,12 +223,13 @@ namespace JALDETRO.SAFE.BCS.TLIB
             {
                 using (SLBSSlbCmmSchWSPortTypeClient wsClient = EndpointFactory.GetProxy<SLBSSlbCmmSchWSPortTypeClient>("SLBS.SlbCmmSchWS"))
                 {
-                    // The name is written into the shared condition object and stays there for
-                    // later code searches and for the owner's schCondi. A null name throws on
-                    // Trim.
+                    // The name is written into the shared condition object for this call only and
+                    // the earlier value is put back afterwards. A null name throws on Trim.
+                    var previousName = SchCondi.partrAcNm;
                     SchCondi.partrAcNm = name.Trim();
 
                     var result = wsClient.retrieveSlbAssiTrOther(SchCondi);
+                    SchCondi.partrAcNm = previousName;
 
                     var wrapped = from item in result
                                   select new AccountT
