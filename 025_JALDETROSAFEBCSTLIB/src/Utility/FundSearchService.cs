@@ -24,8 +24,9 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
             SlbBizByFundSchDetailsVO[] slbFundAcInfoSch = null;    // 펀드조회
 
             // SearchConditionVO must be set by the caller first; a null field throws here. A name
-            // set by an earlier SearchByName stays in the condition too.
+            // set by an earlier SearchByName is cleared from the condition.
             SearchConditionVO.fundCd = code;
+            SearchConditionVO.fundNm = string.Empty;
 
             // The proxy is created and disposed per search, so no connection outlives the call.
             using (SLBSSlbCmmSchWSPortTypeClient client = EndpointFactory.GetProxy<SLBSSlbCmmSchWSPortTypeClient>("SLBS.SlbCmmSchWS"))
@@ -43,9 +44,10 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
         {
             SlbBizByFundSchDetailsVO[] slbFundAcInfoSch = null;    // 펀드조회
             
-            // A code set by an earlier SearchByCode is not cleared, so both criteria go to the
-            // service together.
+            // A code set by an earlier SearchByCode is cleared, so only the name goes to the
+            // service.
             SearchConditionVO.fundNm = name;
+            SearchConditionVO.fundCd = string.Empty;
 
             using (SLBSSlbCmmSchWSPortTypeClient client = EndpointFactory.GetProxy<SLBSSlbCmmSchWSPortTypeClient>("SLBS.SlbCmmSchWS"))
             {

@@ -2,6 +2,7 @@ using System;
 using JALDETRO.SAFE.BCS.TLIB;
 using JALDETRO.SAFE.BCS.TLIB.BizUtility;
 using JALDETRO.SAFE.BCS.TLIB.COMN.BcsEngConverterWS;
+using JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS;
 using JALDETRO.SAFE.BCS.TLIB.Utility;
 using JALDETRO.UIFramework.Communication;
 using Xunit;
@@ -10,16 +11,17 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// The collateral/repo library: its English-name converter client run through the wait box
-    /// (COMN.BcsEngConverterWS) and the derivative subscription account check (FUTR.FutrSubtCmmSchWS),
-    /// against a SOAP server on 127.0.0.1; then the value-object copy and date rules. (BCSEngConverter's
-    /// own helpers are not called here: their class names AccountT, a WPF element, which does not load
-    /// under Mono.)
+    /// (COMN.BcsEngConverterWS), the derivative subscription account check (FUTR.FutrSubtCmmSchWS) and
+    /// the fund search (SLBS.SlbCmmSchWS), against a SOAP server on 127.0.0.1; then the value-object
+    /// copy and date rules. (BCSEngConverter's own helpers are not called here: their class names
+    /// AccountT, a WPF element, which does not load under Mono.)
     /// </summary>
     [Collection("Framework settings")]
     public class BcsConverterAndSearchTests
     {
         private const string ComnWsns = "http://ws.cmm.comn.bcs.safe.jaldetro/";
         private const string FutrWsns = "http://ws.cmm.futr.bcs.safe.jaldetro/";
+        private const string SlbsWsns = "http://ws.cmm.slbs.bcs.safe.jaldetro/";
 
         [Fact]
         public void TheConverterClientAsksForEnglishNamesInTheWaitBox()
@@ -56,6 +58,26 @@ namespace Enterprise.Tests
                 Assert.Contains("<futcoBrono>0</futcoBrono>", request.Body);
                 Assert.Contains("<futcoTrustAcno>0</futcoTrustAcno>", request.Body);
                 Assert.Equal(1, found.result);
+            }
+        }
+
+        [Fact]
+        public void AFundSearchSendsOnlyItsOwnCriterion()
+        {
+            using (var server = new BizServiceServer(SlbsWsns, "retrieveBizByFundDetailsSch", "<SlbBizByFundSchDetailsVO/>"))
+            {
+                var service = new FundSearchService { SearchConditionVO = new SlbBizByFundSchCondiVO() };
+                service.SearchByName("성장펀드");
+                server.Next();
+                service.SearchByCode("F001");
+                string byCode = server.Next().Body;
+                service.SearchByName("가치펀드");
+                string byName = server.Next().Body;
+
+                Assert.Contains("<fundCd>F001</fundCd>", byCode);
+                Assert.DoesNotContain("성장펀드", byCode);
+                Assert.Contains("<fundNm>가치펀드</fundNm>", byName);
+                Assert.DoesNotContain("F001", byName);
             }
         }
 
