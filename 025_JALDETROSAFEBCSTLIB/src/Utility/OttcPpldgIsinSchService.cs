@@ -227,8 +227,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
                     }
                     else
                     {
-                        // IsNullOrEmpty treats null and empty alike here; SearchByName tests only
-                        // for empty, so null account numbers route differently there.
+                        // IsNullOrEmpty treats null and empty alike here, as SearchByName does.
                         if (string.IsNullOrEmpty(this.ColaterAcopno) && string.IsNullOrEmpty(this.MoggrAcopno))
                         {
                             res = tlib_proxy.ppldgSecn(condiVo);
@@ -276,7 +275,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
                         res = tlib_proxy.retrieveMarginPpldgIsin(condiVo);
                     }
                     //일반담보종목
-                    else if ("".Equals(condiVo.colaterAcopno) && "".Equals(condiVo.moggrAcopno))
+                    else if (string.IsNullOrEmpty(condiVo.colaterAcopno) && string.IsNullOrEmpty(condiVo.moggrAcopno))
                     {
                         res = tlib_proxy.ppldgSecn(condiVo);
                     }
