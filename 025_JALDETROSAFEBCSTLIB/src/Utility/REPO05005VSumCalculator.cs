@@ -28,12 +28,12 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
         /// </summary>
         public override void Aggregate(System.Object dataValue, SummaryResult summaryResult, Record record)
         {
-            // The check result is read from the displayed cell of the markmtResultCd field, so
-            // that field must exist in the record's field layout.
+            // The check result is read from the cell of the markmtResultCd field, displayed or
+            // not, so that field must exist in the record's field layout.
             CellValuePresenter cellMarkmt = CellValuePresenter.FromRecordAndField(record as DataRecord, record.FieldLayout.Fields["markmtResultCd"]);
             // The literal is first, so Equals still works on it; the match is exact, so
             // surrounding spaces or another spelling are not counted.
-            if ("부족".Equals(cellMarkmt.Value.ToString()))
+            if ("부족".Equals((cellMarkmt != null ? cellMarkmt.Value : ((DataRecord)record).Cells["markmtResultCd"].Value).ToString()))
             {
                 _sum++;
             }
@@ -81,7 +81,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
         {
             double value = 0;
             CellValuePresenter cellMarkmt = CellValuePresenter.FromRecordAndField(record as DataRecord, record.FieldLayout.Fields["markmtResultCd"]);
-            if ("부족".Equals(cellMarkmt.Value.ToString()))
+            if ("부족".Equals((cellMarkmt != null ? cellMarkmt.Value : ((DataRecord)record).Cells["markmtResultCd"].Value).ToString()))
             {
                 if (!Convert.IsDBNull(dataValue))
                 {
@@ -131,7 +131,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
         public override void Aggregate(System.Object dataValue, SummaryResult summaryResult, Record record)
         {
             CellValuePresenter cellMarkmt = CellValuePresenter.FromRecordAndField(record as DataRecord, record.FieldLayout.Fields["markmtResultCd"]);
-            if ("적정".Equals(cellMarkmt.Value.ToString()))
+            if ("적정".Equals((cellMarkmt != null ? cellMarkmt.Value : ((DataRecord)record).Cells["markmtResultCd"].Value).ToString()))
             {
                 _sum++;
             }
@@ -179,7 +179,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
         {
             double value = 0;
             CellValuePresenter cellMarkmt = CellValuePresenter.FromRecordAndField(record as DataRecord, record.FieldLayout.Fields["markmtResultCd"]);
-            if ("적정".Equals(cellMarkmt.Value.ToString()))
+            if ("적정".Equals((cellMarkmt != null ? cellMarkmt.Value : ((DataRecord)record).Cells["markmtResultCd"].Value).ToString()))
             {
                 if (!Convert.IsDBNull(dataValue))
                 {
