@@ -40,17 +40,17 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
 
         /// <summary>
         /// Dates are compared as yyyyMMdd strings, so ordinal order matches date order. value must
-        /// be non-null and a DateTime when not empty, or the cast throws.
+        /// be a DateTime when not null or empty, or the cast throws.
         /// </summary>
         public override ValidationResult Validate(object value, CultureInfo cultureInfo)
         {
             string strTrsaxaDt         = DateTime.Today.ToString("yyyyMMdd");
-            string strRepoNextSetaDt   = value.ToString();
+            string strRepoNextSetaDt   = Convert.ToString(value);
             // Code "00" means no interim settlement; any other value, including null, requires the
             // next date to fall between today and the expiry repurchase date.
             bool isSetaYn              = !"00".Equals(_intSetacyCd);
             
-            if (!string.IsNullOrEmpty(value.ToString()))
+            if (!string.IsNullOrEmpty(strRepoNextSetaDt))
             {
                 strRepoNextSetaDt = ((DateTime)value).ToString("yyyyMMdd");
             }
