@@ -490,7 +490,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     if (IsGroup)
                         this.radioPanel.Children.Add(new JALDETRORadioButton
                         {
-                            Name = commonCodeT.CodeValueDescription,
+                            Name = ToElementName(commonCodeT.CodeValueDescription),
                             Content = commonCodeT.CodeValueDescription,
                             Tag = commonCodeT.CodeValue,
                             GroupName = Name
@@ -498,22 +498,37 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     else
                         this.radioPanel.Children.Add(new JALDETRORadioButton
                         {
-                            Name = commonCodeT.CodeValueDescription,
+                            Name = ToElementName(commonCodeT.CodeValueDescription),
                             Content = commonCodeT.CodeValueDescription,
                             Tag = commonCodeT.CodeValue
                         });
                 }
                 SetEventHandler();
                 // An empty code list gets a placeholder showing "[code]"; it is added after
-                // SetEventHandler, so it has no Tag and no handler.
+                // SetEventHandler, so it has an empty Tag and no handler.
                 if (this.radioPanel.Children.Count == 0)
                 {
                     this.radioPanel.Children.Add(new JALDETRORadioButton
                     {
-                        Content = "[" + code + "]"
+                        Content = "[" + code + "]",
+                        Tag = string.Empty
                     });
                 }
             }
+        }
+
+        private static string ToElementName(string text)
+        {
+            var chars = (text ?? string.Empty).ToCharArray();
+            for (int k = 0; k < chars.Length; k++)
+            {
+                if (!char.IsLetterOrDigit(chars[k]) && chars[k] != '_')
+                {
+                    chars[k] = '_';
+                }
+            }
+            var name = new string(chars);
+            return name.Length == 0 || char.IsDigit(name[0]) ? "_" + name : name;
         }
 
         private void SetEventHandler()
