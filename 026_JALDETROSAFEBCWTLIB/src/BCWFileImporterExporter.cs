@@ -156,9 +156,9 @@ namespace JALDETRO.SAFE.BCW.TLIB
                         N1Part = formatted.Substring(0, formatted.IndexOf("."));
                         N2Part = formatted.Substring(formatted.IndexOf(".") + 1);
                     }
-                    // NE adds the point but still pads the fraction to len minus N1Len, so the
-                    // output is one character wider than len.
-                    result = N1Part.PadLeft(N1Len, '0') + "." + N2Part.PadRight(colDef.len - N1Len, '0');
+                    // NE adds the point and pads the fraction to len minus N1Len minus one, so the
+                    // point is counted within len.
+                    result = N1Part.PadLeft(N1Len, '0') + "." + N2Part.PadRight(colDef.len - N1Len - 1, '0');
                 }
             }
             return result;

@@ -37,7 +37,7 @@ namespace Enterprise.Tests
         [InlineData("N", 4, 1234567, "4567")]
         [InlineData("N", 4, null, "0000")]
         [InlineData("ND3", 5, "7", "00700")]
-        [InlineData("NE3", 5, "12.5", "012.50")]
+        [InlineData("NE3", 5, "12.5", "012.5")]
         [InlineData("XX", 4, "ABC", "")]
         public void ColumnTypesPadCutOrSplitTheValue(string type, int len, object value, string text)
         {
