@@ -96,10 +96,12 @@ namespace JALDETRO.SAFE.BCW.TLIB.BizUtility
                 try
                 {
                     object obj = source.GetType().GetProperty(prop.Name);
+                    if (obj == null)
+                        continue;
                 }
                 catch (AmbiguousMatchException)
                 { continue; }
-                // Throws if the source has no property with that name.
+                // Copies the value from the source property with the same name.
                 prop.SetValue(target, inputClassType.GetProperty(prop.Name).GetValue(source, null), null);
             }
         }
@@ -144,7 +146,7 @@ namespace JALDETRO.SAFE.BCW.TLIB.BizUtility
                 accountControl.SearchSpecificAccount = false;
                 accountControl.CurrentAccount = new AccountT();
                 var policyVO = new CmmUbSvcAcByAcListSchCondiVO();
-                if (svcRoleCd == null)
+                if (svcRoleCd == null || svcRoleCd.Length == 0)
                 {
                     // When no role codes are given, roles 01 and 02 are searched.
                     svcRoleCd = new[] { "01", "02" };
@@ -229,7 +231,7 @@ namespace JALDETRO.SAFE.BCW.TLIB.BizUtility
             accountControl.CurrentAccount = new AccountT();
             var policyVO = new CmmUbSvcAcByAcListSchCondiVO();
             // 기본으로 01,02 조회한다
-            if (svcRoleCd == null)
+            if (svcRoleCd == null || svcRoleCd.Length == 0)
             {
                 svcRoleCd = new[] { "01", "02" };
             }

@@ -80,5 +80,22 @@ namespace Enterprise.Tests
             Assert.Equal("n", target.Name);
             Assert.Equal(9, target.Count);
         }
+
+        public class Wider : Target
+        {
+            public string Extra { get; set; }
+        }
+
+        [Fact]
+        public void AMemberTheSourceLacksIsLeftAsItWas()
+        {
+            var target = new Wider { Extra = "x" };
+
+            BCWUtil.CopyVO(new Target { Name = "n", Count = 5 }, target);
+
+            Assert.Equal("n", target.Name);
+            Assert.Equal(5, target.Count);
+            Assert.Equal("x", target.Extra);
+        }
     }
 }
