@@ -28,7 +28,11 @@ namespace JALDETRO.SAFE.BCW.TLIB
             // IsZeroBlank 타입 컨버터 : 0인 경우는 블랭크로 뿌림.
             if (parameter != null && parameter is string && "NULL".Equals(parameter as string))
             {
-                // With "NULL" the edit is always returned as 0, even for text with another value.
+                // With "NULL" blank text is returned as 0.
+                if (value is string && !String.IsNullOrWhiteSpace(value as string))
+                {
+                    return Decimal.Parse(value as string);
+                }
                 return 0;
             }
             else if (value is string)
