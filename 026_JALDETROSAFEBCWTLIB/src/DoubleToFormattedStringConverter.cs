@@ -34,7 +34,7 @@ namespace JALDETRO.SAFE.BCW.TLIB
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             // IsZeroBlank 타입 컨버터 : 0인 경우는 블랭크로 뿌림.
-            if (parameter != null && parameter is string && "NULL".Equals(parameter as string))
+            if (parameter != null && parameter is string && "NULL".Equals(parameter as string) && (!(value is string) || ((string)value).Trim().Length == 0))
             {
                 return 0;
             }
