@@ -53,14 +53,14 @@ namespace JALDETRO.SAFE.BCW.TLIB
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             // IsZeroBlank 타입 컨버터 : 0인 경우는 블랭크로 뿌림.
-            if (parameter != null && parameter is string && "NULL".Equals(parameter as string))
+            if (parameter != null && parameter is string && "NULL".Equals(parameter as string) && string.IsNullOrWhiteSpace(value as string))
             {
                 return 0;
             }
             else if (value is string)
             {
-                // Plain Int64.Parse, so grouped text such as "1,234" throws.
-                return Int64.Parse(value as string);
+                // Group separators such as "1,234" are accepted, matching the N0 display format.
+                return Int64.Parse(value as string, System.Globalization.NumberStyles.Number);
             }
             return 0;
         }
