@@ -26,9 +26,9 @@ namespace JALDETRO.SAFE.BCW.TLIB
 
 
                 returnn = (long)value / Math.Pow(10, i);
-                // The decimal places depend on the digit count of value. With value 12345 and i 2,
-                // that is |2-4| = 2, so it shows "123.45".
-                return returnn.ToString("N" + Math.Abs(i - (((long)value).ToString().Length - 1)));
+                // The decimal places equal i. With value 12345 and i 2,
+                // that is 2, so it shows "123.45".
+                return returnn.ToString("N" + i);
             }
             return "0";
         }
@@ -39,8 +39,9 @@ namespace JALDETRO.SAFE.BCW.TLIB
             {
                 int i = Int32.Parse(parameter as string);
 
-                // A string value passes the check above but then fails the (long) cast.
-                return (long)value * Math.Pow(10, i);
+                // A string value is parsed as a formatted number before scaling.
+                double d = value is string ? Double.Parse((string)value, System.Globalization.NumberStyles.Number, culture) : (long)value;
+                return d * Math.Pow(10, i);
             }
             return 0;
         }
@@ -69,10 +70,10 @@ namespace JALDETRO.SAFE.BCW.TLIB
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            if (value is long)
+            if (value is long || value is double)
             {
                 int i = Int32.Parse(parameter as string);
-                return (long)value * Math.Pow(10, i);
+                return System.Convert.ToDouble(value) * Math.Pow(10, i);
             }
             return 0;
         }
