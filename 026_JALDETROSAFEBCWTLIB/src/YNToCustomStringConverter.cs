@@ -24,9 +24,9 @@ namespace JALDETRO.SAFE.BCW.TLIB
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             var args = (parameter as string).Split(',');
-            // A bool never matches args[0] through "as string", so this path always returns "N".
+            // A bool is compared by its text form against args[0]; a match returns "Y".
             if (value is bool)
-                if (args[0].Equals(value as string))
+                if (args[0].Equals(value.ToString(), StringComparison.OrdinalIgnoreCase))
                     return "Y";
             return "N";
         }
