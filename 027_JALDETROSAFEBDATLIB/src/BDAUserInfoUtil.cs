@@ -59,6 +59,8 @@ namespace JALDETRO.SAFE.BDA.TLIB
                     }
                     else
                     {
+                        loginEmpNo = -1;
+                        loginIPAddr = string.Empty;
                         isDrtraManager = false;
                     }
                 }
