@@ -1122,10 +1122,12 @@ namespace JALDETRO.SAFE.BDE.TLIB
         {
             int result = 0;
             
-            // DateTime.Parse follows the current culture, so inputDt must be in a form that
-            // culture accepts. The constant, by contrast, is read with the fixed "yyyyMMdd"
-            // pattern. A null or unparseable input throws rather than returning false.
-            DateTime cmpInputDt = DateTime.Parse(inputDt);
+            // An 8-digit inputDt is read with the fixed "yyyyMMdd" pattern; any other form goes
+            // to DateTime.Parse, which follows the current culture. The constant is read with the
+            // fixed "yyyyMMdd" pattern. A null or unparseable input throws rather than returning false.
+            DateTime cmpInputDt;
+            if (!DateTime.TryParseExact(inputDt, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out cmpInputDt))
+                cmpInputDt = DateTime.Parse(inputDt);
             DateTime cmpEltscDt = DateTime.ParseExact(CONST_ELTSC_DT, "yyyyMMdd", null);
 
             // DateTime.Compare only tells us the sign. A negative result means the input is before

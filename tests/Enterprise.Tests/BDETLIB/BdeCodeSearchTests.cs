@@ -90,6 +90,14 @@ namespace Enterprise.Tests
             }
         }
 
+        [Theory]
+        [InlineData("20190913", true)]
+        [InlineData("20190912", false)]
+        public void AnEightDigitDayIsComparedWithTheSealDay(string day, bool after)
+        {
+            Assert.Equal(after, BDEUtil.CompareEltscDt(day));
+        }
+
         // BizUtil.GetDeptno and its siblings take a TaskView (WPF, absent under Mono); their call is made here
         // as they make it.
         [Fact]
