@@ -418,7 +418,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
         public override object[] ParseInCSV(string line)
         {
             String thisLine = line;
-            object[] retVal = thisLine.Split(',');
+            object[] retVal = SplitCsvLine(thisLine);
             if (!(rowIndex < 1))
             {
                 for (int i = 0; i < importExportModel.ParentNames.Length; i++)
@@ -451,6 +451,35 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                 }
                 return out_retVal;
             }
+        }
+
+        private static object[] SplitCsvLine(string line)
+        {
+            ArrayList fields = new ArrayList();
+            StringBuilder field = new StringBuilder();
+            bool inQuotes = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                char ch = line[i];
+                if (inQuotes)
+                {
+                    if (ch == '"' && (i + 1 == line.Length || line[i + 1] == ','))
+                        inQuotes = false;
+                    else
+                        field.Append(ch);
+                }
+                else if (ch == '"' && field.Length == 0)
+                    inQuotes = true;
+                else if (ch == ',')
+                {
+                    fields.Add(field.ToString());
+                    field.Length = 0;
+                }
+                else
+                    field.Append(ch);
+            }
+            fields.Add(field.ToString());
+            return fields.ToArray();
         }
 
         private String StringZeroFiller(String _literalElement, int length)
