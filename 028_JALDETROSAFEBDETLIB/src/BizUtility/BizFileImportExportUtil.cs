@@ -225,7 +225,8 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                         tmpVal = ef.GetNamedValue(TopTailExportImportModel.Names[i], topVo, topVo.GetType()).ToString();
                         topLine += ef.StringZeroFiller2(tmpVal, TopTailExportImportModel.Length[i]);
                     }
-                    // The top line built here is not passed to the processor.
+                    // The top line is joined with no separator and has no comma to remove.
+                    p.SetTopLIneForExport(topLine);
                     break;
                 case TopTailSelected.TailVoSelected:
                     String tailLine = "";
