@@ -423,7 +423,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                      */
                     if (21 == int.Parse(codeTarget.CodeValue))
                     {
-                        tmpUserGoogs.Add(121, true);
+                        tmpUserGoogs[121] = true;
                     }
                 }
 
@@ -497,7 +497,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                      */
                     if (21 == int.Parse(codeTarget.CodeValue))
                     {
-                        tmpUserGoogs.Add(121, true);
+                        tmpUserGoogs[121] = true;
                     }
                 }
 
