@@ -230,7 +230,12 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility.Bond
             if (OcrDiv == 1)
             {
                 if (!OpenDevice_HTC(HTC_opened))
+                {
+                    ErrorCode = SM700DeviceReturnCode.SM_SCAN_INITRERROR;
+                    OnExit(errorCode);
+                    IsRunning = false;
                     return;
+                }
                 this.startDevice_HTC(volumeCount, secnVerfInfoVo, dgCount);
             }
             else
@@ -253,7 +258,12 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility.Bond
             if (OcrDiv == 1)
             {
                 if (!OpenDevice_HTC(HTC_opened))
+                {
+                    ErrorCode = SM700DeviceReturnCode.SM_SCAN_INITRERROR;
+                    OnExit(errorCode);
+                    IsRunning = false;
                     return;
+                }
                 this.startDevice_HTC(volumeCount, secnVerfInfoVo, 0);
             }
             else
@@ -301,7 +311,9 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility.Bond
 
             try
             {
+                ErrorCode = SM700DeviceReturnCode.SM_SCAN_SUCCESS;
                 IsRunning = true;
+                Directory.CreateDirectory(errorPath);
                 // The recognition module must be ready before the volume is written and the
                 // scanner started; failing here returns with SM_SCAN_INITRERROR and still reaches
                 // the finally block.
@@ -319,11 +331,11 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility.Bond
                 }
 
                 int result, test;
-                // A non-zero start result returns without setting ErrorCode, so Exit reports the
-                // previous value.
+                // A non-zero start result is recorded in ErrorCode and reported by Exit.
                 result = (int)SM700InteropBond.ScannerRun(ocrReadFilePath, smsiBottomFilePath);
                 if (result != 0)
                 {
+                    ErrorCodeAsInt = result;
                     return;
                 }
 
