@@ -28,8 +28,8 @@ namespace JALDETRO.SAFE.BDE.TLIB
 
             using (proxy)
             {
-                // Each search writes into the shared reqVo, so a code set by one search stays in
-                // it for later name searches.
+                // Each search writes into the shared reqVo; a later name search clears the code
+                // set here.
                 reqVo.secucoBrono = code;
                 // The result is returned inside the using block, so the proxy is disposed once the
                 // call has returned.
@@ -48,6 +48,7 @@ namespace JALDETRO.SAFE.BDE.TLIB
 
             using (proxy)
             {
+                reqVo.secucoBrono = null;
                 reqVo.secucoBroNm = name;
                 return proxy.retrieveDeporBro(reqVo);
             }

@@ -41,7 +41,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void ANameSearchStillCarriesTheNumberOfAnEarlierSearch()
+        public void ANameSearchDropsTheNumberOfAnEarlierSearch()
         {
             using (var server = new BizServiceServer(Wsns, "retrieveDeporBro", ""))
             {
@@ -53,7 +53,7 @@ namespace Enterprise.Tests
 
                 string body = server.Next().Body;
                 Assert.Contains("<secucoBroNm>강남</secucoBroNm>", body);
-                Assert.Contains("<secucoBrono>0881</secucoBrono>", body);
+                Assert.DoesNotContain("<secucoBrono>", body);
             }
         }
 
