@@ -28,12 +28,15 @@ namespace JALDETRO.SAFE.BDE.TLIB
 
             using (proxy)
             {
-                // An empty code is sent as customer number 0. Text that is not numeric makes
-                // Convert.ToInt64 throw, and this method does not catch that.
+                // An empty code is sent as customer number 0. Text that is not numeric finds no match.
                 if (code.Equals(""))
                     code = "0";
 
-                reqVo.issucoCustno = Convert.ToInt64(code);
+                long custNo;
+                if (!Int64.TryParse(code, out custNo))
+                    return new object[0];
+
+                reqVo.issucoCustno = custNo;
                 return proxy.retrieveMngtCorp(reqVo);
             }
         }

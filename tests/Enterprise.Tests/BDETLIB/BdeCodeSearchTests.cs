@@ -82,7 +82,7 @@ namespace Enterprise.Tests
             {
                 ICodeSearchService search = new CustomMngtCorpSearchService { reqVo = new MngtCorpSchCondiVO() };
 
-                Assert.Throws<FormatException>(() => search.SearchByCode("12A"));
+                Assert.Empty(search.SearchByCode("12A"));
                 search.SearchByCode("00123");
 
                 // The first call the server records is the one with a number.
