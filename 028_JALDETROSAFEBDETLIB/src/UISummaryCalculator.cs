@@ -179,10 +179,10 @@ namespace JALDETRO.SAFE.BDE.TLIB
 								string conValue = myCurrentRecord.Cells[this.ifField].Value.ToString();
 
 								// 현재 레코드의 ifField가 ifValues에 존재할 경우 TargetValues(0)의 합계 sumLong에 연산
-								if (this.ifValues.Contains(conValue))
+								if (this.ifValues.Contains(conValue) && myCurrentRecord.Cells[this.TargetValues[0]].Value != null)
 								{
-									// Only the first entry of TargetValues is summed; an empty or
-									// null target cell throws.
+									// Only the first entry of TargetValues is summed; a null target
+									// cell is skipped and an empty one throws.
 									this.SumLong += long.Parse(myCurrentRecord.Cells[this.TargetValues[0]].Value.ToString());
 								}
 							}
