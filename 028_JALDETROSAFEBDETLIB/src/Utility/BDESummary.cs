@@ -75,9 +75,8 @@ namespace JALDETRO.SAFE.BDE.TLIB.Utility
 				{
 					if (!string.IsNullOrEmpty(summaryVO.IfField))
 					{
-						string conditionValue = myCurrentRecord.Cells[summaryVO.IfField].Value.ToString();
-						// Here an empty condition value skips the field instead of throwing, but a
-						// null cell value still throws on ToString.
+						string conditionValue = Convert.ToString(myCurrentRecord.Cells[summaryVO.IfField].Value);
+						// Here an empty or null condition value skips the field instead of throwing.
 						if (string.IsNullOrEmpty(conditionValue)) continue;
 						if (summaryVO.IfValues.Contains(conditionValue))
 						{
@@ -89,8 +88,8 @@ namespace JALDETRO.SAFE.BDE.TLIB.Utility
 							{
 								object sourceOnjVal = myCurrentRecord.Cells[summaryVO.SourceFieldNames[rowIndex]].Value;
 								if (sourceOnjVal == null || string.IsNullOrEmpty(sourceOnjVal.ToString())) continue;
-								// With a condition field only "count", "sum" and "dupCount" are
-								// handled; "dupSum" adds nothing there.
+								// With a condition field "count", "sum", "dupCount" and "dupSum" are
+								// handled.
 								if ("sum".Equals(summaryVO.DivisionValue))
 								{
 									summaryVO.Sum += long.Parse(sourceOnjVal.ToString());
@@ -103,6 +102,14 @@ namespace JALDETRO.SAFE.BDE.TLIB.Utility
 									{
 										summaryVO.DistinctList.Add(sourceOnjVal.ToString());
 										summaryVO.Sum = summaryVO.DistinctList.Count;
+									}
+								}
+								else if ("dupSum".Equals(summaryVO.DivisionValue))
+								{
+									if (!summaryVO.DistinctList.Contains(sourceOnjVal.ToString()))
+									{
+										summaryVO.Sum = summaryVO.Sum + long.Parse(sourceOnjVal.ToString());
+										summaryVO.DistinctList.Add(sourceOnjVal.ToString());
 									}
 								}
 							}
