@@ -294,8 +294,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.Utility
 				}
 				else
 				{
-					// Without a condition field DUP_SUM has no branch here, so that operand yields
-					// 0 for unconditional totals.
+					// Without a condition field every record is aggregated for each operand.
 					if(CaculatorOperand.COUNT.Equals(__vo.Operand))
 					{   
 						__result++;
@@ -315,6 +314,16 @@ namespace JALDETRO.SAFE.BDE.TLIB.Utility
 						object value = myCurrentRecord.Cells[__vo.SourceFieldNames[rowIndex]].Value;
 						if(value == null || string.IsNullOrEmpty(value.ToString())) continue;
 						__result = __result + long.Parse(value.ToString());
+					}
+					else if (CaculatorOperand.DUP_SUM.Equals(__vo.Operand))
+					{
+						object value = myCurrentRecord.Cells[__vo.SourceFieldNames[rowIndex]].Value;
+						if(value == null || string.IsNullOrEmpty(value.ToString())) continue;
+						if(!__distinctList.Contains(value))
+						{
+							__distinctList.Add(value);
+							__result = __result + long.Parse(value.ToString());
+						}
 					}
 				}
 			}
