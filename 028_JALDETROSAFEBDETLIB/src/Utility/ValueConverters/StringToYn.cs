@@ -43,30 +43,30 @@ namespace JALDETRO.SAFE.BDE.TLIB.Utility.ValueConverters
 
 		public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
 		{
-			// Maps in the same direction as Convert, so "Y" or "N" coming back pass through
-			// unchanged.
+			// Maps in the reverse direction of Convert, so "Y" or "N" coming back become
+			// the numeric code.
 			if (value != null)
 			{
 				if ("01".Equals((string)parameter))
 				{
-					if ("0".Equals((string)value))
+					if ("N".Equals((string)value))
 					{
-						return "N";
+						return "0";
 					}
-					else if ("1".Equals((string)value))
+					else if ("Y".Equals((string)value))
 					{
-						return "Y";
+						return "1";
 					}
 				}
 				else if ("12".Equals((string)parameter))
 				{
-					if ("1".Equals((string)value))
+					if ("N".Equals((string)value))
 					{
-						return "N";
+						return "1";
 					}
-					else if ("2".Equals((string)value))
+					else if ("Y".Equals((string)value))
 					{
-						return "Y";
+						return "2";
 					}
 				}
 			}
