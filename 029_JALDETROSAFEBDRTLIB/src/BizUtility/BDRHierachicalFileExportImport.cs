@@ -69,7 +69,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
             // The first call parses the header/trailer layout and every later call the parent
             // layout, so this instance must be used for one file only and rows must arrive in file
             // order.
-            object[] elements = line.Split(',');
+            object[] elements = SplitCsvLine(line);
             if (rowIndex >= 1)
             {
                 for (int i = 0; i < importExportModel.ParentNames.Length; i++)
@@ -103,6 +103,43 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 
         }
         
+
+        /// <summary>
+        /// Splits a csv line at commas that are outside double quotes, and removes the quotes
+        /// that ParseOutCSV puts around a value containing a comma.
+        /// </summary>
+        private static string[] SplitCsvLine(string line)
+        {
+            List<string> fields = new List<string>();
+            StringBuilder field = new StringBuilder();
+            bool inQuotes = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                char c = line[i];
+                if (inQuotes)
+                {
+                    if (c == '"' && (i + 1 == line.Length || line[i + 1] == ','))
+                        inQuotes = false;
+                    else
+                        field.Append(c);
+                }
+                else if (c == '"' && field.Length == 0)
+                {
+                    inQuotes = true;
+                }
+                else if (c == ',')
+                {
+                    fields.Add(field.ToString());
+                    field.Length = 0;
+                }
+                else
+                {
+                    field.Append(c);
+                }
+            }
+            fields.Add(field.ToString());
+            return fields.ToArray();
+        }
 
         /// <summary>
         /// A positive length left-pads with zeros to that many characters, and a longer value is
