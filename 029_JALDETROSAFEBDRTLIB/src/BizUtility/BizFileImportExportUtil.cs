@@ -211,6 +211,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 						value = bizIOUtil.GetNamedValue(TopTailExportImportModel.Names[i], topVo, topVo.GetType()).ToString();
 						topLine += bizIOUtil.StringZeroFiller2(value, TopTailExportImportModel.Length[i]);
 					}
+					writeProcessor.SetTopLIneForExport(topLine);
 					break;
 				case TopTailSelected.TailVoSelected:
 					tailLine = "";
