@@ -455,11 +455,11 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
                 if (!goodSet.ContainsKey(int.Parse(code.CodeValue)))
                 {
                     goodSet.Add(int.Parse(code.CodeValue), true);
-                    // Allowing code 21 always also allows 121. Add would throw if 121 were already
-                    // present, which happens when the list holds 121 before 21.
+                    // Allowing code 21 always also allows 121, even if 121 was already present
+                    // because the list holds 121 before 21.
                     if (int.Parse(code.CodeValue) == 21)
                     {
-                        goodSet.Add(121, true);
+                        goodSet[121] = true;
                     }
                 }
             }
@@ -530,7 +530,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
                     goodSet.Add(int.Parse(code.CodeValue), true);
                     if (int.Parse(code.CodeValue) == 21)
                     {
-                        goodSet.Add(121, true);
+                        goodSet[121] = true;
                     }
                 }
             }
