@@ -132,9 +132,12 @@ namespace JALDETRO.SAFE.BDR.TLIB
 
                     if (Array.Exists(IfValues, delegate(string vValue) { return vValue == ifFieldValue; }))
                     {
-                        // Only the first TargetValues entry is summed, and Int64.Parse throws on a
-                        // null, blank or decimal cell.
-                        SumLong = SumLong + Int64.Parse(myCurrentRecord.Cells[this.TargetValues[0]].Value.ToString());
+                        // Only the first TargetValues entry is summed; a null cell is skipped, and
+                        // Int64.Parse throws on a blank or decimal cell.
+                        if (myCurrentRecord.Cells[this.TargetValues[0]].Value != null)
+                        {
+                            SumLong = SumLong + Int64.Parse(myCurrentRecord.Cells[this.TargetValues[0]].Value.ToString());
+                        }
                     }
                 }
             }
