@@ -40,9 +40,8 @@ namespace JALDETRO.SAFE.BDR.TLIB.Utility
                 {
                     if(!string.IsNullOrEmpty(vo.IfField))
                     {
-                        // Throws if the IfField cell holds null. Only an empty string is skipped,
-                        // not null.
-                        string ifFieldValue = myCurrentRecord.Cells[vo.IfField].Value.ToString();
+                        // An IfField cell holding null or an empty string is skipped.
+                        string ifFieldValue = Convert.ToString(myCurrentRecord.Cells[vo.IfField].Value);
 
                         if (string.IsNullOrEmpty(ifFieldValue))
                         {
