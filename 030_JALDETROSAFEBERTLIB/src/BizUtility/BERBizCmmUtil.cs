@@ -120,8 +120,8 @@ namespace JALDETRO.SAFE.BER.TLIB.BizUtility
         }
         #region Date from to
         /// <summary>
-        /// Maps each from-picker to its to-picker. It is static and never emptied, so pairs outlive
-        /// their screens, and registering the same from-picker twice makes Add throw.
+        /// Maps each from-picker to its to-picker. A pair is dropped when the from-picker unloads and
+        /// restored when it loads again; registering the same from-picker twice makes Add throw.
         /// </summary>
         private static Dictionary<JALDETRODateTimePicker, JALDETRODateTimePicker> dic = new Dictionary<JALDETRODateTimePicker, JALDETRODateTimePicker>();
         /// <summary>
@@ -137,15 +137,18 @@ namespace JALDETRO.SAFE.BER.TLIB.BizUtility
             // Handlers are attached before the Add, so if the Add throws the handlers still stay
             // attached.
             dic.Add(fromDateTimePicker, toDateTimePicker);
+            fromDateTimePicker.Unloaded += (s, args) => dic.Remove(fromDateTimePicker);
+            fromDateTimePicker.Loaded += (s, args) => dic[fromDateTimePicker] = toDateTimePicker;
         }
 
         private static void fromDateTimePicker_TextChanged(object sender, RoutedPropertyChangedEventArgs<string> e)
         {
             JALDETRODateTimePicker fromCurDateTimePicker = sender as JALDETRODateTimePicker;
-            JALDETRODateTimePicker toRelDateTimePicker = dic[fromCurDateTimePicker] as JALDETRODateTimePicker;
+            JALDETRODateTimePicker toRelDateTimePicker;
 
-            // The pair is only checked when both pickers hold text; a blank side is left alone.
-            if (!string.IsNullOrEmpty(fromCurDateTimePicker.Text) && !string.IsNullOrEmpty(toRelDateTimePicker.Text))
+            // The pair is only checked while it is held and both pickers hold text; a blank side
+            // is left alone.
+            if (dic.TryGetValue(fromCurDateTimePicker, out toRelDateTimePicker) && !string.IsNullOrEmpty(fromCurDateTimePicker.Text) && !string.IsNullOrEmpty(toRelDateTimePicker.Text))
             {
                 // 시작일이 종료일보다 크면 같은 날짜로 처리
                 if (string.Compare(fromCurDateTimePicker.Text, toRelDateTimePicker.Text) > 0)
