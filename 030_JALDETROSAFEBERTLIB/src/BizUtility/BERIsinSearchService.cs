@@ -362,6 +362,7 @@ namespace JALDETRO.SAFE.BER.TLIB.BizUtility
             // The sub combo only counts when the parent's text matches its selected item's
             // description, so text that was typed but not selected is ignored.
             if (subComboBox.Visibility == Visibility.Visible && subComboBox.SelectedIndex >= 0
+                && _issuRegiSecComboBox.SelectedIndex >= 0
                 && _issuRegiSecComboBox.Text == getCodeValueDescriptionByIndex(_issuRegiSecComboBox, _issuRegiSecComboBox.SelectedIndex)) { //선택된 값이 실제 값과 일치 해야 한다.
                 List<string> subComboValues = this.getIssuRegiSecList(subComboBox);
                 // Throws if the parent has no selected value.
