@@ -392,9 +392,9 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
             Type st = source.GetType();
             Type tt = target.GetType();
 
-            // Array and generic list targets must already be sized or created by the caller. Each
-            // element is rebuilt with Activator.CreateInstance, so element types need
-            // parameterless constructors.
+            // Array and generic list targets must already be sized or created by the caller. Values
+            // and strings are copied as they are; other elements are rebuilt with
+            // Activator.CreateInstance, so their types need parameterless constructors.
             if (st.IsArray)
             {
                 Type elementType = tt.GetElementType();
@@ -403,6 +403,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
 
                 for (int i = 0; i < arr.Length; i++)
                 {
+                    if (elementType.IsValueType || elementType == typeof(string)) { arrDest.SetValue(arr.GetValue(i), i); continue; }
                     object obj = Activator.CreateInstance(elementType);
                     arrDest.SetValue(obj, i);
                     CopyVO<object, object>(arr.GetValue(i), arrDest.GetValue(i));
@@ -419,6 +420,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
 
                 for (int i = 0; i < arr.Count; i++)
                 {
+                    if (elementType.IsValueType || elementType == typeof(string)) { arrDest.Add(arr[i]); continue; }
                     object obj = Activator.CreateInstance(elementType);
                     arrDest.Add(obj);
                     CopyVO<object, object>(arr[i], arrDest[i]);
@@ -451,6 +453,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
 
                             for (int i = 0; i < arr.Length; i++)
                             {
+                                if (elementType.IsValueType || elementType == typeof(string)) { arrDest.SetValue(arr.GetValue(i), i); continue; }
                                 object obj = Activator.CreateInstance(elementType);
                                 arrDest.SetValue(obj, i);
                                 CopyVO<object, object>(arr.GetValue(i), arrDest.GetValue(i));

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using JALDETRO.SAFE.BER.TLIB.BizUtility;
 using JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS;
@@ -123,6 +124,26 @@ namespace Enterprise.Tests
         public void TheDecimalPointGivesWayToAFixedFraction(string text, int places, string filled)
         {
             Assert.Equal(filled, BERStringUtil.SetFillDecPoint(text, places));
+        }
+
+        public class CodesVO
+        {
+            public int[] Counts { get; set; }
+
+            public List<string> Names { get; set; }
+        }
+
+        [Fact]
+        public void ACopyKeepsNumbersAndTextInItsArraysAndLists()
+        {
+            var copy = new CodesVO();
+            BERCommonUtil.CopyVO(new CodesVO { Counts = new[] { 3, 7 }, Names = new List<string> { "가", "b" } }, copy);
+            var numbers = new int[2];
+            BERCommonUtil.CopyVO(new[] { 5, 9 }, numbers);
+
+            Assert.Equal(new[] { 3, 7 }, copy.Counts);
+            Assert.Equal(new[] { "가", "b" }, copy.Names);
+            Assert.Equal(new[] { 5, 9 }, numbers);
         }
 
         [Theory]
