@@ -178,7 +178,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
 
                     if (!BERISEmpty(uidPro["IsRequiredObj"]))
                     {
-                        if (BERISEmpty(BERGetValue(uidPro["IsRequiredObj"])))
+                        if (BERISEmpty(val))
                         {
                             if (BERISEmpty(BERObjGetValue(obj, uidPro["IsRequiredObj"].ToString())))
                             {
