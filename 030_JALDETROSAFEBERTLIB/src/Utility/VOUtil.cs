@@ -130,7 +130,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
                         if (p.GetValue(vo, null) != null)
                         {
                             string val1 = p.GetValue(vo, null).ToString();
-                            string dest1 = p.GetValue(sourceVO, null).ToString();
+                            string dest1 = p.GetValue(sourceVO, null) == null ? null : p.GetValue(sourceVO, null).ToString();
                             if (val1 == dest1)                                
                                 return true;
                         }
