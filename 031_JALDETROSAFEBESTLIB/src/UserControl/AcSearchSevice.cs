@@ -251,19 +251,19 @@ namespace JALDETRO.SAFE.BES.TLIB.UserControl
                         isContainUserSvcRoleCd = true;
                         acSearchControl.SearchSpecificAccount = true;
                         acSearchControl.IsReadOnly = true;
-                    }
-                    else
-                    {
-                        isContainUserSvcRoleCd = false;
-                        acSearchControl.SearchSpecificAccount = false;
-                        acSearchControl.IsReadOnly = false;
-                        acSearchControl.AccountSearchService = new SvcAccountSearchService()
-                        {
-                            requestCondiVO = conditionVO
-                        };
                         break;
                     }
 
+                }
+
+                if (!isContainUserSvcRoleCd)
+                {
+                    acSearchControl.SearchSpecificAccount = false;
+                    acSearchControl.IsReadOnly = false;
+                    acSearchControl.AccountSearchService = new SvcAccountSearchService()
+                    {
+                        requestCondiVO = conditionVO
+                    };
                 }
 
                 //컨트롤 롤코드가 보유하고 있는 서비스 롤 코드에 포함되면 계좌 목록 조회한 값만 셋팅
