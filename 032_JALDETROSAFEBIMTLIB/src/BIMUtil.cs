@@ -84,9 +84,9 @@ namespace JALDETRO.SAFE.BIM.TLIB
             }
 
 
-            // IsMatch succeeds if any one letter, digit or dot appears. "a가" passes and only text
-            // with none of them fails, including empty text.
-            var englishRegex = new Regex(@"[a-zA-Z]|[0-9]|[\.]", RegexOptions.IgnoreCase);
+            // IsMatch succeeds only if every character is a letter, digit or dot. "a가" fails, and
+            // so does empty text.
+            var englishRegex = new Regex(@"^([a-zA-Z]|[0-9]|[\.])+\z", RegexOptions.IgnoreCase);
 
             // Clears the earlier artificial error first, so a now-valid value does not keep the
             // old message.
