@@ -549,12 +549,12 @@ namespace JALDETRO.SAFE.BIM.TLIB
         /// <summary>
         /// 지방사업유형구분코드 - 무상증자             
         /// </summary>
-        public const string CONST_KDR_FISSU = "3203";
+        public const string CONST_KDR_FISSU = "2203";
 
         /// <summary>
         /// 지방사업유형구분코드 - 현금배당             
         /// </summary>
-        public const string CONST_KDR_DIV = "3204";
+        public const string CONST_KDR_DIV = "2204";
 
         /// <summary>
         /// 시스템사업유형구분코드 - 결제계좌수불(출고)      
