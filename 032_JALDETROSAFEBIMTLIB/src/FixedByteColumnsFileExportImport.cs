@@ -82,10 +82,11 @@ namespace JALDETRO.SAFE.BIM.TLIB
                     string str = encoder.GetString(lineByteCharacters, mod, length);
                     str = str.Trim();
 
-                    if (AmountColums != null && AmountColums.Contains(enumerator.Current.Key))
+                    if (AmountColums != null && AmountColums.Contains(enumerator.Current.Key) && str.Length > 0)
                     {
                         // Amount columns carry two implied decimals. "12345" becomes "123.45",
-                        // while a value shorter than two characters throws.
+                        // while a single character is left-padded with zero first. A blank value stays blank.
+                        str = str.PadLeft(2, '0');
                         str = str.Insert(str.Length - 2, ".");
                     }
 
