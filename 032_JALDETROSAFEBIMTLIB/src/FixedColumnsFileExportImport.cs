@@ -76,10 +76,11 @@ namespace JALDETRO.SAFE.BIM.TLIB
                     string str = line.Substring(mod, length);
                     str = str.Trim();
 
-                    if (AmountColums != null && AmountColums.Contains(enumerator.Current.Key))
+                    if (AmountColums != null && AmountColums.Contains(enumerator.Current.Key) && str.Length > 0)
                     {
                         // Two implied decimal places are added. "000150" trimmed stays "000150"
-                        // and becomes "0001.50", and empty or one-character values throw.
+                        // and becomes "0001.50"; one-character values are zero-padded and empty values stay empty.
+                        str = str.PadLeft(2, '0');
                         str = str.Insert(str.Length - 2, ".");
                     }
 
