@@ -440,9 +440,21 @@ namespace JALDETRO.SAFE.BIS.TLIB
                 if (mask == null || mask.Length < 2)
                 {
                     fe.IsEnabled = false;
+                    continue;
                 }
 
-                fe.IsEnabled = true;
+                if ("1".Equals(userAuth.LoginUserTpcd) && userAuth.LoginUserTpcd.Equals(mask[0]) && inputPossType.CompareTo(mask[1]) >= 0)
+                {
+                    fe.IsEnabled = true;
+                }
+                else if ((!"1".Equals(userAuth.LoginUserTpcd) && !"1".Equals(mask[0]) && inputPossType.CompareTo(mask[1]) >= 0))
+                {
+                    fe.IsEnabled = true;
+                }
+                else
+                {
+                    fe.IsEnabled = false;
+                }
             }
         }
 
