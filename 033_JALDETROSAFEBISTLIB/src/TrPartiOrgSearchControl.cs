@@ -54,6 +54,8 @@ namespace JALDETRO.SAFE.BIS.TLIB
 
             this.AllowFilterSearch = true;
 
+            this.SearchConditionVO = new TrPartiOrgSchCondiVO();
+
 
             //JALDETROSearch 컨트롤을 사용하려면 ICodeSearchService interface를 구현한 Service class의 instance를 생성해서
             //아래와 같이 설정해 줘야 한다  
