@@ -30,7 +30,8 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
 
             // Only accounts whose Accacd is in "01,02,03" are kept; SetSpecificAccountsAllAccacd
             // keeps them all.
-            JALDETRO.UIFramework.AccountTCollection accountList = FillterAccacd(JALDETRO.UIFramework.JALDETROUserInfoUtil.GetSpecificAccounts(taskView));
+            JALDETRO.UIFramework.AccountTCollection specificAccounts = JALDETRO.UIFramework.JALDETROUserInfoUtil.GetSpecificAccounts(taskView);
+            JALDETRO.UIFramework.AccountTCollection accountList = specificAccounts == null ? null : FillterAccacd(specificAccounts);
             // A null or empty result leaves SpecificAccounts as it was; it is not cleared.
             if (accountList != null && accountList.Count > 0)
                 depoAc.SpecificAccounts = accountList;
