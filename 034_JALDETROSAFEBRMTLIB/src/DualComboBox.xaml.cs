@@ -558,7 +558,7 @@ namespace JALDETRO.SAFE.BRM.TLIB
                 IssucoBySchDetailsVO issucobyVO = new IssucoBySchDetailsVO();
 
                 issucobyVO.fundCd = fundCd;
-                issucobyVO.serType = "1";
+                issucobyVO.serType = "2";
                 issucobyVO.arrRgtRacd = arrRgtRacd;
 
                 IssucoBySchDetailsVO[] returnVOss = proxy.retrieveIssucoByStddt(issucobyVO);
