@@ -47,9 +47,8 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
                         }
                     }
 
-                    // y is assumed to be a string too; a non-string y gives null here and then an
-                    // exception on Length.
-                    temp = y as string;
+                    // y is read as a string too; a null or non-string y is taken as empty text here.
+                    temp = y as string ?? string.Empty;
 
                     for (int i = 0; i < temp.Length; i++)
                     {
@@ -62,16 +61,16 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
                         }
                     }
 
-                    // Strings with no letters must still parse as decimals in the current culture,
-                    // or this throws.
-                    xdecimal = Convert.ToDecimal(x);
-                    ydecimal = Convert.ToDecimal(y);
+                    // Strings with no letters are parsed as decimals in the current culture;
+                    // text that does not parse counts as 0.
+                    decimal.TryParse(Convert.ToString(x), out xdecimal);
+                    decimal.TryParse(Convert.ToString(y), out ydecimal);
                     return decimal.Compare(xdecimal, ydecimal);
                 }
                 else
                 {
-                    string scmp_x = x.ToString();
-                    string scmp_y = y.ToString();
+                    string scmp_x = Convert.ToString(x);
+                    string scmp_y = Convert.ToString(y);
 
                     return string.Compare(scmp_x, scmp_y);
                 }

@@ -73,5 +73,17 @@ namespace Enterprise.Tests
 
             Assert.Equal(new object[] { "9-9-9", "12-3-4", "123-1-1" }, numbers.ToArray());
         }
+
+        [Theory]
+        [InlineData("")]
+        [InlineData(null)]
+        public void ABlankPriceSortsAsZero(string blank)
+        {
+            var prices = new ArrayList { "125", blank, "30" };
+
+            prices.Sort(new BRMStandardPriceSortComparer());
+
+            Assert.Equal(new object[] { blank, "30", "125" }, prices.ToArray());
+        }
     }
 }
