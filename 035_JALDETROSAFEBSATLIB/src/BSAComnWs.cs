@@ -957,7 +957,7 @@ namespace JALDETRO.SAFE.BSA.TLIB
         {
             using (COMNAgCmmSchWSPortTypeClient client = EndpointFactory.GetProxy<COMNAgCmmSchWSPortTypeClient>("COMN.AgCmmSchWS"))
             {
-                return client.retrieveOddlotStkIssucoByRecentRgtDtAndRgtRacd(reqVO);
+                return client.retrieveIssucoByRecentRgtDtAndRgtRacd(reqVO);
 
             }
         }
