@@ -31,7 +31,7 @@ namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbModfWS {
             registBondSecnInfoAltObjCondiRequest inValue = new registBondSecnInfoAltObjCondiRequest();
             inValue.BondSecnInfoAltObjCondiVO = BondSecnInfoAltObjCondiVO;
             registBondSecnInfoAltObjCondiResponse retVal = ((DWSRRegissuDocuReciUbModfWSPortType)(this)).registBondSecnInfoAltObjCondi(inValue);
-            return retVal.@int;
+            return ((int)(retVal.@int));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -43,7 +43,7 @@ namespace JALDETRO.SAFE.BSR.TLIB.DWSR.RegissuDocuReciUbModfWS {
             retrieveBondSecnInfoAltObjCondiRequest inValue = new retrieveBondSecnInfoAltObjCondiRequest();
             inValue.BondSecnInfoAltObjSchCondiVO = BondSecnInfoAltObjSchCondiVO;
             retrieveBondSecnInfoAltObjCondiResponse retVal = ((DWSRRegissuDocuReciUbModfWSPortType)(this)).retrieveBondSecnInfoAltObjCondi(inValue);
-            return retVal.BondSecnInfoAltObjCondiVO;
+            return ((BondSecnInfoAltObjCondiVO)(retVal.BondSecnInfoAltObjCondiVO));
         }
     }
 }
