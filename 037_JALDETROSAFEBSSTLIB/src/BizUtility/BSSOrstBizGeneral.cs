@@ -1330,12 +1330,14 @@ namespace JALDETRO.SAFE.BSS.TLIB.BizUtility
 			}
 			else
 			{
+				// As in the reset above, termDd counts from the date bizStd anchors: from the trade
+				// date to the settlement date for "1", from the settlement date to the trade date otherwise.
+				int setlFromTd = "1".Equals(bizStd) ? termDd : -termDd;
 				if ("1".Equals(inputType))
 				{
-					// The settlement date is the trade date shifted by -termDd, so callers pass a
-					// negative termDd to get a later settlement date. Example: termDd = -2 gives
-					// trade date + 2 business days.
-					rtnDt = BSSDateUtil.GetBuzDdString(curTdDtString, -termDd);
+					// The settlement date is the trade date shifted by setlFromTd business days.
+					// Example: bizStd "1" and termDd = 2 give trade date + 2 business days.
+					rtnDt = BSSDateUtil.GetBuzDdString(curTdDtString, setlFromTd);
 					if (rtnDt != curSetlDtString)
 					{
 						txtSetlDt.Text = rtnDt;
@@ -1343,9 +1345,8 @@ namespace JALDETRO.SAFE.BSS.TLIB.BizUtility
 				}
 				else
 				{
-					// The opposite direction from line 1291: the trade date is the settlement date
-					// shifted by +termDd.
-					rtnDt = BSSDateUtil.GetBuzDdString(curSetlDtString, termDd);
+					// The trade date is the settlement date shifted back by setlFromTd.
+					rtnDt = BSSDateUtil.GetBuzDdString(curSetlDtString, -setlFromTd);
 					if (rtnDt != curTdDtString)
 					{
 						txtTdDt.Text = rtnDt;
