@@ -45,8 +45,9 @@ namespace JALDETRO.SAFE.BSS.TLIB
             {
                 DataRecord rcd = record as DataRecord;
 
-                // Throws if the named field is missing or its cell value is null.
-                drGroupFieldValue = rcd.Cells[strGroupFieldNm].Value.ToString();
+                // Throws if the named field is missing; a null cell value reads as empty text.
+                drGroupFieldValue = Convert.ToString(rcd.Cells[strGroupFieldNm].Value);
+                if (dataValue is DBNull) dataValue = null;
 
                 if(drGroupFieldValue.Equals(strGroupFieldValue))
                 {
