@@ -144,9 +144,6 @@ namespace JALDETRO.SAFE.BSS.TLIB.Utility
         /// <returns></returns>
         public static bool IsAftBuzDt(DependencyObject parentObj, string date)
         {
-            // The date is shown in a message box before any check runs, on every call.
-            JaldetroMessageBox.Show(parentObj, Options.OK, date);
-
             if ("".Equals(date))
             {
                 return false;
