@@ -21,8 +21,8 @@ namespace JALDETRO.SAFE.BST.TLIB.Utility
     public class BSTCmnUtil
     {
         /// <summary>
-        /// Only one pair is held at a time: calling SetFromToDateInit again redirects both
-        /// handlers, including those already attached on earlier pickers, to the newest pair.
+        /// Holds the pair whose handler is running: each attached handler sets it to the pair
+        /// it was attached with before reading or writing the pickers.
         /// </summary>
         private static JALDETRODateTimePicker fromPick;
         private static JALDETRODateTimePicker toPick;
@@ -97,10 +97,12 @@ namespace JALDETRO.SAFE.BST.TLIB.Utility
             // key w/value의 tooltip이 먹는 issue는 object치환으로 푼다.
             if (stlSetter0 != null)
             {
-                // Copied setters are added after the ItemsProvider setter, so an existing setter
-                // for the same property can take precedence over the provider.
+                // Copied setters are added after the ItemsProvider setter; an existing setter
+                // for the ItemsProvider property is skipped so the new provider is kept.
                 foreach (SetterBase s in stlSetter0.Setters)
                 {
+                    if (s is Setter && ((Setter)s).Property == XamComboEditor.ItemsProviderProperty)
+                        continue;
                     style.Setters.Add(s);
                 }
                 foreach (TriggerBase t in stlSetter0.Triggers)
@@ -152,8 +154,8 @@ namespace JALDETRO.SAFE.BST.TLIB.Utility
 
             // Handlers are added and never removed, so calling this twice on the same pickers
             // attaches them twice.
-            fromP.TextChanged += new System.Windows.RoutedPropertyChangedEventHandler<string>(fromP_TextChanged);
-            toP.TextChanged += new System.Windows.RoutedPropertyChangedEventHandler<string>(toP_TextChanged);
+            fromP.TextChanged += (s, e) => { fromPick = fromP; toPick = toP; fromP_TextChanged(s, e); };
+            toP.TextChanged += (s, e) => { fromPick = fromP; toPick = toP; toP_TextChanged(s, e); };
         }
 
         private static void fromP_TextChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<string> e)
