@@ -1,4 +1,5 @@
 using System;
+using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
@@ -348,7 +349,7 @@ namespace JALDETRO.UIFramework
 		}
 		
 		[DataMemberAttribute()]
-		[XmlAttribute(AttributeName="ScreenOrder")]
+		[XmlIgnore]
 		public int? ScreenOrder
 		{
 			get { return screenOrder; }
@@ -362,6 +363,17 @@ namespace JALDETRO.UIFramework
 					OnPropertyChanged("ScreenOrder");
 				}
 			}
+		}
+		
+		/// <summary>
+		/// XML form of ScreenOrder; a null order omits the attribute.
+		/// </summary>
+		[XmlAttribute(AttributeName="ScreenOrder")]
+		[System.ComponentModel.Browsable(false)]
+		public string ScreenOrderText
+		{
+			get { return screenOrder.HasValue ? XmlConvert.ToString(screenOrder.Value) : null; }
+			set { ScreenOrder = value == null ? (int?)null : XmlConvert.ToInt32(value); }
 		}
 		
 		/// <summary>
