@@ -139,6 +139,11 @@ namespace JALDETRO.UIFramework
 		{
 			foreach (var item in GetCategories(this))
 			{
+				if (string.IsNullOrEmpty(item.Uuid) == false && item.Uuid == uuid)
+				{
+					return item;
+				}
+
 				if (item.SubMenu == null)
 				{
 					continue;
