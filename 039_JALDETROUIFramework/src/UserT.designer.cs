@@ -32,8 +32,9 @@ namespace JALDETRO.UIFramework {
 			this.authorities = authorities;
 			this.menus = menus;
 			this.userLoginCategories = userLoginCategories;
-			this.userID = userID;
-			this.password = password;
+			this.UserID = userID;
+			this.Password = password;
+			this.isDirty = false;
 			this.certificationData = certificationData;
 			this.loginType = loginType;
 			this.loginTypeSpecified = loginTypeSpecified;
@@ -47,8 +48,8 @@ namespace JALDETRO.UIFramework {
 			targetModel.Authorities = this.authorities;
 			targetModel.Menus = this.menus;
 			targetModel.UserLoginCategories = this.userLoginCategories;
-			targetModel.UserID = this.userID;
-			targetModel.Password = this.password;
+			targetModel.UserID = this.UserID;
+			targetModel.Password = this.Password;
 			targetModel.CertificationData = this.certificationData;
 			targetModel.LoginType = this.loginType;
 			targetModel.CertificationDN = this.certificationDN;
@@ -60,7 +61,9 @@ namespace JALDETRO.UIFramework {
 			this.Authorities = null;
 			this.Menus = null;
 			this.UserLoginCategories = null;
+			this.SecureId = null;
 			this.UserID = null;
+			this.SecurePwd = null;
 			this.Password = null;
 			this.CertificationData = null;
 			this.LoginType = LoginType.Unknown;
@@ -89,8 +92,8 @@ namespace JALDETRO.UIFramework {
 				case "Authorities" : return this.authorities;
 				case "Menus" : return this.menus;
 				case "UserLoginCategories" : return this.userLoginCategories;
-				case "UserID" : return this.userID;
-				case "Password" : return this.password;
+				case "UserID" : return this.UserID;
+				case "Password" : return this.Password;
 				case "CertificationData" : return this.certificationData;
 				case "LoginType" : return this.loginType;
 				case "CertificationDN" : return this.certificationDN;
@@ -107,8 +110,8 @@ namespace JALDETRO.UIFramework {
 			return this.authorities == comparingModel.Authorities
 				&& this.menus == comparingModel.Menus
 				&& this.userLoginCategories == comparingModel.UserLoginCategories
-				&& this.userID == comparingModel.UserID
-				&& this.password == comparingModel.Password
+				&& this.UserID == comparingModel.UserID
+				&& this.Password == comparingModel.Password
 				&& this.certificationData == comparingModel.CertificationData
 				&& this.loginType == comparingModel.LoginType
 				&& this.certificationDN == comparingModel.CertificationDN

@@ -28,6 +28,20 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AUserKeepsTheCredentialsItIsMadeWithAndEqualsItsCopy()
+        {
+            var user = new UserT(null, null, null, "kim", "pw1", null, LoginType.WithIDPassword, true, null, null, null);
+            var copy = new UserT();
+            user.ShallowCopy(copy);
+
+            Assert.Equal("kim", user.UserID);
+            Assert.Equal("pw1", user.GetValue(UserT.Field.Password));
+            Assert.True(user.Equals(copy));
+            user.Clear();
+            Assert.Equal("", user.Password);
+        }
+
+        [Fact]
         public void TimeMapSumsTheCallsAndMarksTheFailedOnes()
         {
             var map = new CommunicationTimeMap();
