@@ -42,8 +42,8 @@ namespace JALDETRO.UIFramework
         private Thread t1;
 
         /// <summary>
-        /// Posts args as form-encoded UTF-8 to ServiceUri.JSERVER_SEND and returns an empty
-        /// XmlDocument in every path. A 404, whether seen as a status or as an exception, turns off
+        /// Posts args as form-encoded UTF-8 to ServiceUri.JSERVER_SEND and returns the response body
+        /// as an XmlDocument, or an empty one on failure. A 404, whether seen as a status or as an exception, turns off
         /// further sending for the whole process.
         /// </summary>
         private XmlDocument executeRequest(string url, string sessionKey, string args, string httpMethod)
@@ -99,6 +99,7 @@ namespace JALDETRO.UIFramework
                             return xmlResponse;
                         }
                         StreamReader reader = new StreamReader(response.GetResponseStream());
+                        xmlResponse.Load(reader);
                         reader.Close();
                     }
                 }
@@ -141,7 +142,7 @@ namespace JALDETRO.UIFramework
         {
             try
             {
-                string postData = string.Format("username={0}&password={1}", user, pass);
+                string postData = string.Format("username={0}&password={1}", WebUtility.UrlEncode(user), WebUtility.UrlEncode(pass));
                 XmlDocument result = executeRequest(loginurl, null, postData, "POST");
                 return result.SelectSingleNode("/response/sessionKey").InnerText;
             }
