@@ -82,7 +82,7 @@ namespace JALDETRO.UIFramework
 
                                 Content = Content + info.ServiceInfo.WSName.Trim() + splite + info.ServiceInfo.BodyContents + splite + info.ServiceInfo.OutboundReal.ToString() + splite +
                                                     info.ServiceInfo.OutboundNetwork.ToString() + splite + info.ServiceInfo.InboundReal.ToString() + splite +
-                                                    info.ServiceInfo.OutboundNetwork.ToString() + splite + info.ServiceInfo.ActionMillisecond + splite + info.ServiceInfo.ResponseRate;
+                                                    info.ServiceInfo.InboundNetwork.ToString() + splite + info.ServiceInfo.ActionMillisecond + splite + info.ServiceInfo.ResponseRate;
 
                                 // Calls whose name contains this service are never forwarded. The
                                 // method returns here, so for these calls the error record at the
@@ -288,7 +288,7 @@ namespace JALDETRO.UIFramework
 
                                 Content = Content + info.ServiceInfo.WSName.Trim() + splite + info.ServiceInfo.BodyContents + splite + info.ServiceInfo.OutboundReal.ToString() + splite +
                                                     info.ServiceInfo.OutboundNetwork.ToString() + splite + info.ServiceInfo.InboundReal.ToString() + splite +
-                                                    info.ServiceInfo.OutboundNetwork.ToString() + splite + info.ServiceInfo.ActionMillisecond + splite + info.ServiceInfo.ResponseRate;
+                                                    info.ServiceInfo.InboundNetwork.ToString() + splite + info.ServiceInfo.ActionMillisecond + splite + info.ServiceInfo.ResponseRate;
 
                                 // Returning here also skips the info.Error record below, so login
                                 // service calls produce no record of any kind.

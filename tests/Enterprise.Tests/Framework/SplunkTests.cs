@@ -36,7 +36,8 @@ namespace Enterprise.Tests
         {
             var info = WithBase(SplunkActionType.WEB_SERVICE);
             var start = new DateTime(2024, 1, 1, 9, 0, 0);
-            info.ServiceInfo = new WebServiceInfo { WSName = "FLED.CdSrchWS.retrieveCd", BodyContents = "a|b", ActionStart = start, ActionEnd = start.AddMilliseconds(250) };
+            info.ServiceInfo = new WebServiceInfo { WSName = "FLED.CdSrchWS.retrieveCd", BodyContents = "a|b", ActionStart = start, ActionEnd = start.AddMilliseconds(250),
+                OutboundReal = 1, OutboundNetwork = 2, InboundReal = 3, InboundNetwork = 4 };
 
             TransferSplunk.Instance.PostSend(info, "JSESSIONID=abc", "PC01", true);
             var request = server.Next();
@@ -44,6 +45,7 @@ namespace Enterprise.Tests
             Assert.Equal("JSESSIONID=abc", request.Cookie);
             Assert.StartsWith("source=www_service|%TIMESTAMP%|GUID1|BCS_0001|Screen|user1|2.5||True|False|False|FLED.CdSrchWS.retrieveCd|a_b|", request.Body);
             Assert.Contains("|250|", request.Body);
+            Assert.Contains("|1|2|3|4|250|", request.Body);
             Assert.EndsWith("|PC01_TLS", request.Body);
         }
 
