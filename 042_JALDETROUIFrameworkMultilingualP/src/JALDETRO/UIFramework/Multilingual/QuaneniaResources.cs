@@ -56,7 +56,7 @@ namespace JALDETRO.UIFramework.Multilingual
             SR.SetCustomString(SRName.TabFooterDockedDocumentsMenu.ToString() , "활성파일"); //활성화된 파일
            
             //이름 바꾸기
-            SR.SetCustomString(SRName.ButtonRename.ToString() ,                 "닫기"); //닫기
+            SR.SetCustomString(SRName.ButtonRename.ToString() ,                 "이름 바꾸기"); //이름 바꾸기
 
             //닫기
             SR.SetCustomString(SRName.ButtonCloseToolWindowTab.ToString() ,     "닫기"); //닫기
