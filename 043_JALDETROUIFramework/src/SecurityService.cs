@@ -97,9 +97,9 @@ namespace JALDETRO.UIFramework
 
             if (this.IsLocked == true)
             {
-                return true;
+                return loginVoTypes != null && loginVoTypes.Length > 0;
             }
-            else if (loginVoTypes.Length == 0)
+            else if (loginVoTypes == null || loginVoTypes.Length == 0)
             {
                 return false;
             }

@@ -81,6 +81,19 @@ namespace Enterprise.Tests
             }
         }
 
+        [Fact]
+        public void LoginWithoutAnAccountIsRefusedAlsoOnALockedScreen()
+        {
+            using (var server = new TestHttpServer(r => Envelope("<ns2:loginIdPwdResponse xmlns:ns2=\"http://ws.cmm.comn.bcm.safe.jaldetro/\"/>")))
+            {
+                UseServer(server);
+                var locked = new SecurityService { IsLocked = true };
+
+                Assert.False(((ISecurityService)locked).Login(new UserT { UserID = "kim", Password = "pw1", LoginType = LoginType.WithIDPassword }));
+                Assert.False(((ISecurityService)new SecurityService()).Login(new UserT { LoginType = LoginType.WithoutID }));
+            }
+        }
+
         [Theory]
         [InlineData(LoginType.WithJALDETROCertification, "loginJALDETROCerti", false)]
         [InlineData(LoginType.WithGenCertification, "loginGenCerti", true)]
