@@ -354,7 +354,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls {
 						atFileLog.ActionStart = DateTime.Now;
 
 
-						using (FileStream fs = new FileStream(item.DownloadPath + "\\" + item.FileName, FileMode.OpenOrCreate, FileAccess.Write)) {
+						using (FileStream fs = new FileStream(item.DownloadPath + "\\" + item.FileName, FileMode.Create, FileAccess.Write)) {
 							fs.Seek(Offset, SeekOrigin.Begin);
 							while (Offset < totalFileSize) {
 								try {
@@ -585,7 +585,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls {
 					string dirPath = item.DownloadPath;
 
 
-					using (FileStream fs = new FileStream(dirPath + "\\" + FileName, FileMode.OpenOrCreate, FileAccess.Write)) {
+					using (FileStream fs = new FileStream(dirPath + "\\" + FileName, FileMode.Create, FileAccess.Write)) {
 						fs.Seek(Offset, SeekOrigin.Begin);
 						while (Offset < item.MTomFileSize) {
 							try {
