@@ -554,15 +554,19 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls
 
                     FileInfo finfo = new FileInfo(fe.FilePath + "\\" + fe.FileName);
                     long fileSizeInByte = finfo.Length;
-                    // A zero-length file is reported as missing. The whole upload stops there, and
-                    // any later files in the queue are not sent. The finally block still empties
-                    // the queue.
+                    // A zero-length file is reported as missing, through the Dispatcher after
+                    // closing the progress window. The whole upload stops there, and any later
+                    // files in the queue are not sent. The finally block still empties the queue.
                     if (fileSizeInByte <= 0)
                     {
                         FileTransferEventArgs evar = new FileTransferEventArgs();
                         evar.ResultMessage = "파일이 존재하지 않습니다, 파일이름:" + fe.FileName;
-                        if (ErrorHandler != null)
-                            ErrorHandler(this, evar);
+                        Exit();
+                        this.Dispatcher.BeginInvoke(new Action(() =>
+                        {
+                            if (ErrorHandler != null)
+                                ErrorHandler(this, evar);
+                        }), DispatcherPriority.Normal);
                         return;
                     }
                     string fileSizeInChunk = CalcFileSize(fileSizeInByte);
@@ -660,6 +664,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls
                             }
                             catch (Exception ex)
                             {
+                                Exit();
                                 ev.ResultMessage = ex.Message;
                                 SetErrorCallBack cb = new SetErrorCallBack(SetError);
                                 this.Dispatcher.BeginInvoke(cb, DispatcherPriority.Normal);
@@ -718,6 +723,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls
             }
             catch (System.Exception ex)
             {
+                Exit();
                 ev.ResultMessage = ex.Message;
                 SetErrorCallBack cb = new SetErrorCallBack(SetError);
                 this.Dispatcher.BeginInvoke(cb, DispatcherPriority.Normal);
@@ -759,15 +765,19 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls
 
                     FileInfo finfo = new FileInfo(fe.FilePath + "\\" + fe.FileName);
                     long fileSizeInByte = finfo.Length;
-                    // A zero-length file aborts the whole batch and raises ErrorHandler directly
-                    // from this worker thread, not through the Dispatcher. Files already uploaded
+                    // A zero-length file aborts the whole batch and raises ErrorHandler through
+                    // the Dispatcher after closing the progress window. Files already uploaded
                     // stay on the server, and no completion event is raised.
                     if (fileSizeInByte <= 0)
                     {
                         FileTransferEventArgs evar = new FileTransferEventArgs();
                         evar.ResultMessage = "파일이 존재하지 않습니다, 파일이름:" + fe.FileName;
-                        if (ErrorHandler != null)
-                            ErrorHandler(this, evar);
+                        Exit();
+                        this.Dispatcher.BeginInvoke(new Action(() =>
+                        {
+                            if (ErrorHandler != null)
+                                ErrorHandler(this, evar);
+                        }), DispatcherPriority.Normal);
                         return;
                     }
                     string fileSizeInChunk = CalcFileSize(fileSizeInByte);
@@ -864,6 +874,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls
                             }
                             catch (Exception ex)
                             {
+                                Exit();
                                 ev.ResultMessage = ex.Message;
                                 SetErrorCallBack cb = new SetErrorCallBack(SetError);
                                 this.Dispatcher.BeginInvoke(cb, DispatcherPriority.Normal);
@@ -918,6 +929,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls
             }
             catch (System.Exception exc)
             {
+                Exit();
                 ev.ResultMessage = exc.Message;
                 SetErrorCallBack cb = new SetErrorCallBack(SetError);
                 this.Dispatcher.BeginInvoke(cb, DispatcherPriority.Normal);
