@@ -148,9 +148,9 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Controls
                     
                 }
 
-                    // A directory dropped here makes FileInfo.Length throw, and the items already
-                    // added in the batch stay in the list.
+                    // A path that is not an existing file (such as a dropped directory) is skipped.
                     System.IO.FileInfo fileInfo = new System.IO.FileInfo(fileFullPath);
+                    if (!fileInfo.Exists) continue;
 
                     FileItem item = new FileItem(System.IO.Path.GetDirectoryName(fileFullPath), System.IO.Path.GetFileName(fileFullPath), IsEncryptFile);
                     item.FileSize = fileInfo.Length;
