@@ -51,15 +51,15 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload {
 
 
                 char charTmp = '.';
-                // The extension is the text after the last '.' in the whole path:
-                // "C:\docs\report.v2.pdf" renamed "final" gives "final.pdf". With no dot anywhere,
-                // the whole path becomes the extension.
-                string[] fileName = fullFilePath.Split(new char[] { charTmp });
+                // The extension is the text after the last '.' in the file name:
+                // "C:\docs\report.v2.pdf" renamed "final" gives "final.pdf". With no dot in the name,
+                // the new name has no extension.
+                string[] fileName = Path.GetFileName(fullFilePath).Split(new char[] { charTmp });
                 int pos = fileName.Length - 1;
 
                 String postFix = fileName[pos];
 
-                item.FileRename = (newFileName + '.' + postFix);
+                item.FileRename = fileName.Length > 1 ? (newFileName + '.' + postFix) : newFileName;
             
                 _fileList.Add(item);
             }       
