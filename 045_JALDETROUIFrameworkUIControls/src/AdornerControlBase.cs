@@ -104,7 +104,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                 else if (key == Key.Down)
                     command = DataPresenterCommands.CellBelow;
                 else if (key == Key.Escape)
-                    command = DataPresenterCommands.StartEditMode;
+                    command = DataPresenterCommands.EndEditModeAndDiscardChanges;
             }
 
             return command;

@@ -160,6 +160,11 @@ namespace Infragistics.Windows.DataPresenter
                 CellValuePresenter cvp = cell == null ? null : CellValuePresenter.FromCell(cell);
                 return cvp == null || cvp.Editor == null || cvp.Editor.EndEditMode(true, false);
             }
+            if (command == DataPresenterCommands.EndEditModeAndDiscardChanges)
+            {
+                CellValuePresenter cvp = cell == null ? null : CellValuePresenter.FromCell(cell);
+                return cvp == null || cvp.Editor == null || cvp.Editor.EndEditMode(false, false);
+            }
             return false;
         }
 
@@ -410,5 +415,6 @@ namespace Infragistics.Windows.DataPresenter
         public static readonly RoutedCommand StartEditMode = new RoutedCommand("StartEditMode", typeof(DataPresenterCommands));
         public static readonly RoutedCommand EndEditModeAndAcceptChanges = new RoutedCommand("EndEditModeAndAcceptChanges", typeof(DataPresenterCommands));
         public static readonly RoutedCommand EndEditModeAndCommitRecord = new RoutedCommand("EndEditModeAndCommitRecord", typeof(DataPresenterCommands));
+        public static readonly RoutedCommand EndEditModeAndDiscardChanges = new RoutedCommand("EndEditModeAndDiscardChanges", typeof(DataPresenterCommands));
     }
 }
