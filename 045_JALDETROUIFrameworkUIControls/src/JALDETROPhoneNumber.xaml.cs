@@ -28,8 +28,8 @@ namespace JALDETRO.UIFramework.UI.Controls
         /// Both lists are static and shared by every instance; each new control reloads them and
         /// replaces them for all.
         /// </summary>
-        private static IEnumerable<CommonCodeT> MOBILE_DISTS = null;
-        private static IEnumerable<CommonCodeT> FIXED_DISTS = null;
+        private static IEnumerable<CommonCodeT> MOBILE_DISTS = Enumerable.Empty<CommonCodeT>();
+        private static IEnumerable<CommonCodeT> FIXED_DISTS = Enumerable.Empty<CommonCodeT>();
 
         //::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::
         //::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::    
@@ -364,7 +364,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             // The codes are read from the database in every constructor outside the designer.
             IList<CommonCodeT> commonCodeT = commonCodeDatabaseProvider.GetCode("TEL_AREA_NO_TPCD");
 
-            // When no codes come back, the lists keep their earlier values and may still be null.
+            // When no codes come back, the lists keep their earlier values and may still be empty.
             if (commonCodeT != null && commonCodeT.Count > 0)
             {
                 // Codes starting with "01" count as mobile and all others as fixed. The lists are
