@@ -315,6 +315,12 @@ namespace JALDETRO.UIFramework
         /// </summary>
         private double GetRecordsHeight(Record curRecord)
         {
+            return GetRecordsHeight(curRecord, true);
+        }
+
+        // includeParentNext 가 false 이면 상위 Record 의 다음 Record 높이는 호출측에서 합산
+        private double GetRecordsHeight(Record curRecord, bool includeParentNext)
+        {
             // Summary 포함
             double sumHeight = 0;
 
@@ -355,11 +361,11 @@ namespace JALDETRO.UIFramework
                         {
                             // Record Type 확인
                             if (parent[i] is DataRecord && (parent[i] as DataRecord).ChildRecords.Count > 0)
-                                sumHeight += GetRecordsHeight((parent[i] as DataRecord).ChildRecords[0]);
+                                sumHeight += GetRecordsHeight((parent[i] as DataRecord).ChildRecords[0], false);
                             else if (parent[i] is GroupByRecord && (parent[i] as GroupByRecord).ChildRecords.Count > 0)
-                                sumHeight += GetRecordsHeight((parent[i] as GroupByRecord).ChildRecords[0]);
+                                sumHeight += GetRecordsHeight((parent[i] as GroupByRecord).ChildRecords[0], false);
                             else if (parent[i] is ExpandableFieldRecord && (parent[i] as ExpandableFieldRecord).ChildRecords.Count > 0)
-                                sumHeight += GetRecordsHeight((parent[i] as ExpandableFieldRecord).ChildRecords[0]);
+                                sumHeight += GetRecordsHeight((parent[i] as ExpandableFieldRecord).ChildRecords[0], false);
                         }
                     }
                 }
@@ -371,7 +377,7 @@ namespace JALDETRO.UIFramework
                 }
 
                 // Parent Record 검색 (최상위 MergedData  이면 ParentRecord 없음)
-                if (curRecord.ParentRecord != null)
+                if (includeParentNext && curRecord.ParentRecord != null)
                 {
                     Record pRec = curRecord.ParentRecord;
                     if (curRecord.ParentRecord is ExpandableFieldRecord)
