@@ -492,7 +492,7 @@ namespace JALDETRO.UIFramework
                 }
                 // Finds the new record by Equals on its data item. An item whose Equals matches an
                 // existing row tags that row instead.
-                Record newRecord = records.FirstOrDefault(s => ((s as DataRecord).DataItem).Equals(addValue));
+                Record newRecord = records.FirstOrDefault(s => s is DataRecord && (s as DataRecord).DataItem != null && ((s as DataRecord).DataItem).Equals(addValue));
                 if (newRecord != null)
                 {
                     newRecord.Tag = new AdditionalDataRecordProperties(RecordState.Added, false);
@@ -614,7 +614,8 @@ namespace JALDETRO.UIFramework
         {
             // The trigger style is built only once per field. An existing style that has any
             // trigger is left as it is, even if it lacks this one.
-            if (field.Settings.CellValuePresenterStyle.Triggers == null
+            if (field.Settings.CellValuePresenterStyle == null
+                || field.Settings.CellValuePresenterStyle.Triggers == null
                 || field.Settings.CellValuePresenterStyle.Triggers.Count == 0)
             {
                 Style style = new Style(typeof(CellValuePresenter), field.Settings.CellValuePresenterStyle);
@@ -631,7 +632,7 @@ namespace JALDETRO.UIFramework
                 CellValuePresenter cvp = null;
                 // Presenters that already exist keep their old style, so the new style is applied
                 // to them directly.
-                foreach (DataRecord record in field.Owner.DataPresenter.Records)
+                foreach (DataRecord record in field.Owner.DataPresenter.Records.OfType<DataRecord>())
                 {
                     cvp = CellValuePresenter.FromCell(record.Cells[0]);
                     if (cvp != null)
@@ -1245,10 +1246,10 @@ namespace JALDETRO.UIFramework
                 }
                 RecordListControl rlc = Infragistics.Windows.Utilities.GetDescendantFromType(grid, typeof(RecordListControl), true)
                         as RecordListControl;
-                // With no records to measure, the default row height is used and the result is
-                // multiplied by recordRows. Example: 500 px list gives floor(473 / 25.96 * 1) =
+                // With no records to measure, the default row height times recordRows is used as
+                // the record height. Example: 500 px list gives floor(473 / (25.96 * 1)) =
                 // 18. RecordListControl must already be in the visual tree, or rlc is null.
-                ret = Convert.ToInt32(Math.Floor((rlc.ActualHeight - height) / recHi * recordRows));
+                ret = Convert.ToInt32(Math.Floor((rlc.ActualHeight - height) / (recHi * recordRows)));
             }
             return ret;
         }
