@@ -53,7 +53,7 @@ namespace JALDETRO.UIFramework
 		/// </summary>
 		internal static String GetMD5HashFromFile(String fileName)
 		{
-		    FileStream file = new FileStream(fileName, System.IO.FileMode.Open);
+		    FileStream file = new FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
 		
 		    MD5 md5 = new MD5CryptoServiceProvider();
 		    byte[] retVal = md5.ComputeHash(file);
