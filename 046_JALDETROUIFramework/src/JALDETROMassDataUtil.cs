@@ -361,10 +361,13 @@ namespace JALDETRO.UIFramework
             /* WriteFileName 있을때에만 파일 이동*/
             if (this.WriteFileName != null && !"".Equals(WriteFileName))
             {
-                // The file is moved away, so when WriteFileName is set the default import below
-                // reads a path that no longer exists; a CustomRetrieveHandler is expected in that
-                // case and receives the new location via the event args.
-                Move(fileNm, this.WriteFileName);
+                // With a CustomRetrieveHandler the file is moved and the handler receives the new
+                // location via the event args; otherwise it is copied so the default import below
+                // can still read the temp file.
+                if (CustomRetrieveHandler != null)
+                    Move(fileNm, this.WriteFileName);
+                else
+                    File.Copy(fileNm, this.WriteFileName, true);
                 SetFileTransferEventArgs(ev, this.WriteFileName);
             }
 
