@@ -322,7 +322,7 @@ namespace JALDETRO.UIFramework
 
         private string OzReportRepositoryPath = "BNC/COMN";
         private string[] OzReportName = { "BNC_COMN00001V_01", "BNC_COMN00002V_01", "BNC_COMN00003V_01", "BNC_COMN00004V_01", "BNC_COMN00005V_01",
-                                                              "BNC_COMN00001V_02", "BNC_COMN00002V_02", "BNC_COMN00003V_02", "BNC_COMN00004V_01", "BNC_COMN00005V_02" }; 
+                                                              "BNC_COMN00001V_02", "BNC_COMN00002V_02", "BNC_COMN00003V_02", "BNC_COMN00004V_02", "BNC_COMN00005V_02" }; 
         private JALDETROReportNetData.OrientationMode orientation = JALDETROReportNetData.OrientationMode.Portlate;
         private JALDETROReportNetData.GenerationTimeMode generationTime = JALDETROReportNetData.GenerationTimeMode.Datetime;
         /// <summary>
