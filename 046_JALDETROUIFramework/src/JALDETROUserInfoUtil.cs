@@ -127,7 +127,7 @@ namespace JALDETRO.UIFramework
             {
                 // Otherwise the pair is matched against SECREG_BIZ_CD: department against "01" and
                 // section against "02". A match gives the description under "03".
-                if (DeptNo.Equals(srHash["01"]) && sectCd.Equals(srHash["02"])) return (srHash["03"] == null) ? "" : srHash["03"].ToString();
+                if (DeptNo != null && sectCd != null && DeptNo.Equals(srHash["01"]) && sectCd.Equals(srHash["02"])) return (srHash["03"] == null) ? "" : srHash["03"].ToString();
                 else return DeptNo;
             }
         }
