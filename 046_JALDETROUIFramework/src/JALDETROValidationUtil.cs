@@ -292,7 +292,8 @@ namespace JALDETRO.UIFramework
 			int[] intBIZNO = new int[10];
 			for (int i = 0; i < 10; i++)
 			{
-				intBIZNO[i] = Int32.Parse(strBIZNO.Substring(i, 1));
+				if (!Int32.TryParse(strBIZNO.Substring(i, 1), out intBIZNO[i]))
+					return false;
 			}
 
 			int iSum = 0;
@@ -351,7 +352,8 @@ namespace JALDETRO.UIFramework
 			int[] intCORPNO = new int[13];
 			for (int i = 0; i < 13; i++)
 			{
-				intCORPNO[i] = Int32.Parse(strCORPNO.Substring(i, 1));
+				if (!Int32.TryParse(strCORPNO.Substring(i, 1), out intCORPNO[i]))
+					return false;
 			}
 
 			int iTempSum = 0;
