@@ -167,6 +167,9 @@ namespace JALDETRO.UIFramework
 				}
 				catch (Exception)
 				{
+					destinationFile.Close();
+					File.Delete(msgFile);
+					throw;
 				}
 				finally
 				{

@@ -50,6 +50,17 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ACorruptGzipFailsAndLeavesNoFileBehind()
+        {
+            string file = Path.Combine(folder, "20240105_trades.csv");
+            File.WriteAllBytes(file + ".gz", Encoding.UTF8.GetBytes("row 0,거래내역\r\nrow 1,거래내역\r\n"));
+
+            Assert.ThrowsAny<Exception>(() => JALDETROZipUtil.UnZipFile(file + ".gz", ZipFileType.GZip));
+
+            Assert.False(File.Exists(file));
+        }
+
+        [Fact]
         public void OnlyTheFirstEntryOfAZipIsRestored()
         {
             string archive = Path.Combine(folder, "report.txt.zip");
