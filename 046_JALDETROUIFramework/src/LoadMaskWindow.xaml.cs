@@ -45,6 +45,7 @@ namespace JALDETRO.UIFramework
                 _timer = new System.Timers.Timer(500);
                 _timer.Elapsed += new ElapsedEventHandler(_timer_Elapsed);
                 _timer.Enabled = true;
+                this.Dispatcher.ShutdownStarted += (s, e) => _timer.Dispose();
             }
             
         }
