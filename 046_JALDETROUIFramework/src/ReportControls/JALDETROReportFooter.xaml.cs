@@ -197,6 +197,11 @@ namespace JALDETRO.UIFramework.ReportControls
         /// </summary>
         private double GetRecordsHeight(Infragistics.Windows.DataPresenter.Record curRecord)
         {
+            return GetRecordsHeight(curRecord, true);
+        }
+
+        private double GetRecordsHeight(Infragistics.Windows.DataPresenter.Record curRecord, bool continueToParent)
+        {
             double curRecordsHeight = 0;
             double recordHeight = 0;
 
@@ -213,20 +218,20 @@ namespace JALDETRO.UIFramework.ReportControls
                 {
                     if (parentCollection[i] is Infragistics.Windows.DataPresenter.DataRecord && ((Infragistics.Windows.DataPresenter.DataRecord)parentCollection[i]).ChildRecords.Count > 0)
                     {
-                        curRecordsHeight += GetRecordsHeight(((Infragistics.Windows.DataPresenter.DataRecord)parentCollection[i]).ChildRecords[0]);
+                        curRecordsHeight += GetRecordsHeight(((Infragistics.Windows.DataPresenter.DataRecord)parentCollection[i]).ChildRecords[0], false);
                     }
                     else if (parentCollection[i] is Infragistics.Windows.DataPresenter.GroupByRecord && ((Infragistics.Windows.DataPresenter.GroupByRecord)parentCollection[i]).ChildRecords.Count > 0)
                     {
-                        curRecordsHeight += GetRecordsHeight(((Infragistics.Windows.DataPresenter.GroupByRecord)parentCollection[i]).ChildRecords[0]);
+                        curRecordsHeight += GetRecordsHeight(((Infragistics.Windows.DataPresenter.GroupByRecord)parentCollection[i]).ChildRecords[0], false);
                     }
                     else if (parentCollection[i] is Infragistics.Windows.DataPresenter.ExpandableFieldRecord && ((Infragistics.Windows.DataPresenter.ExpandableFieldRecord)parentCollection[i]).ChildRecords.Count > 0)
                     {
-                        curRecordsHeight += GetRecordsHeight(((Infragistics.Windows.DataPresenter.ExpandableFieldRecord)parentCollection[i]).ChildRecords[0]);
+                        curRecordsHeight += GetRecordsHeight(((Infragistics.Windows.DataPresenter.ExpandableFieldRecord)parentCollection[i]).ChildRecords[0], false);
                     }
                 }
             }
 
-            if (curRecord.ParentRecord != null && curRecord.ParentRecord != curRecord.ParentRecord.ParentCollection.Last())
+            if (continueToParent && curRecord.ParentRecord != null && curRecord.ParentRecord != curRecord.ParentRecord.ParentCollection.Last())
             {
                 curRecordsHeight += GetRecordsHeight(curRecord.ParentRecord.ParentCollection[curRecord.ParentRecord.Index + 1]);
             }
