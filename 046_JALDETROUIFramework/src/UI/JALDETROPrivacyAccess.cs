@@ -70,16 +70,22 @@ namespace JALDETRO.UIFramework.UI
 
                 Thread loggingThread = new Thread(delegate ()
                 {
-                    IndiInfoHandlLoggingReqVO reqVo = new IndiInfoHandlLoggingReqVO();
-                    using (COMNIndiInfoHandlLoggingWSPortTypeClient client = Communication.EndpointFactory.GetProxy<COMNIndiInfoHandlLoggingWSPortTypeClient>("COMN.IndiInfoHandlLoggingWS"))
+                    try
                     {
-                        // 입력된 정보 설정
-                        reqVo.rsn = privacyAccess.Reason;                   // 사유
-                        reqVo.cnt = count;                                  // 건수
-                        reqVo.parameters = reqParameters;                   // 색인내용
-                        reqVo.operationType = operationType.ToString();     // 작업구분(Print, Down등)
-                        reqVo.prgmId = pid;                                 // 프로그램 ID 
-                        client.processDataDownLog(reqVo);
+                        IndiInfoHandlLoggingReqVO reqVo = new IndiInfoHandlLoggingReqVO();
+                        using (COMNIndiInfoHandlLoggingWSPortTypeClient client = Communication.EndpointFactory.GetProxy<COMNIndiInfoHandlLoggingWSPortTypeClient>("COMN.IndiInfoHandlLoggingWS"))
+                        {
+                            // 입력된 정보 설정
+                            reqVo.rsn = privacyAccess.Reason;                   // 사유
+                            reqVo.cnt = count;                                  // 건수
+                            reqVo.parameters = reqParameters;                   // 색인내용
+                            reqVo.operationType = operationType.ToString();     // 작업구분(Print, Down등)
+                            reqVo.prgmId = pid;                                 // 프로그램 ID 
+                            client.processDataDownLog(reqVo);
+                        }
+                    }
+                    catch (System.Exception)
+                    {
                     }
                 });
                 loggingThread.Start();
@@ -137,16 +143,22 @@ namespace JALDETRO.UIFramework.UI
 
                 Thread loggingThread = new Thread(delegate ()
                 {
-                    IndiInfoHandlLoggingReqVO reqVo = new IndiInfoHandlLoggingReqVO();
-                    using (COMNIndiInfoHandlLoggingWSPortTypeClient client = Communication.EndpointFactory.GetProxy<COMNIndiInfoHandlLoggingWSPortTypeClient>("COMN.IndiInfoHandlLoggingWS"))
+                    try
                     {
-                        // 입력된 정보 설정
-                        reqVo.rsn = multiAccess.Reason;                   // 사유
-                        reqVo.cnt = count;                                  // 건수
-                        reqVo.parameters = reqParameters;                   // 색인내용
-                        reqVo.operationType = operationType.ToString();     // 작업구분(Print, Down등)
-                        reqVo.prgmId = pid;                                 // 프로그램 ID 
-                        client.processDataDownLog(reqVo);
+                        IndiInfoHandlLoggingReqVO reqVo = new IndiInfoHandlLoggingReqVO();
+                        using (COMNIndiInfoHandlLoggingWSPortTypeClient client = Communication.EndpointFactory.GetProxy<COMNIndiInfoHandlLoggingWSPortTypeClient>("COMN.IndiInfoHandlLoggingWS"))
+                        {
+                            // 입력된 정보 설정
+                            reqVo.rsn = multiAccess.Reason;                   // 사유
+                            reqVo.cnt = count;                                  // 건수
+                            reqVo.parameters = reqParameters;                   // 색인내용
+                            reqVo.operationType = operationType.ToString();     // 작업구분(Print, Down등)
+                            reqVo.prgmId = pid;                                 // 프로그램 ID 
+                            client.processDataDownLog(reqVo);
+                        }
+                    }
+                    catch (System.Exception)
+                    {
                     }
                 });
                 loggingThread.Start();
@@ -190,16 +202,22 @@ namespace JALDETRO.UIFramework.UI
 
                 Thread loggingThread = new Thread(delegate ()
                 {
-                    IndiInfoHandlLoggingReqVO reqVo = new IndiInfoHandlLoggingReqVO();
-                    using (COMNIndiInfoHandlLoggingWSPortTypeClient client = Communication.EndpointFactory.GetProxy<COMNIndiInfoHandlLoggingWSPortTypeClient>("COMN.IndiInfoHandlLoggingWS"))
+                    try
                     {
-                        // 입력된 정보 설정
-                        reqVo.rsn = "";                                     // 사유
-                        reqVo.cnt = 0;                                      // 건수
-                        reqVo.parameters = reqParameters;                   // 색인내용
-                        reqVo.operationType = OperationType.Search.ToString();     // 작업구분(Search등)
-                        reqVo.prgmId = pid;                                 // 프로그램 ID 
-                        client.processDataDownLog(reqVo);
+                        IndiInfoHandlLoggingReqVO reqVo = new IndiInfoHandlLoggingReqVO();
+                        using (COMNIndiInfoHandlLoggingWSPortTypeClient client = Communication.EndpointFactory.GetProxy<COMNIndiInfoHandlLoggingWSPortTypeClient>("COMN.IndiInfoHandlLoggingWS"))
+                        {
+                            // 입력된 정보 설정
+                            reqVo.rsn = "";                                     // 사유
+                            reqVo.cnt = 0;                                      // 건수
+                            reqVo.parameters = reqParameters;                   // 색인내용
+                            reqVo.operationType = OperationType.Search.ToString();     // 작업구분(Search등)
+                            reqVo.prgmId = pid;                                 // 프로그램 ID 
+                            client.processDataDownLog(reqVo);
+                        }
+                    }
+                    catch (System.Exception)
+                    {
                     }
                 });
                 loggingThread.Start();
