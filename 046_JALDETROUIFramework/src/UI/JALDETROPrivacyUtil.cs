@@ -84,7 +84,7 @@ namespace JALDETRO.UIFramework.UI
                     JALDETRORadioButton c = srcElem as JALDETRORadioButton;
                     // An unchecked radio button contributes nothing, so only the selected option
                     // of a group shows up in the text.
-                    if (c.IsChecked == true)
+                    if (c.IsChecked == true && c.Content != null)
                     {
                         context = c.Content.ToString();
                     }
@@ -253,7 +253,10 @@ namespace JALDETRO.UIFramework.UI
                 else if (srcElem is UserControl)
                 {
                     UserControl uc = srcElem as UserControl;
-                    context = ExtractString(uc.Content as UIElement, excludeCtrs);
+                    if (uc.Content is UIElement)
+                    {
+                        context = ExtractString(uc.Content as UIElement, excludeCtrs);
+                    }
                 }
                 else if (srcElem is Grid)
                 {
