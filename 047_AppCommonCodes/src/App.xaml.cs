@@ -201,8 +201,8 @@ namespace App.CommonCodes {
             SplunkUserInfo ErrSendData = new SplunkUserInfo();
             ErrSendData.ActionType = SplunkActionType.Exception;
 
-            // BaseInfo is created only when a main window with a view context exists; otherwise it
-            // stays unset before UserID is assigned further down.
+            // BaseInfo is filled from the view context only when a main window with a view context
+            // exists; otherwise it is created empty before UserID is assigned further down.
             if(GetMainWindow() != null) {
                 if(GetMainWindow().ViewContext != null) {
                     ErrSendData.ActivatedCode = GetMainWindow().ViewContext.ActivatedCode;
@@ -228,6 +228,7 @@ namespace App.CommonCodes {
             ErrSendData.Error = errInfo;
 
             string strCookie = "";
+            if(ErrSendData.BaseInfo == null) { ErrSendData.BaseInfo = new SplunkBaseInfo(); }
             if(Application.Current == null) {
                 strCookie = CommunicationData.SharedCookie;
                 ErrSendData.BaseInfo.UserID = CommunicationData.UserEqNum;
