@@ -187,17 +187,27 @@ namespace OZPrintBarcodeEX
                 PrintQueueCollection queues = pPS.GetPrintQueues();
                 foreach (PrintQueue tmpQueue in queues)
                 {
-                    int isSupport;
-                    m_strPrinterNames.Add(tmpQueue.FullName);
-                    m_strPrinterDrivers.Add(tmpQueue.QueueDriver.Name);
-                    if (!tmpQueue.IsInError) m_strPrinterStatus.Add("ready");
-                    else m_strPrinterStatus.Add("not ready");
-                    // The last argument is always passed as 1.
-                    isSupport = prnIsSupportPrinter(tmpQueue.FullName, tmpQueue.QueueDriver.Name, 1);
-                    if (isSupport == 0)
-                        m_strPrinterSupported.Add("발급가능");
-                    else
-                        m_strPrinterSupported.Add("발급불가");
+                    try
+                    {
+                        int isSupport;
+                        m_strPrinterNames.Add(tmpQueue.FullName);
+                        m_strPrinterDrivers.Add(tmpQueue.QueueDriver.Name);
+                        if (!tmpQueue.IsInError) m_strPrinterStatus.Add("ready");
+                        else m_strPrinterStatus.Add("not ready");
+                        // The last argument is always passed as 1.
+                        isSupport = prnIsSupportPrinter(tmpQueue.FullName, tmpQueue.QueueDriver.Name, 1);
+                        if (isSupport == 0)
+                            m_strPrinterSupported.Add("발급가능");
+                        else
+                            m_strPrinterSupported.Add("발급불가");
+                    }
+                    catch (Exception)
+                    {
+                        int n = m_strPrinterNames.Count;
+                        if (m_strPrinterDrivers.Count < n) m_strPrinterDrivers.Add("");
+                        if (m_strPrinterStatus.Count < n) m_strPrinterStatus.Add("not ready");
+                        if (m_strPrinterSupported.Count < n) m_strPrinterSupported.Add("발급불가");
+                    }
                 }
                 
             }
@@ -235,12 +245,13 @@ namespace OZPrintBarcodeEX
             return GetDefaultPrinterForNT();
         }
         /// <summary>
-        /// Throws when no default printer is set; OnInitDialog does not catch this.
+        /// Returns an empty name when no default printer is set.
         /// </summary>
         private string GetDefaultPrinterForNT()
         {
             LocalPrintServer pPS = new LocalPrintServer();
-            return pPS.DefaultPrintQueue.FullName;
+            PrintQueue defQueue = pPS.DefaultPrintQueue;
+            return defQueue == null ? "" : defQueue.FullName;
         }
 
        
@@ -343,14 +354,15 @@ namespace OZPrintBarcodeEX
         }
 
         /// <summary>
-        /// Each input chunk is checked as a number on its own, usually one digit, against the
+        /// The text that would result from each input chunk is checked as a number against the
         /// bounds; non-digits fail the conversion and are blocked.
         /// </summary>
         private void m_editCopies_PreviewTextInput(object sender, TextCompositionEventArgs e)
         {
             try
             {
-                int x = Convert.ToInt32(e.Text);
+                string newText = m_editCopies.Text.Remove(m_editCopies.SelectionStart, m_editCopies.SelectionLength).Insert(m_editCopies.SelectionStart, e.Text);
+                int x = Convert.ToInt32(newText);
                 if (x > Maximum || x < Minimum)
                     e.Handled = true;
             }
