@@ -29,7 +29,7 @@ namespace OzReporter
 
             foreach (string key in param.Keys)
             {
-                sXml += string.Format(s, key, param[key]);
+                sXml += string.Format(s, key, System.Security.SecurityElement.Escape(param[key]));
             }
 
             sXml += "</REQUEST>";
