@@ -273,14 +273,15 @@
 		}
 
 		/// <summary>
-		/// xyobQ is always true when this method returns. The assignment inside the test is
-		/// overwritten after XAIq() runs.
+		/// xyobQ is false when the source is null or there are fewer than ten corners, and
+		/// XAIq() is then skipped. Otherwise XAIq() runs and xyobQ is set to true.
 		/// </summary>
 		public override void paintCheck()
 		{
 			if (xtobQ == null || xxobQ <= 9)
 			{
 				xyobQ = false;
+				return;
 			}
 
 			XAIq();
