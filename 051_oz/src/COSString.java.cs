@@ -94,7 +94,7 @@ internal class COSString : zysZ
 					return System.Text.Encoding.Unicode.GetString(stringBytes, 2, stringBytes.Length - 2);
 				}
 			}
-			return System.Text.Encoding.ASCII.GetString(stringBytes, 0, stringBytes.Length);
+			return System.Text.Encoding.GetEncoding("us-ascii", System.Text.EncoderFallback.ExceptionFallback, System.Text.DecoderFallback.ExceptionFallback).GetString(stringBytes, 0, stringBytes.Length);
 		}
 		catch (System.Text.DecoderFallbackException)
 		{
