@@ -40,7 +40,7 @@ using OZ.Abstraction;
             }
             else
             {
-                Copy(m_DataSizeArrays, m_nDataCount);
+                m_DataSizeArrays = Copy(m_DataSizeArrays, m_nDataCount);
                 m_DataSizeArrays.set(m_nDataCount - 1, size);
             }
             m_dataList.push(copy);
