@@ -7,6 +7,6 @@ internal enum CompressionMethod : int
     Stored = 0,
     Deflated = 8,
     Deflate64 = 9,
-    BZip2 = 11,
+    BZip2 = 12,
     WinZipAES = 99
 }
