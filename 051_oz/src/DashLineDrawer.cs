@@ -542,11 +542,16 @@ internal class DashLineDrawer {
                 return curLength_;
             }
         }
-        // If no dash was drawn, the whole segment lies inside one dash carried over from before,
-        // so the stroke simply continues to the end.
-        if (len1 == len) {
+        // A carried gap that covers the whole segment draws nothing and passes on what is left.
+        if (len1 == len && len1 >= dist) {
+            curLength_ = len1 - dist;
+            return curLength_;
+        }
+        // If no dash was drawn and no gap was carried in, the whole segment lies inside one dash
+        // carried over from before, so the stroke simply continues to the end.
+        if (len1 == len && len1 <= 0) {
             pDC.LineTo(x2, y2);
-            curLength_ = 0;
+            curLength_ = -dist + len1;
             return curLength_;
         }
         if (start_end_x != x2 || start_end_y != y2) {
@@ -582,10 +587,10 @@ internal class DashLineDrawer {
                 }
             }
             // Nothing was drawn, so the open stroke is extended to the end.
-            if (y1 == ey - curLength) {
+            if (curLength <= 0 && y1 == sy - curLength) {
                 pDC.LineTo(x, y2);
             } else {
-                if (y1 != y2) {
+                if (y1 > y2) {
                     pDC.MoveTo(x, y1);
                     pDC.LineTo(x, y2);
                 }
@@ -609,11 +614,11 @@ internal class DashLineDrawer {
                     return curLength;
                 }
             }
-            if (y1 == sy + curLength) {
+            if (curLength <= 0 && y1 == sy + curLength) {
                 pDC.LineTo(x, y2);
-                curLength = 0;
+                curLength = -y2 + y1;
             } else {
-                if (y1 != y2) {
+                if (y1 < y2) {
                     pDC.MoveTo(x, y1);
                     pDC.LineTo(x, y2);
                 }
@@ -645,10 +650,10 @@ internal class DashLineDrawer {
                 }
             }
             // Nothing was drawn in this direction, so the open stroke is extended to the end.
-            if (x1 == ex - curLength) {
+            if (curLength <= 0 && x1 == sx - curLength) {
                 pDC.LineTo(x2, y);
             } else {
-                if (x1 != x2) {
+                if (x1 > x2) {
                     pDC.MoveTo(x1, y);
                     pDC.LineTo(x2, y);
                 }
@@ -672,12 +677,11 @@ internal class DashLineDrawer {
                     return curLength;
                 }
             }
-            // Nothing was drawn here, so the carried dash continues to the end and the phase
-            // resets to 0.
-            if (x1 == sx + curLength) {
+            // Nothing was drawn here, so the carried dash continues to the end.
+            if (curLength <= 0 && x1 == sx + curLength) {
                 pDC.LineTo(x2, y);
             } else {
-                if (x1 != x2) {
+                if (x1 < x2) {
                     pDC.MoveTo(x1, y);
                     pDC.LineTo(x2, y);
                 }
