@@ -259,7 +259,7 @@ internal class DrawingFont
         int num = GetLineStyle();
         if (value)
         {
-            if (num == 1)
+            if (num == 1 || num == 4 || num == 5)
             {
                 num = 4;
             }
@@ -268,7 +268,7 @@ internal class DrawingFont
                 num = 2;
             }
         }
-        else if (num == 4)
+        else if (num == 4 || num == 1)
         {
             // Clearing strike from code 4 keeps the underline.
             num = 1;
@@ -295,7 +295,7 @@ internal class DrawingFont
         int num = GetLineStyle();
         if (value)
         {
-            if (num == 1)
+            if (num == 1 || num == 4 || num == 5)
             {
                 num = 5;
             }
@@ -304,7 +304,7 @@ internal class DrawingFont
                 num = 3;
             }
         }
-        else if (num == 5)
+        else if (num == 5 || num == 1)
         {
             // Clearing the second strike from code 5 keeps the underline.
             num = 1;
@@ -572,7 +572,7 @@ internal class DrawingFont
         {
             // The highlight is measured with the fully scripted font and filled before the text,
             // so the glyphs stay on top.
-            double width = GetExtentWidth(dc, spacing, text);
+            double width = GetExtentWidth(dc, spacing, text, length);
             double height = GetExtentHeight(dc, text);
             dc.FillSolidRect(x, y, width, height, backgroundColor);
         }
