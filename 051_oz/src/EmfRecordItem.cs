@@ -102,8 +102,11 @@ class EmfRecordItem
         {
             f = zXCZ.__oz_truncFloat(f, 4);
             str = String.Format(CultureInfo.InvariantCulture, "{0}", (Object)f);
-            str = zyuZ.TrimRight(str, '0');
-            str = zyuZ.TrimRight(str, '.');
+            if (str.IndexOf('.') >= 0)
+            {
+                str = zyuZ.TrimRight(str, '0');
+                str = zyuZ.TrimRight(str, '.');
+            }
         }
         buffer.write(str);
         lastToken = 5;
@@ -129,8 +132,11 @@ class EmfRecordItem
         {
             f = zXCZ.__oz_truncFloat(f, 2);
             str = String.Format(CultureInfo.InvariantCulture, "{0}", (Object)f);
-            str = zyuZ.TrimRight(str, '0');
-            str = zyuZ.TrimRight(str, '.');
+            if (str.IndexOf('.') >= 0)
+            {
+                str = zyuZ.TrimRight(str, '0');
+                str = zyuZ.TrimRight(str, '.');
+            }
         }
         buffer.write(str);
         lastToken = 5;

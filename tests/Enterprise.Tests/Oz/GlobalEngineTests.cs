@@ -6,7 +6,8 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The report engine's own rules that run without WPF: the page queue, the input mask items, the
-    /// number format a label's pattern builds and the barcode a label's style code picks.
+    /// number format a label's pattern builds, the numbers a vector image is written with and the
+    /// barcode a label's style code picks.
     /// </summary>
     public class GlobalEngineTests
     {
@@ -142,6 +143,18 @@ namespace Enterprise.Tests.Oz
 
             Assert.Equal(parsed, ok);
             Assert.Equal(value, result, 9);
+        }
+
+        // A value truncated to a whole number keeps the zeros of its integer part.
+        [Fact]
+        public void AVectorNumberTruncatedToAWholeNumberKeepsItsZeros()
+        {
+            var item = new OzEngine::EmfRecordItem();
+
+            item.writeFloat_4(10.00001f);
+            item.writeFloat_2(200.001f);
+
+            Assert.Equal("10,200", item.buffer.ToString());
         }
 
         [Theory]
