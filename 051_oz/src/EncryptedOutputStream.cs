@@ -81,7 +81,7 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
         {
             outputStream = new BufferedOutputStream(new OZFileOutputStream(fileName, memExportFileMap));
             pFS.WriteFileSystem(new WrapStream(outputStream));
-            int lenght = (int)((FileOutputStream)outputStream).GetLength();
+            int lenght = outputStream is FileOutputStream ? (int)((FileOutputStream)outputStream).GetLength() : 0;
         }
         catch (Exception e1)
         {

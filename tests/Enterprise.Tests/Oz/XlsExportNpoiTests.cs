@@ -8,7 +8,8 @@ using Xunit;
 namespace Enterprise.Tests.Oz
 {
     /// <summary>
-    /// An XLS export opens in NPOI: its fonts, cell text, page footer and shapes read back.
+    /// An XLS export opens in NPOI: its fonts, cell text, page footer and shapes read back; an
+    /// export with an open password is encrypted so that NPOI decrypts it with the password.
     /// </summary>
     public class XlsExportNpoiTests
     {
@@ -47,6 +48,24 @@ namespace Enterprise.Tests.Oz
             Assert.Equal(text, sheet.GetRow(0).GetCell(0).StringCellValue);
             Assert.Equal(part == "footer" ? "Page" : "", sheet.Footer.Center);
             Assert.Equal(part == "shape" ? 1 : 0, (sheet.DrawingPatriarch as HSSFPatriarch)?.Children.Count ?? 0);
+        }
+
+        // A workbook with an open password goes out as an encrypted package that the password opens.
+        [Fact]
+        public void AnExportWithAnOpenPasswordIsWrittenEncrypted()
+        {
+            var files = new Hashtable();
+            var stream = new OzEngine::EncryptedOutputStream("book.xlsx", "secret", files);
+            byte[] book = System.Text.Encoding.ASCII.GetBytes("PK workbook parts");
+            stream.write(book, 0, book.Length);
+            stream.close();
+
+            var fs = new NPOI.POIFS.FileSystem.POIFSFileSystem(new MemoryStream((byte[])files["book.xlsx"]));
+            var decryptor = NPOI.POIFS.Crypt.Decryptor.GetInstance(new NPOI.POIFS.Crypt.EncryptionInfo(fs));
+            Assert.True(decryptor.VerifyPassword("secret"));
+            byte[] plain = new byte[book.Length];
+            Assert.Equal(book.Length, decryptor.GetDataStream(fs).Read(plain, 0, plain.Length));
+            Assert.Equal(book, plain);
         }
 
         private static OzEngine::OZXLSWriter NewWriter()
