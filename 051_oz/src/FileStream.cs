@@ -128,6 +128,7 @@ class ZBufferedStream : ZbStreamBase
     }
     public override void SetLength(int n)
     {
+        Flush();
         source.SetLength(n);
     }
     public override int GetPosition()
