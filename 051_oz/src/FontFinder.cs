@@ -235,7 +235,15 @@ class FontFinder
         // than as one face.
         zPnZ outstm = new zPnZ();
         zOnZ fis = new zOnZ(strTTCDirectory, 16);
-        outstm.WriteStream(fis, 0, fis.GetLength());
+        try
+        {
+            outstm.WriteStream(fis, 0, fis.GetLength());
+        }
+        finally
+        {
+            IDisposable disposable = fis as IDisposable;
+            if (disposable != null) disposable.Dispose();
+        }
         return outstm;
     }
 
