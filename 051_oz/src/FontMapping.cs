@@ -85,23 +85,27 @@ class FontMapping
 
     private int charToGlyph(char ch)
     {
+        int firstGlyph = 65535;
         foreach (Typeface t in fontFamily.GetTypefaces())
         {
             GlyphTypeface gtf;
             ushort glyphId;
             // The first typeface that has the character is used; when bold or italic is requested,
-            // typefaces that fail the style test are skipped.
+            // typefaces that fail the style test are skipped, and a family with no such typeface
+            // uses the first glyph found.
             if (t.TryGetGlyphTypeface(out gtf) && gtf.CharacterToGlyphMap.TryGetValue((int)ch, out glyphId))
             {
+                if (firstGlyph == 65535)
+                    firstGlyph = glyphId;
                 if (bold)
                 {
                     FontStyle style = t.Style;
-                    if (!style.Equals("Bold"))
+                    if (t.Weight != FontWeights.Bold)
                         continue;
                 }
                 if (italic)
                 {
-                    if (!t.Style.Equals("Oblique"))
+                    if (t.Style != FontStyles.Oblique && t.Style != FontStyles.Italic)
                         continue;
                 }
                 return glyphId;
@@ -109,7 +113,7 @@ class FontMapping
         }
 
         // 65535 means no glyph was found; encode turns it into -1.
-        return 65535;
+        return firstGlyph;
     }
 
     /// <summary>
