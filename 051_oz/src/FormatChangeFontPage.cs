@@ -634,10 +634,6 @@ internal class FormatChangeFontPage : zkiZ
             if (v_comp.isChangeable())
             {
 
-                // The buffer is rebuilt before the properties change; the sample label in apply
-                // rebuilds after.
-                v_comp.reMakeBuffer();
-
                 if (_isUserActionCommand)
                 {
                     v_object.setAttribute("compname", v_comp.getName());
@@ -808,6 +804,10 @@ internal class FormatChangeFontPage : zkiZ
                 if (_isUserActionCommand){
                     v_characterobject_new.setAttribute("doublestrikeout", zyuZ._toString_Bool(v_comp.Xsebq()));
                 }
+
+                // The buffer is rebuilt after the properties change, as for the sample label in
+                // apply.
+                v_comp.reMakeBuffer();
             }
         }
 
