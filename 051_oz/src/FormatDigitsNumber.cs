@@ -1037,6 +1037,7 @@ internal class FormatDigitsNumber {
 			digitList.xjhdQ = -1;
 			int lastSeparatorPos = -1;
 			int decimalAt = -1;
+			bool bZeroSeen = false;
 
 			// loop to collect the integer and decimal digits
 			// 963,969.22
@@ -1052,6 +1053,7 @@ internal class FormatDigitsNumber {
 					continue;
 				}
 				if (ch == '0') {
+					bZeroSeen = true;
 					if (digitList.xkhdQ != 0 || decimalAt != -1) {
 						lastSeparatorPos = -1;
 						digitList.xjhdQ = decimalAt;
@@ -1089,12 +1091,16 @@ internal class FormatDigitsNumber {
 			if (digitList.xjhdQ == -1) {
 				digitList.xjhdQ = digitList.xkhdQ;
 			}
-			// No significant digits at all, even "0", makes the parse fail.
+			// No digits at all makes the parse fail; only zeros read give 0.
 			if (digitList.xkhdQ == 0) {
-				bParsed = false;
-				return double.NaN;
+				if (!bZeroSeen) {
+					bParsed = false;
+					return double.NaN;
+				}
+				d = 0.0;
+			} else {
+				d = digitList.getDouble();
 			}
-			d = digitList.getDouble();
 		}
 		if (bPositive) {
 			bPositive = zyuZ.regionMatche(s, nPos, positiveSuffix);

@@ -134,6 +134,7 @@ namespace Enterprise.Tests.Oz
         [InlineData("#,##0.###", "-0.05", true, -0.05)]
         [InlineData("#,##0%", "25%", true, 0.25)]                    // the multiplier is undone
         [InlineData("#,##0.###", "abc", false, double.NaN)]
+        [InlineData("#,##0.###", "0", true, 0.0)]                    // zeros alone are still a number
         public void AFormattedNumberIsReadBack(string pattern, string text, bool parsed, double value)
         {
             var format = new OzEngine::FormatDigitsNumber(pattern);
