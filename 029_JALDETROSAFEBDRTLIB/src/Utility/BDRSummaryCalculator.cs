@@ -48,8 +48,6 @@ namespace JALDETRO.SAFE.BDR.TLIB.Utility
                             continue;
                         }
 
-                        // Only sum and dupCount apply to filtered entries; with IfField set,
-                        // dupSum adds nothing.
                         if (vo.IfValues.Contains(ifFieldValue))
                         {
                             if ("count".Equals(vo.DivisionValue))
@@ -79,6 +77,15 @@ namespace JALDETRO.SAFE.BDR.TLIB.Utility
                                     {
                                         vo.DistinctList.Add(fieldValue.ToString());
                                         vo.Sum = vo.DistinctList.Count;
+                                    }
+                                }
+
+                                if ("dupSum".Equals(vo.DivisionValue))
+                                {
+                                    if (vo.DistinctList.Contains(fieldValue.ToString()) == false)
+                                    {
+                                        vo.Sum = vo.Sum + Int64.Parse(fieldValue.ToString());
+                                        vo.DistinctList.Add(fieldValue.ToString());
                                     }
                                 }
                             }
