@@ -369,7 +369,12 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
              if (OcrDiv == 1)
              {
                  if (!OpenDevice_HTC(HTC_opened))
+                 {
+                     ErrorCode = SM700DeviceReturnCode.SM_SCAN_INITRERROR;
+                     OnExit(errorCode);
+                     IsRunning = false;
                      return;
+                 }
 
                 startDevice_HTC(volumeCount, secnVerfInfoVo, dgCount);
              }
@@ -451,6 +456,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
 
                 if (_return != (int)SM700DeviceReturnCode.SM_SCAN_SUCCESS)
                 {
+                     ErrorCodeAsInt = _return;
                      return;
                 }
 
