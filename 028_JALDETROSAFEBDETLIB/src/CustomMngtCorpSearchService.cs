@@ -52,8 +52,9 @@ namespace JALDETRO.SAFE.BDE.TLIB
 
             using (proxy)
             {
-                // The name is added to the shared reqVo, and any customer number left there by a
-                // code search is sent along with it.
+                // The name is added to the shared reqVo, and a customer number left there by a
+                // code search is reset to 0.
+                reqVo.issucoCustno = 0;
                 reqVo.custNm = name;
                 return proxy.retrieveMngtCorp(reqVo);
             }

@@ -90,6 +90,23 @@ namespace Enterprise.Tests
             }
         }
 
+        [Fact]
+        public void ANameSearchDropsTheCustomerNumberOfAnEarlierSearch()
+        {
+            using (var server = new BizServiceServer(Wsns, "retrieveMngtCorp", ""))
+            {
+                ICodeSearchService search = new CustomMngtCorpSearchService { reqVo = new MngtCorpSchCondiVO() };
+                search.SearchByCode("00123");
+                server.Next();
+
+                search.SearchByName("가나");
+
+                string body = server.Next().Body;
+                Assert.Contains("<custNm>가나</custNm>", body);
+                Assert.Contains("<issucoCustno>0</issucoCustno>", body);
+            }
+        }
+
         [Theory]
         [InlineData("20190913", true)]
         [InlineData("20190912", false)]
