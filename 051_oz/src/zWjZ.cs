@@ -272,6 +272,7 @@ internal class zWjZ : zUjZ
         if (xtobQ == null || xxobQ <= 9)
         {
             xyobQ = false;
+            return;
         }
         XAIq();
         xyobQ = true;
