@@ -232,10 +232,11 @@ internal class zfkZ : zUjZ
 
 	public override void paintCheck()
 	{
-		// The false set here is overwritten just below, so xyobQ is always true after this call.
+		// With no source or fewer than eight corners xyobQ is false and XAIq is skipped.
 		if(xtobQ == null || xxobQ <= 7)
 		{
 			xyobQ = false;
+			return;
 		}
 		XAIq();
 		xyobQ = true;
