@@ -615,7 +615,10 @@ public override double getAVG()
 public override void paintCheck()
 {
 	if (xtobQ == null || xxobQ <= 7)
+	{
 		xyobQ = false;
+		return;
+	}
 	XAIq();
 	xyobQ = true;
 }
