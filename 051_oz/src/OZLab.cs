@@ -354,8 +354,8 @@ class zXjZ : zUjZ {
 	public override void paintCheck() {
 		if (xtobQ == null || xxobQ <= 7) {
 			xyobQ = false;
+			return;
 		}
-		// The flag is set to true after XAIq no matter what the earlier test found.
 		XAIq();
 		xyobQ = true;
 		return;
