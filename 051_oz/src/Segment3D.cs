@@ -174,10 +174,10 @@ class Segment3D:Shape3D {
     return center / 4;
   }
   public override void paintCheck() {
-    // The visibility test is overridden right after Transform, so the shape always ends up
-    // visible; a call with fewer than 8 vertices only returns early inside Transform.
+    // With no vertices or fewer than 8 of them the shape is not visible and Transform is skipped.
     if (vertices == null || vertexCount <= 7) {
       visible = false;
+      return;
     }
     Transform();
     visible = true;
