@@ -54,9 +54,10 @@ internal class MultiButtonView : FrameworkElementAdapter, IViewerControl
         this.getOriginal().PreviewKeyDown += tabPressed;
 
         string caption = mButton.getCaption();
-        // A single '&' would be read as an access-key marker, so each one is doubled to show
-        // literally; "A&B" becomes "A&&B".
-        caption = caption.Replace("&", "&&");
+        // Doubling '_' shows it literally rather than as an access key in the default template,
+        // which recognizes access keys; "A_B" becomes "A__B".
+        if (!(oz.cframework.cp.io.Environment.s_beForm && this.mButton.isTransparent()))
+            caption = caption.Replace("_", "__");
         setText(caption);
         setBounds(new BoundsRect((double)rect.x, (double)rect.y, (double)rect.getWidth(), (double)rect.getHeight()));
         setVerticalAlignment(convertVertAlign());
