@@ -65,9 +65,9 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
 
         string text = this.m_pCheck.getCaption();
 
-        // A single ampersand would be taken as a mnemonic marker and vanish from the caption, so
-        // each one is doubled to show literally.
-        text = text.Replace("&", "&&");
+        // A single underscore would be taken as an access-key marker and vanish from the caption,
+        // so each one is doubled to show literally.
+        text = text.Replace("_", "__");
         setText(text);
 
         this.setBounds(new OZRect2D(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
