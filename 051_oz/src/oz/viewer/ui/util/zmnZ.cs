@@ -96,9 +96,10 @@ namespace oz.viewer.ui.util
                 }
             };
             String sCaption = m_component.getCaption();
-            // A single "&" in WPF content marks an access key, so it is doubled to show the
-            // caption's ampersands literally.
-            sCaption = sCaption.Replace("&", "&&");
+            // A single "_" in WPF content marks an access key in the default template, so it is
+            // doubled to show the caption's underscores literally.
+            if (!(oz.cframework.cp.io.Environment.s_beForm && m_component.isTransparent()))
+                sCaption = sCaption.Replace("_", "__");
             setText(sCaption);
             setBounds(new z4BZ(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
             setVerticalAlignment(toVerticalAlignment());
