@@ -57,8 +57,8 @@ namespace OZ.Viewer.GraphicsObj
 
             // set Text
             String txt = mComp.getCaption();
-            // Doubling the ampersand keeps a caption character from being read as an access key.
-            txt = txt.Replace("&", "&&");//to prevent hot key
+            // Doubling the underscore keeps a caption character from being read as an access key.
+            txt = txt.Replace("_", "__");//to prevent hot key
             setText(txt);
 
             setBounds(new OZUIRectangle(rect.x, rect.y, rect.getWidth(), rect.getHeight()));
