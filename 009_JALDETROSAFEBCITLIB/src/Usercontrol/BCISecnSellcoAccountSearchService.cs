@@ -49,8 +49,10 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
             {
                 using (FLEDCdSrchWSPortTypeClient client = EndpointFactory.GetProxy<FLEDCdSrchWSPortTypeClient>("FLED.CdSrchWS"))
                 {
-                    // Sends whatever condition the last SearchByCode or SearchByName left. Calling
-                    // this method directly reuses that condition, or an empty one.
+                    // Sends the condition the last SearchByCode or SearchByName left, with the
+                    // current security code. Calling this method directly reuses the rest of that
+                    // condition, or an empty one.
+                    srchCondiVO.fundIsin = ((CommonSearchControl)SecnCdSearchControl).CodeValue;
                     SecnSellcoSrchResultVO[] vos = client.searchSecnSellco(srchCondiVO);
                     foreach (SecnSellcoSrchResultVO item in vos)
                     {
