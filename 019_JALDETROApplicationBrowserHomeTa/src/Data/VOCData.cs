@@ -260,9 +260,10 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
                 else
                 {
                     // The argument is the cache block number, not a screen page. Block 2 fetches
-                    // the server's page 2 of pageSize * CACHE_PAGE_SIZE items.
-                    currentPage = Convert.ToInt32(e.Argument);
-                    vocItemList = GetListFromServer(Convert.ToInt32(e.Argument), CACHE_PAGE_SIZE * pageSize);
+                    // the server's page 2 of pageSize * CACHE_PAGE_SIZE items. A failed fetch
+                    // keeps the cached block and its number.
+                    List<VOCItem> fetched = GetListFromServer(Convert.ToInt32(e.Argument), CACHE_PAGE_SIZE * pageSize);
+                    if (fetched != null) { currentPage = Convert.ToInt32(e.Argument); vocItemList = fetched; }
                 }
             }
             catch (Exception ee)
