@@ -79,7 +79,11 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
 
             try
             {
-                classAItemList = GetListFromServer();
+                // GetListFromServer catches its own errors and returns null, so the list is only
+                // replaced when the call did not fail.
+                List<DeadLineClassA> loadedList = GetListFromServer();
+                if (currentStatus != DataStatus.Error)
+                    classAItemList = loadedList;
             }
             catch (Exception ex)
             {
