@@ -79,7 +79,11 @@ namespace JALDETRO.ApplicationBrowser.HomeTab.Data
 
             try
             {
-                taskItemList = GetListFromServer();
+                // GetListFromServer catches its own errors and returns null, so the list is only
+                // replaced when the call did not fail.
+                List<TaskItem> loadedList = GetListFromServer();
+                if (currentStatus != DataStatus.Error)
+                    taskItemList = loadedList;
             }
             catch (Exception ex)
             {
