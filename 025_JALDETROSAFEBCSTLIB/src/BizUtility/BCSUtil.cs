@@ -83,8 +83,8 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
 
         /// <summary>
         /// Unlike CopyValueObject, this walks the target's properties and copies each one by name
-        /// from the source with no type check; a target property missing on the source throws a
-        /// NullReferenceException, and a type mismatch throws from SetValue.
+        /// from the source with no type check; a target property missing on the source is skipped,
+        /// and a type mismatch throws from SetValue.
         /// </summary>
         static public void CopyVO<S, T>(S source, T target)
         {
@@ -100,11 +100,12 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             {
                 cmplxInfo = cmplxInfos[i];
 
-                // The lookup result is discarded; it only serves to skip names that resolve to
-                // more than one source property.
+                // Names missing on the source, or resolving to more than one source property, are
+                // skipped.
                 try
                 {
-                    source.GetType().GetProperty(cmplxInfo.Name);
+                    if (source.GetType().GetProperty(cmplxInfo.Name) == null)
+                        continue;
                 }
                 catch (AmbiguousMatchException)
                 {
@@ -189,7 +190,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
                 CmmUbSvcAcByAcListSchCondiVO condiVO = new CmmUbSvcAcByAcListSchCondiVO();
                 // Default roles per service apply only when none were passed. A service not listed
                 // here leaves svcRoleCd null, and svcRoleCd.Length then throws.
-                if (svcRoleCd == null)
+                if (svcRoleCd == null || svcRoleCd.Length == 0)
                 {
                     switch (svcCd)
                     {

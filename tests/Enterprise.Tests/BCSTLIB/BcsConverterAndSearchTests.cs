@@ -84,6 +84,7 @@ namespace Enterprise.Tests
         public class Source { public string Name { get; set; } public int Count { get; set; } public string Extra { get; set; } }
         public class Target { public string Name { get; set; } public long Count { get; set; } }
         public class NumberedTarget { public int Name { get; set; } }
+        public class WiderTarget { public string Name { get; set; } public string Memo { get; set; } }
 
         [Fact]
         public void AValueObjectCopyTakesOnlySameNamedSameTypedProperties()
@@ -92,6 +93,16 @@ namespace Enterprise.Tests
 
             Assert.Equal("A", target.Name);
             Assert.Equal(7L, target.Count);
+        }
+
+        [Fact]
+        public void AByNameCopySkipsTargetPropertiesTheSourceLacks()
+        {
+            var target = new WiderTarget { Memo = "m" };
+            BCSUtil.CopyVO(new Source { Name = "A" }, target);
+
+            Assert.Equal("A", target.Name);
+            Assert.Equal("m", target.Memo);
         }
 
         [Fact]
