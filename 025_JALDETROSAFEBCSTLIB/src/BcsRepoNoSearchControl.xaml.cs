@@ -360,13 +360,25 @@ namespace JALDETRO.SAFE.BCS.TLIB
             }
             
             JALDETROCommonMessage.ShowIndicator(comboBox, JALDETROCommonMessage.WorkType.Retrieve);
-            // SearchRepoNoFromWebService only returns true. If the service throws, the exception
-            // leaves this handler before CloseIndicator runs.
-            if (SearchRepoNoFromWebService() == true)
+            // SearchRepoNoFromWebService only returns true. The indicator is closed whether the
+            // search returns normally or throws.
+            try
             {
-                SetExtraComboBoxAfterSearch();
+                if (SearchRepoNoFromWebService() == true)
+                {
+                    SetExtraComboBoxAfterSearch();
+                }
             }
-            JALDETROCommonMessage.CloseIndicator();
+            catch (System.Exception ex)
+            {
+                LastedSearchCondition = new RepoNoSchCondiVO();
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            finally
+            {
+                JALDETROCommonMessage.CloseIndicator();
+            }
 
             // Replacing ItemsSource can close the open drop-down, so it is reopened here with the
             // guard set.
