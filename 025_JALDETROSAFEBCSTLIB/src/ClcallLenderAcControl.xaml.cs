@@ -308,14 +308,19 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     }
 
 
-                    // On an empty result this branch leaves the previous list and selection in
-                    // place, unlike the lender branch below.
+                    // On an empty result the list is emptied and the selection blanked, as in the
+                    // lender branch below.
                     if (ds.Count > 0)
                     {
                         LenderAccount.SpecificAccounts = ds;
                         // Even a single match is not preselected here; the user must pick an
                         // account explicitly.
                         LenderAccount.CurrentAccount = new AccountT(); // 신탁계좌 조회결과 기본값 축지 방지...Blank 처리
+                    }
+                    else
+                    {
+                        LenderAccount.SpecificAccounts = ds;
+                        LenderAccount.CurrentAccount = new AccountT();
                     }
                 }
                 else
@@ -350,7 +355,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     }
                     else
                     {
-                        // An empty result blanks the selection but keeps the previous list.
+                        // An empty result empties the list and blanks the selection.
+                        LenderAccount.SpecificAccounts = ds;
                         LenderAccount.CurrentAccount = new AccountT();
                     }
                 }
