@@ -149,10 +149,11 @@ namespace JALDETRO.SAFE.BCS.TLIB {
                         // condition object before the service call.
                         if (!string.IsNullOrEmpty(code)) {
                             // The search text is split on '-' into account number and sequence;
-                            // the number part may be empty, in which case 0 is sent as the account
-                            // number.
+                            // the number part may be empty or non-numeric, in which case 0 is sent as
+                            // the account number.
                             string[] accData = code.Split('-');
-                            clcallBokerAcSrchCondiVO.partrAcopno = string.IsNullOrEmpty(accData[0])?0:int.Parse(accData[0]);//계좌번호
+                            int acopno;
+                            clcallBokerAcSrchCondiVO.partrAcopno = int.TryParse(accData[0], out acopno) ? acopno : 0;//계좌번호
                             clcallBokerAcSrchCondiVO.partrAcopseq = accData.Length > 1 ? accData[1] : "";//계좌순번
                         }
                     }
