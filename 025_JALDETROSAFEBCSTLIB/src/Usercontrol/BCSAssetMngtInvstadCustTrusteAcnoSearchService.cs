@@ -151,12 +151,13 @@ namespace JALDETRO.SAFE.BCS.TLIB.Usercontrol
 
                 if ("1".Equals(Usertype))
                 {
-                    // The code must have the form "number-seq", for example "1234-01", which gives
-                    // acopno 1234 and acopseq "01". Without a '-' the index is out of range, and a
-                    // non-numeric first part makes int.Parse throw.
+                    // The code has the form "number-seq", for example "1234-01", which gives
+                    // acopno 1234 and acopseq "01". Without a '-' the sequence is empty, and a
+                    // non-numeric first part searches with number 0.
                     string[] acop = code.Split('-');
-                    condition.acopno = int.Parse(acop[0]);
-                    condition.acopseq = acop[1];
+                    int acopno;
+                    condition.acopno = int.TryParse(acop[0], out acopno) ? acopno : 0;
+                    condition.acopseq = acop.Length > 1 ? acop[1] : "";
                 }
                 else
                 {
@@ -164,8 +165,9 @@ namespace JALDETRO.SAFE.BCS.TLIB.Usercontrol
                     {
                         //계좌번호 설정
                         string[] acop = code.Split('-');
-                        condition.acopno = int.Parse(acop[0]);
-                        condition.acopseq = acop[1];
+                        int acopno;
+                        condition.acopno = int.TryParse(acop[0], out acopno) ? acopno : 0;
+                        condition.acopseq = acop.Length > 1 ? acop[1] : "";
                     }
                 }
                 
