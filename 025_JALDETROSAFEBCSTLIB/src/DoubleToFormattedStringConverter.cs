@@ -36,8 +36,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            // With "NULL" the edited text is discarded and 0 goes back to the source.
-            if (parameter != null && parameter is string && "NULL".Equals(parameter as string))
+            // With "NULL" blank text gives 0 to the source.
+            if (parameter != null && parameter is string && "NULL".Equals(parameter as string) && string.IsNullOrWhiteSpace(value as string))
                 return 0;
             else if (value is string)
             {
