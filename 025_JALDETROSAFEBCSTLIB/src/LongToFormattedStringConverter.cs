@@ -72,13 +72,13 @@ namespace JALDETRO.SAFE.BCS.TLIB
         }
 
         /// <summary>
-        /// "NULL" always gives 0, whatever was typed. Other strings go to long.Parse, and
-        /// non-strings give 0.
+        /// "NULL" gives 0 for blank text. Other strings go to long.Parse, and non-strings give
+        /// 0.
         /// </summary>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {            
             // 파라미터로 NULL을 넘긴 경우에는 0을 돌려준다.
-            if (parameter != null && parameter is string && "NULL".Equals(parameter as string))
+            if (parameter != null && parameter is string && "NULL".Equals(parameter as string) && string.IsNullOrWhiteSpace(value as string))
             {
                 return 0;
             }
