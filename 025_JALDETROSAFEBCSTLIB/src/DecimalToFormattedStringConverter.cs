@@ -29,9 +29,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // With "NULL" the edited text is ignored and 0 is written back. Unparsable text
-            // throws.
-            if (parameter != null && parameter is string && "NULL".Equals(parameter as string))
+            // With "NULL" blank text gives 0. Unparsable text throws.
+            if (parameter != null && parameter is string && "NULL".Equals(parameter as string) && string.IsNullOrWhiteSpace(value as string))
                 return 0;
             else if (value is string)
             {
