@@ -24,10 +24,10 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            if (value is long)
+            if (value is long || value is double)
             {
                 int scale = int.Parse(parameter as string);
-                return (long)value * Math.Pow(10, scale);
+                return System.Convert.ToDouble(value) * Math.Pow(10, scale);
             }
             else if (value is string)
             {
