@@ -34,9 +34,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
             if (value is bool)
             {
-                // value is a bool here, so the as-string cast is null and this comparison never
-                // matches; the result is always "N".
-                if (words[0].Equals((value as string)))
+                // The bool is compared by its text form with the first word; a match gives "Y".
+                if (words[0].Equals(value.ToString(), StringComparison.OrdinalIgnoreCase))
                     return "Y";
             }
 
