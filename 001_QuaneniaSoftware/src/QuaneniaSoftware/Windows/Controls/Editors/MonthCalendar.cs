@@ -737,8 +737,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
 						
 					// Update the date
 					int newYear = selectedYear + relativeYear;
-					int newMonth = Math.Min(this.ActiveDate.Month, CultureInfo.CurrentCulture.Calendar.GetMonthsInYear(newYear));
-					int newDay = Math.Min(this.ActiveDate.Day, CultureInfo.CurrentCulture.Calendar.GetDaysInMonth(newYear, newMonth));
+					int newMonth = Math.Min(this.ActiveDate.Month, CultureInfo.InvariantCulture.Calendar.GetMonthsInYear(newYear));
+					int newDay = Math.Min(this.ActiveDate.Day, DateTime.DaysInMonth(newYear, newMonth));
 					this.ActiveDate = new DateTime(newYear, newMonth, newDay);
 				}
 				finally {
@@ -759,8 +759,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
 						
 					// Update the date
 					int newYear = item.Date.Year;
-					int newMonth = Math.Min(item.Date.Month, CultureInfo.CurrentCulture.Calendar.GetMonthsInYear(newYear));
-					int newDay = Math.Min(this.ActiveDate.Day, CultureInfo.CurrentCulture.Calendar.GetDaysInMonth(newYear, newMonth));
+					int newMonth = Math.Min(item.Date.Month, CultureInfo.InvariantCulture.Calendar.GetMonthsInYear(newYear));
+					int newDay = Math.Min(this.ActiveDate.Day, DateTime.DaysInMonth(newYear, newMonth));
 					this.ActiveDate = new DateTime(newYear, newMonth, newDay);
 				}
 				finally {
@@ -791,8 +791,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
 				try {
 					this.ActiveViewMode = CalendarViewMode.Year;
 					int newYear = item.Date.Year;
-					int newMonth = Math.Min(this.ActiveDate.Month, CultureInfo.CurrentCulture.Calendar.GetMonthsInYear(newYear));
-					int newDay = Math.Min(this.ActiveDate.Day, CultureInfo.CurrentCulture.Calendar.GetDaysInMonth(newYear, newMonth));
+					int newMonth = Math.Min(this.ActiveDate.Month, CultureInfo.InvariantCulture.Calendar.GetMonthsInYear(newYear));
+					int newDay = Math.Min(this.ActiveDate.Day, DateTime.DaysInMonth(newYear, newMonth));
 
 					// Update the date
 					this.ActiveDate = new DateTime(newYear, newMonth, newDay);
