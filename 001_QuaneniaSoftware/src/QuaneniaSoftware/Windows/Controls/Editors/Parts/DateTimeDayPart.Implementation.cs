@@ -79,7 +79,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		}
 
 		private static int GetDaysInMonth(DateTime dateTime) {
-			return CultureInfo.CurrentCulture.DateTimeFormat.Calendar.GetDaysInMonth(dateTime.Year, dateTime.Month);
+			return DateTime.DaysInMonth(dateTime.Year, dateTime.Month);
 		}
 
 		private DateTime? GetPreviousValue() {
