@@ -192,7 +192,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts{
 		/// </summary>
 		/// <param name="date">The date for which to determine the number of months with which to work.</param>
 		private static int GetNumberOfMonths(DateTime date){
-			return CultureInfo.CurrentCulture.DateTimeFormat.Calendar.GetMonthsInYear(date.Year);
+			return CultureInfo.InvariantCulture.Calendar.GetMonthsInYear(date.Year);
 		}
 		#endregion
 
