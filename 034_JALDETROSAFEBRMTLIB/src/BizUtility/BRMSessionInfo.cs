@@ -150,7 +150,8 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
                 else
                 {
                     // 로그인 정보 내 계좌정보 획득 
-                    acctCol = BRMAccountSearch.FillterAccacd(JALDETROUserInfoUtil.GetSpecificAccounts(view));
+                    acctCol = JALDETROUserInfoUtil.GetSpecificAccounts(view);
+                    if (acctCol != null) acctCol = BRMAccountSearch.FillterAccacd(acctCol);
                 }
 
                 // 계좌가 보유하고 있는지 체크
