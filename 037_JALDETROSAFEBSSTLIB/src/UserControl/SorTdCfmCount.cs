@@ -37,7 +37,7 @@ namespace JALDETRO.SAFE.BSS.TLIB
             {
                 DataRecord rcd = record as DataRecord;
 
-                drGroupFieldValue = rcd.Cells[strGroupFieldNm].Value.ToString();
+                drGroupFieldValue = Convert.ToString(rcd.Cells[strGroupFieldNm].Value);
 
                 if (drGroupFieldValue.Equals(strGroupFieldValue) || "".Equals(strGroupFieldValue))
                 {
