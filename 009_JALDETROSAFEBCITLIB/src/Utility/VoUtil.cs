@@ -150,12 +150,12 @@ namespace JALDETRO.SAFE.BCI.TLIB.Utility
                 {
                     if (propertyInfo.Name.Equals(fieldName))
                     {
-                        // Items whose field value is null never count as duplicates. A null value
-                        // on sourceVO throws NullReferenceException here.
+                        // Items whose field value is null never count as duplicates, nor does a null
+                        // value on sourceVO.
                         if (propertyInfo.GetValue(obj, null) != null)
                         {
                             propertyValue = propertyInfo.GetValue(obj, null).ToString();
-                            propertyValue2 = propertyInfo.GetValue(sourceVO, null).ToString();
+                            propertyValue2 = propertyInfo.GetValue(sourceVO, null) == null ? null : propertyInfo.GetValue(sourceVO, null).ToString();
                             // Values are compared by their ToString text, so differently typed but
                             // same-text values count as equal.
                             if (propertyValue == propertyValue2)
