@@ -70,10 +70,10 @@ namespace JALDETRO.SAFE.BCW.TLIB
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            if (value is long || value is double)
+            if (value is long || value is double || value is string)
             {
                 int i = Int32.Parse(parameter as string);
-                return System.Convert.ToDouble(value) * Math.Pow(10, i);
+                return System.Convert.ToDouble(value, culture) * Math.Pow(10, i);
             }
             return 0;
         }
