@@ -145,9 +145,9 @@ namespace JALDETRO.SAFE.BIS.TLIB
                         integerPart = strValue.Substring(0, strValue.IndexOf("."));
                         decimalPart = strValue.Substring(strValue.IndexOf(".") + 1);
                     }
-                    // NE adds a literal "." between the parts, so the output is one character
-                    // wider than len. Example: NE3 with len 5 and "1.5" gives "001.50".
-                    rtnValue = integerPart.PadLeft(digits, '0') + "." + decimalPart.PadRight(th.len - digits, '0');
+                    // NE adds a literal "." between the parts and counts it within len.
+                    // Example: NE3 with len 5 and "1.5" gives "001.5".
+                    rtnValue = integerPart.PadLeft(digits, '0') + "." + decimalPart.PadRight(th.len - digits - 1, '0');
                 }
             }
             return rtnValue;
