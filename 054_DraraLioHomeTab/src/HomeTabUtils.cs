@@ -79,9 +79,13 @@ namespace DraraLio.HomeTab
 			// Only '\\' is treated as a separator, so a path using '/' keeps its folders in
 			// selectedFile.
 			selectedFile = selectedFile.Substring(selectedFile.LastIndexOf('\\') + 1);
+			// LastIndexOf('.') is -1 when the name has no dot, so such a name is rejected before Substring.
+			if (selectedFile.LastIndexOf('.') < 0)
+			{
+				MessageBox.Show(selectedFile + " (은)는 등록할 수 없는 파일형식입니다.", "확인", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return false;
+			}
 			string fileName = selectedFile.Substring(0, selectedFile.LastIndexOf('.'));
-			// Assumes the name contains a '.'; with none, LastIndexOf returns -1 and Substring(0,
-			// -1) throws ArgumentOutOfRangeException before any message box is shown.
 			string fileExtension = selectedFile.Substring(selectedFile.LastIndexOf('.') + 1);
 			// Lowering the case lets "Report.PDF" match "pdf".
 			fileExtension = fileExtension.ToLower();

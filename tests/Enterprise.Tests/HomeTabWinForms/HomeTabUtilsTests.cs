@@ -1,6 +1,8 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using DraraLio.HomeTab;
 using Xunit;
 
@@ -35,9 +37,21 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void AttachmentWithoutExtensionThrowsBeforeAnyMessage()
+        public void AttachmentWithoutExtensionIsRejectedWithAWarning()
         {
-            Assert.Throws<ArgumentOutOfRangeException>(() => HomeTabUtils.isPossibleAttcFile(@"C:\Docs\README"));
+            // The warning box is one of the open forms under Mono: the timer closes it once it shows.
+            bool warned = false;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "확인");
+                    if (box != null) { warned = true; box.Close(); }
+                };
+                timer.Start();
+                Assert.False(HomeTabUtils.isPossibleAttcFile(@"C:\Docs\README"));
+            }
+            Assert.True(warned);
         }
 
         [Fact]
