@@ -382,13 +382,15 @@ namespace DraraLio.Controls.FileTransfer
                     bufferSize = 32768;
                     byte[] bytes = new byte[bufferSize];
                     long FileLength = new FileInfo(Path.Combine(item.FilePath, item.FileName)).Length;
-                    // An empty file stops the whole run. Files already appended are not reported
+                    // An empty file stops the whole run: the progress window is closed and the error
+                    // is raised on the shell's UI thread. Files already appended are not reported
                     // through the completion event.
                     if (FileLength <= 0)
                     {
                         FileTransferEventArgs evArg = new FileTransferEventArgs();
                         evArg.ResultMessage = "파일이 존재하지 않습니다, 파일이름:" + item.FileName;
-                        if (ErrorHandler != null) ErrorHandler(this, evArg);
+                        Exit();
+                        IntanceNavigator.Shell.BeginInvoke(new Action(() => { if (ErrorHandler != null) ErrorHandler(this, evArg); }));
                         return;
                     }
                     // fileCnt counts chunks within the current file, and zero marks the first
@@ -467,6 +469,7 @@ namespace DraraLio.Controls.FileTransfer
                             }
                             catch (Exception ex)
                             {
+                                Exit();
                                 ev.ResultMessage = ex.Message;
                                 SetErrorCallBack er = new SetErrorCallBack(SetError);
                                 // Errors are raised on the shell's UI thread through SetError.
@@ -523,6 +526,7 @@ namespace DraraLio.Controls.FileTransfer
             }
             catch (Exception ex)
             {
+                Exit();
                 ev.ResultMessage = ex.Message;
                 SetErrorCallBack er = new SetErrorCallBack(SetError);
                 IntanceNavigator.Shell.BeginInvoke(er); return;
