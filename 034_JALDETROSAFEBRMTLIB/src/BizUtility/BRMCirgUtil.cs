@@ -187,7 +187,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
             public const string stringToNumber = "stringToNumber";  // 텍스트를 숫자로(00,000,000)포멧해서보여줌
             public const string numberToString = "numberToString";  // 숫자을 텍스트로
             /// <summary>
-            /// Despite the name, this key sets the Percent field type.
+            /// This key sets the Double field type.
             /// </summary>
             public const string stringToDouble = "stringToDouble";  // 텍스트를 숫자로(#,###,###.###) 포멧해서보여줌
 
@@ -280,7 +280,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
                     for (int i = 0; i < fieldName.Length; i++)
                     {
                         eStyle = fileProcessor.ExcelExportFields[fieldName[i]];
-                        eStyle.Type = JALDETROExcelExportFieldType.Percent;
+                        eStyle.Type = JALDETROExcelExportFieldType.Double;
                     }
                     break;
 
@@ -354,7 +354,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
                             eStyle.Type = JALDETROExcelExportFieldType.Custom;
                             break;
                         case ExcelStyleType.stringToDouble: //텍스트를 숫자로(#,###,###.###) 포멧해서보여줌
-                            eStyle.Type = JALDETROExcelExportFieldType.Percent;
+                            eStyle.Type = JALDETROExcelExportFieldType.Double;
                             break;
                         #endregion
                         default:
