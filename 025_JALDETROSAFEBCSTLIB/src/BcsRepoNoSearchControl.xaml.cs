@@ -360,13 +360,25 @@ namespace JALDETRO.SAFE.BCS.TLIB
             }
             
             JALDETROCommonMessage.ShowIndicator(comboBox, JALDETROCommonMessage.WorkType.Retrieve);
-            // SearchRepoNoFromWebService only returns true. If the service throws, the exception
-            // leaves this handler before CloseIndicator runs.
-            if (SearchRepoNoFromWebService() == true)
+            // SearchRepoNoFromWebService only returns true. The indicator is closed whether the
+            // search returns normally or throws.
+            try
             {
-                SetExtraComboBoxAfterSearch();
+                if (SearchRepoNoFromWebService() == true)
+                {
+                    SetExtraComboBoxAfterSearch();
+                }
             }
-            JALDETROCommonMessage.CloseIndicator();
+            catch (System.Exception ex)
+            {
+                LastedSearchCondition = new RepoNoSchCondiVO();
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            finally
+            {
+                JALDETROCommonMessage.CloseIndicator();
+            }
 
             // Replacing ItemsSource can close the open drop-down, so it is reopened here with the
             // guard set.
@@ -472,8 +484,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 // the call then fails.
                 BCSUtil.CopyVO(SearchCondition, LastedSearchCondition);
 
-                // ToList throws if the service returns null.
-                RepoVOList = proxy.retrieveRepoNo(SearchCondition).ToList();
+                // A null result from the service is treated as an empty list.
+                RepoVOList = (proxy.retrieveRepoNo(SearchCondition) ?? Enumerable.Empty<RepoNoSchResultVO>()).ToList();
                 
                 IList<CommonCodeT> repoNoList = new BindingList<CommonCodeT>();
                 int index = 0;
@@ -561,7 +573,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
             {
                 BCSUtil.CopyVO(SearchCondition, LastedSearchCondition);
 
-                RepoVOList = proxy.retrieveRepoNo(SearchCondition).ToList();
+                RepoVOList = (proxy.retrieveRepoNo(SearchCondition) ?? Enumerable.Empty<RepoNoSchResultVO>()).ToList();
             }
             
             // An empty result clears the list without raising RepoNoSelected for the reset.

@@ -18,7 +18,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
             else if (value is double)
             {
                 int iDecCount = 0;
-                int.TryParse(parameter.ToString(), out iDecCount);
+                int.TryParse(parameter == null ? null : parameter.ToString(), out iDecCount);
                 
                 // Truncates rather than rounds before formatting. Example: 1.239 with 2 digits
                 // gives 123.9 → 123 → 1.23, shown "1.23", not "1.24".
@@ -36,8 +36,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            // With "NULL" the edited text is discarded and 0 goes back to the source.
-            if (parameter != null && parameter is string && "NULL".Equals(parameter as string))
+            // With "NULL" blank text gives 0 to the source.
+            if (parameter != null && parameter is string && "NULL".Equals(parameter as string) && string.IsNullOrWhiteSpace(value as string))
                 return 0;
             else if (value is string)
             {

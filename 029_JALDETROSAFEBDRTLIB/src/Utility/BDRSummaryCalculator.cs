@@ -40,17 +40,14 @@ namespace JALDETRO.SAFE.BDR.TLIB.Utility
                 {
                     if(!string.IsNullOrEmpty(vo.IfField))
                     {
-                        // Throws if the IfField cell holds null. Only an empty string is skipped,
-                        // not null.
-                        string ifFieldValue = myCurrentRecord.Cells[vo.IfField].Value.ToString();
+                        // An IfField cell holding null or an empty string is skipped.
+                        string ifFieldValue = Convert.ToString(myCurrentRecord.Cells[vo.IfField].Value);
 
                         if (string.IsNullOrEmpty(ifFieldValue))
                         {
                             continue;
                         }
 
-                        // Only sum and dupCount apply to filtered entries; with IfField set,
-                        // dupSum adds nothing.
                         if (vo.IfValues.Contains(ifFieldValue))
                         {
                             if ("count".Equals(vo.DivisionValue))
@@ -80,6 +77,15 @@ namespace JALDETRO.SAFE.BDR.TLIB.Utility
                                     {
                                         vo.DistinctList.Add(fieldValue.ToString());
                                         vo.Sum = vo.DistinctList.Count;
+                                    }
+                                }
+
+                                if ("dupSum".Equals(vo.DivisionValue))
+                                {
+                                    if (vo.DistinctList.Contains(fieldValue.ToString()) == false)
+                                    {
+                                        vo.Sum = vo.Sum + Int64.Parse(fieldValue.ToString());
+                                        vo.DistinctList.Add(fieldValue.ToString());
                                     }
                                 }
                             }

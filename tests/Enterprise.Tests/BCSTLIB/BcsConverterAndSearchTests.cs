@@ -2,6 +2,7 @@ using System;
 using JALDETRO.SAFE.BCS.TLIB;
 using JALDETRO.SAFE.BCS.TLIB.BizUtility;
 using JALDETRO.SAFE.BCS.TLIB.COMN.BcsEngConverterWS;
+using JALDETRO.SAFE.BCS.TLIB.SLBS.SlbCmmSchWS;
 using JALDETRO.SAFE.BCS.TLIB.Utility;
 using JALDETRO.UIFramework.Communication;
 using Xunit;
@@ -10,16 +11,17 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// The collateral/repo library: its English-name converter client run through the wait box
-    /// (COMN.BcsEngConverterWS) and the derivative subscription account check (FUTR.FutrSubtCmmSchWS),
-    /// against a SOAP server on 127.0.0.1; then the value-object copy and date rules. (BCSEngConverter's
-    /// own helpers are not called here: their class names AccountT, a WPF element, which does not load
-    /// under Mono.)
+    /// (COMN.BcsEngConverterWS), the derivative subscription account check (FUTR.FutrSubtCmmSchWS) and
+    /// the fund search (SLBS.SlbCmmSchWS), against a SOAP server on 127.0.0.1; then the value-object
+    /// copy and date rules. (BCSEngConverter's own helpers are not called here: their class names
+    /// AccountT, a WPF element, which does not load under Mono.)
     /// </summary>
     [Collection("Framework settings")]
     public class BcsConverterAndSearchTests
     {
         private const string ComnWsns = "http://ws.cmm.comn.bcs.safe.jaldetro/";
         private const string FutrWsns = "http://ws.cmm.futr.bcs.safe.jaldetro/";
+        private const string SlbsWsns = "http://ws.cmm.slbs.bcs.safe.jaldetro/";
 
         [Fact]
         public void TheConverterClientAsksForEnglishNamesInTheWaitBox()
@@ -59,9 +61,30 @@ namespace Enterprise.Tests
             }
         }
 
+        [Fact]
+        public void AFundSearchSendsOnlyItsOwnCriterion()
+        {
+            using (var server = new BizServiceServer(SlbsWsns, "retrieveBizByFundDetailsSch", "<SlbBizByFundSchDetailsVO/>"))
+            {
+                var service = new FundSearchService { SearchConditionVO = new SlbBizByFundSchCondiVO() };
+                service.SearchByName("성장펀드");
+                server.Next();
+                service.SearchByCode("F001");
+                string byCode = server.Next().Body;
+                service.SearchByName("가치펀드");
+                string byName = server.Next().Body;
+
+                Assert.Contains("<fundCd>F001</fundCd>", byCode);
+                Assert.DoesNotContain("성장펀드", byCode);
+                Assert.Contains("<fundNm>가치펀드</fundNm>", byName);
+                Assert.DoesNotContain("F001", byName);
+            }
+        }
+
         public class Source { public string Name { get; set; } public int Count { get; set; } public string Extra { get; set; } }
         public class Target { public string Name { get; set; } public long Count { get; set; } }
         public class NumberedTarget { public int Name { get; set; } }
+        public class WiderTarget { public string Name { get; set; } public string Memo { get; set; } }
 
         [Fact]
         public void AValueObjectCopyTakesOnlySameNamedSameTypedProperties()
@@ -70,6 +93,16 @@ namespace Enterprise.Tests
 
             Assert.Equal("A", target.Name);
             Assert.Equal(7L, target.Count);
+        }
+
+        [Fact]
+        public void AByNameCopySkipsTargetPropertiesTheSourceLacks()
+        {
+            var target = new WiderTarget { Memo = "m" };
+            BCSUtil.CopyVO(new Source { Name = "A" }, target);
+
+            Assert.Equal("A", target.Name);
+            Assert.Equal("m", target.Memo);
         }
 
         [Fact]

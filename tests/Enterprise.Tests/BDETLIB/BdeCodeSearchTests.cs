@@ -41,7 +41,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void ANameSearchStillCarriesTheNumberOfAnEarlierSearch()
+        public void ANameSearchDropsTheNumberOfAnEarlierSearch()
         {
             using (var server = new BizServiceServer(Wsns, "retrieveDeporBro", ""))
             {
@@ -53,7 +53,7 @@ namespace Enterprise.Tests
 
                 string body = server.Next().Body;
                 Assert.Contains("<secucoBroNm>강남</secucoBroNm>", body);
-                Assert.Contains("<secucoBrono>0881</secucoBrono>", body);
+                Assert.DoesNotContain("<secucoBrono>", body);
             }
         }
 
@@ -82,12 +82,37 @@ namespace Enterprise.Tests
             {
                 ICodeSearchService search = new CustomMngtCorpSearchService { reqVo = new MngtCorpSchCondiVO() };
 
-                Assert.Throws<FormatException>(() => search.SearchByCode("12A"));
+                Assert.Empty(search.SearchByCode("12A"));
                 search.SearchByCode("00123");
 
                 // The first call the server records is the one with a number.
                 Assert.Contains("<issucoCustno>123</issucoCustno>", server.Next().Body);
             }
+        }
+
+        [Fact]
+        public void ANameSearchDropsTheCustomerNumberOfAnEarlierSearch()
+        {
+            using (var server = new BizServiceServer(Wsns, "retrieveMngtCorp", ""))
+            {
+                ICodeSearchService search = new CustomMngtCorpSearchService { reqVo = new MngtCorpSchCondiVO() };
+                search.SearchByCode("00123");
+                server.Next();
+
+                search.SearchByName("가나");
+
+                string body = server.Next().Body;
+                Assert.Contains("<custNm>가나</custNm>", body);
+                Assert.Contains("<issucoCustno>0</issucoCustno>", body);
+            }
+        }
+
+        [Theory]
+        [InlineData("20190913", true)]
+        [InlineData("20190912", false)]
+        public void AnEightDigitDayIsComparedWithTheSealDay(string day, bool after)
+        {
+            Assert.Equal(after, BDEUtil.CompareEltscDt(day));
         }
 
         // BizUtil.GetDeptno and its siblings take a TaskView (WPF, absent under Mono); their call is made here

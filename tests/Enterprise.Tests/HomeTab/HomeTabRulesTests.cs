@@ -87,6 +87,20 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void PagesPastTheCachedBatchAreNotServedFromIt()
+        {
+            var notices = new NoticeData(60, 10);
+            notices.NoticeItemList = Enumerable.Range(1, 25).Select(i => new NoticeItem { id = i, notientSeq = i.ToString() }).ToList();
+            var voc = new VOCData(60, 7);
+            voc.VOCItemList = Enumerable.Range(1, 6).Select(i => new VOCItem { id = i, Code = "V" + i }).ToList();
+
+            Assert.Equal(DataRange.After, notices.GetRange(5, 10));
+            Assert.Null(notices.GetList(5, 10));
+            Assert.Equal("V6", Assert.Single(voc.GetList(2, 5)).Code);
+            Assert.Null(voc.GetList(3, 5));
+        }
+
+        [Fact]
         public void DeadlineCountsTakeTheUnitsAndTheClassesOnlyWhenAsked()
         {
             var deposit = new DeadLineClassA
@@ -105,6 +119,9 @@ namespace Enterprise.Tests
             // The group itself and its first sub-group count; the third sub-group has no delayed unit, so it does not.
             Assert.Equal(5, deposit.StatusCount(DeadLineType.dlCloseExtn, true));
             Assert.Equal(0, new DeadLineClassA { Status = DeadLineType.dlCloseExtn }.StatusCount(DeadLineType.dlCloseExtn, true));
+            // The group's counters give the same count on every read.
+            Assert.Equal(3, deposit.CountAllDelayed);
+            Assert.Equal(3, deposit.CountAllDelayed);
         }
 
         [Theory]

@@ -97,6 +97,9 @@ namespace Enterprise.Tests
                 var page = data.GetList(13, 10);
                 Assert.Equal("901", page[0].notientSeq);
                 Assert.Equal("2024-01-31", page[0].iDate);
+                // Page 1 lies before this batch; the next notice is found within it.
+                Assert.Null(data.GetList(1, 10));
+                Assert.Equal("902", data.GetNextItem("901", false).notientSeq);
             }
         }
 
@@ -210,6 +213,32 @@ namespace Enterprise.Tests
                 Assert.Contains("DB down", data.GetErrorMessage);
                 Assert.Null(data.TaskItemList);
                 Assert.True(data.IsMustUpdateNow());
+            }
+        }
+
+        [Fact]
+        public void ServicesFaultAfterALoadKeepsTheTasksLoaded()
+        {
+            bool fail = false;
+            using (var server = new TestHttpServer(r => "<S:Envelope xmlns:S=\"http://schemas.xmlsoap.org/soap/envelope/\"><S:Body>" + (fail
+                ? "<S:Fault><faultcode>S:Server</faultcode><faultstring>DB down</faultstring></S:Fault>"
+                : "<ns2:retrieveDuetdayCountListResponse xmlns:ns2=\"http://ws.duetday.trac.bcm.safe.jaldetro/\">" +
+                  "<DuetdayCountListSchUbSchResultVO><svcNm>예탁</svcNm><prgmId>P1</prgmId><duetdayCnt>3</duetdayCnt></DuetdayCountListSchUbSchResultVO>" +
+                  "</ns2:retrieveDuetdayCountListResponse>") + "</S:Body></S:Envelope>"))
+            {
+                UseServer("127.0.0.1:" + server.Port);
+                var data = new TodayTaskData(60, 15);
+                Assert.True(Load(data.UpdateCurrentPage, h => data.UpdateComplete += h));
+                Assert.NotNull(server.Next());
+
+                fail = true;
+                data.UpdateCurrentPage();
+                Assert.NotNull(server.Next());
+                data.WaitForNoBusy();
+                Thread.Sleep(200);
+
+                Assert.Equal(DataStatus.Error, data.CurrentStatus);
+                Assert.Equal(new[] { "P1" }, data.GetList(1, 15).Select(x => x.ProgramID));
             }
         }
 

@@ -6,7 +6,8 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The report engine's own rules that run without WPF: the page queue, the input mask items, the
-    /// number format a label's pattern builds and the barcode a label's style code picks.
+    /// number format a label's pattern builds, the numbers a vector image is written with and the
+    /// barcode a label's style code picks.
     /// </summary>
     public class GlobalEngineTests
     {
@@ -133,6 +134,7 @@ namespace Enterprise.Tests.Oz
         [InlineData("#,##0.###", "-0.05", true, -0.05)]
         [InlineData("#,##0%", "25%", true, 0.25)]                    // the multiplier is undone
         [InlineData("#,##0.###", "abc", false, double.NaN)]
+        [InlineData("#,##0.###", "0", true, 0.0)]                    // zeros alone are still a number
         public void AFormattedNumberIsReadBack(string pattern, string text, bool parsed, double value)
         {
             var format = new OzEngine::FormatDigitsNumber(pattern);
@@ -142,6 +144,18 @@ namespace Enterprise.Tests.Oz
 
             Assert.Equal(parsed, ok);
             Assert.Equal(value, result, 9);
+        }
+
+        // A value truncated to a whole number keeps the zeros of its integer part.
+        [Fact]
+        public void AVectorNumberTruncatedToAWholeNumberKeepsItsZeros()
+        {
+            var item = new OzEngine::EmfRecordItem();
+
+            item.writeFloat_4(10.00001f);
+            item.writeFloat_2(200.001f);
+
+            Assert.Equal("10,200", item.buffer.ToString());
         }
 
         [Theory]
