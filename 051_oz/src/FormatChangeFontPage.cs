@@ -805,7 +805,7 @@ internal class FormatChangeFontPage : zkiZ
                     v_characterobject_new.setAttribute("doublestrikeout", zyuZ._toString_Bool(v_comp.Xsebq()));
                 }
 
-                // The buffer is rebuilt after the properties change, as for the sample label in
+                // The buffer is made again after the properties change, as for the sample label in
                 // apply.
                 v_comp.reMakeBuffer();
             }

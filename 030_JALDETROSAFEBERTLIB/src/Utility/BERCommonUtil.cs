@@ -393,7 +393,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
             Type tt = target.GetType();
 
             // Array and generic list targets must already be sized or created by the caller. Values
-            // and strings are copied as they are; other elements are rebuilt with
+            // and strings are copied as they are; other elements are created anew with
             // Activator.CreateInstance, so their types need parameterless constructors.
             if (st.IsArray)
             {
