@@ -315,12 +315,12 @@ internal static class JavaExtensions
     }
 
     /// <summary>
-    /// Splits on '.', so the result depends on the current culture's decimal separator; a whole
+    /// Formats with the invariant culture and splits on '.'; a whole
     /// number gets "0" as its fractional part.
     /// </summary>
     public static string[] ToSplit(this double num)
     {
-        string val = num.ToString();
+        string val = num.ToString(System.Globalization.CultureInfo.InvariantCulture);
         string[] rets = val.Split(new char[] { '.' });
         if (rets.Length == 1) rets = new string[2] { val, "0" };
         return rets;
@@ -342,7 +342,7 @@ internal static class JavaExtensions
 
     public static string[] ToSplit(this float num)
     {
-        string val = num.ToString();
+        string val = num.ToString(System.Globalization.CultureInfo.InvariantCulture);
         string[] rets = val.Split('.');
         if (rets.Length == 1) rets = new string[2] { val, "0" };
         return rets;
