@@ -478,7 +478,7 @@ class LocaleInfoHelper
     }
     /// <summary>
     /// Separators are read from the ja-JP culture, not from a Chinese one. The country code string
-    /// is the same "82" that the Korean table returns.
+    /// is "86".
     /// </summary>
     private static string GetLocaleInfo_CHN(int LCType)
     {
@@ -486,7 +486,7 @@ class LocaleInfoHelper
         switch (LCType)
         {
             case 0x0005:             //Country Code
-                return "82";
+                return "86";
             case 0x1001:             //English Language Name
                 return "Chinese";
             case 0x0003:             //3 letter iso language name
@@ -592,7 +592,7 @@ class LocaleInfoHelper
         }
     }
     /// <summary>
-    /// Same strings as the simplified table apart from the "CHT" language code. Separators also
+    /// Same strings as the simplified table apart from the "CHT" language code and the country code. Separators also
     /// come from ja-JP.
     /// </summary>
     private static string GetLocaleInfo_TWN(int LCType)
@@ -601,7 +601,7 @@ class LocaleInfoHelper
         switch (LCType)
         {
             case 0x0005:             //Country Code
-                return "82";
+                return "886";
             case 0x1001:             //English Language Name
                 return "Chinese";
             case 0x0003:             //3 letter iso language name
