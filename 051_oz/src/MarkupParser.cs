@@ -88,7 +88,7 @@ class MarkupParser
 				}
 				else
 				{
-					curData = parserData.Substring(matched.xJQ);
+					curData = parserData.Substring(index);
 					index = zYuZ.length(parserData);
 				}
 				ParserNode node = CreateNode(ParserNode.NodeComment, curData);
