@@ -57,6 +57,8 @@ internal class MsiBarcode:zMfZ
 		sum %= i;
 		if (sum != 0)
 			sum = i - sum;
+		if (sum == 10)
+			return "10";
 		sum += 48;
 		return new string(new char[] { (char)sum });
 	}

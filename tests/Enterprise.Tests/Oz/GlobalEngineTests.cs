@@ -161,6 +161,7 @@ namespace Enterprise.Tests.Oz
         [Theory]
         [InlineData(13, "1234", "<1234>")]              // MSI without a check digit
         [InlineData(65549, "1234", "<12344>")]          // MSI MOD10
+        [InlineData(131085, "5", "<510>")]              // MSI MOD11, a check value of 10 as two digits
         [InlineData(131073, "12", "<1240<")]            // Code 11 with two check characters
         [InlineData(19, "1", "<1<")]                    // POSTNET frames the digits
         public void ABarcodeOfTheStyleCodeGetsTheCheckCharactersItNames(int style, string data, string symbols)
