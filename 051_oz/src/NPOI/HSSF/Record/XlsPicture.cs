@@ -107,8 +107,8 @@ namespace NPOI.HSSF.Record
 		private void SetFilename(string Value)
 		{
 
-			// num holds the FileType code for the extension; gif is filed under the JPEG code
-			// along with jpg and jpeg.
+			// num holds the FileType code for the extension; gif is re-encoded and filed under
+			// the PNG code.
 			int num = 0;
 			size = 0;
 			filename = "";
@@ -137,7 +137,21 @@ namespace NPOI.HSSF.Record
 				}
 				else if (zYuZ.equalsIgnoreCase(text, "gif"))
 				{
-					num = 4;
+					// A GIF file that can be decoded is re-encoded as PNG; otherwise its bytes are read
+					// below as they are.
+					try
+					{
+						using (System.Drawing.Image gifImage = System.Drawing.Image.FromFile(Value))
+						{
+							System.IO.MemoryStream gifStream = new System.IO.MemoryStream();
+							gifImage.Save(gifStream, System.Drawing.Imaging.ImageFormat.Png);
+							SetFromMemory(gifStream.GetBuffer(), (int)gifStream.Length, 6);
+						}
+					}
+					catch (Exception)
+					{
+					}
+					num = 5;
 				}
 				else if (zYuZ.equalsIgnoreCase(text, "png"))
 				{
