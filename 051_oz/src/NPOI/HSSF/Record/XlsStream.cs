@@ -265,7 +265,7 @@ namespace NPOI.HSSF.Record
         {
             if (Value.Length <= 0)
             {
-                WWord(0);
+                recordWord(0);
                 return;
             }
             int num;
@@ -277,7 +277,7 @@ namespace NPOI.HSSF.Record
             {
                 num = Value.Length - 1;
             }
-            WWord(num);
+            recordWord(num);
             Write(Value, 0, Value.Length);
         }
 
@@ -285,7 +285,7 @@ namespace NPOI.HSSF.Record
         {
             if (Value.Length <= 0)
             {
-                WByte(0);
+                recordByte(0);
                 return;
             }
             int num;
@@ -297,7 +297,7 @@ namespace NPOI.HSSF.Record
             {
                 num = Value.Length - 1;
             }
-            WByte(num);
+            recordByte(num);
             Write(Value, 0, Value.Length);
         }
 
@@ -307,8 +307,8 @@ namespace NPOI.HSSF.Record
         /// </summary>
         public void WriteWideString(string Value)
         {
-            WWord(zYuZ.length(Value));
-            WByte(1);
+            recordWord(zYuZ.length(Value));
+            recordByte(1);
             byte[] array = zyuZ.StringToWString(Value);
             Write(array, 0, array.Length);
         }
@@ -366,8 +366,8 @@ namespace NPOI.HSSF.Record
         }
 
         /// <summary>
-        /// Records the position of the header that was just written, so its length word can be
-        /// patched later. WriteHeader must come right before this call.
+        /// Records the position of the header that is written next, so its length word can be
+        /// patched later. WriteHeader must come right after this call.
         /// </summary>
         public void BeginCONTINUEWrite(int MaxRecSize)
         {
