@@ -76,7 +76,7 @@ internal class NumberFormatUtil
 
         // A leading zero is allowed only when a decimal separator follows it, so "012" is rejected
         // and "0.12" is accepted.
-        if (zYuZ.charAt(strTemp, 0) == '0' && !zYuZ.equals(zyuZ.valueOf(zYuZ.charAt(strTemp, 1)), DecimalSeparator))
+        if (zYuZ.charAt(strTemp, 0) == '0' && (zYuZ.length(strTemp) == 1 || !zYuZ.equals(zyuZ.valueOf(zYuZ.charAt(strTemp, 1)), DecimalSeparator)))
         {
             return num_empty;
         }
@@ -191,7 +191,7 @@ internal class NumberFormatUtil
                 // The whole original text, sign included, is parsed. Values outside the listed
                 // magnitude ranges are rejected.
                 double temp = zyuZ._ttof(str);
-                if ((bHasSignChar && (temp <= -2.2251e-308) && (temp >= -1e-307)) || (!bHasSignChar && temp <= 9.99999999999999e+307 && temp >= 2.229e-308))
+                if ((bHasSignChar && (temp <= -2.2251e-308) && (temp >= -9.99999999999999e+307)) || (!bHasSignChar && temp <= 9.99999999999999e+307 && temp >= 2.229e-308))
                 {
                     bEx = true;
                 }
@@ -505,7 +505,7 @@ internal class NumberFormatUtil
 
     /// <summary>
     /// Zero-based: 0 gives the code for 'A' (64+1), and 26 gives a leading 64+1 followed by 65+0.
-    /// Values from 26*26 up produce two leading codes from nTen/26 and nTen%26.
+    /// Values from 27*26 up produce two leading codes from (nTen-1)/26 and (nTen-1)%26.
     /// </summary>
     public static String ConvertColNumberToColName(int nColNumber)
     {
@@ -518,11 +518,11 @@ internal class NumberFormatUtil
             int nRemainder = nColNumber % 26;
 
 
-            if ((nTen >= 26))
+            if ((nTen > 26))
             {
-                strChar = zYuZ.toString(64 + (nTen / 26));
+                strChar = zYuZ.toString(64 + ((nTen - 1) / 26));
                 strColName += strChar;
-                strChar = zYuZ.toString(64 + (nTen % 26));
+                strChar = zYuZ.toString(65 + ((nTen - 1) % 26));
                 strColName += strChar;
             }
             else if ((nTen > 0))

@@ -6,8 +6,8 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The report engine's own rules that run without WPF: the page queue, the input mask items, the
-    /// number format a label's pattern builds, the numbers a vector image is written with and the
-    /// barcode a label's style code picks.
+    /// number format a label's pattern builds, the kind of number a text is, the numbers a vector
+    /// image is written with and the barcode a label's style code picks.
     /// </summary>
     public class GlobalEngineTests
     {
@@ -144,6 +144,15 @@ namespace Enterprise.Tests.Oz
 
             Assert.Equal(parsed, ok);
             Assert.Equal(value, result, 9);
+        }
+
+        // A sign before a lone zero leaves no number; a signed number may carry an exponent.
+        [Theory]
+        [InlineData("-0", 0)]
+        [InlineData("-1E5", 3)]
+        public void ASignedTextIsANumberOnlyInAnAcceptedForm(string text, int kind)
+        {
+            Assert.Equal(kind, OzEngine::NumberFormatUtil.ISNumber(text));
         }
 
         // A value truncated to a whole number keeps the zeros of its integer part.
