@@ -470,8 +470,8 @@ using java;
                               }
                         }
                         // The second pass walks the pivots from last to first and adds each
-                        // pivot's own label from XFhbq before its "PRE" labels. A "PRE" label is
-                        // therefore added in both passes.
+                        // pivot's own label from XFhbq before its other labels. Each label is
+                        // therefore added in exactly one pass.
                         t246 = xnLbQ.GetSize() - 1;
                         for (; t246 >= 0; t246--) {
                               t250 = xnLbQ.GetAt(t246);
@@ -479,7 +479,7 @@ using java;
                                     t233.Add(t250.XFhbq());
                                     t238 = 0;
                                     for (; t238 < t250.xhTbQ; t238++) {
-                                          if (zyuZ.CompareNoCase(zyuZ.substr(t250.xfTbQ.GetAt(t238), 0, 3), "PRE") == 0) {
+                                          if (zyuZ.CompareNoCase(zyuZ.substr(t250.xfTbQ.GetAt(t238), 0, 3), "PRE") != 0) {
                                                 t233.Add(t250.xgTbQ.GetAt(t238));
                                           }
                                     }
@@ -518,7 +518,7 @@ using java;
                                     t233.Add(t250.XFhbq());
                                     t238 = 0;
                                     for (; t238 < t250.xhTbQ; t238++) {
-                                          if (zyuZ.CompareNoCase(zyuZ.substr(t250.xfTbQ.GetAt(t238), 0, 3), "PRE") == 0) {
+                                          if (zyuZ.CompareNoCase(zyuZ.substr(t250.xfTbQ.GetAt(t238), 0, 3), "PRE") != 0) {
                                                 t233.Add(t250.xgTbQ.GetAt(t238));
                                           }
                                     }
