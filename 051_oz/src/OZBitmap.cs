@@ -79,6 +79,7 @@ using System.IO;
           } else {
             _bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
           }
+          stream.Position = 0;
 
           System.Windows.Media.Imaging.BitmapImage img = new System.Windows.Media.Imaging.BitmapImage();
   
@@ -106,6 +107,22 @@ using System.IO;
         {
           if (!m_Disposed)
           {
+              if (m_graphics != null)
+              {
+                  m_graphics.Dispose();
+                  m_graphics = null;
+                  if (m_HandleGraphics != null)
+                  {
+                      m_HandleGraphics.ReleaseHdc(m_HandleBitmap);
+                      m_HandleGraphics.Dispose();
+                      m_HandleGraphics = null;
+                  }
+                  if (m_bitmap != null)
+                  {
+                      m_bitmap.Dispose();
+                      m_bitmap = null;
+                  }
+              }
               m_Disposed = true;
           }
         }
@@ -137,7 +154,7 @@ using System.IO;
           unsafe 
           {       
               // The loop assumes 3 bytes per source pixel. In GDI+ byte order that is blue, green,
-              // red, so the 0.299 weight falls on the blue byte.
+              // red, so the 0.114 weight goes on the blue byte and 0.299 on the red byte.
               byte* pSource = (byte*)sourceData.Scan0.ToPointer(); // 24bpp
               byte* pGray = (byte*)graydata.Scan0.ToPointer();           // 8bpp
              
@@ -147,9 +164,9 @@ using System.IO;
                   for (int i=0;i<nWidth;i++) {
                       // Stride is used per row because rows are padded; for example, a 10-pixel
                       // 24bpp row uses 30 bytes but has a stride of 32.
-                      pGray[j*nOffsetDest+i] = (byte)((0.299f * 
+                      pGray[j*nOffsetDest+i] = (byte)((0.114f * 
                         pSource[j*nOffsetSource+b] + 0.587f * 
-                        pSource[j*nOffsetSource+b+1] + 0.114f * 
+                        pSource[j*nOffsetSource+b+1] + 0.299f * 
                         pSource[j*nOffsetSource+b+2]));
                       b+=3;
                   }
@@ -196,9 +213,9 @@ using System.IO;
                       // Eight pixels share one byte with the most significant bit first; pixel i
                       // sets bit 7-(i&7) in byte i>>3.
                       bLast = pGray[j*nOffsetDest+(i>>3)];
-                      if ((int)(0.299f * pSource[j*nOffsetSource+b] + 
+                      if ((int)(0.114f * pSource[j*nOffsetSource+b] + 
                         0.587f * pSource[j*nOffsetSource+b+1] + 
-                        0.114f * pSource[j*nOffsetSource+b+2]) 
+                        0.299f * pSource[j*nOffsetSource+b+2]) 
                         > 128 ) {
                         bLast |= (byte)(1<<(7-(i&7)));
                       }
