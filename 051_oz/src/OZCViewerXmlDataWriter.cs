@@ -22,7 +22,12 @@ class OZCViewerXmlDataWriter : IDisposable
         m_filePath = zYuZ.substring(strFile, 0, strFile.LastIndexOf('/') + 1);
         // Takes the text between the last '/' and the last '.'; for "a/b/rep.xml" the path "a/b/"
         // has length 4 and the name is "rep".
-        m_fileName = zYuZ.substring(strFile, zYuZ.length(m_filePath), zYuZ.length(m_filePath) + strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
+        int dotIx = strFile.LastIndexOf('.');
+        if (dotIx <= strFile.LastIndexOf('/'))
+        {
+            dotIx = strFile.Length;
+        }
+        m_fileName = zYuZ.substring(strFile, zYuZ.length(m_filePath), zYuZ.length(m_filePath) + dotIx - strFile.LastIndexOf('/') - 1);
         zQuZ<zfmZ> ods = m_template.XVkbq();
         // Must run first, because it opens the OZDATA, DATASETINFOS and DATASETS elements that the
         // later appends close.
@@ -65,6 +70,7 @@ class OZCViewerXmlDataWriter : IDisposable
         }
         catch (Exception)
         {
+            throw;
         }
         finally
         {
