@@ -1711,9 +1711,8 @@ class OZChart_basic
 				{
 					return value;
 				}
-				// The hour, minute and second cases still step forward by a whole day.
-				awCalendar.incDay(1);
-				return awCalendar.getTime();
+				// The hour, minute and second cases step forward by one hour, minute or second.
+				return rawValue + 3600000;
 			case 701: //분 단위.
 				awCalendar.set(FIELD_SECOND, 0);
 				awCalendar.set(FIELD_MILLISECOND, 0);
@@ -1722,8 +1721,7 @@ class OZChart_basic
 				{
 					return value;
 				}
-				awCalendar.incDay(1);
-				return awCalendar.getTime();
+				return rawValue + 60000;
 			case 801: //초 단위.
                 awCalendar.set(FIELD_MILLISECOND, 0);
 				rawValue = awCalendar.getTime();
@@ -1731,8 +1729,7 @@ class OZChart_basic
 				{
 					return value;
 				}
-				awCalendar.incDay(1);
-				return awCalendar.getTime();
+				return rawValue + 1000;
 			default :
 				return value;
 		}//switch_case
