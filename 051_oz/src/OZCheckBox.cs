@@ -114,9 +114,9 @@ internal class OZCheckBox : zCBZ
 		{
 			System.String str = (System.String)checkBox.Content;
 			int index = 0;
-			// A match at index 0 fails the > 0 test, so a mnemonic on the first character is never
+			// A match at index 0 passes the >= 0 test, so a mnemonic on the first character is also
 			// marked.
-			if ((index = str.IndexOf(mnemonic)) > 0)
+			if ((index = str.IndexOf(mnemonic)) >= 0)
 			{
 				// The underscore is WPF access key syntax. For example, Save with S at index 2 is
 				// not a match case, but Option with t at index 2 becomes Op_tion. Only one
