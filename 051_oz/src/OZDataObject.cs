@@ -120,10 +120,10 @@ class OZDataObject
             m_pUnUseDataList = new zQuZ<string>();
         }
 
-        // An empty string leaves the list null, so getUnUseDataList would then fail on Add.
+        // An empty string leaves the list empty.
         if (zYuZ.length(s) < 1)
         {
-            m_pUnUseDataList = null;
+            m_pUnUseDataList = new zQuZ<string>();
             return;
         }
 
