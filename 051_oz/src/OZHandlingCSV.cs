@@ -53,9 +53,13 @@ class OZHandlingCSV : IDisposable
         //파일 쪼개는 파트
         m_strPath = zYuZ.substring(strFile, 0, strFile.LastIndexOf('/') + 1);
         // Takes the text between the last '/' and the last '.', so "out/report.csv" gives
-        // "report"; a name without '.' or with '.' before the last '/' makes the length negative
-        // and Substring throws.
-        m_strFileName = strFile.Substring(strFile.LastIndexOf('/') + 1, strFile.LastIndexOf('.') - (strFile.LastIndexOf('/') + 1));
+        // "report"; a name without '.' after the last '/' is taken whole.
+        int nDot = strFile.LastIndexOf('.');
+        if (nDot <= strFile.LastIndexOf('/'))
+        {
+            nDot = strFile.Length;
+        }
+        m_strFileName = strFile.Substring(strFile.LastIndexOf('/') + 1, nDot - (strFile.LastIndexOf('/') + 1));
         //쪼갤때 시작하는 파일들 인덱싱
         m_nRowCount = 1;
         m_nFileIndex = 1;
@@ -279,10 +283,10 @@ class OZHandlingCSV : IDisposable
                         m_nDepth = 0;
                         writeHeader(hcSet, ds, pJoinSet);
                         writeFields(hcSet);
-                        // Advances the master cursor before recursing so the detail position is
-                        // taken from the row count after this row.
-                        hcSet.nextRow(0);
+                        // Recurses before advancing the master cursor so the detail position is
+                        // taken from the current row.
                         writeRecursiveXXX(wrapper, wrapper.XJ2bq());
+                        hcSet.nextRow(0);
                     }
                 }
             }
