@@ -54,7 +54,7 @@ namespace OZON
                     setLineDashType(ins.readInt());
                 }
             }
-            else if (!xmKbQ.ContainKey(xoHbQ))
+            else if (!xmKbQ.ContainKey(xqHbQ))
             {
                 setLineDashType(0);
             }
