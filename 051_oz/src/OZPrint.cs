@@ -577,6 +577,7 @@ internal class OZFormDecoder : OZFormCipher
         else
         {
             encodedData = new byte[formBytes.Length];
+            stream.setPosition(0);
             stream.readBytes(encodedData);
             securityLevel = -1;
             return true;
@@ -1002,8 +1003,8 @@ internal class OZSystemInfo
     {
         Matrix m = PresentationSource.FromVisual(Application.Current.MainWindow).CompositionTarget.TransformToDevice;
 
-        double dpiX = (int)m.M11;
-        double dpiY = (int)m.M22;
+        double dpiX = m.M11;
+        double dpiY = m.M22;
         return new int[] { (int)(72 * dpiX), (int)(72 * dpiY) };
     }
 
