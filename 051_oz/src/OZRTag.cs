@@ -762,7 +762,7 @@ internal class OZRTag {
 		if (zYuZ.equals(tag, OZGROUPFOOTERBAND)) {
 			return 935;
 		}
-		if (zYuZ.equals(tag, OZEXTENDEDDATA)) {
+		if (zYuZ.equals(tag, OZEXTENDDATA)) {
 			return 223;
 		}
 		if (zYuZ.equals(tag, OZJOINSET)) {
