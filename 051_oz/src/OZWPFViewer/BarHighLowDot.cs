@@ -108,20 +108,21 @@ namespace OZWPFViewer
                             drawArcs(pDC, rTop, (int)(m_StringLenghth - (5 / j)), (int)(10 / j), barLowColor, 1);
                         }
                     }
-                    for (int i = 1; i < (lYScale + 1); i++)
+                    for (int i = 1; i < (lYScale + 2); i++)
                     {
-                        b = Math.Pow(10, (Math.Ceiling(Math.Log10(m_dYMin)) + i));
+                        b = Math.Pow(10, (Math.Ceiling(Math.Log10(m_dYMin)) + i - 1));
                         d = calV(m_dYMax, b, m_dYMin);
                         inc = d / 2d; ;
                         RPoint rTop = new RPoint(m_pTopPoints.x1 - inc, m_pTopPoints.y1 - inc, m_pTopPoints.x2 + inc, m_pTopPoints.y2 + inc);
-                        if (m_plotOption.getYMajorGrid() != DisplayLocationType.None)
+                        if (b > m_dYMin && m_plotOption.getYMajorGrid() != DisplayLocationType.None)
                             drawArcs(pDC, rTop, (int)(m_StringLenghth - (5 / i)), (int)(10 / i), ctrColor, 1);
-                        // The i < lYScale + 1 test always holds inside this loop.
+                        // The i < lYScale + 1 test skips the last major line, whose partial decade
+                        // is filled by the block below.
                         if (m_plotOption.getZYLogMinor() && (i < (lYScale + 1)))
                         {
 
-                            // Minor ticks use the decade below the current major line, filling the
-                            // gap between it and the previous one.
+                            // Minor ticks use the decade above the current major line, filling the
+                            // gap between it and the next one.
                             b = Math.Pow(10, (Math.Ceiling(Math.Log10(m_dYMin)) + i - 1));
 
                             for (int j = 2; j <= 9; j++)
@@ -135,7 +136,7 @@ namespace OZWPFViewer
                         }
                     }
                     // Fills the partial decade above the last major power of ten, up to m_dYMax.
-                    if (m_plotOption.getYLogGrid() != DisplayLocationType.None && lYScale > 0)
+                    if (m_plotOption.getYLogGrid() != DisplayLocationType.None && lYScale >= 0)
                     {
                         b = Math.Pow(10, (Math.Ceiling(Math.Log10(m_dYMin)) + lYScale));
                         for (int j = 2; j <= 9; j++)
