@@ -165,7 +165,7 @@ namespace OZWPFViewer
 			if (GetDrawing(iIndex) is cny_textRun)
 				oText = (cny_textRun) GetDrawing(iIndex);
 
-			while (oText == null && iIndex-- >= 0)
+			while (oText == null && --iIndex >= 0)
 			{
 				if (GetDrawing(iIndex) is cny_textRun)
 					oText = (cny_textRun) GetDrawing(iIndex);
