@@ -60,6 +60,7 @@ namespace OZWPFViewer.viewer
 
                 MemoryStream baos = new MemoryStream();
                 image._gdiplusImage.Save(baos, System.Drawing.Imaging.ImageFormat.Bmp);
+                baos.Position = 0;
 
                 // The BitmapImage is created on the UI thread so it belongs to that dispatcher.
                 zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(delegate()
@@ -110,6 +111,7 @@ namespace OZWPFViewer.viewer
                         baos.Flush();
 
                         // Create GDI+ Bitmap from the stream
+                        baos.Position = 0;
                         _gdiplusImage = new Bitmap(baos);
                     }));
                 }
@@ -147,6 +149,7 @@ namespace OZWPFViewer.viewer
                             baos.Flush();
 
                             // Create GDI+ Bitmap from the stream
+                            baos.Position = 0;
                             bmp = new Bitmap(baos);
                         }));
                     }
@@ -176,7 +179,7 @@ namespace OZWPFViewer.viewer
         {
             // Writes go to the pixel buffer only. They reach the bitmap after Flush.
             PixelBuffer px = this.Pixels;
-            // Only the height is clipped to the bottom edge, and the width is not. Each pixel
+            // The height is clipped to the bottom edge and the width to the right edge. Each pixel
             // write is caught on its own, so an index outside the buffer skips that pixel and the
             // fill goes on.
             if (wpfImage.PixelHeight < y + height)
@@ -184,6 +187,10 @@ namespace OZWPFViewer.viewer
                 height = wpfImage.PixelHeight - y;
             }
             int bmpWidth = wpfImage.PixelWidth;
+            if (bmpWidth < x + width)
+            {
+                width = bmpWidth - x;
+            }
             for (int i = 0; i < height; i++)
                 for (int j = 0; j < width; j++)
                 {
@@ -245,6 +252,7 @@ namespace OZWPFViewer.viewer
                     bmpEncode.Save(baos);
                     baos.Flush();
 
+                    baos.Position = 0;
                     _gdiplusImage = new Bitmap(baos);
                 }
             }
@@ -322,6 +330,7 @@ namespace OZWPFViewer.viewer
                     // The buffer holds one int per pixel. For example, 100 by 50 pixels gives 5000
                     // entries.
                     _pixels = new PixelBuffer(wpfBitmap);
+                    _pixels.Read();
                 }
 
                 return _pixels;
@@ -387,6 +396,7 @@ namespace OZWPFViewer.viewer
                 //
                 //  Render the Component to a WPF Bitmap object
                 //
+                getGraphics();
                 RenderTargetBitmap rBit = new RenderTargetBitmap((wpfBitmap as BitmapSource).PixelWidth, (wpfBitmap as BitmapSource).PixelHeight, dpiX, dpiY, PixelFormats.Pbgra32);
                 // The panel is arranged at its own size before rendering. Without this, an
                 // unmeasured panel could render empty.
