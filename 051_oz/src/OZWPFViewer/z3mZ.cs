@@ -362,7 +362,7 @@ using System.Drawing.Printing;
                 }
             }
 
-            if (grvIsHorzPageMasterFixed)
+            if (grvIsHorzPageMasterFixed != true)
                 pIsHorzPageMasterFixed = true;
 
             if (!x7TbQ)
