@@ -37,10 +37,10 @@ namespace OZWPFViewer_Lib
             // reading any field.
             if (this == obj)
                 return true;
-            // The cast throws for a non-null argument of another type, and a null argument gets
-            // past this line and fails when its fields are read.
-            CChartSize t = (CChartSize)obj;
-            if (m_cx == t.m_cx && m_cy == t.m_cy)
+            // A null argument or an argument of another type yields null here and compares
+            // unequal.
+            CChartSize t = obj as CChartSize;
+            if (t != null && m_cx == t.m_cx && m_cy == t.m_cy)
                 return true;
             return false;
         }
