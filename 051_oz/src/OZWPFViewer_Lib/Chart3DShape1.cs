@@ -314,7 +314,7 @@ namespace OZWPFViewer_Lib
                 else
                 {
 
-                    t1 = (origin - Hmin) / HIncre * ZIncrement * numY_X;
+                    t1 = (origin - Hmin) / HIncre * ZIncrement;
                     t3 = (baseLine_X - Hmin) / HIncre * ZIncrement;
                 }
             }
@@ -709,11 +709,11 @@ namespace OZWPFViewer_Lib
                        
                             if (i != 0)
                                 aaaa += tmpCountCol;
-                        }
 
-                        // Counted for every column, not only labelled ones, so totalLabel is the X
-                        // slot where the next group starts.
-                        totalLabel += tmpCountCol * tmpHeight;
+                            // Counted for labelled columns only, so totalLabel is the X
+                            // slot where the next group starts.
+                            totalLabel += tmpCountCol * tmpHeight;
+                        }
                     }
                     if (depthCount > 1)
                     {
@@ -915,9 +915,9 @@ namespace OZWPFViewer_Lib
                     if ((scaleMax * j) < minValue) continue;
                     if (xlmbQ.XpSq())
                     {
-                        // Log ticks index tmpCount2 - 1, one vertex group behind the label index
+                        // Log ticks index tmpCount2, the same vertex group as the label index
                         // used in paintData.
-                        paintAxisTick(pDC, first_x + (tmpCount2 - 1) * 4, xlmbQ.XwQq());
+                        paintAxisTick(pDC, first_x + tmpCount2 * 4, xlmbQ.XwQq());
                     }
                     tmpCount2 += 1;
                 }
@@ -928,14 +928,14 @@ namespace OZWPFViewer_Lib
                     scaleMax = Math.Pow(10, Math.Ceiling(Math.Log10(minValue)) + i - 1);
                     if (xlmbQ.XoSq())
                     {
-                        paintAxisTick(pDC, first_x + (tmpCount2 - 1) * 4, xZ3Q);
+                        paintAxisTick(pDC, first_x + tmpCount2 * 4, xZ3Q);
                     }
                     tmpCount2 += 1;
                     if (xlmbQ.XpSq() && i < numLogScale + 1)
                     {
                         for (double j = 2; j <= 9; j++)
                         {
-                            paintAxisTick(pDC, first_x + (tmpCount2 - 1) * 4, xlmbQ.XwQq());
+                            paintAxisTick(pDC, first_x + tmpCount2 * 4, xlmbQ.XwQq());
                             tmpCount2 += 1;
                         }
                     }
@@ -947,7 +947,7 @@ namespace OZWPFViewer_Lib
                         // ScaleMax is the last decade from the loop above. Minor ticks stop at
                         // maxValue, as in the constructor.
                         if ((scaleMax * j) > maxValue) break;
-                        paintAxisTick(pDC, first_x + (tmpCount2 - 1) * 4, xlmbQ.XwQq());
+                        paintAxisTick(pDC, first_x + tmpCount2 * 4, xlmbQ.XwQq());
                         tmpCount2 += 1;
                     }
                 }
