@@ -103,8 +103,8 @@ internal class HCField : zFgZ
     calendar.set(10, zyuZ._ttoi(zyuZ.substr(str, 0, num)));
     calendar.set(12, zyuZ._ttoi(zyuZ.substr(str, num + 1, num2 - (num + 1))));
     calendar.set(13, zyuZ._ttoi(zyuZ.substr(str, num2 + 1)));
-    // The time is parsed as "H:M:S", and the calendar result is multiplied by 1000.
-    return calendar.getTime() * 1000;
+    // The time is parsed as "H:M:S", and the calendar result is returned as is.
+    return calendar.getTime();
   }
 
   public override long getDate()
@@ -150,16 +150,15 @@ internal class HCField : zFgZ
     int num = str.IndexOf(' ');
     int num2 = str.LastIndexOf(':');
     int num3 = str.LastIndexOf('.');
-    // With no fraction, the last ':' splits off the seconds as msec; for example, "10:20:30"
-    // leaves "10:20" as the time, which then has only one colon.
-    num2 = Math.Max(num2, num3);
+    // With no fraction after the last ':', the whole rest of the string is the time and msec is 0.
+    num2 = (num3 > num2) ? num3 : ((num2 == -1) ? -1 : str.Length);
     if (num == -1 || num2 == -1)
     {
       return -1L;
     }
     string strDate = zyuZ.substr(str, 0, num);
     string text = zyuZ.substr(str, num + 1, num2 - (num + 1));
-    string strMsec = zyuZ.substr(str, num2 + 1);
+    string strMsec = (num2 < str.Length) ? zyuZ.substr(str, num2 + 1) : "0";
     int num4 = text.IndexOf(':');
     int num5 = text.LastIndexOf(':');
     if (num4 == -1 || num5 == -1)

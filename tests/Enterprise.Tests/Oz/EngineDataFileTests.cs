@@ -8,8 +8,9 @@ using Xunit;
 namespace Enterprise.Tests.Oz
 {
     /// <summary>
-    /// The hour a field's time string sets in the engine's calendar, the file a file-cached report
-    /// writes the server's rows to, and the row range of a worksheet's print titles.
+    /// The hour a field's time string sets in the engine's calendar, the time and timestamp a field's
+    /// text reads as, the file a file-cached report writes the server's rows to, and the row range
+    /// of a worksheet's print titles.
     /// </summary>
     public class EngineDataFileTests
     {
@@ -24,6 +25,24 @@ namespace Enterprise.Tests.Oz
             calendar.set(10, 3);
             Assert.Equal(expected, calendar.get(11));
             Assert.Equal(30, calendar.get(12));
+        }
+
+        // A timestamp without a fraction reads as the same time with a zero fraction, and a time
+        // counts milliseconds: one second later is about 1000 more.
+        [Fact]
+        public void AFieldsTextReadsAsItsTimestampAndTimeInMilliseconds()
+        {
+            var field = new OzEngine::zogZ(1, 12);
+            field.setNull(false);
+            field.setString("2024-03-05 10:20:30.0");
+            long withFraction = field.getTimestamp();
+            field.setString("2024-03-05 10:20:30");
+            Assert.Equal(withFraction, field.getTimestamp());
+
+            field.setString("10:20:30");
+            long time = field.getTime();
+            field.setString("10:20:31");
+            Assert.InRange(field.getTime() - time, 0, 2000);
         }
 
         [Fact]
