@@ -804,6 +804,7 @@ namespace OZWPFViewer_Lib
         /// in the form key@#$=value. Each search attempt below only runs if every earlier attempt
         /// found nothing.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public bool LookUpConfig(string strBaseCategory, string strOZUrl, OZURLInfo pURLInfo, ref string strMappedUrl, bool bODI_Instance)
         {
             if (CStdLibrary.IsEmpty(strOZUrl))
@@ -956,8 +957,10 @@ namespace OZWPFViewer_Lib
                 findBuffer = pOldPointer.plus(4);
                 CBufferPtr pNewPointer = CBufferPtr.strstr(findBuffer, "\n");
                 // The value runs from just after the 4-character separator up to the next newline.
-                // The config must end each mapping line with "\n".
-                string pRetunStr = CStdLibrary.substr(findBuffer.mBufferPointer, findBuffer._offset, pNewPointer._offset - findBuffer._offset);
+                // On the last line, without a "\n", it runs to the end of the config text.
+                string pRetunStr = (pNewPointer != null)
+                    ? CStdLibrary.substr(findBuffer.mBufferPointer, findBuffer._offset, pNewPointer._offset - findBuffer._offset)
+                    : CStdLibrary.substr(strConfigText, findBuffer._offset).TrimEnd('\0');
                 strMappedUrl = pRetunStr;
                 return true;
             }
