@@ -492,6 +492,7 @@ namespace OZWPFViewer_Lib
                             OzUser user = new OzUser();
                             user.init(m_ocxPath, m_workPath, uName);
                             user.m_userObject = obj;
+                            user.buildInterface();
                             userProperties.Add(user);
                         }
                         else
