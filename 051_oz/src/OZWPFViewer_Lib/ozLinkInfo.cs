@@ -102,7 +102,8 @@ namespace OZWPFViewer_Lib
                     }
                     if((mTypeID != 0) && (HyperLink.Length != 0))
                         mTypeID = ACTION_CLIENT_REPORT;
-                    mTypeID = ACTION_URL;
+                    if (mTypeID == 0)
+                        mTypeID = ACTION_URL;
                 }
                 if (version >= 3018)
                 {
@@ -188,15 +189,15 @@ namespace OZWPFViewer_Lib
         }
 
         /// <summary>
-        /// Adding uses OR, so setting a flag that is already on has no effect. Removing uses
-        /// subtraction.
+        /// Adding uses OR, so setting a flag that is already on has no effect. Removing clears
+        /// the bits with AND NOT.
         /// </summary>
         public void setBrowserOption(int dwValue, bool isAdd)
         {
             if (isAdd)
                 options = options | dwValue;
             else
-                options = options - dwValue;
+                options = options & ~dwValue;
         }
 
         public int getBrowserLeft()
