@@ -161,17 +161,17 @@ using OZWPFViewer_Lib;
             }
             else if (zYuZ.equals(stretch, "vertical"))
             {
-                int h1 = 0;
+                double h1 = 0;
                 double x1 = 0;
                 i = XkBq();
-                // Heights are truncated to int here, while widths are summed as doubles.
-                h1 = h1 + (int)compArr.GetAt(i).getHeight();
+                // Heights are summed as doubles, like widths.
+                h1 = h1 + compArr.GetAt(i).getHeight();
                 x1 = compArr.GetAt(i).getTop();
 
                 for (int n = 1; n < (compArr.GetSize() - 1); n++)
                 {
                     i = XkBq();
-                    h1 = h1 + (int)compArr.GetAt(i).getHeight();
+                    h1 = h1 + compArr.GetAt(i).getHeight();
                 }
 
                 i = XkBq();
