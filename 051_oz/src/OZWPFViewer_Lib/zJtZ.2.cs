@@ -169,10 +169,9 @@ namespace OZWPFViewer_Lib
 
             this.XhYbq();
 
-            // Neighbours come from flat-list order, not from the sibling links, so they can be
-            // nodes from another level.
-            zJtZ prev = this.XpYbq();
-            zJtZ next = this.XjYbq();
+            // Neighbours come from the sibling links, so only nodes on the same level are relinked.
+            zJtZ prev = this.xEZcQ;
+            zJtZ next = this.xxVcQ;
 
             if (prev != null)
                 prev.xxVcQ = next;
@@ -308,15 +307,15 @@ namespace OZWPFViewer_Lib
         {
             int i = 0;
 
-            for (; i < this.outline.xOZcQ.size(); i++)
-                if (p_pNode == this.outline.xOZcQ.get(i))
+            for (; i < this.xCZcQ.size(); i++)
+                if (p_pNode == this.xCZcQ.get(i))
                     break;
 
-            // Looks up the flat list, not the child list, and returns null for positions 0 and 1.
-            if (i == 0 || i == 1)
+            // Null when p_pNode is the first child or is not a child at all.
+            if (i == 0 || i == this.xCZcQ.size())
                 return null;
 
-            return (zJtZ) this.outline.xOZcQ.get(i - 1);
+            return (zJtZ) this.xCZcQ.get(i - 1);
         }
 
         public zJtZ XoYbq()
