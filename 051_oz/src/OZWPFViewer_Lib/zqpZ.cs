@@ -306,13 +306,17 @@ using OZWPFViewer_Lib;
 
             zWuZ removeTops = new zWuZ();
             int rowCount = rowTops.size();
+            if (rowCount == 0)
+            {
+                return;
+            }
             z2uZ ranges = xFbcQ.GetRemoveRangeArray();
             int index;
             for (i = 0; i < ranges.size(); i++)
             {
                 index = ranges.get(i);
                 // An out-of-range index removes the last row rather than failing. With no items,
-                // the row count is 0 and the clamped index is -1.
+                // nothing is removed.
                 if (rowCount <= index)
                 {
                     index = rowCount - 1;
