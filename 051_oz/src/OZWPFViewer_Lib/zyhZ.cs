@@ -132,6 +132,12 @@ using System.Windows.Media.Effects;
                         }
                         break;
                     default:
+                        if (!OZ_USE_CANVAS)
+                        {
+                            zzhZ.SetTextAlign(hDC, dwPline);
+                            zzhZ.SetBkMode(hDC, bkMode);
+                            xiZQ.ReleaseHdc(hDC);
+                        }
                         break;
                 }
             }
@@ -279,7 +285,7 @@ using System.Windows.Media.Effects;
                 // only of markers returns before any device context is taken.
                 exponent_count++;
                 // A run is flushed only when the pending sign differs from the sign of the run
-                // being built and the buffer holds text. c_pm is updated only at a flush.
+                // being built and the buffer holds text. c_pm is updated at a flush and when a run starts.
                 if ((c_pm != c_sign) && (sb.size() > 0))
                 {
                     // With bReverse, runs are put at the front and each run is reversed, so the
@@ -298,6 +304,8 @@ using System.Windows.Media.Effects;
                     sb.XKgq();
                     c_pm = c_sign;
                 }
+                if (sb.size() == 0)
+                    c_pm = c_sign;
                 sb.writeChar(c);
                 c_sign = sign;
 
@@ -842,6 +850,15 @@ using System.Windows.Media.Effects;
                         }
                         break;
                     default:
+                        if (hBaseFont_Exponent != System.IntPtr.Zero)
+                            zzhZ.DeleteObject(hBaseFont_Exponent);
+                        if (!OZ_USE_CANVAS)
+                        {
+                            zzhZ.DeleteObject(hOldFont_Exponent);
+                            zzhZ.SetTextAlign(hDC, dwPline);
+                            zzhZ.SetBkMode(hDC, bkMode);
+                            xiZQ.ReleaseHdc(hDC);
+                        }
                         break;
                 }
             }
