@@ -158,14 +158,14 @@ class OZ_Gantt3d : OZ_Gantt_Base {
         // With no top face, the label is placed from the right face and the second-to-last body
         // point.
         if (topFace == null) {
-            if (xData.isCenter_DataPos(xDataSeries.getLabelPos(), !xIsCanClick))
+            if (rightFace != null && xData.isCenter_DataPos(xDataSeries.getLabelPos(), !xIsCanClick))
             {
                 pright = rightFace.getRightPoint();
                 pleft = rightFace.getLeftPoint();
                 // The second-to-last body point is used as the far end of the bar.
                 ptop = body.getPoints()[body.getSize() - 2];
                 initBarLabelPos((pright.xX + pleft.xX + ptop.xX) / 3, (pright.xY + pleft.xY + ptop.xY) / 3);
-            } else if (xData.isBottom_DataPos(xDataSeries.getLabelPos(), true)) {
+            } else if (rightFace != null && xData.isBottom_DataPos(xDataSeries.getLabelPos(), true)) {
                 pright = rightFace.getRightPoint();
                 pleft = rightFace.getLeftPoint();
                 initBarLabelPos((pright.xX + pleft.xX) / 2, pright.xY);
