@@ -626,6 +626,7 @@ internal class XlsxSheet
         if (!cells.containsKey(GetCellIndex()))
         {
             _cell = new XlsxCell();
+            cells.put(GetCellIndex(), _cell);
         }
 
         _cell = cells.get(GetCellIndex());
@@ -1540,10 +1541,10 @@ internal class SheetWriter : XlsxPartWriter
         var _content = new TextBuilder();
 
         _content.write("<headerFooter><oddHeader>");
-        // Header and footer text is written as-is, without writeTextNode escaping.
-        _content.write(sheet.GetHeader());
+        // Header and footer text is escaped with writeTextNode.
+        _content.write(XlsxHelper.writeTextNode(sheet.GetHeader()));
         _content.write("</oddHeader><oddFooter>");
-        _content.write(sheet.GetFooter());
+        _content.write(XlsxHelper.writeTextNode(sheet.GetFooter()));
         _content.write("</oddFooter></headerFooter>");
 
         WriteToStream(_content.XJnq());
@@ -1658,10 +1659,7 @@ internal class SheetWriter : XlsxPartWriter
         //列の場合、１つ右の列から分割すべき。
         if (_length > 0)
         {
-            char _lastChar = StringHelper.charAt(_columnname, _length - 1);
-            _lastChar++;
-
-            _columnname = $"{StringHelper.substring(_columnname, 0, _length - 1)}{_lastChar}";
+            _columnname = keyToName(_columns + 1);
         }
 
         //Excel記述の対応

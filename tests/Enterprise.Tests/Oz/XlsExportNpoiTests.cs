@@ -3,13 +3,15 @@ extern alias OzEngine;
 using System.Collections;
 using System.IO;
 using NPOI.HSSF.UserModel;
+using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// An XLS export opens in NPOI: its fonts, cell text, page footer and shapes read back; an
-    /// export with an open password is encrypted so that NPOI decrypts it with the password.
+    /// export with an open password is encrypted so that NPOI decrypts it with the password; an
+    /// XLSX export's frozen columns read back.
     /// </summary>
     public class XlsExportNpoiTests
     {
@@ -66,6 +68,23 @@ namespace Enterprise.Tests.Oz
             byte[] plain = new byte[book.Length];
             Assert.Equal(book.Length, decryptor.GetDataStream(fs).Read(plain, 0, plain.Length));
             Assert.Equal(book, plain);
+        }
+
+        // An XLSX export frozen after column Z scrolls from column AA.
+        [Fact]
+        public void AnXlsxExportFrozenAfterColumnZScrollsFromColumnAA()
+        {
+            var book = new OzEngine::OZWPFViewer.XLSXBook();
+            book.Open("export.xlsx");
+            book.AddSheet("Sheet1");
+            book.WriteString(0, 0, book.AddCellFormat(), "Text");
+            book.SetFreezePanesColumn("Z");
+            var files = new Hashtable();
+            book.Save(files);
+
+            var sheet = new XSSFWorkbook(new MemoryStream((byte[])files["export.xlsx"])).GetSheetAt(0);
+            Assert.Equal("Text", sheet.GetRow(0).GetCell(0).StringCellValue);
+            Assert.Equal(26, sheet.PaneInformation.VerticalSplitLeftColumn);
         }
 
         private static OzEngine::OZXLSWriter NewWriter()
