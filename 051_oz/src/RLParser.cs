@@ -424,9 +424,9 @@ class RLParser : zWCZ, zMzZ
 			{
 				float yy = Xoycq();
 				textY = yy;
-				// 'Y' clears the X offset, not the Y offset; 'x' and 'y' set offsets relative to
+				// 'Y' clears the Y offset; 'x' and 'y' set offsets relative to
 				// the current start.
-				textOffsetX = 0;
+				textOffsetY = 0;
 				break;
 			}
 			case 'x':
