@@ -9,9 +9,9 @@ internal class ReflectionHelper : zNeZ
         // A Type argument is inspected directly, so callers can query static members without an
         // instance.
         Type type = obj is Type ? (Type)obj : obj.GetType();
-        // GetMethod without binding flags sees only public members and throws if the name is
-        // overloaded.
-        return type.GetMethod(methodName) != null;
+        // GetMethods without binding flags sees only public members; overloaded names are
+        // matched too.
+        return Array.Exists(type.GetMethods(), m => m.Name == methodName);
     }
 
     public PropertyInfo GetValue(object obj, string propertyName)
