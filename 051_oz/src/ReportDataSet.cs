@@ -113,7 +113,7 @@ internal class ReportDataSet : zDgZ
         this.xtLQ = null;
         if (this.dummyRecordInfos != null)
         {
-            this.dummyRecordInfos.RemoveAll();
+            this.dummyRecordInfos = null;
         }
 
         if (this.xFLQ != null)
@@ -469,7 +469,7 @@ internal class ReportDataSet : zDgZ
     {
         for (int total = this.detailSetNoArray.GetCount(), i = 0; i < total; i++)
         {
-            if (this.detailSetNoArray.GetAt(this.detailSetNoArray.indexOf(i)) == v)
+            if (this.detailSetNoArray.GetAt(i) == v)
             {
                 return i;
             }
