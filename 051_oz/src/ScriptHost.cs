@@ -224,8 +224,8 @@ internal sealed class ScriptHost
 			entry = cp.lineKeyMap.nextEntry(entry);
 		}
 
-		// Adds the other host's next-line value in full, which includes its own starting 1.
-		this.nextLineNumber += cp.nextLineNumber;
+		// Adds the number of lines the other host used, leaving out its own starting 1.
+		this.nextLineNumber += cp.nextLineNumber - FirstLineNumber;
 		if (this.x3ddQ)
 		{
 			// Once initialized, the appended code runs right away inside the same
