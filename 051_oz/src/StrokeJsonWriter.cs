@@ -101,7 +101,8 @@ internal class StrokeJsonWriter : zqCZ
 		{
 			// The point word sits after the move extension bytes. Its top 20 bits are a time
 			// offset added to baseTime, and its low 12 bits are pressure minus 1, giving 1..4096.
-			int packed = (extBytes[4] & 0xFF) << 24 | (extBytes[5] & 0xFF) << 16 | (extBytes[6] & 0xFF) << 8 | (extBytes[7] & 0xFF);
+			int o = moveExtLength;
+			int packed = (extBytes[o] & 0xFF) << 24 | (extBytes[o + 1] & 0xFF) << 16 | (extBytes[o + 2] & 0xFF) << 8 | (extBytes[o + 3] & 0xFF);
 			long time = baseTime + ((long)((ulong)(packed & 0xFFFFF000) >> 12));
 			int pressure = (packed & 0xFFF) + 1;
 			writer.write(",\"t\":");
