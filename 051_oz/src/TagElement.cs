@@ -128,14 +128,14 @@ class TagElement : zDzZ
         String value;
         String key = null;
         // Attributes appear in the order the keys are enumerated. An attribute whose value is
-        // empty is written as a single space, with no name.
+        // empty is written as its name alone, with no value.
         while (it.MoveNext())
         {
             key = it.Current;
             value = m_attributes.get(key);
             if (zyuZ.isEmpty(value))
             {
-                s += " ";
+                s += " " + key;
             }
             else
             {
