@@ -284,17 +284,19 @@ using System.Windows.Automation.Peers;
             zoom = s.zoom;
             name = s.getName();
 
-            // The line settings are reset to their defaults and not copied from the source.
-            lineColor = 0;
-            lineStyle = 0;
-            lineType = 0;
-            lineWidth = 0.75;
-            line = false;
+            // The line settings are copied from the source.
+            lineColor = s.lineColor;
+            lineStyle = s.lineStyle;
+            lineType = s.lineType;
+            lineWidth = s.lineWidth;
+            line = s.line;
 
             pictureName = s.pictureName;
-            // This shares the picture reference without increasing its reference count, while
+            // This shares the picture reference and increases its reference count, since
             // Dispose on either copy decreases it.
             picture = s.picture;
+            if (picture != null)
+                picture.setRefCount(picture.GetRefCount() + 1);
             cropFromLeft = s.cropFromLeft;
             cropFromTop = s.cropFromTop;
             cropFromRight = s.cropFromRight;
