@@ -533,8 +533,8 @@ internal class OZXLSWriter : IExcelWriter
     public bool GetShrinkToFit() { return (Format().X9rbq() & 2) != 0; }
 
     /// <summary>
-    /// The format adds the shrink flag each time it is set and never clears it, so it is set only
-    /// while it is off.
+    /// The shrink flag is set together with the wrap flag already there, and only while it is
+    /// off.
     /// </summary>
     public void SetShrinkToFit(bool bNewValue)
     {

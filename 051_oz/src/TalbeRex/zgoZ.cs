@@ -163,10 +163,11 @@ using java.io;
 
         private void SetFFormatOptions(int Value)
         {
-            // Clears bit 3 and bit 7 of alignment. Bit 4 of options is added and never cleared
-            // here, so setting 2 twice carries into bit 5.
+            // Clears bit 3 and bit 7 of alignment and bit 4 of options before the flags are
+            // added again.
             alignment &= -9;
             alignment &= -129;
+            options &= -17;
             if ((1 & Value) == 1)
             {
                 alignment += 8;
@@ -503,19 +504,19 @@ using java.io;
                 if (A.Length > 0)
                 {
                     // The first byte marks the encoding: 0 for single-byte strings, else UTF-16.
-                    // This branch drops the last byte, not the marker.
+                    // Both branches skip the marker byte.
                     if (A[0] == 0)
                     {
                         byte[] C = new byte[A.Length - 1];
-                        Array.Copy(A, C, C.Length);
-                        B = C.ToString();
+                        Array.Copy(A, 1, C, 0, C.Length);
+                        B = zyuZ.MBStringToString(C);
                     }
                     else
                     {
                         try
                         {
-                            // The UTF-16 branch decodes the whole array, the marker byte included.
-                            B = Encoding.Unicode.GetString(A, 0, A.Length);
+                            // The UTF-16 branch decodes the array after the marker byte.
+                            B = Encoding.Unicode.GetString(A, 1, A.Length - 1);
                         }
                         catch (z1xZ)
                         {
@@ -633,8 +634,8 @@ using java.io;
                     if (A[0] == 0)
                     {
                         byte[] B = new byte[A.Length - 1];
-                        Array.Copy(A, B, B.Length);
-                        value1 = B.ToString();
+                        Array.Copy(A, 1, B, 0, B.Length);
+                        value1 = zyuZ.MBStringToString(B);
                         // An empty decoded string falls through to the common empty return below.
                         if (value1.Length > 0)
                             return value1;
