@@ -8,6 +8,7 @@ internal class ValidationAreas : zkoZ
   protected DataValidation owner;
   public ValidationAreas(DataValidation AOwner)
   {
+    this.owner = AOwner;
   }
   private zcoZ GetArea(int Index)
   {
