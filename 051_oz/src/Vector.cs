@@ -146,8 +146,8 @@ internal class Vector<E> : List<E> {
         int i;
         int size = base.Count;
         for (i = 0; i < size; i++) {
-            // Uses the stored element's Equals, so a null element reached before a match throws.
-            if ((base[i]).Equals(value)) {
+            // Uses object.Equals, so null elements are skipped or matched without throwing.
+            if (object.Equals(base[i], value)) {
                 removeAt(i);
                 return;
             }
@@ -625,7 +625,7 @@ internal class Vector<E> : List<E> {
             }
 
             for (int i = 0; i < len; i++) {
-                if (!base[i].Equals(another.get(i))) {
+                if (!object.Equals(base[i], another.get(i))) {
                     return false;
                 }
             }
