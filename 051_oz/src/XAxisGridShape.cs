@@ -101,7 +101,7 @@ internal class XAxisGridShape : zXjZ // axis
         {
             double numLogUnits = 0;
             
-            if (m_bLogXAxis)
+            if (m_bLogXAxis && Hmin > 0)
             {
                 // Number of whole decades between the first power of ten at or above Hmin and the
                 // last at or below Hmax. Example: Hmin 3, Hmax 5000 gives floor(3.70) - ceil(0.48)
@@ -121,7 +121,7 @@ internal class XAxisGridShape : zXjZ // axis
                 
                 for (int i = 2; i <= 9; i++)
                 {
-                    if (!(Math.Pow(10, Math.Ceiling(Math.Log10(Hmin)) - 1) * i < Hmin))
+                    if (!(Math.Pow(10, Math.Ceiling(Math.Log10(Hmin)) - 1) * i < Hmin) && !(Math.Pow(10, Math.Ceiling(Math.Log10(Hmin)) - 1) * i > Hmax))
                     {
                         coordBaseVal = Math.Pow(10, Math.Ceiling(Math.Log10(Hmin)) - 1) * i;
                         if (Hmax > 0 && (Math.Pow(10, Math.Ceiling(Math.Log10(Hmin)) - 1) * i) > 0 && Hmin > 0)
@@ -420,22 +420,23 @@ internal class XAxisGridShape : zXjZ // axis
 
         int tickIndex;
         int zTickStart;
+        int xLineCount = m_nXCount;
 
         if (m_bLogX)
         {
             // These loops must visit lines in the same order and with the same skips as the
             // constructor, or counter1 points at the wrong vertices.
-            double numLogUnits =  (Math.Floor(Math.Log10(m_lXMax)) - Math.Ceiling(Math.Log10(m_lXMin)));
+            double numLogUnits = m_lXMin > 0 ? (Math.Floor(Math.Log10(m_lXMax)) - Math.Ceiling(Math.Log10(m_lXMin))) : 0;
             double coordBaseVal = Math.Pow(10, Math.Ceiling(Math.Log10(m_lXMin)) - 1);
             int counter1 = 0;
             for (int i = 2; i <= 9; i++)
             {
-                if (!(Math.Pow(10, Math.Ceiling(Math.Log10(m_lXMin)) - 1) * i < m_lXMin))
+                if (!(Math.Pow(10, Math.Ceiling(Math.Log10(m_lXMin)) - 1) * i < m_lXMin) && !(Math.Pow(10, Math.Ceiling(Math.Log10(m_lXMin)) - 1) * i > m_lXMax))
                 {
                     if (xlmbQ.XpSq())
                     {
-                        // counter1 starts at 0, so the first tick uses offset 8 - 4 = 4.
-                        paintAxisTick(pDC, 8 + (counter1 - 1) * 4, xlmbQ.XhRq());
+                        // counter1 starts at 0, so the first tick uses offset 8.
+                        paintAxisTick(pDC, 8 + counter1 * 4, xlmbQ.XhRq());
                     }
                     counter1++;
                 }
@@ -448,7 +449,7 @@ internal class XAxisGridShape : zXjZ // axis
                 
                 if (xlmbQ.XoSq())
                 {
-                    paintAxisTick(pDC, 8 + (counter1 - 1) * 4, xZ3Q);
+                    paintAxisTick(pDC, 8 + counter1 * 4, xZ3Q);
                 }
                 counter1++;
                 
@@ -458,25 +459,33 @@ internal class XAxisGridShape : zXjZ // axis
                     {
                         for (int j = 2; j <= 9; j++)
                         {
-                            paintAxisTick(pDC, 8 + (counter1 - 1) * 4, xlmbQ.XhRq());
+                            paintAxisTick(pDC, 8 + counter1 * 4, xlmbQ.XhRq());
                             counter1++;
                         }
                     }
                 }
+                else if (i < numLogUnits)
+                {
+                    counter1 += 8;
+                }
             }
 
-            if (xlmbQ.XpSq() && numLogUnits > 0)
+            if (numLogUnits > 0)
             {
                 for (int i = 2; i <= 9; i++)
                 {
                     if (!(coordBaseVal * i > m_lXMax))
                     {
-                        paintAxisTick(pDC, 8 + (counter1 - 1) * 4, xlmbQ.XhRq());
+                        if (xlmbQ.XpSq())
+                        {
+                            paintAxisTick(pDC, 8 + counter1 * 4, xlmbQ.XhRq());
+                        }
                         counter1++;
                     }
             
                 }
             }
+            xLineCount = counter1;
 
         }
 
@@ -530,7 +539,7 @@ internal class XAxisGridShape : zXjZ // axis
         NextMajor = XMajorInterval;
         // Z vertices start after the 16-vertex reserve and the X lines, matching the constructor's
         // layout.
-        zTickStart = 16 + m_nXCount * 4;
+        zTickStart = 16 + xLineCount * 4;
         
         for (tickIndex = 1; tickIndex < m_nZCount + 1; tickIndex++)
         {

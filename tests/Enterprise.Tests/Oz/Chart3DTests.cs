@@ -7,7 +7,7 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The 3D chart's upright line segment (its line style, 90) on the box the chart fills under
-    /// the names it uses.
+    /// the names it uses, and its numeric X axes on a log scale.
     /// </summary>
     public class Chart3DTests
     {
@@ -29,6 +29,41 @@ namespace Enterprise.Tests.Oz
             Assert.Same(segment, segment.contains(30, 30));
             Assert.Null(segment.contains(30, 60));
             Assert.Null(segment.contains(10, 50));
+        }
+
+        // Data from 3 to 4500 gives a log X axis from 0.1 to 10000, which the axes take as the
+        // whole numbers 0 and 10000; each numeric X axis of the chart is still built.
+        [Theory]
+        [InlineData("labelled")]
+        [InlineData("unlabelled")]
+        [InlineData("labelled depth-first")]
+        [InlineData("unlabelled depth-first")]
+        public void ALogXAxisFromALowerBoundOfZeroIsBuilt(string axis)
+        {
+            var property = (OzEngine::z5lZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z5lZ));
+            var box = new OzEngine::Box3D();
+            box.make(10, 10, 0, 200, 100, 20, 0x0000FF, property, null);
+
+            var error = Record.Exception(() =>
+            {
+                switch (axis)
+                {
+                    case "labelled":
+                        new OzEngine::z1jZ("X", "", box, 47, 4, 2, 10, 1, 0, 10000, 0, 0, 0, null, 1, true);
+                        break;
+                    case "unlabelled":
+                        new OzEngine::XAxisGridShape("X", "", box, 47, 4, 2, 10, 1, 0, 10000, 0, 0, 0, null, 1, true);
+                        break;
+                    case "labelled depth-first":
+                        new OzEngine::OZWPFViewer_Lib.Chart3DShape1("X", "", box, 47, 4, 2, 10, 1, 0, 10000, 0, 0, 0, null, 1, true);
+                        break;
+                    default:
+                        new OzEngine::XZAxisGridShape("X", "", box, 47, 4, 2, 10, 1, 0, 10000, 0, 0, 0, null, 1, true);
+                        break;
+                }
+            });
+
+            Assert.Null(error);
         }
     }
 }
