@@ -292,7 +292,7 @@ internal class XZAxisGridShape : zXjZ
 		}
 		else
 		{
-			originOffset = (origin - Hmin) / HIncre * ZIncrement * (double)numY_X;
+			originOffset = (origin - Hmin) / HIncre * ZIncrement;
 			baseLineOffset = (baseLine_X - Hmin) / HIncre * ZIncrement;
 		}
 		addVert(R.xMrQ, R.xKrbQ, (0.0 - R.xLrbQ) - originOffset);
@@ -387,11 +387,14 @@ internal class XZAxisGridShape : zXjZ
 					paintAxisTick(pDC, baseIndex + tickIndex * 4, xZ3Q);
 				}
 				tickIndex++;
-				if (xlmbQ.XpSq() && (double)j < decades)
+				if ((double)j < decades)
 				{
 					for (int factor = 2; factor <= 9; factor++)
 					{
-						paintAxisTick(pDC, baseIndex + tickIndex * 4, xlmbQ.XwQq());
+						if (xlmbQ.XpSq())
+						{
+							paintAxisTick(pDC, baseIndex + tickIndex * 4, xlmbQ.XwQq());
+						}
 						tickIndex++;
 					}
 				}
