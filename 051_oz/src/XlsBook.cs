@@ -464,15 +464,15 @@ internal class XlsBook
       {
         text = string.Concat(new object[]
         {
-          this.sheets.getItems(this.externNames.getExternSheets(SheetIndex).X8Abq()).getName(),
+          zyuZ.MBStringToString(this.sheets.getItems(this.externNames.getExternSheets(SheetIndex).X8Abq()).getName()),
           ":",
-          this.sheets.getItems(this.externNames.getExternSheets(SheetIndex).X9Abq()).getName(),
+          zyuZ.MBStringToString(this.sheets.getItems(this.externNames.getExternSheets(SheetIndex).X9Abq()).getName()),
           '!'
         });
       }
       else if (this.externNames.getExternSheets(SheetIndex).X8Abq() < this.sheets.getCount())
       {
-        text = string.Concat(this.sheets.getItems(this.externNames.getExternSheets(SheetIndex).X8Abq()).getName(), "!");
+        text = string.Concat(zyuZ.MBStringToString(this.sheets.getItems(this.externNames.getExternSheets(SheetIndex).X8Abq()).getName()), "!");
       }
       else
       {
