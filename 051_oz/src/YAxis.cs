@@ -437,13 +437,13 @@ internal class YAxis : zXjZ
                 if (xlmbQ.XvSq()) paintAxisTick(pDC, 8 + j * 4, xZ3Q);
                 j++;
 
-                // When minor ticks are off, j does not move on past the eight minor ticks, unlike
-                // in the constructor order.
-                if (xlmbQ.XwSq() && k < log_numPlots)
+                // Even when minor ticks are off, j moves on past the eight minor ticks, as in the
+                // constructor order.
+                if (k < log_numPlots)
                 {
                     for (q = 2; q <= 9; q++)
                     {
-                        paintAxisTick(pDC, 8 + j * 4, xlmbQ.XhRq());
+                        if (xlmbQ.XwSq()) paintAxisTick(pDC, 8 + j * 4, xlmbQ.XhRq());
                         j++;
                     }
                 }
