@@ -251,13 +251,14 @@ internal class YAxisGridLine : zXjZ
                     drawThickLine(pDC, xkQ[0].xT3Q, xkQ[0].xU3Q, xkQ[1].xT3Q, xkQ[1].xU3Q, xZ3Q, 1.0);
                 }
 
-                // When minor lines are off, idx is not moved on for the eight minor pairs. The
-                // next decade then reads a minor pair's vertices.
-                if (xlmbQ.XwSq() && i < log_numPlots)
+                // idx moves on for the eight minor pairs even when minor lines are off, so the
+                // next decade reads its own pair.
+                if (i < log_numPlots)
                 {
                     for (int k = 2; k <= 9; k++)
                     {
                         idx++;
+                        if (!xlmbQ.XwSq()) continue;
                         for (g = 0; g < 2; g++)
                         {
                             o = (8 + (idx - 1) * 2 + g) * 3;
