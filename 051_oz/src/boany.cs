@@ -531,7 +531,7 @@ internal class TableRow {
     /// </summary>
     public TableRow Clone() {
         TableRow instance = new TableRow();
-        this.owner = null;
+        instance.owner = null;
         instance.hasBackColor = this.hasBackColor;
         instance.backColor = this.backColor;
         instance.verticalAlignment = this.verticalAlignment;
