@@ -58,20 +58,18 @@ internal partial class clTreeNode
         }
         else
         {
-            // This branch dereferences this.Parent, so it requires that this node has a parent
-            // when hInsertAfter is non-null.
-            TreeViewItem Parent = this.Parent.getOriginal();
+            // This branch searches this node's own children for hInsertAfter.
+            TreeViewItem Parent = this.Item;
             if (Parent != null)
             {
                 int numChildren = Parent.Items.Count;
                 for (int i = 0; i < numChildren; i++)
                 {
                     // Sibling lookup uses reference identity because wrappers are recreated; the
-                    // matched index i is then used as the insert position in this node's own
-                    // Items.
-                    if (ReferenceEquals(Parent.Items[i], this.Item))
+                    // new child is inserted just after the matched index i.
+                    if (ReferenceEquals(Parent.Items[i], hInsertAfter.getOriginal()))
                     {
-                        this.Item.Items.Insert(i, m_hParent.getOriginal());
+                        this.Item.Items.Insert(i + 1, m_hParent.getOriginal());
                         break;
                     }
                 }
