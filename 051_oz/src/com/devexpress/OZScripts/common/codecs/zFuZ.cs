@@ -81,7 +81,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			lastByteWidth = (bitmapData.Width % 8);
 			int lastByteMask = 0x00;
 			int j;
-			for (j = 0; j < lastByteWidth; j++)
+			for (j = 0; j < (8 - lastByteWidth) % 8; j++)
 				lastByteMask = (lastByteMask << 1) | 0x01;
 			int tempCounter = 0;
 			byte[] buffer = new byte[w];
