@@ -86,5 +86,74 @@ namespace Enterprise.Tests
 
             Assert.Throws<CJIOException>(() => ins.readInt());
         }
+
+        // What the blocked gzip stream writes: blocks of 4096 bytes, each compressed and led by its
+        // length, with the rest in a last, shorter block.
+        private static byte[] BlockedGzipOf(byte[] data)
+        {
+            var bytes = new ByteArrayOutputStream();
+            var os = new GZIPBlockedOutputStream(bytes, false);
+            os.write(data, 0, data.Length - 1);
+            os.write(data[data.Length - 1]);
+            os.close();
+            return bytes.toByteArray();
+        }
+
+        private static byte[] ReadAll(InputStream ins)
+        {
+            var all = new ByteArrayOutputStream();
+            byte[] buf = new byte[1000];
+            int n;
+            while ((n = ins.read(buf, 0, buf.Length)) > 0)
+            {
+                all.write(buf, 0, n);
+            }
+            return all.toByteArray();
+        }
+
+        private static byte[] Data(int length)
+        {
+            var data = new byte[length];
+            for (int i = 0; i < length; i++)
+            {
+                data[i] = (byte)(i * 7 + i / 251);
+            }
+            return data;
+        }
+
+        /// <summary>
+        /// Hands out at most three bytes a read, as a network stream may.
+        /// </summary>
+        private class ThreeBytesAtATime : ByteArrayInputStream
+        {
+            public ThreeBytesAtATime(byte[] buf) : base(buf)
+            {
+            }
+
+            public override int read(byte[] b, int off, int len)
+            {
+                return base.read(b, off, System.Math.Min(len, 3));
+            }
+        }
+
+        [Fact]
+        public void BlockedGzipDataOverSeveralBlocksComesBackAsWritten()
+        {
+            byte[] data = Data(10001);
+
+            var ins = new GZIPBlockedInputStream(new ByteArrayInputStream(BlockedGzipOf(data)));
+
+            Assert.Equal(data, ReadAll(ins));
+        }
+
+        [Fact]
+        public void BlockedGzipDataComesBackWholeThroughShortReads()
+        {
+            byte[] data = Data(10001);
+
+            var ins = new GZIPBlockedInputStream(new ThreeBytesAtATime(BlockedGzipOf(data)));
+
+            Assert.Equal(data, ReadAll(ins));
+        }
     }
 }

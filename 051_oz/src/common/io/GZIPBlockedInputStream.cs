@@ -177,6 +177,7 @@ namespace common.io
                 }
                 catch (Exception e)
                 {
+                    throw new java.io.IOException(e.Message);
                 }
             }
 
@@ -228,6 +229,13 @@ namespace common.io
             byte[] byteSize = new byte[sizeof(int)];
             int read = 0;
             read = _in.read(byteSize, 0, sizeof(int));
+            while (read > 0 && read < sizeof(int))
+            {
+                int more = _in.read(byteSize, read, sizeof(int) - read);
+                if (more <= 0)
+                    break;
+                read += more;
+            }
             // A truncated length prefix is treated as end of stream.
             if (read < sizeof(int))
                 return -1;
