@@ -32,7 +32,7 @@ namespace common.io
 
         public override void write(int b)
         {
-            m_file.writeInt(b);
+            m_file.writeBytes(new byte[] { (byte)b }, 0, 1);
             CheckBlock();
         }
 
@@ -110,9 +110,10 @@ namespace common.io
                 }
 
                 int len = m_file.X46bq() - ptr;
+                m_file = new zSuZ();
                 if (len > 0)
                 {
-                    m_file.writeBytes(buffer, 0, len);
+                    m_file.writeBytes(buffer, ptr, len);
                 }
 
                 return len;
