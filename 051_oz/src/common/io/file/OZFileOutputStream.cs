@@ -82,6 +82,10 @@ namespace common.io.file {
             {
                 if (oz.api.OZReportAPI.isMemFileAPI())
                 {
+                    if (API_USE_MSG == null)
+                    {
+                        API_USE_MSG = new Hashtable();
+                    }
                     // Hashtable.Add throws on a duplicate key, so an earlier entry under the same
                     // name is removed first and the newest export wins.
                     if (API_USE_MSG.ContainsKey((System.Object)_forServerOutputName))
@@ -112,7 +116,7 @@ namespace common.io.file {
 			{
 				if (oz.api.OZReportAPI.isMemFileAPI())
 				{
-					if (API_USE_MSG.ContainsKey((System.Object) _forServerOutputName))
+					if (API_USE_MSG != null && API_USE_MSG.ContainsKey((System.Object) _forServerOutputName))
 					{
 						API_USE_MSG.Remove((System.Object) _forServerOutputName);
 					}
