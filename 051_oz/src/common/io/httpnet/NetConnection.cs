@@ -148,8 +148,8 @@ namespace common.io.httpnet
 
         public String GetResponseHeader(String strHeader)
         {
-            // Reads headers from the request, not the response.
-            return this.request.Headers[strHeader];
+            // Reads headers from the response.
+            return this.GetHttpWebResponse().Headers[strHeader];
         }
         //==> GetResponseHeader(String strHeader)
 
@@ -358,10 +358,10 @@ namespace common.io.httpnet
         /// <returns></returns>
         public String GetContentEncoding()
         {
-            // The charset is parsed from the request Content-Type, not the response. For example,
+            // The charset is parsed from the response Content-Type. For example,
             // "text/html; charset=UTF-8" gives "UTF-8", and an empty string comes back when no
             // charset is present.
-            String h = request.ContentType;
+            String h = this.GetHttpWebResponse().ContentType;
             String s = "";
 
             if (h != null)
