@@ -49,12 +49,12 @@ namespace java.io
 			return n;
 		}
 
-        /// available() 메서드는 파일 스트림의 전체 길이를 int 형태로 반환합니다.
+        /// available() 메서드는 파일 스트림의 남은 바이트 수를 int 형태로 반환합니다.
 		public override int available()
 		{
-			// Returns the total file length, not the bytes left after the current position. The
+			// Returns the bytes left after the current position. The
 			// cast truncates for files over 2 GB.
-			return (int)fs.Length;
+			return (int)(fs.Length - fs.Position);
 		}
 	}
 }
