@@ -156,6 +156,7 @@ namespace java.io
 				catch (Exception e)
 				{
 					JavaCompat.getMessage(e);
+					throw;
 				}
 			}
 		}
