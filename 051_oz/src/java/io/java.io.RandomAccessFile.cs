@@ -589,28 +589,27 @@ namespace java.io
 
         public void writeShort(int v)
         {
-            // Each call goes through write(int), which writes four bytes, so this emits 8 bytes
-            // rather than 2.
-            write((byte) ((v >> 8) & 0xFF));
-            write((byte) ((v >> 0) & 0xFF));
+            // Writes two big-endian bytes.
+            rf.WriteByte((byte) ((v >> 8) & 0xFF));
+            rf.WriteByte((byte) ((v >> 0) & 0xFF));
         }
 
         public void writeChar(int v)
         {
-            write((byte) ((v >> 8) & 0xFF));
-            write((byte) ((v >> 0) & 0xFF));
+            rf.WriteByte((byte) ((v >> 8) & 0xFF));
+            rf.WriteByte((byte) ((v >> 0) & 0xFF));
         }
 
         public void writeInt(int v)
         {
-            // BitConverter uses the machine byte order, little-endian on x86, unlike the
-            // big-endian readInt.
-            write(System.BitConverter.GetBytes(v));
+            // Big-endian, matching readInt.
+            write(v);
         }
 
         public void writeLong(long v)
         {
-            write(System.BitConverter.GetBytes(v));
+            write((int) (v >> 32));
+            write((int) v);
         }
 
         public void  writeFloat(float v)
@@ -648,20 +647,20 @@ namespace java.io
         }
         
         /// <summary>
-        /// The length prefix goes through WriteUShort and writeInt, both in machine byte order,
-        /// while readUTF reads it big-endian.
+        /// The length prefix goes through writeShort and writeInt, both big-endian, as readUTF
+        /// reads it.
         /// </summary>
         public void writeUTF(System.String str)
         {
             byte[] utfBytes = System.Text.Encoding.UTF8.GetBytes(str);
             if (utfBytes.Length >= 65535)
             {
-                WriteUShort(65535);
+                writeShort(65535);
                 writeInt(utfBytes.Length);
             }
             else
             {
-                WriteUShort((ushort)utfBytes.Length);
+                writeShort(utfBytes.Length);
             }
             rf.Write(utfBytes, 0, utfBytes.Length);
         }
