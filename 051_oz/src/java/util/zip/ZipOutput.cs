@@ -72,6 +72,8 @@ namespace java.util.zip
 		/// </summary>
 		public override void Finish()
 		{
+			if (trailerWritten)
+				return;
 			base.Finish();
 			int totalin = def.TotalIn;
 			int crcval = (int)(crc.Value&0xffffffff);
@@ -79,6 +81,7 @@ namespace java.util.zip
 				(byte)(totalin>>8), (byte)(totalin>>16), (byte)(totalin>>24)};
 
 			@out.Write(gnu, 0, gnu.Length);
+			trailerWritten = true;
 		}
 
 		public void finish()
@@ -102,6 +105,8 @@ namespace java.util.zip
 		}
 
 		protected CRC32 crc = new CRC32();
+
+		private bool trailerWritten;
 	}
 
 } // namespace
