@@ -446,12 +446,38 @@ internal class PathStringWriter : PathTarget {
             text = string.Format(CultureInfo.InvariantCulture, "{0}", (int)f);
         }
         else {
-            text = string.Format(CultureInfo.InvariantCulture, "{0}", f);
-            text = CUtil.TrimRight(text, '0');
-            text = CUtil.TrimRight(text, '.');
+            text = expandExponent(string.Format(CultureInfo.InvariantCulture, "{0}", f));
+            if (text.IndexOf('.') >= 0) {
+                text = CUtil.TrimRight(text, '0');
+                text = CUtil.TrimRight(text, '.');
+            }
         }
         buffer.write(text);
         state = 2;
+    }
+    /// <summary>
+    /// Rewrites a number in exponent form, such as "1.5E-05", as plain digits with at most one '.'.
+    /// </summary>
+    private static string expandExponent(string s) {
+        int e = s.IndexOfAny(new char[] { 'E', 'e' });
+        if (e < 0)
+            return s;
+        int exp = int.Parse(s.Substring(e + 1), NumberStyles.Integer, CultureInfo.InvariantCulture);
+        string mant = s.Substring(0, e);
+        bool neg = mant.StartsWith("-", StringComparison.Ordinal);
+        if (neg)
+            mant = mant.Substring(1);
+        int dot = mant.IndexOf('.');
+        string digits = dot < 0 ? mant : mant.Remove(dot, 1);
+        int point = (dot < 0 ? mant.Length : dot) + exp;
+        string res;
+        if (point <= 0)
+            res = "0." + new string('0', -point) + digits;
+        else if (point >= digits.Length)
+            res = digits + new string('0', point - digits.Length);
+        else
+            res = digits.Substring(0, point) + "." + digits.Substring(point);
+        return neg ? "-" + res : res;
     }
     private void writeSeparator() {
         buffer.writeChar(' ');
