@@ -2233,7 +2233,7 @@ namespace OZ.Java
 		OZFileOutputStream fout = null;
 		try {
 			fin = new OZFileInputStream(orgUrl);
-			fout = new OZFileOutputStream(imgUrl);
+			fout = new OZFileOutputStream(imgUrl, pMemExportFileMap);
 			int readBytes = 0;
 			byte[] buf = new byte[1024];
 			while ((readBytes = fin.read(buf)) != -1) {
