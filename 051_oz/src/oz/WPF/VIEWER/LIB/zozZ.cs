@@ -657,7 +657,8 @@
             || hash.containsKey("font-size")
             || hash.containsKey("color")
             || hash.containsKey("line-height")
-            || hash.containsKey("font-weight"))
+            || hash.containsKey("font-weight")
+            || hash.containsKey("background-color"))
             {
                 e.X9mcq();
             }
