@@ -738,8 +738,13 @@ namespace oz.application.script.scriptobj
                         fieldType.Add((int)zyuZ._ttoi64(fields.get(i).getAttr("TYPE")));
                     }
                     // Calling ParseData twice on the same instance, or a set name already added,
-                    // makes this return null, and the next line then throws.
+                    // makes this return null, which is reported as a failure.
                     ZSOSDMMakerDetailList pHCDM = addDataSetList(dset_info.dset.getName(), fieldName, fieldType);
+                    if (pHCDM == null)
+                    {
+                        if (m_bUseParseData) return false;
+                        else throw new Exception("dataset is already added");
+                    }
                     ZSOSDMMakerDataSet pHDSM = pHCDM.addDataSet();
                     int length = rows.length();
                     try
@@ -765,7 +770,7 @@ namespace oz.application.script.scriptobj
 
                         }
                     }
-                    catch (Exception) { }
+                    catch (Exception) { if (!m_bUseParseData) throw; }
                 }
                 else // Master - Detail
                 {
@@ -778,6 +783,11 @@ namespace oz.application.script.scriptobj
                         fieldType.Add((int)zyuZ._ttoi64(fields.get(i).getAttr("TYPE")));
                     }
                     ZSOSDMMakerDetailList pHCDM = addDataSetList(dset_info.dset.getName(), fieldName, fieldType);
+                    if (pHCDM == null)
+                    {
+                        if (m_bUseParseData) return false;
+                        else throw new Exception("dataset is already added");
+                    }
                     ZSOSDMMakerDataSet pHDSM = pHCDM.addDataSet();
 
                     int rowCount = rows.GetCount(); int rowIndex = 0;
@@ -855,7 +865,7 @@ namespace oz.application.script.scriptobj
                             }
                         }
                     }
-                    catch (Exception) { }
+                    catch (Exception) { if (!m_bUseParseData) throw; }
                 }
             }
 
