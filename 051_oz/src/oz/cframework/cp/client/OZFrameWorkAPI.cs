@@ -90,9 +90,8 @@ namespace oz.cframework.cp.client
                 {
                     throw new OZCPItemException(errorMsgs.GetAt(i), errorCodes.GetAt(i));
                 }
-                // This appends rather than overwrites, so the caller's list grows by nOKCount
-                // entries after whatever it already held.
-                _rtnModifiedTimes.add(modifiedTimes.get(i));
+                // This overwrites the caller's entry at the same index with the returned time.
+                _rtnModifiedTimes.set(i, modifiedTimes.get(i));
             }
             return itemStreams;
         }
@@ -254,9 +253,9 @@ namespace oz.cframework.cp.client
             zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray,_strBaselineDatetime);
             for (int i=0; i<length; ++i)
 			{
-                // Any non-null message aborts the whole batch here, even an empty one. The
+                // Any non-empty message aborts the whole batch here. The
                 // remaining modified times are then not copied back.
-                if (errorMsgs.get(i) != null)
+                if (errorMsgs.get(i) != null && StringUtil.length(errorMsgs.get(i)) > 0)
                 {
                     throw new OZCPItemException(errorMsgs.GetAt(i), errorCodes.GetAt(i));
                 }
@@ -538,8 +537,8 @@ namespace oz.cframework.cp.client
 				broker.sendMessage(request);
 				response = (OZRepositoryResponseItem)broker.receiveMessage();
 
-				_pErrorCodes = response.getErrorCode();
-				_pErrorMsgs = response.getErrorMsg();
+				_pErrorCodes.Copy(response.getErrorCode());
+				_pErrorMsgs.Copy(response.getErrorMsg());
 				return response.getItemIDs();
 			}
 			catch (java.io.IOException e)
@@ -600,8 +599,8 @@ namespace oz.cframework.cp.client
 				broker.sendMessage(request);
 				response = (OZRepositoryResponseItem)broker.receiveMessage();
 
-				_pErrorCodes = response.getErrorCode();
-				_pErrorMsgs = response.getErrorMsg();
+				_pErrorCodes.Copy(response.getErrorCode());
+				_pErrorMsgs.Copy(response.getErrorMsg());
 				return response.isSuccessables();
 			}
 			catch (java.io.IOException e)
