@@ -47,7 +47,6 @@ namespace oz.cframework.cp.message
 			if(outStream.size() <= ignoreLength) 
 			{
 				os.writeInt(0);
-				outStream.writeTo(os);
 			} 
 			else 
 			{
