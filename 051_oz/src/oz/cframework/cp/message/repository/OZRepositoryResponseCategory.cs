@@ -102,7 +102,7 @@ namespace oz.cframework.cp.message.repository
 				case 308:
 					break;
 				case 175:
-					os.write(getItemCountInCategory());
+					os.writeInt(getItemCountInCategory());
 					break;
 				default:
 					break;
