@@ -138,6 +138,7 @@ namespace oz.cframework.cp.message.repository
 				case 119:
 								// 폴더 공유 시 그룹 목록을 가져옴
 				case 140:
+				case 155:
 								// 스키마에 포함된 카테고리의 그룹 정보들
 				case 311:
 								// 카테고리 목록 가져오기
