@@ -556,8 +556,15 @@ namespace oz.cframework.cp.message.repository
                     if( env.getCPYourVersion() >= OZ30_CP_VERSION_AFTER_20040909 )
                     {
                         s.writeLong( modifiedTime );
+                        if( modifiedTime != 0 )
+                        {
+                            writeBArray( s, bArray );
+                        }
                     }
-                    writeBArray( s, bArray );
+                    else
+                    {
+                        writeBArray( s, bArray );
+                    }
                     break;
                     
                 case 122 :
@@ -583,7 +590,7 @@ namespace oz.cframework.cp.message.repository
                         s.writeBoolean(compressedItems.get( i ) );
                         if( env.getCPYourVersion() >= OZ30_CP_VERSION_AFTER_20040715 )
                         {
-                            s.writeLong( modifiedTime );
+                            s.writeLong( modifiedTimes.get( i ) );
                         }
                         
                         if( bArrays.get( i ) != null )     
