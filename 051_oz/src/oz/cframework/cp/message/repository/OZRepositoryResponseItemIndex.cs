@@ -64,6 +64,10 @@ namespace oz.cframework.cp.message.repository
         {
             case 160 :
                 int count = s.readInt();
+                if (names == null)
+                {
+                    names = new ZLinkedList<String>();
+                }
                 for (int i = 0 ; i < count ; i++) 
                 {
                     names.AddTail(s.readString());
