@@ -226,14 +226,14 @@ namespace oz.cframework.cp.message.repositoryex
 							bool isCompress = _jdis.readBoolean();
 							bool isObjStream = _jdis.readBoolean();
 							// Object or compressed items go through readStream, and plain ones
-							// through readBArray; both are called with the flag set.
+							// through readBArray; only readStream is called with the flag set.
 							if (isObjStream || isCompress)
 							{
 								m_pItemStreams.set(i, readStream(_jdis, true));
 							}
 							else
 							{
-								m_pItemStreams.set(i, readBArray(_jdis, true));
+								m_pItemStreams.set(i, readBArray(_jdis, false));
 							}
 							m_pErrorCodes.SetAt(i, _jdis.readInt());
 							m_pErrorMsgs.SetAt(i, _jdis.readString());
