@@ -859,8 +859,8 @@ namespace oz.client
                 }
                 clientHeight = this.clientBottom - this.curHeight;
             }
-            // In split mode, the image is refused when the space left is larger than the image.
-            if (isSplitMode == true && clientHeight > i.GetHeight())
+            // In split mode, the image is refused when the space left is smaller than the image.
+            if (isSplitMode == true && clientHeight < i.GetHeight())
             {
                 return false;
             }
