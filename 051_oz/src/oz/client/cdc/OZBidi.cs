@@ -258,6 +258,10 @@ public struct ABC
           [In] OZBidi.DWORD dwFlags, 
           [Out] OZBidi.WORD[] pwOutGlyphs);
 
+        [DllImport("usp10.dll", PreserveSig=false)]
+        private static extern void ScriptFreeCache(
+          [In,Out] OZBidi.ScriptCache psc);
+
  
  
     /**
@@ -368,6 +372,9 @@ public struct ABC
         OZBidi.ScriptControl control = new OZBidi.ScriptControl();
         OZBidi.ScriptState state = new OZBidi.ScriptState();
         state.Data.Value = 1;
+        if (str.Length < 1) {
+            return;
+        }
         OZBidi.ScriptItem[] pItems = ScriptItemize( str, control, state);
         bool lastRTL;
         // Starts as true so that the first item always opens a run, through the i == 0 test.
@@ -490,7 +497,7 @@ public struct ABC
 
             // Each pass handles one cluster: characters that share the same pwLogClust value are
             // skipped together, and gNum is the number of glyphs the cluster produced.
-            for (idx_rng = 0; idx_rng < range; idx_rng++) {
+            for (idx_rng = 0; idx_rng < range; ) {
               // cluster를 아는 방법
               logCurt = pwLogClust[idx_rng].Value; // 현재 인덱스 
               out_glyphs.Add( 
@@ -583,6 +590,8 @@ public struct ABC
             }
           } catch (Exception) {
             return glyph_count;
+          } finally {
+            ScriptFreeCache(psc);
           }
         }
         idx += 1;
@@ -631,7 +640,7 @@ public struct ABC
             int idx_rng;
             int logCurt;
             int logNext;
-            for (idx_rng = 0; idx_rng < range; idx_rng++) {
+            for (idx_rng = 0; idx_rng < range; ) {
               // cluster를 아는 방법
               logCurt = pwLogClust[range-idx_rng-1].Value; // 현재 인덱스 // range-1-x
               out_glyphs.Add( 
@@ -712,6 +721,8 @@ public struct ABC
             }
           } catch (Exception) {
             return glyph_count;
+          } finally {
+            ScriptFreeCache(psc);
           }
         }
         idx --;
@@ -750,6 +761,7 @@ public struct ABC
         s,
         dwFlags,
         out glyphs);
+      ScriptFreeCache(psc);
 
       for (int i=0;i<s.Length;i++) {
         if (glyphs[i].Value==0) { 
@@ -782,6 +794,7 @@ public struct ABC
         s,
         dwFlags,
         out glyphs);
+      ScriptFreeCache(psc);
 
       for (int i=0;i<s.Length;i++) {
         if (!(glyphs[i].Value==0)) { 
