@@ -60,9 +60,9 @@ namespace oz.client.shape.chart {
 			if (xZ3Q == unchecked((int)0xF0000000))
 				return null;
 
-			// Hit-testing uses the ellipse built in the constructor, so this throws if that
+			// Hit-testing uses the ellipse built in the constructor; nothing is hit if that
 			// ellipse was never created because poi was null.
-			if (xlqbQ.contains(X, Y)) {
+			if (xlqbQ != null && xlqbQ.contains(X, Y)) {
 				return this;
 			}
 
@@ -76,11 +76,11 @@ namespace oz.client.shape.chart {
 			if (xZ3Q == unchecked((int)0xF0000000))
 				return false;
 
-			return xlqbQ.checkInRect(rect);
+			return xlqbQ != null && xlqbQ.checkInRect(rect);
 		}
 
 		public override void initLabelPos() {
-			if (xGobQ == null)
+			if (xGobQ == null || xlqbQ == null)
 				return;
 
 			initBarLabelPos(xlqbQ.xT3Q, xlqbQ.xU3Q);
