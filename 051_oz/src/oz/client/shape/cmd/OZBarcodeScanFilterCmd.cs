@@ -78,6 +78,7 @@ namespace oz.client.shape.cmd {
             // When no known name is found, the current setting is left unchanged.
             if (flags != 0) {
                 ((BarcodeScanFilterComp)m_pComp).setBarcodeScanType(flags);
+                ((z9lZ)m_pComp).UpdatePage(false);
             }
         }
         public string GetBarcodeScanType() {
