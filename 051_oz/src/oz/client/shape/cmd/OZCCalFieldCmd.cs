@@ -208,7 +208,7 @@ namespace oz.client.shape.cmd
                 v = null;
                 return v;
             }
-            int rowIndex = 0;
+            int rowIndex = dataSetName.Equals(m_strDataSetName) ? m_nRowIndex : 0;
 
             // This equality check is case-sensitive, while the special-name checks use
             // CompareNoCase.
@@ -354,7 +354,7 @@ namespace oz.client.shape.cmd
             {
                 zyuZ.AfxThrowOleDispatchException(1003, "data set not found : " + key);
             }
-            int rowIndex = 0;
+            int rowIndex = dataSetName.Equals(m_strDataSetName) ? m_nRowIndex : 0;
 
             if (!dataSetName.Equals(m_strDataSetName))
             {
