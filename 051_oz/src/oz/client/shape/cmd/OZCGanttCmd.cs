@@ -105,6 +105,10 @@ namespace oz.client.shape.cmd
         /// </summary>
         public String GetFitToRightMargin()
         {
+            if (m_pComp == null)
+            {
+                return "None";
+            }
             int a = ((OZGanttComponent)m_pComp).getFitToRightMargin();
             String str = "None";
             switch (a)
