@@ -610,6 +610,11 @@ namespace oz.client.shape.cmd
             ((OZReportTemplate)m_pComp).fxSorting.put(path, value);
         }
 
+        public string GetDataSetFilterFieldName(string name)
+        {
+            return this.SetDataSetFilterFieldName(name);
+        }
+
         /// <summary>
         /// This getter shares its name with the setter below and differs only by arity; it reads
         /// the stored filter field name.
