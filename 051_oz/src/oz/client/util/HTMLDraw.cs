@@ -147,6 +147,8 @@ namespace oz.client.util
                 return;
             }
 
+            if (m_flowDocument == null) return;
+
             // Splitting bypasses the cache, so the fixed page is marked for rebuilding on the next
             // paint.
             m_flowDocumentChanged = true;
