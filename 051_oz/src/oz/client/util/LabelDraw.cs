@@ -2036,6 +2036,7 @@ namespace oz.client.util {
                                 min = getTotalHeight(pDC, label, captions, margin_t, margin_b, nClipedLine);
                                 min = (min - X_Advance * cosa) / sina;
                             }
+                            double lineLen = LineW;
                             if (nRotation > 0) {
                                 LineW = ((min + LineW) / 2) * cosa + X_Advance * sina + (i * (X_Advance + label.getWrapSpace()) / sina);
                             } else {
@@ -2044,9 +2045,9 @@ namespace oz.client.util {
                             rtn = Math.Max(rtn, LineW);
 
                             if (nRotation > 0) {
-                                LineW = ((min - LineW) / 2) * cosa + (i * (X_Advance + label.getWrapSpace()) / sina);
+                                LineW = ((min - lineLen) / 2) * cosa + (i * (X_Advance + label.getWrapSpace()) / sina);
                             } else {
-                                LineW = ((min - LineW) / 2) * cosa + ((captionsLength - i - 1) * (X_Advance + label.getWrapSpace()) / sina);
+                                LineW = ((min - lineLen) / 2) * cosa + ((captionsLength - i - 1) * (X_Advance + label.getWrapSpace()) / sina);
                             }
                             max = Math.Min(max, LineW);
                             break;
