@@ -92,6 +92,11 @@ namespace oz.client.util {
 			}
 			else {
 				int count = this.m_arrMaskString.GetCount();
+				for (int i = 0; i < count; i = i + 1) {
+					this.m_arrMaskString.SetAt(i, new string(new char[] {
+						zYuZ.charAt(this.m_strMask, i)
+					}));
+				}
 				int num2 = this.m_nPromptCharCount;
 				// Pads with leading zeros up to the number of prompt places, so "12" becomes "012"
 				// for a three-place mask.
