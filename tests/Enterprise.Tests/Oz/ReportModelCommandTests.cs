@@ -148,6 +148,49 @@ namespace Enterprise.Tests.Oz
             Assert.Equal(max, model.seriesMax(axis));
         }
 
+        [Fact]
+        public void AChartModelWrittenForAVersionBeforeDatePatternsIsReadBackToItsEnd()
+        {
+            var values = new OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>();
+            values.Add(Row(10));
+            values.Add(Row(20));
+            var model = new OZChartModel1(values, Strings("Sales"), Strings("1672531200000", "1675209600000"),
+                null, null, null, new OzEngine::ChartPosition(1), new OzEngine::ChartPosition(1), true);
+            model.strRowDateTypePattern = "yyyy-MM";
+            var bytes = new OzEngine::java.io.ByteArrayOutputStream();
+            var os = new OzEngine::common.io.CJDataOutputStream(bytes);
+            model.writeMe(os, 3000);
+            os.writeInt(77); // what the chart writes after its model
+
+            var ins = new OzEngine::common.io.CJDataInputStream(bytes.toByteArray());
+            new OZChartModel1(ins, 3000);
+
+            Assert.Equal(77, ins.readInt());
+            Assert.Equal(0, ins.available());
+        }
+
+        [Fact]
+        public void AnXLabelAboveTheLeavesIsKeyedAtItsOwnLevelOfThePivot()
+        {
+            // X keys year, half and month as a tree under an unlabelled root
+            var root = new OZChartTreeNode();
+            var half = root.addElement_String("2023").addElement_String("H1");
+            half.addElement_String("Jan");
+            half.addElement_String("Feb");
+            var values = new OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>();
+            values.Add(Row(10));
+            values.Add(Row(20));
+            var model = new OZChartModel2(values, Strings("Sales"), root, null, null, null,
+                new OzEngine::ChartPosition(3), new OzEngine::ChartPosition(0), true);
+
+            model.setDepthRow(1); // the halves
+            model.first();
+            model.next();
+            var pivot = model.getRowPivot();
+
+            Assert.Equal(new[] { "2023", "H1", "" }, new[] { pivot.getKey(0), pivot.getKey(1), pivot.getKey(2) });
+        }
+
         /// <summary>
         /// A component of the kind as the command table sees it: its class, type and parent. The
         /// constructors set up the component's property sheet, which needs WPF, so the object is

@@ -323,6 +323,7 @@ namespace oz.client.util
 
             // The cursor is not copied; the new model starts at -1 like a fresh one.
             alwaysLeft = cp.alwaysLeft;
+            strRowDateTypePattern = cp.strRowDateTypePattern;
 
             deleteArray = true; //こちらで生成したので消して
         }
@@ -348,7 +349,10 @@ namespace oz.client.util
             ArrayIO.writeDoubleArrayArray(os, dataVector);
             ArrayIO.writeStringArrayArray(os, captionVector);
             ArrayIO.writeIntArray(os, rightCol);
-            os.writeUTF2(strRowDateTypePattern);
+            if (version >= 3008)
+            {
+                os.writeUTF2(strRowDateTypePattern);
+            }
 
             // 5.0.17 Ver.3.58 Ver.3.70 Error
             if (5017 <= version)
@@ -396,7 +400,7 @@ namespace oz.client.util
                     return true;
                 }
             }
-            else if (rightCol == null)
+            else if (alwaysLeft || rightCol == null)
             {
                 return false;
             }
