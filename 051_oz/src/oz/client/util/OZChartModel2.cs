@@ -72,8 +72,8 @@ namespace oz.client.util
                 return v;
             OZChartTreeNode tmp = this.currentDepthX.get(index);
             // Inserts the labels of the node and its ancestors, one per depth level, each at one
-            // slot further from the end.
-            for (int i = 0; i < this.alldepth_row; i++)
+            // slot further from the end, starting depth_row slots from it.
+            for (int i = this.depth_row; i < this.alldepth_row; i++)
             {
                 v.add(tmp.getData(), v.getSize() - 1 - i);
                 tmp = tmp.getParent();
