@@ -85,6 +85,7 @@ namespace oz.client.util
 			index = -1;
 			valueCnt = cp.valueCnt;
 			allCnt = cp.allCnt;
+			strRowDateTypePattern = cp.strRowDateTypePattern;
 			if (cp.rowPivot != null)
 			{
 				rowPivot = new zGkZ(cp.rowPivot);
@@ -202,7 +203,7 @@ namespace oz.client.util
 		{
 			base.writeMe(os, version);
 			// The write order must match the read order in the stream constructor; the pattern is
-			// always written, so readers need version 3008 or later.
+			// written only from version 3008 onward.
 			rowPivot.writeMe(os, version);
 			colPivot.writeMe(os, version);
 			os.writeInt(valueCnt);
@@ -211,7 +212,10 @@ namespace oz.client.util
 			zejZ.writeStringArray(os, rowIdentifiers);
 			zejZ.writeDoubleArrayArrayArray(os, dataVector);
 			zejZ.writeStringArrayArray(os, captionVector);
-			os.writeUTF2(strRowDateTypePattern);
+			if (version >= 3008)
+			{
+				os.writeUTF2(strRowDateTypePattern);
+			}
 		}
 
 		public zGkZ getRowPivot()
