@@ -75,9 +75,10 @@ namespace oz.client.util
             if ((this.currentDepthY == null) || (column < 0) || (this.currentDepthY.GetCount() <= column))
                 return v;
             OZChartTreeNode tmp = this.currentDepthY.get(column);
-            // Each pass inserts at one slot further from the end while climbing one parent up, so
-            // labels are inserted walking up from the node toward the root.
-            for (int i = 0; i < this.alldepth_col; i++)
+            // Each pass inserts at one slot further from the end while climbing one parent up,
+            // starting depth_col slots from it, so labels are inserted walking up from the node
+            // toward the root.
+            for (int i = this.depth_col; i < this.alldepth_col; i++)
             {
                 v.add(tmp.getData(), v.getSize() - 1 - i);
                 tmp = tmp.getParent();
