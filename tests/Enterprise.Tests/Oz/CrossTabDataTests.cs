@@ -115,5 +115,34 @@ namespace Enterprise.Tests.Oz
             Assert.True(table.init(east, 0));
             Assert.Equal(3.0, double.Parse(table.get_String(0)));
         }
+
+        private static OZCDataKey Key(params string[] values)
+        {
+            var key = new OZCDataKey(values.Length);
+            for (int i = 0; i < values.Length; i++)
+                key.add(values[i], i);
+            return key;
+        }
+
+        [Fact]
+        public void ARowPercentageDividesEachColumnGroupByItsOwnTotalAfterAGroupThatSumsToZero()
+        {
+            var number = new OzEngine::z2uZ();
+            number.Add(OZDataTable_Cross.CT_VTYPE_NUMBER);
+            // one row key, then two column levels: the groups H1 and H2 of two months each
+            var table = new OZDataTable_Cross(-1, 10, new OzEngine::z2uZ(), new OzEngine::z2uZ(), number, 3, 1, true);
+            foreach (var cell in new[] { new[] { "H1", "Jan", "0" }, new[] { "H1", "Feb", "0" }, new[] { "H2", "Jul", "1" }, new[] { "H2", "Aug", "3" } })
+            {
+                table.init(Key("East", cell[0], cell[1]), 0);
+                table.put_String(0, cell[2]);
+            }
+
+            table.calHper(0);
+
+            Assert.True(table.init(Key("East", "H2", "Jul"), 0));
+            Assert.Equal(0.25m, decimal.Parse(table.get_String(0), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.True(table.init(Key("East", "H2", "Aug"), 0));
+            Assert.Equal(0.75m, decimal.Parse(table.get_String(0), System.Globalization.CultureInfo.InvariantCulture));
+        }
     }
 }

@@ -398,6 +398,7 @@ namespace oz.client.util
                                 catch (Exception e)
                                 {
                                     zgcZ.printStackTrace_Debug(e);
+                                    pos++;
                                     continue;
                                 }
 
@@ -433,6 +434,7 @@ namespace oz.client.util
                                 }
                                 catch (Exception e)
                                 {
+                                    pos++;
                                     continue;
                                 }
 
@@ -467,6 +469,7 @@ namespace oz.client.util
                         catch (Exception e)
                         {
                             zgcZ.printStackTrace_Debug(e);
+                            pos += blocksize;
                             continue;
                         }
                         for (int j = 0; j < blocksize; j++)
@@ -483,6 +486,7 @@ namespace oz.client.util
                                 catch (Exception e)
                                 {
                                     zgcZ.printStackTrace_Debug(e);
+                                    pos++;
                                     continue;
                                 }
 
@@ -516,6 +520,7 @@ namespace oz.client.util
                         catch (Exception e)
                         {
                             zgcZ.printStackTrace_Debug(e);
+                            pos += blocksize;
                             continue;
                         }
 
@@ -531,6 +536,7 @@ namespace oz.client.util
                                 catch (Exception e)
                                 {
                                     zgcZ.printStackTrace_Debug(e);
+                                    pos++;
                                     continue;
                                 }
                                 set(pos, c, zyuZ.valueOf((object)d));
@@ -1082,6 +1088,7 @@ namespace oz.client.util
                                 catch (Exception e)
                                 {
                                     zgcZ.printStackTrace_Debug(e);
+                                    pos++;
                                     continue;
                                 }
 
@@ -1117,6 +1124,7 @@ namespace oz.client.util
                                 }
                                 catch (Exception e)
                                 {
+                                    pos++;
                                     continue;
                                 }
 
@@ -1149,6 +1157,7 @@ namespace oz.client.util
                         catch (Exception e)
                         {
                             zgcZ.printStackTrace_Debug(e);
+                            pos += blocksize;
                             continue;
                         }
                         for (int j = 0; j < blocksize; j++)
@@ -1163,6 +1172,7 @@ namespace oz.client.util
                                 catch (Exception e)
                                 {
                                     zgcZ.printStackTrace_Debug(e);
+                                    pos++;
                                     continue;
                                 }
 
@@ -1195,6 +1205,7 @@ namespace oz.client.util
                         catch (Exception e)
                         {
                             zgcZ.printStackTrace_Debug(e);
+                            pos += blocksize;
                             continue;
                         }
 
@@ -1210,6 +1221,7 @@ namespace oz.client.util
                                 catch (Exception e)
                                 {
                                     zgcZ.printStackTrace_Debug(e);
+                                    pos++;
                                     continue;
                                 }
                                 set(pos, c, zyuZ.valueOf((object)d));
@@ -1768,6 +1780,7 @@ namespace oz.client.util
                         catch (Exception e)
                         {
                             zgcZ.printStackTrace_Debug(e);
+                            pos += blocksize;
                             continue;
                         }
 
@@ -1807,6 +1820,7 @@ namespace oz.client.util
                         catch (Exception e)
                         {
                             zgcZ.printStackTrace_Debug(e);
+                            pos += blocksize;
                             continue;
                         }
 
