@@ -87,11 +87,13 @@ namespace oz.@internal
 
 		public bool equals(object obj)
 		{
-			// A reference match returns before the cast; any other type throws.
+			// A reference match returns before the cast; null or any other type is not equal.
 			if (this == obj)
 				return true;
 			
-			OZPoint other = (OZPoint) obj;
+			OZPoint other = obj as OZPoint;
+			if (other == null)
+				return false;
 			return (x == other.x && y == other.y);
 		}
 
