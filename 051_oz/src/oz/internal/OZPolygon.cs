@@ -543,20 +543,20 @@ namespace oz.@internal
 		private bool CheckIntersectHLine(double y, double x1, double x2)
 		{
 			// all points check
-			for (int index = 1; index < pointCount; index++)
+			for (int index = 1; index <= pointCount; index++)
 			{
 				// is it horizontal
-				if (points[index - 1].y == points[index].y)
+				if (points[index - 1].y == points[index % pointCount].y)
 				{
 					// check the same
-					if (points[index].y == y)
+					if (points[index % pointCount].y == y)
 					{
 						// The smaller x is compared with the far end and the larger x with the
 						// near end, so overlapping ranges count as a hit.
-						double dmax = zyuZ.__min(points[index - 1].x, points[index].x);
+						double dmax = zyuZ.__min(points[index - 1].x, points[index % pointCount].x);
 						if (dmax <= x2)
 						{
-							double dmin = zyuZ.__max(points[index - 1].x, points[index].x);
+							double dmin = zyuZ.__max(points[index - 1].x, points[index % pointCount].x);
 							if (dmin >= x1)
 							{
 								return true;
@@ -568,10 +568,10 @@ namespace oz.@internal
 				{
 					// This solves the edge's line for x at height y; a hit must fall inside both
 					// the rectangle side and the edge's own x range.
-					double dtest = (y - points[index - 1].y) * (points[index].x - points[index - 1].x) / (points[index].y - points[index - 1].y) + points[index - 1].x;
+					double dtest = (y - points[index - 1].y) * (points[index % pointCount].x - points[index - 1].x) / (points[index % pointCount].y - points[index - 1].y) + points[index - 1].x;
 					if (x1 <= dtest && dtest <= x2)
 					{
-						if (zyuZ.__min(points[index - 1].x, points[index].x) <= dtest && dtest <= zyuZ.__max(points[index - 1].x, points[index].x))
+						if (zyuZ.__min(points[index - 1].x, points[index % pointCount].x) <= dtest && dtest <= zyuZ.__max(points[index - 1].x, points[index % pointCount].x))
 						{
 							return true;
 						}
@@ -594,18 +594,18 @@ namespace oz.@internal
 		private bool CheckIntersectVLine(double x, double y1, double y2)
 		{
 			// all points check
-			for (int index = 1; index < pointCount; index++)
+			for (int index = 1; index <= pointCount; index++)
 			{
 				// is it vertical
-				if (points[index - 1].x == points[index].x)
+				if (points[index - 1].x == points[index % pointCount].x)
 				{
 					// check the same
-					if (points[index].x == x)
+					if (points[index % pointCount].x == x)
 					{
-						double dmax = zyuZ.__min(points[index - 1].y, points[index].y);
+						double dmax = zyuZ.__min(points[index - 1].y, points[index % pointCount].y);
 						if (dmax <= y2)
 						{
-							double dmin = zyuZ.__max(points[index - 1].y, points[index].y);
+							double dmin = zyuZ.__max(points[index - 1].y, points[index % pointCount].y);
 							if (dmin >= y1)
 							{
 								return true;
@@ -616,10 +616,10 @@ namespace oz.@internal
 				else
 				{
 					// As in the horizontal case, with x and y swapped.
-					double dtest = (x - points[index - 1].x) * (points[index].y - points[index - 1].y) / (points[index].x - points[index - 1].x) + points[index - 1].y;
+					double dtest = (x - points[index - 1].x) * (points[index % pointCount].y - points[index - 1].y) / (points[index % pointCount].x - points[index - 1].x) + points[index - 1].y;
 					if (y1 <= dtest && dtest <= y2)
 					{
-						if (zyuZ.__min(points[index - 1].y, points[index].y) <= dtest && dtest <= zyuZ.__max(points[index - 1].y, points[index].y))
+						if (zyuZ.__min(points[index - 1].y, points[index % pointCount].y) <= dtest && dtest <= zyuZ.__max(points[index - 1].y, points[index % pointCount].y))
 						{
 							return true;
 						}
