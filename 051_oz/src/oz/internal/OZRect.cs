@@ -500,12 +500,13 @@ namespace oz.@internal
 		/// </returns>
 		public bool equals(System.Object obj)
 		{
-			// Any object other than an OZRect makes the cast throw, and null makes the field
-			// access throw.
+			// Any object other than an OZRect, and null, compares as not equal.
 			if (this == obj)
 				return true;
 			
-			OZRect other = (OZRect) obj;
+			OZRect other = obj as OZRect;
+			if (other == null)
+				return false;
 			// GetHashCode is not overridden, so rectangles that are equal here may still hash
 			// differently in dictionaries.
 			return (left == other.left && top == other.top && right == other.right && bottom == other.bottom);
