@@ -66,6 +66,8 @@ namespace oz.jp_dt.webring.dialogs
         protected bool m_bSingleLabel;
         protected bool m_bFillColorUniform;
         protected bool m_bGradationColorUniform;
+        protected bool m_bTransparentUniform;
+        protected bool m_bGradationUniform;
         public bool m_bGradation;
 
         public OZDIChangeFill()
@@ -275,6 +277,8 @@ namespace oz.jp_dt.webring.dialogs
 
             m_bFillColorUniform = true;
             m_bGradationColorUniform = true;
+            m_bTransparentUniform = true;
+            m_bGradationUniform = true;
 
             bool bTransparent = true;
             bool bBackgroundAlpha = true;
@@ -338,6 +342,7 @@ namespace oz.jp_dt.webring.dialogs
             else
             {
                 m_bTransparent = true;
+                m_bTransparentUniform = false;
                 cb_setTransparent.setSelected(m_bTransparent);
                 b_fillColor.setEnabled(false);
                 if (param.designInfo.bNavivationMode)
@@ -394,6 +399,7 @@ namespace oz.jp_dt.webring.dialogs
             else
             {
                 m_bGradation = true;
+                m_bGradationUniform = false;
 
                 cb_useGradation.setSelected(m_bGradation);
                 b_gradationColor.setEnabled(false);
@@ -511,7 +517,7 @@ namespace oz.jp_dt.webring.dialogs
 
                 // State 2 is the indeterminate state of the tri-state box; in that state the value
                 // is left untouched so mixed values survive.
-                if (cb_setTransparent.getState() != 2)
+                if (cb_setTransparent.getState() != 2 && m_bTransparentUniform)
                 {
                     comp.setTransparent(cb_setTransparent.isSelected());
                 }
@@ -560,7 +566,7 @@ namespace oz.jp_dt.webring.dialogs
                     oldValue.setAttribute("usegradient", CStringUtil._toString_Bool(comp.XEMq()));
                 }
 
-                if (cb_useGradation.getState() != 2)
+                if (cb_useGradation.getState() != 2 && m_bGradationUniform)
                 {
                     comp.setUseGradient(cb_useGradation.isSelected());
                 }
@@ -725,6 +731,7 @@ namespace oz.jp_dt.webring.dialogs
 
         private void cb_setTransparentItemStateChanged()
         {
+            m_bTransparentUniform = true;
             OZChartUIParam param = GetParent();
             if (param == null)
             {
@@ -811,6 +818,7 @@ namespace oz.jp_dt.webring.dialogs
         /// </summary>
         private void btn_gradationLeftTopItemEvent()
         {
+            m_bGradationUniform = true;
             UpdateData(true);
             if (cb_useGradation.isSelected())
             {
