@@ -306,7 +306,10 @@ namespace oz.main
 				{
 					// change the viewer type
 					pOZCReport.mi.VIEWER_TYPE = 1;
-					pOZCReport.m_pFrame.SendMessage(16, 0, 0);
+					if (pOZCReport.m_pFrame != null)
+					{
+						pOZCReport.m_pFrame.SendMessage(16, 0, 0);
+					}
 
 					// change the viewer type
 					pOZCReport.mi.VIEWER_TYPE = 3;
