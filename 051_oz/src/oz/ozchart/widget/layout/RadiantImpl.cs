@@ -777,7 +777,7 @@ namespace oz.ozchart.widget.layout
 						rt = Q.copyLabel();
 						if (isXTypeLog)
 						{
-							pointYValue = Math.Pow(10, Math.Ceiling(Math.Log10(yUpperBound)) - i);
+							pointYValue = Math.Pow(10, Math.Floor(Math.Log10(yUpperBound)) - i);
 						}
 						else
 						{
@@ -1804,13 +1804,13 @@ namespace oz.ozchart.widget.layout
 			}
 
 			Td = itemList.XeGq();
-			// Collapses each item's stored geometry onto its line's start value, which here is the
-			// current point's x.
+			// Collapses each item's stored geometry onto its line's end point, which here is the
+			// current point.
 			for (int n_base = 0, i_count = Td.GetCount(); n_base < i_count; n_base++)
 			{
 				Xd = (zwkZ)Td.GetAt(n_base);
 				Xd.xcqbQ.xCibQ = Xd.xcqbQ.xDibQ;
-				Xd.xcqbQ.xEibQ = Xd.xcqbQ.xDibQ;
+				Xd.xcqbQ.xEibQ = Xd.xcqbQ.xFibQ;
 			}
 			pointIndex = pointIndex + 1;
 			// The polygon closes back to the first point unless this is a plain series whose last
