@@ -48,7 +48,7 @@ namespace OZ.Viewer.GraphicsObj
             double h = m_comp.getHeight();
             // True only when the component lies strictly inside r; touching any edge of r excludes
             // it.
-            return (r.x <= left || r.y <= top || r.right >= left + w || r.bottom >= top + h) ? false : true;
+            return (r.x >= left || r.y >= top || r.right <= left + w || r.bottom <= top + h) ? false : true;
         }
         /// <summary>
         /// An outline has no single grab point, so it reports no center.
