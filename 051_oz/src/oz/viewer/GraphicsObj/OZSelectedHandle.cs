@@ -136,7 +136,7 @@ namespace OZ.Viewer.GraphicsObj
             double top = m_comp.getTop();
             double w = m_comp.getWidth();
             double h = m_comp.getHeight();
-            return (r.x <= left || r.y <= top || r.right >= left + w || r.bottom >= top + h) ? false : true;
+            return (r.x >= left || r.y >= top || r.right <= left + w || r.bottom <= top + h) ? false : true;
         }
 
         public override void paint(OZCanvas pDC)
