@@ -706,7 +706,7 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 							} catch (OZBaseException e) {
 								try {
 									v = xkjbQ.getString(x6ubQ, xkjbQ.getFieldIndex(field));
-								} catch (OZFieldNotFoundException e1) {
+								} catch (OZBaseException e1) {
 									continue;
 								}
 							}
@@ -724,7 +724,7 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 							} catch (OZBaseException e) {
 								try {
 									v = xkjbQ.getString(x6ubQ, xkjbQ.getFieldIndex(field));
-								} catch (OZFieldNotFoundException e1) {
+								} catch (OZBaseException e1) {
 									continue;
 								}
 							}
@@ -750,7 +750,7 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 							} catch (OZBaseException e) {
 								try {
 									xkjbQ.getString(x6ubQ, xkjbQ.getFieldIndex(field));
-								} catch (OZFieldNotFoundException e1) {
+								} catch (OZBaseException e1) {
 									continue;
 								}
 							}
