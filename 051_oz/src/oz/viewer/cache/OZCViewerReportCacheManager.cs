@@ -331,6 +331,7 @@ namespace oz.viewer.cache
 			catch (global::System.Exception)
 			{
 				output.close();
+				new global::common.io.file.OZFile(cacheDir + "\\" + cachedName).delete();
 				return;
 			}
 
@@ -372,6 +373,7 @@ namespace oz.viewer.cache
 			catch (java.io.IOException e)
 			{
 				ZcPlatformInfo.printStackTrace_Debug(e);
+				return "";
 			}
 
 			ZpEncode sp = new ZpEncode(2);
