@@ -82,8 +82,8 @@ namespace oz.viewer.ctrl.common.xmlouty {
 			MTreeMap<int, int> rowOffsets = new MTreeMap<int, int>();
 
 			// 우선 행들의 시작,끝 Y 좌표를 구해서 key에 넣어둔다
-			int start1 = 0;
-			int start2 = 0;
+			int start1 = int.MaxValue;
+			int start2 = int.MaxValue;
 			int end1 = 0;
 			int end2 = 0;
 			MList<OZTextComponent> valueList = null;
