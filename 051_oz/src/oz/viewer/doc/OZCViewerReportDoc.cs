@@ -1892,6 +1892,7 @@ namespace oz.viewer.doc {
 					for (int i = 0; i < 20; i++) { // retry 20 times
 						// for protecting floating point precision error, relocate margin every time
 						m_AutoAdjustRatio = backup_auto_adjust_ratio;
+						paper2 = pReport.GetReportInformation(0).GetReportSize();
 
 						paper2.xGibQ = paper2.xGibQ * m_AutoAdjustRatio;
 						paper2.xHibQ = paper2.xHibQ * m_AutoAdjustRatio;
