@@ -660,8 +660,8 @@ namespace oz.viewer.doc
 
         /// <summary>
         /// Follows the chain until it leaves the map, or stops at the font whose alternative would
-        /// lead back to breakFont1 or breakFont2. This guards against loops through the start
-        /// entry, but a loop that does not include the start entry would recurse without end.
+        /// lead back to breakFont1 or breakFont2. A loop that does not include the start entry
+        /// stops when a font is reached a second time.
         /// </summary>
         public string SearchMap(string strFont, string breakFont1, string breakFont2) 
 	    {
@@ -673,11 +673,25 @@ namespace oz.viewer.doc
 				    return strFont;
 			    }
 
-			    return SearchMap(strAlter, breakFont1, breakFont2);
+			    return SearchMap(strAlter, breakFont1, breakFont2, new HashSet<string> { strFont });
 		    } else 
             {
 			    return strFont;
 		    }
+	    }
+
+	    private string SearchMap(string strFont, string breakFont1, string breakFont2, HashSet<string> visited)
+	    {
+		    while (fMap.containsKey(strFont) && visited.Add(strFont))
+		    {
+			    string strAlter = fMap.@get(strFont);
+			    if (zYuZ.equals(strAlter, breakFont1) || zYuZ.equals(strAlter, breakFont2))
+			    {
+				    return strFont;
+			    }
+			    strFont = strAlter;
+		    }
+		    return strFont;
 	    }
 
 	    /// <summary>
