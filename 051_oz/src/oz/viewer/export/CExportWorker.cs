@@ -3877,9 +3877,9 @@ namespace oz.viewer.export
 							if (m_pFrame.GetMemExportFileMap().ContainsKey(strFileName) || m_pFrame.GetMemExportFileMap().ContainsKey(subPath))
 							{
 								Hashtable ht = m_pFrame.GetMemExportFileMap();
-								// The content is looked up by the plain file name even when only
-								// the sub-path key matched.
-								byte[] contents = (byte[])ht[strFileName];
+								// The content is looked up by the plain file name, or by the
+								// sub-path key when only that key matched.
+								byte[] contents = (byte[])(ht.ContainsKey(strFileName) ? ht[strFileName] : ht[subPath]);
 
 								subPath = OZStringWrapper.substring(subPath, subPath.LastIndexOf('/') + 1, OZStringWrapper.length(subPath));
 
