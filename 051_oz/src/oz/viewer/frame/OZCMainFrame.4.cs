@@ -41,7 +41,7 @@ namespace oz.viewer.frame {
                 }
                 return;
             }
-            if (zyuZ.CompareNoCase(zYuZ.substring(command, 0, 4), "save") == 0) {
+            if (zYuZ.length(command) >= 4 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 4), "save") == 0) {
                 if (zyuZ.CompareNoCase(command, "save") == 0) {
                     controller.OnFileEtcsave();
                 } else if (zyuZ.CompareNoCase(command, "save_memorystream") == 0) {
@@ -348,7 +348,7 @@ namespace oz.viewer.frame {
                         command = command.ToLower();
                         if (command.IndexOf("ignorecommand") >= 0) {
                             isIgnorCommand = true;
-                            docIndex = Convertor.strToInt(zYuZ.substring(command, i + 1, j - i - 1));
+                            docIndex = Convertor.strToInt(zYuZ.substring(command, i + 1, j));
                         } else {
                             docIndex = Convertor.strToInt(zYuZ.substring(command, i + 1, zYuZ.length(command)));
                         }
