@@ -91,9 +91,11 @@ namespace oz.viewer.frame
                         count++;
                     
                     if(count == at) {
-                        // There is no null check on the page structure in this loop, unlike the
-                        // other TOTAL_PAGE branches. IsPageStructures chooses between a per-index
+                        // A missing page structure answers an empty string, as in the other
+                        // TOTAL_PAGE branches. IsPageStructures chooses between a per-index
                         // total, which takes the container position i, and the plain total.
+                        if(m_wndContainer.GetAt(i).GetDocument().GetPageStructure(false) == null)
+                            return "";
                         if(m_wndContainer.GetAt(i).GetDocument().GetPageStructure(false).IsPageStructures())
                             totalpage += m_wndContainer.GetAt(i).GetDocument().GetPageStructure(false).GetTotalPageAtIndex(i);
                         else
@@ -794,6 +796,7 @@ namespace oz.viewer.frame
                         COZZManager ozz = new COZZManager("", "", true, true, this);
                         ozz.SaveEFormInputs(dout, doc.GetReportManager(), doc.GetOptAll());
                     } catch (System.Exception e3) {
+                        return "";
                     }
                     // Closing flushes the BufferedOutputStream into bos. Calling toByteArray
                     // before close could miss buffered bytes.
@@ -831,6 +834,7 @@ namespace oz.viewer.frame
                         COZZManager ozz = new COZZManager("", "", true, true, this);
                         ozz.SaveEFormInputs(dout, view.GetDocument().GetReportManager(), view.GetDocument().GetOptAll());
                     } catch (System.Exception e6) {
+                        return "";
                     }
                     if (dout != null) {
                         try {
