@@ -405,9 +405,10 @@ internal class PptExporter : IDisposable
           zTuZ.RemoveDirectory(this.filesDirectory);
           string strFileName = this.baseName;
           strFileName = zauZ.convertUnicode(strFileName);
-          this.WriteToFile(this.baseName, this.slideCount, -1, this.firstPage);
+          if (this.firstPage != null && this.imageMap != null)
+            this.WriteToFile(this.baseName, this.slideCount, -1, this.firstPage);
         }
-        else
+        else if (this.slideShowWriter != null)
         {
           try
           {
@@ -521,7 +522,6 @@ internal class PptExporter : IDisposable
           if (splitFlags.GetAt(index3 + 1))
           {
             flag = true;
-            this.fileList.Add(this.exportFile);
           }
           string splitName = pageComponent.IsSplitByPage(16, this.baseName, filename);
           if (!zyuZ.IsEmpty(splitName))
