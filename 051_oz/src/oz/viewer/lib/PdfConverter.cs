@@ -171,7 +171,7 @@ namespace oz.viewer.lib
                     
                     HtmlConvertor.TableMetrics tblMetrics = new HtmlConvertor.TableMetrics();
                     ResizableArray<ResizableArray<ReportComp>> values = HtmlConvertor.makeTableMetrics(dataGrad, tblMetrics);
-                    if (values == null) return;
+                    if (values == null) continue;
                     
                     int cols = dataGrad.m_nCol_Count;
                     int rows = dataGrad.m_nRow_Count;
@@ -225,7 +225,7 @@ namespace oz.viewer.lib
                             // earlier row gets no entry of its own. It is only counted in
                             // skip_count, and the count is paid back as blank entries after the
                             // next cell written in this row.
-                            if (!isSplit && cellinfo.m_nRow < rowpos)
+                            if (repComp == null || (!isSplit && cellinfo.m_nRow < rowpos))
                             {
                                 skip_count++;
                                 continue;
