@@ -160,8 +160,8 @@ namespace oz.viewer.opt
 
 			//　ハッシュテーブル
 			if(m_pODIParams != null){
-                // Only the name list is emptied; nulling the loop variable leaves every table
-                // entry in place.
+                // Every table key is collected first and removed once the enumeration is done.
+                OZVector<string> keys_to_remove = new OZVector<string>();
                 System.Collections.IEnumerator odikey = m_pODIParams.Keys.GetEnumerator();
 				String key_str = "";
 				while (odikey.MoveNext())
@@ -172,6 +172,11 @@ namespace oz.viewer.opt
 					{
 						pParams = null;
 					}
+					keys_to_remove.push(key_str);
+				}
+				for (int i = 0; i < keys_to_remove.length(); i++)
+				{
+					m_pODIParams.remove(keys_to_remove.get(i));
 				}
 			}
 			return;
