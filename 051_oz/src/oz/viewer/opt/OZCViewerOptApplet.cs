@@ -1480,7 +1480,7 @@ namespace oz.viewer.opt
         public bool IsUsedCurrentReport() { return m_bUseCurrentReport; }
         public void SetLaunchFromDesigner(bool bLaunchFromDesigner) { m_bLaunchFromDesigner = bLaunchFromDesigner; }
         public bool IsLaunchFromDesigner() { return m_bLaunchFromDesigner; }
-        public void SetLaunchFromAPI(bool bLaunchFromAPI) { m_bLaunchFromDesigner = bLaunchFromAPI; }
+        public void SetLaunchFromAPI(bool bLaunchFromAPI) { m_bLaunchFromAPI = bLaunchFromAPI; }
         public bool IsLaunchFromAPI() { return m_bLaunchFromAPI; }
         public void SetGetInformation(bool bGetInformation) { m_bGetInformation = bGetInformation; }
         public bool IsGetInformation() { return m_bGetInformation; }
