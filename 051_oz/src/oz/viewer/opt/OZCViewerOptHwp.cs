@@ -176,6 +176,9 @@ namespace oz.viewer.opt
             //TreatAsChar
             pOptHwp.SetTreatAsChar(m_bTreatAsChar);
 
+            //UseDumpImage
+            pOptHwp.SetUseDumpImage(m_bUseDumpImage);
+
             //PageSize
             pOptHwp.SetPaperSize(m_strPaperSize);
 
