@@ -69,6 +69,15 @@ namespace Enterprise.Tests.Oz
             Assert.Equal(expected, Write(opt, true, isFirst, isLast, Cell(1, 0, 9, "a"), Cell(2, 0, 9, "b"), Cell(3, 0, 9, "c")));
         }
 
+        // A range without its comma has no end, so no row is left out.
+        [Fact]
+        public void ARemoveRangeOfOneNumberLeavesEveryRow()
+        {
+            var opt = new OZCViewerOptTxt(null, false);
+            opt.SetRemoveRange("2");
+            Assert.Equal("a\r\nb\r\n", Write(opt, true, false, true, Cell(1, 0, 9, "a"), Cell(2, 0, 9, "b")));
+        }
+
         // Adding separators groups the whole part of a plain number; removing them ungroups a
         // grouped one; other text stays.
         [Theory]

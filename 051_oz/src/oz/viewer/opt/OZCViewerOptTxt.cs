@@ -146,7 +146,7 @@ namespace oz.viewer.opt
 	        if(JStringUtil.length(s)>0) {
 		        rangefrom = CStringUtil._ttoi(s);
 	        }
-	        s = ss[1];
+	        s = ss.Length > 1 ? ss[1] : "";
 	        if(JStringUtil.length(s)>0) {
 		        rangeto = CStringUtil._ttoi(s);
 	        }
