@@ -137,6 +137,7 @@ internal class OZCViewerXmlExport : IDisposable
 				t = "</OZ>\n";
 				m_pWriter.write(t);
 				m_pWriter.flush();
+				m_pWriter.close();
 
 				m_pFileList.add(m_strFile);
 
