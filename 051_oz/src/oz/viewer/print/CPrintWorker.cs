@@ -381,7 +381,7 @@ namespace oz.viewer.print
             }
             else
             {
-                nVol = m_nPrintedPages - m_pOpt.GetSpoolPages() * m_nJobNumber;
+                nVol = m_nPrintedPages - m_pOpt.GetSpoolPages() * (m_nJobNumber - 1);
             }
                         
             DeleteDC(0, nVol);
@@ -577,8 +577,8 @@ namespace oz.viewer.print
                 });
                 if (orient == 2)
                 {
-                    size.width = size.height;
-                    size.height = size.width;
+                    // A new size is made, so the print option's own report size is left as it is.
+                    size = new CSize(size.height, size.width);
                 }
                 OZCPageFormat format = new OZCPageFormat();
                 format.SetPaperSize(size);
@@ -1994,9 +1994,15 @@ namespace oz.viewer.print
                 {
                     dwPrintEx_TlsIndex = m_pFrame.GetDocument().dwPrintEx_TlsIndex;
                 }
+                System.Reflection.MethodInfo execFunc = hModule.GetMethod("OZ_Get2DCodeDataType");
+                if (execFunc != null)
+                {
+                    nIsTextData = (int)execFunc.Invoke(null, new object[] { dwPrintEx_TlsIndex, null });
+                }
             }
 
             if ((false == CUtil.IsEmpty(m_pOpt.GetOptAll().GetOptConnection().Get2DBarcodeURL())
+                || m_pFrame.m_b2DBarcodeOnLocal
                 || (nIsTextData > 1))                
                 )
             {
@@ -2948,7 +2954,7 @@ namespace oz.viewer.print
                 nEachTotalSize *= nCopies;
                 nTotalSize += nEachTotalSize;
             }
-            if ((nIsTextData & 2) == 1)
+            if ((nIsTextData & 2) == 2)
             {
                 CVOption_SunbTok bopt = new CVOption_SunbTok(null, null, m_pOpt.GetOptAll().GetOptBankbook());
                 string rString = bopt.Export(page_RC);
@@ -2959,6 +2965,7 @@ namespace oz.viewer.print
                     file = new OZFileOutputStream(sTempPath);
                     java.io.OutputStreamWriter str = new java.io.OutputStreamWriter(file);
                     str.write(rString);
+                    str.flush();
                 }
                 finally
                 {
@@ -2979,7 +2986,7 @@ namespace oz.viewer.print
                 nEachTotalSize *= nCopies;
                 nTotalSize += nEachTotalSize;
             }
-            if ((nIsTextData & 4) == 1)
+            if ((nIsTextData & 4) == 4)
             {
                 sTempPath = page_RC.XRfbq() + ".txt";
 
