@@ -360,7 +360,7 @@ namespace oz.viewer.print
 			switch(type){
 				case A4: temp.cx = 595; temp.cy = 842; break;
 				case A3: temp.cx = 842; temp.cy = 1191; break;
-				case B4: temp.cx = 709; temp.cy = 1003; break;
+				case B4: temp.cx = 729; temp.cy = 1032; break;
 				case B5: temp.cx = 516; temp.cy = 729; break;
 				case A5: temp.cx = 420; temp.cy = 595; break;
 				case LETTER: temp.cx = 612; temp.cy = 792; break;
