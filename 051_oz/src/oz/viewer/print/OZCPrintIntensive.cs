@@ -157,7 +157,7 @@ namespace oz.viewer.print
 						m_pDC.SetPhysicalOffSetX(0);
 						nXPaperLen = pf.GetPaperWidth() - 2 * xgap;
 						mcwidth = (nXPaperLen - 20) / 3;
-						nxscale = (int)((double) mcwidth / (double) mcwidth * 100);
+						nxscale = (int)((double) mcwidth / (double) rect.xGibQ * 100);
 						mcheight = (nYPaperLen - 20) / 3;
 						nyscale = (int)((double) mcheight / (double) rect.xHibQ * 100);
 						break;
@@ -251,7 +251,7 @@ namespace oz.viewer.print
 						// 9쪽이 출력 가능한 상하 넓이.
 						mcwidth = (int)((nXPaperLen - 20) / 3.0);
 						nxscale = (int)((double) mcwidth / (double) rect.xGibQ * 100);
-						mcheight = (mcheight - 20) / 3;
+						mcheight = (nYPaperLen - 20) / 3;
 						nyscale = (int)((double) mcheight / (double) rect.xHibQ * 100);
 						break;
 				}
@@ -455,6 +455,29 @@ namespace oz.viewer.print
 							mp[5] = new zajZ(nX, nY);
 						}
 						break;
+
+					case 9:
+						mp = new zajZ[9];
+
+						// 9쪽들을 수평으로 배치한다.
+						if (m_bYRules)
+						{
+							nX = (nXPaperLen - 3 * mcwidth - 20) / 2;
+							nY = 0;
+						}
+						else // 9쪽들을 수직으로 배치한다.
+						{
+							nX = 0;
+							nY = (nYPaperLen - 3 * mcheight - 20) / 2;
+						}
+						for (int i = 0; i < 9; i++)
+						{
+							if (m_pInOpt.GetPrintOrder() == OZCPrintConst.HORIZONTAL) // 수평
+								mp[i] = new zajZ(nX + (i % 3) * mnxstep, nY + (i / 3) * mnystep);
+							else // 수직
+								mp[i] = new zajZ(nX + (i / 3) * mnxstep, nY + (i % 3) * mnystep);
+						}
+						break;
 				}
 			}
 			else
@@ -557,6 +580,54 @@ namespace oz.viewer.print
 							nX = (int) mp[0].xT3Q + mnxstep;
 							nY = (int) mp[0].xU3Q + mnystep;
 							mp[3] = new zajZ(nX, nY);
+						}
+						break;
+
+						// 2.6 하나의 Paper에 6쪽
+					case 6:
+						mp = new zajZ[6];
+
+						// 6쪽들을 수평으로 배치한다.
+						if (m_bYRules)
+						{
+							nX = (nXPaperLen - 3 * mcwidth - 20) / 2;
+							nY = 0;
+						}
+						else // 6쪽들을 수직으로 배치한다.
+						{
+							nX = 0;
+							nY = (nYPaperLen - 2 * mcheight - 10) / 2;
+						}
+						for (int i = 0; i < 6; i++)
+						{
+							if (m_pInOpt.GetPrintOrder() == OZCPrintConst.HORIZONTAL) // 수평
+								mp[i] = new zajZ(nX + (i % 3) * mnxstep, nY + (i / 3) * mnystep);
+							else // 수직
+								mp[i] = new zajZ(nX + (i / 2) * mnxstep, nY + (i % 2) * mnystep);
+						}
+						break;
+
+						// 2.9 하나의 Paper에 9쪽
+					case 9:
+						mp = new zajZ[9];
+
+						// 9쪽들을 수평으로 배치한다.
+						if (m_bYRules)
+						{
+							nX = (nXPaperLen - 3 * mcwidth - 20) / 2;
+							nY = 0;
+						}
+						else // 9쪽들을 수직으로 배치한다.
+						{
+							nX = 0;
+							nY = (nYPaperLen - 3 * mcheight - 20) / 2;
+						}
+						for (int i = 0; i < 9; i++)
+						{
+							if (m_pInOpt.GetPrintOrder() == OZCPrintConst.HORIZONTAL) // 수평
+								mp[i] = new zajZ(nX + (i % 3) * mnxstep, nY + (i / 3) * mnystep);
+							else // 수직
+								mp[i] = new zajZ(nX + (i / 3) * mnxstep, nY + (i % 3) * mnystep);
 						}
 						break;
 
