@@ -2146,7 +2146,8 @@ namespace oz.viewer.report
 			}
 			if (recursive)
 			{
-				return GetBeforePageComponent(npage_left, npage_right, isPreview);
+				ReportPage prev = GetBeforePageComponent(npage_left, npage_right, isPreview);
+				return prev != null ? prev : png;
 			}
 			return png;
 		}
@@ -2193,7 +2194,8 @@ namespace oz.viewer.report
 			}
 			if (recursive)
 			{
-				return GetNextPageComponent(npage_left, npage_right, isPreview);
+				ReportPage next = GetNextPageComponent(npage_left, npage_right, isPreview);
+				return next != null ? next : png;
 			}
 			return png;
 		}
