@@ -415,30 +415,31 @@ namespace oz.viewer.report
         /// <summary>
         /// Horizontal mode steps within the current row, or starts the next row at H 0 once the row
         /// is used up. Otherwise the search walks column by column: it tries every vertical page
-        /// for one horizontal index before moving to the next. Only the first column scan starts at
-        /// the current vertical page, because sVPage is reset to 0 afterwards.
+        /// for one horizontal index before moving to the next. Only the first column scan starts
+        /// below the current vertical page, because sVPage is reset to 0 afterwards.
         /// </summary>
         public bool GoNextPage(bool bHorizontal)
         {
             if (bHorizontal)
             {
-                if (m_nCurHPage >= GetTotalHPageAt(m_nCurVPage))
+                if (m_nCurHPage + 1 >= GetTotalHPageAt(m_nCurVPage))
                 {
                     if (m_nCurVPage == GetTotalVPage())
                         return false;
 
-                    SetCurVPage(m_nCurVPage);
+                    if (!SetCurVPage(m_nCurVPage + 1))
+                        return false;
                     SetCurHPage(0);
                 }
                 else
                 {
-                    SetCurHPage(m_nCurHPage);
+                    SetCurHPage(m_nCurHPage + 1);
                 }
                 return true;
             }
 
             int sHPage = m_nCurHPage;
-            int sVPage = m_nCurVPage;
+            int sVPage = m_nCurVPage + 1;
             int rowSum = GetRowsSum();
             for (int i = sHPage; i <= m_nMaxHPage; i++)
             {
@@ -532,6 +533,7 @@ namespace oz.viewer.report
                             m_nCurHPage = nHPage;
                             return true;
                         }
+                        return false;
                     }
                 }
             }
@@ -1050,7 +1052,7 @@ namespace oz.viewer.report
             int nCount = m_pAryStructures.GetSize();
             nCount = MathUtil.__min(nCount, nStructureIndex + 1);
 
-            OZCViewerReportStructure pStructure = this.m_pAryStructures.GetAt(nCount);
+            OZCViewerReportStructure pStructure = this.m_pAryStructures.GetAt(nCount - 1);
             if (pStructure != null)
                 pStructure.ResetLastRow(nStructureIndex);
         }
