@@ -436,15 +436,23 @@ namespace oz.viewer.report.exporter
             }
             string temp_strFile = this.sFile;
             int nStart = temp_strFile.LastIndexOf('/');
-            // sStart and sName stay null when the path has no '/' after its first character.
+            // sStart is empty and sName keeps the whole path when the path has no '/' after its first character.
             if (nStart > 0)
             {
                 this.sStart = ViewerUtil.substr(temp_strFile, 0, nStart + 1);
+            }
+            else
+            {
+                this.sStart = "";
             }
 
             if (nStart > 0)
             {
                 this.sName = ViewerUtil.substr(temp_strFile, nStart + 1);
+            }
+            else
+            {
+                this.sName = temp_strFile;
             }
 
             this.pFrame = pFrame;
