@@ -266,11 +266,18 @@ namespace oz.viewer.res {
 						if (client.Xrpbq()) {
 							java.io.InputStream inStream = client.Xnpbq();
 							
-							// The buffer is sized from available() and filled in one read, so it
-							// holds only bytes already available and may be shorter than the full
-							// response.
-							raf = new zSuZ(inStream.available());
-							inStream.read(raf.XW6bq(), 0, inStream.available());
+							// The response is read in 1024-byte chunks until the end of the
+							// stream, then copied into a buffer of the full length.
+							java.io.ByteArrayOutputStream swapStream = new java.io.ByteArrayOutputStream();
+							int len = 0;
+							byte[] fbuffer = new byte[1024];
+							while ((len = inStream.read(fbuffer)) > 0)
+							{
+								swapStream.write(fbuffer, 0, len);
+							}
+							byte[] data = swapStream.toByteArray();
+							raf = new zSuZ(data.Length);
+							Array.Copy(data, 0, raf.XW6bq(), 0, data.Length);
 							raf.setPosition(0);
 						} else {
 							client.close();
