@@ -403,7 +403,7 @@ internal partial class zOrZ
                     canvasG.SetImageDisposable(true);
 
                     //프레임 제외처리
-                    if(bNoFrame)
+                    if(bNoFrame && !bBlankImg)
                     {
                         if(z6mZ.getDynamicType(comp.getType()) == 3)
                         {
@@ -416,7 +416,7 @@ internal partial class zOrZ
                             ((zSmZ)comp).paintContents(canvasG, 0f, 0f);
                         }
                     }
-                    else
+                    else if(!bBlankImg)
                         comp.paintMySelf(canvasG, 0, 0);
 
                     canvasG.Dispose();
