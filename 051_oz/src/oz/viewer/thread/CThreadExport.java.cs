@@ -27,11 +27,18 @@ namespace oz.viewer.thread
 		{
 			zZfZ particial = new z5fZ(m_pManager, m_pWorker);
 
-			// Data-only export skips building the book. Exceptions from Export are not caught
-			// here, so the flag reset below runs only when Export returns.
+			// Data-only export skips building the book. Exceptions from Export are caught
+			// here, so the flag reset below runs in every case.
 			if (m_bOnlyData)
 			{
-				m_pWorker.Export();
+				try
+				{
+					m_pWorker.Export();
+				}
+				catch (System.Exception err)
+				{
+					OZCMessage.Showerrmsg(1020060000, 1020220002, OZCMessage.GetErrorMessage(err));
+				}
 			}
 			else
 			{
