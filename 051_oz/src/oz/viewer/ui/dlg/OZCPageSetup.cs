@@ -967,7 +967,8 @@ namespace oz.viewer.ui.dlg
 
 		/// <summary>
 		/// Removes the unit suffix and parses the rest. It returns -1 for any character other than
-		/// a digit or '.', including a minus sign, and 0 when no unit is set. An empty string goes
+		/// a digit or '.', and for a minus sign unless it leads the text with fit-to-page off, and
+		/// 0 when no unit is set. An empty string goes
 		/// to _ttof with no check.
 		/// </summary>
 		private double ConvertUnitStringToValue(string strValue, string strUnit)
@@ -991,9 +992,9 @@ namespace oz.viewer.ui.dlg
 				{
 					if (strValue[j] != '.')
 					{
-						if (m_checkAutoAdjust.X9Bq() == true && strValue[j] == '-')
+						if (m_checkAutoAdjust.X9Bq() == false && strValue[j] == '-' && j == 0)
 						{
-							return -1;
+							continue;
 						}
 						else
 						{
