@@ -37,8 +37,8 @@ namespace oz.viewer.ui.dlg {
 
 		public OZEmailOption(JDialog emailDlg)
 			: base(emailDlg) {
-			// 1 to 3 map to combo indexes 0 to 2; the selection below reads this value once, in
-			// the constructor.
+			// 1 to 3 map to combo indexes 0 to 2; the selection below reads this value in the
+			// constructor and again when the dialog opens.
 			m_nEncryptedConnectionType = 1;
 			// Default port 25 when the caller sets none.
 			this.m_nServerPort = 25;
@@ -179,6 +179,9 @@ namespace oz.viewer.ui.dlg {
 				this.IDC_AUTH_CHECK.setSelected(this.m_bAuth);
 				this.IDC_USER_ID_EDIT.setText(this.m_strID);
 				this.IDC_USER_PASS_EDIT.setText(this.m_strPass);
+				if (this.m_nEncryptedConnectionType >= 1 && this.m_nEncryptedConnectionType <= 3) {
+					m_ctrlSecureType.setSelectedIndex(this.m_nEncryptedConnectionType - 1);
+				}
 			}
 		}
 
