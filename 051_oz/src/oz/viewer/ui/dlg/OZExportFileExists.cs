@@ -75,6 +75,7 @@ namespace oz.viewer.ui.dlg
         public void SetFileName(String strFileName)
         {
             m_strFullPath = strFileName;
+            content_l.setText(m_strFullPath + "\n" + oz.viewer.res.CStringResource.GetStringResource("62024"));
         }
 
         /// <summary>
