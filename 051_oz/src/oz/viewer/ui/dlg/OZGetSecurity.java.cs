@@ -34,7 +34,7 @@ namespace oz.viewer.ui.dlg {
 
 		//	Constructors 	
 		public OZGetSecurity(OZCMainFrame frame)
-			: base(frame.getTopComponent()) {
+			: base(frame?.getTopComponent()) {
 			m_strID = "";
 			m_strPassword = "";
 
@@ -44,7 +44,7 @@ namespace oz.viewer.ui.dlg {
 			setLayout(null);
 			setTitle(OZUIConst.getResource("security.dlg.security.label"));
 			setSize(230, 125);
-			OZUIConst.CenterWindow(frame, this);
+			if (frame != null) OZUIConst.CenterWindow(frame, this);
 
 			//
 			zQBZ label;
