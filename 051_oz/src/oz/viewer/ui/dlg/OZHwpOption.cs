@@ -111,8 +111,8 @@ namespace oz.viewer.ui.dlg
 		}
 		
 		/// <summary>
-		/// In legacy mode OnInitDialog never loads the hidden boxes from the options, yet all five
-		/// flags are still written back here from whatever state those boxes hold.
+		/// In legacy mode OnInitDialog still loads the hidden boxes from the options, so all five
+		/// flags written back here keep their stored state unless the user changed them.
 		/// </summary>
 		public override bool OnApply()
 		{
@@ -196,6 +196,10 @@ namespace oz.viewer.ui.dlg
 				m_ctrlStatic2.setVisible(false);
 				m_ctrlBackBand.setVisible(false);
 				m_ctrlPageBand.setVisible(false);
+				m_ctrlKeepSize.setSelected(m_pOptHwp.GetSavemode());
+				m_ctrlVertRelToPara.setSelected(m_pOptHwp.GetVertRelToPara());
+				m_ctrlBackBand.setSelected(m_pOptHwp.GetSavetoBackground());
+				m_ctrlPageBand.setSelected(m_pOptHwp.GetSavetoHeaderFooter());
 			}
 			else
 			{
