@@ -189,7 +189,9 @@ class OZProgressDlg : zNBZ, IDisposable
 	private readonly Queue<MessageVo> postMessage = new Queue<MessageVo>();
 	
 	public void PostMessage(int msg, object lparam, object wparam) {
-		postMessage.Enqueue( new MessageVo(msg, lparam, wparam));
+		lock (postMessage) {
+			postMessage.Enqueue( new MessageVo(msg, lparam, wparam));
+		}
 	}
 	
 	/// <summary>
@@ -197,8 +199,13 @@ class OZProgressDlg : zNBZ, IDisposable
 	/// other code is dropped.
 	/// </summary>
 	private void processMessgae_loop(){
-	 while (postMessage.Count>0) {
-		 MessageVo msg   =  postMessage.Dequeue();
+	 while (true) {
+		 MessageVo msg;
+		 lock (postMessage) {
+			 if (postMessage.Count == 0)
+				 break;
+			 msg   =  postMessage.Dequeue();
+		 }
 		 int type = msg.type;
 		 object lparam = msg.param1;
 		 object wparam = msg.param2;
