@@ -135,6 +135,7 @@ namespace oz.viewer.ui.dlg
 			grpPrinter.setLayout(null);
 			grpPrinter.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("paper.selection.text")));
 			grpPrinter.setBounds(7, 181, 250, grpHeight);
+			this.add(grpPrinter);
 
 			m_printTray = new JComboBox();
 			m_printTray.setBounds(90, 23, 140, 20);
