@@ -395,8 +395,8 @@ namespace oz.viewer.ui.item
                             frame.Focus();
                             frame.Show();
                         }
-                        // Reset after the modal loop ends, because hiding sets it to false.
-                        visible = true;
+                        // Follows the window state once the show call returns.
+                        visible = frame.IsVisible;
                     });
                 }
                 else
