@@ -307,8 +307,7 @@ namespace oz.viewer.ui.item
 			currentPopupMenu = new OZPopupMenu();
 
 			// Every shared item is re-enabled here because earlier calls to EnableMenuItem leave
-			// their state on the static items. The save, table and clear-input items are not reset
-			// here except the save-as-image one.
+			// their state on the static items.
 			MENU_HAND_MODE.setEnabled(true);
 			MENU_EDIT_MODE.setEnabled(true);
 			MENU_TEXTSELECT_MODE.setEnabled(true);
@@ -340,6 +339,9 @@ namespace oz.viewer.ui.item
 			MENU_CHANGE_DMBARCODE.setEnabled(true);
 			MENU_CHANGE_HTML.setEnabled(true);
 			MENU_SAVEASIMAGE.setEnabled(true);
+			MENU_INITIALIZEINPUTDATA.setEnabled(true);
+			MENU_SAVETABLEASPNG.setEnabled(true);
+			MENU_SAVETABLEASHTML.setEnabled(true);
 			MENU_TEXT_COPY.setEnabled(true);
 			MENU_TEXT_SELECT_ALL.setEnabled(true);
 			MENU_TEXT_DESELECT_ALL.setEnabled(true);
