@@ -922,12 +922,15 @@ namespace oz.viewer.ui.main
                 if (m_pFrame.mf.GetIWebBrowser() != null && IsFrame == /*OZCConstIF.DATAVIEWFRAME*/ 1)
                     return;
 
-                // Unlike the other groups, an existing exit button is not added again here; only
-                // the separator is added.
+                // As in the other groups, an existing exit button is added again on a rebuild.
                 if (exitButton == null)
                 {
                     exitButton = new zFBZ();
                     this.setButton(exitButton, "exit", "exit.tooltip");
+                }
+                else
+                {
+                    this.setButton(exitButton);
                 }
                 if (m_bUseSeparator == true)
                 {
