@@ -93,6 +93,8 @@ namespace oz.viewer.ui.main
         public void valueChanged(Object sender, EventArgs te)
         {
             OZTreeItem hItem = GetTreeCtrl().getSelectedItem();
+            if (hItem == null)
+                return;
             int nItemData = hItem.getUserObject();
             OZTreeData TreeData = (OZTreeData)m_PtrArray.GetAt(nItemData);
             if (TreeData.isReport)
@@ -290,7 +292,7 @@ namespace oz.viewer.ui.main
                             // Without page concatenation the first report gets the focus.
                             // Otherwise only the report named by nFocusIndex does.
                             if ((!m_bConcatPage && index == 0) || (nFocusIndex != -1 && nFocusIndex == index))
-                                GetTreeCtrl().setSelectionPath(htiRoot);
+                                GetTreeCtrl().setSelectionPath(m_hParent);
                         }
 
                         GetTreeCtrl().updateTree();
@@ -521,7 +523,6 @@ namespace oz.viewer.ui.main
 				if (!hChild.isLeaf())
 				{
 					SelectChildrenItem(hChild, index);
-					break;
 				}
 				else
 				{
@@ -923,8 +924,8 @@ namespace oz.viewer.ui.main
 				if (!hItem.isLeaf())
 				{
 					DeleteContentItem(hItem.firstChild(), index, isHide);			
-					DeleteContentItem(hItem.nextSibling(), index, isHide);
 				}
+				DeleteContentItem(hItem.nextSibling(), index, isHide);
 				if (!ItemData.isReport)
 				{
 					if (index == ItemData.index)
