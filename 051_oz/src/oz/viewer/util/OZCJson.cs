@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 
 namespace oz.viewer.util {
     internal class OZCJson {
@@ -138,7 +139,7 @@ namespace oz.viewer.util {
 
             //Number 인지 확인
             if (zyuZ.IsNumber(value) == true) {
-                this.m_strContext += "\"" + name + "\": " + value + ",";
+                this.m_strContext += "\"" + name + "\": " + Convert.ToString(value, CultureInfo.InvariantCulture) + ",";
                 return;
             }
 
