@@ -56,11 +56,11 @@ namespace oz.viewer.view {
 			if (isVertical) {
 				if (m_pStructure.GetTotalHPage() < 0 || m_pStructure.GetTotalVPage() < 0) return;
 				// Keeps the current column when the first row is wide enough; otherwise it passes
-				// the row's width, which IsCorrectPage may refuse.
-				if (m_pStructure.GetTotalHPageAt(0) >= m_pStructure.GetCurHPage()) {
+				// the row's last column.
+				if (m_pStructure.GetTotalHPageAt(0) > m_pStructure.GetCurHPage()) {
 					ChangePage(0, m_pStructure.GetCurHPage(), false);
 				} else {
-					ChangePage(0, m_pStructure.GetTotalHPageAt(0), false);
+					ChangePage(0, m_pStructure.GetTotalHPageAt(0) - 1, false);
 				}
 			} else {
 				ChangePage(m_pStructure.GetCurVPage(), 0, false);
@@ -103,8 +103,8 @@ namespace oz.viewer.view {
 
 			// Clamps the column to the target row's width. The return value of ChangePage is
 			// ignored, so the method reports true even when the move is refused.
-			if (m_pStructure.GetTotalHPageAt(vPage) >= hPage) ChangePage(vPage, hPage, false);
-			else ChangePage(vPage, m_pStructure.GetTotalHPageAt(vPage), false);
+			if (m_pStructure.GetTotalHPageAt(vPage) > hPage) ChangePage(vPage, hPage, false);
+			else ChangePage(vPage, m_pStructure.GetTotalHPageAt(vPage) - 1, false);
 
 			return true;
 		}
@@ -127,7 +127,7 @@ namespace oz.viewer.view {
 			// returns false with no page change.
 			if (hPage > m_pStructure.GetTotalHPage() - 1 || vPage > m_pStructure.GetTotalVPage() - 1) return false;
 			if (m_pStructure.GetTotalHPageAt(vPage) > hPage) ChangePage(vPage, hPage, false);
-			else ChangePage(vPage, m_pStructure.GetTotalHPageAt(vPage), false);
+			else ChangePage(vPage, m_pStructure.GetTotalHPageAt(vPage) - 1, false);
 
 			return true;
 		}
