@@ -492,6 +492,10 @@ namespace oz.viewer.view
 			Insets viewRect = new Insets(0, 0, viewSize.width, viewSize.height);
 			oZRectangle.right = (viewRect.Width() + scrollPosition.x - m_pDoc.m_Offset1.x * scale) / scale;
 			oZRectangle.bottom = (viewRect.Height() + scrollPosition.y - m_pDoc.m_Offset1.y * scale) / scale;
+			if (pageStructure == null)
+			{
+				return false;
+			}
 			double num = 0.0;
 			double num2 = 0.0;
 			// Substructures are stacked vertically. Each one contributes its height plus one Y
