@@ -470,6 +470,8 @@ namespace ozActiveX
             // looks only at bands with GDS index 0; the second accepts any index. In each pass the
             // earliest match in list order wins.
             int i;
+            if (m_boDataOwners == null)
+                return null;
             for (i = 0; i < m_boDataOwners.length(); ++i)
             {
                 twB = (zgmZ)(m_boDataOwners.get(i));
