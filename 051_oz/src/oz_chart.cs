@@ -199,8 +199,10 @@ class ZPointsPlotter {
 
 		TArray<Coordinate> vecPoints = new TArray<Coordinate>();
 		if(split){
-			// The split path reads rect[0] without checking the count, so an empty sequence throws
-			// here; only the non-split path checks for it.
+			// As in the non-split path, an empty sequence gives an empty result.
+			if(rect.GetCount() < 1){
+				return vecPolys;
+			}
 			XRect rect0 = rect.get(0);
 			double prevX = rect0.x2;
 			double prevY = rect0.y2;
