@@ -421,8 +421,11 @@ internal class zGCZ : zXCZ
         xrmbQ.Add(shape);
         // Adding a child widens this group's box by the child's corners, so a child whose bounds
         // are still inverted leaves the box unchanged.
-        checkBounds(shape.xN3Q, shape.xO3Q);
-        checkBounds(shape.xP3Q, shape.xQ3Q);
+        if (shape.xN3Q <= shape.xP3Q && shape.xO3Q <= shape.xQ3Q)
+        {
+            checkBounds(shape.xN3Q, shape.xO3Q);
+            checkBounds(shape.xP3Q, shape.xQ3Q);
+        }
     }
 
     public override int write(zrCZ source, zYCZ stream)

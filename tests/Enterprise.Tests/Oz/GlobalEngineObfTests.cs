@@ -7,7 +7,8 @@ namespace Enterprise.Tests.Oz
     /// <summary>
     /// Rules of the engine's obfuscated global classes that run without WPF: the URL encoding of
     /// parameter values (zwyZ), with its base64 form and its fall-back when the character set is
-    /// not known; the zlib page data the pages are written and read with (zDdZ, zCdZ).
+    /// not known; the zlib page data the pages are written and read with (zDdZ, zCdZ); the box of a
+    /// group of vector shapes (zGCZ).
     /// </summary>
     public class GlobalEngineObfTests
     {
@@ -52,6 +53,22 @@ namespace Enterprise.Tests.Oz
                 new OzEngine::zCdZ(new OzEngine::java.io.ByteArrayInputStream(written))));
             Assert.Equal("page text", input.readUTF());
             Assert.Equal(7086, input.readInt());
+        }
+
+        // A group's box takes in the box of each shape added to it; an empty group has no box yet
+        // and leaves it as it is.
+        [Fact]
+        public void AnEmptyGroupAddedToAGroupLeavesItsBox()
+        {
+            var line = new OzEngine::zBCZ();
+            line.set(10, 20, 30, 40);
+            var group = new OzEngine::zGCZ();
+            group.add(line);
+
+            group.add(new OzEngine::zGCZ());
+
+            Assert.Equal(new[] { 10f, 20f, 30f, 40f }, new[] { group.xN3Q, group.xO3Q, group.xP3Q, group.xQ3Q });
+            Assert.False(group.isOverlap(50, 50, 60, 60));
         }
     }
 }
