@@ -71,7 +71,7 @@ internal class T_Component : z3mZ, zVlZ {
 	}
 
 	/// <summary>
-	/// Copies every field but height_first and height_other, so a clone starts with zero user
+	/// Copies every field, including height_first and height_other, so a clone keeps the user
 	/// heights.
 	/// </summary>
 	public T_Component(T_Component comp, zbmZ p) : base(comp, p) {
@@ -83,6 +83,8 @@ internal class T_Component : z3mZ, zVlZ {
 		last_header_height = comp.last_header_height;
 		last_header_pos = comp.last_header_pos;
 		header_pos = comp.header_pos;
+		height_first = comp.height_first;
+		height_other = comp.height_other;
 
 		fixed_position = comp.fixed_position;
 
