@@ -56,9 +56,10 @@ namespace valnolin.application.script.scriptobj
             OZField rcField = null;
             bool result = m_rcDataSet.getField(name, ref rcField);
 
-            // When getField reports false, nothing is added and the script receives null.
-            if (result == false) return null;
+            // When getField finds a field under this name, nothing is added and the script receives null.
+            if (result == true) return null;
             
+            rcField = new OZField();
             rcField.setAttr("NAME", name);
             rcField.setAttr("TYPE", "12");
             m_rcDataSet.add(rcField);
