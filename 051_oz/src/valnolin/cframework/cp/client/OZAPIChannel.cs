@@ -348,6 +348,7 @@ namespace oz.cframework.cp.client
 						}
 						catch (System.Exception e)
 						{
+							USLInfo.global_OZCPCache().remove(key);
 							throw new System.Exception("Fail to Load USL client: " + StringUtil.getMessage(e), e);
 						}
 					}// End of else
