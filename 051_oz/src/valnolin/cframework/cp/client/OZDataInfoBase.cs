@@ -184,8 +184,8 @@ internal class OZDataInfoBase:OZJNIEnable{
 					var ds2 = ods;
 					// Walks up master links by searching all stores. Example: with A as master of
 					// B and B master of C, and C scanned before B, the walk from C reaches B,
-					// whose master is A, and records B; C itself is recorded only when met again
-					// by a later rule. A cycle of master names that never reaches the given set
+					// whose master is A, and records B and C. A cycle of master names that never
+					// reaches the given set
 					// keeps this loop running.
 					for(;;){
 						ds2 = getDataSet(ds, ds2.getMasterSetName());
@@ -194,11 +194,13 @@ internal class OZDataInfoBase:OZJNIEnable{
 						}
 						else if(masters.ContainsKey(ds2.getMasterSetName())) {
 							masters[ds2.getName()] = ds2.getMasterSetName();
+							masters[ods.getName()] = ods.getMasterSetName();
 							added = true;
 							break;// next ods
 						}
 						if(ds2.getMasterSetName().Equals(setName)) {
 							masters[ds2.getName()] = ds2.getMasterSetName();
+							masters[ods.getName()] = ods.getMasterSetName();
 					        added = true;
 					        break;
 						}
