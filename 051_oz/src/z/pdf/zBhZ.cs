@@ -802,6 +802,8 @@ internal partial class zBhZ : zzhZ
                     line.XKgq();
                     this_type = cur_type;
                 }
+                if (line.size() == 0)
+                    this_type = cur_type;
 
                 line.writeChar(chr);
 
