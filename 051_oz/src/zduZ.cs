@@ -1146,6 +1146,8 @@ internal class zduZ : zzhZ {
                     run.XKgq();
                     style = lastTarget;
                 }
+                if(run.size() == 0)
+                    style = lastTarget;
 				run.writeChar(c);
                 lastTarget = target;
             }
