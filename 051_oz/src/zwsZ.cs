@@ -67,7 +67,8 @@ internal class zwsZ
 
 		s = s.Replace(@"\", "\\");
 		s = s.Replace("/", "\\");
-		b = (byte[])OZFileOutputStream.API_USE_MSG[s];
+		if (OZFileOutputStream.API_USE_MSG != null)
+			b = (byte[])OZFileOutputStream.API_USE_MSG[s];
 		// Outside the memory-file API writePage wrote the page to the file itself.
 		if (b == null)
 			b = File.ReadAllBytes(s);
