@@ -260,26 +260,29 @@ namespace oz.viewer.report
 		{
 			if (bHorizontal)
 			{
-				if (m_nCurHPage >= GetTotalHPageAt(m_nCurVPage))
+				if (m_nCurHPage + 1 >= GetTotalHPageAt(m_nCurVPage))
 				{
 					if (m_nCurVPage == GetTotalVPage())
 					{
 						return false;
 					}
-					SetCurVPage(m_nCurVPage);
+					if (!SetCurVPage(m_nCurVPage + 1))
+					{
+						return false;
+					}
 					SetCurHPage(0);
 				}
 				else
 				{
-					SetCurHPage(m_nCurHPage);
+					SetCurHPage(m_nCurHPage + 1);
 				}
 				return true;
 			}
-			// Vertical navigation walks column by column: it scans every row at the current
-			// column, then moves to the next column from row 0, skipping rows too short to reach
-			// that column.
+			// Vertical navigation walks column by column: it scans the rows below the current one
+			// at the current column, then moves to the next column from row 0, skipping rows too
+			// short to reach that column.
 			int nNextStartHPage = m_nCurHPage;
-			int nNextStartVPage = m_nCurVPage;
+			int nNextStartVPage = m_nCurVPage + 1;
 
 			int nTotalVPage = m_Rows.GetSize();
 			for (int hPageIndex = nNextStartHPage; hPageIndex <= m_nMaxHPage; hPageIndex++)
