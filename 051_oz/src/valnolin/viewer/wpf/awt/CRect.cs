@@ -306,15 +306,16 @@ namespace oz.viewer.wpf.awt
 
     public bool equals(object obj)
     {
-      // Any non-CRect argument throws InvalidCastException, and null throws
-      // NullReferenceException, instead of returning false.
+      // Any object other than a CRect, and null, compares as not equal.
       if (this == obj)
       {
         return true;
       }
       else
       {
-        CRect other = (CRect)obj;
+        CRect other = obj as CRect;
+        if (other == null)
+          return false;
         return (left == other.left) && (top == other.top)
                 && (right == other.right) && (bottom == other.bottom);
       }
