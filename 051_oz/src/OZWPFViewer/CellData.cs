@@ -513,12 +513,12 @@ namespace OZWPFViewer
 			{
 				int A = nColNumber / 26;
 				int B = nColNumber % 26;
-				if (A >= 26)
+				if (A > 26)
 				{
-					strTemp = string2bytearray.toString((char)(64 + A / 26));
+					strTemp = string2bytearray.toString((char)(64 + (A - 1) / 26));
 					strColName += strTemp;
 
-					strTemp = string2bytearray.toString((char)(64 + A % 26));
+					strTemp = string2bytearray.toString((char)(65 + (A - 1) % 26));
 					strColName += strTemp;
 				}
 				else if (A > 0)
