@@ -40,8 +40,9 @@ internal class ExportGif {
 		}
 		string strPath = m_viewerReportname;
 		int i = strPath.LastIndexOf('/');
-		// With no slash past position 0, path and file name both stay null, and every exported
-		// name then starts from a null prefix.
+		// With no slash past position 0, the path is empty and the file name is the whole name.
+		m_sFilePath = "";
+		m_sFileName = strPath;
 		if (i > 0) {
 			m_sFilePath = strPath.Substring(0, i + 1);
 		}
