@@ -29,14 +29,16 @@ namespace oz.viewer.export
 			m_pManager = pManager;
 			m_pFrame = pFrame;
 			m_pFileList = pFileList;
-			// "C:\out\rep.jpg" gives the folder "C:/out/" and the name "rep"; with no folder both
-			// stay null, as in the other image exporters.
+			// "C:\out\rep.jpg" gives the folder "C:/out/" and the name "rep"; with no folder the
+			// folder is empty and the name is the whole name, as in the other image exporters.
 			string file = zyuZ.TrimRight(zyuZ.TrimLeft(strFile)).Replace('\\', '/');
 			if (file.LastIndexOf('.') > 0)
 			{
 				file = file.Substring(0, file.LastIndexOf('.'));
 			}
 			int slash = file.LastIndexOf('/');
+			m_strPath = "";
+			m_strName = file;
 			if (slash > 0)
 			{
 				m_strPath = file.Substring(0, slash + 1);
