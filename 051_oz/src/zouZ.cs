@@ -60,8 +60,10 @@ class zouZ : System.IDisposable
         string str = this.filePath;
         lastIndexOf = str.LastIndexOf('/');
         // directory keeps its trailing '/' ("C:/out/") so that file names can be appended
-        // directly. When no '/' is found after the first character, directory and baseFileName
-        // stay null.
+        // directly. When no '/' is found after the first character, directory is empty and
+        // baseFileName is the whole name.
+        this.directory = "";
+        this.baseFileName = str;
         if (lastIndexOf > 0)
         {
             this.directory = zyuZ.substr(str, 0, lastIndexOf + 1);
