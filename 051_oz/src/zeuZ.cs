@@ -78,8 +78,10 @@ internal class zeuZ : zUlZ
 		}
 		string strFilePath = fileName;
 		int nNamePos = strFilePath.LastIndexOf('/');
-		// A name with no slash, or one starting at position 0, leaves fileDir and splitName null,
-		// so later names are built against a null directory.
+		// A name with no slash, or one starting at position 0, leaves fileDir empty and splitName
+		// the whole name.
+		fileDir = "";
+		splitName = strFilePath;
 		if (nNamePos > 0)
 		{
 			fileDir = zyuZ.substr(strFilePath, 0, nNamePos + (1));
