@@ -41,7 +41,10 @@ internal class zwsZ
 			m_strFile = zyuZ.substr(m_strFile, 0, m_strFile.LastIndexOf('.'));
 		string s = m_strFile;
 		int loc = s.LastIndexOf('/');
-		// When no '/' follows the first character, both m_strDir and m_strBaseName stay null.
+		// When no '/' follows the first character, m_strDir is empty and m_strBaseName is the
+		// whole name.
+		m_strDir = "";
+		m_strBaseName = s;
 		if (loc > 0)
 		{
 			m_strDir = zyuZ.substr(s, 0, loc + 1);
