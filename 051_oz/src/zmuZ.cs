@@ -53,6 +53,8 @@ internal class zmuZ : System.IDisposable
 			strFileName = zyuZ.substr(strFileName, 0, strFileName.LastIndexOf('.'));
 		}
 		int nNamePos = strFileName.LastIndexOf('/');
+		fileDir = "";
+		splitName = strFileName;
 		if (nNamePos > 0)
 		{
 			fileDir = zyuZ.substr(strFileName, 0, nNamePos + (1));
