@@ -120,13 +120,14 @@ internal class zjnZ:zqCZ
 				}
 				if(m_timeExtLen > 0) {
 					// The first four bytes form a big-endian base time, multiplied by 1000 so that
-					// later per-point offsets share its unit. When both lengths are set, extBytes
-					// must hold at least 8 bytes here.
+					// later per-point offsets share its unit. The point word follows the time
+					// bytes.
 					m_baseTime = ((extBytes[0] & 0xFF) << 24) | ((extBytes[1] & 0xFF) << 16) | ((extBytes[2] & 0xFF) << 8) | (extBytes[3] & 0xFF);
 					m_baseTime *= 1000;
 				}
 				if(m_pointExtLen > 0) {
-					int v = ((extBytes[4] & 0xFF) << 24) | ((extBytes[5] & 0xFF) << 16) | ((extBytes[6] & 0xFF) << 8) | (extBytes[7] & 0xFF);
+					int o = m_timeExtLen;
+					int v = ((extBytes[o] & 0xFF) << 24) | ((extBytes[o + 1] & 0xFF) << 16) | ((extBytes[o + 2] & 0xFF) << 8) | (extBytes[o + 3] & 0xFF);
 					// The upper 20 bits of the point word are a time offset from the base, and the
 					// low 12 bits are the pressure. Adding 1 puts pressure in 1..4096, so the raw
 					// midpoint 2047 becomes 2048, the neutral value in calcThickWithPressure.
