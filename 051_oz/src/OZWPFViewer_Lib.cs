@@ -118,10 +118,8 @@ protected void add(zXCZ shape)
     }
     else
     {
-      // Both corners widen the open group's bounds before the shape joins it, so the group covers
-      // all its children.
-      _currentGroup.checkBounds(shape.xN3Q, shape.xO3Q);
-      _currentGroup.checkBounds(shape.xP3Q, shape.xQ3Q);
+      // The group's add widens its bounds by the shape's corners, so the group covers all its
+      // children.
       _currentGroup.add(shape);
     }
   }
