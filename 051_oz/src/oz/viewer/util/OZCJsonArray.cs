@@ -39,7 +39,7 @@ namespace oz.viewer.util
 				m_strContext += "\"" + args0 + "\": \"" + ((value == true) ? "true" : "false") + "\",";
 			}
 		} else if (zyuZ.IsNumber (args1)) {
-			m_strContext += "\"" + args0 + "\": " + args1 + ",";
+			m_strContext += "\"" + args0 + "\": " + System.Convert.ToString (args1, System.Globalization.CultureInfo.InvariantCulture) + ",";
 		} else if (args1 is OZCJson) {
 			// An empty key appends the nested JSON with no name, as an array element.
 			if (0 == zYuZ.length (zYuZ.toString(args0))) {
