@@ -83,10 +83,9 @@ namespace oz.client.util
 			}
 
 			OZChartTreeNode current = currentDepthY.@get(column);
-			// This walks up alldepth_col levels from the column node and inserts each name nearer
-			// the front, so the root name ends first. It needs every node to have that many
-			// ancestors.
-			for (int i = 0; i < alldepth_col; i++)
+			// This walks up from the column node, depth_col levels above the leaves, to the top
+			// level and inserts each name nearer the front, starting depth_col slots from the end.
+			for (int i = depth_col; i < alldepth_col; i++)
 			{
 				myColPivot.@add(current.getData(), myColPivot.getSize() - 1 - i);
 				current = current.getParent();
