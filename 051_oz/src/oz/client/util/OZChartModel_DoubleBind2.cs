@@ -68,8 +68,8 @@ namespace oz.client.util
                 return v;
             OZChartTreeNode tmp = this.currentDepthY.get(column);
             // Inserts the labels of the column node and its ancestors, one per depth level, each
-            // at one slot further from the end.
-            for (int i = 0; i < this.alldepth_col; i++)
+            // at one slot further from the end, starting depth_col slots from it.
+            for (int i = this.depth_col; i < this.alldepth_col; i++)
             {
                 v.add(tmp.getData(), v.getSize() - 1 - i);
                 tmp = tmp.getParent();
