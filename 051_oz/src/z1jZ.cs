@@ -132,12 +132,12 @@ internal class z1jZ : zXjZ
             // Logarithmic axis coordinate label
             if (m_bLogXAxis)
             {
-                var logCount = Math.Floor(Math.Log10(Hmax)) - Math.Ceiling(Math.Log10(Hmin));
+                var logCount = Hmin > 0 ? Math.Floor(Math.Log10(Hmax)) - Math.Ceiling(Math.Log10(Hmin)) : 0;
 
                 var minBase = Math.Pow(10, Math.Ceiling(Math.Log10(Hmin)) - 1);
                 for (var j = 2; j <= 9; j++)
                 {
-                    if (minBase * j >= Hmin)
+                    if (minBase * j >= Hmin && minBase * j <= Hmax)
                     {
                         var ppp = 0d;
                         // When Hmin, Hmax or the tick value is not positive, Log10 is not finite.
@@ -306,6 +306,9 @@ internal class z1jZ : zXjZ
                         }
                     }
                 }
+                // The X line count is the number of log lines added, so the Z groups are found
+                // after them.
+                this.xSobQ = (vertexCount - 8) / 4;
             }
             else // General chart
             {
@@ -458,7 +461,7 @@ internal class z1jZ : zXjZ
                 {
                     // Each decade label gets the axis width divided by the number of decade gaps.
                     // When logCount is 0 the full width is kept, so there is no division by zero.
-                    var logCount = Math.Floor(Math.Log10(x3obQ)) - Math.Ceiling(Math.Log10(x4obQ));
+                    var logCount = x4obQ > 0 ? Math.Floor(Math.Log10(x3obQ)) - Math.Ceiling(Math.Log10(x4obQ)) : 0;
                     var itemWidth = XIncrement * numY_X;
                     if (logCount != 0)
                     {
@@ -471,7 +474,7 @@ internal class z1jZ : zXjZ
                     var x4obQLabelNum = 0;
                     for (var j = 2; j <= 9; j++)
                     {
-                        if (minBase * j >= Hmin)
+                        if (minBase * j >= Hmin && minBase * j <= Hmax)
                         {
                             // Minor positions get empty captions only to hold their list index in
                             // step with the line groups. The counts and the conditions here must
@@ -678,7 +681,7 @@ internal class z1jZ : zXjZ
 
             if (x2obQ) //logarithmic
             {
-                var logCount = Math.Floor(Math.Log10(x3obQ)) - Math.Ceiling(Math.Log10(x4obQ));
+                var logCount = x4obQ > 0 ? Math.Floor(Math.Log10(x3obQ)) - Math.Ceiling(Math.Log10(x4obQ)) : 0;
                 var minBase = Math.Pow(10, Math.Ceiling(Math.Log10(x4obQ)) - 1);
 
                 // This counts the leading minor labels (5 for Hmin = 5). The first decade label in
@@ -686,7 +689,7 @@ internal class z1jZ : zXjZ
                 var x4obQLabelNum = 0;
                 for (int i = 2; i <= 9; i++)
                 {
-                    if (minBase * i >= x4obQ) x4obQLabelNum++;
+                    if (minBase * i >= x4obQ && minBase * i <= x3obQ) x4obQLabelNum++;
                 }
 
                 for (int i = 1; i <= logCount + 1; i++)
@@ -927,18 +930,18 @@ internal class z1jZ : zXjZ
         int col = 0, xNumD = xNum;
         if (x2obQ)
         {
-            var logCount = Math.Floor(Math.Log10(x3obQ)) - Math.Ceiling(Math.Log10(x4obQ));
+            var logCount = x4obQ > 0 ? Math.Floor(Math.Log10(x3obQ)) - Math.Ceiling(Math.Log10(x4obQ)) : 0;
             var minBase = Math.Pow(10, Math.Ceiling(Math.Log10(x4obQ)) - 1);
             var x4obQLabelNum = 0;
             for (int j = 2; j <= 9; j++)
             {
-                if (minBase * j >= x4obQ)
+                if (minBase * j >= x4obQ && minBase * j <= x3obQ)
                 {
                     if (xlmbQ.XpSq())
                     {
-                        // The tick group index here is x4obQLabelNum - 1, one less than the label
+                        // The tick group index here is x4obQLabelNum, the same as the label
                         // index used in paintData_2.
-                        paintAxisTick(pDC, 8 + (x4obQLabelNum - 1) * 4, ( xlmbQ.XhRq()));
+                        paintAxisTick(pDC, 8 + x4obQLabelNum * 4, ( xlmbQ.XhRq()));
                     }
                     x4obQLabelNum += 1;
                 }
@@ -949,16 +952,19 @@ internal class z1jZ : zXjZ
                 minBase = Math.Pow(10, Math.Ceiling(Math.Log10(x4obQ)) + i);
                 if (( xlmbQ.XoSq()))
                 {
-                    paintAxisTick(pDC, 8 + (x4obQLabelNum - 1) * 4, ( xZ3Q));
+                    paintAxisTick(pDC, 8 + x4obQLabelNum * 4, ( xZ3Q));
                 }
 
                 x4obQLabelNum += 1;
 
-                if (( xlmbQ.XpSq()) && i < logCount)
+                if (i < logCount)
                 {
                     for (int j = 2; j <= 9; j++)
                     {
-                        paintAxisTick(pDC, 8 + (x4obQLabelNum - 1) * 4, ( xlmbQ.XhRq()));
+                        if (( xlmbQ.XpSq()))
+                        {
+                            paintAxisTick(pDC, 8 + x4obQLabelNum * 4, ( xlmbQ.XhRq()));
+                        }
                         x4obQLabelNum += 1;
                     }
                 }
@@ -970,7 +976,7 @@ internal class z1jZ : zXjZ
                 {
                     if (minBase * j <= x3obQ)
                     {
-                        paintAxisTick(pDC, 8 + (x4obQLabelNum - 1) * 4, ( xlmbQ.XhRq()));
+                        paintAxisTick(pDC, 8 + x4obQLabelNum * 4, ( xlmbQ.XhRq()));
                         x4obQLabelNum += 1;
                     }
                 }
