@@ -82,16 +82,16 @@ internal class XZAxisGridShape : zXjZ
 		{
 			// Counts the whole decades between Hmin and Hmax. For Hmin=3 and Hmax=500, ceil(log10
 			// 3)=1 and floor(log10 500)=2, so decades=1.
-			double decades = Math.Floor(Math.Log10(Hmax)) - Math.Ceiling(Math.Log10(Hmin));
+			double decades = Hmin > 0L ? Math.Floor(Math.Log10(Hmax)) - Math.Ceiling(Math.Log10(Hmin)) : 0.0;
 			// One decade below the first power of ten at or above Hmin. This seeds the leading
 			// partial decade, for example 1 when Hmin=3.
 			double power = Math.Pow(10.0, Math.Ceiling(Math.Log10(Hmin)) - 1.0);
 			int factor;
-			// Leading minor lines cover 2..9 times power, keeping only those at or above Hmin.
+			// Leading minor lines cover 2..9 times power, keeping only those from Hmin to Hmax.
 			// With Hmin=3 that gives the seven lines 3 to 9.
 			for (factor = 2; factor <= 9; factor++)
 			{
-				if (!((double)Hmin > power * (double)factor))
+				if (!((double)Hmin > power * (double)factor) && !((double)Hmax < power * (double)factor))
 				{
 					double position;
 					if (Hmax > 0L && power * (double)factor > 0.0 && Hmin > 0L)
@@ -362,7 +362,7 @@ internal class XZAxisGridShape : zXjZ
 		baseIndex = 8 + xCount * 4;
 		if (logXAxis)
 		{
-			double decades = Math.Floor(Math.Log10(hMax)) - Math.Ceiling(Math.Log10(hMin));
+			double decades = hMin > 0L ? Math.Floor(Math.Log10(hMax)) - Math.Ceiling(Math.Log10(hMin)) : 0.0;
 			double power = Math.Pow(10.0, Math.Ceiling(Math.Log10(hMin)) - 1.0);
 			// tickIndex is advanced exactly as the constructor added log lines. The leading,
 			// decade, intermediate and trailing passes must stay in the same order and under the
@@ -370,7 +370,7 @@ internal class XZAxisGridShape : zXjZ
 			int tickIndex = 0;
 			for (int j = 2; j <= 9; j++)
 			{
-				if (!((double)hMin > power * (double)j))
+				if (!((double)hMin > power * (double)j) && !((double)hMax < power * (double)j))
 				{
 					if (xlmbQ.XpSq())
 					{
