@@ -98,7 +98,7 @@ namespace OZWPFViewer_Lib
             {
                 // Counts the full decades that fit between Hmin and Hmax. For example, Hmin=5 and
                 // Hmax=2000 give floor(3.30) - ceil(0.70) = 3 - 1 = 2.
-                numLogScale = Math.Floor(Math.Log10(Hmax)) - Math.Ceiling(Math.Log10(Hmin));
+                numLogScale = Hmin > 0 ? Math.Floor(Math.Log10(Hmax)) - Math.Ceiling(Math.Log10(Hmin)) : 0;
                 // This is the decade just below the first full power of ten at or above Hmin. With
                 // Hmin=5 it is 10^0 = 1, so the minor ticks 5 to 9 (values 5..9) come before 10.
                 double ScaleMax = Math.Pow(10, Math.Ceiling(Math.Log10(Hmin)) - 1);
@@ -106,7 +106,7 @@ namespace OZWPFViewer_Lib
                 {
                     // Minor ticks below Hmin are skipped. The X label loop applies the same test,
                     // so ticks and labels stay one to one.
-                    if ((ScaleMax * j) < Hmin) continue;
+                    if ((ScaleMax * j) < Hmin || (ScaleMax * j) > Hmax) continue;
                     double scale;
                     double logMaxRes;
                     double logMinRes;
@@ -508,7 +508,7 @@ namespace OZWPFViewer_Lib
                     {
                         // The same skip test as the vertex loop. Empty-caption minor labels keep
                         // the label index equal to the tick index.
-                        if ((scaleMax * j) < Hmin) continue;
+                        if ((scaleMax * j) < Hmin || (scaleMax * j) > Hmax) continue;
                         xlabel1 = tmpLabel.copyLabel();
                         xlabel1.setCaption("");
                         xlabel1.autoSizeOffSet(R.xFmbQ, 51);
@@ -753,12 +753,12 @@ namespace OZWPFViewer_Lib
                 {
                     // Recomputes the same decade count and start as the constructor, from the
                     // stored bounds, so the label indices match the tick indices.
-                    double numLogScale = Math.Floor(Math.Log10(maxValue)) - Math.Ceiling(Math.Log10(minValue));
+                    double numLogScale = minValue > 0 ? Math.Floor(Math.Log10(maxValue)) - Math.Ceiling(Math.Log10(minValue)) : 0;
                     double scaleMax = Math.Pow(10, Math.Ceiling(Math.Log10(minValue)) - 1);
                     tmpCount2 = 0;
                     for (double j = 2; j <= 9; j++)
                     {
-                        if ((scaleMax * j) < minValue) continue;
+                        if ((scaleMax * j) < minValue || (scaleMax * j) > maxValue) continue;
                         tmpCount2 += 1;
                     }
                     // Only major (power-of-ten) labels are placed. The inner loop skips the 8
@@ -907,12 +907,12 @@ namespace OZWPFViewer_Lib
 
             if (logXAxis)
             {
-                double numLogScale = Math.Floor(Math.Log10(maxValue)) - Math.Ceiling(Math.Log10(minValue));
+                double numLogScale = minValue > 0 ? Math.Floor(Math.Log10(maxValue)) - Math.Ceiling(Math.Log10(minValue)) : 0;
                 double scaleMax = Math.Pow(10, Math.Ceiling(Math.Log10(minValue)) - 1);
                 int tmpCount2 = 0;
                 for (double j = 2; j <= 9; j++)
                 {
-                    if ((scaleMax * j) < minValue) continue;
+                    if ((scaleMax * j) < minValue || (scaleMax * j) > maxValue) continue;
                     if (xlmbQ.XpSq())
                     {
                         // Log ticks index tmpCount2, the same vertex group as the label index
@@ -931,11 +931,14 @@ namespace OZWPFViewer_Lib
                         paintAxisTick(pDC, first_x + tmpCount2 * 4, xZ3Q);
                     }
                     tmpCount2 += 1;
-                    if (xlmbQ.XpSq() && i < numLogScale + 1)
+                    if (i < numLogScale + 1)
                     {
                         for (double j = 2; j <= 9; j++)
                         {
-                            paintAxisTick(pDC, first_x + tmpCount2 * 4, xlmbQ.XwQq());
+                            if (xlmbQ.XpSq())
+                            {
+                                paintAxisTick(pDC, first_x + tmpCount2 * 4, xlmbQ.XwQq());
+                            }
                             tmpCount2 += 1;
                         }
                     }
