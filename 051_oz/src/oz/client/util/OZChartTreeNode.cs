@@ -71,9 +71,9 @@ namespace oz.client.util {
 			return childs == null;
 		}
 		/// <summary>
-		/// Builds a detached chain that copies only the ancestors, and returns the node copied from
-		/// the immediate parent. Called on a root, it returns null; called on a direct child of a
-		/// root, it returns a lone copy of the root.
+		/// Builds a detached chain that copies this node and its ancestors below the root, and returns
+		/// the copy of this node. Called on a root, it returns null; called on a direct child of a
+		/// root, it returns a lone copy of that child.
 		/// </summary>
 		public OZChartTreeNode getCopyParent() {
 			if (parent == null) {
