@@ -2678,7 +2678,7 @@ internal class zkjZ
 				while (true)
 				{
 					requestOffset = 0;
-					zQuZ<common.io.CJDataInputStream> getItemsOutput = oZFrameWorkAPI.getDirectItems(request_offset, requestOffset, item_names, item_types, item_categorys, modifiedTimes, bCompresses, xhlbQ);
+					zQuZ<common.io.CJDataInputStream> getItemsOutput = oZFrameWorkAPI.getDirectItems(request_offset, ref requestOffset, item_names, item_types, item_categorys, modifiedTimes, bCompresses, xhlbQ);
 					if ((object)getItemsOutput == null)
 					{
 						break;

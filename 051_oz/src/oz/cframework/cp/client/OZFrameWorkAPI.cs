@@ -65,7 +65,7 @@ namespace oz.cframework.cp.client
             }
         }
 
-        public zQuZ<CJDataInputStream> getDirectItems(int nStartIndex, int nOKCount, zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
+        public zQuZ<CJDataInputStream> getDirectItems(int nStartIndex, ref int nOKCount, zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
         {
             int length = _itemNames.GetCount();
             zQuZ<string> itemIDs= new zQuZ<string>(length);
@@ -81,31 +81,32 @@ namespace oz.cframework.cp.client
             }
             CIntArrayEx errorCodes= new CIntArrayEx(length);
             zQuZ<string> errorMsgs= new zQuZ<string>(length);
-            zQuZ<CJDataInputStream> itemStreams = getItemsEx(nStartIndex, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, null,_strBaselineDatetime);
-            // Only the first nOKCount entries are checked, using the caller's count. A message
-            // that is null or empty counts as success.
+            zQuZ<CJDataInputStream> itemStreams = getItemsEx(nStartIndex, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, null,_strBaselineDatetime);
+            // Only the first nOKCount entries are checked, using the count getItemsEx gave back. A
+            // message that is null or empty counts as success.
             for (int i = 0; i < nOKCount; ++i)
             {
                 if (errorMsgs.get(i) != null && StringUtil.length(errorMsgs.get(i)) > 0)
                 {
                     throw new OZCPItemException(errorMsgs.GetAt(i), errorCodes.GetAt(i));
                 }
-                // This overwrites the caller's entry at the same index with the returned time.
-                _rtnModifiedTimes.set(i, modifiedTimes.get(i));
+                // The returned times stand from nStartIndex on, where getItemsEx wrote them, and go to the
+                // caller's entries at the same indexes.
+                _rtnModifiedTimes.set(nStartIndex + i, modifiedTimes.get(nStartIndex + i));
             }
             return itemStreams;
         }
-        zQuZ<CJDataInputStream> getItemsEx(int nStartIndex, int nOKCount
+        zQuZ<CJDataInputStream> getItemsEx(int nStartIndex, ref int nOKCount
 			, zQuZ<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
 			, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs)
         {
             // This uses no cache keys and an empty baseline datetime.
-            return getItemsEx(nStartIndex, nOKCount, _pItemIDs, _pModifiedTimes, _pIsCompress, _pIsObjStreams, _pErrorCodes, _pErrorMsgs, null, "");
+            return getItemsEx(nStartIndex, ref nOKCount, _pItemIDs, _pModifiedTimes, _pIsCompress, _pIsObjStreams, _pErrorCodes, _pErrorMsgs, null, "");
         }
 
 
 
-        zQuZ<CJDataInputStream> getItemsEx(int nStartIndex, int nOKCount
+        zQuZ<CJDataInputStream> getItemsEx(int nStartIndex, ref int nOKCount
 			, zQuZ<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
 			, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs, zQuZ<string> _pLocalCacheKeys, string _strBaselineDatetime)
 		{
@@ -142,9 +143,8 @@ namespace oz.cframework.cp.client
                 _pErrorMsgs.Copy(response.getErrorMsg());
                 CLongArrayEx modifiedTimes = response.getModifiedTimes();
 
-                // The server can report more entries than requested. Only the local copy is
-                // raised, so the caller's own nOKCount stays as it was, since the int is passed by
-                // value.
+                // The server can report more entries than requested. The count is then raised to
+                // the server's, and the caller gets it back through nOKCount.
                 if(response.nOKCount_GET_DIRECT_ITEMS > nOKCount)
                 {
                     nOKCount = response.nOKCount_GET_DIRECT_ITEMS;
@@ -184,7 +184,7 @@ namespace oz.cframework.cp.client
 			
 			// The one-element arrays mirror the batch call, with object streams off and
 			// compression as the caller chose.
-			CJDataInputStream itemStream = getItemsEx(0, nOKCount, new zQuZ<string>(length, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+			CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new zQuZ<string>(length, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
 				, modifiedTimes, new CBooleanArray(length, _bDoCompress), new CBooleanArray(length, false), errorCode, errorMsg, null, _strBaselineDatetime).get(0);
 			
             if (errorMsg.get(0) != null && StringUtil.length(errorMsg.get(0)) > 0)
@@ -205,7 +205,7 @@ namespace oz.cframework.cp.client
 			int nOKCount = 1;
 			CLongArrayEx modifiedTimes= new CLongArrayEx(length, _rtnModifiedTime.get(0));
 
-            CJDataInputStream itemStream = getItemsEx(0, nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+            CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
                , modifiedTimes, new CBooleanArray(1, _bDoCompress), new CBooleanArray(1, false), errorCode, errorMsg, null, _strBaselineDatetime).get(0);
 
 			// No error check is made here, so the caller gets whatever stream slot 0 holds even
@@ -250,7 +250,7 @@ namespace oz.cframework.cp.client
             CIntArrayEx errorCodes= new CIntArrayEx(length);
             zQuZ<string> errorMsgs= new zQuZ<string>(length);
 			int nOKCount = length;
-            zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray,_strBaselineDatetime);
+            zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray,_strBaselineDatetime);
             for (int i=0; i<length; ++i)
 			{
                 // Any non-empty message aborts the whole batch here. The
@@ -278,7 +278,7 @@ namespace oz.cframework.cp.client
 			int nOKCount = 1;
 			CLongArrayEx modifiedTimes= new CLongArrayEx(length, _rtnModifiedTime.get(0));
 
-            CJDataInputStream itemStream = getItemsEx(0, nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+            CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
                , modifiedTimes, new CBooleanArray(1, true), new CBooleanArray(1, true), errorCode, errorMsg,null, _strBaselineDatetime).get(0);
 
 			// Errors are neither thrown nor logged here. Slot 0 of the caller's array is
@@ -298,7 +298,7 @@ namespace oz.cframework.cp.client
 			int nOKCount = 1;
 			CLongArrayEx modifiedTimes= new CLongArrayEx(length, _rtnModifiedTime.get(0));
             
-			CJDataInputStream itemStream = getItemsEx(0, nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+			CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
 				, modifiedTimes, new CBooleanArray(1, true), new CBooleanArray(1, true), errorCode, errorMsg, new zQuZ<string>(1,_strLocalCacheKey), _strBaselineDatetime).get(0);
 
 			_rtnModifiedTime.set(0, modifiedTimes.get(0));
@@ -328,7 +328,7 @@ namespace oz.cframework.cp.client
             CIntArrayEx errorCodes= new CIntArrayEx(length);
             zQuZ<string> errorMsgs= new zQuZ<string>(length);
 			int nOKCount = length;
-			zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs,null, _strBaselineDatetime);
+			zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs,null, _strBaselineDatetime);
 			for (int i=0; i<length; ++i)
 			{
                 // For data-info batches, failures are only logged. Every slot's modified time is
@@ -377,7 +377,7 @@ namespace oz.cframework.cp.client
             CIntArrayEx errorCodes= new CIntArrayEx(length);
             zQuZ<string> errorMsgs= new zQuZ<string>(length);
 			int nOKCount = length;
-            zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray, _strBaselineDatetime);
+            zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray, _strBaselineDatetime);
             for (int i=0; i<length; ++i)
 			{
                 if (errorMsgs.get(i) != null && errorCodes.get(i) != (int)ErrorCode.SUCCESS)
