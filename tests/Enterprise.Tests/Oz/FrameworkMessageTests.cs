@@ -37,6 +37,23 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AGroupListRequestOfAnAdminUserIsReadBackAsWritten()
+        {
+            var sent = new OZRepositoryRequestGroupList();
+            sent.setType(OZRepositoryConst.NR_GET_GROUPLIST_UNDER_ADMIN_USER);
+            sent.setUid(42);
+            var bytes = new ByteArrayOutputStream();
+            sent.write(new CJDataOutputStream(bytes));
+
+            var received = new OZRepositoryRequestGroupList();
+            var ins = new CJDataInputStream(bytes.toByteArray());
+            received.read(ins);
+
+            Assert.Equal(42, received.getUid());
+            Assert.Equal(0, ins.available());
+        }
+
+        [Fact]
         public void AnItemIndexListIsReadIntoANewResponse()
         {
             var names = new OzEngine::ZLinkedList<string>();

@@ -77,6 +77,10 @@ namespace oz.cframework.cp.message.repository
 					setCid(s.readInt());
 					setPermission(s.readByte());
 					break;
+				
+				case 311:
+					setUid(s.readInt());
+					break;
 				}
 		}
 		public override void write(CJDataOutputStream s)
