@@ -671,7 +671,7 @@ namespace oz.viewer.frame
 			if (m_pOpt.GetOptApplet().IsUserActionCommand())
 			{
 				oz.viewer.util.OZCJson pJSON = new oz.viewer.util.OZCJson();
-				String documentName = GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
+				String documentName = pDoc.GetOptAll().GetOptConnection().GetDisplayNameForTree();
 				pJSON.setAttribute("reportname", documentName);
 				switch(nAction)
 				{
