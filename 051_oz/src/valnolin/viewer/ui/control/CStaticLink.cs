@@ -30,7 +30,7 @@ namespace oz.viewer.ui.control
 			m_crLinkColour = new OZColor(0, 0, 238);
 			m_hLinkCursor = OZUIConst.linkCursor;
 			this.setOpacity(1);
-			this.setBackground(m_crLinkColour);
+			this.setForeground(m_crLinkColour);
 		}
 
 		public String GetURL()
