@@ -211,6 +211,11 @@ namespace oz.viewer.ui.dlg{
             m_ctrlChangeable4.setBounds(20, 85, 300, 20);
             m_ctrlChangeable4.setText(OZUIConst.getResource("1316"));
             pPane.add((Component)m_ctrlChangeable4);
+            ButtonGroup changeableGroup = new ButtonGroup();
+            changeableGroup.add(m_ctrlChangeable1);
+            changeableGroup.add(m_ctrlChangeable2);
+            changeableGroup.add(m_ctrlChangeable3);
+            changeableGroup.add(m_ctrlChangeable4);
 
 
             // Untitled panel holding the chart-to-image and font-embedding checkboxes.
