@@ -2226,6 +2226,7 @@ namespace oz.viewer.ui.dlg
                 // loop rebinds m_pOptAll.
                 bool bRepoetZip = m_pOptAll.GetOptExport().IsZip();
                 String sPass = m_pOptAll.GetOptExport().GetZipPassword();
+                bool bExportByPage = m_pOptAll.GetOptExport().GetCheckExportByPage();
 
                 if (m_pFrame != null && m_pFrame.m_wndContainer != null)
                 {
@@ -2255,7 +2256,7 @@ namespace oz.viewer.ui.dlg
                             m_pWorker.ExportLargeBundle(pDoc.GetOptAll());
 
                         }
-                        else if (m_pOptAll.GetOptExport().GetCheckExportByPage() && pDoc.GetTemplate().IsPageByPage())
+                        else if (bExportByPage && pDoc.GetTemplate().IsPageByPage())
                         {
                             pDoc.GetOptAll().GetOptExport().SetFileName("", true);
                             pDoc.GetOptAll().GetOptExport().SetPath(m_strFile);
