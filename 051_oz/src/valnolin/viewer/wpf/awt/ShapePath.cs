@@ -341,7 +341,11 @@ namespace oz.viewer.wpf.awt
             double nCenterY = (p_nY2 + p_nY1) / 2.0;
 
             MoveTo(nCenterX, nCenterY);
+            PathFigure centerFigure = _currentFigure;
             Arc(p_nX1, p_nY1, p_nX2, p_nY2, p_nBegAngle, p_nEndAngle);
+            _currentFigure.Segments.Insert(0, new LineSegment { Point = _currentFigure.StartPoint });
+            _currentFigure.StartPoint = centerFigure.StartPoint;
+            this._geometry.Figures.Remove(centerFigure);
             LineTo(nCenterX, nCenterY);
         }
 
