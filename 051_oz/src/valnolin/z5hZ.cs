@@ -961,7 +961,10 @@ using System.Linq;
 
             int i = 0;
             if (bClearList)
+            {
                 this.xxLQ = null;
+                this.xyLQ = null;
+            }
 
             if (bClearList)
             {
@@ -980,6 +983,7 @@ using System.Linq;
             if (bClearList)
             {
                 this.x94Q = null;
+                this.xa5Q = null;
 
                 int nGroupDSCount = this.xA4Q.GetCount();
                 for (int index = 0; index < nGroupDSCount; index++)
