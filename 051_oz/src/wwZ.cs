@@ -810,6 +810,11 @@ class zTwZ : zGxZ
                     // result; the first argument is left as it was.
                     char[] retarr = ((string)value0).ToCharArray();
                     char[] setarr = ((string)value2).ToCharArray();
+                    if (setarr.Length == 0)
+                    {
+                        throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: third argument must not be empty",
+                                       value2, null, null);
+                    }
                     // Only the first character of the third argument is used. setchar("abc", 1,
                     // "XY") gives "aXc".
                     retarr[index] = setarr[0];
