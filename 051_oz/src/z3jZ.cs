@@ -279,9 +279,8 @@ internal class z3jZ : zXjZ
 						labelIndex++;
 
 						int height = xNmbQ.getHeight(j);
-						// Index of the x coordinate of vertex 2 of column j's tick group; ti*9
-						// moves ti columns on, which assumes 4 vertices but a stride of 3 per step
-						// is not used here.
+						// Index of the x coordinate of vertex 2 of column j's tick group; ti*4*3
+						// moves ti columns of 4 vertices with 3 coordinates each.
 						int x = (xTotalStep + j * 4 + 2) * 3;
 
 						int ti = iStep * (height - 1);
@@ -293,13 +292,13 @@ internal class z3jZ : zXjZ
 
 						if (xlmbQ.X2Sq())
 						{
-							label.setLeft((xuobQ[x] + xuobQ[x + ti * 9]) / 2.0 - label.getWidth());
+							label.setLeft((xuobQ[x] + xuobQ[x + ti * 4 * 3]) / 2.0 - label.getWidth());
 						}
 						else
 						{
-							label.setLeft((xuobQ[x] + xuobQ[x + ti * 9] - label.getWidth()) / 2.0);
+							label.setLeft((xuobQ[x] + xuobQ[x + ti * 4 * 3] - label.getWidth()) / 2.0);
 						}
-						label.setTop(y + (xuobQ[x + 1] + xuobQ[x + ti * 9 + 1]) / 2.0 + 2.0);
+						label.setTop(y + (xuobQ[x + 1] + xuobQ[x + ti * 4 * 3 + 1]) / 2.0 + 2.0);
 
 						// Levels below the first draw grey separators spanning the previous
 						// level's inset.
@@ -313,10 +312,10 @@ internal class z3jZ : zXjZ
 								k = j;
 							}
 							drawThickLine(pDC,
-								(xuobQ[x] + xuobQ[x - k * 9]) / 2.0,
-								(xuobQ[x + 1] + xuobQ[x - k * 9 + 1]) / 2.0 + 2.0 + y - previousInset,
-								(xuobQ[x] + xuobQ[x - k * 9]) / 2.0,
-								(xuobQ[x + 1] + xuobQ[x - k * 9 + 1]) / 2.0 + 2.0 + y,
+								(xuobQ[x] + xuobQ[x - k * 4 * 3]) / 2.0,
+								(xuobQ[x + 1] + xuobQ[x - k * 4 * 3 + 1]) / 2.0 + 2.0 + y - previousInset,
+								(xuobQ[x] + xuobQ[x - k * 4 * 3]) / 2.0,
+								(xuobQ[x + 1] + xuobQ[x - k * 4 * 3 + 1]) / 2.0 + 2.0 + y,
 								zyuZ.RGB(192, 192, 192), 1.0);
 
 							k = iStep * height;
@@ -325,10 +324,10 @@ internal class z3jZ : zXjZ
 								k = xSobQ - 1 - j;
 							}
 							drawThickLine(pDC,
-								(xuobQ[x + k * 9] + xuobQ[x + ti * 9]) / 2.0,
-								(xuobQ[x + k * 9 + 1] + xuobQ[x + ti * 9 + 1]) / 2.0 + 2.0 + y - previousInset,
-								(xuobQ[x + k * 9] + xuobQ[x + ti * 9]) / 2.0,
-								(xuobQ[x + k * 9 + 1] + xuobQ[x + ti * 9 + 1]) / 2.0 + 2.0 + y,
+								(xuobQ[x + k * 4 * 3] + xuobQ[x + ti * 4 * 3]) / 2.0,
+								(xuobQ[x + k * 4 * 3 + 1] + xuobQ[x + ti * 4 * 3 + 1]) / 2.0 + 2.0 + y - previousInset,
+								(xuobQ[x + k * 4 * 3] + xuobQ[x + ti * 4 * 3]) / 2.0,
+								(xuobQ[x + k * 4 * 3 + 1] + xuobQ[x + ti * 4 * 3 + 1]) / 2.0 + 2.0 + y,
 								zyuZ.RGB(192, 192, 192), 1.0);
 						}
 
