@@ -486,8 +486,8 @@ internal partial class z3mZ : zbmZ
 
 	/// <summary>
 	/// The total height of dummy bands, with nested header and footer dummies, each counted height
-	/// times repeat count. The running total is passed into the nested calls and added again, so
-	/// nested lists count earlier heights more than once.
+	/// times repeat count. Each nested call starts from zero and its total is added to the running
+	/// total.
 	/// </summary>
 	private double getHFDBHeight(zQuZ<zZlZ> list, double h)
 	{
@@ -501,7 +501,7 @@ internal partial class z3mZ : zbmZ
 			list2 = new zQuZ<zZlZ>();
 			this.getHeaderDummyListByName(tempb.X2Kq(), list2);
 			if (list2.size() > 0) {
-				h += getHFDBHeight(list2, h);
+				h += getHFDBHeight(list2, 0);
 			}
 			if (tempb.isEnabled() && tempb.isVisible()) {
 				repn = tempb.getRepeatNum();
@@ -510,7 +510,7 @@ internal partial class z3mZ : zbmZ
 			list3 = new zQuZ<zZlZ>();
 			this.getFooterDummyListByName(tempb.XZKq(), list3);
 			if (list3.size() > 0) {
-				h += getHFDBHeight(list3, h);
+				h += getHFDBHeight(list3, 0);
 			}
 		}
 		return h;
