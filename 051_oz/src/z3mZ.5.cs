@@ -731,6 +731,7 @@ internal partial class z3mZ : zbmZ
             else
             {
                 xvUbQ.setTop(val);
+                xPTbQ = pPTbQ;
                 return false;
             }
         }
@@ -745,6 +746,7 @@ internal partial class z3mZ : zbmZ
             else
             {
                 xvUbQ.setTop(val);
+                xPTbQ = pPTbQ;
                 return false;
             }
             zQuZ<z9lZ> array = new zQuZ<z9lZ>();
@@ -784,6 +786,7 @@ internal partial class z3mZ : zbmZ
             else
             {
                 xvUbQ.setTop(val);
+                xPTbQ = pPTbQ;
                 return false;
             }
             zQuZ<z9lZ> array = new zQuZ<z9lZ>();
@@ -823,6 +826,7 @@ internal partial class z3mZ : zbmZ
                 {
                     xvUbQ.setTop(val);
                 }
+                xPTbQ = pPTbQ;
                 return false;
             }
             for (int i = 0; i < chartList.GetSize(); i++)
