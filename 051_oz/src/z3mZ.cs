@@ -923,6 +923,7 @@ partial class z3mZ : zbmZ {
                         }
                         else
                         {
+                            pLastGroupInfo = null;
                             String masterSetName = xmjbQ
                                 .getMasterSetName(((zemZ)(object)band).getODIName(),
                                      ((zemZ)(object)band).getDataSourceName());
