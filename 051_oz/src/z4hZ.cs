@@ -65,7 +65,9 @@ internal class z4hZ : zXhZ {
 		this.hcDataSet = hsds;
 		// Binding a new set drops every cache and position, so nothing computed for the previous
 		// set can leak into row reads.
-		hcDataSet.RemoveAllCache();
+		if (hcDataSet != null) {
+			hcDataSet.RemoveAllCache();
+		}
 		x94Q = null;
 		xa5Q = null;
 		for (int i = 0; i < xw4Q; i++) {

@@ -12,7 +12,8 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The cross-tab's data table, built from the rows of its data set: one cell for each row and
-    /// column key, its value pivot summed up there.
+    /// column key, its value pivot summed up there; and the data set's adapter, copied before a set
+    /// is bound.
     /// </summary>
     public class CrossTabDataTests
     {
@@ -114,6 +115,19 @@ namespace Enterprise.Tests.Oz
             east.add("Jan", 1);
             Assert.True(table.init(east, 0));
             Assert.Equal(3.0, double.Parse(table.get_String(0)));
+        }
+
+        [Fact]
+        public void AnAdapterWithNoDataSetYetIsCopiedUnbound()
+        {
+            var template = (OzEngine::z4mZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z4mZ));
+
+            var dataSet = new OzEngine::z4hZ(template, "", "sales");
+            dataSet.x63Q = template;
+
+            var copy = dataSet.getInitNew();
+
+            Assert.False(copy.isDetail());
         }
 
         private static OZCDataKey Key(params string[] values)
