@@ -3744,8 +3744,8 @@ partial class z4mZ : zbmZ, zRhZ {
     {
         int totalFilterOtherRt = otherRT.m_inputFilters.GetCount();
         int totalFilterThis = m_inputFilters.GetCount();
-        // Walking from the end keeps indexes valid after RemoveAt. At most one filter is moved per
-        // call because of the break.
+        // Walking from the end keeps indexes valid after RemoveAt. Every filter whose name is not
+        // yet present here is moved.
         for (int i = totalFilterOtherRt - 1; i >= 0; i--)
         {
             zHlZ srcFilter = otherRT.m_inputFilters.GetAt(i);
@@ -3767,7 +3767,6 @@ partial class z4mZ : zbmZ, zRhZ {
                 srcFilter.setTemplate(this);
                 srcFilter.setParent(this);
                 AddInputFilter(srcFilter);
-                break;
             }
         }
     }
