@@ -686,11 +686,10 @@ public virtual System.Object getAttr(String name)
 		{
 			return new zvxZ(XMQq());
 		}
-		// Unlike YBaseLineColor_L, this colour is wrapped without RGBtoi, so the stored value is
-		// returned as it is.
+		// Like YBaseLineColor_L, this colour is passed through RGBtoi before wrapping.
 		if (zYuZ.equals(name, "YBaseLineColor_R"))
 		{
-			return new zwxZ(XNQq());
+			return new zwxZ(zyuZ.RGBtoi(XNQq()));
 		}
 		if (zYuZ.equals(name, "YBaseLineDash_R"))
 		{

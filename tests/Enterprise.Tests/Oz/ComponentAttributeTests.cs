@@ -83,6 +83,16 @@ namespace Enterprise.Tests.Oz
         }
 
         [Fact]
+        public void AChartsRightBaseLineColourReadsBackAsWritten()
+        {
+            var chart = (OzEngine::z5lZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z5lZ));
+
+            Assert.True(chart.setAttr("YBaseLineColor_R", "255"));
+
+            Assert.Equal("255", OzEngine::zYuZ.toString(chart.getAttr("YBaseLineColor_R")));
+        }
+
+        [Fact]
         public void TheScriptsHorizontalAlignmentReachesTheLabel()
         {
             var label = NewLabel();
