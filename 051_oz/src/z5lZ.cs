@@ -361,10 +361,7 @@ internal partial class z5lZ {
         xbAbQ = comp.xbAbQ;
         xcAbQ = comp.xcAbQ;
         xdAbQ = comp.xdAbQ;
-        // Unlike the sub-objects below, which are rebuilt from the source, this assigns the same
-        // zbjZ instance. The copy and the source therefore share it, and a change made through
-        // either one is seen by both.
-        xGmbQ = comp.xGmbQ;
+        xGmbQ = new zbjZ(comp.xGmbQ);
         xeAbQ = comp.xeAbQ;
         xfAbQ = comp.xfAbQ;
         xgAbQ = comp.xgAbQ;
@@ -593,8 +590,7 @@ internal partial class z5lZ {
         xTDbQ = comp.xTDbQ;
         xUzbQ = comp.xUzbQ;
         x8DbQ = comp.x8DbQ;
-        // Each list is a separate zQuZ instance built from the source's list. This is unlike
-        // xGmbQ, which is a shared reference.
+        // Each list is a separate zQuZ instance built from the source's list.
         xCDbQ = new zQuZ<string>(comp.xCDbQ);
         xFDbQ = new zQuZ<string>(comp.xFDbQ);
         xGDbQ = new zQuZ<string>(comp.xGDbQ);
