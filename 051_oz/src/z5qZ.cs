@@ -27,8 +27,8 @@ internal class z5qZ
         zQuZ<long> delkey_list = new zQuZ<long>();
         long key = zcrZ.key64(data.GetRow1(), data.GetCol1());
 
-        // Entries with keys below the start key are not checked.
-        zavZ<long, z4qZ>.Entry entry = xzvcQ.findFirstKeyAfter(key);
+        // All entries are checked, starting from the lowest key.
+        zavZ<long, z4qZ>.Entry entry = xzvcQ.findFirstKeyAfter(long.MinValue);
         while (entry != null)
         {
             z4qZ entrydata = entry.getValue();

@@ -11,7 +11,7 @@ namespace Enterprise.Tests.Oz
     /// <summary>
     /// An XLS export opens in NPOI: its fonts, cell text, page footer and shapes read back; an
     /// export with an open password is encrypted so that NPOI decrypts it with the password; an
-    /// XLSX export's frozen columns read back.
+    /// XLSX export's frozen columns and merges read back.
     /// </summary>
     public class XlsExportNpoiTests
     {
@@ -85,6 +85,23 @@ namespace Enterprise.Tests.Oz
             var sheet = new XSSFWorkbook(new MemoryStream((byte[])files["export.xlsx"])).GetSheetAt(0);
             Assert.Equal("Text", sheet.GetRow(0).GetCell(0).StringCellValue);
             Assert.Equal(26, sheet.PaneInformation.VerticalSplitLeftColumn);
+        }
+
+        // A merge that overlaps one starting on an earlier row is left out of an XLSX export.
+        [Fact]
+        public void AnXlsxMergeOverlappingAnEarlierOneIsLeftOut()
+        {
+            var book = new OzEngine::OZWPFViewer.XLSXBook();
+            book.Open("export.xlsx");
+            book.AddSheet("Sheet1");
+            book.WriteString(0, 0, book.AddCellFormat(), "Text");
+            book.MergeCells(0, 0, 1, 3);
+            book.MergeCells(1, 2, 2, 4);
+            var files = new Hashtable();
+            book.Save(files);
+
+            var sheet = new XSSFWorkbook(new MemoryStream((byte[])files["export.xlsx"])).GetSheetAt(0);
+            Assert.Equal(1, sheet.NumMergedRegions);
         }
 
         private static OzEngine::OZXLSWriter NewWriter()
