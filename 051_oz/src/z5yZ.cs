@@ -229,7 +229,6 @@ internal class z5yZ : z2yZ
         result.backColor = backColor;
         result.frameSides = frameSides;
         result.rulesFlags = rulesFlags;
-        Clear();
         return result;
     }
 
