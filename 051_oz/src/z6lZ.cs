@@ -267,7 +267,7 @@ class z6lZ:z7lZ
 			return null;
 		}
 		zQuZ<zkkZ> TT = new zQuZ<zkkZ>();
-        zbjZ rt = rect;
+        zbjZ rt = new zbjZ(rect);
         // The rectangle is shifted by the element origin into chart-local coordinates before the
         // hit test.
         rt.xCibQ -= xCibQ;
