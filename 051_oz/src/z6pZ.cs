@@ -1707,8 +1707,7 @@ class z6pZ
 
 	/// <summary>
 	/// Writes a single-sheet stream using sheet 0 only, mixing workbook and sheet records in one
-	/// substream. Every exception thrown inside is swallowed, so a failure leaves the output
-	/// incomplete with no error reported to the caller.
+	/// substream. Any exception thrown inside is passed on to the caller.
 	/// </summary>
 	public void WriteToStream40(zRnZ Stream, System.Collections.Hashtable pMemExportFileMap)
 	{
@@ -1755,6 +1754,8 @@ class z6pZ
 			writer.Close(pMemExportFileMap);
 		}
 		catch (System.Exception)
-		{}
+		{
+			throw;
+		}
 	}
 }
