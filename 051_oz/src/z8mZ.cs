@@ -348,7 +348,7 @@ class z8mZ
                     nColor = zzhZ.ARGBFromString(av.getString());
                     // Colour and alpha are stored as separate values: the low 24 bits hold the
                     // RGB, and the top byte holds the alpha.
-                    int alpha = (nColor & unchecked((int)0xFF000000)) >> 24;
+                    int alpha = (nColor >> 24) & 0xFF;
                     // Fill
                     cCSS = cCSS.PutColor(8388609, nColor & 0xFFFFFF);
                     cCSS = cCSS.PutInt(8388610, alpha);
@@ -362,7 +362,7 @@ class z8mZ
                         cCSS = zSxZ.XUgcq();
                     }
                     nColor = zzhZ.ARGBFromString(av.getString());
-                    int alpha = (nColor & unchecked((int)0xFF000000)) >> 24;
+                    int alpha = (nColor >> 24) & 0xFF;
                     // Stroke
                     cCSS = cCSS.PutColor(8388611, nColor & 0xFFFFFF);
                     cCSS = cCSS.PutInt(8388612, alpha);
