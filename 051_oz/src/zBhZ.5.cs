@@ -573,11 +573,11 @@ internal partial class zBhZ : zzhZ
             lpFontGo.lfWidth = (int)zyuZ._round(tm.tmAveCharWidth * sp / 100d);
             if (lpFontGo.lfWidth < 1)
                 lpFontGo.lfWidth = 1;
-            // The font handle is replaced while it is still selected; the new one is selected
-            // right after.
+            // The scaled font is selected first, then the old handle is deleted.
+            IntPtr hScaledFont = zzhZ.CreateFontIndirect(lpFontGo);
+            zzhZ.SelectObject(xj3Q, hScaledFont);
             zzhZ.DeleteObject(xnZQ);
-            xnZQ = zzhZ.CreateFontIndirect(lpFontGo);
-            zzhZ.SelectObject(xj3Q, xnZQ);
+            xnZQ = hScaledFont;
         }
         return logFont;
     }
