@@ -1804,7 +1804,7 @@ internal class zBjZ : zRjZ
                             }
                         }
                     }
-                    for (int i = 1; i <= a; i++)
+                    for (int i = 0; i <= a; i++)
                     {
                         base_Renamed = Math.Pow(10, Math.Ceiling(Math.Log10(xhnbQ)) + i);
                         double v = calV(xinbQ, base_Renamed, xhnbQ);
@@ -2159,12 +2159,12 @@ internal class zBjZ : zRjZ
                     double X4 = Y1 + calV_CheckNaN(xinbQ, v2, xhnbQ);
 
                     zajZ[] aa = new zajZ[6];
-                    aa[0] = new zajZ(X1 - xVnbQ, X4 + xVnbQ);
-                    aa[1] = new zajZ(X1, X4);
-                    aa[2] = new zajZ(X2, X4);
-                    aa[3] = new zajZ(X2, X3);
-                    aa[4] = new zajZ(X1, X3);
-                    aa[5] = new zajZ(X1 - xVnbQ, X3 + xVnbQ);
+                    aa[0] = new zajZ(X4 - xVnbQ, X1 + xVnbQ);
+                    aa[1] = new zajZ(X4, X1);
+                    aa[2] = new zajZ(X4, X2);
+                    aa[3] = new zajZ(X3, X2);
+                    aa[4] = new zajZ(X3, X1);
+                    aa[5] = new zajZ(X3 - xVnbQ, X1 + xVnbQ);
                     xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, aa, 6, ba.xvmbQ));
                 }
             }
