@@ -344,11 +344,17 @@ public override void writeMe(CJDataOutputStream os, int version) {
 	os.writeInt(Xc6q());
 	os.writeInt(XJ8q());
 	os.writeInt(XR8q());
+	os.writeInt(XS8q());
+	os.writeInt(XK8q());
+	os.writeBoolean(X38q());
+	os.writeString(XC8q());
+	os.writeString(XB8q());
 	os.writeInt(XD8q());
 	os.writeInt(XQ8q());
 	os.writeInt(XI8q());
 	os.writeInt(Xw8q());
 	os.writeInt(XH8q());
+	os.writeInt(XE8q());
 	os.writeBoolean(XG8q());
 	os.writeInt(XF8q());
 	os.writeBoolean(X18q());
@@ -1169,10 +1175,13 @@ public static zKCZ GetSignPath(string strValue, ref string pathData) {
 /// Parses a value of the form "data:image/ozvp;[#n:len:json]ratio:path". For example,
 /// "data:image/ozvp;#100:2:{}1.5:M0 0L10 10" reads len 2, takes "{}" as the settings, then ratio
 /// 1.5 and path "M0 0L10 10". The number after '#' is parsed and then discarded. Returns null if
-/// the settings header is malformed or the path data fails to parse.
+/// the value is shorter than the prefix, has no ':' before the path, has a malformed settings
+/// header, or its path data fails to parse.
 /// </summary>
 public static zKCZ GetSignPath(string strValue, ref string pathData, float[] ratio) {
 	string sign_value = "data:image/ozvp;";
+	if(zYuZ.length(strValue) < zYuZ.length(sign_value))
+		return null;
 	string str = strValue.Substring(zYuZ.length(sign_value));
 	int pt = 0;
 	string str_setting = "";
@@ -1196,6 +1205,8 @@ public static zKCZ GetSignPath(string strValue, ref string pathData, float[] rat
 	}
 
 	pt = str.IndexOf(':');
+	if(pt < 0)
+		return null;
 	float fRatio = 0;
 	// The ratio sits before the first ':' in what remains. An empty ratio leaves fRatio at 0, and
 	// a ratio of 0 is later read as "no fixed aspect".
@@ -1367,7 +1378,7 @@ public int _getSignPadType(bool bIsMain) {
 }
 
 public int _getSignPadViewType(bool bIsMain) {
-	int rt_value = XS8q();
+	int rt_value = bIsMain ? XS8q() : XK8q();
 	if(rt_value == 0) {
 		rt_value = xmjbQ.Xwkbq().GetOptAll().GetOptEForm().GetSignPadViewType();
 	}

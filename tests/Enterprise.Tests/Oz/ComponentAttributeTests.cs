@@ -9,7 +9,8 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// A component's attributes by name, as a form, a memo and the script's setattr hand them over:
-    /// each reaches the component's own setting and reads back in the form it was written in.
+    /// each reaches the component's own setting and reads back in the form it was written in; and
+    /// the stroke path a sign pad's value holds.
     /// </summary>
     public class ComponentAttributeTests
     {
@@ -90,6 +91,17 @@ namespace Enterprise.Tests.Oz
             Assert.True(chart.setAttr("YBaseLineColor_R", "255"));
 
             Assert.Equal("255", OzEngine::zYuZ.toString(chart.getAttr("YBaseLineColor_R")));
+        }
+
+        // An unsigned sign pad's value and a text signature have no stroke path.
+        [Theory]
+        [InlineData("")]
+        [InlineData("data:image/ozvp;signed by hand")]
+        public void ASignPadValueWithoutAPathGivesNoPath(string value)
+        {
+            string path = "";
+
+            Assert.Null(OzEngine::zBmZ.GetSignPath(value, ref path));
         }
 
         [Fact]
