@@ -565,7 +565,7 @@ class zEjZ : zBjZ {
                     }
                     else {
                         if (lastLeftSeries > -1 && lastRightSeries > -1) {
-                            barPos = tmpX - pos + seriesGap - xlmbQ.XoNq() * (xpnbQ ? (count - 1 - (oz_LRIndex != 0 ? 0 : 1) + 1) : ((oz_LRIndex != 0 ? 0 : 1) + 1));
+                            barPos = tmpX - pos + seriesGap - xlmbQ.XoNq() * (xpnbQ ? (2 - (oz_LRIndex != 0 ? 0 : 1)) : ((oz_LRIndex != 0 ? 0 : 1) + 1));
                             new_rect = new zbjZ(odata - v, barPos, odata, barPos + xlmbQ.XoNq());
                         }
                         else {
