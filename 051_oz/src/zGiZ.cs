@@ -332,15 +332,21 @@ internal class zGiZ : zLiZ
 			bool rt = false;
 			if (method == (int) 3)
 			{
-				request.SetRequestHeaderContentType("text/xml");
-				byte[] bytes = zYuZ.getBytes(buf.XJnq(), "UTF8");
-				rt = request.SendRequest(bytes, bytes.Length);
+				if (request.OpenRequest(resource, "POST"))
+				{
+					request.SetRequestHeaderContentType("text/xml");
+					byte[] bytes = zYuZ.getBytes(buf.XJnq(), "UTF8");
+					rt = request.SendRequest(bytes, bytes.Length);
+				}
 			}
 			else if (method == (int) 7)
 			{
-				request.SetRequestHeaderContentType("application/json");
-				byte[] bytes = zYuZ.getBytes(buf.XJnq(), "UTF8");
-				rt = request.SendRequest(bytes, bytes.Length);
+				if (request.OpenRequest(resource, "POST"))
+				{
+					request.SetRequestHeaderContentType("application/json");
+					byte[] bytes = zYuZ.getBytes(buf.XJnq(), "UTF8");
+					rt = request.SendRequest(bytes, bytes.Length);
+				}
 			}
 			else if (method == (int) 2 || method == (int) 6)
 			{
@@ -874,6 +880,8 @@ internal class zGiZ : zLiZ
 			{
 				output = new java.io.FileOutputStream(outputFile);
 				output.write(pData.XW6bq(), 0, pData.X46bq());
+				output.close();
+				output = null;
 				zKcZ.runFileProcess(tmpFile);
 			}
 			catch (System.Exception)
@@ -910,6 +918,11 @@ internal class zGiZ : zLiZ
 			if (returnVal == 0)
 			{
 				strOZPFile = fc.XXtcq();
+			}
+			else
+			{
+				pData.XKgq();
+				return;
 			}
 
 			// save to file
@@ -2578,7 +2591,7 @@ internal class zGiZ : zLiZ
 				{
 					if (bUse)
 					{
-						if (imgCompType == 82 || imgCompType == 34 || (z6mZ.isOneType(imgCompType) && ((zSmZ)imageComp.X4Bq()).Xtcbq() == 2 || (((zSmZ)imageComp.X4Bq()).Xtcbq() == 3 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 5 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 7 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 9 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 10)))
+						if (imgCompType == 82 || imgCompType == 34 || (z6mZ.isOneType(imgCompType) && (((zSmZ)imageComp.X4Bq()).Xtcbq() == 2 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 3 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 5 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 7 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 9 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 10)))
 						{
 							isUsage2 = true;
 						}
@@ -3261,7 +3274,7 @@ internal class zGiZ : zLiZ
 				zWiZ pageWcomp;
 
 				curComp = this.GetLastSelectedComp();
-				pageWcomp = this.FindWrappingCompVector(curComp.X5Bq());
+				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 				if (pageWcomp != null)
 				{
 					this.currentComp = (this.shiftToUp(this.GetLastSelectedComp(), pageWcomp.XwCq(), bAccessible));
@@ -3274,7 +3287,7 @@ internal class zGiZ : zLiZ
 				zUiZ curComp;
 				zWiZ pageWcomp;
 				curComp = this.GetLastSelectedComp();
-				pageWcomp = this.FindWrappingCompVector(curComp.X5Bq());
+				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 				if (pageWcomp != null)
 				{
 					this.currentComp = (this.shiftToDown(this.GetLastSelectedComp(), pageWcomp.XwCq(), bAccessible));
@@ -3287,7 +3300,7 @@ internal class zGiZ : zLiZ
 				zUiZ curComp;
 				zWiZ pageWcomp;
 				curComp = this.GetLastSelectedComp();
-				pageWcomp = this.FindWrappingCompVector(curComp.X5Bq());
+				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 				if (pageWcomp != null)
 				{
 					this.currentComp = (this.shiftToLeft(this.GetLastSelectedComp(), pageWcomp.XwCq(), bAccessible));
@@ -3300,7 +3313,7 @@ internal class zGiZ : zLiZ
 				zUiZ curComp;
 				zWiZ pageWcomp;
 				curComp = this.GetLastSelectedComp();
-				pageWcomp = this.FindWrappingCompVector(curComp.X5Bq());
+				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 				if (pageWcomp != null)
 				{
 					this.currentComp = (this.shiftToRight(this.GetLastSelectedComp(), pageWcomp.XwCq(), bAccessible));
@@ -3620,6 +3633,10 @@ internal class zGiZ : zLiZ
 	{
 		if (this.selection.size() == 0)
 		{
+			if (this.pageCompVectors.GetCount() == 0 || this.pageCompVectors.GetAt(0).size() == 0)
+			{
+				return null;
+			}
 			return this.pageCompVectors.GetAt(0).getElementAt(0);
 		}
 		else
@@ -5160,7 +5177,7 @@ internal class zGiZ : zLiZ
 	public bool NavigateTab(bool bReverse, bool bFirst)
 	{
 		zUiZ curComp = this.GetLastSelectedComp();
-		zWiZ pMyPgCompVector = this.FindWrappingCompVector(curComp.X5Bq());
+		zWiZ pMyPgCompVector = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 		if (pMyPgCompVector != null)
 		{
 			int wIdx = pMyPgCompVector.NavigateTab(bReverse, bFirst ? null : curComp);
@@ -5519,11 +5536,20 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		if (this.pageCompVectors.GetCount() <= this.selStartPage)
+		zWiZ selPageWcomp = null;
+		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
+		{
+			if (this.pageCompVectors.GetAt(i).X5Bq().XOfbq() == this.selStartPage)
+			{
+				selPageWcomp = this.pageCompVectors.GetAt(i);
+				break;
+			}
+		}
+		if (selPageWcomp == null)
 		{
 			return;
 		}
-		sLine = this.pageCompVectors.GetAt(this.selStartPage).xpcbQ.getDbClkSelectedText(this.selStartLine);
+		sLine = selPageWcomp.xpcbQ.getDbClkSelectedText(this.selStartLine);
 		if (nClickCount == 2)
 		{
 			if (zYuZ.length(sLine) > 0)
@@ -5531,6 +5557,7 @@ internal class zGiZ : zLiZ
 				if (zYuZ.length(sLine) <= this.selStartChar || zYuZ.charAt(sLine, this.selStartChar) == ' ')
 				{
 					this.DoSelectText(false);
+					return;
 				}
 				this.selStartChar = zyuZ.__max(zYuZ.substring(sLine, 0, this.selStartChar).LastIndexOf(' ') + (1), 0);
 				this.selEndChar = sLine.IndexOf(" ", this.selStartChar + 1);
