@@ -265,6 +265,8 @@ internal class zKrZ : IDisposable
       builder.makeInitBody(strBuilder1);
     if (lastPage)
     {
+      this.tailBuilder.Clear();
+      this.headBuilder.Clear();
       builder.makeTail(this.tailBuilder);
       builder.makeHead(this.headBuilder, this.firstPageComponent);
     }
