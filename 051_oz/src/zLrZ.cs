@@ -320,7 +320,7 @@ internal class zLrZ
 		bool isExtraPaperSize = pPageFirst.xmjbQ.Xvlbq();
 		// Paper type 0, or an extra paper size, writes explicit dimensions. In that case PAGELEN
 		// and PAGEWID swap with orientation. Any paper type not listed below writes no PAPER
-		// attribute, and the INFORMATION tag is then left without its closing ">".
+		// attribute and only closes the INFORMATION tag.
 		if (paperType == 0 || isExtraPaperSize) {
 			strAppend = "";
 			strAppend += " PAPER=USER";
@@ -355,6 +355,9 @@ internal class zLrZ
 		}
 		else if (paperType == 2) {
 			pHead.Append(" PAPER=A3>\n");
+		}
+		else {
+			pHead.Append(">\n");
 		}
 
 		pHead.Append("<BORDER>\n");
@@ -506,6 +509,7 @@ internal class zLrZ
 							strTocPath = strTocPath.Substring(pos + 1);
 						}
 					}
+					strTocPath = zyuZ.left( strTocPath, 15 );
 					strTocPath = zyuZ.Replace(strTocPath, '/', '_' );
 					this.writer.Append("<HYPERINFO HYPERTYPE=0 HID=\"");
 					this.writer.Append(strTocPath + "\">");
@@ -719,6 +723,7 @@ internal class zLrZ
 							strTocPath = strTocPath.Substring(pos + 1);
 						}
 					}
+					strTocPath = zyuZ.left( strTocPath, 15 );
 					strTocPath = zyuZ.Replace(strTocPath, '/', '_' );
 					this.writer.Append("<HYPERINFO HYPERTYPE=0 HID=\"");
 					this.writer.Append(strTocPath + "\">");
@@ -2279,6 +2284,9 @@ internal class zLrZ
 
 
 		int color = convertColor(zyuZ.RGB(0, 0, 0));
+		charMap.put("신명조,10," + Convertor.IntToString(color) + ",0,0", 0);
+		charMap.put("중고딕,10," + Convertor.IntToString(color) + ",0,0", 1);
+		charMap.put("견고딕,10," + Convertor.IntToString(color) + ",0,0", 2);
 		
 		charList.AddTail(new zurZ(0, 0, "신명조", 10, color));
   		charList.AddTail(new zurZ(1, 0, "중고딕", 10, color));
@@ -2645,7 +2653,7 @@ internal class zLrZ
 	/// <summary>
 	/// Returns the border-fill id for the cell, creating one the first time a combination is seen.
 	/// The key holds the widths (scaled by xhJcQ, zeroed when there is no frame) and the fill and
-	/// side colours. The two booleans are passed but the format string does not use them.
+	/// side colours, and the two flags.
 	/// </summary>
 	private int addBoderList( zSmZ pOne ) 
 	{
@@ -2676,7 +2684,7 @@ internal class zLrZ
 			btTopWidth = bltWidth = brRightWidth = bbBottomWidth = 0;
 		}
 		
-		boderMapKey = string.Format("{0}mm,{1}mm,{2}mm,{3}mm,{4},{5},{6},{7}",
+		boderMapKey = string.Format("{0}mm,{1}mm,{2}mm,{3}mm,{4},{5},{6},{7},{8},{9},{10}",
 				bltWidth, btTopWidth, brRightWidth, bbBottomWidth, fillColor,						
 				ltColor, btColor, brColor, bbColor, showDevideLine, noColor);
 		
