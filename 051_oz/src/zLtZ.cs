@@ -92,9 +92,9 @@ class zLtZ
 
         m_strDash = "[] 0";
         m_nResolution = m_AOwner.XOvbq();
-        // Both operands are int, so the quotient is truncated before it is stored as a double: a
-        // resolution of 144 gives a scale of 2, while 96 gives 1 and 100 gives 1.
-        m_nScale = m_nResolution / 72;
+        // The divisor is a double, so the quotient keeps its fraction: a resolution of 144 gives
+        // a scale of 2, while 96 gives 1.333 and 100 gives 1.389.
+        m_nScale = m_nResolution / 72d;
 
         m_bPageInProgress = false;
         m_nOrientation = 0;
@@ -129,9 +129,9 @@ class zLtZ
         m_FormMatrix.xxrQ = 1;
         m_FormMatrix.xT3Q = 0;
         m_FormMatrix.xU3Q = 0;
-        // The CTM field and the form matrix are one object, so the values RawConcat stores into
-        // m_CTM also end up in the /Matrix written for a watermark form.
-        m_CTM = m_FormMatrix;
+        // The CTM field and the form matrix are separate objects, so the values RawConcat stores
+        // into m_CTM do not end up in the /Matrix written for a watermark form.
+        m_CTM = new z6tZ();
         m_bActive = true;
     }
     /// <summary>
@@ -1341,7 +1341,7 @@ class zLtZ
 
                 outImp.SetPosition(0);
 
-                zatZ.EncodeStream(m_AOwner.XtWbq(), m_AOwner.xaVcQ, m_nContentsObj, outImp);
+                zatZ.EncodeStream(m_AOwner.XtWbq(), m_AOwner.xaVcQ, m_nPageObj, outImp);
 
                 m_AOwner.xKjQ.WriteStream(outImp, 0, outImp.GetLength());
 
@@ -1363,7 +1363,7 @@ class zLtZ
 
                 outImp.SetPosition(0);
 
-                zatZ.EncodeStream(m_AOwner.xLWcQ, m_AOwner.xaVcQ, m_nContentsObj, outImp);
+                zatZ.EncodeStream(m_AOwner.xLWcQ, m_AOwner.xaVcQ, m_nPageObj, outImp);
 
                 m_AOwner.xKjQ.WriteStream(outImp, 0, outImp.GetLength());
 
@@ -1513,7 +1513,7 @@ class zLtZ
         e = 0;
         f = 0;
         ConcatTextMatrix(a, b, c, d, e, f);
-        m_nTextAngle = p_nDegrees;
+        m_nTextAngle = m_nTextRotation;
     }
     public void SetActiveFont(string p_strFontName, int p_FontStyle, int p_nFontSize, int p_nFontCharSet)
     {
