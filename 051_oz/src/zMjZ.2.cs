@@ -803,7 +803,7 @@ class zMjZ : zPjZ
 						}
 						else
 						{
-							rgo.xLrbQ = -pt3d.xJrbQ + curPos + rgo.xeQ / 2;
+							rgo.xLrbQ = -pt3d.xJrbQ + curPos - rgo.xeQ / 2;
 						}
 						rgo.xKrbQ = rightGraphY - pt3d.xU3Q - zyuZ.__max(lastY, calV(xinbQ, xMnbQ, xhnbQ));
 						rgo.xYrQ = System.Math.Abs(lastY - calV(xinbQ, xMnbQ, xhnbQ));
