@@ -547,7 +547,7 @@ internal class NumberFilterShape : InputFilterShape
 
         if (zYuZ.length(numberSuffix) > 0)
         {
-            if (text.IndexOf(numberSuffix) != zYuZ.length(text) - zYuZ.length(numberSuffix)) return -1;
+            if (!text.EndsWith(numberSuffix, StringComparison.Ordinal)) return -1;
             else text = zYuZ.substring(text, 0, zYuZ.length(text) - zYuZ.length(numberSuffix));
         }
 
@@ -639,7 +639,7 @@ internal class NumberFilterShape : InputFilterShape
                 for (int i = intPart.size() - 1; i >= 0; i--, k++)
                 {
                     c = intPart.getChar(i);
-                    if ((k > 0) && (k % 3 == 0))
+                    if (k % 4 == 3)
                     {
                         if (c != thousand) return -1;
                     }

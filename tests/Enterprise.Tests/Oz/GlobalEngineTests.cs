@@ -8,6 +8,9 @@ namespace Enterprise.Tests.Oz
     /// The report engine's own rules that run without WPF: the page queue, the input mask items, the
     /// number format a label's pattern builds, the kind of number a text is, the numbers a vector
     /// image is written with and the barcode a label's style code picks.
+    /// number format a label's pattern builds, the kind of number a text is, the plain digits
+    /// strdouble gives, the text a number filter accepts, the numbers a vector image is written
+    /// with and the barcode a label's style code picks.
     /// </summary>
     public class GlobalEngineTests
     {
@@ -153,6 +156,34 @@ namespace Enterprise.Tests.Oz
         public void ASignedTextIsANumberOnlyInAnAcceptedForm(string text, int kind)
         {
             Assert.Equal(kind, OzEngine::NumberFormatUtil.ISNumber(text));
+        }
+
+        // strdouble's plain form of a small negative number keeps its sign in front.
+        [Fact]
+        public void ASmallNegativeNumberLosesItsExponentAndKeepsItsSign()
+        {
+            Assert.Equal("-0.00125", OzEngine::zVwZ.remove_E("-1.25E-3"));
+        }
+
+        // A number filter with separators between a "$" prefix and a "%" suffix (its constructor
+        // needs WPF, so the object is made without it).
+        [Theory]
+        [InlineData("$1,234,567%", 1)]  // a separator before every third digit
+        [InlineData("$", -1)]           // the prefix alone
+        public void ANumberFilterChecksTheTextBetweenItsAffixes(string text, int valid)
+        {
+            var filter = (OzEngine::NumberFilterShape)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::NumberFilterShape));
+            filter.xmKbQ = (OzEngine::zSxZ)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
+            filter.setUseThousansSeparator(true);
+            filter.setUseNegativeSign(false);
+            filter.setMinPrecision(0);
+            filter.setMaxPrecision(0);
+            filter.setMax(double.NaN);
+            filter.setMin(double.NaN);
+            filter.setPrefix("$");
+            filter.setSuffix("%");
+
+            Assert.Equal(valid, filter.checkValid(text));
         }
 
         // A value truncated to a whole number keeps the zeros of its integer part.
