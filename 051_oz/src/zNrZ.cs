@@ -599,13 +599,13 @@ internal class zNrZ : IDisposable {
                     if (!newFileStarted) {
                         // The stale file is deleted only when this page will trigger the write,
                         // that is when lastPage is set.
-                        if (lastPage && zTuZ.IsExist(fileDir + splitName + fileExt) &&
-                            !zTuZ.RemoveFile(fileDir + splitName + fileExt)) {
+                        if (lastPage && zTuZ.IsExist(fileDir + fileName + fileExt) &&
+                            !zTuZ.RemoveFile(fileDir + fileName + fileExt)) {
                             OZCMessage.Showerrmsg(1020090000, 1020090003);
                             pages.RemoveAll();
                             return false;
                         }
-                        makeHwpml(page, fileDir, splitName, bookMarkMap, firstPage, lastPage, pageBuffer, hwpVal, index, changePaperSize);
+                        makeHwpml(page, fileDir, fileName, bookMarkMap, firstPage, lastPage, pageBuffer, hwpVal, index, changePaperSize);
                     }
                 } catch (Exception ex) {
                     pages.RemoveAll();
@@ -857,12 +857,12 @@ internal class zNrZ : IDisposable {
             if (opt.GetSavetoBackground() &&
                 !zyuZ.IsEmpty(converter.XJMbq().XJnq())) {
                 int horzMargin = reportInfo.GetReportMarginRounded().xCibQ
-                        - reportInfo.GetReportMarginRounded().xDibQ;
+                        + reportInfo.GetReportMarginRounded().xDibQ;
                 int vertMargin = reportInfo.GetReportMarginRounded().xEibQ
-                        - reportInfo.GetReportMarginRounded().xFibQ;
+                        + reportInfo.GetReportMarginRounded().xFibQ;
 
                 // Converts the report's text area into the unit expected by the XML. With a report
-                // width of 8 and a margin difference of 1, (8 - 1) × 75 × 1.33396 rounds to 700.
+                // width of 8 and a margin sum of 1, (8 - 1) × 75 × 1.33396 rounds to 700.
                 int textWidth = (int)zyuZ._round((reportWidth - horzMargin) * 75 * 1.33396);
                 int textHeight = (int)zyuZ._round((reportHeight - vertMargin) * 75 * 1.33396);
 
@@ -950,6 +950,7 @@ internal class zNrZ : IDisposable {
                     writeToFile(outputFile);
                 } catch (IOException ex) {
                     zgcZ.printStackTrace_Debug(ex);
+                    throw;
                 }
             } else {
                 if (mainFrame.GetChildCount() > 0) {
