@@ -299,8 +299,11 @@ internal partial class zOrZ
                 }
                 // mergeTable_Fully keeps listGroup[0], which is item itself, as the surviving
                 // table. Every other member is removed from listTables, exportList and pMapTable.
-                // This cleanup runs even when mergeTable_Fully returns false.
-                mergeTable_Fully(listGroup);
+                // This cleanup is skipped when mergeTable_Fully returns false.
+                if (!mergeTable_Fully(listGroup))
+                {
+                    continue;
+                }
                 for (int i = 0; i < listGroup.GetCount(); i++)
                 {
                     zkmZ mergedTable = listGroup.GetAt(i);
@@ -554,6 +557,18 @@ internal partial class zOrZ
                 nPrevKey = nKey;
             }
         }
+        for (int v = 0; v < list_CandidateTable.GetCount(); v++)
+        {
+            zQuZ<z9lZ> listCheck = list_CandidateTable.GetAt(v).X5Zq();
+            for (int w = 0; w < listCheck.size(); w++)
+            {
+                z9lZ comp = listCheck.get(w);
+                if (!canPlaceSpan(mapRows, (int)zyuZ.unit_round(comp.getTop()), (int)zyuZ.unit_round(comp.getTop() + comp.getHeight())) || !canPlaceSpan(mapCols, (int)zyuZ.unit_round(comp.getLeft()), (int)zyuZ.unit_round(comp.getLeft() + comp.getWidth())))
+                {
+                    return false;
+                }
+            }
+        }
         // The base table's spans and edge maps are cleared before refilling, so values from its
         // old grid do not survive. Its component list and x7MbQ are not cleared. Each of its own
         // cells is overwritten with its new position.
@@ -640,6 +655,12 @@ internal partial class zOrZ
             baseTable.x4MbQ = zyuZ.__max(baseTable.x4MbQ, table.x4MbQ);
         }
         return true;
+    }
+    private static bool canPlaceSpan(z6uZ<int> map, int nStart, int nEnd)
+    {
+        zavZ<int, int>.Entry first = map.findFirstKeyAfter(nStart);
+        zavZ<int, int>.Entry last = map.findFirstKeyAfter(nEnd);
+        return first != null && last != null && last.getValue() - first.getValue() > 0;
     }
     /// <summary>
     /// Joins tables stacked vertically. Tables are bucketed by halved top. Each table then
