@@ -672,9 +672,9 @@ internal partial class zOrZ
         }
         else
         {
-            // nClipL and nClipB are negative only when the centered image is smaller than its
+            // nClipL and nClipT are negative only when the centered image is smaller than its
             // frame; subtracting them moves the shape right or down by that amount.
-            pTemp+=makeShapeObTag(nL - ( nClipL < 0 ? nClipL : 0 ), nT - ( nClipB < 0 ? nClipB : 0 ), nNewImgW, nNewImgH);
+            pTemp+=makeShapeObTag(nL - ( nClipL < 0 ? nClipL : 0 ), nT - ( nClipT < 0 ? nClipT : 0 ), nNewImgW, nNewImgH);
         }
             
         pTemp+=makeShapeComTag(nW, nH);
@@ -755,7 +755,8 @@ internal partial class zOrZ
             zmjZ targetInfo = new zmjZ();
             string filePath = name;
             int num = repository.ProcessOZURL(ref filePath, targetInfo);
-            // The OZP check uses the original name rather than the path rewritten by ProcessOZURL.
+            name = filePath;
+            // The OZP check uses the path rewritten by ProcessOZURL.
             if (repository.CheckFromOZP(name))
               num = 3;
             if (num == 6)
@@ -804,7 +805,7 @@ internal partial class zOrZ
           try
           {
             ozMonikerFile.open(name);
-            nID = this.x8IcQ.AddRepository(name);
+            nID = this.x8IcQ.AddMoniker(name);
           }
           catch (Exception)
           {
