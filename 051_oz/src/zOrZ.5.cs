@@ -763,7 +763,7 @@ partial class zOrZ
                 int nType = link.getType();
                 if (nType == 33)
                 {
-                    sLinkToc = link.X2nbq();
+                    sLinkToc = xzJcQ.IsSaveLinkToc() ? link.X2nbq() : "";
                     // Time : For Hwp SSP Start and Add link file reader Date : 09.14 - 2
                     if (xzJcQ.IsSaveLinkToc() && zyuZ.IsEmpty(sLinkToc) == false)
                     {
@@ -798,8 +798,7 @@ partial class zOrZ
                     }
                 }
             }
-            // The result reports whether a link target was found, even when the save option kept
-            // FIELDBEGIN from being written, so the caller's FIELDEND can be written without a
+            // The result reports whether a FIELDBEGIN was written, so the caller's FIELDEND has a
             // matching begin.
             return ( zyuZ.IsEmpty(url) == false || zyuZ.IsEmpty(sLinkToc) == false);
         }
