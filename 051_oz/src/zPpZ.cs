@@ -69,7 +69,7 @@ internal class zPpZ : IDisposable
 		for (int i = 0; i < x3kcQ.GetCount(); i++)
 		{
 			zxpZ P = x3kcQ.GetAt(i);
-			hashIndex.Add(P.xPGQ.GetHashCode(), i);
+			hashIndex.Add(P.xQccQ, i);
 		}
 		x4kcQ = false;
 	}
@@ -122,15 +122,15 @@ internal class zPpZ : IDisposable
 		{
 			X5Cbq();
 		}
-		int l = S.GetHashCode();
+		int l = Hash;
 		zavZ<int, int>.Entry e = hashIndex.findFirstKeyAfter(l);
 		while (e != null)
 		{
 			int i = e.getValue();
 			zxpZ T = x3kcQ.get(i);
-			// The length test multiplies the character count by the type flag times two. For a
-			// narrow entry (flag 0) the result is always 0, so only a byte length of 0 can match.
-			if (T.xQccQ == Hash && T.xmbcQ * (T.xZ9bQ * 2) == Len)
+			// The length test turns the character count into a byte length, two bytes per
+			// character for a wide entry and one for a narrow entry.
+			if (T.xQccQ == Hash && T.xmbcQ * ((T.xZ9bQ & 1) == 1 ? 2 : 1) == Len)
 			{
 				byte[] P = GetDataPointer(i);
 				if (zyuZ.memcmp(P, S, Len) == 0)
@@ -294,6 +294,7 @@ internal class zPpZ : IDisposable
 	{
 		x6kcQ = 0;
 		x3kcQ.clear();
+		hashIndex.Clear();
 	}
 
 	/// <summary>
@@ -327,9 +328,8 @@ internal class zPpZ : IDisposable
 			s.xPGQ = S;
 			index = x3kcQ.size();
 			x3kcQ.add(s);
-			// When the byte-array hash key is already in the index, this may add a second entry
-			// under the same key rather than replace the first.
-			hashIndex.Add(s.xPGQ.GetHashCode(), index);
+			// An existing key is pointed at the newest entry.
+			hashIndex.Add(s.xQccQ, index);
 		}
 		else
 		{
@@ -369,7 +369,7 @@ internal class zPpZ : IDisposable
 			s.xPGQ = zyuZ.StringToWString(S);
 			index = x3kcQ.size();
 			x3kcQ.add(s);
-			int key = s.xPGQ.GetHashCode();
+			int key = s.xQccQ;
 			// An existing key is pointed at the newest entry, so a later lookup starts from this
 			// index.
 			if (hashIndex.ContainsKey(key))
@@ -471,7 +471,7 @@ internal class zPpZ : IDisposable
 							zXpZ s = (zXpZ)(Item);
 							Stream.recordWord(s.xtlcQ);
 							context.xKucQ -= 2;
-							WriteString(Stream, context, P, 0, s.xmbcQ * 2, false);
+							WriteString(Stream, context, P, 0, s.xmbcQ * 2, true);
 							WriteData(Stream, context, P, s.xmbcQ * 2, s.xtlcQ * zGpZ.XJzbq());
 							break;
 						}
@@ -501,7 +501,7 @@ internal class zPpZ : IDisposable
 							zVpZ s = (zVpZ)(Item);
 							Stream.recordUInt(s.xslcQ);
 							context.xKucQ -= 4;
-							WriteString(Stream, context, P, 0, s.xmbcQ * 2, false);
+							WriteString(Stream, context, P, 0, s.xmbcQ * 2, true);
 							WriteData(Stream, context, P, s.xmbcQ * 2, s.xslcQ);
 							break;
 						}
@@ -512,7 +512,7 @@ internal class zPpZ : IDisposable
 							context.xKucQ -= 2;
 							Stream.recordUInt(s.xslcQ);
 							context.xKucQ -= 4;
-							WriteString(Stream, context, P, 0, s.xmbcQ * 2, false);
+							WriteString(Stream, context, P, 0, s.xmbcQ * 2, true);
 							WriteData(Stream, context, P, s.xmbcQ * 2, s.xtlcQ * zGpZ.XJzbq());
 							WriteData(Stream, context, P, s.xmbcQ * 2 + s.xtlcQ * zGpZ.XJzbq(), s.xslcQ);
 							break;
