@@ -233,10 +233,11 @@ internal class zQBZ : zLBZ
 	}
 
 	/// <summary>
-	/// Unlike the other setters, this one skips CheckInit, so it needs the label to exist already.
+	/// Like the other setters, this one calls CheckInit, so the label is created if needed.
 	/// </summary>
 	internal void setMargin(int p)
 	{
+		CheckInit();
 		xpwdQ.Padding = new System.Windows.Thickness(p,p,p,p);
 		xpwdQ.Margin = new System.Windows.Thickness(p,p,p,p);
 	}
