@@ -577,9 +577,9 @@ public class zRrZ
 
         zisZ r = new zisZ(e);
         r.setAxis1Pos((int)(width * 100), (int)(height * 100 / 2));
-        // Here only height is cast to int before it is multiplied by 100, so a fractional height
-        // is truncated first. For example, height 2.5 gives 200 here but 250 elsewhere.
-        r.setAxis2Pos((int)(width * 100 / 2), (int)height * 100);
+        // As elsewhere, height is multiplied by 100 before it is truncated. For example, height
+        // 2.5 gives 250.
+        r.setAxis2Pos((int)(width * 100 / 2), (int)(height * 100));
         r.setCenterPos((int)(width * 100 / 2), (int)(height * 100 / 2));
         objectStack.add(r);
 
@@ -748,7 +748,6 @@ public class zRrZ
         if (cell.XXQbq() <= 0)
         {
             zCrZ paraInst = cell.XWQbq();
-            gso.addCtrlData(paraInst);
         }
 
         zQuZ<zCrZ> list = cell.XYQbq();
@@ -1325,7 +1324,7 @@ public class zRrZ
     }
 
     /// <summary>
-    /// If the file cannot be opened, the error is swallowed and saveToStorage receives null.
+    /// If the file cannot be opened, the error is passed to the caller.
     /// </summary>
     public void save(string path)
     {
@@ -1337,6 +1336,7 @@ public class zRrZ
         }
         catch (System.IO.FileNotFoundException e)
         {
+            throw;
         }
 
         saveToStorage(outputStream);
@@ -1344,8 +1344,8 @@ public class zRrZ
 
     /// <summary>
     /// Writes FileHeader uncompressed, then DocInfo, BinData and BodyText streams (compressed when
-    /// set). It then closes the stream it was given. IOExceptions are swallowed, so a failed save
-    /// gives no signal to the caller.
+    /// set). It then closes the stream it was given. IOExceptions are passed to the caller, except
+    /// those raised while storing a single binary item.
     /// </summary>
     public void saveToStorage(java.io.OutputStream externStorage)
     {
@@ -1412,6 +1412,7 @@ public class zRrZ
         }
         catch (java.io.IOException e)
         {
+            throw;
         }
     }
 }
