@@ -527,10 +527,10 @@ class zSjZ : zKjZ
                     }
                     else
                     {
-                        // When xpnbQ is set, the series order is mirrored (1 - series) so the bars
-                        // read in reverse.
-                        temp = new zbjZ(tmpX + magX - sideGap + xlmbQ.XoNq() * (xpnbQ ? 1 - series : series), mapSo,
-                            tmpX + magX - sideGap + xlmbQ.XoNq() * (xpnbQ ? 1 - series + 1 : series + 1), mapSo + pict);
+                        // When xpnbQ is set, the series order is mirrored (count - 1 - series) so
+                        // the bars read in reverse.
+                        temp = new zbjZ(tmpX + magX - sideGap + xlmbQ.XoNq() * (xpnbQ ? count - 1 - series : series), mapSo,
+                            tmpX + magX - sideGap + xlmbQ.XoNq() * (xpnbQ ? count - 1 - series + 1 : series + 1), mapSo + pict);
                     }
 
                     addIndex = 1;
