@@ -1311,11 +1311,11 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
         if(deg == 0){
             tx=rt.XaEq()-size.xGibQ;
             rt.xCibQ +=tx;
-            rt.xDibQ-=tx;
+            rt.xDibQ=rt.xCibQ+size.xGibQ;
         }else {
             tx=rt.XWDq()-size.xGibQ;
             rt.xEibQ +=tx;
-            rt.xFibQ -=tx;
+            rt.xFibQ=rt.xEibQ+size.xGibQ;
         }
 
     }
@@ -1609,6 +1609,8 @@ private zcjZ autoSizeOffSet_Image(zzhZ pDC, int at){
         z8iZ image=
           xmjbQ.x8VbQ.getImage(xVqbQ,false,Xecbq());
       x2RbQ=image;
+    if(image==null)
+        return new zcjZ(getWidth(), getHeight());
 
     ztBZ pImg=image.Xygq();
     if(pImg!=null){
