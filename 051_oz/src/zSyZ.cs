@@ -58,7 +58,7 @@ internal class zSyZ
     {
 
         stream.WriteUInt32_B(xajdQ);
-        stream.WriteUInt16_B(xVhdQ);
+        stream.WriteUInt16_B(xbjdQ);
 
         stream.WriteUInt16_B(xyidQ);
         stream.WriteUInt16_B(xzidQ);
