@@ -149,8 +149,8 @@ internal class zTjZ {
         hasBottomError = bottomErrorFields.length() > 0;
         if(hasCaptions)
         {
-            topErrorOffset += captionFields.length();
-            bottomErrorOffset += captionFields.length();
+            topErrorOffset = captionOffset + captionFields.length();
+            bottomErrorOffset = captionOffset + captionFields.length();
         }
         else
         {
@@ -289,7 +289,7 @@ internal class zTjZ {
                     {
                         var avgKey = key.getAllKey() + valueFields.@get(p) + zyuZ.valueOf((object)p);
                         if(!avgSums.containsKey(avgKey))
-                            value = current + value;
+                            value = double.IsNaN(current) ? value : current + value;
                         else
                         {
                             double sum = avgSums.@get(avgKey);
@@ -1142,16 +1142,13 @@ internal class zTjZ {
     /// makeShape_Bubble set, so the next page starts from the outer path.
     /// </summary>
     private zQuZ<z9lZ> xBind_Bubble(zQuZ<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, zQuZ<string> rowsY, int depth, int loop_MaxSeries) {
-        for(var v = 0; v < valueFields.length(); v++)
+        for(var series = 0; series < loop_MaxSeries; series++)
         {
-            for(var series = 0; series < loop_MaxSeries; series++)
-            {
-                subChartShapes = makeShape_Bubble(subChartShapes, rowsY, search, loop_MaxSeries, series);
-                if(yFields.length() + xFields.length() > 0)
-                    search.@remove(yFields.length() + xFields.length() - 1);
-                if(yFields.length() > 0)
-                    search.@remove(yFields.length() - 1);
-            }
+            subChartShapes = makeShape_Bubble(subChartShapes, rowsY, search, loop_MaxSeries, series);
+            if(yFields.length() + xFields.length() > 0)
+                search.@remove(yFields.length() + xFields.length() - 1);
+            if(yFields.length() > 0)
+                search.@remove(yFields.length() - 1);
         }
         return subChartShapes;
     }
@@ -1377,7 +1374,7 @@ internal class zTjZ {
         for(var i = 0; i < keys.length(); i++)
         {
             currentKey.@add(keys.GetAt(i), yFields.length() + depth);
-            subChartShapes = V_xBind(subChartShapes, search, keys.GetAt(i), rowsY, depth + 1, loop_MaxSeries);
+            subChartShapes = V_xBindTree(subChartShapes, search, keys.GetAt(i), rowsY, depth + 1, loop_MaxSeries);
         }
         keys = null;
         return subChartShapes;
@@ -1461,7 +1458,7 @@ internal class zTjZ {
         for(var i = 0; i < keys.length(); i++)
         {
             currentKey.@add(keys.GetAt(i), yFields.length() + depth);
-            subChartShapes = V_xBind(subChartShapes, search, keys.GetAt(i), rowsY, depth + 1, loop_MaxSeries);
+            subChartShapes = V2_xBindTree(subChartShapes, search, keys.GetAt(i), colNames, yTrees, rowsY, depth + 1, loop_MaxSeries);
         }
         keys = null;
         return subChartShapes;
