@@ -258,6 +258,7 @@ internal class zUgZ : zXgZ
                 } else if (zYuZ.equals(zyuZ.substr(value, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,")) {
                     result = zyuZ.Base64_decode(zyuZ.substr(value, 42));
                     resultbuf = common.io.Zip.GZip.decompress(result);
+                    oStream.writeInt(resultbuf.Length);
                     if (resultbuf.Length > 0)
                     {
                         oStream.write(resultbuf, 0, resultbuf.Length);
@@ -494,6 +495,7 @@ internal class zUgZ : zXgZ
                 } else if (zYuZ.equals(zyuZ.substr(value, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,")) {
                     result = zyuZ.Base64_decode(zyuZ.substr(value, 42));
                     resultbuf = common.io.Zip.GZip.decompress(result);
+                    oStream.writeInt(resultbuf.Length);
                     if (resultbuf.Length > 0)
                     {
                         oStream.write(resultbuf, 0, resultbuf.Length);

@@ -10,7 +10,8 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// A data-module request as the data manager sends it: the item, then its parameters (name and
-    /// value pairs of the ODI's parameter list), the module kinds and the data sets to leave out.
+    /// value pairs of the ODI's parameter list), the module kinds and the data sets to leave out;
+    /// and a byte field of an input data set.
     /// </summary>
     public class DataModuleRequestTests
     {
@@ -57,6 +58,19 @@ namespace Enterprise.Tests
             Assert.Equal("detail", ins.readString());
             Assert.Equal(0, ins.readInt());
             Assert.Equal(0, ins.available());
+        }
+
+        // Gzip data text goes out inflated, led by its length as the other byte forms are.
+        [Fact]
+        public void AByteFieldGivenAsGzipDataIsWrittenWithItsLength()
+        {
+            byte[] data = System.Text.Encoding.ASCII.GetBytes("abc");
+            var bytes = new ByteArrayOutputStream();
+
+            new OzEngine::zUgZ().fillDataToStream(new CJDataOutputStream(bytes), -2,
+                "data:application/x-gzip-compressed;base64," + System.Convert.ToBase64String(OzEngine::common.io.Zip.GZip.compress(data)));
+
+            Assert.Equal(new byte[] { 0, 0, 0, 3, (byte)'a', (byte)'b', (byte)'c' }, bytes.toByteArray());
         }
     }
 }
