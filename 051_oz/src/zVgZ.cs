@@ -40,8 +40,8 @@ internal abstract class zVgZ
     }
 
     /// <summary>
-    /// Marks data sets for deletion by their stream. The list starts empty and a stream is only
-    /// added when the list is non-empty, so with this code it stays empty and every set gets false.
+    /// Marks data sets for deletion by their stream. The first data set seen with each distinct
+    /// stream gets true; later sets sharing that stream, and sets with no stream, get false.
     /// </summary>
     protected void XFtq()
     {
@@ -63,7 +63,7 @@ internal abstract class zVgZ
                         break;
                     }
                 }
-                if (!hasStream && streams.GetCount() > 0)
+                if (!hasStream && stream != null)
                 {
                     streams.Add(stream);
                     ids.SetMustDelete(true);
