@@ -2302,6 +2302,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         // An html export of a ".jpg" entry keeps its name.
         string[] exportFormats = zmBZ.split(",", exportFormat);
         for (int iArray = 0; iArray < exportFormats.Length; iArray++) {
+            blnExistItem = false;
             string format = "." + zyuZ.Trim(exportFormats[iArray]);
             // Names without a '/' past the first character are placed under the save folder.
             String findFilename = strFilename.LastIndexOf('/') > 0 ? strFilename: sFilepath + strFilename;
