@@ -172,15 +172,21 @@ internal class zVwZ : zGxZ
         {
             // Exponent -3 gives "0.", then two zeros, then the digits: "1.25E-3" becomes
             // "0.00125".
+            int m_pos = 0;
+            if (zYuZ.charAt(s, 0) == '-')
+            {
+                s_ret += "-";
+                m_pos = 1;
+            }
             s_ret += "0.";
             for (int i = e_value + 1; i < 0; i++)
             {
                 s_ret += "0"; ;
             }
-            s_ret += zYuZ.charAt(s, 0);
-            if (e_pos > 2)
+            s_ret += zYuZ.charAt(s, m_pos);
+            if (e_pos > m_pos + 2)
             {
-                s_ret += zYuZ.substring(s, 2, e_pos);
+                s_ret += zYuZ.substring(s, m_pos + 2, e_pos);
             }
             // Removes trailing zeros carried over from the mantissa.
             for (int i = zYuZ.length(s_ret) - 1; i >= 0; i--)

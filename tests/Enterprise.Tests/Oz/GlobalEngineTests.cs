@@ -11,6 +11,9 @@ namespace Enterprise.Tests.Oz
     /// number format a label's pattern builds, the kind of number a text is, the plain digits
     /// strdouble gives, the text a number filter accepts, the numbers a vector image is written
     /// with and the barcode a label's style code picks.
+    /// number format a label's pattern builds, the kind of number a text is, the plain digits
+    /// strdouble gives, the numbers a vector image is written with and the barcode a label's style
+    /// code picks.
     /// </summary>
     public class GlobalEngineTests
     {
