@@ -565,6 +565,7 @@ internal abstract partial class zXhZ : zQhZ
 			}
 			catch (zVuZ)
 			{
+				throw new zaiZ(dataSourceName, getFieldName(index));
 			}
 		}
 		// Only numeric field types are accepted here. Strings and dates need getForcedDouble.
