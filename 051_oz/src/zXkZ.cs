@@ -200,8 +200,15 @@ internal class zXkZ : zwkZ {
 			return;
 		}
 		// If an end is null, the label uses the other end and the body point next to it. The
-		// body's second-to-last point is min_t, and its first point is min_b.
+		// body's second-to-last point is min_t, and its first point is min_b. With both ends null,
+		// the label goes to min_t.
 		if((xPqbQ == null)) {
+			if((xQqbQ == null)) {
+				zajZ point1 = xRqbQ.XkJq()[(xRqbQ.getSize() 
+								- 2)];
+				this.initBarLabelPos(point1.xT3Q, point1.xU3Q, false);
+				return;
+			}
 			if(xlmbQ.isCenter_DataPos(xGobQ.getLabelPos(),  ! xAobQ)) {
 				zajZ point1 = xQqbQ.XyJq();
 				zajZ point2 = xQqbQ.XwJq();
