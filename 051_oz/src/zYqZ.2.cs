@@ -283,6 +283,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
             // An empty open password means a plain file stream. Any other value routes output
             // through the password-taking stream instead.
             bool bHasOpenPassword = (workbook.XgJbq().CompareTo("") == 0) ? false : true;	//是否設置了打開工作簿密碼
+            bool bFinished = false;
 
             try
 			{
@@ -315,21 +316,21 @@ internal class zYqZ	//class OZXLSXStreamWriter
 				WriteDrawings(workbook);
 				WriteImageFiles(workbook);
 
-				// An IOException from Finish is ignored, so a partly written archive can still end
-				// in a normal return.
+				// An IOException from Finish is passed on to the caller.
 				try
 				{
 					writeStream.Finish();
 				}
 				catch(java.io.IOException)
 				{
-	
+					throw;
 				}
+				bFinished = true;
 			}
 			finally
 			{
-				// Close runs even when a write fails, and any error from Close is swallowed so it
-				// cannot hide the first exception.
+				// Close runs even when a write fails, and an error from Close is swallowed only then,
+				// so it cannot hide the first exception.
 				try
 				{
 					if (writeStream != null)
@@ -340,7 +341,8 @@ internal class zYqZ	//class OZXLSXStreamWriter
 				}
 				catch(System.Exception)
 				{
-	
+					if (bFinished)
+						throw;
 				}
 			}
 		}
