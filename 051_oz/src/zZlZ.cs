@@ -654,7 +654,10 @@ partial class zZlZ : zbmZ
                     {
                         band = XPCq().getGroupFooterByName(getParentName());
                     }
-                    dataSource = band.getJScriptDataSource(ref gds);
+                    if (band != null)
+                    {
+                        dataSource = band.getJScriptDataSource(ref gds);
+                    }
                 }
                 catch (zVuZ)
                 {
