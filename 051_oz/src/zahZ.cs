@@ -190,6 +190,8 @@ class ParameterList {
 			string changedKey = pOther.FindKeyIgnoreCase(orgKey);
 			if (!TextUtil.IsEmpty(changedKey)) {
 			    paramList[j].name = changedKey;
+			    paramMap.Remove(orgKey);
+			    paramMap[changedKey] = paramList[j].value;
 			}
 		}
 	}

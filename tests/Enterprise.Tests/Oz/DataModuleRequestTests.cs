@@ -11,7 +11,7 @@ namespace Enterprise.Tests
     /// <summary>
     /// A data-module request as the data manager sends it: the item, then its parameters (name and
     /// value pairs of the ODI's parameter list), the module kinds and the data sets to leave out;
-    /// and a byte field of an input data set.
+    /// a byte field of an input data set; and a parameter renamed to the ODI's casing.
     /// </summary>
     public class DataModuleRequestTests
     {
@@ -71,6 +71,19 @@ namespace Enterprise.Tests
                 "data:application/x-gzip-compressed;base64," + System.Convert.ToBase64String(OzEngine::common.io.Zip.GZip.compress(data)));
 
             Assert.Equal(new byte[] { 0, 0, 0, 3, (byte)'a', (byte)'b', (byte)'c' }, bytes.toByteArray());
+        }
+
+        // A parameter renamed to the casing the ODI uses is found under that name only.
+        [Fact]
+        public void ARenamedParameterIsLookedUpByItsNewName()
+        {
+            var parameters = new OzEngine::ParameterList("from", "20240101");
+            parameters.RenameParameter(new OzEngine::ParameterList("FROM", ""));
+
+            string value = null;
+            Assert.True(parameters.Lookup("FROM", ref value));
+            Assert.Equal("20240101", value);
+            Assert.False(parameters.Lookup("from", ref value));
         }
     }
 }
