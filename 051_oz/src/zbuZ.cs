@@ -100,8 +100,8 @@ class zbuZ
             height = (int)(oneComp.getHeight() * 1000);
             x = (int)(oneComp.getLeft() * 1000);
 
-            // Positions are computed before the type-55 height tweak, so the text box uses the
-            // adjusted height while the border uses the component's height.
+            // Positions are computed before the type-55 height tweak, which gives the text box and
+            // its border the adjusted height.
             int gptype = z6mZ.getDynamicTypeIC(ntype);
 
             if (gptype == 7 || gptype == 8)
@@ -129,7 +129,7 @@ class zbuZ
                     {
                         int nFontHeight = pHTML.X1dbq();
                         height = (nFontHeight + 4) * 1000;
-                        oneComp.setHeight(height);
+                        oneComp.setHeight(nFontHeight + 4);
                     }
                 }
 
