@@ -60,6 +60,7 @@ internal class zcmZ : zbmZ
     {
         groupIndex = comp.groupIndex;
         odiName = comp.odiName;
+        dataSetName = comp.dataSetName;
         showValueTitle = comp.showValueTitle;
         valueVerticalLayout = comp.valueVerticalLayout;
         valueCount = comp.valueCount;
