@@ -35,12 +35,12 @@ internal class zdCZ : zLBZ
 		e.Handled = regex.IsMatch(e.Text);
 	}
 	/// <summary>
-	/// Registers the filter on the TextBox class, so it applies to every TextBox in the process,
-	/// not only this one. Each call adds another registration.
+	/// Registers the filter on this text box only. Repeated calls keep a single registration.
 	/// </summary>
 	public void XSvcq()
 	{
-		System.Windows.EventManager.RegisterClassHandler(typeof(TextBox), TextBox.PreviewTextInputEvent, new System.Windows.Input.TextCompositionEventHandler(NumberValidationTextBox), true);
+		textBox.RemoveHandler(TextBox.PreviewTextInputEvent, new System.Windows.Input.TextCompositionEventHandler(NumberValidationTextBox));
+		textBox.AddHandler(TextBox.PreviewTextInputEvent, new System.Windows.Input.TextCompositionEventHandler(NumberValidationTextBox), true);
 
 	}
 	public void setText(string str)
