@@ -223,6 +223,8 @@ internal class zeuZ : zUlZ
 							{
 								// 탭을 스위치로 바꿀때 마다 파일을 생성 하도록 변경
 								writeFile(fileName);
+								canvasSize = new zInZ(curHeight + (horizontalGap * 2), curWidth + (verticalGap * 2));
+								isStarting = true;
 							}
 							string strFileName = somePage.GetExportFileName(@group, htFileNameCounter, fileDir, 512);
 							fileName = fileDir + strFileName;
@@ -268,7 +270,7 @@ internal class zeuZ : zUlZ
 		root = root + ("\">\n");
 		sb.write(root);
 		zInZ dim = new zInZ(canvasSize.xGibQ, canvasSize.xHibQ);
-		// Clearing canvasSize makes the next page after a group switch start a fresh canvas.
+		// The written canvas is cleared; after a group switch the caller starts the next one.
 		canvasSize = null;
 		sb.write("<defs>\n");
 		// Defs are re-keyed by their content and written in sorted order, so the output order is
@@ -359,6 +361,7 @@ internal class zeuZ : zUlZ
 		pageWidths.RemoveAll();
 		pageOffsets.RemoveAll();
 		defsMap.clear();
+		currentY = 0;
 	}
 
 	private void makePage(zVmZ page, string file)
