@@ -144,7 +144,10 @@ internal class zfnZ : zoxZ
 						}
 						else if (getOperatorPriority(o.get(o.size() - 1)) >= getOperatorPriority(parser.ttype))
 						{
-							calc();
+							while (o.size() != 0 && o.get(o.size() - 1) != OPERATE_L_PAREN && o.get(o.size() - 1) != OPERATE_R_PAREN && getOperatorPriority(o.get(o.size() - 1)) >= getOperatorPriority(parser.ttype))
+							{
+								calc();
+							}
 							if (parser.ttype == OPERATE_R_PAREN)
 							{
 								// A right parenthesis reduces until the matching left one, which
@@ -171,7 +174,15 @@ internal class zfnZ : zoxZ
 		}
 		while (o.size() != 0)
 		{
-			calc();
+			int top = o.get(o.size() - 1);
+			if (top == OPERATE_L_PAREN || top == OPERATE_R_PAREN)
+			{
+				o.pop();
+			}
+			else
+			{
+				calc();
+			}
 		}
 		// The single remaining operand holds the result as text.
 		return s.pop().sval;

@@ -14,6 +14,7 @@ namespace Enterprise.Tests.Oz
     /// number format a label's pattern builds, the kind of number a text is, the plain digits
     /// strdouble gives, the numbers a vector image is written with and the barcode a label's style
     /// code picks.
+    /// with, the barcode a label's style code picks and the value a label's formula gives.
     /// </summary>
     public class GlobalEngineTests
     {
@@ -220,6 +221,31 @@ namespace Enterprise.Tests.Oz
         public void AStyleCodeWithNoBarcodeIsRefused()
         {
             Assert.Throws<OzEngine::zVuZ>(() => OzEngine::zLfZ.newInstance(2097159));
+        }
+
+        // A culture name with no region part, as the invariant culture's, gives an empty region.
+        [Fact]
+        public void ACultureWithoutARegionHasAnEmptyRegion()
+        {
+            CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                Assert.Equal("", OzEngine::zxuZ.Xx3bq());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = saved;
+            }
+        }
+
+        // A label's formula multiplies before it adds or subtracts, and then works left to right.
+        [Fact]
+        public void AFormulaMultipliesFirstThenWorksLeftToRight()
+        {
+            var template = (OzEngine::z4mZ)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::z4mZ));
+
+            Assert.Equal("5", new OzEngine::zfnZ("10-2*3+1", template, null).getResult());
         }
     }
 }
