@@ -46,7 +46,7 @@ internal class zfuZ
 			ex)파일이름 20151201154336277.5651.jsp.txt
 			여기서 .jsp를 제거 해야한다.
 			*/
-			fileName = zyuZ.left(fileName, fileName.LastIndexOf('.') + (1));
+			fileName = fileName.LastIndexOf('.') > -1 ? zyuZ.left(fileName, fileName.LastIndexOf('.') + (1)) : fileName + ".";
 			fileName += ("txt");
 		}
 		bool isSuccess = true;
