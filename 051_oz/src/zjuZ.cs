@@ -235,10 +235,10 @@ class zjuZ : System.IDisposable {
 						zHmZ pJoinDataSet = master.XI2bq();
 						writeHeader(set, dataSet, pJoinDataSet);
 						writeFields(set);
-						// The cursor moves before the recursion, so the child group position is
-						// taken from the master's cumulative row count.
-						set.nextRow(0);
+						// Recurses before advancing the master cursor, so the detail position is
+						// taken from the current row.
 						writeRecursiveXXX(master, master.XJ2bq());
+						set.nextRow(0);
 					}
 				}
 			}
@@ -271,6 +271,7 @@ class zjuZ : System.IDisposable {
 								writeHeader(set, dataSet, pJoinDataSet);
 								writeFields(set);
 								writeRecursiveXXX(child, child.XJ2bq());
+								set.nextRow(0);
 							}
 						} else {
 							set = child.Xf1q();
@@ -305,7 +306,7 @@ class zjuZ : System.IDisposable {
 
 		// columnindex counts only visible fields, so hidden fields leave no gap in the output
 		// columns.
-		int columnindex = 0;
+		int columnindex = indent ? depth : 0;
 		for(int i = 0; i < count; i++) {
 			if(hcSet.isHiddenField(i)) {
 				continue;
@@ -385,7 +386,7 @@ class zjuZ : System.IDisposable {
 			}
 		}
 
-		int columnindex=0;
+		int columnindex = indent ? depth : 0;
 		for(int i = 0; i < count; i++) {
 			if(hcSet.isHiddenField(i)) {
 				continue;
