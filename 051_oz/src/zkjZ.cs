@@ -610,6 +610,7 @@ internal class zkjZ
 		if (zPxZ.XkSbq().xRedQ != null && zPxZ.XkSbq().xRedQ.ContainsKey(strOZURL))
 		{
 			ppBuffer = new zSuZ((byte[])zPxZ.XkSbq().xRedQ[strOZURL], true);
+			return;
 		}
 		if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "#"))
 		{
@@ -2462,7 +2463,7 @@ internal class zkjZ
 			// this folder's files.
 			foreach (string strFileName2 in array)
 			{
-				oZFile = new common.io.file.OZFile(strFileName2);
+				oZFile = new common.io.file.OZFile(strFileName + strFileName2);
 				if (oZFile.isDirectory())
 				{
 					folders.Add(oZFile.getAbsolutePath());
