@@ -205,14 +205,12 @@ internal class zltZ : zGtZ
         lOwner.write("/DA (", 5);
         // The default appearance string uses the same font, size and text colour as the drawn
         // appearance, so edited text looks the same.
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize()))));
-        lOwner.write(" Tf ", 4);
-        lOwner.write(zVtZ.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0));
-        lOwner.write(" ", 1);
-        lOwner.write(zVtZ.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0));
-        lOwner.write(" ", 1);
-        lOwner.write(zVtZ.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0));
-        lOwner.writeLine(" rg)", 4);
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize())
+            + " Tf " + zVtZ.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0)
+            + " " + zVtZ.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0)
+            + " " + zVtZ.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0)
+            + " rg")));
+        lOwner.writeLine(")", 1);
         lOwner.write("/AP <</N ", 9);
         lOwner.write(zVtZ.IntToStr(this.xEVcQ.xH1cQ));
         lOwner.writeLine(" 0 R >> ", 8);
