@@ -469,7 +469,7 @@ internal class zmiZ : zkiZ
 			{
 				oldJs.setAttribute("wordwrap", zyuZ._toString_Bool(tmat2.isWordWrap()));
 			}
-			if (OZTriCheckBox.PARTIAL_SELECTED != xw6Q.getState())
+			if (xt6Q && OZTriCheckBox.PARTIAL_SELECTED != xw6Q.getState())
 			{
 				// Multi-line labels store wrapping as their multi-line setting and need the report
 				// view refreshed afterwards.
@@ -490,12 +490,13 @@ internal class zmiZ : zkiZ
 				newJs.setAttribute("wordwrap", zyuZ._toString_Bool(tmat2.isWordWrap()));
 			}
 			
-			// The wrap mode is written to every label from the two boxes, even when a box shows a
-			// mixed state. A mixed box reads as its X9Bq value.
+			// The wrap mode is written to every label from the two boxes; a box showing a mixed
+			// state keeps that label's own bit.
 			if (xt6Q)
 			{
-				bool withNotify = xz6Q.X9Bq();
-				bool much1 = xA6Q.X9Bq();
+				int curType = tmat2.getWordWrapType();
+				bool withNotify = OZTriCheckBox.PARTIAL_SELECTED == xz6Q.getState() ? (curType & WordWrapCharacter) != 0 : xz6Q.X9Bq();
+				bool much1 = OZTriCheckBox.PARTIAL_SELECTED == xA6Q.getState() ? (curType & WordWrapLine) != 0 : xA6Q.X9Bq();
 				int wordwrapType = 0;
 				if (withNotify)
 				{
