@@ -937,16 +937,13 @@ internal class OZTextBoxComponent : zUmZ
 	{
 		if (isShowPasswordChar())
         {
-            // The cached x2RbQ list is reused and is not cleared, so each call adds another masked
-            // line to the same list.
+            // The cached x2RbQ list is replaced with a new one when it already holds lines, so each
+            // call returns a single masked line.
             var linesToString2 = (zQuZ<OZLabelLine>)x2RbQ;
-            if (linesToString2 == null || linesToString2.GetCount() < 1)
+            if (linesToString2 == null || linesToString2.GetCount() > 0)
             {
-                if (linesToString2 == null)
-                {
-                    linesToString2 = new zQuZ<OZLabelLine>();
-                    x2RbQ = linesToString2;
-                }
+                linesToString2 = new zQuZ<OZLabelLine>();
+                x2RbQ = linesToString2;
             }
 
             char textBox_PasswordChar = xmjbQ.Xwkbq().GetOptAll().GetOptEForm().GetTextBox_PasswordChar();
