@@ -291,6 +291,7 @@ class zqrZ : IDisposable
                                                 nTempWidth, nTempHeigh, outputPath, rangeFileName, strImgPath, cssKeyGenerator, outputFileList, fontSize,
                                                 mainFrame, cssKeyList, true, true, true, currentSubFolderPath, bUseTable);
                             pageWriters.Add(pageWriter.XJnq());
+                            fileNumber++;  // ファイル名重複対応
                             nOldheight = (int)nOldheight + (int)(nTempHeigh) + (int)spaceVertical;
                         }
                     }
@@ -584,6 +585,7 @@ class zqrZ : IDisposable
                 {
                     buf = new OutputStreamWriter(f_writer, "utf-8");
                     buf.write(strBufTemplate);
+                    buf.flush();
                     pagePassword = "";
                 }
                 else
