@@ -56,7 +56,7 @@ internal class zsgZ {
 	}
 	public string CreateFileName(string basepath) {
 		if (basepath != null) {
-			dirRoot = basepath;
+			dirRoot = basepath.Length == 0 || basepath.EndsWith("/") || basepath.EndsWith("\\") ? basepath : basepath + "/";
 		} ValidateDirRoot();
 		basepath = dirRoot;
 		string path = basepath;
