@@ -167,12 +167,20 @@ internal class zssZ : IDisposable
             base64String = page.GetExportFileName(str3, fileNameMap, this.directoryPath, 65536);
             baseFile = this.directoryPath + base64String + ".mht";
           }
+          if (flag)
+          {
+            if (zYuZ.length(this.password) == 0)
+              this.password = page.XMfbq();
+            if (zYuZ.length(this.password) == 0)
+              this.password = this.mhtOpt.GetPassword();
+          }
           if (this.mhtWriter == null)
           {
             this.mhtWriter = new ztsZ(this.mhtOpt, this.mainFrame, filesFolder, this.fileList);
             this.mhtWriter.SetReportSize(viewerReportInformation.GetReportSize(), page.xmjbQ);
           }
           this.mhtWriter.makeMht(page, marginLeft, marginTop, this.rowOffset, positionY, this.startColumn, flag);
+          flag = false;
           this.rowOffset += pageHeight - 30;
           ++this.pageNumber;
         }
@@ -249,7 +257,9 @@ internal class zssZ : IDisposable
     try
     {
       int htmlStart = content.IndexOf("<html>");
-      int htmlEnd = htmlStart > 0 ? content.IndexOf("------=_NextPart_", htmlStart) : -1;
+      int htmlEnd = htmlStart >= 0 ? content.IndexOf("------=_NextPart_", htmlStart) : -1;
+      if (htmlStart >= 0 && htmlEnd < 0)
+        htmlEnd = zYuZ.length(content);
       if (!zqrZ.CheckOnlyAsciiCharacter(this.password))
         this.password = "";
       if (zYuZ.length(this.password) != 0)
