@@ -551,8 +551,10 @@ class ztsZ : IDisposable {
 				}
 			}
 		}
-		// If every pair overlapped a claimed cell, startX stays -1. The range then ends at columns
-		// -1..0 and the marking loop below does nothing.
+		// If every pair overlapped a claimed cell, startX stays -1 and the range keeps its bounds.
+		if (startX == -1) {
+			return;
+		}
 		cr.xzbcQ = startX;
 		cr.xBbcQ = startY;
 		cr.xAbcQ = endX + 1;
@@ -694,7 +696,7 @@ class ztsZ : IDisposable {
 											// extension.
 											string filePath = saveDir + "\\" + "image" + (zPxZ.XkSbq().xAedQ++).ToString("D3") + ext;
 											zPxZ.XkSbq().xyedQ++;
-											string rename = saveDir + "contains_img_" + zPxZ.XkSbq().xyedQ + ".jpg";
+											string rename = saveDir + "\\contains_img_" + zPxZ.XkSbq().xyedQ + ".jpg";
 											try	{
 												if (zrrZ.imgCopy(fileInfo.xHlbQ, rename, null)) {
 													fname = filePath;
@@ -709,7 +711,7 @@ class ztsZ : IDisposable {
 
 												pos_last_sla = fname.LastIndexOf('\\');
 												string key = zyuZ.substr(fname, pos_last_sla + 1, zYuZ.length(fname));
-												pMapImages.put(key, rename);
+												pMapImages.put(key, zPxZ.XkSbq().xxedQ + zPxZ.XkSbq().xyedQ + ".jpg");
 												mapImageList.put(imageFileName,pcompRange.xeccQ);
 											}
 										}else if(proto == 6 || proto == 4) {
