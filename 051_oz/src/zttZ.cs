@@ -174,14 +174,8 @@ internal class zttZ : zGtZ
             lOwner.writeLine(zVtZ.IntToStr(this.maxLength));
         }
         lOwner.write("/DA (", 5);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize()))));
-        lOwner.write(" Tf ", 4);
-        lOwner.write(zVtZ.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0));
-        lOwner.write(" ", 1);
-        lOwner.write(zVtZ.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0));
-        lOwner.write(" ", 1);
-        lOwner.write(zVtZ.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0));
-        lOwner.writeLine(" rg)", 4);
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0) + " " + zVtZ.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0) + " " + zVtZ.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0) + " rg")));
+        lOwner.writeLine(")", 1);
         lOwner.write("/AP <</N ", 9);
         lOwner.write(zVtZ.IntToStr(pShow.xH1cQ));
         lOwner.writeLine(" 0 R >> ", 8);
