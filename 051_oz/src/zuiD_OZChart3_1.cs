@@ -198,41 +198,27 @@ class zalZ : zolZ
         rMax.xFibQ = zyuZ.__max(rMax.xFibQ, y1_th);	// bottom
         rMax.xFibQ = zyuZ.__max(rMax.xFibQ, y2_th);	// bottom
 
-        // Opposite-signed sines mean the arc crosses the horizontal axis, at 0 degrees if it
-        // starts below, so the box reaches the right edge, else the left at 180.
-        if (Math.Sin(dbAngle1) * Math.Sin(dbAngle2) < 0)
+        // Where the arc passes 0 degrees the box reaches the right edge, and where it passes 180
+        // degrees it reaches the left; a large arc may pass both.
+        int loAngle = Math.Min(startAngle, startAngle + arcAngle);
+        int spanAngle = Math.Abs(arcAngle);
+        if (((0 - loAngle) % 360 + 360) % 360 <= spanAngle)
         {				//if There are the border points on 0 degree
-            if (Math.Sin(dbAngle1) < 0)
-            {
-                rMax.xDibQ = x0 + width / 2;
-            }
-            else
-            {
-                rMax.xCibQ = x0 - width / 2;
-            }
-        }
-        else if (Math.Sin(dbAngle1) == 0 && Math.Sin(dbAngle2) == 0)
-        {
             rMax.xDibQ = x0 + width / 2;
+        }
+        if (((180 - loAngle) % 360 + 360) % 360 <= spanAngle)
+        {
             rMax.xCibQ = x0 - width / 2;
         }
 
-        // Opposite-signed cosines mean the arc crosses 90 or 270 degrees; starting right of centre
-        // it reaches the top.
-        if (Math.Cos(dbAngle1) * Math.Cos(dbAngle2) < 0)
+        // Where the arc passes 90 degrees the box reaches the top, and where it passes 270
+        // degrees it reaches the bottom; a large arc may pass both.
+        if (((90 - loAngle) % 360 + 360) % 360 <= spanAngle)
         {				//if There are the border points on 90 degree
-            if (Math.Cos(dbAngle1) > 0)
-            {
-                rMax.xEibQ = y0 - height / 2;
-            }
-            else
-            {
-                rMax.xFibQ = y0 + height / 2;
-            }
-        }
-        else if (Math.Cos(dbAngle1) == 0 && Math.Cos(dbAngle2) == 0)
-        {
             rMax.xEibQ = y0 - height / 2;
+        }
+        if (((270 - loAngle) % 360 + 360) % 360 <= spanAngle)
+        {
             rMax.xFibQ = y0 + height / 2;
         }
 

@@ -8,6 +8,8 @@ namespace Enterprise.Tests.Oz
     /// <summary>
     /// The 3D chart's upright line segment (its line style, 90) on the box the chart fills under
     /// the names it uses, and its numeric X axes on a log scale.
+    /// the names it uses, and its numeric X axes on a log scale; the bubble chart's painter; and
+    /// the bound of a pie slice.
     /// </summary>
     public class Chart3DTests
     {
@@ -64,6 +66,39 @@ namespace Enterprise.Tests.Oz
             });
 
             Assert.Null(error);
+        }
+
+        private class BubblePainter : OzEngine::zvjZ
+        {
+            public BubblePainter(OzEngine::oz.client.util.OZChartModel3 model) : base(null, model, null, null, null) { }
+            public int Rows => x3mbQ;
+            public int ExtraValues => x4mbQ;
+        }
+
+        // Two rows with three values each, two of them plotted, give the bubble painter two rows
+        // and one extra value per point.
+        [Fact]
+        public void TheBubblePainterTakesItsCountsFromItsModel()
+        {
+            var rows = new OzEngine::zQuZ<string>();
+            rows.Add("a");
+            rows.Add("b");
+            var model = new OzEngine::oz.client.util.OZChartModel3(new OzEngine::zQuZ<OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>>(), new OzEngine::zQuZ<string>(), rows, null, null, null);
+            model.setValueCount(3, 2);
+
+            var painter = new BubblePainter(model);
+
+            Assert.Equal(2, painter.Rows);
+            Assert.Equal(1, painter.ExtraValues);
+        }
+
+        // A whole turn from 0 degrees reaches every edge of the pie's box.
+        [Fact]
+        public void AFullPieSliceIsBoundedByItsWholeBox()
+        {
+            var bound = OzEngine::zalZ.GetMaxBound(new OzEngine::oz.@internal.OZRect(0, 0, 100, 100), 0, 360, 1);
+
+            Assert.Equal(new[] { 0d, 0d, 100d, 100d }, new[] { bound.xCibQ, bound.xEibQ, bound.xDibQ, bound.xFibQ });
         }
     }
 }
