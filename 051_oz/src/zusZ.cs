@@ -142,6 +142,8 @@ internal class zusZ
 			{
 				if (EEmarkChecked)
 					return 0;//'E'が1つのみtrue
+				if (bGroup && integerCount != 0)
+					return 0;
 				i++;//Eの次の文字
 				if (i >= zYuZ.length(s))
 					return 0;//"1.23E"のような場合False
@@ -151,7 +153,7 @@ internal class zusZ
 				// The whole trimmed input, sign included, is parsed. It must fall in the range for
 				// its sign, or the input is rejected.
 				double dd = zyuZ._ttof(str);
-				if ((isNegative && dd <= -2.2251E-308 && dd >= -1E-307) || (!isNegative && dd <= 9.99999999999999E+307 && dd >= 2.229E-308))
+				if ((isNegative && dd <= -2.2251E-308 && dd >= -9.99999999999999E+307) || (!isNegative && dd <= 9.99999999999999E+307 && dd >= 2.229E-308))
 				{
 					//指数表現を数値に含める
 					EEmarkChecked = true;
@@ -166,6 +168,8 @@ internal class zusZ
 				return 0;
 			}
 		}
+		if (bGroup && !EEmarkChecked && integerCount != 0)
+			return 0;
 		//ここまで、数字か. か符号だけ
 		if (bDot)
 		{
