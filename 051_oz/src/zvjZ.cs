@@ -60,6 +60,7 @@ internal class zvjZ : zujZ
         // x4mbQ is the value type modulo 10. It sets how many extra value columns each point
         // carries after columns 0 and 1, and each of the three per-column arrays below is sized by
         // it.
+        xNmbQ = (oz.client.util.OZChartModel3)m;
         x3mbQ = xNmbQ.getCount();
         x4mbQ = xNmbQ.getValueType() % 10;
         x5mbQ = new zWuZ(x4mbQ);

@@ -7,7 +7,6 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The 3D chart's upright line segment (its line style, 90) on the box the chart fills under
-    /// the names it uses, and its numeric X axes on a log scale.
     /// the names it uses, and its numeric X axes on a log scale; the bubble chart's painter; and
     /// the bound of a pie slice.
     /// </summary>
