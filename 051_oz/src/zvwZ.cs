@@ -2703,9 +2703,9 @@ internal class zvwZ:zGxZ {
 					return;
 				case 'o':
 					bflag= StrToBool(comp,attr,value,line,column);
-					// Word wrap is applied only while it is currently off, so this branch can turn
-					// it on but can never turn it off.
-					if(  comp is zSmZ && !((zSmZ)comp).isWordWrap()){
+					// Word wrap is applied only when it differs from the current setting, so this
+					// branch can turn it on or off.
+					if(  comp is zSmZ && ((zSmZ)comp).isWordWrap()!=bflag){
 						((zSmZ)comp).setWordWrap(bflag);
 					}
 					return;

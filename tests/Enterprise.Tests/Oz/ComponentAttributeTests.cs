@@ -113,5 +113,16 @@ namespace Enterprise.Tests.Oz
 
             Assert.Equal(2, label.getHorzAlign());
         }
+
+        [Fact]
+        public void TheScriptsWordWrapTurnsItOff()
+        {
+            var label = NewLabel();
+            label.setWordWrap(true);
+
+            OzEngine::zvwZ.setattr(null, label, "WordWrap", "false", 1, 1);
+
+            Assert.False(label.isWordWrap());
+        }
     }
 }
