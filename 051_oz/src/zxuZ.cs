@@ -33,9 +33,17 @@ internal static class zxuZ
 
     public static string Xx3bq()
     {
-        // Assumes a culture name with a region part such as "ko-KR", giving "kr"; a neutral name
-        // with no hyphen makes index 1 throw.
-        return CultureInfo.CurrentCulture.Name.Split(new char[] { '-' })[1].ToLower();
+        // Takes the region part of a culture name such as "ko-KR", giving "kr"; a name with no
+        // region part gives an empty string.
+        string[] parts = CultureInfo.CurrentCulture.Name.Split(new char[] { '-' });
+        for (int i = 1; i < parts.Length; i++)
+        {
+            if (parts[i].Length == 2 || (parts[i].Length == 3 && char.IsDigit(parts[i][0])))
+            {
+                return parts[i].ToLower();
+            }
+        }
+        return "";
     }
     public static string Xz3bq()
     {

@@ -1,19 +1,15 @@
 extern alias OzEngine;
 
+using System.Globalization;
+using System.Threading;
 using Xunit;
 
 namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The report engine's own rules that run without WPF: the page queue, the input mask items, the
-    /// number format a label's pattern builds, the kind of number a text is, the numbers a vector
-    /// image is written with and the barcode a label's style code picks.
     /// number format a label's pattern builds, the kind of number a text is, the plain digits
     /// strdouble gives, the text a number filter accepts, the numbers a vector image is written
-    /// with and the barcode a label's style code picks.
-    /// number format a label's pattern builds, the kind of number a text is, the plain digits
-    /// strdouble gives, the numbers a vector image is written with and the barcode a label's style
-    /// code picks.
     /// with, the barcode a label's style code picks and the value a label's formula gives.
     /// </summary>
     public class GlobalEngineTests
