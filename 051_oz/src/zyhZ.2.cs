@@ -893,7 +893,7 @@ internal partial class zyhZ : zzhZ
                     }
                     else
                     {
-                        x = high;
+                        x = low;
                     }
                 }
                 else if (leftCount > 0)
