@@ -876,11 +876,14 @@ internal partial class zyhZ : zzhZ
             {
                 if (dPen == null)
                 {
-                    xiZQ.FillEllipse(xzZQ,
-                                     stoz_x(x1),
-                                     stoz_y(y1),
-                                     stoz_x(x2) - stoz_x(x1) + 1,
-                                     stoz_y(y2) - stoz_y(y1) + 1);
+                    if (!xxZQ)
+                    {
+                        xiZQ.FillEllipse(xzZQ,
+                                         stoz_x(x1),
+                                         stoz_y(y1),
+                                         stoz_x(x2) - stoz_x(x1) + 1,
+                                         stoz_y(y2) - stoz_y(y1) + 1);
+                    }
                     if (xhZQ != null)
                     {
                         xiZQ.DrawEllipse(xhZQ,
