@@ -428,11 +428,12 @@ internal partial class zyhZ:zzhZ
 
 						if (lf.lfWidth < 1) lf.lfWidth = 1;
 						
-						// Deleting here is allowed because the call above already made the new
-						// font the selected one. Keep the order: delete, create, select.
+						// The widened font is selected before the previous one is deleted, so
+						// the DC never holds a deleted font. Keep the order: create, select, delete.
+						IntPtr hWideFont = zzhZ.CreateFontIndirect(lf);
+						zzhZ.SelectObject(hDC, hWideFont);
 						zzhZ.DeleteObject(hBufferFont0);
-						hBufferFont0 = zzhZ.CreateFontIndirect(lf);
-						zzhZ.SelectObject(hDC, hBufferFont0);
+						hBufferFont0 = hWideFont;
 					}
 				}
 				_MyDC.ReleaseHdc(hDC);
@@ -1029,7 +1030,7 @@ internal partial class zyhZ:zzhZ
 							sum += (int)pwsz[i];
 							textLines[i] =  ztos(sum);
 						}
-						m_fig.addTextLine(new zLhZ (xC2Q,GetTextColor(),str,ztos(pwszSingle) + ztos(m_xMove),  y + ztos(m_yMove),
+						m_fig.addTextLine(new zLhZ (xC2Q,GetTextColor(),str,ztos_x(pwszSingle) + ztos(m_xMove),  y + ztos(m_yMove),
 							textLines, XLvq(), XOvq(),bCheckRtoL));
 					}
 					_drawString(hDC, str, pwszSingle, stoz_y(y), pwsz, bCheckRtoL, 0); 
