@@ -856,7 +856,7 @@ internal class zyjZ : zKjZ {
                             tempArea = new zukZ(series, new zbjZ(maxRight - (prevX - nowX) / 2.0, tmpY - previousY1, maxRight, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
                         }
                         else if(prevColumnTop > 1) {
-                            tempArea = new zukZ(series, new zbjZ(tmpX + nowX + (prevPrevX - prevX), tmpY - previousY1, tmpX + nowX + (prevX - nowX), tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
+                            tempArea = new zukZ(series, new zbjZ(tmpX + nowX + (prevX - nowX) / 2.0, tmpY - previousY1, tmpX + prevX + (prevPrevX - prevX) / 2.0, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
                         }
 
                         if(tempArea != null) {
