@@ -513,7 +513,7 @@ internal class zypZ
             // Index of the first character of the argument being collected. It moves just past
             // each separator that splits.
             int start = 0;
-            for (int i = 0; i <= zYuZ.length(value); i++)
+            for (int i = 0; i < zYuZ.length(value); i++)
             {
                 // The separator test comes first. Because of that, a separator character is never
                 // also counted as a quote or a bracket.
@@ -544,7 +544,7 @@ internal class zypZ
             }
             // The trailing argument runs from the last split to the end of the text. When no
             // separator split anything, this is the whole input.
-            result.Add(zYuZ.substring(value, start, zYuZ.length(value)));
+            result.Add(zyuZ.TrimRight(zyuZ.TrimLeft(zYuZ.substring(value, start, zYuZ.length(value)))));
             return result;
         }
 
