@@ -243,6 +243,7 @@ internal class zyzZ {
                     } else { // 跨列
                         // The span is clipped to the columns left, so the grid index stays within
                         // columnCount+1.
+                        startColumn = j;
                         int span = System.Math.Min(cell.Xokcq(), this.columns.length() - startColumn);
                         SizeInfo spanned = (SizeInfo)this.spannedColumns.Get(startColumn, span);
                         if (spanned == null) {
@@ -337,6 +338,7 @@ internal class zyzZ {
                             break;
                         }
                     } else {
+                        startRow = j;
                         int span = System.Math.Min(cell.Xrkcq(), this.rows.length() - startRow);
                         SizeInfo spanned = (SizeInfo)this.spannedRows.Get(startRow, span);
                         if (spanned == null) {
@@ -743,10 +745,10 @@ internal class zyzZ {
         }
     }
     /// <summary>
-    /// This pass runs when any column is percent-sized, not when a row is.
+    /// This pass runs when any row is percent-sized.
     /// </summary>
     private void CalcRowsHeight_Percent(double height) {
-        if (this.hasPercentColumns) {
+        if (this.hasPercentRows) {
             double num = height;
             double num2 = 0;
             if (this.hasAutoRows) {
@@ -819,7 +821,7 @@ internal class zyzZ {
     /// 25% row gets 100.
     /// </summary>
     private void CorrectHeight_Percent1(double height) {
-        if (this.hasPercentColumns) {
+        if (this.hasPercentRows) {
             double num = 0;
             for (int i = 0; i < this.rowCount; i++) {
                 SizeInfo rowInfo = this.rows.get(i);
@@ -1309,7 +1311,8 @@ internal class zyzZ {
         }
         // When no plain rows remain but a continued spanned cell has content, a single padded row
         // is emitted for it. Empty cells fill the row so every column has a layout cell.
-        if (this.pageState.xRldQ && num6 == 0 && num3 > 0) {
+        bool hasContinuationRow = this.pageState.xRldQ && num6 == 0 && num3 > 0;
+        if (hasContinuationRow) {
             this.layoutTable.SetRowHeight(0, num3 + this.cellPadding * 2);
             for (int i = 0; i < this.columnCount; i++) {
                 if (this.layoutTable.GetCell(0, i) == null) {
@@ -1394,9 +1397,9 @@ internal class zyzZ {
             double num10 = 0;
             for (int i = 0; i < this.layoutTable.XMkcq(); i++) {
                 int sourceRow = this.pageState.xMldQ + i;
-                // This repeats the condition for the extra continuation row, so the source row
+                // This reuses the condition for the extra continuation row, so the source row
                 // index steps back by one.
-                if (this.pageState.xRldQ && num6 == 0 && num3 > 0) {
+                if (hasContinuationRow) {
                     sourceRow--;
                 }
                 TableRow row = this.sourceTable.GetRow(sourceRow);
