@@ -524,10 +524,12 @@ class zjkZ
 			this.xppbQ.paintShape(pDC);
 			pDC.OffsetWindowOrg(X_offset, 0);
 			pDC.SelectClipRect(null);
+			this.xspbQ.paintShape(pDC);
 			this.xtpbQ.paintShape(pDC);
 			zbjZ rc1_2 = new zbjZ(this.xCpbQ.xCibQ, this.xCpbQ.xEibQ, this.xCpbQ.xDibQ, this.xCpbQ.xFibQ);
 			pDC.SelectClipRect(rc1_2);
 			pDC.OffsetWindowOrg(-X_offset, 0);
+			this.xvpbQ.paintShape(pDC);
 			this.xupbQ.paintShape(pDC);
 			pDC.OffsetWindowOrg(X_offset, 0);
 			pDC.SelectClipRect(null);
