@@ -453,6 +453,7 @@ namespace DraraLio.Controls.FileTransfer
                                     FileTransferEventArgs errorArgs = new FileTransferEventArgs();
 
                                     errorArgs.ResultMessage = ex.Message;
+                                    IsRuningThread = false;
 
                                     if (this.ErrorHandler != null) ErrorHandler(this, errorArgs);
                                     return;
@@ -467,6 +468,7 @@ namespace DraraLio.Controls.FileTransfer
                     {
                         FileTransferEventArgs errorArgs = new FileTransferEventArgs();
                         errorArgs.ResultMessage = ex.Message;
+                        IsRuningThread = false;
 
                         if (this.ErrorHandler != null) ErrorHandler(this, errorArgs);
                         return;
@@ -480,6 +482,7 @@ namespace DraraLio.Controls.FileTransfer
 
                 resultArgs.ResultCode = 0;
                 resultArgs.ResultMessage = "Download success !";
+                if (this.TransferCompleteHandler != null) TransferCompleteHandler(this, resultArgs);
                 EndSetStatus();
                 Exit();
                 // Cleared only after the status and exit steps have been posted, so the send
@@ -488,6 +491,7 @@ namespace DraraLio.Controls.FileTransfer
             }
             catch (Exception ex)
             {
+                IsRuningThread = false;
                 JaldetroMessageBox.Show(this, ex.Message, "파일전송 실패", JaldetroMessageBoxCaption.Error, JaldetroMessageBoxButtons.OK);
                 // 에러에 대한 기본적인 처리는 항상 가져가기 때문에, 이벤트 핸들러를 쓰지 않도록 한다...
             }
@@ -537,6 +541,12 @@ namespace DraraLio.Controls.FileTransfer
 
         private void SetProgBar(int MainProgress, int SubProgress, string WholeFileCount, string CurrentFileName, string WholeFile, string TransferredSize)
         {
+            if (this.InvokeRequired)
+            {
+                SetProgCallBack _uiDelegate = new SetProgCallBack(SetProgBar);
+                this.BeginInvoke(_uiDelegate, new object[] { MainProgress, SubProgress, WholeFileCount, CurrentFileName, WholeFile, TransferredSize });
+                return;
+            }
             try
             {
                 this.WholeBar.Value1 = MainProgress;
@@ -548,8 +558,8 @@ namespace DraraLio.Controls.FileTransfer
             }
             catch (Exception)
             {
-                // Called from the download thread. When setting the controls throws, the same
-                // values are posted to the UI thread with BeginInvoke and applied there later.
+                // When setting the controls throws, the same values are posted again with
+                // BeginInvoke and applied later.
                 SetProgCallBack _delegate = new SetProgCallBack(SetProgBar);
                 this.BeginInvoke(_delegate, new object[] { MainProgress, SubProgress, WholeFileCount, CurrentFileName, WholeFile, TransferredSize });
             }
@@ -616,6 +626,9 @@ namespace DraraLio.Controls.FileTransfer
         public void DeleteAllFile()
         {
             _fileList.Clear();
+            _downList.Clear();
+            _downFiles.Clear();
+            TotalFileSize = 0;
         }
 
         /// <summary>
