@@ -471,10 +471,11 @@ namespace DraraLio.Controls
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Escape is taken before any child control sees it and closes the form without writing
+            // Escape is taken before any child control sees it and closes the form with a Cancel
             // Result.
             if(keyData == Keys.Escape)
             {
+                Result = DialogResult.Cancel;
                 this.Close();
                 return true;
             }
