@@ -301,8 +301,7 @@ namespace oz.viewer.report
 		}
 
 		/// <summary>
-		/// Row 0 is never accepted here, and switching rows clamps the column to the new row's page
-		/// count.
+		/// Switching rows clamps the column to the new row's last page.
 		/// </summary>
 		public bool SetCurVPage(int nVPage)
 		{
@@ -311,12 +310,12 @@ namespace oz.viewer.report
 				return false;
 			}
 
-			if (nVPage != m_nCurVPage && 0 < nVPage && nVPage < m_Rows.GetSize())
+			if (nVPage != m_nCurVPage && 0 <= nVPage && nVPage < m_Rows.GetSize())
 			{
 				m_nCurVPage = nVPage;
-				if (m_Rows.get(nVPage) < m_nCurHPage)
+				if (m_Rows.get(nVPage) <= m_nCurHPage)
 				{
-					m_nCurHPage = m_Rows.get(nVPage);
+					m_nCurHPage = m_Rows.get(nVPage) - 1;
 				}
 				return true;
 			}
@@ -497,11 +496,14 @@ namespace oz.viewer.report
 		}
 
 		/// <summary>
-		/// Subtracts the number of rows, not the pages they hold, before clearing them.
+		/// Subtracts the pages the rows hold before clearing them.
 		/// </summary>
 		public void ResetLastRow(int nStructureIndex)
 		{
-			m_nTotalPages -= m_Rows.GetCount();
+			for (int i = 0; i < m_Rows.GetSize(); i++)
+			{
+				m_nTotalPages -= m_Rows.get(i);
+			}
 			m_Rows.RemoveAll();
 		}
 
@@ -747,8 +749,7 @@ namespace oz.viewer.report
 		}
 
 		/// <summary>
-		/// Returns the distance from the end of the row, not the column: with rows {3,1,2}, page 1
-		/// gives 3 - 2 = 1.
+		/// Returns the column within the row: with rows {3,1,2}, page 5 gives 5 - 4 = 1.
 		/// </summary>
 		public int GetHPage(int nPage)
 		{
@@ -764,7 +765,7 @@ namespace oz.viewer.report
 
 				if (nPage < (nTempPage + m_Rows.get(i)))
 				{
-					return ((nTempPage + m_Rows.get(i)) - (nPage + 1));
+					return nPage - nTempPage;
 				}
 				nTempPage += m_Rows.get(i);
 				nHPage++;
