@@ -457,9 +457,9 @@ namespace oz.viewer.report
         }
 
         /// <summary>
-        /// Only accepted when the value changes and lies strictly between 0 and the row sum, so 0
-        /// is never set through here. When the target row has fewer pages than the current
-        /// horizontal page, the horizontal page is lowered to that row's page count.
+        /// Only accepted when the value changes and lies between 0 and the row sum. When the
+        /// target row has no page at the current horizontal page, the horizontal page is lowered
+        /// to that row's last page.
         /// </summary>
         public bool SetCurVPage(int nVPage)
         {
@@ -468,7 +468,7 @@ namespace oz.viewer.report
                 return false;
 
             OZCViewerReportStructure pStructure = null;
-            if (nVPage != m_nCurVPage && 0 < nVPage && nVPage < rowSum)
+            if (nVPage != m_nCurVPage && 0 <= nVPage && nVPage < rowSum)
             {
                 m_nCurVPage = nVPage;
                 int nSize = this.m_pAryStructures.GetSize();
@@ -488,8 +488,8 @@ namespace oz.viewer.report
                         }
                         else
                         {
-                            if (pStructure.m_Rows.get(nVPage - mySum) < m_nCurHPage)
-                                m_nCurHPage = pStructure.m_Rows.get(nVPage - mySum);
+                            if (pStructure.m_Rows.get(nVPage - mySum) <= m_nCurHPage)
+                                m_nCurHPage = pStructure.m_Rows.get(nVPage - mySum) - 1;
                             break;
                         }
                     }
@@ -1325,8 +1325,8 @@ namespace oz.viewer.report
             return -1;
         }
         /// <summary>
-        /// Returns the position counted back from the end of the page's row. Example: with row [3],
-        /// page 0 gives 3 - 0 - 1 = 2. A negative or past-the-end page gives -1.
+        /// Returns the page's column within its row. Example: with rows [3, 2], page 4 gives
+        /// 4 - 3 = 1. A negative or past-the-end page gives -1.
         /// </summary>
         public int GetHPage(int nPage)
         {
@@ -1347,7 +1347,7 @@ namespace oz.viewer.report
                     {
                         if (nPage < (total + pStructure.m_Rows.GetAt(hPage)))
                         {
-                            return (total + pStructure.m_Rows.GetAt(hPage)) - nPage - 1;
+                            return nPage - total;
                         }
                         total += pStructure.m_Rows.GetAt(hPage);
                         nUsersVPage++;
