@@ -852,7 +852,7 @@ partial class zBhZ : zzhZ
                     maxX = zyuZ.__max(maxX, left_drawing_Rects.GetAt(nLeft2 - ii + i).xCibQ);
                     if (left_Dash.GetInnerDashArray(nLeft2 - ii + i > 1 ? nLeft2 - ii + i - 1 : 0) == null)
                         insetLeftX = left_drawing_Rects.GetAt(nLeft2 - ii + i).xDibQ;
-                    else insetLeftX = minX;
+                    else insetLeftX = maxX;
                 }
                 else if (nLeft2 > 0)
                 {
