@@ -2272,8 +2272,8 @@ internal class zduZ : zzhZ {
 	}
 
 	/// <summary>
-	/// Offsets build up in m_originX and m_originY and are used for the clip. The translate,
-	/// however, uses only this call's offset. Reopening the outer group applies both.
+	/// Offsets build up in m_originX and m_originY and are used for both the clip and the
+	/// translate. Reopening the outer group applies both.
 	/// </summary>
 	public override void OffsetWindowOrg(double x, double y)
     {
@@ -2285,9 +2285,9 @@ internal class zduZ : zzhZ {
 		else 
         {
 			m_transformAttribute = "transform=\"translate(";
-			m_transformAttribute += (-1 * x);
+			m_transformAttribute += (m_originX);
 			m_transformAttribute += (",");
-			m_transformAttribute += (-1 * y);
+			m_transformAttribute += (m_originY);
 			m_transformAttribute += (")\"");
 		}
         
@@ -2496,7 +2496,11 @@ internal class zduZ : zzhZ {
 			CloseStyleGroup();
 		}
         else 
+        {
+			if (zYuZ.length(m_fillColor) != 0)
+				CloseStyleGroup();
 			m_fillColor = "";
+		}
 
 		return oldBrush;
     }
@@ -2556,6 +2560,8 @@ internal class zduZ : zzhZ {
         
         else 
         {
+			if (zYuZ.length(m_strokeColor) != 0)
+				CloseStyleGroup();
 			m_strokeColor = "";
 			m_strokeWidth = 1;
 			m_strokeAlpha = 255;
@@ -6421,8 +6427,8 @@ internal class zduZ : zzhZ {
 	}
 
 	/// <summary>
-	/// Wraps what follows in a group with a desc element. The outer group is closed first, so Xo2bq
-	/// must be called to close this group.
+	/// Wraps what follows in a group with a desc element. The outer group is closed first and
+	/// reopened inside it, so Xo2bq must be called to close this group.
 	/// </summary>
 	public void StartAlternativeText(string strAlternativeText) 
     {
@@ -6431,6 +6437,7 @@ internal class zduZ : zzhZ {
 		m_writer.write("<g><desc>");
 		m_writer.write(zamZ.convertREF(strAlternativeText));
 		m_writer.write("</desc>\n");
+		OpenOuterGroup();
 	}
 
 	public void Xo2bq() 
@@ -6438,6 +6445,7 @@ internal class zduZ : zzhZ {
 		CloseText();
 		CloseOuterGroup();
 		m_writer.write("</g>\n");
+		OpenOuterGroup();
 	}
 
 }
