@@ -267,9 +267,9 @@ internal class zfkZ : zUjZ
 	public override void paintSelected(zzhZ pDC)
 	{
 		double size = xlmbQ.XIPq();
-		// The marker centre sits one size left of and above the 12/15, 13/16 midpoint.
-		double cx = (xuobQ[12] + xuobQ[15]) / 2.0d - size;
-		double cy = (xuobQ[13] + xuobQ[16]) / 2.0d - size;
+		// The marker centre sits on the 12/15, 13/16 midpoint, where contains and checkInRect test.
+		double cx = (xuobQ[12] + xuobQ[15]) / 2.0d;
+		double cy = (xuobQ[13] + xuobQ[16]) / 2.0d;
 		pDC.Ellipse(cx - size, cy - size, cx + size, cy + size);
 	}
 
