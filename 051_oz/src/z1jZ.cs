@@ -441,9 +441,9 @@ internal class z1jZ : zXjZ
 
                 oz.client.util.Calendar calw = new oz.client.util.Calendar(( xlmbQ.xUzbQ));
                 calw.setTime(Hmin);
-                // There are Xcount + 1 labels: one per line plus one at the end, stepped with the
-                // same calendar unit as the lines.
-                for (int i = 0; i < Xcount + 1; i++)
+                // There are Xcount labels: one per line, stepped with the same calendar unit as
+                // the lines.
+                for (int i = 0; i < Xcount; i++)
                 {
                     long value = calw.getTime();
                     label = (( xLabelTemplate).copyLabel());
