@@ -662,14 +662,14 @@ namespace OZWPFViewer_Lib
                             {//rotate
                                 // A rotated label is right-aligned on the group center. Otherwise
                                 // it is centered on it.
-                                xlabel.setLeft((xuobQ[index] + xuobQ[index + tongeInverseValue * 9]) / 2 - xlabel.getWidth());
+                                xlabel.setLeft((xuobQ[index] + xuobQ[index + tongeInverseValue * 4 * 3]) / 2 - xlabel.getWidth());
                             }
                             else
                             {
-                                xlabel.setLeft(((xuobQ[index] + xuobQ[index + tongeInverseValue * 9] - xlabel.getWidth())) / 2);
+                                xlabel.setLeft(((xuobQ[index] + xuobQ[index + tongeInverseValue * 4 * 3] - xlabel.getWidth())) / 2);
                             }
 
-                            xlabel.setTop(first_y + (xuobQ[index + 1] + xuobQ[index + tongeInverseValue * 9 + 1]) / 2 + 2);
+                            xlabel.setTop(first_y + (xuobQ[index + 1] + xuobQ[index + tongeInverseValue * 4 * 3 + 1]) / 2 + 2);
 
                             // From the second depth level on, grey connector lines are drawn up to
                             // the row above, at the group's left and right edges. Only a real draw
@@ -685,7 +685,7 @@ namespace OZWPFViewer_Lib
                                     tongOffset = totalLabel;
                                 }
 
-                                drawThickLine(pDC, (xuobQ[index] + xuobQ[index - tongOffset * 9]) / 2, (xuobQ[index + 1] + xuobQ[index - tongOffset * 9 + 1]) / 2 + 2 + first_y - chartModel.labelYInsets()[col - 1], (xuobQ[index] + xuobQ[index - tongOffset * 9]) / 2, (xuobQ[index + 1] + xuobQ[index - tongOffset * 9 + 1]) / 2 + 2 + first_y, zyuZ.RGB(192, 192, 192), 1);
+                                drawThickLine(pDC, (xuobQ[index] + xuobQ[index - tongOffset * 4 * 3]) / 2, (xuobQ[index + 1] + xuobQ[index - tongOffset * 4 * 3 + 1]) / 2 + 2 + first_y - chartModel.labelYInsets()[col - 1], (xuobQ[index] + xuobQ[index - tongOffset * 4 * 3]) / 2, (xuobQ[index + 1] + xuobQ[index - tongOffset * 4 * 3 + 1]) / 2 + 2 + first_y, zyuZ.RGB(192, 192, 192), 1);
 
 
                                 int tongOffset2 = tmpCountCol * tmpHeight;
@@ -697,7 +697,7 @@ namespace OZWPFViewer_Lib
 
 
 
-                                drawThickLine(pDC, (xuobQ[index + tongOffset2 * 9] + xuobQ[index + tongeInverseValue * 9]) / 2, (xuobQ[index + tongOffset2 * 9 + 1] + xuobQ[index + tongeInverseValue * 9 + 1]) / 2 + 2 + first_y - chartModel.labelYInsets()[col - 1], (xuobQ[index + tongOffset2 * 9] + xuobQ[index + tongeInverseValue * 9]) / 2, (xuobQ[index + tongOffset2 * 9 + 1] + xuobQ[index + tongeInverseValue * 9 + 1]) / 2 + 2 + first_y, zyuZ.RGB(192, 192, 192), 1);
+                                drawThickLine(pDC, (xuobQ[index + tongOffset2 * 4 * 3] + xuobQ[index + tongeInverseValue * 4 * 3]) / 2, (xuobQ[index + tongOffset2 * 4 * 3 + 1] + xuobQ[index + tongeInverseValue * 4 * 3 + 1]) / 2 + 2 + first_y - chartModel.labelYInsets()[col - 1], (xuobQ[index + tongOffset2 * 4 * 3] + xuobQ[index + tongeInverseValue * 4 * 3]) / 2, (xuobQ[index + tongOffset2 * 4 * 3 + 1] + xuobQ[index + tongeInverseValue * 4 * 3 + 1]) / 2 + 2 + first_y, zyuZ.RGB(192, 192, 192), 1);
 
                             }
 
