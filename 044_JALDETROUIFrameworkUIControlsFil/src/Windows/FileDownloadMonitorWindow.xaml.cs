@@ -317,6 +317,9 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Windows
         public void DeleteAllFile()
         {
             _fileList.Clear();
+            _downList.Clear();
+            _downFiles.Clear();
+            TotalFileSize = 0;
         }
 
         private void CheckFiles(string path, string filename)
