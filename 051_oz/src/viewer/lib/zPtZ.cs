@@ -181,14 +181,8 @@ namespace viewer.lib {
 			_out.write("/DA (", 5);
 			// The default appearance string is "/<font> <size> Tf r g b rg", with each colour
 			// channel divided by 255, so a channel value of 255 becomes 1.0.
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()))));
-			_out.write(" Tf ", 4);
-			_out.write(zVtZ.FormatFloat(zyuZ.GetRValue(XzBbq().XRBq()) / 255.0));
-			_out.write(" ", 1);
-			_out.write(zVtZ.FormatFloat(zyuZ.GetGValue(XzBbq().XRBq()) / 255.0));
-			_out.write(" ", 1);
-			_out.write(zVtZ.FormatFloat(zyuZ.GetBValue(XzBbq().XRBq()) / 255.0));
-			_out.writeLine(" rg)", 4);
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat(zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat(zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat(zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
+			_out.writeLine(")", 1);
 
 			//写标记
 			_out.write("/F ", 3);
