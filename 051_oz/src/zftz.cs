@@ -151,14 +151,8 @@ internal class zftZ : zGtZ
 		document.write("/DA (", 5);
 		// xPVcQ is the resource name of the font chosen in Paint, so Paint must run before this
 		// line. For example, a font named F1 at size 8 gives "/F1 8 Tf r g b rg".
-		document.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()))));
-		document.write(" Tf ", 4);
-		document.write(zVtZ.FormatFloat((double)zyuZ.GetRValue(XzBbq().XRBq()) / 255.0));
-		document.write(" ", 1);
-		document.write(zVtZ.FormatFloat((double)zyuZ.GetGValue(XzBbq().XRBq()) / 255.0));
-		document.write(" ", 1);
-		document.write(zVtZ.FormatFloat((double)zyuZ.GetBValue(XzBbq().XRBq()) / 255.0));
-		document.writeLine(" rg)", 4);
+		document.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat((double)zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat((double)zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat((double)zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
+		document.writeLine(")", 1);
 		document.XZVbq();
 		document.X1Vbq();
 	}
