@@ -355,7 +355,7 @@ internal partial class zOrZ
                 // for the block, and cnt is reset to -1 after the header closes.
                 if (cnt == 0)
                 {
-                    int tmp = xAJcQ.GetReportMarginRounded().xCibQ - xAJcQ.GetReportMarginRounded().xDibQ;
+                    int tmp = xAJcQ.GetReportMarginRounded().xCibQ + xAJcQ.GetReportMarginRounded().xDibQ;
                     string tag = "";
                     if (savetype == 1)
                     {
@@ -373,9 +373,9 @@ internal partial class zOrZ
                         tag = "<FOOTER ApplyPageType=\"Both\" TextWidth=\"";
                     }
 
-                    // Text width is the page width minus the left-right margin difference, in
-                    // output units. For example, width 800, left 50 and right 30 give (800 − 20) ×
-                    // 75 × 1.33396 ≈ 78037.
+                    // Text width is the page width minus the left and right margins, in output
+                    // units. For example, width 800, left 50 and right 30 give (800 − 80) × 75 ×
+                    // 1.33396 ≈ 72034.
                     tag += Convertor.IntToString(zyuZ._round((xAJcQ.GetReportSize().xGibQ - tmp) * xJJcQ * xKJcQ));
                     tag += "\" TextHeight=\"";
                     tag += Convertor.IntToString(xAJcQ.GetReportMarginRounded().xEibQ);
