@@ -4936,7 +4936,7 @@ internal class zduZ : zzhZ {
 					if (left_Dash.GetInnerDashArray(l_cnt - cnt + i > 1 ? l_cnt - cnt + i - 1 : 0) == null)
 						extType = left_drawing_Rects.GetAt(l_cnt - cnt + i).xDibQ;
 					else
-						extType = rightSet;
+						extType = leftSet;
 				} 
                 else if (l_cnt > 0) 
                 {
