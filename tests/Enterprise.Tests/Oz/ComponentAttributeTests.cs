@@ -9,7 +9,8 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// A component's attributes by name, as a form, a memo and the script's setattr hand them over:
-    /// each reaches the component's own setting and reads back in the form it was written in.
+    /// each reaches the component's own setting and reads back in the form it was written in; and
+    /// the stroke path a sign pad's value holds.
     /// </summary>
     public class ComponentAttributeTests
     {
@@ -83,6 +84,27 @@ namespace Enterprise.Tests.Oz
         }
 
         [Fact]
+        public void AChartsRightBaseLineColourReadsBackAsWritten()
+        {
+            var chart = (OzEngine::z5lZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z5lZ));
+
+            Assert.True(chart.setAttr("YBaseLineColor_R", "255"));
+
+            Assert.Equal("255", OzEngine::zYuZ.toString(chart.getAttr("YBaseLineColor_R")));
+        }
+
+        // An unsigned sign pad's value and a text signature have no stroke path.
+        [Theory]
+        [InlineData("")]
+        [InlineData("data:image/ozvp;signed by hand")]
+        public void ASignPadValueWithoutAPathGivesNoPath(string value)
+        {
+            string path = "";
+
+            Assert.Null(OzEngine::zBmZ.GetSignPath(value, ref path));
+        }
+
+        [Fact]
         public void TheScriptsHorizontalAlignmentReachesTheLabel()
         {
             var label = NewLabel();
@@ -90,6 +112,17 @@ namespace Enterprise.Tests.Oz
             OzEngine::zvwZ.setattr(null, label, "halign", "Right", 1, 1);
 
             Assert.Equal(2, label.getHorzAlign());
+        }
+
+        [Fact]
+        public void TheScriptsWordWrapTurnsItOff()
+        {
+            var label = NewLabel();
+            label.setWordWrap(true);
+
+            OzEngine::zvwZ.setattr(null, label, "WordWrap", "false", 1, 1);
+
+            Assert.False(label.isWordWrap());
         }
     }
 }

@@ -1,13 +1,16 @@
 extern alias OzEngine;
 
+using System.Globalization;
+using System.Threading;
 using Xunit;
 
 namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The report engine's own rules that run without WPF: the page queue, the input mask items, the
-    /// number format a label's pattern builds, the kind of number a text is, the numbers a vector
-    /// image is written with and the barcode a label's style code picks.
+    /// number format a label's pattern builds, the kind of number a text is, the plain digits
+    /// strdouble gives, the text a number filter accepts, the numbers a vector image is written
+    /// with, the barcode a label's style code picks and the value a label's formula gives.
     /// </summary>
     public class GlobalEngineTests
     {
@@ -155,6 +158,34 @@ namespace Enterprise.Tests.Oz
             Assert.Equal(kind, OzEngine::NumberFormatUtil.ISNumber(text));
         }
 
+        // strdouble's plain form of a small negative number keeps its sign in front.
+        [Fact]
+        public void ASmallNegativeNumberLosesItsExponentAndKeepsItsSign()
+        {
+            Assert.Equal("-0.00125", OzEngine::zVwZ.remove_E("-1.25E-3"));
+        }
+
+        // A number filter with separators between a "$" prefix and a "%" suffix (its constructor
+        // needs WPF, so the object is made without it).
+        [Theory]
+        [InlineData("$1,234,567%", 1)]  // a separator before every third digit
+        [InlineData("$", -1)]           // the prefix alone
+        public void ANumberFilterChecksTheTextBetweenItsAffixes(string text, int valid)
+        {
+            var filter = (OzEngine::NumberFilterShape)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::NumberFilterShape));
+            filter.xmKbQ = (OzEngine::zSxZ)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
+            filter.setUseThousansSeparator(true);
+            filter.setUseNegativeSign(false);
+            filter.setMinPrecision(0);
+            filter.setMaxPrecision(0);
+            filter.setMax(double.NaN);
+            filter.setMin(double.NaN);
+            filter.setPrefix("$");
+            filter.setSuffix("%");
+
+            Assert.Equal(valid, filter.checkValid(text));
+        }
+
         // A value truncated to a whole number keeps the zeros of its integer part.
         [Fact]
         public void AVectorNumberTruncatedToAWholeNumberKeepsItsZeros()
@@ -186,6 +217,31 @@ namespace Enterprise.Tests.Oz
         public void AStyleCodeWithNoBarcodeIsRefused()
         {
             Assert.Throws<OzEngine::zVuZ>(() => OzEngine::zLfZ.newInstance(2097159));
+        }
+
+        // A culture name with no region part, as the invariant culture's, gives an empty region.
+        [Fact]
+        public void ACultureWithoutARegionHasAnEmptyRegion()
+        {
+            CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                Assert.Equal("", OzEngine::zxuZ.Xx3bq());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = saved;
+            }
+        }
+
+        // A label's formula multiplies before it adds or subtracts, and then works left to right.
+        [Fact]
+        public void AFormulaMultipliesFirstThenWorksLeftToRight()
+        {
+            var template = (OzEngine::z4mZ)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::z4mZ));
+
+            Assert.Equal("5", new OzEngine::zfnZ("10-2*3+1", template, null).getResult());
         }
     }
 }
