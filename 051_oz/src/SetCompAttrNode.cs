@@ -36,10 +36,10 @@ internal class SetCompAttrNode : zGxZ
 			z9lZ comp= null;
 			// Lookup depends on the component in scope: containers search their children, and a
 			// chart searches its labels. Any other component searches through its owner.
-			if(xgbQ.xzcbQ is zZlZ) {
-				comp = ((zZlZ)xgbQ.xzcbQ).getComponentByName(cname);
-			} else if(xgbQ.xzcbQ is zlmZ) {
-				comp = ((zlmZ)xgbQ.xzcbQ).getComponentByName(cname);
+			if(xgbQ.xzcbQ is OZBand) {
+				comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(cname);
+			} else if(xgbQ.xzcbQ is OZBand) {
+				comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(cname);
 			} else if(xgbQ.xzcbQ is z3lZ) {
 				comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName(cname);
 			} else if(xgbQ.xzcbQ.getOwner() != null) {

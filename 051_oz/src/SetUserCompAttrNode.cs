@@ -111,10 +111,10 @@ internal class SetUserCompAttrNode : zGxZ
 		if(val0 is string && name is string) {
 			n = zYuZ.toString(val0);
 			z9lZ comp= null;
-			if(xgbQ.xzcbQ is zZlZ) {
-				comp = ((zZlZ)xgbQ.xzcbQ).getComponentByName(n);
-			} else if(xgbQ.xzcbQ is zlmZ) {
-				comp = ((zlmZ)xgbQ.xzcbQ).getComponentByName(n);
+			if(xgbQ.xzcbQ is OZBand) {
+				comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(n);
+			} else if(xgbQ.xzcbQ is OZBand) {
+				comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(n);
 			} else if(xgbQ.xzcbQ is z3lZ) {
 				comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName(n);
 			} else if(xgbQ.xzcbQ.getOwner() != null) {

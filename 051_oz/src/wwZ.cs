@@ -494,13 +494,13 @@ class zMwZ : zGxZ
             // true; otherwise nothing happens.
             if (xgbQ.xzcbQ.getOwner() != null)
             {
-                // Type 14 is cast to zlmZ and the others to zZlZ. Each type test must stay before
+                // Type 14 is cast to OZBand and the others to OZBand. Each type test must stay before
                 // its cast, because && skips the cast when the type does not match.
-                if ((xgbQ.xzcbQ.getOwner().getType() == 4 /* TYPE_LINEITEM */ && ((zZlZ)xgbQ.xzcbQ.getOwner()).XXKq())
-                    || (xgbQ.xzcbQ.getOwner().getType() == 75 /* TYPE_APPENDLINEITEM */ && ((zZlZ)xgbQ.xzcbQ.getOwner()).XXKq())
-                    || (xgbQ.xzcbQ.getOwner().getType() == 76 /* TYPE_APPENDCOLUMNTITEM */ && ((zZlZ)xgbQ.xzcbQ.getOwner()).XXKq())
-                    || (xgbQ.xzcbQ.getOwner().getType() == 21 /* TYPE_COLUMNITEM */ && ((zZlZ)xgbQ.xzcbQ.getOwner()).XXKq())
-                    || (xgbQ.xzcbQ.getOwner().getType() == 14 /* TYPE_CROSSITEM */ && ((zlmZ)xgbQ.xzcbQ.getOwner()).XXKq()))
+                if ((xgbQ.xzcbQ.getOwner().getType() == 4 /* TYPE_LINEITEM */ && ((OZBand)xgbQ.xzcbQ.getOwner()).XXKq())
+                    || (xgbQ.xzcbQ.getOwner().getType() == 75 /* TYPE_APPENDLINEITEM */ && ((OZBand)xgbQ.xzcbQ.getOwner()).XXKq())
+                    || (xgbQ.xzcbQ.getOwner().getType() == 76 /* TYPE_APPENDCOLUMNTITEM */ && ((OZBand)xgbQ.xzcbQ.getOwner()).XXKq())
+                    || (xgbQ.xzcbQ.getOwner().getType() == 21 /* TYPE_COLUMNITEM */ && ((OZBand)xgbQ.xzcbQ.getOwner()).XXKq())
+                    || (xgbQ.xzcbQ.getOwner().getType() == 14 /* TYPE_CROSSITEM */ && ((OZBand)xgbQ.xzcbQ.getOwner()).XXKq()))
                 {
                     ((zSmZ)xgbQ.xzcbQ).setCaption("");
                 }

@@ -298,8 +298,8 @@ internal partial class z3mZ : zbmZ
     public override void addComponent(z9lZ o)
     {
         base.addComponent(o);
-        zZlZ ua;
-        ua=(zZlZ)o;
+        OZBand ua;
+        ua=(OZBand)o;
         // Each band type goes into its own list or single slot, and several types share xjUbQ. A
         // second band of a single-slot type replaces the first one. Unknown types are only logged,
         // but they have already been added through the base class.
@@ -370,10 +370,10 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    private  zZlZ   getDataHeaderBandByParent(string parentName)
+    private  OZBand   getDataHeaderBandByParent(string parentName)
     {
         {
-            zZlZ band;
+            OZBand band;
             int i = 0;
             for(; i < xmUbQ.size(); i++)
             {
@@ -391,10 +391,10 @@ internal partial class z3mZ : zbmZ
     /// Searches from the end, so it returns the last group footer with this parent.
     /// getGroupFooterBandByHeader returns the first.
     /// </summary>
-    private  zZlZ   getGroupFooterBandByParentAt(string parentName)
+    private  OZBand   getGroupFooterBandByParentAt(string parentName)
     {
         {
-            zZlZ band;
+            OZBand band;
             int i=(int)(xoUbQ.size()-1);
             for(; i >= 0; i--)
             {
@@ -408,10 +408,10 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    public   zZlZ   getGroupFooterBandByHeader(string parentName)
+    public   OZBand   getGroupFooterBandByHeader(string parentName)
     {
         {
-            zZlZ band;
+            OZBand band;
             int i = 0;
             for(; i < xoUbQ.size(); i++)
             {
@@ -425,10 +425,10 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    private  zZlZ   getDataFooterBandByParent(string parentName)
+    private  OZBand   getDataFooterBandByParent(string parentName)
     {
         {
-            zZlZ band;
+            OZBand band;
             int i = 0;
             for(; i < xnUbQ.size(); i++)
             {
@@ -446,14 +446,14 @@ internal partial class z3mZ : zbmZ
     /// A null name list adds nothing. Matches are appended to tmpList in the order of the name
     /// list.
     /// </summary>
-    private  void   getHeaderDummyListByName(zQuZ<string> list, zQuZ<zZlZ> tmpList)
+    private  void   getHeaderDummyListByName(zQuZ<string> list, zQuZ<OZBand> tmpList)
     {
         if(list == null)
         {
             return;
         }
         {
-            zZlZ ua;
+            OZBand ua;
             String bandName;
             int i = list.GetCount();
             for(int j = 0; j < i; j++)
@@ -471,14 +471,14 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    private  void   getFooterDummyListByName(zQuZ<string> list, zQuZ<zZlZ> tmpList)
+    private  void   getFooterDummyListByName(zQuZ<string> list, zQuZ<OZBand> tmpList)
     {
         if(list == null)
         {
             return;
         }
         {
-            zZlZ ua;
+            OZBand ua;
             String bandName;
             int i = list.GetCount();
             for(int j = 0; j < i; j++)
@@ -496,14 +496,14 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    public   void   getSubBandListByName(zQuZ<string> list, zQuZ<zZlZ> tmpList)
+    public   void   getSubBandListByName(zQuZ<string> list, zQuZ<OZBand> tmpList)
     {
         if(list == null)
         {
             return;
         }
         {
-            zZlZ ua;
+            OZBand ua;
             String bandName;
             for(int i = 0; i < list.GetCount(); i++)
             {
@@ -520,7 +520,7 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    public   zZlZ   getGroupFooterByName(string name)
+    public   OZBand   getGroupFooterByName(string name)
     {
         String footerName;
         footerName=name;
@@ -530,7 +530,7 @@ internal partial class z3mZ : zbmZ
             return null;
         }
         {
-            zZlZ ua;
+            OZBand ua;
             int i = 0;
             for(; i < xoUbQ.size(); i++)
             {
@@ -544,14 +544,14 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    public   zZlZ   getDataBandByName(string name)
+    public   OZBand   getDataBandByName(string name)
     {
         if(zYuZ.length(name) == 0)
         {
             return null;
         }
         {
-            zZlZ ua;
+            OZBand ua;
             int i = 0;
             for(; i < xjUbQ.size(); i++)
             {
@@ -569,14 +569,14 @@ internal partial class z3mZ : zbmZ
     /// Adds at most one band per name, the first match. The other list lookups add every band whose
     /// name matches.
     /// </summary>
-    public   void   getDataBandListByName(zQuZ<string> list, zQuZ<zZlZ> tmpList)
+    public   void   getDataBandListByName(zQuZ<string> list, zQuZ<OZBand> tmpList)
     {
         if(list == null)
         {
             return;
         }
         {
-            zZlZ ua;
+            OZBand ua;
             String bandName;
             int i = list.GetCount();
             for(int j = 0; j < i; j++)
@@ -805,8 +805,8 @@ internal partial class z3mZ : zbmZ
                 top = xvUbQ.getTop();
                 if(xhUbQ != null)
                 {
-                    zZlZ ua;
-                    ua = (zZlZ)(xhUbQ.XWKq());
+                    OZBand ua;
+                    ua = (OZBand)(xhUbQ.XWKq());
                     ua.XdLq();
                     if(ua.isEnabled())
                     {
@@ -862,7 +862,7 @@ internal partial class z3mZ : zbmZ
                 }
                 return false;
             }
-            zZlZ ua;
+            OZBand ua;
             height=0.0;
             if(xiUbQ.size() > 0)
             {
@@ -879,7 +879,7 @@ internal partial class z3mZ : zbmZ
                 for(i = xiUbQ.size() - 1; i > -1; i--)
                 {
                     ua = xiUbQ.get( i);
-                    zZlZ tmpPageComp=ua.XWKq();
+                    OZBand tmpPageComp=ua.XWKq();
                     tmpPageComp.XdLq();
                     if(tmpPageComp.isEnabled())
                     {
@@ -1048,7 +1048,7 @@ internal partial class z3mZ : zbmZ
             border=createPageBorder( getWidth() , getHeight() );
             xaUbQ.addComponent(border);
         }
-        zZlZ ua;
+        OZBand ua;
         ua=null;
         int i;
         int j;
@@ -1087,8 +1087,8 @@ internal partial class z3mZ : zbmZ
                 xvUbQ.setRight(getWidth());
             }
             {
-                zZlZ tempPageComp;
-                tempPageComp = (zZlZ)(ua.XWKq());
+                OZBand tempPageComp;
+                tempPageComp = (OZBand)(ua.XWKq());
                 tempPageComp.XdLq();
                 if(tempPageComp.isEnabled())
                 {
@@ -1114,8 +1114,8 @@ internal partial class z3mZ : zbmZ
             if(xfUbQ.X8Kq() && (xMTbQ || xNTbQ) )
             {
                 {
-                    zZlZ tempPageComp;
-                    tempPageComp = (zZlZ)(xfUbQ.XWKq());
+                    OZBand tempPageComp;
+                    tempPageComp = (OZBand)(xfUbQ.XWKq());
                     tempPageComp.XdLq();
                     bandHeight = preparePageComp(tempPageComp,null,0);
                     xwUbQ.setTop(bandHeight);
@@ -1124,8 +1124,8 @@ internal partial class z3mZ : zbmZ
             }
             else
             {
-                zZlZ tempPageComp;
-                tempPageComp = (zZlZ)(xfUbQ.XWKq());
+                OZBand tempPageComp;
+                tempPageComp = (OZBand)(xfUbQ.XWKq());
                 tempPageComp.XdLq();
                 if(tempPageComp.isEnabled())
                 {
@@ -1161,7 +1161,7 @@ internal partial class z3mZ : zbmZ
             xMTbQ=false;
             if(xgUbQ != null)
             {
-                zQuZ<zZlZ> columnHeaderDummyList = new  zQuZ<zZlZ>();
+                zQuZ<OZBand> columnHeaderDummyList = new  zQuZ<OZBand>();
                 getHeaderDummyListByName(xgUbQ.X2Kq(),columnHeaderDummyList);
                 if( columnHeaderDummyList.size() > 0)
                 {
@@ -1169,8 +1169,8 @@ internal partial class z3mZ : zbmZ
                 }
                 {
                     double  headerHeight;
-                    zZlZ tempPageComp;
-                    tempPageComp = (zZlZ)( xgUbQ.XWKq() );
+                    OZBand tempPageComp;
+                    tempPageComp = (OZBand)( xgUbQ.XWKq() );
                     tempPageComp.XdLq();
                     if( tempPageComp.isEnabled() )
                     {
@@ -1190,7 +1190,7 @@ internal partial class z3mZ : zbmZ
                         xQTbQ = true;
                     }
                 }
-                zQuZ<zZlZ> columnFooterDummyList = new  zQuZ<zZlZ>();
+                zQuZ<OZBand> columnFooterDummyList = new  zQuZ<OZBand>();
                 getFooterDummyListByName( xgUbQ.XZKq() , columnFooterDummyList);
                 if( columnFooterDummyList.size() > 0)
                 {
@@ -1249,7 +1249,7 @@ internal partial class z3mZ : zbmZ
             {
                 if(!xGTbQ)
                 {
-                    zZlZ tempPageComp;
+                    OZBand tempPageComp;
                     if(xsUbQ != null)
                     {
                         zVmZ currentOnePageResult;
@@ -1264,7 +1264,7 @@ internal partial class z3mZ : zbmZ
                         for(int j = 0; j < xIObQ.size(); j++)
                         {
                             xaUbQ = (zVmZ)(xIObQ.get(j));
-                            tempPageComp = (zZlZ)(xsUbQ.XWKq());
+                            tempPageComp = (OZBand)(xsUbQ.XWKq());
                             tempPageComp.XdLq();
                             if(tempPageComp.isEnabled())
                             {
@@ -1296,7 +1296,7 @@ internal partial class z3mZ : zbmZ
                             // current page to it.
                             xaUbQ=(zVmZ)(xIObQ.get(xIObQ.size()-1));
 
-                            tempPageComp = (zZlZ)(xhUbQ.XWKq());
+                            tempPageComp = (OZBand)(xhUbQ.XWKq());
                             tempPageComp.XdLq();
                             if(tempPageComp.isEnabled())
                             {

@@ -24,7 +24,7 @@ internal partial class z3mZ : zbmZ
 		}
 		else
 		{
-			zZlZ band;
+			OZBand band;
 			if (xsUbQ != null)
 			{
 				// The header loop makes each pending page current in turn, so the current page and
@@ -218,7 +218,7 @@ internal partial class z3mZ : zbmZ
 	/// </summary>
 	private bool paintDetailLoop(string strParentODIName, string strParentDataSetName)
 	{
-		zZlZ band;
+		OZBand band;
 		bool setExcondOK = true;
 		bool ret = false;
 		if (xkUbQ == null)
@@ -257,7 +257,7 @@ internal partial class z3mZ : zbmZ
 						ret = true;
 					}
 				}
-				setExcondOK = paintADataBand(band, new zQuZ<zZlZ>(), 0, 0);
+				setExcondOK = paintADataBand(band, new zQuZ<OZBand>(), 0, 0);
 				if (!setExcondOK)
 				{
 					return ret;
@@ -316,7 +316,7 @@ internal partial class z3mZ : zbmZ
 	/// an evaluated count can shorten or stop the loop; a count of 0 stops it at once. The original
 	/// count is written back on the last copy afterwards.
 	/// </summary>
-	private bool paintDummyBand(zZlZ band, bool isLast)
+	private bool paintDummyBand(OZBand band, bool isLast)
 	{
 		int i;
 		double paintedHeight;
@@ -327,7 +327,7 @@ internal partial class z3mZ : zbmZ
 		xQTbQ = false;
 		repeatNumUF = repeatOrg;
 		bool endofpage;
-		zZlZ tempBand = null;
+		OZBand tempBand = null;
 		for (i = 0; i < repeatOrg; i++)
 		{
 			tempBand = band.XWKq();
@@ -349,7 +349,7 @@ internal partial class z3mZ : zbmZ
 					xUTbQ = false;
 					for (int j = 0; j < xiUbQ.size(); j++)
 					{
-						zZlZ endband = xiUbQ.get(j);
+						OZBand endband = xiUbQ.get(j);
 						xvUbQ.setBottom(xvUbQ.Xkabq() - endband.getHeight());
 					}
 					if (xvUbQ.getTop() <= xvUbQ.Xkabq())
@@ -440,9 +440,9 @@ internal partial class z3mZ : zbmZ
 	/// Moves the area's top down by the visible parent bands and by the header band with its dummy
 	/// bands. Nothing moves while the flag is set.
 	/// </summary>
-	private void addFixedBandHeight(zImZ other, zZlZ myHBand, zQuZ<zZlZ> parents)
+	private void addFixedBandHeight(zImZ other, OZBand myHBand, zQuZ<OZBand> parents)
 	{
-		zZlZ tmpband;
+		OZBand tmpband;
 
 		if (!xULbQ)
 		{
@@ -462,11 +462,11 @@ internal partial class z3mZ : zbmZ
 	}
 
 
-	private double getHBandWithDummyHeight(zZlZ myHBand)
+	private double getHBandWithDummyHeight(OZBand myHBand)
 	{
 		double howlong = 0;
-		zQuZ<zZlZ> hbandl = new zQuZ<zZlZ>();
-		zQuZ<zZlZ> fbandl;
+		zQuZ<OZBand> hbandl = new zQuZ<OZBand>();
+		zQuZ<OZBand> fbandl;
 		
 		this.getHeaderDummyListByName(myHBand.X2Kq(), hbandl);
 		if(hbandl.size() > 0) {
@@ -475,7 +475,7 @@ internal partial class z3mZ : zbmZ
 		if (myHBand.isEnabled() && myHBand.isVisible()) {
 			howlong+= myHBand.getHeight();
 		}
-		fbandl = new zQuZ<zZlZ>();
+		fbandl = new zQuZ<OZBand>();
 		this.getFooterDummyListByName(myHBand.XZKq(), fbandl);
 		if(fbandl.size() > 0) {
 			howlong+= getHFDBHeight(fbandl, 0) ;
@@ -489,16 +489,16 @@ internal partial class z3mZ : zbmZ
 	/// times repeat count. Each nested call starts from zero and its total is added to the running
 	/// total.
 	/// </summary>
-	private double getHFDBHeight(zQuZ<zZlZ> list, double h)
+	private double getHFDBHeight(zQuZ<OZBand> list, double h)
 	{
-		zQuZ<zZlZ> list2;
-		zQuZ<zZlZ> list3;
-		zZlZ tempb;
+		zQuZ<OZBand> list2;
+		zQuZ<OZBand> list3;
+		OZBand tempb;
 		int repn;
 		
 		for (int i = 0; i < list.size() ; i++) {
 			tempb = list.get(i);
-			list2 = new zQuZ<zZlZ>();
+			list2 = new zQuZ<OZBand>();
 			this.getHeaderDummyListByName(tempb.X2Kq(), list2);
 			if (list2.size() > 0) {
 				h += getHFDBHeight(list2, 0);
@@ -507,7 +507,7 @@ internal partial class z3mZ : zbmZ
 				repn = tempb.getRepeatNum();
 				h += (tempb.getHeight() * repn);
 			}
-			list3 = new zQuZ<zZlZ>();
+			list3 = new zQuZ<OZBand>();
 			this.getFooterDummyListByName(tempb.XZKq(), list3);
 			if (list3.size() > 0) {
 				h += getHFDBHeight(list3, 0);
@@ -516,15 +516,15 @@ internal partial class z3mZ : zbmZ
 		return h;
 	}
 
-	private void paintSubBand(zQuZ<zZlZ> list, zXhZ ozds, int gds, zemZ dataBand, zQuZ<zZlZ> parents, zZlZ myHBand, zZlZ myFBand, bool hasNoDetail, ref bool footerClear)
+	private void paintSubBand(zQuZ<OZBand> list, zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
 	{
 		paintSubBand(list, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
 
-	private void paintSubBand(zQuZ<zZlZ> list, zXhZ ozds, int gds, zemZ dataBand, zQuZ<zZlZ> parents, zZlZ myHBand, zZlZ myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
+	private void paintSubBand(zQuZ<OZBand> list, zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
 	{
 		int len = list.size();
-		zZlZ band;
+		OZBand band;
 		for (int i = 0; i < len ; i++) {
 			band = list.get(i);
 			paint_SubANDGFooterBand(band, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, bForceFixedMaster);
@@ -533,15 +533,15 @@ internal partial class z3mZ : zbmZ
 	}
 
 
-	private void paint_SubANDGFooterBand(zZlZ band, 
-			zXhZ ozds, int gds, zemZ dataBand, zQuZ<zZlZ> parents, zZlZ myHBand, zZlZ myFBand, bool hasNoDetail)
+	private void paint_SubANDGFooterBand(OZBand band, 
+			zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail)
 	{
 		bool footerClear = false;
 		paint_SubANDGFooterBand(band, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
 
-	private void paint_SubANDGFooterBand(zZlZ band, 
-			zXhZ ozds, int gds, zemZ dataBand, zQuZ<zZlZ> parents, zZlZ myHBand, zZlZ myFBand, bool hasNoDetail, ref bool footerClear)
+	private void paint_SubANDGFooterBand(OZBand band, 
+			zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
 	{
 		paint_SubANDGFooterBand(band, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
@@ -551,12 +551,12 @@ internal partial class z3mZ : zbmZ
 	/// pending, and again after a page is added. The master row index is put back afterwards,
 	/// because re-printing masters moves the row.
 	/// </summary>
-	private void paint_SubANDGFooterBand(zZlZ band, 
-			zXhZ ozds, int gds, zemZ dataBand, zQuZ<zZlZ> parents, zZlZ myHBand, zZlZ myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
+	private void paint_SubANDGFooterBand(OZBand band, 
+			zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
 	{
 		bool newpageChecker = false;
 		double paintedHeight;
-		zZlZ tempBand2;
+		OZBand tempBand2;
 		bool emptyDataBand = dataBand.XXKq();
 
 		tempBand2 = band.XWKq();
@@ -666,20 +666,20 @@ internal partial class z3mZ : zbmZ
 		}
 	}
 
-	private void paintHFDummyBand(zQuZ<zZlZ> list)
+	private void paintHFDummyBand(zQuZ<OZBand> list)
 	{
-		zQuZ<zZlZ> list2, list3;
-		zZlZ tempBand;
+		zQuZ<OZBand> list2, list3;
+		OZBand tempBand;
 		double paintedHeight;
 		bool endofpage;
 		int k;
 		int repeatOrg;
 		int repeatNumUF;
-		zZlZ tempBand2 = null;
+		OZBand tempBand2 = null;
 		
 		for (int i = 0; i < list.size() ; i++) {
 			tempBand = list.get(i);
-			list2 = new zQuZ<zZlZ>();
+			list2 = new zQuZ<OZBand>();
 			this.getHeaderDummyListByName(tempBand.X2Kq(), list2);
 			if(list2.size() > 0) {
 				this.paintHFDummyBand(list2);
@@ -733,7 +733,7 @@ internal partial class z3mZ : zbmZ
 				}
 			}
 
-			list3 = new zQuZ<zZlZ>();
+			list3 = new zQuZ<OZBand>();
 			this.getFooterDummyListByName(tempBand.XZKq(), list3);
 			if(list3.size() > 0) {
 				this.paintHFDummyBand(list3);
@@ -745,19 +745,19 @@ internal partial class z3mZ : zbmZ
 	/// Measures dummy bands without painting them. Each visible copy is added to the lists, with a
 	/// null source and row -1. The top still moves, so the caller has to save it and put it back.
 	/// </summary>
-	private double prepareHFDummyBand(zQuZ<zZlZ> list, zQuZ<zZlZ> arr_band, zQuZ<zXhZ> arr_ozds, z2uZ arr_gds)
+	private double prepareHFDummyBand(zQuZ<OZBand> list, zQuZ<OZBand> arr_band, zQuZ<zXhZ> arr_ozds, z2uZ arr_gds)
 	{
 		double retHeight = 0;
-		zQuZ<zZlZ> list2=null;
-		zQuZ<zZlZ> list3=null;
-		zZlZ tempBand;
+		zQuZ<OZBand> list2=null;
+		zQuZ<OZBand> list3=null;
+		OZBand tempBand;
 		double paintedHeight;
 		int i2, repeatNumUF, repeatOrg;
-		zZlZ tempBand2 = null;
+		OZBand tempBand2 = null;
 		
 		for (int i = 0; i < list.size() ; i++) {
 			tempBand = list.get(i);
-			list2 = new zQuZ<zZlZ>();
+			list2 = new zQuZ<OZBand>();
 			this.getHeaderDummyListByName(tempBand.X2Kq(), list2);
 			if(list2.size() > 0) {
 				retHeight += this.prepareHFDummyBand(list2, arr_band, arr_ozds, arr_gds);
@@ -788,7 +788,7 @@ internal partial class z3mZ : zbmZ
 			if(tempBand2 != null) {
 				tempBand2.setRepeatNum(repeatNumUF);
 			}
-			list3 = new zQuZ<zZlZ>();
+			list3 = new zQuZ<OZBand>();
 			this.getFooterDummyListByName(tempBand.XZKq(), list3);
 			if(list3.size() > 0) {
 				retHeight += this.prepareHFDummyBand(list3, arr_band, arr_ozds, arr_gds);
@@ -802,7 +802,7 @@ internal partial class z3mZ : zbmZ
 	/// the expander page with footer and header expanders. The flag is saved and put back around
 	/// the footer step.
 	/// </summary>
-	private bool paintDummyExpander(zlmZ band, zlmZ phExpander, zlmZ pfExpander)
+	private bool paintDummyExpander(OZBand band, OZBand phExpander, OZBand pfExpander)
 	{
 		int i;
 		double paintedHeight;
@@ -813,7 +813,7 @@ internal partial class z3mZ : zbmZ
 		xQTbQ = false;
 		repeatNumUF = repeatOrg;
 		bool endofpage;
-		zlmZ tempBand = null;
+		OZBand tempBand = null;
 		for (i = 0; i < repeatOrg; i++)
 		{
 			tempBand = band.XWKq();
@@ -882,19 +882,19 @@ internal partial class z3mZ : zbmZ
 
 
 
-	private void paintHFDummyExpander<T>(zQuZ<T> list, zlmZ phExpander, zlmZ pfExpander, z7mZ side) where T : z9lZ
+	private void paintHFDummyExpander<T>(zQuZ<T> list, OZBand phExpander, OZBand pfExpander, z7mZ side) where T : z9lZ
 	{
 		zQuZ<T> list2, list3;
-		zlmZ tempBand;
+		OZBand tempBand;
 		double paintedHeight;
 		bool endofpage;
 		int k;
 		int repeatOrg;
 		int repeatNumUF;
-		zlmZ tempBand2 = null;
+		OZBand tempBand2 = null;
 		
 		for (int i = 0; i < list.size() ; i++) {
-			tempBand = list.get(i) as zlmZ;
+			tempBand = list.get(i) as OZBand;
 			list2 = new zQuZ<T>();
 			side.getComponentsByName<T>(tempBand.X2Kq(), list2);
 			if(list2.size() > 0) {
@@ -965,12 +965,12 @@ internal partial class z3mZ : zbmZ
 
 
 
-	private bool paintADataBand(zZlZ band_rc, zQuZ<zZlZ> parents, int dsIndex, int hcIndex)
+	private bool paintADataBand(OZBand band_rc, zQuZ<OZBand> parents, int dsIndex, int hcIndex)
 	{
 		return paintADataBand(band_rc, parents, dsIndex, hcIndex, false);
 	}
 
-	private bool paintADataBand(zZlZ band_rc, zQuZ<zZlZ> parents, int dsIndex, int hcIndex, bool p_GLnewpagedForDetail)
+	private bool paintADataBand(OZBand band_rc, zQuZ<OZBand> parents, int dsIndex, int hcIndex, bool p_GLnewpagedForDetail)
 	{
 		bool step = false;
 		return paintADataBand(band_rc, parents, dsIndex, hcIndex, p_GLnewpagedForDetail, true, ref step);

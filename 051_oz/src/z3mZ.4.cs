@@ -8,7 +8,7 @@ internal partial class z3mZ : zbmZ
     /// <summary>
 	/// 输出数据DataBand
 	/// </summary>
-    private bool paintADataBand(zZlZ band_rc, zQuZ<zZlZ> parents, int dsIndex, int hcIndex, bool p_GLnewpagedForDetail, bool bValidMaterRow, ref bool pIsHorzPageMasterFixed)
+    private bool paintADataBand(OZBand band_rc, zQuZ<OZBand> parents, int dsIndex, int hcIndex, bool p_GLnewpagedForDetail, bool bValidMaterRow, ref bool pIsHorzPageMasterFixed)
     {
         double nHeight;
         zemZ b = (zemZ)band_rc;
@@ -51,10 +51,10 @@ internal partial class z3mZ : zbmZ
         // The GDS index is recorded under the key "ODI name/data source name" for later lookup.
         this.xmjbQ.xuWbQ.put(b.getODIName() + "/" + b.getDataSourceName(), b.getGDSIndex());
 
-        zZlZ dataHeadB = getDataHeaderBandByParent(b.getName());
-        zZlZ dataFootB = getDataFooterBandByParent(b.getName());
+        OZBand dataHeadB = getDataHeaderBandByParent(b.getName());
+        OZBand dataFootB = getDataFooterBandByParent(b.getName());
 
-        zZlZ dhBand;
+        OZBand dhBand;
         if (null != dataHeadB && ds != null)
         {
             
@@ -65,7 +65,7 @@ internal partial class z3mZ : zbmZ
                 
                 if (xaUbQ == null || xaUbQ.Xlgbq() == false)
                 {
-                    zQuZ<zZlZ> dataItemList = new zQuZ<zZlZ>();
+                    zQuZ<OZBand> dataItemList = new zQuZ<OZBand>();
                     getHeaderDummyListByName(dataHeadB.X2Kq(), dataItemList);
                     if (dataItemList.size() > 0)
                     {
@@ -96,16 +96,16 @@ internal partial class z3mZ : zbmZ
                                     
                                     if (b.Xc3q())
                                     {
-                                        setMasterBands(parents, (zZlZ)null, ds, gdsIndex);
+                                        setMasterBands(parents, (OZBand)null, ds, gdsIndex);
                                     }
                                     else
                                     {
-                                        setMasterBands((zQuZ<zZlZ>)null, (zZlZ)null, ds, gdsIndex);
+                                        setMasterBands((zQuZ<OZBand>)null, (OZBand)null, ds, gdsIndex);
                                     }
                                     
                                 }
 
-                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (zZlZ)null, (zQuZ<zZlZ>)null);
+                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, (zQuZ<OZBand>)null);
                             }
                             else
                             {
@@ -136,17 +136,17 @@ internal partial class z3mZ : zbmZ
                                     }
                                     else
                                     {
-                                        setMasterBands(parents, (zZlZ)null, ds, gdsIndex);
+                                        setMasterBands(parents, (OZBand)null, ds, gdsIndex);
                                     }
                                     
                                 }
                                 else if (b.Xb3q())
                                 {
-                                    setMasterBands((zQuZ<zZlZ>)null, dataHeadB, ds, gdsIndex);
+                                    setMasterBands((zQuZ<OZBand>)null, dataHeadB, ds, gdsIndex);
                                 }
                                 else
                                 {
-                                    setMasterBands((zQuZ<zZlZ>)null, (zZlZ)null, ds, gdsIndex);
+                                    setMasterBands((zQuZ<OZBand>)null, (OZBand)null, ds, gdsIndex);
                                 }
                             }
                             else
@@ -158,7 +158,7 @@ internal partial class z3mZ : zbmZ
                     }
 
                     //数据头带底的输出
-                    zQuZ<zZlZ> footItemList = new zQuZ<zZlZ>();
+                    zQuZ<OZBand> footItemList = new zQuZ<OZBand>();
                     getFooterDummyListByName(dataHeadB.XZKq(), footItemList);
                     if (footItemList.size() > 0)
                     {
@@ -174,7 +174,7 @@ internal partial class z3mZ : zbmZ
          * 输出数据， 
          * 如果没有下级内容输出，需要预先判断是否有数据 
          */
-        zQuZ<zZlZ> pSubBandList = new zQuZ<zZlZ>();
+        zQuZ<OZBand> pSubBandList = new zQuZ<OZBand>();
         getDataBandListByName(b.X62q(), pSubBandList);
 
         // Cumulative row counters are needed only when the band has master-detail values or detail
@@ -182,7 +182,7 @@ internal partial class z3mZ : zbmZ
         bool isWithDetail = b.xuMbQ || (pSubBandList.size() > 0);
         int cumulativeRows = isWithDetail ? ds.getCumulativeRows(gdsIndex) : 0;
 
-        zQuZ<zZlZ> headItemList = new zQuZ<zZlZ>();
+        zQuZ<OZBand> headItemList = new zQuZ<OZBand>();
         getHeaderDummyListByName(b.X2Kq(), headItemList);
         if (headItemList.size() > 0)
         {
@@ -202,14 +202,14 @@ internal partial class z3mZ : zbmZ
         else if (dataFootB.X9Kq() == false)
             isNoValueInNext = true;
 
-        zZlZ groupFooterB = null;
+        OZBand groupFooterB = null;
         if (b.getType() == 75)
         {  //如果为u区域，获取分组底
             groupFooterB = getGroupFooterBandByHeader(b.getName());
         }
         int i = 0;		/*数据行索引*/
         int nRepeat = b.getRepeatNum();
-        zQuZ<zZlZ> zSubBands;
+        zQuZ<OZBand> zSubBands;
 
         // An empty data set still paints rows when a repeat count is set; with repeat 0 nothing is
         // painted.
@@ -239,7 +239,7 @@ internal partial class z3mZ : zbmZ
                 {
                     b.detailGPSet_subband(ds.getODIName(), ds.getDataSourceName(), dsIndex,
                             hcIndex, cumulativeRows, dCentry, b.getName());
-                    zSubBands = new zQuZ<zZlZ>();
+                    zSubBands = new zQuZ<OZBand>();
                     getSubBandListByName(b.X3Kq(), zSubBands);
                     for (int j = 0; j < zSubBands.size(); j++)
                     {
@@ -255,7 +255,7 @@ internal partial class z3mZ : zbmZ
                         groupFooterB.detailGPSet_subband(ds.getODIName(), ds.getDataSourceName(), dsIndex,
                                 hcIndex, cumulativeRows, dCentry, b.getName());
 
-                        zSubBands = new zQuZ<zZlZ>();
+                        zSubBands = new zQuZ<OZBand>();
                         getSubBandListByName(groupFooterB.X3Kq(), zSubBands);
                         for (int j = 0; j < zSubBands.size(); j++)
                         {
@@ -337,18 +337,18 @@ internal partial class z3mZ : zbmZ
                             }
                             else
                             {
-                                setMasterBands(parents, (zZlZ)null, ds, gdsIndex);
+                                setMasterBands(parents, (OZBand)null, ds, gdsIndex);
                             }
                             ds.setRowIndex(gdsIndex, nRowIndex);
                         }
                         else if (b.Xb3q())
                         {
-                            setMasterBands((zQuZ<zZlZ>)null, dataHeadB, ds, gdsIndex);
+                            setMasterBands((zQuZ<OZBand>)null, dataHeadB, ds, gdsIndex);
                             xOTbQ = true;
                         }
                         else
                         {
-                            setMasterBands((zQuZ<zZlZ>)null, (zZlZ)null, ds, gdsIndex);
+                            setMasterBands((zQuZ<OZBand>)null, (OZBand)null, ds, gdsIndex);
                         }
                         xRTbQ = false;
                     }
@@ -375,18 +375,18 @@ internal partial class z3mZ : zbmZ
                                     }
                                     else
                                     {
-                                        setMasterBands(parents, (zZlZ)null, ds, gdsIndex);
+                                        setMasterBands(parents, (OZBand)null, ds, gdsIndex);
                                     }
                                     ds.setRowIndex(gdsIndex, nRowIndex);
                                 }
                                 else if (b.Xb3q())
                                 {
-                                    setMasterBands((zQuZ<zZlZ>)null, dataHeadB, ds, gdsIndex);
+                                    setMasterBands((zQuZ<OZBand>)null, dataHeadB, ds, gdsIndex);
                                     xOTbQ = true;
                                 }
                                 else
                                 {
-                                    setMasterBands((zQuZ<zZlZ>)null, (zZlZ)null, ds, gdsIndex);
+                                    setMasterBands((zQuZ<OZBand>)null, (OZBand)null, ds, gdsIndex);
                                 }
                                 xRTbQ = false;
                             }
@@ -403,7 +403,7 @@ internal partial class z3mZ : zbmZ
                             }
                             else
                             {
-                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (zZlZ)null, parents, p_GLnewpagedForDetail, false, false, ref pDetailHeight, ref pIsHorzPageMasterFixed);
+                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, parents, p_GLnewpagedForDetail, false, false, ref pDetailHeight, ref pIsHorzPageMasterFixed);
                                 // The new-page flag from the caller applies to the first detail
                                 // row only, so it is cleared once that row has been laid out.
                                 p_GLnewpagedForDetail = false;
@@ -416,11 +416,11 @@ internal partial class z3mZ : zbmZ
                             bool horzMasterFixed = false;
                             if (b.Xb3q())
                             {
-                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, dataHeadB, (zQuZ<zZlZ>)null, false, false, false, ref pDetailHeight, ref horzMasterFixed);
+                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, dataHeadB, (zQuZ<OZBand>)null, false, false, false, ref pDetailHeight, ref horzMasterFixed);
                             }
                             else
                             {
-                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (zZlZ)null, (zQuZ<zZlZ>)null, false, false, false, ref pDetailHeight, ref horzMasterFixed);
+                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, (zQuZ<OZBand>)null, false, false, false, ref pDetailHeight, ref horzMasterFixed);
                             }
                         }
                     }
@@ -458,7 +458,7 @@ internal partial class z3mZ : zbmZ
                     }
 
                     /* 输出数据行,  存放数据项的层次列表 */
-                    zSubBands = new zQuZ<zZlZ>();
+                    zSubBands = new zQuZ<OZBand>();
                     getSubBandListByName(dhBand.X3Kq(), zSubBands);
                     paintSubBand(zSubBands, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 1), ref isNoValueInNext);
 
@@ -466,10 +466,10 @@ internal partial class z3mZ : zbmZ
                     //在数据头输出后，数据头将代表整组数据的总合，数据项的类型加数据头
                     //如果为最后一个数据项
                     bool bPaintOk = true;
-                    zZlZ subBand;
+                    OZBand subBand;
                     int idx;
                     int subIdx;
-                    zZlZ removeBand;
+                    OZBand removeBand;
                     if (b.Xb3q() && dataHeadB != null)
                     {
 
@@ -478,7 +478,7 @@ internal partial class z3mZ : zbmZ
 
                         for (idx = 0; idx < pSubBandList.size(); idx++)
                         {
-                            subBand = (zZlZ)pSubBandList.get(idx);
+                            subBand = (OZBand)pSubBandList.get(idx);
                             if (subBand.getType() != 77)
                             {
                                 if (((zemZ)subBand).Xc3q())
@@ -502,7 +502,7 @@ internal partial class z3mZ : zbmZ
                     {
                         for (idx = 0; idx < pSubBandList.size(); idx++)
                         {
-                            subBand = (zZlZ)pSubBandList.get(idx);
+                            subBand = (OZBand)pSubBandList.get(idx);
                             if (subBand.getType() != 77)
                             {
                                 if (((zemZ)subBand).Xc3q())
@@ -524,7 +524,7 @@ internal partial class z3mZ : zbmZ
                                     parents.add(band_rc);
                                     for (subIdx = 0; subIdx < zSubBands.size(); subIdx++)
                                     {
-                                        parents.add((zZlZ)zSubBands.get(subIdx));
+                                        parents.add((OZBand)zSubBands.get(subIdx));
                                     }
                                     break;
                                 }
@@ -580,7 +580,7 @@ internal partial class z3mZ : zbmZ
                     if (groupFooterB != null)
                     {
                         paint_SubANDGFooterBand(groupFooterB, ds, gdsIndex, (zemZ)dhBand, parents, null, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext, IsTotal);
-                        zQuZ<zZlZ> vl = new zQuZ<zZlZ>();
+                        zQuZ<OZBand> vl = new zQuZ<OZBand>();
                         getSubBandListByName(groupFooterB.X3Kq(), vl);
                         paintSubBand(vl, ds, gdsIndex, (zemZ)dhBand, parents, null, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext, IsTotal);
                     }
@@ -590,7 +590,7 @@ internal partial class z3mZ : zbmZ
                         //对dataHeadB恢复组头到原来的类型
                         for (idx = 0; idx < pSubBandList.size(); idx++)
                         {
-                            subBand = (zZlZ)pSubBandList.get(idx);
+                            subBand = (OZBand)pSubBandList.get(idx);
                             if (subBand.getType() != 77)
                             {
                                 if (((zemZ)subBand).Xc3q())
@@ -608,7 +608,7 @@ internal partial class z3mZ : zbmZ
 
                                     for (subIdx = 0; subIdx < zSubBands.size(); subIdx++)
                                     {
-                                        removeBand = (zZlZ)zSubBands.get(subIdx);
+                                        removeBand = (OZBand)zSubBands.get(subIdx);
                                         for (int il = 0; il < parents.size(); il++)
                                         {
                                             if (parents.get(il) == removeBand)
@@ -630,7 +630,7 @@ internal partial class z3mZ : zbmZ
                     {
                         for (idx = 0; idx < pSubBandList.size(); idx++)
                         {
-                            subBand = (zZlZ)pSubBandList.get(idx);
+                            subBand = (OZBand)pSubBandList.get(idx);
                             if (subBand.getType() != 77)
                             {
                                 if (((zemZ)subBand).Xc3q())
@@ -648,7 +648,7 @@ internal partial class z3mZ : zbmZ
                                     }
                                     for (subIdx = 0; subIdx < zSubBands.size(); subIdx++)
                                     {
-                                        removeBand = (zZlZ)zSubBands.get(subIdx);
+                                        removeBand = (OZBand)zSubBands.get(subIdx);
                                         for (int il = 0; il < parents.size(); il++)
                                         {
                                             if (parents.get(il) == removeBand)
@@ -669,14 +669,14 @@ internal partial class z3mZ : zbmZ
                 }
                 else
                 {
-                    zSubBands = new zQuZ<zZlZ>();
+                    zSubBands = new zQuZ<OZBand>();
                     getSubBandListByName(dhBand.X3Kq(), zSubBands);
                     paintSubBand(zSubBands, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 1), ref isNoValueInNext);
 
                     if (groupFooterB != null)
                     {
                         paint_SubANDGFooterBand(groupFooterB, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext);
-                        zSubBands = new zQuZ<zZlZ>();
+                        zSubBands = new zQuZ<OZBand>();
                         getSubBandListByName(groupFooterB.X3Kq(), zSubBands);
                         paintSubBand(zSubBands, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext);
                     }
@@ -716,14 +716,14 @@ internal partial class z3mZ : zbmZ
 
         }
 
-        zQuZ<zZlZ> footItemList1 = new zQuZ<zZlZ>();
+        zQuZ<OZBand> footItemList1 = new zQuZ<OZBand>();
         getFooterDummyListByName(b.XZKq(), footItemList1);
         if (footItemList1.size() > 0)
             paintHFDummyBand(footItemList1);
 
         if (groupFooterB != null)
         {
-            footItemList1 = new zQuZ<zZlZ>();
+            footItemList1 = new zQuZ<OZBand>();
             getFooterDummyListByName(groupFooterB.XZKq(), footItemList1);
             if (footItemList1.size() > 0)
                 paintHFDummyBand(footItemList1);
@@ -743,7 +743,7 @@ internal partial class z3mZ : zbmZ
 
             xVTbQ = false;
 
-            zQuZ<zZlZ> dataItemList = new zQuZ<zZlZ>();
+            zQuZ<OZBand> dataItemList = new zQuZ<OZBand>();
             getHeaderDummyListByName(dataFootB.X2Kq(), dataItemList);
             if (dataItemList.size() > 0)
                 paintHFDummyBand(dataItemList);
@@ -772,12 +772,12 @@ internal partial class z3mZ : zbmZ
                                 }
                                 else
                                 {
-                                    setMasterBands(parents, (zZlZ)null, ds, gdsIndex);
+                                    setMasterBands(parents, (OZBand)null, ds, gdsIndex);
                                 }
                             }
                             else if (b.Xb3q())
                             {
-                                setMasterBands((zQuZ<zZlZ>)null, dataHeadB, ds, gdsIndex);
+                                setMasterBands((zQuZ<OZBand>)null, dataHeadB, ds, gdsIndex);
                                 xOTbQ = true;
                             }
                             xRTbQ = false;
@@ -789,14 +789,14 @@ internal partial class z3mZ : zbmZ
                     // a page break is forced.
                     if (xULbQ || dhBand.XcLq())
                     {
-                        nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (zZlZ)null, (zQuZ<zZlZ>)null);
+                        nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, (zQuZ<OZBand>)null);
                         xvUbQ.setTop(xvUbQ.getTop() + nHeight);
                     }
                     else
                     {
                         // The top for this band is Xkabq minus the footer height. For example,
                         // with Xkabq = 1000 and a footer height of 40, it is drawn at 900 to 960.
-                        nHeight = setPageComp(dhBand, xvUbQ.Xkabq() - dataFootB.getHeight(), ds, gdsIndex, (zZlZ)null, (zQuZ<zZlZ>)null);
+                        nHeight = setPageComp(dhBand, xvUbQ.Xkabq() - dataFootB.getHeight(), ds, gdsIndex, (OZBand)null, (zQuZ<OZBand>)null);
                         xvUbQ.setTop(xvUbQ.Xkabq());
 
                         newPageAutoAdd(xvUbQ.Xlabq() + 1);
@@ -826,7 +826,7 @@ internal partial class z3mZ : zbmZ
             }
 
             //数据底带底的输出
-            zQuZ<zZlZ> footItemList = new zQuZ<zZlZ>();
+            zQuZ<OZBand> footItemList = new zQuZ<OZBand>();
             getFooterDummyListByName(dataFootB.XZKq(), footItemList);
             if (footItemList.size() > 0)
             {
@@ -854,19 +854,19 @@ internal partial class z3mZ : zbmZ
         zQuZ<zjmZ> expandCompList = new zQuZ<zjmZ>();
         band.getComponentsByName<zjmZ>(band.X62q(), expandCompList);
         
-        zQuZ<zlmZ> expandList = new zQuZ<zlmZ>();
-        band.getComponentsByType<zlmZ>(17, expandList);
-        zlmZ phExpander;
+        zQuZ<OZBand> expandList = new zQuZ<OZBand>();
+        band.getComponentsByType<OZBand>(17, expandList);
+        OZBand phExpander;
         if (expandList.size() > 0)
-            phExpander = (zlmZ)expandList.get(0);
+            phExpander = (OZBand)expandList.get(0);
         else
             phExpander = null;
         expandList.clear();
-        band.getComponentsByType<zlmZ>(18, expandList);
+        band.getComponentsByType<OZBand>(18, expandList);
 
-        zlmZ pfExpander;
+        OZBand pfExpander;
         if (expandList.size() > 0)
-            pfExpander = (zlmZ)expandList.get(0);
+            pfExpander = (OZBand)expandList.get(0);
         else
             pfExpander = null;
         //
@@ -880,7 +880,7 @@ internal partial class z3mZ : zbmZ
         {
             xSTbQ = false;
 
-            zQuZ<zlmZ> parents = new zQuZ<zlmZ>();
+            zQuZ<OZBand> parents = new zQuZ<OZBand>();
             //
             //为空数据集处理
             //
@@ -920,7 +920,7 @@ internal partial class z3mZ : zbmZ
             if (pfExpander != null)
             {
                 double nWidth_p;
-                zlmZ dhBand_p = pfExpander.XWKq();
+                OZBand dhBand_p = pfExpander.XWKq();
                 dhBand_p.XdLq();
                 if (dhBand_p.isEnabled() == true)
                 {
@@ -951,7 +951,7 @@ internal partial class z3mZ : zbmZ
     //
     //设置基本的取当前页可用宽度的方法
     //
-    private void setBasicExpander(zlmZ phExpander, zlmZ pfExpander)
+    private void setBasicExpander(OZBand phExpander, OZBand pfExpander)
     {
 
         //输出主区域展开区
@@ -959,7 +959,7 @@ internal partial class z3mZ : zbmZ
         {
 
             double nWidth;
-            zlmZ dhBand = phExpander.XWKq();
+            OZBand dhBand = phExpander.XWKq();
             dhBand.XdLq();
             if (dhBand.isEnabled() == true)
             {
@@ -1001,7 +1001,7 @@ internal partial class z3mZ : zbmZ
     //
     //设置基本的取当前页可用宽度的方法
     //
-    private void setBasicExpander2(zlmZ pfExpander)
+    private void setBasicExpander2(OZBand pfExpander)
     {
         if (!xULbQ)
         {
@@ -1010,7 +1010,7 @@ internal partial class z3mZ : zbmZ
             {
 
                 double nWidth_p;
-                zlmZ dhBand_p = pfExpander.XWKq();
+                OZBand dhBand_p = pfExpander.XWKq();
                 dhBand_p.XdLq();
                 if (dhBand_p.isEnabled() == true)
                 {
@@ -1043,8 +1043,8 @@ internal partial class z3mZ : zbmZ
     //dsIndex:源头数据索引
     //hcIndex:文
     //parents:上一级区域
-    private bool makeExpanderPage(z7mZ band, zjmZ dExpander_rc, int dsIndex, int hcIndex, zQuZ<zlmZ> parents,
-        zlmZ phExpander, zlmZ pfExpander)
+    private bool makeExpanderPage(z7mZ band, zjmZ dExpander_rc, int dsIndex, int hcIndex, zQuZ<OZBand> parents,
+        OZBand phExpander, OZBand pfExpander)
     {
 
         // The frame expanders are kept in fields while this call runs and cleared on return.
@@ -1092,9 +1092,9 @@ internal partial class z3mZ : zbmZ
 
         a.xTtbQ = new zQuZ<z2mZ>();
         a.xUtbQ = new zQuZ<zQuZ<zQuZ<zVmZ>>>();
-        zlmZ dataHeadB = band.getExpanderByTypeNParent(13, a.getName());
+        OZBand dataHeadB = band.getExpanderByTypeNParent(13, a.getName());
 
-        zlmZ dhBand, dhBand_p;
+        OZBand dhBand, dhBand_p;
 
         if (dataHeadB != null && ds != null)
         {
@@ -1188,7 +1188,7 @@ internal partial class z3mZ : zbmZ
             ds.first(gdsIndex);
         }
 
-        zlmZ dmBand;
+        OZBand dmBand;
         int i = 0;
         int nRepeat = a.getRepeatNum();
         zQuZ<zjmZ> pSubBandList;
@@ -1277,7 +1277,7 @@ internal partial class z3mZ : zbmZ
                                 }
                                 else
                                 {
-                                    setMasterExpanders(parents, (zlmZ)null, ds, gdsIndex);
+                                    setMasterExpanders(parents, (OZBand)null, ds, gdsIndex);
                                 }
                                 ds.setRowIndex(gdsIndex, nRowIndex);
 
@@ -1301,7 +1301,7 @@ internal partial class z3mZ : zbmZ
                                 }
                                 else
                                 {
-                                    setMasterExpanders(parents, (zlmZ)null, ds, gdsIndex);
+                                    setMasterExpanders(parents, (OZBand)null, ds, gdsIndex);
                                 }
 
                             }
@@ -1343,7 +1343,7 @@ internal partial class z3mZ : zbmZ
                         {
                             if (pSubBandList.get(i1).Xc3q())
                             {
-                                parents.add((zlmZ)dExpander_rc);
+                                parents.add((OZBand)dExpander_rc);
                                 break;
                             }
                         }
@@ -1452,7 +1452,7 @@ internal partial class z3mZ : zbmZ
         }
 
         /* 输出数据行后中的数据底  */
-        zlmZ dataFootB = band.getExpanderByTypeNParent(15, a.getName());
+        OZBand dataFootB = band.getExpanderByTypeNParent(15, a.getName());
 
         if (dataFootB != null)
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 internal partial class z3mZ : zbmZ
 {
-    private double setPageComp(zZlZ band, double y, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents,
+    private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents,
         bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp, ref double bandHeightNew,
         ref bool pIsHorzPageMasterFixed)
     {
@@ -239,7 +239,7 @@ internal partial class z3mZ : zbmZ
                     // xWTbQ is cleared so that the nested region call can report through it. That
                     // result decides below whether the cursor snaps to the band bottom.
                     xWTbQ = false;
-                    if (!setRegionPage((z2mZ) compMem, ozds, gds, myHBand, parents, band, (zlmZ) null,
+                    if (!setRegionPage((z2mZ) compMem, ozds, gds, myHBand, parents, band, (OZBand) null,
                         ref pIsHorzPageMasterFixed))
                     {
                         if (oldTopSet == xvUbQ.getTop())
@@ -661,7 +661,7 @@ internal partial class z3mZ : zbmZ
     /// Builds the chart pages from data. Chart build failure or no data returns false, and the
     /// caller then treats the chart as not placed.
     /// </summary>
-    private bool setChartPage(z3lZ chart, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents)
+    private bool setChartPage(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents)
     {
         zQuZ<zQuZ<z9lZ>> chartList = null;
         try
@@ -681,7 +681,7 @@ internal partial class z3mZ : zbmZ
         return flag;
     }
 
-    private bool setChartPage_WithChild(z3lZ chart, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents,
+    private bool setChartPage_WithChild(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents,
         zQuZ<zQuZ<z9lZ>> chartList)
     {
         if (chartList.GetSize() < 1)
@@ -872,8 +872,8 @@ internal partial class z3mZ : zbmZ
     /// new row (b), moves to a horizontal expander page (x7TbQ), or starts the next page at
     /// restartLeft.
     /// </summary>
-    private bool setChartBands(z3lZ chart, zQuZ<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, zZlZ myHBand,
-        zQuZ<zZlZ> parents, ref double limitTopMemory)
+    private bool setChartBands(z3lZ chart, zQuZ<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+        zQuZ<OZBand> parents, ref double limitTopMemory)
     {
         z9lZ chartObj;
         double width;
@@ -942,8 +942,8 @@ internal partial class z3mZ : zbmZ
     /// Like setChartBands, but the shapes go top to bottom with breaks on page height. With b set,
     /// an overflowing shape starts a new column at the chart top.
     /// </summary>
-    private bool setChartBands2(z3lZ chart, zQuZ<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, zZlZ myHBand,
-        zQuZ<zZlZ> parents, ref double limitTopMemory)
+    private bool setChartBands2(z3lZ chart, zQuZ<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+        zQuZ<OZBand> parents, ref double limitTopMemory)
     {
         double shapeWidth;
         double shapeHeight;
@@ -1032,9 +1032,9 @@ internal partial class z3mZ : zbmZ
     /// Overload for callers that do not need the horizontal master-fixed result; that result is
     /// discarded.
     /// </summary>
-    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, zZlZ band)
+    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, OZBand band)
     {
         bool is_horz_page_master_fixed = false;
-        return setRegionPage(region, ozds, gds, myHBand, parents, band, (zlmZ) null, ref is_horz_page_master_fixed);
+        return setRegionPage(region, ozds, gds, myHBand, parents, band, (OZBand) null, ref is_horz_page_master_fixed);
     }
 }

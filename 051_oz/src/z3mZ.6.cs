@@ -5,8 +5,8 @@ using Xceed.Wpf;
 internal partial class z3mZ : zbmZ 
 { 
     //region
-    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents,
-        zZlZ band, zlmZ expander,ref bool pIsHorzPageMasterFixed) 
+    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents,
+        OZBand band, OZBand expander,ref bool pIsHorzPageMasterFixed) 
     {   
         double a, b;
         if (region.getBindType() == 7) 
@@ -1122,7 +1122,7 @@ internal partial class z3mZ : zbmZ
     /// updates region.xyTbQ, the rightmost edge reached.
     /// </summary>
     private void makeRegionBands(z2mZ region, zQuZ<zVmZ> regionBands, bool b,
-        zZlZ myHBand, zQuZ<zZlZ> parents,zImZ other,zWuZ rgLimitBottom) 
+        OZBand myHBand, zQuZ<OZBand> parents,zImZ other,zWuZ rgLimitBottom) 
     {
         {
             for (int rb = 0; rb < regionBands.size(); rb++)

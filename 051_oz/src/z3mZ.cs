@@ -65,9 +65,9 @@ partial class z3mZ : zbmZ {
 
     private bool x7TbQ;
 
-    private zlmZ x8TbQ;
+    private OZBand x8TbQ;
 
-    private zlmZ x9TbQ;
+    private OZBand x9TbQ;
     private z1uZ<String, zlnZ> xxUbQ = new z1uZ<String, zlnZ>();
 
     private bool xJtbQ;
@@ -89,37 +89,37 @@ partial class z3mZ : zbmZ {
 
     private int xeUbQ;
 
-    private zZlZ xfUbQ;
+    private OZBand xfUbQ;
 
-    private zZlZ xgUbQ;
+    private OZBand xgUbQ;
 
-    private zZlZ xhUbQ;
+    private OZBand xhUbQ;
 
-    private zQuZ<zZlZ> xiUbQ;
+    private zQuZ<OZBand> xiUbQ;
 
-    private zQuZ<zZlZ> xjUbQ;
+    private zQuZ<OZBand> xjUbQ;
 
-    private zQuZ<zZlZ> xkUbQ;
+    private zQuZ<OZBand> xkUbQ;
 
-    private zQuZ<zZlZ> xlUbQ;
+    private zQuZ<OZBand> xlUbQ;
 
-    private zQuZ<zZlZ> xmUbQ;
+    private zQuZ<OZBand> xmUbQ;
 
-    private zQuZ<zZlZ> xnUbQ;
+    private zQuZ<OZBand> xnUbQ;
 
-    private zQuZ<zZlZ> xoUbQ;
+    private zQuZ<OZBand> xoUbQ;
 
-    private zQuZ<zZlZ> xpUbQ;
+    private zQuZ<OZBand> xpUbQ;
 
-    private zQuZ<zZlZ> xqUbQ;
+    private zQuZ<OZBand> xqUbQ;
 
-    private zQuZ<zZlZ> xrUbQ;
+    private zQuZ<OZBand> xrUbQ;
 
-    private zZlZ xsUbQ;
+    private OZBand xsUbQ;
 
-    private zQuZ<zZlZ> xtUbQ;
+    private zQuZ<OZBand> xtUbQ;
 
-    private zQuZ<zZlZ> xuUbQ;
+    private zQuZ<OZBand> xuUbQ;
 
     private zImZ xvUbQ;
 
@@ -172,18 +172,18 @@ partial class z3mZ : zbmZ {
         // other type codes, 4 and 75.
         setType(100);
         xLSbQ = false;
-        xiUbQ = new zQuZ<zZlZ>();
-        xjUbQ = new zQuZ<zZlZ>();
-        xkUbQ = new zQuZ<zZlZ>();
-        xlUbQ = new zQuZ<zZlZ>();
-        xmUbQ = new zQuZ<zZlZ>();
-        xoUbQ = new zQuZ<zZlZ>();
-        xnUbQ = new zQuZ<zZlZ>();
-        xpUbQ = new zQuZ<zZlZ>();
-        xqUbQ = new zQuZ<zZlZ>();
-        xrUbQ = new zQuZ<zZlZ>();
-        xtUbQ = new zQuZ<zZlZ>();
-        xuUbQ = new zQuZ<zZlZ>();
+        xiUbQ = new zQuZ<OZBand>();
+        xjUbQ = new zQuZ<OZBand>();
+        xkUbQ = new zQuZ<OZBand>();
+        xlUbQ = new zQuZ<OZBand>();
+        xmUbQ = new zQuZ<OZBand>();
+        xoUbQ = new zQuZ<OZBand>();
+        xnUbQ = new zQuZ<OZBand>();
+        xpUbQ = new zQuZ<OZBand>();
+        xqUbQ = new zQuZ<OZBand>();
+        xrUbQ = new zQuZ<OZBand>();
+        xtUbQ = new zQuZ<OZBand>();
+        xuUbQ = new zQuZ<OZBand>();
         // Every side starts with a 0.125 border, no dash pattern, NaN dash offsets and the default
         // corner radius.
         setBorderTop(new z4iZ(0.125));
@@ -258,18 +258,18 @@ partial class z3mZ : zbmZ {
         xgUbQ = null;
         xhUbQ = null;
         xsUbQ = null;
-        xiUbQ = new zQuZ<zZlZ>();
-        xjUbQ = new zQuZ<zZlZ>();
-        xkUbQ = new zQuZ<zZlZ>();
-        xlUbQ = new zQuZ<zZlZ>();
-        xmUbQ = new zQuZ<zZlZ>();
-        xoUbQ = new zQuZ<zZlZ>();
-        xnUbQ = new zQuZ<zZlZ>();
-        xpUbQ = new zQuZ<zZlZ>();
-        xqUbQ = new zQuZ<zZlZ>();
-        xrUbQ = new zQuZ<zZlZ>();
-        xtUbQ = new zQuZ<zZlZ>();
-        xuUbQ = new zQuZ<zZlZ>();
+        xiUbQ = new zQuZ<OZBand>();
+        xjUbQ = new zQuZ<OZBand>();
+        xkUbQ = new zQuZ<OZBand>();
+        xlUbQ = new zQuZ<OZBand>();
+        xmUbQ = new zQuZ<OZBand>();
+        xoUbQ = new zQuZ<OZBand>();
+        xnUbQ = new zQuZ<OZBand>();
+        xpUbQ = new zQuZ<OZBand>();
+        xqUbQ = new zQuZ<OZBand>();
+        xrUbQ = new zQuZ<OZBand>();
+        xtUbQ = new zQuZ<OZBand>();
+        xuUbQ = new zQuZ<OZBand>();
 
         {
             // The base copy's components are re-added through addComponent, so that this copy
@@ -290,7 +290,7 @@ partial class z3mZ : zbmZ {
                     count = comp.xkUbQ.size();
                     index = 0;
                     {
-                        zZlZ dataBand;
+                        OZBand dataBand;
                         for (; index < count; index++)
                         {
                             dataBand = comp.xkUbQ.get(index);
@@ -345,7 +345,7 @@ partial class z3mZ : zbmZ {
 
     public override void makeCrossRef()
     {
-        zZlZ band;
+        OZBand band;
         int index = 0;
         for (; index < xjUbQ.size(); index++)
         {
@@ -432,7 +432,7 @@ partial class z3mZ : zbmZ {
 
     public override void makeCrossRef2()
     {
-        zZlZ band;
+        OZBand band;
         int index = 0;
         for (; index < xjUbQ.size(); index++)
         {
@@ -523,7 +523,7 @@ partial class z3mZ : zbmZ {
 
     public override void makeReportRef()
     {
-        zZlZ band;
+        OZBand band;
         int index = 0;
         for (; index < xjUbQ.size(); index++)
         {
@@ -681,7 +681,7 @@ partial class z3mZ : zbmZ {
         return groupInfo;
     }
 
-    private void _CopyGroupInfo(zZlZ myBand, zgmZ pRegionParentDataBand,
+    private void _CopyGroupInfo(OZBand myBand, zgmZ pRegionParentDataBand,
         zQuZ<z3hZ> list, z3hZ groupInfo)
     {
 
@@ -740,7 +740,7 @@ partial class z3mZ : zbmZ {
         z1uZ<String, zQuZ<z3hZ>> groupingInfosMap)
     {
 
-        zZlZ band;
+        OZBand band;
         int i, type;
 
         String strLastGroupName = "";
@@ -749,7 +749,7 @@ partial class z3mZ : zbmZ {
         z3hZ pLastGroupInfo = null;
 
         zQuZ<z3hZ> infoList;
-        zZlZ pNextBand;
+        OZBand pNextBand;
         zgmZ pRegionParentDataBand = pParent != null
             ? pParent.XBYq()
             : null;
@@ -804,13 +804,13 @@ partial class z3mZ : zbmZ {
                                 zYuZ.equals(
                                 pTmp.getDataSourceName(), ((zemZ)(object)band).getDataSourceName()))
                             {
-                                pNextBand = (zZlZ)(object)pTmp;
+                                pNextBand = (OZBand)(object)pTmp;
                                 bFound = true;
                             }
                         }
                         else if (zYuZ.equals(pTmp.getName(), ((zemZ)(object)band).getMasterName()))
                         {
-                            pNextBand = (zZlZ)(object)pTmp;
+                            pNextBand = (OZBand)(object)pTmp;
                         }
 
                     }
@@ -1018,7 +1018,7 @@ partial class z3mZ : zbmZ {
                         strLastGroupName = masterName;
                     }
 
-                    zZlZ pGroupFooterBand = getGroupFooterBandByParentAt(masterName);
+                    OZBand pGroupFooterBand = getGroupFooterBandByParentAt(masterName);
                     if (pGroupFooterBand != null)
                     {
                         pGroupFooterBand.setParentName(detail.getName());
@@ -1030,8 +1030,8 @@ partial class z3mZ : zbmZ {
                     // Xa3q.
                     if (iLastDetailType == 0)
                     {
-                        zZlZ header = getDataHeaderBandByParent(nextDataBand.getName());
-                        zZlZ footer = getDataFooterBandByParent(nextDataBand.getName());
+                        OZBand header = getDataHeaderBandByParent(nextDataBand.getName());
+                        OZBand footer = getDataFooterBandByParent(nextDataBand.getName());
 
                         if (header != null)
                         {

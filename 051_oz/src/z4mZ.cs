@@ -1437,9 +1437,9 @@ partial class z4mZ : zbmZ, zRhZ {
         // Fixed-row binding applies only to exactly one visible data band of type 4 with positive
         // height and a data set. Rows per page are computed from the page body, and only the first
         // page is bound now.
-        zQuZ<zZlZ> dataBandList = report.Xnibq();
+        zQuZ<OZBand> dataBandList = report.Xnibq();
         if (dataBandList.size() == 1) {
-            zZlZ band = (zZlZ) dataBandList.get(0);
+            OZBand band = (OZBand) dataBandList.get(0);
             if (band != null
                 && band.isVisible()
                 && band.getHeight() > 0
@@ -1456,23 +1456,23 @@ partial class z4mZ : zbmZ, zRhZ {
                 double fBandHeight = 0;
                 double prBandHeight = 0;
 
-                zZlZ hBand = report.XGibq();
+                OZBand hBand = report.XGibq();
                 if (hBand != null && hBand.isVisible())
                     hBandHeight = hBand.getHeight();
-                zZlZ fBand = report.XFibq();
+                OZBand fBand = report.XFibq();
                 if (fBand != null && fBand.isVisible())
                     fBandHeight = fBand.getHeight();
-                zZlZ seBand = report.XNibq();
+                OZBand seBand = report.XNibq();
                 if (seBand != null && seBand.isVisible())
                     seBand.getHeight(); // for ZeroRowBand
-                zZlZ prBand = report.XMibq();
+                OZBand prBand = report.XMibq();
                 if (prBand != null && prBand.isVisible())
                     prBandHeight = prBand.getHeight();
-                zQuZ<zZlZ> tempBands = report.XLibq();
+                zQuZ<OZBand> tempBands = report.XLibq();
                 double tempHeight = 0;
                 if(tempBands != null) {
                     for (int j = 0; j < tempBands.size(); j++) {
-                        zZlZ tempBand = tempBands.get(j);
+                        OZBand tempBand = tempBands.get(j);
                         if(tempBand != null && tempBand.isVisible()) {
                             // tempHeight ends up as the height of the last visible band in the
                             // list, not the sum of them.
@@ -1492,11 +1492,11 @@ partial class z4mZ : zbmZ, zRhZ {
 
                     double sbHeight = 0;
 
-                    zZlZ spaceBand = null;
-                    zQuZ<zZlZ> spaceBands = report.Xsibq();
+                    OZBand spaceBand = null;
+                    zQuZ<OZBand> spaceBands = report.Xsibq();
                     if (spaceBands != null) {
                        for ( int sd = 0; sd < spaceBands.size(); sd++ ) {
-                            spaceBand = (zZlZ) spaceBands.get(sd);
+                            spaceBand = (OZBand) spaceBands.get(sd);
                             if ( spaceBand.getParentName() == band.getName() )
                                 break;
                             spaceBand = null;
@@ -1508,11 +1508,11 @@ partial class z4mZ : zbmZ, zRhZ {
                         beHavingSpace = false;
                     }
 
-                    zZlZ zeroRowBand = null;
-                    zQuZ<zZlZ> zeroRowBands = report.Xqibq();
+                    OZBand zeroRowBand = null;
+                    zQuZ<OZBand> zeroRowBands = report.Xqibq();
                     if( zeroRowBands != null ) {
                         for ( int k = 0; k < zeroRowBands.size(); k++ ) {
-                            zeroRowBand =(zZlZ) zeroRowBands.get(k);
+                            zeroRowBand =(OZBand) zeroRowBands.get(k);
                             if ( zeroRowBand.getParentName() == band.getName() ) {
                                 break;
                             }
@@ -2287,19 +2287,19 @@ partial class z4mZ : zbmZ, zRhZ {
 	/// Returns the tallest of the type 4 and type 75 data bands, including their space band when
 	/// Xb3q is set, and of the other bands whose types are not excluded below.
 	/// </summary>
-	public double GetMaxDataBandHeight(zQuZ<zZlZ> dataBandList, z3mZ report) {
+	public double GetMaxDataBandHeight(zQuZ<OZBand> dataBandList, z3mZ report) {
 		double maxDataBandHeight = 0;
 		for (int i = 0; i < dataBandList.size(); i++) {
-			zZlZ aZ2l = dataBandList.get(i);
+			OZBand aZ2l = dataBandList.get(i);
 			if (aZ2l != null) {
 				double spaceheight = 0d;
 				if (aZ2l.getType() == 4 || aZ2l.getType() == 75) {
 					if (((zemZ)aZ2l).Xb3q()) {
-						zZlZ spaceBand = null;
-						zQuZ<zZlZ> spaceBands = report.Xsibq();
+						OZBand spaceBand = null;
+						zQuZ<OZBand> spaceBands = report.Xsibq();
 						if( spaceBands != null ) {
 							for ( int sd = 0; sd < spaceBands.size(); sd++ ) {
-								spaceBand = (zZlZ) spaceBands.get(sd);
+								spaceBand = (OZBand) spaceBands.get(sd);
 								if ( String.Compare(spaceBand.getParentName(), aZ2l.getName()) == 0 ) {
 									spaceheight = spaceBand.getHeight();
 									break;
@@ -2313,7 +2313,7 @@ partial class z4mZ : zbmZ, zRhZ {
 		}
         for(int i=0; i<report.X5Zq().size();i++)
         {
-            zZlZ band = (zZlZ) report.X5Zq().get(i);
+            OZBand band = (OZBand) report.X5Zq().get(i);
             switch(band.getType())
             {
                 case 1:
@@ -2338,19 +2338,19 @@ partial class z4mZ : zbmZ, zRhZ {
         for (int i = 0; i < xvKbQ.size(); i++) {
             double totalSectionHeight = 0;
             z3mZ report = (z3mZ) xvKbQ.get(i);
-            zZlZ hBand = report.XGibq();
+            OZBand hBand = report.XGibq();
             if (hBand != null) {
                 totalSectionHeight += hBand.getHeight();
             }
-            zZlZ fBand = report.XFibq();
+            OZBand fBand = report.XFibq();
             if (fBand != null) {
                 totalSectionHeight += fBand.getHeight();
             }
-            zZlZ prBand = report.XMibq();
+            OZBand prBand = report.XMibq();
             if (prBand != null) {
                 totalSectionHeight += prBand.getHeight();
             }
-            zQuZ<zZlZ> dBands = report.Xnibq();
+            zQuZ<OZBand> dBands = report.Xnibq();
             totalSectionHeight += GetMaxDataBandHeight(dBands, report);
 
             if (nPageHeight < totalSectionHeight) {

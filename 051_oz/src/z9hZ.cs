@@ -254,7 +254,7 @@ internal class z9hZ
                 {
                     if (((zemZ)currentParent).XPCq() != null)
                     {
-                        zZlZ dbLoc = ((zemZ)currentParent).XPCq().getDataBandByName(name);
+                        OZBand dbLoc = ((zemZ)currentParent).XPCq().getDataBandByName(name);
                         if (dbLoc != null)
                         {
                             currentParent = dbLoc.XBYq();
@@ -265,7 +265,7 @@ internal class z9hZ
                 }
                 else if (currentParent is zjmZ && ((zjmZ)currentParent).xaNbQ != null)
                 {
-                    zlmZ pmLoc = ((zjmZ)currentParent).xaNbQ.getExpanderByName(name);
+                    OZBand pmLoc = ((zjmZ)currentParent).xaNbQ.getExpanderByName(name);
                     if (pmLoc != null)
                     {
                         currentParent = pmLoc.XBYq();

@@ -1629,7 +1629,7 @@ internal partial class z9lZ
         {
             name = s_cmdClassNames.get(type);
         }
-        else if (comp is zZlZ)
+        else if (comp is OZBand)
         {
             name = comp is zemZ ? "oz.client.shape.cmd.OZCDataBandCmd"
                 : comp is z9mZ ? "oz.client.shape.cmd.OZCSubReportBandCmd"

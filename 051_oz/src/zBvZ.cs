@@ -118,8 +118,8 @@ internal class zBvZ : zGxZ {
     case 'a':
       switch (zyuZ.charAt_check(attr, 5)) {
       case 'i':
-        if (comp is zZlZ) return ((zZlZ) comp).isAutoSize();
-        if (comp is zlmZ) return ((zlmZ) comp).isAutoSize();
+        if (comp is OZBand) return ((OZBand) comp).isAutoSize();
+        if (comp is OZBand) return ((OZBand) comp).isAutoSize();
         if (comp is zdmZ) return ((zdmZ) comp).isAutoSize();
         if (comp is zanZ) return ((zanZ) comp).isAutoSize();
         return ((zSmZ) comp).isAutoSize();
@@ -219,13 +219,13 @@ internal class zBvZ : zGxZ {
       case 'f':// effect
         return ((zSmZ) comp).getAttr("EFFECT");
       case 'm'://emptypagesize
-        if (comp is zZlZ)
-          return ((zZlZ) comp).XXKq();
-        else if (comp is zlmZ)
-          return ((zlmZ) comp).XXKq();
+        if (comp is OZBand)
+          return ((OZBand) comp).XXKq();
+        else if (comp is OZBand)
+          return ((OZBand) comp).XXKq();
         break;
       case 'n'://enabledrillthru
-        return ((zZlZ) comp).isEnabled();
+        return ((OZBand) comp).isEnabled();
       case 'x':
         if (zyuZ.charAt_check(attr, 3) == 'r') return ((zSmZ) comp).X7bbq();
         switch (zyuZ.charAt_check(attr, 7)) {
@@ -274,7 +274,7 @@ internal class zBvZ : zGxZ {
       switch (zyuZ.charAt_check(attr, 5)) {
       case 'n':
         if (zyuZ.charAt_check(attr, 1) == 'i') return ((zSmZ) comp).XXbbq();
-        return ((zZlZ) comp).X9Kq();
+        return ((OZBand) comp).X9Kq();
       case 'a':
         return ((zSmZ) comp).XZdbq();
       case 'i':
@@ -325,7 +325,7 @@ internal class zBvZ : zGxZ {
     case 'i':
       switch (zyuZ.charAt_check(attr, 1)) {
       case 'g'://igrid
-        return ((zZlZ) comp).XaLq();
+        return ((OZBand) comp).XaLq();
       case 'm':
         switch (zyuZ.charAt_check(attr, 5)) { //imgstyle
         case 's':
@@ -363,7 +363,7 @@ internal class zBvZ : zGxZ {
         }
         break;
       case 'g':
-        return ((zZlZ) comp).XbLq();
+        return ((OZBand) comp).XbLq();
       }
       break;
     case 'm':
@@ -383,24 +383,24 @@ internal class zBvZ : zGxZ {
     case 'p':
       switch (zyuZ.charAt_check(attr, 6)) {
       case 'd':
-        if (comp is zZlZ) {
+        if (comp is OZBand) {
           // pageendstop is allowed only on band types 10, 19 and 20 and on expander types 72 and
           // 73. Any other band or expander raises a script error, and other component kinds fall
           // to the table.
-          switch (((zZlZ) comp).getType()) {
+          switch (((OZBand) comp).getType()) {
           case 10:
           case 19:
           case 20:
-            return ((zZlZ) comp).isPageEndStop();
+            return ((OZBand) comp).isPageEndStop();
           default:
             throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy band");
           }
         }
-        if (comp is zlmZ) {
-          switch (((zlmZ) comp).getType()) {
+        if (comp is OZBand) {
+          switch (((OZBand) comp).getType()) {
           case 72:
           case 73:
-            return ((zlmZ) comp).isPageEndStop();
+            return ((OZBand) comp).isPageEndStop();
           default:
             throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy expander");
           }
@@ -467,7 +467,7 @@ internal class zBvZ : zGxZ {
         }
         break;
       case 't':
-        return new zwxZ(((zZlZ) comp).getRepeatNum());
+        return new zwxZ(((OZBand) comp).getRepeatNum());
       case 'r':
         return ((zYlZ) comp).XQKq();
       }
@@ -541,9 +541,9 @@ internal class zBvZ : zGxZ {
         }
         break;
       case 'i':
-        if (comp is zZlZ) return ((zZlZ) comp).isVisible();
-        if (comp is zlmZ) return ((zlmZ) comp).isVisible();
-        // For components that are neither zZlZ nor zlmZ, visibility is the negation of X5Yq().
+        if (comp is OZBand) return ((OZBand) comp).isVisible();
+        if (comp is OZBand) return ((OZBand) comp).isVisible();
+        // For components that are neither OZBand nor OZBand, visibility is the negation of X5Yq().
         return !comp.X5Yq();
       }
       break;
@@ -578,7 +578,7 @@ internal class zBvZ : zGxZ {
       }
       break;
     case '#':
-      return new zwxZ(((zZlZ) comp).getRepeatNum());
+      return new zwxZ(((OZBand) comp).getRepeatNum());
     case 'A':
       switch (zyuZ.charAt_check(attr, 6)) {
       case 'H':
@@ -606,8 +606,8 @@ internal class zBvZ : zGxZ {
         }
         break;
       case 'z':
-        if (comp is zZlZ){
-          return ((zZlZ) comp).isAutoSize();
+        if (comp is OZBand){
+          return ((OZBand) comp).isAutoSize();
         }else{
           return ((zSmZ) comp).isAutoSize();
         }
@@ -1229,7 +1229,7 @@ internal class zBvZ : zGxZ {
     case 'F':
       switch (zyuZ.charAt_check(attr, 3)) {
       case 'c':
-        return ((zZlZ)comp).X9Kq();
+        return ((OZBand)comp).X9Kq();
       case 'm':
         return ((zSmZ) comp).getPattern();
       case 't':
@@ -1265,11 +1265,11 @@ internal class zBvZ : zGxZ {
     case 'I':
       switch (zyuZ.charAt_check(attr, 1)) {
       case 'g'://igrid
-        return ((zZlZ) comp).XaLq();
+        return ((OZBand) comp).XaLq();
       case 'm':
         return ((zSmZ) comp).getAttr("IMGSTYLE");
       case 'n':
-        return ((zZlZ) comp).isVisible();
+        return ((OZBand) comp).isVisible();
       case 's':
         return ((zSmZ) comp).isAndSymbol();
       }
@@ -1277,7 +1277,7 @@ internal class zBvZ : zGxZ {
     case 'L':
       switch (zyuZ.charAt_check(attr, 1)) {
       case 'a':
-        return ((zZlZ) comp).XbLq();
+        return ((OZBand) comp).XbLq();
       case 'i':
         return ((zSmZ) comp).getAttr("WRAPSPACE");
       case 'e':
@@ -1371,21 +1371,21 @@ internal class zBvZ : zGxZ {
       case 'i':
         return new zwxZ(((zSmZ) comp).X1dbq());
       case 't':
-        if (comp is zZlZ) {
-          switch (((zZlZ) comp).getType()) {
+        if (comp is OZBand) {
+          switch (((OZBand) comp).getType()) {
           case 10:
           case 19:
           case 20:
-            return ((zZlZ) comp).isPageEndStop();
+            return ((OZBand) comp).isPageEndStop();
           default:
             throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy band");
           }
         }
-        if (comp is zlmZ) {
-          switch (((zlmZ) comp).getType()) {
+        if (comp is OZBand) {
+          switch (((OZBand) comp).getType()) {
           case 72:
           case 73:
-            return ((zlmZ) comp).isPageEndStop();
+            return ((OZBand) comp).isPageEndStop();
           default:
             throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy expander");
           }

@@ -83,10 +83,10 @@ internal class zEvZ : zGxZ
 
             //Try to find Component by tag
             try {
-                if (xgbQ.xzcbQ is zZlZ) {
-                    comp = ((zZlZ)xgbQ.xzcbQ).getComponentByName (tag);
-                } else if (xgbQ.xzcbQ is zlmZ) {
-                    comp = ((zlmZ)xgbQ.xzcbQ).getComponentByName (tag);
+                if (xgbQ.xzcbQ is OZBand) {
+                    comp = ((OZBand)xgbQ.xzcbQ).getComponentByName (tag);
+                } else if (xgbQ.xzcbQ is OZBand) {
+                    comp = ((OZBand)xgbQ.xzcbQ).getComponentByName (tag);
                 } else if (xgbQ.xzcbQ is z3lZ) {
                     // Inside a chart the tag names a label, not a component.
                     comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName (tag);

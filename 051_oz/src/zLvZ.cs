@@ -30,10 +30,10 @@ internal class zLvZ : zGxZ
             //Try to find Component by tag
 
             try {
-                if (xgbQ.xzcbQ is zZlZ) {
-                    comp = ((zZlZ)xgbQ.xzcbQ).getComponentByName(tag);
-                } else if (xgbQ.xzcbQ is zlmZ) {
-                    comp = ((zlmZ)xgbQ.xzcbQ).getComponentByName(tag);
+                if (xgbQ.xzcbQ is OZBand) {
+                    comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(tag);
+                } else if (xgbQ.xzcbQ is OZBand) {
+                    comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(tag);
                 } else if (xgbQ.xzcbQ is z3lZ) {
                     comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName(tag);
                 } else if (xgbQ.xzcbQ.getOwner() != null) {

@@ -2284,18 +2284,18 @@ public virtual bool setBindCaption(){
                     setCaption_internal(ex.GetErrorMessageSuper());
                 }
             } catch(zaiZ){
-                // For an owner of type 4, 75, 76 or 21 (zZlZ) or 14 (zlmZ) with XXKq() true, zaiZ
+                // For an owner of type 4, 75, 76 or 21 (OZBand) or 14 (OZBand) with XXKq() true, zaiZ
                 // leaves an empty caption. Any other cell is marked null and shows its null text:
                 // type 1 "null data", 6 "0", 7 "-", otherwise empty. The script then runs,
                 // formatting happens only for a non-empty caption, and the method returns without
                 // reaching the common tail.
                 if(getOwner()!=null &&
                 (
-                        (getOwner().getType()== 4 && ((zZlZ)getOwner()).XXKq() )
-                        || (getOwner().getType()== 75 && ((zZlZ)getOwner()).XXKq() )
-                        || (getOwner().getType()== 76 && ((zZlZ)getOwner()).XXKq())
-                        || (getOwner().getType()== 21 && ((zZlZ)getOwner()).XXKq() )
-                        || (getOwner().getType()== 14 && ((zlmZ)getOwner()).XXKq() )
+                        (getOwner().getType()== 4 && ((OZBand)getOwner()).XXKq() )
+                        || (getOwner().getType()== 75 && ((OZBand)getOwner()).XXKq() )
+                        || (getOwner().getType()== 76 && ((OZBand)getOwner()).XXKq())
+                        || (getOwner().getType()== 21 && ((OZBand)getOwner()).XXKq() )
+                        || (getOwner().getType()== 14 && ((OZBand)getOwner()).XXKq() )
                 ))
                     setCaption_internal("");
                 else{
@@ -2401,11 +2401,11 @@ public virtual bool setBindCaption(){
             }catch(zaiZ){
                 if(getOwner()!=null &&
                 (
-                        (getOwner().getType()== 4 && ((zZlZ)getOwner()).XXKq() )
-                        || (getOwner().getType()== 75 && ((zZlZ)getOwner()).XXKq() )
-                        || (getOwner().getType()== 76 && ((zZlZ)getOwner()).XXKq())
-                        || (getOwner().getType()== 21 && ((zZlZ)getOwner()).XXKq() )
-                        || (getOwner().getType()== 14 && ((zlmZ)getOwner()).XXKq() )
+                        (getOwner().getType()== 4 && ((OZBand)getOwner()).XXKq() )
+                        || (getOwner().getType()== 75 && ((OZBand)getOwner()).XXKq() )
+                        || (getOwner().getType()== 76 && ((OZBand)getOwner()).XXKq())
+                        || (getOwner().getType()== 21 && ((OZBand)getOwner()).XXKq() )
+                        || (getOwner().getType()== 14 && ((OZBand)getOwner()).XXKq() )
                 ))
                     setCaption_internal("");
                 else{
@@ -2610,11 +2610,11 @@ public virtual bool setGroupCaption(zlnZ state2, bool totalChanged){
             } catch(zaiZ){
                 if(getOwner()!=null &&
                 (
-                        (getOwner().getType()== 4 && ((zZlZ)getOwner()).XXKq() )
-                        || (getOwner().getType()== 75 && ((zZlZ)getOwner()).XXKq() )
-                        || (getOwner().getType()== 76 && ((zZlZ)getOwner()).XXKq())
-                        || (getOwner().getType()== 21 && ((zZlZ)getOwner()).XXKq() )
-                        || (getOwner().getType()== 14 && ((zlmZ)getOwner()).XXKq() )
+                        (getOwner().getType()== 4 && ((OZBand)getOwner()).XXKq() )
+                        || (getOwner().getType()== 75 && ((OZBand)getOwner()).XXKq() )
+                        || (getOwner().getType()== 76 && ((OZBand)getOwner()).XXKq())
+                        || (getOwner().getType()== 21 && ((OZBand)getOwner()).XXKq() )
+                        || (getOwner().getType()== 14 && ((OZBand)getOwner()).XXKq() )
                 ))
 
                     cap="";
@@ -5427,7 +5427,7 @@ public override void paint(zzhZ pDC) {
                     if (zYuZ.length(jgq)!=0) {
                         if (O is zemZ ) {
                             if(((zemZ)O).XPCq()!=null){
-                            zZlZ band= ((zemZ)O).XPCq().getDataBandByName(jgq);
+                            OZBand band= ((zemZ)O).XPCq().getDataBandByName(jgq);
                             if(band!=null){
                                 O=band.XBYq();
                                 found=true;
@@ -5435,7 +5435,7 @@ public override void paint(zzhZ pDC) {
                             }
                         } else if (O is zjmZ ) {
                             if(((zjmZ)O).xaNbQ!=null){
-                               zlmZ expander= ((zjmZ)O).xaNbQ.getExpanderByName(jgq);
+                               OZBand expander= ((zjmZ)O).xaNbQ.getExpanderByName(jgq);
                                if(expander!=null){
                                    O=expander.XBYq();
                                    found=true;

@@ -260,9 +260,9 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
         }
     }
 
-    protected override zZlZ _replaceBand(zZlZ band, zQuZ<zZlZ> bandList)
+    protected override OZBand _replaceBand(OZBand band, zQuZ<OZBand> bandList)
     {
-        zZlZ replaced = (zZlZ)base._replaceBand(band, bandList);
+        OZBand replaced = (OZBand)base._replaceBand(band, bandList);
 
         if(replaced != null && replaced.getType() == 78)
         {

@@ -2,7 +2,7 @@
 /// Band of type 78 that holds one embedded PDF page. Its position and size come only from its own
 /// attributes.
 /// </summary>
-class zYmZ : zZlZ
+class zYmZ : OZBand
 {
     private int pageInReportIndex = - 1;
     /// <summary>
@@ -18,7 +18,7 @@ class zYmZ : zZlZ
     }
 
     public zYmZ(zYmZ comp, zbmZ p)
-        : base((zZlZ)comp, p)
+        : base((OZBand)comp, p)
     {
         pageInReportIndex = comp.pageInReportIndex;
         pdfPageIndex = comp.pdfPageIndex;

@@ -69,7 +69,7 @@ class zbmZ : z9lZ
         if (this is zgmZ)
             return (zgmZ)this;
         z3mZ report = XPCq();
-        if (!(this is zZlZ) || report == null)
+        if (!(this is OZBand) || report == null)
             return null;
         switch (getType())
         {
@@ -78,7 +78,7 @@ class zbmZ : z9lZ
             case 76:
                 return report.getDataBandByName(getParentName()) as zgmZ;
             case 21:
-                zZlZ parent = report.getDataBandByName(getParentName());
+                OZBand parent = report.getDataBandByName(getParentName());
                 if (parent == null)
                     parent = report.getGroupFooterByName(getParentName());
                 return parent == null || parent == this ? null : parent.getConnectedChild();

@@ -168,10 +168,10 @@ internal class zvwZ:zGxZ {
 					bflag= StrToBool(comp,attr,value,line,column);
 					// Each component family has its own setAutoSize. A component that is none of
 					// the first four is cast to zYlZ, so it must be of that type.
-					if(  comp is zZlZ){
-						((zZlZ)comp).setAutoSize(bflag);
-					}else if(  comp is zlmZ){
-						((zlmZ)comp).setAutoSize(bflag);
+					if(  comp is OZBand){
+						((OZBand)comp).setAutoSize(bflag);
+					}else if(  comp is OZBand){
+						((OZBand)comp).setAutoSize(bflag);
 					}else if(  comp is zdmZ){
 						((zdmZ)comp).setAutoSize(bflag);
 					}else if(  comp is zanZ){
@@ -378,8 +378,8 @@ internal class zvwZ:zGxZ {
 					return;
 				case 'n':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zZlZ   ){((zZlZ)(comp)).setEnabled(bflag);}
-					else if(  comp is zlmZ  ){((zlmZ)(comp)).setEnabled(bflag);}
+					if(  comp is OZBand   ){((OZBand)(comp)).setEnabled(bflag);}
+					else if(  comp is OZBand  ){((OZBand)(comp)).setEnabled(bflag);}
 					return;
 				case 'x':
 					// Names with 'r' as the fourth character set the expression text. All other
@@ -513,10 +513,10 @@ internal class zvwZ:zGxZ {
 					break;
 				case 'n':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zZlZ){
-						((zZlZ)comp).setForceNewPage(bflag);
-					}else if(  comp is zlmZ){
-						((zlmZ)comp).setForceNewPage(bflag);
+					if(  comp is OZBand){
+						((OZBand)comp).setForceNewPage(bflag);
+					}else if(  comp is OZBand){
+						((OZBand)comp).setForceNewPage(bflag);
 					}
 					return;
 				case 'o':
@@ -617,7 +617,7 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,1)){
 				case 'g':	
 					bflag= StrToBool(comp,attr,value,line,column);
-					if( comp is zZlZ  ){((zZlZ)(comp)).setIgnoreNewPage(bflag);}
+					if( comp is OZBand  ){((OZBand)(comp)).setIgnoreNewPage(bflag);}
 					return;
 				case 'm':
 				    // The sixth character chooses the image style ('s') or the background image
@@ -650,8 +650,8 @@ internal class zvwZ:zGxZ {
 					return;
 				case 'g':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zZlZ ){
-						((zZlZ)comp).setLastPageSkip(bflag);
+					if(  comp is OZBand ){
+						((OZBand)comp).setLastPageSkip(bflag);
 					}
 					return;
 				case 's':
@@ -738,26 +738,26 @@ internal class zvwZ:zGxZ {
 				case 'm':
 					break;
 				case 'd':
-						// The page-end stop is allowed only on zZlZ types 10, 19 and 20, and on
-						// zlmZ types 72 and 73. Any other type of those classes throws a script
+						// The page-end stop is allowed only on OZBand types 10, 19 and 20, and on
+						// OZBand types 72 and 73. Any other type of those classes throws a script
 						// error.
-						if(  comp is zZlZ ){
-							switch(((zZlZ)comp).getType()){
+						if(  comp is OZBand ){
+							switch(((OZBand)comp).getType()){
 							case 10:
 							case 19:
 							case 20:
 								bflag= StrToBool(comp,attr,value,line,column);
-								((zZlZ)comp).setPageEndStop(bflag);
+								((OZBand)comp).setPageEndStop(bflag);
 								return;
 							default:
 								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy band");
 							}
-						}if(  comp is zlmZ ){
-							switch(((zlmZ)comp).getType()){
+						}if(  comp is OZBand ){
+							switch(((OZBand)comp).getType()){
 							case 72:
 							case 73:
 								bflag= StrToBool(comp,attr,value,line,column);
-								((zlmZ)comp).setPageEndStop(bflag);
+								((OZBand)comp).setPageEndStop(bflag);
 								return;
 							default:
 								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy expander");
@@ -828,8 +828,8 @@ internal class zvwZ:zGxZ {
 				case 't':
 					// The repeat count is allowed only on certain band and expander types and is
 					// truncated to an integer. For example, "3.9" becomes 3.
-					if(  comp is zZlZ ){
-						switch(((zZlZ)comp).getType()){
+					if(  comp is OZBand ){
+						switch(((OZBand)comp).getType()){
 						case 4:
 						case 10:
 						case 19:
@@ -837,20 +837,20 @@ internal class zvwZ:zGxZ {
 						case 75:
 							work= zyuZ._tcstod(value);
 							n=(int)work;
-							((zZlZ)comp).setRepeatNum(n);
+							((OZBand)comp).setRepeatNum(n);
 							return;
 						default:
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
 						}
-					}else if(  comp is zlmZ ){
-						switch(((zlmZ)comp).getType()){
+					}else if(  comp is OZBand ){
+						switch(((OZBand)comp).getType()){
 						case 14:
 						case 71:
 						case 72:
 						case 73:
 							work= zyuZ._tcstod(value);
 							n=(int)work;
-							((zlmZ)comp).setRepeatNum(n);
+							((OZBand)comp).setRepeatNum(n);
 							return;
 						default:
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
@@ -988,8 +988,8 @@ internal class zvwZ:zGxZ {
 					return;
 				case 'i':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zZlZ  ){((zZlZ)(comp)).setVisible(bflag);
-					}else if(  comp is zlmZ  ){((zlmZ)(comp)).setVisible(bflag);
+					if(  comp is OZBand  ){((OZBand)(comp)).setVisible(bflag);
+					}else if(  comp is OZBand  ){((OZBand)(comp)).setVisible(bflag);
 					}else                      {comp.setPrintOnly(!bflag);}
 					return;
 				}
@@ -1198,14 +1198,14 @@ internal class zvwZ:zGxZ {
 				}
 				switch(zyuZ.charAt_check(attr,10)){
 				case '#':
-					if(  comp is zZlZ ){
-						switch(((zZlZ)comp).getType()){
+					if(  comp is OZBand ){
+						switch(((OZBand)comp).getType()){
 						case 10:
 						case 19:
 						case 20:
 							work= zyuZ._tcstod(value);
 							n=(int)work;
-							((zZlZ)comp).setRepeatNum(n);
+							((OZBand)comp).setRepeatNum(n);
 							return;
 						default:
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
@@ -1408,8 +1408,8 @@ internal class zvwZ:zGxZ {
 					break;
 				case 'z':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zZlZ ){
-						((zZlZ)comp).setAutoSize(bflag);
+					if(  comp is OZBand ){
+						((OZBand)comp).setAutoSize(bflag);
 					}else if(  comp is zYlZ ){
 						((zYlZ)comp).setAutoSize(bflag);
 					}
@@ -2408,8 +2408,8 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,3)){
 				case 'c':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zZlZ){
-						((zZlZ)comp).setForceNewPage(bflag);
+					if(  comp is OZBand){
+						((OZBand)comp).setForceNewPage(bflag);
 					}
 					return;
 				case 'l':	// fillcolor
@@ -2473,8 +2473,8 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,1)){
 				case 'g':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zZlZ ){
-						((zZlZ)comp).setIgnoreNewPage(bflag);
+					if(  comp is OZBand ){
+						((OZBand)comp).setIgnoreNewPage(bflag);
 					}
 					return;
 				case 'm':
@@ -2483,8 +2483,8 @@ internal class zvwZ:zGxZ {
 					return;
 				case 'n':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zZlZ ){
-						((zZlZ)comp).setVisible(bflag);
+					if(  comp is OZBand ){
+						((OZBand)comp).setVisible(bflag);
 					}
 					return;
 				case 's':
@@ -2496,8 +2496,8 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,1)){
 				case 'a':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zZlZ ){
-						((zZlZ)comp).setLastPageSkip(bflag);
+					if(  comp is OZBand ){
+						((OZBand)comp).setLastPageSkip(bflag);
 					}
 					return;
 				case 'i':
@@ -2622,23 +2622,23 @@ internal class zvwZ:zGxZ {
 					}
 					return;
 				case 't':
-					if(  comp is zZlZ ){
-						switch(((zZlZ)comp).getType()){
+					if(  comp is OZBand ){
+						switch(((OZBand)comp).getType()){
 						case 10:
 						case 19:
 						case 20:
 							bflag= StrToBool(comp,attr,value,line,column);
-							((zZlZ)comp).setPageEndStop(bflag);
+							((OZBand)comp).setPageEndStop(bflag);
 							return;
 						default:
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy band");
 						}
-					}if(  comp is zlmZ ){
-						switch(((zlmZ)comp).getType()){
+					}if(  comp is OZBand ){
+						switch(((OZBand)comp).getType()){
 						case 72:
 						case 73:
 							bflag= StrToBool(comp,attr,value,line,column);
-							((zlmZ)comp).setPageEndStop(bflag);
+							((OZBand)comp).setPageEndStop(bflag);
 							return;
 						default:
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy expander");

@@ -12,7 +12,7 @@ using System.Drawing.Printing;
         /// are not added to the page.
         /// </summary>
         private void makeRegionBands2(z2mZ region, zQuZ<zVmZ> regionBands,
-            bool b, zZlZ myHBand, zQuZ<zZlZ> parents, zImZ other, zWuZ rgLimitBottom)
+            bool b, OZBand myHBand, zQuZ<OZBand> parents, zImZ other, zWuZ rgLimitBottom)
         {
             double w;
             double h;
@@ -155,7 +155,7 @@ using System.Drawing.Printing;
         }
 
         private bool setRegionBands(z3mZ region, zQuZ<zVmZ> regionBands, bool b,
-            zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, double limitTopMemory)
+            zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
             return setRegionBands(region, regionBands, b, ozds, gds, myHBand, parents, limitTopMemory, ref isHorzPageMasterFixed);
@@ -167,7 +167,7 @@ using System.Drawing.Printing;
         /// vertical-paging expanders, and otherwise a new horizontal page is started.
         /// </summary>
         private bool setRegionBands(z3mZ region, zQuZ<zVmZ> regionBands, bool b,
-            zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
+            zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
             zVmZ t;
             double w;
@@ -263,7 +263,7 @@ using System.Drawing.Printing;
         }
 
         private bool setRegionBands2(z3mZ region, zQuZ<zVmZ> regionBands, bool b,
-            zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, double limitTopMemory)
+            zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
             return setRegionBands2(region, regionBands, b, ozds, gds, myHBand, parents, limitTopMemory, ref isHorzPageMasterFixed);
@@ -274,7 +274,7 @@ using System.Drawing.Printing;
         /// page at once. Page breaks go through the expanders, nextPage or newPageAutoAdd.
         /// </summary>
         private bool setRegionBands2(z3mZ region, zQuZ<zVmZ> regionBands, bool b,
-            zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
+            zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
             zVmZ t;
             double w;
@@ -421,8 +421,8 @@ using System.Drawing.Printing;
             return ret;
         }
 
-        private bool setNotePage(zRmZ nt, zXhZ ozds, int gds, zZlZ myHBand,
-            zQuZ<zZlZ> parents, bool bandAutosize, double ntYOffset)
+        private bool setNotePage(zRmZ nt, zXhZ ozds, int gds, OZBand myHBand,
+            zQuZ<OZBand> parents, bool bandAutosize, double ntYOffset)
         {
             return setNotePage(nt, ozds, gds, myHBand, parents, bandAutosize, ntYOffset, false);
         }
@@ -432,8 +432,8 @@ using System.Drawing.Printing;
         /// uses the data-band offsets; later pieces use the offsets of following pages. A null
         /// piece marks a page break.
         /// </summary>
-        private bool setNotePage(zRmZ nt, zXhZ ozds, int gds, zZlZ myHBand,
-            zQuZ<zZlZ> parents, bool bandAutosize, double ntYOffset, bool bNoneAutoSizeFuncOnBand)
+        private bool setNotePage(zRmZ nt, zXhZ ozds, int gds, OZBand myHBand,
+            zQuZ<OZBand> parents, bool bandAutosize, double ntYOffset, bool bNoneAutoSizeFuncOnBand)
         {
             // heightOfDataBand is the room left on the current page; heightOfNoteDataBand is the
             // room on a following page.
@@ -452,7 +452,7 @@ using System.Drawing.Printing;
                     int i;
                     for (i = 0; i < parents.size(); i++)
                     {
-                        zZlZ tb = parents.get(i);
+                        OZBand tb = parents.get(i);
                         if (tb.isVisible())
                         {
                             heightOfNoteDataBand -= tb.getHeight();
@@ -465,7 +465,7 @@ using System.Drawing.Printing;
             if (myHBand != null)
             {
                 double xH = 0;
-                zZlZ zzl = myHBand.XWKq();
+                OZBand zzl = myHBand.XWKq();
                 if (zzl.isEnabled() == true && zzl.isVisible() == true)
                 {
                     xH = preparePageComp(zzl, null, 0);
@@ -638,7 +638,7 @@ using System.Drawing.Printing;
         /// rows, and each row is one horizontal page. Rows are separated by XYibq, and pages by
         /// newPageAutoAdd down to the cross-tab's limit bottom.
         /// </summary>
-        private bool setCTPage2(zdmZ ct, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, ref bool pIsHorzPageMasterFixed)
+        private bool setCTPage2(zdmZ ct, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, ref bool pIsHorzPageMasterFixed)
         {
             zQuZ<zQuZ<z9lZ>> labels = null;
             zQuZ<z9lZ> CT_Row = null;
@@ -787,7 +787,7 @@ using System.Drawing.Printing;
         /// Builds a table and places it like setCTPage2. labels holds vertical pages, each a list
         /// of horizontal pages, each a list of cells.
         /// </summary>
-        private bool setTablePage2(zanZ table, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, zZlZ dataBand, ref bool pIsHorzPageMasterFixed)
+        private bool setTablePage2(zanZ table, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, OZBand dataBand, ref bool pIsHorzPageMasterFixed)
         {
             zQuZ<zQuZ<zQuZ<zSmZ>>> labels = null;
 
@@ -920,7 +920,7 @@ using System.Drawing.Printing;
         /// Builds a Gantt chart and places it like setTablePage2. genChart holds vertical pages of
         /// horizontal pages of shapes.
         /// </summary>
-        private bool setGanttPage(zomZ gantt, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, ref bool pIsHorzPageMasterFixed)
+        private bool setGanttPage(zomZ gantt, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, ref bool pIsHorzPageMasterFixed)
         {
             if (gantt.makeGanttData(xmjbQ.Xikbq(), ozds, gds) == false)
             {

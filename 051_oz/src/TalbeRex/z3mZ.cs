@@ -12,7 +12,7 @@ using System.Windows.Media.Effects;
         /// Prepares the components of a horizontal expander before layout and returns its width:
         /// the rightmost component edge when the expander auto-sizes, otherwise its set width.
         /// </summary>
-        private double prepareExpComps(zlmZ expander)
+        private double prepareExpComps(OZBand expander)
         {
             double maxRight = 0.0;
             double right = 0.0;
@@ -123,7 +123,7 @@ using System.Windows.Media.Effects;
         /// auto-size expander the rightmost edge, or 0 once a region took the space; otherwise the
         /// width minus what regions used.
         /// </summary>
-        private double setExpComps(zlmZ expander, zXhZ ozds, int gds)
+        private double setExpComps(OZBand expander, zXhZ ozds, int gds)
         {
             double maxRight = 0.0;
             double right = 0.0;
@@ -491,7 +491,7 @@ using System.Windows.Media.Effects;
         /// <summary>
         /// Same as the full overload with bAddExp false.
         /// </summary>
-        private double preparePageComp(zZlZ band, zXhZ ozds, int gds)
+        private double preparePageComp(OZBand band, zXhZ ozds, int gds)
         {
             return this.preparePageComp(band, ozds, gds, false);
         }
@@ -502,7 +502,7 @@ using System.Windows.Media.Effects;
         /// set up again and region gaps are not recomputed, so repeating a header for export leaves
         /// the bound data as it is.
         /// </summary>
-        private double preparePageComp(zZlZ band, zXhZ ozds, int gds, bool bAddExp)
+        private double preparePageComp(OZBand band, zXhZ ozds, int gds, bool bAddExp)
         {
             double height = band.getHeight();
             zQuZ<z9lZ> comps = band.X5Zq();
@@ -641,7 +641,7 @@ using System.Windows.Media.Effects;
         /// <summary>
         /// Same as the full overload with bAddExp false.
         /// </summary>
-        private void setMasterBands(zQuZ<zZlZ> parents, zZlZ myHBand, zXhZ ozds, int gds)
+        private void setMasterBands(zQuZ<OZBand> parents, OZBand myHBand, zXhZ ozds, int gds)
         {
             this.setMasterBands(parents, myHBand, ozds, gds, false);
         }
@@ -653,7 +653,7 @@ using System.Windows.Media.Effects;
         /// set (the viewer's UseFixMasterAtHorzBinding option), the headers are stacked just above
         /// the current top and the top is then put back.
         /// </summary>
-        private void setMasterBands(zQuZ<zZlZ> parents, zZlZ myHBand, zXhZ ozds, int gds, bool bAddExp)
+        private void setMasterBands(zQuZ<OZBand> parents, OZBand myHBand, zXhZ ozds, int gds, bool bAddExp)
         {
             if (bAddExp)
             {
@@ -663,7 +663,7 @@ using System.Windows.Media.Effects;
                     return;
                 }
                 double top = this.xvUbQ.getTop();
-                zQuZ<zZlZ> bands = new zQuZ<zZlZ>();
+                zQuZ<OZBand> bands = new zQuZ<OZBand>();
                 zQuZ<zXhZ> dataSources = new zQuZ<zXhZ>();
                 z2uZ gdsIndexes = new z2uZ();
                 double totalHeight = 0.0;
@@ -672,8 +672,8 @@ using System.Windows.Media.Effects;
                     zemZ lastDataBand = null;
                     for (int i = 0; i < parents.size(); i++)
                     {
-                        zZlZ parent = parents.get(i);
-                        zZlZ headBand = parent.XWKq();
+                        OZBand parent = parents.get(i);
+                        OZBand headBand = parent.XWKq();
                         zemZ dataBand;
                         // Types 4 and 75 are data bands and give the data source for their own
                         // header. Type 21 uses the most recent one, and any other type uses the
@@ -696,7 +696,7 @@ using System.Windows.Media.Effects;
                             dataBand = (zemZ)parents.get(i + 1);
                             if (parent.getType() == 5)
                             {
-                                zQuZ<zZlZ> headerDummies = new zQuZ<zZlZ>();
+                                zQuZ<OZBand> headerDummies = new zQuZ<OZBand>();
                                 this.getHeaderDummyListByName(parent.X2Kq(), headerDummies);
                                 if (headerDummies.size() > 0)
                                 {
@@ -725,7 +725,7 @@ using System.Windows.Media.Effects;
                         }
                         if (parent.getType() == 5)
                         {
-                            zQuZ<zZlZ> footerDummies = new zQuZ<zZlZ>();
+                            zQuZ<OZBand> footerDummies = new zQuZ<OZBand>();
                             this.getFooterDummyListByName(parent.XZKq(), footerDummies);
                             if (footerDummies.size() > 0)
                             {
@@ -736,13 +736,13 @@ using System.Windows.Media.Effects;
                 }
                 if (myHBand != null)
                 {
-                    zQuZ<zZlZ> headerDummies = new zQuZ<zZlZ>();
+                    zQuZ<OZBand> headerDummies = new zQuZ<OZBand>();
                     this.getHeaderDummyListByName(myHBand.X2Kq(), headerDummies);
                     if (headerDummies.size() > 0)
                     {
                         totalHeight += this.prepareHFDummyBand(headerDummies, bands, dataSources, gdsIndexes);
                     }
-                    zZlZ headBand = myHBand.XWKq();
+                    OZBand headBand = myHBand.XWKq();
                     headBand.XdLq();
                     if (headBand.isEnabled())
                     {
@@ -762,7 +762,7 @@ using System.Windows.Media.Effects;
                             this.preparePageComp(headBand, ozds, gds, bAddExp);
                         }
                     }
-                    zQuZ<zZlZ> footerDummies = new zQuZ<zZlZ>();
+                    zQuZ<OZBand> footerDummies = new zQuZ<OZBand>();
                     this.getFooterDummyListByName(myHBand.XZKq(), footerDummies);
                     if (footerDummies.size() > 0)
                     {
@@ -775,7 +775,7 @@ using System.Windows.Media.Effects;
                 this.xvUbQ.setTop(top - totalHeight);
                 for (int i = 0; i < bands.GetCount(); i++)
                 {
-                    zZlZ databand = bands.GetAt(i);
+                    OZBand databand = bands.GetAt(i);
                     double height = this.setPageComp(databand, this.xvUbQ.getTop(), dataSources.GetAt(i), gdsIndexes.GetAt(i), null, null, false, false, bAddExp);
                     this.xvUbQ.setTop(this.xvUbQ.getTop() + height);
                 }
@@ -790,8 +790,8 @@ using System.Windows.Media.Effects;
                 zemZ lastDataBand = null;
                 for (int j = 0; j < parents.size(); j++)
                 {
-                    zZlZ parent = parents.get(j);
-                    zZlZ headBand = parent.XWKq();
+                    OZBand parent = parents.get(j);
+                    OZBand headBand = parent.XWKq();
                     zemZ dataBand;
                     if (parent.getType() == 4 || parent.getType() == 75)
                     {
@@ -811,7 +811,7 @@ using System.Windows.Media.Effects;
                         dataBand = (zemZ)parents.get(j + 1);
                         if (parent.getType() == 5)
                         {
-                            zQuZ<zZlZ> headerDummies = new zQuZ<zZlZ>();
+                            zQuZ<OZBand> headerDummies = new zQuZ<OZBand>();
                             this.getHeaderDummyListByName(parent.X2Kq(), headerDummies);
                             if (headerDummies.size() > 0)
                             {
@@ -838,7 +838,7 @@ using System.Windows.Media.Effects;
                     }
                     if (parent.getType() == 5)
                     {
-                        zQuZ<zZlZ> footerDummies = new zQuZ<zZlZ>();
+                        zQuZ<OZBand> footerDummies = new zQuZ<OZBand>();
                         this.getFooterDummyListByName(parent.XZKq(), footerDummies);
                         if (footerDummies.size() > 0)
                         {
@@ -851,13 +851,13 @@ using System.Windows.Media.Effects;
             }
             if (myHBand != null)
             {
-                zQuZ<zZlZ> headerDummies = new zQuZ<zZlZ>();
+                zQuZ<OZBand> headerDummies = new zQuZ<OZBand>();
                 this.getHeaderDummyListByName(myHBand.X2Kq(), headerDummies);
                 if (headerDummies.size() > 0)
                 {
                     this.paintHFDummyBand(headerDummies);
                 }
-                zZlZ headBand = myHBand.XWKq();
+                OZBand headBand = myHBand.XWKq();
                 headBand.XdLq();
                 if (headBand.isEnabled())
                 {
@@ -873,7 +873,7 @@ using System.Windows.Media.Effects;
                         this.preparePageComp(headBand, ozds, gds, bAddExp);
                     }
                 }
-                zQuZ<zZlZ> footerDummies = new zQuZ<zZlZ>();
+                zQuZ<OZBand> footerDummies = new zQuZ<OZBand>();
                 this.getFooterDummyListByName(myHBand.XZKq(), footerDummies);
                 if (footerDummies.size() > 0)
                 {
@@ -888,13 +888,13 @@ using System.Windows.Media.Effects;
         /// right by each visible one's width. A type-14 expander supplies its own data; any other
         /// takes the data from the next entry in parents.
         /// </summary>
-        private void setMasterExpanders(zQuZ<zlmZ> parents, zlmZ myHExpander, zXhZ ozds, int gds)
+        private void setMasterExpanders(zQuZ<OZBand> parents, OZBand myHExpander, zXhZ ozds, int gds)
         {
             if (parents != null)
             {
                 for (int i = 0; i < parents.size(); i++)
                 {
-                    zlmZ expander = parents.get(i).XWKq();
+                    OZBand expander = parents.get(i).XWKq();
                     double expWidth = 0.0;
                     if (expander.isVisible())
                     {
@@ -929,7 +929,7 @@ using System.Windows.Media.Effects;
             }
             if (myHExpander != null)
             {
-                zlmZ expander = myHExpander.XWKq();
+                OZBand expander = myHExpander.XWKq();
                 expander.XdLq();
                 if (expander.isEnabled())
                 {
@@ -952,21 +952,21 @@ using System.Windows.Media.Effects;
         /// <summary>
         /// The overloads default the flags to false and throw away the two ref outputs.
         /// </summary>
-        private double setPageComp(zZlZ band, double y, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents)
+        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents)
         {
             double num = 0.0;
             bool flag = false;
             return this.setPageComp(band, y, ozds, gds, myHBand, parents, false, false, false, ref num, ref flag);
         }
 
-        private double setPageComp(zZlZ band, double y, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand)
+        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand)
         {
             double num = 0.0;
             bool flag = false;
             return this.setPageComp(band, y, ozds, gds, myHBand, parents, p_GLnewpagedForDetail, bNoneAutoSizeFuncOnBand, false, ref num, ref flag);
         }
 
-        private double setPageComp(zZlZ band, double y, zXhZ ozds, int gds, zZlZ myHBand, zQuZ<zZlZ> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp)
+        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp)
         {
             double num = 0.0;
             bool flag = false;

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail band category.
 	/// </summary>
 	//_@JaFinalClass
-	internal class z7mZ : zZlZ
+	internal class z7mZ : OZBand
 	{		
 		/// <summary>
 		/// Same separator as the other band classes for SUBDATALIST.
@@ -98,10 +98,10 @@ using System.Xml.Serialization;
 		/// Linear scan of the child bands; returns the first one with this type and parent name, or
 		/// null.
 		/// </summary>
-		public zlmZ getExpanderByTypeNParent(int type, String name) {
-			zlmZ elm;
+		public OZBand getExpanderByTypeNParent(int type, String name) {
+			OZBand elm;
 			for (int i = 0; i < this.xvKbQ.length(); ++i) {
-				elm = (zlmZ) this.xvKbQ.get(i);
+				elm = (OZBand) this.xvKbQ.get(i);
 				if ((elm.getType() == type)
 						&& zYuZ.equals(elm.getParentName(), name)) {
 					return elm;
@@ -110,10 +110,10 @@ using System.Xml.Serialization;
 			return null;
 		}
 
-		public zlmZ getExpanderByName(String name) {
+		public OZBand getExpanderByName(String name) {
 			for (int i = 0; i < this.xvKbQ.length(); ++i) {
-				if (zYuZ.equals(((zlmZ) this.xvKbQ.get(i)).getName(), name)) {
-					return (zlmZ) this.xvKbQ.get(i);
+				if (zYuZ.equals(((OZBand) this.xvKbQ.get(i)).getName(), name)) {
+					return (OZBand) this.xvKbQ.get(i);
 				}
 			}
 			return null;
@@ -154,10 +154,10 @@ using System.Xml.Serialization;
 		//_@E[]
 		public override void makeGDSRef(zbmZ pParent, z1uZ<String, zQuZ<z3hZ>> groupingInfosMap) {
 
-			zlmZ inputDSExpander;
+			OZBand inputDSExpander;
 			int eType;
 			z3hZ grouping;
-			zlmZ masterExpander;
+			OZBand masterExpander;
 
 			zgmZ f; 
 
@@ -178,9 +178,9 @@ using System.Xml.Serialization;
 				f = null;
 			}
 
-			zQuZ<zlmZ> del_list = new zQuZ<zlmZ>();
+			zQuZ<OZBand> del_list = new zQuZ<OZBand>();
 
-			this.getComponentsByName<zlmZ>(this.X62q(), del_list);
+			this.getComponentsByName<OZBand>(this.X62q(), del_list);
 
 			int i, j, cnt;
 			for (i = 0; i < del_list.size(); ++i) {
@@ -238,30 +238,30 @@ using System.Xml.Serialization;
 				}
 			}
 			
-			zlmZ ze;
+			OZBand ze;
 			cnt = this.xvKbQ.size();
 			// Children are processed after this band's own assignments, with this band as their
 			// parent.
 			for (j = 0; j < cnt; ++j) {
-				ze = (zlmZ) this.xvKbQ.get(j);
+				ze = (OZBand) this.xvKbQ.get(j);
 				ze.makeGDSRef(this, groupingInfosMap);
 			}
 		}
 
 		public override void makeCrossRef() {
 			int cnt = this.xvKbQ.size();
-			zlmZ ze;
+			OZBand ze;
 			for (int i = 0; i < cnt; ++i) {
-				ze = (zlmZ) this.xvKbQ.get(i);
+				ze = (OZBand) this.xvKbQ.get(i);
 				ze.makeCrossRef();
 			}
 		}
 
 		public override void makeCrossRef2() {
 			int cnt = this.xvKbQ.size();
-			zlmZ ze;
+			OZBand ze;
 			for (int i = 0; i < cnt; ++i) {
-				ze = (zlmZ) this.xvKbQ.get(i);
+				ze = (OZBand) this.xvKbQ.get(i);
 				// Each child is made its own owner before its second cross-reference pass.
 				ze.setOwner(ze);
 				ze.makeCrossRef2();
@@ -270,9 +270,9 @@ using System.Xml.Serialization;
 
 		public override void makeReportRef() {
 			int cnt = this.xvKbQ.size();
-			zlmZ ze;
+			OZBand ze;
 			for (int i = 0; i < cnt; ++i) {
-				ze = (zlmZ) this.xvKbQ.get(i);
+				ze = (OZBand) this.xvKbQ.get(i);
 				ze.makeReportRef();
 			}
 		}
@@ -281,11 +281,11 @@ using System.Xml.Serialization;
 		public zgmZ findSourceInDetail(String odi_key, String dset_name,
 				String field_name) {
 			
-			zQuZ<zlmZ> find_list = new zQuZ<zlmZ>();
-			this.getComponentsByName<zlmZ>(X62q(), find_list);
+			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+			this.getComponentsByName<OZBand>(X62q(), find_list);
 
 			zgmZ g, fs;
-			zlmZ elm;
+			OZBand elm;
 			int cnt = find_list.size();
 			for (int i5 = 0; i5 < cnt; ++i5) {
 				
@@ -333,8 +333,8 @@ using System.Xml.Serialization;
 		public void detailGPSet(String odi_key, String dset_name, int index,
 				int hcIndex) {
 
-			zQuZ<zlmZ> find_list = new zQuZ<zlmZ>();
-			this.getComponentsByName<zlmZ>(X62q(), find_list);
+			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+			this.getComponentsByName<OZBand>(X62q(), find_list);
 
 			zjmZ rai1;
 			int cnt;
@@ -356,8 +356,8 @@ using System.Xml.Serialization;
 
 		//_@E[]
 		public bool find_detailGPSet(String odi_key, String dset_name) {
-			zQuZ<zlmZ> find_list = new zQuZ<zlmZ>();
-			this.getComponentsByName<zlmZ>(X62q(), find_list);
+			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+			this.getComponentsByName<OZBand>(X62q(), find_list);
 
 			zjmZ rai1;
 			int cnt;

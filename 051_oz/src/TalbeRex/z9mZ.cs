@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail band category.
 	/// </summary>
 	//_@JaFinalClass
-	internal class z9mZ : zZlZ
+	internal class z9mZ : OZBand
 	{
 		// ~Section Constructors ===================================================
 
@@ -196,7 +196,7 @@ using System.Xml.Serialization;
 			 * 데이타 영역에 생성된 것처럼 그리게 한다.
 			 */
 			if (this.subReport != null) {
-				zZlZ pbuZ = null;
+				OZBand pbuZ = null;
 				if (this.XPCq() != null)
 					pbuZ = this.XPCq().getDataBandByName(
 							this.getMasterName());

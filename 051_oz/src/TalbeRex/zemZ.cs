@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail band category.
 	/// </summary>
 	//_@JaFinalClass
-	internal class zemZ : zZlZ, zgmZ
+	internal class zemZ : OZBand, zgmZ
 	{		
 		/// <summary>
 		/// Separator that joins band and field names into one attribute string; setDataBandName,
@@ -554,7 +554,7 @@ using System.Xml.Serialization;
 				String field_name) {
 			// Depth-first search: listed bands in order first, then child subreport objects; the
 			// first match wins.
-			zQuZ<zZlZ> find_list = new zQuZ<zZlZ>();
+			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
 			if(this.XPCq() != null)
 			{
 				this.XPCq().getDataBandListByName(this.X62q(), find_list);
@@ -646,7 +646,7 @@ using System.Xml.Serialization;
 			ds.setGroupPosition(gds, index, hcIndex);
 			
 			if (ds.nextRow(gds)) {
-				zQuZ<zZlZ> find_list = new zQuZ<zZlZ>();
+				zQuZ<OZBand> find_list = new zQuZ<OZBand>();
 				z3mZ rai1;
 				if ((rai1 = this.XPCq()) != null) {
 					rai1.getDataBandListByName(this.X62q(), find_list);
@@ -692,15 +692,15 @@ using System.Xml.Serialization;
 				return true;
 			}
 
-			zQuZ<zZlZ> find_list = new zQuZ<zZlZ>();
+			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
 			z3mZ rai1;
 			if ((rai1 = this.XPCq()) != null) {
 				rai1.getSubBandListByName(this.X3Kq(),
 						find_list);
 			}
 
-			zQuZ<zZlZ> find_list_i;
-			zZlZ band;
+			zQuZ<OZBand> find_list_i;
+			OZBand band;
 			for (int i = 0; i < find_list.size(); ++i) {
 				band = find_list.get(i);
 				if (band.find_detailGPSet_(ds.getODIName(), ds.getDataSourceName())) {
@@ -711,7 +711,7 @@ using System.Xml.Serialization;
 			// Group headers also check their matching footer, since the footer prints within the
 			// same group.
 			if (rai1 != null && this.getType() == GroupHeaderBandType) {
-				zZlZ elm2;
+				OZBand elm2;
 
 				if ((elm2 = rai1
 						.getGroupFooterBandByHeader(this.getName())) != null) {
@@ -721,14 +721,14 @@ using System.Xml.Serialization;
 						return true;
 					}
 
-					find_list_i = new zQuZ<zZlZ>();
+					find_list_i = new zQuZ<OZBand>();
 					if (rai1 != null) {
 						rai1.getSubBandListByName(elm2
 								.X3Kq(), find_list_i);
 					}
 
 					for (int i3 = 0; i3 < find_list_i.size(); ++i3) {
-						zZlZ el;
+						OZBand el;
 						el = find_list_i.get(i3);
 						if (el.find_detailGPSet_(ds.getODIName(),
 								ds.getDataSourceName())) {

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail class that have header and footer.
 	/// </summary>
 	//_@JaFinalClass
-	internal class zjmZ : zlmZ, zgmZ
+	internal class zjmZ : OZBand, zgmZ
 	{		
 		/// <summary>
 		/// Same separator as the other band classes, so SUBDATALIST strings move between them
@@ -408,10 +408,10 @@ using System.Xml.Serialization;
 				String field_name) {
 			// Only listed components found through xaNbQ are searched, then child subreports; the
 			// first match wins.
-			zQuZ<zlmZ> find_list = new zQuZ<zlmZ>();
+			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
 			if(this.xaNbQ != null)
 			{
-				this.xaNbQ.getComponentsByName<zlmZ>(this.X62q(), find_list);
+				this.xaNbQ.getComponentsByName<OZBand>(this.X62q(), find_list);
 			}
 		
 			z9lZ elm;
@@ -481,10 +481,10 @@ using System.Xml.Serialization;
 
 			// Nested bands move only when the dataset has a row for this group.
 			if (ds.nextRow(gds)) {
-				zQuZ<zlmZ> find_list = new zQuZ<zlmZ>();
+				zQuZ<OZBand> find_list = new zQuZ<OZBand>();
 				if(this.xaNbQ != null)
 				{
-					this.xaNbQ.getComponentsByName<zlmZ>(this.X62q(), find_list);
+					this.xaNbQ.getComponentsByName<OZBand>(this.X62q(), find_list);
 				}
 
 				int detail_cum_rows = ds.getCumulativeRows(gds);

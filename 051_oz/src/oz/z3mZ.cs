@@ -484,63 +484,63 @@ using oz.client.util;
         {
             runscript_(XGYq(), null, EventLoad);
         }
-        public zZlZ XGibq()
+        public OZBand XGibq()
         {
             return xfUbQ;
         }
-        public void setPageHeader(zZlZ header)
+        public void setPageHeader(OZBand header)
         {
             xfUbQ = header;
         }
-        public zZlZ XNibq()
+        public OZBand XNibq()
         {
             return xgUbQ;
         }
-        public zZlZ XFibq()
+        public OZBand XFibq()
         {
             return xhUbQ;
         }
-        public void setPageFooter(zZlZ footer)
+        public void setPageFooter(OZBand footer)
         {
             xhUbQ = footer;
         }
-        public zZlZ XMibq()
+        public OZBand XMibq()
         {
             return xsUbQ;
         }
-        public zQuZ<zZlZ> XLibq()
+        public zQuZ<OZBand> XLibq()
         {
             return xiUbQ;
         }
-        public zQuZ<zZlZ> Xnibq()
+        public zQuZ<OZBand> Xnibq()
         {
             return xjUbQ;
         }
-        public zQuZ<zZlZ> Xtibq()
+        public zQuZ<OZBand> Xtibq()
         {
             return xkUbQ;
         }
-        public zQuZ<zZlZ> XIibq()
+        public zQuZ<OZBand> XIibq()
         {
             return xlUbQ;
         }
-        public zQuZ<zZlZ> Xsibq()
+        public zQuZ<OZBand> Xsibq()
         {
             return xmUbQ;
         }
-        public zQuZ<zZlZ> Xqibq()
+        public zQuZ<OZBand> Xqibq()
         {
             return xnUbQ;
         }
-        public zQuZ<zZlZ> XBibq()
+        public zQuZ<OZBand> XBibq()
         {
             return xpUbQ;
         }
-        public zQuZ<zZlZ> Xvibq()
+        public zQuZ<OZBand> Xvibq()
         {
             return xqUbQ;
         }
-        public zQuZ<zZlZ> XJibq()
+        public zQuZ<OZBand> XJibq()
         {
             return xrUbQ;
         }
@@ -589,7 +589,7 @@ using oz.client.util;
         /// </summary>
         public zgmZ findSourceInDetail(string odi_key, string dset_name, string field_name)
         {
-            zZlZ item;
+            OZBand item;
             for(int i=0; i< xkUbQ.size();i++)
             {
                 zgmZ result = null;
@@ -675,7 +675,7 @@ using oz.client.util;
         public void detailGPSet(string odi_key, string dset_name, int master_index, int master_hcIndex, 
             int index, int hcIndex, string strParentBandName)
         {
-            zZlZ item;
+            OZBand item;
             for (int i = 0; i < xkUbQ.size(); i++)
             {
                 item = xkUbQ.get(i);
@@ -740,7 +740,7 @@ using oz.client.util;
         /// </summary>
         public bool find_detailGPSet(string odi_key, string dset_name, string strParentBandName)
         {
-            zZlZ item;
+            OZBand item;
             for (int i = 0; i < xkUbQ.size(); i++)
             {
                 item = xkUbQ.get(i);
@@ -823,11 +823,11 @@ using oz.client.util;
         /// Lays out an embedded sub-report band. Layout view skips it entirely. The method always
         /// returns true, including when the inner band is disabled or produces no page.
         /// </summary>
-        bool paintSubReportBand(zZlZ band)
+        bool paintSubReportBand(OZBand band)
         {
             if (xmjbQ.X8kbq() == LayoutModeLayoutView)
                 return true;
-            zZlZ iband = band.XWKq();
+            OZBand iband = band.XWKq();
             iband.XdLq();
             if (iband.isEnabled())
             {
@@ -903,7 +903,7 @@ using oz.client.util;
         /// </summary>
         void X7ibq()
         {
-            zZlZ band = null;
+            OZBand band = null;
             int n_bandcnt = xuUbQ.size();
             if(n_bandcnt > 0 && !xmjbQ.xGWbQ)
             {
@@ -937,7 +937,7 @@ using oz.client.util;
                     xvUbQ.setBottom(getHeight_first());
                     xvUbQ.setRight(getWidth());
                 }
-                zZlZ ib = band.XWKq();
+                OZBand ib = band.XWKq();
                 ib.XdLq();
                 if (ib.isEnabled())
                 {
@@ -987,8 +987,8 @@ using oz.client.util;
             int ncount = o.xvKbQ.length();
             for (int i = 0; i < ncount; i++)
             {
-                zZlZ newBand;
-                newBand = (zZlZ)o.xvKbQ.get(i);
+                OZBand newBand;
+                newBand = (OZBand)o.xvKbQ.get(i);
                 switch (newBand.getType())
                 {
                     case BandHSubband:
@@ -1052,19 +1052,19 @@ using oz.client.util;
         /// to this template and parent. The copy also takes the old band's place in xvKbQ, found by
         /// reference. Returns the copy, or null when nothing matches.
         /// </summary>
-        protected virtual zZlZ _replaceBand(zZlZ band, zQuZ<zZlZ> bandList)
+        protected virtual OZBand _replaceBand(OZBand band, zQuZ<OZBand> bandList)
         {
             int type = band.getType();
             string name = band.getName();
             int ncnt = bandList.length();
             for (int i = 0; i < ncnt; i++)
             {
-                zZlZ tmp = bandList.get(i); 
+                OZBand tmp = bandList.get(i); 
                 if (tmp.getType() == type && zYuZ.equals(tmp.getName(), name))
                 {
                     // A copy is installed so the replacement source stays unchanged and is not
                     // parented to more than one device.
-                    band = (zZlZ)band.copyMe();
+                    band = (OZBand)band.copyMe();
                     band.setTemplate(xmjbQ);
                     band.setParent(this);
                     bandList.set(i, band);
@@ -1086,7 +1086,7 @@ using oz.client.util;
         /// Like _replaceBand, but it installs band itself without copying, does not update xvKbQ,
         /// and does nothing for null.
         /// </summary>
-        void _replaceBand2(zZlZ band, zQuZ<zZlZ> bandList)
+        void _replaceBand2(OZBand band, zQuZ<OZBand> bandList)
         {
             if (band == null)
                 return;
@@ -1095,7 +1095,7 @@ using oz.client.util;
             int ncnt = bandList.length();
             for (int i = 0; i < ncnt; i++)
             {
-                zZlZ tmp = bandList.get(i);
+                OZBand tmp = bandList.get(i);
                 if (tmp.getType() == type && zYuZ.equals(tmp.getName(), name))
                 {
                     bandList.set(i, band);
@@ -1107,11 +1107,11 @@ using oz.client.util;
         /// Returns a bound copy of band when oldBand exists and has the same name. Otherwise it
         /// returns oldBand, so a slot that is empty stays empty.
         /// </summary>
-        zZlZ _replaceBand_single(zZlZ oldBand, zZlZ band)
+        OZBand _replaceBand_single(OZBand oldBand, OZBand band)
         {
             if (oldBand != null && zYuZ.equals(oldBand.getName(), band.getName()))
             {
-                band = (zZlZ)band.copyMe();
+                band = (OZBand)band.copyMe();
                 band.setTemplate(xmjbQ);
                 band.setParent(this);
                 int ncnt = xvKbQ.length();

@@ -212,7 +212,7 @@ namespace Enterprise.Tests.Oz
                     parent = (OzEngine::zbmZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zanZ));
                     break;
                 case "label": type = typeof(OzEngine::zSmZ); break;
-                default: type = typeof(OzEngine::zZlZ); code = 6; break;
+                default: type = typeof(OzEngine::OZBand); code = 6; break;
             }
             var comp = (OzEngine::z9lZ)FormatterServices.GetUninitializedObject(type);
             comp.setType(code);

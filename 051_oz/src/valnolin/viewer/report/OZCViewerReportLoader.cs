@@ -36,7 +36,7 @@ using Insets = oz.@internal.OZRect;
 using CJOZAttributeList = oz.client.util.CJOZAttributeList;
 using ServerInfo = OZURLInfo;
 using OZReportForm = z3mZ;
-using OZReportProcessing = zZlZ;
+using OZReportProcessing = OZBand;
 using oz.application.script.scriptobj;
 using HCHCObject = OZFormDecoder;
 using OZCEncryptionManager = OZFormEncoder;

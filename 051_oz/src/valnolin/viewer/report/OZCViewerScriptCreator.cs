@@ -254,7 +254,7 @@ namespace oz.viewer.report {
                     case 36:    // OZFOREBAND
                     case 934:   // OZGROUPHEADERBAND
                     case 935:   // OZGROUPFOOTERBAND
-                        return new zZlZ(report);
+                        return new OZBand(report);
                     case 4:     // OZDATABAND
                         return new zemZ(report);
                     case 5:     // OZSIDEBAND

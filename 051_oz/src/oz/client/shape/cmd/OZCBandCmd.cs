@@ -4,7 +4,6 @@ using oz.cframework;
 using oz.client;
 using oz.client.shape.cmd;
 using oz.client.util;
-using OZBand = zZlZ;
 
 namespace oz.client.shape.cmd {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using OZCmdMgr = zyuZ;
-using OZBand = zZlZ;
 using OZBandDataInfo = zgmZ;
 using OZDataBand = zemZ;
 using OZGroupBand = zsmZ;

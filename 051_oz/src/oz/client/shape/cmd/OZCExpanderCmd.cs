@@ -1,4 +1,4 @@
-using OZExpanderBand = zZlZ;
+using OZExpanderBand = OZBand;
 namespace oz.client.shape.cmd
 {
   class OZCExpanderCmd : OZCCompCmd

@@ -1,4 +1,3 @@
-using OZBand = zZlZ;
 namespace oz.client.shape.cmd
 {
   class OZCPageFooterBandCmd : OZCBandCmd

@@ -2,7 +2,7 @@
 /// Cursor scopes of a band's data set: each keeps the data set's position at its start and puts it
 /// back with Restore.
 /// </summary>
-partial class zZlZ
+partial class OZBand
 {
     /// <summary>
     /// Keeps the current row of one group of a data set.

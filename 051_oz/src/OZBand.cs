@@ -1,11 +1,10 @@
-global using zlmZ = zZlZ;
 using System;
 
 /// <summary>
 /// Band with layout flags, dummy and sub-band name lists, per-component offsets and the table maps
 /// used for auto-sizing.
 /// </summary>
-partial class zZlZ : zbmZ
+partial class OZBand : zbmZ
 {
     private static readonly zSmZ xDtbQ;
     protected bool xEtbQ;
@@ -34,7 +33,7 @@ partial class zZlZ : zbmZ
     /// Defaults: top-down, enabled and visible are on; every other flag is off and the repeat count
     /// is 0.
     /// </summary>
-    public zZlZ(zbmZ p)
+    public OZBand(zbmZ p)
         : base(p)
     {
         xEtbQ = false;
@@ -52,7 +51,7 @@ partial class zZlZ : zbmZ
         xXtbQ = new z5uZ();
         xYtbQ = new z4uZ<zHnZ>();
     }
-    public zZlZ(zZlZ comp, zbmZ p)
+    public OZBand(OZBand comp, zbmZ p)
         : base((zbmZ)comp, p)
     {
         // The table maps and name lists are shared with the source band, not copied, so changes
@@ -79,13 +78,13 @@ partial class zZlZ : zbmZ
     }
     public override z9lZ Clone(zbmZ p)
     {
-        zZlZ copy = new zZlZ(this, p);
+        OZBand copy = new OZBand(this, p);
         return copy;
     }
-    public zZlZ XWKq()
+    public OZBand XWKq()
     {
         xmjbQ.xDWbQ = zSmZ.XFcbq();
-        zZlZ copy = (zZlZ)copyMe();
+        OZBand copy = (OZBand)copyMe();
         return copy;
     }
     /// <summary>
@@ -347,7 +346,7 @@ partial class zZlZ : zbmZ
         }
         else if (zYuZ.equals(name, "FORCENEWPAGE"))
         {
-            zZlZ band = this;
+            OZBand band = this;
             int flag;
             if (zyuZ.CompareNoCase(v, "true") != 0)
             {
@@ -649,7 +648,7 @@ partial class zZlZ : zbmZ
             case 21:
                 try
                 {
-                    zZlZ band = XPCq().getDataBandByName(getParentName());
+                    OZBand band = XPCq().getDataBandByName(getParentName());
                     if (band == null)
                     {
                         band = XPCq().getGroupFooterByName(getParentName());
@@ -678,7 +677,7 @@ partial class zZlZ : zbmZ
         }
         return dataSource;
     }
-    static zZlZ()
+    static OZBand()
     {
     }
 }
