@@ -54,7 +54,7 @@ internal class ButtonComponent : zUmZ
     {
     }
 
-    public ButtonComponent(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props) : base(p, ins, version, props)
+    public ButtonComponent(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
     {
 
         if (props == null)

@@ -11,7 +11,7 @@ using OZ.Util;
         private int _modiSize;
         private int _paramSize;
         private byte[] _param;
-        private readonly System.Collections.Generic.List<z1uZ<string, zSuZ>> _pageListList = new System.Collections.Generic.List<z1uZ<string, zSuZ>>();
+        private readonly System.Collections.Generic.List<JavaMap<string, zSuZ>> _pageListList = new System.Collections.Generic.List<JavaMap<string, zSuZ>>();
         private readonly System.Collections.Generic.List<string> _titleList = new System.Collections.Generic.List<string>();
 
         /// <summary>
@@ -51,7 +51,7 @@ using OZ.Util;
             _param = COZUtil.Clone(buf, size);
         }
 
-        public void SetPages(z1uZ<string, zSuZ> pages)
+        public void SetPages(JavaMap<string, zSuZ> pages)
         {
             _pageListList.Add(pages);
         }

@@ -58,7 +58,7 @@ internal class CheckBoxInputComponent : zUmZ
 	}
 
 	public CheckBoxInputComponent(zbmZ p, CJDataInputStream ins, int version)
-		: this(p, ins, version, (z4uZ<zSxZ>)null)
+		: this(p, ins, version, (IntMap<zSxZ>)null)
 	{
 	}
 
@@ -66,7 +66,7 @@ internal class CheckBoxInputComponent : zUmZ
 	/// Reads fields in a fixed order gated by version; every read must stay in the same order as
 	/// writeMe, and each threshold supplies the default for streams older than it.
 	/// </summary>
-	public CheckBoxInputComponent(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+	public CheckBoxInputComponent(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
 		: base(p, ins, version, props)
 	{
 		if (props == null)

@@ -10,11 +10,11 @@ internal class ComponentOval : z5mZ {
     }
 
     public ComponentOval(zbmZ p, CJDataInputStream ins, int version)
-    : this(p, ins, version, (z4uZ<zSxZ>)null) {
+    : this(p, ins, version, (IntMap<zSxZ>)null) {
     }
 
     public ComponentOval(zbmZ p, common.io.CJDataInputStream ins, int version,
-    z4uZ<zSxZ> props):base(p, ins, version, props) {
+    IntMap<zSxZ> props):base(p, ins, version, props) {
     }
 
     public override z9lZ Clone(zbmZ p) {

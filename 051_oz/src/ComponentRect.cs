@@ -12,11 +12,11 @@ internal class ComponentRect : z5mZ {
     }
 
     public ComponentRect(zbmZ p, CJDataInputStream ins, int version)
-    : this(p, ins, version, (z4uZ<zSxZ>)null) {
+    : this(p, ins, version, (IntMap<zSxZ>)null) {
     }
 
     public ComponentRect(zbmZ p, common.io.CJDataInputStream ins, int version,
-    z4uZ<zSxZ> props) : base(p, ins, version, props) {
+    IntMap<zSxZ> props) : base(p, ins, version, props) {
             
         // The radius follows the base fields only when no property set is given. It must be read
         // in the same order writeMe writes it.

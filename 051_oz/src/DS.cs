@@ -26,7 +26,7 @@ internal class DS : zPhZ
     protected zQuZ<zFgZ> calFields;
     public bool InvalidCursor = false;
     protected zeBZ dataSourceInfo = new zeBZ();
-    protected z1uZ<string, int> distinctValues = new z1uZ<string, int>();
+    protected JavaMap<string, int> distinctValues = new JavaMap<string, int>();
     protected string tempDirPath;
     protected int lastRowIndex;
 
@@ -1509,7 +1509,7 @@ internal class DS : zPhZ
     /// other values follow in text order. strPreFix is put before each value before the lookup, as
     /// described in _SortDataSet_Groups.
     /// </summary>
-    public void _SortDataSet_List(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending, z1uZ<String, int> pListMap, String strPreFix)
+    public void _SortDataSet_List(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending, JavaMap<String, int> pListMap, String strPreFix)
     {
         zQuZ<zGnZ> dpStack = new zQuZ<zGnZ>();
         dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
@@ -1622,7 +1622,7 @@ internal class DS : zPhZ
     /// within each run of equal joined keys. Unreadable columns add nothing, but their separator is
     /// still added, so the column positions stay aligned.
     /// </summary>
-    public void _SortDataSet_Join(z2uZ pIndexMap, int nMinRow, int nMaxRow, z2uZ pCols, int nCols, bool bAscending, z1uZ<String, int> pListMap, zQuZ<zbiZ> types)
+    public void _SortDataSet_Join(z2uZ pIndexMap, int nMinRow, int nMaxRow, z2uZ pCols, int nCols, bool bAscending, JavaMap<String, int> pListMap, zQuZ<zbiZ> types)
     {
         zQuZ<zGnZ> dpStack = new zQuZ<zGnZ>();
         dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
@@ -1692,7 +1692,7 @@ internal class DS : zPhZ
     /// Single-column sort of the whole pIndexMap. A column outside 0..getFieldCount()-1, an empty
     /// map, or any type other than text or numeric leaves the map unchanged.
     /// </summary>
-    public void _SortDataSet(z2uZ pIndexMap, int nCol, int eSortType, bool bAscending, z1uZ<String, int> pListMap)
+    public void _SortDataSet(z2uZ pIndexMap, int nCol, int eSortType, bool bAscending, JavaMap<String, int> pListMap)
     {
         if (nCol < 0 || nCol >= getFieldCount()) return;
         switch (eSortType)
@@ -1895,8 +1895,8 @@ internal class DS : zPhZ
     /// </summary>
     private class DS_SORT_TEXT_ITEM_Compare : zQuZ<DS_SORT_TEXT_ITEM>.QuickNBubbleSortCompare<DS_SORT_TEXT_ITEM>
     {
-        private z1uZ<String, int> pListMap;
-        public DS_SORT_TEXT_ITEM_Compare(z1uZ<String, int> pListMap)
+        private JavaMap<String, int> pListMap;
+        public DS_SORT_TEXT_ITEM_Compare(JavaMap<String, int> pListMap)
         {
             this.pListMap = pListMap;
         }

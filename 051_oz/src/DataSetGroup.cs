@@ -40,9 +40,9 @@ internal class DataSetGroup
         this.aliasId = -1;
     }
 
-    public z1uZ<long, double> xxLQ = new z1uZ<long, double>();
+    public JavaMap<long, double> xxLQ = new JavaMap<long, double>();
 
-    public z1uZ<long, System.Nullable<decimal>> xyLQ = new z1uZ<long, System.Nullable<decimal>>();
+    public JavaMap<long, System.Nullable<decimal>> xyLQ = new JavaMap<long, System.Nullable<decimal>>();
 
     public void RemoveAllCache()
     {

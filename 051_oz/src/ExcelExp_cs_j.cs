@@ -312,7 +312,7 @@ class StyleSheetWriter : zhrZ
     /// Number formats are numbered from 1 in enumeration order, and the count attribute equals the
     /// table size. The id assigned here is the one a cell format later reads through X9xq.
     /// </summary>
-    private void WRITE_NUMFMTS(z1uZ<string, zarZ> numFmtTable)
+    private void WRITE_NUMFMTS(JavaMap<string, zarZ> numFmtTable)
     {
         zkBZ ss = new zkBZ();
         ss.write("<numFmts count=\"");
@@ -350,7 +350,7 @@ class StyleSheetWriter : zhrZ
     /// The count is size + 1 because slot 0 is a default font written inline here. Table fonts
     /// therefore get ids 1..size, and a cell format with no font points at slot 0.
     /// </summary>
-    private void WRITE_FONTS(z1uZ<ExcelFont, ExcelFont> fontTable)
+    private void WRITE_FONTS(JavaMap<ExcelFont, ExcelFont> fontTable)
     {
         zkBZ ss = new zkBZ();
         ss.write("<fonts count=\"");
@@ -419,7 +419,7 @@ class StyleSheetWriter : zhrZ
     /// The count is size + 2 because slots 0 (none) and 1 (gray125) are written before the table.
     /// Numbering therefore starts at 2, so a fill's id matches its position in the list.
     /// </summary>
-    private void WRITE_FILLS(z1uZ<ExcelFill, ExcelFill> fillTable)
+    private void WRITE_FILLS(JavaMap<ExcelFill, ExcelFill> fillTable)
     {
         zkBZ ss = new zkBZ();
         ss.write("<fills count=\"");
@@ -492,7 +492,7 @@ class StyleSheetWriter : zhrZ
     /// Slot 0 is an empty border with all five sides present, so table borders are numbered from 1
     /// and the count is size + 1.
     /// </summary>
-    private void WRITE_BORDERS(z1uZ<zUqZ, zUqZ> borderTable)
+    private void WRITE_BORDERS(JavaMap<zUqZ, zUqZ> borderTable)
     {
         zkBZ ss = new zkBZ();
         ss.write("<borders count=\"");
@@ -587,7 +587,7 @@ class StyleSheetWriter : zhrZ
     /// Slot 0 is an empty default cell format, so table formats are numbered from 1 and the count
     /// is size + 1.
     /// </summary>
-    private void WRITE_XFS(z1uZ<z2qZ, z2qZ> formatTable)
+    private void WRITE_XFS(JavaMap<z2qZ, z2qZ> formatTable)
     {
         zkBZ ss = new zkBZ();
         ss.write("<cellXfs count=\"");

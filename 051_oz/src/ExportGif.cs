@@ -62,7 +62,7 @@ internal class ExportGif {
 		String filename = "";
 
 		CViewerComponent pViewerComponent = null;
-		z1uZ<string, int> ExportNameMap = new z1uZ<string, int>();
+		JavaMap<string, int> ExportNameMap = new JavaMap<string, int>();
 		zQuZ<string> validPage;
 		zQuZ<zGnZ> tmpValidPage;
 		try {

@@ -29,7 +29,7 @@ class FontFinder
     /// <summary>
     /// Store all of font file(.ttf, .ttc, .otf) path in Font Directory.
     /// </summary>
-    static z1uZ<string, string> fontFilePaths = new z1uZ<string, string>();
+    static JavaMap<string, string> fontFilePaths = new JavaMap<string, string>();
 
 
    
@@ -41,11 +41,11 @@ class FontFinder
     /// <summary>
     /// Store informations that is mapped font name with font file and index.
     /// </summary>
-    z1uZ<string, FontInfo> fontNameToInfo = new z1uZ<string, FontInfo>();
+    JavaMap<string, FontInfo> fontNameToInfo = new JavaMap<string, FontInfo>();
     /// <summary>
     /// Store informations that is mapped font name with font file and index.(except regullar font)
     /// </summary>
-    z1uZ<string, FontInfo> styledFontNameToInfo = new z1uZ<string, FontInfo>();
+    JavaMap<string, FontInfo> styledFontNameToInfo = new JavaMap<string, FontInfo>();
 
     /// <summary>
     /// Construct TTFDirectory Singleton Class

@@ -10,7 +10,7 @@ class FontInfo
     /// Store  Name attributes of font set. 
     /// </summary>
        
-    z4uZ<string> fontNames = new z4uZ<string>();
+    IntMap<string> fontNames = new IntMap<string>();
     
     /// <summary>
     /// Store TTF/TTc file direcory
@@ -155,7 +155,7 @@ class FontInfo
     /// </summary>
     /// <param name="fontNameToInfo"></param>
     /// <param name="fontNameToInfo2"></param>
-    public void AddAllNames(z1uZ<string, FontInfo> fontNameToInfo, z1uZ<string, FontInfo> fontNameToInfo2)
+    public void AddAllNames(JavaMap<string, FontInfo> fontNameToInfo, JavaMap<string, FontInfo> fontNameToInfo2)
     {
         
         string name = GetPSName();

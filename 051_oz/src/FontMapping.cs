@@ -24,7 +24,7 @@ class FontMapping
     /// and any other value is the character.
     /// </summary>
     short[] gidToUnicode = new short[65536];
-    z4uZ<string> gidToString= new z4uZ<string>();
+    IntMap<string> gidToString= new IntMap<string>();
 
     /// <summary>
     /// Bounds start inverted so the first mapped id sets both; with nothing mapped, the CMap loop

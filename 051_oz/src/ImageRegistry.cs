@@ -7,8 +7,8 @@ global using zyrZ = ImageRegistry;
 internal class ImageRegistry
 {
     public int xSMQ;
-    public z1uZ<string, int> xbIcQ = new z1uZ<string, int>();
-    public z1uZ<string, int> xcIcQ = new z1uZ<string, int>();
+    public JavaMap<string, int> xbIcQ = new JavaMap<string, int>();
+    public JavaMap<string, int> xcIcQ = new JavaMap<string, int>();
     public zQuZ<zMrZ> xdIcQ = new zQuZ<zMrZ>();
 
     public ImageRegistry()

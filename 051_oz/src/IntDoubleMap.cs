@@ -1,6 +1,6 @@
 /// <summary>
 /// Map from int keys to double values, with no members of its own.
 /// </summary>
-internal class IntDoubleMap : z1uZ<int, double>
+internal class IntDoubleMap : JavaMap<int, double>
 {
 }

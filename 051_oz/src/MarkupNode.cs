@@ -14,7 +14,7 @@ class MarkupNode : ParserNode
 	private  string elementName;//element name
 	private  bool isStartElement;
 	private  bool isEndElement;
-	private  z1uZ<string, string> attributes = new z1uZ<string, string>();
+	private  JavaMap<string, string> attributes = new JavaMap<string, string>();
 
 	public MarkupNode()
 	{
@@ -28,7 +28,7 @@ class MarkupNode : ParserNode
 	}
 
 	//public propery
-	public z1uZ<string, string> GetAttributes()
+	public JavaMap<string, string> GetAttributes()
 	{
 		return attributes;
 	}

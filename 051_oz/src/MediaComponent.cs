@@ -68,7 +68,7 @@ internal class MediaComponent : zUmZ
     {
     }
 
-    public MediaComponent(zbmZ p, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props) : base(p, ins, version, props)
+    public MediaComponent(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
     {
 
         // Player Load済み

@@ -26,7 +26,7 @@ partial class OZBand : zbmZ
     public zQuZ<z2mZ> xTtbQ = new zQuZ<z2mZ>();
     public zQuZ<zQuZ<zQuZ<zVmZ>>> xUtbQ = new zQuZ<zQuZ<zQuZ<zVmZ>>>();
     public z5uZ xXtbQ;
-    public z4uZ<zHnZ> xYtbQ;
+    public IntMap<zHnZ> xYtbQ;
     public z3uZ xVtbQ = new z3uZ();
     public z3uZ xWtbQ = new z3uZ();
     /// <summary>
@@ -49,7 +49,7 @@ partial class OZBand : zbmZ
         xNtbQ = false;
         xOtbQ = false;
         xXtbQ = new z5uZ();
-        xYtbQ = new z4uZ<zHnZ>();
+        xYtbQ = new IntMap<zHnZ>();
     }
     public OZBand(OZBand comp, zbmZ p)
         : base((zbmZ)comp, p)

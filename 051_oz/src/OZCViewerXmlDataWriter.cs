@@ -93,7 +93,7 @@ class OZCViewerXmlDataWriter : IDisposable
     /// Wraps each set of one source, links every detail set under its master by name, marks the
     /// masters that have details, and then writes the XML for this source.
     /// </summary>
-    private void createHashtable(z1uZ<string, zXhZ> dsList, zQuZ<string> strArrNotExportableSets, zfmZ odi)
+    private void createHashtable(JavaMap<string, zXhZ> dsList, zQuZ<string> strArrNotExportableSets, zfmZ odi)
     {
         foreach (string key in dsList.Keys)
         {
@@ -568,7 +568,7 @@ class OZCViewerXmlDataWriter : IDisposable
     private oz.viewer.opt.OZCViewerOptHdm m_pOpt;
     private zQuZ<zhuZ> m_rootWrappers = new zQuZ<zhuZ>();
     private zQuZ<zhuZ> m_allWrappers = new zQuZ<zhuZ>();
-    private z1uZ<string, zQuZ<zhuZ>> m_childMap = new z1uZ<string, zQuZ<zhuZ>>();
+    private JavaMap<string, zQuZ<zhuZ>> m_childMap = new JavaMap<string, zQuZ<zhuZ>>();
     private bool m_hasRecords;
     private StringBuilder m_dataXml = new StringBuilder();
     private StringBuilder m_infoXml = new StringBuilder();

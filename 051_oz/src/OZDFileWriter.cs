@@ -18,7 +18,7 @@ internal class OZDFileWriter : COZBaseFileOUT
     private byte[] m_param = new byte[0];
     private byte[] m_modi = new byte[0];
     private zSuZ m_header;
-    private z1uZ<string, zSuZ> m_pages;
+    private JavaMap<string, zSuZ> m_pages;
 
     public OZDFileWriter(OZDVersion version, string strFile, string strPassword, bool bMemoAllowed)
     {
@@ -52,7 +52,7 @@ internal class OZDFileWriter : COZBaseFileOUT
     /// The pages stay with the writer: the file holds no page entries, its reader lays the pages
     /// out again from the form and data.
     /// </summary>
-    public override void SetPages(z1uZ<string, zSuZ> pages)
+    public override void SetPages(JavaMap<string, zSuZ> pages)
     {
         m_pages = pages;
     }

@@ -58,7 +58,7 @@ internal class OZDPackageWriter : COZBaseFileOUT
         throw new OZDException("an OZP package takes its items by name");
     }
 
-    public override void SetPages(z1uZ<string, zSuZ> pages)
+    public override void SetPages(JavaMap<string, zSuZ> pages)
     {
         throw new OZDException("an OZP package takes its items by name");
     }

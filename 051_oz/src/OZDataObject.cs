@@ -25,8 +25,8 @@ class OZDataObject
     private String m_strUrl = "";
     private String m_strParamCharset = "";
 
-    public z1uZ<string, zXhZ> xCMbQ;
-    public z1uZ<string, zhmZ> xDMbQ;
+    public JavaMap<string, zXhZ> xCMbQ;
+    public JavaMap<string, zhmZ> xDMbQ;
     public zQuZ<OZServiceDataInfo> xFMbQ = new zQuZ<OZServiceDataInfo>();
     public zahZ xEMbQ = new zahZ();
     public zQuZ<OZDataSet> DataSets = new zQuZ<OZDataSet>();
@@ -64,8 +64,8 @@ class OZDataObject
         this.m_strGroup = group;
         this.m_strCategory = category;
         this.m_strODIName = odiName;
-        this.xCMbQ = new z1uZ<string, zXhZ>();
-        this.xDMbQ = new z1uZ<string, zhmZ>();
+        this.xCMbQ = new JavaMap<string, zXhZ>();
+        this.xDMbQ = new JavaMap<string, zhmZ>();
         m_pUnUseDataList = new zQuZ<string>();
     }
     

@@ -29,7 +29,7 @@ class OZHandlingCSV : IDisposable
 
     private zQuZ<zhuZ> m_pRootList = new zQuZ<zhuZ>();
     private zQuZ<zhuZ> m_pWrapperList = new zQuZ<zhuZ>();
-    private z1uZ<string, zQuZ<zhuZ>> m_pDetailMap = new z1uZ<string, zQuZ<zhuZ>>();
+    private JavaMap<string, zQuZ<zhuZ>> m_pDetailMap = new JavaMap<string, zQuZ<zhuZ>>();
     private zQuZ<string> m_pDataSetNames = new zQuZ<string>();
     private zQuZ<string> m_pFileList;
 
@@ -124,7 +124,7 @@ class OZHandlingCSV : IDisposable
     /// <summary>
     /// class initialization by Hashtable
     /// </summary>
-    private void createHashtable(z1uZ<string, zXhZ> dsList, zQuZ<string> strArrNotExportableSets, OZDataObject odi)
+    private void createHashtable(JavaMap<string, zXhZ> dsList, zQuZ<string> strArrNotExportableSets, OZDataObject odi)
     {
         foreach (string key in dsList.Keys)
         {

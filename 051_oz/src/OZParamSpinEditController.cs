@@ -59,7 +59,7 @@ internal class OZParamSpinEditController : zUmZ
     ///             I/O ｴﾗｰ。
     ///             ｽﾄﾘｰﾑの読み込みに失敗しました。
     /// </permission>
-    public OZParamSpinEditController(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props) : base(p, ins, version, props)
+    public OZParamSpinEditController(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
     {
         // When a property set is supplied, the three values are not read from the stream, so the
         // stream position stays right after the base data.

@@ -790,7 +790,7 @@ internal class OZRTag {
 	/// </summary>
 	private static object s_lock = new object();
 
-	private static readonly z1uZ<string, int> s_tagCodeCache = new z1uZ<string, int>();
+	private static readonly JavaMap<string, int> s_tagCodeCache = new JavaMap<string, int>();
 
 	/// <summary>
 	/// Returns the numeric code for an element name in any letter case, or -1 for an unknown name.

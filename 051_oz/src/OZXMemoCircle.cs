@@ -112,7 +112,7 @@ internal class OZXMemoCircle : OZXCircle
         /// When props is null the revision comes from the binary stream, which holds it only from
         /// version 7083 on; older streams and props without the key default to 0.
         /// </summary>
-        public OZXMemoCircle(OZXContainer p, common.io.CJDataInputStream ins, int version, z4uZ<OZProperty> props) : base(p, ins, version, props)
+        public OZXMemoCircle(OZXContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props)
         {
             if (props == null)
             {

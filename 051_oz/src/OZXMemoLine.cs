@@ -109,7 +109,7 @@ internal class OZXMemoLine : OZXLine
 	/// The revision is read after the base data only when props is null and the version is 7083 or
 	/// later; otherwise it defaults to 0.
 	/// </summary>
-	public OZXMemoLine(OZXContainer p, common.io.CJDataInputStream ins, int version, z4uZ<OZProperty> props)
+	public OZXMemoLine(OZXContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props)
 		: base(p, ins, version, props)
 	{
 		if (props == null)

@@ -117,7 +117,7 @@ internal class OZXMemoRectangle : OZXRectangle
         /// Revisions exist in the stream only from version 7083; older data and props without the
         /// key fall back to revision 0.
         /// </summary>
-        public OZXMemoRectangle(OZXContainer p, common.io.CJDataInputStream ins, int version, z4uZ<OZProperty> props) : base(p, ins, version, props)
+        public OZXMemoRectangle(OZXContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props)
         {
             if (props == null)
             {

@@ -1062,7 +1062,7 @@ internal class SharedStringsWriter : XlsxPartWriter
     //
     // 引数:
     //   table:
-    public void WriteDocument(z1uZ<string, SharedString> table)
+    public void WriteDocument(JavaMap<string, SharedString> table)
     {
         //XMLヘッダーを付加
         XUJbq();
@@ -1076,7 +1076,7 @@ internal class SharedStringsWriter : XlsxPartWriter
     //
     // 引数:
     //   table:
-    private void WRITE_SST(z1uZ<string, SharedString> table)
+    private void WRITE_SST(JavaMap<string, SharedString> table)
     {
         var _content = new TextBuilder();
 

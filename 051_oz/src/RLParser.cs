@@ -19,9 +19,9 @@ class RLParser : zWCZ, zMzZ
 
 	//////////////////////////////////////////////////////////////////
 	// Param
-	private  z1uZ<int, int> streamGroups = new z1uZ<int, int>();  // stream_id -> shape_id
-	private  z1uZ<int, string> streamData = new z1uZ<int, string>(); // stream_id -> data
-	private  z1uZ<int, string> stringTable = new z1uZ<int, string>(); // string_id -> string
+	private  JavaMap<int, int> streamGroups = new JavaMap<int, int>();  // stream_id -> shape_id
+	private  JavaMap<int, string> streamData = new JavaMap<int, string>(); // stream_id -> data
+	private  JavaMap<int, string> stringTable = new JavaMap<int, string>(); // string_id -> string
 	/// <summary>
 	/// FIFO, so streams are drawn in the order they were queued, starting with the page stream.
 	/// </summary>

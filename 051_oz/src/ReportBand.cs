@@ -14,7 +14,7 @@ class ReportBand : zbmZ {
   protected zQuZ<String> footerDummyExpanderNames = null;
   public z7mZ expander = null;
   public z5uZ tableAutoMap;
-  public z4uZ<zHnZ> tableAllMap;
+  public IntMap<zHnZ> tableAllMap;
   public zQuZ<z2mZ> itemList = new zQuZ<z2mZ>();
   public zQuZ<zQuZ<zQuZ<zVmZ>>> cellLists = new zQuZ<zQuZ<zQuZ<zVmZ>>>();
   public z3uZ xOffsets = new z3uZ();
@@ -34,7 +34,7 @@ class ReportBand : zbmZ {
     emptyDataBand = false;
     validRowExist = false;
     tableAutoMap = new z5uZ();
-    tableAllMap = new z4uZ<zHnZ>();
+    tableAllMap = new IntMap<zHnZ>();
   } // end ReportBand()
 
   // copy constructor

@@ -25,19 +25,19 @@ internal class ReportDataSet : zDgZ
 
     public const System.String UtfSetType = "UTFSet";
 
-    public zQuZ<z1uZ<long, double>> xxLQ = new zQuZ<z1uZ<long, double>>();
+    public zQuZ<JavaMap<long, double>> xxLQ = new zQuZ<JavaMap<long, double>>();
 
-    public zQuZ<z1uZ<long, System.Nullable<decimal>>> xyLQ = new zQuZ<z1uZ<long, System.Nullable<decimal>>>();
+    public zQuZ<JavaMap<long, System.Nullable<decimal>>> xyLQ = new zQuZ<JavaMap<long, System.Nullable<decimal>>>();
 
-    public z1uZ<string, zQuZ<object>> xzLQ = new z1uZ<string, zQuZ<object>>();
+    public JavaMap<string, zQuZ<object>> xzLQ = new JavaMap<string, zQuZ<object>>();
 
     public int xALQ = -1;
 
     public override void RemoveAllCache()
     {
-        this.xxLQ = new zQuZ<z1uZ<long, double>>();
-        this.xyLQ = new zQuZ<z1uZ<long, System.Nullable<decimal>>>();
-        this.xzLQ = new z1uZ<string, zQuZ<object>>();
+        this.xxLQ = new zQuZ<JavaMap<long, double>>();
+        this.xyLQ = new zQuZ<JavaMap<long, System.Nullable<decimal>>>();
+        this.xzLQ = new JavaMap<string, zQuZ<object>>();
     }
 
     public void InitCache(int cnt)
@@ -51,13 +51,13 @@ internal class ReportDataSet : zDgZ
         this.xxLQ.SetCount(cnt);
         for (int i = 0; i < cnt; i++)
         {
-            this.xxLQ.SetAt(i, new z1uZ<long, double>());
+            this.xxLQ.SetAt(i, new JavaMap<long, double>());
         }
 
         this.xyLQ.SetCount(cnt);
         for (int i = 0; i < cnt; i++)
         {
-            this.xyLQ.SetAt(i, new z1uZ<long, System.Nullable<decimal>>());
+            this.xyLQ.SetAt(i, new JavaMap<long, System.Nullable<decimal>>());
         }
     }
 

@@ -10,8 +10,8 @@ using System;
 /// Data sources and data sets of a report, keyed by name, plus a separate name list.
 /// </summary>
 internal class DataSetSummary{
-    public z1uZ<string, zXhZ> xCMbQ;
-    public z1uZ<string, DataSetItem> xDMbQ;
+    public JavaMap<string, zXhZ> xCMbQ;
+    public JavaMap<string, DataSetItem> xDMbQ;
     /// <summary>
     /// xDMbQ 에서 이름만으로 찾기가 귀찮아서 따로 모음
     /// </summary>
@@ -21,8 +21,8 @@ internal class DataSetSummary{
     /// 생성자
     /// </summary>
     public DataSetSummary() {
-        this.xCMbQ = new z1uZ<string, zXhZ>();
-        this.xDMbQ = new z1uZ<string, DataSetItem> ();
+        this.xCMbQ = new JavaMap<string, zXhZ>();
+        this.xDMbQ = new JavaMap<string, DataSetItem> ();
         this.xbNbQ = new zQuZ<string>();
     }
 

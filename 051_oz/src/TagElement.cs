@@ -29,7 +29,7 @@ class TagElement : zDzZ
 
     private bool m_bNeedEndTag = true;
 
-    private z1uZ<String, String> m_attributes = new z1uZ<String, String>();
+    private JavaMap<String, String> m_attributes = new JavaMap<String, String>();
 
     /// <summary>
     /// エレメント名を取得する
@@ -80,7 +80,7 @@ class TagElement : zDzZ
     /// 属性リストを返す
     /// </summary>
     /// <returns>属性リスト</returns>
-    public z1uZ<String, String> GetAttributes()
+    public JavaMap<String, String> GetAttributes()
     {
         return m_attributes;
     }
@@ -176,7 +176,7 @@ class TagElement : zDzZ
     }
 
     // The names the markup parser and the HTML drawing use for the same members.
-    public z1uZ<String, String> XVncq()
+    public JavaMap<String, String> XVncq()
     {
         return GetAttributes();
     }

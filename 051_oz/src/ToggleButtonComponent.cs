@@ -52,11 +52,11 @@ internal class ToggleButtonComponent : zUmZ
 	}
 
 	public ToggleButtonComponent(zbmZ p, CJDataInputStream ins, int version)
-		: this(p, ins, version, (z4uZ<zSxZ>)null)
+		: this(p, ins, version, (IntMap<zSxZ>)null)
 	{
 	}
 
-	public ToggleButtonComponent(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+	public ToggleButtonComponent(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
 		: base(p, ins, version, props)
 	{
 		if ((object)props == null)

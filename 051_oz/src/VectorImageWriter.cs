@@ -15,8 +15,8 @@ class VectorImageWriter : zvCZ
     private int streamCount;
     private zkBZ output;
     private int stringIndex;
-    private z1uZ<string, int> stringTable;
-    private z1uZ<int, EmfRecordItem> streamItems;
+    private JavaMap<string, int> stringTable;
+    private JavaMap<int, EmfRecordItem> streamItems;
     private z2uZ streamStack;
     private EmfRecordItem currentItem;
     private bool ignoreRevision;
@@ -29,8 +29,8 @@ class VectorImageWriter : zvCZ
         stringIndex = 0;
         ignoreRevision = false;
         output = new zkBZ();
-        stringTable = new z1uZ<string, int>();
-        streamItems = new z1uZ<int, EmfRecordItem>();
+        stringTable = new JavaMap<string, int>();
+        streamItems = new JavaMap<int, EmfRecordItem>();
         streamStack = new z2uZ();
     }
     private void writeInt(int n)

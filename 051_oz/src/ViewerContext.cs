@@ -114,7 +114,7 @@ internal class ViewerContext {
     public int value12;
     public int value13;
     public int value14;
-    public z1uZ<string, object> properties;
+    public JavaMap<string, object> properties;
 
     /// <summary>The reports opened so far, which numbers the names of unnamed reports.</summary>
     public int reportCount;
@@ -215,11 +215,11 @@ internal class ViewerContext {
         }
     }
 
-    public readonly z1uZ<string, long> longValues = new z1uZ<string, long>();
+    public readonly JavaMap<string, long> longValues = new JavaMap<string, long>();
 
-    public z1uZ<string, oz.cframework.cp.LoginInfo> loginInfos = new z1uZ<string, oz.cframework.cp.LoginInfo>();
+    public JavaMap<string, oz.cframework.cp.LoginInfo> loginInfos = new JavaMap<string, oz.cframework.cp.LoginInfo>();
 
-    public z1uZ<string, oz.cframework.cp.USLInfo> uslInfos = new z1uZ<string, oz.cframework.cp.USLInfo>();
+    public JavaMap<string, oz.cframework.cp.USLInfo> uslInfos = new JavaMap<string, oz.cframework.cp.USLInfo>();
 
     public string text2 = "";
 
@@ -265,9 +265,9 @@ internal class ViewerContext {
 
     public WeakReference xc3Q { get { return weakReference; } set { weakReference = value; } }
 
-    public z1uZ<string, long> xmedQ { get { return longValues; } }
+    public JavaMap<string, long> xmedQ { get { return longValues; } }
 
-    public z1uZ<string, object> xKedQ { get { return properties; } set { properties = value; } }
+    public JavaMap<string, object> xKedQ { get { return properties; } set { properties = value; } }
 
     public Hashtable xRedQ { get { return sharedTable; } set { sharedTable = value; } }
 

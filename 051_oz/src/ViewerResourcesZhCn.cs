@@ -20,7 +20,7 @@ internal class ViewerResourcesZhCn : oz.viewer.res.ResourceBundle {
 	/// Each instance holds its own table built from the shared rows. Creating several instances
 	/// repeats the full copy every time, while contents itself exists only once.
 	/// </summary>
-	private z1uZ<string, string> table = new z1uZ<string, string>();
+	private JavaMap<string, string> table = new JavaMap<string, string>();
 
 	/// <summary>
 	/// Copying into the table happens here, not in the static constructor, so the table is always

@@ -21,7 +21,7 @@ internal class zSxZ {
     public const int GroupFlag4 = 67108864;
     public const int GroupFlag5 = 83886080;
     public const int GroupFlagHalf = 8388608;
-    public z4uZ<object> xbfdQ;
+    public IntMap<object> xbfdQ;
     public int m_id;
     public zSxZ m_parent;
     public bool xdfdQ;
@@ -202,7 +202,7 @@ internal class zSxZ {
                         zSxZ copy = XUgcq();
                         copy.SetParent(target);
                         target = copy;
-                        target.xbfdQ = new z4uZ<object>();
+                        target.xbfdQ = new IntMap<object>();
                         target.xbfdQ.put(k, v);
                     } else {
                         xbfdQ.@remove(k);
@@ -221,11 +221,11 @@ internal class zSxZ {
             zSxZ copy = XUgcq();
             copy.SetParent(target);
             target = copy;
-            target.xbfdQ = new z4uZ<object>();
+            target.xbfdQ = new IntMap<object>();
             target.xbfdQ.put(k, v);
         } else {
             if (xbfdQ == null) {
-                xbfdQ = new z4uZ<object>();
+                xbfdQ = new IntMap<object>();
             }
             xbfdQ.put(k, v);
         }

@@ -11,12 +11,12 @@ internal class HtmlEntityUtil {
     /// </summary>
     private const string WhitespacePattern = "[ \\f\\n\\r\\t\\v]+";
 
-    private static z1uZ<string, char> entityToChar;
-    private static z1uZ<char, string> charToEntity;
+    private static JavaMap<string, char> entityToChar;
+    private static JavaMap<char, string> charToEntity;
 
     static HtmlEntityUtil() {
-        entityToChar = new z1uZ<string, char>();
-        charToEntity = new z1uZ<char, string>();
+        entityToChar = new JavaMap<string, char>();
+        charToEntity = new JavaMap<char, string>();
 
         // "nbsp" decodes to an ordinary space until UseNonBreakingSpace is called.
         entityToChar.put("nbsp", ' ');

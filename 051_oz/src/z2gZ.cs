@@ -1,7 +1,7 @@
 /// <summary>
 /// The data sets of an input data module by their unique names.
 /// </summary>
-internal class z2gZ : z1uZ<string, zXgZ>
+internal class z2gZ : JavaMap<string, zXgZ>
 {
     public void Put(string name, zXgZ ids)
     {

@@ -12,7 +12,7 @@ internal class z2hZ : z4hZ
 	private int row;
 	private zQuZ<zFgZ> cols = new zQuZ<zFgZ>();
 	private zQuZ<object> rowDataList = new zQuZ<object>();
-	private z1uZ<string, object> calculatedResults = new z1uZ<string, object>();
+	private JavaMap<string, object> calculatedResults = new JavaMap<string, object>();
 
 	public z2hZ(z4mZ pReportTemplate, string strDataSourceName) : base(pReportTemplate, "", strDataSourceName)
 	{
@@ -20,7 +20,7 @@ internal class z2hZ : z4hZ
 		if (zyuZ.CompareNoCase(strDataSourceName, "OZFormParam") == 0)
 		{
 			zahZ reader = pReportTemplate.Xykbq();
-			z1uZ<string, int> types = pReportTemplate.X6kbq();
+			JavaMap<string, int> types = pReportTemplate.X6kbq();
 			for (int i = 0; i < reader.XDrq(); i++)
 			{
 				string name = reader.ElementAt(i).xqQ;

@@ -14,7 +14,7 @@ internal class z3hZ : zWhZ
     public bool reorderingDetail;
     public int row_processing_at;
     public int current_group_index = -1;
-    public z4uZ<object> backupFields = new z4uZ<object>();
+    public IntMap<object> backupFields = new IntMap<object>();
     public zQuZ<zFgZ> x44Q;
 
     // The names the band and data-source classes use for the same fields.

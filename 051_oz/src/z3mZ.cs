@@ -68,13 +68,13 @@ partial class z3mZ : zbmZ {
     private OZBand x8TbQ;
 
     private OZBand x9TbQ;
-    private z1uZ<String, zlnZ> xxUbQ = new z1uZ<String, zlnZ>();
+    private JavaMap<String, zlnZ> xxUbQ = new JavaMap<String, zlnZ>();
 
     private bool xJtbQ;
 
-    public z1uZ<String, zPhZ> xyUbQ = new z1uZ<String, zPhZ>();
+    public JavaMap<String, zPhZ> xyUbQ = new JavaMap<String, zPhZ>();
 
-    public z1uZ<String, int> xzUbQ = new z1uZ<String, int>();
+    public JavaMap<String, int> xzUbQ = new JavaMap<String, int>();
     private zQuZ<String> xsMbQ;
 
     private zVmZ xaUbQ;
@@ -624,7 +624,7 @@ partial class z3mZ : zbmZ {
         }
     }
     private void MakeUMD(zemZ pDataBand, z3hZ groupInfo,
-        z1uZ<String, zQuZ<z3hZ>> groupingInfosMap, zemZ pMasterBand)
+        JavaMap<String, zQuZ<z3hZ>> groupingInfosMap, zemZ pMasterBand)
     {
         z8hZ umdInfo = new z8hZ();
         // The UMD record is attached to the group before it is filled, so the group always refers
@@ -647,7 +647,7 @@ partial class z3mZ : zbmZ {
     }
 
     public static z3hZ _AddGroupingInfo(string strKey,
-        z1uZ<String, zQuZ<z3hZ>> groupingInfosMap)
+        JavaMap<String, zQuZ<z3hZ>> groupingInfosMap)
     {
         zQuZ<z3hZ> list;
         if (!groupingInfosMap.containsKey(strKey))
@@ -737,7 +737,7 @@ partial class z3mZ : zbmZ {
     }
 
     public override void makeGDSRef(zbmZ pParent,
-        z1uZ<String, zQuZ<z3hZ>> groupingInfosMap)
+        JavaMap<String, zQuZ<z3hZ>> groupingInfosMap)
     {
 
         OZBand band;

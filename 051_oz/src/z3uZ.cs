@@ -1,6 +1,6 @@
 /// <summary>
 /// A map from an int key (a component or cell index) to a double (an offset or size).
 /// </summary>
-internal class z3uZ : z1uZ<int, double>
+internal class z3uZ : JavaMap<int, double>
 {
 }

@@ -5,10 +5,10 @@
 internal class z4hZ : zXhZ {
 	private zugZ currentDataSet;
 	private zPgZ hcDataSet;
-	public z1uZ<long, double> x94Q;
-	public z1uZ<long, System.Nullable<decimal>> xa5Q;
-	public zQuZ<z1uZ<long, double>> xxLQ;
-	public zQuZ<z1uZ<long, System.Nullable<decimal>>> xyLQ;
+	public JavaMap<long, double> x94Q;
+	public JavaMap<long, System.Nullable<decimal>> xa5Q;
+	public zQuZ<JavaMap<long, double>> xxLQ;
+	public zQuZ<JavaMap<long, System.Nullable<decimal>>> xyLQ;
 	/// <summary>
 	/// Row index of the last successful move on group 0. A later move to the same index skips
 	/// trymove; any cache reset or data set switch sets it back to 0.
@@ -82,16 +82,16 @@ internal class z4hZ : zXhZ {
 	/// When xJ4Q is 0 the cache lives in the current group data set. Otherwise the adapter keeps
 	/// its own, one entry per gds, built the first time it is needed.
 	/// </summary>
-	protected override z1uZ<long, double> getCache(int gds) {
+	protected override JavaMap<long, double> getCache(int gds) {
 		if (currentDataSet == null) {
 			return null;
 		}
 		if (xJ4Q != 0) {
 			if (xxLQ == null) {
-				xxLQ = new zQuZ<z1uZ<long, double>>();
+				xxLQ = new zQuZ<JavaMap<long, double>>();
 				xxLQ.SetCount(xw4Q);
 				for (int i = 0; i < xw4Q; i++) {
-					xxLQ.SetAt(i, new z1uZ<long, double>());
+					xxLQ.SetAt(i, new JavaMap<long, double>());
 				}
 			}
 		}
@@ -99,16 +99,16 @@ internal class z4hZ : zXhZ {
 		return ((xJ4Q == (0) ? currentDataSet.xxLQ.@get(gds) : xxLQ.@get(gds)));
 	}
 
-	protected override z1uZ<long, System.Nullable<decimal>> getCache_decimal(int gds) {
+	protected override JavaMap<long, System.Nullable<decimal>> getCache_decimal(int gds) {
 		if (currentDataSet == null) {
 			return null;
 		}
 		if (xJ4Q != 0) {
 			if (xyLQ == null) {
-				xyLQ = new zQuZ<z1uZ<long, System.Nullable<decimal>>>();
+				xyLQ = new zQuZ<JavaMap<long, System.Nullable<decimal>>>();
 				xyLQ.SetCount(xw4Q);
 				for (int i = 0; i < xw4Q; i++) {
-					xyLQ.SetAt(i, new z1uZ<long, System.Nullable<decimal>>());
+					xyLQ.SetAt(i, new JavaMap<long, System.Nullable<decimal>>());
 				}
 			}
 		}
@@ -119,13 +119,13 @@ internal class z4hZ : zXhZ {
 	/// Same split for list caches: xJ4Q != 0 gives an adapter-local cache, otherwise the cache of
 	/// hcDataSet is used.
 	/// </summary>
-	protected override z1uZ<long, double> getListCache() {
+	protected override JavaMap<long, double> getListCache() {
 		if (hcDataSet == null) {
 			return null;
 		}
 		if (xJ4Q != 0) {
 			if (x94Q == null) {
-				x94Q = new z1uZ<long, double>();
+				x94Q = new JavaMap<long, double>();
 			}
 			return x94Q;
 		} else {
@@ -133,13 +133,13 @@ internal class z4hZ : zXhZ {
 		}
 	}
 
-	protected override z1uZ<long, System.Nullable<decimal>> getListCache_decimal() {
+	protected override JavaMap<long, System.Nullable<decimal>> getListCache_decimal() {
 		if (hcDataSet == null) {
 			return null;
 		}
 		if (xJ4Q != 0) {
 			if (xa5Q == null) {
-				xa5Q = new z1uZ<long, System.Nullable<decimal>>();
+				xa5Q = new JavaMap<long, System.Nullable<decimal>>();
 			}
 			return xa5Q;
 		} else {
@@ -345,7 +345,7 @@ internal class z4hZ : zXhZ {
 			}
 		}
 		if (!xz4Q && xs4Q != null) {
-			xy4Q = new z1uZ<string, int>();
+			xy4Q = new JavaMap<string, int>();
 			xz4Q = false;
 			// Walks backwards so that, when names repeat, the lowest index wins in the name map.
 			for (a = xs4Q.@get(0).GetCount(); a-- > 0; ) {

@@ -44,18 +44,18 @@ internal class z4lZ : zSmZ, zPlZ, zikZ {
             labelKey = comp.labelKey;
             labelPos = comp.labelPos;
         }
-        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (z4uZ<zSxZ>) null, (z5lZ) null){
+        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>) null, (z5lZ) null){
         }
-        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version, z5lZ prop) : this(p, ins, version, (z4uZ<zSxZ>) null, prop){
+        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version, z5lZ prop) : this(p, ins, version, (IntMap<zSxZ>) null, prop){
         }
-        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props) : this(p, ins, version, props, (z5lZ) null){
+        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, (z5lZ) null){
         }
         /// <summary>
         /// Reads must mirror the writer. With props null this matches writeMe: an int, the script
         /// text, then a flag that is followed by two strings which are read and dropped. Otherwise
         /// it matches writeMeEx, which stores only the int.
         /// </summary>
-        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ>  props, z5lZ prop) : base(p, ins, version, props){
+        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ>  props, z5lZ prop) : base(p, ins, version, props){
             chartProperty = prop;
             xYqbQ = false;
             labelKey = "";
@@ -194,7 +194,7 @@ internal class z4lZ : zSmZ, zPlZ, zikZ {
             os.writeBoolean(false);
         }
         
-        public override void writeMeEx(common.io.CJDataOutputStream os, z4uZ<zSxZ> props, int version) {
+        public override void writeMeEx(common.io.CJDataOutputStream os, IntMap<zSxZ> props, int version) {
             base.writeMeEx(os, props, version);
             os.writeInt(chartLabelType); //chartLabelType
         }

@@ -6,19 +6,19 @@ internal partial class z4mZ
     /// <summary>
     /// Values scripts keep on components with SetUserValue, by component id.
     /// </summary>
-    public z1uZ<int, object> m_userValueMap = new z1uZ<int, object>();
+    public JavaMap<int, object> m_userValueMap = new JavaMap<int, object>();
 
     /// <summary>
     /// The template's own user value, by template name.
     /// </summary>
-    public z1uZ<string, object> userProperties = new z1uZ<string, object>();
+    public JavaMap<string, object> userProperties = new JavaMap<string, object>();
 
     /// <summary>
     /// Sorting and filter field text scripts set per data set, by "connection/dataset" path.
     /// </summary>
-    public z1uZ<string, string> fxSorting = new z1uZ<string, string>();
+    public JavaMap<string, string> fxSorting = new JavaMap<string, string>();
 
-    public z1uZ<string, string> fxFilterField = new z1uZ<string, string>();
+    public JavaMap<string, string> fxFilterField = new JavaMap<string, string>();
 
     /// <summary>
     /// The report names in the binding order a script set; null until one is set.

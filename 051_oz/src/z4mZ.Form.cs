@@ -66,7 +66,7 @@ internal partial class z4mZ
         {
             return;
         }
-        z1uZ<string, string> installed = new z1uZ<string, string>();
+        JavaMap<string, string> installed = new JavaMap<string, string>();
         string localFont;
         try
         {

@@ -123,7 +123,7 @@ internal partial class z4mZ
     /// <summary>
     /// The viewer options the report's scripts set (lower-case keys), read as viewer parameters.
     /// </summary>
-    public z1uZ<string, string> GetRFParamConfigDefineMap()
+    public JavaMap<string, string> GetRFParamConfigDefineMap()
     {
         return XWkbq();
     }
@@ -237,7 +237,7 @@ internal partial class z4mZ
     /// The report's global values that the host sets and reads by name; reads and writes take
     /// GlobalLock.
     /// </summary>
-    public z1uZ<string, object> GlobalVariables
+    public JavaMap<string, object> GlobalVariables
     {
         get { return xeWbQ; }
     }
@@ -251,7 +251,7 @@ internal partial class z4mZ
     /// The global variables of the report's scripts: each name holds its variable node, whose
     /// value is the variable's value.
     /// </summary>
-    public z1uZ<string, object> GlobalProperties
+    public JavaMap<string, object> GlobalProperties
     {
         get { return xIVbQ; }
     }

@@ -278,7 +278,7 @@ partial class z4mZ : zbmZ, zRhZ {
 
     public OZFixBindInfo xHVbQ;
 
-    public z1uZ<String, Object> xIVbQ;
+    public JavaMap<String, Object> xIVbQ;
     public zQuZ<zBgZ> xJVbQ;
     public bool xKVbQ;
     private bool m_ignoreNullData;
@@ -300,9 +300,9 @@ partial class z4mZ : zbmZ, zRhZ {
     private string m_workingFolder;
     private string m_ocxPath;
     private zQuZ<zFgZ> m_fieldValues = new zQuZ<zFgZ>();
-    private z1uZ<string, zClZ> m_pages;
-    private z1uZ<string,int> m_formParamIndexes = new z1uZ<string,int>();
-    private z1uZ<string,string> m_reportAttrs = new z1uZ<string,string>();
+    private JavaMap<string, zClZ> m_pages;
+    private JavaMap<string,int> m_formParamIndexes = new JavaMap<string,int>();
+    private JavaMap<string,string> m_reportAttrs = new JavaMap<string,string>();
 	private string m_nameSpace = "";
     /// <summary>
     /// This lock is shared by the fixed-row fetch loop and Bind_Fix_A_Page to serialize access to
@@ -311,7 +311,7 @@ partial class z4mZ : zbmZ, zRhZ {
     public object x7VbQ = new object();
     private zbjZ m_reportMargin = new zbjZ();
 
-    private z1uZ<string,string> m_reportOptions = new z1uZ<string,string>();
+    private JavaMap<string,string> m_reportOptions = new JavaMap<string,string>();
     private bool m_useExtendHangul;
     private bool m_labelDataOprSilent;
     private bool m_scriptStrOprSilent;
@@ -321,7 +321,7 @@ partial class z4mZ : zbmZ, zRhZ {
 
     private oz.cframework.cp.client.OZDataManager m_dataManager;
     public zTlZ x8VbQ;
-    public z1uZ<String,object> xeWbQ = new z1uZ<String,object>();
+    public JavaMap<String,object> xeWbQ = new JavaMap<String,object>();
     public object xfWbQ = "";
     private bool m_reportTypeSet;
     /**
@@ -344,17 +344,17 @@ partial class z4mZ : zbmZ, zRhZ {
 	/// Script event masks and mask stacks are keyed by managed thread id, so concurrent bindings on
 	/// different threads do not see each other's event state.
 	/// </summary>
-	private z1uZ<int, int> m_jsEventExecute = new z1uZ<int, int>();
-	private z1uZ<int, z2uZ> m_jsEventExecuteStacks = new z1uZ<int, z2uZ>();
-    private z1uZ<string, string> m_jsFuncNames = new z1uZ<string, string>();
-    private z1uZ<string, string> m_bindingJsFuncNames = new z1uZ<string, string>();
+	private JavaMap<int, int> m_jsEventExecute = new JavaMap<int, int>();
+	private JavaMap<int, z2uZ> m_jsEventExecuteStacks = new JavaMap<int, z2uZ>();
+    private JavaMap<string, string> m_jsFuncNames = new JavaMap<string, string>();
+    private JavaMap<string, string> m_bindingJsFuncNames = new JavaMap<string, string>();
     private int m_displayDPI;
     private int m_fontDPI;
     private zQuZ<zWmZ> m_cssNodes;
-    public z4uZ<object> xrWbQ = new z4uZ<object>();
-    public z1uZ<string, string> xsWbQ = new z1uZ<string, string>();
-    public z1uZ<string, string> xtWbQ = new z1uZ<string, string>();
-    public z1uZ<string, int> xuWbQ = new z1uZ<string, int>();
+    public IntMap<object> xrWbQ = new IntMap<object>();
+    public JavaMap<string, string> xsWbQ = new JavaMap<string, string>();
+    public JavaMap<string, string> xtWbQ = new JavaMap<string, string>();
+    public JavaMap<string, int> xuWbQ = new JavaMap<string, int>();
     public bool xvWbQ;
     private bool m_calAddStringToNumber;
     public int xxWbQ;
@@ -432,13 +432,13 @@ partial class z4mZ : zbmZ, zRhZ {
     /**
      * 이름으로 입력 컴포넌트를 빨리 찾기 위한 캐시
      */
-    private z1uZ<string, zSmZ> m_inputCompMap;
+    private JavaMap<string, zSmZ> m_inputCompMap;
 
     private oz.client.util.OZInputHistoryRevision m_inputHistoryRevision;
 
     private string m_title = "";
     private string m_resourceLocale = "";
-    private z1uZ<string, z8mZ> m_cssInfos = new z1uZ<string, z8mZ>();
+    private JavaMap<string, z8mZ> m_cssInfos = new JavaMap<string, z8mZ>();
 
 
     /// <summary>
@@ -491,7 +491,7 @@ partial class z4mZ : zbmZ, zRhZ {
         xUzbQ = oz.client.util.TimeZoneUtil.getDefault();
         // The template is its own template reference.
         this.xmjbQ = this;
-        xIVbQ = new z1uZ<string, object>();
+        xIVbQ = new JavaMap<string, object>();
 
         xJVbQ = null;
 
@@ -605,11 +605,11 @@ partial class z4mZ : zbmZ, zRhZ {
         return m_fieldValues;
     }
 
-    public z1uZ<string,int> X6kbq() {
+    public JavaMap<string,int> X6kbq() {
         return m_formParamIndexes;
     }
 
-    public z1uZ<string,string> XWkbq() {
+    public JavaMap<string,string> XWkbq() {
         return m_reportOptions;
     }
 
@@ -765,7 +765,7 @@ partial class z4mZ : zbmZ, zRhZ {
         	report.makeReportRef();
         }
 
-        z1uZ<String, zQuZ<z3hZ>> groupingInfosMap = new z1uZ<String, zQuZ<z3hZ>>();
+        JavaMap<String, zQuZ<z3hZ>> groupingInfosMap = new JavaMap<String, zQuZ<z3hZ>>();
         for (int i = 0; i < xvKbQ.size(); i++)
         {
         	zbmZ report = (zbmZ)xvKbQ.get(i);
@@ -810,7 +810,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// Builds a data source for every data set of every ODI, then the extended data sets, then
     /// flags every master that has a detail. xJVbQ is indexed in parallel with m_odiInfos.
     /// </summary>
-    private void makeDataSource(z1uZ<String, zQuZ<z3hZ>> groupingInfosMap)
+    private void makeDataSource(JavaMap<String, zQuZ<z3hZ>> groupingInfosMap)
     {
         zfmZ otuODIInfo;
         zXhZ setInfo;
@@ -822,7 +822,7 @@ partial class z4mZ : zbmZ, zRhZ {
         zQuZ<String> alMasterODIName = new zQuZ<String>();
         for (int i = 0; i < m_odiInfos.size(); i++) {
             otuODIInfo = (zfmZ) m_odiInfos.get(i);
-            otuODIInfo.xCMbQ = new z1uZ<string, zXhZ>();
+            otuODIInfo.xCMbQ = new JavaMap<string, zXhZ>();
 
             zQuZ<String> dsNames = new zQuZ<String>();
 
@@ -1271,7 +1271,7 @@ partial class z4mZ : zbmZ, zRhZ {
                 // A bundled stream holds a page count and a shared property path map, then the
                 // pages that refer to that map.
                 if (m_pagesBundled) {
-                    z4uZ<zSxZ> map = new z4uZ<zSxZ>();
+                    IntMap<zSxZ> map = new IntMap<zSxZ>();
                     z5uZ parentMap = new z5uZ();
                     int cntPages = input.readInt();
                     int numOfPathMap = input.readInt();
@@ -2089,13 +2089,13 @@ partial class z4mZ : zbmZ, zRhZ {
     	return xJVbQ;
     }
 
-    public void SetPages(z1uZ<string, zClZ> pages, bool isBundle)
+    public void SetPages(JavaMap<string, zClZ> pages, bool isBundle)
     {
 		m_pages = pages;
 		m_pagesBundled = isBundle;
     }
 
-    public z1uZ<string, zClZ> X3kbq()
+    public JavaMap<string, zClZ> X3kbq()
     {
         return m_pages;
     }
@@ -2104,12 +2104,12 @@ partial class z4mZ : zbmZ, zRhZ {
     /// Copies non-null pages into the existing map, replacing pages with the same key and keeping
     /// the others.
     /// </summary>
-    public void ClonePages(z1uZ<string, zClZ> pPages)
+    public void ClonePages(JavaMap<string, zClZ> pPages)
     {
         if (pPages == null)
             return;
         if (m_pages == null)
-            m_pages = new z1uZ<string, zClZ>();
+            m_pages = new JavaMap<string, zClZ>();
 
         foreach (String key in pPages.Keys)
         {
@@ -2179,7 +2179,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// when replacement fails, and the ODI's OZParam set is updated only for fields whose value
     /// changed.
     /// </summary>
-    public void UpdateOZParam(z1uZ<string,string> pValues)
+    public void UpdateOZParam(JavaMap<string,string> pValues)
     {
     	zQuZ<zfmZ> v = XVkbq();
         for (int i = 0; i < v.size(); ++i)
@@ -2689,7 +2689,7 @@ partial class z4mZ : zbmZ, zRhZ {
         isOK = true;
         String jsFuncName = "OZScript." + pDs.getODIName() + "." + pDs.getDataSourceName() + "." + pField.getName() + ".GetFieldData";
 		String strFuncName = "";
-        z1uZ<String,String> mapFuncName = m_bindingJsFuncNames;
+        JavaMap<String,String> mapFuncName = m_bindingJsFuncNames;
 
 		zNxZ JScript_Eng = Xhlbq();
 
@@ -3467,7 +3467,7 @@ partial class z4mZ : zbmZ, zRhZ {
 			if (m_inputCompMap != null)
 				m_inputCompMap.clear();
 			else
-				m_inputCompMap = new z1uZ<string,zSmZ>();
+				m_inputCompMap = new JavaMap<string,zSmZ>();
 
 	    	zQuZ<z9lZ> compList = XFkbq();
 	    	int n = compList.size();
@@ -3718,7 +3718,7 @@ partial class z4mZ : zbmZ, zRhZ {
             return;
         zahZ form2_t = Xykbq();
         zahZ form_t = otherRT.Xykbq();
-        z1uZ<string,int> formParams = otherRT.X6kbq();
+        JavaMap<string,int> formParams = otherRT.X6kbq();
         for (int i = 0; i < p.XDrq(); i++)
         {
             string val = "";
@@ -4099,7 +4099,7 @@ partial class z4mZ : zbmZ, zRhZ {
 	/**
 	 * 이력을 가지지 않는 Input Cell에 보내는 form 특수 파라미터 필드들을 formParams에 채운다.
 	 */
-    public void GetHistoryParams(z1uZ<string, string> formParams)
+    public void GetHistoryParams(JavaMap<string, string> formParams)
     {
         // Comma-separated field names. Blank names, unknown fields and read errors are skipped.
         string strFields = xojbQ.GetOptAll().GetOptOZD().GetHistoryParams();

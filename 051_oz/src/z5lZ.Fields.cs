@@ -312,8 +312,8 @@ internal partial class z5lZ
     /// <summary>
     /// The chart style names by style code, and the codes by name.
     /// </summary>
-    public static readonly z1uZ<int, string> xbEbQ = new z1uZ<int, string>();
-    public static readonly z1uZ<string, int> xcEbQ = new z1uZ<string, int>();
+    public static readonly JavaMap<int, string> xbEbQ = new JavaMap<int, string>();
+    public static readonly JavaMap<string, int> xcEbQ = new JavaMap<string, int>();
 
     private static void Style(int code, string name)
     {

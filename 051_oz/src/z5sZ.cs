@@ -21,7 +21,7 @@ internal class z5sZ : z3sZ
     bool hasTransparent = false;
     int transparentRgb = 0;
     int transparentIndex = 0;
-    z1uZ<int, int> colorIndexMap = new z1uZ<int, int>();
+    JavaMap<int, int> colorIndexMap = new JavaMap<int, int>();
     PixelFormat pixelFormat = gdiplusBitmapImage.PixelFormat;
     bool needColorMap = pixelFormat != PixelFormat.Format8bppIndexed;
     ColorPalette palette = gdiplusBitmapImage.Palette;

@@ -1,6 +1,6 @@
 /// <summary>
 /// A map from int to int.
 /// </summary>
-internal class z5uZ : z1uZ<int, int>
+internal class z5uZ : JavaMap<int, int>
 {
 }

@@ -130,7 +130,7 @@ class z7lZ : z9lZ
         
     }
 
-    public z7lZ(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+    public z7lZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
         : base(p, ins, version, props)
     {
         if (props == null)
@@ -709,7 +709,7 @@ class z7lZ : z9lZ
      * 
      * Source File Name:   z7lZ.writeMeEx
      */
-    public override void writeMeEx(CJDataOutputStream os, z4uZ<zSxZ> props, int version)
+    public override void writeMeEx(CJDataOutputStream os, IntMap<zSxZ> props, int version)
     {
         base.writeMeEx(os, props, version);
         os.writeBoolean(xUubQ);

@@ -5,14 +5,14 @@ internal class z7uZ {
 	/// <summary>
 	/// Maps between lowercase locale names, Windows LCIDs and ANSI code pages.
 	/// </summary>
-	private static z4uZ<string> lcidToName;
+	private static IntMap<string> lcidToName;
 
-	private static z1uZ<string, int> nameToLcid;
+	private static JavaMap<string, int> nameToLcid;
 
 	private static z5uZ lcidToCodePage;
 
 	static z7uZ() {
-		nameToLcid = new z1uZ<string, int>();
+		nameToLcid = new JavaMap<string, int>();
 		nameToLcid.put("af", 1078);// Indo-European		Afrikaans	AF
 		nameToLcid.put("sq", 1052);// Indo-European		Albanian	SQ
 		nameToLcid.put("ar-ae", 14337);// Afroasiatic		Arabic		United Arab Emirates	ARAE
@@ -148,7 +148,7 @@ internal class z7uZ {
 		nameToLcid.put("xh", 1076);// XHOSA					xh	-------
 		nameToLcid.put("yi", 1085);// YIDDISH				yi	-------
 		nameToLcid.put("zu", 1077);// ZULU					zu	-------
-		lcidToName = new z4uZ<string>();
+		lcidToName = new IntMap<string>();
 		// The first name seen for each LCID wins.
 		foreach(System.Collections.Generic.KeyValuePair<string, int> pair in nameToLcid) {
 			if (!lcidToName.containsKey(pair.Value)) {

@@ -41,7 +41,7 @@ class z8mZ
     /// each hold exactly 8 entries, null where no condition applies. With no conditions given, both
     /// stay unset.
     /// </summary>
-    public void InitState(z4uZ<zSxZ> pCSS_states)
+    public void InitState(IntMap<zSxZ> pCSS_states)
     {
         ClearStates();
         if (pCSS_states == null)
@@ -272,7 +272,7 @@ class z8mZ
     /// tests, so "Nonempty" does not also match "Empty". For example, "Empty Required" gives key
     /// 0x30003.
     /// </summary>
-    private bool AddState(z6AZ pObj, z4uZ<zSxZ> pCSS_states)
+    private bool AddState(z6AZ pObj, IntMap<zSxZ> pCSS_states)
     {
         bool pfnHasNewState = false;
 
@@ -444,7 +444,7 @@ class z8mZ
                         selectorName = "." + selectorName;
                     }
 
-                    z4uZ<zSxZ> pCSS_states = new z4uZ<zSxZ>();
+                    IntMap<zSxZ> pCSS_states = new IntMap<zSxZ>();
 
                     bool pfnHasNewState = false;
                     // Conditional may be a single object or an array of objects; array elements

@@ -193,7 +193,7 @@ internal partial class z9lZ
     {
     }
 
-    public z9lZ(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+    public z9lZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
         : this(p, ins, version, props, false)
     {
     }
@@ -202,7 +202,7 @@ internal partial class z9lZ
     /// Reads what writeMe (props null) or writeMeEx wrote. With props the stream holds only the id
     /// of the component's property map in that table.
     /// </summary>
-    public z9lZ(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props, bool bIgnoreProp)
+    public z9lZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp)
     {
         xDcQ = p;
         xncbQ = p;
@@ -292,7 +292,7 @@ internal partial class z9lZ
     /// Writes the component with its property map moved into the shared table props: the map and
     /// its parents are registered there and only the map's id goes into the stream.
     /// </summary>
-    public virtual void writeMeEx(CJDataOutputStream os, z4uZ<zSxZ> props, int version)
+    public virtual void writeMeEx(CJDataOutputStream os, IntMap<zSxZ> props, int version)
     {
         writeBase(os, version);
         for (zSxZ p = xmKbQ; p != null; p = p.GetParent())
@@ -376,7 +376,7 @@ internal partial class z9lZ
     /// </summary>
     private static void s_writePropValues(zSxZ p, CJDataOutputStream os, int version, bool withParents)
     {
-        z4uZ<object> values = new z4uZ<object>();
+        IntMap<object> values = new IntMap<object>();
         System.Collections.Generic.List<int> keys = new System.Collections.Generic.List<int>();
         for (zSxZ cur = p; cur != null; cur = withParents ? cur.GetParent() : null)
         {
@@ -471,7 +471,7 @@ internal partial class z9lZ
             }
             if (p.xbfdQ == null)
             {
-                p.xbfdQ = new z4uZ<object>();
+                p.xbfdQ = new IntMap<object>();
             }
             p.xbfdQ.put(k, v);
         }
@@ -1552,11 +1552,11 @@ internal partial class z9lZ
     /// Script command class, by name, for each component type; components of other types get the
     /// general component command.
     /// </summary>
-    private static readonly z4uZ<string> s_cmdClassNames = s_makeCmdClassNames();
+    private static readonly IntMap<string> s_cmdClassNames = s_makeCmdClassNames();
 
-    private static z4uZ<string> s_makeCmdClassNames()
+    private static IntMap<string> s_makeCmdClassNames()
     {
-        z4uZ<string> map = new z4uZ<string>();
+        IntMap<string> map = new IntMap<string>();
         map.put(23, "valnolin.client.shape.cmd.OZCRectCmd");
         map.put(24, "valnolin.client.shape.cmd.OZCCircleCmd");
         map.put(25, "valnolin.client.shape.cmd.OZCLineCmd");
@@ -1657,13 +1657,13 @@ internal partial class z9lZ
     // Component type names
     //=========================================================================
     /// <summary>Input component type code by the name scripts and style sheets use.</summary>
-    public static readonly z1uZ<string, int> xjKbQ = s_makeTypeMap();
+    public static readonly JavaMap<string, int> xjKbQ = s_makeTypeMap();
     /// <summary>The same names by type code.</summary>
-    public static readonly z4uZ<string> xiKbQ = s_makeTypeNameMap(xjKbQ);
+    public static readonly IntMap<string> xiKbQ = s_makeTypeNameMap(xjKbQ);
 
-    private static z1uZ<string, int> s_makeTypeMap()
+    private static JavaMap<string, int> s_makeTypeMap()
     {
-        z1uZ<string, int> map = new z1uZ<string, int>();
+        JavaMap<string, int> map = new JavaMap<string, int>();
         map.put("RadioButtonGroup", 45);
         map.put("Button", 51);
         map.put("RadioButton", 52);
@@ -1680,9 +1680,9 @@ internal partial class z9lZ
         return map;
     }
 
-    private static z4uZ<string> s_makeTypeNameMap(z1uZ<string, int> byName)
+    private static IntMap<string> s_makeTypeNameMap(JavaMap<string, int> byName)
     {
-        z4uZ<string> map = new z4uZ<string>();
+        IntMap<string> map = new IntMap<string>();
         foreach (string name in byName.Keys)
         {
             map.put(byName.get(name), name);

@@ -12,9 +12,9 @@ internal class zAxZ
     public string xqQ = "";
 
     /// <summary>The global variables.</summary>
-    public z1uZ<string, object> xl8cQ = new z1uZ<string, object>();
+    public JavaMap<string, object> xl8cQ = new JavaMap<string, object>();
 
-    private z1uZ<string, object> m_locals = new z1uZ<string, object>();
+    private JavaMap<string, object> m_locals = new JavaMap<string, object>();
 
     /// <summary>The report template.</summary>
     public z4mZ xmjbQ;
@@ -66,13 +66,13 @@ internal class zAxZ
     }
 
     /// <summary>The same as xl8cQ.</summary>
-    public z1uZ<string, object> globals
+    public JavaMap<string, object> globals
     {
         get { return xl8cQ; }
         set { xl8cQ = value; }
     }
 
-    public z1uZ<string, object> locals
+    public JavaMap<string, object> locals
     {
         get { return m_locals; }
         set { m_locals = value; }

@@ -112,7 +112,7 @@ public zBmZ(zbmZ p, CJDataInputStream ins, int version) : this(p, ins, version, 
 /// Each block below is read only from streams at or above its version. Older streams get the same
 /// defaults as the plain constructor, so the settings map always holds every key the getters use.
 /// </summary>
-public zBmZ(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props) : base(p, ins, version, props) {
+public zBmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
 	m_bUserInput = false;
 	m_strValue = ins.readString();
 	if(props == null) {
@@ -361,7 +361,7 @@ public override void writeMe(CJDataOutputStream os, int version) {
 	os.writeBoolean(X28q());
 }
 
-public override void writeMeEx(CJDataOutputStream os, z4uZ<zSxZ> props, int version) {
+public override void writeMeEx(CJDataOutputStream os, IntMap<zSxZ> props, int version) {
 	base.writeMeEx(os, props, version);
 	os.writeString(m_strValue);
 }

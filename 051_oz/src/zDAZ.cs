@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 class zDAZ
 {
     public zDAZ() : this("") { }
-    private z1uZ<String, z1uZ<String, String>> z_ini = new z1uZ<String, z1uZ<String, String>>();
+    private JavaMap<String, JavaMap<String, String>> z_ini = new JavaMap<String, JavaMap<String, String>>();
     private static readonly Regex reSection = new Regex(@"^\s*\[([^\]]+)\]");
     private static readonly Regex reKeyValue = new Regex(@"([^=]+)=\s*(.*)");
     /// <summary>
@@ -77,7 +77,7 @@ class zDAZ
         foreach (String section in z_ini.Keys)
         {
             str += "[" + section + "]\n";
-            z1uZ<String, String> map = z_ini.get(section);
+            JavaMap<String, String> map = z_ini.get(section);
             foreach (String keyname in map.Keys)
             {
                 str += keyname + "=" + map.get(keyname) + "\n";
@@ -85,7 +85,7 @@ class zDAZ
         }
         return str;
     }
-    public z1uZ<String, z1uZ<String, String>> getMap()
+    public JavaMap<String, JavaMap<String, String>> getMap()
     {
         return z_ini;
     }
@@ -166,7 +166,7 @@ class zDAZ
     }
     public void CreateSection(String section)
     {
-        z_ini.put(section, new z1uZ<String, String>());
+        z_ini.put(section, new JavaMap<String, String>());
     }
 
     public override String ToString()

@@ -237,7 +237,7 @@ internal class zGiZ : zLiZ
 		z4mZ templateSel = lParamThis.xy2bQ;
 		oz.viewer.doc.OZCViewerReportDoc doc = this.reportView.GetDocument();
 		oz.client.util.CJOZAttributeList inputList = new oz.client.util.CJOZAttributeList();
-		new z1uZ<string, bool>();
+		new JavaMap<string, bool>();
 		doc.getInputs(templateSel, inputList);
 		if (postThis != null && !postThis.Xd8q())
 		{
@@ -1126,7 +1126,7 @@ internal class zGiZ : zLiZ
 					m_doc.GetOptAll().GetOptApplet().SetMultiDocument(true);
 					m_doc.GetOptAll().Clone(newAll);
 					oz.viewer.param.OZCViewerParameter viewerParam = new oz.viewer.param.OZCViewerParameter();
-					oz.viewer.param.reader.OZDefaultReader pZReader = new oz.viewer.param.reader.OZDefaultReader((z1uZ<string, string>)null, m_piframe.mi.GetPath());
+					oz.viewer.param.reader.OZDefaultReader pZReader = new oz.viewer.param.reader.OZDefaultReader((JavaMap<string, string>)null, m_piframe.mi.GetPath());
 					pZReader.SetParam(linkOpt.xXZbQ);
 
 					newAll.GetOptODI().RemoveODIParameter();

@@ -44,7 +44,7 @@ internal class zHoZ : zloZ
     private int frozenRows;
 
     private readonly TCellList cells = new TCellList();
-    private readonly z4uZ<int> rowHeights = new z4uZ<int>();
+    private readonly IntMap<int> rowHeights = new IntMap<int>();
     private readonly zQuZ<int[]> rows = new zQuZ<int[]>();
     private int firstRow, lastRow = -1, firstCol, lastCol = -1;
 
@@ -208,7 +208,7 @@ internal class zHoZ : zloZ
     public void XFqbq()
     {
         rows.Clear();
-        z4uZ<int[]> byRow = new z4uZ<int[]>();
+        IntMap<int[]> byRow = new IntMap<int[]>();
         foreach (int rc in cells.getList().Keys)
         {
             int row = rc >> 8;

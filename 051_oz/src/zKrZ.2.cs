@@ -14,14 +14,14 @@ internal class zKrZ : IDisposable
   private OZCViewerOptHwp97 hwpOpt;
   private OZCViewerReportManager reportManager;
   private zQuZ<string> fileList;
-  private z1uZ<string, int> fontMap;
-  private z1uZ<string, int> charShapeMap;
+  private JavaMap<string, int> fontMap;
+  private JavaMap<string, int> charShapeMap;
   private zQuZ<zurZ> borderFillList;
   private zyrZ headerInfo;
   private OZCMainFrame mainFrame;
-  private z1uZ<string, int> paraShapeMap;
+  private JavaMap<string, int> paraShapeMap;
   private zQuZ<ztrZ> binItemList;
-  private z1uZ<string, int> styleMap;
+  private JavaMap<string, int> styleMap;
   private zQuZ<zSrZ> tabDefList;
   private bool saveOneFile;
   private int pageNumber;
@@ -57,13 +57,13 @@ internal class zKrZ : IDisposable
 
   private void CreateTables()
   {
-    this.fontMap = new z1uZ<string, int>();
-    this.charShapeMap = new z1uZ<string, int>();
+    this.fontMap = new JavaMap<string, int>();
+    this.charShapeMap = new JavaMap<string, int>();
     this.borderFillList = new zQuZ<zurZ>();
     this.headerInfo = new zyrZ();
-    this.paraShapeMap = new z1uZ<string, int>();
+    this.paraShapeMap = new JavaMap<string, int>();
     this.binItemList = new zQuZ<ztrZ>();
-    this.styleMap = new z1uZ<string, int>();
+    this.styleMap = new JavaMap<string, int>();
     this.tabDefList = new zQuZ<zSrZ>();
   }
 
@@ -93,8 +93,8 @@ internal class zKrZ : IDisposable
     bool isLast = false;
     string prefixName1 = this.baseFileName;
     string baseFile1 = "";
-    z1uZ<string, int> fileNameMap = new z1uZ<string, int>();
-    z1uZ<string, int> bookmarkMap = new z1uZ<string, int>();
+    JavaMap<string, int> fileNameMap = new JavaMap<string, int>();
+    JavaMap<string, int> bookmarkMap = new JavaMap<string, int>();
     zRuZ splitFlags = new zRuZ();
     splitFlags.SetCount(pageCount + 1);
     int index1;
@@ -256,7 +256,7 @@ internal class zKrZ : IDisposable
     this.reportManager = pManager;
   }
 
-  private void makeHwpml(zVmZ page, string filePath, string fileName, z1uZ<string, int> pMapBookMark, bool firstPage, bool lastPage, zQrZ pHwpVal)
+  private void makeHwpml(zVmZ page, string filePath, string fileName, JavaMap<string, int> pMapBookMark, bool firstPage, bool lastPage, zQrZ pHwpVal)
   {
     StringBuilder strBuilder = new StringBuilder();
     zLrZ builder = new zLrZ(page, strBuilder, this.hwpOpt, this.fileList, pMapBookMark, this.fontMap, this.charShapeMap, this.headerInfo, this.borderFillList, pHwpVal, this.mainFrame, this.paraShapeMap, this.binItemList, this.styleMap, this.tabDefList, firstPage);

@@ -37,26 +37,26 @@ internal class zLrZ
 	private OZCViewerOptHwp97 optHwp97;
 	private zQrZ state;
 	private zQuZ<string> fileList;
-	private z1uZ<string, int> bookmarkMap;
+	private JavaMap<string, int> bookmarkMap;
 	private StringBuilder writer;
 	private OZCMainFrame mainFrame;
 	private OZCViewerReportManager reportManager;
-	private z1uZ<string, int> fontMap;
-	private z1uZ<string, int> charMap;
+	private JavaMap<string, int> fontMap;
+	private JavaMap<string, int> charMap;
 	private zQuZ<zurZ> charList;
 	private zyrZ imageList;
 	private bool hasTable;
-	private z1uZ<string, int> borderMap;
+	private JavaMap<string, int> borderMap;
 	private zQuZ<ztrZ> borderList;
-	private z1uZ<string, int> paraMap;
+	private JavaMap<string, int> paraMap;
 	private zQuZ<zSrZ> paraList;
 	private bool isFirstPage;
 
 	
-	public zLrZ(zVmZ page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, zQuZ<string> pFileList, z1uZ<string, int> pMapBookMark,
-		z1uZ<string, int> pFontMap, z1uZ<string, int> pCharMap, zyrZ pImageList, zQuZ<zurZ> pCharList, 
-		zQrZ p, OZCMainFrame pFrame, z1uZ<string, int> pBorderMap, zQuZ<ztrZ> pBorderList,
-		z1uZ<string, int> pParaMap, zQuZ<zSrZ> pParaList, bool firstPage)
+	public zLrZ(zVmZ page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, zQuZ<string> pFileList, JavaMap<string, int> pMapBookMark,
+		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, zyrZ pImageList, zQuZ<zurZ> pCharList, 
+		zQrZ p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, zQuZ<ztrZ> pBorderList,
+		JavaMap<string, int> pParaMap, zQuZ<zSrZ> pParaList, bool firstPage)
 	{
 		this.optHwp97 = pOptHwp97;
 		this.writer = mem_writer;
@@ -108,7 +108,7 @@ internal class zLrZ
 		}
 		oCArray = page.X5Zq();
 		
-		z1uZ<string, z9lZ> pTableArray = new z1uZ<string, z9lZ>();
+		JavaMap<string, z9lZ> pTableArray = new JavaMap<string, z9lZ>();
 		
 		int arrayCnt = oCArray.size();
 		for( int i = 0; i < arrayCnt; i++ )

@@ -69,7 +69,7 @@ class zLtZ
     z6tZ m_TextMatrix = new z6tZ();
     public zQuZ<zqtZ> m_Annots = new zQuZ<zqtZ>();
     public zQuZ<zAtZ> m_Fonts = new zQuZ<zAtZ>();
-    public z1uZ<int, int> m_ExtGStates = new z1uZ<int, int>();
+    public JavaMap<int, int> m_ExtGStates = new JavaMap<int, int>();
     public zQuZ<OZPDFGradientPattern> m_Patterns = new zQuZ<OZPDFGradientPattern>();
     public z6tZ m_FormMatrix = new z6tZ();
     // The names the form fields, page lists and forms use for the same state.

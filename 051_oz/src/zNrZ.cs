@@ -46,14 +46,14 @@ internal class zNrZ : IDisposable {
     private zQuZ<String> fileList;
     private double reportWidth;
     private double reportHeight;
-    private z1uZ<string, int> idMap1;
-    private z1uZ<string, int> idMap2;
+    private JavaMap<string, int> idMap1;
+    private JavaMap<string, int> idMap2;
     private zQuZ<zurZ> itemList1;
     private zyrZ binData;
     private OZCMainFrame mainFrame;
-    private z1uZ<string, int> idMap3;
+    private JavaMap<string, int> idMap3;
     private zQuZ<ztrZ> itemList2;
-    private z1uZ<string, int> idMap4;
+    private JavaMap<string, int> idMap4;
     private zQuZ<zSrZ> itemList3;
     private bool saveOneFile;
     private int pageCounter;
@@ -105,13 +105,13 @@ internal class zNrZ : IDisposable {
     }
 
     private void CreateCollections() {
-        idMap1 = new z1uZ<string, int>();
-        idMap2 = new z1uZ<string, int>();
+        idMap1 = new JavaMap<string, int>();
+        idMap2 = new JavaMap<string, int>();
         itemList1 = new zQuZ<zurZ>();
         binData = new zyrZ();
-        idMap3 = new z1uZ<string, int>();
+        idMap3 = new JavaMap<string, int>();
         itemList2 = new zQuZ<ztrZ>();
-        idMap4 = new z1uZ<string, int>();
+        idMap4 = new JavaMap<string, int>();
         itemList3 = new zQuZ<zSrZ>();
     }
 
@@ -237,8 +237,8 @@ internal class zNrZ : IDisposable {
         String fileName = fileTitle;
         String splitName = "";
 
-        z1uZ<String, int> fileNameMap = new z1uZ<String, int>();
-        z1uZ<String, int> bookMarkMap = new z1uZ<String, int>();
+        JavaMap<String, int> fileNameMap = new JavaMap<String, int>();
+        JavaMap<String, int> bookMarkMap = new JavaMap<String, int>();
         zRuZ splitFlags = new zRuZ();
         // The flag array is one entry longer than the page count. The loop below reads index + 1,
         // and the extra slot is always false, so the last page never looks ahead past the end.
@@ -462,8 +462,8 @@ internal class zNrZ : IDisposable {
         String fileName = fileTitle;
         String splitName = "";
 
-        z1uZ<String, int> fileNameMap = new z1uZ<String, int>();
-        z1uZ<String, int> bookMarkMap = new z1uZ<String, int>();
+        JavaMap<String, int> fileNameMap = new JavaMap<String, int>();
+        JavaMap<String, int> bookMarkMap = new JavaMap<String, int>();
 
         zRuZ splitFlags = new zRuZ();
         splitFlags.SetCount(pageCount + 1);
@@ -742,7 +742,7 @@ internal class zNrZ : IDisposable {
     /// Applies the page setup only when the layout changes, then builds the page content. The zPrZ
     /// constructor does the writing into hwpWriter, and its result is dropped straight away.
     /// </summary>
-    private void makeHwp(zVmZ page, z1uZ<String, int> pMapBookMark,
+    private void makeHwp(zVmZ page, JavaMap<String, int> pMapBookMark,
                          zQrZ pHwpVal, bool isChangePaperSize,
                          int nPageNum, bool firstPage, bool lastPage) {
         reportWidth = page.GetReportInformation().GetReportSize().xGibQ;
@@ -805,7 +805,7 @@ internal class zNrZ : IDisposable {
     /// single-file mode defers that to Dispose.
     /// </summary>
     private void makeHwpml(zVmZ page, String filePath, String fileName,
-                           z1uZ<String, int> pMapBookMark,
+                           JavaMap<String, int> pMapBookMark,
                            bool firstPage, bool lastPage,
                            zkBZ pStrBuffer, zQrZ pHwpVal, int nIndex,
                            bool isChangePaperSize) {

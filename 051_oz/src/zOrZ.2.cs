@@ -8,7 +8,7 @@ internal partial class zOrZ
     /// so every cell with the same xNubQ lands in the same zkmZ. This method only widens the
     /// table's bounds and spans and never shrinks them.
     /// </summary>
-    public static void setTableInit(z1uZ<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, zbmZ pPage, z2lZ cellInfo, zSmZ rcComp)
+    public static void setTableInit(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, zbmZ pPage, z2lZ cellInfo, zSmZ rcComp)
     {
         zkmZ pOrgTable = null;
         // The first cell seen for an id creates the table and puts it in exportList exactly once.
@@ -167,7 +167,7 @@ internal partial class zOrZ
         }
     }
     //테이블 연결 부분이 수평으로 길녀있는 부분 끊기
-    public static void checkSideLayoutTables(z1uZ<string, z9lZ> pMapTable)
+    public static void checkSideLayoutTables(JavaMap<string, z9lZ> pMapTable)
     {
         zQuZ<zkmZ> listTables = new zQuZ<zkmZ>();
         foreach (string key in pMapTable.Keys)
@@ -186,7 +186,7 @@ internal partial class zOrZ
             {
                 int nTop = item.xWMbQ;
                 int nBottom = item.xXMbQ;
-                z4uZ<z9lZ> mapAdded = new z4uZ<z9lZ>();
+                IntMap<z9lZ> mapAdded = new IntMap<z9lZ>();
                 zQuZ<zkmZ> listGroup = new zQuZ<zkmZ>();
                 listGroup.Add(item);
                 bool bFound;
@@ -226,7 +226,7 @@ internal partial class zOrZ
             }
         }
     }
-    public static void mergeTable(z1uZ<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList)
+    public static void mergeTable(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList)
     {
         mergeTable(pMapTable, exportList, false, false);
     }
@@ -235,7 +235,7 @@ internal partial class zOrZ
     /// groups are also merged into one grid before the vertical pass. bIgnoreCellSize_V is passed
     /// only to the vertical pass.
     /// </summary>
-    public static void mergeTable(z1uZ<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, bool bFullMerge_H, bool bIgnoreCellSize_V)
+    public static void mergeTable(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, bool bFullMerge_H, bool bIgnoreCellSize_V)
     {
         if (bFullMerge_H)
         {
@@ -263,7 +263,7 @@ internal partial class zOrZ
                 }
                 int nTop = item.xWMbQ;
                 int nBottom = item.xXMbQ;
-                z4uZ<z9lZ> mapAdded = new z4uZ<z9lZ>();
+                IntMap<z9lZ> mapAdded = new IntMap<z9lZ>();
                 zQuZ<zkmZ> listGroup = new zQuZ<zkmZ>();
                 listGroup.Add(item);
                 bool bFound;
@@ -667,7 +667,7 @@ internal partial class zOrZ
     /// repeatedly absorbs a table whose top equals its current bottom. Zero-height tables are left
     /// out.
     /// </summary>
-    private static void mergeTable_V(z1uZ<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, bool bIgnoreCellSize)
+    private static void mergeTable_V(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, bool bIgnoreCellSize)
     {
         z6uZ<zQuZ<zkmZ>> mapByTop = new z6uZ<zQuZ<zkmZ>>();
         zQuZ<zkmZ> listTables = new zQuZ<zkmZ>();
@@ -886,7 +886,7 @@ internal partial class zOrZ
         }
         // New column positions for both tables are computed in full before pTable is changed. If
         // any component cannot be placed, false is returned with pTable still as it was.
-        z1uZ<zSmZ, z2lZ> tableCell = new z1uZ<zSmZ, z2lZ>();
+        JavaMap<zSmZ, z2lZ> tableCell = new JavaMap<zSmZ, z2lZ>();
         listComps = pTable.X5Zq();
         nCount = listComps.size();
         for (int l = 0; l < nCount; l++)
@@ -915,7 +915,7 @@ internal partial class zOrZ
             cell.xLubQ = nColSpan;
             tableCell.put((zSmZ)comp, cell);
         }
-        z1uZ<zSmZ, z2lZ> tmpCell = new z1uZ<zSmZ, z2lZ>();
+        JavaMap<zSmZ, z2lZ> tmpCell = new JavaMap<zSmZ, z2lZ>();
         listComps = pTmp.X5Zq();
         nCount = listComps.size();
         for (int m = 0; m < nCount; m++)
@@ -1148,12 +1148,12 @@ internal partial class zOrZ
         }
         // New row positions for both tables are computed in full before pTable is changed. If any
         // component cannot be placed, false is returned with pTable still as it was.
-        z1uZ<zSmZ, z2lZ> tableCell = new z1uZ<zSmZ, z2lZ>();
+        JavaMap<zSmZ, z2lZ> tableCell = new JavaMap<zSmZ, z2lZ>();
         if (!PlaceRows(pTable, mapRows, tableCell))
         {
             return false;
         }
-        z1uZ<zSmZ, z2lZ> tmpCell = new z1uZ<zSmZ, z2lZ>();
+        JavaMap<zSmZ, z2lZ> tmpCell = new JavaMap<zSmZ, z2lZ>();
         if (!PlaceRows(pTmp, mapRows, tmpCell))
         {
             return false;
@@ -1235,7 +1235,7 @@ internal partial class zOrZ
     /// Gives each cell of the table its row and row span on the shared row lines; false when a cell
     /// falls on no line or would span no row.
     /// </summary>
-    private static bool PlaceRows(zkmZ table, z6uZ<int> mapRows, z1uZ<zSmZ, z2lZ> cells)
+    private static bool PlaceRows(zkmZ table, z6uZ<int> mapRows, JavaMap<zSmZ, z2lZ> cells)
     {
         zQuZ<z9lZ> listComps = table.X5Zq();
         int nCount = listComps.size();
@@ -1270,7 +1270,7 @@ internal partial class zOrZ
     /// Joins tables side by side. Tables are bucketed by halved left edge. Each table repeatedly
     /// absorbs a table whose left equals its current right. This mirrors mergeTable_V.
     /// </summary>
-    private static void mergeTable_H(z1uZ<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, bool bIgnoreCellSize)
+    private static void mergeTable_H(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, bool bIgnoreCellSize)
     {
         z6uZ<zQuZ<zkmZ>> mapByLeft = new z6uZ<zQuZ<zkmZ>>();
         zQuZ<zkmZ> listTables = new zQuZ<zkmZ>();

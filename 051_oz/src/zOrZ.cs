@@ -18,10 +18,10 @@ internal partial class zOrZ
     private zQrZ xoJcQ;
 
     private zQuZ<string> xC3bQ;
-    private z1uZ<string, int> xpJcQ;
+    private JavaMap<string, int> xpJcQ;
 
-    private z1uZ<string, int> x5IcQ;
-    private z1uZ<string, int> x6IcQ;
+    private JavaMap<string, int> x5IcQ;
+    private JavaMap<string, int> x6IcQ;
 
     private zyrZ x8IcQ;
     private zQuZ<zurZ> xrJcQ;
@@ -32,10 +32,10 @@ internal partial class zOrZ
 
     private OZCMainFrame xc3Q;
     private OZCViewerReportManager xaKQ;
-    private z1uZ<string, int> x9IcQ;
+    private JavaMap<string, int> x9IcQ;
     private zQuZ<ztrZ> xaJcQ;
 
-    private z1uZ<string, int> xbJcQ;
+    private JavaMap<string, int> xbJcQ;
     private zQuZ<zSrZ> xcJcQ;
 
     private double xNJcQ;
@@ -50,7 +50,7 @@ internal partial class zOrZ
     private bool xRJcQ;
     private bool xSJcQ;
 
-    private z1uZ<string, zcjZ> xTJcQ;
+    private JavaMap<string, zcjZ> xTJcQ;
 
     private const int xlJcQ = 1000;
     private const int xmJcQ = 1001;
@@ -62,19 +62,19 @@ internal partial class zOrZ
             zkBZ mem_writer,
             OZCViewerOptHwp pOptHwp,
             zQuZ<string> pFileList,
-            z1uZ<string, int> pMapBookMark,
+            JavaMap<string, int> pMapBookMark,
 
-            z1uZ<string, int> pFontMap,
-            z1uZ<string, int> pCharMap,
+            JavaMap<string, int> pFontMap,
+            JavaMap<string, int> pCharMap,
             zyrZ pImageList,
             zQuZ<zurZ> pCharList,
 
             zQrZ p,
             OZCMainFrame pFrame,
 
-            z1uZ<string, int> pBorderMap,
+            JavaMap<string, int> pBorderMap,
             zQuZ<ztrZ> pBorderList,
-            z1uZ<string, int> pParaMap,
+            JavaMap<string, int> pParaMap,
             zQuZ<zSrZ> pParaList,
 
             OZCViewerReportInformation pInfo,
@@ -124,7 +124,7 @@ internal partial class zOrZ
         xiJcQ = 0;
         xjJcQ = 0;
 
-        xTJcQ = new z1uZ<string, zcjZ>();
+        xTJcQ = new JavaMap<string, zcjZ>();
 
         // The constructor does the whole page conversion. Every field above must be assigned
         // before this call, because writeHwpml reads them.
@@ -153,7 +153,7 @@ internal partial class zOrZ
 
         zQuZ<z9lZ> list = page.X5Zq();
 
-        z1uZ<string, z9lZ> tableObjectMarkMap = new z1uZ<string, z9lZ>();
+        JavaMap<string, z9lZ> tableObjectMarkMap = new JavaMap<string, z9lZ>();
         int size = list.size();
 
         xRJcQ = false;

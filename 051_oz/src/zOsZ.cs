@@ -31,18 +31,18 @@ class zOsZ
     /// A key is stored under both the wrapper and the object it wraps, so one target always gets
     /// one number.
     /// </summary>
-    private z1uZ<zysZ, zJsZ> m_objectKeys = new z1uZ<zysZ, zJsZ>();
-    private z1uZ<zysZ, object> m_queuedObjects = new z1uZ<zysZ, object>();
+    private JavaMap<zysZ, zJsZ> m_objectKeys = new JavaMap<zysZ, zJsZ>();
+    private JavaMap<zysZ, object> m_queuedObjects = new JavaMap<zysZ, object>();
     private zQuZ<zysZ> m_objectsToWrite = new zQuZ<zysZ>();
 
     private zJsZ m_currentKey;
-    private z1uZ<zysZ, object> m_writtenObjects = new z1uZ<zysZ, object>();
+    private JavaMap<zysZ, object> m_writtenObjects = new JavaMap<zysZ, object>();
     private bool m_bEncrypt = false;
     private byte[] m_passwordKey;
 
     private z2uZ m_xrefOffsets;
 
-    private z1uZ<zysZ, object> m_actualsAdded = new z1uZ<zysZ, object>();
+    private JavaMap<zysZ, object> m_actualsAdded = new JavaMap<zysZ, object>();
     public zOsZ(zRnZ os, z2uZ idOffset)
     {
         m_xrefOffsets = idOffset;

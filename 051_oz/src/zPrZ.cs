@@ -19,14 +19,14 @@ internal class zPrZ
 
     private zRrZ writer;
     private OZCViewerOptHwp opt;
-    private z1uZ<string, int> faceMap;
-    private z1uZ<string, int> charShapeMap;
-    private z1uZ<string, int> paraShapeMap;
+    private JavaMap<string, int> faceMap;
+    private JavaMap<string, int> charShapeMap;
+    private JavaMap<string, int> paraShapeMap;
 
     public zPrZ(zRrZ hwpWriter, zVmZ page, OZCViewerOptHwp pOpt, zQuZ<string> pFileList,
-        z1uZ<string, int> pMapBookMark, z1uZ<string, int> pFontMap, z1uZ<string, int> pCharMap,
-        zyrZ pImageList, zQrZ pHwpVal, OZCMainFrame pFrame, z1uZ<string, int> pBorderMap,
-        z1uZ<string, int> pParaMap, OZCViewerReportInformation pInfo, bool bHeader, bool bFooter,
+        JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap,
+        zyrZ pImageList, zQrZ pHwpVal, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap,
+        JavaMap<string, int> pParaMap, OZCViewerReportInformation pInfo, bool bHeader, bool bFooter,
         bool firstPage, bool lastPage, int nPageNum)
     {
         writer = hwpWriter;

@@ -367,7 +367,7 @@ public zSmZ(zSmZ comp,zbmZ p):base(comp,p){
 
 public zSmZ(zbmZ p,common.io.CJDataInputStream ins,int version ):this(p,ins,version,null){}
 
-    public zSmZ(zbmZ p,common.io.CJDataInputStream ins,int version,z4uZ<zSxZ> props)
+    public zSmZ(zbmZ p,common.io.CJDataInputStream ins,int version,IntMap<zSxZ> props)
                 :base(p,ins,version,props,true){
     cellFrameInfo=null;
     x2ubQ=null;
@@ -3133,7 +3133,7 @@ public override void writeMe(common.io.CJDataOutputStream os, int version){
 /// Mirrors the property-set branch of the stream constructor: caption, then a cell-frame block only
 /// for odd versions, then the user-class flag and its data.
 /// </summary>
-public override void writeMeEx(common.io.CJDataOutputStream os, z4uZ<zSxZ> props, int version){
+public override void writeMeEx(common.io.CJDataOutputStream os, IntMap<zSxZ> props, int version){
     base.writeMeEx(os,props,version);
     os.writeUTF2(xVqbQ);
     if((version%2)==1){

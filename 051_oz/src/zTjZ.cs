@@ -182,8 +182,8 @@ internal class zTjZ {
         // plus 1 for the hit count.
         dataTable = new oz.client.util.OZDataTable_String(valueFields.length() + captionFields.length() + extraValueFields.length() + topErrorFields.length() + bottomErrorFields.length() + 1);
         oz.client.util.OZCDataKey key;
-        z1uZ<string, double> avgSums = new z1uZ<string, double>();
-        z1uZ<string, int> avgCounts = new z1uZ<string, int>();
+        JavaMap<string, double> avgSums = new JavaMap<string, double>();
+        JavaMap<string, int> avgCounts = new JavaMap<string, int>();
         bool scatter = false;
         // These three chart types are handled as scatter. Every row gets a unique X key, so points
         // are never merged.

@@ -8,7 +8,7 @@ using oz.api;
 internal class zTlZ
 {
 	private zkjZ pRA;
-	private z1uZ<string, z8iZ> hashMap;
+	private JavaMap<string, z8iZ> hashMap;
 	private string workingFolder;
 	private int docIndex;
 	public zTlZ(zkjZ pRA, string workingFolder, int docIndex)
@@ -16,7 +16,7 @@ internal class zTlZ
 		this.docIndex = docIndex;
 		this.pRA = pRA;
 		this.workingFolder = "file://" + workingFolder + "/";
-		hashMap = new z1uZ<string, z8iZ>();
+		hashMap = new JavaMap<string, z8iZ>();
 	}
 	public z8iZ getImage(string url, bool useThread, int dpi)
 	{

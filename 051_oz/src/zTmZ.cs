@@ -37,7 +37,7 @@ internal class zTmZ : zYlZ, ILabel
     {
     }
 
-    public zTmZ(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props, bool bIgnoreProp)
+    public zTmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp)
         : base(p, ins, version, props, bIgnoreProp)
     {
     }

@@ -111,7 +111,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     version -= 100;
                 }
                 else {
-                    z4uZ<zSxZ> dic = new z4uZ<zSxZ>();
+                    IntMap<zSxZ> dic = new IntMap<zSxZ>();
                     z5uZ dic2 = new z5uZ();
                     // These two ints are the 0 and 1 that writePage writes before the property
                     // table. They are read and ignored.
@@ -348,7 +348,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         this.setSystemLabel(total);
         this.setEmpty(false);
     }
-    public void readPageEx(int total, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props) {
+    public void readPageEx(int total, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) {
         if (ins == null || props == null) {
             return;
         }
@@ -1055,7 +1055,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     }
                     ByteArrayOutputStream subos = new ByteArrayOutputStream(xBEbQ);
                     common.io.CJDataOutputStream subdos = new common.io.CJDataOutputStream(subos);
-                    z4uZ<zSxZ> props = new z4uZ<zSxZ>();
+                    IntMap<zSxZ> props = new IntMap<zSxZ>();
                     this.writePageEx(subdos, version, props, doNotEmpty, nWCenter : nWCenter);
                     // Restores each component's own properties, using the same nWCenter filter
                     // that normalizeProp used.
@@ -1128,7 +1128,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         ret.SetCount(cnt);
         ByteArrayOutputStream tos = new ByteArrayOutputStream(xBEbQ);
         common.io.CJDataOutputStream tdos = new common.io.CJDataOutputStream(tos);
-        z1uZ<string, zSxZ> tmap = new z1uZ<string, zSxZ>();
+        JavaMap<string, zSxZ> tmap = new JavaMap<string, zSxZ>();
         {
             for (int i = 0; i < cnt; ++i) {
                 string key;
@@ -1254,7 +1254,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// Bundle form of the component list. Properties are written by key into props for the caller
     /// to serialize ahead of the list.
     /// </summary>
-    public void writePageEx(common.io.CJDataOutputStream os, int version, z4uZ<zSxZ> props, bool doNotEmpty, int nWCenter) {
+    public void writePageEx(common.io.CJDataOutputStream os, int version, IntMap<zSxZ> props, bool doNotEmpty, int nWCenter) {
         if (os == null || props == null) {
             return;
         }
@@ -1514,7 +1514,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// Changed parameter labels force the page to be rewritten. Only labels of an IC type are
     /// pushed to the view.
     /// </summary>
-    public void UpdateParamLabels(z1uZ<string, string> Values) {
+    public void UpdateParamLabels(JavaMap<string, string> Values) {
         int cnt = this.xvKbQ.size();
         oz.viewer.view.OZCViewerReportView view = this.xmjbQ.Xwkbq().GetReportView();
         for (int i = 0; i < cnt; ++i) {
@@ -1773,10 +1773,10 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             else {
                 zQuZ<z9lZ> pTabledComps;
                 zQuZ<int> pIndexes;
-                z4uZ<zkmZ> tables;
+                IntMap<zkmZ> tables;
                 pTabledComps = new zQuZ<z9lZ>();
                 pIndexes = new zQuZ<int>();
-                tables = new z4uZ<zkmZ>();
+                tables = new IntMap<zkmZ>();
                 for (int i = 0; i < cnt; ++i) {
                     tmp = this.xvKbQ.get(i);
                     if (this.isNoPrint_(tmp, mode)) {
@@ -2080,7 +2080,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// recorded too, so a later literal "a_1" becomes "a_1_1". In zip mode the name is registered
     /// with its subfolder and returned without it.
     /// </summary>
-    public String GetExportFileName(String strFileName, z1uZ<string, int> mapFileName, String strPath, int nExportType) {
+    public String GetExportFileName(String strFileName, JavaMap<string, int> mapFileName, String strPath, int nExportType) {
         int v = 0;
         if (mapFileName.containsKey(strFileName)) {
             v = mapFileName.get(strFileName);
@@ -2287,7 +2287,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         }
         String zipMapKey = zipFilepath + zipFilename;
         zipMapKey = zyuZ.Replace(zipMapKey, "\\", "/");
-        z1uZ<string, zOuZ> ZipMap = this.xmjbQ.Xwkbq().m_pFrame.GetZipPathToZipInfo();
+        JavaMap<string, zOuZ> ZipMap = this.xmjbQ.Xwkbq().m_pFrame.GetZipPathToZipInfo();
         zOuZ zipInfoManager = null;
         if (!ZipMap.containsKey(zipMapKey)) {
             zipInfoManager = new zOuZ();
@@ -2496,7 +2496,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             }
         }
     }
-    public String GetExcelSheetName(z1uZ<string, int> mapFileName, String strOldSheetName) {
+    public String GetExcelSheetName(JavaMap<string, int> mapFileName, String strOldSheetName) {
         String retStr = null;
         return this.GetExcelSheetName(mapFileName : mapFileName, strOldSheetName : strOldSheetName, pStrSheetNameOrigin : ref retStr);
     }
@@ -2504,7 +2504,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// The name is recorded in mapFileName even when the page has no sheet name, in which case ""
     /// is returned. pStrSheetNameOrigin is filled only when the caller passes a non-null value.
     /// </summary>
-    public String GetExcelSheetName(z1uZ<string, int> mapFileName, String strOldSheetName, ref String pStrSheetNameOrigin) {
+    public String GetExcelSheetName(JavaMap<string, int> mapFileName, String strOldSheetName, ref String pStrSheetNameOrigin) {
         String strSheetName;
         if (this.exportInfo == null || zYuZ.length(this.exportInfo.XzFbq()) == 0) {
             strSheetName = strOldSheetName;
@@ -2636,7 +2636,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         }
         int cnt = this.xvKbQ.size();
         z9lZ tmp;
-        z4uZ<zkmZ> tables = new z4uZ<zkmZ>();
+        IntMap<zkmZ> tables = new IntMap<zkmZ>();
         zSmZ one;
         z2lZ cellinfo;
         // Groups table cells by table id, using the same high-byte test as print. It records each
@@ -2814,7 +2814,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// the whole source table is folded into the destination table. Returns true only when a system
     /// label was removed.
     /// </summary>
-    bool TryMerge(int nIndex2, bool bVert, zSmZ one, zSmZ findOne, z4uZ<zkmZ> fixedtables) {
+    bool TryMerge(int nIndex2, bool bVert, zSmZ one, zSmZ findOne, IntMap<zkmZ> fixedtables) {
         z2lZ cur_cell = one.XVbbq();
         z2lZ dst_cell = findOne.XVbbq();
         if (cur_cell != null && cur_cell.xNubQ != 0) {

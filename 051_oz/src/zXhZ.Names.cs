@@ -9,12 +9,12 @@ internal abstract partial class zXhZ
 	public int[] xu4Q { get => gdsGroupIndex; set => gdsGroupIndex = value; }
 	public int[] xv4Q { get => gdsRowIndex; set => gdsRowIndex = value; }
 	public int xw4Q { get => gds_cnt; set => gds_cnt = value; }
-	public z1uZ<string, int> xy4Q { get => field_index_map; set => field_index_map = value; }
+	public JavaMap<string, int> xy4Q { get => field_index_map; set => field_index_map = value; }
 	public bool xz4Q { get => fields_updated; set => fields_updated = value; }
 	public zQuZ<z3hZ> xA4Q { get => GroupingInfoList; set => GroupingInfoList = value; }
 	public z2uZ[] xC4Q { get => rowIndex_; set => rowIndex_ = value; }
 	public z2uZ[] xD4Q { get => gdsRowIndex_; set => gdsRowIndex_ = value; }
-	public z4uZ<z3hZ> xE4Q { get => gdsGroupingInfoMap; set => gdsGroupingInfoMap = value; }
+	public IntMap<z3hZ> xE4Q { get => gdsGroupingInfoMap; set => gdsGroupingInfoMap = value; }
 	public int xH4Q { get => CurrentHCIndex; set => CurrentHCIndex = value; }
 	public bool xI4Q { get => sortedByGDS; set => sortedByGDS = value; }
 	public int xJ4Q { get => filterFieldSortState; set => filterFieldSortState = value; }

@@ -28,10 +28,10 @@ internal abstract partial class zXhZ : zQhZ
 
 	public abstract bool isDetail();
 	public abstract int size();
-	protected abstract z1uZ<long, double> getCache(int gds);
-	protected abstract z1uZ<long, decimal?> getCache_decimal(int gds);
-	protected abstract z1uZ<long, double> getListCache();
-	protected abstract z1uZ<long, decimal?> getListCache_decimal();
+	protected abstract JavaMap<long, double> getCache(int gds);
+	protected abstract JavaMap<long, decimal?> getCache_decimal(int gds);
+	protected abstract JavaMap<long, double> getListCache();
+	protected abstract JavaMap<long, decimal?> getListCache_decimal();
 	public abstract int ProcessCumulativeRows(int index);
 	public abstract void setGroupPosition(int gds, int idx, int hc_idx);
 	public abstract System.Object processCalculatedField(int gds, int index, zFgZ field);
@@ -50,10 +50,10 @@ internal abstract partial class zXhZ : zQhZ
 	{
 	}
 
-	protected z1uZ<string, int> field_index_map = new z1uZ<string, int>();
+	protected JavaMap<string, int> field_index_map = new JavaMap<string, int>();
 	protected zQuZ<z3hZ> GroupingInfoList = new zQuZ<z3hZ>();
 	protected zQuZ<z3hZ> gdsGroupingInfoList = new zQuZ<z3hZ>();
-	protected z4uZ<z3hZ> gdsGroupingInfoMap = new z4uZ<z3hZ>();
+	protected IntMap<z3hZ> gdsGroupingInfoMap = new IntMap<z3hZ>();
 
 	/// <summary>
 	/// gds_cnt is the number of group levels including level 0, which is the ungrouped data set.
@@ -149,7 +149,7 @@ internal abstract partial class zXhZ : zQhZ
 		{
 			fields = null;
 		}
-		field_index_map = new z1uZ<string, int>();
+		field_index_map = new JavaMap<string, int>();
 		fields_updated = false;
 		updateFields();
 	}
@@ -1940,7 +1940,7 @@ internal abstract partial class zXhZ : zQhZ
 			{
 				try
 				{
-					z1uZ<String, int> idxMap = new z1uZ<String, int>();
+					JavaMap<String, int> idxMap = new JavaMap<String, int>();
 					bool isAppended = false;
 					if (orderByInfo != null && orderByInfo.state_mode_idx > 0)
 					{

@@ -39,10 +39,10 @@ class zYlZ : z9lZ {
         : this(p, ins, version, null) {
     }
 
-    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props) : this(p, ins, version, props, false) {
+    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, false) {
     }
 
-    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props, bool bIgnoreProp) : base(p, ins, version, props, bIgnoreProp) {
+    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp) : base(p, ins, version, props, bIgnoreProp) {
         // Streams without these keys still get the same defaults as a new element.
         if (!this.xmKbQ.ContainKey(xmFbQ)) {
             this.setAutoRightList("");

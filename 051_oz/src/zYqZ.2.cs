@@ -133,7 +133,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 				workbook.GetSheet(i).SetDrawingRID(rid);
 			}
 
-			z1uZ<string, zarZ> supportingSheetImages = workbook.GetSheet(i).XpIbq();
+			JavaMap<string, zarZ> supportingSheetImages = workbook.GetSheet(i).XpIbq();
 			if (supportingSheetImages.size() != 0)
 			{
 				System.Collections.Generic.Dictionary<string, zarZ>.Enumerator iter = supportingSheetImages.GetEnumerator();
@@ -238,7 +238,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 	private void WriteImageFiles(zdrZ workbook)
 	{
-		z1uZ<string, zarZ> imgs = workbook.X8Ibq();
+		JavaMap<string, zarZ> imgs = workbook.X8Ibq();
 		System.Collections.Generic.Dictionary<string, zarZ>.Enumerator itor = imgs.GetEnumerator();
 
 		while(itor.MoveNext())

@@ -55,16 +55,16 @@ internal class zYyZ
             return result;
         }
 
-        private static readonly z1uZ<string, string> mapWebColor = CreateWebColorMap();
+        private static readonly JavaMap<string, string> mapWebColor = CreateWebColorMap();
         private static readonly Regex hexCode = new Regex("\\#[0-9A-Fa-f]{6}(?=\\s*)");
 
         /// <summary>
         /// Every name maps to a distinct value, so the reverse lookup in AbstractColor finds at
         /// most one name.
         /// </summary>
-        private static z1uZ<string, string> CreateWebColorMap()
+        private static JavaMap<string, string> CreateWebColorMap()
         {
-            z1uZ<string, string> map = new z1uZ<string, string>();
+            JavaMap<string, string> map = new JavaMap<string, string>();
             map.put("BLACK","#000000");
             map.put("GREEN","#008000");
             map.put("SILVER","#C0C0C0");

@@ -18,7 +18,7 @@ class ParameterList {
 
 	public ParameterList() {}
 
-    public ParameterList(z1uZ<string, string> p) {
+    public ParameterList(JavaMap<string, string> p) {
         foreach (KeyValuePair<string, string> pair in p) {
             this.Add(pair.Key, pair.Value);
         }

@@ -6,9 +6,9 @@
 internal class zbiZ
 {
     public int xT3Q;
-    public z1uZ<string, int> xU3Q;
+    public JavaMap<string, int> xU3Q;
 
-    public zbiZ(int type, z1uZ<string, int> list)
+    public zbiZ(int type, JavaMap<string, int> list)
     {
         xT3Q = type;
         xU3Q = list;

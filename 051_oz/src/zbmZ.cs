@@ -233,7 +233,7 @@ class zbmZ : z9lZ
             }
         }
     }
-    public virtual void makeGDSRef(zbmZ pParent, z1uZ<string, zQuZ<z3hZ>> groupingInfosMap)
+    public virtual void makeGDSRef(zbmZ pParent, JavaMap<string, zQuZ<z3hZ>> groupingInfosMap)
     {
         {
             int count = xvKbQ.size();
@@ -297,8 +297,8 @@ class zbmZ : z9lZ
         {
             return;
         }
-        z4uZ<zQuZ<zSmZ>> groupComps = new z4uZ<zQuZ<zSmZ>>();
-        z4uZ<zInZ> groupSizes = new z4uZ<zInZ>();
+        IntMap<zQuZ<zSmZ>> groupComps = new IntMap<zQuZ<zSmZ>>();
+        IntMap<zInZ> groupSizes = new IntMap<zInZ>();
         zQuZ<z9lZ> comps = X5Zq();
         z9lZ comp;
         zQuZ<zSmZ> members;

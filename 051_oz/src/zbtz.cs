@@ -12,7 +12,7 @@ internal class zbtZ : zmtZ
 
 	private zQuZ<zAtZ> fonts = new zQuZ<zAtZ>();
 
-	private z1uZ<string, zCtZ> forms = new z1uZ<string, zCtZ>();
+	private JavaMap<string, zCtZ> forms = new JavaMap<string, zCtZ>();
 
 	public zQuZ<zQtZ> xvVcQ = new zQuZ<zQtZ>();
 

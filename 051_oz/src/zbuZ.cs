@@ -7,7 +7,7 @@ class zbuZ
     private long m_nCompIndex;
     private bool m_bState;
     private oz.viewer.frame.OZCMainFrame m_pFrame;
-    public zbuZ(oz.viewer.opt.OZCViewerOptPpt pPPT, zVmZ bands, object slide, object ppt, oz.viewer.frame.OZCMainFrame pFrame, z1uZ<string, byte[]> imgPathMap)
+    public zbuZ(oz.viewer.opt.OZCViewerOptPpt pPPT, zVmZ bands, object slide, object ppt, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, byte[]> imgPathMap)
     {
         m_pFrame = pFrame;
         m_optPpt = pPPT;
@@ -19,7 +19,7 @@ class zbuZ
     // Summary: 
     //  Write page components to PPT slide
     //            
-    private void writePPT(zVmZ page, object slide, object ppt, z1uZ<string, byte[]> imgPathMap)
+    private void writePPT(zVmZ page, object slide, object ppt, JavaMap<string, byte[]> imgPathMap)
     {
         // find page comp list 
         zyhZ oz_cdc = new zyhZ(null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
@@ -33,7 +33,7 @@ class zbuZ
 
         zSmZ uiphtml_chk = null;
 
-        z1uZ<string, z9lZ> TableManager = new z1uZ<string, z9lZ>();
+        JavaMap<string, z9lZ> TableManager = new JavaMap<string, z9lZ>();
         //slide 에 붙는 shape형 넣기.
 
         for (int i = 0; i < nSize; i++)
@@ -583,7 +583,7 @@ class zbuZ
         }
     }
 
-    private void writeLinkImage(zSmZ pHTML, z9lZ oneComp, int ntype, bool issplit, int x, int y, int width, int height, object slide, object ppt, z1uZ<string, byte[]> imgPathMap)
+    private void writeLinkImage(zSmZ pHTML, z9lZ oneComp, int ntype, bool issplit, int x, int y, int width, int height, object slide, object ppt, JavaMap<string, byte[]> imgPathMap)
     {
         string tmpSrc = pHTML.getCaption();
         string src = tmpSrc;

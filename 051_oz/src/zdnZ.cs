@@ -116,11 +116,11 @@ internal class zdnZ : zSmZ
         base.writeMe(out_, version);
     }
 
-    public zdnZ(zbmZ p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (z4uZ<zSxZ>)null)
+    public zdnZ(zbmZ p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>)null)
     {
     }
 
-    public zdnZ(zbmZ p, common.io.CJDataInputStream _in, int version, z4uZ<zSxZ> props) : base(p, _in, version, props)
+    public zdnZ(zbmZ p, common.io.CJDataInputStream _in, int version, IntMap<zSxZ> props) : base(p, _in, version, props)
     {
         pivotPosition = -1;
         setPivot("");

@@ -29,15 +29,15 @@ internal class zdrZ	//class OZXLSXWorkbook
 	zQuZ<z7qZ>	pictures = new zQuZ<z7qZ>();	//图片集合
 	zQuZ<z7qZ>	backgroundPictures = new zQuZ<z7qZ>();	//背景图片集合
 	zQuZ<z8qZ>	shapes = new zQuZ<z8qZ>();	//图形集合
-	z1uZ<string, zarZ> sharedStrings = new z1uZ<string, zarZ>();		//常量字符串集合[key=字符串, value=位置]
+	JavaMap<string, zarZ> sharedStrings = new JavaMap<string, zarZ>();		//常量字符串集合[key=字符串, value=位置]
 
-	z1uZ<z1qZ, z1qZ> m_hashFonts = new z1uZ<z1qZ, z1qZ>();			//緩存字體信息, [key=字體信息, value=字體信息]
-	z1uZ<z2qZ, z2qZ> m_hashFormats = new z1uZ<z2qZ, z2qZ>();		//緩存格式信息, [key=格式信息, value=格式信息]
-	z1uZ<zZqZ, zZqZ> m_hashFills = new z1uZ<zZqZ, zZqZ>();		//緩存格式信息, [key=填充信息, value=填充信息]
-	z1uZ<zUqZ, zUqZ> m_hashBorders = new z1uZ<zUqZ, zUqZ>();		//緩存格式信息, [key=邊框信息, value=邊框信息]
-	z1uZ<string, zarZ> pictureSheets = new z1uZ<string, zarZ>();	//图片名稱集合
-	z1uZ<string, zarZ> numberFormats = new z1uZ<string, zarZ>();	//數字格式集合
-    public z1uZ<string, byte[]> x1CcQ = new z1uZ<string, byte[]>();			//pic file, [key=picPath, value=picData]
+	JavaMap<z1qZ, z1qZ> m_hashFonts = new JavaMap<z1qZ, z1qZ>();			//緩存字體信息, [key=字體信息, value=字體信息]
+	JavaMap<z2qZ, z2qZ> m_hashFormats = new JavaMap<z2qZ, z2qZ>();		//緩存格式信息, [key=格式信息, value=格式信息]
+	JavaMap<zZqZ, zZqZ> m_hashFills = new JavaMap<zZqZ, zZqZ>();		//緩存格式信息, [key=填充信息, value=填充信息]
+	JavaMap<zUqZ, zUqZ> m_hashBorders = new JavaMap<zUqZ, zUqZ>();		//緩存格式信息, [key=邊框信息, value=邊框信息]
+	JavaMap<string, zarZ> pictureSheets = new JavaMap<string, zarZ>();	//图片名稱集合
+	JavaMap<string, zarZ> numberFormats = new JavaMap<string, zarZ>();	//數字格式集合
+    public JavaMap<string, byte[]> x1CcQ = new JavaMap<string, byte[]>();			//pic file, [key=picPath, value=picData]
 
 
 	//查找時使用的默認鍵
@@ -57,11 +57,11 @@ internal class zdrZ	//class OZXLSXWorkbook
 	public z1qZ GetCurrentFont() { return XUIbq(); }
 	public z7qZ GetCurrentPicture() { return XWIbq(); }
 	public z8qZ GetCurrentShape() { return XXIbq(); }
-	public z1uZ<z2qZ, z2qZ> getCellFormatIndexMap() { return X6Ibq(); }
-	public z1uZ<z1qZ, z1qZ> getCellFontIndexMap() { return X3Ibq(); }
-	public z1uZ<zZqZ, zZqZ> getCellFillIndexMap() { return XZIbq(); }
-	public z1uZ<zUqZ, zUqZ> getCellBorderIndexMap() { return XTIbq(); }
-	public z1uZ<string, zarZ> getStrNumFmtMap() { return X7Ibq(); }
+	public JavaMap<z2qZ, z2qZ> getCellFormatIndexMap() { return X6Ibq(); }
+	public JavaMap<z1qZ, z1qZ> getCellFontIndexMap() { return X3Ibq(); }
+	public JavaMap<zZqZ, zZqZ> getCellFillIndexMap() { return XZIbq(); }
+	public JavaMap<zUqZ, zUqZ> getCellBorderIndexMap() { return XTIbq(); }
+	public JavaMap<string, zarZ> getStrNumFmtMap() { return X7Ibq(); }
 	public int getSheetIndex() { return XbJbq(); }
 	public int getFormatIndex() { return X4Ibq(); }
 	public int getFontIndex() { return X1Ibq(); }
@@ -203,37 +203,37 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return m_nCurrentShapeIdx;
 	}
 
-	public z1uZ<string, zarZ> XeJbq()
+	public JavaMap<string, zarZ> XeJbq()
 	{
 		return sharedStrings;
 	}
 
-	public z1uZ<z1qZ, z1qZ> X3Ibq()
+	public JavaMap<z1qZ, z1qZ> X3Ibq()
 	{
 		return m_hashFonts;
 	}
 
-	public z1uZ<z2qZ, z2qZ> X6Ibq()
+	public JavaMap<z2qZ, z2qZ> X6Ibq()
 	{
 		return m_hashFormats;
 	}
 
-    public z1uZ<zZqZ, zZqZ> XZIbq()
+    public JavaMap<zZqZ, zZqZ> XZIbq()
 	{
 		return m_hashFills;
 	}
 
-    public z1uZ<zUqZ, zUqZ> XTIbq()
+    public JavaMap<zUqZ, zUqZ> XTIbq()
 	{
 		return m_hashBorders;
 	}
 
-	public z1uZ<string, zarZ> X8Ibq()
+	public JavaMap<string, zarZ> X8Ibq()
 	{
 		return pictureSheets;
 	}
 
-	public z1uZ<string, zarZ> X7Ibq()
+	public JavaMap<string, zarZ> X7Ibq()
 	{
 		return numberFormats;
 	}
@@ -257,7 +257,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return sheets.GetSize() - 1;
 	}
 
-	private static z1qZ TryAddValue_OZXLSXFont(z1uZ<z1qZ, z1qZ> map, z1qZ key, z1qZ value)
+	private static z1qZ TryAddValue_OZXLSXFont(JavaMap<z1qZ, z1qZ> map, z1qZ key, z1qZ value)
 	{
 		if(map.containsKey(key))
 		{
@@ -270,7 +270,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return value;
 	}
 
-	private static z1qZ TryAdd_OZXLSXFont(z1uZ<z1qZ, z1qZ> map, z1qZ key)
+	private static z1qZ TryAdd_OZXLSXFont(JavaMap<z1qZ, z1qZ> map, z1qZ key)
 	{
 		if(map.containsKey(key))
 		{
@@ -284,7 +284,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 	}
 
-	private static z2qZ TryAdd_OZXLSXFormat(z1uZ<z2qZ, z2qZ> map, z2qZ key)
+	private static z2qZ TryAdd_OZXLSXFormat(JavaMap<z2qZ, z2qZ> map, z2qZ key)
 	{
 		if(map.containsKey(key))
 		{
@@ -298,7 +298,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 	}
 
-	private static zZqZ TryAdd_OZXLSXFill(z1uZ<zZqZ, zZqZ> map, zZqZ key)
+	private static zZqZ TryAdd_OZXLSXFill(JavaMap<zZqZ, zZqZ> map, zZqZ key)
 	{
 		if(map.containsKey(key))
 		{
@@ -312,7 +312,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 	}
 
-	private static zUqZ TryAdd_OZXLSXBorder(z1uZ<zUqZ, zUqZ> map, zUqZ key)
+	private static zUqZ TryAdd_OZXLSXBorder(JavaMap<zUqZ, zUqZ> map, zUqZ key)
 	{
 		if(map.containsKey(key))
 		{
@@ -326,7 +326,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 	}
 
-	private static zarZ TryAdd_OZXLSXString(z1uZ<string, zarZ> map, string key)
+	private static zarZ TryAdd_OZXLSXString(JavaMap<string, zarZ> map, string key)
 	{
 		if(map.containsKey(key))
 		{

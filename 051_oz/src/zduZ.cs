@@ -45,7 +45,7 @@ internal class zduZ : zzhZ {
 	/// lines therefore map to a single id and are emitted as &lt;use&gt; references. Null turns
 	/// sharing off, and the element is written inline.
 	/// </summary>
-	private z1uZ<string, string> m_defs;
+	private JavaMap<string, string> m_defs;
 	private int m_gradientIndex;
 	private bool m_bStyleGroupOpen;
 	private bool m_bOuterGroupOpen;
@@ -61,7 +61,7 @@ internal class zduZ : zzhZ {
 	/// </summary>
 	private int m_canvasPathState;
 
-	public zduZ(int nDocDocIndex, int pageIndex, zFyZ pAlternativeFontManager, zkBZ writer, double width, double height, int n_dctype, oz.viewer.frame.OZCMainFrame pFrame, z1uZ<string, string> mapDefs, int nPlainFontSpacing, int nCompatibility, int fontdpi, zkjZ pRA)
+	public zduZ(int nDocDocIndex, int pageIndex, zFyZ pAlternativeFontManager, zkBZ writer, double width, double height, int n_dctype, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapDefs, int nPlainFontSpacing, int nCompatibility, int fontdpi, zkjZ pRA)
         : base(pAlternativeFontManager, n_dctype, nPlainFontSpacing, fontdpi) {
         
 		this.m_docIndex = nDocDocIndex;

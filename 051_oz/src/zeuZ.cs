@@ -36,7 +36,7 @@ internal class zeuZ : zUlZ
 
 	private int pageIndex;
 
-	private z1uZ<string, string> defsMap = null;
+	private JavaMap<string, string> defsMap = null;
 
 	private zInZ canvasSize = null;
 
@@ -66,7 +66,7 @@ internal class zeuZ : zUlZ
 		pageIndex = 1;
 		currentY = 0;
 		canvasSize = null;
-		defsMap = new z1uZ<string, string>();
+		defsMap = new JavaMap<string, string>();
 		// The path is trimmed, given forward slashes and stripped of its extension; writeFile
 		// appends ".svg" itself.
 		fileName = zyuZ.TrimLeft(fileName);
@@ -145,7 +145,7 @@ internal class zeuZ : zUlZ
 		string curFile = "";
 		string @group;
 		string CurFileGroup = "";
-		z1uZ<string, int> htFileNameCounter = new z1uZ<string, int>();
+		JavaMap<string, int> htFileNameCounter = new JavaMap<string, int>();
 		int i;
 		/*Check Target page Count & Page Number*/
 		if (singlePage)

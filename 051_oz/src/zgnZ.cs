@@ -34,7 +34,7 @@ internal class zgnZ
     private int m_port;
     private string m_servlet = "";
     private int m_serverKind;
-    private readonly z1uZ<string, string> m_options = new z1uZ<string, string>();
+    private readonly JavaMap<string, string> m_options = new JavaMap<string, string>();
     private readonly zQuZ<string> m_paramNames = new zQuZ<string>();
     private readonly zQuZ<string> m_paramValues = new zQuZ<string>();
 

@@ -87,17 +87,17 @@ internal class zjpZ : IDisposable
     /// suffix. It is cleared whenever a new file starts, because names only have to be unique
     /// within one workbook.
     /// </summary>
-    private z1uZ<string, int> m_sheetNameCount = new z1uZ<string, int>();
-    private z1uZ<string, zPqZ> m_mapStyleInfo;
-    private z1uZ<string, string> m_mapSheets;
-    private z1uZ<string, string> m_mapImages;
+    private JavaMap<string, int> m_sheetNameCount = new JavaMap<string, int>();
+    private JavaMap<string, zPqZ> m_mapStyleInfo;
+    private JavaMap<string, string> m_mapSheets;
+    private JavaMap<string, string> m_mapImages;
     /// <summary>
     /// Cache of background image bytes keyed by repository path. It is filled by IsValidBGImagePath
     /// and read by setWorkSheet, so the validity check must run before the lookup.
     /// </summary>
-    private z1uZ<string, byte[]> m_mapBGImages =
-        new z1uZ<string, byte[]>();
-    private z1uZ<string, zcjZ> m_mapCellStyles;
+    private JavaMap<string, byte[]> m_mapBGImages =
+        new JavaMap<string, byte[]>();
+    private JavaMap<string, zcjZ> m_mapCellStyles;
     /// <summary>
     /// Set once a sheet has overflowed the row limit and been continued on a "-n" sheet. While set,
     /// later pages keep the continuation name instead of the ordinary column name. setWorkSheet
@@ -574,12 +574,12 @@ internal class zjpZ : IDisposable
         string strFile = m_strFile;
         // The maps are created only on the first call. In save-one-file mode, later calls keep
         // adding to the same archive contents.
-        if (m_mapStyleInfo == null) m_mapStyleInfo = new z1uZ<string, zPqZ>();
-        if (m_mapSheets == null) m_mapSheets = new z1uZ<string, string>();
+        if (m_mapStyleInfo == null) m_mapStyleInfo = new JavaMap<string, zPqZ>();
+        if (m_mapSheets == null) m_mapSheets = new JavaMap<string, string>();
         if (m_mapImages == null)
         {
-            m_mapImages = new z1uZ<string, string>();
-            m_mapCellStyles = new z1uZ<string, zcjZ>();
+            m_mapImages = new JavaMap<string, string>();
+            m_mapCellStyles = new JavaMap<string, zcjZ>();
         }
         // Resets the style numbering for the writers before any sheet is rendered.
         m_pOpt.m_nStyleNum = 125;
@@ -587,10 +587,10 @@ internal class zjpZ : IDisposable
         string splitFile = "";
         // hash is passed to GetExportFileName. It spans the whole export, so a repeated split name
         // can be told apart across files.
-        z1uZ<string, int> hash = new z1uZ<string, int>();
+        JavaMap<string, int> hash = new JavaMap<string, int>();
         // Shared by every save-mode-1 makeColumn call of this export. Its contents are left to the
         // writer.
-        z1uZ<string, string> hash2 = new z1uZ<string, string>();
+        JavaMap<string, string> hash2 = new JavaMap<string, string>();
         string strExcelSheetPrintTitleRows = "";
         string strExcelSheetPrintTitleColumns = "";
         bool bPageOrder = false;
@@ -760,11 +760,11 @@ internal class zjpZ : IDisposable
                                         WriteToFile(splitFile, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                         zTuZ.RemoveDirectory(m_strFilesDir);
                                         m_pFileList.add(m_strFile);
-                                        m_mapStyleInfo = new z1uZ<string, zPqZ>();
-                                        m_mapSheets = new z1uZ<string, string>();
+                                        m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                        m_mapSheets = new JavaMap<string, string>();
                                         m_sheetXml = new zQuZ<string>();
-                                        m_mapImages = new z1uZ<string, string>();
-                                        m_mapCellStyles = new z1uZ<string, zcjZ>();
+                                        m_mapImages = new JavaMap<string, string>();
+                                        m_mapCellStyles = new JavaMap<string, zcjZ>();
                                         m_sheetFiles.RemoveAll();
                                         m_sheetNames.RemoveAll();
                                         m_sheetNameCount.clear();
@@ -1333,11 +1333,11 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         WriteToFile(splitFile, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                         zTuZ.RemoveDirectory(m_strFilesDir);
                                         m_pFileList.add(m_strFile);
-                                        m_mapStyleInfo = new z1uZ<string, zPqZ>();
-                                        m_mapSheets = new z1uZ<string, string>();
-                                        m_mapImages = new z1uZ<string, string>();
+                                        m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                        m_mapSheets = new JavaMap<string, string>();
+                                        m_mapImages = new JavaMap<string, string>();
                                         m_sheetXml = new zQuZ<string>();
-                                        m_mapCellStyles = new z1uZ<string, zcjZ>();
+                                        m_mapCellStyles = new JavaMap<string, zcjZ>();
                                         m_sheetFiles.RemoveAll();
                                         m_sheetNames.RemoveAll();
                                         m_sheetNameCount.clear();
@@ -1386,11 +1386,11 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 WriteToFile(strName, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                 zTuZ.RemoveDirectory(m_strFilesDir);
                                 m_pFileList.add(m_strFile);
-                                m_mapStyleInfo = new z1uZ<string, zPqZ>();
-                                m_mapSheets = new z1uZ<string, string>();
-                                m_mapImages = new z1uZ<string, string>();
+                                m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                m_mapSheets = new JavaMap<string, string>();
+                                m_mapImages = new JavaMap<string, string>();
                                 m_sheetXml = new zQuZ<string>();
-                                m_mapCellStyles = new z1uZ<string, zcjZ>();
+                                m_mapCellStyles = new JavaMap<string, zcjZ>();
                                 m_sheetFiles.RemoveAll();
                                 m_sheetNames.RemoveAll();
                                 m_sheetNameCount.clear();
@@ -1720,11 +1720,11 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         WriteToFile(splitFile, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                         zTuZ.RemoveDirectory(m_strFilesDir);
                                         m_pFileList.add(m_strFile);
-                                        m_mapStyleInfo = new z1uZ<string, zPqZ>();
-                                        m_mapSheets = new z1uZ<string, string>();
+                                        m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                        m_mapSheets = new JavaMap<string, string>();
                                         m_sheetXml = new zQuZ<string>();
-                                        m_mapImages = new z1uZ<string, string>();
-                                        m_mapCellStyles = new z1uZ<string, zcjZ>();
+                                        m_mapImages = new JavaMap<string, string>();
+                                        m_mapCellStyles = new JavaMap<string, zcjZ>();
                                         m_sheetFiles.RemoveAll();
                                         m_sheetNames.RemoveAll();
                                         m_sheetNameCount.clear();
@@ -1772,11 +1772,11 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 WriteToFile(strName, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                 zTuZ.RemoveDirectory(m_strFilesDir);
                                 m_pFileList.add(m_strFile);
-                                m_mapStyleInfo = new z1uZ<string, zPqZ>();
-                                m_mapSheets = new z1uZ<string, string>();
-                                m_mapImages = new z1uZ<string, string>();
+                                m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                m_mapSheets = new JavaMap<string, string>();
+                                m_mapImages = new JavaMap<string, string>();
                                 m_sheetXml = new zQuZ<string>();
-                                m_mapCellStyles = new z1uZ<string, zcjZ>();
+                                m_mapCellStyles = new JavaMap<string, zcjZ>();
                                 m_sheetFiles.RemoveAll();
                                 m_sheetNames.RemoveAll();
                                 m_sheetNameCount.clear();
@@ -2064,7 +2064,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
         OZCViewerReportInformation info = null;
         info = null;
         string fileName = "";
-        z1uZ<string, int> hash = new z1uZ<string, int>
+        JavaMap<string, int> hash = new JavaMap<string, int>
 ();
         if (m_pOpt.GetMatchMode() == 2)
         {
@@ -3427,7 +3427,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
     /// every sheet part, every image (base64) and the file list, all as MIME parts under one fixed
     /// boundary, in UTF-8. It returns false without writing when no sheet produced data.
     /// </summary>
-    private bool WriteToFile(string strFileName, z1uZ<string, zPqZ> pMapStyleInfo, z1uZ<string, string> pMapSheets, z1uZ<string, string> pMapImages)
+    private bool WriteToFile(string strFileName, JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages)
     {
         if (!m_bHasData)
         {

@@ -32,7 +32,7 @@ class zjuZ : System.IDisposable {
 
 	private zQuZ<zhuZ> topLevelWrappers = new zQuZ<zhuZ>();
 	private zQuZ<zhuZ> allWrappers = new zQuZ<zhuZ>();
-	private z1uZ<string, zQuZ<zhuZ>> detailWrappers = new z1uZ<string, zQuZ<zhuZ>>();
+	private JavaMap<string, zQuZ<zhuZ>> detailWrappers = new JavaMap<string, zQuZ<zhuZ>>();
 	private zQuZ<string> dataSetNames = new zQuZ<string>();
 
 	public zjuZ(OZCViewerOptHdm pTxt, string strFile, z4mZ ozcreporttemplate, bool bXlsx) {
@@ -104,7 +104,7 @@ class zjuZ : System.IDisposable {
 		}
 	}
 
-	private void createHashtable(z1uZ<string, zXhZ> dsList, zQuZ<string> strArrNotExportableSets, zfmZ odi) {
+	private void createHashtable(JavaMap<string, zXhZ> dsList, zQuZ<string> strArrNotExportableSets, zfmZ odi) {
 		foreach(string strKey in dsList.Keys) {
 			dataSetNames.Add(dsList.@get(strKey).getDataSourceName());
 		}

@@ -13,7 +13,7 @@ internal class zkjZ
 	/// check it for null before use.
 	/// </summary>
 	[ThreadStatic]
-	public static z1uZ<string, byte[]> xmlbQ;
+	public static JavaMap<string, byte[]> xmlbQ;
 
 	[ThreadStatic]
 	public static int xnlbQ;
@@ -88,11 +88,11 @@ internal class zkjZ
 
 	private int cacheType;
 
-	private z1uZ<string, zjjZ> memoryCache;
+	private JavaMap<string, zjjZ> memoryCache;
 
 	private bool doUslCheck;
 
-	private z1uZ<string, zByZ> ozpInfos = new z1uZ<string, zByZ>();
+	private JavaMap<string, zByZ> ozpInfos = new JavaMap<string, zByZ>();
 
 	private oz.client.util.CJOZAttributeList uslParams;
 
@@ -124,13 +124,13 @@ internal class zkjZ
 
 	private string repositoryNamespace;
 
-	private z1uZ<string, zjjZ> itemUrls = new z1uZ<string, zjjZ>();
+	private JavaMap<string, zjjZ> itemUrls = new JavaMap<string, zjjZ>();
 
 	public string xhlbQ = "";
 
-	public readonly z1uZ<string, byte[]> xilbQ = new z1uZ<string, byte[]>();
+	public readonly JavaMap<string, byte[]> xilbQ = new JavaMap<string, byte[]>();
 
-	public readonly z1uZ<string, byte[]> xjlbQ = new z1uZ<string, byte[]>();
+	public readonly JavaMap<string, byte[]> xjlbQ = new JavaMap<string, byte[]>();
 
 	public string xklbQ = "";
 
@@ -155,7 +155,7 @@ internal class zkjZ
 		memoryCache = null;
 		if (XwFq())
 		{
-			memoryCache = new z1uZ<string, zjjZ>();
+			memoryCache = new JavaMap<string, zjjZ>();
 		}
 		doUslCheck = false;
 		uslParams = null;
@@ -625,7 +625,7 @@ internal class zkjZ
 				int num4 = ((num3 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, zYuZ.length(strOZURL) - num - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num + 1, num3 - num - 1)));
 				if (num2 != 0 && num4 > 0)
 				{
-					z1uZ<string, byte[]> lockObject = xilbQ;
+					JavaMap<string, byte[]> lockObject = xilbQ;
 					System.Threading.Monitor.Enter((object)lockObject);
 					try
 					{
@@ -664,7 +664,7 @@ internal class zkjZ
 		else if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 6).ToLower(), "ozr://"))
 		{
 			string resourceKey = zyuZ.substr(strOZURL, 6);
-			z1uZ<string, byte[]> lockObject = xjlbQ;
+			JavaMap<string, byte[]> lockObject = xjlbQ;
 			System.Threading.Monitor.Enter((object)lockObject);
 			try
 			{
@@ -1035,7 +1035,7 @@ internal class zkjZ
 				int num4 = ((num3 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, zYuZ.length(strOZURL) - num - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num + 1, num3 - num - 1)));
 				if (num2 != 0 && num4 > 0)
 				{
-					z1uZ<string, byte[]> lockObject = xilbQ;
+					JavaMap<string, byte[]> lockObject = xilbQ;
 					System.Threading.Monitor.Enter((object)lockObject);
 					try
 					{
@@ -1074,7 +1074,7 @@ internal class zkjZ
 		else if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 6).ToLower(), "ozr://"))
 		{
 			string key2 = zyuZ.substr(strOZURL, 6);
-			z1uZ<string, byte[]> lockObject = xjlbQ;
+			JavaMap<string, byte[]> lockObject = xjlbQ;
 			System.Threading.Monitor.Enter((object)lockObject);
 			try
 			{
@@ -2017,7 +2017,7 @@ internal class zkjZ
 		{
 			if (memoryCache == null)
 			{
-				memoryCache = new z1uZ<string, zjjZ>();
+				memoryCache = new JavaMap<string, zjjZ>();
 			}
 		}
 		else
@@ -2609,7 +2609,7 @@ internal class zkjZ
 			}
 			// The USL server parameters are shared with the login cache, so they are merged only
 			// while holding that cache's lock; PingOZServer and CheckOZServer do the same.
-			z1uZ<string, LoginInfo> loginCache = LoginInfo.global_OZCPCache();
+			JavaMap<string, LoginInfo> loginCache = LoginInfo.global_OZCPCache();
 			System.Threading.Monitor.Enter((object)loginCache);
 			try
 			{
@@ -3009,7 +3009,7 @@ internal class zkjZ
 			}
 			if (doUslCheck)
 			{
-				z1uZ<string, LoginInfo> loginCache = LoginInfo.global_OZCPCache();
+				JavaMap<string, LoginInfo> loginCache = LoginInfo.global_OZCPCache();
 				System.Threading.Monitor.Enter((object)loginCache);
 				try
 				{
@@ -3027,7 +3027,7 @@ internal class zkjZ
 				oZFrameWorkAPI.getUSL("", "/", XkFq());
 			}
 			oZFrameWorkAPI.getServerInfo();
-			z1uZ<string, LoginInfo> loginCache2 = LoginInfo.global_OZCPCache();
+			JavaMap<string, LoginInfo> loginCache2 = LoginInfo.global_OZCPCache();
 			System.Threading.Monitor.Enter((object)loginCache2);
 			try
 			{
@@ -3087,7 +3087,7 @@ internal class zkjZ
 		if (!XwFq())
 		{
 			ClearMemoryCache();
-			memoryCache = new z1uZ<string, zjjZ>();
+			memoryCache = new JavaMap<string, zjjZ>();
 		}
 		XBFq();
 		string text = "";
@@ -3359,7 +3359,7 @@ internal class zkjZ
 			{
 				throw new zgcZ(ex);
 			}
-			z1uZ<string, LoginInfo> loginCache = LoginInfo.global_OZCPCache();
+			JavaMap<string, LoginInfo> loginCache = LoginInfo.global_OZCPCache();
 			System.Threading.Monitor.Enter((object)loginCache);
 			try
 			{
@@ -3519,7 +3519,7 @@ internal class zkjZ
 
 	static zkjZ()
 	{
-		xmlbQ = new z1uZ<string, byte[]>();
+		xmlbQ = new JavaMap<string, byte[]>();
 		xnlbQ = 1;
 		xolbQ = new System.Text.StringBuilder();
 	}

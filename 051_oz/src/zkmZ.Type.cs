@@ -42,7 +42,7 @@ internal class zkmZ : zbmZ
     public EdgeMap x5MbQ = new EdgeMap();
     public EdgeMap x6MbQ = new EdgeMap();
     /// <summary>Each cell's span in the grid.</summary>
-    public z1uZ<zSmZ, z2lZ> x7MbQ = new z1uZ<zSmZ, z2lZ>();
+    public JavaMap<zSmZ, z2lZ> x7MbQ = new JavaMap<zSmZ, z2lZ>();
     /// <summary>The page index of each component, in component order.</summary>
     public zQuZ<int> x8MbQ = new zQuZ<int>();
     /// <summary>Set once the table has been merged into a group.</summary>

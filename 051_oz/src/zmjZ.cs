@@ -363,7 +363,7 @@ internal class OZTextBoxComponent : zUmZ
     /// a later version falls back to its default when the stream is older, and the order must match
     /// writeMe exactly.
     /// </summary>
-    public OZTextBoxComponent(zbmZ p, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+    public OZTextBoxComponent(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props)
 		: base(p, ins, version, props)
 	{
 		m_textFilter = null;

@@ -32,7 +32,7 @@ internal class zmpZ : zqpZ
     /// Builds the grid and writes the sheet part; each column is as wide as its widest item and
     /// each row as tall as its tallest.
     /// </summary>
-    public void makeColumn(z1uZ<string, zPqZ> pMapStyleInfo, z1uZ<string, string> pMapSheets, z1uZ<string, string> pMapImages,
+    public void makeColumn(JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
         zVmZ page, oz.viewer.report.OZCViewerReportManager pManager, zQuZ<string> pSheetXml,
         string strTitleRows, string strTitleColumns, bool bPageOrder)
     {
@@ -66,7 +66,7 @@ internal class zmpZ : zqpZ
     /// written as "=3D", as the part is sent quoted-printable.
     /// </summary>
     internal static void writeSheet(oz.viewer.opt.OZCViewerOptExcel opt, zQuZ<zhpZ> items, int count,
-        oz.viewer.report.OZCViewerReportManager pManager, z1uZ<string, zPqZ> pMapStyleInfo, z1uZ<string, string> pMapSheets,
+        oz.viewer.report.OZCViewerReportManager pManager, JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets,
         string folder, string sheetFileName, zQuZ<string> pSheetXml, string strTitleRows, string strTitleColumns, bool bPageOrder,
         double[] widths, double[] heights, int[] colSpans, int[] rowSpans)
     {

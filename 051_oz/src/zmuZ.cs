@@ -123,7 +123,7 @@ internal class zmuZ : System.IDisposable
 		try
 		{
 			string CurFileGroup = "";
-			z1uZ<string, int> htFileNameCounter = new z1uZ<string, int>();
+			JavaMap<string, int> htFileNameCounter = new JavaMap<string, int>();
 			int rowCount = 0;
 			for (int i = 0; i < totalPage; i++)
 			{
@@ -278,7 +278,7 @@ internal class zmuZ : System.IDisposable
 	{
 		zQuZ<z9lZ> v = page.X5Zq();
 		z9lZ someComp;
-		z1uZ<int, int> htRowList = new z1uZ<int, int>();
+		JavaMap<int, int> htRowList = new JavaMap<int, int>();
 		int nTop = -1;
 		for (int i = v.size(), j = 0; j < i; j++)
 		{

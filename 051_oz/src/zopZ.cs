@@ -30,8 +30,8 @@ internal class zopZ : zspZ
     /// Builds the edge grid and writes the sheet part. The cell style and shared-name maps of the
     /// workbook are taken as they come; the cell styles live in the style map.
     /// </summary>
-    public void makeColumn(z1uZ<string, zPqZ> pMapStyleInfo, z1uZ<string, string> pMapSheets, z1uZ<string, string> pMapImages,
-        z1uZ<string, zcjZ> pMapCellStyles, z1uZ<string, string> pSharedNames,
+    public void makeColumn(JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
+        JavaMap<string, zcjZ> pMapCellStyles, JavaMap<string, string> pSharedNames,
         zVmZ page, oz.viewer.report.OZCViewerReportManager pManager, zQuZ<string> pSheetXml,
         string strTitleRows, string strTitleColumns, bool bPageOrder)
     {

@@ -137,7 +137,7 @@ class zouZ : System.IDisposable
         int pageIndex = 0;
         int encodeMode = this.options.GetEncodeMode();
         string splitName = "";
-        z1uZ<string, int> fileNameMap = new z1uZ<string, int>();
+        JavaMap<string, int> fileNameMap = new JavaMap<string, int>();
         zQuZ<zGnZ> validPageNum;
         try
         {

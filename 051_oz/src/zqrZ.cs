@@ -13,7 +13,7 @@ class zqrZ : IDisposable
 {
     private const int PAGE_TYPE_HTML = 32;/*< HTML出力のページ種別*/
 
-    private z1uZ<String, String> cssKeyList;/*< CSSKeyリスト*/
+    private JavaMap<String, String> cssKeyList;/*< CSSKeyリスト*/
     private zr.OZCViewerReportManager reportManager;/*< ReportManagerのポインタ*/
     private oz.viewer.frame.OZCMainFrame mainFrame;
     private string fileName;/*< 変換するファイル名(拡張子なし)*/
@@ -86,7 +86,7 @@ class zqrZ : IDisposable
         pageInfoStartX = opt.GetStartX();
         pageInfoStartY = opt.GetStartY();
         saveOneFile = mainFrame.GetDocument().GetOptAll().GetOptExport().IsSaveOneFile();
-        cssKeyList = new z1uZ<string, string>();
+        cssKeyList = new JavaMap<string, string>();
         pagePassword = "";
         templateTags = "";
         useTable = false;
@@ -123,7 +123,7 @@ class zqrZ : IDisposable
 
             zVmZ page;
             string splitedName = "";
-            z1uZ<string, int> splitedTitleCountList = new z1uZ<string, int>();
+            JavaMap<string, int> splitedTitleCountList = new JavaMap<string, int>();
 
             //複数ファイル出力・全ページ出力、または1ファイル出力
             if (exportOption.GetIsSaveByPage() && !saveOneFile)

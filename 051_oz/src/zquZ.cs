@@ -29,20 +29,20 @@ internal class zquZ : System.IDisposable
     zQuZ<string> exportFileList;
     bool isHeaderEmpty, isFooterEmpty;
 
-    z1uZ<string, int> footnoteFileInfo;
-    z1uZ<string, int> endnoteFileInfo;
+    JavaMap<string, int> footnoteFileInfo;
+    JavaMap<string, int> endnoteFileInfo;
     zQuZ<zurZ> fieldInfo;
     zyrZ drawCache;
     oz.viewer.frame.OZCMainFrame mainFrame;
-    z1uZ<string, int> bookMarkEndNoteFileInfo;
+    JavaMap<string, int> bookMarkEndNoteFileInfo;
     zQuZ<ztrZ> noteItemList;
-    z1uZ<string, int> noteIndexMap;
+    JavaMap<string, int> noteIndexMap;
     zQuZ<zSrZ> shapeItemList;
     bool isConcatPage;
     bool isSaveOneFile;
 
-    z1uZ<string, string> absImageFileInfo;
-    z1uZ<string, zcjZ> storedDataInfo;
+    JavaMap<string, string> absImageFileInfo;
+    JavaMap<string, zcjZ> storedDataInfo;
     double headerMargin;
     double footerMargin;
     double firstHeaderMargin;
@@ -130,8 +130,8 @@ internal class zquZ : System.IDisposable
         zVmZ pageInfo;
         String lastMainWordFileName = baseFileName;
         String lastSubFolderPath = "";
-        z1uZ<string, int> pMapBookMark = new z1uZ<string, int>();
-        z1uZ<string, int> pMapBookMarkNotInc = new z1uZ<string, int>();
+        JavaMap<string, int> pMapBookMark = new JavaMap<string, int>();
+        JavaMap<string, int> pMapBookMarkNotInc = new JavaMap<string, int>();
         zRuZ IsSplitArray = new zRuZ();
         // Has one slot more than the page count, so the second pass can read the slot at i + 1 for
         // the last page.
@@ -287,7 +287,7 @@ internal class zquZ : System.IDisposable
     /// head, the collected content and the closing tags.
     /// </summary>
     void makeWordml(zVmZ page, zVmZ nextPage, string filePath,
-                    string fileName, z1uZ<string, int> pMapBookMark,
+                    string fileName, JavaMap<string, int> pMapBookMark,
                     bool firstPage, bool lastPage, zQrZ pHwpVal, int nRealIndex, bool secondPage)
     {
         zkBZ bodyContents = new zkBZ();
@@ -585,18 +585,18 @@ internal class zquZ : System.IDisposable
     void initCaches()
     {
 
-        footnoteFileInfo = new z1uZ<string, int>();
-        endnoteFileInfo = new z1uZ<string, int>();
+        footnoteFileInfo = new JavaMap<string, int>();
+        endnoteFileInfo = new JavaMap<string, int>();
         fieldInfo = new zQuZ<zurZ>();
         drawCache = new zyrZ();
 
-        absImageFileInfo = new z1uZ<string, string>();
-        storedDataInfo = new z1uZ<string, zcjZ>();
+        absImageFileInfo = new JavaMap<string, string>();
+        storedDataInfo = new JavaMap<string, zcjZ>();
 
-        bookMarkEndNoteFileInfo = new z1uZ<string, int>();
+        bookMarkEndNoteFileInfo = new JavaMap<string, int>();
         noteItemList = new zQuZ<ztrZ>();
 
-        noteIndexMap = new z1uZ<string, int>();
+        noteIndexMap = new JavaMap<string, int>();
         shapeItemList = new zQuZ<zSrZ>();
 
         headerContents = new zkBZ();

@@ -39,7 +39,7 @@ internal class zruZ
     private zkBZ footer;
     private zyrZ imageList;
     // Image data already written into the body of this file, and the name it was written under.
-    private z1uZ<string, string> imageNames;
+    private JavaMap<string, string> imageNames;
     private zHnZ margin;
     private double pageHeight;
     private double headerHeight;
@@ -53,10 +53,10 @@ internal class zruZ
     private zzhZ drawer;
 
     public zruZ(OZCViewerOptWord pOpt, zVmZ page, zkBZ bodyContents, OZCViewerReportManager pManager,
-        zQuZ<string> pFileList, z1uZ<string, int> pMapBookMark, z1uZ<string, int> pFontMap,
-        z1uZ<string, int> pCharMap, zyrZ pImageList, z1uZ<string, string> pImageNames,
-        z1uZ<string, zcjZ> pImageSizes, zQuZ<zurZ> pCharList, zQrZ pHwpVal, OZCMainFrame pFrame,
-        z1uZ<string, int> pBorderMap, zQuZ<ztrZ> pBorderList, z1uZ<string, int> pParaMap,
+        zQuZ<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
+        JavaMap<string, int> pCharMap, zyrZ pImageList, JavaMap<string, string> pImageNames,
+        JavaMap<string, zcjZ> pImageSizes, zQuZ<zurZ> pCharList, zQrZ pHwpVal, OZCMainFrame pFrame,
+        JavaMap<string, int> pBorderMap, zQuZ<ztrZ> pBorderList, JavaMap<string, int> pParaMap,
         zQuZ<zSrZ> pParaList, zkBZ headerContents, zkBZ footerContents, bool gatherHeaderFooter,
         double headerMargin, double footerMargin, bool hasHeaderFooterMargin)
     {
@@ -207,7 +207,7 @@ internal class zruZ
     private void writePage(bool gatherHeaderFooter)
     {
         zQuZ<z9lZ> list = new zQuZ<z9lZ>();
-        z1uZ<string, z9lZ> tables = new z1uZ<string, z9lZ>();
+        JavaMap<string, z9lZ> tables = new JavaMap<string, z9lZ>();
         zQuZ<z9lZ> comps = page.X5Zq();
         bool asTable = opt.GetSaveAsTable();
         for (int i = 0; i < comps.size(); i++)

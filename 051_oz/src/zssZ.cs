@@ -70,7 +70,7 @@ internal class zssZ : IDisposable
     OZCViewerReportInformation viewerReportInformation = null;
     int positionY = 0;
     string splitName = "";
-    z1uZ<string, int> fileNameMap = new z1uZ<string, int>();
+    JavaMap<string, int> fileNameMap = new JavaMap<string, int>();
     if (this.mhtOpt.GetSaveRangeMode() == 1)
     {
       int pageHeight = 0;
@@ -203,12 +203,12 @@ internal class zssZ : IDisposable
 
   private bool WriteToFile(string strRealFileName)
   {
-    z1uZ<string, string> imageMap = new z1uZ<string, string>();
+    JavaMap<string, string> imageMap = new JavaMap<string, string>();
     string content = "";
     if (this.mhtWriter.XbAbq())
     {
-      z1uZ<string, zvsZ> columnMap = new z1uZ<string, zvsZ>();
-      z1uZ<string, string> styleMap = new z1uZ<string, string>();
+      JavaMap<string, zvsZ> columnMap = new JavaMap<string, zvsZ>();
+      JavaMap<string, string> styleMap = new JavaMap<string, string>();
       content = this.mhtWriter.makeColumn(columnMap, imageMap, styleMap);
     }
     if (this.IsMimeArchiveAllowed() && zyuZ.isEmpty(zPxZ.XkSbq().xxedQ))

@@ -19,7 +19,7 @@ internal class zszZ
     {
     }
 
-    public zszZ(z1uZ<string, string> style)
+    public zszZ(JavaMap<string, string> style)
     {
         if (style.containsKey("margin"))
         {

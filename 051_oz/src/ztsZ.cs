@@ -126,7 +126,7 @@ class ztsZ : IDisposable {
 	/// Returns an empty string when an earlier step failed. Otherwise it rebuilds the grid and cell
 	/// occupancy before the HTML is written.
 	/// </summary>
-	public string makeColumn(z1uZ<string, zvsZ> pMapStyleInfo,z1uZ<string, string> pMapImages, z1uZ<string, string>  mapImageList) {
+	public string makeColumn(JavaMap<string, zvsZ> pMapStyleInfo,JavaMap<string, string> pMapImages, JavaMap<string, string>  mapImageList) {
 		if (succeeded == true) {
 			makeXY();
 			if (mergeCell == false) {
@@ -565,7 +565,7 @@ class ztsZ : IDisposable {
 			}
 		}
 	}
-	private string writeExcel(z1uZ<string, zvsZ> pMapStyleInfo,z1uZ<string, string> pMapImages, z1uZ<string, string> mapImageList) {
+	private string writeExcel(JavaMap<string, zvsZ> pMapStyleInfo,JavaMap<string, string> pMapImages, JavaMap<string, string> mapImageList) {
 		zyhZ xo = new zyhZ((System.Windows.Controls.Canvas)null,reportTemplate.xQWbQ,false,reportTemplate.X5kbq(),reportTemplate.xxWbQ,reportTemplate.Xxkbq());
 		z9lZ comp;
 		int c = 0;
@@ -1243,7 +1243,7 @@ class ztsZ : IDisposable {
 
 		return html.XJnq();
 	}
-	public string overlapImage(zrsZ xlComp, z1uZ<string, string> pMapImages, z1uZ<string, zvsZ> pMapStyleInfo, z9lZ comp, int z_index) {
+	public string overlapImage(zrsZ xlComp, JavaMap<string, string> pMapImages, JavaMap<string, zvsZ> pMapStyleInfo, z9lZ comp, int z_index) {
 		string strOut = "";
 		byte[] binaryData;
 		if (zYuZ.length(xlComp.xeccQ) == 0) {
@@ -1274,7 +1274,7 @@ class ztsZ : IDisposable {
 	/// Returns the rest of an opening tag plus the image markup. The caller has already written
 	/// "&lt;td ..." or "&lt;div", so the result starts with a style attribute.
 	/// </summary>
-	private string saveImage(zrsZ xlComp, z1uZ<string, string> pMapImages, int nWidth, int nHeight) {
+	private string saveImage(zrsZ xlComp, JavaMap<string, string> pMapImages, int nWidth, int nHeight) {
 		string imageSrc = xlComp.xeccQ;
 		imageSrc = imageSrc.Replace("\\", "/");
 		int ma = imageSrc.LastIndexOf('/');
@@ -1438,7 +1438,7 @@ class ztsZ : IDisposable {
 		byte[] cuby = zOrZ.s_paintImage(comp, mhtOption.GetImageDpi(), false,false); // to jpg
 		return cuby;
 	}
-	private string MakeStyleInfo(z1uZ<string, zvsZ> pMapStyleInfo, zrsZ pComp) {
+	private string MakeStyleInfo(JavaMap<string, zvsZ> pMapStyleInfo, zrsZ pComp) {
 		return MakeStyleInfo(pMapStyleInfo, pComp, false);
 	}
 
@@ -1447,7 +1447,7 @@ class ztsZ : IDisposable {
 	/// "x&lt;n&gt;" from a global counter. Layered states 1 and 2 add the position, because their
 	/// classes place a div absolutely.
 	/// </summary>
-	private string MakeStyleInfo(z1uZ<string, zvsZ> pMapStyleInfo, zrsZ pComp, bool bIgnoreBorder) {
+	private string MakeStyleInfo(JavaMap<string, zvsZ> pMapStyleInfo, zrsZ pComp, bool bIgnoreBorder) {
 		string strRtn;
 		string textColor = "255,255,255";
 		string fName = "굴림";
@@ -1637,7 +1637,7 @@ class ztsZ : IDisposable {
 	/// Writes the bytes to "contains_img_&lt;n&gt;.jpg" in saveDir and maps the key to the prefix
 	/// plus n plus ".jpg". If the write fails, the key stays unmapped.
 	/// </summary>
-	private void putImageDelay(string strKey, byte[] data, z1uZ<string, string> pMapImages) {
+	private void putImageDelay(string strKey, byte[] data, JavaMap<string, string> pMapImages) {
 		common.io.file.OZFileOutputStream out0 = null;
 		zPxZ.XkSbq().xyedQ++;
 		string rename = saveDir+"\\contains_img_"+zPxZ.XkSbq().xyedQ+".jpg";

@@ -17,7 +17,7 @@ internal class ztzZ
     private bool htmlCompatibility;
     private bool htmlFontSizeCompatibility;
 
-    private z1uZ<string, string> properties = new z1uZ<string, string>();
+    private JavaMap<string, string> properties = new JavaMap<string, string>();
     public ztzZ(zozZ generator, zCzZ element, zDzZ preNode, zDzZ nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
     {
         this.generator = generator;
@@ -58,7 +58,7 @@ internal class ztzZ
     public int X6mcq() { return fontPushCount; }
     public int X7mcq() { return regionPushCount; }
     public zqzZ Xlubq() { return fontStack; }
-    public z1uZ<string, string> XYmcq()
+    public JavaMap<string, string> XYmcq()
     {
         return properties;
     }

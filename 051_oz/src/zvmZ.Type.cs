@@ -40,7 +40,7 @@ internal class zvmZ : zUmZ
     {
     }
 
-    public zvmZ(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+    public zvmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
         : base(p, ins, version, props)
     {
         // With a property list, the limits come from props. Only the plain stream format carries

@@ -121,7 +121,7 @@ internal class zwsZ
 		}
 		zVmZ page = null;
 		string outFile = "";
-		z1uZ<string, int> binderByBitmap = new z1uZ<string, int>();
+		JavaMap<string, int> binderByBitmap = new JavaMap<string, int>();
 		zQuZ<string> fileNameOnPage;
 		try
 		{

@@ -5,7 +5,7 @@ internal class zwyZ
     private static readonly byte[] UnsafeChars;
     private static readonly byte[] UnsafeCharsStrict;
     private static readonly byte[] HexDigits;
-    private static readonly z1uZ<char, int> DontNeedEncoding;
+    private static readonly JavaMap<char, int> DontNeedEncoding;
     private static readonly z2uZ HexDigitTable;
 
     private static bool isUnsafe(int compareChar)
@@ -104,7 +104,7 @@ internal class zwyZ
         // Same as UnsafeChars plus '[', ']', '=' and '&'.
         UnsafeCharsStrict = zyuZ.StringToMBString("\"<>%\\^[]`+$,@:;/!#?=&");
         HexDigits = zyuZ.StringToMBString("0123456789ABCDEF");
-        DontNeedEncoding = new z1uZ<char, int>();
+        DontNeedEncoding = new JavaMap<char, int>();
         HexDigitTable = new z2uZ();
         int i;
         int zero = 0;

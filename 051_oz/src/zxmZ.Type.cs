@@ -54,7 +54,7 @@ internal class zxmZ : zUmZ
     {
     }
 
-    public zxmZ(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+    public zxmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
         : base(p, ins, version, props)
     {
         setMaxIndex(10);

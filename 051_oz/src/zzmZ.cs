@@ -43,7 +43,7 @@ internal class zzmZ : zUmZ {
     /// order gated by format version; otherwise only keys missing from props get their defaults, so
     /// stored values win.
     /// </summary>
-    public zzmZ(zbmZ p, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props) : base(p, ins, version, props) {
+    public zzmZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
         this.m_groupResolved = false;
         if (props == null) {
             this.SetGroupName(ins.readString());

@@ -47,7 +47,7 @@ namespace OZON
         /// When props is given, no arrow fields are read and no arrow defaults are set. Otherwise
         /// type, direction and size follow the LineComp fields, in writeMe order.
         /// </summary>
-        public ArrowComp(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+        public ArrowComp(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
             : base(p, ins, version, props)
         {
             if (props == null)

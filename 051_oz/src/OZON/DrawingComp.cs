@@ -36,7 +36,7 @@ namespace OZON
         /// they are read in the exact order writeMe writes them: fill, line, text, thickness,
         /// string.
         /// </summary>
-        public DrawingComp(zbmZ p, CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+        public DrawingComp(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
             : base(p, ins, version, props)
         {
             if (props == null)

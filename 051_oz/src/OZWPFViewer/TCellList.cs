@@ -14,7 +14,7 @@ namespace OZWPFViewer
 		private int FMaxCol;
 		private int FMinRow;
 		private int FMaxRow;
-		private z4uZ<TCell> FList = new z4uZ<TCell>();
+		private IntMap<TCell> FList = new IntMap<TCell>();
 		public TCellList()
 		{
 			;
@@ -25,7 +25,7 @@ namespace OZWPFViewer
 			Clear();
 		}
 
-		public z4uZ<TCell> getList()
+		public IntMap<TCell> getList()
 		{
 			return FList;
 		}

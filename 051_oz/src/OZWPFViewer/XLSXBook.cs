@@ -62,7 +62,7 @@ namespace OZWPFViewer
         /// is taken out of the map before it changes, because its key would no longer match where
         /// it is stored.
         /// </summary>
-        private XLSXFont BeginUpdate_OZXLSXFont(z1uZ<XLSXFont, XLSXFont> map, XLSXFont key)
+        private XLSXFont BeginUpdate_OZXLSXFont(JavaMap<XLSXFont, XLSXFont> map, XLSXFont key)
         {
             if (key.isDefault)
             {
@@ -79,7 +79,7 @@ namespace OZWPFViewer
         /// Once edited, the font is swapped for an equal one already in the map if there is one, so
         /// identical fonts share one entry. Otherwise it is stored under its new value.
         /// </summary>
-        private XLSXFont EndUpdate_OZXLSXFont(z1uZ<XLSXFont, XLSXFont> map, XLSXFont key)
+        private XLSXFont EndUpdate_OZXLSXFont(JavaMap<XLSXFont, XLSXFont> map, XLSXFont key)
         {
             if (map.containsKey(key))
             {
@@ -96,7 +96,7 @@ namespace OZWPFViewer
         /// Same pattern for cell formats. Always pair it with EndUpdate_OZXLSXFormat, or the format
         /// is left out of the map.
         /// </summary>
-        private XLSXFormat BeginUpdate_OZXLSXFormat(z1uZ<XLSXFormat, XLSXFormat> map, XLSXFormat key)
+        private XLSXFormat BeginUpdate_OZXLSXFormat(JavaMap<XLSXFormat, XLSXFormat> map, XLSXFormat key)
         {
             if (key.used)
             {
@@ -113,7 +113,7 @@ namespace OZWPFViewer
         /// Returns the pooled equal format when one exists. Callers must use the return value, not
         /// the object they passed in.
         /// </summary>
-        private XLSXFormat EndUpdate_OZXLSXFormat(z1uZ<XLSXFormat, XLSXFormat> map, XLSXFormat key)
+        private XLSXFormat EndUpdate_OZXLSXFormat(JavaMap<XLSXFormat, XLSXFormat> map, XLSXFormat key)
         {
             if (map.containsKey(key))
             {
@@ -130,7 +130,7 @@ namespace OZWPFViewer
         /// Same pattern for fills. It copies or unmaps the fill before its pattern or colors
         /// change.
         /// </summary>
-        private XLSXFill BeginUpdate_OZXLSXFill(z1uZ<XLSXFill, XLSXFill> map, XLSXFill key)
+        private XLSXFill BeginUpdate_OZXLSXFill(JavaMap<XLSXFill, XLSXFill> map, XLSXFill key)
         {
             if (key.isDefault)
             {
@@ -146,7 +146,7 @@ namespace OZWPFViewer
         /// <summary>
         /// Folds the edited fill into an equal pooled fill, or adds it to the pool.
         /// </summary>
-        private XLSXFill EndUpdate_OZXLSXFill(z1uZ<XLSXFill, XLSXFill> map, XLSXFill key)
+        private XLSXFill EndUpdate_OZXLSXFill(JavaMap<XLSXFill, XLSXFill> map, XLSXFill key)
         {
             if (map.containsKey(key))
             {
@@ -162,7 +162,7 @@ namespace OZWPFViewer
         /// <summary>
         /// Same pattern for borders. It copies or unmaps the border before a side changes.
         /// </summary>
-        private XLSXBorder BeginUpdate_OZXLSXBorder(z1uZ<XLSXBorder, XLSXBorder> map, XLSXBorder key)
+        private XLSXBorder BeginUpdate_OZXLSXBorder(JavaMap<XLSXBorder, XLSXBorder> map, XLSXBorder key)
         {
             if (key.used)
             {
@@ -178,7 +178,7 @@ namespace OZWPFViewer
         /// <summary>
         /// Folds the edited border into an equal pooled border, or adds it to the pool.
         /// </summary>
-        private XLSXBorder EndUpdate_OZXLSXBorder(z1uZ<XLSXBorder, XLSXBorder> map, XLSXBorder key)
+        private XLSXBorder EndUpdate_OZXLSXBorder(JavaMap<XLSXBorder, XLSXBorder> map, XLSXBorder key)
         {
             if (map.containsKey(key))
             {
@@ -195,7 +195,7 @@ namespace OZWPFViewer
         /// The string map is keyed by getKey(), not by the object. The old key is removed before
         /// SetValue changes it.
         /// </summary>
-        private OZExcelString BeginUpdate_OZXLSXString(z1uZ<string, OZExcelString> map, OZExcelString value)
+        private OZExcelString BeginUpdate_OZXLSXString(JavaMap<string, OZExcelString> map, OZExcelString value)
         {
             if (value.used)
             {
@@ -211,7 +211,7 @@ namespace OZWPFViewer
         /// <summary>
         /// Looks the value up by its new key, so equal number-format strings end up as one entry.
         /// </summary>
-        private OZExcelString EndUpdate_OZXLSXString(z1uZ<string, OZExcelString> map, OZExcelString value)
+        private OZExcelString EndUpdate_OZXLSXString(JavaMap<string, OZExcelString> map, OZExcelString value)
         {
             if (map.containsKey(value.GetValue()))
             {

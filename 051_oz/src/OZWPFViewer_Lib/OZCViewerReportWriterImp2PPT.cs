@@ -62,8 +62,8 @@ namespace OZWPFViewer_Lib
         private OZCMemWriter m_AppBuf = null;
         private OZCMainFrame m_ozFrame = null;
 
-        private z1uZ<string, string> m_mapImages = null;
-        private z1uZ<string, BitmapSize> m_mapImagesSize = null;
+        private JavaMap<string, string> m_mapImages = null;
+        private JavaMap<string, BitmapSize> m_mapImagesSize = null;
 
         private int nCntImages = 0;
         private int m_nCntShapeType = 0;
@@ -74,7 +74,7 @@ namespace OZWPFViewer_Lib
         private string NameW2Table;
         private bool exceptTable;
 
-        public OZCViewerReportWriterImp2PPT(OZCViewerOptPpt pPPT, OZPage page, OZCMemWriter mem_writer, OZCViewerReportManager pManager, OZImageList pImageList, OZCMainFrame pFrame, z1uZ<string, string> pMapImages, z1uZ<string, BitmapSize> pMapImagesSize)
+        public OZCViewerReportWriterImp2PPT(OZCViewerOptPpt pPPT, OZPage page, OZCMemWriter mem_writer, OZCViewerReportManager pManager, OZImageList pImageList, OZCMainFrame pFrame, JavaMap<string, string> pMapImages, JavaMap<string, BitmapSize> pMapImagesSize)
         {
             m_PPT = pPPT;
             m_AppBuf = mem_writer;
@@ -111,7 +111,7 @@ namespace OZWPFViewer_Lib
 
             zQuZ<OZComponent> compInPage = page.X5Zq();
             zQuZ<OZComponent> aTableList = new zQuZ<OZComponent>();
-            z1uZ<string, OZComponent> mapTables = new z1uZ<string, OZComponent>();
+            JavaMap<string, OZComponent> mapTables = new JavaMap<string, OZComponent>();
 
             int nCntComp = compInPage.size();
             for (int i = 0; i < nCntComp; i++)

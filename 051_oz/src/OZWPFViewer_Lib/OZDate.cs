@@ -21,7 +21,7 @@ internal class OZDate
     init(ltime);
   }
 
-  public static z1uZ<string, long> GetZoneMap()
+  public static JavaMap<string, long> GetZoneMap()
   {
     return zPxZ.XkSbq().xmedQ;
   }
@@ -151,7 +151,7 @@ internal class OZDate
     get { return calendar; }
   }
 
-  public static z1uZ<string, long> XKrcq()
+  public static JavaMap<string, long> XKrcq()
   {
     return GetZoneMap();
   }

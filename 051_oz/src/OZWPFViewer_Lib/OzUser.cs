@@ -57,7 +57,7 @@ namespace OZWPFViewer_Lib
 
         }
 
-        static readonly z1uZ<string, zCnZ> s_interfaceCache = new z1uZ<string, zCnZ>();
+        static readonly JavaMap<string, zCnZ> s_interfaceCache = new JavaMap<string, zCnZ>();
         zCnZ m_userInterface;
         /// <summary>
         /// Method lookups per component class are shared across all wrappers through a static cache

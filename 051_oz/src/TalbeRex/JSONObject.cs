@@ -20,7 +20,7 @@ using System.Text;
         /**
          * The map where the JSONObject's properties are kept.
          */
-        private z1uZ<string, z9AZ> m_map = new z1uZ<string, z9AZ>();
+        private JavaMap<string, z9AZ> m_map = new JavaMap<string, z9AZ>();
         /// <summary>
         /// Keeps insertion order for stringify and keys(), since m_map is only used for lookup.
         /// Every key added to m_map must also be appended here exactly once.

@@ -152,7 +152,7 @@ using System.Xml.Serialization;
 		}
 
 		//_@E[]
-		public override void makeGDSRef(zbmZ pParent, z1uZ<String, zQuZ<z3hZ>> groupingInfosMap) {
+		public override void makeGDSRef(zbmZ pParent, JavaMap<String, zQuZ<z3hZ>> groupingInfosMap) {
 
 			OZBand inputDSExpander;
 			int eType;

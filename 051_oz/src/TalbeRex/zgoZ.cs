@@ -535,9 +535,9 @@ using java.io;
         /// Both caches live for the whole process and are shared by all workbooks, so each lookup
         /// is locked on its own cache.
         /// </summary>
-        private static readonly z1uZ<string, byte[]> wideFormatCache = new z1uZ<string, byte[]>();
+        private static readonly JavaMap<string, byte[]> wideFormatCache = new JavaMap<string, byte[]>();
 
-        private static readonly z1uZ<string, byte[]> formatCache = new z1uZ<string, byte[]>();
+        private static readonly JavaMap<string, byte[]> formatCache = new JavaMap<string, byte[]>();
 
         /// <summary>
         /// Entry bytes are a 1 marker followed by the wide string, the same layout GetNumberFormat

@@ -30,7 +30,7 @@ namespace ozActiveX
 
         public zbmZ m_pOwnerBand = null; //owner band
 
-        public z1uZ<string, z9lZ> m_pDataOwners = new z1uZ<string, z9lZ>();
+        public JavaMap<string, z9lZ> m_pDataOwners = new JavaMap<string, z9lZ>();
 
         public OZGroupFunction()
             : this(null, null)

@@ -6,8 +6,8 @@ using System.Linq;
      */
     class z5hZ : zXhZ
     {
-        public zQuZ<z1uZ<long, double>> xxLQ;
-        public zQuZ<z1uZ<long, decimal?>> xyLQ;
+        public zQuZ<JavaMap<long, double>> xxLQ;
+        public zQuZ<JavaMap<long, decimal?>> xyLQ;
 
         /** Left DataSet */
         private zXhZ leftSet;
@@ -22,14 +22,14 @@ using System.Linq;
          * first == 0 : calculated field
          */
         private zQuZ<zGnZ> fieldMap;
-        private zQuZ<z1uZ<string, zQuZ<object>>> calcFieldCache;
+        private zQuZ<JavaMap<string, zQuZ<object>>> calcFieldCache;
         private bool rightIsNull;
         private bool leftIsNull;
         /// <summary>
         /// Left key field index to right key field index, used to fill a missing left key from the
         /// right row.
         /// </summary>
-        private z4uZ<int> keyFieldMap;
+        private IntMap<int> keyFieldMap;
         /** count of the Data Fields expect calculated fields from the left DataSet */
         private int leftFieldCount;
         private z6hZ concurrentJoin;
@@ -37,8 +37,8 @@ using System.Linq;
         /// Group index for each top-level group position, used to total the rows across groups.
         /// </summary>
         private z2uZ groupHcIndices = new z2uZ();
-        public z1uZ<long, double> x94Q;
-        public z1uZ<long, decimal?> xa5Q;
+        public JavaMap<long, double> x94Q;
+        public JavaMap<long, decimal?> xa5Q;
 
         public z5hZ(z4mZ pReportTemplate, zHmZ meta, zXhZ pLeftSet, zXhZ pRightSet, string odi, string dataSet, int gds_cnt)
             : base(pReportTemplate, odi, dataSet, gds_cnt)
@@ -56,8 +56,8 @@ using System.Linq;
             this.rightSet = pRightSet;
             joinRows = null;
             joinRowsByGroup = new zQuZ<zQuZ<zGnZ>>();
-            calcFieldCache = new zQuZ<z1uZ<string, zQuZ<object>>>();
-            keyFieldMap = new z4uZ<int>();
+            calcFieldCache = new zQuZ<JavaMap<string, zQuZ<object>>>();
+            keyFieldMap = new IntMap<int>();
             leftFieldCount = 0;
         }
 
@@ -104,48 +104,48 @@ using System.Linq;
         /// <summary>
         /// One value cache per group dataset (xw4Q of them), created together on first use.
         /// </summary>
-        protected override z1uZ<long, double> getCache(int gds)
+        protected override JavaMap<long, double> getCache(int gds)
         {
             if (this.xxLQ == null)
             {
-                this.xxLQ = new zQuZ<z1uZ<long, double>>();
+                this.xxLQ = new zQuZ<JavaMap<long, double>>();
                 this.xxLQ.SetCount(this.xw4Q);
                 for (int i = 0; i < this.xw4Q; i++)
                 {
-                    this.xxLQ.SetAt(i, new z1uZ<long, double>());
+                    this.xxLQ.SetAt(i, new JavaMap<long, double>());
                 }
             }
 
             return this.xxLQ.@get(gds);
         }
 
-        protected override z1uZ<long, decimal?> getCache_decimal(int gds)
+        protected override JavaMap<long, decimal?> getCache_decimal(int gds)
         {
             if (this.xyLQ == null)
             {
-                this.xyLQ = new zQuZ<z1uZ<long, decimal?>>();
+                this.xyLQ = new zQuZ<JavaMap<long, decimal?>>();
                 this.xyLQ.SetCount(this.xw4Q);
                 for (int i = 0; i < this.xw4Q; i++)
                 {
-                    this.xyLQ.SetAt(i, new z1uZ<long, decimal?>());
+                    this.xyLQ.SetAt(i, new JavaMap<long, decimal?>());
                 }
             }
 
             return this.xyLQ.@get(gds);
         }
 
-        protected override z1uZ<long, double> getListCache()
+        protected override JavaMap<long, double> getListCache()
         {
             if (this.x94Q == null)
-                this.x94Q = new z1uZ<long, double>();
+                this.x94Q = new JavaMap<long, double>();
 
             return this.x94Q;
         }
 
-        protected override z1uZ<long, decimal?> getListCache_decimal()
+        protected override JavaMap<long, decimal?> getListCache_decimal()
         {
             if (this.xa5Q == null)
-                this.xa5Q = new z1uZ<long, decimal?>();
+                this.xa5Q = new JavaMap<long, decimal?>();
 
             return this.xa5Q;
         }
@@ -381,7 +381,7 @@ using System.Linq;
             {
                 if (!xz4Q)
                 {
-                    xy4Q = new z1uZ<string, int>();
+                    xy4Q = new JavaMap<string, int>();
                     xz4Q = false;
                     zQuZ<zGmZ> dmg = joinMeta.xzQbQ;
                     int cnt_fld = dmg.GetCount();
@@ -972,11 +972,11 @@ using System.Linq;
                 // slot to write into.
                 while (calcFieldCache.GetCount() <= xH4Q)
                 {
-                    calcFieldCache.Add(new z1uZ<string, zQuZ<object>>());
+                    calcFieldCache.Add(new JavaMap<string, zQuZ<object>>());
                 }
                 if (xH4Q >= 0)
                 {
-                    calcFieldCache.SetAt(xH4Q, new z1uZ<string, zQuZ<object>>());
+                    calcFieldCache.SetAt(xH4Q, new JavaMap<string, zQuZ<object>>());
                 }
             }
 
@@ -1080,10 +1080,10 @@ using System.Linq;
 
                 while (calcFieldCache.GetCount() <= xH4Q)
                 {
-                    calcFieldCache.Add(new z1uZ<string, zQuZ<object>>());
+                    calcFieldCache.Add(new JavaMap<string, zQuZ<object>>());
                 }
 
-                z1uZ<string, zQuZ<object>> v = calcFieldCache.GetAt(xH4Q);
+                JavaMap<string, zQuZ<object>> v = calcFieldCache.GetAt(xH4Q);
                 zQuZ<object> l;
 
                 if (v.containsKey(field.getFieldName()))

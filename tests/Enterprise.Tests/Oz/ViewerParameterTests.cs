@@ -66,7 +66,7 @@ namespace Enterprise.Tests.Oz
             }
             else
             {
-                var script = new OzEngine::z1uZ<string, string>();
+                var script = new OzEngine::JavaMap<string, string>();
                 script.put("connection.reportname", coded);
                 var combined = new CCombinedReader("", null);
                 combined.SetParam(null, "connection.reportname=" + coded);

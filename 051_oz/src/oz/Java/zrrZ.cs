@@ -54,7 +54,7 @@ namespace OZ.Java
 	private bool m_bSetFontSize;
 	
 	// Hashtable containing previously saved images
-	private z1uZ<string, string> writtenImages;
+	private JavaMap<string, string> writtenImages;
 	
 	// 좌표 단위
 	private string PAGE_UNIT;
@@ -73,7 +73,7 @@ namespace OZ.Java
 				int _startX, int _startY, int width, int height,
 				string filePath, string fileName, string imgPath,
 				zQuZ<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame,
-                z1uZ<string, string> mapLocalSavedImage) {
+                JavaMap<string, string> mapLocalSavedImage) {
 
         // 출력 이미지중 중복 이미지 제거
         this.writtenImages = mapLocalSavedImage;
@@ -135,7 +135,7 @@ namespace OZ.Java
 				int _startX, int _startY, int _offSetX, int _offSetY,
 				int width, int height,
 				string filePath, string fileName, string imgPath,
-				zsrZ _htmlValues, zQuZ<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame, z1uZ<string, string> mapLocalSavedImage, bool bFirstHPage, bool bLastHPage, bool bFirstVPage, string strSubDirectory, bool bUseTable) {
+				zsrZ _htmlValues, zQuZ<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapLocalSavedImage, bool bFirstHPage, bool bLastHPage, bool bFirstVPage, string strSubDirectory, bool bUseTable) {
 
 		this.isSRMode = zPxZ.XkSbq().xvedQ;
 		this.PAGE_UNIT = "px";

@@ -15,7 +15,7 @@ namespace oz.api
 		internal System.Threading.Thread _thread;
 		private OZReportAPI _api;
 		public object _result;
-        private z1uZ<string, byte[]> _map;
+        private JavaMap<string, byte[]> _map;
         public System.Text.StringBuilder _API_ERROR_MSG;
         public int _s_nSDMIamgeMapID = 1;
         //======================================================================

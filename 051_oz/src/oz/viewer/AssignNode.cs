@@ -61,7 +61,7 @@ namespace oz.viewer
         jjtGetChild(1).interpret();
         string lval;
         zVvZ val;
-        z1uZ<string, object> env;
+        JavaMap<string, object> env;
         object rval = parser.stack.pop();
         // The target must be a zVvZ node, and any other left side is rejected before lookup.
         if(! (jjtGetChild(0) is zVvZ)) {

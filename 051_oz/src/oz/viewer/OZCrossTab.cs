@@ -479,8 +479,8 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 				tmpRowPivotName, tmpColPivotName, tmpSummaryValueType, 
 				tmpCrossKeySize, tmpRowPivotSize, mApp.getDes());
 
-			z1uZ<string, double> tmpHash = new z1uZ<string, double>();
-			z1uZ<string, double> tmpAvgHash = new z1uZ<string, double>();
+			JavaMap<string, double> tmpHash = new JavaMap<string, double>();
+			JavaMap<string, double> tmpAvgHash = new JavaMap<string, double>();
 
 			while (xkjbQ.nextRow(x6ubQ))
 			{

@@ -35,7 +35,7 @@ internal partial class zBhZ : zzhZ
     private int xo3Q;
     private z7sZ xkQ;
     private bool m_bEvenOdd = true;
-    private z1uZ<string, int> xq3Q = new z1uZ<string, int>();
+    private JavaMap<string, int> xq3Q = new JavaMap<string, int>();
     private double m_dPageHeight;
     private double m_dPageWidth;
     private double xt3Q;
@@ -52,7 +52,7 @@ internal partial class zBhZ : zzhZ
     private zHyZ xC3Q = zHyZ.XLzbq();
     private int xD3Q = z7uZ.getCodePage(System.Globalization.CultureInfo.CurrentCulture);
 
-    private z1uZ<string, object> xE3Q = new z1uZ<string, object>();
+    private JavaMap<string, object> xE3Q = new JavaMap<string, object>();
 
     private zQuZ<zChZ> xF3Q = new zQuZ<zChZ>();
     private bool xQZQ;

@@ -12,7 +12,7 @@ namespace NPOI.HSSF.Record
 	{
 		protected zEpZ owner;
 
-		private z1uZ<string, XlsPicture> picturesByFilename = new z1uZ<string, XlsPicture>();
+		private JavaMap<string, XlsPicture> picturesByFilename = new JavaMap<string, XlsPicture>();
 
 		public XlsPictures(zEpZ AOwner)
 		{

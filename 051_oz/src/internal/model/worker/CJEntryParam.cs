@@ -23,8 +23,8 @@ namespace @internal.model.worker
 		protected CJOZAttributeList paramList = new CJOZAttributeList();
 
 		protected zDBZ paramProvider = null;
-		protected z1uZ<string, string> paramMap = null;
-		protected z1uZ<string, string> rawParams = new z1uZ<string, string>();
+		protected JavaMap<string, string> paramMap = null;
+		protected JavaMap<string, string> rawParams = new JavaMap<string, string>();
 		
 		public CJEntryParam()
 		{
@@ -37,7 +37,7 @@ namespace @internal.model.worker
 			}
 		}
 		
-		public void DuplicateParams(z1uZ<string, string> pStrMap)
+		public void DuplicateParams(JavaMap<string, string> pStrMap)
 		{
 			foreach (var keyValuePair in rawParams) {
 				pStrMap.put(keyValuePair.Key, keyValuePair.Value);
@@ -254,12 +254,12 @@ namespace @internal.model.worker
 			paramProvider = null;
 		}
 		
-		public void InitParam(z1uZ<string, string> pStrMap)
+		public void InitParam(JavaMap<string, string> pStrMap)
 		{
 			InitParam(pStrMap, true);
 		}
 
-		public void InitParam(z1uZ<string, string> pStrMap, bool bIgnoreBefore)
+		public void InitParam(JavaMap<string, string> pStrMap, bool bIgnoreBefore)
 		{
 			paramProvider = null;
 			paramMap = pStrMap;
@@ -319,7 +319,7 @@ namespace @internal.model.worker
 		/// Parses "tag=value" pairs split by szDel into map. Tags are lower-cased and the first
 		/// occurrence wins. Pairs with an empty tag or an empty value are dropped.
 		/// </summary>
-		public static void MakeStrMap(string strEnv, string szDel, z1uZ<string, string> map)
+		public static void MakeStrMap(string strEnv, string szDel, JavaMap<string, string> map)
 		{
 			if (zYuZ.length(strEnv) != 0) {
 				

@@ -16,7 +16,7 @@ namespace oz.cframework.cp{
    public   string       serverUSLName;
    public   int          useUSL; 
    public   CJOZAttributeList   @params = new CJOZAttributeList();
-                                       public static    z1uZ<string, USLInfo>   global_OZCPCache() { return ViewerContext.GetInstance().uslInfos;}
+                                       public static    JavaMap<string, USLInfo>   global_OZCPCache() { return ViewerContext.GetInstance().uslInfos;}
                                                                                                                                                         }
 }
 

@@ -6,6 +6,6 @@ namespace oz.cframework.cp
 	/// </summary>
 	internal static class OZCPGlobalPool
 	{
-		public static readonly z1uZ<string, string> global_pool_PRIVACY_INFO = new z1uZ<string, string>();
+		public static readonly JavaMap<string, string> global_pool_PRIVACY_INFO = new JavaMap<string, string>();
 	}
 }

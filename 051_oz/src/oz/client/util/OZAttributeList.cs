@@ -1,6 +1,6 @@
 namespace oz.client.util
 {
-    internal class OZAttributeList : z1uZ<string, string>
+    internal class OZAttributeList : JavaMap<string, string>
     {
         /// <summary>
         /// Delegates to the base map lookup; the behavior for a missing key comes from that class.

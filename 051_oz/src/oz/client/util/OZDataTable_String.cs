@@ -5,7 +5,7 @@ namespace oz.client.util
     internal class OZDataTable_String
     {
 
-        private z1uZ<string, zQuZ<string>> table;
+        private JavaMap<string, zQuZ<string>> table;
         private NormalKeys keyVector;
         private int MAX_VALUE;
         private zQuZ<string> thisMap;
@@ -13,7 +13,7 @@ namespace oz.client.util
         public OZDataTable_String(int maxV)
         {
             MAX_VALUE = maxV;
-            table = new z1uZ<string, zQuZ<string>>();
+            table = new JavaMap<string, zQuZ<string>>();
             keyVector = new NormalKeys();
         }
 

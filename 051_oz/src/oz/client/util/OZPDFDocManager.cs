@@ -20,7 +20,7 @@ namespace oz.client.util
 			public int pageCount;
 		}
 
-		private z1uZ<string, PdfDoc> m_docs = new z1uZ<string, PdfDoc>();
+		private JavaMap<string, PdfDoc> m_docs = new JavaMap<string, PdfDoc>();
 
 		/// <summary>The document read for the address, or null when none is.</summary>
 		public object GetDoc(string strURL)

@@ -47,7 +47,7 @@ namespace oz.viewer.doc {
 		private z4mZ m_Template = null;
 		private OZCViewerOptAll m_pOptAll = null;
 		public OZCMainFrame m_pFrame = null;
-		public z1uZ<string, string> m_ParamChangeValues = new z1uZ<string, string>();
+		public JavaMap<string, string> m_ParamChangeValues = new JavaMap<string, string>();
 
 		public int m_ParamChangeValuesCount = 0;
 		private int m_nDisplayDPI = 72;
@@ -443,7 +443,7 @@ namespace oz.viewer.doc {
 		//====================================================
 		//
 		//***************************************************************************
-		public bool Preview(bool bRefresh, bool bReCreateData, z1uZ<string, string> pValues, bool bInverserPaperOrientationClicked, bool bKeepEditing, z6AZ pInputValues_JSON_4Rebind) {
+		public bool Preview(bool bRefresh, bool bReCreateData, JavaMap<string, string> pValues, bool bInverserPaperOrientationClicked, bool bKeepEditing, z6AZ pInputValues_JSON_4Rebind) {
 			if (GetOptAll().GetOptInformation().GetDebug() == 3) {
 				zyuZ.SEND_DEBUG("--------------------------------------------------------------------");
 				zyuZ.SEND_DEBUG("User Defined Parameters");
@@ -3104,7 +3104,7 @@ namespace oz.viewer.doc {
 		/// Adds "Required" entries to params_ for empty required inputs whose CSS state has both
 		/// low bits set (&amp; 3 == 3). Names not yet in params_ are also appended to pNames.
 		/// </summary>
-		public void GetInputInvalidInfo(z4mZ pRT, z1uZ<string, OZInputInvalidInfo> params_, zQuZ<string> pNames) {
+		public void GetInputInvalidInfo(z4mZ pRT, JavaMap<string, OZInputInvalidInfo> params_, zQuZ<string> pNames) {
 			if (pRT == null) {
 				return;
 			}

@@ -508,9 +508,9 @@ namespace oz.viewer.doc
 
         private int fMainStreamId = -1;
 
-        private z1uZ<int, zPnZ> mainMap = new z1uZ<int, zPnZ>();
+        private JavaMap<int, zPnZ> mainMap = new JavaMap<int, zPnZ>();
 
-        private z1uZ<int, zYCZ> subMap = new z1uZ<int, zYCZ>();
+        private JavaMap<int, zYCZ> subMap = new JavaMap<int, zYCZ>();
 
         internal void setWorking(Boolean value)
         {
@@ -533,10 +533,10 @@ namespace oz.viewer.doc
 
     class FontAlternativeMap
     {
-        public z1uZ<string, string> fMap = new z1uZ<string, string>();
-        public z1uZ<string, string> fShortCut = new z1uZ<string, string>();
+        public JavaMap<string, string> fMap = new JavaMap<string, string>();
+        public JavaMap<string, string> fShortCut = new JavaMap<string, string>();
 
-        private static z1uZ<string, bool> s_presetFontMap;
+        private static JavaMap<string, bool> s_presetFontMap;
 
         public FontAlternativeMap()
         {
@@ -546,7 +546,7 @@ namespace oz.viewer.doc
         /// The preset map is built once from the shared list. The list object itself is used as the
         /// lock so that two callers do not both fill the map.
         /// </summary>
-        private z1uZ<string, Boolean> getPresetFontMap()
+        private JavaMap<string, Boolean> getPresetFontMap()
         {
             List<string> list = zuyZ.XDhcq();
 
@@ -554,7 +554,7 @@ namespace oz.viewer.doc
             {
                 if (s_presetFontMap == null)
                 {
-                    s_presetFontMap = new z1uZ<string, Boolean>();
+                    s_presetFontMap = new JavaMap<string, Boolean>();
                 }
                 else
                 {
@@ -586,7 +586,7 @@ namespace oz.viewer.doc
 
             if (bAlternative)
             {
-                z1uZ<string, Boolean> preSetMap = getPresetFontMap();
+                JavaMap<string, Boolean> preSetMap = getPresetFontMap();
                 if (!preSetMap.containsKey(strName))
                 {
                     if (!zdjZ.IsLoaded(strName))
@@ -626,7 +626,7 @@ namespace oz.viewer.doc
         {
             zQuZ<string> fontList = new zQuZ<string>();
             zQuZ<string> altFontList = new zQuZ<string>();
-            z1uZ<string, string> hashMap = new z1uZ<string, string>();
+            JavaMap<string, string> hashMap = new JavaMap<string, string>();
 
             IEnumerator<KeyValuePair<string, string>> it = fMap.GetEnumerator();
             while (it.MoveNext())

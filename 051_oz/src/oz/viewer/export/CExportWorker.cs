@@ -1763,7 +1763,7 @@ namespace oz.viewer.export
 							{
 								if (pDocBackup.GetOptAll().GetOptExport().IsZip())
 								{
-									z1uZ<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
+									JavaMap<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
 
 									// Only the first zip path in the map is opened. The loop exits
 									// after one entry in every case.
@@ -1857,7 +1857,7 @@ namespace oz.viewer.export
 				// For a zip export the list is rebuilt so that only the zip files are mailed, not
 				// the files packed into them.
 				pArrFileList.RemoveAll();
-				z1uZ<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
+				JavaMap<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
 				OZMemExportInfo m_pZipInfo = null;
 				string key = "";
 
@@ -3830,7 +3830,7 @@ namespace oz.viewer.export
 			string strFileName = "";
 			string subPath = "";
 
-			z1uZ<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
+			JavaMap<string, OZMemExportInfo> zipPathMap = m_pFrame.GetZipPathToZipInfo();
 			m_pOptAll.GetOptExport().GetExportFormat();
 
 			// Zips are built only from the in-memory export map. Each entry is stored under its

@@ -57,7 +57,7 @@ namespace oz.viewer.export
 				return false;
 			}
 			string fileName = "";
-			z1uZ<string, int> nameMap = new z1uZ<string, int>();
+			JavaMap<string, int> nameMap = new JavaMap<string, int>();
 			try
 			{
 				zQuZ<string> docIds = new zQuZ<string>();

@@ -78,7 +78,7 @@ namespace oz.viewer.export
 					OZCMessage.Showerrmsg(1020040000, 1020220001);
 					return false;
 				}
-				z1uZ<string, int> nameMap = new z1uZ<string, int>();
+				JavaMap<string, int> nameMap = new JavaMap<string, int>();
 				string splitName = "";
 				for (int i = 0; i < pages.GetSize(); i++)
 				{

@@ -289,7 +289,7 @@ namespace oz.viewer.frame
         /// <summary>
         /// The zip archives of the export, by their path, with the files that go into each.
         /// </summary>
-        public z1uZ<string, OZZipInfo> GetZipPathToZipInfo()
+        public JavaMap<string, OZZipInfo> GetZipPathToZipInfo()
         {
             return m_pZipPathToZipInfo;
         }

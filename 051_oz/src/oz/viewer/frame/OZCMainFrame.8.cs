@@ -497,7 +497,7 @@ namespace oz.viewer.frame
             {
                 return "";
             }
-            z1uZ<string, OZInputInvalidInfo> infos = new z1uZ<string, OZInputInvalidInfo>();
+            JavaMap<string, OZInputInvalidInfo> infos = new JavaMap<string, OZInputInvalidInfo>();
             zQuZ<string> names = new zQuZ<string>();
             pDoc.GetInputInvalidInfo(pDoc.GetTemplate(), infos, names);
             OZCJsonArray array = new OZCJsonArray();

@@ -133,7 +133,7 @@ namespace oz.viewer.frame
         
         public OZMemExportRefCountInfo m_pMemExportRefCountInfo;
         
-        public z1uZ<String, OZReuseDataModule> m_pReUseDM_Map = null;
+        public JavaMap<String, OZReuseDataModule> m_pReUseDM_Map = null;
         
         private int m_nChildReportID = 0;
         
@@ -148,7 +148,7 @@ namespace oz.viewer.frame
         private Type m_hUserExport = null;
         public bool m_bRefreshRunning = false;
         
-        z4uZ<bool> m_childReportID_Map = new z4uZ<bool>();
+        IntMap<bool> m_childReportID_Map = new IntMap<bool>();
 
         z2uZ m_arrReportCount = new z2uZ();
 
@@ -166,11 +166,11 @@ namespace oz.viewer.frame
         private zQuZ<OZZipEntry> m_vector = new zQuZ<OZZipEntry>();
         private zQuZ<OZZipEntry> name_vector = new zQuZ<OZZipEntry>();
 
-        private z1uZ<String, zQuZ<OZZipEntry>> t_hash = new z1uZ<String, zQuZ<OZZipEntry>>();
+        private JavaMap<String, zQuZ<OZZipEntry>> t_hash = new JavaMap<String, zQuZ<OZZipEntry>>();
 
-        private z1uZ<String, OZZipInfo> m_pZipPathToZipInfo = new z1uZ<String, OZZipInfo>();
+        private JavaMap<String, OZZipInfo> m_pZipPathToZipInfo = new JavaMap<String, OZZipInfo>();
         private zQuZ<String> setNames = new zQuZ<String>();
-        public z1uZ<string, Object> m_userValue = new z1uZ<String, Object>();
+        public JavaMap<string, Object> m_userValue = new JavaMap<String, Object>();
         public Object m_globalObject_lock = "";
 
         private bool isDestroyed = false;

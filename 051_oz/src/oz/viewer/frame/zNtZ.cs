@@ -245,8 +245,8 @@ internal class PptExporter : IDisposable
     private OZCMainFrame mainFrame;
     private zQuZ<string> fileList;
     private zyrZ renderContext;
-    private z1uZ<string, string> imageMap;
-    private z1uZ<string, zcjZ> imageSizes;
+    private JavaMap<string, string> imageMap;
+    private JavaMap<string, zcjZ> imageSizes;
     private bool saveOneFile;
     private zcuZ slideShowWriter;
     private object slideShow;
@@ -277,7 +277,7 @@ internal class PptExporter : IDisposable
         pageCounter = 1;
         slideCount = 0;
         firstPage = (zVmZ) null;
-        imageMap = (z1uZ<string, string>) null;
+        imageMap = (JavaMap<string, string>) null;
         // Turns "C:\out\rep.ppt" into directory "C:/out/" (slash kept) and baseName "rep". The
         // extension is cut only when a dot comes after the first character. With no slash past
         // position 0, directory and baseName stay "".
@@ -319,8 +319,8 @@ internal class PptExporter : IDisposable
         this.slideShowWriter = zcuZ.Xg1bq();
         zTxZ pageSize = new zTxZ();
         string splitName = "";
-        z1uZ<string, int> fileNames = new z1uZ<string, int>();
-        z1uZ<string, byte[]> images = new z1uZ<string, byte[]>();
+        JavaMap<string, int> fileNames = new JavaMap<string, int>();
+        JavaMap<string, byte[]> images = new JavaMap<string, byte[]>();
         for (int index = 0; index < size; ++index)
         {
             zVmZ pageComponent = this.reportManager.GetPageComponent(pages.GetAt(index), false);
@@ -432,7 +432,7 @@ internal class PptExporter : IDisposable
       if (this.imageMap != null)
       {
           this.imageMap.clear();
-          this.imageMap = (z1uZ<string, string>)null;
+          this.imageMap = (JavaMap<string, string>)null;
       }
     }
 
@@ -457,8 +457,8 @@ internal class PptExporter : IDisposable
       }
       if (this.imageMap == null)
       {
-        this.imageMap = new z1uZ<string, string>();
-        this.imageSizes = new z1uZ<string, zcjZ>();
+        this.imageMap = new JavaMap<string, string>();
+        this.imageSizes = new JavaMap<string, zcjZ>();
       }
       int num2 = this.exportFile.LastIndexOf('\\');
       if (num2 == -1)
@@ -492,7 +492,7 @@ internal class PptExporter : IDisposable
       splitFlags.SetAt(index2, false);
       filename = "";
       int splitPage = -1;
-      z1uZ<string, int> fileNames = new z1uZ<string, int>();
+      JavaMap<string, int> fileNames = new JavaMap<string, int>();
       int index3 = 0;
       for (; index3 < size; ++index3)
       {

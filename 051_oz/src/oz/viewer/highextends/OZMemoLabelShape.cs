@@ -65,7 +65,7 @@ namespace oz.viewer.highextends
         }
 
         //Designer된 파일에서 로드
-        public OZMemoLabelShape(OZShapeFactory p, CJDataInputStream ins, int version, z4uZ<OZProperty> props)
+        public OZMemoLabelShape(OZShapeFactory p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
             : base(p, ins, version, props)
         {
             if (props == null)

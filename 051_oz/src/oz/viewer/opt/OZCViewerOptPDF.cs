@@ -8,7 +8,7 @@ namespace oz.viewer.opt
         /// <summary>
         /// Maps each permission constant to the lower-case name that SetChangeable(string) accepts.
         /// </summary>
-        public static z1uZ<object, object> ChangeableMap;
+        public static JavaMap<object, object> ChangeableMap;
         /// <summary>
         /// Permission levels for SetChangeable; NONE, 0, is the fallback for unknown names.
         /// </summary>
@@ -76,7 +76,7 @@ namespace oz.viewer.opt
 
         static OZCViewerOptPDF()
         {
-            ChangeableMap = new z1uZ<object, object>();
+            ChangeableMap = new JavaMap<object, object>();
             ChangeableMap.put(ANY_EXCEPT_EXTRACTING_OF_PAGES, "any_except_extracting_of_pages");
             ChangeableMap.put(COMMENTING_FILLING_IN_FORMFIELDS_AND_SIGNING, "commenting_filling_in_formfields_and_signing");
             ChangeableMap.put(PAGELAYOUT_FILLING_IN_FORMFIELDS_AND_SIGNING, "pagelayout_filling_in_formfields_and_signing");

@@ -63,7 +63,7 @@ class HwpAuraItem : zbmZ
     public double MaxValue;
     public z6uZ<int> FirstList;
     public z6uZ<int> SecondList;
-    public z1uZ<z9lZ, z2lZ> ItemMap;
+    public JavaMap<z9lZ, z2lZ> ItemMap;
     public bool IsDone;
     public z2uZ Extra = new z2uZ();
     public HwpAuraItem(zbmZ p)
@@ -92,6 +92,6 @@ class HwpAuraItem : zbmZ
         // The lists and map are created here, so they are empty but never null after construction.
         FirstList = new z6uZ<int>();
         SecondList = new z6uZ<int>();
-        ItemMap = new z1uZ<z9lZ, z2lZ>();
+        ItemMap = new JavaMap<z9lZ, z2lZ>();
     }
 }

@@ -168,7 +168,7 @@ namespace oz.viewer.opt
 		//category path
 		private string m_strCategoryPath;
 		//page file.
-		private z1uZ<string,OZCPages> m_pPages;
+		private JavaMap<string,OZCPages> m_pPages;
 		//supporting modeless parameter
 
 		private bool m_bUSL;
@@ -1128,13 +1128,13 @@ namespace oz.viewer.opt
 		}
 
 		//page 지정정보 파일 이름.
-		public void SetPages(z1uZ<string,OZCPages> pPages)
+		public void SetPages(JavaMap<string,OZCPages> pPages)
 		{
 			m_pPages = pPages;
 		}
 		
 		//page 지정정보 파일 이름.
-		public z1uZ<string,OZCPages> GetPages()
+		public JavaMap<string,OZCPages> GetPages()
 		{
 			return m_pPages;
 		}
@@ -1168,13 +1168,13 @@ namespace oz.viewer.opt
 		}	
 
 		//Page file Clone
-		public void ClonePages(z1uZ<string,OZCPages> pPages)
+		public void ClonePages(JavaMap<string,OZCPages> pPages)
 		{
 			if(pPages==null)		return;
 			// Existing pages are dropped before copying, so the result holds only pPages' entries.
 			// A null pPages leaves the current pages as they are.
 			if(m_pPages!=null)		DeletePages();
-			if(m_pPages==null)		m_pPages = new z1uZ<string,OZCPages>();
+			if(m_pPages==null)		m_pPages = new JavaMap<string,OZCPages>();
 			IEnumerator<string> iter = pPages.Keys.GetEnumerator();
 			string key = "";
 			while(iter.MoveNext()) {	

@@ -694,7 +694,7 @@ namespace oz.viewer.ozz
 			    return false;
 		    }
 		    OZPageComponent compon = null;
-		    z1uZ<JavaString, OZByteData> pages = new z1uZ<JavaString, OZByteData>();
+		    JavaMap<JavaString, OZByteData> pages = new JavaMap<JavaString, OZByteData>();
 		    int nsize = vPages.GetSize();
 		    for (int i = 0; i < nsize; i++)
             {
@@ -1833,7 +1833,7 @@ namespace oz.viewer.ozz
             sb.Append("$OZ$");
 
             // dmtype
-            z1uZ<JavaString, CODIParams> odiParams = pConn.GetOptAll().GetOptODI().GetODIParams();
+            JavaMap<JavaString, CODIParams> odiParams = pConn.GetOptAll().GetOptODI().GetODIParams();
             foreach (JavaString key in odiParams.Keys)
             {
                 CODIParams obj = odiParams.get(key);
@@ -1892,7 +1892,7 @@ namespace oz.viewer.ozz
             }
         }
 
-        private static byte[] SaveChangeParams(z1uZ<JavaString, JavaString> paramChanges)
+        private static byte[] SaveChangeParams(JavaMap<JavaString, JavaString> paramChanges)
         {
             StringBuilder sb = new StringBuilder();
             foreach (KeyValuePair<JavaString, JavaString> paramItem in paramChanges)

@@ -5,7 +5,7 @@ namespace oz.viewer.param
 {
     internal class OZParamHashMap
     {
-        private z1uZ<String, String> PARAM_MAP = new z1uZ<String, String>();
+        private JavaMap<String, String> PARAM_MAP = new JavaMap<String, String>();
 
         public OZParamHashMap()
         {
@@ -14,7 +14,7 @@ namespace oz.viewer.param
         /// <summary>
         /// Copies every entry, so later changes to the source map are not reflected here.
         /// </summary>
-        public OZParamHashMap(z1uZ<String, String> paramss)
+        public OZParamHashMap(JavaMap<String, String> paramss)
         {
             String strkey, strvalue;
             foreach (String key in paramss.Keys)

@@ -21,7 +21,7 @@ namespace oz.viewer.print
 	internal class OZCPrinterInformation
 	{
 		// ﾇﾁｸｰﾅﾍﾀﾇ 窒ﾅｷﾎ ﾆ矗筌ｺ 字ｾ・
-		private z1uZ<string, PrintQueue> m_Printers;
+		private JavaMap<string, PrintQueue> m_Printers;
 		
 		// ﾇﾁｸｰﾅﾍﾀﾇ ﾀﾌｸｧ ｸｮ瞬ｺﾆｮ
 		private zQuZ<string> m_strPrinters;
@@ -42,7 +42,7 @@ namespace oz.viewer.print
 		{
 			m_strDefaultPrinterName = sDefaultPrinterName;
 			
-			m_Printers = new z1uZ<string, PrintQueue>();
+			m_Printers = new JavaMap<string, PrintQueue>();
 			m_strPrinters = new zQuZ<string>();
 			m_strPorts = new zQuZ<string>();
 			m_strDrivers = new zQuZ<string>();

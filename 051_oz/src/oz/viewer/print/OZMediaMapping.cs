@@ -9,8 +9,8 @@ namespace oz.viewer.print
 	class OZMediaMapping
 	{
 		// 用紙サイズ名から表示用の用紙名への変換
-		static readonly z1uZ<PageMediaSizeName, string> ippMapping 
-			= new z1uZ<PageMediaSizeName, string>();
+		static readonly JavaMap<PageMediaSizeName, string> ippMapping 
+			= new JavaMap<PageMediaSizeName, string>();
 
 		/// <summary>
 		/// Each size is put only once, so every name has exactly one label; putting a key again

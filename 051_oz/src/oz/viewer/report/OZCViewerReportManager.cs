@@ -84,7 +84,7 @@ namespace oz.viewer.report
 		/// holds m_nPageBundleCount pages.
 		/// </summary>
 		private OZPage_Bundle PAGE_BUNDLE;
-		private z4uZ<CONTENT> m_mapContent = new z4uZ<CONTENT>();
+		private IntMap<CONTENT> m_mapContent = new IntMap<CONTENT>();
 		/// <summary>
 		/// Holds either ReportPage or OZPage_Bundle entries, never a mix. The type depends on
 		/// whether m_nPageBundleCount is above 1 and whether a page writer is set. The oldest entry
@@ -1699,7 +1699,7 @@ namespace oz.viewer.report
 				java.io.OutputStream dataoutputstream = new java.io.BufferedOutputStream(new OZDataOutputStream(file));
 				MemoryOutputStream _memout = new MemoryOutputStream(4096);
 				CJDataOutputStream _datamout = new CJDataOutputStream(_memout);
-				z4uZ<PropNode> props = new z4uZ<PropNode>();
+				IntMap<PropNode> props = new IntMap<PropNode>();
 				for (int i = 0; i < n; i ++)
 				{
 					ReportPage page = pages.bundle.GetAt(i);
@@ -1792,7 +1792,7 @@ namespace oz.viewer.report
 				int version = JCHeader.GetVersion().Major * 1000 + JCHeader.GetVersion().Minor * 100 + JCHeader.GetVersion().Step * 10 + JCHeader.GetVersion().Build;
 				//这个是整体版本
 				uncompin = new CJDataInputStream(new java.io.BufferedInputStream(new WrapInputStream(new InflateInputStream(new OZByteArrayInputStream(b)))));
-				z4uZ<PropNode> props = new z4uZ<PropNode>();
+				IntMap<PropNode> props = new IntMap<PropNode>();
 				IntIntMap parents = new IntIntMap();
 				int pageno = uncompin.readInt();
 				StaticApi.Assert(pages.index == pageno);

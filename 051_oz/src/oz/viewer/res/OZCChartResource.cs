@@ -6,7 +6,7 @@ namespace oz.viewer.res
 	/// </summary>
 	class OZCChartResource
 	{
-		private z1uZ<string, CChartResSubKeys> m_pChartRes = null;
+		private JavaMap<string, CChartResSubKeys> m_pChartRes = null;
 		private zQuZ<string> m_pListClassType = null;
 		private zQuZ<string> m_pListClassName = null;
 		private string m_strType = null;
@@ -14,7 +14,7 @@ namespace oz.viewer.res
 
 		public OZCChartResource()
 		{
-			m_pChartRes = new z1uZ<string, CChartResSubKeys>();
+			m_pChartRes = new JavaMap<string, CChartResSubKeys>();
 			m_pListClassType = new zQuZ<string>();
 			m_pListClassName = new zQuZ<string>();
 			m_strType = "";

@@ -7,7 +7,7 @@ namespace oz.viewer.res
 	{
 		private z2uZ m_aryIndex = new z2uZ();
 
-		private z4uZ<string> m_CodeMap = new z4uZ<string>();
+		private IntMap<string> m_CodeMap = new IntMap<string>();
 
 		public OZCErrorMsgLoader(z2uZ aryIndex)
 		{

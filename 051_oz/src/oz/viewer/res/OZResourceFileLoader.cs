@@ -37,7 +37,7 @@ namespace oz.viewer.res
 class OZResourceFileLoader
 {
 
-	private z1uZ<string, string> m_CodeMap = new z1uZ<string, string>();
+	private JavaMap<string, string> m_CodeMap = new JavaMap<string, string>();
 
 	public OZResourceFileLoader()
 	{

@@ -4,7 +4,7 @@ namespace oz.cframework.cp
 {
     internal class LoginInfo
     {
-        public static z1uZ<string, LoginInfo> global_OZCPCache()
+        public static JavaMap<string, LoginInfo> global_OZCPCache()
         {
             return ViewerContext.GetInstance().loginInfos;
         }

@@ -291,11 +291,11 @@ namespace oz.viewer.frame
 		/// "OZFormParam,field" for form parameters. Returns the input JSON object only when the
 		/// form environment is on, the JSON parses, and its type is 1. Otherwise it returns null.
 		/// </summary>
-		private z6AZ ReBindParse(oz.viewer.doc.OZCViewerReportDoc pDoc, string param, string strSeparator, z1uZ<string, string> changeValues)
+		private z6AZ ReBindParse(oz.viewer.doc.OZCViewerReportDoc pDoc, string param, string strSeparator, JavaMap<string, string> changeValues)
 		{
 			z6AZ objInputValues_JSON_4Rebind = null;
 			oz.viewer.param.OZCViewerParameter _param = new oz.viewer.param.OZCViewerParameter();
-			oz.viewer.param.reader.OZDefaultReader reader = new oz.viewer.param.reader.OZDefaultReader((z1uZ<string, string>)null, this.mi.GetPath());
+			oz.viewer.param.reader.OZDefaultReader reader = new oz.viewer.param.reader.OZDefaultReader((JavaMap<string, string>)null, this.mi.GetPath());
 			reader.SetParam(param, strSeparator);
 
 			oz.viewer.opt.OZCViewerOptAll opt = _param.getTotalOpt(reader);
@@ -356,7 +356,7 @@ namespace oz.viewer.frame
 			}
 
 			// ODI
-			z1uZ<string, oz.viewer.odi.CODIParams> odiparams = opt.GetOptODI().GetODIParams();
+			JavaMap<string, oz.viewer.odi.CODIParams> odiparams = opt.GetOptODI().GetODIParams();
 			System.Collections.Generic.IEnumerator<string> iter = (System.Collections.Generic.IEnumerator<string>)odiparams.Keys.GetEnumerator();
 			while(((System.Collections.IEnumerator)iter).MoveNext())
 			{
@@ -377,7 +377,7 @@ namespace oz.viewer.frame
 							break;
 						}
 
-						z1uZ<string, string> newodimap = new z1uZ<string, string>();
+						JavaMap<string, string> newodimap = new JavaMap<string, string>();
 						// The field names are loaded with empty values, giving the rename and
 						// apply steps the template's current parameter names to match against.
 						for(int j = 0; j < dm.getFieldCount(); j++)
@@ -464,7 +464,7 @@ namespace oz.viewer.frame
 				}
 			}
 
-			z1uZ<string, string> changeValues = new z1uZ<string, string>();
+			JavaMap<string, string> changeValues = new JavaMap<string, string>();
 			z6AZ objInputValues_JSON_4Rebind = ReBindParse(pDocument, param, strSeparator, changeValues);
 			
 			ReBindByParam(nAction, pDocument, changeValues, bKeepPage, bKeepEditing, objInputValues_JSON_4Rebind);
@@ -476,7 +476,7 @@ namespace oz.viewer.frame
 		/// connection parameter set. Each key is split on ',' and strToken[1] is read, so a key
 		/// with no comma would throw here.
 		/// </summary>
-		private void ResetParamChangeValues(oz.viewer.doc.OZCViewerReportDoc pDoc, z1uZ<string, string> changeValues)
+		private void ResetParamChangeValues(oz.viewer.doc.OZCViewerReportDoc pDoc, JavaMap<string, string> changeValues)
 		{
 			System.Collections.Generic.IEnumerator<string> i = (System.Collections.Generic.IEnumerator<string>)pDoc.m_ParamChangeValues.Keys.GetEnumerator();
 			while(((System.Collections.IEnumerator)i).MoveNext())
@@ -615,7 +615,7 @@ namespace oz.viewer.frame
 		/// </summary>
 		public void ReBindByParam(int nAction,
 			oz.viewer.doc.OZCViewerReportDoc pDoc,
-			z1uZ<string, string> changeValues,
+			JavaMap<string, string> changeValues,
 			bool bKeepPage,
 			bool bKeepEditing,
 			z6AZ pInputValues_JSON_4Rebind)

@@ -736,7 +736,7 @@ namespace oz.viewer.report {
                 m_rc_template._OnEvent(2229763);
 
                 //////////////// when launch virtual environment, process RFParamConfigKey.config
-                z1uZ<string, string> rfMap_config = m_rc_template.GetRFParamConfigDefineMap();
+                JavaMap<string, string> rfMap_config = m_rc_template.GetRFParamConfigDefineMap();
                 if (!rfMap_config.isEmpty()) {
                     OZDefaultReader pReader = new OZDefaultReader(rfMap_config, m_pFrame.mi.GetPath());
                     bool ShowTree = m_pFrame.GetGlobalOptAll().GetOptApplet().IsShowTree();
@@ -1973,7 +1973,7 @@ namespace oz.viewer.report {
                 OZCReportElement subReport;
                 zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
                 p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentAll.size());
-                z1uZ<string, CODISet> map = new z1uZ<string, CODISet>();
+                JavaMap<string, CODISet> map = new JavaMap<string, CODISet>();
 
                 CODISet pODISet = null;
                 if (pIStream != null) {
@@ -2219,7 +2219,7 @@ namespace oz.viewer.report {
             }
             BindForm(); // binding
 
-            z1uZ<string, OZCViewerReportPage> m_pages = new z1uZ<string, OZCViewerReportPage>();
+            JavaMap<string, OZCViewerReportPage> m_pages = new JavaMap<string, OZCViewerReportPage>();
             OZCViewerReportPage page = new OZCViewerReportPage(latterData, latterLen - r_onceRatingLength, onceRatingMask);
             m_pages.put("0", page);
             m_pConn.SetPages(m_pages);
@@ -2265,7 +2265,7 @@ namespace oz.viewer.report {
             zQuZ<string> vec_pagefiles = new zQuZ<string>();
             m_pConn.GetOpenpageFiles(vec_pagefiles);
             int pageNum = vec_pagefiles.GetCount();
-            z1uZ<string, OZCViewerReportPage> m_pages = new z1uZ<string, OZCViewerReportPage>();
+            JavaMap<string, OZCViewerReportPage> m_pages = new JavaMap<string, OZCViewerReportPage>();
             for (int i = 0; i < pageNum; i++) {
                 OZCViewerReportPage page = ReadPageFile(vec_pagefiles.GetAt(i), m_pDoc);
                 if (page == null) {
@@ -2294,7 +2294,7 @@ namespace oz.viewer.report {
             m_rc_template.addComponent(m_dynamicForm);
 
             // 1. load every page into memory
-            z1uZ<string, OZCViewerReportPage> m_pages = ReadMultiPageFile(m_pConn.GetOpenMultiPageFile(), m_pDoc);
+            JavaMap<string, OZCViewerReportPage> m_pages = ReadMultiPageFile(m_pConn.GetOpenMultiPageFile(), m_pDoc);
             if (m_pages == null)
                 return false;
             if (m_pages.size() > 0)
@@ -2338,8 +2338,8 @@ namespace oz.viewer.report {
          * record. The pages are keyed "0", "1", ... in file order; null when a length or a page
          * header is out of place.
          */
-        internal static z1uZ<string, OZCViewerReportPage> ReadMultiPageFile(string multiFileName, OZCViewerReportDoc pDoc) {
-            z1uZ<string, OZCViewerReportPage> m_pages = new z1uZ<string, OZCViewerReportPage>();
+        internal static JavaMap<string, OZCViewerReportPage> ReadMultiPageFile(string multiFileName, OZCViewerReportDoc pDoc) {
+            JavaMap<string, OZCViewerReportPage> m_pages = new JavaMap<string, OZCViewerReportPage>();
             java.io.InputStream fin = null;
             try {
                 fin = new OZFileInputStream(multiFileName);
@@ -2842,7 +2842,7 @@ namespace oz.viewer.report {
                     }
                     if (m_pFrame.GetGlobalOptAll().GetOptGlobal().GetReUseDatamoduleType() == 1) {
                         if (m_pFrame.m_pReUseDM_Map == null) {
-                            m_pFrame.m_pReUseDM_Map = new z1uZ<string, IDataModule>();
+                            m_pFrame.m_pReUseDM_Map = new JavaMap<string, IDataModule>();
                         }
                         string sb = odi_rc.getServerURL() + "|";
                         sb += odi_rc.getServerIP() + ":" + odi_rc.getServerPort() + "|";

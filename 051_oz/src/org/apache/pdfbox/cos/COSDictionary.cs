@@ -20,7 +20,7 @@ namespace org.apache.pdfbox.cos
 		/**
 		 * Map of COSName to COSBase objects.
 		 */
-		protected z1uZ<string, COSBase> items = new z1uZ<string, COSBase>();
+		protected JavaMap<string, COSBase> items = new JavaMap<string, COSBase>();
 
 		/// <summary>
 		/// Insertion order of the keys in items. It must hold exactly the keys of items; setItem

@@ -125,7 +125,7 @@
         /// <summary>
         /// Maps an exact tag name to the handler that opens its block or font scope.
         /// </summary>
-        static readonly z1uZ<string, System.Action<ztzZ>> _elementHandlers;
+        static readonly JavaMap<string, System.Action<ztzZ>> _elementHandlers;
 
         private zqzZ _fontStack;
 
@@ -146,7 +146,7 @@
         /// <summary>
         /// Per-OL item counters, keyed by the OL element object. LI handlers read and advance them.
         /// </summary>
-        z1uZ<object, int> _listCounters = new z1uZ<object, int>();
+        JavaMap<object, int> _listCounters = new JavaMap<object, int>();
 
         /// <summary>
         /// The last tag name seen during the walk. Paragraph handling reads it to decide spacing.
@@ -207,7 +207,7 @@
 
             return (zdzZ)_regionStack.Xbncq();
         }
-        public z1uZ<object, int> XZlcq() { return _listCounters; }
+        public JavaMap<object, int> XZlcq() { return _listCounters; }
         public string X1lcq() { return _lastTagName; }
 
 
@@ -420,7 +420,7 @@
                 blk.SetHorizontalAlignment(zYyZ.ParseHorizontalAlignment(s1));
             }
 
-            z1uZ<string, string> hash = e.XYmcq();
+            JavaMap<string, string> hash = e.XYmcq();
             /*
              * it adjusts the Paragraph-Space
              */
@@ -584,7 +584,7 @@
                 return;
             }
 
-            z1uZ<string, string> hash = e.XYmcq();
+            JavaMap<string, string> hash = e.XYmcq();
 
             /*
              * 解析出来的style属性保存于hash
@@ -609,7 +609,7 @@
 
             if (!zyuZ.IsEmpty(s1))
             {
-                z1uZ<string, string> htStyle = e.XYmcq();
+                JavaMap<string, string> htStyle = e.XYmcq();
                 zkBZ writer = new zkBZ();
 
                 zozZ.HtmlStyleParser hsp = new zozZ.HtmlStyleParser(s1);
@@ -921,7 +921,7 @@
             blk.SetTable(table);
             table.SetDomElementName(x7kdQ);
 
-            z1uZ<string, string> attributes = e.XZmcq().XVncq();
+            JavaMap<string, string> attributes = e.XZmcq().XVncq();
 
             string s1 = attributes.containsKey("width") ? attributes.get("width") : null;
             s1 = zyuZ.Trim(s1);
@@ -1017,7 +1017,7 @@
             string s11 = attributes.containsKey("rules") ? attributes.get("rules") : null;
 
             table.SetRules(zYyZ.ParseRules(s11));
-            z1uZ<string, string> htStyle = e.XYmcq();
+            JavaMap<string, string> htStyle = e.XYmcq();
             string key;
 
             // Inline CSS background-color is read after the bgcolor attribute, so when both are
@@ -1567,7 +1567,7 @@
             /*
              * 处理属性 width, height
              */
-            z1uZ<string, string> attributes = e.XZmcq().XVncq();
+            JavaMap<string, string> attributes = e.XZmcq().XVncq();
             string s1 = attributes.containsKey("width") ? attributes.get("width") : null;
             s1 = zyuZ.Trim(s1);
 
@@ -1693,7 +1693,7 @@
             }
         }
 
-        static readonly z1uZ<string, int> _skippedTags;
+        static readonly JavaMap<string, int> _skippedTags;
 
         private static readonly string[] _listElementNames = new string[]
         {
@@ -1716,9 +1716,9 @@
         /// Keys are uppercase tag names and are matched exactly against XXncq(). Names not found
         /// here are lowercased and checked against _skippedTags.
         /// </summary>
-        private static z1uZ<string, System.Action<ztzZ>> CreateElementHandlers()
+        private static JavaMap<string, System.Action<ztzZ>> CreateElementHandlers()
         {
-            z1uZ<string, System.Action<ztzZ>> hash = new z1uZ<string, System.Action<ztzZ>>();
+            JavaMap<string, System.Action<ztzZ>> hash = new JavaMap<string, System.Action<ztzZ>>();
 
             hash.put(xUkdQ, new System.Action<ztzZ>(ProcessElement_Paragraph));
 
@@ -1761,7 +1761,7 @@
         /// </summary>
         static zozZ()
         {
-            _skippedTags = new z1uZ<string, int>();
+            _skippedTags = new JavaMap<string, int>();
             _elementHandlers = CreateElementHandlers();
 
             _skippedTags.put("title", 0);

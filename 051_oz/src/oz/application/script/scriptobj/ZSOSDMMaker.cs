@@ -38,20 +38,20 @@ namespace oz.application.script.scriptobj
         private java.io.OutputStream _rawOut = null;
         private int _bindingState = Empty;
         private int _bufferSize = 0;
-        private z1uZ<string, string> _dataSets = new z1uZ<string, string>(); // <DataSetName, MasterDataSetName(If not, String.Empty)>
-        private z1uZ<string, zQuZ<string>> _dataFieldNames = new z1uZ<string, zQuZ<string>>(); // <DataSetName, List of field names>
-        private z1uZ<string, z2uZ> _dataFieldTypes = new z1uZ<string, z2uZ>(); // <DataSetName, List of field types>
+        private JavaMap<string, string> _dataSets = new JavaMap<string, string>(); // <DataSetName, MasterDataSetName(If not, String.Empty)>
+        private JavaMap<string, zQuZ<string>> _dataFieldNames = new JavaMap<string, zQuZ<string>>(); // <DataSetName, List of field names>
+        private JavaMap<string, z2uZ> _dataFieldTypes = new JavaMap<string, z2uZ>(); // <DataSetName, List of field types>
         private zQuZ<string> _dataSetNames = new zQuZ<string>();
         private zQuZ<string> _currentFieldNames = new zQuZ<string>();
         private z2uZ _currentFieldTypes = new z2uZ();
         private zQuZ<string> _dataSetStack = new zQuZ<string>();
         private string _currentDataSetName = null;
         private bool _isCompressed = false;
-        private z1uZ<string, string> _paramValues = new z1uZ<string, string>();
+        private JavaMap<string, string> _paramValues = new JavaMap<string, string>();
         private bool _paramSetBound = false;
         private common.io.CJDataOutputStream _out = null;
         private java.io.ByteArrayOutputStream _out_original = null;
-        private z1uZ<string, zQuZ<zQuZ<zGnZ>>> _setLists = new z1uZ<string, zQuZ<zQuZ<zGnZ>>>(); // List of <Stream Position>
+        private JavaMap<string, zQuZ<zQuZ<zGnZ>>> _setLists = new JavaMap<string, zQuZ<zQuZ<zGnZ>>>(); // List of <Stream Position>
         private zQuZ<zGnZ> _currentRecords = new zQuZ<zGnZ>();
         private zQuZ<zQuZ<zGnZ>> _records = new zQuZ<zQuZ<zGnZ>>();
         private zQuZ<object> _values = new zQuZ<object>();
@@ -630,7 +630,7 @@ namespace oz.application.script.scriptobj
                     throw new Exception("failed to get odi data");
             }
             //dataset의 필드 정보를 얻기 위해서 만듬.
-            z1uZ<string, OZZSOSDMMakerSetInfo> htDatamap = new z1uZ<string, OZZSOSDMMakerSetInfo>();
+            JavaMap<string, OZZSOSDMMakerSetInfo> htDatamap = new JavaMap<string, OZZSOSDMMakerSetInfo>();
             zQuZ<OZDataStore> dslist = dataInfo.getDataStoreList();
             for (int i = 0; i < dslist.size(); i++)
             {

@@ -1576,7 +1576,7 @@ namespace oz.client.shape.cmd
 			int property; //export proprty
 			int flag;
 			// Multi-screen state of each parameter: 1 = enabled, -1 = disabled, 0 = unknown
-			z1uZ<string, int> label_heap = new z1uZ<string, int>();
+			JavaMap<string, int> label_heap = new JavaMap<string, int>();
 			zkBZ sb = new zkBZ();
 
 			zQuZ<z9lZ> comps = ((z9lZ)m_pComp).xmjbQ.XFkbq();

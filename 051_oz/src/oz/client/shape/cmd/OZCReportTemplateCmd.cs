@@ -1564,7 +1564,7 @@ namespace oz.client.shape.cmd
             bool isEnable;
             OZRadioGroup rdGroup;
 
-            z1uZ<string, int> mapRadioName_Enable = new z1uZ<string, int>();
+            JavaMap<string, int> mapRadioName_Enable = new JavaMap<string, int>();
 
             CCharArrayWriter buf_Comps = new CCharArrayWriter();
             String strCompName;

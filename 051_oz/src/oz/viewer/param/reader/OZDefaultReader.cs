@@ -26,15 +26,15 @@ namespace oz.viewer.param.reader
         /// <summary>
         /// Builder용 파라미터
         /// </summary>
-        protected z1uZ<String, String> m_MapParamOpt_low = new z1uZ<String, String>();
+        protected JavaMap<String, String> m_MapParamOpt_low = new JavaMap<String, String>();
 
 
-        protected z1uZ<String, String> m_MapParamOpt = new z1uZ<String, String>();
+        protected JavaMap<String, String> m_MapParamOpt = new JavaMap<String, String>();
 
         /// <summary>
         /// 수식에서 가져옴
         /// </summary>
-        protected z1uZ<String, String> m_pMapScriptOpt = new z1uZ<String, String>();
+        protected JavaMap<String, String> m_pMapScriptOpt = new JavaMap<String, String>();
 
         private String m_strchild1 = "";
 
@@ -42,7 +42,7 @@ namespace oz.viewer.param.reader
         /// The script map is kept by reference and may be null; when it is null, get falls back to
         /// the parsed parameter lines. The namespace path argument is not stored.
         /// </summary>
-        public OZDefaultReader(z1uZ<String, String> pMapScriptOpt, String str_namespace_path)
+        public OZDefaultReader(JavaMap<String, String> pMapScriptOpt, String str_namespace_path)
         {
             this.m_pMapScriptOpt = pMapScriptOpt;
         }

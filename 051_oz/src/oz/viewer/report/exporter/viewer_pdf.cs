@@ -473,7 +473,7 @@ namespace oz.viewer.report.exporter
             }
 
             string sTempFile = "";
-            z1uZ<string, int> nameMap = new z1uZ<string, int>();
+            JavaMap<string, int> nameMap = new JavaMap<string, int>();
             try
             {
                 zQuZ<string> docids = new zQuZ<string>();

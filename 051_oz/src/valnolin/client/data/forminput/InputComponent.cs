@@ -92,7 +92,7 @@ namespace valnolin.client.data.forminput
         /// for field and in the same order, and each version gate must stay on the exact version
         /// that added the field. Otherwise every later read shifts.
         /// </summary>
-        public InputComponent(zbmZ zbm, common.io.CJDataInputStream ins, int version, z4uZ<zSxZ> props)
+        public InputComponent(zbmZ zbm, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props)
             : base(zbm, ins, version, props)
         {
             this.cssState = 0;

@@ -67,7 +67,7 @@ namespace oz.viewer.ui.dlg
         private CExportPropertyPage extraOption2;
         private OZCMainFrameController controller;
 
-        private z1uZ<string, string> map_type_names = new z1uZ<string, string>();
+        private JavaMap<string, string> map_type_names = new JavaMap<string, string>();
         //}}AFX_DATA
 		
 		public OZCExport():this(false, null, null, 100)
@@ -1600,7 +1600,7 @@ namespace oz.viewer.ui.dlg
         /// name. The target stream is flushed but not closed here; the caller keeps ownership of
         /// it.
         /// </summary>
-        private void compressZip(z1uZ<String, byte[]> data, Stream target)
+        private void compressZip(JavaMap<String, byte[]> data, Stream target)
         {
             ZipOutputStream zOut = new ZipOutputStream(target);
             foreach (String key in data.Keys)

@@ -13,10 +13,10 @@ namespace com.devexpress.OZScripts.common.codecs
 		internal class XrefTrailerObj
 		{
 			public zBsZ trailer;
-			public z1uZ<String, System.Nullable<int>> xrefTable = new z1uZ<String, System.Nullable<int>>();
+			public JavaMap<String, System.Nullable<int>> xrefTable = new JavaMap<String, System.Nullable<int>>();
 		}
 
-		private z4uZ<XrefTrailerObj> xrefObjects = new z4uZ<XrefTrailerObj>();
+		private IntMap<XrefTrailerObj> xrefObjects = new IntMap<XrefTrailerObj>();
 		private XrefTrailerObj currentXrefObj;
 		private XrefTrailerObj resolvedXrefObj;
 
@@ -110,7 +110,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			return null;
 		}
 
-		public z1uZ<String, System.Nullable<int>> XFUbq()
+		public JavaMap<String, System.Nullable<int>> XFUbq()
 		{
 			if (resolvedXrefObj != null)
 			{
@@ -119,7 +119,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			return null;
 		}
 
-		public void getContainedObjectNumbers(int objstmObjNr, z1uZ<String, System.Nullable<int>> xrefOffset)
+		public void getContainedObjectNumbers(int objstmObjNr, JavaMap<String, System.Nullable<int>> xrefOffset)
 		{
 			if (resolvedXrefObj == null)
 			{

@@ -2,7 +2,7 @@
 /// The engine's Java-style map: a null key is ignored by put and remove, gives false from
 /// containsKey, and gives default(V) from get instead of throwing.
 /// </summary>
-internal class z1uZ<K, V> : SystemMap<K, V>
+internal class JavaMap<K, V> : SystemMap<K, V>
 {
     /// <summary>
     /// The keys, live: they change with the map.
@@ -16,6 +16,6 @@ internal class z1uZ<K, V> : SystemMap<K, V>
 /// <summary>
 /// A map keyed by int with values of type V.
 /// </summary>
-internal class z4uZ<V> : z1uZ<int, V>
+internal class IntMap<V> : JavaMap<int, V>
 {
 }
