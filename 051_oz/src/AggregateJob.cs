@@ -37,10 +37,10 @@ internal class AggregateJob
     /// first and restored afterwards, even when the job throws. The exception is rethrown only
     /// after the restore.
     /// </summary>
-    public void doJob(zQuZ<zgmZ> bandPath, bool bJustRow, int fidx,
+    public void doJob(OZList<zgmZ> bandPath, bool bJustRow, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
-        zQuZ<zYhZ> preStates = new zQuZ<zYhZ>();
+        OZList<zYhZ> preStates = new OZList<zYhZ>();
         int cnt = 1;
         for (; cnt < bandPath.GetCount(); cnt++)
         {
@@ -117,7 +117,7 @@ internal class AggregateJob
     /// Walks down bandPath recursively. Only the last band calls doJobTotal, once for each row
     /// combination reached. Negative indexes are clamped to 0 before positioning.
     /// </summary>
-    private void doJob_(zQuZ<zgmZ> bandPath, int nBandIndex, int index, int hcIndex, int fidx,
+    private void doJob_(OZList<zgmZ> bandPath, int nBandIndex, int index, int hcIndex, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         zgmZ currentBand = (zgmZ)bandPath.GetAt(nBandIndex);

@@ -10,14 +10,14 @@ global using zRuZ = BoolArrayList;
 global using CBooleanArray = BoolArrayList;
 global using OZMB = BoolArrayList;
 global using z_boolx = BoolArrayList;
-global using z_objx = zQuZ<object>;
+global using z_objx = OZList<object>;
 
 using System.Collections.Generic;
 
 /// <summary>
 /// A Java-style list of E.
 /// </summary>
-internal class ArrayList<E> : zQuZ<E>
+internal class ArrayList<E> : OZList<E>
 {
     public ArrayList()
     {
@@ -43,7 +43,7 @@ internal class ArrayList<E> : zQuZ<E>
 /// <summary>
 /// A Java-style list of E.
 /// </summary>
-internal class OZVector<E> : zQuZ<E>
+internal class OZVector<E> : OZList<E>
 {
     public OZVector()
     {
@@ -69,7 +69,7 @@ internal class OZVector<E> : zQuZ<E>
 /// <summary>
 /// A list of E with Java-style and MFC-style members.
 /// </summary>
-internal class ZArray<E> : zQuZ<E>
+internal class ZArray<E> : OZList<E>
 {
     public ZArray()
     {
@@ -95,7 +95,7 @@ internal class ZArray<E> : zQuZ<E>
 /// <summary>
 /// A list of E with Java-style and MFC-style members.
 /// </summary>
-internal class OZArray<E> : zQuZ<E>
+internal class OZArray<E> : OZList<E>
 {
     public OZArray()
     {
@@ -121,7 +121,7 @@ internal class OZArray<E> : zQuZ<E>
 /// <summary>
 /// A list of E with Java-style and MFC-style members.
 /// </summary>
-internal class TArray<E> : zQuZ<E>
+internal class TArray<E> : OZList<E>
 {
     public TArray()
     {
@@ -147,7 +147,7 @@ internal class TArray<E> : zQuZ<E>
 /// <summary>
 /// A list of E with Java-style and MFC-style members.
 /// </summary>
-internal class Arrayz<E> : zQuZ<E>
+internal class Arrayz<E> : OZList<E>
 {
     public Arrayz()
     {
@@ -173,7 +173,7 @@ internal class Arrayz<E> : zQuZ<E>
 /// <summary>
 /// A list of E with Java-style and MFC-style members.
 /// </summary>
-internal class vector<E> : zQuZ<E>
+internal class vector<E> : OZList<E>
 {
     public vector()
     {
@@ -199,7 +199,7 @@ internal class vector<E> : zQuZ<E>
 /// <summary>
 /// A Java-style list of E.
 /// </summary>
-internal class CJVector<E> : zQuZ<E>
+internal class CJVector<E> : OZList<E>
 {
     public CJVector()
     {
@@ -225,7 +225,7 @@ internal class CJVector<E> : zQuZ<E>
 /// <summary>
 /// A list of E, added to at its tail.
 /// </summary>
-internal class ZLinkedList<E> : zQuZ<E>
+internal class ZLinkedList<E> : OZList<E>
 {
     public ZLinkedList()
     {
@@ -251,7 +251,7 @@ internal class ZLinkedList<E> : zQuZ<E>
 /// <summary>
 /// A list of E with Java-style and MFC-style members.
 /// </summary>
-internal class CJList<E> : zQuZ<E>
+internal class CJList<E> : OZList<E>
 {
     public CJList()
     {
@@ -269,7 +269,7 @@ internal class CJList<E> : zQuZ<E>
 /// <summary>
 /// A Java-style list of E.
 /// </summary>
-internal class JList<E> : zQuZ<E>
+internal class JList<E> : OZList<E>
 {
     public JList()
     {
@@ -283,7 +283,7 @@ internal class JList<E> : zQuZ<E>
 /// <summary>
 /// A list of E with Java-style and MFC-style members.
 /// </summary>
-internal class TList<E> : zQuZ<E>
+internal class TList<E> : OZList<E>
 {
     public TList()
     {

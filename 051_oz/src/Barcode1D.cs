@@ -317,13 +317,13 @@ internal class Barcode1D : zIfZ
         // neither it fails with "NoData".
         if (addonData.GetSize() == 0 && mainData.GetSize() != 0)
         {
-            abyte0.Copy((zQuZ<char>)mainData);
+            abyte0.Copy((OZList<char>)mainData);
             return;
         }
 
         if (addonData.GetSize() != 0)
         {
-            abyte0.Copy((zQuZ<char>)mainData);
+            abyte0.Copy((OZList<char>)mainData);
             abyte0.Append((System.Collections.Generic.List<char>)addonData);
             return;
         }

@@ -3,7 +3,7 @@
 /// A list of bool values; its constructors pass straight to the base list with an initial size, an
 /// array or another list to copy from.
 /// </summary>
-internal class BoolArrayList : zQuZ<bool> {
+internal class BoolArrayList : OZList<bool> {
     public BoolArrayList() : base(0) {
     }
 

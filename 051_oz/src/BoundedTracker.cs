@@ -16,11 +16,11 @@ internal class BoundedTracker : zJiZ
     private zDiZ m_boundChecker;
 
     // Components rectangle in study area
-    private zQuZ<zbjZ> m_compRects;
+    private OZList<zbjZ> m_compRects;
 
 
     // Information of actual mouse position
-    private zQuZ<zajZ> m_mousePoints;
+    private OZList<zajZ> m_mousePoints;
 
     private int m_nCompCount;
 
@@ -90,7 +90,7 @@ internal class BoundedTracker : zJiZ
     /// Starts a group move. The rectangle list passed in is adopted as is, not copied, so moveTo
     /// shifts the caller's rectangles in place.
     /// </summary>
-    public void moveFrom(zzBZ g, zajZ oriPoint, zQuZ<zbjZ> arrCompRect, zbjZ oBound)
+    public void moveFrom(zzBZ g, zajZ oriPoint, OZList<zbjZ> arrCompRect, zbjZ oBound)
     {
         int i, c;
         if (isMoving())
@@ -239,7 +239,7 @@ internal class BoundedTracker : zJiZ
     /// The centre is the midpoint of each edge pair. For example, left 0 and right 10 give an x of
     /// 5. The output list is resized to match the number of components.
     /// </summary>
-    public void getCenterArray(zQuZ<zajZ> rtn)
+    public void getCenterArray(OZList<zajZ> rtn)
     {
         rtn.SetCount(m_nCompCount);
 
@@ -257,7 +257,7 @@ internal class BoundedTracker : zJiZ
     /// <summary>
     /// The same as the overload above, with every point shifted by trn.
     /// </summary>
-    public void getCenterArray(zajZ trn, zQuZ<zajZ> rtn)
+    public void getCenterArray(zajZ trn, OZList<zajZ> rtn)
     {
         rtn.SetCount(m_nCompCount);
 
@@ -273,7 +273,7 @@ internal class BoundedTracker : zJiZ
         }
     }
 
-    public void getLeftTopArray(zQuZ<zajZ> rtn)
+    public void getLeftTopArray(OZList<zajZ> rtn)
     {
         rtn.SetCount(m_nCompCount);
 
@@ -287,7 +287,7 @@ internal class BoundedTracker : zJiZ
         }
     }
 
-    public void getLeftTopArray(zajZ trn, zQuZ<zajZ> rtn)
+    public void getLeftTopArray(zajZ trn, OZList<zajZ> rtn)
     {
         rtn.SetCount(m_nCompCount);
 

@@ -13,9 +13,9 @@ internal class ButtonGroup
 
     private readonly string m_name;
 
-    private readonly zQuZ<OZMenuItem> m_items = new zQuZ<OZMenuItem>();
+    private readonly OZList<OZMenuItem> m_items = new OZList<OZMenuItem>();
 
-    private readonly zQuZ<ToggleButtonWrapper> m_toggles = new zQuZ<ToggleButtonWrapper>();
+    private readonly OZList<ToggleButtonWrapper> m_toggles = new OZList<ToggleButtonWrapper>();
 
     public ButtonGroup()
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// An array of E with the list's MFC-style members (GetAt, SetAt, GetCount, Copy).
 /// </summary>
-internal class CArrayEx<E> : zQuZ<E>
+internal class CArrayEx<E> : OZList<E>
 {
     public CArrayEx()
     {
@@ -29,7 +29,7 @@ internal class CArrayEx<E> : zQuZ<E>
 /// <summary>
 /// An array of E with the list's MFC-style members.
 /// </summary>
-internal class CArray<E> : zQuZ<E>
+internal class CArray<E> : OZList<E>
 {
     public CArray()
     {
@@ -55,7 +55,7 @@ internal class CArray<E> : zQuZ<E>
 /// <summary>
 /// An array of E with the list's MFC-style members.
 /// </summary>
-internal class CArrayTemplate<E> : zQuZ<E>
+internal class CArrayTemplate<E> : OZList<E>
 {
     public CArrayTemplate()
     {

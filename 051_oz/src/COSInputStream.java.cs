@@ -42,7 +42,7 @@ internal class COSStream : zBsZ
 	{
 		// Filters run in list order, each reading the previous filter's output, and each also
 		// receives its position i.
-		zQuZ<zWsZ> filters = getFilterList();
+		OZList<zWsZ> filters = getFilterList();
 		if (filters.isEmpty())
 		{
 			// With no filters the stored array itself is returned, not a copy.
@@ -99,9 +99,9 @@ internal class COSStream : zBsZ
 	/// @return A list of all encoding filters to apply to this byte stream.
 	/// </summary>
 	/// <exception cref="CJIOException"> If there is an error creating the set of filters. </exception>
-	private zQuZ<zWsZ> getFilterList()
+	private OZList<zWsZ> getFilterList()
 	{
-		zQuZ<zWsZ> retval = new zQuZ<zWsZ>();
+		OZList<zWsZ> retval = new OZList<zWsZ>();
 		zysZ filters = getFilters();
 		// The filter entry may be a single name or an array of names. Any other value, including
 		// none, yields an empty list. Every array element must be a zFsZ or the cast throws.

@@ -31,7 +31,7 @@ using OZ.Util;
         /// <summary>
         /// The input history read with the data, oldest first.
         /// </summary>
-        public zQuZ<oz.viewer.ozz.COZZHistory> m_histories = new zQuZ<oz.viewer.ozz.COZZHistory>();
+        public OZList<oz.viewer.ozz.COZZHistory> m_histories = new OZList<oz.viewer.ozz.COZZHistory>();
         /// <summary>
         /// True when each history record carries its own input data.
         /// </summary>
@@ -220,7 +220,7 @@ using OZ.Util;
             return _inputData2Size;
         }
 
-        public zQuZ<oz.viewer.ozz.COZZHistory> xuqQ
+        public OZList<oz.viewer.ozz.COZZHistory> xuqQ
         {
             get { return m_histories; }
         }

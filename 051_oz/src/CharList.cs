@@ -1,7 +1,7 @@
 /// <summary>
 /// List of characters used for barcode data and text buffers.
 /// </summary>
-internal class CharList : zQuZ<char>
+internal class CharList : OZList<char>
 {
     public CharList()
     {

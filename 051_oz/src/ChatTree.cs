@@ -21,12 +21,12 @@ internal class ChatTree
     public void addToLeaf(zQmZ n) { currentNode.addToLeaf(n); }
     public int GetChildCount() { return currentNode.XQabq(); }
     public int GetLeafCount() { return currentNode.XZabq(); }
-    public zQuZ<zQmZ> GetChildren() { return currentNode.XOabq(); }
+    public OZList<zQmZ> GetChildren() { return currentNode.XOabq(); }
     // The names the crosstab uses for the same members.
     public zQmZ Xcnbq() { return GetCurrentNode(); }
     public zQmZ Xdnbq() { return GetRoot(); }
     public int XQabq() { return GetChildCount(); }
-    public zQuZ<zQmZ> XOabq() { return GetChildren(); }
+    public OZList<zQmZ> XOabq() { return GetChildren(); }
     public zQmZ getRoot() { return GetRoot(); }
     /// <summary>
     /// The title leaves are added into this same tree, so the root they start from is its root.

@@ -20,7 +20,7 @@ class CompSelectionTracker {
 	public const int CENTER = 8;
 	protected z9lZ m_comp;
 	private zOiZ m_bodyTracker;
-	private zQuZ<zRiZ> m_handles;
+	private OZList<zRiZ> m_handles;
 	private int m_color;
 	private int m_mode;
 	private bool m_bEditColor;
@@ -37,7 +37,7 @@ class CompSelectionTracker {
 		m_bEditColor = false;
 		m_comp = comp_;
 		m_bodyTracker = new zOiZ(m_comp);
-		m_handles = new  zQuZ<zRiZ>();
+		m_handles = new  OZList<zRiZ>();
 		// The handle list is sized to exactly eight so slots 0..7 can be filled by index below.
 		m_handles.SetSize(8);
 		m_color = zyuZ.RGB(0, 0, 255);

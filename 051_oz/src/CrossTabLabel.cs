@@ -174,7 +174,7 @@ internal class CrossTabLabel : zSmZ {
 		// found there is left out, so that level is not filtered.
 		for( int i = 1; i < keys.Length; i++ ) {
 			String key = keys[i];
-			zQuZ<string> key_value = new zQuZ<String>();
+			OZList<string> key_value = new OZList<String>();
 			crossData.getkeys( lvl, key_value, searchkey );
 			bSet = false;
 			for( int j = 0; j < key_value.length(); j++ ) {
@@ -231,7 +231,7 @@ internal class CrossTabLabel : zSmZ {
 		bool bSet = false;
 		for( int i = 0; i < rkeys.Length; i++ ) {
 			String key = rkeys[i];
-			var key_value = new zQuZ<string>();
+			var key_value = new OZList<string>();
 			crossData.getkeys( i, key_value );
 			bSet = false;
 			for( int j = 0; j < key_value.GetCount(); j++ ) {
@@ -248,7 +248,7 @@ internal class CrossTabLabel : zSmZ {
 
 		for( int i = 0; i < ckeys.Length; i++ ) {
 			String key = ckeys[i];
-			var key_value = new zQuZ<string>();
+			var key_value = new OZList<string>();
 			crossData.getkeys( rlevel + i, key_value );
 			bSet = false;
 			for( int j = 0; j < key_value.GetCount(); j++ ) {

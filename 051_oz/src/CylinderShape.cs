@@ -20,7 +20,7 @@ internal class CylinderShape : BarDataShape
         labelPos)
     {
         thickness = thick;
-        zQuZ<zajZ> bottomPoints = new zQuZ<zajZ>();
+        OZList<zajZ> bottomPoints = new OZList<zajZ>();
         // The four points are the near, right, far and left extremes of the ellipse. Near and far
         // are moved in by a tenth of the thickness, and the sides by a tenth of the width
         // (EllipseDivisor). For example, with a width of 20 and a thickness of 10, the sides sit 2
@@ -31,7 +31,7 @@ internal class CylinderShape : BarDataShape
         bottomPoints.Add(new zajZ(r.xCibQ + thick / 2d + r.XaEq() / 10d, r.xFibQ - thick / 2d));
         bottomEllipse = zpBZ.makePolygon(bottomPoints);
         bottomPoints = null;
-        zQuZ<zajZ> topPoints = new zQuZ<zajZ>();
+        OZList<zajZ> topPoints = new OZList<zajZ>();
         topPoints.Add(new zajZ((r.xCibQ + r.xDibQ) / 2d, r.xEibQ - thick / 10d));
         topPoints.Add(new zajZ(r.xDibQ + thick / 2d - r.XaEq() / 10d, r.xEibQ - thick / 2d));
         topPoints.Add(new zajZ((r.xCibQ + r.xDibQ) / 2d + thick, r.xEibQ - thick + thick / 10d));
@@ -54,7 +54,7 @@ internal class CylinderShape : BarDataShape
     /// </summary>
     public static zqlZ MakeBody(zqlZ circle_top, zqlZ circle_bottom, zajZ min_b, zajZ max_b, zajZ min_t, zajZ max_t)
     {
-        zQuZ<zajZ> points = new zQuZ<zajZ>();
+        OZList<zajZ> points = new OZList<zajZ>();
         points.Add(min_b);
         double slope;
         int startIndex = -1;

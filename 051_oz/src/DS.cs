@@ -23,7 +23,7 @@ internal class DS : zPhZ
     protected string masterODIName;
     protected string dataSetName;
     protected string odiName;
-    protected zQuZ<zFgZ> calFields;
+    protected OZList<zFgZ> calFields;
     public bool InvalidCursor = false;
     protected zeBZ dataSourceInfo = new zeBZ();
     protected JavaMap<string, int> distinctValues = new JavaMap<string, int>();
@@ -79,7 +79,7 @@ internal class DS : zPhZ
         set { odiName = value; }
     }
 
-    public zQuZ<zFgZ> xb4Q
+    public OZList<zFgZ> xb4Q
     {
         get { return calFields; }
         set { calFields = value; }
@@ -234,11 +234,11 @@ internal class DS : zPhZ
     {
         return false;
     }
-    public virtual bool AddRow(bool bIgnoreType, zQuZ<zFgZ> pArray)
+    public virtual bool AddRow(bool bIgnoreType, OZList<zFgZ> pArray)
     {
         return false;
     }
-    public virtual bool InsertRow(bool bIgnoreType, int nIndex, zQuZ<zFgZ> pArray)
+    public virtual bool InsertRow(bool bIgnoreType, int nIndex, OZList<zFgZ> pArray)
     {
         return false;
     }
@@ -653,7 +653,7 @@ internal class DS : zPhZ
     /// <summary>
     /// Decimal form of getTotalAvg. It returns [sum, count] as decimal? with the same filter rules.
     /// </summary>
-    public virtual zQuZ<decimal?> getTotalAvg_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
+    public virtual OZList<decimal?> getTotalAvg_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
     {
         zShZ gdsLock = new zShZ(this, gds);
         try
@@ -720,7 +720,7 @@ internal class DS : zPhZ
                     throw e;
                 }
             }
-            zQuZ<decimal?> result = new zQuZ<decimal?>();
+            OZList<decimal?> result = new OZList<decimal?>();
             result.SetCount(2);
             result.SetAt(0, sum);
             result.SetAt(1, cnt);
@@ -831,12 +831,12 @@ internal class DS : zPhZ
     /// true/false are decimal.MinValue and decimal.MaxValue, so an empty result is [MinValue,
     /// MaxValue].
     /// </summary>
-    public virtual zQuZ<decimal?> getTotalMaxMin_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
+    public virtual OZList<decimal?> getTotalMaxMin_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
     {
         zShZ gdsLock = new zShZ(this, gds);
         try
         {
-            zQuZ<decimal?> result = new zQuZ<decimal?>();
+            OZList<decimal?> result = new OZList<decimal?>();
             result.SetCount(2);
             decimal? val;
             int nRow = 0;
@@ -1109,7 +1109,7 @@ internal class DS : zPhZ
     {
         return this.masterODIName;
     }
-    public void setCalFields(zQuZ<zFgZ> cal_field)
+    public void setCalFields(OZList<zFgZ> cal_field)
     {
         this.calFields = cal_field;
     }
@@ -1433,10 +1433,10 @@ internal class DS : zPhZ
     /// </summary>
     private void _SortDataSet_Text(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending)
     {
-        zQuZ<zGnZ> dpStack = new zQuZ<zGnZ>();
+        OZList<zGnZ> dpStack = new OZList<zGnZ>();
         dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
 
-        zQuZ<DS_SORT_TEXT_ITEM> pIndexText = new zQuZ<DS_SORT_TEXT_ITEM>();
+        OZList<DS_SORT_TEXT_ITEM> pIndexText = new OZList<DS_SORT_TEXT_ITEM>();
         DS_SORT_TEXT_ITEM pItem;
 
         int nRow;
@@ -1473,10 +1473,10 @@ internal class DS : zPhZ
     /// </summary>
     private void _SortDataSet_Num(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending)
     {
-        zQuZ<zGnZ> dpStack = new zQuZ<zGnZ>();
+        OZList<zGnZ> dpStack = new OZList<zGnZ>();
         dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
 
-        zQuZ<DS_SORT_NUMERIC_ITEM> pIndexNumeric = new zQuZ<DS_SORT_NUMERIC_ITEM>();
+        OZList<DS_SORT_NUMERIC_ITEM> pIndexNumeric = new OZList<DS_SORT_NUMERIC_ITEM>();
         DS_SORT_NUMERIC_ITEM pItem;
 
         int nRow;
@@ -1511,10 +1511,10 @@ internal class DS : zPhZ
     /// </summary>
     public void _SortDataSet_List(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending, JavaMap<String, int> pListMap, String strPreFix)
     {
-        zQuZ<zGnZ> dpStack = new zQuZ<zGnZ>();
+        OZList<zGnZ> dpStack = new OZList<zGnZ>();
         dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
 
-        zQuZ<DS_SORT_TEXT_ITEM> pIndexText = new zQuZ<DS_SORT_TEXT_ITEM>();
+        OZList<DS_SORT_TEXT_ITEM> pIndexText = new OZList<DS_SORT_TEXT_ITEM>();
         DS_SORT_TEXT_ITEM pItem;
 
         int nRow;
@@ -1548,7 +1548,7 @@ internal class DS : zPhZ
     /// into runs of equal values in that key's column and sorts each run by the next key. A range
     /// of one row, or an empty range, is left as it is.
     /// </summary>
-    public void _SortDataSet_Groups(z2uZ pIndexMap, int nMinRow, int nMaxRow, zQuZ<zbiZ> types, int nIndex, String strPreFix)
+    public void _SortDataSet_Groups(z2uZ pIndexMap, int nMinRow, int nMaxRow, OZList<zbiZ> types, int nIndex, String strPreFix)
     {
 
         if (nMinRow >= nMaxRow) return;
@@ -1622,12 +1622,12 @@ internal class DS : zPhZ
     /// within each run of equal joined keys. Unreadable columns add nothing, but their separator is
     /// still added, so the column positions stay aligned.
     /// </summary>
-    public void _SortDataSet_Join(z2uZ pIndexMap, int nMinRow, int nMaxRow, z2uZ pCols, int nCols, bool bAscending, JavaMap<String, int> pListMap, zQuZ<zbiZ> types)
+    public void _SortDataSet_Join(z2uZ pIndexMap, int nMinRow, int nMaxRow, z2uZ pCols, int nCols, bool bAscending, JavaMap<String, int> pListMap, OZList<zbiZ> types)
     {
-        zQuZ<zGnZ> dpStack = new zQuZ<zGnZ>();
+        OZList<zGnZ> dpStack = new OZList<zGnZ>();
         dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
 
-        zQuZ<DS_SORT_TEXT_ITEM> pIndexText = new zQuZ<DS_SORT_TEXT_ITEM>();
+        OZList<DS_SORT_TEXT_ITEM> pIndexText = new OZList<DS_SORT_TEXT_ITEM>();
         DS_SORT_TEXT_ITEM pItem;
 
         int nRow, nIndex, nColIndex;
@@ -1726,7 +1726,7 @@ internal class DS : zPhZ
     /// and then compared in order. A single key goes through _SortDataSet instead, so a one-key
     /// list is limited to the types that method accepts.
     /// </summary>
-    public void _SortDataSet_Multi(z2uZ pIndexMap, zQuZ<zbiZ> types)
+    public void _SortDataSet_Multi(z2uZ pIndexMap, OZList<zbiZ> types)
     {
 
         int siz = types.GetCount();
@@ -1748,10 +1748,10 @@ internal class DS : zPhZ
         if (nMaxRow < 0) return;
         int nMinRow = 0;
 
-        zQuZ<zGnZ> dpStack = new zQuZ< zGnZ>();
+        OZList<zGnZ> dpStack = new OZList< zGnZ>();
         dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
 
-        zQuZ<DS_SORT_MULTI_ITEM> pIndexValue = new zQuZ<DS_SORT_MULTI_ITEM>();
+        OZList<DS_SORT_MULTI_ITEM> pIndexValue = new OZList<DS_SORT_MULTI_ITEM>();
         DS_SORT_MULTI_ITEM pItem;
 
         int nRow, nIndex;
@@ -1817,7 +1817,7 @@ internal class DS : zPhZ
     /// Orders items by text using string.CompareTo, which is culture-sensitive. Equal texts are
     /// ordered by original row index, so rows with equal keys keep their relative order.
     /// </summary>
-    private class DS_SORT_TEXT_ITEM_SORT : zQuZ<DS_SORT_TEXT_ITEM>.QuickNBubbleSortCompare<DS_SORT_TEXT_ITEM>
+    private class DS_SORT_TEXT_ITEM_SORT : OZList<DS_SORT_TEXT_ITEM>.QuickNBubbleSortCompare<DS_SORT_TEXT_ITEM>
     {
         public int compare(DS_SORT_TEXT_ITEM nValue1, DS_SORT_TEXT_ITEM nValue2)
         {
@@ -1851,7 +1851,7 @@ internal class DS : zPhZ
         public String value;
         public int nIndex;
     }
-    private class DS_SORT_NUMERIC_ITEM_SORT : zQuZ<DS_SORT_NUMERIC_ITEM>.QuickNBubbleSortCompare<DS_SORT_NUMERIC_ITEM>
+    private class DS_SORT_NUMERIC_ITEM_SORT : OZList<DS_SORT_NUMERIC_ITEM>.QuickNBubbleSortCompare<DS_SORT_NUMERIC_ITEM>
     {
 
         /// <summary>
@@ -1893,7 +1893,7 @@ internal class DS : zPhZ
     /// A rank of 0, or no entry in the map, means unlisted. Listed values sort before unlisted
     /// ones. Two unlisted values compare as text. The row index breaks any tie.
     /// </summary>
-    private class DS_SORT_TEXT_ITEM_Compare : zQuZ<DS_SORT_TEXT_ITEM>.QuickNBubbleSortCompare<DS_SORT_TEXT_ITEM>
+    private class DS_SORT_TEXT_ITEM_Compare : OZList<DS_SORT_TEXT_ITEM>.QuickNBubbleSortCompare<DS_SORT_TEXT_ITEM>
     {
         private JavaMap<String, int> pListMap;
         public DS_SORT_TEXT_ITEM_Compare(JavaMap<String, int> pListMap)
@@ -1952,10 +1952,10 @@ internal class DS : zPhZ
             return retVal;
         }
     }
-    private class DS_SORT_MULTI_ITEM_Compare : zQuZ<DS_SORT_MULTI_ITEM>.QuickNBubbleSortCompare<DS_SORT_MULTI_ITEM>
+    private class DS_SORT_MULTI_ITEM_Compare : OZList<DS_SORT_MULTI_ITEM>.QuickNBubbleSortCompare<DS_SORT_MULTI_ITEM>
     {
-        private zQuZ<zbiZ> types;
-        public DS_SORT_MULTI_ITEM_Compare(zQuZ<zbiZ> types)
+        private OZList<zbiZ> types;
+        public DS_SORT_MULTI_ITEM_Compare(OZList<zbiZ> types)
         {
             this.types = types;
         }
@@ -2070,7 +2070,7 @@ internal class DS : zPhZ
     private class DS_SORT_MULTI_ITEM
     {
         public int nIndex;
-        public zQuZ<Object> value = new zQuZ<Object>();
+        public OZList<Object> value = new OZList<Object>();
         public DS_SORT_MULTI_ITEM(int nSize)
         {
             value.SetCount(nSize);

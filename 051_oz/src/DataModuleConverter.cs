@@ -57,8 +57,8 @@ internal class DataModuleConverter
         }
 
         hms.XHsq();
-        zQuZ<zTgZ> dataFields = iMetaSet.XMsq();
-        zQuZ<zjgZ> hcDataFields = new zQuZ<zjgZ>();
+        OZList<zTgZ> dataFields = iMetaSet.XMsq();
+        OZList<zjgZ> hcDataFields = new OZList<zjgZ>();
         // A null field list from the source gives an empty list, not null, on the copy.
         if (dataFields != null)
         {
@@ -69,8 +69,8 @@ internal class DataModuleConverter
         }
 
         hms.SetDataFields(hcDataFields);
-        zQuZ<zTgZ> calcFields = iMetaSet.XLsq();
-        zQuZ<zjgZ> hcCalcFields = new zQuZ<zjgZ>();
+        OZList<zTgZ> calcFields = iMetaSet.XLsq();
+        OZList<zjgZ> hcCalcFields = new OZList<zjgZ>();
         if (calcFields != null)
         {
             for (int i = 0; i < calcFields.GetCount(); i++)
@@ -136,8 +136,8 @@ internal class DataModuleConverter
         int rowCount = iDataSet.GetRowCount();
         hcDataSet.setName(name);
         hcDataSet.SetRawDataSize(iDataSet.GetRawDataSize());
-        zQuZ<z6gZ> infos = new zQuZ<z6gZ>();
-        zQuZ<z6gZ> sourceInfos;
+        OZList<z6gZ> infos = new OZList<z6gZ>();
+        OZList<z6gZ> sourceInfos;
         // Positions are copied when there is no input module or the set was read from a stream; a
         // set still being written instead gets the new empty list, so rows it adds later show up
         // in the copy too.

@@ -113,9 +113,9 @@ internal class DataSetGroup
         return this.xHLQ;
     }
 
-    protected zQuZ<zDgZ> xeMQ = new zQuZ<zDgZ>();
+    protected OZList<zDgZ> xeMQ = new OZList<zDgZ>();
 
-    public virtual zQuZ<zDgZ> getDataSets()
+    public virtual OZList<zDgZ> getDataSets()
     {
         return this.xeMQ;
     }

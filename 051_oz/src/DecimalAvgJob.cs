@@ -10,7 +10,7 @@ class DecimalAvgJob : AggregateJob
 {
     private Decimal? m_ans;
 
-    private zQuZ<Decimal?> m_sum_cnt = new zQuZ<Decimal?>();
+    private OZList<Decimal?> m_sum_cnt = new OZList<Decimal?>();
 
     public DecimalAvgJob()
     {
@@ -34,7 +34,7 @@ class DecimalAvgJob : AggregateJob
     public override void doJobTotal(zXhZ dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
-        zQuZ<Decimal?> res = dset.getTotalAvg_decimal(gds, fidx,
+        OZList<Decimal?> res = dset.getTotalAvg_decimal(gds, fidx,
                 distinctField, conditionField, bIgnoreError);
 
         m_sum_cnt.set(0, m_sum_cnt.get(0) + res.GetAt(0));

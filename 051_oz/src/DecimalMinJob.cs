@@ -29,7 +29,7 @@ class DecimalMinJob : AggregateJob
     public override void doJobSummary(zXhZ dset, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
-        zQuZ<Decimal?> dar = dset.getTotalSetMaxMin_decimal(
+        OZList<Decimal?> dar = dset.getTotalSetMaxMin_decimal(
                 fidx, distinctField, conditionField, bIgnoreError);
         m_ans = dar.GetAt(1);
     }
@@ -37,7 +37,7 @@ class DecimalMinJob : AggregateJob
     public override void doJobTotal(zXhZ dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
-        zQuZ<Decimal?> dar = dset.getTotalMaxMin_decimal(
+        OZList<Decimal?> dar = dset.getTotalMaxMin_decimal(
                 gds, fidx, distinctField, conditionField, bIgnoreError);
         m_ans = zyuZ.__min(m_ans, dar.GetAt(1));
     }

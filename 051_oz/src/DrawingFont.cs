@@ -44,7 +44,7 @@ internal class DrawingFont
     {
     }
 
-    private zQuZ<bool> scripts = new zQuZ<bool>();
+    private OZList<bool> scripts = new OZList<bool>();
 
     public DrawingFont(string fontName, int fontSize)
     {
@@ -81,7 +81,7 @@ internal class DrawingFont
         hasBackground = obj.hasBackground;
         tagName = obj.tagName;
         // A fresh list, so pushing scripts onto the copy leaves the source unchanged.
-        scripts = new zQuZ<bool>();
+        scripts = new OZList<bool>();
         for (int i = 0; i < obj.scripts.length(); i++)
         {
             scripts.push(obj.scripts.get(i));
@@ -643,7 +643,7 @@ internal class DrawingFont
         scripts.push(false);
     }
 
-    public zQuZ<bool> Script()
+    public OZList<bool> Script()
     {
         // Returns the live list, so pushes made through it change this font.
         return scripts;

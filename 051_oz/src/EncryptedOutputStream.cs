@@ -20,8 +20,8 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
     private Hashtable memExportFileMap;
     private bool encrypt;
     private string documentPassword = "";
-    private zQuZ<byte> encryptionInfo = new zQuZ<byte>();
-    private zQuZ<byte> encryptedPackage = new zQuZ<byte>();
+    private OZList<byte> encryptionInfo = new OZList<byte>();
+    private OZList<byte> encryptedPackage = new OZList<byte>();
     private System.Text.UnicodeEncoding unicodeEncoding = new System.Text.UnicodeEncoding();
     public EncryptedOutputStream(string s, string password, Hashtable pMemExportFileMap) : base(null)
     {
@@ -39,10 +39,10 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
         encrypt = false;
     }
 
-    private zQuZ<byte> GetWrittenBytes()
+    private OZList<byte> GetWrittenBytes()
     {
         byte[] bytesArray = ((ByteArrayOutputStream)_out).toByteArray();
-        zQuZ<byte> result = new zQuZ<byte>(bytesArray);
+        OZList<byte> result = new OZList<byte>(bytesArray);
         return result;
     }
 
@@ -114,8 +114,8 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
     /// </summary>
     public void Encrypt()
     {
-        zQuZ<byte> salt = SHA1Hash(GenerateIV());
-        zQuZ<byte> newsalt = new zQuZ<byte>(16);
+        OZList<byte> salt = SHA1Hash(GenerateIV());
+        OZList<byte> newsalt = new OZList<byte>(16);
         // Only the first 16 of the 20 SHA-1 bytes are kept, because the salt size written below is
         // 16.
         for (int i = 0; i < 16; i++)
@@ -123,14 +123,14 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
             newsalt[i] = salt[i];
         }
 
-        zQuZ<byte> key = GenerateDocumentEncryptionKey(newsalt, documentPassword);
-        zQuZ<byte> IV = GenerateIV();
-        zQuZ<byte> encryptedVerifier = AESEncrypt(IV, key);
-        zQuZ<byte> data3 = SHA1Hash(IV);
+        OZList<byte> key = GenerateDocumentEncryptionKey(newsalt, documentPassword);
+        OZList<byte> IV = GenerateIV();
+        OZList<byte> encryptedVerifier = AESEncrypt(IV, key);
+        OZList<byte> data3 = SHA1Hash(IV);
         // SHA-1 gives 20 bytes, and ECB without padding needs whole 16-byte blocks, so it is
         // zero-filled to 32; the stored hash size stays 20.
         ArrayPadding(data3, 32, '\0');
-        zQuZ<byte> encryptedVerifierHash = AESEncrypt(data3, key);
+        OZList<byte> encryptedVerifierHash = AESEncrypt(data3, key);
         zPnZ verifier = new zPnZ();
         verifier.WriteInt32_L(newsalt.GetCount());
         verifier.Write(newsalt.toArray(), 0, newsalt.GetCount());
@@ -161,18 +161,18 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
         encryptInfo.WriteUInt32_L((uint)headerData.GetLength());
         encryptInfo.Write(headerData.getBytes(), 0, headerData.GetLength());
         encryptInfo.Write(verifier.getBytes(), 0, verifier.GetLength());
-        encryptionInfo = new zQuZ<byte>(encryptInfo.GetLength());
+        encryptionInfo = new OZList<byte>(encryptInfo.GetLength());
         for (int a = 0; a < encryptInfo.GetLength(); a++)
         {
             encryptionInfo.SetAt(a, encryptInfo.getBytes()[a]);
         }
 
-        zQuZ<byte> DecompressBuf = new zQuZ<byte>(GetWrittenBytes());
+        OZList<byte> DecompressBuf = new OZList<byte>(GetWrittenBytes());
         // This rounds up to the next multiple of 16, and a length already aligned still gets a
         // full extra block; for example 100 becomes 112 and 112 becomes 128.
         ArrayPadding(DecompressBuf, DecompressBuf.GetCount() + 16 - DecompressBuf.GetCount() % 16, '\0');
-        zQuZ<byte> encryptTxt = AESEncrypt(DecompressBuf, key);
-        encryptedPackage = new zQuZ<byte>(8 + encryptTxt.GetCount());
+        OZList<byte> encryptTxt = AESEncrypt(DecompressBuf, key);
+        encryptedPackage = new OZList<byte>(8 + encryptTxt.GetCount());
         // The first 8 bytes hold the unpadded plaintext length as a 64-bit value, so a reader can
         // cut off the zero fill.
         zyuZ.ArrayCopy<byte>(GetBytes((long)GetWrittenBytes().GetCount()), 0, encryptedPackage, 0, 8);
@@ -184,10 +184,10 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
         _out.write(abyte0, i, j);
     }
 
-    private static zQuZ<byte> SHA1ConcatSaltPass(zQuZ<byte> salt, string password)
+    private static OZList<byte> SHA1ConcatSaltPass(OZList<byte> salt, string password)
     {
-        zQuZ<byte> data = new zQuZ<byte>(zyuZ.StringToWString(password, true));
-        zQuZ<byte> combinedData = new zQuZ<byte>(salt.GetCount() + data.GetCount());
+        OZList<byte> data = new OZList<byte>(zyuZ.StringToWString(password, true));
+        OZList<byte> combinedData = new OZList<byte>(salt.GetCount() + data.GetCount());
         zyuZ.ArrayCopy<byte>(salt, 0, combinedData, 0, salt.GetCount());
         zyuZ.ArrayCopy<byte>(data, 0, combinedData, salt.GetCount(), data.GetCount());
         return SHA1Hash(combinedData);
@@ -196,9 +196,9 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
     /// <summary>
     /// Prefixes the iteration number, as 4 BitConverter bytes, to the hash.
     /// </summary>
-    private static zQuZ<byte> SHA1ConcatIterHash(int interator, zQuZ<byte> hashed)
+    private static OZList<byte> SHA1ConcatIterHash(int interator, OZList<byte> hashed)
     {
-        zQuZ<byte> lastBlock = new zQuZ<byte>(4 + hashed.GetCount());
+        OZList<byte> lastBlock = new OZList<byte>(4 + hashed.GetCount());
         ArrayCopy(GetBytes(interator), lastBlock, 4);
         ArrayCopy(hashed, 0, lastBlock, 4, hashed.GetCount());
         return SHA1Hash(lastBlock);
@@ -207,26 +207,26 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
     /// <summary>
     /// Appends block number 0 as 4 bytes after the hash.
     /// </summary>
-    private static zQuZ<byte> SHA1ConcatHashFinalBlock(zQuZ<byte> hashed)
+    private static OZList<byte> SHA1ConcatHashFinalBlock(OZList<byte> hashed)
     {
-        zQuZ<byte> lastBlock = new zQuZ<byte>(4 + hashed.GetCount());
+        OZList<byte> lastBlock = new OZList<byte>(4 + hashed.GetCount());
         ArrayCopy(hashed, lastBlock, hashed.GetCount());
         ArrayCopy(GetBytes(0), 0, lastBlock, hashed.GetCount(), 4);
         return SHA1Hash(lastBlock);
     }
 
-    private static zQuZ<byte> SHA1Hash(zQuZ<byte> input)
+    private static OZList<byte> SHA1Hash(OZList<byte> input)
     {
         zxcZ mySHA1 = new zxcZ();
         byte[] bytles = mySHA1.ComputeHash(input.toArray());
-        zQuZ<byte> Hash = new zQuZ<byte>(bytles);
+        OZList<byte> Hash = new OZList<byte>(bytles);
         return Hash;
     }
 
     /// <summary>
     /// ECB with no padding throws unless the data length is a multiple of 16; callers pad first.
     /// </summary>
-    private static zQuZ<byte> AESEncrypt(zQuZ<byte> data, zQuZ<byte> key)
+    private static OZList<byte> AESEncrypt(OZList<byte> data, OZList<byte> key)
     {
         RijndaelManaged Aes = new RijndaelManaged();
         Aes.Key = key.toArray();
@@ -235,25 +235,25 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
         ICryptoTransform encryptor = Aes.CreateEncryptor();
         byte[] value = data.toArray();
         byte[] result = encryptor.TransformFinalBlock(value, 0, data.GetCount());
-        zQuZ<byte> cPassword = new zQuZ<byte>(result);
+        OZList<byte> cPassword = new OZList<byte>(result);
         return cPassword;
     }
 
-    private static zQuZ<byte> GetBytes(int value)
+    private static OZList<byte> GetBytes(int value)
     {
-        zQuZ<byte> newbyte = new zQuZ<byte>(BitConverter.GetBytes(value));
+        OZList<byte> newbyte = new OZList<byte>(BitConverter.GetBytes(value));
         return newbyte;
     }
 
-    private static zQuZ<byte> GetBytes(long value)
+    private static OZList<byte> GetBytes(long value)
     {
-        zQuZ<byte> retval = new zQuZ<byte>(BitConverter.GetBytes(value));
+        OZList<byte> retval = new OZList<byte>(BitConverter.GetBytes(value));
         return retval;
     }
 
-    private static zQuZ<byte> GenerateIV()
+    private static OZList<byte> GenerateIV()
     {
-        zQuZ<byte> IV = new zQuZ<byte>(16);
+        OZList<byte> IV = new OZList<byte>(16);
         byte[] randomBytes = new byte[16];
         using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
         {
@@ -268,7 +268,7 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
         return IV;
     }
 
-    private static void ArrayCopy(zQuZ<byte> sourceArray, int sourceIndex, zQuZ<byte> destinationArray, int destinationIndex, int length)
+    private static void ArrayCopy(OZList<byte> sourceArray, int sourceIndex, OZList<byte> destinationArray, int destinationIndex, int length)
     {
         int k = 0;
         for (int t = sourceIndex; t < sourceIndex + length; t++)
@@ -278,12 +278,12 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
         }
     }
 
-    private static void ArrayCopy(zQuZ<byte> sourceArray, zQuZ<byte> destinationArray, int length)
+    private static void ArrayCopy(OZList<byte> sourceArray, OZList<byte> destinationArray, int length)
     {
         ArrayCopy(sourceArray, 0, destinationArray, 0, length);
     }
 
-    private static void ArrayPadding(zQuZ<byte> sourceArray, int paddingSize, char paddingData)
+    private static void ArrayPadding(OZList<byte> sourceArray, int paddingSize, char paddingData)
     {
         int PaddingCount = paddingSize - sourceArray.GetCount();
         for (int i = 0; i < PaddingCount; i++)
@@ -296,9 +296,9 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
     /// Hashes salt plus UTF-16 password, then rehashes 50000 times with the loop index prepended,
     /// then hashes with block 0 appended.
     /// </summary>
-    private zQuZ<byte> GenerateDocumentEncryptionKey(zQuZ<byte> salt, string password)
+    private OZList<byte> GenerateDocumentEncryptionKey(OZList<byte> salt, string password)
     {
-        zQuZ<byte> hashedData = SHA1ConcatSaltPass(salt, password);
+        OZList<byte> hashedData = SHA1ConcatSaltPass(salt, password);
         byte[] hashbuf = new byte[1024];
         byte[] pre_alloc_buff = new byte[1024];
         int hashedSize = hashedData.GetCount();
@@ -315,7 +315,7 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
             hashedSize = 20;
         }
 
-        hashedData = new zQuZ<byte>();
+        hashedData = new OZList<byte>();
         hashedData.Append(hashbuf);
         hashedData.SetCount(20);
         hashedData = SHA1ConcatHashFinalBlock(hashedData);
@@ -326,10 +326,10 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
     /// Applies the 0x36 and 0x5c fill from 64-byte blocks XORed with the hash and keeps the first
     /// 16 bytes, which come only from the 0x36 hash.
     /// </summary>
-    private zQuZ<byte> KeyDerivation(zQuZ<byte> hashValue)
+    private OZList<byte> KeyDerivation(OZList<byte> hashValue)
     {
         int reqLen = 16;
-        zQuZ<byte> X1Arr = new zQuZ<byte>(64);
+        OZList<byte> X1Arr = new OZList<byte>(64);
         for (int i = 0; i < 64; i++)
         {
             X1Arr[i] = 0x36;
@@ -340,7 +340,7 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
             X1Arr[i] ^= hashValue[i];
         }
 
-        zQuZ<byte> x1Hash = SHA1Hash(X1Arr);
+        OZList<byte> x1Hash = SHA1Hash(X1Arr);
         for (int i = 0; i < 64; i++)
         {
             X1Arr[i] = 0x5c;
@@ -351,11 +351,11 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
             X1Arr[x] ^= hashValue[x];
         }
 
-        zQuZ<byte> x2Hash = SHA1Hash(X1Arr);
-        zQuZ<byte> HashedData = new zQuZ<byte>(x1Hash.GetCount() + x2Hash.GetCount());
+        OZList<byte> x2Hash = SHA1Hash(X1Arr);
+        OZList<byte> HashedData = new OZList<byte>(x1Hash.GetCount() + x2Hash.GetCount());
         ArrayCopy(x1Hash, 0, HashedData, 0, x1Hash.GetCount());
         ArrayCopy(x1Hash, 0, HashedData, x1Hash.GetCount(), x2Hash.GetCount());
-        zQuZ<byte> newData = new zQuZ<byte>(reqLen);
+        OZList<byte> newData = new OZList<byte>(reqLen);
         ArrayCopy(HashedData, newData, reqLen);
         return newData;
     }

@@ -23,7 +23,7 @@ internal class ExcelContinuousExporter : zspZ
 	/// </summary>
 	public override void makeExcel2(zVmZ page, double l_margin, double t_margin, int page_height, int page_num, bool first_page)
 	{
-		zQuZ<z9lZ> components = page.X5Zq();
+		OZList<z9lZ> components = page.X5Zq();
 		int added = 0;
 		for (int i = 0; i < components.size(); i++)
 		{
@@ -85,7 +85,7 @@ internal class ExcelContinuousExporter : zspZ
 
 	public override void makeExcel(zVmZ page, double l_margin, double t_margin, bool first_page)
 	{
-		zQuZ<z9lZ> components = page.X5Zq();
+		OZList<z9lZ> components = page.X5Zq();
 		int count = components.size();
 		for (int i = 0; i < count; i++)
 		{

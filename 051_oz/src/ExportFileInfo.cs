@@ -15,7 +15,7 @@ class ExportFileInfo
         fullPaths.Add(strFullPath);
         subFolderPaths.Add(strSubFolderPath);
     }
-    public zQuZ<String> GetFullPaths()
+    public OZList<String> GetFullPaths()
     {
         return fullPaths;
     }
@@ -23,11 +23,11 @@ class ExportFileInfo
     {
         return password;
     }
-    public zQuZ<String> GetSubFolderPaths()
+    public OZList<String> GetSubFolderPaths()
     {
         return subFolderPaths;
     }
-    private zQuZ<String> fullPaths = new zQuZ<String>();
-    private zQuZ<String> subFolderPaths = new zQuZ<String>();
+    private OZList<String> fullPaths = new OZList<String>();
+    private OZList<String> subFolderPaths = new OZList<String>();
     private string password = "";
 }

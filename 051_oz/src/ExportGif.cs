@@ -22,11 +22,11 @@ internal class ExportGif {
 	private OZCViewerReportManager m_viewerReportManager;
 	private string m_viewerReportname;
 	private OZCMainFrame m_mainFrame;
-	private zQuZ<string> m_pExportFileList;
+	private OZList<string> m_pExportFileList;
 	private string m_sFilePath;
 	private string m_sFileName;
 
-	public ExportGif(OZCViewerOptGif opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList) {
+	public ExportGif(OZCViewerOptGif opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList) {
 		m_viewerOpt = opt;
 		m_viewerReportManager = pManager;
 		m_viewerReportname = strFile;
@@ -63,10 +63,10 @@ internal class ExportGif {
 
 		CViewerComponent pViewerComponent = null;
 		JavaMap<string, int> ExportNameMap = new JavaMap<string, int>();
-		zQuZ<string> validPage;
-		zQuZ<zGnZ> tmpValidPage;
+		OZList<string> validPage;
+		OZList<zGnZ> tmpValidPage;
 		try {
-			validPage = new zQuZ<string>();
+			validPage = new OZList<string>();
 			tmpValidPage = zNrZ.getValidPageNum(m_viewerOpt, m_viewerReportManager, validPage,
 					2097152);
 			if (tmpValidPage == null) {
@@ -114,7 +114,7 @@ internal class ExportGif {
 
 		return true;
 	}
-	private void makePage(CViewerComponent page, String file, String format, zQuZ<string> fileList) {
+	private void makePage(CViewerComponent page, String file, String format, OZList<string> fileList) {
 		int dpi = m_mainFrame.GetDocument().GetDisplayDPI();
 		// Report sizes are in points, 72 to the inch, so the display DPI converts them to pixels;
 		// 595 points at 96 DPI gives about 793 pixels.

@@ -9,10 +9,10 @@ global using zMuZ = FilledPathCollector;
     {
         private int m_streamId;
         private ShapeStream m_stream;
-        private zQuZ<zQuZ<zajZ>> m_paths;
+        private OZList<OZList<zajZ>> m_paths;
         private bool m_isVisible;
 
-        public FilledPathCollector(zrCZ image, zQuZ<zQuZ<zajZ>> pPaths)
+        public FilledPathCollector(zrCZ image, OZList<OZList<zajZ>> pPaths)
             : base(image)
         {
             this.m_paths = pPaths;
@@ -33,7 +33,7 @@ global using zMuZ = FilledPathCollector;
             }
             if (shape.xrAdQ == 66 || shape.xrAdQ == 68)
             {
-                zQuZ<zajZ> dLinkedList = new zQuZ<zajZ>();
+                OZList<zajZ> dLinkedList = new OZList<zajZ>();
                 // Each list starts with a fixed leading entry, (101,314) here and (102,314) for
                 // the two-corner lists.
                 dLinkedList.AddTail(new zajZ((double)101.0f, (double)314.0f));
@@ -49,7 +49,7 @@ global using zMuZ = FilledPathCollector;
             }
             if (shape.xrAdQ == 114)
             {
-                zQuZ<zajZ> dLinkedList2 = new zQuZ<zajZ>();
+                OZList<zajZ> dLinkedList2 = new OZList<zajZ>();
                 dLinkedList2.AddTail(new zajZ((double)102.0f, (double)314.0f));
                 dLinkedList2.AddTail(new zajZ((double)shape.xN3Q, (double)shape.xO3Q));
                 dLinkedList2.AddTail(new zajZ((double)shape.xP3Q, (double)shape.xQ3Q));

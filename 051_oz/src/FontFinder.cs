@@ -37,7 +37,7 @@ class FontFinder
     /// <summary>
     /// Store informations of all fonts that is installed in this system.
     /// </summary>
-    zQuZ<FontInfo> installedFonts = new zQuZ<FontInfo>();
+    OZList<FontInfo> installedFonts = new OZList<FontInfo>();
     /// <summary>
     /// Store informations that is mapped font name with font file and index.
     /// </summary>
@@ -79,7 +79,7 @@ class FontFinder
     /// Read all the fonts installed in directory and, according to file ext, read information of the fonts.
     /// </summary>
     /// <param name="fontList"></param>
-    void readAllFonts(zQuZ<FontInfo> fontList)
+    void readAllFonts(OZList<FontInfo> fontList)
     {
 
         string txtSubKey;
@@ -251,7 +251,7 @@ class FontFinder
     /// Construct mapping information between font name and fontfile
     /// </summary>
     /// <param name="fontList"></param>
-    void mappingFontNames(zQuZ<FontInfo> fontList)
+    void mappingFontNames(OZList<FontInfo> fontList)
     {
 
         for (int i = 0; i < fontList.GetCount(); i++)

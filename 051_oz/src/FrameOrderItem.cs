@@ -146,7 +146,7 @@ internal class FrameOrderItem {
 	/// Repeats full passes until a pass makes no swap; only items that compare greater are swapped,
 	/// so equal items keep their order.
 	/// </summary>
-	public static void BubbleSort( zQuZ<FrameOrderItem> frames ) {
+	public static void BubbleSort( OZList<FrameOrderItem> frames ) {
 		int nfnt = frames.GetCount();
 		bool done = false;
 		while( done == false ) {
@@ -166,7 +166,7 @@ internal class FrameOrderItem {
 	/// Sorts left to right inclusive by moving items into the pivot's hole. Each side is sorted
 	/// again only when its end item compares on the expected side of the pivot.
 	/// </summary>
-	public static void QuickSort( zQuZ<FrameOrderItem> frames, int left, int right ) {
+	public static void QuickSort( OZList<FrameOrderItem> frames, int left, int right ) {
 		int L = left, R = right;
 		int pivot;
 		if( left >= right )

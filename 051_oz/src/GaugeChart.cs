@@ -108,8 +108,8 @@ internal class GaugeChart : zNjZ
         double lineGap = 4d;
         double sideTop = centerY - (height / 2d + lineGap);
         double sideBottom = centerY + (height / 2d + lineGap);
-        zQuZ<zplZ> leftScaleLabels = new zQuZ<zplZ>();
-        zQuZ<zplZ> rightScaleLabels = new zQuZ<zplZ>();
+        OZList<zplZ> leftScaleLabels = new OZList<zplZ>();
+        OZList<zplZ> rightScaleLabels = new OZList<zplZ>();
         double dirX;
         double dirY;
         zbjZ tick;
@@ -243,7 +243,7 @@ internal class GaugeChart : zNjZ
                     {
                         // Leader line: from the rim, out by lineGap along the radius, then across
                         // to the left or right edge of the gauge.
-                        zQuZ<zajZ> points = new zQuZ<zajZ>();
+                        OZList<zajZ> points = new OZList<zajZ>();
                         points.Add(new zajZ(centerX + width / 2d * dirX, centerY + height / 2d * dirY));
                         points.Add(new zajZ(centerX + (width / 2d + lineGap) * dirX, centerY + (height / 2d + lineGap) * dirY));
                         if (dirX <= 0d)
@@ -415,7 +415,7 @@ internal class GaugeChart : zNjZ
                         }
                         else
                         {
-                            zQuZ<zajZ> points = new zQuZ<zajZ>();
+                            OZList<zajZ> points = new OZList<zajZ>();
                             points.Add(new zajZ(centerX + width / 2d * dirX, centerY + height / 2d * dirY));
                             points.Add(new zajZ(centerX + (width / 2d + lineGap) * dirX, centerY + (height / 2d + lineGap) * dirY));
                             if (dirX <= 0d)
@@ -469,8 +469,8 @@ internal class GaugeChart : zNjZ
                 }
             }
         }
-        zQuZ<zplZ> leftValueLabels = new zQuZ<zplZ>();
-        zQuZ<zplZ> rightValueLabels = new zQuZ<zplZ>();
+        OZList<zplZ> leftValueLabels = new OZList<zplZ>();
+        OZList<zplZ> rightValueLabels = new OZList<zplZ>();
         bool showTooltip = xlmbQ.XaYq();
         int index = -1;
         int step = 1;
@@ -550,7 +550,7 @@ internal class GaugeChart : zNjZ
                 }
                 else
                 {
-                    zQuZ<zajZ> points = new zQuZ<zajZ>();
+                    OZList<zajZ> points = new OZList<zajZ>();
                     points.Add(new zajZ(centerX + width / 2d * dirX, centerY + height / 2d * dirY));
                     points.Add(new zajZ(centerX + (width / 2d + lineGap) * dirX, centerY + (height / 2d + lineGap) * dirY));
                     if (dirX <= 0d)
@@ -593,7 +593,7 @@ internal class GaugeChart : zNjZ
             sortComps(rightScaleLabels);
             ProcessSideLabel(rightScaleLabels, sideTop, sideBottom, false);
         }
-        zQuZ<string> pivots = xlmbQ.XaRq();
+        OZList<string> pivots = xlmbQ.XaRq();
         // The series title is only shown when there are several columns or pivots; with one series
         // it would say nothing new.
         if (xlmbQ.XnSq() && (xNmbQ.getColumnCount() > 1 || (pivots != null && pivots.GetCount() > 0)))

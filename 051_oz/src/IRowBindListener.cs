@@ -5,7 +5,7 @@ using System;
 /// </summary>
 internal interface IRowBindListener : IDisposable
 {
-    void oneRowBinded(zQuZ<zVmZ> aRow, int index, bool bPage, bool blastPageAdd);
+    void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd);
     void finish();
     zzhZ GetDC();
 }

@@ -9,7 +9,7 @@ internal class ImageRegistry
     public int xSMQ;
     public JavaMap<string, int> xbIcQ = new JavaMap<string, int>();
     public JavaMap<string, int> xcIcQ = new JavaMap<string, int>();
-    public zQuZ<zMrZ> xdIcQ = new zQuZ<zMrZ>();
+    public OZList<zMrZ> xdIcQ = new OZList<zMrZ>();
 
     public ImageRegistry()
     {

@@ -19,7 +19,7 @@ internal class InputDataSet
     public const int StateWrite = 32;
     public int State;
     protected int xPKQ;
-    protected zQuZ<z6gZ> xzMQ;
+    protected OZList<z6gZ> xzMQ;
     protected int rawDataSize;
     protected znhZ xsLQ;
     protected int xyMQ;
@@ -68,7 +68,7 @@ internal class InputDataSet
         // The row list is created only when rows are expected, so a count of zero leaves it null.
         if (xPKQ > 0 && xzMQ == null)
         {
-            xzMQ = new zQuZ<z6gZ>();
+            xzMQ = new OZList<z6gZ>();
         }
 
     }
@@ -86,7 +86,7 @@ internal class InputDataSet
         recordIndex++;
     }
 
-    public void SetRecordInfos(zQuZ<z6gZ> rInfo)
+    public void SetRecordInfos(OZList<z6gZ> rInfo)
     {
         xzMQ = rInfo;
     }
@@ -100,7 +100,7 @@ internal class InputDataSet
         }
     }
 
-    public zQuZ<z6gZ> GetRecordInfos()
+    public OZList<z6gZ> GetRecordInfos()
     {
         return xzMQ;
     }
@@ -117,7 +117,7 @@ internal class InputDataSet
         if (xzMQ == null)
         {
             State = StateRead;
-            xzMQ = new zQuZ<z6gZ>();
+            xzMQ = new OZList<z6gZ>();
         }
 
         for (int row = 0; row < xPKQ; row++)

@@ -344,15 +344,15 @@ internal class MaskPatternItem {
     /// <param name="nAddedRef">a <code>nAdded</code> object</param>
     /// <returns>';'로 구분된 패턴별 목록</returns>
     /// <remarks>nAddedRef는 pattern 길이를 반환해주는 인자</remarks>
-    public static zQuZ<zQuZ<MaskPatternItem>> parsePattern_TextBox(string pattern, z2uZ nAddedRef) {
+    public static OZList<OZList<MaskPatternItem>> parsePattern_TextBox(string pattern, z2uZ nAddedRef) {
         // Builds one list of runs per ';'-separated alternative. nAddedRef gets each alternative's
         // output length in the same order.
-        var parsed = new zQuZ<zQuZ<MaskPatternItem>>();
-        var p = new zQuZ<MaskPatternItem>();
+        var parsed = new OZList<OZList<MaskPatternItem>>();
+        var p = new OZList<MaskPatternItem>();
         // Case mode: 1 after '>', -1 after '<', 0 after '|'. It stays in force across later runs
         // until changed or until the parse ends; a ';' does not reset it.
         int upper = 0;
-        p = new zQuZ<MaskPatternItem>();
+        p = new OZList<MaskPatternItem>();
         bool bEscape = false;
         char ch;
         zkBZ pat = new zkBZ();
@@ -401,7 +401,7 @@ internal class MaskPatternItem {
                     }
                     parsed.Add(p);
                     nAddedRef.Add(totalChars);
-                    p = new zQuZ<MaskPatternItem>();
+                    p = new OZList<MaskPatternItem>();
                     bEscape = false;
                     pat = new zkBZ();
                     lastMode = 0;
@@ -510,7 +510,7 @@ internal class MaskPatternItem {
     /// @param nAdded a <code>int</code> parsePattern_TextBox에서 구한 패턴 길이
     /// @param bAsciiOnly a <code>bool</code> ASCII 문자만 허용할지 여부
     /// <returns>a <code>bool</code> 패턴에 맞으면 true</returns>
-    public static bool isValid_TextBox(string text, zQuZ<MaskPatternItem> patterns, int nAdded, bool bAsciiOnly) {
+    public static bool isValid_TextBox(string text, OZList<MaskPatternItem> patterns, int nAdded, bool bAsciiOnly) {
         // Text must already be in full masked form, with exactly nAdded chars and literals in
         // place.
         if (zYuZ.length(text) != nAdded) {
@@ -549,7 +549,7 @@ internal class MaskPatternItem {
     /// @param text a <code>string</code> Text to be masked
     /// @param patterns a <code>Vector</code> parsePattern_TextBox의 return값
     /// <returns>a <code> string</code> 유효한 문자로만 구성된 문자열</returns>
-    public static string getValid_TextBox(string text, zQuZ<MaskPatternItem> patterns) {
+    public static string getValid_TextBox(string text, OZList<MaskPatternItem> patterns) {
         zkBZ text2 = new zkBZ();
         {
             int i = 0;
@@ -586,7 +586,7 @@ internal class MaskPatternItem {
     /// @param bAsciiOnly a <code>bool</code> ASCII 문자만 허용할지 여부
     /// <param name="bMakeAll">a <code>boolean</code> 입력 caret이상 모두 매칭 시킬지 여부</param>
     /// <returns> a <code>string</code> 매칭된 문자열</returns>
-    public static string toPattern_exec_TextBox(string text, int caret, zQuZ<MaskPatternItem> patterns, int nAdded, char defaultChar, ref int new_caret_ref, zHnZ match_ratio, bool bAsciiOnly, bool bMakeAll) {
+    public static string toPattern_exec_TextBox(string text, int caret, OZList<MaskPatternItem> patterns, int nAdded, char defaultChar, ref int new_caret_ref, zHnZ match_ratio, bool bAsciiOnly, bool bMakeAll) {
         // Both arrays are sized from nAdded, which must be the sum of the run lengths of this
         // alternative or the indexing will overrun.
         var newchars = new char[nAdded];

@@ -3,18 +3,18 @@ global using z1fZ = NativeModuleRender;
 using System;
 
 class NativeModuleRender : zZfZ, System.IDisposable {
-    private zQuZ<zQuZ<zVmZ>> boundRows;
+    private OZList<OZList<zVmZ>> boundRows;
     private zzhZ deviceContext;
 
     public NativeModuleRender() {
         // Never reassigned, so XTqq never returns null.
-        boundRows = new zQuZ<zQuZ<zVmZ>>();
+        boundRows = new OZList<OZList<zVmZ>>();
     }
 
     /// <summary>
     /// Rows are appended in call order; index and both page flags are ignored.
     /// </summary>
-    public void oneRowBinded(zQuZ<zVmZ> aRow, int index, bool bPage, bool blastPageAdd) {
+    public void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd) {
         boundRows.add(aRow);
     }
 
@@ -22,7 +22,7 @@ class NativeModuleRender : zZfZ, System.IDisposable {
 
     }
 
-    public zQuZ<zQuZ<zVmZ>> XTqq() {
+    public OZList<OZList<zVmZ>> XTqq() {
         return boundRows;
     }
 

@@ -6,7 +6,7 @@ internal class NumberAxisShape : zXjZ
 {
 	protected int m_LayoutLevelsNum;
 
-	protected zQuZ<zPlZ> m_vZTick;
+	protected OZList<zPlZ> m_vZTick;
 
 	protected zPlZ m_OtherYLabel;
 
@@ -271,7 +271,7 @@ internal class NumberAxisShape : zXjZ
 		}
 		if (xlmbQ.XuSq() && !bShowOppositeYAxis)
 		{
-			m_vZTick = new zQuZ<zPlZ>();
+			m_vZTick = new OZList<zPlZ>();
 			zPlZ numberLabel = null;
 			int num17 = xlmbQ.X4Oq();
 			zPlZ numberLabel2 = xlmbQ.xTzbQ.get(12).copyLabel();

@@ -370,7 +370,7 @@ internal class NumberFormatUtil
     /// element is the pivot. Its slot acts as a hole that is filled alternately from the right and
     /// the left scans.
     /// </summary>
-    public static void QuickSort(zQuZ<zluZ> src, int left, int right)
+    public static void QuickSort(OZList<zluZ> src, int left, int right)
     {
         int nOriLeft = left;
         int nOriRight = right;

@@ -19,12 +19,12 @@ partial class OZBand : zbmZ
     protected int xMtbQ;
     protected bool xNtbQ;
     protected bool xOtbQ;
-    protected zQuZ<string> xPtbQ;
-    protected zQuZ<string> xQtbQ;
-    protected zQuZ<string> xRtbQ;
+    protected OZList<string> xPtbQ;
+    protected OZList<string> xQtbQ;
+    protected OZList<string> xRtbQ;
     protected string xStbQ = "";
-    public zQuZ<z2mZ> xTtbQ = new zQuZ<z2mZ>();
-    public zQuZ<zQuZ<zQuZ<zVmZ>>> xUtbQ = new zQuZ<zQuZ<zQuZ<zVmZ>>>();
+    public OZList<z2mZ> xTtbQ = new OZList<z2mZ>();
+    public OZList<OZList<OZList<zVmZ>>> xUtbQ = new OZList<OZList<OZList<zVmZ>>>();
     public z5uZ xXtbQ;
     public IntMap<zHnZ> xYtbQ;
     public z3uZ xVtbQ = new z3uZ();
@@ -99,7 +99,7 @@ partial class OZBand : zbmZ
         }
         else
         {
-            xPtbQ = new zQuZ<string>();
+            xPtbQ = new OZList<string>();
         }
         if (zYuZ.length(s) < 1)
         {
@@ -117,7 +117,7 @@ partial class OZBand : zbmZ
         {
             return "";
         }
-        zQuZ<string> names = new zQuZ<string>();
+        OZList<string> names = new OZList<string>();
         names.length(xPtbQ.length());
         {
             string name;
@@ -141,7 +141,7 @@ partial class OZBand : zbmZ
         }
         else
         {
-            xQtbQ = new zQuZ<string>();
+            xQtbQ = new OZList<string>();
         }
         if (zYuZ.length(s) < 1)
         {
@@ -150,7 +150,7 @@ partial class OZBand : zbmZ
         // Unlike the header and sub-band setters, this one replaces the list object instead of
         // refilling the cleared one, so a list reference handed out earlier no longer tracks the
         // band.
-        xQtbQ = new zQuZ<string>(zmBZ.split2("#%$oz*&^", s));
+        xQtbQ = new OZList<string>(zmBZ.split2("#%$oz*&^", s));
     }
     public string XYKq()
     {
@@ -158,7 +158,7 @@ partial class OZBand : zbmZ
         {
             return "";
         }
-        zQuZ<string> names = new zQuZ<string>();
+        OZList<string> names = new OZList<string>();
         names.length(xQtbQ.length());
         {
             string name;
@@ -182,7 +182,7 @@ partial class OZBand : zbmZ
         }
         else
         {
-            xRtbQ = new zQuZ<string>();
+            xRtbQ = new OZList<string>();
         }
         if (zYuZ.length(s) < 1)
         {
@@ -196,7 +196,7 @@ partial class OZBand : zbmZ
         {
             return "";
         }
-        zQuZ<string> names = new zQuZ<string>();
+        OZList<string> names = new OZList<string>();
         names.length(xRtbQ.length());
         {
             string name;
@@ -212,15 +212,15 @@ partial class OZBand : zbmZ
         }
         return zmBZ.join("#%$oz*&^", names);
     }
-    public zQuZ<string> X2Kq()
+    public OZList<string> X2Kq()
     {
         return xPtbQ;
     }
-    public zQuZ<string> XZKq()
+    public OZList<string> XZKq()
     {
         return xQtbQ;
     }
-    public zQuZ<string> X3Kq()
+    public OZList<string> X3Kq()
     {
         return xRtbQ;
     }

@@ -1,6 +1,6 @@
 /// <summary>
 /// A Java-style list of E.
 /// </summary>
-internal class OZCVector<E> : zQuZ<E>
+internal class OZCVector<E> : OZList<E>
 {
 }

@@ -14,7 +14,7 @@ class OZCViewerTextDataWriter
     }
     private void writeText(java.io.File cfile)
     {
-        zQuZ<string> dsNames = new zQuZ<string>();
+        OZList<string> dsNames = new OZList<string>();
         m_dataModule.getDataSetNames(dsNames);
         // The separator that is returned is not used.
         m_pOpt.GetSeparator();

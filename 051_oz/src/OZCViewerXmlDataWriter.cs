@@ -11,7 +11,7 @@ using System.Text;
 /// </summary>
 class OZCViewerXmlDataWriter : IDisposable
 {
-    public OZCViewerXmlDataWriter(oz.viewer.opt.OZCViewerOptHdm pTxt, string strFile, z4mZ ozcreporttemplate, string strExtension, zQuZ<string> pFileList)
+    public OZCViewerXmlDataWriter(oz.viewer.opt.OZCViewerOptHdm pTxt, string strFile, z4mZ ozcreporttemplate, string strExtension, OZList<string> pFileList)
     {
         m_hasRecords = false;
         m_fileList = pFileList;
@@ -28,14 +28,14 @@ class OZCViewerXmlDataWriter : IDisposable
             dotIx = strFile.Length;
         }
         m_fileName = zYuZ.substring(strFile, zYuZ.length(m_filePath), zYuZ.length(m_filePath) + dotIx - strFile.LastIndexOf('/') - 1);
-        zQuZ<zfmZ> ods = m_template.XVkbq();
+        OZList<zfmZ> ods = m_template.XVkbq();
         // Must run first, because it opens the OZDATA, DATASETINFOS and DATASETS elements that the
         // later appends close.
         writeXmlHeader();
         int ix, cntOds = ods.size();
         for (ix = 0; ix < cntOds; ix++)
         {
-            zQuZ<string> exNodiSet = new zQuZ<string>();
+            OZList<string> exNodiSet = new OZList<string>();
             ods.@get(ix).GetNotExportablesets(exNodiSet);
             zfmZ odi = ods.@get(ix);
             createHashtable(ods.@get(ix).xCMbQ, exNodiSet, odi);
@@ -47,8 +47,8 @@ class OZCViewerXmlDataWriter : IDisposable
         // uses the join data set lookup for them.
         if (m_template.xVVbQ != null)
         {
-            zQuZ<string> excludeSet;
-            excludeSet = new zQuZ<string>();
+            OZList<string> excludeSet;
+            excludeSet = new OZList<string>();
             m_template.xVVbQ.GetNotExportablesets(excludeSet);
             createHashtable(m_template.xVVbQ.xCMbQ, excludeSet, null);
             m_setNames.RemoveAll();
@@ -93,13 +93,13 @@ class OZCViewerXmlDataWriter : IDisposable
     /// Wraps each set of one source, links every detail set under its master by name, marks the
     /// masters that have details, and then writes the XML for this source.
     /// </summary>
-    private void createHashtable(JavaMap<string, zXhZ> dsList, zQuZ<string> strArrNotExportableSets, zfmZ odi)
+    private void createHashtable(JavaMap<string, zXhZ> dsList, OZList<string> strArrNotExportableSets, zfmZ odi)
     {
         foreach (string key in dsList.Keys)
         {
             m_setNames.Add(dsList.@get(key).getDataSourceName());
         }
-        zQuZ<zhuZ> alWrapper = new zQuZ<zhuZ>();
+        OZList<zhuZ> alWrapper = new OZList<zhuZ>();
         zhuZ pWrapper;
         zXhZ pHcSet;
         oz.cframework.cp.client.OZDataInfo pOdi = null;
@@ -138,7 +138,7 @@ class OZCViewerXmlDataWriter : IDisposable
             zHmZ pJoinDataSet = null;
             if (odi != null && odi.getType() == 2)
             {
-                zQuZ<oz.cframework.cp.client.OZServiceDataInfo> alOdi = odi.xFMbQ;
+                OZList<oz.cframework.cp.client.OZServiceDataInfo> alOdi = odi.xFMbQ;
                 for (int ij = 0; ij < alOdi.size(); ij++)
                 {
                     oz.cframework.cp.client.OZServiceDataInfo svrOdi = alOdi.@get(ij);
@@ -182,7 +182,7 @@ class OZCViewerXmlDataWriter : IDisposable
             alWrapper.Add(pWrapper);
             // Each set gets an empty child list so that the lookups by master name below find a
             // list.
-            m_childMap.put(m_setNames.GetAt(ii), new zQuZ<zhuZ>());
+            m_childMap.put(m_setNames.GetAt(ii), new OZList<zhuZ>());
             m_allWrappers.Add(pWrapper);
         }
         int i = alWrapper.GetCount();
@@ -197,7 +197,7 @@ class OZCViewerXmlDataWriter : IDisposable
             {
                 // If a master name is not a set of this source, the lookup may return null and Add
                 // would then fail.
-                zQuZ<zhuZ> pChildList = m_childMap.@get(masterName);
+                OZList<zhuZ> pChildList = m_childMap.@get(masterName);
                 pChildList.Add(alWrapper.ElementAt(il));
             }
         }
@@ -206,7 +206,7 @@ class OZCViewerXmlDataWriter : IDisposable
         {
             zhuZ wp = m_allWrappers.ElementAt(ix);
             string brancOn = wp.XJ2bq();
-            zQuZ<zhuZ> childList = m_childMap.@get(brancOn);
+            OZList<zhuZ> childList = m_childMap.@get(brancOn);
             // Only masters with at least one child are marked as having details; writeDataSets
             // then nests records only for those.
             if (childList.GetSize() > 0)
@@ -278,7 +278,7 @@ class OZCViewerXmlDataWriter : IDisposable
     /// </summary>
     private void writeRecursiveXXX(zhuZ wrapper, string mastername)
     {
-        zQuZ<zhuZ> childList = m_childMap.@get(mastername);
+        OZList<zhuZ> childList = m_childMap.@get(mastername);
         int size = childList.GetSize();
         if (size > 0)
         {
@@ -445,7 +445,7 @@ class OZCViewerXmlDataWriter : IDisposable
                     }
                     else
                     {
-                        zQuZ<oz.cframework.cp.client.OZField> ozFields = ozDataSet.getFieldList();
+                        OZList<oz.cframework.cp.client.OZField> ozFields = ozDataSet.getFieldList();
                         for (int ix = 0; ix < ozFields.size(); ix++)
                         {
                             ozField = ozFields.@get(ix);
@@ -464,7 +464,7 @@ class OZCViewerXmlDataWriter : IDisposable
                 }
                 else if (pJoinDataSet != null)
                 {
-                    zQuZ<zGmZ> uiFieldTblMap = pJoinDataSet.xzQbQ;
+                    OZList<zGmZ> uiFieldTblMap = pJoinDataSet.xzQbQ;
                     int uiFieldCnt = uiFieldTblMap.size();
                     for (int uiFieldIdx = 0; uiFieldIdx < uiFieldCnt; uiFieldIdx++)
                     {
@@ -566,17 +566,17 @@ class OZCViewerXmlDataWriter : IDisposable
         }
     }
     private oz.viewer.opt.OZCViewerOptHdm m_pOpt;
-    private zQuZ<zhuZ> m_rootWrappers = new zQuZ<zhuZ>();
-    private zQuZ<zhuZ> m_allWrappers = new zQuZ<zhuZ>();
-    private JavaMap<string, zQuZ<zhuZ>> m_childMap = new JavaMap<string, zQuZ<zhuZ>>();
+    private OZList<zhuZ> m_rootWrappers = new OZList<zhuZ>();
+    private OZList<zhuZ> m_allWrappers = new OZList<zhuZ>();
+    private JavaMap<string, OZList<zhuZ>> m_childMap = new JavaMap<string, OZList<zhuZ>>();
     private bool m_hasRecords;
     private StringBuilder m_dataXml = new StringBuilder();
     private StringBuilder m_infoXml = new StringBuilder();
     private z4mZ m_template;
-    private zQuZ<string> m_setNames = new zQuZ<string>();
+    private OZList<string> m_setNames = new OZList<string>();
     private java.io.Writer m_writer;
     private string m_fileName;
     private string m_filePath;
-    private zQuZ<string> m_fileList;
+    private OZList<string> m_fileList;
     private common.io.file.OZFileOutputStream m_outStream;
 }

@@ -140,17 +140,17 @@ class OZChart_basic
 	{
 		// One empty node, or no nodes at all, means there is nothing to show, so no legend items
 		// or shapes are added.
-		zQuZ<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
+		OZList<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
 		if (nodes.length() < 1 || (nodes.length() == 1 && zYuZ.length(nodes.GetAt(0).getData()) == 0))
 		{
 			return ;
 		}
 
-		zQuZ<int> colors = new zQuZ<int>();
+		OZList<int> colors = new OZList<int>();
 		// The first color is a black placeholder paired with the frame box added to shapes first;
 		// series colors follow in the same order as their symbols.
 		colors.Add(zyuZ.RGB(0, 0, 0));
-		zQuZ<OZChartTreeNode> legendNodes = new zQuZ<OZChartTreeNode>();
+		OZList<OZChartTreeNode> legendNodes = new OZList<OZChartTreeNode>();
 		int nSeriesCount = nodes.length();
 
 		OZChartTreeNode curNode;
@@ -202,7 +202,7 @@ class OZChart_basic
 		}
 		nodes = null;
 
-		zQuZ<zbjZ> shapes = new zQuZ<zbjZ>();
+		OZList<zbjZ> shapes = new OZList<zbjZ>();
 		string legendTitle = IsTitle() ? aChartModel.getLegendTitle_Pie() : aChartModel.getLegendTitle();
 		double ls_Width_2 = getLabelWidth(11, legendTitle);
 		if (!xlmbQ.XgSq())
@@ -365,7 +365,7 @@ class OZChart_basic
 	/// </summary>
 	protected void drawLegendCol(zcjZ d, double lnHeight, bool isLeft, bool haveXAxis)
 	{
-		zQuZ<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
+		OZList<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
 		if (nodes.length() < 1 || (nodes.length() == 1 && zYuZ.length(nodes.GetAt(0).getData()) == 0))
 		{
 			return ;
@@ -397,9 +397,9 @@ class OZChart_basic
 			return ;
 		}
 
-		zQuZ<int> colors = new zQuZ<int>();
+		OZList<int> colors = new OZList<int>();
 		colors.Add(zyuZ.RGB(0, 0, 0));
-		zQuZ<OZChartTreeNode> legendNodes = new zQuZ<OZChartTreeNode>();
+		OZList<OZChartTreeNode> legendNodes = new OZList<OZChartTreeNode>();
 		int nSeriesCount = nodes.length();
 
 		OZChartTreeNode curNode;
@@ -480,7 +480,7 @@ class OZChart_basic
 			}
 		}
 
-		zQuZ<zbjZ> shapes = new zQuZ<zbjZ>();
+		OZList<zbjZ> shapes = new OZList<zbjZ>();
 		shapes.Add(new zbjZ(legendBounds));
 
 		zPlZ oTemp;
@@ -1135,7 +1135,7 @@ class OZChart_basic
 		}
 
 
-		zQuZ<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
+		OZList<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
 		if (nodes.GetCount() < 1 || (nodes.GetCount() == 1 && zYuZ.length(nodes.GetAt(0).getData()) == 0))
 		{
 			if (haveXAxis)

@@ -116,7 +116,7 @@ internal class OZDPackageReader : OZDReader
     /// </summary>
     private byte[] GetPart(OZZEntry entry, string category, string ext)
     {
-        zQuZ<COZZHistory> histories = entry.m_inputs.m_histories;
+        OZList<COZZHistory> histories = entry.m_inputs.m_histories;
         for (int i = histories.GetCount() - 1; i >= 0; i--)
         {
             int status = histories.GetAt(i).GetStatus(ext);

@@ -27,10 +27,10 @@ class OZDataObject
 
     public JavaMap<string, zXhZ> xCMbQ;
     public JavaMap<string, zhmZ> xDMbQ;
-    public zQuZ<OZServiceDataInfo> xFMbQ = new zQuZ<OZServiceDataInfo>();
+    public OZList<OZServiceDataInfo> xFMbQ = new OZList<OZServiceDataInfo>();
     public zahZ xEMbQ = new zahZ();
-    public zQuZ<OZDataSet> DataSets = new zQuZ<OZDataSet>();
-    private zQuZ<String> m_pUnUseDataList;
+    public OZList<OZDataSet> DataSets = new OZList<OZDataSet>();
+    private OZList<String> m_pUnUseDataList;
 
     public OZDataObject()
         : this(0, "", "", "", "")
@@ -66,7 +66,7 @@ class OZDataObject
         this.m_strODIName = odiName;
         this.xCMbQ = new JavaMap<string, zXhZ>();
         this.xDMbQ = new JavaMap<string, zhmZ>();
-        m_pUnUseDataList = new zQuZ<string>();
+        m_pUnUseDataList = new OZList<string>();
     }
     
     public string getKey()
@@ -117,18 +117,18 @@ class OZDataObject
         }
         else
         {
-            m_pUnUseDataList = new zQuZ<string>();
+            m_pUnUseDataList = new OZList<string>();
         }
 
         // An empty string leaves the list empty.
         if (zYuZ.length(s) < 1)
         {
-            m_pUnUseDataList = new zQuZ<string>();
+            m_pUnUseDataList = new OZList<string>();
             return;
         }
 
         // The input holds names joined by the token "#%$oz*&^".
-        m_pUnUseDataList = new zQuZ<string>(zmBZ.split("#%$oz*&^", s));
+        m_pUnUseDataList = new OZList<string>(zmBZ.split("#%$oz*&^", s));
     }
 
     public bool setAttr(String name, String v)
@@ -169,7 +169,7 @@ class OZDataObject
         return true;
     }
 
-    public zQuZ<String> getUnUseDataList()
+    public OZList<String> getUnUseDataList()
     {
         zhmZ set = null;
         if (xDMbQ != null)
@@ -193,7 +193,7 @@ class OZDataObject
     }
 
 
-    public void GetDataSetMaxRows(zQuZ<z7gZ> maxRowList)
+    public void GetDataSetMaxRows(OZList<z7gZ> maxRowList)
     {
         if (xDMbQ != null)
         {
@@ -219,7 +219,7 @@ class OZDataObject
         }
     }
 
-    public void GetNotExportablesets(zQuZ<string> notExportablesets)
+    public void GetNotExportablesets(OZList<string> notExportablesets)
     {
         if (xDMbQ != null)
         {

@@ -27,11 +27,11 @@ class OZHandlingCSV : IDisposable
     private int m_nDepth;
     private string m_strSeparator;
 
-    private zQuZ<zhuZ> m_pRootList = new zQuZ<zhuZ>();
-    private zQuZ<zhuZ> m_pWrapperList = new zQuZ<zhuZ>();
-    private JavaMap<string, zQuZ<zhuZ>> m_pDetailMap = new JavaMap<string, zQuZ<zhuZ>>();
-    private zQuZ<string> m_pDataSetNames = new zQuZ<string>();
-    private zQuZ<string> m_pFileList;
+    private OZList<zhuZ> m_pRootList = new OZList<zhuZ>();
+    private OZList<zhuZ> m_pWrapperList = new OZList<zhuZ>();
+    private JavaMap<string, OZList<zhuZ>> m_pDetailMap = new JavaMap<string, OZList<zhuZ>>();
+    private OZList<string> m_pDataSetNames = new OZList<string>();
+    private OZList<string> m_pFileList;
 
     //파일 이름과 인덱싱  몇개씩 출력되는지 인덱싱
     private string m_strFileName = "";
@@ -39,7 +39,7 @@ class OZHandlingCSV : IDisposable
 
     private int m_nRowCount, m_nFileIndex, m_nFileRowLimit;
 
-    public OZHandlingCSV(OZCViewerOptHdm pTxt, string strFile, z4mZ ozcreporttemplate, string strExtension, zQuZ<string> pFileList)
+    public OZHandlingCSV(OZCViewerOptHdm pTxt, string strFile, z4mZ ozcreporttemplate, string strExtension, OZList<string> pFileList)
     {
         m_bFirstField = true;
         m_bFirstHeader = true;
@@ -65,7 +65,7 @@ class OZHandlingCSV : IDisposable
         m_nFileIndex = 1;
         m_strSeparator = m_pOpt.GetSeparator();
 
-        zQuZ<OZDataObject> ds = m_pTemplate.XVkbq();
+        OZList<OZDataObject> ds = m_pTemplate.XVkbq();
         m_pOutputStream = new OZFileOutputStream(strFile, m_pTemplate.Xwkbq().m_pFrame.GetMemExportFileMap());
 
         if (zYuZ.equals(m_pOpt.GetCharset(), "unicode"))
@@ -98,7 +98,7 @@ class OZHandlingCSV : IDisposable
         //각각의 dataset에 대해 , 상관 관계 확인
         for (int i = 0; i < ds.size(); i++)
         {
-            zQuZ<string> nes = new zQuZ<string>();
+            OZList<string> nes = new OZList<string>();
             ds.get(i).GetNotExportablesets(nes);
 
             OZDataObject odi = (ds.get(i));
@@ -110,7 +110,7 @@ class OZHandlingCSV : IDisposable
 
         if (m_pTemplate.xVVbQ != null)
         {
-            zQuZ<string> nes = new zQuZ<string>();
+            OZList<string> nes = new OZList<string>();
             m_pTemplate.xVVbQ.GetNotExportablesets(nes);
             // Passing null makes createHashtable skip the data-info lookup and try the join-set
             // path instead.
@@ -124,14 +124,14 @@ class OZHandlingCSV : IDisposable
     /// <summary>
     /// class initialization by Hashtable
     /// </summary>
-    private void createHashtable(JavaMap<string, zXhZ> dsList, zQuZ<string> strArrNotExportableSets, OZDataObject odi)
+    private void createHashtable(JavaMap<string, zXhZ> dsList, OZList<string> strArrNotExportableSets, OZDataObject odi)
     {
         foreach (string key in dsList.Keys)
         {
             m_pDataSetNames.Add(dsList.get(key).getDataSourceName());
         }
 
-        zQuZ<zhuZ> pWrapperList = new zQuZ<zhuZ>();
+        OZList<zhuZ> pWrapperList = new OZList<zhuZ>();
 
         zhuZ wrapper;
         zXhZ hcSet;
@@ -170,7 +170,7 @@ class OZHandlingCSV : IDisposable
                 if (odi != null && odi.getType() == 2)
                 {
 
-                    zQuZ<OZServiceDataInfo> arSDI = odi.xFMbQ;
+                    OZList<OZServiceDataInfo> arSDI = odi.xFMbQ;
                     for (int i = 0; i < arSDI.size(); i++)
                     {
                         OZServiceDataInfo sdi = arSDI.get(i);
@@ -214,7 +214,7 @@ class OZHandlingCSV : IDisposable
                 pWrapperList.Add(wrapper);
                 // Every exportable name gets an empty detail list first, so later lookups by
                 // master name find a list even for sets without details.
-                m_pDetailMap.put(m_pDataSetNames.GetAt(idx), new zQuZ<zhuZ>());
+                m_pDetailMap.put(m_pDataSetNames.GetAt(idx), new OZList<zhuZ>());
                 m_pWrapperList.Add(wrapper);
             }
         }
@@ -232,7 +232,7 @@ class OZHandlingCSV : IDisposable
             }
             else
             {
-                zQuZ<zhuZ> pList = m_pDetailMap.get(strMasterDataSetName);
+                OZList<zhuZ> pList = m_pDetailMap.get(strMasterDataSetName);
                 pList.Add(pWrapperList.ElementAt(i));
             }
         }
@@ -244,7 +244,7 @@ class OZHandlingCSV : IDisposable
         {
             zhuZ pWrapper = m_pWrapperList.ElementAt(i);
             string strDsName = pWrapper.XJ2bq();
-            zQuZ<zhuZ> pList = m_pDetailMap.get(strDsName);
+            OZList<zhuZ> pList = m_pDetailMap.get(strDsName);
             int iSize = pList.GetSize();
             if (iSize > 0)
             {
@@ -299,7 +299,7 @@ class OZHandlingCSV : IDisposable
         // Depth rises on entry and falls on exit, so indentation in writeHeader and writeFields
         // matches nesting; every path must reach the decrement.
         m_nDepth++;
-        zQuZ<zhuZ> pList = m_pDetailMap.get(mastername);
+        OZList<zhuZ> pList = m_pDetailMap.get(mastername);
         int nSize = pList.GetSize();
         if (nSize > 0)
         {
@@ -525,7 +525,7 @@ class OZHandlingCSV : IDisposable
 
                             // When getField leaves no field, the field list is searched by exact
                             // name instead.
-                            zQuZ<OZField> ovField = ozDataSet.getFieldList();
+                            OZList<OZField> ovField = ozDataSet.getFieldList();
                             for (int j = 0; j < ovField.size(); j++)
                             {
                                 OZField _field2 = ovField.get(j);
@@ -542,7 +542,7 @@ class OZHandlingCSV : IDisposable
                     {
                         // Join data sets supply their titles from their own field list when no
                         // regular data set exists.
-                        zQuZ<zGmZ> vFields = pJoinDataSet.xzQbQ;
+                        OZList<zGmZ> vFields = pJoinDataSet.xzQbQ;
                         for (int j = vFields.size(), k = 0; k < j; k++)
                         {
                             zGmZ joinField = vFields.get(k);

@@ -519,11 +519,11 @@ class zXjZ : zUjZ {
     }
 
 	//ラベル表示
-	public virtual zQuZ<zPlZ> GetXAxisLabels(){	return null; }
-	public virtual zQuZ<zPlZ> GetYLeftAxisLabels(){ return null; }
-	public virtual zQuZ<zPlZ> GetYRightAxisLabels(){ return null; }
-	public virtual zQuZ<zPlZ> GetZAxisLabels(){ return null; }
-	public virtual zQuZ<zPlZ> GetLegendLabels(){ return null; }
+	public virtual OZList<zPlZ> GetXAxisLabels(){	return null; }
+	public virtual OZList<zPlZ> GetYLeftAxisLabels(){ return null; }
+	public virtual OZList<zPlZ> GetYRightAxisLabels(){ return null; }
+	public virtual OZList<zPlZ> GetZAxisLabels(){ return null; }
+	public virtual OZList<zPlZ> GetLegendLabels(){ return null; }
 	public virtual zPlZ GetXAxisBottomTitleLabel(){ return null; }
 	public virtual zPlZ GetXAxisRightTitleLabel(){ return null; }
 	public virtual zPlZ GetYAxisLeftTitleLabel(){ return null; }

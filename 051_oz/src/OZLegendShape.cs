@@ -6,11 +6,11 @@
 /// </summary>
 internal class OZLegendShape : zqjZ
 {
-    private zQuZ<int> colors;
-    private zQuZ<zbjZ> shapes;
+    private OZList<int> colors;
+    private OZList<zbjZ> shapes;
     private int symbolSize;
 
-    public OZLegendShape(zQuZ<int> c, zQuZ<zbjZ> s, z5lZ p, int nSeriesCount, int nSymbolSize) : base(p)
+    public OZLegendShape(OZList<int> c, OZList<zbjZ> s, z5lZ p, int nSeriesCount, int nSymbolSize) : base(p)
     {
         colors = c;
         shapes = s;

@@ -1,9 +1,9 @@
 internal class zsCZ : zqCZ
 {
 private zrCZ _image;
-private zQuZ<zGCZ> _groupStack;
+private OZList<zGCZ> _groupStack;
 private zGCZ _currentGroup;
-private zQuZ<zBCZ> _shapes; // shape array
+private OZList<zBCZ> _shapes; // shape array
 private zKCZ _currentPath;
 private zGCZ _captureGroup;
 private zECZ _glyphRun;
@@ -53,8 +53,8 @@ public zsCZ(zrCZ image)
   _currentGroup = (zGCZ) null;
   _captureGroup = (zGCZ) null;
   _currentPath = (zKCZ) null;
-  _shapes = new zQuZ<zBCZ>();
-  _groupStack = new zQuZ<zGCZ>();
+  _shapes = new OZList<zBCZ>();
+  _groupStack = new OZList<zGCZ>();
   _useAlphaColor = false;
   zrCZ lockTarget = image;
   // The image is locked while its working flag is set and the main stream is chosen or made, and

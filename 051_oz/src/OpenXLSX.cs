@@ -144,15 +144,15 @@ internal class XlsxSheet
     //
     // 概要:
     //     シェイプ管理テーブル
-    private zQuZ<XlsxShape> shapes = new zQuZ<XlsxShape>();
+    private OZList<XlsxShape> shapes = new OZList<XlsxShape>();
     //
     // 概要:
     //     画像管理テーブル
-    private zQuZ<XlsxPicture> pictures = new zQuZ<XlsxPicture>();
+    private OZList<XlsxPicture> pictures = new OZList<XlsxPicture>();
     //
     // 概要:
     //     背景画像管理テーブル
-    private zQuZ<XlsxPicture> backgroundPictures = new zQuZ<XlsxPicture>();
+    private OZList<XlsxPicture> backgroundPictures = new OZList<XlsxPicture>();
     //
     // 概要:
     //     コンストラクタ

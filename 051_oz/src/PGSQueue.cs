@@ -1,4 +1,4 @@
-using PGElementQueue = zQuZ<PGQueueElement>;
+using PGElementQueue = OZList<PGQueueElement>;
 
 		internal class PGSQueue
 		{

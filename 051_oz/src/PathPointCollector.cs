@@ -6,8 +6,8 @@ global using zPCZ = PathPointCollector;
 /// </summary>
 class PathPointCollector : zqCZ
 {
-    private zQuZ<zajZ> points;
-    public PathPointCollector(zQuZ<zajZ> pPath)
+    private OZList<zajZ> points;
+    public PathPointCollector(OZList<zajZ> pPath)
     {
         points = pPath;
     }

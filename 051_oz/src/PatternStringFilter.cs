@@ -6,7 +6,7 @@ using zMlZ = MaskPatternItem;
 /// changes.
 /// </summary>
 class PatternStringFilter : zNlZ {
-    private zQuZ<zQuZ<zMlZ>> m_patterns;
+    private OZList<OZList<zMlZ>> m_patterns;
 
     private z2uZ m_patternLengths;
     public PatternStringFilter(zbmZ parent) : base(parent) {
@@ -44,7 +44,7 @@ class PatternStringFilter : zNlZ {
             if (emptyAllowed) {
                 return text;
             }
-            zQuZ<zMlZ> lpcMD = m_patterns.GetAt(0);
+            OZList<zMlZ> lpcMD = m_patterns.GetAt(0);
             int length = m_patternLengths.GetAt(0);
             // The array is sized from the stored pattern length, so the segment lengths must add
             // up to exactly that count.
@@ -76,7 +76,7 @@ class PatternStringFilter : zNlZ {
         int bestTertiary = -1;
         // Only the first parsed pattern is tried, even if more were parsed.
         for (idx = 0; idx < 1; idx++) {
-            zQuZ<zMlZ> candidate = m_patterns.GetAt(idx);
+            OZList<zMlZ> candidate = m_patterns.GetAt(idx);
             if (candidate.length() >= 1) {
                 int patternLength = m_patternLengths.GetAt(idx);
                 int defCaret = caret;
@@ -140,7 +140,7 @@ class PatternStringFilter : zNlZ {
         int bestTertiary = -1;
         int bestIndex = -1;
         for (idx = 0; idx < 1; idx++) {
-            zQuZ<zMlZ> candidate = m_patterns.GetAt(idx);
+            OZList<zMlZ> candidate = m_patterns.GetAt(idx);
             if (candidate.length() >= 1) {
                 int patternLength = m_patternLengths.GetAt(idx);
                 int nRef_caret = -1;
@@ -166,7 +166,7 @@ class PatternStringFilter : zNlZ {
             }
         }
         if (bestIndex >= 0) {
-            zQuZ<zMlZ> best = m_patterns.GetAt(bestIndex);
+            OZList<zMlZ> best = m_patterns.GetAt(bestIndex);
             return zMlZ.getValid_TextBox(text, best);
         }
         return text;
@@ -200,7 +200,7 @@ class PatternStringFilter : zNlZ {
         int bestTertiary = -1;
         int bestIndex = -1;
         for (idx = 0; idx < 1; idx++) {
-            zQuZ<zMlZ> candidate = m_patterns.GetAt(idx);
+            OZList<zMlZ> candidate = m_patterns.GetAt(idx);
             if (candidate.length() >= 1) {
                 int patternLength = m_patternLengths.GetAt(idx);
                 int nRef_caret = -1;
@@ -225,7 +225,7 @@ class PatternStringFilter : zNlZ {
             }
         }
         if (bestIndex >= 0) {
-            zQuZ<zMlZ> best = m_patterns.GetAt(bestIndex);
+            OZList<zMlZ> best = m_patterns.GetAt(bestIndex);
             int bestLength = m_patternLengths.GetAt(bestIndex);
             if (zMlZ.isValid_TextBox(text, best, bestLength, strict)) {
                 return 1;

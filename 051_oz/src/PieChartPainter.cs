@@ -44,7 +44,7 @@ internal class PieChartPainter : zujZ {
 		double vgap = xlmbQ.XdPq ();
 		double vLabel = 0;
 		bool isTopLabel = false;
-		zQuZ<string> labels = xlmbQ.XaRq ();
+		OZList<string> labels = xlmbQ.XaRq ();
 	
 		// vLabel is the height kept free in each cell for the series caption. It is reserved only
 		// when captions are on and there is more than one series or there are explicit labels.
@@ -234,18 +234,18 @@ internal class PieChartPainter : zujZ {
 		bool isHiLight = xlmbQ.XySq ();
 		int labelHPos = xlmbQ.XbOq ();
 		int labelVPos = xlmbQ.XfOq ();
-		zQuZ<z9kZ> vRotSide = null;
+		OZList<z9kZ> vRotSide = null;
 
-		if (normalRot) vRotSide = new zQuZ<z9kZ> ();
+		if (normalRot) vRotSide = new OZList<z9kZ> ();
 
 		frame.xFibQ -= brimSize;
 		rect.xFibQ -= brimSize;
 
 		int res;
-		zQuZ<zplZ> vLeft = new zQuZ<zplZ> ();
-		zQuZ<zplZ> vRight = new zQuZ<zplZ> ();
-		zQuZ<zplZ> vLeft_Second = new zQuZ<zplZ> ();
-		zQuZ<zplZ> vRight_Second = new zQuZ<zplZ> ();
+		OZList<zplZ> vLeft = new OZList<zplZ> ();
+		OZList<zplZ> vRight = new OZList<zplZ> ();
+		OZList<zplZ> vLeft_Second = new OZList<zplZ> ();
+		OZList<zplZ> vRight_Second = new OZList<zplZ> ();
 		// tHeight is the height of the full ellipse. When only part of it shows, ratio < 1 makes
 		// it taller than the frame, and offset moves the centre so the visible part fills the
 		// frame.
@@ -620,7 +620,7 @@ internal class PieChartPainter : zujZ {
 				// just past the pie's edge. The label is parked beside that end, left or right by
 				// the sign of the cosine. ProcessSideLabel adds the fourth point later.
 				if (done == true) {
-					zQuZ<zajZ> arrPoly = new zQuZ<zajZ> ();
+					OZList<zajZ> arrPoly = new OZList<zajZ> ();
 					arrPoly.push (new zajZ (CJ_XPOS + frame.XaEq() / 2 * Math.Cos (CJ_ANGLE2 * 0.017453292519943295), 
 						CJ_YPOS + -tHeight / 2 * Math.Sin (CJ_ANGLE2 * 0.017453292519943295)));
 					arrPoly.push (new zajZ (CJ_XPOS + (frame.XaEq() / 2 + dy) * Math.Cos (CJ_ANGLE2 * 0.017453292519943295), 
@@ -742,7 +742,7 @@ internal class PieChartPainter : zujZ {
 				}
 
 				if (done) {
-					zQuZ<zajZ> arrPoly = new zQuZ<zajZ> ();
+					OZList<zajZ> arrPoly = new OZList<zajZ> ();
 					arrPoly.push (new zajZ (CJ_XPOS + frame.XaEq () / 2 * Math.Cos (CJ_ANGLE2 * 0.017453292519943295), 
 						CJ_YPOS + -tHeight / 2 * Math.Sin (CJ_ANGLE2 * 0.017453292519943295)));
 					arrPoly.push (new zajZ (CJ_XPOS + (frame.XaEq () / 2 + dy) * Math.Cos (CJ_ANGLE2 * 0.017453292519943295), 
@@ -813,7 +813,7 @@ internal class PieChartPainter : zujZ {
 		}
 
 		// draw series label.
-		zQuZ<string> labels = xlmbQ.XaRq ();
+		OZList<string> labels = xlmbQ.XaRq ();
 		// The series caption is shown under the same condition that reserved vLabel in
 		// drawPieGraph.
 		if (xlmbQ.XnSq ()) {
@@ -1053,7 +1053,7 @@ internal class PieChartPainter : zujZ {
 		offsetRef = -offsetRef / ratioRef;
 	}
 
-	protected void sortComps (zQuZ<zplZ> v) {
+	protected void sortComps (OZList<zplZ> v) {
 		sortComps (v, 0, -1);
 	}
 	
@@ -1061,7 +1061,7 @@ internal class PieChartPainter : zujZ {
 	/// Insertion sort by label top. Passing 0 and -1 means the whole list. Among equal tops, a
 	/// later item goes before an earlier one.
 	/// </summary>
-	protected void sortComps (zQuZ<zplZ>  v, int left, int right) {
+	protected void sortComps (OZList<zplZ>  v, int left, int right) {
 		if (v == null) return;
 		if (left == 0 && right == -1) right = v.length () - 1;
 
@@ -1082,7 +1082,7 @@ internal class PieChartPainter : zujZ {
 	/// Separates the labels on one side vertically, then completes each leader line with a fourth
 	/// point at the label's inner middle. Every entry must already have exactly three points.
 	/// </summary>
-	protected void ProcessSideLabel (zQuZ<zplZ>  arr, double nMinBound, double nMaxBound, bool bIsLeft) {
+	protected void ProcessSideLabel (OZList<zplZ>  arr, double nMinBound, double nMaxBound, bool bIsLeft) {
 		int nSize = arr.length ();
 	
 		// Only called with a non-empty list. A single label needs no separating.
@@ -1150,11 +1150,11 @@ internal class PieChartPainter : zujZ {
 
 	//----------------------------------- Some Private Methods
 
-	private void sortComps_private (zQuZ<z9kZ> v) {
+	private void sortComps_private (OZList<z9kZ> v) {
 		sortComps_private (v, 0, -1);
 	}
 	
-	private void sortComps_private (zQuZ<z9kZ>  v, int left, int right) {
+	private void sortComps_private (OZList<z9kZ>  v, int left, int right) {
 		if (v == null) return;
 		if (left == 0 && right == -1) right = v.length () - 1;
 
@@ -1184,7 +1184,7 @@ internal class PieChartPainter : zujZ {
 	}
 
 
-	private void my_loop (zQuZ<zplZ> arr, int nIndex, int nIndex_top, int nIndex_bottom, double nMinBound, 
+	private void my_loop (OZList<zplZ> arr, int nIndex, int nIndex_top, int nIndex_bottom, double nMinBound, 
 		double nMaxBound) {
 		
 		zPlZ nComp = arr.GetAt (nIndex).xA8Q;
@@ -1229,7 +1229,7 @@ internal class PieChartPainter : zujZ {
 	/// too small. The first label stops at nMinBound. It returns how far it really moved. The
 	/// request passed to the next label is cut to whole units.
 	/// </summary>
-	private double my_pushToTop (zQuZ<zplZ> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
+	private double my_pushToTop (OZList<zplZ> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
 		zPlZ nComp = arr.GetAt (nIndex).xA8Q;
 		if (nIndex == 0) {
 			nNeedSize = zyuZ.__min (nComp.getTop () - nMinBound, nNeedSize);
@@ -1254,7 +1254,7 @@ internal class PieChartPainter : zujZ {
 	/// <summary>
 	/// Mirror of my_pushToTop going downward. The last label stops at nMaxBound.
 	/// </summary>
-	private double my_pushToBottom (zQuZ<zplZ> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
+	private double my_pushToBottom (OZList<zplZ> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
 		zPlZ nComp = arr.GetAt (nIndex).xA8Q;
 		if (nIndex == arr.length () - 1) {
 			nNeedSize = zyuZ.__min (nMaxBound - nComp.getTop () - nComp.getHeight (), nNeedSize);

@@ -10,13 +10,13 @@ class ReportBand : zbmZ {
   protected int repeatNum;
   protected bool emptyDataBand = false;
   protected bool validRowExist = false;
-  protected zQuZ<String> headerDummyExpanderNames = null;
-  protected zQuZ<String> footerDummyExpanderNames = null;
+  protected OZList<String> headerDummyExpanderNames = null;
+  protected OZList<String> footerDummyExpanderNames = null;
   public z7mZ expander = null;
   public z5uZ tableAutoMap;
   public IntMap<zHnZ> tableAllMap;
-  public zQuZ<z2mZ> itemList = new zQuZ<z2mZ>();
-  public zQuZ<zQuZ<zQuZ<zVmZ>>> cellLists = new zQuZ<zQuZ<zQuZ<zVmZ>>>();
+  public OZList<z2mZ> itemList = new OZList<z2mZ>();
+  public OZList<OZList<OZList<zVmZ>>> cellLists = new OZList<OZList<OZList<zVmZ>>>();
   public z3uZ xOffsets = new z3uZ();
   public z3uZ yOffsets = new z3uZ();
 
@@ -77,7 +77,7 @@ class ReportBand : zbmZ {
     if (headerDummyExpanderNames != null)
       headerDummyExpanderNames.RemoveAll();
     else
-      headerDummyExpanderNames = new zQuZ<String>();
+      headerDummyExpanderNames = new OZList<String>();
     if (zYuZ.length(s) < 1)
       return;
     // The stored list holds the pieces of s split on "#%$oz*&^". An empty or null s leaves the
@@ -93,7 +93,7 @@ class ReportBand : zbmZ {
       return "";
 
     // Empty entries are left unset in the copy, so they are not passed on to join as real names.
-    zQuZ<String> names = new zQuZ<String>(headerDummyExpanderNames.length());
+    OZList<String> names = new OZList<String>(headerDummyExpanderNames.length());
     for (int i = 0; i < headerDummyExpanderNames.length(); i++) {
       String s = headerDummyExpanderNames.get(i);
       if (!zyuZ.isEmpty(s))
@@ -106,7 +106,7 @@ class ReportBand : zbmZ {
     if (footerDummyExpanderNames != null)
       footerDummyExpanderNames.RemoveAll();
     else
-      footerDummyExpanderNames = new zQuZ<String>();
+      footerDummyExpanderNames = new OZList<String>();
     if (zYuZ.length(s) < 1)
       return;
     footerDummyExpanderNames.add(zmBZ.split2("#%$oz*&^", s));
@@ -116,7 +116,7 @@ class ReportBand : zbmZ {
     if (footerDummyExpanderNames == null || footerDummyExpanderNames.length() == 0)
       return "";
 
-    zQuZ<String> names = new zQuZ<String>(footerDummyExpanderNames.length());
+    OZList<String> names = new OZList<String>(footerDummyExpanderNames.length());
     for (int i = 0; i < footerDummyExpanderNames.length(); i++) {
       String s = footerDummyExpanderNames.get(i);
       if (!zyuZ.isEmpty(s))
@@ -129,11 +129,11 @@ class ReportBand : zbmZ {
   /// <summary>
   /// Returns the live list, not a copy; it is null until the setter has been called once.
   /// </summary>
-  public zQuZ<String> getHDummyExpanderNames() {
+  public OZList<String> getHDummyExpanderNames() {
     return headerDummyExpanderNames;
   } //ends getHDummyExpanderNames()
 
-  public zQuZ<String> getFDummyExpanderNames() {
+  public OZList<String> getFDummyExpanderNames() {
     return footerDummyExpanderNames;
   } //ends getFDummyExpanderNames()
 

@@ -18,26 +18,26 @@ internal class ReportDataSet : zDgZ
     }
 
     public TreeMapImpl<zRgZ> xBLQ;
-    public TreeMapImpl<zQuZ<zQuZ<zFgZ>>> xCLQ;
-    public TreeMapImpl<zQuZ<zFgZ>> deletedRows;
+    public TreeMapImpl<OZList<OZList<zFgZ>>> xCLQ;
+    public TreeMapImpl<OZList<zFgZ>> deletedRows;
 
     public const System.String ByteArraySetType = "ByteArraySet";
 
     public const System.String UtfSetType = "UTFSet";
 
-    public zQuZ<JavaMap<long, double>> xxLQ = new zQuZ<JavaMap<long, double>>();
+    public OZList<JavaMap<long, double>> xxLQ = new OZList<JavaMap<long, double>>();
 
-    public zQuZ<JavaMap<long, System.Nullable<decimal>>> xyLQ = new zQuZ<JavaMap<long, System.Nullable<decimal>>>();
+    public OZList<JavaMap<long, System.Nullable<decimal>>> xyLQ = new OZList<JavaMap<long, System.Nullable<decimal>>>();
 
-    public JavaMap<string, zQuZ<object>> xzLQ = new JavaMap<string, zQuZ<object>>();
+    public JavaMap<string, OZList<object>> xzLQ = new JavaMap<string, OZList<object>>();
 
     public int xALQ = -1;
 
     public override void RemoveAllCache()
     {
-        this.xxLQ = new zQuZ<JavaMap<long, double>>();
-        this.xyLQ = new zQuZ<JavaMap<long, System.Nullable<decimal>>>();
-        this.xzLQ = new JavaMap<string, zQuZ<object>>();
+        this.xxLQ = new OZList<JavaMap<long, double>>();
+        this.xyLQ = new OZList<JavaMap<long, System.Nullable<decimal>>>();
+        this.xzLQ = new JavaMap<string, OZList<object>>();
     }
 
     public void InitCache(int cnt)
@@ -63,7 +63,7 @@ internal class ReportDataSet : zDgZ
 
     protected System.String xHLQ = "";
 
-    public virtual bool trymove(int row, zQuZ<zFgZ> pDataFieldsArray)
+    public virtual bool trymove(int row, OZList<zFgZ> pDataFieldsArray)
     {
         return false;
     }
@@ -94,11 +94,11 @@ internal class ReportDataSet : zDgZ
 
     protected int xPKQ;
 
-    protected zQuZ<z6gZ> xFLQ;
+    protected OZList<z6gZ> xFLQ;
 
     private int masterSetNo = -1;
 
-    protected zQuZ<z6gZ> dummyRecordInfos;
+    protected OZList<z6gZ> dummyRecordInfos;
     private int dummyRecordIndex;
     protected zmhZ xtLQ;
     private bool mustDelete;
@@ -140,15 +140,15 @@ internal class ReportDataSet : zDgZ
         throw new common.io.CJIOException("unsupported method");
     }
 
-    public zQuZ<zFgZ> getFields()
+    public OZList<zFgZ> getFields()
     {
         if (this.xKLQ == null)
         {
             return null;
         }
 
-        zQuZ<zFgZ> keyNames = new zQuZ<zFgZ>();
-        zQuZ<zjgZ> metaFields = this.xKLQ.XMsq();
+        OZList<zFgZ> keyNames = new OZList<zFgZ>();
+        OZList<zjgZ> metaFields = this.xKLQ.XMsq();
         if (metaFields != null)
         {
             this.xKLQ.XQsq();
@@ -170,7 +170,7 @@ internal class ReportDataSet : zDgZ
         this.xPKQ = rowCount;
         if (this.xFLQ == null)
         {
-            this.xFLQ = new zQuZ<z6gZ>();
+            this.xFLQ = new OZList<z6gZ>();
         }
     }
 
@@ -200,7 +200,7 @@ internal class ReportDataSet : zDgZ
         return -1;
     }
 
-    public void SetRecordInfos(zQuZ<z6gZ> info)
+    public void SetRecordInfos(OZList<z6gZ> info)
     {
         this.xFLQ = info;
     }
@@ -210,7 +210,7 @@ internal class ReportDataSet : zDgZ
         z6gZ recordInfo = new z6gZ(pos, length);
         if (this.xFLQ == null)
         {
-            this.xFLQ = new zQuZ<z6gZ>();
+            this.xFLQ = new OZList<z6gZ>();
         }
 
         this.xFLQ.@add(recordInfo);
@@ -261,7 +261,7 @@ internal class ReportDataSet : zDgZ
     {
         if (this.dummyRecordInfos == null)
         {
-            this.dummyRecordInfos = new zQuZ<z6gZ>();
+            this.dummyRecordInfos = new OZList<z6gZ>();
             if (zYuZ.equals(this.xHLQ, "OZParam"))
             {
                 this.xPKQ = 1;
@@ -377,7 +377,7 @@ internal class ReportDataSet : zDgZ
         }
         else
         {
-            this.xFLQ = new zQuZ<z6gZ>();
+            this.xFLQ = new OZList<z6gZ>();
         }
 
         z6gZ record;
@@ -547,7 +547,7 @@ internal class ReportDataSet : zDgZ
 
         if (this.deletedRows != null && !this.deletedRows.isEmpty())
         {
-            zavZ<int, zQuZ<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(cnt);
+            zavZ<int, OZList<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(cnt);
             if (ent == null)
             {
                 ent = this.deletedRows.getMax();
@@ -574,7 +574,7 @@ internal class ReportDataSet : zDgZ
         int n = nRealIndex;
         if (this.deletedRows != null && !this.deletedRows.isEmpty())
         {
-            zavZ<int, zQuZ<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(nRealIndex);
+            zavZ<int, OZList<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(nRealIndex);
             if (ent == null)
             {
                 ent = this.deletedRows.getMax();
@@ -627,7 +627,7 @@ internal class ReportDataSet : zDgZ
         }
     }
 
-    public int cud_d(int i, zQuZ<zFgZ> v)
+    public int cud_d(int i, OZList<zFgZ> v)
     {
         int nextId = 0;
         if (this.xBLQ != null && this.xBLQ.containsKey(i))
@@ -655,7 +655,7 @@ internal class ReportDataSet : zDgZ
 
             if (this.deletedRows == null)
             {
-                this.deletedRows = new TreeMapImpl<zQuZ<zFgZ>>();
+                this.deletedRows = new TreeMapImpl<OZList<zFgZ>>();
             }
 
             this.deletedRows.put(nextId, v);
@@ -676,7 +676,7 @@ internal class ReportDataSet : zDgZ
         return nextId;
     }
 
-    public bool cud_c(int i, zQuZ<zFgZ> v)
+    public bool cud_c(int i, OZList<zFgZ> v)
     {
         if (this.xBLQ == null)
         {
@@ -701,7 +701,7 @@ internal class ReportDataSet : zDgZ
         return true;
     }
 
-    public bool cud_u(int nRealIndex, int col, zFgZ v, zQuZ<zFgZ> s)
+    public bool cud_u(int nRealIndex, int col, zFgZ v, OZList<zFgZ> s)
     {
         if (!this.check_acess_row(nRealIndex))
         {
@@ -710,14 +710,14 @@ internal class ReportDataSet : zDgZ
 
         if (this.xCLQ == null)
         {
-            this.xCLQ = new TreeMapImpl<zQuZ<zQuZ<zFgZ>>>();
+            this.xCLQ = new TreeMapImpl<OZList<OZList<zFgZ>>>();
         }
 
-        zQuZ<zQuZ<zFgZ>> fa = new zQuZ<zQuZ<zFgZ>>(2);
-        fa.@set(0, new zQuZ<zFgZ>(s.length()));
+        OZList<OZList<zFgZ>> fa = new OZList<OZList<zFgZ>>(2);
+        fa.@set(0, new OZList<zFgZ>(s.length()));
         zyuZ.ArrayCopy<zFgZ>((System.Collections.Generic.List<zFgZ>)s, 0, (System.Collections.Generic.List<zFgZ>)fa.@get(0), 0, s.length());
         fa.@get(0).@set(col, v);
-        fa.@set(1, new zQuZ<zFgZ>(s.length()));
+        fa.@set(1, new OZList<zFgZ>(s.length()));
         zyuZ.ArrayCopy<zFgZ>((System.Collections.Generic.List<zFgZ>)s, 0, (System.Collections.Generic.List<zFgZ>)fa.@get(1), 0, s.length());
         this.xCLQ.put(nRealIndex, fa);
         return true;
@@ -815,7 +815,7 @@ internal class ReportDataSet : zDgZ
             foreach (int rowIndex in this.xCLQ.Keys)
             {
                 outs.writeInt(rowIndex);
-                zQuZ<zQuZ<zFgZ>> upd = this.xCLQ.get(rowIndex);
+                OZList<OZList<zFgZ>> upd = this.xCLQ.get(rowIndex);
                 outs.writeInt(upd[0].size());
                 for (int i = 0; i < upd[0].size(); i++)
                 {
@@ -842,7 +842,7 @@ internal class ReportDataSet : zDgZ
             foreach (int rowIndex in this.deletedRows.Keys)
             {
                 outs.writeInt(rowIndex);
-                zQuZ<zFgZ> orig = this.deletedRows.get(rowIndex);
+                OZList<zFgZ> orig = this.deletedRows.get(rowIndex);
                 outs.writeInt(orig.size());
                 for (int i = 0; i < orig.size(); i++)
                 {
@@ -871,7 +871,7 @@ internal class ReportDataSet : zDgZ
             {
                 rowIndex = ins.readInt();
                 int cId = ins.readInt();
-                zQuZ<zFgZ> fs = new zQuZ<zFgZ>();
+                OZList<zFgZ> fs = new OZList<zFgZ>();
                 int fieldCount = ins.readInt();
                 for (tmpJ = 0; tmpJ < fieldCount; tmpJ++)
                 {
@@ -886,13 +886,13 @@ internal class ReportDataSet : zDgZ
         tmpCnt = ins.readInt();
         if (tmpCnt > 0)
         {
-            this.xCLQ = new TreeMapImpl<zQuZ<zQuZ<zFgZ>>>();
+            this.xCLQ = new TreeMapImpl<OZList<OZList<zFgZ>>>();
             for (tmpI = 0; tmpI < tmpCnt; tmpI++)
             {
                 rowIndex = ins.readInt();
-                zQuZ<zQuZ<zFgZ>> fa = new zQuZ<zQuZ<zFgZ>>();
-                fa.@add(new zQuZ<zFgZ>());
-                fa.@add(new zQuZ<zFgZ>());
+                OZList<OZList<zFgZ>> fa = new OZList<OZList<zFgZ>>();
+                fa.@add(new OZList<zFgZ>());
+                fa.@add(new OZList<zFgZ>());
                 i = ins.readInt();
                 for (tmpJ = 0; tmpJ < i; tmpJ++)
                 {
@@ -914,11 +914,11 @@ internal class ReportDataSet : zDgZ
         tmpCnt = ins.readInt();
         if (tmpCnt > 0)
         {
-            this.deletedRows = new TreeMapImpl<zQuZ<zFgZ>>();
+            this.deletedRows = new TreeMapImpl<OZList<zFgZ>>();
             for (tmpI = 0; tmpI < tmpCnt; tmpI++)
             {
                 rowIndex = ins.readInt();
-                zQuZ<zFgZ> orig = new zQuZ<zFgZ>();
+                OZList<zFgZ> orig = new OZList<zFgZ>();
                 i = ins.readInt();
                 for (tmpJ = 0; tmpJ < i; tmpJ++)
                 {

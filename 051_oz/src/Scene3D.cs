@@ -1,10 +1,10 @@
 global using zgkZ = Scene3D;
 class Scene3D {
-  public zQuZ<Shape3D> models;
+  public OZList<Shape3D> models;
   public Point3D origin;
 
   public Scene3D() {
-    models = new zQuZ<Shape3D>();
+    models = new OZList<Shape3D>();
   }
   /// <summary>
   /// With one model the sort range is empty, so only the empty list needs the early return.

@@ -27,13 +27,13 @@ internal sealed class ScriptHost
 	/// nearest smaller key.
 	/// </summary>
 	private zavZ<int, string> lineKeyMap = new zavZ<int, string>();
-	private zQuZ<ScriptFunction> callbacks = new zQuZ<ScriptFunction>();
+	private OZList<ScriptFunction> callbacks = new OZList<ScriptFunction>();
 	private z2uZ callbackEvents = new z2uZ();
 	/// <summary>
 	/// Entries with the same index in callbacks, callbackEvents, callbackEventStacks and
 	/// callbackMainScreens describe one callback. All four must grow together.
 	/// </summary>
-	private zQuZ<z2uZ> callbackEventStacks = new zQuZ<z2uZ>();
+	private OZList<z2uZ> callbackEventStacks = new OZList<z2uZ>();
 	private z2uZ callbackMainScreens = new z2uZ();
 
 	public ScriptHost()

@@ -17,8 +17,8 @@ internal class SectionParagraph : zxrZ
     private int index = 0;
     private bool isSectionParagraph = false;
 
-    private zQuZ<zZrZ> headerFooterCtrls = new zQuZ<zZrZ>();
-    private zQuZ<zZrZ> ctrls = new zQuZ<zZrZ>();
+    private OZList<zZrZ> headerFooterCtrls = new OZList<zZrZ>();
+    private OZList<zZrZ> ctrls = new OZList<zZrZ>();
 
     public SectionParagraph(zfsZ parent)
     {
@@ -119,7 +119,7 @@ internal class SectionParagraph : zxrZ
         for (i = 0; i < headerFooterCtrls.GetCount(); i++)
         {
             headerFooterCtrls.GetAt(i).writeToStream(stream);
-            zQuZ<zxrZ> list = headerFooterCtrls.GetAt(i).X1Pbq();
+            OZList<zxrZ> list = headerFooterCtrls.GetAt(i).X1Pbq();
             for (int n = 0; n < list.GetCount(); n++)
             {
                 list.GetAt(n).writeToStream(stream);
@@ -129,7 +129,7 @@ internal class SectionParagraph : zxrZ
         for (i = 0; i < ctrls.GetCount(); i++)
         {
             ctrls.GetAt(i).writeToStream(stream);
-            zQuZ<zxrZ> list = ctrls.GetAt(i).X1Pbq();
+            OZList<zxrZ> list = ctrls.GetAt(i).X1Pbq();
             for (int n = 0; n < list.GetCount(); n++)
             {
                 list.GetAt(n).writeToStream(stream);

@@ -7,7 +7,7 @@ internal class ShapeStream
 {
 	private int m_streamId;
     private zPnZ m_buffer;
-    private zQuZ<object> m_references = new zQuZ<object>();
+    private OZList<object> m_references = new OZList<object>();
 
     public ShapeStream(int streamId)
     {

@@ -9,7 +9,7 @@ internal abstract class SimpleNode : ScriptParserConstants, zuxZ
     public abstract void interpret();
 
     protected zuxZ parent;
-    protected zQuZ<zuxZ> children;
+    protected OZList<zuxZ> children;
     protected int id;
     protected zAxZ parser;
 
@@ -55,7 +55,7 @@ internal abstract class SimpleNode : ScriptParserConstants, zuxZ
     {
         if (children == null)
         {
-            children = new zQuZ<zuxZ>(i + 1);
+            children = new OZList<zuxZ>(i + 1);
         }
         else if (i >= children.GetSize())
         {

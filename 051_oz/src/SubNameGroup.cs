@@ -10,7 +10,7 @@ internal class SubNameGroup
 	/// <summary>
 	/// Stays null until setNum or setSubName assigns it, so getSubName cannot be used before that.
 	/// </summary>
-	private zQuZ<string> subNames;
+	private OZList<string> subNames;
 
 	private string name = "";
 
@@ -48,7 +48,7 @@ internal class SubNameGroup
 	/// <summary>
 	/// Stores the given container as it is, with no check against num.
 	/// </summary>
-	public bool setSubName(zQuZ<string> name)
+	public bool setSubName(OZList<string> name)
 	{
 		subNames = name;
 		return true;
@@ -73,7 +73,7 @@ internal class SubNameGroup
 			return false;
 		}
 		this.num = num;
-		subNames = new zQuZ<string>(num);
+		subNames = new OZList<string>(num);
 		return true;
 	}
 

@@ -15,7 +15,7 @@ internal class DataSetSummary{
     /// <summary>
     /// xDMbQ 에서 이름만으로 찾기가 귀찮아서 따로 모음
     /// </summary>
-    public zQuZ<string> xbNbQ;
+    public OZList<string> xbNbQ;
 
     /// <summary>
     /// 생성자
@@ -23,14 +23,14 @@ internal class DataSetSummary{
     public DataSetSummary() {
         this.xCMbQ = new JavaMap<string, zXhZ>();
         this.xDMbQ = new JavaMap<string, DataSetItem> ();
-        this.xbNbQ = new zQuZ<string>();
+        this.xbNbQ = new OZList<string>();
     }
 
     /// <summary>
     /// Appends only sets whose MAXROW parses above 0. The default "0" means no limit and is left
     /// out.
     /// </summary>
-    public void GetDataSetMaxRows(zQuZ<DataSetMaxRow> maxRowList) {
+    public void GetDataSetMaxRows(OZList<DataSetMaxRow> maxRowList) {
         if (this.xDMbQ != null) {
             DataSetItem e = null;
             foreach (string key1 in this.xDMbQ.Keys) {
@@ -49,7 +49,7 @@ internal class DataSetSummary{
     /// <summary>
     /// Adds the map key, which may differ from the set's NAME attribute.
     /// </summary>
-    public void GetNotExportablesets(zQuZ<string> notExportablesets) {
+    public void GetNotExportablesets(OZList<string> notExportablesets) {
         if (this.xDMbQ != null) {
             DataSetItem e = null;
             foreach (string key1 in this.xDMbQ.Keys) {
@@ -67,7 +67,7 @@ internal class DataSetSummary{
 /// Attributes default to used and exportable with maxRow "0" until setAttr changes them.
 /// </summary>
 internal class DataSetItem {
-     public zQuZ<zFgZ> fields;
+     public OZList<zFgZ> fields;
     private string name;
     private bool used;
     private string maxRow;
@@ -78,7 +78,7 @@ internal class DataSetItem {
     /// 생성자
     /// </summary>
     public DataSetItem() {
-        this.fields = new zQuZ<zFgZ>();
+        this.fields = new OZList<zFgZ>();
         this.name = "";
         this.used = true;
         this.exportable = true;
@@ -105,7 +105,7 @@ internal class DataSetItem {
         return this.maxRow;
     }
 
-    public zQuZ<zFgZ> Xu3q() {
+    public OZList<zFgZ> Xu3q() {
         return this.fields;
     }
 

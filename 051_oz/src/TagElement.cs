@@ -25,7 +25,7 @@ class TagElement : zDzZ
 
     private String m_elementName;
 
-    private zQuZ<Object> m_childlist = new zQuZ<Object>();
+    private OZList<Object> m_childlist = new OZList<Object>();
 
     private bool m_bNeedEndTag = true;
 
@@ -71,7 +71,7 @@ class TagElement : zDzZ
     /// 子供のリストを返す
     /// </summary>
     /// <returns>子供のリスト</returns>
-    public zQuZ<Object> GetChildList()
+    public OZList<Object> GetChildList()
     {
         return m_childlist;
     }
@@ -181,7 +181,7 @@ class TagElement : zDzZ
         return GetAttributes();
     }
 
-    public zQuZ<Object> XWncq()
+    public OZList<Object> XWncq()
     {
         return GetChildList();
     }

@@ -8,7 +8,7 @@ using System.Text;
 /// </summary>
 internal class TextRunCollector : zOhZ
 {
-    private readonly zQuZ<zKhZ> runs = new zQuZ<zKhZ>();
+    private readonly OZList<zKhZ> runs = new OZList<zKhZ>();
 
     public void addTextLine(zKhZ line)
     {

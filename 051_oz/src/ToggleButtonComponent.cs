@@ -486,7 +486,7 @@ internal class ToggleButtonComponent : zUmZ
 		tokenizer.SetTokenCol(",");
 		try
 		{
-			zQuZ<string> tokens = new zQuZ<string>();
+			OZList<string> tokens = new OZList<string>();
 			while (true)
 			{
 				tokens.SetCount(0);

@@ -6,8 +6,8 @@ internal class WriterState
     public int Value1;
     public int Value2;
     public int Value3;
-    public zQuZ<int[]> IntArrayList;
-    public zQuZ<string> StringList;
+    public OZList<int[]> IntArrayList;
+    public OZList<string> StringList;
     public z2uZ FirstTable;
     public z2uZ SecondTable;
     public bool[] ThreeFlags;
@@ -18,8 +18,8 @@ internal class WriterState
         this.Value1 = 0;
         this.Value2 = 0;
         this.Value3 = 0;
-        this.IntArrayList = new zQuZ<int[]>();
-        this.StringList = new zQuZ<string>();
+        this.IntArrayList = new OZList<int[]>();
+        this.StringList = new OZList<string>();
         this.FirstTable = new z2uZ();
         this.SecondTable = new z2uZ();
         this.ThreeFlags = new bool[3]

@@ -9,7 +9,7 @@ using System;
 internal class YAxis : zXjZ
 {
     protected int yCount;
-    protected zQuZ<zPlZ> tickLabels;
+    protected OZList<zPlZ> tickLabels;
     protected zPlZ titleLabel;
     protected zPlZ sideTitleLabel;
     protected double yInsets;
@@ -209,7 +209,7 @@ internal class YAxis : zXjZ
 
         if (xlmbQ.XtSq())
         {
-            tickLabels = new zQuZ<zPlZ>();
+            tickLabels = new OZList<zPlZ>();
 
             zPlZ _ele = null;
             int majorNums = xlmbQ.X4Oq();

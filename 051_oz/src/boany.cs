@@ -509,7 +509,7 @@ internal class TableRow {
     private double height;
     private int heightMode;
     private string styleSheet;
-    private zQuZ<TableCell> cells = new zQuZ<TableCell>();
+    private OZList<TableCell> cells = new OZList<TableCell>();
 
     /// <summary>
     /// The defaults differ from TableCell. Horizontal alignment starts at -1, while a cell starts

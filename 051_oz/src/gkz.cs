@@ -221,14 +221,14 @@ using common.io;
 	
     class ChartPosition  {
 
-        protected zQuZ<string> keys;
+        protected OZList<string> keys;
 
         protected int size;
 
         public ChartPosition(int i) {
             this.size = i;
             // Every level starts as "", which writeMe stores as an absent key.
-            keys = new zQuZ<string>(i);
+            keys = new OZList<string>(i);
             for(int a = 0; a < size; a++){
                 keys.set(a, "");
             }
@@ -237,7 +237,7 @@ using common.io;
 
         public ChartPosition(ChartPosition cp) {
             this.size = cp.size;
-            keys = new zQuZ<string>(cp.keys);
+            keys = new OZList<string>(cp.keys);
         }
 
 
@@ -261,7 +261,7 @@ using common.io;
                 }
             }
 
-            keys = new zQuZ<string>(size);
+            keys = new OZList<string>(size);
             for(int a = 0; a < size; a++){
                 keys.set(a, read[a]);
             }

@@ -421,15 +421,15 @@ using Colors = System.Windows.Media.Colors;
  
             // Each collection is created before its setter is called, since the setter fills the
             // collection just built.
-            xCDbQ = new zQuZ<string>();
+            xCDbQ = new OZList<string>();
  
             setCustomStyle(ins.readUTF2());
  
-            xDDbQ = new zQuZ<string>();
+            xDDbQ = new OZList<string>();
  
             setUnUseDataString(ins.readUTF2());
  
-            xEDbQ = new zQuZ<string>();
+            xEDbQ = new OZList<string>();
  
             setUnUseLegendString(ins.readUTF2());
  
@@ -452,7 +452,7 @@ using Colors = System.Windows.Media.Colors;
  
             xFpbQ.setList(ins.readUTF2());
  
-            xTzbQ = new zQuZ<zPlZ>();
+            xTzbQ = new OZList<zPlZ>();
  
             // Versions before 3010 lack this group. The defaults include -1 and xPvbQ, and the
             // later list is left empty, not null.

@@ -399,13 +399,13 @@ internal class zKuZ : zvCZ
 internal class zGCZ : zXCZ
 {
     public zXCZ xUubQ;
-    public zQuZ<zXCZ> xrmbQ;
+    public OZList<zXCZ> xrmbQ;
     public int xdAdQ;
     public bool xeAdQ;
 
     public zGCZ()
     {
-        xrmbQ = new zQuZ<zXCZ>();
+        xrmbQ = new OZList<zXCZ>();
         xUubQ = null;
         xdAdQ = -1;
         xeAdQ = false;
@@ -504,7 +504,7 @@ internal class zBCZ : zXCZ
         x5zdQ = penIndex;
     }
 
-    public zSCZ getPen(zQuZ<zSCZ> res)
+    public zSCZ getPen(OZList<zSCZ> res)
     {
         // -1 means no pen. Any other value is used as an index into res without a range check.
         if (x5zdQ == -1)
@@ -531,8 +531,8 @@ internal class zECZ : zXCZ
     public float xT3Q;
     public float xU3Q;
 
-    public zQuZ<int> x9zdQ;
-    public zQuZ<string> xaAdQ;
+    public OZList<int> x9zdQ;
+    public OZList<string> xaAdQ;
 
     public zECZ()
     {
@@ -540,7 +540,7 @@ internal class zECZ : zXCZ
         xU3Q = 0;
 
         x9zdQ = new z2uZ();
-        xaAdQ = new zQuZ<string>();
+        xaAdQ = new OZList<string>();
     }
 
     public override int getOpCode()

@@ -16,12 +16,12 @@ internal class z1jZ : zXjZ
     /*
      * Labels on the X-axis
      */
-    protected zQuZ<zPlZ> xUobQ;
+    protected OZList<zPlZ> xUobQ;
 
     /*
      * Labels on the Z axis
      */
-    protected zQuZ<zPlZ> xVobQ;
+    protected OZList<zPlZ> xVobQ;
 
     /*
      * Right label on X axis
@@ -430,7 +430,7 @@ internal class z1jZ : zXjZ
 
             // The label list index must equal the X line group index. paintData_2 reads label i at
             // vertex group i.
-            xUobQ = new zQuZ<zPlZ>();
+            xUobQ = new OZList<zPlZ>();
             if (( xlmbQ.XzQq()) == 3) // Time axis
             {
                 ( xLabelTemplate).setWidth(XIncrement * xNum);
@@ -554,7 +554,7 @@ internal class z1jZ : zXjZ
         /* Z axis */
         if (( xlmbQ.XySq()))
         {
-            xVobQ = new zQuZ<zPlZ>();
+            xVobQ = new OZList<zPlZ>();
             int j = 0;
             xNum = ( xlmbQ.X5Oq());
             zPlZ zLabelTemplate = (( xlmbQ.xTzbQ.get(10)).copyLabel());
@@ -617,7 +617,7 @@ internal class z1jZ : zXjZ
     /// With pDC null, nothing is drawn. Each positioned label is appended to shapes instead, so
     /// shapes must be non-null in that case.
     /// </summary>
-    public void paintData_2(zzhZ pDC, zQuZ<zPlZ> shapes)
+    public void paintData_2(zzhZ pDC, OZList<zPlZ> shapes)
     {
         if (!( XaGq()))
         {
@@ -786,7 +786,7 @@ internal class z1jZ : zXjZ
             int _zobNum = 16 + xSobQ * 4;
             zPlZ label;
             zzhZ zZ = pDC;
-            zQuZ<zPlZ> res = shapes;
+            OZList<zPlZ> res = shapes;
             int style_count = xNmbQ.getDepthCountCol();
             int xobNum = 1;
             int cntMapI = 0;
@@ -896,7 +896,7 @@ internal class z1jZ : zXjZ
     /// </summary>
     public override zikZ findCompByPos(double X, double Y)
     {
-        zQuZ<zPlZ> shapes = new zQuZ<zPlZ>();
+        OZList<zPlZ> shapes = new OZList<zPlZ>();
         paintData_2(null, shapes);
         {
             zikZ zikZ;
@@ -1067,12 +1067,12 @@ internal class z1jZ : zXjZ
         }
     }
 
-    public override zQuZ<zPlZ> GetXAxisLabels()
+    public override OZList<zPlZ> GetXAxisLabels()
     {
         return xUobQ;
     }
 
-    public override zQuZ<zPlZ> GetZAxisLabels()
+    public override OZList<zPlZ> GetZAxisLabels()
     {
         return xVobQ;
     }

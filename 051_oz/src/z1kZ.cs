@@ -16,7 +16,7 @@ internal class z1kZ : zwkZ {
 
 	public z1kZ(int i, zbjZ r, double thick, int c, z5lZ p, zYkZ t, int labelPos) : base(i, r, c, p, t, labelPos) {
 		this.x5pbQ = thick;
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		// Each end is a four-point outline inset by a tenth of the thickness at the sides and a
 		// tenth of the bar height at top and bottom. With thick 20 and left edge 100, the x values
 		// are 102, 110 and 118.
@@ -28,7 +28,7 @@ internal class z1kZ : zwkZ {
 		// the top field. MakeBody relies on this pairing.
 		this.xQqbQ = zpBZ.makePolygon(points);
 		points = null;
-		points =  (new zQuZ<zajZ>());
+		points =  (new OZList<zajZ>());
 		points.Add(new zajZ(r.xDibQ + thick / 10.0, (r.xEibQ + r.xFibQ) / 2.0));
 		points.Add(new zajZ(r.xDibQ + thick / 2.0, r.xFibQ - thick / 2.0 - r.XWDq() / 10.0));
 		points.Add(new zajZ(r.xDibQ + thick - thick / 10.0, (r.xEibQ + r.xFibQ) / 2.0 - thick));
@@ -50,7 +50,7 @@ internal class z1kZ : zwkZ {
 	/// </summary>
 	public static zqlZ MakeBody(zqlZ circle_top, zqlZ circle_bottom, 
 		zajZ min_b, zajZ max_b, zajZ min_t, zajZ max_t) {
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		points.Add(min_b);
 		// When both extremes share an x the slope would divide by zero, so the curved run is
 		// skipped and only the straight edge is kept.

@@ -5,7 +5,7 @@ using System;
 /// </summary>
 class z2AZ : z9AZ
 {
-    private zQuZ<z9AZ> xcsdQ;
+    private OZList<z9AZ> xcsdQ;
 
     /// <summary>
     /// Construct an empty JSONArray.
@@ -13,7 +13,7 @@ class z2AZ : z9AZ
     public z2AZ()
         : base(2)
     {
-        xcsdQ = new zQuZ<z9AZ>();
+        xcsdQ = new OZList<z9AZ>();
     }
 
     /// <summary>
@@ -24,7 +24,7 @@ class z2AZ : z9AZ
     public z2AZ(z8AZ x)
         : base(2)
     {
-        xcsdQ = new zQuZ<z9AZ>();
+        xcsdQ = new OZList<z9AZ>();
         // The first Xbrcq call here consumes the opening bracket; the second checks for an empty
         // array, and X9qcq steps back when it is not empty.
         if (x.Xbrcq() != '[')
@@ -195,7 +195,7 @@ class z2AZ : z9AZ
     /// Collects object elements at the final token, or recurses into each object with the next
     /// token; non-objects are skipped.
     /// </summary>
-    public void selectObjects(string[] aryTokens, int index, zQuZ<z6AZ> selects)
+    public void selectObjects(string[] aryTokens, int index, OZList<z6AZ> selects)
     {
         if (aryTokens.Length <= index)  // last token is Index. 
             return;

@@ -10,8 +10,8 @@ internal class z2hZ : z4hZ
 {
 	private int m_maxField;
 	private int row;
-	private zQuZ<zFgZ> cols = new zQuZ<zFgZ>();
-	private zQuZ<object> rowDataList = new zQuZ<object>();
+	private OZList<zFgZ> cols = new OZList<zFgZ>();
+	private OZList<object> rowDataList = new OZList<object>();
 	private JavaMap<string, object> calculatedResults = new JavaMap<string, object>();
 
 	public z2hZ(z4mZ pReportTemplate, string strDataSourceName) : base(pReportTemplate, "", strDataSourceName)
@@ -32,7 +32,7 @@ internal class z2hZ : z4hZ
 				rowDataList.Add(reader.ElementAt(i).xzhQ);
 			}
 			// Calculated fields come after the parameters and have no stored value.
-			zQuZ<zFgZ> calculated = pReportTemplate.Xkkbq();
+			OZList<zFgZ> calculated = pReportTemplate.Xkkbq();
 			for (int i = 0; i < calculated.GetCount(); i++)
 			{
 				cols.Add(calculated.GetAt(i));

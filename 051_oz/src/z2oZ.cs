@@ -4,7 +4,7 @@
 /// </summary>
 internal class z2oZ : zToZ
 {
-    private zQuZ<int[]> properties = new zQuZ<int[]>();
+    private OZList<int[]> properties = new OZList<int[]>();
 
     public z2oZ(int Version, int Instance)
         : base(Version, Instance)

@@ -178,7 +178,7 @@ internal class z1yZ : z2yZ
 {
     private int horizontalAlignment;
     private int verticalAlignment;
-    private zQuZ<z2yZ> drawings = new zQuZ<z2yZ>();
+    private OZList<z2yZ> drawings = new OZList<z2yZ>();
 
     public z1yZ() : this(null)
     {

@@ -8,26 +8,26 @@
 internal class z3hZ : zWhZ
 {
     public int gds;
-    public zQuZ<string> groupFields = new zQuZ<string>();
+    public OZList<string> groupFields = new OZList<string>();
     public z2uZ groupFields_index = new z2uZ();
     public z8hZ orderByInfo;
     public bool reorderingDetail;
     public int row_processing_at;
     public int current_group_index = -1;
     public IntMap<object> backupFields = new IntMap<object>();
-    public zQuZ<zFgZ> x44Q;
+    public OZList<zFgZ> x44Q;
 
     // The names the band and data-source classes use for the same fields.
-    public zQuZ<string> xl4Q => myGroupFields;
-    public zQuZ<string> xm4Q => myGroupOrders;
-    public zQuZ<string> xn4Q => myGroupOrderTypes;
+    public OZList<string> xl4Q => myGroupFields;
+    public OZList<string> xm4Q => myGroupOrders;
+    public OZList<string> xn4Q => myGroupOrderTypes;
     public int xW4Q { get => gds; set => gds = value; }
-    public zQuZ<string> xY4Q => groupFields;
+    public OZList<string> xY4Q => groupFields;
     public z8hZ xZ4Q { get => orderByInfo; set => orderByInfo = value; }
     public int x24Q { get => row_processing_at; set => row_processing_at = value; }
     public int x34Q { get => current_group_index; set => current_group_index = value; }
 
-    public void SetDataFields(zQuZ<zFgZ> fields)
+    public void SetDataFields(OZList<zFgZ> fields)
     {
         x44Q = fields;
     }

@@ -83,7 +83,7 @@ internal class z3jZ : zXjZ
 				template.applyWordWrap(true);
 			}
 
-			xUobQ = new zQuZ<zPlZ>();
+			xUobQ = new OZList<zPlZ>();
 
 			int iStep = xlmbQ.X5Oq();
 			int depthCountCol = model.getDepthCountCol();
@@ -147,7 +147,7 @@ internal class z3jZ : zXjZ
 
 		if (xlmbQ.XnSq())
 		{
-			xVobQ = new zQuZ<zPlZ>();
+			xVobQ = new OZList<zPlZ>();
 
 			int zcount = xlmbQ.X3Oq();
 			int depthCountRow = model.getDepthCountRow();
@@ -207,7 +207,7 @@ internal class z3jZ : zXjZ
 	/// With pDC set, titles and labels are painted; with pDC null they are only positioned and
 	/// added to shapes, which must then not be null.
 	/// </summary>
-	public void paintData_2(zzhZ pDC, zQuZ<zPlZ> shapes)
+	public void paintData_2(zzhZ pDC, OZList<zPlZ> shapes)
 	{
 		if (!XaGq())
 		{
@@ -489,7 +489,7 @@ internal class z3jZ : zXjZ
 	/// </summary>
 	public override zikZ findCompByPos(double X, double Y)
 	{
-		zQuZ<zPlZ> shapes = new zQuZ<zPlZ>();
+		OZList<zPlZ> shapes = new OZList<zPlZ>();
 		paintData_2(null, shapes);
 
 		for (int i = shapes.size() - 1; i > -1; i--)
@@ -593,12 +593,12 @@ internal class z3jZ : zXjZ
 		}
 	}
 
-	public override zQuZ<zPlZ> GetXAxisLabels()
+	public override OZList<zPlZ> GetXAxisLabels()
 	{
 		return xUobQ;
 	}
 
-	public override zQuZ<zPlZ> GetZAxisLabels()
+	public override OZList<zPlZ> GetZAxisLabels()
 	{
 		return xVobQ;
 	}
@@ -616,8 +616,8 @@ internal class z3jZ : zXjZ
 	protected int xSobQ;
 	protected int xTobQ;
 
-	protected zQuZ<zPlZ> xUobQ;
-	protected zQuZ<zPlZ> xVobQ;
+	protected OZList<zPlZ> xUobQ;
+	protected OZList<zPlZ> xVobQ;
 	protected zPlZ xWobQ;
 	protected zPlZ xXobQ;
 

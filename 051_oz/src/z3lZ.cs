@@ -382,7 +382,7 @@ internal class z3lZ : z9lZ, zVlZ {
     /// so the series always start from the group's first row and not from wherever an earlier pass
     /// stopped.
     /// </summary>
-    public zQuZ<zQuZ<z9lZ>> makeChartData(zXhZ ozds, int gds) {
+    public OZList<OZList<z9lZ>> makeChartData(zXhZ ozds, int gds) {
         // This compares references, not names. Two distinct data set objects with the same name
         // take the else branch.
         if (this.dataSource == ozds) {
@@ -394,7 +394,7 @@ internal class z3lZ : z9lZ, zVlZ {
                 dataSource.first(groupIndex);
             }
         }
-        zQuZ<zQuZ<z9lZ>> lv = null;
+        OZList<OZList<z9lZ>> lv = null;
         zTjZ builder = new zTjZ(this, xlmbQ);
         // The builder reads rows through the cursor placed above. Moving the rewind below this
         // call would build the series from the wrong rows.

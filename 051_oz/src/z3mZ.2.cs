@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 internal partial class z3mZ : zbmZ
 {
-    public  zQuZ<String>    getNameList()
+    public  OZList<String>    getNameList()
     {
         return xsMbQ;
     }
@@ -446,7 +446,7 @@ internal partial class z3mZ : zbmZ
     /// A null name list adds nothing. Matches are appended to tmpList in the order of the name
     /// list.
     /// </summary>
-    private  void   getHeaderDummyListByName(zQuZ<string> list, zQuZ<OZBand> tmpList)
+    private  void   getHeaderDummyListByName(OZList<string> list, OZList<OZBand> tmpList)
     {
         if(list == null)
         {
@@ -471,7 +471,7 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    private  void   getFooterDummyListByName(zQuZ<string> list, zQuZ<OZBand> tmpList)
+    private  void   getFooterDummyListByName(OZList<string> list, OZList<OZBand> tmpList)
     {
         if(list == null)
         {
@@ -496,7 +496,7 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    public   void   getSubBandListByName(zQuZ<string> list, zQuZ<OZBand> tmpList)
+    public   void   getSubBandListByName(OZList<string> list, OZList<OZBand> tmpList)
     {
         if(list == null)
         {
@@ -569,7 +569,7 @@ internal partial class z3mZ : zbmZ
     /// Adds at most one band per name, the first match. The other list lookups add every band whose
     /// name matches.
     /// </summary>
-    public   void   getDataBandListByName(zQuZ<string> list, zQuZ<OZBand> tmpList)
+    public   void   getDataBandListByName(OZList<string> list, OZList<OZBand> tmpList)
     {
         if(list == null)
         {
@@ -599,12 +599,12 @@ internal partial class z3mZ : zbmZ
     /// Binds with page counter 1 as the last document. It returns every page set that the collector
     /// received.
     /// </summary>
-    public   zQuZ<zQuZ<zVmZ>>  bindAll(bool bImmediatelyPage, zzhZ pDC, z7hZ sysSource, bool largeBundle)
+    public   OZList<OZList<zVmZ>>  bindAll(bool bImmediatelyPage, zzhZ pDC, z7hZ sysSource, bool largeBundle)
     {
         z1fZ collector;
         collector=new z1fZ();
         bind(bImmediatelyPage,pDC,sysSource,1,largeBundle,true,collector);
-        zQuZ<zQuZ<zVmZ>> pages;
+        OZList<OZList<zVmZ>> pages;
         pages = collector.XTqq();
         return pages;
     }
@@ -638,7 +638,7 @@ internal partial class z3mZ : zbmZ
         // A new first page and a new empty page set are created for each bind. The page index and
         // set size come from the caller.
         xaUbQ=new zVmZ(xDcQ,xmjbQ,xtSbQ,bImmediatelyPage);
-        xIObQ=new zQuZ<zVmZ>();
+        xIObQ=new OZList<zVmZ>();
         xAUbQ=_pageCounter;
         xJTbQ=_pageIndex;
         xITbQ=_pageNum;
@@ -657,7 +657,7 @@ internal partial class z3mZ : zbmZ
         xFTbQ=false;
         xGTbQ=false;
         xaUbQ=page;
-        xIObQ=new zQuZ<zVmZ>();
+        xIObQ=new OZList<zVmZ>();
         // Binding continues on a page supplied by the caller, numbered one after that page's
         // XOfbq() value. xgUbQ is cleared so that no column header is painted.
         xAUbQ=(int)(page.XOfbq()+1);
@@ -1161,7 +1161,7 @@ internal partial class z3mZ : zbmZ
             xMTbQ=false;
             if(xgUbQ != null)
             {
-                zQuZ<OZBand> columnHeaderDummyList = new  zQuZ<OZBand>();
+                OZList<OZBand> columnHeaderDummyList = new  OZList<OZBand>();
                 getHeaderDummyListByName(xgUbQ.X2Kq(),columnHeaderDummyList);
                 if( columnHeaderDummyList.size() > 0)
                 {
@@ -1190,7 +1190,7 @@ internal partial class z3mZ : zbmZ
                         xQTbQ = true;
                     }
                 }
-                zQuZ<OZBand> columnFooterDummyList = new  zQuZ<OZBand>();
+                OZList<OZBand> columnFooterDummyList = new  OZList<OZBand>();
                 getFooterDummyListByName( xgUbQ.XZKq() , columnFooterDummyList);
                 if( columnFooterDummyList.size() > 0)
                 {
@@ -1331,7 +1331,7 @@ internal partial class z3mZ : zbmZ
                 }
                 if(!xGTbQ)
                 {
-                    xIObQ=new zQuZ<zVmZ>();
+                    xIObQ=new OZList<zVmZ>();
                 }
             }
             if(!xGTbQ)

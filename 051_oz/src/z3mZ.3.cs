@@ -106,7 +106,7 @@ internal partial class z3mZ : zbmZ
 				if (xLTbQ)
 				{
 					zSmZ border = createPageBorder(getWidth(), getHeight());
-					zQuZ<z9lZ> components = xaUbQ.X5Zq();
+					OZList<z9lZ> components = xaUbQ.X5Zq();
 					// The border goes at index 1 when the string is not empty, keeping whatever
 					// sits at index 0 in front; otherwise it becomes the first component.
 					if (!zyuZ.isEmpty(xqlbQ))
@@ -257,7 +257,7 @@ internal partial class z3mZ : zbmZ
 						ret = true;
 					}
 				}
-				setExcondOK = paintADataBand(band, new zQuZ<OZBand>(), 0, 0);
+				setExcondOK = paintADataBand(band, new OZList<OZBand>(), 0, 0);
 				if (!setExcondOK)
 				{
 					return ret;
@@ -440,7 +440,7 @@ internal partial class z3mZ : zbmZ
 	/// Moves the area's top down by the visible parent bands and by the header band with its dummy
 	/// bands. Nothing moves while the flag is set.
 	/// </summary>
-	private void addFixedBandHeight(zImZ other, OZBand myHBand, zQuZ<OZBand> parents)
+	private void addFixedBandHeight(zImZ other, OZBand myHBand, OZList<OZBand> parents)
 	{
 		OZBand tmpband;
 
@@ -465,8 +465,8 @@ internal partial class z3mZ : zbmZ
 	private double getHBandWithDummyHeight(OZBand myHBand)
 	{
 		double howlong = 0;
-		zQuZ<OZBand> hbandl = new zQuZ<OZBand>();
-		zQuZ<OZBand> fbandl;
+		OZList<OZBand> hbandl = new OZList<OZBand>();
+		OZList<OZBand> fbandl;
 		
 		this.getHeaderDummyListByName(myHBand.X2Kq(), hbandl);
 		if(hbandl.size() > 0) {
@@ -475,7 +475,7 @@ internal partial class z3mZ : zbmZ
 		if (myHBand.isEnabled() && myHBand.isVisible()) {
 			howlong+= myHBand.getHeight();
 		}
-		fbandl = new zQuZ<OZBand>();
+		fbandl = new OZList<OZBand>();
 		this.getFooterDummyListByName(myHBand.XZKq(), fbandl);
 		if(fbandl.size() > 0) {
 			howlong+= getHFDBHeight(fbandl, 0) ;
@@ -489,16 +489,16 @@ internal partial class z3mZ : zbmZ
 	/// times repeat count. Each nested call starts from zero and its total is added to the running
 	/// total.
 	/// </summary>
-	private double getHFDBHeight(zQuZ<OZBand> list, double h)
+	private double getHFDBHeight(OZList<OZBand> list, double h)
 	{
-		zQuZ<OZBand> list2;
-		zQuZ<OZBand> list3;
+		OZList<OZBand> list2;
+		OZList<OZBand> list3;
 		OZBand tempb;
 		int repn;
 		
 		for (int i = 0; i < list.size() ; i++) {
 			tempb = list.get(i);
-			list2 = new zQuZ<OZBand>();
+			list2 = new OZList<OZBand>();
 			this.getHeaderDummyListByName(tempb.X2Kq(), list2);
 			if (list2.size() > 0) {
 				h += getHFDBHeight(list2, 0);
@@ -507,7 +507,7 @@ internal partial class z3mZ : zbmZ
 				repn = tempb.getRepeatNum();
 				h += (tempb.getHeight() * repn);
 			}
-			list3 = new zQuZ<OZBand>();
+			list3 = new OZList<OZBand>();
 			this.getFooterDummyListByName(tempb.XZKq(), list3);
 			if (list3.size() > 0) {
 				h += getHFDBHeight(list3, 0);
@@ -516,12 +516,12 @@ internal partial class z3mZ : zbmZ
 		return h;
 	}
 
-	private void paintSubBand(zQuZ<OZBand> list, zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
+	private void paintSubBand(OZList<OZBand> list, zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
 	{
 		paintSubBand(list, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
 
-	private void paintSubBand(zQuZ<OZBand> list, zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
+	private void paintSubBand(OZList<OZBand> list, zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
 	{
 		int len = list.size();
 		OZBand band;
@@ -534,14 +534,14 @@ internal partial class z3mZ : zbmZ
 
 
 	private void paint_SubANDGFooterBand(OZBand band, 
-			zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail)
+			zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail)
 	{
 		bool footerClear = false;
 		paint_SubANDGFooterBand(band, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
 
 	private void paint_SubANDGFooterBand(OZBand band, 
-			zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
+			zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
 	{
 		paint_SubANDGFooterBand(band, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
@@ -552,7 +552,7 @@ internal partial class z3mZ : zbmZ
 	/// because re-printing masters moves the row.
 	/// </summary>
 	private void paint_SubANDGFooterBand(OZBand band, 
-			zXhZ ozds, int gds, zemZ dataBand, zQuZ<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
+			zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
 	{
 		bool newpageChecker = false;
 		double paintedHeight;
@@ -666,9 +666,9 @@ internal partial class z3mZ : zbmZ
 		}
 	}
 
-	private void paintHFDummyBand(zQuZ<OZBand> list)
+	private void paintHFDummyBand(OZList<OZBand> list)
 	{
-		zQuZ<OZBand> list2, list3;
+		OZList<OZBand> list2, list3;
 		OZBand tempBand;
 		double paintedHeight;
 		bool endofpage;
@@ -679,7 +679,7 @@ internal partial class z3mZ : zbmZ
 		
 		for (int i = 0; i < list.size() ; i++) {
 			tempBand = list.get(i);
-			list2 = new zQuZ<OZBand>();
+			list2 = new OZList<OZBand>();
 			this.getHeaderDummyListByName(tempBand.X2Kq(), list2);
 			if(list2.size() > 0) {
 				this.paintHFDummyBand(list2);
@@ -733,7 +733,7 @@ internal partial class z3mZ : zbmZ
 				}
 			}
 
-			list3 = new zQuZ<OZBand>();
+			list3 = new OZList<OZBand>();
 			this.getFooterDummyListByName(tempBand.XZKq(), list3);
 			if(list3.size() > 0) {
 				this.paintHFDummyBand(list3);
@@ -745,11 +745,11 @@ internal partial class z3mZ : zbmZ
 	/// Measures dummy bands without painting them. Each visible copy is added to the lists, with a
 	/// null source and row -1. The top still moves, so the caller has to save it and put it back.
 	/// </summary>
-	private double prepareHFDummyBand(zQuZ<OZBand> list, zQuZ<OZBand> arr_band, zQuZ<zXhZ> arr_ozds, z2uZ arr_gds)
+	private double prepareHFDummyBand(OZList<OZBand> list, OZList<OZBand> arr_band, OZList<zXhZ> arr_ozds, z2uZ arr_gds)
 	{
 		double retHeight = 0;
-		zQuZ<OZBand> list2=null;
-		zQuZ<OZBand> list3=null;
+		OZList<OZBand> list2=null;
+		OZList<OZBand> list3=null;
 		OZBand tempBand;
 		double paintedHeight;
 		int i2, repeatNumUF, repeatOrg;
@@ -757,7 +757,7 @@ internal partial class z3mZ : zbmZ
 		
 		for (int i = 0; i < list.size() ; i++) {
 			tempBand = list.get(i);
-			list2 = new zQuZ<OZBand>();
+			list2 = new OZList<OZBand>();
 			this.getHeaderDummyListByName(tempBand.X2Kq(), list2);
 			if(list2.size() > 0) {
 				retHeight += this.prepareHFDummyBand(list2, arr_band, arr_ozds, arr_gds);
@@ -788,7 +788,7 @@ internal partial class z3mZ : zbmZ
 			if(tempBand2 != null) {
 				tempBand2.setRepeatNum(repeatNumUF);
 			}
-			list3 = new zQuZ<OZBand>();
+			list3 = new OZList<OZBand>();
 			this.getFooterDummyListByName(tempBand.XZKq(), list3);
 			if(list3.size() > 0) {
 				retHeight += this.prepareHFDummyBand(list3, arr_band, arr_ozds, arr_gds);
@@ -882,9 +882,9 @@ internal partial class z3mZ : zbmZ
 
 
 
-	private void paintHFDummyExpander<T>(zQuZ<T> list, OZBand phExpander, OZBand pfExpander, z7mZ side) where T : z9lZ
+	private void paintHFDummyExpander<T>(OZList<T> list, OZBand phExpander, OZBand pfExpander, z7mZ side) where T : z9lZ
 	{
-		zQuZ<T> list2, list3;
+		OZList<T> list2, list3;
 		OZBand tempBand;
 		double paintedHeight;
 		bool endofpage;
@@ -895,7 +895,7 @@ internal partial class z3mZ : zbmZ
 		
 		for (int i = 0; i < list.size() ; i++) {
 			tempBand = list.get(i) as OZBand;
-			list2 = new zQuZ<T>();
+			list2 = new OZList<T>();
 			side.getComponentsByName<T>(tempBand.X2Kq(), list2);
 			if(list2.size() > 0) {
 				this.paintHFDummyExpander<T>(list2, phExpander, pfExpander, side);
@@ -953,7 +953,7 @@ internal partial class z3mZ : zbmZ
 				}
 			}
 
-			list3 = new zQuZ<T>();
+			list3 = new OZList<T>();
 			side.getComponentsByName<T>(tempBand.XZKq(), list3);
 			if(list3.size() > 0) {
 				this.paintHFDummyExpander<T>(list3, phExpander, pfExpander, side);
@@ -965,12 +965,12 @@ internal partial class z3mZ : zbmZ
 
 
 
-	private bool paintADataBand(OZBand band_rc, zQuZ<OZBand> parents, int dsIndex, int hcIndex)
+	private bool paintADataBand(OZBand band_rc, OZList<OZBand> parents, int dsIndex, int hcIndex)
 	{
 		return paintADataBand(band_rc, parents, dsIndex, hcIndex, false);
 	}
 
-	private bool paintADataBand(OZBand band_rc, zQuZ<OZBand> parents, int dsIndex, int hcIndex, bool p_GLnewpagedForDetail)
+	private bool paintADataBand(OZBand band_rc, OZList<OZBand> parents, int dsIndex, int hcIndex, bool p_GLnewpagedForDetail)
 	{
 		bool step = false;
 		return paintADataBand(band_rc, parents, dsIndex, hcIndex, p_GLnewpagedForDetail, true, ref step);

@@ -8,7 +8,7 @@ internal partial class z3mZ : zbmZ
     /// <summary>
 	/// 输出数据DataBand
 	/// </summary>
-    private bool paintADataBand(OZBand band_rc, zQuZ<OZBand> parents, int dsIndex, int hcIndex, bool p_GLnewpagedForDetail, bool bValidMaterRow, ref bool pIsHorzPageMasterFixed)
+    private bool paintADataBand(OZBand band_rc, OZList<OZBand> parents, int dsIndex, int hcIndex, bool p_GLnewpagedForDetail, bool bValidMaterRow, ref bool pIsHorzPageMasterFixed)
     {
         double nHeight;
         zemZ b = (zemZ)band_rc;
@@ -22,8 +22,8 @@ internal partial class z3mZ : zbmZ
         int gdsIndex = (int)b.getGDSIndex();
         /*空纵数据集特殊处理*/
         bool IsEmpty = false;
-        b.xTtbQ = new zQuZ<z2mZ>();
-        b.xUtbQ = new zQuZ<zQuZ<zQuZ<zVmZ>>>();
+        b.xTtbQ = new OZList<z2mZ>();
+        b.xUtbQ = new OZList<OZList<OZList<zVmZ>>>();
 
         // In this mode, or for a report of type 42, the group position comes from the data source
         // itself. A negative group index is first reset to 0, and dsIndex follows the stored index
@@ -65,7 +65,7 @@ internal partial class z3mZ : zbmZ
                 
                 if (xaUbQ == null || xaUbQ.Xlgbq() == false)
                 {
-                    zQuZ<OZBand> dataItemList = new zQuZ<OZBand>();
+                    OZList<OZBand> dataItemList = new OZList<OZBand>();
                     getHeaderDummyListByName(dataHeadB.X2Kq(), dataItemList);
                     if (dataItemList.size() > 0)
                     {
@@ -100,12 +100,12 @@ internal partial class z3mZ : zbmZ
                                     }
                                     else
                                     {
-                                        setMasterBands((zQuZ<OZBand>)null, (OZBand)null, ds, gdsIndex);
+                                        setMasterBands((OZList<OZBand>)null, (OZBand)null, ds, gdsIndex);
                                     }
                                     
                                 }
 
-                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, (zQuZ<OZBand>)null);
+                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, (OZList<OZBand>)null);
                             }
                             else
                             {
@@ -142,11 +142,11 @@ internal partial class z3mZ : zbmZ
                                 }
                                 else if (b.Xb3q())
                                 {
-                                    setMasterBands((zQuZ<OZBand>)null, dataHeadB, ds, gdsIndex);
+                                    setMasterBands((OZList<OZBand>)null, dataHeadB, ds, gdsIndex);
                                 }
                                 else
                                 {
-                                    setMasterBands((zQuZ<OZBand>)null, (OZBand)null, ds, gdsIndex);
+                                    setMasterBands((OZList<OZBand>)null, (OZBand)null, ds, gdsIndex);
                                 }
                             }
                             else
@@ -158,7 +158,7 @@ internal partial class z3mZ : zbmZ
                     }
 
                     //数据头带底的输出
-                    zQuZ<OZBand> footItemList = new zQuZ<OZBand>();
+                    OZList<OZBand> footItemList = new OZList<OZBand>();
                     getFooterDummyListByName(dataHeadB.XZKq(), footItemList);
                     if (footItemList.size() > 0)
                     {
@@ -174,7 +174,7 @@ internal partial class z3mZ : zbmZ
          * 输出数据， 
          * 如果没有下级内容输出，需要预先判断是否有数据 
          */
-        zQuZ<OZBand> pSubBandList = new zQuZ<OZBand>();
+        OZList<OZBand> pSubBandList = new OZList<OZBand>();
         getDataBandListByName(b.X62q(), pSubBandList);
 
         // Cumulative row counters are needed only when the band has master-detail values or detail
@@ -182,7 +182,7 @@ internal partial class z3mZ : zbmZ
         bool isWithDetail = b.xuMbQ || (pSubBandList.size() > 0);
         int cumulativeRows = isWithDetail ? ds.getCumulativeRows(gdsIndex) : 0;
 
-        zQuZ<OZBand> headItemList = new zQuZ<OZBand>();
+        OZList<OZBand> headItemList = new OZList<OZBand>();
         getHeaderDummyListByName(b.X2Kq(), headItemList);
         if (headItemList.size() > 0)
         {
@@ -209,7 +209,7 @@ internal partial class z3mZ : zbmZ
         }
         int i = 0;		/*数据行索引*/
         int nRepeat = b.getRepeatNum();
-        zQuZ<OZBand> zSubBands;
+        OZList<OZBand> zSubBands;
 
         // An empty data set still paints rows when a repeat count is set; with repeat 0 nothing is
         // painted.
@@ -239,7 +239,7 @@ internal partial class z3mZ : zbmZ
                 {
                     b.detailGPSet_subband(ds.getODIName(), ds.getDataSourceName(), dsIndex,
                             hcIndex, cumulativeRows, dCentry, b.getName());
-                    zSubBands = new zQuZ<OZBand>();
+                    zSubBands = new OZList<OZBand>();
                     getSubBandListByName(b.X3Kq(), zSubBands);
                     for (int j = 0; j < zSubBands.size(); j++)
                     {
@@ -255,7 +255,7 @@ internal partial class z3mZ : zbmZ
                         groupFooterB.detailGPSet_subband(ds.getODIName(), ds.getDataSourceName(), dsIndex,
                                 hcIndex, cumulativeRows, dCentry, b.getName());
 
-                        zSubBands = new zQuZ<OZBand>();
+                        zSubBands = new OZList<OZBand>();
                         getSubBandListByName(groupFooterB.X3Kq(), zSubBands);
                         for (int j = 0; j < zSubBands.size(); j++)
                         {
@@ -343,12 +343,12 @@ internal partial class z3mZ : zbmZ
                         }
                         else if (b.Xb3q())
                         {
-                            setMasterBands((zQuZ<OZBand>)null, dataHeadB, ds, gdsIndex);
+                            setMasterBands((OZList<OZBand>)null, dataHeadB, ds, gdsIndex);
                             xOTbQ = true;
                         }
                         else
                         {
-                            setMasterBands((zQuZ<OZBand>)null, (OZBand)null, ds, gdsIndex);
+                            setMasterBands((OZList<OZBand>)null, (OZBand)null, ds, gdsIndex);
                         }
                         xRTbQ = false;
                     }
@@ -381,12 +381,12 @@ internal partial class z3mZ : zbmZ
                                 }
                                 else if (b.Xb3q())
                                 {
-                                    setMasterBands((zQuZ<OZBand>)null, dataHeadB, ds, gdsIndex);
+                                    setMasterBands((OZList<OZBand>)null, dataHeadB, ds, gdsIndex);
                                     xOTbQ = true;
                                 }
                                 else
                                 {
-                                    setMasterBands((zQuZ<OZBand>)null, (OZBand)null, ds, gdsIndex);
+                                    setMasterBands((OZList<OZBand>)null, (OZBand)null, ds, gdsIndex);
                                 }
                                 xRTbQ = false;
                             }
@@ -416,11 +416,11 @@ internal partial class z3mZ : zbmZ
                             bool horzMasterFixed = false;
                             if (b.Xb3q())
                             {
-                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, dataHeadB, (zQuZ<OZBand>)null, false, false, false, ref pDetailHeight, ref horzMasterFixed);
+                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, dataHeadB, (OZList<OZBand>)null, false, false, false, ref pDetailHeight, ref horzMasterFixed);
                             }
                             else
                             {
-                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, (zQuZ<OZBand>)null, false, false, false, ref pDetailHeight, ref horzMasterFixed);
+                                nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, (OZList<OZBand>)null, false, false, false, ref pDetailHeight, ref horzMasterFixed);
                             }
                         }
                     }
@@ -458,7 +458,7 @@ internal partial class z3mZ : zbmZ
                     }
 
                     /* 输出数据行,  存放数据项的层次列表 */
-                    zSubBands = new zQuZ<OZBand>();
+                    zSubBands = new OZList<OZBand>();
                     getSubBandListByName(dhBand.X3Kq(), zSubBands);
                     paintSubBand(zSubBands, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 1), ref isNoValueInNext);
 
@@ -580,7 +580,7 @@ internal partial class z3mZ : zbmZ
                     if (groupFooterB != null)
                     {
                         paint_SubANDGFooterBand(groupFooterB, ds, gdsIndex, (zemZ)dhBand, parents, null, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext, IsTotal);
-                        zQuZ<OZBand> vl = new zQuZ<OZBand>();
+                        OZList<OZBand> vl = new OZList<OZBand>();
                         getSubBandListByName(groupFooterB.X3Kq(), vl);
                         paintSubBand(vl, ds, gdsIndex, (zemZ)dhBand, parents, null, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext, IsTotal);
                     }
@@ -669,14 +669,14 @@ internal partial class z3mZ : zbmZ
                 }
                 else
                 {
-                    zSubBands = new zQuZ<OZBand>();
+                    zSubBands = new OZList<OZBand>();
                     getSubBandListByName(dhBand.X3Kq(), zSubBands);
                     paintSubBand(zSubBands, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 1), ref isNoValueInNext);
 
                     if (groupFooterB != null)
                     {
                         paint_SubANDGFooterBand(groupFooterB, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext);
-                        zSubBands = new zQuZ<OZBand>();
+                        zSubBands = new OZList<OZBand>();
                         getSubBandListByName(groupFooterB.X3Kq(), zSubBands);
                         paintSubBand(zSubBands, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext);
                     }
@@ -716,14 +716,14 @@ internal partial class z3mZ : zbmZ
 
         }
 
-        zQuZ<OZBand> footItemList1 = new zQuZ<OZBand>();
+        OZList<OZBand> footItemList1 = new OZList<OZBand>();
         getFooterDummyListByName(b.XZKq(), footItemList1);
         if (footItemList1.size() > 0)
             paintHFDummyBand(footItemList1);
 
         if (groupFooterB != null)
         {
-            footItemList1 = new zQuZ<OZBand>();
+            footItemList1 = new OZList<OZBand>();
             getFooterDummyListByName(groupFooterB.XZKq(), footItemList1);
             if (footItemList1.size() > 0)
                 paintHFDummyBand(footItemList1);
@@ -743,7 +743,7 @@ internal partial class z3mZ : zbmZ
 
             xVTbQ = false;
 
-            zQuZ<OZBand> dataItemList = new zQuZ<OZBand>();
+            OZList<OZBand> dataItemList = new OZList<OZBand>();
             getHeaderDummyListByName(dataFootB.X2Kq(), dataItemList);
             if (dataItemList.size() > 0)
                 paintHFDummyBand(dataItemList);
@@ -777,7 +777,7 @@ internal partial class z3mZ : zbmZ
                             }
                             else if (b.Xb3q())
                             {
-                                setMasterBands((zQuZ<OZBand>)null, dataHeadB, ds, gdsIndex);
+                                setMasterBands((OZList<OZBand>)null, dataHeadB, ds, gdsIndex);
                                 xOTbQ = true;
                             }
                             xRTbQ = false;
@@ -789,14 +789,14 @@ internal partial class z3mZ : zbmZ
                     // a page break is forced.
                     if (xULbQ || dhBand.XcLq())
                     {
-                        nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, (zQuZ<OZBand>)null);
+                        nHeight = setPageComp(dhBand, xvUbQ.getTop(), ds, gdsIndex, (OZBand)null, (OZList<OZBand>)null);
                         xvUbQ.setTop(xvUbQ.getTop() + nHeight);
                     }
                     else
                     {
                         // The top for this band is Xkabq minus the footer height. For example,
                         // with Xkabq = 1000 and a footer height of 40, it is drawn at 900 to 960.
-                        nHeight = setPageComp(dhBand, xvUbQ.Xkabq() - dataFootB.getHeight(), ds, gdsIndex, (OZBand)null, (zQuZ<OZBand>)null);
+                        nHeight = setPageComp(dhBand, xvUbQ.Xkabq() - dataFootB.getHeight(), ds, gdsIndex, (OZBand)null, (OZList<OZBand>)null);
                         xvUbQ.setTop(xvUbQ.Xkabq());
 
                         newPageAutoAdd(xvUbQ.Xlabq() + 1);
@@ -826,7 +826,7 @@ internal partial class z3mZ : zbmZ
             }
 
             //数据底带底的输出
-            zQuZ<OZBand> footItemList = new zQuZ<OZBand>();
+            OZList<OZBand> footItemList = new OZList<OZBand>();
             getFooterDummyListByName(dataFootB.XZKq(), footItemList);
             if (footItemList.size() > 0)
             {
@@ -851,10 +851,10 @@ internal partial class z3mZ : zbmZ
         //查找展开区域该存在的子展开区域(现在认定所有子展开区域都只存在一个)
         //
         
-        zQuZ<zjmZ> expandCompList = new zQuZ<zjmZ>();
+        OZList<zjmZ> expandCompList = new OZList<zjmZ>();
         band.getComponentsByName<zjmZ>(band.X62q(), expandCompList);
         
-        zQuZ<OZBand> expandList = new zQuZ<OZBand>();
+        OZList<OZBand> expandList = new OZList<OZBand>();
         band.getComponentsByType<OZBand>(17, expandList);
         OZBand phExpander;
         if (expandList.size() > 0)
@@ -880,7 +880,7 @@ internal partial class z3mZ : zbmZ
         {
             xSTbQ = false;
 
-            zQuZ<OZBand> parents = new zQuZ<OZBand>();
+            OZList<OZBand> parents = new OZList<OZBand>();
             //
             //为空数据集处理
             //
@@ -1043,7 +1043,7 @@ internal partial class z3mZ : zbmZ
     //dsIndex:源头数据索引
     //hcIndex:文
     //parents:上一级区域
-    private bool makeExpanderPage(z7mZ band, zjmZ dExpander_rc, int dsIndex, int hcIndex, zQuZ<OZBand> parents,
+    private bool makeExpanderPage(z7mZ band, zjmZ dExpander_rc, int dsIndex, int hcIndex, OZList<OZBand> parents,
         OZBand phExpander, OZBand pfExpander)
     {
 
@@ -1055,8 +1055,8 @@ internal partial class z3mZ : zbmZ
         double nWidth = 0;
 
         double nWidth_p = 0;
-        zQuZ<z9lZ> headDummyList;
-        zQuZ<z9lZ> footDummyList;
+        OZList<z9lZ> headDummyList;
+        OZList<z9lZ> footDummyList;
 
         zXhZ ds = a.getDataSource();
         if (null == ds)
@@ -1090,8 +1090,8 @@ internal partial class z3mZ : zbmZ
         this.xmjbQ.xuWbQ.put(a.getODIName() + "/" + a.getDataSourceName(), a.getGDSIndex());
 
 
-        a.xTtbQ = new zQuZ<z2mZ>();
-        a.xUtbQ = new zQuZ<zQuZ<zQuZ<zVmZ>>>();
+        a.xTtbQ = new OZList<z2mZ>();
+        a.xUtbQ = new OZList<OZList<OZList<zVmZ>>>();
         OZBand dataHeadB = band.getExpanderByTypeNParent(13, a.getName());
 
         OZBand dhBand, dhBand_p;
@@ -1099,7 +1099,7 @@ internal partial class z3mZ : zbmZ
         if (dataHeadB != null && ds != null)
         {
 
-            headDummyList = new zQuZ<z9lZ>();
+            headDummyList = new OZList<z9lZ>();
 
             band.getComponentsByName<z9lZ>(dataHeadB.X2Kq(), headDummyList);
             if (headDummyList.size() > 0)
@@ -1167,7 +1167,7 @@ internal partial class z3mZ : zbmZ
                 ds.first(gdsIndex);
             }
 
-            footDummyList = new zQuZ<z9lZ>();
+            footDummyList = new OZList<z9lZ>();
             band.getComponentsByName<z9lZ>(dataHeadB.XZKq(), footDummyList);
             if (footDummyList.size() > 0)
             {
@@ -1177,7 +1177,7 @@ internal partial class z3mZ : zbmZ
         }
 
 
-        headDummyList = new zQuZ<z9lZ>();
+        headDummyList = new OZList<z9lZ>();
         band.getComponentsByName<z9lZ>(a.X2Kq(), headDummyList);
         if (headDummyList.size() > 0)
         {
@@ -1191,10 +1191,10 @@ internal partial class z3mZ : zbmZ
         OZBand dmBand;
         int i = 0;
         int nRepeat = a.getRepeatNum();
-        zQuZ<zjmZ> pSubBandList;
+        OZList<zjmZ> pSubBandList;
         if (!IsEmpty || nRepeat > 0)
         {
-            pSubBandList = new zQuZ<zjmZ>();
+            pSubBandList = new OZList<zjmZ>();
             band.getComponentsByName<zjmZ>(a.X62q(), pSubBandList);
             bool isWithDetail = a.xuMbQ || (pSubBandList.size() > 0);
             int cumulativeRows = isWithDetail ? ds.getCumulativeRows(gdsIndex) : 0;
@@ -1437,7 +1437,7 @@ internal partial class z3mZ : zbmZ
 
         }
 
-        footDummyList = new zQuZ<z9lZ>();
+        footDummyList = new OZList<z9lZ>();
         band.getComponentsByName<z9lZ>(a.XZKq(), footDummyList);
         if (footDummyList.size() > 0)
         {
@@ -1459,7 +1459,7 @@ internal partial class z3mZ : zbmZ
             /* 存放当前行的数据索引，以便回复 */
             int k = ds.getCurrentRow(gdsIndex);
 
-            headDummyList = new zQuZ<z9lZ>();
+            headDummyList = new OZList<z9lZ>();
             band.getComponentsByName<z9lZ>(dataFootB.X2Kq(), headDummyList);
 
             if (headDummyList.size() > 0)
@@ -1529,7 +1529,7 @@ internal partial class z3mZ : zbmZ
 
             }
 
-            footDummyList = new zQuZ<z9lZ>();
+            footDummyList = new OZList<z9lZ>();
             band.getComponentsByName<z9lZ>(dataFootB.XZKq(), footDummyList);
 
             if (footDummyList.size() > 0)

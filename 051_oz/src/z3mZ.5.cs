@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 internal partial class z3mZ : zbmZ
 {
-    private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents,
+    private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
         bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp, ref double bandHeightNew,
         ref bool pIsHorzPageMasterFixed)
     {
@@ -661,9 +661,9 @@ internal partial class z3mZ : zbmZ
     /// Builds the chart pages from data. Chart build failure or no data returns false, and the
     /// caller then treats the chart as not placed.
     /// </summary>
-    private bool setChartPage(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents)
+    private bool setChartPage(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents)
     {
-        zQuZ<zQuZ<z9lZ>> chartList = null;
+        OZList<OZList<z9lZ>> chartList = null;
         try
         {
             chartList = chart.makeChartData(ozds, gds);
@@ -681,8 +681,8 @@ internal partial class z3mZ : zbmZ
         return flag;
     }
 
-    private bool setChartPage_WithChild(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents,
-        zQuZ<zQuZ<z9lZ>> chartList)
+    private bool setChartPage_WithChild(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
+        OZList<OZList<z9lZ>> chartList)
     {
         if (chartList.GetSize() < 1)
         {
@@ -709,10 +709,10 @@ internal partial class z3mZ : zbmZ
         if (chart.getBindType() == 1)
         {
             xvUbQ.setLeft(chart.getLeft());
-            zQuZ<z9lZ> czp1DsMem = chartList.GetAt(0);
+            OZList<z9lZ> czp1DsMem = chartList.GetAt(0);
             if ((czp1DsMem != null) && (czp1DsMem.GetSize() > 0))
             {
-                zQuZ<z9lZ> array = new zQuZ<z9lZ>();
+                OZList<z9lZ> array = new OZList<z9lZ>();
                 z9lZ firstChart = czp1DsMem.GetAt(0);
                 chartSize = firstChart.getHeight();
                 if (newPageAutoAdd(chartSize))
@@ -738,7 +738,7 @@ internal partial class z3mZ : zbmZ
         else if ((chart.getBindType() == 2) || (chart.getBindType() == 5))
         {
             xvUbQ.setLeft(chart.getLeft());
-            zQuZ<z9lZ> firstChart = chartList.GetAt(0);
+            OZList<z9lZ> firstChart = chartList.GetAt(0);
             if ((firstChart != null) && (firstChart.GetSize() > 0))
             {
                 chartSize = firstChart.GetAt(0).getHeight();
@@ -749,10 +749,10 @@ internal partial class z3mZ : zbmZ
                 xPTbQ = pPTbQ;
                 return false;
             }
-            zQuZ<z9lZ> array = new zQuZ<z9lZ>();
+            OZList<z9lZ> array = new OZList<z9lZ>();
             for (int i = 0; i < chartList.GetSize(); i++)
             {
-                zQuZ<z9lZ> czp1DsMem = chartList.GetAt(i);
+                OZList<z9lZ> czp1DsMem = chartList.GetAt(i);
                 if (czp1DsMem.GetSize() != 0)
                 {
                     int j = 0;
@@ -778,7 +778,7 @@ internal partial class z3mZ : zbmZ
         else if ((chart.getBindType() == 3) || (chart.getBindType() == 6))
         {
             xvUbQ.setLeft(chart.getLeft());
-            zQuZ<z9lZ> firstChart = chartList.GetAt(0);
+            OZList<z9lZ> firstChart = chartList.GetAt(0);
             if ((firstChart != null) && (firstChart.GetSize() > 0))
             {
                 chartSize = firstChart.GetAt(0).getWidth();
@@ -789,10 +789,10 @@ internal partial class z3mZ : zbmZ
                 xPTbQ = pPTbQ;
                 return false;
             }
-            zQuZ<z9lZ> array = new zQuZ<z9lZ>();
+            OZList<z9lZ> array = new OZList<z9lZ>();
             for (int i = 0; i < chartList.GetSize(); i++)
             {
-                zQuZ<z9lZ> czp1DsMem = chartList.GetAt(i);
+                OZList<z9lZ> czp1DsMem = chartList.GetAt(i);
                 if (czp1DsMem.GetSize() != 0)
                 {
                     int j = 0;
@@ -813,7 +813,7 @@ internal partial class z3mZ : zbmZ
         {
             // The default mode places each data group as its own row, separated by the chart's
             // vertical gap, with no gap after the last row.
-            zQuZ<z9lZ> czp1DsMem = chartList.GetAt(0);
+            OZList<z9lZ> czp1DsMem = chartList.GetAt(0);
             if ((czp1DsMem == null) || (czp1DsMem.GetSize() <= 0))
             {
                 // With xULbQ set, an empty chart still reserves its height and gap.
@@ -872,8 +872,8 @@ internal partial class z3mZ : zbmZ
     /// new row (b), moves to a horizontal expander page (x7TbQ), or starts the next page at
     /// restartLeft.
     /// </summary>
-    private bool setChartBands(z3lZ chart, zQuZ<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
-        zQuZ<OZBand> parents, ref double limitTopMemory)
+    private bool setChartBands(z3lZ chart, OZList<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+        OZList<OZBand> parents, ref double limitTopMemory)
     {
         z9lZ chartObj;
         double width;
@@ -942,12 +942,12 @@ internal partial class z3mZ : zbmZ
     /// Like setChartBands, but the shapes go top to bottom with breaks on page height. With b set,
     /// an overflowing shape starts a new column at the chart top.
     /// </summary>
-    private bool setChartBands2(z3lZ chart, zQuZ<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
-        zQuZ<OZBand> parents, ref double limitTopMemory)
+    private bool setChartBands2(z3lZ chart, OZList<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+        OZList<OZBand> parents, ref double limitTopMemory)
     {
         double shapeWidth;
         double shapeHeight;
-        zQuZ<z9lZ> array = new zQuZ<z9lZ>();
+        OZList<z9lZ> array = new OZList<z9lZ>();
         double restartLeft = 0.0;
         if (chart.XCMq())
         {
@@ -1032,7 +1032,7 @@ internal partial class z3mZ : zbmZ
     /// Overload for callers that do not need the horizontal master-fixed result; that result is
     /// discarded.
     /// </summary>
-    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, OZBand band)
+    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand band)
     {
         bool is_horz_page_master_fixed = false;
         return setRegionPage(region, ozds, gds, myHBand, parents, band, (OZBand) null, ref is_horz_page_master_fixed);

@@ -51,11 +51,11 @@ partial class z3mZ : zbmZ {
 
     private bool xZTbQ;
 
-    private zQuZ<zQuZ<zQuZ<zVmZ>>> x1TbQ;
+    private OZList<OZList<OZList<zVmZ>>> x1TbQ;
 
-    private zQuZ<zQuZ<zVmZ>> x2TbQ;
+    private OZList<OZList<zVmZ>> x2TbQ;
 
-    private zQuZ<zVmZ> x3TbQ;
+    private OZList<zVmZ> x3TbQ;
 
     private int x4TbQ;
 
@@ -75,11 +75,11 @@ partial class z3mZ : zbmZ {
     public JavaMap<String, zPhZ> xyUbQ = new JavaMap<String, zPhZ>();
 
     public JavaMap<String, int> xzUbQ = new JavaMap<String, int>();
-    private zQuZ<String> xsMbQ;
+    private OZList<String> xsMbQ;
 
     private zVmZ xaUbQ;
 
-    private zQuZ<zVmZ> xIObQ;
+    private OZList<zVmZ> xIObQ;
 
     private zZfZ xbUbQ;
 
@@ -95,31 +95,31 @@ partial class z3mZ : zbmZ {
 
     private OZBand xhUbQ;
 
-    private zQuZ<OZBand> xiUbQ;
+    private OZList<OZBand> xiUbQ;
 
-    private zQuZ<OZBand> xjUbQ;
+    private OZList<OZBand> xjUbQ;
 
-    private zQuZ<OZBand> xkUbQ;
+    private OZList<OZBand> xkUbQ;
 
-    private zQuZ<OZBand> xlUbQ;
+    private OZList<OZBand> xlUbQ;
 
-    private zQuZ<OZBand> xmUbQ;
+    private OZList<OZBand> xmUbQ;
 
-    private zQuZ<OZBand> xnUbQ;
+    private OZList<OZBand> xnUbQ;
 
-    private zQuZ<OZBand> xoUbQ;
+    private OZList<OZBand> xoUbQ;
 
-    private zQuZ<OZBand> xpUbQ;
+    private OZList<OZBand> xpUbQ;
 
-    private zQuZ<OZBand> xqUbQ;
+    private OZList<OZBand> xqUbQ;
 
-    private zQuZ<OZBand> xrUbQ;
+    private OZList<OZBand> xrUbQ;
 
     private OZBand xsUbQ;
 
-    private zQuZ<OZBand> xtUbQ;
+    private OZList<OZBand> xtUbQ;
 
-    private zQuZ<OZBand> xuUbQ;
+    private OZList<OZBand> xuUbQ;
 
     private zImZ xvUbQ;
 
@@ -172,18 +172,18 @@ partial class z3mZ : zbmZ {
         // other type codes, 4 and 75.
         setType(100);
         xLSbQ = false;
-        xiUbQ = new zQuZ<OZBand>();
-        xjUbQ = new zQuZ<OZBand>();
-        xkUbQ = new zQuZ<OZBand>();
-        xlUbQ = new zQuZ<OZBand>();
-        xmUbQ = new zQuZ<OZBand>();
-        xoUbQ = new zQuZ<OZBand>();
-        xnUbQ = new zQuZ<OZBand>();
-        xpUbQ = new zQuZ<OZBand>();
-        xqUbQ = new zQuZ<OZBand>();
-        xrUbQ = new zQuZ<OZBand>();
-        xtUbQ = new zQuZ<OZBand>();
-        xuUbQ = new zQuZ<OZBand>();
+        xiUbQ = new OZList<OZBand>();
+        xjUbQ = new OZList<OZBand>();
+        xkUbQ = new OZList<OZBand>();
+        xlUbQ = new OZList<OZBand>();
+        xmUbQ = new OZList<OZBand>();
+        xoUbQ = new OZList<OZBand>();
+        xnUbQ = new OZList<OZBand>();
+        xpUbQ = new OZList<OZBand>();
+        xqUbQ = new OZList<OZBand>();
+        xrUbQ = new OZList<OZBand>();
+        xtUbQ = new OZList<OZBand>();
+        xuUbQ = new OZList<OZBand>();
         // Every side starts with a 0.125 border, no dash pattern, NaN dash offsets and the default
         // corner radius.
         setBorderTop(new z4iZ(0.125));
@@ -258,24 +258,24 @@ partial class z3mZ : zbmZ {
         xgUbQ = null;
         xhUbQ = null;
         xsUbQ = null;
-        xiUbQ = new zQuZ<OZBand>();
-        xjUbQ = new zQuZ<OZBand>();
-        xkUbQ = new zQuZ<OZBand>();
-        xlUbQ = new zQuZ<OZBand>();
-        xmUbQ = new zQuZ<OZBand>();
-        xoUbQ = new zQuZ<OZBand>();
-        xnUbQ = new zQuZ<OZBand>();
-        xpUbQ = new zQuZ<OZBand>();
-        xqUbQ = new zQuZ<OZBand>();
-        xrUbQ = new zQuZ<OZBand>();
-        xtUbQ = new zQuZ<OZBand>();
-        xuUbQ = new zQuZ<OZBand>();
+        xiUbQ = new OZList<OZBand>();
+        xjUbQ = new OZList<OZBand>();
+        xkUbQ = new OZList<OZBand>();
+        xlUbQ = new OZList<OZBand>();
+        xmUbQ = new OZList<OZBand>();
+        xoUbQ = new OZList<OZBand>();
+        xnUbQ = new OZList<OZBand>();
+        xpUbQ = new OZList<OZBand>();
+        xqUbQ = new OZList<OZBand>();
+        xrUbQ = new OZList<OZBand>();
+        xtUbQ = new OZList<OZBand>();
+        xuUbQ = new OZList<OZBand>();
 
         {
             // The base copy's components are re-added through addComponent, so that this copy
             // files them into its own section lists.
-            zQuZ<z9lZ> oldComponents = xvKbQ;
-            xvKbQ = new zQuZ<z9lZ>();
+            OZList<z9lZ> oldComponents = xvKbQ;
+            xvKbQ = new OZList<z9lZ>();
             {
                 int count = oldComponents.size();
                 {
@@ -624,7 +624,7 @@ partial class z3mZ : zbmZ {
         }
     }
     private void MakeUMD(zemZ pDataBand, z3hZ groupInfo,
-        JavaMap<String, zQuZ<z3hZ>> groupingInfosMap, zemZ pMasterBand)
+        JavaMap<String, OZList<z3hZ>> groupingInfosMap, zemZ pMasterBand)
     {
         z8hZ umdInfo = new z8hZ();
         // The UMD record is attached to the group before it is filled, so the group always refers
@@ -634,7 +634,7 @@ partial class z3mZ : zbmZ {
         umdInfo.xD5Q = (pMasterBand.getODIName());
         umdInfo.xE5Q = (pMasterBand.getDataSourceName());
         umdInfo.xM5Q = (pMasterBand.getGDSIndex());
-        zQuZ<String> col = pDataBand.X92q();
+        OZList<String> col = pDataBand.X92q();
         umdInfo.xN5Q = (pDataBand.X42q());
         // The sort list is read as pairs of consecutive entries. The even positions go to xJ5Q and
         // the odd positions go to xL5Q. An odd trailing entry is ignored, and an empty list adds
@@ -647,12 +647,12 @@ partial class z3mZ : zbmZ {
     }
 
     public static z3hZ _AddGroupingInfo(string strKey,
-        JavaMap<String, zQuZ<z3hZ>> groupingInfosMap)
+        JavaMap<String, OZList<z3hZ>> groupingInfosMap)
     {
-        zQuZ<z3hZ> list;
+        OZList<z3hZ> list;
         if (!groupingInfosMap.containsKey(strKey))
         {
-            list = new zQuZ<z3hZ>();
+            list = new OZList<z3hZ>();
             // The list is created on first use under this key. Callers build the key as
             // "ODIName/DataSourceName", so every band reading the same data set shares one
             // numbering sequence.
@@ -682,7 +682,7 @@ partial class z3mZ : zbmZ {
     }
 
     private void _CopyGroupInfo(OZBand myBand, zgmZ pRegionParentDataBand,
-        zQuZ<z3hZ> list, z3hZ groupInfo)
+        OZList<z3hZ> list, z3hZ groupInfo)
     {
 
         z3hZ tGroupInfo = null;
@@ -737,7 +737,7 @@ partial class z3mZ : zbmZ {
     }
 
     public override void makeGDSRef(zbmZ pParent,
-        JavaMap<String, zQuZ<z3hZ>> groupingInfosMap)
+        JavaMap<String, OZList<z3hZ>> groupingInfosMap)
     {
 
         OZBand band;
@@ -748,7 +748,7 @@ partial class z3mZ : zbmZ {
         zsmZ pLastDetail = null;
         z3hZ pLastGroupInfo = null;
 
-        zQuZ<z3hZ> infoList;
+        OZList<z3hZ> infoList;
         OZBand pNextBand;
         zgmZ pRegionParentDataBand = pParent != null
             ? pParent.XBYq()
@@ -774,7 +774,7 @@ partial class z3mZ : zbmZ {
             if (type == 4)
             {
 
-                zQuZ<String> sortCols = ((zemZ)(object)band).X92q();
+                OZList<String> sortCols = ((zemZ)(object)band).X92q();
 
                 pNextBand = getDataBandByName(((zemZ)(object)band).getMasterName());
 
@@ -1054,7 +1054,7 @@ partial class z3mZ : zbmZ {
 
                     if (!groupingInfosMap.containsKey(curODIName + "/" + curDSName))
                     {
-                        infoList = new zQuZ<z3hZ>();
+                        infoList = new OZList<z3hZ>();
                         groupingInfosMap.put(curODIName + "/" + curDSName, infoList);
                     }
                     else
@@ -1107,11 +1107,11 @@ partial class z3mZ : zbmZ {
                         + pLastGroupInfo.xY4Q.GetCount());
 
                     int pos;
-                    zQuZ<string> cols = detail.X25q();
+                    OZList<string> cols = detail.X25q();
                     if (cols != null && cols.GetCount() > 0)
                     {
-                        zQuZ<string> orders = detail.X45q();
-                        zQuZ<string> groupby = detail.X65q();
+                        OZList<string> orders = detail.X45q();
+                        OZList<string> groupby = detail.X65q();
 
                         for (pos = 0; pos < cols.GetCount(); pos++)
                         {
@@ -1143,7 +1143,7 @@ partial class z3mZ : zbmZ {
                     }
                     else
                     {
-                        zQuZ<z9lZ> bands = detail.X5Zq();
+                        OZList<z9lZ> bands = detail.X5Zq();
 
                         int iCount = bands.size();
                         z9lZ pTmpBand;
@@ -1214,7 +1214,7 @@ partial class z3mZ : zbmZ {
                         {
                             if (xsMbQ == null)
                             {
-                                xsMbQ = (new zQuZ<string>());
+                                xsMbQ = (new OZList<string>());
                             }
 
                             // The entry is replaced in place, so the list keeps its order and its
@@ -1234,7 +1234,7 @@ partial class z3mZ : zbmZ {
                         }
                         else if (pNextBand != null)
                         {
-                            zQuZ<String> bandList = ((zemZ)(object)pNextBand).X62q();
+                            OZList<String> bandList = ((zemZ)(object)pNextBand).X62q();
                             if (bandList != null)
                             {
                                 for (pos = 0; pos < bandList.GetCount(); pos++)
@@ -1353,7 +1353,7 @@ partial class z3mZ : zbmZ {
     {
         // Any previous names are always discarded. An empty or null string leaves an empty list,
         // not null.
-        xsMbQ = new zQuZ<string>();
+        xsMbQ = new OZList<string>();
         if (zYuZ.length(s) < 1)
         {
             return;

@@ -14,12 +14,12 @@ internal class z4DZ
     protected readonly int count;
     protected readonly double tension;
 
-    public z4DZ(zQuZ<zajZ> p, int count)
+    public z4DZ(OZList<zajZ> p, int count)
         : this(p, count, 0.5)
     {
     }
 
-    public z4DZ(zQuZ<zajZ> p, int count, double tension)
+    public z4DZ(OZList<zajZ> p, int count, double tension)
     {
         this.count = Math.Min(count, p.GetCount());
         points = new zajZ[this.count];
@@ -54,7 +54,7 @@ internal class z4DZ
         return points[Math.Max(0, Math.Min(count - 1, i))];
     }
 
-    private void sample(zQuZ<zajZ> arr, bool closed)
+    private void sample(OZList<zajZ> arr, bool closed)
     {
         if (count < 1)
         {
@@ -80,7 +80,7 @@ internal class z4DZ
     /// <summary>
     /// Adds the points of the curve from the first point to the last.
     /// </summary>
-    public void addPoint(zQuZ<zajZ> arr)
+    public void addPoint(OZList<zajZ> arr)
     {
         sample(arr, false);
     }
@@ -88,14 +88,14 @@ internal class z4DZ
     /// <summary>
     /// Adds the points of the closed curve, which runs on from the last point back to the first.
     /// </summary>
-    public void addPoint2(zQuZ<zajZ> arr)
+    public void addPoint2(OZList<zajZ> arr)
     {
         sample(arr, true);
     }
 
     private zajZ[] curve()
     {
-        zQuZ<zajZ> arr = new zQuZ<zajZ>();
+        OZList<zajZ> arr = new OZList<zajZ>();
         addPoint(arr);
         return arr.ToArray();
     }
@@ -148,7 +148,7 @@ internal class z4DZ
 /// </summary>
 internal class z3xZ : z4DZ
 {
-    public z3xZ(zQuZ<zajZ> p, int count)
+    public z3xZ(OZList<zajZ> p, int count)
         : base(p, count)
     {
     }

@@ -1,21 +1,21 @@
 internal class z4gZ
 {
-    public void SetDataFields(zQuZ<zTgZ> flds)
+    public void SetDataFields(OZList<zTgZ> flds)
     {
         this.dataFields = flds;
     }
 
-    public void SetCalcFields(zQuZ<zTgZ> flds)
+    public void SetCalcFields(OZList<zTgZ> flds)
     {
         this.calcFields = flds;
     }
 
-    public zQuZ<zTgZ> XMsq()
+    public OZList<zTgZ> XMsq()
     {
         return this.dataFields;
     }
 
-    public zQuZ<zTgZ> XLsq()
+    public OZList<zTgZ> XLsq()
     {
         return this.calcFields;
     }
@@ -28,7 +28,7 @@ internal class z4gZ
         int m = dis.readInt();
         if (m != 0)
         {
-            this.dataFields = new zQuZ<zTgZ>();
+            this.dataFields = new OZList<zTgZ>();
             if (this.dataFields == null)
             {
                 throw new java.io.IOException("out of memory");
@@ -43,7 +43,7 @@ internal class z4gZ
         int n = dis.readInt();
         if (n != 0)
         {
-            this.calcFields = new zQuZ<zTgZ>();
+            this.calcFields = new OZList<zTgZ>();
             for (int j = 0; j < n; j++)
             {
                 zTgZ f = new zTgZ();
@@ -89,6 +89,6 @@ internal class z4gZ
     }
 
 
-    private zQuZ<zTgZ> dataFields;
-    private zQuZ<zTgZ> calcFields;
+    private OZList<zTgZ> dataFields;
+    private OZList<zTgZ> calcFields;
 }

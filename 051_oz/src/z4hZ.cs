@@ -7,8 +7,8 @@ internal class z4hZ : zXhZ {
 	private zPgZ hcDataSet;
 	public JavaMap<long, double> x94Q;
 	public JavaMap<long, System.Nullable<decimal>> xa5Q;
-	public zQuZ<JavaMap<long, double>> xxLQ;
-	public zQuZ<JavaMap<long, System.Nullable<decimal>>> xyLQ;
+	public OZList<JavaMap<long, double>> xxLQ;
+	public OZList<JavaMap<long, System.Nullable<decimal>>> xyLQ;
 	/// <summary>
 	/// Row index of the last successful move on group 0. A later move to the same index skips
 	/// trymove; any cache reset or data set switch sets it back to 0.
@@ -88,7 +88,7 @@ internal class z4hZ : zXhZ {
 		}
 		if (xJ4Q != 0) {
 			if (xxLQ == null) {
-				xxLQ = new zQuZ<JavaMap<long, double>>();
+				xxLQ = new OZList<JavaMap<long, double>>();
 				xxLQ.SetCount(xw4Q);
 				for (int i = 0; i < xw4Q; i++) {
 					xxLQ.SetAt(i, new JavaMap<long, double>());
@@ -105,7 +105,7 @@ internal class z4hZ : zXhZ {
 		}
 		if (xJ4Q != 0) {
 			if (xyLQ == null) {
-				xyLQ = new zQuZ<JavaMap<long, System.Nullable<decimal>>>();
+				xyLQ = new OZList<JavaMap<long, System.Nullable<decimal>>>();
 				xyLQ.SetCount(xw4Q);
 				for (int i = 0; i < xw4Q; i++) {
 					xyLQ.SetAt(i, new JavaMap<long, System.Nullable<decimal>>());
@@ -309,7 +309,7 @@ internal class z4hZ : zXhZ {
 		// fields, in that order. Field indexes depend on this order.
 		if (xs4Q == null && currentDataSet != null) {
 			int b = 0;
-			xs4Q = new zQuZ<zQuZ<zFgZ>>(xw4Q);
+			xs4Q = new OZList<OZList<zFgZ>>(xw4Q);
 			if (xt4Q.@get(0) == null) {
 				for (a = 0; a < xw4Q; a++) {
 					xt4Q.@set(a, currentDataSet.getFields());
@@ -323,12 +323,12 @@ internal class z4hZ : zXhZ {
 				}
 			}
 			for (a = 0; a < xw4Q; a++) {
-				xs4Q.@set(a, new zQuZ<zFgZ>());
+				xs4Q.@set(a, new OZList<zFgZ>());
 				for (b = 0; b < xt4Q.@get(a).GetCount(); b++) {
 					xs4Q.@get(a).Add(xt4Q.@get(a).GetAt(b));
 				}
 			}
-			zQuZ<zjgZ> fieldMeta = currentDataSet.GetMetaSet().XLsq();
+			OZList<zjgZ> fieldMeta = currentDataSet.GetMetaSet().XLsq();
 			if (fieldMeta != null) {
 				for (a = 0; a < xw4Q; a++) {
 					for (b = 0; b < fieldMeta.GetCount(); b++) {
@@ -841,11 +841,11 @@ internal class z4hZ : zXhZ {
 		x--;
 		xx--;
 		if (xx >= 0) {
-			zQuZ<object> list = null;
+			OZList<object> list = null;
 			if (currentDataSet.xzLQ.containsKey(field.getFieldName())) {
 				list = currentDataSet.xzLQ.@get(field.getFieldName());
 			} else {
-				list = new zQuZ<object>();
+				list = new OZList<object>();
 				currentDataSet.xzLQ.put(field.getFieldName(), list);
 			}
 			if (list != null) {
@@ -863,7 +863,7 @@ internal class z4hZ : zXhZ {
 		return new System.Object();
 	}
 
-	public override bool AddRow(bool bIgnoreType, zQuZ<zFgZ> pArray) {
+	public override bool AddRow(bool bIgnoreType, OZList<zFgZ> pArray) {
 		if (currentDataSet == null) {
 			return false;
 		}
@@ -873,7 +873,7 @@ internal class z4hZ : zXhZ {
 			return false;
 		}
 		if (pArray == null) {
-			pArray = new zQuZ<zFgZ>();
+			pArray = new OZList<zFgZ>();
 			int size = getFieldCount() - getFormCalFieldCount();
 			zFgZ tmpFld;
 			for (int i = 0; i < size; i++) {
@@ -894,7 +894,7 @@ internal class z4hZ : zXhZ {
 		return true;
 	}
 
-	public override bool InsertRow(bool bIgnoreType, int nIndex, zQuZ<zFgZ> pArray) {
+	public override bool InsertRow(bool bIgnoreType, int nIndex, OZList<zFgZ> pArray) {
 		if (currentDataSet == null) {
 			return false;
 		}
@@ -909,7 +909,7 @@ internal class z4hZ : zXhZ {
 			return false;
 		}
 		if (pArray == null) {
-			pArray = new zQuZ<zFgZ>();
+			pArray = new OZList<zFgZ>();
 			int size = getFieldCount() - getFormCalFieldCount();
 			zFgZ tmpFld;
 			for (int i = 0; i < size; i++) {
@@ -936,15 +936,15 @@ internal class z4hZ : zXhZ {
 		if (xI4Q || xJ4Q != 0) {
 			nIndex = ConvertSrcSort(nIndex);
 		}
-		zQuZ<zFgZ> old = null;
+		OZList<zFgZ> old = null;
 		// Keeps the old values of the row for rollback, unless xBLQ already tracks this index. If
 		// xCLQ has a tracked entry, that entry is used; otherwise it reads the fields and then
 		// moves back.
 		if ((currentDataSet.xBLQ == null) || !currentDataSet.xBLQ.containsKey(nIndex)) {
-			old = new zQuZ<zFgZ>();
+			old = new OZList<zFgZ>();
 			int dx = currentDataSet.conv(nIndex);
 			if ((currentDataSet.xCLQ != null) && currentDataSet.xCLQ.containsKey(dx)) {
-				zQuZ<zQuZ<zFgZ>> y = currentDataSet.xCLQ.@get(dx);
+				OZList<OZList<zFgZ>> y = currentDataSet.xCLQ.@get(dx);
 				old.@add(y.@get(1));
 			} else {
 				int idx = _getCurrentRow(0);
@@ -990,7 +990,7 @@ internal class z4hZ : zXhZ {
 
 		int dx = currentDataSet.conv(nIndex);
 		if ((currentDataSet.xCLQ != null) && currentDataSet.xCLQ.containsKey(dx)) {
-			zQuZ<zQuZ<zFgZ>> y = currentDataSet.xCLQ.@get(dx);
+			OZList<OZList<zFgZ>> y = currentDataSet.xCLQ.@get(dx);
 			// An entry tracked in xCLQ is replaced only when the null state or the text changes;
 			// an unchanged value returns false.
 			if ((y.@get(0).@get(nCol).isNull() != strValue.isNull())
@@ -1008,7 +1008,7 @@ internal class z4hZ : zXhZ {
 
 		}
 		// Keeps the row's current values before the update so that cud_u can undo it.
-		zQuZ<zFgZ> old = new zQuZ<zFgZ>();
+		OZList<zFgZ> old = new OZList<zFgZ>();
 		_setRowIndex(0, nIndex);
 		for (int i = 0; i < count; i++) {
 			old.@add(this.getFieldObject(0, bIgnoreType, i));
@@ -1047,14 +1047,14 @@ internal class z4hZ : zXhZ {
 			lastMovedIndex = 0;
 			XHxq();
 		}
-		zQuZ<object> backupOrg = new zQuZ<object>();
+		OZList<object> backupOrg = new OZList<object>();
 		backupOrg.Add(orgDS);
 		backupOrg.Add(orgH);
 		return backupOrg;
 	}
 
 	public override void end_ProcessingGDS(object v) {
-		zQuZ<object> backupOrg = (zQuZ<object>)v;
+		OZList<object> backupOrg = (OZList<object>)v;
 		zugZ newds = (zugZ)backupOrg.GetAt(0);
 		if (newds != currentDataSet) {
 			lastMovedIndex = 0;
@@ -1066,7 +1066,7 @@ internal class z4hZ : zXhZ {
 	public override void backupFields4GDS(z3hZ groupingInfo) {
 		// Swaps the gds 0 fields with the group's backup, then copies the swapped-in fields into
 		// the front of the combined field list.
-		zQuZ<zFgZ> tmp = groupingInfo.x44Q;
+		OZList<zFgZ> tmp = groupingInfo.x44Q;
 		groupingInfo.x44Q = xt4Q.@get(0);
 		xt4Q.@set(0, tmp);
 		for (int i = 0; i < tmp.GetCount(); i++) {
@@ -1078,17 +1078,17 @@ internal class z4hZ : zXhZ {
 		return groupingInfo.x44Q.GetAt(nFieldIndex);
 	}
 
-	public override zQuZ<zFgZ> getDataFields(zQuZ<zFgZ> allFields) {
+	public override OZList<zFgZ> getDataFields(OZList<zFgZ> allFields) {
 		// The allFields argument is cleared before anything else, even when null is returned.
 		allFields.RemoveAll();
 		if (currentDataSet == null) {
 			return null;
 		}
-		zQuZ<zFgZ> fld = currentDataSet.getFields();
+		OZList<zFgZ> fld = currentDataSet.getFields();
 		for (int i = 0; i < fld.GetCount(); i++) {
 			allFields.Add(fld.GetAt(i));
 		}
-		zQuZ<zjgZ> fieldMeta = currentDataSet.GetMetaSet().XLsq();
+		OZList<zjgZ> fieldMeta = currentDataSet.GetMetaSet().XLsq();
 		if (fieldMeta != null) {
 			for (int i = 0; i < fieldMeta.GetCount(); i++) {
 				allFields.Add(fieldMeta.GetAt(i));
@@ -1106,7 +1106,7 @@ internal class z4hZ : zXhZ {
 		if (currentDataSet == null) {
 			return -1;
 		}
-		zQuZ<zjgZ> fieldMeta = currentDataSet.GetMetaSet().XMsq();
+		OZList<zjgZ> fieldMeta = currentDataSet.GetMetaSet().XMsq();
 		if ((fieldMeta != null) && (nIndex < fieldMeta.GetCount())) {
 			return nIndex;
 		}

@@ -35,13 +35,13 @@ internal class z4kZ : zqjZ
 /// </summary>
 internal class z5kZ : zqjZ
 {
-    private zQuZ<zbjZ> lines;
+    private OZList<zbjZ> lines;
     private int color;
     private double dash;
     private double gap;
     private double thick;
 
-    public z5kZ(zQuZ<zbjZ> r, int c, double d, double g, double t, z5lZ p) : base(p)
+    public z5kZ(OZList<zbjZ> r, int c, double d, double g, double t, z5lZ p) : base(p)
     {
         lines = r;
         color = c;
@@ -70,10 +70,10 @@ internal class z5kZ : zqjZ
 /// </summary>
 internal class z7kZ : zqjZ
 {
-    private zQuZ<zbjZ> lines;
+    private OZList<zbjZ> lines;
     private int color;
 
-    public z7kZ(zQuZ<zbjZ> r, int c, z5lZ p) : base(p)
+    public z7kZ(OZList<zbjZ> r, int c, z5lZ p) : base(p)
     {
         lines = r;
         color = c;

@@ -32,7 +32,7 @@ internal partial class z4mZ
     /// <summary>
     /// The font faces the form declares (its OZFONTDESC elements), in form order.
     /// </summary>
-    private readonly zQuZ<string> m_formFonts = new zQuZ<string>();
+    private readonly OZList<string> m_formFonts = new OZList<string>();
 
     public void AddFormFont(string face)
     {
@@ -42,7 +42,7 @@ internal partial class z4mZ
         }
     }
 
-    public zQuZ<string> GetFormFonts()
+    public OZList<string> GetFormFonts()
     {
         return m_formFonts;
     }
@@ -116,7 +116,7 @@ internal partial class z4mZ
 
     private static bool hasInputComponent(zbmZ container)
     {
-        zQuZ<z9lZ> children = container.X5Zq();
+        OZList<z9lZ> children = container.X5Zq();
         for (int i = 0; i < children.size(); i++)
         {
             z9lZ child = children.get(i);

@@ -102,7 +102,7 @@ internal partial class z4mZ
     /// <summary>
     /// The template's data sources (ODIs), in the order of its data modules.
     /// </summary>
-    public zQuZ<zfmZ> getComponentAll()
+    public OZList<zfmZ> getComponentAll()
     {
         return XVkbq();
     }
@@ -110,7 +110,7 @@ internal partial class z4mZ
     /// <summary>
     /// The template's reports (its components).
     /// </summary>
-    public zQuZ<z9lZ> getFormList()
+    public OZList<z9lZ> getFormList()
     {
         return X5Zq();
     }
@@ -131,13 +131,13 @@ internal partial class z4mZ
     /// <summary>
     /// The data modules bound to the template's data sources.
     /// </summary>
-    public zQuZ<zBgZ> m_pODI_SetArray
+    public OZList<zBgZ> m_pODI_SetArray
     {
         get { return xJVbQ; }
         set { xJVbQ = value; }
     }
 
-    public zQuZ<z9lZ> GetReports()
+    public OZList<z9lZ> GetReports()
     {
         return X5Zq();
     }
@@ -180,7 +180,7 @@ internal partial class z4mZ
     /// <summary>
     /// The template's input components in form order.
     /// </summary>
-    public zQuZ<z9lZ> GetTemplate()
+    public OZList<z9lZ> GetTemplate()
     {
         return XFkbq();
     }

@@ -54,7 +54,7 @@ partial class z4mZ : zbmZ, zRhZ {
     	/// placeholder per further page, either until enough rows are known or until xKVbQ on the
     	/// template becomes true.
     	/// </summary>
-    	public override void oneRowBinded(zQuZ<zVmZ> aRow,int index, bool bPage, bool blastPageAdd) {
+    	public override void oneRowBinded(OZList<zVmZ> aRow,int index, bool bPage, bool blastPageAdd) {
     		if (index == 0) {
 				base.oneRowBinded(aRow, index, bPage, blastPageAdd);
 				// With zero rows per page no placeholder can be computed, so only the first page
@@ -94,7 +94,7 @@ partial class z4mZ : zbmZ, zRhZ {
 						// rows fetched, 25 > 20, so a page is added and the base moves to 25.
 						if(fetchedCount - oldbaser > row_cnt_in_apage) {
 							oldbaser += row_cnt_in_apage;
-		    				zQuZ<zVmZ> threadPage_Array = new zQuZ<zVmZ>();
+		    				OZList<zVmZ> threadPage_Array = new OZList<zVmZ>();
 		    				zVmZ thread_page = new zVmZ(m_template.XDYq(), m_template, m_template.Xukbq(), false);
 		    				threadPage_Array.add(thread_page);
 		    				thread_page.setNotYetBind(true);
@@ -106,14 +106,14 @@ partial class z4mZ : zbmZ, zRhZ {
 								// rows left, times the band height, exceed nLastBandHeigth, one
 								// more page is needed before the last one.
 								if (nLastBandHeigth >= 0 && nLastBandHeigth < (fetchedCount - oldbaser) * nDataBandHeight) {
-									zQuZ<zVmZ> threadPage_Array = new zQuZ<zVmZ>();
+									OZList<zVmZ> threadPage_Array = new OZList<zVmZ>();
 									zVmZ thread_page = new zVmZ(m_template.XDYq(), m_template, m_template.Xukbq(), false);
 									threadPage_Array.add(thread_page);
 									thread_page.setNotYetBind(true);
 									thread_page.setEmpty(true);
 									base.oneRowBinded(threadPage_Array, cPage++, bPage, blastPageAdd);
 								}
-								zQuZ<zVmZ> threadPage_Array_last = new zQuZ<zVmZ>();
+								OZList<zVmZ> threadPage_Array_last = new OZList<zVmZ>();
 			    				zVmZ thread_page_last = new zVmZ(m_template.XDYq(), m_template, m_template.Xukbq(), false);
 			    				threadPage_Array_last.add(thread_page_last);
 			    				thread_page_last.setNotYetBind(true);
@@ -147,8 +147,8 @@ partial class z4mZ : zbmZ, zRhZ {
 	/// </summary>
 	private class OZCBindMaker_APage : zZfZ, IDisposable {
 		public z4mZ m_pOZCReportTemplate;
-		public void oneRowBinded(zQuZ<zVmZ> aRow, int index, bool bPage, bool blastPageAdd) {
-			zQuZ<z9lZ> threadDataAll = new zQuZ<z9lZ>();
+		public void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd) {
+			OZList<z9lZ> threadDataAll = new OZList<z9lZ>();
 			zVmZ thread_page;
 			{
 			int i = 0;
@@ -279,7 +279,7 @@ partial class z4mZ : zbmZ, zRhZ {
     public OZFixBindInfo xHVbQ;
 
     public JavaMap<String, Object> xIVbQ;
-    public zQuZ<zBgZ> xJVbQ;
+    public OZList<zBgZ> xJVbQ;
     public bool xKVbQ;
     private bool m_ignoreNullData;
     private bool m_largeBundle;
@@ -290,16 +290,16 @@ partial class z4mZ : zbmZ, zRhZ {
     private zXhZ m_systemDataSource;
     private zXhZ m_formParamDataSource;
     private zXhZ m_resourceDataSource;
-    private zQuZ<zfmZ> m_odiInfos;
+    private OZList<zfmZ> m_odiInfos;
     public zmmZ xVVbQ;
-    private zQuZ<zAmZ> m_radioGroups;
-    private zQuZ<z9lZ> m_inputComps;
+    private OZList<zAmZ> m_radioGroups;
+    private OZList<z9lZ> m_inputComps;
     private zahZ m_formParams = new zahZ();
     private zahZ m_extraFormParams = new zahZ();
     private int m_docIndex;
     private string m_workingFolder;
     private string m_ocxPath;
-    private zQuZ<zFgZ> m_fieldValues = new zQuZ<zFgZ>();
+    private OZList<zFgZ> m_fieldValues = new OZList<zFgZ>();
     private JavaMap<string, zClZ> m_pages;
     private JavaMap<string,int> m_formParamIndexes = new JavaMap<string,int>();
     private JavaMap<string,string> m_reportAttrs = new JavaMap<string,string>();
@@ -350,7 +350,7 @@ partial class z4mZ : zbmZ, zRhZ {
     private JavaMap<string, string> m_bindingJsFuncNames = new JavaMap<string, string>();
     private int m_displayDPI;
     private int m_fontDPI;
-    private zQuZ<zWmZ> m_cssNodes;
+    private OZList<zWmZ> m_cssNodes;
     public IntMap<object> xrWbQ = new IntMap<object>();
     public JavaMap<string, string> xsWbQ = new JavaMap<string, string>();
     public JavaMap<string, string> xtWbQ = new JavaMap<string, string>();
@@ -384,7 +384,7 @@ partial class z4mZ : zbmZ, zRhZ {
 
     private bool m_use128BitFloating;
 
-    public zQuZ<String> xNWbQ;
+    public OZList<String> xNWbQ;
 
 
 
@@ -398,7 +398,7 @@ partial class z4mZ : zbmZ, zRhZ {
 
 
 
-    private zQuZ<zHlZ> m_inputFilters = new zQuZ<zHlZ>();
+    private OZList<zHlZ> m_inputFilters = new OZList<zHlZ>();
 
 
     private long m_todayTime;
@@ -483,10 +483,10 @@ partial class z4mZ : zbmZ, zRhZ {
         m_ignoreNullData = true;
         m_scriptBCE = true;
         m_bundleSortByTop = true;
-        m_odiInfos = new zQuZ<zfmZ>();
+        m_odiInfos = new OZList<zfmZ>();
         xVVbQ = new zmmZ();
-        m_radioGroups = new zQuZ<zAmZ>();
-        m_inputComps = new zQuZ<z9lZ>();
+        m_radioGroups = new OZList<zAmZ>();
+        m_inputComps = new OZList<z9lZ>();
 
         xUzbQ = oz.client.util.TimeZoneUtil.getDefault();
         // The template is its own template reference.
@@ -529,7 +529,7 @@ partial class z4mZ : zbmZ, zRhZ {
         xKVbQ = false;
 
 
-        m_cssNodes = new zQuZ<zWmZ>();
+        m_cssNodes = new OZList<zWmZ>();
         xmKbQ = xmKbQ.PutString(x1HbQ, "");
         m_mapMode = 4;
 		m_scriptByMapMode = false;
@@ -600,7 +600,7 @@ partial class z4mZ : zbmZ, zRhZ {
         return m_extraFormParams;
     }
 
-    public zQuZ<zFgZ> Xkkbq()
+    public OZList<zFgZ> Xkkbq()
     {
         return m_fieldValues;
     }
@@ -644,7 +644,7 @@ partial class z4mZ : zbmZ, zRhZ {
         return m_docIndex;
     }
 
-    public zQuZ<zfmZ> XVkbq()
+    public OZList<zfmZ> XVkbq()
     {
         return m_odiInfos;
     }
@@ -673,7 +673,7 @@ partial class z4mZ : zbmZ, zRhZ {
         m_useExtendHangul = bUseExtendHangul;
     }
 
-    public zQuZ<zWmZ> X4kbq()
+    public OZList<zWmZ> X4kbq()
     {
         return m_cssNodes;
     }
@@ -733,12 +733,12 @@ partial class z4mZ : zbmZ, zRhZ {
     /// makeDataSource can size the sets, then summary sources are resolved, and style nodes read
     /// data last because they need the built sources.
     /// </summary>
-    public void makeCrossRef(zQuZ<zBgZ> p_hcdm_rc_array)
+    public void makeCrossRef(OZList<zBgZ> p_hcdm_rc_array)
     {
 	    if (p_hcdm_rc_array != null) {
 	    	// The input list is copied entry by entry. A null list leaves xJVbQ null, and
 	    	// makeDataSource then needs no entries.
-	    	this.xJVbQ = new zQuZ<zBgZ>(p_hcdm_rc_array.length());
+	    	this.xJVbQ = new OZList<zBgZ>(p_hcdm_rc_array.length());
 	    	for (int a = 0; a < p_hcdm_rc_array.length(); a++)
 	    	{
 	    		this.xJVbQ.set(a, p_hcdm_rc_array.get(a));
@@ -765,7 +765,7 @@ partial class z4mZ : zbmZ, zRhZ {
         	report.makeReportRef();
         }
 
-        JavaMap<String, zQuZ<z3hZ>> groupingInfosMap = new JavaMap<String, zQuZ<z3hZ>>();
+        JavaMap<String, OZList<z3hZ>> groupingInfosMap = new JavaMap<String, OZList<z3hZ>>();
         for (int i = 0; i < xvKbQ.size(); i++)
         {
         	zbmZ report = (zbmZ)xvKbQ.get(i);
@@ -775,7 +775,7 @@ partial class z4mZ : zbmZ, zRhZ {
         }
         makeDataSource(groupingInfosMap);
 
-        foreach (zQuZ<z3hZ> groupingInfos in groupingInfosMap.Values) {
+        foreach (OZList<z3hZ> groupingInfos in groupingInfosMap.Values) {
 	        for(int j=0; j<groupingInfos.size(); j++) {
 	        	z3hZ groupingInfo = (z3hZ)groupingInfos.get(j);
 	        	if (groupingInfo.xZ4Q != null) {
@@ -796,10 +796,10 @@ partial class z4mZ : zbmZ, zRhZ {
         for(int i=0; i<m_cssNodes.GetCount(); i++) {
             zWmZ aCssNode = m_cssNodes.GetAt(i);
             if (aCssNode.getType() == 1) {        // ID
-                zQuZ<String> texts = new zQuZ<String>();
+                OZList<String> texts = new OZList<String>();
                 if (ChangeToDataSetValue(aCssNode.Xmhbq(), texts))
                     aCssNode.setTexts(texts);
-                zQuZ<String> values = new zQuZ<String>();
+                OZList<String> values = new OZList<String>();
                 if (ChangeToDataSetValue(aCssNode.Xphbq(), values))
                     aCssNode.setValues(values);
             }
@@ -810,7 +810,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// Builds a data source for every data set of every ODI, then the extended data sets, then
     /// flags every master that has a detail. xJVbQ is indexed in parallel with m_odiInfos.
     /// </summary>
-    private void makeDataSource(JavaMap<String, zQuZ<z3hZ>> groupingInfosMap)
+    private void makeDataSource(JavaMap<String, OZList<z3hZ>> groupingInfosMap)
     {
         zfmZ otuODIInfo;
         zXhZ setInfo;
@@ -818,13 +818,13 @@ partial class z4mZ : zbmZ, zRhZ {
         z3hZ groupingInfo;
         int j;
         zXhZ masterDataSource;
-        zQuZ<String> alMasterName = new zQuZ<String>();
-        zQuZ<String> alMasterODIName = new zQuZ<String>();
+        OZList<String> alMasterName = new OZList<String>();
+        OZList<String> alMasterODIName = new OZList<String>();
         for (int i = 0; i < m_odiInfos.size(); i++) {
             otuODIInfo = (zfmZ) m_odiInfos.get(i);
             otuODIInfo.xCMbQ = new JavaMap<string, zXhZ>();
 
-            zQuZ<String> dsNames = new zQuZ<String>();
+            OZList<String> dsNames = new OZList<String>();
 
             reportXMLInfo = (zBgZ) xJVbQ.get(i);
             // A null report info entry stops the whole build, and the ODIs after it keep empty set
@@ -838,7 +838,7 @@ partial class z4mZ : zbmZ, zRhZ {
             	// The row count starts at 1 and adds each grouping's key count plus one. For
             	// example, groupings with 2 and 3 keys give 1 + 3 + 4 = 8.
             	int rowCount = 1;
-            	zQuZ<z3hZ> groupingInfos = null;
+            	OZList<z3hZ> groupingInfos = null;
 
             	// Sort, filter and grouping settings are all keyed as "odiName/dataSetName".
             	if (groupingInfosMap.containsKey(odiName + "/" + dsNames.GetAt(idx))) {
@@ -962,7 +962,7 @@ partial class z4mZ : zbmZ, zRhZ {
                     }
 
                     int rowCount = 1;
-                    zQuZ<z3hZ> groupingInfos = null;
+                    OZList<z3hZ> groupingInfos = null;
 
                     if (groupingInfosMap.containsKey("ExtendedData/" + dsName)) {
                         groupingInfos = groupingInfosMap.get("ExtendedData/" + dsName);
@@ -1036,7 +1036,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// Expects the key "#a.b.c#". With only two dotted parts, these are taken as set and field with
     /// no ODI. The cursor is rewound both before and after reading, and any exception yields false.
     /// </summary>
-    private bool ChangeToDataSetValue(String key, zQuZ<String> arr) {
+    private bool ChangeToDataSetValue(String key, OZList<String> arr) {
         int loc = key.IndexOf("#");
         if (loc != 0)
             return false;
@@ -1116,9 +1116,9 @@ partial class z4mZ : zbmZ, zRhZ {
     /// Returns the extended set of that name first, then one entry per ODI. Built-in names are
     /// added once for each ODI that lacks a set of that name.
     /// </summary>
-    public zQuZ<zPhZ> getDataSourcesByName(String dsName)
+    public OZList<zPhZ> getDataSourcesByName(String dsName)
     {
-        zQuZ<zPhZ> result = new zQuZ<zPhZ>();
+        OZList<zPhZ> result = new OZList<zPhZ>();
         zfmZ otuODIInfo;
         zXhZ dInfo = (zXhZ) xVVbQ.xCMbQ.get(dsName);
 
@@ -1303,7 +1303,7 @@ partial class z4mZ : zbmZ, zRhZ {
                         threadPage.setEmpty(true);
                         threadPage.readPageEx(-1, input, (int) page.Xhcq(), map);
                         
-                        zQuZ<zVmZ> threadPages = new zQuZ<zVmZ>();
+                        OZList<zVmZ> threadPages = new OZList<zVmZ>();
                         threadPages.add(threadPage);
                         listener.oneRowBinded(threadPages, 0, true, false);
                     }
@@ -1312,7 +1312,7 @@ partial class z4mZ : zbmZ, zRhZ {
                     threadPage.setEmpty(true);
                     threadPage.readPage(-1, input, page.Xhcq(), true);
 
-                    zQuZ<zVmZ> threadPages = new zQuZ<zVmZ>();
+                    OZList<zVmZ> threadPages = new OZList<zVmZ>();
                     threadPages.add(threadPage);
                     listener.oneRowBinded(threadPages, 0, true, false);
                 }
@@ -1376,7 +1376,7 @@ partial class z4mZ : zbmZ, zRhZ {
         _OnEvent(xZHbQ);
 
         zZxZ abortException = null;
-        zQuZ<zQuZ<zVmZ>> allBind = null;
+        OZList<OZList<zVmZ>> allBind = null;
         try {
             // A PDF page, or a report type other than 2 without a large bundle, uses single-report
             // binding. Otherwise all pages are built first and handed over in order.
@@ -1437,7 +1437,7 @@ partial class z4mZ : zbmZ, zRhZ {
         // Fixed-row binding applies only to exactly one visible data band of type 4 with positive
         // height and a data set. Rows per page are computed from the page body, and only the first
         // page is bound now.
-        zQuZ<OZBand> dataBandList = report.Xnibq();
+        OZList<OZBand> dataBandList = report.Xnibq();
         if (dataBandList.size() == 1) {
             OZBand band = (OZBand) dataBandList.get(0);
             if (band != null
@@ -1468,7 +1468,7 @@ partial class z4mZ : zbmZ, zRhZ {
                 OZBand prBand = report.XMibq();
                 if (prBand != null && prBand.isVisible())
                     prBandHeight = prBand.getHeight();
-                zQuZ<OZBand> tempBands = report.XLibq();
+                OZList<OZBand> tempBands = report.XLibq();
                 double tempHeight = 0;
                 if(tempBands != null) {
                     for (int j = 0; j < tempBands.size(); j++) {
@@ -1493,7 +1493,7 @@ partial class z4mZ : zbmZ, zRhZ {
                     double sbHeight = 0;
 
                     OZBand spaceBand = null;
-                    zQuZ<OZBand> spaceBands = report.Xsibq();
+                    OZList<OZBand> spaceBands = report.Xsibq();
                     if (spaceBands != null) {
                        for ( int sd = 0; sd < spaceBands.size(); sd++ ) {
                             spaceBand = (OZBand) spaceBands.get(sd);
@@ -1509,7 +1509,7 @@ partial class z4mZ : zbmZ, zRhZ {
                     }
 
                     OZBand zeroRowBand = null;
-                    zQuZ<OZBand> zeroRowBands = report.Xqibq();
+                    OZList<OZBand> zeroRowBands = report.Xqibq();
                     if( zeroRowBands != null ) {
                         for ( int k = 0; k < zeroRowBands.size(); k++ ) {
                             zeroRowBand =(OZBand) zeroRowBands.get(k);
@@ -1589,7 +1589,7 @@ partial class z4mZ : zbmZ, zRhZ {
         try {
             info= new z2fZ(listener, pDC);
 
-            zQuZ<z9lZ> reportList = new zQuZ<z9lZ>();
+            OZList<z9lZ> reportList = new OZList<z9lZ>();
 
             // Without a name list, every report for which XPibq is false is bound. With a list,
             // the named reports are cloned and bound in list order. Unknown names are skipped, and
@@ -1642,10 +1642,10 @@ partial class z4mZ : zbmZ, zRhZ {
     /// Overlays reports page by page. Output group i holds, for each j, one page combining the j-th
     /// page of group i from every report, each offset by the page margin plus the report position.
     /// </summary>
-    private zQuZ<zQuZ<zVmZ>> makeBook_Multi(zzhZ pDC) {
+    private OZList<OZList<zVmZ>> makeBook_Multi(zzhZ pDC) {
         int pageMaxCount = 0;
-        zQuZ<zQuZ<zQuZ<zVmZ>>> allBinded = new zQuZ<zQuZ<zQuZ<zVmZ>>>();
-        zQuZ<zQuZ<zVmZ>> report_array;
+        OZList<OZList<OZList<zVmZ>>> allBinded = new OZList<OZList<OZList<zVmZ>>>();
+        OZList<OZList<zVmZ>> report_array;
         int i;
         int j;
 		z7hZ ds = (z7hZ) Xilbq();
@@ -1666,12 +1666,12 @@ partial class z4mZ : zbmZ, zRhZ {
                 bindCnt[j] = Math.Max(bindCnt[j], report_array.get(j).size());
             }
         }
-        zQuZ<zQuZ<zVmZ>> retPage = new zQuZ<zQuZ<zVmZ>>();
+        OZList<OZList<zVmZ>> retPage = new OZList<OZList<zVmZ>>();
         for (i = 0; i < pageMaxCount; i++) {
-            zQuZ<zVmZ> mergedPage = new zQuZ<zVmZ>();
+            OZList<zVmZ> mergedPage = new OZList<zVmZ>();
             for (j = 0; j < bindCnt[i]; j++) {
-                zQuZ<zVmZ> pages;
-                zQuZ<z9lZ> objects;
+                OZList<zVmZ> pages;
+                OZList<z9lZ> objects;
                 zVmZ page = new zVmZ(xDcQ, this, Xukbq(), false);
                 z9lZ object_;
                 for (int k = 0; k < xvKbQ.size(); k++) {
@@ -1712,17 +1712,17 @@ partial class z4mZ : zbmZ, zRhZ {
     /// Builds one merged page from the first bound page of each report. Type 1 stacks them
     /// vertically, type 2 de-overlaps them, and other types place them by their own positions.
     /// </summary>
-    private zQuZ<zQuZ<zVmZ>> makeBook_LargeBundle(zzhZ pDC) {
-        zQuZ<zQuZ<zVmZ>> retPage = new zQuZ<zQuZ<zVmZ>>();
-        zQuZ<zQuZ<zVmZ>> report_array;
-        zQuZ<zVmZ> firstPages;
+    private OZList<OZList<zVmZ>> makeBook_LargeBundle(zzhZ pDC) {
+        OZList<OZList<zVmZ>> retPage = new OZList<OZList<zVmZ>>();
+        OZList<OZList<zVmZ>> report_array;
+        OZList<zVmZ> firstPages;
 
-        zQuZ<zVmZ> pages = new zQuZ<zVmZ>();
+        OZList<zVmZ> pages = new OZList<zVmZ>();
         int i;
 		z7hZ ds = (z7hZ) Xilbq();
         z3mZ firstZ3m = null;
 
-        zQuZ<z9lZ> reportList = new zQuZ<z9lZ>();
+        OZList<z9lZ> reportList = new OZList<z9lZ>();
 
         if (xNWbQ == null || m_reportType == 2) {
             for (i = 0; i < xvKbQ.size(); i++) {
@@ -1765,7 +1765,7 @@ partial class z4mZ : zbmZ, zRhZ {
         }
 
         if (m_reportType == 2) {
-            zQuZ<zVmZ> reminder = new zQuZ<zVmZ>();
+            OZList<zVmZ> reminder = new OZList<zVmZ>();
             for (i = 0; i < pages.size(); i++) {
                 zVmZ page = pages.get(i);
                 if (page != null)
@@ -1786,7 +1786,7 @@ partial class z4mZ : zbmZ, zRhZ {
         if (pages.size() == 0)
             return retPage;
 
-        zQuZ<z9lZ> objects;
+        OZList<z9lZ> objects;
         z9lZ object_;
         zVmZ srcPage;
 
@@ -1854,7 +1854,7 @@ partial class z4mZ : zbmZ, zRhZ {
         tmpSize.xHibQ = prevPoint.xU3Q + mergedPage.GetReportInformation().GetReportMargin().xEibQ
             + mergedPage.GetReportInformation().GetReportMargin().xFibQ;
         firstZ3m.GetReportInformation(0).SetReportSize(tmpSize);
-        zQuZ<zVmZ> tmpBundle = new zQuZ<zVmZ>();
+        OZList<zVmZ> tmpBundle = new OZList<zVmZ>();
         tmpBundle.add(mergedPage);
         retPage.add(tmpBundle);
         return retPage;
@@ -1864,7 +1864,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// A piece sharing this piece's top is pushed right past its right edge. Any other piece is
     /// pushed below its bottom edge. Moves only ever increase a coordinate.
     /// </summary>
-    private void push_Y(zVmZ thisBand, zQuZ<zVmZ> list, int start) {
+    private void push_Y(zVmZ thisBand, OZList<zVmZ> list, int start) {
         double firstX = thisBand.getTop();
         double secondX = thisBand.getLeft() + thisBand.getWidth();
         double secondY = thisBand.getTop() + thisBand.getHeight();
@@ -1885,7 +1885,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// The column-wise counterpart of push_Y: a piece sharing the left edge is pushed down, and
     /// others are pushed right.
     /// </summary>
-    private void push_X(zVmZ thisBand, zQuZ<zVmZ> list, int start) {
+    private void push_X(zVmZ thisBand, OZList<zVmZ> list, int start) {
         double firstX = thisBand.getLeft();
         double secondX = thisBand.getLeft() + thisBand.getWidth();
         double secondY = thisBand.getTop() + thisBand.getHeight();
@@ -1906,7 +1906,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// Shell sort with the gap sequence 1, 4, 13, 40, and so on, ordering by top and then left. It
     /// is not stable for equal positions.
     /// </summary>
-    private void sort1(zQuZ<zVmZ> list) {
+    private void sort1(OZList<zVmZ> list) {
         int i;
         for (i = 1; i <= list.size() / 3; i = i * 3 + 1)
             ;
@@ -1947,7 +1947,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// <summary>
     /// The same Shell sort as sort1, ordered by left and then top.
     /// </summary>
-    private void sort2(zQuZ<zVmZ> list) {
+    private void sort2(OZList<zVmZ> list) {
         int i;
         for (i = 1; i <= list.size() / 3; i = i * 3 + 1)
             ;
@@ -2085,7 +2085,7 @@ partial class z4mZ : zbmZ, zRhZ {
         	oz.client.util.LabelDraw.SetNoLineEnd(oz.viewer.res.CStringResource.GetStringResource("62027"));
     }
 
-    public zQuZ<zBgZ> XBkbq() {
+    public OZList<zBgZ> XBkbq() {
     	return xJVbQ;
     }
 
@@ -2181,7 +2181,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// </summary>
     public void UpdateOZParam(JavaMap<string,string> pValues)
     {
-    	zQuZ<zfmZ> v = XVkbq();
+    	OZList<zfmZ> v = XVkbq();
         for (int i = 0; i < v.size(); ++i)
         {
             zfmZ entry = v.get(i);
@@ -2287,7 +2287,7 @@ partial class z4mZ : zbmZ, zRhZ {
 	/// Returns the tallest of the type 4 and type 75 data bands, including their space band when
 	/// Xb3q is set, and of the other bands whose types are not excluded below.
 	/// </summary>
-	public double GetMaxDataBandHeight(zQuZ<OZBand> dataBandList, z3mZ report) {
+	public double GetMaxDataBandHeight(OZList<OZBand> dataBandList, z3mZ report) {
 		double maxDataBandHeight = 0;
 		for (int i = 0; i < dataBandList.size(); i++) {
 			OZBand aZ2l = dataBandList.get(i);
@@ -2296,7 +2296,7 @@ partial class z4mZ : zbmZ, zRhZ {
 				if (aZ2l.getType() == 4 || aZ2l.getType() == 75) {
 					if (((zemZ)aZ2l).Xb3q()) {
 						OZBand spaceBand = null;
-						zQuZ<OZBand> spaceBands = report.Xsibq();
+						OZList<OZBand> spaceBands = report.Xsibq();
 						if( spaceBands != null ) {
 							for ( int sd = 0; sd < spaceBands.size(); sd++ ) {
 								spaceBand = (OZBand) spaceBands.get(sd);
@@ -2350,7 +2350,7 @@ partial class z4mZ : zbmZ, zRhZ {
             if (prBand != null) {
                 totalSectionHeight += prBand.getHeight();
             }
-            zQuZ<OZBand> dBands = report.Xnibq();
+            OZList<OZBand> dBands = report.Xnibq();
             totalSectionHeight += GetMaxDataBandHeight(dBands, report);
 
             if (nPageHeight < totalSectionHeight) {
@@ -3084,11 +3084,11 @@ partial class z4mZ : zbmZ, zRhZ {
     	m_resourceLocale = strLocale;
     }
 
-    public zQuZ<zAmZ> X7kbq() {
+    public OZList<zAmZ> X7kbq() {
         return m_radioGroups;
     }
 
-	public zQuZ<z9lZ> XFkbq() {
+	public OZList<z9lZ> XFkbq() {
 		return m_inputComps;
 	}
 
@@ -3141,7 +3141,7 @@ partial class z4mZ : zbmZ, zRhZ {
 				} else {
 					String grpName = ((zzmZ)inputComp).XC7q();
 					int grpKey = ((zzmZ)inputComp).XD7q();
-					zQuZ<z9lZ> compList = XFkbq();
+					OZList<z9lZ> compList = XFkbq();
 					int n = compList.size();
 					for (int i = 0; i < n; i++) {
 						z9lZ inputCalComp = (z9lZ)compList.get(i);
@@ -3193,7 +3193,7 @@ partial class z4mZ : zbmZ, zRhZ {
 				} else {
 					String grpName = ((zzmZ)inputComp).XC7q();
 					int grpKey = ((zzmZ)inputComp).XD7q();
-					zQuZ<z9lZ> compList = XFkbq();
+					OZList<z9lZ> compList = XFkbq();
 					int n = compList.size();
 					for (int i = 0; i < n; i++) {
 						z9lZ inputCalComp = (z9lZ)compList.get(i);
@@ -3284,13 +3284,13 @@ partial class z4mZ : zbmZ, zRhZ {
 				// The result is true if any member changed.
 				if ((btn == null && grpName.Equals(strName)) || (btn != null && btn.getParamName().Equals(strName))) {
 					int grpKey = inputCalComp.XD7q();
-					zQuZ<String> values = new zQuZ<String>();
+					OZList<String> values = new OZList<String>();
 					if (btn == null)
 						values.add(strValue);
 					else
 						btn.parseMultiValue(strValue, values);
 					bool bResult = false;
-					zQuZ<z9lZ> compList = XFkbq();
+					OZList<z9lZ> compList = XFkbq();
 					int n = compList.size();
 					for (int i = 0; i < n; i++) {
 						z9lZ inputCalComp2 = (z9lZ)compList.get(i);
@@ -3420,7 +3420,7 @@ partial class z4mZ : zbmZ, zRhZ {
     }
 
 	public z9lZ FindInputCompByCompID(int id) {
-		zQuZ<z9lZ> allComps = XFkbq();
+		OZList<z9lZ> allComps = XFkbq();
 		int n = allComps.size();
 		z9lZ aComp;
 		for (int i = 0; i < n; i++) {
@@ -3469,7 +3469,7 @@ partial class z4mZ : zbmZ, zRhZ {
 			else
 				m_inputCompMap = new JavaMap<string,zSmZ>();
 
-	    	zQuZ<z9lZ> compList = XFkbq();
+	    	OZList<z9lZ> compList = XFkbq();
 	    	int n = compList.size();
 			for (int i = 0; i < n; i++) {
 				z9lZ comp = compList.get(i);
@@ -3563,7 +3563,7 @@ partial class z4mZ : zbmZ, zRhZ {
     	if (zyuZ.IsEmpty(name))
     		return null;
 
-    	zQuZ<z9lZ> compList = XFkbq();
+    	OZList<z9lZ> compList = XFkbq();
     	int n = compList.size();
 		for (int i = 0; i < n; i++) {
 			z9lZ comp = compList.get(i);

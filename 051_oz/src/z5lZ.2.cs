@@ -441,10 +441,10 @@ internal partial class z5lZ
 	/// and join are inverses of each other. An input of length below 1 gives an empty list instead
 	/// of one empty element.
 	/// </summary>
-	private zQuZ<string> split(string s)
+	private OZList<string> split(string s)
 	{
-		if (zYuZ.length(s) < 1) return new zQuZ<string>();
-		return new zQuZ<string>(zmBZ.split("#%$oz*&^", s));
+		if (zYuZ.length(s) < 1) return new OZList<string>();
+		return new OZList<string>(zmBZ.split("#%$oz*&^", s));
 	}
 	public string truncDataStr(double number)
 	{
@@ -591,11 +591,11 @@ internal partial class z5lZ
 	/// Stores a new list built from the argument rather than the caller's instance, so the two do
 	/// not share state.
 	/// </summary>
-	public void setUnUseData(zQuZ<string> ar)
+	public void setUnUseData(OZList<string> ar)
 	{
-		xDDbQ = new zQuZ<string>(ar);
+		xDDbQ = new OZList<string>(ar);
 	}
-	public zQuZ<string> XLPq()
+	public OZList<string> XLPq()
 	{
 		return xDDbQ;
 	}
@@ -607,11 +607,11 @@ internal partial class z5lZ
 	{
 		xEDbQ = split(s);
 	}
-	public void setUnUseLegend(zQuZ<string> ar)
+	public void setUnUseLegend(OZList<string> ar)
 	{
-		xEDbQ = new zQuZ<string>(ar);
+		xEDbQ = new OZList<string>(ar);
 	}
-	public zQuZ<string> XOPq()
+	public OZList<string> XOPq()
 	{
 		return xEDbQ;
 	}
@@ -623,27 +623,27 @@ internal partial class z5lZ
 	{
 		return zmBZ.join("#%$oz*&^", xCDbQ);
 	}
-	public zQuZ<string> XUNq()
+	public OZList<string> XUNq()
 	{
 		return xCDbQ;
 	}
-	public zQuZ<string> X4Pq()
+	public OZList<string> X4Pq()
 	{
 		return xFDbQ;
 	}
-	public zQuZ<string> X5Pq()
+	public OZList<string> X5Pq()
 	{
 		return xGDbQ;
 	}
-	public zQuZ<string> XjQq()
+	public OZList<string> XjQq()
 	{
 		return xHDbQ;
 	}
-	public zQuZ<string> XaRq()
+	public OZList<string> XaRq()
 	{
 		return xIDbQ;
 	}
-	public zQuZ<string> XWPq()
+	public OZList<string> XWPq()
 	{
 		return xJDbQ;
 	}
@@ -651,11 +651,11 @@ internal partial class z5lZ
 	/// Creates the alias list on first use as a one-to-one copy of the value fields. Each alias
 	/// starts out equal to its field name.
 	/// </summary>
-	public zQuZ<string> XVPq()
+	public OZList<string> XVPq()
 	{
 		if (xKDbQ == null)
 		{
-			xKDbQ = new zQuZ<string>();
+			xKDbQ = new OZList<string>();
 			for (int i = 0; i < xJDbQ.GetCount(); i++)
 			{
 				xKDbQ.Add(xJDbQ.GetAt(i));
@@ -689,7 +689,7 @@ internal partial class z5lZ
 		{
 			if (xJDbQ == null || xJDbQ.GetCount() <= i)
 				return false;
-			xKDbQ = new zQuZ<string>();
+			xKDbQ = new OZList<string>();
 			for (int j = 0; j < xJDbQ.GetCount(); j++)
 			{
 				xKDbQ.Add(xJDbQ.GetAt(j));
@@ -700,23 +700,23 @@ internal partial class z5lZ
 		xKDbQ.SetAt(i, s);
 		return true;
 	}
-	public zQuZ<string> XXPq()
+	public OZList<string> XXPq()
 	{
 		return xLDbQ;
 	}
-	public zQuZ<string> XYPq()
+	public OZList<string> XYPq()
 	{
 		return xNDbQ;
 	}
-	public zQuZ<string> XCNq()
+	public OZList<string> XCNq()
 	{
 		return xMDbQ;
 	}
-	public zQuZ<string> XlRq()
+	public OZList<string> XlRq()
 	{
 		return xODbQ;
 	}
-	public zQuZ<string> XWQq()
+	public OZList<string> XWQq()
 	{
 		return xPDbQ;
 	}

@@ -1607,7 +1607,7 @@ internal partial class z5lZ
 
 	public zajZ getSeriesLine(int series)
 	{
-		zQuZ<zajZ> line = this.xFpbQ.XOIq();
+		OZList<zajZ> line = this.xFpbQ.XOIq();
 		return line.get(series % line.length());
 	}
 

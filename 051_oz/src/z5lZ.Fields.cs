@@ -108,7 +108,7 @@ internal partial class z5lZ
     public int xcCbQ;
     public int xCCbQ;
     public int xcDbQ;
-    public zQuZ<string> xCDbQ;
+    public OZList<string> xCDbQ;
     public double xdAbQ;
     public bool xDAbQ;
     public double xdBbQ;
@@ -116,7 +116,7 @@ internal partial class z5lZ
     public bool xdCbQ;
     public int xDCbQ;
     public bool xdDbQ;
-    public zQuZ<string> xDDbQ;
+    public OZList<string> xDDbQ;
     public bool xeAbQ;
     public bool xEAbQ;
     public double xeBbQ;
@@ -124,7 +124,7 @@ internal partial class z5lZ
     public bool xeCbQ;
     public int xECbQ;
     public bool xeDbQ;
-    public zQuZ<string> xEDbQ;
+    public OZList<string> xEDbQ;
     public bool xfAbQ;
     public bool xFAbQ;
     public int xfBbQ;
@@ -132,7 +132,7 @@ internal partial class z5lZ
     public bool xfCbQ;
     public int xFCbQ;
     public bool xfDbQ;
-    public zQuZ<string> xFDbQ;
+    public OZList<string> xFDbQ;
     public zzhZ xFmbQ;
     public bool xgAbQ;
     public bool xGAbQ;
@@ -141,7 +141,7 @@ internal partial class z5lZ
     public bool xgCbQ;
     public int xGCbQ;
     public double xgDbQ;
-    public zQuZ<string> xGDbQ;
+    public OZList<string> xGDbQ;
     public bool xhAbQ;
     public bool xHAbQ;
     public int xhBbQ;
@@ -149,7 +149,7 @@ internal partial class z5lZ
     public bool xhCbQ;
     public int xHCbQ;
     public double xhDbQ;
-    public zQuZ<string> xHDbQ;
+    public OZList<string> xHDbQ;
     public bool xiAbQ;
     public bool xIAbQ;
     public int xiBbQ;
@@ -157,7 +157,7 @@ internal partial class z5lZ
     public bool xiCbQ;
     public int xICbQ;
     public int xiDbQ;
-    public zQuZ<string> xIDbQ;
+    public OZList<string> xIDbQ;
     public bool xjAbQ;
     public bool xJAbQ;
     public int xjBbQ;
@@ -165,7 +165,7 @@ internal partial class z5lZ
     public bool xjCbQ;
     public double xJCbQ;
     public int xjDbQ;
-    public zQuZ<string> xJDbQ;
+    public OZList<string> xJDbQ;
     public bool xkAbQ;
     public bool xKAbQ;
     public int xkBbQ;
@@ -173,7 +173,7 @@ internal partial class z5lZ
     public bool xkCbQ;
     public bool xKCbQ;
     public int xkDbQ;
-    public zQuZ<string> xKDbQ;
+    public OZList<string> xKDbQ;
     public double xKnbQ;
     public bool xlAbQ;
     public bool xLAbQ;
@@ -182,7 +182,7 @@ internal partial class z5lZ
     public int xlCbQ;
     public int xLCbQ;
     public double xlDbQ;
-    public zQuZ<string> xLDbQ;
+    public OZList<string> xLDbQ;
     public double xLnbQ;
     public bool xmAbQ;
     public bool xMAbQ;
@@ -191,7 +191,7 @@ internal partial class z5lZ
     public int xmCbQ;
     public int xMCbQ;
     public double xmDbQ;
-    public zQuZ<string> xMDbQ;
+    public OZList<string> xMDbQ;
     public z4mZ xmjbQ;
     public bool xnAbQ;
     public bool xNAbQ;
@@ -200,7 +200,7 @@ internal partial class z5lZ
     public double xnCbQ;
     public double xNCbQ;
     public bool xnDbQ;
-    public zQuZ<string> xNDbQ;
+    public OZList<string> xNDbQ;
     public int xnobQ;
     public bool xoAbQ;
     public bool xOAbQ;
@@ -209,7 +209,7 @@ internal partial class z5lZ
     public double xoCbQ;
     public bool xOCbQ;
     public double xoDbQ;
-    public zQuZ<string> xODbQ;
+    public OZList<string> xODbQ;
     public double xOnbQ;
     public bool xpAbQ;
     public bool xPAbQ;
@@ -218,7 +218,7 @@ internal partial class z5lZ
     public double xpCbQ;
     public int xPCbQ;
     public bool xpDbQ;
-    public zQuZ<string> xPDbQ;
+    public OZList<string> xPDbQ;
     public bool xqAbQ;
     public int xQAbQ;
     public double xqBbQ;
@@ -251,7 +251,7 @@ internal partial class z5lZ
     public int xTCbQ;
     public int xtDbQ;
     public int xTDbQ;
-    public zQuZ<zPlZ> xTzbQ;
+    public OZList<zPlZ> xTzbQ;
     public bool xuAbQ;
     public double xUAbQ;
     public double xuBbQ;

@@ -289,22 +289,22 @@ internal partial class z5lZ {
         xyDbQ = 128;
         xUzbQ = tz;
         x8DbQ = 1;
-        xCDbQ = new zQuZ<string>();
+        xCDbQ = new OZList<string>();
         // A new element starts with one entry, "0", in xCDbQ. Every other string list starts
         // empty.
         xCDbQ.Add("0");
-        xDDbQ = new zQuZ<string>();
-        xEDbQ = new zQuZ<string>();
-        xFDbQ = new zQuZ<string>();
-        xGDbQ = new zQuZ<string>();
-        xHDbQ = new zQuZ<string>();
-        xIDbQ = new zQuZ<string>();
-        xJDbQ = new zQuZ<string>();
-        xLDbQ = new zQuZ<string>();
-        xMDbQ = new zQuZ<string>();
-        xNDbQ = new zQuZ<string>();
-        xODbQ = new zQuZ<string>();
-        xPDbQ = new zQuZ<string>();
+        xDDbQ = new OZList<string>();
+        xEDbQ = new OZList<string>();
+        xFDbQ = new OZList<string>();
+        xGDbQ = new OZList<string>();
+        xHDbQ = new OZList<string>();
+        xIDbQ = new OZList<string>();
+        xJDbQ = new OZList<string>();
+        xLDbQ = new OZList<string>();
+        xMDbQ = new OZList<string>();
+        xNDbQ = new OZList<string>();
+        xODbQ = new OZList<string>();
+        xPDbQ = new OZList<string>();
         // Replaces the instances made by the field initializers, so every new element ends up with
         // fresh sub-objects.
         xdpbQ = new zhkZ();
@@ -315,7 +315,7 @@ internal partial class z5lZ {
         xBmbQ = new ztjZ();
         // Labels start empty for a new element. They are only filled through the copy constructor
         // in this class.
-        xTzbQ = new zQuZ<zPlZ>();
+        xTzbQ = new OZList<zPlZ>();
         x9DbQ = 0;
         xaEbQ = 0;
     }
@@ -590,28 +590,28 @@ internal partial class z5lZ {
         xTDbQ = comp.xTDbQ;
         xUzbQ = comp.xUzbQ;
         x8DbQ = comp.x8DbQ;
-        // Each list is a separate zQuZ instance built from the source's list.
-        xCDbQ = new zQuZ<string>(comp.xCDbQ);
-        xFDbQ = new zQuZ<string>(comp.xFDbQ);
-        xGDbQ = new zQuZ<string>(comp.xGDbQ);
-        xHDbQ = new zQuZ<string>(comp.xHDbQ);
-        xIDbQ = new zQuZ<string>(comp.xIDbQ);
-        xJDbQ = new zQuZ<string>(comp.xJDbQ);
+        // Each list is a separate OZList instance built from the source's list.
+        xCDbQ = new OZList<string>(comp.xCDbQ);
+        xFDbQ = new OZList<string>(comp.xFDbQ);
+        xGDbQ = new OZList<string>(comp.xGDbQ);
+        xHDbQ = new OZList<string>(comp.xHDbQ);
+        xIDbQ = new OZList<string>(comp.xIDbQ);
+        xJDbQ = new OZList<string>(comp.xJDbQ);
         // The source may hold no xKDbQ, and the default constructor never assigns it. In that case
         // this copy keeps its own field default rather than getting a list.
         if (comp.xKDbQ != null) {
-            xKDbQ = new zQuZ<string>(comp.xKDbQ);
+            xKDbQ = new OZList<string>(comp.xKDbQ);
         }
-        xLDbQ = new zQuZ<string>(comp.xLDbQ);
-        xMDbQ = new zQuZ<string>(comp.xMDbQ);
-        xNDbQ = new zQuZ<string>(comp.xNDbQ);
-        xDDbQ = new zQuZ<string>(comp.xDDbQ);
-        xEDbQ = new zQuZ<string>(comp.xEDbQ);
-        xODbQ = new zQuZ<string>(comp.xODbQ);
-        xPDbQ = new zQuZ<string>(comp.xPDbQ);
+        xLDbQ = new OZList<string>(comp.xLDbQ);
+        xMDbQ = new OZList<string>(comp.xMDbQ);
+        xNDbQ = new OZList<string>(comp.xNDbQ);
+        xDDbQ = new OZList<string>(comp.xDDbQ);
+        xEDbQ = new OZList<string>(comp.xEDbQ);
+        xODbQ = new OZList<string>(comp.xODbQ);
+        xPDbQ = new OZList<string>(comp.xPDbQ);
         // Starts empty and is filled only through copyLabel, so a source with no labels yields an
         // empty list.
-        xTzbQ = new zQuZ<zPlZ>();
+        xTzbQ = new OZList<zPlZ>();
         for (int i = 0; i < comp.xTzbQ.GetCount(); i++) {
             // Each label is rebuilt through copyLabel with this element passed as its owner, so
             // the copied labels belong to the copy. When this loop runs, xdpbQ through xBmbQ,

@@ -24,7 +24,7 @@ internal class z5qZ
     /// </summary>
     public bool TryAdd(z4qZ data)
     {
-        zQuZ<long> delkey_list = new zQuZ<long>();
+        OZList<long> delkey_list = new OZList<long>();
         long key = zcrZ.key64(data.GetRow1(), data.GetCol1());
 
         // All entries are checked, starting from the lowest key.

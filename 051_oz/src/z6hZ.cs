@@ -14,11 +14,11 @@ internal class z6hZ
     /// <summary>Outer join on the right side: right rows without a match are kept.</summary>
     public bool xr5Q;
     /// <summary>Keys of the previous left row.</summary>
-    public zQuZ<string> xs5Q = new zQuZ<string>();
+    public OZList<string> xs5Q = new OZList<string>();
     /// <summary>Keys of the current left row.</summary>
-    public zQuZ<string> xt5Q = new zQuZ<string>();
+    public OZList<string> xt5Q = new OZList<string>();
     /// <summary>Keys of the current right row.</summary>
-    public zQuZ<string> xu5Q = new zQuZ<string>();
+    public OZList<string> xu5Q = new OZList<string>();
     /// <summary>The right side is used up.</summary>
     public bool xv5Q;
     /// <summary>First right row matched by the previous left row, or -1.</summary>
@@ -30,5 +30,5 @@ internal class z6hZ
     /// <summary>Right rows passed so far.</summary>
     public int xz5Q;
     /// <summary>Per key: both key fields are numbers.</summary>
-    public zQuZ<bool> xA5Q = new zQuZ<bool>();
+    public OZList<bool> xA5Q = new OZList<bool>();
 }

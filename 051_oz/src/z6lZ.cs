@@ -266,7 +266,7 @@ class z6lZ:z7lZ
 		{
 			return null;
 		}
-		zQuZ<zkkZ> TT = new zQuZ<zkkZ>();
+		OZList<zkkZ> TT = new OZList<zkkZ>();
         zbjZ rt = new zbjZ(rect);
         // The rectangle is shifted by the element origin into chart-local coordinates before the
         // hit test.
@@ -280,7 +280,7 @@ class z6lZ:z7lZ
 			return null;
 		}
 		int j = TT.GetCount();
-		zQuZ<zYkZ> ttArray = new zQuZ<zYkZ>();
+		OZList<zYkZ> ttArray = new OZList<zYkZ>();
 		int i;
 		for (i = 0; i < j; i++)
 		{
@@ -650,7 +650,7 @@ class z6lZ:z7lZ
 		{
 			return null;
 		}
-		zQuZ<zkkZ> TT = new zQuZ<zkkZ>();
+		OZList<zkkZ> TT = new OZList<zkkZ>();
 		zbjZ rt = new zbjZ(rect);
         rt.xCibQ -= xCibQ;
         rt.xDibQ -= xCibQ;
@@ -662,7 +662,7 @@ class z6lZ:z7lZ
 			return null;
 		}
 		int j = TT.GetCount();
-		zQuZ<zYkZ> ttArray = new zQuZ<zYkZ>();
+		OZList<zYkZ> ttArray = new OZList<zYkZ>();
 		int i;
 		zYkZ myTT;
 		for (i = 0; i < j; i++)
@@ -691,7 +691,7 @@ class z6lZ:z7lZ
         return linkOpt;
 	}
 	
-	private void runTooltipScripts(string code, zQuZ<zYkZ> tt_data)
+	private void runTooltipScripts(string code, OZList<zYkZ> tt_data)
 	{
         zyxZ l_run = null;
         bool executable = false;

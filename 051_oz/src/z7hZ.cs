@@ -10,13 +10,13 @@ internal class z7hZ : z4hZ
 	private int row;
 	private long start;
 	private long end;
-	private zQuZ<object> rowDataList;
-	private zQuZ<z1hZ> cols;
+	private OZList<object> rowDataList;
+	private OZList<z1hZ> cols;
 	public z7hZ(z4mZ pReportTemplate) : base(pReportTemplate, "", "OZSystem")
 	{
 		ReportTemplate = pReportTemplate;
-		cols = new zQuZ<z1hZ>();
-		rowDataList = new zQuZ<object>();
+		cols = new OZList<z1hZ>();
+		rowDataList = new OZList<object>();
 		// The field count stays at 13, so Location_Address at index 13 is never matched by name or
 		// written by the setters.
 		m_maxField = 13;

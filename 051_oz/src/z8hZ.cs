@@ -10,8 +10,8 @@ internal class z8hZ
     public string xD5Q;
     public string xE5Q;
     public bool xH5Q;
-    public zQuZ<string> conditions_field = new zQuZ<string>();
-    public zQuZ<string> myfields_FULLY = new zQuZ<string>();
+    public OZList<string> conditions_field = new OZList<string>();
+    public OZList<string> myfields_FULLY = new OZList<string>();
     public z2uZ conditions_field_index_FULLY = new z2uZ();
     public z2uZ myfields_index_FULLY = new z2uZ();
     public int state_mode_idx;
@@ -22,8 +22,8 @@ internal class z8hZ
 
     // The names the band and data-source classes use for the same fields.
     public zXhZ xC5Q { get => dataSource; set => dataSource = value; }
-    public zQuZ<string> xJ5Q => conditions_field;
-    public zQuZ<string> xL5Q => myfields_FULLY;
+    public OZList<string> xJ5Q => conditions_field;
+    public OZList<string> xL5Q => myfields_FULLY;
     public int xM5Q { get => state_mode_idx; set => state_mode_idx = value; }
     public bool xN5Q { get => useAllRows; set => useAllRows = value; }
 }

@@ -12,14 +12,14 @@ class z8mZ
 
     private int stateType;
     private string selectorName = "";
-    private zQuZ<zSxZ> stateProps;
-    private zQuZ<zSxZ> highlightStateProps;
+    private OZList<zSxZ> stateProps;
+    private OZList<zSxZ> highlightStateProps;
 
     public z8mZ()
     {
         stateType = 1;
-        stateProps = (zQuZ<zSxZ>)null;
-        highlightStateProps = (zQuZ<zSxZ>)null; }
+        stateProps = (OZList<zSxZ>)null;
+        highlightStateProps = (OZList<zSxZ>)null; }
 
     public int GetType()
     {
@@ -33,7 +33,7 @@ class z8mZ
 
     private void ClearStates()
     {
-        stateProps = (zQuZ<zSxZ>)null;
+        stateProps = (OZList<zSxZ>)null;
     }
 
     /// <summary>
@@ -49,8 +49,8 @@ class z8mZ
 
         zSxZ css;
         int i;
-        zQuZ<zHnZ> orders = new zQuZ<zHnZ>();
-        zQuZ<zSxZ> props = new zQuZ<zSxZ>();
+        OZList<zHnZ> orders = new OZList<zHnZ>();
+        OZList<zSxZ> props = new OZList<zSxZ>();
 
         i = 0;
         foreach (int key in pCSS_states.Keys)
@@ -80,8 +80,8 @@ class z8mZ
             return;
         }
 
-        stateProps = new zQuZ<zSxZ>();
-        highlightStateProps = new zQuZ<zSxZ>();
+        stateProps = new OZList<zSxZ>();
+        highlightStateProps = new OZList<zSxZ>();
 
         for (i = 0; i < 8; ++i)
         {
@@ -223,7 +223,7 @@ class z8mZ
         }
     }
 
-    private void BubbleSort(zQuZ<zHnZ> orders)
+    private void BubbleSort(OZList<zHnZ> orders)
     {
         int count = orders.GetCount();
 

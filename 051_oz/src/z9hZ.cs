@@ -323,7 +323,7 @@ internal class z9hZ
     /// </summary>
     private static zPhZ firstWithField(z4mZ pTemplate, string dset_name, string field_name)
     {
-        zQuZ<zPhZ> ds = pTemplate.getDataSourcesByName(dset_name);
+        OZList<zPhZ> ds = pTemplate.getDataSourcesByName(dset_name);
         if (ds.size() < 1)
             return null;
         if (zYuZ.length(field_name) != 0)
@@ -355,7 +355,7 @@ internal class z9hZ
     /// and the labels of a sub-report band's (77) report. A band of another type is looked at
     /// through its owner.
     /// </summary>
-    public static void getDataOwners(zQuZ<z9lZ> rt, zbmZ band)
+    public static void getDataOwners(OZList<z9lZ> rt, zbmZ band)
     {
         zbmZ bandLoc = band;
         do
@@ -370,7 +370,7 @@ internal class z9hZ
         } while (bandLoc != band);
     }
 
-    private static bool addDataOwners(zQuZ<z9lZ> rt, zbmZ bandLoc)
+    private static bool addDataOwners(OZList<z9lZ> rt, zbmZ bandLoc)
     {
         switch (bandLoc.getType())
         {

@@ -958,7 +958,7 @@ internal partial class z9lZ
     /// much it grew, adding to xOffsetMap and yOffsetMap; a component that does not auto-size
     /// shifts none.
     /// </summary>
-    public virtual void autoSizeProcess(zzhZ pDC, zQuZ<z9lZ> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
+    public virtual void autoSizeProcess(zzhZ pDC, OZList<z9lZ> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
     {
     }
 
@@ -1322,7 +1322,7 @@ internal partial class z9lZ
     /// Adds the text pieces the component draws, for text exports; a component without text adds
     /// none.
     /// </summary>
-    public virtual void getTxtComps(zzhZ pDC, zQuZ<zinZ> list)
+    public virtual void getTxtComps(zzhZ pDC, OZList<zinZ> list)
     {
     }
 

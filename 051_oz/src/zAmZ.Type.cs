@@ -104,7 +104,7 @@ internal class zAmZ : zUmZ
     /// </summary>
     public zzmZ GetFirstValidButton(bool bIsMain)
     {
-        zQuZ<zzmZ> buttons = GetButtons();
+        OZList<zzmZ> buttons = GetButtons();
         for (int i = 0; i < buttons.size(); i++)
         {
             if (buttons.@get(i).IsMultiScreenEnable(bIsMain))
@@ -128,7 +128,7 @@ internal class zAmZ : zUmZ
         }
         zVmZ page = first.getPage();
         zbjZ rect = null;
-        zQuZ<zzmZ> buttons = GetButtons();
+        OZList<zzmZ> buttons = GetButtons();
         for (int i = 0; i < buttons.size(); i++)
         {
             zzmZ rb = buttons.@get(i);
@@ -161,10 +161,10 @@ internal class zAmZ : zUmZ
     /// <summary>
     /// The buttons of this group in report order.
     /// </summary>
-    private zQuZ<zzmZ> GetButtons()
+    private OZList<zzmZ> GetButtons()
     {
-        zQuZ<zzmZ> buttons = new zQuZ<zzmZ>();
-        zQuZ<z9lZ> components = xmjbQ.XFkbq();
+        OZList<zzmZ> buttons = new OZList<zzmZ>();
+        OZList<z9lZ> components = xmjbQ.XFkbq();
         for (int i = 0; i < components.size(); i++)
         {
             z9lZ comp = components.@get(i);
@@ -186,7 +186,7 @@ internal class zAmZ : zUmZ
         if (zYuZ.equals(valueIndex, "-2"))
         {
             bool bCheck = false;
-            zQuZ<zzmZ> buttons = GetButtons();
+            OZList<zzmZ> buttons = GetButtons();
             if (multiSelectable)
             {
                 valueIndex = "";
@@ -232,7 +232,7 @@ internal class zAmZ : zUmZ
     /// An empty value, or one equal to the uncheck value, adds nothing. With multi-select the value
     /// is read as one comma separated line with quotes.
     /// </summary>
-    public void parseMultiValue(string strValue, zQuZ<string> values)
+    public void parseMultiValue(string strValue, OZList<string> values)
     {
         if (zyuZ.IsEmpty(strValue) || zYuZ.equals(strValue, unCheckValue))
         {
@@ -264,7 +264,7 @@ internal class zAmZ : zUmZ
     /// </summary>
     public string buildMultiValue(bool bVisibleOnly)
     {
-        zQuZ<zzmZ> buttons = GetButtons();
+        OZList<zzmZ> buttons = GetButtons();
         if (multiSelectable)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();

@@ -19,7 +19,7 @@ internal class zAnZ
     private Canvas layer;
     private bool commentMode;
     private Polyline liveStroke;
-    private zQuZ<zajZ> strokePoints;
+    private OZList<zajZ> strokePoints;
 
     public zAnZ(zVmZ page, OZCViewerReportView view, zHnZ rect)
     {
@@ -103,7 +103,7 @@ internal class zAnZ
             return;
         }
         Point p = e.GetPosition(layer);
-        strokePoints = new zQuZ<zajZ>();
+        strokePoints = new OZList<zajZ>();
         strokePoints.Add(toPage(p));
         liveStroke = new Polyline();
         liveStroke.Points.Add(p);
@@ -143,7 +143,7 @@ internal class zAnZ
         }
         layer.ReleaseMouseCapture();
         layer.Children.Remove(liveStroke);
-        zQuZ<zajZ> points = strokePoints;
+        OZList<zajZ> points = strokePoints;
         strokePoints = null;
         liveStroke = null;
         int pen = options().GetSelectedPen();

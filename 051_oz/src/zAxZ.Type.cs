@@ -6,7 +6,7 @@
 internal class zAxZ
 {
     /// <summary>The value stack: each node pushes its result, and pops its operands.</summary>
-    public zQuZ<object> xn8cQ = new zQuZ<object>();
+    public OZList<object> xn8cQ = new OZList<object>();
 
     /// <summary>The script's name, put in front of error messages.</summary>
     public string xqQ = "";
@@ -30,7 +30,7 @@ internal class zAxZ
     /// <summary>The chart data point a tooltip script is run for, or the points when it runs for several.</summary>
     public zYkZ xq8cQ;
 
-    public zQuZ<zYkZ> xr8cQ;
+    public OZList<zYkZ> xr8cQ;
 
     /// <summary>On an error, a node pushes an empty value and goes on rather than throwing.</summary>
     public bool xE8cQ;
@@ -54,7 +54,7 @@ internal class zAxZ
     public string xD8cQ;
 
     /// <summary>The same as xn8cQ.</summary>
-    public zQuZ<object> stack
+    public OZList<object> stack
     {
         get { return xn8cQ; }
     }

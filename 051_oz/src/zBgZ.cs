@@ -32,14 +32,14 @@ internal abstract class zBgZ
     public abstract void SetBodySize(int size);
     public abstract void addList(zPgZ hcsl);
     public abstract bool Write(common.io.CJDataOutputStream dos);
-    public abstract void getDataSetNames(zQuZ<string> rtArray);
+    public abstract void getDataSetNames(OZList<string> rtArray);
     public abstract zPgZ getSetList(string name);
     public abstract void SetThreadFault(bool v);
     public abstract void SetException(zgcZ v);
     public abstract void SetBindingState(bool v);
     public abstract bool GetBindingState();
     public abstract void WaitBindingComplete();
-    public abstract void SetBindingStateWithSTART(zQuZ<string> invalidDataset);
+    public abstract void SetBindingStateWithSTART(OZList<string> invalidDataset);
     public abstract void SetBindingStateWithEND();
     public abstract void AssignAliasID(bool refresh);
     public abstract void AppFetchEnd();

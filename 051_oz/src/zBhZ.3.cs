@@ -24,16 +24,16 @@ internal partial class zBhZ : zzhZ
     double frameTop = y;
     double frameRight = x + w;
     double frameBottom = y + h;
-    zQuZ<zbjZ> topRects = new zQuZ<zbjZ>();
-    zQuZ<zbjZ> leftRects = new zQuZ<zbjZ>();
-    zQuZ<zbjZ> bottomRects = new zQuZ<zbjZ>();
-    zQuZ<zbjZ> rightRects = new zQuZ<zbjZ>();
+    OZList<zbjZ> topRects = new OZList<zbjZ>();
+    OZList<zbjZ> leftRects = new OZList<zbjZ>();
+    OZList<zbjZ> bottomRects = new OZList<zbjZ>();
+    OZList<zbjZ> rightRects = new OZList<zbjZ>();
     double totalWidth = 0.0;
     double totalHeight = 0.0;
-    zQuZ<zajZ> topDashes = null;
-    zQuZ<zajZ> leftDashes = null;
-    zQuZ<zajZ> bottomDashes = null;
-    zQuZ<zajZ> rightDashes = null;
+    OZList<zajZ> topDashes = null;
+    OZList<zajZ> leftDashes = null;
+    OZList<zajZ> bottomDashes = null;
+    OZList<zajZ> rightDashes = null;
     switch (mode)
     {
       case 1:
@@ -402,7 +402,7 @@ internal partial class zBhZ : zzhZ
     bool overlap = false;
     zbjZ sideRect;
     zajZ dashItem;
-    zQuZ<zChZ> path;
+    OZList<zChZ> path;
     double outerX, outerY, innerX, innerY, startX, startY, arcEndX, arcEndY, sideEndX, sideEndY, edgeEndX, edgeEndY, splitX, splitY;
     // Top-left corner. The shape starts on the left band's outer edge, goes up to the arc, arcs
     // onto the top edge, runs along the top to arcEndX, then comes back along the inner edges. The
@@ -496,7 +496,7 @@ internal partial class zBhZ : zzhZ
       // case the inner boundary is drawn as a second arc; otherwise it is the single inner corner
       // point.
       overlap = outerX + ltRadiusX > innerX && outerY + ltRadiusY > innerY;
-      path = new zQuZ<zChZ>();
+      path = new OZList<zChZ>();
       path.Add(new zHhZ(startX, startY));
       path.Add(new zGhZ(startX, outerY + ltRadiusY));
       path.Add(new zIhZ(outerX, outerY, outerX + ltRadiusX, arcEndY));
@@ -636,7 +636,7 @@ internal partial class zBhZ : zzhZ
           edgeEndX = dashItem.xT3Q;
       }
       overlap = outerX - rtRadiusX < innerX && outerY + rtRadiusY > innerY;
-      path = new zQuZ<zChZ>();
+      path = new OZList<zChZ>();
       path.Add(new zHhZ(startX, startY));
       path.Add(new zGhZ(startX, outerY + rtRadiusY));
       path.Add(new zIhZ(outerX, outerY, outerX - rtRadiusX, arcEndY));
@@ -766,7 +766,7 @@ internal partial class zBhZ : zzhZ
           edgeEndX = dashItem.xT3Q;
       }
       overlap = outerX - rbRadiusX < innerX && outerY - rbRadiusY < innerY;
-      path = new zQuZ<zChZ>();
+      path = new OZList<zChZ>();
       path.Add(new zHhZ(startX, startY));
       path.Add(new zGhZ(startX, outerY - rbRadiusY));
       path.Add(new zIhZ(outerX, outerY, outerX - rbRadiusX, arcEndY));
@@ -893,7 +893,7 @@ internal partial class zBhZ : zzhZ
           edgeEndX = dashItem.xU3Q;
       }
       overlap = outerX + lbRadiusX > innerX && outerY - lbRadiusY < innerY;
-      path = new zQuZ<zChZ>();
+      path = new OZList<zChZ>();
       path.Add(new zHhZ(startX, startY));
       path.Add(new zGhZ(startX, outerY - lbRadiusY));
       path.Add(new zIhZ(outerX, outerY, outerX + lbRadiusX, arcEndY));

@@ -20,8 +20,8 @@ partial class zBhZ : zzhZ
         d = right.XGCq();
         zbjZ rectDraw = new zbjZ();
         double coord_left = x, coord_top = y, coord_right = x + w, coord_bottom = y + h;
-        zQuZ<zbjZ> topRects = new zQuZ<zbjZ>(), leftRects = new zQuZ<zbjZ>(),
-            bottomRects = new zQuZ<zbjZ>(), rightRects = new zQuZ<zbjZ>();
+        OZList<zbjZ> topRects = new OZList<zbjZ>(), leftRects = new OZList<zbjZ>(),
+            bottomRects = new OZList<zbjZ>(), rightRects = new OZList<zbjZ>();
         double width = 0.0f, height = 0.0f;
         double round_lt_w, round_lb_w, round_rt_w, round_rb_w;
         double round_lt_h, round_lb_h, round_rt_h, round_rb_h;
@@ -389,10 +389,10 @@ partial class zBhZ : zzhZ
     void _clipStartFrame(double xx, double yy, double xw, double yh,
                                double iT, double iL, double iB, double iR,
                                double all_width, double all_height,
-                               zQuZ<zbjZ> top_drawing_Rects,
-                               zQuZ<zbjZ> left_drawing_Rects,
-                               zQuZ<zbjZ> bottom_drawing_Rects,
-                               zQuZ<zbjZ> right_drawing_Rects,
+                               OZList<zbjZ> top_drawing_Rects,
+                               OZList<zbjZ> left_drawing_Rects,
+                               OZList<zbjZ> bottom_drawing_Rects,
+                               OZList<zbjZ> right_drawing_Rects,
                                double round_lt_w, double round_lb_w, double round_rt_w, double round_rb_w,
                                double round_lt_h, double round_lb_h, double round_rt_h, double round_rb_h)
     {
@@ -760,7 +760,7 @@ partial class zBhZ : zzhZ
     /// is set to 1.0 before the fill, and the state save and restore keep the colour change inside
     /// this call.
     /// </summary>
-    void FillPath(zQuZ<zChZ> canvas_Path, int c)
+    void FillPath(OZList<zChZ> canvas_Path, int c)
     {
         xkQ.GStateSave();
         xkQ.SetRGBColorFill(zyuZ.GetRValue2(c), zyuZ.GetGValue2(c), zyuZ.GetBValue2(c));
@@ -796,11 +796,11 @@ partial class zBhZ : zzhZ
     /// first and the last are narrowed in place, so they do not run past the neighbouring sides'
     /// lines.
     /// </summary>
-    zQuZ<zajZ> ArrangeHorizontalMultiFrame(zQuZ<zbjZ> drawing_Rects,
-                        zQuZ<zbjZ> left_drawing_Rects, zQuZ<zbjZ> right_drawing_Rects,
+    OZList<zajZ> ArrangeHorizontalMultiFrame(OZList<zbjZ> drawing_Rects,
+                        OZList<zbjZ> left_drawing_Rects, OZList<zbjZ> right_drawing_Rects,
                         zZiZ left_Dash, zZiZ right_Dash)
     {
-        zQuZ<zajZ> drawing_Inset = new zQuZ<zajZ>();
+        OZList<zajZ> drawing_Inset = new OZList<zajZ>();
 
         int ii = drawing_Rects.GetCount();
         double insetLeftX, insetRightX;
@@ -899,11 +899,11 @@ partial class zBhZ : zzhZ
     /// This is the vertical counterpart of ArrangeHorizontalMultiFrame and uses the top and bottom
     /// neighbours. Despite its name, insetTopX holds a y value.
     /// </summary>
-    zQuZ<zajZ> ArrangeVerticalMultiFrame(zQuZ<zbjZ> drawing_Rects,
-                    zQuZ<zbjZ> top_drawing_Rects, zQuZ<zbjZ> bottom_drawing_Rects,
+    OZList<zajZ> ArrangeVerticalMultiFrame(OZList<zbjZ> drawing_Rects,
+                    OZList<zbjZ> top_drawing_Rects, OZList<zbjZ> bottom_drawing_Rects,
                     zZiZ top_Dash, zZiZ bottom_Dash)
     {
-        zQuZ<zajZ> drawing_Inset = new zQuZ<zajZ>();
+        OZList<zajZ> drawing_Inset = new OZList<zajZ>();
 
         int ii = drawing_Rects.GetCount();
         double insetTopX, insetBottomY;
@@ -996,7 +996,7 @@ partial class zBhZ : zzhZ
     /// edge. For example, sizes {1, 2, 1} gives the box, a line 1 thick at the edge, and a line
     /// from 3 to 4. An empty or null pattern gives just the box.
     /// </summary>
-    void CalcTopFrame(zQuZ<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    void CalcTopFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
     {
         zWuZ sizes = thick.XHCq();
         if (sizes != null && sizes.size() > 0)
@@ -1020,7 +1020,7 @@ partial class zBhZ : zzhZ
         else
             drawing_Rects.Add(new zbjZ(rect));
     }
-    void CalcLeftFrame(zQuZ<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    void CalcLeftFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
     {
         zWuZ sizes = thick.XHCq();
         if (sizes != null && sizes.size() > 0)
@@ -1043,7 +1043,7 @@ partial class zBhZ : zzhZ
         else
             drawing_Rects.Add(new zbjZ(rect));
     }
-    void CalcBottomFrame(zQuZ<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    void CalcBottomFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
     {
         zWuZ sizes = thick.XHCq();
         if (sizes != null && sizes.size() > 0)
@@ -1066,7 +1066,7 @@ partial class zBhZ : zzhZ
         else
             drawing_Rects.Add(new zbjZ(rect));
     }
-    void CalcRightFrame(zQuZ<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    void CalcRightFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
     {
         zWuZ sizes = thick.XHCq();
         if (sizes != null && sizes.size() > 0)
@@ -1094,7 +1094,7 @@ partial class zBhZ : zzhZ
     /// When there are several lines, index 0 (the whole box) is skipped, and line i uses the dash
     /// entry i - 1.
     /// </summary>
-    void DrawHorizontalDashFrame(bool bTop, zQuZ<zbjZ> drawing_Rects, zQuZ<zajZ> drawing_Inset, zZiZ dash,
+    void DrawHorizontalDashFrame(bool bTop, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, zZiZ dash,
         double offset)
     {
         if (drawing_Rects.size() > 1)
@@ -1112,7 +1112,7 @@ partial class zBhZ : zzhZ
                 offset);
     }
 
-    void DrawVerticalDashFrame(bool bLeft, zQuZ<zbjZ> drawing_Rects, zQuZ<zajZ> drawing_Inset, zZiZ dash
+    void DrawVerticalDashFrame(bool bLeft, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, zZiZ dash
         , double offset)
     {
         if (drawing_Rects.size() > 1)

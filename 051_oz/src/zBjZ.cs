@@ -178,13 +178,13 @@ internal class zBjZ : zRjZ
                 int depth = xNmbQ.getDepthCountRow();
                 int rowWidth = 1;
 
-                zQuZ<zbjZ> lines = null;
+                OZList<zbjZ> lines = null;
                 // Separator lines are only collected for multi-level categories. They are only
                 // added when ir > 0, which needs depth > 1, so lines is never null where it is
                 // used.
                 if (depth > 1)
                 {
-                    lines = new zQuZ<zbjZ>();
+                    lines = new OZList<zbjZ>();
                 }
 
                 zPlZ template = xlmbQ.xTzbQ.get(6).copyLabel();
@@ -891,7 +891,7 @@ internal class zBjZ : zRjZ
 
             int wR = xNmbQ.getColumnCount();
 
-            zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+            OZList<zbjZ> lines = new OZList<zbjZ>();
             for (int i = 0; i < wR; i++)
             {
                 lines.push(new zbjZ(teX - 2, ty, teX + 2, ty));
@@ -1794,7 +1794,7 @@ internal class zBjZ : zRjZ
                                 // uses its own colour and line settings.
                                 if (xlmbQ.XwSq())
                                 {
-                                    zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                                    OZList<zbjZ> lines = new OZList<zbjZ>();
                                     // Each 3D grid line is a vertical on the back plane plus a
                                     // short diagonal of xVnbQ down to the front floor edge.
                                     lines.Add(new zbjZ(tx, gridY, tx, gridY2));
@@ -1812,7 +1812,7 @@ internal class zBjZ : zRjZ
 
                         if (xlmbQ.XvSq())
                         {
-                            zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                            OZList<zbjZ> lines = new OZList<zbjZ>();
                             lines.Add(new zbjZ(tx, gridY, tx, gridY2));
                             lines.Add(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
                             xrmbQ.xqpbQ.Add(new z5kZ(lines, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
@@ -1826,7 +1826,7 @@ internal class zBjZ : zRjZ
                                 {
                                     v = calV(xinbQ, base_Renamed * j, xhnbQ);
                                     tx = gridX + v;
-                                    zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                                    OZList<zbjZ> lines = new OZList<zbjZ>();
                                     lines.Add(new zbjZ(tx, gridY, tx, gridY2));
                                     lines.Add(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
                                     xrmbQ.xqpbQ.Add(new z5kZ(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
@@ -1844,7 +1844,7 @@ internal class zBjZ : zRjZ
                                 {
                                     double v = calV(xinbQ, base_Renamed * i, xhnbQ);
                                     tx = gridX + v;
-                                    zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                                    OZList<zbjZ> lines = new OZList<zbjZ>();
                                     lines.Add(new zbjZ(tx, gridY, tx, gridY2));
                                     lines.Add(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
                                     xrmbQ.xqpbQ.Add(new z5kZ(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
@@ -1874,7 +1874,7 @@ internal class zBjZ : zRjZ
                         {
                             if (xlmbQ.XvSq())
                             {
-                                zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                                OZList<zbjZ> lines = new OZList<zbjZ>();
                                 lines.push(new zbjZ(tx, gridY, tx, gridY2));
                                 lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
                                 xrmbQ.xqpbQ.Add(new z5kZ(lines, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
@@ -1890,7 +1890,7 @@ internal class zBjZ : zRjZ
                             ++mI;
                             if (xlmbQ.XwSq())
                             {
-                                zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                                OZList<zbjZ> lines = new OZList<zbjZ>();
                                 lines.push(new zbjZ(tx, gridY, tx, gridY2));
                                 lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
                                 xrmbQ.xqpbQ.Add(new z5kZ(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
@@ -1919,7 +1919,7 @@ internal class zBjZ : zRjZ
                         // line, and only when that line's position is not NaN.
                         drawY3DBaseValues(d, gridY, gridY2, gridX, "Y1", 1);
 
-                        zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                        OZList<zbjZ> lines = new OZList<zbjZ>();
                         lines.push(new zbjZ(tx, gridY, tx, gridY2));
                         lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
                         xrmbQ.xqpbQ.Add(new z5kZ(lines, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
@@ -1931,7 +1931,7 @@ internal class zBjZ : zRjZ
                 {
                     if (!Double.IsNaN(tx))
                     {
-                        zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                        OZList<zbjZ> lines = new OZList<zbjZ>();
                         lines.push(new zbjZ(tx, gridY, tx, gridY2));
                         lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
                         xrmbQ.xqpbQ.Add(new z5kZ(lines, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
@@ -1950,7 +1950,7 @@ internal class zBjZ : zRjZ
                     {
                         drawY3DBaseValues(d, gridY, gridY2, gridX, "Y2", 1);
 
-                        zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                        OZList<zbjZ> lines = new OZList<zbjZ>();
                         lines.push(new zbjZ(tx, gridY, tx, gridY2));
                         lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
                         xrmbQ.xqpbQ.Add(new z5kZ(lines, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
@@ -1962,7 +1962,7 @@ internal class zBjZ : zRjZ
                 {
                     if (!Double.IsNaN(tx))
                     {
-                        zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                        OZList<zbjZ> lines = new OZList<zbjZ>();
                         lines.push(new zbjZ(tx, gridY, tx, gridY2));
                         lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
                         xrmbQ.xqpbQ.Add(new z5kZ(lines, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
@@ -2004,7 +2004,7 @@ internal class zBjZ : zRjZ
         // Everything here, areas included, depends on XoSq.
         if (xlmbQ.XoSq())
         {
-            zQuZ<zsjZ> c = xlmbQ.XtNq().xBmbQ;
+            OZList<zsjZ> c = xlmbQ.XtNq().xBmbQ;
             if (c == null)
             {
                 return;
@@ -2088,7 +2088,7 @@ internal class zBjZ : zRjZ
     {
         // A null list draws nothing; entries whose type differs from nType, or whose axis differs
         // from strAxis, are skipped.
-        zQuZ<zsjZ> c = xlmbQ.XtNq().xBmbQ;
+        OZList<zsjZ> c = xlmbQ.XtNq().xBmbQ;
         if (c != null)
         {
             for (int i = 0; i < c.GetCount(); i++)
@@ -2116,7 +2116,7 @@ internal class zBjZ : zRjZ
                         {
                             if (!Double.IsNaN(X3))
                             {
-                                zQuZ<zbjZ> lines = new zQuZ<zbjZ>();
+                                OZList<zbjZ> lines = new OZList<zbjZ>();
                                 lines.Add(new zbjZ(X3, X1, X3, X2));
                                 lines.Add(new zbjZ(X3 - xVnbQ, X2 + xVnbQ, X3, X2));
                                 xrmbQ.xqpbQ.Add(new z5kZ(lines, ba.xvmbQ, ba.xzmbQ, ba.xAmbQ, ba.xymbQ, xlmbQ));
@@ -2177,7 +2177,7 @@ internal class zBjZ : zRjZ
     /// <param name="d"></param>
     protected void drawBaseValues(zcjZ d, double X1, double X2, double Y1, double Y2)
     {
-        zQuZ<zsjZ> c = xlmbQ.XtNq().xBmbQ;
+        OZList<zsjZ> c = xlmbQ.XtNq().xBmbQ;
         // A null list means there are no base values to draw.
         if (c == null)
         {

@@ -1151,14 +1151,14 @@ public void setMultiscreenIgnoreLastSignInputMode(bool b) {
 /// Returns every type-57 component on the page that shares this group name. With no group name,
 /// only this component is returned.
 /// </summary>
-public zQuZ<zBmZ> XL8q() {
-	zQuZ<zBmZ> result = new zQuZ<zBmZ>();
+public OZList<zBmZ> XL8q() {
+	OZList<zBmZ> result = new OZList<zBmZ>();
 	string str_group_name = XC7q();
 	if(zyuZ.IsEmpty(str_group_name)) {
 		result.Add(this);
 		return result;
 	}
-	zQuZ<z9lZ> arComp = xFcbQ.X5Zq();
+	OZList<z9lZ> arComp = xFcbQ.X5Zq();
 	for(int ni = 0; ni < arComp.size(); ni++) {
 		z9lZ compi = arComp.get(ni);
 		if(compi.getType() == 57 && zYuZ.equals(str_group_name, ((zBmZ)compi).XC7q())) {

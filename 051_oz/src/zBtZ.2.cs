@@ -2,7 +2,7 @@ internal class zBtZ {
     private zstZ owner;
     private zAtZ currentFont;
     private int currentFontIndex;
-    private zQuZ<zAtZ> fonts = new zQuZ<zAtZ>();
+    private OZList<zAtZ> fonts = new OZList<zAtZ>();
 
     public zBtZ(zstZ p_pAOwner) {
         owner = p_pAOwner;

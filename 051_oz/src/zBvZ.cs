@@ -101,7 +101,7 @@ internal class zBvZ : zGxZ {
     char ch;
     double unit;
     z2uZ codes;
-    zQuZ<zajZ> points;
+    OZList<zajZ> points;
     StringBuilder sb;
     String name;
     Object value;

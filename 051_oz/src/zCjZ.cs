@@ -76,7 +76,7 @@ internal class zCjZ : zBjZ
 				lastSecondarySeries = index;
 			}
 		}
-		xrmbQ.xopbQ.xsmbQ = new zQuZ<zikZ>();
+		xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
 		// Series are built in column order because each one adds to the shared totals that the
 		// next series stacks on.
 		for (index = 0; index < seriesCount; index++)
@@ -141,7 +141,7 @@ internal class zCjZ : zBjZ
 		reSetV(lrIndex);
 		bool isPrimary = xNmbQ.getLRIndex(series) < 0 ? false : true;
 		bool showToolTip = xlmbQ.XaYq();
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		double baseOffset = calV(xinbQ, xMnbQ, xhnbQ);
 		double position = 0d;
 		bool isMissing;

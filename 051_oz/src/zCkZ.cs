@@ -18,7 +18,7 @@ internal class zCkZ: zBkZ
 	protected double xpqbQ;
 	protected bool xqqbQ;
 	//collection of zDkZ or zCkZ
-	protected zQuZ<zBkZ> xmqbQ = new zQuZ<zBkZ>();
+	protected OZList<zBkZ> xmqbQ = new OZList<zBkZ>();
 	
 	public zCkZ() {
 		xqqbQ = true;

@@ -71,7 +71,7 @@ internal class zDjZ : zBjZ
 				lastSecondarySeries = index;
 			}
 		}
-		xrmbQ.xopbQ.xsmbQ = new zQuZ<zikZ>();
+		xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
 		for (index = 0; index < seriesCount; index++)
 		{
 			isPrimary = xNmbQ.getLRIndex(index) < 0 ? false : true;
@@ -115,12 +115,12 @@ internal class zDjZ : zBjZ
 		reSetV(lrIndex);
 		bool isPrimary = xNmbQ.getLRIndex(series) < 0 ? false : true;
 		bool showToolTip = xlmbQ.XaYq();
-		zQuZ<zqlZ> topFaces = null;
+		OZList<zqlZ> topFaces = null;
 		if (drawTop)
 		{
-			topFaces = new zQuZ<zqlZ>();
+			topFaces = new OZList<zqlZ>();
 		}
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		double position = 0d;
 		bool isMissing;
 		double rawValue;
@@ -143,7 +143,7 @@ internal class zDjZ : zBjZ
 		// afterwards, apparently to reverse their drawing order.
 		if (xWnbQ && !xpnbQ)
 		{
-			labels.xsmbQ = new zQuZ<zikZ>();
+			labels.xsmbQ = new OZList<zikZ>();
 		}
 		while ((step = xNmbQ.next()) > 0)
 		{

@@ -4,8 +4,8 @@
 /// </summary>
 internal class zDpZ
 {
-    private readonly zQuZ<string> names = new zQuZ<string>();
-    private readonly zQuZ<byte[]> contents = new zQuZ<byte[]>();
+    private readonly OZList<string> names = new OZList<string>();
+    private readonly OZList<byte[]> contents = new OZList<byte[]>();
 
     public int getCount()
     {

@@ -16,7 +16,7 @@ internal class zEiZ : zNBZ
     private OZCMainFrame m_parent;
     private OZCChartResource m_chartRes;
     private zPiZ m_selection;
-    private zQuZ<string> m_classTypes = new zQuZ<string>();
+    private OZList<string> m_classTypes = new OZList<string>();
     private CChartResSubKeys m_subKeys;
     private JComboBox m_classBox;
     private JComboBox m_typeBox;
@@ -98,13 +98,13 @@ internal class zEiZ : zNBZ
     private void OnInitDialog()
     {
         m_classBox.removeAllItems();
-        m_classTypes = new zQuZ<string>();
+        m_classTypes = new OZList<string>();
         if (m_chartRes == null)
         {
             return;
         }
-        zQuZ<string> types = m_chartRes.GetChartClassType();
-        zQuZ<string> names = m_chartRes.GetChartClassName();
+        OZList<string> types = m_chartRes.GetChartClassType();
+        OZList<string> names = m_chartRes.GetChartClassName();
         int style = currentStyle();
         string styleName = z5lZ.xbEbQ.containsKey(style) ? z5lZ.xbEbQ.get(style) : null;
         int classIndex = 0;
@@ -142,7 +142,7 @@ internal class zEiZ : zNBZ
         {
             return;
         }
-        zQuZ<string> list = m_subKeys.GetChartTypeList();
+        OZList<string> list = m_subKeys.GetChartTypeList();
         for (int i = 0; i < list.GetCount(); i++)
         {
             m_typeBox.addItem(list.GetAt(i));
@@ -157,7 +157,7 @@ internal class zEiZ : zNBZ
     private void showExplanation()
     {
         int index = m_typeBox.getSelectedIndex();
-        zQuZ<string> exps = (m_subKeys == null) ? null : m_subKeys.GetChartExpList();
+        OZList<string> exps = (m_subKeys == null) ? null : m_subKeys.GetChartExpList();
         m_explanation.setText((exps != null && index >= 0 && index < exps.GetCount()) ? exps.GetAt(index) : "");
     }
 

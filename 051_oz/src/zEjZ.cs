@@ -134,7 +134,7 @@ class zEjZ : zBjZ {
         // comps and ac_minus receive exactly one entry per category per series, so entry k * x3mbQ
         // + i is series k at category i. Skipped categories must still add null/false to keep this
         // indexing aligned.
-        zQuZ<zikZ> ab_comps = new zQuZ<zikZ>();
+        OZList<zikZ> ab_comps = new OZList<zikZ>();
         zRuZ ac_minus = new zRuZ();
 
         zzlZ view;
@@ -222,7 +222,7 @@ class zEjZ : zBjZ {
     /// positions from and tmpY is the value-axis origin. The two accumulators are shared across
     /// series of the same LR group and are updated in place.
     /// </summary>
-    protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, zQuZ<zikZ> comps, zRuZ ac_minus) {
+    protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<zikZ> comps, zRuZ ac_minus) {
         int index = xNmbQ.getLRIndex(series);
         reSetV(index);
         int oz_LRIndex = xNmbQ.getLRIndex(series) >= 0 ? 1 : 0;

@@ -9,7 +9,7 @@ internal class zEzZ : zMzZ
 {
     public void execute(MarkupParser sender, ParserNode node, object state)
     {
-        zQuZ<zCzZ> stack = (zQuZ<zCzZ>)state;
+        OZList<zCzZ> stack = (OZList<zCzZ>)state;
         if (stack.length() == 0)
         {
             return;

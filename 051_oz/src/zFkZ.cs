@@ -113,7 +113,7 @@ internal class zFkZ: zCkZ
 	/// </summary>
 	public static void MakeManagers(oz.client.util.OZChartModel1 model, zrjZ comps, bool bVertical,double _min, double _max, bool bLeftRight)
 	{
-		zQuZ<zikZ> charts = comps.XeGq();
+		OZList<zikZ> charts = comps.XeGq();
 		int iLabelSetCount = 0;
 		
 		zIkZ t;
@@ -121,7 +121,7 @@ internal class zFkZ: zCkZ
 		for(int i=0; i<charts.GetCount(); i++) {
 			t = (zIkZ) charts.GetAt(i);
 			if(t.xLqbQ != null) {
-				zQuZ<zikZ> labels = t.xLqbQ.XeGq();
+				OZList<zikZ> labels = t.xLqbQ.XeGq();
 				if(iLabelSetCount < labels.GetCount()) {
 					iLabelSetCount = labels.GetCount();
 				}
@@ -138,7 +138,7 @@ internal class zFkZ: zCkZ
 						if(model.getLRIndex(t.XCJq()) < 0) continue;
 					}
 					
-					zQuZ<zikZ> k = t.xLqbQ.XeGq();
+					OZList<zikZ> k = t.xLqbQ.XeGq();
 					if(i >= k.GetCount()) continue;	//label count may differ in each chart
 					
 					zwkZ labelSets = (zwkZ) k.GetAt(i);
@@ -166,7 +166,7 @@ internal class zFkZ: zCkZ
 					if(t.xLqbQ != null) {
 						if(model.getLRIndex(t.XCJq()) >= 0) continue;
 					
-						zQuZ<zikZ> k = t.xLqbQ.XeGq();
+						OZList<zikZ> k = t.xLqbQ.XeGq();
 						if(i >= k.GetCount()) continue;	//label count may differ in each chart
 						
 						zwkZ labelSets = (zwkZ) k.GetAt(i);

@@ -29,7 +29,7 @@ internal class zFzZ
   public zBzZ Run()
   {
     zBzZ result = new zBzZ();
-    zQuZ<zCzZ> dstStack = new zQuZ<zCzZ>();
+    OZList<zCzZ> dstStack = new OZList<zCzZ>();
     zLzZ args = new zLzZ(m_data);
     // Trim setting must reach args before Run.
     args.SetTrim(m_trim);

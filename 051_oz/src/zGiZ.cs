@@ -19,7 +19,7 @@ internal class zGiZ : zLiZ
 
 	private oz.viewer.frame.OZCMainFrame mainFrame;
 	private oz.viewer.view.OZCViewerReportView reportView;
-	private zQuZ<zWiZ> pageCompVectors;
+	private OZList<zWiZ> pageCompVectors;
 	private zPiZ selection;
 	private zJBZ editModeColor;
 	private System.Windows.Input.Cursor currentCursor;
@@ -63,7 +63,7 @@ internal class zGiZ : zLiZ
 
 		this.mainFrame = piframe;
 		this.reportView = pgComp;
-		this.pageCompVectors = new zQuZ<zWiZ>();
+		this.pageCompVectors = new OZList<zWiZ>();
 		this.currentCursor = oz.viewer.ui.item.OZUIConst.defaultCursor;
 		this.lastCursor = oz.viewer.ui.item.OZUIConst.defaultCursor;
 		this.tracker = new zIiZ();
@@ -117,7 +117,7 @@ internal class zGiZ : zLiZ
 		z4mZ repTemp = lParamThis.xy2bQ;
 		int stat = 0;
 		bool bUpdate = false;
-		zQuZ<z9lZ> alist = repTemp.XFkbq();
+		OZList<z9lZ> alist = repTemp.XFkbq();
 		for (int i = 0; i < alist.size(); i++)
 		{
 			z9lZ temp = alist.@get(i);
@@ -1089,7 +1089,7 @@ internal class zGiZ : zLiZ
 			if (bApplet)
 			{
 				string command = "OZLinkCommand";
-				zQuZ<string> sParam = new zQuZ<string>();
+				OZList<string> sParam = new OZList<string>();
 				sParam.Add(zyuZ.valueOf(pMyDoc.GetIndex()));
 				sParam.Add(linkOpt.xWZbQ);
 				sParam.Add(linkOpt.xVZbQ);
@@ -1328,7 +1328,7 @@ internal class zGiZ : zLiZ
 			return;
 		}
 
-		zQuZ<zajZ> previousPoints = null;
+		OZList<zajZ> previousPoints = null;
 		zajZ point = new zajZ();
 		new zajZ();
 		zGnZ lp = new zGnZ();
@@ -1340,7 +1340,7 @@ internal class zGiZ : zLiZ
 			string curTreeTopItemName;
 			int type;
 			this.tracker.@remove(g);
-			previousPoints = new zQuZ<zajZ>();
+			previousPoints = new OZList<zajZ>();
 			this.tracker.getLeftTopArray(previousPoints);
 			nSize = this.selection.size();
 			for (int i = 0; i < nSize; i++)
@@ -1425,7 +1425,7 @@ internal class zGiZ : zLiZ
 		case 3:
 		{
 			this.tracker.@remove(g);
-			zQuZ<zUiZ> list = new zQuZ<zUiZ>();
+			OZList<zUiZ> list = new OZList<zUiZ>();
 			zHnZ rect = (this.tracker.XvBq());
 			zWiZ pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(this.pressPoint.xT3Q, this.pressPoint.xU3Q)));
 			nSize = pageWcomp != null ? pageWcomp.size() : 0;
@@ -1794,17 +1794,17 @@ internal class zGiZ : zLiZ
 		return curPage;
 	}
 
-	private void select(zQuZ<zUiZ> list)
+	private void select(OZList<zUiZ> list)
 	{
 		this.select(list, true);
 	}
 
-	private void select(zQuZ<zUiZ> pPtr, bool bDrag)
+	private void select(OZList<zUiZ> pPtr, bool bDrag)
 	{
 		this.select(pPtr, true, bDrag);
 	}
 
-	private void select(zQuZ<zUiZ> pPtr, bool update, bool bDrag)
+	private void select(OZList<zUiZ> pPtr, bool update, bool bDrag)
 	{
 		if (pPtr.GetCount() == 0)
 		{
@@ -2185,9 +2185,9 @@ internal class zGiZ : zLiZ
 		}
 		this.isMoving = true;
 		this.execMode = 2;
-		zQuZ<zbjZ> compRectArr = new zQuZ<zbjZ>();
+		OZList<zbjZ> compRectArr = new OZList<zbjZ>();
 		this.selection.getCompRectArr(compRectArr);
-		zQuZ<zbjZ> tmpRectArr = new zQuZ<zbjZ>();
+		OZList<zbjZ> tmpRectArr = new OZList<zbjZ>();
 		tmpRectArr.SetCount(compRectArr.GetCount());
 		for (int i = 0; i < compRectArr.GetCount(); i++)
 		{
@@ -3210,7 +3210,7 @@ internal class zGiZ : zLiZ
 						}
 						if (m_pCurPage != null)
 						{
-							zQuZ<zUiZ> vec = new zQuZ<zUiZ>();
+							OZList<zUiZ> vec = new OZList<zUiZ>();
 							zWiZ vcomp = (this.FindWrappingCompVector(m_pCurPage));
 							int vcompSize = vcomp != null ? vcomp.size() : 0;
 							for (int i = 0; i < vcompSize; i++)
@@ -3385,7 +3385,7 @@ internal class zGiZ : zLiZ
 		this.reportView.update();
 	}
 
-	private zUiZ shiftToRight(zUiZ curComp, zQuZ<zUiZ> compArr, bool bAccessible)
+	private zUiZ shiftToRight(zUiZ curComp, OZList<zUiZ> compArr, bool bAccessible)
 	{
 		zUiZ nextComp = null;
 		double curL = curComp.getLeft();
@@ -3446,7 +3446,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private zUiZ shiftToLeft(zUiZ curComp, zQuZ<zUiZ> compArr, bool bAccessible)
+	private zUiZ shiftToLeft(zUiZ curComp, OZList<zUiZ> compArr, bool bAccessible)
 	{
 		zUiZ nextComp = null;
 		double curL = curComp.getLeft();
@@ -3507,7 +3507,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private zUiZ shiftToDown(zUiZ curComp, zQuZ<zUiZ> compArr, bool bAccessible)
+	private zUiZ shiftToDown(zUiZ curComp, OZList<zUiZ> compArr, bool bAccessible)
 	{
 		zUiZ nextComp = null;
 		double curL = curComp.getLeft();
@@ -3568,7 +3568,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private zUiZ shiftToUp(zUiZ curComp, zQuZ<zUiZ> compArr, bool bAccessible)
+	private zUiZ shiftToUp(zUiZ curComp, OZList<zUiZ> compArr, bool bAccessible)
 	{
 		zUiZ nextComp = null;
 		double curL = curComp.getLeft();
@@ -3647,7 +3647,7 @@ internal class zGiZ : zLiZ
 
 	private void resizeSelection(string dir, int step)
 	{
-		zQuZ<zUiZ> list = this.selection.XwCq();
+		OZList<zUiZ> list = this.selection.XwCq();
 		if (list.GetSize() <= 0)
 		{
 			return;
@@ -3745,7 +3745,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		zQuZ<zUiZ> list = this.selection.XwCq();
+		OZList<zUiZ> list = this.selection.XwCq();
 		double stretchedH = -10000;
 		stretchedH = list.GetAt(list.GetSize() - 1).getHeight();
 		for (int i = 0; i < list.GetSize(); i++)
@@ -3763,7 +3763,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		zQuZ<zUiZ> list = this.selection.XwCq();
+		OZList<zUiZ> list = this.selection.XwCq();
 		double stretchedW = -10000;
 		stretchedW = list.GetAt(list.GetSize() - 1).getWidth();
 		for (int i = 0; i < list.GetSize(); i++)
@@ -3781,7 +3781,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		zQuZ<zUiZ> list = this.selection.XwCq();
+		OZList<zUiZ> list = this.selection.XwCq();
 		double stretchedTop = 10000;
 		double stretchedH = -10000;
 		stretchedTop = list.GetAt(list.GetSize() - 1).getTop();
@@ -3801,7 +3801,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		zQuZ<zUiZ> list = this.selection.XwCq();
+		OZList<zUiZ> list = this.selection.XwCq();
 		double stretchedTop = 10000;
 		stretchedTop = list.GetAt(list.GetSize() - 1).getTop();
 		for (int i = 0; i < list.GetSize(); i++)
@@ -3819,7 +3819,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		zQuZ<zUiZ> list = this.selection.XwCq();
+		OZList<zUiZ> list = this.selection.XwCq();
 		double stretchedL = 10000;
 		double stretchedW = -10000;
 		stretchedL = list.GetAt(list.GetSize() - 1).getLeft();
@@ -3839,7 +3839,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		zQuZ<zUiZ> list = this.selection.XwCq();
+		OZList<zUiZ> list = this.selection.XwCq();
 		double stretchedL = 10000;
 		stretchedL = list.GetAt(list.GetSize() - 1).getLeft();
 		for (int i = 0; i < list.GetSize(); i++)
@@ -3853,7 +3853,7 @@ internal class zGiZ : zLiZ
 
 	private void moveSelection(string dir, int step)
 	{
-		zQuZ<zUiZ> list = this.selection.XwCq();
+		OZList<zUiZ> list = this.selection.XwCq();
 		if (list.GetSize() <= 0)
 		{
 			return;
@@ -4180,15 +4180,15 @@ internal class zGiZ : zLiZ
 		return (rt);
 	}
 
-	public void Wrap(zQuZ<zVmZ> curPages)
+	public void Wrap(OZList<zVmZ> curPages)
 	{
 		this.CloseEditor();
 		oz.viewer.doc.OZCViewerReportDoc doc = this.reportView.GetDocument();
 		oz.viewer.report.OZCViewerReportManager tmpMgr = (doc.GetReportManager());
 		if (tmpMgr == null || curPages == null || curPages.size() == 0)
 		{
-			zQuZ<zWiZ> oldVector = this.pageCompVectors;
-			this.pageCompVectors = new zQuZ<zWiZ>();
+			OZList<zWiZ> oldVector = this.pageCompVectors;
+			this.pageCompVectors = new OZList<zWiZ>();
 			for (int i = 0; i < oldVector.GetCount(); i++)
 			{
 				oldVector.GetAt(i).dispose();
@@ -4198,7 +4198,7 @@ internal class zGiZ : zLiZ
 			this.selection.removeAllElements();
 			return;
 		}
-		zQuZ<zWiZ> newVector = new zQuZ<zWiZ>();
+		OZList<zWiZ> newVector = new OZList<zWiZ>();
 		zWiZ foundCompVector = null;
 		for (int i = 0; i < curPages.size(); i++)
 		{
@@ -4225,7 +4225,7 @@ internal class zGiZ : zLiZ
 			{
 				foundCompVector = new zWiZ(page);
 				newVector.Add(foundCompVector);
-				zQuZ<z9lZ> tComps = (page.X5Zq());
+				OZList<z9lZ> tComps = (page.X5Zq());
 				oz.viewer.opt.OZCViewerOptComment commOpt = (this.reportView.m_pMainFrame.GetGlobalOptAll().GetOptComment());
 
 				zajZ ap = (this.reportView.getOffset(page));
@@ -4258,7 +4258,7 @@ internal class zGiZ : zLiZ
 			}
 		}
 		foundCompVector = null;
-		zQuZ<zUiZ> list = new zQuZ<zUiZ>();
+		OZList<zUiZ> list = new OZList<zUiZ>();
 		if (this.selection.size() > 0)
 		{
 			zVmZ curPage = null;
@@ -4267,7 +4267,7 @@ internal class zGiZ : zLiZ
   
 			foundCompVector = (this.FindWrappingCompVector(curPage));
 		}
-		zQuZ<zWiZ> tmp = this.pageCompVectors;
+		OZList<zWiZ> tmp = this.pageCompVectors;
 		this.pageCompVectors = newVector;
 
 		for (int i = 0; i < tmp.GetCount(); i++)
@@ -5594,7 +5594,7 @@ internal class zGiZ : zLiZ
 		if (bSelect)
 		{
 			oz.viewer.report.OZCViewerReportManager tmpMgr = this.reportView.GetDocument().GetReportManager();
-			zQuZ<zGnZ> sequenceTable = (tmpMgr.changeTo1DBook());
+			OZList<zGnZ> sequenceTable = (tmpMgr.changeTo1DBook());
 			if (this.reportView.GetDocument().GetOptAll().GetOptApplet().GetPageDisplay() == 1)
 			{
 				if (this.pageCompVectors.GetCount() > 0)
@@ -5652,7 +5652,7 @@ internal class zGiZ : zLiZ
 		zkBZ pTb = new zkBZ();
 		oz.viewer.report.OZCViewerReportManager tmpMgr = this.reportView.GetDocument().GetReportManager();
 		oz.viewer.report.IReportStructure pStructure = (this.reportView.GetDocument().GetPageStructure(true));
-		zQuZ<zGnZ> sequenceTable = (tmpMgr.changeTo1DBook());
+		OZList<zGnZ> sequenceTable = (tmpMgr.changeTo1DBook());
 		int nPageCount = sequenceTable.GetSize();
 		zVmZ tmpPage;
 		bool bSelect = false;
@@ -6059,16 +6059,16 @@ internal class zGiZ : zLiZ
 	/// The cells of the table the context menu was opened on: the components of its page whose
 	/// cell information names the same table.
 	/// </summary>
-	private zQuZ<zSmZ> SelectedTableCells()
+	private OZList<zSmZ> SelectedTableCells()
 	{
-		zQuZ<zSmZ> cells = new zQuZ<zSmZ>();
+		OZList<zSmZ> cells = new OZList<zSmZ>();
 		zSmZ comp = this.selectedComp as zSmZ;
 		if (comp == null || comp.XVbbq() == null || comp.xFcbQ == null)
 		{
 			return cells;
 		}
 		int tableId = comp.XVbbq().xNubQ;
-		zQuZ<z9lZ> comps = comp.xFcbQ.X5Zq();
+		OZList<z9lZ> comps = comp.xFcbQ.X5Zq();
 		for (int i = 0; i < comps.size(); i++)
 		{
 			zSmZ cell = comps.get(i) as zSmZ;
@@ -6100,7 +6100,7 @@ internal class zGiZ : zLiZ
 	/// </summary>
 	public void OnMenuSaveTableAsPNG()
 	{
-		zQuZ<zSmZ> cells = SelectedTableCells();
+		OZList<zSmZ> cells = SelectedTableCells();
 		if (cells.size() == 0)
 		{
 			return;
@@ -6156,7 +6156,7 @@ internal class zGiZ : zLiZ
 	/// </summary>
 	public void OnMenuSaveTableAsHTML()
 	{
-		zQuZ<zSmZ> cells = SelectedTableCells();
+		OZList<zSmZ> cells = SelectedTableCells();
 		if (cells.size() == 0)
 		{
 			return;

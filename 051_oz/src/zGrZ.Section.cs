@@ -7,7 +7,7 @@ internal class zGrZ : zxrZ
 {
     private SectionDefineCtrl sectionDefine;
     private PageDef pageDef;
-    private zQuZ<z8rZ> pageBackgrounds = new zQuZ<z8rZ>();
+    private OZList<z8rZ> pageBackgrounds = new OZList<z8rZ>();
 
     public zGrZ(SectionDefineCtrl sectionDefine)
     {
@@ -61,7 +61,7 @@ internal class zGrZ : zxrZ
         {
             z8rZ background = pageBackgrounds.GetAt(i);
             background.writeToStream(stream);
-            zQuZ<zCrZ> list = background.XYQbq();
+            OZList<zCrZ> list = background.XYQbq();
             for (int n = 0; n < list.GetCount(); n++)
             {
                 list.GetAt(n).writeToStream(stream);

@@ -25,7 +25,7 @@ internal abstract class zGxZ : SimpleNode
     }
 
     /// <summary>The node's children, null while it has none.</summary>
-    protected zQuZ<zuxZ> xycQ
+    protected OZList<zuxZ> xycQ
     {
         get { return children; }
     }

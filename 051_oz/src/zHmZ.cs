@@ -5,10 +5,10 @@
 internal class zHmZ : zhmZ
 {
     /// <summary>Key field names of the left and of the right set, matched pairwise.</summary>
-    public zQuZ<string> xFQbQ = new zQuZ<string>();
-    public zQuZ<string> xGQbQ = new zQuZ<string>();
+    public OZList<string> xFQbQ = new OZList<string>();
+    public OZList<string> xGQbQ = new OZList<string>();
     /// <summary>The fields of the joined set, in order.</summary>
-    public zQuZ<zGmZ> xzQbQ = new zQuZ<zGmZ>();
+    public OZList<zGmZ> xzQbQ = new OZList<zGmZ>();
 
     public string leftODI = "";
     public string leftSet = "";

@@ -45,7 +45,7 @@ internal class zHoZ : zloZ
 
     private readonly TCellList cells = new TCellList();
     private readonly IntMap<int> rowHeights = new IntMap<int>();
-    private readonly zQuZ<int[]> rows = new zQuZ<int[]>();
+    private readonly OZList<int[]> rows = new OZList<int[]>();
     private int firstRow, lastRow = -1, firstCol, lastCol = -1;
 
     private readonly zEoZ pageSetup;

@@ -15,7 +15,7 @@ internal class zHyZ {
 
 	private static System.Text.RegularExpressions.Regex whitespaceRegex = new System.Text.RegularExpressions.Regex("\\s+");
 
-	private zQuZ<CodePage> codePages = new zQuZ<CodePage>();
+	private OZList<CodePage> codePages = new OZList<CodePage>();
 
 	private int[] codePageToIndex;
 
@@ -27,7 +27,7 @@ internal class zHyZ {
 
 	private readonly z5uZ codePageSlots = new z5uZ();
 
-	private zQuZ<FontLink> fontLinks = new zQuZ<FontLink>();
+	private OZList<FontLink> fontLinks = new OZList<FontLink>();
 
 	private static zHyZ instance = null;
 

@@ -21,7 +21,7 @@ internal class zIkZ: zzlZ
 		xKqbQ = bDeleteChild;
 	
 		if(xLqbQ != null) {
-			zQuZ<zikZ> comps = xLqbQ.XeGq();
+			OZList<zikZ> comps = xLqbQ.XeGq();
 			// Sets this as chart owner of every child so children can reach it.
 			for(int x=comps.length()-1;x>-1;x--)
 			  ((zqjZ) comps.get(x)).SetChartOwner(this);

@@ -19,7 +19,7 @@ internal class zIvZ : zGxZ
     /// </summary>
     public override void interpret()
     {
-        zQuZ<string> items = new zQuZ<string>();
+        OZList<string> items = new OZList<string>();
 
         if (xv7cQ != null && zYuZ.length(xv7cQ) > 0) {
             items.Add(xv7cQ);

@@ -99,7 +99,7 @@ internal class zJjZ : zKjZ {
         Int32 realSeries = this.engine.getLRIndex(series);
         reSetV(realSeries);
         Boolean showToolTip = this.chart.XaYq();
-        zQuZ<zbjZ> seriesPoints = new zQuZ<zbjZ>();
+        OZList<zbjZ> seriesPoints = new OZList<zbjZ>();
         zbjZ p = null;
 
         Double firstPoint = 0, oldPoint = 0;
@@ -112,7 +112,7 @@ internal class zJjZ : zKjZ {
 
         zrjZ _valuePoint = new zrjZ();
         if (this.isStacked && !this.isSeriesOverlap)
-            _valuePoint.seriesValueList = new zQuZ<zikZ>();
+            _valuePoint.seriesValueList = new OZList<zikZ>();
 
         // first() must run in both branches because the loop walks the engine with next(). With
         // group stacking, its result also seeds the starting offset.

@@ -13,16 +13,16 @@ internal class zKrZ : IDisposable
   protected bool disposed;
   private OZCViewerOptHwp97 hwpOpt;
   private OZCViewerReportManager reportManager;
-  private zQuZ<string> fileList;
+  private OZList<string> fileList;
   private JavaMap<string, int> fontMap;
   private JavaMap<string, int> charShapeMap;
-  private zQuZ<zurZ> borderFillList;
+  private OZList<zurZ> borderFillList;
   private zyrZ headerInfo;
   private OZCMainFrame mainFrame;
   private JavaMap<string, int> paraShapeMap;
-  private zQuZ<ztrZ> binItemList;
+  private OZList<ztrZ> binItemList;
   private JavaMap<string, int> styleMap;
-  private zQuZ<zSrZ> tabDefList;
+  private OZList<zSrZ> tabDefList;
   private bool saveOneFile;
   private int pageNumber;
   private OutputStreamWriter bodyWriter;
@@ -36,7 +36,7 @@ internal class zKrZ : IDisposable
   private StringBuilder headBuilder = new StringBuilder();
   private StringBuilder tailBuilder = new StringBuilder();
 
-  public zKrZ(OZCViewerOptHwp97 opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList)
+  public zKrZ(OZCViewerOptHwp97 opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
   {
     this.hwpOpt = opt;
     this.reportManager = pManager;
@@ -59,17 +59,17 @@ internal class zKrZ : IDisposable
   {
     this.fontMap = new JavaMap<string, int>();
     this.charShapeMap = new JavaMap<string, int>();
-    this.borderFillList = new zQuZ<zurZ>();
+    this.borderFillList = new OZList<zurZ>();
     this.headerInfo = new zyrZ();
     this.paraShapeMap = new JavaMap<string, int>();
-    this.binItemList = new zQuZ<ztrZ>();
+    this.binItemList = new OZList<ztrZ>();
     this.styleMap = new JavaMap<string, int>();
-    this.tabDefList = new zQuZ<zSrZ>();
+    this.tabDefList = new OZList<zSrZ>();
   }
 
   public bool XJpbq()
   {
-    zQuZ<zGnZ> validPages = zNrZ.getValidPageNum(this.hwpOpt, this.reportManager, null, 2048);
+    OZList<zGnZ> validPages = zNrZ.getValidPageNum(this.hwpOpt, this.reportManager, null, 2048);
     if (validPages == null)
     {
       OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -33,7 +33,7 @@ internal interface zLiZ
 
     void UpdateInputVisible();
 
-    void Wrap(zQuZ<zVmZ> curPages);
+    void Wrap(OZList<zVmZ> curPages);
 
     void paintAll(zzhZ pDC, int nPageIndex);
 

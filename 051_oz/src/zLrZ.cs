@@ -36,27 +36,27 @@ internal class zLrZ
 
 	private OZCViewerOptHwp97 optHwp97;
 	private zQrZ state;
-	private zQuZ<string> fileList;
+	private OZList<string> fileList;
 	private JavaMap<string, int> bookmarkMap;
 	private StringBuilder writer;
 	private OZCMainFrame mainFrame;
 	private OZCViewerReportManager reportManager;
 	private JavaMap<string, int> fontMap;
 	private JavaMap<string, int> charMap;
-	private zQuZ<zurZ> charList;
+	private OZList<zurZ> charList;
 	private zyrZ imageList;
 	private bool hasTable;
 	private JavaMap<string, int> borderMap;
-	private zQuZ<ztrZ> borderList;
+	private OZList<ztrZ> borderList;
 	private JavaMap<string, int> paraMap;
-	private zQuZ<zSrZ> paraList;
+	private OZList<zSrZ> paraList;
 	private bool isFirstPage;
 
 	
-	public zLrZ(zVmZ page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, zQuZ<string> pFileList, JavaMap<string, int> pMapBookMark,
-		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, zyrZ pImageList, zQuZ<zurZ> pCharList, 
-		zQrZ p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, zQuZ<ztrZ> pBorderList,
-		JavaMap<string, int> pParaMap, zQuZ<zSrZ> pParaList, bool firstPage)
+	public zLrZ(zVmZ page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, OZList<string> pFileList, JavaMap<string, int> pMapBookMark,
+		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, zyrZ pImageList, OZList<zurZ> pCharList, 
+		zQrZ p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList,
+		JavaMap<string, int> pParaMap, OZList<zSrZ> pParaList, bool firstPage)
 	{
 		this.optHwp97 = pOptHwp97;
 		this.writer = mem_writer;
@@ -98,8 +98,8 @@ internal class zLrZ
 		zyhZ oDC = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false,page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
 		zSmZ pOneComp = null;
 		int nCompType = -1;
-		zQuZ<z9lZ> oCArray;
-		zQuZ<z9lZ> oSortedComp = new zQuZ<z9lZ>();
+		OZList<z9lZ> oCArray;
+		OZList<z9lZ> oSortedComp = new OZList<z9lZ>();
 		// Fonts are seeded only once, before anything has been counted and only for the first
 		// page. Seeding again would clear charMap while charList keeps its older entries.
 		if( state.xZJcQ == 0 && isFirstPage )
@@ -2434,7 +2434,7 @@ internal class zLrZ
 		pTable.X5Zq();
 		zbjZ myRect = new zbjZ(); 
 		
-		zQuZ<zQuZ<zSmZ>> oSortArray = zOrZ.makeTableMetrics(pTable, myRect);
+		OZList<OZList<zSmZ>> oSortArray = zOrZ.makeTableMetrics(pTable, myRect);
 		if( oSortArray == null ) {
 			return;
 		}

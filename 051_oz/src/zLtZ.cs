@@ -61,16 +61,16 @@ class zLtZ
     bool m_bInXForm;
     byte[] m_NumBuffer = new byte[256];
     MemoryOutputStream m_Content = new MemoryOutputStream();
-    zQuZ<zEtZ> m_Images = new zQuZ<zEtZ>();
-    zQuZ<zXtZ> m_XForms = new zQuZ<zXtZ>();
-    zQuZ<zZtZ> m_FormPages = new zQuZ<zZtZ>();
+    OZList<zEtZ> m_Images = new OZList<zEtZ>();
+    OZList<zXtZ> m_XForms = new OZList<zXtZ>();
+    OZList<zZtZ> m_FormPages = new OZList<zZtZ>();
     public z2uZ m_PageXObjects = new z2uZ();
-    zQuZ<zXtZ> m_XFormStack = new zQuZ<zXtZ>();
+    OZList<zXtZ> m_XFormStack = new OZList<zXtZ>();
     z6tZ m_TextMatrix = new z6tZ();
-    public zQuZ<zqtZ> m_Annots = new zQuZ<zqtZ>();
-    public zQuZ<zAtZ> m_Fonts = new zQuZ<zAtZ>();
+    public OZList<zqtZ> m_Annots = new OZList<zqtZ>();
+    public OZList<zAtZ> m_Fonts = new OZList<zAtZ>();
     public JavaMap<int, int> m_ExtGStates = new JavaMap<int, int>();
-    public zQuZ<OZPDFGradientPattern> m_Patterns = new zQuZ<OZPDFGradientPattern>();
+    public OZList<OZPDFGradientPattern> m_Patterns = new OZList<OZPDFGradientPattern>();
     public z6tZ m_FormMatrix = new z6tZ();
     // The names the form fields, page lists and forms use for the same state.
     public int xH1cQ => m_nPageObj;
@@ -79,8 +79,8 @@ class zLtZ
     public bool xK1cQ { get => m_bWatermark; set => m_bWatermark = value; }
     public bool xL1cQ { get => m_bUseGState; set => m_bUseGState = value; }
     public bool xA1cQ { get => m_bActive; set => m_bActive = value; }
-    public zQuZ<zAtZ> xD1cQ => m_Fonts;
-    public zQuZ<zqtZ> xC1cQ => m_Annots;
+    public OZList<zAtZ> xD1cQ => m_Fonts;
+    public OZList<zqtZ> xC1cQ => m_Annots;
     public z2uZ xa1cQ => m_PageXObjects;
     public zLtZ(zstZ p_AOwner)
     {

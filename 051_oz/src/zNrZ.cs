@@ -31,7 +31,7 @@ internal class zNrZ : IDisposable {
 
     // fields
     private zRrZ hwpWriter;
-    private zQuZ<zkBZ> pageBuffers = new zQuZ<zkBZ>();
+    private OZList<zkBZ> pageBuffers = new OZList<zkBZ>();
     private String fileTitle = "";
     private String fileDir = "";
     private String exportFile = "";
@@ -43,18 +43,18 @@ internal class zNrZ : IDisposable {
     private OZCViewerOptHwp opt;
     private OZCViewerReportManager reportManager;
     private OZCViewerReportInformation reportInfo;
-    private zQuZ<String> fileList;
+    private OZList<String> fileList;
     private double reportWidth;
     private double reportHeight;
     private JavaMap<string, int> idMap1;
     private JavaMap<string, int> idMap2;
-    private zQuZ<zurZ> itemList1;
+    private OZList<zurZ> itemList1;
     private zyrZ binData;
     private OZCMainFrame mainFrame;
     private JavaMap<string, int> idMap3;
-    private zQuZ<ztrZ> itemList2;
+    private OZList<ztrZ> itemList2;
     private JavaMap<string, int> idMap4;
-    private zQuZ<zSrZ> itemList3;
+    private OZList<zSrZ> itemList3;
     private bool saveOneFile;
     private int pageCounter;
     private bool isConcatPage;
@@ -65,7 +65,7 @@ internal class zNrZ : IDisposable {
 
     public zNrZ(OZCViewerOptHwp opt, OZCViewerReportManager pManager, String strFile,
                 OZCMainFrame pFrame,
-                zQuZ<String> pFileList, bool isConcatPage) {
+                OZList<String> pFileList, bool isConcatPage) {
         this.opt = opt;
         reportManager = pManager;
         exportFile = strFile;
@@ -107,12 +107,12 @@ internal class zNrZ : IDisposable {
     private void CreateCollections() {
         idMap1 = new JavaMap<string, int>();
         idMap2 = new JavaMap<string, int>();
-        itemList1 = new zQuZ<zurZ>();
+        itemList1 = new OZList<zurZ>();
         binData = new zyrZ();
         idMap3 = new JavaMap<string, int>();
-        itemList2 = new zQuZ<ztrZ>();
+        itemList2 = new OZList<ztrZ>();
         idMap4 = new JavaMap<string, int>();
-        itemList3 = new zQuZ<zSrZ>();
+        itemList3 = new OZList<zSrZ>();
     }
 
     public void Dispose() {
@@ -215,7 +215,7 @@ internal class zNrZ : IDisposable {
     /// whenever the paper or margins change.
     /// </summary>
     public bool XwMbq() {
-        zQuZ<zGnZ> pages =
+        OZList<zGnZ> pages =
             getValidPageNum(opt, reportManager, null, ExportTypeHwp);
         if (pages == null) {
             OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -443,7 +443,7 @@ internal class zNrZ : IDisposable {
     /// reached.
     /// </summary>
     public bool XvMbq() {
-        zQuZ<zGnZ> pages =
+        OZList<zGnZ> pages =
             getValidPageNum(opt, reportManager, null, ExportTypeHwp);
         if (pages == null) {
             OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -642,11 +642,11 @@ internal class zNrZ : IDisposable {
     /// list is passed in, suffixes are appended to it in step with the pages. Pages excluded by the
     /// export type are then filtered out.
     /// </summary>
-    public static zQuZ<zGnZ> getValidPageNum(OZCViewerOptBase p_Opt,
-        OZCViewerReportManager pManager, zQuZ<String> pages,
+    public static OZList<zGnZ> getValidPageNum(OZCViewerOptBase p_Opt,
+        OZCViewerReportManager pManager, OZList<String> pages,
         int nExportType) {
         // Local varibles
-        zQuZ<zGnZ> result = null;
+        OZList<zGnZ> result = null;
         if (p_Opt.GetSaveRangeMode() == RangeAll) {
             if (pages != null) {
                 result = pManager.changeTo1DBook_page(pages);
@@ -663,18 +663,18 @@ internal class zNrZ : IDisposable {
                 vPage = current.X2fbq();
             }
             zGnZ position = new zGnZ(vPage, hPage);
-            result = new zQuZ<zGnZ>();
+            result = new OZList<zGnZ>();
             result.Add(position);
 
             if (pages != null) {
                 pages.add("");
             }
         } else if (p_Opt.GetSaveRangeMode() == RangeSelectedPage) {
-            zQuZ<zGnZ> selected = pManager.GetSelectedPages();
+            OZList<zGnZ> selected = pManager.GetSelectedPages();
             if (selected == null) {
                 result = null;
             } else {
-                result = new zQuZ<zGnZ>();
+                result = new OZList<zGnZ>();
                 for (int idx = 0; idx < selected.GetSize(); idx++) {
                     result.Add(selected.GetAt(idx));
 
@@ -685,7 +685,7 @@ internal class zNrZ : IDisposable {
             }
         } else if (p_Opt.GetSaveRangeMode() == RangeUser) {
             String ranges = p_Opt.GetSaveRanges();
-            zQuZ<zGnZ> userPages;
+            OZList<zGnZ> userPages;
             if (pages != null) {
                 userPages = pManager.changeTo1DBook_page(ranges, pages);
             } else {

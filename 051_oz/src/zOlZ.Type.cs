@@ -17,7 +17,7 @@ internal interface zOlZ
     bool IsR3D();
     oz.client.util.OZDefaultChartModel getModel();
     zYkZ getTooltipData(double x, double y);
-    void getTooltipDataInRect(zbjZ rect, zQuZ<zkkZ> arr);
+    void getTooltipDataInRect(zbjZ rect, OZList<zkkZ> arr);
     void mouseClicked(zGnZ p, int clickCount, bool isShiftDown);
     void mousePressed(zGnZ p);
     void mouseDragged(zGnZ p);

@@ -8,7 +8,7 @@ internal partial class zOrZ
     /// so every cell with the same xNubQ lands in the same zkmZ. This method only widens the
     /// table's bounds and spans and never shrinks them.
     /// </summary>
-    public static void setTableInit(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, zbmZ pPage, z2lZ cellInfo, zSmZ rcComp)
+    public static void setTableInit(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList, zbmZ pPage, z2lZ cellInfo, zSmZ rcComp)
     {
         zkmZ pOrgTable = null;
         // The first cell seen for an id creates the table and puts it in exportList exactly once.
@@ -169,7 +169,7 @@ internal partial class zOrZ
     //테이블 연결 부분이 수평으로 길녀있는 부분 끊기
     public static void checkSideLayoutTables(JavaMap<string, z9lZ> pMapTable)
     {
-        zQuZ<zkmZ> listTables = new zQuZ<zkmZ>();
+        OZList<zkmZ> listTables = new OZList<zkmZ>();
         foreach (string key in pMapTable.Keys)
         {
             zkmZ table = (zkmZ)pMapTable.get(key);
@@ -187,7 +187,7 @@ internal partial class zOrZ
                 int nTop = item.xWMbQ;
                 int nBottom = item.xXMbQ;
                 IntMap<z9lZ> mapAdded = new IntMap<z9lZ>();
-                zQuZ<zkmZ> listGroup = new zQuZ<zkmZ>();
+                OZList<zkmZ> listGroup = new OZList<zkmZ>();
                 listGroup.Add(item);
                 bool bFound;
                 // Each match widens nTop and nBottom and then restarts the scan. Overlap therefore
@@ -226,7 +226,7 @@ internal partial class zOrZ
             }
         }
     }
-    public static void mergeTable(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList)
+    public static void mergeTable(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList)
     {
         mergeTable(pMapTable, exportList, false, false);
     }
@@ -235,12 +235,12 @@ internal partial class zOrZ
     /// groups are also merged into one grid before the vertical pass. bIgnoreCellSize_V is passed
     /// only to the vertical pass.
     /// </summary>
-    public static void mergeTable(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, bool bFullMerge_H, bool bIgnoreCellSize_V)
+    public static void mergeTable(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList, bool bFullMerge_H, bool bIgnoreCellSize_V)
     {
         if (bFullMerge_H)
         {
             mergeTable_H(pMapTable, exportList, false);
-            zQuZ<zkmZ> listTables = new zQuZ<zkmZ>();
+            OZList<zkmZ> listTables = new OZList<zkmZ>();
             foreach (string key in pMapTable.Keys)
             {
                 zkmZ table = (zkmZ)pMapTable.get(key);
@@ -251,7 +251,7 @@ internal partial class zOrZ
             }
             // The loop runs over a copy because merged tables are removed from listTables inside
             // it.
-            zQuZ<zkmZ> listCopy = new zQuZ<zkmZ>();
+            OZList<zkmZ> listCopy = new OZList<zkmZ>();
             listCopy.Copy(listTables);
             foreach (zkmZ item in listCopy)
             {
@@ -264,7 +264,7 @@ internal partial class zOrZ
                 int nTop = item.xWMbQ;
                 int nBottom = item.xXMbQ;
                 IntMap<z9lZ> mapAdded = new IntMap<z9lZ>();
-                zQuZ<zkmZ> listGroup = new zQuZ<zkmZ>();
+                OZList<zkmZ> listGroup = new OZList<zkmZ>();
                 listGroup.Add(item);
                 bool bFound;
                 // The grouping matches checkSideLayoutTables: vertical overlap, widened
@@ -331,7 +331,7 @@ internal partial class zOrZ
         mergeTable_V(pMapTable, exportList, bIgnoreCellSize_V);
     }
     //폴더 있는지 찾음.
-    private static void mergeTable_RemoveFolder(zQuZ<zkmZ> list_CandidateTable)
+    private static void mergeTable_RemoveFolder(OZList<zkmZ> list_CandidateTable)
     {
         z6uZ<int> mapCols = new z6uZ<int>();
         z6uZ<int> mapRows = new z6uZ<int>();
@@ -372,11 +372,11 @@ internal partial class zOrZ
         {
             list_CandidateTable.RemoveAll();
         }
-        zQuZ<zQuZ<zkmZ>> listGrid = new zQuZ<zQuZ<zkmZ>>();
-        zQuZ<zkmZ> listRow = null;
+        OZList<OZList<zkmZ>> listGrid = new OZList<OZList<zkmZ>>();
+        OZList<zkmZ> listRow = null;
         for (int j = 0; j < nRows; j++)
         {
-            listRow = new zQuZ<zkmZ>(nCols);
+            listRow = new OZList<zkmZ>(nCols);
             listGrid.Add(listRow);
         }
         bool bInvalid = false;
@@ -460,7 +460,7 @@ internal partial class zOrZ
     /// all candidates, then moves all components into it. Returns false as soon as one component
     /// cannot be placed.
     /// </summary>
-    private static bool mergeTable_Fully(zQuZ<zkmZ> list_CandidateTable)
+    private static bool mergeTable_Fully(OZList<zkmZ> list_CandidateTable)
     {
         zkmZ baseTable = list_CandidateTable.GetAt(0);
         z6uZ<int> mapRows = new z6uZ<int>();
@@ -468,7 +468,7 @@ internal partial class zOrZ
         for (int i = 0; i < list_CandidateTable.GetCount(); i++)
         {
             zkmZ table = list_CandidateTable.GetAt(i);
-            zQuZ<z9lZ> listComps = table.X5Zq();
+            OZList<z9lZ> listComps = table.X5Zq();
             int nCount = listComps.size();
             for (int j = 0; j < nCount; j++)
             {
@@ -559,7 +559,7 @@ internal partial class zOrZ
         }
         for (int v = 0; v < list_CandidateTable.GetCount(); v++)
         {
-            zQuZ<z9lZ> listCheck = list_CandidateTable.GetAt(v).X5Zq();
+            OZList<z9lZ> listCheck = list_CandidateTable.GetAt(v).X5Zq();
             for (int w = 0; w < listCheck.size(); w++)
             {
                 z9lZ comp = listCheck.get(w);
@@ -581,7 +581,7 @@ internal partial class zOrZ
         for (int k = 0; k < list_CandidateTable.GetCount(); k++)
         {
             zkmZ table = list_CandidateTable.GetAt(k);
-            zQuZ<z9lZ> listComps = table.X5Zq();
+            OZList<z9lZ> listComps = table.X5Zq();
             int nCount = listComps.size();
             for (int l = 0; l < nCount; l++)
             {
@@ -667,10 +667,10 @@ internal partial class zOrZ
     /// repeatedly absorbs a table whose top equals its current bottom. Zero-height tables are left
     /// out.
     /// </summary>
-    private static void mergeTable_V(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, bool bIgnoreCellSize)
+    private static void mergeTable_V(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList, bool bIgnoreCellSize)
     {
-        z6uZ<zQuZ<zkmZ>> mapByTop = new z6uZ<zQuZ<zkmZ>>();
-        zQuZ<zkmZ> listTables = new zQuZ<zkmZ>();
+        z6uZ<OZList<zkmZ>> mapByTop = new z6uZ<OZList<zkmZ>>();
+        OZList<zkmZ> listTables = new OZList<zkmZ>();
         foreach (string key in pMapTable.Keys)
         {
             zkmZ table = (zkmZ)pMapTable.get(key);
@@ -678,10 +678,10 @@ internal partial class zOrZ
             {
                 if (!mapByTop.containsKey(table.xWMbQ))
                 {
-                    zQuZ<zkmZ> listNew = new zQuZ<zkmZ>();
+                    OZList<zkmZ> listNew = new OZList<zkmZ>();
                     mapByTop.put(table.xWMbQ, listNew);
                 }
-                zQuZ<zkmZ> listSameTop = mapByTop.get(table.xWMbQ);
+                OZList<zkmZ> listSameTop = mapByTop.get(table.xWMbQ);
                 listSameTop.AddTail(table);
                 listTables.AddTail(table);
             }
@@ -693,7 +693,7 @@ internal partial class zOrZ
             {
                 continue;
             }
-            zQuZ<zkmZ> listCandidates = mapByTop.get(baseTable.xWMbQ);
+            OZList<zkmZ> listCandidates = mapByTop.get(baseTable.xWMbQ);
             // A table absorbed earlier in this pass is no longer in its bucket and is skipped.
             // This keeps it from acting as a base.
             bool bContained = false;
@@ -778,7 +778,7 @@ internal partial class zOrZ
             }
             if (bSame)
             {
-                zQuZ<z9lZ> listTmpComps = pTmp.X5Zq();
+                OZList<z9lZ> listTmpComps = pTmp.X5Zq();
                 int count = listTmpComps.size();
                 for (int i = 0; i < count; i++)
                 {
@@ -815,7 +815,7 @@ internal partial class zOrZ
         int nLeftTmp = 0;
         int nRightTable = 0;
         int nRightTmp = 0;
-        zQuZ<z9lZ> listComps = pTable.X5Zq();
+        OZList<z9lZ> listComps = pTable.X5Zq();
         int nCount = listComps.size();
         for (int j = 0; j < nCount; j++)
         {
@@ -1044,7 +1044,7 @@ internal partial class zOrZ
             }
             if (bSame)
             {
-                zQuZ<z9lZ> listTmpComps = pTmp.X5Zq();
+                OZList<z9lZ> listTmpComps = pTmp.X5Zq();
                 int count = listTmpComps.size();
                 for (int i = 0; i < count; i++)
                 {
@@ -1080,7 +1080,7 @@ internal partial class zOrZ
         int nTopTmp = 0;
         int nBottomTable = 0;
         int nBottomTmp = 0;
-        zQuZ<z9lZ> listComps = pTable.X5Zq();
+        OZList<z9lZ> listComps = pTable.X5Zq();
         int nCount = listComps.size();
         for (int j = 0; j < nCount; j++)
         {
@@ -1237,7 +1237,7 @@ internal partial class zOrZ
     /// </summary>
     private static bool PlaceRows(zkmZ table, z6uZ<int> mapRows, JavaMap<zSmZ, z2lZ> cells)
     {
-        zQuZ<z9lZ> listComps = table.X5Zq();
+        OZList<z9lZ> listComps = table.X5Zq();
         int nCount = listComps.size();
         for (int i = 0; i < nCount; i++)
         {
@@ -1270,10 +1270,10 @@ internal partial class zOrZ
     /// Joins tables side by side. Tables are bucketed by halved left edge. Each table repeatedly
     /// absorbs a table whose left equals its current right. This mirrors mergeTable_V.
     /// </summary>
-    private static void mergeTable_H(JavaMap<string, z9lZ> pMapTable, zQuZ<z9lZ> exportList, bool bIgnoreCellSize)
+    private static void mergeTable_H(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList, bool bIgnoreCellSize)
     {
-        z6uZ<zQuZ<zkmZ>> mapByLeft = new z6uZ<zQuZ<zkmZ>>();
-        zQuZ<zkmZ> listTables = new zQuZ<zkmZ>();
+        z6uZ<OZList<zkmZ>> mapByLeft = new z6uZ<OZList<zkmZ>>();
+        OZList<zkmZ> listTables = new OZList<zkmZ>();
         foreach (string key in pMapTable.Keys)
         {
             zkmZ table = (zkmZ)pMapTable.get(key);
@@ -1281,10 +1281,10 @@ internal partial class zOrZ
             {
                 if (!mapByLeft.containsKey(table.xZMbQ))
                 {
-                    zQuZ<zkmZ> listNew = new zQuZ<zkmZ>();
+                    OZList<zkmZ> listNew = new OZList<zkmZ>();
                     mapByLeft.put(table.xZMbQ, listNew);
                 }
-                zQuZ<zkmZ> listSameLeft = mapByLeft.get(table.xZMbQ);
+                OZList<zkmZ> listSameLeft = mapByLeft.get(table.xZMbQ);
                 listSameLeft.AddTail(table);
                 listTables.AddTail(table);
             }
@@ -1295,7 +1295,7 @@ internal partial class zOrZ
             {
                 continue;
             }
-            zQuZ<zkmZ> listCandidates = mapByLeft.get(item.xZMbQ);
+            OZList<zkmZ> listCandidates = mapByLeft.get(item.xZMbQ);
             bool bContained = false;
             foreach (zkmZ item2 in listCandidates)
             {

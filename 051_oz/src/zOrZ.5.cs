@@ -16,7 +16,7 @@ partial class zOrZ
 		pTable.X5Zq();
 
 		zbjZ table_bounds = new zbjZ();
-		zQuZ<zQuZ<zSmZ>> list_table	= makeTableMetrics(pTable, table_bounds);
+		OZList<OZList<zSmZ>> list_table	= makeTableMetrics(pTable, table_bounds);
 		if (list_table == null) return;
 
 		int table_col_size = pTable.xTMbQ;
@@ -63,7 +63,7 @@ partial class zOrZ
 		zWuZ list_sumSize = null;
 
         // 변경 : 바코드 Cell 컨트롤 출력 처리 Time : 2011.09.18 1
-        zQuZ<zSmZ> lstInputBarcodeControl = new zQuZ<zSmZ>();
+        OZList<zSmZ> lstInputBarcodeControl = new OZList<zSmZ>();
 
 		for (int jj = 0; jj < table_row_size; jj++)
 		{

@@ -10,12 +10,12 @@ internal partial class zOrZ
     /// rectangles. Returns null for a table without cells. The table's row and column counts are
     /// replaced by the packed sizes.
     /// </summary>
-    public static zQuZ<zQuZ<zSmZ>> makeTableMetrics(zkmZ pTable, zbjZ bound)
+    public static OZList<OZList<zSmZ>> makeTableMetrics(zkmZ pTable, zbjZ bound)
     {
         // The bound starts inverted so the first cell's edges replace it through min and max.
         bound.SetRect(int.MaxValue, int.MaxValue, -int.MaxValue, -int.MaxValue);
 
-        zQuZ<z9lZ> value = pTable.X5Zq();
+        OZList<z9lZ> value = pTable.X5Zq();
         int numColumns = pTable.xTMbQ;
         int numRows = pTable.xSMbQ;
         int numComps = value.size();
@@ -104,9 +104,9 @@ internal partial class zOrZ
         if (numColumns < 1 || numRows < 1)
             return null;
 
-        zQuZ<zQuZ<zSmZ>> retGrids = new zQuZ<zQuZ<zSmZ>>();
+        OZList<OZList<zSmZ>> retGrids = new OZList<OZList<zSmZ>>();
         for (int i = 0; i < numRows; i++)
-            retGrids.Add(new zQuZ<zSmZ>(numColumns));
+            retGrids.Add(new OZList<zSmZ>(numColumns));
 
         for (int x = 0; x < numComps; x++)
         {
@@ -136,7 +136,7 @@ internal partial class zOrZ
     /// Widths and heights are the gaps between consecutive grid lines in index order, taken from
     /// the edges of the cells that end there: column lines at 0, 40 and 100 give widths 40 and 60.
     /// </summary>
-    public static void getTableMetricsSize(zkmZ pTable, zQuZ<zQuZ<zSmZ>> metrics, zWuZ widths, zWuZ heights)
+    public static void getTableMetricsSize(zkmZ pTable, OZList<OZList<zSmZ>> metrics, zWuZ widths, zWuZ heights)
     {
         int columnSize = pTable.xTMbQ;
         int rowSize = pTable.xSMbQ;
@@ -291,7 +291,7 @@ internal partial class zOrZ
         string paragraphString = "";
         int numLines = 1;
         double fontHeight = pOneComp.X1dbq();
-        zQuZ<oz.client.util.OZLabelLine> lines = null;
+        OZList<oz.client.util.OZLabelLine> lines = null;
         // Horizontal (not 1 or 3) text of alignment 4 is taken from the caption, so wrapped lines
         // can be joined again below.
         bool horzLeft = pOneComp.Xhebq() != 1 && pOneComp.Xhebq() != 3 && pOneComp.getHorzAlign() == 4;

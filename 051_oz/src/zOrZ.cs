@@ -17,14 +17,14 @@ internal partial class zOrZ
     private zkBZ xqJcQ;
     private zQrZ xoJcQ;
 
-    private zQuZ<string> xC3bQ;
+    private OZList<string> xC3bQ;
     private JavaMap<string, int> xpJcQ;
 
     private JavaMap<string, int> x5IcQ;
     private JavaMap<string, int> x6IcQ;
 
     private zyrZ x8IcQ;
-    private zQuZ<zurZ> xrJcQ;
+    private OZList<zurZ> xrJcQ;
 
     private bool xsJcQ;
     private bool xtJcQ;
@@ -33,10 +33,10 @@ internal partial class zOrZ
     private OZCMainFrame xc3Q;
     private OZCViewerReportManager xaKQ;
     private JavaMap<string, int> x9IcQ;
-    private zQuZ<ztrZ> xaJcQ;
+    private OZList<ztrZ> xaJcQ;
 
     private JavaMap<string, int> xbJcQ;
-    private zQuZ<zSrZ> xcJcQ;
+    private OZList<zSrZ> xcJcQ;
 
     private double xNJcQ;
     private double xOJcQ;
@@ -61,21 +61,21 @@ internal partial class zOrZ
             zVmZ page,
             zkBZ mem_writer,
             OZCViewerOptHwp pOptHwp,
-            zQuZ<string> pFileList,
+            OZList<string> pFileList,
             JavaMap<string, int> pMapBookMark,
 
             JavaMap<string, int> pFontMap,
             JavaMap<string, int> pCharMap,
             zyrZ pImageList,
-            zQuZ<zurZ> pCharList,
+            OZList<zurZ> pCharList,
 
             zQrZ p,
             OZCMainFrame pFrame,
 
             JavaMap<string, int> pBorderMap,
-            zQuZ<ztrZ> pBorderList,
+            OZList<ztrZ> pBorderList,
             JavaMap<string, int> pParaMap,
-            zQuZ<zSrZ> pParaList,
+            OZList<zSrZ> pParaList,
 
             OZCViewerReportInformation pInfo,
             bool firstPage,
@@ -149,9 +149,9 @@ internal partial class zOrZ
         if (xoJcQ.xZJcQ == 0 && xtJcQ == true)
             X8Lbq();
 
-        zQuZ<z9lZ> list2 = new zQuZ<z9lZ>();
+        OZList<z9lZ> list2 = new OZList<z9lZ>();
 
-        zQuZ<z9lZ> list = page.X5Zq();
+        OZList<z9lZ> list = page.X5Zq();
 
         JavaMap<string, z9lZ> tableObjectMarkMap = new JavaMap<string, z9lZ>();
         int size = list.size();

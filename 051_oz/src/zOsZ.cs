@@ -33,7 +33,7 @@ class zOsZ
     /// </summary>
     private JavaMap<zysZ, zJsZ> m_objectKeys = new JavaMap<zysZ, zJsZ>();
     private JavaMap<zysZ, object> m_queuedObjects = new JavaMap<zysZ, object>();
-    private zQuZ<zysZ> m_objectsToWrite = new zQuZ<zysZ>();
+    private OZList<zysZ> m_objectsToWrite = new OZList<zysZ>();
 
     private zJsZ m_currentKey;
     private JavaMap<zysZ, object> m_writtenObjects = new JavaMap<zysZ, object>();
@@ -239,7 +239,7 @@ class zOsZ
     {
         XgUbq().write(zOsZ.xNUcQ);
         XgUbq().X1Tbq();
-        zQuZ<zFsZ> keys = obj.XWSbq();
+        OZList<zFsZ> keys = obj.XWSbq();
 
         for (int i = 0; i < keys.GetCount(); i++)
         {

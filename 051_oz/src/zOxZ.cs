@@ -1,6 +1,6 @@
 /// <summary>
 /// A list of 16-bit signed values.
 /// </summary>
-internal class zOxZ : zQuZ<short>
+internal class zOxZ : OZList<short>
 {
 }

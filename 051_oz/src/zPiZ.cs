@@ -51,7 +51,7 @@ internal class zPiZ : zWiZ {
      * 	 * 콤포넌트 영역의 배열을 반환한다.
      * 	 
      */
-    public void getCompRectArr(zQuZ<zbjZ> rtn) {
+    public void getCompRectArr(OZList<zbjZ> rtn) {
         // Sizes rtn to the current element count first, so SetAt can fill every slot; any older
         // content beyond that count is dropped.
         rtn.SetCount(size());

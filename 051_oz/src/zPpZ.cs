@@ -22,7 +22,7 @@ internal class zPpZ : IDisposable
 	/// When this is true, no lookup for an existing entry is done, so every add makes a new entry.
 	/// </summary>
 	public bool x8kcQ;
-	public zQuZ<zxpZ> x3kcQ = new zQuZ<zxpZ>();
+	public OZList<zxpZ> x3kcQ = new OZList<zxpZ>();
 
 	/// <summary>
 	/// These are the string type flag values. Bit 0 marks wide characters, bit 3 marks formatting

@@ -23,7 +23,7 @@ internal class zPrZ
     private JavaMap<string, int> charShapeMap;
     private JavaMap<string, int> paraShapeMap;
 
-    public zPrZ(zRrZ hwpWriter, zVmZ page, OZCViewerOptHwp pOpt, zQuZ<string> pFileList,
+    public zPrZ(zRrZ hwpWriter, zVmZ page, OZCViewerOptHwp pOpt, OZList<string> pFileList,
         JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap,
         zyrZ pImageList, zQrZ pHwpVal, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap,
         JavaMap<string, int> pParaMap, OZCViewerReportInformation pInfo, bool bHeader, bool bFooter,
@@ -46,7 +46,7 @@ internal class zPrZ
         if (!firstPage)
             writer.XYObq();
 
-        zQuZ<z9lZ> list = page.X5Zq();
+        OZList<z9lZ> list = page.X5Zq();
         int size = list.size();
         for (int i = 0; i < size; i++)
         {
@@ -90,7 +90,7 @@ internal class zPrZ
         else if (type == 56)
         {
             // A table is written cell by cell, each cell placed where it stands on the page.
-            zQuZ<z9lZ> cells = ((zkmZ)o).X5Zq();
+            OZList<z9lZ> cells = ((zkmZ)o).X5Zq();
             for (int i = 0; i < cells.size(); i++)
                 writeComponent(pDC, cells.get(i));
         }

@@ -16,7 +16,7 @@ class zQmZ
     private bool invisible;
     private String key = "";
     private String summaryType = "";
-    private zQuZ<zQmZ> children;
+    private OZList<zQmZ> children;
     private int nodeType;
     private int titleID;
     private int childCount;
@@ -31,7 +31,7 @@ class zQmZ
     public zQmZ() : this(string.Empty, -1, 0) { }
     public zQmZ(String key, int idx , int _dataset_row)
     {
-        children = new zQuZ<zQmZ>();
+        children = new OZList<zQmZ>();
         forceNewPage = false;
         forceNewPageByPivot = false;
         invisible = false;
@@ -117,7 +117,7 @@ class zQmZ
         children.push(c);
         leafCount++;
     }
-    public zQuZ<zQmZ> XOabq()
+    public OZList<zQmZ> XOabq()
     {
         return children;
     }
@@ -251,7 +251,7 @@ class zQmZ
     public bool X5abq()
     {
         zQmZ parentNode = XDYq();
-        zQuZ<zQmZ> siblings = parentNode.XOabq();
+        OZList<zQmZ> siblings = parentNode.XOabq();
         zQmZ lastChild = siblings.get(parentNode.XQabq() - 1);
         if (this == lastChild)
         {
@@ -331,7 +331,7 @@ class zQmZ
         }
         return false;
     }
-    public bool rowDrawParent(zImZ limit, double position, zQuZ<z9lZ> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum)
+    public bool rowDrawParent(zImZ limit, double position, OZList<z9lZ> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum)
     {
         return this.rowDrawParent(limit, position, rowTitle, largeBundle, mergeCell, nValPivotNum, 0);
     }
@@ -339,7 +339,7 @@ class zQmZ
     /// Pushes copies of the ancestor labels that end at this row onto rowTitle. Returns true when a
     /// page break is required before continuing.
     /// </summary>
-    public bool rowDrawParent(zImZ limit, double position, zQuZ<z9lZ> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
+    public bool rowDrawParent(zImZ limit, double position, OZList<z9lZ> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
     {
         z9lZ title;
         bool flag = false;
@@ -435,7 +435,7 @@ class zQmZ
         }
         return flag;
     }
-    public void rowDrawAllParent(zImZ limit, double position, zQuZ<z9lZ> rowTitle, bool mergeCell, int nValPivotNum)
+    public void rowDrawAllParent(zImZ limit, double position, OZList<z9lZ> rowTitle, bool mergeCell, int nValPivotNum)
     {
         rowDrawAllParent(limit, position, rowTitle, mergeCell, nValPivotNum, 0);
     }
@@ -443,7 +443,7 @@ class zQmZ
     /// Unlike rowDrawParent, this emits every visible ancestor up to the root, with no page-break
     /// or last-child checks.
     /// </summary>
-    public void rowDrawAllParent(zImZ limit, double position, zQuZ<z9lZ> rowTitle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
+    public void rowDrawAllParent(zImZ limit, double position, OZList<z9lZ> rowTitle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
     {
         z9lZ title;
         zQmZ parentNode = XDYq();
@@ -507,11 +507,11 @@ class zQmZ
         }
         parentNode.rowDrawAllParent(limit, position, rowTitle, mergeCell, nValPivotNum, nFixedTopLevelRowCount);
     }
-    public bool colDrawParent(zImZ limit, double position, zQuZ<z9lZ> colTitle, bool largeBundle, bool mergeCell)
+    public bool colDrawParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool largeBundle, bool mergeCell)
     {
         return this.colDrawParent(limit, position, colTitle, largeBundle, mergeCell, 0, 0);
     }
-    public bool colDrawParent(zImZ limit, double position, zQuZ<z9lZ> colTitle, bool largeBundle, bool mergeCell, int nPivotNum)
+    public bool colDrawParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool largeBundle, bool mergeCell, int nPivotNum)
     {
         return this.colDrawParent(limit, position, colTitle, largeBundle, mergeCell, nPivotNum, 0);
     }
@@ -519,7 +519,7 @@ class zQmZ
     /// Column counterpart of rowDrawParent: the title sits left of position, and heights are merged
     /// instead of widths.
     /// </summary>
-    public bool colDrawParent(zImZ limit, double position, zQuZ<z9lZ> colTitle, bool largeBundle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
+    public bool colDrawParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool largeBundle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
     {
         z9lZ title;
         bool flag = false;
@@ -606,15 +606,15 @@ class zQmZ
         }
         return flag;
     }
-    public void colDrawAllParent(zImZ limit, double position, zQuZ<z9lZ> colTitle, bool mergeCell)
+    public void colDrawAllParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool mergeCell)
     {
         colDrawAllParent(limit, position, colTitle, mergeCell, 0, 0);
     }
-    public void colDrawAllParent(zImZ limit, double position, zQuZ<z9lZ> colTitle, bool mergeCell, int nPivotNum)
+    public void colDrawAllParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool mergeCell, int nPivotNum)
     {
         colDrawAllParent(limit, position, colTitle, mergeCell, nPivotNum, 0);
     }
-    public void colDrawAllParent(zImZ limit, double position, zQuZ<z9lZ> colTitle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
+    public void colDrawAllParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
     {
         z9lZ title;
         zQmZ parentNode = XDYq();
@@ -717,7 +717,7 @@ class zQmZ
     }
 
     // The names the cross-tab reads a node's children and leaves by.
-    public zQuZ<zQmZ> getChildrenVector() { return XOabq(); }
+    public OZList<zQmZ> getChildrenVector() { return XOabq(); }
     public int getNumOfChildren() { return XQabq(); }
     public int getNumOfLeaves() { return XZabq(); }
 }

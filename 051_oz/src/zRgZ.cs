@@ -4,9 +4,9 @@
 internal class zRgZ
 {
     public int xYcQ;
-    public zQuZ<zFgZ> xhMQ;
+    public OZList<zFgZ> xhMQ;
 
-    public zRgZ(int id, zQuZ<zFgZ> values)
+    public zRgZ(int id, OZList<zFgZ> values)
     {
         xYcQ = id;
         xhMQ = values;

@@ -15,7 +15,7 @@ public class zRrZ
 {
     private zpsZ fileHeader;
     private zosZ docInfo;
-    private zQuZ<zqsZ> sectionList = new zQuZ<zqsZ>();
+    private OZList<zqsZ> sectionList = new OZList<zqsZ>();
     private zGrZ sectionDef;
     private zUrZ binData;
     private zWrZ borderFill;
@@ -31,7 +31,7 @@ public class zRrZ
     /// entry, or the entry just below it, to the type they expect, so a call made out of order
     /// throws InvalidCastException.
     /// </summary>
-    private zQuZ<object> objectStack = new zQuZ<object>();
+    private OZList<object> objectStack = new OZList<object>();
     private bool compression;
 
     public zRrZ()
@@ -213,7 +213,7 @@ public class zRrZ
             g.XWQbq();
         }
 
-        zQuZ<zCrZ> list = g.XYQbq();
+        OZList<zCrZ> list = g.XYQbq();
         int count = list.GetCount();
         for (int i = 0; i < count; i++)
         {
@@ -750,7 +750,7 @@ public class zRrZ
             zCrZ paraInst = cell.XWQbq();
         }
 
-        zQuZ<zCrZ> list = cell.XYQbq();
+        OZList<zCrZ> list = cell.XYQbq();
         int count = list.GetCount();
         for (int i = 0; i < count; i++)
         {
@@ -854,7 +854,7 @@ public class zRrZ
             gso.addCtrlData(rect);
         }
 
-        zQuZ<zCrZ> list = rect.XYQbq();
+        OZList<zCrZ> list = rect.XYQbq();
         int count = list.GetCount();
         for (int i = 0; i < count; i++)
         {
@@ -1026,7 +1026,7 @@ public class zRrZ
             zCrZ para = pageBackground.XWQbq();
         }
 
-        zQuZ<zCrZ> list = pageBackground.XYQbq();
+        OZList<zCrZ> list = pageBackground.XYQbq();
         int count = list.GetCount();
 
         objectStack.RemoveTail();
@@ -1364,7 +1364,7 @@ public class zRrZ
 
             DirectoryEntry binDataStorage = fileSystem.CreateDirectory("BinData");
 
-            zQuZ<zUrZ> binDataList = docInfo.XbSbq();
+            OZList<zUrZ> binDataList = docInfo.XbSbq();
             int binDataCount = binDataList.GetCount();
             for (int i = 0; i < binDataCount; i++)
             {

@@ -117,7 +117,7 @@ class zSjZ : zKjZ
             }
         }
 
-        zQuZ<zikZ> comps = new zQuZ<zikZ>();
+        OZList<zikZ> comps = new OZList<zikZ>();
         zRuZ ac_minus = new zRuZ();
         for (i = 0; i < columnCount; i++)
         {
@@ -236,7 +236,7 @@ class zSjZ : zKjZ
         }
     }
 
-    protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, zQuZ<zikZ> comps, zRuZ ac_minus)
+    protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<zikZ> comps, zRuZ ac_minus)
     {
         int lrIndex = xNmbQ.getLRIndex(series);
         reSetV(lrIndex);

@@ -3324,7 +3324,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
     }
 
     // splits the content into labels fitting the first and next page heights
-    public zQuZ<z9lZ> bindToLabel(zzhZ pDC, double firstH, double nextH, double W, bool largeBundle) {
+    public OZList<z9lZ> bindToLabel(zzhZ pDC, double firstH, double nextH, double W, bool largeBundle) {
 
         // Returns one copy per page part. A null entry means nothing fits on the first page, and a
         // null result means an empty label caption or no device. With largeBundle the content
@@ -3332,8 +3332,8 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
         int firstPages=1;
         int ptype=Xtcbq();
         int lineIndex=0;
-        zQuZ<oz.client.util.OZLabelLine> tlv=null;
-        zQuZ<z9lZ> ret=new zQuZ<z9lZ>();
+        OZList<oz.client.util.OZLabelLine> tlv=null;
+        OZList<z9lZ> ret=new OZList<z9lZ>();
 
         if(ptype==1)
         {// label
@@ -3377,7 +3377,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                 }
 
                 refreshLines(pDC,rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
-                tlv=(zQuZ<oz.client.util.OZLabelLine>)x2RbQ;
+                tlv=(OZList<oz.client.util.OZLabelLine>)x2RbQ;
 
                 accSize=rt.xEibQ+rt.xFibQ;
                 fln=getLineNum(pDC, 0, firstH-accSize);
@@ -3462,7 +3462,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                 }
 
                 refreshLines(pDC,rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
-                tlv=(zQuZ<oz.client.util.OZLabelLine>)x2RbQ;
+                tlv=(OZList<oz.client.util.OZLabelLine>)x2RbQ;
 
                 accSize=rt.xCibQ+rt.xDibQ;
                 fln=getLineNum(pDC, 0, W-accSize);
@@ -3525,7 +3525,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                         xVqbQ=zYuZ.toString(tmp);
                         setHeight(nextH);
                         refreshLines(pDC,rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
-                        tlv=(zQuZ<oz.client.util.OZLabelLine>)x2RbQ;
+                        tlv=(OZList<oz.client.util.OZLabelLine>)x2RbQ;
                         lineIndex=0;
                         if(tlv==null || lineIndex>=tlv.GetCount()) break;
                     }
@@ -3606,7 +3606,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
             // The layout state is reset before splitting and again after it.
             oh.OnDataChanged();
 
-            zQuZ<string> v=new zQuZ<string>();
+            OZList<string> v=new OZList<string>();
             zbjZ rt =getMargin();
 
             oh.SplitHTML(pDC,xVqbQ,this,cx- rt.xCibQ - rt.xDibQ
@@ -3656,7 +3656,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                 return ret;
             }
 
-            zQuZ<zBnZ> vecs=new zQuZ<zBnZ>();
+            OZList<zBnZ> vecs=new OZList<zBnZ>();
             z7iZ oldf=getOZFont();
             z7iZ curf=pDC.SelectFont(oldf);
             tcu.splitBind(xmjbQ.XUkbq(),xmjbQ.XmFq(),XHcbq(),pDC,this,vecs,
@@ -3858,13 +3858,13 @@ public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
                     return getCaption();
                 }
 
-                zQuZ<oz.client.util.OZLabelLine> tlv= (zQuZ<oz.client.util.OZLabelLine>)x2RbQ;
+                OZList<oz.client.util.OZLabelLine> tlv= (OZList<oz.client.util.OZLabelLine>)x2RbQ;
                 if(tlv==null || tlv.GetCount()<1){
                     z7iZ oldf;
                     z7iZ curf;
                     zbjZ rt;
                     if(tlv==null){
-                        tlv=new zQuZ<oz.client.util.OZLabelLine>();
+                        tlv=new OZList<oz.client.util.OZLabelLine>();
                         x2RbQ=tlv;
                     }
                     oldf=getOZFont();
@@ -3872,7 +3872,7 @@ public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
                     rt=getMargin();
                     refreshLines(pDC,rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
 
-                    tlv=(  (zQuZ<oz.client.util.OZLabelLine>)x2RbQ);
+                    tlv=(  (OZList<oz.client.util.OZLabelLine>)x2RbQ);
                     pDC.SelectFont(curf);
                 }
                 if(tlv==null || tlv.GetCount()<1){
@@ -3914,16 +3914,16 @@ public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
         }
     }
 
-        public virtual zQuZ<oz.client.util.OZLabelLine> getLinesToString2(zzhZ pDC) {
+        public virtual OZList<oz.client.util.OZLabelLine> getLinesToString2(zzhZ pDC) {
         switch (Xtcbq()) {
             case 1:
-                zQuZ<oz.client.util.OZLabelLine> tlv= (zQuZ<oz.client.util.OZLabelLine>)x2RbQ;
+                OZList<oz.client.util.OZLabelLine> tlv= (OZList<oz.client.util.OZLabelLine>)x2RbQ;
                 if(tlv==null || tlv.GetCount()<1){
                     z7iZ oldf;
                     z7iZ curf;
                     zbjZ rt;
                     if(tlv==null){
-                        tlv=new zQuZ<oz.client.util.OZLabelLine>();
+                        tlv=new OZList<oz.client.util.OZLabelLine>();
                         x2RbQ=tlv;
                     }
                     oldf=getOZFont();
@@ -3931,7 +3931,7 @@ public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
                     rt=getMargin();
                     refreshLines(pDC,rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
 
-                    tlv=(  (zQuZ<oz.client.util.OZLabelLine>)x2RbQ);
+                    tlv=(  (OZList<oz.client.util.OZLabelLine>)x2RbQ);
                     pDC.SelectFont(curf);
                 }
                 return tlv;
@@ -4571,7 +4571,7 @@ public void setGroupingRule(int i) { xmKbQ=xmKbQ.PutInt(xvGbQ, i); }
     /// them. Positions are snapped down to multiples of 5. Example: top 12 and height 20 give rows
     /// 10 to 30, with markers at 10, 15, 20, 25 and 30.
     /// </summary>
-    public override void getTxtComps(zzhZ pDC, zQuZ< zinZ> comps) {
+    public override void getTxtComps(zzhZ pDC, OZList< zinZ> comps) {
         zinZ o;
         if( xQrQ > 0) {
             o= new zinZ(1); // direction
@@ -4629,7 +4629,7 @@ public void setGroupingRule(int i) { xmKbQ=xmKbQ.PutInt(xvGbQ, i); }
 /// margin. Otherwise each line becomes an item placed by the alignments: kind 32 centred, 16 at the
 /// left, 64 at the right.
 /// </summary>
-private void getTxtComps_Caption(zzhZ pDC, zQuZ< zinZ> comps) {
+private void getTxtComps_Caption(zzhZ pDC, OZList< zinZ> comps) {
     zbjZ mgn = getMargin();
 
         zinZ o = null;
@@ -4643,16 +4643,16 @@ private void getTxtComps_Caption(zzhZ pDC, zQuZ< zinZ> comps) {
         }
         z7iZ oldf=getOZFont();
         z7iZ curf=pDC.SelectFont(oldf);
-        zQuZ<oz.client.util.OZLabelLine> vLines = null;
+        OZList<oz.client.util.OZLabelLine> vLines = null;
         if(Xtcbq() == 1) {
-            vLines = (zQuZ<oz.client.util.OZLabelLine>) x2RbQ;
+            vLines = (OZList<oz.client.util.OZLabelLine>) x2RbQ;
             if(vLines == null || vLines.GetCount() == 0) {
                 refreshLines(pDC, mgn.xCibQ, mgn.xEibQ, mgn.xDibQ, mgn.xFibQ);
-                vLines = (zQuZ<oz.client.util.OZLabelLine>) x2RbQ;
+                vLines = (OZList<oz.client.util.OZLabelLine>) x2RbQ;
             }
         } else {
             string cx1=getLinesToString(pDC);
-            vLines = new zQuZ<oz.client.util.OZLabelLine>();
+            vLines = new OZList<oz.client.util.OZLabelLine>();
             string[] v=zmBZ.split("\n",cx1);
             for(int j=0;j<v.Length;j++){
                 vLines.Add(new oz.client.util.OZLabelLine(v[j]));
@@ -4812,8 +4812,8 @@ private znmZ BuildDefaultFrame(int order) {
 /// is at (c-nMinCol)*(nMaxRow-nMinRow)+(r-nMinRow). A side whose border width is 0 gets xfNbQ =
 /// true.
 /// </summary>
-public void BuildFrame(zQuZ< zSmZ> pMetrix ,
-int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , zQuZ< znmZ> frames,int order) {
+public void BuildFrame(OZList< zSmZ> pMetrix ,
+int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int order) {
         if(cellFrameInfo == null) {
             return ;
         }
@@ -5535,7 +5535,7 @@ public override void paint(zzhZ pDC) {
             }
                 int ver=sma2.last_update_ver ;
                 if(ver<0) return null;
-                zQuZ<oz.client.util.OZInputHistoryRevision> histGroup= xmjbQ.Xwkbq().m_InputHistoryRevisions;
+                OZList<oz.client.util.OZInputHistoryRevision> histGroup= xmjbQ.Xwkbq().m_InputHistoryRevisions;
                 if(ver>=histGroup.GetCount()) return null;
                 string nva=sma2.value;
 
@@ -5559,7 +5559,7 @@ public override void paint(zzhZ pDC) {
                 compName = getName();
             }
 
-            zQuZ<string> MIVec = new zQuZ<string>() ;
+            OZList<string> MIVec = new OZList<string>() ;
             MIVec.Add(zyuZ._toString(xmjbQ.Xwkbq().GetIndex()));
             MIVec.Add(compName);
             MIVec.Add(strEventName);

@@ -10,7 +10,7 @@ internal class zSyZ
     public int xyidQ;
     public int xzidQ;
     public int xAidQ;
-    public zQuZ<zTyZ> xcjdQ = new zQuZ<zTyZ>();
+    public OZList<zTyZ> xcjdQ = new OZList<zTyZ>();
 
     public zSyZ()
     {

@@ -16,12 +16,12 @@ internal class zTjZ {
     private z5lZ chartProperty;
     private oz.client.util.OZDataTable_String dataTable;
     private z3lZ chartContainer;
-    private zQuZ<string> valueFields;
-    private zQuZ<string> valueLabels;
-    private zQuZ<string> xFields;
-    private zQuZ<string> yFields;
-    private zQuZ<string> captionFields;
-    private zQuZ<string> extraValueFields;
+    private OZList<string> valueFields;
+    private OZList<string> valueLabels;
+    private OZList<string> xFields;
+    private OZList<string> yFields;
+    private OZList<string> captionFields;
+    private OZList<string> extraValueFields;
     private oz.client.util.OZCDataKey currentKey;
     private int treeLeafCount;
     private int valueLevel;
@@ -57,7 +57,7 @@ internal class zTjZ {
         bottomErrorOffset = 1;
     }
     
-    public zQuZ<zQuZ<z9lZ>> makeChartData(zXhZ ozds, int gds) {
+    public OZList<OZList<z9lZ>> makeChartData(zXhZ ozds, int gds) {
         bubbleMode = chartProperty.XFRq();
         if(!makeChartDataTable(ozds, gds))
             return null;
@@ -71,7 +71,7 @@ internal class zTjZ {
     /// on. Values, captions and both error lists move in step, so each index keeps matching its row
     /// name. Any of the last three may be null.
     /// </summary>
-    public static void sort_For_X(zQuZ<zWuZ> colData, zQuZ<string> rowNames, zQuZ<zQuZ<string>> Caption, zQuZ<zWuZ> TError, zQuZ<zWuZ> BError) {
+    public static void sort_For_X(OZList<zWuZ> colData, OZList<string> rowNames, OZList<OZList<string>> Caption, OZList<zWuZ> TError, OZList<zWuZ> BError) {
         int gap = 1;
         // Picks the largest gap in the 3g+1 series that is still at most a third of the count. For
         // 40 rows the loop walks 1, 4, 13 and ends at 40. The first pass at 40 does nothing, and
@@ -81,7 +81,7 @@ internal class zTjZ {
             for(int i = gap; i < rowNames.length(); i++) {
                 double pivotValue = zyuZ._ttof(rowNames.GetAt(i));
                 zWuZ pivotData = colData.GetAt(i);
-                zQuZ<string> pivotCaption = null;
+                OZList<string> pivotCaption = null;
                 if(Caption != null)
                     pivotCaption = Caption.GetAt(i);
                 zWuZ pivotTop = null;
@@ -143,8 +143,8 @@ internal class zTjZ {
         // Captions start right after the hit count column. With 3 value fields, captions start at
         // column 4.
         captionOffset = valueFields.length() + 1;
-        zQuZ<string> topErrorFields = chartProperty.XlRq();
-        zQuZ<string> bottomErrorFields = chartProperty.XWQq();
+        OZList<string> topErrorFields = chartProperty.XlRq();
+        OZList<string> bottomErrorFields = chartProperty.XWQq();
         hasTopError = topErrorFields.length() > 0;
         hasBottomError = bottomErrorFields.length() > 0;
         if(hasCaptions)
@@ -456,7 +456,7 @@ internal class zTjZ {
     /// are changed for the walk and must be restored on every return after the change. The early
     /// return below happens before anything is changed.
     /// </summary>
-    private zQuZ<zQuZ<z9lZ>> BuildChartData() {
+    private OZList<OZList<z9lZ>> BuildChartData() {
         savedRemainCut = chartProperty.XSSq();
         savedMaxRows = chartProperty.XNOq();
         if(valueFields.length() == 0)
@@ -511,7 +511,7 @@ internal class zTjZ {
         // Y fields give one chart list per Y group path. Otherwise a single list is returned.
         if(yFields.length() > 0)
         {
-            zQuZ<zQuZ<z9lZ>> yShapes;
+            OZList<OZList<z9lZ>> yShapes;
             if(xFields.GetCount() > 0 && valueFields.length() > 1 && chartProperty.XKSq())
             {
                 if(yTreeBind)
@@ -533,8 +533,8 @@ internal class zTjZ {
             {
                 if(yShapes == null || yShapes.length() < 1 || yShapes.length() == 1 && yShapes.GetAt(0).length() < 1)
                 {
-                    yShapes = new zQuZ<zQuZ<z9lZ>>();
-                    zQuZ<z9lZ> emptyShapes = new zQuZ<z9lZ>();
+                    yShapes = new OZList<OZList<z9lZ>>();
+                    OZList<z9lZ> emptyShapes = new OZList<z9lZ>();
                     yShapes.push(emptyShapes);
                     emptyShapes.push(CreateEmptyShape());
                 }
@@ -543,8 +543,8 @@ internal class zTjZ {
         }
         if(valueFields.length() > 1)
         {
-            zQuZ<zQuZ<z9lZ>> valueShapes = new zQuZ<zQuZ<z9lZ>>();
-            zQuZ<z9lZ> subShapes = new zQuZ<z9lZ>();
+            OZList<OZList<z9lZ>> valueShapes = new OZList<OZList<z9lZ>>();
+            OZList<z9lZ> subShapes = new OZList<z9lZ>();
             // The number of series pages is the value count divided by XOOq, rounded up. For 5
             // values and XOOq 2, that gives 3 pages.
             double ratio = (double)valueFields.length() / (double)chartProperty.XOOq();
@@ -563,7 +563,7 @@ internal class zTjZ {
             {
                 if(subShapes == null || subShapes.length() < 1)
                 {
-                    subShapes = new zQuZ<z9lZ>();
+                    subShapes = new OZList<z9lZ>();
                     subShapes.push(CreateEmptyShape());
                 }
             }
@@ -578,10 +578,10 @@ internal class zTjZ {
             chartProperty.setMaxRowsNum(savedMaxRows);
             return null;
         }
-        zQuZ<zQuZ<z9lZ>> chartShapes = new zQuZ<zQuZ<z9lZ>>();
-        zQuZ<z9lZ> shapes = new zQuZ<z9lZ>();
-        zQuZ<zQuZ<string>> colNames = new zQuZ<zQuZ<string>>();
-        zQuZ<string> emptyRow = new zQuZ<string>();
+        OZList<OZList<z9lZ>> chartShapes = new OZList<OZList<z9lZ>>();
+        OZList<z9lZ> shapes = new OZList<z9lZ>();
+        OZList<OZList<string>> colNames = new OZList<OZList<string>>();
+        OZList<string> emptyRow = new OZList<string>();
         // A single empty name stands for the one series when there are no Y fields.
         emptyRow.push("");
         colNames.push(emptyRow);
@@ -598,7 +598,7 @@ internal class zTjZ {
         {
             if(shapes == null || shapes.length() < 1)
             {
-                shapes = new zQuZ<z9lZ>();
+                shapes = new OZList<z9lZ>();
                 shapes.push(CreateEmptyShape());
             }
         }
@@ -610,7 +610,7 @@ internal class zTjZ {
     /// Bubble charts never use tree or double binding. Their key has one more level for value field
     /// 1.
     /// </summary>
-    private zQuZ<zQuZ<z9lZ>> BuildBubbleChartData() {
+    private OZList<OZList<z9lZ>> BuildBubbleChartData() {
         if(valueFields.length() < 2)
             return null;
         doubleBind = false;
@@ -620,14 +620,14 @@ internal class zTjZ {
         oz.client.util.OZCSearchKey search = new oz.client.util.OZCSearchKey(yFields.length() + xFields.length() + 1);
         if(yFields.length() > 0)
         {
-            zQuZ<zQuZ<z9lZ>> yShapes = yBind(null, search, "^%OZ_VIRTUAL_NULL$#", 0);
+            OZList<OZList<z9lZ>> yShapes = yBind(null, search, "^%OZ_VIRTUAL_NULL$#", 0);
             currentKey = null;
             search = null;
             return yShapes;
         }
-        zQuZ<zQuZ<z9lZ>> chartShapes = new zQuZ<zQuZ<z9lZ>>();
-        zQuZ<z9lZ> shapes = new zQuZ<z9lZ>();
-        var rowNames = new zQuZ<string>();
+        OZList<OZList<z9lZ>> chartShapes = new OZList<OZList<z9lZ>>();
+        OZList<z9lZ> shapes = new OZList<z9lZ>();
+        var rowNames = new OZList<string>();
         shapes = xBind_Bubble(shapes, search, "^%OZ_VIRTUAL_NULL$#", rowNames, 0, 1);
         chartShapes.push(shapes);
         rowNames = null;
@@ -640,14 +640,14 @@ internal class zTjZ {
     /// Walks the Y key levels, fixing currentKey at each level. At the last Y level it splits that
     /// level's keys into pages of XOOq series and builds one X walk per page.
     /// </summary>
-    private zQuZ<zQuZ<z9lZ>> yBind(zQuZ<zQuZ<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
-        zQuZ<string> keys;
+    private OZList<OZList<z9lZ>> yBind(OZList<OZList<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
+        OZList<string> keys;
         if(depth + 1 == yFields.length())
         {
-            zQuZ<string> rowKeys;
+            OZList<string> rowKeys;
             if(depth == 0)
             {
-                chartShapes = new zQuZ<zQuZ<z9lZ>>();
+                chartShapes = new OZList<OZList<z9lZ>>();
                 rowKeys = dataTable.getkeys(depth);
             }
             else
@@ -661,7 +661,7 @@ internal class zTjZ {
             int seriesCount = (int)ratio;
             if(ratio > seriesCount)
                 seriesCount++;
-            zQuZ<z9lZ> subShapes = new zQuZ<z9lZ>();
+            OZList<z9lZ> subShapes = new OZList<z9lZ>();
             // Unless the setting is on, X keys are looked up without the Y path. A cleared copy is
             // used so the caller's search is left intact.
             if(!chartProperty.XNSq())
@@ -673,7 +673,7 @@ internal class zTjZ {
                 subShapes = xBind_Bubble(subShapes, search, "^%OZ_VIRTUAL_NULL$#", rowKeys, 0, seriesCount);
             else
             {
-                zQuZ<zQuZ<string>> colNames = new zQuZ<zQuZ<string>>();
+                OZList<OZList<string>> colNames = new OZList<OZList<string>>();
                 for(var series = 0; series < seriesCount; series++)
                 {
                     var start = chartProperty.XOOq() * series;
@@ -681,10 +681,10 @@ internal class zTjZ {
                     // A page with no keys still gets an empty name list, so the list indexes stay
                     // aligned with the series index.
                     if(end - start < 1)
-                        colNames.push(new zQuZ<string>());
+                        colNames.push(new OZList<string>());
                     else
                     {
-                        zQuZ<string> names = new zQuZ<string>();
+                        OZList<string> names = new OZList<string>();
                         for(var k = start; k < end; k++)
                             names.push(rowKeys.GetAt(k));
                         colNames.push(names);
@@ -711,7 +711,7 @@ internal class zTjZ {
         {
             search.clear();
             keys = dataTable.getkeys(depth);
-            chartShapes = new zQuZ<zQuZ<z9lZ>>();
+            chartShapes = new OZList<OZList<z9lZ>>();
         }
         else
         {
@@ -735,15 +735,15 @@ internal class zTjZ {
     /// Same walk as yBind, but the last yTreeDepth Y levels are folded into paged trees of at most
     /// XOOq leaves. Each tree becomes one series page.
     /// </summary>
-    private zQuZ<zQuZ<z9lZ>> yBindTree(zQuZ<zQuZ<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
-        zQuZ<string> keys;
+    private OZList<OZList<z9lZ>> yBindTree(OZList<OZList<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
+        OZList<string> keys;
         if(depth + yTreeDepth == yFields.length())
         {
             if(depth == 0)
-                chartShapes = new zQuZ<zQuZ<z9lZ>>();
+                chartShapes = new OZList<OZList<z9lZ>>();
             else
                 search.@add(parent, depth - 1);
-            var yTrees = new zQuZ<oz.client.util.OZChartTreeNode>();
+            var yTrees = new OZList<oz.client.util.OZChartTreeNode>();
             var root = new oz.client.util.OZChartTreeNode();
             yTrees.push(root);
             treeLeafCount = 0;
@@ -752,25 +752,25 @@ internal class zTjZ {
             // Removes the Y levels that makeTree set, keeping the levels fixed by the outer walk.
             for(var i = 0; i < yFields.length() - depth; i++)
                 search.@remove(depth + i);
-            zQuZ<z9lZ> subShapes = new zQuZ<z9lZ>();
+            OZList<z9lZ> subShapes = new OZList<z9lZ>();
             if(!chartProperty.XNSq())
             {
                 search = search.copyMe();
                 search.clear();
             }
-            zQuZ<zQuZ<string>> colNames;
+            OZList<OZList<string>> colNames;
             // When that setting is on, the X keys of each page are limited to the leaf names of
             // its Y tree.
             if(chartProperty.XOSq())
             {
-                colNames = new zQuZ<zQuZ<string>>();
+                colNames = new OZList<OZList<string>>();
                 for(var i = 0; i < treeCount; i++)
                 {
                     var tree = yTrees.GetAt(i);
-                    zQuZ<oz.client.util.OZChartTreeNode> leaves = tree.getChildDatas(tree.getChildDepth() - 1);
+                    OZList<oz.client.util.OZChartTreeNode> leaves = tree.getChildDatas(tree.getChildDepth() - 1);
                     if(leaves != null)
                     {
-                        zQuZ<string> names = new zQuZ<string>();
+                        OZList<string> names = new OZList<string>();
                         for(var k = 0; k < leaves.length(); k++)
                             names.push(leaves.GetAt(k).getData());
                         colNames.push(names);
@@ -800,7 +800,7 @@ internal class zTjZ {
         {
             search.clear();
             keys = dataTable.getkeys(depth);
-            chartShapes = new zQuZ<zQuZ<z9lZ>>();
+            chartShapes = new OZList<OZList<z9lZ>>();
         }
         else
         {
@@ -822,14 +822,14 @@ internal class zTjZ {
     /// The walk used when several values are shown per Y key. It makes one chart list per last
     /// level Y key, with the values split into pages of XOOq.
     /// </summary>
-    private zQuZ<zQuZ<z9lZ>> V_yBind(zQuZ<zQuZ<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
-        zQuZ<string> keys;
+    private OZList<OZList<z9lZ>> V_yBind(OZList<OZList<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
+        OZList<string> keys;
         if(depth + 1 == yFields.length())
         {
-            zQuZ<string> rowKeys;
+            OZList<string> rowKeys;
             if(depth == 0)
             {
-                chartShapes = new zQuZ<zQuZ<z9lZ>>();
+                chartShapes = new OZList<OZList<z9lZ>>();
                 rowKeys = dataTable.getkeys(depth);
             }
             else
@@ -848,7 +848,7 @@ internal class zTjZ {
             }
             for(var i = 0; i < rowKeys.length(); i++)
             {
-                zQuZ<z9lZ> subShapes = new zQuZ<z9lZ>();
+                OZList<z9lZ> subShapes = new OZList<z9lZ>();
                 // Without Y filtering the search is cleared for each key. With it, this key is set
                 // at its level and removed after the X walk.
                 if(!chartProperty.XNSq())
@@ -876,7 +876,7 @@ internal class zTjZ {
         {
             search.clear();
             keys = dataTable.getkeys(depth);
-            chartShapes = new zQuZ<zQuZ<z9lZ>>();
+            chartShapes = new OZList<OZList<z9lZ>>();
         }
         else
         {
@@ -898,15 +898,15 @@ internal class zTjZ {
     /// Tree form of V_yBind. The Y tree includes a level of value labels, so it ends one level
     /// before the last Y field.
     /// </summary>
-    private zQuZ<zQuZ<z9lZ>> V2_yBind(zQuZ<zQuZ<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
-        zQuZ<string> keys;
+    private OZList<OZList<z9lZ>> V2_yBind(OZList<OZList<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
+        OZList<string> keys;
         if(depth + yTreeDepth - 1 == yFields.length())
         {
             if(depth == 0)
-                chartShapes = new zQuZ<zQuZ<z9lZ>>();
+                chartShapes = new OZList<OZList<z9lZ>>();
             else
                 search.@add(parent, depth - 1);
-            var yTrees = new zQuZ<oz.client.util.OZChartTreeNode>();
+            var yTrees = new OZList<oz.client.util.OZChartTreeNode>();
             var root = new oz.client.util.OZChartTreeNode();
             yTrees.push(root);
             treeLeafCount = 0;
@@ -916,23 +916,23 @@ internal class zTjZ {
             // to remove.
             for(var i = 0; i < yTreeDepth - 1; i++)
                 search.@remove(depth + i);
-            zQuZ<z9lZ> subShapes = new zQuZ<z9lZ>();
+            OZList<z9lZ> subShapes = new OZList<z9lZ>();
             if(!chartProperty.XNSq())
             {
                 search = search.copyMe();
                 search.clear();
             }
-            zQuZ<zQuZ<string>> colNames;
+            OZList<OZList<string>> colNames;
             if(chartProperty.XOSq())
             {
-                colNames = new zQuZ<zQuZ<string>>();
+                colNames = new OZList<OZList<string>>();
                 for(var i = 0; i < treeCount; i++)
                 {
                     var tree = yTrees.GetAt(i);
-                    zQuZ<oz.client.util.OZChartTreeNode> leaves = tree.getChildDatas(tree.getChildDepth() - 1);
+                    OZList<oz.client.util.OZChartTreeNode> leaves = tree.getChildDatas(tree.getChildDepth() - 1);
                     if(leaves != null)
                     {
-                        zQuZ<string> names = new zQuZ<string>();
+                        OZList<string> names = new OZList<string>();
                         for(var k = 0; k < leaves.length(); k++)
                             names.push(leaves.GetAt(k).getData());
                         colNames.push(names);
@@ -962,7 +962,7 @@ internal class zTjZ {
         {
             search.clear();
             keys = dataTable.getkeys(depth);
-            chartShapes = new zQuZ<zQuZ<z9lZ>>();
+            chartShapes = new OZList<OZList<z9lZ>>();
         }
         else
         {
@@ -984,11 +984,11 @@ internal class zTjZ {
     /// Walks the X key levels down to the last one, then emits charts for every value field and
     /// series page. Each X page holds XNOq keys.
     /// </summary>
-    private zQuZ<z9lZ> xBind(zQuZ<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, zQuZ<zQuZ<string>> colNames, zQuZ<oz.client.util.OZChartTreeNode> yTrees, int depth, int loop_MaxSeries) {
-        zQuZ<string> keys;
+    private OZList<z9lZ> xBind(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, int depth, int loop_MaxSeries) {
+        OZList<string> keys;
         if(xFields.length() < 1)
         {
-            zQuZ<string> labels = new zQuZ<string>();
+            OZList<string> labels = new OZList<string>();
             for(var i = 0; i < valueFields.GetCount(); i++)
                 labels.Add(valueLabels.GetAt(i));
             int rowPages = 0;
@@ -1003,7 +1003,7 @@ internal class zTjZ {
         }
         if(depth + 1 == xFields.length())
         {
-            zQuZ<string> rowKeys = null;
+            OZList<string> rowKeys = null;
             var rowPages = 0;
             if(depth != 0)
                 search.@add(parent, yFields.length() + depth - 1);
@@ -1073,17 +1073,17 @@ internal class zTjZ {
     /// Tree form of xBind. The last xTreeDepth X levels become trees of at most XNOq leaves, and
     /// each tree is one chart page.
     /// </summary>
-    private zQuZ<z9lZ> xBindTree(zQuZ<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, zQuZ<zQuZ<string>> colNames, zQuZ<oz.client.util.OZChartTreeNode> yTrees, int depth, int loop_MaxSeries) {
-        zQuZ<string> keys;
+    private OZList<z9lZ> xBindTree(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, int depth, int loop_MaxSeries) {
+        OZList<string> keys;
         if(depth + xTreeDepth == xFields.length())
         {
             int treeCount = 0;
             if(depth != 0)
                 search.@add(parent, yFields.length() + depth - 1);
-            zQuZ<oz.client.util.OZChartTreeNode> xTrees = null;
+            OZList<oz.client.util.OZChartTreeNode> xTrees = null;
             if(!chartProperty.XOSq())
             {
-                xTrees = new zQuZ<oz.client.util.OZChartTreeNode>();
+                xTrees = new OZList<oz.client.util.OZChartTreeNode>();
                 var root = new oz.client.util.OZChartTreeNode();
                 xTrees.push(root);
                 treeLeafCount = 0;
@@ -1098,7 +1098,7 @@ internal class zTjZ {
                 {
                     if(chartProperty.XOSq())
                     {
-                        xTrees = new zQuZ<oz.client.util.OZChartTreeNode>();
+                        xTrees = new OZList<oz.client.util.OZChartTreeNode>();
                         var root = new oz.client.util.OZChartTreeNode();
                         xTrees.push(root);
                         treeLeafCount = 0;
@@ -1141,7 +1141,7 @@ internal class zTjZ {
     /// Makes one bubble page per series. After each page it removes the last X and Y entries that
     /// makeShape_Bubble set, so the next page starts from the outer path.
     /// </summary>
-    private zQuZ<z9lZ> xBind_Bubble(zQuZ<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, zQuZ<string> rowsY, int depth, int loop_MaxSeries) {
+    private OZList<z9lZ> xBind_Bubble(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<string> rowsY, int depth, int loop_MaxSeries) {
         for(var series = 0; series < loop_MaxSeries; series++)
         {
             subChartShapes = makeShape_Bubble(subChartShapes, rowsY, search, loop_MaxSeries, series);
@@ -1157,11 +1157,11 @@ internal class zTjZ {
     /// Builds charts whose series are value fields. Each page takes XOOq consecutive fields, and
     /// start is the index of the first one.
     /// </summary>
-    private zQuZ<z9lZ> V_xBind(zQuZ<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, string rowsY, int depth, int loop_MaxSeries) {
-        zQuZ<string> keys;
+    private OZList<z9lZ> V_xBind(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, string rowsY, int depth, int loop_MaxSeries) {
+        OZList<string> keys;
         if(xFields.length() < 1)
         {
-            zQuZ<string> rowKeys = new zQuZ<string>();
+            OZList<string> rowKeys = new OZList<string>();
             for(var series = 0; series < loop_MaxSeries; series++)
             {
                 var start = chartProperty.XOOq() * series;
@@ -1186,7 +1186,7 @@ internal class zTjZ {
         {
             if(depth != 0)
                 search.@add(parent, yFields.length() + depth - 1);
-            zQuZ<string> rowKeys = dataTable.getkeys(yFields.length() + depth, search);
+            OZList<string> rowKeys = dataTable.getkeys(yFields.length() + depth, search);
             var ratio = (double)rowKeys.length() / (double)chartProperty.XNOq();
             int rowPages = (int)ratio;
             if(ratio > rowPages)
@@ -1236,12 +1236,12 @@ internal class zTjZ {
     /// Tree variant for values shown as a Y tree level. When the value level is last, X keys are
     /// limited by the Y names one level above the leaves instead of by the leaf labels.
     /// </summary>
-    private zQuZ<z9lZ> V2_xBind(zQuZ<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, zQuZ<zQuZ<string>> colNames, zQuZ<oz.client.util.OZChartTreeNode> yTrees, string rowsY, int depth, int loop_MaxSeries) {
-        zQuZ<string> keys;
-        zQuZ<string> rowKeys = null;
+    private OZList<z9lZ> V2_xBind(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, string rowsY, int depth, int loop_MaxSeries) {
+        OZList<string> keys;
+        OZList<string> rowKeys = null;
         if(xFields.length() < 1)
         {
-            rowKeys = new zQuZ<string>();
+            rowKeys = new OZList<string>();
             for(var series = 0; series < loop_MaxSeries; series++)
                 subChartShapes = V2_makeShape(subChartShapes, yTrees == null ? null : yTrees.GetAt(series), rowsY, rowKeys, 1);
             rowKeys = null;
@@ -1275,10 +1275,10 @@ internal class zTjZ {
                         // Leaves here are value labels, so the data keys are read one level above
                         // them.
                         int treeLevel = yTree.getChildDepth() - 2;
-                        zQuZ<oz.client.util.OZChartTreeNode> nodes = yTree.getChildDatas(treeLevel);
+                        OZList<oz.client.util.OZChartTreeNode> nodes = yTree.getChildDatas(treeLevel);
                         if(nodes != null)
                         {
-                            zQuZ<string> names = new zQuZ<string>();
+                            OZList<string> names = new OZList<string>();
                             for(var k = 0; k < nodes.length(); k++)
                                 names.Add(nodes.GetAt(k).getData());
                             nodes = null;
@@ -1325,13 +1325,13 @@ internal class zTjZ {
     /// <summary>
     /// Tree form of V_xBind. X trees are built once, and every value page reuses them.
     /// </summary>
-    private zQuZ<z9lZ> V_xBindTree(zQuZ<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, string rowsY, int depth, int loop_MaxSeries) {
-        zQuZ<string> keys;
+    private OZList<z9lZ> V_xBindTree(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, string rowsY, int depth, int loop_MaxSeries) {
+        OZList<string> keys;
         if(depth + xTreeDepth == xFields.length())
         {
             if(depth != 0)
                 search.@add(parent, yFields.length() + depth - 1);
-            var xTrees = new zQuZ<oz.client.util.OZChartTreeNode>();
+            var xTrees = new OZList<oz.client.util.OZChartTreeNode>();
             var root = new oz.client.util.OZChartTreeNode();
             xTrees.push(root);
             treeLeafCount = 0;
@@ -1384,17 +1384,17 @@ internal class zTjZ {
     /// Tree form of V2_xBind. When per-series limiting is on, the X trees are rebuilt for each
     /// series from the names that belong to it.
     /// </summary>
-    private zQuZ<z9lZ> V2_xBindTree(zQuZ<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, zQuZ<zQuZ<string>> colNames, zQuZ<oz.client.util.OZChartTreeNode> yTrees, string rowsY, int depth, int loop_MaxSeries) {
-        zQuZ<string> keys;
+    private OZList<z9lZ> V2_xBindTree(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, string rowsY, int depth, int loop_MaxSeries) {
+        OZList<string> keys;
         if(depth + xTreeDepth == xFields.length())
         {
             int treeCount = 0;
             if(depth != 0)
                 search.@add(parent, yFields.length() + depth - 1);
-            zQuZ<oz.client.util.OZChartTreeNode> xTrees = null;
+            OZList<oz.client.util.OZChartTreeNode> xTrees = null;
             if(!chartProperty.XOSq())
             {
-                xTrees = new zQuZ<oz.client.util.OZChartTreeNode>();
+                xTrees = new OZList<oz.client.util.OZChartTreeNode>();
                 var root = new oz.client.util.OZChartTreeNode();
                 xTrees.push(root);
                 treeLeafCount = 0;
@@ -1407,19 +1407,19 @@ internal class zTjZ {
             {
                 if(chartProperty.XOSq())
                 {
-                    xTrees = new zQuZ<oz.client.util.OZChartTreeNode>();
+                    xTrees = new OZList<oz.client.util.OZChartTreeNode>();
                     var root = new oz.client.util.OZChartTreeNode();
                     xTrees.push(root);
                     treeLeafCount = 0;
-                    zQuZ<string> subKeys = null;
+                    OZList<string> subKeys = null;
                     if(valueLevel == yTreeDepth - 1)
                     {
                         var yTree = yTrees.GetAt(series);
                         int treeLevel = yTree.getChildDepth() - 2;
-                        zQuZ<oz.client.util.OZChartTreeNode> nodes = yTree.getChildDatas(treeLevel);
+                        OZList<oz.client.util.OZChartTreeNode> nodes = yTree.getChildDatas(treeLevel);
                         if(nodes != null)
                         {
-                            subKeys = new zQuZ<string>();
+                            subKeys = new OZList<string>();
                             for(var k = 0; k < nodes.length(); k++)
                                 subKeys.push(nodes.GetAt(k).getData());
                             nodes = null;
@@ -1469,25 +1469,25 @@ internal class zTjZ {
     /// by the extra values when present. Points are grouped by their position among the last level
     /// keys.
     /// </summary>
-    private zQuZ<z9lZ> makeShape_Bubble(zQuZ<z9lZ> subChartShapes, zQuZ<string> rowsY, oz.client.util.OZCSearchKey search, int loop_MaxSeries, int series) {
-        zQuZ<zQuZ<zWuZ>> values = new zQuZ<zQuZ<zWuZ>>();
-        zQuZ<string> seriesNames = new zQuZ<string>();
-        zQuZ<string> groupNames = new zQuZ<string>();
-        zQuZ<zWuZ> pointValues;
-        zQuZ<zQuZ<string>> captions = null;
+    private OZList<z9lZ> makeShape_Bubble(OZList<z9lZ> subChartShapes, OZList<string> rowsY, oz.client.util.OZCSearchKey search, int loop_MaxSeries, int series) {
+        OZList<OZList<zWuZ>> values = new OZList<OZList<zWuZ>>();
+        OZList<string> seriesNames = new OZList<string>();
+        OZList<string> groupNames = new OZList<string>();
+        OZList<zWuZ> pointValues;
+        OZList<OZList<string>> captions = null;
         if(hasCaptions)
-            captions = new zQuZ<zQuZ<string>>();
-        zQuZ<string> pointCaptions;
+            captions = new OZList<OZList<string>>();
+        OZList<string> pointCaptions;
         zGkZ xKeys = new zGkZ(xFields.length());
         zGkZ yKeys = new zGkZ(yFields.length());
         for(var i = 0; i < xFields.length() - 1; i++)
             xKeys.@add(currentKey.getKey(yFields.length() + i), i);
         for(var i = 0; i < yFields.length() - 1; i++)
             yKeys.@add(currentKey.getKey(i), i);
-        zQuZ<zQuZ<zWuZ>> pointLists = new zQuZ<zQuZ<zWuZ>>();
-        zQuZ<zQuZ<string>> captionLists = null;
+        OZList<OZList<zWuZ>> pointLists = new OZList<OZList<zWuZ>>();
+        OZList<OZList<string>> captionLists = null;
         if(hasCaptions)
-            captionLists = new zQuZ<zQuZ<string>>();
+            captionLists = new OZList<OZList<string>>();
         for(var row = chartProperty.XOOq() * series; row < chartProperty.XOOq() * (series + 1); row++)
         {
             if(yFields.length() > 0)
@@ -1506,14 +1506,14 @@ internal class zTjZ {
                     break;
                 seriesNames.push("");
             }
-            zQuZ<string> pointKeys = dataTable.getkeys(yFields.length() + xFields.length(), search);
+            OZList<string> pointKeys = dataTable.getkeys(yFields.length() + xFields.length(), search);
             for(var i = 0; i < pointKeys.length(); i++)
             {
                 // The point lists are indexed by key position, so the same position from each
                 // series goes into the same list.
                 if(pointLists.length() <= i)
                 {
-                    pointValues = new zQuZ<zWuZ>();
+                    pointValues = new OZList<zWuZ>();
                     pointLists.push(pointValues);
                 }
                 else
@@ -1546,7 +1546,7 @@ internal class zTjZ {
                 {
                     if(captionLists.length() <= i)
                     {
-                        pointCaptions = new zQuZ<string>();
+                        pointCaptions = new OZList<string>();
                         captionLists.push(pointCaptions);
                     }
                     else
@@ -1620,10 +1620,10 @@ internal class zTjZ {
     /// Emits one chart per page of XNOq X keys for value field vIndex. Series are either the given
     /// Y names or the leaves of yTree.
     /// </summary>
-    private zQuZ<z9lZ> makeShape(zQuZ<z9lZ> subChartShapes, zQuZ<string> rowsY, oz.client.util.OZChartTreeNode yTree, zQuZ<string> rowsX, int loop_MaxSeries, int loop_MaxRow, int vIndex) {
+    private OZList<z9lZ> makeShape(OZList<z9lZ> subChartShapes, OZList<string> rowsY, oz.client.util.OZChartTreeNode yTree, OZList<string> rowsX, int loop_MaxSeries, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
-            zQuZ<oz.client.util.OZChartTreeNode> yNodes = null;
+            OZList<oz.client.util.OZChartTreeNode> yNodes = null;
             if(yTree != null)
             {
                 yNodes = yTree.getChildDatas(yTree.getChildDepth() - 1);
@@ -1631,21 +1631,21 @@ internal class zTjZ {
                 if(yNodes == null)
                     continue;
             }
-            zQuZ<zWuZ> values = new zQuZ<zWuZ>();
-            zQuZ<string> rowNames = new zQuZ<string>();
+            OZList<zWuZ> values = new OZList<zWuZ>();
+            OZList<string> rowNames = new OZList<string>();
             zWuZ rowValues;
-            zQuZ<zQuZ<string>> captions = null;
-            zQuZ<string> rowCaptions = null;
-            zQuZ<zWuZ> topErrors = null;
+            OZList<OZList<string>> captions = null;
+            OZList<string> rowCaptions = null;
+            OZList<zWuZ> topErrors = null;
             zWuZ rowTop = null;
-            zQuZ<zWuZ> bottomErrors = null;
+            OZList<zWuZ> bottomErrors = null;
             zWuZ rowBottom = null;
             if(hasCaptions)
-                captions = new zQuZ<zQuZ<string>>();
+                captions = new OZList<OZList<string>>();
             if(hasTopError)
-                topErrors = new zQuZ<zWuZ>();
+                topErrors = new OZList<zWuZ>();
             if(hasBottomError)
-                bottomErrors = new zQuZ<zWuZ>();
+                bottomErrors = new OZList<zWuZ>();
             zGkZ xKeys = new zGkZ(xFields.length());
             zGkZ yKeys = new zGkZ(yFields.length());
             for(var i = 0; i < xFields.length() - 1; i++)
@@ -1672,7 +1672,7 @@ internal class zTjZ {
                 }
                 rowValues = new zWuZ();
                 if(hasCaptions)
-                    rowCaptions = new zQuZ<string>();
+                    rowCaptions = new OZList<string>();
                 if(hasTopError)
                     rowTop = new zWuZ();
                 if(hasBottomError)
@@ -1735,9 +1735,9 @@ internal class zTjZ {
             oz.client.util.OZChartModel1 model;
             if(yTree == null)
             {
-                var seriesNames = new zQuZ<string>(rowsY);
+                var seriesNames = new OZList<string>(rowsY);
                 var rightCols = new z2uZ();
-                zQuZ<string> rightFields = chartProperty.XXPq();
+                OZList<string> rightFields = chartProperty.XXPq();
                 if(rightFields.length() > 0)
                 {
                     var valueName = valueFields.GetAt(vIndex);
@@ -1764,7 +1764,7 @@ internal class zTjZ {
             else
             {
                 var rightCols = new z2uZ();
-                zQuZ<string> rightFields = chartProperty.XXPq();
+                OZList<string> rightFields = chartProperty.XXPq();
                 if(rightFields.length() > 0)
                 {
                     var valueName = valueFields.GetAt(vIndex);
@@ -1872,10 +1872,10 @@ internal class zTjZ {
     /// Tree form of makeShape. Rows are the leaves of one paged X tree, and the model keeps the X
     /// tree for group labels.
     /// </summary>
-    private zQuZ<z9lZ> makeShapeTree(zQuZ<z9lZ> subChartShapes, zQuZ<string> rowsY, oz.client.util.OZChartTreeNode yTree, zQuZ<oz.client.util.OZChartTreeNode> rowsX, int loop_MaxSeries, int loop_MaxRow, int vIndex) {
+    private OZList<z9lZ> makeShapeTree(OZList<z9lZ> subChartShapes, OZList<string> rowsY, oz.client.util.OZChartTreeNode yTree, OZList<oz.client.util.OZChartTreeNode> rowsX, int loop_MaxSeries, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
-            zQuZ<oz.client.util.OZChartTreeNode> yNodes = null;
+            OZList<oz.client.util.OZChartTreeNode> yNodes = null;
             if(yTree != null)
             {
                 yNodes = yTree.getChildDatas(yTree.getChildDepth() - 1);
@@ -1883,25 +1883,25 @@ internal class zTjZ {
                     continue;
             }
             oz.client.util.OZChartTreeNode xTree = new oz.client.util.OZChartTreeNode(rowsX.GetAt(row));
-            zQuZ<oz.client.util.OZChartTreeNode> xNodes = xTree.getChildDatas(xTree.getChildDepth() - 1);
+            OZList<oz.client.util.OZChartTreeNode> xNodes = xTree.getChildDatas(xTree.getChildDepth() - 1);
             if(xNodes == null)
                 xTree = null;
             else
             {
-                zQuZ<zWuZ> values = new zQuZ<zWuZ>();
+                OZList<zWuZ> values = new OZList<zWuZ>();
                 zWuZ rowValues;
-                zQuZ<zQuZ<string>> captions = null;
-                zQuZ<string> rowCaptions = null;
-                zQuZ<zWuZ> topErrors = null;
+                OZList<OZList<string>> captions = null;
+                OZList<string> rowCaptions = null;
+                OZList<zWuZ> topErrors = null;
                 zWuZ rowTop = null;
-                zQuZ<zWuZ> bottomErrors = null;
+                OZList<zWuZ> bottomErrors = null;
                 zWuZ rowBottom = null;
                 if(hasCaptions)
-                    captions = new zQuZ<zQuZ<string>>();
+                    captions = new OZList<OZList<string>>();
                 if(hasTopError)
-                    topErrors = new zQuZ<zWuZ>();
+                    topErrors = new OZList<zWuZ>();
                 if(hasBottomError)
-                    bottomErrors = new zQuZ<zWuZ>();
+                    bottomErrors = new OZList<zWuZ>();
                 zGkZ xKeys = new zGkZ(xFields.length());
                 zGkZ yKeys = new zGkZ(yFields.length());
                 // The X levels inside the tree are excluded from xKeys, because they vary by row.
@@ -1919,7 +1919,7 @@ internal class zTjZ {
                     }
                     rowValues = new zWuZ();
                     if(hasCaptions)
-                        rowCaptions = new zQuZ<string>();
+                        rowCaptions = new OZList<string>();
                     if(hasTopError)
                         rowTop = new zWuZ();
                     if(hasBottomError)
@@ -1975,10 +1975,10 @@ internal class zTjZ {
                 xNodes = null;
                 oz.client.util.OZChartModel2 model;
                 z2uZ rightCols = new z2uZ();
-                zQuZ<string> rightFields = chartProperty.XXPq();
+                OZList<string> rightFields = chartProperty.XXPq();
                 if(yTree == null)
                 {
-                    zQuZ<string> seriesNames = new zQuZ<string>(rowsY);
+                    OZList<string> seriesNames = new OZList<string>(rowsY);
                     if(rightFields.length() > 0)
                     {
                         string valueName = valueFields.GetAt(vIndex);
@@ -2099,27 +2099,27 @@ internal class zTjZ {
     /// starting at vIndex. For a missing key, the captions and error values are still read from the
     /// current table row.
     /// </summary>
-    private zQuZ<z9lZ> V_makeShape(zQuZ<z9lZ> subChartShapes, string rowsY, zQuZ<string> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
+    private OZList<z9lZ> V_makeShape(OZList<z9lZ> subChartShapes, string rowsY, OZList<string> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
-            zQuZ<zWuZ> values = new zQuZ<zWuZ>();
-            zQuZ<string> seriesNames = new zQuZ<string>();
+            OZList<zWuZ> values = new OZList<zWuZ>();
+            OZList<string> seriesNames = new OZList<string>();
             for(var i = 0; i < rowsV.GetCount(); i++)
                 seriesNames.Add(valueLabels.GetAt(rowsV.GetAt(i)));
-            zQuZ<string> rowNames = new zQuZ<string>();
+            OZList<string> rowNames = new OZList<string>();
             zWuZ rowValues;
-            zQuZ<zQuZ<string>> captions = null;
-            zQuZ<string> rowCaptions = null;
-            zQuZ<zWuZ> topErrors = null;
+            OZList<OZList<string>> captions = null;
+            OZList<string> rowCaptions = null;
+            OZList<zWuZ> topErrors = null;
             zWuZ rowTop = null;
-            zQuZ<zWuZ> bottomErrors = null;
+            OZList<zWuZ> bottomErrors = null;
             zWuZ rowBottom = null;
             if(hasCaptions)
-                captions = new zQuZ<zQuZ<string>>();
+                captions = new OZList<OZList<string>>();
             if(hasTopError)
-                topErrors = new zQuZ<zWuZ>();
+                topErrors = new OZList<zWuZ>();
             if(hasBottomError)
-                bottomErrors = new zQuZ<zWuZ>();
+                bottomErrors = new OZList<zWuZ>();
             zGkZ xKeys = new zGkZ(xFields.length());
             // yKeys has room for the full Y path plus one, because here the values stand in for
             // the last series level.
@@ -2145,7 +2145,7 @@ internal class zTjZ {
                 }
                 rowValues = new zWuZ();
                 if(hasCaptions)
-                    rowCaptions = new zQuZ<string>();
+                    rowCaptions = new OZList<string>();
                 if(hasTopError)
                     rowTop = new zWuZ();
                 if(hasBottomError)
@@ -2253,7 +2253,7 @@ internal class zTjZ {
                 model.setYTitle_R2(currentKey.getKey(yFields.length() - 2));
             else
                 model.setYTitle_R2(yTitle);
-            zQuZ<string> rightFields = chartProperty.XXPq();
+            OZList<string> rightFields = chartProperty.XXPq();
             z2uZ rightCols = new z2uZ();
             for(var i = 0; i < rowsV.length(); i++)
             {
@@ -2281,31 +2281,31 @@ internal class zTjZ {
     /// Charts for the case with no X fields. The value labels are the rows, and the row position
     /// col is used directly as the value column.
     /// </summary>
-    private zQuZ<z9lZ> V_makeShape2(zQuZ<z9lZ> subChartShapes, zQuZ<string> rowsY, oz.client.util.OZChartTreeNode yTree, zQuZ<string> rowsV, int loop_MaxRow) {
+    private OZList<z9lZ> V_makeShape2(OZList<z9lZ> subChartShapes, OZList<string> rowsY, oz.client.util.OZChartTreeNode yTree, OZList<string> rowsV, int loop_MaxRow) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
-            zQuZ<oz.client.util.OZChartTreeNode> yNodes = null;
+            OZList<oz.client.util.OZChartTreeNode> yNodes = null;
             if(yTree != null)
             {
                 yNodes = yTree.getChildDatas(yTree.getChildDepth() - 1);
                 if(yNodes == null)
                     continue;
             }
-            zQuZ<zWuZ> values = new zQuZ<zWuZ>();
-            zQuZ<string> rowNames = new zQuZ<string>();
+            OZList<zWuZ> values = new OZList<zWuZ>();
+            OZList<string> rowNames = new OZList<string>();
             zWuZ rowValues;
-            zQuZ<zQuZ<string>> captions = null;
-            zQuZ<string> rowCaptions = null;
-            zQuZ<zWuZ> topErrors = null;
+            OZList<OZList<string>> captions = null;
+            OZList<string> rowCaptions = null;
+            OZList<zWuZ> topErrors = null;
             zWuZ rowTop = null;
-            zQuZ<zWuZ> bottomErrors = null;
+            OZList<zWuZ> bottomErrors = null;
             zWuZ rowBottom = null;
             if(hasCaptions)
-                captions = new zQuZ<zQuZ<string>>();
+                captions = new OZList<OZList<string>>();
             if(hasTopError)
-                topErrors = new zQuZ<zWuZ>();
+                topErrors = new OZList<zWuZ>();
             if(hasBottomError)
-                bottomErrors = new zQuZ<zWuZ>();
+                bottomErrors = new OZList<zWuZ>();
             zGkZ xKeys = new zGkZ(1);
             zGkZ yKeys = new zGkZ(yFields.GetCount());
             for(var i = 0; i < yFields.GetCount() - yTreeDepth; i++)
@@ -2317,7 +2317,7 @@ internal class zTjZ {
                 rowNames.Add(rowsV.GetAt(col));
                 rowValues = new zWuZ();
                 if(hasCaptions)
-                    rowCaptions = new zQuZ<string>();
+                    rowCaptions = new OZList<string>();
                 if(hasTopError)
                     rowTop = new zWuZ();
                 if(hasBottomError)
@@ -2371,10 +2371,10 @@ internal class zTjZ {
                     bottomErrors.Add(rowBottom);
             }
             oz.client.util.OZChartModel1 model;
-            zQuZ<string> seriesNames;
+            OZList<string> seriesNames;
             if(yTree == null)
             {
-                seriesNames = new zQuZ<string>(rowsY);
+                seriesNames = new OZList<string>(rowsY);
                 model = new oz.client.util.OZChartModel1(values, seriesNames, rowNames, captions, topErrors, bottomErrors, xKeys, yKeys, true);
             }
             else
@@ -2409,7 +2409,7 @@ internal class zTjZ {
         return subChartShapes;
     }
     
-    private zQuZ<z9lZ> V_makeShapeTree(zQuZ<z9lZ> subChartShapes, string rowsY, zQuZ<oz.client.util.OZChartTreeNode> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
+    private OZList<z9lZ> V_makeShapeTree(OZList<z9lZ> subChartShapes, string rowsY, OZList<oz.client.util.OZChartTreeNode> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             oz.client.util.OZChartTreeNode xTree = new oz.client.util.OZChartTreeNode(rowsX.GetAt(row));
@@ -2419,23 +2419,23 @@ internal class zTjZ {
                 xTree = null;
             else
             {
-                zQuZ<zWuZ> values = new zQuZ<zWuZ>();
-                zQuZ<string> seriesNames = new zQuZ<string>();
+                OZList<zWuZ> values = new OZList<zWuZ>();
+                OZList<string> seriesNames = new OZList<string>();
                 for(var i = 0; i < rowsV.GetCount(); i++)
                     seriesNames.Add(valueLabels.GetAt(rowsV.GetAt(i)));
                 zWuZ rowValues;
-                zQuZ<zQuZ<string>> captions = null;
-                zQuZ<string> rowCaptions = null;
-                zQuZ<zWuZ> topErrors = null;
+                OZList<OZList<string>> captions = null;
+                OZList<string> rowCaptions = null;
+                OZList<zWuZ> topErrors = null;
                 zWuZ rowTop = null;
-                zQuZ<zWuZ> bottomErrors = null;
+                OZList<zWuZ> bottomErrors = null;
                 zWuZ rowBottom = null;
                 if(hasCaptions)
-                    captions = new zQuZ<zQuZ<string>>();
+                    captions = new OZList<OZList<string>>();
                 if(hasTopError)
-                    topErrors = new zQuZ<zWuZ>();
+                    topErrors = new OZList<zWuZ>();
                 if(hasBottomError)
-                    bottomErrors = new zQuZ<zWuZ>();
+                    bottomErrors = new OZList<zWuZ>();
                 zGkZ xKeys = new zGkZ(xFields.length());
                 zGkZ yKeys = new zGkZ(yFields.length() + 1);
                 for(var i = 0; i < xFields.length() - xTreeDepth; i++)
@@ -2452,7 +2452,7 @@ internal class zTjZ {
                     }
                     rowValues = new zWuZ();
                     if(hasCaptions)
-                        rowCaptions = new zQuZ<string>();
+                        rowCaptions = new OZList<string>();
                     if(hasTopError)
                         rowTop = new zWuZ();
                     if(hasBottomError)
@@ -2540,7 +2540,7 @@ internal class zTjZ {
                 model.setYTitle_R(yTitle);
                 yTitle = chartProperty.XeRq();
                 model.setYTitle_R2(yTitle);
-                zQuZ<string> rightFields = chartProperty.XXPq();
+                OZList<string> rightFields = chartProperty.XXPq();
                 z2uZ rightCols = new z2uZ();
                 for(var i = 0; i < rowsV.length(); i++)
                 {
@@ -2571,8 +2571,8 @@ internal class zTjZ {
     /// and 7 leaves, xTrees ends with 3 roots holding 3, 3 and 1 leaves. treeLeafCount must be
     /// reset by the caller before the first call.
     /// </summary>
-    private oz.client.util.OZChartTreeNode makeTree(zQuZ<oz.client.util.OZChartTreeNode> xTrees, oz.client.util.OZChartTreeNode parent, oz.client.util.OZCSearchKey search, zQuZ<string> sub, int pre, int total, int MAX_ROW, int index) {
-        zQuZ<string> keys;
+    private oz.client.util.OZChartTreeNode makeTree(OZList<oz.client.util.OZChartTreeNode> xTrees, oz.client.util.OZChartTreeNode parent, oz.client.util.OZCSearchKey search, OZList<string> sub, int pre, int total, int MAX_ROW, int index) {
+        OZList<string> keys;
         // Inner levels narrow the search by each key in turn and remove it again after recursing,
         // so sibling branches do not see each other's key.
         if(index < total - 1)
@@ -2623,7 +2623,7 @@ internal class zTjZ {
     /// into the new root, so the new page keeps its group headings. It returns the node that
     /// further leaves go under.
     /// </summary>
-    private oz.client.util.OZChartTreeNode StartNewTree(zQuZ<oz.client.util.OZChartTreeNode> xTrees, oz.client.util.OZChartTreeNode parent) {
+    private oz.client.util.OZChartTreeNode StartNewTree(OZList<oz.client.util.OZChartTreeNode> xTrees, oz.client.util.OZChartTreeNode parent) {
         oz.client.util.OZChartTreeNode newRoot = new oz.client.util.OZChartTreeNode();
         xTrees.Add(newRoot);
         oz.client.util.OZChartTreeNode previous = parent;
@@ -2654,31 +2654,31 @@ internal class zTjZ {
     /// Charts where one Y tree level lists value labels. For each series leaf, valueIndexes records
     /// which value field its label names, defaulting to field 0, and rightCols records its axis.
     /// </summary>
-    private zQuZ<z9lZ> V2_makeShape(zQuZ<z9lZ> subChartShapes, oz.client.util.OZChartTreeNode yTree, string rowsY, zQuZ<string> rowsX, int loop_MaxRow) {
+    private OZList<z9lZ> V2_makeShape(OZList<z9lZ> subChartShapes, oz.client.util.OZChartTreeNode yTree, string rowsY, OZList<string> rowsX, int loop_MaxRow) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
-            zQuZ<oz.client.util.OZChartTreeNode> yNodes = null;
+            OZList<oz.client.util.OZChartTreeNode> yNodes = null;
             if(yTree != null)
             {
                 yNodes = yTree.getChildDatas(yTree.getChildDepth() - 1);
                 if(yNodes == null)
                     continue;
             }
-            zQuZ<zWuZ> values = new zQuZ<zWuZ>();
-            zQuZ<string> rowNames = new zQuZ<string>();
+            OZList<zWuZ> values = new OZList<zWuZ>();
+            OZList<string> rowNames = new OZList<string>();
             zWuZ rowValues;
-            zQuZ<zQuZ<string>> captions = null;
-            zQuZ<string> rowCaptions = null;
-            zQuZ<zWuZ> topErrors = null;
+            OZList<OZList<string>> captions = null;
+            OZList<string> rowCaptions = null;
+            OZList<zWuZ> topErrors = null;
             zWuZ rowTop = null;
-            zQuZ<zWuZ> bottomErrors = null;
+            OZList<zWuZ> bottomErrors = null;
             zWuZ rowBottom = null;
             if(hasCaptions)
-                captions = new zQuZ<zQuZ<string>>();
+                captions = new OZList<OZList<string>>();
             if(hasTopError)
-                topErrors = new zQuZ<zWuZ>();
+                topErrors = new OZList<zWuZ>();
             if(hasBottomError)
-                bottomErrors = new zQuZ<zWuZ>();
+                bottomErrors = new OZList<zWuZ>();
             zGkZ xKeys = new zGkZ(xFields.length());
             zGkZ yKeys = new zGkZ(yFields.length() + 1);
             for(var i = 0; i < xFields.length() - 1; i++)
@@ -2688,7 +2688,7 @@ internal class zTjZ {
             z2uZ valueIndexes = new z2uZ(yNodes.length());
             for(var i = yNodes.length() - 1; i >= 0; i--)
                 valueIndexes.@set(i, 0);
-            zQuZ<string> rightFields = chartProperty.XXPq();
+            OZList<string> rightFields = chartProperty.XXPq();
             z2uZ rightCols = new z2uZ();
             for(var i = 0; i < yNodes.length(); i++)
             {
@@ -2740,7 +2740,7 @@ internal class zTjZ {
                 }
                 rowValues = new zWuZ();
                 if(hasCaptions)
-                    rowCaptions = new zQuZ<string>();
+                    rowCaptions = new OZList<string>();
                 if(hasTopError)
                     rowTop = new zWuZ();
                 if(hasBottomError)
@@ -2851,35 +2851,35 @@ internal class zTjZ {
     /// Tree form of V2_makeShape. Rows come from one paged X tree, and series from the Y tree
     /// leaves with their value level.
     /// </summary>
-    private zQuZ<z9lZ> V2_makeShapeTree(zQuZ<z9lZ> subChartShapes, oz.client.util.OZChartTreeNode yTree, string rowsY, zQuZ<oz.client.util.OZChartTreeNode> rowsX, int loop_MaxRow) {
+    private OZList<z9lZ> V2_makeShapeTree(OZList<z9lZ> subChartShapes, oz.client.util.OZChartTreeNode yTree, string rowsY, OZList<oz.client.util.OZChartTreeNode> rowsX, int loop_MaxRow) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             if(yTree != null)
             {
-                zQuZ<oz.client.util.OZChartTreeNode> yNodes = yTree.getChildDatas(yTree.getChildDepth() - 1);
+                OZList<oz.client.util.OZChartTreeNode> yNodes = yTree.getChildDatas(yTree.getChildDepth() - 1);
                 if(yNodes != null)
                 {
                     oz.client.util.OZChartTreeNode xTree = new oz.client.util.OZChartTreeNode(rowsX.GetAt(row));
                     int leafDepth = xTree.getChildDepth() - 1;
-                    zQuZ<oz.client.util.OZChartTreeNode> xNodes = xTree.getChildDatas(leafDepth);
+                    OZList<oz.client.util.OZChartTreeNode> xNodes = xTree.getChildDatas(leafDepth);
                     if(xNodes == null)
                         xTree = null;
                     else
                     {
-                        zQuZ<zWuZ> values = new zQuZ<zWuZ>();
+                        OZList<zWuZ> values = new OZList<zWuZ>();
                         zWuZ rowValues = null;
-                        zQuZ<zQuZ<string>> captions = null;
-                        zQuZ<string> rowCaptions = null;
-                        zQuZ<zWuZ> topErrors = null;
+                        OZList<OZList<string>> captions = null;
+                        OZList<string> rowCaptions = null;
+                        OZList<zWuZ> topErrors = null;
                         zWuZ rowTop = null;
-                        zQuZ<zWuZ> bottomErrors = null;
+                        OZList<zWuZ> bottomErrors = null;
                         zWuZ rowBottom = null;
                         if(hasCaptions)
-                            captions = new zQuZ<zQuZ<string>>();
+                            captions = new OZList<OZList<string>>();
                         if(hasTopError)
-                            topErrors = new zQuZ<zWuZ>();
+                            topErrors = new OZList<zWuZ>();
                         if(hasBottomError)
-                            bottomErrors = new zQuZ<zWuZ>();
+                            bottomErrors = new OZList<zWuZ>();
                         zGkZ xKeys = new zGkZ(xFields.length());
                         zGkZ yKeys = new zGkZ(yFields.length() + 1);
                         for(var i = 0; i < xFields.length() - xTreeDepth; i++)
@@ -2887,7 +2887,7 @@ internal class zTjZ {
                         for(var i = 0; i < yFields.length() - yTreeDepth + 1; i++)
                             yKeys.@add(currentKey.getKey(i), i);
                         var valueIndexes = new int[yNodes.length()];
-                        zQuZ<string> rightFields = chartProperty.XXPq();
+                        OZList<string> rightFields = chartProperty.XXPq();
                         z2uZ rightCols = new z2uZ();
                         for(var i = 0; i < yNodes.length(); i++)
                         {
@@ -2931,7 +2931,7 @@ internal class zTjZ {
                             }
                             rowValues = new zWuZ();
                             if(hasCaptions)
-                                rowCaptions = new zQuZ<string>();
+                                rowCaptions = new OZList<string>();
                             if(hasTopError)
                                 rowTop = new zWuZ();
                             if(hasBottomError)
@@ -3036,7 +3036,7 @@ internal class zTjZ {
     /// instead of data keys. pre is lowered by one below that level, because that level has no
     /// column in the data key.
     /// </summary>
-    private oz.client.util.OZChartTreeNode V2_makeTree(zQuZ<oz.client.util.OZChartTreeNode> xTrees, oz.client.util.OZChartTreeNode parent, oz.client.util.OZCSearchKey search, int pre, int total, int MAX_ROW, int index) {
+    private oz.client.util.OZChartTreeNode V2_makeTree(OZList<oz.client.util.OZChartTreeNode> xTrees, oz.client.util.OZChartTreeNode parent, oz.client.util.OZCSearchKey search, int pre, int total, int MAX_ROW, int index) {
         // True at the tree level that valueLevel points at. Every value label becomes a node
         // there, in field order.
         if(valueLevel == index - total + yTreeDepth - 1)
@@ -3060,7 +3060,7 @@ internal class zTjZ {
             }
             return parent;
         }
-        zQuZ<string> keys;
+        OZList<string> keys;
         if(index < total)
         {
             if(search == null)
@@ -3104,15 +3104,15 @@ internal class zTjZ {
     private z9lZ CreateEmptyShape() {
         zGkZ xKeys = new zGkZ(1);
         zGkZ yKeys = new zGkZ(1);
-        zQuZ<string> seriesNames = new zQuZ<string>();
+        OZList<string> seriesNames = new OZList<string>();
         seriesNames.push("");
-        zQuZ<string> rowNames = new zQuZ<string>();
+        OZList<string> rowNames = new OZList<string>();
         rowNames.push("");
-        zQuZ<zWuZ> values = new zQuZ<zWuZ>();
+        OZList<zWuZ> values = new OZList<zWuZ>();
         zWuZ rowValues = new zWuZ();
         rowValues.push(double.NaN);
         values.push(rowValues);
-        var model = new oz.client.util.OZChartModel1(values, seriesNames, rowNames, (zQuZ<zQuZ<string>>)null, (zQuZ<zWuZ>)null, (zQuZ<zWuZ>)null, xKeys, yKeys, true);
+        var model = new oz.client.util.OZChartModel1(values, seriesNames, rowNames, (OZList<OZList<string>>)null, (OZList<zWuZ>)null, (OZList<zWuZ>)null, xKeys, yKeys, true);
         model.setTitle(chartProperty.getTitle());
         model.setXTitle(chartProperty.XkQq());
         model.setXTitle2(chartProperty.XlQq());
@@ -3136,7 +3136,7 @@ internal class zTjZ {
     /// callers skip sorting. Names without the separator are left unchanged. Other types return
     /// false and leave rowNames untouched.
     /// </summary>
-    private bool CheckScatterType(zQuZ<string> rowNames) {
+    private bool CheckScatterType(OZList<string> rowNames) {
         if(chartProperty.XiDq() == 612 || chartProperty.XiDq() == 610 || chartProperty.XiDq() == 615)
         {
             int separatorLength = zYuZ.length("#%$oz*&^");

@@ -23,7 +23,7 @@ internal class zTmZ : zYlZ, ILabel
 
     /// <summary>Caption text.</summary>
     public string xVqbQ = "";
-    /// <summary>Cached drawing data, by paint type: the laid-out lines (zQuZ of OZLabelLine) for
+    /// <summary>Cached drawing data, by paint type: the laid-out lines (OZList of OZLabelLine) for
     /// text, the layout object for HTML, the barcode or the image.</summary>
     protected object x2RbQ;
 
@@ -662,12 +662,12 @@ internal class zTmZ : zYlZ, ILabel
     /// <summary>
     /// The laid-out lines, made empty when the cache holds something else.
     /// </summary>
-    private zQuZ<oz.client.util.OZLabelLine> lines()
+    private OZList<oz.client.util.OZLabelLine> lines()
     {
-        zQuZ<oz.client.util.OZLabelLine> l = x2RbQ as zQuZ<oz.client.util.OZLabelLine>;
+        OZList<oz.client.util.OZLabelLine> l = x2RbQ as OZList<oz.client.util.OZLabelLine>;
         if (l == null)
         {
-            l = new zQuZ<oz.client.util.OZLabelLine>();
+            l = new OZList<oz.client.util.OZLabelLine>();
             x2RbQ = l;
         }
         return l;
@@ -678,7 +678,7 @@ internal class zTmZ : zYlZ, ILabel
     /// </summary>
     public void refreshLines(zzhZ pDC, double margin_l, double margin_t, double margin_r, double margin_b)
     {
-        zQuZ<oz.client.util.OZLabelLine> l = lines();
+        OZList<oz.client.util.OZLabelLine> l = lines();
         l.clear();
         oz.client.util.LabelDraw.refreshLines(pDC, this, l, 0, margin_l, margin_t, margin_r, margin_b);
     }
@@ -732,7 +732,7 @@ internal class zTmZ : zYlZ, ILabel
             for (; size > 1; size--)
             {
                 setOZFont(font.ChangeSize(size));
-                zQuZ<oz.client.util.OZLabelLine> l = lines();
+                OZList<oz.client.util.OZLabelLine> l = lines();
                 l.clear();
                 oz.client.util.LabelDraw.refreshLines(pDC, this, l, 0, margin_l, margin_t, margin_r, margin_b);
                 double h = oz.client.util.LabelDraw.getTotalHeight(pDC, this, l, margin_t, margin_b);

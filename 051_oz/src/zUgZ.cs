@@ -662,7 +662,7 @@ internal class zUgZ : zXgZ
         {
             // The list is made on first use, with 16 stored in xyMQ.
             this.xyMQ = 16;
-            this.xzMQ = new zQuZ<z6gZ>();
+            this.xzMQ = new OZList<z6gZ>();
         }
         this.xPKQ++;
         int curSize = this.xsLQ.size();

@@ -15,7 +15,7 @@ internal abstract class zVgZ
     public   const    int   xrMQ = 19;
 
     protected znhZ xsMQ;
-    protected zQuZ<zZgZ> xtMQ = new zQuZ<zZgZ>();
+    protected OZList<zZgZ> xtMQ = new OZList<zZgZ>();
     protected z9fZ xnLQ = new z9fZ();
     protected z2gZ xuMQ = new z2gZ();
     public   const    int   xuKQ     = 1;
@@ -45,7 +45,7 @@ internal abstract class zVgZ
     /// </summary>
     protected void XFtq()
     {
-        zQuZ<znhZ> streams = new zQuZ<znhZ>();
+        OZList<znhZ> streams = new OZList<znhZ>();
         znhZ stream = null;
         for (int i = 0; i < this.XJtq(); i++)
         {

@@ -76,7 +76,7 @@ internal partial class zVmZ
     /// <summary>
     /// The page's input components in the order the prev/next navigation walks them.
     /// </summary>
-    public zQuZ<zUmZ> m_pvHighlights
+    public OZList<zUmZ> m_pvHighlights
     {
         get { return xKSbQ; }
     }

@@ -27,7 +27,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// checking the current value.
     /// </summary>
     int stateFlags;
-    zQuZ<Object> systemLabels;
+    OZList<Object> systemLabels;
     double pendingOffsetH;
     double pendingOffsetV;
     int pendingChartStyle;
@@ -48,7 +48,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     bool thumbnailMarker;
     public zAnZ xISbQ;
     public zrCZ xJSbQ;
-    public zQuZ<zUmZ> xKSbQ;
+    public OZList<zUmZ> xKSbQ;
     bool immediatePage;
     int pdfPageIndex;
     public zVmZ(zbmZ p, z4mZ t, oz.viewer.report.OZCViewerReportInformation pRInfo, bool bImmediatelyPage)
@@ -719,7 +719,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             this.setHasSystemLocation(true);
         }
         if (this.systemLabels == null) {
-            this.systemLabels = new zQuZ<Object>();
+            this.systemLabels = new OZList<Object>();
         }
         this.systemLabels.add(label);
     }
@@ -1045,7 +1045,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     // Normalizing replaces each component's xmKbQ with a shared style object. It
                     // is only needed when the page stays loaded, and stylearray restores the
                     // originals after writing.
-                    zQuZ<zSxZ> stylearray = null;
+                    OZList<zSxZ> stylearray = null;
                     if (doNotEmpty) {
                         stylearray = this.normalizeProp(nWCenter : nWCenter);
                     }
@@ -1117,14 +1117,14 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// share one zSxZ. Each shared object is walked up its parent chain while it holds no xbfdQ
     /// entries.
     /// </summary>
-    public zQuZ<zSxZ> normalizeProp(int nWCenter) {
+    public OZList<zSxZ> normalizeProp(int nWCenter) {
         if (this.Xkgbq()) {
             return null;
         }
         this.setNormalizedProp(true);
         int version = 7085;
         int cnt = this.xvKbQ == null ? -1 : this.xvKbQ.size();
-        zQuZ<zSxZ> ret = new zQuZ<zSxZ>();
+        OZList<zSxZ> ret = new OZList<zSxZ>();
         ret.SetCount(cnt);
         ByteArrayOutputStream tos = new ByteArrayOutputStream(xBEbQ);
         common.io.CJDataOutputStream tdos = new common.io.CJDataOutputStream(tos);
@@ -1771,11 +1771,11 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                 }
             }
             else {
-                zQuZ<z9lZ> pTabledComps;
-                zQuZ<int> pIndexes;
+                OZList<z9lZ> pTabledComps;
+                OZList<int> pIndexes;
                 IntMap<zkmZ> tables;
-                pTabledComps = new zQuZ<z9lZ>();
-                pIndexes = new zQuZ<int>();
+                pTabledComps = new OZList<z9lZ>();
+                pIndexes = new OZList<int>();
                 tables = new IntMap<zkmZ>();
                 for (int i = 0; i < cnt; ++i) {
                     tmp = this.xvKbQ.get(i);
@@ -1904,9 +1904,9 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (pTable.xSMbQ <= pTable.xUMbQ) {
             return;
         }
-        zQuZ<z9lZ> tbllist = pTable.X5Zq();
+        OZList<z9lZ> tbllist = pTable.X5Zq();
         int cnt = tbllist.size();
-        zQuZ<zSmZ> dic = new zQuZ<zSmZ>((pTable.xTMbQ - pTable.xVMbQ) * (pTable.xSMbQ - pTable.xUMbQ));
+        OZList<zSmZ> dic = new OZList<zSmZ>((pTable.xTMbQ - pTable.xVMbQ) * (pTable.xSMbQ - pTable.xUMbQ));
         zSmZ one;
         z2lZ info;
         double bottom = double.MinValue;
@@ -1941,7 +1941,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (right == double.MinValue) {
             right = 0;
         }
-        zQuZ<znmZ> fmap = new zQuZ<znmZ>();
+        OZList<znmZ> fmap = new OZList<znmZ>();
         {
             for (int i = 0; i < cnt; ++i) {
                 one = (zSmZ)tbllist.get(i);
@@ -2173,7 +2173,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         }
         return strFileName;
     }
-    public void SetObjects(zQuZ<z9lZ> objects) {
+    public void SetObjects(OZList<z9lZ> objects) {
         this.xvKbQ = objects;
     }
     public String Xofbq() {
@@ -2869,8 +2869,8 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             return false;
         }
         zkmZ src_table = fixedtables.get(cur_cell.xNubQ);
-        zQuZ<z9lZ> src_list = src_table.X5Zq();
-        zQuZ<z9lZ> dst_list = dst_table.X5Zq();
+        OZList<z9lZ> src_list = src_table.X5Zq();
+        OZList<z9lZ> dst_list = dst_table.X5Zq();
         int cnt = src_list.size();
         // Every other source cell moves to the destination table, and its index is shifted by the
         // destination extent. `one` is skipped because TryMergeLabel removes it from the page.
@@ -3037,7 +3037,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         }
         // Drops `one` from the table's cell list so later merges and edge painting no longer see
         // it.
-        zQuZ<z9lZ> list = table.X5Zq();
+        OZList<z9lZ> list = table.X5Zq();
         {
             z9lZ tmp;
             int cnt = list.size();
@@ -3181,7 +3181,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (this.xJSbQ == null) {
             return;
         }
-        zQuZ<zQuZ<zajZ>> theArray = new zQuZ<zQuZ<zajZ>>();
+        OZList<OZList<zajZ>> theArray = new OZList<OZList<zajZ>>();
         this.xJSbQ.getPaths(theArray);
         oz.viewer.doc.OZCViewerReportDoc doc = this.xmjbQ.Xwkbq();
         bool bShowPageMargin = doc.GetReportManager().GetShowPageMargin();
@@ -3193,7 +3193,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             vShift.xU3Q = preport.GetReportMargin().xEibQ;
         }
         for (int i = 0; i < theArray.GetCount(); ++i) {
-            zQuZ<zajZ> vPath = theArray.GetAt(i);
+            OZList<zajZ> vPath = theArray.GetAt(i);
             if (vPath.GetSize() >= 1) {
                 zajZ vp;
                 int j = 0;
@@ -3218,7 +3218,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     else if (vpFirst.xT3Q == 102.0 && vPath.GetSize() < 4) {
                         zajZ vpTopLeft = vPath.GetAt(j++);
                         zajZ vpBottomRight = vPath.GetAt(j++);
-                        zQuZ<z9lZ> zArray = this.xmjbQ.XFkbq();
+                        OZList<z9lZ> zArray = this.xmjbQ.XFkbq();
                         int cnt = zArray.size();
                         for (int m = 0; m < cnt; ++m) {
                             z9lZ pCurrent = zArray.get(m);
@@ -3257,10 +3257,10 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             }
         }
         if (this.xKSbQ == null) {
-            this.xKSbQ = new zQuZ<zUmZ>();
+            this.xKSbQ = new OZList<zUmZ>();
         }
         if (pAddComp.getType() == 52) {
-            zQuZ<zzmZ> SArray = ((zzmZ)pAddComp).XK7q();
+            OZList<zzmZ> SArray = ((zzmZ)pAddComp).XK7q();
             int cnt = SArray.GetCount();
             for (int i = 0; i < cnt; ++i) {
                 zzmZ pChild = SArray.GetAt(i);
@@ -3273,7 +3273,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             }
         }
         else if (pAddComp.getType() == 57) {
-            zQuZ<zBmZ> SArray = ((zBmZ)pAddComp).XL8q();
+            OZList<zBmZ> SArray = ((zBmZ)pAddComp).XL8q();
             int cnt = SArray.GetCount();
             for (int i = 0; i < cnt; ++i) {
                 zBmZ pChild = SArray.GetAt(i);
@@ -3295,7 +3295,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// remaining point lies inside it, edges inclusive.
     /// </summary>
     public void SelectInputForHighlight(LinkedList<zajZ> pPath, zajZ pagePos) {
-        zQuZ<z9lZ> pgCompArray = this.xmjbQ.XFkbq();
+        OZList<z9lZ> pgCompArray = this.xmjbQ.XFkbq();
         int cnt = pgCompArray.size();
         zbjZ vHighlightRegion = new zbjZ(2.147483647E9, 2.147483647E9, 0.0, 0.0);
         zajZ vp;

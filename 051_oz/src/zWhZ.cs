@@ -5,15 +5,15 @@
 /// </summary>
 internal class zWhZ
 {
-    public zQuZ<string> myGroupFields = new zQuZ<string>();
-    public zQuZ<string> myGroupOrders = new zQuZ<string>();
-    public zQuZ<string> myGroupOrderTypes = new zQuZ<string>();
-    public zQuZ<zbiZ> sortSettings = new zQuZ<zbiZ>();
-    public zQuZ<z2uZ> hcgSortedIds = new zQuZ<z2uZ>();
+    public OZList<string> myGroupFields = new OZList<string>();
+    public OZList<string> myGroupOrders = new OZList<string>();
+    public OZList<string> myGroupOrderTypes = new OZList<string>();
+    public OZList<zbiZ> sortSettings = new OZList<zbiZ>();
+    public OZList<z2uZ> hcgSortedIds = new OZList<z2uZ>();
 
     // The names the data set classes use for the same fields.
-    public zQuZ<z2uZ> xo4Q => hcgSortedIds;
-    public zQuZ<zbiZ> xp4Q => sortSettings;
+    public OZList<z2uZ> xo4Q => hcgSortedIds;
+    public OZList<zbiZ> xp4Q => sortSettings;
 
     /// <summary>
     /// A copy with lists of its own, so a data set made from another one sorts and caches its rows

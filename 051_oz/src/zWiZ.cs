@@ -2,7 +2,7 @@
 /// Per-page list of on-screen elements, with a cached tab order over their indexes.
 /// </summary>
 internal class zWiZ {
-        protected zQuZ<zUiZ> xIcbQ;
+        protected OZList<zUiZ> xIcbQ;
         private bool selectionMode;
         protected zVmZ xFcbQ;
         private z2uZ tabOrder; // null
@@ -15,7 +15,7 @@ internal class zWiZ {
 
         public zWiZ(zVmZ pPage, bool bSelection){
             xFcbQ = pPage;
-            xIcbQ = new zQuZ<zUiZ>();
+            xIcbQ = new OZList<zUiZ>();
             selectionMode = bSelection;
             tabOrder = null;
         }
@@ -54,8 +54,8 @@ internal class zWiZ {
         /// Returns a new list holding the same elements, so callers can add or remove without
         /// changing this one.
         /// </summary>
-        public zQuZ<zUiZ> XwCq(){ //getComps
-            zQuZ<zUiZ> vector = new zQuZ<zUiZ>();
+        public OZList<zUiZ> XwCq(){ //getComps
+            OZList<zUiZ> vector = new OZList<zUiZ>();
             int i = xIcbQ.GetCount();
 
             vector.SetSize(i);
@@ -94,12 +94,12 @@ internal class zWiZ {
         }
 
         public virtual void removeAllElements(){
-            xIcbQ = new zQuZ<zUiZ>();
+            xIcbQ = new OZList<zUiZ>();
         }
 
         public virtual void deleteAllElements(){
             XqCq();
-            xIcbQ = new zQuZ<zUiZ>();
+            xIcbQ = new OZList<zUiZ>();
         }
 
         public bool contains(zUiZ comp){

@@ -58,7 +58,7 @@ internal class zWkZ : zwkZ {
 	/// near and far moved in by a tenth of the depth and the sides by a tenth of the width.
 	/// </summary>
 	private static zqlZ ellipse(double left, double width, double depth, double y) {
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		points.Add(new zajZ(left + width / 2d, y - depth / 10d));
 		points.Add(new zajZ(left + width + depth / 2d - width / 10d, y - depth / 2d));
 		points.Add(new zajZ(left + width / 2d + depth, y - depth + depth / 10d));

@@ -4,14 +4,14 @@
 /// </summary>
 internal abstract partial class zXhZ
 {
-	public zQuZ<zQuZ<zFgZ>> xs4Q { get => fields; set => fields = value; }
-	public zQuZ<zQuZ<zFgZ>> xt4Q { get => pre_fields; set => pre_fields = value; }
+	public OZList<OZList<zFgZ>> xs4Q { get => fields; set => fields = value; }
+	public OZList<OZList<zFgZ>> xt4Q { get => pre_fields; set => pre_fields = value; }
 	public int[] xu4Q { get => gdsGroupIndex; set => gdsGroupIndex = value; }
 	public int[] xv4Q { get => gdsRowIndex; set => gdsRowIndex = value; }
 	public int xw4Q { get => gds_cnt; set => gds_cnt = value; }
 	public JavaMap<string, int> xy4Q { get => field_index_map; set => field_index_map = value; }
 	public bool xz4Q { get => fields_updated; set => fields_updated = value; }
-	public zQuZ<z3hZ> xA4Q { get => GroupingInfoList; set => GroupingInfoList = value; }
+	public OZList<z3hZ> xA4Q { get => GroupingInfoList; set => GroupingInfoList = value; }
 	public z2uZ[] xC4Q { get => rowIndex_; set => rowIndex_ = value; }
 	public z2uZ[] xD4Q { get => gdsRowIndex_; set => gdsRowIndex_ = value; }
 	public IntMap<z3hZ> xE4Q { get => gdsGroupingInfoMap; set => gdsGroupingInfoMap = value; }

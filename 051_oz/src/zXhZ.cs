@@ -6,8 +6,8 @@ internal abstract partial class zXhZ : zQhZ
 	public const int BACK = 2;
 	private const int MIN_PROC_COUNT_GDS = 29;
 
-	public zQuZ<zQuZ<zFgZ>> fields;
-	protected zQuZ<zQuZ<zFgZ>> pre_fields;
+	public OZList<OZList<zFgZ>> fields;
+	protected OZList<OZList<zFgZ>> pre_fields;
 	protected int[] gdsGroupIndex;
 	protected int[] gdsRowIndex;
 	protected int gds_cnt;
@@ -41,7 +41,7 @@ internal abstract partial class zXhZ : zQhZ
 	public abstract bool isAvailable();
 	public abstract void backupFields4GDS(z3hZ groupingInfo);
 	public abstract zFgZ getBackupField4GDS(z3hZ groupingInfo, int nFieldIndex);
-	public abstract zQuZ<zFgZ> getDataFields(zQuZ<zFgZ> allFields);
+	public abstract OZList<zFgZ> getDataFields(OZList<zFgZ> allFields);
 	public abstract int getFieldIndexAtDataFields(int nIndex);
 	public abstract zXhZ getInitNew();
 
@@ -51,8 +51,8 @@ internal abstract partial class zXhZ : zQhZ
 	}
 
 	protected JavaMap<string, int> field_index_map = new JavaMap<string, int>();
-	protected zQuZ<z3hZ> GroupingInfoList = new zQuZ<z3hZ>();
-	protected zQuZ<z3hZ> gdsGroupingInfoList = new zQuZ<z3hZ>();
+	protected OZList<z3hZ> GroupingInfoList = new OZList<z3hZ>();
+	protected OZList<z3hZ> gdsGroupingInfoList = new OZList<z3hZ>();
 	protected IntMap<z3hZ> gdsGroupingInfoMap = new IntMap<z3hZ>();
 
 	/// <summary>
@@ -69,7 +69,7 @@ internal abstract partial class zXhZ : zQhZ
 		// 0 for this state.
 		this.gdsRowIndex = new int[this.gds_cnt];
 		this.gdsGroupIndex = new int[this.gds_cnt];
-		pre_fields = new zQuZ<zQuZ<zFgZ>>(this.gds_cnt);
+		pre_fields = new OZList<OZList<zFgZ>>(this.gds_cnt);
 		for (int i = 0; i < this.gds_cnt; ++i)
 		{
 			this.gdsRowIndex[i] = -1;
@@ -1189,12 +1189,12 @@ internal abstract partial class zXhZ : zQhZ
 		}
 		return rv;
 	}
-	public zQuZ<decimal?> getTotalSetMaxMin_decimal(int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
+	public OZList<decimal?> getTotalSetMaxMin_decimal(int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
 	{
 		long l_ = ((myField_idx & 0x0000ffffL) << 48) | ((long)(distinctField & 0x0000ffff) << 32) | ((long)(conditionField & 0x0000ffff) << 16) | (0x0000000000000020L) | (bIgnoreError ? 1L : 0L);
 		long l2_ = ((myField_idx & 0x0000ffffL) << 48) | ((long)(distinctField & 0x0000ffff) << 32) | ((long)(conditionField & 0x0000ffff) << 16) | (0x0000000000000030L) | (bIgnoreError ? 1L : 0L);
 		decimal? mMax, mMin;
-		zQuZ<decimal?> rv = new zQuZ<decimal?>();
+		OZList<decimal?> rv = new OZList<decimal?>();
 		rv.SetCount(2);
 	
 		if (getListCache_decimal().containsKey(l_) && getListCache_decimal().containsKey(l2_))
@@ -1208,7 +1208,7 @@ internal abstract partial class zXhZ : zQhZ
 		rv.SetAt(1, Decimal.MaxValue);
 		mMax = Decimal.MinValue;
 		mMin = Decimal.MaxValue;
-		zQuZ<decimal?> ttl;
+		OZList<decimal?> ttl;
 		zYhZ state_va = GetState(0);
 		try
 		{
@@ -1359,7 +1359,7 @@ internal abstract partial class zXhZ : zQhZ
 		decimal? tSum = 0;
 		int tCnt = 0;
 		{
-			zQuZ<decimal?> t;
+			OZList<decimal?> t;
 			zYhZ state_va = GetState(0);
 		try
 		{
@@ -1553,7 +1553,7 @@ internal abstract partial class zXhZ : zQhZ
 		return t;
 	}
 
-	public override zQuZ<decimal?> getTotalAvg_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
+	public override OZList<decimal?> getTotalAvg_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
 	{
 		if (fields == null)
 			updateFields();
@@ -1565,12 +1565,12 @@ internal abstract partial class zXhZ : zQhZ
 		long l2_ = ((long)(gdsGroupIndex[gds] & 0x000fffff) << 44) | ((long)(myField_idx & 0x00000fff) << 32) | ((long)(distinctField & 0x00000fff) << 20) | ((long)(conditionField & 0x00000fff) << 8) | 0x40L | (bIgnoreError ? 1 : 0);
 		if (getCache_decimal(gds).containsKey(l_) && getCache_decimal(gds).containsKey(l2_))
 		{
-			zQuZ<decimal?> rv = new zQuZ<decimal?>(2);
+			OZList<decimal?> rv = new OZList<decimal?>(2);
 			rv.set(0, getCache_decimal(gds).get(l_));
 			rv.set(1, getCache_decimal(gds).get(l2_));
 			return rv;
 		}
-		zQuZ<decimal?> t = base.getTotalAvg_decimal(gds, myField_idx, distinctField, conditionField, bIgnoreError);
+		OZList<decimal?> t = base.getTotalAvg_decimal(gds, myField_idx, distinctField, conditionField, bIgnoreError);
 		getCache_decimal(gds).put(l_, t.get(0));
 		getCache_decimal(gds).put(l2_, t.get(1));
 		return t;
@@ -1632,7 +1632,7 @@ internal abstract partial class zXhZ : zQhZ
 		return t;
 	}
 
-	public override zQuZ<decimal?> getTotalMaxMin_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
+	public override OZList<decimal?> getTotalMaxMin_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
 	{
 		if (fields == null)
 			updateFields();
@@ -1644,13 +1644,13 @@ internal abstract partial class zXhZ : zQhZ
 		long l2_ = ((long)(gdsGroupIndex[gds] & 0x000fffff) << 44) | ((long)(myField_idx & 0x00000fff) << 32) | ((long)(distinctField & 0x00000fff) << 20) | ((long)(conditionField & 0x00000fff) << 8) | 0x30L | (bIgnoreError ? 1 : 0);
 		if (getCache_decimal(gds).containsKey(l_) && getCache_decimal(gds).containsKey(l2_))
 		{
-			zQuZ<decimal?> rv = new zQuZ<decimal?>();
+			OZList<decimal?> rv = new OZList<decimal?>();
 			rv.SetCount(2);
 			rv.SetAt(0, getCache_decimal(gds).get(l_));
 			rv.SetAt(1, getCache_decimal(gds).get(l2_));
 			return rv;
 		}
-		zQuZ<decimal?> t = base.getTotalMaxMin_decimal(gds, myField_idx, distinctField, conditionField, bIgnoreError);
+		OZList<decimal?> t = base.getTotalMaxMin_decimal(gds, myField_idx, distinctField, conditionField, bIgnoreError);
 		getCache_decimal(gds).put(l_, t.GetAt(0));
 		getCache_decimal(gds).put(l2_, t.GetAt(1));
 		return t;
@@ -1783,7 +1783,7 @@ internal abstract partial class zXhZ : zQhZ
 			}
 			info.sortSettings.RemoveAll();
 			info.reorderingDetail = false;
-			zQuZ<zbiZ> si = info.sortSettings;
+			OZList<zbiZ> si = info.sortSettings;
 			try
 			{
 				int k = info.myGroupFields.GetCount();
@@ -2569,7 +2569,7 @@ internal abstract partial class zXhZ : zQhZ
 				;
 			}
 		}
-		zQuZ<zbiZ> si = sortSettingList.sortSettings;
+		OZList<zbiZ> si = sortSettingList.sortSettings;
 		// Sort entries are built once. The field names are cleared at the end, so later calls
 		// return early.
 		if (si.GetCount() > 0)
@@ -2672,7 +2672,7 @@ internal abstract partial class zXhZ : zQhZ
 		// filterFieldSortState: 0 means no filter, 1 means the filter is applied lazily by
 		// ConvertSrcSort, and -1 means the filtered order is complete in hcgSortedIds.
 		filterFieldSortState = ((filterFieldIndex < 0) ? 0 : 1);
-		zQuZ<zbiZ> si = sortSettingList.sortSettings;
+		OZList<zbiZ> si = sortSettingList.sortSettings;
 		if (si.GetCount() < 1)
 			return;
 		if (CurrentHCIndex < 0)

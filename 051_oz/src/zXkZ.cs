@@ -45,7 +45,7 @@ internal class zXkZ : zwkZ {
 			this.xQqbQ = null;
 		}
 		else {
-			zQuZ<zajZ> points = new zQuZ<zajZ>();
+			OZList<zajZ> points = new OZList<zajZ>();
 			points.Add(new zajZ(((xcqbQ.xDibQ - startOffset) + startDepth / 10.0), (startTop + startHeight / 2.0)));
 			points.Add(new zajZ(((xcqbQ.xDibQ - startOffset) + startDepth / 2.0), ((startTop + startHeight) 
 								- startDepth / 2.0 
@@ -62,7 +62,7 @@ internal class zXkZ : zwkZ {
 			this.xPqbQ = null;
 		}
 		else {
-			zQuZ<zajZ> points = new zQuZ<zajZ>();
+			OZList<zajZ> points = new OZList<zajZ>();
 			points.Add(new zajZ(((xcqbQ.xDibQ - endOffset) + endDepth / 10.0), (endTop + endHeight / 2.0)));
 			points.Add(new zajZ(((xcqbQ.xDibQ - endOffset) + endDepth / 2.0), ((endTop + endHeight) 
 								- endDepth / 2.0 

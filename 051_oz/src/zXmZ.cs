@@ -9,8 +9,8 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
     private zZfZ bindListener;
     private int pendingPdfPage;
 
-    private zQuZ<oz.viewer.report.OZCViewerReportInformation> reportInfos
-        = new zQuZ<oz.viewer.report.OZCViewerReportInformation>();
+    private OZList<oz.viewer.report.OZCViewerReportInformation> reportInfos
+        = new OZList<oz.viewer.report.OZCViewerReportInformation>();
 
     private string pdfUrl = "";
 
@@ -201,7 +201,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
     }
 
     public void oneRowBinded
-        (zQuZ<zVmZ> aRow, int index, bool bPage, bool blastPageAdd)
+        (OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd)
     {
         if (bindListener == null)
             return;
@@ -260,7 +260,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
         }
     }
 
-    protected override OZBand _replaceBand(OZBand band, zQuZ<OZBand> bandList)
+    protected override OZBand _replaceBand(OZBand band, OZList<OZBand> bandList)
     {
         OZBand replaced = (OZBand)base._replaceBand(band, bandList);
 

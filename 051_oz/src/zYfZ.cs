@@ -24,7 +24,7 @@ internal class zYfZ : zMfZ
     // 5-digit add-on: the sets for each add-on checksum.
     private static readonly string[] AddOn5Parity = { "BBAAA", "BABAA", "BAABA", "BAAAB", "ABBAA", "AABBA", "AAABB", "ABABA", "ABAAB", "AABAB" };
 
-    private zQuZ<string> segments = new zQuZ<string>();
+    private OZList<string> segments = new OZList<string>();
     private string symbols = "";
 
     public zYfZ(int i) : base(i)

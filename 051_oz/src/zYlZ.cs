@@ -104,26 +104,26 @@ class zYlZ : z9lZ {
         return new zajZ(0, 0);
     }
 
-    public override void autoSizeProcess(zzhZ pDC, zQuZ<z9lZ> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
+    public override void autoSizeProcess(zzhZ pDC, OZList<z9lZ> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
 {
     // Subclasses return the size change; this base version returns zero, so nothing moves. The
     // argument is xCtbQ (51) when shrinking is allowed and 3 otherwise.
     zajZ offSet = this.autoSizeOffSet(pDC, XRKq() ? xCtbQ : 3);
 
-    zQuZ<object> rightLabels = new zQuZ<object>();
-    zQuZ<object> bottomLabels = new zQuZ<object>();
-    zQuZ<string> rightName = new zQuZ<string>();
+    OZList<object> rightLabels = new OZList<object>();
+    OZList<object> bottomLabels = new OZList<object>();
+    OZList<string> rightName = new OZList<string>();
     string strRightName = this.XQKq();
     // An empty list string leaves the name list empty, and findCompByName then returns at once.
     if (zYuZ.length(strRightName) > 0) {
         // Names in the stored list are joined by the "#%$oz*&^" separator.
-        rightName = new zQuZ<string>(zmBZ.split("#%$oz*&^", strRightName));
+        rightName = new OZList<string>(zmBZ.split("#%$oz*&^", strRightName));
     }
 
-    zQuZ<string> bottomName = new zQuZ<string>();
+    OZList<string> bottomName = new OZList<string>();
     string strBottomName = this.XPKq();
     if (zYuZ.length(strBottomName) > 0) {
-        bottomName = new zQuZ<string>(zmBZ.split("#%$oz*&^", strBottomName));
+        bottomName = new OZList<string>(zmBZ.split("#%$oz*&^", strBottomName));
     }
 
     this.findCompByName(labels, rightLabels, rightName);
@@ -155,7 +155,7 @@ class zYlZ : z9lZ {
 }
 
 
-    private void findCompByName(zQuZ<z9lZ> comps, zQuZ<object> newComps, zQuZ<string> arrName) {
+    private void findCompByName(OZList<z9lZ> comps, OZList<object> newComps, OZList<string> arrName) {
         if (arrName == null || arrName.length() == 0) {
             return;
         }

@@ -5,7 +5,7 @@
 internal class zYoZ : zToZ
 {
     private int recordType;
-    private zQuZ<zToZ> children = new zQuZ<zToZ>();
+    private OZList<zToZ> children = new OZList<zToZ>();
 
     public zYoZ(int Version, int Instance, int ID)
         : base(Version, Instance)

@@ -12,7 +12,7 @@ internal class zZgZ
     private string protocolName = string.Empty;
     private string masterSetName = string.Empty;
 
-    zQuZ<zXgZ> dataSets = new zQuZ<zXgZ>();
+    OZList<zXgZ> dataSets = new OZList<zXgZ>();
 
     private z4gZ metaSet;
     private bool doSign;

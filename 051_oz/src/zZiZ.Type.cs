@@ -11,7 +11,7 @@ using common.io;
 internal class zZiZ
 {
     private readonly string m_text;
-    private readonly zQuZ<zWuZ> m_dashes;
+    private readonly OZList<zWuZ> m_dashes;
 
     public zZiZ(string text)
     {
@@ -21,7 +21,7 @@ internal class zZiZ
         {
             return;
         }
-        m_dashes = new zQuZ<zWuZ>();
+        m_dashes = new OZList<zWuZ>();
         foreach (string part in m_text.Split('|'))
         {
             double[] lengths = s_parseNumbers(part);
@@ -63,7 +63,7 @@ internal class zZiZ
     /// <summary>
     /// The patterns per line; null for a solid border.
     /// </summary>
-    public zQuZ<zWuZ> XBCq()
+    public OZList<zWuZ> XBCq()
     {
         return m_dashes;
     }

@@ -1,7 +1,7 @@
 /// <summary>
 /// A list of float values with no extra members.
 /// </summary>
-class zZuZ : zQuZ<float>
+class zZuZ : OZList<float>
 {
     public zZuZ()
     {

@@ -166,7 +166,7 @@ internal class zZyZ {
 				// Each entry in the script list nests one more sup (true) or sub (false) element,
 				// so they stack in list order.
 				if (!region.Xgkcq().equalScript(block.Xgkcq())) {
-					zQuZ<bool> scripts = block.Xgkcq().Script();
+					OZList<bool> scripts = block.Xgkcq().Script();
 					for (int j = 0; j < scripts.GetCount(); j = j + 1) {
 						if (scripts.get(j)) {
 							zCzZ supElement = new zCzZ("sup");

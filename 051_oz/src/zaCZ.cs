@@ -22,7 +22,7 @@ internal class zaCZ : zLBZ
 	/// _childList is kept in the same order as the tab items, so a tab index also indexes its
 	/// child.
 	/// </summary>
-	private zQuZ<zLBZ> _childList	= new zQuZ<zLBZ>();
+	private OZList<zLBZ> _childList	= new OZList<zLBZ>();
 
 	public zaCZ()
         : base()

@@ -273,9 +273,9 @@ internal class zanZ : zbmZ
     }
 
     /// <summary>The title labels, in child order; empty with titles off.</summary>
-    public zQuZ<z9lZ> GetTableTitles()
+    public OZList<z9lZ> GetTableTitles()
     {
-        zQuZ<z9lZ> titles = new zQuZ<z9lZ>();
+        OZList<z9lZ> titles = new OZList<z9lZ>();
         if (!haveTitle)
         {
             return titles;
@@ -292,9 +292,9 @@ internal class zanZ : zbmZ
     }
 
     /// <summary>The value labels of the body row, in child order.</summary>
-    public zQuZ<z9lZ> GetTableValues()
+    public OZList<z9lZ> GetTableValues()
     {
-        zQuZ<z9lZ> values = new zQuZ<z9lZ>();
+        OZList<z9lZ> values = new OZList<z9lZ>();
         double top = haveTitle ? HeaderTop() : double.NaN;
         for (int i = 0; i < xvKbQ.size(); i++)
         {
@@ -311,7 +311,7 @@ internal class zanZ : zbmZ
     /// </summary>
     public void removeBody(int index)
     {
-        zQuZ<z9lZ> values = GetTableValues();
+        OZList<z9lZ> values = GetTableValues();
         if (index < 0 || index >= values.size())
         {
             return;
@@ -420,11 +420,11 @@ internal class zanZ : zbmZ
     /// EMPTYTABLEROWCOUNT more empty rows, and with EMPTYLABELTOPAGEEND empty rows down to the end
     /// of the last page.
     /// </summary>
-    public zQuZ<zQuZ<zQuZ<zSmZ>>> makeTable(zImZ init, zImZ newOne, zXhZ ozds, int gds, bool bNewVersion)
+    public OZList<OZList<OZList<zSmZ>>> makeTable(zImZ init, zImZ newOne, zXhZ ozds, int gds, bool bNewVersion)
     {
-        zQuZ<zQuZ<zQuZ<zSmZ>>> pages = new zQuZ<zQuZ<zQuZ<zSmZ>>>();
-        zQuZ<z9lZ> titles = GetTableTitles();
-        zQuZ<z9lZ> values = GetTableValues();
+        OZList<OZList<OZList<zSmZ>>> pages = new OZList<OZList<OZList<zSmZ>>>();
+        OZList<z9lZ> titles = GetTableTitles();
+        OZList<z9lZ> values = GetTableValues();
         double titleTop = RowTop(titles);
         double titleHeight = RowBottom(titles) - titleTop;
         double bodyTop = RowTop(values);
@@ -433,7 +433,7 @@ internal class zanZ : zbmZ
         double y = init.getTop();
         double bottom = init.Xkabq();
         double right = x;
-        zQuZ<zSmZ> cells = new zQuZ<zSmZ>();
+        OZList<zSmZ> cells = new OZList<zSmZ>();
         int rowsOnPage = 0;
 
         if (haveTitle && titles.size() > 0)
@@ -480,7 +480,7 @@ internal class zanZ : zbmZ
         }
         if (cells.size() > 0)
         {
-            zQuZ<zQuZ<zSmZ>> page = new zQuZ<zQuZ<zSmZ>>();
+            OZList<OZList<zSmZ>> page = new OZList<OZList<zSmZ>>();
             page.Add(cells);
             pages.Add(page);
         }
@@ -490,15 +490,15 @@ internal class zanZ : zbmZ
         return pages;
     }
 
-    private void NextPage(zQuZ<zQuZ<zQuZ<zSmZ>>> pages, ref zQuZ<zSmZ> cells, zImZ newOne, ref double y, ref double bottom,
-        zQuZ<z9lZ> titles, double titleTop, double titleHeight, double x)
+    private void NextPage(OZList<OZList<OZList<zSmZ>>> pages, ref OZList<zSmZ> cells, zImZ newOne, ref double y, ref double bottom,
+        OZList<z9lZ> titles, double titleTop, double titleHeight, double x)
     {
-        zQuZ<zQuZ<zSmZ>> page = new zQuZ<zQuZ<zSmZ>>();
+        OZList<OZList<zSmZ>> page = new OZList<OZList<zSmZ>>();
         page.Add(cells);
         pages.Add(page);
         // The previous page ends at its area's bottom; the caller moves on from there.
         limitBottom = bottom;
-        cells = new zQuZ<zSmZ>();
+        cells = new OZList<zSmZ>();
         y = newOne.getTop();
         bottom = newOne.Xkabq();
         if (haveTitle && fixTitle && titles.size() > 0)
@@ -508,7 +508,7 @@ internal class zanZ : zbmZ
         }
     }
 
-    private static double RowTop(zQuZ<z9lZ> row)
+    private static double RowTop(OZList<z9lZ> row)
     {
         double top = row.size() > 0 ? double.MaxValue : 0;
         for (int i = 0; i < row.size(); i++)
@@ -518,7 +518,7 @@ internal class zanZ : zbmZ
         return top;
     }
 
-    private static double RowBottom(zQuZ<z9lZ> row)
+    private static double RowBottom(OZList<z9lZ> row)
     {
         double bottom = 0;
         for (int i = 0; i < row.size(); i++)
@@ -532,7 +532,7 @@ internal class zanZ : zbmZ
     /// Places a copy of each label of the row with its top at y; a body copy takes its caption
     /// from the data set's current row. Returns the right edge of the row.
     /// </summary>
-    private double PlaceRow(zQuZ<z9lZ> row, double rowTop, double x, double y, zQuZ<zSmZ> cells, bool bBind)
+    private double PlaceRow(OZList<z9lZ> row, double rowTop, double x, double y, OZList<zSmZ> cells, bool bBind)
     {
         double right = x;
         for (int i = 0; i < row.size(); i++)
@@ -557,7 +557,7 @@ internal class zanZ : zbmZ
         return right;
     }
 
-    private void PlaceEmptyRow(zQuZ<z9lZ> row, double rowTop, double x, double y, zQuZ<zSmZ> cells)
+    private void PlaceEmptyRow(OZList<z9lZ> row, double rowTop, double x, double y, OZList<zSmZ> cells)
     {
         for (int i = 0; i < row.size(); i++)
         {

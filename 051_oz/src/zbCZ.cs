@@ -15,7 +15,7 @@ class zbCZ : zLBZ
 
     private Int32 rowHeight = 25;
 
-    private zQuZ<GridLength> columnWidths = new zQuZ<GridLength>();
+    private OZList<GridLength> columnWidths = new OZList<GridLength>();
 
     public zbCZ()
     {
@@ -75,7 +75,7 @@ class zbCZ : zLBZ
     /// Call setColumnNames first: it sizes columnWidths, which this loop reads for each header
     /// column.
     /// </summary>
-    internal new void setModel(zQuZ<z9gZ> data)
+    internal new void setModel(OZList<z9gZ> data)
     {
         if ((columnNames != null) && (columnNames.Length > 0))
         {

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// </summary>
 class zbmZ : z9lZ
 {
-    protected zQuZ<z9lZ> xvKbQ = new zQuZ<z9lZ>();
+    protected OZList<z9lZ> xvKbQ = new OZList<z9lZ>();
     internal zbmZ(zbmZ p) 
         : base(p)
     {
@@ -33,7 +33,7 @@ class zbmZ : z9lZ
     {
         return "";
     }
-    public zQuZ<z9lZ> X5Zq()
+    public OZList<z9lZ> X5Zq()
     {
         return xvKbQ;
     }
@@ -167,7 +167,7 @@ class zbmZ : z9lZ
     /// order of the name list and unmatched names are skipped. The cast to T throws if a matching
     /// child is of another type.
     /// </summary>
-    public void getComponentsByName<T>(zQuZ<string> name, zQuZ<T> rt) where T : z9lZ
+    public void getComponentsByName<T>(OZList<string> name, OZList<T> rt) where T : z9lZ
     {
         int count = xvKbQ.length();
         for (int nameIndex = 0; nameIndex < name.length(); nameIndex++)
@@ -187,7 +187,7 @@ class zbmZ : z9lZ
     /// Appends every direct child whose type code equals the given value, in child order; nested
     /// containers are not searched.
     /// </summary>
-    public void getComponentsByType<T>(int type, zQuZ<T> rt) where T : z9lZ
+    public void getComponentsByType<T>(int type, OZList<T> rt) where T : z9lZ
     {
         for (int count = xvKbQ.length(), index = 0; index < count; index++)
         {
@@ -233,7 +233,7 @@ class zbmZ : z9lZ
             }
         }
     }
-    public virtual void makeGDSRef(zbmZ pParent, JavaMap<string, zQuZ<z3hZ>> groupingInfosMap)
+    public virtual void makeGDSRef(zbmZ pParent, JavaMap<string, OZList<z3hZ>> groupingInfosMap)
     {
         {
             int count = xvKbQ.size();
@@ -297,11 +297,11 @@ class zbmZ : z9lZ
         {
             return;
         }
-        IntMap<zQuZ<zSmZ>> groupComps = new IntMap<zQuZ<zSmZ>>();
+        IntMap<OZList<zSmZ>> groupComps = new IntMap<OZList<zSmZ>>();
         IntMap<zInZ> groupSizes = new IntMap<zInZ>();
-        zQuZ<z9lZ> comps = X5Zq();
+        OZList<z9lZ> comps = X5Zq();
         z9lZ comp;
-        zQuZ<zSmZ> members;
+        OZList<zSmZ> members;
         zInZ gridSize = default(zInZ);
         int tableKey;
         zSmZ cellComp;
@@ -329,7 +329,7 @@ class zbmZ : z9lZ
                         }
                         else
                         {
-                            members = new zQuZ<zSmZ>();
+                            members = new OZList<zSmZ>();
                             groupComps.put(tableKey, members);
                         }
                         if (groupSizes.containsKey(tableKey))
@@ -351,7 +351,7 @@ class zbmZ : z9lZ
                 }
             }
         }
-        zQuZ<zSmZ> grid;
+        OZList<zSmZ> grid;
         int memberCount;
         double minLeft, minTop;
         int memberIndex;
@@ -360,7 +360,7 @@ class zbmZ : z9lZ
         int edgeIndex;
         double start, end, value;
         int placeIndex;
-        foreach (System.Collections.Generic.KeyValuePair<int, zQuZ<zSmZ>> entry in groupComps)
+        foreach (System.Collections.Generic.KeyValuePair<int, OZList<zSmZ>> entry in groupComps)
         {
             tableKey = entry.Key;
             members = groupComps.get(tableKey);
@@ -370,7 +370,7 @@ class zbmZ : z9lZ
                 // Tables with no columns or no rows are skipped entirely.
                 if (gridSize.xGibQ >= 1 && gridSize.xHibQ >= 1)
                 {
-                    grid = new zQuZ<zSmZ>();
+                    grid = new OZList<zSmZ>();
                     // The occupancy grid is column-major: the slot for (col,row) is col * rowCount
                     // + row, and every slot a spanned cell covers points to that cell.
                     grid.length(gridSize.xGibQ * gridSize.xHibQ);
@@ -610,7 +610,7 @@ class zbmZ : z9lZ
     /// Bubble sort that swaps only when the left item is strictly greater, so items that compare
     /// equal keep their relative order.
     /// </summary>
-    public static void SortCompsByLayOut(zQuZ<z9lZ> comps)
+    public static void SortCompsByLayOut(OZList<z9lZ> comps)
     {
         int count = comps.GetCount();
         z9lZ temp;
@@ -678,7 +678,7 @@ class zbmZ : z9lZ
     /// Sorts rows first, then columns, and breaks ties by original position so equal cells keep
     /// their input order. Every item must be a cell component, or the cast throws.
     /// </summary>
-    public static void SortByCellIndex(zQuZ<z9lZ> datas)
+    public static void SortByCellIndex(OZList<z9lZ> datas)
     {
         datas.QuickNBubbleSortKeepOrder(0, datas.size() - 1, true, new OZCCompCellIndex_SORT());
     }
@@ -696,7 +696,7 @@ class zbmZ : z9lZ
             }
         }
     }
-    class OZCCompCellIndex_SORT : zQuZ<z9lZ>.QuickNBubbleSortKeepOrderCompare<z9lZ>
+    class OZCCompCellIndex_SORT : OZList<z9lZ>.QuickNBubbleSortKeepOrderCompare<z9lZ>
     {
         public int compare(z9lZ nValue1, int nIndex1, z9lZ nValue2, int nIndex2)
         {

@@ -10,11 +10,11 @@ internal class zbtZ : zmtZ
 
 	private zptZ fields;
 
-	private zQuZ<zAtZ> fonts = new zQuZ<zAtZ>();
+	private OZList<zAtZ> fonts = new OZList<zAtZ>();
 
 	private JavaMap<string, zCtZ> forms = new JavaMap<string, zCtZ>();
 
-	public zQuZ<zQtZ> xvVcQ = new zQuZ<zQtZ>();
+	public OZList<zQtZ> xvVcQ = new OZList<zQtZ>();
 
 	public zbtZ(zstZ p_pAOwner)
 		: base(p_pAOwner)
@@ -115,7 +115,7 @@ internal class zbtZ : zmtZ
 		return fields;
 	}
 
-	public zQuZ<zAtZ> XABbq()
+	public OZList<zAtZ> XABbq()
 	{
 		return fonts;
 	}

@@ -25,8 +25,8 @@ class zbuZ
         zyhZ oz_cdc = new zyhZ(null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
         // sortList receives the components in draw order. When tables are saved as native tables,
         // cells absorbed into a table are left out and replaced by the merged table.
-        zQuZ<z9lZ> compList;
-        zQuZ<z9lZ> sortList = new zQuZ<z9lZ>();
+        OZList<z9lZ> compList;
+        OZList<z9lZ> sortList = new OZList<z9lZ>();
 
         compList = page.X5Zq();
         int nSize = compList.size();
@@ -1653,12 +1653,12 @@ class zbuZ
     /// </summary>
     private void makeTable(zyhZ ozCDC, zkmZ pTable, object slide, object ppt)
     {
-        zQuZ<z9lZ> cellList = pTable.X5Zq();
+        OZList<z9lZ> cellList = pTable.X5Zq();
         zbjZ tableRect = new zbjZ();
         // makeTableMetrics fills tableRect and returns a row-by-column grid of cell references. A
         // spanned cell appears in every grid slot it covers, so equal references mean "same cell".
         // A null grid means there is nothing to draw.
-        zQuZ<zQuZ<zSmZ>> cellGrid = zOrZ.makeTableMetrics(pTable, tableRect);
+        OZList<OZList<zSmZ>> cellGrid = zOrZ.makeTableMetrics(pTable, tableRect);
         if (cellGrid == null)
         {
             return;
@@ -1708,7 +1708,7 @@ class zbuZ
         // The counter restarts at zero and now serves as the running table-cell index. It must
         // advance exactly once per fetched cell.
         nCellCount = 0;
-        zQuZ<zSmZ> inputList = new zQuZ<zSmZ>();
+        OZList<zSmZ> inputList = new OZList<zSmZ>();
         for (int i = 0; i < nCompCount; i++)
         {
             zSmZ pCell = (zSmZ)cellList.get(i);

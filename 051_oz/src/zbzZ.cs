@@ -113,7 +113,7 @@ internal class zbzZ
     /// </summary>
     public int xMMbQ;
 
-    private zQuZ<Item> items;
+    private OZList<Item> items;
     private int next;
     private int nextOffset;
     private zyzZ pendingTable;
@@ -126,7 +126,7 @@ internal class zbzZ
     private double usedHeight;
     private bool checkNext;
     private double nextHeight;
-    private zQuZ<Piece> pagePieces;
+    private OZList<Piece> pagePieces;
 
     // the line being filled
     private z7yZ line;
@@ -134,7 +134,7 @@ internal class zbzZ
     private double lineRoom;
     private int lineStartItem;
     private int lineStartOffset;
-    private zQuZ<Piece> linePieces;
+    private OZList<Piece> linePieces;
 
     public zbzZ(zjzZ document, zzhZ dc, bool keepContent, double wrapSpace)
     {
@@ -204,7 +204,7 @@ internal class zbzZ
         usedHeight = 0;
         checkNext = bCheckNext;
         nextHeight = nextPageHeight;
-        pagePieces = new zQuZ<Piece>();
+        pagePieces = new OZList<Piece>();
         line = null;
 
         int i = next;
@@ -411,7 +411,7 @@ internal class zbzZ
         lineWidth = 0;
         lineStartItem = index;
         lineStartOffset = offset;
-        linePieces = new zQuZ<Piece>();
+        linePieces = new OZList<Piece>();
         double indent = Indent(it.block, true);
         line.SetPadding(indent, 0, 0, 0);
         lineRoom = pageWidth - indent - RightIndent(it.block);
@@ -608,7 +608,7 @@ internal class zbzZ
         {
             return;
         }
-        items = new zQuZ<Item>();
+        items = new OZList<Item>();
         if (document != null)
         {
             Collect(document);
@@ -654,9 +654,9 @@ internal class zbzZ
     /// The words of a text, each with the blanks after it; a CJK character is a word of its own
     /// unless flag 4 of xMMbQ is set.
     /// </summary>
-    private zQuZ<string> SplitWords(string text)
+    private OZList<string> SplitWords(string text)
     {
-        zQuZ<string> words = new zQuZ<string>();
+        OZList<string> words = new OZList<string>();
         bool cjkBreaks = (xMMbQ & 4) == 0;
         int start = 0;
         for (int k = 0; k < text.Length; k++)

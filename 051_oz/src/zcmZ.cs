@@ -34,14 +34,14 @@ internal class zcmZ : zbmZ
     private string[] pivotNames;
     private bool[] pivotFlags;
     private int[] summaryTypes;
-    private zQuZ<zQuZ<zenZ>> valueShapes;
+    private OZList<OZList<zenZ>> valueShapes;
     private bool[] valueShapeFlags;
-    private zQuZ<zQuZ<zenZ>> valueTitleShapes;
+    private OZList<OZList<zenZ>> valueTitleShapes;
     private bool[] valueTitleFlags;
     private bool showValueTitle;
     private bool valueVerticalLayout;
-    private zQuZ<string> valueNames;
-    private zQuZ<string> valueAggregations;
+    private OZList<string> valueNames;
+    private OZList<string> valueAggregations;
     private int valueCount;
     private zXhZ dataSet;
     private string dataSetName = "";
@@ -70,7 +70,7 @@ internal class zcmZ : zbmZ
         dataMade = comp.dataMade;
         pivotLayout = comp.pivotLayout;
         pivotDepth = comp.pivotDepth;
-        valueNames = new zQuZ<string>();
+        valueNames = new OZList<string>();
         int i = 0;
 
         for (; i < comp.valueNames.size(); i++)
@@ -78,7 +78,7 @@ internal class zcmZ : zbmZ
             valueNames.push(comp.valueNames.get(i));
         }
 
-        valueAggregations = new zQuZ<string>();
+        valueAggregations = new OZList<string>();
         i = 0;
 
         for (; i < comp.valueAggregations.GetSize(); i++)
@@ -146,7 +146,7 @@ internal class zcmZ : zbmZ
 
         mainTitleShape = comp.mainTitleShape;
         dataSet = comp.dataSet;
-        valueShapes = new zQuZ<zQuZ<zenZ>>();
+        valueShapes = new OZList<OZList<zenZ>>();
         i = 0;
 
         for (; i < comp.valueShapes.GetSize(); i++)
@@ -162,7 +162,7 @@ internal class zcmZ : zbmZ
             valueShapeFlags[i] = comp.valueShapeFlags[i];
         }
 
-        valueTitleShapes = new zQuZ<zQuZ<zenZ>>();
+        valueTitleShapes = new OZList<OZList<zenZ>>();
         i = 0;
 
         for (; i < comp.valueTitleShapes.GetSize(); i++)
@@ -187,8 +187,8 @@ internal class zcmZ : zbmZ
         fixedTitle = dataMade = false;
         pivotLayout = pivotDepth = 0;
         odiName = "";
-        valueNames = new zQuZ<string>();
-        valueAggregations = new zQuZ<string>();
+        valueNames = new OZList<string>();
+        valueAggregations = new OZList<string>();
         mainRows = new zDlZ[0];
         mainCols = new zDlZ[0];
         // Eight title slots, four pivot slots (pivotLayout 0 or 2 plus pivotDepth 0 or 1) and nine
@@ -200,11 +200,11 @@ internal class zcmZ : zbmZ
         summaryTypes = new int[4];
         zyuZ.Fill(summaryTypes, 0, 0, 4);
         dataSet = null;
-        valueShapes = new zQuZ<zQuZ<zenZ>>();
+        valueShapes = new OZList<OZList<zenZ>>();
         // Value slots 0 to 8 take value shapes; addVShape keeps 100, 101 and 102 apart and maps
         // them to the three value title lists instead.
         valueShapeFlags = new bool[9];
-        valueTitleShapes = new zQuZ<zQuZ<zenZ>>();
+        valueTitleShapes = new OZList<OZList<zenZ>>();
         valueTitleFlags = new bool[3];
         int i = 0;
 
@@ -215,12 +215,12 @@ internal class zcmZ : zbmZ
 
         i = 0;
 
-        zQuZ<zenZ> list;
+        OZList<zenZ> list;
 
         // Every slot gets an empty list up front so addVShape can push without checking for null.
         for (; i < 9; i++)
         {
-            list = new zQuZ<zenZ>();
+            list = new OZList<zenZ>();
             valueShapes.add(list);
             valueShapeFlags[i] = false;
         }
@@ -236,7 +236,7 @@ internal class zcmZ : zbmZ
 
         for (; i < 3; i++)
         {
-            list = new zQuZ<zenZ>();
+            list = new OZList<zenZ>();
             valueTitleShapes.add(list);
             valueTitleFlags[i] = false;
         }
@@ -645,7 +645,7 @@ internal class zcmZ : zbmZ
     public bool XH1q()
     {
         int i;
-        zQuZ<string> vector = crossTable.getkeys(0);
+        OZList<string> vector = crossTable.getkeys(0);
         // Main row headers are the distinct values of key part 0, the first row pivot. Sub rows
         // use part 1.
         mainRowCount = vector.size();
@@ -670,7 +670,7 @@ internal class zcmZ : zbmZ
         int i;
         // Main column headers come from key part 2 and sub columns from part 3, which matches the
         // pivot index pivotLayout 2 plus pivotDepth.
-        zQuZ<string> vector = crossTable.getkeys(2);
+        OZList<string> vector = crossTable.getkeys(2);
         mainColCount = vector.size();
         mainCols = new zDlZ[mainColCount];
 
@@ -693,7 +693,7 @@ internal class zcmZ : zbmZ
     {
         int count;
         string s;
-        zQuZ<string> vector;
+        OZList<string> vector;
         oz.client.util.OZCSearchKey key = new oz.client.util.OZCSearchKey(4);
 
         // Sub rows are filled only when title slot 2 has a shape. Otherwise the header keeps its
@@ -727,7 +727,7 @@ internal class zcmZ : zbmZ
     {
         int count;
         string s = null;
-        zQuZ<string> vector = null;
+        OZList<string> vector = null;
         oz.client.util.OZCSearchKey key = new oz.client.util.OZCSearchKey(4);
 
         if (titleFlags[6])

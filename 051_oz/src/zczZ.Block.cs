@@ -126,7 +126,7 @@ internal class zjzZ : zczZ
     private int horizontalAlignment;
     private bool hasBackground;
     private int background;
-    private zQuZ<zczZ> blocks = new zQuZ<zczZ>();
+    private OZList<zczZ> blocks = new OZList<zczZ>();
 
     /// <summary>
     /// The indent of the first line.

@@ -10,7 +10,7 @@ internal partial class zdmZ : zbmZ {
         x4LbQ = 0;
         x5LbQ = 0;
         zQmZ pColNode;
-        zQuZ<zQmZ> childS;
+        OZList<zQmZ> childS;
         int i, j, k;
         double xPos, yMaxH, yH;
         zdnZ title;
@@ -65,18 +65,18 @@ internal partial class zdmZ : zbmZ {
         }
         if (xcMbQ && depthH_NPR >= 0) {
             int colPivotsMaxW;
-            zQuZ<zQuZ<zQmZ>> rowPivotColsNodes = new zQuZ<zQuZ<zQmZ>>();
+            OZList<OZList<zQmZ>> rowPivotColsNodes = new OZList<OZList<zQmZ>>();
             i = 0;
             // One bucket per level plus one more, so FetchRowNodes can also fill the deepest
             // level. The sizing loop below only walks the first depthH_NPR buckets.
             for (; i < depthH_NPR + 1; i++) {
-                rowPivotColsNodes.push(new zQuZ<zQmZ>());
+                rowPivotColsNodes.push(new OZList<zQmZ>());
             }
             FetchRowNodes(rowPivotColsNodes, pRowTree.Xdnbq(), 0);
             i = 0;
             for (; i < depthH_NPR; i++) {
                 colPivotsMaxW = 0;
-                zQuZ<zQmZ> vectr = rowPivotColsNodes.@get(i);
+                OZList<zQmZ> vectr = rowPivotColsNodes.@get(i);
                 depthH_All = vectr.size();
                 colW = 0d;
                 j = 0;
@@ -556,7 +556,7 @@ internal partial class zdmZ : zbmZ {
     /// </summary>
     private void autoSizeNodeHeight(zQmZ parent, double parentH, bool bCheckInvisible, bool bRowPivotHExtend) {
         zQmZ childN;
-        zQuZ<zQmZ> childS = parent.XOabq();
+        OZList<zQmZ> childS = parent.XOabq();
         int size = childS.GetSize();
         double childH = 0d;
         if (size > 0) {
@@ -611,7 +611,7 @@ internal partial class zdmZ : zbmZ {
     /// </summary>
     private void autoSizeNodeWidth(zQmZ parent, double parentW, bool bCheckInvisible) {
         zQmZ childN;
-        zQuZ<zQmZ> childS = parent.XOabq();
+        OZList<zQmZ> childS = parent.XOabq();
         int size = childS.GetSize();
         double childW = 0d;
         if (size > 0) {
@@ -660,14 +660,14 @@ internal partial class zdmZ : zbmZ {
     /// Splits the row headers and cells into page groups. Each pass of the loop builds one page,
     /// sets cell indexes and positions, and records per-page row counts in xYLbQ and tops in x1LbQ.
     /// </summary>
-    private zQuZ<zQuZ<z9lZ>> makeRowTitle(zcnZ pRowTree, int totalDepthW, int totalDepthH, int maxDepthW) {
+    private OZList<OZList<z9lZ>> makeRowTitle(zcnZ pRowTree, int totalDepthW, int totalDepthH, int maxDepthW) {
         x4LbQ = 0;
         z9lZ copyOfRowTitle, copyOfRowTreeTitle;
         zQmZ pRowNode;
         int i;
-        zQuZ<zQuZ<z9lZ>> prtV = new zQuZ<zQuZ<z9lZ>>();
-        zQuZ<z9lZ> copyRowTitle_F1 = new zQuZ<z9lZ>();
-        xuLbQ = new zQuZ<zQuZ<z9lZ>>();
+        OZList<OZList<z9lZ>> prtV = new OZList<OZList<z9lZ>>();
+        OZList<z9lZ> copyRowTitle_F1 = new OZList<z9lZ>();
+        xuLbQ = new OZList<OZList<z9lZ>>();
         int rowStartInd;
         double t, h;
         bool bNext = false;
@@ -731,8 +731,8 @@ internal partial class zdmZ : zbmZ {
             }
             rowStartInd = x4LbQ;
             int q;
-            zQuZ<z9lZ> tablizedRowHeaderGroup = new zQuZ<z9lZ>();
-            zQuZ<z9lZ> tablizedRowHeaderGroupTree = new zQuZ<z9lZ>();
+            OZList<z9lZ> tablizedRowHeaderGroup = new OZList<z9lZ>();
+            OZList<z9lZ> tablizedRowHeaderGroupTree = new OZList<z9lZ>();
             pRowNode = pRowTree.Xdnbq();
             resetAllParentHeight(pRowNode);
             t = rect.getTop();
@@ -932,7 +932,7 @@ internal partial class zdmZ : zbmZ {
                     int savedRowStart = rowStartInd;
                     for (; rowStartInd < x4LbQ; rowStartInd++) {
                         pRowNode = xWLbQ.@get(rowStartInd);
-                        zQuZ<zQmZ> childS = pRowNode.XOabq();
+                        OZList<zQmZ> childS = pRowNode.XOabq();
                         k = 0;
                         for (; k < xsLbQ; k++) {
                             _childN = childS.@get(k);

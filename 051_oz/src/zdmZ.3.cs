@@ -10,16 +10,16 @@ partial class zdmZ : zbmZ
     /// page, and xZLbQ gets the column count of each page. When xeLbQ is set, the repeated
     /// row-group cells for each page are collected in xvLbQ.
     /// </summary>
-    private zQuZ<zQuZ<z9lZ>> makeColTitle(zcnZ pColTree, int totalDepthW, int totalDepthH, int maxDepthH)
+    private OZList<OZList<z9lZ>> makeColTitle(zcnZ pColTree, int totalDepthW, int totalDepthH, int maxDepthH)
     {
         x5LbQ = 0;
         z9lZ child;
         z9lZ childR;
         zQmZ header;
         int iCellCount;
-        zQuZ<zQuZ<z9lZ>> headers = new zQuZ<zQuZ<z9lZ>>();
-        zQuZ<z9lZ> repeatTitles = new zQuZ<z9lZ>();
-        xvLbQ = new zQuZ<zQuZ<z9lZ>>();
+        OZList<OZList<z9lZ>> headers = new OZList<OZList<z9lZ>>();
+        OZList<z9lZ> repeatTitles = new OZList<z9lZ>();
+        xvLbQ = new OZList<OZList<z9lZ>>();
         double sumChild;
         int nH;
         bool bEndCol = false;
@@ -95,8 +95,8 @@ partial class zdmZ : zbmZ
 
             nH = x5LbQ;
 
-            zQuZ<z9lZ> titles = new zQuZ<z9lZ>();
-            zQuZ<z9lZ> rowGroups = new zQuZ<z9lZ>();
+            OZList<z9lZ> titles = new OZList<z9lZ>();
+            OZList<z9lZ> rowGroups = new OZList<z9lZ>();
             header = pColTree.Xdnbq();
             // Parent widths are zeroed before each page, so addParentWidth adds up only the
             // columns placed on this page.
@@ -337,7 +337,7 @@ partial class zdmZ : zbmZ
                     for( ; nH < x5LbQ; nH++ )
                     {
                         header = xXLbQ.get( nH ); // ptrCols[nH];
-                        zQuZ<zQmZ> cols = header.XOabq();
+                        OZList<zQmZ> cols = header.XOabq();
                         for( int l = 0; l < xsLbQ; l++ )
                         {
                             header = cols.get( l );
@@ -386,7 +386,7 @@ partial class zdmZ : zbmZ
             return;
         }
 
-        xwLbQ = new zQuZ<z9lZ>();
+        xwLbQ = new OZList<z9lZ>();
 
         z9lZ rowH;
         double top = xSLbQ;
@@ -450,7 +450,7 @@ partial class zdmZ : zbmZ
     {
         zQmZ child;
         z2lZ label;
-        zQuZ<zQmZ> coordinates = parent.XOabq();
+        OZList<zQmZ> coordinates = parent.XOabq();
         for( int i = 0; i < coordinates.size(); i++ )
         {
             child = coordinates.get( i );
@@ -472,7 +472,7 @@ partial class zdmZ : zbmZ
     {
         zQmZ child;
         z2lZ label;
-        zQuZ<zQmZ> coordinates = parent.XOabq();
+        OZList<zQmZ> coordinates = parent.XOabq();
         for( int i = 0; i < coordinates.size(); i++ )
         {
             child = coordinates.get( i );
@@ -669,17 +669,17 @@ partial class zdmZ : zbmZ
     /// page of each column group from the row group before, so makePage can carry on from it. The
     /// first row group starts with null.
     /// </summary>
-    private void makePageSet( int totalDepthW, int totalDepthH, zQuZ<zQuZ<z9lZ>> rowTitles, zQuZ<zQuZ<z9lZ>> colTitles )
+    private void makePageSet( int totalDepthW, int totalDepthH, OZList<OZList<z9lZ>> rowTitles, OZList<OZList<z9lZ>> colTitles )
     {
         int pageCount = 0;
-        xtLbQ = new zQuZ<zQuZ<zQuZ<z9lZ>>>();
+        xtLbQ = new OZList<OZList<OZList<z9lZ>>>();
         x4LbQ = 0;
-        zQuZ<zQuZ<z9lZ>> childs;
+        OZList<OZList<z9lZ>> childs;
         zWuZ lastPage = new zWuZ();
-        zQuZ<zWuZ> lowerPages = new zQuZ<zWuZ>( colTitles.size() );
+        OZList<zWuZ> lowerPages = new OZList<zWuZ>( colTitles.size() );
         for( int i = 0; i < rowTitles.size(); i++ )
         {
-            childs = new zQuZ<zQuZ<z9lZ>>();
+            childs = new OZList<OZList<z9lZ>>();
             x5LbQ = 0;
             int groupCol;
             for( groupCol = 0; groupCol < colTitles.size(); groupCol++ )

@@ -6,10 +6,10 @@ internal partial class zdmZ : zbmZ {
 	/// its cell list onto pages. pColSpan is replaced with a fresh column-edge table on the first
 	/// page row when column spanning applies, and later page rows reuse it unchanged.
 	/// </summary>
-	private void makePage(int rIdx, int cIdx, zQuZ<zQuZ<z9lZ>> pages, int totalDepthW, int totalDepthH, zQuZ<zQuZ<z9lZ>> rowTitles, zQuZ<zQuZ<z9lZ>> colTitles, ref zWuZ pColSpan) {
+	private void makePage(int rIdx, int cIdx, OZList<OZList<z9lZ>> pages, int totalDepthW, int totalDepthH, OZList<OZList<z9lZ>> rowTitles, OZList<OZList<z9lZ>> colTitles, ref zWuZ pColSpan) {
 		if (xmjbQ.xKVbQ) throw new zZxZ();
 			zImZ bounds = new zImZ();
-			zQuZ<z9lZ> listNow = new zQuZ<z9lZ>();
+			OZList<z9lZ> listNow = new OZList<z9lZ>();
 			int sheetIdx = zSmZ.XFcbq();
 			z9lZ cell = null;
 			double x;
@@ -136,10 +136,10 @@ internal partial class zdmZ : zbmZ {
 				y += xSLbQ;
 			}
 			int maximum_depth_ctr = 0;
-			zQuZ<z9lZ> rowLabels = null;
-			zQuZ<z9lZ> rowLabelsMinusLast = null;
-			zQuZ<z9lZ> colLabels = null;
-			zQuZ<z9lZ> colLabelsMinusLast = null;
+			OZList<z9lZ> rowLabels = null;
+			OZList<z9lZ> rowLabelsMinusLast = null;
+			OZList<z9lZ> colLabels = null;
+			OZList<z9lZ> colLabelsMinusLast = null;
 			// With repeated headers the shared title cells are copied before they are moved. Each
 			// page gets its own instance with this page's sheet index, and the source lists stay
 			// untouched for the next page.

@@ -91,7 +91,7 @@ internal partial class zdmZ : zbmZ
 		zZmZ pMainNode;
 		int i, j, prevStart, delStart, delEnd, tempi, i1, j1;
 		double xOffset = 0, yOffset = 0;
-		zQuZ<zQuZ<zQuZ<zenZ>>> temp;
+		OZList<OZList<OZList<zenZ>>> temp;
 		zenZ pGridText;
 		zdnZ pFieldText;
 		zZmZ pNode;
@@ -138,14 +138,14 @@ internal partial class zdmZ : zbmZ
 			if(zyuZ.CompareNoCase(pMainNode.xfTbQ.get(0), "NON") == 0)	//NON
 			{
 				delStart = xALbQ;
-				temp = new zQuZ<zQuZ<zQuZ<zenZ>>>(xALbQ);
+				temp = new OZList<OZList<OZList<zenZ>>>(xALbQ);
 				for(i = 0; i < xALbQ; i++)
 				{
-					zQuZ<zQuZ<zenZ>> twe2 = new zQuZ<zQuZ<zenZ>>(xBLbQ);
+					OZList<OZList<zenZ>> twe2 = new OZList<OZList<zenZ>>(xBLbQ);
 					temp.set(i, twe2);
 					for(j = 0; j < xBLbQ; j++)
 					{
-						zQuZ<zenZ> tempk = new zQuZ<zenZ>(xsLbQ);
+						OZList<zenZ> tempk = new OZList<zenZ>(xsLbQ);
 						temp.get(i).set(j, tempk);
 					}
 				}
@@ -157,14 +157,14 @@ internal partial class zdmZ : zbmZ
 				delStart = getDelPoint(xnLbQ, depth);
 				// The new grid has XIhbq() fewer rows. The copy loop below fills it in order
 				// through tempi, so every kept row lands in a row with no gap.
-				temp = new zQuZ<zQuZ<zQuZ<zenZ>>>(xALbQ - pMainNode.XIhbq());
+				temp = new OZList<OZList<OZList<zenZ>>>(xALbQ - pMainNode.XIhbq());
 				for(i = 0; i < xALbQ - pMainNode.XIhbq(); i++)
 				{
-					zQuZ<zQuZ<zenZ>> twe3 = new zQuZ<zQuZ<zenZ>>(xBLbQ);
+					OZList<OZList<zenZ>> twe3 = new OZList<OZList<zenZ>>(xBLbQ);
 					temp.set(i, twe3);
 					for(j = 0; j < xBLbQ; j++)
 					{
-						zQuZ<zenZ> tempk2 = new zQuZ<zenZ>(xsLbQ);
+						OZList<zenZ> tempk2 = new OZList<zenZ>(xsLbQ);
 						temp.get(i).set(j, tempk2);
 					}
 				}
@@ -311,7 +311,7 @@ internal partial class zdmZ : zbmZ
 			// flags are set to the state that the "no pivot" check above rejects.
 			if(xqLbQ == 1)
 			{
-				zQuZ<string> twe4 = new zQuZ<string>();
+				OZList<string> twe4 = new OZList<string>();
 				twe4.push("NON");
 				xnLbQ.get(0).xfTbQ = twe4;
 				xnLbQ.get(0).xhTbQ = 1;
@@ -324,7 +324,7 @@ internal partial class zdmZ : zbmZ
 				{
 					// The column node list is rebuilt with one more slot than xrLbQ, keeping its
 					// first xrLbQ nodes.
-					zQuZ<zZmZ> rp = new zQuZ<zZmZ>(xrLbQ + 1);
+					OZList<zZmZ> rp = new OZList<zZmZ>(xrLbQ + 1);
 					for(i = 0;  i < xrLbQ; i++) rp.set(i, xoLbQ.get(i));
 					xoLbQ = rp;
 				}
@@ -332,7 +332,7 @@ internal partial class zdmZ : zbmZ
 			else
 			{
 				xqLbQ--;
-				zQuZ<zZmZ> np = new zQuZ<zZmZ>(xqLbQ);
+				OZList<zZmZ> np = new OZList<zZmZ>(xqLbQ);
 				j = 0;
 				for(i = 0; i < xqLbQ + 1; i++)
 				{
@@ -398,14 +398,14 @@ internal partial class zdmZ : zbmZ
 				// For a NON column node, delStart is xBLbQ, so no column is dropped and the cells
 				// only move up.
 				delStart = xBLbQ;
-				temp = new zQuZ<zQuZ<zQuZ<zenZ>>>(xALbQ);
+				temp = new OZList<OZList<OZList<zenZ>>>(xALbQ);
 				for(i=0;i < xALbQ;i++)
 				{
-					zQuZ<zQuZ<zenZ>> twe5  = new zQuZ<zQuZ<zenZ>>(xBLbQ);
+					OZList<OZList<zenZ>> twe5  = new OZList<OZList<zenZ>>(xBLbQ);
 					temp.set(i, twe5);
 					for(j=0;j < xBLbQ;j++)
 					{
-						zQuZ<zenZ> twe5k  = new zQuZ<zenZ>(xsLbQ);
+						OZList<zenZ> twe5k  = new OZList<zenZ>(xsLbQ);
 						temp.get(i).set(j, twe5k);
 					}
 				}
@@ -413,14 +413,14 @@ internal partial class zdmZ : zbmZ
 			else
 			{
 				delStart = getDelPoint(xoLbQ, depth);
-				temp = new zQuZ<zQuZ<zQuZ<zenZ>>>(xALbQ);
+				temp = new OZList<OZList<OZList<zenZ>>>(xALbQ);
 				for(i=0;i < xALbQ;i++)
 				{
-					zQuZ<zQuZ<zenZ>> twe6 = new zQuZ<zQuZ<zenZ>>(xBLbQ - pMainNode.XIhbq());
+					OZList<OZList<zenZ>> twe6 = new OZList<OZList<zenZ>>(xBLbQ - pMainNode.XIhbq());
 					temp.set(i, twe6);
 					for(j=0;j < xBLbQ - pMainNode.XIhbq();j++)
 					{
-						zQuZ<zenZ> twe6k = new zQuZ<zenZ>(xsLbQ);
+						OZList<zenZ> twe6k = new OZList<zenZ>(xsLbQ);
 						temp.get(i).set(j, twe6k);
 					}
 				}
@@ -561,7 +561,7 @@ internal partial class zdmZ : zbmZ
 			// node list is then rebuilt to xqLbQ + 1 slots when x7LbQ is set.
 			if(xrLbQ == 1)
 			{
-				zQuZ<string> twe7 = new zQuZ<string>();
+				OZList<string> twe7 = new OZList<string>();
 				twe7.push("NON");
 				xoLbQ.get(0).xfTbQ = twe7;
 				xoLbQ.get(0).xhTbQ = 1;
@@ -572,7 +572,7 @@ internal partial class zdmZ : zbmZ
 				x8LbQ = true;
 				if(x7LbQ)	//don't hide grand total
 				{
-					zQuZ<zZmZ> rp = new zQuZ<zZmZ>(xqLbQ + 1);
+					OZList<zZmZ> rp = new OZList<zZmZ>(xqLbQ + 1);
 					for(i = 0;  i < xqLbQ; i++) rp.set(i, xnLbQ.get(i));
 					xnLbQ = rp;
 				}
@@ -580,7 +580,7 @@ internal partial class zdmZ : zbmZ
 			else
 			{
 				xrLbQ--;
-				zQuZ<zZmZ> np = new zQuZ<zZmZ>(xrLbQ);
+				OZList<zZmZ> np = new OZList<zZmZ>(xrLbQ);
 				j = 0;
 				for(i = 0; i < xrLbQ + 1; i++)
 				{
@@ -637,7 +637,7 @@ internal partial class zdmZ : zbmZ
 			return;
 		}
 		
-		zQuZ<string> temp = fromField.xfTbQ;
+		OZList<string> temp = fromField.xfTbQ;
 		fromField.xfTbQ = toField.xfTbQ;
 		toField.xfTbQ = temp;
 		
@@ -662,7 +662,7 @@ internal partial class zdmZ : zbmZ
     /// The result starts at 1 and adds the item count of every non-NON node deeper than depth. This
     /// gives the first grid index of the band that belongs to the node at depth.
     /// </summary>
-    private int getDelPoint(zQuZ<zZmZ> p, int depth)
+    private int getDelPoint(OZList<zZmZ> p, int depth)
 	{
 		int nDelX = 1;
 		int i;

@@ -13,8 +13,8 @@ partial class zdmZ
 
 
         // This empty array is replaced at once by the children list below.
-        zQuZ<zQmZ> pArrayOfChildren
-            = new zQuZ<zQmZ>();
+        OZList<zQmZ> pArrayOfChildren
+            = new OZList<zQmZ>();
 
         // A leaf counts as one. Children that have no children of their own also count one each
         // without recursion.
@@ -94,7 +94,7 @@ partial class zdmZ
 
         else
         {
-            zQuZ<zQmZ> pArrayOfRowChildren
+            OZList<zQmZ> pArrayOfRowChildren
                 = parent.XOabq();
             int size
                 = parent.XQabq();
@@ -151,7 +151,7 @@ partial class zdmZ
 
         else
         {
-            zQuZ<zQmZ> pArrayOfColChildren
+            OZList<zQmZ> pArrayOfColChildren
                 = parent.XOabq();
             int size
                 = parent.XQabq();
@@ -240,8 +240,8 @@ partial class zdmZ
         z9lZ pTitleInfo;
         zQmZ pNode
             = null;
-        zQuZ<String> captions
-            = new zQuZ<String>();
+        OZList<String> captions
+            = new OZList<String>();
         z2uZ positions
             = new z2uZ();
 
@@ -482,8 +482,8 @@ partial class zdmZ
         z9lZ pTitleInfo;
         zQmZ pNode
             = null;
-        zQuZ<String> captions
-            = new zQuZ<String>();
+        OZList<String> captions
+            = new OZList<String>();
         z2uZ positions
             = new z2uZ();
 
@@ -707,7 +707,7 @@ partial class zdmZ
 	private void makeValueCell(zcnZ pRowTree, zcnZ pColTree)
     {
         xVLbQ
-            = new zQuZ<zenZ>(x2LbQ * x3LbQ * xsLbQ);
+            = new OZList<zenZ>(x2LbQ * x3LbQ * xsLbQ);
         // x4LbQ is the current row leaf and x5LbQ the current column leaf. Every phase-3 call
         // writes at the slot these two give, so the walk must visit leaves in the same order as
         // rowVTadd and colVTadd pushed them into xWLbQ and xXLbQ.
@@ -715,7 +715,7 @@ partial class zdmZ
         x5LbQ = 0;
 
         zQmZ pRowCurNode, pRowChild;
-        zQuZ<zQmZ> pArrayOfRowChildren;
+        OZList<zQmZ> pArrayOfRowChildren;
         OZCIntDataKey dataKey
             = new OZCIntDataKey(Xa2q());
         OZCIntSearchKey searchKey
@@ -796,8 +796,8 @@ partial class zdmZ
         int rowTitleID)
     {
         zQmZ pColCurNode, pColChild;
-        zQuZ<zQmZ> pArrayOfColChildren
-            = new zQuZ<zQmZ>();
+        OZList<zQmZ> pArrayOfColChildren
+            = new OZList<zQmZ>();
 
         pColTree
             .setCurNode(pColTree.Xdnbq());
@@ -868,8 +868,8 @@ partial class zdmZ
     {
         z9lZ pCellInfo;
 
-        zQuZ<String> brokenCaptionList
-            = new zQuZ<String>();
+        OZList<String> brokenCaptionList
+            = new OZList<String>();
 
         String strCaption,
             strHolder,
@@ -1105,7 +1105,7 @@ partial class zdmZ
         curDepth++;
 
         zQmZ pRowChild;
-        zQuZ<zQmZ> pArrayOfRowChildren
+        OZList<zQmZ> pArrayOfRowChildren
             = parent.XOabq();
         int size = parent.XQabq();
 
@@ -1170,7 +1170,7 @@ partial class zdmZ
         curDepth++;
 
         zQmZ pColChild;
-        zQuZ<zQmZ> pArrayOfColChildren
+        OZList<zQmZ> pArrayOfColChildren
             = parent.XOabq();
         int size = parent.XQabq();
 
@@ -1232,8 +1232,8 @@ partial class zdmZ
         zQmZ pColCurNode
             = pColTree.Xcnbq();
         zQmZ pColChild;
-        zQuZ<zQmZ> pArrayOfColChildren
-            = new zQuZ<zQmZ>();
+        OZList<zQmZ> pArrayOfColChildren
+            = new OZList<zQmZ>();
 
         int depth = 0;
         pArrayOfColChildren
@@ -1304,7 +1304,7 @@ partial class zdmZ
         curDepth++;
 
         zQmZ pColChild;
-        zQuZ<zQmZ> pArrayOfColChildren
+        OZList<zQmZ> pArrayOfColChildren
             = parent.XOabq();
         int size = parent.XQabq();
 
@@ -1706,10 +1706,10 @@ partial class zdmZ
     // GET Row Nodes count ratio
 	// (These row nodes are leaf node level AND they will be resized by width)
 	//
-    private void FetchRowNodes(zQuZ<zQuZ<zQmZ>> pArrayArray,
+    private void FetchRowNodes(OZList<OZList<zQmZ>> pArrayArray,
                 zQmZ parent, int nLevel)
     {
-        zQuZ<zQmZ>
+        OZList<zQmZ>
             pArrayOfRowChildren
                 = parent.XOabq();
 

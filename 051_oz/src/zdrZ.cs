@@ -23,12 +23,12 @@ internal class zdrZ	//class OZXLSXWorkbook
 	int m_nCurrentPictureIdx;	//當前作用的图片索引
 	int m_nCurrentShapeIdx;		//當前作用的图形索引
 
-	zQuZ<z9qZ>	sheets = new zQuZ<z9qZ>();	//顯示頁集合，每個頁中保存了自己的所有格子（公共的字體、格式信息等信息保存在OZXLSXWorkbook中）
-	zQuZ<z1qZ>	fonts = new zQuZ<z1qZ>();	//字體集合
-	zQuZ<z2qZ>	formats = new zQuZ<z2qZ>();	//格式集合
-	zQuZ<z7qZ>	pictures = new zQuZ<z7qZ>();	//图片集合
-	zQuZ<z7qZ>	backgroundPictures = new zQuZ<z7qZ>();	//背景图片集合
-	zQuZ<z8qZ>	shapes = new zQuZ<z8qZ>();	//图形集合
+	OZList<z9qZ>	sheets = new OZList<z9qZ>();	//顯示頁集合，每個頁中保存了自己的所有格子（公共的字體、格式信息等信息保存在OZXLSXWorkbook中）
+	OZList<z1qZ>	fonts = new OZList<z1qZ>();	//字體集合
+	OZList<z2qZ>	formats = new OZList<z2qZ>();	//格式集合
+	OZList<z7qZ>	pictures = new OZList<z7qZ>();	//图片集合
+	OZList<z7qZ>	backgroundPictures = new OZList<z7qZ>();	//背景图片集合
+	OZList<z8qZ>	shapes = new OZList<z8qZ>();	//图形集合
 	JavaMap<string, zarZ> sharedStrings = new JavaMap<string, zarZ>();		//常量字符串集合[key=字符串, value=位置]
 
 	JavaMap<z1qZ, z1qZ> m_hashFonts = new JavaMap<z1qZ, z1qZ>();			//緩存字體信息, [key=字體信息, value=字體信息]

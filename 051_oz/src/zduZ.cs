@@ -1098,7 +1098,7 @@ internal class zduZ : zzhZ {
 			return false;
 
         int runCount = 0;
-		zQuZ<string> vRuns = new zQuZ<string>();
+		OZList<string> vRuns = new OZList<string>();
         z2uZ vStyles = new z2uZ();
 		int totalLen = zYuZ.length(str);
         char c;
@@ -3107,10 +3107,10 @@ internal class zduZ : zzhZ {
 		double yy = y;
 		double xw = x + w;
 		double yh = y + h;
-		zQuZ<zbjZ> top_drawing_Rects = new zQuZ<zbjZ>();
-		zQuZ<zbjZ> left_drawing_Rects = new zQuZ<zbjZ>();
-		zQuZ<zbjZ> bottom_drawing_Rects = new zQuZ<zbjZ>();
-		zQuZ<zbjZ> right_drawing_Rects = new zQuZ<zbjZ>();
+		OZList<zbjZ> top_drawing_Rects = new OZList<zbjZ>();
+		OZList<zbjZ> left_drawing_Rects = new OZList<zbjZ>();
+		OZList<zbjZ> bottom_drawing_Rects = new OZList<zbjZ>();
+		OZList<zbjZ> right_drawing_Rects = new OZList<zbjZ>();
 		double all_width = 0;
 		double all_height = 0;
 		// Adds 0.2 to outer edges so that neighbouring borders overlap slightly instead of leaving
@@ -3239,10 +3239,10 @@ internal class zduZ : zzhZ {
 				return;
 		}
 
-		zQuZ<zajZ> Inset_InsideTop = null;
-		zQuZ<zajZ> Inset_InsideLeft = null;
-		zQuZ<zajZ> Inset_InsideBottom = null;
-		zQuZ<zajZ> Inset_InsideRight = null;
+		OZList<zajZ> Inset_InsideTop = null;
+		OZList<zajZ> Inset_InsideLeft = null;
+		OZList<zajZ> Inset_InsideBottom = null;
+		OZList<zajZ> Inset_InsideRight = null;
 		if (iT > 0)
 			Inset_InsideTop = ArrangeHorizontalMultiFrame(top_drawing_Rects, left_drawing_Rects, right_drawing_Rects, left_Dash, right_Dash);
         
@@ -4095,10 +4095,10 @@ internal class zduZ : zzhZ {
 		double yy = y;
 		double xw = x + w;
 		double yh = y + h;
-		zQuZ<zbjZ> top_drawing_Rects = new zQuZ<zbjZ>();
-		zQuZ<zbjZ> left_drawing_Rects = new zQuZ<zbjZ>();
-		zQuZ<zbjZ> bottom_drawing_Rects = new zQuZ<zbjZ>();
-		zQuZ<zbjZ> right_drawing_Rects = new zQuZ<zbjZ>();
+		OZList<zbjZ> top_drawing_Rects = new OZList<zbjZ>();
+		OZList<zbjZ> left_drawing_Rects = new OZList<zbjZ>();
+		OZList<zbjZ> bottom_drawing_Rects = new OZList<zbjZ>();
+		OZList<zbjZ> right_drawing_Rects = new OZList<zbjZ>();
 		double all_width = 0;
 		double all_height = 0;
 		double correctValue = 0.200;
@@ -4451,8 +4451,8 @@ internal class zduZ : zzhZ {
 	/// logic in paintFrame so the clip lines up with the drawn corners.
 	/// </summary>
 	private void _clipStartFrame(double xx, double yy, double xw, double yh, double iT, double iL, double iB, double iR, 
-			double all_width, double all_height, zQuZ<zbjZ> top_drawing_Rects, zQuZ<zbjZ> left_drawing_Rects,
-			zQuZ<zbjZ> bottom_drawing_Rects, zQuZ<zbjZ> right_drawing_Rects, double round_lt_w, double round_lb_w, 
+			double all_width, double all_height, OZList<zbjZ> top_drawing_Rects, OZList<zbjZ> left_drawing_Rects,
+			OZList<zbjZ> bottom_drawing_Rects, OZList<zbjZ> right_drawing_Rects, double round_lt_w, double round_lb_w, 
             double round_rt_w, double round_rb_w, double round_lt_h, double round_lb_h, double round_rt_h, double round_rb_h) 
     {
 		CloseStyleGroup();
@@ -4891,10 +4891,10 @@ internal class zduZ : zzhZ {
     /// the left and right sides. It returns one inset pair per bar: the left and right x where the
     /// inner edge ends. The last entry repeats the first, for the outer line.
     /// </summary>
-    private zQuZ<zajZ> ArrangeHorizontalMultiFrame(zQuZ<zbjZ> drawing_Rects, zQuZ<zbjZ> left_drawing_Rects,
-			zQuZ<zbjZ> right_drawing_Rects, zZiZ left_Dash, zZiZ right_Dash)
+    private OZList<zajZ> ArrangeHorizontalMultiFrame(OZList<zbjZ> drawing_Rects, OZList<zbjZ> left_drawing_Rects,
+			OZList<zbjZ> right_drawing_Rects, zZiZ left_Dash, zZiZ right_Dash)
     {
-		zQuZ<zajZ> vInset = new zQuZ<zajZ>();
+		OZList<zajZ> vInset = new OZList<zajZ>();
 		int cnt = drawing_Rects.GetCount();
 		double extType, areaType;
 		if (cnt > 0)
@@ -4983,10 +4983,10 @@ internal class zduZ : zzhZ {
 		return vInset;
 	}
 
-    private zQuZ<zajZ> ArrangeVerticalMultiFrame(zQuZ<zbjZ> drawing_Rects, zQuZ<zbjZ> top_drawing_Rects, zQuZ<zbjZ> bottom_drawing_Rects, 
+    private OZList<zajZ> ArrangeVerticalMultiFrame(OZList<zbjZ> drawing_Rects, OZList<zbjZ> top_drawing_Rects, OZList<zbjZ> bottom_drawing_Rects, 
             zZiZ top_Dash, zZiZ bottom_Dash)
     {
-		zQuZ<zajZ> vInset = new zQuZ<zajZ>();
+		OZList<zajZ> vInset = new OZList<zajZ>();
 		int cnt = drawing_Rects.GetCount();
 		double areaType, extType;
 		if (cnt > 0)
@@ -5078,7 +5078,7 @@ internal class zduZ : zzhZ {
     /// bar and gap widths measured from the inner edge. For example, [1,2,1] on a top edge of
     /// thickness 4 adds bars at the bottom 1 unit and at the top 1 unit.
     /// </summary>
-    private void CalcTopFrame(zQuZ<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    private void CalcTopFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
     {
 		zWuZ dashes = thick.XHCq();
 		if (dashes == null) 
@@ -5103,7 +5103,7 @@ internal class zduZ : zzhZ {
 		}
 	}
 
-    private void CalcLeftFrame(zQuZ<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    private void CalcLeftFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
     {
 		zWuZ dashes = thick.XHCq();
 		if (dashes == null)
@@ -5130,7 +5130,7 @@ internal class zduZ : zzhZ {
 		}
     }
 
-    private void CalcBottomFrame(zQuZ<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    private void CalcBottomFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
     {
 		zWuZ dashes = thick.XHCq();
 		if (dashes == null)
@@ -5157,7 +5157,7 @@ internal class zduZ : zzhZ {
 		}
 	}
 
-    private void CalcRightFrame(zQuZ<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick) 
+    private void CalcRightFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick) 
     {
 		zWuZ dashes = thick.XHCq();
 		if (dashes == null)
@@ -5188,7 +5188,7 @@ internal class zduZ : zzhZ {
     /// With several rectangles, index 0 is the whole side and is skipped. Bars start at 1 and use
     /// dash array i - 1.
     /// </summary>
-    private void DrawHorizontalDashFrame(bool bTop, zQuZ<zbjZ> drawing_Rects, zQuZ<zajZ> drawing_Inset, zZiZ dash, double offset, int color) 
+    private void DrawHorizontalDashFrame(bool bTop, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, zZiZ dash, double offset, int color) 
     {
 		if (drawing_Rects.size() > 1) 
         {
@@ -5205,7 +5205,7 @@ internal class zduZ : zzhZ {
 		}
 	}
 
-    private void DrawVerticalDashFrame(bool bLeft, zQuZ<zbjZ> drawing_Rects, zQuZ<zajZ> drawing_Inset, zZiZ dash, double offset, int color) 
+    private void DrawVerticalDashFrame(bool bLeft, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, zZiZ dash, double offset, int color) 
     {
 		if (drawing_Rects.size() > 1) 
         {
@@ -5558,10 +5558,10 @@ internal class zduZ : zzhZ {
 		double yy = y;
 		double xw = x + w;
 		double yh = y + h;
-		zQuZ<zbjZ> top_drawing_Rects = new zQuZ<zbjZ>();
-		zQuZ<zbjZ> left_drawing_Rects = new zQuZ<zbjZ>();
-		zQuZ<zbjZ> bottom_drawing_Rects = new zQuZ<zbjZ>();
-		zQuZ<zbjZ> right_drawing_Rects = new zQuZ<zbjZ>();
+		OZList<zbjZ> top_drawing_Rects = new OZList<zbjZ>();
+		OZList<zbjZ> left_drawing_Rects = new OZList<zbjZ>();
+		OZList<zbjZ> bottom_drawing_Rects = new OZList<zbjZ>();
+		OZList<zbjZ> right_drawing_Rects = new OZList<zbjZ>();
 		double correctValue = 0.200;
 
 		zbjZ r;
@@ -5600,7 +5600,7 @@ internal class zduZ : zzhZ {
 		z7fZ old = SelectBrush(null);
 
 		zZiZ win7_14 = new zZiZ("");
-        zQuZ<zajZ> Inset_InsideTop, Inset_InsideLeft, Inset_InsideBottom, Inset_InsideRight;
+        OZList<zajZ> Inset_InsideTop, Inset_InsideLeft, Inset_InsideBottom, Inset_InsideRight;
         int nOptions = edge;
 		switch (nOptions) 
         {

@@ -22,7 +22,7 @@ internal class zeuZ : zUlZ
 
 	private OZCMainFrame mainFrame = null;
 
-	private zQuZ<string> fileList = new zQuZ<string>();
+	private OZList<string> fileList = new OZList<string>();
 
 	private string fileDir = null;
 
@@ -40,7 +40,7 @@ internal class zeuZ : zUlZ
 
 	private zInZ canvasSize = null;
 
-	private zQuZ<string> pageBodies = new zQuZ<string>();
+	private OZList<string> pageBodies = new OZList<string>();
 
 	private z2uZ pageWidths = new z2uZ();
 
@@ -54,7 +54,7 @@ internal class zeuZ : zUlZ
 
 	protected bool disposed;
 
-	public zeuZ(OZCViewerOptSvg opt, OZCViewerReportManager pManager, string strFile, bool isZip, OZCMainFrame pFrame, zQuZ<string> pFileList): base()
+	public zeuZ(OZCViewerOptSvg opt, OZCViewerReportManager pManager, string strFile, bool isZip, OZCMainFrame pFrame, OZList<string> pFileList): base()
 	{
 		svgOpt = opt;
 		reportManager = pManager;
@@ -150,8 +150,8 @@ internal class zeuZ : zUlZ
 		/*Check Target page Count & Page Number*/
 		if (singlePage)
 		{
-			zQuZ<string> strPageVector = new zQuZ<string>();
-			zQuZ<zGnZ> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, strPageVector, 512);
+			OZList<string> strPageVector = new OZList<string>();
+			OZList<zGnZ> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, strPageVector, 512);
 			if (vVisiblePage == null)
 			{
 				OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -187,7 +187,7 @@ internal class zeuZ : zUlZ
 		}
 		else
 		{
-			zQuZ<zGnZ> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, null, 512);
+			OZList<zGnZ> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, null, 512);
 			if (vVisiblePage == null)
 			{
 				OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -28,7 +28,7 @@ internal class zezZ : zczZ
         /// </summary>
         private int rules = 0;
         private int frame = 15790095;
-        private zQuZ<zlzZ> rows = new zQuZ<zlzZ>();
+        private OZList<zlzZ> rows = new OZList<zlzZ>();
         public zezZ(zpzZ font) : base(font)
         {
         }

@@ -34,7 +34,7 @@ internal class zfnZ : zoxZ
 	public const string TRIM_MAX = "tmax";
 	public const string TRIM_MIN = "tmin";
 	public const string FORMAT_FUNC = "format";
-	private zQuZ<MinUnit> s = new zQuZ<MinUnit>();
+	private OZList<MinUnit> s = new OZList<MinUnit>();
 	private z2uZ o = new z2uZ();
 	public zfnZ(string _expression, z4mZ _template, zbmZ _parent) : base(_template, _parent)
 	{
@@ -337,7 +337,7 @@ internal class zfnZ : zoxZ
 		}
 		private void setRealVal(string rawStr)
 		{
-			zQuZ<string> poly = new zQuZ<string>();
+			OZList<string> poly = new OZList<string>();
 			string tmp = rawStr;
 			int dotpos = 0;
 			dotpos = rawStr.IndexOf(OPERATE_MININALSIGNAL);

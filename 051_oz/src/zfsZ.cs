@@ -79,7 +79,7 @@ internal class zfsZ : zxrZ
 internal class zZrZ : zfsZ
 {
     private int controlId;
-    private zQuZ<zxrZ> ctrlData = new zQuZ<zxrZ>();
+    private OZList<zxrZ> ctrlData = new OZList<zxrZ>();
 
     public zZrZ(zfsZ parent) : base(parent)
     {
@@ -107,7 +107,7 @@ internal class zZrZ : zfsZ
     /// <summary>
     /// The records written after the control.
     /// </summary>
-    public zQuZ<zxrZ> X1Pbq()
+    public OZList<zxrZ> X1Pbq()
     {
         return ctrlData;
     }

@@ -19,11 +19,11 @@ internal class zfuZ
 
 	private string exportType = null;
 
-	private zQuZ<string> fileList = null;
+	private OZList<string> fileList = null;
 
 	private OZCMainFrame mainFrame = null;
 
-	public zfuZ(OZCViewerOptHdm pTxt, string strFile, string type, z4mZ dataModule, zQuZ<string> pFileList)
+	public zfuZ(OZCViewerOptHdm pTxt, string strFile, string type, z4mZ dataModule, OZList<string> pFileList)
 	{
 		hdmOpt = pTxt;
 		fileName = strFile;

@@ -2,7 +2,7 @@ internal class zfxZ : zGxZ
 {
     public int xFQ;
     public string xqQ;
-    public zQuZ<object> xG7cQ;
+    public OZList<object> xG7cQ;
     public const int xA7cQ = 1;
     public const int xdiQ = 2;
     public const int xAoQ = 3;

@@ -35,8 +35,8 @@ internal class zgnZ
     private string m_servlet = "";
     private int m_serverKind;
     private readonly JavaMap<string, string> m_options = new JavaMap<string, string>();
-    private readonly zQuZ<string> m_paramNames = new zQuZ<string>();
-    private readonly zQuZ<string> m_paramValues = new zQuZ<string>();
+    private readonly OZList<string> m_paramNames = new OZList<string>();
+    private readonly OZList<string> m_paramValues = new OZList<string>();
 
     /// <summary>Event links: the clicked component's name, the event name, the function name, the
     /// mouse button pressed, whether a popup menu is used, and the buttons that fire (1 left,

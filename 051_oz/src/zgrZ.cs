@@ -8,7 +8,7 @@ internal class zgrZ	//class OZXLSXStreamWriterRelationship
 	/// </summary>
 	private int fileId;
 
-	public zQuZ<zfrZ> xkDcQ = new zQuZ<zfrZ>();	//關係集合
+	public OZList<zfrZ> xkDcQ = new OZList<zfrZ>();	//關係集合
 
 	public zgrZ()
 	{

@@ -79,7 +79,7 @@ class zhkZ
         {
             return "";
         }
-        zQuZ<string> arr = new zQuZ<string>(xdpbQ.length());
+        OZList<string> arr = new OZList<string>(xdpbQ.length());
         for (int i = 0; i < xdpbQ.length(); i++)
         {
             int c = xdpbQ.get(i);
@@ -193,7 +193,7 @@ class zhkZ
         {
             return "";
         }
-        zQuZ<string> arr = new zQuZ<string>(cArr.length());
+        OZList<string> arr = new OZList<string>(cArr.length());
         for (int i = 0; i < cArr.length(); i++)
         {
             int c = cArr.get(i);

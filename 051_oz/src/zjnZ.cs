@@ -115,7 +115,7 @@ internal class zjnZ:zqCZ
 			m_cy.Add(m_ty + y * m_sy);
 			if(m_mode > 0) {
 				if(m_pointExtLen > 0) {
-					m_times = new zQuZ<long>();
+					m_times = new OZList<long>();
 					m_pressures = new z2uZ();
 				}
 				if(m_timeExtLen > 0) {
@@ -520,7 +520,7 @@ internal class zjnZ:zqCZ
 		}
 	}
 	//##########################################################################
-	public static void calcThickWithTime(float thick,zZuZ thick_,zZuZ sx_,zZuZ sy_,zQuZ<long> time_)
+	public static void calcThickWithTime(float thick,zZuZ thick_,zZuZ sx_,zZuZ sy_,OZList<long> time_)
 	{
 		int nLen = sx_.GetCount();
 		// A single point gets the neutral half-width.
@@ -892,7 +892,7 @@ internal class zjnZ:zqCZ
 	private zZuZ m_py;
 	private zZuZ m_cx;
 	private zZuZ m_cy;
-	private zQuZ<long> m_times;
+	private OZList<long> m_times;
 	private z2uZ m_pressures;
 	private zFnZ m_pen;
 	private z7fZ m_brush;

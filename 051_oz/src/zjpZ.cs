@@ -29,7 +29,7 @@ internal class zjpZ : IDisposable
     /// The caller owns this list. Every finished output file path is appended to it. In
     /// save-one-file mode, at most the first path is added.
     /// </summary>
-    private zQuZ<string> m_pFileList;
+    private OZList<string> m_pFileList;
     private string m_strSheetName = "";
     private string m_strFolder = "";
     private string m_strBaseName = "";
@@ -49,15 +49,15 @@ internal class zjpZ : IDisposable
     /// Grid indexed [vertical page][horizontal page]. True marks a page that takes part in the
     /// export. It is rebuilt by the getValidPage* methods and released by delValidPage.
     /// </summary>
-    private zQuZ<zRuZ> m_validPages;
+    private OZList<zRuZ> m_validPages;
     /// <summary>
     /// The following three lists run in parallel, by sheet order, and feed WriteToFile.
     /// m_sheetFiles holds the sheet part paths, m_sheetNames holds the display names, and
     /// m_sheetXml holds each sheet's XML fragment.
     /// </summary>
-    private zQuZ<string> m_sheetFiles = new zQuZ<string>();
-    private zQuZ<string> m_sheetNames = new zQuZ<string>();
-    private zQuZ<string> m_sheetXml = new zQuZ<string>();
+    private OZList<string> m_sheetFiles = new OZList<string>();
+    private OZList<string> m_sheetNames = new OZList<string>();
+    private OZList<string> m_sheetXml = new OZList<string>();
     private zspZ m_pExcelWriter1;
     private zqpZ m_pExcelWriter2;
     private ztpZ m_pExcelWriter3;
@@ -118,7 +118,7 @@ internal class zjpZ : IDisposable
           OZCViewerReportManager pManager,
           string strFile,
           OZCMainFrame pFrame,
-          zQuZ<string> pFileList,
+          OZList<string> pFileList,
           string strSheetName,
           bool bNexel
         )
@@ -380,7 +380,7 @@ internal class zjpZ : IDisposable
     /// </summary>
     private bool getValidPageColumnPerSheet(int v, int h)
     {
-        m_validPages = new zQuZ<zRuZ
+        m_validPages = new OZList<zRuZ
             >(v);
         for (int l = 0; l < v; l++)
         {
@@ -393,7 +393,7 @@ internal class zjpZ : IDisposable
                 m_validPages.@get(i).@set(j, false);
             }
         }
-        zQuZ<zGnZ> validPageNum =
+        OZList<zGnZ> validPageNum =
             zNrZ.getValidPageNum(m_pOpt, m_pManager
 , null, ((m_bXlsx && !m_pOpt.IsSaveByHtml()) ? 524288 : 4));
         if (validPageNum == null)
@@ -423,7 +423,7 @@ internal class zjpZ : IDisposable
     /// </summary>
     private void getValidPagePagePerSheetColFisrt(int v, int h)
     {
-        m_validPages = new zQuZ<zRuZ
+        m_validPages = new OZList<zRuZ
             >(v);
         for (int l = 0; l < v; l++)
         {
@@ -436,7 +436,7 @@ internal class zjpZ : IDisposable
                 m_validPages.@get(i).@set(j, false);
             }
         }
-        zQuZ<zGnZ> validPageNum =
+        OZList<zGnZ> validPageNum =
             zNrZ.getValidPageNum(m_pOpt, m_pManager
 , null, ((m_bXlsx && !m_pOpt.IsSaveByHtml()) ? 524288 : 4));
         if (validPageNum == null)
@@ -461,7 +461,7 @@ internal class zjpZ : IDisposable
     /// </summary>
     private void getValidPagePagePerSheetRowFisrt(int v)
     {
-        m_validPages = new zQuZ<zRuZ
+        m_validPages = new OZList<zRuZ
             >(v);
         for (int l = 0; l < v; l++)
         {
@@ -477,7 +477,7 @@ internal class zjpZ : IDisposable
                 m_validPages.@get(i).@set(j, false);
             }
         }
-        zQuZ<zGnZ> validPageNum =
+        OZList<zGnZ> validPageNum =
             zNrZ.getValidPageNum(m_pOpt, m_pManager
 , null, ((m_bXlsx && !m_pOpt.IsSaveByHtml()) ? 524288 : 4));
         if (validPageNum == null)
@@ -762,7 +762,7 @@ internal class zjpZ : IDisposable
                                         m_pFileList.add(m_strFile);
                                         m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                         m_mapSheets = new JavaMap<string, string>();
-                                        m_sheetXml = new zQuZ<string>();
+                                        m_sheetXml = new OZList<string>();
                                         m_mapImages = new JavaMap<string, string>();
                                         m_mapCellStyles = new JavaMap<string, zcjZ>();
                                         m_sheetFiles.RemoveAll();
@@ -1336,7 +1336,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                         m_mapSheets = new JavaMap<string, string>();
                                         m_mapImages = new JavaMap<string, string>();
-                                        m_sheetXml = new zQuZ<string>();
+                                        m_sheetXml = new OZList<string>();
                                         m_mapCellStyles = new JavaMap<string, zcjZ>();
                                         m_sheetFiles.RemoveAll();
                                         m_sheetNames.RemoveAll();
@@ -1389,7 +1389,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                 m_mapSheets = new JavaMap<string, string>();
                                 m_mapImages = new JavaMap<string, string>();
-                                m_sheetXml = new zQuZ<string>();
+                                m_sheetXml = new OZList<string>();
                                 m_mapCellStyles = new JavaMap<string, zcjZ>();
                                 m_sheetFiles.RemoveAll();
                                 m_sheetNames.RemoveAll();
@@ -1722,7 +1722,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         m_pFileList.add(m_strFile);
                                         m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                         m_mapSheets = new JavaMap<string, string>();
-                                        m_sheetXml = new zQuZ<string>();
+                                        m_sheetXml = new OZList<string>();
                                         m_mapImages = new JavaMap<string, string>();
                                         m_mapCellStyles = new JavaMap<string, zcjZ>();
                                         m_sheetFiles.RemoveAll();
@@ -1775,7 +1775,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                 m_mapSheets = new JavaMap<string, string>();
                                 m_mapImages = new JavaMap<string, string>();
-                                m_sheetXml = new zQuZ<string>();
+                                m_sheetXml = new OZList<string>();
                                 m_mapCellStyles = new JavaMap<string, zcjZ>();
                                 m_sheetFiles.RemoveAll();
                                 m_sheetNames.RemoveAll();

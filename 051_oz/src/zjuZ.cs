@@ -30,10 +30,10 @@ class zjuZ : System.IDisposable {
 	private int sheetNumber;
 	private bool saveSucceeded;
 
-	private zQuZ<zhuZ> topLevelWrappers = new zQuZ<zhuZ>();
-	private zQuZ<zhuZ> allWrappers = new zQuZ<zhuZ>();
-	private JavaMap<string, zQuZ<zhuZ>> detailWrappers = new JavaMap<string, zQuZ<zhuZ>>();
-	private zQuZ<string> dataSetNames = new zQuZ<string>();
+	private OZList<zhuZ> topLevelWrappers = new OZList<zhuZ>();
+	private OZList<zhuZ> allWrappers = new OZList<zhuZ>();
+	private JavaMap<string, OZList<zhuZ>> detailWrappers = new JavaMap<string, OZList<zhuZ>>();
+	private OZList<string> dataSetNames = new OZList<string>();
 
 	public zjuZ(OZCViewerOptHdm pTxt, string strFile, z4mZ ozcreporttemplate, bool bXlsx) {
 		currentRow = 0;
@@ -72,9 +72,9 @@ class zjuZ : System.IDisposable {
 			workbook.SetGridLines(true);
 		}
 
-		zQuZ<zfmZ> dsWrapperList = template.XVkbq();
+		OZList<zfmZ> dsWrapperList = template.XVkbq();
 		for(int i = 0; i < dsWrapperList.size(); i++) {
-			zQuZ<string> notExportableSetsList = new zQuZ<string>();
+			OZList<string> notExportableSetsList = new OZList<string>();
 			dsWrapperList.@get( i ).GetNotExportablesets(notExportableSetsList);
 			zfmZ dsWrapper = dsWrapperList.@get(i);
 			createHashtable(dsWrapperList.@get(i).xCMbQ, notExportableSetsList, dsWrapper);
@@ -82,7 +82,7 @@ class zjuZ : System.IDisposable {
 		}
 
 		if(this.template.xVVbQ != null) {
-			zQuZ<string> notExportableSetsList = new zQuZ<string>();
+			OZList<string> notExportableSetsList = new OZList<string>();
 			template.xVVbQ.GetNotExportablesets(notExportableSetsList);
 			createHashtable(template.xVVbQ.xCMbQ, notExportableSetsList, null);
 			dataSetNames.RemoveAll();
@@ -104,12 +104,12 @@ class zjuZ : System.IDisposable {
 		}
 	}
 
-	private void createHashtable(JavaMap<string, zXhZ> dsList, zQuZ<string> strArrNotExportableSets, zfmZ odi) {
+	private void createHashtable(JavaMap<string, zXhZ> dsList, OZList<string> strArrNotExportableSets, zfmZ odi) {
 		foreach(string strKey in dsList.Keys) {
 			dataSetNames.Add(dsList.@get(strKey).getDataSourceName());
 		}
 
-		zQuZ<zhuZ> wrappers = new zQuZ<zhuZ>(); //This is a temporary array list, for converting the hashmap to list, processing, then adding the filtered to the final list
+		OZList<zhuZ> wrappers = new OZList<zhuZ>(); //This is a temporary array list, for converting the hashmap to list, processing, then adding the filtered to the final list
 
 		{
 			oz.cframework.cp.client.OZDataInfo prepOzDataInfo = null;
@@ -143,7 +143,7 @@ class zjuZ : System.IDisposable {
 					oz.cframework.cp.client.OZDataSet dataSet = null;
 					zHmZ pJoinDataSet = null;
 					if(odi != null && odi.getType() == 2) {
-						zQuZ<oz.cframework.cp.client.OZServiceDataInfo> arrServiceDataInfo = odi.xFMbQ;
+						OZList<oz.cframework.cp.client.OZServiceDataInfo> arrServiceDataInfo = odi.xFMbQ;
 						for(int ii = 0; ii < arrServiceDataInfo.size(); ii++) {
 							oz.cframework.cp.client.OZServiceDataInfo sdi = arrServiceDataInfo.@get(ii);
 							int setsSize = sdi.m_pSets.size();
@@ -173,7 +173,7 @@ class zjuZ : System.IDisposable {
 					wrappers.Add(wrapper);
 					// Every exported set gets an empty detail list up front, so the later lookups
 					// by master name and child key find a list.
-					detailWrappers.put(dataSetNames.GetAt(i), new zQuZ<zhuZ>());
+					detailWrappers.put(dataSetNames.GetAt(i), new OZList<zhuZ>());
 					allWrappers.Add(wrapper);
 				}
 			}
@@ -185,7 +185,7 @@ class zjuZ : System.IDisposable {
 				if(zYuZ.equals(masterName, "")) {
 					topLevelWrappers.Add(wrappers.ElementAt(i));
 				} else {
-					zQuZ<zhuZ> l = detailWrappers.@get(masterName);
+					OZList<zhuZ> l = detailWrappers.@get(masterName);
 					l.Add(wrappers.ElementAt(i));
 				}
 			}
@@ -196,7 +196,7 @@ class zjuZ : System.IDisposable {
 			for(int j=0; j<snsSize; j++) {
 				zhuZ tmpW = allWrappers.ElementAt(j);
 				String childKey = tmpW.XJ2bq();
-				zQuZ<zhuZ> sns = detailWrappers.@get(childKey);
+				OZList<zhuZ> sns = detailWrappers.@get(childKey);
 				if(sns.GetSize() > 0) {
 					tmpW.youhavedetails(true);
 				}
@@ -249,7 +249,7 @@ class zjuZ : System.IDisposable {
 		// depth tracks nesting for the indent and is decremented on exit, so every return restores
 		// the caller's level.
 		depth++;
-		zQuZ<zhuZ> children = detailWrappers.@get(mastername);
+		OZList<zhuZ> children = detailWrappers.@get(mastername);
 		int childrenSize = children.GetSize();
 		if(childrenSize > 0) {
 			int parentRow = wrapper.Xf1q().getCumulativeRows(0);
@@ -412,7 +412,7 @@ class zjuZ : System.IDisposable {
 						if (zyuZ.IsEmpty(strFieldName))
 							strFieldName = strDescription;
 					} else {
-						zQuZ<oz.cframework.cp.client.OZField> fieldList = ozDataSet.getFieldList();
+						OZList<oz.cframework.cp.client.OZField> fieldList = ozDataSet.getFieldList();
 						for (int j = 0; j < fieldList.size(); j++) {
 							fld = fieldList.@get(j);
 							if (zYuZ.equals(fld.getName(), strFieldName)) {
@@ -425,7 +425,7 @@ class zjuZ : System.IDisposable {
 						}
 					}
 				} else if (pJoinDataSet != null) {
-					zQuZ<zGmZ> fields = pJoinDataSet.xzQbQ;
+					OZList<zGmZ> fields = pJoinDataSet.xzQbQ;
 					int n = fields.size();
 					for (int j = 0; j < n; j++) {
 						zGmZ fieldInfo = fields.@get(j);
@@ -485,7 +485,7 @@ class zjuZ : System.IDisposable {
 			if(zYuZ.equals(dataSetNames.GetAt(i), "OZParam")) {
 				continue;
 			}
-			zQuZ<zhuZ> l = detailWrappers.@get(dataSetNames.GetAt(i));
+			OZList<zhuZ> l = detailWrappers.@get(dataSetNames.GetAt(i));
 			detailWrappers.@remove(dataSetNames.GetAt(i));
 		}
 		detailWrappers.clear();

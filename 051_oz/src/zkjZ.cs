@@ -418,12 +418,12 @@ internal class zkjZ
 		}
 	}
 
-	public void GetItemBinarys(zQuZ<string> item_names, zQuZ<string> item_categorys, zQuZ<zSuZ> pppBuffer, z2uZ nLens, bool bODI_Instance)
+	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<zSuZ> pppBuffer, z2uZ nLens, bool bODI_Instance)
 	{
 		GetItemBinarys(item_names, item_categorys, pppBuffer, nLens, bODI_Instance, bSaveOZP: true);
 	}
 
-	public void GetItemBinarys(zQuZ<string> item_names, zQuZ<string> item_categorys, zQuZ<zSuZ> pppBuffer, z2uZ nLens, bool bODI_Instance, bool bSaveOZP)
+	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<zSuZ> pppBuffer, z2uZ nLens, bool bODI_Instance, bool bSaveOZP)
 	{
 		// The items are processed in three tiers: the memory cache first, then the configured
 		// package, then direct sources. Server items are only queued and fetched afterwards in one
@@ -440,9 +440,9 @@ internal class zkjZ
 		serverInfo.xqlbQ = x9kbQ;
 		serverInfo.xrlbQ = xalbQ;
 		serverInfo.xslbQ = xblbQ;
-		zQuZ<string> serverUrls = new zQuZ<string>();
-		zQuZ<string> serverNames = new zQuZ<string>();
-		zQuZ<string> serverCategories = new zQuZ<string>();
+		OZList<string> serverUrls = new OZList<string>();
+		OZList<string> serverNames = new OZList<string>();
+		OZList<string> serverCategories = new OZList<string>();
 		string text = "";
 		// Every slot starts as null with length 0. An item that fails from a non-server source
 		// keeps those values, because the exception is swallowed.
@@ -536,8 +536,8 @@ internal class zkjZ
 		int count2 = serverUrls.GetCount();
 		z2uZ itemTypes = new z2uZ(count2);
 		zRuZ compresses = new zRuZ(count2);
-		zQuZ<string> itemNames = new zQuZ<string>();
-		zQuZ<string> itemCategories = new zQuZ<string>();
+		OZList<string> itemNames = new OZList<string>();
+		OZList<string> itemCategories = new OZList<string>();
 		int index;
 		for (index = 0; index < count2; index++)
 		{
@@ -546,7 +546,7 @@ internal class zkjZ
 			itemNames.Add(serverNames.GetAt(index));
 			itemCategories.Add(serverCategories.GetAt(index));
 		}
-		zQuZ<common.io.CJDataInputStream> streamFromOZServers = GetStreamFromOZServers(serverInfo, itemNames, itemTypes, itemCategories, compresses, serverUrls, bODI_Instance, bSaveOZP);
+		OZList<common.io.CJDataInputStream> streamFromOZServers = GetStreamFromOZServers(serverInfo, itemNames, itemTypes, itemCategories, compresses, serverUrls, bODI_Instance, bSaveOZP);
 		for (int k = 0; k < count2; k++)
 		{
 			common.io.CJDataInputStream cJDataInputStream3 = streamFromOZServers.@get(k);
@@ -1535,26 +1535,26 @@ internal class zkjZ
 		}
 	}
 
-	public zQuZ<OZDataInfo> GetOZDataInfoInstances(zQuZ<string> item_names, zQuZ<string> item_categorys, bool bEncrypt)
+	public OZList<OZDataInfo> GetOZDataInfoInstances(OZList<string> item_names, OZList<string> item_categorys, bool bEncrypt)
 	{
 		return GetOZDataInfoInstances(item_names, item_categorys, bEncrypt, bSaveOZP: true);
 	}
 
-	public zQuZ<OZDataInfo> GetOZDataInfoInstances(zQuZ<string> item_names, zQuZ<string> item_categorys)
+	public OZList<OZDataInfo> GetOZDataInfoInstances(OZList<string> item_names, OZList<string> item_categorys)
 	{
 		return GetOZDataInfoInstances(item_names, item_categorys, bEncrypt: false, bSaveOZP: true);
 	}
 
-	public zQuZ<OZDataInfo> GetOZDataInfoInstances(zQuZ<string> item_names, zQuZ<string> item_categorys, bool bEncrypt, bool bSaveOZP)
+	public OZList<OZDataInfo> GetOZDataInfoInstances(OZList<string> item_names, OZList<string> item_categorys, bool bEncrypt, bool bSaveOZP)
 	{
 		encryptUrls = bEncrypt;
 		int count = item_names.GetCount();
-		zQuZ<OZDataInfo> dataInfos = new zQuZ<OZDataInfo>();
+		OZList<OZDataInfo> dataInfos = new OZList<OZDataInfo>();
 		if (count < 1)
 		{
 			return dataInfos;
 		}
-		zQuZ<zSuZ> buffers = new zQuZ<zSuZ>();
+		OZList<zSuZ> buffers = new OZList<zSuZ>();
 		z2uZ nLens = new z2uZ();
 		GetItemBinarys(item_names, item_categorys, buffers, nLens, bODI_Instance: true, bSaveOZP);
 		for (int i = 0; i < count; i++)
@@ -1616,7 +1616,7 @@ internal class zkjZ
 		return workingFolder;
 	}
 
-	public static int ParsePath(string strPath, zQuZ<string> list)
+	public static int ParsePath(string strPath, OZList<string> list)
 	{
 		int num = 0;
 		string text = strPath.Replace("\\", "/");
@@ -1648,8 +1648,8 @@ internal class zkjZ
 		text = text.Replace("/", "\\");
 		string text2 = fullPath;
 		text2 = text2.Replace("/", "\\");
-		zQuZ<string> fullParts = new zQuZ<string>();
-		zQuZ<string> localParts = new zQuZ<string>();
+		OZList<string> fullParts = new OZList<string>();
+		OZList<string> localParts = new OZList<string>();
 		ParsePath(text2, fullParts);
 		int count = ParsePath(text, localParts);
 		int index;
@@ -2026,7 +2026,7 @@ internal class zkjZ
 		}
 		oz.client.util.CJOZAttributeList oZAttributeList = XkFq();
 		string text = "repository_agent.usl_param.args.";
-		zQuZ<string> keys = new zQuZ<string>();
+		OZList<string> keys = new OZList<string>();
 		attributes.findKeys(text, keys);
 		// Keys under the USL prefix are copied into the USL parameters with the prefix removed. A
 		// key that is only the prefix is ignored.
@@ -2451,9 +2451,9 @@ internal class zkjZ
 		return OZItemInfo.GetItemTypeByExt(text2);
 	}
 
-	public void ExtractFilesInFolder(string strFolderName, zQuZ<string> pArray)
+	public void ExtractFilesInFolder(string strFolderName, OZList<string> pArray)
 	{
-		zQuZ<string> folders = new zQuZ<string>();
+		OZList<string> folders = new OZList<string>();
 		string strFileName = strFolderName + "\\";
 		common.io.file.OZFile oZFile = new common.io.file.OZFile(strFileName);
 		if (oZFile.exists())
@@ -2637,7 +2637,7 @@ internal class zkjZ
 		}
 	}
 
-	public zQuZ<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, zQuZ<string> item_names, z2uZ item_types, zQuZ<string> item_categorys, zRuZ bCompresses, z8uZ modifiedTimes, bool bODI_Instance)
+	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, z2uZ item_types, OZList<string> item_categorys, zRuZ bCompresses, z8uZ modifiedTimes, bool bODI_Instance)
 	{
 		OZFrameWorkAPI oZFrameWorkAPI = null;
 		if (zYuZ.length(info.xqlbQ) != 0)
@@ -2650,7 +2650,7 @@ internal class zkjZ
 			oZFrameWorkAPI = new OZFrameWorkAPI(info.xplbQ, info.xXQ, info.xrlbQ, info.xslbQ);
 			oZFrameWorkAPI.SetViewerHandle(viewerHandle);
 		}
-		zQuZ<common.io.CJDataInputStream> streams = new zQuZ<common.io.CJDataInputStream>();
+		OZList<common.io.CJDataInputStream> streams = new OZList<common.io.CJDataInputStream>();
 		try
 		{
 			if (bODI_Instance)
@@ -2675,11 +2675,11 @@ internal class zkjZ
 				// a single complete first chunk is used as it is.
 				int requestOffset = 0;
 				int request_offset = 0;
-				zQuZ<common.io.CJDataInputStream> tmp_InputStreamList = new zQuZ<common.io.CJDataInputStream>();
+				OZList<common.io.CJDataInputStream> tmp_InputStreamList = new OZList<common.io.CJDataInputStream>();
 				while (true)
 				{
 					requestOffset = 0;
-					zQuZ<common.io.CJDataInputStream> getItemsOutput = oZFrameWorkAPI.getDirectItems(request_offset, ref requestOffset, item_names, item_types, item_categorys, modifiedTimes, bCompresses, xhlbQ);
+					OZList<common.io.CJDataInputStream> getItemsOutput = oZFrameWorkAPI.getDirectItems(request_offset, ref requestOffset, item_names, item_types, item_categorys, modifiedTimes, bCompresses, xhlbQ);
 					if ((object)getItemsOutput == null)
 					{
 						break;
@@ -2697,7 +2697,7 @@ internal class zkjZ
 							getItemsOutput.@set(j, null);
 						}
 						getItemsOutput.clear();
-						streams = new zQuZ<common.io.CJDataInputStream>(tmp_InputStreamList.GetCount());
+						streams = new OZList<common.io.CJDataInputStream>(tmp_InputStreamList.GetCount());
 						for (int k = 0; k < tmp_InputStreamList.GetCount(); k++)
 						{
 							streams.@set(k, tmp_InputStreamList.GetAt(k));
@@ -2897,9 +2897,9 @@ internal class zkjZ
 		return pItemStream;
 	}
 
-	public zQuZ<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, zQuZ<string> item_names, z2uZ item_types, zQuZ<string> item_categorys, zRuZ bCompresses, zQuZ<string> strOZURLs, bool bODI_Instance, bool bSaveOZP)
+	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, z2uZ item_types, OZList<string> item_categorys, zRuZ bCompresses, OZList<string> strOZURLs, bool bODI_Instance, bool bSaveOZP)
 	{
-		zQuZ<string> cacheKeys = new zQuZ<string>();
+		OZList<string> cacheKeys = new OZList<string>();
 		bool flag = (cacheType & 2) == 2;
 		bool flag2 = (cacheType & 4) == 4;
 		int count = item_names.GetCount();
@@ -2936,7 +2936,7 @@ internal class zkjZ
 				}
 			}
 		}
-		zQuZ<common.io.CJDataInputStream> streams = null;
+		OZList<common.io.CJDataInputStream> streams = null;
 		streams = GetStreamFromOZServers(info, item_names, item_types, item_categorys, bCompresses, modifiedTimes, bODI_Instance);
 		if (flag)
 		{
@@ -2944,7 +2944,7 @@ internal class zkjZ
 			{
 				// With a file cache every slot must exist, because each null entry is then served
 				// from its cache file.
-				streams = new zQuZ<common.io.CJDataInputStream>(count);
+				streams = new OZList<common.io.CJDataInputStream>(count);
 			}
 			string pCoreURL = null;
 			for (int j = 0; j < count; j++)
@@ -3183,7 +3183,7 @@ internal class zkjZ
 		confBuffer.position(0);
 		ozp.PutFile(strBaseCategory, "ra.conf", confBuffer);
 		zSuZ fetchBuffer = new zSuZ();
-		zQuZ<string> keys = new zQuZ<string>();
+		OZList<string> keys = new OZList<string>();
 		// The forcing directives are saved with their prefix removed, in the same "key@#$=value"
 		// form. AddOzpInfo restores them from "ra_item_fetch.conf".
 		string pParam_In = "repository_agent.item_fetch_src.args.";

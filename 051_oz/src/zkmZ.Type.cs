@@ -44,7 +44,7 @@ internal class zkmZ : zbmZ
     /// <summary>Each cell's span in the grid.</summary>
     public JavaMap<zSmZ, z2lZ> x7MbQ = new JavaMap<zSmZ, z2lZ>();
     /// <summary>The page index of each component, in component order.</summary>
-    public zQuZ<int> x8MbQ = new zQuZ<int>();
+    public OZList<int> x8MbQ = new OZList<int>();
     /// <summary>Set once the table has been merged into a group.</summary>
     public bool x9MbQ;
 

@@ -12,7 +12,7 @@ internal class zltZ : zGtZ
     /// Entries written in order into the /Opt array; Xm7q returns this list itself, so callers fill
     /// it in place.
     /// </summary>
-    private zQuZ<string> options = new zQuZ<string>();
+    private OZList<string> options = new OZList<string>();
 
     public zltZ(zLtZ p_pAOwner, string p_strAName) : base(p_pAOwner, p_strAName)
     {
@@ -117,7 +117,7 @@ internal class zltZ : zGtZ
         for (int i = 0; i < this.xEVcQ.xD1cQ.GetCount(); i++)
         {
             zAtZ item = this.xEVcQ.xD1cQ.GetAt(i);
-            zQuZ<zAtZ> zquz = lOwner.X8Vbq().XABbq();
+            OZList<zAtZ> zquz = lOwner.X8Vbq().XABbq();
             bool flag = false;
             for (int j = 0; j < zquz.GetCount(); j++)
             {
@@ -221,7 +221,7 @@ internal class zltZ : zGtZ
         lOwner.X1Vbq();
     }
 
-    public zQuZ<string> Xm7q()
+    public OZList<string> Xm7q()
     {
         return this.options;
     }

@@ -933,16 +933,16 @@ internal class OZTextBoxComponent : zUmZ
 		return base.getLinesToString(pDC);
 	}
 
-    public override zQuZ<OZLabelLine> getLinesToString2(zzhZ pDC)
+    public override OZList<OZLabelLine> getLinesToString2(zzhZ pDC)
 	{
 		if (isShowPasswordChar())
         {
             // The cached x2RbQ list is replaced with a new one when it already holds lines, so each
             // call returns a single masked line.
-            var linesToString2 = (zQuZ<OZLabelLine>)x2RbQ;
+            var linesToString2 = (OZList<OZLabelLine>)x2RbQ;
             if (linesToString2 == null || linesToString2.GetCount() > 0)
             {
-                linesToString2 = new zQuZ<OZLabelLine>();
+                linesToString2 = new OZList<OZLabelLine>();
                 x2RbQ = linesToString2;
             }
 

@@ -33,7 +33,7 @@ internal class zmpZ : zqpZ
     /// each row as tall as its tallest.
     /// </summary>
     public void makeColumn(JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
-        zVmZ page, oz.viewer.report.OZCViewerReportManager pManager, zQuZ<string> pSheetXml,
+        zVmZ page, oz.viewer.report.OZCViewerReportManager pManager, OZList<string> pSheetXml,
         string strTitleRows, string strTitleColumns, bool bPageOrder)
     {
         if (!xkccQ)
@@ -65,9 +65,9 @@ internal class zmpZ : zqpZ
     /// list (pSheetXml) with the sheet's position and a placeholder for its name. Every '=' is
     /// written as "=3D", as the part is sent quoted-printable.
     /// </summary>
-    internal static void writeSheet(oz.viewer.opt.OZCViewerOptExcel opt, zQuZ<zhpZ> items, int count,
+    internal static void writeSheet(oz.viewer.opt.OZCViewerOptExcel opt, OZList<zhpZ> items, int count,
         oz.viewer.report.OZCViewerReportManager pManager, JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets,
-        string folder, string sheetFileName, zQuZ<string> pSheetXml, string strTitleRows, string strTitleColumns, bool bPageOrder,
+        string folder, string sheetFileName, OZList<string> pSheetXml, string strTitleRows, string strTitleColumns, bool bPageOrder,
         double[] widths, double[] heights, int[] colSpans, int[] rowSpans)
     {
         int cols = widths.Length;
@@ -101,7 +101,7 @@ internal class zmpZ : zqpZ
         }
 
         StringBuilder body = new StringBuilder();
-        zQuZ<zPqZ> used = new zQuZ<zPqZ>();
+        OZList<zPqZ> used = new OZList<zPqZ>();
         body.Append("<table x:str border=0 cellpadding=0 cellspacing=0 style='border-collapse:collapse;table-layout:fixed'>\n");
         for (int c = 0; c < cols; c++)
         {

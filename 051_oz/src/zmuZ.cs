@@ -21,7 +21,7 @@ internal class zmuZ : System.IDisposable
 
 	private int totalPage; //!< 총 페이지 수
 
-	private zQuZ<string> fileList = null; //!< 생성된 임시 화일 이름을 보관한다.
+	private OZList<string> fileList = null; //!< 생성된 임시 화일 이름을 보관한다.
 
 	private string fileDir = null; //!< 화일 디렉토리
 
@@ -37,7 +37,7 @@ internal class zmuZ : System.IDisposable
 
 	protected bool disposed;
 
-	public zmuZ(OZCViewerOptTxt pTxt, OZCViewerReportManager pManager, string strFile, string type, OZCMainFrame pFrame, zQuZ<string> pFileList)
+	public zmuZ(OZCViewerOptTxt pTxt, OZCViewerReportManager pManager, string strFile, string type, OZCMainFrame pFrame, OZList<string> pFileList)
 	{
 		txtOpt = pTxt;
 		reportManager = pManager;
@@ -109,7 +109,7 @@ internal class zmuZ : System.IDisposable
 			nLimitRow = 0;
 		}
 		// The page filter flag depends on the keep-form setting, then on CSV versus text.
-		zQuZ<zGnZ> vVisiblePage = zNrZ.getValidPageNum(txtOpt, reportManager, null, txtOpt.IsKeepForm() ? 131072 : bCSV ? 128 : 64);
+		OZList<zGnZ> vVisiblePage = zNrZ.getValidPageNum(txtOpt, reportManager, null, txtOpt.IsKeepForm() ? 131072 : bCSV ? 128 : 64);
 		if (vVisiblePage == null)
 		{
 			OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -276,7 +276,7 @@ internal class zmuZ : System.IDisposable
 	/// </summary>
 	private int chkRow(zVmZ page, bool bCSV)
 	{
-		zQuZ<z9lZ> v = page.X5Zq();
+		OZList<z9lZ> v = page.X5Zq();
 		z9lZ someComp;
 		JavaMap<int, int> htRowList = new JavaMap<int, int>();
 		int nTop = -1;

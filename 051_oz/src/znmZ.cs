@@ -108,7 +108,7 @@ internal class znmZ
     /// <summary>
     /// Sorts frames[left..right] into paint order.
     /// </summary>
-    public static void QuickSort(zQuZ<znmZ> frames, int left, int right)
+    public static void QuickSort(OZList<znmZ> frames, int left, int right)
     {
         if (left >= right)
         {

@@ -58,7 +58,7 @@ internal class znuZ
     {
         List<Cell> cells = new List<Cell>();
         zyhZ lineContext = null;
-        zQuZ<z9lZ> v = page.X5Zq();
+        OZList<z9lZ> v = page.X5Zq();
         for (int i = 0, n = v.size(); i < n; i++)
         {
             z9lZ comp = v.get(i);

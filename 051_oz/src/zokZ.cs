@@ -8,17 +8,17 @@ internal class zokZ : zIkZ
 	protected zqlZ xYpbQ;
 	protected zqlZ xZpbQ;
 
-	protected zQuZ<zqlZ> x1pbQ;
-	protected zQuZ<zqlZ> x2pbQ;
+	protected OZList<zqlZ> x1pbQ;
+	protected OZList<zqlZ> x2pbQ;
 
 	protected zajZ x3pbQ = new zajZ();
 	protected int x4pbQ;
 
-	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, zQuZ<zqlZ> p3, int c, z5lZ p, zrjZ pChild, zGkZ colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
+	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, OZList<zqlZ> p3, int c, z5lZ p, zrjZ pChild, zGkZ colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
 	{
 	}
 
-	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, zQuZ<zqlZ> p3, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bHorizontal) : base(i, c, p, pChild, colP)
+	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, OZList<zqlZ> p3, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bHorizontal) : base(i, c, p, pChild, colP)
 	{
 		if (bHorizontal)
 		{
@@ -39,7 +39,7 @@ internal class zokZ : zIkZ
 		x3pbQ.xT3Q = xZpbQ.XkJq()[1].xT3Q - xZpbQ.XkJq()[0].xT3Q;
 		x3pbQ.xU3Q = xZpbQ.XkJq()[1].xU3Q - xZpbQ.XkJq()[0].xU3Q;
 
-		x2pbQ = new zQuZ<zqlZ>();
+		x2pbQ = new OZList<zqlZ>();
 		// Initial auxiliary face: a quad built from the first two points of the right face and the
 		// first two of the left face, in reverse order, so the outline does not cross itself.
 		zajZ[] ppPt = new zajZ[4];
@@ -418,11 +418,11 @@ internal class zvlZ : zxlZ
 internal class zjlZ : zIkZ
 {
 
-	protected zQuZ<zbjZ> xcqbQ;
+	protected OZList<zbjZ> xcqbQ;
 
 	protected double x5pbQ;
 
-	public zjlZ(int i, zQuZ<zbjZ> r, int c, double thick, z5lZ p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
+	public zjlZ(int i, OZList<zbjZ> r, int c, double thick, z5lZ p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
 	{
 		xcqbQ = r;
 
@@ -450,7 +450,7 @@ internal class zjlZ : zIkZ
 		xlmbQ.XzQq();
 		bool bCross = xlmbQ.XyRq(), bReverse = xlmbQ.XMSq();
 		zajZ[] ppPt;
-		zQuZ<zbjZ> r = new zQuZ<zbjZ>();
+		OZList<zbjZ> r = new OZList<zbjZ>();
 		double nXOld = -1, nYOld = -1;
 		// Consecutive segments are merged only when one starts where the last ended. A gap, or a
 		// zero-length segment, resets the start point and skips the segment. Index 0 is never
@@ -621,14 +621,14 @@ internal class zklZ : zIkZ
 	{
 
 
-	protected zQuZ<zbjZ> xcqbQ;
+	protected OZList<zbjZ> xcqbQ;
 
-	protected zQuZ<z4DZ> xqrbQ;
+	protected OZList<z4DZ> xqrbQ;
 	protected bool xnnbQ;
 
 	protected double xrrbQ;
 
-	public zklZ(int i, zQuZ<zbjZ> r, int c, z5lZ p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
+	public zklZ(int i, OZList<zbjZ> r, int c, z5lZ p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
 	{
 
 		xcqbQ = r;

@@ -238,16 +238,16 @@ internal class zomZ : zbmZ
     /// The chart's rows as pages: vertical pages, each one horizontal page, each the shapes placed
     /// on it. The first page is init, the next ones newOne (their left edge is the chart's).
     /// </summary>
-    public zQuZ<zQuZ<zQuZ<z9lZ>>> makeGantt(zImZ init, zImZ newOne)
+    public OZList<OZList<OZList<z9lZ>>> makeGantt(zImZ init, zImZ newOne)
     {
-        zQuZ<zQuZ<zQuZ<z9lZ>>> pages = new zQuZ<zQuZ<zQuZ<z9lZ>>>();
+        OZList<OZList<OZList<z9lZ>>> pages = new OZList<OZList<OZList<z9lZ>>>();
         double titleTop = double.MaxValue;
         for (int i = 0; i < xvKbQ.size(); i++)
         {
             titleTop = zyuZ.__min(titleTop, xvKbQ.get(i).getTop());
         }
-        zQuZ<z9lZ> titles = new zQuZ<z9lZ>();
-        zQuZ<z9lZ> tasks = new zQuZ<z9lZ>();
+        OZList<z9lZ> titles = new OZList<z9lZ>();
+        OZList<z9lZ> tasks = new OZList<z9lZ>();
         for (int i = 0; i < xvKbQ.size(); i++)
         {
             (xvKbQ.get(i).getTop() == titleTop ? titles : tasks).Add(xvKbQ.get(i));
@@ -259,7 +259,7 @@ internal class zomZ : zbmZ
         double y = init.getTop();
         double bottom = init.Xkabq();
         double right = x;
-        zQuZ<z9lZ> shapes = new zQuZ<z9lZ>();
+        OZList<z9lZ> shapes = new OZList<z9lZ>();
         int rowsOnPage = 0;
         currentRow = 0;
 
@@ -272,11 +272,11 @@ internal class zomZ : zbmZ
             {
                 if (rowsOnPage > 0 && y + taskHeight > bottom)
                 {
-                    zQuZ<zQuZ<z9lZ>> page = new zQuZ<zQuZ<z9lZ>>();
+                    OZList<OZList<z9lZ>> page = new OZList<OZList<z9lZ>>();
                     page.Add(shapes);
                     pages.Add(page);
                     limitBottom = bottom;
-                    shapes = new zQuZ<z9lZ>();
+                    shapes = new OZList<z9lZ>();
                     y = newOne.getTop();
                     bottom = newOne.Xkabq();
                     rowsOnPage = 0;
@@ -294,7 +294,7 @@ internal class zomZ : zbmZ
         }
         if (shapes.size() > 0)
         {
-            zQuZ<zQuZ<z9lZ>> page = new zQuZ<zQuZ<z9lZ>>();
+            OZList<OZList<z9lZ>> page = new OZList<OZList<z9lZ>>();
             page.Add(shapes);
             pages.Add(page);
         }
@@ -304,7 +304,7 @@ internal class zomZ : zbmZ
         return pages;
     }
 
-    private static double RowTop(zQuZ<z9lZ> row)
+    private static double RowTop(OZList<z9lZ> row)
     {
         double top = row.size() > 0 ? double.MaxValue : 0;
         for (int i = 0; i < row.size(); i++)
@@ -314,7 +314,7 @@ internal class zomZ : zbmZ
         return top;
     }
 
-    private static double RowBottom(zQuZ<z9lZ> row)
+    private static double RowBottom(OZList<z9lZ> row)
     {
         double bottom = 0;
         for (int i = 0; i < row.size(); i++)
@@ -328,7 +328,7 @@ internal class zomZ : zbmZ
     /// Places a copy of each shape of the row with its top at y; a label of a task row takes its
     /// caption from the data set's current row. Returns the right edge of the row.
     /// </summary>
-    private double PlaceRow(zQuZ<z9lZ> row, double rowTop, double x, double y, zQuZ<z9lZ> shapes, bool bBind)
+    private double PlaceRow(OZList<z9lZ> row, double rowTop, double x, double y, OZList<z9lZ> shapes, bool bBind)
     {
         double right = x;
         for (int i = 0; i < row.size(); i++)

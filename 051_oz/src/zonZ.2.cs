@@ -248,7 +248,7 @@ class zonZ :  JComboBox, zpnZ
         value.SetTokenCol(",");
         try
         {
-            zQuZ<string> tokens = new zQuZ<string>();
+            OZList<string> tokens = new OZList<string>();
             while (true)
             {
                 tokens.SetCount(0);

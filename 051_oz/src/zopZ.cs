@@ -32,7 +32,7 @@ internal class zopZ : zspZ
     /// </summary>
     public void makeColumn(JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
         JavaMap<string, zcjZ> pMapCellStyles, JavaMap<string, string> pSharedNames,
-        zVmZ page, oz.viewer.report.OZCViewerReportManager pManager, zQuZ<string> pSheetXml,
+        zVmZ page, oz.viewer.report.OZCViewerReportManager pManager, OZList<string> pSheetXml,
         string strTitleRows, string strTitleColumns, bool bPageOrder)
     {
         if (!xkccQ)

@@ -22,7 +22,7 @@ internal class zorZ : zhrZ	//class OZXLSXStreamWriterWorkbook
 
 		// there's a leading array of all the unicode chars xor'ed together
 		// which intentionally mangles the result
-		zQuZ<short> pw = new zQuZ<short>();
+		OZList<short> pw = new OZList<short>();
 		// The length is placed first and the list is processed from the end. This makes the length
 		// the last value mixed in.
 		pw.Add(nCurrentStringLength);

@@ -26,12 +26,12 @@ class zouZ : System.IDisposable
     private string filePath;
     private string extension;
     private OZCMainFrame mainFrame;
-    private zQuZ<string> fileList;
+    private OZList<string> fileList;
     private string directory;
     private string baseFileName;
     private int pageCount;
     private bool saveOneFile;
-    public zouZ(OZCViewerOptTiff opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList)
+    public zouZ(OZCViewerOptTiff opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
     {
         this.pageCount = 0;
         this.options = opt;
@@ -138,7 +138,7 @@ class zouZ : System.IDisposable
         int encodeMode = this.options.GetEncodeMode();
         string splitName = "";
         JavaMap<string, int> fileNameMap = new JavaMap<string, int>();
-        zQuZ<zGnZ> validPageNum;
+        OZList<zGnZ> validPageNum;
         try
         {
             if (this.saveOneFile || this.options.IsSaveMultiPage())
@@ -263,7 +263,7 @@ class zouZ : System.IDisposable
                 }
                 // Receives one file-name suffix per valid page, used to tell apart pages that
                 // share the base file name.
-                zQuZ<string> pageSuffixes = new zQuZ<string>();
+                OZList<string> pageSuffixes = new OZList<string>();
                 validPageNum = zNrZ.getValidPageNum(this.options, this.reportManager, pageSuffixes, 1024);
                 if (validPageNum == null)
                 {
@@ -325,7 +325,7 @@ class zouZ : System.IDisposable
     /// Renders one page and saves it as its own TIFF file. A rendering error is rethrown as
     /// OZCException. A save error is shown to the user and the file is not added to fileList.
     /// </summary>
-    private void makePage(zVmZ page, string file, string format, zQuZ<string> fileList, int encode)
+    private void makePage(zVmZ page, string file, string format, OZList<string> fileList, int encode)
     {
         zpuZ writer = new zpuZ();
         ztBZ image = null;

@@ -9,10 +9,10 @@ internal class zpBZ
     /// that does not start where the previous one ended starts a new curve; runs of fewer than two
     /// points are dropped. bBezier makes z3xZ curves, else cardinal splines (z4DZ).
     /// </summary>
-    public static zQuZ<z4DZ> newInstance(zQuZ<zbjZ> rect, bool split, bool bBezier)
+    public static OZList<z4DZ> newInstance(OZList<zbjZ> rect, bool split, bool bBezier)
     {
-        zQuZ<z4DZ> vecPolys = new zQuZ<z4DZ>();
-        zQuZ<zajZ> vecPoints = new zQuZ<zajZ>();
+        OZList<z4DZ> vecPolys = new OZList<z4DZ>();
+        OZList<zajZ> vecPoints = new OZList<zajZ>();
         if (rect.GetCount() < 1)
         {
             return vecPolys;
@@ -42,7 +42,7 @@ internal class zpBZ
                 else
                 {
                     addCurve(vecPolys, vecPoints, bBezier);
-                    vecPoints = new zQuZ<zajZ>();
+                    vecPoints = new OZList<zajZ>();
                     vecPoints.Add(new zajZ(rect1.xDibQ, rect1.xFibQ));
                 }
                 prevX = rect1.xDibQ;
@@ -69,7 +69,7 @@ internal class zpBZ
         return vecPolys;
     }
 
-    private static void addCurve(zQuZ<z4DZ> vecPolys, zQuZ<zajZ> vecPoints, bool bBezier)
+    private static void addCurve(OZList<z4DZ> vecPolys, OZList<zajZ> vecPoints, bool bBezier)
     {
         if (vecPoints.GetCount() > 1)
         {
@@ -81,10 +81,10 @@ internal class zpBZ
     /// The closed smooth outline through the control points (a cardinal spline of tension 1), as a
     /// polygon.
     /// </summary>
-    public static zqlZ makePolygon(zQuZ<zajZ> ControlPoints)
+    public static zqlZ makePolygon(OZList<zajZ> ControlPoints)
     {
         z4DZ points = new z4DZ(ControlPoints, ControlPoints.GetCount(), 1.0);
-        zQuZ<zajZ> PolygonPoints = new zQuZ<zajZ>();
+        OZList<zajZ> PolygonPoints = new OZList<zajZ>();
         points.addPoint2(PolygonPoints);
         return new zqlZ(PolygonPoints.ToArray(), PolygonPoints.GetCount());
     }

@@ -98,7 +98,7 @@ internal class zlkZ
 {
     private const string Separator = "#%$oz*&^";
 
-    public zQuZ<zajZ> xFpbQ;
+    public OZList<zajZ> xFpbQ;
 
     public zlkZ()
     {
@@ -108,7 +108,7 @@ internal class zlkZ
     {
         if (cp.xFpbQ != null)
         {
-            xFpbQ = new zQuZ<zajZ>();
+            xFpbQ = new OZList<zajZ>();
             for (int i = 0; i < cp.xFpbQ.length(); i++)
             {
                 zajZ p = cp.xFpbQ.get(i);
@@ -124,7 +124,7 @@ internal class zlkZ
         {
             return;
         }
-        xFpbQ = new zQuZ<zajZ>();
+        xFpbQ = new OZList<zajZ>();
         string[] arr = zmBZ.split(Separator, s);
         for (int i = 0; i < arr.Length; i++)
         {
@@ -147,7 +147,7 @@ internal class zlkZ
         {
             return "";
         }
-        zQuZ<string> arr = new zQuZ<string>();
+        OZList<string> arr = new OZList<string>();
         for (int i = 0; i < xFpbQ.length(); i++)
         {
             zajZ p = xFpbQ.get(i);
@@ -159,13 +159,13 @@ internal class zlkZ
     /// <summary>
     /// The dash patterns in use.
     /// </summary>
-    public zQuZ<zajZ> XOIq()
+    public OZList<zajZ> XOIq()
     {
         if (xFpbQ != null && xFpbQ.length() > 0)
         {
             return xFpbQ;
         }
-        zQuZ<zajZ> solid = new zQuZ<zajZ>();
+        OZList<zajZ> solid = new OZList<zajZ>();
         solid.Add(new zajZ(0, 0));
         return solid;
     }
@@ -194,7 +194,7 @@ internal class zlkZ
         {
             return "";
         }
-        zQuZ<string> arr = new zQuZ<string>();
+        OZList<string> arr = new OZList<string>();
         for (int i = 0; i < list.length(); i++)
         {
             arr.Add(list.get(i).ToString());
@@ -228,7 +228,7 @@ internal class ztjZ
 {
     private const string Separator = "#%$oz*&^";
 
-    public zQuZ<zsjZ> xBmbQ;
+    public OZList<zsjZ> xBmbQ;
 
     public ztjZ()
     {
@@ -238,7 +238,7 @@ internal class ztjZ
     {
         if (cp.xBmbQ != null)
         {
-            xBmbQ = new zQuZ<zsjZ>();
+            xBmbQ = new OZList<zsjZ>();
             for (int i = 0; i < cp.xBmbQ.length(); i++)
             {
                 zsjZ b = cp.xBmbQ.get(i);
@@ -263,7 +263,7 @@ internal class ztjZ
         {
             return;
         }
-        xBmbQ = new zQuZ<zsjZ>();
+        xBmbQ = new OZList<zsjZ>();
         string[] arr = zmBZ.split(Separator, s);
         for (int i = 0; i < arr.Length; i++)
         {
@@ -291,7 +291,7 @@ internal class ztjZ
         {
             return "";
         }
-        zQuZ<string> arr = new zQuZ<string>();
+        OZList<string> arr = new OZList<string>();
         for (int i = 0; i < xBmbQ.length(); i++)
         {
             zsjZ b = xBmbQ.get(i);

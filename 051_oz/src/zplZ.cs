@@ -1,7 +1,7 @@
 class zplZ
 {
     public zPlZ xA8Q;
-    public zQuZ<zajZ> xvrbQ;
+    public OZList<zajZ> xvrbQ;
     public zolZ xyrbQ;
     public int xocbQ;
 
@@ -13,20 +13,20 @@ class zplZ
         xocbQ = 0;
     }
     /// <summary>
-    /// Both list constructors wrap the points in a new zQuZ, so the caller keeps its own
+    /// Both list constructors wrap the points in a new OZList, so the caller keeps its own
     /// collection.
     /// </summary>
     public zplZ(zPlZ cl, zajZ[] p, zolZ shape, int color)
     {
         xA8Q = cl;
-        xvrbQ = new zQuZ<zajZ>(p);
+        xvrbQ = new OZList<zajZ>(p);
         xyrbQ = shape;
         xocbQ = color;
     }
-    public zplZ(zPlZ cl, zQuZ<zajZ> p, zolZ shape, int color)
+    public zplZ(zPlZ cl, OZList<zajZ> p, zolZ shape, int color)
     {
         xA8Q = cl;
-        xvrbQ = new zQuZ<zajZ>(p);
+        xvrbQ = new OZList<zajZ>(p);
         xyrbQ = shape;
         xocbQ = color;
     }

@@ -38,11 +38,11 @@ internal class zosZ : zxrZ
 {
     private int sectionCount;
     private IdMappings idMappings;
-    private zQuZ<zUrZ> binDataList = new zQuZ<zUrZ>();
-    private zQuZ<z2rZ> faceNames = new zQuZ<z2rZ>();
-    private zQuZ<zWrZ> borderFills = new zQuZ<zWrZ>();
-    private zQuZ<zXrZ> charShapes = new zQuZ<zXrZ>();
-    private zQuZ<zdsZ> paraShapes = new zQuZ<zdsZ>();
+    private OZList<zUrZ> binDataList = new OZList<zUrZ>();
+    private OZList<z2rZ> faceNames = new OZList<z2rZ>();
+    private OZList<zWrZ> borderFills = new OZList<zWrZ>();
+    private OZList<zXrZ> charShapes = new OZList<zXrZ>();
+    private OZList<zdsZ> paraShapes = new OZList<zdsZ>();
 
     public zosZ()
     {
@@ -101,7 +101,7 @@ internal class zosZ : zxrZ
         return binData.XyPbq();
     }
 
-    public zQuZ<zUrZ> XbSbq()
+    public OZList<zUrZ> XbSbq()
     {
         return binDataList;
     }

@@ -4,7 +4,7 @@
 /// </summary>
 internal class zptZ
 {
-    private zQuZ<zmtZ> controls = new zQuZ<zmtZ>();
+    private OZList<zmtZ> controls = new OZList<zmtZ>();
 
     /// <summary>
     /// Returns the index at which the control was added.

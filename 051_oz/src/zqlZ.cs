@@ -16,7 +16,7 @@ internal class zqlZ
         pointCount = count;
     }
 
-    public zqlZ(zQuZ<zajZ> p, int count)
+    public zqlZ(OZList<zajZ> p, int count)
         : this(p.toArray(), count)
     {
     }

@@ -21,8 +21,8 @@ class zqrZ : IDisposable
     private string outputFilePath;/*< 出力ファイルパス(フルパス)*/
     private string pagePassword;/*< ページパスワード*/
     private OZCViewerOptHtml exportOption;/*< Exportパラメータのクラス*/
-    private zQuZ<String> pageWriters = new zQuZ<String>();/*< 各ページのWriter*/
-    private zQuZ<String> outputFileList;/*< 出力されたファイルのリスト*/
+    private OZList<String> pageWriters = new OZList<String>();/*< 各ページのWriter*/
+    private OZList<String> outputFileList;/*< 出力されたファイルのリスト*/
     private String templateTags;/*< テンプレートファイルの文字列*/
     private int spaceHorizontal;/*< 横方向の改ページ位置オフセット*/
     private int spaceVertical;/*< 縦方向の改ページ位置オフセット*/
@@ -49,7 +49,7 @@ class zqrZ : IDisposable
     /// <param name="opt">Exportパラメータのクラス</param>
     /// <param name="pManager">システムのreportManagerのポインタ</param>
     /// <param name="strFile">エクスポート実行ファイル名</param>
-    public zqrZ(OZCViewerOptHtml opt, zr.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, zQuZ<String> pFileList)
+    public zqrZ(OZCViewerOptHtml opt, zr.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<String> pFileList)
     {
         mainFrame = pFrame;
         exportOption = opt;
@@ -129,8 +129,8 @@ class zqrZ : IDisposable
             if (exportOption.GetIsSaveByPage() && !saveOneFile)
             {
                 String strSplitedFileName = "";/*< 出力ファイル名(フルパス、開始ページのファイル名となり2以降のページのhtmlファイル名重複チェックに利用）*/
-                zQuZ<String> pageOffsetHash = new zQuZ<String>();
-                zQuZ<zGnZ> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, pageOffsetHash, PAGE_TYPE_HTML);
+                OZList<String> pageOffsetHash = new OZList<String>();
+                OZList<zGnZ> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, pageOffsetHash, PAGE_TYPE_HTML);
                 if (vPageList == null)
                 {
                     oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -239,7 +239,7 @@ class zqrZ : IDisposable
                 }
                 else
                 {
-                    zQuZ<zGnZ> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, null, PAGE_TYPE_HTML);
+                    OZList<zGnZ> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, null, PAGE_TYPE_HTML);
                     if (vPageList == null)
                     {
                         oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -357,7 +357,7 @@ class zqrZ : IDisposable
     /// <param name="fileName">出力ファイル名</param>
     /// <param name="imgPath">出力画像パス</param>
     private void makePage(zVmZ page, string filePath, string fileName,
-        string imgPath, zQuZ<String> fileList)
+        string imgPath, OZList<String> fileList)
     {
         OZFileOutputStream filew;
         try
@@ -424,7 +424,7 @@ class zqrZ : IDisposable
     /// <param name="f_writer">HTMLファイル出力用ストリーム</param>
     /// <param name="mem_Initwriter">HTML</param>
     /// <param name="mem_writers">CSS</param>
-    private void writeHtml(OZFileOutputStream f_writer, zkBZ mem_Initwriter, zQuZ<String> mem_writers)
+    private void writeHtml(OZFileOutputStream f_writer, zkBZ mem_Initwriter, OZList<String> mem_writers)
     {
         mem_Initwriter.write("-->\n");
         mem_Initwriter.write("</style>\n");

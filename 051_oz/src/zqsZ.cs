@@ -4,7 +4,7 @@
 /// </summary>
 internal class zqsZ : zxrZ
 {
-    private zQuZ<zCrZ> paragraphs = new zQuZ<zCrZ>();
+    private OZList<zCrZ> paragraphs = new OZList<zCrZ>();
 
     /// <summary>
     /// Appends a new paragraph and returns it. Only the newest paragraph is marked as the last one.
@@ -27,7 +27,7 @@ internal class zqsZ : zxrZ
         return paragraphs.GetAt(index);
     }
 
-    public zQuZ<zCrZ> XYQbq()
+    public OZList<zCrZ> XYQbq()
     {
         return paragraphs;
     }
@@ -49,7 +49,7 @@ internal class zqsZ : zxrZ
 /// </summary>
 internal class z8rZ : zfsZ
 {
-    private zQuZ<zCrZ> paragraphs = new zQuZ<zCrZ>();
+    private OZList<zCrZ> paragraphs = new OZList<zCrZ>();
     private int listProperties;
 
     public z8rZ(zfsZ parent) : base(parent)
@@ -57,7 +57,7 @@ internal class z8rZ : zfsZ
         setTag(HwpRecordUtil.TAG_LIST_HEADER);
     }
 
-    internal static void append(zQuZ<zCrZ> list, zCrZ para)
+    internal static void append(OZList<zCrZ> list, zCrZ para)
     {
         if (list.GetCount() > 0)
         {
@@ -83,7 +83,7 @@ internal class z8rZ : zfsZ
         return paragraphs.GetCount();
     }
 
-    public zQuZ<zCrZ> XYQbq()
+    public OZList<zCrZ> XYQbq()
     {
         return paragraphs;
     }

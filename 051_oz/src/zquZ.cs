@@ -26,18 +26,18 @@ internal class zquZ : System.IDisposable
     oz.viewer.report.OZCViewerReportManager reportManager;
     string exportFilePath, baseFileName, folderPath, fileExtension;
 
-    zQuZ<string> exportFileList;
+    OZList<string> exportFileList;
     bool isHeaderEmpty, isFooterEmpty;
 
     JavaMap<string, int> footnoteFileInfo;
     JavaMap<string, int> endnoteFileInfo;
-    zQuZ<zurZ> fieldInfo;
+    OZList<zurZ> fieldInfo;
     zyrZ drawCache;
     oz.viewer.frame.OZCMainFrame mainFrame;
     JavaMap<string, int> bookMarkEndNoteFileInfo;
-    zQuZ<ztrZ> noteItemList;
+    OZList<ztrZ> noteItemList;
     JavaMap<string, int> noteIndexMap;
-    zQuZ<zSrZ> shapeItemList;
+    OZList<zSrZ> shapeItemList;
     bool isConcatPage;
     bool isSaveOneFile;
 
@@ -50,11 +50,11 @@ internal class zquZ : System.IDisposable
     double firstFooterMargin;
     bool hasHeaderFooterMargin;
     protected bool x5JQ;
-    zQuZ<string> contentList = new zQuZ<string>();
+    OZList<string> contentList = new OZList<string>();
     zkBZ headContents = new zkBZ();
     zkBZ tailContents = new zkBZ();
     string subFolderPath = "";
-    public zquZ(oz.viewer.opt.OZCViewerOptWord pWord, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, zQuZ<string> pFileList, bool isConcatPage)
+    public zquZ(oz.viewer.opt.OZCViewerOptWord pWord, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<string> pFileList, bool isConcatPage)
     {
         mainFrame = pFrame;
         this.isConcatPage = isConcatPage;
@@ -113,7 +113,7 @@ internal class zquZ : System.IDisposable
     /// </summary>
     bool makeWordmlFiles()//make wordml
     {
-        zQuZ<zGnZ> pVectorPageInfo = zNrZ.getValidPageNum(wordOption, reportManager, null, 8);
+        OZList<zGnZ> pVectorPageInfo = zNrZ.getValidPageNum(wordOption, reportManager, null, 8);
         if (pVectorPageInfo == null)
         {
             OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -587,17 +587,17 @@ internal class zquZ : System.IDisposable
 
         footnoteFileInfo = new JavaMap<string, int>();
         endnoteFileInfo = new JavaMap<string, int>();
-        fieldInfo = new zQuZ<zurZ>();
+        fieldInfo = new OZList<zurZ>();
         drawCache = new zyrZ();
 
         absImageFileInfo = new JavaMap<string, string>();
         storedDataInfo = new JavaMap<string, zcjZ>();
 
         bookMarkEndNoteFileInfo = new JavaMap<string, int>();
-        noteItemList = new zQuZ<ztrZ>();
+        noteItemList = new OZList<ztrZ>();
 
         noteIndexMap = new JavaMap<string, int>();
-        shapeItemList = new zQuZ<zSrZ>();
+        shapeItemList = new OZList<zSrZ>();
 
         headerContents = new zkBZ();
         footerContents = new zkBZ();

@@ -4,7 +4,7 @@
 /// </summary>
 internal class zqzZ
 {
-    private zQuZ<zpzZ> fonts = new zQuZ<zpzZ>();
+    private OZList<zpzZ> fonts = new OZList<zpzZ>();
 
     public zqzZ(zpzZ defaultFont)
     {

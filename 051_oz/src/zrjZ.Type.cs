@@ -5,11 +5,11 @@
 /// </summary>
 internal class zrjZ
 {
-    private zQuZ<zikZ> comps = new zQuZ<zikZ>();
-    public zQuZ<zikZ> xsmbQ;
-    public zQuZ<zikZ> seriesValueList;
+    private OZList<zikZ> comps = new OZList<zikZ>();
+    public OZList<zikZ> xsmbQ;
+    public OZList<zikZ> seriesValueList;
 
-    public zQuZ<zikZ> XdGq()
+    public OZList<zikZ> XdGq()
     {
         return comps;
     }
@@ -17,7 +17,7 @@ internal class zrjZ
     /// <summary>
     /// The pieces in paint order.
     /// </summary>
-    public zQuZ<zikZ> XeGq()
+    public OZList<zikZ> XeGq()
     {
         return comps;
     }

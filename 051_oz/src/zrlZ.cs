@@ -80,7 +80,7 @@ internal class zrlZ : zwkZ {
 	}
 
 	private static zqlZ face(double x0, double y0, double x1, double y1, double x2, double y2, double x3, double y3) {
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		points.push(new zajZ(x0, y0));
 		points.push(new zajZ(x1, y1));
 		points.push(new zajZ(x2, y2));
@@ -188,7 +188,7 @@ internal class zrlZ : zwkZ {
 		zajZ[] f = xXpbQ.XkJq();
 		zajZ[] s = xzrbQ.XkJq();
 		zajZ[] e = upperEnd().XkJq();
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		bool startBelow = (upperEnd() == xBrbQ);
 		points.push(startBelow ? f[0] : f[3]);
 		points.push(startBelow ? f[1] : f[2]);

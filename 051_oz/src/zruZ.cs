@@ -53,11 +53,11 @@ internal class zruZ
     private zzhZ drawer;
 
     public zruZ(OZCViewerOptWord pOpt, zVmZ page, zkBZ bodyContents, OZCViewerReportManager pManager,
-        zQuZ<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
+        OZList<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
         JavaMap<string, int> pCharMap, zyrZ pImageList, JavaMap<string, string> pImageNames,
-        JavaMap<string, zcjZ> pImageSizes, zQuZ<zurZ> pCharList, zQrZ pHwpVal, OZCMainFrame pFrame,
-        JavaMap<string, int> pBorderMap, zQuZ<ztrZ> pBorderList, JavaMap<string, int> pParaMap,
-        zQuZ<zSrZ> pParaList, zkBZ headerContents, zkBZ footerContents, bool gatherHeaderFooter,
+        JavaMap<string, zcjZ> pImageSizes, OZList<zurZ> pCharList, zQrZ pHwpVal, OZCMainFrame pFrame,
+        JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList, JavaMap<string, int> pParaMap,
+        OZList<zSrZ> pParaList, zkBZ headerContents, zkBZ footerContents, bool gatherHeaderFooter,
         double headerMargin, double footerMargin, bool hasHeaderFooterMargin)
     {
         opt = pOpt;
@@ -206,9 +206,9 @@ internal class zruZ
     /// </summary>
     private void writePage(bool gatherHeaderFooter)
     {
-        zQuZ<z9lZ> list = new zQuZ<z9lZ>();
+        OZList<z9lZ> list = new OZList<z9lZ>();
         JavaMap<string, z9lZ> tables = new JavaMap<string, z9lZ>();
-        zQuZ<z9lZ> comps = page.X5Zq();
+        OZList<z9lZ> comps = page.X5Zq();
         bool asTable = opt.GetSaveAsTable();
         for (int i = 0; i < comps.size(); i++)
         {
@@ -533,7 +533,7 @@ internal class zruZ
     private void writeTable(zkBZ w, zkmZ table, bool onPage)
     {
         zbjZ bound = new zbjZ();
-        zQuZ<zQuZ<zSmZ>> grid = zOrZ.makeTableMetrics(table, bound);
+        OZList<OZList<zSmZ>> grid = zOrZ.makeTableMetrics(table, bound);
         if (grid == null)
             return;
         int rows = table.xSMbQ;

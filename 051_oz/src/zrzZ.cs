@@ -8,7 +8,7 @@ internal class zrzZ
     public int xMbbQ;
 
     public zrzZ() : this(0, 0) { }
-    public zQuZ<zQuZ<object>> xAldQ = new zQuZ<zQuZ<object>>();
+    public OZList<OZList<object>> xAldQ = new OZList<OZList<object>>();
     public zrzZ(int height, int width)
     {
         SetSize(height, width);
@@ -36,7 +36,7 @@ internal class zrzZ
             // their contents.
             for (j = oldHeight; j < xAldQ.length(); j++)
             {
-                xAldQ.set(j, new zQuZ<object>(xLbbQ));
+                xAldQ.set(j, new OZList<object>(xLbbQ));
             }
         }
     }

@@ -39,7 +39,7 @@ internal class zslZ : zrlZ {
 	public override void paintSelected(zzhZ pDC) {
 		zajZ[] pointList = xXpbQ.XkJq();
 		zajZ[] pointList2 = xzrbQ.XkJq();
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		points.push(new zajZ(pointList[1].xT3Q, pointList[1].xU3Q));
 		points.push(new zajZ(pointList[0].xT3Q, pointList[0].xU3Q));
 		points.push(new zajZ(pointList2[1].xT3Q, pointList2[1].xU3Q));
@@ -69,7 +69,7 @@ internal class zslZ : zrlZ {
 			startOffset = (this.xcqbQ.XaEq() - startOffset);
 			endOffset = (this.xcqbQ.XaEq() - endOffset);
 		}
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), startTop));
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), (startTop    + startHeight)));
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), (endTop 
@@ -77,7 +77,7 @@ internal class zslZ : zrlZ {
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), endTop));
 		this.xXpbQ = new zqlZ(points, 4);
 		points = null;
-		points =  (new zQuZ<zajZ>());
+		points =  (new OZList<zajZ>());
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), startTop));
 		points.push(new zajZ(((this.xcqbQ.xDibQ - startOffset) + startDepth), (startTop - startDepth)));
 		points.push(new zajZ(((this.xcqbQ.xDibQ - endOffset) + endDepth), (endTop 
@@ -85,7 +85,7 @@ internal class zslZ : zrlZ {
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), endTop));
 		this.xzrbQ = new zqlZ(points, 4);
 		points = null;
-		points =  (new zQuZ<zajZ>());
+		points =  (new OZList<zajZ>());
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), (startTop    + startHeight)));
 		points.push(new zajZ(((this.xcqbQ.xDibQ - startOffset) + startDepth), ((startTop - startDepth) 
 						+ startHeight)));
@@ -96,7 +96,7 @@ internal class zslZ : zrlZ {
 		this.x1pbQ = new zqlZ(points, 4);
 		points = null;
 		// The first two points and the last two points repeat, so this face has no area.
-		points =  (new zQuZ<zajZ>());
+		points =  (new OZList<zajZ>());
 		points.push(new zajZ(((this.xcqbQ.xDibQ - startOffset) + startDepth), ((startTop - startDepth) 
 						+ startHeight)));
 		points.push(new zajZ(((this.xcqbQ.xDibQ - startOffset) + startDepth), ((startTop - startDepth) 
@@ -107,7 +107,7 @@ internal class zslZ : zrlZ {
 						+ endHeight)));
 		this.x2pbQ = new zqlZ(points, 4);
 		points = null;
-		points =  (new zQuZ<zajZ>());
+		points =  (new OZList<zajZ>());
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), startTop));
 		points.push(new zajZ(((this.xcqbQ.xDibQ - startOffset) + startDepth), (startTop - startDepth)));
 		points.push(new zajZ(((this.xcqbQ.xDibQ - startOffset) + startDepth), ((startTop - startDepth) 
@@ -115,7 +115,7 @@ internal class zslZ : zrlZ {
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), (startTop    + startHeight)));
 		this.xArbQ = new zqlZ(points, 4);
 		points = null;
-		points =  (new zQuZ<zajZ>());
+		points =  (new OZList<zajZ>());
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), endTop));
 		points.push(new zajZ(((this.xcqbQ.xDibQ - endOffset) + endDepth), (endTop - endDepth)));
 		points.push(new zajZ(((this.xcqbQ.xDibQ - endOffset) + endDepth), ((endTop - endDepth) 

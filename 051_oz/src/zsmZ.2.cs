@@ -1,8 +1,8 @@
 class zsmZ : zemZ
 {
-	protected zQuZ<string> xMObQ;	//グループ化フィールド名リスト
-	protected zQuZ<string> xNObQ;	//グループ化フィールドの昇順降順状態
-	protected zQuZ<string> xOObQ;	//グループ化フィールドのタイプ(改ﾍﾟｰｼﾞ有無/番号付け/番号付け解除)
+	protected OZList<string> xMObQ;	//グループ化フィールド名リスト
+	protected OZList<string> xNObQ;	//グループ化フィールドの昇順降順状態
+	protected OZList<string> xOObQ;	//グループ化フィールドのタイプ(改ﾍﾟｰｼﾞ有無/番号付け/番号付け解除)
 
 	public zsmZ(zbmZ p)
 		: base(p)
@@ -27,13 +27,13 @@ class zsmZ : zemZ
 	//グループ化フィールド設定
 	public void setGroupingFieldName(string s)
 	{
-		xMObQ = new zQuZ<string>();
+		xMObQ = new OZList<string>();
 		if (zYuZ.length(s) < 1)
 			return;
 		
 		xMObQ.add(zmBZ.split2("#%$oz*&^", s));
 	}
-	public zQuZ<string> X25q()
+	public OZList<string> X25q()
 	{
 		return xMObQ;
 	}
@@ -59,13 +59,13 @@ class zsmZ : zemZ
 	}
 	public void setGroupingFieldSortState(string s)
 	{
-		xNObQ = new zQuZ<string>();
+		xNObQ = new OZList<string>();
 		if (zYuZ.length(s) < 1)
 			return;
 		
 		xNObQ.add(zmBZ.split2("#%$oz*&^", s));
 	}
-	public zQuZ<string> X45q()
+	public OZList<string> X45q()
 	{
 		return xNObQ;
 	}
@@ -88,13 +88,13 @@ class zsmZ : zemZ
 	}
 	public void setGroupingFieldSortType(string s)
 	{
-		xOObQ = new zQuZ<string>();
+		xOObQ = new OZList<string>();
 		if (zYuZ.length(s) < 1)
 			return;
 		
 		xOObQ.add(zmBZ.split2("#%$oz*&^", s));
 	}
-	public zQuZ<string> X65q()
+	public OZList<string> X65q()
 	{
 		return xOObQ;
 	}

@@ -10,9 +10,9 @@ internal class zsrZ
     public int xNDcQ = 0;
     public int xODcQ = 0;
     public int xPDcQ = 0;
-    public zQuZ<int[]> xQDcQ = new zQuZ<int[]>();
-    public zQuZ<string> xRDcQ = new zQuZ<string>();
-    public zQuZ<int> xTDcQ = new zQuZ<int>();
+    public OZList<int[]> xQDcQ = new OZList<int[]>();
+    public OZList<string> xRDcQ = new OZList<string>();
+    public OZList<int> xTDcQ = new OZList<int>();
     public bool[] xUDcQ = new bool[3];
     public bool[] xVDcQ = new bool[2];
 }

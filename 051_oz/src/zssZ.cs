@@ -17,7 +17,7 @@ internal class zssZ : IDisposable
   private string baseFileName;
   private string directoryPath;
   private OZCMainFrame mainFrame;
-  private zQuZ<string> fileList;
+  private OZList<string> fileList;
   private bool exportDone;
   private string directoryName;
   private bool saveOneFile;
@@ -27,7 +27,7 @@ internal class zssZ : IDisposable
   private ztsZ mhtWriter;
   protected bool disposed;
 
-  public zssZ(OZCViewerOptMht pMht, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList)
+  public zssZ(OZCViewerOptMht pMht, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
   {
     this.mhtOpt = pMht;
     this.reportManager = pManager;
@@ -129,7 +129,7 @@ internal class zssZ : IDisposable
     }
     else
     {
-      zQuZ<zGnZ> validPageNum = zNrZ.getValidPageNum(this.mhtOpt, this.reportManager, null, 65536);
+      OZList<zGnZ> validPageNum = zNrZ.getValidPageNum(this.mhtOpt, this.reportManager, null, 65536);
       if (validPageNum == null)
       {
         OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -24,7 +24,7 @@ internal class zstZ
     public zMtZ xKWcQ;
     public int xMWcQ;
     /// <summary>The radio button groups.</summary>
-    public zQuZ<zQtZ> xvVcQ = new zQuZ<zQtZ>();
+    public OZList<zQtZ> xvVcQ = new OZList<zQtZ>();
 
     private int currentID;
     private readonly int resolution;
@@ -33,7 +33,7 @@ internal class zstZ
     private readonly zFtZ images;
     private readonly FormPageList formPages = new FormPageList();
     private readonly zbtZ acroForm;
-    private readonly zQuZ<zctZ> actions = new zQuZ<zctZ>();
+    private readonly OZList<zctZ> actions = new OZList<zctZ>();
 
     /// <summary>
     /// resolution is the drawing unit in dots an inch (72 draws in points); compression 1 deflates
@@ -203,7 +203,7 @@ internal class zstZ
     /// <summary>The pages drawn on other pages as form XObjects.</summary>
     internal class FormPageList
     {
-        private readonly zQuZ<zZtZ> pages = new zQuZ<zZtZ>();
+        private readonly OZList<zZtZ> pages = new OZList<zZtZ>();
 
         public int XlWbq()
         {

@@ -10,7 +10,7 @@ internal abstract class ztgZ : zBgZ {
 	protected zmhZ xtLQ;
 	private bool bindingComplete;
 	protected z9fZ xnLQ = new z9fZ();
-	protected zQuZ<zPgZ> xoLQ = new zQuZ<zPgZ>();
+	protected OZList<zPgZ> xoLQ = new OZList<zPgZ>();
 	public abstract override void InitBatchReportStream(zVgZ idm);
 	public abstract override void InitRTReportStream();
 	public abstract override int GetType();
@@ -118,7 +118,7 @@ internal abstract class ztgZ : zBgZ {
 			input.GetBytes(dos, 0, xpLQ);
 		}
 	}
-	public override void getDataSetNames(zQuZ<string> rtArray) {
+	public override void getDataSetNames(OZList<string> rtArray) {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
 			zPgZ setList = xoLQ.GetAt(i);
@@ -172,7 +172,7 @@ internal abstract class ztgZ : zBgZ {
 	/// <summary>
 	/// Lists named in invalidDataset get state 3, all others state 1.
 	/// </summary>
-	public override void SetBindingStateWithSTART(zQuZ<string> invalidDataset) {
+	public override void SetBindingStateWithSTART(OZList<string> invalidDataset) {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
 			zPgZ setList = xoLQ.GetAt(i);

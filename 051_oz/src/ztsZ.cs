@@ -4,11 +4,11 @@ using System.Collections;
 
 class ztsZ : IDisposable {
 	protected const int ImageExtCount = 8;
-	protected zQuZ<zrsZ> compRanges;
+	protected OZList<zrsZ> compRanges;
 	protected zZuZ posX;
 	protected zZuZ posY;
-	protected zQuZ<zepZ> cells;
-	protected zQuZ<zfpZ> removedCells;
+	protected OZList<zepZ> cells;
+	protected OZList<zfpZ> removedCells;
 	protected oz.viewer.opt.OZCViewerOptMht mhtOption;
 	protected bool succeeded;
 	protected int columnCount;
@@ -17,16 +17,16 @@ class ztsZ : IDisposable {
 	protected bool mergeCell;
 	protected oz.viewer.frame.OZCMainFrame frame;
 	protected string saveDir;
-	protected zQuZ<string> fileNames;
+	protected OZList<string> fileNames;
 	protected string dirName;
 	protected int allowDistHorz;
 	protected int allowDistVert;
 	protected z4mZ reportTemplate;
-	private zQuZ<string > exportFileList;
+	private OZList<string > exportFileList;
 	private zcjZ reportSize;
 	private bool disposed = false;
 
-	public ztsZ(oz.viewer.opt.OZCViewerOptMht pMht, oz.viewer.frame.OZCMainFrame pFrame,string strSaveDir, zQuZ<string > fileList) {
+	public ztsZ(oz.viewer.opt.OZCViewerOptMht pMht, oz.viewer.frame.OZCMainFrame pFrame,string strSaveDir, OZList<string > fileList) {
 		reportTemplate = null;
 		mhtOption = pMht;
 		frame = pFrame;
@@ -35,7 +35,7 @@ class ztsZ : IDisposable {
 		exportFileList = fileList;
 		columnCount = 0;
 		rowCount = 0;
-		compRanges = new zQuZ<zrsZ>();
+		compRanges = new OZList<zrsZ>();
 		cells = null;
 		posX = null;
 		posY = null;
@@ -80,7 +80,7 @@ class ztsZ : IDisposable {
 		return succeeded;
 	}
 	public void makeMht(zVmZ page,double l_margin, double t_margin, int page_height,int page_width,int page_num,bool first_page) {
-		zQuZ<z9lZ> cv;
+		OZList<z9lZ> cv;
 		z9lZ comp;
 		int c = 0;
 		cv = page.X5Zq();
@@ -141,7 +141,7 @@ class ztsZ : IDisposable {
 	/// same filter as makeMht.
 	/// </summary>
 	private int chkRow(zVmZ page,double l_margin, double t_margin) {
-		zQuZ<z9lZ> cv = page.X5Zq();
+		OZList<z9lZ> cv = page.X5Zq();
 		z9lZ comp;
 		z5uZ map = new z5uZ();
 		int row_pos = -1,row=-1;
@@ -258,7 +258,7 @@ class ztsZ : IDisposable {
 		if (cells != null) {
 			cells = null;
 		}
-		cells = new zQuZ<zepZ>();
+		cells = new OZList<zepZ>();
 		// Holds one zepZ per grid cell in row-major order: index = row * columnCount + col.
 		if (columnCount * rowCount > 0) {
 			cells.SetCount(columnCount * rowCount);
@@ -367,7 +367,7 @@ class ztsZ : IDisposable {
 			// The fallback path builds, from the range's own cells, a list of free candidate
 			// cells: neighbours of claimed cells inside the range, plus the free corner cells.
 			// setMaxArea then chooses from this list. The list exists only during this call.
-			removedCells = new zQuZ<zfpZ>();
+			removedCells = new OZList<zfpZ>();
 
 			for (int col = nColStart; col <= nColEnd - 1; col++) {
 				for (int row = nRowStart; row <= nRowEnd - 1; row++) {

@@ -65,7 +65,7 @@ internal class zttZ : zGtZ
             zAtZ item = pShow.xD1cQ.GetAt(i);
             // Fonts from the appearance are added to the form's shared list only when not already
             // present.
-            zQuZ<zAtZ> xABbq = this.getOwner().getOwner().X8Vbq().XABbq();
+            OZList<zAtZ> xABbq = this.getOwner().getOwner().X8Vbq().XABbq();
             bool flag = false;
             for (int j = 0; j < xABbq.GetCount(); j++)
             {

@@ -3,7 +3,7 @@
 /// </summary>
 internal class zuzZ
 {
-    private zQuZ<zjzZ> regions = new zQuZ<zjzZ>();
+    private OZList<zjzZ> regions = new OZList<zjzZ>();
 
     public zuzZ()
     {

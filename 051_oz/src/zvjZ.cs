@@ -778,7 +778,7 @@ internal class zvjZ : zujZ
     {
         bool isTooltipOn = xlmbQ.XaYq();
         int lineGraphInterpolate = xlmbQ.XiDq();
-        zQuZ<zbjZ> vArray = new zQuZ<zbjZ>();
+        OZList<zbjZ> vArray = new OZList<zbjZ>();
 
         bool isNaN2, isState;
         double xValue, xVal, yVal, baseX, startY;

@@ -152,7 +152,7 @@ internal class zvwZ:zGxZ {
 		int n;
 		zfBZ posDate;
 		double dlong;
-		zQuZ<String> wZQueue;
+		OZList<String> wZQueue;
 		int  durationWeeks;
 		// Any SystemException raised by the parsing below is logged and rethrown as a script error
 		// that quotes the value. An exception of any other type passes through unchanged.
@@ -1448,7 +1448,7 @@ internal class zvwZ:zGxZ {
 									// the method returns without storing the list, so the previous
 									// list is kept.
 									z2uZ	ztList=new z2uZ();
-									wZQueue = new zQuZ<String>(zmBZ.split(",",value));
+									wZQueue = new OZList<String>(zmBZ.split(",",value));
 									durationWeeks=wZQueue.GetCount();
 									for(n=0;n<durationWeeks;n=1+n){
 										wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
@@ -1482,7 +1482,7 @@ internal class zvwZ:zGxZ {
 									z2uZ	ztList2=new z2uZ();
 									// The same rule applies to symbol names (codes 1 to 26): a
 									// single unknown name discards the whole new list.
-									wZQueue = new zQuZ<String>(zmBZ.split(",",value));
+									wZQueue = new OZList<String>(zmBZ.split(",",value));
 									durationWeeks=wZQueue.GetCount();
 									for(n=0;n<durationWeeks;n=1+n){
 										wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
@@ -1530,7 +1530,7 @@ internal class zvwZ:zGxZ {
 								// from RGBtoi. A blank entry still gets its separator, which keeps
 								// the positions of the other entries. For example,
 								// "#FF0000;;#0000FF" gives three slots with an empty middle slot.
-								wZQueue = new zQuZ<String>(zmBZ.split(";",value));
+								wZQueue = new OZList<String>(zmBZ.split(";",value));
 								value="";
 								for(n=0;n<wZQueue.GetCount();n++){
 									wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
@@ -1564,8 +1564,8 @@ internal class zvwZ:zGxZ {
 								// non-empty x. For example, "1.5 2, 3 4" gives two points. An
 								// entry with no inner space throws.
 								if(  comp is z3lZ && zYuZ.length(value)>0){
-									zQuZ<zajZ>	ztList4=new zQuZ<zajZ>();
-									wZQueue = new zQuZ<String>(zmBZ.split(",",value));
+									OZList<zajZ>	ztList4=new OZList<zajZ>();
+									wZQueue = new OZList<String>(zmBZ.split(",",value));
 									durationWeeks=wZQueue.GetCount();
 									int spaceIndex=-1;
 									for(n=0;n<durationWeeks;n++){
@@ -2238,7 +2238,7 @@ internal class zvwZ:zGxZ {
 					// group. CHECKED is stored for any value, not only "true".
 					if(  comp is zzmZ && zyuZ.equalsIgnoreCase(value,"true") ){
 						zbmZ  webViewArea= ((zzmZ)comp).XDYq();
-						zQuZ<zUmZ>	wVList=new zQuZ<zUmZ>();
+						OZList<zUmZ>	wVList=new OZList<zUmZ>();
 						webViewArea.getComponentsByType<zUmZ>( 52,wVList);
 						for(n=0;n<wVList.size();n=1+n){
 							zUmZ	o=wVList.@get(n);

@@ -8,7 +8,7 @@ using oz.viewer.util;
 using oz.util.ui;
 
 internal class zwiZ : zkiZ {
-    private zQuZ<string> barcodeTypeNames;
+    private OZList<string> barcodeTypeNames;
     private z2uZ barcodeTypeValues;
     public int errorOption;
     public JComboBox typeCombo;
@@ -41,7 +41,7 @@ internal class zwiZ : zkiZ {
         // Display names for the type combo, in the same order as barcodeTypeValues. The name
         // itself is written into the combo and into the user-action record, so it is matched by
         // exact string.
-        barcodeTypeNames = new zQuZ<string>();
+        barcodeTypeNames = new OZList<string>();
         barcodeTypeNames.Add("CODABAR");
         barcodeTypeNames.Add("CODABAR (MOD16)");
         barcodeTypeNames.Add("CODE 11");
@@ -714,7 +714,7 @@ internal class zwiZ : zkiZ {
                     if (logAction) {
                         int oldOption = item.XTbbq();
                         string oldOptionText = "";
-                        zQuZ<string> oldOptionNames = new zQuZ<string>();
+                        OZList<string> oldOptionNames = new OZList<string>();
                         // The bits 1, 2 and 4 are turned into comma-joined names. For example, the
                         // option 5 gives "ShowErrorData,ShowEmptyData", and 0 gives an empty
                         // string.
@@ -744,7 +744,7 @@ internal class zwiZ : zkiZ {
                     }
                     if (logAction) {
                         string newOptionText = "";
-                        zQuZ<string> newOptionNames = new zQuZ<string>();
+                        OZList<string> newOptionNames = new OZList<string>();
                         if ((errorOption & 1) != 0) {
                             newOptionNames.Add("ShowErrorData");
                         }

@@ -15,7 +15,7 @@ internal class zwsZ
 	private oz.viewer.report.OZCViewerReportManager m_pManager = null;
 	private string m_strFile = null;//ファイル名
 	private oz.viewer.frame.OZCMainFrame m_pFrame = null;
-	private zQuZ<string> m_pFileList = null;
+	private OZList<string> m_pFileList = null;
 
 	private string m_strDir = null;
 	private string m_strBaseName = null;
@@ -25,7 +25,7 @@ internal class zwsZ
 	/// split into directory (with trailing '/') and base name. For example, " C:\out\rep.opz "
 	/// gives "C:/out/" and "rep".
 	/// </summary>
-	public zwsZ(oz.viewer.opt.OZCViewerOptOpz opt, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, zQuZ<string> pFileList)
+	public zwsZ(oz.viewer.opt.OZCViewerOptOpz opt, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<string> pFileList)
 	{
 		m_pOpt = opt;
 		m_pManager = pManager;
@@ -122,11 +122,11 @@ internal class zwsZ
 		zVmZ page = null;
 		string outFile = "";
 		JavaMap<string, int> binderByBitmap = new JavaMap<string, int>();
-		zQuZ<string> fileNameOnPage;
+		OZList<string> fileNameOnPage;
 		try
 		{
-			fileNameOnPage = new zQuZ<string>();
-			zQuZ<zGnZ> total = zNrZ.getValidPageNum(m_pOpt, m_pManager, fileNameOnPage, 0);
+			fileNameOnPage = new OZList<string>();
+			OZList<zGnZ> total = zNrZ.getValidPageNum(m_pOpt, m_pManager, fileNameOnPage, 0);
 			if (total == null)
 			{
 				//エラーメッセージ

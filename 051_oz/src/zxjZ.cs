@@ -77,7 +77,7 @@ internal class zxjZ : zKjZ
 				lastDataArr.set(i, 0.0);
 				lastDataArrNegative.set(i, 0.0);
 			}
-			xrmbQ.xopbQ.xsmbQ = new zQuZ<zikZ>();
+			xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
 			for (i = 0; i < columnCount; i++)
 			{
 				// Positive-side and negative-side series stack into separate running totals, so
@@ -175,12 +175,12 @@ internal class zxjZ : zKjZ
 		reSetV(lrIndex);
 		bool isPrimarySide = ((xNmbQ.getLRIndex(series) >= 0) ? true : false);
 		bool showToolTip = xlmbQ.XaYq();
-		zQuZ<zqlZ> topPolygons = null;
+		OZList<zqlZ> topPolygons = null;
 		if (drawTop)
 		{
-			topPolygons = new zQuZ<zqlZ>();
+			topPolygons = new OZList<zqlZ>();
 		}
-		zQuZ<zajZ> points = new zQuZ<zajZ>();
+		OZList<zajZ> points = new OZList<zajZ>();
 		double position = 0.0;
 		double rowValue = 0.0;
 		double height = 0.0;
@@ -198,7 +198,7 @@ internal class zxjZ : zKjZ
 		zrjZ labels = new zrjZ();
 		if (xWnbQ && !xpnbQ)
 		{
-			labels.xsmbQ = new zQuZ<zikZ>();
+			labels.xsmbQ = new OZList<zikZ>();
 		}
 		while ((step = xNmbQ.next()) > 0)
 		{
@@ -493,7 +493,7 @@ internal class zxjZ : zKjZ
 		int lrIndex = xNmbQ.getLRIndex(series);
 		reSetV(lrIndex);
 		bool showToolTip = xlmbQ.XaYq();
-		zQuZ<zbjZ> segments = new zQuZ<zbjZ>();
+		OZList<zbjZ> segments = new OZList<zbjZ>();
 		zbjZ segment = null;
 		double position = 0.0;
 		double prevHeight = 0.0;
@@ -516,7 +516,7 @@ internal class zxjZ : zKjZ
 		zrjZ labels = new zrjZ();
 		if (xWnbQ && !xpnbQ)
 		{
-			labels.xsmbQ = new zQuZ<zikZ>();
+			labels.xsmbQ = new OZList<zikZ>();
 		}
 		while ((step = xNmbQ.next()) > 0)
 		{

@@ -119,7 +119,7 @@ class zxkZ : zOlZ
         deleteProp = true;
     }
 
-    public void getTooltipDataInRect(zbjZ rect, zQuZ<zkkZ> arr)
+    public void getTooltipDataInRect(zbjZ rect, OZList<zkkZ> arr)
     {
         if (tooltipStore != null)
         {

@@ -534,9 +534,9 @@ internal class zxmZ : zUmZ
     /// Reads the items line by line: each line is one CSV record whose first field is the caption
     /// and second the value. Reader errors end the reading.
     /// </summary>
-    private static zQuZ<zQuZ<string>> ReadItems(string items)
+    private static OZList<OZList<string>> ReadItems(string items)
     {
-        zQuZ<zQuZ<string>> lines = new zQuZ<zQuZ<string>>();
+        OZList<OZList<string>> lines = new OZList<OZList<string>>();
         OZCSVStringReader reader = new OZCSVStringReader(items ?? "");
         reader.SetQuoteProcess(true);
         reader.SetTokenCol(",");
@@ -544,7 +544,7 @@ internal class zxmZ : zUmZ
         {
             while (true)
             {
-                zQuZ<string> tokens = new zQuZ<string>();
+                OZList<string> tokens = new OZList<string>();
                 if (!reader.ReadString(tokens))
                 {
                     break;
@@ -564,11 +564,11 @@ internal class zxmZ : zUmZ
     /// </summary>
     public static bool GetCaptionValue(string v, string caption, ref string rtCaption, ref int rtIndex)
     {
-        zQuZ<zQuZ<string>> lines = ReadItems(caption);
+        OZList<OZList<string>> lines = ReadItems(caption);
         int index = 0;
         for (int i = 0; i < lines.size(); i++)
         {
-            zQuZ<string> tokens = lines.get(i);
+            OZList<string> tokens = lines.get(i);
             if (tokens.size() == 0 || zyuZ.IsEmpty(tokens.get(0)))
             {
                 continue;
@@ -608,11 +608,11 @@ internal class zxmZ : zUmZ
         {
             return "";
         }
-        zQuZ<zQuZ<string>> lines = ReadItems(caption);
+        OZList<OZList<string>> lines = ReadItems(caption);
         int index = 0;
         for (int i = 0; i < lines.size(); i++)
         {
-            zQuZ<string> tokens = lines.get(i);
+            OZList<string> tokens = lines.get(i);
             if (tokens.size() == 0 || zyuZ.IsEmpty(tokens.get(0)))
             {
                 continue;

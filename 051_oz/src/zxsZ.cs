@@ -3,7 +3,7 @@
 /// </summary>
 class zxsZ : zysZ
 {
-    private zQuZ<zysZ> m_objects = new zQuZ<zysZ>();
+    private OZList<zysZ> m_objects = new OZList<zysZ>();
 
     public zxsZ()
     {

@@ -638,7 +638,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void DrawHorizontalDashFrame(bool bTop, zQuZ<zHnZ> drawing_Rects, zQuZ<zGnZ> drawing_Inset, zZiZ dash, int offset)
+    private void DrawHorizontalDashFrame(bool bTop, OZList<zHnZ> drawing_Rects, OZList<zGnZ> drawing_Inset, zZiZ dash, int offset)
     {
         if (drawing_Rects.GetCount() > 1)
         {
@@ -655,7 +655,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void DrawVerticalDashFrame(bool bLeft, zQuZ<zHnZ> drawing_Rects, zQuZ<zGnZ> drawing_Inset, zZiZ dash, int offset)
+    private void DrawVerticalDashFrame(bool bLeft, OZList<zHnZ> drawing_Rects, OZList<zGnZ> drawing_Inset, zZiZ dash, int offset)
     {
         if (drawing_Rects.GetCount() > 1)
         {
@@ -670,7 +670,7 @@ internal partial class zyhZ : zzhZ
         }
     }
 
-    private void CalcTopFrame(zQuZ<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
+    private void CalcTopFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
@@ -715,7 +715,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void CalcLeftFrame(zQuZ<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
+    private void CalcLeftFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
@@ -753,7 +753,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void CalcBottomFrame(zQuZ<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
+    private void CalcBottomFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
@@ -791,7 +791,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void CalcRightFrame(zQuZ<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
+    private void CalcRightFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
@@ -829,9 +829,9 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private zQuZ<zGnZ> ArrangeHorizontalMultiFrame(zQuZ<zHnZ> drawing_Rects, zQuZ<zHnZ> left_drawing_Rects, zQuZ<zHnZ> right_drawing_Rects, zZiZ left_Dash, zZiZ right_Dash)
+    private OZList<zGnZ> ArrangeHorizontalMultiFrame(OZList<zHnZ> drawing_Rects, OZList<zHnZ> left_drawing_Rects, OZList<zHnZ> right_drawing_Rects, zZiZ left_Dash, zZiZ right_Dash)
     {
-        zQuZ<zGnZ> insets = new zQuZ<zGnZ>();
+        OZList<zGnZ> insets = new OZList<zGnZ>();
         int count = drawing_Rects.GetCount();
         int x;
         int y;
@@ -959,9 +959,9 @@ internal partial class zyhZ : zzhZ
         return insets;
     }
     
-    private zQuZ<zGnZ> ArrangeVerticalMultiFrame(zQuZ<zHnZ> drawing_Rects, zQuZ<zHnZ> top_drawing_Rects, zQuZ<zHnZ> bottom_drawing_Rects, zZiZ top_Dash, zZiZ bottom_Dash)
+    private OZList<zGnZ> ArrangeVerticalMultiFrame(OZList<zHnZ> drawing_Rects, OZList<zHnZ> top_drawing_Rects, OZList<zHnZ> bottom_drawing_Rects, zZiZ top_Dash, zZiZ bottom_Dash)
     {
-        zQuZ<zGnZ> insets = new zQuZ<zGnZ>();
+        OZList<zGnZ> insets = new OZList<zGnZ>();
         int count = drawing_Rects.GetCount();
         int x;
         int y;

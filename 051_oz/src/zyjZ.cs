@@ -216,11 +216,11 @@ internal class zyjZ : zKjZ {
         stepSeriesIndex = -1;
 
         // from back
-        xrmbQ.xopbQ.xsmbQ = new zQuZ<zikZ>();
+        xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
         xrmbQ.xopbQ.xsmbQ.SetCount(count);
 
         if(xlmbQ.XARq() || xlmbQ.X4Rq()) {
-            var bBarChartStyle_TwoValueTogether = new zQuZ<zQuZ<zkkZ>>();
+            var bBarChartStyle_TwoValueTogether = new OZList<OZList<zkkZ>>();
 
             // specialCheck lists each series' custom style in index order. The percent sum reads
             // it to decide which series to include.
@@ -250,7 +250,7 @@ internal class zyjZ : zKjZ {
 
             // draw first
             for(var i = 0 ; i < count ; i++) {
-                var bBarChartStyle_1ValueTogether = new zQuZ<zkkZ>();
+                var bBarChartStyle_1ValueTogether = new OZList<zkkZ>();
                 bool bLPlot = (xNmbQ.getLRIndex(i) < 0) ? false : true;
                 zzlZ graph;
                 if(bLPlot == true) {// R:true L:false
@@ -298,7 +298,7 @@ internal class zyjZ : zKjZ {
 
             // One tooltip list is shared by all series here. The tooltips are added only once, at
             // the end.
-            var bBarChartStyle_1ValueTogether = new zQuZ<zkkZ>();
+            var bBarChartStyle_1ValueTogether = new OZList<zkkZ>();
 
             for(var i = 0 ; i < count ; i++) {
                 var kind = xlmbQ.getCustomStyle_ToInt(i);
@@ -416,7 +416,7 @@ internal class zyjZ : zKjZ {
     /// lastDataArr2 hold separate positive and negative totals. It returns null for styles that
     /// have no graph type.
     /// </summary>
-    protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, zQuZ<zkkZ> tooltips, z2uZ specialCheck) {
+    protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<zkkZ> tooltips, z2uZ specialCheck) {
         var binCnt = xlmbQ.getCustomBarCnt(count);
         var binCnt_area = xlmbQ.getCustomAreaCnt(count);
         var binCnt_step = xlmbQ.getCustomStepCnt(count);
@@ -428,11 +428,11 @@ internal class zyjZ : zKjZ {
 
         var vA0 = calV(xinbQ, xMnbQ, xhnbQ);
 
-        var tColor = new zQuZ<zbjZ>();
+        var tColor = new OZList<zbjZ>();
         zbjZ dplot = null;
         zbjZ prevDplot = null;
 
-        zQuZ<zajZ> graphArea = null;
+        OZList<zajZ> graphArea = null;
 
         int kind;
         // A code ending in 9 means each series picks its own style. Raising the matching counter
@@ -792,7 +792,7 @@ internal class zyjZ : zKjZ {
                     }
                     break;
                 case 8:
-                    if(graphArea == null) graphArea = new zQuZ<zajZ>();
+                    if(graphArea == null) graphArea = new OZList<zajZ>();
                     // Step series stack only when more than one exists and layout 2 is set.
                     if(binCnt_step > 1 && xlmbQ.XPNq() == 2) {
                         if(!empty) {
@@ -924,7 +924,7 @@ internal class zyjZ : zKjZ {
                 case 14:
                 case 24:
                     if(graphArea == null) {
-                        graphArea = new zQuZ<zajZ>();
+                        graphArea = new OZList<zajZ>();
                     }
                     zajZ areaNode = null;
                     if(binCnt_area > 1 && xlmbQ.XPNq() == 2) {
@@ -1245,7 +1245,7 @@ internal class zyjZ : zKjZ {
     /// Builds a polygon from the area or step points. When close is set, a point at the last x and
     /// the first point's height goes back to the baseline start.
     /// </summary>
-    private zpkZ PLINE(int series, zQuZ<zajZ> graphArea, zrjZ dataPoint, bool close) {
+    private zpkZ PLINE(int series, OZList<zajZ> graphArea, zrjZ dataPoint, bool close) {
         if(close && graphArea.length() > 0) {
             graphArea.@add(new zajZ(graphArea.@get(graphArea.length() - 1).xT3Q, graphArea.@get(0).xU3Q));
         }

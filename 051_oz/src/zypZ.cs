@@ -4,7 +4,7 @@ internal class zypZ
         /// Public list of strings. Its element type matches the argument lists that GetFunctionArgs
         /// returns.
         /// </summary>
-        public zQuZ<string> xRccQ = null;
+        public OZList<string> xRccQ = null;
         private zEpZ owner = null;
         private string formulaText;
         private string token;
@@ -501,9 +501,9 @@ internal class zypZ
         /// always holds at least one element, because the text after the last split is added after
         /// the loop whatever the loop found.
         /// </summary>
-        public static zQuZ<string> GetFunctionArgs(string value, char funcArgSeparator)
+        public static OZList<string> GetFunctionArgs(string value, char funcArgSeparator)
         {
-            zQuZ<string> result = new zQuZ<string>();
+            OZList<string> result = new OZList<string>();
             // The quote state flips on every '"'. A doubled quote inside a literal flips it twice,
             // so the state after it is the same as before.
             bool quote = false;

@@ -640,12 +640,12 @@ internal static partial class zyuZ
         for (int i = 0; i < count; i++) dst[dstIndex + i] = src[srcIndex + i];
     }
 
-    public static void ArrayCopy<T>(zQuZ<T> src, int srcIndex, zQuZ<T> dst, int dstIndex, int count)
+    public static void ArrayCopy<T>(OZList<T> src, int srcIndex, OZList<T> dst, int dstIndex, int count)
     {
         for (int i = 0; i < count; i++) dst.SetAt(dstIndex + i, src.GetAt(srcIndex + i));
     }
 
-    public static void ArrayCopy<T>(zQuZ<T> src, int srcIndex, T[] dst, int dstIndex, int count)
+    public static void ArrayCopy<T>(OZList<T> src, int srcIndex, T[] dst, int dstIndex, int count)
     {
         for (int i = 0; i < count; i++) dst[dstIndex + i] = src.GetAt(srcIndex + i);
     }

@@ -27,7 +27,7 @@ internal class zyxZ
     {
     }
 
-    public void setChartToolTipDatas(zQuZ<zYkZ> data)
+    public void setChartToolTipDatas(OZList<zYkZ> data)
     {
     }
 

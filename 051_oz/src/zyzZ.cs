@@ -13,8 +13,8 @@ using ContentGenerator = zbzZ;
 using LayoutRect = oz.@internal.OZRect;
 using ContentList = zjzZ;
 using ObjectGrid = zrzZ;
-using SizeInfoList = zQuZ<zVyZ>;
-using ColumnStateList = zQuZ<zXyZ>;
+using SizeInfoList = OZList<zVyZ>;
+using ColumnStateList = OZList<zXyZ>;
 using NativeMath = zyuZ;
 using HeightMap = z3uZ;
 

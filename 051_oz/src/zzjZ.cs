@@ -484,9 +484,9 @@ class zzjZ : zKjZ {
 
         bool showToolTip = xlmbQ.XaYq();
 
-        zQuZ<zqlZ> sideFaces = null;
-        sideFaces = new zQuZ<zqlZ>();
-        zQuZ<zajZ> points = new zQuZ<zajZ>();
+        OZList<zqlZ> sideFaces = null;
+        sideFaces = new OZList<zqlZ>();
+        OZList<zajZ> points = new OZList<zajZ>();
 
         double accX = 0;
         bool isNull;
@@ -505,7 +505,7 @@ class zzjZ : zKjZ {
         zrjZ labels = new zrjZ();
         // The reversed label list is needed only when xWnbQ is set and xpnbQ is clear.
         if (xWnbQ && !xpnbQ)
-            labels.xsmbQ = new zQuZ<zikZ>();
+            labels.xsmbQ = new OZList<zikZ>();
         while ((span = xNmbQ.next()) > 0) {
             rowIndex++;
             rawValue = xNmbQ.getValueAt(series);
@@ -714,7 +714,7 @@ class zzjZ : zKjZ {
 
         bool showToolTip = xlmbQ.XaYq();
 
-        zQuZ<zbjZ> segments = new zQuZ<zbjZ>();
+        OZList<zbjZ> segments = new OZList<zbjZ>();
 
         int style = xlmbQ.getCustomStyle_ToInt(series);
         // Styles 0 and 2 show their point objects; all others keep them hidden.
@@ -751,7 +751,7 @@ class zzjZ : zKjZ {
         double _capW = (xlmbQ.XfPq() + 1);
         zrjZ labels = new zrjZ();
         if (xWnbQ && !xpnbQ)
-            labels.xsmbQ = new zQuZ<zikZ>();
+            labels.xsmbQ = new OZList<zikZ>();
         while ((span = xNmbQ.next()) > 0) {
             rowIndex++;
             topError = Double.NaN;

@@ -483,7 +483,7 @@ internal class zzmZ : zUmZ {
     /// An empty list always unchecks. Returns true only when the state changed, and then the group
     /// is notified.
     /// </summary>
-    public bool setParamValues(zQuZ<string> values) {
+    public bool setParamValues(OZList<string> values) {
         bool bbefore = this.Xx6q();
         bool bcheck = false;
         int c = values.GetCount();
@@ -616,7 +616,7 @@ internal class zzmZ : zUmZ {
         if (zYuZ.equals(boundId, formId)) {
             return;
         }
-        zQuZ<zAmZ> inputs = this.xmjbQ.X7kbq();
+        OZList<zAmZ> inputs = this.xmjbQ.X7kbq();
         // Counts only inputs with this group name, so the index agrees with FindRadioGroup's
         // numbering.
         findIndex = 0;
@@ -665,7 +665,7 @@ internal class zzmZ : zUmZ {
             return null;
         }
         int count = 0;
-        zQuZ<zAmZ> inputs = this.xmjbQ.X7kbq();
+        OZList<zAmZ> inputs = this.xmjbQ.X7kbq();
         for (int i = 0; i < inputs.size(); i++) {
             zAmZ component = inputs.@get(i);
             if (zYuZ.equals(component.getName(), strName)) {
@@ -682,15 +682,15 @@ internal class zzmZ : zUmZ {
     /// Gathers every type-52 component that has the same name and index. With an empty name the
     /// list holds only this button.
     /// </summary>
-    public zQuZ<zzmZ> XK7q() {
-        zQuZ<zzmZ> groups = new zQuZ<zzmZ>();
+    public OZList<zzmZ> XK7q() {
+        OZList<zzmZ> groups = new OZList<zzmZ>();
         string strName = this.XC7q();
         if (zyuZ.IsEmpty(strName)) {
             groups.Add(this);
             return groups;
         }
         int index = this.XD7q();
-        zQuZ<z9lZ> components = this.xmjbQ.XFkbq();
+        OZList<z9lZ> components = this.xmjbQ.XFkbq();
         for (int i = 0; i < components.size(); i++) {
             z9lZ component = components.@get(i);
             if ((component.getType() == 52) && ((zzmZ)component).IsCorrectGroup(strName, index)) {
@@ -708,7 +708,7 @@ internal class zzmZ : zUmZ {
         zAmZ group = this.XE7q();
         zzmZ selected = null;
         if (group != null) {
-            zQuZ<zzmZ> radios = this.XK7q();
+            OZList<zzmZ> radios = this.XK7q();
             if (index < 0) {
                 for (int i = 0; i < radios.GetCount(); i++) {
                     zzmZ button = radios.GetAt(i);
@@ -761,7 +761,7 @@ internal class zzmZ : zUmZ {
                             this.loadMe(doc.m_inputLoadData, doc.m_inputLoadData.m_version);
                         }
                         if ((group != null) && group.Xa8q()) {
-                            zQuZ<string> values = new zQuZ<string>();
+                            OZList<string> values = new OZList<string>();
                             group.parseMultiValue(pI.getString(), values);
                             this.setParamValues(values);
                         } else {
@@ -773,7 +773,7 @@ internal class zzmZ : zUmZ {
                 pI = this.xmjbQ.xZWbQ.selectSingleVar(names, 0);
                 if (pI != null) {
                     if ((group != null) && group.Xa8q()) {
-                        zQuZ<string> values = new zQuZ<string>();
+                        OZList<string> values = new OZList<string>();
                         group.parseMultiValue(pI.getString(), values);
                         this.setParamValues(values);
                     } else {

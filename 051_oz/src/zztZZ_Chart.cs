@@ -213,7 +213,7 @@ class zjkZ
 	public zrjZ xvpbQ = new zrjZ();
 	public const int xfpbQ = 20;
 	public const int xgpbQ = 10;
-	public zQuZ<zikZ> xwpbQ = new zQuZ<zikZ>();
+	public OZList<zikZ> xwpbQ = new OZList<zikZ>();
 	public double xxpbQ;
 	public znkZ xypbQ;
 	public zgkZ xzpbQ;
@@ -615,7 +615,7 @@ class zjkZ
 }
 class zAkZ
 {
-	private zQuZ<zkkZ> xEmbQ;
+	private OZList<zkkZ> xEmbQ;
 	public zAkZ()
 	{
 	}
@@ -623,7 +623,7 @@ class zAkZ
 	{
 		if (this.xEmbQ == null)
 		{
-			this.xEmbQ = new zQuZ<zkkZ>();
+			this.xEmbQ = new OZList<zkkZ>();
 		}
 		this.xEmbQ.InsertAt(nIndex, tooltip);
 	}
@@ -631,7 +631,7 @@ class zAkZ
 	{
 		if (this.xEmbQ == null)
 		{
-			this.xEmbQ = new zQuZ<zkkZ>();
+			this.xEmbQ = new OZList<zkkZ>();
 		}
 		this.xEmbQ.Add(tooltip);
 	}
@@ -673,7 +673,7 @@ class zAkZ
 		}
 		return null;
 	}
-	public void getTooltipDataInRect(zbjZ rect, zQuZ<zkkZ> arr)
+	public void getTooltipDataInRect(zbjZ rect, OZList<zkkZ> arr)
 	{
 		if (this.xEmbQ == null)
 		{
@@ -699,7 +699,7 @@ class zAkZ
 		// cast throws.
 		this.insertSort(0, this.xEmbQ.length() - 1, this.xEmbQ);
 	}
-	private void insertSort(int left, int right, zQuZ<zkkZ> tooltips)
+	private void insertSort(int left, int right, OZList<zkkZ> tooltips)
 	{
 		for (int i = left + 1; i <= right; i++)
 		{

@@ -261,7 +261,7 @@ namespace OZON
         /// Reports the text-layout pieces this line occupies. Rows snap down to multiples of 5, and
         /// horizontal pieces use kind 1 while vertical ones use kind 2.
         /// </summary>
-        public override void getTxtComps(zzhZ pDC, zQuZ<zinZ> comps)
+        public override void getTxtComps(zzhZ pDC, OZList<zinZ> comps)
         {
             zinZ txtComp;
             int top;

@@ -11,8 +11,8 @@ using System.Drawing.Printing;
         /// the next vertical page in x1TbQ. Placed bands are only collected into x3TbQ here; they
         /// are not added to the page.
         /// </summary>
-        private void makeRegionBands2(z2mZ region, zQuZ<zVmZ> regionBands,
-            bool b, OZBand myHBand, zQuZ<OZBand> parents, zImZ other, zWuZ rgLimitBottom)
+        private void makeRegionBands2(z2mZ region, OZList<zVmZ> regionBands,
+            bool b, OZBand myHBand, OZList<OZBand> parents, zImZ other, zWuZ rgLimitBottom)
         {
             double w;
             double h;
@@ -51,7 +51,7 @@ using System.Drawing.Printing;
                             // so a later pass lands in the same slot it filled before.
                             if (x5TbQ == x2TbQ.size() - 1)
                             {
-                                x3TbQ = new zQuZ<zVmZ>();
+                                x3TbQ = new OZList<zVmZ>();
                                 x2TbQ.add(x3TbQ);
                                 x5TbQ++;
 
@@ -91,15 +91,15 @@ using System.Drawing.Printing;
                         // index x5TbQ stays valid.
                         if (x4TbQ == x1TbQ.size() - 1)
                         {
-                            x3TbQ = new zQuZ<zVmZ>();
-                            x2TbQ = new zQuZ<zQuZ<zVmZ>>();
+                            x3TbQ = new OZList<zVmZ>();
+                            x2TbQ = new OZList<OZList<zVmZ>>();
                             x2TbQ.add(x3TbQ);
                             x1TbQ.add(x2TbQ);
                             // Padding with empty lists keeps x2TbQ.get(x5TbQ) in range. For
                             // example, if x5TbQ is 2, the new page gets slots 0, 1 and 2.
                             while (x2TbQ.size() < x5TbQ + 1)
                             {
-                                x3TbQ = new zQuZ<zVmZ>();
+                                x3TbQ = new OZList<zVmZ>();
                                 x2TbQ.add(x3TbQ);
                             }
                             x4TbQ++;
@@ -117,7 +117,7 @@ using System.Drawing.Printing;
                             // index x5TbQ, so it is padded before its slot is fetched.
                             while (x2TbQ.size() < x5TbQ + 1)
                             {
-                                x3TbQ = new zQuZ<zVmZ>();
+                                x3TbQ = new OZList<zVmZ>();
                                 x2TbQ.add(x3TbQ);
                             }
                             x3TbQ = x2TbQ.get(x5TbQ);
@@ -154,8 +154,8 @@ using System.Drawing.Printing;
             region.xyTbQ = xvUbQ.getLeft() + Last.getWidth();
         }
 
-        private bool setRegionBands(z3mZ region, zQuZ<zVmZ> regionBands, bool b,
-            zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, double limitTopMemory)
+        private bool setRegionBands(z3mZ region, OZList<zVmZ> regionBands, bool b,
+            zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
             return setRegionBands(region, regionBands, b, ozds, gds, myHBand, parents, limitTopMemory, ref isHorzPageMasterFixed);
@@ -166,8 +166,8 @@ using System.Drawing.Printing;
         /// will not fit in the remaining width, the b path wraps to a new row, x7TbQ runs the
         /// vertical-paging expanders, and otherwise a new horizontal page is started.
         /// </summary>
-        private bool setRegionBands(z3mZ region, zQuZ<zVmZ> regionBands, bool b,
-            zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
+        private bool setRegionBands(z3mZ region, OZList<zVmZ> regionBands, bool b,
+            zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
             zVmZ t;
             double w;
@@ -262,8 +262,8 @@ using System.Drawing.Printing;
             return true;
         }
 
-        private bool setRegionBands2(z3mZ region, zQuZ<zVmZ> regionBands, bool b,
-            zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, double limitTopMemory)
+        private bool setRegionBands2(z3mZ region, OZList<zVmZ> regionBands, bool b,
+            zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
             return setRegionBands2(region, regionBands, b, ozds, gds, myHBand, parents, limitTopMemory, ref isHorzPageMasterFixed);
@@ -273,8 +273,8 @@ using System.Drawing.Printing;
         /// Same as makeRegionBands2, top to bottom with column wrap, but bands are added to the
         /// page at once. Page breaks go through the expanders, nextPage or newPageAutoAdd.
         /// </summary>
-        private bool setRegionBands2(z3mZ region, zQuZ<zVmZ> regionBands, bool b,
-            zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
+        private bool setRegionBands2(z3mZ region, OZList<zVmZ> regionBands, bool b,
+            zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
             zVmZ t;
             double w;
@@ -422,7 +422,7 @@ using System.Drawing.Printing;
         }
 
         private bool setNotePage(zRmZ nt, zXhZ ozds, int gds, OZBand myHBand,
-            zQuZ<OZBand> parents, bool bandAutosize, double ntYOffset)
+            OZList<OZBand> parents, bool bandAutosize, double ntYOffset)
         {
             return setNotePage(nt, ozds, gds, myHBand, parents, bandAutosize, ntYOffset, false);
         }
@@ -433,7 +433,7 @@ using System.Drawing.Printing;
         /// piece marks a page break.
         /// </summary>
         private bool setNotePage(zRmZ nt, zXhZ ozds, int gds, OZBand myHBand,
-            zQuZ<OZBand> parents, bool bandAutosize, double ntYOffset, bool bNoneAutoSizeFuncOnBand)
+            OZList<OZBand> parents, bool bandAutosize, double ntYOffset, bool bNoneAutoSizeFuncOnBand)
         {
             // heightOfDataBand is the room left on the current page; heightOfNoteDataBand is the
             // room on a following page.
@@ -638,10 +638,10 @@ using System.Drawing.Printing;
         /// rows, and each row is one horizontal page. Rows are separated by XYibq, and pages by
         /// newPageAutoAdd down to the cross-tab's limit bottom.
         /// </summary>
-        private bool setCTPage2(zdmZ ct, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, ref bool pIsHorzPageMasterFixed)
+        private bool setCTPage2(zdmZ ct, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
         {
-            zQuZ<zQuZ<z9lZ>> labels = null;
-            zQuZ<z9lZ> CT_Row = null;
+            OZList<OZList<z9lZ>> labels = null;
+            OZList<z9lZ> CT_Row = null;
             try
             {
                 if (ct.makeCTData(xmjbQ.Xikbq(), ozds, gds) == false)
@@ -787,9 +787,9 @@ using System.Drawing.Printing;
         /// Builds a table and places it like setCTPage2. labels holds vertical pages, each a list
         /// of horizontal pages, each a list of cells.
         /// </summary>
-        private bool setTablePage2(zanZ table, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, OZBand dataBand, ref bool pIsHorzPageMasterFixed)
+        private bool setTablePage2(zanZ table, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand dataBand, ref bool pIsHorzPageMasterFixed)
         {
-            zQuZ<zQuZ<zQuZ<zSmZ>>> labels = null;
+            OZList<OZList<OZList<zSmZ>>> labels = null;
 
             //'바인딩된 데이타가 없거나,
             if (table.makeTableData(xmjbQ.Xikbq(), ozds, gds) == false)
@@ -806,8 +806,8 @@ using System.Drawing.Printing;
                 return false;
             }
 
-            zQuZ<zQuZ<zSmZ>> CT_Row;
-            zQuZ<zSmZ> CT_Element;
+            OZList<OZList<zSmZ>> CT_Row;
+            OZList<zSmZ> CT_Element;
 
             zImZ rect = new zImZ();
             zImZ rect2 = new zImZ();
@@ -920,7 +920,7 @@ using System.Drawing.Printing;
         /// Builds a Gantt chart and places it like setTablePage2. genChart holds vertical pages of
         /// horizontal pages of shapes.
         /// </summary>
-        private bool setGanttPage(zomZ gantt, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, ref bool pIsHorzPageMasterFixed)
+        private bool setGanttPage(zomZ gantt, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
         {
             if (gantt.makeGanttData(xmjbQ.Xikbq(), ozds, gds) == false)
             {
@@ -970,7 +970,7 @@ using System.Drawing.Printing;
 
             for (xCount = 0; xCount < genChart.size(); ++xCount)
             {
-                zQuZ<zQuZ<z9lZ>> row = genChart.get(xCount);
+                OZList<OZList<z9lZ>> row = genChart.get(xCount);
                 int labelCount;
                 bool isHorzPageMasterFixed = false;
                 if (pIsHorzPageMasterFixed)
@@ -979,7 +979,7 @@ using System.Drawing.Printing;
                 }
                 for (labelCount = 0; labelCount < row.size(); ++labelCount)
                 {
-                    zQuZ<z9lZ> vShapes;
+                    OZList<z9lZ> vShapes;
                     vShapes = row.get(labelCount);
 
                     int shapeCount;

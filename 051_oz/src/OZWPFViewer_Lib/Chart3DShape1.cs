@@ -11,8 +11,8 @@ namespace OZWPFViewer_Lib
     {
         protected int xCount; //X축 갯수.
         protected int zCount; //Z축 데이터 갯수.
-        protected zQuZ<zPlZ> zAxisLabels; //Z축 축 Label
-        protected zQuZ<zPlZ> xAxisLabels;//X축 축 Label.
+        protected OZList<zPlZ> zAxisLabels; //Z축 축 Label
+        protected OZList<zPlZ> xAxisLabels;//X축 축 Label.
         protected zPlZ rightTitleLabel;//X축 오른쪽 타이틀 라벨.
         protected zPlZ bottomTitleLabel;//X축 하단 타이틀 라벨.
         protected double titleOffset;//하단 타이틀 라벨 offset
@@ -378,7 +378,7 @@ namespace OZWPFViewer_Lib
                     xlabel.applyWordWrap(true);
                 }
 
-                zAxisLabels = new zQuZ<zPlZ>();
+                zAxisLabels = new OZList<zPlZ>();
 
                 // setDepthCol changes the model's current depth. Every later getColumnCount,
                 // getHeight and getColumnName call reads that depth, so it is reset to 0 after the
@@ -452,7 +452,7 @@ namespace OZWPFViewer_Lib
 
             if (xlmbQ.XnSq())
             { //X axis label
-                xAxisLabels = new zQuZ<zPlZ>();
+                xAxisLabels = new OZList<zPlZ>();
                 // This value is the label step. It sets label height to that many Z slots, so a
                 // label covers the gap until the next drawn label.
                 double tmpCount = xlmbQ.X3Oq();
@@ -583,7 +583,7 @@ namespace OZWPFViewer_Lib
         /// With a device context, this draws. With null, it only positions labels and adds them to
         /// shapes, in draw order. findCompByPos relies on the null path.
         /// </summary>
-        public void paintData(zzhZ pDC, zQuZ<zPlZ> shapes)
+        public void paintData(zzhZ pDC, OZList<zPlZ> shapes)
         {
             if (XaGq() == false)
                 return;
@@ -846,7 +846,7 @@ namespace OZWPFViewer_Lib
         /// </summary>
         public override zikZ findCompByPos(double X, double Y)
         {
-            zQuZ<zPlZ> tmpV = new zQuZ<zPlZ>();
+            OZList<zPlZ> tmpV = new OZList<zPlZ>();
             paintData(null, tmpV);
             for (int i = tmpV.GetCount() - 1; i > -1; i--)
             {
@@ -1000,11 +1000,11 @@ namespace OZWPFViewer_Lib
             }
         }
 
-        public override zQuZ<zPlZ> GetXAxisLabels()
+        public override OZList<zPlZ> GetXAxisLabels()
         {
             return xAxisLabels;
         }
-        public override zQuZ<zPlZ> GetZAxisLabels()
+        public override OZList<zPlZ> GetZAxisLabels()
         {
             return zAxisLabels;
         }

@@ -14,11 +14,11 @@ internal class DataSetInfo : FieldListInfo
 
   public int CurrentRow;
 
-  public zQuZ<zFgZ> DataFields;
+  public OZList<zFgZ> DataFields;
 
   public z2uZ Options = new z2uZ();
 
-  public zQuZ<string> ParameterNames = new zQuZ<string>();
+  public OZList<string> ParameterNames = new OZList<string>();
 
   public IntKeyMap<object> RowMap = new IntKeyMap<object>();
 
@@ -35,7 +35,7 @@ internal class DataSetInfo : FieldListInfo
     CurrentRow = -1;
   }
 
-  public void SetDataFields(zQuZ<zFgZ> pFields)
+  public void SetDataFields(OZList<zFgZ> pFields)
   {
     DataFields = pFields;
   }

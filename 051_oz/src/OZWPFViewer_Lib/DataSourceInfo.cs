@@ -25,11 +25,11 @@ internal class DataSourceInfo
 
   public z2uZ Properties = new z2uZ();
 
-  public zQuZ<string> FieldNames = new zQuZ<string>();
+  public OZList<string> FieldNames = new OZList<string>();
 
   public z2uZ Parameters = new z2uZ();
 
-  public zQuZ<string> ParameterNames = new zQuZ<string>();
+  public OZList<string> ParameterNames = new OZList<string>();
 
   public DataSourceInfo()
   {

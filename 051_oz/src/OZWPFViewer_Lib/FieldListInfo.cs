@@ -4,15 +4,15 @@ namespace OZWPFViewer_Lib;
 
 internal class FieldListInfo
 {
-  public zQuZ<string> FieldNames = new zQuZ<string>();
+  public OZList<string> FieldNames = new OZList<string>();
 
-  public zQuZ<string> FieldTypes = new zQuZ<string>();
+  public OZList<string> FieldTypes = new OZList<string>();
 
-  public zQuZ<string> FieldLabels = new zQuZ<string>();
+  public OZList<string> FieldLabels = new OZList<string>();
 
-  public zQuZ<z2uZ> FieldAttributes = new zQuZ<z2uZ>();
+  public OZList<z2uZ> FieldAttributes = new OZList<z2uZ>();
 
-  public zQuZ<zbiZ> FieldItems = new zQuZ<zbiZ>();
+  public OZList<zbiZ> FieldItems = new OZList<zbiZ>();
 
   public FieldListInfo()
   {

@@ -9,9 +9,9 @@ namespace OZWPFViewer_Lib;
 
 internal class HCFieldSet
 {
-  private zQuZ<HCField> dataFields;
+  private OZList<HCField> dataFields;
 
-  private zQuZ<HCField> calcFields;
+  private OZList<HCField> calcFields;
 
   private bool fieldsLoaded;
 
@@ -46,24 +46,24 @@ internal class HCFieldSet
   /// The previous list is cleared before it is replaced, so any list still referenced elsewhere is
   /// emptied too.
   /// </summary>
-  public void SetDataFields(zQuZ<HCField> flds)
+  public void SetDataFields(OZList<HCField> flds)
   {
     ClearDataFields();
     dataFields = flds;
   }
 
-  public void SetCalcFields(zQuZ<HCField> flds)
+  public void SetCalcFields(OZList<HCField> flds)
   {
     ClearCalcFields();
     calcFields = flds;
   }
 
-  public zQuZ<HCField> XMsq()
+  public OZList<HCField> XMsq()
   {
     return dataFields;
   }
 
-  public zQuZ<HCField> XLsq()
+  public OZList<HCField> XLsq()
   {
     return calcFields;
   }
@@ -204,7 +204,7 @@ internal class HCFieldSet
       if (!fieldsLoaded)
       {
         ClearDataFields();
-        dataFields = new zQuZ<HCField>();
+        dataFields = new OZList<HCField>();
       }
       for (int i = 0; i < num; i++)
       {
@@ -221,7 +221,7 @@ internal class HCFieldSet
       if (!fieldsLoaded)
       {
         ClearCalcFields();
-        calcFields = new zQuZ<HCField>();
+        calcFields = new OZList<HCField>();
       }
       for (int j = 0; j < num2; j++)
       {

@@ -58,7 +58,7 @@ namespace OZWPFViewer_Lib
 
         private OZCViewerOptPpt m_PPT = null;
         private OZCViewerReportManager viewerReportManager = null;
-        private zQuZ<string> viewerAppletFlags = null;
+        private OZList<string> viewerAppletFlags = null;
         private OZCMemWriter m_AppBuf = null;
         private OZCMainFrame m_ozFrame = null;
 
@@ -109,8 +109,8 @@ namespace OZWPFViewer_Lib
             OZTextBox aTable = null;
             int oneCompType = -1;
 
-            zQuZ<OZComponent> compInPage = page.X5Zq();
-            zQuZ<OZComponent> aTableList = new zQuZ<OZComponent>();
+            OZList<OZComponent> compInPage = page.X5Zq();
+            OZList<OZComponent> aTableList = new OZList<OZComponent>();
             JavaMap<string, OZComponent> mapTables = new JavaMap<string, OZComponent>();
 
             int nCntComp = compInPage.size();
@@ -307,7 +307,7 @@ namespace OZWPFViewer_Lib
 
             BorderExtentStruct allLineWidth = new BorderExtentStruct();
 
-            zQuZ<zQuZ<OZTextBox>> arrComp = OZCommonPrinter.makeTableMetrics(pTable, allLineWidth);
+            OZList<OZList<OZTextBox>> arrComp = OZCommonPrinter.makeTableMetrics(pTable, allLineWidth);
             // A null metrics result means the table has nothing to lay out, and nothing is
             // written.
             if (arrComp == null) return;

@@ -11,7 +11,7 @@ namespace OZWPFViewer_Lib
     /// </summary>
     internal class OzObjDashArray
     {
-        private zQuZ<zWuZ> m_dashArrays;
+        private OZList<zWuZ> m_dashArrays;
 
         private void resetDashArrays()
         {
@@ -27,7 +27,7 @@ namespace OZWPFViewer_Lib
             {
                 int nLen;
                 zWuZ pDashArray = null;
-                m_dashArrays = new zQuZ<zWuZ>();
+                m_dashArrays = new OZList<zWuZ>();
                 int i = 0;
                 int numSizes = ins.readInt();
                 for (i = 0; i < numSizes; i++)
@@ -79,13 +79,13 @@ namespace OZWPFViewer_Lib
                 dashArray = getParseDash(s);
                 if (dashArray != null)
                 {
-                    m_dashArrays = new zQuZ<zWuZ>();
+                    m_dashArrays = new OZList<zWuZ>();
                     m_dashArrays.push(dashArray);
                 }
                 return;
             }
 
-            m_dashArrays = new zQuZ<zWuZ>();
+            m_dashArrays = new OZList<zWuZ>();
             do
             {
                 dashArray = getParseDash(zyuZ.Trim(zyuZ.substr(s, iF, iN - iF)));
@@ -160,7 +160,7 @@ namespace OZWPFViewer_Lib
         /*
          * "1 3;1 5;1 4;1 1;1 2;1 1"
          */
-        public zQuZ<zWuZ> getDashArrays()
+        public OZList<zWuZ> getDashArrays()
         {
             return m_dashArrays;
         }
@@ -298,8 +298,8 @@ namespace OZWPFViewer_Lib
                 return false;
             }
             OzObjDashArray val = (OzObjDashArray)obj;
-            zQuZ<zWuZ> arrThis = getDashArrays();
-            zQuZ<zWuZ> arrVal = val.getDashArrays();
+            OZList<zWuZ> arrThis = getDashArrays();
+            OZList<zWuZ> arrVal = val.getDashArrays();
 
             if (arrThis != null && arrVal != null)
             {

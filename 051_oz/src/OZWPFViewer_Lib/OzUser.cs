@@ -455,7 +455,7 @@ namespace OZWPFViewer_Lib
 
 
         // userClass repeat bind unit
-        public void splitBind(string m_ocxPath, string m_workPath, string uName, zzhZ pDC, zSlZ pLabel, zQuZ<OzUser> userProperties, double firstH, int firstCount, double nextH, double W)
+        public void splitBind(string m_ocxPath, string m_workPath, string uName, zzhZ pDC, zSlZ pLabel, OZList<OzUser> userProperties, double firstH, int firstCount, double nextH, double W)
         {
             if (m_userObject == null)
             {

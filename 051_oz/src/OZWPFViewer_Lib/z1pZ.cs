@@ -24,8 +24,8 @@ using OZWPFViewer_Lib;
 
         private String filename;
         private int nameType;
-        private zQuZ<String> sheetNames = new zQuZ<String>();
-        private zQuZ<zApZ> externNames = new zQuZ<zApZ>();
+        private OZList<String> sheetNames = new OZList<String>();
+        private OZList<zApZ> externNames = new OZList<zApZ>();
 
         public z1pZ()
         {
@@ -58,7 +58,7 @@ using OZWPFViewer_Lib;
         public void setFilename(String value) { filename = value; }
         public int XHDbq() { return nameType; }
         public void setNameType(int value) { nameType = value; }
-        public zQuZ<String> XIDbq() { return sheetNames; }
+        public OZList<String> XIDbq() { return sheetNames; }
         public zApZ getExternNames(int Index) { return GetExternNames(Index); }
         public int XFDbq() { return GetExternNamesCount(); }
     }

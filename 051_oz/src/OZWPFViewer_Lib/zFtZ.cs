@@ -6,7 +6,7 @@ namespace OZWPFViewer_Lib
     class zFtZ        
     {
         zstZ owner = null;
-        zQuZ<zEtZ> images = new zQuZ<zEtZ>();
+        OZList<zEtZ> images = new OZList<zEtZ>();
 
         public zFtZ(zstZ p_pAOwner)
         {

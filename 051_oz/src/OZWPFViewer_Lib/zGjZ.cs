@@ -124,7 +124,7 @@ using OZWPFViewer_Lib;
 			reSetV(lrIndex);
 			bool isPositiveLR = (xNmbQ.getLRIndex(series) >= 0 ? true : false);
 			bool useToolTip = xlmbQ.XaYq();
-			zQuZ<zbjZ> segments = new zQuZ<zbjZ>();
+			OZList<zbjZ> segments = new OZList<zbjZ>();
 			int chartType = xlmbQ.XiDq();
 			bool showShapes = false;
 			// Only the listed types show point shapes; any other type, including unknown ones,
@@ -436,7 +436,7 @@ using OZWPFViewer_Lib;
 			}
 			if (showShapes)
 			{
-				zQuZ<zikZ> items = shapes.XeGq();
+				OZList<zikZ> items = shapes.XeGq();
 				int itemCount = items.GetCount();
 				int index;
 				for (index = 0; index < itemCount; index++)

@@ -6,7 +6,7 @@ using OZWPFViewer_Lib;
     {
         private int headIndex;
         private int cursor;
-        private zQuZ<zCiZ> nodes;
+        private OZList<zCiZ> nodes;
         public zHiZ()
         {
             headIndex = 0;
@@ -46,13 +46,13 @@ using OZWPFViewer_Lib;
         /// Needs at least two items, because nodes 0 and 1 are read unguarded. Any stretch other
         /// than the two names leaves every sort key unset.
         /// </summary>
-        public void sort(zQuZ<zUiZ> compArr, 
+        public void sort(OZList<zUiZ> compArr, 
                         string stretch)
         {
             cursor = -10;
             int i = 0;
             int k = -1;
-            nodes = new zQuZ<zCiZ>();
+            nodes = new OZList<zCiZ>();
             nodes.SetSize(compArr.GetSize());
             for (i = 0; i < nodes.GetSize(); i++)
             {
@@ -126,7 +126,7 @@ using OZWPFViewer_Lib;
             }		
         }
 
-        public void evenlySpace(zQuZ<zUiZ> compArr, string stretch)
+        public void evenlySpace(OZList<zUiZ> compArr, string stretch)
         {
             int i = 0;
             double sum = 0;
@@ -185,7 +185,7 @@ using OZWPFViewer_Lib;
         }
 
         
-        public void evenlySpace(zQuZ<zUiZ> compArr, string stretch, double space)
+        public void evenlySpace(OZList<zUiZ> compArr, string stretch, double space)
         {
             int i = 0;
             

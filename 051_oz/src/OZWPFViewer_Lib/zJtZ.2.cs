@@ -29,7 +29,7 @@ namespace OZWPFViewer_Lib
         public zJtZ xRJQ = null;
         public zJtZ xEZcQ = null;
         public zJtZ xxVcQ = null;
-        public zQuZ<zJtZ> xCZcQ = new zQuZ<zJtZ>();
+        public OZList<zJtZ> xCZcQ = new OZList<zJtZ>();
 
         public zJtZ(zKtZ p_pAOwner)
         {

@@ -7,7 +7,7 @@ namespace OZWPFViewer_Lib
     class zKtZ
     {
         private zstZ owner = null;
-        public zQuZ<zJtZ> xOZcQ = new zQuZ<zJtZ>();
+        public OZList<zJtZ> xOZcQ = new OZList<zJtZ>();
         /// <summary>
         /// Starts at xFZcQ (0) and is written as the /Parent object number of top-level nodes, so
         /// it must hold the outline root's object number before nodes are saved.

@@ -8,7 +8,7 @@ using OZWPFViewer_Lib;
     class zMtZ
     {
         zstZ owner = null;
-        zQuZ<zLtZ> pages = new zQuZ<zLtZ>();
+        OZList<zLtZ> pages = new OZList<zLtZ>();
         bool watermark = false;
 
 

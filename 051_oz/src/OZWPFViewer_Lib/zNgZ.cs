@@ -13,12 +13,12 @@ namespace OZWPFViewer_Lib
         protected znhZ outputStream;
         protected bool disposed;
 
-        protected void readValue(int currentRowIndex, zQuZ<zFgZ> pDataFieldsArray)
+        protected void readValue(int currentRowIndex, OZList<zFgZ> pDataFieldsArray)
         {
             if (xBLQ != null && xBLQ.containsKey(currentRowIndex))
             {
                 zRgZ lRecordInfo = xBLQ.get(currentRowIndex);
-                zQuZ<zFgZ> lDataFields = pDataFieldsArray;
+                OZList<zFgZ> lDataFields = pDataFieldsArray;
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
@@ -37,9 +37,9 @@ namespace OZWPFViewer_Lib
 
             if (xCLQ != null && xCLQ.containsKey(nRealIndex))
             {
-                zQuZ<zQuZ<zFgZ>> lGroupsArray = xCLQ.get(nRealIndex);
+                OZList<OZList<zFgZ>> lGroupsArray = xCLQ.get(nRealIndex);
 
-                zQuZ<zFgZ> lDataFields = pDataFieldsArray;
+                OZList<zFgZ> lDataFields = pDataFieldsArray;
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
@@ -57,7 +57,7 @@ namespace OZWPFViewer_Lib
             readValueByRealIndex(nRealIndex, pDataFieldsArray);
         }
 
-        public void readValueByRealIndex(int nRealIndex, zQuZ<zFgZ> dataFields)
+        public void readValueByRealIndex(int nRealIndex, OZList<zFgZ> dataFields)
         {
             // The result is ignored; this call only waits, and the range check below throws if the
             // row never came.
@@ -126,7 +126,7 @@ namespace OZWPFViewer_Lib
         public zNgZ()
             : base()
         {
-            xFLQ = new zQuZ<z6gZ>();
+            xFLQ = new OZList<z6gZ>();
             fetchedRowCount = 0;
             isComplete = false;
             hasData = false;
@@ -171,7 +171,7 @@ namespace OZWPFViewer_Lib
             z6gZ lRecordRegion = new z6gZ(pos, length);
             if (xFLQ == null)
             {
-                xFLQ = new zQuZ<z6gZ>();
+                xFLQ = new OZList<z6gZ>();
             }
             xFLQ.add(lRecordRegion);
             hasData = true;
@@ -340,7 +340,7 @@ namespace OZWPFViewer_Lib
             return lRealRowIndex_second >= xPKQ;
         }
 
-        public override bool trymove(int row, zQuZ<zFgZ> pDataFieldsArray)
+        public override bool trymove(int row, OZList<zFgZ> pDataFieldsArray)
         {
             if (row <= 0)
                 return false;

@@ -7,7 +7,7 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class zOoZ
     {
-        private zQuZ<zNoZ> regionList = new zQuZ<zNoZ>();
+        private OZList<zNoZ> regionList = new OZList<zNoZ>();
         private z6uZ<zNoZ> regionsByBottom = new z6uZ<zNoZ>();
 
         private class TopKeyComparator

@@ -9,7 +9,7 @@ namespace OZWPFViewer_Lib
     class zetZ
     {
         zstZ owner = null;
-        zQuZ<zctZ> actions = new zQuZ<zctZ>();
+        OZList<zctZ> actions = new OZList<zctZ>();
 
         public zetZ(zstZ p_pAOwner)
         {

@@ -19,7 +19,7 @@ using OZWPFViewer_Lib;
         public override void makeExcel2(zVmZ page
                 , double l_margin, double t_margin, int page_height,int page_num, bool first_page)
         {
-            zQuZ<z9lZ> vComp;
+            OZList<z9lZ> vComp;
             z9lZ o_comp;
             int i, cnt = 0;
             int cmax;
@@ -106,7 +106,7 @@ using OZWPFViewer_Lib;
         public override void makeExcel(zVmZ page
                 , double l_margin , double t_margin , bool first_page)
         {
-            zQuZ<z9lZ> vComp = page.X5Zq();
+            OZList<z9lZ> vComp = page.X5Zq();
             {
                 z9lZ o_comp;
                 int i, cmax = 0;

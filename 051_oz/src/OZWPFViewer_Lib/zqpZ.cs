@@ -20,7 +20,7 @@ using OZWPFViewer_Lib;
         private int maxColumnCount;
 
         protected bool xkccQ = false;
-        protected zQuZ<zhpZ> xlccQ;
+        protected OZList<zhpZ> xlccQ;
 
         protected oz.viewer.opt.OZCViewerOptExcel xFbcQ;
         protected oz.viewer.frame.OZCMainFrame xc3Q;
@@ -41,7 +41,7 @@ using OZWPFViewer_Lib;
             maxColumnCount = 0;
             xcccQ = bXlsx;
 
-            xlccQ = new zQuZ<zhpZ>();
+            xlccQ = new OZList<zhpZ>();
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ using OZWPFViewer_Lib;
         public virtual void makeExcel(zVmZ page
                 , double l_margin, double t_margin, bool first_page)
         {
-            zQuZ<z9lZ> vComp = page.X5Zq();
+            OZList<z9lZ> vComp = page.X5Zq();
             {
                 z9lZ o_comp;
                 int i, cmax=0;
@@ -122,7 +122,7 @@ using OZWPFViewer_Lib;
         public virtual void makeExcel2(zVmZ page
                 ,double l_margin, double t_margin,int page_height, int page_num, bool first_page)
         {
-            zQuZ<z9lZ> vComp;
+            OZList<z9lZ> vComp;
             z9lZ o_comp;
             int i,cnt=0;
 
@@ -220,7 +220,7 @@ using OZWPFViewer_Lib;
         /// </summary>
         public int chkRow(zVmZ page, double l_margin, double t_margin)
         {
-            zQuZ<z9lZ> vComp = page.X5Zq();
+            OZList<z9lZ> vComp = page.X5Zq();
             z9lZ o_comp;
             z5uZ rows = new z5uZ();
             int top, height, i, cmax;

@@ -15,12 +15,12 @@ namespace OZWPFViewer_Lib
         /// Lookup order is xBLQ by display row, then xCLQ by the row from conv, then the stream.
         /// Entries in the first two maps win over stream data for the same row.
         /// </summary>
-        private void readValue(int currentRowIndex, zQuZ<zFgZ> pDataFieldsArray)
+        private void readValue(int currentRowIndex, OZList<zFgZ> pDataFieldsArray)
         {
             if (xBLQ != null && xBLQ.containsKey(currentRowIndex))
             {
                 zRgZ lRecordInfo = xBLQ.get(currentRowIndex);
-                zQuZ<zFgZ> lDataFields = pDataFieldsArray;
+                OZList<zFgZ> lDataFields = pDataFieldsArray;
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
@@ -41,9 +41,9 @@ namespace OZWPFViewer_Lib
 
             if (xCLQ != null && xCLQ.containsKey(nRealIndex))
             {
-                zQuZ<zQuZ<zFgZ>> lGroupsArray = xCLQ.get(nRealIndex);
+                OZList<OZList<zFgZ>> lGroupsArray = xCLQ.get(nRealIndex);
 
-                zQuZ<zFgZ> lDataFields = pDataFieldsArray;
+                OZList<zFgZ> lDataFields = pDataFieldsArray;
 
                 int lCount = lDataFields.GetCount();
 
@@ -69,7 +69,7 @@ namespace OZWPFViewer_Lib
         /// nRealIndex is 1-based, so row 1 maps to xFLQ entry 0. The entry must already exist;
         /// callers wait for it through eof or check_acess_row first.
         /// </summary>
-        public void readValueByRealIndex(int nRealIndex, zQuZ<zFgZ> dataFields)
+        public void readValueByRealIndex(int nRealIndex, OZList<zFgZ> dataFields)
         {
             int lDataFieldCount = dataFields.GetCount();
             z6gZ lRecordRegion = this.xFLQ.get(nRealIndex - 1);
@@ -220,7 +220,7 @@ namespace OZWPFViewer_Lib
             return false;
         }
 
-        public override bool trymove(int row, zQuZ<zFgZ> pDataFieldsArray)
+        public override bool trymove(int row, OZList<zFgZ> pDataFieldsArray)
         {
             // Row numbers are 1-based, so zero and negative rows are rejected before any waiting.
             if (row <= 0)

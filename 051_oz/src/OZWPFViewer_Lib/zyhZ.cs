@@ -250,7 +250,7 @@ using System.Windows.Media.Effects;
         public override bool DrawString_Exponent(int nRotation, double x, double y, string str, bool bReverse, double spacing, int type, bool printAndSymbol, double maxWidth)
         {
             int exponent_count = 0;
-            zQuZ<string> splits = new zQuZ<string>();
+            OZList<string> splits = new OZList<string>();
             z2uZ signss = new z2uZ();
             int str_length = zYuZ.length(str);
             char c;

@@ -34,7 +34,7 @@ using OZWPFViewer_Lib;
         {
             return 0;
         }
-        public override zQuZ<zDgZ> getDataSets()
+        public override OZList<zDgZ> getDataSets()
         {
             return xeMQ;
         }

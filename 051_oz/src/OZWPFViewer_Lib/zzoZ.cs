@@ -7,9 +7,9 @@ using OZWPFViewer_Lib;
     /// </summary>
     class zzoZ
     {
-        private zQuZ<z5pZ> names = new zQuZ<z5pZ>();
-        private zQuZ<zBpZ> externSheets = new zQuZ<zBpZ>();
-        private zQuZ<z1pZ> supBooks = new zQuZ<z1pZ>();
+        private OZList<z5pZ> names = new OZList<z5pZ>();
+        private OZList<zBpZ> externSheets = new OZList<zBpZ>();
+        private OZList<z1pZ> supBooks = new OZList<z1pZ>();
         public zzoZ()
         {
         }
@@ -142,7 +142,7 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Returns the index of the supporting book of that file name, adding it when not held.
         /// </summary>
-        public int AddSUPBOOK(String Filename, zQuZ<String> SheetNames)
+        public int AddSUPBOOK(String Filename, OZList<String> SheetNames)
         {
             for (int i = 0; i < supBooks.size(); i++)
             {

@@ -25,7 +25,7 @@ using System.Text;
         /// Keeps insertion order for stringify and keys(), since m_map is only used for lookup.
         /// Every key added to m_map must also be appended here exactly once.
         /// </summary>
-        private zQuZ<string> m_keys = new zQuZ<string>();
+        private OZList<string> m_keys = new OZList<string>();
 
         /// <summary>
         /// Construct an empty JSONObject.
@@ -143,7 +143,7 @@ using System.Text;
         {
             // Copies in src's key order. Keys already present keep their position, and their
             // values are replaced. Values are shared with src, not cloned.
-            zQuZ<string> arys = src.keys();
+            OZList<string> arys = src.keys();
             int count = arys.length();
             string key;
             for (int i = 0; i < count; i++) {
@@ -204,7 +204,7 @@ using System.Text;
          * 
          * @return The list of the keys.
          */
-        public zQuZ<string> keys()
+        public OZList<string> keys()
         {
             // Returns the live key list itself, so changes by the caller alter this object's order
             // and contents.
@@ -243,7 +243,7 @@ using System.Text;
             StringBuilder sb = new StringBuilder();
             sb.Append('{');
 
-            zQuZ<string> keys = this.keys();
+            OZList<string> keys = this.keys();
             bool bNext = false;
             string key;
             int length = keys.length();
@@ -350,7 +350,7 @@ using System.Text;
         /// Collects every object reached by the path. An array at this step is handed the same
         /// index, so its elements are matched against the same token.
         /// </summary>
-        public void selectObjects(string[] aryTokens, int index, zQuZ<JSONObject> selects) {
+        public void selectObjects(string[] aryTokens, int index, OZList<JSONObject> selects) {
             if (aryTokens.Length <= index) {
                 return;
             }

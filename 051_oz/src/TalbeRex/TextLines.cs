@@ -17,7 +17,7 @@ using ColorUtils = zduZ;
     /// </summary>
     class TextLines : zOhZ
     {
-        zQuZ<TextLine> m_lines = new zQuZ<TextLine>();
+        OZList<TextLine> m_lines = new OZList<TextLine>();
 
         public TextLines()
         {

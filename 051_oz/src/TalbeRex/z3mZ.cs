@@ -17,7 +17,7 @@ using System.Windows.Media.Effects;
             double maxRight = 0.0;
             double right = 0.0;
             double width = expander.getWidth();
-            zQuZ<z9lZ> comps = expander.X5Zq();
+            OZList<z9lZ> comps = expander.X5Zq();
             for (int i = 0; i < comps.size(); i++)
             {
                 z9lZ comp = comps.get(i);
@@ -130,7 +130,7 @@ using System.Windows.Media.Effects;
             double width = expander.getWidth();
             double usedWidth = 0.0;
             bool allRegions = false;
-            zQuZ<z9lZ> comps = expander.X5Zq();
+            OZList<z9lZ> comps = expander.X5Zq();
             if (comps.size() > 0)
             {
                 // allRegions is computed only while xPTbQ is set, and it stays true only if every
@@ -505,7 +505,7 @@ using System.Windows.Media.Effects;
         private double preparePageComp(OZBand band, zXhZ ozds, int gds, bool bAddExp)
         {
             double height = band.getHeight();
-            zQuZ<z9lZ> comps = band.X5Zq();
+            OZList<z9lZ> comps = band.X5Zq();
             for (int i = 0; i < comps.size(); i++)
             {
                 z9lZ comp = comps.get(i);
@@ -641,7 +641,7 @@ using System.Windows.Media.Effects;
         /// <summary>
         /// Same as the full overload with bAddExp false.
         /// </summary>
-        private void setMasterBands(zQuZ<OZBand> parents, OZBand myHBand, zXhZ ozds, int gds)
+        private void setMasterBands(OZList<OZBand> parents, OZBand myHBand, zXhZ ozds, int gds)
         {
             this.setMasterBands(parents, myHBand, ozds, gds, false);
         }
@@ -653,7 +653,7 @@ using System.Windows.Media.Effects;
         /// set (the viewer's UseFixMasterAtHorzBinding option), the headers are stacked just above
         /// the current top and the top is then put back.
         /// </summary>
-        private void setMasterBands(zQuZ<OZBand> parents, OZBand myHBand, zXhZ ozds, int gds, bool bAddExp)
+        private void setMasterBands(OZList<OZBand> parents, OZBand myHBand, zXhZ ozds, int gds, bool bAddExp)
         {
             if (bAddExp)
             {
@@ -663,8 +663,8 @@ using System.Windows.Media.Effects;
                     return;
                 }
                 double top = this.xvUbQ.getTop();
-                zQuZ<OZBand> bands = new zQuZ<OZBand>();
-                zQuZ<zXhZ> dataSources = new zQuZ<zXhZ>();
+                OZList<OZBand> bands = new OZList<OZBand>();
+                OZList<zXhZ> dataSources = new OZList<zXhZ>();
                 z2uZ gdsIndexes = new z2uZ();
                 double totalHeight = 0.0;
                 if (parents != null)
@@ -696,7 +696,7 @@ using System.Windows.Media.Effects;
                             dataBand = (zemZ)parents.get(i + 1);
                             if (parent.getType() == 5)
                             {
-                                zQuZ<OZBand> headerDummies = new zQuZ<OZBand>();
+                                OZList<OZBand> headerDummies = new OZList<OZBand>();
                                 this.getHeaderDummyListByName(parent.X2Kq(), headerDummies);
                                 if (headerDummies.size() > 0)
                                 {
@@ -725,7 +725,7 @@ using System.Windows.Media.Effects;
                         }
                         if (parent.getType() == 5)
                         {
-                            zQuZ<OZBand> footerDummies = new zQuZ<OZBand>();
+                            OZList<OZBand> footerDummies = new OZList<OZBand>();
                             this.getFooterDummyListByName(parent.XZKq(), footerDummies);
                             if (footerDummies.size() > 0)
                             {
@@ -736,7 +736,7 @@ using System.Windows.Media.Effects;
                 }
                 if (myHBand != null)
                 {
-                    zQuZ<OZBand> headerDummies = new zQuZ<OZBand>();
+                    OZList<OZBand> headerDummies = new OZList<OZBand>();
                     this.getHeaderDummyListByName(myHBand.X2Kq(), headerDummies);
                     if (headerDummies.size() > 0)
                     {
@@ -762,7 +762,7 @@ using System.Windows.Media.Effects;
                             this.preparePageComp(headBand, ozds, gds, bAddExp);
                         }
                     }
-                    zQuZ<OZBand> footerDummies = new zQuZ<OZBand>();
+                    OZList<OZBand> footerDummies = new OZList<OZBand>();
                     this.getFooterDummyListByName(myHBand.XZKq(), footerDummies);
                     if (footerDummies.size() > 0)
                     {
@@ -811,7 +811,7 @@ using System.Windows.Media.Effects;
                         dataBand = (zemZ)parents.get(j + 1);
                         if (parent.getType() == 5)
                         {
-                            zQuZ<OZBand> headerDummies = new zQuZ<OZBand>();
+                            OZList<OZBand> headerDummies = new OZList<OZBand>();
                             this.getHeaderDummyListByName(parent.X2Kq(), headerDummies);
                             if (headerDummies.size() > 0)
                             {
@@ -838,7 +838,7 @@ using System.Windows.Media.Effects;
                     }
                     if (parent.getType() == 5)
                     {
-                        zQuZ<OZBand> footerDummies = new zQuZ<OZBand>();
+                        OZList<OZBand> footerDummies = new OZList<OZBand>();
                         this.getFooterDummyListByName(parent.XZKq(), footerDummies);
                         if (footerDummies.size() > 0)
                         {
@@ -851,7 +851,7 @@ using System.Windows.Media.Effects;
             }
             if (myHBand != null)
             {
-                zQuZ<OZBand> headerDummies = new zQuZ<OZBand>();
+                OZList<OZBand> headerDummies = new OZList<OZBand>();
                 this.getHeaderDummyListByName(myHBand.X2Kq(), headerDummies);
                 if (headerDummies.size() > 0)
                 {
@@ -873,7 +873,7 @@ using System.Windows.Media.Effects;
                         this.preparePageComp(headBand, ozds, gds, bAddExp);
                     }
                 }
-                zQuZ<OZBand> footerDummies = new zQuZ<OZBand>();
+                OZList<OZBand> footerDummies = new OZList<OZBand>();
                 this.getFooterDummyListByName(myHBand.XZKq(), footerDummies);
                 if (footerDummies.size() > 0)
                 {
@@ -888,7 +888,7 @@ using System.Windows.Media.Effects;
         /// right by each visible one's width. A type-14 expander supplies its own data; any other
         /// takes the data from the next entry in parents.
         /// </summary>
-        private void setMasterExpanders(zQuZ<OZBand> parents, OZBand myHExpander, zXhZ ozds, int gds)
+        private void setMasterExpanders(OZList<OZBand> parents, OZBand myHExpander, zXhZ ozds, int gds)
         {
             if (parents != null)
             {
@@ -952,21 +952,21 @@ using System.Windows.Media.Effects;
         /// <summary>
         /// The overloads default the flags to false and throw away the two ref outputs.
         /// </summary>
-        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents)
+        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents)
         {
             double num = 0.0;
             bool flag = false;
             return this.setPageComp(band, y, ozds, gds, myHBand, parents, false, false, false, ref num, ref flag);
         }
 
-        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand)
+        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand)
         {
             double num = 0.0;
             bool flag = false;
             return this.setPageComp(band, y, ozds, gds, myHBand, parents, p_GLnewpagedForDetail, bNoneAutoSizeFuncOnBand, false, ref num, ref flag);
         }
 
-        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, zQuZ<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp)
+        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp)
         {
             double num = 0.0;
             bool flag = false;

@@ -18,7 +18,7 @@ using System.Xml.Serialization;
 		private const int DetailExpanderType = 14;
 
 		//_@CO
-		protected zQuZ<String> dataBandNames;
+		protected OZList<String> dataBandNames;
 
 		/// <summary>
 		///The constructor method of base class.
@@ -53,7 +53,7 @@ using System.Xml.Serialization;
 
 		public void setDataBandName(String s, bool bIgnoreContains) 
 		{
-			this.dataBandNames = new zQuZ<String>();
+			this.dataBandNames = new OZList<String>();
 		
 			if(zYuZ.length(s) < 1) 
 				return;
@@ -71,7 +71,7 @@ using System.Xml.Serialization;
 			{
 				return "";
 			}
-			zQuZ<String> a = new zQuZ<String>(this.dataBandNames.length());
+			OZList<String> a = new OZList<String>(this.dataBandNames.length());
 			String c;
 			for(int i=0; i<this.dataBandNames.length(); i++) 
 			{
@@ -89,7 +89,7 @@ using System.Xml.Serialization;
 		/// <returns>String list
 		/// </returns>
 
-		public zQuZ<String> X62q() 
+		public OZList<String> X62q() 
 		{
 			return this.dataBandNames;
 		}
@@ -152,7 +152,7 @@ using System.Xml.Serialization;
 		}
 
 		//_@E[]
-		public override void makeGDSRef(zbmZ pParent, JavaMap<String, zQuZ<z3hZ>> groupingInfosMap) {
+		public override void makeGDSRef(zbmZ pParent, JavaMap<String, OZList<z3hZ>> groupingInfosMap) {
 
 			OZBand inputDSExpander;
 			int eType;
@@ -178,7 +178,7 @@ using System.Xml.Serialization;
 				f = null;
 			}
 
-			zQuZ<OZBand> del_list = new zQuZ<OZBand>();
+			OZList<OZBand> del_list = new OZList<OZBand>();
 
 			this.getComponentsByName<OZBand>(this.X62q(), del_list);
 
@@ -281,7 +281,7 @@ using System.Xml.Serialization;
 		public zgmZ findSourceInDetail(String odi_key, String dset_name,
 				String field_name) {
 			
-			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+			OZList<OZBand> find_list = new OZList<OZBand>();
 			this.getComponentsByName<OZBand>(X62q(), find_list);
 
 			zgmZ g, fs;
@@ -333,7 +333,7 @@ using System.Xml.Serialization;
 		public void detailGPSet(String odi_key, String dset_name, int index,
 				int hcIndex) {
 
-			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+			OZList<OZBand> find_list = new OZList<OZBand>();
 			this.getComponentsByName<OZBand>(X62q(), find_list);
 
 			zjmZ rai1;
@@ -356,7 +356,7 @@ using System.Xml.Serialization;
 
 		//_@E[]
 		public bool find_detailGPSet(String odi_key, String dset_name) {
-			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+			OZList<OZBand> find_list = new OZList<OZBand>();
 			this.getComponentsByName<OZBand>(X62q(), find_list);
 
 			zjmZ rai1;

@@ -39,9 +39,9 @@ using System.Xml.Serialization;
 		//_@CO
 		protected zXhZ dataSource;
 		//_@CO
-		protected zQuZ<String> dataBandNames;
+		protected OZList<String> dataBandNames;
 		//_@CO
-		protected zQuZ<String> umdFieldNames;
+		protected OZList<String> umdFieldNames;
 		//_@CO
 		protected int gdsIndex = 0;
 		//_@CO
@@ -116,7 +116,7 @@ using System.Xml.Serialization;
 		{
 			// A new list replaces the old one on every call, so an empty or null string leaves the
 			// band with an empty list rather than the previous names.
-			this.dataBandNames = new zQuZ<String>();
+			this.dataBandNames = new OZList<String>();
 		
 			if(zYuZ.length(s) < 1) return;
 
@@ -138,7 +138,7 @@ using System.Xml.Serialization;
 		{
 			if(this.dataBandNames == null) 
 			{
-				this.dataBandNames = new zQuZ<String>();
+				this.dataBandNames = new OZList<String>();
 			}
 			// New names go to the front, so the most recently added band comes first in X62q and
 			// in the joined SUBDATALIST value.
@@ -150,7 +150,7 @@ using System.Xml.Serialization;
 		/// <returns>String list
 		/// </returns>
 
-		public zQuZ<String> X62q() 
+		public OZList<String> X62q() 
 		{
 			return this.dataBandNames;
 		}
@@ -167,7 +167,7 @@ using System.Xml.Serialization;
 			}
 			// The copy is sized to the source, and empty entries are not set, so they keep the new
 			// list's default at that index and the positions stay aligned.
-			zQuZ<String> a = new zQuZ<String>(this.dataBandNames.length());
+			OZList<String> a = new OZList<String>(this.dataBandNames.length());
 			String c;
 			for(int i=0; i<this.dataBandNames.length(); i++) 
 			{
@@ -394,7 +394,7 @@ using System.Xml.Serialization;
 			}
 			else
 			{
-				this.umdFieldNames = new zQuZ<String>();								
+				this.umdFieldNames = new OZList<String>();								
 			}
 
 			if(zYuZ.length(s) < 1) return;
@@ -406,7 +406,7 @@ using System.Xml.Serialization;
 		/// <returns>String list
 		/// </returns>
 
-		public zQuZ<String> X92q() 
+		public OZList<String> X92q() 
 		{
 			return this.umdFieldNames;
 		}
@@ -422,7 +422,7 @@ using System.Xml.Serialization;
 			{
 				return "";
 			}
-			zQuZ<String> a = new zQuZ<String>(this.umdFieldNames.length());
+			OZList<String> a = new OZList<String>(this.umdFieldNames.length());
 			String c;
 			for(int i=0; i<this.umdFieldNames.length(); i++) 
 			{
@@ -554,7 +554,7 @@ using System.Xml.Serialization;
 				String field_name) {
 			// Depth-first search: listed bands in order first, then child subreport objects; the
 			// first match wins.
-			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+			OZList<OZBand> find_list = new OZList<OZBand>();
 			if(this.XPCq() != null)
 			{
 				this.XPCq().getDataBandListByName(this.X62q(), find_list);
@@ -646,7 +646,7 @@ using System.Xml.Serialization;
 			ds.setGroupPosition(gds, index, hcIndex);
 			
 			if (ds.nextRow(gds)) {
-				zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+				OZList<OZBand> find_list = new OZList<OZBand>();
 				z3mZ rai1;
 				if ((rai1 = this.XPCq()) != null) {
 					rai1.getDataBandListByName(this.X62q(), find_list);
@@ -692,14 +692,14 @@ using System.Xml.Serialization;
 				return true;
 			}
 
-			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+			OZList<OZBand> find_list = new OZList<OZBand>();
 			z3mZ rai1;
 			if ((rai1 = this.XPCq()) != null) {
 				rai1.getSubBandListByName(this.X3Kq(),
 						find_list);
 			}
 
-			zQuZ<OZBand> find_list_i;
+			OZList<OZBand> find_list_i;
 			OZBand band;
 			for (int i = 0; i < find_list.size(); ++i) {
 				band = find_list.get(i);
@@ -721,7 +721,7 @@ using System.Xml.Serialization;
 						return true;
 					}
 
-					find_list_i = new zQuZ<OZBand>();
+					find_list_i = new OZList<OZBand>();
 					if (rai1 != null) {
 						rai1.getSubBandListByName(elm2
 								.X3Kq(), find_list_i);

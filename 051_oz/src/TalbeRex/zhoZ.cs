@@ -7,7 +7,7 @@ using java.io;
     {
         public zEpZ xq4bQ;
         public zsoZ xL4bQ;
-        public zQuZ<byte[]> xM4bQ = new zQuZ<byte[]>();
+        public OZList<byte[]> xM4bQ = new OZList<byte[]>();
 
         public zhoZ(zEpZ AOwner, zsoZ FontManager)
         {
@@ -114,7 +114,7 @@ using java.io;
             return GetFormat(Index);
         }
 
-        public zQuZ<byte[]> Xitbq()
+        public OZList<byte[]> Xitbq()
         {
             return xM4bQ;
         }

@@ -39,7 +39,7 @@ using System.Xml.Serialization;
 		//_@CO
 		protected zXhZ dataSource = null;
 		//_@CO
-		protected zQuZ<String> dataBandNames;
+		protected OZList<String> dataBandNames;
 		//_@CO
 		protected int gdsIndex = 0;
 		//_@CO
@@ -110,7 +110,7 @@ using System.Xml.Serialization;
 		public void setDataBandName(String s, bool bIgnoreContains) 
 		{
 			// Replaced on every call, so an empty value clears the list.
-			this.dataBandNames = new zQuZ<String>();
+			this.dataBandNames = new OZList<String>();
 		
 			if(zYuZ.length(s) < 1) 
 				return;
@@ -127,7 +127,7 @@ using System.Xml.Serialization;
 		/// <returns>String list
 		/// </returns>
 
-		public zQuZ<String> X62q() 
+		public OZList<String> X62q() 
 		{
 			return this.dataBandNames;
 		}
@@ -138,7 +138,7 @@ using System.Xml.Serialization;
 			{
 				return "";
 			}
-			zQuZ<String> a = new zQuZ<String>(this.dataBandNames.length());
+			OZList<String> a = new OZList<String>(this.dataBandNames.length());
 			String c;
 			for(int i=0; i<this.dataBandNames.length(); i++) 
 			{
@@ -408,7 +408,7 @@ using System.Xml.Serialization;
 				String field_name) {
 			// Only listed components found through xaNbQ are searched, then child subreports; the
 			// first match wins.
-			zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+			OZList<OZBand> find_list = new OZList<OZBand>();
 			if(this.xaNbQ != null)
 			{
 				this.xaNbQ.getComponentsByName<OZBand>(this.X62q(), find_list);
@@ -481,7 +481,7 @@ using System.Xml.Serialization;
 
 			// Nested bands move only when the dataset has a row for this group.
 			if (ds.nextRow(gds)) {
-				zQuZ<OZBand> find_list = new zQuZ<OZBand>();
+				OZList<OZBand> find_list = new OZList<OZBand>();
 				if(this.xaNbQ != null)
 				{
 					this.xaNbQ.getComponentsByName<OZBand>(this.X62q(), find_list);

@@ -11,10 +11,10 @@ namespace common
 {
     class ConditionList
     {
-        public zQuZ<ConditionItem> m_list;
+        public OZList<ConditionItem> m_list;
         public ConditionList() { m_list = null; }
 
-        public ConditionList(ConditionList cp) { if (cp.m_list != null) { m_list = new zQuZ<ConditionItem>(cp.m_list); } else m_list = null; }
+        public ConditionList(ConditionList cp) { if (cp.m_list != null) { m_list = new OZList<ConditionItem>(cp.m_list); } else m_list = null; }
 
         /// <summary>
         /// True only for digits with exactly two '-' not in first position, e.g. "2020-1-5"; other
@@ -47,7 +47,7 @@ namespace common
             if (zYuZ.length(s) < 1) return;
             
             string[] toks = zmBZ.split("#%$oz*&^", s);
-            if (m_list == null) m_list = new zQuZ<ConditionItem>();
+            if (m_list == null) m_list = new OZList<ConditionItem>();
             for (int i = 0; i < (int)toks.Length; ++i) {
                 if (!zyuZ.IsEmpty(toks[i])) {
                     string[] items = zmBZ.split(" ", toks[i]);
@@ -98,7 +98,7 @@ namespace common
         /// </summary>
         public string toCPPSetting() {
             if (m_list == null || m_list.length() == 0) return "";
-            zQuZ<string> sl = new zQuZ<string>((int)m_list.length());
+            OZList<string> sl = new OZList<string>((int)m_list.length());
             for (int i = 0; i < m_list.length(); ++i) {
                 ConditionItem item = m_list.GetAt(i);
                 if (item.nType == 1) {

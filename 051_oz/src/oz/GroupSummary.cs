@@ -19,8 +19,8 @@ namespace OZ
         public const int SUM_CNT = 3; // CNT() カウント
         public const int SUM_AVG = 4; // AVG() 平均値
 
-        public zQuZ<string> xfTbQ; // 集計モード 
-        public zQuZ<zdnZ> xgTbQ; // 集計値ラベル
+        public OZList<string> xfTbQ; // 集計モード 
+        public OZList<zdnZ> xgTbQ; // 集計値ラベル
         public int xhTbQ; // 集計の数
         public int[] xiTbQ; // 集計ID
 
@@ -55,12 +55,12 @@ namespace OZ
 
             // A new group starts with one aggregation, "NON", together with one summary ID of 0
             // and a label list sized to match.
-            xfTbQ = new zQuZ<string>();
+            xfTbQ = new OZList<string>();
             xfTbQ.add("NON");
             sortType = 0;
             xiTbQ = new int[1];
             xhTbQ = 1;
-            xgTbQ = new zQuZ<zdnZ>(xhTbQ);
+            xgTbQ = new OZList<zdnZ>(xhTbQ);
             zyuZ.Fill<int>(xiTbQ, 0, 0, xhTbQ);
         }
 
@@ -86,7 +86,7 @@ namespace OZ
 
             int i;
             // The aggregation list is sized first and then filled with set().
-            xfTbQ = new zQuZ<string>(comp.xfTbQ.size());
+            xfTbQ = new OZList<string>(comp.xfTbQ.size());
             for (i = 0; i < comp.xfTbQ.size(); i++)
             {
                 xfTbQ.set(i, comp.xfTbQ.get(i));
@@ -94,7 +94,7 @@ namespace OZ
             sortType = comp.sortType;
             xhTbQ = comp.xhTbQ;
 
-            xgTbQ = new zQuZ<zdnZ>();
+            xgTbQ = new OZList<zdnZ>();
             for (i = 0; i < comp.xgTbQ.length(); i++)
             {
                 // まれになくなるのでちゃんとクローン作成
@@ -392,14 +392,14 @@ namespace OZ
                 // SUMMARYID.
                 string[] parts = zmBZ.split(" ", v);
                 xhTbQ = parts.Length;
-                xfTbQ = new zQuZ<string>(xhTbQ);
+                xfTbQ = new OZList<string>(xhTbQ);
                 int i;
                 for (i = 0; i < xhTbQ; i++)
                 {
                     xfTbQ.set(i, parts[i]);
                 }
 
-                xgTbQ = new zQuZ<zdnZ>(xhTbQ);
+                xgTbQ = new OZList<zdnZ>(xhTbQ);
                 xiTbQ = new int[xhTbQ];
                 zyuZ.Fill<int>(xiTbQ, 0, 0, xhTbQ);
             }

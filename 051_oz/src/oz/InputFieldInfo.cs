@@ -22,8 +22,8 @@ namespace OZ
         private int type;
         private int action;
         private string caption;
-        private zQuZ<string> texts;
-        private zQuZ<string> values;
+        private OZList<string> texts;
+        private OZList<string> values;
         private int width;
         private string odiName;
         private string fieldName;
@@ -43,8 +43,8 @@ namespace OZ
 
             // Texts and values are split separately, so entries pair up only by position. setTexts
             // and setValues replace the lists but leave the joined source strings unchanged.
-            texts = new zQuZ<string>(zmBZ.split("$OZ$", strDisplayText));
-            values = new zQuZ<string>(zmBZ.split("$OZ$", strValues));
+            texts = new OZList<string>(zmBZ.split("$OZ$", strDisplayText));
+            values = new OZList<string>(zmBZ.split("$OZ$", strValues));
             action = nAction;
             width = nWidth;
             mode = nMode;
@@ -75,22 +75,22 @@ namespace OZ
             return caption;
         }
 
-        public zQuZ<string> getTexts()
+        public OZList<string> getTexts()
         {
             return texts;
         }
 
-        public void setTexts(zQuZ<string> arr)
+        public void setTexts(OZList<string> arr)
         {
             texts = arr;
         }
 
-        public zQuZ<string> getValues()
+        public OZList<string> getValues()
         {
             return values;
         }
 
-        public void setValues(zQuZ<string> arr)
+        public void setValues(OZList<string> arr)
         {
             values = arr;
         }

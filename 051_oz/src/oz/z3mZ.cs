@@ -458,7 +458,7 @@ using oz.client.util;
             zlnZ gr;
             gr = xxUbQ.get(name);
             totalChanged = groupLabel.setGroupCaption(gr, totalChanged);
-            zQuZ<z9lZ> z0 = band.X5Zq();
+            OZList<z9lZ> z0 = band.X5Zq();
             for (int i = 0; i < z0.size(); i++)
             {
                 z9lZ tmp;
@@ -508,39 +508,39 @@ using oz.client.util;
         {
             return xsUbQ;
         }
-        public zQuZ<OZBand> XLibq()
+        public OZList<OZBand> XLibq()
         {
             return xiUbQ;
         }
-        public zQuZ<OZBand> Xnibq()
+        public OZList<OZBand> Xnibq()
         {
             return xjUbQ;
         }
-        public zQuZ<OZBand> Xtibq()
+        public OZList<OZBand> Xtibq()
         {
             return xkUbQ;
         }
-        public zQuZ<OZBand> XIibq()
+        public OZList<OZBand> XIibq()
         {
             return xlUbQ;
         }
-        public zQuZ<OZBand> Xsibq()
+        public OZList<OZBand> Xsibq()
         {
             return xmUbQ;
         }
-        public zQuZ<OZBand> Xqibq()
+        public OZList<OZBand> Xqibq()
         {
             return xnUbQ;
         }
-        public zQuZ<OZBand> XBibq()
+        public OZList<OZBand> XBibq()
         {
             return xpUbQ;
         }
-        public zQuZ<OZBand> Xvibq()
+        public OZList<OZBand> Xvibq()
         {
             return xqUbQ;
         }
-        public zQuZ<OZBand> XJibq()
+        public OZList<OZBand> XJibq()
         {
             return xrUbQ;
         }
@@ -870,11 +870,11 @@ using oz.client.util;
                         sub_device.xULbQ = xULbQ;
                         z1fZ dummy_device = new z1fZ();
                         sub_device.bind_(true, xETbQ, 1, 0, 1, dummy_device, "", "");
-                        zQuZ<zQuZ<zVmZ>> dp_page_list = dummy_device.XTqq();
+                        OZList<OZList<zVmZ>> dp_page_list = dummy_device.XTqq();
                         ((z9mZ)iband).SetSubReport(sub_report);
                         if (dp_page_list.size() < 1)
                             return true;
-                        zQuZ<zVmZ> ppage_list = dp_page_list.get(0);
+                        OZList<zVmZ> ppage_list = dp_page_list.get(0);
                         if (ppage_list.size() < 1)
                             return true;
                         zVmZ dp_import_band_info = ppage_list.get(0);
@@ -885,7 +885,7 @@ using oz.client.util;
                         xvUbQ.setMaxWidth(zyuZ.__max(xvUbQ.Xnabq(), dp_import_band_info.getWidth()));
                         xvUbQ.setTop(xvUbQ.getTop() + dp_import_band_info.getHeight());
 
-                        zQuZ<z9lZ> flow_item_list = dp_import_band_info.X5Zq();
+                        OZList<z9lZ> flow_item_list = dp_import_band_info.X5Zq();
                         for (int i = 0; i < flow_item_list.size();i++ )
                         {
                             z9lZ tempp;
@@ -1052,7 +1052,7 @@ using oz.client.util;
         /// to this template and parent. The copy also takes the old band's place in xvKbQ, found by
         /// reference. Returns the copy, or null when nothing matches.
         /// </summary>
-        protected virtual OZBand _replaceBand(OZBand band, zQuZ<OZBand> bandList)
+        protected virtual OZBand _replaceBand(OZBand band, OZList<OZBand> bandList)
         {
             int type = band.getType();
             string name = band.getName();
@@ -1086,7 +1086,7 @@ using oz.client.util;
         /// Like _replaceBand, but it installs band itself without copying, does not update xvKbQ,
         /// and does nothing for null.
         /// </summary>
-        void _replaceBand2(OZBand band, zQuZ<OZBand> bandList)
+        void _replaceBand2(OZBand band, OZList<OZBand> bandList)
         {
             if (band == null)
                 return;

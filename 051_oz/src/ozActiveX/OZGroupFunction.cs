@@ -26,7 +26,7 @@ namespace ozActiveX
 
         private bool m_bFindFromAbsoluteBand = false;
         public z4mZ m_pReport = null;
-        public zQuZ<z9lZ> m_boDataOwners = null;//with grand-children bands
+        public OZList<z9lZ> m_boDataOwners = null;//with grand-children bands
 
         public zbmZ m_pOwnerBand = null; //owner band
 
@@ -72,7 +72,7 @@ namespace ozActiveX
                 return;
 
             m_bFindFromAbsoluteBand = true;
-            m_boDataOwners = new zQuZ<z9lZ>();
+            m_boDataOwners = new OZList<z9lZ>();
             z9hZ.getDataOwners(m_boDataOwners, _parent);
 
             m_boDataOwners.length();//to display
@@ -238,7 +238,7 @@ namespace ozActiveX
                         }
                     }
 
-                    zQuZ<zgmZ> bandPath = new zQuZ<zgmZ>();
+                    OZList<zgmZ> bandPath = new OZList<zgmZ>();
                     findBandPath(m_pOwnerBand.getPReport(), bandPath, tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), owner_name);
                     // No path gives a total over the given dataset. One band gives a total over
                     // that band's own dataset and GDS index, which can differ from tmpDataSet and
@@ -273,7 +273,7 @@ namespace ozActiveX
         }
 
         private void findBandPath(z3mZ pReport,
-            zQuZ<zgmZ> bandPath, string odi_key,
+            OZList<zgmZ> bandPath, string odi_key,
             string dataSetName, string ownerName)
         {
             int nMasterDetailRelation = 0;
@@ -638,7 +638,7 @@ namespace ozActiveX
         public Decimal? getCalculatedValue_decimal2(int func_id, zXhZ tmpDataSet, int gds, string columnName,
             int distinctField, int conditionField, bool bIgnoreError, int s_idx, int e_idx)
         {
-            zQuZ<Decimal?> v = null;
+            OZList<Decimal?> v = null;
             // An unmatched func_id returns decimal 0, not null.
             Decimal? result = new Decimal(0);
 

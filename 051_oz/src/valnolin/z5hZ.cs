@@ -6,23 +6,23 @@ using System.Linq;
      */
     class z5hZ : zXhZ
     {
-        public zQuZ<JavaMap<long, double>> xxLQ;
-        public zQuZ<JavaMap<long, decimal?>> xyLQ;
+        public OZList<JavaMap<long, double>> xxLQ;
+        public OZList<JavaMap<long, decimal?>> xyLQ;
 
         /** Left DataSet */
         private zXhZ leftSet;
         /** Right DataSet */
         private zXhZ rightSet;
-        private zQuZ<zGnZ> joinRows;
-        private zQuZ<zQuZ<zGnZ>> joinRowsByGroup;
+        private OZList<zGnZ> joinRows;
+        private OZList<OZList<zGnZ>> joinRowsByGroup;
         private zHmZ joinMeta;
         /* per output field :
          * first  > 0 : index of the left DataSet field + 1
          * first  < 0 : -(index of the right DataSet field + 1)
          * first == 0 : calculated field
          */
-        private zQuZ<zGnZ> fieldMap;
-        private zQuZ<JavaMap<string, zQuZ<object>>> calcFieldCache;
+        private OZList<zGnZ> fieldMap;
+        private OZList<JavaMap<string, OZList<object>>> calcFieldCache;
         private bool rightIsNull;
         private bool leftIsNull;
         /// <summary>
@@ -51,12 +51,12 @@ using System.Linq;
             rightIsNull = true;
 
             joinMeta = meta;
-            fieldMap = new zQuZ<zGnZ>();
+            fieldMap = new OZList<zGnZ>();
             this.leftSet = pLeftSet;
             this.rightSet = pRightSet;
             joinRows = null;
-            joinRowsByGroup = new zQuZ<zQuZ<zGnZ>>();
-            calcFieldCache = new zQuZ<JavaMap<string, zQuZ<object>>>();
+            joinRowsByGroup = new OZList<OZList<zGnZ>>();
+            calcFieldCache = new OZList<JavaMap<string, OZList<object>>>();
             keyFieldMap = new IntMap<int>();
             leftFieldCount = 0;
         }
@@ -108,7 +108,7 @@ using System.Linq;
         {
             if (this.xxLQ == null)
             {
-                this.xxLQ = new zQuZ<JavaMap<long, double>>();
+                this.xxLQ = new OZList<JavaMap<long, double>>();
                 this.xxLQ.SetCount(this.xw4Q);
                 for (int i = 0; i < this.xw4Q; i++)
                 {
@@ -123,7 +123,7 @@ using System.Linq;
         {
             if (this.xyLQ == null)
             {
-                this.xyLQ = new zQuZ<JavaMap<long, decimal?>>();
+                this.xyLQ = new OZList<JavaMap<long, decimal?>>();
                 this.xyLQ.SetCount(this.xw4Q);
                 for (int i = 0; i < this.xw4Q; i++)
                 {
@@ -244,7 +244,7 @@ using System.Linq;
                         xH4Q = add_old_hc;
                         while (joinRowsByGroup.GetCount() <= xH4Q)
                         {
-                            joinRowsByGroup.Add(new zQuZ<zGnZ>());
+                            joinRowsByGroup.Add(new OZList<zGnZ>());
                         }
                         joinRows = joinRowsByGroup.GetAt(xH4Q);
 
@@ -335,7 +335,7 @@ using System.Linq;
 
                 while (joinRowsByGroup.GetCount() <= xH4Q)
                 {
-                    joinRowsByGroup.Add(new zQuZ<zGnZ>());
+                    joinRowsByGroup.Add(new OZList<zGnZ>());
                 }
                 joinRows = joinRowsByGroup.GetAt(xH4Q);
 
@@ -372,7 +372,7 @@ using System.Linq;
             {
                 while (joinRowsByGroup.GetCount() <= xH4Q)
                 {
-                    joinRowsByGroup.Add(new zQuZ<zGnZ>());
+                    joinRowsByGroup.Add(new OZList<zGnZ>());
                 }
                 joinRows = joinRowsByGroup.GetAt(xH4Q);
             }
@@ -383,14 +383,14 @@ using System.Linq;
                 {
                     xy4Q = new JavaMap<string, int>();
                     xz4Q = false;
-                    zQuZ<zGmZ> dmg = joinMeta.xzQbQ;
+                    OZList<zGmZ> dmg = joinMeta.xzQbQ;
                     int cnt_fld = dmg.GetCount();
                     this.fieldMap.RemoveAll();
                     this.keyFieldMap.clear();
 
                     leftFieldCount = 0;
-                    zQuZ<zFgZ> _dataField = new zQuZ<zFgZ>();
-                    zQuZ<zFgZ> dataField_left = leftSet.getDataFields(_dataField);
+                    OZList<zFgZ> _dataField = new OZList<zFgZ>();
+                    OZList<zFgZ> dataField_left = leftSet.getDataFields(_dataField);
                     if (dataField_left != null)
                         leftFieldCount = dataField_left.GetCount();
 
@@ -463,10 +463,10 @@ using System.Linq;
                     }
                 }
 
-                this.xs4Q = new zQuZ<zQuZ<zFgZ>>(this.xw4Q);
+                this.xs4Q = new OZList<OZList<zFgZ>>(this.xw4Q);
                 for (index = 0; index < this.xw4Q; index++)
                 {
-                    zQuZ<zFgZ> fields = new zQuZ<zFgZ>();
+                    OZList<zFgZ> fields = new OZList<zFgZ>();
                     this.xt4Q.@set(index, getDataFields(fields));
 
                     this.xs4Q.@set(index, fields);
@@ -480,7 +480,7 @@ using System.Linq;
                     {
                         z3hZ groupingInfo = this.xA4Q.GetAt(index);
 
-                        zQuZ<zFgZ> fields = new zQuZ<zFgZ>();
+                        OZList<zFgZ> fields = new OZList<zFgZ>();
                         groupingInfo.SetDataFields(getDataFields(fields));
                     }
                 }
@@ -524,7 +524,7 @@ using System.Linq;
                 rightSet._setRowIndex(0, indice.xU3Q, true);
 
             int i;
-            zQuZ<zFgZ> allFields = xs4Q.GetAt(gds);
+            OZList<zFgZ> allFields = xs4Q.GetAt(gds);
             for (i = 0; i < fieldMap.GetCount(); i++)
             {
                 zGnZ dataField = fieldMap.GetAt(i);
@@ -539,7 +539,7 @@ using System.Linq;
                             // fields in both branches below.
                             if (keyFieldMap.containsKey(dataField.xT3Q - 1))
                             {
-                                zQuZ<zFgZ> fields = xt4Q.@get(0) as zQuZ<zFgZ>;
+                                OZList<zFgZ> fields = xt4Q.@get(0) as OZList<zFgZ>;
                                 zFgZ f = fields.GetAt(dataField.xT3Q - 1);
                                 allFields.SetAt(i, f);
                             }
@@ -552,7 +552,7 @@ using System.Linq;
                         {
                             if (keyFieldMap.containsKey(dataField.xT3Q - 1))
                             {
-                                zQuZ<zFgZ> fields = xt4Q.@get(0) as zQuZ<zFgZ>;
+                                OZList<zFgZ> fields = xt4Q.@get(0) as OZList<zFgZ>;
                                 zFgZ f = fields.GetAt(dataField.xT3Q - 1);
                                 allFields.SetAt(i, f);
                             }
@@ -901,7 +901,7 @@ using System.Linq;
 
                         if (joinRowsByGroup.GetCount() > f)
                         {
-                            zQuZ<zGnZ> indice = joinRowsByGroup.@get(f) as zQuZ<zGnZ>;
+                            OZList<zGnZ> indice = joinRowsByGroup.@get(f) as OZList<zGnZ>;
                             if (indice != null)
                                 n += indice.GetCount();
                         }
@@ -972,11 +972,11 @@ using System.Linq;
                 // slot to write into.
                 while (calcFieldCache.GetCount() <= xH4Q)
                 {
-                    calcFieldCache.Add(new JavaMap<string, zQuZ<object>>());
+                    calcFieldCache.Add(new JavaMap<string, OZList<object>>());
                 }
                 if (xH4Q >= 0)
                 {
-                    calcFieldCache.SetAt(xH4Q, new JavaMap<string, zQuZ<object>>());
+                    calcFieldCache.SetAt(xH4Q, new JavaMap<string, OZList<object>>());
                 }
             }
 
@@ -1080,17 +1080,17 @@ using System.Linq;
 
                 while (calcFieldCache.GetCount() <= xH4Q)
                 {
-                    calcFieldCache.Add(new JavaMap<string, zQuZ<object>>());
+                    calcFieldCache.Add(new JavaMap<string, OZList<object>>());
                 }
 
-                JavaMap<string, zQuZ<object>> v = calcFieldCache.GetAt(xH4Q);
-                zQuZ<object> l;
+                JavaMap<string, OZList<object>> v = calcFieldCache.GetAt(xH4Q);
+                OZList<object> l;
 
                 if (v.containsKey(field.getFieldName()))
                     l = v.@get(field.getFieldName());
                 else
                 {
-                    l = new zQuZ<object>();
+                    l = new OZList<object>();
                     v.put(field.getFieldName(), l);
                 }
 
@@ -1131,7 +1131,7 @@ using System.Linq;
                 this.join_process_concurrent(-1);
             }
 
-            zQuZ<object> ol = new zQuZ<object>();
+            OZList<object> ol = new OZList<object>();
             ol.Add(leftSet.start_ProcessingGDS(nGroupDSIndex));
             ol.Add(rightSet.start_ProcessingGDS(nGroupDSIndex));
 
@@ -1143,7 +1143,7 @@ using System.Linq;
 
                 while (joinRowsByGroup.GetCount() <= xH4Q)
                 {
-                    joinRowsByGroup.Add(new zQuZ<zGnZ>());
+                    joinRowsByGroup.Add(new OZList<zGnZ>());
                 }
 
                 joinRows = joinRowsByGroup.GetAt(xH4Q);
@@ -1173,7 +1173,7 @@ using System.Linq;
             if (v == null)
                 return;
 
-            zQuZ<object> ol = (zQuZ<object>)v;
+            OZList<object> ol = (OZList<object>)v;
 
             if ((int)ol.GetAt(2) != this.xH4Q && this.xH4Q >= 0)
             {
@@ -1196,11 +1196,11 @@ using System.Linq;
         /// </summary>
         public override void backupFields4GDS(z3hZ groupingInfo)
         {
-            zQuZ<zFgZ> backup = groupingInfo.x44Q;
+            OZList<zFgZ> backup = groupingInfo.x44Q;
 
-            groupingInfo.x44Q = xt4Q.@get(0) as zQuZ<zFgZ>;
+            groupingInfo.x44Q = xt4Q.@get(0) as OZList<zFgZ>;
             xt4Q.@set(0, backup);
-            zQuZ<zFgZ> fields_dest = xs4Q.@get(0) as zQuZ<zFgZ>;
+            OZList<zFgZ> fields_dest = xs4Q.@get(0) as OZList<zFgZ>;
             for (int i = 0; i < fields_dest.GetCount(); i++)
             {
                 zGnZ dataField = fieldMap.GetAt(i);
@@ -1225,25 +1225,25 @@ using System.Linq;
         /// fields in fieldMap order, followed by the calculated fields. If either side has no
         /// fields, allFields is left empty and null is returned.
         /// </summary>
-        public override zQuZ<zFgZ> getDataFields(zQuZ<zFgZ> allFields)
+        public override OZList<zFgZ> getDataFields(OZList<zFgZ> allFields)
         {
             allFields.RemoveAll();
 
             if (leftSet == null || rightSet == null)
                 return null;
 
-            zQuZ<zFgZ> fields = new zQuZ<zFgZ>();
+            OZList<zFgZ> fields = new OZList<zFgZ>();
 
-            zQuZ<zFgZ> field_left = new zQuZ<zFgZ>();
-            zQuZ<zFgZ> field_right = new zQuZ<zFgZ>();
-            zQuZ<zFgZ> dataField_left = leftSet.getDataFields(field_left);
+            OZList<zFgZ> field_left = new OZList<zFgZ>();
+            OZList<zFgZ> field_right = new OZList<zFgZ>();
+            OZList<zFgZ> dataField_left = leftSet.getDataFields(field_left);
             if (dataField_left == null)
             {
                 fields = null;
                 return null;
             }
 
-            zQuZ<zFgZ> dataField_right = rightSet.getDataFields(field_right);
+            OZList<zFgZ> dataField_right = rightSet.getDataFields(field_right);
             if (dataField_right == null)
             {
                 fields = null;
@@ -1824,7 +1824,7 @@ using System.Linq;
             }
 
 
-            zQuZ<zbiZ> infos_left = new zQuZ<zbiZ>();
+            OZList<zbiZ> infos_left = new OZList<zbiZ>();
             for (i = 0; i < indices_left.length(); i++)
             {
                 // Only the low 8 bits of each key field index are kept, so key fields must have an
@@ -1844,7 +1844,7 @@ using System.Linq;
             }
 
 
-            zQuZ<zbiZ> infos_right = new zQuZ<zbiZ>();
+            OZList<zbiZ> infos_right = new OZList<zbiZ>();
             for (i = 0; i < indices_right.length(); i++)
             {
                 infos_right.Add(new zbiZ(0x02100000 | (0xFF & indices_right.@get(i)), null));
@@ -1867,14 +1867,14 @@ using System.Linq;
             int idx_r = 0;
 
             int fields_col_cnt = indices_left.length();// cnt left
-            zQuZ<string> left_row_values = new zQuZ<string>();
+            OZList<string> left_row_values = new OZList<string>();
             left_row_values.SetCount(fields_col_cnt);
 
-            zQuZ<string> right_row_values = new zQuZ<string>();
+            OZList<string> right_row_values = new OZList<string>();
             right_row_values.SetCount(fields_col_cnt);
             // The previous left key starts as a placeholder that real keys are not expected to
             // equal, so the first left row is never treated as a duplicate.
-            zQuZ<string> last_row_values = new zQuZ<string>();
+            OZList<string> last_row_values = new OZList<string>();
             for (i = 0; i < fields_col_cnt; i++)
             {
                 last_row_values.Add("^%OZ_VIRTUAL_NULL$#");
@@ -2176,7 +2176,7 @@ using System.Linq;
         /// median-of-three quicksort. Smaller ranges are finished with a bubble sort. An empty list
         /// gives the range (0,-1), which falls through to the bubble sort and does nothing.
         /// </summary>
-        private static void _SortJoinResult(zQuZ<zGnZ> datas, bool bAscending)
+        private static void _SortJoinResult(OZList<zGnZ> datas, bool bAscending)
         {
             int m_nIndexBase = 0;
             int i1;
@@ -2189,7 +2189,7 @@ using System.Linq;
             iFirst = m_nIndexBase;
             iLast = datas.GetCount() - 1;
 
-            zQuZ<zGnZ> rawQueue = new zQuZ<zGnZ>();
+            OZList<zGnZ> rawQueue = new OZList<zGnZ>();
             rawQueue.AddTail(new zGnZ(iFirst, iLast));
 
             while (rawQueue.IsEmpty() == false)

@@ -1,12 +1,12 @@
 	internal class zilZ : zzlZ
 	{
-		protected zQuZ<zbjZ> points;
+		protected OZList<zbjZ> points;
 
 		protected zajZ lineDash;
 
 		protected z4DZ curve;
 
-		public zilZ(int i, zQuZ<zbjZ> r, int c, z5lZ p)
+		public zilZ(int i, OZList<zbjZ> r, int c, z5lZ p)
 			: base(i, c, p)
 		{
 			points = r;
@@ -14,7 +14,7 @@
 			lineDash = xlmbQ.getSeriesLine(i);
 			if (xlmbQ.XbSq())
 			{
-				zQuZ<zajZ> curvePoints = new zQuZ<zajZ>();
+				OZList<zajZ> curvePoints = new OZList<zajZ>();
 				if (r.length() > 0)
 				{
 					zajZ firstPoint = new zajZ(r.GetAt(0).xCibQ, r.GetAt(0).xEibQ);

@@ -6,11 +6,11 @@
 		/// Marker centers; each rectangle's first and third fields are the center x and y, and the
 		/// other two are half-extents when useRectSize is set.
 		/// </summary>
-		protected zQuZ<zbjZ> points;
+		protected OZList<zbjZ> points;
 
 		protected bool useRectSize;
 
-		public zllZ(int i, zQuZ<zbjZ> r, bool w, int c, z5lZ p)
+		public zllZ(int i, OZList<zbjZ> r, bool w, int c, z5lZ p)
 			: base(i, c, p)
 		{
 			points = r;

@@ -4,7 +4,7 @@
 
 		protected z4DZ curve;
 
-		public zmlZ(int i, zQuZ<zbjZ> r, bool w, int c, z5lZ p)
+		public zmlZ(int i, OZList<zbjZ> r, bool w, int c, z5lZ p)
 			: base(i, r, w, c, p)
 		{
 			lineDash = xlmbQ.getSeriesLine(xHQ);
@@ -12,7 +12,7 @@
 			{
 				// When the first point reappears later in the series, the copy just added is
 				// replaced rather than followed by a second copy; other points are added twice.
-				zQuZ<zajZ> curvePoints = new zQuZ<zajZ>();
+				OZList<zajZ> curvePoints = new OZList<zajZ>();
 				if (r.length() > 0)
 				{
 					zajZ firstPoint = new zajZ(r.GetAt(0).xCibQ, r.GetAt(0).xEibQ);

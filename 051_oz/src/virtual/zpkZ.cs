@@ -28,7 +28,7 @@
 			}
 			if (xlmbQ.XbSq())
 			{
-				zQuZ<zajZ> innerPoints = new zQuZ<zajZ>();
+				OZList<zajZ> innerPoints = new OZList<zajZ>();
 				int size = p1.getSize();
 				// The first and last polygon points are baseline corners, so only the inner points
 				// are smoothed and the corners are added back afterwards.
@@ -46,7 +46,7 @@
 					curve = new z3xZ(innerPoints, innerPoints.GetCount()
 						);
 				}
-				zQuZ<zajZ> curvePoints = new zQuZ<zajZ>
+				OZList<zajZ> curvePoints = new OZList<zajZ>
 					();
 				curve.addPoint(curvePoints);
 				curve = null;

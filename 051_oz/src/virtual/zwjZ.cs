@@ -77,7 +77,7 @@
 					}
 				}
 			}
-			xrmbQ.xopbQ.xsmbQ = new zQuZ<zikZ>();
+			xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
 			for (int series = 0; series < columnCount; series++)
 			{
 				bool positive = xNmbQ.getLRIndex(series) < 0 ? false : true;
@@ -137,7 +137,7 @@
 			reSetV(lrIndex);
 			bool positive = xNmbQ.getLRIndex(series) < 0 ? false : true;
 			bool showToolTip = xlmbQ.XaYq();
-			zQuZ<zajZ> polygonPoints = new zQuZ<zajZ>();
+			OZList<zajZ> polygonPoints = new OZList<zajZ>();
 			// Baseline for closing the polygon, computed from the axis minimum and the same
 			// scaling used for values.
 			double baseY = calV(xinbQ, xMnbQ, xhnbQ);

@@ -79,10 +79,10 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void TheBubblePainterTakesItsCountsFromItsModel()
         {
-            var rows = new OzEngine::zQuZ<string>();
+            var rows = new OzEngine::OZList<string>();
             rows.Add("a");
             rows.Add("b");
-            var model = new OzEngine::oz.client.util.OZChartModel3(new OzEngine::zQuZ<OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>>(), new OzEngine::zQuZ<string>(), rows, null, null, null);
+            var model = new OzEngine::oz.client.util.OZChartModel3(new OzEngine::OZList<OzEngine::OZList<OzEngine::zuZ.mk.DoubleArrayList>>(), new OzEngine::OZList<string>(), rows, null, null, null);
             model.setValueCount(3, 2);
 
             var painter = new BubblePainter(model);

@@ -107,7 +107,7 @@ namespace Enterprise.Tests.Oz
             Assert.True(crossTab.makeCTData(null, null, 0));
 
             var table = (OZDataTable_Cross)typeof(OzEngine::zdmZ).GetField("xCLbQ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(crossTab);
-            var regions = new OzEngine::zQuZ<string>();
+            var regions = new OzEngine::OZList<string>();
             table.getkeys(0, regions);
             Assert.Equal(new[] { "West", "East" }, regions);
             var east = new OZCDataKey(2);

@@ -21,7 +21,7 @@ namespace Enterprise.Tests
             var parameters = new OzEngine::ParameterList();
             parameters.Add("FROM", "20240101");
             parameters.Add("지점", "서울");
-            var invalid = new OzEngine::zQuZ<string>();
+            var invalid = new OzEngine::OZList<string>();
             invalid.Add("detail");
 
             var request = new FrameworkRequestDataModule();

@@ -44,7 +44,7 @@ namespace Enterprise.Tests.Oz
             Assert.Equal(2, copy.GetCurrentIndex());
         }
 
-        private static OzEngine::zQuZ<OzEngine::zQuZ<OzEngine::MaskPatternItem>> Parse(string pattern, out OzEngine::z2uZ lengths)
+        private static OzEngine::OZList<OzEngine::OZList<OzEngine::MaskPatternItem>> Parse(string pattern, out OzEngine::z2uZ lengths)
         {
             lengths = new OzEngine::z2uZ();
             return OzEngine::MaskPatternItem.parsePattern_TextBox(pattern, lengths);

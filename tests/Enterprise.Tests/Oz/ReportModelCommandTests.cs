@@ -14,9 +14,9 @@ namespace Enterprise.Tests.Oz
     /// </summary>
     public class ReportModelCommandTests
     {
-        private static OzEngine::zQuZ<string> Strings(params string[] items)
+        private static OzEngine::OZList<string> Strings(params string[] items)
         {
-            var list = new OzEngine::zQuZ<string>();
+            var list = new OzEngine::OZList<string>();
             foreach (string s in items)
                 list.Add(s);
             return list;
@@ -30,7 +30,7 @@ namespace Enterprise.Tests.Oz
             return row;
         }
 
-        private static string Join(OzEngine::zQuZ<string> list)
+        private static string Join(OzEngine::OZList<string> list)
         {
             var items = new string[list.GetCount()];
             for (int i = 0; i < items.Length; i++)
@@ -107,11 +107,11 @@ namespace Enterprise.Tests.Oz
         public void ScatterRowsAreSortedByTheirNumericNameWithTheirValuesAndCaptions()
         {
             var names = Strings("10", "2.5", "7");
-            var values = new OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>();
+            var values = new OzEngine::OZList<OzEngine::zuZ.mk.DoubleArrayList>();
             values.Add(Row(100));
             values.Add(Row(25));
             values.Add(Row(70));
-            var captions = new OzEngine::zQuZ<OzEngine::zQuZ<string>>();
+            var captions = new OzEngine::OZList<OzEngine::OZList<string>>();
             captions.Add(Strings("ten"));
             captions.Add(Strings("two and a half"));
             captions.Add(Strings("seven"));
@@ -131,7 +131,7 @@ namespace Enterprise.Tests.Oz
         {
             // Rows and series as the chart mapping hands them to the model: one row per X key, one
             // value per series, double.MaxValue where a key has no data.
-            var values = new OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>();
+            var values = new OzEngine::OZList<OzEngine::zuZ.mk.DoubleArrayList>();
             values.Add(Row(10, 45));
             values.Add(Row(30, double.MaxValue));
             values.Add(Row(20, 5));
@@ -151,7 +151,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void AChartModelWrittenForAVersionBeforeDatePatternsIsReadBackToItsEnd()
         {
-            var values = new OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>();
+            var values = new OzEngine::OZList<OzEngine::zuZ.mk.DoubleArrayList>();
             values.Add(Row(10));
             values.Add(Row(20));
             var model = new OZChartModel1(values, Strings("Sales"), Strings("1672531200000", "1675209600000"),
@@ -177,7 +177,7 @@ namespace Enterprise.Tests.Oz
             var half = root.addElement_String("2023").addElement_String("H1");
             half.addElement_String("Jan");
             half.addElement_String("Feb");
-            var values = new OzEngine::zQuZ<OzEngine::zuZ.mk.DoubleArrayList>();
+            var values = new OzEngine::OZList<OzEngine::zuZ.mk.DoubleArrayList>();
             values.Add(Row(10));
             values.Add(Row(20));
             var model = new OZChartModel2(values, Strings("Sales"), root, null, null, null,

@@ -17,9 +17,9 @@ namespace OZWPFViewer.Lib
         /** count of labels on z axis */
         protected int m_zCount;
         /** labels on x axis */
-        protected zQuZ<zPlZ> m_xLabels = null;
+        protected OZList<zPlZ> m_xLabels = null;
         /** labels on z axis */
-        protected zQuZ<zPlZ> m_zLabels = null;
+        protected OZList<zPlZ> m_zLabels = null;
         /** XLabel on RightTitle */
         protected zPlZ m_rightTitle = null;
         /** XLabel on BottomTitle */
@@ -165,7 +165,7 @@ namespace OZWPFViewer.Lib
                 {
                     lb.applyWordWrap(true);
                 }
-                m_xLabels = new zQuZ<zPlZ>();
+                m_xLabels = new OZList<zPlZ>();
 
                 // cc groups cells per label. next2(cc) returns how many cells the next label
                 // covers, and 0 ends the row.
@@ -221,7 +221,7 @@ namespace OZWPFViewer.Lib
 
             if (xlmbQ.XySq())
             {
-                m_zLabels = new zQuZ<zPlZ>();
+                m_zLabels = new OZList<zPlZ>();
 
                 // Only column j == 0 and every cb-th column after it get a z label. With cb = 3
                 // and count = 8 that is columns 0, 3 and 6.
@@ -294,7 +294,7 @@ namespace OZWPFViewer.Lib
         /// drawn, and separator lines are skipped. The layout depends on xuobQ, which holds 3
         /// doubles per vertex (x, y, z) and is expected to be projected already.
         /// </summary>
-        public void paintData_2(zzhZ pDC, zQuZ<zPlZ> shapes)
+        public void paintData_2(zzhZ pDC, OZList<zPlZ> shapes)
         {
            
             if (!XaGq())
@@ -669,7 +669,7 @@ namespace OZWPFViewer.Lib
         /// </summary>
         public override zikZ findCompByPos(double X, double Y)
         {
-            zQuZ<zPlZ> shapes = new zQuZ<zPlZ>();
+            OZList<zPlZ> shapes = new OZList<zPlZ>();
             paintData_2(null, shapes);
             // An empty list, or a disabled axis, returns null.
             for (int i = shapes.size() - 1; i > -1; i--)
@@ -681,12 +681,12 @@ namespace OZWPFViewer.Lib
             return null;
        }
 
-        public override zQuZ<zPlZ> GetXAxisLabels()
+        public override OZList<zPlZ> GetXAxisLabels()
         {
             return m_xLabels;
         }
 
-        public override zQuZ<zPlZ> GetZAxisLabels()
+        public override OZList<zPlZ> GetZAxisLabels()
         {
             return m_zLabels;
         }

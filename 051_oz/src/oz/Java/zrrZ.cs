@@ -34,7 +34,7 @@ namespace OZ.Java
 	private bool isSRMode;
 	
 	// 생성된 파일을 저장하는 리스트
-	private zQuZ<string> fileList;
+	private OZList<string> fileList;
 	
 	// viewer option
 	private oz.viewer.opt.OZCViewerOptHtml m_HOpt;
@@ -72,7 +72,7 @@ namespace OZ.Java
 			    zVmZ bands, zkBZ _writer, zkBZ _mem_writer,
 				int _startX, int _startY, int width, int height,
 				string filePath, string fileName, string imgPath,
-				zQuZ<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame,
+				OZList<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame,
                 JavaMap<string, string> mapLocalSavedImage) {
 
         // 출력 이미지중 중복 이미지 제거
@@ -135,7 +135,7 @@ namespace OZ.Java
 				int _startX, int _startY, int _offSetX, int _offSetY,
 				int width, int height,
 				string filePath, string fileName, string imgPath,
-				zsrZ _htmlValues, zQuZ<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapLocalSavedImage, bool bFirstHPage, bool bLastHPage, bool bFirstVPage, string strSubDirectory, bool bUseTable) {
+				zsrZ _htmlValues, OZList<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapLocalSavedImage, bool bFirstHPage, bool bLastHPage, bool bFirstVPage, string strSubDirectory, bool bUseTable) {
 
 		this.isSRMode = zPxZ.XkSbq().xvedQ;
 		this.PAGE_UNIT = "px";
@@ -211,7 +211,7 @@ namespace OZ.Java
 		if(htmlValues.xNDcQ == 0) htmlInitTag(startX, startY);
 
 		// HTML body tag
-		zQuZ<z9lZ> vec;
+		OZList<z9lZ> vec;
 
 		int nVertOffset = 0;
 
@@ -1514,7 +1514,7 @@ namespace OZ.Java
 		// text indent
 		double indent = one.getTextIndent();
 
-        zQuZ<OZLabelLine> lines;
+        OZList<OZLabelLine> lines;
 
 		if( indent == 0 || (one.getStretch() != 1 && one.getStretch() != 6)	)
 		{

@@ -28,7 +28,7 @@ namespace oz.@internal
 		/// </param>
 		/// <param name="s">
 		/// </param>
-		public OZPolygon(zQuZ<OZPoint> cp, int s)
+		public OZPolygon(OZList<OZPoint> cp, int s)
 		{
 			// The count is taken as given and is not checked against the list length.
 			points = cp.toArray();

@@ -56,7 +56,7 @@ namespace oz.main
                 return;
             }
 	        String[] token = zyuZ.getTokens(pEvent, "\n");
-	        zQuZ<String> tok = new zQuZ<String>() ;
+	        OZList<String> tok = new OZList<String>() ;
 
 	        String str = token[0] ;
             int i;
@@ -334,7 +334,7 @@ namespace oz.main
 
             if (!zyuZ.IsEmpty(m_pOptAll.GetOptApplet().GetPostCommand()))
             {
-                zQuZ<String> args = new zQuZ<String>();
+                OZList<String> args = new OZList<String>();
                 args.Add(m_pOptAll.GetOptApplet().GetPostCommand());
                 m_pNotifier.OZNotify("OZPostCommand", args, true);
             }
@@ -386,27 +386,27 @@ namespace oz.main
             this.m_strparam_tobe_sent = strparamText;
         }
 
-        void FireExitEvent(zQuZ<String> args)
+        void FireExitEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZExitCommand", args, true);
         }
 
-        void FirePrintEvent(zQuZ<String> args)
+        void FirePrintEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZPrintCommand", args, true);
         }
 
-        void FireExportEvent(zQuZ<String> args)
+        void FireExportEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZExportCommand", args, true);
         }
 
-        void FireErrorEvent(zQuZ<String> args)
+        void FireErrorEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZErrorCommand", args, true);
         }
 
-        void FireProgressEvent(zQuZ<String> args)
+        void FireProgressEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZProgressCommand", args, true);
         }
@@ -415,57 +415,57 @@ namespace oz.main
 	    /// The host receives the command name taken from the message itself, not a fixed
 	    /// OZ-prefixed name.
 	    /// </summary>
-	    void FireOZCommandEvent(String str_command, zQuZ<String> args)
+	    void FireOZCommandEvent(String str_command, OZList<String> args)
         {
             m_pNotifier.OZNotify(str_command, args, true);
         }
 
-        void FireMailEvent(zQuZ<String> args)
+        void FireMailEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZMailCommand", args, true);
         }
 
-        void FireLinkEvent(zQuZ<String> args)
+        void FireLinkEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZLinkCommand", args, true);
         }
         
-        void FireUserActionEvent(zQuZ<String> args)
+        void FireUserActionEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZUserActionCommand", args, true);
         }
         
-        void FireBankBookPrintEvent(zQuZ<String> args)
+        void FireBankBookPrintEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZBankBookPrintCommand", args, true);
         }
         
-        void FirePageChangeEvent(zQuZ<String> args)
+        void FirePageChangeEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZPageChangeCommand", args, true);
         }
         
-        void FirePageBindEvent(zQuZ<String> args)
+        void FirePageBindEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZPageBindCommand", args, true);
         }
         
-        void FireReportChangeEvent(zQuZ<String> args)
+        void FireReportChangeEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZReportChangeCommand", args, true);
         }
         
-        void FireUserEvent(zQuZ<String> args)
+        void FireUserEvent(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZUserEvent", args, true);
         }
         
-        void FireExportMemoryStreamCallBack(zQuZ<String> args)
+        void FireExportMemoryStreamCallBack(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZExportMemoryStreamCallBack", args, true);
         }
 
-        void FireEFormInputEventCommand(zQuZ<String> args)
+        void FireEFormInputEventCommand(OZList<String> args)
         {
             m_pNotifier.OZNotify("OZEFormInputEventCommand", args, true);
         }

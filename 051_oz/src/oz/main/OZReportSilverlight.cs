@@ -103,7 +103,7 @@ namespace oz.main
         /// <summary>
         /// Hands a viewer command and its arguments to the host's handler.
         /// </summary>
-        public void FireOZCommand(string name, zQuZ<string> args)
+        public void FireOZCommand(string name, OZList<string> args)
         {
             EventHandler<OZEmbededEvent> handler = m_handler;
             if (handler == null)

@@ -30,7 +30,7 @@ namespace oz.main
         public bool m_bDirect;
         public bool m_bIEBrowser;
         private bool m_bSaveOneFile;
-        private zQuZ<OZCViewerOptAll> m_pChildReport;
+        private OZList<OZCViewerOptAll> m_pChildReport;
 
         public OZCMainFrame pFrame;
 
@@ -64,7 +64,7 @@ namespace oz.main
 
             this.m_pMi = pInfo;
             this.m_str_param = str_param;
-            this.m_pChildReport = new zQuZ<OZCViewerOptAll>();
+            this.m_pChildReport = new OZList<OZCViewerOptAll>();
             this.m_bDirect = false;
             this.m_bIEBrowser = false;
             this.m_bSaveOneFile = false;
@@ -341,7 +341,7 @@ namespace oz.main
                 try
                 {
                     input = new CJDataInputStream(new BufferedInputStream(new OZFileInputStream(eformDataFile)));
-                    pFrame.m_pEFormInputs = new zQuZ<zzcZ>();
+                    pFrame.m_pEFormInputs = new OZList<zzcZ>();
                     COZZManager.s_LoadEFormInputs(pFrame.m_pEFormInputs, input);
                     pFrame.SetEFormInputsIndexInit();
                 }

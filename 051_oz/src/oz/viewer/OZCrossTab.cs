@@ -199,7 +199,7 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
         //  Title Cell Shape들을 생성하여 page를 채운다.
         //  cell range 정보도 넣어준다.
         //--------------------------------------------------------------------
-		private void makeMainTitleShapes(OZLimit tmpLimit, zQuZ<OZPageItem> page,
+		private void makeMainTitleShapes(OZLimit tmpLimit, OZList<OZPageItem> page,
 			int rIdx, int cIdx, int nCellIndexID,
 			int totalDepthW, int totalDepthH, OZArray pColSpan)
 		{
@@ -1054,10 +1054,10 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 			// so those attributes must be set before any V attribute.
 			if (!xzLbQ)
 			{
-				xyLbQ = new zQuZ<zQuZ<zQuZ<OZCellShape>>>(xALbQ);
+				xyLbQ = new OZList<OZList<OZList<OZCellShape>>>(xALbQ);
 				for (int row = 0; row < xyLbQ.size(); row++)
 				{
-					zQuZ<zQuZ<OZCellShape>> col = new zQuZ<zQuZ<OZCellShape>>(xBLbQ);
+					OZList<OZList<OZCellShape>> col = new OZList<OZList<OZCellShape>>(xBLbQ);
 					xyLbQ.set(row, col);
 
 					col = xyLbQ.get(row);
@@ -1078,7 +1078,7 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 				if (OZStringUtil.equals(v, "2"))
 				{
 					x4KbQ = true;
-					xxLbQ = new zQuZ<zQuZ<OZSummaryCell>>(xBLbQ);
+					xxLbQ = new OZList<OZList<OZSummaryCell>>(xBLbQ);
 					for (int cl = 0; cl < xxLbQ.size(); cl++)
 					{
 						OZVector<OZSummaryCell> s = new OZVector<OZSummaryCell>(xsLbQ);
@@ -1088,7 +1088,7 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 				else if (OZStringUtil.equals(v, "1")) 
 				{
 					x4KbQ = false;
-					xxLbQ = new zQuZ<zQuZ<OZSummaryCell>>(xALbQ);
+					xxLbQ = new OZList<OZList<OZSummaryCell>>(xALbQ);
 					for (int cl = 0; cl < xxLbQ.size(); cl++)
 					{
 						OZVector<OZSummaryCell> s = new OZVector<OZSummaryCell>(xsLbQ);
@@ -1125,7 +1125,7 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 			OZXCrossNode ptNode = pRowTree.getRoot();
 			pRowTree.setCurNode(ptNode);
 
-			zQuZ<OZXCrossNode> lsVector = ptNode.getChildrenVector();
+			OZList<OZXCrossNode> lsVector = ptNode.getChildrenVector();
 			int number = ptNode.getNumOfChildren();
 
 			for (int i = 0; i < number; i++) 

@@ -24,7 +24,7 @@ namespace viewer.lib {
 			bool blnFound = false;
 
 			//查找同组的其它单选按钮
-			zQuZ<zQtZ> fieldVector = getOwner().getOwner().xvVcQ;
+			OZList<zQtZ> fieldVector = getOwner().getOwner().xvVcQ;
 			// The group is found by a case-insensitive name match over every group the document
 			// already holds, so buttons whose names differ only in letter case join the same
 			// group.
@@ -91,7 +91,7 @@ namespace viewer.lib {
 			// The xobject should have the same resources as the page
 			for (int i = 0; i < pCheck.xD1cQ.GetCount(); i++) {
 				zAtZ pFont = (zAtZ)pCheck.xD1cQ.GetAt(i);
-				zQuZ<zAtZ> pList = _out.X8Vbq().XABbq();
+				OZList<zAtZ> pList = _out.X8Vbq().XABbq();
 				bool found = false;
 				for (int j = 0; j < pList.GetCount(); j++) {
 					if (pFont == pList.GetAt(j)) {

@@ -5,7 +5,7 @@ namespace viewer.lib {
 		/// <summary> 重置表单的名称或list </summary> 
 		public string xeZcQ;
 		private zptZ fields;
-		private zQuZ<zmtZ> groups = new zQuZ<zmtZ>();
+		private OZList<zmtZ> groups = new OZList<zmtZ>();
 
 
 		/// <summary>构造函数</summary>

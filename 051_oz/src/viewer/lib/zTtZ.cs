@@ -19,7 +19,7 @@ namespace viewer.lib {
 		/// <summary> 表单提交的列表 </summary> 
 		private zptZ fields;
 
-		private zQuZ<zmtZ> groups = new zQuZ<zmtZ>();
+		private OZList<zmtZ> groups = new OZList<zmtZ>();
 
 		/// <summary>构造函数</summary>
 		public zTtZ() {

@@ -54,7 +54,7 @@ internal partial class zBhZ : zzhZ
 
     private JavaMap<string, object> xE3Q = new JavaMap<string, object>();
 
-    private zQuZ<zChZ> xF3Q = new zQuZ<zChZ>();
+    private OZList<zChZ> xF3Q = new OZList<zChZ>();
     private bool xQZQ;
     private int xRZQ;
 
@@ -742,7 +742,7 @@ internal partial class zBhZ : zzhZ
     {
         int line_count = 0;
 
-        zQuZ<string> list = new zQuZ<string>();
+        OZList<string> list = new OZList<string>();
         z2uZ types = new z2uZ();
 
         int str_count = zYuZ.length(str);

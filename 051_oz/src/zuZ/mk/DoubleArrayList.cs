@@ -8,7 +8,7 @@ namespace zuZ.mk
     /// <summary>
     /// This class expands the list class for doubles.
     /// </summary>
-    internal class DoubleArrayList : zQuZ<double>
+    internal class DoubleArrayList : OZList<double>
 	{
 		/// <summary>
 		/// Each constructor passes straight to the base list.
@@ -29,7 +29,7 @@ namespace zuZ.mk
 		{
 		}
 
-		public DoubleArrayList(zQuZ<double> source): base(source)
+		public DoubleArrayList(OZList<double> source): base(source)
 		{
 		}
 

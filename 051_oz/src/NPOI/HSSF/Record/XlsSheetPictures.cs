@@ -11,7 +11,7 @@ namespace NPOI.HSSF.Record
 
 		protected XlsPictures xlsPictures;
 
-		protected zQuZ<zIoZ> pictureList = new zQuZ<zIoZ>();
+		protected OZList<zIoZ> pictureList = new OZList<zIoZ>();
 
 		public XlsSheetPictures(zHoZ AOwner, XlsPictures XLSPictures)
 		{

@@ -26,7 +26,7 @@ namespace @internal.model.worker
 		/// Each string has a presence flag in front of it, so null and "" are both written as false
 		/// and both read back as "".
 		/// </summary>
-		public static void writeStringArray(CJDataOutputStream _out, zQuZ<string> arr)
+		public static void writeStringArray(CJDataOutputStream _out, OZList<string> arr)
 		{
 			int count = arr == null ? -1 : arr.length();
 			_out.writeInt(count);
@@ -42,12 +42,12 @@ namespace @internal.model.worker
 			}
 		}
 
-		public static void writeStringArrayArray(CJDataOutputStream _out, zQuZ<zQuZ<string>> arr)
+		public static void writeStringArrayArray(CJDataOutputStream _out, OZList<OZList<string>> arr)
 		{
 			int count = arr == null ? -1 : arr.length();
 			_out.writeInt(count);
 			for (var i = 0; i < count; i++) {
-				zQuZ<string> row = arr.@get(i);
+				OZList<string> row = arr.@get(i);
 				int rowCount = row == null ? -1 : row.GetCount();
 				_out.writeInt(rowCount);
 				for (var j = 0; j < rowCount; j++) {
@@ -63,7 +63,7 @@ namespace @internal.model.worker
 			}
 		}
 
-		public static void writeDoubleArrayArray(CJDataOutputStream _out, zQuZ<zWuZ> arr)
+		public static void writeDoubleArrayArray(CJDataOutputStream _out, OZList<zWuZ> arr)
 		{
 			int count = arr == null ? -1 : arr.length();
 			_out.writeInt(count);
@@ -77,12 +77,12 @@ namespace @internal.model.worker
 			}
 		}
 
-		public static void writeDoubleArrayArrayArray(CJDataOutputStream _out, zQuZ<zQuZ<zWuZ>> arr)
+		public static void writeDoubleArrayArrayArray(CJDataOutputStream _out, OZList<OZList<zWuZ>> arr)
 		{
 			int count = arr == null ? -1 : arr.length();
 			_out.writeInt(count);
 			for (var i = 0; i < count; i++) {
-				zQuZ<zWuZ> table = arr.@get(i);
+				OZList<zWuZ> table = arr.@get(i);
 				int tableCount = table == null ? -1 : table.length();
 				_out.writeInt(tableCount);
 				for (var j = 0; j < tableCount; j++) {
@@ -109,13 +109,13 @@ namespace @internal.model.worker
 			return result;
 		}
 
-		public static zQuZ<string> readStringArray(CJDataInputStream _in)
+		public static OZList<string> readStringArray(CJDataInputStream _in)
 		{
 			int count = _in.readInt();
 			if (count < 0) {
 				return null;
 			}
-			var result = new zQuZ<string>();
+			var result = new OZList<string>();
 			for (var i = 0; i < count; i++) {
 				if (_in.readBoolean()) {
 					result.Add(_in.readUTF2());
@@ -127,17 +127,17 @@ namespace @internal.model.worker
 			return result;
 		}
 
-		public static zQuZ<zQuZ<string>> readStringArrayArray(CJDataInputStream _in)
+		public static OZList<OZList<string>> readStringArrayArray(CJDataInputStream _in)
 		{
 			int count = _in.readInt();
 			if (count < 0) {
 				return null;
 			}
-			var result = new zQuZ<zQuZ<string>>();
+			var result = new OZList<OZList<string>>();
 			for (var i = 0; i < count; i++) {
 				int rowCount = _in.readInt();
 				// A negative row count gives a null row, and its inner loop runs zero times.
-				zQuZ<string> row = rowCount < 0 ? null : new zQuZ<string>();
+				OZList<string> row = rowCount < 0 ? null : new OZList<string>();
 				for (var j = 0; j < rowCount; j++) {
 					if (_in.readBoolean()) {
 						row.Add(_in.readUTF2());
@@ -151,13 +151,13 @@ namespace @internal.model.worker
 			return result;
 		}
 
-		public static zQuZ<zWuZ> readDoubleArrayArray(CJDataInputStream _in)
+		public static OZList<zWuZ> readDoubleArrayArray(CJDataInputStream _in)
 		{
 			int count = _in.readInt();
 			if (count < 0) {
 				return null;
 			}
-			var result = new zQuZ<zWuZ>();
+			var result = new OZList<zWuZ>();
 			for (var i = 0; i < count; i++) {
 				int rowCount = _in.readInt();
 				zWuZ row = rowCount < 0 ? null : new zWuZ();
@@ -169,16 +169,16 @@ namespace @internal.model.worker
 			return result;
 		}
 
-		public static zQuZ<zQuZ<zWuZ>> readDoubleArrayArrayArray(CJDataInputStream _in)
+		public static OZList<OZList<zWuZ>> readDoubleArrayArrayArray(CJDataInputStream _in)
 		{
 			int count = _in.readInt();
 			if (count < 0) {
 				return null;
 			}
-			var result = new zQuZ<zQuZ<zWuZ>>();
+			var result = new OZList<OZList<zWuZ>>();
 			for (var i = 0; i < count; i++) {
 				int tableCount = _in.readInt();
-				zQuZ<zWuZ> table = tableCount < 0 ? null : new zQuZ<zWuZ>();
+				OZList<zWuZ> table = tableCount < 0 ? null : new OZList<zWuZ>();
 				for (var j = 0; j < tableCount; j++) {
 					int rowCount = _in.readInt();
 					zWuZ row = rowCount < 0 ? null : new zWuZ();

@@ -14,7 +14,7 @@ namespace @internal.model.worker
 		/// Static and shared by every subclass, so each subclass's static constructor appends its
 		/// tags to the same list.
 		/// </summary>
-		protected static readonly zQuZ<string> paramTags = new zQuZ<string>();
+		protected static readonly OZList<string> paramTags = new OZList<string>();
 		
 		public const string ENCRYPTED_PREFIX = "[encryptedforviewer].";
 		
@@ -59,7 +59,7 @@ namespace @internal.model.worker
 			return entryName;
 		}
 		
-		public zQuZ<string> GetParamTags()
+		public OZList<string> GetParamTags()
 		{
 			return paramTags;
 		}
@@ -119,7 +119,7 @@ namespace @internal.model.worker
 			}
 		}
 		
-		public void _GetnerateEnum(string tag, int each_sidx, zQuZ<string> enum_rst)
+		public void _GetnerateEnum(string tag, int each_sidx, OZList<string> enum_rst)
 		{
 			int each_idx = tag.IndexOf("]", each_sidx);
 			if (each_idx <= each_sidx) {
@@ -223,7 +223,7 @@ namespace @internal.model.worker
 				var tag = paramTags.GetAt(i);
 				int each = 0;
 				if ((each = tag.IndexOf("@each[")) >= 0) {
-					var enums = new zQuZ<string>();
+					var enums = new OZList<string>();
 					_GetnerateEnum(tag, each, enums);
 					for (var j = 0; j < enums.GetCount(); j++) {
 						tag = enums.GetAt(j);

@@ -57,7 +57,7 @@ namespace @internal.model.worker
 		public string getListString()
 		{
 			if ((list != null) && (list.length() != 0)) {
-				var dummy = new zQuZ<string>(list.length());
+				var dummy = new OZList<string>(list.length());
 			
 				for(var i = 0; i < list.length(); i++) {
 					dummy.@set(i, list.@get(i).ToString());

@@ -352,7 +352,7 @@ namespace oz.client.charts
 
             // The per-series slot table is indexed by series number. Null entries are skipped when
             // the draw list is filled.
-            this.xrmbQ.xopbQ.xsmbQ = new zQuZ<zikZ>();
+            this.xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
             this.xrmbQ.xopbQ.xsmbQ.SetCount(nSeriesCount);
 
             zzlZ pSD;
@@ -626,10 +626,10 @@ namespace oz.client.charts
             // Pixel offset of the base value, where bars and areas start.
             double dBasevalue = this.calV(this.xinbQ, this.xMnbQ, this.xhnbQ);
 
-            zQuZ<zbjZ> vtLine = new zQuZ<zbjZ>();
+            OZList<zbjZ> vtLine = new OZList<zbjZ>();
             zbjZ pNDL;
             zbjZ pPrevBar = null;
-            zQuZ<zajZ> fpg = null;
+            OZList<zajZ> fpg = null;
 
             int nChartType;
 
@@ -1221,7 +1221,7 @@ namespace oz.client.charts
                     case 8:
                         if (fpg == null)
                         {
-                            fpg = new zQuZ<zajZ>();
+                            fpg = new OZList<zajZ>();
                         }
 
                         // Clustered steps stack their own running totals here, after the main
@@ -1343,7 +1343,7 @@ namespace oz.client.charts
                     case 24:
                         if (fpg == null)
                         {
-                            fpg = new zQuZ<zajZ>();
+                            fpg = new OZList<zajZ>();
                         }
 
                         zajZ pt = null;

@@ -126,7 +126,7 @@ namespace oz.client.util
         /// splitting enabled and does not touch the cached fixed page.
         /// </summary>
         public void SplitHTML(zzhZ pDC, String strData, zSlZ pLabel, double w, 
-            double h1, int firstCount, double h2, zQuZ<String> captions, bool isWordWrap)
+            double h1, int firstCount, double h2, OZList<String> captions, bool isWordWrap)
         {
             try
             {

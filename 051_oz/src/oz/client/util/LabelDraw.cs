@@ -55,7 +55,7 @@ namespace oz.client.util {
         /// it produced.
         /// </summary>
         public static void paintLabel(DeviceContext pDC, double x, double y, LabelModel label,
-            zQuZ<OZLabelLine> captions, bool bClipLine,
+            OZList<OZLabelLine> captions, bool bClipLine,
             double margin_l, double margin_t,
             double margin_r, double margin_b) {
             OZLabelLine caption;
@@ -1546,7 +1546,7 @@ namespace oz.client.util {
         /// Bit 1 of at sizes the width and bit 2 the height. Without bit 16 (for width) or bit 32
         /// (for height) the label only grows; with it, it can also shrink.
         /// </summary>
-        public static DoubleSize autoSizeOffSet_Label(DeviceContext pDC, LabelModel label, zQuZ<OZLabelLine> captions, int at,
+        public static DoubleSize autoSizeOffSet_Label(DeviceContext pDC, LabelModel label, OZList<OZLabelLine> captions, int at,
             double margin_l, double margin_t, double margin_r, double margin_b) {
             DoubleSize ws = new DoubleSize(label.getWidth(), label.getHeight());
 
@@ -1645,7 +1645,7 @@ namespace oz.client.util {
         /// they are prepended, so the list ends up stored backwards. Text is also stored reversed
         /// when the matching stretch flag is off. The caller is expected to pass an empty list.
         /// </summary>
-        public static void refreshLines(DeviceContext pDC, LabelModel label, zQuZ<OZLabelLine> captions, int tabCount,
+        public static void refreshLines(DeviceContext pDC, LabelModel label, OZList<OZLabelLine> captions, int tabCount,
             double margin_l, double margin_t, double margin_r, double margin_b) {
             double _spacing = label.getSpacing();
             bool h_stretch = label.getH_Stretch();
@@ -1816,7 +1816,7 @@ namespace oz.client.util {
         /// <summary>
         /// Overload that measures every line.
         /// </summary>
-        public static double getTotalHeight(DeviceContext pDC, LabelModel label, zQuZ<OZLabelLine> captions,
+        public static double getTotalHeight(DeviceContext pDC, LabelModel label, OZList<OZLabelLine> captions,
             double margin_t, double margin_b) {
             return getTotalHeight(pDC, label, captions, margin_t, margin_b, -1);
         }
@@ -1827,7 +1827,7 @@ namespace oz.client.util {
         /// count times advance plus the gaps. For columns it is the longest column including its
         /// indent. For rotated text it is the tallest projected line.
         /// </summary>
-        public static double getTotalHeight(DeviceContext pDC, LabelModel label, zQuZ<OZLabelLine> captions,
+        public static double getTotalHeight(DeviceContext pDC, LabelModel label, OZList<OZLabelLine> captions,
             double margin_t, double margin_b, Int32 nClipedLine) {
             double X_Advance = pDC.GetLineAdvance();
             double pH;
@@ -1961,7 +1961,7 @@ namespace oz.client.util {
         }
 
 
-        public static double getTotalWidth(DeviceContext pDC, LabelModel label, zQuZ<OZLabelLine> captions,
+        public static double getTotalWidth(DeviceContext pDC, LabelModel label, OZList<OZLabelLine> captions,
             double margin_t, double margin_b) {
             return getTotalWidth(pDC, label, captions, margin_t, margin_b, -1);
         }
@@ -1972,7 +1972,7 @@ namespace oz.client.util {
         /// centred and end-aligned lines are offset from one another. It tracks the rightmost
         /// extent (rtn) and the leftmost start (max) and returns their difference.
         /// </summary>
-        public static double getTotalWidth(DeviceContext pDC, LabelModel label, zQuZ<OZLabelLine> captions,
+        public static double getTotalWidth(DeviceContext pDC, LabelModel label, OZList<OZLabelLine> captions,
             double margin_t, double margin_b, Int32 nClipedLine) {
             double X_Advance = pDC.GetLineAdvance();
             int captionsLength = captions.GetCount();
@@ -2264,7 +2264,7 @@ namespace oz.client.util {
         /// 50, wrap space 2 and advance 12 give (50+2)/14 = 3. For stretch 2 it counts columns
         /// starting at idx, and returns 0 when idx is past the end.
         /// </summary>
-        public static int getLineNum(DeviceContext pDC, int idx, double value, LabelModel label, zQuZ<OZLabelLine> captions) {
+        public static int getLineNum(DeviceContext pDC, int idx, double value, LabelModel label, OZList<OZLabelLine> captions) {
             // 단위 측정 PDC
             double X_Advance = pDC.GetLineAdvance();
             int rtn = 0;
@@ -2339,7 +2339,7 @@ namespace oz.client.util {
         /// up). For example, pH 50, wrap space 2 and advance 12 give ceil(52/14) = 4. The result is
         /// always between 1 and the line count, or 0 for an empty list.
         /// </summary>
-        public static int getClipLineNum(DeviceContext pDC, LabelModel label, zQuZ<OZLabelLine> captions,
+        public static int getClipLineNum(DeviceContext pDC, LabelModel label, OZList<OZLabelLine> captions,
             double margin_l, double margin_t, double margin_r, double margin_b) {
             int rtn = captions.GetCount();
             if (rtn < 1) return 0;
@@ -2409,7 +2409,7 @@ namespace oz.client.util {
         }
 
         private static void process_line(DeviceContext pDC, String uniStr,
-            zQuZ<OZLabelLine> captions, double W, Int32 tabCount, bool addLast,
+            OZList<OZLabelLine> captions, double W, Int32 tabCount, bool addLast,
             bool reverse, int stretch, double spacing, int wordWrapType,
             double text_indent, bool prev_wrap) {
             process_line_s(pDC, uniStr, captions, W, (double)0, tabCount, addLast, reverse, stretch, spacing, wordWrapType, true,
@@ -2424,7 +2424,7 @@ namespace oz.client.util {
         /// prev_wrap make the first or the continuation lines narrower.
         /// </summary>
         public static void process_line_s(DeviceContext pDC, String uniStr,
-            zQuZ<OZLabelLine> captions, double W, double offX, Int32 tabCount, bool addLast,
+            OZList<OZLabelLine> captions, double W, double offX, Int32 tabCount, bool addLast,
             bool reverse, int stretch, double spacing, int wordWrapType,
             bool isLastWhite, double text_indent, bool prev_wrap) {
 
@@ -2620,7 +2620,7 @@ namespace oz.client.util {
             }
         }
 
-        private static string addWrappedCaption(DeviceContext pDC, zQuZ<OZLabelLine> captions, string text,
+        private static string addWrappedCaption(DeviceContext pDC, OZList<OZLabelLine> captions, string text,
             bool addLast, bool reverse, int stretch, Int32 tabCount, double spacing) {
             if (addLast) {
                 if (reverse) {
@@ -2640,7 +2640,7 @@ namespace oz.client.util {
             return text;
         }
 
-        private static void removeEdgeCaption(zQuZ<OZLabelLine> captions, bool addLast) {
+        private static void removeEdgeCaption(OZList<OZLabelLine> captions, bool addLast) {
             if (addLast) {
                 captions.RemoveAt((captions.GetCount() - 1));
             } else {
@@ -2648,7 +2648,7 @@ namespace oz.client.util {
             }
         }
 
-        private static void replaceEdgeCaption(zQuZ<OZLabelLine> captions, bool addLast, string text) {
+        private static void replaceEdgeCaption(OZList<OZLabelLine> captions, bool addLast, string text) {
             if (addLast) {
                 captions.RemoveAt((captions.GetCount() - 1));
                 captions.Add(new OZLabelLine(text, true));
@@ -2658,7 +2658,7 @@ namespace oz.client.util {
             }
         }
 
-        private static string getEdgeCaptionText(zQuZ<OZLabelLine> captions, bool addLast) {
+        private static string getEdgeCaptionText(OZList<OZLabelLine> captions, bool addLast) {
             if (addLast) {
                 return captions.GetAt(captions.GetCount() - 1).text;
             }
@@ -2666,7 +2666,7 @@ namespace oz.client.util {
         }
 
         // 라인 시작/끝 금칙 문자가 있으면 이전 라인의 문자를 다음 라인으로 넘긴다.
-        private static void applyLineBreakRules(zQuZ<OZLabelLine> captions, bool addLast, bool reverse,
+        private static void applyLineBreakRules(OZList<OZLabelLine> captions, bool addLast, bool reverse,
             string tmpStr, ref string tmpHead, ref int curPos, ref bool isLastOptWW, int curIdx) {
             string no;
             bool found;

@@ -180,6 +180,6 @@ namespace oz.client.util {
 
 		private bool m_bTrim;
 
-		private zQuZ<string> m_arrMaskString = new zQuZ<string>();
+		private OZList<string> m_arrMaskString = new OZList<string>();
 	}
 }

@@ -4,20 +4,20 @@ namespace oz.client.util {
 		/// Returns the distinct values at key position e. A null search covers all of keyArray;
 		/// subSearch further keeps keys whose value at pos matches any entry.
 		/// </summary>
-		public zQuZ<string> getkeys(int e, OZCSearchKey search, zQuZ<string> subSearch, int pos) {
-			zQuZ<string> result;
+		public OZList<string> getkeys(int e, OZCSearchKey search, OZList<string> subSearch, int pos) {
+			OZList<string> result;
 			if (null == search) {
 				result = this.getkeys_(e, this.keyArray);
 			}
 			else {
-				zQuZ<OZCDataKey> vector;
+				OZList<OZCDataKey> vector;
 				if (null != subSearch) {
 					vector = this.getDataKeys(search, subSearch, pos);
 				}
 				else {
 					vector = this.getDataKeys(search);
 				}
-				zQuZ<string> result2 = this.getkeys_(e, vector);
+				OZList<string> result2 = this.getkeys_(e, vector);
 				if (vector != this.keyArray) {
 					vector = null;
 				}
@@ -26,7 +26,7 @@ namespace oz.client.util {
 			return result;
 		}
 
-		public zQuZ<OZCDataKey> getDataKeys(OZCSearchKey search) {
+		public OZList<OZCDataKey> getDataKeys(OZCSearchKey search) {
 			return this.getDataKeys(search, null, 0);
 		}
 
@@ -35,12 +35,12 @@ namespace oz.client.util {
 		/// the virtual-null marker skips that position. With no effective filter keyArray itself is
 		/// returned, not a copy.
 		/// </summary>
-		public zQuZ<OZCDataKey> getDataKeys(OZCSearchKey search, zQuZ<string> subSearch, int pos) {
-			zQuZ<OZCDataKey> keys = this.keyArray;
+		public OZList<OZCDataKey> getDataKeys(OZCSearchKey search, OZList<string> subSearch, int pos) {
+			OZList<OZCDataKey> keys = this.keyArray;
 			for (int i = 0; i < search.getSize(); i = i + 1) {
 				string key = search.getKey(i);
 				if (!zYuZ.equals(key, "^%OZ_VIRTUAL_NULL$#")) {
-					zQuZ<OZCDataKey> found = new zQuZ<OZCDataKey>();
+					OZList<OZCDataKey> found = new OZList<OZCDataKey>();
 					this.findKeys_String(key, i, keys, found);
 					if (keys != this.keyArray) {
 						keys = null;
@@ -49,7 +49,7 @@ namespace oz.client.util {
 				}
 			}
 			if (null != subSearch) {
-				zQuZ<OZCDataKey> subFound = new zQuZ<OZCDataKey>();
+				OZList<OZCDataKey> subFound = new OZList<OZCDataKey>();
 				this.findKeys(subSearch, pos, keys, subFound);
 				if (keys != this.keyArray) {
 					keys = null;
@@ -62,8 +62,8 @@ namespace oz.client.util {
 		/// <summary>
 		/// Keeps first-seen order; a repeated value at position e is added only once.
 		/// </summary>
-		private zQuZ<string> getkeys_(int e, zQuZ<OZCDataKey> vector) {
-			zQuZ<string> keys = new zQuZ<string>();
+		private OZList<string> getkeys_(int e, OZList<OZCDataKey> vector) {
+			OZList<string> keys = new OZList<string>();
 			for (int i = 0; i < vector.size(); i = i + 1) {
 				OZCDataKey oZCDataKey = vector.get(i);
 				string key = oZCDataKey.getKey(e);
@@ -84,7 +84,7 @@ namespace oz.client.util {
 			return keys;
 		}
 
-		private void findKeys_String(string key, int e, zQuZ<OZCDataKey> v, zQuZ<OZCDataKey> rtV) {
+		private void findKeys_String(string key, int e, OZList<OZCDataKey> v, OZList<OZCDataKey> rtV) {
 			for (int i = 0; i < v.size(); i = i + 1) {
 				OZCDataKey oZCDataKey = v.get(i);
 				if (zYuZ.equals(oZCDataKey.getKey(e), key)) {
@@ -93,7 +93,7 @@ namespace oz.client.util {
 			}
 		}
 
-		private void findKeys(zQuZ<string> key, int e, zQuZ<OZCDataKey> v, zQuZ<OZCDataKey> rtV) {
+		private void findKeys(OZList<string> key, int e, OZList<OZCDataKey> v, OZList<OZCDataKey> rtV) {
 			for (int i = 0; i < v.size(); i = i + 1) {
 				OZCDataKey oZCDataKey = v.get(i);
 				string key2 = oZCDataKey.getKey(e);
@@ -110,6 +110,6 @@ namespace oz.client.util {
 			return zYuZ.toString(this.keyArray);
 		}
 
-		public zQuZ<OZCDataKey> keyArray = new zQuZ<OZCDataKey>();
+		public OZList<OZCDataKey> keyArray = new OZList<OZCDataKey>();
 	}
 }

@@ -7,7 +7,7 @@ namespace oz.client.util {
     /// </summary>
     public const string di = "#%$oz*&^";
 
-    protected zQuZ<string> keys = new zQuZ<string>();
+    protected OZList<string> keys = new OZList<string>();
 
     public OZCDataKey(int size) {
       keys.setLength(size);

@@ -23,7 +23,7 @@ namespace oz.client.util {
       return nkey;
     }
 
-    public zQuZ<string> getKeys() {
+    public OZList<string> getKeys() {
       return keys;
     }
 

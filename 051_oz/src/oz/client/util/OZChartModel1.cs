@@ -6,9 +6,9 @@ namespace oz.client.util
     using PivotList = zGkZ;
     using DoubleVector = zWuZ;
     using IntVector = z2uZ;
-    using StringVector = zQuZ<string>;
-    using DoubleVectorList = zQuZ<zWuZ>;
-    using StringVectorList = zQuZ<zQuZ<string>>;
+    using StringVector = OZList<string>;
+    using DoubleVectorList = OZList<zWuZ>;
+    using StringVectorList = OZList<OZList<string>>;
     using DateValue = zfBZ;
     using DateFormatter = zeBZ;
     using NumUtil = zyuZ;

@@ -10,17 +10,17 @@ namespace oz.client.util
     {
         protected zWuZ XInsets;
         protected OZChartTreeNode rowTree;
-        protected zQuZ<OZChartTreeNode> currentDepthX;
+        protected OZList<OZChartTreeNode> currentDepthX;
         protected int alldepth_row;
         protected int depth_row;
 
-        public OZChartModel2(zQuZ<zWuZ> dataV, zQuZ<string> columnI, OZChartTreeNode rowI)
+        public OZChartModel2(OZList<zWuZ> dataV, OZList<string> columnI, OZChartTreeNode rowI)
             : this(dataV, columnI, rowI, null, null, null, null, null, false)
         {
         }
 
-        public OZChartModel2(zQuZ<zWuZ> dataV, zQuZ<string> columnI, OZChartTreeNode rowI,
-            zQuZ<zQuZ<string>> captionV, zQuZ<zWuZ> tErrorV, zQuZ<zWuZ> bErrorV,
+        public OZChartModel2(OZList<zWuZ> dataV, OZList<string> columnI, OZChartTreeNode rowI,
+            OZList<OZList<string>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV,
             zGkZ rowP, zGkZ colP, bool deleteArray)
             : base(dataV, columnI, null, captionV, tErrorV, bErrorV, rowP, colP, deleteArray)
         {

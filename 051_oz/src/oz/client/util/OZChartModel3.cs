@@ -15,20 +15,20 @@ namespace oz.client.util
 
 		protected int index;
 
-		protected zQuZ<string> columnIdentifiers;
+		protected OZList<string> columnIdentifiers;
 
-		protected zQuZ<string> rowIdentifiers;
+		protected OZList<string> rowIdentifiers;
 
-		protected zQuZ<zQuZ<zWuZ>> dataVector;
+		protected OZList<OZList<zWuZ>> dataVector;
 
-		protected zQuZ<zQuZ<string>> captionVector;
+		protected OZList<OZList<string>> captionVector;
 
 		private int valueCnt;
 
 		private int allCnt;
 
-		public OZChartModel3(zQuZ<zQuZ<zWuZ>> dataV, zQuZ
-			<string> columnI, zQuZ<string> rowI, zQuZ<zQuZ<string
+		public OZChartModel3(OZList<OZList<zWuZ>> dataV, OZList
+			<string> columnI, OZList<string> rowI, OZList<OZList<string
 			>> captionV, zGkZ rowP, zGkZ colP)
 		{
 			valueCnt = 0;
@@ -105,7 +105,7 @@ namespace oz.client.util
 			int idx;
 			if (cp.columnIdentifiers != null)
 			{
-				columnIdentifiers = new zQuZ<string>();
+				columnIdentifiers = new OZList<string>();
 				for (idx = 0; idx < cp.columnIdentifiers.length(); idx++)
 				{
 					columnIdentifiers.push(cp.columnIdentifiers.@get(idx));
@@ -117,7 +117,7 @@ namespace oz.client.util
 			}
 			if (cp.rowIdentifiers != null)
 			{
-				rowIdentifiers = new zQuZ<string>();
+				rowIdentifiers = new OZList<string>();
 				for (idx = 0; idx < cp.rowIdentifiers.length(); idx++)
 				{
 					rowIdentifiers.push(cp.rowIdentifiers.@get(idx));
@@ -129,17 +129,17 @@ namespace oz.client.util
 			}
 			if (cp.dataVector != null)
 			{
-				dataVector = new zQuZ<zQuZ<zWuZ>>();
+				dataVector = new OZList<OZList<zWuZ>>();
 				for (idx = 0; idx < cp.dataVector.length(); idx++)
 				{
-					zQuZ<zWuZ> row = cp.dataVector.@get(idx);
+					OZList<zWuZ> row = cp.dataVector.@get(idx);
 					if (row == null)
 					{
 						dataVector.push(null);
 					}
 					else
 					{
-						zQuZ<zWuZ> rowCopy = new zQuZ<zWuZ>();
+						OZList<zWuZ> rowCopy = new OZList<zWuZ>();
 						for (int col = 0; col < row.length(); col++)
 						{
 							zWuZ values = row.@get(col);
@@ -167,17 +167,17 @@ namespace oz.client.util
 			}
 			if (cp.captionVector != null)
 			{
-				captionVector = new zQuZ<zQuZ<string>>();
+				captionVector = new OZList<OZList<string>>();
 				for (idx = 0; idx < cp.captionVector.length(); idx++)
 				{
-					zQuZ<string> row = cp.captionVector.@get(idx);
+					OZList<string> row = cp.captionVector.@get(idx);
 					if (row == null)
 					{
 						captionVector.push(null);
 					}
 					else
 					{
-						zQuZ<string> rowCopy = new zQuZ<string>();
+						OZList<string> rowCopy = new OZList<string>();
 						for (int col = 0; col < row.length(); col++)
 						{
 							rowCopy.push(row.@get(col));
@@ -347,7 +347,7 @@ namespace oz.client.util
 			{
 				return double.NaN;
 			}
-			zQuZ<zWuZ> row;
+			OZList<zWuZ> row;
 			zWuZ values;
 			double value;
 			if ((row = dataVector.@get(index)) == null || column < 0 || row.length() <= column)
@@ -379,7 +379,7 @@ namespace oz.client.util
 			{
 				return true;
 			}
-			zQuZ<zWuZ> row;
+			OZList<zWuZ> row;
 			zWuZ values;
 			double value;
 			if ((row = dataVector.@get(index)) == null || column < 0 || row.length() <= column)
@@ -405,7 +405,7 @@ namespace oz.client.util
 
 		public string getCaptionAt(int column)
 		{
-			zQuZ<string> row;
+			OZList<string> row;
 			if (captionVector == null || index < 0 || captionVector.length() <= index)
 			{
 				return null;

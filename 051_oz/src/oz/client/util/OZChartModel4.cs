@@ -10,17 +10,17 @@ namespace oz.client.util
     {
         private zWuZ YInsets;
         private OZChartTreeNode colTree;
-        private zQuZ<OZChartTreeNode> currentDepthY;
+        private OZList<OZChartTreeNode> currentDepthY;
         private int alldepth_col;
         private int depth_col;
 
-        public OZChartModel4(zQuZ<zWuZ> dataV, OZChartTreeNode columnI, zQuZ<string> rowI)
+        public OZChartModel4(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZList<string> rowI)
             : this(dataV, columnI, rowI, null, null, null, null, null, false)
         {
         }
 
-        public OZChartModel4(zQuZ<zWuZ> dataV, OZChartTreeNode columnI, zQuZ<string> rowI,
-            zQuZ<zQuZ<string>> captionV, zQuZ<zWuZ> tErrorV, zQuZ<zWuZ> bErrorV,
+        public OZChartModel4(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZList<string> rowI,
+            OZList<OZList<string>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV,
             zGkZ rowP, zGkZ colP, bool deleteArray)
             : base(dataV, null, rowI, captionV, tErrorV, bErrorV, rowP, colP, deleteArray)
         {

@@ -16,7 +16,7 @@ namespace oz.client.util
         private zWuZ YInsets;// ラベルのyの調整
 
         OZChartTreeNode colTree;			// 系列層
-        private zQuZ<OZChartTreeNode> currentDepthY;
+        private OZList<OZChartTreeNode> currentDepthY;
 
 		int alldepth_col = 1;			// 系列側の階層の深さ
 		int depth_col = -1;			// 現在の系列側の表示階層
@@ -24,7 +24,7 @@ namespace oz.client.util
 		/// <summary>
 		/// The short form passes no captions, error bars or pivots, and no ownership of the arrays.
 		/// </summary>
-		public OZChartModel5(zQuZ<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI) : this(dataV,columnI,rowI,null,null,null,null,null,false)
+		public OZChartModel5(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI) : this(dataV,columnI,rowI,null,null,null,null,null,false)
 		{
 		}
 
@@ -32,7 +32,7 @@ namespace oz.client.util
 		/// The base gets a null column tree; the series tree is set up only through initColTree,
 		/// which also resets depth and label insets.
 		/// </summary>
-		public OZChartModel5(zQuZ<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI, zQuZ<zQuZ<String>> captionV, zQuZ<zWuZ> tErrorV, zQuZ<zWuZ> bErrorV, zGkZ rowP, zGkZ colP, bool deleteArray) : base(dataV,null,rowI,captionV,tErrorV,bErrorV,rowP,colP,deleteArray)
+		public OZChartModel5(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI, OZList<OZList<String>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV, zGkZ rowP, zGkZ colP, bool deleteArray) : base(dataV,null,rowI,captionV,tErrorV,bErrorV,rowP,colP,deleteArray)
 		{
             YInsets = null;
  			currentDepthY = null;

@@ -4,12 +4,12 @@ namespace oz.client.util
 {
     internal class OZChartModel_DoubleBind : OZChartModel2
     {
-        public OZChartModel_DoubleBind(zQuZ<zWuZ> dataV, zQuZ<string> columnI, OZChartTreeNode rowI)
-            : this(dataV, columnI, rowI, (zQuZ<zQuZ<string>>)null, (zQuZ<zWuZ>)null, (zQuZ<zWuZ>)null, (zGkZ)null, (zGkZ)null, false)
+        public OZChartModel_DoubleBind(OZList<zWuZ> dataV, OZList<string> columnI, OZChartTreeNode rowI)
+            : this(dataV, columnI, rowI, (OZList<OZList<string>>)null, (OZList<zWuZ>)null, (OZList<zWuZ>)null, (zGkZ)null, (zGkZ)null, false)
         {
         }
 
-        public OZChartModel_DoubleBind(zQuZ<zWuZ> dataV, zQuZ<string> columnI, OZChartTreeNode rowI, zQuZ<zQuZ<string>> captionV, zQuZ<zWuZ> tErrorV, zQuZ<zWuZ> bErrorV, zGkZ rowP, zGkZ colP, bool deleteArray)
+        public OZChartModel_DoubleBind(OZList<zWuZ> dataV, OZList<string> columnI, OZChartTreeNode rowI, OZList<OZList<string>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV, zGkZ rowP, zGkZ colP, bool deleteArray)
             : base(dataV, columnI, rowI, captionV, tErrorV, bErrorV, rowP, colP, deleteArray)
         {
         }

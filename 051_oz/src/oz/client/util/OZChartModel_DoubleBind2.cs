@@ -10,20 +10,20 @@ namespace oz.client.util
     {
         private zWuZ YInsets;
         private OZChartTreeNode colTree;
-        private zQuZ<OZChartTreeNode> currentDepthY;
+        private OZList<OZChartTreeNode> currentDepthY;
         private int alldepth_col;
         private int depth_col;
 
-        public OZChartModel_DoubleBind2(zQuZ<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI,
-            zQuZ<zQuZ<string>> captionV,
-            zQuZ<zWuZ> tErrorV, zQuZ<zWuZ> bErrorV,
+        public OZChartModel_DoubleBind2(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI,
+            OZList<OZList<string>> captionV,
+            OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV,
             zGkZ rowP, zGkZ colP)
             : this(dataV, columnI, rowI, captionV, tErrorV, bErrorV, rowP, colP, false)
         {
         }
 
-        public OZChartModel_DoubleBind2(zQuZ<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI,
-            zQuZ<zQuZ<string>> captionV, zQuZ<zWuZ> tErrorV, zQuZ<zWuZ> bErrorV,
+        public OZChartModel_DoubleBind2(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI,
+            OZList<OZList<string>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV,
             zGkZ rowP, zGkZ colP, bool deleteArray)
             : base(dataV, null, rowI, captionV, tErrorV, bErrorV, rowP, colP, deleteArray)
         {

@@ -24,7 +24,7 @@ namespace oz.client.util {
 			parent = null;
 			data = cp.data;
 			if (cp.childs != null) {
-				childs = new zQuZ<OZChartTreeNode>();
+				childs = new OZList<OZChartTreeNode>();
 				for (int i = 0; i < cp.childs.length(); i++) {
 					OZChartTreeNode child = cp.childs.get(i);
 					OZChartTreeNode child2 = new OZChartTreeNode(child);
@@ -46,7 +46,7 @@ namespace oz.client.util {
 			if (n < 0) {
 				return;
 			}
-			childs = new zQuZ<OZChartTreeNode>();
+			childs = new OZList<OZChartTreeNode>();
 			for (int i = 0; i < n; i++) {
 				OZChartTreeNode node = new OZChartTreeNode(ins, version);
 				node.parent = this;
@@ -142,7 +142,7 @@ namespace oz.client.util {
 		}
 		public OZChartTreeNode addElement_TreeNode(OZChartTreeNode child) {
 			if (childs == null) {
-				childs = new zQuZ<OZChartTreeNode>();
+				childs = new OZList<OZChartTreeNode>();
 			}
 			childs.Add(child);
 			child.parent = this;
@@ -153,7 +153,7 @@ namespace oz.client.util {
 		}
 		public OZChartTreeNode insertElementAt_TreeNode(OZChartTreeNode child, int index) {
 			if (childs == null) {
-				childs = new zQuZ<OZChartTreeNode>();
+				childs = new OZList<OZChartTreeNode>();
 			}
 			childs.InsertAt(index, child);
 			child.parent = this;
@@ -168,7 +168,7 @@ namespace oz.client.util {
 			}
 			return childs.GetAt(index);
 		}
-		public zQuZ<OZChartTreeNode> elementAt2TreeNodeArray() {
+		public OZList<OZChartTreeNode> elementAt2TreeNodeArray() {
 			return childs;
 		}
 		/// <summary>
@@ -209,18 +209,18 @@ namespace oz.client.util {
 			a++;
 			return a;
 		}
-		public zQuZ<OZChartTreeNode> getChildDatas(int depth) {
+		public OZList<OZChartTreeNode> getChildDatas(int depth) {
 			if (depth == 0) {
 				return null;
 			}
-			zQuZ<OZChartTreeNode> v = new zQuZ<OZChartTreeNode>();
+			OZList<OZChartTreeNode> v = new OZList<OZChartTreeNode>();
 			// depth is absolute, measured from the root. For example, with a root and depth 2,
 			// this collects the grandchildren.
 			grabChildDatas(v, depth - getDepth());
 			return v;
 		}
-		public zQuZ<OZChartTreeNode> grabDescendantNode(bool descending) {
-			zQuZ<OZChartTreeNode> v = new zQuZ<OZChartTreeNode>();
+		public OZList<OZChartTreeNode> grabDescendantNode(bool descending) {
+			OZList<OZChartTreeNode> v = new OZList<OZChartTreeNode>();
 			if (childs == null) {
 				return v;
 			}
@@ -252,7 +252,7 @@ namespace oz.client.util {
 			}
 			return allData;
 		}
-		private void grabChildDatas(zQuZ<OZChartTreeNode> v, int d) {
+		private void grabChildDatas(OZList<OZChartTreeNode> v, int d) {
 			if (childs == null) {
 				return;
 			}
@@ -269,7 +269,7 @@ namespace oz.client.util {
 				}
 			}
 		}
-		private void grabDescendantNode_2(zQuZ<OZChartTreeNode> v, bool descending) {
+		private void grabDescendantNode_2(OZList<OZChartTreeNode> v, bool descending) {
 			v.Add(this);
 			if (childs == null) {
 				return;
@@ -298,7 +298,7 @@ namespace oz.client.util {
 		}
 		private string data;
 		private string allData;
-		private zQuZ<OZChartTreeNode> childs;
+		private OZList<OZChartTreeNode> childs;
 		private OZChartTreeNode parent;
 	}
 }

@@ -46,17 +46,17 @@ namespace oz.client.util
         /// </summary>
         private abstract class dtTable_String : dtTable
         {
-            protected zQuZ<zQuZ<String>> data;
+            protected OZList<OZList<String>> data;
 
             public dtTable_String(int MAX_V)
             {
                 width = height = 0;
-                data = new zQuZ<zQuZ<String>>();
+                data = new OZList<OZList<String>>();
             }
 
             public override void addRow(int idx, int cnt)
             {
-                zQuZ<String> rowV = new zQuZ<String>();
+                OZList<String> rowV = new OZList<String>();
                 // 新建一行 后面插入多行 
                 if (width > 0)
                 {
@@ -69,7 +69,7 @@ namespace oz.client.util
                 for (int i = 1; i < cnt; i++)
                 {
                     // 后面插入若干行 重新建出来
-                    rowV = new zQuZ<String>();
+                    rowV = new OZList<String>();
                     if (width > 0)
                     {
                         rowV.InsertAt(0, "^%OZ_VIRTUAL_NULL$#", width);
@@ -84,7 +84,7 @@ namespace oz.client.util
             {
                 for (int i = 0; i < height; i++)
                 {
-                    zQuZ<String> rowV = data.GetAt(i);
+                    OZList<String> rowV = data.GetAt(i);
                     // Null markers are inserted at the same column position in every row.
                     rowV.InsertAt(idx, "^%OZ_VIRTUAL_NULL$#", cnt);
                 }
@@ -93,7 +93,7 @@ namespace oz.client.util
 
             public override void set(int row, int col, String s)
             {
-                zQuZ<String> rowV = data.get(row);
+                OZList<String> rowV = data.get(row);
                 rowV.set(col, s);
             }
 
@@ -104,7 +104,7 @@ namespace oz.client.util
 
             public override void setDouble(int row, int col, double s)
             {
-                zQuZ<String> rowV = data.get(row);
+                OZList<String> rowV = data.get(row);
                 // NaN is stored as the null marker so that isNull and getDouble read it back as
                 // null.
                 if(Double.IsNaN(s))
@@ -1507,17 +1507,17 @@ namespace oz.client.util
         /// </summary>
         private class dtTable_Double : dtTable
         {
-            protected zQuZ<zQuZ<double>> data;
+            protected OZList<OZList<double>> data;
 
             public dtTable_Double(int MAX_V)
             {
                 width = height = 0;
-                data = new zQuZ<zQuZ<double>>();
+                data = new OZList<OZList<double>>();
             }
 
             public override void addRow(int idx, int cnt)
             {
-                zQuZ<double> rowV = new zQuZ<double>();
+                OZList<double> rowV = new OZList<double>();
                 // 新建一行 后面插入多行 
                 if (width > 0)
                 {
@@ -1529,7 +1529,7 @@ namespace oz.client.util
                 for (int i = 1; i < cnt; i++)
                 {
                     // 后面插入若干行 重新建出来
-                    rowV = new zQuZ<double>();
+                    rowV = new OZList<double>();
                     if (width > 0)
                     {
                         rowV.InsertAt(0, Double.NaN, width);
@@ -1544,7 +1544,7 @@ namespace oz.client.util
             {
                 for (int i = 0; i < height; i++)
                 {
-                    zQuZ<double> rowV = data.GetAt(i);
+                    OZList<double> rowV = data.GetAt(i);
                     rowV.InsertAt(idx, Double.NaN, cnt);
                 }
                 width += cnt;
@@ -1552,7 +1552,7 @@ namespace oz.client.util
 
             public override void set(int row, int col, String s)
             {
-                zQuZ<double> rowV = data.get(row);
+                OZList<double> rowV = data.get(row);
                 if (zYuZ.equals("^%OZ_VIRTUAL_NULL$#", s))
                 {
                     rowV.set(col, Double.NaN);
@@ -1575,7 +1575,7 @@ namespace oz.client.util
 
             public override void setDouble(int row, int col, double s)
             {
-                zQuZ<double> rowV = data.get(row);
+                OZList<double> rowV = data.get(row);
                 rowV.set(col, s);
             }
 
@@ -1851,7 +1851,7 @@ namespace oz.client.util
             public int start;
             public int length;
             public Boolean isLeaf;
-            public zQuZ<dtNodeMeta> all_meta;
+            public OZList<dtNodeMeta> all_meta;
             public dtNodeCompare compare;
 
             public dtNodeMeta(int depth, int start, int length)
@@ -1888,7 +1888,7 @@ namespace oz.client.util
             private String name;
             private int before;
             private int m_nDataSetIdx;
-            private zQuZ<object> elementData;
+            private OZList<object> elementData;
             
 
             public dtNode(String name, dtNodeMeta m, int idx)
@@ -1899,7 +1899,7 @@ namespace oz.client.util
 
                 m_nDataSetIdx = idx;
 
-                elementData = new zQuZ<object>();
+                elementData = new OZList<object>();
             }
 
             /// <summary>
@@ -2289,7 +2289,7 @@ namespace oz.client.util
             /// subtree. For example, a node whose before is 4 and which holds 3 leaves gives start
             /// 4, length 3. An unknown key gives null.
             /// </summary>
-            public zGnZ getIndex_Point(zQuZ<String> search)
+            public zGnZ getIndex_Point(OZList<String> search)
             {
                 String str = search.get(meta.start + meta.depth);
                 
@@ -2363,7 +2363,7 @@ namespace oz.client.util
             /// all of its leaves whatever e is. When the path does not match, rt is left unchanged,
             /// because the assignment to the parameter does not reach the caller.
             /// </summary>
-            public void getkeys(zQuZ<String> search, int e, zQuZ<String> rt)
+            public void getkeys(OZList<String> search, int e, OZList<String> rt)
             {
                 int i, j = 0;
                 i = elementData.GetCount();
@@ -2403,7 +2403,7 @@ namespace oz.client.util
                 }
             }
 
-            public void getkeys_int(z2uZ search, int e, zQuZ<String> rt)
+            public void getkeys_int(z2uZ search, int e, OZList<String> rt)
             {
                 int i;
                 
@@ -2450,7 +2450,7 @@ namespace oz.client.util
             /// Like getkeys, but also fills idxs with the record index stored when each entry was
             /// first added.
             /// </summary>
-            public void getkeysNDSIndex(zQuZ<String> search, int e, zQuZ<String> rt, z2uZ idxs)
+            public void getkeysNDSIndex(OZList<String> search, int e, OZList<String> rt, z2uZ idxs)
             {
                 int i, j = 0;
                 i = elementData.GetCount();
@@ -2494,7 +2494,7 @@ namespace oz.client.util
                 }
             }
 
-            public void getkeysNDSIndex_int(z2uZ search, int e, zQuZ<String> rt, z2uZ idxs)
+            public void getkeysNDSIndex_int(z2uZ search, int e, OZList<String> rt, z2uZ idxs)
             {
                 int i;
                 
@@ -2677,15 +2677,15 @@ namespace oz.client.util
         public const int CT_VTYPE_NUMBER = 2;
         public const int CT_VTYPE_STRING = 3;
 
-        private zQuZ<dtNodeMeta> all_row_meta = new zQuZ<dtNodeMeta>();
-        private zQuZ<dtNodeMeta> all_col_meta = new zQuZ<dtNodeMeta>();
+        private OZList<dtNodeMeta> all_row_meta = new OZList<dtNodeMeta>();
+        private OZList<dtNodeMeta> all_col_meta = new OZList<dtNodeMeta>();
         private int MAX_V;
         private int MAX_VALUE;
         private int firstGroupSize;
         private int keyNum;
         private dtNode rowTree;
         private dtNode colTree;
-        private zQuZ<dtTable> thisMap;
+        private OZList<dtTable> thisMap;
         private int row;
         private int col;
         
@@ -2763,7 +2763,7 @@ namespace oz.client.util
             // There is one table per value, chosen by its type code. Number values use the
             // decimal-backed table when is128BitFloating is set. Any other code gets a token
             // table, whose cells may hold several newline-separated numbers.
-            thisMap = new zQuZ<dtTable>();
+            thisMap = new OZList<dtTable>();
             thisMap.SetCount(VALUEs.GetCount());
             for (i = 0; i < VALUEs.GetCount(); i++)
             {
@@ -2914,7 +2914,7 @@ namespace oz.client.util
             thisMap.get(vKey).set(row, col, zyuZ.valueOf((object)o));
         }
 
-        public void getkeys(int e, zQuZ<String> rt)
+        public void getkeys(int e, OZList<String> rt)
         {
             if (e < this.firstGroupSize)
             {
@@ -2926,7 +2926,7 @@ namespace oz.client.util
             }
         }
 
-        public void getkeys(int e, zQuZ<String> rt, OZCSearchKey search)
+        public void getkeys(int e, OZList<String> rt, OZCSearchKey search)
         {
             if (e < firstGroupSize)
             {
@@ -2937,7 +2937,7 @@ namespace oz.client.util
                 colTree.getkeys(search.getKeys(), e, rt);
             }
         }
-        public void getkeys_int(int e, zQuZ<String> rt, OZCIntSearchKey search)
+        public void getkeys_int(int e, OZList<String> rt, OZCIntSearchKey search)
         {
             if (e < firstGroupSize)
             {
@@ -2949,7 +2949,7 @@ namespace oz.client.util
             }
         }
 
-        public void getkeysNDSIndex(int e, zQuZ<String> rt, z2uZ idxs)
+        public void getkeysNDSIndex(int e, OZList<String> rt, z2uZ idxs)
         {
             if (e < this.firstGroupSize)
             {
@@ -2961,7 +2961,7 @@ namespace oz.client.util
             }
         }
 
-        public void getkeysNDSIndex(int e, zQuZ<String> rt, z2uZ idxs, OZCSearchKey search)
+        public void getkeysNDSIndex(int e, OZList<String> rt, z2uZ idxs, OZCSearchKey search)
         {
             if (e < firstGroupSize)
             {
@@ -2973,7 +2973,7 @@ namespace oz.client.util
             }
         }
 
-        public void getkeysNDSIndex_int(int e, zQuZ<String> rt, z2uZ idxs, OZCIntSearchKey search)
+        public void getkeysNDSIndex_int(int e, OZList<String> rt, z2uZ idxs, OZCIntSearchKey search)
         {
             if (e < firstGroupSize)
             {

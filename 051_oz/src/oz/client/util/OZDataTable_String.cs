@@ -5,15 +5,15 @@ namespace oz.client.util
     internal class OZDataTable_String
     {
 
-        private JavaMap<string, zQuZ<string>> table;
+        private JavaMap<string, OZList<string>> table;
         private NormalKeys keyVector;
         private int MAX_VALUE;
-        private zQuZ<string> thisMap;
+        private OZList<string> thisMap;
 
         public OZDataTable_String(int maxV)
         {
             MAX_VALUE = maxV;
-            table = new JavaMap<string, zQuZ<string>>();
+            table = new JavaMap<string, OZList<string>>();
             keyVector = new NormalKeys();
         }
 
@@ -24,7 +24,7 @@ namespace oz.client.util
         public bool init(OZCDataKey keys)
         {
             string key = keys.getAllKey();
-            zQuZ<string> m = null;
+            OZList<string> m = null;
 
             if (table.containsKey(key))
             {
@@ -33,7 +33,7 @@ namespace oz.client.util
 
             if (m == null)
             {
-                thisMap = new zQuZ<string>(MAX_VALUE);
+                thisMap = new OZList<string>(MAX_VALUE);
                 keyVector.keyArray.push(keys);
                 table.put(key, thisMap);
                 return false;
@@ -52,7 +52,7 @@ namespace oz.client.util
         public bool init2(OZCDataKey keys)
         {
             string key = keys.getAllKey();
-            zQuZ<string> m = null;
+            OZList<string> m = null;
             table.TryGetValue(key, out m);
 
             if (m == null)
@@ -139,28 +139,28 @@ namespace oz.client.util
             }
         }
 
-        public zQuZ<string> getkeys(int e)
+        public OZList<string> getkeys(int e)
         {
-            return getkeys(e, (OZCSearchKey) null, (zQuZ<string>) null, 0);
+            return getkeys(e, (OZCSearchKey) null, (OZList<string>) null, 0);
         }
 
-        public zQuZ<string> getkeys(int e, OZCSearchKey search)
+        public OZList<string> getkeys(int e, OZCSearchKey search)
         {
-            return getkeys(e, search, (zQuZ<string>) null, 0);
+            return getkeys(e, search, (OZList<string>) null, 0);
         }
 
-        public zQuZ<string> getkeys(int e, OZCSearchKey search, zQuZ<string> subSearch, int pos)
+        public OZList<string> getkeys(int e, OZCSearchKey search, OZList<string> subSearch, int pos)
         {
             return keyVector.getkeys(e, search, subSearch, pos);
         }
 
-        private zQuZ<zQuZ<string>> findData(zQuZ<OZCDataKey> tempKey)
+        private OZList<OZList<string>> findData(OZList<OZCDataKey> tempKey)
         {
-            zQuZ<zQuZ<string>> vector = new zQuZ<zQuZ<string>>();
+            OZList<OZList<string>> vector = new OZList<OZList<string>>();
             {
                 OZCDataKey value;
                 int l = tempKey.size();
-                zQuZ<string> m;
+                OZList<string> m;
                 int i = 0;
 
                 for (; i < l; i++)
@@ -176,7 +176,7 @@ namespace oz.client.util
                     }
                     else
                     {
-                        vector.push(default(zQuZ<string>));
+                        vector.push(default(OZList<string>));
                     }
                 }
             }
@@ -185,7 +185,7 @@ namespace oz.client.util
 
         public string data_sum(int col, OZCSearchKey search)
         {
-            zQuZ<string> thisData = null;
+            OZList<string> thisData = null;
             double sum = 0;
 
             if (search == null || search.getSize() < 1)
@@ -205,8 +205,8 @@ namespace oz.client.util
             }
             else
             {
-                zQuZ<OZCDataKey> tempKey = keyVector.getDataKeys(search);
-                zQuZ<zQuZ<string>> tempDA = findData(tempKey);
+                OZList<OZCDataKey> tempKey = keyVector.getDataKeys(search);
+                OZList<OZList<string>> tempDA = findData(tempKey);
                 tempKey = null;
                 int tl = tempDA.size();
 
@@ -232,7 +232,7 @@ namespace oz.client.util
 
         public string data_max(int col, OZCSearchKey search)
         {
-            zQuZ<string> thisData;
+            OZList<string> thisData;
             double max = double.MinValue;
 
             if (search == null || search.getSize() < 1)
@@ -249,8 +249,8 @@ namespace oz.client.util
             }
             else
             {
-                zQuZ<OZCDataKey> tempKey = keyVector.getDataKeys(search);
-                zQuZ<zQuZ<string>> tempDA = findData(tempKey);
+                OZList<OZCDataKey> tempKey = keyVector.getDataKeys(search);
+                OZList<OZList<string>> tempDA = findData(tempKey);
                 tempKey = null;
                 int tl = tempDA.size();
 
@@ -284,7 +284,7 @@ namespace oz.client.util
 
         public string data_min(int col, OZCSearchKey search)
         {
-            zQuZ<string> thisData;
+            OZList<string> thisData;
             double min = double.MaxValue;
 
             if (search == null || search.getSize() < 1)
@@ -301,8 +301,8 @@ namespace oz.client.util
             }
             else
             {
-                zQuZ<OZCDataKey> tempKey = keyVector.getDataKeys(search);
-                zQuZ<zQuZ<string>> tempDA = findData(tempKey);
+                OZList<OZCDataKey> tempKey = keyVector.getDataKeys(search);
+                OZList<OZList<string>> tempDA = findData(tempKey);
                 tempKey = null;
                 int tl = tempDA.size();
 
@@ -334,7 +334,7 @@ namespace oz.client.util
 
         public string data_ave(int col, OZCSearchKey search)
         {
-            zQuZ<string> thisData;
+            OZList<string> thisData;
             double sum = 0;
             int count = 0;
 
@@ -353,8 +353,8 @@ namespace oz.client.util
             }
             else
             {
-                zQuZ<OZCDataKey> tempKey = keyVector.getDataKeys(search);
-                zQuZ<zQuZ<string>> tempDA = findData(tempKey);
+                OZList<OZCDataKey> tempKey = keyVector.getDataKeys(search);
+                OZList<OZList<string>> tempDA = findData(tempKey);
                 tempKey = null;
 
                 if (tempDA.size() == 0)

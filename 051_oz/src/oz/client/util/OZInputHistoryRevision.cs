@@ -11,7 +11,7 @@ namespace oz.client.util
         public int m_milestone;
 
         private readonly z2uZ m_types = new z2uZ();
-        private readonly zQuZ<string> m_values = new zQuZ<string>();
+        private readonly OZList<string> m_values = new OZList<string>();
         private readonly z2uZ m_ids = new z2uZ();
 
         public OZInputHistoryRevision(oz.viewer.ozz.COZZHistory history)

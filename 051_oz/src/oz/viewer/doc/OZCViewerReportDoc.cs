@@ -56,12 +56,12 @@ namespace oz.viewer.doc {
 		public int m_parent_docindex = -1;
 		private int m_docindex = 0;
 		private int m_index = 0;
-		private zQuZ<string> m_AryOdiURLs = new zQuZ<string>();
+		private OZList<string> m_AryOdiURLs = new OZList<string>();
 		private zByZ m_pOZProject = null;
 		private z4mZ temp_Template = null;
 		private double m_AutoAdjustRatio = 1;
 		private zbjZ m_AdjustMargin = new zbjZ();
-		private zQuZ<zcjZ> m_OriginPaperSizes = new zQuZ<zcjZ>();
+		private OZList<zcjZ> m_OriginPaperSizes = new OZList<zcjZ>();
 		private zWuZ m_XYRatio = new zWuZ();
 		private bool m_bEnableInverPaper = false;
 		private bool m_bError = false;
@@ -81,7 +81,7 @@ namespace oz.viewer.doc {
 		public object dwExportEx_TlsIndex = null;
 		public OZInputValueList m_inputLoadData;
 		public OZInputValueList m_inputLoadData_Backup;
-		public zQuZ<OZInputHistoryRevision> m_InputHistoryRevisions = new zQuZ<OZInputHistoryRevision>();
+		public OZList<OZInputHistoryRevision> m_InputHistoryRevisions = new OZList<OZInputHistoryRevision>();
 		public bool m_InputHistoryWithData = false;
 		private bool m_bIsHidden = false;
 		private long m_today_saved = 0;
@@ -320,7 +320,7 @@ namespace oz.viewer.doc {
 			m_AryOdiURLs.Add(strOZURL);
 		}
 
-		public zQuZ<string> GetOdiURLS() {
+		public OZList<string> GetOdiURLS() {
 			return m_AryOdiURLs;
 		}
 
@@ -507,7 +507,7 @@ namespace oz.viewer.doc {
 				// hands its xEMbQ state to the new one. Only indexes present in both templates are
 				// copied.
 				if (!bReCreateData) {
-					zQuZ<zfmZ> comps = m_Template.XVkbq();
+					OZList<zfmZ> comps = m_Template.XVkbq();
 					for (int i = 0; i < comps.size(); i++) {
 						zfmZ comp = comps.get(i);
 						if (i < temp_Template.XVkbq().size()) {
@@ -1172,7 +1172,7 @@ namespace oz.viewer.doc {
 						}
 						int page;
 						int max_page = pViewerPageStructure.GetTotalVPage();
-						zQuZ<zVmZ> ppPageComponents;
+						OZList<zVmZ> ppPageComponents;
 						zVmZ pPageComponent;
 						if (pViewerPageStructure.IsValid()) {
 							for (page = 0; page < max_page; page++) {
@@ -2739,7 +2739,7 @@ namespace oz.viewer.doc {
 		public void saveInputs(OZInputValueList s, int version) {
 			if(m_Template==null) return;
 
-			zQuZ<z9lZ> comps = m_Template.XFkbq();
+			OZList<z9lZ> comps = m_Template.XFkbq();
 			for (int i=0; i<comps.size(); i++) {
 				z9lZ comp = comps.get(i);
 				int type = comp.getType();
@@ -2777,7 +2777,7 @@ namespace oz.viewer.doc {
 				}
 			}
 
-			zQuZ<zAmZ> compConds = GetTemplate().X7kbq() ;
+			OZList<zAmZ> compConds = GetTemplate().X7kbq() ;
 			for (int i=0; i<compConds.size(); i++) {
 				zAmZ compCond = compConds.get(i);
 				// Each condition is saved separately and failures are ignored, so one bad
@@ -2807,7 +2807,7 @@ namespace oz.viewer.doc {
 				return;
 			}
 
-			zQuZ<z9lZ> comps = pButtonRT.XFkbq();
+			OZList<z9lZ> comps = pButtonRT.XFkbq();
 			String strValue = "";
 			String strLabel = "";
 			for (int i=0; i<comps.size(); i++) {
@@ -2925,7 +2925,7 @@ namespace oz.viewer.doc {
 			}
 
 			z9lZ pButton = null;
-			zQuZ<z9lZ> comps = pTemplate.XFkbq();
+			OZList<z9lZ> comps = pTemplate.XFkbq();
 			for (int i=0; i<comps.size(); i++) {
 				z9lZ comp = comps.get(i);
 				if (comp.getType() == 51) {
@@ -2958,7 +2958,7 @@ namespace oz.viewer.doc {
 			}
 
 			z9lZ pButton = null;
-			zQuZ<z9lZ> comps = pTemplate.XFkbq();
+			OZList<z9lZ> comps = pTemplate.XFkbq();
 			for (int i=0; i<comps.size(); i++) {
 				z9lZ comp = comps.get(i);
 				if (comp.getType() == 51) {
@@ -3104,12 +3104,12 @@ namespace oz.viewer.doc {
 		/// Adds "Required" entries to params_ for empty required inputs whose CSS state has both
 		/// low bits set (&amp; 3 == 3). Names not yet in params_ are also appended to pNames.
 		/// </summary>
-		public void GetInputInvalidInfo(z4mZ pRT, JavaMap<string, OZInputInvalidInfo> params_, zQuZ<string> pNames) {
+		public void GetInputInvalidInfo(z4mZ pRT, JavaMap<string, OZInputInvalidInfo> params_, OZList<string> pNames) {
 			if (pRT == null) {
 				return;
 			}
 
-			zQuZ<z9lZ> comps = pRT.XFkbq();
+			OZList<z9lZ> comps = pRT.XFkbq();
 			for (int i=0; i<comps.size(); i++) {
 				z9lZ comp = comps.get(i);
 				int type = comp.getType();

@@ -447,7 +447,7 @@ namespace oz.viewer.doc
         ///Enumerates objects' paths on removed line and rectangle
         /// </summary>
         /// <param name="m_pPaths">Path to be used</param>
-        public void getPaths(zQuZ<zQuZ<zajZ>> m_pPaths)
+        public void getPaths(OZList<OZList<zajZ>> m_pPaths)
         {
             zMuZ command = new zMuZ(this, m_pPaths);
             command.render();
@@ -624,8 +624,8 @@ namespace oz.viewer.doc
         /// </summary>
         public void ResolveAlternatives()
         {
-            zQuZ<string> fontList = new zQuZ<string>();
-            zQuZ<string> altFontList = new zQuZ<string>();
+            OZList<string> fontList = new OZList<string>();
+            OZList<string> altFontList = new OZList<string>();
             JavaMap<string, string> hashMap = new JavaMap<string, string>();
 
             IEnumerator<KeyValuePair<string, string>> it = fMap.GetEnumerator();

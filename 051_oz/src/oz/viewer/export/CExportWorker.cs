@@ -3370,7 +3370,7 @@ namespace oz.viewer.export
 					}
 					else if (nRangeMode == 4)
 					{
-						zQuZ<zGnZ> pArray;
+						OZList<zGnZ> pArray;
 
 						pArray = m_pManager.changeTo1DBook(pOpt.GetSaveRanges());
 

@@ -19,11 +19,11 @@ namespace oz.viewer.export
 		private readonly OZCViewerOptJpeg m_pOpt;
 		private readonly OZCViewerReportManager m_pManager;
 		private readonly OZCMainFrame m_pFrame;
-		private readonly zQuZ<string> m_pFileList;
+		private readonly OZList<string> m_pFileList;
 		private readonly string m_strPath;
 		private readonly string m_strName;
 
-		public CViewJpegExporter(OZCViewerOptJpeg opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList)
+		public CViewJpegExporter(OZCViewerOptJpeg opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
 		{
 			m_pOpt = opt;
 			m_pManager = pManager;
@@ -60,8 +60,8 @@ namespace oz.viewer.export
 			JavaMap<string, int> nameMap = new JavaMap<string, int>();
 			try
 			{
-				zQuZ<string> docIds = new zQuZ<string>();
-				zQuZ<zGnZ> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, docIds, 256);
+				OZList<string> docIds = new OZList<string>();
+				OZList<zGnZ> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, docIds, 256);
 				if (pages == null)
 				{
 					OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -21,7 +21,7 @@ namespace oz.viewer.export
 		private OZCViewerOptPDF m_pOpt;
 		private OZCViewerReportManager m_pManager;
 		private readonly OZCMainFrame m_pFrame;
-		private readonly zQuZ<string> m_pFileList;
+		private readonly OZList<string> m_pFileList;
 		private readonly string m_strFile;
 		private readonly string m_strPath;
 		private readonly string m_strName;
@@ -32,7 +32,7 @@ namespace oz.viewer.export
 		private zBhZ m_surface;
 		private string m_strCurrentFile;
 
-		public CViewerPdfExporter(OZCViewerOptPDF opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList)
+		public CViewerPdfExporter(OZCViewerOptPDF opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
 		{
 			m_pOpt = opt;
 			m_pManager = pManager;
@@ -72,7 +72,7 @@ namespace oz.viewer.export
 			}
 			try
 			{
-				zQuZ<zGnZ> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, null, z9lZ.EXPORT_PDF);
+				OZList<zGnZ> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, null, z9lZ.EXPORT_PDF);
 				if (pages == null)
 				{
 					OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -8,7 +8,7 @@ namespace oz.viewer.frame
     /// </summary>
     internal class CLinkHandler
     {
-        private readonly zQuZ<zgnZ> m_links = new zQuZ<zgnZ>();
+        private readonly OZList<zgnZ> m_links = new OZList<zgnZ>();
 
         public void AddLink(zgnZ linkOpt)
         {

@@ -474,7 +474,7 @@ namespace oz.viewer.frame
                 RunExternalExport(pDoc);
             }
 
-            zQuZ<string> list = new zQuZ<string>();
+            OZList<string> list = new OZList<string>();
             // An open-page list that begins with an OZD or OZP file is treated as a single file to
             // open, and the list is cleared.
             if (pOptAll.GetOptConnection().GetOpenpageFiles(list))
@@ -682,7 +682,7 @@ namespace oz.viewer.frame
                     {
                         objectInputStream = new global::common.io.CJDataInputStream(new java.io.BufferedInputStream(new global::common.io.file.OZFileInputStream(strEformFile)));
 
-                        m_pEFormInputs = new zQuZ<OZCEFormInput>();
+                        m_pEFormInputs = new OZList<OZCEFormInput>();
                         oz.viewer.ozz.COZZManager.s_LoadEFormInputs(m_pEFormInputs, objectInputStream);
                         SetEFormInputsIndexInit();
                     }
@@ -813,7 +813,7 @@ namespace oz.viewer.frame
                     // Other modes collect the child options and post them as one message with a
                     // new child report ID, marked unfinished in the map. The e-form data is kept
                     // for those children.
-                    zQuZ<oz.viewer.opt.OZCViewerOptAll> aList = new zQuZ<oz.viewer.opt.OZCViewerOptAll>();
+                    OZList<oz.viewer.opt.OZCViewerOptAll> aList = new OZList<oz.viewer.opt.OZCViewerOptAll>();
                     SetChildCount(m_pOpt.GetOptApplet().GetChildCount());
                     for (int i = 1; i <= nChildCount; i++)
                     {

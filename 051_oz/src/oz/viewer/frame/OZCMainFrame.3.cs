@@ -296,7 +296,7 @@ namespace oz.viewer.frame
 					
 			if(reportdoc.GetOptAll().GetOptApplet().IsBankBookPrintCommand()) {
 				string name = "OZBankBookPrintCommand";
-				zQuZ<string> args = new zQuZ<string>();
+				OZList<string> args = new OZList<string>();
 				args.Add(buf.toString());
 				// VIEWER_TYPE 2 sends the event to the system-out notifier; every other type fires
 				// it through the OLE control.

@@ -35,7 +35,7 @@ namespace oz.viewer.frame {
                 m_bRunFromScript = false;
                 if (zyuZ.CompareNoCase(command, "save_memorystream") == 0 && mi.VIEWER_TYPE != 2) {
                     String sFunctionName = "OZExportMemoryStreamCallBack";
-                    zQuZ<string> arg = new zQuZ<string>();
+                    OZList<string> arg = new OZList<string>();
                     arg.Add("{}");
                     PostMessage_Flash(1127, sFunctionName, arg);
                 }

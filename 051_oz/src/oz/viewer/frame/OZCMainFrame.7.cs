@@ -48,7 +48,7 @@ namespace oz.viewer.frame
             m_pOpt.GetOptInformation().VIEWERTYPE = nViewerType;
         }
 
-        public zQuZ<OZCViewerReportDoc> GetAryDoc()
+        public OZList<OZCViewerReportDoc> GetAryDoc()
         {
             return m_pAryDoc;
         }
@@ -256,7 +256,7 @@ namespace oz.viewer.frame
         /// <summary>
         /// Tells the host how far a report's loading went: the report, the step and its state.
         /// </summary>
-        public void OZProgressNotify(OZCViewerReportDoc pDoc, string strCommand, zQuZ<string> args)
+        public void OZProgressNotify(OZCViewerReportDoc pDoc, string strCommand, OZList<string> args)
         {
             if (mi != null && mi.VIEWER_TYPE == OZCViewerInformation.TYPE_EXE)
             {
@@ -438,7 +438,7 @@ namespace oz.viewer.frame
                     OnClose();
                     break;
                 case 1127:
-                    OnOZNotify((string)param1, param2 as zQuZ<string>);
+                    OnOZNotify((string)param1, param2 as OZList<string>);
                     break;
                 case 1130:
                     OnScriptMsgBox(param1, param2);
@@ -447,7 +447,7 @@ namespace oz.viewer.frame
                     OnInsertContents(param1 as ZArray<CONTENT>, (int)param2);
                     break;
                 case 1136:
-                    OnCreateChildReports(param1 as zQuZ<OZCViewerOptAll>);
+                    OnCreateChildReports(param1 as OZList<OZCViewerOptAll>);
                     break;
                 case 1134:
                     for (int i = 0; i < GetDocCount(); i++)
@@ -505,7 +505,7 @@ namespace oz.viewer.frame
         /// Fires a viewer command to the host: through the embedding control, or to the standard
         /// output of the viewer run as a program.
         /// </summary>
-        private void OnOZNotify(string strFunction, zQuZ<string> args)
+        private void OnOZNotify(string strFunction, OZList<string> args)
         {
             if (mi != null && mi.VIEWER_TYPE == OZCViewerInformation.TYPE_EXE)
             {
@@ -548,7 +548,7 @@ namespace oz.viewer.frame
         /// <summary>
         /// Runs the child reports of a launch, one after the other.
         /// </summary>
-        private void OnCreateChildReports(zQuZ<OZCViewerOptAll> opts)
+        private void OnCreateChildReports(OZList<OZCViewerOptAll> opts)
         {
             if (opts == null)
             {

@@ -203,7 +203,7 @@ namespace oz.viewer.frame
             if (bDestroy)
             {
                 DestroyScriptMsgBox();
-                m_pScriptMsgBox = new zQuZ<UIDialog>();
+                m_pScriptMsgBox = new OZList<UIDialog>();
             }
         }
 
@@ -413,7 +413,7 @@ namespace oz.viewer.frame
                 return "";
             }
             oz.client.util.CJOZAttributeList _param = new oz.client.util.CJOZAttributeList();
-            zQuZ<OZCViewerReportDoc> docs = new zQuZ<OZCViewerReportDoc>();
+            OZList<OZCViewerReportDoc> docs = new OZList<OZCViewerReportDoc>();
             if (bAll || (bGroupByReport && GetGlobalOptAll().GetOptGlobal().IsConcatPage()))
             {
                 for (int i = 0; i < GetDocCount(); i++)
@@ -471,7 +471,7 @@ namespace oz.viewer.frame
             {
                 return array.GetString();
             }
-            zQuZ<zfmZ> odis = pDoc.GetTemplate().XVkbq();
+            OZList<zfmZ> odis = pDoc.GetTemplate().XVkbq();
             for (int i = 0; odis != null && i < odis.GetSize(); i++)
             {
                 zfmZ odi = odis.GetAt(i);
@@ -498,7 +498,7 @@ namespace oz.viewer.frame
                 return "";
             }
             JavaMap<string, OZInputInvalidInfo> infos = new JavaMap<string, OZInputInvalidInfo>();
-            zQuZ<string> names = new zQuZ<string>();
+            OZList<string> names = new OZList<string>();
             pDoc.GetInputInvalidInfo(pDoc.GetTemplate(), infos, names);
             OZCJsonArray array = new OZCJsonArray();
             for (int i = 0; i < names.GetSize(); i++)

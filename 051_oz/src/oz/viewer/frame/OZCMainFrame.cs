@@ -115,19 +115,19 @@ namespace oz.viewer.frame
         public bool m_b2DBarcodeOnLocal = false;
         private bool isFinishAll = false;
         private Boolean m_bScriptedParamterDefined = false;
-        private zQuZ<UIDialog> m_pScriptMsgBox;
+        private OZList<UIDialog> m_pScriptMsgBox;
     	private OZWebBrowser m_iWebBrowser2;
     	private OZSearchOpt m_pSearchOpt = null;
     	public Boolean m_bOpenOZDFile = false;
     	public Boolean m_bReportChangeCmd;
     	public Boolean m_bOneSpoolForDirect;
         public Boolean m_bCalledByLargeBundle = false;
-        public zQuZ<String> m_pMainFileList = null;
+        public OZList<String> m_pMainFileList = null;
         
         // about oz icon
         public System.Windows.Media.ImageSource m_hAboutIcon;
         public System.Windows.Media.ImageSource defIcon;
-        public zQuZ<OZEFormInputsForwardMap> m_pEFormInputs = null;
+        public OZList<OZEFormInputsForwardMap> m_pEFormInputs = null;
         
         private Hashtable m_memExportFileMap;
         
@@ -160,16 +160,16 @@ namespace oz.viewer.frame
         ~OZCMainFrame() {
             destroy();
         }
-        public zQuZ<OZCViewerReportDoc> m_pAryDoc = new zQuZ<OZCViewerReportDoc>();
+        public OZList<OZCViewerReportDoc> m_pAryDoc = new OZList<OZCViewerReportDoc>();
         private Queue<MessageVo> postMessage = new Queue<MessageVo>();
 
-        private zQuZ<OZZipEntry> m_vector = new zQuZ<OZZipEntry>();
-        private zQuZ<OZZipEntry> name_vector = new zQuZ<OZZipEntry>();
+        private OZList<OZZipEntry> m_vector = new OZList<OZZipEntry>();
+        private OZList<OZZipEntry> name_vector = new OZList<OZZipEntry>();
 
-        private JavaMap<String, zQuZ<OZZipEntry>> t_hash = new JavaMap<String, zQuZ<OZZipEntry>>();
+        private JavaMap<String, OZList<OZZipEntry>> t_hash = new JavaMap<String, OZList<OZZipEntry>>();
 
         private JavaMap<String, OZZipInfo> m_pZipPathToZipInfo = new JavaMap<String, OZZipInfo>();
-        private zQuZ<String> setNames = new zQuZ<String>();
+        private OZList<String> setNames = new OZList<String>();
         public JavaMap<string, Object> m_userValue = new JavaMap<String, Object>();
         public Object m_globalObject_lock = "";
 
@@ -212,7 +212,7 @@ namespace oz.viewer.frame
                 this.m_pResFile = new OZResourceFileLoader();
                 this.m_pChartRes = new OZCChartResource();
             }
-            this.m_pScriptMsgBox = new zQuZ<UIDialog>();
+            this.m_pScriptMsgBox = new OZList<UIDialog>();
             this.m_pSearcher = new OZSearcher();
             OZCPageSetup.isUseDefaut = false;
             this.m_bReportChangeCmd     = false;
@@ -220,7 +220,7 @@ namespace oz.viewer.frame
             this.m_bOneSpoolForDirect   = false;
             this.m_pWndThumbnailView = null;
             this.m_nErrorReportCount = 0;
-            this.m_pMainFileList = new zQuZ<String>();
+            this.m_pMainFileList = new OZList<String>();
             this.m_hAboutIcon     = null;
             // Resets the shared UI thread's pending counter for the new frame.
             UIThread.GetInstance().PendingCount = 0;

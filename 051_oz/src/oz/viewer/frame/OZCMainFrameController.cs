@@ -740,7 +740,7 @@ namespace oz.viewer.frame
         /// </summary>
         public void OnViewerHelp()
         {
-            mf.PostMessage_Flash(1127, "Help", new zQuZ<string>());
+            mf.PostMessage_Flash(1127, "Help", new OZList<string>());
         }
 
         public void KEY_HELP()
@@ -971,7 +971,7 @@ namespace oz.viewer.frame
         {
             OZCViewerOptComment pComment = mf.GetGlobalOptAll().GetOptComment();
             bool bHighlight = pComment.GetSelectedPen() == OZCViewerOptComment._HIGHLIGHT_PEN;
-            zQuZ<string> colors = bHighlight ? pComment.GetHPenColors() : pComment.GetPenColors();
+            OZList<string> colors = bHighlight ? pComment.GetHPenColors() : pComment.GetPenColors();
             if (colors == null || nIndex >= colors.size())
             {
                 return;

@@ -78,7 +78,7 @@ internal class LabelFileName
     private string FindLabel(zVmZ page, string name)
     {
       zyhZ lineContext = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
-      zQuZ<z9lZ> components = page.X5Zq();
+      OZList<z9lZ> components = page.X5Zq();
       for (int index = 0; index < components.size(); ++index)
       {
         z9lZ comp = components.get(index);
@@ -243,7 +243,7 @@ internal class PptExporter : IDisposable
     private int reservedX;
     private int reservedY;
     private OZCMainFrame mainFrame;
-    private zQuZ<string> fileList;
+    private OZList<string> fileList;
     private zyrZ renderContext;
     private JavaMap<string, string> imageMap;
     private JavaMap<string, zcjZ> imageSizes;
@@ -265,7 +265,7 @@ internal class PptExporter : IDisposable
     private zkBZ extraBuffer = new zkBZ();
     private zkBZ imageBuffer = new zkBZ();
 
-    public PptExporter(OZCViewerOptPpt pPPT, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList)
+    public PptExporter(OZCViewerOptPpt pPPT, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
     {
         mainFrame = pFrame;
         pptOption = pPPT;
@@ -309,7 +309,7 @@ internal class PptExporter : IDisposable
     /// </summary>
     private bool ExportPpt()
     {
-        zQuZ<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
+        OZList<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
         if (pages == null)
         {
             OZCMessage.Showerrmsg(1020120000, 1020220001);
@@ -356,7 +356,7 @@ internal class PptExporter : IDisposable
             }
         }
         pages.clear();
-        pages = (zQuZ<zGnZ>)null;
+        pages = (OZList<zGnZ>)null;
         // An existing file is deleted first. If deletion fails, an error is shown and nothing is
         // written, but the show is still freed and the name is still listed.
         if (!this.saveOneFile)
@@ -443,7 +443,7 @@ internal class PptExporter : IDisposable
     /// </summary>
     private bool ExportHtml()
     {
-      zQuZ<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
+      OZList<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
       if (pages == null)
       {
         OZCMessage.Showerrmsg(1020120000, 1020220001);
@@ -582,7 +582,7 @@ internal class PptExporter : IDisposable
           }
         }
       }
-      pages = (zQuZ<zGnZ>) null;
+      pages = (OZList<zGnZ>) null;
       return true;
     }
 

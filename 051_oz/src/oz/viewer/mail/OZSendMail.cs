@@ -107,7 +107,7 @@ namespace oz.viewer.mail
 
 
         //! メール サーバーを呼出します。
-        public bool SendMail(OZCViewerOptAll pOptAll, zQuZ<String> fileList)
+        public bool SendMail(OZCViewerOptAll pOptAll, OZList<String> fileList)
         {
             return SendMail(pOptAll, fileList,  true);
         }
@@ -115,7 +115,7 @@ namespace oz.viewer.mail
         /*
          * isNullMemExportFileMap　メモリ出しした、オブジェクトから呼ばれた場合は true
          */
-        public bool SendMail(OZCViewerOptAll pOptAll, zQuZ<String> fileList, bool isNullMemExportFileMap)
+        public bool SendMail(OZCViewerOptAll pOptAll, OZList<String> fileList, bool isNullMemExportFileMap)
         {
             int iSendFileCnt = fileList.GetCount();
             // With no files there is nothing to attach, so the mail window is never opened.

@@ -52,19 +52,19 @@ namespace oz.viewer.notify
         }
 
         // Function : Process OZNotify
-        public void OZNotify(string strFunction, zQuZ<string> pArgs)
+        public void OZNotify(string strFunction, OZList<string> pArgs)
         {
             OZNotify(strFunction, pArgs, false);
         }
 
         // Function : Process OZNotify
-        public void OZNotify(string strFunction, zQuZ<string> pArgs, bool bForcePost)
+        public void OZNotify(string strFunction, OZList<string> pArgs, bool bForcePost)
         {
             OZNotify(strFunction, pArgs, bForcePost, false);
         }
 
         // Function : Process OZNotify
-        public void OZNotify(string strFunction, zQuZ<string> script, bool bForcePost, bool bDirectJob)
+        public void OZNotify(string strFunction, OZList<string> script, bool bForcePost, bool bDirectJob)
         {
             if (m_oleControl == null) return;
             OZArray<string> pArgs = new OZArray<string>();

@@ -125,7 +125,7 @@ namespace oz.viewer.notify
         }
 
         // Function : Command Event
-        public static void CommandEventOut(string str_command, zQuZ<string> args)
+        public static void CommandEventOut(string str_command, OZList<string> args)
         {
          String str = "<oz command>\n";
          str += str_command;
@@ -141,7 +141,7 @@ namespace oz.viewer.notify
       }
 
         // Debugging with internal for Link.
-        public static void LinkEventOut(zQuZ<string> strAttrs)
+        public static void LinkEventOut(OZList<string> strAttrs)
         {
             // A null array writes nothing, but fewer than four elements will fail at GetAt.
             if (strAttrs == null) return;
@@ -175,7 +175,7 @@ namespace oz.viewer.notify
         }
 
         // Function : Output of UserAction Event
-        public static void UserActionEventOut(zQuZ<string> strAttrs)
+        public static void UserActionEventOut(OZList<string> strAttrs)
         {
             if (strAttrs == null) return;
             string str = "<oz useraction>\n";
@@ -207,7 +207,7 @@ namespace oz.viewer.notify
         }
 
         // Function : Output of BankBook Event
-        public static void BankBookPrintEventOut(zQuZ<string> strAttrs)
+        public static void BankBookPrintEventOut(OZList<string> strAttrs)
         {
             if (strAttrs == null) return;
             string str = "<oz bankbookprint>\n";
@@ -217,7 +217,7 @@ namespace oz.viewer.notify
         }
 		
         // Function : Output of PageChange Event
-        public static void PageChangeEventOut(zQuZ<string> strAttrs)
+        public static void PageChangeEventOut(OZList<string> strAttrs)
         {
             if (strAttrs == null) return;
             string str = "<oz pagechange>\n";
@@ -227,7 +227,7 @@ namespace oz.viewer.notify
         }
 
         // Function : Output of PageBind Event
-        public static void PageBindEventOut(zQuZ<string> strAttrs)
+        public static void PageBindEventOut(OZList<string> strAttrs)
         {
             if (strAttrs == null) return;
             string str = "<oz pagebind>\n";
@@ -238,7 +238,7 @@ namespace oz.viewer.notify
         }
 
         // Function : Output of ReportChange Event
-        public static void ReportChangeEventOut(zQuZ<string> strAttrs)
+        public static void ReportChangeEventOut(OZList<string> strAttrs)
         {
             if (strAttrs == null) return;
             string str = "<oz reportchange>\n";
@@ -248,7 +248,7 @@ namespace oz.viewer.notify
         }
 
         // Function : Output of UserEvent Event
-        public static void UserEventOut(zQuZ<string> strAttrs)
+        public static void UserEventOut(OZList<string> strAttrs)
         {
             if (strAttrs == null) return;
             string str = "<oz userevent>\n";
@@ -263,7 +263,7 @@ namespace oz.viewer.notify
         }
 
         // Function : Output of ExportMemoryStreamCallBack.
-        public static void ExportMemoryStreamCallBack(zQuZ<string> strAttrs)
+        public static void ExportMemoryStreamCallBack(OZList<string> strAttrs)
         {
             if (strAttrs == null) return;
             string str = "<oz exportmemorystream>\n";
@@ -274,7 +274,7 @@ namespace oz.viewer.notify
 
 
         // Function : Output of EFormInputEvent
-        public static void EFormInputEventCommand(zQuZ<string> strAttrs)
+        public static void EFormInputEventCommand(OZList<string> strAttrs)
         {
             if (strAttrs == null) return;
             String str = "<oz eforminputevent>\n";

@@ -9,10 +9,10 @@ namespace oz.viewer.odi
 		private int m_nClientBindMode;
 		private int m_nServerBindMode;
 		private zahZ m_pParameter;
-		private zQuZ<z7gZ> m_pMaxrow;
+		private OZList<z7gZ> m_pMaxrow;
 		private string m_str_odi_name;
-		private zQuZ<string> m_str_set_names;
-		private zQuZ<string> m_str_hidden_set;
+		private OZList<string> m_str_set_names;
+		private OZList<string> m_str_hidden_set;
 		private string m_str_sdm_name;
 		private string m_str_sdm_category;
 		private bool m_bCompressedDataModule;
@@ -28,7 +28,7 @@ namespace oz.viewer.odi
 		/// <summary>
 		/// Left null until SetParameter_NoName; null means no unnamed values to apply.
 		/// </summary>
-		private zQuZ<string> m_parameter_noname;
+		private OZList<string> m_parameter_noname;
 
 		public CODIParams()
 		{
@@ -38,9 +38,9 @@ namespace oz.viewer.odi
 			// Null until a parameter set is assigned or created by ApplyParameter.
 			m_pParameter = null;
 			m_str_odi_name = "";
-			m_pMaxrow = new zQuZ<z7gZ>();
-			m_str_set_names = new zQuZ<string>();
-			m_str_hidden_set = new zQuZ<string>();
+			m_pMaxrow = new OZList<z7gZ>();
+			m_str_set_names = new OZList<string>();
+			m_str_hidden_set = new OZList<string>();
 			m_str_sdm_name = "";
 			m_str_sdm_category = "";
 			m_bCompressedDataModule = false;
@@ -180,7 +180,7 @@ namespace oz.viewer.odi
 			return;
 		} //SetMaxRow_2
 
-		public zQuZ<z7gZ> GetMaxRow()
+		public OZList<z7gZ> GetMaxRow()
 		{
 			return m_pMaxrow;
 		} //GetMaxRow
@@ -201,7 +201,7 @@ namespace oz.viewer.odi
 			return;
 		} //SetSetNames
 
-		public zQuZ<string> GetSetNames()
+		public OZList<string> GetSetNames()
 		{
 			return m_str_set_names;
 		} //GetSetNames
@@ -221,7 +221,7 @@ namespace oz.viewer.odi
 			return;
 		} //SetHiddenSet
 
-		public zQuZ<string> GetHiddenSet()
+		public OZList<string> GetHiddenSet()
 		{
 			return m_str_hidden_set;
 		} //GetHiddenSet
@@ -381,11 +381,11 @@ namespace oz.viewer.odi
 				pODIParam.m_pParameter = null;
 
 			pODIParam.SetODIName(m_str_odi_name);
-			// The unnamed-value list is copied into a new zQuZ, so later pushes on either instance
+			// The unnamed-value list is copied into a new OZList, so later pushes on either instance
 			// do not change the other's list.
 			if (m_parameter_noname != null)
 			{
-				var _clone = new zQuZ<string>();
+				var _clone = new OZList<string>();
 				_clone.Copy(m_parameter_noname);
 				pODIParam.SetParameter_NoName(_clone);
 			}
@@ -442,7 +442,7 @@ namespace oz.viewer.odi
 			return m_str_ozserver_pass;
 		} //GetOZServerPass
 
-		public void SetParameter_NoName(zQuZ<string> ary)
+		public void SetParameter_NoName(OZList<string> ary)
 		{
 			m_parameter_noname = ary;
 

@@ -62,8 +62,8 @@ namespace oz.viewer.opt{
 		private bool m_bEraserSelected;			// default = false 
 		private int m_nTriggerCommandInterval;	// default = 0 ( 0인경우 commend event trigger를 발생하지 않음 )
 
-		private zQuZ<string> m_arrPenColors = new zQuZ<string>();
-		private zQuZ<string> m_arrHPenColors = new zQuZ<string>();
+		private OZList<string> m_arrPenColors = new OZList<string>();
+		private OZList<string> m_arrHPenColors = new OZList<string>();
 
 		// 생성
 		public OZCViewerOptComment(OZCViewerOptAll pOptAll) {
@@ -263,7 +263,7 @@ namespace oz.viewer.opt{
 				SetPenColor(ok == 0 ? 0x000000 : rgb);
 			}
 		}
-		public zQuZ<string> GetPenColors() { return (m_arrPenColors); }
+		public OZList<string> GetPenColors() { return (m_arrPenColors); }
 		// 선택되어 있는 도구에 따라서 지정된 색상 값의 개수를 반환함 ( 최대 리턴 값은 6 )
 		public int GetColorsCnt() {
 			int cnt = 3;
@@ -291,7 +291,7 @@ namespace oz.viewer.opt{
 				SetHighlightPenColor(ok == 0 ? zyuZ.RGB(15, 255, 38) : rgb);
 			}
 		}
-		public zQuZ<string> GetHPenColors() { return (m_arrHPenColors); }
+		public OZList<string> GetHPenColors() { return (m_arrHPenColors); }
 
 		/// <summary>
 		/// Copies every option into pOptComment. The int SetSelectedPen overload is used, so the

@@ -18,7 +18,7 @@ namespace oz.viewer.opt
 /// </summary>
 internal class OZCViewerXmlExport : IDisposable
 {
-	public OZCViewerXmlExport(OZCViewerOptComponent_Info_Xml pXml, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList)
+	public OZCViewerXmlExport(OZCViewerOptComponent_Info_Xml pXml, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
 	{
 		m_pXmlOpt = pXml;
 		m_pManager = pManager;
@@ -76,7 +76,7 @@ internal class OZCViewerXmlExport : IDisposable
 			return false;
 		}
 
-		zQuZ<zGnZ> pReportVec = m_pManager.changeTo1DBook();
+		OZList<zGnZ> pReportVec = m_pManager.changeTo1DBook();
 		if (pReportVec == null)
 		{
 			OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -181,7 +181,7 @@ internal class OZCViewerXmlExport : IDisposable
 	OZCViewerReportManager m_pManager;
 	string m_strFile;
 	int m_nReportCount;
-	zQuZ<string> m_pFileList;
+	OZList<string> m_pFileList;
 	OZCMainFrame m_pFrame;
 	bool m_bSaveOneFile;
 	bool m_bConcatPage;

@@ -7,6 +7,6 @@ namespace oz.viewer.opt
     internal class ZBuz
     {
         public int m_cls;
-        public zQuZ<zinZ> m_compA = new zQuZ<zinZ>();
+        public OZList<zinZ> m_compA = new OZList<zinZ>();
     }
 }

@@ -41,7 +41,7 @@ namespace oz.viewer.opt
         //
         // X좌표(m_x) 순으로 정렬
         //
-        private void BubbleSort(zQuZ<ZInzText> text_comps)
+        private void BubbleSort(OZList<ZInzText> text_comps)
         {
             int nSize = text_comps.GetCount();
             ZInzText zTmp;
@@ -70,7 +70,7 @@ namespace oz.viewer.opt
         //
         // 해당 라인의 선을 문자로 바꿔서 OutStringStream에 붙임.
         //
-        private String ProcessLine(zQuZ<ZInzText> array, double pixelPerEngChar, ref double width)
+        private String ProcessLine(OZList<ZInzText> array, double pixelPerEngChar, ref double width)
         {
             width = DEC_TRIM_BOTTOM;
             ZKuzString OutStringStream = new ZKuzString();
@@ -104,7 +104,7 @@ namespace oz.viewer.opt
             }
             return OutStringStream.XJnq();
         }
-        private String ProcessARow(zQuZ<ZInzText> array, double pixelPerEngChar, ref double width)
+        private String ProcessARow(OZList<ZInzText> array, double pixelPerEngChar, ref double width)
         {
             width = DEC_TRIM_BOTTOM;
             ZKuzString OutStringStream = new ZKuzString();
@@ -303,11 +303,11 @@ namespace oz.viewer.opt
         }
         private String makePage(ZVmzPage page)
         {
-            zQuZ<ZInzText> text_comps = new zQuZ<ZInzText>();
+            OZList<ZInzText> text_comps = new OZList<ZInzText>();
             ZYhzPartialDraw pd = new ZYhzPartialDraw(null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
             ZL9zComponent comp;
-            zQuZ<ZL9zComponent> cA = page.X5Zq();
+            OZList<ZL9zComponent> cA = page.X5Zq();
             int i, size = cA.GetCount();
             for (i = 0; i < size; i++)
             {

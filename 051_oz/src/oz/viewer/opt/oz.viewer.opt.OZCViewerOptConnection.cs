@@ -1150,7 +1150,7 @@ namespace oz.viewer.opt
 			}
 		}
 		//format:filename;{filename<;>}+ open_page_file 이름 반환		
-		public bool GetOpenpageFiles(zQuZ<string> arys)
+		public bool GetOpenpageFiles(OZList<string> arys)
 		{
 			// Returns false and leaves arys unchanged when no page files were set.
 			if(m_aryPageFiles.length()==0)	return false;
@@ -1816,8 +1816,8 @@ namespace oz.viewer.opt
 		}
 
 		//Invoke시 No name 예약어 지원, noname=,번호=,값= 으로 지정/ 별도로 블럭을 세팅하지는 않아야 한다
-		private zQuZ<string> m_parameter_noname = null;	
-		public void SetParameter_NoName(zQuZ<string> ary)
+		private OZList<string> m_parameter_noname = null;	
+		public void SetParameter_NoName(OZList<string> ary)
 		{
 			m_parameter_noname = ary;
 		}

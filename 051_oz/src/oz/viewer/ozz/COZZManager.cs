@@ -689,7 +689,7 @@ namespace oz.viewer.ozz
         private bool SavePages(OZCViewerReportManager pManager, OZCViewerOptConnection pConn) 
 	    {
             SaveOZZ(pManager, pConn);
-		    zQuZ<OZPageInfo> vPages = pManager.changeTo1DBook();
+		    OZList<OZPageInfo> vPages = pManager.changeTo1DBook();
 		    if (vPages == null) {
 			    return false;
 		    }
@@ -1027,7 +1027,7 @@ namespace oz.viewer.ozz
                     ins.writeInt(0);
                 }
 
-                zQuZ<OZDatasetDef> vTemplate = pManager.GetReportTemplate().XVkbq();
+                OZList<OZDatasetDef> vTemplate = pManager.GetReportTemplate().XVkbq();
 
                 ByteArrayOutputStream byte_out = new ByteArrayOutputStream();
                 CJDataOutputStream ds = new CJDataOutputStream(byte_out);
@@ -1134,7 +1134,7 @@ namespace oz.viewer.ozz
 
             JavaString useScheduledDataFullpath = pConn.GetUseScheduledDataFullpath();
 
-            zQuZ<OZDatasetDef> vTemplate = pManager.GetReportTemplate().XVkbq();
+            OZList<OZDatasetDef> vTemplate = pManager.GetReportTemplate().XVkbq();
             for (int i = 0; i < vTemplate.size(); i++)
             {
                 OZDatasetDef def = vTemplate.get(i);
@@ -1686,7 +1686,7 @@ namespace oz.viewer.ozz
             try
             {
                 JavaString formURL = pManager.m_pDoc.GetFormURL();
-                zQuZ<JavaString> odiURLS = pManager.m_pDoc.GetOdiURLS();
+                OZList<JavaString> odiURLS = pManager.m_pDoc.GetOdiURLS();
                 int size = odiURLS.GetSize();
                 for (int i = 0; i < size; i++)
                 {
@@ -1773,7 +1773,7 @@ namespace oz.viewer.ozz
 
         public static byte[] SaveCUDFile(OZReportTemplate pTemplate)
         {
-            zQuZ<OZDatasetDef> vTemplate = pTemplate.XVkbq();
+            OZList<OZDatasetDef> vTemplate = pTemplate.XVkbq();
             bool hasCUD = false;
             for (int ztemp = 0; ztemp < vTemplate.size(); ztemp++)
             {
@@ -1948,7 +1948,7 @@ namespace oz.viewer.ozz
 
                     ds.writeInt(1004);
                     int ver = 2003;
-                    zQuZ<z9lZ> formCompss = pManager.m_pDoc.GetTemplate().XFkbq();
+                    OZList<z9lZ> formCompss = pManager.m_pDoc.GetTemplate().XFkbq();
 
                     int count = formCompss.size();
                     ds.writeInt(count);

@@ -2065,7 +2065,7 @@ namespace oz.viewer.param
 					// parsed into key=value pairs.
 					if (bNoName) 
 					{
-						zQuZ<string> list = grabParameters_NoName("args", "connection.args", paramNo, false);
+						OZList<string> list = grabParameters_NoName("args", "connection.args", paramNo, false);
 						pConn.SetParameter_NoName(list);
 					} 
 					else 
@@ -4294,7 +4294,7 @@ namespace oz.viewer.param
 			{
 				return;
 			}
-			zQuZ<string> names = pODI.GetODINames();
+			OZList<string> names = pODI.GetODINames();
 			String tmp;
 			// Each setting missing under "odi.<name>." is copied from the connection options. That
 			// is why GetParamConnection runs first in LoadParameters. With m_pOptAll null, missing
@@ -4375,7 +4375,7 @@ namespace oz.viewer.param
 						}
 						if (bNoName) 
 						{
-							zQuZ<string> list = grabParameters_NoName("odi." + key + ".args", "", nArgc, false);
+							OZList<string> list = grabParameters_NoName("odi." + key + ".args", "", nArgc, false);
 							param.SetParameter_NoName(list);
 						} 
 						else 
@@ -4461,9 +4461,9 @@ namespace oz.viewer.param
 		/// <summary>
 		/// no name
 		/// </summary>
-		private zQuZ<string> grabParameters_NoName(String str_old_args, String str_new_args, int nParameter, bool debug) 
+		private OZList<string> grabParameters_NoName(String str_old_args, String str_new_args, int nParameter, bool debug) 
 		{
-			zQuZ<string> list = new zQuZ<string>();
+			OZList<string> list = new OZList<string>();
 			int index = 0;
 			for (int i = 0; i < nParameter; i++) 
 			{
@@ -5155,7 +5155,7 @@ namespace oz.viewer.param
 			if (size == 0) return;
 			tmp = tmp.ToLower();
 
-			zQuZ<string> tokens = new zQuZ<string>(zmBZ.split(",", tmp));
+			OZList<string> tokens = new OZList<string>(zmBZ.split(",", tmp));
 			for (int i = 0; i < tokens.GetSize(); i++)
 			{
 				string token = tokens.GetAt(i);

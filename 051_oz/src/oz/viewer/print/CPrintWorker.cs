@@ -44,13 +44,13 @@ namespace oz.viewer.print
         private OZCPrintScaledOpt m_pScaledOpt;
         private string m_strPaper;
         private OZCViewerReportInformation m_pReport;
-        private zQuZ<OZCPrintPage> m_book;
+        private OZList<OZCPrintPage> m_book;
 
         private int m_nPrintedPages;
         public bool m_bError;
         private bool m_bFinished;
         private int m_nTotalPages;
-        private zQuZ<CPagePos> m_pselectedpages;
+        private OZList<CPagePos> m_pselectedpages;
 
         public OZProgressDlg m_progress;
 
@@ -106,7 +106,7 @@ namespace oz.viewer.print
             m_strFile = "";
 
             m_bError = false;
-            m_book = new zQuZ<OZCPrintPage>();
+            m_book = new OZList<OZCPrintPage>();
             m_pDriver = new OZCViewerPrintJob(pFrame, pDoc, this);
             m_strMultiSpoolOriName = "";
             m_bOneSpool = false;            
@@ -128,7 +128,7 @@ namespace oz.viewer.print
             return m_pReport;
         }
 
-        public zQuZ<CPagePos> GetSelected()
+        public OZList<CPagePos> GetSelected()
         {
             return m_pselectedpages;
         }
@@ -957,7 +957,7 @@ namespace oz.viewer.print
             // event.
             if (m_pFrame.mi.VIEWER_TYPE != 2)
             {
-                zQuZ<string> parameters = new zQuZ<string>();
+                OZList<string> parameters = new OZList<string>();
                 parameters.Add(msg);
                 parameters.Add(code);
                 parameters.Add(m_pManager.GetReportName());
@@ -1178,7 +1178,7 @@ namespace oz.viewer.print
                         || hModule.GetMethod("OZ_Get2DCodeDataEx2") != null)
                     {
                         int nTotalSize = 4;
-                        zQuZ<string> aryFileNames = new zQuZ<string>();
+                        OZList<string> aryFileNames = new OZList<string>();
                         for (int ii = nStart; ii < nEnd; ii++)
                         {
                             for (int jj = 0; jj < m_pManager.GetTotalHPageAt(ii, false); jj++)
@@ -1441,7 +1441,7 @@ namespace oz.viewer.print
                         || hModule.GetMethod("OZ_Get2DCodeDataEx2") != null)
                     {
                         int nTotalSize = 4;
-                        zQuZ<string> aryFileNames = new zQuZ<string>();
+                        OZList<string> aryFileNames = new OZList<string>();
                         try
                         {
                             int nIndex = m_pManager.GetCurrentVPage();
@@ -1565,7 +1565,7 @@ namespace oz.viewer.print
         private int Range(CSize ss)
         {
             int i = 0;            
-            zQuZ<CPagePos> ary = m_pManager.changeTo1DBook(m_pOpt.GetPageSelection());
+            OZList<CPagePos> ary = m_pManager.changeTo1DBook(m_pOpt.GetPageSelection());
             int mary = ary.GetCount();
             OZCViewerReportDoc pTmpDoc = null;
             // An empty selection marks the job as finished with no pages, and nothing is printed.
@@ -1617,7 +1617,7 @@ namespace oz.viewer.print
                         || hModule.GetMethod("OZ_Get2DCodeDataEx2") != null)
                     {
                         int nTotalSize = 4;
-                        zQuZ<string> aryFileNames = new zQuZ<string>();
+                        OZList<string> aryFileNames = new OZList<string>();
                         
                         for (int ii = 0; ii < mary; ii++)
                         {                            
@@ -1828,7 +1828,7 @@ namespace oz.viewer.print
         private int SelectedReport(CSize ss)
         {
             int i = 0;
-            zQuZ<CPagePos> ary = new zQuZ<CPagePos>();
+            OZList<CPagePos> ary = new OZList<CPagePos>();
             Arr_impl arrReport = new Arr_impl();            
 
             IReportStructure stc = m_pManager.GetPageStructure(false);
@@ -2010,7 +2010,7 @@ namespace oz.viewer.print
                     || execFunc_BarCodeData_3 != null))
                 {
                     int nTotalSize = 4;
-                    zQuZ<string> aryFileNames = new zQuZ<string>();                    
+                    OZList<string> aryFileNames = new OZList<string>();                    
                     for (int ii = 0; ii < mary; ii++)
                     {
                         CPagePos rc = ary.GetAt(ii);
@@ -2789,7 +2789,7 @@ namespace oz.viewer.print
         /// page files are then passed to the richest data entry point the module exports, tried in
         /// the order Ex2, Ex, plain.
         /// </summary>
-        public bool Make2DCodeBinary(Type hInst, zQuZ<string> aryFileNames, int nTotalSize, object dwPrintEx_TlsIndex)
+        public bool Make2DCodeBinary(Type hInst, OZList<string> aryFileNames, int nTotalSize, object dwPrintEx_TlsIndex)
         {
             System.Reflection.MethodInfo execFunc = hInst.GetMethod("OZ_IsSendOzd");
             if (execFunc != null)
@@ -2915,7 +2915,7 @@ namespace oz.viewer.print
         /// module. Each file adds its size plus 29 bytes, times the number of copies, to the
         /// running total. For example, a 1000-byte file with 2 copies adds (1000 + 29) × 2 = 2058.
         /// </summary>
-        public int Make2DCodeFile(OZCViewerPage page_RC, zQuZ<string> aryFileNames, int nIsTextData, int nTotalSize, int nCopies, OZCViewerOptAll pOptAll)
+        public int Make2DCodeFile(OZCViewerPage page_RC, OZList<string> aryFileNames, int nIsTextData, int nTotalSize, int nCopies, OZCViewerOptAll pOptAll)
         {
             int nEachTotalSize = 0;
             int nFileSize = 0;
@@ -3028,13 +3028,13 @@ namespace oz.viewer.print
             int firstPaper = -1;
             bool firstOrientation = true;
             IReportStructure repStc = this.m_pManager.GetPageStructure(false);
-            zQuZ<zQuZ<OZCViewerPage>> tallavik = repStc.GetPagesPtr(0);
+            OZList<OZList<OZCViewerPage>> tallavik = repStc.GetPagesPtr(0);
             if (tallavik == null || tallavik.size() <= 0)
             {
                 return false;
             }
             {
-                zQuZ<OZCViewerPage> list;
+                OZList<OZCViewerPage> list;
                 OZCViewerPage page;
                 int vLen = repStc.GetTotalVPage();
                 for (int i = 0; i < vLen; ++i)

@@ -98,7 +98,7 @@ namespace oz.viewer.print
 		private OZCMainFrame m_pFrame;
 		private OZCViewerOptPrint m_pOpt;
 		private System.Reflection.MethodInfo sm_mthOZ_PrintPerOZPage;
-		private zQuZ<OZCPrintPage> pBook;
+		private OZList<OZCPrintPage> pBook;
 		private bool bLastPage;
 		private OZCSize size;
 		private Object pq;
@@ -110,7 +110,7 @@ namespace oz.viewer.print
 		/// was given to the constructor.
 		/// </summary>
 		public void setExternalValue(System.Reflection.MethodInfo lpfnOZ_PrintPerOZPage,
-		  zQuZ<OZCPrintPage> pBook, OZCSize size, bool bLastPage, Graphics nativeGraphics) {
+		  OZList<OZCPrintPage> pBook, OZCSize size, bool bLastPage, Graphics nativeGraphics) {
 			this.sm_mthOZ_PrintPerOZPage = lpfnOZ_PrintPerOZPage;
 			this.pBook = pBook;
 			this.bLastPage = bLastPage;

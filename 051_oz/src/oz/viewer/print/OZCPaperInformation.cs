@@ -13,9 +13,9 @@ namespace oz.viewer.print
 		
 		private int[] m_type;
 		private zInZ[] m_size;
-		private zQuZ<string> m_strNames;
+		private OZList<string> m_strNames;
 		private z2uZ m_printTray;
-		private zQuZ<string> m_strTrayName;
+		private OZList<string> m_strTrayName;
 		private int index;
 		private int index2;
 		private int m_defaultType;
@@ -26,9 +26,9 @@ namespace oz.viewer.print
 		{
 			m_type = new int[size];
 			m_size = new zInZ[size];
-			m_strNames = new zQuZ<string>();
+			m_strNames = new OZList<string>();
 			m_printTray = new z2uZ();
-			m_strTrayName = new zQuZ<string>();
+			m_strTrayName = new OZList<string>();
 			// Both counters start at -1 so that the count is always index + 1 and an empty list
 			// reports zero.
 			index = - 1;
@@ -120,7 +120,7 @@ namespace oz.viewer.print
 		/// </summary>
 		/// <returns> ﾇﾁｸｰﾅﾍ ﾀﾌｸｧ ｸｮ瞬ｺﾆｮ
 		/// </returns>
-		public zQuZ<string> GetPrintTrayNames()
+		public OZList<string> GetPrintTrayNames()
 		{
 			return m_strTrayName;
 		}
@@ -130,7 +130,7 @@ namespace oz.viewer.print
 		/// </summary>
 		/// <returns> ﾇﾁｸｰﾅﾍ ﾀﾌｸｧ ｸｮ瞬ｺﾆｮ
 		/// </returns>
-		public zQuZ<string> GetPaperNames()
+		public OZList<string> GetPaperNames()
 		{
 			return m_strNames;
 		}

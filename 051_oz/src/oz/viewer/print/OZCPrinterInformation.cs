@@ -24,16 +24,16 @@ namespace oz.viewer.print
 		private JavaMap<string, PrintQueue> m_Printers;
 		
 		// ﾇﾁｸｰﾅﾍﾀﾇ ﾀﾌｸｧ ｸｮ瞬ｺﾆｮ
-		private zQuZ<string> m_strPrinters;
+		private OZList<string> m_strPrinters;
 		
 		// ﾇﾁｸｰﾅﾍﾀ ﾆ炯・ｸｮ瞬ｺﾆｮ
-		private zQuZ<string> m_strPorts;
+		private OZList<string> m_strPorts;
 		
 		// ﾇﾁｸｰﾅﾍﾀ ｵ蝎・ｸｮ瞬ｺﾆｮ
-		private zQuZ<string> m_strDrivers;
+		private OZList<string> m_strDrivers;
 		
 		// ﾇﾁｸｰﾅﾍﾀ ｵ蝎・ｸｮ瞬ｺﾆｮ
-		private zQuZ<string> m_strDriversForDisplay;
+		private OZList<string> m_strDriversForDisplay;
 		
 		// ゑﾆｮﾇﾁｸｰﾅﾍ ﾀﾌｸｧ
 		private string m_strDefaultPrinterName;
@@ -43,10 +43,10 @@ namespace oz.viewer.print
 			m_strDefaultPrinterName = sDefaultPrinterName;
 			
 			m_Printers = new JavaMap<string, PrintQueue>();
-			m_strPrinters = new zQuZ<string>();
-			m_strPorts = new zQuZ<string>();
-			m_strDrivers = new zQuZ<string>();
-			m_strDriversForDisplay = new zQuZ<string>();
+			m_strPrinters = new OZList<string>();
+			m_strPorts = new OZList<string>();
+			m_strDrivers = new OZList<string>();
+			m_strDriversForDisplay = new OZList<string>();
 		}
 		
 		/// <summary> ﾇﾁｸｰﾅﾍﾀﾇ ﾁ､ｺｸｸｦ 檥・｡ﾇﾕｴﾏｴﾙ.
@@ -85,7 +85,7 @@ namespace oz.viewer.print
 		/// </summary>
 		/// <returns> ﾀﾟｻ鮟ﾇﾘ ｳｲﾀｺ ﾇﾁｸｰﾅﾍﾀﾇ ﾀﾌｸｧ ｸｮ瞬ｺﾆｮ
 		/// </returns>
-		public zQuZ<string> GetPrinters()
+		public OZList<string> GetPrinters()
 		{
 			return m_strPrinters;
 		}
@@ -156,7 +156,7 @@ namespace oz.viewer.print
 			
 			//  µÎ°³ ÀÌ»ó °ãÄ¡´Â ³»¿ëÀÌ ÀÖ¾î¾ß¸¸ ¿©·¯ °³°¡ °ãÄ¡´ø°ÍÀ» ¾Ë ¼ö ÀÖ´Ù.
 			//  ¾îÂ¿Áö ¸ð¸£°í ÀÖ´Â ÇÁ¸°ÅÍ ÀÌ¸§ÀÌ ÀÖ¾îÁ¦°¡ ³»¸²¾ø´Â »óÈ². È®½Ç°¨ÀÌ ¾ø´Ù.     
-			zQuZ<string> v = new zQuZ<string>();
+			OZList<string> v = new OZList<string>();
 			
 			//  ¸¶Áö¸· ¿ªÀû ÇÁ·¹ÀÓ¹®ÀÚ(L"\\")ÀÇ À§Ä¡¸¦ ¸®ÅÏÇÑ´Ù.
 			int x = m_strDefaultPrinterName.LastIndexOf('\\');

@@ -110,7 +110,7 @@ namespace oz.viewer.print
 		private bool m_bCollate = true;
 
 		/// <summary>The sheets queued since the last write.</summary>
-		private zQuZ<Printable> m_sheets = new zQuZ<Printable>();
+		private OZList<Printable> m_sheets = new OZList<Printable>();
 
 		/// <summary>The count of pages the worker is to print.</summary>
 		private int m_nPageCount;
@@ -459,7 +459,7 @@ namespace oz.viewer.print
 			}
 			m_strJobName = strJobName;
 			m_strFile = strFile;
-			m_sheets = new zQuZ<Printable>();
+			m_sheets = new OZList<Printable>();
 			m_nSheetIndex = 0;
 			m_nPrintedSheets = 0;
 			return true;
@@ -543,7 +543,7 @@ namespace oz.viewer.print
 		/// <summary>
 		/// Queues one hand-out sheet holding the pages of the book, in a sheet of the given size.
 		/// </summary>
-		public void Handoutprint(zQuZ<OZCPrintPage> pBook, OZCSize size, bool isNewCopy, bool bLastPage)
+		public void Handoutprint(OZList<OZCPrintPage> pBook, OZCSize size, bool isNewCopy, bool bLastPage)
 		{
 			if (m_pDC == null || pBook.GetSize() == 0)
 			{
@@ -590,8 +590,8 @@ namespace oz.viewer.print
 			{
 				return;
 			}
-			zQuZ<Printable> sheets = m_sheets;
-			m_sheets = new zQuZ<Printable>();
+			OZList<Printable> sheets = m_sheets;
+			m_sheets = new OZList<Printable>();
 			PrintTicket ticket = m_ticket.Clone();
 			ticket.Collation = m_bCollate ? Collation.Collated : Collation.Uncollated;
 			PrintQueue queue = FindQueue(m_strPrinterName);
@@ -615,7 +615,7 @@ namespace oz.viewer.print
 
 		public void Dispose()
 		{
-			m_sheets = new zQuZ<Printable>();
+			m_sheets = new OZList<Printable>();
 			m_pDC = null;
 			if (m_server != null)
 			{

@@ -6,9 +6,9 @@ using oz.viewer.print;
 
 namespace oz.viewer.print {
 	class OZPaginator : DocumentPaginator {
-		zQuZ<Printable> pages;
+		OZList<Printable> pages;
 		Size pageSize;
-		public OZPaginator(zQuZ<Printable> _pages) {
+		public OZPaginator(OZList<Printable> _pages) {
 			this.pages = _pages;
 		}
 		public override DocumentPage GetPage(int pageNumber) {

@@ -20,13 +20,13 @@ namespace oz.viewer.report
 		private const int TYPE_CROSSTABLE = 85;
 		private const int TYPE_CROSSTABLE_FIELD = 86;
 
-		private zQuZ<string> m_strarr;
+		private OZList<string> m_strarr;
 		private OZCViewerReportManager m_pMgr;
 
 		public CFormModifier(OZCViewerReportManager mgr)
 		{
 			m_pMgr = mgr;
-			m_strarr = new zQuZ<string>();
+			m_strarr = new OZList<string>();
 		}
 
 		/// <summary>
@@ -96,7 +96,7 @@ namespace oz.viewer.report
 			return bResult;
 		}  // GenerateXML()
 
-		public void OpenBand(zQuZ<String> strxml, int pos)
+		public void OpenBand(OZList<String> strxml, int pos)
 		{
 			strxml.Add("<BAND POS=\"");
 			strxml.Add(zyuZ.valueOf(pos));
@@ -104,25 +104,25 @@ namespace oz.viewer.report
 			strxml.Add("\n");
 		}  // OpenBand()
 
-		public void OpenXML(zQuZ<String> strxml)
+		public void OpenXML(OZList<String> strxml)
 		{
 			strxml.Add("<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
 			strxml.Add("\n");	
 		}  // OpenXML()
 
-		public void OpenOZMODI(zQuZ<String> strxml)
+		public void OpenOZMODI(OZList<String> strxml)
 		{
 			strxml.Add("<OZMODI VERSION=\"1.0\">");
 			strxml.Add("\n");	
 		}  // OpenOZMODI()
 
-		public void OpenOZReport(zQuZ<String> strxml)
+		public void OpenOZReport(OZList<String> strxml)
 		{
 			strxml.Add("<REPORT>");
 			strxml.Add("\n");	
 		}  // OpenOZReport()
 
-		public void OpenPage(zQuZ<String> strxml, int vPos, int hPos)
+		public void OpenPage(OZList<String> strxml, int vPos, int hPos)
 		{
 			strxml.Add("<PAGE V=\"");
 			strxml.Add(zyuZ.valueOf(vPos));
@@ -137,7 +137,7 @@ namespace oz.viewer.report
 		/// INDEX="4", so the order of components on the page must not change between writing and
 		/// reading.
 		/// </summary>
-		public void AddLabel(zQuZ<String> strxml, zVmZ page)
+		public void AddLabel(OZList<String> strxml, zVmZ page)
 		{
 			for(int i = 0; i < page.size(); i++)
 			{ 
@@ -187,22 +187,22 @@ namespace oz.viewer.report
 			}  // for
 		}  // AddLabel()
 
-		public void CloseBand(zQuZ<String> strxml)
+		public void CloseBand(OZList<String> strxml)
 		{
 			strxml.Add("</BAND>\n");	
 		}  // CloseBand()
 
-		public void CloseOZMODI(zQuZ<String> strxml)
+		public void CloseOZMODI(OZList<String> strxml)
 		{
 			strxml.Add("</OZMODI>\n");	
 		}  // CloseOZMODI()
 
-		public void ClosePage(zQuZ<String> strxml)
+		public void ClosePage(OZList<String> strxml)
 		{
 			strxml.Add("</PAGE>\n");	
 		}  // ClosePage()
 
-		public void CloseReport(zQuZ<String> strxml)
+		public void CloseReport(OZList<String> strxml)
 		{
 			strxml.Add("</REPORT>\n");	
 		}  // CloseReport()

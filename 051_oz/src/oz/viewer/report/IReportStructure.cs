@@ -10,16 +10,16 @@ namespace oz.viewer.report
     /// </summary>
     internal interface IReportStructure
     {
-        void UpdatePageStructure(zQuZ<zQuZ<zVmZ>> pages, int nStructureIndex);
-        void UpdatePageStructure(zQuZ<zQuZ<zVmZ>> pages, int nStructureIndex, bool bForceRefresh);
+        void UpdatePageStructure(OZList<OZList<zVmZ>> pages, int nStructureIndex);
+        void UpdatePageStructure(OZList<OZList<zVmZ>> pages, int nStructureIndex, bool bForceRefresh);
         void AddedPage(int nPageCount, int nStructureIndex);
         void AddReportStructure(IReportStructure pStructure, int index);
         void RemoveReportStructure(int index);
         void CreatePages(int nStructureIndex);
         void ResetLastRow(int nStructureIndex);
         void ReArrangeManager(int nNew, int nOld);
-        zQuZ<zQuZ<zVmZ>> GetPagesPtr(int nStructureIndex);
-        zQuZ<zVmZ> GetPageV(int nIndex);
+        OZList<OZList<zVmZ>> GetPagesPtr(int nStructureIndex);
+        OZList<zVmZ> GetPageV(int nIndex);
         zVmZ GetPageComponent(int nVPage, int nHPage);
         zVmZ GetLastPage();
         IReportStructure GetPageStructure(int nStructureIndex);

@@ -366,7 +366,7 @@ namespace oz.viewer.report
 		
 		public int getBookSize(bool isPreview)
 		{
-			zQuZ<zQuZ<ReportPage>> book = GetPageStructure(isPreview).GetPagesPtr(m_pDoc.GetIndex());
+			OZList<OZList<ReportPage>> book = GetPageStructure(isPreview).GetPagesPtr(m_pDoc.GetIndex());
 			if (book != null)
 			{
 				return book.size();
@@ -531,7 +531,7 @@ namespace oz.viewer.report
 		/// collects table of contents entries and applies queue or writer handling. The first call
 		/// also re-initialises the members.
 		/// </summary>
-		public void addARow(zQuZ<ReportPage> aRow, ZGraphics pDC)
+		public void addARow(OZList<ReportPage> aRow, ZGraphics pDC)
 		{
 			if (!m_bPageInit)
 			{
@@ -692,7 +692,7 @@ namespace oz.viewer.report
 				if (m_pDoc.GetTemplate().IsFirstLabelRequired() && aRow.size() > 0)
 				{
 					ReportPage pPage1 = aRow.get(0);
-					zQuZ<ReportComponent> vClds = pPage1.X5Zq();
+					OZList<ReportComponent> vClds = pPage1.X5Zq();
 					size = vClds.size();
 				}
 				
@@ -737,7 +737,7 @@ namespace oz.viewer.report
 					ReportPage pPage = aRow.get(i1);
 					m_PCount++;
 					pPage.m_nPCount = m_PCount;
-					zQuZ<ReportComponent> vClds = pPage.X5Zq();
+					OZList<ReportComponent> vClds = pPage.X5Zq();
 					for (int i2 = 0; i2 < vClds.size(); i2++)
 					{
 						ReportComponent dld = vClds.get(i2);
@@ -969,13 +969,13 @@ namespace oz.viewer.report
 		/// Removes the last row from the structure and returns it so the binder can refill it.
 		/// Returns null when no rows exist yet.
 		/// </summary>
-		public zQuZ<ReportPage> getCurrentRow()
+		public OZList<ReportPage> getCurrentRow()
 		{
-			zQuZ<zQuZ<ReportPage>> rows = m_pRStructures.GetPagesPtr(m_pDoc.GetIndex());
+			OZList<OZList<ReportPage>> rows = m_pRStructures.GetPagesPtr(m_pDoc.GetIndex());
 			int last = rows.size() - 1;
 			if (last == -1)
 				return null;
-			zQuZ<ReportPage> arow = rows.get(last);
+			OZList<ReportPage> arow = rows.get(last);
 			rows.removeAt(last);
 			m_pRStructures.ResetLastRow(m_pDoc.GetIndex());
 			return arow;
@@ -1174,7 +1174,7 @@ namespace oz.viewer.report
 						hPageCnt = this.m_pRStructures.GetTotalAccPage(i - 1);
 						for (int v = 0; v < vCount; v ++)
 						{
-							zQuZ<ReportPage> pRow = storage.GetPageV(v);
+							OZList<ReportPage> pRow = storage.GetPageV(v);
 							if (pRow != null)
 							{
 								int hCount = storage.GetTotalHPageAt(v);
@@ -1231,7 +1231,7 @@ namespace oz.viewer.report
 			}
 			for (int v = 0; v < vCount; v ++)
 			{
-				zQuZ<ReportPage> pRow = storage.GetPageV(v);
+				OZList<ReportPage> pRow = storage.GetPageV(v);
 				if (pRow != null)
 				{
 					int hCount = storage.GetTotalHPageAt(v);
@@ -1525,7 +1525,7 @@ namespace oz.viewer.report
 			bool bEachPage = this.m_pFrame.GetGlobalOptAll().GetOptGlobal().IsEachPageNumberAtConcatPage();
 			for (int vp = 0; vp < vpageCount; vp ++)
 			{
-				zQuZ<ReportPage> pRow = pStructure.GetPageV(vp);
+				OZList<ReportPage> pRow = pStructure.GetPageV(vp);
 				if (pRow != null)
 				{
 					int nTotalHPage = pStructure.GetTotalHPageAt(vp);//这个是H Page的总数
@@ -1874,7 +1874,7 @@ namespace oz.viewer.report
 			return rt;
 		}
 
-		public ZArray<ZPoint> changeTo1DBook_page(zQuZ<string> pages)
+		public ZArray<ZPoint> changeTo1DBook_page(OZList<string> pages)
 		{
 			ZArray<ZPoint> rt = new ZArray<ZPoint>();
 			for (int i = 0; i < GetPageStructure(false).GetTotalVPage(); i++)
@@ -1909,7 +1909,7 @@ namespace oz.viewer.report
 			return rt;
 		}
 
-		public ZArray<ZPoint> changeTo1DBook_page(int start, int end, zQuZ<string> pages)
+		public ZArray<ZPoint> changeTo1DBook_page(int start, int end, OZList<string> pages)
 		{
 			ZArray<ZPoint> rt = new ZArray<ZPoint>();
 			ZArray<ZPoint> tmpBook = changeTo1DBook();
@@ -1952,7 +1952,7 @@ namespace oz.viewer.report
 			return rt;
 		}
 
-		public ZArray<ZPoint> changeTo1DBook_page(string str, zQuZ<string> pages)
+		public ZArray<ZPoint> changeTo1DBook_page(string str, OZList<string> pages)
 		{
 			ZArray<ZPoint> rt = new ZArray<ZPoint>();
 			ZArray<ZPoint> tmpBook = changeTo1DBook();

@@ -49,7 +49,7 @@ namespace oz.viewer.report
                 pages.size();
         }
 
-        public void UpdatePageStructure(zQuZ<zQuZ<PageComponent>> pages, int nStructureIndex)
+        public void UpdatePageStructure(OZList<OZList<PageComponent>> pages, int nStructureIndex)
         {
             UpdatePageStructure(pages, nStructureIndex, false);
         }
@@ -58,7 +58,7 @@ namespace oz.viewer.report
         /// An empty or null page set leaves the structure untouched unless bForceRefresh is set. In
         /// that case the collection state and the structure at nStructureIndex are reset.
         /// </summary>
-        public void UpdatePageStructure(zQuZ<zQuZ<PageComponent>> pages, int nStructureIndex, bool bForceRefresh)
+        public void UpdatePageStructure(OZList<OZList<PageComponent>> pages, int nStructureIndex, bool bForceRefresh)
         {
             if (pages == null || pages.size() == 0)
             {
@@ -606,7 +606,7 @@ namespace oz.viewer.report
         void UpdatePageInfoConcatPreview()
         {
             PageComponent comp;
-            zQuZ<PageComponent> pCompV;
+            OZList<PageComponent> pCompV;
 
             int nCount = this.m_pAryStructures.GetSize();
             int nDocTotalPage = 0;
@@ -666,7 +666,7 @@ namespace oz.viewer.report
         {
             // CODE : page count setting
             PageComponent comp;
-            zQuZ<PageComponent> pCompV;
+            OZList<PageComponent> pCompV;
 
             int totalPage = GetTotalPage();
             int docTotalPage = totalPage;
@@ -808,7 +808,7 @@ namespace oz.viewer.report
                 pStructure.CreatePages(nStructureIndex);
         }
 
-        public zQuZ<zQuZ<PageComponent>> GetPagesPtr(int nStructureIndex)
+        public OZList<OZList<PageComponent>> GetPagesPtr(int nStructureIndex)
         {
             int size = this.m_pAryStructures.GetSize();
             if (size == 0)
@@ -825,7 +825,7 @@ namespace oz.viewer.report
         /// The global vertical index is reduced by each earlier visible structure's vertical page
         /// count until it falls inside one structure.
         /// </summary>
-        public zQuZ<PageComponent> GetPageV(int nIndex)
+        public OZList<PageComponent> GetPageV(int nIndex)
         {
             int nCount = this.m_pAryStructures.GetSize();
             for (int i = 0; i < nCount; i++)

@@ -7,7 +7,7 @@ namespace oz.viewer.report
 	internal class OZPage_Bundle
 	{
 		public int index;
-		public zQuZ<zVmZ> bundle = new zQuZ<zVmZ>();
+		public OZList<zVmZ> bundle = new OZList<zVmZ>();
 
 		public OZPage_Bundle()
 		{

@@ -5,14 +5,14 @@ namespace oz.viewer.res
 	/// </summary>
 	class CChartResSubKeys
 	{
-		private zQuZ<string> m_TypeList;
-		private zQuZ<string> m_ImageList;
-		private zQuZ<string> m_ExpList;
+		private OZList<string> m_TypeList;
+		private OZList<string> m_ImageList;
+		private OZList<string> m_ExpList;
 		public CChartResSubKeys()
 		{
-			m_TypeList = new zQuZ<string>();
-			m_ImageList = new zQuZ<string>();
-			m_ExpList = new zQuZ<string>();
+			m_TypeList = new OZList<string>();
+			m_ImageList = new OZList<string>();
+			m_ExpList = new OZList<string>();
 		}
 		/// <summary>
 		/// All three lists are appended together so one index refers to the same entry in each.
@@ -26,15 +26,15 @@ namespace oz.viewer.res
 		/// <summary>
 		/// Returns a copy so callers cannot alter the stored list.
 		/// </summary>
-		public zQuZ<string> GetChartTypeList()
+		public OZList<string> GetChartTypeList()
 		{
-			var aList = new zQuZ<string>();
+			var aList = new OZList<string>();
 			aList.Copy(m_TypeList);
 			return aList;
 		}
-		public zQuZ<string> GetChartExpList()
+		public OZList<string> GetChartExpList()
 		{
-			var aList = new zQuZ<string>();
+			var aList = new OZList<string>();
 			aList.Copy(m_ExpList);
 			return aList;
 		}

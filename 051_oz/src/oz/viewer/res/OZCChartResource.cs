@@ -7,16 +7,16 @@ namespace oz.viewer.res
 	class OZCChartResource
 	{
 		private JavaMap<string, CChartResSubKeys> m_pChartRes = null;
-		private zQuZ<string> m_pListClassType = null;
-		private zQuZ<string> m_pListClassName = null;
+		private OZList<string> m_pListClassType = null;
+		private OZList<string> m_pListClassName = null;
 		private string m_strType = null;
 		private CChartResSubKeys m_pSubTypes = null;
 
 		public OZCChartResource()
 		{
 			m_pChartRes = new JavaMap<string, CChartResSubKeys>();
-			m_pListClassType = new zQuZ<string>();
-			m_pListClassName = new zQuZ<string>();
+			m_pListClassType = new OZList<string>();
+			m_pListClassName = new OZList<string>();
 			m_strType = "";
 		}
 
@@ -78,12 +78,12 @@ namespace oz.viewer.res
 			return pRet;
 		}
 
-		public zQuZ<string> GetChartClassType()
+		public OZList<string> GetChartClassType()
 		{
 			return m_pListClassType;
 		}
 
-		public zQuZ<string> GetChartClassName()
+		public OZList<string> GetChartClassName()
 		{
 			return m_pListClassName;
 		}

@@ -53,7 +53,7 @@ namespace oz.viewer.util
                 if (h >= 0 && h < nTotalH)
                 {
                     zVmZ pPage = pStructure.GetPageComponent(v, h);
-                    zQuZ<z9lZ> children = pPage == null ? null : pPage.X5Zq();
+                    OZList<z9lZ> children = pPage == null ? null : pPage.X5Zq();
                     if (children != null && children.size() > 0)
                     {
                         int i;
@@ -114,7 +114,7 @@ namespace oz.viewer.util
             {
                 return;
             }
-            zQuZ<z9lZ> children = pPageComp.X5Zq();
+            OZList<z9lZ> children = pPageComp.X5Zq();
             if (children == null)
             {
                 return;

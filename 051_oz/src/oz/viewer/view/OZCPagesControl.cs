@@ -476,7 +476,7 @@ namespace oz.viewer.view {
 			if (isWriteActionLog) {
 				if (m_pDoc.GetOptAll().GetOptApplet().IsPageChangeCommand()) {
 					string CMD_OZ_PAGE_CHANGE_COMMAND = "OZPageChangeCommand";
-					zQuZ<string> args = new zQuZ<string>();
+					OZList<string> args = new OZList<string>();
 
 					ZComponent page = m_pStructure.GetPageComponent(nVPage, nHPage);
 					// Sends the component index of the page when it exists, and falls back to the

@@ -582,7 +582,7 @@ namespace oz.viewer.view
             {
                 return;
             }
-            zQuZ<zVmZ> pages = new zQuZ<zVmZ>();
+            OZList<zVmZ> pages = new OZList<zVmZ>();
             if (curPages != null)
             {
                 for (int i = 0; i < curPages.size(); i++)

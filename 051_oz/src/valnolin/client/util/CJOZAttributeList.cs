@@ -255,7 +255,7 @@ namespace oz.client.util
 			}
 		}
 
-		internal void findKeys(string start, zQuZ<string> rst)
+		internal void findKeys(string start, OZList<string> rst)
 		{
             int len = start.Length;
             // Keys come back in hash order, not insertion order.

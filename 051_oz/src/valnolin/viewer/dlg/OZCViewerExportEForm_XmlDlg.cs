@@ -11,7 +11,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 	private oz.viewer.opt.OZCViewerOptEForm_Xml m_pOpt;
 	private oz.viewer.report.OZCViewerReportManager m_pManager;
 	private string m_strFileName; // exported file name
-	private zQuZ<string> m_pFileList; // list of exported files
+	private OZList<string> m_pFileList; // list of exported files
 	private oz.viewer.frame.OZCMainFrame m_pFrame;
 	private bool m_bSaveOneFile = false;
 	private bool m_bConcatPage = false;
@@ -19,7 +19,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 	private string m_strGroupXml;
 	protected bool m_bDisposed;
 
-	public OZCViewerExportEForm_XmlDlg(oz.viewer.opt.OZCViewerOptEForm_Xml pXml, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, zQuZ<string> pFileList)
+	public OZCViewerExportEForm_XmlDlg(oz.viewer.opt.OZCViewerOptEForm_Xml pXml, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<string> pFileList)
 	{
 		m_pOpt = pXml;
 		m_pManager = pManager;

@@ -44,7 +44,7 @@ namespace oz.viewer.frame
 			// option changed, 4 means hide-at-input-mode changed. For example, a change to both
 			// input mode and hide-at-input-mode gives 5.
 			int nAllRefresh = 0;
-			zQuZ<string> lstIndices = new zQuZ<string>();
+			OZList<string> lstIndices = new OZList<string>();
 			if (bAt)
 			{
 				string str_index = zYuZ.substring(strCmd, nIndex + 1, zYuZ.length(strCmd));
@@ -319,7 +319,7 @@ namespace oz.viewer.frame
 				}
 			}
 
-			zQuZ<zfmZ> vecOZParams = pDoc.GetTemplate().XVkbq();
+			OZList<zfmZ> vecOZParams = pDoc.GetTemplate().XVkbq();
 			zahZ parameter = null;
 
 			// OZ Global Parameter
@@ -489,7 +489,7 @@ namespace oz.viewer.frame
 				}
 			}
 
-			zQuZ<zfmZ> vecOZParams = pDoc.GetTemplate().XVkbq();
+			OZList<zfmZ> vecOZParams = pDoc.GetTemplate().XVkbq();
 			for(int i2 = 0; i2 < vecOZParams.size(); i2++)
 			{
 				zfmZ _osp = vecOZParams.@get(i2);

@@ -883,7 +883,7 @@ namespace oz.viewer.frame
 
 				if (ret && zYuZ.length(pDoc.GetOptAll().GetOptApplet().GetPostCommand())  != 0)
 				{
-					zQuZ<string> vArg = new zQuZ<string>();
+					OZList<string> vArg = new OZList<string>();
 					vArg.Add(pDoc.GetOptAll().GetOptApplet().GetPostCommand());
 					m_pNotifier.OZNotify("OZPostCommand", vArg, true );
 				}

@@ -128,7 +128,7 @@ namespace oz.viewer.report {
         private OZCMainFrame m_pFrame;
 
         private OZCReportTemplate m_rc_template = null;
-        private zQuZ<IDataModule> m_p_hcdm_rc_array = null; // hcdm array
+        private OZList<IDataModule> m_p_hcdm_rc_array = null; // hcdm array
 
         public OZCViewerReportLoader(OZCViewerReportDoc pDoc, OZCViewerOptConnection pConn, bool bRefresh, bool bDirect, bool bIgnoreLargeBundle, OZCMainFrame pFrame, OZCViewerOptApplet pOptApplet, JSON_Map pInputValues_JSON_old, JSON_Map pInputValues_JSON_4Rebind, bool bKeepEditing) {
             m_pConn = pConn;
@@ -189,9 +189,9 @@ namespace oz.viewer.report {
             m_strErrMsg = comp.m_strErrMsg;
 
             m_p_hcdm_rc_array = null;
-            zQuZ<OZCReportElement> componentAll = comp.m_rc_template.getComponentAll();
+            OZList<OZCReportElement> componentAll = comp.m_rc_template.getComponentAll();
             int count = componentAll.size();
-            m_p_hcdm_rc_array = new zQuZ<IDataModule>(count);
+            m_p_hcdm_rc_array = new OZList<IDataModule>(count);
             for (int index = 0; index < count; index++) {
                 if (comp.m_p_hcdm_rc_array != null)
                     m_p_hcdm_rc_array.set(index, comp.m_p_hcdm_rc_array.get(index));
@@ -240,7 +240,7 @@ namespace oz.viewer.report {
          */
         public void SetUpEnvironments() {
             Notify(0, 1);
-            zQuZ<string> vecStrPageFile = new zQuZ<string>();
+            OZList<string> vecStrPageFile = new OZList<string>();
             if (m_pConn.GetOpenpageFiles(vecStrPageFile)) {        // pagefiles
                 m_launchMode = LAUNCH_FROM_PAGEFILES;
                 m_formLaunchMode = LAUNCH_FROM_PAGEFILES;
@@ -297,7 +297,7 @@ namespace oz.viewer.report {
 
                 // server connection defined per ODI
                 if (StringFunc.isEmpty(formServer) && StringFunc.isEmpty(formServlet)) {
-                    zQuZ<string> odiKeys = m_pConn.GetOptAll().GetOptODI().GetODINames();
+                    OZList<string> odiKeys = m_pConn.GetOptAll().GetOptODI().GetODINames();
                     for (int index = 0; index < odiKeys.GetSize(); ++index) {
                         CODIParams odiParams = m_pConn.GetOptAll().GetOptODI().GetODIParamByKey(odiKeys.GetAt(index));
                         formServer = odiParams.GetOZServerIP();
@@ -567,7 +567,7 @@ namespace oz.viewer.report {
             if (m_pConn == null)
                 return false;
 
-            zQuZ<string> keys = m_pConn.GetOptAll().GetOptODI().GetODINames();
+            OZList<string> keys = m_pConn.GetOptAll().GetOptODI().GetODINames();
             if (keys != null) {
                 for (int index = 0; index < keys.GetCount(); ++index) {
                     string key = keys.ElementAt(index);
@@ -1022,7 +1022,7 @@ namespace oz.viewer.report {
         }
 
         /** for multiple page **/
-        private bool MakeCrossRef(zQuZ<IDataModule> p_hcdm_rc_array) {
+        private bool MakeCrossRef(OZList<IDataModule> p_hcdm_rc_array) {
             m_rc_template.makeCrossRef(p_hcdm_rc_array);
             if (m_pDoc.GetOptAll().GetOptInformation().IsBMT()) {
                 m_pFrame.BMTOUT(CStringResource.GetStringResource("61076") + OZCUtility.GetSystemTime());
@@ -1192,8 +1192,8 @@ namespace oz.viewer.report {
                 }
                 try {
                     if (bReCreateData || m_p_hcdm_rc_array == null) {
-                        zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
-                        m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentAll.size());
+                        OZList<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
+                        m_p_hcdm_rc_array = new OZList<IDataModule>(aComponentAll.size());
 
                         int nDocumentIndex = 0;
                         if (m_pDoc != null) {
@@ -1231,8 +1231,8 @@ namespace oz.viewer.report {
                                         nFetchType = pElement.GetFetchMode();
                                         nClientDMType = pElement.GetClientDMBindMode();
                                     }
-                                    zQuZ<string> pUserKeys = subReport.getUnUseDataList();
-                                    zQuZ<string> aUserKeys = new zQuZ<string>();
+                                    OZList<string> pUserKeys = subReport.getUnUseDataList();
+                                    OZList<string> aUserKeys = new OZList<string>();
                                     if (pUserKeys != null) {
                                         for (int j = 0; j < pUserKeys.GetCount(); j++) {
                                             aUserKeys.AddTail(pUserKeys.GetAt(j));
@@ -1258,7 +1258,7 @@ namespace oz.viewer.report {
                                     subReport.xEMbQ.ReplaceAt(pOZDataInfo.getAllParameter());
 
                                     m_pDoc.GetDataManager().retrieveOZDataInfo(pOZDataInfo, 2);
-                                    IDataModule p_hcdm_rc = m_pDoc.GetDataManager().getHCDataModule(pOZDataInfo.getKey(), m_pConn.GetRefreshCache(), aUserKeys, new zQuZ<oz.cframework.cp.message.MaxRowInfo>(), nDocumentIndex);
+                                    IDataModule p_hcdm_rc = m_pDoc.GetDataManager().getHCDataModule(pOZDataInfo.getKey(), m_pConn.GetRefreshCache(), aUserKeys, new OZList<oz.cframework.cp.message.MaxRowInfo>(), nDocumentIndex);
                                     if (p_hcdm_rc != null) {
                                         m_p_hcdm_rc_array.set(i, p_hcdm_rc);
                                     }
@@ -1323,7 +1323,7 @@ namespace oz.viewer.report {
             return true;
         }
 
-        private void LoadCUDData(zQuZ<OZCReportElement> odiList) {
+        private void LoadCUDData(OZList<OZCReportElement> odiList) {
             byte[] abyteBuff = m_pDoc.m_pCUDByte;
             if (abyteBuff != null) {
                 java.io.ByteArrayInputStream tmpin = new java.io.ByteArrayInputStream(abyteBuff, 0, abyteBuff.Length);
@@ -1395,7 +1395,7 @@ namespace oz.viewer.report {
             if (m_rc_template.m_pODI_SetArray != null) {
                 java.io.OutputStream outFile = new java.io.BufferedOutputStream(new OZFileOutputStream(strWorkingFolder + "\\" + strDataName));
                 CJDataOutputStream pOut = new CJDataOutputStream(outFile);
-                zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
+                OZList<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
                 int nODISize = aComponentAll.size();
                 pOut.writeInt(nODISize);
                 for (int i = 0; i < nODISize; i++) {
@@ -1567,8 +1567,8 @@ namespace oz.viewer.report {
                     StringFunc.SEND_INFO(CStringResource.GetStringResource("61030"));        // "Getting data module...";
 
                     try {
-                        zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
-                        m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentAll.size());
+                        OZList<OZCReportElement> aComponentAll = m_rc_template.getComponentAll(); // master and detail array,horzSubReport(masterReport,hrozDetailCount)...
+                        m_p_hcdm_rc_array = new OZList<IDataModule>(aComponentAll.size());
                         int nDocumentIndex = 0;
                         if (m_pDoc != null) {
                             nDocumentIndex = m_pDoc.GetDocIndex();
@@ -1577,10 +1577,10 @@ namespace oz.viewer.report {
                         if (!m_pDoc.GetRepositoryAgent().GetServerCPVersion(ref nServerCacheVersion)) {
                             nServerCacheVersion = 0;
                         }
-                        zQuZ<OZDataInfo> odiList;
+                        OZList<OZDataInfo> odiList;
                         if (nServerCacheVersion >= 20041026 && aComponentAll.size() > 1) {
-                            zQuZ<string> vCategory = new zQuZ<string>();
-                            zQuZ<string> vODIName = new zQuZ<string>();
+                            OZList<string> vCategory = new OZList<string>();
+                            OZList<string> vODIName = new OZList<string>();
                             for (int i = 0; i < aComponentAll.size(); ++i) {
                                 OZCReportElement pODI = aComponentAll.get(i);
                                 if (pODI.getType() == 0) {
@@ -1606,7 +1606,7 @@ namespace oz.viewer.report {
                             odiList = m_pDoc.GetRepositoryAgent().GetOZDataInfoInstances(vODIName, vCategory, (m_pConn.GetDecodedReportName() > 0));
 
                         } else {
-                            odiList = new zQuZ<OZDataInfo>();
+                            odiList = new OZList<OZDataInfo>();
                             for (int i = 0; i < aComponentAll.size(); ++i) {
                                 OZCReportElement pODI = aComponentAll.get(i);
                                 if (pODI.getType() == 0) {
@@ -1806,10 +1806,10 @@ namespace oz.viewer.report {
                             m_p_hcdm_rc_array = null;
                             CJDataInputStream pIStream = null;
                             if (!StringFunc.isEmpty(s_use_schedule_data)) {
-                                zQuZ<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
+                                OZList<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
                                 if (aComponentArray.size() == 1) {
                                     if ((OZStringFunc.length(s_use_schedule_data) > 5) && (StringFunc._tcsncmp(s_use_schedule_data, "#XML:", 5) == 0)) {
-                                        m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentArray.size());
+                                        m_p_hcdm_rc_array = new OZList<IDataModule>(aComponentArray.size());
                                         OZCReportElement subReport = aComponentArray.get(0);
                                         m_p_hcdm_rc_array.set(0, GetHCDataModuleByXML(subReport, s_use_schedule_data));
                                     } else {
@@ -1853,7 +1853,7 @@ namespace oz.viewer.report {
                                                 byte[] odidataArray = pODISet.GetODIData();
                                                 int iODIBuffLength = pODISet.GetODIDataLength();
 
-                                                m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentArray.size());
+                                                m_p_hcdm_rc_array = new OZList<IDataModule>(aComponentArray.size());
                                                 m_p_hcdm_rc_array.set(0, GetHCDataModuleByBytes(odidataArray, iODIBuffLength, subReport.getKey(), nClientDMType));
                                             }
                                         }
@@ -1884,8 +1884,8 @@ namespace oz.viewer.report {
                             } else {
                                 if (m_dataLaunchMode == LAUNCH_UNKNOWN) {
                                     m_p_hcdm_rc_array = null;
-                                    zQuZ<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
-                                    m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentArray.size());
+                                    OZList<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
+                                    m_p_hcdm_rc_array = new OZList<IDataModule>(aComponentArray.size());
                                     for (int i = 0; i < aComponentArray.size(); i++) {
                                         OZCReportElement subReport = aComponentArray.get(i);
                                         if (subReport.getType() == 0) {
@@ -1900,8 +1900,8 @@ namespace oz.viewer.report {
                                 } else {
                                     if (m_rc_template.getComponentAll().size() == 0) {
                                         RemoveHCDataModules();
-                                        zQuZ<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
-                                        m_p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentArray.size());
+                                        OZList<OZCReportElement> aComponentArray = m_rc_template.getComponentAll();
+                                        m_p_hcdm_rc_array = new OZList<IDataModule>(aComponentArray.size());
                                         MakeCrossRef(m_p_hcdm_rc_array);
                                     } else {
                                         RemoveHCDataModules();
@@ -1967,12 +1967,12 @@ namespace oz.viewer.report {
         /**
          * Load data module(s) from SDM file.
          */
-        private zQuZ<IDataModule> GetHCDataModuleBySDM(CJDataInputStream pIStream) {
-            zQuZ<IDataModule> p_hcdm_rc_array = null;
+        private OZList<IDataModule> GetHCDataModuleBySDM(CJDataInputStream pIStream) {
+            OZList<IDataModule> p_hcdm_rc_array = null;
             try {
                 OZCReportElement subReport;
-                zQuZ<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
-                p_hcdm_rc_array = new zQuZ<IDataModule>(aComponentAll.size());
+                OZList<OZCReportElement> aComponentAll = m_rc_template.getComponentAll();
+                p_hcdm_rc_array = new OZList<IDataModule>(aComponentAll.size());
                 JavaMap<string, CODISet> map = new JavaMap<string, CODISet>();
 
                 CODISet pODISet = null;
@@ -2262,7 +2262,7 @@ namespace oz.viewer.report {
             m_rc_template.addComponent(m_dynamicForm);
 
             // 1. load every page into memory
-            zQuZ<string> vec_pagefiles = new zQuZ<string>();
+            OZList<string> vec_pagefiles = new OZList<string>();
             m_pConn.GetOpenpageFiles(vec_pagefiles);
             int pageNum = vec_pagefiles.GetCount();
             JavaMap<string, OZCViewerReportPage> m_pages = new JavaMap<string, OZCViewerReportPage>();
@@ -2703,8 +2703,8 @@ namespace oz.viewer.report {
         /**
          * The data sets' row limits as the data request carries them.
          */
-        private static zQuZ<oz.cframework.cp.message.MaxRowInfo> ToMaxRowInfos(zQuZ<CVariablePair> maxRows) {
-            zQuZ<oz.cframework.cp.message.MaxRowInfo> infos = new zQuZ<oz.cframework.cp.message.MaxRowInfo>();
+        private static OZList<oz.cframework.cp.message.MaxRowInfo> ToMaxRowInfos(OZList<CVariablePair> maxRows) {
+            OZList<oz.cframework.cp.message.MaxRowInfo> infos = new OZList<oz.cframework.cp.message.MaxRowInfo>();
             for (int i = 0; i < maxRows.GetCount(); i++) {
                 infos.Add(new oz.cframework.cp.message.MaxRowInfo(maxRows.GetAt(i).GetSetName(), maxRows.GetAt(i).GetMaxRow()));
             }
@@ -2730,7 +2730,7 @@ namespace oz.viewer.report {
             bool compressed = false;
             bool bareConnect = false;
             bool isDisconnectCache = false;
-            zQuZ<CVariablePair> maxRows = null;
+            OZList<CVariablePair> maxRows = null;
             string s_use_schedule_data;
             string s_use_schedule_dir;
             string frameworkUrl;
@@ -2828,14 +2828,14 @@ namespace oz.viewer.report {
                 if (OZStringFunc.length(s_use_schedule_data) > 0) {
                     p_hcdm_rc = m_pDoc.GetDataManager().getHCUSDM(odi_rc.getKey(), s_use_schedule_data, s_use_schedule_dir);
                 } else {
-                    zQuZ<string> pUserKeys = odi.getUnUseDataList();
-                    zQuZ<string> aUserKeys = new zQuZ<string>();
+                    OZList<string> pUserKeys = odi.getUnUseDataList();
+                    OZList<string> aUserKeys = new OZList<string>();
                     if (pUserKeys != null) {
                         for (int j = 0; j < pUserKeys.GetCount(); j++) {
                             aUserKeys.AddTail(pUserKeys.GetAt(j));
                         }
                     }
-                    zQuZ<CVariablePair> dataSetMaxRows = new zQuZ<CVariablePair>();
+                    OZList<CVariablePair> dataSetMaxRows = new OZList<CVariablePair>();
                     if (maxRows == null || maxRows.GetCount() == 0) {
                         odi.GetDataSetMaxRows(dataSetMaxRows);
                         maxRows = dataSetMaxRows;
@@ -2959,7 +2959,7 @@ namespace oz.viewer.report {
                     }
                 } else if (odi.getType() == 2) {
                     // data set...
-                    zQuZ<OZServiceDataInfo> pDataInfoArray = odi.xFMbQ;
+                    OZList<OZServiceDataInfo> pDataInfoArray = odi.xFMbQ;
 
                     IDataInfoModule dm1 = ViewerDataInfo.GetInstance(1);
                     dm1.SetAddress("OZBINDEDDATAMODULE", 2040, "", 0);
@@ -2969,7 +2969,7 @@ namespace oz.viewer.report {
                     dic.SetHidden(false);
                     dic.SetMasterSetName("");
                     MetaSet ms1 = dic.GetMetaSet();
-                    ms1.SetDataFields(new zQuZ<OZDataField>());
+                    ms1.SetDataFields(new OZList<OZDataField>());
                     dm1.AddDataSetGrp(dic);
                     OZDSArray ids1 = new OZDSArray();
                     ids1.SetMetaSet(ms1);

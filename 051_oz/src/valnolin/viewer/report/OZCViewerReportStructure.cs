@@ -19,7 +19,7 @@ namespace oz.viewer.report
 		private int m_nTotalPages;
 		private int m_nOffsetStartPage;
 		private int m_nOffsetTotalPage;
-		private zQuZ<zQuZ<OZCPageComponent>> m_pages;
+		private OZList<OZList<OZCPageComponent>> m_pages;
 		private bool m_bBindEnd;
 		private double m_totalWidth;
 		private double m_totalWidth2;
@@ -83,7 +83,7 @@ namespace oz.viewer.report
 			m_bBindEnd = false;
 		}
 
-		public void UpdatePageStructure(zQuZ<zQuZ<OZCPageComponent>> pages, int nStructureIndex)
+		public void UpdatePageStructure(OZList<OZList<OZCPageComponent>> pages, int nStructureIndex)
 		{
 			UpdatePageStructure(pages, nStructureIndex, false);
 		}
@@ -92,7 +92,7 @@ namespace oz.viewer.report
 		/// Without bForceRefresh the new row counts are added onto the existing m_nTotalPages
 		/// rather than replacing it.
 		/// </summary>
-		public void UpdatePageStructure(zQuZ<zQuZ<OZCPageComponent>> pages, int nStructureIndex, bool bForceRefresh)
+		public void UpdatePageStructure(OZList<OZList<OZCPageComponent>> pages, int nStructureIndex, bool bForceRefresh)
 		{
 			if (pages == null || pages.size() == 0)
 			{
@@ -378,15 +378,15 @@ namespace oz.viewer.report
 
 		public void CreatePages(int nStructureIndex)
 		{
-			m_pages = new zQuZ<zQuZ<OZCPageComponent>>();
+			m_pages = new OZList<OZList<OZCPageComponent>>();
 		}
 
-		public zQuZ<zQuZ<OZCPageComponent>> GetPagesPtr(int nStructureIndex)
+		public OZList<OZList<OZCPageComponent>> GetPagesPtr(int nStructureIndex)
 		{
 			return m_pages;
 		}
 
-		public zQuZ<OZCPageComponent> GetPageV(int nIndex)
+		public OZList<OZCPageComponent> GetPageV(int nIndex)
 		{
 			if (nIndex < 0 || m_pages == null || m_pages.size() <= nIndex)
 			{
@@ -401,7 +401,7 @@ namespace oz.viewer.report
 			{
 				return null;
 			}
-			zQuZ<OZCPageComponent> pageV = m_pages.get(m_pages.size() - 1);
+			OZList<OZCPageComponent> pageV = m_pages.get(m_pages.size() - 1);
 			if (pageV.size() <= 0)
 			{
 				return null;
@@ -587,7 +587,7 @@ namespace oz.viewer.report
 			double height = 0, width = 0;
 			OZCPageComponent page = null;
 			OZCViewerReportInformation rs = null;
-			zQuZ<OZCPageComponent> vPage;
+			OZList<OZCPageComponent> vPage;
 			int vSize = 0;
 			if (m_pages != null)
 			{

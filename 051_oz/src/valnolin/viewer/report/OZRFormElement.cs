@@ -9,9 +9,9 @@ namespace oz.viewer.report {
     internal class OZRFormElement {
         public readonly string m_strName;
         public readonly int m_nCode;
-        public readonly zQuZ<string> m_attrNames = new zQuZ<string>();
-        public readonly zQuZ<string> m_attrValues = new zQuZ<string>();
-        public readonly zQuZ<OZRFormElement> m_children = new zQuZ<OZRFormElement>();
+        public readonly OZList<string> m_attrNames = new OZList<string>();
+        public readonly OZList<string> m_attrValues = new OZList<string>();
+        public readonly OZList<OZRFormElement> m_children = new OZList<OZRFormElement>();
         public string m_strText = "";
 
         public OZRFormElement(string name) {
@@ -72,7 +72,7 @@ namespace oz.viewer.report {
         /// open one and takes the text that comes while it is innermost.
         /// </summary>
         private class TreeBuilder : OZSAXHandler {
-            private readonly zQuZ<OZRFormElement> m_open = new zQuZ<OZRFormElement>();
+            private readonly OZList<OZRFormElement> m_open = new OZList<OZRFormElement>();
 
             public TreeBuilder(OZRFormElement document) {
                 m_open.Add(document);

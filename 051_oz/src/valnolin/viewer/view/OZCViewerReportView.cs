@@ -117,7 +117,7 @@ namespace oz.viewer.view
         {
             // Highlights are the page's ordered list of input fields; the search walks this list
             // and then neighbouring pages in page-structure order.
-            zQuZ<zUmZ> pvHighlights = pCurrentEditwComp.m_pOwnerPage.m_pvHighlights;
+            OZList<zUmZ> pvHighlights = pCurrentEditwComp.m_pOwnerPage.m_pvHighlights;
             if (pvHighlights == null)
                 return null;
 

@@ -26,7 +26,7 @@ namespace org.apache.pdfbox.cos
 		/// Insertion order of the keys in items. It must hold exactly the keys of items; setItem
 		/// keeps the two in step.
 		/// </summary>
-		protected zQuZ<COSName> nameKeys = new zQuZ<COSName>();
+		protected OZList<COSName> nameKeys = new OZList<COSName>();
 
 		/**
 		 * Constructor.
@@ -192,7 +192,7 @@ namespace org.apache.pdfbox.cos
 			return items.get(key.getName());
 		}
 
-		public zQuZ<COSName> XWSbq()
+		public OZList<COSName> XWSbq()
 		{
 			// Returns the live list, not a copy. Changing it breaks its match with items.
 			return nameKeys;
@@ -220,7 +220,7 @@ namespace org.apache.pdfbox.cos
 
 		public void addAll(COSDictionary dic)
 		{
-			zQuZ<COSName> vec = dic.XWSbq();
+			OZList<COSName> vec = dic.XWSbq();
 			for ( int i = 0; i < vec.GetCount(); i++)
 			{
 				COSName key = vec.GetAt(i);
@@ -271,7 +271,7 @@ namespace org.apache.pdfbox.cos
 			{
 				StringBuilder builder = new StringBuilder();
 				builder.Append("COSDictionary{");
-				zQuZ<COSName> keyList = ((COSDictionary)@base).XWSbq();
+				OZList<COSName> keyList = ((COSDictionary)@base).XWSbq();
 				for (int i = 0; i < keyList.GetCount(); i++)
 				{ 
 					COSName key= keyList.GetAt(i);

@@ -6,6 +6,6 @@ namespace oz.application.script.scriptobj {
     /// </summary>
     internal class OZZSOSDMMakerSetInfo {
         public OZDataSet dset = null;
-        public zQuZ<OZZSOSDMMakerSetInfo> detailSetInfos = null;
+        public OZList<OZZSOSDMMakerSetInfo> detailSetInfos = null;
     }
 }

@@ -22,7 +22,7 @@ namespace oz.application.script.scriptobj {
 		private double m_x = 0;
 		private double m_y = 0;
 		private OZDrawingContextProperty m_property;
-		private zQuZ<OZDrawingContextProperty> m_properties = new zQuZ<OZDrawingContextProperty>();
+		private OZList<OZDrawingContextProperty> m_properties = new OZList<OZDrawingContextProperty>();
 		private OZTemplate m_template = null;
 		public ZSODrawingContext() {
 		}

@@ -31,7 +31,7 @@ namespace oz.application.script.scriptobj
         private zVgZ m_MadeIDM = null;
         private zkjZ m_pRepositoryAgent;
         private OZDataManager m_pDataManager;
-        private zQuZ<ZSOSDMMakerDetailList> hcSetList = new zQuZ<ZSOSDMMakerDetailList>();
+        private OZList<ZSOSDMMakerDetailList> hcSetList = new OZList<ZSOSDMMakerDetailList>();
         private bool m_bUseParseData = true;
         private bool m_bUseCacheFile = false;
         private string m_strOZURL = null;
@@ -39,22 +39,22 @@ namespace oz.application.script.scriptobj
         private int _bindingState = Empty;
         private int _bufferSize = 0;
         private JavaMap<string, string> _dataSets = new JavaMap<string, string>(); // <DataSetName, MasterDataSetName(If not, String.Empty)>
-        private JavaMap<string, zQuZ<string>> _dataFieldNames = new JavaMap<string, zQuZ<string>>(); // <DataSetName, List of field names>
+        private JavaMap<string, OZList<string>> _dataFieldNames = new JavaMap<string, OZList<string>>(); // <DataSetName, List of field names>
         private JavaMap<string, z2uZ> _dataFieldTypes = new JavaMap<string, z2uZ>(); // <DataSetName, List of field types>
-        private zQuZ<string> _dataSetNames = new zQuZ<string>();
-        private zQuZ<string> _currentFieldNames = new zQuZ<string>();
+        private OZList<string> _dataSetNames = new OZList<string>();
+        private OZList<string> _currentFieldNames = new OZList<string>();
         private z2uZ _currentFieldTypes = new z2uZ();
-        private zQuZ<string> _dataSetStack = new zQuZ<string>();
+        private OZList<string> _dataSetStack = new OZList<string>();
         private string _currentDataSetName = null;
         private bool _isCompressed = false;
         private JavaMap<string, string> _paramValues = new JavaMap<string, string>();
         private bool _paramSetBound = false;
         private common.io.CJDataOutputStream _out = null;
         private java.io.ByteArrayOutputStream _out_original = null;
-        private JavaMap<string, zQuZ<zQuZ<zGnZ>>> _setLists = new JavaMap<string, zQuZ<zQuZ<zGnZ>>>(); // List of <Stream Position>
-        private zQuZ<zGnZ> _currentRecords = new zQuZ<zGnZ>();
-        private zQuZ<zQuZ<zGnZ>> _records = new zQuZ<zQuZ<zGnZ>>();
-        private zQuZ<object> _values = new zQuZ<object>();
+        private JavaMap<string, OZList<OZList<zGnZ>>> _setLists = new JavaMap<string, OZList<OZList<zGnZ>>>(); // List of <Stream Position>
+        private OZList<zGnZ> _currentRecords = new OZList<zGnZ>();
+        private OZList<OZList<zGnZ>> _records = new OZList<OZList<zGnZ>>();
+        private OZList<object> _values = new OZList<object>();
 
         public ZSOSDMMaker(zkjZ pRepositoryAgent, OZDataManager pDataManager)
         {
@@ -95,7 +95,7 @@ namespace oz.application.script.scriptobj
             foreach(string key in _dataFieldNames.Keys) { _dataFieldNames[key] = null; } _dataFieldNames.Clear(); foreach(string key in _dataFieldTypes.Keys) { _dataFieldTypes[key] = null; } _dataFieldTypes.Clear();
             {
                 IEnumerator<string> keys = _setLists.Keys.GetEnumerator();
-                zQuZ<zQuZ<zGnZ>> _lists = null;
+                OZList<OZList<zGnZ>> _lists = null;
                 while( keys.MoveNext() ) {
                     _lists = _setLists[keys.Current];
                     for (int j = 0; j < _lists.GetCount(); ++j)
@@ -119,7 +119,7 @@ namespace oz.application.script.scriptobj
         /// <param name="fieldName">field name 목록</param>
         /// <param name="fieldType">field type은 string으로 되어 있다.</param>
         /// <returns>생성된 data set list, 같은 이름이 이미 있으면 null</returns>
-        public ZSOSDMMakerDetailList addDataSetList(string setName, zQuZ<string> fieldName, zQuZ<string> fieldType) {
+        public ZSOSDMMakerDetailList addDataSetList(string setName, OZList<string> fieldName, OZList<string> fieldType) {
             // Set names must be unique among root lists. A duplicate returns null, and callers
             // that dereference the result without a check will fail.
             if(findRootDataSet(setName) != null) {
@@ -140,7 +140,7 @@ namespace oz.application.script.scriptobj
             return pHCDM;
         }
 
-        public ZSOSDMMakerDetailList addDataSetList(string setName, zQuZ<string> fieldName, z2uZ fieldType)
+        public ZSOSDMMakerDetailList addDataSetList(string setName, OZList<string> fieldName, z2uZ fieldType)
         {
             if (findRootDataSet(setName) != null)
             {
@@ -199,8 +199,8 @@ namespace oz.application.script.scriptobj
             // The meta fields are built once per group from the first set seen. Later sets with
             // the same name reuse them and must have the same field layout.
             if(metaset.XMsq() == null) {
-                zQuZ<zTgZ> fieldList = new zQuZ<zTgZ>();
-                zQuZ<string> fieldName = new zQuZ<string>();
+                OZList<zTgZ> fieldList = new OZList<zTgZ>();
+                OZList<string> fieldName = new OZList<string>();
                 pHCDM.getFieldName(fieldName);
 
                 for (int j = 0; j < fieldName.GetCount(); j++)
@@ -268,12 +268,12 @@ namespace oz.application.script.scriptobj
             // to string, so a non-string element throws.
             if(zyuZ.IsJsArray(obj) && zyuZ.IsJsArray(obj1)){
                 zqfZ fieldNameValue = obj as zqfZ;
-                zQuZ<string> fieldName = new zQuZ<string>();
+                OZList<string> fieldName = new OZList<string>();
                 for(int i = 0; i < fieldNameValue.Length; i++){
                     fieldName.Add((string)fieldNameValue[i+""].ToObject());
                 }
                 zqfZ fieldTypeValue = obj1 as zqfZ;
-                zQuZ<string> fieldType = new zQuZ<string>();
+                OZList<string> fieldType = new OZList<string>();
                 for(int i = 0; i < fieldTypeValue.Length; i++){
                     fieldType.Add((string)fieldTypeValue[i+""].ToObject());
                 }
@@ -442,7 +442,7 @@ namespace oz.application.script.scriptobj
                     // headers and positions come out in registration order. This assumes every key
                     // in _dataSets also has an entry in _dataSetNames.
                     string dataSetName = _dataSetNames[j];
-                    zQuZ<zQuZ<zGnZ>> recordsList = new zQuZ<zQuZ<zGnZ>>();
+                    OZList<OZList<zGnZ>> recordsList = new OZList<OZList<zGnZ>>();
                     if(!_setLists.containsKey(dataSetName)) {
                         writeHeader(@out, dataSetName, null, offset);
                     } else {
@@ -455,12 +455,12 @@ namespace oz.application.script.scriptobj
                 @out.writeInt(_out.size());
                 for (int j = 0; j < __dataSetsCount; j++) {
                     string dataSetName = _dataSetNames[j];
-                    zQuZ<zQuZ<zGnZ>> recordsList = new zQuZ<zQuZ<zGnZ>>();
+                    OZList<OZList<zGnZ>> recordsList = new OZList<OZList<zGnZ>>();
 
                     if(_setLists.containsKey(dataSetName)) {
                         recordsList = _setLists[dataSetName];
                         for (int k = 0; k < recordsList.GetCount(); k++) {
-                            zQuZ<zGnZ> records = recordsList[k];
+                            OZList<zGnZ> records = recordsList[k];
                             for (int i = 0; i < records.GetCount(); i++) {
                                 zGnZ _instance = records[i];
                                 @out.writeInt(_instance.xT3Q);
@@ -613,7 +613,7 @@ namespace oz.application.script.scriptobj
         {
             // Only sets without a master end up in this list. Position j here pairs with the j-th
             // string in _data.
-            zQuZ<OZZSOSDMMakerSetInfo> hostDatasets = new zQuZ<OZZSOSDMMakerSetInfo>(); // 1st tier
+            OZList<OZZSOSDMMakerSetInfo> hostDatasets = new OZList<OZZSOSDMMakerSetInfo>(); // 1st tier
             OZDataSet parameterDs = null;
             bool hasMd = false;
 
@@ -631,11 +631,11 @@ namespace oz.application.script.scriptobj
             }
             //dataset의 필드 정보를 얻기 위해서 만듬.
             JavaMap<string, OZZSOSDMMakerSetInfo> htDatamap = new JavaMap<string, OZZSOSDMMakerSetInfo>();
-            zQuZ<OZDataStore> dslist = dataInfo.getDataStoreList();
+            OZList<OZDataStore> dslist = dataInfo.getDataStoreList();
             for (int i = 0; i < dslist.size(); i++)
             {
                 OZDataStore ds = dslist.get(i);
-                zQuZ<OZDataSet> _dslist = ds.getDataSetList();
+                OZList<OZDataSet> _dslist = ds.getDataSetList();
                 for (int j = 0; j < _dslist.size(); j++)
                 {
                     OZDataSet _ds = _dslist.get(j);
@@ -657,7 +657,7 @@ namespace oz.application.script.scriptobj
                             OZZSOSDMMakerSetInfo zdsiMaster = htDatamap.get(_ds.getMasterSetName());
                             if (zdsiMaster != null)
                             {
-                                if (zdsiMaster.detailSetInfos == null) zdsiMaster.detailSetInfos = new zQuZ<OZZSOSDMMakerSetInfo>();
+                                if (zdsiMaster.detailSetInfos == null) zdsiMaster.detailSetInfos = new OZList<OZZSOSDMMakerSetInfo>();
                                 zdsiMaster.detailSetInfos.add(zdsi);
                             }
                         }
@@ -666,12 +666,12 @@ namespace oz.application.script.scriptobj
                 }
             }
 
-            zQuZ<string> datasets = null; // master를 포함하는 setName = data
+            OZList<string> datasets = null; // master를 포함하는 setName = data
             try
             {
                 if (zyuZ.IsJsArray(_data))
                 {
-                    datasets = new zQuZ<string>();
+                    datasets = new OZList<string>();
                     zqfZ arr = _data as zqfZ;
                     for (int i = 0; i < arr.Length; i++)
                     {
@@ -690,7 +690,7 @@ namespace oz.application.script.scriptobj
                     if (m_bUseParseData) return false;
                     else throw new Exception("there is empty dataset");
                 }
-                datasets = new zQuZ<string>();
+                datasets = new OZList<string>();
                 datasets.Add(strMasterData);
             }
 
@@ -716,7 +716,7 @@ namespace oz.application.script.scriptobj
 
 
             //모든 dataset 싸이클
-            zQuZ<string> rows = new zQuZ<string>(); zQuZ<string> columns = null;
+            OZList<string> rows = new OZList<string>(); OZList<string> columns = null;
             // Extra data strings or extra host sets are ignored; only the shorter of the two
             // counts is processed.
             for (int ds_count = datasets.GetCount(), j = 0; j < ds_count && j < hostDatasets.size(); j++)
@@ -726,10 +726,10 @@ namespace oz.application.script.scriptobj
                 rows.Clear();
 
                 zmBZ.split(rowSep, strHostContent, rows); //열리스트 얻음.
-                zQuZ<OZField> fields = dset_info.dset.getFieldList();
+                OZList<OZField> fields = dset_info.dset.getFieldList();
                 if (dset_info.detailSetInfos == null || dset_info.detailSetInfos.size() < 1)
                 {
-                    zQuZ<string> fieldName = new zQuZ<string>();
+                    OZList<string> fieldName = new OZList<string>();
                     z2uZ fieldType = new z2uZ();
                     int fieldLength = fields.size();
                     for (int i = 0; i < fieldLength; i++)
@@ -752,7 +752,7 @@ namespace oz.application.script.scriptobj
                         for (int i = 0; i < length; i++)
                         {
                             string row = rows[i];
-                            columns = new zQuZ<string>();
+                            columns = new OZList<string>();
                             zmBZ.split(colSep, row, columns); //열 한개의 데이터 얻음.
                             // Short rows are dropped. Long rows are cut to the field count. For
                             // example, 5 columns against 3 fields keeps the first 3.
@@ -775,7 +775,7 @@ namespace oz.application.script.scriptobj
                 else // Master - Detail
                 {
                     int fieldLength = fields.size();
-                    zQuZ<string> fieldName = new zQuZ<string>();
+                    OZList<string> fieldName = new OZList<string>();
                     z2uZ fieldType = new z2uZ();
                     for (int i = 0; i < fieldLength; i++)
                     {
@@ -824,7 +824,7 @@ namespace oz.application.script.scriptobj
                                 madeMdCount = 0;
                                 hcMD = null;
 
-                                columns = new zQuZ<string>();
+                                columns = new OZList<string>();
                                 zmBZ.split(colSep, row, columns);
 
                                 if (columns.length() < fieldLength)
@@ -848,7 +848,7 @@ namespace oz.application.script.scriptobj
                                     hcMD = MakeDetailSet(pHDSM, dset_info, ref detailColCount, ref madeMdCount, ref mdFieldCount);
 
                                 //Detail로 존재하는 상황
-                                columns = new zQuZ<string>();
+                                columns = new OZList<string>();
                                 zmBZ.split(colSep, row, columns);
                                 if (columns.GetCount() < detailColCount)
                                 {
@@ -875,8 +875,8 @@ namespace oz.application.script.scriptobj
                 // If the data definition has no "OZParam" set, the data info's parameter source is
                 // used.
                 if (parameterDs == null) parameterDs = dataInfo.getParamterSource();
-                zQuZ<OZField> fields = parameterDs.getFieldList();
-                zQuZ<string> d = new zQuZ<string>();
+                OZList<OZField> fields = parameterDs.getFieldList();
+                OZList<string> d = new OZList<string>();
 
                 zmBZ.split(colSep, strDefaultParamData, d);
                 int fieldLength = fields.size();
@@ -886,7 +886,7 @@ namespace oz.application.script.scriptobj
                 else if (fieldLength < d.GetCount()) d.SetCount(fieldLength); //뒷부분을 짜른다
                 if (d != null)
                 {
-                    zQuZ<string> fieldName = new zQuZ<string>();
+                    OZList<string> fieldName = new OZList<string>();
                     z2uZ fieldType = new z2uZ();
                     for (int i = 0; i < fieldLength; i++)
                     {
@@ -931,7 +931,7 @@ namespace oz.application.script.scriptobj
             // the number of detail sets made for the current master row.
             nMadeDetailCnt = nMadeDetailCnt + 1;
             OZZSOSDMMakerSetInfo dset_info2 = dset_info.detailSetInfos.get(nMD);
-            zQuZ<OZField> fields = dset_info2.dset.getFieldList();
+            OZList<OZField> fields = dset_info2.dset.getFieldList();
 
             nDetailColCnt = fields.size();
             // Detail lists are shared per name under one master data set. Each call adds a new
@@ -939,7 +939,7 @@ namespace oz.application.script.scriptobj
             ZSOSDMMakerDetailList dataList = dataSet.findDetailList(dset_info2.dset.getName());
             if (dataList == null)
             {
-                zQuZ<string> fieldName = new zQuZ<string>();
+                OZList<string> fieldName = new OZList<string>();
                 z2uZ fieldType = new z2uZ();
                 for (int i = 0; i < nDetailColCnt; i++)
                 {
@@ -1023,7 +1023,7 @@ namespace oz.application.script.scriptobj
                 RAISE_ERROR(false, msg);
             }
             _dataSets.put(_dataSetName, _masterDataSetName);
-            zQuZ<string> fieldNames = new zQuZ<string>();
+            OZList<string> fieldNames = new OZList<string>();
             _dataFieldNames.put(_dataSetName, fieldNames);
             z2uZ fieldTypes = new z2uZ();
             _dataFieldTypes.put(_dataSetName, fieldTypes);
@@ -1048,7 +1048,7 @@ namespace oz.application.script.scriptobj
             {
                 RAISE_ERROR(false, "Data set is not registered. ");
             }
-            zQuZ<string> fieldNames = _dataFieldNames[strDataSetName];
+            OZList<string> fieldNames = _dataFieldNames[strDataSetName];
             z2uZ fieldTypes = _dataFieldTypes[strDataSetName];
             for (int i = 0; i < fieldNames.GetCount(); i++) {
                 string fieldName = fieldNames[i];
@@ -1105,8 +1105,8 @@ namespace oz.application.script.scriptobj
                         // value of any parameter field that has no value given through
                         // addParameter().
                         strMasterOfMaster = _dataSets.get(parentSetName);
-                        zQuZ<zQuZ<string>> fieldNames = new zQuZ<zQuZ<string>>();
-                        zQuZ<z2uZ> fieldTypes = new zQuZ<z2uZ>();
+                        OZList<OZList<string>> fieldNames = new OZList<OZList<string>>();
+                        OZList<z2uZ> fieldTypes = new OZList<z2uZ>();
                         if (!(_dataFieldNames.ContainsKey(dataSetName) && _dataFieldTypes.ContainsKey(dataSetName))) {
                             string msg = String .Format("There is no field information of {0}", dataSetName);
                             RAISE_ERROR(false, msg);
@@ -1162,9 +1162,9 @@ namespace oz.application.script.scriptobj
             // last row keep their old contents.
             _values.SetCount(_currentFieldNames.GetCount());
             _dataSetStack.AddHead(_currentDataSetName);
-            zQuZ<zQuZ<zGnZ>> _lists = null;
+            OZList<OZList<zGnZ>> _lists = null;
             if(!_setLists.containsKey(_currentDataSetName)) {
-                _lists = new zQuZ<zQuZ<zGnZ>>();
+                _lists = new OZList<OZList<zGnZ>>();
                 _setLists.put(_currentDataSetName, _lists);
             } else {
                 _lists = _setLists[_currentDataSetName];
@@ -1172,7 +1172,7 @@ namespace oz.application.script.scriptobj
             // Starting a nested set saves the outer set's record list on a stack, and _endSet
             // restores it.
             if(_currentRecords != null) _records.AddHead(_currentRecords);
-            _currentRecords = new zQuZ<zGnZ>();
+            _currentRecords = new OZList<zGnZ>();
             return true;
         }
 
@@ -1189,7 +1189,7 @@ namespace oz.application.script.scriptobj
                 RAISE_ERROR(false, "Illegal state. startSet(String) method was not called in advance. ");
             }
             _dataSetStack.RemoveHead();
-            zQuZ<zQuZ<zGnZ>> _lists = null;
+            OZList<OZList<zGnZ>> _lists = null;
             if(_setLists.ContainsKey(dataSetName)) _lists = _setLists[dataSetName];
             // If dataSetName was never started, _lists is null and this throws. The name should
             // match the matching startSet.
@@ -1291,7 +1291,7 @@ namespace oz.application.script.scriptobj
             @out.writeInt(DEFAULT_NOT_HIDDEN_LIST_COUNT); // hidden dataset count
         }
 
-        private bool writeHeader(common.io.CJDataOutputStream @out, string dataSetName, zQuZ<zQuZ<zGnZ>> recordsList, int bodySize)
+        private bool writeHeader(common.io.CJDataOutputStream @out, string dataSetName, OZList<OZList<zGnZ>> recordsList, int bodySize)
         {
             @out.writeUTF(dataSetName);
             @out.writeUTF(PROTOCOL_NAME);
@@ -1300,7 +1300,7 @@ namespace oz.application.script.scriptobj
                 parentSetName = _dataSets[dataSetName];
             }
             @out.writeUTF(parentSetName);
-            zQuZ<string> fieldNames = null;
+            OZList<string> fieldNames = null;
             {
                 if( zyuZ.IsEmpty(dataSetName) ) {
                     RAISE_ERROR(false, "Data set name is null or empty. ");
@@ -1332,7 +1332,7 @@ namespace oz.application.script.scriptobj
             int total = (recordsList == null) ? 0 : recordsList.GetCount();
             @out.writeInt(total);
             for (int i = 0; i < total; i++) {
-                zQuZ<zGnZ> records = recordsList[i];
+                OZList<zGnZ> records = recordsList[i];
                 // The record list size is repeated as the body size for every record list.
                 @out.writeInt(bodySize);
                 @out.writeInt(records.GetCount());

@@ -170,7 +170,7 @@ namespace oz.cframework.cp.client
 		public CJParameterSource getAllParameter()
 		{
 			OZField field = null;
-			zQuZ<OZField> fields = null;
+			OZList<OZField> fields = null;
 			
 			fields = paramSource.getFieldList();
 			m_Parameter.clear();
@@ -200,7 +200,7 @@ namespace oz.cframework.cp.client
 
 			if( store == null ) throw new OZError("Store doesn't exist.");
 
-			zQuZ<OZAction> actions = null;
+			OZList<OZAction> actions = null;
 			OZAction action = null;
 			actions = store.getActionList();
 			int set_cnt = -1;
@@ -688,7 +688,7 @@ namespace oz.cframework.cp.client
 		/// </summary>
 		public OZDataSet GetSet(string set_name)
 		{
-			zQuZ<OZDataStore> stores = null;
+			OZList<OZDataStore> stores = null;
 			
 			stores = getDataStoreList();
 
@@ -734,7 +734,7 @@ namespace oz.cframework.cp.client
 				dmType = 2;
 			}
 			zBgZ dm = HCDataModuleFactory.GetInstance(dmType);
-			zQuZ<OZDataStore> stores = getDataStoreList();
+			OZList<OZDataStore> stores = getDataStoreList();
 			
 			if(stores == null)
 				return dm;
@@ -751,7 +751,7 @@ namespace oz.cframework.cp.client
 			// The "OZParam" list is always added first, before the lists of the data sets.
 			dm.addList(dl);
 			
-			zQuZ<OZDataSet> sets = null;
+			OZList<OZDataSet> sets = null;
 			for(int i = 0 ; i < stores.size() ; i++ )
 			{
 				store = null;

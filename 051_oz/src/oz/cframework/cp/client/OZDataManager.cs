@@ -105,7 +105,7 @@ internal class OZDataManager
 	/// <param name="doForceRefresh"></param>
 	/// <returns></returns>
 	
-	public FrameworkRequestDataModule GetDataRequest(OZDataInfo odi_rc, bool doForceRefresh, zQuZ<System.String> invalidDataset, zQuZ<MaxRowInfo> maxList)
+	public FrameworkRequestDataModule GetDataRequest(OZDataInfo odi_rc, bool doForceRefresh, OZList<System.String> invalidDataset, OZList<MaxRowInfo> maxList)
 	{
 		System.String categoryName = odi_rc.getCategory();
 		// A leading "/" is added only when the category is longer than one character. Categories
@@ -261,7 +261,7 @@ internal class OZDataManager
 		return temp_hashKey;
 	}
 	
-	public IDataModule getHCDataModule(System.String odi_key, bool doForceRefresh, zQuZ<System.String> invalidDataset, zQuZ<MaxRowInfo> maxrow, int docIndex)
+	public IDataModule getHCDataModule(System.String odi_key, bool doForceRefresh, OZList<System.String> invalidDataset, OZList<MaxRowInfo> maxrow, int docIndex)
 	{
 		IDataModule oz_idm = null;
 
@@ -512,7 +512,7 @@ internal class OZDataManager
 			idm.XKtq().Put(idsOut.XOtq(), idsOut);
 			idsGrp.AddDataSet(idsOut);
 			
-			idsOut.SetRecordInfos(new zQuZ<DataSetPosInfo>());
+			idsOut.SetRecordInfos(new OZList<DataSetPosInfo>());
 			idsOut.State = 16;
 		}
 		return idsOut;
@@ -630,7 +630,7 @@ internal class OZDataManager
 		return newIdm;
 	}
 	
-	public IDataModule getFXDataModule(System.String odi_key, System.String strURL, ParameterMap parameters, int dmType, int docIndex, System.String enc, zQuZ<OZDataSet> pSets)
+	public IDataModule getFXDataModule(System.String odi_key, System.String strURL, ParameterMap parameters, int dmType, int docIndex, System.String enc, OZList<OZDataSet> pSets)
 	{
 		System.String temp_key = odi_key + "|";
 		
@@ -646,7 +646,7 @@ internal class OZDataManager
 		return idm;
 	}
 	
-	public IDataModule getFXDataModule(System.String odi_key, byte[] pData, int nLength, int dmType, int docIndex, zQuZ<OZDataSet> pSets, ParameterMap _params)
+	public IDataModule getFXDataModule(System.String odi_key, byte[] pData, int nLength, int dmType, int docIndex, OZList<OZDataSet> pSets, ParameterMap _params)
 	{
 		System.String temp_key = odi_key + "|";
 		
@@ -784,7 +784,7 @@ internal class OZDataManager
 	/// <param name="pSets"></param>
 	/// <param name="_params"></param>
 	/// <returns></returns>
-	public static VirtualIDataModule makeIDataModuleFromXMLData(oz.cframework.cp.client.xml.OZXPath xpath, zQuZ<OZDataSet> pSets, ParameterMap _params)
+	public static VirtualIDataModule makeIDataModuleFromXMLData(oz.cframework.cp.client.xml.OZXPath xpath, OZList<OZDataSet> pSets, ParameterMap _params)
 	{
 		try
 		{
@@ -829,7 +829,7 @@ internal class OZDataManager
 			outputSetGrp0.SetHidden(false);
 			outputSetGrp0.SetMasterSetName("");
 			IMetaSet loutputMeta0 = outputSetGrp0.GetMetaSet();
-			zQuZ<DataFieldInfoPackage> fieldInfos = new zQuZ<DataFieldInfoPackage>();
+			OZList<DataFieldInfoPackage> fieldInfos = new OZList<DataFieldInfoPackage>();
 			if (nodes0 != null)
 			{
 				while (nodes0.next())
@@ -871,7 +871,7 @@ internal class OZDataManager
 				}
 			}
 
-			zQuZ<OZField> pTargetFields = null;
+			OZList<OZField> pTargetFields = null;
 			// When the XML has no PARAM nodes, the OZParam fields come from the OZParam set
 			// definition, and the values come from _params.
 			if (nParam == 0 && pSets != null && _params != null)
@@ -968,8 +968,8 @@ internal class OZDataManager
 			textData0.Xzsq();
 			
 			nodes0 = xpath.selectNodeList("./OZDATASETINFOS/DATASETINFO");
-			zQuZ<System.String> arMaster = null;
-			HashMap<System.String, zQuZ<System.String>> hasDetailCheck = new HashMap<System.String, zQuZ<System.String>>();
+			OZList<System.String> arMaster = null;
+			HashMap<System.String, OZList<System.String>> hasDetailCheck = new HashMap<System.String, OZList<System.String>>();
 			// Data set definitions come from the XML DATASETINFO nodes when there are any.
 			// Otherwise they come from pSets. OZParam and unnamed sets are skipped.
 			if (nodes0.getSize() > 0)
@@ -996,7 +996,7 @@ internal class OZDataManager
 						loutputMeta0 = outputSetGrp0.GetMetaSet();
 						if (loutputMeta0.XMsq() == null)
 						{
-							fieldInfos = new zQuZ<DataFieldInfoPackage>();
+							fieldInfos = new OZList<DataFieldInfoPackage>();
 							oz.cframework.cp.client.xml.OZNodeList fieldNodes0 = node.selectNodeList("./FIELDINFO/FIELD");
 							while (fieldNodes0.next())
 							{
@@ -1040,10 +1040,10 @@ internal class OZDataManager
 
 						// hasDetailCheck maps each master name to its detail set names. Key ""
 						// holds the top-level sets.
-						zQuZ<System.String> lst1;
+						OZList<System.String> lst1;
 						if (!hasDetailCheck.containsKey(szMaster))
 						{
-							lst1 = new zQuZ<System.String>();
+							lst1 = new OZList<System.String>();
 							hasDetailCheck.put(szMaster, lst1);
 						}
 						else
@@ -1078,9 +1078,9 @@ internal class OZDataManager
 						loutputMeta0 = outputSetGrp0.GetMetaSet();
 						if (loutputMeta0.XMsq() == null)
 						{
-							fieldInfos = new zQuZ<DataFieldInfoPackage>();
+							fieldInfos = new OZList<DataFieldInfoPackage>();
 
-							zQuZ<OZField> pFields = pSet.getFieldList();
+							OZList<OZField> pFields = pSet.getFieldList();
 							for (int j = 0; j < pFields.length(); j++)
 							{
 								OZField pField = pFields.GetAt(j);
@@ -1101,10 +1101,10 @@ internal class OZDataManager
 						}
 						tempDM.AddDataSetGrp(outputSetGrp0);
 
-						zQuZ<System.String> lst1;
+						OZList<System.String> lst1;
 						if (!hasDetailCheck.containsKey(szMaster))
 						{
-							lst1 = new zQuZ<System.String>();
+							lst1 = new OZList<System.String>();
 							hasDetailCheck.put(szMaster, lst1);
 						}
 						else
@@ -1164,7 +1164,7 @@ internal class OZDataManager
 		
 	}
 	
-	private static void MakeDataSetFromXML(int nVer, oz.cframework.cp.client.xml.OZNodeList record_nodes, HashMap<System.String, zQuZ<System.String>> hasDetailCheck, System.String dataSetName, VirtualIDataModule dm)
+	private static void MakeDataSetFromXML(int nVer, oz.cframework.cp.client.xml.OZNodeList record_nodes, HashMap<System.String, OZList<System.String>> hasDetailCheck, System.String dataSetName, VirtualIDataModule dm)
 	{
 		try
 		{
@@ -1186,12 +1186,12 @@ internal class OZDataManager
 				return ;
 			}
 			
-			zQuZ<DataFieldInfoPackage> fList = meta.XMsq();
+			OZList<DataFieldInfoPackage> fList = meta.XMsq();
 			int listSize = fList.GetCount();
 			
 			if (listSize > 0)
 			{
-				zQuZ<System.String> detList = null;
+				OZList<System.String> detList = null;
 				if (hasDetailCheck.containsKey(dataSetName))
 				{
 					detList = hasDetailCheck.get(dataSetName);
@@ -1274,7 +1274,7 @@ internal class OZDataManager
 		}
 	}
 
-	public static VirtualIDataModule makeIDataModuleFromFixedJSONData(JSONTokener tokener, zQuZ<OZDataSet> pSets, ParameterMap _params)
+	public static VirtualIDataModule makeIDataModuleFromFixedJSONData(JSONTokener tokener, OZList<OZDataSet> pSets, ParameterMap _params)
 	{
 		try
 		{
@@ -1308,9 +1308,9 @@ internal class OZDataManager
 			outputSetGrp0.SetHidden(false);
 			outputSetGrp0.SetMasterSetName("");
 			IMetaSet loutputMeta0 = outputSetGrp0.GetMetaSet();
-			zQuZ<DataFieldInfoPackage> fieldInfos = new zQuZ<DataFieldInfoPackage>();
+			OZList<DataFieldInfoPackage> fieldInfos = new OZList<DataFieldInfoPackage>();
 			DataFieldInfoPackage pFieldInfo = null;
-			zQuZ<OZField> pTargetFields = null;
+			OZList<OZField> pTargetFields = null;
 			// Parameter fields are taken from the keys of the JSON OZParam object, in key order,
 			// when they match a field of the OZParam set.
 			if (paramObj != null && pSets != null)
@@ -1323,7 +1323,7 @@ internal class OZDataManager
 					}
 				}
 				
-				zQuZ<System.String> numkeys = paramObj.keys();
+				OZList<System.String> numkeys = paramObj.keys();
 				for (int k = 0; k < numkeys.length(); k++)
 				{
 					System.String key = numkeys.GetAt(k);
@@ -1384,7 +1384,7 @@ internal class OZDataManager
 			
 			if (nParam > 0)
 			{
-				zQuZ<System.String> numkeys = paramObj.keys();
+				OZList<System.String> numkeys = paramObj.keys();
 				for (int k = 0; k < numkeys.length(); k++ )
 				{
 					System.String key = numkeys.GetAt(k);
@@ -1443,8 +1443,8 @@ internal class OZDataManager
 
 			textData0.Xzsq();
 			
-		zQuZ<System.String> arMaster = null;
-		HashMap<System.String, zQuZ<System.String>> hasDetailCheck = new HashMap<System.String, zQuZ<System.String>>();
+		OZList<System.String> arMaster = null;
+		HashMap<System.String, OZList<System.String>> hasDetailCheck = new HashMap<System.String, OZList<System.String>>();
 		if (pSets != null)
 		{
 			for (int i = 0; i < pSets.length(); i++)
@@ -1468,8 +1468,8 @@ internal class OZDataManager
 					loutputMeta0 = outputSetGrp0.GetMetaSet();
 					if (loutputMeta0.XMsq() == null)
 					{
-						fieldInfos = new zQuZ<DataFieldInfoPackage>();
-						zQuZ<OZField> pFields = pSet.getFieldList();
+						fieldInfos = new OZList<DataFieldInfoPackage>();
+						OZList<OZField> pFields = pSet.getFieldList();
 						for (int j = 0; j < pFields.length(); j++)
 						{
 							OZField pField = pFields.GetAt(j);
@@ -1486,10 +1486,10 @@ internal class OZDataManager
 					}
 					tempDM.AddDataSetGrp(outputSetGrp0);
 
-					zQuZ<System.String> lst1;
+					OZList<System.String> lst1;
 					if (!hasDetailCheck.containsKey(szMaster))
 					{
-						lst1 = new zQuZ<System.String>();
+						lst1 = new OZList<System.String>();
 						hasDetailCheck.put(szMaster, lst1);
 					}
 					else
@@ -1544,7 +1544,7 @@ internal class OZDataManager
 	}
 }
 
-private static void MakeDataSetFromJSON(JSONArray record_nodes, HashMap<System.String, zQuZ<System.String>> hasDetailCheck, System.String dataSetName, VirtualIDataModule dm)
+private static void MakeDataSetFromJSON(JSONArray record_nodes, HashMap<System.String, OZList<System.String>> hasDetailCheck, System.String dataSetName, VirtualIDataModule dm)
 {
 	try
 	{
@@ -1562,12 +1562,12 @@ private static void MakeDataSetFromJSON(JSONArray record_nodes, HashMap<System.S
 			return ;
 		}
 		
-		zQuZ<DataFieldInfoPackage> fList = meta.XMsq();
+		OZList<DataFieldInfoPackage> fList = meta.XMsq();
 		int listSize = fList.GetCount();
 		
 		if (listSize > 0)
 		{
-			zQuZ<System.String> detList = null;
+			OZList<System.String> detList = null;
 			if (hasDetailCheck.containsKey(dataSetName))
 			{
 				detList = hasDetailCheck.get(dataSetName);
@@ -1757,14 +1757,14 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 	// An empty null mark turns off null matching, so every cell is converted as data.
 	bool doNull = ((nullString.Length == 0)?false:true);
 	
-	zQuZ<System.String> partial_col = new zQuZ<System.String>();
+	OZList<System.String> partial_col = new OZList<System.String>();
 	
-	zQuZ<OZDataSet> dataSets = pInfo.m_pSets;
+	OZList<OZDataSet> dataSets = pInfo.m_pSets;
 	// All sets are read from the same reader in order. A set ends at a line holding only the set
 	// separator.
 	for (int ioi = 0; ioi < dataSets.size(); )
 	{
-		zQuZ<System.String> d = new zQuZ<System.String>();
+		OZList<System.String> d = new OZList<System.String>();
 		bool doRevision = false;
 		
 		// Rows are rejoined only for plain files with no header rows and no quoting, where a row
@@ -1776,7 +1776,7 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 		
 		OZDataSet pDataSet = dataSets.get(ioi);
 		ioi++;
-		zQuZ<OZField> fields = pDataSet.getFieldList();
+		OZList<OZField> fields = pDataSet.getFieldList();
 
 		int i;
 		OZField f;
@@ -1797,7 +1797,7 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 		IMetaSet outMeta = outGrp.GetMetaSet();
 		int col_count = 0;
 		IntArrayList fields1 = new IntArrayList();
-		zQuZ<System.String> alNames = new zQuZ<System.String>();
+		OZList<System.String> alNames = new OZList<System.String>();
 		
 		if (outMeta.XMsq() == null)
 		{
@@ -1897,7 +1897,7 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 				}
 			}
 
-			zQuZ<DataFieldInfoPackage> outFields = new zQuZ<DataFieldInfoPackage>();
+			OZList<DataFieldInfoPackage> outFields = new OZList<DataFieldInfoPackage>();
 			for (int j = 0; j < col_count; j++)
 			{
 				DataFieldInfoPackage pFInfo = new DataFieldInfoPackage();
@@ -1925,7 +1925,7 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 		partial_col.RemoveAll();
 		if (col_count > 0)
 		{
-			zQuZ<System.String> lineBuf = null;
+			OZList<System.String> lineBuf = null;
 			System.String value;
 			
 			bool isEndRow = false;
@@ -2102,13 +2102,13 @@ public static void makeIDataModuleFromCSVData(OZCSVDataInfo pInfo, FrameStringRe
 	}
 }
 
-private static void makeIDataModuleFromMeta(zQuZ<OZDataSet> sets, VirtualIDataModule dm, HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck)
+private static void makeIDataModuleFromMeta(OZList<OZDataSet> sets, VirtualIDataModule dm, HashMap<System.String, OZList<OZDataSet>> hasDetailCheck)
 {
 	for (int i = 0; i < sets.size(); i++)
 	{
 		OZDataSet dataset = sets.get(i);
 		
-		zQuZ<OZDataSet> lst1 = null;
+		OZList<OZDataSet> lst1 = null;
 		System.String masterSetName = dataset.getMasterSetName();
 		// Detail sets are indexed under their master name. Top-level sets are not added to the
 		// map.
@@ -2116,7 +2116,7 @@ private static void makeIDataModuleFromMeta(zQuZ<OZDataSet> sets, VirtualIDataMo
 		{
 			if (hasDetailCheck.containsKey(masterSetName) == false)
 			{
-				lst1 = new zQuZ<OZDataSet>();
+				lst1 = new OZList<OZDataSet>();
 				hasDetailCheck.put(masterSetName, lst1);
 			}
 			else
@@ -2138,10 +2138,10 @@ private static void makeIDataModuleFromMeta(zQuZ<OZDataSet> sets, VirtualIDataMo
 		IMetaSet meta = outDSG.GetMetaSet();
 		if (meta.XMsq() == null)
 		{
-			zQuZ<OZField> fields = dataset.getFieldList();
+			OZList<OZField> fields = dataset.getFieldList();
 			OZField field;
 			int size = fields.size();
-			zQuZ<DataFieldInfoPackage> fieldInfos = new zQuZ<DataFieldInfoPackage>();
+			OZList<DataFieldInfoPackage> fieldInfos = new OZList<DataFieldInfoPackage>();
 			for (int j = 0; j < size; j++)
 			{
 				field = fields.get(j);
@@ -2158,7 +2158,7 @@ private static void makeIDataModuleFromMeta(zQuZ<OZDataSet> sets, VirtualIDataMo
 	}
 }
 
-private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePath, OZDataSet dataset, oz.cframework.cp.client.xml.OZXPath plDomStart, VirtualIDataModule dm, HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck)
+private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePath, OZDataSet dataset, oz.cframework.cp.client.xml.OZXPath plDomStart, VirtualIDataModule dm, HashMap<System.String, OZList<OZDataSet>> hasDetailCheck)
 {
 	OZDataSetGroup outDSG = dm.GetDataSetGrp(dataset.getName());
 	if (outDSG == null)
@@ -2183,9 +2183,9 @@ private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePa
 	// path after the master's base path.
 	oz.cframework.cp.client.xml.OZNodeList records = plDomStart.selectNodeList(strBasePath);
 	
-	zQuZ<OZField> fields = dataset.getFieldList();
+	OZList<OZField> fields = dataset.getFieldList();
 	int size = fields.size();
-	zQuZ<System.String> fieldpaths = new zQuZ<System.String>();
+	OZList<System.String> fieldpaths = new OZList<System.String>();
 	
 	IntArrayList paramTypes = new IntArrayList();
 	for (int i = 0; i < size; i++)
@@ -2224,7 +2224,7 @@ private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePa
 	
 	if (hasDetailCheck.containsKey(dataset.getName()))
 	{
-		zQuZ<OZDataSet> details = hasDetailCheck.get(dataset.getName());
+		OZList<OZDataSet> details = hasDetailCheck.get(dataset.getName());
 		int detailSize = details.size();
 		for (int j = 0; j < detailSize; j++)
 		{
@@ -2261,7 +2261,7 @@ private static void makeIDataModuleFromXMLDataServiceSet(System.String strBasePa
 
 public static void makeIDataModuleFromXMLDataService(OZXMLDataInfo xmlInfo, oz.cframework.cp.client.xml.OZXPath pDocument, VirtualIDataModule dm)
 {
-	HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck = new HashMap<System.String, zQuZ<OZDataSet>>();
+	HashMap<System.String, OZList<OZDataSet>> hasDetailCheck = new HashMap<System.String, OZList<OZDataSet>>();
 	oz.cframework.cp.client.xml.OZXPath plDomStart = pDocument;
 	
 	makeIDataModuleFromMeta(xmlInfo.m_pSets, dm, hasDetailCheck);
@@ -2278,7 +2278,7 @@ public static void makeIDataModuleFromXMLDataService(OZXMLDataInfo xmlInfo, oz.c
 	return ;
 }
 
-private static void makeIDataModuleFromJSONDataServiceSet(System.String strBasePath, OZDataSet dataset, JSONValue plDomStart, VirtualIDataModule dm, HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck)
+private static void makeIDataModuleFromJSONDataServiceSet(System.String strBasePath, OZDataSet dataset, JSONValue plDomStart, VirtualIDataModule dm, HashMap<System.String, OZList<OZDataSet>> hasDetailCheck)
 {
 	OZDataSetGroup outDSG = dm.GetDataSetGrp(dataset.getName());
 	if (outDSG == null)
@@ -2299,7 +2299,7 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 		return ;
 	}
 
-	zQuZ<JSONObject> records = new zQuZ<JSONObject>();
+	OZList<JSONObject> records = new OZList<JSONObject>();
 	// "$" means the start node itself, or every object element when the start node is an array.
 	if (System.String.Equals(strBasePath, "$"))
 	{
@@ -2345,10 +2345,10 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 	}
 	
 	int count = records.GetCount();
-	zQuZ<OZField> fields = dataset.getFieldList();
+	OZList<OZField> fields = dataset.getFieldList();
 	int size = fields.size();
 	
-	zQuZ<System.String[]> jsonpathsArray = new zQuZ<System.String[]>();
+	OZList<System.String[]> jsonpathsArray = new OZList<System.String[]>();
 	
 	OZField field;
 	System.String[] jsonpaths;
@@ -2390,7 +2390,7 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 	
 	if (hasDetailCheck.containsKey(dataset.getName()))
 	{
-		zQuZ<OZDataSet> details = hasDetailCheck.get(dataset.getName());
+		OZList<OZDataSet> details = hasDetailCheck.get(dataset.getName());
 		int detailSize = details.size();
 		for (int j = 0; j < detailSize; j++)
 		{
@@ -2430,7 +2430,7 @@ private static void makeIDataModuleFromJSONDataServiceSet(System.String strBaseP
 /// <param name="dm"></param>
 public static void makeIDataModuleFromJSONData(OZJSONDataInfo jsonInfo, System.String strJsonData, VirtualIDataModule dm)
 {
-	HashMap<System.String, zQuZ<OZDataSet>> hasDetailCheck = new HashMap<System.String, zQuZ<OZDataSet>>();
+	HashMap<System.String, OZList<OZDataSet>> hasDetailCheck = new HashMap<System.String, OZList<OZDataSet>>();
 
 	if (StdLib.IsEmpty(strJsonData) == true)
 	{

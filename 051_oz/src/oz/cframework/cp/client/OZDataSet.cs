@@ -7,9 +7,9 @@ namespace oz.cframework.cp.client
 {
 	class OZDataSet : OZJNIEnable 
 	{
-		private zQuZ<OZField> fields;
-		private zQuZ<OZJNIEnable> calFields;
-		private zQuZ<OZJNIEnable> ws_dacs;
+		private OZList<OZField> fields;
+		private OZList<OZJNIEnable> calFields;
+		private OZList<OZJNIEnable> ws_dacs;
 		/// <summary>
 		/// The map keeps the first field added under each name, so lookups find the earliest of
 		/// duplicate names.
@@ -18,8 +18,8 @@ namespace oz.cframework.cp.client
 		public OZDataSet()
 		{
 			attr_list = new CJOZAttributeList();
-			fields = new zQuZ<OZField>();
-			ws_dacs = new zQuZ<OZJNIEnable>();
+			fields = new OZList<OZField>();
+			ws_dacs = new OZList<OZJNIEnable>();
 			
 		}
 		
@@ -35,7 +35,7 @@ namespace oz.cframework.cp.client
 		/// Iterates backwards so the first field of a duplicate name is put last and wins in the
 		/// map; the existing map is not cleared first.
 		/// </summary>
-		public void setFieldList(zQuZ<OZField> _fields)
+		public void setFieldList(OZList<OZField> _fields)
 		{
 			fields = _fields;
 			for(int i = fields.size() -1 ; i >= 0; i--)
@@ -44,17 +44,17 @@ namespace oz.cframework.cp.client
 			}
 		}
 		
-		public zQuZ<OZField> getFieldList()
+		public OZList<OZField> getFieldList()
 		{
 			return fields;
 		}
 
-		public void setCalFieldList(zQuZ<OZJNIEnable> _fields)
+		public void setCalFieldList(OZList<OZJNIEnable> _fields)
 		{
 			calFields = _fields;
 		}
 		
-		public zQuZ<OZJNIEnable> getCalFieldList()
+		public OZList<OZJNIEnable> getCalFieldList()
 		{
 			return calFields;
 		}
@@ -151,12 +151,12 @@ namespace oz.cframework.cp.client
 			ws_dacs.add(dac);
 		}
 
-		public void setWSDacList(zQuZ<OZJNIEnable> _list)
+		public void setWSDacList(OZList<OZJNIEnable> _list)
 		{
 			ws_dacs = _list;
 		}
 
-		public zQuZ<OZJNIEnable> getWSDacList()
+		public OZList<OZJNIEnable> getWSDacList()
 		{
 			return ws_dacs;
 		}

@@ -6,8 +6,8 @@ namespace oz.cframework.cp.client
 {
 	class OZDataStore : OZJNIEnable 
 	{
-		private zQuZ<OZDataSet> m_pSets;
-		private zQuZ<OZAction> m_pActions;
+		private OZList<OZDataSet> m_pSets;
+		private OZList<OZAction> m_pActions;
 
 		/// <summary>
 		/// A store without a name is called "temp" until read() loads the attributes from the
@@ -20,20 +20,20 @@ namespace oz.cframework.cp.client
 
 		public OZDataStore(string _strName)
 		{
-			m_pSets 		= new zQuZ<OZDataSet>();
-			m_pActions 		= new zQuZ<OZAction>();
+			m_pSets 		= new OZList<OZDataSet>();
+			m_pActions 		= new OZList<OZAction>();
 			attr_list		= new CJOZAttributeList();
 			
 			attr_list.put("NAME", _strName);
 		}
 
 
-		public zQuZ<OZDataSet> getDataSetList()
+		public OZList<OZDataSet> getDataSetList()
 		{
 			return m_pSets;
 		}
 
-		public zQuZ<OZAction> getActionList()
+		public OZList<OZAction> getActionList()
 		{
 			return m_pActions;
 		}
@@ -43,7 +43,7 @@ namespace oz.cframework.cp.client
 			m_pSets.add(dset_rc);
 		}
 
-		public void addSetList(zQuZ<OZDataSet> rhs)
+		public void addSetList(OZList<OZDataSet> rhs)
 		{
 		    for( int i = 0 ; i < rhs.size() ; ++i )
 		        addSet(rhs.get(i));

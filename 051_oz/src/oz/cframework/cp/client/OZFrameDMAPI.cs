@@ -170,7 +170,7 @@ namespace oz.cframework.cp.client
         /*
         * Applet전용 메소드 <br>
         */
-        public IReportStream getFXDataModule(CJParameterModelList parameters, int nID, int thread_index, int dmType, int idx, String enc, zQuZ<OZDataSet> pSets)
+        public IReportStream getFXDataModule(CJParameterModelList parameters, int nID, int thread_index, int dmType, int idx, String enc, OZList<OZDataSet> pSets)
         {
             IReportStream report_rc;
             CJDataInputStream iStream = null;
@@ -431,7 +431,7 @@ namespace oz.cframework.cp.client
          * Applet전용 메소드 <br>
          */
         public IReportStream getFXDataModule(byte[] pData,
-            int nLength, int nID, int thread_index, int dmType, int idx,  zQuZ<OZDataSet> pSets, CJParameterModelList _params)
+            int nLength, int nID, int thread_index, int dmType, int idx,  OZList<OZDataSet> pSets, CJParameterModelList _params)
         {
             IReportStream report_rc;
             CJDataInputStream iStream = null;
@@ -466,7 +466,7 @@ namespace oz.cframework.cp.client
          * Applet전용 메소드 <br>
          */
         private IReportStream getFXDataModule_(int nType, 
-            ref CJDataInputStream refIn, int nID, int thread_index, int dmType, int idx,  zQuZ<OZDataSet> pSets, CJParameterModelList _params, String strCharSet)
+            ref CJDataInputStream refIn, int nID, int thread_index, int dmType, int idx,  OZList<OZDataSet> pSets, CJParameterModelList _params, String strCharSet)
         {
             CJDataInputStream iStream = refIn;
             IReportStream result = null;
@@ -1293,8 +1293,8 @@ namespace oz.cframework.cp.client
                                     int idx,
                                     String dsrc_hash_key, string strSDMHostParam, string strBaselineDatetime)
         {
-            zQuZ<String> invalidDataset = new zQuZ<String>();
-            zQuZ<zMaxRow> maxList = new zQuZ<zMaxRow>();
+            OZList<String> invalidDataset = new OZList<String>();
+            OZList<zMaxRow> maxList = new OZList<zMaxRow>();
             
             return getDataModule(nID, itemName, categoryName, parameters,
                                 doCompress, doForceRefresh, dmType, 
@@ -1321,8 +1321,8 @@ namespace oz.cframework.cp.client
                String categoryName, CJParameterModelList parameters,
                bool doCompress, bool doForceRefresh, int dmType,
                int fetchMode,
-               zQuZ<String> invalidDataset,
-               zQuZ<zMaxRow> maxList, int cacheDMType,
+               OZList<String> invalidDataset,
+               OZList<zMaxRow> maxList, int cacheDMType,
                int idx,
                String dsrc_hash_key, string strSDMHostParam)
         {
@@ -1347,8 +1347,8 @@ namespace oz.cframework.cp.client
                         String categoryName, CJParameterModelList parameters,
                         bool doCompress,
                         bool doForceRefresh, int dmType, int fetchMode,
-                        zQuZ<String> invalidDataset,
-                        zQuZ<zMaxRow> maxList,
+                        OZList<String> invalidDataset,
+                        OZList<zMaxRow> maxList,
                         int cacheDMType, int idx, String dsrc_hash_key, string strSDMHostParam,
                         string strBaselineDatetime)
         {
@@ -1489,8 +1489,8 @@ namespace oz.cframework.cp.client
                         String categoryName, CJParameterModelList parameters,
                         bool doCompress, bool doForceRefresh, int dmType,
                         int fetchMode,
-                        zQuZ<String> invalidDataset,
-                        zQuZ<zMaxRow> maxList, int cacheDMType,
+                        OZList<String> invalidDataset,
+                        OZList<zMaxRow> maxList, int cacheDMType,
                         IReportStream hcdmx_rc, int idx, String dsrc_hash_key, string strSDMHostParam)
         {
             return getDataModule(nID, thread_index, itemName, categoryName, parameters, doCompress, doForceRefresh, dmType, fetchMode, invalidDataset, maxList, cacheDMType, hcdmx_rc, idx, dsrc_hash_key, strSDMHostParam, "");
@@ -1515,8 +1515,8 @@ namespace oz.cframework.cp.client
             String categoryName, CJParameterModelList parameters,
             bool doCompress, bool doForceRefresh, int dmType,
             int fetchMode,
-            zQuZ<String> invalidDataset,
-            zQuZ<zMaxRow> maxList, int cacheDMType,
+            OZList<String> invalidDataset,
+            OZList<zMaxRow> maxList, int cacheDMType,
             IReportStream hcdmx_rc, int idx, String dsrc_hash_key, string strSDMHostParam, string strBaselineDatetime)
         {
             FrameworkRequestDataModule message = null;

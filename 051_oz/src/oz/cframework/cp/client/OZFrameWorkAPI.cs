@@ -65,10 +65,10 @@ namespace oz.cframework.cp.client
             }
         }
 
-        public zQuZ<CJDataInputStream> getDirectItems(int nStartIndex, ref int nOKCount, zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
+        public OZList<CJDataInputStream> getDirectItems(int nStartIndex, ref int nOKCount, OZList<string> _itemNames, CIntArrayEx _itemTypes, OZList<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
         {
             int length = _itemNames.GetCount();
-            zQuZ<string> itemIDs= new zQuZ<string>(length);
+            OZList<string> itemIDs= new OZList<string>(length);
             CLongArrayEx modifiedTimes= new CLongArrayEx(length);
             CBooleanArray compress = new CBooleanArray(length);
             CBooleanArray objStreams = new CBooleanArray(length);
@@ -80,8 +80,8 @@ namespace oz.cframework.cp.client
                 objStreams.set(i, false);
             }
             CIntArrayEx errorCodes= new CIntArrayEx(length);
-            zQuZ<string> errorMsgs= new zQuZ<string>(length);
-            zQuZ<CJDataInputStream> itemStreams = getItemsEx(nStartIndex, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, null,_strBaselineDatetime);
+            OZList<string> errorMsgs= new OZList<string>(length);
+            OZList<CJDataInputStream> itemStreams = getItemsEx(nStartIndex, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, null,_strBaselineDatetime);
             // Only the first nOKCount entries are checked, using the count getItemsEx gave back. A
             // message that is null or empty counts as success.
             for (int i = 0; i < nOKCount; ++i)
@@ -96,9 +96,9 @@ namespace oz.cframework.cp.client
             }
             return itemStreams;
         }
-        zQuZ<CJDataInputStream> getItemsEx(int nStartIndex, ref int nOKCount
-			, zQuZ<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
-			, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs)
+        OZList<CJDataInputStream> getItemsEx(int nStartIndex, ref int nOKCount
+			, OZList<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
+			, CIntArrayEx _pErrorCodes, OZList<string> _pErrorMsgs)
         {
             // This uses no cache keys and an empty baseline datetime.
             return getItemsEx(nStartIndex, ref nOKCount, _pItemIDs, _pModifiedTimes, _pIsCompress, _pIsObjStreams, _pErrorCodes, _pErrorMsgs, null, "");
@@ -106,9 +106,9 @@ namespace oz.cframework.cp.client
 
 
 
-        zQuZ<CJDataInputStream> getItemsEx(int nStartIndex, ref int nOKCount
-			, zQuZ<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
-			, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs, zQuZ<string> _pLocalCacheKeys, string _strBaselineDatetime)
+        OZList<CJDataInputStream> getItemsEx(int nStartIndex, ref int nOKCount
+			, OZList<string> _pItemIDs, CLongArrayEx _pModifiedTimes, CBooleanArray _pIsCompress, CBooleanArray _pIsObjStreams
+			, CIntArrayEx _pErrorCodes, OZList<string> _pErrorMsgs, OZList<string> _pLocalCacheKeys, string _strBaselineDatetime)
 		{
 			OZRepositoryRequestItem request = new OZRepositoryRequestItem();
 			OZRepositoryResponseItem response = null;
@@ -176,7 +176,7 @@ namespace oz.cframework.cp.client
 		{
 			int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            zQuZ<string> errorMsg= new zQuZ<string>(length);
+            OZList<string> errorMsg= new OZList<string>(length);
 			int nOKCount = 1;
 			// The caller's slot 0 seeds the request, so _rtnModifiedTime must hold at least one
 			// element. The server's time is written back to that same slot.
@@ -184,7 +184,7 @@ namespace oz.cframework.cp.client
 			
 			// The one-element arrays mirror the batch call, with object streams off and
 			// compression as the caller chose.
-			CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new zQuZ<string>(length, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+			CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new OZList<string>(length, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
 				, modifiedTimes, new CBooleanArray(length, _bDoCompress), new CBooleanArray(length, false), errorCode, errorMsg, null, _strBaselineDatetime).get(0);
 			
             if (errorMsg.get(0) != null && StringUtil.length(errorMsg.get(0)) > 0)
@@ -201,11 +201,11 @@ namespace oz.cframework.cp.client
             String _strLocalCacheKey = makeLocalCacheKey(strCategoryName, _strItemName, false);
 			int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            zQuZ<string> errorMsg= new zQuZ<string>(length);
+            OZList<string> errorMsg= new OZList<string>(length);
 			int nOKCount = 1;
 			CLongArrayEx modifiedTimes= new CLongArrayEx(length, _rtnModifiedTime.get(0));
 
-            CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+            CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new OZList<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
                , modifiedTimes, new CBooleanArray(1, _bDoCompress), new CBooleanArray(1, false), errorCode, errorMsg, null, _strBaselineDatetime).get(0);
 
 			// No error check is made here, so the caller gets whatever stream slot 0 holds even
@@ -214,15 +214,15 @@ namespace oz.cframework.cp.client
 			return itemStream;
 		}
 
-		public zQuZ<CJDataInputStream> getDirectItems2(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems)
+		public OZList<CJDataInputStream> getDirectItems2(OZList<string> _itemNames, CIntArrayEx _itemTypes, OZList<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems)
 		{
             return getDirectItems2(_itemNames, _itemTypes, _categoryNames, _rtnModifiedTimes, _compressItems, "");
         }
-        public zQuZ<CJDataInputStream> getDirectItems2(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
+        public OZList<CJDataInputStream> getDirectItems2(OZList<string> _itemNames, CIntArrayEx _itemTypes, OZList<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, CBooleanArray _compressItems, string _strBaselineDatetime)
         {
             int tempLength = _itemNames.GetCount();
-            zQuZ<string> categoryArray = new zQuZ<string>(tempLength);
-            zQuZ<string> itemKeyArray = new zQuZ<string>(tempLength);
+            OZList<string> categoryArray = new OZList<string>(tempLength);
+            OZList<string> itemKeyArray = new OZList<string>(tempLength);
             for (int i = 0; i < tempLength; ++i)
             {
                 String strCategoryName = checkCategoryName(_categoryNames.get(i));
@@ -233,7 +233,7 @@ namespace oz.cframework.cp.client
             }
 
             int length = _itemNames.GetCount();
-            zQuZ<string> itemIDs= new zQuZ<string>(length);
+            OZList<string> itemIDs= new OZList<string>(length);
             CLongArrayEx modifiedTimes= new CLongArrayEx(length);
             CBooleanArray compress = new CBooleanArray(length);
             CBooleanArray objStreams = new CBooleanArray(length);
@@ -248,9 +248,9 @@ namespace oz.cframework.cp.client
             }
 
             CIntArrayEx errorCodes= new CIntArrayEx(length);
-            zQuZ<string> errorMsgs= new zQuZ<string>(length);
+            OZList<string> errorMsgs= new OZList<string>(length);
 			int nOKCount = length;
-            zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray,_strBaselineDatetime);
+            OZList<CJDataInputStream> itemStreams = getItemsEx(0, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray,_strBaselineDatetime);
             for (int i=0; i<length; ++i)
 			{
                 // Any non-empty message aborts the whole batch here. The
@@ -274,11 +274,11 @@ namespace oz.cframework.cp.client
 		{
 			int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            zQuZ<string> errorMsg= new zQuZ<string>(length);
+            OZList<string> errorMsg= new OZList<string>(length);
 			int nOKCount = 1;
 			CLongArrayEx modifiedTimes= new CLongArrayEx(length, _rtnModifiedTime.get(0));
 
-            CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+            CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new OZList<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
                , modifiedTimes, new CBooleanArray(1, true), new CBooleanArray(1, true), errorCode, errorMsg,null, _strBaselineDatetime).get(0);
 
 			// Errors are neither thrown nor logged here. Slot 0 of the caller's array is
@@ -294,25 +294,25 @@ namespace oz.cframework.cp.client
 			
             int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            zQuZ<string> errorMsg= new zQuZ<string>(length);
+            OZList<string> errorMsg= new OZList<string>(length);
 			int nOKCount = 1;
 			CLongArrayEx modifiedTimes= new CLongArrayEx(length, _rtnModifiedTime.get(0));
             
-			CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new zQuZ<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
-				, modifiedTimes, new CBooleanArray(1, true), new CBooleanArray(1, true), errorCode, errorMsg, new zQuZ<string>(1,_strLocalCacheKey), _strBaselineDatetime).get(0);
+			CJDataInputStream itemStream = getItemsEx(0, ref nOKCount, new OZList<string>(1, makeNewItemID(checkCategoryName(_strCategoryName), _strItemName))
+				, modifiedTimes, new CBooleanArray(1, true), new CBooleanArray(1, true), errorCode, errorMsg, new OZList<string>(1,_strLocalCacheKey), _strBaselineDatetime).get(0);
 
 			_rtnModifiedTime.set(0, modifiedTimes.get(0));
 			return itemStream;
 		}
 
-		public zQuZ<CJDataInputStream> getOZDataInfo_streams(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes)
+		public OZList<CJDataInputStream> getOZDataInfo_streams(OZList<string> _itemNames, CIntArrayEx _itemTypes, OZList<string> _categoryNames, CLongArrayEx _rtnModifiedTimes)
 		{
             return getOZDataInfo_streams(_itemNames, _itemTypes, _categoryNames, _rtnModifiedTimes, "");
         }
-        public zQuZ<CJDataInputStream> getOZDataInfo_streams(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, string _strBaselineDatetime)
+        public OZList<CJDataInputStream> getOZDataInfo_streams(OZList<string> _itemNames, CIntArrayEx _itemTypes, OZList<string> _categoryNames, CLongArrayEx _rtnModifiedTimes, string _strBaselineDatetime)
 		{
             int length = _itemNames.GetCount();
-            zQuZ<string> itemIDs= new zQuZ<string>(length);
+            OZList<string> itemIDs= new OZList<string>(length);
             CLongArrayEx modifiedTimes= new CLongArrayEx(length);
             CBooleanArray compress = new CBooleanArray(length);
             CBooleanArray objStreams = new CBooleanArray(length);
@@ -326,9 +326,9 @@ namespace oz.cframework.cp.client
                 objStreams.set(i, true);                
             }
             CIntArrayEx errorCodes= new CIntArrayEx(length);
-            zQuZ<string> errorMsgs= new zQuZ<string>(length);
+            OZList<string> errorMsgs= new OZList<string>(length);
 			int nOKCount = length;
-			zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs,null, _strBaselineDatetime);
+			OZList<CJDataInputStream> itemStreams = getItemsEx(0, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs,null, _strBaselineDatetime);
 			for (int i=0; i<length; ++i)
 			{
                 // For data-info batches, failures are only logged. Every slot's modified time is
@@ -344,15 +344,15 @@ namespace oz.cframework.cp.client
 			return itemStreams;
 		}
 
-		public zQuZ<CJDataInputStream> getOZDataInfo_streams2(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes)
+		public OZList<CJDataInputStream> getOZDataInfo_streams2(OZList<string> _itemNames, CIntArrayEx _itemTypes, OZList<string> _categoryNames, CLongArrayEx _rtnModifiedTimes)
 		{
             return getOZDataInfo_streams2(_itemNames, _itemTypes, _categoryNames, _rtnModifiedTimes, "");
         }
-        public zQuZ<CJDataInputStream> getOZDataInfo_streams2(zQuZ<string> _itemNames, CIntArrayEx _itemTypes, zQuZ<string> _categoryNames, CLongArrayEx _rtnModifiedTimes,string _strBaselineDatetime)
+        public OZList<CJDataInputStream> getOZDataInfo_streams2(OZList<string> _itemNames, CIntArrayEx _itemTypes, OZList<string> _categoryNames, CLongArrayEx _rtnModifiedTimes,string _strBaselineDatetime)
 		{
             int tempLength = _itemNames.GetCount();
-            zQuZ<string> categoryArray = new zQuZ<string>(tempLength);
-            zQuZ<string> itemKeyArray = new zQuZ<string>(tempLength);
+            OZList<string> categoryArray = new OZList<string>(tempLength);
+            OZList<string> itemKeyArray = new OZList<string>(tempLength);
             for (int i = 0; i < tempLength; ++i)
             {
                 String strCategoryName = checkCategoryName(_categoryNames.get(i));
@@ -363,7 +363,7 @@ namespace oz.cframework.cp.client
             }
 
 			int length = _itemNames.GetCount();
-            zQuZ<string> itemIDs= new zQuZ<string>(length);
+            OZList<string> itemIDs= new OZList<string>(length);
             CLongArrayEx modifiedTimes= new CLongArrayEx(length);
             CBooleanArray compress = new CBooleanArray(length);
             CBooleanArray objStreams = new CBooleanArray(length);
@@ -375,9 +375,9 @@ namespace oz.cframework.cp.client
                 objStreams.set(i, true);                
             }
             CIntArrayEx errorCodes= new CIntArrayEx(length);
-            zQuZ<string> errorMsgs= new zQuZ<string>(length);
+            OZList<string> errorMsgs= new OZList<string>(length);
 			int nOKCount = length;
-            zQuZ<CJDataInputStream> itemStreams = getItemsEx(0, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray, _strBaselineDatetime);
+            OZList<CJDataInputStream> itemStreams = getItemsEx(0, ref nOKCount, itemIDs, modifiedTimes, compress, objStreams, errorCodes, errorMsgs, itemKeyArray, _strBaselineDatetime);
             for (int i=0; i<length; ++i)
 			{
                 if (errorMsgs.get(i) != null && errorCodes.get(i) != (int)ErrorCode.SUCCESS)
@@ -457,10 +457,10 @@ namespace oz.cframework.cp.client
 		{
             int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            zQuZ<string> errorMsg= new zQuZ<string>(length);
+            OZList<string> errorMsg= new OZList<string>(length);
 
             // The destroy flag is always true for single deletes. A failure is logged, not thrown.
-            deleteItemEx(new zQuZ<string>(1, _itemID), new CBooleanArray(1, true), "", errorCode, errorMsg);
+            deleteItemEx(new OZList<string>(1, _itemID), new CBooleanArray(1, true), "", errorCode, errorMsg);
 
 			if (errorMsg.get(0) != null && errorCode.get(0) != (int)ErrorCode.SUCCESS)
 			{
@@ -490,9 +490,9 @@ namespace oz.cframework.cp.client
 
 			int length = 1;
 			CIntArrayEx errorCode= new CIntArrayEx(length);
-            zQuZ<string> errorMsg= new zQuZ<string>(length);
+            OZList<string> errorMsg= new OZList<string>(length);
 			
-			zQuZ<string> newCategoryID = createCategoryEx(new zQuZ<string>(1, _strCategoryName), new zQuZ<string>(1, _parentCategoryID), "", errorCode, errorMsg);
+			OZList<string> newCategoryID = createCategoryEx(new OZList<string>(1, _strCategoryName), new OZList<string>(1, _parentCategoryID), "", errorCode, errorMsg);
 
 			return newCategoryID.get(0);
 		}
@@ -501,9 +501,9 @@ namespace oz.cframework.cp.client
         {
             int length = 1;
             CIntArrayEx errorCode= new CIntArrayEx(length);
-            zQuZ<string> errorMsg = new zQuZ<string>(length);
-            String itemID = createItemEx(new zQuZ<string>(1, _strItemName),new zQuZ<string>(1, _strItemDescription),new zQuZ<string>(1, _categoryID),
-                new CBooleanArray(1, true), new zQuZ<CJDataInputStream>(1, _jdis), _comment, errorCode, errorMsg).get(0);
+            OZList<string> errorMsg = new OZList<string>(length);
+            String itemID = createItemEx(new OZList<string>(1, _strItemName),new OZList<string>(1, _strItemDescription),new OZList<string>(1, _categoryID),
+                new CBooleanArray(1, true), new OZList<CJDataInputStream>(1, _jdis), _comment, errorCode, errorMsg).get(0);
 
 			// The returned ID is handed back even when an error was logged.
 			if (errorMsg.get(0) != null && errorCode.get(0) != (int)ErrorCode.SUCCESS)
@@ -514,8 +514,8 @@ namespace oz.cframework.cp.client
             return itemID;
         }
 
-        zQuZ<string> createItemEx(zQuZ<string> _pItemNames, zQuZ<string> _pDescriptions, zQuZ<string> _pCategoryIDs,
-			CBooleanArray _pIsCompress, zQuZ<CJDataInputStream> _pItemStreams, string _strComment, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs) 
+        OZList<string> createItemEx(OZList<string> _pItemNames, OZList<string> _pDescriptions, OZList<string> _pCategoryIDs,
+			CBooleanArray _pIsCompress, OZList<CJDataInputStream> _pItemStreams, string _strComment, CIntArrayEx _pErrorCodes, OZList<string> _pErrorMsgs) 
 		{
 			OZRepositoryRequestItem request = new OZRepositoryRequestItem();
 			OZRepositoryResponseItem response = null;
@@ -548,8 +548,8 @@ namespace oz.cframework.cp.client
 			}			
 		}
 		
-		zQuZ<string> createCategoryEx(zQuZ<string> _pCategoryNames, zQuZ<string> _pParentCategoryIDs,
-			string _strComment, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs) 
+		OZList<string> createCategoryEx(OZList<string> _pCategoryNames, OZList<string> _pParentCategoryIDs,
+			string _strComment, CIntArrayEx _pErrorCodes, OZList<string> _pErrorMsgs) 
 		{
 			OZRepositoryRequestCategory request = new OZRepositoryRequestCategory();
 			OZRepositoryResponseCategory response = null;
@@ -580,7 +580,7 @@ namespace oz.cframework.cp.client
 		}
 
 
-		CBooleanArray deleteItemEx(zQuZ<string> _pItemIDs, CBooleanArray _pIsDestorys, string _strComment, CIntArrayEx _pErrorCodes, zQuZ<string> _pErrorMsgs) 
+		CBooleanArray deleteItemEx(OZList<string> _pItemIDs, CBooleanArray _pIsDestorys, string _strComment, CIntArrayEx _pErrorCodes, OZList<string> _pErrorMsgs) 
 		{
 			OZRepositoryRequestItem request = new OZRepositoryRequestItem();
 			OZRepositoryResponseItem response = null;
@@ -733,13 +733,13 @@ namespace oz.cframework.cp.client
     /// This is a typed alias, so long arrays can be passed where the signatures require
     /// CLongArrayEx.
     /// </summary>
-    internal class CLongArrayEx : zQuZ<long>
+    internal class CLongArrayEx : OZList<long>
     {
         public CLongArrayEx(){}
         public CLongArrayEx(int initialSize) : base(initialSize) { }
         public CLongArrayEx(int initialSize, long defaultValue) : base(initialSize, defaultValue) { }
         public CLongArrayEx(long[] initialArray) : base(initialArray) { }
-        public CLongArrayEx(zQuZ<long> source) : base(source) { } 
+        public CLongArrayEx(OZList<long> source) : base(source) { } 
         public CLongArrayEx(IEnumerable<long> source) : base(source) { }
     }
 }

@@ -8,7 +8,7 @@ namespace oz.cframework.cp.client {
     /// </summary>
     internal class OZWSDAC : OZJNIEnable {
 
-        private readonly zQuZ<OZWSInputField> inputFields = new zQuZ<OZWSInputField>();
+        private readonly OZList<OZWSInputField> inputFields = new OZList<OZWSInputField>();
 
         public OZWSDAC() {
             attr_list = new oz.client.util.CJOZAttributeList();

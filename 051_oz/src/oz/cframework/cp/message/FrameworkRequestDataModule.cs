@@ -57,12 +57,12 @@ namespace oz.cframework.cp.message{
                                             
     /* 업데이트 대상이 되는 DataSet 데이타 */
     public void     getInvalidDataSetList(CJList<string> s) { for(int i=0;i<invalidDataSet.GetCount();i++) s.AddTail(invalidDataSet.GetAt(i));}
-    public void     setInvalidDataSetList(zQuZ<string> s) { for(int i=0;i<s.GetCount();i++)invalidDataSet.AddTail(s.GetAt(i));}
+    public void     setInvalidDataSetList(OZList<string> s) { for(int i=0;i<s.GetCount();i++)invalidDataSet.AddTail(s.GetAt(i));}
 
     public void getMaxRow(CJList<MaxRowInfo> s){for(int i=0;i<maxRowList.GetCount();i++)s.AddTail(maxRowList.GetAt(i));}
 
 
-    public void     setMaxRow(zQuZ<MaxRowInfo> s) { for(int i=0;i<s.GetCount();i++)maxRowList.AddTail(s.GetAt(i));}
+    public void     setMaxRow(OZList<MaxRowInfo> s) { for(int i=0;i<s.GetCount();i++)maxRowList.AddTail(s.GetAt(i));}
 
     public void setCompress(bool v) { doCompress=v;}
 

@@ -12,9 +12,9 @@ namespace oz.cframework.cp.message
 	{
 		protected string compName;
 		protected string scriptcode;
-		protected zQuZ<string> dbFieldList;
-		protected zQuZ<string> compNames;
-		protected zQuZ<string> scriptcodes;
+		protected OZList<string> dbFieldList;
+		protected OZList<string> compNames;
+		protected OZList<string> scriptcodes;
 		public FrameworkRequestScript()
 		{
 			// The class name is sent with the message, so it must match the name the server
@@ -22,12 +22,12 @@ namespace oz.cframework.cp.message
 			setClassName("oz.framework.cp.message.FrameworkRequestScript");
 		}//FrameworkRequestScript
 
-		public zQuZ<string> getDBFieldList()
+		public OZList<string> getDBFieldList()
 		{
 			return dbFieldList;
 		}//getDBFieldList
 
-		public void setDBFieldList(zQuZ<string> s)
+		public void setDBFieldList(OZList<string> s)
 		{
 			dbFieldList = s;
 		}//setDBFieldList
@@ -52,22 +52,22 @@ namespace oz.cframework.cp.message
 			scriptcode = s;
 		}//setScriptCode
 
-		public zQuZ<string> getCompNames()
+		public OZList<string> getCompNames()
 		{
 			return compNames;
 		}//getCompNames
 
-		public void setCompNames(zQuZ<string> s)
+		public void setCompNames(OZList<string> s)
 		{
 			compNames = s;
 		}//setCompNames
 
-		public zQuZ<string> getScriptCodes()
+		public OZList<string> getScriptCodes()
 		{
 			return scriptcodes;
 		}//getScriptCodes
 
-		public void setScriptCodes(zQuZ<string> s)
+		public void setScriptCodes(OZList<string> s)
 		{
 			scriptcodes = s;
 		}//setScriptCodes

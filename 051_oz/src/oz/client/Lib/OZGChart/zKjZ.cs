@@ -56,7 +56,7 @@ namespace OZ.Client.Lib.OZGChart
             double Y1;
             int nLCount, nColumnCount, nTickTerm_Max;
 
-            zQuZ<zbjZ> pPts = null;
+            OZList<zbjZ> pPts = null;
 
             int i, nDepthCount;
             double fGridWidth_MultiColumn;
@@ -104,7 +104,7 @@ namespace OZ.Client.Lib.OZGChart
                 j = 1;
                 pPts = null;
                 if (nDepthCount > 1)
-                    pPts = new zQuZ<zbjZ>();
+                    pPts = new OZList<zbjZ>();
 
                 for (i = 0; i < nDepthCount; i++)
                 { 
@@ -315,7 +315,7 @@ namespace OZ.Client.Lib.OZGChart
                     j = 1;
                     pPts = null;
                     if (nDepthCount > 1)
-                        pPts = new zQuZ<zbjZ>();
+                        pPts = new OZList<zbjZ>();
 
                     for (i = 0; i < nDepthCount; i++)
                     {
@@ -712,7 +712,7 @@ namespace OZ.Client.Lib.OZGChart
         protected void drawZAxisLabel(zcjZ d)
         {
             zPlZ pLABEL, pLABEL_2;
-            zQuZ<zbjZ> pPts;
+            OZList<zbjZ> pPts;
             int i, j, k, nLCount, nDepthCount, nColumnCount, nTickTerm_Max;
             double XX2, Y2, Y2_COL;
 
@@ -751,7 +751,7 @@ namespace OZ.Client.Lib.OZGChart
                     j = 1;
                     pPts = null;
                     if (nDepthCount > 1)
-                        pPts = new zQuZ<zbjZ>();
+                        pPts = new OZList<zbjZ>();
 
                     for (i = 0; i < nDepthCount; i++)
                     {
@@ -1055,7 +1055,7 @@ namespace OZ.Client.Lib.OZGChart
                 j = 1;
                 pPts = null;
                 if (nDepthCount > 1)
-                    pPts = new zQuZ<zbjZ>();
+                    pPts = new OZList<zbjZ>();
 
                 for (i = 0; i < nDepthCount; i++)
                 {
@@ -2388,7 +2388,7 @@ namespace OZ.Client.Lib.OZGChart
                 X2 = d.xGibQ - xGmbQ.xDibQ - xQnbQ;
                 Y1 = d.xHibQ - xGmbQ.xFibQ - xZmbQ - xVnbQ;
                 double lValY = 0;
-                zQuZ<zbjZ> pPts;
+                OZList<zbjZ> pPts;
 
                 // Y grid lines are skipped when both Y axes exist, unless XXHq allows them. The
                 // reference lines below are drawn in either case.
@@ -2420,7 +2420,7 @@ namespace OZ.Client.Lib.OZGChart
                                 lValY = Y1 - Y2_COL;
                                 // One item per grid line, holding both segments, so they share one
                                 // colour and line style.
-                                pPts = new zQuZ<zbjZ>();
+                                pPts = new OZList<zbjZ>();
                                 pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                                 pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                                 xrmbQ.xqpbQ.Add(new z5kZ(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
@@ -2434,7 +2434,7 @@ namespace OZ.Client.Lib.OZGChart
                             lValY = Y1 - Y2_COL;
                             if (xlmbQ.XvSq())
                             {
-                                pPts = new zQuZ<zbjZ>();
+                                pPts = new OZList<zbjZ>();
                                 pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                                 pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                                 xrmbQ.xqpbQ.Add(new z5kZ(pPts, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
@@ -2446,7 +2446,7 @@ namespace OZ.Client.Lib.OZGChart
                                 {
                                     Y2_COL = calV(xinbQ, vIntervalLog * i2, xhnbQ);
                                     lValY = Y1 - Y2_COL;
-                                    pPts = new zQuZ<zbjZ>();
+                                    pPts = new OZList<zbjZ>();
                                     pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                                     pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                                     xrmbQ.xqpbQ.Add(new z5kZ(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
@@ -2461,7 +2461,7 @@ namespace OZ.Client.Lib.OZGChart
                                 if (vIntervalLog * i2 > xinbQ) continue;
                                 Y2_COL = calV(xinbQ, vIntervalLog * i2, xhnbQ);
                                 lValY = Y1 - Y2_COL;
-                                pPts = new zQuZ<zbjZ>();
+                                pPts = new OZList<zbjZ>();
                                 pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                                 pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                                 xrmbQ.xqpbQ.Add(new z5kZ(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
@@ -2488,7 +2488,7 @@ namespace OZ.Client.Lib.OZGChart
                             {
                                 if (xlmbQ.XvSq())
                                 {
-                                    pPts = new zQuZ<zbjZ>();
+                                    pPts = new OZList<zbjZ>();
                                     pPts.push(new zbjZ(X1, lValY, X2, lValY));
                                     pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                                     xrmbQ.xqpbQ.Add(new z5kZ(pPts, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
@@ -2502,7 +2502,7 @@ namespace OZ.Client.Lib.OZGChart
                                 nSubCount++;
                                 if (xlmbQ.XwSq())
                                 {
-                                    pPts = new zQuZ<zbjZ>();
+                                    pPts = new OZList<zbjZ>();
                                     pPts.push(new zbjZ(X1, lValY, X2, lValY));
                                     pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                                     xrmbQ.xqpbQ.Add(new z5kZ(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
@@ -2527,7 +2527,7 @@ namespace OZ.Client.Lib.OZGChart
                         // Y1 base values are added to the list just before the left xMnbQ
                         // reference line, and only when that line can be drawn.
                         drawY3DBaseValues(d, X1, X2, Y1, "Y1", 1);
-                        pPts = new zQuZ<zbjZ>();
+                        pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                         xrmbQ.xqpbQ.Add(new z5kZ(pPts, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
@@ -2537,7 +2537,7 @@ namespace OZ.Client.Lib.OZGChart
                     if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                     {
                         drawY3DBaseValues(d, X1, X2, Y1, "Y2", 1);
-                        pPts = new zQuZ<zbjZ>();
+                        pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                         xrmbQ.xqpbQ.Add(new z5kZ(pPts, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
@@ -2550,7 +2550,7 @@ namespace OZ.Client.Lib.OZGChart
                     lValY = Y1 - calV_CheckNaN(xinbQ, xMnbQ, xhnbQ);
                     if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                     {
-                        pPts = new zQuZ<zbjZ>();
+                        pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                         xrmbQ.xqpbQ.Add(new z5kZ(pPts, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
@@ -2559,7 +2559,7 @@ namespace OZ.Client.Lib.OZGChart
                     lValY = Y1 - calV_CheckNaN(xinbQ, xNnbQ, xhnbQ);
                     if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                     {
-                        pPts = new zQuZ<zbjZ>();
+                        pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                         xrmbQ.xqpbQ.Add(new z5kZ(pPts, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
@@ -2600,7 +2600,7 @@ namespace OZ.Client.Lib.OZGChart
                 // XStart is the front corner of the depth axis. Points move from it along the
                 // diagonal by their scaled value.
                 double XStart = XX2 - xVnbQ;
-                zQuZ<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
+                OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
                 if (pBaseValues == null)
                     return;
 
@@ -2673,7 +2673,7 @@ namespace OZ.Client.Lib.OZGChart
         {
             if (xlmbQ.XoSq())
             {
-                zQuZ<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
+                OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
                 if (pBaseValues == null)
                     return;
 
@@ -2737,7 +2737,7 @@ namespace OZ.Client.Lib.OZGChart
         /// </summary>
         protected void drawY3DBaseValues(zcjZ d, double X1, double X2, double Y1, string strAxis, int nType)
         {
-            zQuZ<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
+            OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
             if (pBaseValues == null)
                 return;
 
@@ -2761,7 +2761,7 @@ namespace OZ.Client.Lib.OZGChart
                         double lValY = Y1 - calV_CheckNaN(xinbQ, lVal, xhnbQ);
                         if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                         {
-                            zQuZ<zbjZ> pPts = new zQuZ<zbjZ>();
+                            OZList<zbjZ> pPts = new OZList<zbjZ>();
                             pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                             pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
                             xrmbQ.xqpbQ.Add(new z5kZ(pPts, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
@@ -2804,7 +2804,7 @@ namespace OZ.Client.Lib.OZGChart
         /// </summary>
         protected void drawBaseValues(zcjZ d, double X1, double X2, double Y1)
         {
-            zQuZ<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
+            OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
             if (pBaseValues == null)
                 return;
 

@@ -184,7 +184,7 @@ namespace oz.client.shape.cmd
 
             // The stored list holds numeric style codes as strings. The codes are turned back into
             // the names that SetChartCustomStyles accepts.
-            zQuZ<string> list = getChartProperty().XUNq();
+            OZList<string> list = getChartProperty().XUNq();
 
 			int count = list.GetCount();
 

@@ -22,7 +22,7 @@ namespace oz.client.shape.cmd
 
 			zajZ tmp_PointF = null;
 			string Result = "";
-			zQuZ<zajZ> pLine = getChartProperty().XHOq().xFpbQ;
+			OZList<zajZ> pLine = getChartProperty().XHOq().xFpbQ;
 			if (pLine == null)
 			{
 				Result = "";
@@ -72,7 +72,7 @@ namespace oz.client.shape.cmd
 			// An empty string keeps the current list but still redraws.
 			if (zYuZ.length(sValues) > 0)
 			{
-				zQuZ<zajZ> vc = new zQuZ<zajZ>();
+				OZList<zajZ> vc = new OZList<zajZ>();
 				string[] sAry = zmBZ.split(",", sValues);
 				int aMax = sAry.Length;
 				

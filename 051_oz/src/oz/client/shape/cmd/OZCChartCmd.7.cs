@@ -50,7 +50,7 @@ namespace oz.client.shape.cmd
         /// Splits on single spaces and drops empty pieces, so runs of spaces add no entries; "a  b"
         /// gives two items.
         /// </summary>
-        void SplitStringToArray(string str, zQuZ<string> strArray)
+        void SplitStringToArray(string str, OZList<string> strArray)
         {
             string[] strLst = StringUtil.split(" ", str);
             for (int i = 0; i < strLst.Length; i++)
@@ -211,7 +211,7 @@ namespace oz.client.shape.cmd
             // Entries are kept as strings and are not parsed as numbers here, so non-numeric text
             // is stored as given.
             string[] strList = StringUtil.split(",", str);
-            zQuZ<string> arrayStr = new zQuZ<string>();
+            OZList<string> arrayStr = new OZList<string>();
             for (int i = 0; i < strList.Length; i++)
             {
                 strList[i] = zString.Trim(strList[i]);
@@ -234,7 +234,7 @@ namespace oz.client.shape.cmd
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             string[] strList = StringUtil.split(",", str);
-            zQuZ<string> arrayStr = new zQuZ<string>();
+            OZList<string> arrayStr = new OZList<string>();
             for (int i = 0; i < strList.Length; i++)
             {
                 strList[i] = zString.Trim(strList[i]);
@@ -256,7 +256,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            zQuZ<string> arrayStr = getChartProperty().XOPq();
+            OZList<string> arrayStr = getChartProperty().XOPq();
             for (int i = 0; i < arrayStr.GetCount(); i++)
             {
                 if (i > 0)
@@ -271,7 +271,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            zQuZ<string> arrayStr = getChartProperty().XLPq();
+            OZList<string> arrayStr = getChartProperty().XLPq();
             for (int i = 0; i < arrayStr.GetCount(); i++)
             {
                 if (i > 0)

@@ -52,7 +52,7 @@ namespace oz.client.shape.cmd
 
       if (!(m_pComp is OZDataBand))
         return 0;
-      zQuZ<string> r = ((OZDataBand)m_pComp).X3Kq();
+      OZList<string> r = ((OZDataBand)m_pComp).X3Kq();
       if ((object)r != null)
         return r.GetCount();
       return 0;
@@ -406,7 +406,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp != null && m_pComp is OZDataBand)
       {
-        zQuZ<string> pList = ((OZDataBand)m_pComp).X62q();
+        OZList<string> pList = ((OZDataBand)m_pComp).X62q();
         if ((object)pList == null || pList.GetCount() == 0)
           return "";
 
@@ -427,10 +427,10 @@ namespace oz.client.shape.cmd
 
         ((OZDataBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
 
-        zQuZ<string> nameList = ((OZDataBand)m_pComp).X62q();
+        OZList<string> nameList = ((OZDataBand)m_pComp).X62q();
         string[] strVec = OZStringSplitter.split(",", str);
 
-        zQuZ<string> bndlist = new zQuZ<string>();
+        OZList<string> bndlist = new OZList<string>();
         for (int i = 0; i < strVec.Length; i++)
         {
           string trimstr = OZCmdMgr.Trim(strVec[i]);

@@ -112,7 +112,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp != null)
       {
-        zQuZ<string> pList = ((OZDataExpanderBand)m_pComp).X62q();
+        OZList<string> pList = ((OZDataExpanderBand)m_pComp).X62q();
         if ((object)pList == null || pList.GetCount() == 0)
           return "";
 
@@ -133,10 +133,10 @@ namespace oz.client.shape.cmd
 
         ((OZDataExpanderBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
 
-        zQuZ<string> nameList = ((OZDataExpanderBand)m_pComp).X62q();
+        OZList<string> nameList = ((OZDataExpanderBand)m_pComp).X62q();
         string[] strVec = OZStringSplitter.split(",", str);
 
-        zQuZ<string> bndlist = new zQuZ<string>();
+        OZList<string> bndlist = new OZList<string>();
         for (int i = 0; i < strVec.Length; i++)
         {
           string trimstr = OZCmdMgr.Trim(strVec[i]);

@@ -155,7 +155,7 @@ namespace oz.client.shape.cmd{
             OZStringWriter sb = new OZStringWriter();
             try
             {
-                zQuZ<string> arr = new zQuZ<string>();
+                OZList<string> arr = new OZList<string>();
                 while (true)
                 {
                     // Clear the array so each row starts without fields left over from the

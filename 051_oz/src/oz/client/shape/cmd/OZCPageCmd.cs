@@ -1579,7 +1579,7 @@ namespace oz.client.shape.cmd
 			JavaMap<string, int> label_heap = new JavaMap<string, int>();
 			zkBZ sb = new zkBZ();
 
-			zQuZ<z9lZ> comps = ((z9lZ)m_pComp).xmjbQ.XFkbq();
+			OZList<z9lZ> comps = ((z9lZ)m_pComp).xmjbQ.XFkbq();
 			int comp_count = comps.size();
 
 			for (int i = 0; i < comp_count; i++)
@@ -1764,7 +1764,7 @@ namespace oz.client.shape.cmd
 			// a part of this page are never listed.
 			if ((dwTypes & 1024u) != 0)
 			{
-				zQuZ<zAmZ> parameters = ((z9lZ)m_pComp).xmjbQ.X7kbq();
+				OZList<zAmZ> parameters = ((z9lZ)m_pComp).xmjbQ.X7kbq();
 				for (int i = 0; i < parameters.size(); i++)
 				{
 					zAmZ param = parameters.get(i);

@@ -65,7 +65,7 @@ namespace oz.client.shape.cmd
             {
                 int paintMode;
                 ZPluginPackageFile package;
-                zQuZ<ZOZBase> lst;
+                OZList<ZOZBase> lst;
                 int i;
                 OZCFormBase form;
                 ZOZFormBase formBase;
@@ -76,7 +76,7 @@ namespace oz.client.shape.cmd
                 if ((paintMode & 26) != 0)
                 {
                     package = ((ZOZRadio)m_pComp).XDYq();
-                    lst = new zQuZ<ZOZBase>();
+                    lst = new OZList<ZOZBase>();
                     package.getComponentsByType<ZOZBase>(52, lst);
                     for (i = 0; i < (int)lst.size(); i++)
                     {
@@ -108,7 +108,7 @@ namespace oz.client.shape.cmd
                 {
                     // In this branch this button is checked inside the loop when it is reached, so
                     // it stays unchecked if it is missing from the list.
-                    zQuZ<ZOZBase> lstCharts = ((z9lZ)m_pComp).xmjbQ.XFkbq();
+                    OZList<ZOZBase> lstCharts = ((z9lZ)m_pComp).xmjbQ.XFkbq();
                     for (int j = 0; j < (int)lstCharts.size(); j++)
                     {
                         ZOZBase pTmp = lstCharts.get(j);

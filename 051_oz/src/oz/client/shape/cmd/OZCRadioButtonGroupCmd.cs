@@ -185,11 +185,11 @@ namespace oz.client.shape.cmd {
             // The whole value string is split into a list once, and that same list is then offered
             // to every button in the group.
             String str = strV;
-            zQuZ<String> list = new zQuZ<String>();
+            OZList<String> list = new OZList<String>();
             ((OZRadioButtonGroup) m_pComp).parseMultiValue(str, list);
 
             bool isSetted = false;
-            zQuZ<OZAbstractShape> shapes = ((OZAbstractShape)m_pComp).getReport().XFkbq();
+            OZList<OZAbstractShape> shapes = ((OZAbstractShape)m_pComp).getReport().XFkbq();
             for (int i = 0; i < shapes.size(); i++) {
                 OZAbstractShape abstractShape = shapes.get(i);
                 if (abstractShape.getType() == 52) {
@@ -327,7 +327,7 @@ namespace oz.client.shape.cmd {
             // With no component the result is still valid JSON, an empty array.
             if (m_pComp == null) return "[]";
 
-            zQuZ<OZAbstractShape> shapes = ((OZRadioButtonGroup)m_pComp).getReport().XFkbq();
+            OZList<OZAbstractShape> shapes = ((OZRadioButtonGroup)m_pComp).getReport().XFkbq();
             OZCStringBuffer sb = new OZCStringBuffer();
 
             for (int i = 0; i < shapes.size(); i++) {
@@ -375,7 +375,7 @@ namespace oz.client.shape.cmd {
         public string GetItemsJSON() {
             if (m_pComp == null) return "[]";
 
-            zQuZ<OZAbstractShape> shapes = ((OZRadioButtonGroup)m_pComp).getReport().XFkbq();
+            OZList<OZAbstractShape> shapes = ((OZRadioButtonGroup)m_pComp).getReport().XFkbq();
             OZCStringBuffer sb = new OZCStringBuffer();
 
             for (int i = 0; i < shapes.size(); i++) {
@@ -505,7 +505,7 @@ namespace oz.client.shape.cmd {
 
             OZPage targPage = null, pPage = null;
             OZRadioButtonGroup pButtonsAll = null;
-            zQuZ<OZRadioButtonGroup> buttonGroups = doc.GetTemplate().X7kbq();
+            OZList<OZRadioButtonGroup> buttonGroups = doc.GetTemplate().X7kbq();
 
             bool isDone = false;
 
@@ -586,7 +586,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return false;
             ((OZAbstractShape)m_pComp).getReport().ThrowJSEventExcuteAllow(33156256);
 
-            zQuZ<OZAbstractShape> mShapes = ((OZAbstractShape)m_pComp).getReport().XFkbq();
+            OZList<OZAbstractShape> mShapes = ((OZAbstractShape)m_pComp).getReport().XFkbq();
             for (int i = 0; i < mShapes.size(); i++) {
                 OZAbstractShape abstractShape = mShapes.get(i);
                 if (abstractShape.getType() == 52) {
@@ -606,7 +606,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return;
             ((OZAbstractShape)m_pComp).getReport().ThrowJSEventExcuteAllow(33156256);
 
-            zQuZ<OZAbstractShape> mShapes = ((OZAbstractShape)m_pComp).getReport().XFkbq();
+            OZList<OZAbstractShape> mShapes = ((OZAbstractShape)m_pComp).getReport().XFkbq();
             for (int i = 0; i < mShapes.size(); i++) {
                 OZAbstractShape abstractShape = mShapes.get(i);
                 if (abstractShape.getType() == 52) {

@@ -890,7 +890,7 @@ namespace oz.client.shape.cmd
 		public string GetBindingOrderList()
 		{
 			if (m_pComp != null) {
-				zQuZ<string> bands = ((OZCReport)m_pComp).getNameList();
+				OZList<string> bands = ((OZCReport)m_pComp).getNameList();
 				// Both a null list and an empty list give "", so a caller cannot tell them apart.
 				if (object.Equals(bands, null) || bands.GetCount() == 0) {
 					return "";
@@ -904,11 +904,11 @@ namespace oz.client.shape.cmd
 			if (m_pComp != null) {
 				str = zyuZ.CMD_Check_String(str);
 				((OZCReport)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
-				zQuZ<string> bands = ((OZCReport)m_pComp).getNameList();
+				OZList<string> bands = ((OZCReport)m_pComp).getNameList();
 				// An empty or null input yields an empty ordered list, so setDataBandName receives
 				// an empty join.
 				string[] names = zmBZ.split(",", str);
-				zQuZ<string> ordered = new zQuZ<string>();
+				OZList<string> ordered = new OZList<string>();
 				// Names keep the caller's order, not the order of the existing list. Names not
 				// found in the current band list are dropped. A name given twice is added twice,
 				// because ordered is not checked for duplicates.

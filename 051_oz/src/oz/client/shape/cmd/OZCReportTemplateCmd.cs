@@ -326,7 +326,7 @@ namespace oz.client.shape.cmd
             if (parser != null && parser.getType() == 1)
             {
                 ODMObject objParser = (ODMObject)parser;
-                zQuZ<string> nameArray = new zQuZ<string>(); ;
+                OZList<string> nameArray = new OZList<string>(); ;
                 nameArray = objParser.keys();
                 int len = nameArray.GetCount();
                 
@@ -666,7 +666,7 @@ namespace oz.client.shape.cmd
             string key = dataset_path;
             string odiName = String.Empty;
             CDynValue.DOTSPLIT(ref key, ref odiName);
-            zQuZ<OZConnection> conns = ((OZReportTemplate)m_pComp).XVkbq();
+            OZList<OZConnection> conns = ((OZReportTemplate)m_pComp).XVkbq();
             OZConnection conn = null;
             OZDataSetInfo pack = null;
             for (int i = 0; i < conns.size(); i++)
@@ -979,7 +979,7 @@ namespace oz.client.shape.cmd
             {
                 // With no connection name, the first dataset of that name across the data sources
                 // is used.
-                zQuZ<zPhZ> list = ((OZReportTemplate)m_pComp).getDataSourcesByName(odiName);
+                OZList<zPhZ> list = ((OZReportTemplate)m_pComp).getDataSourcesByName(odiName);
                 if (list.size() > 0)
                 {
                     target = (OZDataPackage)list.get(0);
@@ -1568,7 +1568,7 @@ namespace oz.client.shape.cmd
 
             CCharArrayWriter buf_Comps = new CCharArrayWriter();
             String strCompName;
-            zQuZ<IOZCOMPONENT> comps = ((OZReportTemplate)m_pComp).XFkbq();
+            OZList<IOZCOMPONENT> comps = ((OZReportTemplate)m_pComp).XFkbq();
             IOZCOMPONENT comp;
             for (int n = comps.size(), k = 0; k < n; k++)
             {
@@ -1726,7 +1726,7 @@ namespace oz.client.shape.cmd
                         break;
                 }
             }
-            zQuZ<OZRadioGroup> list;
+            OZList<OZRadioGroup> list;
             // Radio groups are listed by their parameter name only when the filter includes the
             // bit for type 81 (1024), and the no-filter value uint.MaxValue includes it.
             if ((lCompFilter & 1024) != 0)
@@ -2036,7 +2036,7 @@ namespace oz.client.shape.cmd
                 return null;
             }
 
-            zQuZ<OZInputHistoryRevision> revisions = ((OZReportTemplate)m_pComp).GetViewerDoc().m_InputHistoryRevisions;
+            OZList<OZInputHistoryRevision> revisions = ((OZReportTemplate)m_pComp).GetViewerDoc().m_InputHistoryRevisions;
             OZInputHistoryRevision lRevision = null;
             if (i < revisions.GetCount())
             {

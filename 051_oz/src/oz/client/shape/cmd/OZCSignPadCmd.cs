@@ -1139,7 +1139,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			zQuZ<OZSignPad> groupSignPads = ((OZSignPad)m_pComp).XL8q();
+			OZList<OZSignPad> groupSignPads = ((OZSignPad)m_pComp).XL8q();
 			zkBZ sb = new zkBZ();
 			// The list follows the order given by GetGroup. The current pad is included only if
 			// GetGroup returns it.

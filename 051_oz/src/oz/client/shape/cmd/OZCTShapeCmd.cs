@@ -33,7 +33,7 @@ namespace oz.client.shape.cmd
       ((OZShapeComp)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
       zQmZ node = ((OZShapeComp)m_pComp).x4YbQ;
-      zQuZ<zQmZ> children = node == null ? null : node.XOabq();
+      OZList<zQmZ> children = node == null ? null : node.XOabq();
       for (int i = 0; children != null && i < children.size(); i++)
       {
         OZShapeComp pComp = children.get(i).XTabq();

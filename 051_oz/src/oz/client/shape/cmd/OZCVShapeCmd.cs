@@ -80,8 +80,8 @@ namespace oz.client.shape.cmd
             }
             strSummaryTypeConst = EBrowserTypes.CMD_Check_String(strSummaryTypeConst);
             ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
-            zQuZ<String> aRowPivots = new zQuZ<String>();
-            zQuZ<String> aColPivots = new zQuZ<String>();
+            OZList<String> aRowPivots = new OZList<String>();
+            OZList<String> aColPivots = new OZList<String>();
             int nCount = 0;
             PJSArray arr;
             // A value that is not a script array is ignored, which leaves that axis empty.

@@ -33,7 +33,7 @@ namespace oz.client.shape.cmd
 
             // The node list may be null when no child nodes were ever assigned, so the lookup then
             // falls through to the base class.
-            zQuZ<z9lZ> nodes = ((zpmZ)m_pComp).Xj5q();
+            OZList<z9lZ> nodes = ((zpmZ)m_pComp).Xj5q();
 
             if (nodes != null)
 			{
@@ -225,7 +225,7 @@ namespace oz.client.shape.cmd
 		/// </summary>
 		internal class zpmZ : zSmZ
 		{
-			private zQuZ<z9lZ> m_nodes;
+			private OZList<z9lZ> m_nodes;
 			private int m_planBarBackgroundColor;
 			private int m_resultBarBackgroundColor;
 			private bool m_usePlanBarBorder;
@@ -379,12 +379,12 @@ namespace oz.client.shape.cmd
                 this.m_rlPoint = b;
             }
 
-			public zQuZ<z9lZ> Xj5q()
+			public OZList<z9lZ> Xj5q()
 			{
 				return this.m_nodes;
 			}
 
-			public void setNodes(zQuZ<z9lZ> pNodes)
+			public void setNodes(OZList<z9lZ> pNodes)
 			{
 				this.m_nodes = pNodes;
 			}

@@ -761,7 +761,7 @@ namespace oz.ozchart.widget.layout
 			zPlZ rt;
 			zPlZ lp;
 			int instep;
-			zQuZ<zikZ> Td;
+			OZList<zikZ> Td;
 			zPlZ lb;
 			// Value labels are stacked above the centre on the vertical axis. After they are
 			// created they are all right-aligned to the widest one, just left of the centre.
@@ -1602,7 +1602,7 @@ namespace oz.ozchart.widget.layout
 		{
 			int rowCount = xNmbQ.getRowCount();
 			bool isInteractive = xlmbQ.XaYq();
-			zQuZ<zbjZ> linkList = new zQuZ<zbjZ>();
+			OZList<zbjZ> linkList = new OZList<zbjZ>();
 			int dataLabelPos = xlmbQ.XiDq();
 			bool drawTextString = false;
 			switch (dataLabelPos)
@@ -1637,7 +1637,7 @@ namespace oz.ozchart.widget.layout
 			double sumValue;
 			zYkZ tooltip;
 			zvlZ theclass;
-			zQuZ<zikZ> Td;
+			OZList<zikZ> Td;
 			zwkZ Xd;
 			int v_1 = xNmbQ.first();
 			zrjZ itemList = new zrjZ();

@@ -418,10 +418,10 @@ namespace oz.viewer.report.exporter
         private OZCViewerReportManager pManager;
         private string sFile;
         private OZCMainFrame pFrame;
-        private zQuZ<string> m_pFileList;
+        private OZList<string> m_pFileList;
         private string sStart;
         private string sName;
-        public PdfExportInfo(OZCViewerOptPng opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, zQuZ<string> pFileList)
+        public PdfExportInfo(OZCViewerOptPng opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
         {
             this.opt = opt;
             this.pManager = pManager;
@@ -476,8 +476,8 @@ namespace oz.viewer.report.exporter
             JavaMap<string, int> nameMap = new JavaMap<string, int>();
             try
             {
-                zQuZ<string> docids = new zQuZ<string>();
-                zQuZ<zGnZ> pageArray = zNrZ.getValidPageNum(opt, pManager, docids, 1048576);
+                OZList<string> docids = new OZList<string>();
+                OZList<zGnZ> pageArray = zNrZ.getValidPageNum(opt, pManager, docids, 1048576);
                 if (pageArray == null)
                 {
                     OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -540,7 +540,7 @@ namespace oz.viewer.report.exporter
         /// <param name="file">파일명</param>
         /// <param name="format">출력 포맷</param>
         /// <param name="fileList">출력된 파일 이름을 저장할 리스트</param>
-        private void makePage(VuPage page, string file, string format, zQuZ<string> fileList)
+        private void makePage(VuPage page, string file, string format, OZList<string> fileList)
         {
             int dpi = pFrame.GetDocument().GetDisplayDPI();
 

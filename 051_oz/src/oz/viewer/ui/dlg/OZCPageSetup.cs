@@ -781,7 +781,7 @@ namespace oz.viewer.ui.dlg
 				int tVPage;
 				tVPage = reportStruct.GetTotalVPage();
 				int i;
-				zQuZ<zVmZ> aVectorPageHComps;
+				OZList<zVmZ> aVectorPageHComps;
 				zVmZ pPageComp;
 
 				for (i = 0; i < tVPage; i++)
@@ -881,7 +881,7 @@ namespace oz.viewer.ui.dlg
 							int tVPage;
 							tVPage = reportStruct.GetTotalVPage();
 							int j;
-							zQuZ<zVmZ> aVectorPageHComps;
+							OZList<zVmZ> aVectorPageHComps;
 							zVmZ pPageComp;
 
 							for (j = 0; j < tVPage; j++)

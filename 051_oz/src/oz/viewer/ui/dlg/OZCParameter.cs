@@ -19,9 +19,9 @@ namespace oz.viewer.ui.dlg
 
         private OZCViewerReportDoc m_pDoc;
 
-        private zQuZ<string> m_names = new zQuZ<string>();
+        private OZList<string> m_names = new OZList<string>();
 
-        private zQuZ<JTextField> m_fields = new zQuZ<JTextField>();
+        private OZList<JTextField> m_fields = new OZList<JTextField>();
 
         public OZCParameter(OZCMainFrameController controller) : base(controller.mf.getTopComponent())
         {
@@ -38,8 +38,8 @@ namespace oz.viewer.ui.dlg
         public void SetDocument(OZCViewerReportDoc pDoc)
         {
             m_pDoc = pDoc;
-            m_names = new zQuZ<string>();
-            m_fields = new zQuZ<JTextField>();
+            m_names = new OZList<string>();
+            m_fields = new OZList<JTextField>();
             zahZ pParams = pDoc == null || pDoc.GetTemplate() == null ? null : pDoc.GetTemplate().GetFormParams();
             int nCount = pParams == null ? 0 : pParams.size();
             UIThread.InvokeUI(delegate ()

@@ -282,7 +282,7 @@ namespace oz.viewer.ui.dlg
 		{
 			m_pPrint.SetPrintCanceled(false);
 
-			zQuZ<string> printers = m_pWorker.GetDriver().GetPrinter().GetPrinters();
+			OZList<string> printers = m_pWorker.GetDriver().GetPrinter().GetPrinters();
 			for (int i = 0; i < printers.GetSize(); i++)
 			{
 				m_ctrlPrinters.addItem(printers.GetAt(i));
@@ -347,7 +347,7 @@ namespace oz.viewer.ui.dlg
 			m_ctrlPapers.removeAllItems();
 			OZCPaperInformation papers = m_pWorker.GetPaper();
 			m_ctrlPapers.addItem(CStringResource.GetStringResource(CStringResource.IDS_PRINT_PAPER_DEFAULT));
-			zQuZ<string> names = papers.GetPaperNames();
+			OZList<string> names = papers.GetPaperNames();
 			for (int i = 0; i < names.GetSize(); i++)
 			{
 				m_ctrlPapers.addItem(names.GetAt(i));

@@ -275,7 +275,7 @@ class OZEmailDlg : zNBZ
 	/// OJS 이상인 경우 OJS파일을 사용하는 경우 attached file(ojs) and under <ojs>Attached name</ojs><br></br>
 	/// If it is defined Attached File change to the name. However xml file type, OJS where the file combination is OJS is the only output, the OJS file does not see the results.</P></remarks>
 	/// 설정된 속성에 따라 Edit Control이나 체크 박스(Checked Box)에 보여지는 값이 바뀜.
-	public void SetOption (OZCViewerOptMail pOpt, zQuZ<string> strFileNameArray)
+	public void SetOption (OZCViewerOptMail pOpt, OZList<string> strFileNameArray)
 	{
 		m_pOpt = pOpt;
 

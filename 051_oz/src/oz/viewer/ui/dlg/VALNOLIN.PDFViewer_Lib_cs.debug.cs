@@ -961,7 +961,7 @@ namespace oz.viewer.ui.dlg
 	        {
 		        if (m_pFrame.mi.VIEWER_TYPE != 2)
                 {
-				zQuZ<string> pData = new zQuZ<string>();
+				OZList<string> pData = new OZList<string>();
 				string strLocalizeMessage = "";
 				if (OZCMessage.getFrame() != null)
 				{

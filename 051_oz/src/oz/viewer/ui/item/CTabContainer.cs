@@ -15,7 +15,7 @@ namespace oz.viewer.ui.item
     {
         protected OZCMainFrameController controller;
 
-        private readonly zQuZ<OZCViewerReportView> m_views = new zQuZ<OZCViewerReportView>();
+        private readonly OZList<OZCViewerReportView> m_views = new OZList<OZCViewerReportView>();
 
         private DockPanel m_panel;
 

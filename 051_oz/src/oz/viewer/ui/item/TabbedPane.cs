@@ -12,7 +12,7 @@ namespace oz.viewer.ui.item
     {
         private TabControl m_tab;
 
-        private readonly zQuZ<zLBZ> m_pages = new zQuZ<zLBZ>();
+        private readonly OZList<zLBZ> m_pages = new OZList<zLBZ>();
 
         public TabbedPane()
         {

@@ -43,7 +43,7 @@ namespace valnolin.application.script.scriptobj
 			if (zyuZ.IsJsArray(obj) == true)
 			{
 				zqfZ ay = obj as zqfZ;
-				zQuZ<OZDataStore> rcList = m_rcODI.getDataStoreList();
+				OZList<OZDataStore> rcList = m_rcODI.getDataStoreList();
 				int i;
 				int c = rcList.size();
 				// Entries use the string keys "0" to count minus one.
@@ -62,7 +62,7 @@ namespace valnolin.application.script.scriptobj
 			if (zyuZ.IsJsArray(obj) == true)
 			{
 				zqfZ ay = obj as zqfZ;
-				zQuZ<OZDataStore> rcListS = m_rcODI.getDataStoreList();
+				OZList<OZDataStore> rcListS = m_rcODI.getDataStoreList();
 				int i,j;
 				// k numbers the flattened array, so data sets of later stores follow those of
 				// earlier stores without gaps.
@@ -72,7 +72,7 @@ namespace valnolin.application.script.scriptobj
 				for (i = 0; i < cS; i++)
 				{
 					rcStore = rcListS[i];
-					zQuZ<OZDataSet> rcList = rcStore.getDataSetList();
+					OZList<OZDataSet> rcList = rcStore.getDataSetList();
 					int c = rcList.size();
 					OZDataSet rcSet;
 					for(j = 0; j < c; j++)

@@ -28,7 +28,7 @@ namespace valnolin.application.script.scriptobj
             if (JsHelper.IsJsArray(obj))
             {
                 JsArray rcArray = obj as JsArray;
-                zQuZ<OZField> rcFieldList = m_rcDataSet.getFieldList();
+                OZList<OZField> rcFieldList = m_rcDataSet.getFieldList();
 
                 // With no field list, the script array keeps its previous contents and length.
                 if(rcFieldList != null)
@@ -119,7 +119,7 @@ namespace valnolin.application.script.scriptobj
             if (JsHelper.IsJsArray(obj))
             {
                 JsArray rcArray = obj as JsArray;
-                zQuZ<OZDataSet> rcSetList = m_rcStore.getDataSetList();
+                OZList<OZDataSet> rcSetList = m_rcStore.getDataSetList();
                 int nSize = rcSetList.size();
                 rcArray.Set("length", nSize);
 
@@ -138,7 +138,7 @@ namespace valnolin.application.script.scriptobj
             if (JsHelper.IsJsArray(obj))
             {
                 JsArray rcArray = obj as JsArray;
-                zQuZ<OZAction> rcActionList = m_rcStore.getActionList();
+                OZList<OZAction> rcActionList = m_rcStore.getActionList();
                 int nSize = rcActionList.size(); rcArray.Set("length", nSize);
 
                 OZAction rcAction;

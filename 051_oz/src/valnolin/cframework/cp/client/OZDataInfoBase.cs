@@ -11,9 +11,9 @@ internal class OZDataInfoBase:OZJNIEnable{
 	protected    OZDataSet      paramSource;
 	protected    OZDataSet      includeSet;
 	protected    OZField        ozDataModule;
-	protected    zQuZ<OZDataStore>  dstore_vector;
+	protected    OZList<OZDataStore>  dstore_vector;
 	public OZDataInfoBase(){
-		dstore_vector = new zQuZ<OZDataStore>();
+		dstore_vector = new OZList<OZDataStore>();
 		paramSource = new OZDataSet();
 		includeSet  = new OZDataSet();
 		ozDataModule = new OZField();
@@ -127,7 +127,7 @@ internal class OZDataInfoBase:OZJNIEnable{
     /// <summary>
     /// Returns the live list, so callers that change it change this object.
     /// </summary>
-    public  zQuZ<OZDataStore> getDataStoreList(){
+    public  OZList<OZDataStore> getDataStoreList(){
     	return dstore_vector;
     }
 
@@ -159,7 +159,7 @@ internal class OZDataInfoBase:OZJNIEnable{
 	public  Dictionary<string,string> getChildDataSetNames(string setName){
 		if(setName.Length==0)return null;
 		int ii = -1; int n = dstore_vector.Count; 
-		OZDataStore ds_=null;OZDataSet ods=null; zQuZ<OZDataSet> a = null;
+		OZDataStore ds_=null;OZDataSet ods=null; OZList<OZDataSet> a = null;
 		var masters = new Dictionary<string,string>();
 		bool added = false;
 
@@ -215,7 +215,7 @@ internal class OZDataInfoBase:OZJNIEnable{
 	/// Appends every descendant name depth first. A child is appended before its own children, and
 	/// a cycle of master names would recurse without end.
 	/// </summary>
-	public  void getDescentDataSetNames(string setName, zQuZ<string> arr){
+	public  void getDescentDataSetNames(string setName, OZList<string> arr){
 		if(setName.Length==0)return;
 		int ii = -1; int n = dstore_vector.Count; 
 		for(ii=0;ii<n;ii++){
@@ -237,7 +237,7 @@ internal class OZDataInfoBase:OZJNIEnable{
 	/// <summary>
 	/// Appends only immediate children, in store and list order.
 	/// </summary>
-	public  void getDetailDataSetNames(string setName, zQuZ<string> arr){
+	public  void getDetailDataSetNames(string setName, OZList<string> arr){
 		if(setName.Length==0)return;
 		int ii = -1; int n = dstore_vector.Count; 
 		for(ii=0;ii<n;ii++){
@@ -258,7 +258,7 @@ internal class OZDataInfoBase:OZJNIEnable{
 	/// <summary>
 	/// Appends every set with no master set name, skipping OZParam.
 	/// </summary>
-	public  void getMasterDataSetNames(zQuZ<string> setNames){
+	public  void getMasterDataSetNames(OZList<string> setNames){
 		int ii = -1; int n = dstore_vector.Count; 
 		for(ii=0;ii<n;ii++){
 			var ds_ = dstore_vector[ii];
@@ -275,7 +275,7 @@ internal class OZDataInfoBase:OZJNIEnable{
 		}
 	}
 
-	public  void getAllDataSetNames(zQuZ<string> setNames){
+	public  void getAllDataSetNames(OZList<string> setNames){
 		int ii = -1; int n = dstore_vector.Count; 
 		for(ii=0;ii<n;ii++){
 			var ds_ = dstore_vector[ii];

@@ -13,7 +13,7 @@ internal abstract class OZServiceDataInfo{
 	public    bool 	m_bGET;
 
 	public abstract int getDataFormat(); 
-	public zQuZ<OZDataSet> m_pSets = new zQuZ<OZDataSet>();
+	public OZList<OZDataSet> m_pSets = new OZList<OZDataSet>();
 	
 	public OZServiceDataInfo(){
 		this.m_nType = 1; this.m_strURL = ""; this.m_bGET = false;

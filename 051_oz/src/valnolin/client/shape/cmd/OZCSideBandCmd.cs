@@ -17,7 +17,7 @@ namespace valnolin.client.shape.cmd {
         /// </summary>
         public string GetBindingOrderList() {
             if (m_pComp != null) {
-                zQuZ<string> bandNames = ((z7mZ)m_pComp).X62q();
+                OZList<string> bandNames = ((z7mZ)m_pComp).X62q();
                 if (bandNames == null || bandNames.GetCount() == 0) {
                     return "";
                 }
@@ -34,9 +34,9 @@ namespace valnolin.client.shape.cmd {
             if (m_pComp != null) {
                 str = zyuZ.CMD_Check_String(str);
                 ((z7mZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
-                zQuZ<string> bandNames = ((z7mZ)m_pComp).X62q();
+                OZList<string> bandNames = ((z7mZ)m_pComp).X62q();
                 string[] orderItems = zmBZ.split(",", str);
-                zQuZ<string> orderedNames = new zQuZ<string>();
+                OZList<string> orderedNames = new OZList<string>();
                 for (int i = 0; i < orderItems.Length; i++) {
                     string item = zyuZ.Trim(orderItems[i]);
                     if (bandNames != null) {

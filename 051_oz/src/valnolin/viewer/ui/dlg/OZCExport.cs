@@ -20,7 +20,7 @@ using OZCUtil = zyuZ;
 using oz.util.ui;
 using OZCTextField = zdCZ;
 using OZCButton = oz.viewer.ui.item.ButtonItem;
-using StringList = zQuZ<string>;
+using StringList = OZList<string>;
 using OZCTokenizer = StringUtil;
 using OZCFileDialog = zOBZ;
 using JFileChooser_Fields = zOBZ;

@@ -32,18 +32,18 @@ using java;
             public const int xmLbQ = 2;
 
             private zzhZ xFmbQ;
-            private zQuZ<zZmZ> xnLbQ;
-            private zQuZ<zZmZ> xoLbQ;
-            private zQuZ<zZmZ> xpLbQ;
+            private OZList<zZmZ> xnLbQ;
+            private OZList<zZmZ> xoLbQ;
+            private OZList<zZmZ> xpLbQ;
             private int xqLbQ;
             private int xrLbQ;
             private int xsLbQ;
-            private zQuZ<zQuZ<zQuZ<z9lZ>>> xtLbQ;
-            private zQuZ<zQuZ<z9lZ>> xuLbQ;
-            private zQuZ<zQuZ<z9lZ>> xvLbQ;
-            private zQuZ<z9lZ> xwLbQ;
-            private zQuZ<zQuZ<zdnZ>> xxLbQ;
-            private zQuZ<zQuZ<zQuZ<zenZ>>> xyLbQ;
+            private OZList<OZList<OZList<z9lZ>>> xtLbQ;
+            private OZList<OZList<z9lZ>> xuLbQ;
+            private OZList<OZList<z9lZ>> xvLbQ;
+            private OZList<z9lZ> xwLbQ;
+            private OZList<OZList<zdnZ>> xxLbQ;
+            private OZList<OZList<OZList<zenZ>>> xyLbQ;
             private bool xzLbQ;
             private int xALbQ;
             private int xBLbQ;
@@ -64,15 +64,15 @@ using java;
             protected bool x4KbQ;
             protected bool xOLbQ;
             private zPmZ xPLbQ;
-            private zQuZ<zPmZ> xQLbQ;
+            private OZList<zPmZ> xQLbQ;
             private double xRLbQ;
             private double xSLbQ;
             private bool xUrQ;
             private bool xTLbQ;
             private bool xULbQ;
-            private zQuZ<zenZ> xVLbQ;
-            private zQuZ<zQmZ> xWLbQ;
-            private zQuZ<zQmZ> xXLbQ;
+            private OZList<zenZ> xVLbQ;
+            private OZList<zQmZ> xWLbQ;
+            private OZList<zQmZ> xXLbQ;
             private z2uZ xYLbQ;
             private z2uZ xZLbQ;
             private zWuZ x1LbQ;
@@ -113,7 +113,7 @@ using java;
                   xBLbQ = 0;
                   xDLbQ = xELbQ = xFLbQ = xGLbQ = xHLbQ = xILbQ = xJLbQ = xKLbQ = 0;
                   xeLbQ = xNLbQ = x4KbQ = xzLbQ = false;
-                  xQLbQ = new zQuZ<zPmZ>();
+                  xQLbQ = new OZList<zPmZ>();
                   xRLbQ = xSLbQ = 0.0;
                   xUrQ = xTLbQ = xULbQ = false;
                   x2LbQ = x3LbQ = x4LbQ = x5LbQ = 0;
@@ -142,8 +142,8 @@ using java;
                   xeMbQ = 0;
                   xfMbQ = 0;
                   x9LbQ = 0;
-                  xxLbQ = new zQuZ<zQuZ<zdnZ>>();
-                  xyLbQ = new zQuZ<zQuZ<zQuZ<zenZ>>>();
+                  xxLbQ = new OZList<OZList<zdnZ>>();
+                  xyLbQ = new OZList<OZList<OZList<zenZ>>>();
                   x1LbQ = new zWuZ();
                   xkjbQ = null;
                   xjMbQ = 0.0;
@@ -187,7 +187,7 @@ using java;
                   xNLbQ = comp.xNLbQ;
                   x4KbQ = comp.x4KbQ;
                   xzLbQ = comp.xzLbQ;
-                  xQLbQ = new zQuZ<zPmZ>();
+                  xQLbQ = new OZList<zPmZ>();
                   {
                         var t182 = 0;
                         for (; t182 < comp.xQLbQ.size(); t182++) {
@@ -213,15 +213,15 @@ using java;
                   xeMbQ = comp.xeMbQ;
                   xfMbQ = comp.xfMbQ;
                   x9LbQ = comp.x9LbQ;
-                  xxLbQ = new zQuZ<zQuZ<zdnZ>>();
+                  xxLbQ = new OZList<OZList<zdnZ>>();
                   {
                         int t181;
                         var t184 = comp.xxLbQ.size();
                         var t183 = 0;
-                        zQuZ<zdnZ> t186, t187;
+                        OZList<zdnZ> t186, t187;
                         int t188;
                         for (; t183 < t184; t183++) {
-                              t186 = new zQuZ<zdnZ>();
+                              t186 = new OZList<zdnZ>();
                               xxLbQ.push(t186);
                               t187 = comp.xxLbQ.get(t183);
                               t188 = t187.size();
@@ -237,22 +237,22 @@ using java;
                               }
                         }
                   }
-                  xyLbQ = new zQuZ<zQuZ<zQuZ<zenZ>>>();
+                  xyLbQ = new OZList<OZList<OZList<zenZ>>>();
                   {
                         var t189 = comp.xyLbQ.size();
                         var t191 = 0;
-                        zQuZ<zQuZ<zenZ>> t192, t193;
+                        OZList<OZList<zenZ>> t192, t193;
                         for (; t191 < t189; t191++) {
-                              t192 = new zQuZ<zQuZ<zenZ>>();
+                              t192 = new OZList<OZList<zenZ>>();
                               xyLbQ.push(t192);
                               t193 = comp.xyLbQ.get(t191);
                               {
                                     var t176 = t193.size();
-                                    zQuZ<zenZ> t196, t197;
+                                    OZList<zenZ> t196, t197;
                                     int t198, t200;
                                     var t195 = 0;
                                     for (; t195 < t176; t195++) {
-                                          t196 = new zQuZ<zenZ>();
+                                          t196 = new OZList<zenZ>();
                                           t192.push(t196);
                                           t197 = t193.get(t195);
                                           t200 = t197.size();
@@ -272,7 +272,7 @@ using java;
                   xtLbQ = comp.xtLbQ;
                   xkjbQ = comp.xkjbQ;
                   xVLbQ = comp.xVLbQ;
-                  xnLbQ = new zQuZ<zZmZ>();
+                  xnLbQ = new OZList<zZmZ>();
                   for (int t185 = 0; t185 < comp.xnLbQ.GetCount(); t185++) {
                         if (comp.xnLbQ.GetAt(t185) == null) {
                               xnLbQ.Add(comp.xnLbQ.GetAt(t185));
@@ -280,7 +280,7 @@ using java;
                               xnLbQ.Add(new zZmZ(comp.xnLbQ.GetAt(t185), this));
                         }
                   }
-                  xoLbQ = new zQuZ<zZmZ>();
+                  xoLbQ = new OZList<zZmZ>();
                   for (int t194 = 0; t194 < comp.xoLbQ.GetCount(); t194++) {
                         if (comp.xoLbQ.GetAt(t194) == null) {
                               xoLbQ.Add(comp.xoLbQ.GetAt(t194));
@@ -288,7 +288,7 @@ using java;
                               xoLbQ.Add(new zZmZ(comp.xoLbQ.GetAt(t194), this));
                         }
                   }
-                  xpLbQ = new zQuZ<zZmZ>();
+                  xpLbQ = new OZList<zZmZ>();
                   for (int t175 = 0; t175 < comp.xpLbQ.GetCount(); t175++) {
                         if (comp.xpLbQ.GetAt(t175) == null) {
                               xpLbQ.Add(comp.xpLbQ.GetAt(t175));
@@ -416,7 +416,7 @@ using java;
             /// </summary>
             public override void RunEventLoop(int nEventID) {
                   _OnEvent(nEventID);
-                  var t233 = new zQuZ<z9lZ>();
+                  var t233 = new OZList<z9lZ>();
                   z9lZ t236;
                   var t234 = 0;
                   int t238, t239;
@@ -912,11 +912,11 @@ using java;
             /// An index past the last page returns a new empty list that is not stored. Callers get
             /// no error, and any changes they make to that list are lost.
             /// </summary>
-            public zQuZ<zQuZ<z9lZ>> getLabels(int pagesIdx) {
+            public OZList<OZList<z9lZ>> getLabels(int pagesIdx) {
                   if (pagesIdx < xtLbQ.size()) {
                         return xtLbQ.get(pagesIdx);
                   }
-                  return new zQuZ<zQuZ<z9lZ>>();
+                  return new OZList<OZList<z9lZ>>();
             }
 
             /// <summary>
@@ -941,8 +941,8 @@ using java;
                   // titles, common values and page set. Every step after makeTree reads the trees
                   // or the lists the earlier steps fill.
                   int t274;
-                  xWLbQ = new zQuZ<zQmZ>();
-                  xXLbQ = new zQuZ<zQmZ>();
+                  xWLbQ = new OZList<zQmZ>();
+                  xXLbQ = new OZList<zQmZ>();
                   xYLbQ = new z2uZ();
                   xZLbQ = new z2uZ();
                   xLLbQ = init;

@@ -2,7 +2,7 @@ namespace com.devexpress.OZScripts.common.codecs
 {
 	internal class zQsZ : zzsZ
 	{
-		private zQuZ<zIsZ> objects;
+		private OZList<zIsZ> objects;
 		private zMsZ objectStream;
 
 		public zQsZ(zMsZ stream, zCsZ document) : base(new zPnZ(stream.X3Tbq()))
@@ -17,7 +17,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			{
 				int objCount = objectStream.getInt(zFsZ.xLrQ, -1);
 				z2uZ objNums = new z2uZ();
-				objects = new zQuZ<zIsZ>();
+				objects = new OZList<zIsZ>();
 				for (int i = 0; i < objCount; ++i)
 				{
 					int objNum = XHSbq();
@@ -53,7 +53,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			}
 		}
 
-		public zQuZ<zIsZ> XvUbq()
+		public OZList<zIsZ> XvUbq()
 		{
 			return objects;
 		}

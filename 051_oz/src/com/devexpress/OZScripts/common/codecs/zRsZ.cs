@@ -108,7 +108,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		{
 			parseObjectDynamically(dictionaryObject.XcTbq(), dictionaryObject.XbTbq(), true);
 			zBsZ dict = (zBsZ)dictionaryObject.XlSbq();
-			zQuZ<zFsZ> keys = dict.XWSbq();
+			OZList<zFsZ> keys = dict.XWSbq();
 			for (int i = 0; i < keys.GetCount(); i++)
 			{
 				zFsZ key = keys.GetAt(i);

@@ -37,9 +37,9 @@ namespace com.devexpress.OZScripts.common.codecs
 			return null;
 		}
 
-		private zQuZ<zBsZ> getKids(zBsZ node)
+		private OZList<zBsZ> getKids(zBsZ node)
 		{
-			zQuZ<zBsZ> retval = new zQuZ<zBsZ>();
+			OZList<zBsZ> retval = new OZList<zBsZ>();
 			zxsZ kids = (zxsZ)node.getDictionaryObject(zFsZ.xVQcQ);
 			if (kids == null)
 			{
@@ -88,7 +88,7 @@ namespace com.devexpress.OZScripts.common.codecs
 				int objCount = node.getInt(zFsZ.xNOcQ, 0);
 				if (pageNum <= encountered + objCount)
 				{
-					zQuZ<zBsZ> kids = getKids(node);
+					OZList<zBsZ> kids = getKids(node);
 					for (int j = 0; j < kids.GetCount(); ++j)
 					{
 						zBsZ currentChild = kids.GetAt(j);

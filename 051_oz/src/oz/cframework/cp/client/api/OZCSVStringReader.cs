@@ -83,7 +83,7 @@ namespace oz.cframework.cp.client.api
         /// Adds the cells of the next row to cells; false when no row is left. Empty rows are skipped
         /// when SetIgnoreEmptyRow is on.
         /// </summary>
-        public bool ReadString(zQuZ<string> cells)
+        public bool ReadString(OZList<string> cells)
         {
             Start();
             while (pos < text.Length)
@@ -126,7 +126,7 @@ namespace oz.cframework.cp.client.api
             }
         }
 
-        private void ReadRow(zQuZ<string> cells)
+        private void ReadRow(OZList<string> cells)
         {
             StringBuilder cell = new StringBuilder();
             bool quoted = false;

@@ -38,11 +38,11 @@ namespace oz.cframework.cp.message.repository
 		protected int m_indirectPerm;
 		protected int m_permission;
 
-		protected zQuZ<GroupAdmin> m_adminList;
+		protected OZList<GroupAdmin> m_adminList;
 
 		public OZGroupInfo()
 		{
-			m_adminList = new zQuZ<GroupAdmin>();
+			m_adminList = new OZList<GroupAdmin>();
 		}
 		
 		public void SetGroupID(string _groupID) { m_groupID = _groupID; }
@@ -69,7 +69,7 @@ namespace oz.cframework.cp.message.repository
 			m_adminList.AddTail(admin);
 		}
 
-		private void GetGroupAdminList(zQuZ<GroupAdmin> _rtnAdminList)
+		private void GetGroupAdminList(OZList<GroupAdmin> _rtnAdminList)
 		{
 			// Clears the caller's list before copying the admin entries into it, so it replaces
 			// rather than appends.

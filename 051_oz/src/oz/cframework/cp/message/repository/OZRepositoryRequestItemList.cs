@@ -22,7 +22,7 @@ namespace oz.cframework.cp.message.repository
 		/*
 		 * 원본 document들의 ItemIndex들
 		 */
-		protected zQuZ<System.String> itemIndex;
+		protected OZList<System.String> itemIndex;
 
 		/*
 		 * 보안 옵션
@@ -97,12 +97,12 @@ namespace oz.cframework.cp.message.repository
 			perm = s;
 		}
 
-		public void setItemIndex(zQuZ<System.String> list)
+		public void setItemIndex(OZList<System.String> list)
 		{
 			itemIndex = list;
 		}
 
-		public zQuZ<System.String> getItemIndex()
+		public OZList<System.String> getItemIndex()
 		{
 			return itemIndex;
 		}
@@ -206,7 +206,7 @@ namespace oz.cframework.cp.message.repository
 				case 161:
 					size = s.readInt();
 					i = 0;
-					itemIndex = new zQuZ<System.String>(size);
+					itemIndex = new OZList<System.String>(size);
 					for (i = 0; i < size; i++)
 					{
 						{

@@ -7,7 +7,7 @@ namespace oz.cframework.cp.message.repository
 	{
 		protected int type;
 
-		protected zQuZ<OZCategoryInfo> cInfoList;
+		protected OZList<OZCategoryInfo> cInfoList;
 
 		protected OZCategoryInfo info;
 
@@ -27,12 +27,12 @@ namespace oz.cframework.cp.message.repository
 			setClassName("oz.framework.cp.message.repository.OZRepositoryResponseCategoryList");
 		}
 
-		public zQuZ<OZCategoryInfo> getCInfo()
+		public OZList<OZCategoryInfo> getCInfo()
 		{
 			return cInfoList;
 		}
 
-		public void setCInfo(zQuZ<OZCategoryInfo> s)
+		public void setCInfo(OZList<OZCategoryInfo> s)
 		{
 			cInfoList = s;
 		}
@@ -57,7 +57,7 @@ namespace oz.cframework.cp.message.repository
 			setType(s.readInt());
 			int size;
 			OZCategoryInfo info;
-			zQuZ<OZCategoryInfo> l;
+			OZList<OZCategoryInfo> l;
 			int i;
 			switch (type)
 			{
@@ -75,7 +75,7 @@ namespace oz.cframework.cp.message.repository
 					// an empty list.
 					size = s.readInt();
 					info = null;
-					l = new zQuZ<OZCategoryInfo>(size);
+					l = new OZList<OZCategoryInfo>(size);
 					for (i = 0; i < size; i++)
 					{
 						info = new OZCategoryInfo();

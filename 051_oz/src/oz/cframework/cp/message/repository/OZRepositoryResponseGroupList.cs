@@ -6,7 +6,7 @@ namespace oz.cframework.cp.message.repository
 	internal class OZRepositoryResponseGroupList : OZCPResponseAbstract
 	{
 		protected int type;
-		protected zQuZ<OZGroupInfo> gInfoList;
+		protected OZList<OZGroupInfo> gInfoList;
 		protected int cid;
 
 
@@ -39,12 +39,12 @@ namespace oz.cframework.cp.message.repository
 			type = s;
 		}
 
-		public zQuZ<OZGroupInfo> getGInfoList()
+		public OZList<OZGroupInfo> getGInfoList()
 		{
 			return gInfoList;
 		}
 
-		public void setGInfoList(zQuZ<OZGroupInfo> s)
+		public void setGInfoList(OZList<OZGroupInfo> s)
 		{
 			gInfoList = s;
 		}
@@ -91,7 +91,7 @@ namespace oz.cframework.cp.message.repository
 						// order; a count of 0 leaves an empty list.
 						int size = s.readInt();
 						OZGroupInfo gInfo;
-						gInfoList = new zQuZ<OZGroupInfo>(size);
+						gInfoList = new OZList<OZGroupInfo>(size);
 						for (int i = 0; i < size; i++)
 						{
 							gInfo = new OZGroupInfo();
@@ -107,7 +107,7 @@ namespace oz.cframework.cp.message.repository
 					{
 						int size = s.readInt();
 						OZGroupInfo gInfo;
-						gInfoList = new zQuZ<OZGroupInfo>(size);
+						gInfoList = new OZList<OZGroupInfo>(size);
 						for (int i = 0; i < size; i++)
 						{
 							gInfo = new OZGroupInfo();

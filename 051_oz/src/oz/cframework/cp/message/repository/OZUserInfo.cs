@@ -15,7 +15,7 @@ namespace oz.cframework.cp.message.repository
 	/// </summary>
 	class OZUserInfo
 	{
-		protected zQuZ<Group> m_groupList = new zQuZ<Group>();
+		protected OZList<Group> m_groupList = new OZList<Group>();
 		protected string m_userID;
 		protected string m_strUserName;
 		protected string m_strPassword;
@@ -78,7 +78,7 @@ namespace oz.cframework.cp.message.repository
 			m_groupList.AddTail(group);
 		}
 		
-		public zQuZ<Group> GetGroupList() { return m_groupList; }
+		public OZList<Group> GetGroupList() { return m_groupList; }
 
 		public void read(CJDataInputStream _jdis)
 		{

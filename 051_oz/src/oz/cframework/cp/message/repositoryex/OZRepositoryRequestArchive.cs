@@ -13,7 +13,7 @@ namespace oz.cframework.cp.message.repositoryex
 		protected string m_categoryID;
 		protected bool m_bIsRecursive;
 		protected CJDataInputStream m_pItemStream;
-		protected zQuZ<string> m_itemFullPaths;
+		protected OZList<string> m_itemFullPaths;
 
 		public OZRepositoryRequestArchive()
 		{
@@ -72,7 +72,7 @@ namespace oz.cframework.cp.message.repositoryex
 			m_pItemStream = _pInputStream;
 		}
 
-		public void setItemFullPaths(zQuZ<string> _itemFullPaths)
+		public void setItemFullPaths(OZList<string> _itemFullPaths)
 		{
 			m_itemFullPaths = _itemFullPaths;
 		}

@@ -10,21 +10,21 @@ namespace oz.cframework.cp.message.repositoryex
 		private string m_strDescription;
 		private string m_categoryID;
 		private string m_strComment;
-		private zQuZ<string> m_pItemIDs;
-		private zQuZ<string> m_pItemNames;
-		private zQuZ<string> m_pItemDescriptions;
-		private zQuZ<string> m_pCategoryIDs;
-		private zQuZ<CJDataInputStream> m_pItemStreams;
+		private OZList<string> m_pItemIDs;
+		private OZList<string> m_pItemNames;
+		private OZList<string> m_pItemDescriptions;
+		private OZList<string> m_pCategoryIDs;
+		private OZList<CJDataInputStream> m_pItemStreams;
 		private zRuZ m_pIsDestroys;
 		private zRuZ m_pKeepCheckOuts;
-		private zQuZ<string> m_pLocalCheckOutFolders;
+		private OZList<string> m_pLocalCheckOutFolders;
 		private z8uZ m_pLocalFileTimes;
 		private zRuZ m_pIsReplaces;
 		private z8uZ m_pModifiedTimes;
 		private zRuZ m_pIsCompress;
 		private zRuZ m_pIsObjStreams;
 		private bool m_bIsPartialItem;
-		private zQuZ<string> m_pLoaclCacheKeys;
+		private OZList<string> m_pLoaclCacheKeys;
 		private string m_strBaselineDatetime;
 		public int nStartIndex_GET_DIRECT_ITEMS;
 		public OZRepositoryRequestItem()
@@ -72,23 +72,23 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			m_strComment = _strComment;
 		}
-		public void setiIDs(zQuZ<string> _pItemIDs)
+		public void setiIDs(OZList<string> _pItemIDs)
 		{
 			m_pItemIDs = _pItemIDs;
 		}
-		public void setiNames(zQuZ<string> _pItemNames)
+		public void setiNames(OZList<string> _pItemNames)
 		{
 			m_pItemNames = _pItemNames;
 		}
-		public void setiDescs(zQuZ<string> _pDescriptions)
+		public void setiDescs(OZList<string> _pDescriptions)
 		{
 			m_pItemDescriptions = _pDescriptions;
 		}
-		public void setcIDs(zQuZ<string> _pCategoryIDs)
+		public void setcIDs(OZList<string> _pCategoryIDs)
 		{
 			m_pCategoryIDs = _pCategoryIDs;
 		}
-		public void setItemStreams(zQuZ<CJDataInputStream> _pItemStreams)
+		public void setItemStreams(OZList<CJDataInputStream> _pItemStreams)
 		{
 			m_pItemStreams = _pItemStreams;
 		}
@@ -100,7 +100,7 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			m_pKeepCheckOuts = _pKeepCheckOuts;
 		}
-		public void setLocalChekcOutFolders(zQuZ<string> _pLocalCheckOutFolders)
+		public void setLocalChekcOutFolders(OZList<string> _pLocalCheckOutFolders)
 		{
 			m_pLocalCheckOutFolders = _pLocalCheckOutFolders;
 		}
@@ -128,7 +128,7 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			m_bIsPartialItem = _bIsPartialItem;
 		}
-		public void setLoaclCacheKeys(zQuZ<string> _pLocalCacheKeys)
+		public void setLoaclCacheKeys(OZList<string> _pLocalCacheKeys)
 		{
 			m_pLoaclCacheKeys = _pLocalCacheKeys;
 		}

@@ -15,20 +15,20 @@ namespace oz.cframework.cp.message.repositoryex
 		private string m_strUserName;
 		private bool m_bIsSuccessable;
 		private int m_permission;
-		private zQuZ<OZItemInfo> m_pItemInfoList;
-		private zQuZ<OZUserInfo> m_pUserInfoList;
-		private zQuZ<OZGroupInfo> m_pGroupInfoList;
-		private zQuZ<OZCategoryInfo> m_pCategoryInfoList;
+		private OZList<OZItemInfo> m_pItemInfoList;
+		private OZList<OZUserInfo> m_pUserInfoList;
+		private OZList<OZGroupInfo> m_pGroupInfoList;
+		private OZList<OZCategoryInfo> m_pCategoryInfoList;
 
         public string getUserID() { return m_userID; }
         public string getUserName() { return m_strUserName; }
         public bool isSuccessable() { return m_bIsSuccessable; }
         public int getPerm() { return m_permission; }
 
-        public zQuZ<OZItemInfo> getItemInfoList() { return m_pItemInfoList; }
-        public zQuZ<OZUserInfo> getUserInfoList() { return m_pUserInfoList; }
-        public zQuZ<OZGroupInfo> getGroupInfoList() { return m_pGroupInfoList; }
-        public zQuZ<OZCategoryInfo> getCategoryInfoList() { return m_pCategoryInfoList; }
+        public OZList<OZItemInfo> getItemInfoList() { return m_pItemInfoList; }
+        public OZList<OZUserInfo> getUserInfoList() { return m_pUserInfoList; }
+        public OZList<OZGroupInfo> getGroupInfoList() { return m_pGroupInfoList; }
+        public OZList<OZCategoryInfo> getCategoryInfoList() { return m_pCategoryInfoList; }
 		
 		public OZRepositoryResponseAuth()
 		{
@@ -69,7 +69,7 @@ namespace oz.cframework.cp.message.repositoryex
 					 // Each list payload is an int count followed by that many entries, each read
 					 // with readEx; a count of zero leaves an empty, non-null list.
 					 int nItemCnt = _jdis.readInt();
-					 m_pGroupInfoList = new zQuZ<OZGroupInfo>();
+					 m_pGroupInfoList = new OZList<OZGroupInfo>();
 					 for(int ii=0; ii<nItemCnt; ++ii)
 					 {
 						OZGroupInfo pInfo = new OZGroupInfo();
@@ -84,7 +84,7 @@ namespace oz.cframework.cp.message.repositoryex
 				{
 					 int nItemCnt = _jdis.readInt();
 					 // Types 8, 128, 2048 and 32768 all fill the item list with the same layout.
-					 m_pItemInfoList = new zQuZ<OZItemInfo>();
+					 m_pItemInfoList = new OZList<OZItemInfo>();
 					 for(int ii=0; ii<nItemCnt; ++ii)
 					 {
 						OZItemInfo pInfo = new OZItemInfo();
@@ -96,7 +96,7 @@ namespace oz.cframework.cp.message.repositoryex
 			case 1024:
 				{
 					 int nItemCnt = _jdis.readInt();
-					 m_pUserInfoList = new zQuZ<OZUserInfo>();
+					 m_pUserInfoList = new OZList<OZUserInfo>();
 					 for(int ii=0; ii<nItemCnt; ++ii)
 					 {
 						OZUserInfo pInfo = new OZUserInfo();
@@ -108,7 +108,7 @@ namespace oz.cframework.cp.message.repositoryex
 			case 32768:
 				{
 					 int nItemCnt = _jdis.readInt();
-					 m_pItemInfoList = new zQuZ<OZItemInfo>();
+					 m_pItemInfoList = new OZList<OZItemInfo>();
 					 for(int ii=0; ii<nItemCnt; ++ii)
 					 {
 						OZItemInfo pInfo = new OZItemInfo();
@@ -122,7 +122,7 @@ namespace oz.cframework.cp.message.repositoryex
 			case 131072:
 				{
 					 int nItemCnt = _jdis.readInt();
-					 m_pCategoryInfoList = new zQuZ<OZCategoryInfo>();
+					 m_pCategoryInfoList = new OZList<OZCategoryInfo>();
 					 for(int ii=0; ii<nItemCnt; ++ii)
 					 {
 						OZCategoryInfo pInfo = new OZCategoryInfo();
@@ -148,7 +148,7 @@ namespace oz.cframework.cp.message.repositoryex
 			case 16384:
 				{
 					int nItemCnt = _jdis.readInt();
-					m_pUserInfoList = new zQuZ<OZUserInfo>();
+					m_pUserInfoList = new OZList<OZUserInfo>();
 					for(int ii=0; ii<nItemCnt; ++ii)
 					{
 					OZUserInfo pInfo = new OZUserInfo();

@@ -12,17 +12,17 @@ namespace oz.cframework.cp.message.repositoryex
 		private zRuZ m_pIsSuccessables;
 		private bool m_bIsExists;
 		private CJDataInputStream m_pItemStream;
-		private zQuZ<CJDataInputStream> m_pItemStreams;
-		private zQuZ<string> m_pItemIDs;
+		private OZList<CJDataInputStream> m_pItemStreams;
+		private OZList<string> m_pItemIDs;
 		private z8uZ m_pModifiedTimes;
 		private OZItemInfo m_pItemInfo;
 		private zRuZ m_pIsReplaces;
 		private zRuZ m_pIsCompress;
 		private zRuZ m_pIsObjStreams;
 		private z2uZ m_pErrorCodes;
-		private zQuZ<string> m_pErrorMsgs;
+		private OZList<string> m_pErrorMsgs;
 		private bool m_bIsPartialItem;
-		private zQuZ<string> m_pLoaclCacheKeys;
+		private OZList<string> m_pLoaclCacheKeys;
 		private z2uZ m_pLoaclCacheLengths;
 		public string getItemID()
 		{
@@ -44,11 +44,11 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			return m_pItemStream;
 		}
-		public zQuZ<CJDataInputStream> getItemStreams()
+		public OZList<CJDataInputStream> getItemStreams()
 		{
 			return m_pItemStreams;
 		}
-		public zQuZ<string> getItemIDs()
+		public OZList<string> getItemIDs()
 		{
 			return m_pItemIDs;
 		}
@@ -72,7 +72,7 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			return m_pErrorCodes;
 		}
-		public zQuZ<string> getErrorMsg()
+		public OZList<string> getErrorMsg()
 		{
 			return m_pErrorMsgs;
 		}
@@ -80,7 +80,7 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			return m_bIsPartialItem;
 		}
-		public zQuZ<string> getLoaclCacheKeys()
+		public OZList<string> getLoaclCacheKeys()
 		{
 			return m_pLoaclCacheKeys;
 		}
@@ -123,11 +123,11 @@ namespace oz.cframework.cp.message.repositoryex
 			case 1:
 			{
 				int cPT = _jdis.readInt();
-				m_pItemIDs = new zQuZ<string>();
+				m_pItemIDs = new OZList<string>();
 				m_pItemIDs.SetCount(cPT);
 				m_pErrorCodes = new z2uZ();
 				m_pErrorCodes.SetCount(cPT);
-				m_pErrorMsgs = new zQuZ<string>();
+				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
 				for (int i = 0; i < cPT; i++)
 				{
@@ -151,7 +151,7 @@ namespace oz.cframework.cp.message.repositoryex
 				m_pIsSuccessables.SetCount(cPT);
 				m_pErrorCodes = new z2uZ();
 				m_pErrorCodes.SetCount(cPT);
-				m_pErrorMsgs = new zQuZ<string>();
+				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
 				for (int i = 0; i < cPT; i++)
 				{
@@ -181,10 +181,10 @@ namespace oz.cframework.cp.message.repositoryex
 				m_pIsCompress.SetCount(cPT);
 				m_pIsObjStreams = new zRuZ();
 				m_pIsObjStreams.SetCount(cPT);
-				m_pItemStreams = new zQuZ<CJDataInputStream>(cPT);
+				m_pItemStreams = new OZList<CJDataInputStream>(cPT);
 				m_pErrorCodes = new z2uZ();
 				m_pErrorCodes.SetCount(cPT);
-				m_pErrorMsgs = new zQuZ<string>();
+				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
 				for (int i = 0; i < cPT; i++)
 				{
@@ -209,10 +209,10 @@ namespace oz.cframework.cp.message.repositoryex
 			{
 				m_bIsPartialItem = _jdis.readBoolean();
 				int cPT = _jdis.readInt();
-				m_pItemStreams = new zQuZ<CJDataInputStream>(cPT);
+				m_pItemStreams = new OZList<CJDataInputStream>(cPT);
 				m_pErrorCodes = new z2uZ();
 				m_pErrorCodes.SetCount(cPT);
-				m_pErrorMsgs = new zQuZ<string>();
+				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
 				m_pModifiedTimes = new z8uZ();
 				m_pModifiedTimes.SetCount(cPT);
@@ -287,10 +287,10 @@ namespace oz.cframework.cp.message.repositoryex
 			case 512:
 			{
 				int cPT = _jdis.readInt();
-				m_pItemStreams = new zQuZ<CJDataInputStream>(cPT);
+				m_pItemStreams = new OZList<CJDataInputStream>(cPT);
 				m_pErrorCodes = new z2uZ();
 				m_pErrorCodes.SetCount(cPT);
-				m_pErrorMsgs = new zQuZ<string>();
+				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
 				for (int i = 0; i < cPT; i++)
 				{
@@ -315,7 +315,7 @@ namespace oz.cframework.cp.message.repositoryex
 				m_pIsSuccessables.SetCount(cPT);
 				m_pErrorCodes = new z2uZ();
 				m_pErrorCodes.SetCount(cPT);
-				m_pErrorMsgs = new zQuZ<string>();
+				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
 				for (int i = 0; i < cPT; i++)
 				{
@@ -328,10 +328,10 @@ namespace oz.cframework.cp.message.repositoryex
 			case 2048:
 			{
 				int cPT = _jdis.readInt();
-				m_pItemStreams = new zQuZ<CJDataInputStream>(cPT);
+				m_pItemStreams = new OZList<CJDataInputStream>(cPT);
 				m_pErrorCodes = new z2uZ();
 				m_pErrorCodes.SetCount(cPT);
-				m_pErrorMsgs = new zQuZ<string>();
+				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
 				for (int i = 0; i < cPT; i++)
 				{

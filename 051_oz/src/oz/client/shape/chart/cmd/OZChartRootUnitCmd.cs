@@ -50,7 +50,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arSHAPE = getMShape().xrmbQ.xopbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arSHAPE = getMShape().xrmbQ.xopbQ.XeGq();
 			return arSHAPE.GetCount();
 		}
 		
@@ -68,7 +68,7 @@ namespace oz.client.shape.chart.cmd
 			// past the count.
 			if(nIndex < 0) return null;
 			
-			zQuZ<ZBlock_BACKBOARD> arSHAPE = getMShape().xrmbQ.xopbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arSHAPE = getMShape().xrmbQ.xopbQ.XeGq();
 			if(arSHAPE.GetCount() <= nIndex)
 			{
 				return null;
@@ -100,7 +100,7 @@ namespace oz.client.shape.chart.cmd
 					// Empty slots in the collection are skipped; a block that is not a
 					// Block3D_GRAPH_2DTYPE makes the cast throw.
 					if(graph.models.get(i) == null)continue;
-					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetXAxisLabels();
+					OZList<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetXAxisLabels();
 					if(labels != null)
 					{
 						return labels.GetCount();		
@@ -110,7 +110,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arXCategory = getMShape().xrmbQ.xjpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arXCategory = getMShape().xrmbQ.xjpbQ.XeGq();
 			return arXCategory.GetCount();
 		}
 		
@@ -132,7 +132,7 @@ namespace oz.client.shape.chart.cmd
 				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
 					if(graph.models.get(i) == null)continue;
-					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetXAxisLabels();
+					OZList<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetXAxisLabels();
 					if(labels != null)
 					{
 						// The index is checked only against the list that was found; the scan does
@@ -144,7 +144,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arXCategory = getMShape().xrmbQ.xjpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arXCategory = getMShape().xrmbQ.xjpbQ.XeGq();
 			if(arXCategory.GetCount() <= nIndex)
 			{
 				return null;
@@ -170,7 +170,7 @@ namespace oz.client.shape.chart.cmd
 				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
 					if(graph.models.get(i) == null)continue;
-					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYLeftAxisLabels();
+					OZList<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYLeftAxisLabels();
 					if(labels != null)
 					{
 						return labels.GetCount();		
@@ -179,7 +179,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arYLeftCategory = getMShape().xrmbQ.xlpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arYLeftCategory = getMShape().xrmbQ.xlpbQ.XeGq();
 			return arYLeftCategory.GetCount();
 		}
 		
@@ -201,7 +201,7 @@ namespace oz.client.shape.chart.cmd
 				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
 					if(graph.models.get(i) == null)continue;
-					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYLeftAxisLabels();
+					OZList<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYLeftAxisLabels();
 					if(labels != null)
 					{
 						if(labels.GetCount()<=nIndex)return null;
@@ -211,7 +211,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arYLeftCategory = getMShape().xrmbQ.xlpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arYLeftCategory = getMShape().xrmbQ.xlpbQ.XeGq();
 			if(arYLeftCategory.GetCount() <= nIndex)
 			{
 				return null;
@@ -237,7 +237,7 @@ namespace oz.client.shape.chart.cmd
 				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
 					if(graph.models.get(i) == null)continue;
-					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYRightAxisLabels();
+					OZList<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYRightAxisLabels();
 					if(labels != null)
 					{
 						return labels.GetCount();		
@@ -246,7 +246,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arYRightCategory = getMShape().xrmbQ.xmpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arYRightCategory = getMShape().xrmbQ.xmpbQ.XeGq();
 			return arYRightCategory.GetCount();
 		}
 		
@@ -268,7 +268,7 @@ namespace oz.client.shape.chart.cmd
 				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
 					if(graph.models.get(i) == null)continue;
-					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYRightAxisLabels();
+					OZList<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetYRightAxisLabels();
 					if(labels != null)
 					{
 						if(labels.GetCount()<=nIndex)return null;
@@ -278,7 +278,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arYRightCategory = getMShape().xrmbQ.xmpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arYRightCategory = getMShape().xrmbQ.xmpbQ.XeGq();
 			if(arYRightCategory.GetCount() <= nIndex)
 			{
 				return null;
@@ -304,7 +304,7 @@ namespace oz.client.shape.chart.cmd
 				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
 					if(graph.models.get(i) == null)continue;
-					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetZAxisLabels();
+					OZList<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetZAxisLabels();
 					if(labels != null)
 					{
 						return labels.GetCount();		
@@ -313,7 +313,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arZCategory = getMShape().xrmbQ.xkpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arZCategory = getMShape().xrmbQ.xkpbQ.XeGq();
 			return arZCategory.GetCount();
 		}
 		
@@ -335,7 +335,7 @@ namespace oz.client.shape.chart.cmd
 				for(int i = graph.models.GetCount()-1; i >-1; i--)
 				{
 					if(graph.models.get(i) == null)continue;
-					zQuZ<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetZAxisLabels();
+					OZList<Z3DLabelShape> labels = ((Block3D_GRAPH_2DTYPE)graph.models.get(i)).GetZAxisLabels();
 					if(labels != null)
 					{
 						if(labels.GetCount()<=nIndex)return null;
@@ -345,7 +345,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arZCategory = getMShape().xrmbQ.xkpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arZCategory = getMShape().xrmbQ.xkpbQ.XeGq();
 			if(arZCategory.GetCount() <= nIndex)
 			{
 				return null;
@@ -365,7 +365,7 @@ namespace oz.client.shape.chart.cmd
 				return 0;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().xrmbQ.xnpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().xrmbQ.xnpbQ.XeGq();
 			return arLegendItemCaption.GetCount();
 		}
 		
@@ -381,7 +381,7 @@ namespace oz.client.shape.chart.cmd
 			
 			if(nIndex < 0) return null;
 			
-			zQuZ<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().xrmbQ.xnpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arLegendItemCaption = getMShape().xrmbQ.xnpbQ.XeGq();
 			if(arLegendItemCaption.GetCount() <= nIndex)
 			{
 				return null;
@@ -401,7 +401,7 @@ namespace oz.client.shape.chart.cmd
 			
 			// Titles share one manager and are told apart by getChartType: 0 top, 1 bottom, 2 X
 			// right, 3 X bottom, 4 Y left top, 5 Y left, 11 legend.
-			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -425,7 +425,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -448,7 +448,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -487,7 +487,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -524,7 +524,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -562,7 +562,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -599,7 +599,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xhpbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -638,7 +638,7 @@ namespace oz.client.shape.chart.cmd
 			
 			// Right-side Y titles live in m_pRightTitleManage and reuse the types 5 and 4 from the
 			// left-side titles, so the manager and the type number must be changed together.
-			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xipbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xipbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);
@@ -675,7 +675,7 @@ namespace oz.client.shape.chart.cmd
 				return null;
 			}
 			
-			zQuZ<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xipbQ.XeGq();
+			OZList<ZBlock_BACKBOARD> arTitle = getMShape().xrmbQ.xipbQ.XeGq();
 			for(int j = 0; j < arTitle.GetCount(); j++)
 			{
 				ZBlock_BACKBOARD shape = arTitle.GetAt(j);

@@ -4,29 +4,29 @@ using System.Collections.Generic;
 /// The engine's list, with Vector's Java-style and MFC-style members; positions a setter or resize
 /// adds beyond the end are filled with the list's default value.
 /// </summary>
-internal class zQuZ<E> : Vector<E>
+internal class OZList<E> : Vector<E>
 {
-    public zQuZ()
+    public OZList()
     {
     }
 
-    public zQuZ(int initialSize) : base(initialSize)
+    public OZList(int initialSize) : base(initialSize)
     {
     }
 
-    public zQuZ(int initialSize, E defaultValue) : base(initialSize, defaultValue)
+    public OZList(int initialSize, E defaultValue) : base(initialSize, defaultValue)
     {
     }
 
-    public zQuZ(E[] initialArray) : base(initialArray)
+    public OZList(E[] initialArray) : base(initialArray)
     {
     }
 
-    public zQuZ(Vector<E> source) : base(source)
+    public OZList(Vector<E> source) : base(source)
     {
     }
 
-    public zQuZ(IEnumerable<E> source) : base(source)
+    public OZList(IEnumerable<E> source) : base(source)
     {
     }
 }
@@ -34,7 +34,7 @@ internal class zQuZ<E> : Vector<E>
 /// <summary>
 /// A list of int values.
 /// </summary>
-internal class z2uZ : zQuZ<int>
+internal class z2uZ : OZList<int>
 {
     public z2uZ()
     {
