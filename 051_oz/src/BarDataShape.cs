@@ -20,7 +20,7 @@ internal class BarDataShape : zzlZ, zkkZ
 
     private zYkZ data;
 
-    protected z6kZ leaderLine;
+    protected ChartStraightLine leaderLine;
 
     // The names the chart piece classes (z1kZ, z2kZ, zXkZ, zolZ, ...) use for the same state.
     public zbjZ xcqbQ { get => barRect; set => barRect = value; }
@@ -127,11 +127,11 @@ internal class BarDataShape : zzlZ, zkkZ
                 {
                     // The line runs from the anchor, less the offset, to offset plus length. The
                     // label is then placed beyond its far end.
-                    leaderLine = new z6kZ(new zbjZ(X, Y - lineLength - lineOffset, X, Y - lineOffset), lineColor, xlmbQ, xlmbQ.X1Nq());
+                    leaderLine = new ChartStraightLine(new zbjZ(X, Y - lineLength - lineOffset, X, Y - lineOffset), lineColor, xlmbQ, xlmbQ.X1Nq());
                 }
                 else
                 {
-                    leaderLine = new z6kZ(new zbjZ(X + lineLength + lineOffset, Y, X + lineOffset, Y), lineColor, xlmbQ, xlmbQ.X1Nq());
+                    leaderLine = new ChartStraightLine(new zbjZ(X + lineLength + lineOffset, Y, X + lineOffset, Y), lineColor, xlmbQ, xlmbQ.X1Nq());
                 }
             }
 

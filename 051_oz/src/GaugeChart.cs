@@ -150,7 +150,7 @@ internal class GaugeChart : zNjZ
                     }
                     if (tick != null)
                     {
-                        xrmbQ.xqpbQ.Add(new z6kZ(tick, minorColor, xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartStraightLine(tick, minorColor, xlmbQ));
                     }
                 }
             }
@@ -180,7 +180,7 @@ internal class GaugeChart : zNjZ
                 }
                 if (tick != null)
                 {
-                    xrmbQ.xqpbQ.Add(new z6kZ(tick, majorColor, xlmbQ));
+                    xrmbQ.xqpbQ.Add(new ChartStraightLine(tick, majorColor, xlmbQ));
                 }
                 if (showScaleLabels)
                 {
@@ -288,7 +288,7 @@ internal class GaugeChart : zNjZ
                         }
                         if (tick != null)
                         {
-                            xrmbQ.xqpbQ.Add(new z6kZ(tick, minorColor, xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartStraightLine(tick, minorColor, xlmbQ));
                         }
                     }
                 }
@@ -321,7 +321,7 @@ internal class GaugeChart : zNjZ
                         }
                         if (tick != null)
                         {
-                            xrmbQ.xqpbQ.Add(new z6kZ(tick, minorColor, xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartStraightLine(tick, minorColor, xlmbQ));
                         }
                     }
                 }
@@ -361,7 +361,7 @@ internal class GaugeChart : zNjZ
                     }
                     if (tick != null)
                     {
-                        xrmbQ.xqpbQ.Add(new z6kZ(tick, majorColor, xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartStraightLine(tick, majorColor, xlmbQ));
                     }
                     if (showScaleLabels)
                     {
@@ -460,7 +460,7 @@ internal class GaugeChart : zNjZ
                     }
                     if (tick != null)
                     {
-                        xrmbQ.xqpbQ.Add(new z6kZ(tick, minorColor, xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartStraightLine(tick, minorColor, xlmbQ));
                     }
                 }
                 else
@@ -546,7 +546,7 @@ internal class GaugeChart : zNjZ
                     label.setTop(labelY - label.getHeight() * (1d - dirY) / 2d);
                     double lineX = centerX + (width / 2d + linkOffset) * dirX;
                     double lineY = centerY + (height / 2d + linkOffset) * dirY;
-                    needle.SetLinkLine(new z6kZ(new zbjZ(lineX, lineY, labelX, labelY), lineColor, xlmbQ, xlmbQ.X1Nq()));
+                    needle.SetLinkLine(new ChartStraightLine(new zbjZ(lineX, lineY, labelX, labelY), lineColor, xlmbQ, xlmbQ.X1Nq()));
                 }
                 else
                 {

@@ -1474,16 +1474,16 @@ class OZChart_basic
 		// other; any other type draws nothing.
 		if (type == 3)
 		{
-			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y - nLength, X, Y 
+			xrmbQ.xtpbQ.Add(new ChartStraightLine(new zbjZ(X, Y - nLength, X, Y 
 				+ nLength), color, xlmbQ));
 		}
 		else if(type == 1)
 		{
-			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y, X, Y + nLength), color, xlmbQ));
+			xrmbQ.xtpbQ.Add(new ChartStraightLine(new zbjZ(X, Y, X, Y + nLength), color, xlmbQ));
 		}
 		else  if(type == 2)
 		{
-			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y - nLength, X, Y), color, xlmbQ));
+			xrmbQ.xtpbQ.Add(new ChartStraightLine(new zbjZ(X, Y - nLength, X, Y), color, xlmbQ));
 		}
 	}
 	
@@ -1493,16 +1493,16 @@ class OZChart_basic
 	{
 		if (type == 3)
 		{
-			xrmbQ.xupbQ.Add(new z6kZ(new zbjZ(X, Y - nLength, X, Y + nLength), 
+			xrmbQ.xupbQ.Add(new ChartStraightLine(new zbjZ(X, Y - nLength, X, Y + nLength), 
 				color, xlmbQ));
 		}
 		else if(type == 1)
 		{
-			xrmbQ.xupbQ.Add(new z6kZ(new zbjZ(X, Y - nLength, X, Y), color, xlmbQ));
+			xrmbQ.xupbQ.Add(new ChartStraightLine(new zbjZ(X, Y - nLength, X, Y), color, xlmbQ));
 		}
 		else  if(type == 2)
 		{
-			xrmbQ.xupbQ.Add(new z6kZ(new zbjZ(X, Y, X, Y + nLength), color, xlmbQ));
+			xrmbQ.xupbQ.Add(new ChartStraightLine(new zbjZ(X, Y, X, Y + nLength), color, xlmbQ));
 		}
 	}
 	
@@ -1512,15 +1512,15 @@ class OZChart_basic
 	{
 		if (type == 3)
 		{
-			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X - nLength, Y, X + nLength, Y), color, xlmbQ));
+			xrmbQ.xtpbQ.Add(new ChartStraightLine(new zbjZ(X - nLength, Y, X + nLength, Y), color, xlmbQ));
 		}
 		else if(type == 1)
 		{
-			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y, X + nLength, Y), color, xlmbQ));
+			xrmbQ.xtpbQ.Add(new ChartStraightLine(new zbjZ(X, Y, X + nLength, Y), color, xlmbQ));
 		}
 		else  if(type == 2)
 		{
-			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X - nLength, Y, X, Y), color, xlmbQ));
+			xrmbQ.xtpbQ.Add(new ChartStraightLine(new zbjZ(X - nLength, Y, X, Y), color, xlmbQ));
 		}
 	}
 	
@@ -1530,16 +1530,16 @@ class OZChart_basic
 	{
 		if (type == 3)
 		{
-			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X - nLength, Y, X + nLength, Y), 
+			xrmbQ.xtpbQ.Add(new ChartStraightLine(new zbjZ(X - nLength, Y, X + nLength, Y), 
 				color, xlmbQ));
 		}
 		else if(type == 1)
 		{
-			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X - nLength, Y, X, Y), color, xlmbQ));
+			xrmbQ.xtpbQ.Add(new ChartStraightLine(new zbjZ(X - nLength, Y, X, Y), color, xlmbQ));
 		}
 		else  if(type == 2)
 		{
-			xrmbQ.xtpbQ.Add(new z6kZ(new zbjZ(X, Y, X + nLength, Y), color, xlmbQ));
+			xrmbQ.xtpbQ.Add(new ChartStraightLine(new zbjZ(X, Y, X + nLength, Y), color, xlmbQ));
 		}
 	}
 			

@@ -610,7 +610,7 @@ internal class PieChartPainter : zujZ {
 					label.setTop (lineEndY - label.getHeight () * (1 + Math.Sin (CJ_ANGLE2 * 0.017453292519943295)) / 2);
 					double lineStartX = CJ_XPOS + (frame.XaEq() / 2 + lineStart) * Math.Cos (CJ_ANGLE2 * 0.017453292519943295);
 					double lineStartY = CJ_YPOS - (tHeight / 2 + lineStart) * Math.Sin (CJ_ANGLE2 * 0.017453292519943295);
-					tcomp.SetLinkLine (new z6kZ (new zbjZ (lineStartX, lineStartY, lineEndX, 
+					tcomp.SetLinkLine (new ChartStraightLine (new zbjZ (lineStartX, lineStartY, lineEndX, 
 						lineEndY), labelColor, xlmbQ, xlmbQ.X1Nq()));
 				} else {
 					done = true;
@@ -1096,9 +1096,9 @@ internal class PieChartPainter : zujZ {
 				apt[re] = ss.xvrbQ.GetAt (re);
 			}
 			if (ss.xyrbQ != null) {
-				ss.xyrbQ.SetLabelPolyline (new z8kZ (apt, 4, ss.xocbQ, xlmbQ), ss.xA8Q);
+				ss.xyrbQ.SetLabelPolyline (new ChartPolyline (apt, 4, ss.xocbQ, xlmbQ), ss.xA8Q);
 			} else {
-				xrmbQ.xqpbQ.Add (new z8kZ (apt, 4, ss.xocbQ, xlmbQ));
+				xrmbQ.xqpbQ.Add (new ChartPolyline (apt, 4, ss.xocbQ, xlmbQ));
 			}
 
 			// The point list is cleared after use, so the same entry can't get a fifth point.
@@ -1140,9 +1140,9 @@ internal class PieChartPainter : zujZ {
 				apt[j] = ss.xvrbQ.GetAt (j);
 			}
 			if (ss.xyrbQ != null) {
-				ss.xyrbQ.SetLabelPolyline (new z8kZ (apt, 4, ss.xocbQ, xlmbQ), ss.xA8Q);
+				ss.xyrbQ.SetLabelPolyline (new ChartPolyline (apt, 4, ss.xocbQ, xlmbQ), ss.xA8Q);
 			} else {
-				xrmbQ.xqpbQ.Add (new z8kZ (apt, 4, ss.xocbQ, xlmbQ));
+				xrmbQ.xqpbQ.Add (new ChartPolyline (apt, 4, ss.xocbQ, xlmbQ));
 			}
 			ss.xvrbQ = null;
 		}

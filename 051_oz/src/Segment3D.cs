@@ -97,7 +97,7 @@ class Segment3D:Shape3D {
             } else {
               color = xlmbQ.XXNq();
             }
-            z6kZ tick = new z6kZ(new zbjZ(X, Y, X, Y - dwLabelIndent - dwMarkerSize),
+            ChartStraightLine tick = new ChartStraightLine(new zbjZ(X, Y, X, Y - dwLabelIndent - dwMarkerSize),
                                 color, xlmbQ, xlmbQ.X1Nq());
             tick.paintShape(pDC);
           }

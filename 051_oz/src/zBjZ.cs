@@ -91,11 +91,11 @@ internal class zBjZ : zRjZ
                 aa[3] = new zajZ(d.xGibQ - xGmbQ.xDibQ - x1nbQ, d.xHibQ - xGmbQ.xFibQ - xPnbQ - xVnbQ);
                 aa[4] = new zajZ(d.xGibQ - xGmbQ.xDibQ - x1nbQ, xGmbQ.xEibQ + xQnbQ);
                 aa[5] = new zajZ(xGmbQ.xCibQ + xZmbQ + xVnbQ, xGmbQ.xEibQ + xQnbQ);
-                xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, aa, 6, xlmbQ.XuNq()));
+                xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, aa, 6, xlmbQ.XuNq()));
             }
             else
             {
-                xrmbQ.xqpbQ.Add(new zdlZ(new zbjZ(xGmbQ.xCibQ + xZmbQ, xGmbQ.xEibQ + xQnbQ, d.xGibQ - xGmbQ.xDibQ - x1nbQ, d.xHibQ - xGmbQ.xFibQ - xPnbQ), xlmbQ.XuNq(), xlmbQ));
+                xrmbQ.xqpbQ.Add(new ChartFilledRect(new zbjZ(xGmbQ.xCibQ + xZmbQ, xGmbQ.xEibQ + xQnbQ, d.xGibQ - xGmbQ.xDibQ - x1nbQ, d.xHibQ - xGmbQ.xFibQ - xPnbQ), xlmbQ.XuNq(), xlmbQ));
             }
         }
 
@@ -1666,7 +1666,7 @@ internal class zBjZ : zRjZ
                         a1[3] = new zajZ(tx2, ty);
                         a1[4] = new zajZ(tx2, myY);
                         a1[5] = new zajZ(tx2 - xVnbQ, myY + xVnbQ);
-                        xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, a1, 6, cor));
+                        xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, a1, 6, cor));
                     }
                     tx = tx2;
                 }
@@ -1691,7 +1691,7 @@ internal class zBjZ : zRjZ
                         a1[3] = new zajZ(tx2, ty);
                         a1[4] = new zajZ(tx2, myY);
                         a1[5] = new zajZ(tx2 - xVnbQ, myY + xVnbQ);
-                        xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, a1, 6, cor));
+                        xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, a1, 6, cor));
                     }
                     tx = tx2;
                 }
@@ -1718,7 +1718,7 @@ internal class zBjZ : zRjZ
                 if (cor != TRANSPARENT_COLOR)
                 {
                     zbjZ rect = new zbjZ(tx, gridY2, tx2, gridY);
-                    xrmbQ.xqpbQ.Add(new zdlZ(rect, cor, xlmbQ));
+                    xrmbQ.xqpbQ.Add(new ChartFilledRect(rect, cor, xlmbQ));
                 }
                 tx = tx2;
             }
@@ -1732,7 +1732,7 @@ internal class zBjZ : zRjZ
                 if (cor != TRANSPARENT_COLOR)
                 {
                     zbjZ rect = new zbjZ(tx, gridY2, tx2, gridY);
-                    xrmbQ.xqpbQ.Add(new zdlZ(rect, cor, xlmbQ));
+                    xrmbQ.xqpbQ.Add(new ChartFilledRect(rect, cor, xlmbQ));
                 }
                 tx = tx2;
             }
@@ -1799,7 +1799,7 @@ internal class zBjZ : zRjZ
                                     // short diagonal of xVnbQ down to the front floor edge.
                                     lines.Add(new zbjZ(tx, gridY, tx, gridY2));
                                     lines.Add(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                                    xrmbQ.xqpbQ.Add(new z5kZ(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                    xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                                 }
                             }
                         }
@@ -1815,7 +1815,7 @@ internal class zBjZ : zRjZ
                             OZList<zbjZ> lines = new OZList<zbjZ>();
                             lines.Add(new zbjZ(tx, gridY, tx, gridY2));
                             lines.Add(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                            xrmbQ.xqpbQ.Add(new z5kZ(lines, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
                         }
 
                         if (xlmbQ.XwSq())
@@ -1829,7 +1829,7 @@ internal class zBjZ : zRjZ
                                     OZList<zbjZ> lines = new OZList<zbjZ>();
                                     lines.Add(new zbjZ(tx, gridY, tx, gridY2));
                                     lines.Add(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                                    xrmbQ.xqpbQ.Add(new z5kZ(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                    xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                                 }
                             }
                         }
@@ -1847,7 +1847,7 @@ internal class zBjZ : zRjZ
                                     OZList<zbjZ> lines = new OZList<zbjZ>();
                                     lines.Add(new zbjZ(tx, gridY, tx, gridY2));
                                     lines.Add(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                                    xrmbQ.xqpbQ.Add(new z5kZ(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                    xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                                 }
                             }
                         }
@@ -1877,7 +1877,7 @@ internal class zBjZ : zRjZ
                                 OZList<zbjZ> lines = new OZList<zbjZ>();
                                 lines.push(new zbjZ(tx, gridY, tx, gridY2));
                                 lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                                xrmbQ.xqpbQ.Add(new z5kZ(lines, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
                             }
                             if (0 != i)
                             {
@@ -1893,7 +1893,7 @@ internal class zBjZ : zRjZ
                                 OZList<zbjZ> lines = new OZList<zbjZ>();
                                 lines.push(new zbjZ(tx, gridY, tx, gridY2));
                                 lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                                xrmbQ.xqpbQ.Add(new z5kZ(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                             }
                         }
                         else
@@ -1922,7 +1922,7 @@ internal class zBjZ : zRjZ
                         OZList<zbjZ> lines = new OZList<zbjZ>();
                         lines.push(new zbjZ(tx, gridY, tx, gridY2));
                         lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                        xrmbQ.xqpbQ.Add(new z5kZ(lines, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
                     }
                 }
 
@@ -1934,7 +1934,7 @@ internal class zBjZ : zRjZ
                         OZList<zbjZ> lines = new OZList<zbjZ>();
                         lines.push(new zbjZ(tx, gridY, tx, gridY2));
                         lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                        xrmbQ.xqpbQ.Add(new z5kZ(lines, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
                     }
                 }
             }
@@ -1953,7 +1953,7 @@ internal class zBjZ : zRjZ
                         OZList<zbjZ> lines = new OZList<zbjZ>();
                         lines.push(new zbjZ(tx, gridY, tx, gridY2));
                         lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                        xrmbQ.xqpbQ.Add(new z5kZ(lines, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
                     }
                 }
 
@@ -1965,7 +1965,7 @@ internal class zBjZ : zRjZ
                         OZList<zbjZ> lines = new OZList<zbjZ>();
                         lines.push(new zbjZ(tx, gridY, tx, gridY2));
                         lines.push(new zbjZ(tx - xVnbQ, gridY2 + xVnbQ, tx, gridY2));
-                        xrmbQ.xqpbQ.Add(new z5kZ(lines, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
                     }
                 }
             }
@@ -2040,7 +2040,7 @@ internal class zBjZ : zRjZ
                                 // Each one is a short diagonal of depth xVnbQ leaving the left
                                 // wall at the value's height.
                                 zbjZ rf1 = new zbjZ(Y1, X3, Y1 + xVnbQ, X3 - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(rf1, ba.xvmbQ, ba.xzmbQ, ba.xAmbQ, ba.xymbQ, xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, ba.xvmbQ, ba.xzmbQ, ba.xAmbQ, ba.xymbQ, xlmbQ));
                             }
                         }
                     }
@@ -2078,7 +2078,7 @@ internal class zBjZ : zRjZ
                         aa[1] = new zajZ(X3 + xVnbQ, Y1 - xVnbQ);
                         aa[2] = new zajZ(X4 + xVnbQ, Y1 - xVnbQ);
                         aa[3] = new zajZ(X4, Y1);
-                        xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, aa, 4, ba.xvmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, aa, 4, ba.xvmbQ));
                     }
                 }
             }
@@ -2119,7 +2119,7 @@ internal class zBjZ : zRjZ
                                 OZList<zbjZ> lines = new OZList<zbjZ>();
                                 lines.Add(new zbjZ(X3, X1, X3, X2));
                                 lines.Add(new zbjZ(X3 - xVnbQ, X2 + xVnbQ, X3, X2));
-                                xrmbQ.xqpbQ.Add(new z5kZ(lines, ba.xvmbQ, ba.xzmbQ, ba.xAmbQ, ba.xymbQ, xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLineSet(lines, ba.xvmbQ, ba.xzmbQ, ba.xAmbQ, ba.xymbQ, xlmbQ));
                             }
                         }
                     }
@@ -2165,7 +2165,7 @@ internal class zBjZ : zRjZ
                     aa[3] = new zajZ(X3, X2);
                     aa[4] = new zajZ(X3, X1);
                     aa[5] = new zajZ(X3 - xVnbQ, X1 + xVnbQ);
-                    xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, aa, 6, ba.xvmbQ));
+                    xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, aa, 6, ba.xvmbQ));
                 }
             }
         }
@@ -2220,7 +2220,7 @@ internal class zBjZ : zRjZ
                             if (!Double.IsNaN(tx))
                             {
                                 zbjZ rf1 = new zbjZ(Y1, tx, Y2, tx);
-                                xrmbQ.xspbQ.Add(new z4kZ(rf1, ba.xvmbQ, ba.xzmbQ, ba.xAmbQ, ba.xymbQ, xlmbQ));
+                                xrmbQ.xspbQ.Add(new ChartGridLine(rf1, ba.xvmbQ, ba.xzmbQ, ba.xAmbQ, ba.xymbQ, xlmbQ));
                             }
                         }
                     }
@@ -2264,7 +2264,7 @@ internal class zBjZ : zRjZ
                         if (!Double.IsNaN(tx))
                         {
                             zbjZ rf1 = new zbjZ(tx, X1, tx, X2);
-                            xrmbQ.xspbQ.Add(new z4kZ(rf1, ba.xvmbQ, ba.xzmbQ, ba.xAmbQ, ba.xymbQ, xlmbQ));
+                            xrmbQ.xspbQ.Add(new ChartGridLine(rf1, ba.xvmbQ, ba.xzmbQ, ba.xAmbQ, ba.xymbQ, xlmbQ));
                         }
                     }
                 }
@@ -2303,7 +2303,7 @@ internal class zBjZ : zRjZ
                         // min and max keep the rectangle valid whichever of the two values is
                         // larger.
                         zbjZ rect = new zbjZ(zyuZ.__min(Y1, Y2), zyuZ.__min(tx1, tx2), zyuZ.__max(Y1, Y2), zyuZ.__max(tx1, tx2));
-                        xrmbQ.xqpbQ.Add(new zdlZ(rect, ba.xvmbQ, xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartFilledRect(rect, ba.xvmbQ, xlmbQ));
                     }
                 }
                 else
@@ -2347,7 +2347,7 @@ internal class zBjZ : zRjZ
                     double tx2 = Y1 + calV_CheckNaN(xinbQ, v2, xhnbQ);
 
                     zbjZ rect = new zbjZ(zyuZ.__min(tx1, tx2), zyuZ.__min(X1, X2), zyuZ.__max(tx1, tx2), zyuZ.__max(X1, X2));
-                    xrmbQ.xqpbQ.Add(new zdlZ(rect, ba.xvmbQ, xlmbQ));
+                    xrmbQ.xqpbQ.Add(new ChartFilledRect(rect, ba.xvmbQ, xlmbQ));
                 }
             }
         }
@@ -2405,7 +2405,7 @@ internal class zBjZ : zRjZ
                             double v = calV(xinbQ, base_Renamed * i, xhnbQ);
                             tx = Y1 + v;
                             zbjZ rf1 = new zbjZ(tx, X1 - tX1, tx, X2);
-                            xrmbQ.xqpbQ.Add(new z4kZ(rf1, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                         }
                     }
                 }
@@ -2418,7 +2418,7 @@ internal class zBjZ : zRjZ
                     if (xlmbQ.XvSq())
                     {
                         zbjZ rf1 = new zbjZ(tx, X1 - tX1, tx, X2);
-                        xrmbQ.xqpbQ.Add(new z4kZ(rf1, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
                     }
                     if (xlmbQ.XwSq())
                     {
@@ -2430,7 +2430,7 @@ internal class zBjZ : zRjZ
                                 tx = Y1 + v;
 
                                 zbjZ rf1 = new zbjZ(tx, X1 - tX1, tx, X2);
-                                xrmbQ.xqpbQ.Add(new z4kZ(rf1, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                             }
                         }
                     }
@@ -2446,7 +2446,7 @@ internal class zBjZ : zRjZ
                                 double v = calV(xinbQ, base_Renamed * i, xhnbQ);
                                 tx = Y1 + v;
                                 zbjZ rf1 = new zbjZ(tx, X1 - tX1, tx, X2);
-                                xrmbQ.xqpbQ.Add(new z4kZ(rf1, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                             }
                         }
                     }
@@ -2474,7 +2474,7 @@ internal class zBjZ : zRjZ
                         if (xlmbQ.XvSq())
                         {
                             zbjZ rf1 = new zbjZ(tx, X1 - tX1, tx, X2);
-                            xrmbQ.xqpbQ.Add(new z4kZ(rf1, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, tcI, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
                         }
                         if (0 != i)
                         {
@@ -2488,7 +2488,7 @@ internal class zBjZ : zRjZ
                         if (xlmbQ.XwSq())
                         {
                             zbjZ rf1 = new zbjZ(tx, X1 - tX1, tx, X2);
-                            xrmbQ.xqpbQ.Add(new z4kZ(rf1, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, tiI, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                         }
                     }
                     else
@@ -2511,7 +2511,7 @@ internal class zBjZ : zRjZ
                 if (!Double.IsNaN(tx))
                 {
                     zbjZ rf1 = new zbjZ(tx, X1, tx, X2);
-                    xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
                 }
             }
             tx = Y1 + calV_CheckNaN(xinbQ, xNnbQ, xhnbQ);
@@ -2520,7 +2520,7 @@ internal class zBjZ : zRjZ
                 if (!Double.IsNaN(tx))
                 {
                     zbjZ rf1 = new zbjZ(tx, X1, tx, X2);
-                    xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
                 }
             }
         }
@@ -2535,7 +2535,7 @@ internal class zBjZ : zRjZ
                 if (!Double.IsNaN(tx))
                 {
                     zbjZ rf1 = new zbjZ(tx, X1, tx, X2);
-                    xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
                 }
             }
             tx = Y1 + calV_CheckNaN(xinbQ, xNnbQ, xhnbQ);
@@ -2544,7 +2544,7 @@ internal class zBjZ : zRjZ
                 if (!Double.IsNaN(tx))
                 {
                     zbjZ rf1 = new zbjZ(tx, X1, tx, X2);
-                    xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
                 }
             }
         }
@@ -2622,7 +2622,7 @@ internal class zBjZ : zRjZ
             if (xlmbQ.XoSq())
             {
                 zbjZ rf1 = new zbjZ(Y1 + X3, ty2, Y2, ty2);
-                xrmbQ.xqpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
             }
 
             if (xpnbQ)
@@ -2640,7 +2640,7 @@ internal class zBjZ : zRjZ
                     if (xlmbQ.XoSq())
                     {
                         zbjZ rf1 = new zbjZ(Y1 + X3, ty2, Y2, ty2);
-                        xrmbQ.xqpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                     }
                     mI = 0;
                 }
@@ -2650,7 +2650,7 @@ internal class zBjZ : zRjZ
                     if (xlmbQ.XpSq())
                     {
                         zbjZ rf1 = new zbjZ(Y1 + X3, ty2, Y2, ty2);
-                        xrmbQ.xqpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                     }
                 }
                 else
@@ -2671,7 +2671,7 @@ internal class zBjZ : zRjZ
             if (xlmbQ.XoSq())
             {
                 zbjZ rf1 = new zbjZ(Y1 + X3, ty2, Y2, ty2);
-                xrmbQ.xqpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
             }
         }
         else if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
@@ -2690,7 +2690,7 @@ internal class zBjZ : zRjZ
                     if (xlmbQ.XoSq())
                     {
                         zbjZ rf1 = new zbjZ(Y1 + X3, ty, Y2, ty);
-                        xrmbQ.xqpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                     }
                     if (i > 0)
                     {
@@ -2704,7 +2704,7 @@ internal class zBjZ : zRjZ
                     if (xlmbQ.XpSq())
                     {
                         zbjZ rf1 = new zbjZ(Y1 + X3, ty, Y2, ty);
-                        xrmbQ.xqpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                     }
                 }
                 else
@@ -2723,7 +2723,7 @@ internal class zBjZ : zRjZ
                 if (!Double.IsNaN(ty))
                 {
                     zbjZ rf1 = new zbjZ(Y1, ty, Y2, ty);
-                    xrmbQ.xtpbQ.Add(new z4kZ(rf1, laS, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, laS, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                 }
             }
             ty = X1 - calV_X_CheckNaN(xmnbQ, xOnbQ, xPmbQ);
@@ -2732,7 +2732,7 @@ internal class zBjZ : zRjZ
                 if (!Double.IsNaN(ty))
                 {
                     zbjZ rf1 = new zbjZ(Y1, ty, Y2, ty);
-                    xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                 }
             }
         }
@@ -2752,7 +2752,7 @@ internal class zBjZ : zRjZ
                             double v = calV_X(xmnbQ, base_Renamed * i, xPmbQ);
                             ty = X1 + v;
                             zbjZ rf1 = new zbjZ(Y1 + X3, ty, Y2, ty);
-                            xrmbQ.xqpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
                 }
@@ -2765,7 +2765,7 @@ internal class zBjZ : zRjZ
                     if (xlmbQ.XoSq())
                     {
                         zbjZ rf1 = new zbjZ(Y1 + X3, ty, Y2, ty);
-                        xrmbQ.xqpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                     }
                     if (xlmbQ.XpSq())
                     {
@@ -2777,7 +2777,7 @@ internal class zBjZ : zRjZ
                                 ty = X1 + v;
 
                                 zbjZ rf1 = new zbjZ(Y1 + X3, ty, Y2, ty);
-                                xrmbQ.xqpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                     }
@@ -2793,7 +2793,7 @@ internal class zBjZ : zRjZ
                                 double v = calV_X(xmnbQ, base_Renamed * i, xPmbQ);
                                 ty = X1 + v;
                                 zbjZ rf1 = new zbjZ(Y1 + X3, ty, Y2, ty);
-                                xrmbQ.xqpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                     }
@@ -2817,7 +2817,7 @@ internal class zBjZ : zRjZ
                         if (xlmbQ.XoSq())
                         {
                             zbjZ rf1 = new zbjZ(Y1 + X3, ty, Y2, ty);
-                            xrmbQ.xqpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                         }
                         if (0 != i)
                         {
@@ -2832,7 +2832,7 @@ internal class zBjZ : zRjZ
                         if (xlmbQ.XpSq())
                         {
                             zbjZ rf1 = new zbjZ(Y1 + X3, ty, Y2, ty);
-                            xrmbQ.xqpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
                     else
@@ -2850,7 +2850,7 @@ internal class zBjZ : zRjZ
                 if (!Double.IsNaN(ty))
                 {
                     zbjZ rf1 = new zbjZ(Y1, ty, Y2, ty);
-                    xrmbQ.xtpbQ.Add(new z4kZ(rf1, laS, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, laS, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                 }
             }
             ty = X1 - calV_X_CheckNaN(xmnbQ, xOnbQ, xPmbQ);
@@ -2859,7 +2859,7 @@ internal class zBjZ : zRjZ
                 if (!Double.IsNaN(ty))
                 {
                     zbjZ rf1 = new zbjZ(Y1, ty, Y2, ty);
-                    xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                 }
             }
         }
@@ -2908,7 +2908,7 @@ internal class zBjZ : zRjZ
                 aa[3] = new zajZ(d.xGibQ - xGmbQ.xDibQ - x1nbQ, xGmbQ.xEibQ + xQnbQ);
                 aa[4] = new zajZ(aa[0]);
                 int paS = (xlmbQ.XCRq() ? TRANSPARENT_COLOR : xlmbQ.XlNq());
-                xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, aa, 5, paS, xlmbQ.XmNq(), xlmbQ.XnNq()));
+                xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, aa, 5, paS, xlmbQ.XmNq(), xlmbQ.XnNq()));
             }
             if (xlmbQ.XqSq())
             {
@@ -2923,7 +2923,7 @@ internal class zBjZ : zRjZ
                     aa[3] = new zajZ(d.xGibQ - xGmbQ.xDibQ - x1nbQ - xVnbQ, d.xHibQ - xGmbQ.xFibQ - xPnbQ);
                     aa[4] = new zajZ(aa[0]);
                     int paS = (xlmbQ.XSRq() ? TRANSPARENT_COLOR : xlmbQ.XoOq());
-                    xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, aa, 5, paS, xlmbQ.XpOq(), xlmbQ.XqOq()));
+                    xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, aa, 5, paS, xlmbQ.XpOq(), xlmbQ.XqOq()));
                 }
                 if (xNmbQ.haveLR(-1) || xlmbQ.XiSq())
                 {
@@ -2934,7 +2934,7 @@ internal class zBjZ : zRjZ
                     aa[3] = new zajZ(d.xGibQ - xGmbQ.xDibQ - x1nbQ, xGmbQ.xEibQ + xQnbQ);
                     aa[4] = new zajZ(aa[0]);
                     int paS = (xlmbQ.XaSq() ? TRANSPARENT_COLOR : xlmbQ.XlPq());
-                    xrmbQ.xtpbQ.Add(new zclZ(xlmbQ, aa, 5, paS, xlmbQ.XmPq(), xlmbQ.XnPq()));
+                    xrmbQ.xtpbQ.Add(new ChartPolygon(xlmbQ, aa, 5, paS, xlmbQ.XmPq(), xlmbQ.XnPq()));
                 }
             }
             if (xlmbQ.XkSq())
@@ -2946,7 +2946,7 @@ internal class zBjZ : zRjZ
                 aa[3] = new zajZ(xGmbQ.xCibQ + xZmbQ, xGmbQ.xEibQ + xQnbQ + xVnbQ);
                 aa[4] = new zajZ(aa[0]);
                 int paS = (xlmbQ.XERq() ? TRANSPARENT_COLOR : xlmbQ.XwNq());
-                xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, aa, 5, paS, xlmbQ.XxNq(), xlmbQ.XyNq()));
+                xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, aa, 5, paS, xlmbQ.XxNq(), xlmbQ.XyNq()));
             }
 
         }
@@ -2958,12 +2958,12 @@ internal class zBjZ : zRjZ
                 // The front axis line stops xVnbQ short of the right edge, where the floor slants
                 // back.
                 rf1 = new zbjZ(xGmbQ.xCibQ + xZmbQ, d.xHibQ - xPnbQ - xGmbQ.xFibQ, d.xGibQ - xGmbQ.xDibQ - x1nbQ - xVnbQ, d.xHibQ - xGmbQ.xFibQ - xPnbQ);
-                xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq(), xlmbQ.XEQq(), xlmbQ));
+                xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq(), xlmbQ.XEQq(), xlmbQ));
             }
             if (xNmbQ.haveLR(-1) || xlmbQ.XiSq())
             {
                 rf1 = new zbjZ(xGmbQ.xCibQ + xZmbQ, xGmbQ.xEibQ + xQnbQ + xVnbQ, d.xGibQ - xGmbQ.xDibQ - x1nbQ - xVnbQ, xGmbQ.xEibQ + xQnbQ + xVnbQ);
-                xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq(), xlmbQ.XEQq(), xlmbQ));
+                xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq(), xlmbQ.XEQq(), xlmbQ));
             }
         }
         // The left axis line runs from the bottom up to the depth-lowered top. XhSq adds a
@@ -2975,13 +2975,13 @@ internal class zBjZ : zRjZ
             double teX = xGmbQ.xCibQ + xZmbQ;
             double teX2 = teX;
             rf1 = new zbjZ(teX, ty, teX2, ty2);
-            xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq(), xlmbQ.X9Pq(), xlmbQ));
+            xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq(), xlmbQ.X9Pq(), xlmbQ));
             if (xlmbQ.XhSq())
             {
                 teX = d.xGibQ - xGmbQ.xDibQ - x1nbQ;
                 teX2 = teX;
                 rf1 = new zbjZ(teX, ty, teX2, ty2);
-                xrmbQ.xtpbQ.Add(new z4kZ(rf1, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq(), xlmbQ.X9Pq(), xlmbQ));
+                xrmbQ.xtpbQ.Add(new ChartGridLine(rf1, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq(), xlmbQ.X9Pq(), xlmbQ));
             }
         }
     }
@@ -3032,7 +3032,7 @@ internal class zBjZ : zRjZ
                     // Each line here is a diagonal of depth xVnbQ on the left wall at the grid
                     // position, stored in xrpbQ.
                     zbjZ rf1 = new zbjZ(Y1, ty, Y1 + xVnbQ, ty - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(rf1, reW, (double)xlmbQ.XmQq(), (double)xlmbQ.XnQq(), (double)xlmbQ.XyPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reW, (double)xlmbQ.XmQq(), (double)xlmbQ.XnQq(), (double)xlmbQ.XyPq(), xlmbQ));
                 }
                 if (xpnbQ)
                 {
@@ -3052,7 +3052,7 @@ internal class zBjZ : zRjZ
                         if (xlmbQ.XoSq())
                         {
                             zbjZ rf1 = new zbjZ(Y1, ty, Y1 + xVnbQ, ty - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                         }
                         mI = 0;
                     }
@@ -3062,7 +3062,7 @@ internal class zBjZ : zRjZ
                         if (xlmbQ.XpSq())
                         {
                             zbjZ rf1 = new zbjZ(Y1, ty, Y1 + xVnbQ, ty - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
                     else
@@ -3084,7 +3084,7 @@ internal class zBjZ : zRjZ
                 if (xlmbQ.XoSq())
                 {
                     zbjZ rf1 = new zbjZ(Y1, ty, Y1 + xVnbQ, ty - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                 }
             }
             else if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
@@ -3108,7 +3108,7 @@ internal class zBjZ : zRjZ
                             if (xlmbQ.XoSq())
                             {
                                 zbjZ rf1 = new zbjZ(Y1, ty, Y1 + xVnbQ, ty - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                             }
                             if (i > 0)
                             {
@@ -3122,7 +3122,7 @@ internal class zBjZ : zRjZ
                             if (xlmbQ.XpSq())
                             {
                                 zbjZ rf1 = new zbjZ(Y1, ty, Y1 + xVnbQ, ty - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                         else
@@ -3139,13 +3139,13 @@ internal class zBjZ : zRjZ
                 if (xlmbQ.XoSq())
                 {
                     zbjZ rf1 = new zbjZ(Y1, ty, Y1 + xVnbQ, ty - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(rf1, laS, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, laS, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                 }
                 ty = X1 - calV_X(xmnbQ, xOnbQ, xPmbQ);
                 if (xlmbQ.XoSq())
                 {
                     zbjZ rf1 = new zbjZ(Y1, ty, Y1 + xVnbQ, ty - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(rf1, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                 }
             }
             else
@@ -3167,7 +3167,7 @@ internal class zBjZ : zRjZ
                                 double v = calV_X(xmnbQ, base_Renamed * i, xPmbQ);
                                 teX = X1 - v;
                                 zbjZ rf1 = new zbjZ(Y1, teX, Y1 + xVnbQ, teX - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                     }
@@ -3180,7 +3180,7 @@ internal class zBjZ : zRjZ
                         if (xlmbQ.XoSq())
                         {
                             zbjZ rf1 = new zbjZ(Y1, teX, Y1 + xVnbQ, teX - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                         }
                         if (xlmbQ.XpSq())
                         {
@@ -3192,7 +3192,7 @@ internal class zBjZ : zRjZ
                                     teX = X1 - v;
 
                                     zbjZ rf1 = new zbjZ(Y1, teX, Y1 + xVnbQ, teX - xVnbQ);
-                                    xrmbQ.xrpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                    xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                                 }
                             }
                         }
@@ -3208,7 +3208,7 @@ internal class zBjZ : zRjZ
                                     double v = calV_X(xmnbQ, base_Renamed * i, xPmbQ);
                                     teX = X1 - v;
                                     zbjZ rf1 = new zbjZ(Y1, teX, Y1 + xVnbQ, teX - xVnbQ);
-                                    xrmbQ.xrpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                    xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                                 }
                             }
                         }
@@ -3232,7 +3232,7 @@ internal class zBjZ : zRjZ
                             if (xlmbQ.XoSq())
                             {
                                 zbjZ rf1 = new zbjZ(Y1, teX, Y1 + xVnbQ, teX - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                             }
                             if (0 != i)
                             {
@@ -3247,7 +3247,7 @@ internal class zBjZ : zRjZ
                             if (xlmbQ.XpSq())
                             {
                                 zbjZ rf1 = new zbjZ(Y1, teX, Y1 + xVnbQ, teX - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reH, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                         else
@@ -3261,13 +3261,13 @@ internal class zBjZ : zRjZ
                 if (xlmbQ.XoSq())
                 {
                     zbjZ rf1 = new zbjZ(Y1, teX, Y1 + xVnbQ, teX - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(rf1, laS, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, laS, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                 }
                 teX = X1 - calV_X(xmnbQ, xOnbQ, xPmbQ);
                 if (xlmbQ.XoSq())
                 {
                     zbjZ rf1 = new zbjZ(Y1, teX, Y1 + xVnbQ, teX - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(rf1, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                 }
             }
         }

@@ -745,7 +745,7 @@ class zEjZ : zBjZ {
                                 if (minus) {
                                     temp_y1 = new_rect.xCibQ;
                                 }
-                                xrmbQ.xvpbQ.Add(new z4kZ(new zbjZ(yy1, yy2, temp_y1, temp_y2),
+                                xrmbQ.xvpbQ.Add(new ChartGridLine(new zbjZ(yy1, yy2, temp_y1, temp_y2),
                                 xlmbQ.XsPq(),
                                 xlmbQ.XtPq(),
                                 xlmbQ.XuPq(),

@@ -848,7 +848,7 @@ class zSjZ : zKjZ
                                     lineY1 = prev.xFibQ;
                                 if (addMinus)
                                     lineY2 = temp.xFibQ;
-                                xrmbQ.xvpbQ.Add(new z4kZ(new zbjZ(lineX1, lineY1, lineX2, lineY2), xlmbQ.XsPq(), xlmbQ.XtPq(), xlmbQ.XuPq(), xlmbQ.XvPq(), xlmbQ));
+                                xrmbQ.xvpbQ.Add(new ChartGridLine(new zbjZ(lineX1, lineY1, lineX2, lineY2), xlmbQ.XsPq(), xlmbQ.XtPq(), xlmbQ.XuPq(), xlmbQ.XvPq(), xlmbQ));
                                 break;
                         }
                     }

@@ -179,7 +179,7 @@ internal class zWjZ : zUjZ
                         LineColor = xlmbQ.XXNq();
                     }
 
-                    z6kZ line = new z6kZ(new zbjZ(tempX, tempY, tempX, tempY - dExtraSpace- dDataLabelsOffSet), LineColor, xlmbQ, xlmbQ.X1Nq());
+                    ChartStraightLine line = new ChartStraightLine(new zbjZ(tempX, tempY, tempX, tempY - dExtraSpace- dDataLabelsOffSet), LineColor, xlmbQ, xlmbQ.X1Nq());
                     line.paintShape(pDC);
                     break;
                 default:

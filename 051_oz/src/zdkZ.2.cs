@@ -315,8 +315,8 @@ public override zPlZ GetLabel()
 			else
 				lineColor = xlmbQ.XXNq();
 
-			z6kZ line;
-			line = new z6kZ(new zbjZ(x, y, x, y - lineDist - labelDist),
+			ChartStraightLine line;
+			line = new ChartStraightLine(new zbjZ(x, y, x, y - lineDist - labelDist),
 							lineColor,
 							xlmbQ,
 							xlmbQ.X1Nq());

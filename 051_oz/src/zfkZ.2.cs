@@ -141,7 +141,7 @@ internal class zfkZ : zUjZ
 						lineColor = xlmbQ.XXNq();
 					}
 
-					z6kZ line = new z6kZ(new zbjZ(centerX, centerY, centerX, centerY - firstGap - secondGap), lineColor, xlmbQ, xlmbQ.X1Nq());
+					ChartStraightLine line = new ChartStraightLine(new zbjZ(centerX, centerY, centerX, centerY - firstGap - secondGap), lineColor, xlmbQ, xlmbQ.X1Nq());
 					line.paintShape(pDC);
 
 					break;

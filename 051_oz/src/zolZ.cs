@@ -1,7 +1,7 @@
 class zolZ : zwkZ
 {
-    private z8kZ labelPolyline;
-    private z6kZ linkLine;
+    private ChartPolyline labelPolyline;
+    private ChartStraightLine linkLine;
     private zPlZ chartLabel;
 
     public zolZ(int i, zbjZ r, int c, z5lZ p, zYkZ t, int labelPos)
@@ -12,12 +12,12 @@ class zolZ : zwkZ
         this.chartLabel = null;
     }
 
-    public void SetLabelPolyline(z8kZ p, zPlZ pChartLabel)
+    public void SetLabelPolyline(ChartPolyline p, zPlZ pChartLabel)
     {
         labelPolyline = p;
         chartLabel = pChartLabel;
     }
-    public void SetLinkLine(z6kZ pLinkLine)
+    public void SetLinkLine(ChartStraightLine pLinkLine)
     {
         linkLine = pLinkLine;
     }

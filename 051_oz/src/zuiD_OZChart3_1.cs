@@ -258,13 +258,13 @@ class zSkZ : zIkZ
         return xXlbQ;
     }
 }
-class z8kZ : zqjZ
+class ChartPolyline : zqjZ
 {
     private zajZ[] points;
     private int pointCount;
     private int lineColor;
 
-    public z8kZ(zajZ[] po, int cn, int c, z5lZ p) : base(p)
+    public ChartPolyline(zajZ[] po, int cn, int c, z5lZ p) : base(p)
     {
         this.points = po;
         this.pointCount = cn;

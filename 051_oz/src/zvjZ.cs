@@ -400,7 +400,7 @@ internal class zvjZ : zujZ
         {
             p1 = new zbjZ(xGmbQ.xCibQ + xYmbQ, xGmbQ.xEibQ, xGmbQ.xCibQ + xYmbQ
                     , d.xHibQ - xGmbQ.xFibQ - xZmbQ + 3);
-            xrmbQ.xqpbQ.Add(new z4kZ(p1, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq()
+            xrmbQ.xqpbQ.Add(new ChartGridLine(p1, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq()
                     , xlmbQ.XEQq(), xlmbQ));
         }
 
@@ -408,7 +408,7 @@ internal class zvjZ : zujZ
         {
             p1 = new zbjZ(xGmbQ.xCibQ + xYmbQ - 3, d.xHibQ - xGmbQ.xFibQ - xZmbQ
                     , d.xGibQ - xGmbQ.xDibQ, d.xHibQ - xGmbQ.xFibQ - xZmbQ);
-            xrmbQ.xqpbQ.Add(new z4kZ(p1, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq()
+            xrmbQ.xqpbQ.Add(new ChartGridLine(p1, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq()
                     , xlmbQ.X9Pq(), xlmbQ));
         }
     }
@@ -443,7 +443,7 @@ internal class zvjZ : zujZ
             if (i == loopCnt)
             {
                 if (xlmbQ.XvSq() == true)
-                    xrmbQ.xqpbQ.Add(new z4kZ(p1, colAxis, xlmbQ.XXQq(), xlmbQ.XYQq()
+                    xrmbQ.xqpbQ.Add(new ChartGridLine(p1, colAxis, xlmbQ.XXQq(), xlmbQ.XYQq()
                             , xlmbQ.XBPq(), xlmbQ));
                 loopCnt += cntMaj;
                 cntMinCnter = 0;
@@ -452,7 +452,7 @@ internal class zvjZ : zujZ
             {
                 cntMinCnter++;
                 if (xlmbQ.XwSq() == true)
-                    xrmbQ.xqpbQ.Add(new z4kZ(p1, colMaj, xlmbQ.XfRq(), xlmbQ.XgRq()
+                    xrmbQ.xqpbQ.Add(new ChartGridLine(p1, colMaj, xlmbQ.XfRq(), xlmbQ.XgRq()
                             , xlmbQ.XEPq(), xlmbQ));
             }
             else
@@ -467,7 +467,7 @@ internal class zvjZ : zujZ
             if (!double.IsNaN(tmp) && tmp != Y1)
             {
                 p1 = new zbjZ(X1 + 2, tmp, X2, tmp);
-                xrmbQ.xqpbQ.Add(new z4kZ(p1, colAxis, xlmbQ.XXQq(), xlmbQ.XYQq()
+                xrmbQ.xqpbQ.Add(new ChartGridLine(p1, colAxis, xlmbQ.XXQq(), xlmbQ.XYQq()
                         , xlmbQ.XBPq(), xlmbQ));
             }
         }
@@ -493,7 +493,7 @@ internal class zvjZ : zujZ
             if (i == 0 || i == loopCnt)
             {
                 if (xlmbQ.XoSq() == true)
-                    xrmbQ.xqpbQ.Add(new z4kZ(p1, colAxis, xlmbQ.XmQq(), xlmbQ.XnQq()
+                    xrmbQ.xqpbQ.Add(new ChartGridLine(p1, colAxis, xlmbQ.XmQq(), xlmbQ.XnQq()
                             , xlmbQ.XyPq(), xlmbQ));
                 if (i > 0)
                     loopCnt += cntMaj;
@@ -503,7 +503,7 @@ internal class zvjZ : zujZ
             {
                 cntMinCnter++;
                 if (xlmbQ.XpSq() == true)
-                    xrmbQ.xqpbQ.Add(new z4kZ(p1, colMaj, xlmbQ.XuQq(), xlmbQ.XvQq()
+                    xrmbQ.xqpbQ.Add(new ChartGridLine(p1, colMaj, xlmbQ.XuQq(), xlmbQ.XvQq()
                             , xlmbQ.XAPq(), xlmbQ));
             }
             else
@@ -516,7 +516,7 @@ internal class zvjZ : zujZ
             if (!double.IsNaN(tmp) && tmp != X1)
             {
                 p1 = new zbjZ(tmp, Y1 - 2, tmp, Y2);
-                xrmbQ.xqpbQ.Add(new z4kZ(p1, colAxis, xlmbQ.XmQq(), xlmbQ.XnQq()
+                xrmbQ.xqpbQ.Add(new ChartGridLine(p1, colAxis, xlmbQ.XmQq(), xlmbQ.XnQq()
                         , xlmbQ.XyPq(), xlmbQ));
             }
         }
@@ -746,7 +746,7 @@ internal class zvjZ : zujZ
     protected void etcGraph(zcjZ d)
     {
         if (xlmbQ.XNRq() == true)
-            xrmbQ.xqpbQ.Add(new zdlZ(new zbjZ(xGmbQ.xCibQ + xYmbQ, xGmbQ.xEibQ
+            xrmbQ.xqpbQ.Add(new ChartFilledRect(new zbjZ(xGmbQ.xCibQ + xYmbQ, xGmbQ.xEibQ
                     , d.xGibQ - xGmbQ.xDibQ, d.xHibQ - xGmbQ.xFibQ - xZmbQ)
                     , xlmbQ.XuNq(), xlmbQ));
 

@@ -1185,7 +1185,7 @@ internal class zyjZ : zKjZ {
                                     var x2 = xqnbQ ? prevDplot.xFibQ : prevDplot.xEibQ;
                                     var x3 = xpnbQ ? dplot.xDibQ : dplot.xCibQ;
                                     var x4 = xqnbQ ? dplot.xFibQ : dplot.xEibQ;
-                                    xrmbQ.xvpbQ.Add(new z4kZ(new zbjZ(x1, x2, x3, x4), xlmbQ.XsPq(), xlmbQ.XtPq(), xlmbQ.XuPq(), xlmbQ.XvPq(), xlmbQ));
+                                    xrmbQ.xvpbQ.Add(new ChartGridLine(new zbjZ(x1, x2, x3, x4), xlmbQ.XsPq(), xlmbQ.XtPq(), xlmbQ.XuPq(), xlmbQ.XvPq(), xlmbQ));
                                     break;
                             }
                         }

@@ -182,7 +182,7 @@
 						{
 							l_intC = xlmbQ.XXNq();
 						}
-						z6kZ l_z6kZ = new z6kZ(
+						ChartStraightLine l_z6kZ = new ChartStraightLine(
 							new zbjZ(l_dbX, l_dbY, l_dbX, l_dbY - l_dbL - l_dbW), l_intC,
 							xlmbQ, xlmbQ.X1Nq());
 						l_z6kZ.paintShape(pDC);

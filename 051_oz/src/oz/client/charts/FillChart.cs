@@ -1734,7 +1734,7 @@ namespace oz.client.charts
                                 double dFromY = this.xpnbQ ? pPrevBar.xFibQ : pPrevBar.xEibQ;
                                 double dToX = this.xqnbQ ? pNDL.xCibQ : pNDL.xDibQ;
                                 double dToY = this.xpnbQ ? pNDL.xEibQ : pNDL.xFibQ;
-                                this.xrmbQ.xvpbQ.Add(new z4kZ(new zbjZ(dFromX, dFromY, dToX, dToY), this.xlmbQ.XsPq(), this.xlmbQ.XtPq(), this.xlmbQ.XuPq(), this.xlmbQ.XvPq(), this.xlmbQ));
+                                this.xrmbQ.xvpbQ.Add(new ChartGridLine(new zbjZ(dFromX, dFromY, dToX, dToY), this.xlmbQ.XsPq(), this.xlmbQ.XtPq(), this.xlmbQ.XuPq(), this.xlmbQ.XvPq(), this.xlmbQ));
                             }
                         }
 

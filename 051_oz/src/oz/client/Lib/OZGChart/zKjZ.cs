@@ -2302,7 +2302,7 @@ namespace OZ.Client.Lib.OZGChart
                             PTS1[3] = new zajZ(X2, curY);
                             PTS1[4] = new zajZ(X1, curY);
                             PTS1[5] = new zajZ(X1 - xVnbQ, curY + xVnbQ);
-                            xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, PTS1, 6, nColor));
+                            xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, PTS1, 6, nColor));
                         }
                         prevY = curY;
                     }
@@ -2324,7 +2324,7 @@ namespace OZ.Client.Lib.OZGChart
                         PTS1[3] = new zajZ(X2, curY);
                         PTS1[4] = new zajZ(X1, curY);
                         PTS1[5] = new zajZ(X1 - xVnbQ, curY + xVnbQ);
-                        xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, PTS1, 6, nColor));
+                        xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, PTS1, 6, nColor));
                     }
                     prevY = curY;
                 }
@@ -2352,7 +2352,7 @@ namespace OZ.Client.Lib.OZGChart
                         // zbjZ gets the upper Y first and the lower Y second, so each rectangle
                         // spans from curY down to prevY.
                         rect = new zbjZ(X1, curY, X2, prevY);
-                        xrmbQ.xqpbQ.Add(new zdlZ(rect, nColor, xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartFilledRect(rect, nColor, xlmbQ));
                     }
                     prevY = curY;
                 }
@@ -2366,7 +2366,7 @@ namespace OZ.Client.Lib.OZGChart
                 if (nColor != -268435456)
                 {
                     rect = new zbjZ(X1, curY, X2, prevY);
-                    xrmbQ.xqpbQ.Add(new zdlZ(rect, nColor, xlmbQ));
+                    xrmbQ.xqpbQ.Add(new ChartFilledRect(rect, nColor, xlmbQ));
                 }
                 prevY = curY;
             }
@@ -2423,7 +2423,7 @@ namespace OZ.Client.Lib.OZGChart
                                 pPts = new OZList<zbjZ>();
                                 pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                                 pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                                xrmbQ.xqpbQ.Add(new z5kZ(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                             }
                         }
 
@@ -2437,7 +2437,7 @@ namespace OZ.Client.Lib.OZGChart
                                 pPts = new OZList<zbjZ>();
                                 pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                                 pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                                xrmbQ.xqpbQ.Add(new z5kZ(pPts, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
                             }
 
                             if (xlmbQ.XwSq() && i < V)
@@ -2449,7 +2449,7 @@ namespace OZ.Client.Lib.OZGChart
                                     pPts = new OZList<zbjZ>();
                                     pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                                     pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                                    xrmbQ.xqpbQ.Add(new z5kZ(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                    xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                                 }
                             }
                         }
@@ -2464,7 +2464,7 @@ namespace OZ.Client.Lib.OZGChart
                                 pPts = new OZList<zbjZ>();
                                 pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                                 pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                                xrmbQ.xqpbQ.Add(new z5kZ(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                             }
                         }
                     }
@@ -2491,7 +2491,7 @@ namespace OZ.Client.Lib.OZGChart
                                     pPts = new OZList<zbjZ>();
                                     pPts.push(new zbjZ(X1, lValY, X2, lValY));
                                     pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                                    xrmbQ.xqpbQ.Add(new z5kZ(pPts, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+                                    xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
                                 }
                                 if (i > 0)
                                     nNextTick += nLCount;
@@ -2505,7 +2505,7 @@ namespace OZ.Client.Lib.OZGChart
                                     pPts = new OZList<zbjZ>();
                                     pPts.push(new zbjZ(X1, lValY, X2, lValY));
                                     pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                                    xrmbQ.xqpbQ.Add(new z5kZ(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                    xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                                 }
                             }
                             else
@@ -2530,7 +2530,7 @@ namespace OZ.Client.Lib.OZGChart
                         pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                        xrmbQ.xqpbQ.Add(new z5kZ(pPts, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
                     }
 
                     lValY = Y1 - calV_CheckNaN(xinbQ, xNnbQ, xhnbQ);
@@ -2540,7 +2540,7 @@ namespace OZ.Client.Lib.OZGChart
                         pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                        xrmbQ.xqpbQ.Add(new z5kZ(pPts, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
                     }
                 }
 
@@ -2553,7 +2553,7 @@ namespace OZ.Client.Lib.OZGChart
                         pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                        xrmbQ.xqpbQ.Add(new z5kZ(pPts, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
                     }
 
                     lValY = Y1 - calV_CheckNaN(xinbQ, xNnbQ, xhnbQ);
@@ -2562,7 +2562,7 @@ namespace OZ.Client.Lib.OZGChart
                         pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                        xrmbQ.xqpbQ.Add(new z5kZ(pPts, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
                     }
                 }
 
@@ -2631,7 +2631,7 @@ namespace OZ.Client.Lib.OZGChart
                                 // The line runs left from the diagonal point, at the same height,
                                 // across the width of the front face.
                                 zbjZ l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
                             }
                         }
                     }
@@ -2663,7 +2663,7 @@ namespace OZ.Client.Lib.OZGChart
                         PTS1[1].xU3Q = lValY2;
                         PTS1[2].xU3Q = lValY2;
                         PTS1[3].xU3Q = lValY1;
-                        xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, PTS1, 4, pBase.xvmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, PTS1, 4, pBase.xvmbQ));
                     }
                 }
             }
@@ -2699,7 +2699,7 @@ namespace OZ.Client.Lib.OZGChart
                                 // In 3D, an X base line runs from the front baseline diagonally
                                 // back by the depth.
                                 zbjZ l = new zbjZ(lValX, Y1, lValX + xVnbQ, Y1 - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(l, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(l, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
                             }
                         }
                     }
@@ -2725,7 +2725,7 @@ namespace OZ.Client.Lib.OZGChart
                         PTS1[1] = new zajZ(Y1 + xVnbQ, lValX1 - xVnbQ);
                         PTS1[2] = new zajZ(Y1 + xVnbQ, lValX2 - xVnbQ);
                         PTS1[3] = new zajZ(Y1, lValX2);
-                        xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, PTS1, 4, pBase.xvmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, PTS1, 4, pBase.xvmbQ));
                     }
                 }
             }
@@ -2764,7 +2764,7 @@ namespace OZ.Client.Lib.OZGChart
                             OZList<zbjZ> pPts = new OZList<zbjZ>();
                             pPts.Add(new zbjZ(X1, lValY, X2, lValY));
                             pPts.Add(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
-                            xrmbQ.xqpbQ.Add(new z5kZ(pPts, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLineSet(pPts, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
                         }
                     }
                 }
@@ -2792,7 +2792,7 @@ namespace OZ.Client.Lib.OZGChart
                     PTS1[3] = new zajZ(lValY2, X2);
                     PTS1[4] = new zajZ(lValY2 + xVnbQ, X1);
                     PTS1[5] = new zajZ(lValY2 - xVnbQ, X1 + xVnbQ);
-                    xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, PTS1, 6, pBase.xvmbQ));
+                    xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, PTS1, 6, pBase.xvmbQ));
                 }
             }
         }
@@ -2832,7 +2832,7 @@ namespace OZ.Client.Lib.OZGChart
                                 // A vertical line from the baseline up to the plot top, queued to
                                 // xspbQ, the list the axis lines use.
                                 zbjZ l = new zbjZ(lValX, Y1, lValX, xGmbQ.xEibQ);
-                                xrmbQ.xspbQ.Add(new z4kZ(l, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
+                                xrmbQ.xspbQ.Add(new ChartGridLine(l, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
                             }
                         }
                     }
@@ -2859,7 +2859,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                         {
                             zbjZ l = new zbjZ(X1, lValY, X2, lValY);
-                            xrmbQ.xspbQ.Add(new z4kZ(l, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
+                            xrmbQ.xspbQ.Add(new ChartGridLine(l, pBase.xvmbQ, pBase.xzmbQ, pBase.xAmbQ, pBase.xymbQ, xlmbQ));
                         }
                     }
                 }
@@ -2888,7 +2888,7 @@ namespace OZ.Client.Lib.OZGChart
                             // Min and max make the band rectangle valid whichever of the two
                             // values is larger.
                             zbjZ rect = new zbjZ(zyuZ.__min(lValX1, lValX2), zyuZ.__min(Y1, xGmbQ.xEibQ), zyuZ.__max(lValX1, lValX2), zyuZ.__max(Y1, xGmbQ.xEibQ));
-                            xrmbQ.xqpbQ.Add(new zdlZ(rect, pBase.xvmbQ, xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartFilledRect(rect, pBase.xvmbQ, xlmbQ));
                         }
                     }
                     else
@@ -2918,7 +2918,7 @@ namespace OZ.Client.Lib.OZGChart
                         // The Y band covers the full plot width between the two clamped values, in
                         // either order.
                         zbjZ rect = new zbjZ(zyuZ.__min(X1, X2), zyuZ.__min(lValY1, lValY2), zyuZ.__max(X1, X2), zyuZ.__max(lValY1, lValY2));
-                        xrmbQ.xqpbQ.Add(new zdlZ(rect, pBase.xvmbQ, xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartFilledRect(rect, pBase.xvmbQ, xlmbQ));
                     }
                 }
             }
@@ -2959,7 +2959,7 @@ namespace OZ.Client.Lib.OZGChart
                             Y2_COL = calV(xinbQ, vIntervalLog * i2, xhnbQ);
                             lValY = Y1 - Y2_COL;
                             l = new zbjZ(X1, lValY, X2, lValY);
-                            xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                         }
                     }
 
@@ -2973,7 +2973,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XvSq())
                         {
                             l = new zbjZ(X1, lValY, X2, lValY);
-                            xrmbQ.xqpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
                         }
 
                         if (xlmbQ.XwSq() && i < V)
@@ -2983,7 +2983,7 @@ namespace OZ.Client.Lib.OZGChart
                                 Y2_COL = calV(xinbQ, vIntervalLog * i2, xhnbQ);
                                 lValY = Y1 - Y2_COL;
                                 l = new zbjZ(X1, lValY, X2, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                             }
                         }
                     }
@@ -2996,7 +2996,7 @@ namespace OZ.Client.Lib.OZGChart
                             Y2_COL = calV(xinbQ, vIntervalLog * i2, xhnbQ);
                             lValY = Y1 - Y2_COL;
                             l = new zbjZ(X1, lValY, X2, lValY);
-                            xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                         }
                     }
                 }
@@ -3020,7 +3020,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XvSq())
                             {
                                 l = new zbjZ(X1, lValY, X2, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
                             }
                             if (i > 0)
                                 nNextTick += nLCount;
@@ -3032,7 +3032,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XwSq())
                             {
                                 l = new zbjZ(X1, lValY, X2, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
                             }
                         }
                         else
@@ -3051,14 +3051,14 @@ namespace OZ.Client.Lib.OZGChart
                 if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                 {
                     l = new zbjZ(X1, lValY, X2, lValY);
-                    xrmbQ.xtpbQ.Add(new z4kZ(l, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(l, xlmbQ.X5Qq(), xlmbQ.X3Qq(), xlmbQ.X4Qq(), xlmbQ.XCPq(), xlmbQ));
                 }
 
                 lValY = Y1 - calV_CheckNaN(xinbQ, xNnbQ, xhnbQ);
                 if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                 {
                     l = new zbjZ(X1, lValY, X2, lValY);
-                    xrmbQ.xtpbQ.Add(new z4kZ(l, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(l, xlmbQ.XJQq(), xlmbQ.XKQq(), xlmbQ.XLQq(), xlmbQ.XMQq(), xlmbQ));
                 }
             }
 
@@ -3069,14 +3069,14 @@ namespace OZ.Client.Lib.OZGChart
                 if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                 {
                     l = new zbjZ(X1, lValY, X2, lValY);
-                    xrmbQ.xtpbQ.Add(new z4kZ(l, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(l, xlmbQ.X8Qq(), xlmbQ.X6Qq(), xlmbQ.X7Qq(), xlmbQ.XDPq(), xlmbQ));
                 }
 
                 lValY = Y1 - calV_CheckNaN(xinbQ, xNnbQ, xhnbQ);
                 if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                 {
                     l = new zbjZ(X1, lValY, X2, lValY);
-                    xrmbQ.xtpbQ.Add(new z4kZ(l, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
+                    xrmbQ.xtpbQ.Add(new ChartGridLine(l, xlmbQ.XNQq(), xlmbQ.XOQq(), xlmbQ.XPQq(), xlmbQ.XQQq(), xlmbQ));
                 }
             }
         }
@@ -3117,7 +3117,7 @@ namespace OZ.Client.Lib.OZGChart
                 if (xlmbQ.XoSq())
                 {
                     l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                 }
 
                 if (xpnbQ)
@@ -3132,7 +3132,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                         }
                         nSubCount = 0;
                     }
@@ -3142,7 +3142,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XpSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
                     else
@@ -3159,7 +3159,7 @@ namespace OZ.Client.Lib.OZGChart
                 if (xlmbQ.XoSq())
                 {
                     l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                 }
             }
             else if (xlmbQ.XzQq() == 3)
@@ -3180,7 +3180,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                         }
                         if (k > 0)
                             nNextTick += vTickTerm;
@@ -3192,7 +3192,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XpSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
                     else
@@ -3208,14 +3208,14 @@ namespace OZ.Client.Lib.OZGChart
                 if (xlmbQ.XoSq() && !double.IsNaN(XX1))
                 {
                     l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                    xrmbQ.xupbQ.Add(new z4kZ(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                    xrmbQ.xupbQ.Add(new ChartGridLine(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                 }
 
                 XX1 = X1 + calV_X_CheckNaN(xmnbQ, xOnbQ, xPmbQ);
                 if (xlmbQ.XoSq() && !double.IsNaN(XX1))
                 {
                     l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                    xrmbQ.xupbQ.Add(new z4kZ(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                    xrmbQ.xupbQ.Add(new ChartGridLine(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                 }
             }
             else
@@ -3237,7 +3237,7 @@ namespace OZ.Client.Lib.OZGChart
                             X2_COL = calV_X(xmnbQ, vIntervalLog * i2, xPmbQ);
                             XX1 = X1 + X2_COL;
                             l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
 
@@ -3249,7 +3249,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                         }
 
                         if (xlmbQ.XpSq() && k < V)
@@ -3259,7 +3259,7 @@ namespace OZ.Client.Lib.OZGChart
                                 X2_COL = calV_X(xmnbQ, vIntervalLog * i2, xPmbQ);
                                 XX1 = X1 + X2_COL;
                                 l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                     }
@@ -3272,7 +3272,7 @@ namespace OZ.Client.Lib.OZGChart
                             X2_COL = calV_X(xmnbQ, vIntervalLog * i2, xPmbQ);
                             XX1 = X1 + X2_COL;
                             l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
                 }
@@ -3293,7 +3293,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XoSq())
                             {
                                 l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                             }
                             if (k > 0)
                                 nNextTick += vTickTerm;
@@ -3305,7 +3305,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XpSq())
                             {
                                 l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                         else
@@ -3319,14 +3319,14 @@ namespace OZ.Client.Lib.OZGChart
                 if (xlmbQ.XoSq() && !double.IsNaN(XX1))
                 {
                     l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                    xrmbQ.xupbQ.Add(new z4kZ(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                    xrmbQ.xupbQ.Add(new ChartGridLine(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                 }
 
                 XX1 = X1 + calV_X_CheckNaN(xmnbQ, xOnbQ, xPmbQ);
                 if (xlmbQ.XoSq() && !double.IsNaN(XX1))
                 {
                     l = new zbjZ(XX1, Y1, XX1, xGmbQ.xEibQ);
-                    xrmbQ.xupbQ.Add(new z4kZ(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                    xrmbQ.xupbQ.Add(new ChartGridLine(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                 }
             }
         }
@@ -3364,7 +3364,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XzSq())
                         {
                             l = new zbjZ(X1 + fColumnWidth / 2, Y1, X1 + xVnbQ + fColumnWidth / 2, Y1 - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XoRq(), xlmbQ.XpRq(), xlmbQ.XFPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XoRq(), xlmbQ.XpRq(), xlmbQ.XFPq(), xlmbQ));
                         }
                         if (k > 0)
                             nNextTick += vTickTerm;
@@ -3376,7 +3376,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XASq())
                         {
                             l = new zbjZ(X1 + fColumnWidth / 2, Y1, X1 + xVnbQ + fColumnWidth / 2, Y1 - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XtRq(), xlmbQ.XuRq(), xlmbQ.XGPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XtRq(), xlmbQ.XuRq(), xlmbQ.XGPq(), xlmbQ));
                         }
                     }
                     else
@@ -3407,7 +3407,7 @@ namespace OZ.Client.Lib.OZGChart
                     // The far end is xVnbQ right and xVnbQ up from the base point: a 45-degree
                     // line into the depth.
                     l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                 }
 
                 if (xpnbQ)
@@ -3422,7 +3422,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                         }
                         nSubCount = 0;
                     }
@@ -3432,7 +3432,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XpSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
                     else
@@ -3449,7 +3449,7 @@ namespace OZ.Client.Lib.OZGChart
                 if (xlmbQ.XoSq())
                 {
                     l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                 }
             }
             else if (xlmbQ.XzQq() == 3)
@@ -3468,7 +3468,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                         }
                         if (k > 0)
                             nNextTick += vTickTerm;
@@ -3480,7 +3480,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XpSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
                     else
@@ -3496,14 +3496,14 @@ namespace OZ.Client.Lib.OZGChart
                 if (xlmbQ.XoSq())
                 {
                     l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                 }
 
                 XX1 = X1 + calV_X(xmnbQ, xOnbQ, xPmbQ);
                 if (xlmbQ.XoSq())
                 {
                     l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                 }
             }
             else
@@ -3523,7 +3523,7 @@ namespace OZ.Client.Lib.OZGChart
                             X2_COL = calV_X(xmnbQ, vIntervalLog * i2, xPmbQ);
                             XX1 = X1 + X2_COL;
                             l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
 
@@ -3535,7 +3535,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                         }
 
                         if (xlmbQ.XpSq() && k < V)
@@ -3545,7 +3545,7 @@ namespace OZ.Client.Lib.OZGChart
                                 X2_COL = calV_X(xmnbQ, vIntervalLog * i2, xPmbQ);
                                 XX1 = X1 + X2_COL;
                                 l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                     }
@@ -3558,7 +3558,7 @@ namespace OZ.Client.Lib.OZGChart
                             X2_COL = calV_X(xmnbQ, vIntervalLog * i2, xPmbQ);
                             XX1 = X1 + X2_COL;
                             l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                            xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                            xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                         }
                     }
                 }
@@ -3577,7 +3577,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XoSq())
                             {
                                 l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                             }
                             if (k > 0)
                                 nNextTick += vTickTerm;
@@ -3589,7 +3589,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XpSq())
                             {
                                 l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                                xrmbQ.xrpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xrpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                         else
@@ -3603,14 +3603,14 @@ namespace OZ.Client.Lib.OZGChart
                 if (xlmbQ.XoSq())
                 {
                     l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                 }
 
                 XX1 = X1 + calV_X(xmnbQ, xOnbQ, xPmbQ);
                 if (xlmbQ.XoSq())
                 {
                     l = new zbjZ(XX1, Y1, XX1 + xVnbQ, Y1 - xVnbQ);
-                    xrmbQ.xrpbQ.Add(new z4kZ(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartGridLine(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                 }
             }
         }
@@ -3646,7 +3646,7 @@ namespace OZ.Client.Lib.OZGChart
                         // The left end is moved by XStart - XX1, so every line is exactly as long
                         // as the front face.
                         l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                        xrmbQ.xqpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                     }
                     // Each category moves the start one xUnbQ along the diagonal: right and up by
                     // the same amount.
@@ -3660,7 +3660,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XoSq())
                             {
                                 l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                             }
                             nSubCount = 0;
                         }
@@ -3670,7 +3670,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XpSq())
                             {
                                 l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                         else
@@ -3684,7 +3684,7 @@ namespace OZ.Client.Lib.OZGChart
                     if (xlmbQ.XoSq())
                     {
                         l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                        xrmbQ.xqpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                     }
                 }
                 else if (xlmbQ.XzQq() == 3)
@@ -3705,7 +3705,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XoSq())
                             {
                                 l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                             }
                             if (k > 0)
                                 nNextTick += vTickTerm;
@@ -3717,7 +3717,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XpSq())
                             {
                                 l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                         else
@@ -3736,7 +3736,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                            xrmbQ.xqpbQ.Add(new z4kZ(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                         }
                     }
 
@@ -3747,7 +3747,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                            xrmbQ.xqpbQ.Add(new z4kZ(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                         }
                     }
                 }
@@ -3768,7 +3768,7 @@ namespace OZ.Client.Lib.OZGChart
                                 lValX = XStart + X2_COL;
                                 lValY = Y1 - X2_COL;
                                 l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
 
@@ -3781,7 +3781,7 @@ namespace OZ.Client.Lib.OZGChart
                             if (xlmbQ.XoSq())
                             {
                                 l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                             }
 
                             if (xlmbQ.XpSq() && k < V)
@@ -3792,7 +3792,7 @@ namespace OZ.Client.Lib.OZGChart
                                     lValX = XStart + X2_COL;
                                     lValY = Y1 - X2_COL;
                                     l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                    xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                    xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                                 }
                             }
                         }
@@ -3806,7 +3806,7 @@ namespace OZ.Client.Lib.OZGChart
                                 lValX = XStart + X2_COL;
                                 lValY = Y1 - X2_COL;
                                 l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                             }
                         }
                     }
@@ -3822,7 +3822,7 @@ namespace OZ.Client.Lib.OZGChart
                                 if (xlmbQ.XoSq())
                                 {
                                     l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                    xrmbQ.xqpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
+                                    xrmbQ.xqpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                                 }
                                 if (k > 0)
                                     nNextTick += vTickTerm;
@@ -3834,7 +3834,7 @@ namespace OZ.Client.Lib.OZGChart
                                 if (xlmbQ.XpSq())
                                 {
                                     l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                                    xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
+                                    xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XuQq(), xlmbQ.XvQq(), xlmbQ.XAPq(), xlmbQ));
                                 }
                             }
                             else
@@ -3851,7 +3851,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                            xrmbQ.xqpbQ.Add(new z4kZ(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(l, baseColor, xlmbQ.XrQq(), xlmbQ.XsQq(), xlmbQ.XzPq(), xlmbQ));
                         }
                     }
 
@@ -3862,7 +3862,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XoSq())
                         {
                             l = new zbjZ(lValX, lValY, lValX - XStart + XX1, lValY);
-                            xrmbQ.xqpbQ.Add(new z4kZ(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(l, xlmbQ.XcQq(), xlmbQ.XdQq(), xlmbQ.XeQq(), xlmbQ.XfQq(), xlmbQ));
                         }
                     }
                 }
@@ -3890,7 +3890,7 @@ namespace OZ.Client.Lib.OZGChart
                             // The left end moves by (XX2 - xVnbQ - XX1), so each line is as wide
                             // as the front face.
                             l = new zbjZ(lValX, lValY, lValX - XX2 + xVnbQ + XX1, lValY);
-                            xrmbQ.xqpbQ.Add(new z4kZ(l, thickColor, xlmbQ.XoRq(), xlmbQ.XpRq(), xlmbQ.XFPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(l, thickColor, xlmbQ.XoRq(), xlmbQ.XpRq(), xlmbQ.XFPq(), xlmbQ));
                         }
                         if (k > 0)
                             nNextTick += vTickTerm;
@@ -3902,7 +3902,7 @@ namespace OZ.Client.Lib.OZGChart
                         if (xlmbQ.XASq())
                         {
                             l = new zbjZ(lValX, lValY, lValX - XX2 + xVnbQ + XX1, lValY);
-                            xrmbQ.xqpbQ.Add(new z4kZ(l, thinColor, xlmbQ.XtRq(), xlmbQ.XuRq(), xlmbQ.XGPq(), xlmbQ));
+                            xrmbQ.xqpbQ.Add(new ChartGridLine(l, thinColor, xlmbQ.XtRq(), xlmbQ.XuRq(), xlmbQ.XGPq(), xlmbQ));
                         }
                     }
                     else
@@ -3954,7 +3954,7 @@ namespace OZ.Client.Lib.OZGChart
                     // When XCRq is set, the fill is replaced by this constant colour value. The
                     // same rule is used for every wall below with its own flag.
                     int iFC = xlmbQ.XCRq() ? -268435456 : xlmbQ.XlNq();
-                    xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, PTS1, 5, iFC, xlmbQ.XmNq(), xlmbQ.XnNq()));
+                    xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, PTS1, 5, iFC, xlmbQ.XmNq(), xlmbQ.XnNq()));
                 }
                 if (xlmbQ.XqSq())
                 {
@@ -3975,7 +3975,7 @@ namespace OZ.Client.Lib.OZGChart
                         PTS1[4] = new zajZ(PTS1[0]);
 
                         int iFC = xlmbQ.XSRq() ? -268435456 : xlmbQ.XoOq();
-                        xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, PTS1, 5, iFC, xlmbQ.XpOq(), xlmbQ.XqOq()));
+                        xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, PTS1, 5, iFC, xlmbQ.XpOq(), xlmbQ.XqOq()));
                     }
 
                     if (xNmbQ.haveLR(-1) || (xlmbQ.XiSq()))
@@ -3992,7 +3992,7 @@ namespace OZ.Client.Lib.OZGChart
                         PTS1[4] = new zajZ(PTS1[0]);
 
                         int iFC = xlmbQ.XaSq() ? -268435456 : xlmbQ.XlPq();
-                        xrmbQ.xqpbQ.Add(new zclZ(xlmbQ,PTS1, 5, iFC, xlmbQ.XmPq(), xlmbQ.XnPq()));
+                        xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ,PTS1, 5, iFC, xlmbQ.XmPq(), xlmbQ.XnPq()));
                     }
                 }
                 if (xlmbQ.XkSq())
@@ -4007,7 +4007,7 @@ namespace OZ.Client.Lib.OZGChart
                     PTS1[4] = new zajZ(PTS1[0]);
 
                     int iFC = xlmbQ.XERq() ? -268435456 : xlmbQ.XwNq();
-                    xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, PTS1, 5, iFC, xlmbQ.XxNq(), xlmbQ.XyNq()));
+                    xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, PTS1, 5, iFC, xlmbQ.XxNq(), xlmbQ.XyNq()));
                 }
             }
 
@@ -4019,7 +4019,7 @@ namespace OZ.Client.Lib.OZGChart
                 {
                     // left
                     l = new zbjZ(xGmbQ.xCibQ + xPnbQ, xGmbQ.xEibQ + xVnbQ, xGmbQ.xCibQ + xPnbQ, d.xHibQ - xGmbQ.xFibQ - xZmbQ);
-                    xrmbQ.xspbQ.Add(new z4kZ(l, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq(), xlmbQ.XEQq(), xlmbQ));
+                    xrmbQ.xspbQ.Add(new ChartGridLine(l, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq(), xlmbQ.XEQq(), xlmbQ));
                 }
 
                 // The right axis line is at the right end of the front face, not at the right edge
@@ -4029,7 +4029,7 @@ namespace OZ.Client.Lib.OZGChart
                     // right
                     l = new zbjZ(d.xGibQ- xGmbQ.xDibQ - xQnbQ - xVnbQ, xGmbQ.xEibQ + xVnbQ
                                 , d.xGibQ - xGmbQ.xDibQ - xQnbQ - xVnbQ, d.xHibQ - xGmbQ.xFibQ - xZmbQ);
-                    xrmbQ.xspbQ.Add(new z4kZ(l, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq(), xlmbQ.XEQq(), xlmbQ));
+                    xrmbQ.xspbQ.Add(new ChartGridLine(l, xlmbQ.XBQq(), xlmbQ.XCQq(), xlmbQ.XDQq(), xlmbQ.XEQq(), xlmbQ));
                 }       
             }
 
@@ -4044,14 +4044,14 @@ namespace OZ.Client.Lib.OZGChart
                 // YY1 and Y1 are the same value, so the X axis is a horizontal line along the
                 // front baseline.
                 l = new zbjZ(X1, YY1, X2, Y1);
-                xrmbQ.xspbQ.Add(new z4kZ(l, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq(), xlmbQ.X9Pq(), xlmbQ));
+                xrmbQ.xspbQ.Add(new ChartGridLine(l, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq(), xlmbQ.X9Pq(), xlmbQ));
 
                 if (xlmbQ.XhSq())
                 {
                     Y1 = xGmbQ.xEibQ ;
 
                     l = new zbjZ(X1, Y1, X2, xGmbQ.xEibQ);
-                    xrmbQ.xspbQ.Add(new z4kZ(l, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq(), xlmbQ.X9Pq(), xlmbQ));
+                    xrmbQ.xspbQ.Add(new ChartGridLine(l, xlmbQ.X6Pq(), xlmbQ.X7Pq(), xlmbQ.X8Pq(), xlmbQ.X9Pq(), xlmbQ));
                 }
 
             }
@@ -4085,11 +4085,11 @@ namespace OZ.Client.Lib.OZGChart
                     PTS1[3] = new zajZ(d.xGibQ - xGmbQ.xDibQ - xQnbQ , d.xHibQ - xGmbQ.xFibQ - xZmbQ - xVnbQ);
                     PTS1[4] = new zajZ(d.xGibQ - xGmbQ.xDibQ - xQnbQ, xGmbQ.xEibQ);
                     PTS1[5] = new zajZ(xGmbQ.xCibQ + xPnbQ + xVnbQ, xGmbQ.xEibQ);
-                    xrmbQ.xqpbQ.Add(new zclZ(xlmbQ, PTS1, 6, xlmbQ.XuNq()));
+                    xrmbQ.xqpbQ.Add(new ChartPolygon(xlmbQ, PTS1, 6, xlmbQ.XuNq()));
                 }
                 else
                 {
-                    xrmbQ.xqpbQ.Add(new zdlZ(new zbjZ(xGmbQ.xCibQ + xPnbQ, xGmbQ.xEibQ, d.xGibQ - xQnbQ - xGmbQ.xDibQ, d.xHibQ - xGmbQ.xFibQ - xZmbQ)
+                    xrmbQ.xqpbQ.Add(new ChartFilledRect(new zbjZ(xGmbQ.xCibQ + xPnbQ, xGmbQ.xEibQ, d.xGibQ - xQnbQ - xGmbQ.xDibQ, d.xHibQ - xGmbQ.xFibQ - xZmbQ)
                         , xlmbQ.XuNq() , xlmbQ));
                 }
 

@@ -943,7 +943,7 @@ namespace oz.ozchart.widget.layout
 										double o2X = centerX + Math.Cos((startAngle + r) * Math.PI / 180) * accuV / 2;
 										double o2Y = centerY - Math.Sin((startAngle + r) * Math.PI / 180) * accuV / 2;
 										zbjZ line = new zbjZ(o2X, o2Y, o1X, o1Y);
-										dataList.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+										dataList.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 									}
 								}
 							}
@@ -956,7 +956,7 @@ namespace oz.ozchart.widget.layout
 								if (xlmbQ.XvSq())
 								{
 									zbjZ line = new zbjZ(XAdayX.get(m - 1), YAdayY.get(m - 1), X1, Y1);
-									dataList.Add(new z4kZ(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+									dataList.Add(new ChartGridLine(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
 								}
 								if (xlmbQ.XwSq() && m < (logLineNumber + 1))
 								{
@@ -969,7 +969,7 @@ namespace oz.ozchart.widget.layout
 										double o2X = centerX + Math.Cos((startAngle + r) * Math.PI / 180) * accuV / 2;
 										double o2Y = centerY - Math.Sin((startAngle + r) * Math.PI / 180) * accuV / 2;
 										zbjZ line = new zbjZ(o2X, o2Y, o1X, o1Y);
-										dataList.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+										dataList.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 									}
 								}
 								XAdayX.set(m - 1, X1);
@@ -992,7 +992,7 @@ namespace oz.ozchart.widget.layout
 											double o2X = centerX + Math.Cos((startAngle + r) * Math.PI / 180) * accuV / 2;
 											double o2Y = centerY - Math.Sin((startAngle + r) * Math.PI / 180) * accuV / 2;
 											zbjZ line = new zbjZ(o2X, o2Y, o1X, o1Y);
-											dataList.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+											dataList.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 										}
 									}
 								}
@@ -1011,7 +1011,7 @@ namespace oz.ozchart.widget.layout
 									if (xlmbQ.XvSq())
 									{
 										zbjZ line = new zbjZ(XAdayX.get(j - 1), YAdayY.get(j - 1), X1, Y1);
-										dataList.Add(new z4kZ(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+										dataList.Add(new ChartGridLine(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
 									}
 									instep += yLabelGap;
 									count = 0;
@@ -1022,7 +1022,7 @@ namespace oz.ozchart.widget.layout
 									if (xlmbQ.XwSq())
 									{
 										zbjZ line = new zbjZ(XAdayX.get(j - 1), YAdayY.get(j - 1), X1, Y1);
-										dataList.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+										dataList.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 									}
 								}
 								else
@@ -1183,7 +1183,7 @@ namespace oz.ozchart.widget.layout
 											o2X = centerX + Math.Cos((startAngle + r) * Math.PI / 180) * accuV / 2;
 											o2Y = centerY - Math.Sin((startAngle + r) * Math.PI / 180) * accuV / 2;
 											zbjZ line = new zbjZ(o2X, o2Y, o1X, o1Y);
-											dataList.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+											dataList.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 										}
 									}
 								}
@@ -1196,7 +1196,7 @@ namespace oz.ozchart.widget.layout
 									if (xlmbQ.XvSq())
 									{
 										zbjZ line = new zbjZ(XAdayX.get(m - 1), YAdayY.get(m - 1), o1X, o1Y);
-										dataList.Add(new z4kZ(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+										dataList.Add(new ChartGridLine(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
 									}
 									if (xlmbQ.XwSq() && m < (logLineNumber + 1))
 									{
@@ -1209,7 +1209,7 @@ namespace oz.ozchart.widget.layout
 											o2X = centerX + Math.Cos((startAngle + r) * Math.PI / 180) * accuV / 2;
 											o2Y = centerY - Math.Sin((startAngle + r) * Math.PI / 180) * accuV / 2;
 											zbjZ line = new zbjZ(o2X, o2Y, o1X, o1Y);
-											dataList.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+											dataList.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 										}
 									}
 									XAdayX.set(m - 1, o1X);
@@ -1230,7 +1230,7 @@ namespace oz.ozchart.widget.layout
 												o2X = centerX + Math.Cos((startAngle + r) * Math.PI / 180) * accuV / 2;
 												o2Y = centerY - Math.Sin((startAngle + r) * Math.PI / 180) * accuV / 2;
 												zbjZ line = new zbjZ(o2X, o2Y, o1X, o1Y);
-												dataList.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+												dataList.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 											}
 										}
 									}
@@ -1249,7 +1249,7 @@ namespace oz.ozchart.widget.layout
 										if (xlmbQ.XvSq())
 										{
 											zbjZ line = new zbjZ(XAdayX.get(j - 1), YAdayY.get(j - 1), o1X, o1Y);
-											dataList.Add(new z4kZ(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+											dataList.Add(new ChartGridLine(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
 										}
 										instep += yLabelGap;
 										count = 0;
@@ -1260,7 +1260,7 @@ namespace oz.ozchart.widget.layout
 										if (xlmbQ.XwSq())
 										{
 											zbjZ line = new zbjZ(XAdayX.get(j - 1), YAdayY.get(j - 1), o1X, o1Y);
-											dataList.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+											dataList.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 										}
 									}
 									else
@@ -1357,7 +1357,7 @@ namespace oz.ozchart.widget.layout
 											o2X = centerX + ConvertSupport._round(Math.Cos((startAngle + r) * Math.PI / 180) * accuV / 2);
 											o2Y = centerY - ConvertSupport._round(Math.Sin((startAngle + r) * Math.PI / 180) * accuV / 2);
 											zbjZ line = new zbjZ(o2X, o2Y, o1X, o1Y);
-											xrmbQ.xtpbQ.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+											xrmbQ.xtpbQ.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 										}
 									}
 								}
@@ -1370,7 +1370,7 @@ namespace oz.ozchart.widget.layout
 									if (xlmbQ.XvSq())
 									{
 										zbjZ line = new zbjZ(XAdayX.get(m - 1), YAdayY.get(m - 1), o1X, o1Y);
-										xrmbQ.xtpbQ.Add(new z4kZ(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+										xrmbQ.xtpbQ.Add(new ChartGridLine(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
 									}
 									if (xlmbQ.XwSq() && m < (logLineNumber + 1))
 									{
@@ -1383,7 +1383,7 @@ namespace oz.ozchart.widget.layout
 											o2X = centerX + ConvertSupport._round(Math.Cos((startAngle + r) * Math.PI / 180) * accuV / 2);
 											o2Y = centerY - ConvertSupport._round(Math.Sin((startAngle + r) * Math.PI / 180) * accuV / 2);
 											zbjZ line = new zbjZ(o2X, o2Y, o1X, o1Y);
-											xrmbQ.xtpbQ.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+											xrmbQ.xtpbQ.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 										}
 									}
 									XAdayX.set(m - 1, o1X);
@@ -1404,7 +1404,7 @@ namespace oz.ozchart.widget.layout
 												o2X = centerX + ConvertSupport._round(Math.Cos((startAngle + r) * Math.PI / 180) * accuV / 2);
 												o2Y = centerY - ConvertSupport._round(Math.Sin((startAngle + r) * Math.PI / 180) * accuV / 2);
 												zbjZ line = new zbjZ(o2X, o2Y, o1X, o1Y);
-												xrmbQ.xtpbQ.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+												xrmbQ.xtpbQ.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 											}
 										}
 									}
@@ -1422,7 +1422,7 @@ namespace oz.ozchart.widget.layout
 										if (xlmbQ.XvSq())
 										{
 											zbjZ line = new zbjZ(XAdayX.get(j - 1), YAdayY.get(j - 1), o1X, o1Y);
-											dataList.Add(new z4kZ(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+											dataList.Add(new ChartGridLine(line, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
 										}
 										instep += yLabelGap;
 										count = 0;
@@ -1433,7 +1433,7 @@ namespace oz.ozchart.widget.layout
 										if (xlmbQ.XwSq())
 										{
 											zbjZ line = new zbjZ(XAdayX.get(j - 1), YAdayY.get(j - 1), o1X, o1Y);
-											dataList.Add(new z4kZ(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+											dataList.Add(new ChartGridLine(line, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 										}
 									}
 									else

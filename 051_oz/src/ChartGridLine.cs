@@ -2,7 +2,7 @@
 /// A chart grid or base line from the rectangle's left-top corner to its right-bottom corner, in
 /// one color and width, dashed by (dash, gap) when both are positive.
 /// </summary>
-internal class z4kZ : zqjZ
+internal class ChartGridLine : zqjZ
 {
     private zbjZ line;
     private int color;
@@ -10,7 +10,7 @@ internal class z4kZ : zqjZ
     private double gap;
     private double thick;
 
-    public z4kZ(zbjZ r, int c, double d, double g, double t, z5lZ p) : base(p)
+    public ChartGridLine(zbjZ r, int c, double d, double g, double t, z5lZ p) : base(p)
     {
         line = r;
         color = c;
@@ -33,7 +33,7 @@ internal class z4kZ : zqjZ
 /// A set of chart grid lines of one style: each rectangle is one line from its left-top corner to
 /// its right-bottom corner, dashed by (dash, gap) when both are positive.
 /// </summary>
-internal class z5kZ : zqjZ
+internal class ChartGridLineSet : zqjZ
 {
     private OZList<zbjZ> lines;
     private int color;
@@ -41,7 +41,7 @@ internal class z5kZ : zqjZ
     private double gap;
     private double thick;
 
-    public z5kZ(OZList<zbjZ> r, int c, double d, double g, double t, z5lZ p) : base(p)
+    public ChartGridLineSet(OZList<zbjZ> r, int c, double d, double g, double t, z5lZ p) : base(p)
     {
         lines = r;
         color = c;

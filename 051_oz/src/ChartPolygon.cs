@@ -1,5 +1,5 @@
 //  多边形底图填充、描边任务类
-internal class zclZ : zqjZ
+internal class ChartPolygon : zqjZ
 {
     //字段
 
@@ -20,13 +20,13 @@ internal class zclZ : zqjZ
      * @param  c2---底图描边使用的颜色
      * @param  thick---底图描边的线宽
      */
-    public zclZ(z5lZ p, zajZ[] po, int cn, int c) : this(p, po, cn, c, -268435456, 1) { }
+    public ChartPolygon(z5lZ p, zajZ[] po, int cn, int c) : this(p, po, cn, c, -268435456, 1) { }
     /// <summary>
     /// With no outline width given, the width defaults to 1; with no outline color given, the
     /// no-color marker disables the outline.
     /// </summary>
-    public zclZ(z5lZ p, zajZ[] po, int cn, int c, int c2) : this(p, po, cn, c, c2, 1) { }
-    public zclZ(z5lZ p, zajZ[] po, int cn, int c, int c2, double thick) : base(p)
+    public ChartPolygon(z5lZ p, zajZ[] po, int cn, int c, int c2) : this(p, po, cn, c, c2, 1) { }
+    public ChartPolygon(z5lZ p, zajZ[] po, int cn, int c, int c2, double thick) : base(p)
     {
         points = po;
         pointCount = cn;

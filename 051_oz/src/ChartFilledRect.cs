@@ -1,5 +1,5 @@
 //  底图整体底色填充任务类
-class zdlZ : zqjZ
+class ChartFilledRect : zqjZ
 {
     //字段
 
@@ -14,7 +14,7 @@ class zdlZ : zqjZ
      * @param  c---地图底色
      * @param  p---画层对象
      */
-    public zdlZ(zbjZ r, int c, z5lZ p) : base(p)
+    public ChartFilledRect(zbjZ r, int c, z5lZ p) : base(p)
     {
         fillColor = c;
         clipRect = r;

@@ -2,17 +2,17 @@
 /// A straight chart line (ticks, leader lines) from the rectangle's left-top corner to its
 /// right-bottom corner, in one color; the width is 1 unless given.
 /// </summary>
-internal class z6kZ : zqjZ
+internal class ChartStraightLine : zqjZ
 {
     private zbjZ line;
     private int color;
     private double thick;
 
-    public z6kZ(zbjZ r, int c, z5lZ p) : this(r, c, p, 1)
+    public ChartStraightLine(zbjZ r, int c, z5lZ p) : this(r, c, p, 1)
     {
     }
 
-    public z6kZ(zbjZ r, int c, z5lZ p, double t) : base(p)
+    public ChartStraightLine(zbjZ r, int c, z5lZ p, double t) : base(p)
     {
         line = r;
         color = c;
