@@ -41,12 +41,12 @@ internal class Barcode1D : zIfZ
 
     public char getCharAt(int i)
     {
-        if (zYuZ.length(format) <= 0)
+        if (JavaStringMethods.length(format) <= 0)
         {
             return '\0';
         }
 
-        return zYuZ.charAt(format, i);
+        return JavaStringMethods.charAt(format, i);
     }
 
     public string getFormat()
@@ -66,9 +66,9 @@ internal class Barcode1D : zIfZ
         if (i == -1)
         {
             string result = "";
-            for (int length = zYuZ.length(pattern), index = 0; index < length; index++)
+            for (int length = JavaStringMethods.length(pattern), index = 0; index < length; index++)
             {
-                char ch = zYuZ.charAt(pattern, index);
+                char ch = JavaStringMethods.charAt(pattern, index);
                 // Upper-case letters stand for fixed runs, e.g. "B" adds "11" and "T" adds "0000";
                 // letters not listed add nothing.
                 if (ch <= 'Z')
@@ -250,7 +250,7 @@ internal class Barcode1D : zIfZ
                     else
                     {
                         string padded = "000" + zyuZ.valueOf((object)code);
-                        result += zyuZ.substr(padded, zYuZ.length(padded) - 3, 3);
+                        result += zyuZ.substr(padded, JavaStringMethods.length(padded) - 3, 3);
                     }
                 }
                 else

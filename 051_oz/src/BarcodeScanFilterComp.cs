@@ -21,7 +21,7 @@ internal class BarcodeScanFilterComp : zHlZ {
     public const int DATAMATRIX = 4096;
     public const int AZTEC = 8192;
     public const int PDF417 = 16384;
-    public BarcodeScanFilterComp(zbmZ p) : base(p) {
+    public BarcodeScanFilterComp(OZContainer p) : base(p) {
         setType(303);
         setBarcodeScanType(16777216);
         xmKbQ = xmKbQ.PutString(xfIbQ, "");

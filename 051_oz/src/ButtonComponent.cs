@@ -24,7 +24,7 @@ internal class ButtonComponent : zUmZ
 
     private zahZ m_odiParameters;
 
-    public ButtonComponent(zbmZ p) : base(p)
+    public ButtonComponent(OZContainer p) : base(p)
     {
         setType(51);
         setBtnType(ButtonComponent.BtnTypeNormal);
@@ -42,7 +42,7 @@ internal class ButtonComponent : zUmZ
         addCSSState(1);
     }
 
-    public ButtonComponent(ButtonComponent comp, zbmZ p) : base(comp, p)
+    public ButtonComponent(ButtonComponent comp, OZContainer p) : base(comp, p)
     {
 
         // V20炎上対応 #30975
@@ -50,11 +50,11 @@ internal class ButtonComponent : zUmZ
     }
 
     // 内部Readで使用
-    public ButtonComponent(zbmZ p, CJDataInputStream ins, int version) : this(p, ins, version, null)
+    public ButtonComponent(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null)
     {
     }
 
-    public ButtonComponent(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public ButtonComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
     {
 
         if (props == null)
@@ -114,7 +114,7 @@ internal class ButtonComponent : zUmZ
         addCSSState(1);
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
 
         XMbbq();
@@ -309,7 +309,7 @@ internal class ButtonComponent : zUmZ
 
         string jsEventFunctionName = xmKbQ.GetString(xeIbQ);
 
-        if (zYuZ.length(jsEventFunctionName) == 0)
+        if (JavaStringMethods.length(jsEventFunctionName) == 0)
         {
             return;
         }
@@ -349,7 +349,7 @@ internal class ButtonComponent : zUmZ
         }
         catch (Exception e)
         {
-            zyuZ.SEND_ERROR(zYuZ.getMessage(e));
+            zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e));
             zgcZ.printStackTrace_Debug(e);
             return;
         }
@@ -415,28 +415,28 @@ internal class ButtonComponent : zUmZ
         return xmKbQ.GetBool(xtFbQ);
     }
 
-    public override z4iZ getBorderTop()
+    public override OZBorderThick getBorderTop()
     {
         object obj = xmKbQ.GetObject(xpFbQ);
-        return (z4iZ)obj;
+        return (OZBorderThick)obj;
     }
 
-    public override z4iZ getBorderLeft()
+    public override OZBorderThick getBorderLeft()
     {
         object obj = xmKbQ.GetObject(xoFbQ);
-        return (z4iZ)obj;
+        return (OZBorderThick)obj;
     }
 
-    public override z4iZ getBorderBottom()
+    public override OZBorderThick getBorderBottom()
     {
         object obj = xmKbQ.GetObject(xrFbQ);
-        return (z4iZ)obj;
+        return (OZBorderThick)obj;
     }
 
-    public override z4iZ getBorderRight()
+    public override OZBorderThick getBorderRight()
     {
         object obj = xmKbQ.GetObject(xqFbQ);
-        return (z4iZ)obj;
+        return (OZBorderThick)obj;
     }
 
     public override int getLeftLineColor()

@@ -55,7 +55,7 @@ internal class COSString : zysZ
 
 	public static COSString makeUnicode(string name)
 	{
-		byte[] bytes = zYuZ.getBytes(name, "UnicodeBig");
+		byte[] bytes = JavaStringMethods.getBytes(name, "UnicodeBig");
 		java.io.ByteArrayOutputStream buffer = new java.io.ByteArrayOutputStream(bytes.Length + 2);
 		// The FE FF marker lets getString detect UTF-16BE when the bytes are read back.
 		buffer.write(0xFE);
@@ -125,7 +125,7 @@ internal class COSString : zysZ
 		if (obj is COSString)
 		{
 			COSString strObj = (COSString)obj;
-			return zYuZ.equals(getString(), strObj.getString());
+			return JavaStringMethods.equals(getString(), strObj.getString());
 		}
 		return false;
 	}

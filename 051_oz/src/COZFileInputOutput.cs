@@ -86,7 +86,7 @@ using OZ.Util;
                         {
                             try
                             {
-                                if (zYuZ.equalsIgnoreCase(entry.Name, "a"))
+                                if (JavaStringMethods.equalsIgnoreCase(entry.Name, "a"))
                                 {
                                     // tempEx is reused, so it is rewound before each entry.
                                     // entrySize is passed along with the bytes to give the real
@@ -95,13 +95,13 @@ using OZ.Util;
                                     entrySize = readEntryData(zipDecoder, tempEx);
                                     SetForm(entrySize, tempEx.XwCq());
                                 }
-                                else if (zYuZ.equalsIgnoreCase(entry.Name, "b"))
+                                else if (JavaStringMethods.equalsIgnoreCase(entry.Name, "b"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
                                     SetData(entrySize, tempEx.XwCq());
                                 }
-                                else if (zYuZ.equalsIgnoreCase(entry.Name, "c"))
+                                else if (JavaStringMethods.equalsIgnoreCase(entry.Name, "c"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
@@ -173,19 +173,19 @@ using OZ.Util;
                         {
                             try
                             {
-                                if (zYuZ.equalsIgnoreCase(entry.Name, "a"))
+                                if (JavaStringMethods.equalsIgnoreCase(entry.Name, "a"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
                                     oReportData.AddForm(tempEx.XwCq(), entrySize);
                                 }
-                                else if (zYuZ.equalsIgnoreCase(entry.Name, "b"))
+                                else if (JavaStringMethods.equalsIgnoreCase(entry.Name, "b"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);
                                     oReportData.AddData(tempEx.XwCq(), entrySize);
                                 }
-                                else if (zYuZ.equalsIgnoreCase(entry.Name, "c"))
+                                else if (JavaStringMethods.equalsIgnoreCase(entry.Name, "c"))
                                 {
                                     tempEx.position(0);
                                     entrySize = readEntryData(zipDecoder, tempEx);

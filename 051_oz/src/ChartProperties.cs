@@ -1,5 +1,5 @@
 using System;
-using str = zYuZ;
+using str = JavaStringMethods;
 using conv = zyuZ;
 
 internal partial class z5lZ {

@@ -21,7 +21,7 @@ internal class CheckBoxInputComponent : zUmZ
 
 	public const int CHECK_STYLE_CIRCLE = 2;
 
-	public CheckBoxInputComponent(zbmZ p)
+	public CheckBoxInputComponent(OZContainer p)
 		: base(p)
 	{
 		// Defaults here must match the fallbacks used when reading older streams below, or new and
@@ -44,7 +44,7 @@ internal class CheckBoxInputComponent : zUmZ
 	/// Copy constructor: the CSS state is recomputed from the copied checked flag, adding state 1
 	/// when unchecked and removing it when checked.
 	/// </summary>
-	public CheckBoxInputComponent(CheckBoxInputComponent comp, zbmZ p)
+	public CheckBoxInputComponent(CheckBoxInputComponent comp, OZContainer p)
 		: base(comp, p)
 	{
 		if (isChecked())
@@ -57,7 +57,7 @@ internal class CheckBoxInputComponent : zUmZ
 		}
 	}
 
-	public CheckBoxInputComponent(zbmZ p, CJDataInputStream ins, int version)
+	public CheckBoxInputComponent(OZContainer p, CJDataInputStream ins, int version)
 		: this(p, ins, version, (IntMap<zSxZ>)null)
 	{
 	}
@@ -66,7 +66,7 @@ internal class CheckBoxInputComponent : zUmZ
 	/// Reads fields in a fixed order gated by version; every read must stay in the same order as
 	/// writeMe, and each threshold supplies the default for streams older than it.
 	/// </summary>
-	public CheckBoxInputComponent(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+	public CheckBoxInputComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
 		: base(p, ins, version, props)
 	{
 		if (props == null)
@@ -196,7 +196,7 @@ internal class CheckBoxInputComponent : zUmZ
 		}
 	}
 
-	public override z9lZ Clone(zbmZ p)
+	public override OZCBaseComponent Clone(OZContainer p)
 	{
 		// XMbbq() runs before the copy is made from this instance.
 		XMbbq();
@@ -235,14 +235,14 @@ internal class CheckBoxInputComponent : zUmZ
 		if (isChecked())
 		{
 			string checkValue = getCheckValue();
-			if (zYuZ.equals(checkValue, "::true"))
+			if (JavaStringMethods.equals(checkValue, "::true"))
 			{
 				return caption + checkValue;
 			}
 			return checkValue;
 		}
 		string unCheckValue = getUnCheckValue();
-		if (zYuZ.equals(unCheckValue, "::false"))
+		if (JavaStringMethods.equals(unCheckValue, "::false"))
 		{
 			return caption + unCheckValue;
 		}
@@ -325,7 +325,7 @@ internal class CheckBoxInputComponent : zUmZ
 		if (this.xmKbQ.ContainKey(x8HbQ))
 		{
 			string @string = this.xmKbQ.GetString(x8HbQ);
-			if (zYuZ.length(@string) != 0)
+			if (JavaStringMethods.length(@string) != 0)
 			{
 				object obj = StartClipping(pDC, x, y);
 				zPxZ.InvokeUIDelegate earg = delegate
@@ -416,7 +416,7 @@ internal class CheckBoxInputComponent : zUmZ
 		if (this.xmKbQ.ContainKey(x9HbQ))
 		{
 			string string2 = this.xmKbQ.GetString(x9HbQ);
-			if (zYuZ.length(string2) != 0)
+			if (JavaStringMethods.length(string2) != 0)
 			{
 				object obj2 = StartClipping(pDC, x, y);
 				zPxZ.InvokeUIDelegate earg2 = delegate
@@ -514,11 +514,11 @@ internal class CheckBoxInputComponent : zUmZ
 		string value = "";
 		if (s.getN_One(this, version, ref value))
 		{
-			if (zYuZ.equals(value, "y"))
+			if (JavaStringMethods.equals(value, "y"))
 			{
 				setChecked(b: true);
 			}
-			else if (zYuZ.equals(value, "n"))
+			else if (JavaStringMethods.equals(value, "n"))
 			{
 				setChecked(b: false);
 			}
@@ -533,26 +533,26 @@ internal class CheckBoxInputComponent : zUmZ
 	{
 		bool wasChecked = isChecked();
 		string text = getCheckValue();
-		if (zYuZ.equals(text, "::true"))
+		if (JavaStringMethods.equals(text, "::true"))
 		{
-			if (zYuZ.equals(xVqbQ + text, v))
+			if (JavaStringMethods.equals(xVqbQ + text, v))
 			{
 				setChecked(b: true);
 			}
 		}
-		else if (zYuZ.equals(text, v))
+		else if (JavaStringMethods.equals(text, v))
 		{
 			setChecked(b: true);
 		}
 		text = getUnCheckValue();
-		if (zYuZ.equals(text, "::false"))
+		if (JavaStringMethods.equals(text, "::false"))
 		{
-			if (zYuZ.equals(xVqbQ + text, v))
+			if (JavaStringMethods.equals(xVqbQ + text, v))
 			{
 				setChecked(b: false);
 			}
 		}
-		else if (zYuZ.equals(text, v))
+		else if (JavaStringMethods.equals(text, v))
 		{
 			setChecked(b: false);
 		}
@@ -658,7 +658,7 @@ internal class CheckBoxInputComponent : zUmZ
 	{
 		if (base.setAttr(name, v))
 		{
-			if (zYuZ.equals(name, "CHECKED"))
+			if (JavaStringMethods.equals(name, "CHECKED"))
 			{
 				if (!isChecked())
 				{

@@ -31,9 +31,9 @@ internal class Code11Barcode : zMfZ
         int weight = 1;
         // Weights run 1, 2, ... up to the limit from the rightmost character and then start again
         // at 1; e.g. "12" with limit 10 gives 2x1 + 1x2 = 4, so the check character is "4".
-        for (int index = zYuZ.length(xtJQ) - 1; index >= 0; index--)
+        for (int index = JavaStringMethods.length(xtJQ) - 1; index >= 0; index--)
         {
-            sum += weight * patternSet.IndexOf(zYuZ.charAt(xtJQ, index));
+            sum += weight * patternSet.IndexOf(JavaStringMethods.charAt(xtJQ, index));
             if ((weight = weight + 1) > i)
             {
                 weight = 1;
@@ -47,7 +47,7 @@ internal class Code11Barcode : zMfZ
 
     public override string getFormat()
     {
-        if (zYuZ.length(xtJQ) <= 0)
+        if (JavaStringMethods.length(xtJQ) <= 0)
         {
             return "";
         }
@@ -57,14 +57,14 @@ internal class Code11Barcode : zMfZ
 
     public override string getPatternAt(int i)
     {
-        int ch = zYuZ.charAt(getFormat(), i);
+        int ch = JavaStringMethods.charAt(getFormat(), i);
         // '<' (60) is the start/stop marker added around the data by getFormat.
         if (ch == 60)
         {
             return "10110010";
         }
 
-        return unpack(Patterns[zYuZ.charAt(xuJQ, i)]);
+        return unpack(Patterns[JavaStringMethods.charAt(xuJQ, i)]);
     }
 
     protected override string getPatternSet()

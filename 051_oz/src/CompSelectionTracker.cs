@@ -18,7 +18,7 @@ class CompSelectionTracker {
 	public const int LEFT_BOTTOM = 6;
 	public const int LEFT = 7;
 	public const int CENTER = 8;
-	protected z9lZ m_comp;
+	protected OZCBaseComponent m_comp;
 	private zOiZ m_bodyTracker;
 	private OZList<zRiZ> m_handles;
 	private int m_color;
@@ -29,8 +29,8 @@ class CompSelectionTracker {
 	/// Passing zJBZ.xtwdQ.XF6bq() as the color leaves the default blue in place, since the
 	/// constructor only overrides the color when it differs from that value.
 	/// </summary>
-	public CompSelectionTracker(zVmZ pPage, z9lZ comp): this(pPage, comp, zJBZ.xtwdQ.XF6bq(), false) {}
-	public CompSelectionTracker(zVmZ pPage, z9lZ comp_, int c, bool b) {
+	public CompSelectionTracker(zVmZ pPage, OZCBaseComponent comp): this(pPage, comp, zJBZ.xtwdQ.XF6bq(), false) {}
+	public CompSelectionTracker(zVmZ pPage, OZCBaseComponent comp_, int c, bool b) {
 		m_page = pPage;
 		m_color = zyuZ.RGB(0, 0, 255);
 		m_mode = 0;
@@ -83,8 +83,8 @@ class CompSelectionTracker {
 		return m_comp.getType();
 	}
 	public bool isClip() {
-		// The cast is unchecked: a component that is not a zSmZ yields null here.
-		var pcomponent = this.m_comp as zSmZ;
+		// The cast is unchecked: a component that is not a LabelComponent yields null here.
+		var pcomponent = this.m_comp as LabelComponent;
 		return pcomponent.isClip();
 	}
 	public bool isMovable() {
@@ -99,7 +99,7 @@ class CompSelectionTracker {
 	public bool isReadOnly() {
 		return m_comp.isReadOnly();
 	}
-	public z9lZ X4Bq() {
+	public OZCBaseComponent X4Bq() {
 		return m_comp;
 	}
 	public bool X9Bq() {

@@ -2,22 +2,22 @@ using common.io;
 
 internal class ComponentOval : z5mZ {
 
-    public ComponentOval(zbmZ p) : base(p) {
+    public ComponentOval(OZContainer p) : base(p) {
         setType(24);
     }
 
-    public ComponentOval(ComponentOval comp, zbmZ p) : base((z5mZ)comp, p) {
+    public ComponentOval(ComponentOval comp, OZContainer p) : base((z5mZ)comp, p) {
     }
 
-    public ComponentOval(zbmZ p, CJDataInputStream ins, int version)
+    public ComponentOval(OZContainer p, CJDataInputStream ins, int version)
     : this(p, ins, version, (IntMap<zSxZ>)null) {
     }
 
-    public ComponentOval(zbmZ p, common.io.CJDataInputStream ins, int version,
+    public ComponentOval(OZContainer p, common.io.CJDataInputStream ins, int version,
     IntMap<zSxZ> props):base(p, ins, version, props) {
     }
 
-    public override z9lZ Clone(zbmZ p) {
+    public override OZCBaseComponent Clone(OZContainer p) {
         ComponentOval newComponent = new ComponentOval(this, p);
         return newComponent;
     }

@@ -2,20 +2,20 @@ using common.io;
 
 internal class ComponentRect : z5mZ {
 
-    public ComponentRect(zbmZ p) : base(p) {
+    public ComponentRect(OZContainer p) : base(p) {
         setType(23);
         // A new rectangle starts with a zero radius, which takes the square fill-and-frame path.
         setRound(0);
     }
 
-    public ComponentRect(ComponentRect comp, zbmZ p) : base((z5mZ)comp, p) {
+    public ComponentRect(ComponentRect comp, OZContainer p) : base((z5mZ)comp, p) {
     }
 
-    public ComponentRect(zbmZ p, CJDataInputStream ins, int version)
+    public ComponentRect(OZContainer p, CJDataInputStream ins, int version)
     : this(p, ins, version, (IntMap<zSxZ>)null) {
     }
 
-    public ComponentRect(zbmZ p, common.io.CJDataInputStream ins, int version,
+    public ComponentRect(OZContainer p, common.io.CJDataInputStream ins, int version,
     IntMap<zSxZ> props) : base(p, ins, version, props) {
             
         // The radius follows the base fields only when no property set is given. It must be read
@@ -24,7 +24,7 @@ internal class ComponentRect : z5mZ {
             setRound(zyuZ.readFloat_CPP(ins));
     }
 
-    public override z9lZ Clone(zbmZ p) {
+    public override OZCBaseComponent Clone(OZContainer p) {
         ComponentRect newComponent = new ComponentRect(this, p);
         return newComponent;
     }

@@ -10,7 +10,7 @@ using System.Windows.Ink;
 /// Cross-table cell. Row, column, value, blank and pivot settings live in the property map xmKbQ;
 /// the data links (crossData, keys) are set afterwards by the setters and are never saved.
 /// </summary>
-internal class CrossTabLabel : zSmZ {
+internal class CrossTabLabel : LabelComponent {
 	// Blank types: the diagonal lines paintLabel draws, an empty cell, or a zero.
 	public const int DIONAL_LINE = 2;
 	public const int DIONAL_BACKLINE = 3;
@@ -41,7 +41,7 @@ internal class CrossTabLabel : zSmZ {
 	public zQmZ rowCell;
 	public zQmZ colCell;
 
-	public CrossTabLabel( CrossTabLabel comp, zbmZ p )
+	public CrossTabLabel( CrossTabLabel comp, OZContainer p )
 		: base( comp, p ) {
 		// -1 means the group table type is not yet worked out; getGroupTableType fills it on first
 		// call, so a copy recomputes it instead of inheriting it.
@@ -60,7 +60,7 @@ internal class CrossTabLabel : zSmZ {
 		dataRowIndex = comp.dataRowIndex;
 	}
 
-	public override z9lZ Clone( zbmZ p ) {
+	public override OZCBaseComponent Clone( OZContainer p ) {
 		// Runs before the copy is made, so the copy is built from the state it leaves.
 		XMbbq();
 		CrossTabLabel newObj = new CrossTabLabel( this, p );
@@ -79,7 +79,7 @@ internal class CrossTabLabel : zSmZ {
 		searchKey = null;
 	}
 
-	public CrossTabLabel( zbmZ p )
+	public CrossTabLabel( OZContainer p )
 		: base( p ) {
 		setType( 64 );
 		groupTableType = -1;
@@ -122,7 +122,7 @@ internal class CrossTabLabel : zSmZ {
 		setCaption_internal( s );
 		rawCaption = s;
 
-		if( zYuZ.equals( s, "-" ) )
+		if( JavaStringMethods.equals( s, "-" ) )
 			return true;
 
 		X8bbq();
@@ -363,45 +363,45 @@ internal class CrossTabLabel : zSmZ {
 			String row = getRow();
 			String col = getCol();
 
-			if ( zYuZ.equals( row, "" ) ) {
-				if ( zYuZ.equals( col, "OZCTGroupPivot_COL_1" ) ) {
+			if ( JavaStringMethods.equals( row, "" ) ) {
+				if ( JavaStringMethods.equals( col, "OZCTGroupPivot_COL_1" ) ) {
 					groupTableType = 100;
-				} else if ( zYuZ.equals( col, "OZCTSummaryPivot_COL_1" ) || zYuZ.equals( col, "OZCTGroupPivot_COL_0" ) ) {
+				} else if ( JavaStringMethods.equals( col, "OZCTSummaryPivot_COL_1" ) || JavaStringMethods.equals( col, "OZCTGroupPivot_COL_0" ) ) {
 					groupTableType = 101;
-				} else if ( zYuZ.equals( col, "OZCTSummaryPivot_COL_0" ) ) {
+				} else if ( JavaStringMethods.equals( col, "OZCTSummaryPivot_COL_0" ) ) {
 					groupTableType = 102;
 				}
-			} else if ( zYuZ.equals( col, "" ) ) {
-				if ( zYuZ.equals( row, "OZCTGroupPivot_ROW_1" ) ) {
+			} else if ( JavaStringMethods.equals( col, "" ) ) {
+				if ( JavaStringMethods.equals( row, "OZCTGroupPivot_ROW_1" ) ) {
 					groupTableType = 100;
-				} else if ( zYuZ.equals( row, "OZCTSummaryPivot_ROW_1" ) || zYuZ.equals( row, "OZCTGroupPivot_ROW_0" ) ) {
+				} else if ( JavaStringMethods.equals( row, "OZCTSummaryPivot_ROW_1" ) || JavaStringMethods.equals( row, "OZCTGroupPivot_ROW_0" ) ) {
 					groupTableType = 101;
-				} else if ( zYuZ.equals( row, "OZCTSummaryPivot_ROW_0" ) ) {
+				} else if ( JavaStringMethods.equals( row, "OZCTSummaryPivot_ROW_0" ) ) {
 					groupTableType = 102;
 				}
 			} else {
-				if ( zYuZ.equals( row, "OZCTGroupPivot_ROW_1" ) ) {
-					if ( zYuZ.equals( col, "OZCTGroupPivot_COL_1" ) ) {
+				if ( JavaStringMethods.equals( row, "OZCTGroupPivot_ROW_1" ) ) {
+					if ( JavaStringMethods.equals( col, "OZCTGroupPivot_COL_1" ) ) {
 						groupTableType = 0;
-					} else if ( zYuZ.equals( col, "OZCTSummaryPivot_COL_1" ) || zYuZ.equals( col, "OZCTGroupPivot_COL_0" ) ) {
+					} else if ( JavaStringMethods.equals( col, "OZCTSummaryPivot_COL_1" ) || JavaStringMethods.equals( col, "OZCTGroupPivot_COL_0" ) ) {
 						groupTableType = 1;
-					} else if ( zYuZ.equals( col, "OZCTSummaryPivot_COL_0" ) ) {
+					} else if ( JavaStringMethods.equals( col, "OZCTSummaryPivot_COL_0" ) ) {
 						groupTableType = 2;
 					}
-				} else if ( zYuZ.equals( row, "OZCTSummaryPivot_ROW_1" ) || zYuZ.equals( row, "OZCTGroupPivot_ROW_0" ) ) {
-					if ( zYuZ.equals( col, "OZCTGroupPivot_COL_1" ) ) {
+				} else if ( JavaStringMethods.equals( row, "OZCTSummaryPivot_ROW_1" ) || JavaStringMethods.equals( row, "OZCTGroupPivot_ROW_0" ) ) {
+					if ( JavaStringMethods.equals( col, "OZCTGroupPivot_COL_1" ) ) {
 						groupTableType = 3;
-					} else if ( zYuZ.equals( col, "OZCTSummaryPivot_COL_1" ) || zYuZ.equals( col, "OZCTGroupPivot_COL_0" ) ) {
+					} else if ( JavaStringMethods.equals( col, "OZCTSummaryPivot_COL_1" ) || JavaStringMethods.equals( col, "OZCTGroupPivot_COL_0" ) ) {
 						groupTableType = 4;
-					} else if ( zYuZ.equals( col, "OZCTSummaryPivot_COL_0" ) ) {
+					} else if ( JavaStringMethods.equals( col, "OZCTSummaryPivot_COL_0" ) ) {
 						groupTableType = 5;
 					}
-				} else if ( zYuZ.equals( row, "OZCTSummaryPivot_ROW_0" ) ) {
-					if ( zYuZ.equals( col, "OZCTGroupPivot_COL_1" ) ) {
+				} else if ( JavaStringMethods.equals( row, "OZCTSummaryPivot_ROW_0" ) ) {
+					if ( JavaStringMethods.equals( col, "OZCTGroupPivot_COL_1" ) ) {
 						groupTableType = 6;
-					} else if ( zYuZ.equals( col, "OZCTSummaryPivot_COL_1" ) || zYuZ.equals( col, "OZCTGroupPivot_COL_0" ) ) {
+					} else if ( JavaStringMethods.equals( col, "OZCTSummaryPivot_COL_1" ) || JavaStringMethods.equals( col, "OZCTGroupPivot_COL_0" ) ) {
 						groupTableType = 7;
-					} else if ( zYuZ.equals( col, "OZCTSummaryPivot_COL_0" ) ) {
+					} else if ( JavaStringMethods.equals( col, "OZCTSummaryPivot_COL_0" ) ) {
 						groupTableType = 8;
 					}
 				}
@@ -422,7 +422,7 @@ internal class CrossTabLabel : zSmZ {
 	/// </summary>
 	public override void paintLabel( zzhZ pDC, double x, double y, double margin_l, double margin_t, double margin_r, double margin_b, bool bEnable ) {
 
-		if( zYuZ.length( getCaption() ) == 0 ) {
+		if( JavaStringMethods.length( getCaption() ) == 0 ) {
 			if( isBlank() && getBlankType() != 6 && isBlank() && getBlankType() != 7 ) {
 				if( getBlankType() == 2 ) {
 					pDC.drawThinLine( x, y + xRrQ, x + xQrQ, y, 0.125, 0, 0, getLeftLineColor() );
@@ -454,7 +454,7 @@ internal class CrossTabLabel : zSmZ {
 		out_.writeInt( getPivotSummaryType() );
 	}
 
-	public CrossTabLabel( zbmZ p, CJDataInputStream ins, int version )
+	public CrossTabLabel( OZContainer p, CJDataInputStream ins, int version )
 		: this( p, ins, version, null ) {
 	}
 
@@ -463,7 +463,7 @@ internal class CrossTabLabel : zSmZ {
 	/// them: blank fields from 6045, pivot summary type from 6085. Older streams get the defaults.
 	/// With a property map, only keys missing from it are set to defaults.
 	/// </summary>
-	public CrossTabLabel( zbmZ p, CJDataInputStream _in, int version, IntMap<zSxZ> props )
+	public CrossTabLabel( OZContainer p, CJDataInputStream _in, int version, IntMap<zSxZ> props )
 		: base( p, _in, version, props ) {
 
 		if( props == null ) {

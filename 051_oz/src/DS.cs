@@ -119,7 +119,7 @@ internal class DS : zPhZ
 
         this.ReportTemplate = null;
         this.tempDirPath = pReportTemplate.XmFq() + "\\oz";
-        if (zYuZ.length(pReportTemplate.XmFq()) > 0)
+        if (JavaStringMethods.length(pReportTemplate.XmFq()) > 0)
         {
             zTuZ.CreateFullPath(this.tempDirPath);
         }
@@ -309,7 +309,7 @@ internal class DS : zPhZ
 
         lock (this)
         {
-            if (oz.api.OZReportAPI.isServerAPI() || zYuZ.length(this.tempDirPath) == 0)
+            if (oz.api.OZReportAPI.isServerAPI() || JavaStringMethods.length(this.tempDirPath) == 0)
             {
                 // The id counter and the map are shared through the template, so both are used
                 // under the map's lock to keep ids unique.
@@ -947,7 +947,7 @@ internal class DS : zPhZ
                             if (distinctValues.containsKey(value)) continue;
                             distinctValues.put(value, nRow);
                         }
-                        if (zYuZ.equals(target, getString(gds, myField_idx))) sum++;
+                        if (JavaStringMethods.equals(target, getString(gds, myField_idx))) sum++;
                     }
                     catch (Exception e)
                     {
@@ -974,7 +974,7 @@ internal class DS : zPhZ
                         {
                             continue;
                         }
-                        if (zYuZ.equals(target, getString(gds, myField_idx))) sum++;
+                        if (JavaStringMethods.equals(target, getString(gds, myField_idx))) sum++;
                     }
                 }
                 catch (OZBindException e)
@@ -1215,7 +1215,7 @@ internal class DS : zPhZ
         {
             // An empty expression yields "" without setting up a script environment, so the next
             // call checks it again.
-            if (zYuZ.equals(expr, "") || zYuZ.length(expr) == 0)
+            if (JavaStringMethods.equals(expr, "") || JavaStringMethods.length(expr) == 0)
             {
                 return "";
             }
@@ -1235,7 +1235,7 @@ internal class DS : zPhZ
             temp = new zciZ();
             ((zAgZ)field).setEnv(temp);
             // The literal expression "null" is compiled as an empty script.
-            if (zYuZ.equals(expr, "null"))
+            if (JavaStringMethods.equals(expr, "null"))
             {
                 expr = "";
             }
@@ -1313,15 +1313,15 @@ internal class DS : zPhZ
     /// </summary>
     public static String convertExtendHangul(String s)
     {
-        if (zYuZ.equals(s, ""))
+        if (JavaStringMethods.equals(s, ""))
         {
             return "";
         }
-        int length = zYuZ.length(s);
+        int length = JavaStringMethods.length(s);
         StringBuilder sb = new StringBuilder();
 
         char[] Ls_Ary_s = new char[length];
-        zYuZ.getChars(s, 0, length, Ls_Ary_s, 0);
+        JavaStringMethods.getChars(s, 0, length, Ls_Ary_s, 0);
 
         int nPos = 0;
         int nEnd = 0;
@@ -1355,13 +1355,13 @@ internal class DS : zPhZ
             {
                 if (nStart < nEnd)
                 {
-                    sb.Append((char)(zyuZ._ttoi(zYuZ.substring(s, nStart, nEnd))));
+                    sb.Append((char)(zyuZ._ttoi(JavaStringMethods.substring(s, nStart, nEnd))));
                 }
             }
             // Resume after the ";". Text between entities is copied at the top of the loop.
             nStart = nEnd + 1;
         }
-        return zYuZ.toString(sb);
+        return JavaStringMethods.toString(sb);
     }
     public bool nextRow(int gds)
     {
@@ -1396,30 +1396,30 @@ internal class DS : zPhZ
     {
         // An empty cell passes a condition filter. This means rows with no condition value are
         // still included in the totals.
-        if (zYuZ.length(str) == 0) return true;
+        if (JavaStringMethods.length(str) == 0) return true;
 
 
 
         char c1;
 
-        c1 = zYuZ.charAt(str, 0);
+        c1 = JavaStringMethods.charAt(str, 0);
         switch (c1)
         {
             case 'f':
             case 'F':
-                if (zYuZ.length(str) == 1) return false;
+                if (JavaStringMethods.length(str) == 1) return false;
                 if (zyuZ.CompareNoCase(str, "false") == 0) return false;
                 break;
             case '0':
-                if (zYuZ.length(str) == 1) return false;
-                if (zYuZ.equals(str, "0.0")) return false;
+                if (JavaStringMethods.length(str) == 1) return false;
+                if (JavaStringMethods.equals(str, "0.0")) return false;
                 break;
             case '.':
-                if (zYuZ.equals(str, ".0")) return false;
+                if (JavaStringMethods.equals(str, ".0")) return false;
                 break;
             case 'n':
             case 'N':
-                if (zYuZ.length(str) == 1) return false;
+                if (JavaStringMethods.length(str) == 1) return false;
                 if (zyuZ.CompareNoCase(str, "no") == 0) return false;
                 break;
         }
@@ -1433,8 +1433,8 @@ internal class DS : zPhZ
     /// </summary>
     private void _SortDataSet_Text(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending)
     {
-        OZList<zGnZ> dpStack = new OZList<zGnZ>();
-        dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
+        OZList<IntPoint> dpStack = new OZList<IntPoint>();
+        dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
 
         OZList<DS_SORT_TEXT_ITEM> pIndexText = new OZList<DS_SORT_TEXT_ITEM>();
         DS_SORT_TEXT_ITEM pItem;
@@ -1473,8 +1473,8 @@ internal class DS : zPhZ
     /// </summary>
     private void _SortDataSet_Num(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending)
     {
-        OZList<zGnZ> dpStack = new OZList<zGnZ>();
-        dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
+        OZList<IntPoint> dpStack = new OZList<IntPoint>();
+        dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
 
         OZList<DS_SORT_NUMERIC_ITEM> pIndexNumeric = new OZList<DS_SORT_NUMERIC_ITEM>();
         DS_SORT_NUMERIC_ITEM pItem;
@@ -1511,8 +1511,8 @@ internal class DS : zPhZ
     /// </summary>
     public void _SortDataSet_List(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending, JavaMap<String, int> pListMap, String strPreFix)
     {
-        OZList<zGnZ> dpStack = new OZList<zGnZ>();
-        dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
+        OZList<IntPoint> dpStack = new OZList<IntPoint>();
+        dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
 
         OZList<DS_SORT_TEXT_ITEM> pIndexText = new OZList<DS_SORT_TEXT_ITEM>();
         DS_SORT_TEXT_ITEM pItem;
@@ -1600,7 +1600,7 @@ internal class DS : zPhZ
                 org = val;
                 start = i;
             }
-            else if (!zYuZ.equals(org, val))
+            else if (!JavaStringMethods.equals(org, val))
             {
                 // The prefix collects the parent group values, each followed by "%oz@". A
                 // list-type key below this level therefore looks up keys such as "A%oz@" + value,
@@ -1624,8 +1624,8 @@ internal class DS : zPhZ
     /// </summary>
     public void _SortDataSet_Join(z2uZ pIndexMap, int nMinRow, int nMaxRow, z2uZ pCols, int nCols, bool bAscending, JavaMap<String, int> pListMap, OZList<zbiZ> types)
     {
-        OZList<zGnZ> dpStack = new OZList<zGnZ>();
-        dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
+        OZList<IntPoint> dpStack = new OZList<IntPoint>();
+        dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
 
         OZList<DS_SORT_TEXT_ITEM> pIndexText = new OZList<DS_SORT_TEXT_ITEM>();
         DS_SORT_TEXT_ITEM pItem;
@@ -1748,8 +1748,8 @@ internal class DS : zPhZ
         if (nMaxRow < 0) return;
         int nMinRow = 0;
 
-        OZList<zGnZ> dpStack = new OZList< zGnZ>();
-        dpStack.AddTail(new zGnZ(nMinRow, nMaxRow));
+        OZList<IntPoint> dpStack = new OZList< IntPoint>();
+        dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
 
         OZList<DS_SORT_MULTI_ITEM> pIndexValue = new OZList<DS_SORT_MULTI_ITEM>();
         DS_SORT_MULTI_ITEM pItem;

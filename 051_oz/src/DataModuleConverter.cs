@@ -47,7 +47,7 @@ internal class DataModuleConverter
         int dataSetType;
         // Only the exact protocol name "ByteArraySet" selects byte array fields (1); any other
         // name, including empty, selects UTF fields (2).
-        if (zYuZ.equals(protocolName, "ByteArraySet"))
+        if (JavaStringMethods.equals(protocolName, "ByteArraySet"))
         {
             dataSetType = 1;
         }

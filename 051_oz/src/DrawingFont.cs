@@ -475,7 +475,7 @@ internal class DrawingFont
         else
         {
             num = dc.GetUniExtent(text);
-            num += spacing * (double)(zYuZ.length(text) - 1);
+            num += spacing * (double)(JavaStringMethods.length(text) - 1);
         }
         UnSelect(dc, val);
         return num;
@@ -519,7 +519,7 @@ internal class DrawingFont
         else
         {
             num = dc.GetUniExtent(text);
-            num += spacing * (double)(zYuZ.length(text) - 1);
+            num += spacing * (double)(JavaStringMethods.length(text) - 1);
         }
         return num;
     }

@@ -39,12 +39,12 @@ internal class DrawingLine : z1yZ
 			System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
 			GetContents(stringBuilder);
 			string text = ((object)stringBuilder).ToString();
-			if (zYuZ.length(text) > 1)
+			if (JavaStringMethods.length(text) > 1)
 			{
 				// Spreads the characters across the width: 200 wide, 140 natural width and 7
 				// characters give 60 / 6 = 10 per gap. The length check keeps the divisor above
 				// zero.
-				num2 = (clientWidth - GetWidth(dc, 0.0, flag)) / (double)(zYuZ.length(text) - 1);
+				num2 = (clientWidth - GetWidth(dc, 0.0, flag)) / (double)(JavaStringMethods.length(text) - 1);
 				if (!(num2 < spacing))
 				{
 					break;
@@ -76,14 +76,14 @@ internal class DrawingLine : z1yZ
 			{
 				z2yZ drawing = GetDrawing(i);
 				double width = drawing.GetWidth(dc, num2, flag);
-				if (zYuZ.equals(drawing.GetParent().Xgkcq().GetTagName(), "FONT"))
+				if (JavaStringMethods.equals(drawing.GetParent().Xgkcq().GetTagName(), "FONT"))
 				{
 					if (drawing.IsBackgroundDrawing() && drawing.IsTextDrawing() && drawing.Xgkcq().HasBackground())
 					{
 						num3 += width;
 					}
 				}
-				else if (zYuZ.equals(drawing.GetParent().Xgkcq().GetTagName(), "SPAN") && drawing.IsBackgroundDrawing() && drawing.IsTextDrawing() && drawing.Xgkcq().HasBackground())
+				else if (JavaStringMethods.equals(drawing.GetParent().Xgkcq().GetTagName(), "SPAN") && drawing.IsBackgroundDrawing() && drawing.IsTextDrawing() && drawing.Xgkcq().HasBackground())
 				{
 					num3 += width;
 					flag2 = true;

@@ -23,11 +23,11 @@ internal class ExcelContinuousExporter : zspZ
 	/// </summary>
 	public override void makeExcel2(zVmZ page, double l_margin, double t_margin, int page_height, int page_num, bool first_page)
 	{
-		OZList<z9lZ> components = page.X5Zq();
+		OZList<OZCBaseComponent> components = page.X5Zq();
 		int added = 0;
 		for (int i = 0; i < components.size(); i++)
 		{
-			z9lZ comp = components.get(i);
+			OZCBaseComponent comp = components.get(i);
 			if ((!xcccQ && comp.X2Yq()) || (xcccQ && comp.X3Yq()))
 			{
 				if (comp.getWidth() < 0.0 || comp.getHeight() < 0.0 || comp.getLeft() + comp.getWidth() - l_margin < 0.0 || comp.getTop() + comp.getHeight() - t_margin < 0.0 || !zOrZ.chk_Type(comp, xFbcQ))
@@ -85,11 +85,11 @@ internal class ExcelContinuousExporter : zspZ
 
 	public override void makeExcel(zVmZ page, double l_margin, double t_margin, bool first_page)
 	{
-		OZList<z9lZ> components = page.X5Zq();
+		OZList<OZCBaseComponent> components = page.X5Zq();
 		int count = components.size();
 		for (int i = 0; i < count; i++)
 		{
-			z9lZ comp = components.get(i);
+			OZCBaseComponent comp = components.get(i);
 			if ((!xcccQ && comp.X2Yq()) || (xcccQ && comp.X3Yq()))
 			{
 				if (comp.getWidth() < 0.0 || comp.getHeight() < 0.0 || comp.getLeft() + comp.getWidth() - l_margin < 0.0 || comp.getTop() + comp.getHeight() - t_margin < 0.0 || !zOrZ.chk_Type(comp, xFbcQ))

@@ -210,7 +210,7 @@ class DrawingWriter : zhrZ
             str.write(shape.XHHbq());
 
             // Dotted outlines get round caps.
-            if (zYuZ.equals(shape.XFHbq(), "dot"))
+            if (JavaStringMethods.equals(shape.XFHbq(), "dot"))
             {
                 str.write("\" cap=\"rnd");
             }

@@ -7,7 +7,7 @@ using oz.viewer.opt;
 using oz.viewer.report;
 using oz.viewer.res;
 using CModPath = zyuZ;
-using CModString = zYuZ;
+using CModString = JavaStringMethods;
 using CModHelper = ViewerContext;
 using CViewerComponent = zVmZ;
 using OZDefine = zzhZ;
@@ -64,7 +64,7 @@ internal class ExportGif {
 		CViewerComponent pViewerComponent = null;
 		JavaMap<string, int> ExportNameMap = new JavaMap<string, int>();
 		OZList<string> validPage;
-		OZList<zGnZ> tmpValidPage;
+		OZList<IntPoint> tmpValidPage;
 		try {
 			validPage = new OZList<string>();
 			tmpValidPage = zNrZ.getValidPageNum(m_viewerOpt, m_viewerReportManager, validPage,

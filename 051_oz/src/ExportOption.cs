@@ -120,7 +120,7 @@ internal class ExportOption {
     public void SetExcelOpenPassword(string strOpenPassword) {
         // First non-empty value wins. A later call cannot overwrite it, and no shown member clears
         // it.
-        if (zYuZ.length(this.strExcelOpenPassword) != 0) return;
+        if (JavaStringMethods.length(this.strExcelOpenPassword) != 0) return;
         this.strExcelOpenPassword = strOpenPassword;
     }
 
@@ -129,7 +129,7 @@ internal class ExportOption {
     }
 
     public void SetExcelModifyPassword(string strModifyPassword) {
-        if (zYuZ.length(this.strExcelModifyPassword) != 0) return;
+        if (JavaStringMethods.length(this.strExcelModifyPassword) != 0) return;
         this.strExcelModifyPassword = strModifyPassword;
     }
 
@@ -138,7 +138,7 @@ internal class ExportOption {
     }
 
     public string GetModifyPasswordUserName() {
-        if (zYuZ.length(this.strModifyPasswordUserName) != 0)
+        if (JavaStringMethods.length(this.strModifyPasswordUserName) != 0)
             return this.strModifyPasswordUserName;
         // An empty user name reads back as "noname".
         return "noname";
@@ -198,7 +198,7 @@ internal class ExportOption {
         return this.strHtmlPassword;
     }
     public void SetHtmlPassword(string strHtmlPassword) {
-        if (zYuZ.length(this.strHtmlPassword) == 0)
+        if (JavaStringMethods.length(this.strHtmlPassword) == 0)
             this.strHtmlPassword = strHtmlPassword;
     }
 
@@ -207,7 +207,7 @@ internal class ExportOption {
     }
 
     public void SetMhtPassword(string strMhtPassword) {
-        if (zYuZ.length(this.strMhtPassword) == 0)
+        if (JavaStringMethods.length(this.strMhtPassword) == 0)
             this.strMhtPassword = strMhtPassword;
     }
 
@@ -257,10 +257,10 @@ internal class ExportOption {
             while (this.strSubFolderPath.IndexOf("\\\\") != -1) {
                 this.strSubFolderPath = zyuZ.Replace(this.strSubFolderPath, "\\\\", "\\");
             }
-            for (int j1 = zYuZ.length(banChar) - 1; j1 >= 0; j1--) {
-                this.strSubFolderPath = zyuZ.Replace(this.strSubFolderPath, zYuZ.charAt(banChar, j1), '_');
+            for (int j1 = JavaStringMethods.length(banChar) - 1; j1 >= 0; j1--) {
+                this.strSubFolderPath = zyuZ.Replace(this.strSubFolderPath, JavaStringMethods.charAt(banChar, j1), '_');
             }
-            if ((zYuZ.substring(this.strSubFolderPath, zYuZ.length(this.strSubFolderPath) - 1, zYuZ.length(this.strSubFolderPath)) != ("\\"))) this.strSubFolderPath += "\\";
+            if ((JavaStringMethods.substring(this.strSubFolderPath, JavaStringMethods.length(this.strSubFolderPath) - 1, JavaStringMethods.length(this.strSubFolderPath)) != ("\\"))) this.strSubFolderPath += "\\";
         }
         return this.strSubFolderPath;
     }
@@ -324,7 +324,7 @@ internal class ExportOption {
 
     public void SetUserPassword(string strUserPassword) {
         // The length test is never false, so only the set-once check applies here.
-        if (zyuZ.IsEmpty(this.strUserPassword) && zYuZ.length(strUserPassword) >= 0) {
+        if (zyuZ.IsEmpty(this.strUserPassword) && JavaStringMethods.length(strUserPassword) >= 0) {
             this.strUserPassword = strUserPassword;
         }
     }
@@ -334,7 +334,7 @@ internal class ExportOption {
     }
 
     public void SetMasterPassword(string strMasterPassword) {
-        if (zyuZ.IsEmpty(this.strMasterPassword) && zYuZ.length(strMasterPassword) >= 0) {
+        if (zyuZ.IsEmpty(this.strMasterPassword) && JavaStringMethods.length(strMasterPassword) >= 0) {
             this.strMasterPassword = strMasterPassword;
         }
     }

@@ -15,8 +15,8 @@ internal class ExportUtil
 
     public static void writeHexByte(zkBZ s, byte ch)
     {
-        s.writeChar(zYuZ.charAt(HexDigits, (int)ch >> 4));
-        s.writeChar(zYuZ.charAt(HexDigits, (int)ch & 0xf));
+        s.writeChar(JavaStringMethods.charAt(HexDigits, (int)ch >> 4));
+        s.writeChar(JavaStringMethods.charAt(HexDigits, (int)ch & 0xf));
     }
 
     public static void writeHexWChar(zkBZ s, char ch)
@@ -33,10 +33,10 @@ internal class ExportUtil
     public static string writeTextNode(string s)
     {
         zkBZ sb = new zkBZ();
-        int n = zYuZ.length(s);
+        int n = JavaStringMethods.length(s);
         for (int i = 0; i < n; ++i)
         {
-            char c = zYuZ.charAt(s, i);
+            char c = JavaStringMethods.charAt(s, i);
             int j = 0;
             if (c == '\n')
             {

@@ -14,7 +14,7 @@ internal class FileDataModule : zVgZ
     public FileDataModule(string fileName)
     {
         zsgZ nameGenerator = new zsgZ();
-        if (fileName != null && !zYuZ.equals("", fileName))
+        if (fileName != null && !JavaStringMethods.equals("", fileName))
         {
             filePath = fileName;
         }

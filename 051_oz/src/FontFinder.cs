@@ -118,7 +118,7 @@ class FontFinder
                 try
                 {
                     // Extensions are compared case-insensitively; any other extension is ignored.
-                    if (zYuZ.equalsIgnoreCase(ext, ".TTF") || zYuZ.equalsIgnoreCase(ext, ".OTF"))
+                    if (JavaStringMethods.equalsIgnoreCase(ext, ".TTF") || JavaStringMethods.equalsIgnoreCase(ext, ".OTF"))
                     {
                         FontInfo info = zKyZ.ReadFontInfo(strFontFileName);
                         fontList.Add(info);
@@ -127,7 +127,7 @@ class FontFinder
                         lock (fontFilePaths) { fontFilePaths.put(getFontName(strName), strFontFileName); }
 
                     }
-                    else if (zYuZ.equalsIgnoreCase(ext, ".TTC"))
+                    else if (JavaStringMethods.equalsIgnoreCase(ext, ".TTC"))
                     {
                         // A collection file adds one FontInfo per face, but only one path under
                         // its display name.

@@ -147,7 +147,7 @@ class FontInfo
     public void SetName(int language, string name)
     {
         // Empty names are dropped, so they never become lookup keys.
-        if (zYuZ.length(name) == 0) return;
+        if (JavaStringMethods.length(name) == 0) return;
         fontNames.put(language, name);
     }
     /// <summary>

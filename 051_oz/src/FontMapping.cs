@@ -143,10 +143,10 @@ class FontMapping
         // For 0x1A2B the high byte is 0x1A and the low byte is 0x2B, giving "1A2B".
         byte t1 = (byte)n;
         byte t2 = (byte)(n >> 8);
-        return string.Concat(zYuZ.charAt(hexDigits,t2 / 16), 
-            zYuZ.charAt(hexDigits, t2 % 16), 
-            zYuZ.charAt(hexDigits, t1 / 16), 
-            zYuZ.charAt(hexDigits, t1 % 16));
+        return string.Concat(JavaStringMethods.charAt(hexDigits,t2 / 16), 
+            JavaStringMethods.charAt(hexDigits, t2 % 16), 
+            JavaStringMethods.charAt(hexDigits, t1 / 16), 
+            JavaStringMethods.charAt(hexDigits, t1 % 16));
     }
     /// <summary>
     /// Returns the CMap as a byte stream
@@ -159,7 +159,7 @@ class FontMapping
         {
             // The CMap text holds only fixed keywords and hex digits, so ASCII encoding loses
             // nothing.
-            byte[] bstmCMap = zYuZ.getBytes(cmap, "US-ASCII");
+            byte[] bstmCMap = JavaStringMethods.getBytes(cmap, "US-ASCII");
 
 
             zPnZ outstm = new zPnZ();
@@ -219,7 +219,7 @@ class FontMapping
                     for (int k = 0; k < str.Length; k++)
                     {
                         if (k > 0) buf.Append(" ");
-                        buf.Append(ToHex4(zYuZ.charAt(str, k)));
+                        buf.Append(ToHex4(JavaStringMethods.charAt(str, k)));
                     }
                     buf.Append(">\n");
                 }
@@ -241,7 +241,7 @@ class FontMapping
                     rlt.Append(" beginbfchar\n");
                     rlt.Append(buf);
                     rlt.Append("endbfchar\n");
-                    zYuZ.Clear(buf);
+                    JavaStringMethods.Clear(buf);
                     n = 0;
                 }
             }
@@ -253,7 +253,7 @@ class FontMapping
             rlt.Append(" beginbfchar\n");
             rlt.Append(buf);
             rlt.Append("endbfchar\n");
-            zYuZ.Clear(buf);
+            JavaStringMethods.Clear(buf);
         }
 
 

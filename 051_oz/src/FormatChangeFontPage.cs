@@ -395,7 +395,7 @@ internal class FormatChangeFontPage : zkiZ
         // control blank or indeterminate and clears isSameFormat, which later hides the sample.
         zPiZ v_comps = p_Frame.XZzq();
         for (int i = v_comps.size(), findex = 0; findex < i; findex++) {
-            zSmZ tmpComp4Prop = (zSmZ)v_comps.getOZCCompAt(findex);
+            LabelComponent tmpComp4Prop = (LabelComponent)v_comps.getOZCCompAt(findex);
             // Only the first matching item matters: once the flag is set it stays set for the rest
             // of the loop.
             if (!isExistSelectedCnotChgCompT && z6mZ.isOneICType(tmpComp4Prop.getType())) {
@@ -414,7 +414,7 @@ internal class FormatChangeFontPage : zkiZ
                 }
             }
 
-            if (!zYuZ.equals(baseLabel.XZdbq(), tmpComp4Prop.XZdbq())) {
+            if (!JavaStringMethods.equals(baseLabel.XZdbq(), tmpComp4Prop.XZdbq())) {
                 bthebastFonttName = false;
                 isSameFormat = false;
             }
@@ -458,7 +458,7 @@ internal class FormatChangeFontPage : zkiZ
 
             fontNameText = baseLabel.XZdbq();
             for (int i = 0; i < fontNameComboBox.getItemCount(); i++) {
-                if (zYuZ.equalsIgnoreCase(fontNameText, zYuZ.toString(fontNameComboBox.getItemAt(i)))) {
+                if (JavaStringMethods.equalsIgnoreCase(fontNameText, JavaStringMethods.toString(fontNameComboBox.getItemAt(i)))) {
                     fontNameComboBox.setSelectedIndex(i);
                     break;
                 }
@@ -630,7 +630,7 @@ internal class FormatChangeFontPage : zkiZ
         // The JSON objects are shared by all items, so each attribute holds the value of the last
         // changeable item when the command is sent.
         for (int i = v_comps.size(), j = 0; j < i; j++) {
-            zSmZ v_comp = (zSmZ)v_comps.getOZCCompAt(j);
+            LabelComponent v_comp = (LabelComponent)v_comps.getOZCCompAt(j);
             if (v_comp.isChangeable())
             {
 
@@ -737,7 +737,7 @@ internal class FormatChangeFontPage : zkiZ
 
                 if (_isUserActionCommand)
                 {
-                    v_characterobject_old.setAttribute("effect", zSmZ.changeEffectToString(v_comp.getEffect()));
+                    v_characterobject_old.setAttribute("effect", LabelComponent.changeEffectToString(v_comp.getEffect()));
                 }
 
                 // If no effect button is selected, each item keeps its own effect.
@@ -772,7 +772,7 @@ internal class FormatChangeFontPage : zkiZ
 
                 if (_isUserActionCommand)
                 {
-                    v_characterobject_new.setAttribute("effect", zSmZ.changeEffectToString(v_comp.getEffect()));
+                    v_characterobject_new.setAttribute("effect", LabelComponent.changeEffectToString(v_comp.getEffect()));
                 }
 
                 if (_isUserActionCommand){

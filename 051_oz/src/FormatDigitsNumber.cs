@@ -145,10 +145,10 @@ internal class FormatDigitsNumber {
 				nRoundMode = -1;
 				pattern = pattern.Substring(6);
 			} else if (pattern.IndexOf("thousand/") == 0) {
-				strGroupingSeparator = zYuZ.substring(pattern, 9, 10);
+				strGroupingSeparator = JavaStringMethods.substring(pattern, 9, 10);
 				pattern = pattern.Substring(11);
 			} else if (pattern.IndexOf("decimal/") == 0) {
-				strDecimalSeparator = zYuZ.substring(pattern, 8, 9);
+				strDecimalSeparator = JavaStringMethods.substring(pattern, 8, 9);
 				pattern = pattern.Substring(10);
 			} else {
 				break;
@@ -186,7 +186,7 @@ internal class FormatDigitsNumber {
 		// Sections are counted down: 2 is positive, then negative, then zero. The positive section
 		// seeds all three sets of fields so that a one-section pattern formats every sign the same
 		// way.
-		for (int section = 2; section >= 0 && nPos < zYuZ.length(strPattern); section--) {
+		for (int section = 2; section >= 0 && nPos < JavaStringMethods.length(strPattern); section--) {
 			groupingScale = 0;
 			prefixBuffer = new System.Text.StringBuilder();
 			suffixBuffer = new System.Text.StringBuilder();
@@ -210,8 +210,8 @@ internal class FormatDigitsNumber {
 
 			// Quoted text goes to the prefix until the first digit symbol is seen and to the
 			// suffix afterwards; a quote character toggles quoting and is never copied.
-			for (; nPos < zYuZ.length(strPattern); nPos++) {
-				char ch = zYuZ.charAt(strPattern, nPos);
+			for (; nPos < JavaStringMethods.length(strPattern); nPos++) {
+				char ch = JavaStringMethods.charAt(strPattern, nPos);
 				if (bInQuote) {
 					if (ch == '\'') {
 						bInQuote = false;
@@ -331,8 +331,8 @@ internal class FormatDigitsNumber {
 				nPositiveScale = groupingScale;
 				nNegativeScale = groupingScale;
 
-				positivePrefix = zYuZ.toString(prefixBuffer);
-				positiveSuffix = zYuZ.toString(suffixBuffer);
+				positivePrefix = JavaStringMethods.toString(prefixBuffer);
+				positiveSuffix = JavaStringMethods.toString(suffixBuffer);
 
 				negativePrefix = positivePrefix;
 				negativeSuffix = positiveSuffix;
@@ -393,7 +393,7 @@ internal class FormatDigitsNumber {
 
 				// "pos;" with nothing after the separator gives negatives empty affixes and a
 				// multiplier of 0. A negative value then prints only its digits, scaled by zero.
-				if (nPos >= zYuZ.length(strPattern)) {
+				if (nPos >= JavaStringMethods.length(strPattern)) {
 					if (bFirstBracketClosed) {
 						negativePrefix = "";
 						negativeSuffix = "";
@@ -405,8 +405,8 @@ internal class FormatDigitsNumber {
 				}
 			}
 			else if (bNegativeFound) {
-				zeroPrefix = zYuZ.toString(prefixBuffer);
-				zeroSuffix = zYuZ.toString(suffixBuffer);
+				zeroPrefix = JavaStringMethods.toString(prefixBuffer);
+				zeroSuffix = JavaStringMethods.toString(suffixBuffer);
 
 				setMaxIntegerDigits_Zero(127);
 				setMinIntegerDigits_Zero((int)(zeroDigitCount));
@@ -427,8 +427,8 @@ internal class FormatDigitsNumber {
 			} else {
 				// negative section
 				nNegativeScale = groupingScale;
-				negativePrefix = zYuZ.toString(prefixBuffer);
-				negativeSuffix = zYuZ.toString(suffixBuffer);
+				negativePrefix = JavaStringMethods.toString(prefixBuffer);
+				negativeSuffix = JavaStringMethods.toString(suffixBuffer);
 
 				setMaxIntegerDigits_Negative(127);
 				setMinIntegerDigits_Negative((int)(zeroDigitCount));
@@ -449,7 +449,7 @@ internal class FormatDigitsNumber {
 
 				// When the string ends straight after the negative section's ';', zero gets an
 				// empty format with no digits at all.
-				if (nPos >= zYuZ.length(strPattern)) {
+				if (nPos >= JavaStringMethods.length(strPattern)) {
 					if (bFirstBracketClosed) {
 						zeroPrefix = "";
 						zeroSuffix = "";
@@ -466,11 +466,11 @@ internal class FormatDigitsNumber {
 		// affixes equal the positive ones. Otherwise it is added only when no negative section
 		// exists. So "0;0" keeps negatives unsigned unless compatibility is on.
 		if (bFomatCompatibility) {
-			if (!bNegativeFound || (zYuZ.equals(negativePrefix, positivePrefix) && zYuZ.equals(negativeSuffix, positiveSuffix))) {
+			if (!bNegativeFound || (JavaStringMethods.equals(negativePrefix, positivePrefix) && JavaStringMethods.equals(negativeSuffix, positiveSuffix))) {
 				negativeSuffix = positiveSuffix;
 				negativePrefix = "-" + negativePrefix;
 			}
-		} else if (zYuZ.equals(negativePrefix, positivePrefix) && zYuZ.equals(negativeSuffix, positiveSuffix)) {
+		} else if (JavaStringMethods.equals(negativePrefix, positivePrefix) && JavaStringMethods.equals(negativeSuffix, positiveSuffix)) {
 			negativeSuffix = positiveSuffix;
 			if (!bNegativeFound) {
 				negativePrefix = "-" + negativePrefix;
@@ -781,7 +781,7 @@ internal class FormatDigitsNumber {
 				}
 			}
 			if (newDouble > double0) {
-				if (zYuZ.length(append) > 0)
+				if (JavaStringMethods.length(append) > 0)
 					stringbuffer.write(append);
 				stringbuffer.write(positiveSuffix);
 			} else if (newDouble == double0) {
@@ -792,7 +792,7 @@ internal class FormatDigitsNumber {
 					stringbuffer.XKgq();
 					stringbuffer.writeChar('0');
 				}
-				if (zYuZ.length(append) > 0)
+				if (JavaStringMethods.length(append) > 0)
 					stringbuffer.write(append);
 				stringbuffer.write(negativeSuffix);
 			}
@@ -850,7 +850,7 @@ internal class FormatDigitsNumber {
 			appendNativeDigits(stringbuffer, fieldposition);
 		}
 		if (newDouble > decimal0) {
-			if (zYuZ.length(append) > 0)
+			if (JavaStringMethods.length(append) > 0)
 				stringbuffer.write(append);
 			stringbuffer.write(positiveSuffix);
 		} else if (newDouble == decimal0) {
@@ -861,7 +861,7 @@ internal class FormatDigitsNumber {
 				stringbuffer.XKgq();
 				stringbuffer.writeChar('0');
 			}
-			if (zYuZ.length(append) > 0)
+			if (JavaStringMethods.length(append) > 0)
 				stringbuffer.write(append);
 			stringbuffer.write(negativeSuffix);
 		}
@@ -1012,24 +1012,24 @@ internal class FormatDigitsNumber {
 			if (bNegative) {
 				// When both prefixes match, the longer one wins. This keeps "-" from matching a
 				// "--" negative prefix as positive.
-				if (zYuZ.length(positivePrefix) > zYuZ.length(negativePrefix)) {
+				if (JavaStringMethods.length(positivePrefix) > JavaStringMethods.length(negativePrefix)) {
 					bNegative = false;
-				} else if (zYuZ.length(positivePrefix) < zYuZ.length(negativePrefix)) {
+				} else if (JavaStringMethods.length(positivePrefix) < JavaStringMethods.length(negativePrefix)) {
 					bPositive = false;
 				}
 			}
 		}
 		if (bPositive) {
-			nPos += zYuZ.length(positivePrefix);
+			nPos += JavaStringMethods.length(positivePrefix);
 		} else if (bNegative) {
-			nPos += zYuZ.length(negativePrefix);
+			nPos += JavaStringMethods.length(negativePrefix);
 		} else {
 			bParsed = false;
 			return double.NaN;
 		}
 		double d = double.NaN;
 		if (zyuZ.regionMatche(s, nPos, strInfinity)) {
-			nPos += zYuZ.length(strInfinity);
+			nPos += JavaStringMethods.length(strInfinity);
 			digitList.xjhdQ = nPos;
 			d = double.PositiveInfinity;
 		} else {
@@ -1041,8 +1041,8 @@ internal class FormatDigitsNumber {
 
 			// loop to collect the integer and decimal digits
 			// 963,969.22
-			for (; nPos < zYuZ.length(s); ++nPos) {
-				char ch = zYuZ.charAt(s, nPos);
+			for (; nPos < JavaStringMethods.length(s); ++nPos) {
+				char ch = JavaStringMethods.charAt(s, nPos);
 				// Digits 1 to 9 are appended as characters. Leading zeros before any digit or
 				// decimal point are skipped, so the value is unchanged.
 				if ('0' < ch && ch <= '9') {
@@ -1069,12 +1069,12 @@ internal class FormatDigitsNumber {
 					break;
 				}
 				// Only the first character of each separator string is compared.
-				if (ch == zYuZ.charAt(strDecimalSeparator, 0)) {
+				if (ch == JavaStringMethods.charAt(strDecimalSeparator, 0)) {
 					lastSeparatorPos = nPos;
 					decimalAt = digitList.xkhdQ;
 					continue;
 				}
-				if (ch == zYuZ.charAt(strGroupingSeparator, 0) && bGroupingUsed) {
+				if (ch == JavaStringMethods.charAt(strGroupingSeparator, 0) && bGroupingUsed) {
 					lastSeparatorPos = nPos;
 
 					continue;
@@ -1114,9 +1114,9 @@ internal class FormatDigitsNumber {
 		}
 		if (bPositive) {
 			if (bNegative) {
-				if (zYuZ.length(positiveSuffix) > zYuZ.length(negativeSuffix)) {
+				if (JavaStringMethods.length(positiveSuffix) > JavaStringMethods.length(negativeSuffix)) {
 					bNegative = false;
-				} else if (zYuZ.length(positiveSuffix) < zYuZ.length(negativeSuffix)) {
+				} else if (JavaStringMethods.length(positiveSuffix) < JavaStringMethods.length(negativeSuffix)) {
 					bPositive = false;
 				} else {
 					bParsed = false;

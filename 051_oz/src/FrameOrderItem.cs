@@ -12,11 +12,11 @@ internal class FrameOrderItem {
 	public double originX = 0.0;
 	public double originY = 0.0;
 
-	public z4iZ leftTopGrid = null;
-	public z4iZ rightTopGrid = null;
-	public z4iZ leftBottomGrid = null;
-	public z4iZ rightBottomGrid = null;
-	public zZiZ frame = null;
+	public OZBorderThick leftTopGrid = null;
+	public OZBorderThick rightTopGrid = null;
+	public OZBorderThick leftBottomGrid = null;
+	public OZBorderThick rightBottomGrid = null;
+	public OZStrokeDash frame = null;
 
 	public int index = 0;
 	public int order = 0;
@@ -69,7 +69,7 @@ internal class FrameOrderItem {
 			return 1;
 		}
 
-		z4iZ y1, y2;
+		OZBorderThick y1, y2;
 		double x1, x2;
 
 		switch( f1.gridType ) {

@@ -226,7 +226,7 @@ internal class GaugeChart : zNjZ
                         label.setLeft(centerX + (width / 2d * dirX - label.getWidth() * (1d - dirX) / 2d));
                         label.setTop(centerY + (height / 2d * dirY - label.getHeight() * (1d - dirY) / 2d));
                     }
-                    else if (zYuZ.length(label.getCaption()) == 0)
+                    else if (JavaStringMethods.length(label.getCaption()) == 0)
                     {
                         if (dirX <= 0d)
                         {
@@ -400,7 +400,7 @@ internal class GaugeChart : zNjZ
                             label.setLeft(centerX + (width / 2d * dirX - label.getWidth() * (1d - dirX) / 2d));
                             label.setTop(centerY + (height / 2d * dirY - label.getHeight() * (1d - dirY) / 2d));
                         }
-                        else if (zYuZ.length(label.getCaption()) == 0)
+                        else if (JavaStringMethods.length(label.getCaption()) == 0)
                         {
                             if (dirX <= 0d)
                             {

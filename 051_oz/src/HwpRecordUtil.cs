@@ -246,13 +246,13 @@ internal class HwpRecordUtil
     /// <summary>
     /// Writes each UTF-16 char as two bytes, low byte first, with no length prefix or terminator.
     /// Example: 'A' (0x0041) gives 0x41 then 0x00. Null or empty input writes nothing if
-    /// zYuZ.length returns 0 for them.
+    /// JavaStringMethods.length returns 0 for them.
     /// </summary>
     public static void WriteString(zRnZ stream, string str)
     {
-        for (int index = 0; index < zYuZ.length(str); ++index)
+        for (int index = 0; index < JavaStringMethods.length(str); ++index)
         {
-            int num = (int)zYuZ.charAt(str, index);
+            int num = (int)JavaStringMethods.charAt(str, index);
             stream.WriteByte(num & (int)byte.MaxValue);
             stream.WriteByte(num >> 8 & (int)byte.MaxValue);
         }

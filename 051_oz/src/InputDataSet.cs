@@ -166,7 +166,7 @@ internal class InputDataSet
         rawDataSize = rawDataSize == 0 ? xsLQ.size() : rawDataSize;
         dos.writeInt(rawDataSize);
         dos.writeInt(xPKQ);
-        if (zYuZ.equals(xAMQ, ""))
+        if (JavaStringMethods.equals(xAMQ, ""))
         {
             dos.writeUTF2("");
             return;

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 /// Polygon of integer points. Only the first pointCount entries of the shared array are used.
 /// </summary>
 internal class IntPolygon {
-    private zGnZ[] points;
+    private IntPoint[] points;
     private int pointCount;
 
     public IntPolygon() {
@@ -12,7 +12,7 @@ internal class IntPolygon {
         pointCount = 0;
     }
 
-    public IntPolygon(zGnZ[] cp, int s) {
+    public IntPolygon(IntPoint[] cp, int s) {
         points = cp;
         pointCount = s;
     }
@@ -37,7 +37,7 @@ internal class IntPolygon {
         return new zHnZ(xMin, yMin, xMax, yMax);
     }
 
-    public zGnZ[] getPoints() {
+    public IntPoint[] getPoints() {
         return points;
     }
 

@@ -415,8 +415,8 @@ using System.Text;
 
             StringBuilder sb = new StringBuilder();
             sb.Append('\"');
-            for (int i = 0; i < zYuZ.length(value);i++ ) {
-                char c = zYuZ.charAt(value, i);
+            for (int i = 0; i < JavaStringMethods.length(value);i++ ) {
+                char c = JavaStringMethods.charAt(value, i);
                 if (c < ' ') {
                     // Control characters must always be escaped.
                     switch (c) {

@@ -1,25 +1,25 @@
 global using zPmZ = LineShape;
-internal class LineShape : zSmZ
+internal class LineShape : LabelComponent
 {
-    /// <summary>Property-map key of the line's visibility, beside the model's keys in z9lZ.</summary>
+    /// <summary>Property-map key of the line's visibility, beside the model's keys in OZCBaseComponent.</summary>
     public const int xKHbQ = 2229747;
 
-    public LineShape(zbmZ p) : base(p)
+    public LineShape(OZContainer p) : base(p)
     {
         this.setType(61);
         // New lines start with the line hidden until setBorder(true) is called.
         this.setBorder(false);
     }
 
-    public LineShape(LineShape comp, zbmZ p) : base(comp, p)
+    public LineShape(LineShape comp, OZContainer p) : base(comp, p)
     {
     }
 
-    public LineShape(zbmZ p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, null)
+    public LineShape(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, null)
     {
     }
 
-    public LineShape(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public LineShape(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
     {
         // The trailing boolean that writeMe appends is read back only when no props are passed.
         if (props == null)
@@ -28,7 +28,7 @@ internal class LineShape : zSmZ
         }
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         this.XMbbq();
         LineShape copy = new LineShape(this, p);

@@ -114,22 +114,22 @@ class LocaleInfoHelper
     private static string GetLocaleInfo_Default(int LCType)
     {
         //ko : 한국어
-        if (zYuZ.equalsIgnoreCase(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName, "ko"))
+        if (JavaStringMethods.equalsIgnoreCase(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName, "ko"))
         {
             return GetLocaleInfo_KOR(LCType);
         }
         //ja : 일본어
-        if (zYuZ.equalsIgnoreCase(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName, "ja"))
+        if (JavaStringMethods.equalsIgnoreCase(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName, "ja"))
         {
             return GetLocaleInfo_JAP(LCType);
         }
         //zh-CHS, zh
-        if (zYuZ.equalsIgnoreCase(System.Globalization.CultureInfo.CurrentCulture.Name, "zh-cn"))
+        if (JavaStringMethods.equalsIgnoreCase(System.Globalization.CultureInfo.CurrentCulture.Name, "zh-cn"))
         {
             return GetLocaleInfo_CHN(LCType);
         }
         //zh-CHT
-        if (zYuZ.equalsIgnoreCase(System.Globalization.CultureInfo.CurrentCulture.Name, "zh-tw"))
+        if (JavaStringMethods.equalsIgnoreCase(System.Globalization.CultureInfo.CurrentCulture.Name, "zh-tw"))
         {
             return GetLocaleInfo_TWN(LCType);
         }

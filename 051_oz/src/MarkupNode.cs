@@ -128,7 +128,7 @@ class MarkupNode : ParserNode
 		if( m.Success )
 		{
 			value = zyuZ.TrimLeft( m.Groups[0].Value );
-			if( zYuZ.charAt(value, 0) == '\"' )
+			if( JavaStringMethods.charAt(value, 0) == '\"' )
 			{
 				value = zyuZ.substr( value, 1 );
 			} 
@@ -156,29 +156,29 @@ class MarkupNode : ParserNode
 
 		string data = GetData();
 		int curIndex = 0;
-		int len = zYuZ.length(data);
+		int len = JavaStringMethods.length(data);
 
-		char c = zYuZ.charAt(data, curIndex);
+		char c = JavaStringMethods.charAt(data, curIndex);
 		// Data not starting with '<' leaves name and flags unset.
-		if( zYuZ.charAt(data, curIndex) !=  '<')
+		if( JavaStringMethods.charAt(data, curIndex) !=  '<')
 		{
 			return;
 		}
 		curIndex++;
-		c = zYuZ.charAt(data, curIndex);
+		c = JavaStringMethods.charAt(data, curIndex);
 
 		int start = 0;
 		string res = "";
 		while( curIndex < len && zyuZ.isspace(c) )//is space
 		{
 			curIndex++;
-			c = zYuZ.charAt(data, curIndex);
+			c = JavaStringMethods.charAt(data, curIndex);
 		}
 		if( c == '/' ) // endtag
 		{
 			isEndElement = true;
 			curIndex++;
-			c = zYuZ.charAt(data, curIndex);
+			c = JavaStringMethods.charAt(data, curIndex);
 		}
 		else // starttag
 		{
@@ -187,7 +187,7 @@ class MarkupNode : ParserNode
 		while( curIndex < len && zyuZ.isspace(c) )//is space
 		{
 			curIndex++;
-			c = zYuZ.charAt(data, curIndex);
+			c = JavaStringMethods.charAt(data, curIndex);
 		}
 
 		// element name
@@ -195,14 +195,14 @@ class MarkupNode : ParserNode
 		while( curIndex < len &&(zyuZ.isalphabet(c) || zyuZ.isnum(c)) )
 		{
 			curIndex++;
-			c = zYuZ.charAt(data, curIndex);
+			c = JavaStringMethods.charAt(data, curIndex);
 		}
-		res = zYuZ.substring(data, start, curIndex);
+		res = JavaStringMethods.substring(data, start, curIndex);
 		elementName = res;
 		while( curIndex < len && (c == ' ' || zyuZ.isspace(c)) )
 		{
 			curIndex++;
-			c = zYuZ.charAt(data, curIndex);
+			c = JavaStringMethods.charAt(data, curIndex);
 		}
 
 		int litLen = 0;
@@ -213,11 +213,11 @@ class MarkupNode : ParserNode
 			{
 				isEndElement = true;
 				curIndex++;
-				c = zYuZ.charAt(data, curIndex);
+				c = JavaStringMethods.charAt(data, curIndex);
 				while( curIndex < len && zyuZ.isspace(c)  )
 				{
 					curIndex++;
-					c = zYuZ.charAt(data, curIndex);
+					c = JavaStringMethods.charAt(data, curIndex);
 				}
 			}
 			if( c == '>' )
@@ -227,35 +227,35 @@ class MarkupNode : ParserNode
 			while( curIndex < len && (c == ' ' || zyuZ.isspace(c)) )
 			{
 				curIndex++;
-				c = zYuZ.charAt(data, curIndex);
+				c = JavaStringMethods.charAt(data, curIndex);
 			}
 
 			start = curIndex;
 			while( curIndex < len && !(zyuZ.isspace(c)  || c == '>' || c == '=') )
 			{
 				curIndex++;
-				c = zYuZ.charAt(data, curIndex);
+				c = JavaStringMethods.charAt(data, curIndex);
 			}
 
-			res = zYuZ.substring(data, start, curIndex);
+			res = JavaStringMethods.substring(data, start, curIndex);
 
 			string attr = res;
 
 			while( curIndex < len && (c == ' ' || zyuZ.isspace(c) ) )
 			{
 				curIndex++;
-				c = zYuZ.charAt(data, curIndex);
+				c = JavaStringMethods.charAt(data, curIndex);
 			}
 			
 			// 어트리뷰트 값을 얻는다.
 			if( c == '=' )
 			{
 				curIndex++;
-				c = zYuZ.charAt(data, curIndex);
+				c = JavaStringMethods.charAt(data, curIndex);
 				while(  curIndex < len && (c == ' ' || zyuZ.isspace(c)) )
 				{
 					curIndex++;
-					c = zYuZ.charAt(data, curIndex);
+					c = JavaStringMethods.charAt(data, curIndex);
 				}
 
 				// A negative length means no quoted literal, so the value runs to whitespace or
@@ -266,7 +266,7 @@ class MarkupNode : ParserNode
 				{
 					value = zNzZ.readLiterel(data, curIndex);
 					curIndex += litLen;
-					c = zYuZ.charAt(data, curIndex);
+					c = JavaStringMethods.charAt(data, curIndex);
 				}
 				else
 				{
@@ -274,9 +274,9 @@ class MarkupNode : ParserNode
 					while( curIndex < len && ( !(zyuZ.isspace(c) || c == '>' ) ) )
 					{
 						curIndex++;
-						c = zYuZ.charAt(data, curIndex);
+						c = JavaStringMethods.charAt(data, curIndex);
 					}
-					res = zYuZ.substring(data, start, curIndex);
+					res = JavaStringMethods.substring(data, start, curIndex);
 					value = res;
 				}
 

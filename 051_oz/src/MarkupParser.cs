@@ -89,7 +89,7 @@ class MarkupParser
 				else
 				{
 					curData = parserData.Substring(index);
-					index = zYuZ.length(parserData);
+					index = JavaStringMethods.length(parserData);
 				}
 				ParserNode node = CreateNode(ParserNode.NodeComment, curData);
 				_e_ParseNode(this, node, state);
@@ -171,7 +171,7 @@ class MarkupParser
 	/// </summary>
 	private static bool matchMarkup(string src, int start, zKzZ matched)
 	{
-		int end = zYuZ.length(src);
+		int end = JavaStringMethods.length(src);
 		if( start == end )
 		{
 			return false;
@@ -180,7 +180,7 @@ class MarkupParser
 		char cur;
 
 		int index = start;
-		cur = zYuZ.charAt(src, index);
+		cur = JavaStringMethods.charAt(src, index);
 		if( cur != '<' )
 		{
 			return false;
@@ -188,7 +188,7 @@ class MarkupParser
 
 		matched.xJQ = start;
 		++index;
-		cur = zYuZ.charAt(src, index);
+		cur = JavaStringMethods.charAt(src, index);
 		if( cur == '!' )
 		{
 			return false;
@@ -196,7 +196,7 @@ class MarkupParser
 		++index;
 		for(; index < end; ++index)
 		{
-			cur = zYuZ.charAt(src, index);			
+			cur = JavaStringMethods.charAt(src, index);			
 			switch( cur )
 			{
 				case '\"':
@@ -222,13 +222,13 @@ class MarkupParser
 	/// </summary>
 	private static bool matchText(string src, int start, zKzZ matched)
 	{
-		int end = zYuZ.length(src);
+		int end = JavaStringMethods.length(src);
 		if( start == end )
 		{
 			return false;
 		}
 		matched.Xe7bq();
-		char cur = zYuZ.charAt(src, start);
+		char cur = JavaStringMethods.charAt(src, start);
 		if( cur == '<' || cur == '>' )
 		{
 			return false;
@@ -240,7 +240,7 @@ class MarkupParser
 		for(int index = start + 1; index < end; ++index )
 		{
 						
-			cur = zYuZ.charAt(src, index);
+			cur = JavaStringMethods.charAt(src, index);
 			switch( cur )
 			{
 				case '<':
@@ -255,7 +255,7 @@ class MarkupParser
 
 	private static bool matchCommentStart(string src, int start, zKzZ matched)
 	{
-		if( start == zYuZ.length(src) )
+		if( start == JavaStringMethods.length(src) )
 		{
 			return false;
 		}
@@ -263,7 +263,7 @@ class MarkupParser
 
 		// Needs four characters from start, so a shorter tail has to be handled by the substring
 		// helper.
-		if( zYuZ.equals(zYuZ.substring(src, start, start+4), "<!--") )
+		if( JavaStringMethods.equals(JavaStringMethods.substring(src, start, start+4), "<!--") )
 		{
 			matched.xJQ = start;
 			matched.xpHQ = 4;
@@ -275,7 +275,7 @@ class MarkupParser
 
 	private static bool matchCommentEnd(string src, int start, zKzZ matched)
 	{
-		if( start == zYuZ.length(src) )
+		if( start == JavaStringMethods.length(src) )
 		{
 			return false;
 		}

@@ -216,7 +216,7 @@ internal class MaskPatternItem {
         while (k < s_length && l < p_length) {
             i = k;
             for (j = l; i < s_length && j < p_length; j++) {
-                char c = matchPattern_TextBox(zYuZ.charAt(pattern, j), zYuZ.charAt(str, i + s_start), bAsciiOnly);
+                char c = matchPattern_TextBox(JavaStringMethods.charAt(pattern, j), JavaStringMethods.charAt(str, i + s_start), bAsciiOnly);
                 if (c > '\0') {
                     newchars[j + p_start] = c;
                     matchs[j + p_start] = true;
@@ -231,14 +231,14 @@ internal class MaskPatternItem {
                     l = j + 1;
                     i++;
                 }
-                else if (zYuZ.length(strNextLiteralPattern)>0) {
+                else if (JavaStringMethods.length(strNextLiteralPattern)>0) {
                     // When a char fails and the next run is a literal, only its first character is
                     // compared, n is always 0. On a hit the rest of the input is left for the
                     // literal run.
-                    bool b = zYuZ.length(str) - i - s_start >= 1;
+                    bool b = JavaStringMethods.length(str) - i - s_start >= 1;
                     if (b) {
                         int n=0;
-                        if (zYuZ.charAt(strNextLiteralPattern, n) != zYuZ.charAt(str, n + i + s_start)) {
+                        if (JavaStringMethods.charAt(strNextLiteralPattern, n) != JavaStringMethods.charAt(str, n + i + s_start)) {
                             b = false;
                             break;
                         }
@@ -301,7 +301,7 @@ internal class MaskPatternItem {
         // Literal slots are prefilled with the literal itself, so the output always shows
         // separators even if the user never typed them.
         for (i = p_start; i < p_start + p_length; i++) {
-            newchars[i] = zYuZ.charAt(pattern, i - p_start);
+            newchars[i] = JavaStringMethods.charAt(pattern, i - p_start);
             matchs[i] = false;
         }
         int j;
@@ -312,8 +312,8 @@ internal class MaskPatternItem {
             for (j = l; i < s_length && j < p_length; j++) {
                 // Only an exact char match counts. Typed separators are consumed this way so they
                 // are not also fed to the next pattern run.
-                if (zYuZ.charAt(pattern, j) == zYuZ.charAt(str, i + s_start)) {
-                    newchars[j + p_start] = zYuZ.charAt(str, i + s_start);
+                if (JavaStringMethods.charAt(pattern, j) == JavaStringMethods.charAt(str, i + s_start)) {
+                    newchars[j + p_start] = JavaStringMethods.charAt(str, i + s_start);
                     matchs[j + p_start] = true;
                     unmatchs[i + s_start] = false;
                     last_match_str_idx = i + s_start;
@@ -360,8 +360,8 @@ internal class MaskPatternItem {
         int lastMode = 0;
         int totalChars = 0;
         // parse pattern
-        for (int i = 0; i < zYuZ.length(pattern); i++) {
-            ch = zYuZ.charAt(pattern, i);
+        for (int i = 0; i < JavaStringMethods.length(pattern); i++) {
+            ch = JavaStringMethods.charAt(pattern, i);
             if (bEscape) {
                 // previous char is '\\'
                 bEscape = false;                
@@ -513,7 +513,7 @@ internal class MaskPatternItem {
     public static bool isValid_TextBox(string text, OZList<MaskPatternItem> patterns, int nAdded, bool bAsciiOnly) {
         // Text must already be in full masked form, with exactly nAdded chars and literals in
         // place.
-        if (zYuZ.length(text) != nAdded) {
+        if (JavaStringMethods.length(text) != nAdded) {
             return false;
         }
         int i = 0;
@@ -522,8 +522,8 @@ internal class MaskPatternItem {
             for (int patternCount = patterns.length(), patternIndex = 0; patternIndex < patternCount; patternIndex++) {
                 string pattern = patterns.GetAt(patternIndex).strPattern;
                 if (patterns.GetAt(patternIndex).nType > 0) {
-                    for (j = 0; j < zYuZ.length(pattern); j++) {
-                        char c = matchPattern_TextBox(zYuZ.charAt(pattern, j), zYuZ.charAt(text, i), bAsciiOnly);
+                    for (j = 0; j < JavaStringMethods.length(pattern); j++) {
+                        char c = matchPattern_TextBox(JavaStringMethods.charAt(pattern, j), JavaStringMethods.charAt(text, i), bAsciiOnly);
                         if (c <= '\0') {
                             return false;
                         }
@@ -531,8 +531,8 @@ internal class MaskPatternItem {
                     }
                 }
                 else {
-                    for (j = 0; j < zYuZ.length(pattern); j++) {
-                        if (zYuZ.charAt(pattern, j) != zYuZ.charAt(text, i)) {
+                    for (j = 0; j < JavaStringMethods.length(pattern); j++) {
+                        if (JavaStringMethods.charAt(pattern, j) != JavaStringMethods.charAt(text, i)) {
                             return false;
                         }
                         i++;
@@ -558,15 +558,15 @@ internal class MaskPatternItem {
             int patternIndex;
             // Strips literal runs by skipping their length. It assumes the text is laid out as the
             // mask, with literals at their positions.
-            for (patternIndex = 0; patternIndex < patternCount && i < zYuZ.length(text); patternIndex++) {
+            for (patternIndex = 0; patternIndex < patternCount && i < JavaStringMethods.length(text); patternIndex++) {
                 string pattern = patterns.GetAt(patternIndex).strPattern;
                 if (patterns.GetAt(patternIndex).nType > 0) {
-                    for (j = 0; j < zYuZ.length(pattern) && i < zYuZ.length(text); i++, j++) {
-                        text2.writeChar(zYuZ.charAt(text, i));
+                    for (j = 0; j < JavaStringMethods.length(pattern) && i < JavaStringMethods.length(text); i++, j++) {
+                        text2.writeChar(JavaStringMethods.charAt(text, i));
                     }
                 }
                 else {
-                    i = i + zYuZ.length(pattern);
+                    i = i + JavaStringMethods.length(pattern);
                 }
             }
         }
@@ -599,8 +599,8 @@ internal class MaskPatternItem {
         int i;
         // Starts with every input char unmatched. The run matchers clear the entries they consume,
         // and the count of cleared ones becomes xCibQ.
-        var inputunmatchs = new bool[zYuZ.length(text)];
-        for (i = 0; i < zYuZ.length(text); i++) {
+        var inputunmatchs = new bool[JavaStringMethods.length(text)];
+        for (i = 0; i < JavaStringMethods.length(text); i++) {
             inputunmatchs[i] = true;
         }
         int patternIndex;
@@ -608,16 +608,16 @@ internal class MaskPatternItem {
             string pattern = patterns.GetAt(patternIndex).strPattern;
             last_match_str_idx = -1;
             if (patterns.GetAt(patternIndex).nType > 0) {
-                index = getPatternMatchs_TextBox(caret, text, lenline, zYuZ.length(text) - lenline, pattern, findLiteral, zYuZ.length(pattern), newchars, matchs, ref last_match_str_idx, inputunmatchs, defaultChar, bAsciiOnly, (patternIndex + 1 < patterns.length()) ? patterns.GetAt(patternIndex+1).strPattern : "");
+                index = getPatternMatchs_TextBox(caret, text, lenline, JavaStringMethods.length(text) - lenline, pattern, findLiteral, JavaStringMethods.length(pattern), newchars, matchs, ref last_match_str_idx, inputunmatchs, defaultChar, bAsciiOnly, (patternIndex + 1 < patterns.length()) ? patterns.GetAt(patternIndex+1).strPattern : "");
             }
             else {
-                index = getLiteralMatchs_TextBox(caret, text, lenline, zYuZ.length(text) - lenline, pattern, findLiteral, zYuZ.length(pattern), newchars, matchs, ref last_match_str_idx, inputunmatchs, defaultChar);
+                index = getLiteralMatchs_TextBox(caret, text, lenline, JavaStringMethods.length(text) - lenline, pattern, findLiteral, JavaStringMethods.length(pattern), newchars, matchs, ref last_match_str_idx, inputunmatchs, defaultChar);
             }
             // A run that matched nothing leaves lenline alone, so the next run retries the same
             // input.
             if (last_match_str_idx >= 0) {
                 if (caret >= 0 && caret > lenline) {
-                    if (caret > zYuZ.length(text)) {
+                    if (caret > JavaStringMethods.length(text)) {
                         new_caret = index;
                     }
                     else
@@ -627,7 +627,7 @@ internal class MaskPatternItem {
                 }
                 lenline = last_match_str_idx + 1;
             }
-            findLiteral = findLiteral + zYuZ.length(pattern);
+            findLiteral = findLiteral + JavaStringMethods.length(pattern);
         }
         // Nothing matched at all, so the caret returns to the start.
         if (lenline == 0 && new_caret > 0) {
@@ -644,13 +644,13 @@ internal class MaskPatternItem {
                     // keeps typing into the next pattern slot.
                     if (new_caret == nPos) {
                         if (patterns.GetAt(patternIndex).nType <= 0) {
-                            new_caret += zYuZ.length(pattern);
+                            new_caret += JavaStringMethods.length(pattern);
                         }
                     }
                     else if (findLiteral > new_caret) {
                         break;
                     }
-                    findLiteral = findLiteral + zYuZ.length(pattern);
+                    findLiteral = findLiteral + JavaStringMethods.length(pattern);
                 }
             }
         }
@@ -668,24 +668,24 @@ internal class MaskPatternItem {
                 for (patternIndex = 0; patternIndex < patternCount; patternIndex++) {
                     string pattern = patterns.GetAt(patternIndex).strPattern;
                     if (patterns.GetAt(patternIndex).nType > 0) {
-                        for (p = 0; p < zYuZ.length(pattern); p++) {
+                        for (p = 0; p < JavaStringMethods.length(pattern); p++) {
                             if (matchs[findLiteral + p]) {
                                 pattern_match++;
                                 last_match_lit_idx = findLiteral + p + 1;
                             }
                         }
-                        literal += zYuZ.length(pattern);
+                        literal += JavaStringMethods.length(pattern);
                     }
                     else {
-                        for (q = 0; q < zYuZ.length(pattern); q++) {
+                        for (q = 0; q < JavaStringMethods.length(pattern); q++) {
                             if (matchs[findLiteral + q]) {
                                 literal_match++;
                                 last_match_lit_idx = findLiteral + q + 1;
                             }
                         }
-                        pattern_ += zYuZ.length(pattern);
+                        pattern_ += JavaStringMethods.length(pattern);
                     }
-                    findLiteral = findLiteral + zYuZ.length(pattern);
+                    findLiteral = findLiteral + JavaStringMethods.length(pattern);
                 }
             }
         }

@@ -12,7 +12,7 @@ internal class MediaComponent : zUmZ
     // Use Animate GIF
     private int m_nGifSource;
 
-    public MediaComponent(zbmZ p) : base(p)
+    public MediaComponent(OZContainer p) : base(p)
     {
 
         // Player Load済み
@@ -50,7 +50,7 @@ internal class MediaComponent : zUmZ
         addCSSState(1);
     }
 
-    public MediaComponent(MediaComponent comp, zbmZ p) : base(comp, p)
+    public MediaComponent(MediaComponent comp, OZContainer p) : base(comp, p)
     {
 
         // Player Load済み
@@ -64,11 +64,11 @@ internal class MediaComponent : zUmZ
     }
 
     // 内部Readで使用
-    public MediaComponent(zbmZ p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, null)
+    public MediaComponent(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, null)
     {
     }
 
-    public MediaComponent(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public MediaComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
     {
 
         // Player Load済み
@@ -185,7 +185,7 @@ internal class MediaComponent : zUmZ
         addCSSState(1);
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
 
         // The new object copies state through the copy constructor, which resets the player-loaded
@@ -341,37 +341,37 @@ internal class MediaComponent : zUmZ
         return xmKbQ.GetBool(xtFbQ);
     }
 
-    public override z4iZ getBorderTop()
+    public override OZBorderThick getBorderTop()
     {
         object obj = xmKbQ.GetObject(xpFbQ);
-        return (z4iZ)obj;
+        return (OZBorderThick)obj;
     }
 
     // 
     //	 * 左線の設定を取得
     //	 
-    public override z4iZ getBorderLeft()
+    public override OZBorderThick getBorderLeft()
     {
         object obj = xmKbQ.GetObject(xoFbQ);
-        return (z4iZ)obj;
+        return (OZBorderThick)obj;
     }
 
     // 
     //	 * 下線の設定を取得
     //	 
-    public override z4iZ getBorderBottom()
+    public override OZBorderThick getBorderBottom()
     {
         object obj = xmKbQ.GetObject(xrFbQ);
-        return (z4iZ)obj;
+        return (OZBorderThick)obj;
     }
 
     // 
     //	 * 右線の設定を取得
     //	 
-    public override z4iZ getBorderRight()
+    public override OZBorderThick getBorderRight()
     {
         object obj = xmKbQ.GetObject(xqFbQ);
-        return (z4iZ)obj;
+        return (OZBorderThick)obj;
     }
 
     // 
@@ -500,7 +500,7 @@ internal class MediaComponent : zUmZ
         // Takes the last three characters of the source lowered, so "a.GIF" matches; the result is
         // also cached in m_nGifSource as 1 or 0.
         string fileName = zyuZ.right(XT9q(), 3).ToLower();
-        if (zYuZ.equals(fileName, "gif"))
+        if (JavaStringMethods.equals(fileName, "gif"))
         {
             ret = true;
             m_nGifSource = 1;

@@ -33,25 +33,25 @@ internal class MsiBarcode:zMfZ
 	protected string getChecksum(int i)
 	{
 		var sum = 0;
-		int lastIndex = zYuZ.length(xtJQ) - 1;
+		int lastIndex = JavaStringMethods.length(xtJQ) - 1;
 		string oddDigits = "";
 		// Sums every second digit, starting one left of the last one.
 		for (int index = lastIndex - 1;index >= 0;index -= 2)
 		{
-			int digit = zYuZ.charAt(xtJQ,index);
+			int digit = JavaStringMethods.charAt(xtJQ,index);
 			sum += digit - 48;
 		}
 		// Joins the other digits, right to left, into one number, which is then doubled and its
 		// digits summed.
 		for (int index = lastIndex;index >= 0;index -= 2)
-			oddDigits = oddDigits+ zYuZ.charAt(xtJQ,index);
-		if (zYuZ.length(oddDigits) > 0)
+			oddDigits = oddDigits+ JavaStringMethods.charAt(xtJQ,index);
+		if (JavaStringMethods.length(oddDigits) > 0)
 		{
 			string doubled = zyuZ.valueOf(zyuZ._ttoi(oddDigits) * 2);
-			int doubledLength = zYuZ.length(doubled);
+			int doubledLength = JavaStringMethods.length(doubled);
 			int doubledSum = 0;
 			for (int index = 0;index < doubledLength;index++)
-				doubledSum += zYuZ.charAt(doubled,index) - 48;
+				doubledSum += JavaStringMethods.charAt(doubled,index) - 48;
 			sum += doubledSum;
 		}
 		sum %= i;
@@ -65,21 +65,21 @@ internal class MsiBarcode:zMfZ
 	private static readonly string[] digitPatterns = new string[] { "100100100100", "100100100110", "100100110100", "100100110110", "100110100100", "100110100110", "100110110100", "100110110110", "110100100100", "110100100110" };
     public override string getFormat()
 	{
-		if (zYuZ.equals(xtJQ,""))
+		if (JavaStringMethods.equals(xtJQ,""))
 			return "";
 		return "<" + base.getFormat() + ">";
 	}
 	public override string getPatternAt(int i)
 	{
 		// '<' and '>' in the format mark the start and stop patterns.
-		int ch = zYuZ.charAt(getFormat(),i);
+		int ch = JavaStringMethods.charAt(getFormat(),i);
 		if (ch == 60)
 			return "110";
 		if (ch == 62)
 			return "1001";
 		// The character value at position i of xuJQ is used directly as the index into
 		// digitPatterns.
-		return digitPatterns[(int)zYuZ.charAt(xuJQ, i)];
+		return digitPatterns[(int)JavaStringMethods.charAt(xuJQ, i)];
 	}
 	protected override string getPatternSet()
 	{

@@ -7,7 +7,7 @@ using oz.client.util;
 internal class NFCScanFilterShape : zHlZ
 {
 
-    public NFCScanFilterShape(zbmZ p) : base(p)
+    public NFCScanFilterShape(OZContainer p) : base(p)
     {
         setType(307);
         setAutoClose(false);

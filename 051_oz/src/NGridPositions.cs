@@ -18,7 +18,7 @@ internal class NGridPositions {
 	public NGridPositions(string s) {
 		s = zyuZ.Trim(s);
 		// Empty input leaves position at 0 with no list.
-		if (zYuZ.length(s) < 1) {
+		if (JavaStringMethods.length(s) < 1) {
 			return;
 		}
 		
@@ -39,11 +39,11 @@ internal class NGridPositions {
 			}
 			a = b + 1;
 			b = s.IndexOf(' ', a);
-		} while (b != -1 && a < zYuZ.length(s));
+		} while (b != -1 && a < JavaStringMethods.length(s));
 
 		// The text after the last space is read separately because the loop stops once no space is
 		// left.
-		c = zyuZ._ttof(zyuZ.Trim(zyuZ.right(s, zYuZ.length(s) - a)));
+		c = zyuZ._ttof(zyuZ.Trim(zyuZ.right(s, JavaStringMethods.length(s) - a)));
 		if (c > 0) {
 			positions.push(c);
 		}
@@ -183,7 +183,7 @@ internal class NGridPositions {
 	 */
 	public static bool ValidateString(string s) {
 		s = zyuZ.Trim(s);
-		if (zYuZ.length(s) < 1) {
+		if (JavaStringMethods.length(s) < 1) {
 			return false;
 		}
 
@@ -202,9 +202,9 @@ internal class NGridPositions {
 				}
 				a = b + 1;
 				b = s.IndexOf(' ', a);
-			} while (b != -1 && a < zYuZ.length(s));
+			} while (b != -1 && a < JavaStringMethods.length(s));
 
-			d = zyuZ._ttof(zyuZ.Trim(zyuZ.right(s, zYuZ.length(s) - a)));
+			d = zyuZ._ttof(zyuZ.Trim(zyuZ.right(s, JavaStringMethods.length(s) - a)));
 			if (d > 0) {
 				c++;
 			}

@@ -47,28 +47,28 @@ internal class NumberFormatUtil
 
         strTemp = str;
 
-        if (zYuZ.length(strTemp) == 0)
+        if (JavaStringMethods.length(strTemp) == 0)
         {
             return num_empty;
         }
         // Text made only of zeros, e.g. "000", becomes empty here and is reported as num_0.
         strTemp = zyuZ.Replace(strTemp, "0", "");
-        if (zYuZ.length(strTemp) == 0)
+        if (JavaStringMethods.length(strTemp) == 0)
         {
             return num_0;
         }
         // Zeros around a lone decimal separator, e.g. "0.00", leave only the separator.
-        if (zYuZ.equals(strTemp, DecimalSeparator))
+        if (JavaStringMethods.equals(strTemp, DecimalSeparator))
         {
             return num_0_DOT_EQUALS_0;
         }
         strTemp = str;
-        if (zYuZ.charAt(strTemp, 0) == '-')
+        if (JavaStringMethods.charAt(strTemp, 0) == '-')
         {
             bHasSignChar = true;
             strTemp = zyuZ.substr(strTemp, 1);
             strTemp = zyuZ.TrimLeft(strTemp);
-            if (zYuZ.length(strTemp) == 0)
+            if (JavaStringMethods.length(strTemp) == 0)
             {
                 return num_empty;
             }
@@ -76,7 +76,7 @@ internal class NumberFormatUtil
 
         // A leading zero is allowed only when a decimal separator follows it, so "012" is rejected
         // and "0.12" is accepted.
-        if (zYuZ.charAt(strTemp, 0) == '0' && (zYuZ.length(strTemp) == 1 || !zYuZ.equals(zyuZ.valueOf(zYuZ.charAt(strTemp, 1)), DecimalSeparator)))
+        if (JavaStringMethods.charAt(strTemp, 0) == '0' && (JavaStringMethods.length(strTemp) == 1 || !JavaStringMethods.equals(zyuZ.valueOf(JavaStringMethods.charAt(strTemp, 1)), DecimalSeparator)))
         {
             return num_empty;
         }
@@ -96,20 +96,20 @@ internal class NumberFormatUtil
             nPos = (strTemp.IndexOf(ThousandSeparator, 0));
             String strWork = strTemp;
 
-            int arrSeperator = zyuZ.replaceAll(strWork, ThousandSeparator, ThousandSeparator).Split(zYuZ.charAt(ThousandSeparator, 0)).Length + 1;
+            int arrSeperator = zyuZ.replaceAll(strWork, ThousandSeparator, ThousandSeparator).Split(JavaStringMethods.charAt(ThousandSeparator, 0)).Length + 1;
             if (arrSeperator == 1)
             {
                 int nFindDot = strWork.IndexOf(DecimalSeparator);
                 if (nFindDot > 0)
                 {
-                    strWork = zYuZ.substring(strWork, 0, nFindDot);
+                    strWork = JavaStringMethods.substring(strWork, 0, nFindDot);
                 }
-                strWork = zYuZ.substring(strWork, nPos + 1, zYuZ.length(strWork));
-                if (zYuZ.length(strWork) != 3)
+                strWork = JavaStringMethods.substring(strWork, nPos + 1, JavaStringMethods.length(strWork));
+                if (JavaStringMethods.length(strWork) != 3)
                 {
                     return num_empty;
                 }
-                if (zYuZ.charAt(strWork, 0) < '0' || zYuZ.charAt(strWork, 0) > '9' || zYuZ.charAt(strWork, 1) < '0' || zYuZ.charAt(strWork, 1) > '9' || zYuZ.charAt(strWork, 1) < '0' || zYuZ.charAt(strWork, 1) > '9')
+                if (JavaStringMethods.charAt(strWork, 0) < '0' || JavaStringMethods.charAt(strWork, 0) > '9' || JavaStringMethods.charAt(strWork, 1) < '0' || JavaStringMethods.charAt(strWork, 1) > '9' || JavaStringMethods.charAt(strWork, 1) < '0' || JavaStringMethods.charAt(strWork, 1) > '9')
                 {
                     return num_empty;
                 }
@@ -121,11 +121,11 @@ internal class NumberFormatUtil
             nPos = 0;
         }
         bool bEx = false;
-        int nLen = zYuZ.length(strTemp);
+        int nLen = JavaStringMethods.length(strTemp);
         char ch;
         for (int i = 0; i < nLen; i++)
         {
-            ch = zYuZ.charAt(strTemp, i);
+            ch = JavaStringMethods.charAt(strTemp, i);
             if (ch >= '0' && ch <= '9')
             {
                 if (bHasDateSeperator && !bHasDecimalPointChar)
@@ -133,7 +133,7 @@ internal class NumberFormatUtil
                     nPos--;
                 }
             }
-            else if (ch == zYuZ.charAt(DecimalSeparator, 0))
+            else if (ch == JavaStringMethods.charAt(DecimalSeparator, 0))
             {
                 if (bHasDecimalPointChar || bEx)
                 {
@@ -148,7 +148,7 @@ internal class NumberFormatUtil
                 }
                 bHasDecimalPointChar = true;
             }
-            else if (ch == zYuZ.charAt(ThousandSeparator, 0))
+            else if (ch == JavaStringMethods.charAt(ThousandSeparator, 0))
             {
                 if (bHasDecimalPointChar || bEx)
                 {
@@ -176,12 +176,12 @@ internal class NumberFormatUtil
                     return num_empty;
                 }
                 i++;
-                if (i >= zYuZ.length(strTemp))
+                if (i >= JavaStringMethods.length(strTemp))
                 {
                     return num_empty;
                 }
 
-                ch = zYuZ.charAt(strTemp, i);
+                ch = JavaStringMethods.charAt(strTemp, i);
                 // An exponent marker must be followed by a sign or a digit.
                 if (ch != '+' && ch != '-' && (ch < '0' || ch > '9'))
                 {
@@ -265,7 +265,7 @@ internal class NumberFormatUtil
     /// </summary>
     public static Boolean IsTextFormat(String numberPattern)
     {
-        if (zYuZ.length(numberPattern) == 0 || zYuZ.equals(numberPattern, "STRING"))
+        if (JavaStringMethods.length(numberPattern) == 0 || JavaStringMethods.equals(numberPattern, "STRING"))
         {
             return false;
         }
@@ -284,7 +284,7 @@ internal class NumberFormatUtil
         }
         // "@" must match exactly here, while IsNumberFormat excludes any pattern that starts with
         // "@".
-        if (zYuZ.equals(numberPattern, "@"))
+        if (JavaStringMethods.equals(numberPattern, "@"))
         {
             return true;
         }
@@ -292,7 +292,7 @@ internal class NumberFormatUtil
     }
     public static Boolean IsNumberFormat(String numberPattern)
     {
-        if (zYuZ.length(numberPattern) == 0 || zYuZ.equals(numberPattern, "STRING"))
+        if (JavaStringMethods.length(numberPattern) == 0 || JavaStringMethods.equals(numberPattern, "STRING"))
         {
             return false;
         }
@@ -461,9 +461,9 @@ internal class NumberFormatUtil
     /// </summary>
     public static String ConvFormatLastComma(String s)
     {
-        while (zYuZ.length(s) > 0 && zYuZ.charAt(s, zYuZ.length(s) - 1) == ',' && ((zYuZ.length(s) == 1) || ((zYuZ.charAt(s, zYuZ.length(s) - 2) == '0') || (zYuZ.charAt(s, zYuZ.length(s) - 2) == '#') || (zYuZ.charAt(s, zYuZ.length(s) - 2) == ','))))
+        while (JavaStringMethods.length(s) > 0 && JavaStringMethods.charAt(s, JavaStringMethods.length(s) - 1) == ',' && ((JavaStringMethods.length(s) == 1) || ((JavaStringMethods.charAt(s, JavaStringMethods.length(s) - 2) == '0') || (JavaStringMethods.charAt(s, JavaStringMethods.length(s) - 2) == '#') || (JavaStringMethods.charAt(s, JavaStringMethods.length(s) - 2) == ','))))
         {
-            s = zYuZ.substring(s, 0, zYuZ.length(s) - 1);
+            s = JavaStringMethods.substring(s, 0, JavaStringMethods.length(s) - 1);
         }
         return s;
     }
@@ -475,7 +475,7 @@ internal class NumberFormatUtil
     public static int ConvertColNameToColNumber(String strColName)
     {
         int nColumn = 0;
-        int nLen = zYuZ.length(strColName);
+        int nLen = JavaStringMethods.length(strColName);
         if (nLen == 0)
         {
             return 0;
@@ -489,7 +489,7 @@ internal class NumberFormatUtil
             strColName = strColName.ToUpper();
             for (int i = nLen; i > 0; i--)
             {
-                char ch = zYuZ.charAt(strColName, i - 1);
+                char ch = JavaStringMethods.charAt(strColName, i - 1);
                 if (ch < 'A' || ch > 'Z')
                 {
                     return -1;
@@ -520,18 +520,18 @@ internal class NumberFormatUtil
 
             if ((nTen > 26))
             {
-                strChar = zYuZ.toString(64 + ((nTen - 1) / 26));
+                strChar = JavaStringMethods.toString(64 + ((nTen - 1) / 26));
                 strColName += strChar;
-                strChar = zYuZ.toString(65 + ((nTen - 1) % 26));
+                strChar = JavaStringMethods.toString(65 + ((nTen - 1) % 26));
                 strColName += strChar;
             }
             else if ((nTen > 0))
             {
-                strChar = zYuZ.toString(64 + nTen);
+                strChar = JavaStringMethods.toString(64 + nTen);
                 strColName += strChar;
             }
 
-            strChar = zYuZ.toString(65 + nRemainder);
+            strChar = JavaStringMethods.toString(65 + nRemainder);
             strColName += strChar;
         }
         catch (Exception)

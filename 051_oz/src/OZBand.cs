@@ -4,9 +4,9 @@ using System;
 /// Band with layout flags, dummy and sub-band name lists, per-component offsets and the table maps
 /// used for auto-sizing.
 /// </summary>
-partial class OZBand : zbmZ
+partial class OZBand : OZContainer
 {
-    private static readonly zSmZ xDtbQ;
+    private static readonly LabelComponent xDtbQ;
     protected bool xEtbQ;
     protected bool xFtbQ;
     protected bool xGtbQ;
@@ -33,7 +33,7 @@ partial class OZBand : zbmZ
     /// Defaults: top-down, enabled and visible are on; every other flag is off and the repeat count
     /// is 0.
     /// </summary>
-    public OZBand(zbmZ p)
+    public OZBand(OZContainer p)
         : base(p)
     {
         xEtbQ = false;
@@ -51,8 +51,8 @@ partial class OZBand : zbmZ
         xXtbQ = new z5uZ();
         xYtbQ = new IntMap<zHnZ>();
     }
-    public OZBand(OZBand comp, zbmZ p)
-        : base((zbmZ)comp, p)
+    public OZBand(OZBand comp, OZContainer p)
+        : base((OZContainer)comp, p)
     {
         // The table maps and name lists are shared with the source band, not copied, so changes
         // through either band show in both. The offset maps are not copied, so the clone starts
@@ -76,14 +76,14 @@ partial class OZBand : zbmZ
         xQtbQ = comp.xQtbQ;
         xRtbQ = comp.xRtbQ;
     }
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         OZBand copy = new OZBand(this, p);
         return copy;
     }
     public OZBand XWKq()
     {
-        xmjbQ.xDWbQ = zSmZ.XFcbq();
+        xmjbQ.xDWbQ = LabelComponent.XFcbq();
         OZBand copy = (OZBand)copyMe();
         return copy;
     }
@@ -101,7 +101,7 @@ partial class OZBand : zbmZ
         {
             xPtbQ = new OZList<string>();
         }
-        if (zYuZ.length(s) < 1)
+        if (JavaStringMethods.length(s) < 1)
         {
             return;
         }
@@ -143,7 +143,7 @@ partial class OZBand : zbmZ
         {
             xQtbQ = new OZList<string>();
         }
-        if (zYuZ.length(s) < 1)
+        if (JavaStringMethods.length(s) < 1)
         {
             return;
         }
@@ -184,7 +184,7 @@ partial class OZBand : zbmZ
         {
             xRtbQ = new OZList<string>();
         }
-        if (zYuZ.length(s) < 1)
+        if (JavaStringMethods.length(s) < 1)
         {
             return;
         }
@@ -323,7 +323,7 @@ partial class OZBand : zbmZ
         {
             return true;
         }
-        if (zYuZ.equals(name, "AUTOSIZE"))
+        if (JavaStringMethods.equals(name, "AUTOSIZE"))
         {
             int flag;
             if (zyuZ.CompareNoCase(v, "true") != 0)
@@ -336,15 +336,15 @@ partial class OZBand : zbmZ
             }
             setAutoSize(flag != 0);
         }
-        else if (zYuZ.equals(name, "BANDTYPE"))
+        else if (JavaStringMethods.equals(name, "BANDTYPE"))
         {
             setType(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "PARENT"))
+        else if (JavaStringMethods.equals(name, "PARENT"))
         {
             setParentName(v);
         }
-        else if (zYuZ.equals(name, "FORCENEWPAGE"))
+        else if (JavaStringMethods.equals(name, "FORCENEWPAGE"))
         {
             OZBand band = this;
             int flag;
@@ -358,7 +358,7 @@ partial class OZBand : zbmZ
             }
             band.setForceNewPage(flag != 0);
         }
-        else if (zYuZ.equals(name, "TOPDOWN"))
+        else if (JavaStringMethods.equals(name, "TOPDOWN"))
         {
             int flag;
             if (zyuZ.CompareNoCase(v, "true") != 0)
@@ -371,7 +371,7 @@ partial class OZBand : zbmZ
             }
             setTopDown(flag != 0);
         }
-        else if (zYuZ.equals(name, "FIRSTPAGESKIP"))
+        else if (JavaStringMethods.equals(name, "FIRSTPAGESKIP"))
         {
             int flag;
             if (zyuZ.CompareNoCase(v, "true") != 0)
@@ -384,7 +384,7 @@ partial class OZBand : zbmZ
             }
             setFirstPageSkip(flag != 0);
         }
-        else if (zYuZ.equals(name, "LASTPAGESKIP"))
+        else if (JavaStringMethods.equals(name, "LASTPAGESKIP"))
         {
             int flag;
             if (zyuZ.CompareNoCase(v, "true") != 0)
@@ -397,7 +397,7 @@ partial class OZBand : zbmZ
             }
             setLastPageSkip(flag != 0);
         }
-        else if (zYuZ.equals(name, "IGNORENEWPAGE"))
+        else if (JavaStringMethods.equals(name, "IGNORENEWPAGE"))
         {
             int flag;
             if (zyuZ.CompareNoCase(v, "true") != 0)
@@ -410,9 +410,9 @@ partial class OZBand : zbmZ
             }
             setIgnoreNewPage(flag != 0);
         }
-        else if (!zYuZ.equals(name, "COUNT"))
+        else if (!JavaStringMethods.equals(name, "COUNT"))
         {
-            if (zYuZ.equals(name, "VISIBLE"))
+            if (JavaStringMethods.equals(name, "VISIBLE"))
             {
                 int flag;
                 if (zyuZ.CompareNoCase(v, "true") != 0)
@@ -425,11 +425,11 @@ partial class OZBand : zbmZ
                 }
                 setVisible(flag != 0);
             }
-            else if (zYuZ.equals(name, "REPEATNUM"))
+            else if (JavaStringMethods.equals(name, "REPEATNUM"))
             {
                 setRepeatNum(zyuZ._ttoi(v));
             }
-            else if (zYuZ.equals(name, "PAGEENDSTOP"))
+            else if (JavaStringMethods.equals(name, "PAGEENDSTOP"))
             {
                 int flag;
                 if (zyuZ.CompareNoCase(v, "true") != 0)
@@ -442,15 +442,15 @@ partial class OZBand : zbmZ
                 }
                 setPageEndStop(flag != 0);
             }
-            else if (zYuZ.equals(name, "HEADERDUMMY"))
+            else if (JavaStringMethods.equals(name, "HEADERDUMMY"))
             {
                 setHDummyBandName(v);
             }
-            else if (zYuZ.equals(name, "FOOTERDUMMY"))
+            else if (JavaStringMethods.equals(name, "FOOTERDUMMY"))
             {
                 setFDummyBandName(v);
             }
-            else if (zYuZ.equals(name, "DATASUBBAND"))
+            else if (JavaStringMethods.equals(name, "DATASUBBAND"))
             {
                 setSubBandName(v);
             }
@@ -467,7 +467,7 @@ partial class OZBand : zbmZ
     /// </summary>
     public void XdLq()
     {
-        z9lZ comp;
+        OZCBaseComponent comp;
         int index;
         string message;
         try
@@ -493,7 +493,7 @@ partial class OZBand : zbmZ
         if (xxQ != null && xxQ.xQ5Q && xxQ.xO5Q == null)
         {
             string script = XGYq();
-            if (zYuZ.length(script) != 0 && zyuZ._tcsncmp(script, "null", 4) != 0)
+            if (JavaStringMethods.length(script) != 0 && zyuZ._tcsncmp(script, "null", 4) != 0)
             {
                 dataSource = getJScriptDataSource(ref gdsIndex);
             }
@@ -511,61 +511,61 @@ partial class OZBand : zbmZ
         {
             return value;
         }
-        if (zYuZ.equals(name, "AUTOSIZE"))
+        if (JavaStringMethods.equals(name, "AUTOSIZE"))
         {
             return isAutoSize();
         }
-        if (zYuZ.equals(name, "BANDTYPE"))
+        if (JavaStringMethods.equals(name, "BANDTYPE"))
         {
             return new zwxZ(getType());
         }
-        if (zYuZ.equals(name, "PARENT"))
+        if (JavaStringMethods.equals(name, "PARENT"))
         {
             return getParentName();
         }
-        if (zYuZ.equals(name, "FORCENEWPAGE"))
+        if (JavaStringMethods.equals(name, "FORCENEWPAGE"))
         {
             return X9Kq();
         }
-        if (zYuZ.equals(name, "TOPDOWN"))
+        if (JavaStringMethods.equals(name, "TOPDOWN"))
         {
             return XcLq();
         }
-        if (zYuZ.equals(name, "FIRSTPAGESKIP"))
+        if (JavaStringMethods.equals(name, "FIRSTPAGESKIP"))
         {
             return X8Kq();
         }
-        if (zYuZ.equals(name, "LASTPAGESKIP"))
+        if (JavaStringMethods.equals(name, "LASTPAGESKIP"))
         {
             return XbLq();
         }
-        if (zYuZ.equals(name, "IGNORENEWPAGE"))
+        if (JavaStringMethods.equals(name, "IGNORENEWPAGE"))
         {
             return XaLq();
         }
-        if (!zYuZ.equals(name, "COUNT"))
+        if (!JavaStringMethods.equals(name, "COUNT"))
         {
-            if (zYuZ.equals(name, "VISIBLE"))
+            if (JavaStringMethods.equals(name, "VISIBLE"))
             {
                 return isVisible();
             }
-            if (zYuZ.equals(name, "REPEATNUM"))
+            if (JavaStringMethods.equals(name, "REPEATNUM"))
             {
                 return new zwxZ(getRepeatNum());
             }
-            if (zYuZ.equals(name, "PAGEENDSTOP"))
+            if (JavaStringMethods.equals(name, "PAGEENDSTOP"))
             {
                 return isPageEndStop();
             }
-            if (zYuZ.equals(name, "HEADERDUMMY"))
+            if (JavaStringMethods.equals(name, "HEADERDUMMY"))
             {
                 return X1Kq();
             }
-            if (zYuZ.equals(name, "FOOTERDUMMY"))
+            if (JavaStringMethods.equals(name, "FOOTERDUMMY"))
             {
                 return XYKq();
             }
-            if (zYuZ.equals(name, "DATASUBBAND"))
+            if (JavaStringMethods.equals(name, "DATASUBBAND"))
             {
                 return X4Kq();
             }

@@ -3,16 +3,16 @@
 /// </summary>
 internal class OZBorder
 {
-    public z4iZ borderLeft;
-    public z4iZ borderTop;
-    public z4iZ borderRight;
-    public z4iZ borderBottom;
+    public OZBorderThick borderLeft;
+    public OZBorderThick borderTop;
+    public OZBorderThick borderRight;
+    public OZBorderThick borderBottom;
 
     public OZBorder()
     {
     }
 
-    public OZBorder(z4iZ left, z4iZ top, z4iZ right, z4iZ bottom)
+    public OZBorder(OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom)
     {
         borderLeft = left;
         borderTop = top;

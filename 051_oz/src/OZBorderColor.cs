@@ -3,16 +3,16 @@
 /// </summary>
 internal class OZBorderColor
 {
-    public zZiZ borderLeft;
-    public zZiZ borderTop;
-    public zZiZ borderRight;
-    public zZiZ borderBottom;
+    public OZStrokeDash borderLeft;
+    public OZStrokeDash borderTop;
+    public OZStrokeDash borderRight;
+    public OZStrokeDash borderBottom;
 
     public OZBorderColor()
     {
     }
 
-    public OZBorderColor(zZiZ left, zZiZ top, zZiZ right, zZiZ bottom)
+    public OZBorderColor(OZStrokeDash left, OZStrokeDash top, OZStrokeDash right, OZStrokeDash bottom)
     {
         borderLeft = left;
         borderTop = top;

@@ -19,7 +19,7 @@ class OZCViewerXmlDataWriter : IDisposable
         m_template = ozcreporttemplate;
         // Keeps the path up to and including the last '/'; with no '/', LastIndexOf gives -1 and
         // the path is empty.
-        m_filePath = zYuZ.substring(strFile, 0, strFile.LastIndexOf('/') + 1);
+        m_filePath = JavaStringMethods.substring(strFile, 0, strFile.LastIndexOf('/') + 1);
         // Takes the text between the last '/' and the last '.'; for "a/b/rep.xml" the path "a/b/"
         // has length 4 and the name is "rep".
         int dotIx = strFile.LastIndexOf('.');
@@ -27,7 +27,7 @@ class OZCViewerXmlDataWriter : IDisposable
         {
             dotIx = strFile.Length;
         }
-        m_fileName = zYuZ.substring(strFile, zYuZ.length(m_filePath), zYuZ.length(m_filePath) + dotIx - strFile.LastIndexOf('/') - 1);
+        m_fileName = JavaStringMethods.substring(strFile, JavaStringMethods.length(m_filePath), JavaStringMethods.length(m_filePath) + dotIx - strFile.LastIndexOf('/') - 1);
         OZList<zfmZ> ods = m_template.XVkbq();
         // Must run first, because it opens the OZDATA, DATASETINFOS and DATASETS elements that the
         // later appends close.
@@ -62,9 +62,9 @@ class OZCViewerXmlDataWriter : IDisposable
         {
             osw = new java.io.OutputStreamWriter(new common.io.file.OZFileOutputStream(strFile, m_template.Xwkbq().m_pFrame.GetMemExportFileMap()), "UTF-8");
             string strTmp;
-            strTmp = zYuZ.toString(m_infoXml);
+            strTmp = JavaStringMethods.toString(m_infoXml);
             osw.write(strTmp);
-            strTmp = zYuZ.toString(m_dataXml);
+            strTmp = JavaStringMethods.toString(m_dataXml);
             osw.write(strTmp);
             osw.flush();
         }
@@ -86,8 +86,8 @@ class OZCViewerXmlDataWriter : IDisposable
             }
         }
         // Clears the buffers so the built text does not stay in memory after the file is written.
-        zYuZ.Clear(m_infoXml);
-        zYuZ.Clear(m_dataXml);
+        JavaStringMethods.Clear(m_infoXml);
+        JavaStringMethods.Clear(m_dataXml);
     }
     /// <summary>
     /// Wraps each set of one source, links every detail set under its master by name, marks the
@@ -119,7 +119,7 @@ class OZCViewerXmlDataWriter : IDisposable
         for (int ii = 0; ii < iCnt; ii++)
         {
             // OZParam is never exported.
-            if (zYuZ.equals(m_setNames.GetAt(ii), "OZParam"))
+            if (JavaStringMethods.equals(m_setNames.GetAt(ii), "OZParam"))
             {
                 continue;
             }
@@ -147,7 +147,7 @@ class OZCViewerXmlDataWriter : IDisposable
                     {
                         oz.cframework.cp.client.OZDataSet pSet = svrOdi.m_pSets.@get(ik);
                         string setName = pSet.getName();
-                        if (zYuZ.equals(m_setNames.GetAt(ii), setName))
+                        if (JavaStringMethods.equals(m_setNames.GetAt(ii), setName))
                         {
                             pOdiSet = pSet;
                             break;
@@ -189,7 +189,7 @@ class OZCViewerXmlDataWriter : IDisposable
         for (int il = 0; il < i; il++)
         {
             string masterName = alWrapper.ElementAt(il).getMasterName();
-            if (zYuZ.equals(masterName, ""))
+            if (JavaStringMethods.equals(masterName, ""))
             {
                 m_rootWrappers.Add(alWrapper.ElementAt(il));
             }
@@ -408,7 +408,7 @@ class OZCViewerXmlDataWriter : IDisposable
             , zamZ.convertREF(strbrcnt));
         // This search over the whole info text runs for every record, so the cost grows with the
         // size of the output.
-        if (zYuZ.toString(m_infoXml).IndexOf(strHeader) != -1)
+        if (JavaStringMethods.toString(m_infoXml).IndexOf(strHeader) != -1)
         {
             return;
         }
@@ -449,7 +449,7 @@ class OZCViewerXmlDataWriter : IDisposable
                         for (int ix = 0; ix < ozFields.size(); ix++)
                         {
                             ozField = ozFields.@get(ix);
-                            if (zYuZ.equals(ozField.getName(), strTmpStr))
+                            if (JavaStringMethods.equals(ozField.getName(), strTmpStr))
                             {
                                 strTmpStr = ozField.getAttr("DESCRIPTION");
                                 if (!zyuZ.IsEmpty(strTmpStr))
@@ -469,7 +469,7 @@ class OZCViewerXmlDataWriter : IDisposable
                     for (int uiFieldIdx = 0; uiFieldIdx < uiFieldCnt; uiFieldIdx++)
                     {
                         zGmZ uiFieldTbl = uiFieldTblMap.@get(uiFieldIdx);
-                        if (zYuZ.equals(uiFieldTbl.getFieldName(), strTmpStr))
+                        if (JavaStringMethods.equals(uiFieldTbl.getFieldName(), strTmpStr))
                         {
                             strTmpStr = uiFieldTbl.Xbabq();
                             if (!zyuZ.IsEmpty(strTmpStr))
@@ -522,7 +522,7 @@ class OZCViewerXmlDataWriter : IDisposable
         int cnt = m_setNames.GetCount();
         for (int i = 0; i < cnt; i++)
         {
-            if (!zYuZ.equals(m_setNames.GetAt(i), "OZParam"))
+            if (!JavaStringMethods.equals(m_setNames.GetAt(i), "OZParam"))
             {
                 m_childMap.@get(m_setNames.GetAt(i));
                 m_childMap.@remove(m_setNames.GetAt(i));

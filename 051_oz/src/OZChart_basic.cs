@@ -141,7 +141,7 @@ class OZChart_basic
 		// One empty node, or no nodes at all, means there is nothing to show, so no legend items
 		// or shapes are added.
 		OZList<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
-		if (nodes.length() < 1 || (nodes.length() == 1 && zYuZ.length(nodes.GetAt(0).getData()) == 0))
+		if (nodes.length() < 1 || (nodes.length() == 1 && JavaStringMethods.length(nodes.GetAt(0).getData()) == 0))
 		{
 			return ;
 		}
@@ -366,7 +366,7 @@ class OZChart_basic
 	protected void drawLegendCol(zcjZ d, double lnHeight, bool isLeft, bool haveXAxis)
 	{
 		OZList<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
-		if (nodes.length() < 1 || (nodes.length() == 1 && zYuZ.length(nodes.GetAt(0).getData()) == 0))
+		if (nodes.length() < 1 || (nodes.length() == 1 && JavaStringMethods.length(nodes.GetAt(0).getData()) == 0))
 		{
 			return ;
 		}
@@ -962,7 +962,7 @@ class OZChart_basic
 	protected void XjGq()
 	{
 		double dHeight_title;
-		if (xlmbQ.XdSq() && (zYuZ.length(aChartModel.getTitle()) != 0))
+		if (xlmbQ.XdSq() && (JavaStringMethods.length(aChartModel.getTitle()) != 0))
 		{
 			dHeight_title = getLabelHeight(0, aChartModel.getTitle());	
 		}
@@ -983,7 +983,7 @@ class OZChart_basic
 	protected void XhGq()
 	{
 		double dHeight_title;
-		if (xlmbQ.XcSq() && (zYuZ.length(aChartModel.getBottomTitle()) != 0))
+		if (xlmbQ.XcSq() && (JavaStringMethods.length(aChartModel.getBottomTitle()) != 0))
 		{
 			dHeight_title = getLabelHeight(1, aChartModel.getBottomTitle()) + 2;
 		}
@@ -1003,7 +1003,7 @@ class OZChart_basic
 	/// <param name="d">차트 크기</param>
 	protected void drawTitle(zcjZ d)
 	{
-		if (xlmbQ.XdSq() && zYuZ.length(aChartModel.getTitle()) > 0)
+		if (xlmbQ.XdSq() && JavaStringMethods.length(aChartModel.getTitle()) > 0)
 		{
 			zPlZ oTemp;
 
@@ -1035,7 +1035,7 @@ class OZChart_basic
 	/// </summary>
 	protected void drawBottomTitle(zcjZ d)
 	{
-		if (xlmbQ.XcSq() && zYuZ.length(aChartModel.getBottomTitle()) > 0)
+		if (xlmbQ.XcSq() && JavaStringMethods.length(aChartModel.getBottomTitle()) > 0)
 		{
 			zPlZ oTemp;
 
@@ -1136,7 +1136,7 @@ class OZChart_basic
 
 
 		OZList<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
-		if (nodes.GetCount() < 1 || (nodes.GetCount() == 1 && zYuZ.length(nodes.GetAt(0).getData()) == 0))
+		if (nodes.GetCount() < 1 || (nodes.GetCount() == 1 && JavaStringMethods.length(nodes.GetAt(0).getData()) == 0))
 		{
 			if (haveXAxis)
 			{

@@ -14,7 +14,7 @@ using oz.viewer.util;
 using oz.viewer.res;
 using oz.viewer.ui.item;
 
-using OZBaseComponent = zSmZ;
+using OZBaseComponent = LabelComponent;
 using OZCChartLineType_CBX = oz.util.ui.JComboBox;
 using OZCColor = OZColor;
 using OZCColor_CCD = zFiZ;
@@ -28,11 +28,11 @@ using OZCLineStyle_CBX = OZDDaschStyleCombo;
 using OZCommonUtility = zyuZ;
 using OZCPage = zkiZ;
 using OZLabelComp = z4lZ;
-using OZPoint = zGnZ;
+using OZPoint = IntPoint;
 using OZRect = zHnZ;
 using OZUIUtil = zzhZ;
-using OZUnit = z4iZ;
-using OZUnit2 = zZiZ;
+using OZUnit = OZBorderThick;
+using OZUnit2 = OZStrokeDash;
 
 #endregion IncludeNamespaces
 

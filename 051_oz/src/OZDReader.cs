@@ -36,7 +36,7 @@ abstract class OZDReader : zjcZ
         bytebuffer.setLength(3);
         pFile.readBytes(bytebuffer, 0, 3);
         String s = zyuZ.MBStringToString(bytebuffer);
-        if(!zYuZ.equalsIgnoreCase(s, "OZZ"))
+        if(!JavaStringMethods.equalsIgnoreCase(s, "OZZ"))
             throw new oz.viewer.error.OZCException(OZCError.GetErrorMessage("Only OZD files can be opened in OZ Viewer.", 7));
         Read(pFile);
     }
@@ -168,7 +168,7 @@ abstract class OZDReader : zjcZ
         bool flag = false;
         zEDZ zipentry;
         for(zipentry = zipinputstream.XdAcq(); zipentry != null; zipentry = zipinputstream.XdAcq())
-            if(zYuZ.equalsIgnoreCase(zipentry.Name, entryName))
+            if(JavaStringMethods.equalsIgnoreCase(zipentry.Name, entryName))
             {
                 flag = true;
                 break;
@@ -209,7 +209,7 @@ abstract class OZDReader : zjcZ
         }
         catch(Exception exception)
         {
-            String s = zYuZ.getMessage(exception);
+            String s = JavaStringMethods.getMessage(exception);
             s += ": ";
             s += basePath;
             s += "\\";

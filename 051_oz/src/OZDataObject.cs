@@ -121,7 +121,7 @@ class OZDataObject
         }
 
         // An empty string leaves the list empty.
-        if (zYuZ.length(s) < 1)
+        if (JavaStringMethods.length(s) < 1)
         {
             m_pUnUseDataList = new OZList<string>();
             return;
@@ -133,31 +133,31 @@ class OZDataObject
 
     public bool setAttr(String name, String v)
     {
-        if (zYuZ.equals(name, "NAME"))
+        if (JavaStringMethods.equals(name, "NAME"))
         {
             m_strKey = v;
         }
-        else if (zYuZ.equals(name, "GROUP"))
+        else if (JavaStringMethods.equals(name, "GROUP"))
         {
             m_strGroup = v;
         }
-        else if (zYuZ.equals(name, "CATEGORY"))
+        else if (JavaStringMethods.equals(name, "CATEGORY"))
         {
             m_strCategory = v;
         }
-        else if (zYuZ.equals(name, "ODINAME"))
+        else if (JavaStringMethods.equals(name, "ODINAME"))
         {
             m_strODIName = v;
         }
-        else if (zYuZ.equals(name, "TYPE"))
+        else if (JavaStringMethods.equals(name, "TYPE"))
         {
             m_nType = zyuZ._ttoi(v);
         }
-        else if (zYuZ.equals(name, "URL"))
+        else if (JavaStringMethods.equals(name, "URL"))
         {
             m_strUrl = v;
         }
-        else if (zYuZ.equals(name, "PARAMCHARSET"))
+        else if (JavaStringMethods.equals(name, "PARAMCHARSET"))
         {
             m_strParamCharset = v;
         }

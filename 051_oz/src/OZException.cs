@@ -29,7 +29,7 @@ internal class OZException : ViewerException
     /// <summary>The message of any exception; "" for null.</summary>
     public static string getMessage(Exception e)
     {
-        return zYuZ.getMessage(e);
+        return JavaStringMethods.getMessage(e);
     }
 }
 

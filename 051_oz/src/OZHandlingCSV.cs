@@ -51,7 +51,7 @@ class OZHandlingCSV : IDisposable
         m_pTemplate = ozcreporttemplate;
 
         //파일 쪼개는 파트
-        m_strPath = zYuZ.substring(strFile, 0, strFile.LastIndexOf('/') + 1);
+        m_strPath = JavaStringMethods.substring(strFile, 0, strFile.LastIndexOf('/') + 1);
         // Takes the text between the last '/' and the last '.', so "out/report.csv" gives
         // "report"; a name without '.' after the last '/' is taken whole.
         int nDot = strFile.LastIndexOf('.');
@@ -68,7 +68,7 @@ class OZHandlingCSV : IDisposable
         OZList<OZDataObject> ds = m_pTemplate.XVkbq();
         m_pOutputStream = new OZFileOutputStream(strFile, m_pTemplate.Xwkbq().m_pFrame.GetMemExportFileMap());
 
-        if (zYuZ.equals(m_pOpt.GetCharset(), "unicode"))
+        if (JavaStringMethods.equals(m_pOpt.GetCharset(), "unicode"))
         {
             m_pWriter = new java.io.OutputStreamWriter(new java.io.BufferedOutputStream(
                                  m_pOutputStream), "UNICODE");
@@ -153,7 +153,7 @@ class OZHandlingCSV : IDisposable
         {
 
             // The parameter data set is never exported and gets no detail list.
-            if (!zYuZ.equals(m_pDataSetNames.GetAt(idx), "OZParam"))// param dataset 건너뛰게 함
+            if (!JavaStringMethods.equals(m_pDataSetNames.GetAt(idx), "OZParam"))// param dataset 건너뛰게 함
             {
                 bool isNotExportable = false;
                 for (int i = 0; i < strArrNotExportableSets.GetCount(); i++)
@@ -178,7 +178,7 @@ class OZHandlingCSV : IDisposable
                         {
                             OZDataSet tempSet = sdi.m_pSets.get(k);
                             String name = tempSet.getName();
-                            if (zYuZ.equals(m_pDataSetNames.GetAt(idx), name))
+                            if (JavaStringMethods.equals(m_pDataSetNames.GetAt(idx), name))
                             {
                                 @set = tempSet;
                                 break;
@@ -226,7 +226,7 @@ class OZHandlingCSV : IDisposable
         for (int i = 0; i < iCount; i++)
         {
             String strMasterDataSetName = pWrapperList.ElementAt(i).getMasterName();
-            if (zYuZ.equals(strMasterDataSetName, ""))
+            if (JavaStringMethods.equals(strMasterDataSetName, ""))
             {
                 m_pRootList.Add(pWrapperList.ElementAt(i));
             }
@@ -439,7 +439,7 @@ class OZHandlingCSV : IDisposable
 
                 string sFileName = this.m_strPath + this.m_strFileName + "_" + (this.m_nFileIndex++) + ".csv";
                 OZFileOutputStream pStream = new OZFileOutputStream(sFileName, this.m_pTemplate.Xwkbq().m_pFrame.GetMemExportFileMap());
-                if (zYuZ.equals(this.m_pOpt.GetCharset(), "unicode"))
+                if (JavaStringMethods.equals(this.m_pOpt.GetCharset(), "unicode"))
                 {
                     this.m_pWriter = new java.io.OutputStreamWriter(new java.io.BufferedOutputStream(pStream), "UNICODE");
                     this.m_pWriter.write(0xfeff);
@@ -529,7 +529,7 @@ class OZHandlingCSV : IDisposable
                             for (int j = 0; j < ovField.size(); j++)
                             {
                                 OZField _field2 = ovField.get(j);
-                                if (zYuZ.equals(_field2.getName(), str))
+                                if (JavaStringMethods.equals(_field2.getName(), str))
                                 {
                                     str = _field2.getAttr("DESCRIPTION");
                                     if (zyuZ.IsEmpty(str)) str = temp_str;
@@ -546,7 +546,7 @@ class OZHandlingCSV : IDisposable
                         for (int j = vFields.size(), k = 0; k < j; k++)
                         {
                             zGmZ joinField = vFields.get(k);
-                            if (zYuZ.equals(joinField.getFieldName(), str))
+                            if (JavaStringMethods.equals(joinField.getFieldName(), str))
                             {
                                 str = joinField.Xbabq();
                                 if (zyuZ.IsEmpty(str)) str = temp_str;
@@ -600,7 +600,7 @@ class OZHandlingCSV : IDisposable
                 string sFileName = m_strPath + m_strFileName + "_" + (m_nFileIndex++) + ".csv";
                 OZFileOutputStream pStream = new OZFileOutputStream(sFileName, m_pTemplate.Xwkbq().m_pFrame.GetMemExportFileMap());
 
-                if (zYuZ.equals(m_pOpt.GetCharset(), "unicode"))
+                if (JavaStringMethods.equals(m_pOpt.GetCharset(), "unicode"))
                 {
                     m_pWriter = new java.io.OutputStreamWriter(new java.io.BufferedOutputStream(
                                          pStream), "UNICODE");
@@ -646,7 +646,7 @@ class OZHandlingCSV : IDisposable
         int iCount = m_pDataSetNames.GetCount();
         for (int i = 0; i < iCount; i++)
         {
-            if (!zYuZ.equals(m_pDataSetNames.GetAt(i), "OZParam"))// param dataset 건너뛰게 함
+            if (!JavaStringMethods.equals(m_pDataSetNames.GetAt(i), "OZParam"))// param dataset 건너뛰게 함
             {
                 m_pDetailMap.remove(m_pDataSetNames.GetAt(i));
             }

@@ -26,9 +26,9 @@ internal class OZLTokenizer : IDisposable
         int index = str_.IndexOf(tokenizer_, curPos_);
         if (index == -1)
         {
-            if (curPos_ < zYuZ.length(str_))
+            if (curPos_ < JavaStringMethods.length(str_))
             {
-                index = zYuZ.length(str_);
+                index = JavaStringMethods.length(str_);
             }
             else
             {
@@ -37,10 +37,10 @@ internal class OZLTokenizer : IDisposable
                 return "";
             }
         }
-        String token = zYuZ.substring(str_, (int)curPos_, index);
+        String token = JavaStringMethods.substring(str_, (int)curPos_, index);
         // Skips the delimiter only when one was found; at the end the position stays at the string
         // length.
-        if (index != zYuZ.length(str_))
+        if (index != JavaStringMethods.length(str_))
         {
             curPos_ = (int)(index + tokenLength_);
         }
@@ -61,7 +61,7 @@ internal class OZLTokenizer : IDisposable
             return true;
         }
         // After a trailing delimiter, position equals length, so no empty final token is reported.
-        return (zYuZ.length(str_)) > curPos_;
+        return (JavaStringMethods.length(str_)) > curPos_;
     }
 
     public void SetToken(String tok)
@@ -69,7 +69,7 @@ internal class OZLTokenizer : IDisposable
         tokenizer_ = tok;
         // A null delimiter gives length 0 here, unlike the constructor, which measures it
         // directly.
-        tokenLength_ = tok == null ? 0 : zYuZ.length(tok);
+        tokenLength_ = tok == null ? 0 : JavaStringMethods.length(tok);
     }
 
     public OZLTokenizer(String str, String tokenizer)
@@ -77,6 +77,6 @@ internal class OZLTokenizer : IDisposable
         str_ = str;
         tokenizer_ = tokenizer;
         curPos_ = 0;
-        tokenLength_ = zYuZ.length(tokenizer_);
+        tokenLength_ = JavaStringMethods.length(tokenizer_);
     }
 }

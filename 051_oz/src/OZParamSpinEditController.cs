@@ -14,7 +14,7 @@ internal class OZParamSpinEditController : zUmZ
 {
     /// <summary>	コンストラクタ。	 </summary>
     /// <param name="p">	親コンポーネント。	 </param>
-    public OZParamSpinEditController(zbmZ p) : base(p)
+    public OZParamSpinEditController(OZContainer p) : base(p)
     {
         setType(60/* OZActiveXControl.TYPE_SPINEDIT */);
         setIncrement(1);
@@ -31,7 +31,7 @@ internal class OZParamSpinEditController : zUmZ
     /// <summary>	コピーコンストラクタ。	 </summary>
     /// <param name="comp">	複製するｺﾝﾎﾟｰﾈﾝﾄ。	 </param>
     /// <param name="p">	親ｺﾝﾎﾟｰﾈﾝﾄ。	 </param>
-    public OZParamSpinEditController(OZParamSpinEditController comp, zbmZ p) : base(comp, p)
+    public OZParamSpinEditController(OZParamSpinEditController comp, OZContainer p) : base(comp, p)
     {
         // The copy takes its caption from the source, so the empty state is recomputed here
         // instead of taken as always empty.
@@ -50,7 +50,7 @@ internal class OZParamSpinEditController : zUmZ
     ///             I/O ｴﾗｰ。
     ///             ｽﾄﾘｰﾑの読み込みに失敗しました。
     /// </permission>
-    public OZParamSpinEditController(zbmZ p, CJDataInputStream ins, int version) : this(p, ins, version, null)
+    public OZParamSpinEditController(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null)
     {
     }
     /// <summary>	ﾌｧｲﾙからの読み込みコンストラクタ。	 </summary>
@@ -59,7 +59,7 @@ internal class OZParamSpinEditController : zUmZ
     ///             I/O ｴﾗｰ。
     ///             ｽﾄﾘｰﾑの読み込みに失敗しました。
     /// </permission>
-    public OZParamSpinEditController(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public OZParamSpinEditController(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
     {
         // When a property set is supplied, the three values are not read from the stream, so the
         // stream position stays right after the base data.
@@ -85,7 +85,7 @@ internal class OZParamSpinEditController : zUmZ
     /// <summary>	複製メソッド。	 </summary>
     /// <param name="p">	複製先の親のｺﾝﾎﾟｰﾈﾝﾄ。	 </param>
     /// <returns>ｺﾝﾎﾟｰﾈﾝﾄ複製。	 </returns>
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         // XMbbq() runs before the copy constructor reads this instance's state.
         XMbbq();
@@ -332,7 +332,7 @@ internal class OZParamSpinEditController : zUmZ
         setCaption(str);
         // Page write and change notification fire only on a real change, so setting the same text
         // again does nothing.
-        if(!zYuZ.equals(oldStr, getCaption()))
+        if(!JavaStringMethods.equals(oldStr, getCaption()))
         {
             if(xFcbQ != null) xFcbQ.setNeedWritePage(true);
             OnValueChanged(bMain);
@@ -357,7 +357,7 @@ internal class OZParamSpinEditController : zUmZ
         setCaption(v);
         // Returns true only when the stored caption actually changed, compared after the numeric
         // normalisation.
-        return !zYuZ.equals(oldCaption, getCaption());
+        return !JavaStringMethods.equals(oldCaption, getCaption());
     }
     public override void setCaption_internal(string s)
     {
@@ -414,41 +414,41 @@ internal class OZParamSpinEditController : zUmZ
     }
     /// <summary>	ｺﾝﾎﾟｰﾈﾝﾄ上端罫線取得。	 </summary>
     /// <returns>ｺﾝﾎﾟｰﾈﾝﾄ上端罫線。	 </returns>
-    public override z4iZ getBorderTop()
+    public override OZBorderThick getBorderTop()
     {
         if (xmjbQ.Xulbq())
         {
-            return (z4iZ)xmKbQ.GetObject(xpFbQ);/* OZActiveXControl.ICSTR_borderTop */
+            return (OZBorderThick)xmKbQ.GetObject(xpFbQ);/* OZActiveXControl.ICSTR_borderTop */
         }
         return base.getBorderTop();
     }
     /// <summary>	ｺﾝﾎﾟｰﾈﾝﾄ左側罫線取得。	 </summary>
     /// <returns>ｺﾝﾎﾟｰﾈﾝﾄ左側罫線。	 </returns>
-    public override z4iZ getBorderLeft()
+    public override OZBorderThick getBorderLeft()
     {
         if (xmjbQ.Xulbq())
         {
-            return (z4iZ)xmKbQ.GetObject(xoFbQ);/* OZActiveXControl.ICSTR_borderLeft */
+            return (OZBorderThick)xmKbQ.GetObject(xoFbQ);/* OZActiveXControl.ICSTR_borderLeft */
         }
         return base.getBorderLeft();
     }
     /// <summary>	ｺﾝﾎﾟｰﾈﾝﾄ下端罫線取得。	 </summary>
     /// <returns>ｺﾝﾎﾟｰﾈﾝﾄ下端罫線。	 </returns>
-    public override z4iZ getBorderBottom()
+    public override OZBorderThick getBorderBottom()
     {
         if (xmjbQ.Xulbq())
         {
-            return (z4iZ)xmKbQ.GetObject(xrFbQ);/* OZActiveXControl.ICSTR_borderBottom */
+            return (OZBorderThick)xmKbQ.GetObject(xrFbQ);/* OZActiveXControl.ICSTR_borderBottom */
         }
         return base.getBorderBottom();
     }
     /// <summary>	ｺﾝﾎﾟｰﾈﾝﾄ右側罫線取得。	 </summary>
     /// <returns>ｺﾝﾎﾟｰﾈﾝﾄ右側罫線。	 </returns>
-    public override z4iZ getBorderRight()
+    public override OZBorderThick getBorderRight()
     {
         if (xmjbQ.Xulbq())
         {
-            return (z4iZ)xmKbQ.GetObject(xqFbQ);/* OZActiveXControl.ICSTR_borderRight */
+            return (OZBorderThick)xmKbQ.GetObject(xqFbQ);/* OZActiveXControl.ICSTR_borderRight */
         }
         return base.getBorderRight();
     }

@@ -38,7 +38,7 @@ internal class OZGraphics
         {
             Border border = (Border)g.getOriginal();
             String sTag = zyuZ.valueOf(border.Tag);
-            if (zYuZ.equals(OZUIConst.TITLEBORDERNAME, sTag))
+            if (JavaStringMethods.equals(OZUIConst.TITLEBORDERNAME, sTag))
             {
                 Grid g1 = (Grid)border.Child;
                 Border bCanvas = (Border)g1.Children[1];
@@ -560,7 +560,7 @@ internal class OZFormDecoder : OZFormCipher
         zSuZ stream = zSuZ.wrap(formBytes);
         stream.setPosition(0);
         String sHeader = stream.X46bq() > 1 ? zyuZ.readMultiByte(stream, HEADER_MARK.Length) : "";
-        if (zYuZ.equals(sHeader, HEADER_MARK))
+        if (JavaStringMethods.equals(sHeader, HEADER_MARK))
         {
             headerMark = HEADER_MARK;
             int headerLen = stream.@get(2);
@@ -947,7 +947,7 @@ internal class OZSystemInfo
             foreach (System.Net.IPAddress address in addRessList)
             {
                 String sIP = address.ToString();
-                if (zYuZ.equals(sIP, "127.0.0.1"))
+                if (JavaStringMethods.equals(sIP, "127.0.0.1"))
                 {
                     continue;
                 }
@@ -957,7 +957,7 @@ internal class OZSystemInfo
                 }
                 cMac.Append(sIP);
             }
-            return zYuZ.toString(cMac);
+            return JavaStringMethods.toString(cMac);
         }
         catch (Exception e)
         {
@@ -985,7 +985,7 @@ internal class OZSystemInfo
                     cMac.Append(string.Format("{0:X2}{1}", macArr[i], (i < macArr.Length - 1) ? "-" : ""));
                 }
             }
-            return zYuZ.toString(cMac);
+            return JavaStringMethods.toString(cMac);
         }
         catch (Exception e)
         {

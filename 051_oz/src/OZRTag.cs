@@ -226,332 +226,332 @@ internal class OZRTag {
 		// The tag reaching this method has already been upper-cased by getTagCode, so it is
 		// compared against upper-case constants only. Called directly with a mixed-case name, it
 		// may not match.
-		if (zYuZ.equals(tag, HOTSPRING)) {
+		if (JavaStringMethods.equals(tag, HOTSPRING)) {
 			return 1;
 		}
-		if (zYuZ.equals(tag, VERSION)) {
+		if (JavaStringMethods.equals(tag, VERSION)) {
 			return 0;
 		}
-		if (zYuZ.equals(tag, ONESHAPE)) {
+		if (JavaStringMethods.equals(tag, ONESHAPE)) {
 			return 390;
 		}
-		if (zYuZ.equals(tag, OZBAND)) {
+		if (JavaStringMethods.equals(tag, OZBAND)) {
 			return 3;
 		}
-		if (zYuZ.equals(tag, OZFORMPARAMS)) {
+		if (JavaStringMethods.equals(tag, OZFORMPARAMS)) {
 			return 904;
 		}
-		if (zYuZ.equals(tag, OZFORMPARAM)) {
+		if (JavaStringMethods.equals(tag, OZFORMPARAM)) {
 			return 905;
 		}
-		if (zYuZ.equals(tag, OZRESOURCES)) {
+		if (JavaStringMethods.equals(tag, OZRESOURCES)) {
 			return 941;
 		}
-		if (zYuZ.equals(tag, OZRESOURCE)) {
+		if (JavaStringMethods.equals(tag, OZRESOURCE)) {
 			return 942;
 		}
-		if (zYuZ.equals(tag, OZFORMCALCULATEDPARAM)) {
+		if (JavaStringMethods.equals(tag, OZFORMCALCULATEDPARAM)) {
 			return 906;
 		}
-		if (zYuZ.equals(tag, OZDATASERVICE)) {
+		if (JavaStringMethods.equals(tag, OZDATASERVICE)) {
 			return 914;
 		}
-		if (zYuZ.equals(tag, OZEXTENDEDDATA)) {
+		if (JavaStringMethods.equals(tag, OZEXTENDEDDATA)) {
 			return 223;
 		}
-		if (zYuZ.equals(tag, OZODILIST)) {
+		if (JavaStringMethods.equals(tag, OZODILIST)) {
 			return 907;
 		}
-		if (zYuZ.equals(tag, OZODIITEM)) {
+		if (JavaStringMethods.equals(tag, OZODIITEM)) {
 			return 908;
 		}
-		if (zYuZ.equals(tag, OZFORMSET)) {
+		if (JavaStringMethods.equals(tag, OZFORMSET)) {
 			return 909;
 		}
-		if (zYuZ.equals(tag, OZFXITEM)) {
+		if (JavaStringMethods.equals(tag, OZFXITEM)) {
 			return 912;
 		}
-		if (zYuZ.equals(tag, OZCSVITEM)) {
+		if (JavaStringMethods.equals(tag, OZCSVITEM)) {
 			return 915;
 		}
-		if (zYuZ.equals(tag, OZXMLITEM)) {
+		if (JavaStringMethods.equals(tag, OZXMLITEM)) {
 			return 917;
 		}
-		if (zYuZ.equals(tag, OZJSONITEM)) {
+		if (JavaStringMethods.equals(tag, OZJSONITEM)) {
 			return 918;
 		}
-		if (zYuZ.equals(tag, OZFXSET)) {
+		if (JavaStringMethods.equals(tag, OZFXSET)) {
 			return 913;
 		}
-		if (zYuZ.equals(tag, FORMCALCULATEFIELD)) {
+		if (JavaStringMethods.equals(tag, FORMCALCULATEFIELD)) {
 			return 910;
 		}
-		if (zYuZ.equals(tag, OZBACKBAND)) {
+		if (JavaStringMethods.equals(tag, OZBACKBAND)) {
 			// OZBACKBAND, OZVIRTUALBAND, OZSUBREPORTBAND and OZFOREBAND take 33 to 36, apart from
 			// OZBAND (3) and OZDATABAND (4), so the band codes are not one continuous run.
 			return 33;
 		}
-		if (zYuZ.equals(tag, OZFOREBAND)) {
+		if (JavaStringMethods.equals(tag, OZFOREBAND)) {
 			return 36;
 		}
-		if (zYuZ.equals(tag, OZVIRTUALBAND)) {
+		if (JavaStringMethods.equals(tag, OZVIRTUALBAND)) {
 			return 34;
 		}
-		if (zYuZ.equals(tag, OZDATABAND)) {
+		if (JavaStringMethods.equals(tag, OZDATABAND)) {
 			return 4;
 		}
-		if (zYuZ.equals(tag, OZSUBREPORTBAND)) {
+		if (JavaStringMethods.equals(tag, OZSUBREPORTBAND)) {
 			return 35;
 		}
-		if (zYuZ.equals(tag, DATAFIELD)) {
+		if (JavaStringMethods.equals(tag, DATAFIELD)) {
 			return 205;
 		}
-		if (zYuZ.equals(tag, CSVDATAFIELD)) {
+		if (JavaStringMethods.equals(tag, CSVDATAFIELD)) {
 			return 222;
 		}
-		if (zYuZ.equals(tag, XMLDATAFIELD)) {
+		if (JavaStringMethods.equals(tag, XMLDATAFIELD)) {
 			return 228;
 		}
-		if (zYuZ.equals(tag, JSONDATAFIELD)) {
+		if (JavaStringMethods.equals(tag, JSONDATAFIELD)) {
 			return 229;
 		}
-		if (zYuZ.equals(tag, PARAMFIELD)) {
+		if (JavaStringMethods.equals(tag, PARAMFIELD)) {
 			return 206;
 		}
-		if (zYuZ.equals(tag, OZDATAMODULE)) {
+		if (JavaStringMethods.equals(tag, OZDATAMODULE)) {
 			return 211;
 		}
-		if (zYuZ.equals(tag, IGNORENULLDATA)) {
+		if (JavaStringMethods.equals(tag, IGNORENULLDATA)) {
 			return 900;
 		}
-		if (zYuZ.equals(tag, OZREPORT)) {
+		if (JavaStringMethods.equals(tag, OZREPORT)) {
 			return 1;
 		}
-		if (zYuZ.equals(tag, OZFONTDESC)) {
+		if (JavaStringMethods.equals(tag, OZFONTDESC)) {
 			return 901;
 		}
-		if (zYuZ.equals(tag, OZFONTFAMILY)) {
+		if (JavaStringMethods.equals(tag, OZFONTFAMILY)) {
 			return 902;
 		}
-		if (zYuZ.equals(tag, DBINFO)) {
+		if (JavaStringMethods.equals(tag, DBINFO)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, OZQUERY)) {
+		if (JavaStringMethods.equals(tag, OZQUERY)) {
 			return 201;
 		}
-		if (zYuZ.equals(tag, OZSIDEBAND)) {
+		if (JavaStringMethods.equals(tag, OZSIDEBAND)) {
 			return 5;
 		}
-		if (zYuZ.equals(tag, OZLINE)) {
+		if (JavaStringMethods.equals(tag, OZLINE)) {
 			return 301;
 		}
-		if (zYuZ.equals(tag, OZRECT)) {
+		if (JavaStringMethods.equals(tag, OZRECT)) {
 			return 302;
 		}
-		if (zYuZ.equals(tag, OZCIRCLE)) {
+		if (JavaStringMethods.equals(tag, OZCIRCLE)) {
 			return 303;
 		}
-		if (zYuZ.equals(tag, OZTABLELABEL)) {
+		if (JavaStringMethods.equals(tag, OZTABLELABEL)) {
 			return 810;
 		}
-		if (zYuZ.equals(tag, OZCROSSTAB)) {
+		if (JavaStringMethods.equals(tag, OZCROSSTAB)) {
 			return 401;
 		}
-		if (zYuZ.equals(tag, OZCROSSTAB2)) {
+		if (JavaStringMethods.equals(tag, OZCROSSTAB2)) {
 			return 406;
 		}
-		if (zYuZ.equals(tag, OZCTMAINTITLESHAPE)) {
+		if (JavaStringMethods.equals(tag, OZCTMAINTITLESHAPE)) {
 			return 405;
 		}
-		if (zYuZ.equals(tag, OZCTTITLESHAPE)) {
+		if (JavaStringMethods.equals(tag, OZCTTITLESHAPE)) {
 			return 402;
 		}
-		if (zYuZ.equals(tag, OZCTVALUESHAPE)) {
+		if (JavaStringMethods.equals(tag, OZCTVALUESHAPE)) {
 			return 403;
 		}
-		if (zYuZ.equals(tag, OZCTVALUETITLESHAPE)) {
+		if (JavaStringMethods.equals(tag, OZCTVALUETITLESHAPE)) {
 			return 404;
 		}
-		if (zYuZ.equals(tag, OZGROUPVALUESHAPE)) {
+		if (JavaStringMethods.equals(tag, OZGROUPVALUESHAPE)) {
 			return 407;
 		}
-		if (zYuZ.equals(tag, OZCTPIVOTS)) {
+		if (JavaStringMethods.equals(tag, OZCTPIVOTS)) {
 			return 411;
 		}
-		if (zYuZ.equals(tag, OZCTGROUPPIVOT)) {
+		if (JavaStringMethods.equals(tag, OZCTGROUPPIVOT)) {
 			return 421;
 		}
-		if (zYuZ.equals(tag, OZCTVALUEPIVOTS)) {
+		if (JavaStringMethods.equals(tag, OZCTVALUEPIVOTS)) {
 			return 412;
 		}
-		if (zYuZ.equals(tag, OZCTVALUEPIVOT)) {
+		if (JavaStringMethods.equals(tag, OZCTVALUEPIVOT)) {
 			return 423;
 		}
-		if (zYuZ.equals(tag, OZCTSUMMARYPIVOT)) {
+		if (JavaStringMethods.equals(tag, OZCTSUMMARYPIVOT)) {
 			return 422;
 		}
-		if (zYuZ.equals(tag, CHARTLABEL)) {
+		if (JavaStringMethods.equals(tag, CHARTLABEL)) {
 			return 750;
 		}
-		if (zYuZ.equals(tag, OZCHART)) {
+		if (JavaStringMethods.equals(tag, OZCHART)) {
 			return 501;
 		}
-		if (zYuZ.equals(tag, OZGROUP)) {
+		if (JavaStringMethods.equals(tag, OZGROUP)) {
 			return 511;
 		}
-		if (zYuZ.equals(tag, OZGROUP2)) {
+		if (JavaStringMethods.equals(tag, OZGROUP2)) {
 			return 515;
 		}
-		if (zYuZ.equals(tag, OZTABLE)) {
+		if (JavaStringMethods.equals(tag, OZTABLE)) {
 			return 514;
 		}
-		if (zYuZ.equals(tag, OZGROUPLABEL2)) {
+		if (JavaStringMethods.equals(tag, OZGROUPLABEL2)) {
 			return 314;
 		}
-		if (zYuZ.equals(tag, OZGROUPTEXT)) {
+		if (JavaStringMethods.equals(tag, OZGROUPTEXT)) {
 			return 513;
 		}
-		if (zYuZ.equals(tag, OZEXPANDER)) {
+		if (JavaStringMethods.equals(tag, OZEXPANDER)) {
 			return 701;
 		}
-		if (zYuZ.equals(tag, OZDATAEXPANDER)) {
+		if (JavaStringMethods.equals(tag, OZDATAEXPANDER)) {
 			return 702;
 		}
-		if (zYuZ.equals(tag, OZGROUP3)) {
+		if (JavaStringMethods.equals(tag, OZGROUP3)) {
 			return 601;
 		}
-		if (zYuZ.equals(tag, GROUPBASIS)) {
+		if (JavaStringMethods.equals(tag, GROUPBASIS)) {
 			return 602;
 		}
-		if (zYuZ.equals(tag, GBODY)) {
+		if (JavaStringMethods.equals(tag, GBODY)) {
 			return 603;
 		}
-		if (zYuZ.equals(tag, GHEADER)) {
+		if (JavaStringMethods.equals(tag, GHEADER)) {
 			return 604;
 		}
-		if (zYuZ.equals(tag, GFOOTER)) {
+		if (JavaStringMethods.equals(tag, GFOOTER)) {
 			return 605;
 		}
-		if (zYuZ.equals(tag, GPHEADER)) {
+		if (JavaStringMethods.equals(tag, GPHEADER)) {
 			return 606;
 		}
-		if (zYuZ.equals(tag, GPFOOTER)) {
+		if (JavaStringMethods.equals(tag, GPFOOTER)) {
 			return 607;
 		}
-		if (zYuZ.equals(tag, OZNOTE)) {
+		if (JavaStringMethods.equals(tag, OZNOTE)) {
 			return 316;
 		}
-		if (zYuZ.equals(tag, OZARROW)) {
+		if (JavaStringMethods.equals(tag, OZARROW)) {
 			return 320;
 		}
-		if (zYuZ.equals(tag, OZREGION)) {
+		if (JavaStringMethods.equals(tag, OZREGION)) {
 			return 705;
 		}
-		if (zYuZ.equals(tag, REPORTINFO)) {
+		if (JavaStringMethods.equals(tag, REPORTINFO)) {
 			return 101;
 		}
-		if (zYuZ.equals(tag, OZPARAMETERSET)) {
+		if (JavaStringMethods.equals(tag, OZPARAMETERSET)) {
 			return 202;
 		}
-		if (zYuZ.equals(tag, OZPARAMETERSTORE)) {
+		if (JavaStringMethods.equals(tag, OZPARAMETERSTORE)) {
 			return 212;
 		}
-		if (zYuZ.equals(tag, DEFAULTLABEL)) {
+		if (JavaStringMethods.equals(tag, DEFAULTLABEL)) {
 			return 104;
 		}
-		if (zYuZ.equals(tag, BASICLABEL)) {
+		if (JavaStringMethods.equals(tag, BASICLABEL)) {
 			return 105;
 		}
-		if (zYuZ.equals(tag, OZORACLE)) {
+		if (JavaStringMethods.equals(tag, OZORACLE)) {
 			// All database vendor names, with or without the OZ prefix, collapse to 2, the same
 			// code as DBINFO.
 			return 2;
 		}
-		if (zYuZ.equals(tag, OZSYBASE)) {
+		if (JavaStringMethods.equals(tag, OZSYBASE)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, OZINFORMIX)) {
+		if (JavaStringMethods.equals(tag, OZINFORMIX)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, OZODBC)) {
+		if (JavaStringMethods.equals(tag, OZODBC)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, OZMS_SQL)) {
+		if (JavaStringMethods.equals(tag, OZMS_SQL)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, OZUNI_SQL)) {
+		if (JavaStringMethods.equals(tag, OZUNI_SQL)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, OZUSER_DEFINED)) {
+		if (JavaStringMethods.equals(tag, OZUSER_DEFINED)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, OZDATALABEL)) {
+		if (JavaStringMethods.equals(tag, OZDATALABEL)) {
 			return 306;
 		}
-		if (zYuZ.equals(tag, OZIMAGE)) {
+		if (JavaStringMethods.equals(tag, OZIMAGE)) {
 			return 312;
 		}
-		if (zYuZ.equals(tag, OZFORMATLABEL)) {
+		if (JavaStringMethods.equals(tag, OZFORMATLABEL)) {
 			return 305;
 		}
-		if (zYuZ.equals(tag, OZGROUPLABEL)) {
+		if (JavaStringMethods.equals(tag, OZGROUPLABEL)) {
 			return 512;
 		}
-		if (zYuZ.equals(tag, OZEXPLABEL)) {
+		if (JavaStringMethods.equals(tag, OZEXPLABEL)) {
 			return 313;
 		}
-		if (zYuZ.equals(tag, OZBARCODE)) {
+		if (JavaStringMethods.equals(tag, OZBARCODE)) {
 			return 309;
 		}
-		if (zYuZ.equals(tag, OZBARCODE2)) {
+		if (JavaStringMethods.equals(tag, OZBARCODE2)) {
 			return 315;
 		}
-		if (zYuZ.equals(tag, OZDBURLIMAGE)) {
+		if (JavaStringMethods.equals(tag, OZDBURLIMAGE)) {
 			return 308;
 		}
-		if (zYuZ.equals(tag, OZLABEL)) {
+		if (JavaStringMethods.equals(tag, OZLABEL)) {
 			return 304;
 		}
-		if (zYuZ.equals(tag, OZIMAGEDATALABEL)) {
+		if (JavaStringMethods.equals(tag, OZIMAGEDATALABEL)) {
 			return 307;
 		}
-		if (zYuZ.equals(tag, OZPARAMLABEL)) {
+		if (JavaStringMethods.equals(tag, OZPARAMLABEL)) {
 			return 310;
 		}
-		if (zYuZ.equals(tag, OZSYSTEMLABEL)) {
+		if (JavaStringMethods.equals(tag, OZSYSTEMLABEL)) {
 			return 311;
 		}
-		if (zYuZ.equals(tag, OZTABLESTATIC)) {
+		if (JavaStringMethods.equals(tag, OZTABLESTATIC)) {
 			return 820;
 		}
-		if (zYuZ.equals(tag, OZTTLABEL)) {
+		if (JavaStringMethods.equals(tag, OZTTLABEL)) {
 			return 520;
 		}
-		if (zYuZ.equals(tag, OZICBUTTON)) {
+		if (JavaStringMethods.equals(tag, OZICBUTTON)) {
 			return 531;
 		}
-		if (zYuZ.equals(tag, OZICTOGGLEBUTTON)) {
+		if (JavaStringMethods.equals(tag, OZICTOGGLEBUTTON)) {
 			return 543;
 		}
-		if (zYuZ.equals(tag, OZICRADIOBUTTON)) {
+		if (JavaStringMethods.equals(tag, OZICRADIOBUTTON)) {
 			return 532;
 		}
-		if (zYuZ.equals(tag, OZICRADIOBUTTONGROUP)) {
+		if (JavaStringMethods.equals(tag, OZICRADIOBUTTONGROUP)) {
 			return 540;
 		}
-		if (zYuZ.equals(tag, OZICRADIOBUTTONGROUPROOT)) {
+		if (JavaStringMethods.equals(tag, OZICRADIOBUTTONGROUPROOT)) {
 			return 542;
 		}
-		if (zYuZ.equals(tag, OZICNUMBERTEXTFILTER)) {
+		if (JavaStringMethods.equals(tag, OZICNUMBERTEXTFILTER)) {
 			return 552;
 		}
-		if (zYuZ.equals(tag, OZICSTRINGTEXTFILTER)) {
+		if (JavaStringMethods.equals(tag, OZICSTRINGTEXTFILTER)) {
 			return 553;
 		}
-		if (zYuZ.equals(tag, OZICBARCODESCANFILTER)) {
+		if (JavaStringMethods.equals(tag, OZICBARCODESCANFILTER)) {
 			return 554;
 		}
-		if (zYuZ.equals(tag, OZICNFCSCANFILTER)) {
+		if (JavaStringMethods.equals(tag, OZICNFCSCANFILTER)) {
 			return 558;
 		}
 		// These three branches compare with the == operator, which is an exact, case-sensitive
@@ -566,174 +566,174 @@ internal class OZRTag {
 		if (tag == (OZICSEALSCANFILTER)) {
 			return 557;
 		}
-		if (zYuZ.equals(tag, OZICINPUTFILTERROOT)) {
+		if (JavaStringMethods.equals(tag, OZICINPUTFILTERROOT)) {
 			return 551;
 		}
-		if (zYuZ.equals(tag, OZICCHECKBOX)) {
+		if (JavaStringMethods.equals(tag, OZICCHECKBOX)) {
 			return 533;
 		}
-		if (zYuZ.equals(tag, OZICTEXTBOX)) {
+		if (JavaStringMethods.equals(tag, OZICTEXTBOX)) {
 			return 534;
 		}
-		if (zYuZ.equals(tag, OZICLISTBOX)) {
+		if (JavaStringMethods.equals(tag, OZICLISTBOX)) {
 			return 535;
 		}
-		if (zYuZ.equals(tag, OZICSIGNPAD)) {
+		if (JavaStringMethods.equals(tag, OZICSIGNPAD)) {
 			return 536;
 		}
-		if (zYuZ.equals(tag, OZICVOICERECORDER)) {
+		if (JavaStringMethods.equals(tag, OZICVOICERECORDER)) {
 			return 537;
 		}
-		if (zYuZ.equals(tag, OZICDATETIMEPICKER)) {
+		if (JavaStringMethods.equals(tag, OZICDATETIMEPICKER)) {
 			return 538;
 		}
-		if (zYuZ.equals(tag, OZICNUMERICUPDOWN)) {
+		if (JavaStringMethods.equals(tag, OZICNUMERICUPDOWN)) {
 			return 539;
 		}
-		if (zYuZ.equals(tag, OZICIMAGEPICKER)) {
+		if (JavaStringMethods.equals(tag, OZICIMAGEPICKER)) {
 			return 541;
 		}
-		if (zYuZ.equals(tag, OZICVIDEOPLAYER)) {
+		if (JavaStringMethods.equals(tag, OZICVIDEOPLAYER)) {
 			return 544;
 		}
-		if (zYuZ.equals(tag, OZTABLEBUTTON)) {
+		if (JavaStringMethods.equals(tag, OZTABLEBUTTON)) {
 			return 561;
 		}
-		if (zYuZ.equals(tag, OZTABLERADIOBUTTON)) {
+		if (JavaStringMethods.equals(tag, OZTABLERADIOBUTTON)) {
 			return 562;
 		}
-		if (zYuZ.equals(tag, OZTABLECHECKBOX)) {
+		if (JavaStringMethods.equals(tag, OZTABLECHECKBOX)) {
 			return 563;
 		}
-		if (zYuZ.equals(tag, OZTABLETEXTBOX)) {
+		if (JavaStringMethods.equals(tag, OZTABLETEXTBOX)) {
 			return 564;
 		}
-		if (zYuZ.equals(tag, OZTABLELISTBOX)) {
+		if (JavaStringMethods.equals(tag, OZTABLELISTBOX)) {
 			return 565;
 		}
-		if (zYuZ.equals(tag, OZTABLESIGNPAD)) {
+		if (JavaStringMethods.equals(tag, OZTABLESIGNPAD)) {
 			return 566;
 		}
-		if (zYuZ.equals(tag, OZTABLEVOICERECORDER)) {
+		if (JavaStringMethods.equals(tag, OZTABLEVOICERECORDER)) {
 			return 567;
 		}
-		if (zYuZ.equals(tag, OZTABLEDATETIMEPICKER)) {
+		if (JavaStringMethods.equals(tag, OZTABLEDATETIMEPICKER)) {
 			return 568;
 		}
-		if (zYuZ.equals(tag, OZTABLENUMERICUPDOWN)) {
+		if (JavaStringMethods.equals(tag, OZTABLENUMERICUPDOWN)) {
 			return 569;
 		}
-		if (zYuZ.equals(tag, OZTABLEIMAGEPICKER)) {
+		if (JavaStringMethods.equals(tag, OZTABLEIMAGEPICKER)) {
 			return 571;
 		}
-		if (zYuZ.equals(tag, OZTABLETOGGLEBUTTON)) {
+		if (JavaStringMethods.equals(tag, OZTABLETOGGLEBUTTON)) {
 			return 572;
 		}
-		if (zYuZ.equals(tag, OZTABLEVIDEOPLAYER)) {
+		if (JavaStringMethods.equals(tag, OZTABLEVIDEOPLAYER)) {
 			return 573;
 		}
-		if (zYuZ.equals(tag, CALCULATEFIELD)) {
+		if (JavaStringMethods.equals(tag, CALCULATEFIELD)) {
 			return 209;
 		}
-		if (zYuZ.equals(tag, OZUDSTORE)) {
+		if (JavaStringMethods.equals(tag, OZUDSTORE)) {
 			return 207;
 		}
-		if (zYuZ.equals(tag, OZUDSET)) {
+		if (JavaStringMethods.equals(tag, OZUDSET)) {
 			return 208;
 		}
-		if (zYuZ.equals(tag, OZSHADOWDATAGROUP)) {
+		if (JavaStringMethods.equals(tag, OZSHADOWDATAGROUP)) {
 			return 210;
 		}
-		if (zYuZ.equals(tag, OZSHADOWDATASET)) {
+		if (JavaStringMethods.equals(tag, OZSHADOWDATASET)) {
 			return 213;
 		}
-		if (zYuZ.equals(tag, OZHTTPSTORE)) {
+		if (JavaStringMethods.equals(tag, OZHTTPSTORE)) {
 			return 214;
 		}
-		if (zYuZ.equals(tag, OZFILESTORE)) {
+		if (JavaStringMethods.equals(tag, OZFILESTORE)) {
 			return 215;
 		}
-		if (zYuZ.equals(tag, OZXMLSET)) {
+		if (JavaStringMethods.equals(tag, OZXMLSET)) {
 			return 216;
 		}
-		if (zYuZ.equals(tag, OZCSVSET)) {
+		if (JavaStringMethods.equals(tag, OZCSVSET)) {
 			return 217;
 		}
-		if (zYuZ.equals(tag, OZJSONSET)) {
+		if (JavaStringMethods.equals(tag, OZJSONSET)) {
 			return 227;
 		}
-		if (zYuZ.equals(tag, OZSDMSET)) {
+		if (JavaStringMethods.equals(tag, OZSDMSET)) {
 			return 218;
 		}
-		if (zYuZ.equals(tag, OZPIVOTINGSET)) {
+		if (JavaStringMethods.equals(tag, OZPIVOTINGSET)) {
 			return 219;
 		}
-		if (zYuZ.equals(tag, OZHTTPSTATEMENT)) {
+		if (JavaStringMethods.equals(tag, OZHTTPSTATEMENT)) {
 			return 220;
 		}
-		if (zYuZ.equals(tag, OZFILESTATEMENT)) {
+		if (JavaStringMethods.equals(tag, OZFILESTATEMENT)) {
 			return 221;
 		}
-		if (zYuZ.equals(tag, OZGANTT)) {
+		if (JavaStringMethods.equals(tag, OZGANTT)) {
 			return 801;
 		}
-		if (zYuZ.equals(tag, OZGTBAR)) {
+		if (JavaStringMethods.equals(tag, OZGTBAR)) {
 			return 802;
 		}
-		if (zYuZ.equals(tag, OZGANTTLABEL)) {
+		if (JavaStringMethods.equals(tag, OZGANTTLABEL)) {
 			return 803;
 		}
-		if (zYuZ.equals(tag, OZGTBARTITLE)) {
+		if (JavaStringMethods.equals(tag, OZGTBARTITLE)) {
 			return 804;
 		}
-		if (zYuZ.equals(tag, GTPLANLABEL)) {
+		if (JavaStringMethods.equals(tag, GTPLANLABEL)) {
 			return 805;
 		}
-		if (zYuZ.equals(tag, GTRESULTLABEL)) {
+		if (JavaStringMethods.equals(tag, GTRESULTLABEL)) {
 			return 806;
 		}
-		if (zYuZ.equals(tag, SQLDATASOURCE)) {
+		if (JavaStringMethods.equals(tag, SQLDATASOURCE)) {
 			// Shares 201 with OZQUERY, so both names yield the same code.
 			return 201;
 		}
-		if (zYuZ.equals(tag, URLDATASOURCE)) {
+		if (JavaStringMethods.equals(tag, URLDATASOURCE)) {
 			return 203;
 		}
-		if (zYuZ.equals(tag, TXTDATASOURCE)) {
+		if (JavaStringMethods.equals(tag, TXTDATASOURCE)) {
 			return 204;
 		}
-		if (zYuZ.equals(tag, ORACLE)) {
+		if (JavaStringMethods.equals(tag, ORACLE)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, SYBASE)) {
+		if (JavaStringMethods.equals(tag, SYBASE)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, INFORMIX)) {
+		if (JavaStringMethods.equals(tag, INFORMIX)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, ODBC)) {
+		if (JavaStringMethods.equals(tag, ODBC)) {
 			return 2;
 		}
-		if (zYuZ.equals(tag, TD)) {
+		if (JavaStringMethods.equals(tag, TD)) {
 			return 252;
 		}
-		if (zYuZ.equals(tag, TR)) {
+		if (JavaStringMethods.equals(tag, TR)) {
 			return 253;
 		}
-		if (zYuZ.equals(tag, STARTSQLSTRING)) {
+		if (JavaStringMethods.equals(tag, STARTSQLSTRING)) {
 			return 102;
 		}
-		if (zYuZ.equals(tag, ENDSQLSTRING)) {
+		if (JavaStringMethods.equals(tag, ENDSQLSTRING)) {
 			return 103;
 		}
-		if (zYuZ.equals(tag, PARAMETERSOURCE)) {
+		if (JavaStringMethods.equals(tag, PARAMETERSOURCE)) {
 			// Shares 202 with OZPARAMETERSET.
 			return 202;
 		}
-		if (zYuZ.equals(tag, OZGRIDINFO)) {
+		if (JavaStringMethods.equals(tag, OZGRIDINFO)) {
 			return 911;
 		}
-		if (zYuZ.equals(tag, EVENT)) {
+		if (JavaStringMethods.equals(tag, EVENT)) {
 			return 920;
 		}
 		// Exact ordinal comparison, like the filter branches above. The upper-casing in getTagCode
@@ -744,40 +744,40 @@ internal class OZRTag {
 		if (tag == OZFORMID) {
 			return 921;
 		}
-		if (zYuZ.equals(tag, OZPARAMETERTOOLBARCOMBOBOX)) {
+		if (JavaStringMethods.equals(tag, OZPARAMETERTOOLBARCOMBOBOX)) {
 			return 930;
 		}
-		if (zYuZ.equals(tag, OZPARAMETERTOOLBARTEXTBOX)) {
+		if (JavaStringMethods.equals(tag, OZPARAMETERTOOLBARTEXTBOX)) {
 			return 931;
 		}
-		if (zYuZ.equals(tag, OZPARAMETERTOOLBARS)) {
+		if (JavaStringMethods.equals(tag, OZPARAMETERTOOLBARS)) {
 			return 932;
 		}
-		if (zYuZ.equals(tag, OZGROUPBAND)) {
+		if (JavaStringMethods.equals(tag, OZGROUPBAND)) {
 			return 933;
 		}
-		if (zYuZ.equals(tag, OZGROUPHEADERBAND)) {
+		if (JavaStringMethods.equals(tag, OZGROUPHEADERBAND)) {
 			return 934;
 		}
-		if (zYuZ.equals(tag, OZGROUPFOOTERBAND)) {
+		if (JavaStringMethods.equals(tag, OZGROUPFOOTERBAND)) {
 			return 935;
 		}
-		if (zYuZ.equals(tag, OZEXTENDDATA)) {
+		if (JavaStringMethods.equals(tag, OZEXTENDDATA)) {
 			return 223;
 		}
-		if (zYuZ.equals(tag, OZJOINSET)) {
+		if (JavaStringMethods.equals(tag, OZJOINSET)) {
 			return 224;
 		}
-		if (zYuZ.equals(tag, JOINDATAFIELD)) {
+		if (JavaStringMethods.equals(tag, JOINDATAFIELD)) {
 			return 225;
 		}
-		if (zYuZ.equals(tag, JOINKEY)) {
+		if (JavaStringMethods.equals(tag, JOINKEY)) {
 			return 226;
 		}
-		if (zYuZ.equals(tag, OZPDFDOCUMENT)) {
+		if (JavaStringMethods.equals(tag, OZPDFDOCUMENT)) {
 			return 936;
 		}
-		if (zYuZ.equals(tag, OZPDFPAGE)) {
+		if (JavaStringMethods.equals(tag, OZPDFPAGE)) {
 			return 937;
 		}
 		// Unknown names fall through to -1, and getTagCode caches that result like any other.

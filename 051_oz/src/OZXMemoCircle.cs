@@ -1,10 +1,10 @@
 global using zLmZ = OZXMemoCircle;
 using System.Text;
 using OZXCircle = ComponentOval;
-using OZXContainer = zbmZ;
+using OZXContainer = OZContainer;
 using OZXPage = zVmZ;
 using OZXmlUtil = zamZ;
-using OZString = zYuZ;
+using OZString = JavaStringMethods;
 using OZStringUtil = zyuZ;
 using OZProperty = zSxZ;
 

@@ -80,7 +80,7 @@ internal class OZXmlParser {
                         // element end.
                         string text = parser.ReadContentAsString();
                         char[] chars = new char[text.Length];
-                        zYuZ.getChars(text, 0, text.Length, chars, 0);
+                        JavaStringMethods.getChars(text, 0, text.Length, chars, 0);
                         this.m_handler.characters(chars, 0, text.Length);
                         processStartElement(parser); 
                         parser.MoveToElement();
@@ -98,7 +98,7 @@ internal class OZXmlParser {
             if (errorThrow) {
                 throw ee;
             }
-            zyuZ.SEND_ERROR(zYuZ.getMessage(ee));
+            zyuZ.SEND_ERROR(JavaStringMethods.getMessage(ee));
         } finally {
             if (parser != null) {
                 parser.Close();

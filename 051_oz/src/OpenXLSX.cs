@@ -17,7 +17,7 @@ using XlsxPartWriter = zhrZ;
 using ExtendedAnchor = zXqZ;
 using AnchorProperties = z6qZ;
 using XlsxHelper = ExportUtil;
-using StringHelper = zYuZ;
+using StringHelper = JavaStringMethods;
 using System;
 using System.Collections.Generic;
 

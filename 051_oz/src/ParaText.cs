@@ -30,12 +30,12 @@ internal class ParaText : zfsZ
         // Each character is stored as two bytes, low byte first, taken from its low 16 bits.
         this.text += value;
 
-        byte[] byteBuf = new byte[zYuZ.length(value) * 2];
+        byte[] byteBuf = new byte[JavaStringMethods.length(value) * 2];
         int coor = 0;
 
-        for (int i = 0; i < zYuZ.length(value); i++)
+        for (int i = 0; i < JavaStringMethods.length(value); i++)
         {
-            int controlCharacter = zYuZ.charAt(value, i);
+            int controlCharacter = JavaStringMethods.charAt(value, i);
             byteBuf[coor++] = (byte)((controlCharacter & 0x00FF) >> 0);
             byteBuf[coor++] = (byte)((controlCharacter & 0xFF00) >> 8);
         }

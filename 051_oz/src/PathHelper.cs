@@ -20,7 +20,7 @@ class PathHelper
             // An empty path counts as the root "/".
             tmpTargetPath = "/";
         }
-        if (!zYuZ.equals(zyuZ.substr(tmpTargetPath, zYuZ.length(tmpTargetPath) - 1), "/"))
+        if (!JavaStringMethods.equals(zyuZ.substr(tmpTargetPath, JavaStringMethods.length(tmpTargetPath) - 1), "/"))
         {
             // A trailing slash stops "/a/bc" from matching "/a/b", since "/a/bc/" does not start
             // with "/a/b/".
@@ -30,16 +30,16 @@ class PathHelper
         {
             tmpSubPath = "/";
         }
-        if (!zYuZ.equals(zyuZ.substr(tmpSubPath, zYuZ.length(tmpSubPath) - 1), "/"))
+        if (!JavaStringMethods.equals(zyuZ.substr(tmpSubPath, JavaStringMethods.length(tmpSubPath) - 1), "/"))
         {
             tmpSubPath += "/";
         }
 
-        if (zYuZ.length(tmpTargetPath) >= zYuZ.length(tmpSubPath))
+        if (JavaStringMethods.length(tmpTargetPath) >= JavaStringMethods.length(tmpSubPath))
         {
             // Cuts the target to the sub path's length, e.g. "/a/b/c/" becomes "/a/b/" to compare
             // with "/a/b/"; a shorter target stays as it is and cannot match.
-            tmpTargetPath = zyuZ.substr(tmpTargetPath, 0, zYuZ.length(tmpSubPath));
+            tmpTargetPath = zyuZ.substr(tmpTargetPath, 0, JavaStringMethods.length(tmpSubPath));
         }
         return zyuZ.CompareNoCase(tmpTargetPath, tmpSubPath) == 0;
     }

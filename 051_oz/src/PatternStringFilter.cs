@@ -9,7 +9,7 @@ class PatternStringFilter : zNlZ {
     private OZList<OZList<zMlZ>> m_patterns;
 
     private z2uZ m_patternLengths;
-    public PatternStringFilter(zbmZ parent) : base(parent) {
+    public PatternStringFilter(OZContainer parent) : base(parent) {
         setType(302);
         setPattern("");
         setPromptChar((char)'_');
@@ -24,7 +24,7 @@ class PatternStringFilter : zNlZ {
         // The parse is cached. setPattern clears the cache so the next call parses again.
         if (m_patterns == null) {
             pattern = getPattern();
-            if (zYuZ.length(pattern) > 0) {
+            if (JavaStringMethods.length(pattern) > 0) {
                 m_patternLengths = new z2uZ();
                 m_patterns = zMlZ.parsePattern_TextBox(pattern, m_patternLengths);
             }
@@ -40,7 +40,7 @@ class PatternStringFilter : zNlZ {
         // On empty input with empty not allowed, the result is the pattern skeleton. Literal
         // segments are copied, and each input segment becomes prompt characters. For example, a
         // pattern of three inputs, a dash and four inputs with '_' gives "___-____".
-        if (zYuZ.length(text) < 1) {
+        if (JavaStringMethods.length(text) < 1) {
             if (emptyAllowed) {
                 return text;
             }
@@ -55,14 +55,14 @@ class PatternStringFilter : zNlZ {
                 // A positive value marks a segment that takes user input. Any other segment is
                 // written out literally.
                 if (lpcMD.GetAt(idx).nType > 0) {
-                    for (charIdx = 0; charIdx < zYuZ.length(segment); charIdx++) {
+                    for (charIdx = 0; charIdx < JavaStringMethods.length(segment); charIdx++) {
                         chArr[index] = promptChar;
                         index++;
                     }
                     continue;
                 }
-                for (charIdx = 0; charIdx < zYuZ.length(segment); charIdx++) {
-                    chArr[index] = zYuZ.charAt(segment, charIdx);
+                for (charIdx = 0; charIdx < JavaStringMethods.length(segment); charIdx++) {
+                    chArr[index] = JavaStringMethods.charAt(segment, charIdx);
                     index++;
                 }
             }
@@ -84,7 +84,7 @@ class PatternStringFilter : zNlZ {
                 string formatted = zMlZ.toPattern_exec_TextBox(text, nRef_caret, candidate, patternLength, promptChar, ref defCaret, score, strict, !emptyAllowed);
                 // Input that already formats to itself and passes validation is returned as is,
                 // and the caret is left untouched.
-                if (zYuZ.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
+                if (JavaStringMethods.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
                     return text;
                 }
                 // Candidates are ranked by three scores in order, and a later score only breaks
@@ -123,7 +123,7 @@ class PatternStringFilter : zNlZ {
         }
         if (m_patterns == null) {
             pattern = getPattern();
-            if (zYuZ.length(pattern) > 0) {
+            if (JavaStringMethods.length(pattern) > 0) {
                 m_patternLengths = new z2uZ();
                 m_patterns = zMlZ.parsePattern_TextBox(pattern, m_patternLengths);
             }
@@ -147,7 +147,7 @@ class PatternStringFilter : zNlZ {
                 zHnZ score = new zHnZ();
                 // A caret of -1 means no caret position is tracked here.
                 string formatted = zMlZ.toPattern_exec_TextBox(text, -1, candidate, patternLength, promptChar, ref nRef_caret, score, strict, !emptyAllowed);
-                if (zYuZ.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
+                if (JavaStringMethods.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
                     return text;
                 }
                 if (bestPrimary < score.xCibQ) {
@@ -183,7 +183,7 @@ class PatternStringFilter : zNlZ {
         }
         if (m_patterns == null) {
             pattern = getPattern();
-            if (zYuZ.length(pattern) > 0) {
+            if (JavaStringMethods.length(pattern) > 0) {
                 m_patternLengths = new z2uZ();
                 m_patterns = zMlZ.parsePattern_TextBox(pattern, m_patternLengths);
             }
@@ -206,7 +206,7 @@ class PatternStringFilter : zNlZ {
                 int nRef_caret = -1;
                 zHnZ score = new zHnZ();
                 string formatted = zMlZ.toPattern_exec_TextBox(text, -1, candidate, patternLength, promptChar, ref nRef_caret, score, strict, !emptyAllowed);
-                if (zYuZ.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
+                if (JavaStringMethods.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
                     return 1;
                 }
                 if (bestPrimary < score.xCibQ) {

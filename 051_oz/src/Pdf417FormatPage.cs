@@ -1,12 +1,12 @@
 global using zyiZ = Pdf417FormatPage;
 
-using BarcodeComp = zSmZ;
+using BarcodeComp = LabelComponent;
 using CompCollection = zPiZ;
 using CompLabel = z4lZ;
 using FormatPage = zkiZ;
 using FormatSheet = zsiZ;
 using IntegerValue = OZWPFViewer_Lib.OZInteger;
-using ObjectUtil = zYuZ;
+using ObjectUtil = JavaStringMethods;
 using UILabel = zQBZ;
 using UITextField = zdCZ;
 

@@ -186,19 +186,19 @@ internal class PdfUtil
 	public static string EscapeNameObject(string fontName)
 	{
 		string newEscapedFontName = "";
-		int len = zYuZ.length(fontName);
+		int len = JavaStringMethods.length(fontName);
 		try
 		{
 			for (int i = 0; i < len; i++)
 			{
-				char ch = zYuZ.charAt(fontName, i);
+				char ch = JavaStringMethods.charAt(fontName, i);
 				// Delimiters, space and '#' become '#' plus two uppercase hex digits, so ' ' gives
 				// "#20" and '#' gives "#23". On an exception the name built so far is returned.
 				if (ch == '(' || ch == ')' || ch == '<' || ch == '>' || ch == '[' || ch == ']' || ch == '{' || ch == '}' || ch == '/' || ch == '%' || ch == ' ' || ch == '#')
 				{
 					newEscapedFontName += "#";
-					newEscapedFontName += zYuZ.charAt(HEX_DIGITS, ch >> 4);
-					newEscapedFontName += zYuZ.charAt(HEX_DIGITS, ch & 0x0f);
+					newEscapedFontName += JavaStringMethods.charAt(HEX_DIGITS, ch >> 4);
+					newEscapedFontName += JavaStringMethods.charAt(HEX_DIGITS, ch & 0x0f);
 				}
 				else
 				{
@@ -219,9 +219,9 @@ internal class PdfUtil
 		string OutputStr = "";
 		// Only ( ) \ and CR are escaped. Line feeds and all other characters pass through, so
 		// "a(b)" becomes "a\(b\)".
-		for (int i = 0; i < zYuZ.length(p_strTextStr); i++)
+		for (int i = 0; i < JavaStringMethods.length(p_strTextStr); i++)
 		{
-			switch (zYuZ.charAt(p_strTextStr, i))
+			switch (JavaStringMethods.charAt(p_strTextStr, i))
 			{
 				case '(':
 					OutputStr += "\\(";
@@ -236,7 +236,7 @@ internal class PdfUtil
 					OutputStr += "\\r";
 					break;
 				default:
-					OutputStr += zYuZ.charAt(p_strTextStr, i);
+					OutputStr += JavaStringMethods.charAt(p_strTextStr, i);
 					break;
 			}
 		}
@@ -306,7 +306,7 @@ internal class PdfUtil
 	{
 		string str = zyuZ.valueOf(n);
 		// Pads on the left only: 7 with len 3 gives "007", and longer strings are unchanged.
-		while (zYuZ.length(str) < len)
+		while (JavaStringMethods.length(str) < len)
 		{
 			str = "0" + str;
 		}
@@ -423,7 +423,7 @@ internal class PdfUtil
 		try
 		{
 			// UTF-16BE with no FE FF marker, unlike COSString.makeUnicode.
-			data = zYuZ.getBytes(name, "UnicodeBig");
+			data = JavaStringMethods.getBytes(name, "UnicodeBig");
 		}
 		catch (Exception)
 		{

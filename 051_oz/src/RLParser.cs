@@ -126,7 +126,7 @@ class RLParser : zWCZ, zMzZ
 				bool isStartElement = xmlNode.IsStartElement();
 				bool isEndElement = xmlNode.IsEndElement();
 
-				if( zYuZ.equals(xmlNode.GetElementName(), "o") )
+				if( JavaStringMethods.equals(xmlNode.GetElementName(), "o") )
 				{
 					if( isStartElement )
 					{
@@ -142,7 +142,7 @@ class RLParser : zWCZ, zMzZ
 						break;
 					}
 				}
-				else if( zYuZ.equals(xmlNode.GetElementName(), "stringtable") )
+				else if( JavaStringMethods.equals(xmlNode.GetElementName(), "stringtable") )
 				{
 					if( isStartElement )
 					{
@@ -154,7 +154,7 @@ class RLParser : zWCZ, zMzZ
 						break;
 					}
 				}
-				else if( zYuZ.equals(xmlNode.GetElementName(), "page") )
+				else if( JavaStringMethods.equals(xmlNode.GetElementName(), "page") )
 				{
 					if( isStartElement )
 					{
@@ -168,7 +168,7 @@ class RLParser : zWCZ, zMzZ
 						break;
 					}
 				}
-				else if( zYuZ.equals(xmlNode.GetElementName(), "s") )
+				else if( JavaStringMethods.equals(xmlNode.GetElementName(), "s") )
 				{
 					if( isStartElement )
 					{

@@ -1,6 +1,6 @@
 using System;
 
-class ReportBand : zbmZ {
+class ReportBand : OZContainer {
   protected String parentName = "";
   protected bool forceNewPage;
   protected bool autoSize;
@@ -20,7 +20,7 @@ class ReportBand : zbmZ {
   public z3uZ xOffsets = new z3uZ();
   public z3uZ yOffsets = new z3uZ();
 
-  public ReportBand(zbmZ p)
+  public ReportBand(OZContainer p)
     : base(p) {
     forceNewPage = false;
     autoSize = false;
@@ -38,7 +38,7 @@ class ReportBand : zbmZ {
   } // end ReportBand()
 
   // copy constructor
-  public ReportBand(ReportBand comp, zbmZ p) : base((zbmZ)comp, p) {
+  public ReportBand(ReportBand comp, OZContainer p) : base((OZContainer)comp, p) {
     tableAutoMap = comp.tableAutoMap;
     tableAllMap = comp.tableAllMap;
     parentName = comp.parentName;
@@ -61,14 +61,14 @@ class ReportBand : zbmZ {
   }//end copy constructor
 
   // Is called outside usually (e.g. when a band is cloned for the page flow)
-  public override z9lZ Clone(zbmZ p) {
+  public override OZCBaseComponent Clone(OZContainer p) {
     ReportBand c = new ReportBand(this, p);
     return c;
   } // end Clone(...)
 
   public ReportBand clone() {
     // This global is reset before copyMe() so that the copy is made with a fresh value.
-    xmjbQ.xDWbQ = zSmZ.XFcbq();
+    xmjbQ.xDWbQ = LabelComponent.XFcbq();
 
     return (ReportBand)copyMe();
   } //ends clone()
@@ -78,7 +78,7 @@ class ReportBand : zbmZ {
       headerDummyExpanderNames.RemoveAll();
     else
       headerDummyExpanderNames = new OZList<String>();
-    if (zYuZ.length(s) < 1)
+    if (JavaStringMethods.length(s) < 1)
       return;
     // The stored list holds the pieces of s split on "#%$oz*&^". An empty or null s leaves the
     // list empty but not null.
@@ -107,7 +107,7 @@ class ReportBand : zbmZ {
       footerDummyExpanderNames.RemoveAll();
     else
       footerDummyExpanderNames = new OZList<String>();
-    if (zYuZ.length(s) < 1)
+    if (JavaStringMethods.length(s) < 1)
       return;
     footerDummyExpanderNames.add(zmBZ.split2("#%$oz*&^", s));
   } //ends setFDummyExpanderName(String)
@@ -182,27 +182,27 @@ class ReportBand : zbmZ {
     // Attributes known to the base class are handled there first and take priority over the names
     // below.
     if (base.setAttr(name, v)) return true;
-    if (zYuZ.equals(name, "PARENT"))
+    if (JavaStringMethods.equals(name, "PARENT"))
       setParentName(v); // SetParentName
-    else if (zYuZ.equals(name, "BANDTYPE"))
+    else if (JavaStringMethods.equals(name, "BANDTYPE"))
       setType(zyuZ._ttoi(v)); // SetType
-    else if (zYuZ.equals(name, "COUNT")) {
+    else if (JavaStringMethods.equals(name, "COUNT")) {
     }
-    else if (zYuZ.equals(name, "FORCENEWPAGE"))
+    else if (JavaStringMethods.equals(name, "FORCENEWPAGE"))
       setForceNewPage(zyuZ.CompareNoCase(v, "true") == 0 ? true : false);//SetForceNewPage
-    else if (zYuZ.equals(name, "AUTOSIZE")) {
+    else if (JavaStringMethods.equals(name, "AUTOSIZE")) {
       setAutoSize(zyuZ.CompareNoCase(v, "true") == 0 ? true : false); // SetAutoSize
     }
-    else if (zYuZ.equals(name, "VISIBLE")) {
+    else if (JavaStringMethods.equals(name, "VISIBLE")) {
       setVisible(zyuZ.CompareNoCase(v, "true") == 0 ? true : false);
     }
-    else if (zYuZ.equals(name, "REPEATNUM"))
+    else if (JavaStringMethods.equals(name, "REPEATNUM"))
       setRepeatNum(zyuZ._ttoi(v));
-    else if (zYuZ.equals(name, "PAGEENDSTOP"))
+    else if (JavaStringMethods.equals(name, "PAGEENDSTOP"))
       setPageEndStop(zyuZ.CompareNoCase(v, "true") == 0 ? true : false);//SetPageEndStop
-    else if (zYuZ.equals(name, "HEADERDUMMY"))
+    else if (JavaStringMethods.equals(name, "HEADERDUMMY"))
       setHDummyExpanderName(v); // SetHeaderDummyExpanderName
-    else if (zYuZ.equals(name, "FOOTERDUMMY"))
+    else if (JavaStringMethods.equals(name, "FOOTERDUMMY"))
       setFDummyExpanderName(v); // SetFooterDummyExpanderName
     else return false;
 
@@ -217,15 +217,15 @@ class ReportBand : zbmZ {
     Object o = base.getAttr(name);
     if (o != zyuZ.NOT_FOUND) return o;
 
-    if (zYuZ.equals(name, "PARENT")) return getParentName(); // GetParentName();
-    if (zYuZ.equals(name, "TYPE")) return new zwxZ(getType()); // GetType()
-    if (zYuZ.equals(name, "FORCENEWPAGE")) return getForceNewPage(); //GetForceNewPage()
-    if (zYuZ.equals(name, "AUTOSIZE")) return isAutoSize();//GetAutoSize()
-    if (zYuZ.equals(name, "VISIBLE")) return isVisible(); //GetVisible()
-    if (zYuZ.equals(name, "REPEATNUM")) return new zwxZ(getRepeatNum());//GetRepeatNum()
-    if (zYuZ.equals(name, "PAGEENDSTOP")) return isPageEndStop(); //GetPageEndStop()
-    if (zYuZ.equals(name, "HEADERDUMMY")) return getHDummyExpanderName();//GetHeaderDummyExpanderName();
-    if (zYuZ.equals(name, "FOOTERDUMMY")) return getFDummyExpanderName();//GetFooterDummyExpanderName();
+    if (JavaStringMethods.equals(name, "PARENT")) return getParentName(); // GetParentName();
+    if (JavaStringMethods.equals(name, "TYPE")) return new zwxZ(getType()); // GetType()
+    if (JavaStringMethods.equals(name, "FORCENEWPAGE")) return getForceNewPage(); //GetForceNewPage()
+    if (JavaStringMethods.equals(name, "AUTOSIZE")) return isAutoSize();//GetAutoSize()
+    if (JavaStringMethods.equals(name, "VISIBLE")) return isVisible(); //GetVisible()
+    if (JavaStringMethods.equals(name, "REPEATNUM")) return new zwxZ(getRepeatNum());//GetRepeatNum()
+    if (JavaStringMethods.equals(name, "PAGEENDSTOP")) return isPageEndStop(); //GetPageEndStop()
+    if (JavaStringMethods.equals(name, "HEADERDUMMY")) return getHDummyExpanderName();//GetHeaderDummyExpanderName();
+    if (JavaStringMethods.equals(name, "FOOTERDUMMY")) return getFDummyExpanderName();//GetFooterDummyExpanderName();
 
     // NOT_FOUND marks an unknown name, as distinct from a null value.
     return zyuZ.NOT_FOUND;
@@ -234,7 +234,7 @@ class ReportBand : zbmZ {
   public void bindChildrenAndRunScript() {
     try {
       for (int i = 0; i < xvKbQ.length(); i++) {
-        z9lZ c = (z9lZ)xvKbQ.get(i);
+        OZCBaseComponent c = (OZCBaseComponent)xvKbQ.get(i);
         c.setOwner(this);
       } //ends for(..)
     } //ends try
@@ -252,7 +252,7 @@ class ReportBand : zbmZ {
     if (xxQ != null && xxQ.xQ5Q) {
       if (xxQ.xO5Q == null) {
         String exp = XGYq();
-        if (zYuZ.length(exp) != 0) {
+        if (JavaStringMethods.length(exp) != 0) {
           if (zyuZ._tcsncmp(exp, "null", 4) != 0) {
             cds = getJScriptDataSource(ref gds);
           } // ends if(..)

@@ -262,7 +262,7 @@ internal class ReportDataSet : zDgZ
         if (this.dummyRecordInfos == null)
         {
             this.dummyRecordInfos = new OZList<z6gZ>();
-            if (zYuZ.equals(this.xHLQ, "OZParam"))
+            if (JavaStringMethods.equals(this.xHLQ, "OZParam"))
             {
                 this.xPKQ = 1;
             }

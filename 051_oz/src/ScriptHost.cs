@@ -371,7 +371,7 @@ internal sealed class ScriptHost
 		}
 		catch (Exception ee)
 		{
-			zyuZ.SEND_ERROR(zYuZ.getMessage(ee));
+			zyuZ.SEND_ERROR(JavaStringMethods.getMessage(ee));
 			zgcZ.printStackTrace_Debug(ee);
 		}
 		finally

@@ -33,10 +33,10 @@ internal class SetChartLabelNode : zGxZ
 		if( obj is z3lZ) {
 			z3lZ ch = (z3lZ)obj;
 			// If the label name is empty, nothing is changed and no error is raised.
-			if(zYuZ.length(labelName)>0) {
+			if(JavaStringMethods.length(labelName)>0) {
 				z4lZ l = ch.getLabelByName(labelName);
 				if(l != null) {
-					zvwZ.setattr(xgbQ,l,attributeName,zYuZ.toString(msg),xlQ,xe8cQ);
+					zvwZ.setattr(xgbQ,l,attributeName,JavaStringMethods.toString(msg),xlQ,xe8cQ);
 				} else {
 					throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setChartLabel: can't find label named '"+labelName+"'");				
 				}

@@ -32,8 +32,8 @@ internal class SetCompAttrNode : zGxZ
 		compname = xgbQ.xn8cQ.pop();
 		string cname;
 		if(compname is string && msg is string) {
-			cname = zYuZ.toString(compname);
-			z9lZ comp= null;
+			cname = JavaStringMethods.toString(compname);
+			OZCBaseComponent comp= null;
 			// Lookup depends on the component in scope: containers search their children, and a
 			// chart searches its labels. Any other component searches through its owner.
 			if(xgbQ.xzcbQ is OZBand) {
@@ -48,13 +48,13 @@ internal class SetCompAttrNode : zGxZ
 			// If nothing is found, the owner itself is used when its name matches. For example, a
 			// script inside a band can name that band.
 			if(comp == null) {
-				if(xgbQ.xzcbQ.getOwner()!=null && zYuZ.equals(cname,xgbQ.xzcbQ.getOwner().getName())) {
+				if(xgbQ.xzcbQ.getOwner()!=null && JavaStringMethods.equals(cname,xgbQ.xzcbQ.getOwner().getName())) {
 					comp = xgbQ.xzcbQ.getOwner();
 				} else {
 					throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: can't find component named '"+cname+"'");				
 				}
 			}
-			zvwZ.setattr(xgbQ,comp,attributeName,zYuZ.toString(msg),xlQ,xe8cQ);
+			zvwZ.setattr(xgbQ,comp,attributeName,JavaStringMethods.toString(msg),xlQ,xe8cQ);
 		} else {
 			throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: arguments must be string");
 		}

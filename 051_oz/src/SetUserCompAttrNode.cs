@@ -72,22 +72,22 @@ internal class SetUserCompAttrNode : zGxZ
 	/// "$r,g,b" is read as three decimal numbers split at the first two commas. For example,
 	/// "$255,128,0" gives the same colour.
 	/// </summary>
-	public static int getcolor(z9lZ comp,int line,int column,String value) {
+	public static int getcolor(OZCBaseComponent comp,int line,int column,String value) {
 		int 
 		retval;
-		if(value == null || zYuZ.length(value)==0) {
+		if(value == null || JavaStringMethods.length(value)==0) {
 			throw new zzxZ(line,column,2,comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
 		}
-		switch(zYuZ.charAt(value,0)) {
+		switch(JavaStringMethods.charAt(value,0)) {
 			case '#':
-				retval = zyuZ.RGB(hex2int(zYuZ.charAt(value,1))*16+hex2int(zYuZ.charAt(value,2)),
-								hex2int(zYuZ.charAt(value,3))*16+hex2int(zYuZ.charAt(value,4)),
-								hex2int(zYuZ.charAt(value,5))*16+hex2int(zYuZ.charAt(value,6)));
+				retval = zyuZ.RGB(hex2int(JavaStringMethods.charAt(value,1))*16+hex2int(JavaStringMethods.charAt(value,2)),
+								hex2int(JavaStringMethods.charAt(value,3))*16+hex2int(JavaStringMethods.charAt(value,4)),
+								hex2int(JavaStringMethods.charAt(value,5))*16+hex2int(JavaStringMethods.charAt(value,6)));
 			break;
 			case '$':
 				int r,g,b,c1,c2;
-				r = zyuZ._tcstoi(zYuZ.substring(value,1,c1=value.IndexOf(",")));
-				g = zyuZ._tcstoi(zYuZ.substring(value,c1+1,c2=value.IndexOf(",",(c1+1))));
+				r = zyuZ._tcstoi(JavaStringMethods.substring(value,1,c1=value.IndexOf(",")));
+				g = zyuZ._tcstoi(JavaStringMethods.substring(value,c1+1,c2=value.IndexOf(",",(c1+1))));
 				b = zyuZ._tcstoi(value.Substring(c2+1));
 				retval = zyuZ.RGB(r,g,b);
 			break;
@@ -109,8 +109,8 @@ internal class SetUserCompAttrNode : zGxZ
 		val0 = xgbQ.xn8cQ.pop();
 		string n="";
 		if(val0 is string && name is string) {
-			n = zYuZ.toString(val0);
-			z9lZ comp= null;
+			n = JavaStringMethods.toString(val0);
+			OZCBaseComponent comp= null;
 			if(xgbQ.xzcbQ is OZBand) {
 				comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(n);
 			} else if(xgbQ.xzcbQ is OZBand) {
@@ -125,7 +125,7 @@ internal class SetUserCompAttrNode : zGxZ
 				throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setusercompattr: setusercompattr must be called only in Bands or Labels.");
 			}
 			if(comp == null) {
-				if(xgbQ.xzcbQ.getOwner()!=null && zYuZ.equals(n,xgbQ.xzcbQ.getOwner().getName())) {
+				if(xgbQ.xzcbQ.getOwner()!=null && JavaStringMethods.equals(n,xgbQ.xzcbQ.getOwner().getName())) {
 					comp = xgbQ.xzcbQ.getOwner();
 				} else {
 					throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setusercompattr: can't find component named '"+n+"'");				
@@ -133,15 +133,15 @@ internal class SetUserCompAttrNode : zGxZ
 			}
 			string vname;
 			string v1;
-			v1=zYuZ.toString(name);
-			attributeName = zYuZ.toString(val0);
+			v1=JavaStringMethods.toString(name);
+			attributeName = JavaStringMethods.toString(val0);
 			vname=attributeName.ToLower();
 			// Colour text is turned into its integer form only when the attribute name contains
 			// "color" in any case and the value starts with '#' or '$'. Other values pass through
 			// unchanged.
-			if(vname.IndexOf("color")>=0 && zYuZ.length(v1)>0) {
-				if(zYuZ.charAt(v1,0)=='#'||
-				   zYuZ.charAt(v1,0)=='$') {
+			if(vname.IndexOf("color")>=0 && JavaStringMethods.length(v1)>0) {
+				if(JavaStringMethods.charAt(v1,0)=='#'||
+				   JavaStringMethods.charAt(v1,0)=='$') {
 					v1 = zyuZ._toString(zyuZ.RGBtoi(getcolor(xgbQ.xzcbQ,xlQ,xe8cQ,v1)));
 				}
 			}

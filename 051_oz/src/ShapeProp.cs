@@ -247,7 +247,7 @@ internal class ShapeProp : zNBZ
 			// 툴팁 텍스트
 			if (m_bSameTooltipText == true)
 			{
-				if (zYuZ.equals(bFirstTooltipText, pObject.XIYq()) == false)
+				if (JavaStringMethods.equals(bFirstTooltipText, pObject.XIYq()) == false)
 					m_bSameTooltipText = false;
 			}
 
@@ -411,7 +411,7 @@ internal class ShapeProp : zNBZ
 							{
 								// The selected combo box text is matched back to a line type code.
 								// "---" matches none of them, so the style stays unchanged.
-								if (zYuZ.equals(m_strLineTypeStr, CStringResource.GetStringResource("61092")))
+								if (JavaStringMethods.equals(m_strLineTypeStr, CStringResource.GetStringResource("61092")))
 								{
 									if (m_parent != null && m_parent.isUserActionCommand())
 									{
@@ -419,7 +419,7 @@ internal class ShapeProp : zNBZ
 									}
 									((zJmZ)pObject).setLineType(1);
 								}
-								else if (zYuZ.equals(m_strLineTypeStr, CStringResource.GetStringResource("61093")))
+								else if (JavaStringMethods.equals(m_strLineTypeStr, CStringResource.GetStringResource("61093")))
 								{
 									if (m_parent != null && m_parent.isUserActionCommand())
 									{
@@ -427,7 +427,7 @@ internal class ShapeProp : zNBZ
 									}
 									((zJmZ)pObject).setLineType(2);
 								}
-								else if (zYuZ.equals(m_strLineTypeStr, CStringResource.GetStringResource("61122")))
+								else if (JavaStringMethods.equals(m_strLineTypeStr, CStringResource.GetStringResource("61122")))
 								{
 									if (m_parent != null && m_parent.isUserActionCommand())
 									{
@@ -435,7 +435,7 @@ internal class ShapeProp : zNBZ
 									}
 									((zJmZ)pObject).setLineType(3);
 								}
-								else if (zYuZ.equals(m_strLineTypeStr, CStringResource.GetStringResource("61123")))
+								else if (JavaStringMethods.equals(m_strLineTypeStr, CStringResource.GetStringResource("61123")))
 								{
 									if (m_parent != null && m_parent.isUserActionCommand())
 									{
@@ -461,7 +461,7 @@ internal class ShapeProp : zNBZ
 							{
 								// "61090" is the transparent item and "61091" is the opaque item.
 								// "---" leaves transparency as it is.
-								if (zYuZ.equals(m_strFillColorStr, CStringResource.GetStringResource("61090")))//투명
+								if (JavaStringMethods.equals(m_strFillColorStr, CStringResource.GetStringResource("61090")))//투명
 								{
 									if (m_parent != null && m_parent.isUserActionCommand())
 									{
@@ -473,7 +473,7 @@ internal class ShapeProp : zNBZ
 										jObjectModify.setAttribute("transparent", (m_strFillColorStr.CompareTo(CStringResource.GetStringResource("61090")) == 0), true);
 									}
 								}
-								else if (zYuZ.equals(m_strFillColorStr, CStringResource.GetStringResource("61091")))//불투명
+								else if (JavaStringMethods.equals(m_strFillColorStr, CStringResource.GetStringResource("61091")))//불투명
 								{
 									if (m_parent != null && m_parent.isUserActionCommand())
 									{

@@ -2,7 +2,7 @@
 global using zzdZ = StringTokenizer;
 global using zvyZ = StringTokenizer;
 using System;
-using JavaString = zYuZ;
+using JavaString = JavaStringMethods;
 
 /// <summary>
 /// Splits a string into tokens separated by any of a set of delimiter characters, working in

@@ -2,17 +2,17 @@ using System;
 
 /// <summary>
 /// The string, number and colour helpers the engine calls on StringUtil: Java's String methods
-/// (zYuZ) and the C-style ones (zyuZ).
+/// (JavaStringMethods) and the C-style ones (zyuZ).
 /// </summary>
 internal partial class StringUtil {
 
-    public static bool equals(string a, string b) { return zYuZ.equals(a, b); }
+    public static bool equals(string a, string b) { return JavaStringMethods.equals(a, b); }
 
-    public static int length(string s) { return zYuZ.length(s); }
+    public static int length(string s) { return JavaStringMethods.length(s); }
 
-    public static string toString(object o) { return zYuZ.toString(o); }
+    public static string toString(object o) { return JavaStringMethods.toString(o); }
 
-    public static string getMessage(Exception e) { return zYuZ.getMessage(e); }
+    public static string getMessage(Exception e) { return JavaStringMethods.getMessage(e); }
 
     public static string substr(string s, int start) { return zyuZ.substr(s, start); }
 

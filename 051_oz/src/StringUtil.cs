@@ -31,16 +31,16 @@ internal partial class StringUtil {
         sep = s.IndexOf(token, nIndex);
 
         while (sep > -1) {
-            ret.push(zYuZ.substring(s, nIndex, sep));
+            ret.push(JavaStringMethods.substring(s, nIndex, sep));
             // Moves past the whole token, so a match is never searched again inside its own token.
-            nIndex = sep + zYuZ.length(token);
+            nIndex = sep + JavaStringMethods.length(token);
             sep = s.IndexOf(token, nIndex);
         }
 
         // The piece after the last token is always added, even when it is empty, so n tokens give
         // n + 1 pieces.
-        if (nIndex <= zYuZ.length(s)) {
-            ret.push(zYuZ.substring(s, nIndex, zYuZ.length(s)));
+        if (nIndex <= JavaStringMethods.length(s)) {
+            ret.push(JavaStringMethods.substring(s, nIndex, JavaStringMethods.length(s)));
         }
 
         return ret.toArray();
@@ -74,13 +74,13 @@ internal partial class StringUtil {
         sep = s.IndexOf(token, nIndex);
 
         while (sep > -1) {
-            ret.push(zYuZ.substring(s, nIndex, sep));
+            ret.push(JavaStringMethods.substring(s, nIndex, sep));
             nIndex = sep + 1;
             sep = s.IndexOf(token, nIndex);
         }
 
-        if (nIndex <= zYuZ.length(s)) {
-            ret.push(zYuZ.substring(s, nIndex, zYuZ.length(s)));
+        if (nIndex <= JavaStringMethods.length(s)) {
+            ret.push(JavaStringMethods.substring(s, nIndex, JavaStringMethods.length(s)));
         }
 
         return ret.toArray();

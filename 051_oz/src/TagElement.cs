@@ -167,10 +167,10 @@ class TagElement : zDzZ
     {
         String s = "";
 
-        // Children are converted with zYuZ.toString and joined in list order, without separators.
+        // Children are converted with JavaStringMethods.toString and joined in list order, without separators.
         for (int i = 0; i < m_childlist.length(); i++)
         {
-            s += zYuZ.toString(m_childlist.get(i));
+            s += JavaStringMethods.toString(m_childlist.get(i));
         }
         return s;
     }

@@ -96,16 +96,16 @@ using ColorUtils = zduZ;
         /// Walks from the last line back to the first, so where lines overlap the later-added line
         /// wins. Returns (-1, -1) when no line contains the point.
         /// </summary>
-        public zGnZ findTextLineIndex(Point pt) {
+        public IntPoint findTextLineIndex(Point pt) {
             int count = this.m_lines.GetCount();
             for (int i = count - 1; i >= 0; i--) {
                 TextLine pLine = this.m_lines.GetAt(i);
                 int pos = pLine.checkPoint(pt);
                 if (pos >= 0) {
-                    return new zGnZ(i, pos);
+                    return new IntPoint(i, pos);
                 }
             }
-            return new zGnZ(-1, -1);
+            return new IntPoint(-1, -1);
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ using ColorUtils = zduZ;
         /// checkRect. The last fallback is the pivot line itself, clamped so that the selection
         /// never crosses the pivot character.
         /// </summary>
-        public zGnZ findEndTextLineIndex(Rect checkRect, Point pt,int pivot,int pivotChar,bool _direction) {
+        public IntPoint findEndTextLineIndex(Rect checkRect, Point pt,int pivot,int pivotChar,bool _direction) {
             int count = this.m_lines.GetCount();
             TextLine pLine;
             int pos;
@@ -123,7 +123,7 @@ using ColorUtils = zduZ;
                 pLine = this.m_lines.GetAt(i);
                 pos = pLine.checkPoint(pt);
                 if (pos >= 0) {
-                    return new zGnZ(i, pos);
+                    return new IntPoint(i, pos);
                 }
             }
 
@@ -136,7 +136,7 @@ using ColorUtils = zduZ;
                     pLine = this.m_lines.GetAt(i);
                     pos = pLine.checkRect(checkRect, _direction);
                     if (pos >= 0) {
-                        return new zGnZ(i, pos);
+                        return new IntPoint(i, pos);
                     }
                 }
 
@@ -146,9 +146,9 @@ using ColorUtils = zduZ;
                     // On the pivot line a forward hit counts only at or after pivotChar. Otherwise
                     // -1 is returned as the character, which callers treat as "to end of line".
                     if (pos >= 0&&pos>=pivotChar) {
-                        return new zGnZ(pivot, pos);
+                        return new IntPoint(pivot, pos);
                     }
-                    return new zGnZ(pivot, -1);
+                    return new IntPoint(pivot, -1);
                 }
             } else {
                 // Clamping a too-large pivot to the last line keeps the scan below from reading
@@ -159,7 +159,7 @@ using ColorUtils = zduZ;
                     pLine = this.m_lines.GetAt(i);
                     pos = pLine.checkRect(checkRect, _direction);
                     if (pos >= 0) {
-                        return new zGnZ(i, pos);
+                        return new IntPoint(i, pos);
                     }
                 }
 
@@ -169,14 +169,14 @@ using ColorUtils = zduZ;
                     // Backward drag: on the pivot line only hits at or before pivotChar count.
                     // Otherwise the line start (0) is used.
                     if (pos >= 0 && pos <= pivotChar) {
-                        return new zGnZ(pivot, pos);
+                        return new IntPoint(pivot, pos);
                     }
-                    return new zGnZ(pivot, 0);
+                    return new IntPoint(pivot, 0);
                 }
             }
 
 
-            return new zGnZ(-1, -1);
+            return new IntPoint(-1, -1);
         }
 
         public double getTextLineRad(int i) {

@@ -25,7 +25,7 @@ internal class ToggleButtonComponent : zUmZ
 
 	private zahZ m_helper;
 
-	public ToggleButtonComponent(zbmZ p)
+	public ToggleButtonComponent(OZContainer p)
 		: base(p)
 	{
 		setType(87);
@@ -38,7 +38,7 @@ internal class ToggleButtonComponent : zUmZ
 		addCSSState(1);
 	}
 
-	public ToggleButtonComponent(ToggleButtonComponent comp, zbmZ p)
+	public ToggleButtonComponent(ToggleButtonComponent comp, OZContainer p)
 		: base(comp, p)
 	{
 		if (getSelection() < 0)
@@ -51,12 +51,12 @@ internal class ToggleButtonComponent : zUmZ
 		}
 	}
 
-	public ToggleButtonComponent(zbmZ p, CJDataInputStream ins, int version)
+	public ToggleButtonComponent(OZContainer p, CJDataInputStream ins, int version)
 		: this(p, ins, version, (IntMap<zSxZ>)null)
 	{
 	}
 
-	public ToggleButtonComponent(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+	public ToggleButtonComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
 		: base(p, ins, version, props)
 	{
 		if ((object)props == null)
@@ -100,7 +100,7 @@ internal class ToggleButtonComponent : zUmZ
 		updateCaptionFromSelection();
 	}
 
-	public override z9lZ Clone(zbmZ p)
+	public override OZCBaseComponent Clone(OZContainer p)
 	{
 		XMbbq();
 		ToggleButtonComponent result = new ToggleButtonComponent(this, p);
@@ -218,24 +218,24 @@ internal class ToggleButtonComponent : zUmZ
 		return xmKbQ.GetBool(xtFbQ);
 	}
 
-	public override z4iZ getBorderTop()
+	public override OZBorderThick getBorderTop()
 	{
-		return (z4iZ)xmKbQ.GetObject(xpFbQ);
+		return (OZBorderThick)xmKbQ.GetObject(xpFbQ);
 	}
 
-	public override z4iZ getBorderLeft()
+	public override OZBorderThick getBorderLeft()
 	{
-		return (z4iZ)xmKbQ.GetObject(xoFbQ);
+		return (OZBorderThick)xmKbQ.GetObject(xoFbQ);
 	}
 
-	public override z4iZ getBorderBottom()
+	public override OZBorderThick getBorderBottom()
 	{
-		return (z4iZ)xmKbQ.GetObject(xrFbQ);
+		return (OZBorderThick)xmKbQ.GetObject(xrFbQ);
 	}
 
-	public override z4iZ getBorderRight()
+	public override OZBorderThick getBorderRight()
 	{
-		return (z4iZ)xmKbQ.GetObject(xqFbQ);
+		return (OZBorderThick)xmKbQ.GetObject(xqFbQ);
 	}
 
 	public override int getLeftLineColor()
@@ -275,7 +275,7 @@ internal class ToggleButtonComponent : zUmZ
 	{
 		if (base.setAttr(name, v))
 		{
-			if (zYuZ.equals(name, "SELECTEDIDX"))
+			if (JavaStringMethods.equals(name, "SELECTEDIDX"))
 			{
 				if (getSelection() < 0)
 				{
@@ -288,7 +288,7 @@ internal class ToggleButtonComponent : zUmZ
 			}
 			return true;
 		}
-		if (zYuZ.equals(name, "ITEMS"))
+		if (JavaStringMethods.equals(name, "ITEMS"))
 		{
 			// The item text escapes line breaks, tabs and semicolons; they are unescaped before
 			// storing.
@@ -311,7 +311,7 @@ internal class ToggleButtonComponent : zUmZ
 		{
 			return attr;
 		}
-		if (zYuZ.equals(name, "ITEMS"))
+		if (JavaStringMethods.equals(name, "ITEMS"))
 		{
 			return getItems();
 		}

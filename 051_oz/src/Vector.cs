@@ -656,8 +656,8 @@ internal class Vector<E> : List<E> {
             return;
         }
 
-        Vector<zGnZ> rowStack = new Vector<zGnZ>();
-        zGnZ startEnd = new zGnZ(nMinRow, nMaxRow);
+        Vector<IntPoint> rowStack = new Vector<IntPoint>();
+        IntPoint startEnd = new IntPoint(nMinRow, nMaxRow);
         rowStack.AddTail(startEnd);
 
         int nLeft;
@@ -747,11 +747,11 @@ internal class Vector<E> : List<E> {
 
                 // Task
                 if (nLeft - 1 > startEnd.xT3Q) {
-                    zGnZ stack = new zGnZ(startEnd.xT3Q, nLeft - 1);
+                    IntPoint stack = new IntPoint(startEnd.xT3Q, nLeft - 1);
                     rowStack.AddTail(stack);
                 }
                 if (startEnd.xU3Q > nLeft + 1) {
-                    zGnZ stack = new zGnZ(nLeft + 1, startEnd.xU3Q);
+                    IntPoint stack = new IntPoint(nLeft + 1, startEnd.xU3Q);
                     rowStack.AddTail(stack);
                 }
             } else {
@@ -784,8 +784,8 @@ internal class Vector<E> : List<E> {
             return;
         }
 
-        Vector<zGnZ> rowStack = new Vector<zGnZ>();
-        zGnZ startEnd = new zGnZ(nMinRow, nMaxRow);
+        Vector<IntPoint> rowStack = new Vector<IntPoint>();
+        IntPoint startEnd = new IntPoint(nMinRow, nMaxRow);
         rowStack.AddTail(startEnd);
 
         int nLeft;
@@ -869,11 +869,11 @@ internal class Vector<E> : List<E> {
 
                 // Task
                 if (nLeft - 1 > startEnd.xT3Q) {
-                    zGnZ stack = new zGnZ(startEnd.xT3Q, nLeft - 1);
+                    IntPoint stack = new IntPoint(startEnd.xT3Q, nLeft - 1);
                     rowStack.AddTail(stack);
                 }
                 if (startEnd.xU3Q > nLeft + 1) {
-                    zGnZ stack = new zGnZ(nLeft + 1, startEnd.xU3Q);
+                    IntPoint stack = new IntPoint(nLeft + 1, startEnd.xU3Q);
                     rowStack.AddTail(stack);
                 }
             } else {

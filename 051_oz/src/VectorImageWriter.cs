@@ -447,7 +447,7 @@ class VectorImageWriter : zvCZ
     }
     protected override void readyFont(z1CZ font)
     {
-        if (!zYuZ.equals(currentItem.fontName, font.xSjbQ))
+        if (!JavaStringMethods.equals(currentItem.fontName, font.xSjbQ))
         {
             writeOp('n');
             writeStringUsingTable(font.xSjbQ);

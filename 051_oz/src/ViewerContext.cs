@@ -41,7 +41,7 @@ internal class ViewerContext {
         // caches are cleared for every thread, and xnlbQ is set back to 1.
         threadLocalInstance = null;
         if (oz.viewer.util.OZCUtility.API_USE_MSG != null) {
-            zYuZ.Clear(oz.viewer.util.OZCUtility.API_USE_MSG);
+            JavaStringMethods.Clear(oz.viewer.util.OZCUtility.API_USE_MSG);
         }
         if (common.io.file.OZFileOutputStream.API_USE_MSG != null) {
             common.io.file.OZFileOutputStream.API_USE_MSG.Clear();

@@ -18,7 +18,7 @@ internal class VoiceRecorderShape : zUmZ
 
     //-------------------------------------------------- public
 
-    public VoiceRecorderShape(zbmZ p)
+    public VoiceRecorderShape(OZContainer p)
         : base(p)
     {
         // Defaults for a new field: standard (button) style, empty captions and empty value. CSS
@@ -33,7 +33,7 @@ internal class VoiceRecorderShape : zUmZ
         addCSSState(1);
     }
 
-    public VoiceRecorderShape(VoiceRecorderShape comp, zbmZ p) : base(comp, p)
+    public VoiceRecorderShape(VoiceRecorderShape comp, OZContainer p) : base(comp, p)
     {
         // The copy takes the source's value, so CSS state 1 is worked out again from that value
         // rather than assumed.
@@ -48,11 +48,11 @@ internal class VoiceRecorderShape : zUmZ
         }
     }
 
-    public VoiceRecorderShape(zbmZ p, CJDataInputStream ins, int version) : this(p, ins, version, null)
+    public VoiceRecorderShape(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null)
     {
     }
 
-    public VoiceRecorderShape(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public VoiceRecorderShape(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
     {
 
         // The read order must match writeMe exactly: value, after-record text, the UTF field,
@@ -109,7 +109,7 @@ internal class VoiceRecorderShape : zUmZ
         }
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         // XMbbq runs before the copy so that the clone is built from this shape after that call.
         XMbbq();
@@ -263,7 +263,7 @@ internal class VoiceRecorderShape : zUmZ
     public void updateRecordedCaption()
     {
         // Which text is shown depends only on whether the value is empty.
-        if (zYuZ.length(recordedValue) > 0)
+        if (JavaStringMethods.length(recordedValue) > 0)
         {
             base.setCaption_internal(getTextAtRecorded());
         }
@@ -304,7 +304,7 @@ internal class VoiceRecorderShape : zUmZ
         setValue(str);
         // Dirty marking and change events fire only when the value actually differs. Setting the
         // same value again is silent.
-        if (zYuZ.equals(beforeStr, recordedValue) == false)
+        if (JavaStringMethods.equals(beforeStr, recordedValue) == false)
         {
             if (xFcbQ != null) xFcbQ.setNeedWritePage(true);
             OnValueChanged(bMain);
@@ -317,7 +317,7 @@ internal class VoiceRecorderShape : zUmZ
         string beforeStr = recordedValue;
         setValue(v);
         // Returns true only when the value changed.
-        return !zYuZ.equals(beforeStr, recordedValue);
+        return !JavaStringMethods.equals(beforeStr, recordedValue);
     }
 
 
@@ -328,7 +328,7 @@ internal class VoiceRecorderShape : zUmZ
             return true;
         }
 
-        if (zYuZ.equals(name, "RECORDEDTEXT"))
+        if (JavaStringMethods.equals(name, "RECORDEDTEXT"))
         {//RECORDEDTEXT
             // Escape tokens are turned back into newline, tab and ';' before the text is stored.
             v = zyuZ.Replace(v, "~OZ#CRLF", "\n");
@@ -352,7 +352,7 @@ internal class VoiceRecorderShape : zUmZ
             return obj;
         }
 
-        if (zYuZ.equals(name, "RECORDEDTEXT"))
+        if (JavaStringMethods.equals(name, "RECORDEDTEXT"))
         {//RECORDEDTEXT
             return getTextAtRecorded();
         }
@@ -364,7 +364,7 @@ internal class VoiceRecorderShape : zUmZ
     {
         // The new caption overwrites whichever text is currently showing: after-record text when a
         // value exists, otherwise before-record text.
-        if (zYuZ.length(recordedValue) > 0)
+        if (JavaStringMethods.length(recordedValue) > 0)
         {
             setTextAtRecorded(s);
         }
@@ -395,42 +395,42 @@ internal class VoiceRecorderShape : zUmZ
         return (xmKbQ.GetBool(xtFbQ));
     }
 
-    public override z4iZ getBorderTop()
+    public override OZBorderThick getBorderTop()
     {
         var obj = xmKbQ.GetObject(xpFbQ);
         if (obj != null)
         {
-            return (z4iZ)obj;
+            return (OZBorderThick)obj;
         }
         return null;
     }
 
-    public override z4iZ getBorderLeft()
+    public override OZBorderThick getBorderLeft()
     {
         var obj = xmKbQ.GetObject(xoFbQ);
         if (obj != null)
         {
-            return (z4iZ)obj;
+            return (OZBorderThick)obj;
         }
         return null;
     }
 
-    public override z4iZ getBorderBottom()
+    public override OZBorderThick getBorderBottom()
     {
         var obj = xmKbQ.GetObject(xrFbQ);
         if (obj != null)
         {
-            return (z4iZ)obj;
+            return (OZBorderThick)obj;
         }
         return null;
     }
 
-    public override z4iZ getBorderRight()
+    public override OZBorderThick getBorderRight()
     {
         var obj = xmKbQ.GetObject(xqFbQ);
         if (obj != null)
         {
-            return (z4iZ)obj;
+            return (OZBorderThick)obj;
         }
         return null;
     }

@@ -36,11 +36,11 @@ class WorkbookSettings
     }
     /// <summary>
     /// Stores at most the first 255 characters. For example, a 300-character name keeps characters
-    /// 0 to 254. How a null Value behaves depends on zYuZ.length and zYuZ.substring.
+    /// 0 to 254. How a null Value behaves depends on JavaStringMethods.length and JavaStringMethods.substring.
     /// </summary>
     private void SetUserName(String Value)
     {
-        userName = zYuZ.substring(Value, 0, System.Math.Min(zYuZ.length(Value), 255));
+        userName = JavaStringMethods.substring(Value, 0, System.Math.Min(JavaStringMethods.length(Value), 255));
     }
     public bool getSaveExtLinkVal()
     {

@@ -137,7 +137,7 @@ internal class zSxZ {
         return PutVar(k, v);
     }
     public string GetString(int k) {
-        return zYuZ.toString(GetVar(k));
+        return JavaStringMethods.toString(GetVar(k));
     }
     public zSxZ PutString(int k, string v) {
         return PutVar(k, v);

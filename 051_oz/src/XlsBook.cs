@@ -326,7 +326,7 @@ internal class XlsBook
     // X5ubq called on it. This must happen before pictures.Clear drops the items.
     for (int i = 0; i < this.pictures.getCount(); i++)
     {
-      if ((this.pictureOptions & 2) == 2 && zYuZ.length(this.pictures.getItems(i).X3ubq()) > 4)
+      if ((this.pictureOptions & 2) == 2 && JavaStringMethods.length(this.pictures.getItems(i).X3ubq()) > 4)
       {
         this.pictures.getItems(i).X5ubq();
       }

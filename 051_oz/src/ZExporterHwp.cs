@@ -9,7 +9,7 @@ using oz.viewer.util;
 
 internal partial class zOrZ
 {
-    void makeHtml(zzhZ pDC, zSmZ pOneComp, zVmZ page)
+    void makeHtml(zzhZ pDC, LabelComponent pOneComp, zVmZ page)
     {
         // Positions are taken relative to the export origin (xiJcQ, xjJcQ) and scaled
         // by xJJcQ * xKJcQ, then rounded to whole units; size uses the same scale
@@ -332,7 +332,7 @@ internal partial class zOrZ
     /// This draws each visible side as its own LINE, so each side keeps its own width, colour and
     /// style.
     /// </summary>
-    void makeOutline(zSmZ pOneComp)
+    void makeOutline(LabelComponent pOneComp)
     {
         Int32 left = (Int32)zyuZ._round((pOneComp.getLeft() - xiJcQ) * xJJcQ * xKJcQ);
         Int32 top = (Int32)zyuZ._round((pOneComp.getTop() - xjJcQ) * xJJcQ * xKJcQ);
@@ -464,8 +464,8 @@ internal partial class zOrZ
     /// <summary>
     /// Text boxes use TEXTMARGIN; only table cells pass true to get CELLMARGIN.
     /// </summary>
-    string setMargin(zSmZ pOneComp) { return setMargin(pOneComp, false); }
-    string setMargin(zSmZ pOneComp, bool bCell)
+    string setMargin(LabelComponent pOneComp) { return setMargin(pOneComp, false); }
+    string setMargin(LabelComponent pOneComp, bool bCell)
     {
         Int32 nMarginTop = (Int32)zyuZ._round(pOneComp.Xeebq() * xJJcQ * xKJcQ);
 
@@ -569,7 +569,7 @@ internal partial class zOrZ
     method : makeFontInfo()
     ------------------------------------------------------------------------*/
     Int32 makeFontInfo(Int32 fontSize, string fontName, Int32 fontColor, bool isBold, bool isItalic,
-        bool bUnderLine, bool bSuper, bool bSub, Double spacing, Int32 stretch, zSmZ pOne)
+        bool bUnderLine, bool bSuper, bool bSub, Double spacing, Int32 stretch, LabelComponent pOne)
     {
         // Returns an index into the char shape list. Equal parameter sets always share one index,
         // and new entries are numbered in order of creation from the current list sizes. Removing
@@ -815,7 +815,7 @@ internal partial class zOrZ
         return sz;
     }
 
-    string makeParaList(zSmZ pOneComp)
+    string makeParaList(LabelComponent pOneComp)
     {
         string sz = "";
 
@@ -867,13 +867,13 @@ internal partial class zOrZ
         return sz;
     }
 
-    string makeParaShape(zSmZ pOneComp, Int32 horzAlign, double font_size)
+    string makeParaShape(LabelComponent pOneComp, Int32 horzAlign, double font_size)
     {
         return makeParaShape(pOneComp, horzAlign, font_size, 0);
     }
 
     // 2014-12-12 메모필드의 앞 공백(indentOffset) 표시를 위해 fIndent 매개변수 추가
-    string makeParaShape(zSmZ pOneComp, Int32 horzAlign, double font_size, double fIndent)
+    string makeParaShape(LabelComponent pOneComp, Int32 horzAlign, double font_size, double fIndent)
     {
         string sz = "";
         // Para shape ids start at 11, and addParaList returns the offset from there.

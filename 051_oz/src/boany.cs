@@ -292,10 +292,10 @@ internal class HtmlEntityUtil {
         if (s.Equals("")) {
             return "";
         }
-        int i = zYuZ.length(s);
+        int i = JavaStringMethods.length(s);
         System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
         char[] charArray = new char[i];
-        zYuZ.getChars(s, 0, i, charArray, 0);
+        JavaStringMethods.getChars(s, 0, i, charArray, 0);
 
         int num = 0;
         int num2 = 0;
@@ -322,7 +322,7 @@ internal class HtmlEntityUtil {
             }
             // When nothing sits between '&' and ';', nothing is appended for that pair.
             if (j < num2) {
-                string text = zYuZ.substring(s, j, num2);
+                string text = JavaStringMethods.substring(s, j, num2);
                 if (entityToChar.containsKey(text)) {
                     char value = entityToChar.get(text);
                     stringBuilder.Append(value);
@@ -333,7 +333,7 @@ internal class HtmlEntityUtil {
                 }
             }
         }
-        return zYuZ.toString(stringBuilder);
+        return JavaStringMethods.toString(stringBuilder);
     }
 
     /// <summary>
@@ -343,10 +343,10 @@ internal class HtmlEntityUtil {
     /// </summary>
     public static string ProcessHTML4EntityReverse(string s) {
         System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
-        int i = zYuZ.length(s);
+        int i = JavaStringMethods.length(s);
         int j = 0;
         while (j < i) {
-            char c = zYuZ.charAt(s, j);
+            char c = JavaStringMethods.charAt(s, j);
             if (charToEntity.containsKey(c)) {
                 string value = charToEntity.get(c);
                 stringBuilder.Append('&');
@@ -357,7 +357,7 @@ internal class HtmlEntityUtil {
             }
             j++;
         }
-        return zYuZ.toString(stringBuilder);
+        return JavaStringMethods.toString(stringBuilder);
     }
 
     /// <summary>
@@ -365,13 +365,13 @@ internal class HtmlEntityUtil {
     /// gives. The cast to char keeps only the low 16 bits, so the result is always one UTF-16 unit.
     /// </summary>
     private static string IOZDataSource_convertExtendHangul(string s) {
-        if (zYuZ.equals(s, "")) {
+        if (JavaStringMethods.equals(s, "")) {
             return "";
         }
-        int i = zYuZ.length(s);
+        int i = JavaStringMethods.length(s);
         System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
         char[] charArray = new char[i];
-        zYuZ.getChars(s, 0, i, charArray, 0);
+        JavaStringMethods.getChars(s, 0, i, charArray, 0);
 
         int num = 0;
         int num2 = 0;
@@ -391,7 +391,7 @@ internal class HtmlEntityUtil {
                 }
                 // "&#;" with no digits appends nothing for that pair.
                 if (j < num2) {
-                    int num3 = zyuZ._ttoi(zYuZ.substring(s, j, num2));
+                    int num3 = zyuZ._ttoi(JavaStringMethods.substring(s, j, num2));
                     stringBuilder.Append((char)num3);
                 }
             } else {
@@ -399,7 +399,7 @@ internal class HtmlEntityUtil {
                 break;
             }
         }
-        return zYuZ.toString(stringBuilder);
+        return JavaStringMethods.toString(stringBuilder);
     }
 
     /// <summary>
@@ -415,17 +415,17 @@ internal class HtmlEntityUtil {
         string s = text;
         // Only leading CR and LF are removed. A leading space or tab survives and is later
         // collapsed to a single space. For example "\r\n a\t\tb" becomes " a b".
-        while (zYuZ.charAt(s, 0) == '\n' || zYuZ.charAt(s, 0) == '\r') {
+        while (JavaStringMethods.charAt(s, 0) == '\n' || JavaStringMethods.charAt(s, 0) == '\r') {
             s = zyuZ.substr(s, 1);
             // Input made only of line breaks ends here as "", so charAt never runs on an empty
             // string.
-            if (zYuZ.length(s) == 0) {
+            if (JavaStringMethods.length(s) == 0) {
                 return "";
             }
         }
         s = System.Text.RegularExpressions.Regex.Replace(s, WhitespacePattern, " ");
         // Input that was only whitespace collapses to exactly one space and is reported as empty.
-        if (zYuZ.equals(s, " ")) {
+        if (JavaStringMethods.equals(s, " ")) {
             return "";
         }
         s = IOZDataSource_convertExtendHangul(s);
@@ -439,9 +439,9 @@ internal class HtmlEntityUtil {
     /// gives -1. An unterminated literal gives len - start.
     /// </summary>
     public static int readLiterelLength(string src, int start) {
-        int len = zYuZ.length(src);
+        int len = JavaStringMethods.length(src);
         int index = start;
-        char c = zYuZ.charAt(src, index);
+        char c = JavaStringMethods.charAt(src, index);
         index++;
         char c2;
         if (c == '"' || c == '\'') {
@@ -449,11 +449,11 @@ internal class HtmlEntityUtil {
         } else {
             return -1;
         }
-        c = zYuZ.charAt(src, index);
+        c = JavaStringMethods.charAt(src, index);
         index++;
         // The closing quote must match the opening one, so "'a\"b'" reads as one literal.
         while (index < len && c != c2) {
-            c = zYuZ.charAt(src, index);
+            c = JavaStringMethods.charAt(src, index);
             index++;
         }
         return index - start;
@@ -467,9 +467,9 @@ internal class HtmlEntityUtil {
     /// </summary>
     public static string readLiterel(string src, int start) {
         zkBZ stringBuffer = new zkBZ();
-        int len = zYuZ.length(src);
+        int len = JavaStringMethods.length(src);
         int index = start;
-        char c = zYuZ.charAt(src, index);
+        char c = JavaStringMethods.charAt(src, index);
         index++;
         char c2;
         if (c == '"' || c == '\'') {
@@ -477,9 +477,9 @@ internal class HtmlEntityUtil {
         } else {
             return "";
         }
-        c = zYuZ.charAt(src, index);
+        c = JavaStringMethods.charAt(src, index);
         while (index < len && c != c2) {
-            c = zYuZ.charAt(src, index);
+            c = JavaStringMethods.charAt(src, index);
             if (c == c2) {
                 break;
             }

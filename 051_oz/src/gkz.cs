@@ -99,7 +99,7 @@ using common.io;
             this.category = c;
             // A null caption and an empty caption are treated alike; both are stored as "" with
             // captionNull set, so getCaption returns null for either.
-            if(cap == null || zYuZ.equals(cap, "")){
+            if(cap == null || JavaStringMethods.equals(cap, "")){
                 this.caption = "";
                 this.captionNull = true;
             }else{
@@ -141,7 +141,7 @@ using common.io;
 
         public string getToolTip() {
             // A non-empty script caption always wins over every other tooltip source.
-            if (scriptCaption == null || zYuZ.equals(scriptCaption, "")) {
+            if (scriptCaption == null || JavaStringMethods.equals(scriptCaption, "")) {
                 // A null caption comes back here as "", not null.
                 if (tooltipSameAsDataLabel) {
                     return caption;
@@ -156,19 +156,19 @@ using common.io;
                 rowPosition.toString(ref c1);
                 // Empty parts are left out, so a point with only a category shows just the
                 // category.
-                if (zYuZ.equals(category, "")) {
-                    if (zYuZ.equals(r1, "")) {
+                if (JavaStringMethods.equals(category, "")) {
+                    if (JavaStringMethods.equals(r1, "")) {
                         return c1;
                     }else {
                         return r1 + "\n" + c1;
                     }
                 }else {
-                    if (zYuZ.equals(r1, "")) {
-                        if(zYuZ.equals(c1, ""))
+                    if (JavaStringMethods.equals(r1, "")) {
+                        if(JavaStringMethods.equals(c1, ""))
                             return category;
                         return c1 + "\n" + category;
                     }else {
-                        if(zYuZ.equals(c1, ""))
+                        if(JavaStringMethods.equals(c1, ""))
                             return r1 + "\n" + category;
                         return r1 + "\n" + c1 + "\n" + category;
                     }
@@ -270,7 +270,7 @@ using common.io;
         public void writeMe(CJDataOutputStream os,  int version) {
             os.writeInt(size);
             for(int a = 0; a < size; a++){
-                if(zYuZ.equals(keys.get(a), "")){
+                if(JavaStringMethods.equals(keys.get(a), "")){
                     os.writeBoolean(false);
                 }else{
                     os.writeBoolean(true);

@@ -16,7 +16,7 @@ using Colors = System.Windows.Media.Colors;
          /// stream. Each version block reads its fields only when the stored version is at least
          /// its threshold; otherwise it assigns a fixed default and reads nothing.
          /// </summary>
-         public z5lZ(z4mZ template, oz.client.util.TimeZone tz, zbmZ p, common.io.CJDataInputStream ins, int version)
+         public z5lZ(z4mZ template, oz.client.util.TimeZone tz, OZContainer p, common.io.CJDataInputStream ins, int version)
  
          {
  
@@ -1331,14 +1331,14 @@ using Colors = System.Windows.Media.Colors;
  
  
          /// <summary>
-         /// A copy with no zbmZ argument. It passes a null cast to zbmZ so the right overload is
+         /// A copy with no OZContainer argument. It passes a null cast to OZContainer so the right overload is
          /// chosen.
          /// </summary>
          public z5lZ Clone()
  
          {
  
-            return Clone((zbmZ)null);
+            return Clone((OZContainer)null);
  
          }
  
@@ -1348,7 +1348,7 @@ using Colors = System.Windows.Media.Colors;
          /// The copy is built through a constructor that takes the source object and p, not by
          /// rereading any stream.
          /// </summary>
-         public z5lZ Clone(zbmZ p)
+         public z5lZ Clone(OZContainer p)
  
          {
  

@@ -690,7 +690,7 @@ internal class zCCZ : zUCZ
 
     public bool setFontName(string value)
     {
-        if (zYuZ.equals(xSjbQ, value))
+        if (JavaStringMethods.equals(xSjbQ, value))
         {
             return false;
         }
@@ -811,7 +811,7 @@ internal abstract class zICZ
     /// </summary>
     public static void writeString(zRnZ stream, string str)
     {
-        int nSize = zYuZ.length(str);
+        int nSize = JavaStringMethods.length(str);
         byte[] pBuf = zyuZ.StringToWString(str);
         zICZ.writeInt(stream, nSize);
         stream.Write(pBuf, 0, nSize * 2);
@@ -1312,9 +1312,9 @@ internal class zJCZ
     protected bool readFirstChar(ref char result)
     {
         int pos = xr3bQ;
-        while (pos < zYuZ.length(xfAdQ))
+        while (pos < JavaStringMethods.length(xfAdQ))
         {
-            char c = zYuZ.charAt(xfAdQ, pos++);
+            char c = JavaStringMethods.charAt(xfAdQ, pos++);
             if (!__isspace(c) && c != ',')
             {
                 xr3bQ = pos;
@@ -1331,9 +1331,9 @@ internal class zJCZ
     protected bool peekFirstChar(ref char result)
     {
         int pos = xr3bQ;
-        while (pos < zYuZ.length(xfAdQ))
+        while (pos < JavaStringMethods.length(xfAdQ))
         {
-            char c = zYuZ.charAt(xfAdQ, pos++);
+            char c = JavaStringMethods.charAt(xfAdQ, pos++);
             if (!__isspace(c) && c != ',')
             {
                 result = c;

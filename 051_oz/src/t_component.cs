@@ -52,7 +52,7 @@ internal class T_Component : z3mZ, zVlZ {
 	public double xzTbQ;
 	public bool xCTbQ;
 
-	public T_Component(zbmZ p) : base(p) {
+	public T_Component(OZContainer p) : base(p) {
 		setType(42);
 
 		// Starts as I_NONE; BINDTYPE takes any integer, unchecked against the I_XXX values.
@@ -74,7 +74,7 @@ internal class T_Component : z3mZ, zVlZ {
 	/// Copies every field, including height_first and height_other, so a clone keeps the user
 	/// heights.
 	/// </summary>
-	public T_Component(T_Component comp, zbmZ p) : base(comp, p) {
+	public T_Component(T_Component comp, OZContainer p) : base(comp, p) {
 		bind_type = comp.bind_type;
 		is_child = comp.is_child;
 		vgap = comp.vgap;
@@ -90,7 +90,7 @@ internal class T_Component : z3mZ, zVlZ {
 
 		has_large_bundle = comp.has_large_bundle;
 	}
-	public override z9lZ Clone(zbmZ p) {
+	public override OZCBaseComponent Clone(OZContainer p) {
 		T_Component t = new T_Component(this, p);
 		return t;
 	}
@@ -119,11 +119,11 @@ internal class T_Component : z3mZ, zVlZ {
 		// Base attributes win; only names the base rejects reach the keys below.
 		if (base.setAttr(name, v)) {
 			return true;
-		} else if (zYuZ.equals(name, "BINDTYPE")) {
+		} else if (JavaStringMethods.equals(name, "BINDTYPE")) {
 			bind_type = zyuZ._ttoi(v);
-		} else if (zYuZ.equals(name, "HGAP")) {
+		} else if (JavaStringMethods.equals(name, "HGAP")) {
 			hgap = zyuZ._ttof(v);
-		} else if (zYuZ.equals(name, "VGAP")) {
+		} else if (JavaStringMethods.equals(name, "VGAP")) {
 			vgap = zyuZ._ttof(v);
 		} else if (zyuZ.CompareNoCase(name, "FIXEDPOSITION") == 0) {
 			fixed_position = zyuZ.CompareNoCase(v, "true") == 0;

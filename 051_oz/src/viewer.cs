@@ -108,7 +108,7 @@ internal class zNvZ : zGxZ {
                         } catch (zaiZ ex) {
                             throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + zYuZ.getMessage(ex));
+                            throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + JavaStringMethods.getMessage(ex));
                         }
                         return;
                     }   else {
@@ -125,11 +125,11 @@ internal class zNvZ : zGxZ {
 
                 zoxZ calculator = new zoxZ(xgbQ.xmjbQ, xgbQ.xzcbQ.XDYq());
                 // The calculator's parent is the component's owner when it has one; otherwise the
-                // component itself, if it is a zbmZ. If neither applies, no parent is set.
+                // component itself, if it is a OZContainer. If neither applies, no parent is set.
                 if (xgbQ.xzcbQ.getOwner() != null) {
                     calculator.setParent(xgbQ.xzcbQ.getOwner());
-                } else if (xgbQ.xzcbQ is zbmZ) {
-                    calculator.setParent((zbmZ) ((object) xgbQ.xzcbQ));
+                } else if (xgbQ.xzcbQ is OZContainer) {
+                    calculator.setParent((OZContainer) ((object) xgbQ.xzcbQ));
                 }
 
                 // Indices are reset here because the design-mode branch returns earlier and never
@@ -155,7 +155,7 @@ internal class zNvZ : zGxZ {
                 } catch (zaiZ ex) {
                     throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + zYuZ.getMessage(ex));
+                    throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + JavaStringMethods.getMessage(ex));
                 }
             }   else {
                     // Group functions need a current component (xzcbQ), because the calculator is
@@ -202,7 +202,7 @@ internal class zOvZ : zGxZ {
                         // reported even without a dataset; the argument is read from the stack top
                         // without popping it.
                         if (xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1) is string)  {
-                            argument = zYuZ.toString(xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1));
+                            argument = JavaStringMethods.toString(xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1));
                         }   else {
                            throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: argument must be string!");
                         }
@@ -216,7 +216,7 @@ internal class zOvZ : zGxZ {
                         } catch (zaiZ ex) {
                             throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + zYuZ.getMessage(ex));
+                            throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + JavaStringMethods.getMessage(ex));
                         }
                         return;
                     }   else {
@@ -230,8 +230,8 @@ internal class zOvZ : zGxZ {
                 zoxZ calculator = new zoxZ(xgbQ.xmjbQ, xgbQ.xzcbQ.XDYq());
                 if (xgbQ.xzcbQ.getOwner() != null) {
                     calculator.setParent(xgbQ.xzcbQ.getOwner());
-                } else if (xgbQ.xzcbQ is zbmZ) {
-                    calculator.setParent((zbmZ) ((object) xgbQ.xzcbQ));
+                } else if (xgbQ.xzcbQ is OZContainer) {
+                    calculator.setParent((OZContainer) ((object) xgbQ.xzcbQ));
                 }
                 // Resets the value read in design mode; this path interprets the child again to
                 // obtain a fresh argument.
@@ -241,7 +241,7 @@ internal class zOvZ : zGxZ {
                 // The argument is peeked, not popped, so it remains on the stack under the
                 // frequency result appended next.
                 if (xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1) is string)  {
-                    argument = zYuZ.toString( xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1) );
+                    argument = JavaStringMethods.toString( xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1) );
                 }   else {
                    throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: argument must be string!");
                 }
@@ -253,7 +253,7 @@ internal class zOvZ : zGxZ {
                 } catch (zaiZ ex) {
                     throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + zYuZ.getMessage(ex));
+                    throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + JavaStringMethods.getMessage(ex));
                 }
             }   else {
                     throw new zzxZ(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, dbfreq ...) can be called only in OZ Component.");
@@ -309,7 +309,7 @@ internal class zPvZ : zGxZ {
                         } catch (zaiZ ex) {
                             throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + zYuZ.getMessage(ex));
+                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + JavaStringMethods.getMessage(ex));
                         }
                         return;
                     }   else {
@@ -323,8 +323,8 @@ internal class zPvZ : zGxZ {
                 zoxZ calculator = new zoxZ(xgbQ.xmjbQ, xgbQ.xzcbQ.XDYq());
                 if (xgbQ.xzcbQ.getOwner() != null) {
                     calculator.setParent(xgbQ.xzcbQ.getOwner());
-                } else if (xgbQ.xzcbQ is zbmZ) {
-                    calculator.setParent((zbmZ) ((object) xgbQ.xzcbQ));
+                } else if (xgbQ.xzcbQ is OZContainer) {
+                    calculator.setParent((OZContainer) ((object) xgbQ.xzcbQ));
                 }
 
                 startIndex = -1;
@@ -346,7 +346,7 @@ internal class zPvZ : zGxZ {
                 } catch (zaiZ ex) {
                     throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + zYuZ.getMessage(ex));
+                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + JavaStringMethods.getMessage(ex));
                 }
             }   else {
                     throw new zzxZ(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, ... etc) can be called only in OZ Component.");
@@ -403,7 +403,7 @@ internal class zQvZ : zGxZ {
                         } catch (zaiZ ex) {
                             throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + zYuZ.getMessage(ex));
+                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + JavaStringMethods.getMessage(ex));
                         }
                         return;
                     }
@@ -418,8 +418,8 @@ internal class zQvZ : zGxZ {
                 zoxZ calculator = new zoxZ(xgbQ.xmjbQ, xgbQ.xzcbQ.XDYq());
                 if (xgbQ.xzcbQ.getOwner() != null) {
                     calculator.setParent(xgbQ.xzcbQ.getOwner());
-                } else if (xgbQ.xzcbQ is zbmZ) {
-                    calculator.setParent((zbmZ) ((object) xgbQ.xzcbQ));
+                } else if (xgbQ.xzcbQ is OZContainer) {
+                    calculator.setParent((OZContainer) ((object) xgbQ.xzcbQ));
                 }
 
                 startIndex = -1;
@@ -441,7 +441,7 @@ internal class zQvZ : zGxZ {
                 } catch (zaiZ ex) {
                     throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + zYuZ.getMessage(ex));
+                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + JavaStringMethods.getMessage(ex));
                 }
             }   else {
                 throw new zzxZ(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, ... etc) can be called only in OZ Component.");

@@ -30,7 +30,7 @@ class zwwZ : zGxZ
         string value2;
         if (value is string)
         {
-            value2 = zYuZ.toString((string)value);
+            value2 = JavaStringMethods.toString((string)value);
         }
         else
         {
@@ -102,7 +102,7 @@ class zCwZ : zGxZ
         string event_name;
         if (value1 is string)
         {
-            event_name = zYuZ.toString((string)value1);
+            event_name = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -111,7 +111,7 @@ class zCwZ : zGxZ
         string event_function_name;
         if (value2 is string)
         {
-            event_function_name = zYuZ.toString((string)value2);
+            event_function_name = JavaStringMethods.toString((string)value2);
         }
         else
         {
@@ -140,7 +140,7 @@ class zDwZ : zGxZ
         string event_exec;
         if (value1 is string)
         {
-            event_exec = zYuZ.toString((string)value1);
+            event_exec = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -149,7 +149,7 @@ class zDwZ : zGxZ
         string event_param;
         if (value2 is string)
         {
-            event_param = zYuZ.toString((string)value2);
+            event_param = JavaStringMethods.toString((string)value2);
         }
         else
         {
@@ -175,7 +175,7 @@ class zEwZ : zGxZ
         string name;
         if (value1 is string)
         {
-            name = zYuZ.toString((string)value1);
+            name = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -184,7 +184,7 @@ class zEwZ : zGxZ
         string value;
         if (value2 is string)
         {
-            value = zYuZ.toString((string)value2);
+            value = JavaStringMethods.toString((string)value2);
         }
         else
         {
@@ -215,7 +215,7 @@ class zFwZ : zGxZ
         string name;
         if (value1 is string)
         {
-            name = zYuZ.toString((string)value1);
+            name = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -224,7 +224,7 @@ class zFwZ : zGxZ
         string value;
         if (value2 is string)
         {
-            value = zYuZ.toString((string)value2);
+            value = JavaStringMethods.toString((string)value2);
         }
         else
         {
@@ -257,7 +257,7 @@ class zGwZ : zGxZ
         string url;
         if (value1 is string)
         {
-            url = zYuZ.toString((string)value1);
+            url = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -266,7 +266,7 @@ class zGwZ : zGxZ
         string data;
         if (value2 is string)
         {
-            data = zYuZ.toString((string)value2);
+            data = JavaStringMethods.toString((string)value2);
         }
         else
         {
@@ -275,7 +275,7 @@ class zGwZ : zGxZ
         string target;
         if (value3 is string)
         {
-            target = zYuZ.toString((string)value3);
+            target = JavaStringMethods.toString((string)value3);
         }
         else
         {
@@ -302,7 +302,7 @@ class zHwZ : zGxZ
         string class_name;
         if (value1 is string)
         {
-            class_name = zYuZ.toString((string)value1);
+            class_name = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -311,7 +311,7 @@ class zHwZ : zGxZ
         string source_name;
         if (value2 is string)
         {
-            source_name = zYuZ.toString((string)value2);
+            source_name = JavaStringMethods.toString((string)value2);
         }
         else
         {
@@ -340,7 +340,7 @@ class zIwZ : zGxZ
         string server_name;
         if (value1 is string)
         {
-            server_name = zYuZ.toString((string)value1);
+            server_name = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -359,7 +359,7 @@ class zIwZ : zGxZ
         string servlet_name;
         if (value3 is string)
         {
-            servlet_name = zYuZ.toString((string)value3);
+            servlet_name = JavaStringMethods.toString((string)value3);
         }
         else
         {
@@ -386,7 +386,7 @@ class zJwZ : zGxZ
         string server_name;
         if (value1 is string)
         {
-            server_name = zYuZ.toString((string)value1);
+            server_name = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -395,7 +395,7 @@ class zJwZ : zGxZ
         string servlet_name;
         if (value2 is string)
         {
-            servlet_name = zYuZ.toString((string)value2);
+            servlet_name = JavaStringMethods.toString((string)value2);
         }
         else
         {
@@ -421,7 +421,7 @@ class zKwZ : zGxZ
         string toc_name;
         if (value1 is string)
         {
-            toc_name = zYuZ.toString((string)value1);
+            toc_name = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -448,7 +448,7 @@ class zLwZ : zGxZ
         string url;
         if (value1 is string)
         {
-            url = zYuZ.toString((string)value1);
+            url = JavaStringMethods.toString((string)value1);
         }
         else
         {
@@ -457,7 +457,7 @@ class zLwZ : zGxZ
         string target;
         if (value2 is string)
         {
-            target = zYuZ.toString((string)value2);
+            target = JavaStringMethods.toString((string)value2);
         }
         else
         {
@@ -478,9 +478,9 @@ class zMwZ : zGxZ
 
         try
         {
-            // The cast is inside the try, so an item that is not a zSmZ ends in the generic
+            // The cast is inside the try, so an item that is not a LabelComponent ends in the generic
             // "Unknown Exception" error.
-            zSmZ comp = (zSmZ)xgbQ.xzcbQ;
+            LabelComponent comp = (LabelComponent)xgbQ.xzcbQ;
             comp.Xxdbq();
         }
         catch (zZhZ ex)
@@ -502,7 +502,7 @@ class zMwZ : zGxZ
                     || (xgbQ.xzcbQ.getOwner().getType() == 21 /* TYPE_COLUMNITEM */ && ((OZBand)xgbQ.xzcbQ.getOwner()).XXKq())
                     || (xgbQ.xzcbQ.getOwner().getType() == 14 /* TYPE_CROSSITEM */ && ((OZBand)xgbQ.xzcbQ.getOwner()).XXKq()))
                 {
-                    ((zSmZ)xgbQ.xzcbQ).setCaption("");
+                    ((LabelComponent)xgbQ.xzcbQ).setCaption("");
                 }
             }
         }
@@ -524,7 +524,7 @@ class zNwZ : zGxZ
         object value = xgbQ.xn8cQ.pop();
         if (value is string)
         {
-            // The raw string is stored without zYuZ.toString, unlike the link commands.
+            // The raw string is stored without JavaStringMethods.toString, unlike the link commands.
             xgbQ.xD8cQ = (string)value;
             return;
         }
@@ -617,23 +617,23 @@ class zPwZ : zGxZ
         return 0;
     }
 
-    public static int getcolor(z9lZ comp, int line, int column, string value)
+    public static int getcolor(OZCBaseComponent comp, int line, int column, string value)
     {
         // Null or empty text is rejected here because the first character chooses the format
         // below.
-        if (value == null || zYuZ.length(value) == 0)
+        if (value == null || JavaStringMethods.length(value) == 0)
         {
             throw new zzxZ(line, column, 2, comp.XCYq() + ":setattr(\"fgcolor\",...) : illigal color string: " + value);
         }
 
         int color;
-        switch (zYuZ.charAt(value, 0))
+        switch (JavaStringMethods.charAt(value, 0))
         {
             case '#':
                 // string #RRGGBB
-                color = zyuZ.RGB(hex2int(zYuZ.charAt(value, 1)) * 16 + hex2int(zYuZ.charAt(value, 2)),/* red */
-                                     hex2int(zYuZ.charAt(value, 3)) * 16 + hex2int(zYuZ.charAt(value, 4)),/* green */
-                                     hex2int(zYuZ.charAt(value, 5)) * 16 + hex2int(zYuZ.charAt(value, 6))); /* blue */
+                color = zyuZ.RGB(hex2int(JavaStringMethods.charAt(value, 1)) * 16 + hex2int(JavaStringMethods.charAt(value, 2)),/* red */
+                                     hex2int(JavaStringMethods.charAt(value, 3)) * 16 + hex2int(JavaStringMethods.charAt(value, 4)),/* green */
+                                     hex2int(JavaStringMethods.charAt(value, 5)) * 16 + hex2int(JavaStringMethods.charAt(value, 6))); /* blue */
                 break;
             case '$':
                 // integer string $R,G,B
@@ -642,8 +642,8 @@ class zPwZ : zGxZ
                 int index2;
                 // "$R,G,B" splits on the first two commas. For "$10,20,30", index is 3 and red is
                 // "10", index2 is 6 and green is "20", and blue is everything after that, "30".
-                red = zyuZ._tcstoi(zYuZ.substring(value, 1, index = value.IndexOf(",")));
-                green = zyuZ._tcstoi(zYuZ.substring(value, index + 1, index2 = value.IndexOf(",", index + 1)));
+                red = zyuZ._tcstoi(JavaStringMethods.substring(value, 1, index = value.IndexOf(",")));
+                green = zyuZ._tcstoi(JavaStringMethods.substring(value, index + 1, index2 = value.IndexOf(",", index + 1)));
                 blue = zyuZ._tcstoi(value.Substring(index2 + 1));
                 color = zyuZ.RGB(red, green, blue);
                 break;
@@ -653,18 +653,18 @@ class zPwZ : zGxZ
         return color;
     }
 
-    public static void setattr(zAxZ parser, z9lZ comp,
+    public static void setattr(zAxZ parser, OZCBaseComponent comp,
                  string attr,
                  string value,
                  int line, int column)
     {
         // A false return means the tag is unknown. It is both reported and thrown, so the script
         // stops here.
-        if (comp.setAttr(zYuZ.toString(attr), zYuZ.toString(value)) == false)
+        if (comp.setAttr(JavaStringMethods.toString(attr), JavaStringMethods.toString(value)) == false)
         {
             // fallback for unknown attribute
-            zyuZ.SEND_ERROR(comp.XCYq() + ":setuserattr[0]: unknown attribute tag: [" + zYuZ.toString(attr) + "]");
-            throw new zzxZ(line, column, 2, comp.XCYq() + ":setuserattr[0]: unknown attribute tag: [" + zYuZ.toString(attr) + "]");
+            zyuZ.SEND_ERROR(comp.XCYq() + ":setuserattr[0]: unknown attribute tag: [" + JavaStringMethods.toString(attr) + "]");
+            throw new zzxZ(line, column, 2, comp.XCYq() + ":setuserattr[0]: unknown attribute tag: [" + JavaStringMethods.toString(attr) + "]");
         }
     }
 
@@ -675,18 +675,18 @@ class zPwZ : zGxZ
         object value = xgbQ.xn8cQ.pop();
         if (value is string)
         {
-            string value2 = zYuZ.toString((string)value);
-            string attr2 = zYuZ.toString(xv7cQ).ToLower();
+            string value2 = JavaStringMethods.toString((string)value);
+            string attr2 = JavaStringMethods.toString(xv7cQ).ToLower();
             // Only attributes whose lower-cased name contains "color" are converted, and only when
             // the value starts with '#' or '$'. An empty value or any other form reaches setAttr
             // unchanged.
-            if (attr2.IndexOf("color") >= 0 && zYuZ.length(value2) > 0)
+            if (attr2.IndexOf("color") >= 0 && JavaStringMethods.length(value2) > 0)
             {
-                if ((zYuZ.charAt(value2, 0) == '#') || (zYuZ.charAt(value2, 0) == '$'))
+                if ((JavaStringMethods.charAt(value2, 0) == '#') || (JavaStringMethods.charAt(value2, 0) == '$'))
                 {
                     // The parsed colour is passed on as the decimal text of RGBtoi's result, not
                     // as the original string.
-                    value2 = zYuZ._toString<int>(
+                    value2 = JavaStringMethods._toString<int>(
                                   zyuZ.RGBtoi(
                                     getcolor(xgbQ.xzcbQ, xlQ, xe8cQ, value2)
                                           )
@@ -758,12 +758,12 @@ class zSwZ : zGxZ
                 int index = ((zwxZ)value1).intValue();
                 // An out-of-range index is reported and yields "" instead of throwing, so the
                 // script keeps running. getchar("abc", 1) pushes "b".
-                if (index < 0 || index >= zYuZ.length((string)value0)) {
+                if (index < 0 || index >= JavaStringMethods.length((string)value0)) {
                     zyuZ.SEND_ERROR(xgbQ.xqQ + "ERROR: getchar: index out of bound.");
                     xgbQ.xn8cQ.push("");
                     return;
                 }
-                xgbQ.xn8cQ.push(zYuZ.substring((string)value0, index, index + 1));
+                xgbQ.xn8cQ.push(JavaStringMethods.substring((string)value0, index, index + 1));
                 return;
             }
             else
@@ -801,7 +801,7 @@ class zTwZ : zGxZ
                 {
                     int index = ((zwxZ)value1).intValue();
                     // As in getchar, a bad index is reported and pushes "" rather than throwing.
-                    if (index < 0 || index >= zYuZ.length((string)value0)) {
+                    if (index < 0 || index >= JavaStringMethods.length((string)value0)) {
                         zyuZ.SEND_ERROR(xgbQ.xqQ + "ERROR: setchar: index out of bound.");
                         xgbQ.xn8cQ.push("");
                         return;

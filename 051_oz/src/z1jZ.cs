@@ -434,7 +434,7 @@ internal class z1jZ : zXjZ
             if (( xlmbQ.XzQq()) == 3) // Time axis
             {
                 ( xLabelTemplate).setWidth(XIncrement * xNum);
-                if (zYuZ.equals(( xLabelTemplate).getPattern(), "STRING"))
+                if (JavaStringMethods.equals(( xLabelTemplate).getPattern(), "STRING"))
                 {
                     ( xLabelTemplate).setPattern("d_yyyy-MM-dd");
                 }

@@ -30,20 +30,20 @@ internal class z1lZ
     public string XVLq() { return "true"; }
     public string X8Lq() { return "true"; }
 
-    public z4iZ XLLq() { return new z4iZ(1d / 8); }
-    public z4iZ XNLq() { return new z4iZ(1d / 8); }
-    public z4iZ XMLq() { return new z4iZ(1d / 8); }
-    public z4iZ XKLq() { return new z4iZ(1d / 8); }
+    public OZBorderThick XLLq() { return new OZBorderThick(1d / 8); }
+    public OZBorderThick XNLq() { return new OZBorderThick(1d / 8); }
+    public OZBorderThick XMLq() { return new OZBorderThick(1d / 8); }
+    public OZBorderThick XKLq() { return new OZBorderThick(1d / 8); }
 
     public z2iZ X2Lq() { return z2iZ.XFCq(); }
     public z2iZ X3Lq() { return z2iZ.XFCq(); }
     public z2iZ X1Lq() { return z2iZ.XFCq(); }
     public z2iZ XZLq() { return z2iZ.XFCq(); }
 
-    public zZiZ XBLq() { return new zZiZ(""); }
-    public zZiZ XGLq() { return new zZiZ(""); }
-    public zZiZ XHLq() { return new zZiZ(""); }
-    public zZiZ XALq() { return new zZiZ(""); }
+    public OZStrokeDash XBLq() { return new OZStrokeDash(""); }
+    public OZStrokeDash XGLq() { return new OZStrokeDash(""); }
+    public OZStrokeDash XHLq() { return new OZStrokeDash(""); }
+    public OZStrokeDash XALq() { return new OZStrokeDash(""); }
 
     public double XDLq() { return double.NaN; }
     public double XFLq() { return double.NaN; }

@@ -98,7 +98,7 @@ internal class z2hZ : z4hZ
 		{
 			return 0.0;
 		}
-		return zyuZ._ttof(zYuZ.toString(GetValue(gds, index)));
+		return zyuZ._ttof(JavaStringMethods.toString(GetValue(gds, index)));
 	}
 
 	public override int getInt(int gds, int index)
@@ -107,7 +107,7 @@ internal class z2hZ : z4hZ
 		{
 			return 0;
 		}
-		return zyuZ._ttoi(zYuZ.toString(GetValue(gds, index)));
+		return zyuZ._ttoi(JavaStringMethods.toString(GetValue(gds, index)));
 	}
 
 	public override string getString(int gds, int index)
@@ -117,7 +117,7 @@ internal class z2hZ : z4hZ
 			// An unknown field reads as a single space, as in the system source.
 			return " ";
 		}
-		return zYuZ.toString(GetValue(gds, index));
+		return JavaStringMethods.toString(GetValue(gds, index));
 	}
 
 	public override string getFieldName(int index)
@@ -164,7 +164,7 @@ internal class z2hZ : z4hZ
 	{
 		for (int i = 0; i < m_maxField; i++)
 		{
-			if (zYuZ.equals(colName, cols.GetAt(i).getFieldName()))
+			if (JavaStringMethods.equals(colName, cols.GetAt(i).getFieldName()))
 			{
 				return i;
 			}
@@ -300,7 +300,7 @@ internal class z2hZ : z4hZ
 		{
 			return (decimal?)0;
 		}
-		return zyuZ._ttom(zYuZ.toString(GetValue(gds, index)));
+		return zyuZ._ttom(JavaStringMethods.toString(GetValue(gds, index)));
 	}
 
 	public override int getHCGroupIndex()

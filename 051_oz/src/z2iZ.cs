@@ -24,7 +24,7 @@ internal class z2iZ
 
     public z2iZ(string text)
     {
-        double[] values = zZiZ.s_parseNumbers(text);
+        double[] values = OZStrokeDash.s_parseNumbers(text);
         m_width = values.Length > 0 ? values[0] : 0.0;
         m_height = values.Length > 1 ? values[1] : m_width;
     }
@@ -57,9 +57,9 @@ internal class z2iZ
     {
         if (m_width == m_height)
         {
-            return zZiZ.s_number(m_width);
+            return OZStrokeDash.s_number(m_width);
         }
-        return zZiZ.s_number(m_width) + " " + zZiZ.s_number(m_height);
+        return OZStrokeDash.s_number(m_width) + " " + OZStrokeDash.s_number(m_height);
     }
 
     public void writeMe(CJDataOutputStream os, int version)

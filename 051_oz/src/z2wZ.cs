@@ -32,14 +32,14 @@ internal class z2wZ : zGxZ
     /// </summary>
     public static int indexOf(string src, string dst, int s)
     {
-        while (s <= (zYuZ.length(src) - zYuZ.length(dst)))
+        while (s <= (JavaStringMethods.length(src) - JavaStringMethods.length(dst)))
         {
             int n = 0;
-            for (; n < zYuZ.length(dst); n++)
+            for (; n < JavaStringMethods.length(dst); n++)
             {
-                if (zYuZ.charAt(src, n + s) != zYuZ.charAt(dst, n)) { s++; break; }
+                if (JavaStringMethods.charAt(src, n + s) != JavaStringMethods.charAt(dst, n)) { s++; break; }
             }
-            if (n == zYuZ.length(dst))
+            if (n == JavaStringMethods.length(dst))
             {
                 return s;
             }

@@ -1,4 +1,4 @@
-internal class z3lZ : z9lZ, zVlZ {
+internal class z3lZ : OZCBaseComponent, zVlZ {
 
     public const int xOubQ = 1;
 
@@ -48,7 +48,7 @@ internal class z3lZ : z9lZ, zVlZ {
     /// with type 6 and white as its colour. Frame lines are black, the fill is white, and clipping
     /// is on. The four string entries are set to "" so their getters have a value from the start.
     /// </summary>
-    public z3lZ(zbmZ p) : base(p) {
+    public z3lZ(OZContainer p) : base(p) {
         // xlmbQ must exist before the label loop below, because each label is created with it and
         // added to its list.
         xlmbQ = new z5lZ(xmjbQ, (this.xmjbQ.xUzbQ), p);
@@ -65,14 +65,14 @@ internal class z3lZ : z9lZ, zVlZ {
             }
         }
         setType(34);
-        setBorderTop(new z4iZ(1.0));
-        setBorderLeft(new z4iZ(1.0));
-        setBorderBottom(new z4iZ(1.0));
-        setBorderRight(new z4iZ(1.0));
-        setBorderDashTop(new zZiZ(""));
-        setBorderDashLeft(new zZiZ(""));
-        setBorderDashBottom(new zZiZ(""));
-        setBorderDashRight(new zZiZ(""));
+        setBorderTop(new OZBorderThick(1.0));
+        setBorderLeft(new OZBorderThick(1.0));
+        setBorderBottom(new OZBorderThick(1.0));
+        setBorderRight(new OZBorderThick(1.0));
+        setBorderDashTop(new OZStrokeDash(""));
+        setBorderDashLeft(new OZStrokeDash(""));
+        setBorderDashBottom(new OZStrokeDash(""));
+        setBorderDashRight(new OZStrokeDash(""));
         setBorderDashOffsetTop(double.NaN);
         setBorderDashOffsetLeft(double.NaN);
         setBorderDashOffsetBottom(double.NaN);
@@ -106,7 +106,7 @@ internal class z3lZ : z9lZ, zVlZ {
     /// Copy constructor used by Clone. xlmbQ is cloned for the new parent, so the copy gets its own
     /// labels. The data set reference itself is shared with the source.
     /// </summary>
-    public z3lZ(z3lZ comp, zbmZ p) : base(((z9lZ)comp), p) {
+    public z3lZ(z3lZ comp, OZContainer p) : base(((OZCBaseComponent)comp), p) {
         this.groupIndex = comp.groupIndex;
         this.dataSourceName = comp.dataSourceName;
         this.odiName = comp.odiName;
@@ -124,7 +124,7 @@ internal class z3lZ : z9lZ, zVlZ {
         labelLinkScript = comp.labelLinkScript;
     }
 
-    public override z9lZ Clone(zbmZ p) {
+    public override OZCBaseComponent Clone(OZContainer p) {
         z3lZ nc = new z3lZ(this, p);
         return nc;
     }
@@ -329,13 +329,13 @@ internal class z3lZ : z9lZ, zVlZ {
     /// <summary>
     /// Looks up a label by name, trying the current names before the older ones. The current list
     /// covers indexes 0 to 12. The older list covers only 0 to 10, so an older name can never reach
-    /// index 11 or 12. Matching goes through zYuZ.equals, and a name found in neither list returns
+    /// index 11 or 12. Matching goes through JavaStringMethods.equals, and a name found in neither list returns
     /// null.
     /// </summary>
     public z4lZ getLabelByName(string name) {
         int i = 0;
         for (; i < 13; i++) {
-            if (zYuZ.equals(name, labelNames[i])) {
+            if (JavaStringMethods.equals(name, labelNames[i])) {
                 return (z4lZ)xlmbQ.xTzbQ.GetAt(i);
             }
 
@@ -344,7 +344,7 @@ internal class z3lZ : z9lZ, zVlZ {
         // would index past the end of that array.
         i = 0;
         for (; i < 11; i++) {
-            if (zYuZ.equals(name, legacyLabelNames[i])) {
+            if (JavaStringMethods.equals(name, legacyLabelNames[i])) {
                 return (z4lZ)xlmbQ.xTzbQ.GetAt(i);
             }
 
@@ -382,7 +382,7 @@ internal class z3lZ : z9lZ, zVlZ {
     /// so the series always start from the group's first row and not from wherever an earlier pass
     /// stopped.
     /// </summary>
-    public OZList<OZList<z9lZ>> makeChartData(zXhZ ozds, int gds) {
+    public OZList<OZList<OZCBaseComponent>> makeChartData(zXhZ ozds, int gds) {
         // This compares references, not names. Two distinct data set objects with the same name
         // take the else branch.
         if (this.dataSource == ozds) {
@@ -394,7 +394,7 @@ internal class z3lZ : z9lZ, zVlZ {
                 dataSource.first(groupIndex);
             }
         }
-        OZList<OZList<z9lZ>> lv = null;
+        OZList<OZList<OZCBaseComponent>> lv = null;
         zTjZ builder = new zTjZ(this, xlmbQ);
         // The builder reads rows through the cursor placed above. Moving the rewind below this
         // call would build the series from the wrong rows.
@@ -437,7 +437,7 @@ internal class z3lZ : z9lZ, zVlZ {
     public override bool setAttr(string name, string v) {
         // Colour values are parsed as integers and passed through itoRGB before they are stored. A
         // value that does not parse goes through the same path as any other number.
-        if (zYuZ.equals(name, "FRAMECOLOR")) {
+        if (JavaStringMethods.equals(name, "FRAMECOLOR")) {
             int co = zyuZ.itoRGB(zyuZ._ttoi(v));
             setLeftLineColor(co);
             setRightLineColor(co);
@@ -447,28 +447,28 @@ internal class z3lZ : z9lZ, zVlZ {
         }
         if (base.setAttr(name, v)) return true;
         if (xlmbQ.setAttr(name, v)) return true;
-        if (zYuZ.equals(name, "DATASETNAME")) {
+        if (JavaStringMethods.equals(name, "DATASETNAME")) {
             dataSourceName = v;
         } else {
-            if (zYuZ.equals(name, "ODINAME")) {
+            if (JavaStringMethods.equals(name, "ODINAME")) {
                 setODIName(v);
             } else {
-                if (zYuZ.equals(name, "BGCOLOR")) {
+                if (JavaStringMethods.equals(name, "BGCOLOR")) {
                     setFillColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                 } else {
-                    if (zYuZ.equals(name, "FRAMECOLORLEFT")) {
+                    if (JavaStringMethods.equals(name, "FRAMECOLORLEFT")) {
                         setLeftLineColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                     } else {
-                        if (zYuZ.equals(name, "FRAMECOLORRIGHT")) {
+                        if (JavaStringMethods.equals(name, "FRAMECOLORRIGHT")) {
                             setRightLineColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                         } else {
-                            if (zYuZ.equals(name, "FRAMECOLORTOP")) {
+                            if (JavaStringMethods.equals(name, "FRAMECOLORTOP")) {
                                 setTopLineColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                             } else {
-                                if (zYuZ.equals(name, "FRAMECOLORBOTTOM")) {
+                                if (JavaStringMethods.equals(name, "FRAMECOLORBOTTOM")) {
                                     setBottomLineColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                                 } else {
-                                    if (zYuZ.equals(name, "CLIP")) {
+                                    if (JavaStringMethods.equals(name, "CLIP")) {
                                         // Only the text "true", in any letter case, turns clipping
                                         // on. Every other value, including an empty string, turns
                                         // it off.
@@ -476,28 +476,28 @@ internal class z3lZ : z9lZ, zVlZ {
                                     } else {
                                         // The pattern goes to both Y axis labels (7 and 12) and to
                                         // the data label (9).
-                                        if (zYuZ.equals(name, "PATTERN")) {
+                                        if (JavaStringMethods.equals(name, "PATTERN")) {
                                             getLabel(7).setPattern(v);
                                             getLabel(12).setPattern(v);
                                             getLabel(9).setPattern(v);
                                         } else {
                                             // One thickness value sets both the line thickness and
                                             // the point thickness.
-                                            if (zYuZ.equals(name, "lineThick")) {
+                                            if (JavaStringMethods.equals(name, "lineThick")) {
                                                 double t = zyuZ._ttof(v);
                                                 xlmbQ.setLineThick(t);
                                                 xlmbQ.setPointThick(t);
                                             } else {
-                                                if (zYuZ.equals(name, "chartTitleColor")) {
+                                                if (JavaStringMethods.equals(name, "chartTitleColor")) {
                                                     getLabel(0).setTextColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                                                 } else {
-                                                    if (zYuZ.equals(name, "bottomTitleColor")) {
+                                                    if (JavaStringMethods.equals(name, "bottomTitleColor")) {
                                                         getLabel(1).setTextColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                                                     } else {
-                                                        if (zYuZ.equals(name, "dataColor")) {
+                                                        if (JavaStringMethods.equals(name, "dataColor")) {
                                                             getLabel(9).setTextColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                                                         } else {
-                                                            if (zYuZ.equals(name, "SHOWEMPTYCHART")) {
+                                                            if (JavaStringMethods.equals(name, "SHOWEMPTYCHART")) {
                                                                 setShowEmptyChart((zyuZ.CompareNoCase(v, "true") == 0));
                                                             } else {
                                                                 // Unlike the other names, this one is matched
@@ -507,101 +507,101 @@ internal class z3lZ : z9lZ, zVlZ {
                                                                 if (zyuZ.CompareNoCase(name, "FIXEDPOSITION") == 0) {
                                                                     fixedPosition = (zyuZ.CompareNoCase(v, "true") == 0);
                                                                 } else {
-                                                                    if (zYuZ.equals(name, "chartTitleFontSIZE")) {
+                                                                    if (JavaStringMethods.equals(name, "chartTitleFontSIZE")) {
                                                                         getLabel(0).setFontSize(zyuZ._ttoi(v));
                                                                     } else {
-                                                                        if (zYuZ.equals(name, "chartTitleFontNAME")) {
+                                                                        if (JavaStringMethods.equals(name, "chartTitleFontNAME")) {
                                                                             getLabel(0).setFontName(v);
                                                                         } else {
-                                                                            if (zYuZ.equals(name, "chartTitleFontSTYLE")) {
+                                                                            if (JavaStringMethods.equals(name, "chartTitleFontSTYLE")) {
                                                                                 getLabel(0).setFontStyle(zyuZ._ttoi(v));
                                                                             } else {
-                                                                                if (zYuZ.equals(name, "legendFontSIZE")) {
+                                                                                if (JavaStringMethods.equals(name, "legendFontSIZE")) {
                                                                                     getLabel(8).setFontSize(zyuZ._ttoi(v));
                                                                                 } else {
-                                                                                    if (zYuZ.equals(name, "legendFontNAME")) {
+                                                                                    if (JavaStringMethods.equals(name, "legendFontNAME")) {
                                                                                         getLabel(8).setFontName(v);
                                                                                     } else {
-                                                                                        if (zYuZ.equals(name, "legendFontSTYLE")) {
+                                                                                        if (JavaStringMethods.equals(name, "legendFontSTYLE")) {
                                                                                             getLabel(8).setFontStyle(zyuZ._ttoi(v));
                                                                                         } else {
-                                                                                            if (zYuZ.equals(name, "bottomTitleFontSIZE")) {
+                                                                                            if (JavaStringMethods.equals(name, "bottomTitleFontSIZE")) {
                                                                                                 getLabel(1).setFontSize(zyuZ._ttoi(v));
                                                                                             } else {
-                                                                                                if (zYuZ.equals(name, "bottomTitleFontNAME")) {
+                                                                                                if (JavaStringMethods.equals(name, "bottomTitleFontNAME")) {
                                                                                                     getLabel(1).setFontName(v);
                                                                                                 } else {
-                                                                                                    if (zYuZ.equals(name, "bottomTitleFontSTYLE")) {
+                                                                                                    if (JavaStringMethods.equals(name, "bottomTitleFontSTYLE")) {
                                                                                                         getLabel(1).setFontStyle(zyuZ._ttoi(v));
                                                                                                     } else {
-                                                                                                        if (zYuZ.equals(name, "dataFontSIZE")) {
+                                                                                                        if (JavaStringMethods.equals(name, "dataFontSIZE")) {
                                                                                                             getLabel(9).setFontSize(zyuZ._ttoi(v));
                                                                                                         } else {
-                                                                                                            if (zYuZ.equals(name, "dataFontNAME")) {
+                                                                                                            if (JavaStringMethods.equals(name, "dataFontNAME")) {
                                                                                                                 getLabel(9).setFontName(v);
                                                                                                             } else {
-                                                                                                                if (zYuZ.equals(name, "dataFontSTYLE")) {
+                                                                                                                if (JavaStringMethods.equals(name, "dataFontSTYLE")) {
                                                                                                                     getLabel(9).setFontStyle(zyuZ._ttoi(v));
                                                                                                                 } else {
-                                                                                                                    if (zYuZ.equals(name, "xLabelColor")) {
+                                                                                                                    if (JavaStringMethods.equals(name, "xLabelColor")) {
                                                                                                                         getLabel(6).setTextColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                                                                                                                     } else {
-                                                                                                                        if (zYuZ.equals(name, "xItemTitleColor")) {
+                                                                                                                        if (JavaStringMethods.equals(name, "xItemTitleColor")) {
                                                                                                                             getLabel(2).setTextColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                                                                                                                         } else {
                                                                                                                             // Each Y label attribute is applied to both the left
                                                                                                                             // (7) and the right (12) Y axis labels, so the two
                                                                                                                             // always match when set from the layout.
-                                                                                                                            if (zYuZ.equals(name, "yLabelColor")) {
+                                                                                                                            if (JavaStringMethods.equals(name, "yLabelColor")) {
                                                                                                                                 getLabel(7).setTextColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                                                                                                                                 getLabel(12).setTextColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                                                                                                                             } else {
-                                                                                                                                if (zYuZ.equals(name, "ySeriesTitleColor")) {
+                                                                                                                                if (JavaStringMethods.equals(name, "ySeriesTitleColor")) {
                                                                                                                                     getLabel(4).setTextColor(zyuZ.itoRGB(zyuZ._ttoi(v)));
                                                                                                                                 } else {
-                                                                                                                                    if (zYuZ.equals(name, "xItemTitleFontSIZE")) {
+                                                                                                                                    if (JavaStringMethods.equals(name, "xItemTitleFontSIZE")) {
                                                                                                                                         getLabel(2).setFontSize(zyuZ._ttoi(v));
                                                                                                                                     } else {
-                                                                                                                                        if (zYuZ.equals(name, "xItemTitleFontNAME")) {
+                                                                                                                                        if (JavaStringMethods.equals(name, "xItemTitleFontNAME")) {
                                                                                                                                             getLabel(2).setFontName(v);
                                                                                                                                         } else {
-                                                                                                                                            if (zYuZ.equals(name, "xItemTitleFontSTYLE")) {
+                                                                                                                                            if (JavaStringMethods.equals(name, "xItemTitleFontSTYLE")) {
                                                                                                                                                 getLabel(2).setFontStyle(zyuZ._ttoi(v));
                                                                                                                                             } else {
-                                                                                                                                                if (zYuZ.equals(name, "ySeriesTitleFontSIZE")) {
+                                                                                                                                                if (JavaStringMethods.equals(name, "ySeriesTitleFontSIZE")) {
                                                                                                                                                     getLabel(4).setFontSize(zyuZ._ttoi(v));
                                                                                                                                                 } else {
-                                                                                                                                                    if (zYuZ.equals(name, "ySeriesTitleFontNAME")) {
+                                                                                                                                                    if (JavaStringMethods.equals(name, "ySeriesTitleFontNAME")) {
                                                                                                                                                         getLabel(4).setFontName(v);
                                                                                                                                                     } else {
-                                                                                                                                                        if (zYuZ.equals(name, "ySeriesTitleFontSTYLE")) {
+                                                                                                                                                        if (JavaStringMethods.equals(name, "ySeriesTitleFontSTYLE")) {
                                                                                                                                                             getLabel(4).setFontStyle(zyuZ._ttoi(v));
                                                                                                                                                         } else {
-                                                                                                                                                            if (zYuZ.equals(name, "yLabelFontSIZE")) {
+                                                                                                                                                            if (JavaStringMethods.equals(name, "yLabelFontSIZE")) {
                                                                                                                                                                 getLabel(7).setFontSize(zyuZ._ttoi(v));
                                                                                                                                                                 getLabel(12).setFontSize(zyuZ._ttoi(v));
                                                                                                                                                             } else {
-                                                                                                                                                                if (zYuZ.equals(name, "yLabelFontNAME")) {
+                                                                                                                                                                if (JavaStringMethods.equals(name, "yLabelFontNAME")) {
                                                                                                                                                                     getLabel(7).setFontName(v);
                                                                                                                                                                     getLabel(12).setFontName(v);
                                                                                                                                                                 } else {
-                                                                                                                                                                    if (zYuZ.equals(name, "yLabelFontSTYLE")) {
+                                                                                                                                                                    if (JavaStringMethods.equals(name, "yLabelFontSTYLE")) {
                                                                                                                                                                         getLabel(7).setFontStyle(zyuZ._ttoi(v));
                                                                                                                                                                         getLabel(12).setFontStyle(zyuZ._ttoi(v));
                                                                                                                                                                     } else {
-                                                                                                                                                                        if (zYuZ.equals(name, "xLabelFontSIZE")) {
+                                                                                                                                                                        if (JavaStringMethods.equals(name, "xLabelFontSIZE")) {
                                                                                                                                                                             getLabel(6).setFontSize(zyuZ._ttoi(v));
                                                                                                                                                                         } else {
-                                                                                                                                                                            if (zYuZ.equals(name, "xLabelFontNAME")) {
+                                                                                                                                                                            if (JavaStringMethods.equals(name, "xLabelFontNAME")) {
                                                                                                                                                                                 getLabel(6).setFontName(v);
                                                                                                                                                                             } else {
-                                                                                                                                                                                if (zYuZ.equals(name, "xLabelFontSTYLE")) {
+                                                                                                                                                                                if (JavaStringMethods.equals(name, "xLabelFontSTYLE")) {
                                                                                                                                                                                     getLabel(6).setFontStyle(zyuZ._ttoi(v));
                                                                                                                                                                                 } else {
-                                                                                                                                                                                    if (zYuZ.equals(name, "RangeLinkScript")) {
+                                                                                                                                                                                    if (JavaStringMethods.equals(name, "RangeLinkScript")) {
                                                                                                                                                                                         rangeLinkScript = v;
                                                                                                                                                                                     } else {
-                                                                                                                                                                                        if (zYuZ.equals(name, "LabelLinkScript")) {
+                                                                                                                                                                                        if (JavaStringMethods.equals(name, "LabelLinkScript")) {
                                                                                                                                                                                             labelLinkScript = v;
                                                                                                                                                                                         } else {
                                                                                                                                                                                             return false;
@@ -706,30 +706,30 @@ internal class z3lZ : z9lZ, zVlZ {
     public override object getAttr(string name) {
         object o = base.getAttr(name);
         if (o != zyuZ.xT5cQ) return o;
-        if (zYuZ.equals(name, "DATASETNAME")) {
+        if (JavaStringMethods.equals(name, "DATASETNAME")) {
             return dataSourceName;
         } else {
-            if (zYuZ.equals(name, "ODINAME")) {
+            if (JavaStringMethods.equals(name, "ODINAME")) {
                 return getODIName();
             } else {
-                if (zYuZ.equals(name, "BGCOLOR")) {
+                if (JavaStringMethods.equals(name, "BGCOLOR")) {
                     // The stored colour is turned back with RGBtoi, the inverse step of the itoRGB
                     // used when BGCOLOR is set.
                     return new zwxZ((zyuZ.RGBtoi(getFillColor())));
                 } else {
-                    if (zYuZ.equals(name, "CLIP")) {
+                    if (JavaStringMethods.equals(name, "CLIP")) {
                         return isClip();
                     } else {
-                        if (zYuZ.equals(name, "SHOWEMPTYCHART")) {
+                        if (JavaStringMethods.equals(name, "SHOWEMPTYCHART")) {
                             return XDMq();
                         } else {
-                            if (zYuZ.equals(name, "FIXEDPOSITION")) {
+                            if (JavaStringMethods.equals(name, "FIXEDPOSITION")) {
                                 return XCMq();
                             } else {
-                                if (zYuZ.equals(name, "RangeLinkScript")) {
+                                if (JavaStringMethods.equals(name, "RangeLinkScript")) {
                                     return rangeLinkScript;
                                 } else {
-                                    if (zYuZ.equals(name, "LabelLinkScript")) {
+                                    if (JavaStringMethods.equals(name, "LabelLinkScript")) {
                                         return labelLinkScript;
                                     } else {
                                         return xlmbQ.getAttr(name);
@@ -755,68 +755,68 @@ internal class z3lZ : z9lZ, zVlZ {
     /// Border settings live in the xmKbQ property map. PutObject returns the updated map, so the
     /// result must be assigned back or the change is lost. The same holds for every Put call below.
     /// </summary>
-    public void setBorderTop(z4iZ i) {
+    public void setBorderTop(OZBorderThick i) {
         xmKbQ = (xmKbQ.PutObject(xpFbQ, i));
     }
 
-    public z4iZ getBorderTop() {
-        return (z4iZ)xmKbQ.GetObject(xpFbQ);
+    public OZBorderThick getBorderTop() {
+        return (OZBorderThick)xmKbQ.GetObject(xpFbQ);
     }
 
-    public void setBorderLeft(z4iZ i) {
+    public void setBorderLeft(OZBorderThick i) {
         xmKbQ = (xmKbQ.PutObject(xoFbQ, i));
     }
 
-    public z4iZ getBorderLeft() {
-        return (z4iZ)xmKbQ.GetObject(xoFbQ);
+    public OZBorderThick getBorderLeft() {
+        return (OZBorderThick)xmKbQ.GetObject(xoFbQ);
     }
 
-    public void setBorderBottom(z4iZ i) {
+    public void setBorderBottom(OZBorderThick i) {
         xmKbQ = (xmKbQ.PutObject(xrFbQ, i));
     }
 
-    public z4iZ getBorderBottom() {
-        return (z4iZ)xmKbQ.GetObject(xrFbQ);
+    public OZBorderThick getBorderBottom() {
+        return (OZBorderThick)xmKbQ.GetObject(xrFbQ);
     }
 
-    public void setBorderRight(z4iZ i) {
+    public void setBorderRight(OZBorderThick i) {
         xmKbQ = (xmKbQ.PutObject(xqFbQ, i));
     }
 
-    public z4iZ getBorderRight() {
-        return (z4iZ)xmKbQ.GetObject(xqFbQ);
+    public OZBorderThick getBorderRight() {
+        return (OZBorderThick)xmKbQ.GetObject(xqFbQ);
     }
 
-    public void setBorderDashTop(zZiZ i) {
+    public void setBorderDashTop(OZStrokeDash i) {
         xmKbQ = (xmKbQ.PutObject(xEFbQ, i));
     }
 
-    public zZiZ XmMq() {
-        return (zZiZ)xmKbQ.GetObject(xEFbQ);
+    public OZStrokeDash XmMq() {
+        return (OZStrokeDash)xmKbQ.GetObject(xEFbQ);
     }
 
-    public void setBorderDashLeft(zZiZ i) {
+    public void setBorderDashLeft(OZStrokeDash i) {
         xmKbQ = (xmKbQ.PutObject(xDFbQ, i));
     }
 
-    public zZiZ XgMq() {
-        return (zZiZ)xmKbQ.GetObject(xDFbQ);
+    public OZStrokeDash XgMq() {
+        return (OZStrokeDash)xmKbQ.GetObject(xDFbQ);
     }
 
-    public void setBorderDashBottom(zZiZ i) {
+    public void setBorderDashBottom(OZStrokeDash i) {
         xmKbQ = (xmKbQ.PutObject(xGFbQ, i));
     }
 
-    public zZiZ XfMq() {
-        return (zZiZ)xmKbQ.GetObject(xGFbQ);
+    public OZStrokeDash XfMq() {
+        return (OZStrokeDash)xmKbQ.GetObject(xGFbQ);
     }
 
-    public void setBorderDashRight(zZiZ i) {
+    public void setBorderDashRight(OZStrokeDash i) {
         xmKbQ = (xmKbQ.PutObject(xFFbQ, i));
     }
 
-    public zZiZ XlMq() {
-        return (zZiZ)xmKbQ.GetObject(xFFbQ);
+    public OZStrokeDash XlMq() {
+        return (OZStrokeDash)xmKbQ.GetObject(xFFbQ);
     }
 
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 
 using System.Runtime.CompilerServices;
 
-internal partial class z3mZ : zbmZ
+internal partial class z3mZ : OZContainer
 {
     public  OZList<String>    getNameList()
     {
@@ -85,102 +85,102 @@ internal partial class z3mZ : zbmZ
         return xLTbQ;
     }
 
-    public  void setBorderTop(z4iZ i)
+    public  void setBorderTop(OZBorderThick i)
     {
         // The property store is replaced by the result of each put call, so that result must
         // always be assigned back to xmKbQ.
         xmKbQ=xmKbQ.PutObject(xpFbQ,i);
     }
 
-    public  z4iZ getBorderTop()
+    public  OZBorderThick getBorderTop()
     {
         Object value;
         value=xmKbQ.GetObject(xpFbQ);
-        return (z4iZ)value;
+        return (OZBorderThick)value;
     }
 
-    public  void setBorderLeft(z4iZ i)
+    public  void setBorderLeft(OZBorderThick i)
     {
         xmKbQ=xmKbQ.PutObject(xoFbQ,i);
     }
 
-    public  z4iZ getBorderLeft()
+    public  OZBorderThick getBorderLeft()
     {
         Object value;
         value=xmKbQ.GetObject(xoFbQ);
-        return (z4iZ)value;
+        return (OZBorderThick)value;
     }
 
-    public  void setBorderBottom(z4iZ i)
+    public  void setBorderBottom(OZBorderThick i)
     {
         xmKbQ=xmKbQ.PutObject(xrFbQ,i);
     }
 
-    public  z4iZ getBorderBottom()
+    public  OZBorderThick getBorderBottom()
     {
         Object value;
         value=xmKbQ.GetObject(xrFbQ);
-        return (z4iZ)value;
+        return (OZBorderThick)value;
     }
 
-    public  void setBorderRight(z4iZ i)
+    public  void setBorderRight(OZBorderThick i)
     {
         xmKbQ=xmKbQ.PutObject(xqFbQ,i);
     }
 
-    public  z4iZ getBorderRight()
+    public  OZBorderThick getBorderRight()
     {
         Object value;
         value=xmKbQ.GetObject(xqFbQ);
-        return (z4iZ)value;
+        return (OZBorderThick)value;
     }
 
-    public  void setBorderDashTop(zZiZ i)
+    public  void setBorderDashTop(OZStrokeDash i)
     {
         xmKbQ=xmKbQ.PutObject(xEFbQ,i);
     }
 
-    public  zZiZ    getBorderDashTop()
+    public  OZStrokeDash    getBorderDashTop()
     {
         Object value;
         value=xmKbQ.GetObject(xEFbQ);
-        return (zZiZ)value;
+        return (OZStrokeDash)value;
     }
 
-    public  void setBorderDashLeft(zZiZ i)
+    public  void setBorderDashLeft(OZStrokeDash i)
     {
         xmKbQ=xmKbQ.PutObject(xDFbQ,i);
     }
 
-    public  zZiZ    getBorderDashLeft()
+    public  OZStrokeDash    getBorderDashLeft()
     {
         Object value;
         value=xmKbQ.GetObject(xDFbQ);
-        return (zZiZ)value;
+        return (OZStrokeDash)value;
     }
 
-    public   void setBorderDashBottom(zZiZ i)
+    public   void setBorderDashBottom(OZStrokeDash i)
     {
         xmKbQ=xmKbQ.PutObject(xGFbQ,i);
     }
 
-    public   zZiZ    getBorderDashBottom()
+    public   OZStrokeDash    getBorderDashBottom()
     {
         Object value;
         value=xmKbQ.GetObject(xGFbQ);
-        return (zZiZ)value;
+        return (OZStrokeDash)value;
     }
 
-    public   void setBorderDashRight(zZiZ i)
+    public   void setBorderDashRight(OZStrokeDash i)
     {
         xmKbQ=xmKbQ.PutObject(xFFbQ,i);
     }
 
-    public   zZiZ    getBorderDashRight()
+    public   OZStrokeDash    getBorderDashRight()
     {
         Object value;
         value=xmKbQ.GetObject(xFFbQ);
-        return (zZiZ)value;
+        return (OZStrokeDash)value;
     }
 
     public   void setBorderDashOffsetTop(double i)
@@ -286,7 +286,7 @@ internal partial class z3mZ : zbmZ
         }
     }
 
-    public   void addGroupLabel(zSmZ groupLabel)
+    public   void addGroupLabel(LabelComponent groupLabel)
     {
         zlnZ linfo;
         linfo=new zlnZ();
@@ -295,7 +295,7 @@ internal partial class z3mZ : zbmZ
         xxUbQ.put(linfo.xqQ,linfo);
     }
 
-    public override void addComponent(z9lZ o)
+    public override void addComponent(OZCBaseComponent o)
     {
         base.addComponent(o);
         OZBand ua;
@@ -378,7 +378,7 @@ internal partial class z3mZ : zbmZ
             for(; i < xmUbQ.size(); i++)
             {
                 band = xmUbQ.get( i);
-                if( zYuZ.equals( band.getParentName() , parentName))
+                if( JavaStringMethods.equals( band.getParentName() , parentName))
                 {
                     return band;
                 }
@@ -399,7 +399,7 @@ internal partial class z3mZ : zbmZ
             for(; i >= 0; i--)
             {
                 band=xoUbQ.get(i);
-                if(zYuZ.equals(band.getParentName(),parentName))
+                if(JavaStringMethods.equals(band.getParentName(),parentName))
                 {
                     return band;
                 }
@@ -416,7 +416,7 @@ internal partial class z3mZ : zbmZ
             for(; i < xoUbQ.size(); i++)
             {
                 band = xoUbQ.get( i);
-                if( zYuZ.equals( band.getParentName() , parentName))
+                if( JavaStringMethods.equals( band.getParentName() , parentName))
                 {
                     return band;
                 }
@@ -433,7 +433,7 @@ internal partial class z3mZ : zbmZ
             for(; i < xnUbQ.size(); i++)
             {
                 band = xnUbQ.get( i);
-                if( zYuZ.equals( band.getParentName() , parentName))
+                if( JavaStringMethods.equals( band.getParentName() , parentName))
                 {
                     return band;
                 }
@@ -462,7 +462,7 @@ internal partial class z3mZ : zbmZ
                 for(int k=0;k<xpUbQ.size();k++)
                 {
                     ua=xpUbQ.get(k);
-                    if(zYuZ.equals(ua.getName(),bandName))
+                    if(JavaStringMethods.equals(ua.getName(),bandName))
                     {
                         tmpList.add(ua);
                     }
@@ -487,7 +487,7 @@ internal partial class z3mZ : zbmZ
                 for(int k=0;k<xqUbQ.size();k++)
                 {
                     ua=xqUbQ.get(k);
-                    if(zYuZ.equals(ua.getName(),bandName))
+                    if(JavaStringMethods.equals(ua.getName(),bandName))
                     {
                         tmpList.add(ua);
                     }
@@ -511,7 +511,7 @@ internal partial class z3mZ : zbmZ
                 for(int j=0;j<xrUbQ.size();j++)
                 {
                     ua=xrUbQ.get(j);
-                    if(zYuZ.equals(ua.getName(),bandName))
+                    if(JavaStringMethods.equals(ua.getName(),bandName))
                     {
                         tmpList.add(ua);
                     }
@@ -525,7 +525,7 @@ internal partial class z3mZ : zbmZ
         String footerName;
         footerName=name;
         // An empty name finds nothing, even if a band has an empty name.
-        if(zYuZ.length(footerName) == 0)
+        if(JavaStringMethods.length(footerName) == 0)
         {
             return null;
         }
@@ -535,7 +535,7 @@ internal partial class z3mZ : zbmZ
             for(; i < xoUbQ.size(); i++)
             {
                 ua = xoUbQ.get( i);
-                if( zYuZ.equals( ua.getName() , footerName))
+                if( JavaStringMethods.equals( ua.getName() , footerName))
                 {
                     return ua;
                 }
@@ -546,7 +546,7 @@ internal partial class z3mZ : zbmZ
 
     public   OZBand   getDataBandByName(string name)
     {
-        if(zYuZ.length(name) == 0)
+        if(JavaStringMethods.length(name) == 0)
         {
             return null;
         }
@@ -556,7 +556,7 @@ internal partial class z3mZ : zbmZ
             for(; i < xjUbQ.size(); i++)
             {
                 ua = xjUbQ.get( i);
-                if( zYuZ.equals( ua.getName() , name))
+                if( JavaStringMethods.equals( ua.getName() , name))
                 {
                     return ua;
                 }
@@ -585,7 +585,7 @@ internal partial class z3mZ : zbmZ
                 for(int k=0;k<xjUbQ.size();k++)
                 {
                     ua=xjUbQ.get(k);
-                    if(zYuZ.equals(ua.getName(),bandName))
+                    if(JavaStringMethods.equals(ua.getName(),bandName))
                     {
                         tmpList.add(ua);
                         break;
@@ -926,11 +926,11 @@ internal partial class z3mZ : zbmZ
         return paintBasicPage(false);
     }
 
-    private zSmZ createPageBorder(double width, double height)
+    private LabelComponent createPageBorder(double width, double height)
     {
         {
-            zSmZ border;
-            border = new zSmZ( (zbmZ)xaUbQ , false );
+            LabelComponent border;
+            border = new LabelComponent( (OZContainer)xaUbQ , false );
             border.setTop( (double)0 );
             border.setLeft( (double)0 );
             border.setHeight( height );
@@ -1019,16 +1019,16 @@ internal partial class z3mZ : zbmZ
 
         if(!zyuZ.isEmpty(xqlbQ))
         {
-            zSmZ image=new zSmZ( xaUbQ );
+            LabelComponent image=new LabelComponent( xaUbQ );
             image.setTransparent(true);
             image.setDType(1);
             // The background image is marked non-printing unless setImgChangeable(true) was
             // called, and it is left out of Xls export.
             image.setAttr("PAINTTYPE",""+2);
-            image.setBorderTop(z4iZ.XFCq());
-            image.setBorderLeft(z4iZ.XFCq());
-            image.setBorderBottom(z4iZ.XFCq());
-            image.setBorderRight(z4iZ.XFCq());
+            image.setBorderTop(OZBorderThick.XFCq());
+            image.setBorderLeft(OZBorderThick.XFCq());
+            image.setBorderBottom(OZBorderThick.XFCq());
+            image.setBorderRight(OZBorderThick.XFCq());
             image.setTop( (double)0 );
             image.setLeft( (double)0 );
             image.setHeight( getHeight() );
@@ -1044,7 +1044,7 @@ internal partial class z3mZ : zbmZ
         // width.
         if(!xULbQ && xLTbQ)
         {
-            zSmZ border;
+            LabelComponent border;
             border=createPageBorder( getWidth() , getHeight() );
             xaUbQ.addComponent(border);
         }

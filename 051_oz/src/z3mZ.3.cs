@@ -1,4 +1,4 @@
-internal partial class z3mZ : zbmZ
+internal partial class z3mZ : OZContainer
 {
 	/// <summary>
 	/// Closes the current page set: re-prints page headers and footers on every pending page, sizes
@@ -105,8 +105,8 @@ internal partial class z3mZ : zbmZ
 				xaUbQ.setWidth(xvUbQ.Xnabq());
 				if (xLTbQ)
 				{
-					zSmZ border = createPageBorder(getWidth(), getHeight());
-					OZList<z9lZ> components = xaUbQ.X5Zq();
+					LabelComponent border = createPageBorder(getWidth(), getHeight());
+					OZList<OZCBaseComponent> components = xaUbQ.X5Zq();
 					// The border goes at index 1 when the string is not empty, keeping whatever
 					// sits at index 0 in front; otherwise it becomes the first component.
 					if (!zyuZ.isEmpty(xqlbQ))
@@ -252,7 +252,7 @@ internal partial class z3mZ : zbmZ
 				{
 					zemZ subreportMD = (zemZ)band;
 					zXhZ childOZDS = subreportMD.getDataSource();
-					if (childOZDS != null && !zyuZ.IsEmpty(strParentDataSetName) && zYuZ.equals(childOZDS.getODIName(), strParentODIName) && zYuZ.equals(childOZDS.getDataSourceName(), strParentDataSetName))
+					if (childOZDS != null && !zyuZ.IsEmpty(strParentDataSetName) && JavaStringMethods.equals(childOZDS.getODIName(), strParentODIName) && JavaStringMethods.equals(childOZDS.getDataSourceName(), strParentDataSetName))
 					{
 						ret = true;
 					}
@@ -882,7 +882,7 @@ internal partial class z3mZ : zbmZ
 
 
 
-	private void paintHFDummyExpander<T>(OZList<T> list, OZBand phExpander, OZBand pfExpander, z7mZ side) where T : z9lZ
+	private void paintHFDummyExpander<T>(OZList<T> list, OZBand phExpander, OZBand pfExpander, z7mZ side) where T : OZCBaseComponent
 	{
 		OZList<T> list2, list3;
 		OZBand tempBand;

@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 
 
-internal partial class z3mZ : zbmZ
+internal partial class z3mZ : OZContainer
 {
 
     /// <summary>
@@ -243,7 +243,7 @@ internal partial class z3mZ : zbmZ
                     getSubBandListByName(b.X3Kq(), zSubBands);
                     for (int j = 0; j < zSubBands.size(); j++)
                     {
-                        zbmZ pSubBand = (zbmZ)zSubBands.get(j);
+                        OZContainer pSubBand = (OZContainer)zSubBands.get(j);
 
                         pSubBand.detailGPSet_subband(ds.getODIName(), ds.getDataSourceName(), dsIndex,
                                 hcIndex, cumulativeRows, dCentry, b.getName());
@@ -259,7 +259,7 @@ internal partial class z3mZ : zbmZ
                         getSubBandListByName(groupFooterB.X3Kq(), zSubBands);
                         for (int j = 0; j < zSubBands.size(); j++)
                         {
-                            zbmZ pSubBand = (zbmZ)zSubBands.get(j);
+                            OZContainer pSubBand = (OZContainer)zSubBands.get(j);
 
                             pSubBand.detailGPSet_subband(ds.getODIName(), ds.getDataSourceName(), dsIndex,
                                     hcIndex, cumulativeRows, dCentry, b.getName());
@@ -270,7 +270,7 @@ internal partial class z3mZ : zbmZ
                 /*给数据项赋取值*/
                 for (int j = 0; j < pSubBandList.size(); j++)
                 {
-                    z9lZ dBand = pSubBandList.get(j);
+                    OZCBaseComponent dBand = pSubBandList.get(j);
 
                     if (dBand.getType() == 77)
                     {
@@ -1055,8 +1055,8 @@ internal partial class z3mZ : zbmZ
         double nWidth = 0;
 
         double nWidth_p = 0;
-        OZList<z9lZ> headDummyList;
-        OZList<z9lZ> footDummyList;
+        OZList<OZCBaseComponent> headDummyList;
+        OZList<OZCBaseComponent> footDummyList;
 
         zXhZ ds = a.getDataSource();
         if (null == ds)
@@ -1099,14 +1099,14 @@ internal partial class z3mZ : zbmZ
         if (dataHeadB != null && ds != null)
         {
 
-            headDummyList = new OZList<z9lZ>();
+            headDummyList = new OZList<OZCBaseComponent>();
 
-            band.getComponentsByName<z9lZ>(dataHeadB.X2Kq(), headDummyList);
+            band.getComponentsByName<OZCBaseComponent>(dataHeadB.X2Kq(), headDummyList);
             if (headDummyList.size() > 0)
             {
                 //添加dummy属性的数据项输出
                 ds.nextRow(gdsIndex);
-                this.paintHFDummyExpander<z9lZ>(headDummyList, phExpander, pfExpander, band);
+                this.paintHFDummyExpander<OZCBaseComponent>(headDummyList, phExpander, pfExpander, band);
 
                 ds.first(gdsIndex);
             }
@@ -1167,8 +1167,8 @@ internal partial class z3mZ : zbmZ
                 ds.first(gdsIndex);
             }
 
-            footDummyList = new OZList<z9lZ>();
-            band.getComponentsByName<z9lZ>(dataHeadB.XZKq(), footDummyList);
+            footDummyList = new OZList<OZCBaseComponent>();
+            band.getComponentsByName<OZCBaseComponent>(dataHeadB.XZKq(), footDummyList);
             if (footDummyList.size() > 0)
             {
                 //添加dummy属性的数据项输出
@@ -1177,8 +1177,8 @@ internal partial class z3mZ : zbmZ
         }
 
 
-        headDummyList = new OZList<z9lZ>();
-        band.getComponentsByName<z9lZ>(a.X2Kq(), headDummyList);
+        headDummyList = new OZList<OZCBaseComponent>();
+        band.getComponentsByName<OZCBaseComponent>(a.X2Kq(), headDummyList);
         if (headDummyList.size() > 0)
         {
             //添加dummy属性的数据项输出
@@ -1437,8 +1437,8 @@ internal partial class z3mZ : zbmZ
 
         }
 
-        footDummyList = new OZList<z9lZ>();
-        band.getComponentsByName<z9lZ>(a.XZKq(), footDummyList);
+        footDummyList = new OZList<OZCBaseComponent>();
+        band.getComponentsByName<OZCBaseComponent>(a.XZKq(), footDummyList);
         if (footDummyList.size() > 0)
         {
             //添加dummy属性的数据项输出
@@ -1459,8 +1459,8 @@ internal partial class z3mZ : zbmZ
             /* 存放当前行的数据索引，以便回复 */
             int k = ds.getCurrentRow(gdsIndex);
 
-            headDummyList = new OZList<z9lZ>();
-            band.getComponentsByName<z9lZ>(dataFootB.X2Kq(), headDummyList);
+            headDummyList = new OZList<OZCBaseComponent>();
+            band.getComponentsByName<OZCBaseComponent>(dataFootB.X2Kq(), headDummyList);
 
             if (headDummyList.size() > 0)
             {
@@ -1529,8 +1529,8 @@ internal partial class z3mZ : zbmZ
 
             }
 
-            footDummyList = new OZList<z9lZ>();
-            band.getComponentsByName<z9lZ>(dataFootB.XZKq(), footDummyList);
+            footDummyList = new OZList<OZCBaseComponent>();
+            band.getComponentsByName<OZCBaseComponent>(dataFootB.XZKq(), footDummyList);
 
             if (footDummyList.size() > 0)
             {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-internal partial class z3mZ : zbmZ
+internal partial class z3mZ : OZContainer
 {
     private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
         bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp, ref double bandHeightNew,
@@ -54,7 +54,7 @@ internal partial class z3mZ : zbmZ
         // top holds its band-relative bottom, and maxBottom takes the largest of these.
         for (int i = 0; i < band.X5Zq().size(); i++)
         {
-            z9lZ compMem = band.X5Zq().get(i);
+            OZCBaseComponent compMem = band.X5Zq().get(i);
             top = (compMem.getTop() + compMem.getHeight()) + band.getYOffset(compMem.XsYq());
             compMem.setTop(y + compMem.getTop() + band.getYOffset(compMem.XsYq()));
             compMem.setLeft(compMem.getLeft() + band.getXOffset(compMem.XsYq()));
@@ -333,7 +333,7 @@ internal partial class z3mZ : zbmZ
                 case 0x57:
                 case 0x58:
                 {
-                    zSmZ textBase = (zSmZ) compMem;
+                    LabelComponent textBase = (LabelComponent) compMem;
                     // Text binds to the current record before its caption is evaluated; only text
                     // type 6 goes through repeated-value merging.
                     textBase.SetADORecordSet(ozds, gds);
@@ -355,7 +355,7 @@ internal partial class z3mZ : zbmZ
                             textBase.setCaption_internal(cellMem.xL1bQ);
                             textBase.XdLq();
                             is_changed_caption = true;
-                            if (zYuZ.length(textBase.getCaption()) > 0)
+                            if (JavaStringMethods.length(textBase.getCaption()) > 0)
                             {
                                 textBase.Xvbbq();
                                 if (textBase.Xoebq())
@@ -407,7 +407,7 @@ internal partial class z3mZ : zbmZ
                                     textBase.setCaption_internal("");
                                     textBase.XdLq();
                                     is_changed_caption = true;
-                                    if (zYuZ.length(textBase.getCaption()) > 0)
+                                    if (JavaStringMethods.length(textBase.getCaption()) > 0)
                                     {
                                         textBase.Xvbbq();
                                         if (textBase.Xoebq())
@@ -449,7 +449,7 @@ internal partial class z3mZ : zbmZ
                                     zyuZ.unit_round_comp(cellMem.xP1bQ.getLeft(), textBase.getLeft()) &&
                                     zyuZ.unit_round_comp(cellMem.xP1bQ.getWidth(), textBase.getWidth()))
                                 {
-                                    zSmZ beforeTextBase = (zSmZ) cellMem.xP1bQ;
+                                    LabelComponent beforeTextBase = (LabelComponent) cellMem.xP1bQ;
                                     var beforeTextBaseIndex = beforeTextBase.XVbbq();
                                     // The merged cell keeps its own index but takes on the row
                                     // count of the absorbed cell, so later index lookups span both
@@ -546,7 +546,7 @@ internal partial class z3mZ : zbmZ
                 var compMem = band.X5Zq().get(i);
                 if (compMem.getType() == 0x2c)
                 {
-                    var txtMem = (zSmZ) compMem;
+                    var txtMem = (LabelComponent) compMem;
                     var beforeTextBaseIndex = txtMem.XVbbq();
                     if (beforeTextBaseIndex != null)
                     {
@@ -663,7 +663,7 @@ internal partial class z3mZ : zbmZ
     /// </summary>
     private bool setChartPage(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents)
     {
-        OZList<OZList<z9lZ>> chartList = null;
+        OZList<OZList<OZCBaseComponent>> chartList = null;
         try
         {
             chartList = chart.makeChartData(ozds, gds);
@@ -682,7 +682,7 @@ internal partial class z3mZ : zbmZ
     }
 
     private bool setChartPage_WithChild(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
-        OZList<OZList<z9lZ>> chartList)
+        OZList<OZList<OZCBaseComponent>> chartList)
     {
         if (chartList.GetSize() < 1)
         {
@@ -709,11 +709,11 @@ internal partial class z3mZ : zbmZ
         if (chart.getBindType() == 1)
         {
             xvUbQ.setLeft(chart.getLeft());
-            OZList<z9lZ> czp1DsMem = chartList.GetAt(0);
+            OZList<OZCBaseComponent> czp1DsMem = chartList.GetAt(0);
             if ((czp1DsMem != null) && (czp1DsMem.GetSize() > 0))
             {
-                OZList<z9lZ> array = new OZList<z9lZ>();
-                z9lZ firstChart = czp1DsMem.GetAt(0);
+                OZList<OZCBaseComponent> array = new OZList<OZCBaseComponent>();
+                OZCBaseComponent firstChart = czp1DsMem.GetAt(0);
                 chartSize = firstChart.getHeight();
                 if (newPageAutoAdd(chartSize))
                 {
@@ -738,7 +738,7 @@ internal partial class z3mZ : zbmZ
         else if ((chart.getBindType() == 2) || (chart.getBindType() == 5))
         {
             xvUbQ.setLeft(chart.getLeft());
-            OZList<z9lZ> firstChart = chartList.GetAt(0);
+            OZList<OZCBaseComponent> firstChart = chartList.GetAt(0);
             if ((firstChart != null) && (firstChart.GetSize() > 0))
             {
                 chartSize = firstChart.GetAt(0).getHeight();
@@ -749,10 +749,10 @@ internal partial class z3mZ : zbmZ
                 xPTbQ = pPTbQ;
                 return false;
             }
-            OZList<z9lZ> array = new OZList<z9lZ>();
+            OZList<OZCBaseComponent> array = new OZList<OZCBaseComponent>();
             for (int i = 0; i < chartList.GetSize(); i++)
             {
-                OZList<z9lZ> czp1DsMem = chartList.GetAt(i);
+                OZList<OZCBaseComponent> czp1DsMem = chartList.GetAt(i);
                 if (czp1DsMem.GetSize() != 0)
                 {
                     int j = 0;
@@ -778,7 +778,7 @@ internal partial class z3mZ : zbmZ
         else if ((chart.getBindType() == 3) || (chart.getBindType() == 6))
         {
             xvUbQ.setLeft(chart.getLeft());
-            OZList<z9lZ> firstChart = chartList.GetAt(0);
+            OZList<OZCBaseComponent> firstChart = chartList.GetAt(0);
             if ((firstChart != null) && (firstChart.GetSize() > 0))
             {
                 chartSize = firstChart.GetAt(0).getWidth();
@@ -789,10 +789,10 @@ internal partial class z3mZ : zbmZ
                 xPTbQ = pPTbQ;
                 return false;
             }
-            OZList<z9lZ> array = new OZList<z9lZ>();
+            OZList<OZCBaseComponent> array = new OZList<OZCBaseComponent>();
             for (int i = 0; i < chartList.GetSize(); i++)
             {
-                OZList<z9lZ> czp1DsMem = chartList.GetAt(i);
+                OZList<OZCBaseComponent> czp1DsMem = chartList.GetAt(i);
                 if (czp1DsMem.GetSize() != 0)
                 {
                     int j = 0;
@@ -813,7 +813,7 @@ internal partial class z3mZ : zbmZ
         {
             // The default mode places each data group as its own row, separated by the chart's
             // vertical gap, with no gap after the last row.
-            OZList<z9lZ> czp1DsMem = chartList.GetAt(0);
+            OZList<OZCBaseComponent> czp1DsMem = chartList.GetAt(0);
             if ((czp1DsMem == null) || (czp1DsMem.GetSize() <= 0))
             {
                 // With xULbQ set, an empty chart still reserves its height and gap.
@@ -872,10 +872,10 @@ internal partial class z3mZ : zbmZ
     /// new row (b), moves to a horizontal expander page (x7TbQ), or starts the next page at
     /// restartLeft.
     /// </summary>
-    private bool setChartBands(z3lZ chart, OZList<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+    private bool setChartBands(z3lZ chart, OZList<OZCBaseComponent> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
         OZList<OZBand> parents, ref double limitTopMemory)
     {
-        z9lZ chartObj;
+        OZCBaseComponent chartObj;
         double width;
         double height;
         double restartLeft = 0.0;
@@ -942,12 +942,12 @@ internal partial class z3mZ : zbmZ
     /// Like setChartBands, but the shapes go top to bottom with breaks on page height. With b set,
     /// an overflowing shape starts a new column at the chart top.
     /// </summary>
-    private bool setChartBands2(z3lZ chart, OZList<z9lZ> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+    private bool setChartBands2(z3lZ chart, OZList<OZCBaseComponent> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
         OZList<OZBand> parents, ref double limitTopMemory)
     {
         double shapeWidth;
         double shapeHeight;
-        OZList<z9lZ> array = new OZList<z9lZ>();
+        OZList<OZCBaseComponent> array = new OZList<OZCBaseComponent>();
         double restartLeft = 0.0;
         if (chart.XCMq())
         {
@@ -955,7 +955,7 @@ internal partial class z3mZ : zbmZ
         }
         for (int i = 0; i < chartShapes.GetSize(); i++)
         {
-            z9lZ co1 = chartShapes.GetAt(i);
+            OZCBaseComponent co1 = chartShapes.GetAt(i);
             shapeWidth = co1.getWidth();
             shapeHeight = co1.getHeight();
             if (needNewPage2(shapeHeight))
@@ -994,7 +994,7 @@ internal partial class z3mZ : zbmZ
             }
             co1.setTop(xvUbQ.getTop());
             co1.setLeft(xvUbQ.getLeft());
-            z9lZ ipt1Mem = co1;
+            OZCBaseComponent ipt1Mem = co1;
             array.add(ipt1Mem);
             xaUbQ.addComponent(ipt1Mem);
             xOTbQ = false;
@@ -1010,7 +1010,7 @@ internal partial class z3mZ : zbmZ
         }
         // Afterwards the cursor is left below the lowest shape. This assumes all shapes share the
         // first shape's height.
-        z9lZ czp1DsMem = chartShapes.GetAt(0);
+        OZCBaseComponent czp1DsMem = chartShapes.GetAt(0);
         if (b)
         {
             double maxTop = 0.0;

@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Xceed.Wpf;
 
-internal partial class z3mZ : zbmZ 
+internal partial class z3mZ : OZContainer 
 { 
     //region
     private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,

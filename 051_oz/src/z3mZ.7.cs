@@ -1,4 +1,4 @@
-internal partial class z3mZ : zbmZ 
+internal partial class z3mZ : OZContainer 
 {
 
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 
-partial class z3mZ : zbmZ {
+partial class z3mZ : OZContainer {
     private const double xDTbQ = 0.0001;
 
 	public z7hZ xETbQ;
@@ -134,7 +134,7 @@ partial class z3mZ : zbmZ {
     private bool xCUbQ;
 
     private bool xLSbQ;
-    public z3mZ(zbmZ p) : base(p)
+    public z3mZ(OZContainer p) : base(p)
     {
         xJtbQ = true;
         xULbQ = (false);
@@ -186,14 +186,14 @@ partial class z3mZ : zbmZ {
         xuUbQ = new OZList<OZBand>();
         // Every side starts with a 0.125 border, no dash pattern, NaN dash offsets and the default
         // corner radius.
-        setBorderTop(new z4iZ(0.125));
-        setBorderLeft(new z4iZ(0.125));
-        setBorderBottom(new z4iZ(0.125));
-        setBorderRight(new z4iZ(0.125));
-        setBorderDashTop(new zZiZ(""));
-        setBorderDashLeft(new zZiZ(""));
-        setBorderDashBottom(new zZiZ(""));
-        setBorderDashRight(new zZiZ(""));
+        setBorderTop(new OZBorderThick(0.125));
+        setBorderLeft(new OZBorderThick(0.125));
+        setBorderBottom(new OZBorderThick(0.125));
+        setBorderRight(new OZBorderThick(0.125));
+        setBorderDashTop(new OZStrokeDash(""));
+        setBorderDashLeft(new OZStrokeDash(""));
+        setBorderDashBottom(new OZStrokeDash(""));
+        setBorderDashRight(new OZStrokeDash(""));
         setBorderDashOffsetTop(double.NaN);
         setBorderDashOffsetLeft(double.NaN);
         setBorderDashOffsetBottom(double.NaN);
@@ -204,7 +204,7 @@ partial class z3mZ : zbmZ {
         setBorderRadiusBottomLeft(z2iZ.XFCq());
     }
 
-    public z3mZ(z3mZ comp, zbmZ p) : base(comp, p)
+    public z3mZ(z3mZ comp, OZContainer p) : base(comp, p)
     {
         xJtbQ = comp.xJtbQ;
         xtSbQ = comp.xtSbQ;
@@ -274,8 +274,8 @@ partial class z3mZ : zbmZ {
         {
             // The base copy's components are re-added through addComponent, so that this copy
             // files them into its own section lists.
-            OZList<z9lZ> oldComponents = xvKbQ;
-            xvKbQ = new OZList<z9lZ>();
+            OZList<OZCBaseComponent> oldComponents = xvKbQ;
+            xvKbQ = new OZList<OZCBaseComponent>();
             {
                 int count = oldComponents.size();
                 {
@@ -304,7 +304,7 @@ partial class z3mZ : zbmZ {
         }
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         z3mZ copy = new z3mZ(this, p);
         return copy;
@@ -714,7 +714,7 @@ partial class z3mZ : zbmZ {
             int iCopyLen = iIndex - tGroupInfo.xW4Q;
 
             if (!object.ReferenceEquals(
-                ((z9lZ)(object)pRegionParentDataBand).XFYq(),
+                ((OZCBaseComponent)(object)pRegionParentDataBand).XFYq(),
                 myBand.XFYq()))
             {
                 iCopyLen++;
@@ -736,7 +736,7 @@ partial class z3mZ : zbmZ {
         }
     }
 
-    public override void makeGDSRef(zbmZ pParent,
+    public override void makeGDSRef(OZContainer pParent,
         JavaMap<String, OZList<z3hZ>> groupingInfosMap)
     {
 
@@ -759,8 +759,8 @@ partial class z3mZ : zbmZ {
             // A parent region band is only used when it names both a data source and an ODI and
             // already has a non-zero GDS index. Otherwise it is treated as absent, and nothing is
             // copied from it or matched against it.
-            if ((zYuZ.length(pRegionParentDataBand.getDataSourceName()) == 0)
-                || (zYuZ.length(pRegionParentDataBand.getODIName()) == 0)
+            if ((JavaStringMethods.length(pRegionParentDataBand.getDataSourceName()) == 0)
+                || (JavaStringMethods.length(pRegionParentDataBand.getODIName()) == 0)
                 || (pRegionParentDataBand.getGDSIndex() == 0))
             {
                 pRegionParentDataBand = null;
@@ -797,18 +797,18 @@ partial class z3mZ : zbmZ {
                     if (pTmp != null)
                     {
                         if (!object.ReferenceEquals(
-                             ((z9lZ)(object)pTmp).XFYq(), band.XFYq()))
+                             ((OZCBaseComponent)(object)pTmp).XFYq(), band.XFYq()))
                         {
-                            if (zYuZ.equals(
+                            if (JavaStringMethods.equals(
                                 pTmp.getODIName(), ((zemZ)(object)band).getODIName()) &&
-                                zYuZ.equals(
+                                JavaStringMethods.equals(
                                 pTmp.getDataSourceName(), ((zemZ)(object)band).getDataSourceName()))
                             {
                                 pNextBand = (OZBand)(object)pTmp;
                                 bFound = true;
                             }
                         }
-                        else if (zYuZ.equals(pTmp.getName(), ((zemZ)(object)band).getMasterName()))
+                        else if (JavaStringMethods.equals(pTmp.getName(), ((zemZ)(object)band).getMasterName()))
                         {
                             pNextBand = (OZBand)(object)pTmp;
                         }
@@ -822,7 +822,7 @@ partial class z3mZ : zbmZ {
                 // that detail instead of its original master.
                 if (iLastDetailType > 0
                     && pLastDetail != null
-                    && zYuZ.equals(strLastGroupName, band.getName())
+                    && JavaStringMethods.equals(strLastGroupName, band.getName())
                     && groupingInfosMap.containsKey(((zemZ)(object)band).getODIName() + "/"
                     + ((zemZ)(object)band).getDataSourceName()))
                 {
@@ -907,15 +907,15 @@ partial class z3mZ : zbmZ {
                 }
                 else if (pRegionParentDataBand != null)
                 {
-                    if (zYuZ.equals(((zemZ)(object)band).getODIName(),
+                    if (JavaStringMethods.equals(((zemZ)(object)band).getODIName(),
                         pRegionParentDataBand.getODIName()))
                     {
                         // A band in the same container that reads the same data set as the parent
                         // region band simply shares the parent's GDS index, with no new group.
                         if (object.ReferenceEquals(
-                            ((z9lZ)(object)pRegionParentDataBand).XFYq() ,
+                            ((OZCBaseComponent)(object)pRegionParentDataBand).XFYq() ,
                             band.XFYq())
-                            && zYuZ.equals(((zemZ)(object)band).getDataSourceName(),
+                            && JavaStringMethods.equals(((zemZ)(object)band).getDataSourceName(),
                             pRegionParentDataBand.getDataSourceName()))
                         {
                             ((zemZ)(object)band).setGDSIndex(
@@ -928,15 +928,15 @@ partial class z3mZ : zbmZ {
                                 .getMasterSetName(((zemZ)(object)band).getODIName(),
                                      ((zemZ)(object)band).getDataSourceName());
 
-                            if (zYuZ.length(masterSetName) > 0)
+                            if (JavaStringMethods.length(masterSetName) > 0)
                             {
                                 // This walks up the master-set chain of the band's ODI until it
                                 // reaches the parent region's "ODIName/DataSourceName". The walk
                                 // stops at the first empty name. If the parent is never reached,
                                 // no group is made in this step.
-                                while (zYuZ.length(masterSetName) > 0)
+                                while (JavaStringMethods.length(masterSetName) > 0)
                                 {
-                                    if (zYuZ.equals(masterSetName,
+                                    if (JavaStringMethods.equals(masterSetName,
                                         pRegionParentDataBand.getODIName() + "/"
                                         + pRegionParentDataBand.getDataSourceName()))
                                     {
@@ -959,7 +959,7 @@ partial class z3mZ : zbmZ {
                             if (pLastGroupInfo == null)
                             {
                                 String masterBand = ((zemZ)(object)band).getMasterName();
-                                pNextBand = ((z9lZ)(object)pRegionParentDataBand).XPCq()
+                                pNextBand = ((OZCBaseComponent)(object)pRegionParentDataBand).XPCq()
                                     .getDataBandByName(masterBand);
 
                                 if (pNextBand != null)
@@ -996,8 +996,8 @@ partial class z3mZ : zbmZ {
 
                     // A master without an ODI or data source name cannot be grouped. The detail
                     // gets GDS index 0 and breaks any run of consecutive details.
-                    if (zYuZ.length(curODIName) == 0
-                        || zYuZ.length(curDSName) == 0)
+                    if (JavaStringMethods.length(curODIName) == 0
+                        || JavaStringMethods.length(curDSName) == 0)
                     {
                         detail.setGDSIndex(0);
                         iLastDetailType = 0;
@@ -1012,7 +1012,7 @@ partial class z3mZ : zbmZ {
 
                     // iLastDetailType counts consecutive details over one master. A different
                     // master starts a new run at 0.
-                    if (!zYuZ.equals(strLastGroupName, masterName))
+                    if (!JavaStringMethods.equals(strLastGroupName, masterName))
                     {
                         iLastDetailType = 0;
                         strLastGroupName = masterName;
@@ -1081,8 +1081,8 @@ partial class z3mZ : zbmZ {
                         // When the detail reads the same data set as the parent region band, the
                         // new group first inherits the parent's leading grouping columns.
                         if (pRegionParentDataBand != null
-                            && zYuZ.equals(curODIName, pRegionParentDataBand.getODIName())
-                            && zYuZ.equals(curDSName, pRegionParentDataBand.getDataSourceName()))
+                            && JavaStringMethods.equals(curODIName, pRegionParentDataBand.getODIName())
+                            && JavaStringMethods.equals(curDSName, pRegionParentDataBand.getDataSourceName()))
                         {
                             _CopyGroupInfo(band, pRegionParentDataBand, infoList,
                                 pLastGroupInfo);
@@ -1143,10 +1143,10 @@ partial class z3mZ : zbmZ {
                     }
                     else
                     {
-                        OZList<z9lZ> bands = detail.X5Zq();
+                        OZList<OZCBaseComponent> bands = detail.X5Zq();
 
                         int iCount = bands.size();
-                        z9lZ pTmpBand;
+                        OZCBaseComponent pTmpBand;
                         int iType;
                         bool bFound = false;
                         for (int j = 0; j < iCount; j++)
@@ -1160,11 +1160,11 @@ partial class z3mZ : zbmZ {
                             if (iType == 44
                                 || iType == 45)
                             {
-                                if (((zSmZ)(object)pTmpBand).X6bbq()
+                                if (((LabelComponent)(object)pTmpBand).X6bbq()
                                     == 2)
                                 {
-                                    String tmpCol = ((zSmZ)(object)pTmpBand).XXbbq();
-                                    if (zYuZ.length(tmpCol) > 0)
+                                    String tmpCol = ((LabelComponent)(object)pTmpBand).XXbbq();
+                                    if (JavaStringMethods.length(tmpCol) > 0)
                                     {
                                         pLastGroupInfo.xY4Q.Add(tmpCol);
                                         pLastGroupInfo.xl4Q.Add(tmpCol);
@@ -1199,7 +1199,7 @@ partial class z3mZ : zbmZ {
                         // replaces the master's name in this element's pending data band names
                         // (xsMbQ). Otherwise it replaces that name in the master band's own X62q
                         // list.
-                        bool bReport = zYuZ.equals(curMasterName, getName());
+                        bool bReport = JavaStringMethods.equals(curMasterName, getName());
                         if (!bReport)
                         {
                             pNextBand = getDataBandByName(curMasterName);
@@ -1222,7 +1222,7 @@ partial class z3mZ : zbmZ {
                             for (pos = 0; pos < xsMbQ.GetCount(); pos++)
                             {
 
-                                if (zYuZ.equals(xsMbQ.GetAt(pos), masterName))
+                                if (JavaStringMethods.equals(xsMbQ.GetAt(pos), masterName))
                                 {
 
                                     xsMbQ.RemoveAt(pos);
@@ -1240,7 +1240,7 @@ partial class z3mZ : zbmZ {
                                 for (pos = 0; pos < bandList.GetCount(); pos++)
                                 {
 
-                                    if (zYuZ.equals(bandList.GetAt(pos),
+                                    if (JavaStringMethods.equals(bandList.GetAt(pos),
                                         masterName))
                                     {
                                         bandList.RemoveAt(pos);
@@ -1354,7 +1354,7 @@ partial class z3mZ : zbmZ {
         // Any previous names are always discarded. An empty or null string leaves an empty list,
         // not null.
         xsMbQ = new OZList<string>();
-        if (zYuZ.length(s) < 1)
+        if (JavaStringMethods.length(s) < 1)
         {
             return;
         }

@@ -17,7 +17,7 @@ internal class z3wZ : zGxZ
                 int i = ((zwxZ)obj1).intValue();
                 // Starts i characters from the end: "abcdef" with 2 reads from index 4 and yields
                 // "ef".
-                xgbQ.xn8cQ.push(zyuZ.substr(str, zYuZ.length(str) - i, i));
+                xgbQ.xn8cQ.push(zyuZ.substr(str, JavaStringMethods.length(str) - i, i));
                 return;
             }
             else

@@ -994,7 +994,7 @@ internal class z4hZ : zXhZ {
 			// An entry tracked in xCLQ is replaced only when the null state or the text changes;
 			// an unchanged value returns false.
 			if ((y.@get(0).@get(nCol).isNull() != strValue.isNull())
-					|| !zYuZ.equals(y.@get(0).@get(nCol).getString(), strValue.getString())) {
+					|| !JavaStringMethods.equals(y.@get(0).@get(nCol).getString(), strValue.getString())) {
 				y.@get(0).@set(nCol, strValue);
 
 				lastMovedIndex = 0;

@@ -2,15 +2,15 @@
 /// Chart text label element. labelKey and labelPos are kept only in memory: copies keep them, but
 /// they are never written, so loading resets them to "" and 0.
 /// </summary>
-internal class z4lZ : zSmZ, zPlZ, zikZ {
+internal class z4lZ : LabelComponent, zPlZ, zikZ {
         private int chartLabelType; // 0
         private string labelKey; // null
         private int labelPos; // 0
         public bool xYqbQ = false; // false
         private z5lZ chartProperty; // null
-        public z4lZ(zbmZ p) : this(p,(z5lZ) null){
+        public z4lZ(OZContainer p) : this(p,(z5lZ) null){
         }
-        public z4lZ(zbmZ p, z5lZ prop) : base(p, false){
+        public z4lZ(OZContainer p, z5lZ prop) : base(p, false){
             chartProperty = prop;
             xYqbQ = false;
             setTransparent(true);
@@ -22,19 +22,19 @@ internal class z4lZ : zSmZ, zPlZ, zikZ {
             labelPos = 0;
             setType(62);
         }
-        public z4lZ(z4lZ comp, zbmZ p) : this(comp, p, (z5lZ) null){
+        public z4lZ(z4lZ comp, OZContainer p) : this(comp, p, (z5lZ) null){
         }
         /// <summary>
         /// When copying into a chart property, link and tooltip use is flagged on that property if
         /// xombQ is set or XIYq() is non-empty, so the property matches what the copy carries.
         /// </summary>
-        public z4lZ(z4lZ comp, zbmZ p, z5lZ prop) : base((zSmZ) comp, p){
+        public z4lZ(z4lZ comp, OZContainer p, z5lZ prop) : base((LabelComponent) comp, p){
             chartProperty = prop;
             if(chartProperty != null) {
                 if(xombQ != null) {
                     chartProperty.SetUsedLink(true);
                 }
-                if(zYuZ.length(XIYq()) != 0) {
+                if(JavaStringMethods.length(XIYq()) != 0) {
                     chartProperty.SetUsedTooltip(true);
                 }
             }
@@ -44,18 +44,18 @@ internal class z4lZ : zSmZ, zPlZ, zikZ {
             labelKey = comp.labelKey;
             labelPos = comp.labelPos;
         }
-        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>) null, (z5lZ) null){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>) null, (z5lZ) null){
         }
-        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version, z5lZ prop) : this(p, ins, version, (IntMap<zSxZ>) null, prop){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, z5lZ prop) : this(p, ins, version, (IntMap<zSxZ>) null, prop){
         }
-        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, (z5lZ) null){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, (z5lZ) null){
         }
         /// <summary>
         /// Reads must mirror the writer. With props null this matches writeMe: an int, the script
         /// text, then a flag that is followed by two strings which are read and dropped. Otherwise
         /// it matches writeMeEx, which stores only the int.
         /// </summary>
-        public z4lZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ>  props, z5lZ prop) : base(p, ins, version, props){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ>  props, z5lZ prop) : base(p, ins, version, props){
             chartProperty = prop;
             xYqbQ = false;
             labelKey = "";
@@ -73,22 +73,22 @@ internal class z4lZ : zSmZ, zPlZ, zikZ {
         /// <summary>
         /// Clone attaches no chart property; use copyLabel to keep or replace it.
         /// </summary>
-        public override z9lZ Clone(zbmZ p) {
+        public override OZCBaseComponent Clone(OZContainer p) {
             z4lZ label = new z4lZ(this, p);
-            return (z9lZ) label;
+            return (OZCBaseComponent) label;
         }
         public zPlZ copyLabel() {
-            return copyLabel((zbmZ) null, (z5lZ) null);
+            return copyLabel((OZContainer) null, (z5lZ) null);
         }
 
-        public zPlZ copyLabel(zbmZ p) {
+        public zPlZ copyLabel(OZContainer p) {
             return copyLabel(p, (z5lZ) null);
         }
 
         /// <summary>
         /// A null prop keeps this label's own chart property.
         /// </summary>
-        public zPlZ copyLabel(zbmZ p, z5lZ prop) {
+        public zPlZ copyLabel(OZContainer p, z5lZ prop) {
             z4lZ label = new z4lZ(this, p, prop == null ? chartProperty : prop);
             return label;
         }
@@ -163,7 +163,7 @@ internal class z4lZ : zSmZ, zPlZ, zikZ {
         /// goes to the base.
         /// </summary>
         public override bool setAttr(string name, string v) {
-            if(zYuZ.equals(name, "CHARTLABELTYPE")) {
+            if(JavaStringMethods.equals(name, "CHARTLABELTYPE")) {
                 setChartType(zyuZ._ttoi(v));
             }
             else {
@@ -172,7 +172,7 @@ internal class z4lZ : zSmZ, zPlZ, zikZ {
             return true;
         }
         public override object getAttr(string name) {
-            if(zYuZ.equals(name, "CHARTLABELTYPE")) {
+            if(JavaStringMethods.equals(name, "CHARTLABELTYPE")) {
                 return new zwxZ(getChartType());
             }
             object value = base.getAttr(name);

@@ -106,7 +106,7 @@ internal partial class z4mZ
         }
         for (int i = 0; i < xvKbQ.size(); i++)
         {
-            if (xvKbQ.get(i) is zbmZ && hasInputComponent((zbmZ)xvKbQ.get(i)))
+            if (xvKbQ.get(i) is OZContainer && hasInputComponent((OZContainer)xvKbQ.get(i)))
             {
                 return true;
             }
@@ -114,13 +114,13 @@ internal partial class z4mZ
         return false;
     }
 
-    private static bool hasInputComponent(zbmZ container)
+    private static bool hasInputComponent(OZContainer container)
     {
-        OZList<z9lZ> children = container.X5Zq();
+        OZList<OZCBaseComponent> children = container.X5Zq();
         for (int i = 0; i < children.size(); i++)
         {
-            z9lZ child = children.get(i);
-            if (child is zUmZ || (child is zbmZ && hasInputComponent((zbmZ)child)))
+            OZCBaseComponent child = children.get(i);
+            if (child is zUmZ || (child is OZContainer && hasInputComponent((OZContainer)child)))
             {
                 return true;
             }

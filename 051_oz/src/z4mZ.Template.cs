@@ -110,7 +110,7 @@ internal partial class z4mZ
     /// <summary>
     /// The template's reports (its components).
     /// </summary>
-    public OZList<z9lZ> getFormList()
+    public OZList<OZCBaseComponent> getFormList()
     {
         return X5Zq();
     }
@@ -137,7 +137,7 @@ internal partial class z4mZ
         set { xJVbQ = value; }
     }
 
-    public OZList<z9lZ> GetReports()
+    public OZList<OZCBaseComponent> GetReports()
     {
         return X5Zq();
     }
@@ -180,7 +180,7 @@ internal partial class z4mZ
     /// <summary>
     /// The template's input components in form order.
     /// </summary>
-    public OZList<z9lZ> GetTemplate()
+    public OZList<OZCBaseComponent> GetTemplate()
     {
         return XFkbq();
     }

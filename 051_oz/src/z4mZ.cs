@@ -23,7 +23,7 @@ using oz.viewer.res;
 /// and script contexts, and builds pages through makeBook or makePages. The child reports it lays
 /// out are the entries of xvKbQ.
 /// </summary>
-partial class z4mZ : zbmZ, zRhZ {
+partial class z4mZ : OZContainer, zRhZ {
 
     /// <summary>
     /// Bind listener for the fixed-row layout. When the first page is bound, it announces the
@@ -148,7 +148,7 @@ partial class z4mZ : zbmZ, zRhZ {
 	private class OZCBindMaker_APage : zZfZ, IDisposable {
 		public z4mZ m_pOZCReportTemplate;
 		public void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd) {
-			OZList<z9lZ> threadDataAll = new OZList<z9lZ>();
+			OZList<OZCBaseComponent> threadDataAll = new OZList<OZCBaseComponent>();
 			zVmZ thread_page;
 			{
 			int i = 0;
@@ -159,7 +159,7 @@ partial class z4mZ : zbmZ, zRhZ {
 				threadDataAll = thread_page.X5Zq();
 				OZCViewerReportInformation rptInfo = thread_page.GetReportInformation();
 				{
-					z9lZ ozcObj;
+					OZCBaseComponent ozcObj;
 					int j = 0;
 					for (; j < threadDataAll.size(); j++) {
 						ozcObj = threadDataAll.get(j);
@@ -293,7 +293,7 @@ partial class z4mZ : zbmZ, zRhZ {
     private OZList<zfmZ> m_odiInfos;
     public zmmZ xVVbQ;
     private OZList<zAmZ> m_radioGroups;
-    private OZList<z9lZ> m_inputComps;
+    private OZList<OZCBaseComponent> m_inputComps;
     private zahZ m_formParams = new zahZ();
     private zahZ m_extraFormParams = new zahZ();
     private int m_docIndex;
@@ -432,7 +432,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /**
      * 이름으로 입력 컴포넌트를 빨리 찾기 위한 캐시
      */
-    private JavaMap<string, zSmZ> m_inputCompMap;
+    private JavaMap<string, LabelComponent> m_inputCompMap;
 
     private oz.client.util.OZInputHistoryRevision m_inputHistoryRevision;
 
@@ -449,7 +449,7 @@ partial class z4mZ : zbmZ, zRhZ {
 		: this(pDoc, pDataManager, pRA, docIndex, "") { }
     public z4mZ(oz.viewer.doc.OZCViewerReportDoc pDoc, oz.cframework.cp.client.OZDataManager pDataManager, zkjZ pRA, int docIndex, String workingFolder)
 		: this(pDoc, pDataManager, pRA, docIndex, workingFolder, "", "") { }
-    public z4mZ(oz.viewer.doc.OZCViewerReportDoc pDoc, oz.cframework.cp.client.OZDataManager pDataManager, zkjZ pRA, int docIndex, String workingFolder, String ocxPath, String strUserCompExtraParam) : base((zbmZ)null)
+    public z4mZ(oz.viewer.doc.OZCViewerReportDoc pDoc, oz.cframework.cp.client.OZDataManager pDataManager, zkjZ pRA, int docIndex, String workingFolder, String ocxPath, String strUserCompExtraParam) : base((OZContainer)null)
     {
         this.m_inputCompMap = null;
         m_inputCompMapDirty = true;
@@ -486,7 +486,7 @@ partial class z4mZ : zbmZ, zRhZ {
         m_odiInfos = new OZList<zfmZ>();
         xVVbQ = new zmmZ();
         m_radioGroups = new OZList<zAmZ>();
-        m_inputComps = new OZList<z9lZ>();
+        m_inputComps = new OZList<OZCBaseComponent>();
 
         xUzbQ = oz.client.util.TimeZoneUtil.getDefault();
         // The template is its own template reference.
@@ -761,14 +761,14 @@ partial class z4mZ : zbmZ, zRhZ {
         }
 
         for (int a = 0; a < xvKbQ.size(); a++) {
-        	zbmZ report = (zbmZ)xvKbQ.get(a);
+        	OZContainer report = (OZContainer)xvKbQ.get(a);
         	report.makeReportRef();
         }
 
         JavaMap<String, OZList<z3hZ>> groupingInfosMap = new JavaMap<String, OZList<z3hZ>>();
         for (int i = 0; i < xvKbQ.size(); i++)
         {
-        	zbmZ report = (zbmZ)xvKbQ.get(i);
+        	OZContainer report = (OZContainer)xvKbQ.get(i);
         	// Reports for which XPibq is true contribute no grouping info.
         	if (!((z3mZ)report).XPibq())
 	            report.makeGDSRef(this, groupingInfosMap);
@@ -786,7 +786,7 @@ partial class z4mZ : zbmZ, zRhZ {
         }
 
         for (int i = 0; i < xvKbQ.size(); i++) {
-            ((zbmZ) xvKbQ.get(i)).makeCrossRef2();
+            ((OZContainer) xvKbQ.get(i)).makeCrossRef2();
         }
 
         base.makeCrossRef();
@@ -884,7 +884,7 @@ partial class z4mZ : zbmZ, zRhZ {
                 }
 
                 String masterName = info.X4sq();
-                if (zYuZ.length(masterName) > 0)
+                if (JavaStringMethods.length(masterName) > 0)
                 {
                     alMasterODIName.Add(odiName);
                     alMasterName.Add(masterName);
@@ -1002,7 +1002,7 @@ partial class z4mZ : zbmZ, zRhZ {
                     odiInfo.x63Q = this;
                     odiInfo.setMasterName(newMasterDataSource.getMasterName());
                     odiInfo.setMasterODIName(newMasterDataSource.getMasterODIName());
-                    if (zYuZ.length(odiInfo.getMasterName()) > 0)
+                    if (JavaStringMethods.length(odiInfo.getMasterName()) > 0)
                     {
                         alMasterODIName.Add(odiInfo.getMasterODIName());
                         alMasterName.Add(odiInfo.getMasterName());
@@ -1277,7 +1277,7 @@ partial class z4mZ : zbmZ, zRhZ {
                     int numOfPathMap = input.readInt();
                     for (int j = 0; j < numOfPathMap; j++) {
                         int readParentIndex = 0;
-                        zSxZ node = z9lZ.s_readProp(input, page.Xhcq(), ref readParentIndex, true);
+                        zSxZ node = OZCBaseComponent.s_readProp(input, page.Xhcq(), ref readParentIndex, true);
                         map.put(node.X9xq(), node);
                         parentMap.put(node.X9xq(), readParentIndex);
                     }
@@ -1576,7 +1576,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// server API, with PDF pages or with a large bundle.
     /// </summary>
     private void makeBook_One(zzhZ pDC, zZfZ listener) {
-        zbmZ report = (zbmZ) xvKbQ.get(0);
+        OZContainer report = (OZContainer) xvKbQ.get(0);
 
         if (!oz.api.OZReportAPI.isServerAPI() && !m_hasPDFPage && !m_largeBundle &&
             zyuZ.CompareNoCase(report.getName(), "fixed") == 0 &&
@@ -1589,7 +1589,7 @@ partial class z4mZ : zbmZ, zRhZ {
         try {
             info= new z2fZ(listener, pDC);
 
-            OZList<z9lZ> reportList = new OZList<z9lZ>();
+            OZList<OZCBaseComponent> reportList = new OZList<OZCBaseComponent>();
 
             // Without a name list, every report for which XPibq is false is bound. With a list,
             // the named reports are cloned and bound in list order. Unknown names are skipped, and
@@ -1604,8 +1604,8 @@ partial class z4mZ : zbmZ, zRhZ {
                 for (int i = 0; i < xNWbQ.GetCount(); i++) {
                     report = null;
                     for (int j = 0; j < xvKbQ.size(); j++) {
-                        if (String.Compare(((zbmZ) xvKbQ.get(j)).getName(), xNWbQ.GetAt(i)) == 0) {
-                            report = (zbmZ) xvKbQ.get(j);
+                        if (String.Compare(((OZContainer) xvKbQ.get(j)).getName(), xNWbQ.GetAt(i)) == 0) {
+                            report = (OZContainer) xvKbQ.get(j);
                             break;
                         }
                     }
@@ -1618,7 +1618,7 @@ partial class z4mZ : zbmZ, zRhZ {
 
             int startIdx = 1;
             for (int i = 0; i < reportCount; i++) {
-                report = (zbmZ) reportList.get(i);
+                report = (OZContainer) reportList.get(i);
                 info.SetReportXPos(report.getLeft());
                 info.SetReportYPos(report.getTop());
                 int lastPagePos = info.XVqq();
@@ -1671,9 +1671,9 @@ partial class z4mZ : zbmZ, zRhZ {
             OZList<zVmZ> mergedPage = new OZList<zVmZ>();
             for (j = 0; j < bindCnt[i]; j++) {
                 OZList<zVmZ> pages;
-                OZList<z9lZ> objects;
+                OZList<OZCBaseComponent> objects;
                 zVmZ page = new zVmZ(xDcQ, this, Xukbq(), false);
-                z9lZ object_;
+                OZCBaseComponent object_;
                 for (int k = 0; k < xvKbQ.size(); k++) {
                     report_array = allBinded.get(k);
                     if (report_array.size() - 1 >= i) {
@@ -1722,7 +1722,7 @@ partial class z4mZ : zbmZ, zRhZ {
 		z7hZ ds = (z7hZ) Xilbq();
         z3mZ firstZ3m = null;
 
-        OZList<z9lZ> reportList = new OZList<z9lZ>();
+        OZList<OZCBaseComponent> reportList = new OZList<OZCBaseComponent>();
 
         if (xNWbQ == null || m_reportType == 2) {
             for (i = 0; i < xvKbQ.size(); i++) {
@@ -1786,8 +1786,8 @@ partial class z4mZ : zbmZ, zRhZ {
         if (pages.size() == 0)
             return retPage;
 
-        OZList<z9lZ> objects;
-        z9lZ object_;
+        OZList<OZCBaseComponent> objects;
+        OZCBaseComponent object_;
         zVmZ srcPage;
 
         zajZ prevPoint = new zajZ(0, 0);
@@ -1802,7 +1802,7 @@ partial class z4mZ : zbmZ, zRhZ {
             zcjZ bindSize = new zcjZ(srcPage.getWidth(), srcPage.getHeight());
 
             for (int j = 0; j < objects.size(); j++) {
-                object_ = (z9lZ) objects.get(j);
+                object_ = (OZCBaseComponent) objects.get(j);
                 bindSize.xGibQ = Math.Max(bindSize.xGibQ, object_.getLeft() + object_.getWidth());
                 bindSize.xHibQ = Math.Max(bindSize.xHibQ, object_.getTop() + object_.getHeight());
             }
@@ -1828,7 +1828,7 @@ partial class z4mZ : zbmZ, zRhZ {
             }
 
             for (int j = 0; j < objects.size(); j++) {
-                object_ = (z9lZ) objects.get(j);
+                object_ = (OZCBaseComponent) objects.get(j);
                 object_.setLeft(pagePoint.xT3Q + object_.getLeft());
                 object_.setTop(pagePoint.xU3Q + object_.getTop());
                 mergedPage.addComponent(objects.get(j));
@@ -2872,7 +2872,7 @@ partial class z4mZ : zbmZ, zRhZ {
     			strFunName = xmKbQ.GetString(xIJbQ);
     			funStr = strArg1;
     		}
-            if (zYuZ.length(strFunName)==0)
+            if (JavaStringMethods.length(strFunName)==0)
                 return "";
 
     		zNxZ localJSCtx = Xglbq();
@@ -2907,7 +2907,7 @@ partial class z4mZ : zbmZ, zRhZ {
                 if (result != null)
                 	return result.ToString();
             } catch (System.Exception e) {
-                zyuZ.SEND_ERROR(zYuZ.getMessage(e));
+                zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e));
                 zgcZ.printStackTrace_Debug(e);
             } finally {
             	XIlbq();
@@ -2929,7 +2929,7 @@ partial class z4mZ : zbmZ, zRhZ {
             return pInfo.address.fullAddress;
 
         String jsFuncName = xmKbQ.GetString(xTJbQ);
-        if (zYuZ.length(jsFuncName) == 0)
+        if (JavaStringMethods.length(jsFuncName) == 0)
             return "null";
 
         zNxZ localJSCtx = Xglbq();
@@ -2984,7 +2984,7 @@ partial class z4mZ : zbmZ, zRhZ {
             return result.ToString();
 
         } catch (System.Exception e) {
-            zyuZ.SEND_ERROR(zYuZ.getMessage(e));
+            zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e));
             zgcZ.printStackTrace_Debug(e);
         } finally {
             XIlbq();
@@ -3030,7 +3030,7 @@ partial class z4mZ : zbmZ, zRhZ {
     {
         for (int i = xvKbQ.size(), j = 0; j < i; j++)
         {
-            if (String.Compare(((zbmZ)xvKbQ.get(j)).getName(), name) == 0)
+            if (String.Compare(((OZContainer)xvKbQ.get(j)).getName(), name) == 0)
             {
             	z3mZ aReport = (z3mZ)xvKbQ.get(j);
             	if (aReport.XPibq() == false)
@@ -3088,11 +3088,11 @@ partial class z4mZ : zbmZ, zRhZ {
         return m_radioGroups;
     }
 
-	public OZList<z9lZ> XFkbq() {
+	public OZList<OZCBaseComponent> XFkbq() {
 		return m_inputComps;
 	}
 
-    public void addInputComp(z9lZ comp) {
+    public void addInputComp(OZCBaseComponent comp) {
         m_inputComps.add(comp);
         // Marks the name cache for rebuilding on the next FindInputComp.
         m_inputCompMapDirty = true;
@@ -3115,16 +3115,16 @@ partial class z4mZ : zbmZ, zRhZ {
     /// multi-value group cannot be parsed.
     /// </summary>
     public double GetInputNumValue(String strName) {
-    	zSmZ inputComp = FindInputComp(strName, false);
+    	LabelComponent inputComp = FindInputComp(strName, false);
     	if (inputComp == null)
     		return Double.NaN;
     	switch (inputComp.getType()) {
 	    	case 52: {
 				// A radio component matching by its own name gives its own value. Otherwise the
 				// value comes from its group object, or from the checked member of its group.
-				String inputCalValue = ((zSmZ)inputComp).X57q();
+				String inputCalValue = ((LabelComponent)inputComp).X57q();
 				if (zyuZ.IsEmpty(inputCalValue)) {
-					inputCalValue = ((zSmZ)inputComp).getName();
+					inputCalValue = ((LabelComponent)inputComp).getName();
 				}
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(strName)) {
 					return inputComp.getParamNumValue();
@@ -3141,10 +3141,10 @@ partial class z4mZ : zbmZ, zRhZ {
 				} else {
 					String grpName = ((zzmZ)inputComp).XC7q();
 					int grpKey = ((zzmZ)inputComp).XD7q();
-					OZList<z9lZ> compList = XFkbq();
+					OZList<OZCBaseComponent> compList = XFkbq();
 					int n = compList.size();
 					for (int i = 0; i < n; i++) {
-						z9lZ inputCalComp = (z9lZ)compList.get(i);
+						OZCBaseComponent inputCalComp = (OZCBaseComponent)compList.get(i);
 						if (inputCalComp.getType() == 52) {
 				            zzmZ inputButton = (zzmZ)inputCalComp;
 				            if (inputButton.IsCorrectGroup(grpName, grpKey)) {
@@ -3174,15 +3174,15 @@ partial class z4mZ : zbmZ, zRhZ {
     }
 
     public String GetInputValue(String strName) {
-    	zSmZ inputComp = FindInputComp(strName, false);
+    	LabelComponent inputComp = FindInputComp(strName, false);
     	if (inputComp == null)
     		return "";
     	String val;
     	switch (inputComp.getType()) {
 	    	case 52: {
-				String inputCalValue = ((zSmZ)inputComp).X57q();
+				String inputCalValue = ((LabelComponent)inputComp).X57q();
 				if (zyuZ.IsEmpty(inputCalValue)) {
-					inputCalValue = ((zSmZ)inputComp).getName();
+					inputCalValue = ((LabelComponent)inputComp).getName();
 				}
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(strName)) {
 					return inputComp.getParamValue();
@@ -3193,10 +3193,10 @@ partial class z4mZ : zbmZ, zRhZ {
 				} else {
 					String grpName = ((zzmZ)inputComp).XC7q();
 					int grpKey = ((zzmZ)inputComp).XD7q();
-					OZList<z9lZ> compList = XFkbq();
+					OZList<OZCBaseComponent> compList = XFkbq();
 					int n = compList.size();
 					for (int i = 0; i < n; i++) {
-						z9lZ inputCalComp = (z9lZ)compList.get(i);
+						OZCBaseComponent inputCalComp = (OZCBaseComponent)compList.get(i);
 						if (inputCalComp.getType() == 52) {
 				            zzmZ inputButton = (zzmZ)inputCalComp;
 				            if (inputButton.IsCorrectGroup(grpName, grpKey)) {
@@ -3255,7 +3255,7 @@ partial class z4mZ : zbmZ, zRhZ {
     /// and refresh the view.
     /// </summary>
     public bool SetInputValue(String strName, String strValue) {
-    	zSmZ inputComp = FindInputComp(strName, false);
+    	LabelComponent inputComp = FindInputComp(strName, false);
     	if (inputComp == null)
     		return false;
     	zUmZ destComp;
@@ -3290,10 +3290,10 @@ partial class z4mZ : zbmZ, zRhZ {
 					else
 						btn.parseMultiValue(strValue, values);
 					bool bResult = false;
-					OZList<z9lZ> compList = XFkbq();
+					OZList<OZCBaseComponent> compList = XFkbq();
 					int n = compList.size();
 					for (int i = 0; i < n; i++) {
-						z9lZ inputCalComp2 = (z9lZ)compList.get(i);
+						OZCBaseComponent inputCalComp2 = (OZCBaseComponent)compList.get(i);
 						if (inputCalComp2.getType() == 52) {
 				            destComp = (zUmZ)inputCalComp2;
 				            if (((zzmZ)destComp).IsCorrectGroup(grpName, grpKey)) {
@@ -3419,10 +3419,10 @@ partial class z4mZ : zbmZ, zRhZ {
     	return null;
     }
 
-	public z9lZ FindInputCompByCompID(int id) {
-		OZList<z9lZ> allComps = XFkbq();
+	public OZCBaseComponent FindInputCompByCompID(int id) {
+		OZList<OZCBaseComponent> allComps = XFkbq();
 		int n = allComps.size();
-		z9lZ aComp;
+		OZCBaseComponent aComp;
 		for (int i = 0; i < n; i++) {
 			aComp = allComps.get(i);
 			if (aComp.XsYq() == id) {
@@ -3436,20 +3436,20 @@ partial class z4mZ : zbmZ, zRhZ {
 	/// Looks up by calculated name, then by component name. While an event in mask 4122 (bits 1, 3,
 	/// 4 and 12) is running, it scans the list each time instead of using the cache.
 	/// </summary>
-	public zSmZ FindInputComp(String name, bool bIgnoreRadioGroup) {
+	public LabelComponent FindInputComp(String name, bool bIgnoreRadioGroup) {
     	if (zyuZ.IsEmpty(name))
     		return null;
 
         int invokeJSEventExcute = XIkbq();
         if((invokeJSEventExcute != 0) && ((invokeJSEventExcute & 4122)!=0))
     	{
-    		zSmZ tmpIC = _FindInputComp(name);
+    		LabelComponent tmpIC = _FindInputComp(name);
     		// With bIgnoreRadioGroup set, a radio component is returned only when it matched by
     		// its own name, not by its group name.
     		if(bIgnoreRadioGroup && tmpIC != null && tmpIC.getType() == 52) {
-    			String inputCalValue = ((zSmZ)tmpIC).X57q();
+    			String inputCalValue = ((LabelComponent)tmpIC).X57q();
 				if (zyuZ.IsEmpty(inputCalValue)) {
-					inputCalValue = ((zSmZ)tmpIC).getName();
+					inputCalValue = ((LabelComponent)tmpIC).getName();
 				}
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(name)) {
 					return tmpIC;
@@ -3467,12 +3467,12 @@ partial class z4mZ : zbmZ, zRhZ {
 			if (m_inputCompMap != null)
 				m_inputCompMap.clear();
 			else
-				m_inputCompMap = new JavaMap<string,zSmZ>();
+				m_inputCompMap = new JavaMap<string,LabelComponent>();
 
-	    	OZList<z9lZ> compList = XFkbq();
+	    	OZList<OZCBaseComponent> compList = XFkbq();
 	    	int n = compList.size();
 			for (int i = 0; i < n; i++) {
-				z9lZ comp = compList.get(i);
+				OZCBaseComponent comp = compList.get(i);
 				switch (comp.getType()) {
 			        case 45:
 			        case 46:
@@ -3493,7 +3493,7 @@ partial class z4mZ : zbmZ, zRhZ {
 			        case 82:
 			        case 87:
 			        case 88:
-						zSmZ inputComp = (zSmZ)comp;
+						LabelComponent inputComp = (LabelComponent)comp;
 						String inputCalValue = inputComp.X57q();
 						if (zyuZ.IsEmpty(inputCalValue)) {
 							inputCalValue = inputComp.getName();
@@ -3503,7 +3503,7 @@ partial class z4mZ : zbmZ, zRhZ {
 						}
 						break;
 			        case 52:
-			            zSmZ inputComp2 = (zSmZ)comp;
+			            LabelComponent inputComp2 = (LabelComponent)comp;
 						String inputCalValue2 = inputComp2.X57q();
 						if (zyuZ.IsEmpty(inputCalValue2)) {
 							inputCalValue2 = inputComp2.getName();
@@ -3529,7 +3529,7 @@ partial class z4mZ : zbmZ, zRhZ {
 			            }
 			            break;
 			        case 44:
-			            zSmZ inputComp3 = (zSmZ)comp;
+			            LabelComponent inputComp3 = (LabelComponent)comp;
 						String inputCalValue3 = inputComp3.X57q();
 						if (!zyuZ.IsEmpty(inputCalValue3) && !m_inputCompMap.containsKey(inputCalValue3)) {
 							m_inputCompMap.put(inputCalValue3, inputComp3);
@@ -3540,11 +3540,11 @@ partial class z4mZ : zbmZ, zRhZ {
 		}
 
 		if (m_inputCompMap.containsKey(name)) {
-			zSmZ aComp = (zSmZ)m_inputCompMap.get(name);
+			LabelComponent aComp = (LabelComponent)m_inputCompMap.get(name);
     		if(bIgnoreRadioGroup && aComp != null && aComp.getType() == 52) {
-    			String inputCalValue = ((zSmZ)aComp).X57q();
+    			String inputCalValue = ((LabelComponent)aComp).X57q();
 				if (zyuZ.IsEmpty(inputCalValue)) {
-					inputCalValue = ((zSmZ)aComp).getName();
+					inputCalValue = ((LabelComponent)aComp).getName();
 				}
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(name)) {
 					return aComp;
@@ -3559,14 +3559,14 @@ partial class z4mZ : zbmZ, zRhZ {
     /// <summary>
     /// Uncached lookup with the same matching rules as the cache.
     /// </summary>
-    private zSmZ _FindInputComp(String name) {
+    private LabelComponent _FindInputComp(String name) {
     	if (zyuZ.IsEmpty(name))
     		return null;
 
-    	OZList<z9lZ> compList = XFkbq();
+    	OZList<OZCBaseComponent> compList = XFkbq();
     	int n = compList.size();
 		for (int i = 0; i < n; i++) {
-			z9lZ comp = compList.get(i);
+			OZCBaseComponent comp = compList.get(i);
 			switch (comp.getType()) {
 		        case 45:
 		        case 46:
@@ -3587,7 +3587,7 @@ partial class z4mZ : zbmZ, zRhZ {
 		        case 82:
 		        case 87:
 		        case 88:
-					zSmZ inputComp = (zSmZ)comp;
+					LabelComponent inputComp = (LabelComponent)comp;
 					String inputCalValue = inputComp.X57q();
 					if (zyuZ.IsEmpty(inputCalValue)) {
 						inputCalValue = inputComp.getName();
@@ -3597,7 +3597,7 @@ partial class z4mZ : zbmZ, zRhZ {
 					}
 					break;
 		        case 52:
-		            zSmZ inputComp2 = (zSmZ)comp;
+		            LabelComponent inputComp2 = (LabelComponent)comp;
 					String inputCalValue2 = inputComp2.X57q();
 					if (zyuZ.IsEmpty(inputCalValue2)) {
 						inputCalValue2 = inputComp2.getName();
@@ -3620,7 +3620,7 @@ partial class z4mZ : zbmZ, zRhZ {
 		            }
 		            break;
 		        case 44:
-		            zSmZ inputComp3 = (zSmZ)comp;
+		            LabelComponent inputComp3 = (LabelComponent)comp;
 					String inputCalValue3 = inputComp3.X57q();
 					if (!zyuZ.IsEmpty(inputCalValue3) && inputCalValue3.Equals(name)) {
 						return inputComp3;
@@ -3729,7 +3729,7 @@ partial class z4mZ : zbmZ, zRhZ {
 					string encryptedStr = p.ElementAt(i).xzhQ;
 					if (encryptedStr.IndexOf(EncryptedParamPrefix, 0) != -1)
 					{
-                        string encryptedWithoutPrefix = zyuZ.substr(encryptedStr, zYuZ.length(EncryptedParamPrefix));
+                        string encryptedWithoutPrefix = zyuZ.substr(encryptedStr, JavaStringMethods.length(EncryptedParamPrefix));
 						encryptedStr = CPC1Decode128InputStream.Decrypt("YOUR_PARAM_KEY", encryptedWithoutPrefix);
 					}
 					form2_t.Add(p.ElementAt(i).xqQ, encryptedStr);
@@ -3940,7 +3940,7 @@ partial class z4mZ : zbmZ, zRhZ {
 
 		if(fallBackCSSInfo != null) {
 			String key;
-			foreach(KeyValuePair<string,int > entTmp in z9lZ.xjKbQ)
+			foreach(KeyValuePair<string,int > entTmp in OZCBaseComponent.xjKbQ)
 			{
 				key = entTmp.Key;
 				// Missing component styles get the fallback, except these three component names,
@@ -3954,7 +3954,7 @@ partial class z4mZ : zbmZ, zRhZ {
 		}
 		if(defaultCSSInfo != null) {
 			String key;
-			foreach(KeyValuePair<string,int > entTmp in z9lZ.xjKbQ)
+			foreach(KeyValuePair<string,int > entTmp in OZCBaseComponent.xjKbQ)
 			{
 				key = entTmp.Key;
 				if(!m_cssInfos.containsKey(key)) {
@@ -3997,7 +3997,7 @@ partial class z4mZ : zbmZ, zRhZ {
 	/// <summary>
 	/// -1 means there is no history map or no entry for this component.
 	/// </summary>
-	public int getHistoryID(z9lZ one) {
+	public int getHistoryID(OZCBaseComponent one) {
 		if (x2WbQ == null)
 			return -1;
 		if (x2WbQ.containsKey(one.XsYq())) {
@@ -4006,7 +4006,7 @@ partial class z4mZ : zbmZ, zRhZ {
 		return -1;
 	}
 
-	public void setHistoryID(z9lZ one, int nID) {
+	public void setHistoryID(OZCBaseComponent one, int nID) {
 		if (x2WbQ == null)
 			return;
 		x2WbQ.put(one.XsYq(), nID);

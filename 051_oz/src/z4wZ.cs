@@ -18,12 +18,12 @@ internal class z4wZ : zGxZ
                 // "abcd".
                 if (i > 0)
                 {
-                    xgbQ.xn8cQ.push(zyuZ.substr(str, 0, zYuZ.length(str) - i));
+                    xgbQ.xn8cQ.push(zyuZ.substr(str, 0, JavaStringMethods.length(str) - i));
                     return;
                 }
                 // A zero or negative count drops -i characters from the front: "abcdef" with -2
                 // gives "cdef", and zero keeps the whole string.
-                xgbQ.xn8cQ.push(zyuZ.substr(str, -i, zYuZ.length(str) + i));
+                xgbQ.xn8cQ.push(zyuZ.substr(str, -i, JavaStringMethods.length(str) + i));
                 return;
             }
             else

@@ -443,7 +443,7 @@ internal partial class z5lZ
 	/// </summary>
 	private OZList<string> split(string s)
 	{
-		if (zYuZ.length(s) < 1) return new OZList<string>();
+		if (JavaStringMethods.length(s) < 1) return new OZList<string>();
 		return new OZList<string>(zmBZ.split("#%$oz*&^", s));
 	}
 	public string truncDataStr(double number)
@@ -465,7 +465,7 @@ internal partial class z5lZ
 
 		// A null or empty pattern, "STRING" or "@" means no numeric format. The number is then
 		// returned in its plain text form.
-		if (pattern == null || zYuZ.equals(pattern, "") || zYuZ.equals(pattern, "STRING") || zYuZ.equals(pattern, "@"))
+		if (pattern == null || JavaStringMethods.equals(pattern, "") || JavaStringMethods.equals(pattern, "STRING") || JavaStringMethods.equals(pattern, "@"))
 			return zyuZ.valueOf((object)number);
 
 		// A bad pattern must not stop rendering. The error is logged, and the number is returned

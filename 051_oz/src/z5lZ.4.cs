@@ -164,7 +164,7 @@ internal partial class z5lZ
 		/// </summary>
 		public bool X9Xq()
 			{
-			if (x7CbQ == null || zYuZ.length(x7CbQ) < 1 || zYuZ.equals(x7CbQ, "NULL"))
+			if (x7CbQ == null || JavaStringMethods.length(x7CbQ) < 1 || JavaStringMethods.equals(x7CbQ, "NULL"))
 				{
 				return false;
 				}

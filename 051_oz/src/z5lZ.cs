@@ -25,7 +25,7 @@ internal partial class z5lZ {
     /// <summary>
     /// Defaults for a new element. template is stored in xmjbQ and tz in xUzbQ.
     /// </summary>
-    public z5lZ(z4mZ template, oz.client.util.TimeZone tz, zbmZ p) {
+    public z5lZ(z4mZ template, oz.client.util.TimeZone tz, OZContainer p) {
         xmjbQ = template;
         xVzbQ = false;
         xWzbQ = false;
@@ -321,16 +321,16 @@ internal partial class z5lZ {
     }
 
     /// <summary>
-    /// Passes a null zbmZ, so every copyLabel call in the copy receives null for p.
+    /// Passes a null OZContainer, so every copyLabel call in the copy receives null for p.
     /// </summary>
-    public z5lZ(z5lZ comp) : this(comp, (zbmZ)null) {
+    public z5lZ(z5lZ comp) : this(comp, (OZContainer)null) {
     }
 
     /// <summary>
     /// Copies every setting from comp. Scalars and colour ints are copied by value, and string
     /// lists and most sub-objects get new instances. The exceptions are noted at their own lines.
     /// </summary>
-    public z5lZ(z5lZ comp, zbmZ p) {
+    public z5lZ(z5lZ comp, OZContainer p) {
         // The template is shared with the source, not duplicated, and so is the time zone assigned
         // further down.
         xmjbQ = comp.xmjbQ;

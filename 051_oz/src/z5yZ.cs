@@ -81,9 +81,9 @@ internal class z5yZ : z2yZ
     /// </summary>
     private void DrawBorderRect(zzhZ dc, int borderColorLight, int borderColorDark, zbjZ lpRect, zbjZ lpBorder, bool embossed)
     {
-        zZiZ borderLineStyle = new zZiZ("");
+        OZStrokeDash borderLineStyle = new OZStrokeDash("");
         dc.paintFrame(1, lpRect.xCibQ, lpRect.xEibQ, lpRect.xDibQ - lpRect.xCibQ, lpRect.xFibQ - lpRect.xEibQ,
-            new z4iZ(PixelsToPoints * lpBorder.xCibQ), new z4iZ(PixelsToPoints * lpBorder.xEibQ), new z4iZ(PixelsToPoints * lpBorder.xDibQ), new z4iZ(PixelsToPoints * lpBorder.xFibQ),
+            new OZBorderThick(PixelsToPoints * lpBorder.xCibQ), new OZBorderThick(PixelsToPoints * lpBorder.xEibQ), new OZBorderThick(PixelsToPoints * lpBorder.xDibQ), new OZBorderThick(PixelsToPoints * lpBorder.xFibQ),
             borderLineStyle, borderLineStyle, borderLineStyle, borderLineStyle,
             double.NaN, double.NaN, double.NaN, double.NaN,
             borderColorLight, borderColorLight, borderColorDark, borderColorDark,

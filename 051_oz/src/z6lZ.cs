@@ -5,7 +5,7 @@ using common.io;
 
 class z6lZ:z7lZ
 {
-	public z6lZ(zOlZ core_, z3lZ c, zbmZ p):this(core_, c, p, false)
+	public z6lZ(zOlZ core_, z3lZ c, OZContainer p):this(core_, c, p, false)
 	{
 	}
 	
@@ -18,7 +18,7 @@ class z6lZ:z7lZ
 	/// 
 	private string labelTooltipScript = "";
 	
-	public z6lZ(zOlZ core_, z3lZ c, zbmZ p, bool deleteProperty):base(core_, c, p, deleteProperty)
+	public z6lZ(zOlZ core_, z3lZ c, OZContainer p, bool deleteProperty):base(core_, c, p, deleteProperty)
 	{
 		setType(34);
 		if (c != null)
@@ -61,19 +61,19 @@ class z6lZ:z7lZ
     /// <summary>
     /// The copy shares the two script strings with the original.
     /// </summary>
-    public z6lZ(z6lZ comp, zbmZ p)
+    public z6lZ(z6lZ comp, OZContainer p)
         : base((z7lZ)comp, p)
     {
         odiTooltipScript = comp.odiTooltipScript;
         labelTooltipScript = comp.labelTooltipScript;
     }
 
-    public z6lZ(zbmZ p, CJDataInputStream ins, int version)
+    public z6lZ(OZContainer p, CJDataInputStream ins, int version)
         : this(p, ins, version, null)
     {
     }
 
-    public z6lZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public z6lZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
         : base(p, ins, version, props)
     {
 		xeEbQ = new zxkZ(xlmbQ, ins, version);
@@ -176,7 +176,7 @@ class z6lZ:z7lZ
 		return xeEbQ;
 	}
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         z6lZ compMap = new z6lZ(this, p);
         return compMap;
@@ -203,7 +203,7 @@ class z6lZ:z7lZ
 						if (objLabel != null)
 						{
 							string label_tooltip = objLabel.XIYq();
-							if (zYuZ.length(label_tooltip) != 0)
+							if (JavaStringMethods.length(label_tooltip) != 0)
 							{
 								return label_tooltip;
 							}
@@ -220,7 +220,7 @@ class z6lZ:z7lZ
 			if (myTT != null)
 			{
 				string data = myTT.getToolTip();
-				if (zYuZ.length(data) != 0)
+				if (JavaStringMethods.length(data) != 0)
 				{
 					return data;
 				}
@@ -242,7 +242,7 @@ class z6lZ:z7lZ
 			return true;
 		}
 		// A label script makes the element linkable even when no point option is enabled.
-		if (zYuZ.length(labelTooltipScript) > 0 && !zYuZ.equals(labelTooltipScript, "NULL"))
+		if (JavaStringMethods.length(labelTooltipScript) > 0 && !JavaStringMethods.equals(labelTooltipScript, "NULL"))
 		{
 			return true;
 		}
@@ -262,7 +262,7 @@ class z6lZ:z7lZ
 	
 	public zgnZ getLinkOpt(zbjZ rect)
 	{
-		if (zYuZ.length(odiTooltipScript) < 1 || zYuZ.equals(odiTooltipScript, "NULL"))
+		if (JavaStringMethods.length(odiTooltipScript) < 1 || JavaStringMethods.equals(odiTooltipScript, "NULL"))
 		{
 			return null;
 		}
@@ -380,7 +380,7 @@ class z6lZ:z7lZ
 
 	private zgnZ getLabelLinkOpt(double p_x, double p_y)
 	{
-		if (zYuZ.length(labelTooltipScript) < 1 || zYuZ.equals(labelTooltipScript, "NULL"))
+		if (JavaStringMethods.length(labelTooltipScript) < 1 || JavaStringMethods.equals(labelTooltipScript, "NULL"))
 		{
 			return null;
 		}
@@ -598,7 +598,7 @@ class z6lZ:z7lZ
         zyxZ l_run = null;
         bool executable = false;
         // Empty code, or code whose first four characters are "null", is not run.
-        if (!(zYuZ.length(code) == 0 || zyuZ._tcsncmp(code, "null", 4) == 0))
+        if (!(JavaStringMethods.length(code) == 0 || zyuZ._tcsncmp(code, "null", 4) == 0))
         {
             l_run = new zyxZ(this, code, null, 0);
             if (l_run == null)
@@ -646,7 +646,7 @@ class z6lZ:z7lZ
 	}
 	public zgnZ getLinkOptByRect(zbjZ rect)
 	{
-		if (zYuZ.length(odiTooltipScript) < 1 || zYuZ.equals(odiTooltipScript, "NULL"))
+		if (JavaStringMethods.length(odiTooltipScript) < 1 || JavaStringMethods.equals(odiTooltipScript, "NULL"))
 		{
 			return null;
 		}
@@ -695,7 +695,7 @@ class z6lZ:z7lZ
 	{
         zyxZ l_run = null;
         bool executable = false;
-        if (!(zYuZ.length(code) == 0 || zyuZ._tcsncmp(code, "null", 4) == 0))
+        if (!(JavaStringMethods.length(code) == 0 || zyuZ._tcsncmp(code, "null", 4) == 0))
         {
             l_run = new zyxZ(this, code, null, 0);
             if (l_run == null)
@@ -746,7 +746,7 @@ class z6lZ:z7lZ
 
         // Both branches write false, so the two strings the reader would skip are never written.
         string l_script = XGYq();
-        if (!(zYuZ.length(l_script) == 0 || zyuZ._tcsncmp(l_script, "null", 4) == 0))
+        if (!(JavaStringMethods.length(l_script) == 0 || zyuZ._tcsncmp(l_script, "null", 4) == 0))
         {
             os.writeBoolean(false);
         }

@@ -566,7 +566,7 @@ class z6pZ
 				SBM = SBM + St.Length + 2;
 				for (j = 0; j < Externs.getSupBooks(i).XIDbq().size(); j++)
 				{
-					writer.recordWord(zYuZ.length((string) Externs.getSupBooks(i).XIDbq().get(j)));
+					writer.recordWord(JavaStringMethods.length((string) Externs.getSupBooks(i).XIDbq().get(j)));
 					St = z3pZ.ToMultibyte1bHeader((string) Externs.getSupBooks(i).XIDbq().get(j));
 					writer.Write(St, 0, St.Length);
 					SBM = SBM + St.Length + 2;
@@ -614,7 +614,7 @@ class z6pZ
 				writer.WriteHeader(zNpZ.xRfcQ, 14 + Buf.Length + workbook.XmBbq().getItems(i).Xkrbq());
 				writer.recordWord(workbook.XmBbq().getItems(i).XWkbq());
 				writer.recordByte(0);
-				writer.recordByte(zYuZ.length(workbook.XmBbq().getItems(i).Xirbq()));
+				writer.recordByte(JavaStringMethods.length(workbook.XmBbq().getItems(i).Xirbq()));
 				writer.recordWord(workbook.XmBbq().getItems(i).Xkrbq());
 				writer.recordWord(0);
 				writer.recordWord(workbook.XmBbq().getItems(i).Xmrbq());
@@ -701,7 +701,7 @@ class z6pZ
 		{
 			string CUT_STR = zhBZ.GetLocaleInfo(zhBZ.xLudQ, 5);
 			Cut.xctcQ = 1;
-			if (zYuZ.length(CUT_STR) > 0)
+			if (JavaStringMethods.length(CUT_STR) > 0)
 			{
 				// The locale value is parsed as a number and clamped to at least 1. An empty
 				// result also falls back to 1.
@@ -1612,7 +1612,7 @@ class z6pZ
 				FontBIFF8.xttcQ = 0;
 				FontBIFF8.xZscQ = 0;
 				FontBIFF8.xutcQ = workbook.XABbq().getItems(i).Xjbbq();
-				FontBIFF8.xdacQ = zYuZ.length(workbook.XABbq().getItems(i).getName());
+				FontBIFF8.xdacQ = JavaStringMethods.length(workbook.XABbq().getItems(i).getName());
 				if (workbook.XQCq() >= 32)
 				{
 					FontBIFF8.xkecQ = z3pZ.ToMultibyte1bHeader2(workbook.XABbq().getItems(i).getName());

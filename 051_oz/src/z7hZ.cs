@@ -126,7 +126,7 @@ internal class z7hZ : z4hZ
 		{
 			return 0.0;
 		}
-		return zyuZ._ttof(zYuZ.toString(rowDataList.get(index)));
+		return zyuZ._ttof(JavaStringMethods.toString(rowDataList.get(index)));
 	}
 	public override int getInt(int gds, int index)
 	{
@@ -134,7 +134,7 @@ internal class z7hZ : z4hZ
 		{
 			return 0;
 		}
-		return zyuZ._ttoi(zYuZ.toString(rowDataList.get(index)));
+		return zyuZ._ttoi(JavaStringMethods.toString(rowDataList.get(index)));
 	}
 	public override string getString(int gds, int index)
 	{
@@ -143,7 +143,7 @@ internal class z7hZ : z4hZ
 			// An unknown field reads as a single space, not an empty string.
 			return " ";
 		}
-		return zYuZ.toString(rowDataList.get(index));
+		return JavaStringMethods.toString(rowDataList.get(index));
 	}
 	public override string getFieldName(int index)
 	{
@@ -194,7 +194,7 @@ internal class z7hZ : z4hZ
 	{
 		for (int i = 0; i < this.m_maxField; i++)
 		{
-			if (zYuZ.equals(colName, cols.GetAt(i).getFieldName()))
+			if (JavaStringMethods.equals(colName, cols.GetAt(i).getFieldName()))
 			{
 				return i;
 			}
@@ -305,7 +305,7 @@ internal class z7hZ : z4hZ
 		{
 			return 0.0;
 		}
-		return zyuZ._ttof(zYuZ.toString(rowDataList.get(index)));
+		return zyuZ._ttof(JavaStringMethods.toString(rowDataList.get(index)));
 	}
 	public override decimal? getForcedDecimal(int gds, int index)
 	{
@@ -313,7 +313,7 @@ internal class z7hZ : z4hZ
 		{
 			return (decimal?)0;
 		}
-		return zyuZ._ttom(zYuZ.toString(rowDataList.get(index)));
+		return zyuZ._ttom(JavaStringMethods.toString(rowDataList.get(index)));
 	}
 	public override int getHCGroupIndex()
 	{

@@ -7,7 +7,7 @@ using common.io;
  *
  * Source File Name:   z7lZ
  */
-class z7lZ : z9lZ
+class z7lZ : OZCBaseComponent
 {
     #region Filed
     /*
@@ -36,25 +36,25 @@ class z7lZ : z9lZ
 	 *
 	 *Source File Name:   z7lZ
 	 */
-	public z7lZ(zOlZ core_, z3lZ c, zbmZ p)
+	public z7lZ(zOlZ core_, z3lZ c, OZContainer p)
         : this(core_, c, p, false)
     {
         
     }
 
-    public z7lZ(zOlZ core_, z3lZ c, zbmZ p, Boolean deleteProperty)
+    public z7lZ(zOlZ core_, z3lZ c, OZContainer p, Boolean deleteProperty)
         : base(p)
     {
         xeEbQ = core_;
         xlmbQ = xeEbQ.GetChartProperty();
-        setBorderTop(new z4iZ(1.0d));
-        setBorderLeft(new z4iZ(1.0d));
-        setBorderBottom(new z4iZ(1.0d));
-        setBorderRight(new z4iZ(1.0d));
-        setBorderDashTop(new zZiZ(""));
-        setBorderDashLeft(new zZiZ(""));
-        setBorderDashBottom(new zZiZ(""));
-        setBorderDashRight(new zZiZ(""));
+        setBorderTop(new OZBorderThick(1.0d));
+        setBorderLeft(new OZBorderThick(1.0d));
+        setBorderBottom(new OZBorderThick(1.0d));
+        setBorderRight(new OZBorderThick(1.0d));
+        setBorderDashTop(new OZStrokeDash(""));
+        setBorderDashLeft(new OZStrokeDash(""));
+        setBorderDashBottom(new OZStrokeDash(""));
+        setBorderDashRight(new OZStrokeDash(""));
         setBorderDashOffsetTop(double.NaN);
         setBorderDashOffsetLeft(double.NaN);
         setBorderDashOffsetBottom(double.NaN);
@@ -111,7 +111,7 @@ class z7lZ : z9lZ
         xeEbQ.setWidthNHeight((xQrQ - getBorderLeft().XGCq() - getBorderRight().XGCq()) + 1.0d, (xRrQ - getBorderTop().XGCq() - getBorderBottom().XGCq()) + 1.0d);
     }
 
-    public z7lZ(z7lZ comp, zbmZ p)
+    public z7lZ(z7lZ comp, OZContainer p)
         : base(comp, p)
     {
         xUubQ = comp.xUubQ;
@@ -124,13 +124,13 @@ class z7lZ : z9lZ
         xeEbQ = comp.xeEbQ.copyMe(xlmbQ);
     }
 
-    public z7lZ(zbmZ p, CJDataInputStream ins, int version)
+    public z7lZ(OZContainer p, CJDataInputStream ins, int version)
         : this(p, ins, version, null)
     {
         
     }
 
-    public z7lZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public z7lZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
         : base(p, ins, version, props)
     {
         if (props == null)
@@ -138,14 +138,14 @@ class z7lZ : z9lZ
             xUubQ = ins.readBoolean();
             if (version >= 3025)
             {
-                setBorderTop(new z4iZ(ins, version));
-                setBorderLeft(new z4iZ(ins, version));
-                setBorderBottom(new z4iZ(ins, version));
-                setBorderRight(new z4iZ(ins, version));
-                setBorderDashTop(new zZiZ(ins, version));
-                setBorderDashLeft(new zZiZ(ins, version));
-                setBorderDashBottom(new zZiZ(ins, version));
-                setBorderDashRight(new zZiZ(ins, version));
+                setBorderTop(new OZBorderThick(ins, version));
+                setBorderLeft(new OZBorderThick(ins, version));
+                setBorderBottom(new OZBorderThick(ins, version));
+                setBorderRight(new OZBorderThick(ins, version));
+                setBorderDashTop(new OZStrokeDash(ins, version));
+                setBorderDashLeft(new OZStrokeDash(ins, version));
+                setBorderDashBottom(new OZStrokeDash(ins, version));
+                setBorderDashRight(new OZStrokeDash(ins, version));
                 setBorderDashOffsetTop((double)zyuZ.readFloat_CPP(ins));
                 setBorderDashOffsetLeft((double)zyuZ.readFloat_CPP(ins));
                 setBorderDashOffsetBottom((double)zyuZ.readFloat_CPP(ins));
@@ -153,14 +153,14 @@ class z7lZ : z9lZ
             }
             else
             {
-                setBorderTop(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
-                setBorderLeft(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
-                setBorderBottom(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
-                setBorderRight(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
-                setBorderDashTop(new zZiZ(""));
-                setBorderDashLeft(new zZiZ(""));
-                setBorderDashBottom(new zZiZ(""));
-                setBorderDashRight(new zZiZ(""));
+                setBorderTop(new OZBorderThick((double)zyuZ.readFloat_CPP(ins)));
+                setBorderLeft(new OZBorderThick((double)zyuZ.readFloat_CPP(ins)));
+                setBorderBottom(new OZBorderThick((double)zyuZ.readFloat_CPP(ins)));
+                setBorderRight(new OZBorderThick((double)zyuZ.readFloat_CPP(ins)));
+                setBorderDashTop(new OZStrokeDash(""));
+                setBorderDashLeft(new OZStrokeDash(""));
+                setBorderDashBottom(new OZStrokeDash(""));
+                setBorderDashRight(new OZStrokeDash(""));
                 setBorderDashOffsetTop(double.NaN);
                 setBorderDashOffsetLeft(double.NaN);
                 setBorderDashOffsetBottom(double.NaN);
@@ -417,7 +417,7 @@ class z7lZ : z9lZ
             if (xmKbQ.ContainKey(x3HbQ))
             {
                 String a = xmKbQ.GetString(x3HbQ);
-                if (zYuZ.length(a) != 0)
+                if (JavaStringMethods.length(a) != 0)
                 {
                     _OnEvent(x3HbQ);
                 }
@@ -448,7 +448,7 @@ class z7lZ : z9lZ
             if (xmKbQ.ContainKey(x3HbQ))
             {
                 String a = xmKbQ.GetString(x3HbQ);
-                if (zYuZ.length(a) != 0)
+                if (JavaStringMethods.length(a) != 0)
                 {
                     _OnEvent(x3HbQ);
                 }
@@ -495,7 +495,7 @@ class z7lZ : z9lZ
         if (xmKbQ.ContainKey(x8HbQ))
         {
             String text = xmKbQ.GetString(x8HbQ);
-            if (zYuZ.length(text) != 0)
+            if (JavaStringMethods.length(text) != 0)
             {
                 zPxZ.InvokeUI(() => {
                     _OnDrawEvent(x8HbQ, pDC, x, y);
@@ -517,7 +517,7 @@ class z7lZ : z9lZ
         if (xmKbQ.ContainKey(x9HbQ))
         {
             String text = xmKbQ.GetString(x9HbQ);
-            if (zYuZ.length(text) != 0)
+            if (JavaStringMethods.length(text) != 0)
             {
                 zPxZ.InvokeUI(() => {
                     _OnDrawEvent(x9HbQ, pDC, x, y);
@@ -631,7 +631,7 @@ class z7lZ : z9lZ
      * 
      * Source File Name:   z7lZ.mouseClicked
      */
-    public void mouseClicked(zGnZ p, int clickCount, Boolean isShiftDown)
+    public void mouseClicked(IntPoint p, int clickCount, Boolean isShiftDown)
     {
         if (!xdEbQ)
         {
@@ -644,7 +644,7 @@ class z7lZ : z9lZ
      * 
      * Source File Name:   z7lZ.mousePressed
      */
-    public void mousePressed(zGnZ p)
+    public void mousePressed(IntPoint p)
     {
         if (!xdEbQ)
         {
@@ -657,7 +657,7 @@ class z7lZ : z9lZ
      * 
      * Source File Name:   z7lZ.mouseDragged
      */
-    public void mouseDragged(zGnZ p)
+    public void mouseDragged(IntPoint p)
     {
         if (!xdEbQ)
         {
@@ -726,84 +726,84 @@ class z7lZ : z9lZ
     }
 
     #region Variable Method
-    public void setBorderTop(z4iZ i)
+    public void setBorderTop(OZBorderThick i)
     {
         xmKbQ = xmKbQ.PutObject(xpFbQ, i);
     }
 
-    public z4iZ getBorderTop()
+    public OZBorderThick getBorderTop()
     {
-        return (z4iZ)xmKbQ.GetObject(xpFbQ);
+        return (OZBorderThick)xmKbQ.GetObject(xpFbQ);
     }
 
-    public void setBorderLeft(z4iZ i)
+    public void setBorderLeft(OZBorderThick i)
     {
         xmKbQ = xmKbQ.PutObject(xoFbQ, i);
     }
 
-    public z4iZ getBorderLeft()
+    public OZBorderThick getBorderLeft()
     {
-        return (z4iZ)xmKbQ.GetObject(xoFbQ);
+        return (OZBorderThick)xmKbQ.GetObject(xoFbQ);
     }
 
-    public void setBorderBottom(z4iZ i)
+    public void setBorderBottom(OZBorderThick i)
     {
         xmKbQ = xmKbQ.PutObject(xrFbQ, i);
     }
 
-    public z4iZ getBorderBottom()
+    public OZBorderThick getBorderBottom()
     {
-        return (z4iZ)xmKbQ.GetObject(xrFbQ);
+        return (OZBorderThick)xmKbQ.GetObject(xrFbQ);
     }
 
-    public void setBorderRight(z4iZ i)
+    public void setBorderRight(OZBorderThick i)
     {
         xmKbQ = xmKbQ.PutObject(xqFbQ, i);
     }
 
-    public z4iZ getBorderRight()
+    public OZBorderThick getBorderRight()
     {
-        return (z4iZ)xmKbQ.GetObject(xqFbQ);
+        return (OZBorderThick)xmKbQ.GetObject(xqFbQ);
     }
 
-    public void setBorderDashTop(zZiZ i)
+    public void setBorderDashTop(OZStrokeDash i)
     {
         xmKbQ = xmKbQ.PutObject(xEFbQ, i);
     }
 
-    public zZiZ XmMq()
+    public OZStrokeDash XmMq()
     {
-        return (zZiZ)xmKbQ.GetObject(xEFbQ);
+        return (OZStrokeDash)xmKbQ.GetObject(xEFbQ);
     }
 
-    public void setBorderDashLeft(zZiZ i)
+    public void setBorderDashLeft(OZStrokeDash i)
     {
         xmKbQ = xmKbQ.PutObject(xDFbQ, i);
     }
 
-    public zZiZ XgMq()
+    public OZStrokeDash XgMq()
     {
-        return (zZiZ)xmKbQ.GetObject(xDFbQ);
+        return (OZStrokeDash)xmKbQ.GetObject(xDFbQ);
     }
 
-    public void setBorderDashBottom(zZiZ i)
+    public void setBorderDashBottom(OZStrokeDash i)
     {
         xmKbQ = xmKbQ.PutObject(xGFbQ, i);
     }
 
-    public zZiZ XfMq()
+    public OZStrokeDash XfMq()
     {
-        return (zZiZ)xmKbQ.GetObject(xGFbQ);
+        return (OZStrokeDash)xmKbQ.GetObject(xGFbQ);
     }
 
-    public void setBorderDashRight(zZiZ i)
+    public void setBorderDashRight(OZStrokeDash i)
     {
         xmKbQ = xmKbQ.PutObject(xFFbQ, i);
     }
 
-    public zZiZ XlMq()
+    public OZStrokeDash XlMq()
     {
-        return (zZiZ)xmKbQ.GetObject(xFFbQ);
+        return (OZStrokeDash)xmKbQ.GetObject(xFFbQ);
     }
 
     public void setBorderDashOffsetTop(double i)

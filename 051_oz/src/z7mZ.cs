@@ -23,14 +23,14 @@ using System.Xml.Serialization;
 		/// <summary>
 		///The constructor method of base class.
 
-		public z7mZ(zbmZ p) : base(p)
+		public z7mZ(OZContainer p) : base(p)
 		{
 		}
 
 		/// <summary>
 		/// The name list is shared with the source band, not copied.
 		/// </summary>
-		public z7mZ(z7mZ comp, zbmZ p) : base(comp, p)
+		public z7mZ(z7mZ comp, OZContainer p) : base(comp, p)
 		{	
 			this.dataBandNames = comp.dataBandNames;
 		}
@@ -40,7 +40,7 @@ using System.Xml.Serialization;
 		/// <returns>Band
 		/// </returns>
 
-		public override z9lZ Clone(zbmZ p)
+		public override OZCBaseComponent Clone(OZContainer p)
 		{
 			z7mZ newZdz = new z7mZ(this, p);
 			return newZdz;
@@ -55,7 +55,7 @@ using System.Xml.Serialization;
 		{
 			this.dataBandNames = new OZList<String>();
 		
-			if(zYuZ.length(s) < 1) 
+			if(JavaStringMethods.length(s) < 1) 
 				return;
 
 			if(bIgnoreContains)
@@ -103,7 +103,7 @@ using System.Xml.Serialization;
 			for (int i = 0; i < this.xvKbQ.length(); ++i) {
 				elm = (OZBand) this.xvKbQ.get(i);
 				if ((elm.getType() == type)
-						&& zYuZ.equals(elm.getParentName(), name)) {
+						&& JavaStringMethods.equals(elm.getParentName(), name)) {
 					return elm;
 				}
 			}
@@ -112,7 +112,7 @@ using System.Xml.Serialization;
 
 		public OZBand getExpanderByName(String name) {
 			for (int i = 0; i < this.xvKbQ.length(); ++i) {
-				if (zYuZ.equals(((OZBand) this.xvKbQ.get(i)).getName(), name)) {
+				if (JavaStringMethods.equals(((OZBand) this.xvKbQ.get(i)).getName(), name)) {
 					return (OZBand) this.xvKbQ.get(i);
 				}
 			}
@@ -124,7 +124,7 @@ using System.Xml.Serialization;
 			if(base.setAttr(name, v))
 				return true;
 			
-			if(zYuZ.equals(name, "SUBDATALIST"))
+			if(JavaStringMethods.equals(name, "SUBDATALIST"))
 			{
 				this.setDataBandName(v, true);
 			}
@@ -141,7 +141,7 @@ using System.Xml.Serialization;
 			Object obj = base.getAttr(name);
 			if(obj != zyuZ.xT5cQ) return obj;
 
-			if(zYuZ.equals(name, "SUBDATALIST"))
+			if(JavaStringMethods.equals(name, "SUBDATALIST"))
 			{
 				return this.X52q();
 			}
@@ -152,7 +152,7 @@ using System.Xml.Serialization;
 		}
 
 		//_@E[]
-		public override void makeGDSRef(zbmZ pParent, JavaMap<String, OZList<z3hZ>> groupingInfosMap) {
+		public override void makeGDSRef(OZContainer pParent, JavaMap<String, OZList<z3hZ>> groupingInfosMap) {
 
 			OZBand inputDSExpander;
 			int eType;
@@ -172,8 +172,8 @@ using System.Xml.Serialization;
 				f = null;
 			}
 
-			if ((f != null) && ((zYuZ.length(f.getDataSourceName()) == 0)
-					|| (zYuZ.length(f.getODIName()) == 0)
+			if ((f != null) && ((JavaStringMethods.length(f.getDataSourceName()) == 0)
+					|| (JavaStringMethods.length(f.getODIName()) == 0)
 					|| (f.getGDSIndex() == 0))) {
 				f = null;
 			}
@@ -194,10 +194,10 @@ using System.Xml.Serialization;
 					// parent source get an index from the parent.
 					if ((masterExpander == null) 
 							&& (f != null)
-							&& zYuZ.equals(((zjmZ) inputDSExpander).getODIName(), f
+							&& JavaStringMethods.equals(((zjmZ) inputDSExpander).getODIName(), f
 									.getODIName())) {
 						// Same dataset as the parent: the band shares the parent's group index.
-						if (zYuZ.equals(((zjmZ) inputDSExpander).getDataSourceName(),
+						if (JavaStringMethods.equals(((zjmZ) inputDSExpander).getDataSourceName(),
 								f.getDataSourceName())) {
 							((zjmZ) inputDSExpander).setGDSIndex(f
 									.getGDSIndex());
@@ -211,8 +211,8 @@ using System.Xml.Serialization;
 							// Walk up the master chain; if the parent dataset is reached, a new
 							// grouping index is taken. An empty name ends the walk without
 							// assigning one.
-							while ((zYuZ.length(parentDSName) != 0)) {
-								if (zYuZ.equals(parentDSName, f.getODIName() + "/"
+							while ((JavaStringMethods.length(parentDSName) != 0)) {
+								if (JavaStringMethods.equals(parentDSName, f.getODIName() + "/"
 										+ f.getDataSourceName()))
 								{
 									grouping = z3mZ._AddGroupingInfo(
@@ -296,12 +296,12 @@ using System.Xml.Serialization;
 					if (g != null) {
 						zPhZ rais1;
 						if (((rais1 = g.getDataSource()) != null)
-								&& zYuZ.equals(rais1.getDataSourceName(), dset_name)) {
-							if ((zYuZ.length(odi_key) == 0)
-									|| zYuZ.equals(rais1.getODIName(), odi_key)) {
+								&& JavaStringMethods.equals(rais1.getDataSourceName(), dset_name)) {
+							if ((JavaStringMethods.length(odi_key) == 0)
+									|| JavaStringMethods.equals(rais1.getODIName(), odi_key)) {
 
-								if ((zYuZ.length(odi_key) == 0)
-										&& zYuZ.length(field_name)!=0) {
+								if ((JavaStringMethods.length(odi_key) == 0)
+										&& JavaStringMethods.length(field_name)!=0) {
 									try {
 										rais1.getFieldIndex(field_name);
 										return g;
@@ -345,8 +345,8 @@ using System.Xml.Serialization;
 					// Only detail bands whose dataset's master is the given ODI and dataset are
 					// moved.
 					if (((rais1 = rai1.getDataSource()) != null)
-							&& zYuZ.equals(rais1.getMasterODIName(), odi_key)
-							&& zYuZ.equals(rais1.getMasterName(), dset_name)) {
+							&& JavaStringMethods.equals(rais1.getMasterODIName(), odi_key)
+							&& JavaStringMethods.equals(rais1.getMasterName(), dset_name)) {
 						rai1.detailGPSet(index, hcIndex);
 					}
 				}
@@ -366,8 +366,8 @@ using System.Xml.Serialization;
 					rai1 = (zjmZ) find_list.get(i5);
 					zXhZ rais1;
 					if (((rais1 = rai1.getDataSource()) != null)
-							&& zYuZ.equals(rais1.getMasterODIName(), odi_key)
-							&& zYuZ.equals(rais1.getMasterName(), dset_name)) {
+							&& JavaStringMethods.equals(rais1.getMasterODIName(), odi_key)
+							&& JavaStringMethods.equals(rais1.getMasterName(), dset_name)) {
 						return true;
 					}
 				}

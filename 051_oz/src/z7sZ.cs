@@ -639,7 +639,7 @@ internal class z7sZ
         byte[] input = new byte[32 + 32 + 4 + fileId.Length];
         Array.Copy(Padded(userPassword), 0, input, 0, 32);
         Array.Copy(ownerEntry, 0, input, 32, 32);
-        zYuZ.putInt(input, 64, permissions);
+        JavaStringMethods.putInt(input, 64, permissions);
         Array.Copy(fileId, 0, input, 68, fileId.Length);
         byte[] key = new byte[5];
         Array.Copy(zatZ.md5hash(input), key, 5);

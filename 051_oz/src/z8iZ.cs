@@ -47,7 +47,7 @@ internal class z8iZ
 		catch (Exception e)
 		{
 			imageStatus = IMAGE_FAIL;
-			zyuZ.SEND_ERROR("image download eror : " + zYuZ.getMessage(e));
+			zyuZ.SEND_ERROR("image download eror : " + JavaStringMethods.getMessage(e));
 		}
 	}
 	public ztBZ getImage0()
@@ -138,18 +138,18 @@ internal class z8iZ
 				setStatus(IMAGE_FAIL);
 				// Addresses longer than 1024 characters, such as inline data, are cut to 1024 plus
 				// "..." before logging.
-				if (zYuZ.length(url) > 1024)
+				if (JavaStringMethods.length(url) > 1024)
 				{
-					displayURL = zYuZ.substring(url, 0, 1024) + "...";
+					displayURL = JavaStringMethods.substring(url, 0, 1024) + "...";
 				}
 				else
 				{
 					displayURL = url;
 				}
-				zyuZ.SEND_ERROR("image download eror [" + displayURL + "] : " + zYuZ.getMessage(exc2));
+				zyuZ.SEND_ERROR("image download eror [" + displayURL + "] : " + JavaStringMethods.getMessage(exc2));
 				if (zPxZ.getInstance().isErrorMessage)
 				{
-					oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, zYuZ.getMessage(exc2), "");
+					oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(exc2), "");
 				}
 				return null;
 			}
@@ -161,9 +161,9 @@ internal class z8iZ
 			if (picBox == null)
 			{
 				setStatus(IMAGE_FAIL);
-				if (zYuZ.length(url) > 1024)
+				if (JavaStringMethods.length(url) > 1024)
 				{
-					displayURL = zYuZ.substring(url, 0, 1024) + "...";
+					displayURL = JavaStringMethods.substring(url, 0, 1024) + "...";
 				}
 				else
 				{
@@ -176,18 +176,18 @@ internal class z8iZ
 		catch (Exception ei)
 		{
 			setStatus(IMAGE_FAIL);
-			if (zYuZ.length(url) > 1024)
+			if (JavaStringMethods.length(url) > 1024)
 			{
-				displayURL = zYuZ.substring(url, 0, 1024) + "...";
+				displayURL = JavaStringMethods.substring(url, 0, 1024) + "...";
 			}
 			else
 			{
 				displayURL = url;
 			}
-			zyuZ.SEND_ERROR("image download error [" + displayURL + "] : " + zYuZ.getMessage(ei));
+			zyuZ.SEND_ERROR("image download error [" + displayURL + "] : " + JavaStringMethods.getMessage(ei));
 			if (zPxZ.getInstance().isErrorMessage)
 			{
-				oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, zYuZ.getMessage(ei), "");
+				oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(ei), "");
 			}
 			return null;
 		}

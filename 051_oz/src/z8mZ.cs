@@ -418,11 +418,11 @@ class z8mZ
                 {
                     // Known component names other than RadioButtonGroup get a component state
                     // type, and Button and VideoPlayer get their own value.
-                    if ((z9lZ.xjKbQ.containsKey(selectorName))
-                        && zYuZ.equals(selectorName, "RadioButtonGroup") == false)
+                    if ((OZCBaseComponent.xjKbQ.containsKey(selectorName))
+                        && JavaStringMethods.equals(selectorName, "RadioButtonGroup") == false)
                     {
-                        if (zYuZ.equals(selectorName, "Button")
-                            || zYuZ.equals(selectorName, "VideoPlayer"))
+                        if (JavaStringMethods.equals(selectorName, "Button")
+                            || JavaStringMethods.equals(selectorName, "VideoPlayer"))
                         {
                             stateType = 4609;
                         }
@@ -431,15 +431,15 @@ class z8mZ
                             stateType = 4353;
                         }
                     }
-                    else if (((zYuZ.equals(selectorName, "*")) == true))
+                    else if (((JavaStringMethods.equals(selectorName, "*")) == true))
                     {
                         stateType = 0;
                     }
-                    else if (((zYuZ.equals(selectorName, "InputValue")) == true))
+                    else if (((JavaStringMethods.equals(selectorName, "InputValue")) == true))
                     {
                         stateType = 4352;
                     }
-                    else if (zYuZ.charAt(selectorName, 0) != '.')
+                    else if (JavaStringMethods.charAt(selectorName, 0) != '.')
                     {
                         selectorName = "." + selectorName;
                     }

@@ -19,7 +19,7 @@ internal class z8wZ : zGxZ
                 {
                     // A range that ends past the string is reported. For example, "abc" with start
                     // 1 and length 5 fails because 1 + 5 > 3.
-                    if (((zwxZ)obj2).intValue() + ((zwxZ)obj1).intValue() > zYuZ.length((string)obj3))
+                    if (((zwxZ)obj2).intValue() + ((zwxZ)obj1).intValue() > JavaStringMethods.length((string)obj3))
                     {
                         zzxZ ia = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: out of string region, check start & length arguemnt");
                         zyuZ.SEND_ERROR(ia.getMessage());
@@ -28,7 +28,7 @@ internal class z8wZ : zGxZ
                             // With xgbQ.xE8cQ set, only a start beyond the end yields "". A start
                             // inside the string falls through to zyuZ.substr with the original
                             // arguments.
-                            if (((zwxZ)obj2).intValue() > zYuZ.length((string)obj3))
+                            if (((zwxZ)obj2).intValue() > JavaStringMethods.length((string)obj3))
                             {
                                 xgbQ.xn8cQ.push("");
                                 return;

@@ -12,7 +12,7 @@ internal class z9hZ
     /// type: a boolean, zwxZ (integer), zfBZ (date), string or zvxZ (double). A field that cannot be
     /// read gives zxxZ.xguQ; a value that does not parse throws zzxZ at line and column.
     /// </summary>
-    public static object getdata(z9lZ parser_comp, string parser_name, string field_name, zPhZ ods, int gds, int type, int line, int column)
+    public static object getdata(OZCBaseComponent parser_comp, string parser_name, string field_name, zPhZ ods, int gds, int type, int line, int column)
     {
         // The data set is held for the whole read, since nextRow and first move its shared cursor.
         zShZ rlock = new zShZ(ods, gds);
@@ -72,7 +72,7 @@ internal class z9hZ
                     case -6:
                     case 4:
                     case 5:
-                        if (zYuZ.equals(sData, "")) return new zwxZ(0);
+                        if (JavaStringMethods.equals(sData, "")) return new zwxZ(0);
                         try
                         {
                             return new zwxZ((int)zyuZ.ToNumber(sData));
@@ -85,7 +85,7 @@ internal class z9hZ
                     case 92:
                     case 93:
                         // The date is read again from the data set as a date, not parsed from sData.
-                        if (zYuZ.equals(sData, "")) return new zfBZ(0L);
+                        if (JavaStringMethods.equals(sData, "")) return new zfBZ(0L);
                         return new zfBZ(((zQhZ)ods).getDate(gds, ods.getFieldIndex(field_name)));
                     case -4:
                     case -3:
@@ -96,7 +96,7 @@ internal class z9hZ
                     case 2004:
                     case 2005:
                         // Character and large-object types are returned as the raw string.
-                        if (zYuZ.equals(sData, "")) return "";
+                        if (JavaStringMethods.equals(sData, "")) return "";
                         return sData;
                     case -5:
                     case 2:
@@ -104,7 +104,7 @@ internal class z9hZ
                     case 6:
                     case 7:
                     case 8:
-                        if (zYuZ.equals(sData, "")) return new zvxZ(0d);
+                        if (JavaStringMethods.equals(sData, "")) return new zvxZ(0d);
                         try
                         {
                             return new zvxZ(zyuZ.ToNumber(sData));
@@ -141,7 +141,7 @@ internal class z9hZ
     /// group index (-1 for a data set taken from the template rather than from a data owner).
     /// pSrc, the data set the caller runs in, wins when it matches the names.
     /// </summary>
-    public static zPhZ getDataSource(z4mZ pTemplate, zPhZ pSrc, int srcGDS, z9lZ comp, string odi_key, string dset_name, string field_name, ref int gds)
+    public static zPhZ getDataSource(z4mZ pTemplate, zPhZ pSrc, int srcGDS, OZCBaseComponent comp, string odi_key, string dset_name, string field_name, ref int gds)
     {
         zPhZ src = null;
         gds = 0;
@@ -151,14 +151,14 @@ internal class z9hZ
         if (pSrc != null)
         {
             // An empty data set name or an empty ODI key matches anything.
-            if ((zYuZ.length(dset_name) == 0 || zYuZ.equals(pSrc.getDataSourceName(), dset_name))
-                && (zYuZ.length(odi_key) == 0 || zYuZ.equals(pSrc.getODIName(), odi_key)))
+            if ((JavaStringMethods.length(dset_name) == 0 || JavaStringMethods.equals(pSrc.getDataSourceName(), dset_name))
+                && (JavaStringMethods.length(odi_key) == 0 || JavaStringMethods.equals(pSrc.getODIName(), odi_key)))
             {
                 gds = srcGDS;
                 return pSrc;
             }
         }
-        else if (zYuZ.length(dset_name) == 0)
+        else if (JavaStringMethods.length(dset_name) == 0)
         {
             return null;
         }
@@ -175,7 +175,7 @@ internal class z9hZ
         }
         if (zyuZ.CompareNoCase(dset_name, "OZParam") == 0 || comp == null)
         {
-            if (zYuZ.length(odi_key) == 0 && pSrc != null)
+            if (JavaStringMethods.length(odi_key) == 0 && pSrc != null)
             {
                 odi_key = pSrc.getODIName();
             }
@@ -187,13 +187,13 @@ internal class z9hZ
             return firstWithField(pTemplate, dset_name, field_name);
         }
         // An ODI key that names no data set ends the search, with no name-only fallback.
-        if (zYuZ.length(odi_key) != 0)
+        if (JavaStringMethods.length(odi_key) != 0)
         {
             src = pTemplate.getDataSourceByName(odi_key, dset_name);
             if (src == null)
                 return null;
         }
-        zbmZ owner = comp.getOwner();
+        OZContainer owner = comp.getOwner();
         if (owner == null)
         {
             if (src != null)
@@ -231,12 +231,12 @@ internal class z9hZ
             ret = currentParent.getDataSource();
             // An owner matches on the data set name and, when given, on the ODI key. With no ODI
             // key but a field name, the owner must also hold the field.
-            if (ret != null && zYuZ.equals(ret.getDataSourceName(), dset_name))
+            if (ret != null && JavaStringMethods.equals(ret.getDataSourceName(), dset_name))
             {
-                if (zYuZ.length(odi_key) == 0 || zYuZ.equals(ret.getODIName(), odi_key))
+                if (JavaStringMethods.length(odi_key) == 0 || JavaStringMethods.equals(ret.getODIName(), odi_key))
                 {
                     gds = currentParent.getGDSIndex();
-                    if (zYuZ.length(odi_key) == 0 && zYuZ.length(field_name) != 0)
+                    if (JavaStringMethods.length(odi_key) == 0 && JavaStringMethods.length(field_name) != 0)
                     {
                         if (hasField(ret, field_name))
                             return ret;
@@ -248,7 +248,7 @@ internal class z9hZ
                 }
             }
             string name = currentParent.getMasterName();
-            if (zYuZ.length(name) != 0)
+            if (JavaStringMethods.length(name) != 0)
             {
                 if (currentParent is zemZ)
                 {
@@ -274,7 +274,7 @@ internal class z9hZ
                     }
                 }
             }
-            zbmZ db1 = ((z9lZ)currentParent).XDYq();
+            OZContainer db1 = ((OZCBaseComponent)currentParent).XDYq();
             currentParent = db1 != null ? db1.XBYq() : null;
         }
         currentParent = base_;
@@ -306,7 +306,7 @@ internal class z9hZ
         }
         // Data sets from the template are not tied to an owner's position.
         gds = -1;
-        if (zYuZ.length(odi_key) != 0)
+        if (JavaStringMethods.length(odi_key) != 0)
         {
             ret = pTemplate.getDataSourceByName(odi_key, dset_name);
             if (ret != null)
@@ -326,7 +326,7 @@ internal class z9hZ
         OZList<zPhZ> ds = pTemplate.getDataSourcesByName(dset_name);
         if (ds.size() < 1)
             return null;
-        if (zYuZ.length(field_name) != 0)
+        if (JavaStringMethods.length(field_name) != 0)
         {
             for (int i = 0; i < ds.size(); ++i)
             {
@@ -355,9 +355,9 @@ internal class z9hZ
     /// and the labels of a sub-report band's (77) report. A band of another type is looked at
     /// through its owner.
     /// </summary>
-    public static void getDataOwners(OZList<z9lZ> rt, zbmZ band)
+    public static void getDataOwners(OZList<OZCBaseComponent> rt, OZContainer band)
     {
-        zbmZ bandLoc = band;
+        OZContainer bandLoc = band;
         do
         {
             if (bandLoc == null)
@@ -370,25 +370,25 @@ internal class z9hZ
         } while (bandLoc != band);
     }
 
-    private static bool addDataOwners(OZList<z9lZ> rt, zbmZ bandLoc)
+    private static bool addDataOwners(OZList<OZCBaseComponent> rt, OZContainer bandLoc)
     {
         switch (bandLoc.getType())
         {
             case 42:
             case 100:
             case 300:
-                bandLoc.getComponentsByType<z9lZ>(4, rt);
-                bandLoc.getComponentsByType<z9lZ>(75, rt);
+                bandLoc.getComponentsByType<OZCBaseComponent>(4, rt);
+                bandLoc.getComponentsByType<OZCBaseComponent>(75, rt);
                 return true;
             case 11:
-                bandLoc.getComponentsByType<z9lZ>(14, rt);
+                bandLoc.getComponentsByType<OZCBaseComponent>(14, rt);
                 return true;
             case 77:
                 z3mZ p = ((z9mZ)bandLoc).XLmbq();
                 if (p != null)
                 {
-                    p.getComponentsByType<z9lZ>(4, rt);
-                    p.getComponentsByType<z9lZ>(75, rt);
+                    p.getComponentsByType<OZCBaseComponent>(4, rt);
+                    p.getComponentsByType<OZCBaseComponent>(75, rt);
                 }
                 return true;
             default:
@@ -413,6 +413,6 @@ internal class z9hZ
         else if (rst is bool)
             return ((bool)rst) ? "true" : "false";
         else
-            return zYuZ.toString(rst);
+            return JavaStringMethods.toString(rst);
     }
 }

@@ -20,7 +20,7 @@ using System.Xml.Serialization;
 		//_@CO
 		private  z3mZ subReport = null;
 
-		public z9mZ(zbmZ p) : base(p)
+		public z9mZ(OZContainer p) : base(p)
 		{
 		}
 
@@ -28,7 +28,7 @@ using System.Xml.Serialization;
 		/// The resolved report is shared with the source, so the clone points at the same report
 		/// object.
 		/// </summary>
-		public z9mZ(z9mZ comp, zbmZ p) : base(comp, p)
+		public z9mZ(z9mZ comp, OZContainer p) : base(comp, p)
 		{	
 			this.masterName = comp.masterName;
 			this.subReportName = comp.subReportName;
@@ -40,7 +40,7 @@ using System.Xml.Serialization;
 		/// <returns>Band
 		/// </returns>
 
-		public override z9lZ Clone(zbmZ p)
+		public override OZCBaseComponent Clone(OZContainer p)
 		{
 			z9mZ newZdz = new z9mZ(this, p);
 			return newZdz;
@@ -91,11 +91,11 @@ using System.Xml.Serialization;
 			if(base.setAttr(name, v))
 				return true;
 			
-			if(zYuZ.equals(name, "MASTER"))
+			if(JavaStringMethods.equals(name, "MASTER"))
 			{
 				this.setMasterName(v);
 			}
-			else if(zYuZ.equals(name, "SUBREPORTNAME"))
+			else if(JavaStringMethods.equals(name, "SUBREPORTNAME"))
 			{
 				this.setSubReportName(v);
 			}
@@ -131,11 +131,11 @@ using System.Xml.Serialization;
 			// Unlike the other bands, null here means the base did not handle the name, not xT5cQ.
 			if(obj != null) return obj;
 
-			if(zYuZ.equals(name, "MASTER"))
+			if(JavaStringMethods.equals(name, "MASTER"))
 			{
 				return this.getMasterName();
 			}
-			else if(zYuZ.equals(name, "SUBREPORTNAME"))
+			else if(JavaStringMethods.equals(name, "SUBREPORTNAME"))
 			{
 				return this.XMmbq();
 			}
@@ -177,7 +177,7 @@ using System.Xml.Serialization;
 		public override void makeReportRef() {
 			// The report is looked up only when a name is set and X8kbq returns 1; otherwise
 			// subReport stays as it was.
-			if ((zYuZ.length(this.subReportName) != 0)
+			if ((JavaStringMethods.length(this.subReportName) != 0)
 					&& this.xmjbQ.X8kbq() == 1) {
 				this.subReport = this.xmjbQ.getNotSubReportByName(this.subReportName);
 				if (this.subReport != null) {
@@ -188,7 +188,7 @@ using System.Xml.Serialization;
 		}
 		
 		//_@E[]
-		public override void makeGDSRef(zbmZ pParent, JavaMap<String, OZList<z3hZ>> groupingInfosMap) {
+		public override void makeGDSRef(OZContainer pParent, JavaMap<String, OZList<z3hZ>> groupingInfosMap) {
 			/* 
 			 * 이 함수에서 서브리포트 하나당 makeGDSRef 를 한번씩 호출한다.
 			 * 

@@ -21,7 +21,7 @@ internal class zAmZ : zUmZ
     private bool unCheckable;
     private string unCheckValue = "";
 
-    public zAmZ(zbmZ p)
+    public zAmZ(OZContainer p)
         : base(p)
     {
         setFormID("");
@@ -35,7 +35,7 @@ internal class zAmZ : zUmZ
     /// The cache is reset rather than copied, because the clone's radio buttons are different
     /// objects from the source's.
     /// </summary>
-    public zAmZ(zAmZ comp, zbmZ p)
+    public zAmZ(zAmZ comp, OZContainer p)
         : base(comp, p)
     {
         multiSelectable = comp.multiSelectable;
@@ -44,7 +44,7 @@ internal class zAmZ : zUmZ
         valueIndex = "-2";
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         return new zAmZ(this, p);
     }
@@ -164,10 +164,10 @@ internal class zAmZ : zUmZ
     private OZList<zzmZ> GetButtons()
     {
         OZList<zzmZ> buttons = new OZList<zzmZ>();
-        OZList<z9lZ> components = xmjbQ.XFkbq();
+        OZList<OZCBaseComponent> components = xmjbQ.XFkbq();
         for (int i = 0; i < components.size(); i++)
         {
-            z9lZ comp = components.@get(i);
+            OZCBaseComponent comp = components.@get(i);
             if (comp.getType() == TYPE_RADIOBUTTON && ((zzmZ)comp).XE7q() == this)
             {
                 buttons.Add((zzmZ)comp);
@@ -183,7 +183,7 @@ internal class zAmZ : zUmZ
     /// </summary>
     public override int getCSSState()
     {
-        if (zYuZ.equals(valueIndex, "-2"))
+        if (JavaStringMethods.equals(valueIndex, "-2"))
         {
             bool bCheck = false;
             OZList<zzmZ> buttons = GetButtons();
@@ -234,7 +234,7 @@ internal class zAmZ : zUmZ
     /// </summary>
     public void parseMultiValue(string strValue, OZList<string> values)
     {
-        if (zyuZ.IsEmpty(strValue) || zYuZ.equals(strValue, unCheckValue))
+        if (zyuZ.IsEmpty(strValue) || JavaStringMethods.equals(strValue, unCheckValue))
         {
             return;
         }

@@ -185,7 +185,7 @@ internal class zAnZ
     /// The component pens: the stroke pen outlines the component in the pen's colour and width,
     /// the fill pen covers it with the highlighter's colour.
     /// </summary>
-    public void SelectComp(z9lZ comp)
+    public void SelectComp(OZCBaseComponent comp)
     {
         int pen = options().GetSelectedPen();
         if (!commentMode || comp == null

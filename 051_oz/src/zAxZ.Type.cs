@@ -20,7 +20,7 @@ internal class zAxZ
     public z4mZ xmjbQ;
 
     /// <summary>The component the script belongs to.</summary>
-    public z9lZ xzcbQ;
+    public OZCBaseComponent xzcbQ;
 
     /// <summary>The data source the script reads, and its group (data set) index.</summary>
     public zPhZ xo8cQ;

@@ -11,7 +11,7 @@ partial class zBhZ : zzhZ {
                                            double maxWidth, double rad, double justifySize, int nAdjust, double textWidth)
     {
 		int      i;
-		int      length = zYuZ.length(str);
+		int      length = JavaStringMethods.length(str);
 		if (length <= 0) return;
 
 		y -= XLvq();

@@ -7,8 +7,8 @@ partial class zBhZ : zzhZ
     /// </summary>
     public override bool clipStartFrame(bool bWithHDC, ref object pOldClip, int mode,
                                         double x, double y, double w, double h,
-                                        z4iZ left, z4iZ top, z4iZ right, z4iZ bottom,
-                                        zZiZ left_Dash, zZiZ top_Dash, zZiZ right_Dash, zZiZ bottom_Dash,
+                                        OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom,
+                                        OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash,
                                         z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb)
     {
         // a, b, c and d are the top, left, bottom and right thicknesses; a zero value means that
@@ -798,7 +798,7 @@ partial class zBhZ : zzhZ
     /// </summary>
     OZList<zajZ> ArrangeHorizontalMultiFrame(OZList<zbjZ> drawing_Rects,
                         OZList<zbjZ> left_drawing_Rects, OZList<zbjZ> right_drawing_Rects,
-                        zZiZ left_Dash, zZiZ right_Dash)
+                        OZStrokeDash left_Dash, OZStrokeDash right_Dash)
     {
         OZList<zajZ> drawing_Inset = new OZList<zajZ>();
 
@@ -901,7 +901,7 @@ partial class zBhZ : zzhZ
     /// </summary>
     OZList<zajZ> ArrangeVerticalMultiFrame(OZList<zbjZ> drawing_Rects,
                     OZList<zbjZ> top_drawing_Rects, OZList<zbjZ> bottom_drawing_Rects,
-                    zZiZ top_Dash, zZiZ bottom_Dash)
+                    OZStrokeDash top_Dash, OZStrokeDash bottom_Dash)
     {
         OZList<zajZ> drawing_Inset = new OZList<zajZ>();
 
@@ -996,7 +996,7 @@ partial class zBhZ : zzhZ
     /// edge. For example, sizes {1, 2, 1} gives the box, a line 1 thick at the edge, and a line
     /// from 3 to 4. An empty or null pattern gives just the box.
     /// </summary>
-    void CalcTopFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    void CalcTopFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, OZBorderThick thick)
     {
         zWuZ sizes = thick.XHCq();
         if (sizes != null && sizes.size() > 0)
@@ -1020,7 +1020,7 @@ partial class zBhZ : zzhZ
         else
             drawing_Rects.Add(new zbjZ(rect));
     }
-    void CalcLeftFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    void CalcLeftFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, OZBorderThick thick)
     {
         zWuZ sizes = thick.XHCq();
         if (sizes != null && sizes.size() > 0)
@@ -1043,7 +1043,7 @@ partial class zBhZ : zzhZ
         else
             drawing_Rects.Add(new zbjZ(rect));
     }
-    void CalcBottomFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    void CalcBottomFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, OZBorderThick thick)
     {
         zWuZ sizes = thick.XHCq();
         if (sizes != null && sizes.size() > 0)
@@ -1066,7 +1066,7 @@ partial class zBhZ : zzhZ
         else
             drawing_Rects.Add(new zbjZ(rect));
     }
-    void CalcRightFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    void CalcRightFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, OZBorderThick thick)
     {
         zWuZ sizes = thick.XHCq();
         if (sizes != null && sizes.size() > 0)
@@ -1094,7 +1094,7 @@ partial class zBhZ : zzhZ
     /// When there are several lines, index 0 (the whole box) is skipped, and line i uses the dash
     /// entry i - 1.
     /// </summary>
-    void DrawHorizontalDashFrame(bool bTop, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, zZiZ dash,
+    void DrawHorizontalDashFrame(bool bTop, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, OZStrokeDash dash,
         double offset)
     {
         if (drawing_Rects.size() > 1)
@@ -1112,7 +1112,7 @@ partial class zBhZ : zzhZ
                 offset);
     }
 
-    void DrawVerticalDashFrame(bool bLeft, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, zZiZ dash
+    void DrawVerticalDashFrame(bool bLeft, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, OZStrokeDash dash
         , double offset)
     {
         if (drawing_Rects.size() > 1)

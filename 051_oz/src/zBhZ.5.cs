@@ -424,31 +424,31 @@ internal partial class zBhZ : zzhZ
         xkQ.GStateRestore();
     }
 
-    public zGnZ[] stoz_pp_close(zajZ[] src, int nCount)
+    public IntPoint[] stoz_pp_close(zajZ[] src, int nCount)
     {
-        zGnZ[] points = null;
+        IntPoint[] points = null;
         // If the polygon already repeats its first point at the end, it is copied as is. Otherwise
         // the first point is appended, so the result always has one more point. nCount must be at
         // least 1 and no larger than src.
         if (src[0].xT3Q == src[nCount - 1].xT3Q && src[0].xU3Q == src[nCount - 1].xU3Q)
         {
-            points = new zGnZ[nCount];
+            points = new IntPoint[nCount];
             for (int i = 0; i < nCount; i++)
             {
-                points[i] = new zGnZ();
+                points[i] = new IntPoint();
                 points[i].xT3Q = this.stoz_x(src[i].xT3Q);
                 points[i].xU3Q = this.stoz_y(src[i].xU3Q);
             }
             return points;
         }
-        points = new zGnZ[nCount + 1];
+        points = new IntPoint[nCount + 1];
         for (int i = 0; i < nCount; i++)
         {
-            points[i] = new zGnZ();
+            points[i] = new IntPoint();
             points[i].xT3Q = this.stoz_x(src[i].xT3Q);
             points[i].xU3Q = this.stoz_y(src[i].xU3Q);
         }
-        points[nCount] = new zGnZ(points[0].xT3Q, points[0].xU3Q);
+        points[nCount] = new IntPoint(points[0].xT3Q, points[0].xU3Q);
         return points;
     }
 
@@ -464,12 +464,12 @@ internal partial class zBhZ : zzhZ
 
     public override void drawPattern(int style, double cx, double cy, double ex, double ey, zqlZ pol, double size)
     {
-        zGnZ[] pp = this.stoz_pp_close(pol.XkJq(), pol.getSize());
+        IntPoint[] pp = this.stoz_pp_close(pol.XkJq(), pol.getSize());
         zglZ src_pol = new zglZ(pp, pp.Length);
         zcBZ.drawPattern(this, style, this.stoz_x(cx), this.stoz_y(cy), this.stoz_x(ex), this.stoz_y(ey), src_pol, this.stoz(size));
     }
 
-    public override void Polygon_Core(zGnZ[] lpPoints, int nCount)
+    public override void Polygon_Core(IntPoint[] lpPoints, int nCount)
     {
         if (nCount < 1) return;
         this.BeginPath();
@@ -525,7 +525,7 @@ internal partial class zBhZ : zzhZ
         }
         xb3Q = z7iZ.s_getInternalFontName(xb3Q, xC2Q.XrDq());
         // A leading '@' in the resolved name marks a vertical font face.
-        if (zYuZ.length(xb3Q) > 0 && zYuZ.charAt(xb3Q, 0) == '@')
+        if (JavaStringMethods.length(xb3Q) > 0 && JavaStringMethods.charAt(xb3Q, 0) == '@')
             xd3Q = true;
         xe3Q = f.getSize();
         // When xJ2Q is set or the resolution xg3Q equals xH2Q, no GDI font is built; CharOutEx
@@ -683,7 +683,7 @@ internal partial class zBhZ : zzhZ
             {
                 int last_index = image_path.LastIndexOf('.');
                 if (last_index > -1)
-                    ext = zyuZ.right(image_path, zYuZ.length(image_path) - last_index - 1);
+                    ext = zyuZ.right(image_path, JavaStringMethods.length(image_path) - last_index - 1);
                 ext = ext.ToLower();
             }
 
@@ -726,14 +726,14 @@ internal partial class zBhZ : zzhZ
                     catch (java.io.IOException e) {
                         if (zPxZ.XkSbq().xwedQ)
                         {
-                            oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, zYuZ.getMessage(e), "");
+                            oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                         }
                     }
                     catch (Exception e)
                     {
                         if (zPxZ.XkSbq().xwedQ)
                         {
-                            oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, zYuZ.getMessage(e), "");
+                            oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                         }
                     }
                     // Cleared so that, if the buffer cannot be shown, the file path branch below
@@ -768,7 +768,7 @@ internal partial class zBhZ : zzhZ
                             xkQ.GStateRestore();
                             if (zPxZ.XkSbq().xwedQ)
                             {
-                                oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, zYuZ.getMessage(e), "");
+                                oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                             }
                         }
                         buf = null;
@@ -797,7 +797,7 @@ internal partial class zBhZ : zzhZ
                         xkQ.GStateRestore();
                         if (zPxZ.XkSbq().xwedQ)
                         {
-                            oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, zYuZ.getMessage(e), "");
+                            oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                         }
                     }
                 }
@@ -826,7 +826,7 @@ internal partial class zBhZ : zzhZ
                 xkQ.GStateRestore();
                 if (zPxZ.XkSbq().xwedQ)
                 {
-                    oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, zYuZ.getMessage(e), "");
+                    oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                 }
             }
 
@@ -951,7 +951,7 @@ internal partial class zBhZ : zzhZ
                 {
                     if (codepage == 949)
                     {
-                        if (!(zYuZ.equals(this.xf3Q.m_strFontName, fontname_code) && (this.xf3Q.m_nCheckCJK & 4) != 0))
+                        if (!(JavaStringMethods.equals(this.xf3Q.m_strFontName, fontname_code) && (this.xf3Q.m_nCheckCJK & 4) != 0))
                         {
                             UInt16[] mybuf = { 65535 };
                             GetGlyphIndices(hDC, "\uAC00", 1, mybuf, 1);
@@ -969,7 +969,7 @@ internal partial class zBhZ : zzhZ
                     }
                     else if (codepage == 932)
                     {
-                        if (!(zYuZ.equals(this.xf3Q.m_strFontName, fontname_code) && (this.xf3Q.m_nCheckCJK & 2) != 0))
+                        if (!(JavaStringMethods.equals(this.xf3Q.m_strFontName, fontname_code) && (this.xf3Q.m_nCheckCJK & 2) != 0))
                         {
                             UInt16[] mybuf = { 65535 };
                             GetGlyphIndices(hDC, "\u30A0", 1, mybuf, 1);
@@ -987,7 +987,7 @@ internal partial class zBhZ : zzhZ
                     }
                     else if (codepage == 936 || codepage == 950)
                     {
-                        if (!(zYuZ.equals(this.xf3Q.m_strFontName, fontname_code) && (this.xf3Q.m_nCheckCJK & 1) != 0))
+                        if (!(JavaStringMethods.equals(this.xf3Q.m_strFontName, fontname_code) && (this.xf3Q.m_nCheckCJK & 1) != 0))
                         {
                             UInt16[] mybuf = { 65535 };
                             GetGlyphIndices(hDC, "报", 1, mybuf, 1);

@@ -289,7 +289,7 @@ internal partial class zBhZ : zzhZ {
 		}
 
 		public bool tryUpdate(int nCheckCJK, string strFontName, int nFontSize, bool bIsBold, bool bIsItalic) {
-			if (nFontSize == m_nFontSize && bIsBold == m_bIsBold && bIsItalic == m_bIsItalic && zYuZ.equals(m_strFontName, strFontName)) {
+			if (nFontSize == m_nFontSize && bIsBold == m_bIsBold && bIsItalic == m_bIsItalic && JavaStringMethods.equals(m_strFontName, strFontName)) {
 				return false;
 			}
 			update(nCheckCJK, strFontName, nFontSize, bIsBold, bIsItalic);

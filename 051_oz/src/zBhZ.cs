@@ -22,7 +22,7 @@ partial class zBhZ : zzhZ
     int i;
     int len;
 
-    len = zYuZ.length(str);
+    len = JavaStringMethods.length(str);
     int[] widths = new int[psw_org.Length];
     // widths[i] is the advance of character i alone. For example, cumulative extents 10, 25, 31
     // give widths 10, 15, 6.
@@ -47,7 +47,7 @@ partial class zBhZ : zzhZ
         // the run length.
         for(j = 0;limit - start > j; j++)
         {
-          if (zYuZ.charAt(str, limit - 1 - j) != ' ')
+          if (JavaStringMethods.charAt(str, limit - 1 - j) != ' ')
           {
             break;
           }
@@ -211,7 +211,7 @@ partial class zBhZ : zzhZ
 
         // A new GDI font is created only when the face changed and can be embedded. Otherwise
         // nGlyphsLast stays at i and the character goes to CharOutEx.
-        if (!zYuZ.equals(fontName_w, strLastFontName) && xkQ.CheckFontEmbed(fontName_w))
+        if (!JavaStringMethods.equals(fontName_w, strLastFontName) && xkQ.CheckFontEmbed(fontName_w))
         {
           strLastFontName = fontName_w;
 
@@ -341,7 +341,7 @@ partial class zBhZ : zzhZ
     double justifySize, int nAdjust, double textWidth)
   {
     int i;
-    int len = zYuZ.length(str);
+    int len = JavaStringMethods.length(str);
     // qy is computed before the empty-string return, so convertY runs even when there is nothing
     // to draw.
     double qy = convertY(y - XLvq());
@@ -369,7 +369,7 @@ partial class zBhZ : zzhZ
       if (xz2Q)
         for (i = 0; i < len; ++i)
         {
-          ch = zYuZ.charAt(str, i);
+          ch = JavaStringMethods.charAt(str, i);
           if (xd3Q && !zyuZ._istascii(ch))
             CharOutEx(convertX(xendpoint) + offset_x, qy + offset_y, 90, ch, true);
           else
@@ -379,7 +379,7 @@ partial class zBhZ : zzhZ
       else
         for (i = 0; i < len; ++i)
         {
-          ch = zYuZ.charAt(str, i);
+          ch = JavaStringMethods.charAt(str, i);
           if (xd3Q && !zyuZ._istascii(ch))
             CharOutEx(convertX(xendpoint) + offset_x, qy + offset_y, 90, ch, true);
           else
@@ -1055,7 +1055,7 @@ partial class zBhZ : zzhZ
     // the size first, so 13.6 gives 9.
     double qyStep = ((int)XOvq() * 3 / 4 ) + spacing;
 
-    int i, len = zYuZ.length(str);
+    int i, len = JavaStringMethods.length(str);
     Char[] cha = str.ToCharArray();
     char ch;
     double offset_x = 0;

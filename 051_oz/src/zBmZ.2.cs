@@ -51,7 +51,7 @@ public const int x6PbQ = 13;
 public const int x7PbQ = 113;
 private string m_strValue;
 private bool m_bUserInput;
-public zBmZ(zbmZ p) : base(p) {
+public zBmZ(OZContainer p) : base(p) {
 	setType(57);
 	m_strValue = "";
 
@@ -96,7 +96,7 @@ public zBmZ(zbmZ p) : base(p) {
 /// The copy does not carry over the user-input flag. CSS state 1 is worked out again from the
 /// copied value.
 /// </summary>
-public zBmZ(zBmZ comp, zbmZ p) : base(comp, p) {
+public zBmZ(zBmZ comp, OZContainer p) : base(comp, p) {
 	m_strValue = comp.m_strValue;
 	m_bUserInput = false;
 	if(zyuZ.IsEmpty(m_strValue))
@@ -105,14 +105,14 @@ public zBmZ(zBmZ comp, zbmZ p) : base(comp, p) {
 		removeCSSState(1);
 }
 
-public zBmZ(zbmZ p, CJDataInputStream ins, int version) : this(p, ins, version, null) {
+public zBmZ(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null) {
 }
 
 /// <summary>
 /// Each block below is read only from streams at or above its version. Older streams get the same
 /// defaults as the plain constructor, so the settings map always holds every key the getters use.
 /// </summary>
-public zBmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
+public zBmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
 	m_bUserInput = false;
 	m_strValue = ins.readString();
 	if(props == null) {
@@ -314,7 +314,7 @@ public zBmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : ba
 		removeCSSState(1);
 }
 
-public override z9lZ Clone(zbmZ p) {
+public override OZCBaseComponent Clone(OZContainer p) {
 	XMbbq();
 	zBmZ retValue = new zBmZ(this, p);
 	return retValue;
@@ -537,7 +537,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 			p.endPath();
 			pDC.SelectClipRect(old);
 		}
-		else if(zYuZ.length(m_strValue) > 16 && zYuZ.equals(zYuZ.substring(m_strValue, 0, 16), "data:image/ozvp;")) {
+		else if(JavaStringMethods.length(m_strValue) > 16 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 16), "data:image/ozvp;")) {
 			if(!bIgnoreCaption)	{
 				string pathinfo = "";
 				zKCZ _path = GetSignPath(m_strValue, ref pathinfo);
@@ -561,7 +561,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 				}
 
 			}
-		} else if(zYuZ.length(m_strValue) > 16 && zYuZ.equals(zYuZ.substring(m_strValue, 0, 16), "data:image/ozpt;")) {
+		} else if(JavaStringMethods.length(m_strValue) > 16 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 16), "data:image/ozpt;")) {
 			string signLabel = m_strValue.Substring("data:image/ozpt;".Length);
 			zbjZ m = getMargin();
 			string bak_caption = getCaption();
@@ -578,12 +578,12 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 				paintLabel(pDC, x, y, m.xCibQ, m.xEibQ, m.xDibQ, m.xFibQ, bEnable);
 			}
 			setCaption(bak_caption);
-		} else if(zYuZ.length(m_strValue) > 17 && zYuZ.equals(zYuZ.substring(m_strValue, 0, 17), "data:image/ozdpi,")) {
+		} else if(JavaStringMethods.length(m_strValue) > 17 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 17), "data:image/ozdpi,")) {
 			// The layout is "data:image/ozdpi,<dpi>;<url>". The dpi is the text between offset 17
 			// and the first ';'.
 			int ptDash = m_strValue.IndexOf(';');
 			string url = m_strValue.Substring(ptDash + 1);
-			double dpi = zyuZ._ttof(zYuZ.substring(m_strValue, 17, ptDash));
+			double dpi = zyuZ._ttof(JavaStringMethods.substring(m_strValue, 17, ptDash));
 			double tx = x;
 			double ty = y;
 			double cw = getWidth();
@@ -647,11 +647,11 @@ public override void paintBackground(zzhZ pDC, double x, double y) {
 /// </summary>
 public override string getSaveMeValue(int version) {
 	string sign_value = "data:image/ozvp;";
-	if(zYuZ.length(m_strValue) > 16 && zYuZ.equals(zYuZ.substring(m_strValue, 0, 16), sign_value)) {
+	if(JavaStringMethods.length(m_strValue) > 16 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 16), sign_value)) {
 		return m_strValue;
-	} else if(zYuZ.length(m_strValue) > 16 && zYuZ.equals(zYuZ.substring(m_strValue, 0, 16), "data:image/ozpt;")) {
+	} else if(JavaStringMethods.length(m_strValue) > 16 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 16), "data:image/ozpt;")) {
 		return m_strValue;
-	} else if(zYuZ.length(m_strValue) > 17 && zYuZ.equals(zYuZ.substring(m_strValue, 0, 17), "data:image/ozdpi,")) {
+	} else if(JavaStringMethods.length(m_strValue) > 17 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 17), "data:image/ozdpi,")) {
 		return m_strValue;
 	}
 	return xmjbQ.X9kbq().TryBase64(m_strValue, "image");
@@ -739,7 +739,7 @@ public void OnChange(string str, bool bMain) {
 	int iCssState = getCSSState();
 	string strPreValue = m_strValue;
 	setValue(str);
-	if(!zYuZ.equals(strPreValue, m_strValue)) {
+	if(!JavaStringMethods.equals(strPreValue, m_strValue)) {
 		if(xFcbQ != null) {
 			xFcbQ.setNeedWritePage(true);
 		}
@@ -754,12 +754,12 @@ public void OnChange(string str, bool bMain) {
 public override bool setParamValue(string v) {
 	string strPre = m_strValue;
 	string strOpt = XY8q();
-	if(zYuZ.equals(strOpt, v)) {
+	if(JavaStringMethods.equals(strOpt, v)) {
 		setValue("");
 	} else {
 		setValue(v);
 	}
-	return !zYuZ.equals(strPre, m_strValue);
+	return !JavaStringMethods.equals(strPre, m_strValue);
 }
 
 /// <summary>
@@ -829,7 +829,7 @@ public string getSignImage(bool bUseSignImageSize) {
 				try {
 
 					zyhZ signDC = null;
-					if(zYuZ.length(m_strValue) > 16 && zYuZ.equals(zYuZ.substring(m_strValue, 0, 16), "data:image/ozvp;")) {
+					if(JavaStringMethods.length(m_strValue) > 16 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 16), "data:image/ozvp;")) {
 						signDC = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
 								xmjbQ.X5kbq(), xmjbQ.xxWbQ, xmjbQ.Xxkbq(),
 								72, 1, null, 3);
@@ -841,7 +841,7 @@ public string getSignImage(bool bUseSignImageSize) {
 						zvCZ.doPath(_path.xk3bQ, p);
 						p.endPath();
 					}
-					else if(zYuZ.length(m_strValue) > 16 && zYuZ.equals(zYuZ.substring(m_strValue, 0, 16), "data:image/ozpt;")) {
+					else if(JavaStringMethods.length(m_strValue) > 16 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 16), "data:image/ozpt;")) {
 						signDC = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
 								xmjbQ.X5kbq(), xmjbQ.xxWbQ, xmjbQ.Xxkbq(),
 								72, fOrg_w, null, 3);
@@ -861,13 +861,13 @@ public string getSignImage(bool bUseSignImageSize) {
 							paintLabel(signDC, 0, 0, m.xCibQ, m.xEibQ, m.xDibQ, m.xFibQ, true);
 						}
 						setCaption(bak_caption);
-					} else if(zYuZ.length(m_strValue) > 17 && zYuZ.equals(zYuZ.substring(m_strValue, 0, 17), "data:image/ozdpi,")) {
+					} else if(JavaStringMethods.length(m_strValue) > 17 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 17), "data:image/ozdpi,")) {
 						signDC = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
 								xmjbQ.X5kbq(), xmjbQ.xxWbQ, xmjbQ.Xxkbq(),
 								72, 1, null, 3);
 						int ptDash = m_strValue.IndexOf(';');
 						string url = m_strValue.Substring(ptDash + 1);
-						double dpi = zyuZ._ttof(zYuZ.substring(m_strValue, 17, ptDash));
+						double dpi = zyuZ._ttof(JavaStringMethods.substring(m_strValue, 17, ptDash));
 						z8iZ s_image = new z8iZ(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
 						s_image.setUrl(url);
 						// The image size is converted from its dpi to 72-dpi points and then
@@ -954,17 +954,17 @@ public string getSignImage(bool bUseSignImageSize) {
 	return "";
 }
 //외곽선
-public override z4iZ getBorderTop() {
-	return (z4iZ)xmKbQ.GetObject(xpFbQ);
+public override OZBorderThick getBorderTop() {
+	return (OZBorderThick)xmKbQ.GetObject(xpFbQ);
 }
-public override z4iZ getBorderLeft() {
-	return (z4iZ)xmKbQ.GetObject(xoFbQ);
+public override OZBorderThick getBorderLeft() {
+	return (OZBorderThick)xmKbQ.GetObject(xoFbQ);
 }
-public override z4iZ getBorderBottom() {
-	return (z4iZ)xmKbQ.GetObject(xrFbQ);
+public override OZBorderThick getBorderBottom() {
+	return (OZBorderThick)xmKbQ.GetObject(xrFbQ);
 }
-public override z4iZ getBorderRight() {
-	return (z4iZ)xmKbQ.GetObject(xqFbQ);
+public override OZBorderThick getBorderRight() {
+	return (OZBorderThick)xmKbQ.GetObject(xqFbQ);
 }
 //선색깔
 public override int getLeftLineColor() {
@@ -1158,10 +1158,10 @@ public OZList<zBmZ> XL8q() {
 		result.Add(this);
 		return result;
 	}
-	OZList<z9lZ> arComp = xFcbQ.X5Zq();
+	OZList<OZCBaseComponent> arComp = xFcbQ.X5Zq();
 	for(int ni = 0; ni < arComp.size(); ni++) {
-		z9lZ compi = arComp.get(ni);
-		if(compi.getType() == 57 && zYuZ.equals(str_group_name, ((zBmZ)compi).XC7q())) {
+		OZCBaseComponent compi = arComp.get(ni);
+		if(compi.getType() == 57 && JavaStringMethods.equals(str_group_name, ((zBmZ)compi).XC7q())) {
 			result.Add((zBmZ)compi);
 		}
 	}
@@ -1180,21 +1180,21 @@ public static zKCZ GetSignPath(string strValue, ref string pathData) {
 /// </summary>
 public static zKCZ GetSignPath(string strValue, ref string pathData, float[] ratio) {
 	string sign_value = "data:image/ozvp;";
-	if(zYuZ.length(strValue) < zYuZ.length(sign_value))
+	if(JavaStringMethods.length(strValue) < JavaStringMethods.length(sign_value))
 		return null;
-	string str = strValue.Substring(zYuZ.length(sign_value));
+	string str = strValue.Substring(JavaStringMethods.length(sign_value));
 	int pt = 0;
 	string str_setting = "";
-	if(zYuZ.length(str) > 0 && zYuZ.charAt(str, 0) == '#') {
+	if(JavaStringMethods.length(str) > 0 && JavaStringMethods.charAt(str, 0) == '#') {
 		pt = str.IndexOf(':');
 		if(pt > 0) {
-			zyuZ._ttoi(zYuZ.substring(str, 1, pt));
+			zyuZ._ttoi(JavaStringMethods.substring(str, 1, pt));
 			int pstr = str.IndexOf(':', pt + 1);
 			if(pstr > 0) {
-				int istrlen = zyuZ._ttoi(zYuZ.substring(str, pt + 1, pstr));
+				int istrlen = zyuZ._ttoi(JavaStringMethods.substring(str, pt + 1, pstr));
 				// The length prefix is what tells the JSON apart from the ratio that follows it,
 				// so it must count the exact characters of the settings text.
-				str_setting = zYuZ.substring(str, pstr + 1, (pstr + 1) + istrlen);
+				str_setting = JavaStringMethods.substring(str, pstr + 1, (pstr + 1) + istrlen);
 				str = str.Substring((pstr + 1) + istrlen);
 			} else {
 				return null;
@@ -1294,7 +1294,7 @@ public static string GetSignPathString(zKCZ _path, float ratio, bool isKeepRatio
 			outobj.putOnce("frameinfo", new z7AZ(frameinfo));
 		}
 		string szout = outobj.stringify();
-		result.writeInt(zYuZ.length(szout));
+		result.writeInt(JavaStringMethods.length(szout));
 		result.write(":");
 		result.write(szout);
 	}

@@ -395,7 +395,7 @@ internal class zBtZ {
         if((styles & 2) != 0) {
             styleSuffix += "Italic";
         }
-        if(zYuZ.length(styleSuffix) > 0) {
+        if(JavaStringMethods.length(styleSuffix) > 0) {
             fullName += ',' + styleSuffix;
         }
         pdfName = zVtZ.EscapeNameObject(fullName);

@@ -74,7 +74,7 @@ internal class zBvZ : zGxZ {
   /// A border with a colour part is returned in its combined form from XJnq(); otherwise only the
   /// thickness number is wrapped.
   /// </summary>
-  public static Object toAttrObject_BorderThick(z4iZ thick) {
+  public static Object toAttrObject_BorderThick(OZBorderThick thick) {
     if (thick.XHCq() != null) {  // border number color
       return thick.XJnq();
     } else {  // border number
@@ -90,7 +90,7 @@ internal class zBvZ : zGxZ {
    * @param line   발생한 라인번호 
    * @param column 발생한 컬럼번호 
    */
-  public static Object getattr(zAxZ parser, z9lZ comp,
+  public static Object getattr(zAxZ parser, OZCBaseComponent comp,
                                String attr, int line, int column) {
     // Starts empty so that a code missing from the naming switches below is returned as an empty
     // string instead of reaching the attribute table.
@@ -114,7 +114,7 @@ internal class zBvZ : zGxZ {
     // reaching the table.
     switch (zyuZ.charAt_check(attr, 0)) {
     case '&':
-      return ((zSmZ) comp).isAndSymbol();
+      return ((LabelComponent) comp).isAndSymbol();
     case 'a':
       switch (zyuZ.charAt_check(attr, 5)) {
       case 'i':
@@ -122,17 +122,17 @@ internal class zBvZ : zGxZ {
         if (comp is OZBand) return ((OZBand) comp).isAutoSize();
         if (comp is zdmZ) return ((zdmZ) comp).isAutoSize();
         if (comp is zanZ) return ((zanZ) comp).isAutoSize();
-        return ((zSmZ) comp).isAutoSize();
+        return ((LabelComponent) comp).isAutoSize();
       case 'm':
-        return ((zSmZ) comp).isAndSymbol();
+        return ((LabelComponent) comp).isAndSymbol();
       case 'n':
-        return ((zSmZ) comp).XqYq();
+        return ((LabelComponent) comp).XqYq();
       }
       break;
     case 'b':
       if (zyuZ.charAt_check(attr, 6) == 'l') {
-        if (comp is zSmZ){
-          return toAttrObject_BorderThick(((zSmZ) comp).getBorderBottom());
+        if (comp is LabelComponent){
+          return toAttrObject_BorderThick(((LabelComponent) comp).getBorderBottom());
         }else if (comp is z3lZ){
           return toAttrObject_BorderThick(((z3lZ) comp).getBorderBottom());
         }
@@ -141,24 +141,24 @@ internal class zBvZ : zGxZ {
     case 'c':
       switch (zyuZ.charAt_check(attr, 1)) {
       case 'a':
-        if (comp is zSmZ) {
+        if (comp is LabelComponent) {
           // Component types 55 and 87 are read through their own classes before the general
           // caption is used.
           if (comp.getType() == 55) return ((zxmZ) comp).Xm7q();
           if (comp.getType() == 87) return ((zDmZ) comp).Xm7q();
-          return ((zSmZ) comp).getCaption();
+          return ((LabelComponent) comp).getCaption();
         }
         // Only this lowercase caption key checks the component kind. A non-matching component
         // raises a script error instead of reaching the table.
         throw new zzxZ(line, column, 2, comp.getName() + ":getattr: Component & attributepair mismatch. check available attribute set for thecomponent named '" + comp.getName() + "'.");
       case 'l':
-        return ((zSmZ) comp).isClip();
+        return ((LabelComponent) comp).isClip();
       case 'r':
-        return ((zSmZ) comp).Xoebq();
+        return ((LabelComponent) comp).Xoebq();
       case 'o':
-        return ((zSmZ) comp).XXbbq();
+        return ((LabelComponent) comp).XXbbq();
       case 'h':
-        return ((zSmZ) comp).isChangeable();
+        return ((LabelComponent) comp).isChangeable();
       }
       break;
     case 'd':
@@ -166,7 +166,7 @@ internal class zBvZ : zGxZ {
       case 't':
         switch (zyuZ.charAt_check(attr, 1)) {
         case 'a':
-          switch (((zSmZ) comp).X6bbq()) {
+          switch (((LabelComponent) comp).X6bbq()) {
           case 1: s = "Normal"; break;
           case 2: s = "Data"; break;
           case 3: s = "System"; break;
@@ -180,7 +180,7 @@ internal class zBvZ : zGxZ {
         case 'r':
           // Codes 9 and 10 are named here but not in the other drawing-type branches, where they
           // yield an empty string.
-          switch (((zSmZ) comp).Xtcbq()) {
+          switch (((LabelComponent) comp).Xtcbq()) {
           case 1: s = "Label"; break;
           case 2: s = "Image"; break;
           case 3: s = "Barcode"; break;
@@ -214,10 +214,10 @@ internal class zBvZ : zGxZ {
         case 54:
           return ((zUmZ) comp).X3ebq();
         default:
-          return ((zSmZ) comp).isEditable();
+          return ((LabelComponent) comp).isEditable();
         }
       case 'f':// effect
-        return ((zSmZ) comp).getAttr("EFFECT");
+        return ((LabelComponent) comp).getAttr("EFFECT");
       case 'm'://emptypagesize
         if (comp is OZBand)
           return ((OZBand) comp).XXKq();
@@ -227,7 +227,7 @@ internal class zBvZ : zGxZ {
       case 'n'://enabledrillthru
         return ((OZBand) comp).isEnabled();
       case 'x':
-        if (zyuZ.charAt_check(attr, 3) == 'r') return ((zSmZ) comp).X7bbq();
+        if (zyuZ.charAt_check(attr, 3) == 'r') return ((LabelComponent) comp).X7bbq();
         switch (zyuZ.charAt_check(attr, 7)) {
         case 'A':
           return comp.XJYq();
@@ -273,30 +273,30 @@ internal class zBvZ : zGxZ {
     case 'f':
       switch (zyuZ.charAt_check(attr, 5)) {
       case 'n':
-        if (zyuZ.charAt_check(attr, 1) == 'i') return ((zSmZ) comp).XXbbq();
+        if (zyuZ.charAt_check(attr, 1) == 'i') return ((LabelComponent) comp).XXbbq();
         return ((OZBand) comp).X9Kq();
       case 'a':
-        return ((zSmZ) comp).XZdbq();
+        return ((LabelComponent) comp).XZdbq();
       case 'i':
         switch (zyuZ.charAt_check(attr, 4)) {
         case 'l':
           // This one colour value is reported as an empty string instead of being formatted as RGB
           // text.
-          if (((zSmZ) comp).getTextLineColor() == -268435456){
+          if (((LabelComponent) comp).getTextLineColor() == -268435456){
             return "";
           }else{
-            return zzhZ.RGBToString(((zSmZ) comp).getTextLineColor());
+            return zzhZ.RGBToString(((LabelComponent) comp).getTextLineColor());
           }
         case 's':
-          return new zwxZ(((zSmZ) comp).X1dbq());
+          return new zwxZ(((LabelComponent) comp).X1dbq());
         }
         break;
       case 't':
         switch (zyuZ.charAt_check(attr, 3)) {
         case 'm':
-          return ((zSmZ) comp).getPattern();
+          return ((LabelComponent) comp).getPattern();
         case 't':
-          switch (((zSmZ) comp).X3dbq()) {
+          switch (((LabelComponent) comp).X3dbq()) {
           case 0: s = "Plain"; break;
           case 1: s = "Bold"; break;
           case 2: s = "Italic"; break;
@@ -312,7 +312,7 @@ internal class zBvZ : zGxZ {
       case 'e':
         return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getHeight()));
       case 'a':
-        switch (((zSmZ) comp).getHorzAlign()){
+        switch (((LabelComponent) comp).getHorzAlign()){
         case 0: return "Center";
         case 1: return "Left";
         case 2: return "Right";
@@ -332,32 +332,32 @@ internal class zBvZ : zGxZ {
           if (comp is z3mZ){
             return ((z3mZ) comp).getBGStyleName();
           }else{
-            return ((zSmZ) comp).getAttr("IMGSTYLE");
+            return ((LabelComponent) comp).getAttr("IMGSTYLE");
           }
         case 'u':
           return ((z3mZ) comp).getBGImage();
         }
         break;
       case 's':
-        return ((zSmZ) comp).isAndSymbol();
+        return ((LabelComponent) comp).isAndSymbol();
       }
       break;
     case 'l':
       switch (zyuZ.charAt_check(attr, 6)) {
       case 'b':
-        return ((zSmZ) comp).XGcbq();
+        return ((LabelComponent) comp).XGcbq();
       case 's':
-        if (zYuZ.equals(attr, "leftpose") || zYuZ.equals(attr, "leftpos")) {
+        if (JavaStringMethods.equals(attr, "leftpose") || JavaStringMethods.equals(attr, "leftpos")) {
           return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getLeft()));
         }
-        if (zYuZ.equals(attr, "linedashtype")) {
+        if (JavaStringMethods.equals(attr, "linedashtype")) {
           // Only dash type 0 is named; other values fall through to the attribute table.
           if (((zJmZ) comp).Xvabq() == 0) return "Dash";
         }
         break;
       case 'n':
-        if (comp is zSmZ){
-          return toAttrObject_BorderThick(((zSmZ) comp).getBorderLeft());
+        if (comp is LabelComponent){
+          return toAttrObject_BorderThick(((LabelComponent) comp).getBorderLeft());
         }else if (comp is z3lZ){
           return toAttrObject_BorderThick(((z3lZ) comp).getBorderLeft());
         }
@@ -371,7 +371,7 @@ internal class zBvZ : zGxZ {
     case 'n':
       switch (zyuZ.charAt_check(attr, 2)) {
       case 'b':
-        return ((zSmZ) comp).isNoFrame();
+        return ((LabelComponent) comp).isNoFrame();
       case 'f':
         return comp.isTransparent();
       case 'm':
@@ -409,15 +409,15 @@ internal class zBvZ : zGxZ {
       case 'e':
         switch (zyuZ.charAt_check(attr, 8)) {
         case 'h':
-          if (comp is zSmZ) {
+          if (comp is LabelComponent) {
             // The preferred height is converted to the report unit and then truncated toward zero
             // by the int cast, e.g. 12.7 units becomes 12.
-            return new zwxZ((int) parser.xmjbQ.ConvertPixelToUnit(((zSmZ) comp).getPreferedSize(((zSmZ) comp).xmjbQ.Xikbq(), 51, false).xHibQ));
+            return new zwxZ((int) parser.xmjbQ.ConvertPixelToUnit(((LabelComponent) comp).getPreferedSize(((LabelComponent) comp).xmjbQ.Xikbq(), 51, false).xHibQ));
           }
           break;
         case 'w':
-          if (comp is zSmZ) {
-            return new zwxZ((int) parser.xmjbQ.ConvertPixelToUnit(((zSmZ) comp).getPreferedSize(((zSmZ) comp).xmjbQ.Xikbq(), 51, false).xGibQ));
+          if (comp is LabelComponent) {
+            return new zwxZ((int) parser.xmjbQ.ConvertPixelToUnit(((LabelComponent) comp).getPreferedSize(((LabelComponent) comp).xmjbQ.Xikbq(), 51, false).xGibQ));
           }
           break;
         }
@@ -425,7 +425,7 @@ internal class zBvZ : zGxZ {
       case 'y':
         // Only codes 1 to 5, 7 and 8 are named here. Any other code, including 9 and 10, gives an
         // empty string.
-        switch (((zSmZ) comp).Xtcbq()) {
+        switch (((LabelComponent) comp).Xtcbq()) {
         case 1: s = "Label"; break;
         case 2: s = "Image"; break;
         case 3: s = "Barcode"; break;
@@ -439,15 +439,15 @@ internal class zBvZ : zGxZ {
         // Stored codes are split on the separator string and known codes are replaced by names;
         // the rest stay as digits. They are then joined with commas, e.g. items "1", "3", "4" give
         // "Label,Barcode,4".
-        items = zmBZ.split("#%$oz*&^", ((zSmZ) comp).Xucbq());
+        items = zmBZ.split("#%$oz*&^", ((LabelComponent) comp).Xucbq());
         for (i = 0; i < items.Length; i++) {
-          if (zYuZ.equals(items[i], "1")) items[i] = "Label";
-          else if (zYuZ.equals(items[i], "2")) items[i] = "Image";
-          else if (zYuZ.equals(items[i], "3")) items[i] = "Barcode";
-          else if (zYuZ.equals(items[i], "7")) items[i] = "PDF417";
-          else if (zYuZ.equals(items[i], "8")) items[i] = "HTML";
-          else if (zYuZ.equals(items[i], "9")) items[i] = "QRBarcode";
-          else if (zYuZ.equals(items[i], "10")) items[i] = "DataMatrixBarcode";
+          if (JavaStringMethods.equals(items[i], "1")) items[i] = "Label";
+          else if (JavaStringMethods.equals(items[i], "2")) items[i] = "Image";
+          else if (JavaStringMethods.equals(items[i], "3")) items[i] = "Barcode";
+          else if (JavaStringMethods.equals(items[i], "7")) items[i] = "PDF417";
+          else if (JavaStringMethods.equals(items[i], "8")) items[i] = "HTML";
+          else if (JavaStringMethods.equals(items[i], "9")) items[i] = "QRBarcode";
+          else if (JavaStringMethods.equals(items[i], "10")) items[i] = "DataMatrixBarcode";
         }
         s = zmBZ.join(",", items);
         return s;
@@ -460,8 +460,8 @@ internal class zBvZ : zGxZ {
     case 'r':
       switch (zyuZ.charAt_check(attr, 5)) {
       case 'l':
-        if (comp is zSmZ){
-          return toAttrObject_BorderThick(((zSmZ) comp).getBorderRight());
+        if (comp is LabelComponent){
+          return toAttrObject_BorderThick(((LabelComponent) comp).getBorderRight());
         }else if (comp is z3lZ){
           return toAttrObject_BorderThick(((z3lZ) comp).getBorderRight());
         }
@@ -475,12 +475,12 @@ internal class zBvZ : zGxZ {
     case 's':
       switch (zyuZ.charAt_check(attr, 1)) {
       case 'h':
-        return ((zSmZ) comp).XRKq();
+        return ((LabelComponent) comp).XRKq();
       case 'p':
-        return ((zSmZ) comp).getAttr("SPACING");
+        return ((LabelComponent) comp).getAttr("SPACING");
       case 't':
         // Full text direction table. An unknown code reads as Horizontal, not as an empty string.
-        switch (((zSmZ) comp).Xhebq()) {
+        switch (((LabelComponent) comp).Xhebq()) {
         case 1: return "Vertical";
         case 2: return "Horizontal";
         case 3: return "Vertical_2BYTE";
@@ -496,18 +496,18 @@ internal class zBvZ : zGxZ {
       case 'p':
         return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getTop()));
       case 'l':
-        if (comp is zSmZ){
-          return toAttrObject_BorderThick(((zSmZ) comp).getBorderTop());
+        if (comp is LabelComponent){
+          return toAttrObject_BorderThick(((LabelComponent) comp).getBorderTop());
         }else if (comp is z3lZ){
           return toAttrObject_BorderThick(((z3lZ) comp).getBorderTop());
         }
         break;
       case 'n':
         if (zyuZ.charAt_check(attr, 10) == 't') return comp.isTransparent();
-        if (zyuZ.charAt_check(attr, 10) == 'c') return ((zSmZ) comp).XSbbq();
+        if (zyuZ.charAt_check(attr, 10) == 'c') return ((LabelComponent) comp).XSbbq();
         break;
       case 't':
-        switch (((zSmZ) comp).Xhebq()) {
+        switch (((LabelComponent) comp).Xhebq()) {
         case 1: return "Vertical";
         case 2: return "Horizontal";
         case 3: return "Vertical_2BYTE";
@@ -519,15 +519,15 @@ internal class zBvZ : zGxZ {
       }
       break;
     case 'u':
-      if (zyuZ.charAt_check(attr, 1) == 'p' && zYuZ.equals(attr, "upperlabelmergeto")) {
-        return ((zSmZ) comp).XGcbq();
+      if (zyuZ.charAt_check(attr, 1) == 'p' && JavaStringMethods.equals(attr, "upperlabelmergeto")) {
+        return ((LabelComponent) comp).XGcbq();
       }
       break;
     case 'v':
       switch (zyuZ.charAt_check(attr, 1)) {
       case 'a':
-        if (zYuZ.equals(attr, "valign")) {
-          switch (((zSmZ) comp).getVertAlign()) { //valign
+        if (JavaStringMethods.equals(attr, "valign")) {
+          switch (((LabelComponent) comp).getVertAlign()) { //valign
           case 0: return "Center";
           case 1: return "Top";
           case 2: return "Bottom";
@@ -536,8 +536,8 @@ internal class zBvZ : zGxZ {
           default: return "";
           }
         }
-        if (zYuZ.equals(attr, "value") && comp is zSmZ) {
-          return ((zSmZ) comp).getValueNoFormat();
+        if (JavaStringMethods.equals(attr, "value") && comp is LabelComponent) {
+          return ((LabelComponent) comp).getValueNoFormat();
         }
         break;
       case 'i':
@@ -551,11 +551,11 @@ internal class zBvZ : zGxZ {
       switch (zyuZ.charAt_check(attr, 2)) {
       case 'r':
         if (zyuZ.charAt_check(attr, 8) != 't') {
-          return ((zSmZ) comp).isWordWrap();
+          return ((LabelComponent) comp).isWordWrap();
         }
         // Types are named only for 1, 2, 4 and 6; 6 reports both names, as 2 and 4 together. Any
         // other value falls through to the attribute table.
-        j = ((zSmZ) comp).getWordWrapType();
+        j = ((LabelComponent) comp).getWordWrapType();
         if (j == 1) return "default";
         if (j == 2) return "ignorespace";
         if (j == 4) return "nonasciiword";
@@ -564,16 +564,16 @@ internal class zBvZ : zGxZ {
       case 'd':
         return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getWidth()));
       case 'a':
-        return ((zSmZ) comp).getAttr("WRAPSPACE");
+        return ((LabelComponent) comp).getAttr("WRAPSPACE");
       case 'i':
         // The two stretch flags pick one of four directions. The horizontal flag selects
         // LeftToRight over RightToLeft, and the vertical flag selects TopToBottom over
         // BottomToTop.
-        if (((zSmZ) comp).getH_Stretch()) {
-          if (((zSmZ) comp).getV_Stretch()) return "LeftToRight_TopToBottom";
+        if (((LabelComponent) comp).getH_Stretch()) {
+          if (((LabelComponent) comp).getV_Stretch()) return "LeftToRight_TopToBottom";
           return "LeftToRight_BottomToTop";
         }
-        if (((zSmZ) comp).getV_Stretch()) return "RightToLeft_TopToBottom";
+        if (((LabelComponent) comp).getV_Stretch()) return "RightToLeft_TopToBottom";
         return "RightToLeft_BottomToTop";
       }
       break;
@@ -583,7 +583,7 @@ internal class zBvZ : zGxZ {
       switch (zyuZ.charAt_check(attr, 6)) {
       case 'H':
         // Align Horz.
-        switch (((zSmZ) comp).getHorzAlign()){
+        switch (((LabelComponent) comp).getHorzAlign()){
         case 0: return "Center";
         case 1: return "Left";
         case 2: return "Right";
@@ -592,7 +592,7 @@ internal class zBvZ : zGxZ {
         default: return "";
         }
       case 'V': //alignv
-        switch (((zSmZ) comp).getVertAlign()){
+        switch (((LabelComponent) comp).getVertAlign()){
         case 0: return "Center";
         case 1: return "Top";
         case 2: return "Bottom";
@@ -609,32 +609,32 @@ internal class zBvZ : zGxZ {
         if (comp is OZBand){
           return ((OZBand) comp).isAutoSize();
         }else{
-          return ((zSmZ) comp).isAutoSize();
+          return ((LabelComponent) comp).isAutoSize();
         }
       }
       break;
     case 'B':
       switch (zyuZ.charAt_check(attr, 1)) {
       case 'a':
-        if (comp is zSmZ) {
+        if (comp is LabelComponent) {
           // Rotation codes 0, 1 and 2 map to "0", "90" and "270". Any other code falls through to
           // the attribute table.
-          d = ((zwxZ) ((zSmZ) comp).getAttr("BARCODE_ROTATION")).intValue();
+          d = ((zwxZ) ((LabelComponent) comp).getAttr("BARCODE_ROTATION")).intValue();
           if (d == 0) return "0";
           if (d == 1) return "90";
           if (d == 2) return "270";
         }
         break;
       case 'o':
-        if (comp is zSmZ){
-          return toAttrObject_BorderThick(((zSmZ) comp).getBorderBottom());
+        if (comp is LabelComponent){
+          return toAttrObject_BorderThick(((LabelComponent) comp).getBorderBottom());
         }else if (comp is z3lZ){
           return toAttrObject_BorderThick(((z3lZ) comp).getBorderBottom());
         }
         break;
       case 'u':
         // Only 1 is Submit; every other value, including 0, reads as Cancel.
-        d = ((zwxZ) ((zSmZ) comp).getAttr("BUTTONTYPE")).intValue();
+        d = ((zwxZ) ((LabelComponent) comp).getAttr("BUTTONTYPE")).intValue();
         if (d == 1) return "Submit";
         return "Cancel";
       }
@@ -642,13 +642,13 @@ internal class zBvZ : zGxZ {
     case 'C':
       switch (zyuZ.charAt_check(attr, 3)) {
       case 'F':
-        return ((zSmZ) comp).Xoebq();
+        return ((LabelComponent) comp).Xoebq();
       case 'p':
-        return ((zSmZ) comp).isClip();
+        return ((LabelComponent) comp).isClip();
       case 'r':
         ch = zyuZ.charAt_check(attr, 4);
         if (ch == 'a') {
-          return ((zSmZ) comp).getAttr("SPACING");
+          return ((LabelComponent) comp).getAttr("SPACING");
         }
         if (ch != 't') break;
         switch (zyuZ.charAt_check(attr, 8)) {
@@ -877,7 +877,7 @@ internal class zBvZ : zGxZ {
           case '2':
             return new zvxZ(((z3lZ) comp).xlmbQ.XrNq());
           default:
-            if (!zYuZ.equalsIgnoreCase(attr, "Chart_baseline_x")) break;
+            if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_baseline_x")) break;
             if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
               throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_baseline_x\" Item cannot be in X-axis");
             }
@@ -891,18 +891,18 @@ internal class zBvZ : zGxZ {
           case '2':
             return new zwxZ(((z3lZ) comp).xlmbQ.XUOq());
           default:
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_#ofticks_auto_x")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_#ofticks_auto_x")) {
               // Auto flags come back as the numbers 1 or 0 rather than booleans. The tick flags
               // use zwxZ, while the min and max flags use zvxZ.
               return new zwxZ(((z3lZ) comp).xlmbQ.XdNq() ? 1 : 0);
             }
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_#ofticks_auto_y1")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_#ofticks_auto_y1")) {
               return new zwxZ(((z3lZ) comp).xlmbQ.XiNq() ? 1 : 0);
             }
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_#ofticks_auto_y2")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_#ofticks_auto_y2")) {
               return new zwxZ(((z3lZ) comp).xlmbQ.XjNq() ? 1 : 0);
             }
-            if (!zYuZ.equalsIgnoreCase(attr, "Chart_#ofticks_x")) break;
+            if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_#ofticks_x")) break;
             if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
               throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_#ofticks_x\" Item cannot be in X-axis");
             }
@@ -918,7 +918,7 @@ internal class zBvZ : zGxZ {
             case '2':
               return new zvxZ(((z3lZ) comp).xlmbQ.XTQq());
             default:
-              if (!zYuZ.equalsIgnoreCase(attr, "Chart_unitofticks_x")) break;
+              if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_unitofticks_x")) break;
               // The meaning of the x-axis unit depends on the axis kind from XzQq(). Kind 3 gives
               // a named time unit and kind 2 the raw number. Kind 1 is rejected with a script
               // error. Any other kind, or a time unit code not listed, falls through to the
@@ -959,7 +959,7 @@ internal class zBvZ : zGxZ {
           case '2':
             return new zvxZ(((z3lZ) comp).xlmbQ.XWOq());
           default:
-            if (!zYuZ.equalsIgnoreCase(attr, "Chart_origin_x")) break;
+            if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_origin_x")) break;
             if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
               throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_origin_x\" Item cannot be in X-axis");
             }
@@ -973,16 +973,16 @@ internal class zBvZ : zGxZ {
           case '2':
             return new zvxZ(((z3lZ) comp).xlmbQ.XIQq());
           default:
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_min_auto_x")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_min_auto_x")) {
               return new zvxZ(((z3lZ) comp).xlmbQ.XcNq() ? 1 : 0);
             }
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_min_auto_y1")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_min_auto_y1")) {
               return new zvxZ(((z3lZ) comp).xlmbQ.XgNq() ? 1 : 0);
             }
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_min_auto_y2")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_min_auto_y2")) {
               return new zvxZ(((z3lZ) comp).xlmbQ.XhNq() ? 1 : 0);
             }
-            if (!zYuZ.equalsIgnoreCase(attr, "Chart_min_x")) break;
+            if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_min_x")) break;
             if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
               throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_min_x\" Item cannot be in X-axis");
             }
@@ -1005,16 +1005,16 @@ internal class zBvZ : zGxZ {
             }
             return s;
           default:
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_max_x")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_max_x")) {
               return new zvxZ(((z3lZ) comp).xlmbQ.XaQq());
             }
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_max_auto_x")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_max_auto_x")) {
               return new zvxZ(((z3lZ) comp).xlmbQ.XbNq() ? 1 : 0);
             }
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_max_auto_y1")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_max_auto_y1")) {
               return new zvxZ(((z3lZ) comp).xlmbQ.XeNq() ? 1 : 0);
             }
-            if (zYuZ.equalsIgnoreCase(attr, "Chart_max_auto_y2")) {
+            if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_max_auto_y2")) {
               return new zvxZ(((z3lZ) comp).xlmbQ.XfNq() ? 1 : 0);
             }
             break;
@@ -1036,7 +1036,7 @@ internal class zBvZ : zGxZ {
             case '2':
               return new zwxZ(((z3lZ) comp).xlmbQ.XQOq());
             default:
-              if (!zYuZ.equalsIgnoreCase(attr, "Chart_roundoff_x")) break;
+              if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_roundoff_x")) break;
               // Same rules as the unit of ticks. Kind 3 maps the code to a name, kind 2 returns
               // the code as a number, and kind 1 is rejected. Unlisted codes and other kinds go to
               // the attribute table.
@@ -1072,7 +1072,7 @@ internal class zBvZ : zGxZ {
             case '2':
               return new zwxZ(((z3lZ) comp).xlmbQ.XLOq());
             default:
-              if (!zYuZ.equalsIgnoreCase(attr, "Chart_roundup_x")) break;
+              if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_roundup_x")) break;
               // Same rules as the roundoff branch above.
               if (((z3lZ) comp).xlmbQ.XzQq() == 3) {
                 switch (((z3lZ) comp).xlmbQ.XMOq()) {
@@ -1106,11 +1106,11 @@ internal class zBvZ : zGxZ {
       case 't':
         if (comp.getType() == 55) return ((zxmZ) comp).Xm7q();
         if (comp.getType() == 87) return ((zDmZ) comp).Xm7q();
-        return ((zSmZ) comp).getCaption();
+        return ((LabelComponent) comp).getCaption();
       case 'u':
-        return ((zSmZ) comp).XXbbq();
+        return ((LabelComponent) comp).XXbbq();
       case 'n':
-        return ((zSmZ) comp).isChangeable();
+        return ((LabelComponent) comp).isChangeable();
       case 's':
         switch (zyuZ.charAt_check(attr, 9)) {
         case 'p':
@@ -1143,7 +1143,7 @@ internal class zBvZ : zGxZ {
           // This key always yields an empty string.
           return "";
         case 'T':
-          switch (((zSmZ) comp).X6bbq()) {
+          switch (((LabelComponent) comp).X6bbq()) {
           case 1: s = "Normal"; break;
           case 2: s = "Data"; break;
           case 3: s = "System"; break;
@@ -1157,7 +1157,7 @@ internal class zBvZ : zGxZ {
         }
         break;
       case 'r':
-        switch (((zSmZ) comp).Xtcbq()) {
+        switch (((LabelComponent) comp).Xtcbq()) {
         case 1: s = "Label"; break;
         case 2: s = "Image"; break;
         case 3: s = "Barcode"; break;
@@ -1178,12 +1178,12 @@ internal class zBvZ : zGxZ {
         case 54:
           return ((zUmZ) comp).X3ebq();
         default:
-          return ((zSmZ) comp).isEditable();
+          return ((LabelComponent) comp).isEditable();
         }
       case 'f':// effect
-        return ((zSmZ) comp).getAttr("EFFECT");
+        return ((LabelComponent) comp).getAttr("EFFECT");
       case 'x':
-        if (zyuZ.charAt_check(attr, 3) == 'r') return ((zSmZ) comp).X7bbq();
+        if (zyuZ.charAt_check(attr, 3) == 'r') return ((LabelComponent) comp).X7bbq();
         switch (zyuZ.charAt_check(attr, 7)) {
         case 'A':
           return comp.XJYq();
@@ -1231,15 +1231,15 @@ internal class zBvZ : zGxZ {
       case 'c':
         return ((OZBand)comp).X9Kq();
       case 'm':
-        return ((zSmZ) comp).getPattern();
+        return ((LabelComponent) comp).getPattern();
       case 't':
         // The bare four-letter key returns the font itself; a longer key with 'S' at position 5
         // returns the style name.
-        if (zYuZ.length(attr) == 4){
-          return ((zSmZ) comp).XZdbq();
+        if (JavaStringMethods.length(attr) == 4){
+          return ((LabelComponent) comp).XZdbq();
         }
         if (zyuZ.charAt_check(attr, 5) == 'S') {
-          switch (((zSmZ) comp).X3dbq()) {
+          switch (((LabelComponent) comp).X3dbq()) {
           case 0:
             s = "Plain";
             break;
@@ -1267,11 +1267,11 @@ internal class zBvZ : zGxZ {
       case 'g'://igrid
         return ((OZBand) comp).XaLq();
       case 'm':
-        return ((zSmZ) comp).getAttr("IMGSTYLE");
+        return ((LabelComponent) comp).getAttr("IMGSTYLE");
       case 'n':
         return ((OZBand) comp).isVisible();
       case 's':
-        return ((zSmZ) comp).isAndSymbol();
+        return ((LabelComponent) comp).isAndSymbol();
       }
       break;
     case 'L':
@@ -1279,16 +1279,16 @@ internal class zBvZ : zGxZ {
       case 'a':
         return ((OZBand) comp).XbLq();
       case 'i':
-        return ((zSmZ) comp).getAttr("WRAPSPACE");
+        return ((LabelComponent) comp).getAttr("WRAPSPACE");
       case 'e':
-        if (zYuZ.length(attr) == 4) {
+        if (JavaStringMethods.length(attr) == 4) {
           // The four-letter form returns the raw left position, also without conversion to the
           // report unit.
-          return new zvxZ(((zSmZ) comp).getLeft());
+          return new zvxZ(((LabelComponent) comp).getLeft());
         }
         if (zyuZ.charAt_check(attr, 4) == 'L') {
-          if (comp is zSmZ){
-            return toAttrObject_BorderThick(((zSmZ) comp).getBorderLeft());
+          if (comp is LabelComponent){
+            return toAttrObject_BorderThick(((LabelComponent) comp).getBorderLeft());
           }else if (comp is z3lZ){
             return toAttrObject_BorderThick(((z3lZ) comp).getBorderLeft());
           }
@@ -1314,7 +1314,7 @@ internal class zBvZ : zGxZ {
       break;
     case 'P':
       // Every key that starts with 'P' lands here. Only 1 is POST; anything else is GET.
-      d = ((zwxZ) ((zSmZ) comp).getAttr("PROTOCOL")).intValue();
+      d = ((zwxZ) ((LabelComponent) comp).getAttr("PROTOCOL")).intValue();
       if (d == 1) {
         return "POST";
       }
@@ -1353,8 +1353,8 @@ internal class zBvZ : zGxZ {
         }
         break;
       case 'i':
-        if (comp is zSmZ){
-          return toAttrObject_BorderThick(((zSmZ) comp).getBorderRight());
+        if (comp is LabelComponent){
+          return toAttrObject_BorderThick(((LabelComponent) comp).getBorderRight());
         }else if (comp is z3lZ){
           return toAttrObject_BorderThick(((z3lZ) comp).getBorderRight());
         }
@@ -1369,7 +1369,7 @@ internal class zBvZ : zGxZ {
         }
         break;
       case 'i':
-        return new zwxZ(((zSmZ) comp).X1dbq());
+        return new zwxZ(((LabelComponent) comp).X1dbq());
       case 't':
         if (comp is OZBand) {
           switch (((OZBand) comp).getType()) {
@@ -1396,25 +1396,25 @@ internal class zBvZ : zGxZ {
       }
       break;
     case 'T':
-      if (zYuZ.length(attr) == 3) {
+      if (JavaStringMethods.length(attr) == 3) {
         // The three-letter form returns the raw top position with no unit conversion. The
         // lowercase top key converts from pixels instead.
         return new zvxZ(comp.getTop());
       }
       switch (zyuZ.charAt_check(attr, 3)) {
       case 'L':
-        if (comp is zSmZ){
-          return toAttrObject_BorderThick(((zSmZ) comp).getBorderTop());
+        if (comp is LabelComponent){
+          return toAttrObject_BorderThick(((LabelComponent) comp).getBorderTop());
         }else if (comp is z3lZ){
           return toAttrObject_BorderThick(((z3lZ) comp).getBorderTop());
         }
         break;
       case 'n':
-        return ((zSmZ) comp).XSbbq();
+        return ((LabelComponent) comp).XSbbq();
       case 't':
         // Only code 1 is reported as Vertical. Every other text direction code, including the
         // rotated and 2-byte ones, reads as Horizontal here.
-        if (((zSmZ) comp).Xhebq() == 1) {
+        if (((LabelComponent) comp).Xhebq() == 1) {
           return "Vertical";
         }
         return "Horizontal";
@@ -1427,7 +1427,7 @@ internal class zBvZ : zGxZ {
       case 'i':
         return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(comp.getWidth()));
       case 'o':
-        return ((zSmZ) comp).isWordWrap();
+        return ((LabelComponent) comp).isWordWrap();
       }
       break;
     case 'X':
@@ -1498,8 +1498,8 @@ internal class zBvZ : zGxZ {
     }
     // Margin entries are stored as pixel text. They are parsed to a number and converted to the
     // report unit; every other table entry is returned as stored.
-    if (zYuZ.equals(attr, "TOPMARGIN") || zYuZ.equals(attr, "BOTTOMMARGIN") || zYuZ.equals(attr, "LEFTMARGIN") || zYuZ.equals(attr, "RIGHTMARGIN")) {
-      return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(zyuZ._ttof(zYuZ.toString(value))));
+    if (JavaStringMethods.equals(attr, "TOPMARGIN") || JavaStringMethods.equals(attr, "BOTTOMMARGIN") || JavaStringMethods.equals(attr, "LEFTMARGIN") || JavaStringMethods.equals(attr, "RIGHTMARGIN")) {
+      return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(zyuZ._ttof(JavaStringMethods.toString(value))));
     }
     return value;
   }

@@ -159,7 +159,7 @@ internal class zCkZ: zBkZ
 				if( (bVertical && System.Math.Abs(curLabel.getTop() - prevLabel.getTop()) < 0.1) ||
 					(!bVertical && System.Math.Abs(curLabel.getLeft() -prevLabel.getLeft()) < 0.1) ) {
 					//test text difference
-					if(zYuZ.equals(curLabel.getCaption(), prevLabel.getCaption())) {
+					if(JavaStringMethods.equals(curLabel.getCaption(), prevLabel.getCaption())) {
 						dup_size = bVertical ? curLabel.getHeight() : curLabel.getWidth();
 					}
 				}

@@ -35,14 +35,14 @@ internal class zCtZ : zmtZ
         int index = FormName.IndexOf('.');
         if (index >= 0)
         {
-            strA = zYuZ.substring(FormName, 0, index);
+            strA = JavaStringMethods.substring(FormName, 0, index);
             strB = FormName.Substring(index + 1);
         }
         zCtZ item = null;
         for (int i = 0; i < this.fields.getCount(); i++)
         {
             zmtZ pControl = this.fields.getControl(i);
-            if (zYuZ.equals(pControl.getName(), strA))
+            if (JavaStringMethods.equals(pControl.getName(), strA))
             {
                 if (pControl is zCtZ)
                 {
@@ -79,14 +79,14 @@ internal class zCtZ : zmtZ
         int index = FormName.IndexOf('.');
         if (index >= 0)
         {
-            strA = zYuZ.substring(FormName, 0, index);
+            strA = JavaStringMethods.substring(FormName, 0, index);
             strB = FormName.Substring(index + 1);
         }
         zCtZ zctz = null;
         for (int i = 0; i < this.fields.getCount(); i++)
         {
             zmtZ pControl = this.fields.getControl(i);
-            if (zYuZ.equals(pControl.getName(), strA))
+            if (JavaStringMethods.equals(pControl.getName(), strA))
             {
                 if (!(pControl is zCtZ))
                 {

@@ -39,10 +39,10 @@ class zDAZ
             String line = fileline[i];
             String tmp = zyuZ.Trim(line);
 
-            if (zYuZ.length(tmp) == 0) continue;
+            if (JavaStringMethods.length(tmp) == 0) continue;
             // Only ';' as the first character after trimming marks a comment; other prefixes are
             // parsed.
-            if (zYuZ.charAt(tmp, 0) == ';') continue;   //コメントアウトチェック
+            if (JavaStringMethods.charAt(tmp, 0) == ';') continue;   //コメントアウトチェック
 
             // This matches the untrimmed line; the \s* in reSection allows leading spaces before
             // '['.
@@ -171,6 +171,6 @@ class zDAZ
 
     public override String ToString()
     {
-        return "IniData" + zYuZ.toString(z_ini);
+        return "IniData" + JavaStringMethods.toString(z_ini);
     }
 }

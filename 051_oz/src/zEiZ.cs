@@ -83,7 +83,7 @@ internal class zEiZ : zNBZ
     {
         for (int i = 0; m_selection != null && i < m_selection.size(); i++)
         {
-            z9lZ comp = m_selection.getElementAt(i).X4Bq();
+            OZCBaseComponent comp = m_selection.getElementAt(i).X4Bq();
             if (comp is z7lZ)
             {
                 return ((z7lZ)comp).XiDq();
@@ -185,7 +185,7 @@ internal class zEiZ : zNBZ
         int style = z5lZ.xcEbQ.get(name);
         for (int i = 0; i < m_selection.size(); i++)
         {
-            z9lZ comp = m_selection.getElementAt(i).X4Bq();
+            OZCBaseComponent comp = m_selection.getElementAt(i).X4Bq();
             if (!(comp is z7lZ) || ((z7lZ)comp).XiDq() == style)
             {
                 continue;

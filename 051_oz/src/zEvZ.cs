@@ -76,10 +76,10 @@ internal class zEvZ : zGxZ
         //tag
         object v1 = xgbQ.xn8cQ.pop ();
 
-        z9lZ comp = null;
+        OZCBaseComponent comp = null;
 
         if (v1 is string) {
-            string tag = zYuZ.toString (v1);
+            string tag = JavaStringMethods.toString (v1);
 
             //Try to find Component by tag
             try {
@@ -95,11 +95,11 @@ internal class zEvZ : zGxZ
                 } else
                     throw new zzxZ (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getcompattr: getcompattr must be called only in Bands or Labels."));
             } catch (Exception e) {
-                throw new zzxZ (xlQ, xe8cQ, 2, zYuZ.getMessage (e));
+                throw new zzxZ (xlQ, xe8cQ, 2, JavaStringMethods.getMessage (e));
             }
             if (comp == null) {
                 // If no child matches, the tag may name the owner itself.
-                if ((xgbQ.xzcbQ.getOwner () != null) && zYuZ.equals (tag, xgbQ.xzcbQ.getOwner ().getName ())) {
+                if ((xgbQ.xzcbQ.getOwner () != null) && JavaStringMethods.equals (tag, xgbQ.xzcbQ.getOwner ().getName ())) {
                     comp = xgbQ.xzcbQ.getOwner ();
                 } else
                     throw new zzxZ (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getcompattr: can't find component named '" + tag + "'"));

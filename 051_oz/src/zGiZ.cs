@@ -24,7 +24,7 @@ internal class zGiZ : zLiZ
 	private zJBZ editModeColor;
 	private System.Windows.Input.Cursor currentCursor;
 	private System.Windows.Input.Cursor lastCursor;
-	private zGnZ pressPoint;
+	private IntPoint pressPoint;
 	private int pressState;
 	private bool isMoving;
 	private int execMode;
@@ -38,7 +38,7 @@ internal class zGiZ : zLiZ
 	private bool linkHighlighted;
 	private zbjZ linkRect;
 	private zUiZ currentComp;
-	private z9lZ selectedComp;
+	private OZCBaseComponent selectedComp;
 	private zIiZ tracker;
 	private zHiZ aligner;
 	private bool pressOutsidePage;
@@ -117,10 +117,10 @@ internal class zGiZ : zLiZ
 		z4mZ repTemp = lParamThis.xy2bQ;
 		int stat = 0;
 		bool bUpdate = false;
-		OZList<z9lZ> alist = repTemp.XFkbq();
+		OZList<OZCBaseComponent> alist = repTemp.XFkbq();
 		for (int i = 0; i < alist.size(); i++)
 		{
-			z9lZ temp = alist.@get(i);
+			OZCBaseComponent temp = alist.@get(i);
 			if (temp.getType() == 52)
 			{
 				zUmZ comp = (zUmZ)temp;
@@ -154,7 +154,7 @@ internal class zGiZ : zLiZ
 							i++;
 							for (; i < alist.size(); i++)
 							{
-								z9lZ comp_final = alist.@get(i);
+								OZCBaseComponent comp_final = alist.@get(i);
 								if (comp_final.getType() == 52)
 								{
 									comp = (zUmZ)comp_final;
@@ -201,7 +201,7 @@ internal class zGiZ : zLiZ
 			for (int j = 0; j < comp_v.size(); j++)
 			{
 				zUiZ wcomp = comp_v.getElementAt(j);
-				z9lZ comp = wcomp.X4Bq();
+				OZCBaseComponent comp = wcomp.X4Bq();
 				if (unchecked((object)comp.xmjbQ) == unchecked((object)repTemp))
 				{
 					int type = comp.getType();
@@ -244,7 +244,7 @@ internal class zGiZ : zLiZ
 			postThis.Xa6q();
 			return;
 		}
-		if (zYuZ.length(resource) == 0)
+		if (JavaStringMethods.length(resource) == 0)
 		{
 			postThis.Xa6q();
 			return;
@@ -261,7 +261,7 @@ internal class zGiZ : zLiZ
 			string response = "";
 			oz.cframework.cp.client.OZFrameDMAPI frameDMAPI = new oz.cframework.cp.client.OZFrameDMAPI();
 			zkjZ rpAgent = doc.GetRepositoryAgent();
-			if (zYuZ.length(rpAgent.x9kbQ) == 0)
+			if (JavaStringMethods.length(rpAgent.x9kbQ) == 0)
 			{
 				frameDMAPI.setConnectionInfo(rpAgent.x8kbQ, rpAgent.xVkbQ, rpAgent.xalbQ, rpAgent.xblbQ, false);
 			}
@@ -335,7 +335,7 @@ internal class zGiZ : zLiZ
 				if (request.OpenRequest(resource, "POST"))
 				{
 					request.SetRequestHeaderContentType("text/xml");
-					byte[] bytes = zYuZ.getBytes(buf.XJnq(), "UTF8");
+					byte[] bytes = JavaStringMethods.getBytes(buf.XJnq(), "UTF8");
 					rt = request.SendRequest(bytes, bytes.Length);
 				}
 			}
@@ -344,7 +344,7 @@ internal class zGiZ : zLiZ
 				if (request.OpenRequest(resource, "POST"))
 				{
 					request.SetRequestHeaderContentType("application/json");
-					byte[] bytes = zYuZ.getBytes(buf.XJnq(), "UTF8");
+					byte[] bytes = JavaStringMethods.getBytes(buf.XJnq(), "UTF8");
 					rt = request.SendRequest(bytes, bytes.Length);
 				}
 			}
@@ -425,11 +425,11 @@ internal class zGiZ : zLiZ
 		{
 			if (oz.cframework.cp.io.Environment.s_beForm && postThis.xmKbQ.ContainKey(2229786) && !zyuZ.IsEmpty(postThis.xmKbQ.GetString(2229786)))
 			{
-				postThis.OnResponse(false, 404, (zYuZ.getMessage(ex)));
+				postThis.OnResponse(false, 404, (JavaStringMethods.getMessage(ex)));
 			}
 			else
 			{
-				oz.viewer.error.OZCMessage.Showerrmsg(1020310000, 1020310001, zYuZ.getMessage(ex));
+				oz.viewer.error.OZCMessage.Showerrmsg(1020310000, 1020310001, JavaStringMethods.getMessage(ex));
 			}
 		}
 		finally
@@ -441,7 +441,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	public void OnLButtonDown(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ point, int nClickCount)
+	public void OnLButtonDown(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint point, int nClickCount)
 	{
 		this.currentComp = null;
 		this.selStartPage = -1;
@@ -503,7 +503,7 @@ internal class zGiZ : zLiZ
 			if (pageWcomp != null)
 			{
 				zajZ ptr = (this.reportView.translatePoint(findPage, this.pressPoint));
-				zGnZ lineIdx = (pageWcomp.xpcbQ.findTextLineIndex(ptr));
+				IntPoint lineIdx = (pageWcomp.xpcbQ.findTextLineIndex(ptr));
 				if (lineIdx.xT3Q >= 0)
 				{
 					this.reportView.setCursor(oz.viewer.ui.item.OZUIConst.textCursor);
@@ -646,7 +646,7 @@ internal class zGiZ : zLiZ
 		this.reportView.SetFocus();
 	}
 
-	private void onChartEdit(string function, zGnZ p, System.Windows.Input.ModifierKeys flag)
+	private void onChartEdit(string function, IntPoint p, System.Windows.Input.ModifierKeys flag)
 	{
 		z6lZ chart;
 		try
@@ -659,18 +659,18 @@ internal class zGiZ : zLiZ
 			return;
 		}
 		zajZ scrollLocation = (this.reportView.translatePoint(this.selection.getElementAt(0).X5Bq(), p));
-		zGnZ clientPoint = new zGnZ();
+		IntPoint clientPoint = new IntPoint();
 		clientPoint.xT3Q = (int) scrollLocation.xT3Q;
 		clientPoint.xU3Q = (int) scrollLocation.xU3Q;
-		if (zYuZ.equals(function, "mousePressed"))
+		if (JavaStringMethods.equals(function, "mousePressed"))
 		{
 			chart.mousePressed(clientPoint);
 		}
-		else if (zYuZ.equals(function, "mouseClicked"))
+		else if (JavaStringMethods.equals(function, "mouseClicked"))
 		{
 			chart.mouseClicked(clientPoint, 2, ((flag & System.Windows.Input.ModifierKeys.Shift) != 0));
 		}
-		else if (zYuZ.equals(function, "mouseDragged"))
+		else if (JavaStringMethods.equals(function, "mouseDragged"))
 		{
 			chart.mouseDragged(clientPoint);
 			this.selection.getElementAt(0).X5Bq().setNeedWritePage(true);
@@ -779,15 +779,15 @@ internal class zGiZ : zLiZ
 		target = target.ToLower();
 		if (target.IndexOf("file:///") != -1)
 		{
-			rt = zyuZ.substr(rt, 8, zYuZ.length(rt));
+			rt = zyuZ.substr(rt, 8, JavaStringMethods.length(rt));
 		}
 		else if (target.IndexOf("file://") != -1)
 		{
-			rt = zyuZ.substr(rt, 7, zYuZ.length(rt));
+			rt = zyuZ.substr(rt, 7, JavaStringMethods.length(rt));
 		}
 		else if (target.IndexOf("file:/") != -1)
 		{
-			rt = zyuZ.substr(rt, 6, zYuZ.length(rt));
+			rt = zyuZ.substr(rt, 6, JavaStringMethods.length(rt));
 		}
 		else
 		{
@@ -795,7 +795,7 @@ internal class zGiZ : zLiZ
 		}
 		if (!zKcZ.Xjgq())
 		{
-			if (rt.Length > 0 && zYuZ.charAt(rt, 0) != '/')
+			if (rt.Length > 0 && JavaStringMethods.charAt(rt, 0) != '/')
 			{
 				rt = "/" + rt;
 			}
@@ -1042,7 +1042,7 @@ internal class zGiZ : zLiZ
 			string strExt = "";
 			if (idx > -1)
 			{
-				strExt = (zyuZ.right(strOZPFile, zYuZ.length(strOZPFile) - 1 - idx));
+				strExt = (zyuZ.right(strOZPFile, JavaStringMethods.length(strOZPFile) - 1 - idx));
 			}
 			if ((zyuZ.CompareNoCase(mode, "run") != 0) && (zyuZ.CompareNoCase(mode, "save") != 0))
 			{
@@ -1207,7 +1207,7 @@ internal class zGiZ : zLiZ
 		return true;
 	}
 
-	public zgnZ getLinkOpt(zGnZ p)
+	public zgnZ getLinkOpt(IntPoint p)
 	{
 		zgnZ linkOpt;
 		if (this.currentComp == null)
@@ -1223,12 +1223,12 @@ internal class zGiZ : zLiZ
 		return (linkOpt);
 	}
 
-	private zUiZ findComp(zGnZ p)
+	private zUiZ findComp(IntPoint p)
 	{
 		return (this.findComp(p, false));
 	}
 
-	private zUiZ findComp(zGnZ p, bool bRButtonUp)
+	private zUiZ findComp(IntPoint p, bool bRButtonUp)
 	{
 		zWiZ pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(p.xT3Q, p.xU3Q)));
 		if (pageWcomp == null)
@@ -1319,7 +1319,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	public void OnLButtonUp(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ p)
+	public void OnLButtonUp(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p)
 	{
 		oz.viewer.util.OZCJson pObj = new oz.viewer.util.OZCJson();
 
@@ -1331,8 +1331,8 @@ internal class zGiZ : zLiZ
 		OZList<zajZ> previousPoints = null;
 		zajZ point = new zajZ();
 		new zajZ();
-		zGnZ lp = new zGnZ();
-		new zGnZ();
+		IntPoint lp = new IntPoint();
+		new IntPoint();
 		int nSize = 0;
 		switch (this.execMode)
 		{
@@ -1347,7 +1347,7 @@ internal class zGiZ : zLiZ
 			{
 				zUiZ comp = this.selection.getElementAt(i);
 				zVmZ curPage = comp.X5Bq();
-				zGnZ tmp = new zGnZ();
+				IntPoint tmp = new IntPoint();
 				tmp.xT3Q = (int) previousPoints.GetAt(i).xT3Q;
 				tmp.xU3Q = (int) previousPoints.GetAt(i).xU3Q;
 				zajZ newPoint = (this.reportView.translatePoint(curPage, tmp));
@@ -1441,7 +1441,7 @@ internal class zGiZ : zLiZ
 				}
 				if (selectedChart == null && comp.getType() == 34)
 				{
-					z9lZ chartmp = comp.X4Bq();
+					OZCBaseComponent chartmp = comp.X4Bq();
 					double X = chartmp.getLeft();
 					double Y = chartmp.getTop();
 					double W = X + chartmp.getWidth();
@@ -1457,7 +1457,7 @@ internal class zGiZ : zLiZ
 			list = null;
 			if (selectedChart != null)
 			{
-				z9lZ chmp = selectedChart.X4Bq();
+				OZCBaseComponent chmp = selectedChart.X4Bq();
 				zbjZ tbounds2 = (this.reportView.translateBounds(selectedChart.X5Bq(), new zbjZ(rect.xCibQ, rect.xEibQ, rect.xDibQ, rect.xFibQ)));
 				zgnZ tLinkOpt = (((z6lZ)chmp).getLinkOpt(tbounds2));
 				if (tLinkOpt != null)
@@ -1607,10 +1607,10 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private void AddMemoAndShape(zzBZ g, zGnZ p, zGnZ curPoint, string strUserAction)
+	private void AddMemoAndShape(zzBZ g, IntPoint p, IntPoint curPoint, string strUserAction)
 	{
 		zajZ point = new zajZ();
-		zGnZ _s = new zGnZ();
+		IntPoint _s = new IntPoint();
 
 		this.tracker.@remove(g);
 		point.xT3Q = p.xT3Q;
@@ -1645,7 +1645,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private void onLink(zGnZ p)
+	private void onLink(IntPoint p)
 	{
 		zajZ ptr = (this.reportView.translatePoint(this.currentComp.X5Bq(), p));
 		zgnZ linkOpt = this.currentComp.X4Bq().getLinkOpt(ptr.xT3Q, ptr.xU3Q);
@@ -1660,7 +1660,7 @@ internal class zGiZ : zLiZ
 		this.onLink_internal(linkOpt);
 	}
 
-	private zVmZ addShape(zGnZ _s, zGnZ _e, string strUserAction)
+	private zVmZ addShape(IntPoint _s, IntPoint _e, string strUserAction)
 	{
 		zVmZ curPage = (this.reportView.FindPageIn(_s.xT3Q, _s.xU3Q));
 		if (curPage == null)
@@ -1670,7 +1670,7 @@ internal class zGiZ : zLiZ
 		zajZ ps = (this.reportView.translatePoint(curPage, _s));
 		zajZ pe = (this.reportView.translatePoint(curPage, _e));
 
-		z9lZ comp = null;
+		OZCBaseComponent comp = null;
 		if (strUserAction == "AddLine")
 		{
 			comp = new zNmZ(curPage);
@@ -1736,7 +1736,7 @@ internal class zGiZ : zLiZ
 		return curPage;
 	}
 
-	private zVmZ addMemoLabel(zGnZ _s, zGnZ _e)
+	private zVmZ addMemoLabel(IntPoint _s, IntPoint _e)
 	{
 		zVmZ curPage = (this.reportView.FindPageIn(_s.xT3Q, _s.xU3Q));
 		if (curPage == null)
@@ -1885,7 +1885,7 @@ internal class zGiZ : zLiZ
 		this.execMode = 0;
 	}
 
-	public void OnMouseDrag(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ p)
+	public void OnMouseDrag(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p)
 	{
 		if( this.reportView.thisPanel.XAucq().GetType().Equals( this.currentCursor.GetType() ) == false ) 
 		{
@@ -1953,7 +1953,7 @@ internal class zGiZ : zLiZ
 						initCompIdx = this.selStartLine;
 					}
 
-					zGnZ _eLineIdx = (pageWcomp.xpcbQ.findEndTextLineIndex(p2DBound, _e, initCompIdx, this.selStartChar, bFilpForward));
+					IntPoint _eLineIdx = (pageWcomp.xpcbQ.findEndTextLineIndex(p2DBound, _e, initCompIdx, this.selStartChar, bFilpForward));
 
 					if( _eLineIdx.xT3Q >= 0 )
 					{
@@ -2018,7 +2018,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private zUiZ FindCommentComp(zGnZ p)
+	private zUiZ FindCommentComp(IntPoint p)
 	{
 		zWiZ pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(p.xT3Q, p.xU3Q)));
 		if (pageWcomp == null)
@@ -2045,7 +2045,7 @@ internal class zGiZ : zLiZ
 		return (null);
 	}
 
-	public void OnMouseMove(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ p)
+	public void OnMouseMove(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p)
 	{
 		if (this.currentCursor != this.lastCursor)
 		{
@@ -2106,7 +2106,7 @@ internal class zGiZ : zLiZ
 			if (pageWcomp != null)
 			{
 				zajZ ptr = (this.reportView.translatePoint(findPage, p));
-				zGnZ lineIdx = (pageWcomp.xpcbQ.findTextLineIndex(ptr));
+				IntPoint lineIdx = (pageWcomp.xpcbQ.findTextLineIndex(ptr));
 				if (lineIdx.xT3Q >= 0)
 				{
 					this.reportView.setCursor(oz.viewer.ui.item.OZUIConst.textCursor);
@@ -2129,7 +2129,7 @@ internal class zGiZ : zLiZ
 		}
 		if (viewCompSize == 1)
 		{
-			z9lZ _pOneOZCComp = (this.selection.getOZCCompAt(0));
+			OZCBaseComponent _pOneOZCComp = (this.selection.getOZCCompAt(0));
 			int _pSide = (this.selection.getElementAt(0).searchSide(this.reportView.getScale(this.selection.getElementAt(0).X5Bq()), this.reportView.translatePoint(this.selection.getElementAt(0).X5Bq(), p)));
 
 			if( _pSide >= 0 && _pOneOZCComp.isMovable() == true ) 
@@ -2215,9 +2215,9 @@ internal class zGiZ : zLiZ
 		return true;
 	}
 
-	private zUiZ preProcessMouseMove(zGnZ p)
+	private zUiZ preProcessMouseMove(IntPoint p)
 	{
-		z9lZ pOneOZCComp;
+		OZCBaseComponent pOneOZCComp;
 		z4mZ tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		int repType = tmpSel.Xflbq();
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
@@ -2308,7 +2308,7 @@ internal class zGiZ : zLiZ
 				int compType = z6mZ.getNameOf(pOneOZCComp.getType());
 				if (compType == -1)
 				{
-					compType = z6mZ.getNameOf(((zSmZ)pOneOZCComp).Xtcbq());
+					compType = z6mZ.getNameOf(((LabelComponent)pOneOZCComp).Xtcbq());
 				}
 				string str_comp_type = "";
 				switch (compType)
@@ -2385,11 +2385,11 @@ internal class zGiZ : zLiZ
 		return oz.viewer.res.CStringResource.GetStringResource("61051");
 	}
 
-	private void UpdateTooltipText(oz.viewer.view.OZCViewerReportView pageComp, string str_tip, zGnZ pt)
+	private void UpdateTooltipText(oz.viewer.view.OZCViewerReportView pageComp, string str_tip, IntPoint pt)
 	{
-		if (zYuZ.equals(str_tip, this.lastTooltip) == false)
+		if (JavaStringMethods.equals(str_tip, this.lastTooltip) == false)
 		{
-			if (zYuZ.length(str_tip) == 0)
+			if (JavaStringMethods.length(str_tip) == 0)
 			{
 				return;
 			}
@@ -2403,7 +2403,7 @@ internal class zGiZ : zLiZ
 		comp.UpdateUIToolTipText(str_tip);
 	}
 
-	private void paintLink(int type, zGnZ p)
+	private void paintLink(int type, IntPoint p)
 	{
 		if (type == 34) // OZ_CHART
 		{
@@ -2435,7 +2435,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	public void OnRButtonDown(System.Windows.Input.ModifierKeys flag, zGnZ p)
+	public void OnRButtonDown(System.Windows.Input.ModifierKeys flag, IntPoint p)
 	{
 		oz.viewer.opt.OZCViewerOptComment commOpt = (this.reportView.m_pMainFrame.GetGlobalOptAll().GetOptComment());
 		if (commOpt.IsInputMode() == false)
@@ -2498,7 +2498,7 @@ internal class zGiZ : zLiZ
 		this.reportView.SetFocus();
 	}
 
-	public void OnRButtonUp(System.Windows.Input.ModifierKeys flag, zGnZ p)
+	public void OnRButtonUp(System.Windows.Input.ModifierKeys flag, IntPoint p)
 	{
 		bool bChartStopState = this.mainFrame.GetGlobalOptAll().GetOptComment().IsInputMode();
 		int repType = (this.reportView.GetDocument().GetTemplate().Xflbq());
@@ -2591,7 +2591,7 @@ internal class zGiZ : zLiZ
 				{
 					if (bUse)
 					{
-						if (imgCompType == 82 || imgCompType == 34 || (z6mZ.isOneType(imgCompType) && (((zSmZ)imageComp.X4Bq()).Xtcbq() == 2 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 3 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 5 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 7 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 9 || ((zSmZ)imageComp.X4Bq()).Xtcbq() == 10)))
+						if (imgCompType == 82 || imgCompType == 34 || (z6mZ.isOneType(imgCompType) && (((LabelComponent)imageComp.X4Bq()).Xtcbq() == 2 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 3 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 5 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 7 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 9 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 10)))
 						{
 							isUsage2 = true;
 						}
@@ -2644,7 +2644,7 @@ internal class zGiZ : zLiZ
 						}
 						else if (imgCompType == 60 || imgCompType == 59 || imgCompType == 54)
 						{
-							if (zYuZ.length(((zUmZ)imageComp.X4Bq()).getParamValue()) != 0)
+							if (JavaStringMethods.length(((zUmZ)imageComp.X4Bq()).getParamValue()) != 0)
 							{
 								bEnable = true;
 							}
@@ -2666,17 +2666,17 @@ internal class zGiZ : zLiZ
 					bool enableSaveImage = true;
 					if (imgCompType == 82)
 					{
-						if (zYuZ.length(((zwmZ)imageComp.X4Bq()).getValue()) == 0)
+						if (JavaStringMethods.length(((zwmZ)imageComp.X4Bq()).getValue()) == 0)
 						{
 							enableSaveImage = false;
 						}
 					}
 					else if (z6mZ.isOneType(imgCompType))
 					{
-						int od = ((zSmZ)imageComp.X4Bq()).Xtcbq();
+						int od = ((LabelComponent)imageComp.X4Bq()).Xtcbq();
 						if (od == 2)
 						{
-							z8iZ csc = tmpSel.x8VbQ.getImage(((zSmZ)imageComp.X4Bq()).getCaption(), false, ((zSmZ)imageComp.X4Bq()).Xecbq());
+							z8iZ csc = tmpSel.x8VbQ.getImage(((LabelComponent)imageComp.X4Bq()).getCaption(), false, ((LabelComponent)imageComp.X4Bq()).Xecbq());
 							if (csc != null)
 							{
 								if (csc.getImage(null) == null)
@@ -2691,17 +2691,17 @@ internal class zGiZ : zLiZ
 						}
 						else if (od == 7)
 						{
-							z8iZ csc = ((zSmZ)imageComp.X4Bq()).Xmcbq();
+							z8iZ csc = ((LabelComponent)imageComp.X4Bq()).Xmcbq();
 							enableSaveImage = !(csc == null);
 						}
 						else if (od == 9)
 						{
-							z8iZ csc = ((zSmZ)imageComp.X4Bq()).Xvcbq();
+							z8iZ csc = ((LabelComponent)imageComp.X4Bq()).Xvcbq();
 							enableSaveImage = !(csc == null);
 						}
 						else if (od == 10)
 						{
-							z8iZ csc = ((zSmZ)imageComp.X4Bq()).X4bbq();
+							z8iZ csc = ((LabelComponent)imageComp.X4Bq()).X4bbq();
 							enableSaveImage = !(csc == null);
 						}
 					}
@@ -2727,7 +2727,7 @@ internal class zGiZ : zLiZ
 				}
 				if (z6mZ.isOneType(compType) || z6mZ.isOneICType(compType))
 				{
-					z2lZ tbl = ((zSmZ)component.X4Bq()).XVbbq();
+					z2lZ tbl = ((LabelComponent)component.X4Bq()).XVbbq();
 					if (tbl != null)
 					{
 						this.contextMenu.AppendMenu(10);
@@ -2742,7 +2742,7 @@ internal class zGiZ : zLiZ
 									compType = this.selection.getElementAt(i).X4Bq().getType();
 									if (z6mZ.isOneType(compType) || z6mZ.isOneICType(compType))
 									{
-										z2lZ t = ((zSmZ)this.selection.getElementAt(i).X4Bq()).XVbbq();
+										z2lZ t = ((LabelComponent)this.selection.getElementAt(i).X4Bq()).XVbbq();
 										if (t == null || t.xNubQ != tbl.xNubQ)
 										{
 											enableSaveTableAsPNG = false;
@@ -2771,7 +2771,7 @@ internal class zGiZ : zLiZ
 									compType = this.selection.getElementAt(i).X4Bq().getType();
 									if (z6mZ.isOneType(compType) || z6mZ.isOneICType(compType))
 									{
-										z2lZ t = ((zSmZ)this.selection.getElementAt(i).X4Bq()).XVbbq();
+										z2lZ t = ((LabelComponent)this.selection.getElementAt(i).X4Bq()).XVbbq();
 										if (t == null || t.xNubQ != tbl.xNubQ)
 										{
 											enableSaveTableAsHTML = false;
@@ -2825,7 +2825,7 @@ internal class zGiZ : zLiZ
 			bool isChangeable = false;
 			for (int i = 0; i < size; i++)
 			{
-				z9lZ pComp = this.selection.getElementAt(i).X4Bq();
+				OZCBaseComponent pComp = this.selection.getElementAt(i).X4Bq();
 				if (pComp.isChangeable() == true)
 				{
 					isChangeable = true;
@@ -2842,7 +2842,7 @@ internal class zGiZ : zLiZ
 				if (selectionType != 2)
 				{
 					bool typeDifferent = false;
-					z9lZ tempPOne = this.selection.getElementAt(0).X4Bq();
+					OZCBaseComponent tempPOne = this.selection.getElementAt(0).X4Bq();
 					int prevType = tempPOne.getType();
 					for (int i = 0; i < size; i++)
 					{
@@ -2888,12 +2888,12 @@ internal class zGiZ : zLiZ
 					bool allowType10 = false;
 					bool allowType8 = false;
 
-					z9lZ tempPOne = this.selection.getElementAt(0).X4Bq();
-					zSmZ tempOne = (zSmZ)tempPOne;
+					OZCBaseComponent tempPOne = this.selection.getElementAt(0).X4Bq();
+					LabelComponent tempOne = (LabelComponent)tempPOne;
 					int prevType = tempOne.Xtcbq();
 					for (int i = 0; i < size; i++)
 					{
-						tempOne = (zSmZ)this.selection.getOZCCompAt(i);
+						tempOne = (LabelComponent)this.selection.getOZCCompAt(i);
 						if (prevType != tempOne.Xtcbq())
 						{
 							typeDifferent = true;
@@ -3001,7 +3001,7 @@ internal class zGiZ : zLiZ
 			}
 			else if (selectionType == 3)
 			{
-				z9lZ groupComp = this.selection.getElementAt(0).X4Bq();
+				OZCBaseComponent groupComp = this.selection.getElementAt(0).X4Bq();
 				z6lZ chart = (z6lZ)groupComp;
 				bool bStat = z7lZ.XhYq();
 				if (bStat)
@@ -3014,7 +3014,7 @@ internal class zGiZ : zLiZ
 				}
 			}
 			bool allVisible = true;
-			z9lZ comppp = this.selection.getElementAt(0).X4Bq();
+			OZCBaseComponent comppp = this.selection.getElementAt(0).X4Bq();
 			bool val = !comppp.isNoPrint();
 			for (int i = 0; i < size; i++)
 			{
@@ -3040,7 +3040,7 @@ internal class zGiZ : zLiZ
 		}
 		if (this.contextMenu != null)
 		{
-			zGnZ point = new zGnZ(p);
+			IntPoint point = new IntPoint(p);
 			zajZ ptr = (this.reportView.GetScrollPosition());
 			point.xT3Q += (int) zyuZ._round(ptr.xT3Q);
 			point.xU3Q += (int) zyuZ._round(ptr.xU3Q);
@@ -3350,7 +3350,7 @@ internal class zGiZ : zLiZ
 				pTmpSel.setNeedWritePage(true);
 				if (this.mainFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || this.mainFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
 				{
-					z9lZ tmpComp = comp.X4Bq();
+					OZCBaseComponent tmpComp = comp.X4Bq();
 					int docCnt = this.mainFrame.m_wndContainer.GetSize();
 					for (int j = 0; j < docCnt; j++)
 					{
@@ -3399,7 +3399,7 @@ internal class zGiZ : zLiZ
 			nextComp = compArr.GetAt( i );
 			if( unchecked( (object) curComp ) != unchecked( (object) nextComp ) )
 			{
-				z9lZ tc = compArr.GetAt(i).X4Bq();
+				OZCBaseComponent tc = compArr.GetAt(i).X4Bq();
 				if (bAccessible)
 				{
 					if (tc.IsMultiScreenVisible(tc.xmjbQ.Xwlbq()) == false)
@@ -3460,7 +3460,7 @@ internal class zGiZ : zLiZ
 			nextComp = compArr.GetAt( i );
 			if( unchecked( (object) curComp ) != unchecked( (object) nextComp ) )
 			{
-				z9lZ tc = compArr.GetAt(i).X4Bq();
+				OZCBaseComponent tc = compArr.GetAt(i).X4Bq();
 				if (bAccessible)
 				{
 					if (tc.IsMultiScreenVisible(tc.xmjbQ.Xwlbq()) == false)
@@ -3521,7 +3521,7 @@ internal class zGiZ : zLiZ
 			nextComp = compArr.GetAt( i );
 			if( unchecked( (object) curComp ) != unchecked( (object) nextComp ) )
 			{
-				z9lZ tc = compArr.GetAt(i).X4Bq();
+				OZCBaseComponent tc = compArr.GetAt(i).X4Bq();
 				if (bAccessible)
 				{
 					if (tc.IsMultiScreenVisible(tc.xmjbQ.Xwlbq()) == false)
@@ -3582,7 +3582,7 @@ internal class zGiZ : zLiZ
 			nextComp = compArr.GetAt( i );
 			if( unchecked( (object) curComp ) != unchecked( (object) nextComp ) )
 			{
-				z9lZ tc = compArr.GetAt(i).X4Bq();
+				OZCBaseComponent tc = compArr.GetAt(i).X4Bq();
 				if (bAccessible)
 				{
 					if (tc.IsMultiScreenVisible(tc.xmjbQ.Xwlbq()) == false)
@@ -3653,7 +3653,7 @@ internal class zGiZ : zLiZ
 			return;
 		}
 		oz.viewer.report.OZCViewerReportInformation info = null;
-		if (zYuZ.equals(dir, "UP"))
+		if (JavaStringMethods.equals(dir, "UP"))
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
@@ -3668,7 +3668,7 @@ internal class zGiZ : zLiZ
 				comp.X5Bq().setNeedWritePage(true);
 			}
 		}
-		else if (zYuZ.equals(dir, "DOWN"))
+		else if (JavaStringMethods.equals(dir, "DOWN"))
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
@@ -3683,7 +3683,7 @@ internal class zGiZ : zLiZ
 				comp.X5Bq().setNeedWritePage(true);
 			}
 		}
-		else if (zYuZ.equals(dir, "RIGHT"))
+		else if (JavaStringMethods.equals(dir, "RIGHT"))
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
@@ -3698,7 +3698,7 @@ internal class zGiZ : zLiZ
 				comp.X5Bq().setNeedWritePage(true);
 			}
 		}
-		else if (zYuZ.equals(dir, "LEFT"))
+		else if (JavaStringMethods.equals(dir, "LEFT"))
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
@@ -3859,7 +3859,7 @@ internal class zGiZ : zLiZ
 			return;
 		}
 		oz.viewer.report.OZCViewerReportInformation info = null;
-		if (zYuZ.equals(dir, "HORIZON"))
+		if (JavaStringMethods.equals(dir, "HORIZON"))
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
@@ -3873,7 +3873,7 @@ internal class zGiZ : zLiZ
 				}
 			}
 		}
-		else if (zYuZ.equals(dir, "VERTICAL"))
+		else if (JavaStringMethods.equals(dir, "VERTICAL"))
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
@@ -3898,7 +3898,7 @@ internal class zGiZ : zLiZ
 			return;
 		}
 
-		zSmZ pOne = (zSmZ)this.currentComp.X4Bq();
+		LabelComponent pOne = (LabelComponent)this.currentComp.X4Bq();
 		if (pOne == null)
 		{
 			return;
@@ -3988,7 +3988,7 @@ internal class zGiZ : zLiZ
 		return (false);
 	}
 
-	public void OnLButtonDblClk(System.Windows.Input.ModifierKeys flag, zGnZ p)
+	public void OnLButtonDblClk(System.Windows.Input.ModifierKeys flag, IntPoint p)
 	{
 		if (this.IsTextSelectMode())
 		{
@@ -4007,7 +4007,7 @@ internal class zGiZ : zLiZ
 		this.EditSelectedComp();
 	}
 
-	public void ICSetFocus(z9lZ myComp, bool bSubScreenIgnoreCommand)
+	public void ICSetFocus(OZCBaseComponent myComp, bool bSubScreenIgnoreCommand)
 	{
 		zUiZ pComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
@@ -4029,7 +4029,7 @@ internal class zGiZ : zLiZ
 		return;
 	}
 
-	public void ICKillFocus(z9lZ myComp, bool bSubScreenIgnoreCommand)
+	public void ICKillFocus(OZCBaseComponent myComp, bool bSubScreenIgnoreCommand)
 	{
 		zUiZ pComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
@@ -4070,7 +4070,7 @@ internal class zGiZ : zLiZ
 			for (int i = 0;i < pMyPgCompVector.size();i++)
 			{
 				pComp = pMyPgCompVector.getElementAt(i);
-				z9lZ ref_comp = (z9lZ)pComp.X4Bq();
+				OZCBaseComponent ref_comp = (OZCBaseComponent)pComp.X4Bq();
 				if (z6mZ.isOneICType(ref_comp.getType()))
 				{
 					if (((zViZ)pComp).XlCq() != null)
@@ -4094,7 +4094,7 @@ internal class zGiZ : zLiZ
 					rect.xDibQ = rect.xCibQ + (int)(this.currentComp.X4Bq().getWidth() * this.reportView.getScale(pComp.X5Bq()));
 					rect.xEibQ = (int) op.xU3Q;
 					rect.xFibQ = rect.xEibQ + (int)(this.currentComp.X4Bq().getHeight() * this.reportView.getScale(pComp.X5Bq())) + 40;
-					if (((zSmZ)ref_comp).Xtcbq() == 8 && rect.xDibQ - rect.xCibQ < 450)
+					if (((LabelComponent)ref_comp).Xtcbq() == 8 && rect.xDibQ - rect.xCibQ < 450)
 					{
 						rect.xDibQ = rect.xCibQ + 450;
 					}
@@ -4111,7 +4111,7 @@ internal class zGiZ : zLiZ
 		return;
 	}
 
-	private bool WrapComp(zWiZ wCompVector, zVmZ page, z9lZ comp, zajZ offset, double scale, bool bInputStopState, bool editMode)
+	private bool WrapComp(zWiZ wCompVector, zVmZ page, OZCBaseComponent comp, zajZ offset, double scale, bool bInputStopState, bool editMode)
 	{
 		zHnZ rect = new zHnZ();
 		bool rt = false;
@@ -4135,7 +4135,7 @@ internal class zGiZ : zLiZ
 			rect.xEibQ = (int) zyuZ._round(comp.getTop() * scale);
 			rect.xDibQ = (int) zyuZ._round((comp.getWidth() + comp.getLeft()) * scale);
 			rect.xFibQ = (int) zyuZ._round((comp.getHeight() + comp.getTop()) * scale);
-			rect.OffsetRect(new zGnZ((int) zyuZ._round(offset.xT3Q * scale), (int) zyuZ._round(offset.xU3Q * scale)));
+			rect.OffsetRect(new IntPoint((int) zyuZ._round(offset.xT3Q * scale), (int) zyuZ._round(offset.xU3Q * scale)));
 			uicomp = new zViZ(page, comp);
 			wCompVector.add(uicomp);
 			rt = wCompVector.TryHighlight(wCompVector.size() - 1, uicomp, comp.xmjbQ.Xtlbq());
@@ -4225,14 +4225,14 @@ internal class zGiZ : zLiZ
 			{
 				foundCompVector = new zWiZ(page);
 				newVector.Add(foundCompVector);
-				OZList<z9lZ> tComps = (page.X5Zq());
+				OZList<OZCBaseComponent> tComps = (page.X5Zq());
 				oz.viewer.opt.OZCViewerOptComment commOpt = (this.reportView.m_pMainFrame.GetGlobalOptAll().GetOptComment());
 
 				zajZ ap = (this.reportView.getOffset(page));
 				double dScale = this.reportView.getScale(page);
 				for (int j = 0; j < tComps.size(); j++)
 				{
-					z9lZ comp = tComps.@get(j);
+					OZCBaseComponent comp = tComps.@get(j);
 
 					this.WrapComp(foundCompVector, page, comp, ap, dScale, this.IsInputStopState(true), this.editMode);
 				}
@@ -4451,7 +4451,7 @@ internal class zGiZ : zLiZ
 		this.memoAllowed = b;
 	}
 
-	private void SetPropertiesToLabel(zSmZ label, zSmZ pOneSource)
+	private void SetPropertiesToLabel(LabelComponent label, LabelComponent pOneSource)
 	{
 		label.setPType(pOneSource.Xtcbq());
 		label.setPattern(pOneSource.getPattern());
@@ -4536,7 +4536,7 @@ internal class zGiZ : zLiZ
 		int nSelType;
 		z4mZ tmpSel;
 		z4lZ memoMenuForDialog;
-		zSmZ cselectedItem;
+		LabelComponent cselectedItem;
 		zsiZ cadd;
 		string strCapital;
 
@@ -4545,7 +4545,7 @@ internal class zGiZ : zLiZ
 		{
 			tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 			memoMenuForDialog = new z4lZ(tmpSel);
-			cselectedItem = (zSmZ)(this.selection.getOZCCompAt(this.selection.size() - 1));
+			cselectedItem = (LabelComponent)(this.selection.getOZCCompAt(this.selection.size() - 1));
 			this.SetPropertiesToLabel(memoMenuForDialog, cselectedItem);
 
 			cadd = new zsiZ("Format", this.mainFrame, cselectedItem.XVbbq() == null ? false : true);
@@ -4630,7 +4630,7 @@ internal class zGiZ : zLiZ
 		int nSize = this.selection.size();
 		for (int i = 0; i < nSize; i++)
 		{
-			zSmZ p1 = (zSmZ)this.selection.getOZCCompAt(i);
+			LabelComponent p1 = (LabelComponent)this.selection.getOZCCompAt(i);
 			if (p1.isChangeable() == true)
 			{
 				if (isUserActionCmd)
@@ -4660,7 +4660,7 @@ internal class zGiZ : zLiZ
 	public void OnMenuDonotprint()
 	{
 		bool b_allVisible = true;
-		z9lZ comp;
+		OZCBaseComponent comp;
 
 		int selectionSize = this.selection.size();
 		for (int i = 0; i < selectionSize; i++)
@@ -4764,7 +4764,7 @@ internal class zGiZ : zLiZ
 	public void OnMenuChartEdit()
 	{
 		bool bStat = true;
-		z9lZ comp = this.selection.getElementAt(0).X4Bq();
+		OZCBaseComponent comp = this.selection.getElementAt(0).X4Bq();
 		z6lZ chart = (z6lZ)comp;
 		bStat = z7lZ.XhYq();
 		if (bStat == false)
@@ -4794,7 +4794,7 @@ internal class zGiZ : zLiZ
 
 	public void ChangeLabelProperties(zMmZ pLabel, oz.viewer.opt.COptLabel pOptLabel)
 	{
-		if (zYuZ.length(pOptLabel.GetFontName()) != 0)
+		if (JavaStringMethods.length(pOptLabel.GetFontName()) != 0)
 		{
 			pLabel.setFontName(pOptLabel.GetFontName());
 		}
@@ -4854,19 +4854,19 @@ internal class zGiZ : zLiZ
 		{
 			pLabel.setBorderBottom(pOptLabel.GetBottomLine());
 		}
-		if (zYuZ.length(pOptLabel.GetLeftLineDash().XJnq()) != 0)
+		if (JavaStringMethods.length(pOptLabel.GetLeftLineDash().XJnq()) != 0)
 		{
 			pLabel.setBorderDashLeft(pOptLabel.GetLeftLineDash());
 		}
-		if (zYuZ.length(pOptLabel.GetTopLineDash().XJnq()) != 0)
+		if (JavaStringMethods.length(pOptLabel.GetTopLineDash().XJnq()) != 0)
 		{
 			pLabel.setBorderDashTop(pOptLabel.GetTopLineDash());
 		}
-		if (zYuZ.length(pOptLabel.GetRightLineDash().XJnq()) != 0)
+		if (JavaStringMethods.length(pOptLabel.GetRightLineDash().XJnq()) != 0)
 		{
 			pLabel.setBorderDashRight(pOptLabel.GetRightLineDash());
 		}
-		if (zYuZ.length(pOptLabel.GetBottomLineDash().XJnq()) != 0)
+		if (JavaStringMethods.length(pOptLabel.GetBottomLineDash().XJnq()) != 0)
 		{
 			pLabel.setBorderDashBottom(pOptLabel.GetBottomLineDash());
 		}
@@ -4886,19 +4886,19 @@ internal class zGiZ : zLiZ
 		{
 			pLabel.setBorderDashOffsetBottom(pOptLabel.GetBottomLineDashOffset());
 		}
-		if (!zYuZ.equals(pOptLabel.GetTopLeftRadius().XJnq(), "0"))
+		if (!JavaStringMethods.equals(pOptLabel.GetTopLeftRadius().XJnq(), "0"))
 		{
 			pLabel.setBorderRadiusTopLeft(pOptLabel.GetTopLeftRadius());
 		}
-		if (!zYuZ.equals(pOptLabel.GetTopRightRadius().XJnq(), "0"))
+		if (!JavaStringMethods.equals(pOptLabel.GetTopRightRadius().XJnq(), "0"))
 		{
 			pLabel.setBorderRadiusTopRight(pOptLabel.GetTopRightRadius());
 		}
-		if (!zYuZ.equals(pOptLabel.GetBottomRightRadius().XJnq(), "0"))
+		if (!JavaStringMethods.equals(pOptLabel.GetBottomRightRadius().XJnq(), "0"))
 		{
 			pLabel.setBorderRadiusBottomRight(pOptLabel.GetBottomRightRadius());
 		}
-		if (!zYuZ.equals(pOptLabel.GetBottomLeftRadius().XJnq(), "0"))
+		if (!JavaStringMethods.equals(pOptLabel.GetBottomLeftRadius().XJnq(), "0"))
 		{
 			pLabel.setBorderRadiusBottomLeft(pOptLabel.GetBottomLeftRadius());
 		}
@@ -4906,7 +4906,7 @@ internal class zGiZ : zLiZ
 		{
 			pLabel.setInclined(pOptLabel.GetTextRotation());
 		}
-		if (zYuZ.length(pOptLabel.GetCaption()) != 0)
+		if (JavaStringMethods.length(pOptLabel.GetCaption()) != 0)
 		{
 			pLabel.setCaption(pOptLabel.GetCaption());
 		}
@@ -5015,19 +5015,19 @@ internal class zGiZ : zLiZ
 			pLabel.setMultiscreenInputType(pOptLabel.GetMultiscreenVisibility());
 		}
 
-		if (zYuZ.equals(pOptLabel.GetTopLeftRadius().XJnq(), "0"))
+		if (JavaStringMethods.equals(pOptLabel.GetTopLeftRadius().XJnq(), "0"))
 		{
 			pLabel.setBorderRadiusTopLeft(pOptLabel.GetTopLeftRadius());
 		}
-		if (zYuZ.equals(pOptLabel.GetTopRightRadius().XJnq(), "0"))
+		if (JavaStringMethods.equals(pOptLabel.GetTopRightRadius().XJnq(), "0"))
 		{
 			pLabel.setBorderRadiusTopRight(pOptLabel.GetTopRightRadius());
 		}
-		if (zYuZ.equals(pOptLabel.GetBottomLeftRadius().XJnq(), "0"))
+		if (JavaStringMethods.equals(pOptLabel.GetBottomLeftRadius().XJnq(), "0"))
 		{
 			pLabel.setBorderRadiusBottomLeft(pOptLabel.GetBottomLeftRadius());
 		}
-		if (zYuZ.equals(pOptLabel.GetBottomRightRadius().XJnq(), "0"))
+		if (JavaStringMethods.equals(pOptLabel.GetBottomRightRadius().XJnq(), "0"))
 		{
 			pLabel.setBorderRadiusBottomRight(pOptLabel.GetBottomRightRadius());
 		}
@@ -5051,7 +5051,7 @@ internal class zGiZ : zLiZ
 		return (null);
 	}
 
-	public void UpdateWrap(z9lZ comp, int type)
+	public void UpdateWrap(OZCBaseComponent comp, int type)
 	{
 		if (type == 268435456)
 		{
@@ -5093,7 +5093,7 @@ internal class zGiZ : zLiZ
 				for (int _i = 0;_i < pMyPgCompVector.size();_i++)
 				{
 					uiComp = pMyPgCompVector.getElementAt(_i);
-					z9lZ tempComp = uiComp.X4Bq();
+					OZCBaseComponent tempComp = uiComp.X4Bq();
 					if (unchecked((object)tempComp) != unchecked((object)pComp))
 					{
 						// get last IC component except current IC
@@ -5122,7 +5122,7 @@ internal class zGiZ : zLiZ
 								rect.xEibQ = (int) zyuZ._round(tempComp.getTop() * scale);
 								rect.xDibQ = (int) zyuZ._round((tempComp.getWidth() + tempComp.getLeft()) * scale);
 								rect.xFibQ = (int) zyuZ._round((tempComp.getHeight() + tempComp.getTop()) * scale);
-								rect.OffsetRect(new zGnZ((int) zyuZ._round(offset.xT3Q * scale), (int) zyuZ._round(offset.xU3Q * scale)));
+								rect.OffsetRect(new IntPoint((int) zyuZ._round(offset.xT3Q * scale), (int) zyuZ._round(offset.xU3Q * scale)));
 								((zViZ)uiComp).Create(rect, this.reportView);
 								if (((zViZ)uiComp).XlCq() != null)
 								{
@@ -5193,7 +5193,7 @@ internal class zGiZ : zLiZ
 		return false;
 	}
 
-	public zUiZ FindWrappingCompFromOZCComp(z9lZ pComp)
+	public zUiZ FindWrappingCompFromOZCComp(OZCBaseComponent pComp)
 	{
 		zUiZ uiComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
@@ -5204,7 +5204,7 @@ internal class zGiZ : zLiZ
 				for (int i = 0;i < pMyPgCompVector.size();i++)
 				{
 					uiComp = pMyPgCompVector.getElementAt(i);
-					z9lZ tempComp = uiComp.X4Bq();
+					OZCBaseComponent tempComp = uiComp.X4Bq();
 					if (unchecked((object)tempComp) == unchecked((object)pComp))
 					{
 						return (uiComp);
@@ -5374,7 +5374,7 @@ internal class zGiZ : zLiZ
 			for (int j = 0; j < pMyPgCompVector.size(); j++)
 			{
 				ui = pMyPgCompVector.getElementAt(j);
-				z9lZ comp = ui.X4Bq();
+				OZCBaseComponent comp = ui.X4Bq();
 				if (z6mZ.isOneICType(comp.getType()))
 				{
 					bool bNew = comp.xmjbQ.Xtlbq();
@@ -5411,7 +5411,7 @@ internal class zGiZ : zLiZ
 			for (int j = 0; j < pMyPgCompVector.size(); j++)
 			{
 				uiComp = pMyPgCompVector.getElementAt(j);
-				z9lZ tempComp = uiComp.X4Bq();
+				OZCBaseComponent tempComp = uiComp.X4Bq();
 				switch (tempComp.getType())
 				{
 					case 51:
@@ -5445,7 +5445,7 @@ internal class zGiZ : zLiZ
 										rect.xEibQ = (int) zyuZ._round(tempComp.getTop() * scale);
 										rect.xDibQ = (int) zyuZ._round((tempComp.getWidth() + tempComp.getLeft()) * scale);
 										rect.xFibQ = (int) zyuZ._round((tempComp.getHeight() + tempComp.getTop()) * scale);
-										rect.OffsetRect(new zGnZ((int) zyuZ._round(offset.xT3Q * scale), (int) zyuZ._round(offset.xU3Q * scale)));
+										rect.OffsetRect(new IntPoint((int) zyuZ._round(offset.xT3Q * scale), (int) zyuZ._round(offset.xU3Q * scale)));
 										((zViZ)uiComp).Create(rect, this.reportView);
 
 										((zViZ)uiComp).ReposControl(this.reportView.getOffset(uiComp.X5Bq()), this.reportView.getScale(uiComp.X5Bq()));
@@ -5464,7 +5464,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	public int GetTextSelection(z9lZ pComp, int type)
+	public int GetTextSelection(OZCBaseComponent pComp, int type)
 	{
 		zUiZ ui;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
@@ -5475,7 +5475,7 @@ internal class zGiZ : zLiZ
 				for (int i = 0;i < pMyPgCompVector.size();i++)
 				{
 					ui = pMyPgCompVector.getElementAt(i);
-					z9lZ pCompTemp = ui.X4Bq();
+					OZCBaseComponent pCompTemp = ui.X4Bq();
 					if (unchecked((object)pCompTemp) == unchecked((object)pComp))
 					{
 						switch (pCompTemp.getType())
@@ -5492,7 +5492,7 @@ internal class zGiZ : zLiZ
 		return (-1);
 	}
 
-	public void SetTextSelection(z9lZ pComp, int start, int len)
+	public void SetTextSelection(OZCBaseComponent pComp, int start, int len)
 	{
 		zUiZ ui;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
@@ -5503,7 +5503,7 @@ internal class zGiZ : zLiZ
 				for (int i = 0;i < pMyPgCompVector.size();i++)
 				{
 					ui = pMyPgCompVector.getElementAt(i);
-					z9lZ pCompTemp = ui.X4Bq();
+					OZCBaseComponent pCompTemp = ui.X4Bq();
 					if (unchecked((object)pCompTemp) == unchecked((object)pComp))
 					{
 						switch (pCompTemp.getType())
@@ -5520,7 +5520,7 @@ internal class zGiZ : zLiZ
 		return;
 	}
 
-	public z9lZ GetSelectedComp()
+	public OZCBaseComponent GetSelectedComp()
 	{
 		return (this.selectedComp);
 	}
@@ -5552,14 +5552,14 @@ internal class zGiZ : zLiZ
 		sLine = selPageWcomp.xpcbQ.getDbClkSelectedText(this.selStartLine);
 		if (nClickCount == 2)
 		{
-			if (zYuZ.length(sLine) > 0)
+			if (JavaStringMethods.length(sLine) > 0)
 			{
-				if (zYuZ.length(sLine) <= this.selStartChar || zYuZ.charAt(sLine, this.selStartChar) == ' ')
+				if (JavaStringMethods.length(sLine) <= this.selStartChar || JavaStringMethods.charAt(sLine, this.selStartChar) == ' ')
 				{
 					this.DoSelectText(false);
 					return;
 				}
-				this.selStartChar = zyuZ.__max(zYuZ.substring(sLine, 0, this.selStartChar).LastIndexOf(' ') + (1), 0);
+				this.selStartChar = zyuZ.__max(JavaStringMethods.substring(sLine, 0, this.selStartChar).LastIndexOf(' ') + (1), 0);
 				this.selEndChar = sLine.IndexOf(" ", this.selStartChar + 1);
 				if (this.selEndChar < 0)
 				{
@@ -5571,7 +5571,7 @@ internal class zGiZ : zLiZ
 		}
 		else if (nClickCount == 3)
 		{
-			if (zYuZ.length(sLine) > 0)
+			if (JavaStringMethods.length(sLine) > 0)
 			{
 				this.selStartChar = 0;
 				this.selEndChar = -1;
@@ -5594,7 +5594,7 @@ internal class zGiZ : zLiZ
 		if (bSelect)
 		{
 			oz.viewer.report.OZCViewerReportManager tmpMgr = this.reportView.GetDocument().GetReportManager();
-			OZList<zGnZ> sequenceTable = (tmpMgr.changeTo1DBook());
+			OZList<IntPoint> sequenceTable = (tmpMgr.changeTo1DBook());
 			if (this.reportView.GetDocument().GetOptAll().GetOptApplet().GetPageDisplay() == 1)
 			{
 				if (this.pageCompVectors.GetCount() > 0)
@@ -5652,7 +5652,7 @@ internal class zGiZ : zLiZ
 		zkBZ pTb = new zkBZ();
 		oz.viewer.report.OZCViewerReportManager tmpMgr = this.reportView.GetDocument().GetReportManager();
 		oz.viewer.report.IReportStructure pStructure = (this.reportView.GetDocument().GetPageStructure(true));
-		OZList<zGnZ> sequenceTable = (tmpMgr.changeTo1DBook());
+		OZList<IntPoint> sequenceTable = (tmpMgr.changeTo1DBook());
 		int nPageCount = sequenceTable.GetSize();
 		zVmZ tmpPage;
 		bool bSelect = false;
@@ -5968,7 +5968,7 @@ internal class zGiZ : zLiZ
 	/// </summary>
 	public void OnMenuSaveAsImage()
 	{
-		z9lZ comp = this.selectedComp;
+		OZCBaseComponent comp = this.selectedComp;
 		if (comp == null)
 		{
 			return;
@@ -6017,7 +6017,7 @@ internal class zGiZ : zLiZ
 	/// The image a component holds: an image input's value, or a label's picture (paint type 2),
 	/// PDF417 (7), QR code (9) or DataMatrix (10) image; null for others.
 	/// </summary>
-	private ztBZ HeldImage(z9lZ comp)
+	private ztBZ HeldImage(OZCBaseComponent comp)
 	{
 		z8iZ image = null;
 		int type = comp.getType();
@@ -6033,7 +6033,7 @@ internal class zGiZ : zLiZ
 		}
 		else if (z6mZ.isOneType(type))
 		{
-			zSmZ label = (zSmZ)comp;
+			LabelComponent label = (LabelComponent)comp;
 			int paintType = label.Xtcbq();
 			if (paintType == 2)
 			{
@@ -6059,19 +6059,19 @@ internal class zGiZ : zLiZ
 	/// The cells of the table the context menu was opened on: the components of its page whose
 	/// cell information names the same table.
 	/// </summary>
-	private OZList<zSmZ> SelectedTableCells()
+	private OZList<LabelComponent> SelectedTableCells()
 	{
-		OZList<zSmZ> cells = new OZList<zSmZ>();
-		zSmZ comp = this.selectedComp as zSmZ;
+		OZList<LabelComponent> cells = new OZList<LabelComponent>();
+		LabelComponent comp = this.selectedComp as LabelComponent;
 		if (comp == null || comp.XVbbq() == null || comp.xFcbQ == null)
 		{
 			return cells;
 		}
 		int tableId = comp.XVbbq().xNubQ;
-		OZList<z9lZ> comps = comp.xFcbQ.X5Zq();
+		OZList<OZCBaseComponent> comps = comp.xFcbQ.X5Zq();
 		for (int i = 0; i < comps.size(); i++)
 		{
-			zSmZ cell = comps.get(i) as zSmZ;
+			LabelComponent cell = comps.get(i) as LabelComponent;
 			if (cell != null && cell.XVbbq() != null && cell.XVbbq().xNubQ == tableId)
 			{
 				cells.add(cell);
@@ -6100,7 +6100,7 @@ internal class zGiZ : zLiZ
 	/// </summary>
 	public void OnMenuSaveTableAsPNG()
 	{
-		OZList<zSmZ> cells = SelectedTableCells();
+		OZList<LabelComponent> cells = SelectedTableCells();
 		if (cells.size() == 0)
 		{
 			return;
@@ -6113,7 +6113,7 @@ internal class zGiZ : zLiZ
 		double left = double.MaxValue, top = double.MaxValue, right = double.MinValue, bottom = double.MinValue;
 		for (int i = 0; i < cells.size(); i++)
 		{
-			zSmZ cell = cells.get(i);
+			LabelComponent cell = cells.get(i);
 			left = System.Math.Min(left, cell.getLeft());
 			top = System.Math.Min(top, cell.getTop());
 			right = System.Math.Max(right, cell.getLeft() + cell.getWidth());
@@ -6130,7 +6130,7 @@ internal class zGiZ : zLiZ
 						template.X5kbq(), template.xxWbQ, template.Xxkbq(), 72, 1, null, 3);
 				for (int i = 0; i < cells.size(); i++)
 				{
-					zSmZ cell = cells.get(i);
+					LabelComponent cell = cells.get(i);
 					cell.paintMySelf(dc, cell.getLeft() - left, cell.getTop() - top);
 				}
 				dc.Dispose();
@@ -6156,7 +6156,7 @@ internal class zGiZ : zLiZ
 	/// </summary>
 	public void OnMenuSaveTableAsHTML()
 	{
-		OZList<zSmZ> cells = SelectedTableCells();
+		OZList<LabelComponent> cells = SelectedTableCells();
 		if (cells.size() == 0)
 		{
 			return;
@@ -6173,11 +6173,11 @@ internal class zGiZ : zLiZ
 			rows = System.Math.Max(rows, info.xKubQ + info.xMubQ);
 			cols = System.Math.Max(cols, info.xJubQ + info.xLubQ);
 		}
-		zSmZ[,] starts = new zSmZ[rows, cols];
+		LabelComponent[,] starts = new LabelComponent[rows, cols];
 		bool[,] covered = new bool[rows, cols];
 		for (int i = 0; i < cells.size(); i++)
 		{
-			zSmZ cell = cells.get(i);
+			LabelComponent cell = cells.get(i);
 			z2lZ info = cell.XVbbq();
 			if (info.xKubQ < 0 || info.xJubQ < 0 || covered[info.xKubQ, info.xJubQ])
 			{
@@ -6200,7 +6200,7 @@ internal class zGiZ : zLiZ
 			html.Append("<tr>");
 			for (int c = 0; c < cols; c++)
 			{
-				zSmZ cell = starts[r, c];
+				LabelComponent cell = starts[r, c];
 				if (cell != null)
 				{
 					z2lZ info = cell.XVbbq();
@@ -6243,7 +6243,7 @@ internal class zGiZ : zLiZ
 	/// </summary>
 	public void OnMenuInitilizeInputData()
 	{
-		z9lZ comp = this.selectedComp;
+		OZCBaseComponent comp = this.selectedComp;
 		if (comp == null)
 		{
 			return;

@@ -1,17 +1,17 @@
 /// <summary>
 /// Component that draws nothing and cannot be cloned.
 /// </summary>
-class zHlZ : z9lZ
+class zHlZ : OZCBaseComponent
 {
-	public zHlZ(zbmZ p) : base(p)
+	public zHlZ(OZContainer p) : base(p)
 	{
 		// nothing
 	}
 
-	public override z9lZ Clone(zbmZ p)
+	public override OZCBaseComponent Clone(OZContainer p)
 	{
 		// Callers get null and must not use it as a copy.
-		return (z9lZ)null;
+		return (OZCBaseComponent)null;
 	}
 
 	public override void paintMySelf(zzhZ pDC, double x, double y)

@@ -53,7 +53,7 @@ internal class zHnZ
     /// <summary>
     /// The left and top edges are inside, the right and bottom edges outside.
     /// </summary>
-    public bool PtInRect(zGnZ point)
+    public bool PtInRect(IntPoint point)
     {
         return xCibQ <= point.xT3Q && point.xT3Q < xDibQ && xEibQ <= point.xU3Q && point.xU3Q < xFibQ;
     }
@@ -66,7 +66,7 @@ internal class zHnZ
         xFibQ += y;
     }
 
-    public void OffsetRect(zGnZ point)
+    public void OffsetRect(IntPoint point)
     {
         OffsetRect(point.xT3Q, point.xU3Q);
     }

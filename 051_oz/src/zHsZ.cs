@@ -22,9 +22,9 @@ abstract class zHsZ : zysZ
     {
         // For one-character input, a digit gives that integer, a lone '-' or '.' gives zEsZ.xfNcQ,
         // and anything else throws CJIOException.
-        if (zYuZ.length(number) == 1)
+        if (JavaStringMethods.length(number) == 1)
         {
-            char c = zYuZ.charAt(number, 0);
+            char c = JavaStringMethods.charAt(number, 0);
             if ('0' <= c && c <= '9')
             {
                 return zEsZ.get(c - '0');
@@ -45,7 +45,7 @@ abstract class zHsZ : zysZ
             // falls back to zDsZ. So "+12" gives 12.
             try
             {
-                if (zYuZ.charAt(number, 0) == '+')
+                if (JavaStringMethods.charAt(number, 0) == '+')
                 {
                     return zEsZ.get(zyuZ.OZInteger_parseInt(number.Substring(1)));
                 }

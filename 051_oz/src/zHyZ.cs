@@ -176,7 +176,7 @@ internal class zHyZ {
 		if (num < 0) {
 			return s;
 		}
-		return zYuZ.substring(s, 0, num);
+		return JavaStringMethods.substring(s, 0, num);
 	}
 
 	protected static void writeMagic(zRnZ stream) {
@@ -236,7 +236,7 @@ internal class zHyZ {
 	public void writeMap(zRnZ stream) {
 		byte[] array = new byte[xKhdQ.Length * 4];
 		for (int i = 0; i < xKhdQ.Length; i++) {
-			zYuZ.putIntB(array, i * 4, xKhdQ[i]);
+			JavaStringMethods.putIntB(array, i * 4, xKhdQ[i]);
 		}
 		byte[] array2 = common.io.Zip.GZip.compress(array, 0, xKhdQ.Length * 4);
 		stream.WriteInt32_B(array2.Length);
@@ -252,7 +252,7 @@ internal class zHyZ {
 		stream.Read(array, 0, array.Length);
 		byte[] array2 = common.io.Zip.GZip.decompress(array);
 		for (int i = 0; i < xKhdQ.Length; i++) {
-			xKhdQ[i] = zYuZ.getIntB(array2, i * 4);
+			xKhdQ[i] = JavaStringMethods.getIntB(array2, i * 4);
 		}
 	}
 
@@ -300,7 +300,7 @@ internal class zHyZ {
 		// Indexes must exist before loading, since setCodePage looks up codePageToIndex.
 		XHicq();
 		foreach (CodePage codePage in codePages) {
-			loadCodePageFile(codePage.codePage, path, zYuZ.toString(codePage));
+			loadCodePageFile(codePage.codePage, path, JavaStringMethods.toString(codePage));
 		}
 	}
 
@@ -374,7 +374,7 @@ internal class zHyZ {
 		zHyZ map = XGicq();
 		string text = "";
 		for (int i = 0; i < text.Length; i++) {
-			char ch = zYuZ.charAt(text, i);
+			char ch = JavaStringMethods.charAt(text, i);
 			map.getCodePage(ch, 0);
 			map.getCodePage(ch, 949);
 		}

@@ -21,7 +21,7 @@ internal class zIvZ : zGxZ
     {
         OZList<string> items = new OZList<string>();
 
-        if (xv7cQ != null && zYuZ.length(xv7cQ) > 0) {
+        if (xv7cQ != null && JavaStringMethods.length(xv7cQ) > 0) {
             items.Add(xv7cQ);
         } else
             throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getSummary: argument 1st must be string"));
@@ -30,7 +30,7 @@ internal class zIvZ : zGxZ
             jjtGetChild(i).interpret();
             object v1 = xgbQ.xn8cQ.pop();
             if (v1 is string) {
-                items.Add(zYuZ.toString(v1));
+                items.Add(JavaStringMethods.toString(v1));
             } else
                 throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getSummary: argument must be string"));
         }

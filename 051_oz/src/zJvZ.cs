@@ -73,7 +73,7 @@ internal class zJvZ : zGxZ
         jjtGetChild(0).interpret();
 
         //Time Property
-        string v2 = zYuZ.toString(xgbQ.xn8cQ.pop());
+        string v2 = JavaStringMethods.toString(xgbQ.xn8cQ.pop());
         // The calendar is replaced by the xmjbQ time only when xmjbQ exists and Xslbq() is true.
         zeBZ calendar = new zeBZ();
         if (xgbQ.xmjbQ != null && xgbQ.xmjbQ.Xslbq()) {
@@ -85,9 +85,9 @@ internal class zJvZ : zGxZ
 
         // Dispatch is on the first letter, then the full name is compared. Near misses such as
         // "years" or "days" fall through to the unknown-tag error.
-        switch (zYuZ.charAt(v2, 0)) {
+        switch (JavaStringMethods.charAt(v2, 0)) {
             case 'y':
-                if (zYuZ.equals(v2, "year")) {
+                if (JavaStringMethods.equals(v2, "year")) {
                     // zeBZ field numbers are its own, as the trailing comments name them: 1 year,
                     // 2 month, 3 day of month, 4 day of week, 5 hour, 6 minute, 7 second.
                     xgbQ.xn8cQ.push(new zwxZ(calendar.get(1))); //calendar.YEAR
@@ -95,9 +95,9 @@ internal class zJvZ : zGxZ
                 }
                 break;
             case 'm':
-                switch (zYuZ.charAt(v2, 1)) {
+                switch (JavaStringMethods.charAt(v2, 1)) {
                     case 'o':
-                        if (zYuZ.equals(v2, "month")) {
+                        if (JavaStringMethods.equals(v2, "month")) {
                             // The calendar month is zero-based, so it is shifted to 1..12. For
                             // example, 0 becomes 1 and 11 becomes 12.
                             switch (calendar.get(2)) { //calendar.MONTH
@@ -143,7 +143,7 @@ internal class zJvZ : zGxZ
                         }
                         break;
                     case 'i':
-                        if (zYuZ.equals(v2, "minute")) {
+                        if (JavaStringMethods.equals(v2, "minute")) {
                             xgbQ.xn8cQ.push(new zwxZ(calendar.get(6))); //calendar.MINUTE
                             return;
                         }
@@ -153,24 +153,24 @@ internal class zJvZ : zGxZ
             case 'd':
                 // A three-letter tag can only be "day". For longer tags, 'w' at index 5 is the
                 // first letter of "week" in "dayofweek" and filters before the full compare.
-                if (zYuZ.length(v2) == 3) {
-                    if (zYuZ.equals(v2, "day")) {
+                if (JavaStringMethods.length(v2) == 3) {
+                    if (JavaStringMethods.equals(v2, "day")) {
                         xgbQ.xn8cQ.push(new zwxZ(calendar.get(3))); //calendar.DAY_OF_MONTH);
                         return;
                     }
-                } else if (zYuZ.charAt(v2, 5) == 'w' && zYuZ.equals(v2, "dayofweek")) {
+                } else if (JavaStringMethods.charAt(v2, 5) == 'w' && JavaStringMethods.equals(v2, "dayofweek")) {
                     xgbQ.xn8cQ.push(new zwxZ(calendar.get(4))); //calendar.DAY_OF_WEEK);
                     return;
                 }
                 break;
             case 'h':
-                if (zYuZ.equals(v2, "hour")) {
+                if (JavaStringMethods.equals(v2, "hour")) {
                     xgbQ.xn8cQ.push(new zwxZ(calendar.get(5))); //calendar.HOUR_OF_DAY);
                     return;
                 }
                 break;
             case 's':
-                if (zYuZ.equals(v2, "second")) {
+                if (JavaStringMethods.equals(v2, "second")) {
                     xgbQ.xn8cQ.push(new zwxZ(calendar.get(7))); //calendar.SECOND);
                     return;
                 }
@@ -179,7 +179,7 @@ internal class zJvZ : zGxZ
                 // Not in the header list. It converts the getRemainingHeight() pixel count to units and rounds
                 // it; Math.Round rounds halves to even, so 2.5 gives 2. With no XPCq() the result
                 // is 0.
-                if (zYuZ.equals(v2, "empty_space")) {
+                if (JavaStringMethods.equals(v2, "empty_space")) {
                     if (xgbQ.xzcbQ.XPCq() != null) {
                         xgbQ.xn8cQ.push(new zvxZ(System.Math.Round(xgbQ.xmjbQ.ConvertPixelToUnit(xgbQ.xzcbQ.XPCq().getRemainingHeight()))));
                     } else {

@@ -21,7 +21,7 @@ internal class zKmZ : zXlZ {
         
     private bool          m_bProtected = false;
 
-    public zKmZ(zbmZ p) : base(p) {
+    public zKmZ(OZContainer p) : base(p) {
         setMovable(true);
         setChangeable(true);
             
@@ -97,10 +97,10 @@ internal class zKmZ : zXlZ {
         return sb.ToString(); 
     }
 
-    public zKmZ(zbmZ p, CJDataInputStream ins, int version) : this(p, ins, version, null) {
+    public zKmZ(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null) {
     }
 
-    public zKmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
+    public zKmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
         if (props == null) {
             // Streams older than 7083 carry no revision field, so reading one would consume the
             // next object's data.

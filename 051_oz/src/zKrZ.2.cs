@@ -48,7 +48,7 @@ internal class zKrZ : IDisposable
     strFile = zyuZ.Trim(strFile);
     strFile = zyuZ.Replace(strFile, '\\', '/');
     this.directoryPath = zyuZ.left(strFile, strFile.LastIndexOf('/') + 1);
-    this.baseFileName = zyuZ.substr(strFile, zYuZ.length(this.directoryPath), strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
+    this.baseFileName = zyuZ.substr(strFile, JavaStringMethods.length(this.directoryPath), strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
     this.extension = zyuZ.substr(strFile, strFile.LastIndexOf('.'));
     this.mainFrame = pFrame;
     this.CreateTables();
@@ -69,7 +69,7 @@ internal class zKrZ : IDisposable
 
   public bool XJpbq()
   {
-    OZList<zGnZ> validPages = zNrZ.getValidPageNum(this.hwpOpt, this.reportManager, null, 2048);
+    OZList<IntPoint> validPages = zNrZ.getValidPageNum(this.hwpOpt, this.reportManager, null, 2048);
     if (validPages == null)
     {
       OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -111,7 +111,7 @@ internal class zKrZ : IDisposable
           return false;
         }
         string str = structPage.IsSplitByPage(2048, this.baseFileName, baseFile1);
-        if (!zyuZ.IsEmpty(str) && !zYuZ.equals(str, this.baseFileName))
+        if (!zyuZ.IsEmpty(str) && !JavaStringMethods.equals(str, this.baseFileName))
         {
           baseFile1 = str;
           splitFlags.SetAt(index1, true);
@@ -284,8 +284,8 @@ internal class zKrZ : IDisposable
       }
     }
     if (firstPage)
-      this.bodyWriter.write(zYuZ.toString(strBuilder1));
-    this.bodyWriter.write(zYuZ.toString(strBuilder));
+      this.bodyWriter.write(JavaStringMethods.toString(strBuilder1));
+    this.bodyWriter.write(JavaStringMethods.toString(strBuilder));
     if (lastPage)
     {
       if (!this.saveOneFile)
@@ -330,9 +330,9 @@ internal class zKrZ : IDisposable
   {
     OZFileOutputStream ozFileOutputStream = new OZFileOutputStream(strFile, this.mainFrame.GetMemExportFileMap());
     this.bodyWriter.write("</P>\n</BODY>\n");
-    this.bodyWriter.write(zYuZ.toString(this.tailBuilder));
+    this.bodyWriter.write(JavaStringMethods.toString(this.tailBuilder));
     OutputStreamWriter outputStreamWriter = new OutputStreamWriter((OutputStream) ozFileOutputStream, 949);
-    outputStreamWriter.write(zYuZ.toString(this.headBuilder));
+    outputStreamWriter.write(JavaStringMethods.toString(this.headBuilder));
     this.bodyWriter.flush();
     byte[] buffer = this.bodyStream.getBuffer();
     int buflen = this.bodyStream.size();

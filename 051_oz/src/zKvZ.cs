@@ -25,7 +25,7 @@ internal class zKvZ : zGxZ
     /// A null from getAttr means the attribute is unknown, so it is reported at the script's line
     /// and column. A null is never returned.
     /// </summary>
-    public static object getattr (zAxZ parser, z9lZ comp, string attr, int line, int column)
+    public static object getattr (zAxZ parser, OZCBaseComponent comp, string attr, int line, int column)
     {
         object ret;
         if ((ret = comp.getAttr (attr)) == null) {

@@ -19,13 +19,13 @@ internal interface zLiZ
 
     bool selectedTextCopy();
 
-    int GetTextSelection(z9lZ pComp, int type);
+    int GetTextSelection(OZCBaseComponent pComp, int type);
 
-    void SetTextSelection(z9lZ pComp, int start, int len);
+    void SetTextSelection(OZCBaseComponent pComp, int start, int len);
 
     zWiZ FindWrappingCompVector(zVmZ pPage);
 
-    zUiZ FindWrappingCompFromOZCComp(z9lZ pComp);
+    zUiZ FindWrappingCompFromOZCComp(OZCBaseComponent pComp);
 
     void UpdateCommentView(zVmZ pPage);
 
@@ -37,7 +37,7 @@ internal interface zLiZ
 
     void paintAll(zzhZ pDC, int nPageIndex);
 
-    void UpdateWrap(z9lZ comp, int type);
+    void UpdateWrap(OZCBaseComponent comp, int type);
 
     void UpdateIC(zUmZ pComp, int type);
 
@@ -45,27 +45,27 @@ internal interface zLiZ
 
     void ICRadioClicked(object wParam, bool bMain);
 
-    void ICSetFocus(z9lZ myComp, bool bSubScreenIgnoreCommand);
+    void ICSetFocus(OZCBaseComponent myComp, bool bSubScreenIgnoreCommand);
 
-    void ICKillFocus(z9lZ myComp, bool bSubScreenIgnoreCommand);
+    void ICKillFocus(OZCBaseComponent myComp, bool bSubScreenIgnoreCommand);
 
     void setEditMode(bool b);
 
     int getAddMemoMode();
 
-    void OnLButtonDown(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ point, int nClickCount);
+    void OnLButtonDown(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint point, int nClickCount);
 
-    void OnLButtonUp(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ p);
+    void OnLButtonUp(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p);
 
-    void OnLButtonDblClk(System.Windows.Input.ModifierKeys flag, zGnZ p);
+    void OnLButtonDblClk(System.Windows.Input.ModifierKeys flag, IntPoint p);
 
-    void OnMouseDrag(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ p);
+    void OnMouseDrag(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p);
 
-    void OnMouseMove(zzBZ g, System.Windows.Input.ModifierKeys flag, zGnZ p);
+    void OnMouseMove(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p);
 
-    void OnRButtonDown(System.Windows.Input.ModifierKeys flag, zGnZ p);
+    void OnRButtonDown(System.Windows.Input.ModifierKeys flag, IntPoint p);
 
-    void OnRButtonUp(System.Windows.Input.ModifierKeys flag, zGnZ p);
+    void OnRButtonUp(System.Windows.Input.ModifierKeys flag, IntPoint p);
 
     bool OnKeyDown(System.Windows.Input.Key nChar, int repCnt, System.Windows.Input.ModifierKeys flags);
 

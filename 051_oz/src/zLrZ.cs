@@ -96,10 +96,10 @@ internal class zLrZ
 	/// </summary>
 	public void writeHwpml( zVmZ page ) {
 		zyhZ oDC = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false,page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
-		zSmZ pOneComp = null;
+		LabelComponent pOneComp = null;
 		int nCompType = -1;
-		OZList<z9lZ> oCArray;
-		OZList<z9lZ> oSortedComp = new OZList<z9lZ>();
+		OZList<OZCBaseComponent> oCArray;
+		OZList<OZCBaseComponent> oSortedComp = new OZList<OZCBaseComponent>();
 		// Fonts are seeded only once, before anything has been counted and only for the first
 		// page. Seeding again would clear charMap while charList keeps its older entries.
 		if( state.xZJcQ == 0 && isFirstPage )
@@ -108,19 +108,19 @@ internal class zLrZ
 		}
 		oCArray = page.X5Zq();
 		
-		JavaMap<string, z9lZ> pTableArray = new JavaMap<string, z9lZ>();
+		JavaMap<string, OZCBaseComponent> pTableArray = new JavaMap<string, OZCBaseComponent>();
 		
 		int arrayCnt = oCArray.size();
 		for( int i = 0; i < arrayCnt; i++ )
 		{
-			z9lZ pComp = oCArray.get(i);
+			OZCBaseComponent pComp = oCArray.get(i);
 			if( pComp.XQYq() 
 				&& zOrZ.chk_Type(pComp, this.optHwp97) )
 			{
 				// Only dynamic type 7 components can belong to a table. Everything else goes
 				// straight into the output list.
 				if( z6mZ.getDynamicType(pComp.getType()) == 7 ) {
-					pOneComp = (zSmZ) pComp;
+					pOneComp = (LabelComponent) pComp;
 				}
 				else {
 					oSortedComp.add(pComp);
@@ -132,7 +132,7 @@ internal class zLrZ
 				if( pTable != null && this.optHwp97.GetSaveAsTable() )
 				{
 					z2lZ curTable = new z2lZ(pTable);
-					zOrZ.setTableInit(pTableArray, oSortedComp, page, curTable, (zSmZ) pComp);
+					zOrZ.setTableInit(pTableArray, oSortedComp, page, curTable, (LabelComponent) pComp);
 					// Components that chk_TableCell accepts are written later inside their table,
 					// so they are not added again here.
 					if( zOrZ.chk_TableCell(pOneComp) == false ) {
@@ -157,11 +157,11 @@ internal class zLrZ
 			// The font seeding check above depends on it still being 0 for the first page.
 			this.state.xZJcQ++;
 			
-			z9lZ oneComp = oSortedComp.get(i);
+			OZCBaseComponent oneComp = oSortedComp.get(i);
 			nCompType = oneComp.getType();
 			int dynamicCompType = z6mZ.getDynamicTypeIC(nCompType);
 			if( dynamicCompType == 7 ) {
-				pOneComp = (zSmZ) oneComp;
+				pOneComp = (LabelComponent) oneComp;
 				int contType = pOneComp.Xtcbq();
 				if ( contType == 1 ) {
 					// x1JcQ counts only the text-style outputs (label and rich text), not images
@@ -181,7 +181,7 @@ internal class zLrZ
 				}
 			}
 			else if( dynamicCompType == 8 ) {
-				pOneComp = (zSmZ) oneComp;
+				pOneComp = (LabelComponent) oneComp;
 				
 				bool bVal1 = false;
 				bool bVal2 = false;
@@ -465,7 +465,7 @@ internal class zLrZ
 	/// Writes a text component as a drawing text box anchored to the paper. Label-like input
 	/// controls and list boxes also come through here.
 	/// </summary>
-	private void makeLabel( zzhZ pDC, zSmZ pOneComp, zVmZ page ) {
+	private void makeLabel( zzhZ pDC, LabelComponent pOneComp, zVmZ page ) {
 		double tmpX = zyuZ._round((pOneComp.getLeft() - 0) * xgJcQ * xhJcQ) ;
 		double tmpY = zyuZ._round((pOneComp.getTop() - 0) * xgJcQ * xhJcQ) ;
 		double tmpWidth = zyuZ._round(pOneComp.getWidth() * xgJcQ * xhJcQ);
@@ -692,7 +692,7 @@ internal class zLrZ
 	/// Rich-text version of makeLabel. The frame and box are the same, but the paragraphs come from
 	/// the flattened HTML layout with formatting per run.
 	/// </summary>
-	private void makeHtml( zzhZ pDC, zSmZ pOneComp, zVmZ page ) {
+	private void makeHtml( zzhZ pDC, LabelComponent pOneComp, zVmZ page ) {
 		double tmpX = zyuZ._round((pOneComp.getLeft() - 0) * xgJcQ * xhJcQ) ;
 		double tmpY = zyuZ._round((pOneComp.getTop() - 0) * xgJcQ * xhJcQ) ;
 		double tmpWidth = zyuZ._round(pOneComp.getWidth() * xgJcQ * xhJcQ);
@@ -1009,7 +1009,7 @@ internal class zLrZ
 	
 	 					strAppend = "";
 	 					
-	 					if(t == 0 && zYuZ.length(str0) != 0)
+	 					if(t == 0 && JavaStringMethods.length(str0) != 0)
 	 					{
 	 						strAppend += str0;
 	 					}
@@ -1125,7 +1125,7 @@ internal class zLrZ
 	/// Draws each side that has a non-zero width as its own line. It is used when the sides differ,
 	/// so that a single box frame cannot represent them.
 	/// </summary>
-	private void makeOutline( zSmZ pOneComp ) {
+	private void makeOutline( LabelComponent pOneComp ) {
 		zbjZ oRectComp = new zbjZ(0, 0, 0, 0);
 		if ( pOneComp.getBorderTop().XGCq() > 0 )
 		{
@@ -1150,7 +1150,7 @@ internal class zLrZ
 	/// xFibQ is bottom. Top and bottom collapse the height to 1, and left and right collapse the
 	/// width to 1.
 	/// </summary>
-	private void makeOutline( zSmZ pOneLine, double lineWidth, zbjZ rect )
+	private void makeOutline( LabelComponent pOneLine, double lineWidth, zbjZ rect )
 	{
 		double tmpX = zyuZ._round((pOneLine.getLeft() - 0) * xgJcQ * xhJcQ) ;
 		double tmpY = zyuZ._round((pOneLine.getTop() - 0) * xgJcQ * xhJcQ) ;
@@ -1273,7 +1273,7 @@ internal class zLrZ
 	/// font and the combined key are added to the shared maps if they are new. A new font gets the
 	/// next id, fontMap.size(), which keeps the ids contiguous for makeHead.
 	/// </summary>
-	private int makeFontInfo( zSmZ pOneComp ) {
+	private int makeFontInfo( LabelComponent pOneComp ) {
 		int fontSize = pOneComp.X1dbq();
 		z7iZ oFont = pOneComp.getOZFont();
 		
@@ -1334,11 +1334,11 @@ internal class zLrZ
 		return n;
 	}
 
-	private string makeParaShape( zSmZ pOneComp ) {
+	private string makeParaShape( LabelComponent pOneComp ) {
 		return makeParaShape(pOneComp, "");
 	}
 
-	private string makeParaShape( zSmZ pOneComp, string strText )
+	private string makeParaShape( LabelComponent pOneComp, string strText )
 	{
 		string strAppend = " TMARGIN=";
 		int tMargin = 0;
@@ -1398,7 +1398,7 @@ internal class zLrZ
 	/// Same as makeParaShape, but the alignment comes from the layout paragraph instead of the
 	/// component.
 	/// </summary>
-	private string makeHtmlParaShape( zSmZ pOneComp, string strText,
+	private string makeHtmlParaShape( LabelComponent pOneComp, string strText,
 		int horzAlign )
 	{
 		string strAppend = " TMARGIN=";
@@ -1754,7 +1754,7 @@ internal class zLrZ
 		makeLine(pOneArrow);
 	}
 
-	private void makeCircle( z9lZ pOneCircle ) {
+	private void makeCircle( OZCBaseComponent pOneCircle ) {
 		makeCircle(pOneCircle, 24 );
 	}
 
@@ -1764,7 +1764,7 @@ internal class zLrZ
 	/// becomes round(12.5*25.012) = 313. The line is fixed at 1.5 and the face is always left
 	/// unfilled.
 	/// </summary>
-	private void makeCircle( z9lZ pOneCircle, int nCompType )
+	private void makeCircle( OZCBaseComponent pOneCircle, int nCompType )
 	{
 		double tmpX, tmpY, tmpWidth, tmpHeight;
 		if ( nCompType == 53 || nCompType == 52 ) {
@@ -1895,9 +1895,9 @@ internal class zLrZ
 	}
 
 	// Image인 경우
-	private void makeImage( z9lZ comp )
+	private void makeImage( OZCBaseComponent comp )
 	{
-		zSmZ pOneComp = (zSmZ) comp;
+		LabelComponent pOneComp = (LabelComponent) comp;
 		string strFileName = pOneComp.getCaption();
 		if ( pOneComp.getType() == 82) {
 			strFileName = ((zUmZ) pOneComp).getValue();
@@ -1989,7 +1989,7 @@ internal class zLrZ
 		}
 	}
 
-	private void makeSubImage( z9lZ comp, int nID )
+	private void makeSubImage( OZCBaseComponent comp, int nID )
 	{
 		makeSubImage(comp, nID, 2);
 	}
@@ -1998,7 +1998,7 @@ internal class zLrZ
 	/// nFlags selects which image table nID belongs to: 0 is moniker URLs, 1 is repository items,
 	/// and anything else is the prebuilt hex list. A negative id writes nothing.
 	/// </summary>
-	private void makeSubImage( z9lZ comp, int nID, int nFlags )
+	private void makeSubImage( OZCBaseComponent comp, int nID, int nFlags )
 	{
 		if( nID < 0 ) {
 			return;
@@ -2089,7 +2089,7 @@ internal class zLrZ
 		strAppend = "<IMAGEDUMP SIZE=";
 		// SIZE is the length of the hex text, which is twice the byte count. If nothing was found,
 		// the dump is written empty with SIZE=0.
-		strAppend += Convertor.IntToString(zYuZ.length(encStr));
+		strAppend += Convertor.IntToString(JavaStringMethods.length(encStr));
 		strAppend += ">\n";
 		this.writer.Append(strAppend);
 		
@@ -2106,7 +2106,7 @@ internal class zLrZ
 	/// Renders the component at the configured DPI and registers the hex text as a new entry. It
 	/// returns the id that makeSubImage looks up.
 	/// </summary>
-	private int paintImage( z9lZ comp )
+	private int paintImage( OZCBaseComponent comp )
 	{
 		byte[] byteBuf = zOrZ.s_paintImage(comp, optHwp97.GetImageDpi());
 		string encStr = imgEncCopy(byteBuf, byteBuf.Length);
@@ -2114,37 +2114,37 @@ internal class zLrZ
 	}
 
 	// othre Component 인 경우
-	private void makeOthers( z9lZ comp )
+	private void makeOthers( OZCBaseComponent comp )
 	{
 		makeSubImage(comp, paintImage(comp));
 	}
 
 	//  리스트박스 그림파일
-	private void makeListBox( zzhZ pDC, z9lZ comp, zVmZ page)
+	private void makeListBox( zzhZ pDC, OZCBaseComponent comp, zVmZ page)
 	{
 		// For list boxes without flag bit 1, the height is set to one line (font size + 4) while
 		// the label is written, then restored. The restore must come before paintInputControl,
 		// which uses the real bounds.
-		double tmpOrg = ((zSmZ) comp).getHeight();
+		double tmpOrg = ((LabelComponent) comp).getHeight();
 		
 		if( (comp.xmjbQ.xyWbQ & 1) == 0 )
 		{
-			double tmpWidth = ((zSmZ) comp).X1dbq();
+			double tmpWidth = ((LabelComponent) comp).X1dbq();
 			double tmpHeight = tmpWidth + 4;
-			((zSmZ) comp).setHeight(tmpHeight);
+			((LabelComponent) comp).setHeight(tmpHeight);
 		}
 		
-		zSmZ pOneComp = (zSmZ) comp;
+		LabelComponent pOneComp = (LabelComponent) comp;
 		{
 			makeLabel(pDC, pOneComp, page);
 		}
-		((zSmZ) comp).setHeight(tmpOrg);
+		((LabelComponent) comp).setHeight(tmpOrg);
 
 		paintInputControl(comp);
 	}
 
 	//  장식있는 경우
-	private void paintInputControl( z9lZ comp )
+	private void paintInputControl( OZCBaseComponent comp )
 	{
 		// The decoration is a 12x12 image at the component's origin.
 		zOrZ.PaintInputControlArgs args = new zOrZ.PaintInputControlArgs(0,0,12,12);
@@ -2189,7 +2189,7 @@ internal class zLrZ
 		}
 
 		strAppend = "<IMAGEDUMP SIZE=";
-		strAppend += Convertor.IntToString(zYuZ.length(encStr2));
+		strAppend += Convertor.IntToString(JavaStringMethods.length(encStr2));
 		strAppend += ">\n";
 		this.writer.Append(strAppend);
 		
@@ -2265,11 +2265,11 @@ internal class zLrZ
 
 		for( int i = 0; i < length ; i++ ) {
 			tmpInteger = (bytes[i] & 255);
-			encStr.Append( zYuZ.charAt(HEX_DIGITS, tmpInteger >> 4) );
-			encStr.Append( zYuZ.charAt(HEX_DIGITS, tmpInteger & 0xf) );
+			encStr.Append( JavaStringMethods.charAt(HEX_DIGITS, tmpInteger >> 4) );
+			encStr.Append( JavaStringMethods.charAt(HEX_DIGITS, tmpInteger & 0xf) );
 		}
 		
-		return zYuZ.toString(encStr);
+		return JavaStringMethods.toString(encStr);
 	}
 
 	/// <summary>
@@ -2434,7 +2434,7 @@ internal class zLrZ
 		pTable.X5Zq();
 		zbjZ myRect = new zbjZ(); 
 		
-		OZList<OZList<zSmZ>> oSortArray = zOrZ.makeTableMetrics(pTable, myRect);
+		OZList<OZList<LabelComponent>> oSortArray = zOrZ.makeTableMetrics(pTable, myRect);
 		if( oSortArray == null ) {
 			return;
 		}
@@ -2472,7 +2472,7 @@ internal class zLrZ
 		zWuZ widthArr = null;
 		zWuZ heightArr = null;
 		{
-			zSmZ pOneComp;
+			LabelComponent pOneComp;
 
 			// Rows are written in order, and each row holds tbColCount cells before its spans are
 			// removed.
@@ -2655,7 +2655,7 @@ internal class zLrZ
 	/// The key holds the widths (scaled by xhJcQ, zeroed when there is no frame) and the fill and
 	/// side colours, and the two flags.
 	/// </summary>
-	private int addBoderList( zSmZ pOne ) 
+	private int addBoderList( LabelComponent pOne ) 
 	{
 		string boderMapKey;
 		int borderIndex;
@@ -2706,7 +2706,7 @@ internal class zLrZ
 	/// Writes plain text as one or more paragraphs that all share the same style. Each "\n" in text
 	/// ends the current paragraph and opens a new one with the same opening markup.
 	/// </summary>
-	private void makeText( zSmZ pOne, zVmZ page, string text, bool bCell )
+	private void makeText( LabelComponent pOne, zVmZ page, string text, bool bCell )
 	{		
 		//  문단모양
 		
@@ -2964,7 +2964,7 @@ internal class zLrZ
 	/// Writes rich text inside a table cell. The paragraph logic matches makeHtml, but the output
 	/// goes to the cell and not to a text box.
 	/// </summary>
-	private void makeHtmlText( zSmZ pOne, zVmZ page )
+	private void makeHtmlText( LabelComponent pOne, zVmZ page )
 	{
   		string strAppend;
 
@@ -3032,13 +3032,13 @@ internal class zLrZ
 					}
 					// The cut to 15 characters matches makeText and makeHtml, so bookmark names
 					// stay consistent.
-					bookmarkTocPath = zYuZ.substring(bookmarkTocPath,0, 
+					bookmarkTocPath = JavaStringMethods.substring(bookmarkTocPath,0, 
 							15 );
 					if( !bookmarkMap.containsKey( bookmarkTocPath ) ) {
 						bookmarkMap.put( bookmarkTocPath, 1 );
 					}
 
-					if( zYuZ.length( bookmarkTocPath ) != 0 && bookmarkDupFlag == 0 ) {
+					if( JavaStringMethods.length( bookmarkTocPath ) != 0 && bookmarkDupFlag == 0 ) {
 						//  TOC PATH가 글씨로 출력되지 않아서, 
 						//  앞에 Text를 추가하여 출력되게 함.
 						bookmarkTocPath = bookmarkTocPath.Replace('/', '_');
@@ -3107,7 +3107,7 @@ internal class zLrZ
 	
 	 					strAppend = "";
 	 					
-	 					if(t == 0 && zYuZ.length(str0) != 0)
+	 					if(t == 0 && JavaStringMethods.length(str0) != 0)
 	 					{
 	 						strAppend += str0;
 	 					}
@@ -3181,7 +3181,7 @@ internal class zLrZ
 	
 				this.writer.Append("</TEXT>\n");
 				
-				if( zYuZ.length( bookmarkTocPath ) != 0 && bookmarkDupFlag == 0 ) {
+				if( JavaStringMethods.length( bookmarkTocPath ) != 0 && bookmarkDupFlag == 0 ) {
 					strAppend = "<CTRLCODE ID=BOOKMARK>\n<CODE SIZE=34 TYPE=END>";
 					strAppend = strAppend + bookmarkTocPath + "</CODE>\n</CTRLCODE>\n";
 					this.writer.Append(strAppend);

@@ -899,7 +899,7 @@ class zLtZ
     }
     public void writeAction(string p_strAction)
     {
-        byte[] bytes = zYuZ.getBytes(p_strAction);
+        byte[] bytes = JavaStringMethods.getBytes(p_strAction);
         writeAction(bytes, 0, bytes.Length);
     }
     public void endOfLine()

@@ -25,7 +25,7 @@ internal class zLvZ : zGxZ
 
         if (v1 is string) {
             string tag = (string)v1;
-            z9lZ comp = null;
+            OZCBaseComponent comp = null;
 
             //Try to find Component by tag
 
@@ -41,11 +41,11 @@ internal class zLvZ : zGxZ
                 } else
                     throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: getusercompattr must be called only in Bands or Labels."));
             } catch (Exception e) {
-                throw new zzxZ(xlQ, xe8cQ, 2, zYuZ.getMessage(e));
+                throw new zzxZ(xlQ, xe8cQ, 2, JavaStringMethods.getMessage(e));
             }
             if (comp == null) {
                 // If no child matches, the tag may name the owner itself.
-                if (xgbQ.xzcbQ.getOwner() != null && zYuZ.equals(tag, xgbQ.xzcbQ.getOwner().getName())) {
+                if (xgbQ.xzcbQ.getOwner() != null && JavaStringMethods.equals(tag, xgbQ.xzcbQ.getOwner().getName())) {
                     comp = xgbQ.xzcbQ.getOwner();
                 } else
                     throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: can't find component named '" + tag + "'"));

@@ -62,20 +62,20 @@ internal abstract class zMfZ : zIfZ
         xtJQ = "";
         xuJQ = "";
         string set = getPatternSet();
-        for (int i = 0; i < zYuZ.length(str); i++)
+        for (int i = 0; i < JavaStringMethods.length(str); i++)
         {
-            if (set.IndexOf(zYuZ.charAt(str, i)) < 0)
+            if (set.IndexOf(JavaStringMethods.charAt(str, i)) < 0)
             {
-                throw new zVuZ("Invalid character: " + zYuZ.charAt(str, i));
+                throw new zVuZ("Invalid character: " + JavaStringMethods.charAt(str, i));
             }
         }
         xtJQ = str;
         checkData();
         string format = getFormat();
         System.Text.StringBuilder index = new System.Text.StringBuilder();
-        for (int i = 0; i < zYuZ.length(format); i++)
+        for (int i = 0; i < JavaStringMethods.length(format); i++)
         {
-            int k = set.IndexOf(zYuZ.charAt(format, i));
+            int k = set.IndexOf(JavaStringMethods.charAt(format, i));
             index.Append((char)(k < 0 ? 0 : k));
         }
         xuJQ = index.ToString();
@@ -88,9 +88,9 @@ internal abstract class zMfZ : zIfZ
     protected string unpack(string widths)
     {
         System.Text.StringBuilder sb = new System.Text.StringBuilder();
-        for (int i = 0; i < zYuZ.length(widths); i++)
+        for (int i = 0; i < JavaStringMethods.length(widths); i++)
         {
-            sb.Append((i & 1) == 0 ? '1' : '0', zYuZ.charAt(widths, i) - '0');
+            sb.Append((i & 1) == 0 ? '1' : '0', JavaStringMethods.charAt(widths, i) - '0');
         }
         return sb.ToString();
     }
@@ -103,9 +103,9 @@ internal abstract class zMfZ : zIfZ
     {
         int wide = ratio >= 2 ? ratio : 2;
         System.Text.StringBuilder sb = new System.Text.StringBuilder();
-        for (int i = 0; i < zYuZ.length(elements); i++)
+        for (int i = 0; i < JavaStringMethods.length(elements); i++)
         {
-            sb.Append((i & 1) == 0 ? '1' : '0', zYuZ.charAt(elements, i) == 'w' ? wide : 1);
+            sb.Append((i & 1) == 0 ? '1' : '0', JavaStringMethods.charAt(elements, i) == 'w' ? wide : 1);
         }
         return sb.ToString();
     }

@@ -9,20 +9,20 @@ using System.Windows.Input;
 /// </summary>
 internal class zMiZ
 {
-    private zSmZ comp;
+    private LabelComponent comp;
     private zHnZ rect;
     private oz.viewer.frame.OZCMainFrame frame;
     private zXBZ parent;
     private TextBox box;
     private bool created;
 
-    public zMiZ(zSmZ comp)
+    public zMiZ(LabelComponent comp)
     {
         this.comp = comp;
     }
 
     /// <summary>The label being edited.</summary>
-    public zSmZ Xcyq()
+    public LabelComponent Xcyq()
     {
         return comp;
     }
@@ -187,7 +187,7 @@ internal class zMiZ
 /// </summary>
 internal static class zNiZ
 {
-    public static zMiZ Create(zSmZ comp)
+    public static zMiZ Create(LabelComponent comp)
     {
         return new zMiZ(comp);
     }

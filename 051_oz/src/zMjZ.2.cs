@@ -154,7 +154,7 @@ class zMjZ : zPjZ
 			}
 			// x2mbQ keeps the inset before the second title and the axis width are added.
 			x2mbQ = xZmbQ;
-			if (xlmbQ.XmSq() && zYuZ.length(xNmbQ.getXTitle2()) > 0)
+			if (xlmbQ.XmSq() && JavaStringMethods.length(xNmbQ.getXTitle2()) > 0)
 			{
 				xZmbQ += getLabelHeight(3, xNmbQ.getXTitle2());
 			}

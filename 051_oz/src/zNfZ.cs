@@ -23,13 +23,13 @@ internal class zNfZ : zMfZ
 
     public override void setData(string str)
     {
-        string s = zYuZ.length(str) == 0 ? str : str.ToUpperInvariant();
-        bool framed = zYuZ.length(s) >= 2 && "ABCD".IndexOf(s[0]) >= 0 && "ABCD".IndexOf(s[s.Length - 1]) >= 0;
-        if (zYuZ.length(s) > 0 && !framed)
+        string s = JavaStringMethods.length(str) == 0 ? str : str.ToUpperInvariant();
+        bool framed = JavaStringMethods.length(s) >= 2 && "ABCD".IndexOf(s[0]) >= 0 && "ABCD".IndexOf(s[s.Length - 1]) >= 0;
+        if (JavaStringMethods.length(s) > 0 && !framed)
         {
             s = "A" + s + "A";
         }
-        for (int i = 1; i < zYuZ.length(s) - 1; i++)
+        for (int i = 1; i < JavaStringMethods.length(s) - 1; i++)
         {
             if ("ABCD".IndexOf(s[i]) >= 0)
             {
@@ -45,12 +45,12 @@ internal class zNfZ : zMfZ
     /// </summary>
     protected override void checkData()
     {
-        if ((options & xlJQ) != 0 && zYuZ.length(xtJQ) >= 2)
+        if ((options & xlJQ) != 0 && JavaStringMethods.length(xtJQ) >= 2)
         {
             int sum = 0;
-            for (int i = 0; i < zYuZ.length(xtJQ); i++)
+            for (int i = 0; i < JavaStringMethods.length(xtJQ); i++)
             {
-                sum += Set.IndexOf(zYuZ.charAt(xtJQ, i));
+                sum += Set.IndexOf(JavaStringMethods.charAt(xtJQ, i));
             }
             int check = (16 - sum % 16) % 16;
             xtJQ = xtJQ.Substring(0, xtJQ.Length - 1) + Set[check] + xtJQ.Substring(xtJQ.Length - 1);
@@ -62,7 +62,7 @@ internal class zNfZ : zMfZ
     /// </summary>
     public override string getPatternAt(int i)
     {
-        string modules = unpackWide(Elements[zYuZ.charAt(xuJQ, i)]);
-        return i < zYuZ.length(getFormat()) - 1 ? modules + "0" : modules;
+        string modules = unpackWide(Elements[JavaStringMethods.charAt(xuJQ, i)]);
+        return i < JavaStringMethods.length(getFormat()) - 1 ? modules + "0" : modules;
     }
 }

@@ -12,7 +12,7 @@ using oz.client.util;
 internal class InputFilterShape : zHlZ
 {
 
-    public InputFilterShape(zbmZ p)
+    public InputFilterShape(OZContainer p)
         : base(p)
     {
         setAllowEmpty(true);
@@ -84,7 +84,7 @@ internal class NumberFilterShape : InputFilterShape
      * 생성자
      * @param p
      */
-    public NumberFilterShape(zbmZ p)
+    public NumberFilterShape(OZContainer p)
         : base(p)
     {
         numberPrefix = "";
@@ -114,7 +114,7 @@ internal class NumberFilterShape : InputFilterShape
             // Digits, the locale decimal character and '-' are dropped from the affixes. Left in,
             // they would be read as part of the number when the text is filtered again. For
             // example, a prefix of "No.1-" becomes "No" when the decimal character is '.'.
-            char c = zYuZ.charAt(zamZ.XUZq(), 0);
+            char c = JavaStringMethods.charAt(zamZ.XUZq(), 0);
             char cv;
             string pfx = getPrefix();
             string psf = getSuffix();
@@ -123,9 +123,9 @@ internal class NumberFilterShape : InputFilterShape
 
             // Comment : toNumberString에 쓰지 않는 문자를 제거한다.
             // Comment : constructor를 위한 최적화(중복호출방지) - 실제호출량이 많지 않음.
-            for (i = 0; i < zYuZ.length(pfx); i++)
+            for (i = 0; i < JavaStringMethods.length(pfx); i++)
             {
-                cv = zYuZ.charAt(pfx, i);
+                cv = JavaStringMethods.charAt(pfx, i);
                 if (cv < '0' || cv > '9')
                 {
                     if (cv != c && cv != '-') buf.writeChar(cv);
@@ -136,9 +136,9 @@ internal class NumberFilterShape : InputFilterShape
 
             // The buffer is cleared so the suffix does not collect the prefix's characters.
             buf.XKgq();
-            for (i = 0; i < zYuZ.length(psf); i++)
+            for (i = 0; i < JavaStringMethods.length(psf); i++)
             {
-                cv = zYuZ.charAt(psf, i);
+                cv = JavaStringMethods.charAt(psf, i);
                 if (cv < '0' || cv > '9')
                 {
                     if (cv != c && cv != '-') buf.writeChar(cv);
@@ -163,8 +163,8 @@ internal class NumberFilterShape : InputFilterShape
         }
 
         //----------------------------------------------- 환경 변수 리셋
-        char thousand = zYuZ.charAt(zamZ.XWZq(), 0);
-        char @decimal = zYuZ.charAt(zamZ.XUZq(), 0);
+        char thousand = JavaStringMethods.charAt(zamZ.XWZq(), 0);
+        char @decimal = JavaStringMethods.charAt(zamZ.XUZq(), 0);
         bool thousandSep = this.isUseThousandsSeparator();
         bool minus = this.isUseNegativeSign();
         int minpr = this.getMinPrecision();
@@ -190,10 +190,10 @@ internal class NumberFilterShape : InputFilterShape
         int startDecPart = -1;
 
         //----------------------------------------------- 변환 수행
-        for (int i = 0; i < zYuZ.length(text); i++)
+        for (int i = 0; i < JavaStringMethods.length(text); i++)
         { // start from 0
             //----------------------------------------------- 문자가져오기
-            c = zYuZ.charAt(text, i);
+            c = JavaStringMethods.charAt(text, i);
 
             //----------------------------------------------- 0-9
             if ((c >= '0' && c <= '9'))
@@ -247,14 +247,14 @@ internal class NumberFilterShape : InputFilterShape
         if (startDecPart < 0) intPart = buf.XJnq();
 
         //------------------------------------------ 천단위 기호 수행
-        if (thousandSep && zYuZ.length(intPart) > 0)
+        if (thousandSep && JavaStringMethods.length(intPart) > 0)
         {
-            int len = zYuZ.length(intPart);
+            int len = JavaStringMethods.length(intPart);
             // Separators are inserted from the right, in groups of three. For example, "1234567"
             // becomes "1234,567" and then "1,234,567".
             while (len > 3)
             {
-                intPart = zYuZ.substring(intPart, 0, len - 3) + thousand + intPart.Substring(len - 3);
+                intPart = JavaStringMethods.substring(intPart, 0, len - 3) + thousand + intPart.Substring(len - 3);
                 len -= 3;
                 if (cacheCaret >= len) cacheCaret++;
             }
@@ -264,7 +264,7 @@ internal class NumberFilterShape : InputFilterShape
         if (startDecPart < 0)
         {
             buf.XKgq();
-            if (zYuZ.length(intPart) > 0)
+            if (JavaStringMethods.length(intPart) > 0)
             {
                 buf.write(intPart);
                 // Without a decimal point, min digits are padded on. For example, with minpr 2,
@@ -295,7 +295,7 @@ internal class NumberFilterShape : InputFilterShape
                 // padded to minpr. For example, with minpr 2, "12." becomes "12.00".
                 if (startDecPart >= buf.size()) decPart = "";
                 else decPart = buf.XJnq().Substring(startDecPart + 1);
-                while (zYuZ.length(decPart) < minpr) decPart = decPart + "0";
+                while (JavaStringMethods.length(decPart) < minpr) decPart = decPart + "0";
                 buf.XKgq();
                 buf.write(intPart);
                 buf.writeChar(@decimal);
@@ -313,7 +313,7 @@ internal class NumberFilterShape : InputFilterShape
                 buf.writeChar('-');
                 buf.write(intPart);
                 // The caret moves past the sign when the sign is at or before the caret.
-                if (caret + zYuZ.length(numberPrefix) >= startIntPart) cacheCaret++;
+                if (caret + JavaStringMethods.length(numberPrefix) >= startIntPart) cacheCaret++;
             }
         }
         else
@@ -341,10 +341,10 @@ internal class NumberFilterShape : InputFilterShape
         string result = numberPrefix + buf.XJnq() + numberSuffix;
 
         //------------------------------------------ 숫자가 안만들어진 경우에 대해
-        if (zYuZ.equals(text, result)) return text;
+        if (JavaStringMethods.equals(text, result)) return text;
         // The caret is clamped to the end of the number and then shifted past the prefix.
         if (cacheCaret > buf.size()) cacheCaret = buf.size();
-        ref_caret = zYuZ.length(numberPrefix) + cacheCaret;
+        ref_caret = JavaStringMethods.length(numberPrefix) + cacheCaret;
         return result;
     }
 
@@ -389,8 +389,8 @@ internal class NumberFilterShape : InputFilterShape
     private string toNumberString(string text)
     {
         //----------------------------------------------- 환경 변수 리셋
-        char thousand = zYuZ.charAt(zamZ.XWZq(), 0);
-        char @decimal = zYuZ.charAt(zamZ.XUZq(), 0);
+        char thousand = JavaStringMethods.charAt(zamZ.XWZq(), 0);
+        char @decimal = JavaStringMethods.charAt(zamZ.XUZq(), 0);
         bool minus = this.isUseNegativeSign();
         int minpr = this.getMinPrecision();
         int maxpr = this.getMaxPrecision();
@@ -406,9 +406,9 @@ internal class NumberFilterShape : InputFilterShape
         int startDecPart = -1;
 
 
-        for (int i = 0; i < zYuZ.length(text); i++)
+        for (int i = 0; i < JavaStringMethods.length(text); i++)
         {
-            c = zYuZ.charAt(text, i);
+            c = JavaStringMethods.charAt(text, i);
             if ((c >= '0' && c <= '9'))
             {
                 // 소수점 기관에서는 입력되는 숫자의 자릿수를 제한할 수 있다.
@@ -441,7 +441,7 @@ internal class NumberFilterShape : InputFilterShape
         if (startDecPart < 0)
         {
             buf.XKgq();
-            if (zYuZ.length(intPart) > 0)
+            if (JavaStringMethods.length(intPart) > 0)
             {
                 buf.write(intPart);
                 if (minpr > 0)
@@ -466,7 +466,7 @@ internal class NumberFilterShape : InputFilterShape
                 string decPart;
                 if (startDecPart >= buf.size()) decPart = "";
                 else decPart = buf.XJnq().Substring(startDecPart + 1);
-                while (zYuZ.length(decPart) < minpr) decPart = decPart + "0";
+                while (JavaStringMethods.length(decPart) < minpr) decPart = decPart + "0";
                 buf.XKgq();
                 buf.write(intPart);
                 buf.writeChar('.');
@@ -537,22 +537,22 @@ internal class NumberFilterShape : InputFilterShape
         resolveAffixes();
 
         //------------------------------------------ prefix, postfix 제거
-        if (zYuZ.length(numberPrefix) > 0)
+        if (JavaStringMethods.length(numberPrefix) > 0)
         {
             // The text must start with the cleaned prefix and end with the cleaned suffix. Both
             // are stripped before the characters are checked.
             if (text.IndexOf(numberPrefix) != 0) return -1;
-            else text = text.Substring(zYuZ.length(numberPrefix));
+            else text = text.Substring(JavaStringMethods.length(numberPrefix));
         }
 
-        if (zYuZ.length(numberSuffix) > 0)
+        if (JavaStringMethods.length(numberSuffix) > 0)
         {
             if (!text.EndsWith(numberSuffix, StringComparison.Ordinal)) return -1;
-            else text = zYuZ.substring(text, 0, zYuZ.length(text) - zYuZ.length(numberSuffix));
+            else text = JavaStringMethods.substring(text, 0, JavaStringMethods.length(text) - JavaStringMethods.length(numberSuffix));
         }
 
-        char thousand = zYuZ.charAt(zamZ.XWZq(), 0);
-        char @decimal = zYuZ.charAt(zamZ.XUZq(), 0);
+        char thousand = JavaStringMethods.charAt(zamZ.XWZq(), 0);
+        char @decimal = JavaStringMethods.charAt(zamZ.XUZq(), 0);
         bool thousandSep = this.isUseThousandsSeparator();
         bool minus = this.isUseNegativeSign();
         int minpr = this.getMinPrecision();
@@ -566,9 +566,9 @@ internal class NumberFilterShape : InputFilterShape
         zkBZ decPart = new zkBZ();
         bool divPart = true;
 
-        for (int i = 0; i < zYuZ.length(text); i++)
+        for (int i = 0; i < JavaStringMethods.length(text); i++)
         {
-            c = zYuZ.charAt(text, i);
+            c = JavaStringMethods.charAt(text, i);
 
             if (c >= '0' && c <= '9')
             {

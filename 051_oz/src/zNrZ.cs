@@ -91,7 +91,7 @@ internal class zNrZ : IDisposable {
         // yields -1 from LastIndexOf, so the title length and the extension offset are computed
         // from -1.
         fileDir = zyuZ.left(strFile, strFile.LastIndexOf('/') + 1);
-        fileTitle = zyuZ.substr(strFile, zYuZ.length(fileDir),
+        fileTitle = zyuZ.substr(strFile, JavaStringMethods.length(fileDir),
                             strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
         fileExt = zyuZ.substr(strFile, strFile.LastIndexOf('.'));
 
@@ -215,7 +215,7 @@ internal class zNrZ : IDisposable {
     /// whenever the paper or margins change.
     /// </summary>
     public bool XwMbq() {
-        OZList<zGnZ> pages =
+        OZList<IntPoint> pages =
             getValidPageNum(opt, reportManager, null, ExportTypeHwp);
         if (pages == null) {
             OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -443,7 +443,7 @@ internal class zNrZ : IDisposable {
     /// reached.
     /// </summary>
     public bool XvMbq() {
-        OZList<zGnZ> pages =
+        OZList<IntPoint> pages =
             getValidPageNum(opt, reportManager, null, ExportTypeHwp);
         if (pages == null) {
             OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -486,7 +486,7 @@ internal class zNrZ : IDisposable {
 
                 String newName = page.IsSplitByPage(ExportTypeHwp, fileTitle,
                                            splitName);
-                if (!zyuZ.IsEmpty(newName) && !zYuZ.equals(newName, fileTitle)) {
+                if (!zyuZ.IsEmpty(newName) && !JavaStringMethods.equals(newName, fileTitle)) {
                     splitName = newName;
                     splitFlags.SetAt(index, true);
                 } else {
@@ -642,11 +642,11 @@ internal class zNrZ : IDisposable {
     /// list is passed in, suffixes are appended to it in step with the pages. Pages excluded by the
     /// export type are then filtered out.
     /// </summary>
-    public static OZList<zGnZ> getValidPageNum(OZCViewerOptBase p_Opt,
+    public static OZList<IntPoint> getValidPageNum(OZCViewerOptBase p_Opt,
         OZCViewerReportManager pManager, OZList<String> pages,
         int nExportType) {
         // Local varibles
-        OZList<zGnZ> result = null;
+        OZList<IntPoint> result = null;
         if (p_Opt.GetSaveRangeMode() == RangeAll) {
             if (pages != null) {
                 result = pManager.changeTo1DBook_page(pages);
@@ -662,19 +662,19 @@ internal class zNrZ : IDisposable {
             if (current != null && pManager.GetPageStructure(true).IsConcatPreview()) {
                 vPage = current.X2fbq();
             }
-            zGnZ position = new zGnZ(vPage, hPage);
-            result = new OZList<zGnZ>();
+            IntPoint position = new IntPoint(vPage, hPage);
+            result = new OZList<IntPoint>();
             result.Add(position);
 
             if (pages != null) {
                 pages.add("");
             }
         } else if (p_Opt.GetSaveRangeMode() == RangeSelectedPage) {
-            OZList<zGnZ> selected = pManager.GetSelectedPages();
+            OZList<IntPoint> selected = pManager.GetSelectedPages();
             if (selected == null) {
                 result = null;
             } else {
-                result = new OZList<zGnZ>();
+                result = new OZList<IntPoint>();
                 for (int idx = 0; idx < selected.GetSize(); idx++) {
                     result.Add(selected.GetAt(idx));
 
@@ -685,7 +685,7 @@ internal class zNrZ : IDisposable {
             }
         } else if (p_Opt.GetSaveRangeMode() == RangeUser) {
             String ranges = p_Opt.GetSaveRanges();
-            OZList<zGnZ> userPages;
+            OZList<IntPoint> userPages;
             if (pages != null) {
                 userPages = pManager.changeTo1DBook_page(ranges, pages);
             } else {
@@ -1048,7 +1048,7 @@ internal class zNrZ : IDisposable {
                     string tag = "<BINDATA Encoding=\"Base64\" Size=\"";
 
                     // Size is the length of the Base64 text, not the length of the raw bytes.
-                    tag += zyuZ._toString(zYuZ.length(encoded));
+                    tag += zyuZ._toString(JavaStringMethods.length(encoded));
                     tag += "\" Id=\"";
 
                     tag += zyuZ._toString(id);
@@ -1094,7 +1094,7 @@ internal class zNrZ : IDisposable {
 
                     string tag = "<BINDATA Encoding=\"Base64\" Size=\"";
 
-                    tag += zyuZ._toString(zYuZ.length(encoded));
+                    tag += zyuZ._toString(JavaStringMethods.length(encoded));
                     tag += "\" Id=\"";
 
                     tag += zyuZ._toString(id);
@@ -1122,7 +1122,7 @@ internal class zNrZ : IDisposable {
 
                     string tag = "<BINDATA Encoding=\"Base64\" Size=\"";
 
-                    tag += zyuZ._toString(zYuZ.length(image.xuJcQ));
+                    tag += zyuZ._toString(JavaStringMethods.length(image.xuJcQ));
                     tag += "\" Id=\"";
 
                     tag += zyuZ._toString(image.xwJcQ);

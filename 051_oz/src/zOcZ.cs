@@ -8,9 +8,9 @@ using ZXing;
 /// </summary>
 internal class zOcZ
 {
-    private zSmZ comp;
+    private LabelComponent comp;
 
-    public zOcZ(zSmZ comp)
+    public zOcZ(LabelComponent comp)
     {
         this.comp = comp;
     }

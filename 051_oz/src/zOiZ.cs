@@ -4,9 +4,9 @@
 /// </summary>
 internal class zOiZ
 {
-    protected z9lZ m_comp;
+    protected OZCBaseComponent m_comp;
 
-    public zOiZ(z9lZ comp)
+    public zOiZ(OZCBaseComponent comp)
     {
         m_comp = comp;
     }

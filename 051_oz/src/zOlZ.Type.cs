@@ -18,9 +18,9 @@ internal interface zOlZ
     oz.client.util.OZDefaultChartModel getModel();
     zYkZ getTooltipData(double x, double y);
     void getTooltipDataInRect(zbjZ rect, OZList<zkkZ> arr);
-    void mouseClicked(zGnZ p, int clickCount, bool isShiftDown);
-    void mousePressed(zGnZ p);
-    void mouseDragged(zGnZ p);
+    void mouseClicked(IntPoint p, int clickCount, bool isShiftDown);
+    void mousePressed(IntPoint p);
+    void mouseDragged(IntPoint p);
     void writeMe(CJDataOutputStream os, int version);
     object GetIDispatchImpl(bool bAddRef);
 }

@@ -8,7 +8,7 @@ internal partial class zOrZ
     /// so every cell with the same xNubQ lands in the same zkmZ. This method only widens the
     /// table's bounds and spans and never shrinks them.
     /// </summary>
-    public static void setTableInit(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList, zbmZ pPage, z2lZ cellInfo, zSmZ rcComp)
+    public static void setTableInit(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, OZContainer pPage, z2lZ cellInfo, LabelComponent rcComp)
     {
         zkmZ pOrgTable = null;
         // The first cell seen for an id creates the table and puts it in exportList exactly once.
@@ -58,7 +58,7 @@ internal partial class zOrZ
         pOrgTable.x4MbQ = zyuZ.__max(pOrgTable.x4MbQ, rcComp.getTop() + rcComp.getHeight());
     }
     //선 테이블 내 셀만 검출..
-    public static bool chk_TableCell(zSmZ rcComp)
+    public static bool chk_TableCell(LabelComponent rcComp)
     {
         int nType = rcComp.getType();
         switch (nType)
@@ -117,7 +117,7 @@ internal partial class zOrZ
     /// This matches chk_TableCell except in two places. Types 52 and 53 always count here, and
     /// types 55, 59 and 60 count without checking X4ebq().
     /// </summary>
-    public static bool chk_TableCell2(zSmZ rcComp)
+    public static bool chk_TableCell2(LabelComponent rcComp)
     {
         int nType = rcComp.getType();
         switch (nType)
@@ -167,7 +167,7 @@ internal partial class zOrZ
         }
     }
     //테이블 연결 부분이 수평으로 길녀있는 부분 끊기
-    public static void checkSideLayoutTables(JavaMap<string, z9lZ> pMapTable)
+    public static void checkSideLayoutTables(JavaMap<string, OZCBaseComponent> pMapTable)
     {
         OZList<zkmZ> listTables = new OZList<zkmZ>();
         foreach (string key in pMapTable.Keys)
@@ -186,7 +186,7 @@ internal partial class zOrZ
             {
                 int nTop = item.xWMbQ;
                 int nBottom = item.xXMbQ;
-                IntMap<z9lZ> mapAdded = new IntMap<z9lZ>();
+                IntMap<OZCBaseComponent> mapAdded = new IntMap<OZCBaseComponent>();
                 OZList<zkmZ> listGroup = new OZList<zkmZ>();
                 listGroup.Add(item);
                 bool bFound;
@@ -226,7 +226,7 @@ internal partial class zOrZ
             }
         }
     }
-    public static void mergeTable(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList)
+    public static void mergeTable(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList)
     {
         mergeTable(pMapTable, exportList, false, false);
     }
@@ -235,7 +235,7 @@ internal partial class zOrZ
     /// groups are also merged into one grid before the vertical pass. bIgnoreCellSize_V is passed
     /// only to the vertical pass.
     /// </summary>
-    public static void mergeTable(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList, bool bFullMerge_H, bool bIgnoreCellSize_V)
+    public static void mergeTable(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, bool bFullMerge_H, bool bIgnoreCellSize_V)
     {
         if (bFullMerge_H)
         {
@@ -263,7 +263,7 @@ internal partial class zOrZ
                 }
                 int nTop = item.xWMbQ;
                 int nBottom = item.xXMbQ;
-                IntMap<z9lZ> mapAdded = new IntMap<z9lZ>();
+                IntMap<OZCBaseComponent> mapAdded = new IntMap<OZCBaseComponent>();
                 OZList<zkmZ> listGroup = new OZList<zkmZ>();
                 listGroup.Add(item);
                 bool bFound;
@@ -468,11 +468,11 @@ internal partial class zOrZ
         for (int i = 0; i < list_CandidateTable.GetCount(); i++)
         {
             zkmZ table = list_CandidateTable.GetAt(i);
-            OZList<z9lZ> listComps = table.X5Zq();
+            OZList<OZCBaseComponent> listComps = table.X5Zq();
             int nCount = listComps.size();
             for (int j = 0; j < nCount; j++)
             {
-                z9lZ comp = listComps.get(j);
+                OZCBaseComponent comp = listComps.get(j);
                 int nTop = (int)zyuZ.unit_round(comp.getTop());
                 int nBottom = (int)zyuZ.unit_round(comp.getTop() + comp.getHeight());
                 mapRows.put(nTop, 0);
@@ -559,10 +559,10 @@ internal partial class zOrZ
         }
         for (int v = 0; v < list_CandidateTable.GetCount(); v++)
         {
-            OZList<z9lZ> listCheck = list_CandidateTable.GetAt(v).X5Zq();
+            OZList<OZCBaseComponent> listCheck = list_CandidateTable.GetAt(v).X5Zq();
             for (int w = 0; w < listCheck.size(); w++)
             {
-                z9lZ comp = listCheck.get(w);
+                OZCBaseComponent comp = listCheck.get(w);
                 if (!canPlaceSpan(mapRows, (int)zyuZ.unit_round(comp.getTop()), (int)zyuZ.unit_round(comp.getTop() + comp.getHeight())) || !canPlaceSpan(mapCols, (int)zyuZ.unit_round(comp.getLeft()), (int)zyuZ.unit_round(comp.getLeft() + comp.getWidth())))
                 {
                     return false;
@@ -581,11 +581,11 @@ internal partial class zOrZ
         for (int k = 0; k < list_CandidateTable.GetCount(); k++)
         {
             zkmZ table = list_CandidateTable.GetAt(k);
-            OZList<z9lZ> listComps = table.X5Zq();
+            OZList<OZCBaseComponent> listComps = table.X5Zq();
             int nCount = listComps.size();
             for (int l = 0; l < nCount; l++)
             {
-                z9lZ comp = listComps.get(l);
+                OZCBaseComponent comp = listComps.get(l);
                 // Edges dropped in the folding step are not keys any more. The lookup relies on
                 // findFirstKeyAfter to land on the neighbouring edge that was kept.
                 entry = mapRows.findFirstKeyAfter((int)zyuZ.unit_round(comp.getTop()));
@@ -626,7 +626,7 @@ internal partial class zOrZ
                 {
                     baseTable.addComponent(comp);
                 }
-                z2lZ cell = table.x7MbQ.get((zSmZ)comp);
+                z2lZ cell = table.x7MbQ.get((LabelComponent)comp);
                 // A copy is made so the cell info held by the absorbed table is not changed. A
                 // component with no cell info gets a new z2lZ.
                 cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
@@ -635,7 +635,7 @@ internal partial class zOrZ
                 cell.xMubQ = nRowSpan;
                 cell.xJubQ = nCol;
                 cell.xLubQ = nColSpan;
-                baseTable.x7MbQ.put((zSmZ)comp, cell);
+                baseTable.x7MbQ.put((LabelComponent)comp, cell);
                 baseTable.xTMbQ = zyuZ.__max(baseTable.xTMbQ, cell.xJubQ + cell.xLubQ);
                 baseTable.xSMbQ = zyuZ.__max(baseTable.xSMbQ, cell.xKubQ + cell.xMubQ);
                 baseTable.x2MbQ = zyuZ.__max(baseTable.x2MbQ, cell.xJubQ + cell.xLubQ);
@@ -667,7 +667,7 @@ internal partial class zOrZ
     /// repeatedly absorbs a table whose top equals its current bottom. Zero-height tables are left
     /// out.
     /// </summary>
-    private static void mergeTable_V(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList, bool bIgnoreCellSize)
+    private static void mergeTable_V(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, bool bIgnoreCellSize)
     {
         z6uZ<OZList<zkmZ>> mapByTop = new z6uZ<OZList<zkmZ>>();
         OZList<zkmZ> listTables = new OZList<zkmZ>();
@@ -778,20 +778,20 @@ internal partial class zOrZ
             }
             if (bSame)
             {
-                OZList<z9lZ> listTmpComps = pTmp.X5Zq();
+                OZList<OZCBaseComponent> listTmpComps = pTmp.X5Zq();
                 int count = listTmpComps.size();
                 for (int i = 0; i < count; i++)
                 {
-                    z9lZ comp = listTmpComps.get(i);
+                    OZCBaseComponent comp = listTmpComps.get(i);
                     pTable.addComponent(comp);
-                    z2lZ cell = pTmp.x7MbQ.get((zSmZ)comp);
+                    z2lZ cell = pTmp.x7MbQ.get((LabelComponent)comp);
                     cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
                     cell.xNubQ = pTable.xSMQ;
                     // Rows of the lower table are shifted by the upper table's row count, xYMbQ.
                     // For example, with 3 upper rows, lower row 0 becomes row 3.
                     cell.xKubQ += pTable.xYMbQ;
                     pTable.xSMbQ = zyuZ.__max(pTable.xSMbQ, cell.xKubQ + cell.xMubQ);
-                    pTable.x7MbQ.put((zSmZ)comp, cell);
+                    pTable.x7MbQ.put((LabelComponent)comp, cell);
                     pTable.x5MbQ.put(cell.xKubQ, (int)zyuZ.unit_round(comp.getTop()));
                     pTable.x5MbQ.put(cell.xKubQ + cell.xMubQ, (int)zyuZ.unit_round(comp.getTop() + comp.getHeight()));
                 }
@@ -815,11 +815,11 @@ internal partial class zOrZ
         int nLeftTmp = 0;
         int nRightTable = 0;
         int nRightTmp = 0;
-        OZList<z9lZ> listComps = pTable.X5Zq();
+        OZList<OZCBaseComponent> listComps = pTable.X5Zq();
         int nCount = listComps.size();
         for (int j = 0; j < nCount; j++)
         {
-            z9lZ comp = listComps.get(j);
+            OZCBaseComponent comp = listComps.get(j);
             int nLeft = (int)zyuZ.unit_round(comp.getLeft());
             int nRight = (int)zyuZ.unit_round(comp.getLeft() + comp.getWidth());
             mapCols.put(nLeft, 0);
@@ -831,7 +831,7 @@ internal partial class zOrZ
         nCount = listComps.size();
         for (int k = 0; k < nCount; k++)
         {
-            z9lZ comp = listComps.get(k);
+            OZCBaseComponent comp = listComps.get(k);
             int nLeft = (int)zyuZ.unit_round(comp.getLeft());
             int nRight = (int)zyuZ.unit_round(comp.getLeft() + comp.getWidth());
             mapCols.put(nLeft, 0);
@@ -886,12 +886,12 @@ internal partial class zOrZ
         }
         // New column positions for both tables are computed in full before pTable is changed. If
         // any component cannot be placed, false is returned with pTable still as it was.
-        JavaMap<zSmZ, z2lZ> tableCell = new JavaMap<zSmZ, z2lZ>();
+        JavaMap<LabelComponent, z2lZ> tableCell = new JavaMap<LabelComponent, z2lZ>();
         listComps = pTable.X5Zq();
         nCount = listComps.size();
         for (int l = 0; l < nCount; l++)
         {
-            z9lZ comp = listComps.get(l);
+            OZCBaseComponent comp = listComps.get(l);
             entry = mapCols.findFirstKeyAfter((int)zyuZ.unit_round(comp.getLeft()));
             if (entry == null)
             {
@@ -909,18 +909,18 @@ internal partial class zOrZ
             {
                 return false;
             }
-            z2lZ cell = pTable.x7MbQ.get((zSmZ)comp);
+            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
             cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
             cell.xJubQ = nCol;
             cell.xLubQ = nColSpan;
-            tableCell.put((zSmZ)comp, cell);
+            tableCell.put((LabelComponent)comp, cell);
         }
-        JavaMap<zSmZ, z2lZ> tmpCell = new JavaMap<zSmZ, z2lZ>();
+        JavaMap<LabelComponent, z2lZ> tmpCell = new JavaMap<LabelComponent, z2lZ>();
         listComps = pTmp.X5Zq();
         nCount = listComps.size();
         for (int m = 0; m < nCount; m++)
         {
-            z9lZ comp = listComps.get(m);
+            OZCBaseComponent comp = listComps.get(m);
             entry = mapCols.findFirstKeyAfter((int)zyuZ.unit_round(comp.getLeft()));
             if (entry == null)
             {
@@ -938,11 +938,11 @@ internal partial class zOrZ
             {
                 return false;
             }
-            z2lZ cell = pTmp.x7MbQ.get((zSmZ)comp);
+            z2lZ cell = pTmp.x7MbQ.get((LabelComponent)comp);
             cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
             cell.xJubQ = nCol;
             cell.xLubQ = nColSpan;
-            tmpCell.put((zSmZ)comp, cell);
+            tmpCell.put((LabelComponent)comp, cell);
         }
         pTable.xTMbQ = 0;
         pTable.xSMbQ = 0;
@@ -951,9 +951,9 @@ internal partial class zOrZ
         // x7MbQ is rebuilt from the recomputed cells. Row indices of the upper table are kept, and
         // only the column indices change.
         pTable.x7MbQ.clear();
-        foreach (zSmZ key in tableCell.Keys)
+        foreach (LabelComponent key in tableCell.Keys)
         {
-            zSmZ comp = key;
+            LabelComponent comp = key;
             z2lZ cell = tableCell.get(comp);
             pTable.xTMbQ = zyuZ.__max(pTable.xTMbQ, cell.xJubQ + cell.xLubQ);
             pTable.xSMbQ = zyuZ.__max(pTable.xSMbQ, cell.xKubQ + cell.xMubQ);
@@ -966,8 +966,8 @@ internal partial class zOrZ
         pTable.x6MbQ.Clear();
         for (int n = 0; n < nCount; n++)
         {
-            z9lZ comp = listComps.get(n);
-            z2lZ cell = pTable.x7MbQ.get((zSmZ)comp);
+            OZCBaseComponent comp = listComps.get(n);
+            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
             if (cell != null)
             {
                 pTable.x6MbQ.put(cell.xJubQ, (int)zyuZ.unit_round(comp.getLeft()));
@@ -977,9 +977,9 @@ internal partial class zOrZ
         // The row offset is read after the upper table's rows are recounted, so the lower table
         // starts right below them.
         int nRowOffset = pTable.xYMbQ;
-        foreach (zSmZ key in tmpCell.Keys)
+        foreach (LabelComponent key in tmpCell.Keys)
         {
-            zSmZ comp = key;
+            LabelComponent comp = key;
             z2lZ cell = tmpCell.get(comp);
             if (cell == null)
             {
@@ -999,9 +999,9 @@ internal partial class zOrZ
         nCount = listComps.size();
         for (int idx = 0; idx < nCount; idx++)
         {
-            z9lZ comp = listComps.get(idx);
+            OZCBaseComponent comp = listComps.get(idx);
             pTable.addComponent(comp);
-            z2lZ cell = pTable.x7MbQ.get((zSmZ)comp);
+            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
             if (cell != null)
             {
                 pTable.x6MbQ.put(cell.xJubQ, (int)zyuZ.unit_round(comp.getLeft()));
@@ -1044,20 +1044,20 @@ internal partial class zOrZ
             }
             if (bSame)
             {
-                OZList<z9lZ> listTmpComps = pTmp.X5Zq();
+                OZList<OZCBaseComponent> listTmpComps = pTmp.X5Zq();
                 int count = listTmpComps.size();
                 for (int i = 0; i < count; i++)
                 {
-                    z9lZ comp = listTmpComps.get(i);
+                    OZCBaseComponent comp = listTmpComps.get(i);
                     pTable.addComponent(comp);
-                    z2lZ cell = pTmp.x7MbQ.get((zSmZ)comp);
+                    z2lZ cell = pTmp.x7MbQ.get((LabelComponent)comp);
                     cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
                     cell.xNubQ = pTable.xSMQ;
                     // Columns of the right table are shifted by the left table's column count,
                     // x2MbQ. For example, with 3 left columns, right column 0 becomes column 3.
                     cell.xJubQ += pTable.x2MbQ;
                     pTable.xTMbQ = zyuZ.__max(pTable.xTMbQ, cell.xJubQ + cell.xLubQ);
-                    pTable.x7MbQ.put((zSmZ)comp, cell);
+                    pTable.x7MbQ.put((LabelComponent)comp, cell);
                     pTable.x6MbQ.put(cell.xJubQ, (int)zyuZ.unit_round(comp.getLeft()));
                     pTable.x6MbQ.put(cell.xJubQ + cell.xLubQ, (int)zyuZ.unit_round(comp.getLeft() + comp.getWidth()));
                 }
@@ -1080,11 +1080,11 @@ internal partial class zOrZ
         int nTopTmp = 0;
         int nBottomTable = 0;
         int nBottomTmp = 0;
-        OZList<z9lZ> listComps = pTable.X5Zq();
+        OZList<OZCBaseComponent> listComps = pTable.X5Zq();
         int nCount = listComps.size();
         for (int j = 0; j < nCount; j++)
         {
-            z9lZ comp = listComps.get(j);
+            OZCBaseComponent comp = listComps.get(j);
             int nTop = (int)zyuZ.unit_round(comp.getTop());
             int nBottom = (int)zyuZ.unit_round(comp.getTop() + comp.getHeight());
             mapRows.put(nTop, 0);
@@ -1096,7 +1096,7 @@ internal partial class zOrZ
         nCount = listComps.size();
         for (int k = 0; k < nCount; k++)
         {
-            z9lZ comp = listComps.get(k);
+            OZCBaseComponent comp = listComps.get(k);
             int nTop = (int)zyuZ.unit_round(comp.getTop());
             int nBottom = (int)zyuZ.unit_round(comp.getTop() + comp.getHeight());
             mapRows.put(nTop, 0);
@@ -1148,12 +1148,12 @@ internal partial class zOrZ
         }
         // New row positions for both tables are computed in full before pTable is changed. If any
         // component cannot be placed, false is returned with pTable still as it was.
-        JavaMap<zSmZ, z2lZ> tableCell = new JavaMap<zSmZ, z2lZ>();
+        JavaMap<LabelComponent, z2lZ> tableCell = new JavaMap<LabelComponent, z2lZ>();
         if (!PlaceRows(pTable, mapRows, tableCell))
         {
             return false;
         }
-        JavaMap<zSmZ, z2lZ> tmpCell = new JavaMap<zSmZ, z2lZ>();
+        JavaMap<LabelComponent, z2lZ> tmpCell = new JavaMap<LabelComponent, z2lZ>();
         if (!PlaceRows(pTmp, mapRows, tmpCell))
         {
             return false;
@@ -1165,7 +1165,7 @@ internal partial class zOrZ
         // x7MbQ is made anew from the recomputed cells. Column indices of the left table are kept,
         // and only the row indices change.
         pTable.x7MbQ.clear();
-        foreach (zSmZ key in tableCell.Keys)
+        foreach (LabelComponent key in tableCell.Keys)
         {
             z2lZ cell = tableCell.get(key);
             pTable.xTMbQ = zyuZ.__max(pTable.xTMbQ, cell.xJubQ + cell.xLubQ);
@@ -1179,8 +1179,8 @@ internal partial class zOrZ
         pTable.x5MbQ.Clear();
         for (int n = 0; n < nCount; n++)
         {
-            z9lZ comp = listComps.get(n);
-            z2lZ cell = pTable.x7MbQ.get((zSmZ)comp);
+            OZCBaseComponent comp = listComps.get(n);
+            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
             if (cell != null)
             {
                 pTable.x5MbQ.put(cell.xKubQ, (int)zyuZ.unit_round(comp.getTop()));
@@ -1190,7 +1190,7 @@ internal partial class zOrZ
         // The column offset is read after the left table's columns are recounted, so the right
         // table starts right after them.
         int nColOffset = pTable.x2MbQ;
-        foreach (zSmZ key in tmpCell.Keys)
+        foreach (LabelComponent key in tmpCell.Keys)
         {
             z2lZ cell = tmpCell.get(key);
             if (cell == null)
@@ -1211,9 +1211,9 @@ internal partial class zOrZ
         nCount = listComps.size();
         for (int idx = 0; idx < nCount; idx++)
         {
-            z9lZ comp = listComps.get(idx);
+            OZCBaseComponent comp = listComps.get(idx);
             pTable.addComponent(comp);
-            z2lZ cell = pTable.x7MbQ.get((zSmZ)comp);
+            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
             if (cell != null)
             {
                 pTable.x6MbQ.put(cell.xJubQ, (int)zyuZ.unit_round(comp.getLeft()));
@@ -1235,13 +1235,13 @@ internal partial class zOrZ
     /// Gives each cell of the table its row and row span on the shared row lines; false when a cell
     /// falls on no line or would span no row.
     /// </summary>
-    private static bool PlaceRows(zkmZ table, z6uZ<int> mapRows, JavaMap<zSmZ, z2lZ> cells)
+    private static bool PlaceRows(zkmZ table, z6uZ<int> mapRows, JavaMap<LabelComponent, z2lZ> cells)
     {
-        OZList<z9lZ> listComps = table.X5Zq();
+        OZList<OZCBaseComponent> listComps = table.X5Zq();
         int nCount = listComps.size();
         for (int i = 0; i < nCount; i++)
         {
-            z9lZ comp = listComps.get(i);
+            OZCBaseComponent comp = listComps.get(i);
             zavZ<int, int>.Entry entry = mapRows.findFirstKeyAfter((int)zyuZ.unit_round(comp.getTop()));
             if (entry == null)
             {
@@ -1258,11 +1258,11 @@ internal partial class zOrZ
             {
                 return false;
             }
-            z2lZ cell = table.x7MbQ.get((zSmZ)comp);
+            z2lZ cell = table.x7MbQ.get((LabelComponent)comp);
             cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
             cell.xKubQ = nRow;
             cell.xMubQ = nRowSpan;
-            cells.put((zSmZ)comp, cell);
+            cells.put((LabelComponent)comp, cell);
         }
         return true;
     }
@@ -1270,7 +1270,7 @@ internal partial class zOrZ
     /// Joins tables side by side. Tables are bucketed by halved left edge. Each table repeatedly
     /// absorbs a table whose left equals its current right. This mirrors mergeTable_V.
     /// </summary>
-    private static void mergeTable_H(JavaMap<string, z9lZ> pMapTable, OZList<z9lZ> exportList, bool bIgnoreCellSize)
+    private static void mergeTable_H(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, bool bIgnoreCellSize)
     {
         z6uZ<OZList<zkmZ>> mapByLeft = new z6uZ<OZList<zkmZ>>();
         OZList<zkmZ> listTables = new OZList<zkmZ>();

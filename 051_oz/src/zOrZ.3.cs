@@ -147,11 +147,11 @@ internal partial class zOrZ
         xqJcQ.write(pTemp);
     }
 
-    private void makeCircle(z9lZ pOneCircle) {
+    private void makeCircle(OZCBaseComponent pOneCircle) {
         makeCircle(pOneCircle, 24);
     }
 
-    private void makeCircle(z9lZ pOneCircle, int nCompType) {
+    private void makeCircle(OZCBaseComponent pOneCircle, int nCompType) {
         int nL, nT, nW, nH;
         // Types 52 and 53 (radio-style marks) are inset by 3 plus 0.75 on each side. With a width
         // of 20, the drawn width is 20 - 7.5 = 12.5 before scaling.
@@ -218,7 +218,7 @@ internal partial class zOrZ
         xqJcQ.write("</DRAWINGOBJECT>\n</ELLIPSE>\n");
     }
 
-    private void makeImage(zSmZ pOneComp) {
+    private void makeImage(LabelComponent pOneComp) {
         string pPath = pOneComp.getCaption();
         if(pOneComp.getType()==82)
         {
@@ -386,7 +386,7 @@ internal partial class zOrZ
     /// Writes a rasterized control as a picture that fills its frame, with no clip or margin. A
     /// negative id means painting failed, and nothing is written.
     /// </summary>
-    private void makeSubImage_others(z9lZ comp, int nID) {
+    private void makeSubImage_others(OZCBaseComponent comp, int nID) {
         if (nID<0) return;
         int nL = (int)zyuZ._round((comp.getLeft() - xiJcQ)*xJJcQ*xKJcQ);
         int nT = (int)zyuZ._round((comp.getTop() - xjJcQ)*xJJcQ*xKJcQ);
@@ -420,11 +420,11 @@ internal partial class zOrZ
         xqJcQ.write("</PICTURE>\n");
     }
 
-    private void makeSubImage(zSmZ pOneComp,int nID,double imageWidth,double imageHeight)
+    private void makeSubImage(LabelComponent pOneComp,int nID,double imageWidth,double imageHeight)
     {
         makeSubImage(pOneComp,nID, imageWidth, imageHeight, false);
     }
-    private void makeSubImage(zSmZ pOneComp,int nID,double imageWidth,double imageHeight,bool bNeedAdjustImg) {
+    private void makeSubImage(LabelComponent pOneComp,int nID,double imageWidth,double imageHeight,bool bNeedAdjustImg) {
         if (nID<0) return;
         int nL = (int)zyuZ._round((pOneComp.getLeft() - xiJcQ)*xJJcQ*xKJcQ);
         int nT = (int)zyuZ._round((pOneComp.getTop() - xjJcQ)*xJJcQ*xKJcQ);
@@ -740,14 +740,14 @@ internal partial class zOrZ
     /// Registers an image for a table cell and returns its id, or -1 when it cannot be resolved.
     /// Fit-style alignments with a negative Xgcbq are never registered.
     /// </summary>
-    private int makeTableImage(zSmZ pOneComp)
+    private int makeTableImage(LabelComponent pOneComp)
     {
         int nID = -1;
         string name = pOneComp.getCaption();
         name = name.Trim();
         if (pOneComp.Xgcbq() >= 0 || pOneComp.Xfcbq() != 5 && pOneComp.Xfcbq() != 6 && pOneComp.Xfcbq() != 7 && pOneComp.Xfcbq() != 15 && pOneComp.Xfcbq() != 16 && pOneComp.Xfcbq() != 17)
         {
-         if (zYuZ.length(name) != 0)
+         if (JavaStringMethods.length(name) != 0)
          {
           zkjZ repository = this.xc3Q.GetDocument().GetRepositoryAgent();
           if (repository != null)
@@ -819,7 +819,7 @@ internal partial class zOrZ
         return nID;
     }
 
-    private int paintImage(z9lZ comp) {
+    private int paintImage(OZCBaseComponent comp) {
         try{
             // The JPEG is rendered at the exporter's image dpi and stored base64 encoded; any
             // failure returns -1, which makes the callers write nothing.
@@ -831,25 +831,25 @@ internal partial class zOrZ
         }
     }
 
-    private void makeOthers(z9lZ comp) {
+    private void makeOthers(OZCBaseComponent comp) {
         makeSubImage_others(comp, paintImage(comp));
     }
 
-    private void makeListBox(zzhZ pDC, z9lZ comp, zVmZ page) {
+    private void makeListBox(zzhZ pDC, OZCBaseComponent comp, zVmZ page) {
         double ori_h, tmp_h;
-        ori_h = ((zSmZ)comp).getHeight();
+        ori_h = ((LabelComponent)comp).getHeight();
         // While bit 0 is clear, the label is drawn at the list height (X1dbq) plus 4. The original
         // height is restored right after, so later layout is unaffected.
         if((comp.xmjbQ.xyWbQ&1)==0){
-            tmp_h = ((zSmZ)comp).X1dbq();
+            tmp_h = ((LabelComponent)comp).X1dbq();
             tmp_h += 4;
 
-            ((zSmZ)comp).setHeight(tmp_h);
+            ((LabelComponent)comp).setHeight(tmp_h);
         }
 
-        zSmZ itmComp = ((zSmZ)comp);
+        LabelComponent itmComp = ((LabelComponent)comp);
         makeLabel(pDC, itmComp, page);
-        ((zSmZ)comp).setHeight(ori_h);
+        ((LabelComponent)comp).setHeight(ori_h);
         paintInputControl(comp);
     }
 }

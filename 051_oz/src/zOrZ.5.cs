@@ -16,7 +16,7 @@ partial class zOrZ
 		pTable.X5Zq();
 
 		zbjZ table_bounds = new zbjZ();
-		OZList<OZList<zSmZ>> list_table	= makeTableMetrics(pTable, table_bounds);
+		OZList<OZList<LabelComponent>> list_table	= makeTableMetrics(pTable, table_bounds);
 		if (list_table == null) return;
 
 		int table_col_size = pTable.xTMbQ;
@@ -63,7 +63,7 @@ partial class zOrZ
 		zWuZ list_sumSize = null;
 
         // 변경 : 바코드 Cell 컨트롤 출력 처리 Time : 2011.09.18 1
-        OZList<zSmZ> lstInputBarcodeControl = new OZList<zSmZ>();
+        OZList<LabelComponent> lstInputBarcodeControl = new OZList<LabelComponent>();
 
 		for (int jj = 0; jj < table_row_size; jj++)
 		{
@@ -74,7 +74,7 @@ partial class zOrZ
 				// Time : 내부 문자열 처리 재활용 for new text algorithm 변경 Time : 2011.07.26
 				zajZ text_arg = new zajZ();
 
-				zSmZ od = list_table.get(jj).GetAt(ii);
+				LabelComponent od = list_table.get(jj).GetAt(ii);
 				// An empty slot still needs a CELL element, because the table declares RowCount by
 				// ColCount; its width comes from the column maximum and its height from the row
 				// sum.
@@ -125,7 +125,7 @@ partial class zOrZ
 							// Kinds 82 and 57 are treated as images only when they have a value.
 							// An empty one gets a plain border fill, so no empty picture is
 							// written.
-							bImageCheck = !(zYuZ.length(((zUmZ)od).getValue()) == 0);
+							bImageCheck = !(JavaStringMethods.length(((zUmZ)od).getValue()) == 0);
 
 							if (!bImageCheck) {
 								nBinItem = addBoderList(od, -1, -1);
@@ -276,7 +276,7 @@ partial class zOrZ
 													// characters, and a run of 0 or 1 characters has no
 													// gap, so spacing is dropped instead of dividing by
 													// zero.
-													if ( zYuZ.length(sText) < 2 ) {
+													if ( JavaStringMethods.length(sText) < 2 ) {
 														fSpacing = 0;
 													}
 													else {
@@ -285,14 +285,14 @@ partial class zOrZ
 														// the device after measuring.
 														z7iZ font_ref = pDC.SelectFont(font);
 														// 변경 : (String.length(sText) - 1) 해준 이유는 pDC.GetUniExtent(sText) 가 마지막 한 문자의 spacing 값을 더 잡아 먹음
-														fSpacing = fSpacing * (zYuZ.length(sText) - 1) / pDC.GetUniExtent(sText);
+														fSpacing = fSpacing * (JavaStringMethods.length(sText) - 1) / pDC.GetUniExtent(sText);
 														pDC.SelectFont(font_ref);
 													}
 												}   
 												int nIndex = 0;
 
 												// Time : Indent 출력계산 Time : 2011.05.17
-												int nLen = zYuZ.length(sIndentInfo);
+												int nLen = JavaStringMethods.length(sIndentInfo);
 												// The indent spaces are written once, before the
 												// first drawing of the line, with plain character
 												// shape settings (no alpha, no spacing).
@@ -416,7 +416,7 @@ partial class zOrZ
         int nControlCnt = lstInputBarcodeControl.GetCount();
         for (int i = 0; i < nControlCnt; i++)
         {
-            zSmZ od = lstInputBarcodeControl.GetAt(i);
+            LabelComponent od = lstInputBarcodeControl.GetAt(i);
             int od_type = od.getType();
 
             // A check-style control in mode 2 is drawn as a circle, and only when it is selected.
@@ -424,12 +424,12 @@ partial class zOrZ
             if (53 == od_type && ((zumZ)od).Xu6q() == 2)
             {
                 if (((zumZ)od).Xx6q() == true)
-                    makeCircle((z9lZ)od, od_type);
+                    makeCircle((OZCBaseComponent)od, od_type);
             }
             else if (52 == od_type && ((zzmZ)od).Xu6q() == 2)
             {
                 if (((zzmZ)od).Xx6q() == true)
-                    makeCircle((z9lZ)od, od_type);
+                    makeCircle((OZCBaseComponent)od, od_type);
             }
             else
             {
@@ -447,7 +447,7 @@ partial class zOrZ
 		xsJcQ = true;
 	}
 
-	private int addBoderList( zSmZ pOne, int nBinItem, int nPreImageCnt)
+	private int addBoderList( LabelComponent pOne, int nBinItem, int nPreImageCnt)
 	{
 		string strKey = "";
 		int nFCnt;
@@ -591,7 +591,7 @@ partial class zOrZ
 		return nFCnt;
 	}
 
-	private int addParaList(zSmZ pOne, int nHorzAlign, double font_size, double fIndent)
+	private int addParaList(LabelComponent pOne, int nHorzAlign, double font_size, double fIndent)
 	{
 		String strKey = "";
 		int nPCnt;
@@ -639,7 +639,7 @@ partial class zOrZ
 	}
 
     // Time : For Hwp SSP Start and Add link file reader Date : 09.14 - 1
-    private bool SettingToc(zSmZ pOne, zVmZ page)
+    private bool SettingToc(LabelComponent pOne, zVmZ page)
     {
         int nFCnt = 0;
         String sTocPath = "";
@@ -675,7 +675,7 @@ partial class zOrZ
         return false;
     }
 
-    public String GetBorderStyle(z4iZ borderThick, zZiZ borderDash, bool bTopLeft)
+    public String GetBorderStyle(OZBorderThick borderThick, OZStrokeDash borderDash, bool bTopLeft)
         {
             String szStyle = "";
 
@@ -751,7 +751,7 @@ partial class zOrZ
             return szStyle;
         }
 
-        private bool SettingLink(zSmZ pOne, String text)
+        private bool SettingLink(LabelComponent pOne, String text)
         {
             string url = "";
             string sLinkToc = "";

@@ -10,12 +10,12 @@ internal partial class zOrZ
     /// rectangles. Returns null for a table without cells. The table's row and column counts are
     /// replaced by the packed sizes.
     /// </summary>
-    public static OZList<OZList<zSmZ>> makeTableMetrics(zkmZ pTable, zbjZ bound)
+    public static OZList<OZList<LabelComponent>> makeTableMetrics(zkmZ pTable, zbjZ bound)
     {
         // The bound starts inverted so the first cell's edges replace it through min and max.
         bound.SetRect(int.MaxValue, int.MaxValue, -int.MaxValue, -int.MaxValue);
 
-        OZList<z9lZ> value = pTable.X5Zq();
+        OZList<OZCBaseComponent> value = pTable.X5Zq();
         int numColumns = pTable.xTMbQ;
         int numRows = pTable.xSMbQ;
         int numComps = value.size();
@@ -48,7 +48,7 @@ internal partial class zOrZ
         int last = 0;
         for (int x = 0; x < numComps; x++)
         {
-            zSmZ pComp = (zSmZ)value.get(x);
+            LabelComponent pComp = (LabelComponent)value.get(x);
             z2lZ item = pTable.x7MbQ.containsKey(pComp) ? pTable.x7MbQ.get(pComp) : new z2lZ();
 
             // When the row key is absent, offset keeps the value of the previous cell.
@@ -104,13 +104,13 @@ internal partial class zOrZ
         if (numColumns < 1 || numRows < 1)
             return null;
 
-        OZList<OZList<zSmZ>> retGrids = new OZList<OZList<zSmZ>>();
+        OZList<OZList<LabelComponent>> retGrids = new OZList<OZList<LabelComponent>>();
         for (int i = 0; i < numRows; i++)
-            retGrids.Add(new OZList<zSmZ>(numColumns));
+            retGrids.Add(new OZList<LabelComponent>(numColumns));
 
         for (int x = 0; x < numComps; x++)
         {
-            zSmZ pComp = (zSmZ)value.get(x);
+            LabelComponent pComp = (LabelComponent)value.get(x);
             z2lZ item = pTable.x7MbQ.containsKey(pComp) ? pTable.x7MbQ.get(pComp) : new z2lZ();
 
             // Slots beyond the packed size are skipped.
@@ -136,7 +136,7 @@ internal partial class zOrZ
     /// Widths and heights are the gaps between consecutive grid lines in index order, taken from
     /// the edges of the cells that end there: column lines at 0, 40 and 100 give widths 40 and 60.
     /// </summary>
-    public static void getTableMetricsSize(zkmZ pTable, OZList<OZList<zSmZ>> metrics, zWuZ widths, zWuZ heights)
+    public static void getTableMetricsSize(zkmZ pTable, OZList<OZList<LabelComponent>> metrics, zWuZ widths, zWuZ heights)
     {
         int columnSize = pTable.xTMbQ;
         int rowSize = pTable.xSMbQ;
@@ -146,7 +146,7 @@ internal partial class zOrZ
         {
             for (int j = 0; j < columnSize; j++)
             {
-                zSmZ pComp = metrics.get(i).GetAt(j);
+                LabelComponent pComp = metrics.get(i).GetAt(j);
                 if (pComp == null)
                     continue;
                 z2lZ tableItem = pTable.x7MbQ.get(pComp);
@@ -182,7 +182,7 @@ internal partial class zOrZ
         }
     }
 
-    private void makeLabel(zzhZ pDC, zSmZ pOneComp, zVmZ page)
+    private void makeLabel(zzhZ pDC, LabelComponent pOneComp, zVmZ page)
     {
         makeLabel(pDC, pOneComp, page, false);
     }
@@ -191,7 +191,7 @@ internal partial class zOrZ
     /// Writes a label as a RECTANGLE with its text in DRAWTEXT. A page number label of a header or
     /// footer (isSystemLabel) gets an automatic page number in place of its digits.
     /// </summary>
-    private void makeLabel(zzhZ pDC, zSmZ pOneComp, zVmZ page, bool isSystemLabel)
+    private void makeLabel(zzhZ pDC, LabelComponent pOneComp, zVmZ page, bool isSystemLabel)
     {
         int x = (int)zyuZ._round((pOneComp.getLeft() - xiJcQ) * xJJcQ * xKJcQ);
         int y = (int)zyuZ._round((pOneComp.getTop() - xjJcQ) * xJJcQ * xKJcQ);
@@ -265,7 +265,7 @@ internal partial class zOrZ
     }
 
     // The four sides share one width (above 0), one colour and one line style.
-    private bool isSameFrameStyle(zSmZ pOneComp)
+    private bool isSameFrameStyle(LabelComponent pOneComp)
     {
         double top = pOneComp.getBorderTop().XGCq();
         if (top <= 0.0
@@ -286,7 +286,7 @@ internal partial class zOrZ
     /// Writes the PARALIST of a label and one paragraph per text line (lines joined by word wrap
     /// of left-aligned horizontal text make one paragraph). The caller closes the PARALIST.
     /// </summary>
-    private void makeTextTagByLine(zzhZ pDC, zSmZ pOneComp, zVmZ page, bool isSystemLabel, bool bIsTable)
+    private void makeTextTagByLine(zzhZ pDC, LabelComponent pOneComp, zVmZ page, bool isSystemLabel, bool bIsTable)
     {
         string paragraphString = "";
         int numLines = 1;
@@ -315,7 +315,7 @@ internal partial class zOrZ
             {
                 // An empty cell has no text to size by: a copy is fitted to a sample caption to
                 // find a font height; the cell itself is not changed.
-                zSmZ temp = (zSmZ)pOneComp.Clone(null);
+                LabelComponent temp = (LabelComponent)pOneComp.Clone(null);
                 temp.setAutoSize(true);
                 temp.setAutoFontSize(2);
                 temp.setCaption("TEST");
@@ -333,14 +333,14 @@ internal partial class zOrZ
         int fontStretch = validFontStretch(pOneComp.X6dbq());
         if (spacing != 0)
         {
-            if (zYuZ.length(paragraphString) < 2)
+            if (JavaStringMethods.length(paragraphString) < 2)
             {
                 spacing = 0;
             }
             else
             {
                 z7iZ old = pDC.SelectFont(pOneComp.getOZFont());
-                spacing *= zYuZ.length(paragraphString) - 1;
+                spacing *= JavaStringMethods.length(paragraphString) - 1;
                 spacing /= pDC.GetUniExtent(paragraphString);
                 pDC.SelectFont(old);
             }
@@ -357,33 +357,33 @@ internal partial class zOrZ
 
         if (isSystemLabel)
         {
-            int paragraphLen = zYuZ.length(paragraphString);
+            int paragraphLen = JavaStringMethods.length(paragraphString);
             int i;
             for (i = 0; paragraphLen > i; i++)
             {
-                if (zYuZ.charAt(paragraphString, i) >= '0' && zYuZ.charAt(paragraphString, i) <= '9')
+                if (JavaStringMethods.charAt(paragraphString, i) >= '0' && JavaStringMethods.charAt(paragraphString, i) <= '9')
                     break;
             }
             // Text before the number stays as characters; the number becomes the page number.
             if (i > 0)
-                sData += "<CHAR>" + zYuZ.substring(paragraphString, 0, i) + "</CHAR>";
+                sData += "<CHAR>" + JavaStringMethods.substring(paragraphString, 0, i) + "</CHAR>";
             sData += "<AUTONUM NumberType=\"Page\"><AUTONUMFORMAT Type=\"Digit\" Superscript=\"false\"/></AUTONUM>\n";
 
-            if (zYuZ.equals(pOneComp.XXbbq(), "Page_Of_Total"))
+            if (JavaStringMethods.equals(pOneComp.XXbbq(), "Page_Of_Total"))
             {
                 i = paragraphString.IndexOf('/');
                 if (i > 0)
-                    paragraphString = zyuZ.right(paragraphString, zYuZ.length(paragraphString) - i);
+                    paragraphString = zyuZ.right(paragraphString, JavaStringMethods.length(paragraphString) - i);
             }
             else
             {
                 for (i = paragraphLen - 1; i >= 0; i--)
                 {
-                    if (zYuZ.charAt(paragraphString, i) >= '0' && zYuZ.charAt(paragraphString, i) <= '9')
+                    if (JavaStringMethods.charAt(paragraphString, i) >= '0' && JavaStringMethods.charAt(paragraphString, i) <= '9')
                         break;
                 }
                 if (paragraphLen - i > 1)
-                    paragraphString = zYuZ.substring(paragraphString, i + 1, paragraphLen);
+                    paragraphString = JavaStringMethods.substring(paragraphString, i + 1, paragraphLen);
             }
         }
 

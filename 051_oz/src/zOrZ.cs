@@ -141,7 +141,7 @@ internal partial class zOrZ
     {
         zyhZ tableDrawer = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
-        zSmZ mark = null;
+        LabelComponent mark = null;
         int type = -1;
 
         // The body and section prologue are written only once: on the first page, and only while
@@ -149,11 +149,11 @@ internal partial class zOrZ
         if (xoJcQ.xZJcQ == 0 && xtJcQ == true)
             X8Lbq();
 
-        OZList<z9lZ> list2 = new OZList<z9lZ>();
+        OZList<OZCBaseComponent> list2 = new OZList<OZCBaseComponent>();
 
-        OZList<z9lZ> list = page.X5Zq();
+        OZList<OZCBaseComponent> list = page.X5Zq();
 
-        JavaMap<string, z9lZ> tableObjectMarkMap = new JavaMap<string, z9lZ>();
+        JavaMap<string, OZCBaseComponent> tableObjectMarkMap = new JavaMap<string, OZCBaseComponent>();
         int size = list.size();
 
         xRJcQ = false;
@@ -164,7 +164,7 @@ internal partial class zOrZ
         // paragraph when a footer is present.
         for (int i = 0; i < size; i++)
         {
-            z9lZ o = list.get(i);
+            OZCBaseComponent o = list.get(i);
             if (o.XQYq() == true)
             {
                 int savetype = o.XrYq();
@@ -197,14 +197,14 @@ internal partial class zOrZ
 
         for (int i = 0; i < size; i++)
         {
-            z9lZ o = list.get(i);
+            OZCBaseComponent o = list.get(i);
             if (o.XQYq() == true)
             {
                 // Objects rejected by chk_Type are dropped here and never reach the writers below.
                 if (chk_Type(o, xzJcQ) == true)
                 {
-                    if (o is zSmZ)
-                        mark = (zSmZ)o;
+                    if (o is LabelComponent)
+                        mark = (LabelComponent)o;
                     else
                     {
                         list2.add(o);
@@ -221,7 +221,7 @@ internal partial class zOrZ
                         {
                             z2lZ ob3 = new z2lZ(ob2);
 
-                            setTableInit(tableObjectMarkMap, list2, page, ob3, (zSmZ) o);
+                            setTableInit(tableObjectMarkMap, list2, page, ob3, (LabelComponent) o);
                         }
                         else
                         {
@@ -255,14 +255,14 @@ internal partial class zOrZ
             // The shared counter increases once per written object. At the start of each page it
             // tells whether anything has been written yet.
             xoJcQ.xZJcQ++;
-            z9lZ o = list2.get(i);
+            OZCBaseComponent o = list2.get(i);
             type = o.getType();
             int dtype = z6mZ.getDynamicTypeIC(type);
 
             if (dtype == 7)
-                mark = (zSmZ)o;
+                mark = (LabelComponent)o;
             else if (dtype == 8)
-                mark = (zSmZ)o;
+                mark = (LabelComponent)o;
             else
                 mark = null;
 
@@ -290,8 +290,8 @@ internal partial class zOrZ
             // Only page-number marks inside a header or footer pass flag=true to makeLabel.
             if (xPJcQ == true && mark != null && mark.X6bbq() == 3)
             {
-                if (zYuZ.equals(mark.XXbbq(), "Page_Number") == true ||
-                    zYuZ.equals(mark.XXbbq(), "Page_Of_Total") == true)
+                if (JavaStringMethods.equals(mark.XXbbq(), "Page_Number") == true ||
+                    JavaStringMethods.equals(mark.XXbbq(), "Page_Of_Total") == true)
                     flag = true;
             }
 
@@ -403,7 +403,7 @@ internal partial class zOrZ
 
             if (dtype == 7)
             {
-                int mtype = ((zSmZ)mark).Xtcbq();
+                int mtype = ((LabelComponent)mark).Xtcbq();
 
                 if (1 == mtype)
                 {
@@ -442,7 +442,7 @@ internal partial class zOrZ
                         || 87 == type
                         || 88 == type)
                 {
-                    int rmtype = ((zSmZ)mark).Xtcbq();
+                    int rmtype = ((LabelComponent)mark).Xtcbq();
 
                     if (1 == rmtype)
                     {
@@ -466,7 +466,7 @@ internal partial class zOrZ
                 }
                 else if (type == 52 || type == 53 || type == 59 || type == 60)
                 {
-                    int rmtype = ((zSmZ)mark).Xtcbq();
+                    int rmtype = ((LabelComponent)mark).Xtcbq();
 
                     if (1 == rmtype)
                     {
@@ -530,7 +530,7 @@ internal partial class zOrZ
                 else if ((type == 24) || (type == 84))
                 {
                     z8lZ o2 = (z8lZ)list2.get(i);
-                    makeCircle((z9lZ)o2);
+                    makeCircle((OZCBaseComponent)o2);
                 }
                 else if (type == 56)
                 {
@@ -573,7 +573,7 @@ internal partial class zOrZ
                 }
             }
 
-            z9lZ nextObject = null;
+            OZCBaseComponent nextObject = null;
             if (i < size - 1)
                 nextObject = list2.get(i + 1);
 
@@ -586,7 +586,7 @@ internal partial class zOrZ
                     // footer before any section default was captured.
                     if (i == size - 1 || (nextObject != null && (
                         (nextObject.XrYq() != 1 && nextObject.XrYq() != 9)
-                        || (zYuZ.length(strmSectionDefault.XJnq()) == 0 && o.XrYq() == 1 && nextObject.XrYq() == 9))))
+                        || (JavaStringMethods.length(strmSectionDefault.XJnq()) == 0 && o.XrYq() == 1 && nextObject.XrYq() == 9))))
                     {
                         xqJcQ.write("</TEXT></P>\n");
                         if (savetype == 1)

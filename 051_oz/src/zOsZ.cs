@@ -4,25 +4,25 @@
 /// </summary>
 class zOsZ
 {
-    public static readonly byte[] xNUcQ = zYuZ.getBytes("<<");
-    public static readonly byte[] xOUcQ = zYuZ.getBytes(">>");
+    public static readonly byte[] xNUcQ = JavaStringMethods.getBytes("<<");
+    public static readonly byte[] xOUcQ = JavaStringMethods.getBytes(">>");
 
     public static readonly byte[] xPUcQ = { 32 };
     public static readonly byte[] xQUcQ = { 37 };
     public static readonly byte[] xRUcQ = { (byte)0xf6, (byte)0xe4, (byte)0xfc, (byte)0xdf };
-    public static readonly byte[] xDQ = zYuZ.getBytes("%%EOF");
-    public static readonly byte[] xSUcQ = zYuZ.getBytes("R");
-    public static readonly byte[] xgUcQ = zYuZ.getBytes("xref");
-    public static readonly byte[] xTUcQ = zYuZ.getBytes("f");
-    public static readonly byte[] xUUcQ = zYuZ.getBytes("n");
-    public static readonly byte[] xVUcQ = zYuZ.getBytes("trailer");
-    public static readonly byte[] xWUcQ = zYuZ.getBytes("startxref");
-    public static readonly byte[] xIRcQ = zYuZ.getBytes("obj");
-    public static readonly byte[] xvUcQ = zYuZ.getBytes("endobj");
-    public static readonly byte[] xXUcQ = zYuZ.getBytes("[");
-    public static readonly byte[] xYUcQ = zYuZ.getBytes("]");
-    public static readonly byte[] xZUcQ = zYuZ.getBytes("stream");
-    public static readonly byte[] xuUcQ = zYuZ.getBytes("endstream");
+    public static readonly byte[] xDQ = JavaStringMethods.getBytes("%%EOF");
+    public static readonly byte[] xSUcQ = JavaStringMethods.getBytes("R");
+    public static readonly byte[] xgUcQ = JavaStringMethods.getBytes("xref");
+    public static readonly byte[] xTUcQ = JavaStringMethods.getBytes("f");
+    public static readonly byte[] xUUcQ = JavaStringMethods.getBytes("n");
+    public static readonly byte[] xVUcQ = JavaStringMethods.getBytes("trailer");
+    public static readonly byte[] xWUcQ = JavaStringMethods.getBytes("startxref");
+    public static readonly byte[] xIRcQ = JavaStringMethods.getBytes("obj");
+    public static readonly byte[] xvUcQ = JavaStringMethods.getBytes("endobj");
+    public static readonly byte[] xXUcQ = JavaStringMethods.getBytes("[");
+    public static readonly byte[] xYUcQ = JavaStringMethods.getBytes("]");
+    public static readonly byte[] xZUcQ = JavaStringMethods.getBytes("stream");
+    public static readonly byte[] xuUcQ = JavaStringMethods.getBytes("endstream");
 
     private zLsZ m_output;
     private int m_nNumber;
@@ -130,9 +130,9 @@ class zOsZ
         // The offset is taken before "n g obj" is written, so the xref entry points at the start
         // of the header.
         addXRefEntry(m_currentKey.XgTbq(), XgUbq().XWTbq());
-        XgUbq().write(zYuZ.getBytes(m_currentKey.XgTbq().ToString()));
+        XgUbq().write(JavaStringMethods.getBytes(m_currentKey.XgTbq().ToString()));
         XgUbq().write(zOsZ.xPUcQ);
-        XgUbq().write(zYuZ.getBytes(m_currentKey.XfTbq().ToString()));
+        XgUbq().write(JavaStringMethods.getBytes(m_currentKey.XfTbq().ToString()));
         XgUbq().write(zOsZ.xPUcQ);
         XgUbq().write(zOsZ.xIRcQ);
         XgUbq().X1Tbq();
@@ -323,9 +323,9 @@ class zOsZ
     public void writeReference(zysZ obj)
     {
         zJsZ key = getObjectKey(obj);
-        XgUbq().write(zYuZ.getBytes(key.XgTbq().ToString()));
+        XgUbq().write(JavaStringMethods.getBytes(key.XgTbq().ToString()));
         XgUbq().write(zOsZ.xPUcQ);
-        XgUbq().write(zYuZ.getBytes(key.XfTbq().ToString()));
+        XgUbq().write(JavaStringMethods.getBytes(key.XfTbq().ToString()));
         XgUbq().write(zOsZ.xPUcQ);
 
         // Output is "num gen R", using the same key that doWriteObject will use for the object.

@@ -48,7 +48,7 @@ internal class zPfZ : zMfZ
     {
         xtJQ = "";
         symbols = "";
-        if (zYuZ.length(str) == 0)
+        if (JavaStringMethods.length(str) == 0)
         {
             return;
         }

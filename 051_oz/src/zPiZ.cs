@@ -76,7 +76,7 @@ internal class zPiZ : zWiZ {
         // differ.
         if (size() <= 0)
             return 0;
-        z9lZ tempInfo = getElementAt(0).X4Bq();
+        OZCBaseComponent tempInfo = getElementAt(0).X4Bq();
         int dynamicType = z6mZ.getDynamicTypeIC(tempInfo.getType());
         // Starts at 1 because element 0 supplies the reference type; the first mismatch returns 0
         // at once.
@@ -93,7 +93,7 @@ internal class zPiZ : zWiZ {
         UpdateSingleImageState();
     }
 
-    public override void removeElement_NoDelete(z9lZ comp) {
+    public override void removeElement_NoDelete(OZCBaseComponent comp) {
         base.removeElement_NoDelete(comp);
         UpdateSingleImageState();
     }

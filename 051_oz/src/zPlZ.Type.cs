@@ -38,6 +38,6 @@ internal interface zPlZ : zikZ
     zikZ contains(double x, double y);
     void paintData(zzhZ pDC);
     zPlZ copyLabel();
-    zPlZ copyLabel(zbmZ p, z5lZ prop);
+    zPlZ copyLabel(OZContainer p, z5lZ prop);
     void writeMe(common.io.CJDataOutputStream os, int version);
 }

@@ -352,7 +352,7 @@ internal class zPpZ : IDisposable
 			byte[] s = zyuZ.StringToWString(S);
 			// This is the byte length of the UTF-16 form, two bytes for every character. It must
 			// match the length that HashFind compares against.
-			int len = zYuZ.length(S) * 2;
+			int len = JavaStringMethods.length(S) * 2;
 			Hash = z3pZ.GetHashCode(s, len);
 			index = HashFind(Hash, s, len);
 		}
@@ -365,7 +365,7 @@ internal class zPpZ : IDisposable
 			s.xZ9bQ = 1;
 			// The stored length is a count of characters, and the text is kept as its UTF-16
 			// bytes.
-			s.xmbcQ = zYuZ.length(S);
+			s.xmbcQ = JavaStringMethods.length(S);
 			s.xPGQ = zyuZ.StringToWString(S);
 			index = x3kcQ.size();
 			x3kcQ.add(s);

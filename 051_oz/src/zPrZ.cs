@@ -46,11 +46,11 @@ internal class zPrZ
         if (!firstPage)
             writer.XYObq();
 
-        OZList<z9lZ> list = page.X5Zq();
+        OZList<OZCBaseComponent> list = page.X5Zq();
         int size = list.size();
         for (int i = 0; i < size; i++)
         {
-            z9lZ o = list.get(i);
+            OZCBaseComponent o = list.get(i);
             // Components left out of this export, or rejected by the options, are not written.
             if (!o.XQYq() || !zOrZ.chk_Type(o, opt))
                 continue;
@@ -60,13 +60,13 @@ internal class zPrZ
         writer.XTNbq();
     }
 
-    private void writeComponent(zzhZ pDC, z9lZ o)
+    private void writeComponent(zzhZ pDC, OZCBaseComponent o)
     {
         int type = o.getType();
         int dtype = z6mZ.getDynamicTypeIC(type);
         if (dtype == 7 || dtype == 8)
         {
-            zSmZ label = (zSmZ)o;
+            LabelComponent label = (LabelComponent)o;
             // Text (1) and rich text (8) labels keep their text; anything else is drawn.
             int kind = label.Xtcbq();
             if (kind == 1 || kind == 8)
@@ -90,7 +90,7 @@ internal class zPrZ
         else if (type == 56)
         {
             // A table is written cell by cell, each cell placed where it stands on the page.
-            OZList<z9lZ> cells = ((zkmZ)o).X5Zq();
+            OZList<OZCBaseComponent> cells = ((zkmZ)o).X5Zq();
             for (int i = 0; i < cells.size(); i++)
                 writeComponent(pDC, cells.get(i));
         }
@@ -100,7 +100,7 @@ internal class zPrZ
         }
     }
 
-    private void writeLabel(zzhZ pDC, zSmZ label)
+    private void writeLabel(zzhZ pDC, LabelComponent label)
     {
         string text = "";
         try
@@ -199,7 +199,7 @@ internal class zPrZ
     /// Draws the component as a JPEG at the export's image dpi and places it as a picture; a
     /// component that cannot be drawn is left out.
     /// </summary>
-    private void writePicture(z9lZ comp)
+    private void writePicture(OZCBaseComponent comp)
     {
         byte[] image;
         try
@@ -225,7 +225,7 @@ internal class zPrZ
         writer.XVNbq();
     }
 
-    private int charShape(zSmZ label)
+    private int charShape(LabelComponent label)
     {
         string faceName = label.getOZFont().getName();
         if (label.xmjbQ.xQWbQ != null)

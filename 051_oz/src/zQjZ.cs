@@ -1036,7 +1036,7 @@ internal class zQjZ : zujZ
   {
     if (colCnt > 1)
       return true;
-    return colCnt == 1 && zYuZ.length(this.xNmbQ.getColumnName(0)) > 0;
+    return colCnt == 1 && JavaStringMethods.length(this.xNmbQ.getColumnName(0)) > 0;
   }
 
   /// <summary>

@@ -6,7 +6,7 @@ using System;
 /// </summary>
 class zQmZ
 {
-    static readonly zSmZ defaultShape = null;
+    static readonly LabelComponent defaultShape = null;
 
     private int index;
     private zQmZ parent;
@@ -287,7 +287,7 @@ class zQmZ
     public static double getNPWidth(zQmZ n, double cur, ref int nIncCellSize)
     {
         zQmZ parentNode = n.XDYq();
-        if(parentNode.X7abq() == false && parentNode.XQabq() == 1 && zYuZ.equals(parentNode.XSabq() , n.XSabq())){
+        if(parentNode.X7abq() == false && parentNode.XQabq() == 1 && JavaStringMethods.equals(parentNode.XSabq() , n.XSabq())){
             if (parentNode.X4abq() == false)
             {
                 cur += parentNode.getWidth();
@@ -300,7 +300,7 @@ class zQmZ
     public static double getNPHeight(zQmZ n, double cur, ref int nIncCellSize)
     {
         zQmZ parentNode = n.XDYq();
-        if (parentNode.X7abq() == false && parentNode.XQabq() == 1 && zYuZ.equals(parentNode.XSabq(), n.XSabq()))
+        if (parentNode.X7abq() == false && parentNode.XQabq() == 1 && JavaStringMethods.equals(parentNode.XSabq(), n.XSabq()))
         {
             if (parentNode.X4abq() == false)
             {
@@ -331,7 +331,7 @@ class zQmZ
         }
         return false;
     }
-    public bool rowDrawParent(zImZ limit, double position, OZList<z9lZ> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum)
+    public bool rowDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum)
     {
         return this.rowDrawParent(limit, position, rowTitle, largeBundle, mergeCell, nValPivotNum, 0);
     }
@@ -339,9 +339,9 @@ class zQmZ
     /// Pushes copies of the ancestor labels that end at this row onto rowTitle. Returns true when a
     /// page break is required before continuing.
     /// </summary>
-    public bool rowDrawParent(zImZ limit, double position, OZList<z9lZ> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
+    public bool rowDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
     {
-        z9lZ title;
+        OZCBaseComponent title;
         bool flag = false;
         zQmZ parentNode = XDYq();
         if (parentNode.X7abq())
@@ -362,7 +362,7 @@ class zQmZ
         {
             // Merged cell: a single child with the same key is drawn as part of its parent, so
             // only the parent's row is emitted, and only when it is the last child.
-            if (mergeCell && parentNode.XQabq() == 1 && zYuZ.equals(parentNode.XSabq(), XSabq()) && !X4abq())
+            if (mergeCell && parentNode.XQabq() == 1 && JavaStringMethods.equals(parentNode.XSabq(), XSabq()) && !X4abq())
             {
                 if (parentNode.X5abq() && !parentNode.XDYq().X7abq())
                 {
@@ -382,7 +382,7 @@ class zQmZ
             // The row start is shifted by fixed top-level rows times value pivots. Example: 2
             // fixed rows with 3 pivots adds 6.
             z2lZ cellIndex = parentNode.XTabq().XVbbq();
-            ((zSmZ)title).SetCellIndex(0, parentNode.X1abq(), cellIndex.xKubQ + nFixedTopLevelRowCount * nValPivotNum, 1, cellIndex.xMubQ);
+            ((LabelComponent)title).SetCellIndex(0, parentNode.X1abq(), cellIndex.xKubQ + nFixedTopLevelRowCount * nValPivotNum, 1, cellIndex.xMubQ);
             if (mergeCell)
             {
                 int n = 0;
@@ -391,8 +391,8 @@ class zQmZ
                 {
                     title.setLeft(title.getLeft() - n1 + parentNode.getWidth());
                     title.setWidth(n1);
-                    ((zSmZ)title).XVbbq().xJubQ = ((zSmZ)title).XVbbq().xJubQ - (int)n;
-                    ((zSmZ)title).XVbbq().xLubQ = ((zSmZ)title).XVbbq().xLubQ + (int)n;
+                    ((LabelComponent)title).XVbbq().xJubQ = ((LabelComponent)title).XVbbq().xJubQ - (int)n;
+                    ((LabelComponent)title).XVbbq().xLubQ = ((LabelComponent)title).XVbbq().xLubQ + (int)n;
                 }
                 double n2 = 0;
                 double n3 = 0;
@@ -406,7 +406,7 @@ class zQmZ
                 }
                 // Skips a duplicate when the previous title has the same caption and is wider and
                 // to the left; a narrower or shifted one is still pushed.
-                if (zYuZ.equals(s, parentNode.XSabq()))
+                if (JavaStringMethods.equals(s, parentNode.XSabq()))
                 {
                     if (n2 <= title.getWidth() || n3 > title.getLeft())
                     {
@@ -435,7 +435,7 @@ class zQmZ
         }
         return flag;
     }
-    public void rowDrawAllParent(zImZ limit, double position, OZList<z9lZ> rowTitle, bool mergeCell, int nValPivotNum)
+    public void rowDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> rowTitle, bool mergeCell, int nValPivotNum)
     {
         rowDrawAllParent(limit, position, rowTitle, mergeCell, nValPivotNum, 0);
     }
@@ -443,9 +443,9 @@ class zQmZ
     /// Unlike rowDrawParent, this emits every visible ancestor up to the root, with no page-break
     /// or last-child checks.
     /// </summary>
-    public void rowDrawAllParent(zImZ limit, double position, OZList<z9lZ> rowTitle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
+    public void rowDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> rowTitle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
     {
-        z9lZ title;
+        OZCBaseComponent title;
         zQmZ parentNode = XDYq();
         if (parentNode.X7abq())
         {
@@ -453,7 +453,7 @@ class zQmZ
         }
         if (!parentNode.X4abq())
         {
-            if (mergeCell && parentNode.XQabq() == 1 && zYuZ.equals(parentNode.XSabq() , XSabq()) && !X4abq())
+            if (mergeCell && parentNode.XQabq() == 1 && JavaStringMethods.equals(parentNode.XSabq() , XSabq()) && !X4abq())
             {
                 // This merge recursion drops nFixedTopLevelRowCount, so the offset becomes 0.
                 parentNode.rowDrawAllParent(limit, position, rowTitle, mergeCell, nValPivotNum);
@@ -466,7 +466,7 @@ class zQmZ
                 ((zdnZ)title).setCaption2(parentNode.XSabq());
             }
             z2lZ cellIndex = parentNode.XTabq().XVbbq();
-            ((zSmZ)title).SetCellIndex(0, parentNode.X1abq(), cellIndex.xKubQ + nFixedTopLevelRowCount * nValPivotNum, 1, cellIndex.xMubQ);
+            ((LabelComponent)title).SetCellIndex(0, parentNode.X1abq(), cellIndex.xKubQ + nFixedTopLevelRowCount * nValPivotNum, 1, cellIndex.xMubQ);
             if (mergeCell)
             {
                 int n = 0;
@@ -475,8 +475,8 @@ class zQmZ
                 {
                     title.setLeft(title.getLeft() - n1 + parentNode.getWidth());
                     title.setWidth(n1);
-                    ((zSmZ)title).XVbbq().xJubQ = ((zSmZ)title).XVbbq().xJubQ - (int)n;
-                    ((zSmZ)title).XVbbq().xLubQ = ((zSmZ)title).XVbbq().xLubQ + (int)n;
+                    ((LabelComponent)title).XVbbq().xJubQ = ((LabelComponent)title).XVbbq().xJubQ - (int)n;
+                    ((LabelComponent)title).XVbbq().xLubQ = ((LabelComponent)title).XVbbq().xLubQ + (int)n;
                 }
                 double n2 = 0;
                 double n3 = 0;
@@ -488,7 +488,7 @@ class zQmZ
                     n2 = ((zdnZ)rowTitle.get(_i - 1)).getWidth();
                     n3 = ((zdnZ)rowTitle.get(_i - 1)).getLeft();
                 }
-                if (zYuZ.equals(s, parentNode.XSabq()))
+                if (JavaStringMethods.equals(s, parentNode.XSabq()))
                 {
                     if (n2 <= title.getWidth() || n3 > title.getLeft())
                     {
@@ -507,11 +507,11 @@ class zQmZ
         }
         parentNode.rowDrawAllParent(limit, position, rowTitle, mergeCell, nValPivotNum, nFixedTopLevelRowCount);
     }
-    public bool colDrawParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool largeBundle, bool mergeCell)
+    public bool colDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool largeBundle, bool mergeCell)
     {
         return this.colDrawParent(limit, position, colTitle, largeBundle, mergeCell, 0, 0);
     }
-    public bool colDrawParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool largeBundle, bool mergeCell, int nPivotNum)
+    public bool colDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool largeBundle, bool mergeCell, int nPivotNum)
     {
         return this.colDrawParent(limit, position, colTitle, largeBundle, mergeCell, nPivotNum, 0);
     }
@@ -519,9 +519,9 @@ class zQmZ
     /// Column counterpart of rowDrawParent: the title sits left of position, and heights are merged
     /// instead of widths.
     /// </summary>
-    public bool colDrawParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool largeBundle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
+    public bool colDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool largeBundle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
     {
-        z9lZ title;
+        OZCBaseComponent title;
         bool flag = false;
         zQmZ parentNode = XDYq();
         if (parentNode.X7abq())
@@ -539,7 +539,7 @@ class zQmZ
         }
         if (!parentNode.X4abq())
         {
-            if (mergeCell && parentNode.XQabq() == 1 && zYuZ.equals(parentNode.XSabq(), XSabq()) && !X4abq())
+            if (mergeCell && parentNode.XQabq() == 1 && JavaStringMethods.equals(parentNode.XSabq(), XSabq()) && !X4abq())
             {
                 if (parentNode.X5abq() && !parentNode.XDYq().X7abq())
                 {
@@ -555,7 +555,7 @@ class zQmZ
                 ((zdnZ)title).setCaption2(parentNode.XSabq());
             }
             z2lZ cellIndex = parentNode.XTabq().XVbbq();
-            ((zSmZ)title).SetCellIndex(0, cellIndex.xJubQ + nFixedTopLevelColumnCount * nPivotNum, parentNode.X1abq(), cellIndex.xLubQ, 1);
+            ((LabelComponent)title).SetCellIndex(0, cellIndex.xJubQ + nFixedTopLevelColumnCount * nPivotNum, parentNode.X1abq(), cellIndex.xLubQ, 1);
             if (mergeCell)
             {
                 int n = 0;
@@ -564,8 +564,8 @@ class zQmZ
                 {
                     title.setTop(title.getTop() - n1 + parentNode.getHeight());
                     title.setHeight(n1);
-                    ((zSmZ)title).XVbbq().xKubQ = ((zSmZ)title).XVbbq().xKubQ - ((int)n);
-                    ((zSmZ)title).XVbbq().xMubQ += ((int)n);
+                    ((LabelComponent)title).XVbbq().xKubQ = ((LabelComponent)title).XVbbq().xKubQ - ((int)n);
+                    ((LabelComponent)title).XVbbq().xMubQ += ((int)n);
                 }
                 double n2 = 0;
                 double n3 = 0;
@@ -577,7 +577,7 @@ class zQmZ
                     n2 = ((zdnZ)colTitle.get(_i - 1)).getHeight();
                     n3 = ((zdnZ)colTitle.get(_i - 1)).getTop();
                 }
-                if (zYuZ.equals(s , parentNode.XSabq()))
+                if (JavaStringMethods.equals(s , parentNode.XSabq()))
                 {
                     // Strict less-than here, whereas the row version uses <=, so an equal-height
                     // duplicate is not pushed.
@@ -606,17 +606,17 @@ class zQmZ
         }
         return flag;
     }
-    public void colDrawAllParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool mergeCell)
+    public void colDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell)
     {
         colDrawAllParent(limit, position, colTitle, mergeCell, 0, 0);
     }
-    public void colDrawAllParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool mergeCell, int nPivotNum)
+    public void colDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell, int nPivotNum)
     {
         colDrawAllParent(limit, position, colTitle, mergeCell, nPivotNum, 0);
     }
-    public void colDrawAllParent(zImZ limit, double position, OZList<z9lZ> colTitle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
+    public void colDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
     {
-        z9lZ title;
+        OZCBaseComponent title;
         zQmZ parentNode = XDYq();
         if (parentNode.X7abq())
         {
@@ -624,7 +624,7 @@ class zQmZ
         }
         if (!parentNode.X4abq())
         {
-            if (mergeCell && parentNode.XQabq() == 1 && zYuZ.equals(parentNode.XSabq() , XSabq()) && !X4abq())
+            if (mergeCell && parentNode.XQabq() == 1 && JavaStringMethods.equals(parentNode.XSabq() , XSabq()) && !X4abq())
             {
                 // This recursion drops nPivotNum and the fixed column count.
                 parentNode.colDrawAllParent(limit, position, colTitle, mergeCell);
@@ -637,7 +637,7 @@ class zQmZ
                 ((zdnZ)title).setCaption2(parentNode.XSabq());
             }
             z2lZ cellIndex = parentNode.XTabq().XVbbq();
-            ((zSmZ)title).SetCellIndex(0, cellIndex.xJubQ + nFixedTopLevelColumnCount * nPivotNum, parentNode.X1abq(), cellIndex.xLubQ, 1);
+            ((LabelComponent)title).SetCellIndex(0, cellIndex.xJubQ + nFixedTopLevelColumnCount * nPivotNum, parentNode.X1abq(), cellIndex.xLubQ, 1);
             if (mergeCell)
             {
                 int n = 0;
@@ -646,8 +646,8 @@ class zQmZ
                 {
                     title.setTop(title.getTop() - n1 + parentNode.getHeight());
                     title.setHeight(n1);
-                    ((zSmZ)title).XVbbq().xKubQ = ((zSmZ)title).XVbbq().xKubQ - n;
-                    ((zSmZ)title).XVbbq().xMubQ += n;
+                    ((LabelComponent)title).XVbbq().xKubQ = ((LabelComponent)title).XVbbq().xKubQ - n;
+                    ((LabelComponent)title).XVbbq().xMubQ += n;
                 }
                 double n2 = 0;
                 double n3 = 0;
@@ -659,7 +659,7 @@ class zQmZ
                     n2 = ((zdnZ)colTitle.get(_i - 1)).getHeight();
                     n3 = ((zdnZ)colTitle.get(_i - 1)).getTop();
                 }
-                if (zYuZ.equals(s , parentNode.XSabq()))
+                if (JavaStringMethods.equals(s , parentNode.XSabq()))
                 {
                     if (n2 < title.getHeight() || n3 > title.getTop())
                     {
@@ -692,8 +692,8 @@ class zQmZ
             label.setDataRowIndex(datasetRow);
             if(XUabq()==1){
                 label.setCaption_internal(XSabq());
-                if(zYuZ.length(label.getCaption()) > 0){
-                    if(zYuZ.equals(XSabq() , "dummy")==false){
+                if(JavaStringMethods.length(label.getCaption()) > 0){
+                    if(JavaStringMethods.equals(XSabq() , "dummy")==false){
                         label.Xvbbq();
                         if(label.Xoebq()){
                             label.setCaption_internal( zyuZ.Replace(label.getCaption() , "\r\n", "\n"));

@@ -10,10 +10,10 @@ internal class zRiZ
     /// </summary>
     public const int HandleSize = 8;
 
-    private z9lZ m_comp;
+    private OZCBaseComponent m_comp;
     private int m_nHandle;
 
-    public zRiZ(z9lZ comp, int side)
+    public zRiZ(OZCBaseComponent comp, int side)
     {
         m_comp = comp;
         m_nHandle = side;

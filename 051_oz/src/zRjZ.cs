@@ -57,14 +57,14 @@ internal class zRjZ : zQjZ
 		if (xlmbQ.XrSq())
 		{
 			double num;
-			if (zYuZ.length(xNmbQ.getYTitle_L()) > 0)
+			if (JavaStringMethods.length(xNmbQ.getYTitle_L()) > 0)
 			{
 				num = getLabelWidth(4, xNmbQ.getYTitle_L()) + 6.0;
 				// The left Y title is allowed to overhang by half of xVnbQ, so only the rest of
 				// its width adds to the margin.
 				x1nbQ = zyuZ.__max(num - xVnbQ / 2.0, x1nbQ);
 			}
-			if (zYuZ.length(xNmbQ.getYTitle_R()) > 0)
+			if (JavaStringMethods.length(xNmbQ.getYTitle_R()) > 0)
 			{
 				num = getLabelWidth(4, xNmbQ.getYTitle_R()) + 6.0;
 				x1nbQ = zyuZ.__max(num, x1nbQ);
@@ -490,7 +490,7 @@ internal class zRjZ : zQjZ
 				}
 			}
 		}
-		if (xlmbQ.XmSq() && zYuZ.length(xNmbQ.getXTitle2()) > 0)
+		if (xlmbQ.XmSq() && JavaStringMethods.length(xNmbQ.getXTitle2()) > 0)
 		{
 			xZmbQ += getLabelWidth(3, xNmbQ.getXTitle2());
 		}
@@ -511,7 +511,7 @@ internal class zRjZ : zQjZ
 	protected void X3Hq()
 	{
 		xZnbQ = 0.0;
-		if (xlmbQ.XlSq() && zYuZ.length(xNmbQ.getXTitle()) > 0)
+		if (xlmbQ.XlSq() && JavaStringMethods.length(xNmbQ.getXTitle()) > 0)
 		{
 			double num = getLabelHeight(2, xNmbQ.getXTitle());
 			xZnbQ = zyuZ.__max(xZnbQ, num);
@@ -686,7 +686,7 @@ internal class zRjZ : zQjZ
 			zPlZ2 = null;
 			if (!xnnbQ && !xlmbQ.XzRq() && xlmbQ.XLRq())
 			{
-				if (xlmbQ.XsSq() && zYuZ.length(xNmbQ.getYTitle_L2()) > 0)
+				if (xlmbQ.XsSq() && JavaStringMethods.length(xNmbQ.getYTitle_L2()) > 0)
 				{
 					xGmbQ.xFibQ += getLabelHeight(5, xNmbQ.getYTitle_L2());
 				}
@@ -715,7 +715,7 @@ internal class zRjZ : zQjZ
 			}
 		}
 		xRnbQ = xPnbQ;
-		if (xlmbQ.XsSq() && zYuZ.length(xNmbQ.getYTitle_L2()) > 0)
+		if (xlmbQ.XsSq() && JavaStringMethods.length(xNmbQ.getYTitle_L2()) > 0)
 		{
 			xGmbQ.xFibQ += getLabelHeight(5, xNmbQ.getYTitle_L2());
 		}
@@ -883,7 +883,7 @@ internal class zRjZ : zQjZ
 			xQnbQ += x2nbQ;
 			zPlZ2 = null;
 		}
-		if (xlmbQ.XsSq() && zYuZ.length(xNmbQ.getYTitle_R2()) > 0)
+		if (xlmbQ.XsSq() && JavaStringMethods.length(xNmbQ.getYTitle_R2()) > 0)
 		{
 			xZnbQ = zyuZ.__max(xZnbQ, getLabelHeight(5, xNmbQ.getYTitle_R2()));
 		}

@@ -1,6 +1,6 @@
 using System;
 
-class zRmZ : zSmZ
+class zRmZ : LabelComponent
 {
 	private double topMargin;
 	private double bottomMargin;
@@ -8,7 +8,7 @@ class zRmZ : zSmZ
 	private double noteTopMemory;
 	private double noteHeightMemory;
 	private double noteBottomMemory;
-	public zRmZ(zbmZ p)
+	public zRmZ(OZContainer p)
 		: base(p)
 	{
 		// A new note field starts with both margins at 10, UTF-8 and auto size on.
@@ -21,7 +21,7 @@ class zRmZ : zSmZ
 		noteBottomMemory = 0;
 		setAutoSize(true);
 	}
-	public zRmZ(zRmZ comp, zbmZ p)
+	public zRmZ(zRmZ comp, OZContainer p)
 		: base(comp, p)
 	{
 		topMargin = comp.topMargin;
@@ -34,7 +34,7 @@ class zRmZ : zSmZ
 	/// <summary>
 	/// XMbbq runs before the copy so that the clone picks up whatever state it updates.
 	/// </summary>
-	public override z9lZ Clone(zbmZ p)
+	public override OZCBaseComponent Clone(OZContainer p)
 	{
 		XMbbq();
 		zRmZ c = new zRmZ(this, p);
@@ -99,11 +99,11 @@ class zRmZ : zSmZ
 	//属性設定
 	public override bool setAttr(string name, string v)
 	{
-		if (zYuZ.equals(name, "NOTETOPMARGIN"))        // 上位置       
+		if (JavaStringMethods.equals(name, "NOTETOPMARGIN"))        // 上位置       
 			setTopMargion(zyuZ._ttof(v));
-		else if (zYuZ.equals(name, "NOTEBOTTOMMARGIN"))    // 下位置       
+		else if (JavaStringMethods.equals(name, "NOTEBOTTOMMARGIN"))    // 下位置       
 			setBottomMargion(zyuZ._ttof(v));
-		else if (zYuZ.equals(name, "CHARSET"))                // 文字コード
+		else if (JavaStringMethods.equals(name, "CHARSET"))                // 文字コード
 			setCharset(v);
 		else
 			return base.setAttr(name, v);
@@ -112,11 +112,11 @@ class zRmZ : zSmZ
 	//属性取得
 	public override object getAttr(string name)
 	{
-		if (zYuZ.equals(name, "NOTETOPMARGIN"))        // 上位置
+		if (JavaStringMethods.equals(name, "NOTETOPMARGIN"))        // 上位置
 			return new zvxZ(Xnbbq());
-		else if (zYuZ.equals(name, "NOTEBOTTOMMARGIN"))    // 下位置
+		else if (JavaStringMethods.equals(name, "NOTEBOTTOMMARGIN"))    // 下位置
 			return new zvxZ(Xibbq());
-		else if (zYuZ.equals(name, "CHARSET"))                // 文字コード
+		else if (JavaStringMethods.equals(name, "CHARSET"))                // 文字コード
 			return Xjbbq();
 		else
 		{
@@ -141,12 +141,12 @@ class zRmZ : zSmZ
 		string s = url;
 		// Strings shorter than 5 characters or containing a newline are treated as literal text
 		// and returned unchanged.
-		if (zYuZ.length(url) < 5) return s;
+		if (JavaStringMethods.length(url) < 5) return s;
 		if (url.IndexOf('\n') >= 0) return s;
 		string head = zyuZ.substr(url, 0, 4).ToLower();
 		// Loading is tried only when the first four characters are file, http or ozp:, or contain
 		// a slash or backslash.
-		if (!zYuZ.equals(head, "file") && !zYuZ.equals(head, "http") && !zYuZ.equals(head, "ozp:")
+		if (!JavaStringMethods.equals(head, "file") && !JavaStringMethods.equals(head, "http") && !JavaStringMethods.equals(head, "ozp:")
 			&& head.IndexOf('/') < 0 && head.IndexOf('\\') < 0)
 			return s;
 		try

@@ -40,13 +40,13 @@ internal class zTfZ : zMfZ
     /// </summary>
     protected override void checkData()
     {
-        if ((options & xlJQ) != 0 && zYuZ.length(xtJQ) > 0)
+        if ((options & xlJQ) != 0 && JavaStringMethods.length(xtJQ) > 0)
         {
             int sum = 0;
-            int n = zYuZ.length(xtJQ);
+            int n = JavaStringMethods.length(xtJQ);
             for (int i = 0; i < n; i++)
             {
-                int d = zYuZ.charAt(xtJQ, i) - '0';
+                int d = JavaStringMethods.charAt(xtJQ, i) - '0';
                 if (kind() == Opc)
                 {
                     int p = d * ((i & 1) == 0 ? 2 : 1);
@@ -59,7 +59,7 @@ internal class zTfZ : zMfZ
             }
             xtJQ += (char)('0' + (10 - sum % 10) % 10);
         }
-        if (interleaved() && (zYuZ.length(xtJQ) & 1) != 0)
+        if (interleaved() && (JavaStringMethods.length(xtJQ) & 1) != 0)
         {
             xtJQ = "0" + xtJQ;
         }
@@ -71,7 +71,7 @@ internal class zTfZ : zMfZ
     /// </summary>
     public override string getFormat()
     {
-        if (zYuZ.length(xtJQ) <= 0)
+        if (JavaStringMethods.length(xtJQ) <= 0)
         {
             return "";
         }
@@ -80,17 +80,17 @@ internal class zTfZ : zMfZ
 
     public override string getPatternAt(int i)
     {
-        int last = zYuZ.length(getFormat()) - 1;
+        int last = JavaStringMethods.length(getFormat()) - 1;
         switch (kind())
         {
             case Standard:
                 if (i == 0) return unpack("411111");
                 if (i == last) return unpack("41111");
-                return unpackWide(Elements[zYuZ.charAt(xuJQ, i)] + "n");
+                return unpackWide(Elements[JavaStringMethods.charAt(xuJQ, i)] + "n");
             case Industrial:
                 if (i == 0) return unpackWide("wnwnnn");
                 if (i == last) return unpackWide("wnnnw");
-                return barsOnly(Elements[zYuZ.charAt(xuJQ, i)]);
+                return barsOnly(Elements[JavaStringMethods.charAt(xuJQ, i)]);
             default:
                 if (i == 0) return unpackWide("nnnn");
                 if (i == last) return unpackWide("wnn");

@@ -57,7 +57,7 @@ internal class zTjZ {
         bottomErrorOffset = 1;
     }
     
-    public OZList<OZList<z9lZ>> makeChartData(zXhZ ozds, int gds) {
+    public OZList<OZList<OZCBaseComponent>> makeChartData(zXhZ ozds, int gds) {
         bubbleMode = chartProperty.XFRq();
         if(!makeChartDataTable(ozds, gds))
             return null;
@@ -248,9 +248,9 @@ internal class zTjZ {
                     // starts over from this row.
                     if(!double.IsNaN(current))
                     {
-                        if(zYuZ.equals(option, "sum"))
+                        if(JavaStringMethods.equals(option, "sum"))
                             current += value;
-                        else if(zYuZ.equals(option, "avg"))
+                        else if(JavaStringMethods.equals(option, "avg"))
                         {
                             // Running sums and counts are kept per key, field name and index. This
                             // way a later average does not depend on earlier rounding of current.
@@ -277,15 +277,15 @@ internal class zTjZ {
                             avgCounts.put(avgKey, count);
                             current = value / count;
                         }
-                        else if(zYuZ.equals(option, "max"))
+                        else if(JavaStringMethods.equals(option, "max"))
                         {
                             if(current < value)
                                 current = value;
                         }
-                        else if(zYuZ.equals(option, "min") && current > value)
+                        else if(JavaStringMethods.equals(option, "min") && current > value)
                             current = value;
                     }
-                    else if(zYuZ.equals(option, "avg"))
+                    else if(JavaStringMethods.equals(option, "avg"))
                     {
                         var avgKey = key.getAllKey() + valueFields.@get(p) + zyuZ.valueOf((object)p);
                         if(!avgSums.containsKey(avgKey))
@@ -333,16 +333,16 @@ internal class zTjZ {
                         if(!double.IsNaN(current))
                         {
                             var option = chartProperty.getValueOption_W_1(p);
-                            if(zYuZ.equals(option, "sum"))
+                            if(JavaStringMethods.equals(option, "sum"))
                                 current += value;
-                            else if(zYuZ.equals(option, "avg"))
+                            else if(JavaStringMethods.equals(option, "avg"))
                                 current = (current * (hitCount - 1) + value) / hitCount;
-                            else if(zYuZ.equals(option, "max"))
+                            else if(JavaStringMethods.equals(option, "max"))
                             {
                                 if(current < value)
                                     current = value;
                             }
-                            else if(zYuZ.equals(option, "min") && current > value)
+                            else if(JavaStringMethods.equals(option, "min") && current > value)
                                 current = value;
                         }
                         else
@@ -407,7 +407,7 @@ internal class zTjZ {
                     {
                         // An empty error field name stores null for that column without reading
                         // the row.
-                        if(zYuZ.length(topErrorFields.@get(p)) == 0)
+                        if(JavaStringMethods.length(topErrorFields.@get(p)) == 0)
                             dataTable.put_String(topErrorOffset + p, null);
                         else
                         {
@@ -428,7 +428,7 @@ internal class zTjZ {
                 {
                     for(var p = 0; p < bottomErrorFields.length(); p++)
                     {
-                        if(zYuZ.length(bottomErrorFields.@get(p)) == 0)
+                        if(JavaStringMethods.length(bottomErrorFields.@get(p)) == 0)
                             dataTable.put_String(bottomErrorOffset + p, null);
                         else
                         {
@@ -456,7 +456,7 @@ internal class zTjZ {
     /// are changed for the walk and must be restored on every return after the change. The early
     /// return below happens before anything is changed.
     /// </summary>
-    private OZList<OZList<z9lZ>> BuildChartData() {
+    private OZList<OZList<OZCBaseComponent>> BuildChartData() {
         savedRemainCut = chartProperty.XSSq();
         savedMaxRows = chartProperty.XNOq();
         if(valueFields.length() == 0)
@@ -511,7 +511,7 @@ internal class zTjZ {
         // Y fields give one chart list per Y group path. Otherwise a single list is returned.
         if(yFields.length() > 0)
         {
-            OZList<OZList<z9lZ>> yShapes;
+            OZList<OZList<OZCBaseComponent>> yShapes;
             if(xFields.GetCount() > 0 && valueFields.length() > 1 && chartProperty.XKSq())
             {
                 if(yTreeBind)
@@ -533,8 +533,8 @@ internal class zTjZ {
             {
                 if(yShapes == null || yShapes.length() < 1 || yShapes.length() == 1 && yShapes.GetAt(0).length() < 1)
                 {
-                    yShapes = new OZList<OZList<z9lZ>>();
-                    OZList<z9lZ> emptyShapes = new OZList<z9lZ>();
+                    yShapes = new OZList<OZList<OZCBaseComponent>>();
+                    OZList<OZCBaseComponent> emptyShapes = new OZList<OZCBaseComponent>();
                     yShapes.push(emptyShapes);
                     emptyShapes.push(CreateEmptyShape());
                 }
@@ -543,8 +543,8 @@ internal class zTjZ {
         }
         if(valueFields.length() > 1)
         {
-            OZList<OZList<z9lZ>> valueShapes = new OZList<OZList<z9lZ>>();
-            OZList<z9lZ> subShapes = new OZList<z9lZ>();
+            OZList<OZList<OZCBaseComponent>> valueShapes = new OZList<OZList<OZCBaseComponent>>();
+            OZList<OZCBaseComponent> subShapes = new OZList<OZCBaseComponent>();
             // The number of series pages is the value count divided by XOOq, rounded up. For 5
             // values and XOOq 2, that gives 3 pages.
             double ratio = (double)valueFields.length() / (double)chartProperty.XOOq();
@@ -563,7 +563,7 @@ internal class zTjZ {
             {
                 if(subShapes == null || subShapes.length() < 1)
                 {
-                    subShapes = new OZList<z9lZ>();
+                    subShapes = new OZList<OZCBaseComponent>();
                     subShapes.push(CreateEmptyShape());
                 }
             }
@@ -578,8 +578,8 @@ internal class zTjZ {
             chartProperty.setMaxRowsNum(savedMaxRows);
             return null;
         }
-        OZList<OZList<z9lZ>> chartShapes = new OZList<OZList<z9lZ>>();
-        OZList<z9lZ> shapes = new OZList<z9lZ>();
+        OZList<OZList<OZCBaseComponent>> chartShapes = new OZList<OZList<OZCBaseComponent>>();
+        OZList<OZCBaseComponent> shapes = new OZList<OZCBaseComponent>();
         OZList<OZList<string>> colNames = new OZList<OZList<string>>();
         OZList<string> emptyRow = new OZList<string>();
         // A single empty name stands for the one series when there are no Y fields.
@@ -598,7 +598,7 @@ internal class zTjZ {
         {
             if(shapes == null || shapes.length() < 1)
             {
-                shapes = new OZList<z9lZ>();
+                shapes = new OZList<OZCBaseComponent>();
                 shapes.push(CreateEmptyShape());
             }
         }
@@ -610,7 +610,7 @@ internal class zTjZ {
     /// Bubble charts never use tree or double binding. Their key has one more level for value field
     /// 1.
     /// </summary>
-    private OZList<OZList<z9lZ>> BuildBubbleChartData() {
+    private OZList<OZList<OZCBaseComponent>> BuildBubbleChartData() {
         if(valueFields.length() < 2)
             return null;
         doubleBind = false;
@@ -620,13 +620,13 @@ internal class zTjZ {
         oz.client.util.OZCSearchKey search = new oz.client.util.OZCSearchKey(yFields.length() + xFields.length() + 1);
         if(yFields.length() > 0)
         {
-            OZList<OZList<z9lZ>> yShapes = yBind(null, search, "^%OZ_VIRTUAL_NULL$#", 0);
+            OZList<OZList<OZCBaseComponent>> yShapes = yBind(null, search, "^%OZ_VIRTUAL_NULL$#", 0);
             currentKey = null;
             search = null;
             return yShapes;
         }
-        OZList<OZList<z9lZ>> chartShapes = new OZList<OZList<z9lZ>>();
-        OZList<z9lZ> shapes = new OZList<z9lZ>();
+        OZList<OZList<OZCBaseComponent>> chartShapes = new OZList<OZList<OZCBaseComponent>>();
+        OZList<OZCBaseComponent> shapes = new OZList<OZCBaseComponent>();
         var rowNames = new OZList<string>();
         shapes = xBind_Bubble(shapes, search, "^%OZ_VIRTUAL_NULL$#", rowNames, 0, 1);
         chartShapes.push(shapes);
@@ -640,14 +640,14 @@ internal class zTjZ {
     /// Walks the Y key levels, fixing currentKey at each level. At the last Y level it splits that
     /// level's keys into pages of XOOq series and builds one X walk per page.
     /// </summary>
-    private OZList<OZList<z9lZ>> yBind(OZList<OZList<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
+    private OZList<OZList<OZCBaseComponent>> yBind(OZList<OZList<OZCBaseComponent>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
         OZList<string> keys;
         if(depth + 1 == yFields.length())
         {
             OZList<string> rowKeys;
             if(depth == 0)
             {
-                chartShapes = new OZList<OZList<z9lZ>>();
+                chartShapes = new OZList<OZList<OZCBaseComponent>>();
                 rowKeys = dataTable.getkeys(depth);
             }
             else
@@ -661,7 +661,7 @@ internal class zTjZ {
             int seriesCount = (int)ratio;
             if(ratio > seriesCount)
                 seriesCount++;
-            OZList<z9lZ> subShapes = new OZList<z9lZ>();
+            OZList<OZCBaseComponent> subShapes = new OZList<OZCBaseComponent>();
             // Unless the setting is on, X keys are looked up without the Y path. A cleared copy is
             // used so the caller's search is left intact.
             if(!chartProperty.XNSq())
@@ -711,7 +711,7 @@ internal class zTjZ {
         {
             search.clear();
             keys = dataTable.getkeys(depth);
-            chartShapes = new OZList<OZList<z9lZ>>();
+            chartShapes = new OZList<OZList<OZCBaseComponent>>();
         }
         else
         {
@@ -735,12 +735,12 @@ internal class zTjZ {
     /// Same walk as yBind, but the last yTreeDepth Y levels are folded into paged trees of at most
     /// XOOq leaves. Each tree becomes one series page.
     /// </summary>
-    private OZList<OZList<z9lZ>> yBindTree(OZList<OZList<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
+    private OZList<OZList<OZCBaseComponent>> yBindTree(OZList<OZList<OZCBaseComponent>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
         OZList<string> keys;
         if(depth + yTreeDepth == yFields.length())
         {
             if(depth == 0)
-                chartShapes = new OZList<OZList<z9lZ>>();
+                chartShapes = new OZList<OZList<OZCBaseComponent>>();
             else
                 search.@add(parent, depth - 1);
             var yTrees = new OZList<oz.client.util.OZChartTreeNode>();
@@ -752,7 +752,7 @@ internal class zTjZ {
             // Removes the Y levels that makeTree set, keeping the levels fixed by the outer walk.
             for(var i = 0; i < yFields.length() - depth; i++)
                 search.@remove(depth + i);
-            OZList<z9lZ> subShapes = new OZList<z9lZ>();
+            OZList<OZCBaseComponent> subShapes = new OZList<OZCBaseComponent>();
             if(!chartProperty.XNSq())
             {
                 search = search.copyMe();
@@ -800,7 +800,7 @@ internal class zTjZ {
         {
             search.clear();
             keys = dataTable.getkeys(depth);
-            chartShapes = new OZList<OZList<z9lZ>>();
+            chartShapes = new OZList<OZList<OZCBaseComponent>>();
         }
         else
         {
@@ -822,14 +822,14 @@ internal class zTjZ {
     /// The walk used when several values are shown per Y key. It makes one chart list per last
     /// level Y key, with the values split into pages of XOOq.
     /// </summary>
-    private OZList<OZList<z9lZ>> V_yBind(OZList<OZList<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
+    private OZList<OZList<OZCBaseComponent>> V_yBind(OZList<OZList<OZCBaseComponent>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
         OZList<string> keys;
         if(depth + 1 == yFields.length())
         {
             OZList<string> rowKeys;
             if(depth == 0)
             {
-                chartShapes = new OZList<OZList<z9lZ>>();
+                chartShapes = new OZList<OZList<OZCBaseComponent>>();
                 rowKeys = dataTable.getkeys(depth);
             }
             else
@@ -848,7 +848,7 @@ internal class zTjZ {
             }
             for(var i = 0; i < rowKeys.length(); i++)
             {
-                OZList<z9lZ> subShapes = new OZList<z9lZ>();
+                OZList<OZCBaseComponent> subShapes = new OZList<OZCBaseComponent>();
                 // Without Y filtering the search is cleared for each key. With it, this key is set
                 // at its level and removed after the X walk.
                 if(!chartProperty.XNSq())
@@ -876,7 +876,7 @@ internal class zTjZ {
         {
             search.clear();
             keys = dataTable.getkeys(depth);
-            chartShapes = new OZList<OZList<z9lZ>>();
+            chartShapes = new OZList<OZList<OZCBaseComponent>>();
         }
         else
         {
@@ -898,12 +898,12 @@ internal class zTjZ {
     /// Tree form of V_yBind. The Y tree includes a level of value labels, so it ends one level
     /// before the last Y field.
     /// </summary>
-    private OZList<OZList<z9lZ>> V2_yBind(OZList<OZList<z9lZ>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
+    private OZList<OZList<OZCBaseComponent>> V2_yBind(OZList<OZList<OZCBaseComponent>> chartShapes, oz.client.util.OZCSearchKey search, string parent, int depth) {
         OZList<string> keys;
         if(depth + yTreeDepth - 1 == yFields.length())
         {
             if(depth == 0)
-                chartShapes = new OZList<OZList<z9lZ>>();
+                chartShapes = new OZList<OZList<OZCBaseComponent>>();
             else
                 search.@add(parent, depth - 1);
             var yTrees = new OZList<oz.client.util.OZChartTreeNode>();
@@ -916,7 +916,7 @@ internal class zTjZ {
             // to remove.
             for(var i = 0; i < yTreeDepth - 1; i++)
                 search.@remove(depth + i);
-            OZList<z9lZ> subShapes = new OZList<z9lZ>();
+            OZList<OZCBaseComponent> subShapes = new OZList<OZCBaseComponent>();
             if(!chartProperty.XNSq())
             {
                 search = search.copyMe();
@@ -962,7 +962,7 @@ internal class zTjZ {
         {
             search.clear();
             keys = dataTable.getkeys(depth);
-            chartShapes = new OZList<OZList<z9lZ>>();
+            chartShapes = new OZList<OZList<OZCBaseComponent>>();
         }
         else
         {
@@ -984,7 +984,7 @@ internal class zTjZ {
     /// Walks the X key levels down to the last one, then emits charts for every value field and
     /// series page. Each X page holds XNOq keys.
     /// </summary>
-    private OZList<z9lZ> xBind(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, int depth, int loop_MaxSeries) {
+    private OZList<OZCBaseComponent> xBind(OZList<OZCBaseComponent> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, int depth, int loop_MaxSeries) {
         OZList<string> keys;
         if(xFields.length() < 1)
         {
@@ -1073,7 +1073,7 @@ internal class zTjZ {
     /// Tree form of xBind. The last xTreeDepth X levels become trees of at most XNOq leaves, and
     /// each tree is one chart page.
     /// </summary>
-    private OZList<z9lZ> xBindTree(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, int depth, int loop_MaxSeries) {
+    private OZList<OZCBaseComponent> xBindTree(OZList<OZCBaseComponent> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, int depth, int loop_MaxSeries) {
         OZList<string> keys;
         if(depth + xTreeDepth == xFields.length())
         {
@@ -1141,7 +1141,7 @@ internal class zTjZ {
     /// Makes one bubble page per series. After each page it removes the last X and Y entries that
     /// makeShape_Bubble set, so the next page starts from the outer path.
     /// </summary>
-    private OZList<z9lZ> xBind_Bubble(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<string> rowsY, int depth, int loop_MaxSeries) {
+    private OZList<OZCBaseComponent> xBind_Bubble(OZList<OZCBaseComponent> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<string> rowsY, int depth, int loop_MaxSeries) {
         for(var series = 0; series < loop_MaxSeries; series++)
         {
             subChartShapes = makeShape_Bubble(subChartShapes, rowsY, search, loop_MaxSeries, series);
@@ -1157,7 +1157,7 @@ internal class zTjZ {
     /// Builds charts whose series are value fields. Each page takes XOOq consecutive fields, and
     /// start is the index of the first one.
     /// </summary>
-    private OZList<z9lZ> V_xBind(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, string rowsY, int depth, int loop_MaxSeries) {
+    private OZList<OZCBaseComponent> V_xBind(OZList<OZCBaseComponent> subChartShapes, oz.client.util.OZCSearchKey search, string parent, string rowsY, int depth, int loop_MaxSeries) {
         OZList<string> keys;
         if(xFields.length() < 1)
         {
@@ -1236,7 +1236,7 @@ internal class zTjZ {
     /// Tree variant for values shown as a Y tree level. When the value level is last, X keys are
     /// limited by the Y names one level above the leaves instead of by the leaf labels.
     /// </summary>
-    private OZList<z9lZ> V2_xBind(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, string rowsY, int depth, int loop_MaxSeries) {
+    private OZList<OZCBaseComponent> V2_xBind(OZList<OZCBaseComponent> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, string rowsY, int depth, int loop_MaxSeries) {
         OZList<string> keys;
         OZList<string> rowKeys = null;
         if(xFields.length() < 1)
@@ -1325,7 +1325,7 @@ internal class zTjZ {
     /// <summary>
     /// Tree form of V_xBind. X trees are built once, and every value page reuses them.
     /// </summary>
-    private OZList<z9lZ> V_xBindTree(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, string rowsY, int depth, int loop_MaxSeries) {
+    private OZList<OZCBaseComponent> V_xBindTree(OZList<OZCBaseComponent> subChartShapes, oz.client.util.OZCSearchKey search, string parent, string rowsY, int depth, int loop_MaxSeries) {
         OZList<string> keys;
         if(depth + xTreeDepth == xFields.length())
         {
@@ -1384,7 +1384,7 @@ internal class zTjZ {
     /// Tree form of V2_xBind. When per-series limiting is on, the X trees are rebuilt for each
     /// series from the names that belong to it.
     /// </summary>
-    private OZList<z9lZ> V2_xBindTree(OZList<z9lZ> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, string rowsY, int depth, int loop_MaxSeries) {
+    private OZList<OZCBaseComponent> V2_xBindTree(OZList<OZCBaseComponent> subChartShapes, oz.client.util.OZCSearchKey search, string parent, OZList<OZList<string>> colNames, OZList<oz.client.util.OZChartTreeNode> yTrees, string rowsY, int depth, int loop_MaxSeries) {
         OZList<string> keys;
         if(depth + xTreeDepth == xFields.length())
         {
@@ -1469,7 +1469,7 @@ internal class zTjZ {
     /// by the extra values when present. Points are grouped by their position among the last level
     /// keys.
     /// </summary>
-    private OZList<z9lZ> makeShape_Bubble(OZList<z9lZ> subChartShapes, OZList<string> rowsY, oz.client.util.OZCSearchKey search, int loop_MaxSeries, int series) {
+    private OZList<OZCBaseComponent> makeShape_Bubble(OZList<OZCBaseComponent> subChartShapes, OZList<string> rowsY, oz.client.util.OZCSearchKey search, int loop_MaxSeries, int series) {
         OZList<OZList<zWuZ>> values = new OZList<OZList<zWuZ>>();
         OZList<string> seriesNames = new OZList<string>();
         OZList<string> groupNames = new OZList<string>();
@@ -1537,7 +1537,7 @@ internal class zTjZ {
                 var groupName = dataTable.get_String(1);
                 for(var g = 0; g < groupNames.length(); g++)
                 {
-                    if(zYuZ.equals(groupNames.GetAt(g), groupName))
+                    if(JavaStringMethods.equals(groupNames.GetAt(g), groupName))
                         found = true;
                 }
                 if(!found)
@@ -1575,17 +1575,17 @@ internal class zTjZ {
         model.setValueCount(hasExtraValues ? valueFields.length() + extraValueFields.length() : valueFields.length(), valueFields.length());
         model.setTitle(chartProperty.getTitle());
         var xTitle = chartProperty.XkQq();
-        if(zYuZ.length(xTitle) == 0)
+        if(JavaStringMethods.length(xTitle) == 0)
             model.setXTitle(valueFields.GetAt(1));
         else
             model.setXTitle(xTitle);
         xTitle = chartProperty.XlQq();
-        if(zYuZ.length(xTitle) == 0)
+        if(JavaStringMethods.length(xTitle) == 0)
             model.setXTitle2(valueFields.GetAt(1));
         else
             model.setXTitle2(xTitle);
         string bottomTitle = chartProperty.XANq();
-        if(zYuZ.length(bottomTitle) == 0)
+        if(JavaStringMethods.length(bottomTitle) == 0)
         {
             if(xFields.length() > 1)
             {
@@ -1596,19 +1596,19 @@ internal class zTjZ {
         else
             model.setBottomTitle(bottomTitle);
         var legendTitle = chartProperty.XGOq();
-        if(zYuZ.length(legendTitle) != 0)
+        if(JavaStringMethods.length(legendTitle) != 0)
             model.setLegendTitle(legendTitle);
         else if(yFields.length() > 1)
             model.setLegendTitle(currentKey.getKey(yFields.length() - 2));
         else if(yFields.length() == 1)
             model.setLegendTitle(yFields.GetAt(yFields.length() - 1));
         var yTitle = chartProperty.XbRq();
-        if(zYuZ.length(yTitle) == 0)
+        if(JavaStringMethods.length(yTitle) == 0)
             model.setYTitle_L(valueFields.GetAt(0));
         else
             model.setYTitle_L(yTitle);
         yTitle = chartProperty.XdRq();
-        if(zYuZ.length(yTitle) == 0)
+        if(JavaStringMethods.length(yTitle) == 0)
             model.setYTitle_L2(valueFields.GetAt(0));
         else
             model.setYTitle_L2(yTitle);
@@ -1620,7 +1620,7 @@ internal class zTjZ {
     /// Emits one chart per page of XNOq X keys for value field vIndex. Series are either the given
     /// Y names or the leaves of yTree.
     /// </summary>
-    private OZList<z9lZ> makeShape(OZList<z9lZ> subChartShapes, OZList<string> rowsY, oz.client.util.OZChartTreeNode yTree, OZList<string> rowsX, int loop_MaxSeries, int loop_MaxRow, int vIndex) {
+    private OZList<OZCBaseComponent> makeShape(OZList<OZCBaseComponent> subChartShapes, OZList<string> rowsY, oz.client.util.OZChartTreeNode yTree, OZList<string> rowsX, int loop_MaxSeries, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             OZList<oz.client.util.OZChartTreeNode> yNodes = null;
@@ -1744,7 +1744,7 @@ internal class zTjZ {
                     var isRight = false;
                     for(var i = 0; i < rightFields.GetCount(); i++)
                     {
-                        if(zYuZ.equals(valueName, rightFields.GetAt(i)))
+                        if(JavaStringMethods.equals(valueName, rightFields.GetAt(i)))
                         {
                             isRight = true;
                             break;
@@ -1771,7 +1771,7 @@ internal class zTjZ {
                     var isRight = false;
                     for(var i = 0; i < rightFields.GetCount(); i++)
                     {
-                        if(zYuZ.equals(valueName, rightFields.GetAt(i)))
+                        if(JavaStringMethods.equals(valueName, rightFields.GetAt(i)))
                         {
                             isRight = true;
                             break;
@@ -1792,7 +1792,7 @@ internal class zTjZ {
             {
                 zPlZ pattern = chartProperty.xTzbQ.@get(6);
                 model.strRowDateTypePattern = pattern.getPattern();
-                if(zYuZ.equals(model.strRowDateTypePattern, "STRING"))
+                if(JavaStringMethods.equals(model.strRowDateTypePattern, "STRING"))
                     model.strRowDateTypePattern = "yyyy-MM-dd";
                 else if(model.strRowDateTypePattern.IndexOf("D_") == 0 || model.strRowDateTypePattern.IndexOf("d_") == 0)
                     model.strRowDateTypePattern = zyuZ.substr(model.strRowDateTypePattern, 2);
@@ -1801,17 +1801,17 @@ internal class zTjZ {
             }
             model.setTitle(chartProperty.getTitle());
             var xTitle = chartProperty.XkQq();
-            if(zYuZ.length(xTitle) == 0 && xFields.length() > 0)
+            if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > 0)
                 model.setXTitle(xFields.GetAt(xFields.length() - 1));
             else
                 model.setXTitle(xTitle);
             xTitle = chartProperty.XlQq();
-            if(zYuZ.length(xTitle) == 0 && xFields.length() > 0)
+            if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > 0)
                 model.setXTitle2(xFields.GetAt(xFields.length() - 1));
             else
                 model.setXTitle2(xTitle);
             string bottomTitle = chartProperty.XANq();
-            if(zYuZ.length(bottomTitle) == 0)
+            if(JavaStringMethods.length(bottomTitle) == 0)
             {
                 if(xFields.length() > 1)
                 {
@@ -1822,7 +1822,7 @@ internal class zTjZ {
             else
                 model.setBottomTitle(bottomTitle);
             var legendTitle = chartProperty.XGOq();
-            if(zYuZ.length(legendTitle) != 0)
+            if(JavaStringMethods.length(legendTitle) != 0)
             {
                 model.setLegendTitle(legendTitle);
                 model.setLegendTitle_Pie(legendTitle);
@@ -1836,7 +1836,7 @@ internal class zTjZ {
                 else if(yFields.length() > 0)
                     model.setLegendTitle(yFields.GetAt(yFields.length() - yTreeDepth));
             }
-            if(zYuZ.length(legendTitle) == 0)
+            if(JavaStringMethods.length(legendTitle) == 0)
             {
                 if(valueFields.length() > 1)
                     model.setLegendTitle_Pie(valueLabels.GetAt(vIndex));
@@ -1844,22 +1844,22 @@ internal class zTjZ {
                     model.setLegendTitle_Pie(xFields.GetAt(xFields.length() - 1));
             }
             var yTitle = chartProperty.XbRq();
-            if(zYuZ.length(yTitle) == 0)
+            if(JavaStringMethods.length(yTitle) == 0)
                 model.setYTitle_L(valueLabels.GetAt(vIndex));
             else
                 model.setYTitle_L(yTitle);
             yTitle = chartProperty.XdRq();
-            if(zYuZ.length(yTitle) == 0)
+            if(JavaStringMethods.length(yTitle) == 0)
                 model.setYTitle_L2(valueLabels.GetAt(vIndex));
             else
                 model.setYTitle_L2(yTitle);
             yTitle = chartProperty.XcRq();
-            if(zYuZ.length(yTitle) == 0)
+            if(JavaStringMethods.length(yTitle) == 0)
                 model.setYTitle_R(valueLabels.GetAt(vIndex));
             else
                 model.setYTitle_R(yTitle);
             yTitle = chartProperty.XeRq();
-            if(zYuZ.length(yTitle) == 0)
+            if(JavaStringMethods.length(yTitle) == 0)
                 model.setYTitle_R2(valueLabels.GetAt(vIndex));
             else
                 model.setYTitle_R2(yTitle);
@@ -1872,7 +1872,7 @@ internal class zTjZ {
     /// Tree form of makeShape. Rows are the leaves of one paged X tree, and the model keeps the X
     /// tree for group labels.
     /// </summary>
-    private OZList<z9lZ> makeShapeTree(OZList<z9lZ> subChartShapes, OZList<string> rowsY, oz.client.util.OZChartTreeNode yTree, OZList<oz.client.util.OZChartTreeNode> rowsX, int loop_MaxSeries, int loop_MaxRow, int vIndex) {
+    private OZList<OZCBaseComponent> makeShapeTree(OZList<OZCBaseComponent> subChartShapes, OZList<string> rowsY, oz.client.util.OZChartTreeNode yTree, OZList<oz.client.util.OZChartTreeNode> rowsX, int loop_MaxSeries, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             OZList<oz.client.util.OZChartTreeNode> yNodes = null;
@@ -1985,7 +1985,7 @@ internal class zTjZ {
                         bool isRight = false;
                         for(var i = 0; i < rightFields.GetCount(); i++)
                         {
-                            if(zYuZ.equals(valueName, rightFields.GetAt(i)))
+                            if(JavaStringMethods.equals(valueName, rightFields.GetAt(i)))
                             {
                                 isRight = true;
                                 break;
@@ -2010,7 +2010,7 @@ internal class zTjZ {
                         bool isRight = false;
                         for(var i = 0; i < rightFields.GetCount(); i++)
                         {
-                            if(zYuZ.equals(valueName, rightFields.GetAt(i)))
+                            if(JavaStringMethods.equals(valueName, rightFields.GetAt(i)))
                             {
                                 isRight = true;
                                 break;
@@ -2030,17 +2030,17 @@ internal class zTjZ {
                 }
                 model.setTitle(chartProperty.getTitle());
                 string xTitle = chartProperty.XkQq();
-                if(zYuZ.length(xTitle) == 0 && xFields.length() > xTreeDepth)
+                if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > xTreeDepth)
                     model.setXTitle(xFields.GetAt(xFields.length() - xTreeDepth - 1));
                 else
                     model.setXTitle(xTitle);
                 xTitle = chartProperty.XlQq();
-                if(zYuZ.length(xTitle) == 0 && xFields.length() > xTreeDepth)
+                if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > xTreeDepth)
                     model.setXTitle2(xFields.GetAt(xFields.length() - xTreeDepth - 1));
                 else
                     model.setXTitle2(xTitle);
                 string bottomTitle = chartProperty.XANq();
-                if(zYuZ.length(bottomTitle) == 0)
+                if(JavaStringMethods.length(bottomTitle) == 0)
                 {
                     if(xFields.length() > xTreeDepth)
                     {
@@ -2052,7 +2052,7 @@ internal class zTjZ {
                 else
                     model.setBottomTitle(bottomTitle);
                 var legendTitle = chartProperty.XGOq();
-                if(zYuZ.length(legendTitle) != 0)
+                if(JavaStringMethods.length(legendTitle) != 0)
                 {
                     model.setLegendTitle(legendTitle);
                     model.setLegendTitle_Pie(legendTitle);
@@ -2066,25 +2066,25 @@ internal class zTjZ {
                     else if(yFields.length() > 0)
                         model.setLegendTitle(yFields.GetAt(yFields.length() - yTreeDepth));
                 }
-                if(zYuZ.length(legendTitle) == 0 && xFields.length() > xTreeDepth)
+                if(JavaStringMethods.length(legendTitle) == 0 && xFields.length() > xTreeDepth)
                     model.setLegendTitle_Pie(xFields.GetAt(xFields.length() - xTreeDepth - 1));
                 var yTitle = chartProperty.XbRq();
-                if(zYuZ.length(yTitle) == 0)
+                if(JavaStringMethods.length(yTitle) == 0)
                     model.setYTitle_L(valueLabels.GetAt(vIndex));
                 else
                     model.setYTitle_L(yTitle);
                 yTitle = chartProperty.XdRq();
-                if(zYuZ.length(yTitle) == 0)
+                if(JavaStringMethods.length(yTitle) == 0)
                     model.setYTitle_L2(valueLabels.GetAt(vIndex));
                 else
                     model.setYTitle_L2(yTitle);
                 yTitle = chartProperty.XcRq();
-                if(zYuZ.length(yTitle) == 0)
+                if(JavaStringMethods.length(yTitle) == 0)
                     model.setYTitle_R(valueLabels.GetAt(vIndex));
                 else
                     model.setYTitle_R(yTitle);
                 yTitle = chartProperty.XeRq();
-                if(zYuZ.length(yTitle) == 0)
+                if(JavaStringMethods.length(yTitle) == 0)
                     model.setYTitle_R2(valueLabels.GetAt(vIndex));
                 else
                     model.setYTitle_R2(yTitle);
@@ -2099,7 +2099,7 @@ internal class zTjZ {
     /// starting at vIndex. For a missing key, the captions and error values are still read from the
     /// current table row.
     /// </summary>
-    private OZList<z9lZ> V_makeShape(OZList<z9lZ> subChartShapes, string rowsY, OZList<string> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
+    private OZList<OZCBaseComponent> V_makeShape(OZList<OZCBaseComponent> subChartShapes, string rowsY, OZList<string> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             OZList<zWuZ> values = new OZList<zWuZ>();
@@ -2191,7 +2191,7 @@ internal class zTjZ {
             {
                 zPlZ pattern = chartProperty.xTzbQ.@get(6);
                 model.strRowDateTypePattern = pattern.getPattern();
-                if(zYuZ.equals(model.strRowDateTypePattern, "STRING"))
+                if(JavaStringMethods.equals(model.strRowDateTypePattern, "STRING"))
                     model.strRowDateTypePattern = "yyyy-MM-dd";
                 else if(model.strRowDateTypePattern.IndexOf("D_") == 0 || model.strRowDateTypePattern.IndexOf("d_") == 0)
                     model.strRowDateTypePattern = zyuZ.substr(model.strRowDateTypePattern, 2);
@@ -2200,17 +2200,17 @@ internal class zTjZ {
             }
             model.setTitle(chartProperty.getTitle());
             var xTitle = chartProperty.XkQq();
-            if(zYuZ.length(xTitle) == 0 && xFields.length() > 0)
+            if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > 0)
                 model.setXTitle(xFields.GetAt(xFields.length() - 1));
             else
                 model.setXTitle(xTitle);
             xTitle = chartProperty.XlQq();
-            if(zYuZ.length(xTitle) == 0 && xFields.length() > 0)
+            if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > 0)
                 model.setXTitle2(xFields.GetAt(xFields.length() - 1));
             else
                 model.setXTitle2(xTitle);
             string bottomTitle = chartProperty.XANq();
-            if(zYuZ.length(bottomTitle) == 0)
+            if(JavaStringMethods.length(bottomTitle) == 0)
             {
                 if(xFields.length() > 1)
                 {
@@ -2221,12 +2221,12 @@ internal class zTjZ {
             else
                 model.setBottomTitle(bottomTitle);
             var legendTitle = chartProperty.XGOq();
-            if(zYuZ.length(legendTitle) != 0)
+            if(JavaStringMethods.length(legendTitle) != 0)
             {
                 model.setLegendTitle(legendTitle);
                 model.setLegendTitle_Pie(legendTitle);
             }
-            else if(!zYuZ.equals(rowsY, "^%OZ_VIRTUAL_NULL$#"))
+            else if(!JavaStringMethods.equals(rowsY, "^%OZ_VIRTUAL_NULL$#"))
             {
                 model.setLegendTitle(rowsY);
                 model.setLegendTitle_Pie(rowsY);
@@ -2234,22 +2234,22 @@ internal class zTjZ {
             else if(xFields.length() > 0)
                 model.setLegendTitle_Pie(xFields.GetAt(xFields.length() - 1));
             var yTitle = chartProperty.XbRq();
-            if(zYuZ.length(yTitle) == 0 && yFields.length() > 1)
+            if(JavaStringMethods.length(yTitle) == 0 && yFields.length() > 1)
                 model.setYTitle_L(currentKey.getKey(yFields.length() - 2));
             else
                 model.setYTitle_L(yTitle);
             yTitle = chartProperty.XdRq();
-            if(zYuZ.length(yTitle) == 0 && yFields.length() > 1)
+            if(JavaStringMethods.length(yTitle) == 0 && yFields.length() > 1)
                 model.setYTitle_L2(currentKey.getKey(yFields.length() - 2));
             else
                 model.setYTitle_L2(yTitle);
             yTitle = chartProperty.XcRq();
-            if(zYuZ.length(yTitle) == 0 && yFields.length() > 1)
+            if(JavaStringMethods.length(yTitle) == 0 && yFields.length() > 1)
                 model.setYTitle_R(currentKey.getKey(yFields.length() - 2));
             else
                 model.setYTitle_R(yTitle);
             yTitle = chartProperty.XeRq();
-            if(zYuZ.length(yTitle) == 0 && yFields.length() > 1)
+            if(JavaStringMethods.length(yTitle) == 0 && yFields.length() > 1)
                 model.setYTitle_R2(currentKey.getKey(yFields.length() - 2));
             else
                 model.setYTitle_R2(yTitle);
@@ -2261,7 +2261,7 @@ internal class zTjZ {
                 var isRight = false;
                 for(var k = 0; k < rightFields.length(); k++)
                 {
-                    if(zYuZ.equals(valueName, rightFields.GetAt(k)))
+                    if(JavaStringMethods.equals(valueName, rightFields.GetAt(k)))
                     {
                         isRight = true;
                         break;
@@ -2281,7 +2281,7 @@ internal class zTjZ {
     /// Charts for the case with no X fields. The value labels are the rows, and the row position
     /// col is used directly as the value column.
     /// </summary>
-    private OZList<z9lZ> V_makeShape2(OZList<z9lZ> subChartShapes, OZList<string> rowsY, oz.client.util.OZChartTreeNode yTree, OZList<string> rowsV, int loop_MaxRow) {
+    private OZList<OZCBaseComponent> V_makeShape2(OZList<OZCBaseComponent> subChartShapes, OZList<string> rowsY, oz.client.util.OZChartTreeNode yTree, OZList<string> rowsV, int loop_MaxRow) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             OZList<oz.client.util.OZChartTreeNode> yNodes = null;
@@ -2393,7 +2393,7 @@ internal class zTjZ {
             string bottomTitle = chartProperty.XANq();
             model.setBottomTitle(bottomTitle);
             var legendTitle = chartProperty.XGOq();
-            if(zYuZ.length(legendTitle) != 0)
+            if(JavaStringMethods.length(legendTitle) != 0)
             {
                 model.setLegendTitle(legendTitle);
                 model.setLegendTitle_Pie(legendTitle);
@@ -2409,7 +2409,7 @@ internal class zTjZ {
         return subChartShapes;
     }
     
-    private OZList<z9lZ> V_makeShapeTree(OZList<z9lZ> subChartShapes, string rowsY, OZList<oz.client.util.OZChartTreeNode> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
+    private OZList<OZCBaseComponent> V_makeShapeTree(OZList<OZCBaseComponent> subChartShapes, string rowsY, OZList<oz.client.util.OZChartTreeNode> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             oz.client.util.OZChartTreeNode xTree = new oz.client.util.OZChartTreeNode(rowsX.GetAt(row));
@@ -2499,17 +2499,17 @@ internal class zTjZ {
                     model = new oz.client.util.OZChartModel2(values, seriesNames, xTree, captions, topErrors, bottomErrors, xKeys, yKeys, true);
                 model.setTitle(chartProperty.getTitle());
                 string xTitle = chartProperty.XkQq();
-                if(zYuZ.length(xTitle) == 0 && xFields.length() > xTreeDepth)
+                if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > xTreeDepth)
                     model.setXTitle(xFields.GetAt(xFields.length() - xTreeDepth - 1));
                 else
                     model.setXTitle(xTitle);
                 xTitle = chartProperty.XlQq();
-                if(zYuZ.length(xTitle) == 0 && xFields.length() > xTreeDepth)
+                if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > xTreeDepth)
                     model.setXTitle2(xFields.GetAt(xFields.length() - xTreeDepth - 1));
                 else
                     model.setXTitle2(xTitle);
                 string bottomTitle = chartProperty.XANq();
-                if(zYuZ.length(bottomTitle) == 0)
+                if(JavaStringMethods.length(bottomTitle) == 0)
                 {
                     if(xFields.length() > xTreeDepth)
                     {
@@ -2520,12 +2520,12 @@ internal class zTjZ {
                 else
                     model.setBottomTitle(bottomTitle);
                 var legendTitle = chartProperty.XGOq();
-                if(zYuZ.length(legendTitle) != 0)
+                if(JavaStringMethods.length(legendTitle) != 0)
                 {
                     model.setLegendTitle(legendTitle);
                     model.setLegendTitle_Pie(legendTitle);
                 }
-                else if(!zYuZ.equals(rowsY, "^%OZ_VIRTUAL_NULL$#"))
+                else if(!JavaStringMethods.equals(rowsY, "^%OZ_VIRTUAL_NULL$#"))
                 {
                     model.setLegendTitle(rowsY);
                     model.setLegendTitle_Pie(rowsY);
@@ -2654,7 +2654,7 @@ internal class zTjZ {
     /// Charts where one Y tree level lists value labels. For each series leaf, valueIndexes records
     /// which value field its label names, defaulting to field 0, and rightCols records its axis.
     /// </summary>
-    private OZList<z9lZ> V2_makeShape(OZList<z9lZ> subChartShapes, oz.client.util.OZChartTreeNode yTree, string rowsY, OZList<string> rowsX, int loop_MaxRow) {
+    private OZList<OZCBaseComponent> V2_makeShape(OZList<OZCBaseComponent> subChartShapes, oz.client.util.OZChartTreeNode yTree, string rowsY, OZList<string> rowsX, int loop_MaxRow) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             OZList<oz.client.util.OZChartTreeNode> yNodes = null;
@@ -2701,7 +2701,7 @@ internal class zTjZ {
                         string valueName = "";
                         for(var v = 0; v < valueFields.length(); v++)
                         {
-                            if(zYuZ.equals(valueLabels.@get(v), node.getData()))
+                            if(JavaStringMethods.equals(valueLabels.@get(v), node.getData()))
                             {
                                 valueIndexes.@set(i, v);
                                 valueName = valueFields.GetAt(v);
@@ -2711,7 +2711,7 @@ internal class zTjZ {
                         bool isRight = false;
                         for(var k = 0; k < rightFields.length(); k++)
                         {
-                            if(zYuZ.equals(rightFields.@get(k), valueName))
+                            if(JavaStringMethods.equals(rightFields.@get(k), valueName))
                             {
                                 isRight = true;
                                 break;
@@ -2789,7 +2789,7 @@ internal class zTjZ {
             {
                 zPlZ pattern = chartProperty.xTzbQ.@get(6);
                 model.strRowDateTypePattern = pattern.getPattern();
-                if(zYuZ.equals(model.strRowDateTypePattern, "STRING"))
+                if(JavaStringMethods.equals(model.strRowDateTypePattern, "STRING"))
                     model.strRowDateTypePattern = "yyyy-MM-dd";
                 else if(model.strRowDateTypePattern.IndexOf("D_") == 0 || model.strRowDateTypePattern.IndexOf("d_") == 0)
                     model.strRowDateTypePattern = zyuZ.substr(model.strRowDateTypePattern, 2);
@@ -2798,17 +2798,17 @@ internal class zTjZ {
             }
             model.setTitle(chartProperty.getTitle());
             var xTitle = chartProperty.XkQq();
-            if(zYuZ.length(xTitle) == 0 && xFields.length() > 0)
+            if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > 0)
                 model.setXTitle(xFields.GetAt(xFields.length() - 1));
             else
                 model.setXTitle(xTitle);
             xTitle = chartProperty.XlQq();
-            if(zYuZ.length(xTitle) == 0 && xFields.length() > 0)
+            if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > 0)
                 model.setXTitle2(xFields.GetAt(xFields.length() - 1));
             else
                 model.setXTitle2(xTitle);
             string bottomTitle = chartProperty.XANq();
-            if(zYuZ.length(bottomTitle) == 0)
+            if(JavaStringMethods.length(bottomTitle) == 0)
             {
                 if(xFields.length() > 1)
                 {
@@ -2819,12 +2819,12 @@ internal class zTjZ {
             else
                 model.setBottomTitle(bottomTitle);
             var legendTitle = chartProperty.XGOq();
-            if(zYuZ.length(legendTitle) != 0)
+            if(JavaStringMethods.length(legendTitle) != 0)
             {
                 model.setLegendTitle(legendTitle);
                 model.setLegendTitle_Pie(legendTitle);
             }
-            else if(!zYuZ.equals(rowsY, "^%OZ_VIRTUAL_NULL$#"))
+            else if(!JavaStringMethods.equals(rowsY, "^%OZ_VIRTUAL_NULL$#"))
             {
                 model.setLegendTitle(rowsY);
                 model.setLegendTitle_Pie(rowsY);
@@ -2851,7 +2851,7 @@ internal class zTjZ {
     /// Tree form of V2_makeShape. Rows come from one paged X tree, and series from the Y tree
     /// leaves with their value level.
     /// </summary>
-    private OZList<z9lZ> V2_makeShapeTree(OZList<z9lZ> subChartShapes, oz.client.util.OZChartTreeNode yTree, string rowsY, OZList<oz.client.util.OZChartTreeNode> rowsX, int loop_MaxRow) {
+    private OZList<OZCBaseComponent> V2_makeShapeTree(OZList<OZCBaseComponent> subChartShapes, oz.client.util.OZChartTreeNode yTree, string rowsY, OZList<oz.client.util.OZChartTreeNode> rowsX, int loop_MaxRow) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             if(yTree != null)
@@ -2899,7 +2899,7 @@ internal class zTjZ {
                                     string valueName = "";
                                     for(var v = 0; v < valueFields.length(); v++)
                                     {
-                                        if(zYuZ.equals(valueLabels.@get(v), node.getData()))
+                                        if(JavaStringMethods.equals(valueLabels.@get(v), node.getData()))
                                         {
                                             valueIndexes[i] = v;
                                             valueName = valueFields.GetAt(v);
@@ -2909,7 +2909,7 @@ internal class zTjZ {
                                     bool isRight = false;
                                     for(var k = 0; k < rightFields.length(); k++)
                                     {
-                                        if(zYuZ.equals(rightFields.@get(k), valueName))
+                                        if(JavaStringMethods.equals(rightFields.@get(k), valueName))
                                         {
                                             isRight = true;
                                             break;
@@ -2979,17 +2979,17 @@ internal class zTjZ {
                             model = new oz.client.util.OZChartModel5(values, new oz.client.util.OZChartTreeNode(yTree), xTree, captions, topErrors, bottomErrors, xKeys, yKeys, true);
                         model.setTitle(chartProperty.getTitle());
                         var xTitle = chartProperty.XkQq();
-                        if(zYuZ.length(xTitle) == 0 && xFields.length() > xTreeDepth)
+                        if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > xTreeDepth)
                             model.setXTitle(xFields.GetAt(xFields.length() - xTreeDepth - 1));
                         else
                             model.setXTitle(xTitle);
                         xTitle = chartProperty.XlQq();
-                        if(zYuZ.length(xTitle) == 0 && xFields.length() > xTreeDepth)
+                        if(JavaStringMethods.length(xTitle) == 0 && xFields.length() > xTreeDepth)
                             model.setXTitle2(xFields.GetAt(xFields.length() - xTreeDepth - 1));
                         else
                             model.setXTitle2(xTitle);
                         string bottomTitle = chartProperty.XANq();
-                        if(zYuZ.length(bottomTitle) == 0)
+                        if(JavaStringMethods.length(bottomTitle) == 0)
                         {
                             if(xFields.length() > xTreeDepth)
                             {
@@ -3000,12 +3000,12 @@ internal class zTjZ {
                         else
                             model.setBottomTitle(bottomTitle);
                         var legendTitle = chartProperty.XGOq();
-                        if(zYuZ.length(legendTitle) != 0)
+                        if(JavaStringMethods.length(legendTitle) != 0)
                         {
                             model.setLegendTitle(legendTitle);
                             model.setLegendTitle_Pie(legendTitle);
                         }
-                        else if(!zYuZ.equals(rowsY, "^%OZ_VIRTUAL_NULL$#"))
+                        else if(!JavaStringMethods.equals(rowsY, "^%OZ_VIRTUAL_NULL$#"))
                         {
                             model.setLegendTitle(rowsY);
                             model.setLegendTitle_Pie(rowsY);
@@ -3101,7 +3101,7 @@ internal class zTjZ {
     /// off the legend, labels, data and tooltips on chartProperty itself before cloning, so any
     /// chart built later from the same property inherits these settings.
     /// </summary>
-    private z9lZ CreateEmptyShape() {
+    private OZCBaseComponent CreateEmptyShape() {
         zGkZ xKeys = new zGkZ(1);
         zGkZ yKeys = new zGkZ(1);
         OZList<string> seriesNames = new OZList<string>();
@@ -3139,7 +3139,7 @@ internal class zTjZ {
     private bool CheckScatterType(OZList<string> rowNames) {
         if(chartProperty.XiDq() == 612 || chartProperty.XiDq() == 610 || chartProperty.XiDq() == 615)
         {
-            int separatorLength = zYuZ.length("#%$oz*&^");
+            int separatorLength = JavaStringMethods.length("#%$oz*&^");
             string name;
             int count = rowNames.GetCount();
             for(var i = 0; i < count; i++)

@@ -27,17 +27,17 @@ internal class zTmZ : zYlZ, ILabel
     /// text, the layout object for HTML, the barcode or the image.</summary>
     protected object x2RbQ;
 
-    public zTmZ(zbmZ p, bool bIgnoreProp)
+    public zTmZ(OZContainer p, bool bIgnoreProp)
         : base(p, bIgnoreProp)
     {
     }
 
-    public zTmZ(zTmZ comp, zbmZ p)
+    public zTmZ(zTmZ comp, OZContainer p)
         : base(comp, p)
     {
     }
 
-    public zTmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp)
+    public zTmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp)
         : base(p, ins, version, props, bIgnoreProp)
     {
     }
@@ -150,23 +150,23 @@ internal class zTmZ : zYlZ, ILabel
     //=========================================================================
     // Borders
     //=========================================================================
-    public virtual z4iZ getBorderTop() { return (z4iZ)xmKbQ.GetObject(xpFbQ); }
-    public void setBorderTop(z4iZ i) { xmKbQ = xmKbQ.PutObject(xpFbQ, i); }
-    public virtual z4iZ getBorderLeft() { return (z4iZ)xmKbQ.GetObject(xoFbQ); }
-    public void setBorderLeft(z4iZ i) { xmKbQ = xmKbQ.PutObject(xoFbQ, i); }
-    public virtual z4iZ getBorderBottom() { return (z4iZ)xmKbQ.GetObject(xrFbQ); }
-    public void setBorderBottom(z4iZ i) { xmKbQ = xmKbQ.PutObject(xrFbQ, i); }
-    public virtual z4iZ getBorderRight() { return (z4iZ)xmKbQ.GetObject(xqFbQ); }
-    public void setBorderRight(z4iZ i) { xmKbQ = xmKbQ.PutObject(xqFbQ, i); }
+    public virtual OZBorderThick getBorderTop() { return (OZBorderThick)xmKbQ.GetObject(xpFbQ); }
+    public void setBorderTop(OZBorderThick i) { xmKbQ = xmKbQ.PutObject(xpFbQ, i); }
+    public virtual OZBorderThick getBorderLeft() { return (OZBorderThick)xmKbQ.GetObject(xoFbQ); }
+    public void setBorderLeft(OZBorderThick i) { xmKbQ = xmKbQ.PutObject(xoFbQ, i); }
+    public virtual OZBorderThick getBorderBottom() { return (OZBorderThick)xmKbQ.GetObject(xrFbQ); }
+    public void setBorderBottom(OZBorderThick i) { xmKbQ = xmKbQ.PutObject(xrFbQ, i); }
+    public virtual OZBorderThick getBorderRight() { return (OZBorderThick)xmKbQ.GetObject(xqFbQ); }
+    public void setBorderRight(OZBorderThick i) { xmKbQ = xmKbQ.PutObject(xqFbQ, i); }
 
-    public void setBorderDashTop(zZiZ i) { xmKbQ = xmKbQ.PutObject(xEFbQ, i); }
-    public zZiZ XmMq() { return (zZiZ)xmKbQ.GetObject(xEFbQ); }
-    public void setBorderDashLeft(zZiZ i) { xmKbQ = xmKbQ.PutObject(xDFbQ, i); }
-    public zZiZ XgMq() { return (zZiZ)xmKbQ.GetObject(xDFbQ); }
-    public void setBorderDashBottom(zZiZ i) { xmKbQ = xmKbQ.PutObject(xGFbQ, i); }
-    public zZiZ XfMq() { return (zZiZ)xmKbQ.GetObject(xGFbQ); }
-    public void setBorderDashRight(zZiZ i) { xmKbQ = xmKbQ.PutObject(xFFbQ, i); }
-    public zZiZ XlMq() { return (zZiZ)xmKbQ.GetObject(xFFbQ); }
+    public void setBorderDashTop(OZStrokeDash i) { xmKbQ = xmKbQ.PutObject(xEFbQ, i); }
+    public OZStrokeDash XmMq() { return (OZStrokeDash)xmKbQ.GetObject(xEFbQ); }
+    public void setBorderDashLeft(OZStrokeDash i) { xmKbQ = xmKbQ.PutObject(xDFbQ, i); }
+    public OZStrokeDash XgMq() { return (OZStrokeDash)xmKbQ.GetObject(xDFbQ); }
+    public void setBorderDashBottom(OZStrokeDash i) { xmKbQ = xmKbQ.PutObject(xGFbQ, i); }
+    public OZStrokeDash XfMq() { return (OZStrokeDash)xmKbQ.GetObject(xGFbQ); }
+    public void setBorderDashRight(OZStrokeDash i) { xmKbQ = xmKbQ.PutObject(xFFbQ, i); }
+    public OZStrokeDash XlMq() { return (OZStrokeDash)xmKbQ.GetObject(xFFbQ); }
 
     public void setBorderDashOffsetTop(double d) { xmKbQ = xmKbQ.PutFloat(xIFbQ, d); }
     public double XkMq() { return xmKbQ.GetFloat(xIFbQ); }
@@ -406,14 +406,14 @@ internal class zTmZ : zYlZ, ILabel
             case "FRAMECOLORRIGHT": setRightLineColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
             case "FRAMECOLORTOP": setTopLineColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
             case "FRAMECOLORBOTTOM": setBottomLineColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
-            case "DRAWLEFT": setBorderLeft(new z4iZ(v)); return true;
-            case "DRAWRIGHT": setBorderRight(new z4iZ(v)); return true;
-            case "DRAWTOP": setBorderTop(new z4iZ(v)); return true;
-            case "DRAWBOTTOM": setBorderBottom(new z4iZ(v)); return true;
-            case "DASHLEFT": setBorderDashLeft(new zZiZ(v)); return true;
-            case "DASHRIGHT": setBorderDashRight(new zZiZ(v)); return true;
-            case "DASHTOP": setBorderDashTop(new zZiZ(v)); return true;
-            case "DASHBOTTOM": setBorderDashBottom(new zZiZ(v)); return true;
+            case "DRAWLEFT": setBorderLeft(new OZBorderThick(v)); return true;
+            case "DRAWRIGHT": setBorderRight(new OZBorderThick(v)); return true;
+            case "DRAWTOP": setBorderTop(new OZBorderThick(v)); return true;
+            case "DRAWBOTTOM": setBorderBottom(new OZBorderThick(v)); return true;
+            case "DASHLEFT": setBorderDashLeft(new OZStrokeDash(v)); return true;
+            case "DASHRIGHT": setBorderDashRight(new OZStrokeDash(v)); return true;
+            case "DASHTOP": setBorderDashTop(new OZStrokeDash(v)); return true;
+            case "DASHBOTTOM": setBorderDashBottom(new OZStrokeDash(v)); return true;
             case "DASHOFFSETLEFT": setBorderDashOffsetLeft(zyuZ._ttof(v)); return true;
             case "DASHOFFSETRIGHT": setBorderDashOffsetRight(zyuZ._ttof(v)); return true;
             case "DASHOFFSETTOP": setBorderDashOffsetTop(zyuZ._ttof(v)); return true;
@@ -434,7 +434,7 @@ internal class zTmZ : zYlZ, ILabel
             case "FONTSTYLE": setFontStyle(zyuZ._ttoi(v)); return true;
             case "FONTSTRETCH": setFontWidth(zyuZ._ttoi(v)); return true;
         }
-        zSmZ label = this as zSmZ;
+        LabelComponent label = this as LabelComponent;
         if (label == null)
         {
             return false;
@@ -563,7 +563,7 @@ internal class zTmZ : zYlZ, ILabel
             case "FONTSTYLE": return new zwxZ(X2dbq());
             case "FONTSTRETCH": return new zwxZ(X6dbq());
         }
-        zSmZ label = this as zSmZ;
+        LabelComponent label = this as LabelComponent;
         if (label == null)
         {
             return zyuZ.xT5cQ;
@@ -763,7 +763,7 @@ internal class zTmZ : zYlZ, ILabel
     /// </summary>
     public zXhZ getOwnerDataSource(ref int gds)
     {
-        zbmZ owner = getOwner();
+        OZContainer owner = getOwner();
         gds = 0;
         if (owner == null || (object)owner == this)
         {

@@ -12,7 +12,7 @@ internal class zTnZ
         writer.write(string.Format("<PAGE NO=\"{0}\">\n", pageNo));
         for (int i = 0; i < page.size(); i++)
         {
-            z9lZ component = page.getComponent(i);
+            OZCBaseComponent component = page.getComponent(i);
             writer.write(string.Format(CultureInfo.InvariantCulture,
                 "<COMPONENT INDEX=\"{0}\" TYPE=\"{1}\" NAME=\"{2}\" X=\"{3}\" Y=\"{4}\" WIDTH=\"{5}\" HEIGHT=\"{6}\"",
                 i, component.getType(), zamZ.convertREF(component.getName()),

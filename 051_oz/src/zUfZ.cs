@@ -39,9 +39,9 @@ internal class zUfZ : zMfZ
     internal static string toFullAscii(string str)
     {
         System.Text.StringBuilder sb = new System.Text.StringBuilder();
-        for (int i = 0; i < zYuZ.length(str); i++)
+        for (int i = 0; i < JavaStringMethods.length(str); i++)
         {
-            char c = zYuZ.charAt(str, i);
+            char c = JavaStringMethods.charAt(str, i);
             if (c > 127)
             {
                 throw new zVuZ("Invalid character: " + c);
@@ -70,9 +70,9 @@ internal class zUfZ : zMfZ
         if ((options & xlJQ) != 0)
         {
             int sum = 0;
-            for (int i = 0; i < zYuZ.length(xtJQ); i++)
+            for (int i = 0; i < JavaStringMethods.length(xtJQ); i++)
             {
-                sum += Set.IndexOf(zYuZ.charAt(xtJQ, i));
+                sum += Set.IndexOf(JavaStringMethods.charAt(xtJQ, i));
             }
             xtJQ += Set[sum % 43];
         }
@@ -80,7 +80,7 @@ internal class zUfZ : zMfZ
 
     public override string getFormat()
     {
-        if (zYuZ.length(xtJQ) <= 0)
+        if (JavaStringMethods.length(xtJQ) <= 0)
         {
             return "";
         }
@@ -93,8 +93,8 @@ internal class zUfZ : zMfZ
     public override string getPatternAt(int i)
     {
         string format = getFormat();
-        string elements = (i == 0 || i == zYuZ.length(format) - 1) ? Elements[43] : Elements[zYuZ.charAt(xuJQ, i)];
+        string elements = (i == 0 || i == JavaStringMethods.length(format) - 1) ? Elements[43] : Elements[JavaStringMethods.charAt(xuJQ, i)];
         string modules = unpackWide(elements);
-        return i < zYuZ.length(format) - 1 ? modules + "0" : modules;
+        return i < JavaStringMethods.length(format) - 1 ? modules + "0" : modules;
     }
 }

@@ -234,13 +234,13 @@ internal class zUgZ : zXgZ
             case -2:
             case 2004:
                 // Empty byte text is written as a length of 0 with no bytes.
-                if (zYuZ.length(value) < 1)
+                if (JavaStringMethods.length(value) < 1)
                 {
                     oStream.writeInt(0);
                     break;
                 }
                 // "data:;base64,"
-                if (zYuZ.equals(zyuZ.substr(value, 0, 13).ToLower(), "data:;base64,"))
+                if (JavaStringMethods.equals(zyuZ.substr(value, 0, 13).ToLower(), "data:;base64,"))
                 {
                     t = zyuZ.Base64_decode(zyuZ.substr(value, 13));
                     // The length goes first and then the bytes; an empty decode writes a second 0
@@ -255,7 +255,7 @@ internal class zUgZ : zXgZ
                         oStream.writeInt(0);
                     }
                 //"data:application/x-gzip-compressed;base64,"
-                } else if (zYuZ.equals(zyuZ.substr(value, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,")) {
+                } else if (JavaStringMethods.equals(zyuZ.substr(value, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,")) {
                     result = zyuZ.Base64_decode(zyuZ.substr(value, 42));
                     resultbuf = common.io.Zip.GZip.decompress(result);
                     oStream.writeInt(resultbuf.Length);
@@ -472,13 +472,13 @@ internal class zUgZ : zXgZ
             case -3:
             case -2:
             case 2004:
-                if (zYuZ.length(value) < 1)
+                if (JavaStringMethods.length(value) < 1)
                 {
                     oStream.writeInt(0);
                     break;
                 }
                 // "data:;base64,"
-                if (zYuZ.equals(zyuZ.substr(value, 0, 13).ToLower(), "data:;base64,"))
+                if (JavaStringMethods.equals(zyuZ.substr(value, 0, 13).ToLower(), "data:;base64,"))
                 {
                     t = zyuZ.Base64_decode(zyuZ.substr(value, 13));
                     oStream.writeInt(t.Length);
@@ -492,7 +492,7 @@ internal class zUgZ : zXgZ
                     }
 
                 // Compressed : "data:application/x-gzip-compressed;base64,"
-                } else if (zYuZ.equals(zyuZ.substr(value, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,")) {
+                } else if (JavaStringMethods.equals(zyuZ.substr(value, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,")) {
                     result = zyuZ.Base64_decode(zyuZ.substr(value, 42));
                     resultbuf = common.io.Zip.GZip.decompress(result);
                     oStream.writeInt(resultbuf.Length);

@@ -14,7 +14,7 @@ internal class zUwZ : zGxZ
         {
             if (obj1 is string)
             {
-                xgbQ.xn8cQ.push(zYuZ.equals((string)obj2, (string)obj1));
+                xgbQ.xn8cQ.push(JavaStringMethods.equals((string)obj2, (string)obj1));
                 return;
             }
             else

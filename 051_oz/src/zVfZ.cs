@@ -65,9 +65,9 @@ internal class zVfZ : zMfZ
     {
         int sum = 0;
         int weight = 1;
-        for (int i = zYuZ.length(xtJQ) - 1; i >= 0; i--)
+        for (int i = JavaStringMethods.length(xtJQ) - 1; i >= 0; i--)
         {
-            sum += weight * Set.IndexOf(zYuZ.charAt(xtJQ, i));
+            sum += weight * Set.IndexOf(JavaStringMethods.charAt(xtJQ, i));
             if (++weight > maxWeight)
             {
                 weight = 1;
@@ -78,7 +78,7 @@ internal class zVfZ : zMfZ
 
     public override string getFormat()
     {
-        if (zYuZ.length(xtJQ) <= 0)
+        if (JavaStringMethods.length(xtJQ) <= 0)
         {
             return "";
         }
@@ -90,7 +90,7 @@ internal class zVfZ : zMfZ
     /// </summary>
     public override string getPatternAt(int i)
     {
-        int last = zYuZ.length(getFormat()) - 1;
+        int last = JavaStringMethods.length(getFormat()) - 1;
         if (i == 0)
         {
             return Modules[47];
@@ -99,6 +99,6 @@ internal class zVfZ : zMfZ
         {
             return Modules[47] + "1";
         }
-        return Modules[zYuZ.charAt(xuJQ, i)];
+        return Modules[JavaStringMethods.charAt(xuJQ, i)];
     }
 }

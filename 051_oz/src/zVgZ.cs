@@ -120,7 +120,7 @@ internal abstract class zVgZ
         for (int i = 0; i < this.xtMQ.GetCount(); i++)
         {
             idsg = this.xtMQ.GetAt(i);
-            if (zYuZ.equals(idsg.XStq(), name))
+            if (JavaStringMethods.equals(idsg.XStq(), name))
             {
                 return idsg;
             }

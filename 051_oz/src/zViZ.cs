@@ -16,7 +16,7 @@ internal class zViZ : zUiZ
     private zLBZ control;
     private OZCViewerReportView view;
 
-    public zViZ(zVmZ pPage, z9lZ comp) : base(pPage, comp)
+    public zViZ(zVmZ pPage, OZCBaseComponent comp) : base(pPage, comp)
     {
     }
 
@@ -77,11 +77,11 @@ internal class zViZ : zUiZ
     /// </summary>
     public void SetFont(double scale)
     {
-        if (control == null || !(m_comp is zSmZ))
+        if (control == null || !(m_comp is LabelComponent))
         {
             return;
         }
-        z7iZ font = ((zSmZ)m_comp).getOZFont();
+        z7iZ font = ((LabelComponent)m_comp).getOZFont();
         FrameworkElement e = control.getOriginal();
         if (font == null || e == null)
         {

@@ -2,7 +2,7 @@ using System;
 using java.io;
 using System.Collections.Generic;
 
-internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
+internal partial class zVmZ : OZContainer, zxhZ, zUlZ {
     public const int x9RbQ = 0;
     public const int xaSbQ = 1;
     public const int xbSbQ = 2;
@@ -51,7 +51,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     public OZList<zUmZ> xKSbQ;
     bool immediatePage;
     int pdfPageIndex;
-    public zVmZ(zbmZ p, z4mZ t, oz.viewer.report.OZCViewerReportInformation pRInfo, bool bImmediatelyPage)
+    public zVmZ(OZContainer p, z4mZ t, oz.viewer.report.OZCViewerReportInformation pRInfo, bool bImmediatelyPage)
         : base(p) {
         this.systemLabels = null;
         this.xmjbQ = t;
@@ -122,7 +122,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     // second pass because a parent may appear later in the table.
                     for (int i = 0; i < cnt4; ++i) {
                         int a = 0;
-                        zSxZ prop2 = z9lZ.s_readProp(ins, version, ref a, true);
+                        zSxZ prop2 = OZCBaseComponent.s_readProp(ins, version, ref a, true);
                         int _a = a;
                         dic.put(prop2.X9xq(), prop2);
                         dic2.put(prop2.X9xq(), _a);
@@ -159,7 +159,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             if (cnt >= 0) {
                 for (int i = 0; i < cnt; ++i) {
                     int type = ins.readInt();
-                    z9lZ comp;
+                    OZCBaseComponent comp;
                     switch (type) {
                         case 23: {
                                 comp = new z1mZ(this, ins, version);
@@ -266,7 +266,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                             }
                             break;
                         default: {
-                                comp = new zSmZ(this, ins, version);
+                                comp = new LabelComponent(this, ins, version);
                             }
                             break;
                     }
@@ -287,7 +287,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                         case 82:
                         case 87:
                         case 88: {
-                                z9lZ dcomp = this.xmjbQ.FindInputCompByCompID(comp.XsYq());
+                                OZCBaseComponent dcomp = this.xmjbQ.FindInputCompByCompID(comp.XsYq());
                                 if (dcomp == null) {
                                     this.xmjbQ.addInputComp(comp);
                                 }
@@ -297,8 +297,8 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                             }
                             break;
                         case 44: {
-                                if (!zyuZ.isEmpty(((zSmZ)comp).X57q())) {
-                                    z9lZ dcomp = this.xmjbQ.FindInputCompByCompID(comp.XsYq());
+                                if (!zyuZ.isEmpty(((LabelComponent)comp).X57q())) {
+                                    OZCBaseComponent dcomp = this.xmjbQ.FindInputCompByCompID(comp.XsYq());
                                     if (dcomp == null) {
                                         this.xmjbQ.addInputComp(comp);
                                     }
@@ -361,7 +361,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             if (cnt >= 0) {
                 for (int i = 0; i < cnt; ++i) {
                     int type = ins.readInt();
-                    z9lZ comp;
+                    OZCBaseComponent comp;
                     switch (type) {
                         case 23: {
                                 comp = new z1mZ(this, ins, version, props);
@@ -468,7 +468,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                             }
                             break;
                         default: {
-                                comp = new zSmZ(this, ins, version, props);
+                                comp = new LabelComponent(this, ins, version, props);
                             }
                             break;
                     }
@@ -486,7 +486,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                         case 82:
                         case 87:
                         case 88: {
-                                z9lZ dcomp = this.xmjbQ.FindInputCompByCompID(comp.XsYq());
+                                OZCBaseComponent dcomp = this.xmjbQ.FindInputCompByCompID(comp.XsYq());
                                 if (dcomp == null) {
                                     this.xmjbQ.addInputComp(comp);
                                 }
@@ -496,8 +496,8 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                             }
                             break;
                         case 44: {
-                                if (!zyuZ.isEmpty(((zSmZ)comp).X57q())) {
-                                    z9lZ dcomp = this.xmjbQ.FindInputCompByCompID(comp.XsYq());
+                                if (!zyuZ.isEmpty(((LabelComponent)comp).X57q())) {
+                                    OZCBaseComponent dcomp = this.xmjbQ.FindInputCompByCompID(comp.XsYq());
                                     if (dcomp == null) {
                                         this.xmjbQ.addInputComp(comp);
                                     }
@@ -708,12 +708,12 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// one sets the matching flag.
     /// </summary>
     public void addSystemLabel(Object label) {
-        String name = ((zSmZ)label).XXbbq();
-        if (zYuZ.equals(name, "Total_Page") || zYuZ.equals(name, "Page_Of_Total") || zYuZ.equals(name, "Page_Number")) {
+        String name = ((LabelComponent)label).XXbbq();
+        if (JavaStringMethods.equals(name, "Total_Page") || JavaStringMethods.equals(name, "Page_Of_Total") || JavaStringMethods.equals(name, "Page_Number")) {
             this.setHasSystemPage(true);
         }
         else {
-            if (!zYuZ.equals(name, "Location_Address")) {
+            if (!JavaStringMethods.equals(name, "Location_Address")) {
                 return;
             }
             this.setHasSystemLocation(true);
@@ -756,50 +756,50 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         oz.viewer.view.OZCViewerReportView view = this.xmjbQ.Xwkbq().GetReportView();
         for (int i = 0; i < this.systemLabels.size(); ++i) {
             child = this.systemLabels.get(i);
-            if (!(child is zSmZ)) {
+            if (!(child is LabelComponent)) {
                 continue;
             }
-            if (((zSmZ)child).X6bbq() != 3) {
+            if (((LabelComponent)child).X6bbq() != 3) {
                 continue;
             }
             bool bUpdate = false;
-            if (zYuZ.equals(((zSmZ)child).XXbbq(), "Total_Page")) {
+            if (JavaStringMethods.equals(((LabelComponent)child).XXbbq(), "Total_Page")) {
                 if (totalPage > 0) {
-                    ((zSmZ)child).setCaption(zyuZ._toString<int>(totalPage));
+                    ((LabelComponent)child).setCaption(zyuZ._toString<int>(totalPage));
                 }
                 else {
-                    ((zSmZ)child).setCaption("");
+                    ((LabelComponent)child).setCaption("");
                 }
                 bUpdate = true;
             }
-            else if (zYuZ.equals(((zSmZ)child).XXbbq(), "Page_Of_Total")) {
+            else if (JavaStringMethods.equals(((LabelComponent)child).XXbbq(), "Page_Of_Total")) {
                 // The caption is pageNumber, then Xzcbq(), then totalPage, concatenated in that
                 // order.
                 if (totalPage > 0 && this.pageNumber > 0) {
-                    ((zSmZ)child).setCaption(string.Concat(this.pageNumber, ((zSmZ)child).Xzcbq(), totalPage));
+                    ((LabelComponent)child).setCaption(string.Concat(this.pageNumber, ((LabelComponent)child).Xzcbq(), totalPage));
                 }
                 else {
-                    ((zSmZ)child).setCaption("");
+                    ((LabelComponent)child).setCaption("");
                 }
                 bUpdate = true;
             }
-            else if (zYuZ.equals(((zSmZ)child).XXbbq(), "Page_Number")) {
+            else if (JavaStringMethods.equals(((LabelComponent)child).XXbbq(), "Page_Number")) {
                 if (this.pageNumber > 0) {
-                    ((zSmZ)child).setCaption(zyuZ._toString<int>(this.pageNumber));
+                    ((LabelComponent)child).setCaption(zyuZ._toString<int>(this.pageNumber));
                 }
                 else {
-                    ((zSmZ)child).setCaption("");
+                    ((LabelComponent)child).setCaption("");
                 }
                 bUpdate = true;
             }
-            else if (zYuZ.equals(((zSmZ)child).XXbbq(), "Location_Address")) {
-                ((zSmZ)child).setCaption(this.xmjbQ.XOkbq());
+            else if (JavaStringMethods.equals(((LabelComponent)child).XXbbq(), "Location_Address")) {
+                ((LabelComponent)child).setCaption(this.xmjbQ.XOkbq());
                 bUpdate = true;
             }
             if (!bUpdate) {
                 continue;
             }
-            if (!z6mZ.isOneICType(((zSmZ)child).getType())) {
+            if (!z6mZ.isOneICType(((LabelComponent)child).getType())) {
                 continue;
             }
             view.UpdateIC((zUmZ)child, 15);
@@ -816,21 +816,21 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         oz.viewer.view.OZCViewerReportView view = this.xmjbQ.Xwkbq().GetReportView();
         for (int i = 0; i < this.systemLabels.size(); ++i) {
             child = this.systemLabels.get(i);
-            if (!(child is zSmZ)) {
+            if (!(child is LabelComponent)) {
                 continue;
             }
-            if (((zSmZ)child).X6bbq() != 3) {
+            if (((LabelComponent)child).X6bbq() != 3) {
                 continue;
             }
             bool bUpdate = false;
-            if (zYuZ.equals(((zSmZ)child).XXbbq(), "Location_Address")) {
-                ((zSmZ)child).setCaption(address);
+            if (JavaStringMethods.equals(((LabelComponent)child).XXbbq(), "Location_Address")) {
+                ((LabelComponent)child).setCaption(address);
                 bUpdate = true;
             }
             if (!bUpdate) {
                 continue;
             }
-            if (!z6mZ.isOneICType(((zSmZ)child).getType())) {
+            if (!z6mZ.isOneICType(((LabelComponent)child).getType())) {
                 continue;
             }
             view.UpdateIC((zUmZ)child, 15);
@@ -841,14 +841,14 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// parameter values and sets the input, system-label, merge and event flags. Flags are only
     /// ever set here, never cleared.
     /// </summary>
-    public override void addComponent(z9lZ pObj) {
-        z9lZ z = pObj;
+    public override void addComponent(OZCBaseComponent pObj) {
+        OZCBaseComponent z = pObj;
         z.xFcbQ = this;
         if (!this.immediatePage) {
             int type = z.getType();
             oz.viewer.doc.OZCViewerReportDoc doc = this.xmjbQ.Xwkbq();
             if (doc.m_ParamChangeValuesCount > 0 && (z6mZ.isOneType(type) || z6mZ.isOneICType(type))) {
-                zSmZ p = (zSmZ)z;
+                LabelComponent p = (LabelComponent)z;
                 if (p.X6bbq() == 4) {
                     // Parameter labels (X6bbq() == 4) are keyed as "ODIName,name".
                     // UpdateParamLabels uses the same key.
@@ -886,7 +886,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     }
                     break;
                 case 44: {
-                        if (!zyuZ.isEmpty(((zSmZ)pObj).X57q())) {
+                        if (!zyuZ.isEmpty(((LabelComponent)pObj).X57q())) {
                             this.setHasInput(true);
                         }
                         bAddSysLabel = true;
@@ -903,16 +903,16 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             // Only system labels (X6bbq() == 3) join systemLabels. A non-empty XGcbq or Xicbq
             // marks the page for MergeLabelProcess.
             if (bAddSysLabel) {
-                if (((zSmZ)z).X6bbq() == 3) {
+                if (((LabelComponent)z).X6bbq() == 3) {
                     this.addSystemLabel(pObj);
                 }
                 if (!this.Xqgbq()) {
-                    if (!zyuZ.IsEmpty(((zSmZ)z).XGcbq())) {
+                    if (!zyuZ.IsEmpty(((LabelComponent)z).XGcbq())) {
                         this.setUpperMergeBind(true);
                     }
                 }
                 if (!this.Xggbq()) {
-                    if (!zyuZ.IsEmpty(((zSmZ)z).Xicbq())) {
+                    if (!zyuZ.IsEmpty(((LabelComponent)z).Xicbq())) {
                         this.setLeftMergeBind(true);
                     }
                 }
@@ -920,7 +920,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             if (!this.X7fbq()) {
                 if (z.xmKbQ.ContainKey(xbIbQ)) {
                     String eventCode = z.xmKbQ.GetString(xbIbQ);
-                    if (zYuZ.length(eventCode) != 0) {
+                    if (JavaStringMethods.length(eventCode) != 0) {
                         this.setHasAddToPageEvent(true);
                     }
                 }
@@ -928,7 +928,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             if (!this.Xhgbq()) {
                 if (z.xmKbQ.ContainKey(x2HbQ)) {
                     String eventCode = z.xmKbQ.GetString(x2HbQ);
-                    if (zYuZ.length(eventCode) != 0) {
+                    if (JavaStringMethods.length(eventCode) != 0) {
                         this.setNeedEndBind(true);
                     }
                 }
@@ -1024,7 +1024,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             string msg = this.pageFilePath;
             msg += " write error!!";
             zyuZ.SEND_ERROR(msg);
-            zyuZ.SEND_ERROR(zYuZ.getMessage(ex));
+            zyuZ.SEND_ERROR(JavaStringMethods.getMessage(ex));
             // If the header fails, the components are dropped, matching what a successful write
             // without doNotEmpty would leave.
             this.Xrgbq();
@@ -1062,7 +1062,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     if (stylearray != null) {
                         int cc = this.xvKbQ == null ? -1 : this.xvKbQ.size();
                         for (int i_2 = 0; i_2 < cc; ++i_2) {
-                            z9lZ comp = this.xvKbQ.get(i_2);
+                            OZCBaseComponent comp = this.xvKbQ.get(i_2);
                             if (nWCenter <= -1 || !(comp.getLeft() < (double)nWCenter)) {
                                 comp.xmKbQ = stylearray.GetAt(i_2);
                             }
@@ -1075,7 +1075,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     dos.writeInt(1);
                     dos.writeInt(props.size());
                     foreach (zSxZ p in props.Values) {
-                        z9lZ.s_writeProp(p, dos, version);
+                        OZCBaseComponent.s_writeProp(p, dos, version);
                     }
                     subos.writeTo(dos);
                     subdos = null;
@@ -1132,14 +1132,14 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         {
             for (int i = 0; i < cnt; ++i) {
                 string key;
-                z9lZ comp = this.xvKbQ.get(i);
+                OZCBaseComponent comp = this.xvKbQ.get(i);
                 // Components left of nWCenter are skipped, and their slots in the result stay
                 // unset. A value of -1 includes every component.
                 if (nWCenter <= -1 || !(comp.getLeft() < (double)nWCenter)) {
                     zSxZ val = comp.xmKbQ;
                     ret.SetAt(i, val);
                     tos.reset();
-                    z9lZ.s_writePropStyles(val, tdos, version);
+                    OZCBaseComponent.s_writePropStyles(val, tdos, version);
                     key = Convert.ToBase64String(tos.toByteArray());
                     if (!zyuZ.IsEmpty(key)) {
                         string tkey = key;
@@ -1189,7 +1189,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             if (nWCenter != -1) {
                 int total = 0;
                 for (int i = 0; i < cnt; ++i) {
-                    z9lZ comp = this.xvKbQ.get(i);
+                    OZCBaseComponent comp = this.xvKbQ.get(i);
                     if (nWCenter <= -1 || !(comp.getLeft() < (double)nWCenter)) {
                         ++total;
                     }
@@ -1201,7 +1201,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             }
             {
                 for (int i = 0; i < cnt; ++i) {
-                    z9lZ comp = this.xvKbQ.get(i);
+                    OZCBaseComponent comp = this.xvKbQ.get(i);
                     if (nWCenter != -1 && comp.getLeft() < (double)nWCenter) {
                         continue;
                     }
@@ -1210,7 +1210,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     if (this.systemLabels != null) {
                         bool bScriptOp = false;
                         for (int j = 0; j < this.systemLabels.size(); ++j) {
-                            if ((z9lZ)this.systemLabels.get(j) == comp) {
+                            if ((OZCBaseComponent)this.systemLabels.get(j) == comp) {
                                 bScriptOp = true;
                             }
                         }
@@ -1266,7 +1266,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             if (nWCenter != -1) {
                 int total = 0;
                 for (int i = 0; i < cnt; ++i) {
-                    z9lZ comp = this.xvKbQ.get(i);
+                    OZCBaseComponent comp = this.xvKbQ.get(i);
                     if (nWCenter <= -1 || !(comp.getLeft() < (double)nWCenter)) {
                         ++total;
                     }
@@ -1278,7 +1278,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             }
             {
                 for (int i = 0; i < cnt; ++i) {
-                    z9lZ comp = this.xvKbQ.get(i);
+                    OZCBaseComponent comp = this.xvKbQ.get(i);
                     if (nWCenter > -1 && comp.getLeft() < (double)nWCenter) {
                         continue;
                     }
@@ -1288,7 +1288,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     if (!doNotEmpty && this.systemLabels != null) {
                         bool bScriptOp = false;
                         for (int j = 0; j < this.systemLabels.size(); ++j) {
-                            if ((z9lZ)this.systemLabels.get(j) == comp) {
+                            if ((OZCBaseComponent)this.systemLabels.get(j) == comp) {
                                 bScriptOp = true;
                             }
                         }
@@ -1496,7 +1496,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             if (pChild == tmpChild) {
                 return count;
             }
-            z9lZ tmp = (z9lZ)tmpChild;
+            OZCBaseComponent tmp = (OZCBaseComponent)tmpChild;
             if (tmp.CheckOverlapInRect(rect)) {
                 if (!tmp.isNoPrint()) {
                     if (!(tmp.getLeft() + tmp.getWidth() < 0.0)) {
@@ -1518,11 +1518,11 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         int cnt = this.xvKbQ.size();
         oz.viewer.view.OZCViewerReportView view = this.xmjbQ.Xwkbq().GetReportView();
         for (int i = 0; i < cnt; ++i) {
-            z9lZ tmp = this.xvKbQ.get(i);
+            OZCBaseComponent tmp = this.xvKbQ.get(i);
             if (!z6mZ.isOneType(tmp.getType()) && !z6mZ.isOneICType(tmp.getType())) {
                 continue;
             }
-            zSmZ oneptr = (zSmZ)tmp;
+            LabelComponent oneptr = (LabelComponent)tmp;
             if (oneptr.X6bbq() != 4) {
                 continue;
             }
@@ -1553,7 +1553,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         }
         int q = this.xvKbQ.size();
         for (int i = 0; i < q; ++i) {
-            z9lZ tmp = this.xvKbQ.get(i);
+            OZCBaseComponent tmp = this.xvKbQ.get(i);
             tmp.setLeft(tmp.getLeft() + h);
             tmp.setTop(tmp.getTop() + v);
         }
@@ -1576,7 +1576,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         {
             int q = this.xvKbQ.size();
             for (int i = 0; i < q; ++i) {
-                z9lZ tmp = this.xvKbQ.get(i);
+                OZCBaseComponent tmp = this.xvKbQ.get(i);
                 if (tmp.getType() == 34) {
                     ((z6lZ)tmp).setStyle(nStyle);
                 }
@@ -1621,7 +1621,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         {
             int cnt = this.xvKbQ == null ? -1 : this.xvKbQ.size();
             for (int i = 0; i < cnt; ++i) {
-                z9lZ comp = this.xvKbQ.get(i);
+                OZCBaseComponent comp = this.xvKbQ.get(i);
                 comp.setOwner(null);
                 comp.X8Yq();
             }
@@ -1651,7 +1651,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         this.xmjbQ.SetCurrentPage(this);
         {
             for (int i = 0; i < cnt; ++i) {
-                z9lZ comp = this.xvKbQ.get(i);
+                OZCBaseComponent comp = this.xvKbQ.get(i);
                 comp._OnEvent(xbIbQ);
             }
         }
@@ -1666,7 +1666,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// <summary>
     /// Returns true to hide the component. A mode not listed here hides every component.
     /// </summary>
-    private bool isNoPrint_(z9lZ tmp, int mode) {
+    private bool isNoPrint_(OZCBaseComponent tmp, int mode) {
         switch (mode) {
             case 5: {
                     if (!tmp.isPrintOnly()) {
@@ -1719,10 +1719,10 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         }
         return true;
     }
-    public void paintDelegate(zzhZ pDC, z9lZ comp, bool bNoFrame, int nIndexInPage) {
+    public void paintDelegate(zzhZ pDC, OZCBaseComponent comp, bool bNoFrame, int nIndexInPage) {
         if (bNoFrame) {
-            ((zSmZ)comp).paintBackground(pDC, comp.getLeft(), comp.getTop());
-            ((zSmZ)comp).paintContents(pDC, comp.getLeft(), comp.getTop());
+            ((LabelComponent)comp).paintBackground(pDC, comp.getLeft(), comp.getTop());
+            ((LabelComponent)comp).paintContents(pDC, comp.getLeft(), comp.getTop());
         }
         else {
             comp.paint(pDC);
@@ -1747,7 +1747,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         }
         {
             int cnt = this.xvKbQ.length();
-            z9lZ tmp;
+            OZCBaseComponent tmp;
             if (!this.xmjbQ.xvWbQ) {
                 for (int i = 0; i < cnt; ++i) {
                     tmp = this.xvKbQ.get(i);
@@ -1771,10 +1771,10 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                 }
             }
             else {
-                OZList<z9lZ> pTabledComps;
+                OZList<OZCBaseComponent> pTabledComps;
                 OZList<int> pIndexes;
                 IntMap<zkmZ> tables;
-                pTabledComps = new OZList<z9lZ>();
+                pTabledComps = new OZList<OZCBaseComponent>();
                 pIndexes = new OZList<int>();
                 tables = new IntMap<zkmZ>();
                 for (int i = 0; i < cnt; ++i) {
@@ -1799,7 +1799,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     // table id, so their borders are painted once after all cell contents. Only
                     // ids with a bit in the high byte count as tables.
                     if (tmp.getType() == 44 || z6mZ.isOneICType(tmp.getType())) {
-                        zSmZ one = (zSmZ)tmp;
+                        LabelComponent one = (LabelComponent)tmp;
                         z2lZ cellinfo = one.XVbbq();
                         if (cellinfo != null) {
                             if ((cellinfo.xNubQ & 0xFF000000) != 0) {
@@ -1904,16 +1904,16 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (pTable.xSMbQ <= pTable.xUMbQ) {
             return;
         }
-        OZList<z9lZ> tbllist = pTable.X5Zq();
+        OZList<OZCBaseComponent> tbllist = pTable.X5Zq();
         int cnt = tbllist.size();
-        OZList<zSmZ> dic = new OZList<zSmZ>((pTable.xTMbQ - pTable.xVMbQ) * (pTable.xSMbQ - pTable.xUMbQ));
-        zSmZ one;
+        OZList<LabelComponent> dic = new OZList<LabelComponent>((pTable.xTMbQ - pTable.xVMbQ) * (pTable.xSMbQ - pTable.xUMbQ));
+        LabelComponent one;
         z2lZ info;
         double bottom = double.MinValue;
         double right = double.MinValue;
         {
             for (int i = 0; i < cnt; ++i) {
-                one = (zSmZ)tbllist.get(i);
+                one = (LabelComponent)tbllist.get(i);
                 del.paintDelegate(pDC, one, true, pTable.x8MbQ.get(i));
                 info = one.XVbbq();
                 for (int j = 0; j < info.xLubQ; ++j) {
@@ -1944,7 +1944,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         OZList<znmZ> fmap = new OZList<znmZ>();
         {
             for (int i = 0; i < cnt; ++i) {
-                one = (zSmZ)tbllist.get(i);
+                one = (LabelComponent)tbllist.get(i);
                 one.BuildFrame(dic, pTable.xVMbQ, pTable.xUMbQ, pTable.xTMbQ, pTable.xSMbQ, fmap, i);
             }
         }
@@ -2061,10 +2061,10 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (this.exportInfo == null) {
             this.exportInfo = new zAuZ();
         }
-        if (zYuZ.length(this.exportInfo.Xorq()) != 0) {
+        if (JavaStringMethods.length(this.exportInfo.Xorq()) != 0) {
             return;
         }
-        if (zYuZ.length(this.exportInfo.X95bq()) != 0) {
+        if (JavaStringMethods.length(this.exportInfo.X95bq()) != 0) {
             return;
         }
         if (!zyuZ.IsEmpty(this.exportInfo.XSfbq())) {
@@ -2113,7 +2113,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     public String IsSplitByPage(int exportType, String strFileName, String strOldFile) {
         String strReplace = "\\/:*?\"<>| ";
         if (this.exportInfo == null) {
-            if (zYuZ.length(strOldFile) == 0) {
+            if (JavaStringMethods.length(strOldFile) == 0) {
                 if (this.xmjbQ.Xwkbq().GetOptAll().GetOptExport().IsZip()) {
                     string subFolderPath = this.GetSubFolderPath(exportType);
                     if (!zyuZ.IsEmpty(subFolderPath)) {
@@ -2128,7 +2128,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             return "";
         }
         if ((this.exportInfo.X85bq() & exportType) == 0) {
-            if (zYuZ.length(strOldFile) == 0) {
+            if (JavaStringMethods.length(strOldFile) == 0) {
                 if (this.xmjbQ.Xwkbq().GetOptAll().GetOptExport().IsZip()) {
                     string subFolderPath = this.GetSubFolderPath(exportType);
                     if (!zyuZ.IsEmpty(subFolderPath)) {
@@ -2143,7 +2143,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             return "";
         }
         if (zyuZ.isEmpty(this.exportInfo.Xorq()) && zyuZ.isEmpty(this.exportInfo.X95bq())) {
-            if (zYuZ.length(strOldFile) == 0) {
+            if (JavaStringMethods.length(strOldFile) == 0) {
                 if (this.xmjbQ.Xwkbq().GetOptAll().GetOptExport().IsZip()) {
                     string subFolderPath = this.GetSubFolderPath(exportType);
                     if (!zyuZ.IsEmpty(subFolderPath)) {
@@ -2165,15 +2165,15 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         else {
             strFileName = this.exportInfo.Xorq() + strFileName + this.exportInfo.X95bq();
         }
-        if (zYuZ.equals(strOldFile, strFileName)) {
+        if (JavaStringMethods.equals(strOldFile, strFileName)) {
             return "";
         }
-        for (int i = zYuZ.length(strReplace) - 1; i >= 0; --i) {
-            strFileName = zyuZ.Replace(strFileName, zYuZ.charAt(strReplace, i), '_');
+        for (int i = JavaStringMethods.length(strReplace) - 1; i >= 0; --i) {
+            strFileName = zyuZ.Replace(strFileName, JavaStringMethods.charAt(strReplace, i), '_');
         }
         return strFileName;
     }
-    public void SetObjects(OZList<z9lZ> objects) {
+    public void SetObjects(OZList<OZCBaseComponent> objects) {
         this.xvKbQ = objects;
     }
     public String Xofbq() {
@@ -2232,19 +2232,19 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         }
         int i3 = fullPath.LastIndexOf('.');
         if (i3 == -1) {
-            i3 = zYuZ.length(fullPath);
+            i3 = JavaStringMethods.length(fullPath);
         }
         String sFilepath = "";
         String sFilename = "";
         String sFileext = "";
         if (i > -1) {
-            sFilepath = zYuZ.substring(fullPath, 0, i + 1);
+            sFilepath = JavaStringMethods.substring(fullPath, 0, i + 1);
         }
         if (i3 > i && i > -1) {
-            sFilename = zYuZ.substring(fullPath, i + 1, i3);
+            sFilename = JavaStringMethods.substring(fullPath, i + 1, i3);
         }
         if (i3 > -1) {
-            sFileext = zYuZ.substring(fullPath, i3, zYuZ.length(fullPath));
+            sFileext = JavaStringMethods.substring(fullPath, i3, JavaStringMethods.length(fullPath));
         }
         string tmpfileext = sFileext;
         if (zyuZ.IsEmpty(sFileext)) {
@@ -2275,15 +2275,15 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (zyuZ.IsEmpty(strFilenamePostfix)) {
             strFilenamePostfix = this.xmjbQ.Xwkbq().GetOptAll().GetOptExport().GetZipFilename_Postfix();
         }
-        int iFilenameLength = zYuZ.length(zipFilename);
+        int iFilenameLength = JavaStringMethods.length(zipFilename);
         if (!zyuZ.IsEmpty(strFilenamePrefix)) {
             zipFilename = strFilenamePrefix + zipFilename;
         }
-        if (zYuZ.length(zipFilename) < 4 || zyuZ.CompareNoCase(zYuZ.substring(zipFilename, zYuZ.length(zipFilename) - 4, zYuZ.length(zipFilename)), ".zip") != 0) {
+        if (JavaStringMethods.length(zipFilename) < 4 || zyuZ.CompareNoCase(JavaStringMethods.substring(zipFilename, JavaStringMethods.length(zipFilename) - 4, JavaStringMethods.length(zipFilename)), ".zip") != 0) {
             zipFilename += ".zip";
         }
-        if (zYuZ.length(zipFilename) >= 4 && !zyuZ.IsEmpty(strFilenamePostfix)) {
-            zipFilename = zYuZ.substring(zipFilename, 0, zYuZ.length(zipFilename) - 4) + strFilenamePostfix + zYuZ.substring(zipFilename, zYuZ.length(zipFilename) - 4, zYuZ.length(zipFilename));
+        if (JavaStringMethods.length(zipFilename) >= 4 && !zyuZ.IsEmpty(strFilenamePostfix)) {
+            zipFilename = JavaStringMethods.substring(zipFilename, 0, JavaStringMethods.length(zipFilename) - 4) + strFilenamePostfix + JavaStringMethods.substring(zipFilename, JavaStringMethods.length(zipFilename) - 4, JavaStringMethods.length(zipFilename));
         }
         String zipMapKey = zipFilepath + zipFilename;
         zipMapKey = zyuZ.Replace(zipMapKey, "\\", "/");
@@ -2309,9 +2309,9 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             if (findFilename.LastIndexOf('.') < 0) {
                 findFilename += tmpfileext;
             }
-            int formatLength = zYuZ.length(format);
-            if (zyuZ.CompareNoCase(zYuZ.substring(findFilename, zYuZ.length(findFilename) - formatLength, zYuZ.length(findFilename)), format) != 0) {
-                if (zyuZ.CompareNoCase(exportFormat, "html") != 0 || zYuZ.length(findFilename) < 4 || zyuZ.CompareNoCase(zYuZ.substring(findFilename, zYuZ.length(findFilename) - 4, zYuZ.length(findFilename)), ".jpg") != 0) {
+            int formatLength = JavaStringMethods.length(format);
+            if (zyuZ.CompareNoCase(JavaStringMethods.substring(findFilename, JavaStringMethods.length(findFilename) - formatLength, JavaStringMethods.length(findFilename)), format) != 0) {
+                if (zyuZ.CompareNoCase(exportFormat, "html") != 0 || JavaStringMethods.length(findFilename) < 4 || zyuZ.CompareNoCase(JavaStringMethods.substring(findFilename, JavaStringMethods.length(findFilename) - 4, JavaStringMethods.length(findFilename)), ".jpg") != 0) {
                     findFilename += format;
                 }
             }
@@ -2330,7 +2330,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     public override bool DownLoad_For_RA() {
         {
             for (int i = 0; i < this.xvKbQ.size(); i++) {
-                z9lZ tmp = this.xvKbQ.get(i);
+                OZCBaseComponent tmp = this.xvKbQ.get(i);
                 tmp.DownLoad_For_RA();
             }
         }
@@ -2379,7 +2379,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (this.exportInfo == null) {
             this.exportInfo = new zAuZ();
         }
-        if (zYuZ.length(this.exportInfo.XAfbq()) != 0) {
+        if (JavaStringMethods.length(this.exportInfo.XAfbq()) != 0) {
             return;
         }
         this.exportInfo.SetExcelOpenPassword(strOpenPassword);
@@ -2394,7 +2394,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (this.exportInfo == null) {
             this.exportInfo = new zAuZ();
         }
-        if (zYuZ.length(this.exportInfo.Xyfbq()) != 0) {
+        if (JavaStringMethods.length(this.exportInfo.Xyfbq()) != 0) {
             return;
         }
         this.exportInfo.SetExcelModifyPassword(strModifyPassword);
@@ -2413,7 +2413,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (this.exportInfo == null) {
             return "";
         }
-        if (zYuZ.length(this.exportInfo.Xzfbq()) != 0) {
+        if (JavaStringMethods.length(this.exportInfo.Xzfbq()) != 0) {
             return this.exportInfo.Xzfbq();
         }
         return "noname";
@@ -2422,7 +2422,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (this.exportInfo == null) {
             return "";
         }
-        if (zYuZ.length(this.exportInfo.XUfbq()) != 0) {
+        if (JavaStringMethods.length(this.exportInfo.XUfbq()) != 0) {
             return this.exportInfo.XUfbq();
         }
         return "";
@@ -2431,7 +2431,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (this.exportInfo == null) {
             return "";
         }
-        if (zYuZ.length(this.exportInfo.XTfbq()) != 0) {
+        if (JavaStringMethods.length(this.exportInfo.XTfbq()) != 0) {
             return this.exportInfo.XTfbq();
         }
         return "";
@@ -2440,7 +2440,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (this.exportInfo == null) {
             return "";
         }
-        if (zYuZ.length(this.exportInfo.XVfbq()) != 0) {
+        if (JavaStringMethods.length(this.exportInfo.XVfbq()) != 0) {
             return this.exportInfo.XVfbq();
         }
         return "";
@@ -2471,13 +2471,13 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (this.exportInfo == null) {
             this.exportInfo = new zAuZ();
         }
-        if (zYuZ.length(this.exportInfo.XzFbq()) != 0) {
+        if (JavaStringMethods.length(this.exportInfo.XzFbq()) != 0) {
             return;
         }
-        if (zYuZ.length(strExcelSheetName) != 0) {
+        if (JavaStringMethods.length(strExcelSheetName) != 0) {
             String strReplace = "*/?:[]\\";
-            for (int i = zYuZ.length(strReplace) - 1; i >= 0; --i) {
-                strExcelSheetName = zyuZ.Replace(strExcelSheetName, zYuZ.charAt(strReplace, i), ' ');
+            for (int i = JavaStringMethods.length(strReplace) - 1; i >= 0; --i) {
+                strExcelSheetName = zyuZ.Replace(strExcelSheetName, JavaStringMethods.charAt(strReplace, i), ' ');
             }
             this.exportInfo.SetSheetName(strExcelSheetName);
             this.exportInfo.SetExcelSheetPrintTitleRows(strPrintTitleRows);
@@ -2485,9 +2485,9 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             this.exportInfo.SetExcelSheetPageOrder(strPageOrder);
             this.exportInfo.SetExcelSheetBGImagePath(strBGImagePath);
         }
-        else if (zYuZ.length(this.exportInfo.XFfbq()) == 0) {
-            if (zYuZ.length(this.exportInfo.XEfbq()) == 0) {
-                if (zYuZ.length(this.exportInfo.XDfbq()) == 0) {
+        else if (JavaStringMethods.length(this.exportInfo.XFfbq()) == 0) {
+            if (JavaStringMethods.length(this.exportInfo.XEfbq()) == 0) {
+                if (JavaStringMethods.length(this.exportInfo.XDfbq()) == 0) {
                     this.exportInfo.SetExcelSheetPrintTitleRows(strPrintTitleRows);
                     this.exportInfo.SetExcelSheetPrintTitleColumns(strPrintTitleColumns);
                     this.exportInfo.SetExcelSheetPageOrder(strPageOrder);
@@ -2506,7 +2506,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// </summary>
     public String GetExcelSheetName(JavaMap<string, int> mapFileName, String strOldSheetName, ref String pStrSheetNameOrigin) {
         String strSheetName;
-        if (this.exportInfo == null || zYuZ.length(this.exportInfo.XzFbq()) == 0) {
+        if (this.exportInfo == null || JavaStringMethods.length(this.exportInfo.XzFbq()) == 0) {
             strSheetName = strOldSheetName;
         }
         else {
@@ -2525,7 +2525,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         else {
             mapFileName.put(strSheetName, 0);
         }
-        if (this.exportInfo == null || zYuZ.length(this.exportInfo.XzFbq()) == 0) {
+        if (this.exportInfo == null || JavaStringMethods.length(this.exportInfo.XzFbq()) == 0) {
             return "";
         }
         return strSheetName;
@@ -2535,12 +2535,12 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// when there was no previous one.
     /// </summary>
     public bool IsSplitSheet(String strPrevSheet) {
-        if (zYuZ.length(strPrevSheet) == 0) {
-            if (this.exportInfo != null && zYuZ.length(this.exportInfo.XzFbq()) != 0) {
+        if (JavaStringMethods.length(strPrevSheet) == 0) {
+            if (this.exportInfo != null && JavaStringMethods.length(this.exportInfo.XzFbq()) != 0) {
                 return true;
             }
         }
-        else if (this.exportInfo != null && zYuZ.length(this.exportInfo.XzFbq()) != 0 && !zYuZ.equals(strPrevSheet, this.exportInfo.XzFbq())) {
+        else if (this.exportInfo != null && JavaStringMethods.length(this.exportInfo.XzFbq()) != 0 && !JavaStringMethods.equals(strPrevSheet, this.exportInfo.XzFbq())) {
             return true;
         }
         return false;
@@ -2577,7 +2577,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// </summary>
     public override void applyAutoFontSize(zzhZ pDC) {
         int cnt = this.xvKbQ.size();
-        z9lZ tmp;
+        OZCBaseComponent tmp;
         if (this.X8fbq()) {
             for (int i = 0; i < cnt; ++i) {
                 tmp = this.xvKbQ.get(i);
@@ -2603,10 +2603,10 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                         }
                         break;
                     case 44: {
-                            if (!zyuZ.IsEmpty(((zSmZ)tmp).X57q())) {
+                            if (!zyuZ.IsEmpty(((LabelComponent)tmp).X57q())) {
                                 this.xmjbQ.addInputComp(tmp);
                                 try {
-                                    ((zSmZ)tmp).BindInputValue();
+                                    ((LabelComponent)tmp).BindInputValue();
                                 }
                                 catch (Exception ex) {
                                 }
@@ -2635,16 +2635,16 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             return;
         }
         int cnt = this.xvKbQ.size();
-        z9lZ tmp;
+        OZCBaseComponent tmp;
         IntMap<zkmZ> tables = new IntMap<zkmZ>();
-        zSmZ one;
+        LabelComponent one;
         z2lZ cellinfo;
         // Groups table cells by table id, using the same high-byte test as print. It records each
         // table's far extents: xYMbQ from xKubQ + xMubQ, and x2MbQ from xJubQ + xLubQ.
         for (int i = 0; i < cnt; ++i) {
             tmp = this.xvKbQ.get(i);
             if (tmp.getType() == 44 || z6mZ.isOneICType(tmp.getType())) {
-                one = (zSmZ)tmp;
+                one = (LabelComponent)tmp;
                 cellinfo = one.XVbbq();
                 if (cellinfo != null) {
                     if ((cellinfo.xNubQ & 0xFF000000) != 0) {
@@ -2666,8 +2666,8 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             }
         }
         String strPath;
-        z9lZ tmp2;
-        zSmZ ptr = null;
+        OZCBaseComponent tmp2;
+        LabelComponent ptr = null;
         int t;
         int l;
         int r;
@@ -2681,7 +2681,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                 if (tmp.getType() != 44 && !z6mZ.isOneICType(tmp.getType())) {
                     continue;
                 }
-                one = (zSmZ)tmp;
+                one = (LabelComponent)tmp;
                 strPath = one.Xicbq();
                 if (zyuZ.IsEmpty(strPath)) {
                     continue;
@@ -2695,11 +2695,11 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                 // searched first, then later ones.
                 for (int j = i - 1; j >= 0; --j) {
                     tmp2 = this.xvKbQ.get(j);
-                    if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !zYuZ.equals(tmp2.getName(), strPath)) {
+                    if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
                         ptr = null;
                     }
                     else {
-                        ptr = (zSmZ)tmp2;
+                        ptr = (LabelComponent)tmp2;
                         if (t == (int)zyuZ.unit_round(ptr.getTop()) && bottom == (int)zyuZ.unit_round(ptr.getTop() + ptr.getHeight()) && l == (int)zyuZ.unit_round(ptr.getLeft() + ptr.getWidth())) {
                             break;
                         }
@@ -2710,11 +2710,11 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     int z = this.xvKbQ.size();
                     for (int j = i + 1; j < z; ++j) {
                         tmp2 = this.xvKbQ.get(j);
-                        if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !zYuZ.equals(tmp2.getName(), strPath)) {
+                        if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
                             ptr = null;
                         }
                         else {
-                            ptr = (zSmZ)tmp2;
+                            ptr = (LabelComponent)tmp2;
                             if (t == (int)zyuZ.unit_round(ptr.getTop()) && bottom == (int)zyuZ.unit_round(ptr.getTop() + ptr.getHeight()) && l == (int)zyuZ.unit_round(ptr.getLeft() + ptr.getWidth())) {
                                 break;
                             }
@@ -2737,7 +2737,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                 if (tmp.getType() != 44 && !z6mZ.isOneICType(tmp.getType())) {
                     continue;
                 }
-                one = (zSmZ)tmp;
+                one = (LabelComponent)tmp;
                 strPath = one.XGcbq();
                 if (zyuZ.IsEmpty(strPath)) {
                     continue;
@@ -2750,11 +2750,11 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                 // and its bottom must equal this label's top.
                 for (int j = i - 1; j >= 0; --j) {
                     tmp2 = this.xvKbQ.get(j);
-                    if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !zYuZ.equals(tmp2.getName(), strPath)) {
+                    if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
                         ptr = null;
                     }
                     else {
-                        ptr = (zSmZ)tmp2;
+                        ptr = (LabelComponent)tmp2;
                         if (l == (int)zyuZ.unit_round(ptr.getLeft()) && r == (int)zyuZ.unit_round(ptr.getLeft() + ptr.getWidth()) && t == (int)zyuZ.unit_round(ptr.getTop() + ptr.getHeight())) {
                             break;
                         }
@@ -2765,11 +2765,11 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     int z = this.xvKbQ.size();
                     for (int j = i + 1; j < z; ++j) {
                         tmp2 = this.xvKbQ.get(j);
-                        if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !zYuZ.equals(tmp2.getName(), strPath)) {
+                        if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
                             ptr = null;
                         }
                         else {
-                            ptr = (zSmZ)tmp2;
+                            ptr = (LabelComponent)tmp2;
                             if (l == (int)zyuZ.unit_round(ptr.getLeft()) && r == (int)zyuZ.unit_round(ptr.getLeft() + ptr.getWidth()) && t == (int)zyuZ.unit_round(ptr.getTop() + ptr.getHeight())) {
                                 break;
                             }
@@ -2792,13 +2792,13 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             if (this.systemLabels != null) {
                 for (int i = 0; i < this.systemLabels.size(); ++i) {
                     Object child = this.systemLabels.get(i);
-                    if (child is zSmZ && ((zSmZ)child).X6bbq() == 3) {
-                        String name = ((zSmZ)child).XXbbq();
-                        if (zYuZ.equals(name, "Total_Page") || zYuZ.equals(name, "Page_Of_Total") || zYuZ.equals(name, "Page_Number")) {
+                    if (child is LabelComponent && ((LabelComponent)child).X6bbq() == 3) {
+                        String name = ((LabelComponent)child).XXbbq();
+                        if (JavaStringMethods.equals(name, "Total_Page") || JavaStringMethods.equals(name, "Page_Of_Total") || JavaStringMethods.equals(name, "Page_Number")) {
 
                             this.setHasSystemPage(true);
                         }
-                        else if (zYuZ.equals(name, "Location_Address")) {
+                        else if (JavaStringMethods.equals(name, "Location_Address")) {
                             this.setHasSystemLocation(true);
                         }
                     }
@@ -2814,7 +2814,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// the whole source table is folded into the destination table. Returns true only when a system
     /// label was removed.
     /// </summary>
-    bool TryMerge(int nIndex2, bool bVert, zSmZ one, zSmZ findOne, IntMap<zkmZ> fixedtables) {
+    bool TryMerge(int nIndex2, bool bVert, LabelComponent one, LabelComponent findOne, IntMap<zkmZ> fixedtables) {
         z2lZ cur_cell = one.XVbbq();
         z2lZ dst_cell = findOne.XVbbq();
         if (cur_cell != null && cur_cell.xNubQ != 0) {
@@ -2869,17 +2869,17 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             return false;
         }
         zkmZ src_table = fixedtables.get(cur_cell.xNubQ);
-        OZList<z9lZ> src_list = src_table.X5Zq();
-        OZList<z9lZ> dst_list = dst_table.X5Zq();
+        OZList<OZCBaseComponent> src_list = src_table.X5Zq();
+        OZList<OZCBaseComponent> dst_list = dst_table.X5Zq();
         int cnt = src_list.size();
         // Every other source cell moves to the destination table, and its index is shifted by the
         // destination extent. `one` is skipped because TryMergeLabel removes it from the page.
         for (int i = 0; i < cnt; ++i) {
-            z9lZ tmp = src_list.get(i);
+            OZCBaseComponent tmp = src_list.get(i);
             if (tmp != one) {
                 dst_list.add(tmp);
 
-                z2lZ info = ((zSmZ)tmp).XVbbq();
+                z2lZ info = ((LabelComponent)tmp).XVbbq();
                 info.xNubQ = dst_table.xSMQ;
                 if (bVert) {
                     info.xKubQ += dst_table.xYMbQ;
@@ -2899,7 +2899,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         // edges find no map entry, or whose span comes out as zero, keeps its previous cell index.
         cnt = dst_list.size();
         for (int i = 0; i < cnt; ++i) {
-            z9lZ tmp = dst_list.get(i);
+            OZCBaseComponent tmp = dst_list.get(i);
             rowMap.put((int)zyuZ.unit_round(tmp.getTop()), 0);
             rowMap.put((int)zyuZ.unit_round(tmp.getTop() + tmp.getHeight()), 0);
             rowBottomMap.put((int)zyuZ.unit_round(tmp.getTop() + tmp.getHeight()), 0);
@@ -2915,7 +2915,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
             zavZ<int, int>.Entry entry;
             int l, t, r, b;
             for (int i = 0; i < cnt; ++i) {
-                one = (zSmZ)dst_list.get(i);
+                one = (LabelComponent)dst_list.get(i);
                 entry = rowMap.findFirstKeyAfter((int)zyuZ.unit_round(one.getTop()));
                 if (entry == null) {
                     continue;
@@ -3020,7 +3020,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// Requires findOne to end exactly where `one` begins on the merge axis. Example: findOne at
     /// index 2 with span 1 merges only with a cell starting at 3, and the result spans 2.
     /// </summary>
-    bool TryMergeInSameTable(int nIndex, bool bVert, zSmZ one, zSmZ findOne, zkmZ table) {
+    bool TryMergeInSameTable(int nIndex, bool bVert, LabelComponent one, LabelComponent findOne, zkmZ table) {
         z2lZ cinfo = one.XVbbq();
         z2lZ info = findOne.XVbbq();
         if (bVert) {
@@ -3037,13 +3037,13 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         }
         // Drops `one` from the table's cell list so later merges and edge painting no longer see
         // it.
-        OZList<z9lZ> list = table.X5Zq();
+        OZList<OZCBaseComponent> list = table.X5Zq();
         {
-            z9lZ tmp;
+            OZCBaseComponent tmp;
             int cnt = list.size();
             for (int i = 0; i < cnt; ++i) {
                 tmp = list.get(i);
-                if (tmp == (z9lZ)one) {
+                if (tmp == (OZCBaseComponent)one) {
                     list.removeAt(i);
                     break;
                 }
@@ -3056,7 +3056,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// vertical, right otherwise), so the merged label keeps the outer edge. nIndex must be the
     /// index of `one` in xvKbQ, because that is what gets removed.
     /// </summary>
-    bool TryMergeLabel(int nIndex, bool bVert, zSmZ one, zSmZ findOne) {
+    bool TryMergeLabel(int nIndex, bool bVert, LabelComponent one, LabelComponent findOne) {
         if (bVert) {
             findOne.setHeight(findOne.getHeight() + one.getHeight());
             findOne.setBorderBottom(one.getBorderBottom());
@@ -3136,7 +3136,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// </summary>
     public void setCommentData(String data, bool bIgnoreRevision) {
         this.xKSbQ = null;
-        if (zYuZ.length(data) == 0) {
+        if (JavaStringMethods.length(data) == 0) {
             this.xJSbQ = null;
             return;
         }
@@ -3218,10 +3218,10 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                     else if (vpFirst.xT3Q == 102.0 && vPath.GetSize() < 4) {
                         zajZ vpTopLeft = vPath.GetAt(j++);
                         zajZ vpBottomRight = vPath.GetAt(j++);
-                        OZList<z9lZ> zArray = this.xmjbQ.XFkbq();
+                        OZList<OZCBaseComponent> zArray = this.xmjbQ.XFkbq();
                         int cnt = zArray.size();
                         for (int m = 0; m < cnt; ++m) {
-                            z9lZ pCurrent = zArray.get(m);
+                            OZCBaseComponent pCurrent = zArray.get(m);
                             if (pCurrent.xFcbQ == this && z6mZ.isOneICType(pCurrent.getType())) {
                                 float b = (float)Math.Abs(pCurrent.getLeft() - vpTopLeft.xT3Q);
                                 float vLeftTopT = (float)Math.Abs(pCurrent.getTop() - vpTopLeft.xU3Q);
@@ -3295,7 +3295,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// remaining point lies inside it, edges inclusive.
     /// </summary>
     public void SelectInputForHighlight(LinkedList<zajZ> pPath, zajZ pagePos) {
-        OZList<z9lZ> pgCompArray = this.xmjbQ.XFkbq();
+        OZList<OZCBaseComponent> pgCompArray = this.xmjbQ.XFkbq();
         int cnt = pgCompArray.size();
         zbjZ vHighlightRegion = new zbjZ(2.147483647E9, 2.147483647E9, 0.0, 0.0);
         zajZ vp;
@@ -3311,7 +3311,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         // offset for the point test.
         vHighlightRegion.OffsetRect(pagePos.xT3Q, pagePos.xU3Q);
         for (int i = 0; i < cnt; ++i) {
-            z9lZ pCurrent = pgCompArray.get(i);
+            OZCBaseComponent pCurrent = pgCompArray.get(i);
             if (pCurrent.xFcbQ != this || !pCurrent.CheckOverlapInRect(vHighlightRegion)) {
                 continue;
             }
@@ -3363,7 +3363,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         this.xKSbQ = null;
         return true;
     }
-    public z9lZ GetComponentByIndex(int index) {
+    public OZCBaseComponent GetComponentByIndex(int index) {
         if (index < 0) {
             return null;
         }
@@ -3375,14 +3375,14 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// <summary>
     /// index is the zero-based occurrence among components with that name.
     /// </summary>
-    public z9lZ GetComponentByNameNIndex(String name, int index) {
+    public OZCBaseComponent GetComponentByNameNIndex(String name, int index) {
         if (index < 0) {
             return null;
         }
         int cnt = this.xvKbQ.size();
         int total = 0;
         for (int i = 0; i < cnt; ++i) {
-            if (zYuZ.equals(this.xvKbQ.get(i).getName(), name)) {
+            if (JavaStringMethods.equals(this.xvKbQ.get(i).getName(), name)) {
                 if (total == index) {
                     return this.xvKbQ.get(i);
                 }
@@ -3395,7 +3395,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         int cnt = this.xvKbQ.size();
         int total = 0;
         for (int i = 0; i < cnt; ++i) {
-            if (zYuZ.equals(this.xvKbQ.get(i).getName(), name)) {
+            if (JavaStringMethods.equals(this.xvKbQ.get(i).getName(), name)) {
                 ++total;
             }
         }
@@ -3408,8 +3408,8 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// Cell info is detached while copying so the copy has none, and is then restored on the
     /// original.
     /// </summary>
-    public zSmZ AddCopyInputComponent(String formID, String new_formID) {
-        zSmZ fromPtr = this.xmjbQ.FindInputComp(formID, true);
+    public LabelComponent AddCopyInputComponent(String formID, String new_formID) {
+        LabelComponent fromPtr = this.xmjbQ.FindInputComp(formID, true);
         if (fromPtr == null) {
             return null;
         }
@@ -3417,7 +3417,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         if (cinfo != null) {
             fromPtr.SetCellInfo(null);
         }
-        zSmZ toPtr = (zSmZ)fromPtr.copyMe();
+        LabelComponent toPtr = (LabelComponent)fromPtr.copyMe();
         if (cinfo != null) {
             fromPtr.SetCellInfo(cinfo);
         }
@@ -3429,7 +3429,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// The component is added first, then registered as an input and bound. Type 44 binds only with
     /// a non-empty X57q(). Binding errors are ignored.
     /// </summary>
-    void settting_addinput(zSmZ cInput) {
+    void settting_addinput(LabelComponent cInput) {
         this.addComponent(cInput);
         this.xmjbQ.addInputComp(cInput);
         if (cInput.getType() == 44) {
@@ -3452,8 +3452,8 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
     /// <summary>
     /// Unknown types return null and add nothing.
     /// </summary>
-    public zSmZ AddNewInputComponent(int type, String new_formID) {
-        zSmZ cInput;
+    public LabelComponent AddNewInputComponent(int type, String new_formID) {
+        LabelComponent cInput;
         switch (type) {
             case 51: {
                     cInput = new ztmZ(this);
@@ -3504,7 +3504,7 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
                 }
                 break;
             case 44: {
-                    cInput = new zSmZ(this);
+                    cInput = new LabelComponent(this);
                 }
                 break;
             default: {
@@ -3515,11 +3515,11 @@ internal partial class zVmZ : zbmZ, zxhZ, zUlZ {
         this.settting_addinput(cInput);
         return cInput;
     }
-    public z9lZ AddNewDrawingComponent(int type, String new_Name) {
-        z9lZ cInput;
+    public OZCBaseComponent AddNewDrawingComponent(int type, String new_Name) {
+        OZCBaseComponent cInput;
         switch (type) {
             case 44: {
-                    cInput = new zSmZ(this);
+                    cInput = new LabelComponent(this);
                 }
                 break;
             case 49: {

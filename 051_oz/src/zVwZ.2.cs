@@ -16,16 +16,16 @@ internal class zVwZ : zGxZ
             if (obj2 is zvxZ)
             {
                 // Mode 1 rewrites exponent notation as plain digits and trims trailing zeros. Mode
-                // 0 keeps the zYuZ.toString text as it is.
+                // 0 keeps the JavaStringMethods.toString text as it is.
                 if (((zwxZ)obj1).intValue() == 1)
                 {
-                    xgbQ.xn8cQ.push(remove_E(zYuZ.toString((zvxZ)obj2)));
+                    xgbQ.xn8cQ.push(remove_E(JavaStringMethods.toString((zvxZ)obj2)));
                     return;
                 }
                 else
                     if (((zwxZ)obj1).intValue() == 0)
                 {
-                    xgbQ.xn8cQ.push(zYuZ.toString((zvxZ)obj2));
+                    xgbQ.xn8cQ.push(JavaStringMethods.toString((zvxZ)obj2));
                     return;
                 }
                 else
@@ -89,13 +89,13 @@ internal class zVwZ : zGxZ
         if (e_pos < 0)
         {
             // find 0 and trim 
-            for (int i = zYuZ.length(s) - 1; i >= 0; i--)
+            for (int i = JavaStringMethods.length(s) - 1; i >= 0; i--)
             {
-                if (zYuZ.charAt(s, i) == '0')
+                if (JavaStringMethods.charAt(s, i) == '0')
                 {
-                    s = zYuZ.substring(s, 0, i);
+                    s = JavaStringMethods.substring(s, 0, i);
                 }
-                else if (zYuZ.charAt(s, i) == '.')
+                else if (JavaStringMethods.charAt(s, i) == '.')
                 {
                     s += "0";
                     break;
@@ -109,7 +109,7 @@ internal class zVwZ : zGxZ
         }
         int e_value;
         // An explicit '+' after the exponent marker is skipped before the digits are parsed.
-        if (zYuZ.charAt(s, e_pos + 1) != '+')
+        if (JavaStringMethods.charAt(s, e_pos + 1) != '+')
             e_value = zyuZ._tcstoi(s.Substring(e_pos + 1));
         else
             e_value = zyuZ._tcstoi(s.Substring(e_pos + 2));
@@ -119,19 +119,19 @@ internal class zVwZ : zGxZ
         {
             // Keeps the leading digit (and the sign), then the fraction digits, dropping the
             // point: "1.25E+5" gives "125".
-            s_ret += zYuZ.charAt(s, 0);
-            if (zYuZ.charAt(s, 0) == '-')
+            s_ret += JavaStringMethods.charAt(s, 0);
+            if (JavaStringMethods.charAt(s, 0) == '-')
             {
-                s_ret += zYuZ.charAt(s, 1);
+                s_ret += JavaStringMethods.charAt(s, 1);
                 if (e_pos > 3)
-                    s_ret += zYuZ.substring(s, 3, e_pos);
+                    s_ret += JavaStringMethods.substring(s, 3, e_pos);
             }
             else if (e_pos > 2)
-                s_ret += zYuZ.substring(s, 2, e_pos);
+                s_ret += JavaStringMethods.substring(s, 2, e_pos);
 
             // There are e_pos - 2 fraction digits, or e_pos - 3 with a sign. If the exponent
             // reaches that count, zeros are padded: "125" with 3 more gives "125000".
-            if (zYuZ.charAt(s, 0) == '-')
+            if (JavaStringMethods.charAt(s, 0) == '-')
             {
                 if (e_value - e_pos + 3 >= 0)
                 {
@@ -144,8 +144,8 @@ internal class zVwZ : zGxZ
                 {
                     // The signed form counts the '-' as one character, so the point goes in after
                     // e_value + 2 characters.
-                    s1 = zYuZ.substring(s_ret, 0, e_value + 2);
-                    s2 = zYuZ.substring(s_ret, e_value + 2, zYuZ.length(s_ret));
+                    s1 = JavaStringMethods.substring(s_ret, 0, e_value + 2);
+                    s2 = JavaStringMethods.substring(s_ret, e_value + 2, JavaStringMethods.length(s_ret));
                     s_ret = s1 + "." + s2;
                 }
             }
@@ -162,8 +162,8 @@ internal class zVwZ : zGxZ
                 {
                     // Otherwise the point goes back after e_value + 1 digits: "1.2345E+2" gives
                     // "123" + "." + "45".
-                    s1 = zYuZ.substring(s_ret, 0, e_value + 1);
-                    s2 = zYuZ.substring(s_ret, e_value + 1, zYuZ.length(s_ret));
+                    s1 = JavaStringMethods.substring(s_ret, 0, e_value + 1);
+                    s2 = JavaStringMethods.substring(s_ret, e_value + 1, JavaStringMethods.length(s_ret));
                     s_ret = s1 + "." + s2;
                 }
             }
@@ -173,7 +173,7 @@ internal class zVwZ : zGxZ
             // Exponent -3 gives "0.", then two zeros, then the digits: "1.25E-3" becomes
             // "0.00125".
             int m_pos = 0;
-            if (zYuZ.charAt(s, 0) == '-')
+            if (JavaStringMethods.charAt(s, 0) == '-')
             {
                 s_ret += "-";
                 m_pos = 1;
@@ -183,17 +183,17 @@ internal class zVwZ : zGxZ
             {
                 s_ret += "0"; ;
             }
-            s_ret += zYuZ.charAt(s, m_pos);
+            s_ret += JavaStringMethods.charAt(s, m_pos);
             if (e_pos > m_pos + 2)
             {
-                s_ret += zYuZ.substring(s, m_pos + 2, e_pos);
+                s_ret += JavaStringMethods.substring(s, m_pos + 2, e_pos);
             }
             // Removes trailing zeros carried over from the mantissa.
-            for (int i = zYuZ.length(s_ret) - 1; i >= 0; i--)
+            for (int i = JavaStringMethods.length(s_ret) - 1; i >= 0; i--)
             {
-                if (zYuZ.charAt(s_ret, i) == '0')
+                if (JavaStringMethods.charAt(s_ret, i) == '0')
                 {
-                    s_ret = zYuZ.substring(s_ret, 0, i);
+                    s_ret = JavaStringMethods.substring(s_ret, 0, i);
                 }
                 else
                 {

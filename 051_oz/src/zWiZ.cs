@@ -71,7 +71,7 @@ internal class zWiZ {
             return (zUiZ) xIcbQ.GetAt(i);
         }
 
-        public z9lZ getOZCCompAt(int i) {
+        public OZCBaseComponent getOZCCompAt(int i) {
             zUiZ compEdit = (zUiZ) xIcbQ.GetAt(i);
             return compEdit.X4Bq();
         }
@@ -127,12 +127,12 @@ internal class zWiZ {
             return xIcbQ == null || xIcbQ.GetCount() <= 0;
         }
         
-        public bool removeOZCComp(z9lZ comp) {
+        public bool removeOZCComp(OZCBaseComponent comp) {
             int i = xIcbQ.GetCount();
 
             for(int j = 0; j < i; j++) {
                 zUiZ obj = xIcbQ.GetAt(j);
-                z9lZ c = obj.X4Bq();
+                OZCBaseComponent c = obj.X4Bq();
                 if(c == comp) {
                     xIcbQ.RemoveAt(j);
                     return false;
@@ -154,12 +154,12 @@ internal class zWiZ {
 
         }
 
-        public virtual void removeElement_NoDelete(z9lZ comp){
+        public virtual void removeElement_NoDelete(OZCBaseComponent comp){
             int i = xIcbQ.GetCount();
 
             for(int j = 0; j < i; j++) {
                 zUiZ obj = xIcbQ.GetAt(j);
-                z9lZ c = obj.X4Bq();
+                OZCBaseComponent c = obj.X4Bq();
                 if(c == comp) {
                     removeElementAt_NoDelete(j);
                     return;

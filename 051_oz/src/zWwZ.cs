@@ -12,9 +12,9 @@ internal class zWwZ : zGxZ
         {
             if (obj1 is string)
             {
-                // Same pop order as the case-sensitive compare, but zYuZ.equalsIgnoreCase ignores
+                // Same pop order as the case-sensitive compare, but JavaStringMethods.equalsIgnoreCase ignores
                 // letter case.
-                xgbQ.xn8cQ.push(zYuZ.equalsIgnoreCase((string)obj2, (string)obj1));
+                xgbQ.xn8cQ.push(JavaStringMethods.equalsIgnoreCase((string)obj2, (string)obj1));
                 return;
             }
             else

@@ -775,11 +775,11 @@ internal abstract partial class zXhZ : zQhZ
 				}
 				else if (v is zvxZ)
 				{
-					return zYuZ.toString((zvxZ) v);
+					return JavaStringMethods.toString((zvxZ) v);
 				}
 				else if (v is zwxZ)
 				{
-					return zYuZ.toString((zwxZ) v);
+					return JavaStringMethods.toString((zwxZ) v);
 				}
 				else if (v is zfBZ)
 				{
@@ -2158,7 +2158,7 @@ internal abstract partial class zXhZ : zQhZ
 									// The detail row matches when every join field equals the
 									// master's field as a string. The first field that differs
 									// stops the comparison.
-									bReorderingDetail = zYuZ.equals(getString(0, orderByInfo.myfields_index_FULLY.GetAt(k)),orderByInfo.dataSource.getString(orderByInfo.state_mode_idx, orderByInfo.conditions_field_index_FULLY.GetAt(k)));
+									bReorderingDetail = JavaStringMethods.equals(getString(0, orderByInfo.myfields_index_FULLY.GetAt(k)),orderByInfo.dataSource.getString(orderByInfo.state_mode_idx, orderByInfo.conditions_field_index_FULLY.GetAt(k)));
 									if(!bReorderingDetail){
 										break;
 								}
@@ -2488,7 +2488,7 @@ internal abstract partial class zXhZ : zQhZ
 	public void SetSortSetting(String sortSettingText)
 	{
 		sortSettingList = null;
-		if (zYuZ.length(sortSettingText) > 0)
+		if (JavaStringMethods.length(sortSettingText) > 0)
 		{ //  입력값이 있을 때에만
 			// Tabs and line breaks become spaces so that the suffix test finds " desc".
 			sortSettingText = sortSettingText.Replace('\t', ' ');
@@ -2508,24 +2508,24 @@ internal abstract partial class zXhZ : zQhZ
 				scm_ = tmp; 
 				scm_ = scm_.ToLower();
 				j = scm_.IndexOf(" asc");
-				if ((j >= 0) && (j == zYuZ.length(scm_)-4))
+				if ((j >= 0) && (j == JavaStringMethods.length(scm_)-4))
 				{
 					is_ascending = true;
 				}
 				else
 				{
 					j = scm_.IndexOf(" desc");
-					if ((j >= 0) && (j == zYuZ.length(scm_)-5))
+					if ((j >= 0) && (j == JavaStringMethods.length(scm_)-5))
 					{
 						is_ascending = false;
 					}
 					else
 					{
 						is_ascending = true;
-						j = zYuZ.length(scm_);
+						j = JavaStringMethods.length(scm_);
 					}
 				}
-				tmp = zYuZ.substring(tmp, 0, j);
+				tmp = JavaStringMethods.substring(tmp, 0, j);
 				tmp = tmp.Trim();
 				if (!fs_.Contains(tmp))
 				{
@@ -2617,7 +2617,7 @@ internal abstract partial class zXhZ : zQhZ
 	/// </summary>
 	private int makeSortValue(int nFieldIndex, String strSortState, String strSortType)
 	{
-		if (!zYuZ.equals(strSortType, "None"))
+		if (!JavaStringMethods.equals(strSortType, "None"))
 		{
 			int nSort = 1;
 			switch (getFieldType(nFieldIndex))
@@ -2649,7 +2649,7 @@ internal abstract partial class zXhZ : zQhZ
 			}
 			default: //char, nchar, varchar, nvarcaher, longvarchar
 			{
-				if (zYuZ.equals(strSortType, "TextAsNumbers"))
+				if (JavaStringMethods.equals(strSortType, "TextAsNumbers"))
 					nSort = 4;
 				else
 					nSort = 2;
@@ -2659,7 +2659,7 @@ internal abstract partial class zXhZ : zQhZ
 			if (nSort > 1)
 			{
 				// Only 8 bits hold the field index, so fields above 255 wrap.
-				return (unchecked((int)0xff000000) & (nSort << 24)) | (0x00f00000 & ((zYuZ.equals(strSortState, "Ascending") ? 1 : 0) << 20)) | (0x000000ff & nFieldIndex);
+				return (unchecked((int)0xff000000) & (nSort << 24)) | (0x00f00000 & ((JavaStringMethods.equals(strSortState, "Ascending") ? 1 : 0) << 20)) | (0x000000ff & nFieldIndex);
 			}
 		}
 		return 0;

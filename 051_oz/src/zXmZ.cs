@@ -19,7 +19,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
     private object pdfDoc;
     private bool pdfDocLoaded;
 
-    public zXmZ(zbmZ p)
+    public zXmZ(OZContainer p)
         : base(p)
     {
         setType(300);
@@ -28,7 +28,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
         pdfDoc = (object)null;
         pdfDocLoaded = false; }
 
-    public zXmZ(zXmZ comp, zbmZ p)
+    public zXmZ(zXmZ comp, OZContainer p)
         : base((z3mZ)comp, p)
     {
         pendingPdfPage = - 1;
@@ -59,10 +59,10 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
         pdfPassword = str;
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         zXmZ copy = new zXmZ(this, p);
-        return (z9lZ)copy;
+        return (OZCBaseComponent)copy;
     }
 
     public override int GetReportInformationCount()
@@ -163,7 +163,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
         bindListener = l;
         pendingPdfPage = -1;
 
-        z9lZ comp;
+        OZCBaseComponent comp;
         int i;
 
         // Only the first child of type 78 sets this page's size and current report information.
@@ -249,7 +249,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
         pendingPdfPage = index;
     }
 
-    public override void addComponent(z9lZ o)
+    public override void addComponent(OZCBaseComponent o)
     {
         base.addComponent(o);
         // Each type-78 child is tied to the report-information entry for its size.
@@ -280,7 +280,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
         }
 
         // PDFSRC is read only when the base did not accept the name.
-        if (((zYuZ.equals(name, "PDFSRC"))) == true)
+        if (((JavaStringMethods.equals(name, "PDFSRC"))) == true)
         {
             pdfUrl = v;
         }

@@ -41,7 +41,7 @@ internal class zYfZ : zMfZ
         segments.RemoveAll();
         symbols = "";
         xtJQ = "";
-        if (zYuZ.length(str) == 0)
+        if (JavaStringMethods.length(str) == 0)
         {
             return;
         }

@@ -1,6 +1,6 @@
 using System.Text;
 
-class zYlZ : z9lZ {
+class zYlZ : OZCBaseComponent {
     public const int xttbQ = 0;
 
     public const int xutbQ = 1;
@@ -21,28 +21,28 @@ class zYlZ : z9lZ {
 
     public const int xCtbQ = 51;
 
-    public zYlZ(zbmZ p) : this(p, false) {
+    public zYlZ(OZContainer p) : this(p, false) {
     }
 
-    public zYlZ(zbmZ p, bool bIgnoreProp) : base(p, bIgnoreProp) {
+    public zYlZ(OZContainer p, bool bIgnoreProp) : base(p, bIgnoreProp) {
         this.setAutoSize(false);
         this.setAutoSmaller(false);
         this.setAutoRightList("");
         this.setAutoBottomList("");
     }
 
-    public zYlZ(zYlZ comp, zbmZ p) : base(comp, p) {
+    public zYlZ(zYlZ comp, OZContainer p) : base(comp, p) {
     }
 
 
-    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version)
+    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version)
         : this(p, ins, version, null) {
     }
 
-    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, false) {
+    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, false) {
     }
 
-    public zYlZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp) : base(p, ins, version, props, bIgnoreProp) {
+    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp) : base(p, ins, version, props, bIgnoreProp) {
         // Streams without these keys still get the same defaults as a new element.
         if (!this.xmKbQ.ContainKey(xmFbQ)) {
             this.setAutoRightList("");
@@ -104,7 +104,7 @@ class zYlZ : z9lZ {
         return new zajZ(0, 0);
     }
 
-    public override void autoSizeProcess(zzhZ pDC, OZList<z9lZ> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
+    public override void autoSizeProcess(zzhZ pDC, OZList<OZCBaseComponent> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
 {
     // Subclasses return the size change; this base version returns zero, so nothing moves. The
     // argument is xCtbQ (51) when shrinking is allowed and 3 otherwise.
@@ -115,14 +115,14 @@ class zYlZ : z9lZ {
     OZList<string> rightName = new OZList<string>();
     string strRightName = this.XQKq();
     // An empty list string leaves the name list empty, and findCompByName then returns at once.
-    if (zYuZ.length(strRightName) > 0) {
+    if (JavaStringMethods.length(strRightName) > 0) {
         // Names in the stored list are joined by the "#%$oz*&^" separator.
         rightName = new OZList<string>(zmBZ.split("#%$oz*&^", strRightName));
     }
 
     OZList<string> bottomName = new OZList<string>();
     string strBottomName = this.XPKq();
-    if (zYuZ.length(strBottomName) > 0) {
+    if (JavaStringMethods.length(strBottomName) > 0) {
         bottomName = new OZList<string>(zmBZ.split("#%$oz*&^", strBottomName));
     }
 
@@ -130,7 +130,7 @@ class zYlZ : z9lZ {
     this.findCompByName(labels, bottomLabels, bottomName);
 
     for (int i = 0; i < rightLabels.length(); i++) {
-        z9lZ comp = (z9lZ)rightLabels.get(i);
+        OZCBaseComponent comp = (OZCBaseComponent)rightLabels.get(i);
         double old = 0;
         // Offsets are keyed by XsYq() and added to any value already there, so shifts from several
         // growing elements add up.
@@ -143,7 +143,7 @@ class zYlZ : z9lZ {
     }
 
     for (int i = 0; i < bottomLabels.length(); i++) {
-        z9lZ comp = (z9lZ)bottomLabels.get(i);
+        OZCBaseComponent comp = (OZCBaseComponent)bottomLabels.get(i);
         double old = 0;
         if (yOffsetMap.containsKey(comp.XsYq())) {
             old = yOffsetMap.get(comp.XsYq());
@@ -155,17 +155,17 @@ class zYlZ : z9lZ {
 }
 
 
-    private void findCompByName(OZList<z9lZ> comps, OZList<object> newComps, OZList<string> arrName) {
+    private void findCompByName(OZList<OZCBaseComponent> comps, OZList<object> newComps, OZList<string> arrName) {
         if (arrName == null || arrName.length() == 0) {
             return;
         }
 
         for (int i = 0; i < comps.length(); i++) {
             for (int j = 0; j < arrName.length(); j++) {
-                z9lZ comp = comps.get(i);
+                OZCBaseComponent comp = comps.get(i);
                 // A name listed twice pushes the same element twice, so it gets this element's
                 // offset twice.
-                if (zYuZ.equals(comp.getName(), arrName.get(j))) {
+                if (JavaStringMethods.equals(comp.getName(), arrName.get(j))) {
                     newComps.push(comp);
                 }
             }

@@ -10,24 +10,24 @@ class zYmZ : OZBand
     /// </summary>
     private int pdfPageIndex = - 1;
 
-    public zYmZ(zbmZ p)
+    public zYmZ(OZContainer p)
         : base(p)
     {
         setType(78);
         xEtbQ = true;
     }
 
-    public zYmZ(zYmZ comp, zbmZ p)
+    public zYmZ(zYmZ comp, OZContainer p)
         : base((OZBand)comp, p)
     {
         pageInReportIndex = comp.pageInReportIndex;
         pdfPageIndex = comp.pdfPageIndex;
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         zYmZ copy = new zYmZ(this, p);
-        return (z9lZ)copy;
+        return (OZCBaseComponent)copy;
     }
 
     public int XBhbq()
@@ -88,19 +88,19 @@ class zYmZ : OZBand
     public override bool setAttr(string name, string v)
     {
         // Geometry names are checked before the base so the base never handles them.
-        if (zYuZ.equals(name, "LEFT") == true)
+        if (JavaStringMethods.equals(name, "LEFT") == true)
         {
             base.setLeft(zyuZ._ttof(v));
         }
-        else if (zYuZ.equals(name, "TOP") == true)
+        else if (JavaStringMethods.equals(name, "TOP") == true)
         {
             base.setTop(zyuZ._ttof(v));
         }
-        else if (zYuZ.equals(name, "WIDTH") == true)
+        else if (JavaStringMethods.equals(name, "WIDTH") == true)
         {
             base.setWidth(zyuZ._ttof(v));
         }
-        else if (zYuZ.equals(name, "HEIGHT") == true)
+        else if (JavaStringMethods.equals(name, "HEIGHT") == true)
         {
             base.setHeight(zyuZ._ttof(v));
         }
@@ -108,7 +108,7 @@ class zYmZ : OZBand
         {
             return true;
         }
-        else if (((zYuZ.equals(name, "PAGEIDX"))) == true)
+        else if (((JavaStringMethods.equals(name, "PAGEIDX"))) == true)
         {
             pdfPageIndex = zyuZ._ttoi(v);
         }
@@ -126,7 +126,7 @@ class zYmZ : OZBand
     public zgmZ findSourceInDetail(string odi_key, string dset_name,
         string field_name)
     {
-        z9lZ comp;
+        OZCBaseComponent comp;
         int n = xvKbQ.size();
         int i;
 
@@ -152,7 +152,7 @@ class zYmZ : OZBand
         int master_index, int master_hcIndex,
         int index, int hcIndex)
     {
-        z9lZ comp;
+        OZCBaseComponent comp;
         int n = xvKbQ.size();
         int i;
 
@@ -171,7 +171,7 @@ class zYmZ : OZBand
 
     public bool find_detailGPSet(string odi_key, string dset_name)
     {
-        z9lZ comp;
+        OZCBaseComponent comp;
         int n = xvKbQ.size();
         int i;
 

@@ -9,7 +9,7 @@ internal class zYwZ : zGxZ
         if (obj1 is string)
         {
             // Counts characters and pushes the result as a zwxZ integer.
-            xgbQ.xn8cQ.push(new zwxZ(zYuZ.length((string)obj1)));
+            xgbQ.xn8cQ.push(new zwxZ(JavaStringMethods.length((string)obj1)));
             return;
         }
         else

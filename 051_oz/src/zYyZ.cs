@@ -15,13 +15,13 @@ internal class zYyZ
         {
             int result = 0;
             string binCode = hexCode.ToLower();
-            for (int i = 0; i < zYuZ.length(binCode); ++i)
+            for (int i = 0; i < JavaStringMethods.length(binCode); ++i)
             {
                 for (int j = 0; j < 16; ++j)
                 {
-                    if (zYuZ.charAt(binCode,i) == zYuZ.charAt(HEXES, j))
+                    if (JavaStringMethods.charAt(binCode,i) == JavaStringMethods.charAt(HEXES, j))
                     {
-                        result += (int)(Math.Pow(16, zYuZ.length(binCode) - i - 1) * j);
+                        result += (int)(Math.Pow(16, JavaStringMethods.length(binCode) - i - 1) * j);
                         break;
                     }
                 }
@@ -41,14 +41,14 @@ internal class zYyZ
             string result = ("");
             for (int v = value; v > 0; v /= 16)
             {
-                result = zYuZ.charAt(HEXES, v % 16) + result;
+                result = JavaStringMethods.charAt(HEXES, v % 16) + result;
             }
 
-            if (zYuZ.length(result) < minWidth)
+            if (JavaStringMethods.length(result) < minWidth)
             {
-                for (int i = zYuZ.length(result); i < minWidth; ++i)
+                for (int i = JavaStringMethods.length(result); i < minWidth; ++i)
                 {
-                    result = zYuZ.charAt(HEXES, 0) + result;
+                    result = JavaStringMethods.charAt(HEXES, 0) + result;
                 }
             }
 
@@ -127,7 +127,7 @@ internal class zYyZ
             string upperColor = color.ToUpper();
             foreach (string key in mapWebColor.Keys)
             {
-                if (zYuZ.equals(mapWebColor.@get(key), upperColor))
+                if (JavaStringMethods.equals(mapWebColor.@get(key), upperColor))
                 {
                     return key;
                 }
@@ -287,19 +287,19 @@ internal class zYyZ
         public static int ParseHorizontalAlignment(string str)
         {
             string rule = str.ToLower();
-            if (zYuZ.equals(rule, "left"))
+            if (JavaStringMethods.equals(rule, "left"))
             {
                 return 1;
             }
-            else if (zYuZ.equals(rule, "right"))
+            else if (JavaStringMethods.equals(rule, "right"))
             {
                 return 2;
             }
-            else if (zYuZ.equals(rule, "center"))
+            else if (JavaStringMethods.equals(rule, "center"))
             {
                 return 0;
             }
-            else if (zYuZ.equals(rule, "justify"))
+            else if (JavaStringMethods.equals(rule, "justify"))
             {
                 return 4;
             }
@@ -313,15 +313,15 @@ internal class zYyZ
         public static int ParseVerticalAlignment(string str)
         {
             string rule = str.ToLower();
-            if (zYuZ.equals(rule, "top"))
+            if (JavaStringMethods.equals(rule, "top"))
             {
                 return 1;
             }
-            else if (zYuZ.equals(rule, "middle"))
+            else if (JavaStringMethods.equals(rule, "middle"))
             {
                 return 0;
             }
-            else if (zYuZ.equals(rule, "bottom"))
+            else if (JavaStringMethods.equals(rule, "bottom"))
             {
                 return 2;
             }
@@ -336,23 +336,23 @@ internal class zYyZ
         {
             if (str != null)
             {
-                if (zYuZ.equals(str, "all"))
+                if (JavaStringMethods.equals(str, "all"))
                 {
                     return 5;
                 }
-                else if (zYuZ.equals(str, "none"))
+                else if (JavaStringMethods.equals(str, "none"))
                 {
                     return 1;
                 }
-                else if (zYuZ.equals(str, "cols"))
+                else if (JavaStringMethods.equals(str, "cols"))
                 {
                     return 2;
                 }
-                else if (zYuZ.equals(str, "rows"))
+                else if (JavaStringMethods.equals(str, "rows"))
                 {
                     return 3;
                 }
-                else if (zYuZ.equals(str, "groups"))
+                else if (JavaStringMethods.equals(str, "groups"))
                 {
                     return 4;
                 }
@@ -368,39 +368,39 @@ internal class zYyZ
         {
             if (str != null)
             {
-                if (zYuZ.equals(str, "void"))
+                if (JavaStringMethods.equals(str, "void"))
                 {
                     return 0;
                 }
-                else if (zYuZ.equals(str, "above"))
+                else if (JavaStringMethods.equals(str, "above"))
                 {
                     return 2;
                 }
-                else if (zYuZ.equals(str, "below"))
+                else if (JavaStringMethods.equals(str, "below"))
                 {
                     return 8;
                 }
-                else if (zYuZ.equals(str, "border"))
+                else if (JavaStringMethods.equals(str, "border"))
                 {
                     return 15;
                 }
-                else if (zYuZ.equals(str, "box"))
+                else if (JavaStringMethods.equals(str, "box"))
                 {
                     return 61455;
                 }
-                else if (zYuZ.equals(str, "lhs"))
+                else if (JavaStringMethods.equals(str, "lhs"))
                 {
                     return 1;
                 }
-                else if (zYuZ.equals(str, "rhs"))
+                else if (JavaStringMethods.equals(str, "rhs"))
                 {
                     return 4;
                 }
-                else if (zYuZ.equals(str, "hsides"))
+                else if (JavaStringMethods.equals(str, "hsides"))
                 {
                     return 5;
                 }
-                else if (zYuZ.equals(str, "vsides"))
+                else if (JavaStringMethods.equals(str, "vsides"))
                 {
                     return 10;
                 }
@@ -415,14 +415,14 @@ internal class zYyZ
         /// </summary>
         public static double ParseSize(string str)
         {
-            char lastChar = zYuZ.charAt(str, zYuZ.length(str) - 1);
+            char lastChar = JavaStringMethods.charAt(str, JavaStringMethods.length(str) - 1);
             if (lastChar == '%')
             {
-                return zyuZ._ttof(zyuZ.substr(str, 0, zYuZ.length(str) - 1));
+                return zyuZ._ttof(zyuZ.substr(str, 0, JavaStringMethods.length(str) - 1));
             }
             else if (lastChar == '*')
             {
-                return zyuZ._ttof(zyuZ.substr(str, 0, zYuZ.length(str) - 1)) * 3.0f / 4;
+                return zyuZ._ttof(zyuZ.substr(str, 0, JavaStringMethods.length(str) - 1)) * 3.0f / 4;
             }
             return ParseLength(str);
         }
@@ -439,19 +439,19 @@ internal class zYyZ
             int value;
             // A unit needs at least one character before it, so "pt" alone falls through to the
             // bare-number branch.
-            if (v.Length > 2 && zyuZ.CompareNoCase(zYuZ.substring(v, v.Length - 2, v.Length), "pt") == 0) 
+            if (v.Length > 2 && zyuZ.CompareNoCase(JavaStringMethods.substring(v, v.Length - 2, v.Length), "pt") == 0) 
             {
-                value = zyuZ._ttoi(zYuZ.substring(v, 0, v.Length - 2));
+                value = zyuZ._ttoi(JavaStringMethods.substring(v, 0, v.Length - 2));
                 return value;
             }
-            else if (v.Length > 2 && zyuZ.CompareNoCase(zYuZ.substring(v, v.Length - 2, v.Length), "px") == 0)
+            else if (v.Length > 2 && zyuZ.CompareNoCase(JavaStringMethods.substring(v, v.Length - 2, v.Length), "px") == 0)
             {
-                value = zyuZ._ttoi(zYuZ.substring(v, 0, v.Length - 2));
+                value = zyuZ._ttoi(JavaStringMethods.substring(v, 0, v.Length - 2));
                 return value * 3.0/4;
             }
-            else if (v.Length > 2 && zyuZ.CompareNoCase(zYuZ.substring(v, v.Length - 2, v.Length), "cm") == 0)
+            else if (v.Length > 2 && zyuZ.CompareNoCase(JavaStringMethods.substring(v, v.Length - 2, v.Length), "cm") == 0)
             {
-                value = zyuZ._ttoi(zYuZ.substring(v, 0, v.Length - 2));
+                value = zyuZ._ttoi(JavaStringMethods.substring(v, 0, v.Length - 2));
                 return value * 72 / 2.54;
             }
             value = zyuZ._ttoi(v);
@@ -465,15 +465,15 @@ internal class zYyZ
         /// </summary>
         public static int CognitionSizeMode(string str)
         {
-            if (zYuZ.equals(str, ""))
+            if (JavaStringMethods.equals(str, ""))
             {
                 return 1;
             }
-            else if (zYuZ.equals(zyuZ.substr(str, zYuZ.length(str) - 1), "%"))
+            else if (JavaStringMethods.equals(zyuZ.substr(str, JavaStringMethods.length(str) - 1), "%"))
             {
                 return 3;
             }
-            else if (zYuZ.equals(zyuZ.substr(str, zYuZ.length(str) - 1), "*"))
+            else if (JavaStringMethods.equals(zyuZ.substr(str, JavaStringMethods.length(str) - 1), "*"))
             {
                 return 0;
             }

@@ -143,7 +143,7 @@ internal class zZgZ
         int type;
 
         // Only "ByteArraySet" maps to kind 1; any other protocol name maps to kind 2.
-        if (zYuZ.equals(this.protocolName, "ByteArraySet"))
+        if (JavaStringMethods.equals(this.protocolName, "ByteArraySet"))
         {
             type = 1;
         }

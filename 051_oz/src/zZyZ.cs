@@ -41,7 +41,7 @@ internal class zZyZ {
 	private static void ProcessRegion(zjzZ region, zjzZ rootRegion, zCzZ element, bool bAlwaysFontTag, bool bHtmlCompatibility) {
 		zCzZ current = element;
 		string regionTag = region.Xrlcq();
-		if (zYuZ.equals(regionTag, "DIV")) {
+		if (JavaStringMethods.equals(regionTag, "DIV")) {
 			int align = region.Xckcq();
 			switch (align) {
 			case 1:
@@ -184,10 +184,10 @@ internal class zZyZ {
 				if (subRegion != null) {
 					// Only a sub-region with a tag name and at least one block gets its own
 					// element; otherwise its blocks are written directly into current.
-					if (zYuZ.length(subRegion.Xrlcq()) > 0 && subRegion.GetCount() > 0) {
+					if (JavaStringMethods.length(subRegion.Xrlcq()) > 0 && subRegion.GetCount() > 0) {
 						string tagName = subRegion.Xrlcq().ToLower();
 						zCzZ regionElement = new zCzZ(tagName);
-						if (zYuZ.equals(tagName, "li") && subRegion.xsKQ != -1) {
+						if (JavaStringMethods.equals(tagName, "li") && subRegion.xsKQ != -1) {
 							regionElement.XVncq().put("value", zyuZ.valueOf((object)subRegion.xsKQ));
 						}
 						// Any alignment code other than 0, 1, 2 or 4 writes an empty align
@@ -210,7 +210,7 @@ internal class zZyZ {
 							}
 							regionElement.XVncq().put("align", alignText);
 						}
-						if (zYuZ.length(block.GetStyleSheet()) > 0) {
+						if (JavaStringMethods.length(block.GetStyleSheet()) > 0) {
 							regionElement.XVncq().put("style", block.GetStyleSheet());
 						}
 						current.XWncq().push(regionElement);
@@ -227,7 +227,7 @@ internal class zZyZ {
 					int height = image.GetHeight();
 					imageElement.XVncq().put("width", zYyZ.SizeToString(2, width));
 					imageElement.XVncq().put("height", zYyZ.SizeToString(2, height));
-					if (zYuZ.length(block.GetStyleSheet()) > 0) {
+					if (JavaStringMethods.length(block.GetStyleSheet()) > 0) {
 						imageElement.XVncq().put("style", block.GetStyleSheet());
 					}
 					// Images and line breaks go into element, not current, so font, bold or script
@@ -301,7 +301,7 @@ internal class zZyZ {
 		if (!zZyZ.CompareFont(region, block, fontAttribute, bAlwaysFontTag)) {
 			// A differing boolean attribute whose block value prints as "False" adds no tag; it
 			// does not close a tag opened further up.
-			if (zYuZ.toString(zZyZ.GetFontAttribute(block, fontAttribute)).Equals("False")) {
+			if (JavaStringMethods.toString(zZyZ.GetFontAttribute(block, fontAttribute)).Equals("False")) {
 				result = childElement;
 				return result;
 			}
@@ -315,7 +315,7 @@ internal class zZyZ {
 
 	public static void ProcessTable(zezZ flowTable, zjzZ rootRegion, zCzZ parent, bool bAlwaysFontTag) {
 		zCzZ tableElement = new zCzZ("table");
-		if (zYuZ.length(flowTable.GetStyleSheet()) > 0) {
+		if (JavaStringMethods.length(flowTable.GetStyleSheet()) > 0) {
 			tableElement.XVncq().put("style", flowTable.GetStyleSheet());
 		}
 		// Size type 1 writes no width or height attribute; other types are formatted by
@@ -356,7 +356,7 @@ internal class zZyZ {
 		for (int i = 0; i < flowTable.XMkcq(); i = i + 1) {
 			zlzZ row = flowTable.GetRow(i);
 			zCzZ rowElement = new zCzZ("tr");
-			if (zYuZ.length(row.GetStyleSheet()) > 0) {
+			if (JavaStringMethods.length(row.GetStyleSheet()) > 0) {
 				rowElement.XVncq().put("style", row.GetStyleSheet());
 			}
 			if (row.Xylcq() != 1) {
@@ -372,7 +372,7 @@ internal class zZyZ {
 				if (cell.XRlcq()) {
 					cellElement.SetElementName("th");
 				}
-				if (zYuZ.length(cell.GetStyleSheet()) > 0) {
+				if (JavaStringMethods.length(cell.GetStyleSheet()) > 0) {
 					cellElement.XVncq().put("style", cell.GetStyleSheet());
 				}
 				if (!cell.XSlcq()) {

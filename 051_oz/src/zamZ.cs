@@ -24,14 +24,14 @@ class zamZ
 		isCjkLanguage = false;
 
 		// systemLocale was just set empty, so this branch always runs once at type initialisation.
-		if (zYuZ.length(systemLocale) < 1)
+		if (JavaStringMethods.length(systemLocale) < 1)
 		{
 			systemLocale = zxuZ.Xy3bq();
 			// Read once, so later culture changes are not picked up.
 			string lang = System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName;
 
-			if (zYuZ.equals(lang, "ko") || zYuZ.equals(lang, "ja")
-				|| zYuZ.equals(lang, "zh"))
+			if (JavaStringMethods.equals(lang, "ko") || JavaStringMethods.equals(lang, "ja")
+				|| JavaStringMethods.equals(lang, "zh"))
 			{
 				isCjkLanguage = true;
 			}
@@ -52,14 +52,14 @@ class zamZ
 		string s = "";
         for (int i = value; i > 0; i /= 16)
         {
-            s = zYuZ.charAt(HexDigits, i % 16) + s;
+            s = JavaStringMethods.charAt(HexDigits, i % 16) + s;
         }
 
-		if (zYuZ.length(s) < minWidth)
+		if (JavaStringMethods.length(s) < minWidth)
 		{
-			for (int i = zYuZ.length(s); i < minWidth; ++i)
+			for (int i = JavaStringMethods.length(s); i < minWidth; ++i)
 			{
-				s = zYuZ.charAt(HexDigits, 0) + s;
+				s = JavaStringMethods.charAt(HexDigits, 0) + s;
 			}
 		}
 		return s;
@@ -72,11 +72,11 @@ class zamZ
 	public static string convertREF(string s)
 	{
 		zkBZ pBuf = new zkBZ();
-		int pfnLen = zYuZ.length(s), i;
+		int pfnLen = JavaStringMethods.length(s), i;
 		char c;
 		for (i = 0; i < pfnLen; ++i)
 		{
-			c = zYuZ.charAt(s, i);
+			c = JavaStringMethods.charAt(s, i);
             switch (c)
             {
                 case '&':

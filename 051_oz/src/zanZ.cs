@@ -6,7 +6,7 @@
 /// goes on in the next page area when a row no longer fits, with the header again on every page
 /// when the titles are fixed (FIXTITLE).
 /// </summary>
-internal class zanZ : zbmZ
+internal class zanZ : OZContainer
 {
     private string odiName = "";
     private string dataSourceName = "";
@@ -26,14 +26,14 @@ internal class zanZ : zbmZ
     private bool autoSize;
     private int outerLineType;
 
-    private z4iZ borderTop;
-    private z4iZ borderLeft;
-    private z4iZ borderBottom;
-    private z4iZ borderRight;
-    private zZiZ borderDashTop;
-    private zZiZ borderDashLeft;
-    private zZiZ borderDashBottom;
-    private zZiZ borderDashRight;
+    private OZBorderThick borderTop;
+    private OZBorderThick borderLeft;
+    private OZBorderThick borderBottom;
+    private OZBorderThick borderRight;
+    private OZStrokeDash borderDashTop;
+    private OZStrokeDash borderDashLeft;
+    private OZStrokeDash borderDashBottom;
+    private OZStrokeDash borderDashRight;
     private double borderDashOffsetTop;
     private double borderDashOffsetLeft;
     private double borderDashOffsetBottom;
@@ -51,19 +51,19 @@ internal class zanZ : zbmZ
     /// <summary>
     /// A new table has titles, thin solid borders and no fixed rows.
     /// </summary>
-    public zanZ(zbmZ p)
+    public zanZ(OZContainer p)
         : base(p)
     {
         setType(41);
         haveTitle = true;
-        borderTop = new z4iZ(0.125);
-        borderLeft = new z4iZ(0.125);
-        borderBottom = new z4iZ(0.125);
-        borderRight = new z4iZ(0.125);
-        borderDashTop = new zZiZ("");
-        borderDashLeft = new zZiZ("");
-        borderDashBottom = new zZiZ("");
-        borderDashRight = new zZiZ("");
+        borderTop = new OZBorderThick(0.125);
+        borderLeft = new OZBorderThick(0.125);
+        borderBottom = new OZBorderThick(0.125);
+        borderRight = new OZBorderThick(0.125);
+        borderDashTop = new OZStrokeDash("");
+        borderDashLeft = new OZStrokeDash("");
+        borderDashBottom = new OZStrokeDash("");
+        borderDashRight = new OZStrokeDash("");
         borderDashOffsetTop = double.NaN;
         borderDashOffsetLeft = double.NaN;
         borderDashOffsetBottom = double.NaN;
@@ -77,7 +77,7 @@ internal class zanZ : zbmZ
     /// <summary>
     /// Copy constructor: the children are cloned by the base; the bound data set is shared.
     /// </summary>
-    public zanZ(zanZ comp, zbmZ p)
+    public zanZ(zanZ comp, OZContainer p)
         : base(comp, p)
     {
         odiName = comp.odiName;
@@ -113,7 +113,7 @@ internal class zanZ : zbmZ
         borderRadiusBottomLeft = comp.borderRadiusBottomLeft;
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         return new zanZ(this, p);
     }
@@ -223,23 +223,23 @@ internal class zanZ : zbmZ
         outerLineType = n;
     }
 
-    public z4iZ getBorderTop() { return borderTop; }
-    public void setBorderTop(z4iZ b) { borderTop = b; }
-    public z4iZ getBorderLeft() { return borderLeft; }
-    public void setBorderLeft(z4iZ b) { borderLeft = b; }
-    public z4iZ getBorderBottom() { return borderBottom; }
-    public void setBorderBottom(z4iZ b) { borderBottom = b; }
-    public z4iZ getBorderRight() { return borderRight; }
-    public void setBorderRight(z4iZ b) { borderRight = b; }
+    public OZBorderThick getBorderTop() { return borderTop; }
+    public void setBorderTop(OZBorderThick b) { borderTop = b; }
+    public OZBorderThick getBorderLeft() { return borderLeft; }
+    public void setBorderLeft(OZBorderThick b) { borderLeft = b; }
+    public OZBorderThick getBorderBottom() { return borderBottom; }
+    public void setBorderBottom(OZBorderThick b) { borderBottom = b; }
+    public OZBorderThick getBorderRight() { return borderRight; }
+    public void setBorderRight(OZBorderThick b) { borderRight = b; }
 
-    public zZiZ getBorderDashTop() { return borderDashTop; }
-    public void setBorderDashTop(zZiZ d) { borderDashTop = d; }
-    public zZiZ getBorderDashLeft() { return borderDashLeft; }
-    public void setBorderDashLeft(zZiZ d) { borderDashLeft = d; }
-    public zZiZ getBorderDashBottom() { return borderDashBottom; }
-    public void setBorderDashBottom(zZiZ d) { borderDashBottom = d; }
-    public zZiZ getBorderDashRight() { return borderDashRight; }
-    public void setBorderDashRight(zZiZ d) { borderDashRight = d; }
+    public OZStrokeDash getBorderDashTop() { return borderDashTop; }
+    public void setBorderDashTop(OZStrokeDash d) { borderDashTop = d; }
+    public OZStrokeDash getBorderDashLeft() { return borderDashLeft; }
+    public void setBorderDashLeft(OZStrokeDash d) { borderDashLeft = d; }
+    public OZStrokeDash getBorderDashBottom() { return borderDashBottom; }
+    public void setBorderDashBottom(OZStrokeDash d) { borderDashBottom = d; }
+    public OZStrokeDash getBorderDashRight() { return borderDashRight; }
+    public void setBorderDashRight(OZStrokeDash d) { borderDashRight = d; }
 
     public double getBorderDashOffsetTop() { return borderDashOffsetTop; }
     public void setBorderDashOffsetTop(double f) { borderDashOffsetTop = f; }
@@ -273,9 +273,9 @@ internal class zanZ : zbmZ
     }
 
     /// <summary>The title labels, in child order; empty with titles off.</summary>
-    public OZList<z9lZ> GetTableTitles()
+    public OZList<OZCBaseComponent> GetTableTitles()
     {
-        OZList<z9lZ> titles = new OZList<z9lZ>();
+        OZList<OZCBaseComponent> titles = new OZList<OZCBaseComponent>();
         if (!haveTitle)
         {
             return titles;
@@ -292,9 +292,9 @@ internal class zanZ : zbmZ
     }
 
     /// <summary>The value labels of the body row, in child order.</summary>
-    public OZList<z9lZ> GetTableValues()
+    public OZList<OZCBaseComponent> GetTableValues()
     {
-        OZList<z9lZ> values = new OZList<z9lZ>();
+        OZList<OZCBaseComponent> values = new OZList<OZCBaseComponent>();
         double top = haveTitle ? HeaderTop() : double.NaN;
         for (int i = 0; i < xvKbQ.size(); i++)
         {
@@ -311,7 +311,7 @@ internal class zanZ : zbmZ
     /// </summary>
     public void removeBody(int index)
     {
-        OZList<z9lZ> values = GetTableValues();
+        OZList<OZCBaseComponent> values = GetTableValues();
         if (index < 0 || index >= values.size())
         {
             return;
@@ -420,11 +420,11 @@ internal class zanZ : zbmZ
     /// EMPTYTABLEROWCOUNT more empty rows, and with EMPTYLABELTOPAGEEND empty rows down to the end
     /// of the last page.
     /// </summary>
-    public OZList<OZList<OZList<zSmZ>>> makeTable(zImZ init, zImZ newOne, zXhZ ozds, int gds, bool bNewVersion)
+    public OZList<OZList<OZList<LabelComponent>>> makeTable(zImZ init, zImZ newOne, zXhZ ozds, int gds, bool bNewVersion)
     {
-        OZList<OZList<OZList<zSmZ>>> pages = new OZList<OZList<OZList<zSmZ>>>();
-        OZList<z9lZ> titles = GetTableTitles();
-        OZList<z9lZ> values = GetTableValues();
+        OZList<OZList<OZList<LabelComponent>>> pages = new OZList<OZList<OZList<LabelComponent>>>();
+        OZList<OZCBaseComponent> titles = GetTableTitles();
+        OZList<OZCBaseComponent> values = GetTableValues();
         double titleTop = RowTop(titles);
         double titleHeight = RowBottom(titles) - titleTop;
         double bodyTop = RowTop(values);
@@ -433,7 +433,7 @@ internal class zanZ : zbmZ
         double y = init.getTop();
         double bottom = init.Xkabq();
         double right = x;
-        OZList<zSmZ> cells = new OZList<zSmZ>();
+        OZList<LabelComponent> cells = new OZList<LabelComponent>();
         int rowsOnPage = 0;
 
         if (haveTitle && titles.size() > 0)
@@ -480,7 +480,7 @@ internal class zanZ : zbmZ
         }
         if (cells.size() > 0)
         {
-            OZList<OZList<zSmZ>> page = new OZList<OZList<zSmZ>>();
+            OZList<OZList<LabelComponent>> page = new OZList<OZList<LabelComponent>>();
             page.Add(cells);
             pages.Add(page);
         }
@@ -490,15 +490,15 @@ internal class zanZ : zbmZ
         return pages;
     }
 
-    private void NextPage(OZList<OZList<OZList<zSmZ>>> pages, ref OZList<zSmZ> cells, zImZ newOne, ref double y, ref double bottom,
-        OZList<z9lZ> titles, double titleTop, double titleHeight, double x)
+    private void NextPage(OZList<OZList<OZList<LabelComponent>>> pages, ref OZList<LabelComponent> cells, zImZ newOne, ref double y, ref double bottom,
+        OZList<OZCBaseComponent> titles, double titleTop, double titleHeight, double x)
     {
-        OZList<OZList<zSmZ>> page = new OZList<OZList<zSmZ>>();
+        OZList<OZList<LabelComponent>> page = new OZList<OZList<LabelComponent>>();
         page.Add(cells);
         pages.Add(page);
         // The previous page ends at its area's bottom; the caller moves on from there.
         limitBottom = bottom;
-        cells = new OZList<zSmZ>();
+        cells = new OZList<LabelComponent>();
         y = newOne.getTop();
         bottom = newOne.Xkabq();
         if (haveTitle && fixTitle && titles.size() > 0)
@@ -508,7 +508,7 @@ internal class zanZ : zbmZ
         }
     }
 
-    private static double RowTop(OZList<z9lZ> row)
+    private static double RowTop(OZList<OZCBaseComponent> row)
     {
         double top = row.size() > 0 ? double.MaxValue : 0;
         for (int i = 0; i < row.size(); i++)
@@ -518,7 +518,7 @@ internal class zanZ : zbmZ
         return top;
     }
 
-    private static double RowBottom(OZList<z9lZ> row)
+    private static double RowBottom(OZList<OZCBaseComponent> row)
     {
         double bottom = 0;
         for (int i = 0; i < row.size(); i++)
@@ -532,17 +532,17 @@ internal class zanZ : zbmZ
     /// Places a copy of each label of the row with its top at y; a body copy takes its caption
     /// from the data set's current row. Returns the right edge of the row.
     /// </summary>
-    private double PlaceRow(OZList<z9lZ> row, double rowTop, double x, double y, OZList<zSmZ> cells, bool bBind)
+    private double PlaceRow(OZList<OZCBaseComponent> row, double rowTop, double x, double y, OZList<LabelComponent> cells, bool bBind)
     {
         double right = x;
         for (int i = 0; i < row.size(); i++)
         {
-            zSmZ label = row.get(i) as zSmZ;
+            LabelComponent label = row.get(i) as LabelComponent;
             if (label == null)
             {
                 continue;
             }
-            zSmZ cell = (zSmZ)label.Clone(this);
+            LabelComponent cell = (LabelComponent)label.Clone(this);
             cell.setLeft(x + label.getLeft());
             cell.setTop(y + label.getTop() - rowTop);
             if (bBind)
@@ -557,16 +557,16 @@ internal class zanZ : zbmZ
         return right;
     }
 
-    private void PlaceEmptyRow(OZList<z9lZ> row, double rowTop, double x, double y, OZList<zSmZ> cells)
+    private void PlaceEmptyRow(OZList<OZCBaseComponent> row, double rowTop, double x, double y, OZList<LabelComponent> cells)
     {
         for (int i = 0; i < row.size(); i++)
         {
-            zSmZ label = row.get(i) as zSmZ;
+            LabelComponent label = row.get(i) as LabelComponent;
             if (label == null)
             {
                 continue;
             }
-            zSmZ cell = (zSmZ)label.Clone(this);
+            LabelComponent cell = (LabelComponent)label.Clone(this);
             cell.setLeft(x + label.getLeft());
             cell.setTop(y + label.getTop() - rowTop);
             cell.setCaption_internal("");

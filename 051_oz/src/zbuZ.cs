@@ -25,20 +25,20 @@ class zbuZ
         zyhZ oz_cdc = new zyhZ(null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
         // sortList receives the components in draw order. When tables are saved as native tables,
         // cells absorbed into a table are left out and replaced by the merged table.
-        OZList<z9lZ> compList;
-        OZList<z9lZ> sortList = new OZList<z9lZ>();
+        OZList<OZCBaseComponent> compList;
+        OZList<OZCBaseComponent> sortList = new OZList<OZCBaseComponent>();
 
         compList = page.X5Zq();
         int nSize = compList.size();
 
-        zSmZ uiphtml_chk = null;
+        LabelComponent uiphtml_chk = null;
 
-        JavaMap<string, z9lZ> TableManager = new JavaMap<string, z9lZ>();
+        JavaMap<string, OZCBaseComponent> TableManager = new JavaMap<string, OZCBaseComponent>();
         //slide 에 붙는 shape형 넣기.
 
         for (int i = 0; i < nSize; i++)
         {
-            z9lZ oneComp = compList.get(i);
+            OZCBaseComponent oneComp = compList.get(i);
             // Components rejected by XXYq or chk_Type are not exported at all.
             if (!oneComp.XXYq()) continue;
 
@@ -49,7 +49,7 @@ class zbuZ
             // sortList.
             if (z6mZ.getDynamicType(oneComp.getType()) == 7)
             {
-                uiphtml_chk = (zSmZ)oneComp;
+                uiphtml_chk = (LabelComponent)oneComp;
             }
             else
             {
@@ -62,7 +62,7 @@ class zbuZ
             // own unless chk_TableCell2 claims it for the table.
             if (pColSpan != null && m_optPpt.GetSaveAsTable())
             {
-                zOrZ.setTableInit(TableManager, sortList, page, pColSpan, (zSmZ)oneComp);
+                zOrZ.setTableInit(TableManager, sortList, page, pColSpan, (LabelComponent)oneComp);
 
                 if (!zOrZ.chk_TableCell2(uiphtml_chk))
                 {
@@ -85,7 +85,7 @@ class zbuZ
         nSize = sortList.size();
         for (int i = 0; i < nSize; i++)
         { //write other type
-            z9lZ oneComp = sortList.get(i);
+            OZCBaseComponent oneComp = sortList.get(i);
             m_nCompIndex++;
 
             int ntype = -1;
@@ -106,12 +106,12 @@ class zbuZ
 
             if (gptype == 7 || gptype == 8)
             {
-                zSmZ pHTML = (zSmZ)oneComp;
+                LabelComponent pHTML = (LabelComponent)oneComp;
 
                 bool issplit = false;
                 // Type 82 with a non-empty value is drawn as a linked image whatever its Xtcbq is.
                 // Its value, not its caption, is used as the source.
-                if (ntype == 82 && (zYuZ.length(((zUmZ)pHTML).getValue()) > 0)) issplit = true;
+                if (ntype == 82 && (JavaStringMethods.length(((zUmZ)pHTML).getValue()) > 0)) issplit = true;
 
                 // rtv allows text output for every dynamic type 7. For type 8 it allows text only
                 // when a type 82 or 57 value is empty. Types 82 and 57 that have a value therefore
@@ -583,7 +583,7 @@ class zbuZ
         }
     }
 
-    private void writeLinkImage(zSmZ pHTML, z9lZ oneComp, int ntype, bool issplit, int x, int y, int width, int height, object slide, object ppt, JavaMap<string, byte[]> imgPathMap)
+    private void writeLinkImage(LabelComponent pHTML, OZCBaseComponent oneComp, int ntype, bool issplit, int x, int y, int width, int height, object slide, object ppt, JavaMap<string, byte[]> imgPathMap)
     {
         string tmpSrc = pHTML.getCaption();
         string src = tmpSrc;
@@ -625,7 +625,7 @@ class zbuZ
             int nPos = strSubType.LastIndexOf('.');
             if (nPos > -1)
             {
-                FileExt = zyuZ.right(strSubType, zYuZ.length(strSubType) - nPos - 1);
+                FileExt = zyuZ.right(strSubType, JavaStringMethods.length(strSubType) - nPos - 1);
             }
             FileExt = FileExt.ToLower();
         }
@@ -731,7 +731,7 @@ class zbuZ
 
         // EMF sources are rasterised first. The image is drawn over a white background and
         // re-encoded as JPEG at quality 100, and those bytes replace pData and the cache entry.
-        if (zYuZ.equals(FileExt, "emf"))
+        if (JavaStringMethods.equals(FileExt, "emf"))
         {
             z8iZ ozImage = pHTML.Xjcbq();
             if (ozImage != null)
@@ -1008,7 +1008,7 @@ class zbuZ
                 str = str2 + str;
             }
         }
-        str = zyuZ.left(str, zYuZ.length(str) - 1);  // last '\n' remove
+        str = zyuZ.left(str, JavaStringMethods.length(str) - 1);  // last '\n' remove
 
         return str;
     }
@@ -1020,7 +1020,7 @@ class zbuZ
         if (ret > -1)
         {
             // ret + 1 skips exactly one character, which assumes a single-character divider.
-            str = reverseLineString(zYuZ.substring(str, ret + 1, zYuZ.length(str)), strDivide) + strDivide + zYuZ.substring(str, 0, ret);
+            str = reverseLineString(JavaStringMethods.substring(str, ret + 1, JavaStringMethods.length(str)), strDivide) + strDivide + JavaStringMethods.substring(str, 0, ret);
         }
 
         return str;
@@ -1030,13 +1030,13 @@ class zbuZ
     // Summary: 
     //  paint comp into array of byte 
     //            
-    private byte[] paintImage(z9lZ comp)
+    private byte[] paintImage(OZCBaseComponent comp)
     {
         byte[] pData = zOrZ.s_paintImage(comp, m_optPpt.GetImageDpi());
         return pData;
     }
 
-    private void paintInputControl(z9lZ comp, object slide, object ppt)
+    private void paintInputControl(OZCBaseComponent comp, object slide, object ppt)
     {
         // The control image is a fixed 12x12 box. Its offset inside the component is reported back
         // through pArg.
@@ -1074,7 +1074,7 @@ class zbuZ
     /// A font name is first mapped through the component's xQWbQ lookup, when one exists, and then
     /// converted to the internal name for the font's XrDq setting.
     /// </summary>
-    private void setFontAttr(object textBox, int font_size, string font_name, int @ref, zSmZ pOne)
+    private void setFontAttr(object textBox, int font_size, string font_name, int @ref, LabelComponent pOne)
     {
         m_ppt.TextBox_setFontSize(textBox, font_size);
 
@@ -1090,7 +1090,7 @@ class zbuZ
         m_ppt.TextBox_setFontColor(textBox, @ref);
     }
 
-    private void setBorderAttr(object shape, object slide, zSmZ oneComp)
+    private void setBorderAttr(object shape, object slide, LabelComponent oneComp)
     {
         int y = (int)(oneComp.getTop() * 1000.0);
         int width = (int)(oneComp.getWidth() * 1000.0);
@@ -1181,7 +1181,7 @@ class zbuZ
         }
     }
 
-    private void setCommonAttr(object shape, zSmZ oneComp)
+    private void setCommonAttr(object shape, LabelComponent oneComp)
     {
         double width = oneComp.getWidth();
         double height = oneComp.getHeight();
@@ -1258,7 +1258,7 @@ class zbuZ
         m_ppt.TextBox_setMarginTop(shape, zyuZ.UNIT_ROUND(oneComp.Xeebq()));
     }
 
-    private void MakeLabel(zSmZ oneComp, object textBox, string str)
+    private void MakeLabel(LabelComponent oneComp, object textBox, string str)
     {
         // set word wrap
         if (oneComp.Xhebq() == 1 || oneComp.Xhebq() == 3 || oneComp.getHorzAlign() != 4)
@@ -1487,7 +1487,7 @@ class zbuZ
             m_ppt.TextBox_setUnderlined(textBox, oneComp.Xtebq());
         }
     }
-    private void MakeHTML(zSmZ oneComp, object textBox, zyhZ ozCDC)
+    private void MakeHTML(LabelComponent oneComp, object textBox, zyhZ ozCDC)
     {
         m_ppt.TextBox_setAlignment(textBox, 0);
 
@@ -1502,7 +1502,7 @@ class zbuZ
         if (oz_fp != null)
             oz_fp.GetContents(pStr);
 
-        string val = zYuZ.toString(pStr);
+        string val = JavaStringMethods.toString(pStr);
         val = val.Replace("\n", "\r");
 
         if (oz_fp != null)
@@ -1653,12 +1653,12 @@ class zbuZ
     /// </summary>
     private void makeTable(zyhZ ozCDC, zkmZ pTable, object slide, object ppt)
     {
-        OZList<z9lZ> cellList = pTable.X5Zq();
+        OZList<OZCBaseComponent> cellList = pTable.X5Zq();
         zbjZ tableRect = new zbjZ();
         // makeTableMetrics fills tableRect and returns a row-by-column grid of cell references. A
         // spanned cell appears in every grid slot it covers, so equal references mean "same cell".
         // A null grid means there is nothing to draw.
-        OZList<OZList<zSmZ>> cellGrid = zOrZ.makeTableMetrics(pTable, tableRect);
+        OZList<OZList<LabelComponent>> cellGrid = zOrZ.makeTableMetrics(pTable, tableRect);
         if (cellGrid == null)
         {
             return;
@@ -1674,7 +1674,7 @@ class zbuZ
         int nCompCount = cellList.size();
         for (int i = 0; i < nCompCount; i++)
         {
-            zSmZ pCell = (zSmZ)cellList.get(i);
+            LabelComponent pCell = (LabelComponent)cellList.get(i);
             if (pCell != null)
             {
                 nCellCount++;
@@ -1708,10 +1708,10 @@ class zbuZ
         // The counter restarts at zero and now serves as the running table-cell index. It must
         // advance exactly once per fetched cell.
         nCellCount = 0;
-        OZList<zSmZ> inputList = new OZList<zSmZ>();
+        OZList<LabelComponent> inputList = new OZList<LabelComponent>();
         for (int i = 0; i < nCompCount; i++)
         {
-            zSmZ pCell = (zSmZ)cellList.get(i);
+            LabelComponent pCell = (LabelComponent)cellList.get(i);
             if (pCell != null)
             {
                 // The names dBottom, dRight and dTop are reused here for top, width and height.
@@ -1799,7 +1799,7 @@ class zbuZ
         {
             for (int col = 0; col < nCol; col++)
             {
-                zSmZ pCell = cellGrid.get(row).GetAt(col);
+                LabelComponent pCell = cellGrid.get(row).GetAt(col);
                 if (pCell == null)
                 {
                     // empty cell
@@ -1831,7 +1831,7 @@ class zbuZ
 
                     double dLineWidth = 0;
                     int nLineColor;
-                    zSmZ pPrev;
+                    LabelComponent pPrev;
                     z2lZ pPrevSpan;
 
                     if (row == 0)
@@ -1881,7 +1881,7 @@ class zbuZ
                             }
                             else
                             {
-                                zSmZ pBelow = cellGrid.GetAt(row + nRowSpan).GetAt(col);
+                                LabelComponent pBelow = cellGrid.GetAt(row + nRowSpan).GetAt(col);
                                 double dBelowTop = pBelow != null && !pBelow.isNoFrame() ? pBelow.getBorderTop().XGCq() : 0;
                                 if (dBelowTop > 0 || pCell == pBelow)
                                 {
@@ -1922,7 +1922,7 @@ class zbuZ
                             }
                             else
                             {
-                                zSmZ pNext = cellGrid.GetAt(row).GetAt(col + nColSpan);
+                                LabelComponent pNext = cellGrid.GetAt(row).GetAt(col + nColSpan);
                                 double dNextLeft = pNext != null && !pNext.isNoFrame() ? pNext.getBorderLeft().XGCq() : 0;
                                 if (dNextLeft > 0 || pCell == pNext)
                                 {
@@ -2118,7 +2118,7 @@ class zbuZ
 
         for (int i = 0, nCount = inputList.GetCount(); i < nCount; i++)
         {
-            zSmZ pInput = inputList.GetAt(i);
+            LabelComponent pInput = inputList.GetAt(i);
             int nType = pInput.getType();
             if (53 == nType && ((zumZ)pInput).Xu6q() == 2)
             {//checkbox
@@ -2155,12 +2155,12 @@ class zbuZ
         m_ppt.Line_delete(pLine);
     }
 
-    private void makeCircle(z9lZ comp, object slide)
+    private void makeCircle(OZCBaseComponent comp, object slide)
     {
         makeCircle(comp, slide, 24);
     }
 
-    private void makeCircle(z9lZ comp, object slide, int nCompType)
+    private void makeCircle(OZCBaseComponent comp, object slide, int nCompType)
     {
         int y, width, height, x;
 

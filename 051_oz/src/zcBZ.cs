@@ -119,7 +119,7 @@ internal static class zcBZ
             c1 = Math.Max(c1, c);
         }
         double step = size;
-        zGnZ[] pts = p.getPoints();
+        IntPoint[] pts = p.getPoints();
         int n = p.getSize();
         List<double> cuts = new List<double>();
         for (double c = Math.Ceiling(c0 / step) * step; c <= c1; c += step)
@@ -127,7 +127,7 @@ internal static class zcBZ
             cuts.Clear();
             for (int i = 0; i < n; i++)
             {
-                zGnZ a = pts[i], b = pts[(i + 1) % n];
+                IntPoint a = pts[i], b = pts[(i + 1) % n];
                 double ca = nx * a.x + ny * a.y - c, cb = nx * b.x + ny * b.y - c;
                 if ((ca < 0) == (cb < 0))
                 {

@@ -4,7 +4,7 @@ using Xceed.Wpf.Toolkit;
 using oz.client.util;
 
 
-internal class zcmZ : zbmZ
+internal class zcmZ : OZContainer
 {
     public const int xwKbQ = 0;
     public const int xxKbQ = 1;
@@ -56,7 +56,7 @@ internal class zcmZ : zbmZ
     private int pivotDepth;
     private string odiName = "";
     private int groupIndex;
-    public zcmZ(zcmZ comp, zbmZ p) : base((zbmZ) comp, p)
+    public zcmZ(zcmZ comp, OZContainer p) : base((OZContainer) comp, p)
     {
         groupIndex = comp.groupIndex;
         odiName = comp.odiName;
@@ -179,7 +179,7 @@ internal class zcmZ : zbmZ
         }
     }
 
-    public zcmZ(zbmZ p) : base(p)
+    public zcmZ(OZContainer p) : base(p)
     {
         showValueTitle = valueVerticalLayout = false;
         valueCount = 0;
@@ -390,10 +390,10 @@ internal class zcmZ : zbmZ
         return showValueTitle;
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
-        zbmZ copy = (zbmZ) new zcmZ(this, p);
-        return (z9lZ) copy;
+        OZContainer copy = (OZContainer) new zcmZ(this, p);
+        return (OZCBaseComponent) copy;
     }
 
     public bool setTShape(zdnZ title, int idx)
@@ -470,23 +470,23 @@ internal class zcmZ : zbmZ
     {
         // An unrecognized aggregation string leaves the slot unchanged, so it keeps its earlier
         // code, or 0 if none was set.
-        if (zYuZ.equals(s, "SUM"))
+        if (JavaStringMethods.equals(s, "SUM"))
         {
             summaryTypes[idx] = 1;
         }
-        else if (zYuZ.equals(s, "AVG"))
+        else if (JavaStringMethods.equals(s, "AVG"))
         {
             summaryTypes[idx] = 2;
         }
-        else if (zYuZ.equals(s, "MAX"))
+        else if (JavaStringMethods.equals(s, "MAX"))
         {
             summaryTypes[idx] = 3;
         }
-        else if (zYuZ.equals(s, "MIN"))
+        else if (JavaStringMethods.equals(s, "MIN"))
         {
             summaryTypes[idx] = 4;
         }
-        else if (zYuZ.equals(s, "CNT"))
+        else if (JavaStringMethods.equals(s, "CNT"))
         {
             summaryTypes[idx] = 5;
         }
@@ -517,7 +517,7 @@ internal class zcmZ : zbmZ
             int v = 0;
             zPhZ dataSource = null;
             v = 0;
-            dataSource = z9hZ.getDataSource(xmjbQ, ozds, gds, (zbmZ) this, odiName, X1sq(), "", ref v);
+            dataSource = z9hZ.getDataSource(xmjbQ, ozds, gds, (OZContainer) this, odiName, X1sq(), "", ref v);
 
             if ((object) dataSet == (object) dataSource)
             {
@@ -571,29 +571,29 @@ internal class zcmZ : zbmZ
                     string s = valueNames.get(u);
                     string s2 = crossTable.get_String(u);
 
-                    if (zYuZ.equals(valueAggregations.get(u), "SUM"))
+                    if (JavaStringMethods.equals(valueAggregations.get(u), "SUM"))
                     {
                         s2 = zyuZ.valueOf((object) (zyuZ._ttof(s2) + zyuZ._ttof(dataSet.getString(groupIndex, dataSet.getFieldIndex(s)))));
                     }
-                    else if (zYuZ.equals(valueAggregations.get(u), "AVG"))
+                    else if (JavaStringMethods.equals(valueAggregations.get(u), "AVG"))
                     {
                         s2 = zyuZ.valueOf((object) ((zyuZ._ttof(s2) * (idx - 1) + zyuZ._ttof(dataSet.getString(groupIndex, dataSet.getFieldIndex(s)))) / idx));
                     }
-                    else if (zYuZ.equals(valueAggregations.get(u), "MAX"))
+                    else if (JavaStringMethods.equals(valueAggregations.get(u), "MAX"))
                     {
                         if (zyuZ._ttof(s2) < zyuZ._ttof(dataSet.getString(groupIndex, dataSet.getFieldIndex(s))))
                         {
                             s2 = dataSet.getString(groupIndex, dataSet.getFieldIndex(s));
                         }
                     }
-                    else if (zYuZ.equals(valueAggregations.get(u), "MIN"))
+                    else if (JavaStringMethods.equals(valueAggregations.get(u), "MIN"))
                     {
                         if (zyuZ._ttof(s2) > zyuZ._ttof(dataSet.getString(groupIndex, dataSet.getFieldIndex(s))))
                         {
                             s2 = dataSet.getString(groupIndex, dataSet.getFieldIndex(s));
                         }
                     }
-                    else if (zYuZ.equals(valueAggregations.get(u), "CNT"))
+                    else if (JavaStringMethods.equals(valueAggregations.get(u), "CNT"))
                     {
                         s2 = zyuZ._toString<int>(idx);
                     }
@@ -612,7 +612,7 @@ internal class zcmZ : zbmZ
                     string s = valueNames.get(u);
                     string s2;
 
-                    if (zYuZ.equals(valueAggregations.get(u), "CNT"))
+                    if (JavaStringMethods.equals(valueAggregations.get(u), "CNT"))
                     {
                         s2 = "1";
                     }
@@ -755,7 +755,7 @@ internal class zcmZ : zbmZ
         {
             setDataSetName(v);
         }
-        else if (zYuZ.equals(key, "ODINAME"))
+        else if (JavaStringMethods.equals(key, "ODINAME"))
         {
             setODIName(v);
         }
@@ -777,12 +777,12 @@ internal class zcmZ : zbmZ
     {
         if (zyuZ.CompareNoCase(key, "LAYOUT") == 0)
         {
-            if (zYuZ.equals(v, "2"))
+            if (JavaStringMethods.equals(v, "2"))
             {
                 pivotLayout = 2;
                 return;
             }
-            else if (zYuZ.equals(v, "1"))
+            else if (JavaStringMethods.equals(v, "1"))
             {
                 pivotLayout = 0;
                 return;
@@ -790,12 +790,12 @@ internal class zcmZ : zbmZ
         }
         else if (zyuZ.CompareNoCase(key, "DEPTH") == 0)
         {
-            if (zYuZ.equals(v, "1"))
+            if (JavaStringMethods.equals(v, "1"))
             {
                 pivotDepth = 1;
                 return;
             }
-            else if (zYuZ.equals(v, "0"))
+            else if (JavaStringMethods.equals(v, "0"))
             {
                 pivotDepth = 0;
                 return;
@@ -813,12 +813,12 @@ internal class zcmZ : zbmZ
     {
         if (zyuZ.CompareNoCase(key, "DEPTH") == 0)
         {
-            if (zYuZ.equals(v, "1"))
+            if (JavaStringMethods.equals(v, "1"))
             {
                 pivotDepth = 1;
                 return;
             }
-            else if (zYuZ.equals(v, "0"))
+            else if (JavaStringMethods.equals(v, "0"))
             {
                 pivotDepth = 0;
                 return;
@@ -836,12 +836,12 @@ internal class zcmZ : zbmZ
     {
         if (zyuZ.CompareNoCase(key, "LAYOUT") == 0)
         {
-            if (zYuZ.equals(v, "2"))
+            if (JavaStringMethods.equals(v, "2"))
             {
                 valueVerticalLayout = true;
                 return;
             }
-            else if (zYuZ.equals(v, "1"))
+            else if (JavaStringMethods.equals(v, "1"))
             {
                 valueVerticalLayout = false;
                 return;

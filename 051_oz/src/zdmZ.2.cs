@@ -1,4 +1,4 @@
-internal partial class zdmZ : zbmZ {
+internal partial class zdmZ : OZContainer {
     /// <summary>
     /// Sizes every data cell, row header and column header to fit its text and aligns them into a
     /// grid. Returns false, after reporting an error, when an aligned row or header is larger than
@@ -14,10 +14,10 @@ internal partial class zdmZ : zbmZ {
         int i, j, k;
         double xPos, yMaxH, yH;
         zdnZ title;
-        zSmZ c = null;
+        LabelComponent c = null;
         i = 0;
         double w, colW;
-        z9lZ m;
+        OZCBaseComponent m;
         for (; i < x2LbQ; i++) {
             j = 0;
             for (; j < x3LbQ; j++) {
@@ -246,7 +246,7 @@ internal partial class zdmZ : zbmZ {
                             // example, a height of 60 over 3 sub-rows gives 20 each, which is then
                             // raised to the tallest cell.
                             if (xsLbQ > 1) {
-                                if (zYuZ.equals(pColNode.XSabq(), "dummy")) {
+                                if (JavaStringMethods.equals(pColNode.XSabq(), "dummy")) {
                                     yH = 0d;
                                 } else {
                                     yH = pColNode.getHeight() / xsLbQ;
@@ -387,7 +387,7 @@ internal partial class zdmZ : zbmZ {
                     pColNode = xWLbQ.@get(i);
                     // A "dummy" row header starts at zero height, so only its cells decide the row
                     // height.
-                    if (zYuZ.equals(pColNode.XSabq(), "dummy")) {
+                    if (JavaStringMethods.equals(pColNode.XSabq(), "dummy")) {
                         yH = 0d;
                     } else {
                         yH = pColNode.getHeight();
@@ -395,7 +395,7 @@ internal partial class zdmZ : zbmZ {
                     k = 0;
                     for (; k < xsLbQ; k++) {
                         if (xsLbQ > 1) {
-                            if (zYuZ.equals(pColNode.XSabq(), "dummy")) {
+                            if (JavaStringMethods.equals(pColNode.XSabq(), "dummy")) {
                                 yH = 0d;
                             } else {
                                 yH = pColNode.getHeight() / xsLbQ;
@@ -426,7 +426,7 @@ internal partial class zdmZ : zbmZ {
             i = 0;
             for (; i < x2LbQ; i++) {
                 pColNode = xWLbQ.@get(i);
-                if (zYuZ.equals(pColNode.XSabq(), "dummy")) {
+                if (JavaStringMethods.equals(pColNode.XSabq(), "dummy")) {
                     yH = 0d;
                 } else {
                     yH = pColNode.getHeight();
@@ -456,7 +456,7 @@ internal partial class zdmZ : zbmZ {
             j = 0;
             for (; j < x3LbQ; j++) {
                 pNprNode = xXLbQ.@get(j);
-                if (zYuZ.equals(pNprNode.XSabq(), "dummy")) {
+                if (JavaStringMethods.equals(pNprNode.XSabq(), "dummy")) {
                     yH = 0d;
                 } else {
                     yH = pNprNode.getWidth();
@@ -515,7 +515,7 @@ internal partial class zdmZ : zbmZ {
                 for (; j < x3LbQ; j++) {
                     xPos = 0d;
                     pNprNode = xXLbQ.@get(j);
-                    if (zYuZ.equals(pNprNode.XSabq(), "dummy")) {
+                    if (JavaStringMethods.equals(pNprNode.XSabq(), "dummy")) {
                         yH = 0d;
                     } else {
                         yH = pNprNode.getWidth();
@@ -523,7 +523,7 @@ internal partial class zdmZ : zbmZ {
                     k = 0;
                     for (; k < xsLbQ; k++) {
                         if (xsLbQ > 1) {
-                            if (zYuZ.equals(pNprNode.XSabq(), "dummy")) {
+                            if (JavaStringMethods.equals(pNprNode.XSabq(), "dummy")) {
                                 yH = 0d;
                             } else {
                                 yH = pNprNode.getWidth() / xsLbQ;
@@ -587,7 +587,7 @@ internal partial class zdmZ : zbmZ {
                         }
                         // "dummy" headers keep their assigned share and are never measured from
                         // text.
-                        if (!zYuZ.equals(childN.XSabq(), "dummy")) {
+                        if (!JavaStringMethods.equals(childN.XSabq(), "dummy")) {
                             title.autoSizeOffSet(xFmbQ, title.XRKq() ? 34 : 2);
                         }
                     } else if (title.isWordWrap() && childN.XUabq() != 2) {
@@ -596,7 +596,7 @@ internal partial class zdmZ : zbmZ {
                         if (isAutoSize()) {
                             title.setAutoSize(true);
                         }
-                        if (!zYuZ.equals(childN.XSabq(), "dummy")) {
+                        if (!JavaStringMethods.equals(childN.XSabq(), "dummy")) {
                             title.autoSizeOffSet(xFmbQ, title.XRKq() ? 34 : 2);
                         }
                     }
@@ -635,7 +635,7 @@ internal partial class zdmZ : zbmZ {
                     if (isAutoSize()) {
                         title.setAutoSize(true);
                     }
-                    if (!zYuZ.equals(childN.XSabq(), "dummy")) {
+                    if (!JavaStringMethods.equals(childN.XSabq(), "dummy")) {
                         title.autoSizeOffSet(xFmbQ, title.XRKq() ? 17 : 1);
                     }
                 }
@@ -646,8 +646,8 @@ internal partial class zdmZ : zbmZ {
     /// <summary>
     /// Autosizes a data cell, then rebuilds its buffer so the drawn content matches the new size.
     /// </summary>
-    private void reSize(z9lZ c) {
-        zSmZ title = (zSmZ)(object)c;
+    private void reSize(OZCBaseComponent c) {
+        LabelComponent title = (LabelComponent)(object)c;
         if (isAutoSize() || title.isAutoSize()) {
             if (isAutoSize()) {
                 title.setAutoSize(true);
@@ -660,14 +660,14 @@ internal partial class zdmZ : zbmZ {
     /// Splits the row headers and cells into page groups. Each pass of the loop builds one page,
     /// sets cell indexes and positions, and records per-page row counts in xYLbQ and tops in x1LbQ.
     /// </summary>
-    private OZList<OZList<z9lZ>> makeRowTitle(zcnZ pRowTree, int totalDepthW, int totalDepthH, int maxDepthW) {
+    private OZList<OZList<OZCBaseComponent>> makeRowTitle(zcnZ pRowTree, int totalDepthW, int totalDepthH, int maxDepthW) {
         x4LbQ = 0;
-        z9lZ copyOfRowTitle, copyOfRowTreeTitle;
+        OZCBaseComponent copyOfRowTitle, copyOfRowTreeTitle;
         zQmZ pRowNode;
         int i;
-        OZList<OZList<z9lZ>> prtV = new OZList<OZList<z9lZ>>();
-        OZList<z9lZ> copyRowTitle_F1 = new OZList<z9lZ>();
-        xuLbQ = new OZList<OZList<z9lZ>>();
+        OZList<OZList<OZCBaseComponent>> prtV = new OZList<OZList<OZCBaseComponent>>();
+        OZList<OZCBaseComponent> copyRowTitle_F1 = new OZList<OZCBaseComponent>();
+        xuLbQ = new OZList<OZList<OZCBaseComponent>>();
         int rowStartInd;
         double t, h;
         bool bNext = false;
@@ -689,7 +689,7 @@ internal partial class zdmZ : zbmZ {
         // continuation pages these rows are repeated, so the page content starts below them.
         for (; k < xJLbQ; k++) {
             {
-                z9lZ title;
+                OZCBaseComponent title;
                 int s = 0;
                 for (; s < yAll; s++) {
                     title = xVLbQ.GetAt(x3LbQ * xsLbQ * k + s);
@@ -731,8 +731,8 @@ internal partial class zdmZ : zbmZ {
             }
             rowStartInd = x4LbQ;
             int q;
-            OZList<z9lZ> tablizedRowHeaderGroup = new OZList<z9lZ>();
-            OZList<z9lZ> tablizedRowHeaderGroupTree = new OZList<z9lZ>();
+            OZList<OZCBaseComponent> tablizedRowHeaderGroup = new OZList<OZCBaseComponent>();
+            OZList<OZCBaseComponent> tablizedRowHeaderGroupTree = new OZList<OZCBaseComponent>();
             pRowNode = pRowTree.Xdnbq();
             resetAllParentHeight(pRowNode);
             t = rect.getTop();
@@ -783,7 +783,7 @@ internal partial class zdmZ : zbmZ {
                 // own rows.
                 if (xeLbQ && rowStartInd > 0) {
                     if (bFirstRow && copyRowTitle_F1.size() > 0) {
-                        tablizedRowHeaderGroup.Append((System.Collections.Generic.List<z9lZ>)copyRowTitle_F1);
+                        tablizedRowHeaderGroup.Append((System.Collections.Generic.List<OZCBaseComponent>)copyRowTitle_F1);
                         bFirstRow = false;
                     }
                 }
@@ -817,17 +817,17 @@ internal partial class zdmZ : zbmZ {
                         // On continuation pages the index is pushed down past the repeated header
                         // rows.
                         if (rowStartInd > 0) {
-                            ((zSmZ)(object)copyOfRowTitle).SetCellIndex(0, pRowNode.X1abq(), (x4LbQ - rowStartInd) * rowSpancolNum + totalDepthH + xJLbQ * (x4KbQ ? 1 : xsLbQ), 1, rowSpancolNum);
+                            ((LabelComponent)(object)copyOfRowTitle).SetCellIndex(0, pRowNode.X1abq(), (x4LbQ - rowStartInd) * rowSpancolNum + totalDepthH + xJLbQ * (x4KbQ ? 1 : xsLbQ), 1, rowSpancolNum);
                         } else {
-                            ((zSmZ)(object)copyOfRowTitle).SetCellIndex(0, pRowNode.X1abq(), (x4LbQ - rowStartInd) * rowSpancolNum + totalDepthH, 1, rowSpancolNum);
+                            ((LabelComponent)(object)copyOfRowTitle).SetCellIndex(0, pRowNode.X1abq(), (x4LbQ - rowStartInd) * rowSpancolNum + totalDepthH, 1, rowSpancolNum);
                         }
                     } else {
-                        ((zSmZ)(object)copyOfRowTitle).setBindCaption();
+                        ((LabelComponent)(object)copyOfRowTitle).setBindCaption();
                         int depthW = pRowNode.X1abq();
                         if (rowStartInd > 0) {
-                            ((zSmZ)(object)copyOfRowTitle).SetCellIndex(0, depthW, (x4LbQ - rowStartInd) * rowSpancolNum + totalDepthH + xJLbQ * (x4KbQ ? 1 : xsLbQ), maxDepthW - depthW, rowSpancolNum);
+                            ((LabelComponent)(object)copyOfRowTitle).SetCellIndex(0, depthW, (x4LbQ - rowStartInd) * rowSpancolNum + totalDepthH + xJLbQ * (x4KbQ ? 1 : xsLbQ), maxDepthW - depthW, rowSpancolNum);
                         } else {
-                            ((zSmZ)(object)copyOfRowTitle).SetCellIndex(0, depthW, (x4LbQ - rowStartInd) * rowSpancolNum + totalDepthH, maxDepthW - depthW, rowSpancolNum);
+                            ((LabelComponent)(object)copyOfRowTitle).SetCellIndex(0, depthW, (x4LbQ - rowStartInd) * rowSpancolNum + totalDepthH, maxDepthW - depthW, rowSpancolNum);
                         }
                     }
                     if (xaMbQ) {
@@ -838,15 +838,15 @@ internal partial class zdmZ : zbmZ {
                         if (npH > pRowNode.getWidth()) {
                             copyOfRowTitle.setLeft(copyOfRowTitle.getLeft() - npH + pRowNode.getWidth());
                             copyOfRowTitle.setWidth(npH);
-                            ((zSmZ)(object)copyOfRowTitle).XVbbq().xJubQ -= n;
-                            ((zSmZ)(object)copyOfRowTitle).XVbbq().xLubQ += n;
+                            ((LabelComponent)(object)copyOfRowTitle).XVbbq().xJubQ -= n;
+                            ((LabelComponent)(object)copyOfRowTitle).XVbbq().xLubQ += n;
                         }
                     }
                     tablizedRowHeaderGroup.push(copyOfRowTitle);
                     // After the first xJLbQ rows on the first page, their headers are kept for
                     // repeating on later pages.
                     if (xeLbQ && rowStartInd == 0 && xJLbQ - 1 == k && tablizedRowHeaderGroup.size() > 0) {
-                        copyRowTitle_F1.Append((System.Collections.Generic.List<z9lZ>)tablizedRowHeaderGroup);
+                        copyRowTitle_F1.Append((System.Collections.Generic.List<OZCBaseComponent>)tablizedRowHeaderGroup);
                     }
                 }
                 if (xeLbQ) {
@@ -870,9 +870,9 @@ internal partial class zdmZ : zbmZ {
                                     iH += copyOfRowTreeTitle.getHeight();
                                 }
                                 if (rowStartInd > 0) {
-                                    ((zSmZ)(object)copyOfRowTreeTitle).SetCellIndex(0, ind * xsLbQ + totalDepthW + mainColInd, x4LbQ - rowStartInd + totalDepthH + xJLbQ, 1, 1);
+                                    ((LabelComponent)(object)copyOfRowTreeTitle).SetCellIndex(0, ind * xsLbQ + totalDepthW + mainColInd, x4LbQ - rowStartInd + totalDepthH + xJLbQ, 1, 1);
                                 } else {
-                                    ((zSmZ)(object)copyOfRowTreeTitle).SetCellIndex(0, ind * xsLbQ + totalDepthW + mainColInd, x4LbQ - rowStartInd + totalDepthH, 1, 1);
+                                    ((LabelComponent)(object)copyOfRowTreeTitle).SetCellIndex(0, ind * xsLbQ + totalDepthW + mainColInd, x4LbQ - rowStartInd + totalDepthH, 1, 1);
                                 }
                             } else {
                                 copyOfRowTreeTitle.setTop(iH);
@@ -887,9 +887,9 @@ internal partial class zdmZ : zbmZ {
                                     imH = copyOfRowTreeTitle.getLeft() + copyOfRowTreeTitle.getWidth();
                                 }
                                 if (rowStartInd > 0) {
-                                    ((zSmZ)(object)copyOfRowTreeTitle).SetCellIndex(0, ind + totalDepthW, (x4LbQ - rowStartInd) * xsLbQ + totalDepthH + xJLbQ * xsLbQ + mainColInd, 1, 1);
+                                    ((LabelComponent)(object)copyOfRowTreeTitle).SetCellIndex(0, ind + totalDepthW, (x4LbQ - rowStartInd) * xsLbQ + totalDepthH + xJLbQ * xsLbQ + mainColInd, 1, 1);
                                 } else {
-                                    ((zSmZ)(object)copyOfRowTreeTitle).SetCellIndex(0, ind + totalDepthW, (x4LbQ - rowStartInd) * xsLbQ + totalDepthH + mainColInd, 1, 1);
+                                    ((LabelComponent)(object)copyOfRowTreeTitle).SetCellIndex(0, ind + totalDepthW, (x4LbQ - rowStartInd) * xsLbQ + totalDepthH + mainColInd, 1, 1);
                                 }
                             }
                             tablizedRowHeaderGroupTree.@add(copyOfRowTreeTitle);
@@ -938,11 +938,11 @@ internal partial class zdmZ : zbmZ {
                             _childN = childS.@get(k);
                             copyOfRowTitle = _childN.XTabq().copyMe();
                             copyOfRowTitle.setOwner(xncbQ);
-                            ((zSmZ)(object)copyOfRowTitle).setBindCaption();
+                            ((LabelComponent)(object)copyOfRowTitle).setBindCaption();
                             if (xeLbQ && savedRowStart > 0) {
-                                ((zSmZ)(object)copyOfRowTitle).SetCellIndex(0, depthH_NPR + 1, ind + xJLbQ * (x4KbQ ? 1 : xsLbQ), 1, 1);
+                                ((LabelComponent)(object)copyOfRowTitle).SetCellIndex(0, depthH_NPR + 1, ind + xJLbQ * (x4KbQ ? 1 : xsLbQ), 1, 1);
                             } else {
-                                ((zSmZ)(object)copyOfRowTitle).SetCellIndex(0, depthH_NPR + 1, ind, 1, 1);
+                                ((LabelComponent)(object)copyOfRowTitle).SetCellIndex(0, depthH_NPR + 1, ind, 1, 1);
                             }
                             ind++;
                             copyOfRowTitle.setTop(t);

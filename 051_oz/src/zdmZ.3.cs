@@ -3,23 +3,23 @@ using System.Windows.Controls;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;
 
-partial class zdmZ : zbmZ
+partial class zdmZ : OZContainer
 {
     /// <summary>
     /// Splits the column leaves into pages of column titles. The result has one title list per
     /// page, and xZLbQ gets the column count of each page. When xeLbQ is set, the repeated
     /// row-group cells for each page are collected in xvLbQ.
     /// </summary>
-    private OZList<OZList<z9lZ>> makeColTitle(zcnZ pColTree, int totalDepthW, int totalDepthH, int maxDepthH)
+    private OZList<OZList<OZCBaseComponent>> makeColTitle(zcnZ pColTree, int totalDepthW, int totalDepthH, int maxDepthH)
     {
         x5LbQ = 0;
-        z9lZ child;
-        z9lZ childR;
+        OZCBaseComponent child;
+        OZCBaseComponent childR;
         zQmZ header;
         int iCellCount;
-        OZList<OZList<z9lZ>> headers = new OZList<OZList<z9lZ>>();
-        OZList<z9lZ> repeatTitles = new OZList<z9lZ>();
-        xvLbQ = new OZList<OZList<z9lZ>>();
+        OZList<OZList<OZCBaseComponent>> headers = new OZList<OZList<OZCBaseComponent>>();
+        OZList<OZCBaseComponent> repeatTitles = new OZList<OZCBaseComponent>();
+        xvLbQ = new OZList<OZList<OZCBaseComponent>>();
         double sumChild;
         int nH;
         bool bEndCol = false;
@@ -95,8 +95,8 @@ partial class zdmZ : zbmZ
 
             nH = x5LbQ;
 
-            OZList<z9lZ> titles = new OZList<z9lZ>();
-            OZList<z9lZ> rowGroups = new OZList<z9lZ>();
+            OZList<OZCBaseComponent> titles = new OZList<OZCBaseComponent>();
+            OZList<OZCBaseComponent> rowGroups = new OZList<OZCBaseComponent>();
             header = pColTree.Xdnbq();
             // Parent widths are zeroed before each page, so addParentWidth adds up only the
             // columns placed on this page.
@@ -191,24 +191,24 @@ partial class zdmZ : zbmZ
                         // 3 give a shift of 6.
                         if( nH > 0 )
                         {
-                            ((zSmZ)child).SetCellIndex( 0, (x5LbQ - nH) * width + totalDepthW + xKLbQ * maxRows, header.X1abq(), width, 1 );
+                            ((LabelComponent)child).SetCellIndex( 0, (x5LbQ - nH) * width + totalDepthW + xKLbQ * maxRows, header.X1abq(), width, 1 );
                         }
                         else
                         {
-                            ((zSmZ)child).SetCellIndex( 0, (x5LbQ - nH) * width + totalDepthW, header.X1abq(), width, 1 );
+                            ((LabelComponent)child).SetCellIndex( 0, (x5LbQ - nH) * width + totalDepthW, header.X1abq(), width, 1 );
                         }
                     }
                     else
                     {
-                        ( (zSmZ)child ).setBindCaption();
+                        ( (LabelComponent)child ).setBindCaption();
                         int temp = header.X1abq(); // getRowCol()
                         if( nH > 0 )
                         {
-                            ( (zSmZ)child ).SetCellIndex( 0, (x5LbQ - nH) * width + totalDepthW + xKLbQ * maxRows, temp, width, maxDepthH - temp );
+                            ( (LabelComponent)child ).SetCellIndex( 0, (x5LbQ - nH) * width + totalDepthW + xKLbQ * maxRows, temp, width, maxDepthH - temp );
                         }
                         else
                         {
-                            ( (zSmZ)child ).SetCellIndex( 0, (x5LbQ - nH) * width + totalDepthW, temp, width, maxDepthH - temp );
+                            ( (LabelComponent)child ).SetCellIndex( 0, (x5LbQ - nH) * width + totalDepthW, temp, width, maxDepthH - temp );
                         }
                     }
                     // Without wrapping, a label taller than its header grows upward. Its top moves
@@ -222,8 +222,8 @@ partial class zdmZ : zbmZ
                         {
                             child.setTop( child.getTop() - nWork2 + header.getHeight() );
                             child.setHeight( nWork2 );
-                            ( (zSmZ)child ).XVbbq().xKubQ -= nCHCount;
-                            ( (zSmZ)child ).XVbbq().xMubQ += nCHCount;
+                            ( (LabelComponent)child ).XVbbq().xKubQ -= nCHCount;
+                            ( (LabelComponent)child ).XVbbq().xMubQ += nCHCount;
                         }
                     }
                     titles.push( child );
@@ -260,11 +260,11 @@ partial class zdmZ : zbmZ
                                 }
                                 if( nH > 0 )
                                 {
-                                    ( (zSmZ)childR ).SetCellIndex( 0, totalDepthW + (x5LbQ - nH) * xsLbQ + xKLbQ * xsLbQ + l, k + totalDepthH, 1, 1 );
+                                    ( (LabelComponent)childR ).SetCellIndex( 0, totalDepthW + (x5LbQ - nH) * xsLbQ + xKLbQ * xsLbQ + l, k + totalDepthH, 1, 1 );
                                 }
                                 else
                                 {
-                                    ( (zSmZ)childR ).SetCellIndex( 0, totalDepthW + (x5LbQ - nH) * xsLbQ + l, k + totalDepthH, 1, 1 );
+                                    ( (LabelComponent)childR ).SetCellIndex( 0, totalDepthW + (x5LbQ - nH) * xsLbQ + l, k + totalDepthH, 1, 1 );
                                 }
                             }
                             else
@@ -275,11 +275,11 @@ partial class zdmZ : zbmZ
                                 nMultiHeight = childR.getTop() + childR.getHeight();
                                 if( nH > 0 )
                                 {
-                                    ( (zSmZ)childR ).SetCellIndex( 0, totalDepthW + (x5LbQ - nH) + xKLbQ * maxRows, (k * xsLbQ + totalDepthH + l), 1, 1 );
+                                    ( (LabelComponent)childR ).SetCellIndex( 0, totalDepthW + (x5LbQ - nH) + xKLbQ * maxRows, (k * xsLbQ + totalDepthH + l), 1, 1 );
                                 }
                                 else
                                 {
-                                    ( (zSmZ)childR ).SetCellIndex( 0, totalDepthW + (x5LbQ - nH) * maxRows, (k * xsLbQ + totalDepthH + l), 1, 1 );
+                                    ( (LabelComponent)childR ).SetCellIndex( 0, totalDepthW + (x5LbQ - nH) * maxRows, (k * xsLbQ + totalDepthH + l), 1, 1 );
                                 }
                             }
                             rowGroups.push( childR );
@@ -351,11 +351,11 @@ partial class zdmZ : zbmZ
                             {
                                 child.setLeft( sumChild );
                             }
-                            ( (zSmZ)child ).setBindCaption();
+                            ( (LabelComponent)child ).setBindCaption();
                             if( xeLbQ && nH > xKLbQ && nH > iCellCount )
-                                ( (zSmZ)child ).SetCellIndex( 0, virtualCol + xKLbQ * maxRows, start + 1, 1, 1 );
+                                ( (LabelComponent)child ).SetCellIndex( 0, virtualCol + xKLbQ * maxRows, start + 1, 1, 1 );
                             else
-                                ( (zSmZ)child ).SetCellIndex( 0, virtualCol, start + 1, 1, 1 );
+                                ( (LabelComponent)child ).SetCellIndex( 0, virtualCol, start + 1, 1, 1 );
                             ++virtualCol;
                             titles.push( child );
                             if( xeLbQ && nH < xKLbQ )
@@ -386,9 +386,9 @@ partial class zdmZ : zbmZ
             return;
         }
 
-        xwLbQ = new OZList<z9lZ>();
+        xwLbQ = new OZList<OZCBaseComponent>();
 
-        z9lZ rowH;
+        OZCBaseComponent rowH;
         double top = xSLbQ;
 
         for( int i = 0; i < xJLbQ; i++ )
@@ -412,7 +412,7 @@ partial class zdmZ : zbmZ
                         {
                             top = rowH.getTop() + rowH.getHeight();
                         }
-                        ( (zSmZ)rowH ).SetCellIndex( 0, j * xsLbQ + totalDepthW + k, i + totalDepthH, 1, 1 );
+                        ( (LabelComponent)rowH ).SetCellIndex( 0, j * xsLbQ + totalDepthW + k, i + totalDepthH, 1, 1 );
                     }
                     else
                     {
@@ -433,7 +433,7 @@ partial class zdmZ : zbmZ
                         {
                             top = rowH.getTop() + rowH.getHeight();
                         }
-                        ( (zSmZ)rowH ).SetCellIndex( 0, j + totalDepthW, i * xsLbQ + totalDepthH + k, 1, 1 );
+                        ( (LabelComponent)rowH ).SetCellIndex( 0, j + totalDepthW, i * xsLbQ + totalDepthH + k, 1, 1 );
                     }
                     xwLbQ.push( rowH );
                 }
@@ -669,17 +669,17 @@ partial class zdmZ : zbmZ
     /// page of each column group from the row group before, so makePage can carry on from it. The
     /// first row group starts with null.
     /// </summary>
-    private void makePageSet( int totalDepthW, int totalDepthH, OZList<OZList<z9lZ>> rowTitles, OZList<OZList<z9lZ>> colTitles )
+    private void makePageSet( int totalDepthW, int totalDepthH, OZList<OZList<OZCBaseComponent>> rowTitles, OZList<OZList<OZCBaseComponent>> colTitles )
     {
         int pageCount = 0;
-        xtLbQ = new OZList<OZList<OZList<z9lZ>>>();
+        xtLbQ = new OZList<OZList<OZList<OZCBaseComponent>>>();
         x4LbQ = 0;
-        OZList<OZList<z9lZ>> childs;
+        OZList<OZList<OZCBaseComponent>> childs;
         zWuZ lastPage = new zWuZ();
         OZList<zWuZ> lowerPages = new OZList<zWuZ>( colTitles.size() );
         for( int i = 0; i < rowTitles.size(); i++ )
         {
-            childs = new OZList<OZList<z9lZ>>();
+            childs = new OZList<OZList<OZCBaseComponent>>();
             x5LbQ = 0;
             int groupCol;
             for( groupCol = 0; groupCol < colTitles.size(); groupCol++ )

@@ -1,17 +1,17 @@
 using System.Windows;
 
-internal partial class zdmZ : zbmZ {
+internal partial class zdmZ : OZContainer {
 	/// <summary>
 	/// Builds one printed page of the cross-tab for page row rIdx and page column cIdx and pushes
 	/// its cell list onto pages. pColSpan is replaced with a fresh column-edge table on the first
 	/// page row when column spanning applies, and later page rows reuse it unchanged.
 	/// </summary>
-	private void makePage(int rIdx, int cIdx, OZList<OZList<z9lZ>> pages, int totalDepthW, int totalDepthH, OZList<OZList<z9lZ>> rowTitles, OZList<OZList<z9lZ>> colTitles, ref zWuZ pColSpan) {
+	private void makePage(int rIdx, int cIdx, OZList<OZList<OZCBaseComponent>> pages, int totalDepthW, int totalDepthH, OZList<OZList<OZCBaseComponent>> rowTitles, OZList<OZList<OZCBaseComponent>> colTitles, ref zWuZ pColSpan) {
 		if (xmjbQ.xKVbQ) throw new zZxZ();
 			zImZ bounds = new zImZ();
-			OZList<z9lZ> listNow = new OZList<z9lZ>();
-			int sheetIdx = zSmZ.XFcbq();
-			z9lZ cell = null;
+			OZList<OZCBaseComponent> listNow = new OZList<OZCBaseComponent>();
+			int sheetIdx = LabelComponent.XFcbq();
+			OZCBaseComponent cell = null;
 			double x;
 			double y;
 			double left;
@@ -19,10 +19,10 @@ internal partial class zdmZ : zbmZ {
 			int m;
 			int i;
 			int j;
-			zSmZ c;
+			LabelComponent c;
 			double dataMinusTitleWidth = 0;
 			double dataMinusTitleHeight = 0;
-			z9lZ ol;
+			OZCBaseComponent ol;
 			int rsCtr = xsLbQ;
 			if (x4KbQ) {
 				rsCtr = 1;
@@ -136,10 +136,10 @@ internal partial class zdmZ : zbmZ {
 				y += xSLbQ;
 			}
 			int maximum_depth_ctr = 0;
-			OZList<z9lZ> rowLabels = null;
-			OZList<z9lZ> rowLabelsMinusLast = null;
-			OZList<z9lZ> colLabels = null;
-			OZList<z9lZ> colLabelsMinusLast = null;
+			OZList<OZCBaseComponent> rowLabels = null;
+			OZList<OZCBaseComponent> rowLabelsMinusLast = null;
+			OZList<OZCBaseComponent> colLabels = null;
+			OZList<OZCBaseComponent> colLabelsMinusLast = null;
 			// With repeated headers the shared title cells are copied before they are moved. Each
 			// page gets its own instance with this page's sheet index, and the source lists stay
 			// untouched for the next page.
@@ -158,17 +158,17 @@ internal partial class zdmZ : zbmZ {
 				// bottom border.
 				if (xeMbQ != 0 && m > 0) {
 					cell = rowLabels.get(m - 1);
-					z2lZ r2 = ((zSmZ)cell).XVbbq();
+					z2lZ r2 = ((LabelComponent)cell).XVbbq();
 					xhMbQ = r2.xKubQ + r2.xMubQ;
 					maximum_depth_ctr = r2.xKubQ;
 				}
 				for (i = 0; i < m; i++) {
 					cell = rowLabels.get(i);
-					z9lZ cl = cell.copyMe();
+					OZCBaseComponent cl = cell.copyMe();
 					cl.setOwner(xncbQ);
-					z2lZ r = ((zSmZ)cell).XVbbq();
+					z2lZ r = ((LabelComponent)cell).XVbbq();
 					if (r != null) {
-						((zSmZ)cl).SetCellIndex(
+						((LabelComponent)cl).SetCellIndex(
 							sheetIdx,
 							r.xJubQ,
 							r.xKubQ,
@@ -178,7 +178,7 @@ internal partial class zdmZ : zbmZ {
 					}
 					// The index is read back from the copy, so the border checks and column edges
 					// below use the coordinates just assigned to it.
-					r = ((zSmZ)cl).XVbbq();
+					r = ((LabelComponent)cl).XVbbq();
 					cell = cl;
 					cell.setTop(bounds.getTop() + cell.getTop());
 					cell.setLeft(bounds.getLeft() + cell.getLeft());
@@ -186,7 +186,7 @@ internal partial class zdmZ : zbmZ {
 					// each edge is limited to the first or last page row or column. With xeMbQ ==
 					// 2 every page gets its own full border.
 					if (xeMbQ != 0) {
-						c = (zSmZ)cell;
+						c = (LabelComponent)cell;
 						if (xeMbQ == 1) {
 							if ((r.xKubQ == 0) && (rIdx == 0)) {
 								c.setBorderTop(getBorderTop());
@@ -247,16 +247,16 @@ internal partial class zdmZ : zbmZ {
 				int colMinusSize = colLabels.size();
 				if (xeMbQ != 0 && colMinusSize > 0) {
 					cell = colLabels.get(colMinusSize - 1);
-					z2lZ r2 = ((zSmZ)cell).XVbbq();
+					z2lZ r2 = ((LabelComponent)cell).XVbbq();
 					xgMbQ = r2.xJubQ + r2.xLubQ;
 				}
 				for (i = 0; i < colMinusSize; i++) {
 					cell = colLabels.get(i);
-					z9lZ cl = cell.copyMe();
+					OZCBaseComponent cl = cell.copyMe();
 					cl.setOwner(xncbQ);
-					z2lZ r = ((zSmZ)cell).XVbbq();
+					z2lZ r = ((LabelComponent)cell).XVbbq();
 					if (r != null) {
-						((zSmZ)cl).SetCellIndex(
+						((LabelComponent)cl).SetCellIndex(
 							sheetIdx,
 							r.xJubQ,
 							r.xKubQ,
@@ -264,12 +264,12 @@ internal partial class zdmZ : zbmZ {
 							r.xMubQ
 						);
 					}
-					r = ((zSmZ)cl).XVbbq();
+					r = ((LabelComponent)cl).XVbbq();
 					cell = cl;
 					cell.setTop(bounds.getTop() + cell.getTop());
 					cell.setLeft(bounds.getLeft() + cell.getLeft());
 					if (xeMbQ != 0) {
-						c = (zSmZ)cell;
+						c = (LabelComponent)cell;
 						if (xeMbQ == 1) {
 							if ((r.xKubQ == 0) && (rIdx == 0)) {
 								c.setBorderTop(getBorderTop());
@@ -333,11 +333,11 @@ internal partial class zdmZ : zbmZ {
 					}
 					for (i = 0; i < rMinusCount; i++) {
 						cell = rowLabelsMinusLast.get(i);
-						z9lZ cl = cell.copyMe();
+						OZCBaseComponent cl = cell.copyMe();
 						cl.setOwner(xncbQ);
-						z2lZ r = ((zSmZ)cell).XVbbq();
+						z2lZ r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
-							((zSmZ)cl).SetCellIndex(
+							((LabelComponent)cl).SetCellIndex(
 								sheetIdx,
 								r.xJubQ,
 								r.xKubQ,
@@ -345,12 +345,12 @@ internal partial class zdmZ : zbmZ {
 								r.xMubQ
 							);
 						}
-						r = ((zSmZ)cl).XVbbq();
+						r = ((LabelComponent)cl).XVbbq();
 						cell = cl;
 						cell.setTop(bounds.getTop() + cell.getTop());
 						cell.setLeft(bounds.getLeft() + cell.getLeft());
 						if (xeMbQ != 0) {
-							c = (zSmZ)cell;
+							c = (LabelComponent)cell;
 							if (xeMbQ == 1) {
 								if ((r.xKubQ == 0) && (rIdx == 0)) {
 									c.setBorderTop(getBorderTop());
@@ -437,11 +437,11 @@ internal partial class zdmZ : zbmZ {
 					}
 					for (i = 0; i < cMinusCount; i++) {
 						cell = colLabelsMinusLast.get(i);
-						z9lZ cl = cell.copyMe();
+						OZCBaseComponent cl = cell.copyMe();
 						cl.setOwner(xncbQ);
-						z2lZ r = ((zSmZ)cell).XVbbq();
+						z2lZ r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
-							((zSmZ)cl).SetCellIndex(
+							((LabelComponent)cl).SetCellIndex(
 								sheetIdx,
 								r.xJubQ,
 								r.xKubQ,
@@ -449,12 +449,12 @@ internal partial class zdmZ : zbmZ {
 								r.xMubQ
 							);
 						}
-						r = ((zSmZ)cl).XVbbq();
+						r = ((LabelComponent)cl).XVbbq();
 						cell = cl;
 						cell.setTop(bounds.getTop() + cell.getTop());
 						cell.setLeft(bounds.getLeft() + cell.getLeft());
 						if (xeMbQ != 0) {
-							c = (zSmZ)cell;
+							c = (LabelComponent)cell;
 							if (xeMbQ == 1) {
 								if (r.xKubQ == 0 && rIdx == 0) {
 									c.setBorderTop(getBorderTop());
@@ -514,11 +514,11 @@ internal partial class zdmZ : zbmZ {
 					}
 					for (i = 0; i < ijCount; i++) {
 						cell = xwLbQ.get(i);
-						z9lZ cl = cell.copyMe();
+						OZCBaseComponent cl = cell.copyMe();
 						cl.setOwner(xncbQ);
-						z2lZ r = ((zSmZ)cell).XVbbq();
+						z2lZ r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
-							((zSmZ)cl).SetCellIndex(
+							((LabelComponent)cl).SetCellIndex(
 								sheetIdx,
 								r.xJubQ,
 								r.xKubQ,
@@ -526,7 +526,7 @@ internal partial class zdmZ : zbmZ {
 								r.xMubQ
 							);
 						}
-						r = ((zSmZ)cl).XVbbq();
+						r = ((LabelComponent)cl).XVbbq();
 						cell = cl;
 						cell.setTop(bounds.getTop() + cell.getTop());
 						cell.setLeft(bounds.getLeft() + cell.getLeft());
@@ -540,7 +540,7 @@ internal partial class zdmZ : zbmZ {
 					m = rowLabels.size();
 					if (xeMbQ != 0 && m > 0) {
 						cell = rowLabels.get(m - 1);
-						z2lZ r = ((zSmZ)cell).XVbbq();
+						z2lZ r = ((LabelComponent)cell).XVbbq();
 						xhMbQ = r.xKubQ + r.xMubQ;
 						if (rIdx != 0) {
 							// The edge is shifted by the same depth as the cell indices below, so
@@ -552,7 +552,7 @@ internal partial class zdmZ : zbmZ {
 						cell = rowLabels.get(i);
 						cell.setTop(bounds.getTop() + cell.getTop());
 						cell.setLeft(bounds.getLeft() + cell.getLeft());
-						z2lZ r = ((zSmZ)cell).XVbbq();
+						z2lZ r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
 							r.xNubQ = sheetIdx;
 							if (rIdx != 0) {
@@ -560,7 +560,7 @@ internal partial class zdmZ : zbmZ {
 							}
 						}
 						if (xeMbQ != 0) {
-							c = (zSmZ)cell;
+							c = (LabelComponent)cell;
 							if (xeMbQ == 1) {
 								if ((r.xKubQ == 0) && (rIdx == 0)) {
 									c.setBorderTop(getBorderTop());
@@ -620,7 +620,7 @@ internal partial class zdmZ : zbmZ {
 					m = colLabels.size();
 					if (xeMbQ != 0 && m > 0) {
 						cell = colLabels.get(m - 1);
-						z2lZ r = ((zSmZ)cell).XVbbq();
+						z2lZ r = ((LabelComponent)cell).XVbbq();
 						xgMbQ = r.xJubQ + r.xLubQ;
 						if (cIdx != 0) {
 							xgMbQ -= totalDepthW;
@@ -630,7 +630,7 @@ internal partial class zdmZ : zbmZ {
 						cell = colLabels.get(i);
 						cell.setTop(bounds.getTop() + cell.getTop());
 						cell.setLeft(bounds.getLeft() + cell.getLeft());
-						z2lZ r = ((zSmZ)cell).XVbbq();
+						z2lZ r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
 							r.xNubQ = sheetIdx;
 							if (cIdx != 0) {
@@ -638,7 +638,7 @@ internal partial class zdmZ : zbmZ {
 							}
 						}
 						if (xeMbQ != 0) {
-							c = (zSmZ)cell;
+							c = (LabelComponent)cell;
 							if (xeMbQ == 1) {
 								if ((r.xKubQ == 0) && (rIdx == 0)) {
 									c.setBorderTop(getBorderTop());
@@ -729,16 +729,16 @@ internal partial class zdmZ : zbmZ {
 									actualRowIdx += xJLbQ * xsLbQ;
 								}
 							}
-							((zSmZ)cell).SetCellIndex(
+							((LabelComponent)cell).SetCellIndex(
 								sheetIdx,
 								actualColIdx,
 								actualRowIdx,
 								1,
 								1
 							);
-							z2lZ r = ((zSmZ)cell).XVbbq();
+							z2lZ r = ((LabelComponent)cell).XVbbq();
 							if (xeMbQ != 0) {
-								c = (zSmZ)cell;
+								c = (LabelComponent)cell;
 								if (xeMbQ == 1) {
 									if ((r.xKubQ == 0) && (rIdx == 0)) {
 										c.setBorderTop(getBorderTop());
@@ -851,16 +851,16 @@ internal partial class zdmZ : zbmZ {
 									actualRowIdx += xJLbQ;
 								}
 							}
-							((zSmZ)cell).SetCellIndex(
+							((LabelComponent)cell).SetCellIndex(
 								sheetIdx,
 								actualColIdx,
 								actualRowIdx,
 								1,
 								1
 							);
-							z2lZ r = ((zSmZ)cell).XVbbq();
+							z2lZ r = ((LabelComponent)cell).XVbbq();
 							if (xeMbQ != 0) {
-								c = (zSmZ)cell;
+								c = (LabelComponent)cell;
 								if (xeMbQ == 1) {
 									if ((r.xKubQ == 0) && (rIdx == 0)) {
 										c.setBorderTop(getBorderTop());
@@ -981,7 +981,7 @@ internal partial class zdmZ : zbmZ {
 				// span. Its column index must be less than expected_width, and its index plus span
 				// at most the number of recorded edges.
 				for (i = 0; i < listNowCt; i++) {
-					c = (zSmZ)listNow.get(i);
+					c = (LabelComponent)listNow.get(i);
 					z2lZ r = c.XVbbq();
 					c.setLeft(pColSpan.get(r.xJubQ));
 					c.setWidth(pColSpan.get(r.xJubQ + r.xLubQ) - pColSpan.get(r.xJubQ));

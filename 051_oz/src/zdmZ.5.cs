@@ -1,4 +1,4 @@
-internal partial class zdmZ : zbmZ
+internal partial class zdmZ : OZContainer
 {
 
     public void XdLq()
@@ -780,81 +780,81 @@ internal partial class zdmZ : zbmZ
 	/// PutObject's result is assigned back to xmKbQ, so every setter replaces the stored property
 	/// set. The getters read back through the same key.
 	/// </summary>
-	public void setBorderTop(z4iZ i)
+	public void setBorderTop(OZBorderThick i)
 	{
 		xmKbQ = xmKbQ.PutObject(xpFbQ, i);
 	}
-	public z4iZ getBorderTop()
+	public OZBorderThick getBorderTop()
 	{
-		return (z4iZ)xmKbQ.GetObject(xpFbQ);
+		return (OZBorderThick)xmKbQ.GetObject(xpFbQ);
 	}
 	
-	public void setBorderLeft(z4iZ i)
+	public void setBorderLeft(OZBorderThick i)
 	{
 		xmKbQ = xmKbQ.PutObject(xoFbQ, i);
 	}
-	public z4iZ getBorderLeft()
+	public OZBorderThick getBorderLeft()
 	{
-		return (z4iZ)xmKbQ.GetObject(xoFbQ);
+		return (OZBorderThick)xmKbQ.GetObject(xoFbQ);
 	}
 	
-	public void setBorderBottom(z4iZ i)
+	public void setBorderBottom(OZBorderThick i)
 	{
 		xmKbQ = xmKbQ.PutObject(xrFbQ, i);
 	}
 	
-	public z4iZ getBorderBottom()
+	public OZBorderThick getBorderBottom()
 	{
-		return (z4iZ)xmKbQ.GetObject(xrFbQ);
+		return (OZBorderThick)xmKbQ.GetObject(xrFbQ);
 	}
 	
-	public void setBorderRight(z4iZ i)
+	public void setBorderRight(OZBorderThick i)
 	{
 		xmKbQ = xmKbQ.PutObject(xqFbQ, i);
 	}
 	
-	public z4iZ getBorderRight()
+	public OZBorderThick getBorderRight()
 	{
-		return (z4iZ)xmKbQ.GetObject(xqFbQ);
+		return (OZBorderThick)xmKbQ.GetObject(xqFbQ);
 	}
 	
-	public void setBorderDashTop(zZiZ i)
+	public void setBorderDashTop(OZStrokeDash i)
 	{
 		xmKbQ = xmKbQ.PutObject(xEFbQ, i);
 	}
-	public zZiZ XmMq()
+	public OZStrokeDash XmMq()
 	{
-		return (zZiZ)xmKbQ.GetObject(xEFbQ);
+		return (OZStrokeDash)xmKbQ.GetObject(xEFbQ);
 	}
 	
-	public void setBorderDashLeft(zZiZ i)
+	public void setBorderDashLeft(OZStrokeDash i)
 	{
 		xmKbQ = xmKbQ.PutObject(xDFbQ, i);
 	}
 	
-	public zZiZ XgMq()
+	public OZStrokeDash XgMq()
 	{
-		return (zZiZ)xmKbQ.GetObject(xDFbQ);
+		return (OZStrokeDash)xmKbQ.GetObject(xDFbQ);
 	}
 	
-	public void setBorderDashBottom(zZiZ i)
+	public void setBorderDashBottom(OZStrokeDash i)
 	{
 		xmKbQ = xmKbQ.PutObject(xGFbQ, i);
 	}
 	
-	public zZiZ XfMq()
+	public OZStrokeDash XfMq()
 	{
-		return (zZiZ)xmKbQ.GetObject(xGFbQ);
+		return (OZStrokeDash)xmKbQ.GetObject(xGFbQ);
 	}
 	
-	public void setBorderDashRight(zZiZ i)
+	public void setBorderDashRight(OZStrokeDash i)
 	{
 		xmKbQ = xmKbQ.PutObject(xFFbQ, i);
 	}
 	
-	public zZiZ XlMq()
+	public OZStrokeDash XlMq()
 	{
-		return (zZiZ)xmKbQ.GetObject(xFFbQ);
+		return (OZStrokeDash)xmKbQ.GetObject(xFFbQ);
 	}
 	
 	public void setBorderDashOffsetTop(double i)
@@ -1084,9 +1084,9 @@ internal partial class zdmZ : zbmZ
 	}
 
 	// The names the cross-tab's title shapes read the dashes, dash offsets and top left radius by.
-	public zZiZ getBorderDashTop() { return XmMq(); }
+	public OZStrokeDash getBorderDashTop() { return XmMq(); }
 	public double getBorderDashOffsetTop() { return XkMq(); }
 	public z2iZ getBorderRadiusTopLeft() { return XpMq(); }
-	public zZiZ getBorderDashLeft() { return XgMq(); }
+	public OZStrokeDash getBorderDashLeft() { return XgMq(); }
 	public double getBorderDashOffsetLeft() { return XiMq(); }
 }

@@ -2,7 +2,7 @@ using System;
 using oz.client.util;
 
 partial class zdmZ
-    : zbmZ
+    : OZContainer
 {
     //============================================================================================
     // Counts the leaf nodes below a node
@@ -76,7 +76,7 @@ partial class zdmZ
                     pRowNode.setNodeType(3);
                     // Each title node gets its own copy of the label, owned by xncbQ, so the
                     // shared template in xxLbQ is never changed.
-                    z9lZ pRowTitleInfo
+                    OZCBaseComponent pRowTitleInfo
                         = xxLbQ
                             .@get(titleID)
                                 .@get(i)
@@ -133,7 +133,7 @@ partial class zdmZ
 
                     pColNode.setParent(parent);
                     pColNode.setNodeType(3);
-                    z9lZ pColTitleInfo
+                    OZCBaseComponent pColTitleInfo
                         = xxLbQ
                             .@get(titleID)
                                 .@get(i)
@@ -197,7 +197,7 @@ partial class zdmZ
                     .setSummaryType(currentPivot.XXabq());
                 psumNode
                     .setTitleID(currentPivot.XKhbq());
-                z9lZ pSumTitle
+                OZCBaseComponent pSumTitle
                     = currentPivot
                         .XJhbq()
                             .copyMe();
@@ -237,7 +237,7 @@ partial class zdmZ
 
         curDepth++;
 
-        z9lZ pTitleInfo;
+        OZCBaseComponent pTitleInfo;
         zQmZ pNode
             = null;
         OZList<String> captions
@@ -479,7 +479,7 @@ partial class zdmZ
 
         curDepth++;
 
-        z9lZ pTitleInfo;
+        OZCBaseComponent pTitleInfo;
         zQmZ pNode
             = null;
         OZList<String> captions
@@ -866,7 +866,7 @@ partial class zdmZ
     private void makeValueCellPhase3(OZCIntDataKey dataKey,
         int rowTitleID, int colTitleID)
     {
-        z9lZ pCellInfo;
+        OZCBaseComponent pCellInfo;
 
         OZList<String> brokenCaptionList
             = new OZList<String>();
@@ -980,7 +980,7 @@ partial class zdmZ
             strCaption
                 = xCLbQ.get_String(i);
             // if virtual null cell
-            if (zYuZ
+            if (JavaStringMethods
                 .equals(
                     strCaption,
                     "^%OZ_VIRTUAL_NULL$#"))
@@ -1360,7 +1360,7 @@ partial class zdmZ
         int rowTitleID, int colTitleID,
         String rowST, String colST)
     {
-        z9lZ pCellInfo;
+        OZCBaseComponent pCellInfo;
 
         String strCaption = string.Empty;
 
@@ -1371,7 +1371,7 @@ partial class zdmZ
                     zyuZ.substr(rowST, 0, 3), "PRE") == 0)
         {
             rowST
-                = zyuZ.substr(rowST, zYuZ
+                = zyuZ.substr(rowST, JavaStringMethods
                                         .length(rowST) - 3, 3);
         }
 
@@ -1380,7 +1380,7 @@ partial class zdmZ
                     zyuZ.substr(colST, 0, 3), "PRE") == 0)
         {
             colST
-                = zyuZ.substr(colST, zYuZ
+                = zyuZ.substr(colST, JavaStringMethods
                                         .length(colST) - 3, 3);
         }
 
@@ -1651,7 +1651,7 @@ partial class zdmZ
                 }
             }
             // Returns empty cell when user summary's type is not correct
-            else if (zYuZ
+            else if (JavaStringMethods
                 .length(strCaption) == 0)
             {
                 ((zenZ)(object)pCellInfo)

@@ -2,12 +2,12 @@ using System.Text;
 using common.io;
 
 
-internal class zdnZ : zSmZ
+internal class zdnZ : LabelComponent
 {
     private int pivotPosition;
     public zQmZ x4YbQ;
     private int dataRowIndex;
-    public zdnZ(zbmZ p) : base(p)
+    public zdnZ(OZContainer p) : base(p)
     {
         setType(63);
         pivotPosition = -1;
@@ -20,19 +20,19 @@ internal class zdnZ : zSmZ
     /// The cached pivot position is reset rather than copied, so Xhnbq works it out again from the
     /// stored pivot name.
     /// </summary>
-    public zdnZ(zdnZ comp, zbmZ p) : base((zSmZ) comp, p)
+    public zdnZ(zdnZ comp, OZContainer p) : base((LabelComponent) comp, p)
     {
         pivotPosition = -1;
         x4YbQ = comp.x4YbQ;
         dataRowIndex = comp.dataRowIndex;
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         // XMbbq runs before the copy constructor on each clone.
         XMbbq();
         zdnZ copy = new zdnZ(this, p);
-        return (z9lZ) copy;
+        return (OZCBaseComponent) copy;
     }
 
     public override void DisposeMe()
@@ -67,35 +67,35 @@ internal class zdnZ : zSmZ
         if (pivotPosition < 0)
         {
             string s = Xgnbq();
-            if (zYuZ.equals(s, "OZCTGroupPivot_ROW_1"))
+            if (JavaStringMethods.equals(s, "OZCTGroupPivot_ROW_1"))
             {
                 pivotPosition = 2;
             }
-            else if (zYuZ.equals(s, "OZCTGroupPivot_ROW_0"))
+            else if (JavaStringMethods.equals(s, "OZCTGroupPivot_ROW_0"))
             {
                 pivotPosition = 0;
             }
-            else if (zYuZ.equals(s, "OZCTSummaryPivot_ROW_1"))
+            else if (JavaStringMethods.equals(s, "OZCTSummaryPivot_ROW_1"))
             {
                 pivotPosition = 3;
             }
-            else if (zYuZ.equals(s, "OZCTSummaryPivot_ROW_0"))
+            else if (JavaStringMethods.equals(s, "OZCTSummaryPivot_ROW_0"))
             {
                 pivotPosition = 1;
             }
-            else if (zYuZ.equals(s, "OZCTGroupPivot_COL_1"))
+            else if (JavaStringMethods.equals(s, "OZCTGroupPivot_COL_1"))
             {
                 pivotPosition = 6;
             }
-            else if (zYuZ.equals(s, "OZCTGroupPivot_COL_0"))
+            else if (JavaStringMethods.equals(s, "OZCTGroupPivot_COL_0"))
             {
                 pivotPosition = 4;
             }
-            else if (zYuZ.equals(s, "OZCTSummaryPivot_COL_1"))
+            else if (JavaStringMethods.equals(s, "OZCTSummaryPivot_COL_1"))
             {
                 pivotPosition = 7;
             }
-            else if (zYuZ.equals(s, "OZCTSummaryPivot_COL_0"))
+            else if (JavaStringMethods.equals(s, "OZCTSummaryPivot_COL_0"))
             {
                 pivotPosition = 5;
             }
@@ -116,11 +116,11 @@ internal class zdnZ : zSmZ
         base.writeMe(out_, version);
     }
 
-    public zdnZ(zbmZ p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>)null)
+    public zdnZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>)null)
     {
     }
 
-    public zdnZ(zbmZ p, common.io.CJDataInputStream _in, int version, IntMap<zSxZ> props) : base(p, _in, version, props)
+    public zdnZ(OZContainer p, common.io.CJDataInputStream _in, int version, IntMap<zSxZ> props) : base(p, _in, version, props)
     {
         pivotPosition = -1;
         setPivot("");

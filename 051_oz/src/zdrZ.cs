@@ -244,7 +244,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		for(i=0; i<sheets.GetSize(); i++)
 		{
 			// A duplicate name is refused with -1, and the current sheet index does not change.
-			if (zYuZ.equals(sheets.GetAt(i).XzFbq(), sheetName))	//SheetName不能重複
+			if (JavaStringMethods.equals(sheets.GetAt(i).XzFbq(), sheetName))	//SheetName不能重複
 				return -1;
 		}
 
@@ -627,7 +627,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 
 		// A password over 255 characters is cleared and false is returned, which leaves the
 		// workbook with no open password.
-		if (zYuZ.length(workbookOpenPassword) > 255)
+		if (JavaStringMethods.length(workbookOpenPassword) > 255)
 		{
 			workbookOpenPassword = "";
 			return false;
@@ -642,7 +642,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		workbookUserName		= strUserName;
 
 		// A write password over 15 characters is cleared and rejected.
-		if (zYuZ.length(workbookWritePassword) > 15)
+		if (JavaStringMethods.length(workbookWritePassword) > 15)
 		{
 			workbookWritePassword = "";
 			return false;

@@ -230,7 +230,7 @@ internal class zduZ : zzhZ {
 			string str = "<g ";
 			str += "fill=\"";
 			// An empty fill colour means the brush is null, and the fill is written as none.
-			if (zYuZ.length(this.m_fillColor) == 0)
+			if (JavaStringMethods.length(this.m_fillColor) == 0)
 				str += "none";
 			else 
             {
@@ -245,7 +245,7 @@ internal class zduZ : zzhZ {
 				if (evenOdd)
 					str += "\" fill-rule=\"evenodd";
 			}
-			if (zYuZ.length(this.m_strokeColor) != 0) 
+			if (JavaStringMethods.length(this.m_strokeColor) != 0) 
             {
 				str += "\" stroke=\"";
 				str += this.m_strokeColor;
@@ -337,12 +337,12 @@ internal class zduZ : zzhZ {
 			// the reference to it.
 			this.m_clipIndex++;
 		}
-		if (zYuZ.length(this.m_transformAttribute) == 0 && this.m_clipRect == null)
+		if (JavaStringMethods.length(this.m_transformAttribute) == 0 && this.m_clipRect == null)
         {
 			this.m_writer.write("<g>\n");
 			return;
 		}
-		if (zYuZ.length(this.m_transformAttribute) == 0) 
+		if (JavaStringMethods.length(this.m_transformAttribute) == 0) 
         {
 			str2 = "<g ";
 			str2 += str1;
@@ -699,8 +699,8 @@ internal class zduZ : zzhZ {
 	public override bool DrawString2(int nRotation, double x, double y, string str, double spacing, int type,
 			bool printAndSymbol, double maxWidth, double justifySize, int nAdjust, double textWidth) 
     {
-		int len = zYuZ.length(str);
-		if (zYuZ.length(this.m_fontAttributes) == 0 || len <= 0) 
+		int len = JavaStringMethods.length(str);
+		if (JavaStringMethods.length(this.m_fontAttributes) == 0 || len <= 0) 
 			return false;
 
 		this.OpenTextGroup();
@@ -857,7 +857,7 @@ internal class zduZ : zzhZ {
 	/// </summary>
 	private zajZ drawStringH(zkBZ sb, string str, double x, double y, double spacing, double justifySize, int nAdjust, double textWidth) 
     {
-		int len = zYuZ.length(str);
+		int len = JavaStringMethods.length(str);
 		if (len <= 0)
 			return new zajZ(x, y);
 
@@ -883,7 +883,7 @@ internal class zduZ : zzhZ {
 
 		for (i = 0; i < len; i++) 
         {
-			c = zYuZ.charAt(utfName, i);
+			c = JavaStringMethods.charAt(utfName, i);
 			if (c == ' ')
 				totalSpace++;
 		}
@@ -905,7 +905,7 @@ internal class zduZ : zzhZ {
         
 		for (i = 0; i < len; i++) 
         {
-			c = zYuZ.charAt(str, i);
+			c = JavaStringMethods.charAt(str, i);
 			if (c == ' ') 
             {
 				j++;
@@ -959,7 +959,7 @@ internal class zduZ : zzhZ {
 	/// </summary>
 	private zajZ drawStringV(zkBZ sb, string str, double x, double y, double spacing, double justifySize) 
     {
-		int len = zYuZ.length(str);
+		int len = JavaStringMethods.length(str);
 		if (len <= 0)
 			return new zajZ(x, y);
 
@@ -986,7 +986,7 @@ internal class zduZ : zzhZ {
 
 			for (i = 0; i < len; i++) 
             {
-				c = zYuZ.charAt(str, i);
+				c = JavaStringMethods.charAt(str, i);
 				if (c == ' ')
 					totalSpace++;
 			}
@@ -995,7 +995,7 @@ internal class zduZ : zzhZ {
             {
 				for (i = 0; i < len; i++)
                 {
-					c = zYuZ.charAt(str, i);
+					c = JavaStringMethods.charAt(str, i);
 
 					if (c == ' ')
                     {
@@ -1044,7 +1044,7 @@ internal class zduZ : zzhZ {
 
 		for (int k = 0; k < len; k++) 
         {
-			c = zYuZ.charAt(str, k);
+			c = JavaStringMethods.charAt(str, k);
 			if (c == ' ') 
             {
 				if (is_first_space)
@@ -1094,13 +1094,13 @@ internal class zduZ : zzhZ {
 	/// </summary>
 	public override bool DrawString_Exponent(int nRotation, double x, double y, string str, bool bReverse, double spacing, int type, bool printAndSymbol, double maxWidth) 
     {
-		if (zYuZ.length(this.m_fontAttributes) == 0) 
+		if (JavaStringMethods.length(this.m_fontAttributes) == 0) 
 			return false;
 
         int runCount = 0;
 		OZList<string> vRuns = new OZList<string>();
         z2uZ vStyles = new z2uZ();
-		int totalLen = zYuZ.length(str);
+		int totalLen = JavaStringMethods.length(str);
         char c;
         int target = 0;
         int lastTarget = 0;
@@ -1108,7 +1108,7 @@ internal class zduZ : zzhZ {
 		int style = 0;
         for(int j=0;j<totalLen; j++)
         {
-            c = zYuZ.charAt(str, j);
+            c = JavaStringMethods.charAt(str, j);
             target = 0;
             switch(c) {
                 case '_': {
@@ -1209,7 +1209,7 @@ internal class zduZ : zzhZ {
 					if (runStyle == 0) 
                     {
 						isDown = GetUniExtent(token);
-						double len = isDown + spacing * zYuZ.length(token);
+						double len = isDown + spacing * JavaStringMethods.length(token);
 						rtP = drawInclineString(sb, token, x + dummyXX, y - tempTop - (len * absSin + XOvq() * absCos) + XLvq(), spacing, maxWidth, nRotation, 0, 1, isDown);
 						dummyXX += len * absCos;
 						tempTop += len * absSin;
@@ -1240,7 +1240,7 @@ internal class zduZ : zzhZ {
 							tempLeft = tm.tmDescent / 2 * absCos * 72 / xH2Q;
 						}
 						isDown = GetUniExtent(token);
-						double len = isDown + spacing * zYuZ.length(token);
+						double len = isDown + spacing * JavaStringMethods.length(token);
 						rtP = drawInclineString(sb, token, x + dummyYY + dummyXX, y + tempLeft - tempTop - (len * absSin + XOvq() * absCos) + XLvq(), spacing, maxWidth, nRotation, 0, 1, isDown);
 						dummyXX += len * absCos;
 						tempTop += len * absSin;
@@ -1281,8 +1281,8 @@ internal class zduZ : zzhZ {
                     {
 						isDown = GetUniExtent(token);
 						rtP = drawInclineString(sb, token, x + dummyXX, y + tempTop, spacing, maxWidth, nRotation, 0, 1, isDown);
-						dummyXX += (isDown + spacing * zYuZ.length(token)) * absCos;
-						tempTop += (isDown + spacing * zYuZ.length(token)) * absSin;
+						dummyXX += (isDown + spacing * JavaStringMethods.length(token)) * absCos;
+						tempTop += (isDown + spacing * JavaStringMethods.length(token)) * absSin;
 					}
                     else 
                     {
@@ -1306,8 +1306,8 @@ internal class zduZ : zzhZ {
 						}
 						isDown = GetUniExtent(token);
 						rtP = drawInclineString(sb, token, x - dummyYY + dummyXX, y + tempLeft + tempTop, spacing, maxWidth, nRotation, 0, 1, isDown);
-						dummyXX += (isDown + spacing * zYuZ.length(token)) * absCos;
-						tempTop += (isDown + spacing * zYuZ.length(token)) * absSin;
+						dummyXX += (isDown + spacing * JavaStringMethods.length(token)) * absCos;
+						tempTop += (isDown + spacing * JavaStringMethods.length(token)) * absSin;
 						if (xJ2Q)
 							xH2Q = 73728.0f / xC2Q.getSize();
 						else
@@ -1350,7 +1350,7 @@ internal class zduZ : zzhZ {
 						if (runStyle == 0)
                         {
 							dummyP = drawStringV(sb, token, x, y + dummyXX, spacing, 0);
-							dummyXX += ((int) XOvq() * 3 / 4 + spacing) * zYuZ.length(token);
+							dummyXX += ((int) XOvq() * 3 / 4 + spacing) * JavaStringMethods.length(token);
 						}
                         else 
                         {
@@ -1377,7 +1377,7 @@ internal class zduZ : zzhZ {
 									dummyYY = XLvq() + (tm.tmDescent / 2 - tm2.tmAscent) * 72.0f / xH2Q;
 							}
 							dummyP = drawStringV(sb, token, x, y + dummyXX + dummyYY, spacing, 0);
-							dummyXX += ((int) XOvq() * 3 / 4 + spacing) * zYuZ.length(token);
+							dummyXX += ((int) XOvq() * 3 / 4 + spacing) * JavaStringMethods.length(token);
 							if (xJ2Q)
 								xH2Q = 73728.0f / xC2Q.getSize();
 							else
@@ -1414,7 +1414,7 @@ internal class zduZ : zzhZ {
                         {
 							isDown = GetUniExtent(token);
 							dummyP = drawStringH(sb, token, x + dummyXX, y, spacing, 0, 1, isDown);
-							dummyXX += isDown + spacing * zYuZ.length(token);
+							dummyXX += isDown + spacing * JavaStringMethods.length(token);
 						}
                         else 
                         {
@@ -1443,7 +1443,7 @@ internal class zduZ : zzhZ {
 							}
 							isDown = GetUniExtent(token);
 							dummyP = drawStringH(sb, token, x + dummyXX, y + dummyYY, spacing, 0, 1, isDown);
-							dummyXX += isDown + spacing * zYuZ.length(token);
+							dummyXX += isDown + spacing * JavaStringMethods.length(token);
 							if (xJ2Q)
 								xH2Q = 73728.0f / xC2Q.getSize();
 							else
@@ -1481,7 +1481,7 @@ internal class zduZ : zzhZ {
                         {
 							isDown = GetUniExtent(token);
 							dummyP = drawInclineString(sb, token, x, y + dummyXX, spacing, maxWidth, -90, 0, 1, isDown);
-							dummyXX += isDown + spacing * zYuZ.length(token);
+							dummyXX += isDown + spacing * JavaStringMethods.length(token);
 						}
                         else 
                         {
@@ -1508,7 +1508,7 @@ internal class zduZ : zzhZ {
 							}
 							isDown = GetUniExtent(token);
 							dummyP = drawInclineString(sb, token, x - dummyYY, y + dummyXX, spacing, maxWidth, -90, 0, 1, isDown);
-							dummyXX += isDown + spacing * zYuZ.length(token);
+							dummyXX += isDown + spacing * JavaStringMethods.length(token);
 							if (xJ2Q)
 								xH2Q = 73728.0f / xC2Q.getSize();
 							else
@@ -1547,7 +1547,7 @@ internal class zduZ : zzhZ {
                         {
 							isDown = GetUniExtent(token);
 							dummyP = drawInclineString(sb, token, x, y + dummyXX, spacing, maxWidth, 90, 0, 1, isDown);
-							dummyXX += isDown + spacing * zYuZ.length(token);
+							dummyXX += isDown + spacing * JavaStringMethods.length(token);
 						}
                         else 
                         {
@@ -1574,7 +1574,7 @@ internal class zduZ : zzhZ {
 							}
 							isDown = GetUniExtent(token);
 							dummyP = drawInclineString(sb, token, x + dummyYY, y + dummyXX, spacing, maxWidth, 90, 0, 1, isDown);
-							dummyXX += isDown + spacing * zYuZ.length(token);
+							dummyXX += isDown + spacing * JavaStringMethods.length(token);
 							if (xJ2Q)
 								xH2Q = 73728.0f / xC2Q.getSize();
 							else
@@ -1618,7 +1618,7 @@ internal class zduZ : zzhZ {
 	private zajZ drawInclineString(zkBZ sb, string str, double x, double y, double spacing,
 			double maxWidth, double rad, double justifySize, int nAdjust, double textWidth) 
     {
-		int len = zYuZ.length(str);
+		int len = JavaStringMethods.length(str);
         
 		if (len <= 0)
 			return new zajZ(x, y);
@@ -1677,7 +1677,7 @@ internal class zduZ : zzhZ {
 
 		for (i = 0; i < len; i++)
         {
-			c = zYuZ.charAt(utfName, i);
+			c = JavaStringMethods.charAt(utfName, i);
 			if (c == ' ')
 				totalSpace++;
 		}
@@ -1693,7 +1693,7 @@ internal class zduZ : zzhZ {
 		int j = 0;
 		for (i = 0; i < len; i++) 
         {
-			c = zYuZ.charAt(utfName, i);
+			c = JavaStringMethods.charAt(utfName, i);
 			if (c == ' ') 
             {
 				j++;
@@ -1990,19 +1990,19 @@ internal class zduZ : zzhZ {
         string unit;
         int m = zyuZ.GetRValue(c);
         unit = zyuZ.hex(m);
-        if (zYuZ.length(unit) < 2) 
+        if (JavaStringMethods.length(unit) < 2) 
             unit = "0" + unit;
         
         str += unit;
         m = zyuZ.GetGValue(c);
         unit = zyuZ.hex(m);
-        if (zYuZ.length(unit) < 2) 
+        if (JavaStringMethods.length(unit) < 2) 
             unit = "0" + unit;
         
         str += unit;
         m = zyuZ.GetBValue(c);
         unit = zyuZ.hex(m);
-        if (zYuZ.length(unit) < 2) 
+        if (JavaStringMethods.length(unit) < 2) 
             unit = "0" + unit;
         
         str += unit;
@@ -2311,7 +2311,7 @@ internal class zduZ : zzhZ {
 		if (nCount < 1)
 			return;
 		// A polygon with fewer than 3 points and no stroke would show nothing, so it is skipped.
-		if (zYuZ.length(m_strokeColor) == 0 && nCount < 3)
+		if (JavaStringMethods.length(m_strokeColor) == 0 && nCount < 3)
 			return;
 
 		OpenShapeGroup();
@@ -2328,11 +2328,11 @@ internal class zduZ : zzhZ {
 		m_writer.write(pathStr);
 	}
 
-    public override void Polygon_Core(zGnZ[] lpPoints, int nCount) 
+    public override void Polygon_Core(IntPoint[] lpPoints, int nCount) 
     {
 		if (nCount < 1)
 			return;
-		if (zYuZ.length(m_strokeColor) == 0 && nCount < 3)
+		if (JavaStringMethods.length(m_strokeColor) == 0 && nCount < 3)
 			return;
 
 		OpenShapeGroup();
@@ -2487,7 +2487,7 @@ internal class zduZ : zzhZ {
 			string color = convertColor(brush.X4qq());
 			// This early return happens before m_brush is checked again, so m_brush still points
 			// to the new brush.
-			if (zYuZ.equals(m_fillColor, color) && m_fillAlpha == m_brush.X3qq())
+			if (JavaStringMethods.equals(m_fillColor, color) && m_fillAlpha == m_brush.X3qq())
 				return oldBrush;
             
 			m_fillAlpha = m_brush.X3qq();
@@ -2497,7 +2497,7 @@ internal class zduZ : zzhZ {
 		}
         else 
         {
-			if (zYuZ.length(m_fillColor) != 0)
+			if (JavaStringMethods.length(m_fillColor) != 0)
 				CloseStyleGroup();
 			m_fillColor = "";
 		}
@@ -2545,7 +2545,7 @@ internal class zduZ : zzhZ {
 			zFnZ pen = m_pen;
 			string color = convertColor(pen.X4qq());
 			// The style group is reopened only when colour, width, alpha or join actually differ.
-			if (zYuZ.equals(m_strokeColor, color) && m_strokeWidth == pen.XGCq() && m_strokeAlpha == pen.X3qq() && m_bRoundJoin == pen.Xzpbq())
+			if (JavaStringMethods.equals(m_strokeColor, color) && m_strokeWidth == pen.XGCq() && m_strokeAlpha == pen.X3qq() && m_bRoundJoin == pen.Xzpbq())
 				return oldPen;
             
 			m_strokeWidth = pen.XGCq();
@@ -2560,7 +2560,7 @@ internal class zduZ : zzhZ {
         
         else 
         {
-			if (zYuZ.length(m_strokeColor) != 0)
+			if (JavaStringMethods.length(m_strokeColor) != 0)
 				CloseStyleGroup();
 			m_strokeColor = "";
 			m_strokeWidth = 1;
@@ -2810,7 +2810,7 @@ internal class zduZ : zzhZ {
 					    int pos = s_filename.LastIndexOf('.');
 
 					    if (pos > -1)
-						    ss = zyuZ.right(s_filename, zYuZ.length(s_filename) - pos - 1);
+						    ss = zyuZ.right(s_filename, JavaStringMethods.length(s_filename) - pos - 1);
                     }
 					bool bSaveOK = false;
 					// BMP data is converted to a JPEG data URL. If conversion fails, the raw bytes
@@ -2859,7 +2859,7 @@ internal class zduZ : zzhZ {
 		}
 
         //Check img url
-        if (zyuZ._tcsnicmp(szUrl, "http", 4) == 0 &&zyuZ.compareToIgnoreCase(zyuZ.substr(szUrl, zYuZ.length(szUrl)-4), ".bmp")==0)
+        if (zyuZ._tcsnicmp(szUrl, "http", 4) == 0 &&zyuZ.compareToIgnoreCase(zyuZ.substr(szUrl, JavaStringMethods.length(szUrl)-4), ".bmp")==0)
         {
             java.io.ByteArrayOutputStream out1 = new java.io.ByteArrayOutputStream();
             common.io.http.OZMonikerFile moniker = new common.io.http.OZMonikerFile();
@@ -2994,7 +2994,7 @@ internal class zduZ : zzhZ {
     public override void drawPattern(int style, double cx, double cy, double ex, double ey, zqlZ p, double size) 
     {
 		int rtCount = 0;
-		zGnZ[] rPoints = stoz_pp_close(p.XkJq(), p.getSize(), ref rtCount);
+		IntPoint[] rPoints = stoz_pp_close(p.XkJq(), p.getSize(), ref rtCount);
 
 		zglZ polygon = new zglZ(rPoints, rtCount);
 		zcBZ.drawPattern(this, style, zyuZ.UNIT_ROUND(cx), zyuZ.UNIT_ROUND(cy), zyuZ.UNIT_ROUND(ex), zyuZ.UNIT_ROUND(ey),
@@ -3006,15 +3006,15 @@ internal class zduZ : zzhZ {
     /// closed. rtCount returns the new length. This needs nCount &gt;= 1, since src[0] and
     /// src[nCount - 1] are read.
     /// </summary>
-    private zGnZ[] stoz_pp_close(zajZ[] src, int nCount, ref int rtCount) 
+    private IntPoint[] stoz_pp_close(zajZ[] src, int nCount, ref int rtCount) 
     {
 		rtCount = nCount;
 		if (src[0].xT3Q == src[nCount - 1].xT3Q && src[0].xU3Q == src[nCount - 1].xU3Q) 
         {
-			zGnZ[] rt = new zGnZ[nCount];
+			IntPoint[] rt = new IntPoint[nCount];
 			for (int i = 0; i < nCount; i++) 
             {
-				rt[i] = new zGnZ();
+				rt[i] = new IntPoint();
 				rt[i].xT3Q = zyuZ.UNIT_ROUND(src[i].xT3Q);
 				rt[i].xU3Q = zyuZ.UNIT_ROUND(src[i].xU3Q);
 			}
@@ -3022,15 +3022,15 @@ internal class zduZ : zzhZ {
 		}
         
 		rtCount++;
-		zGnZ[] rt2 = new zGnZ[nCount + 1];
+		IntPoint[] rt2 = new IntPoint[nCount + 1];
 
 		for (int i = 0; i < nCount; i++) 
         {
-			rt2[i] = new zGnZ();
+			rt2[i] = new IntPoint();
 			rt2[i].xT3Q = zyuZ.UNIT_ROUND(src[i].xT3Q);
 			rt2[i].xU3Q = zyuZ.UNIT_ROUND(src[i].xU3Q);
 		}
-		rt2[nCount] = new zGnZ();
+		rt2[nCount] = new IntPoint();
 		rt2[nCount].xT3Q = rt2[0].xT3Q;
 		rt2[nCount].xU3Q = rt2[0].xU3Q;
         
@@ -3092,8 +3092,8 @@ internal class zduZ : zzhZ {
 	/// box. Each side is split into bar rectangles for multi-line styles. Corners with a radius are
 	/// then drawn as filled curve paths, and their sides are clipped out of the straight-line pass.
 	/// </summary>
-	public override void paintFrame(int mode, double x, double y, double w, double h, z4iZ left, z4iZ top, z4iZ right, 
-    		z4iZ bottom, zZiZ left_Dash, zZiZ top_Dash, zZiZ right_Dash, zZiZ bottom_Dash, double left_DashOffset,
+	public override void paintFrame(int mode, double x, double y, double w, double h, OZBorderThick left, OZBorderThick top, OZBorderThick right, 
+    		OZBorderThick bottom, OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash, double left_DashOffset,
 			double top_DashOffset, double right_DashOffset, double bottom_DashOffset, int frame_l, int frame_t, 
             int frame_r, int frame_b, z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb) 
     {
@@ -4082,7 +4082,7 @@ internal class zduZ : zzhZ {
 	/// returns true, the caller must close the clip with clipEndFrame.
 	/// </summary>
 	public override bool clipStartFrame(bool bWithHDC, ref Object pOldClip, int mode, double x, double y, double w, double h, 
-            z4iZ left, z4iZ top, z4iZ right, z4iZ bottom, zZiZ left_Dash, zZiZ top_Dash, zZiZ right_Dash, zZiZ bottom_Dash,
+            OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom, OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash,
             z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb) 
     {
 		double iT = 0, iL = 0, iB = 0, iR = 0;
@@ -4892,7 +4892,7 @@ internal class zduZ : zzhZ {
     /// inner edge ends. The last entry repeats the first, for the outer line.
     /// </summary>
     private OZList<zajZ> ArrangeHorizontalMultiFrame(OZList<zbjZ> drawing_Rects, OZList<zbjZ> left_drawing_Rects,
-			OZList<zbjZ> right_drawing_Rects, zZiZ left_Dash, zZiZ right_Dash)
+			OZList<zbjZ> right_drawing_Rects, OZStrokeDash left_Dash, OZStrokeDash right_Dash)
     {
 		OZList<zajZ> vInset = new OZList<zajZ>();
 		int cnt = drawing_Rects.GetCount();
@@ -4984,7 +4984,7 @@ internal class zduZ : zzhZ {
 	}
 
     private OZList<zajZ> ArrangeVerticalMultiFrame(OZList<zbjZ> drawing_Rects, OZList<zbjZ> top_drawing_Rects, OZList<zbjZ> bottom_drawing_Rects, 
-            zZiZ top_Dash, zZiZ bottom_Dash)
+            OZStrokeDash top_Dash, OZStrokeDash bottom_Dash)
     {
 		OZList<zajZ> vInset = new OZList<zajZ>();
 		int cnt = drawing_Rects.GetCount();
@@ -5078,7 +5078,7 @@ internal class zduZ : zzhZ {
     /// bar and gap widths measured from the inner edge. For example, [1,2,1] on a top edge of
     /// thickness 4 adds bars at the bottom 1 unit and at the top 1 unit.
     /// </summary>
-    private void CalcTopFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    private void CalcTopFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, OZBorderThick thick)
     {
 		zWuZ dashes = thick.XHCq();
 		if (dashes == null) 
@@ -5103,7 +5103,7 @@ internal class zduZ : zzhZ {
 		}
 	}
 
-    private void CalcLeftFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    private void CalcLeftFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, OZBorderThick thick)
     {
 		zWuZ dashes = thick.XHCq();
 		if (dashes == null)
@@ -5130,7 +5130,7 @@ internal class zduZ : zzhZ {
 		}
     }
 
-    private void CalcBottomFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick)
+    private void CalcBottomFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, OZBorderThick thick)
     {
 		zWuZ dashes = thick.XHCq();
 		if (dashes == null)
@@ -5157,7 +5157,7 @@ internal class zduZ : zzhZ {
 		}
 	}
 
-    private void CalcRightFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, z4iZ thick) 
+    private void CalcRightFrame(OZList<zbjZ> drawing_Rects, zbjZ rect, OZBorderThick thick) 
     {
 		zWuZ dashes = thick.XHCq();
 		if (dashes == null)
@@ -5188,7 +5188,7 @@ internal class zduZ : zzhZ {
     /// With several rectangles, index 0 is the whole side and is skipped. Bars start at 1 and use
     /// dash array i - 1.
     /// </summary>
-    private void DrawHorizontalDashFrame(bool bTop, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, zZiZ dash, double offset, int color) 
+    private void DrawHorizontalDashFrame(bool bTop, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, OZStrokeDash dash, double offset, int color) 
     {
 		if (drawing_Rects.size() > 1) 
         {
@@ -5205,7 +5205,7 @@ internal class zduZ : zzhZ {
 		}
 	}
 
-    private void DrawVerticalDashFrame(bool bLeft, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, zZiZ dash, double offset, int color) 
+    private void DrawVerticalDashFrame(bool bLeft, OZList<zbjZ> drawing_Rects, OZList<zajZ> drawing_Inset, OZStrokeDash dash, double offset, int color) 
     {
 		if (drawing_Rects.size() > 1) 
         {
@@ -5544,8 +5544,8 @@ internal class zduZ : zzhZ {
     /// Draws a single edge in centred mode. The other sides are passed in only to size and trim
     /// this one, and an empty dash set is used for them. edge 1 is left, 2 right, 3 top, 4 bottom.
     /// </summary>
-    public override void paintFrameEdge(int edge, double x, double y, double w, double h, z4iZ left, z4iZ top, z4iZ right,
-			z4iZ bottom, zZiZ dash, double dashOffset, int frame)
+    public override void paintFrameEdge(int edge, double x, double y, double w, double h, OZBorderThick left, OZBorderThick top, OZBorderThick right,
+			OZBorderThick bottom, OZStrokeDash dash, double dashOffset, int frame)
     {
 		double iT = 0, iL = 0, iB = 0, iR = 0;
         
@@ -5599,7 +5599,7 @@ internal class zduZ : zzhZ {
         
 		z7fZ old = SelectBrush(null);
 
-		zZiZ win7_14 = new zZiZ("");
+		OZStrokeDash win7_14 = new OZStrokeDash("");
         OZList<zajZ> Inset_InsideTop, Inset_InsideLeft, Inset_InsideBottom, Inset_InsideRight;
         int nOptions = edge;
 		switch (nOptions) 

@@ -40,11 +40,11 @@ internal class zdxZ : zGxZ
 			zoxZ mzd = new zoxZ(xgbQ.xmjbQ, xgbQ.xzcbQ.XDYq());
 
 			// The owner takes precedence as parent; the current object is used only when it has no
-			// owner and is a zbmZ.
+			// owner and is a OZContainer.
 			if (xgbQ.xzcbQ.getOwner() != null)
 				mzd.setParent(xgbQ.xzcbQ.getOwner());
-			else if(xgbQ.xzcbQ is zbmZ)
-				mzd.setParent((zbmZ)xgbQ.xzcbQ);
+			else if(xgbQ.xzcbQ is OZContainer)
+				mzd.setParent((OZContainer)xgbQ.xzcbQ);
 			ret = mzd.count((zXhZ)ds, i);
 		}
 		catch (zZhZ e)
@@ -55,7 +55,7 @@ internal class zdxZ : zGxZ
 		catch (System.Exception e)
 		{
 			zgcZ.printStackTrace_Debug(e);
-		 	throw new zzxZ(xlQ,xe8cQ,2, xgbQ.xqQ+":totalRowCount: Unknown Exception:"+zYuZ.getMessage(e));
+		 	throw new zzxZ(xlQ,xe8cQ,2, xgbQ.xqQ+":totalRowCount: Unknown Exception:"+JavaStringMethods.getMessage(e));
 		}
 
 		xgbQ.xn8cQ.push(new zwxZ(ret));

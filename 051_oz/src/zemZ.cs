@@ -50,7 +50,7 @@ using System.Xml.Serialization;
 		/// <summary>
 		///The constructor method of base class.
 
-		public zemZ(zbmZ p) : base(p)
+		public zemZ(OZContainer p) : base(p)
 		{
 		}
 
@@ -58,7 +58,7 @@ using System.Xml.Serialization;
 		/// Copy constructor used by Clone. The name lists and the dataset are shared with the
 		/// source band, so changing a list in place also changes it in the clone.
 		/// </summary>
-		public zemZ(zemZ comp, zbmZ p) : base(comp, p)
+		public zemZ(zemZ comp, OZContainer p) : base(comp, p)
 		{	
 			this.gdsIndex = comp.gdsIndex;
 			this.fixedHeader = comp.fixedHeader;
@@ -81,7 +81,7 @@ using System.Xml.Serialization;
 		/// <returns>Band
 		/// </returns>
 
-		public override z9lZ Clone(zbmZ p)
+		public override OZCBaseComponent Clone(OZContainer p)
 		{
 			zemZ newZdz = new zemZ(this, p);
 			return newZdz;
@@ -118,7 +118,7 @@ using System.Xml.Serialization;
 			// band with an empty list rather than the previous names.
 			this.dataBandNames = new OZList<String>();
 		
-			if(zYuZ.length(s) < 1) return;
+			if(JavaStringMethods.length(s) < 1) return;
 
 			// SUBDATALIST parsing passes true here, so attribute reads use split2 and other
 			// callers may use split.
@@ -397,7 +397,7 @@ using System.Xml.Serialization;
 				this.umdFieldNames = new OZList<String>();								
 			}
 
-			if(zYuZ.length(s) < 1) return;
+			if(JavaStringMethods.length(s) < 1) return;
 			this.umdFieldNames.add(zmBZ.split(DataListSeparator, s));
 		}
 
@@ -441,41 +441,41 @@ using System.Xml.Serialization;
 			if(base.setAttr(name, v))
 				return true;
 			
-			if(zYuZ.equals(name, "MASTER"))
+			if(JavaStringMethods.equals(name, "MASTER"))
 			{
 				this.setMasterName_(v);
 			}
-			else if(zYuZ.equals(name, "DATASOURCENAME"))
+			else if(JavaStringMethods.equals(name, "DATASOURCENAME"))
 			{
 				this.setDataSourceName(v);
 			}
-			else if(zYuZ.equals(name, "ODINAME"))
+			else if(JavaStringMethods.equals(name, "ODINAME"))
 			{
 				this.setODIName(v);
 			}
-			else if(zYuZ.equals(name, "SUBDATALIST"))
+			else if(JavaStringMethods.equals(name, "SUBDATALIST"))
 			{
 				this.setDataBandName(v, true);
 			}
-			else if(zYuZ.equals(name, "FIXEDTITLE"))
+			else if(JavaStringMethods.equals(name, "FIXEDTITLE"))
 			{
 				// Boolean attributes are true only for a case-insensitive "true"; any other value,
 				// including empty, gives false.
 				this.setFixedHeader(zyuZ.CompareNoCase(v, "true")==0);
 			}
-			else if(zYuZ.equals(name, "FIXEDMASTER"))
+			else if(JavaStringMethods.equals(name, "FIXEDMASTER"))
 			{
 				this.setFixedMaster_(zyuZ.CompareNoCase(v, "true")==0);
 			}
-			else if(zYuZ.equals(name, "FIXEDGROUPHEADER"))
+			else if(JavaStringMethods.equals(name, "FIXEDGROUPHEADER"))
 			{
 				this.setFixedGroupHeaer(zyuZ.CompareNoCase(v, "true")==0);
 			}
-			else if(zYuZ.equals(name, "UMDFIELDLIST"))
+			else if(JavaStringMethods.equals(name, "UMDFIELDLIST"))
 			{
 				this.setUMDFieldName(v);
 			}
-			else if(zYuZ.equals(name, "CHECKINMASTER"))
+			else if(JavaStringMethods.equals(name, "CHECKINMASTER"))
 			{
 				this.setCheckInMaster(zyuZ.CompareNoCase(v, "true")==0);
 			}
@@ -493,42 +493,42 @@ using System.Xml.Serialization;
 			// xT5cQ marks "not handled", so a base value of null is still returned as is.
 			if(obj != zyuZ.xT5cQ) return obj;
 
-			if(zYuZ.equals(name, "MASTER"))
+			if(JavaStringMethods.equals(name, "MASTER"))
 			{
 				// Returns the internal master name, not getMasterName, so MASTER round-trips the
 				// value that was loaded.
 				return this.X72q();
 			}
-			else if(zYuZ.equals(name, "DATASOURCENAME"))
+			else if(JavaStringMethods.equals(name, "DATASOURCENAME"))
 			{
 				return this.getDataSourceName();
 			}
-			else if(zYuZ.equals(name, "ODINAME"))
+			else if(JavaStringMethods.equals(name, "ODINAME"))
 			{
 				return this.getODIName();
 			}
-			else if(zYuZ.equals(name, "SUBDATALIST"))
+			else if(JavaStringMethods.equals(name, "SUBDATALIST"))
 			{
 				return this.X52q();
 			}
-			else if(zYuZ.equals(name, "FIXEDTITLE"))
+			else if(JavaStringMethods.equals(name, "FIXEDTITLE"))
 			{
 				return this.Xb3q();
 			}
-			else if(zYuZ.equals(name, "FIXEDMASTER"))
+			else if(JavaStringMethods.equals(name, "FIXEDMASTER"))
 			{
 				// FIXEDMASTER reports the internal flag for the same round-trip reason as MASTER.
 				return this.Xd3q();
 			}
-			else if(zYuZ.equals(name, "FIXEDGROUPHEADER"))
+			else if(JavaStringMethods.equals(name, "FIXEDGROUPHEADER"))
 			{
 				return this.Xa3q();
 			}
-			else if(zYuZ.equals(name, "UMDFIELDLIST"))
+			else if(JavaStringMethods.equals(name, "UMDFIELDLIST"))
 			{
 				return this.X82q();
 			}
-			else if(zYuZ.equals(name, "CHECKINMASTER"))
+			else if(JavaStringMethods.equals(name, "CHECKINMASTER"))
 			{
 				return this.X42q();
 			}
@@ -560,7 +560,7 @@ using System.Xml.Serialization;
 				this.XPCq().getDataBandListByName(this.X62q(), find_list);
 			}
 
-			z9lZ elm;
+			OZCBaseComponent elm;
 			zgmZ g, fs = null;
 			int cnt = find_list.size();
 			for (int i = 0; i < cnt; ++i) {
@@ -580,15 +580,15 @@ using System.Xml.Serialization;
 					if (g != null) {
 						zPhZ rais1;
 						if (((rais1 = g.getDataSource()) != null)
-								&& zYuZ.equals(rais1.getDataSourceName(), dset_name)) {
-							if ((zYuZ.length(odi_key) == 0)
-									|| zYuZ.equals(rais1.getODIName(), odi_key)) {
+								&& JavaStringMethods.equals(rais1.getDataSourceName(), dset_name)) {
+							if ((JavaStringMethods.length(odi_key) == 0)
+									|| JavaStringMethods.equals(rais1.getODIName(), odi_key)) {
 
 								// With no ODI key but a field name, the dataset only matches if it
 								// knows the field; getFieldIndex throwing means no match and the
 								// search goes deeper.
-								if ((zYuZ.length(odi_key) == 0)
-										&& zYuZ.length(field_name) != 0) {
+								if ((JavaStringMethods.length(odi_key) == 0)
+										&& JavaStringMethods.length(field_name) != 0) {
 									try {
 										rais1.getFieldIndex(field_name);
 										return g;
@@ -658,7 +658,7 @@ using System.Xml.Serialization;
 				int detail_hc_cum_rows = ds.getHCCumulativeRows(gds);
 				int cnt;
 				if ((cnt = find_list.size()) > 0) {
-					z9lZ elm2;
+					OZCBaseComponent elm2;
 					for (int i6 = 0; i6 < cnt; ++i6) {
 						elm2 = find_list.get(i6);
 						if (elm2.getType() == SubReportBandType) {

@@ -151,7 +151,7 @@ internal class zeuZ : zUlZ
 		if (singlePage)
 		{
 			OZList<string> strPageVector = new OZList<string>();
-			OZList<zGnZ> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, strPageVector, 512);
+			OZList<IntPoint> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, strPageVector, 512);
 			if (vVisiblePage == null)
 			{
 				OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -164,13 +164,13 @@ internal class zeuZ : zUlZ
 				if (somePage != null)
 				{
 					@group = somePage.IsSplitByPage(512, splitName, "");
-					if (!zyuZ.IsEmpty(@group) && !zYuZ.equals(@group, splitName))
+					if (!zyuZ.IsEmpty(@group) && !JavaStringMethods.equals(@group, splitName))
 					{
 						CurFileGroup = @group;
 						string strFileName = somePage.GetExportFileName(@group, htFileNameCounter, fileDir, 512);
 						curFile = fileDir + strFileName;
 					}
-					else if (zYuZ.equals(@group, splitName))
+					else if (JavaStringMethods.equals(@group, splitName))
 					{
 						if (i != 0)
 						{
@@ -187,7 +187,7 @@ internal class zeuZ : zUlZ
 		}
 		else
 		{
-			OZList<zGnZ> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, null, 512);
+			OZList<IntPoint> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, null, 512);
 			if (vVisiblePage == null)
 			{
 				OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -428,7 +428,7 @@ internal class zeuZ : zUlZ
 		}
 	}
 
-	public void paintDelegate(zzhZ pDC, z9lZ tmp, bool bNoFrame, int nIndexInPage)
+	public void paintDelegate(zzhZ pDC, OZCBaseComponent tmp, bool bNoFrame, int nIndexInPage)
 	{
 		int cType = -1;
 		cType = tmp.getType();
@@ -457,21 +457,21 @@ internal class zeuZ : zUlZ
 		}
 		// Components of this type and kind are drawn as a raster image at the configured DPI,
 		// rather than as vector output.
-		if (z6mZ.getDynamicType(cType) == 7 && ((zSmZ)tmp).Xtcbq() == 5 && ((zSmZ)tmp).XNbbq() == false)
+		if (z6mZ.getDynamicType(cType) == 7 && ((LabelComponent)tmp).Xtcbq() == 5 && ((LabelComponent)tmp).XNbbq() == false)
 		{
 			string filename = "";
 			byte[] data = paintImage(tmp, true, ref filename);
 			imageCount++;
 			ztBZ pngOrg = getPicture(data);
 			pDC.drawImage_(pngOrg, filename, (int)tmp.getLeft(), (int)tmp.getTop(), (int)tmp.getWidth(), (int)tmp.getHeight(), 0, 0, pngOrg.getWidth(), pngOrg.getHeight());
-			if (!bNoFrame) ((zSmZ)tmp).paintFrame(pDC, tmp.getLeft(), tmp.getTop());
+			if (!bNoFrame) ((LabelComponent)tmp).paintFrame(pDC, tmp.getLeft(), tmp.getTop());
 		}
 		else
 		{
 			if (bNoFrame)
 			{
-				((zSmZ)tmp).paintBackground(pDC, tmp.getLeft(), tmp.getTop());
-				((zSmZ)tmp).paintContents(pDC, tmp.getLeft(), tmp.getTop());
+				((LabelComponent)tmp).paintBackground(pDC, tmp.getLeft(), tmp.getTop());
+				((LabelComponent)tmp).paintContents(pDC, tmp.getLeft(), tmp.getTop());
 			}
 			else
 			{
@@ -485,7 +485,7 @@ internal class zeuZ : zUlZ
 	}
 
 
-	private byte[] paintImage(z9lZ comp, bool bNoFrame, ref string fileName)
+	private byte[] paintImage(OZCBaseComponent comp, bool bNoFrame, ref string fileName)
 	{
 		return zOrZ.s_paintImage(comp, svgOpt.GetImageDpi(), false, bNoFrame);
 	}

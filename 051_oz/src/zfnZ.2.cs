@@ -36,7 +36,7 @@ internal class zfnZ : zoxZ
 	public const string FORMAT_FUNC = "format";
 	private OZList<MinUnit> s = new OZList<MinUnit>();
 	private z2uZ o = new z2uZ();
-	public zfnZ(string _expression, z4mZ _template, zbmZ _parent) : base(_template, _parent)
+	public zfnZ(string _expression, z4mZ _template, OZContainer _parent) : base(_template, _parent)
 	{
 		readerbuf = _expression;
 	}
@@ -82,15 +82,15 @@ internal class zfnZ : zoxZ
 		}
 		catch (Exception e)
 		{
-			zyuZ.SEND_ERROR(zYuZ.getMessage(e), e);
-			orgText = zYuZ.getMessage(e);
+			zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e), e);
+			orgText = JavaStringMethods.getMessage(e);
 		}
 		return orgText;
 	}
 	private string getResult_impl()
 	{
 		// Blank or whitespace-only input is returned unchanged.
-		if (zYuZ.length(zyuZ.Trim(readerbuf)) == 0)
+		if (JavaStringMethods.length(zyuZ.Trim(readerbuf)) == 0)
 		{
 			return readerbuf;
 		}
@@ -343,7 +343,7 @@ internal class zfnZ : zoxZ
 			dotpos = rawStr.IndexOf(OPERATE_MININALSIGNAL);
 			while (dotpos != -1)
 			{
-				poly.add(zYuZ.substring(tmp, 0, dotpos));
+				poly.add(JavaStringMethods.substring(tmp, 0, dotpos));
 				tmp = tmp.Substring(dotpos + 1);
 				dotpos = tmp.IndexOf(OPERATE_MININALSIGNAL);
 			}

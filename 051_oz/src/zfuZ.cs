@@ -39,7 +39,7 @@ internal class zfuZ
 
 	public bool XJpbq()
 	{
-		if (zYuZ.equals(exportType, "TXT"))
+		if (JavaStringMethods.equals(exportType, "TXT"))
 		{
 			/*
 			화일 이름의 확장자가 .jsp 인경우에도 정상적으로 txt로 업 로드 됨

@@ -3,16 +3,16 @@
 /// </summary>
 internal class zglZ
 {
-    private readonly zGnZ[] points;
+    private readonly IntPoint[] points;
     private readonly int pointCount;
 
-    public zglZ(zGnZ[] p, int count)
+    public zglZ(IntPoint[] p, int count)
     {
         points = p;
         pointCount = count;
     }
 
-    public zGnZ[] getPoints()
+    public IntPoint[] getPoints()
     {
         return points;
     }

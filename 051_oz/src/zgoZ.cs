@@ -663,7 +663,7 @@ using java.io;
 
         protected void SetNumberFormat(string Value)
         {
-            if (zYuZ.length(Value) == 0)
+            if (JavaStringMethods.length(Value) == 0)
             {
                 formatIndex = -1;
             }

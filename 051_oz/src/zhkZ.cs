@@ -38,7 +38,7 @@ class zhkZ
             // then returns the default palette.
             xdpbQ = null;
         }
-        if (zYuZ.length(s) < 1)
+        if (JavaStringMethods.length(s) < 1)
         {//传入的字符串为空
             return;
         }
@@ -55,7 +55,7 @@ class zhkZ
         {
             // Whitespace-only entries count as empty after trimming.
             arr[i] = zyuZ.Trim(arr[i]);
-            if (zYuZ.equals(arr[i], ""))
+            if (JavaStringMethods.equals(arr[i], ""))
             {//若为空字符串，则代表该处没有值
                 // This marker value means "no color" for the entry. XTFq, RGBArrToIntArr and the
                 // paint methods test for the same value, so it must not change alone.
@@ -157,7 +157,7 @@ class zhkZ
     {
         // Only an exactly empty string returns early; a whitespace-only string yields one
         // empty-slot entry.
-        if (zYuZ.equals(strVal, ""))
+        if (JavaStringMethods.equals(strVal, ""))
         {
             return "";
         }
@@ -166,7 +166,7 @@ class zhkZ
         for (int i = 0; i < arr.Length; i++)
         {
             arr[i] = zyuZ.Trim(arr[i]);
-            if (zYuZ.equals(arr[i], ""))
+            if (JavaStringMethods.equals(arr[i], ""))
             {//若为空字符串，则代表该处没有值
                 // An empty entry keeps its position as the no-color marker, matching setList.
                 int colorV = -268435456;

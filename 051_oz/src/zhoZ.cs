@@ -100,7 +100,7 @@ using java.io;
         public void AddNumberFormat40(string Format)
         {
             // "General" is stored as "@".
-            if (zYuZ.equals(Format, "General"))
+            if (JavaStringMethods.equals(Format, "General"))
             {
                 Format = "@";
             }

@@ -27,7 +27,7 @@ internal class zhpZ
     public int xBbcQ = -1;
     public int xCbcQ = -1;
 
-    public zhpZ(z9lZ comp, zVmZ page, int index)
+    public zhpZ(OZCBaseComponent comp, zVmZ page, int index)
     {
         this.page = page;
         this.index = index;
@@ -40,7 +40,7 @@ internal class zhpZ
     /// <summary>
     /// The component, read from its page.
     /// </summary>
-    public z9lZ getComp(oz.viewer.report.OZCViewerReportManager pManager)
+    public OZCBaseComponent getComp(oz.viewer.report.OZCViewerReportManager pManager)
     {
         return page.X5Zq().get(index);
     }

@@ -29,7 +29,7 @@ class zhrZ
         byte[] szBuff;
         try
         {
-            szBuff = zYuZ.getBytes(value, "UTF-8");
+            szBuff = JavaStringMethods.getBytes(value, "UTF-8");
         }
         catch (z1xZ)
         {
@@ -60,7 +60,7 @@ class zhrZ
             // correction for Radix26-1
             // 25 + (25+1) => 50
             if (d == 0) n--;
-            buf[s - r - 1] = zYuZ.charAt(ColumnLetters, d);
+            buf[s - r - 1] = JavaStringMethods.charAt(ColumnLetters, d);
             r++;
         }
 
@@ -83,14 +83,14 @@ class zhrZ
 
         for (int i = value; i > 0; i /= 16)
         {
-            buf = zYuZ.charAt(HexDigits, i % 16) + buf;
+            buf = JavaStringMethods.charAt(HexDigits, i % 16) + buf;
         }
 
-        if (zYuZ.length(buf) < minWidth)
+        if (JavaStringMethods.length(buf) < minWidth)
         {
-            for (int i = zYuZ.length(buf); i < minWidth; ++i)
+            for (int i = JavaStringMethods.length(buf); i < minWidth; ++i)
             {
-                buf = zYuZ.charAt(HexDigits, 0) + buf;
+                buf = JavaStringMethods.charAt(HexDigits, 0) + buf;
             }
         }
 

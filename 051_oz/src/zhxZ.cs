@@ -11,11 +11,11 @@ internal class zhxZ : zGxZ
         {
             jjtGetChild(i).interpret();
             obj = xgbQ.xn8cQ.pop();
-            zyuZ.SEND_DEBUG(zYuZ.toString(obj));
+            zyuZ.SEND_DEBUG(JavaStringMethods.toString(obj));
         }
         // Runs even with a single child. Every value is popped and sent as debug text.
         jjtGetChild(i).interpret();
         obj = xgbQ.xn8cQ.pop();
-        zyuZ.SEND_DEBUG(zYuZ.toString(obj));
+        zyuZ.SEND_DEBUG(JavaStringMethods.toString(obj));
     }
 }

@@ -202,25 +202,25 @@ internal class zimZ
         if (zyuZ.CompareNoCase(s, "true") != 0) return false;
         else return true;
     }
-    public z4iZ XLLq()
+    public OZBorderThick XLLq()
     {
         // Left Frame on/off
         if (drawLeft == null) return labelResource.XLLq();
         else return drawLeft;
     }
-    public z4iZ XNLq()
+    public OZBorderThick XNLq()
     {
         // Top Frame on/off
         if (drawTop == null) return labelResource.XNLq();
         else return drawTop;
     }
-    public z4iZ XMLq()
+    public OZBorderThick XMLq()
     {
         // Right Frame on/off
         if (drawRight == null) return labelResource.XMLq();
         else return drawRight;
     }
-    public z4iZ XKLq()
+    public OZBorderThick XKLq()
     {
         // Bottom Frame on/off
         if (drawBottom == null) return labelResource.XKLq();
@@ -251,25 +251,25 @@ internal class zimZ
         else return radiusBottomLeft;
     }
 
-    public zZiZ XBLq()
+    public OZStrokeDash XBLq()
     {
         // Dash Left
         if (dashLeft == null) return labelResource.XBLq();
         else return dashLeft;
     }
-    public zZiZ XGLq()
+    public OZStrokeDash XGLq()
     {
         // Dash Right
         if (dashRight == null) return labelResource.XGLq();
         else return dashRight;
     }
-    public zZiZ XHLq()
+    public OZStrokeDash XHLq()
     {
         // Dash Top
         if (dashTop == null) return labelResource.XHLq();
         else return dashTop;
     }
-    public zZiZ XALq()
+    public OZStrokeDash XALq()
     {
         // Dash Bottom
         if (dashBottom == null) return labelResource.XALq();
@@ -390,31 +390,31 @@ internal class zimZ
     /// </summary>
     public bool setAttr(string name, string v)
     {
-        if (zYuZ.equals(name, "VALIGN"))
+        if (JavaStringMethods.equals(name, "VALIGN"))
         {
             vAlign = v;
         }
-        else if (zYuZ.equals(name, "HALIGN"))
+        else if (JavaStringMethods.equals(name, "HALIGN"))
         {
             hAlign = v;
         }
-        else if (zYuZ.equals(name, "AUTOSIZE"))
+        else if (JavaStringMethods.equals(name, "AUTOSIZE"))
         {
             autoSize = v;
         }
-        else if (zYuZ.equals(name, "WORDWRAP"))
+        else if (JavaStringMethods.equals(name, "WORDWRAP"))
         {
             wordWrap = v;
         }
-        else if (zYuZ.equals(name, "WRAPSPACE"))
+        else if (JavaStringMethods.equals(name, "WRAPSPACE"))
         {
             wrapSpace = v;
         }
-        else if (zYuZ.equals(name, "FGCOLOR"))
+        else if (JavaStringMethods.equals(name, "FGCOLOR"))
         {
             fgColor = zyuZ.itoRGB(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "FRAMECOLOR"))
+        else if (JavaStringMethods.equals(name, "FRAMECOLOR"))
         {
             // FRAMECOLOR sets all four sides at once. A side-specific attribute that comes later
             // overrides one side, while one that came earlier is overwritten.
@@ -423,43 +423,43 @@ internal class zimZ
             frameColorTop = frameColorLeft;
             frameColorBottom = frameColorLeft;
         }
-        else if (zYuZ.equals(name, "FRAMECOLORLEFT"))
+        else if (JavaStringMethods.equals(name, "FRAMECOLORLEFT"))
         {
             frameColorLeft = zyuZ.itoRGB(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "FRAMECOLORRIGHT"))
+        else if (JavaStringMethods.equals(name, "FRAMECOLORRIGHT"))
         {
             frameColorRight = zyuZ.itoRGB(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "FRAMECOLORTOP"))
+        else if (JavaStringMethods.equals(name, "FRAMECOLORTOP"))
         {
             frameColorTop = zyuZ.itoRGB(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "FRAMECOLORBOTTOM"))
+        else if (JavaStringMethods.equals(name, "FRAMECOLORBOTTOM"))
         {
             frameColorBottom = zyuZ.itoRGB(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "BGCOLOR"))
+        else if (JavaStringMethods.equals(name, "BGCOLOR"))
         {
             bgColor = zyuZ.itoRGB(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "DRAWBOTTOM"))
+        else if (JavaStringMethods.equals(name, "DRAWBOTTOM"))
         {
-            drawBottom = new z4iZ(v);
+            drawBottom = new OZBorderThick(v);
         }
-        else if (zYuZ.equals(name, "DRAWTOP"))
+        else if (JavaStringMethods.equals(name, "DRAWTOP"))
         {
-            drawTop = new z4iZ(v);
+            drawTop = new OZBorderThick(v);
         }
-        else if (zYuZ.equals(name, "DRAWLEFT"))
+        else if (JavaStringMethods.equals(name, "DRAWLEFT"))
         {
-            drawLeft = new z4iZ(v);
+            drawLeft = new OZBorderThick(v);
         }
-        else if (zYuZ.equals(name, "DRAWRIGHT"))
+        else if (JavaStringMethods.equals(name, "DRAWRIGHT"))
         {
-            drawRight = new z4iZ(v);
+            drawRight = new OZBorderThick(v);
         }
-        else if (zYuZ.equals(name, "BOTTOMMARGIN"))
+        else if (JavaStringMethods.equals(name, "BOTTOMMARGIN"))
         {
             // The first margin attribute creates margins with fixed starting values and then sets
             // one side. From then on, XXLq returns this object for all four sides, so any side not
@@ -467,23 +467,23 @@ internal class zimZ
             if (margins == null) margins = new zbjZ(2.0, 0.0, 2.0, 0.0);
             margins.xFibQ = zyuZ._ttof(v);
         }
-        else if (zYuZ.equals(name, "TOPMARGIN"))
+        else if (JavaStringMethods.equals(name, "TOPMARGIN"))
         {
             if (margins == null) margins = new zbjZ(2.0, 0.0, 2.0, 0.0);
             margins.xEibQ = zyuZ._ttof(v);
 
         }
-        else if (zYuZ.equals(name, "LEFTMARGIN"))
+        else if (JavaStringMethods.equals(name, "LEFTMARGIN"))
         {
             if (margins == null) margins = new zbjZ(2.0, 0.0, 2.0, 0.0);
             margins.xCibQ = zyuZ._ttof(v);
         }
-        else if (zYuZ.equals(name, "RIGHTMARGIN"))
+        else if (JavaStringMethods.equals(name, "RIGHTMARGIN"))
         {
             if (margins == null) margins = new zbjZ(2.0, 0.0, 2.0, 0.0);
             margins.xDibQ = zyuZ._ttof(v);
         }
-        else if (zYuZ.equals(name, "FONTNAME"))
+        else if (JavaStringMethods.equals(name, "FONTNAME"))
         {
             // The first font attribute starts from a fixed font, not from the shared default.
             // After that, XJLq ignores the shared font completely.
@@ -492,30 +492,30 @@ internal class zimZ
             // builds on the ones set before it.
             font = font.ChangeName(v);
         }
-        else if (zYuZ.equals(name, "FONTSIZE"))
+        else if (JavaStringMethods.equals(name, "FONTSIZE"))
         {
             if (font == null) font = new z7iZ("Dialog", 0, 10);
             font = font.ChangeSize(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "FONTSTYLE"))
+        else if (JavaStringMethods.equals(name, "FONTSTYLE"))
         {
             if (font == null) font = new z7iZ("Dialog", 0, 10);
             font = font.ChangeStyle(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "TRANSPARENT"))
+        else if (JavaStringMethods.equals(name, "TRANSPARENT"))
         {
             transparent = v;
         }
-        else if (zYuZ.equals(name, "CLIP"))
+        else if (JavaStringMethods.equals(name, "CLIP"))
         {
             clip = v;
 
         }
-        else if (zYuZ.equals(name, "EFFECT"))
+        else if (JavaStringMethods.equals(name, "EFFECT"))
         {
             effect = v;
         }
-        else if (zYuZ.equals(name, "STRETCH"))
+        else if (JavaStringMethods.equals(name, "STRETCH"))
         {
             if (font == null) font = new z7iZ("Dialog", 0, 10);
             bool hs = true, vs = true;
@@ -530,28 +530,28 @@ internal class zimZ
             bool b = ((zyuZ._ttoi(stretch) == 6) || (zyuZ._ttoi(stretch) == 3));
             if (b != font.XrDq()) font = font.ChangeUseAt(b);
         }
-        else if (zYuZ.equals(name, "SPACING"))
+        else if (JavaStringMethods.equals(name, "SPACING"))
         {
             spacing = v;
         }
-        else if (zYuZ.equals(name, "CRLFTOLF"))
+        else if (JavaStringMethods.equals(name, "CRLFTOLF"))
         {
             crLfToLf = v;
         }
-        else if (zYuZ.equals(name, "ANDSYMBOL"))
+        else if (JavaStringMethods.equals(name, "ANDSYMBOL"))
         {
             andSymbol = v;
 
         }
-        else if (zYuZ.equals(name, "NOFRAME"))
+        else if (JavaStringMethods.equals(name, "NOFRAME"))
         {
             noFrame = v;
         }
-        else if (zYuZ.equals(name, "TABCOUNT"))
+        else if (JavaStringMethods.equals(name, "TABCOUNT"))
         {
             setTabCount(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "STRETCHTYPE"))
+        else if (JavaStringMethods.equals(name, "STRETCHTYPE"))
         {
             if (font == null) font = new z7iZ("Dialog", 0, 10);
             stretch = v;
@@ -560,86 +560,86 @@ internal class zimZ
             bool b = ((zyuZ._ttoi(stretch) == 6) || (zyuZ._ttoi(stretch) == 3));
             if (b != font.XrDq()) font = font.ChangeUseAt(b);
         }
-        else if (zYuZ.equals(name, "HSTRETCH"))
+        else if (JavaStringMethods.equals(name, "HSTRETCH"))
         {
             hStretch = v;
         }
-        else if (zYuZ.equals(name, "VSTRETCH"))
+        else if (JavaStringMethods.equals(name, "VSTRETCH"))
         {
             vStretch = v;
         }
-        else if (zYuZ.equals(name, "WORDWRAPTYPE"))
+        else if (JavaStringMethods.equals(name, "WORDWRAPTYPE"))
         {
             wrapType = v;
         }
-        else if (zYuZ.equals(name, "AUTOFONTSIZE"))
+        else if (JavaStringMethods.equals(name, "AUTOFONTSIZE"))
         {
             autoFontSize = v;
         }
-        else if (zYuZ.equals(name, "BackgroundAlpha"))
+        else if (JavaStringMethods.equals(name, "BackgroundAlpha"))
         {
             backgroundAlpha = v;
         }
-        else if (zYuZ.equals(name, "FrameDrawingMode"))
+        else if (JavaStringMethods.equals(name, "FrameDrawingMode"))
         {
             frameDrawingMode = v;
         }
-        else if (zYuZ.equals(name, "USEGRADIENT"))
+        else if (JavaStringMethods.equals(name, "USEGRADIENT"))
         {
             useGradient = v;
         }
-        else if (zYuZ.equals(name, "GRADIENTTYPE"))
+        else if (JavaStringMethods.equals(name, "GRADIENTTYPE"))
         {
             gradientType = v;
         }
-        else if (zYuZ.equals(name, "GRADIENTCOLOR"))
+        else if (JavaStringMethods.equals(name, "GRADIENTCOLOR"))
         {
             gradientColor = zyuZ.itoRGB(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "FONTSTRETCH"))
+        else if (JavaStringMethods.equals(name, "FONTSTRETCH"))
         {
             if (font == null) font = new z7iZ("Dialog", 0, 10);
             font = font.ChangeWidth(zyuZ._ttoi(v));
         }
-        else if (zYuZ.equals(name, "RADIUSTOPLEFT"))
+        else if (JavaStringMethods.equals(name, "RADIUSTOPLEFT"))
         {
             radiusTopLeft = new z2iZ(v);
         }
-        else if (zYuZ.equals(name, "RADIUSTOPRIGHT"))
+        else if (JavaStringMethods.equals(name, "RADIUSTOPRIGHT"))
         {
             radiusTopRight = new z2iZ(v);
         }
-        else if (zYuZ.equals(name, "RADIUSBOTTOMRIGHT"))
+        else if (JavaStringMethods.equals(name, "RADIUSBOTTOMRIGHT"))
         {
             radiusBottomRight = new z2iZ(v);
         }
-        else if (zYuZ.equals(name, "RADIUSBOTTOMLEFT"))
+        else if (JavaStringMethods.equals(name, "RADIUSBOTTOMLEFT"))
         {
             radiusBottomLeft = new z2iZ(v);
         }
-        else if (zYuZ.equals(name, "TEXTROTATION"))
+        else if (JavaStringMethods.equals(name, "TEXTROTATION"))
         {
             // The value is simply replaced, so clearing it first has no effect on the result.
             if (inclined != null) inclined = null;
             inclined = v;
         }
-        else if (zYuZ.equals(name, "DASHLEFT"))
+        else if (JavaStringMethods.equals(name, "DASHLEFT"))
         {
-            dashLeft = new zZiZ(v);
+            dashLeft = new OZStrokeDash(v);
         }
-        else if (zYuZ.equals(name, "DASHRIGHT"))
+        else if (JavaStringMethods.equals(name, "DASHRIGHT"))
         {
-            dashRight = new zZiZ(v);
+            dashRight = new OZStrokeDash(v);
         }
-        else if (zYuZ.equals(name, "DASHTOP"))
+        else if (JavaStringMethods.equals(name, "DASHTOP"))
         {
-            dashTop = new zZiZ(v);
+            dashTop = new OZStrokeDash(v);
         }
-        else if (zYuZ.equals(name, "DASHBOTTOM"))
+        else if (JavaStringMethods.equals(name, "DASHBOTTOM"))
         {
-            dashBottom = new zZiZ(v);
+            dashBottom = new OZStrokeDash(v);
         }
-        else if (zYuZ.equals(name, "DASHOFFSETLEFT"))
+        else if (JavaStringMethods.equals(name, "DASHOFFSETLEFT"))
         {
             if (dashOffsetLeft == null) dashOffsetLeft = new double[1];
             // An empty value stores NaN. The array still exists, so the getter returns that NaN
@@ -647,19 +647,19 @@ internal class zimZ
             if (zyuZ.IsEmpty(v)) dashOffsetLeft[0] = double.NaN;
             else dashOffsetLeft[0] = zyuZ._ttof(v);
         }
-        else if (zYuZ.equals(name, "DASHOFFSETRIGHT"))
+        else if (JavaStringMethods.equals(name, "DASHOFFSETRIGHT"))
         {
             if (dashOffsetRight == null) dashOffsetRight = new double[1];
             if (zyuZ.IsEmpty(v)) dashOffsetRight[0] = double.NaN;
             else dashOffsetRight[0] = zyuZ._ttof(v);
         }
-        else if (zYuZ.equals(name, "DASHOFFSETTOP"))
+        else if (JavaStringMethods.equals(name, "DASHOFFSETTOP"))
         {
             if (dashOffsetTop == null) dashOffsetTop = new double[1];
             if (zyuZ.IsEmpty(v)) dashOffsetTop[0] = double.NaN;
             else dashOffsetTop[0] = zyuZ._ttof(v);
         }
-        else if (zYuZ.equals(name, "DASHOFFSETBOTTOM"))
+        else if (JavaStringMethods.equals(name, "DASHOFFSETBOTTOM"))
         {
             if (dashOffsetBottom == null) dashOffsetBottom = new double[1];
             if (zyuZ.IsEmpty(v)) dashOffsetBottom[0] = double.NaN;
@@ -678,9 +678,9 @@ internal class zimZ
     zbjZ margins;
 
     string crLfToLf, andSymbol, noFrame, wrapType, autoFontSize, backgroundAlpha, frameDrawingMode, useGradient, gradientType;
-    z4iZ drawLeft, drawRight, drawTop, drawBottom;
+    OZBorderThick drawLeft, drawRight, drawTop, drawBottom;
     z2iZ radiusTopLeft, radiusTopRight, radiusBottomRight, radiusBottomLeft;
-    zZiZ dashLeft, dashRight, dashTop, dashBottom;
+    OZStrokeDash dashLeft, dashRight, dashTop, dashBottom;
     double[] dashOffsetLeft, dashOffsetRight, dashOffsetTop, dashOffsetBottom;
     /// <summary>
     /// Colours are held as doubles only so that NaN can mark not set. Any int colour, including 0,

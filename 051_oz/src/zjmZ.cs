@@ -48,7 +48,7 @@ using System.Xml.Serialization;
 		/// <summary>
 		///The constructor method of base class.
 
-		public zjmZ(zbmZ p) : base(p)
+		public zjmZ(OZContainer p) : base(p)
 		{
 		}
 
@@ -56,7 +56,7 @@ using System.Xml.Serialization;
 		/// Copy constructor for Clone; the dataset and the name list are shared with the source,
 		/// not copied.
 		/// </summary>
-		public zjmZ(zjmZ comp, zbmZ p) : base(comp, p)
+		public zjmZ(zjmZ comp, OZContainer p) : base(comp, p)
 		{	
 			this.gdsIndex = comp.gdsIndex;
 			this.fixedTitle = comp.fixedTitle;
@@ -76,7 +76,7 @@ using System.Xml.Serialization;
 		/// <returns>Band
 		/// </returns>
 
-		public override z9lZ Clone(zbmZ p)
+		public override OZCBaseComponent Clone(OZContainer p)
 		{
 			zjmZ newZdz = new zjmZ(this, p);
 			return newZdz;
@@ -112,7 +112,7 @@ using System.Xml.Serialization;
 			// Replaced on every call, so an empty value clears the list.
 			this.dataBandNames = new OZList<String>();
 		
-			if(zYuZ.length(s) < 1) 
+			if(JavaStringMethods.length(s) < 1) 
 				return;
 
 			if(bIgnoreContains)
@@ -308,36 +308,36 @@ using System.Xml.Serialization;
 				return true;
 			
 			// This class reads the dataset name from DATASET, while zemZ uses DATASOURCENAME.
-			if(zYuZ.equals(name, "DATASET"))
+			if(JavaStringMethods.equals(name, "DATASET"))
 			{
 				this.setDataSourceName(v);
 			}
-			else if(zYuZ.equals(name, "ODINAME"))
+			else if(JavaStringMethods.equals(name, "ODINAME"))
 			{
 				this.setODIName(v);
 			}
-			else if(zYuZ.equals(name, "MASTER"))	
+			else if(JavaStringMethods.equals(name, "MASTER"))	
 			{
 				this.setMasterName(v);
 			}
-			else if(zYuZ.equals(name, "HEADERNAME"))
+			else if(JavaStringMethods.equals(name, "HEADERNAME"))
 			{
 				this.setHeaderName(v);
 			}
-			else if(zYuZ.equals(name, "FOOTERNAME"))	
+			else if(JavaStringMethods.equals(name, "FOOTERNAME"))	
 			{
 				this.setFooterName(v);
 			}
-			else if(zYuZ.equals(name, "FIXEDTITLE"))	
+			else if(JavaStringMethods.equals(name, "FIXEDTITLE"))	
 			{
 				// Only a case-insensitive "true" sets the flag.
 				this.setFixedTitle(zyuZ.CompareNoCase(v, "true")==0);
 			}
-			else if(zYuZ.equals(name, "SUBDATALIST"))
+			else if(JavaStringMethods.equals(name, "SUBDATALIST"))
 			{
 				this.setDataBandName(v, true);
 			}
-			else if(zYuZ.equals(name, "FIXEDMASTER"))	
+			else if(JavaStringMethods.equals(name, "FIXEDMASTER"))	
 			{
 				this.setFixedMaster(zyuZ.CompareNoCase(v, "true")==0);
 			}
@@ -355,35 +355,35 @@ using System.Xml.Serialization;
 			// returned.
 			if(obj != zyuZ.xT5cQ) return obj;
 			
-			if(zYuZ.equals(name, "DATASET"))
+			if(JavaStringMethods.equals(name, "DATASET"))
 			{
 				return this.getDataSourceName();
 			}
-			else if(zYuZ.equals(name, "ODINAME"))
+			else if(JavaStringMethods.equals(name, "ODINAME"))
 			{
 				return this.getODIName();
 			}
-			else if(zYuZ.equals(name, "MASTER"))	
+			else if(JavaStringMethods.equals(name, "MASTER"))	
 			{
 				return this.getMasterName();
 			}
-			else if(zYuZ.equals(name, "HEADERNAME"))
+			else if(JavaStringMethods.equals(name, "HEADERNAME"))
 			{
 				return this.XE3q();
 			}
-			else if(zYuZ.equals(name, "FOOTERNAME"))	
+			else if(JavaStringMethods.equals(name, "FOOTERNAME"))	
 			{
 				return this.XD3q();
 			}
-			else if(zYuZ.equals(name, "FIXEDTITLE"))	
+			else if(JavaStringMethods.equals(name, "FIXEDTITLE"))	
 			{
 				return this.Xm2q();
 			}
-			else if(zYuZ.equals(name, "SUBDATALIST"))
+			else if(JavaStringMethods.equals(name, "SUBDATALIST"))
 			{
 				return this.X52q();
 			}
-			else if(zYuZ.equals(name, "FIXEDMASTER"))	
+			else if(JavaStringMethods.equals(name, "FIXEDMASTER"))	
 			{
 				return this.Xc3q();
 			}
@@ -414,7 +414,7 @@ using System.Xml.Serialization;
 				this.xaNbQ.getComponentsByName<OZBand>(this.X62q(), find_list);
 			}
 		
-			z9lZ elm;
+			OZCBaseComponent elm;
 			zgmZ g, fs;
 			int cnt = find_list.size();
 
@@ -424,14 +424,14 @@ using System.Xml.Serialization;
 				if (g != null) {
 					zPhZ rais1;
 					if (((rais1 = g.getDataSource()) != null)
-							&& zYuZ.equals(rais1.getDataSourceName(), dset_name)) {
-						if ((zYuZ.length(odi_key) == 0)
-								|| zYuZ.equals(rais1.getODIName(), odi_key)) {
+							&& JavaStringMethods.equals(rais1.getDataSourceName(), dset_name)) {
+						if ((JavaStringMethods.length(odi_key) == 0)
+								|| JavaStringMethods.equals(rais1.getODIName(), odi_key)) {
 
 							// With no ODI key but a field name, a match needs getFieldIndex to
 							// succeed; an exception falls through to the nested search.
-							if ((zYuZ.length(odi_key) == 0)
-									&& zYuZ.length(field_name)!=0) {
+							if ((JavaStringMethods.length(odi_key) == 0)
+									&& JavaStringMethods.length(field_name)!=0) {
 								try {
 									rais1.getFieldIndex(field_name);
 									return g;

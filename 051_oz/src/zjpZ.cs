@@ -168,10 +168,10 @@ internal class zjpZ : IDisposable
             // These characters cannot appear in a worksheet name, so each one is replaced by a
             // space. For example, "Q1/Q2" becomes "Q1 Q2".
             string invalidChars = "*/?:[]\\";
-            for (int n = zYuZ.length(invalidChars) - 1; n >= 0; n--)
+            for (int n = JavaStringMethods.length(invalidChars) - 1; n >= 0; n--)
             {
                 m_strSheetName = zyuZ
-                    .Replace(m_strSheetName, zYuZ.charAt(invalidChars, n), ' ');
+                    .Replace(m_strSheetName, JavaStringMethods.charAt(invalidChars, n), ' ');
             }
             // The cleaned name is kept as the original. Every reset after a file split restores
             // it, so the substituted "Col"/"Page" prefix does not leak into the next file.
@@ -256,12 +256,12 @@ internal class zjpZ : IDisposable
         }
         // The print-title setters are only called for non-empty ranges. A rejected range is
         // reported, but the sheet is still produced.
-        if (zYuZ.length(strExcelSheetPrintTitleRows) != 0
+        if (JavaStringMethods.length(strExcelSheetPrintTitleRows) != 0
         && !IExcel.SetExcelSheetPrintTitleRows(strExcelSheetPrintTitleRows))
         {
             zyuZ.SEND_ERROR(OZCMessage.getFrame().GetViewerResource().GetExceptionMsg(1020130002));
         }
-        if (zYuZ.length(strExcelSheetPrintTitleColumns) != 0
+        if (JavaStringMethods.length(strExcelSheetPrintTitleColumns) != 0
         && !IExcel.SetExcelSheetPrintTitleColumns(strExcelSheetPrintTitleColumns))
         {
             zyuZ.SEND_ERROR(OZCMessage.getFrame().GetViewerResource().GetExceptionMsg(1020130003));
@@ -393,7 +393,7 @@ internal class zjpZ : IDisposable
                 m_validPages.@get(i).@set(j, false);
             }
         }
-        OZList<zGnZ> validPageNum =
+        OZList<IntPoint> validPageNum =
             zNrZ.getValidPageNum(m_pOpt, m_pManager
 , null, ((m_bXlsx && !m_pOpt.IsSaveByHtml()) ? 524288 : 4));
         if (validPageNum == null)
@@ -436,7 +436,7 @@ internal class zjpZ : IDisposable
                 m_validPages.@get(i).@set(j, false);
             }
         }
-        OZList<zGnZ> validPageNum =
+        OZList<IntPoint> validPageNum =
             zNrZ.getValidPageNum(m_pOpt, m_pManager
 , null, ((m_bXlsx && !m_pOpt.IsSaveByHtml()) ? 524288 : 4));
         if (validPageNum == null)
@@ -477,7 +477,7 @@ internal class zjpZ : IDisposable
                 m_validPages.@get(i).@set(j, false);
             }
         }
-        OZList<zGnZ> validPageNum =
+        OZList<IntPoint> validPageNum =
             zNrZ.getValidPageNum(m_pOpt, m_pManager
 , null, ((m_bXlsx && !m_pOpt.IsSaveByHtml()) ? 524288 : 4));
         if (validPageNum == null)
@@ -567,7 +567,7 @@ internal class zjpZ : IDisposable
         m_strExportDir = zyuZ.substr(m_strFile, 0, index);
         string baseName =
             zyuZ.substr(m_strFile, index + 1,
-                        zYuZ.length(m_strFile));
+                        JavaStringMethods.length(m_strFile));
         index = baseName.IndexOf(".");
         string strName = zyuZ.substr(baseName, 0, index);
         m_strBaseName = strName;
@@ -816,7 +816,7 @@ internal class zjpZ : IDisposable
                             // export is a single column. Otherwise it becomes a prefix plus the
                             // sheet number, with "Col" standing in for an empty name. For example,
                             // sheet 2 with no name gives "Col2".
-                            if (zYuZ.length(m_strSheetName) != 0 &&
+                            if (JavaStringMethods.length(m_strSheetName) != 0 &&
                               totalHpage ==
                                 1)
                             {
@@ -825,7 +825,7 @@ internal class zjpZ : IDisposable
                             else
                             {
                                 postfix = string.Format("{0}", m_nSheetNo);
-                                if (zYuZ
+                                if (JavaStringMethods
                                     .length(m_strSheetName) ==
                                   0)
                                 {
@@ -864,7 +864,7 @@ internal class zjpZ : IDisposable
                                 // excelSheetGroupID, so later pages of the same group stay on this
                                 // sheet.
                                 sheetGroupID = comp.GetExcelSheetName(m_sheetNameCount, postfix, ref groupKey);
-                                if (zYuZ.length(sheetGroupID) != 0)
+                                if (JavaStringMethods.length(sheetGroupID) != 0)
                                 {
                                     excelSheetGroupID = groupKey;
                                     // A group change after the first page closes the current sheet
@@ -935,7 +935,7 @@ internal class zjpZ : IDisposable
                                 excelSheetGroupID = "";
                             }
                             // A group-named sheet needs a fresh writer and fresh row counters.
-                            if (zYuZ.length(sheetGroupID) != 0)
+                            if (JavaStringMethods.length(sheetGroupID) != 0)
                             {
                                 if (m_nSaveMode == 1)
                                 {
@@ -1081,13 +1081,13 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 excelsheetRowStart++;
                                 postfix = string.Format
 ("{0}-{1}", m_nSheetNo, excelsheetRowStart);
-                                if (zYuZ.length(m_strSheetName) == 0)
+                                if (JavaStringMethods.length(m_strSheetName) == 0)
                                 {
                                     m_strSheetName = "Col";
                                 }
                                 postfix = m_strSheetName + postfix;
                                 sheetGroupID = comp.GetExcelSheetName(m_sheetNameCount, postfix);
-                                if (zYuZ.length(sheetGroupID) != 0)
+                                if (JavaStringMethods.length(sheetGroupID) != 0)
                                 {
                                     m_sheetNames.Add(sheetGroupID);
                                 }
@@ -1175,11 +1175,11 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             // Print titles and page order come from the first page on the sheet
                             // that defines them. Once set, they are kept until the sheet is
                             // written.
-                            if (zYuZ.length(strExcelSheetPrintTitleRows) == 0)
+                            if (JavaStringMethods.length(strExcelSheetPrintTitleRows) == 0)
                             {
                                 strExcelSheetPrintTitleRows = comp.XFfbq();
                             }
-                            if (zYuZ.length(strExcelSheetPrintTitleColumns) == 0)
+                            if (JavaStringMethods.length(strExcelSheetPrintTitleColumns) == 0)
                             {
                                 strExcelSheetPrintTitleColumns = comp.XEfbq();
                             }
@@ -1407,7 +1407,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 fileindex++;
                                 index = m_strFile.LastIndexOf('\\');
                                 m_strExportDir = zyuZ.substr(m_strFile, 0, index);
-                                string newBaseName = zyuZ.substr(m_strFile, index + 1, zYuZ.length(m_strFile));
+                                string newBaseName = zyuZ.substr(m_strFile, index + 1, JavaStringMethods.length(m_strFile));
                                 index = newBaseName.IndexOf(".");
                                 strName = zyuZ.substr(newBaseName, 0, index);
                                 strFile = m_strFile;
@@ -1421,7 +1421,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 // The configured name is used unchanged only for a single-page
                                 // report. Otherwise the name is "<prefix><sheetNo>", with "Page"
                                 // standing in for an empty name.
-                                if (zYuZ.length(m_strSheetName) != 0 &&
+                                if (JavaStringMethods.length(m_strSheetName) != 0 &&
                                   m_pManager
                                     .GetTotalVPages(false)
                                   == 1 && m_pManager
@@ -1433,7 +1433,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 else
                                 {
                                     sheetTitle = string.Format("{0}", m_nSheetNo);
-                                    if (zYuZ.length(m_strSheetName) == 0)
+                                    if (JavaStringMethods.length(m_strSheetName) == 0)
                                     {
                                         m_strSheetName = "Page";
                                     }
@@ -1442,7 +1442,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 // A name supplied by the page takes precedence. The count map
                                 // keeps repeated names unique within the file.
                                 string excelName = comp.GetExcelSheetName(m_sheetNameCount, sheetTitle);
-                                if (zYuZ.length(excelName) != 0)
+                                if (JavaStringMethods.length(excelName) != 0)
                                 {
                                     m_sheetNames.Add(excelName);
                                 }
@@ -1524,7 +1524,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             else
                             {
                                 string sheetTitle2 = "";
-                                if (zYuZ.length(m_strSheetName) != 0 &&
+                                if (JavaStringMethods.length(m_strSheetName) != 0 &&
                                   m_pManager
                                     .GetTotalVPages(false)
                                   == 1 && m_pManager
@@ -1536,14 +1536,14 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 else
                                 {
                                     sheetTitle2 = string.Format("{0}", m_nSheetNo);
-                                    if (zYuZ.length(m_strSheetName) == 0)
+                                    if (JavaStringMethods.length(m_strSheetName) == 0)
                                     {
                                         m_strSheetName = "Page";
                                     }
                                     sheetTitle2 = m_strSheetName + sheetTitle2;
                                 }
                                 string excelName2 = comp.GetExcelSheetName(m_sheetNameCount, sheetTitle2);
-                                if (zYuZ.length(excelName2) != 0)
+                                if (JavaStringMethods.length(excelName2) != 0)
                                 {
                                     m_sheetNames.Add(excelName2);
                                 }
@@ -1791,7 +1791,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 fileindex++;
                                 index = m_strFile.LastIndexOf('\\');
                                 m_strExportDir = zyuZ.substr(m_strFile, 0, index);
-                                string newBaseName = zyuZ.substr(m_strFile, index + 1, zYuZ.length(m_strFile));
+                                string newBaseName = zyuZ.substr(m_strFile, index + 1, JavaStringMethods.length(m_strFile));
                                 index = newBaseName.IndexOf(".");
                                 strName = zyuZ.substr(newBaseName, 0, index);
                                 strFile = m_strFile;
@@ -1802,7 +1802,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 // GetTotalHPageAt is asked for row h. Here h is the horizontal
                                 // index, so the check concerns a different row than the current
                                 // page's row.
-                                if (zYuZ.length(m_strSheetName) != 0 &&
+                                if (JavaStringMethods.length(m_strSheetName) != 0 &&
                                   m_pManager
                                     .GetTotalVPages(false)
                                   == 1 && m_pManager
@@ -1814,14 +1814,14 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 else
                                 {
                                     sheetTitle = string.Format("{0}", m_nSheetNo);
-                                    if (zYuZ.length(m_strSheetName) == 0)
+                                    if (JavaStringMethods.length(m_strSheetName) == 0)
                                     {
                                         m_strSheetName = "Page";
                                     }
                                     sheetTitle = m_strSheetName + sheetTitle;
                                 }
                                 string str17 = comp.GetExcelSheetName(m_sheetNameCount, sheetTitle);
-                                if (zYuZ.length(str17) != 0)
+                                if (JavaStringMethods.length(str17) != 0)
                                 {
                                     sheetTitle = str17;
                                 }
@@ -1898,7 +1898,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             else
                             {
                                 string sheetTitle2 = "";
-                                if (zYuZ.length(m_strSheetName) != 0 &&
+                                if (JavaStringMethods.length(m_strSheetName) != 0 &&
                                   m_pManager
                                     .GetTotalVPages(false)
                                   == 1 && m_pManager
@@ -1910,14 +1910,14 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 else
                                 {
                                     sheetTitle2 = string.Format("{0}", m_nSheetNo);
-                                    if (zYuZ.length(m_strSheetName) == 0)
+                                    if (JavaStringMethods.length(m_strSheetName) == 0)
                                     {
                                         m_strSheetName = "Page";
                                     }
                                     sheetTitle2 = m_strSheetName + sheetTitle2;
                                 }
                                 string str18 = comp.GetExcelSheetName(m_sheetNameCount, sheetTitle2);
-                                if (zYuZ.length(str18) != 0)
+                                if (JavaStringMethods.length(str18) != 0)
                                 {
                                     sheetTitle2 = str18;
                                 }
@@ -2272,7 +2272,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             string fingerPrint = "";
                             // Sheet naming follows the same rules as ExportByHtml. The name only
                             // takes effect when the sheet is added later, at setWorkSheet.
-                            if (zYuZ.length(m_strSheetName) != 0 &&
+                            if (JavaStringMethods.length(m_strSheetName) != 0 &&
                               totalHPageSize == 1)
                             {
                                 fingerPrint = m_strSheetName;
@@ -2280,7 +2280,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             else
                             {
                                 fingerPrint = string.Format("{0}", m_nSheetNo);
-                                if (zYuZ.length(m_strSheetName) ==
+                                if (JavaStringMethods.length(m_strSheetName) ==
                                   0)
                                 {
                                     m_strSheetName = "Col";
@@ -2316,7 +2316,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 string key = "";
                                 groupSheetName = component2.GetExcelSheetName(m_sheetNameCount
 , fingerPrint, ref key);
-                                if (zYuZ.length(groupSheetName) != 0)
+                                if (JavaStringMethods.length(groupSheetName) != 0)
                                 {
                                     excelSheetGroupID = key;
                                     if (!flag)
@@ -2371,7 +2371,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 excelSheetGroupID = "";
                             }
-                            if (zYuZ.length(groupSheetName) != 0)
+                            if (JavaStringMethods.length(groupSheetName) != 0)
                             {
                                 if (m_nSaveMode == 1)
                                 {
@@ -2703,7 +2703,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         }
                                         tempsheetname = component2.GetExcelSheetName(m_sheetNameCount
 , sheetName);
-                                        if (zYuZ.length(tempsheetname) != 0)
+                                        if (JavaStringMethods.length(tempsheetname) != 0)
                                         {
                                             sheetName = tempsheetname;
                                         }
@@ -2850,7 +2850,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 string str18 = component2.GetExcelSheetName(m_sheetNameCount
 , sheetName);
-                                if (zYuZ.length(str18) != 0)
+                                if (JavaStringMethods.length(str18) != 0)
                                 {
                                     sheetName = str18;
                                 }
@@ -2935,7 +2935,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 string str19 = component2.GetExcelSheetName(m_sheetNameCount
 , sheetName);
-                                if (zYuZ.length(str19) != 0)
+                                if (JavaStringMethods.length(str19) != 0)
                                 {
                                     sheetName = str19;
                                 }
@@ -3096,7 +3096,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         }
                                         tempsheetname = component2.GetExcelSheetName(m_sheetNameCount
 , sheetName);
-                                        if (zYuZ.length(tempsheetname) != 0)
+                                        if (JavaStringMethods.length(tempsheetname) != 0)
                                         {
                                             sheetName = tempsheetname;
                                         }
@@ -3237,7 +3237,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 string str23 = component2.GetExcelSheetName(m_sheetNameCount
 , sheetName);
-                                if (zYuZ.length(str23) != 0)
+                                if (JavaStringMethods.length(str23) != 0)
                                 {
                                     sheetName = str23;
                                 }
@@ -3323,7 +3323,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 string str24 = component2.GetExcelSheetName(m_sheetNameCount
 , sheetName);
-                                if (zYuZ.length(str24) != 0)
+                                if (JavaStringMethods.length(str24) != 0)
                                 {
                                     sheetName = str24;
                                 }
@@ -3537,11 +3537,11 @@ strExcelSheetPrintTitleColumns, bPageOrder);
             int b = tempa.IndexOf("</x:SheetIndex>");
             if (a > 0 && b > 0 && b > a)
             {
-                int index2 = zyuZ._ttoi(zYuZ.substring(tempa, a + 14, b));
+                int index2 = zyuZ._ttoi(JavaStringMethods.substring(tempa, a + 14, b));
                 if (index2 > -1)
                 {
                     string str3 = m_sheetNames.GetAt(index2 - 1);
-                    if (zYuZ.length(str3) != 0)
+                    if (JavaStringMethods.length(str3) != 0)
                     {
                         str3 = "'" + str3 + "'";
                         tempa = zyuZ.Replace(tempa, "%$#@!~SheetName~!@#$%", str3);
@@ -3651,7 +3651,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
             // The image MIME subtype is the file extension. For example, "img1.png" gives
             // "image/png".
             int pos = key.LastIndexOf('.');
-            string str3 = zyuZ.substr(key, pos + 1, zYuZ.length(key));
+            string str3 = zyuZ.substr(key, pos + 1, JavaStringMethods.length(key));
             baseFolder = string.Format("Content-Type: image/{0}\r\n", str3);
             buffer.Append(baseFolder);
             buffer.Append("\r\n");
@@ -3688,7 +3688,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
             {
                 // Writing goes through the frame's in-memory export map, the same as native saves.
                 out2 = new OZFileOutputStream(path, m_pFrame.GetMemExportFileMap());
-                out2.write(zYuZ.getBytes(zYuZ.toString(buffer), "utf-8"));
+                out2.write(JavaStringMethods.getBytes(JavaStringMethods.toString(buffer), "utf-8"));
                 out2.close();
             }
             finally
@@ -3757,14 +3757,14 @@ strExcelSheetPrintTitleColumns, bPageOrder);
             bool wbw_flag = true;
 
             string openpass = page.XAfbq();
-            if (zYuZ.length(openpass) != 0)
+            if (JavaStringMethods.length(openpass) != 0)
             {
                 wbo_flag = IExcel.SetWorkbookOpenPassword(openpass);
             }
             else
             {
                 openpass = m_pOpt.GetOpenPassword();
-                if (zYuZ.length(openpass) != 0)
+                if (JavaStringMethods.length(openpass) != 0)
                 {
                     wbo_flag = IExcel.SetWorkbookOpenPassword(openpass);
                 }
@@ -3775,7 +3775,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
             }
 
             string modifypass = page.Xyfbq();
-            if (zYuZ.length(modifypass) != 0)
+            if (JavaStringMethods.length(modifypass) != 0)
             {
                 // The write password goes with a user name from the same source as the password.
                 wbw_flag = IExcel.SetWorkbookWritePassword(modifypass,
@@ -3785,7 +3785,7 @@ page.Xzfbq());
             {
                 modifypass = m_pOpt.GetModifyPassword
 ();
-                if (zYuZ.length(modifypass) != 0) 
+                if (JavaStringMethods.length(modifypass) != 0) 
 				{
                     wbw_flag = IExcel.SetWorkbookWritePassword(modifypass,
 m_pOpt.GetModifyPasswordUserName());

@@ -129,7 +129,7 @@ class zjuZ : System.IDisposable {
 			int size = dataSetNames.GetCount();
 			for(int i = 0; i < size; i++) {
 				// The OZParam set is never exported and gets no wrapper or detail list.
-				if(!zYuZ.equals(dataSetNames.GetAt(i), "OZParam")) {
+				if(!JavaStringMethods.equals(dataSetNames.GetAt(i), "OZParam")) {
 					bool notExportable = false;
 					for(int nonExportablesi = 0; nonExportablesi < strArrNotExportableSets.GetCount(); nonExportablesi++) {
 						string notExportableSet = strArrNotExportableSets.GetAt(nonExportablesi);
@@ -150,7 +150,7 @@ class zjuZ : System.IDisposable {
 							for(int j = 0; j < setsSize; j++) {
 								oz.cframework.cp.client.OZDataSet set = sdi.m_pSets.@get(j);
 								string setName= set.getName();
-								if(zYuZ.equals(dataSetNames.GetAt(i), setName)) {
+								if(JavaStringMethods.equals(dataSetNames.GetAt(i), setName)) {
 									dataSet = set;
 									break;
 								}
@@ -182,7 +182,7 @@ class zjuZ : System.IDisposable {
 			//We now filter the wrapper list to have a list of wrappers containing only the top level sets.
 			for(int i = 0; i < size; i++) {
 				string masterName = wrappers.ElementAt(i).getMasterName();
-				if(zYuZ.equals(masterName, "")) {
+				if(JavaStringMethods.equals(masterName, "")) {
 					topLevelWrappers.Add(wrappers.ElementAt(i));
 				} else {
 					OZList<zhuZ> l = detailWrappers.@get(masterName);
@@ -415,7 +415,7 @@ class zjuZ : System.IDisposable {
 						OZList<oz.cframework.cp.client.OZField> fieldList = ozDataSet.getFieldList();
 						for (int j = 0; j < fieldList.size(); j++) {
 							fld = fieldList.@get(j);
-							if (zYuZ.equals(fld.getName(), strFieldName)) {
+							if (JavaStringMethods.equals(fld.getName(), strFieldName)) {
 								strFieldName = fld.getAttr("DESCRIPTION");
 								if (!zyuZ.IsEmpty(strFieldName))
 									break;
@@ -482,7 +482,7 @@ class zjuZ : System.IDisposable {
 		// The loop starts at 1, so the first name is skipped here, but clear() below empties the
 		// map anyway.
 		for(int i=1; i<thisSize; i++) {
-			if(zYuZ.equals(dataSetNames.GetAt(i), "OZParam")) {
+			if(JavaStringMethods.equals(dataSetNames.GetAt(i), "OZParam")) {
 				continue;
 			}
 			OZList<zhuZ> l = detailWrappers.@get(dataSetNames.GetAt(i));

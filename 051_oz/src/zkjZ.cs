@@ -212,7 +212,7 @@ internal class zkjZ
 	public void setOZPBaseCategory(string strBaseCategory)
 	{
 		ozpBaseCategory = strBaseCategory;
-		SetApplyOZP(!(zYuZ.length(ozpBaseCategory) == 0));
+		SetApplyOZP(!(JavaStringMethods.length(ozpBaseCategory) == 0));
 	}
 
 	public void _GetHttpBinary(string strHttpUrl, string strRepositoryType, ref zSuZ ppBuffer, bool bForceRefresh, ref string strCoreURL, bool bSaveOZP)
@@ -232,7 +232,7 @@ internal class zkjZ
 				}
 				catch (System.Exception ex)
 				{
-					string text2 = "Could not open url \"" + text + "\" : " + zYuZ.getMessage(ex);
+					string text2 = "Could not open url \"" + text + "\" : " + JavaStringMethods.getMessage(ex);
 					throw new zgcZ(ex, text2);
 				}
 				oZMonikerFile.read(byteArrayOutputStream);
@@ -282,7 +282,7 @@ internal class zkjZ
 		text = strHttpUrl;
 		// When zKcZ.Xjgq() is false, a relative path gets a leading '/'. GetConnectionInfo does
 		// the same at 2078 and 2129, so the cache keys match.
-		if (!zKcZ.Xjgq() && text.Length > 0 && zYuZ.charAt(text, 0) != '/')
+		if (!zKcZ.Xjgq() && text.Length > 0 && JavaStringMethods.charAt(text, 0) != '/')
 		{
 			text = "/" + text;
 		}
@@ -301,7 +301,7 @@ internal class zkjZ
 				catch (System.Exception ex)
 				{
 					zgcZ.printStackTrace_Debug(ex);
-					string msg = "Could not open url \"" + text + "\" : " + zYuZ.getMessage(ex);
+					string msg = "Could not open url \"" + text + "\" : " + JavaStringMethods.getMessage(ex);
 					throw new zgcZ(ex, msg);
 				}
 				oZMonikerFile.read(byteArrayOutputStream);
@@ -373,9 +373,9 @@ internal class zkjZ
 	public static void SplitItemPath(string strItemPath, ref string strItemName, ref string strCategory)
 	{
 		int num = strItemPath.LastIndexOf("/");
-		int num2 = zYuZ.length(strItemPath);
+		int num2 = JavaStringMethods.length(strItemPath);
 		strCategory = zyuZ.left(strItemPath, num);
-		if (zYuZ.length(strCategory) == 0)
+		if (JavaStringMethods.length(strCategory) == 0)
 		{
 			strCategory = "/";
 		}
@@ -612,7 +612,7 @@ internal class zkjZ
 			ppBuffer = new zSuZ((byte[])zPxZ.XkSbq().xRedQ[strOZURL], true);
 			return;
 		}
-		if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "#"))
+		if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "#"))
 		{
 			// The "#id;len" form looks the bytes up by numeric id in xilbQ under its lock. For
 			// example, "#12;300" uses key "12". The id must be non-zero and the length positive.
@@ -622,7 +622,7 @@ internal class zkjZ
 			{
 				int num2 = zyuZ._ttoi(zyuZ.substr(strOZURL, 1, num - 1));
 				int num3 = strOZURL.IndexOf(';', num + 1);
-				int num4 = ((num3 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, zYuZ.length(strOZURL) - num - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num + 1, num3 - num - 1)));
+				int num4 = ((num3 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, JavaStringMethods.length(strOZURL) - num - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num + 1, num3 - num - 1)));
 				if (num2 != 0 && num4 > 0)
 				{
 					JavaMap<string, byte[]> lockObject = xilbQ;
@@ -643,14 +643,14 @@ internal class zkjZ
 				}
 			}
 		}
-		else if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "@"))
+		else if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "@"))
 		{
 			int num5 = strOZURL.IndexOf(';');
 			if (num5 > 0)
 			{
 				string text = zyuZ.substr(strOZURL, 1, num5 - 1);
 				int num6 = strOZURL.IndexOf(';', num5 + 1);
-				int num7 = ((num6 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, zYuZ.length(strOZURL) - num5 - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num5 + 1, num6 - num5 - 1)));
+				int num7 = ((num6 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, JavaStringMethods.length(strOZURL) - num5 - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num5 + 1, num6 - num5 - 1)));
 				if (text.Length > 0 && num7 > 0 && xmlbQ != null && xmlbQ.containsKey(text))
 				{
 					ppBuffer = new zSuZ(xmlbQ.@get(text), true);
@@ -661,7 +661,7 @@ internal class zkjZ
 				}
 			}
 		}
-		else if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 6).ToLower(), "ozr://"))
+		else if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 6).ToLower(), "ozr://"))
 		{
 			string resourceKey = zyuZ.substr(strOZURL, 6);
 			JavaMap<string, byte[]> lockObject = xjlbQ;
@@ -679,14 +679,14 @@ internal class zkjZ
 				System.Threading.Monitor.Exit((object)lockObject);
 			}
 		}
-		else if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,"))
+		else if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,"))
 		{
 			byte[] buffer = zyuZ.Base64_decode(zyuZ.substr(strOZURL, 42));
 			byte[] buffer2 = common.io.Zip.GZip.decompress(buffer);
 			ppBuffer = new zSuZ(buffer2, true);
 			return;
 		}
-		if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 5).ToLower(), "data:"))
+		if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 5).ToLower(), "data:"))
 		{
 			// The case-sensitive search is tried first and the lowercase copy second. Both have
 			// the same length, so num8 indexes the original string either way. The marker must not
@@ -939,7 +939,7 @@ internal class zkjZ
 	public void GetItemStream(ref string strOZURL, zmjZ pURLInfo, ref common.io.CJDataInputStream pItemStream, ref string strCoreURL, bool bODI_Instance, bool bForceRefresh, bool bCompressed, bool bSaveOZP)
 	{
 		int fileType = GetFileType(pURLInfo.xElbQ);
-		if (zYuZ.length(pURLInfo.xwlbQ) == 0)
+		if (JavaStringMethods.length(pURLInfo.xwlbQ) == 0)
 		{
 			switch (sourceType)
 			{
@@ -975,7 +975,7 @@ internal class zkjZ
 		else
 		{
 			string sourceName = pURLInfo.xwlbQ;
-			if (zYuZ.equals(sourceName, "FROM_OZSERVER"))
+			if (JavaStringMethods.equals(sourceName, "FROM_OZSERVER"))
 			{
 				zljZ info = new zljZ();
 				info.xplbQ = pURLInfo.xzlbQ;
@@ -983,23 +983,23 @@ internal class zkjZ
 				info.xqlbQ = pURLInfo.xBlbQ;
 				info.xrlbQ = pURLInfo.xxlbQ;
 				info.xslbQ = pURLInfo.xylbQ;
-				if (zYuZ.length(info.xslbQ) == 0 && zYuZ.equals(info.xrlbQ, xalbQ))
+				if (JavaStringMethods.length(info.xslbQ) == 0 && JavaStringMethods.equals(info.xrlbQ, xalbQ))
 				{
 					info.xslbQ = xblbQ;
 				}
 				pItemStream = GetStreamFromOZServer(info, pURLInfo.xElbQ, fileType, pURLInfo.xDlbQ, bODI_Instance, bCompressed, strOZURL, ref strCoreURL, bSaveOZP);
 			}
-			else if (zYuZ.equals(sourceName, "FROM_OZP"))
+			else if (JavaStringMethods.equals(sourceName, "FROM_OZP"))
 			{
 				pItemStream = GetStreamFromOZP(pURLInfo.xClbQ, strOZURL, pURLInfo, bODI_Instance);
 			}
-			else if (zYuZ.equals(sourceName, "FROM_LOCAL"))
+			else if (JavaStringMethods.equals(sourceName, "FROM_LOCAL"))
 			{
 				pItemStream = GetItemStream_Local(pURLInfo, pURLInfo.xFlbQ, bODI_Instance, ref strCoreURL, bSaveOZP);
 			}
 			else
 			{
-				if (!zYuZ.equals(sourceName, "FROM_WEBSERVER"))
+				if (!JavaStringMethods.equals(sourceName, "FROM_WEBSERVER"))
 				{
 					throw new zgcZ("Error: unknwon source type: '" + sourceName + "'");
 				}
@@ -1025,14 +1025,14 @@ internal class zkjZ
 			pItemStream = new common.io.CJDataInputStream(new java.io.ByteArrayInputStream((byte[])zPxZ.XkSbq().xRedQ[strOZURL]));
 			return;
 		}
-		if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "#"))
+		if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "#"))
 		{
 			int num = strOZURL.IndexOf(';');
 			if (num > 0)
 			{
 				int num2 = zyuZ._ttoi(zyuZ.substr(strOZURL, 1, num - 1));
 				int num3 = strOZURL.IndexOf(';', num + 1);
-				int num4 = ((num3 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, zYuZ.length(strOZURL) - num - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num + 1, num3 - num - 1)));
+				int num4 = ((num3 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, JavaStringMethods.length(strOZURL) - num - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num + 1, num3 - num - 1)));
 				if (num2 != 0 && num4 > 0)
 				{
 					JavaMap<string, byte[]> lockObject = xilbQ;
@@ -1053,14 +1053,14 @@ internal class zkjZ
 				}
 			}
 		}
-		else if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "@"))
+		else if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "@"))
 		{
 			int num5 = strOZURL.IndexOf(';');
 			if (num5 > 0)
 			{
 				string text = zyuZ.substr(strOZURL, 1, num5 - 1);
 				int num6 = strOZURL.IndexOf(';', num5 + 1);
-				int num7 = ((num6 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, zYuZ.length(strOZURL) - num5 - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num5 + 1, num6 - num5 - 1)));
+				int num7 = ((num6 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, JavaStringMethods.length(strOZURL) - num5 - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num5 + 1, num6 - num5 - 1)));
 				if (text.Length > 0 && num7 > 0 && xmlbQ != null && xmlbQ.containsKey(text))
 				{
 					pItemStream = new common.io.CJDataInputStream(new java.io.ByteArrayInputStream(xmlbQ.@get(text)));
@@ -1071,7 +1071,7 @@ internal class zkjZ
 				}
 			}
 		}
-		else if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 6).ToLower(), "ozr://"))
+		else if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 6).ToLower(), "ozr://"))
 		{
 			string key2 = zyuZ.substr(strOZURL, 6);
 			JavaMap<string, byte[]> lockObject = xjlbQ;
@@ -1089,14 +1089,14 @@ internal class zkjZ
 				System.Threading.Monitor.Exit((object)lockObject);
 			}
 		}
-		else if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,"))
+		else if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 42).ToLower(), "data:application/x-gzip-compressed;base64,"))
 		{
 			byte[] buffer = zyuZ.Base64_decode(zyuZ.substr(strOZURL, 42));
 			byte[] buffer2 = common.io.Zip.GZip.decompress(buffer);
 			pItemStream = new common.io.CJDataInputStream(new java.io.ByteArrayInputStream(buffer2));
 			return;
 		}
-		if (zYuZ.equals(zyuZ.substr(strOZURL, 0, 5).ToLower(), "data:"))
+		if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 5).ToLower(), "data:"))
 		{
 			int num8 = strOZURL.IndexOf(";base64,");
 			if (num8 < 0)
@@ -1215,7 +1215,7 @@ internal class zkjZ
 
 	public common.io.CJDataInputStream GetStreamFromOZP(string strOZPPath, string strOZURL, zmjZ pURLInfo, bool bODI_Instance)
 	{
-		if (zYuZ.length(strOZPPath) == 0)
+		if (JavaStringMethods.length(strOZPPath) == 0)
 		{
 			return null;
 		}
@@ -1248,20 +1248,20 @@ internal class zkjZ
 			string strCategory = pInfo.xDlbQ;
 			string itemName = pInfo.xElbQ;
 			int fileType = GetFileType(itemName);
-			if (zYuZ.length(pInfo.xwlbQ) == 0)
+			if (JavaStringMethods.length(pInfo.xwlbQ) == 0)
 			{
 				switch (sourceType)
 				{
 				case 1:
 				{
-					if (zYuZ.length(x9kbQ) != 0)
+					if (JavaStringMethods.length(x9kbQ) != 0)
 					{
 						OZFrameWorkAPI oZFrameWorkAPI = new OZFrameWorkAPI(x9kbQ, xalbQ, xblbQ);
 						oZFrameWorkAPI.SetViewerHandle(viewerHandle);
 						bool result = oZFrameWorkAPI.hasItemInRepository(itemName, fileType, strCategory);
 						return result;
 					}
-					if (zYuZ.length(x8kbQ) != 0 && xVkbQ != 0)
+					if (JavaStringMethods.length(x8kbQ) != 0 && xVkbQ != 0)
 					{
 						OZFrameWorkAPI oZFrameWorkAPI2 = new OZFrameWorkAPI(x8kbQ, xVkbQ, xalbQ, xblbQ);
 						oZFrameWorkAPI2.SetViewerHandle(viewerHandle);
@@ -1303,7 +1303,7 @@ internal class zkjZ
 				case 3:
 				{
 					// In a package the match must be on the exact full item path.
-					if (zYuZ.length(xclbQ) == 0)
+					if (JavaStringMethods.length(xclbQ) == 0)
 					{
 						return false;
 					}
@@ -1318,7 +1318,7 @@ internal class zkjZ
 					for (int i = 0; i < count; i++)
 					{
 						string fileName = fileList.GetAt(i);
-						if (zYuZ.equals(fileName, strItemName))
+						if (JavaStringMethods.equals(fileName, strItemName))
 						{
 							return true;
 						}
@@ -1330,18 +1330,18 @@ internal class zkjZ
 				}
 			}
 			string sourceName = pInfo.xwlbQ;
-			if (zYuZ.equals(sourceName, "FROM_OZSERVER"))
+			if (JavaStringMethods.equals(sourceName, "FROM_OZSERVER"))
 			{
 				bool result;
 				// With no servlet the socket address is used. A missing password falls back to the
 				// configured one.
-				if (zYuZ.length(pInfo.xBlbQ) == 0)
+				if (JavaStringMethods.length(pInfo.xBlbQ) == 0)
 				{
 					string server = pInfo.xzlbQ;
 					int port = pInfo.xAlbQ;
 					string user = pInfo.xxlbQ;
 					string text3 = pInfo.xylbQ;
-					if (zYuZ.length(text3) == 0)
+					if (JavaStringMethods.length(text3) == 0)
 					{
 						text3 = xblbQ;
 					}
@@ -1353,7 +1353,7 @@ internal class zkjZ
 				string servlet = pInfo.xBlbQ;
 				string user2 = pInfo.xxlbQ;
 				string text4 = pInfo.xylbQ;
-				if (zYuZ.length(text4) == 0)
+				if (JavaStringMethods.length(text4) == 0)
 				{
 					text4 = xblbQ;
 				}
@@ -1362,7 +1362,7 @@ internal class zkjZ
 				result = oZFrameWorkAPI4.hasItemInRepository(itemName, fileType, strCategory);
 				return result;
 			}
-			if (zYuZ.equals(sourceName, "FROM_OZP"))
+			if (JavaStringMethods.equals(sourceName, "FROM_OZP"))
 			{
 				zByZ ozpInfo2 = GetOzpInfo(pInfo.xClbQ);
 				if (ozpInfo2 == null)
@@ -1375,14 +1375,14 @@ internal class zkjZ
 				for (int j = 0; j < count2; j++)
 				{
 					string fileName2 = fileList2.GetAt(j);
-					if (zYuZ.equals(fileName2, strItemName))
+					if (JavaStringMethods.equals(fileName2, strItemName))
 					{
 						return true;
 					}
 				}
 				return false;
 			}
-			if (zYuZ.equals(sourceName, "FROM_LOCAL") || zYuZ.equals(sourceName, "FROM_FILE"))
+			if (JavaStringMethods.equals(sourceName, "FROM_LOCAL") || JavaStringMethods.equals(sourceName, "FROM_FILE"))
 			{
 				string text5 = pInfo.xFlbQ + strItemName;
 				text5 = text5.Replace("/", "\\");
@@ -1393,7 +1393,7 @@ internal class zkjZ
 				}
 				return false;
 			}
-			if (zYuZ.equals(sourceName, "FROM_WEBSERVER"))
+			if (JavaStringMethods.equals(sourceName, "FROM_WEBSERVER"))
 			{
 				string text6 = pInfo.xGlbQ + strItemName;
 				text6 = text6.Replace("/", "\\");
@@ -1504,9 +1504,9 @@ internal class zkjZ
 		odi_rc.setKey(ozURLInfo.xElbQ);
 		odi_rc.setCategory(ozURLInfo.xDlbQ);
 		odi_rc.SetOZURLInfo(ozURLInfo);
-		if (zYuZ.equals(ozURLInfo.xwlbQ, "FROM_OZSERVER"))
+		if (JavaStringMethods.equals(ozURLInfo.xwlbQ, "FROM_OZSERVER"))
 		{
-			if (zYuZ.length(ozURLInfo.xBlbQ) == 0)
+			if (JavaStringMethods.length(ozURLInfo.xBlbQ) == 0)
 			{
 				odi_rc.setServerType("TCP");
 				odi_rc.setTCPServerInfo(ozURLInfo.xzlbQ, ozURLInfo.xAlbQ);
@@ -1517,17 +1517,17 @@ internal class zkjZ
 				odi_rc.setHTTPServerInfo(ozURLInfo.xBlbQ);
 			}
 		}
-		else if (zYuZ.equals(ozURLInfo.xwlbQ, "FROM_OZP"))
+		else if (JavaStringMethods.equals(ozURLInfo.xwlbQ, "FROM_OZP"))
 		{
 			odi_rc.setServerType("OZP");
 		}
-		else if (zYuZ.equals(ozURLInfo.xwlbQ, "FROM_LOCAL"))
+		else if (JavaStringMethods.equals(ozURLInfo.xwlbQ, "FROM_LOCAL"))
 		{
 			odi_rc.setServerType("LOCAL");
 		}
 		else
 		{
-			if (!zYuZ.equals(ozURLInfo.xwlbQ, "FROM_WEBSERVER"))
+			if (!JavaStringMethods.equals(ozURLInfo.xwlbQ, "FROM_WEBSERVER"))
 			{
 				throw new zgcZ("Invalid Connection Type [" + ozURLInfo.xwlbQ + "]");
 			}
@@ -1637,11 +1637,11 @@ internal class zkjZ
 	public static string GetParsedPath(string localPath, string fullPath)
 	{
 		string text = localPath;
-		if (zYuZ.length(text) < 1)
+		if (JavaStringMethods.length(text) < 1)
 		{
 			return text;
 		}
-		if (zYuZ.charAt(text, 0) != '.')
+		if (JavaStringMethods.charAt(text, 0) != '.')
 		{
 			return text;
 		}
@@ -1656,11 +1656,11 @@ internal class zkjZ
 		for (index = 0; index < count; index++)
 		{
 			string text3 = localParts.@get(index);
-			if (zYuZ.equals(text3, ".."))
+			if (JavaStringMethods.equals(text3, ".."))
 			{
 				fullParts.RemoveTail();
 			}
-			else if (!zYuZ.equals(text3, "."))
+			else if (!JavaStringMethods.equals(text3, "."))
 			{
 				fullParts.AddTail(text3);
 			}
@@ -1678,7 +1678,7 @@ internal class zkjZ
 			string text5 = fullParts.@get(index);
 			text4 += text5;
 		}
-		if (text.LastIndexOf("\\") == zYuZ.length(text) - 1)
+		if (text.LastIndexOf("\\") == JavaStringMethods.length(text) - 1)
 		{
 			text4 += "\\";
 		}
@@ -1687,7 +1687,7 @@ internal class zkjZ
 
 	public void SetWorkingFolder(string strFolder)
 	{
-		if (zYuZ.length(strFolder) != 0)
+		if (JavaStringMethods.length(strFolder) != 0)
 		{
 			// A relative folder is resolved against the module path, and the bare repository root
 			// follows it when that server is available.
@@ -1706,7 +1706,7 @@ internal class zkjZ
 	/// </summary>
 	public static int _conv_str2cachetype(string strType)
 	{
-		if (zYuZ.length(strType) == 0)
+		if (JavaStringMethods.length(strType) == 0)
 		{
 			return 1;
 		}
@@ -1737,7 +1737,7 @@ internal class zkjZ
 		string text = "";
 		if ((nType & 1) == 1)
 		{
-			if (zYuZ.length(text) != 0)
+			if (JavaStringMethods.length(text) != 0)
 			{
 				text += ",";
 			}
@@ -1745,7 +1745,7 @@ internal class zkjZ
 		}
 		if ((nType & 2) == 2)
 		{
-			if (zYuZ.length(text) != 0)
+			if (JavaStringMethods.length(text) != 0)
 			{
 				text += ",";
 			}
@@ -1753,7 +1753,7 @@ internal class zkjZ
 		}
 		if ((nType & 4) == 4)
 		{
-			if (zYuZ.length(text) != 0)
+			if (JavaStringMethods.length(text) != 0)
 			{
 				text += ",";
 			}
@@ -1761,13 +1761,13 @@ internal class zkjZ
 		}
 		if ((nType & 8) == 8)
 		{
-			if (zYuZ.length(text) != 0)
+			if (JavaStringMethods.length(text) != 0)
 			{
 				text += ",";
 			}
 			text += "DISCONNECT_CACHE";
 		}
-		if (zYuZ.length(text) == 0)
+		if (JavaStringMethods.length(text) == 0)
 		{
 			text = "NONE_CACHE";
 		}
@@ -1776,27 +1776,27 @@ internal class zkjZ
 
 	public static int _conv_str2type(string str)
 	{
-		if (zYuZ.equalsIgnoreCase(str, "FROM_OZSERVER"))
+		if (JavaStringMethods.equalsIgnoreCase(str, "FROM_OZSERVER"))
 		{
 			return 1;
 		}
-		if (zYuZ.equalsIgnoreCase(str, "FROM_LOCAL"))
+		if (JavaStringMethods.equalsIgnoreCase(str, "FROM_LOCAL"))
 		{
 			return 2;
 		}
-		if (zYuZ.equalsIgnoreCase(str, "FROM_OZP"))
+		if (JavaStringMethods.equalsIgnoreCase(str, "FROM_OZP"))
 		{
 			return 3;
 		}
-		if (zYuZ.equalsIgnoreCase(str, "FROM_HTTP_DIRECT"))
+		if (JavaStringMethods.equalsIgnoreCase(str, "FROM_HTTP_DIRECT"))
 		{
 			return 4;
 		}
-		if (zYuZ.equalsIgnoreCase(str, "FROM_FILE_DIRECT"))
+		if (JavaStringMethods.equalsIgnoreCase(str, "FROM_FILE_DIRECT"))
 		{
 			return 5;
 		}
-		if (zYuZ.equalsIgnoreCase(str, "FROM_WEBSERVER"))
+		if (JavaStringMethods.equalsIgnoreCase(str, "FROM_WEBSERVER"))
 		{
 			return 6;
 		}
@@ -1917,7 +1917,7 @@ internal class zkjZ
 			}
 			catch (System.Exception ex)
 			{
-				throw new zgcZ("Could not open url \"" + strURL + "\" : " + zYuZ.getMessage(ex));
+				throw new zgcZ("Could not open url \"" + strURL + "\" : " + JavaStringMethods.getMessage(ex));
 			}
 			java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();
 			oZMonikerFile.read(byteArrayOutputStream);
@@ -1949,7 +1949,7 @@ internal class zkjZ
 			}
 			catch (System.Exception ex)
 			{
-				throw new zgcZ("Could not open url \"" + strFileName + "\" : " + zYuZ.getMessage(ex));
+				throw new zgcZ("Could not open url \"" + strFileName + "\" : " + JavaStringMethods.getMessage(ex));
 			}
 			java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();
 			oZMonikerFile.read(byteArrayOutputStream);
@@ -2001,10 +2001,10 @@ internal class zkjZ
 		xalbQ = attributes.@get(xykbQ);
 		xblbQ = attributes.@get(xzkbQ);
 		passEncrypted = attributes.@get(xAkbQ);
-		doUslCheck = zYuZ.equalsIgnoreCase(attributes.@get(xBkbQ), "true");
+		doUslCheck = JavaStringMethods.equalsIgnoreCase(attributes.@get(xBkbQ), "true");
 		cacheType = _conv_str2cachetype(attributes.@get(xCkbQ));
 		repositoryNamespace = attributes.@get(xDkbQ);
-		doLicenseCheck = zYuZ.equalsIgnoreCase(attributes.@get(xGkbQ), "true");
+		doLicenseCheck = JavaStringMethods.equalsIgnoreCase(attributes.@get(xGkbQ), "true");
 		xhlbQ = attributes.@get(xIkbQ);
 		// When running as a server API, the file cache bit is cleared even if it was configured.
 		if (oz.api.OZReportAPI.isServerAPI() && (cacheType & 2) != 0)
@@ -2033,10 +2033,10 @@ internal class zkjZ
 		for (int num = keys.GetCount() - 1; num >= 0; num--)
 		{
 			string text2 = keys.GetAt(num);
-			if (zYuZ.length(text2) > zYuZ.length(text))
+			if (JavaStringMethods.length(text2) > JavaStringMethods.length(text))
 			{
 				string value = attributes.@get(text2);
-				text2 = zyuZ.substr(text2, zYuZ.length(text), zYuZ.length(text2) - zYuZ.length(text));
+				text2 = zyuZ.substr(text2, JavaStringMethods.length(text), JavaStringMethods.length(text2) - JavaStringMethods.length(text));
 				oZAttributeList.put(text2, value);
 			}
 		}
@@ -2062,7 +2062,7 @@ internal class zkjZ
 		string text = strOZURL;
 		text = "repository_agent.item_fetch_src.args." + text;
 		strForcedOZURL = attributes.@get(text);
-		if (zYuZ.length(strForcedOZURL) == 0)
+		if (JavaStringMethods.length(strForcedOZURL) == 0)
 		{
 			return false;
 		}
@@ -2111,7 +2111,7 @@ internal class zkjZ
 	public int GetConnectionInfo(string str, zmjZ pURLInfo)
 	{
 		pURLInfo.xFlbQ = workingFolder;
-		if (zYuZ.equals(zyuZ.substr(str, 0, 1), "#") || zYuZ.equals(zyuZ.substr(str, 0, 1), "@"))
+		if (JavaStringMethods.equals(zyuZ.substr(str, 0, 1), "#") || JavaStringMethods.equals(zyuZ.substr(str, 0, 1), "@"))
 		{
 			int num = str.IndexOf(";");
 			if (num > 0)
@@ -2121,8 +2121,8 @@ internal class zkjZ
 				// Embedded references have the form "#id;len" or "@name;len". A non-empty id or
 				// name with a positive length returns -1, so callers know there is nothing to
 				// fetch from a repository.
-				int num3 = ((num2 < 0) ? zyuZ._ttoi(zyuZ.right(str, zYuZ.length(str) - num - 1)) : zyuZ._ttoi(zyuZ.substr(str, num + 1, num2 - num - 1)));
-				if (zYuZ.length(text) != 0 && num3 > 0)
+				int num3 = ((num2 < 0) ? zyuZ._ttoi(zyuZ.right(str, JavaStringMethods.length(str) - num - 1)) : zyuZ._ttoi(zyuZ.substr(str, num + 1, num2 - num - 1)));
+				if (JavaStringMethods.length(text) != 0 && num3 > 0)
 				{
 					return -1;
 				}
@@ -2130,11 +2130,11 @@ internal class zkjZ
 		}
 		else
 		{
-			if (str.Length > 6 && zYuZ.equalsIgnoreCase(str.Substring(0, 6), "ozr://"))
+			if (str.Length > 6 && JavaStringMethods.equalsIgnoreCase(str.Substring(0, 6), "ozr://"))
 			{
 				return -1;
 			}
-			if (str.Length > 5 && zYuZ.equalsIgnoreCase(str.Substring(0, 5), "data:") && str.Substring(0, zyuZ.__min(42, str.Length)).ToLower().IndexOf(";base64,") > 0)
+			if (str.Length > 5 && JavaStringMethods.equalsIgnoreCase(str.Substring(0, 5), "data:") && str.Substring(0, zyuZ.__min(42, str.Length)).ToLower().IndexOf(";base64,") > 0)
 			{
 				return -1;
 			}
@@ -2152,11 +2152,11 @@ internal class zkjZ
 			InitOZURLClientInfo(pURLInfo);
 			int[] array = new int[10];
 			int num4 = 0;
-			if (zYuZ.equals(zyuZ.left(str, 8), "file:///"))
+			if (JavaStringMethods.equals(zyuZ.left(str, 8), "file:///"))
 			{
 				str = str.Replace("file:///", "file://");
 			}
-			else if (!zYuZ.equals(zyuZ.left(str, 7), "file://") && zYuZ.equals(zyuZ.left(str, 6), "file:/"))
+			else if (!JavaStringMethods.equals(zyuZ.left(str, 7), "file://") && JavaStringMethods.equals(zyuZ.left(str, 6), "file:/"))
 			{
 				str = str.Replace("file:/", "file://");
 			}
@@ -2175,7 +2175,7 @@ internal class zkjZ
 				pURLInfo.xBlbQ = "file://" + str;
 				pURLInfo.xwlbQ = "FROM_FILE";
 				string text3 = (pURLInfo.xHlbQ = str.Replace("\\", "/"));
-				if (!zKcZ.Xjgq() && pURLInfo.xHlbQ.Length > 0 && zYuZ.charAt(pURLInfo.xHlbQ, 0) != '/')
+				if (!zKcZ.Xjgq() && pURLInfo.xHlbQ.Length > 0 && JavaStringMethods.charAt(pURLInfo.xHlbQ, 0) != '/')
 				{
 					pURLInfo.xHlbQ = "/" + pURLInfo.xHlbQ;
 				}
@@ -2187,7 +2187,7 @@ internal class zkjZ
 				if (zNcZ.IsContained(text4, text5))
 				{
 					pURLInfo.xFlbQ = workingFolder;
-					pURLInfo.xDlbQ = zyuZ.substr(text4, zYuZ.length(text5));
+					pURLInfo.xDlbQ = zyuZ.substr(text4, JavaStringMethods.length(text5));
 					pURLInfo.xFlbQ = pURLInfo.xFlbQ.Replace("/", "\\");
 				}
 				else
@@ -2195,17 +2195,17 @@ internal class zkjZ
 					pURLInfo.xFlbQ = text3;
 					// The folder is the path minus the item name and its separating '/'. For
 					// example, "C:/r/a.ozr" gives "C:\r".
-					pURLInfo.xFlbQ = zyuZ.left(pURLInfo.xFlbQ, zYuZ.length(pURLInfo.xFlbQ) - zYuZ.length(pURLInfo.xElbQ) - 1);
+					pURLInfo.xFlbQ = zyuZ.left(pURLInfo.xFlbQ, JavaStringMethods.length(pURLInfo.xFlbQ) - JavaStringMethods.length(pURLInfo.xElbQ) - 1);
 					pURLInfo.xFlbQ = pURLInfo.xFlbQ.Replace("/", "\\");
 				}
 				return 5;
 			}
-			if (!zYuZ.equals(zyuZ.left(str, 3), "ozp"))
+			if (!JavaStringMethods.equals(zyuZ.left(str, 3), "ozp"))
 			{
-				if (zYuZ.length(str) > 4)
+				if (JavaStringMethods.length(str) > 4)
 				{
 					string text6 = zyuZ.left(str, 4);
-					if (zYuZ.equals(text6, "http"))
+					if (JavaStringMethods.equals(text6, "http"))
 					{
 						pURLInfo.xBlbQ = str;
 						pURLInfo.xwlbQ = "FROM_HTTP";
@@ -2221,14 +2221,14 @@ internal class zkjZ
 						pURLInfo.xElbQ = strItemName2;
 						return 4;
 					}
-					if (zYuZ.equals(text6, "file"))
+					if (JavaStringMethods.equals(text6, "file"))
 					{
 						pURLInfo.xBlbQ = str;
 						pURLInfo.xwlbQ = "FROM_FILE";
-						string text9 = zyuZ.substr(str, array[0] + num5, zYuZ.length(str) - array[0] - num5);
+						string text9 = zyuZ.substr(str, array[0] + num5, JavaStringMethods.length(str) - array[0] - num5);
 						text9 = text9.Replace("\\", "/");
 						pURLInfo.xHlbQ = text9;
-						if (!zKcZ.Xjgq() && pURLInfo.xHlbQ.Length > 0 && zYuZ.charAt(pURLInfo.xHlbQ, 0) != '/')
+						if (!zKcZ.Xjgq() && pURLInfo.xHlbQ.Length > 0 && JavaStringMethods.charAt(pURLInfo.xHlbQ, 0) != '/')
 						{
 							pURLInfo.xHlbQ = "/" + pURLInfo.xHlbQ;
 						}
@@ -2237,7 +2237,7 @@ internal class zkjZ
 						SplitItemPath(text9, ref strItemName3, ref text10);
 						pURLInfo.xElbQ = strItemName3;
 						pURLInfo.xFlbQ = text9;
-						pURLInfo.xFlbQ = zyuZ.left(pURLInfo.xFlbQ, zYuZ.length(pURLInfo.xFlbQ) - zYuZ.length(pURLInfo.xElbQ) - 1);
+						pURLInfo.xFlbQ = zyuZ.left(pURLInfo.xFlbQ, JavaStringMethods.length(pURLInfo.xFlbQ) - JavaStringMethods.length(pURLInfo.xElbQ) - 1);
 						pURLInfo.xFlbQ = pURLInfo.xFlbQ.Replace("/", "\\");
 						return 5;
 					}
@@ -2254,7 +2254,7 @@ internal class zkjZ
 			}
 			// The end of the string acts as the closing boundary of the last segment, so the item
 			// path below runs from the first separator up to the second one or to the end.
-			array[num4] = zYuZ.length(str);
+			array[num4] = JavaStringMethods.length(str);
 			string text11 = zyuZ.substr(str, array[0] + num5, array[1] - array[0] - num5);
 			text11 = text11.Replace("\\", "/");
 			string strCategory = pURLInfo.xDlbQ;
@@ -2269,7 +2269,7 @@ internal class zkjZ
 				case 1:
 				{
 					pURLInfo.xwlbQ = "FROM_OZSERVER";
-					if (zYuZ.length(x9kbQ) == 0)
+					if (JavaStringMethods.length(x9kbQ) == 0)
 					{
 						pURLInfo.xzlbQ = x8kbQ;
 						pURLInfo.xAlbQ = xVkbQ;
@@ -2309,7 +2309,7 @@ internal class zkjZ
 					// Drops everything up to and including the first "//" of the package path, so
 					// the temporary local path carries no scheme.
 					int num8 = text12.IndexOf("//");
-					text12 = zyuZ.right(text12, zYuZ.length(text12) - num8 - 2);
+					text12 = zyuZ.right(text12, JavaStringMethods.length(text12) - num8 - 2);
 					text12 = text12.Replace("/", "\\");
 					pURLInfo.xHlbQ = text12;
 					return sourceType;
@@ -2319,10 +2319,10 @@ internal class zkjZ
 				}
 			}
 			string text16 = zyuZ.substr(str, array[1] + num5, array[2] - array[1] - num5);
-			string text17 = zyuZ.right(str, zYuZ.length(str) - array[2] - num5);
-			if (zYuZ.equalsIgnoreCase(text16, "ozptcp"))
+			string text17 = zyuZ.right(str, JavaStringMethods.length(str) - array[2] - num5);
+			if (JavaStringMethods.equalsIgnoreCase(text16, "ozptcp"))
 			{
-				if (zYuZ.length(text17) == 0)
+				if (JavaStringMethods.length(text17) == 0)
 				{
 					pURLInfo.xxlbQ = xalbQ;
 					pURLInfo.xylbQ = xblbQ;
@@ -2335,9 +2335,9 @@ internal class zkjZ
 					// user "u", password "p", host "h" and port 8003. The host is taken between
 					// the '@' and the last ':', so the port must come last.
 					string pValue = zyuZ.left(text17, text17.IndexOf(":"));
-					string pValue2 = zyuZ.substr(text17, text17.IndexOf(":") + 1, text17.IndexOf("@") - zYuZ.length(pValue) - 1);
+					string pValue2 = zyuZ.substr(text17, text17.IndexOf(":") + 1, text17.IndexOf("@") - JavaStringMethods.length(pValue) - 1);
 					string pValue3 = zyuZ.substr(text17, text17.IndexOf("@") + 1, text17.LastIndexOf(":") - text17.IndexOf("@") - 1);
-					string pValue4 = zyuZ.right(text17, zYuZ.length(text17) - text17.LastIndexOf(":") - 1);
+					string pValue4 = zyuZ.right(text17, JavaStringMethods.length(text17) - text17.LastIndexOf(":") - 1);
 					pURLInfo.xxlbQ = pValue;
 					pURLInfo.xylbQ = pValue2;
 					pURLInfo.xzlbQ = pValue3;
@@ -2350,9 +2350,9 @@ internal class zkjZ
 				text18 = text18.Replace("\\\\", "\\");
 				pURLInfo.xHlbQ = text18;
 			}
-			else if (zYuZ.equalsIgnoreCase(text16, "ozphttp"))
+			else if (JavaStringMethods.equalsIgnoreCase(text16, "ozphttp"))
 			{
-				if (zYuZ.length(text17) == 0)
+				if (JavaStringMethods.length(text17) == 0)
 				{
 					pURLInfo.xxlbQ = xalbQ;
 					pURLInfo.xylbQ = xblbQ;
@@ -2361,8 +2361,8 @@ internal class zkjZ
 				else
 				{
 					string text19 = zyuZ.left(text17, text17.IndexOf(":"));
-					string text20 = zyuZ.substr(text17, text17.IndexOf(":") + 1, text17.IndexOf("@") - zYuZ.length(text19) - 1);
-					string text21 = zyuZ.right(text17, zYuZ.length(text17) - text17.IndexOf("@") - 1);
+					string text20 = zyuZ.substr(text17, text17.IndexOf(":") + 1, text17.IndexOf("@") - JavaStringMethods.length(text19) - 1);
+					string text21 = zyuZ.right(text17, JavaStringMethods.length(text17) - text17.IndexOf("@") - 1);
 					// The user and password may contain ':' or '@' written as "&#58;" and "&#64;".
 					// They are turned back only after the split, so those characters do not break
 					// the user:pass@servlet parsing.
@@ -2381,10 +2381,10 @@ internal class zkjZ
 				text22 = text22.Replace("\\\\", "\\");
 				pURLInfo.xHlbQ = text22;
 			}
-			else if (zYuZ.equalsIgnoreCase(text16, "ozpfile"))
+			else if (JavaStringMethods.equalsIgnoreCase(text16, "ozpfile"))
 			{
 				pURLInfo.xwlbQ = "FROM_OZP";
-				if (zYuZ.length(text17) == 0)
+				if (JavaStringMethods.length(text17) == 0)
 				{
 					pURLInfo.xClbQ = xclbQ;
 				}
@@ -2394,14 +2394,14 @@ internal class zkjZ
 				}
 				string text23 = pURLInfo.xClbQ + "_tmpfolder" + pURLInfo.XNFq();
 				int num7 = text23.IndexOf("//");
-				text23 = zyuZ.right(text23, zYuZ.length(text23) - num7 - 2);
+				text23 = zyuZ.right(text23, JavaStringMethods.length(text23) - num7 - 2);
 				text23 = text23.Replace("/", "\\");
 				pURLInfo.xHlbQ = text23;
 			}
-			else if (zYuZ.equalsIgnoreCase(text16, "ozplocal"))
+			else if (JavaStringMethods.equalsIgnoreCase(text16, "ozplocal"))
 			{
 				pURLInfo.xwlbQ = "FROM_LOCAL";
-				if (zYuZ.length(text17) == 0)
+				if (JavaStringMethods.length(text17) == 0)
 				{
 					pURLInfo.xFlbQ = workingFolder;
 				}
@@ -2417,12 +2417,12 @@ internal class zkjZ
 			}
 			else
 			{
-				if (!zYuZ.equalsIgnoreCase(text16, "ozpwebserver"))
+				if (!JavaStringMethods.equalsIgnoreCase(text16, "ozpwebserver"))
 				{
 					throw new zgcZ("Error: unknown OZURL repository source directive. '" + str + "' -> ')" + text16 + "'");
 				}
 				pURLInfo.xwlbQ = "FROM_WEBSERVER";
-				if (zYuZ.length(text17) == 0)
+				if (JavaStringMethods.length(text17) == 0)
 				{
 					pURLInfo.xGlbQ = webServerRoot;
 				}
@@ -2446,7 +2446,7 @@ internal class zkjZ
 	public static int GetFileType(string strFileName)
 	{
 		string text = strFileName;
-		int num = zYuZ.length(text) - text.LastIndexOf('.');
+		int num = JavaStringMethods.length(text) - text.LastIndexOf('.');
 		string text2 = zyuZ.right(text, num - 1);
 		return OZItemInfo.GetItemTypeByExt(text2);
 	}
@@ -2503,12 +2503,12 @@ internal class zkjZ
 		{
 			// The login cache key is "LOGIN: user:" followed by "host:port:" for a socket server
 			// or ":0:servlet" for http. An empty user is written as "guest".
-			if (!LoginInfo.global_OZCPCache().TryGetValue("LOGIN: " + ((zYuZ.length(xalbQ) == 0) ? "guest" : info.xrlbQ) + ":" + ((zYuZ.length(info.xqlbQ) == 0) ? (info.xplbQ + ":" + info.xXQ + ":") : (":0:" + info.xqlbQ)), out value))
+			if (!LoginInfo.global_OZCPCache().TryGetValue("LOGIN: " + ((JavaStringMethods.length(xalbQ) == 0) ? "guest" : info.xrlbQ) + ":" + ((JavaStringMethods.length(info.xqlbQ) == 0) ? (info.xplbQ + ":" + info.xXQ + ":") : (":0:" + info.xqlbQ)), out value))
 			{
 				value = null;
 			}
 		}
-		else if (!LoginInfo.global_OZCPCache().TryGetValue("LOGIN: " + ((zYuZ.length(xalbQ) == 0) ? "guest" : xalbQ) + ":" + ((zYuZ.length(x9kbQ) == 0) ? (x8kbQ + ":" + xVkbQ + ":") : (":0:" + x9kbQ)), out value))
+		else if (!LoginInfo.global_OZCPCache().TryGetValue("LOGIN: " + ((JavaStringMethods.length(xalbQ) == 0) ? "guest" : xalbQ) + ":" + ((JavaStringMethods.length(x9kbQ) == 0) ? (x8kbQ + ":" + xVkbQ + ":") : (":0:" + x9kbQ)), out value))
 		{
 			value = null;
 		}
@@ -2525,7 +2525,7 @@ internal class zkjZ
 		OZFrameWorkAPI oZFrameWorkAPI = null;
 		try
 		{
-			if (zYuZ.length(info.xqlbQ) != 0)
+			if (JavaStringMethods.length(info.xqlbQ) != 0)
 			{
 				oZFrameWorkAPI = new OZFrameWorkAPI(info.xqlbQ, info.xrlbQ, info.xslbQ, bConnectOnly: false);
 				oZFrameWorkAPI.SetViewerHandle(viewerHandle);
@@ -2640,7 +2640,7 @@ internal class zkjZ
 	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, z2uZ item_types, OZList<string> item_categorys, zRuZ bCompresses, z8uZ modifiedTimes, bool bODI_Instance)
 	{
 		OZFrameWorkAPI oZFrameWorkAPI = null;
-		if (zYuZ.length(info.xqlbQ) != 0)
+		if (JavaStringMethods.length(info.xqlbQ) != 0)
 		{
 			oZFrameWorkAPI = new OZFrameWorkAPI(info.xqlbQ, info.xrlbQ, info.xslbQ);
 			oZFrameWorkAPI.SetViewerHandle(viewerHandle);
@@ -2763,7 +2763,7 @@ internal class zkjZ
 		{
 			// A category longer than one character gets a leading '/', so "cat" and "/cat" map to
 			// the same cache file. The root "/" is left unchanged.
-			if (zYuZ.length(item_category) > 1 && !item_category.StartsWith("/"))
+			if (JavaStringMethods.length(item_category) > 1 && !item_category.StartsWith("/"))
 			{
 				item_category = "/" + item_category;
 			}
@@ -2921,7 +2921,7 @@ internal class zkjZ
 					item_names.@set(i, text);
 					item_categorys.@set(i, text2);
 				}
-				if (zYuZ.length(text2) > 1 && !text2.StartsWith("/"))
+				if (JavaStringMethods.length(text2) > 1 && !text2.StartsWith("/"))
 				{
 					text2 = "/" + text2;
 				}
@@ -2993,14 +2993,14 @@ internal class zkjZ
 		OZFrameWorkAPI oZFrameWorkAPI = null;
 		try
 		{
-			if (zYuZ.length(x9kbQ) != 0)
+			if (JavaStringMethods.length(x9kbQ) != 0)
 			{
 				oZFrameWorkAPI = new OZFrameWorkAPI(x9kbQ, xalbQ, xblbQ, bConnectOnly: false);
 				oZFrameWorkAPI.SetViewerHandle(viewerHandle);
 			}
 			else
 			{
-				if (zYuZ.length(x8kbQ) == 0)
+				if (JavaStringMethods.length(x8kbQ) == 0)
 				{
 					return true;
 				}
@@ -3109,7 +3109,7 @@ internal class zkjZ
 			string text2 = text;
 			if (text.IndexOf("ozp://") == 0)
 			{
-				text = zyuZ.right(text, zYuZ.length(text) - 6);
+				text = zyuZ.right(text, JavaStringMethods.length(text) - 6);
 				int num = text.IndexOf("://");
 				if (num > 0)
 				{
@@ -3120,20 +3120,20 @@ internal class zkjZ
 					}
 					if (num > 0)
 					{
-						text = ((zYuZ.length(text) <= 11 || !zYuZ.equals(zyuZ.right(text, 11), "_obj_stream")) ? zYuZ.substring(text, 0, num) : (zYuZ.substring(text, 0, num) + "_obj_stream"));
+						text = ((JavaStringMethods.length(text) <= 11 || !JavaStringMethods.equals(zyuZ.right(text, 11), "_obj_stream")) ? JavaStringMethods.substring(text, 0, num) : (JavaStringMethods.substring(text, 0, num) + "_obj_stream"));
 					}
 				}
-				if (zYuZ.charAt(text, 0) != '/')
+				if (JavaStringMethods.charAt(text, 0) != '/')
 				{
 					text = '/' + text;
 				}
 			}
 			// Instances are stored as "@" plus the last path segment, including its "_obj_stream"
 			// suffix.
-			if (zYuZ.length(text) > 11 && zYuZ.equals(zyuZ.right(text, 11), "_obj_stream"))
+			if (JavaStringMethods.length(text) > 11 && JavaStringMethods.equals(zyuZ.right(text, 11), "_obj_stream"))
 			{
 				SplitItemPath(text, ref strItemName, ref strCategory);
-				strItemName = zyuZ.right(text, zYuZ.length(text) - text.LastIndexOf('/') - 1);
+				strItemName = zyuZ.right(text, JavaStringMethods.length(text) - text.LastIndexOf('/') - 1);
 				strItemName = "@" + strItemName;
 			}
 			else
@@ -3142,7 +3142,7 @@ internal class zkjZ
 				// only when bSaveAll is set, under "<base>/ra_cache" with a running number as its
 				// name.
 				int num2 = text.IndexOf(".ozr");
-				if (num2 == zYuZ.length(text) - 4)
+				if (num2 == JavaStringMethods.length(text) - 4)
 				{
 					SplitItemPath(text, ref strItemName, ref strCategory);
 				}
@@ -3158,7 +3158,7 @@ internal class zkjZ
 			}
 			ozp.PutFile(strCategory, strItemName, itemBuffer);
 			string text4;
-			if (zYuZ.equals(strCategory, "/"))
+			if (JavaStringMethods.equals(strCategory, "/"))
 			{
 				text4 = strCategory + strItemName + "\n";
 			}
@@ -3191,10 +3191,10 @@ internal class zkjZ
 		for (index = keys.GetCount() - 1; index >= 0; index--)
 		{
 			string text5 = keys.GetAt(index);
-			if (zYuZ.length(text5) > zYuZ.length(pParam_In))
+			if (JavaStringMethods.length(text5) > JavaStringMethods.length(pParam_In))
 			{
 				string string2 = attributes.@get(text5);
-				text5 = zyuZ.substr(text5, zYuZ.length(pParam_In), zYuZ.length(text5) - zYuZ.length(pParam_In));
+				text5 = zyuZ.substr(text5, JavaStringMethods.length(pParam_In), JavaStringMethods.length(text5) - JavaStringMethods.length(pParam_In));
 				fetchBuffer.writeBytes(zyuZ.StringToWString(text5));
 				fetchBuffer.writeBytes(zyuZ.StringToWString(separator));
 				fetchBuffer.writeBytes(zyuZ.StringToWString(string2));
@@ -3234,15 +3234,15 @@ internal class zkjZ
 			while (tokenizer.XNnq())
 			{
 				string text3 = tokenizer.XQnq();
-				if (zYuZ.length(text3) != 0)
+				if (JavaStringMethods.length(text3) != 0)
 				{
 					int num = text3.IndexOf("@#$=");
 					// The separator must not be at the start of the line and must be followed by a
 					// value; anything else is skipped.
-					if (num > 0 && zYuZ.length(text3) > num + 4)
+					if (num > 0 && JavaStringMethods.length(text3) > num + 4)
 					{
 						string pParam_In2 = zyuZ.left(text3, num);
-						string pParam_In3 = zyuZ.right(text3, zYuZ.length(text3) - num - 4);
+						string pParam_In3 = zyuZ.right(text3, JavaStringMethods.length(text3) - num - 4);
 						attributes.put(pParam_In + pParam_In2, pParam_In3);
 					}
 				}
@@ -3302,7 +3302,7 @@ internal class zkjZ
 			string pValue = "";
 			// Inline base64 data is never taken from the package, even when the package has a
 			// matching entry.
-			if (ozpInfo != null && (zyuZ.CompareNoCase(zYuZ.substring(strOZURL, 0, zyuZ.__min(zYuZ.length(strOZURL), 5)), "data:") != 0 || strOZURL.IndexOf(";base64,") <= 0) && ozpInfo.LookUpConfig(XbFq(), pURL, urlInfo, ref pValue, false))
+			if (ozpInfo != null && (zyuZ.CompareNoCase(JavaStringMethods.substring(strOZURL, 0, zyuZ.__min(JavaStringMethods.length(strOZURL), 5)), "data:") != 0 || strOZURL.IndexOf(";base64,") <= 0) && ozpInfo.LookUpConfig(XbFq(), pURL, urlInfo, ref pValue, false))
 			{
 				return true;
 			}
@@ -3327,14 +3327,14 @@ internal class zkjZ
 		OZFrameWorkAPI oZFrameWorkAPI = null;
 		try
 		{
-			if (zYuZ.length(serverInfo.xqlbQ) != 0)
+			if (JavaStringMethods.length(serverInfo.xqlbQ) != 0)
 			{
 				oZFrameWorkAPI = new OZFrameWorkAPI(serverInfo.xqlbQ, serverInfo.xrlbQ, serverInfo.xslbQ, bConnectOnly: false);
 				oZFrameWorkAPI.SetViewerHandle(viewerHandle);
 			}
 			else
 			{
-				if (zYuZ.length(serverInfo.xplbQ) < 1 || serverInfo.xXQ < 1)
+				if (JavaStringMethods.length(serverInfo.xplbQ) < 1 || serverInfo.xXQ < 1)
 				{
 					return false;
 				}
@@ -3396,7 +3396,7 @@ internal class zkjZ
 	{
 		// Inline base64 values are returned unchanged. Anything else is fetched and turned into a
 		// data URL.
-		if (!zyuZ.IsEmpty(strValue) && (!zYuZ.equals(zyuZ.substr(strValue, 0, 5).ToLower(), "data:") || (strValue.IndexOf(";base64,") <= 0 && strValue.ToLower().IndexOf(";base64,") <= 0)))
+		if (!zyuZ.IsEmpty(strValue) && (!JavaStringMethods.equals(zyuZ.substr(strValue, 0, 5).ToLower(), "data:") || (strValue.IndexOf(";base64,") <= 0 && strValue.ToLower().IndexOf(";base64,") <= 0)))
 		{
 			zSuZ ppBuffer = null;
 			try
@@ -3410,9 +3410,9 @@ internal class zkjZ
 						ProcessOZURL(ref strValue, pInfo);
 						string text = pInfo.xElbQ;
 						int num = text.LastIndexOf('.');
-						if (num > 0 && num < zYuZ.length(text) - 1)
+						if (num > 0 && num < JavaStringMethods.length(text) - 1)
 						{
-							string text2 = zYuZ.substring(text, num + 1, zYuZ.length(text));
+							string text2 = JavaStringMethods.substring(text, num + 1, JavaStringMethods.length(text));
 							text2 = text2.ToLower();
 							// Extensions are lowercased, and jpg and tif become jpeg and tiff. For
 							// example, "a.jpg" with type "image" gives
@@ -3451,7 +3451,7 @@ internal class zkjZ
 	public static string get_ozziptext(string str_frameworkurl)
 	{
 		// The prefix is 12 characters long. The rest is base64 of gzipped UTF-8 text.
-		if (zYuZ.equals(zyuZ.substr(str_frameworkurl, 0, 12), "ozziptext://"))
+		if (JavaStringMethods.equals(zyuZ.substr(str_frameworkurl, 0, 12), "ozziptext://"))
 		{
 			byte[] array = zyuZ.Base64_decode(zyuZ.substr(str_frameworkurl, 12));
 			byte[] buffer = common.io.Zip.GZip.decompress(array);

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// xTMbQ columns, from xUMbQ/xVMbQ), the rounded pixel edge of each row and column index
 /// (x5MbQ, x6MbQ) and its bounds in pixels, halved (xWMbQ..x1MbQ) and unscaled (x3MbQ, x4MbQ).
 /// </summary>
-internal class zkmZ : zbmZ
+internal class zkmZ : OZContainer
 {
     /// <summary>
     /// Row or column index to its rounded pixel edge, walked in index order.
@@ -42,13 +42,13 @@ internal class zkmZ : zbmZ
     public EdgeMap x5MbQ = new EdgeMap();
     public EdgeMap x6MbQ = new EdgeMap();
     /// <summary>Each cell's span in the grid.</summary>
-    public JavaMap<zSmZ, z2lZ> x7MbQ = new JavaMap<zSmZ, z2lZ>();
+    public JavaMap<LabelComponent, z2lZ> x7MbQ = new JavaMap<LabelComponent, z2lZ>();
     /// <summary>The page index of each component, in component order.</summary>
     public OZList<int> x8MbQ = new OZList<int>();
     /// <summary>Set once the table has been merged into a group.</summary>
     public bool x9MbQ;
 
-    public zkmZ(zbmZ p)
+    public zkmZ(OZContainer p)
         : base(p)
     {
     }

@@ -7,7 +7,7 @@ internal class zlnZ
 	public bool isSpringText = false;
 	public int Optional = -1;
 	public string objName = "";
-	public z9lZ dDraw = null;
+	public OZCBaseComponent dDraw = null;
 	public bool getNextRow = false;
 	public bool printRowEnd = false;
 	public string xmlInnerText = "";
@@ -23,7 +23,7 @@ internal class zlnZ
 	public bool xQ1bQ;
 	public bool xR1bQ;
 	public int xwSbQ = -1;
-	public z9lZ xP1bQ { get => dDraw; set => dDraw = value; }
+	public OZCBaseComponent xP1bQ { get => dDraw; set => dDraw = value; }
 	public zlnZ()
 	{
 		this.init();

@@ -162,7 +162,7 @@ internal class zmiZ : zkiZ
 		int size = comps.size(), i;
 		for (i = 0; i < size; i++)
 		{
-			zSmZ tmpComp = (zSmZ) comps.getOZCCompAt(i);
+			LabelComponent tmpComp = (LabelComponent) comps.getOZCCompAt(i);
 			if (comp.X7Mq() != tmpComp.isClip())
 			{
 				bClip = false;
@@ -246,7 +246,7 @@ internal class zmiZ : zkiZ
 						break;
 					}
 			}
-			if (!zYuZ.equals(comp.XIYq(), tmpComp.XIYq()))
+			if (!JavaStringMethods.equals(comp.XIYq(), tmpComp.XIYq()))
 			{
 				sameTooltipText = false;
 			}
@@ -436,7 +436,7 @@ internal class zmiZ : zkiZ
 		int size = comps.size(), i;
 		for (i = 0; i < size; i++)
 		{
-			zSmZ tmat2 = (zSmZ) comps.getOZCCompAt(i);
+			LabelComponent tmat2 = (LabelComponent) comps.getOZCCompAt(i);
 			// Labels that are not changeable are skipped and get no recorded entry.
 			if (tmat2.isChangeable() == false)
 			{

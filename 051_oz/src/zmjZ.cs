@@ -315,7 +315,7 @@ internal class OZTextBoxComponent : zUmZ
 
     private zElZ m_barcodeFilter;
 
-    public OZTextBoxComponent(zbmZ p)
+    public OZTextBoxComponent(OZContainer p)
 		: base(p)
 	{
 		setType(54);
@@ -337,7 +337,7 @@ internal class OZTextBoxComponent : zUmZ
 		xmKbQ = xmKbQ.PutString(xgIbQ, "");
 	}
 
-    public OZTextBoxComponent(OZTextBoxComponent comp, zbmZ p)
+    public OZTextBoxComponent(OZTextBoxComponent comp, OZContainer p)
 		: base(comp, p)
 	{
 		m_textFilter = comp.m_textFilter;
@@ -353,7 +353,7 @@ internal class OZTextBoxComponent : zUmZ
 		}
 	}
 
-    public OZTextBoxComponent(zbmZ p, common.io.CJDataInputStream ins, int version)
+    public OZTextBoxComponent(OZContainer p, common.io.CJDataInputStream ins, int version)
 		: this(p, ins, version, null)
 	{
 	}
@@ -363,7 +363,7 @@ internal class OZTextBoxComponent : zUmZ
     /// a later version falls back to its default when the stream is older, and the order must match
     /// writeMe exactly.
     /// </summary>
-    public OZTextBoxComponent(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public OZTextBoxComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props)
 		: base(p, ins, version, props)
 	{
 		m_textFilter = null;
@@ -590,7 +590,7 @@ internal class OZTextBoxComponent : zUmZ
     /// <summary>
     /// XMbbq runs before the copy constructor, so the clone is taken after it.
     /// </summary>
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
 	{
 		XMbbq();
 		return new OZTextBoxComponent(this, p);
@@ -1084,38 +1084,38 @@ internal class OZTextBoxComponent : zUmZ
 		return new zHnZ(0, 0, 0, 0);
 	}
 
-    public override z4iZ getBorderTop()
+    public override OZBorderThick getBorderTop()
 	{
 		if (xmjbQ.Xulbq())
 		{
-			return (z4iZ)xmKbQ.GetObject(xpFbQ);
+			return (OZBorderThick)xmKbQ.GetObject(xpFbQ);
 		}
 		return base.getBorderTop();
 	}
 
-    public override z4iZ getBorderLeft()
+    public override OZBorderThick getBorderLeft()
 	{
 		if (xmjbQ.Xulbq())
 		{
-			return (z4iZ)xmKbQ.GetObject(xoFbQ);
+			return (OZBorderThick)xmKbQ.GetObject(xoFbQ);
 		}
 		return base.getBorderLeft();
 	}
 
-    public override z4iZ getBorderBottom()
+    public override OZBorderThick getBorderBottom()
 	{
 		if (xmjbQ.Xulbq())
 		{
-			return (z4iZ)xmKbQ.GetObject(xrFbQ);
+			return (OZBorderThick)xmKbQ.GetObject(xrFbQ);
 		}
 		return base.getBorderBottom();
 	}
 
-    public override z4iZ getBorderRight()
+    public override OZBorderThick getBorderRight()
 	{
 		if (xmjbQ.Xulbq())
 		{
-			return (z4iZ)xmKbQ.GetObject(xqFbQ);
+			return (OZBorderThick)xmKbQ.GetObject(xqFbQ);
 		}
 		return base.getBorderRight();
 	}

@@ -121,7 +121,7 @@ internal class zmpZ : zqpZ
                     }
                     continue;
                 }
-                zSmZ comp = (zSmZ)items.get(i).getComp(pManager);
+                LabelComponent comp = (LabelComponent)items.get(i).getComp(pManager);
                 string properties;
                 string text;
                 string numberValue;
@@ -200,7 +200,7 @@ internal class zmpZ : zqpZ
     /// format), its text (HTML-escaped, line breaks kept in the cell, a link when the option asks
     /// for it) and, when the caption is saved as a number, the number.
     /// </summary>
-    private static void cellContent(oz.viewer.opt.OZCViewerOptExcel opt, zSmZ comp, out string properties, out string text, out string numberValue)
+    private static void cellContent(oz.viewer.opt.OZCViewerOptExcel opt, LabelComponent comp, out string properties, out string text, out string numberValue)
     {
         string font;
         if (opt.IsSaveFont())

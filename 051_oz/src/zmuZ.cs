@@ -109,7 +109,7 @@ internal class zmuZ : System.IDisposable
 			nLimitRow = 0;
 		}
 		// The page filter flag depends on the keep-form setting, then on CSV versus text.
-		OZList<zGnZ> vVisiblePage = zNrZ.getValidPageNum(txtOpt, reportManager, null, txtOpt.IsKeepForm() ? 131072 : bCSV ? 128 : 64);
+		OZList<IntPoint> vVisiblePage = zNrZ.getValidPageNum(txtOpt, reportManager, null, txtOpt.IsKeepForm() ? 131072 : bCSV ? 128 : 64);
 		if (vVisiblePage == null)
 		{
 			OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -187,7 +187,7 @@ internal class zmuZ : System.IDisposable
 							{
 								java.io.OutputStream fos = new common.io.@file.OZFileOutputStream(fileName, mainFrame.GetMemExportFileMap());
 								java.io.BufferedOutputStream bos = new java.io.BufferedOutputStream(fos);
-								if (zYuZ.equals(txtOpt.GetCharset(), ("unicode")) && txtOpt.IsKeepForm() == false)
+								if (JavaStringMethods.equals(txtOpt.GetCharset(), ("unicode")) && txtOpt.IsKeepForm() == false)
 								{
 									writer = new java.io.OutputStreamWriter(bos, ("UNICODE"));
 									// Writes the byte-order mark as the first character of a
@@ -276,8 +276,8 @@ internal class zmuZ : System.IDisposable
 	/// </summary>
 	private int chkRow(zVmZ page, bool bCSV)
 	{
-		OZList<z9lZ> v = page.X5Zq();
-		z9lZ someComp;
+		OZList<OZCBaseComponent> v = page.X5Zq();
+		OZCBaseComponent someComp;
 		JavaMap<int, int> htRowList = new JavaMap<int, int>();
 		int nTop = -1;
 		for (int i = v.size(), j = 0; j < i; j++)

@@ -10,11 +10,11 @@ internal class znmZ
     public double xU3Q;
     public double xtrbQ;
     public double xurbQ;
-    public z4iZ xCibQ;
-    public z4iZ xDibQ;
-    public z4iZ xEibQ;
-    public z4iZ xFibQ;
-    public zZiZ x5qbQ;
+    public OZBorderThick xCibQ;
+    public OZBorderThick xDibQ;
+    public OZBorderThick xEibQ;
+    public OZBorderThick xFibQ;
+    public OZStrokeDash x5qbQ;
     public int xcNbQ;
     public int xdNbQ;
     public int xeNbQ;
@@ -44,7 +44,7 @@ internal class znmZ
     /// <summary>
     /// The border of the side the item stands for; null for an unknown side.
     /// </summary>
-    private z4iZ sideBorder()
+    private OZBorderThick sideBorder()
     {
         switch (xcNbQ)
         {
@@ -63,8 +63,8 @@ internal class znmZ
     /// </summary>
     private static int compare(znmZ f1, znmZ f2)
     {
-        z4iZ y1 = f1.sideBorder();
-        z4iZ y2 = f2.sideBorder();
+        OZBorderThick y1 = f1.sideBorder();
+        OZBorderThick y2 = f2.sideBorder();
         if (y1 == null || y2 == null)
         {
             return 0;

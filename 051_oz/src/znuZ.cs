@@ -40,11 +40,11 @@ internal class znuZ
     /// True for the components that carry text: the labels of paint type 1 (label), 5 (user) and
     /// 8 (HTML).
     /// </summary>
-    public static bool chk_Type(z9lZ comp)
+    public static bool chk_Type(OZCBaseComponent comp)
     {
         if (z6mZ.getDynamicType(comp.getType()) == 7)
         {
-            int kind = ((zSmZ)comp).Xtcbq();
+            int kind = ((LabelComponent)comp).Xtcbq();
             return kind == 1 || kind == 5 || kind == 8;
         }
         return false;
@@ -58,15 +58,15 @@ internal class znuZ
     {
         List<Cell> cells = new List<Cell>();
         zyhZ lineContext = null;
-        OZList<z9lZ> v = page.X5Zq();
+        OZList<OZCBaseComponent> v = page.X5Zq();
         for (int i = 0, n = v.size(); i < n; i++)
         {
-            z9lZ comp = v.get(i);
+            OZCBaseComponent comp = v.get(i);
             if (!(bCSV ? comp.XMYq() : comp.X1Yq()) || !chk_Type(comp))
             {
                 continue;
             }
-            zSmZ label = (zSmZ)comp;
+            LabelComponent label = (LabelComponent)comp;
             Cell cell = new Cell();
             cell.top = (int)comp.getTop();
             cell.left = comp.getLeft();
@@ -103,7 +103,7 @@ internal class znuZ
         if (!onlyData)
         {
             string pageLine = opt.GetPageLineSeparator(pageIndex);
-            if (zYuZ.length(pageLine) > 0)
+            if (JavaStringMethods.length(pageLine) > 0)
             {
                 writer.write(pageLine + NEWLINE);
             }
@@ -205,7 +205,7 @@ internal class znuZ
             }
         }
         if (bCSV && (text.IndexOf('"') >= 0 || text.IndexOf('\n') >= 0 || text.IndexOf('\r') >= 0
-            || (zYuZ.length(separator) > 0 && text.IndexOf(separator) >= 0)))
+            || (JavaStringMethods.length(separator) > 0 && text.IndexOf(separator) >= 0)))
         {
             text = "\"" + text.Replace("\"", "\"\"") + "\"";
         }

@@ -151,7 +151,7 @@ internal class zogZ : zjgZ
         {
             return isNullValue == other.isNullValue;
         }
-        return zYuZ.equals(value, other.value);
+        return JavaStringMethods.equals(value, other.value);
     }
 }
 

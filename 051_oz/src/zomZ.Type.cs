@@ -7,7 +7,7 @@
 /// for every data row, down the first page area and on in the next ones, with the title row again
 /// on every page when the titles are fixed.
 /// </summary>
-internal class zomZ : zbmZ
+internal class zomZ : OZContainer
 {
     /// <summary>Fitting to the right margin: none, the last horizontal page, all pages.</summary>
     public const int FITTORIGHTMARGIN_NONE = 0;
@@ -44,7 +44,7 @@ internal class zomZ : zbmZ
     private double limitTop;
     private double limitBottom;
 
-    public zomZ(zbmZ p)
+    public zomZ(OZContainer p)
         : base(p)
     {
         setType(46);
@@ -53,7 +53,7 @@ internal class zomZ : zbmZ
     /// <summary>
     /// Copy constructor: the children are cloned by the base; the bound data set is shared.
     /// </summary>
-    public zomZ(zomZ comp, zbmZ p)
+    public zomZ(zomZ comp, OZContainer p)
         : base(comp, p)
     {
         odiName = comp.odiName;
@@ -74,7 +74,7 @@ internal class zomZ : zbmZ
         prType = comp.prType;
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         return new zomZ(this, p);
     }
@@ -238,16 +238,16 @@ internal class zomZ : zbmZ
     /// The chart's rows as pages: vertical pages, each one horizontal page, each the shapes placed
     /// on it. The first page is init, the next ones newOne (their left edge is the chart's).
     /// </summary>
-    public OZList<OZList<OZList<z9lZ>>> makeGantt(zImZ init, zImZ newOne)
+    public OZList<OZList<OZList<OZCBaseComponent>>> makeGantt(zImZ init, zImZ newOne)
     {
-        OZList<OZList<OZList<z9lZ>>> pages = new OZList<OZList<OZList<z9lZ>>>();
+        OZList<OZList<OZList<OZCBaseComponent>>> pages = new OZList<OZList<OZList<OZCBaseComponent>>>();
         double titleTop = double.MaxValue;
         for (int i = 0; i < xvKbQ.size(); i++)
         {
             titleTop = zyuZ.__min(titleTop, xvKbQ.get(i).getTop());
         }
-        OZList<z9lZ> titles = new OZList<z9lZ>();
-        OZList<z9lZ> tasks = new OZList<z9lZ>();
+        OZList<OZCBaseComponent> titles = new OZList<OZCBaseComponent>();
+        OZList<OZCBaseComponent> tasks = new OZList<OZCBaseComponent>();
         for (int i = 0; i < xvKbQ.size(); i++)
         {
             (xvKbQ.get(i).getTop() == titleTop ? titles : tasks).Add(xvKbQ.get(i));
@@ -259,7 +259,7 @@ internal class zomZ : zbmZ
         double y = init.getTop();
         double bottom = init.Xkabq();
         double right = x;
-        OZList<z9lZ> shapes = new OZList<z9lZ>();
+        OZList<OZCBaseComponent> shapes = new OZList<OZCBaseComponent>();
         int rowsOnPage = 0;
         currentRow = 0;
 
@@ -272,11 +272,11 @@ internal class zomZ : zbmZ
             {
                 if (rowsOnPage > 0 && y + taskHeight > bottom)
                 {
-                    OZList<OZList<z9lZ>> page = new OZList<OZList<z9lZ>>();
+                    OZList<OZList<OZCBaseComponent>> page = new OZList<OZList<OZCBaseComponent>>();
                     page.Add(shapes);
                     pages.Add(page);
                     limitBottom = bottom;
-                    shapes = new OZList<z9lZ>();
+                    shapes = new OZList<OZCBaseComponent>();
                     y = newOne.getTop();
                     bottom = newOne.Xkabq();
                     rowsOnPage = 0;
@@ -294,7 +294,7 @@ internal class zomZ : zbmZ
         }
         if (shapes.size() > 0)
         {
-            OZList<OZList<z9lZ>> page = new OZList<OZList<z9lZ>>();
+            OZList<OZList<OZCBaseComponent>> page = new OZList<OZList<OZCBaseComponent>>();
             page.Add(shapes);
             pages.Add(page);
         }
@@ -304,7 +304,7 @@ internal class zomZ : zbmZ
         return pages;
     }
 
-    private static double RowTop(OZList<z9lZ> row)
+    private static double RowTop(OZList<OZCBaseComponent> row)
     {
         double top = row.size() > 0 ? double.MaxValue : 0;
         for (int i = 0; i < row.size(); i++)
@@ -314,7 +314,7 @@ internal class zomZ : zbmZ
         return top;
     }
 
-    private static double RowBottom(OZList<z9lZ> row)
+    private static double RowBottom(OZList<OZCBaseComponent> row)
     {
         double bottom = 0;
         for (int i = 0; i < row.size(); i++)
@@ -328,20 +328,20 @@ internal class zomZ : zbmZ
     /// Places a copy of each shape of the row with its top at y; a label of a task row takes its
     /// caption from the data set's current row. Returns the right edge of the row.
     /// </summary>
-    private double PlaceRow(OZList<z9lZ> row, double rowTop, double x, double y, OZList<z9lZ> shapes, bool bBind)
+    private double PlaceRow(OZList<OZCBaseComponent> row, double rowTop, double x, double y, OZList<OZCBaseComponent> shapes, bool bBind)
     {
         double right = x;
         for (int i = 0; i < row.size(); i++)
         {
-            z9lZ shape = row.get(i);
-            z9lZ copy = shape.Clone(this);
+            OZCBaseComponent shape = row.get(i);
+            OZCBaseComponent copy = shape.Clone(this);
             copy.setLeft(x + shape.getLeft());
             copy.setTop(y + shape.getTop() - rowTop);
-            if (bBind && copy is zSmZ)
+            if (bBind && copy is LabelComponent)
             {
-                ((zSmZ)copy).setDataSource(dataSet, groupIndex);
-                ((zSmZ)copy).setBindCaption();
-                ((zSmZ)copy).XRbbq();
+                ((LabelComponent)copy).setDataSource(dataSet, groupIndex);
+                ((LabelComponent)copy).setBindCaption();
+                ((LabelComponent)copy).XRbbq();
             }
             shapes.Add(copy);
             right = zyuZ.__max(right, copy.getLeft() + copy.getWidth());

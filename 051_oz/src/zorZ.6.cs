@@ -18,7 +18,7 @@ internal class zorZ : zhrZ	//class OZXLSXStreamWriterWorkbook
 		// end of the string and shifted that way, also the result is always XORed
 		// with the string length.
 
-		short nCurrentStringLength = (short)zYuZ.length(passwordUni);
+		short nCurrentStringLength = (short)JavaStringMethods.length(passwordUni);
 
 		// there's a leading array of all the unicode chars xor'ed together
 		// which intentionally mangles the result
@@ -30,7 +30,7 @@ internal class zorZ : zhrZ	//class OZXLSXStreamWriterWorkbook
 		int i;
 		for(i=0; i<nCurrentStringLength; i++)
 		{
-			pw.Add((short)zYuZ.charAt(passwordUni, i));
+			pw.Add((short)JavaStringMethods.charAt(passwordUni, i));
 		}
 
 		// initialize to 0
@@ -64,10 +64,10 @@ internal class zorZ : zhrZ	//class OZXLSXStreamWriterWorkbook
 
 		// Output is always four uppercase hex digits with leading zeros. For example, 0x0A3F
 		// becomes "0A3F".
-		ret = string.Concat(ret, zYuZ.charAt(hash_chars, (hashCode >> 8) >> 4 ));
-		ret = string.Concat(ret, zYuZ.charAt(hash_chars, (hashCode >> 8) & 0xF ));
-		ret = string.Concat(ret, zYuZ.charAt(hash_chars, ((hashCode & 0xFF) >> 4 )));
-		ret = string.Concat(ret, zYuZ.charAt(hash_chars, hashCode & 0xFF & 0xF ));
+		ret = string.Concat(ret, JavaStringMethods.charAt(hash_chars, (hashCode >> 8) >> 4 ));
+		ret = string.Concat(ret, JavaStringMethods.charAt(hash_chars, (hashCode >> 8) & 0xF ));
+		ret = string.Concat(ret, JavaStringMethods.charAt(hash_chars, ((hashCode & 0xFF) >> 4 )));
+		ret = string.Concat(ret, JavaStringMethods.charAt(hash_chars, hashCode & 0xFF & 0xF ));
 
 		return ret;
 	}

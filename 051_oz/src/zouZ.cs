@@ -50,7 +50,7 @@ class zouZ : System.IDisposable
         lastIndexOf = this.filePath.LastIndexOf('.');
         if (lastIndexOf > 0)
         {
-            this.extension = zyuZ.right(this.filePath, zYuZ.length(this.filePath) - lastIndexOf - 1);
+            this.extension = zyuZ.right(this.filePath, JavaStringMethods.length(this.filePath) - lastIndexOf - 1);
             this.filePath = zyuZ.substr(this.filePath, 0, lastIndexOf);
         }
         else
@@ -138,7 +138,7 @@ class zouZ : System.IDisposable
         int encodeMode = this.options.GetEncodeMode();
         string splitName = "";
         JavaMap<string, int> fileNameMap = new JavaMap<string, int>();
-        OZList<zGnZ> validPageNum;
+        OZList<IntPoint> validPageNum;
         try
         {
             if (this.saveOneFile || this.options.IsSaveMultiPage())
@@ -197,17 +197,17 @@ class zouZ : System.IDisposable
                         string value = this.options.GetJpgQuality().ToString();
                         // A per-page compression type overrides the option. The new encodeMode
                         // also stays in effect for later pages that specify none.
-                        if (zYuZ.length(pstrCompressType) > 0)
+                        if (JavaStringMethods.length(pstrCompressType) > 0)
                         {
-                            if (zYuZ.equalsIgnoreCase(pstrCompressType, "G3"))
+                            if (JavaStringMethods.equalsIgnoreCase(pstrCompressType, "G3"))
                             {
                                 encodeMode = 3;
                             }
-                            else if (zYuZ.equalsIgnoreCase(pstrCompressType, "G4"))
+                            else if (JavaStringMethods.equalsIgnoreCase(pstrCompressType, "G4"))
                             {
                                 encodeMode = 4;
                             }
-                            else if (zYuZ.equalsIgnoreCase(pstrCompressType, "JPG"))
+                            else if (JavaStringMethods.equalsIgnoreCase(pstrCompressType, "JPG"))
                             {
                                 encodeMode = 5;
                                 string quality = pageComponent.XVfbq();
@@ -223,7 +223,7 @@ class zouZ : System.IDisposable
                         if (2 == this.options.GetSizeMode())
                         {
                             string dpiText = pageComponent.XTfbq();
-                            if (zYuZ.length(dpiText) > 0)
+                            if (JavaStringMethods.length(dpiText) > 0)
                             {
                                 dpi = zyuZ._ttoi(dpiText);
                             }
@@ -279,13 +279,13 @@ class zouZ : System.IDisposable
                         string pageSplitName = pageComponent.IsSplitByPage(1024, this.baseFileName, "");
                         // A split name that differs from the base name names the file by itself.
                         // If the split name is empty, outputFile keeps the previous page's name.
-                        if (!zyuZ.isEmpty(pageSplitName) && !zYuZ.equals(pageSplitName, this.baseFileName))
+                        if (!zyuZ.isEmpty(pageSplitName) && !JavaStringMethods.equals(pageSplitName, this.baseFileName))
                         {
                             splitName = pageSplitName;
                             string str2 = pageComponent.GetExportFileName(pageSplitName, fileNameMap, this.directory, 1024);
                             outputFile = this.directory + str2 + "." + this.extension;
                         }
-                        else if (zYuZ.equals(pageSplitName, this.baseFileName))
+                        else if (JavaStringMethods.equals(pageSplitName, this.baseFileName))
                         {
                             // The first page keeps the plain base name. Later pages get their
                             // suffix so each page goes to its own file.
@@ -334,17 +334,17 @@ class zouZ : System.IDisposable
         {
             string pstrCompressType = page.XUfbq();
             string value = this.options.GetJpgQuality().ToString();
-            if (zYuZ.length(pstrCompressType) > 0)
+            if (JavaStringMethods.length(pstrCompressType) > 0)
             {
-                if (zYuZ.equalsIgnoreCase(pstrCompressType, "G3"))
+                if (JavaStringMethods.equalsIgnoreCase(pstrCompressType, "G3"))
                 {
                     encode = 3;
                 }
-                else if (zYuZ.equalsIgnoreCase(pstrCompressType, "G4"))
+                else if (JavaStringMethods.equalsIgnoreCase(pstrCompressType, "G4"))
                 {
                     encode = 4;
                 }
-                else if (zYuZ.equalsIgnoreCase(pstrCompressType, "JPG"))
+                else if (JavaStringMethods.equalsIgnoreCase(pstrCompressType, "JPG"))
                 {
                     encode = 5;
                     string str = page.XVfbq();
@@ -398,17 +398,17 @@ class zouZ : System.IDisposable
         {
             string pstrCompressType = page.XUfbq();
             string value = this.options.GetJpgQuality().ToString();
-            if (zYuZ.length(pstrCompressType) > 0)
+            if (JavaStringMethods.length(pstrCompressType) > 0)
             {
-                if (zYuZ.equalsIgnoreCase(pstrCompressType, "G3"))
+                if (JavaStringMethods.equalsIgnoreCase(pstrCompressType, "G3"))
                 {
                     encode = 3;
                 }
-                else if (zYuZ.equalsIgnoreCase(pstrCompressType, "G4"))
+                else if (JavaStringMethods.equalsIgnoreCase(pstrCompressType, "G4"))
                 {
                     encode = 4;
                 }
-                else if (zYuZ.equalsIgnoreCase(pstrCompressType, "JPG"))
+                else if (JavaStringMethods.equalsIgnoreCase(pstrCompressType, "JPG"))
                 {
                     encode = 5;
                     string str = page.XVfbq();
@@ -456,7 +456,7 @@ class zouZ : System.IDisposable
         if (2 == this.options.GetSizeMode())
         {
             string dpiText = page.XTfbq();
-            if (zYuZ.length(dpiText) > 0)
+            if (JavaStringMethods.length(dpiText) > 0)
             {
                 dpi = zyuZ._ttoi(dpiText);
             }
@@ -557,9 +557,9 @@ class zouZ : System.IDisposable
                             // Expected reply: "@img:" followed by comma-separated fields in three
                             // groups of five (x, y, width, height, image file path). Paths are at
                             // indexes 4, 9 and 14.
-                            if (zYuZ.substring(DataString, 0, 5) == "@img:")
+                            if (JavaStringMethods.substring(DataString, 0, 5) == "@img:")
                             {
-                                DataString = zYuZ.substring(DataString, 5, zYuZ.length(DataString));
+                                DataString = JavaStringMethods.substring(DataString, 5, JavaStringMethods.length(DataString));
 
                                 string[] arr = DataString.Split(',');
                                 if (arr.Length > 0)

@@ -120,7 +120,7 @@ internal class zlkZ
     public void setList(string s)
     {
         xFpbQ = null;
-        if (zYuZ.length(s) < 1)
+        if (JavaStringMethods.length(s) < 1)
         {
             return;
         }
@@ -175,7 +175,7 @@ internal class zlkZ
     /// </summary>
     public static z2uZ ParseInts(string s)
     {
-        if (zYuZ.length(s) < 1)
+        if (JavaStringMethods.length(s) < 1)
         {
             return null;
         }
@@ -259,7 +259,7 @@ internal class ztjZ
     public void setList(string s)
     {
         xBmbQ = null;
-        if (zYuZ.length(s) < 1)
+        if (JavaStringMethods.length(s) < 1)
         {
             return;
         }

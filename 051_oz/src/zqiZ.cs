@@ -458,7 +458,7 @@ internal class zqiZ : zkiZ
     int count = comps.size();
     for ( int i = 0; i < count; i++ )
     {
-      zSmZ comp = ( zSmZ )( object )comps.getOZCCompAt( i );
+      LabelComponent comp = ( LabelComponent )( object )comps.getOZCCompAt( i );
       if ( label.getHorzAlign() != comp.getHorzAlign() )
       {
         sameHorzAlign = false;
@@ -722,7 +722,7 @@ internal class zqiZ : zkiZ
     int count = comps.size();
     for ( int i = 0; i < count; i++ )
     {
-      zSmZ comp = ( zSmZ )( object )comps.getOZCCompAt( i );
+      LabelComponent comp = ( LabelComponent )( object )comps.getOZCCompAt( i );
       // Items that are not changeable are skipped entirely: they are neither modified nor logged.
       if ( comp.isChangeable() )
       {

@@ -70,7 +70,7 @@ class zqrZ : IDisposable
         strFile = zyuZ.TrimRight(strFile);
         strFile = strFile.Replace('\\', '/');
         outputPath = zyuZ.left(strFile, strFile.LastIndexOf('/') + 1);
-        fileName = zyuZ.substr(strFile, zYuZ.length(outputPath), strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
+        fileName = zyuZ.substr(strFile, JavaStringMethods.length(outputPath), strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
     
         // restore file ext
         int pos = strFile.LastIndexOf('.');
@@ -116,7 +116,7 @@ class zqrZ : IDisposable
             strImgPath = zyuZ.TrimRight(strImgPath);
 
             int fontSize = exportOption.GetFontSize();
-            if (zYuZ.length(strImgPath) == 0)
+            if (JavaStringMethods.length(strImgPath) == 0)
             {
                 strImgPath = outputPath;
             }
@@ -130,7 +130,7 @@ class zqrZ : IDisposable
             {
                 String strSplitedFileName = "";/*< 出力ファイル名(フルパス、開始ページのファイル名となり2以降のページのhtmlファイル名重複チェックに利用）*/
                 OZList<String> pageOffsetHash = new OZList<String>();
-                OZList<zGnZ> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, pageOffsetHash, PAGE_TYPE_HTML);
+                OZList<IntPoint> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, pageOffsetHash, PAGE_TYPE_HTML);
                 if (vPageList == null)
                 {
                     oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -145,13 +145,13 @@ class zqrZ : IDisposable
                         GetCurrentPassword(page);
                         string strTaskName = page.IsSplitByPage(PAGE_TYPE_HTML, fileName, "");
                         // サブフォルダへの対応
-                        if (!zyuZ.IsEmpty(strTaskName) && !zYuZ.equals(strTaskName, fileName))
+                        if (!zyuZ.IsEmpty(strTaskName) && !JavaStringMethods.equals(strTaskName, fileName))
                         {
                             splitedName = strTaskName;
                             string outFilename = page.GetExportFileName(strTaskName, splitedTitleCountList, outputPath, PAGE_TYPE_HTML);
                             strSplitedFileName = outFilename;
                         }
-                        else if (zYuZ.equals(strTaskName, fileName))
+                        else if (JavaStringMethods.equals(strTaskName, fileName))
                         {
                            if (i != 0)
                            {
@@ -186,7 +186,7 @@ class zqrZ : IDisposable
                             page = reportManager.GetPageComponent(row, col, false);
                             if (page != null)
                             {
-                                if (zYuZ.length(rangeFileName) == 0) rangeFileName = fileName;
+                                if (JavaStringMethods.length(rangeFileName) == 0) rangeFileName = fileName;
                                 string strTaskName = page.IsSplitByPage(PAGE_TYPE_HTML, fileName, splitedName);
                                 // サブフォルダへの対応
                                 if (!zyuZ.IsEmpty(strTaskName))
@@ -239,7 +239,7 @@ class zqrZ : IDisposable
                 }
                 else
                 {
-                    OZList<zGnZ> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, null, PAGE_TYPE_HTML);
+                    OZList<IntPoint> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, null, PAGE_TYPE_HTML);
                     if (vPageList == null)
                     {
                         oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -251,7 +251,7 @@ class zqrZ : IDisposable
                         page = reportManager.GetPageComponent(vPageList.GetAt(i), false);
                         if (page != null)
                         {
-                            if (zYuZ.length(rangeFileName) == 0) rangeFileName = fileName;
+                            if (JavaStringMethods.length(rangeFileName) == 0) rangeFileName = fileName;
                             string strTaskName = page.IsSplitByPage(PAGE_TYPE_HTML, fileName, splitedName);
                             // サブフォルダへの対応
                             if (!zyuZ.IsEmpty(strTaskName))
@@ -338,12 +338,12 @@ class zqrZ : IDisposable
     private void GetCurrentPassword(zVmZ page)
     {
         // パスワードが未設定ならページが持ってるパスワード情報を取る
-        if (zYuZ.length(pagePassword) == 0)
+        if (JavaStringMethods.length(pagePassword) == 0)
         {
             pagePassword = page.XJfbq();
         }
         // パスワード情報が持ってなければエクスポートオプションから取る
-        if (zYuZ.length(pagePassword) == 0)
+        if (JavaStringMethods.length(pagePassword) == 0)
         {
             pagePassword = exportOption.GetPassword();
         }
@@ -437,11 +437,11 @@ class zqrZ : IDisposable
         }
 
         string strBufTemplate = "";
-        if (zYuZ.length(pagePassword) != 0)
+        if (JavaStringMethods.length(pagePassword) != 0)
         {
             string strPath = exportOption.GetTemplatePath();
             string strBufEncode = "";
-            if (zYuZ.length(templateTags) == 0)
+            if (JavaStringMethods.length(templateTags) == 0)
             {
                 strBufTemplate += "<html>\n<script language='JavaScript' type='text/JavaScript'>\n";
                 strBufTemplate += "<!-- Decrypt function -->\n";
@@ -533,7 +533,7 @@ class zqrZ : IDisposable
                 String strBuf = mem_Initwriter.XJnq();
                 buf.write(strBuf);
 
-                if (zYuZ.length(pagePassword) != 0)
+                if (JavaStringMethods.length(pagePassword) != 0)
                 {
                     buf.write(strBufTemplate);
                     pagePassword = "";
@@ -550,7 +550,7 @@ class zqrZ : IDisposable
                 }
                 buf.flush();
             }
-            else if (zYuZ.equals(exportOption.GetCharset(), "unicode"))
+            else if (JavaStringMethods.equals(exportOption.GetCharset(), "unicode"))
             {
                 OutputStreamWriter buf = new OutputStreamWriter(f_writer, "UNICODE");
 
@@ -560,7 +560,7 @@ class zqrZ : IDisposable
                 String strBuf = mem_Initwriter.XJnq();
                 buf.write(strBuf);
 
-                if (zYuZ.length(pagePassword) != 0)
+                if (JavaStringMethods.length(pagePassword) != 0)
                 {
                     buf.write(strBufTemplate);
                     pagePassword = "";
@@ -601,31 +601,31 @@ class zqrZ : IDisposable
                         buf.write(strBuf);
                     }
                     buf.flush();
-                    f_writer.write(zYuZ.getBytes("</body>\n"));
-                    f_writer.write(zYuZ.getBytes("</html>\n"));
+                    f_writer.write(JavaStringMethods.getBytes("</body>\n"));
+                    f_writer.write(JavaStringMethods.getBytes("</html>\n"));
                 }
             }
-            else if (zYuZ.length(pagePassword) != 0)
+            else if (JavaStringMethods.length(pagePassword) != 0)
             {
-                f_writer.write(zYuZ.getBytes(strBufTemplate));
+                f_writer.write(JavaStringMethods.getBytes(strBufTemplate));
                 pagePassword = "";
             }
             else
             {
                 String strBuf = mem_Initwriter.XJnq();
-                f_writer.write(zYuZ.getBytes(strBuf));
+                f_writer.write(JavaStringMethods.getBytes(strBuf));
 
                 for (int i = 0; i < mem_writers.GetCount(); i++)
                 {
                     strBuf = mem_writers.GetAt(i);
-                    f_writer.write(zYuZ.getBytes(strBuf));
+                    f_writer.write(JavaStringMethods.getBytes(strBuf));
                 }
                 if (zyuZ.CompareNoCase(exportOption.GetVersion(), "4.01") == 0)
                 {
-                    f_writer.write(zYuZ.getBytes("<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.01//EN\">\n"));
+                    f_writer.write(JavaStringMethods.getBytes("<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.01//EN\">\n"));
                 }
-                f_writer.write(zYuZ.getBytes("</body>\n"));
-                f_writer.write(zYuZ.getBytes("</html>\n"));
+                f_writer.write(JavaStringMethods.getBytes("</body>\n"));
+                f_writer.write(JavaStringMethods.getBytes("</html>\n"));
             }
         }
         catch (Exception e)
@@ -641,17 +641,17 @@ class zqrZ : IDisposable
     /// <param name="strKey">キー</param>
     public static string EncryptContents(String strContents, String strKey)
     {
-        if (zYuZ.length(strKey) < 1)
+        if (JavaStringMethods.length(strKey) < 1)
         {
             return "";
         }
 
-        int lenC = zYuZ.length(strContents);
-        int lenK = zYuZ.length(strKey);
+        int lenC = JavaStringMethods.length(strContents);
+        int lenK = JavaStringMethods.length(strKey);
         zkBZ Buf = new zkBZ();
         for (int i = 0; i < lenC; i++)
         {
-            int temp = zYuZ.charAt(strContents, i) - zYuZ.charAt(strKey, i % lenK);
+            int temp = JavaStringMethods.charAt(strContents, i) - JavaStringMethods.charAt(strKey, i % lenK);
 
             if (i == lenC - 1)
             {
@@ -670,7 +670,7 @@ class zqrZ : IDisposable
     public static string Escape(String s)
     {
         zkBZ writer = new zkBZ();
-        for (int i = 0; i < zYuZ.length(s); ++i)
+        for (int i = 0; i < JavaStringMethods.length(s); ++i)
         {
             if (s[i] >= 'A' && s[i] <= 'z'
                 || s[i] >= '0' && s[i] <= '9'
@@ -682,7 +682,7 @@ class zqrZ : IDisposable
             }
             else
             {
-                int numChars = zYuZ.charAt(s, i);
+                int numChars = JavaStringMethods.charAt(s, i);
                 string temp;
                 if (numChars < 256)
                 {
@@ -701,15 +701,15 @@ class zqrZ : IDisposable
 
     public static string HashPasswordKey(String strPassword)
     {
-        if (zYuZ.length(strPassword) < 0)
+        if (JavaStringMethods.length(strPassword) < 0)
         {
             return "";
         }
 
         int hash = 0;
-        for (int i = 0; i < zYuZ.length(strPassword); i++)
+        for (int i = 0; i < JavaStringMethods.length(strPassword); i++)
         {
-            hash = 31 * hash + zYuZ.charAt(strPassword, i);
+            hash = 31 * hash + JavaStringMethods.charAt(strPassword, i);
         }
 
         int absHash;
@@ -727,9 +727,9 @@ class zqrZ : IDisposable
         string tempStr = "";
         tempStr = string.Format("{0}", absHash);
 
-        for (int i = 0; i < zYuZ.length(tempStr); i++)
+        for (int i = 0; i < JavaStringMethods.length(tempStr); i++)
         {
-            char ch = zYuZ.charAt(tempStr, i);
+            char ch = JavaStringMethods.charAt(tempStr, i);
             string tempS = "";
             tempS = string.Format("\\x{0}",(zyuZ.hex(ch)));
             ret += tempS;
@@ -823,7 +823,7 @@ class zqrZ : IDisposable
     /// <returns></returns>
     public static bool CheckOnlyAsciiCharacter(String strText)
     {
-        int len = zYuZ.length(strText);
+        int len = JavaStringMethods.length(strText);
         if (len < 1)
         {
             return false;
@@ -831,7 +831,7 @@ class zqrZ : IDisposable
 
         for (int i = 0; i < len; i++)
         {
-            if (zYuZ.charAt(strText, i) < '\x00' || zYuZ.charAt(strText, i) > '\x007F')
+            if (JavaStringMethods.charAt(strText, i) < '\x00' || JavaStringMethods.charAt(strText, i) > '\x007F')
             {
                 zyuZ.SEND_ERROR(oz.viewer.res.CStringResource.GetStringResource("1319"));
                 return false;
@@ -855,7 +855,7 @@ class zqrZ : IDisposable
     /// </summary>
     public bool GetTemplateTags(string strPath)
     {
-        if (zYuZ.length(strPath) == 0)
+        if (JavaStringMethods.length(strPath) == 0)
         {
             return true;
         }

@@ -72,7 +72,7 @@ internal class zquZ : System.IDisposable
         strFile = strFile.Replace('\\', '/');
         folderPath = zyuZ.left(strFile, strFile.LastIndexOf('/') + 1);
 
-        baseFileName = zyuZ.substr(strFile, zYuZ.length(folderPath), strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
+        baseFileName = zyuZ.substr(strFile, JavaStringMethods.length(folderPath), strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
         fileExtension = zyuZ.substr(strFile, strFile.LastIndexOf('.'));
 
 
@@ -113,7 +113,7 @@ internal class zquZ : System.IDisposable
     /// </summary>
     bool makeWordmlFiles()//make wordml
     {
-        OZList<zGnZ> pVectorPageInfo = zNrZ.getValidPageNum(wordOption, reportManager, null, 8);
+        OZList<IntPoint> pVectorPageInfo = zNrZ.getValidPageNum(wordOption, reportManager, null, 8);
         if (pVectorPageInfo == null)
         {
             OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -156,7 +156,7 @@ internal class zquZ : System.IDisposable
                 string tempComp = pageInfo.IsSplitByPage(8, baseFileName, lastSubFolderPath);
                 // A page starts a new file only when its split name is non-empty and differs from
                 // the base file name.
-                if (!zyuZ.IsEmpty(tempComp) && !zYuZ.equals(tempComp, baseFileName))
+                if (!zyuZ.IsEmpty(tempComp) && !JavaStringMethods.equals(tempComp, baseFileName))
                 {
                     subFolderPath = pageInfo.GetSubFolderPath(8);
                     lastSubFolderPath = tempComp;

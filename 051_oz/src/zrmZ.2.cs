@@ -3,7 +3,7 @@ using System.Windows.Media.Media3D;
 
 internal class zrmZ : zdmZ
 {
-    public zrmZ(zbmZ p) : base(p)
+    public zrmZ(OZContainer p) : base(p)
     {
         // Only this constructor sets type 40 and the flags; the copy constructor sets neither.
         setType(40);
@@ -16,11 +16,11 @@ internal class zrmZ : zdmZ
         x6LbQ = true;
     }
 
-    public zrmZ(zrmZ comp, zbmZ p) : base((zdmZ)comp, p)
+    public zrmZ(zrmZ comp, OZContainer p) : base((zdmZ)comp, p)
     {
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         zrmZ o = new zrmZ(this, p);
         return o;

@@ -361,7 +361,7 @@ class zrnZ : zXBZ, zpnZ
         // 表示用と区別するためにコールバック呼び出し時にはキャプションを変化させない
         string prevCaption = component.getCaption();
 
-        if (zYuZ.equals(prevCaption, text))
+        if (JavaStringMethods.equals(prevCaption, text))
         {
             return;
         }
@@ -374,11 +374,11 @@ class zrnZ : zXBZ, zpnZ
             int toff = caret;
             String sOrg = text;
             String sFiltered = iFilter.applyFilter(text, ref toff);
-            if (component.XF8q() > 0 && zYuZ.length(sFiltered) > component.XF8q())
+            if (component.XF8q() > 0 && JavaStringMethods.length(sFiltered) > component.XF8q())
             {
-                sFiltered = zYuZ.substring(sFiltered, 0, component.XF8q());
+                sFiltered = JavaStringMethods.substring(sFiltered, 0, component.XF8q());
             }
-            if (!zYuZ.equals(sOrg, sFiltered))
+            if (!JavaStringMethods.equals(sOrg, sFiltered))
             {
                 // The caption is set to the filtered text only while SetWindowText runs, so that
                 // the TextChanged it raises returns early. The old caption is restored afterwards,
@@ -398,7 +398,7 @@ class zrnZ : zXBZ, zpnZ
                 this.component.setCaption(prevCaption);
             }
         }
-        if (!zYuZ.equals(prevCaption, text))
+        if (!JavaStringMethods.equals(prevCaption, text))
         {
             this.component.OnChange(text, this.component.xmjbQ.Xwlbq());
         }
@@ -573,7 +573,7 @@ class zrnZ : zXBZ, zpnZ
                         case 5:
                         case 6:
                             {
-                                z9lZ nComp = reportView.GetNextButton(component.xmjbQ.Xwlbq(), component);
+                                OZCBaseComponent nComp = reportView.GetNextButton(component.xmjbQ.Xwlbq(), component);
                                 // Type 51 is the button type that gets clicked. The click runs and
                                 // is then submitted through the report view of the button's own
                                 // owner.

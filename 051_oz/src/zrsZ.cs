@@ -6,7 +6,7 @@
 /// </summary>
 internal class zrsZ
 {
-	public z9lZ xFMcQ;
+	public OZCBaseComponent xFMcQ;
 
 	public float xJbbQ;
 	public float xKbbQ;
@@ -22,7 +22,7 @@ internal class zrsZ
 	public string xdccQ = "";
 	public string xeccQ = "";
 
-	public zrsZ(z9lZ comp)
+	public zrsZ(OZCBaseComponent comp)
 	{
 		xFMcQ = comp;
 		xJbbQ = (float)comp.getLeft();

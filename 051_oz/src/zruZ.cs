@@ -206,17 +206,17 @@ internal class zruZ
     /// </summary>
     private void writePage(bool gatherHeaderFooter)
     {
-        OZList<z9lZ> list = new OZList<z9lZ>();
-        JavaMap<string, z9lZ> tables = new JavaMap<string, z9lZ>();
-        OZList<z9lZ> comps = page.X5Zq();
+        OZList<OZCBaseComponent> list = new OZList<OZCBaseComponent>();
+        JavaMap<string, OZCBaseComponent> tables = new JavaMap<string, OZCBaseComponent>();
+        OZList<OZCBaseComponent> comps = page.X5Zq();
         bool asTable = opt.GetSaveAsTable();
         for (int i = 0; i < comps.size(); i++)
         {
-            z9lZ o = comps.get(i);
+            OZCBaseComponent o = comps.get(i);
             // Components left out of the Word export, or rejected by the options, are not written.
             if (!o.XNYq() || !zOrZ.chk_Type(o, opt))
                 continue;
-            zSmZ cell = o as zSmZ;
+            LabelComponent cell = o as LabelComponent;
             if (asTable && cell != null && cell.XVbbq() != null)
                 zOrZ.setTableInit(tables, list, page, new z2lZ(cell.XVbbq()), cell);
             else
@@ -233,7 +233,7 @@ internal class zruZ
             double footerTop = pageHeight - margin.xFibQ;
             for (int i = 0; i < list.size(); i++)
             {
-                z9lZ o = list.get(i);
+                OZCBaseComponent o = list.get(i);
                 if (o.XrYq() == 1)
                     headerBottom = Math.Max(headerBottom, o.getTop() + o.getHeight());
                 else if (o.XrYq() == 9)
@@ -248,7 +248,7 @@ internal class zruZ
         zkBZ footerRuns = new zkBZ();
         for (int i = 0; i < list.size(); i++)
         {
-            z9lZ o = list.get(i);
+            OZCBaseComponent o = list.get(i);
             int band = o.XrYq();
             inBody = !headerFooter || (band != 1 && band != 9);
             if (inBody)
@@ -285,14 +285,14 @@ internal class zruZ
         return onPage ? top : top - margin.xEibQ - headerHeight;
     }
 
-    private void writeComponent(zkBZ w, z9lZ o, bool onPage)
+    private void writeComponent(zkBZ w, OZCBaseComponent o, bool onPage)
     {
         int type = o.getType();
         int dtype = z6mZ.getDynamicTypeIC(type);
         zIndex++;
         if (dtype == 7 || dtype == 8)
         {
-            zSmZ label = (zSmZ)o;
+            LabelComponent label = (LabelComponent)o;
             int kind = label.Xtcbq();
             // Input controls, and signatures and sign pads that hold a value, are drawn.
             bool drawn = type == 52 || type == 53 || type == 55 || type == 59 || type == 60
@@ -327,7 +327,7 @@ internal class zruZ
         }
     }
 
-    private void writeLabel(zkBZ w, zSmZ label, bool onPage)
+    private void writeLabel(zkBZ w, LabelComponent label, bool onPage)
     {
         string text = "";
         try
@@ -357,7 +357,7 @@ internal class zruZ
 
     // Text labels give their caption (Word wraps it in the box); rich text labels their laid-out
     // lines.
-    private string labelText(zSmZ label)
+    private string labelText(LabelComponent label)
     {
         if (label.Xtcbq() == 8)
             return label.getLinesToString(getDrawer());
@@ -372,7 +372,7 @@ internal class zruZ
     }
 
     // A URL link of the label, when links are saved.
-    private string linkOf(zSmZ label, string text)
+    private string linkOf(LabelComponent label, string text)
     {
         zgnZ link = label.getLinkOpt(0, 0);
         if (link == null || !opt.IsSaveLinkURL() || zyuZ.IsEmpty(text))
@@ -383,7 +383,7 @@ internal class zruZ
         return zyuZ.IsEmpty(url) ? null : url;
     }
 
-    private string runProperties(zSmZ label)
+    private string runProperties(LabelComponent label)
     {
         string faceName = label.getOZFont().getName();
         if (label.xmjbQ.xQWbQ != null)
@@ -457,7 +457,7 @@ internal class zruZ
     }
 
     // A rectangle or circle: its outline (none at width 0) and its fill unless transparent.
-    private void writeShape(zkBZ w, string element, z9lZ o, bool onPage, int lineColor, double lineWidth)
+    private void writeShape(zkBZ w, string element, OZCBaseComponent o, bool onPage, int lineColor, double lineWidth)
     {
         string attributes = lineWidth == 0.0
             ? "stroked=\"f\""
@@ -533,7 +533,7 @@ internal class zruZ
     private void writeTable(zkBZ w, zkmZ table, bool onPage)
     {
         zbjZ bound = new zbjZ();
-        OZList<OZList<zSmZ>> grid = zOrZ.makeTableMetrics(table, bound);
+        OZList<OZList<LabelComponent>> grid = zOrZ.makeTableMetrics(table, bound);
         if (grid == null)
             return;
         int rows = table.xSMbQ;
@@ -557,7 +557,7 @@ internal class zruZ
             w.write("<w:tr><w:trPr><w:trHeight w:val=\"" + twips(sizeAt(heights, r)) + "\" w:h-rule=\"exact\"/></w:trPr>\n");
             for (int c = 0; c < columns; c++)
             {
-                zSmZ cell = grid.get(r).GetAt(c);
+                LabelComponent cell = grid.get(r).GetAt(c);
                 if (cell == null)
                 {
                     w.write("<w:tc><w:tcPr><w:tcW w:w=\"" + twips(sizeAt(widths, c)) + "\" w:type=\"dxa\"/></w:tcPr><w:p/></w:tc>\n");
@@ -587,7 +587,7 @@ internal class zruZ
 
     // One cell: its width and span, its borders, fill, vertical alignment and margins, then its
     // text (or its drawing). A slot that continues a cell from above is empty.
-    private void writeCell(zkBZ w, zSmZ cell, double width, z2lZ span, bool continued)
+    private void writeCell(zkBZ w, LabelComponent cell, double width, z2lZ span, bool continued)
     {
         w.write("<w:tc><w:tcPr><w:tcW w:w=\"" + twips(width) + "\" w:type=\"dxa\"/>");
         if (span.xLubQ > 1)
@@ -648,7 +648,7 @@ internal class zruZ
     /// Draws the component as a JPEG at the export's image dpi and places it as a picture; a
     /// component that cannot be drawn is left out.
     /// </summary>
-    private void writePicture(zkBZ w, z9lZ comp, bool onPage)
+    private void writePicture(zkBZ w, OZCBaseComponent comp, bool onPage)
     {
         zkBZ data = new zkBZ();
         string name = pictureData(data, comp);
@@ -661,7 +661,7 @@ internal class zruZ
     }
 
     // A drawn cell's picture, in the line of its paragraph.
-    private void writeInlinePicture(zkBZ w, zSmZ cell)
+    private void writeInlinePicture(zkBZ w, LabelComponent cell)
     {
         zkBZ data = new zkBZ();
         string name = pictureData(data, cell);
@@ -679,7 +679,7 @@ internal class zruZ
     /// written in the file's body are named again; others write their data (w:binData) to w, to go
     /// in front of the shape that shows it. Returns null when the component cannot be drawn.
     /// </summary>
-    private string pictureData(zkBZ w, z9lZ comp)
+    private string pictureData(zkBZ w, OZCBaseComponent comp)
     {
         byte[] image;
         try

@@ -34,7 +34,7 @@ internal class zsgZ {
 	public void SetDirRoot(string root) {
 		if (root == null) {
 			return;
-		} switch (zYuZ.charAt(root, zYuZ.length(root) - 1)) {
+		} switch (JavaStringMethods.charAt(root, JavaStringMethods.length(root) - 1)) {
 		case '/':
 			break;
 		case '\\':

@@ -4,7 +4,7 @@ class zsmZ : zemZ
 	protected OZList<string> xNObQ;	//グループ化フィールドの昇順降順状態
 	protected OZList<string> xOObQ;	//グループ化フィールドのタイプ(改ﾍﾟｰｼﾞ有無/番号付け/番号付け解除)
 
-	public zsmZ(zbmZ p)
+	public zsmZ(OZContainer p)
 		: base(p)
 	{
 	}
@@ -12,14 +12,14 @@ class zsmZ : zemZ
 	/// The copy shares the three lists with comp rather than copying them, so a later add on one
 	/// list shows in both objects.
 	/// </summary>
-	public zsmZ(zsmZ comp, zbmZ p)
+	public zsmZ(zsmZ comp, OZContainer p)
 		: base(comp, p)
 	{
 		xMObQ = comp.xMObQ;
 		xNObQ = comp.xNObQ;
 		xOObQ = comp.xOObQ;
 	}
-	public override z9lZ Clone(zbmZ p)
+	public override OZCBaseComponent Clone(OZContainer p)
 	{
 		zsmZ c = new zsmZ(this, p);
 		return c;
@@ -28,7 +28,7 @@ class zsmZ : zemZ
 	public void setGroupingFieldName(string s)
 	{
 		xMObQ = new OZList<string>();
-		if (zYuZ.length(s) < 1)
+		if (JavaStringMethods.length(s) < 1)
 			return;
 		
 		xMObQ.add(zmBZ.split2("#%$oz*&^", s));
@@ -60,7 +60,7 @@ class zsmZ : zemZ
 	public void setGroupingFieldSortState(string s)
 	{
 		xNObQ = new OZList<string>();
-		if (zYuZ.length(s) < 1)
+		if (JavaStringMethods.length(s) < 1)
 			return;
 		
 		xNObQ.add(zmBZ.split2("#%$oz*&^", s));
@@ -89,7 +89,7 @@ class zsmZ : zemZ
 	public void setGroupingFieldSortType(string s)
 	{
 		xOObQ = new OZList<string>();
-		if (zYuZ.length(s) < 1)
+		if (JavaStringMethods.length(s) < 1)
 			return;
 		
 		xOObQ.add(zmBZ.split2("#%$oz*&^", s));
@@ -122,11 +122,11 @@ class zsmZ : zemZ
 		// declines.
 		if (base.setAttr(name, v)) return true;
 
-		if (zYuZ.equals(name, "GROUPINGFIELDLIST"))            // グループ化フィールドリスト
+		if (JavaStringMethods.equals(name, "GROUPINGFIELDLIST"))            // グループ化フィールドリスト
 			setGroupingFieldName(v);
-		else if (zYuZ.equals(name, "GROUPINGFIELDSORTOPTIONS"))            // グループ化フィールドのソートオプション(改ﾍﾟｰｼﾞ，番号付け，番号付け解除)
+		else if (JavaStringMethods.equals(name, "GROUPINGFIELDSORTOPTIONS"))            // グループ化フィールドのソートオプション(改ﾍﾟｰｼﾞ，番号付け，番号付け解除)
 			setGroupingFieldSortType(v);
-		else if (zYuZ.equals(name, "GROUPINGFIELDSORTSTATES"))            // グループ化フィールドのソート状態(昇順/降順)
+		else if (JavaStringMethods.equals(name, "GROUPINGFIELDSORTSTATES"))            // グループ化フィールドのソート状態(昇順/降順)
 			setGroupingFieldSortState(v);
 		else
 			return false;
@@ -141,11 +141,11 @@ class zsmZ : zemZ
 		if (r != zyuZ.xT5cQ)
 			return r;
 
-		if (zYuZ.equals(name, "GROUPINGFIELDLIST"))
+		if (JavaStringMethods.equals(name, "GROUPINGFIELDLIST"))
 			return X15q();            // グループ化フィールドリスト
-		else if (zYuZ.equals(name, "GROUPINGFIELDSORTOPTIONS"))
+		else if (JavaStringMethods.equals(name, "GROUPINGFIELDSORTOPTIONS"))
 			return X55q();            // グループ化フィールドのソートオプション(改ﾍﾟｰｼﾞ，番号付け，番号付け解除)
-		else if (zYuZ.equals(name, "GROUPINGFIELDSORTSTATES"))
+		else if (JavaStringMethods.equals(name, "GROUPINGFIELDSORTSTATES"))
 			return X35q();            // グループ化フィールドのソート状態(昇順/降順)
 		else
 			return zyuZ.xT5cQ;

@@ -39,7 +39,7 @@ internal class zssZ : IDisposable
     this.startColumn = 0;
     strFile = strFile.Replace('\\', '/');
     this.directoryPath = zyuZ.left(strFile, strFile.LastIndexOf('/') + 1);
-    this.baseFileName = zyuZ.substr(strFile, zYuZ.length(this.directoryPath), strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
+    this.baseFileName = zyuZ.substr(strFile, JavaStringMethods.length(this.directoryPath), strFile.LastIndexOf('.') - strFile.LastIndexOf('/') - 1);
     this.saveOneFile = this.mainFrame.GetDocument().GetOptAll().GetOptExport().IsSaveOneFile();
     this.password = "";
     this.templateTags = "";
@@ -58,13 +58,13 @@ internal class zssZ : IDisposable
     this.targetFile = this.targetFile.Replace('/', '\\');
     int separatorIndex = this.targetFile.LastIndexOf('\\');
     this.directoryName = zyuZ.substr(this.targetFile, 0, separatorIndex);
-    string fileName = zyuZ.substr(this.targetFile, separatorIndex + 1, zYuZ.length(this.targetFile));
+    string fileName = zyuZ.substr(this.targetFile, separatorIndex + 1, JavaStringMethods.length(this.targetFile));
     int length = fileName.IndexOf(".");
     string fileTitle = zyuZ.substr(fileName, 0, length);
-    string base64String = Convert.ToBase64String(zYuZ.getBytes(fileTitle));
+    string base64String = Convert.ToBase64String(JavaStringMethods.getBytes(fileTitle));
     string invalidChars = "\\/:*?\"<>|";
-    for (int index = zYuZ.length(invalidChars) - 1; index >= 0; --index)
-      base64String = base64String.Replace(zYuZ.charAt(invalidChars, index), '_');
+    for (int index = JavaStringMethods.length(invalidChars) - 1; index >= 0; --index)
+      base64String = base64String.Replace(JavaStringMethods.charAt(invalidChars, index), '_');
     string baseFile = this.targetFile;
     string filesFolder = string.Format("{0}\\{1}.files", this.directoryName, base64String);
     OZCViewerReportInformation viewerReportInformation = null;
@@ -107,9 +107,9 @@ internal class zssZ : IDisposable
             }
             if (flag)
             {
-              if (zYuZ.length(this.password) == 0)
+              if (JavaStringMethods.length(this.password) == 0)
                 this.password = page.XMfbq();
-              if (zYuZ.length(this.password) == 0)
+              if (JavaStringMethods.length(this.password) == 0)
                 this.password = this.mhtOpt.GetPassword();
               flag = false;
             }
@@ -129,7 +129,7 @@ internal class zssZ : IDisposable
     }
     else
     {
-      OZList<zGnZ> validPageNum = zNrZ.getValidPageNum(this.mhtOpt, this.reportManager, null, 65536);
+      OZList<IntPoint> validPageNum = zNrZ.getValidPageNum(this.mhtOpt, this.reportManager, null, 65536);
       if (validPageNum == null)
       {
         OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -160,18 +160,18 @@ internal class zssZ : IDisposable
               this.rowOffset = 0;
               positionY = 0;
             }
-            if (zYuZ.length(this.password) == 0)
+            if (JavaStringMethods.length(this.password) == 0)
               this.password = page.XMfbq();
-            if (zYuZ.length(this.password) == 0)
+            if (JavaStringMethods.length(this.password) == 0)
               this.password = this.mhtOpt.GetPassword();
             base64String = page.GetExportFileName(str3, fileNameMap, this.directoryPath, 65536);
             baseFile = this.directoryPath + base64String + ".mht";
           }
           if (flag)
           {
-            if (zYuZ.length(this.password) == 0)
+            if (JavaStringMethods.length(this.password) == 0)
               this.password = page.XMfbq();
-            if (zYuZ.length(this.password) == 0)
+            if (JavaStringMethods.length(this.password) == 0)
               this.password = this.mhtOpt.GetPassword();
           }
           if (this.mhtWriter == null)
@@ -244,7 +244,7 @@ internal class zssZ : IDisposable
         mime.write(string.Format("Content-ID: <{0}>\n", key));
         mime.write("Content-Transfer-Encoding: base64\n");
         int beginIndex = key.LastIndexOf('.');
-        string imageType = zyuZ.substr(key, beginIndex + 1, zYuZ.length(key));
+        string imageType = zyuZ.substr(key, beginIndex + 1, JavaStringMethods.length(key));
         mime.write(string.Format("Content-Type: image/{0}\n", imageType));
         mime.write("\n");
         mime.write(imageData);
@@ -259,14 +259,14 @@ internal class zssZ : IDisposable
       int htmlStart = content.IndexOf("<html>");
       int htmlEnd = htmlStart >= 0 ? content.IndexOf("------=_NextPart_", htmlStart) : -1;
       if (htmlStart >= 0 && htmlEnd < 0)
-        htmlEnd = zYuZ.length(content);
+        htmlEnd = JavaStringMethods.length(content);
       if (!zqrZ.CheckOnlyAsciiCharacter(this.password))
         this.password = "";
-      if (zYuZ.length(this.password) != 0)
+      if (JavaStringMethods.length(this.password) != 0)
       {
         string template = "";
         string encrypted = "";
-        if (zYuZ.length(this.templateTags) == 0)
+        if (JavaStringMethods.length(this.templateTags) == 0)
         {
           template += "<html>\n<script language='JavaScript' type='text/JavaScript'>\n<!-- Decrypt function -->\nfunction Decrypt(errormsg){\n  try\t{\n    var cliperText; var pwd;\n \t\tcliperText = document.frm._viewData.value;\n \t\tpwd = document.frm.pwd.value;";
           template += "\n    var h = 0; for (var i = 0; i < pwd.length; i++) h = (31*h + pwd.charCodeAt(i))|0;\n\n    <!-- Confirm password start -->\n \t\tif(Math.abs(h<<h) != unescape('<!-- Do not edit this line -->";
@@ -281,13 +281,13 @@ internal class zssZ : IDisposable
         }
         else
           template = this.templateTags;
-        string source = zYuZ.substring(content, htmlStart, htmlEnd);
+        string source = JavaStringMethods.substring(content, htmlStart, htmlEnd);
         source = source.Replace("=3D", "=");
         encrypted = zqrZ.EncryptContents(source, this.password);
         template = template.Replace("unescape('<!-- Do not edit this line -->", "unescape('" + zqrZ.HashPasswordKey(this.password));
         template = template.Replace("value=\"<!-- Do not edit this line -->", "value=\"" + encrypted);
         template = template.Replace("=", "=3D");
-        content = zYuZ.substring(content, 0, htmlStart) + template + "\n\n" + zYuZ.substring(content, htmlEnd, zYuZ.length(content));
+        content = JavaStringMethods.substring(content, 0, htmlStart) + template + "\n\n" + JavaStringMethods.substring(content, htmlEnd, JavaStringMethods.length(content));
       }
       outputStreamWriter = new OutputStreamWriter((OutputStream) new OZFileOutputStream(strRealFileName, this.mainFrame.GetMemExportFileMap()), "UTF-8");
       content = zyuZ.Replace(content, "\n", "\r\n");
@@ -320,7 +320,7 @@ internal class zssZ : IDisposable
 
   public bool GetTemplateTags(string strPath)
   {
-    if (zYuZ.length(strPath) == 0)
+    if (JavaStringMethods.length(strPath) == 0)
       return true;
     string tags = "";
     zSuZ buffer = null;

@@ -129,7 +129,7 @@ internal abstract class ztgZ : zBgZ {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
 			zPgZ setList = xoLQ.GetAt(i);
-			if (zYuZ.equals(name, setList.X1sq())) {
+			if (JavaStringMethods.equals(name, setList.X1sq())) {
 				return setList;
 			}
 		} return null;
@@ -178,7 +178,7 @@ internal abstract class ztgZ : zBgZ {
 			zPgZ setList = xoLQ.GetAt(i);
 			bool invalid = false;
 			for (int j = 0; j < invalidDataset.size(); j++) {
-				if (zYuZ.equals(setList.X1sq(), invalidDataset.@get(j))) {
+				if (JavaStringMethods.equals(setList.X1sq(), invalidDataset.@get(j))) {
 					invalid = true;
 					break;
 				}

@@ -79,49 +79,49 @@ internal sealed class zthZ {
 	/// VARCHAR.
 	/// </summary>
 	public static int stringToJavaSQLType(string typeName) {
-		if (zYuZ.equalsIgnoreCase(typeName, "VARCHAR")) {
+		if (JavaStringMethods.equalsIgnoreCase(typeName, "VARCHAR")) {
 			return xmNQ;
-		} if (zYuZ.equalsIgnoreCase(typeName, "TINYINT")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "TINYINT")) {
 			return  -6;
-		} if (zYuZ.equalsIgnoreCase(typeName, "SMALLINT")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "SMALLINT")) {
 			return 5;
-		} if (zYuZ.equalsIgnoreCase(typeName, "BIGINT")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "BIGINT")) {
 			return  -5;
-		} if (zYuZ.equalsIgnoreCase(typeName, "INTEGER")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "INTEGER")) {
 			return 4;
-		} if (zYuZ.equalsIgnoreCase(typeName, "REAL")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "REAL")) {
 			return 7;
-		} if (zYuZ.equalsIgnoreCase(typeName, "FLOAT")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "FLOAT")) {
 			return 6;
-		} if (zYuZ.equalsIgnoreCase(typeName, "DOUBLE")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "DOUBLE")) {
 			return 8;
-		} if (zYuZ.equalsIgnoreCase(typeName, "BIT")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "BIT")) {
 			return  -7;
-		} if (zYuZ.equalsIgnoreCase(typeName, "CHAR")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "CHAR")) {
 			return 1;
-		} if (zYuZ.equalsIgnoreCase(typeName, "LONGVARCHAR")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "LONGVARCHAR")) {
 			return  -1;
-		} if (zYuZ.equalsIgnoreCase(typeName, "BINARY")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "BINARY")) {
 			return  -2;
-		} if (zYuZ.equalsIgnoreCase(typeName, "VARBINARY")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "VARBINARY")) {
 			return  -3;
-		} if (zYuZ.equalsIgnoreCase(typeName, "LONGVARBINARY")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "LONGVARBINARY")) {
 			return  -4;
-		} if (zYuZ.equalsIgnoreCase(typeName, "NUMERIC")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "NUMERIC")) {
 			return 2;
-		} if (zYuZ.equalsIgnoreCase(typeName, "DECIMAL")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "DECIMAL")) {
 			return 3;
-		} if (zYuZ.equalsIgnoreCase(typeName, "DATE")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "DATE")) {
 			return xuNQ;
-		} if (zYuZ.equalsIgnoreCase(typeName, "TIME")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "TIME")) {
 			return xvNQ;
-		} if (zYuZ.equalsIgnoreCase(typeName, "TIMESTAMP")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "TIMESTAMP")) {
 			return xwNQ;
-		} if (zYuZ.equalsIgnoreCase(typeName, "STRING")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "STRING")) {
 			return xxNQ;
-		} if (zYuZ.equalsIgnoreCase(typeName, "CLOB")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "CLOB")) {
 			return xkNQ;
-		} if (zYuZ.equalsIgnoreCase(typeName, "BLOB")) {
+		} if (JavaStringMethods.equalsIgnoreCase(typeName, "BLOB")) {
 			return xqNQ;
 		} return xmNQ;
 	}

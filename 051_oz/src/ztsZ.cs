@@ -42,7 +42,7 @@ class ztsZ : IDisposable {
 		compRangeCount = 0;
 		saveDir = strSaveDir;
 		int loc = strSaveDir.LastIndexOf('\\');
-		dirName = zyuZ.substr(strSaveDir, loc + 1,zYuZ.length(strSaveDir));
+		dirName = zyuZ.substr(strSaveDir, loc + 1,JavaStringMethods.length(strSaveDir));
 		allowDistHorz = 2;
 		allowDistVert = 2;
 
@@ -80,8 +80,8 @@ class ztsZ : IDisposable {
 		return succeeded;
 	}
 	public void makeMht(zVmZ page,double l_margin, double t_margin, int page_height,int page_width,int page_num,bool first_page) {
-		OZList<z9lZ> cv;
-		z9lZ comp;
+		OZList<OZCBaseComponent> cv;
+		OZCBaseComponent comp;
 		int c = 0;
 		cv = page.X5Zq();
 
@@ -141,8 +141,8 @@ class ztsZ : IDisposable {
 	/// same filter as makeMht.
 	/// </summary>
 	private int chkRow(zVmZ page,double l_margin, double t_margin) {
-		OZList<z9lZ> cv = page.X5Zq();
-		z9lZ comp;
+		OZList<OZCBaseComponent> cv = page.X5Zq();
+		OZCBaseComponent comp;
 		z5uZ map = new z5uZ();
 		int row_pos = -1,row=-1;
         for (int vecSize = cv.size(), i = 0; i < vecSize; i++) {
@@ -567,7 +567,7 @@ class ztsZ : IDisposable {
 	}
 	private string writeExcel(JavaMap<string, zvsZ> pMapStyleInfo,JavaMap<string, string> pMapImages, JavaMap<string, string> mapImageList) {
 		zyhZ xo = new zyhZ((System.Windows.Controls.Canvas)null,reportTemplate.xQWbQ,false,reportTemplate.X5kbq(),reportTemplate.xxWbQ,reportTemplate.Xxkbq());
-		z9lZ comp;
+		OZCBaseComponent comp;
 		int c = 0;
 		int x_move;
 
@@ -626,7 +626,7 @@ class ztsZ : IDisposable {
 			bool isFromImage = false;
 			int dynamic_type = z6mZ.getDynamicTypeIC(nOzType);
 			if (dynamic_type == 7 || dynamic_type == 8) {
-				zSmZ pcomp = (zSmZ) pcompRange.xFMcQ;
+				LabelComponent pcomp = (LabelComponent) pcompRange.xFMcQ;
 				bool shape_data = false;
 				if (nOzType == 82 && !zyuZ.IsEmpty(((zUmZ) pcomp).getValue())) {
 					shape_data = true;
@@ -670,7 +670,7 @@ class ztsZ : IDisposable {
 								} else {
 									pos_last_sla = fPath.LastIndexOf('.');
 									if (pos_last_sla > -1) {
-										ext = zyuZ.right(fPath, zYuZ.length(fPath) - pos_last_sla);
+										ext = zyuZ.right(fPath, JavaStringMethods.length(fPath) - pos_last_sla);
 									}
 									ext = ext.ToLower();
 									// The extension matches if it contains one of the known image
@@ -710,7 +710,7 @@ class ztsZ : IDisposable {
 												pcompRange.xeccQ = fname;
 
 												pos_last_sla = fname.LastIndexOf('\\');
-												string key = zyuZ.substr(fname, pos_last_sla + 1, zYuZ.length(fname));
+												string key = zyuZ.substr(fname, pos_last_sla + 1, JavaStringMethods.length(fname));
 												pMapImages.put(key, zPxZ.XkSbq().xxedQ + zPxZ.XkSbq().xyedQ + ".jpg");
 												mapImageList.put(imageFileName,pcompRange.xeccQ);
 											}
@@ -726,7 +726,7 @@ class ztsZ : IDisposable {
 												fname = filePath;
 												pcompRange.xeccQ = fname;
 												pos_last_sla = fname.LastIndexOf('\\');
-												string key = zyuZ.substr(fname, pos_last_sla + 1, zYuZ.length(fname));
+												string key = zyuZ.substr(fname, pos_last_sla + 1, JavaStringMethods.length(fname));
 												pMapImages.put(key, dataname);
 												mapImageList.put(imageFileName, pcompRange.xeccQ);
 											}
@@ -748,7 +748,7 @@ class ztsZ : IDisposable {
 												pcompRange.xeccQ = fname;
 
 												pos_last_sla = fname.LastIndexOf('\\');
-												string key = zyuZ.substr(fname, pos_last_sla + 1, zYuZ.length(fname));
+												string key = zyuZ.substr(fname, pos_last_sla + 1, JavaStringMethods.length(fname));
 												putImageDelay(key, binaryData, pMapImages);
 												mapImageList.put(imageFileName, pcompRange.xeccQ);
 											}
@@ -784,7 +784,7 @@ class ztsZ : IDisposable {
 											pcompRange.xeccQ = fname;
 
 											pos_last_sla = fname.LastIndexOf('\\');
-											string key = zyuZ.substr(fname, pos_last_sla + 1, zYuZ.length(fname));
+											string key = zyuZ.substr(fname, pos_last_sla + 1, JavaStringMethods.length(fname));
 											string val1 = zusZ.imgEncCopy(binaryData);
 											pMapImages.put(key, val1);
 											mapImageList.put(imageFileName, pcompRange.xeccQ);
@@ -814,7 +814,7 @@ class ztsZ : IDisposable {
 				pcompRange.xeccQ = strOut;
 
 				pos_last_sla = pcompRange.xeccQ.LastIndexOf('\\');
-				string key1 = zyuZ.substr(pcompRange.xeccQ, pos_last_sla + 1, zYuZ.length(pcompRange.xeccQ));
+				string key1 = zyuZ.substr(pcompRange.xeccQ, pos_last_sla + 1, JavaStringMethods.length(pcompRange.xeccQ));
 
 				if (isClientSave() == true && !zyuZ.isEmpty(zPxZ.XkSbq().xxedQ)) {
 					putImageDelay(key1, binaryData,pMapImages);
@@ -1071,7 +1071,7 @@ class ztsZ : IDisposable {
 						nOzType = pcompRange.xFMcQ.getType();
 						int dynType = z6mZ.getDynamicTypeIC(nOzType);
 						if (dynType == 7 || dynType == 8) {
-							zSmZ pcomp = (zSmZ) pcompRange.xFMcQ;
+							LabelComponent pcomp = (LabelComponent) pcompRange.xFMcQ;
 							link_opt = pcomp.getLinkOpt(0.0, 0.0);
 							isMergeTd = mhtOption.IsSaveLinkURL() && link_opt != null && pcomp.Xtcbq() == 2 && (link_opt.getType() == 17 || link_opt.getType() == 18);
 						}
@@ -1081,7 +1081,7 @@ class ztsZ : IDisposable {
 						}else if(isMergeTd) {
 							tableSb.write("<a href=\"");
 							tableSb.write(link_opt.XWnbq());
-							if(zYuZ.length(link_opt.xXZbQ) != 0) {
+							if(JavaStringMethods.length(link_opt.xXZbQ) != 0) {
 								tableSb.write("?");
 								tableSb.write(link_opt.xXZbQ);
 							}
@@ -1130,7 +1130,7 @@ class ztsZ : IDisposable {
 							if (dynType != 7 && dynType != 8) {
 								aaa = "</td>";
 							} else {
-								zSmZ pcomp = (zSmZ) pcompRange.xFMcQ;
+								LabelComponent pcomp = (LabelComponent) pcompRange.xFMcQ;
 								if (pcomp.Xtcbq() == 8) {
 									xo.ResetFont(pcomp.xmjbQ.xQWbQ, pcomp.xmjbQ.X5kbq(), pcomp.xmjbQ.xxWbQ, pcomp.xmjbQ.Xxkbq());
 									aaa = String.Format("{0}</td>", pcomp.getCaption());
@@ -1171,7 +1171,7 @@ class ztsZ : IDisposable {
 									if (mhtOption.IsSaveLinkURL() && link_opt != null && is_all_paint_mode == true && (link_opt.getType() == 17 || link_opt.getType() == 18)) {
 										aaa = "<a href=\"";
 										aaa += link_opt.XWnbq();
-										if (zYuZ.length(link_opt.xXZbQ) != 0) {
+										if (JavaStringMethods.length(link_opt.xXZbQ) != 0) {
 											aaa += "?";
 											aaa += link_opt.xXZbQ;
 										}
@@ -1243,17 +1243,17 @@ class ztsZ : IDisposable {
 
 		return html.XJnq();
 	}
-	public string overlapImage(zrsZ xlComp, JavaMap<string, string> pMapImages, JavaMap<string, zvsZ> pMapStyleInfo, z9lZ comp, int z_index) {
+	public string overlapImage(zrsZ xlComp, JavaMap<string, string> pMapImages, JavaMap<string, zvsZ> pMapStyleInfo, OZCBaseComponent comp, int z_index) {
 		string strOut = "";
 		byte[] binaryData;
-		if (zYuZ.length(xlComp.xeccQ) == 0) {
+		if (JavaStringMethods.length(xlComp.xeccQ) == 0) {
 			strOut = "";
 			binaryData = paintImage(comp, ref strOut);
 
 			xlComp.xeccQ = strOut;
 
 			int pos_last_sla = xlComp.xeccQ.LastIndexOf('\\');
-			string key1 = zYuZ.substring(xlComp.xeccQ, pos_last_sla + 1, zYuZ.length(xlComp.xeccQ));
+			string key1 = JavaStringMethods.substring(xlComp.xeccQ, pos_last_sla + 1, JavaStringMethods.length(xlComp.xeccQ));
 
 			string val = zusZ.imgEncCopy(binaryData);
 			pMapImages.put(key1, val);
@@ -1278,7 +1278,7 @@ class ztsZ : IDisposable {
 		string imageSrc = xlComp.xeccQ;
 		imageSrc = imageSrc.Replace("\\", "/");
 		int ma = imageSrc.LastIndexOf('/');
-		imageSrc = zyuZ.substr(imageSrc, ma + 1, zYuZ.length(imageSrc));
+		imageSrc = zyuZ.substr(imageSrc, ma + 1, JavaStringMethods.length(imageSrc));
 		System.Text.StringBuilder val;
 		// There are three sources: separate files from pMapImages, "cid:" parts of an MHT archive,
 		// or an inline base64 data URL.
@@ -1302,7 +1302,7 @@ class ztsZ : IDisposable {
 		int nLeftMov = 0, nTopMov = 0;
 		zgnZ pLKOpt = null;
 		if (z6mZ.getDynamicType(nType) == 7) {
-			zSmZ pcomp = (zSmZ) xlComp.xFMcQ;
+			LabelComponent pcomp = (LabelComponent) xlComp.xFMcQ;
 			pLKOpt = pcomp.getLinkOpt(0.0, 0.0);
 
 			if (pcomp.Xtcbq() == 2 || pcomp.getType() == 82) { // image
@@ -1398,7 +1398,7 @@ class ztsZ : IDisposable {
 		if(isLinkPaint) {
 			strOut += "<a href=\"";
 			strOut += pLKOpt.XWnbq();
-			if(zYuZ.length(pLKOpt.xXZbQ) !=0) {
+			if(JavaStringMethods.length(pLKOpt.xXZbQ) !=0) {
 				strOut += "?";
 				strOut +=pLKOpt.xXZbQ;
 			}
@@ -1429,7 +1429,7 @@ class ztsZ : IDisposable {
 		return strOut;
 	}
 
-	private byte[] paintImage(z9lZ comp, ref string refFileName) {
+	private byte[] paintImage(OZCBaseComponent comp, ref string refFileName) {
 		// Uses and increments the shared image counter, so names stay unique across every page of
 		// this export.
 		string fileName = string.Format("{0}\\image{1:D3}.jpg", saveDir, zPxZ.XkSbq().xAedQ);
@@ -1475,107 +1475,107 @@ class ztsZ : IDisposable {
 		int dynamic_type = z6mZ.getDynamicTypeIC(RCObjectType);
 		if (dynamic_type == 7 || dynamic_type == 8) {
 			if (pComp.xFMcQ.isTransparent() == false) {
-				if (RCObjectType == 82 && zYuZ.length(((zUmZ) pComp.xFMcQ).getValue()) != 0) {
+				if (RCObjectType == 82 && JavaStringMethods.length(((zUmZ) pComp.xFMcQ).getValue()) != 0) {
 					textColor = zzhZ.RGBToString(zyuZ.RGB(255, 255, 255));
 				}else {
 					textColor = zzhZ.RGBToString(pComp.xFMcQ.getFillColor());
 				}
 			}
-			spacing = ((zSmZ) pComp.xFMcQ).getSpacing();
+			spacing = ((LabelComponent) pComp.xFMcQ).getSpacing();
 			spacing *= 0.9;
 
-			wrapSpace = ((zSmZ) pComp.xFMcQ).getWrapSpace();
+			wrapSpace = ((LabelComponent) pComp.xFMcQ).getWrapSpace();
 
-			striping = ((zSmZ) pComp.xFMcQ).getStretch();
+			striping = ((LabelComponent) pComp.xFMcQ).getStretch();
 
 			if (mhtOption.IsSaveFont()) {
 				fName = mhtOption.GetSaveFont();
 			} else {
-				z7iZ fontInfo = ((zSmZ) pComp.xFMcQ).getOZFont();
+				z7iZ fontInfo = ((LabelComponent) pComp.xFMcQ).getOZFont();
 
 				fName = fontInfo.getName();
-				if ((((zSmZ) pComp.xFMcQ).xmjbQ.xQWbQ != null)) {
-					fName = ((zSmZ) pComp.xFMcQ).xmjbQ.xQWbQ.Lookup(fontInfo.getName());
+				if ((((LabelComponent) pComp.xFMcQ).xmjbQ.xQWbQ != null)) {
+					fName = ((LabelComponent) pComp.xFMcQ).xmjbQ.xQWbQ.Lookup(fontInfo.getName());
 				}
 				fName = z7iZ.s_getInternalFontName(fName, fontInfo.XrDq());
 			}
 			if (mhtOption.GetSaveFontSize() > 0) {
 				fSize = mhtOption.GetSaveFontSize();
 			}else {
-				fSize = ((zSmZ) pComp.xFMcQ).X1dbq();
+				fSize = ((LabelComponent) pComp.xFMcQ).X1dbq();
 			}
-			if (((zSmZ) pComp.xFMcQ).Xpebq()) {
+			if (((LabelComponent) pComp.xFMcQ).Xpebq()) {
 				fIsBold = true;
 			}
 
-			if (((zSmZ) pComp.xFMcQ).Xqebq()) {
+			if (((LabelComponent) pComp.xFMcQ).Xqebq()) {
 				fIsItalic = true;
 			}
 
-			fClr = zzhZ.RGBToString(((zSmZ) pComp.xFMcQ).getTextColor());
+			fClr = zzhZ.RGBToString(((LabelComponent) pComp.xFMcQ).getTextColor());
 
-			if (((zSmZ) pComp.xFMcQ).getVertAlign() == 0) {
+			if (((LabelComponent) pComp.xFMcQ).getVertAlign() == 0) {
 				vAlign = "Middle";
-			} else if (((zSmZ) pComp.xFMcQ).getVertAlign() == 1) {
+			} else if (((LabelComponent) pComp.xFMcQ).getVertAlign() == 1) {
 				vAlign = "Top";
-			} else if (((zSmZ) pComp.xFMcQ).getVertAlign() == 2) {
+			} else if (((LabelComponent) pComp.xFMcQ).getVertAlign() == 2) {
 				vAlign = "Bottom";
-			} else if (((zSmZ) pComp.xFMcQ).getV_Stretch()) {
+			} else if (((LabelComponent) pComp.xFMcQ).getV_Stretch()) {
 				vAlign = "Top";
 			} else {
 				vAlign = "Bottom";
 			}
 
-			if (((zSmZ) pComp.xFMcQ).getHorzAlign() == 0) {
+			if (((LabelComponent) pComp.xFMcQ).getHorzAlign() == 0) {
 				hAlign = "Center";
-			} else if (((zSmZ) pComp.xFMcQ).getHorzAlign() == 1) {
+			} else if (((LabelComponent) pComp.xFMcQ).getHorzAlign() == 1) {
 				hAlign = "Left";
-			} else if (((zSmZ) pComp.xFMcQ).getHorzAlign() == 2) {
+			} else if (((LabelComponent) pComp.xFMcQ).getHorzAlign() == 2) {
 				hAlign = "Right";
-			} else if (((zSmZ) pComp.xFMcQ).getH_Stretch()) {
+			} else if (((LabelComponent) pComp.xFMcQ).getH_Stretch()) {
 				hAlign = "Left";
 			} else  {
 				hAlign = "Right";
 			}
 
-			string tmpStr = ((zSmZ) pComp.xFMcQ).getCaption();
+			string tmpStr = ((LabelComponent) pComp.xFMcQ).getCaption();
 
-			if (((zSmZ) pComp.xFMcQ).isWordWrap()
+			if (((LabelComponent) pComp.xFMcQ).isWordWrap()
 			    || tmpStr.IndexOf("\n") != -1) {
 				ovfl = "True";
 			} else {
 				ovfl = "False";
 			}
 
-			if (!((zSmZ) pComp.xFMcQ).isNoFrame() && bIgnoreBorder == false) {
-				nBpWidth = ((zSmZ) pComp.xFMcQ).getBorderLeft().XGCq();
+			if (!((LabelComponent) pComp.xFMcQ).isNoFrame() && bIgnoreBorder == false) {
+				nBpWidth = ((LabelComponent) pComp.xFMcQ).getBorderLeft().XGCq();
 				// Border points become pixels at 96/72, and any non-zero width gives at least 1
 				// px. For example, 0.5pt becomes 1 px and 3pt becomes 4 px.
 				fMargin.xCibQ = (int)(nBpWidth > 0 ? Math.Max(nBpWidth * 96 / 72, 1) : 0);
-				nBpWidth = ((zSmZ) pComp.xFMcQ).getBorderTop().XGCq();
+				nBpWidth = ((LabelComponent) pComp.xFMcQ).getBorderTop().XGCq();
 				fMargin.xEibQ = (int)(nBpWidth > 0 ? Math.Max(nBpWidth * 96 / 72, 1) : 0);
-				nBpWidth = ((zSmZ) pComp.xFMcQ).getBorderRight().XGCq();
+				nBpWidth = ((LabelComponent) pComp.xFMcQ).getBorderRight().XGCq();
 				fMargin.xDibQ = (int)(nBpWidth > 0 ? Math.Max(nBpWidth * 96 / 72, 1) : 0);
-				nBpWidth = ((zSmZ) pComp.xFMcQ).getBorderBottom().XGCq();
+				nBpWidth = ((LabelComponent) pComp.xFMcQ).getBorderBottom().XGCq();
 				fMargin.xFibQ = (int)(nBpWidth > 0 ? Math.Max(nBpWidth * 96 / 72, 1) : 0);
 			}
 
 			if (dynamic_type == 7) {
-				if (((zSmZ) pComp.xFMcQ).Xtcbq() == 1 || ((zSmZ) pComp.xFMcQ).Xtcbq() == 8) {
-					nBpWidth = ((zSmZ) pComp.xFMcQ).Xcebq();
+				if (((LabelComponent) pComp.xFMcQ).Xtcbq() == 1 || ((LabelComponent) pComp.xFMcQ).Xtcbq() == 8) {
+					nBpWidth = ((LabelComponent) pComp.xFMcQ).Xcebq();
 					tmpMargin.xCibQ = (int)(nBpWidth > 0 ? Math.Max(nBpWidth * 96 / 72, 1) : 0);
-					nBpWidth = ((zSmZ) pComp.xFMcQ).Xeebq();
+					nBpWidth = ((LabelComponent) pComp.xFMcQ).Xeebq();
 					tmpMargin.xEibQ = (int)(nBpWidth > 0 ? Math.Max(nBpWidth * 96 / 72, 1) : 0);
-					nBpWidth = ((zSmZ) pComp.xFMcQ).Xdebq();
+					nBpWidth = ((LabelComponent) pComp.xFMcQ).Xdebq();
 					tmpMargin.xDibQ = (int)(nBpWidth > 0 ? Math.Max(nBpWidth * 96 / 72, 1) : 0);
-					nBpWidth = ((zSmZ) pComp.xFMcQ).Xbebq();
+					nBpWidth = ((LabelComponent) pComp.xFMcQ).Xbebq();
 					tmpMargin.xFibQ = (int)(nBpWidth > 0 ? Math.Max(nBpWidth * 96 / 72, 1) : 0);
 				}
 			}
-			color_v_Left = ((zSmZ) pComp.xFMcQ).getLeftLineColor();
-			color_v_Right = ((zSmZ) pComp.xFMcQ).getRightLineColor();
-			color_v_Top = ((zSmZ) pComp.xFMcQ).getTopLineColor();
-			color_v_Bottom = ((zSmZ) pComp.xFMcQ).getBottomLineColor();
+			color_v_Left = ((LabelComponent) pComp.xFMcQ).getLeftLineColor();
+			color_v_Right = ((LabelComponent) pComp.xFMcQ).getRightLineColor();
+			color_v_Top = ((LabelComponent) pComp.xFMcQ).getTopLineColor();
+			color_v_Bottom = ((LabelComponent) pComp.xFMcQ).getBottomLineColor();
 		} else {
 			fName = "";
 			fIsBold = false;

@@ -268,7 +268,7 @@ internal class zttZ : zGtZ
             if (this.isPassword)
             {
                 str = "";
-                for (num = 0; num < zYuZ.length(this.xObbQ); num++)
+                for (num = 0; num < JavaStringMethods.length(this.xObbQ); num++)
                 {
                     str = str + "*";
                 }

@@ -289,7 +289,7 @@ internal class zunZ: z7BZ, zpnZ
         s = zyuZ._toStringTrim(dblVal);
         // The text is written back only when it changed, which avoids an extra ValueStringChanged
         // event.
-        if (!zYuZ.equals(editString, s))
+        if (!JavaStringMethods.equals(editString, s))
         {
             ((NumericUpDown)getOriginal()).ValueString = s;
         }

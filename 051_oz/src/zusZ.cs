@@ -65,26 +65,26 @@ internal class zusZ
 		str = str.Trim();
 		s = str;
 		
-		if (zYuZ.length(s) == 0)
+		if (JavaStringMethods.length(s) == 0)
 			return 0;
 		s = s.Replace("0", "");
-		if (zYuZ.length(s) == 0)
+		if (JavaStringMethods.length(s) == 0)
 			return 5;
-		if (zYuZ.equals(s, xKccQ))
+		if (JavaStringMethods.equals(s, xKccQ))
 			return 10;
 		
 		s = str;//素の入力文字列
-		if (zYuZ.charAt(s, 0) == '-')
+		if (JavaStringMethods.charAt(s, 0) == '-')
 		{
 			isNegative = true;
 			s = zyuZ.substr(s, 1);
 			s = zyuZ.TrimLeft(s);
-			if (zYuZ.length(s) == 0)
+			if (JavaStringMethods.length(s) == 0)
 				return 0;
 		}
 		// A leading zero is rejected unless the decimal separator follows it. For example, "012"
 		// gives 0 and "0.5" goes on.
-		if (zYuZ.charAt(s, 0) == '0' && !zYuZ.equals(zyuZ.valueOf(zYuZ.charAt(s, 1)), xKccQ))
+		if (JavaStringMethods.charAt(s, 0) == '0' && !JavaStringMethods.equals(zyuZ.valueOf(JavaStringMethods.charAt(s, 1)), xKccQ))
 		{
 			return 0;
 		}
@@ -108,17 +108,17 @@ internal class zusZ
 			integerCount = 0;
 		
 		char ch;
-		int len = zYuZ.length(s);
+		int len = JavaStringMethods.length(s);
 		bool EEmarkChecked = false;
 		for (int i = 0; i < len; i++)
 		{
-			ch = zYuZ.charAt(s, i);
+			ch = JavaStringMethods.charAt(s, i);
 			if (ch >= '0' && ch <= '9')
 			{
 				if (bGroup && !bDot)
 					integerCount--;
 			}
-			else if (ch == zYuZ.charAt(xKccQ, 0))
+			else if (ch == JavaStringMethods.charAt(xKccQ, 0))
 			{
 				// The decimal separator is allowed once only, never after an exponent, and only at
 				// the end of a complete group.
@@ -128,7 +128,7 @@ internal class zusZ
 					return 0;//"1,234,"のような場合False
 				bDot = true;
 			}
-			else if (ch == zYuZ.charAt(xJccQ, 0))
+			else if (ch == JavaStringMethods.charAt(xJccQ, 0))
 			{
 				if (bDot || EEmarkChecked)
 					return 0;//','は'.'の前で、唯一でtrue
@@ -145,9 +145,9 @@ internal class zusZ
 				if (bGroup && integerCount != 0)
 					return 0;
 				i++;//Eの次の文字
-				if (i >= zYuZ.length(s))
+				if (i >= JavaStringMethods.length(s))
 					return 0;//"1.23E"のような場合False
-				ch = zYuZ.charAt(s, i);
+				ch = JavaStringMethods.charAt(s, i);
 				if (ch != '+' && ch != '-' && (ch < '0' || ch > '9'))
 					return 0;
 				// The whole trimmed input, sign included, is parsed. It must fall in the range for

@@ -136,7 +136,7 @@ internal class zvjZ : zujZ
         xImbQ = 0d;
         if (xlmbQ.XrSq() == true)
         {
-            if (zYuZ.length(xNmbQ.getYTitle_L()) != 0)
+            if (JavaStringMethods.length(xNmbQ.getYTitle_L()) != 0)
                 xImbQ = getLabelHeight(4, xNmbQ.getYTitle_L());
         }
         else
@@ -325,7 +325,7 @@ internal class zvjZ : zujZ
         // x1mbQ keeps the width of the tick labels alone, so label placement ignores the side
         // title that is added after it.
         x1mbQ = xYmbQ;
-        if (xlmbQ.XsSq() == true && zYuZ.length(xNmbQ.getYTitle_L2()) >= 1)
+        if (xlmbQ.XsSq() == true && JavaStringMethods.length(xNmbQ.getYTitle_L2()) >= 1)
             xYmbQ += getLabelWidth(5, xNmbQ.getYTitle_L2());
 
     }
@@ -363,7 +363,7 @@ internal class zvjZ : zujZ
         }
         // x2mbQ keeps the height of the tick labels alone, before the bottom title is added.
         x2mbQ = xZmbQ;
-        if (xlmbQ.XmSq() == true && zYuZ.length(xNmbQ.getXTitle2()) > 0)
+        if (xlmbQ.XmSq() == true && JavaStringMethods.length(xNmbQ.getXTitle2()) > 0)
             xZmbQ += getLabelHeight(3, xNmbQ.getXTitle2());
     }
 

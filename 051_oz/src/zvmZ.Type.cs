@@ -10,7 +10,7 @@ using oz.client.util;
 /// </summary>
 internal class zvmZ : zUmZ
 {
-    public zvmZ(zbmZ p)
+    public zvmZ(OZContainer p)
         : base(p)
     {
         setType(59);
@@ -22,7 +22,7 @@ internal class zvmZ : zUmZ
         addCSSState(1);
     }
 
-    public zvmZ(zvmZ comp, zbmZ p)
+    public zvmZ(zvmZ comp, OZContainer p)
         : base(comp, p)
     {
         if (zyuZ.IsEmpty(getCaption()))
@@ -35,12 +35,12 @@ internal class zvmZ : zUmZ
         }
     }
 
-    public zvmZ(zbmZ p, CJDataInputStream ins, int version)
+    public zvmZ(OZContainer p, CJDataInputStream ins, int version)
         : this(p, ins, version, null)
     {
     }
 
-    public zvmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public zvmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
         : base(p, ins, version, props)
     {
         // With a property list, the limits come from props. Only the plain stream format carries
@@ -60,7 +60,7 @@ internal class zvmZ : zUmZ
         }
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         XMbbq();
         return new zvmZ(this, p);
@@ -339,7 +339,7 @@ internal class zvmZ : zUmZ
         int oldState = getCSSState();
         string strOld = getCaption();
         setCaption(str);
-        if (!zYuZ.equals(strOld, getCaption()))
+        if (!JavaStringMethods.equals(strOld, getCaption()))
         {
             if (xFcbQ != null)
             {
@@ -354,7 +354,7 @@ internal class zvmZ : zUmZ
     {
         string oldv = getCaption();
         setCaption(v);
-        return !zYuZ.equals(oldv, getCaption());
+        return !JavaStringMethods.equals(oldv, getCaption());
     }
 
     public override bool isNoFrame()
@@ -376,24 +376,24 @@ internal class zvmZ : zUmZ
     }
 
     // With the CSS frame on, the borders and their colours come from the field's own properties.
-    public override z4iZ getBorderTop()
+    public override OZBorderThick getBorderTop()
     {
-        return xmjbQ.Xulbq() ? (z4iZ)xmKbQ.GetObject(xpFbQ) : base.getBorderTop();
+        return xmjbQ.Xulbq() ? (OZBorderThick)xmKbQ.GetObject(xpFbQ) : base.getBorderTop();
     }
 
-    public override z4iZ getBorderLeft()
+    public override OZBorderThick getBorderLeft()
     {
-        return xmjbQ.Xulbq() ? (z4iZ)xmKbQ.GetObject(xoFbQ) : base.getBorderLeft();
+        return xmjbQ.Xulbq() ? (OZBorderThick)xmKbQ.GetObject(xoFbQ) : base.getBorderLeft();
     }
 
-    public override z4iZ getBorderBottom()
+    public override OZBorderThick getBorderBottom()
     {
-        return xmjbQ.Xulbq() ? (z4iZ)xmKbQ.GetObject(xrFbQ) : base.getBorderBottom();
+        return xmjbQ.Xulbq() ? (OZBorderThick)xmKbQ.GetObject(xrFbQ) : base.getBorderBottom();
     }
 
-    public override z4iZ getBorderRight()
+    public override OZBorderThick getBorderRight()
     {
-        return xmjbQ.Xulbq() ? (z4iZ)xmKbQ.GetObject(xqFbQ) : base.getBorderRight();
+        return xmjbQ.Xulbq() ? (OZBorderThick)xmKbQ.GetObject(xqFbQ) : base.getBorderRight();
     }
 
     public override int getLeftLineColor()

@@ -77,20 +77,20 @@ internal class zvwZ:zGxZ {
 	/// "#RRGGBB" in hex and "$R,G,B" in decimal. Null, empty or any other leading character throws
 	/// a script error.
 	/// </summary>
-	static public int getcolor(z9lZ comp,int line,int column,String value){
-		if(value==null || zYuZ.length(value)==0){
+	static public int getcolor(OZCBaseComponent comp,int line,int column,String value){
+		if(value==null || JavaStringMethods.length(value)==0){
 			throw new zzxZ(line,column,2, comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
 		}
 		int  color;
-		switch(zYuZ.charAt(value,0)){
+		switch(JavaStringMethods.charAt(value,0)){
 		case '#':
 			// The hex form needs at least 7 characters: '#' plus six digits. For "#FF8000",
 			// R=15*16+15=255, G=8*16+0=128 and B=0*16+0=0. Characters after the sixth digit are
 			// ignored.
-			if(zYuZ.length(value)>6){
-				color= zyuZ.RGB( hex2int(zYuZ.charAt(value,1))*16+hex2int(zYuZ.charAt(value,2)) ,
-						 hex2int(zYuZ.charAt(value,3))*16+hex2int(zYuZ.charAt(value,4)) ,
-						 hex2int(zYuZ.charAt(value,5))*16+hex2int(zYuZ.charAt(value,6)) 
+			if(JavaStringMethods.length(value)>6){
+				color= zyuZ.RGB( hex2int(JavaStringMethods.charAt(value,1))*16+hex2int(JavaStringMethods.charAt(value,2)) ,
+						 hex2int(JavaStringMethods.charAt(value,3))*16+hex2int(JavaStringMethods.charAt(value,4)) ,
+						 hex2int(JavaStringMethods.charAt(value,5))*16+hex2int(JavaStringMethods.charAt(value,6)) 
 						 );	
 			}else{
 				throw new z9uZ("OZNumberFormatException: Null String");
@@ -105,8 +105,8 @@ internal class zvwZ:zGxZ {
 			if (index1comma>0){
 				int index2comma=value.IndexOf(",",index1comma+1);
 				if (index2comma>0){
-					prR=zyuZ.OZInteger_parseInt(zYuZ.substring(value,1,index1comma));
-					prG=zyuZ.OZInteger_parseInt(zYuZ.substring(value,index1comma+1,index2comma));
+					prR=zyuZ.OZInteger_parseInt(JavaStringMethods.substring(value,1,index1comma));
+					prG=zyuZ.OZInteger_parseInt(JavaStringMethods.substring(value,index1comma+1,index2comma));
 					prB=zyuZ.OZInteger_parseInt(value.Substring(index2comma+1));
 				}else{
 					throw new z9uZ("OZNumberFormatException: Null String");
@@ -127,10 +127,10 @@ internal class zvwZ:zGxZ {
 	/// script error that names the attribute. The first assignment is always replaced by the
 	/// second.
 	/// </summary>
-	static public bool StrToBool(z9lZ comp,String strAttr,String strVal,int nLine,int nColumn){
+	static public bool StrToBool(OZCBaseComponent comp,String strAttr,String strVal,int nLine,int nColumn){
 		bool result= true;
-		result= ((zYuZ.equalsIgnoreCase(strVal,"false"))? false:true);
-		if(zYuZ.equalsIgnoreCase(strVal,"true") 
+		result= ((JavaStringMethods.equalsIgnoreCase(strVal,"false"))? false:true);
+		if(JavaStringMethods.equalsIgnoreCase(strVal,"true") 
 			|| 	result==false
 		){
 			return(result);
@@ -139,7 +139,7 @@ internal class zvwZ:zGxZ {
 		}
 	}
 //===================================================================
-	static public void setattr(zAxZ parser,z9lZ comp,String attr,String value,int line,int column)
+	static public void setattr(zAxZ parser,OZCBaseComponent comp,String attr,String value,int line,int column)
 	{
 		int  flag;
 		int  enumtype=0;
@@ -159,7 +159,7 @@ internal class zvwZ:zGxZ {
 		try{
 			switch(zyuZ.charAt_check(attr,0)){
 			case '&':
-				if(  comp is zSmZ){((zSmZ)comp).setAttr("ANDSYMBOL",zYuZ.toString(value));}
+				if(  comp is LabelComponent){((LabelComponent)comp).setAttr("ANDSYMBOL",JavaStringMethods.toString(value));}
 				return;
 			case 'a':
 				// Lower-case 'a' names are told apart by their sixth character.
@@ -181,13 +181,13 @@ internal class zvwZ:zGxZ {
 					}
 					return;
 				case 'm':
-					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("ANDSYMBOL",zYuZ.toString(value));}
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("ANDSYMBOL",JavaStringMethods.toString(value));}
 					return;
 				case 'n':
-					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("ALTERNATIVETEXT",zYuZ.toString(value));}
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("ALTERNATIVETEXT",JavaStringMethods.toString(value));}
 					return;
 				case 'o':
-					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("AUTOFONTSIZE",zYuZ.toString(value));}
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("AUTOFONTSIZE",JavaStringMethods.toString(value));}
 					return;
 				}
 				break;
@@ -196,46 +196,46 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,6)){
 				case 'c':
 					flag= getcolor(comp,line,column,value);
-					// A border colour on zSmZ sets all four edge colours to the same value.
-					if(  comp is zSmZ){
-						((zSmZ)comp).setLeftLineColor(   flag);
-						((zSmZ)comp).setTopLineColor(    flag);
-						((zSmZ)comp).setRightLineColor(  flag);
-						((zSmZ)comp).setBottomLineColor( flag);
+					// A border colour on LabelComponent sets all four edge colours to the same value.
+					if(  comp is LabelComponent){
+						((LabelComponent)comp).setLeftLineColor(   flag);
+						((LabelComponent)comp).setTopLineColor(    flag);
+						((LabelComponent)comp).setRightLineColor(  flag);
+						((LabelComponent)comp).setBottomLineColor( flag);
 					}else if(  comp is z5mZ){
 						((z5mZ)comp).setLineColor(  flag);
 					}
 					return;
 				case 'r':
 					flag= getcolor(comp,line,column,value);
-					if(  comp is zSmZ){
-						((zSmZ)comp).setFillColor(flag);
+					if(  comp is LabelComponent){
+						((LabelComponent)comp).setFillColor(flag);
 					}else if(  comp is z5mZ){
 						((z5mZ)comp).setFillColor(flag);
 					}
 					return;
 				case 'l':
-					if(  comp is zSmZ){
-						((zSmZ)comp).setBorderBottom(new z4iZ(zYuZ.toString(value)));
+					if(  comp is LabelComponent){
+						((LabelComponent)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
 					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderBottom(new z4iZ(zYuZ.toString(value)));
+						((z3lZ)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'b':
 					// Both dash names share the seventh character, so the exact name decides. Any
 					// other name with that character falls through to the generic store.
-					if(zYuZ.equals(attr,"bottomborderdash")){
-						if(  comp is zSmZ){
-							((zSmZ)comp).setBorderDashBottom(new zZiZ(zYuZ.toString(value)));
+					if(JavaStringMethods.equals(attr,"bottomborderdash")){
+						if(  comp is LabelComponent){
+							((LabelComponent)comp).setBorderDashBottom(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashBottom(new zZiZ(zYuZ.toString(value)));
+							((z3lZ)comp).setBorderDashBottom(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}
 						return;
-					}else if(zYuZ.equals(attr,"bottomborderdashoffset")){
-						if(  comp is zSmZ){
-							((zSmZ)comp).setBorderDashOffsetBottom((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+					}else if(JavaStringMethods.equals(attr,"bottomborderdashoffset")){
+						if(  comp is LabelComponent){
+							((LabelComponent)comp).setBorderDashOffsetBottom((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashOffsetBottom((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+							((z3lZ)comp).setBorderDashOffsetBottom((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}
 						return;
 					}
@@ -245,34 +245,34 @@ internal class zvwZ:zGxZ {
 			case 'c':
 				switch(zyuZ.charAt_check(attr,1)){
 				case 'a':
-					// Component types 55 and 87 take this value as their item list; other zSmZ
+					// Component types 55 and 87 take this value as their item list; other LabelComponent
 					// components take it as their caption.
-					if(  comp is zSmZ  ){
+					if(  comp is LabelComponent  ){
 						if( comp.getType()==55){
-							((zxmZ)comp).setItems(zYuZ.toString(value));
+							((zxmZ)comp).setItems(JavaStringMethods.toString(value));
 						}		
 						else if( comp.getType()==87){
-							((zDmZ)comp).setItems(zYuZ.toString(value));
+							((zDmZ)comp).setItems(JavaStringMethods.toString(value));
 						}		
 						else{
-							((zSmZ)comp).setCaption(zYuZ.toString(value));
+							((LabelComponent)comp).setCaption(JavaStringMethods.toString(value));
 						}
 					}
 					return;
 				case 'l':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if( comp is zSmZ  ){
-						((zSmZ)comp).setClip(bflag);
+					if( comp is LabelComponent  ){
+						((LabelComponent)comp).setClip(bflag);
 					}
 					return;
 				case 'r':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if( comp is zSmZ ){
-						((zSmZ)comp).setCRLFtoLF(bflag);
+					if( comp is LabelComponent ){
+						((LabelComponent)comp).setCRLFtoLF(bflag);
 					}
 					return;
 				case 'o':
-					if(  comp is zSmZ  ){((zSmZ)comp).setColumnName(zYuZ.toString(value));}
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setColumnName(JavaStringMethods.toString(value));}
 					return;
 				case 'h':
 					bflag= StrToBool(comp,attr,value,line,column);
@@ -289,7 +289,7 @@ internal class zvwZ:zGxZ {
 					case 'a':	//datatype
 						// The data type is chosen by the first letter of the value, except that
 						// "Summary" (in any case) maps to 7 while any other 'S' word maps to 3.
-						switch(zYuZ.charAt(value,0)){
+						switch(JavaStringMethods.charAt(value,0)){
 						case 'N': flag=1; break;
 						case 'D': flag=2; break;
 						case 'S':
@@ -307,8 +307,8 @@ internal class zvwZ:zGxZ {
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"datatype\" unknown value: '"+value+"'."
 							+ "  candidats are Normal, Data, System, Parameter, Expression.");
 						}
-						if( comp is zSmZ  ){
-							((zSmZ)comp).setDType(flag);
+						if( comp is LabelComponent  ){
+							((LabelComponent)comp).setDType(flag);
 						}
 						return;
 					case 'r':	//drawtype
@@ -335,8 +335,8 @@ internal class zvwZ:zGxZ {
 						}else{
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"drawtype\" unknown paint type: "+value);
 						}
-						if(  comp is zSmZ  ){
-							((zSmZ)(comp)).setPType(flag);
+						if(  comp is LabelComponent  ){
+							((LabelComponent)(comp)).setPType(flag);
 						}
 						return;
 					}
@@ -344,7 +344,7 @@ internal class zvwZ:zGxZ {
 				case 'r':
 					// Comma-separated names are re-joined with the "#%$oz*&^" separator, which is
 					// the list format the component stores.
-					split=zmBZ.split(",",zYuZ.toString(value));
+					split=zmBZ.split(",",JavaStringMethods.toString(value));
 					tstr=zmBZ.join("#%$oz*&^",split);
 					if(  comp is zYlZ  ){
 						((zYlZ)comp).setAutoBottomList(tstr);
@@ -356,9 +356,9 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,1)){		// 2nd char
 				case 'd':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zSmZ  ){
+					if(  comp is LabelComponent  ){
 						// Component types 52, 53 and 54 use setEnable, which needs zUmZ; all other
-						// zSmZ types use setEditable.
+						// LabelComponent types use setEditable.
 						switch(comp.getType()){
 						case 52:
 						case 53:
@@ -366,14 +366,14 @@ internal class zvwZ:zGxZ {
 							((zUmZ)comp).setEnable(bflag);
 							break;
 						default:
-							((zSmZ)(comp)).setEditable(bflag);
+							((LabelComponent)(comp)).setEditable(bflag);
 							break;
 						}
 					}
 					return;
 				case 'f':
-					if(  comp is zSmZ  ){
-						((zSmZ)(comp)).setAttr("EFFECT",zYuZ.toString(value));
+					if(  comp is LabelComponent  ){
+						((LabelComponent)(comp)).setAttr("EFFECT",JavaStringMethods.toString(value));
 					}
 					return;
 				case 'n':
@@ -385,7 +385,7 @@ internal class zvwZ:zGxZ {
 					// Names with 'r' as the fourth character set the expression text. All other
 					// 'ex' names are export flags and need a strict boolean value.
 					if(zyuZ.charAt_check(attr,3)=='r'){
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setExpression2(zYuZ.toString(value));}
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setExpression2(JavaStringMethods.toString(value));}
 						return;
 					}
 					bflag= StrToBool(comp,attr,value,line,column);
@@ -458,31 +458,31 @@ internal class zvwZ:zGxZ {
 				// positions within each group.
 				switch(zyuZ.charAt_check(attr,5)){
 				case 'a':
-					if(  comp is zSmZ  ){
-						((zSmZ)(comp)).setFontName(zYuZ.toString(value));
+					if(  comp is LabelComponent  ){
+						((LabelComponent)(comp)).setFontName(JavaStringMethods.toString(value));
 					}
 					return;
 				case 'c':
 					flag= getcolor(comp,line,column,value);
-					if(  comp is zSmZ  ){
-						((zSmZ)(comp)).setLeftLineColor(   flag);
-						((zSmZ)(comp)).setTopLineColor(    flag);
-						((zSmZ)(comp)).setRightLineColor(  flag);
-						((zSmZ)(comp)).setBottomLineColor( flag);
+					if(  comp is LabelComponent  ){
+						((LabelComponent)(comp)).setLeftLineColor(   flag);
+						((LabelComponent)(comp)).setTopLineColor(    flag);
+						((LabelComponent)(comp)).setRightLineColor(  flag);
+						((LabelComponent)(comp)).setBottomLineColor( flag);
 					}else if(  comp is z5mZ){
 						((z5mZ)(comp)).setLineColor(  flag);
 					}
 					return;
 				case 'd':
-					if(  comp is zSmZ  ){
+					if(  comp is LabelComponent  ){
 						// Frame modes map Inside to 1, Center to 2 and Outside to 3. Any other
 						// value is ignored and does not raise an error.
-						if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Inside")){
-							((zSmZ)(comp)).setFrameDrawingMode(1);
-						}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Center")){
-							((zSmZ)(comp)).setFrameDrawingMode(2);
-						}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Outside")){
-							((zSmZ)(comp)).setFrameDrawingMode(3);
+						if(zyuZ.equalsIgnoreCase(JavaStringMethods.toString(value),"Inside")){
+							((LabelComponent)(comp)).setFrameDrawingMode(1);
+						}else if(zyuZ.equalsIgnoreCase(JavaStringMethods.toString(value),"Center")){
+							((LabelComponent)(comp)).setFrameDrawingMode(2);
+						}else if(zyuZ.equalsIgnoreCase(JavaStringMethods.toString(value),"Outside")){
+							((LabelComponent)(comp)).setFrameDrawingMode(3);
 						}
 					}
 					return;
@@ -490,22 +490,22 @@ internal class zvwZ:zGxZ {
 					switch(zyuZ.charAt_check(attr,4)){
 					case 'l':
 						// An empty value passes a fixed constant instead of a parsed colour. This
-						// branch casts to zSmZ without checking the type first.
-						if(zYuZ.length(value)>0){
+						// branch casts to LabelComponent without checking the type first.
+						if(JavaStringMethods.length(value)>0){
 							flag= getcolor(comp,line,column,value);
 						}else{
 							flag= -268435456;
 						}
-						((zSmZ)comp).setTextLineColor(flag);
+						((LabelComponent)comp).setTextLineColor(flag);
 						return;
 					case 's':
-						if(zYuZ.length(value)>0){
+						if(JavaStringMethods.length(value)>0){
 							// A font size is parsed as a double and truncated toward zero, so
 							// "10.7" becomes 10. An empty value changes nothing.
 							work= zyuZ._ttof(value);
 							n=(int)work;
-							if(  comp is zSmZ  ){
-								((zSmZ)comp).setFontSize(n);
+							if(  comp is LabelComponent  ){
+								((LabelComponent)comp).setFontSize(n);
 							}
 						}
 						return;
@@ -524,16 +524,16 @@ internal class zvwZ:zGxZ {
 					case 'g':
 					case 'o':
 						flag= getcolor(comp,line,column,value);
-						if(  comp is zSmZ  ){
-							((zSmZ)(comp)).setTextColor(flag);
+						if(  comp is LabelComponent  ){
+							((LabelComponent)(comp)).setTextColor(flag);
 						}else if(  comp is z5mZ){
 							((z5mZ)(comp)).setTextColor(flag);
 						}
 						return;
 					case 'i':
 						flag= getcolor(comp,line,column,value);
-						if(  comp is zSmZ  ){
-							((zSmZ)(comp)).setFillColor(flag);
+						if(  comp is LabelComponent  ){
+							((LabelComponent)(comp)).setFillColor(flag);
 						}else if(  comp is z5mZ){
 							((z5mZ)(comp)).setFillColor(flag);
 						}
@@ -543,8 +543,8 @@ internal class zvwZ:zGxZ {
 				case 't':
 					switch(zyuZ.charAt_check(attr,3)){
 					case 'm':
-						if(  comp is zSmZ  ){
-							((zSmZ)(comp)).setPattern(zYuZ.toString(value));
+						if(  comp is LabelComponent  ){
+							((LabelComponent)(comp)).setPattern(JavaStringMethods.toString(value));
 						}
 						return;
 					case 't':
@@ -563,20 +563,20 @@ internal class zvwZ:zGxZ {
 							}else{
 								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"fontstyleEx\" unknown font styleEx: "+value);
 							}
-							if(  comp is zSmZ  ){((zSmZ)(comp)).setFontStyle2(flag);}
+							if(  comp is LabelComponent  ){((LabelComponent)(comp)).setFontStyle2(flag);}
 						}else{
 							// "Bold&Italic" must be checked before the first-letter switch,
 							// because its leading 'B' would otherwise map to Bold.
 							if(zyuZ.equalsIgnoreCase(value,"Bold&Italic")){
 								flag= 3;
-							}else switch(zYuZ.charAt(value,0)){
+							}else switch(JavaStringMethods.charAt(value,0)){
 							case 'B': flag=1; break;
 							case 'P': flag=0; break;
 							case 'I': flag=2; break;
 							default:
 								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"fontstyle\" unknown font style: "+value);
 							}
-							if(  comp is zSmZ  ){((zSmZ)(comp)).setFontStyle1(flag);}
+							if(  comp is LabelComponent  ){((LabelComponent)(comp)).setFontStyle1(flag);}
 						}
 						return;
 					}
@@ -589,21 +589,21 @@ internal class zvwZ:zGxZ {
 				case 'a':
 					// Horizontal alignment is stored as a string code: Center=0, Left=1, Right=2,
 					// Distributed=3, Justify=4.
-					if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Center")){
+					if(zyuZ.equalsIgnoreCase(JavaStringMethods.toString(value),"Center")){
 						tstr="0";
-					}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Left")){
+					}else if(zyuZ.equalsIgnoreCase(JavaStringMethods.toString(value),"Left")){
 						tstr="1";
-					}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Right")){
+					}else if(zyuZ.equalsIgnoreCase(JavaStringMethods.toString(value),"Right")){
 						tstr="2";
-					}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Distributed")){
+					}else if(zyuZ.equalsIgnoreCase(JavaStringMethods.toString(value),"Distributed")){
 						tstr="3";
-					}else if(zyuZ.equalsIgnoreCase(zYuZ.toString(value),"Justify")){
+					}else if(zyuZ.equalsIgnoreCase(JavaStringMethods.toString(value),"Justify")){
 						tstr="4";
 					}else{
 						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"halign\" unknown value: "+value);
 					}
-					if(  comp is zSmZ){
-						((zSmZ)comp).setAttr("HALIGN",tstr);
+					if(  comp is LabelComponent){
+						((LabelComponent)comp).setAttr("HALIGN",tstr);
 					}
 					return;
 				case 'e':
@@ -621,32 +621,32 @@ internal class zvwZ:zGxZ {
 					return;
 				case 'm':
 				    // The sixth character chooses the image style ('s') or the background image
-				    // ('u'). For image style, z3mZ is checked before zSmZ and stores under a
+				    // ('u'). For image style, z3mZ is checked before LabelComponent and stores under a
 				    // different key.
 				    switch(zyuZ.charAt_check(attr,5)){
 					case 's':
 						if(  comp is z3mZ  ){
-							((z3mZ)(comp)).setAttr("STYLE",zYuZ.toString(value));
-						}else if(  comp is zSmZ){
-							((zSmZ)(comp)).setAttr("IMGSTYLE",zYuZ.toString(value));
+							((z3mZ)(comp)).setAttr("STYLE",JavaStringMethods.toString(value));
+						}else if(  comp is LabelComponent){
+							((LabelComponent)(comp)).setAttr("IMGSTYLE",JavaStringMethods.toString(value));
 						}
 						return;
 					case 'u':
 						if(  comp is z3mZ  ){
-							((z3mZ)(comp)).setBGImage(zYuZ.toString(value));
+							((z3mZ)(comp)).setBGImage(JavaStringMethods.toString(value));
 						}
 						return;
 					}
 					break;
 				case 's':
-					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("ANDSYMBOL",zYuZ.toString(value));}
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("ANDSYMBOL",JavaStringMethods.toString(value));}
 					return;
 				}
 				break;
 			case 'l':
 				switch(zyuZ.charAt_check(attr,6)){
 				case 'b':
-					if(  comp is zSmZ ){((zSmZ)comp).setLeftLabelMergeTo(zYuZ.toString(value));}	
+					if(  comp is LabelComponent ){((LabelComponent)comp).setLeftLabelMergeTo(JavaStringMethods.toString(value));}	
 					return;
 				case 'g':
 					bflag= StrToBool(comp,attr,value,line,column);
@@ -658,11 +658,11 @@ internal class zvwZ:zGxZ {
 					// The seventh character 's' is shared by "leftpose" and "linedashtype", so the
 					// exact name decides. The dash branch casts to zJmZ without checking, and
 					// values other than Dash or RoundDot are ignored.
-					if(zYuZ.equals(attr,"leftpose")){
+					if(JavaStringMethods.equals(attr,"leftpose")){
 						comp.setLeft(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
 						return;
 					}
-					if(zYuZ.equals(attr,"linedashtype")){
+					if(JavaStringMethods.equals(attr,"linedashtype")){
 						if(zyuZ.CompareNoCase(value,"Dash")==0){
 							((zJmZ)comp).setLineDashType(0);
 						}else if(zyuZ.CompareNoCase(value,"RoundDot")==0){
@@ -672,25 +672,25 @@ internal class zvwZ:zGxZ {
 					}
 					break;
 				case 'n':
-					if(  comp is zSmZ  ){
-						((zSmZ)comp).setBorderLeft(new z4iZ(zYuZ.toString(value)));
+					if(  comp is LabelComponent  ){
+						((LabelComponent)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
 					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderLeft(new z4iZ(zYuZ.toString(value)));
+						((z3lZ)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'r':
-					if(zYuZ.equals(attr,"leftborderdash")){
-						if(  comp is zSmZ){
-							((zSmZ)comp).setBorderDashLeft(new zZiZ(zYuZ.toString(value)));
+					if(JavaStringMethods.equals(attr,"leftborderdash")){
+						if(  comp is LabelComponent){
+							((LabelComponent)comp).setBorderDashLeft(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashLeft(new zZiZ(zYuZ.toString(value)));
+							((z3lZ)comp).setBorderDashLeft(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}
 						return;
-					}else if(zYuZ.equals(attr,"leftborderdashoffset")){
-						if(  comp is zSmZ){
-							((zSmZ)comp).setBorderDashOffsetLeft((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+					}else if(JavaStringMethods.equals(attr,"leftborderdashoffset")){
+						if(  comp is LabelComponent){
+							((LabelComponent)comp).setBorderDashOffsetLeft((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashOffsetLeft((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+							((z3lZ)comp).setBorderDashOffsetLeft((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}
 						return;
 					}
@@ -706,18 +706,18 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,2)){
 				case 'b':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zSmZ  ){
+					if(  comp is LabelComponent  ){
 						// When the component's style value has any bit set in its top byte and the
-						// value is true, all four borders are replaced by the z4iZ.XFCq() border
+						// value is true, all four borders are replaced by the OZBorderThick.XFCq() border
 						// instead of setting the no-frame flag.
-						z2lZ tmpAttr= ((zSmZ)(comp)).XVbbq();
+						z2lZ tmpAttr= ((LabelComponent)(comp)).XVbbq();
 						if( (tmpAttr!=null) && (( tmpAttr.xNubQ & 0xFF000000L)!=0) && bflag!=false){
-							((zSmZ)(comp)).setBorderLeft(z4iZ.XFCq());
-							((zSmZ)(comp)).setBorderRight(z4iZ.XFCq());
-							((zSmZ)(comp)).setBorderTop(z4iZ.XFCq());
-							((zSmZ)(comp)).setBorderBottom(z4iZ.XFCq());
+							((LabelComponent)(comp)).setBorderLeft(OZBorderThick.XFCq());
+							((LabelComponent)(comp)).setBorderRight(OZBorderThick.XFCq());
+							((LabelComponent)(comp)).setBorderTop(OZBorderThick.XFCq());
+							((LabelComponent)(comp)).setBorderBottom(OZBorderThick.XFCq());
 						}else{
-							((zSmZ)(comp)).setNoFrame(bflag);
+							((LabelComponent)(comp)).setNoFrame(bflag);
 						}
 					}
 					return;
@@ -772,17 +772,17 @@ internal class zvwZ:zGxZ {
 					for(n=0;n<split.Length;n++){
 						split[n]=zyuZ.TrimLeft(split[n]);
 						split[n]=zyuZ.TrimRight(split[n]);
-						if(zYuZ.equals(split[n],"Label"    )){split[n]="1";
-						}else if(zYuZ.equals(split[n],"Image"    )){split[n]="2";
-						}else if(zYuZ.equals(split[n],"Barcode"  )){split[n]="3";
-						}else if(zYuZ.equals(split[n],"PDF417"    )){split[n]="7";
-						}else if(zYuZ.equals(split[n],"HTML"    )){split[n]="8";
-						}else if(zYuZ.equals(split[n],"QRBarcode"   )){split[n]="9";
+						if(JavaStringMethods.equals(split[n],"Label"    )){split[n]="1";
+						}else if(JavaStringMethods.equals(split[n],"Image"    )){split[n]="2";
+						}else if(JavaStringMethods.equals(split[n],"Barcode"  )){split[n]="3";
+						}else if(JavaStringMethods.equals(split[n],"PDF417"    )){split[n]="7";
+						}else if(JavaStringMethods.equals(split[n],"HTML"    )){split[n]="8";
+						}else if(JavaStringMethods.equals(split[n],"QRBarcode"   )){split[n]="9";
 						}
 					}
 					tstr=zmBZ.join("#%$oz*&^",split);
-					if(  comp is zSmZ ){
-						((zSmZ)(comp)).setPTypeAllowString(tstr);
+					if(  comp is LabelComponent ){
+						((LabelComponent)(comp)).setPTypeAllowString(tstr);
 					}
 					return;
 				case 'n':	// printonly
@@ -802,25 +802,25 @@ internal class zvwZ:zGxZ {
 				case 's':
 					break;
 				case 'l':
-					if(  comp is zSmZ ){
-						((zSmZ)comp).setBorderRight(new z4iZ(zYuZ.toString(value)));
+					if(  comp is LabelComponent ){
+						((LabelComponent)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
 					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderRight(new z4iZ(zYuZ.toString(value)));
+						((z3lZ)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
 					}	
 					return;	
 				case 'b':
-					if(zYuZ.equals(attr,"rightborderdash")){
-						if(  comp is zSmZ){
-							((zSmZ)comp).setBorderDashRight(new zZiZ(zYuZ.toString(value)));
+					if(JavaStringMethods.equals(attr,"rightborderdash")){
+						if(  comp is LabelComponent){
+							((LabelComponent)comp).setBorderDashRight(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashRight(new zZiZ(zYuZ.toString(value)));
+							((z3lZ)comp).setBorderDashRight(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}
 						return;
-					}else if(zYuZ.equals(attr,"rightborderdashoffset")){
-						if(  comp is zSmZ){
-							((zSmZ)comp).setBorderDashOffsetRight((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+					}else if(JavaStringMethods.equals(attr,"rightborderdashoffset")){
+						if(  comp is LabelComponent){
+							((LabelComponent)comp).setBorderDashOffsetRight((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashOffsetRight((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+							((z3lZ)comp).setBorderDashOffsetRight((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}
 						return;
 					}
@@ -858,7 +858,7 @@ internal class zvwZ:zGxZ {
 					}
 					return;
 				case 'r':		// rightlist
-					split=zmBZ.split(",",zYuZ.toString(value));
+					split=zmBZ.split(",",JavaStringMethods.toString(value));
 					tstr=zmBZ.join("#%$oz*&^",split);
 					if(  comp is zYlZ  ){
 						((zYlZ)comp).setAutoRightList(tstr);
@@ -870,29 +870,29 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,1)){
 				case 'h':	// shrink
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zSmZ  ){((zSmZ)comp).setAutoSmaller(bflag);}
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAutoSmaller(bflag);}
 					return;
 				case 'p':	// spacing
-					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("SPACING",zYuZ.toString(value));}
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("SPACING",JavaStringMethods.toString(value));}
 					return;
 				case 't':	// stretch
-					if(  comp is zSmZ  ){
+					if(  comp is LabelComponent  ){
 						// Stretch names are case-sensitive and map to codes 1 through 6. An
 						// unknown value falls back to 1.
-						if(zYuZ.equals(value,"Vertical")){
-							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));
-						}else if(zYuZ.equals(value,"Horizontal")){
-							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("2"));
-						}else if(zYuZ.equals(value,"Vertical_2BYTE")){
-							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("3"));
-						}else if(zYuZ.equals(value,"Clockwise")){
-							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("4"));
-						}else if(zYuZ.equals(value,"CounterClockwise")){
-							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("5"));
-						}else if(zYuZ.equals(value,"Horizontal_2BYTE")){
-							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("6"));
+						if(JavaStringMethods.equals(value,"Vertical")){
+							((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));
+						}else if(JavaStringMethods.equals(value,"Horizontal")){
+							((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("2"));
+						}else if(JavaStringMethods.equals(value,"Vertical_2BYTE")){
+							((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("3"));
+						}else if(JavaStringMethods.equals(value,"Clockwise")){
+							((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("4"));
+						}else if(JavaStringMethods.equals(value,"CounterClockwise")){
+							((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("5"));
+						}else if(JavaStringMethods.equals(value,"Horizontal_2BYTE")){
+							((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("6"));
 						}else{
-							((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));
+							((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));
 						}
 					}
 					return;
@@ -907,54 +907,54 @@ internal class zvwZ:zGxZ {
 					comp.setTop(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
 					return;
 				case 'l':
-					if(  comp is zSmZ ){
-						((zSmZ)comp).setBorderTop(new z4iZ(zYuZ.toString(value)));
+					if(  comp is LabelComponent ){
+						((LabelComponent)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
 					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderTop(new z4iZ(zYuZ.toString(value)));
+						((z3lZ)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'b':
-					if(zYuZ.equals(attr,"topborderdash")){
-						if(  comp is zSmZ){
-							((zSmZ)comp).setBorderDashTop(new zZiZ(zYuZ.toString(value)));
+					if(JavaStringMethods.equals(attr,"topborderdash")){
+						if(  comp is LabelComponent){
+							((LabelComponent)comp).setBorderDashTop(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashTop(new zZiZ(zYuZ.toString(value)));
+							((z3lZ)comp).setBorderDashTop(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}
 						return;
-					}else if(zYuZ.equals(attr,"topborderdashoffset")){
-						if(  comp is zSmZ){
-							((zSmZ)comp).setBorderDashOffsetTop((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+					}else if(JavaStringMethods.equals(attr,"topborderdashoffset")){
+						if(  comp is LabelComponent){
+							((LabelComponent)comp).setBorderDashOffsetTop((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashOffsetTop((zYuZ.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+							((z3lZ)comp).setBorderDashOffsetTop((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}
 						return;
 					}
 					break;
 				case 'n':
 					// The eleventh character chooses the transparent flag ('t') or the background
-					// alpha ('c'). The alpha branch casts to zSmZ without checking.
+					// alpha ('c'). The alpha branch casts to LabelComponent without checking.
 					if(zyuZ.charAt_check(attr,10)=='t'){
 						bflag= StrToBool(comp,attr,value,line,column);
 						comp.setTransparent(bflag);
 					}else if(zyuZ.charAt_check(attr,10)=='c'){
-						((zSmZ)comp).setBackGroundAlpha(zyuZ._tcstoi(value));
+						((LabelComponent)comp).setBackGroundAlpha(zyuZ._tcstoi(value));
 					}
 					return;
 				case 't':
-					if(zYuZ.equals(value,"Vertical")){
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));}
-					}else if(zYuZ.equals(value,"Horizontal")){
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("2"));}
-					}else if(zYuZ.equals(value,"Vertical_2BYTE")){
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("3"));}
-					}else if(zYuZ.equals(value,"Clockwise")){
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("4"));}
-					}else if(zYuZ.equals(value,"CounterClockwise")){
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("5"));}
-					}else if(zYuZ.equals(value,"Horizontal_2BYTE")){
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("6"));}
+					if(JavaStringMethods.equals(value,"Vertical")){
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));}
+					}else if(JavaStringMethods.equals(value,"Horizontal")){
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("2"));}
+					}else if(JavaStringMethods.equals(value,"Vertical_2BYTE")){
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("3"));}
+					}else if(JavaStringMethods.equals(value,"Clockwise")){
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("4"));}
+					}else if(JavaStringMethods.equals(value,"CounterClockwise")){
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("5"));}
+					}else if(JavaStringMethods.equals(value,"Horizontal_2BYTE")){
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("6"));}
 					}else{
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));}
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.valueOf("1"));}
 					}
 					return;
 				}
@@ -962,7 +962,7 @@ internal class zvwZ:zGxZ {
 			case 'u':
 				switch(zyuZ.charAt_check(attr,1)){
 				case 'p':
-					if(  comp is zSmZ ){((zSmZ)comp).setUpperLabelMergeTo(zYuZ.toString(value));}				
+					if(  comp is LabelComponent ){((LabelComponent)comp).setUpperLabelMergeTo(JavaStringMethods.toString(value));}				
 					return;
 				}
 				break;
@@ -982,8 +982,8 @@ internal class zvwZ:zGxZ {
 					}else{
 						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"valign\" unknown value: "+value);
 					}
-					if(  comp is zSmZ){
-					((zSmZ)(comp)).setAttr("VALIGN",tstr);
+					if(  comp is LabelComponent){
+					((LabelComponent)(comp)).setAttr("VALIGN",tstr);
 					}
 					return;
 				case 'i':
@@ -1000,9 +1000,9 @@ internal class zvwZ:zGxZ {
 					// When the ninth character is 't', this is the word-wrap type; otherwise it is
 					// the plain word-wrap value.
 					if(zyuZ.charAt_check(attr,8)=='t'){
-						if(  comp is zSmZ  ){
+						if(  comp is LabelComponent  ){
 							if(zyuZ.equalsIgnoreCase(value,"default")){
-								((zSmZ)(comp)).setAttr("WORDWRAPTYPE",zyuZ.valueOf("1"));
+								((LabelComponent)(comp)).setAttr("WORDWRAPTYPE",zyuZ.valueOf("1"));
 							}else{
 								// The wrap type is a bit set: ignorespace adds 2 and nonasciiword
 								// adds 4. For example, "ignorespace, nonasciiword" gives 6. A
@@ -1018,36 +1018,36 @@ internal class zvwZ:zGxZ {
 									}
 								}
 								if(flag==0){flag=1;}
-								((zSmZ)(comp)).setAttr("WORDWRAPTYPE",zyuZ._toString<int>(flag));
+								((LabelComponent)(comp)).setAttr("WORDWRAPTYPE",zyuZ._toString<int>(flag));
 							}
 						}
 						return;
 					}else{
-						if(  comp is zSmZ  ){((zSmZ)comp).setAttr("WORDWRAP",zYuZ.toString(value));}						
+						if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("WORDWRAP",JavaStringMethods.toString(value));}						
 					}
 					return;
 				case 'd':		// width
 					comp.setWidth(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
 					return;
 				case 'a':
-					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("WRAPSPACE",zYuZ.toString(value));}					
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("WRAPSPACE",JavaStringMethods.toString(value));}					
 					return;
 				case 'i':
-					if(  comp is zSmZ  ){
+					if(  comp is LabelComponent  ){
 						// Each direction name sets the horizontal and vertical stretch flags as a
 						// pair. An unknown name changes neither.
-						if(zYuZ.equals(value,"LeftToRight_TopToBottom")){
-							((zSmZ)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("true"));
-							((zSmZ)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("true"));
-						}else if(zYuZ.equals(value,"LeftToRight_BottomToTop")){
-							((zSmZ)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("true"));
-							((zSmZ)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("false"));
-						}else if(zYuZ.equals(value,"RightToLeft_TopToBottom")){
-							((zSmZ)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("false"));
-							((zSmZ)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("true"));
-						}else if(zYuZ.equals(value,"RightToLeft_BottomToTop")){
-							((zSmZ)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("false"));
-							((zSmZ)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("false"));
+						if(JavaStringMethods.equals(value,"LeftToRight_TopToBottom")){
+							((LabelComponent)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("true"));
+							((LabelComponent)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("true"));
+						}else if(JavaStringMethods.equals(value,"LeftToRight_BottomToTop")){
+							((LabelComponent)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("true"));
+							((LabelComponent)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("false"));
+						}else if(JavaStringMethods.equals(value,"RightToLeft_TopToBottom")){
+							((LabelComponent)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("false"));
+							((LabelComponent)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("true"));
+						}else if(JavaStringMethods.equals(value,"RightToLeft_BottomToTop")){
+							((LabelComponent)(comp)).setAttr("HSTRETCH",zyuZ.valueOf("false"));
+							((LabelComponent)(comp)).setAttr("VSTRETCH",zyuZ.valueOf("false"));
 						}
 					}
 					return;
@@ -1057,7 +1057,7 @@ internal class zvwZ:zGxZ {
 				// 'B' names (the barcode attributes) are told apart by their ninth character.
 				switch(zyuZ.charAt_check(attr,8)){
 				case 'a':
-					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("APRINTSCALE",zYuZ.toString(value));}					
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("APRINTSCALE",JavaStringMethods.toString(value));}					
 					return;
 				case 'd':
 					switch(zyuZ.charAt_check(attr,12)){
@@ -1076,7 +1076,7 @@ internal class zvwZ:zGxZ {
 						}else{
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_dataposition\" unknown value: "+value);
 						}
-						comp.setAttr("DATAPOSITION",zYuZ.toString(value));
+						comp.setAttr("DATAPOSITION",JavaStringMethods.toString(value));
 						return;
 					}
 					break;
@@ -1094,30 +1094,30 @@ internal class zvwZ:zGxZ {
 					}else{
 						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_halignment\" unknown value: "+value);
 					}
-					comp.setAttr("H_ALIGNMENT",zYuZ.toString(value));
+					comp.setAttr("H_ALIGNMENT",JavaStringMethods.toString(value));
 					return;
 				case 'm':
-					comp.setAttr("MARGIONS",zYuZ.toString(value));
+					comp.setAttr("MARGIONS",JavaStringMethods.toString(value));
 					return;
 				case 'n':
-					if(  comp is zSmZ ){
-						((zSmZ)comp).setBorderBottom(new z4iZ(zYuZ.toString(value)));
+					if(  comp is LabelComponent ){
+						((LabelComponent)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
 					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderBottom(new z4iZ(zYuZ.toString(value)));
+						((z3lZ)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'o':
 					flag= getcolor(comp,line,column,value);
-					if(  comp is zSmZ  ){
-						((zSmZ)(comp)).setLeftLineColor(flag);
-						((zSmZ)(comp)).setTopLineColor(flag);
-						((zSmZ)(comp)).setRightLineColor(flag);
-						((zSmZ)(comp)).setBottomLineColor(flag);
+					if(  comp is LabelComponent  ){
+						((LabelComponent)(comp)).setLeftLineColor(flag);
+						((LabelComponent)(comp)).setTopLineColor(flag);
+						((LabelComponent)(comp)).setRightLineColor(flag);
+						((LabelComponent)(comp)).setBottomLineColor(flag);
 					}
 					return;
 				case 'r':
 					switch(zyuZ.charAt_check(attr,9)){
-					case 'a':comp.setAttr("RATIO",zYuZ.toString(value));return;
+					case 'a':comp.setAttr("RATIO",JavaStringMethods.toString(value));return;
 					case 'o':
 						// Rotation values "90" and "270" become codes 1 and 2. Any other text is
 						// stored unchanged.
@@ -1128,7 +1128,7 @@ internal class zvwZ:zGxZ {
 						}else if(zyuZ.equalsIgnoreCase(value,"270")){
 							value="2";
 						}
-						comp.setAttr("BARCODE_ROTATION",zYuZ.toString(value));
+						comp.setAttr("BARCODE_ROTATION",JavaStringMethods.toString(value));
 						return;
 					}
 					return;
@@ -1142,7 +1142,7 @@ internal class zvwZ:zGxZ {
 						int barcodeIndex=0;
 						int barcodeCount=barcodeStyles.Length;
 						for(barcodeIndex=0;barcodeIndex<barcodeCount;barcodeIndex=1+barcodeIndex){
-							if(zyuZ.CompareNoCase(barcodeNames[barcodeIndex],zYuZ.toString(value))==0){break;}
+							if(zyuZ.CompareNoCase(barcodeNames[barcodeIndex],JavaStringMethods.toString(value))==0){break;}
 						}
 						// If the loop ran to the end without a match, the barcode name is unknown.
 						if(barcodeIndex>=barcodeCount){
@@ -1168,22 +1168,22 @@ internal class zvwZ:zGxZ {
 						}else{
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_dataposition\" unknown value: "+value);
 						}
-						comp.setAttr("TEXTPOSITION",zYuZ.toString(value));
+						comp.setAttr("TEXTPOSITION",JavaStringMethods.toString(value));
 						return;
 					}
 					break;
 				case 's':
-					comp.setAttr("SCALE",zYuZ.toString(value));
+					comp.setAttr("SCALE",JavaStringMethods.toString(value));
 					return;
 				case 'p':
-					str=zYuZ.toString(value);
+					str=JavaStringMethods.toString(value);
 					typeFirst="1";
 					typeSecond="2";
 					// Button types match case-sensitively: "Submit" stores 1 and "Cancel" stores
 					// 2. Any other value stores nothing.
-					if(zYuZ.equals(str,"Submit")){
+					if(JavaStringMethods.equals(str,"Submit")){
 						comp.setAttr("BUTTONTYPE",typeFirst);
-					}else if(zYuZ.equals(str,"Cancel")){
+					}else if(JavaStringMethods.equals(str,"Cancel")){
 						comp.setAttr("BUTTONTYPE",typeSecond);
 					}
 					return;
@@ -1193,7 +1193,7 @@ internal class zvwZ:zGxZ {
 				// 'G' names with 'r' as the second character set the group name. All other 'G'
 				// names are Gantt settings, chosen by the eleventh character.
 				if(zyuZ.charAt_check(attr,1)=='r'){
-	 				comp.setAttr("GROUPNAME",zYuZ.toString(value));
+	 				comp.setAttr("GROUPNAME",JavaStringMethods.toString(value));
 					return;
 				}
 				switch(zyuZ.charAt_check(attr,10)){
@@ -1215,7 +1215,7 @@ internal class zvwZ:zGxZ {
 				case 'a':
 					// Gantt enumerations are chosen by the first letter of the value only. A
 					// letter not listed falls through to the generic store.
-					switch(zYuZ.charAt(value,0)){
+					switch(JavaStringMethods.charAt(value,0)){
 					case 'A':
 						if(  comp is zomZ ){
 							((zomZ)comp).setToType( 31);
@@ -1234,7 +1234,7 @@ internal class zvwZ:zGxZ {
 					}
 					break;
 				case 'b':
-					switch(zYuZ.charAt(value,0)){
+					switch(JavaStringMethods.charAt(value,0)){
 					case 'S':
 						if(  comp is zomZ ){
 							((zomZ)comp).setPrBarType( 51);
@@ -1253,7 +1253,7 @@ internal class zvwZ:zGxZ {
 					}
 					break;
 				case 'd':
-					switch(zYuZ.charAt(value,0)){
+					switch(JavaStringMethods.charAt(value,0)){
 					case 'D':
 						if(  comp is zomZ ){
 							((zomZ)comp).setWeekDisplayType( 141);
@@ -1270,7 +1270,7 @@ internal class zvwZ:zGxZ {
 					switch(zyuZ.charAt_check(attr,6)){
 					case 's':
 						if(  comp is zomZ ){
-							switch(zYuZ.charAt(value,0)){
+							switch(JavaStringMethods.charAt(value,0)){
 							case 'A': ((zomZ)comp).setFromType(  21);
 								break;
 							case 'P': ((zomZ)comp).setFromType(  22);
@@ -1284,7 +1284,7 @@ internal class zvwZ:zGxZ {
 						}
 						break;
 					case 'w':
-						switch(zYuZ.charAt(value,0)){
+						switch(JavaStringMethods.charAt(value,0)){
 						case 'M':
 							if(  comp is zomZ ){
 								((zomZ)comp).setSundayOrder(102);
@@ -1298,7 +1298,7 @@ internal class zvwZ:zGxZ {
 						}
 						break;
 					case 'h':
-						switch(zYuZ.charAt(value,0)){
+						switch(JavaStringMethods.charAt(value,0)){
 						case 'H':
 							if(  comp is zomZ ){
 								((zomZ)comp).setPrType( 1);
@@ -1314,7 +1314,7 @@ internal class zvwZ:zGxZ {
 					}
 					break;
 				case 'y':
-					if(zYuZ.charAt(value,0)=='D'){
+					if(JavaStringMethods.charAt(value,0)=='D'){
 						if(  comp is zomZ ){
 							((zomZ)comp).setTodayType( 81);
 						}
@@ -1322,7 +1322,7 @@ internal class zvwZ:zGxZ {
 					}
 					break;
 				case 'n':
-					if(zYuZ.charAt(value,0)=='D'){
+					if(JavaStringMethods.charAt(value,0)=='D'){
 						if(  comp is zomZ ){
 							((zomZ)comp).setPlanBarType( 61);
 						}
@@ -1330,7 +1330,7 @@ internal class zvwZ:zGxZ {
 					}
 					break;
 				case 's':
-					switch(zYuZ.charAt(value,0)){
+					switch(JavaStringMethods.charAt(value,0)){
 					case 'Y':
 						if(  comp is zomZ ){
 							((zomZ)comp).setTimeType( 41);
@@ -1377,8 +1377,8 @@ internal class zvwZ:zGxZ {
 					}else{
 						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"halign\" unknown value: "+value);
 					}
-					if(  comp is zSmZ){
-						((zSmZ)comp).setAttr("HALIGN",zYuZ.toString(value));
+					if(  comp is LabelComponent){
+						((LabelComponent)comp).setAttr("HALIGN",JavaStringMethods.toString(value));
 					}
 					return;
 				case 'V':
@@ -1395,8 +1395,8 @@ internal class zvwZ:zGxZ {
 					}else{
 						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"valign\" unknown value: "+value);
 					}
-					if(  comp is zSmZ){
-						((zSmZ)comp).setAttr("VALIGN",zYuZ.toString(value));
+					if(  comp is LabelComponent){
+						((LabelComponent)comp).setAttr("VALIGN",JavaStringMethods.toString(value));
 					}
 					return;
 				case 'g':
@@ -1423,26 +1423,26 @@ internal class zvwZ:zGxZ {
 					break;
 				case 'F':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zSmZ  ){
-						((zSmZ)comp).setCRLFtoLF(bflag);
+					if(  comp is LabelComponent  ){
+						((LabelComponent)comp).setCRLFtoLF(bflag);
 					}
 					return;
 				case 'p':		// Clip
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zSmZ  ){
-						((zSmZ)comp).setClip(bflag);
+					if(  comp is LabelComponent  ){
+						((LabelComponent)comp).setClip(bflag);
 					}
 					return;
 				case 'r':
 					switch(zyuZ.charAt_check(attr,4)){
 					case 'a':
-						if(  comp is zSmZ  ){((zSmZ)comp).setAttr("SPACING",zYuZ.toString(value));}					
+						if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("SPACING",JavaStringMethods.toString(value));}					
 						return;
 					case 't':
 						switch(zyuZ.charAt_check(attr,8)){
 						case 'a':
 							if(  comp is z3lZ ){
-								if(zYuZ.length(value)>0){
+								if(JavaStringMethods.length(value)>0){
 									// Each comma-separated pattern name becomes a code from 1 to
 									// 13, and blank entries are skipped. If any name is unknown,
 									// the method returns without storing the list, so the previous
@@ -1452,20 +1452,20 @@ internal class zvwZ:zGxZ {
 									durationWeeks=wZQueue.GetCount();
 									for(n=0;n<durationWeeks;n=1+n){
 										wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
-										if(zYuZ.length(wZQueue.@get(n))==0){continue;}
-										if     (zYuZ.equals(wZQueue.@get(n),"LeftInclined"  )){flag=1;}
-										else if(zYuZ.equals(wZQueue.@get(n),"Scissor"       )){flag=2;}
-										else if(zYuZ.equals(wZQueue.@get(n),"Horizontal"    )){flag=3;}
-										else if(zYuZ.equals(wZQueue.@get(n),"RightInclined" )){flag=4;}
-										else if(zYuZ.equals(wZQueue.@get(n),"Plus"          )){flag=5;}
-										else if(zYuZ.equals(wZQueue.@get(n),"Vertical"      )){flag=6;}
-										else if(zYuZ.equals(wZQueue.@get(n),"LeftInclined2" )){flag=7;}
-										else if(zYuZ.equals(wZQueue.@get(n),"Scissor2"      )){flag=8;}
-										else if(zYuZ.equals(wZQueue.@get(n),"Horizontal2"   )){flag=9;}
-										else if(zYuZ.equals(wZQueue.@get(n),"RightInclined2")){flag=10;}
-										else if(zYuZ.equals(wZQueue.@get(n),"Plus2"         )){flag=11;}
-										else if(zYuZ.equals(wZQueue.@get(n),"Vertical2"     )){flag=12;}
-										else if(zYuZ.equals(wZQueue.@get(n),"Empty"         )){flag=13;
+										if(JavaStringMethods.length(wZQueue.@get(n))==0){continue;}
+										if     (JavaStringMethods.equals(wZQueue.@get(n),"LeftInclined"  )){flag=1;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"Scissor"       )){flag=2;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"Horizontal"    )){flag=3;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"RightInclined" )){flag=4;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"Plus"          )){flag=5;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"Vertical"      )){flag=6;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"LeftInclined2" )){flag=7;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"Scissor2"      )){flag=8;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"Horizontal2"   )){flag=9;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"RightInclined2")){flag=10;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"Plus2"         )){flag=11;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"Vertical2"     )){flag=12;}
+										else if(JavaStringMethods.equals(wZQueue.@get(n),"Empty"         )){flag=13;
 										}else{
 											return;
 										}
@@ -1478,7 +1478,7 @@ internal class zvwZ:zGxZ {
 							break;
 						case 'k':// symbolarray
 							if(  comp is z3lZ ){
-								if(zYuZ.length(value)>0){
+								if(JavaStringMethods.length(value)>0){
 									z2uZ	ztList2=new z2uZ();
 									// The same rule applies to symbol names (codes 1 to 26): a
 									// single unknown name discards the whole new list.
@@ -1486,33 +1486,33 @@ internal class zvwZ:zGxZ {
 									durationWeeks=wZQueue.GetCount();
 									for(n=0;n<durationWeeks;n=1+n){
 										wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
-										if(zYuZ.length(wZQueue.@get(n))==0){continue;}
-										if     (zYuZ.equals(wZQueue.@get(n),"Circle"               )){flag=1;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Snow"                 )){flag=2;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Rectangle"            )){flag=3;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Triangle"             )){flag=4;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Diamond"              )){flag=5;
-										}else if(zYuZ.equals(wZQueue.@get(n),"LongBar"              )){flag=6;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Scissor"              )){flag=7;
-										}else if(zYuZ.equals(wZQueue.@get(n),"ShortBar"             )){flag=8;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Plus"                 )){flag=9;
-										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine1"      )){flag=10;
-										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine2"      )){flag=11;
-										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine3"      )){flag=12;
-										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine4"      )){flag=13;
-										}else if(zYuZ.equals(wZQueue.@get(n),"HorizontalLine5"      )){flag=14;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Empty"                )){flag=15;
-										}else if(zYuZ.equals(wZQueue.@get(n),"VerticalLine"         )){flag=16;
-										}else if(zYuZ.equals(wZQueue.@get(n),"InvertedTriangle"     )){flag=17;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Circle_Transparent"   )){flag=18;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Rectangle_Transparent")){flag=19;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Triangle_Transparent" )){flag=20;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Diamond_Transparent"  )){flag=21;
-										}else if(zYuZ.equals(wZQueue.@get(n),"InvertedTriangle_Transparent")){flag=22;
-										}else if(zYuZ.equals(wZQueue.@get(n),"CircleInCircle"       )){flag=23;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Star"                 )){flag=24;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Star_Transparent"     )){flag=25;
-										}else if(zYuZ.equals(wZQueue.@get(n),"Doughnut"             )){flag=26;
+										if(JavaStringMethods.length(wZQueue.@get(n))==0){continue;}
+										if     (JavaStringMethods.equals(wZQueue.@get(n),"Circle"               )){flag=1;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Snow"                 )){flag=2;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Rectangle"            )){flag=3;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Triangle"             )){flag=4;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Diamond"              )){flag=5;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"LongBar"              )){flag=6;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Scissor"              )){flag=7;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"ShortBar"             )){flag=8;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Plus"                 )){flag=9;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"HorizontalLine1"      )){flag=10;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"HorizontalLine2"      )){flag=11;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"HorizontalLine3"      )){flag=12;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"HorizontalLine4"      )){flag=13;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"HorizontalLine5"      )){flag=14;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Empty"                )){flag=15;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"VerticalLine"         )){flag=16;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"InvertedTriangle"     )){flag=17;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Circle_Transparent"   )){flag=18;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Rectangle_Transparent")){flag=19;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Triangle_Transparent" )){flag=20;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Diamond_Transparent"  )){flag=21;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"InvertedTriangle_Transparent")){flag=22;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"CircleInCircle"       )){flag=23;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Star"                 )){flag=24;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Star_Transparent"     )){flag=25;
+										}else if(JavaStringMethods.equals(wZQueue.@get(n),"Doughnut"             )){flag=26;
 										}else{
 											return;
 										}
@@ -1534,7 +1534,7 @@ internal class zvwZ:zGxZ {
 								value="";
 								for(n=0;n<wZQueue.GetCount();n++){
 									wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
-									if(zYuZ.length(wZQueue.@get(n))>0){
+									if(JavaStringMethods.length(wZQueue.@get(n))>0){
 										value+=zyuZ._toString<int>(zyuZ.RGBtoi(getcolor(comp,line,column,wZQueue.@get(n))));
 									}
 									if(n!=wZQueue.GetCount()-1){value+="#%$oz*&^";}
@@ -1563,18 +1563,18 @@ internal class zvwZ:zGxZ {
 								// Each comma-separated entry must be "x y", with a space after a
 								// non-empty x. For example, "1.5 2, 3 4" gives two points. An
 								// entry with no inner space throws.
-								if(  comp is z3lZ && zYuZ.length(value)>0){
+								if(  comp is z3lZ && JavaStringMethods.length(value)>0){
 									OZList<zajZ>	ztList4=new OZList<zajZ>();
 									wZQueue = new OZList<String>(zmBZ.split(",",value));
 									durationWeeks=wZQueue.GetCount();
 									int spaceIndex=-1;
 									for(n=0;n<durationWeeks;n++){
 										wZQueue.@set(n, zyuZ.Trim(wZQueue.@get(n)));
-										if(zYuZ.length(wZQueue.@get(n))==0){continue;}
+										if(JavaStringMethods.length(wZQueue.@get(n))==0){continue;}
 										spaceIndex=wZQueue.@get(n).IndexOf(' ');
 										if(spaceIndex>0){
 											ztList4.Add( new zajZ((double)zyuZ._tcstof(zyuZ.left (wZQueue.@get(n),spaceIndex)),
-															   (double)zyuZ._tcstof(zyuZ.right(wZQueue.@get(n),zYuZ.length(wZQueue.@get(n))-spaceIndex-1)))
+															   (double)zyuZ._tcstof(zyuZ.right(wZQueue.@get(n),JavaStringMethods.length(wZQueue.@get(n))-spaceIndex-1)))
 											);
 										}else{
 											throw new zzxZ(line,column,2, comp.XCYq()+":setattr: attribute value format is illigal: ["+ value + "]");
@@ -1600,7 +1600,7 @@ internal class zvwZ:zGxZ {
 							switch(zyuZ.charAt_check(attr,16)){
 							case 'p'://scriptcaption
 								if(parser.xq8cQ==null ){break;}
-								parser.xq8cQ.setScriptCaption( zYuZ.toString(value));
+								parser.xq8cQ.setScriptCaption( JavaStringMethods.toString(value));
 								return;
 							case 'l':
 							case 'n':
@@ -1828,7 +1828,7 @@ internal class zvwZ:zGxZ {
 							case 'u':
 								// The twentieth character is read only when the name is long
 								// enough for it. Shorter names are compared in full below.
-								if(zYuZ.length(attr)>19){
+								if(JavaStringMethods.length(attr)>19){
 									switch(zyuZ.charAt_check(attr,19)){
 									case '1':
 										if(zyuZ.equalsIgnoreCase(value,"AUTO")){
@@ -1980,7 +1980,7 @@ internal class zvwZ:zGxZ {
 									int underscoreIndex=value.IndexOf("_");
 									if(underscoreIndex>0){
 					  					((z3lZ)comp).xlmbQ.setXRemainCut(false);
-					  					((z3lZ)comp).xlmbQ.setMaxRowsNum(zyuZ._tcstoi(zYuZ.substring(value,0,underscoreIndex)));
+					  					((z3lZ)comp).xlmbQ.setMaxRowsNum(zyuZ._tcstoi(JavaStringMethods.substring(value,0,underscoreIndex)));
 					  				}else{
 					  					((z3lZ)comp).xlmbQ.setXRemainCut(true);
 					  					((z3lZ)comp).xlmbQ.setMaxRowsNum(zyuZ._tcstoi(value));
@@ -2185,7 +2185,7 @@ internal class zvwZ:zGxZ {
 					}
 					break;
 				case 't':
-					if(  comp is zSmZ  ){
+					if(  comp is LabelComponent  ){
 						if( comp.getType()==55
 						){
 							((zxmZ)comp).setItems(value);
@@ -2193,12 +2193,12 @@ internal class zvwZ:zGxZ {
 						){
 							((zDmZ)comp).setItems(value);
 						}else{
-							((zSmZ)comp).setCaption(value);
+							((LabelComponent)comp).setCaption(value);
 						}
 					}
 					return;
 				case 'u':
-					if(  comp is zSmZ  ){((zSmZ)comp).setColumnName(zYuZ.toString(value));}
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setColumnName(JavaStringMethods.toString(value));}
 					return;
 				case 'n':
 					bflag= StrToBool(comp,attr,value,line,column);
@@ -2237,7 +2237,7 @@ internal class zvwZ:zGxZ {
 					// Checking a radio button clears every other type 52 component in the same
 					// group. CHECKED is stored for any value, not only "true".
 					if(  comp is zzmZ && zyuZ.equalsIgnoreCase(value,"true") ){
-						zbmZ  webViewArea= ((zzmZ)comp).XDYq();
+						OZContainer  webViewArea= ((zzmZ)comp).XDYq();
 						OZList<zUmZ>	wVList=new OZList<zUmZ>();
 						webViewArea.getComponentsByType<zUmZ>( 52,wVList);
 						for(n=0;n<wVList.size();n=1+n){
@@ -2249,7 +2249,7 @@ internal class zvwZ:zGxZ {
 						}
 						wVList=null;
 					}
-					comp.setAttr("CHECKED",zYuZ.toString(value));
+					comp.setAttr("CHECKED",JavaStringMethods.toString(value));
 					return;
 				}
 				break;
@@ -2258,12 +2258,12 @@ internal class zvwZ:zGxZ {
 				case 'a':
 					switch(zyuZ.charAt_check(attr,5)){
 					case 'P':	//DataPosition
-						comp.setAttr("DATAPOSITION",zYuZ.toString(value));
+						comp.setAttr("DATAPOSITION",JavaStringMethods.toString(value));
 						return;
 					case 'S':
 						return;
 					case 'T':
-						switch(zYuZ.charAt(value,0)){
+						switch(JavaStringMethods.charAt(value,0)){
 						case 'N': flag=1; break;
 						case 'D': flag=2; break;
 						case 'S':
@@ -2281,8 +2281,8 @@ internal class zvwZ:zGxZ {
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"datatype\" unknown value: '"+value+"'."
 							+ "  candidats are Normal, Data, System, Parameter, Expression.");
 						}
-						if( comp is zSmZ  ){
-							((zSmZ)comp).setDType(flag);
+						if( comp is LabelComponent  ){
+							((LabelComponent)comp).setDType(flag);
 						}
 						return;
 					}
@@ -2305,8 +2305,8 @@ internal class zvwZ:zGxZ {
 					}else{
 						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"drawtype\" unknown paint type: "+value);
 					}
-					if(  comp is zSmZ  ){
-						((zSmZ)(comp)).setPTypeWithCeck(flag);
+					if(  comp is LabelComponent  ){
+						((LabelComponent)(comp)).setPTypeWithCeck(flag);
 					}
 					return;
 				}
@@ -2315,7 +2315,7 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,1)){		// 2nd char
 				case 'd':
 					bflag= StrToBool(comp,attr,value,line,column);
-					if(  comp is zSmZ  ){
+					if(  comp is LabelComponent  ){
 						switch(comp.getType()){
 						case 52:
 						case 53:
@@ -2323,19 +2323,19 @@ internal class zvwZ:zGxZ {
 							((zUmZ)comp).setEnable(bflag);
 							break;
 						default:
-							((zSmZ)(comp)).setEditable(bflag);
+							((LabelComponent)(comp)).setEditable(bflag);
 							break;
 						}
 					}
 					return;
 				case 'f':
-					if(  comp is zSmZ  ){
-						((zSmZ)(comp)).setAttr("EFFECT",zYuZ.toString(value));
+					if(  comp is LabelComponent  ){
+						((LabelComponent)(comp)).setAttr("EFFECT",JavaStringMethods.toString(value));
 					}
 					return;
 				case 'x':
 					if(zyuZ.charAt_check(attr,3)=='r'){
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setExpression2(value);}
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setExpression2(value);}
 						return;
 					}
 					bflag= StrToBool(comp,attr,value,line,column);
@@ -2414,53 +2414,53 @@ internal class zvwZ:zGxZ {
 					return;
 				case 'l':	// fillcolor
 					flag= getcolor(comp,line,column,value);
-					if(  comp is zSmZ  ){
-						((zSmZ)(comp)).setFillColor(flag);
+					if(  comp is LabelComponent  ){
+						((LabelComponent)(comp)).setFillColor(flag);
 					}
 					return;
 				case 'm': switch(zyuZ.charAt_check(attr,5)){
 					case 'D':
-						if(  comp is zSmZ  ){
+						if(  comp is LabelComponent  ){
 							if(zyuZ.equalsIgnoreCase(value,"Inside")){
-								((zSmZ)(comp)).setFrameDrawingMode(1);
+								((LabelComponent)(comp)).setFrameDrawingMode(1);
 							}else if(zyuZ.equalsIgnoreCase(value,"Center")){
-								((zSmZ)(comp)).setFrameDrawingMode(2);
+								((LabelComponent)(comp)).setFrameDrawingMode(2);
 							}else if(zyuZ.equalsIgnoreCase(value,"Outside")){
-								((zSmZ)(comp)).setFrameDrawingMode(3);
+								((LabelComponent)(comp)).setFrameDrawingMode(3);
 							}
 						}
 						return;
 					case 't':
-						if(  comp is zSmZ){
-							((zSmZ)(comp)).setPattern(value);
+						if(  comp is LabelComponent){
+							((LabelComponent)(comp)).setPattern(value);
 						}
 						return;
 					} break;
 				case 't':
 					// A four-character 'F' name is the font name. Longer names are told apart by
 					// their sixth character.
-					if(zYuZ.length(attr)==4){	// fontname
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setFontName(zYuZ.toString(value));}
+					if(JavaStringMethods.length(attr)==4){	// fontname
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setFontName(JavaStringMethods.toString(value));}
 						return;
 					}
 					switch(zyuZ.charAt_check(attr,5)){
 					case 'C':
 						flag= getcolor(comp,line,column,value);
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setTextColor(flag);}
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setTextColor(flag);}
 						return;
 					case 'S':
 						// The basic font style is matched as in the lower-case branch. The
 						// combined name is checked before the first-letter switch.
 						if(zyuZ.equalsIgnoreCase(value,"BOLD&ITALIC")){
 							flag= 3;
-						}else switch(zYuZ.charAt(value,0)){
+						}else switch(JavaStringMethods.charAt(value,0)){
 						case 'B': flag=1; break;
 						case 'P': flag=0; break;
 						case 'I': flag=2; break;
 						default:
 							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"fontstyle\" unknown font style: "+value);
 						}
-						if(  comp is zSmZ  ){((zSmZ)(comp)).setFontStyle1(flag);}
+						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setFontStyle1(flag);}
 						return;
 					}
 					break;
@@ -2478,7 +2478,7 @@ internal class zvwZ:zGxZ {
 					}
 					return;
 				case 'm':
-					if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("IMGSTYLE",zYuZ.toString(value));
+					if(  comp is LabelComponent  ){((LabelComponent)(comp)).setAttr("IMGSTYLE",JavaStringMethods.toString(value));
 					}
 					return;
 				case 'n':
@@ -2488,7 +2488,7 @@ internal class zvwZ:zGxZ {
 					}
 					return;
 				case 's':
-					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("ANDSYMBOL",zYuZ.toString(value));}
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("ANDSYMBOL",JavaStringMethods.toString(value));}
 					return;
 				}
 				break;
@@ -2501,20 +2501,20 @@ internal class zvwZ:zGxZ {
 					}
 					return;
 				case 'i':
-					if(  comp is zSmZ  ){((zSmZ)comp).setAttr("WRAPSPACE",zYuZ.toString(value));}					
+					if(  comp is LabelComponent  ){((LabelComponent)comp).setAttr("WRAPSPACE",JavaStringMethods.toString(value));}					
 					return;
 				case 'e':
-					if(zYuZ.length(attr)==4){
+					if(JavaStringMethods.length(attr)==4){
 						// A four-character 'L' name sets the left position directly from the
 						// number, with no unit conversion.
 						comp.setLeft(zyuZ._tcstod(value));
 						return;
 					}
 					if(zyuZ.charAt_check(attr,4)=='L'){
-						if(  comp is zSmZ ){
-							((zSmZ)comp).setBorderLeft(new z4iZ(zYuZ.toString(value)));
+						if(  comp is LabelComponent ){
+							((LabelComponent)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
 						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderLeft(new z4iZ(zYuZ.toString(value)));
+							((z3lZ)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
 						}	
 						return;
 					}
@@ -2524,14 +2524,14 @@ internal class zvwZ:zGxZ {
 			case 'M':
 				switch(zyuZ.charAt_check(attr,1)){
 				case 'a':
-					comp.setAttr("MARGIONS",zYuZ.toString(value));
+					comp.setAttr("MARGIONS",JavaStringMethods.toString(value));
 					return;
 				case 'o':
 					bflag= StrToBool(comp,attr,value,line,column);
 					comp.setMovable(bflag);
 					return;
 				case 'u':
-					comp.setAttr("MULTILINE",zYuZ.toString(value));
+					comp.setAttr("MULTILINE",JavaStringMethods.toString(value));
 					return;
 				}
 				break;
@@ -2542,15 +2542,15 @@ internal class zvwZ:zGxZ {
 			case 'P':
 				switch(zyuZ.charAt_check(attr,2)){
 				case 'i':
-					comp.setAttr("APRINTSCALE",zYuZ.toString(value));
+					comp.setAttr("APRINTSCALE",JavaStringMethods.toString(value));
 					return;
 				case 'o':
 					typeFirst="1";	// post
 					typeSecond="2";	// get
-					str=zYuZ.toString(value);
-					if(zYuZ.equals(str,"POST")){
+					str=JavaStringMethods.toString(value);
+					if(JavaStringMethods.equals(str,"POST")){
 						comp.setAttr("PROTOCOL",typeFirst);
-					}else if(zYuZ.equals(str,"GET")){
+					}else if(JavaStringMethods.equals(str,"GET")){
 						comp.setAttr("PROTOCOL",typeSecond);
 					}
 					return;
@@ -2559,12 +2559,12 @@ internal class zvwZ:zGxZ {
 				break;
 			case 'R':
 				switch(zyuZ.charAt_check(attr,1)){
-				case 'a':comp.setAttr("RATIO",zYuZ.toString(value));return;
+				case 'a':comp.setAttr("RATIO",JavaStringMethods.toString(value));return;
 				case 'i':
-					if(  comp is zSmZ ){
-						((zSmZ)comp).setBorderRight(new z4iZ(zYuZ.toString(value)));
+					if(  comp is LabelComponent ){
+						((LabelComponent)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
 					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderRight(new z4iZ(zYuZ.toString(value)));
+						((z3lZ)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'e':
@@ -2606,7 +2606,7 @@ internal class zvwZ:zGxZ {
 				break;
 			case 'S':
 				switch(zyuZ.charAt_check(attr,1)){
-				case 'c':comp.setAttr("SCALE",zYuZ.toString(value));return;
+				case 'c':comp.setAttr("SCALE",JavaStringMethods.toString(value));return;
 				case 'h':
 					if(  comp is z3lZ ){
 						bflag= StrToBool(comp,attr,value,line,column);
@@ -2617,8 +2617,8 @@ internal class zvwZ:zGxZ {
 				case 'i':
 					work=zyuZ._tcstod(value);
 					n=(int)work;
-					if(  comp is zSmZ  ){
-						((zSmZ)comp).setFontSize(n);
+					if(  comp is LabelComponent  ){
+						((LabelComponent)comp).setFontSize(n);
 					}
 					return;
 				case 't':
@@ -2646,7 +2646,7 @@ internal class zvwZ:zGxZ {
 					}
 					return;
 				case 'e':
-					comp.setAttr("SELECTEDIDX",zYuZ.toString(value));
+					comp.setAttr("SELECTEDIDX",JavaStringMethods.toString(value));
 					if(  comp is zxmZ  ){
 						((zxmZ)comp).Xu7q();
 					}else if(  comp is zDmZ  ){
@@ -2656,7 +2656,7 @@ internal class zvwZ:zGxZ {
 				}
 				break;
 			case 'T':
-				if(zYuZ.length(attr)==3){
+				if(JavaStringMethods.length(attr)==3){
 					// A three-character 'T' name sets the top position directly from the number,
 					// with no unit conversion.
 					comp.setTop(zyuZ._tcstod(value));
@@ -2664,37 +2664,37 @@ internal class zvwZ:zGxZ {
 				}
 				switch(zyuZ.charAt_check(attr,3)){
 				case 'L':
-					if(  comp is zSmZ ){
-						((zSmZ)comp).setBorderTop(new z4iZ(zYuZ.toString(value)));
+					if(  comp is LabelComponent ){
+						((LabelComponent)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
 					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderTop(new z4iZ(zYuZ.toString(value)));
+						((z3lZ)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'e':
 					switch(zyuZ.charAt_check(attr,1)){
 					case 'i':
-						comp.setAttr("TEXTPOSITION",zYuZ.toString(value));
+						comp.setAttr("TEXTPOSITION",JavaStringMethods.toString(value));
 						return;
 					case 'y':
-						comp.setAttr("STYLE",zYuZ.toString(value));
+						comp.setAttr("STYLE",JavaStringMethods.toString(value));
 						return;
 					}
 					break;
 				case 'l':
-					comp.setAttr("TEXTGAP",zYuZ.toString(value));
+					comp.setAttr("TEXTGAP",JavaStringMethods.toString(value));
 					return;
 				case 'n':
-					((zSmZ)comp).setBackGroundAlpha(zyuZ._tcstoi(value));
+					((LabelComponent)comp).setBackGroundAlpha(zyuZ._tcstoi(value));
 					return;
 				case 't':
 					// Only "Horizontal" (in any case) gives 2; every other value gives 1.
-					if(  comp is zSmZ  ){((zSmZ)(comp)).setAttr("STRETCH",zyuZ.equalsIgnoreCase(value,"Horizontal")?"2":"1");
+					if(  comp is LabelComponent  ){((LabelComponent)(comp)).setAttr("STRETCH",zyuZ.equalsIgnoreCase(value,"Horizontal")?"2":"1");
 					}
 					return;
 				}
 				break;
 			case 'U':
-				comp.setAttr("URL",zYuZ.toString(value));
+				comp.setAttr("URL",JavaStringMethods.toString(value));
 				return;
 			case 'W':
 				switch(zyuZ.charAt_check(attr,1)){
@@ -2705,8 +2705,8 @@ internal class zvwZ:zGxZ {
 					bflag= StrToBool(comp,attr,value,line,column);
 					// Word wrap is applied only when it differs from the current setting, so this
 					// branch can turn it on or off.
-					if(  comp is zSmZ && ((zSmZ)comp).isWordWrap()!=bflag){
-						((zSmZ)comp).setWordWrap(bflag);
+					if(  comp is LabelComponent && ((LabelComponent)comp).isWordWrap()!=bflag){
+						((LabelComponent)comp).setWordWrap(bflag);
 					}
 					return;
 				}
@@ -2715,7 +2715,7 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,5)){
 				case 'B':
 					if(  comp is z3lZ ){
-						((z3lZ)comp).xlmbQ.setXItemTitle2(zYuZ.toString(value));
+						((z3lZ)comp).xlmbQ.setXItemTitle2(JavaStringMethods.toString(value));
 					}
 					return;
 				case 'R':
@@ -2728,7 +2728,7 @@ internal class zvwZ:zGxZ {
 						return;
 					case 'i':
 						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setXItemTitle(zYuZ.toString(value));
+							((z3lZ)comp).xlmbQ.setXItemTitle(JavaStringMethods.toString(value));
 						}
 						return;
 					}
@@ -2741,7 +2741,7 @@ internal class zvwZ:zGxZ {
 					switch(zyuZ.charAt_check(attr,10)){
 					case 'i':
 						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setYSeriesTitle3(zYuZ.toString(value));
+							((z3lZ)comp).xlmbQ.setYSeriesTitle3(JavaStringMethods.toString(value));
 						}
 						return;
 					case 'e':
@@ -2752,7 +2752,7 @@ internal class zvwZ:zGxZ {
 						return;
 					case 'o':
 						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setYSeriesTitle(zYuZ.toString(value));
+							((z3lZ)comp).xlmbQ.setYSeriesTitle(JavaStringMethods.toString(value));
 						}
 						return;
 					}
@@ -2761,12 +2761,12 @@ internal class zvwZ:zGxZ {
 					switch(zyuZ.charAt_check(attr,11)){
 					case 'i':
 						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setYSeriesTitle4(zYuZ.toString(value));
+							((z3lZ)comp).xlmbQ.setYSeriesTitle4(JavaStringMethods.toString(value));
 						}
 						return;
 					case 'o':
 						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setYSeriesTitle2(zYuZ.toString(value));
+							((z3lZ)comp).xlmbQ.setYSeriesTitle2(JavaStringMethods.toString(value));
 						}
 						return;
 					case 'e':
@@ -2781,11 +2781,11 @@ internal class zvwZ:zGxZ {
 					if(  comp is z3lZ ){
 						// The values match case-sensitively: Default=0, Yes=1, No=2. Anything else
 						// returns without changing the setting.
-						if(zYuZ.equals(value,"Default")){
+						if(JavaStringMethods.equals(value,"Default")){
 							enumtype=0;
-						}else if(zYuZ.equals(value,"Yes")){
+						}else if(JavaStringMethods.equals(value,"Yes")){
 							enumtype=1;
-						}else if(zYuZ.equals(value,"No")){
+						}else if(JavaStringMethods.equals(value,"No")){
 							enumtype=2;
 						}else{
 							return;
@@ -2798,27 +2798,27 @@ internal class zvwZ:zGxZ {
 			}
 			// Names that no branch handled reach here. The four margin names are converted from
 			// document units to pixels before they are stored.
-			if(zYuZ.equals(attr,"TOPMARGIN")
-			|| zYuZ.equals(attr,"BOTTOMMARGIN")
-			|| zYuZ.equals(attr,"LEFTMARGIN")
-			|| zYuZ.equals(attr,"RIGHTMARGIN")){
+			if(JavaStringMethods.equals(attr,"TOPMARGIN")
+			|| JavaStringMethods.equals(attr,"BOTTOMMARGIN")
+			|| JavaStringMethods.equals(attr,"LEFTMARGIN")
+			|| JavaStringMethods.equals(attr,"RIGHTMARGIN")){
 				value=zyuZ.valueOf((object)parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
 			}
-			if(zYuZ.length(value)>0){
+			if(JavaStringMethods.length(value)>0){
 				// A value that looks like a colour is stored as the integer from RGBtoi instead of
 				// the raw text. A malformed colour throws here.
-				if(zYuZ.charAt(value,0) =='#' || zYuZ.charAt(value,0) =='$'){
+				if(JavaStringMethods.charAt(value,0) =='#' || JavaStringMethods.charAt(value,0) =='$'){
 					value =zyuZ._toString<int>(zyuZ.RGBtoi(getcolor(comp,line,column,value)));
 				}
 			}
 			// If the component rejects the name, the error is logged and then thrown as a script
 			// error at the statement's position.
-			if(!comp.setAttr( zYuZ.toString(attr),zYuZ.toString(value))){
-				zyuZ.SEND_ERROR(comp.XCYq()+":setattr[0]: unknown attribute tag: ["+zYuZ.toString(attr)+"]");
-				throw new zzxZ(line,column,2,comp.XCYq()+":setattr[0]: unknown attribute tag: ["+zYuZ.toString(attr)+"]");
+			if(!comp.setAttr( JavaStringMethods.toString(attr),JavaStringMethods.toString(value))){
+				zyuZ.SEND_ERROR(comp.XCYq()+":setattr[0]: unknown attribute tag: ["+JavaStringMethods.toString(attr)+"]");
+				throw new zzxZ(line,column,2,comp.XCYq()+":setattr[0]: unknown attribute tag: ["+JavaStringMethods.toString(attr)+"]");
 			}
 		}catch(SystemException at){
-			zyuZ.SEND_ERROR(zYuZ.getMessage(at));
+			zyuZ.SEND_ERROR(JavaStringMethods.getMessage(at));
 			// Parse failures inside any branch are rethrown as a number-format script error that
 			// includes the value as it stood at the moment of failure.
 			throw new zzxZ(line,column,2, comp.XCYq()+":setattr: attribute value number format is illigal: ["+value+"]");

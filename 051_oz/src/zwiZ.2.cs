@@ -291,99 +291,99 @@ internal class zwiZ : zkiZ {
         // means "leave unchanged" in applyValues. With no items, every flag stays true and the
         // reference label's values are shown.
         for (int count = items.size(), index = 0; index < count; index++) {
-            zSmZ item = (zSmZ)items.getOZCCompAt(index);
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("DATAGAP")), zYuZ.toString(item.getAttr("DATAGAP")))) {
+            LabelComponent item = (LabelComponent)items.getOZCCompAt(index);
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("DATAGAP")), JavaStringMethods.toString(item.getAttr("DATAGAP")))) {
                 sameDataGap = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("MARGIONS")), zYuZ.toString(item.getAttr("MARGIONS")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("MARGIONS")), JavaStringMethods.toString(item.getAttr("MARGIONS")))) {
                 sameMargins = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("SCALE")), zYuZ.toString(item.getAttr("SCALE")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("SCALE")), JavaStringMethods.toString(item.getAttr("SCALE")))) {
                 sameScale = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("APRINTSCALE")), zYuZ.toString(item.getAttr("APRINTSCALE")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("APRINTSCALE")), JavaStringMethods.toString(item.getAttr("APRINTSCALE")))) {
                 samePrintScale = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("RATIO")), zYuZ.toString(item.getAttr("RATIO")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("RATIO")), JavaStringMethods.toString(item.getAttr("RATIO")))) {
                 sameRatio = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("CAPTION")), zYuZ.toString(item.getAttr("CAPTION")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("CAPTION")), JavaStringMethods.toString(item.getAttr("CAPTION")))) {
                 sameCaption = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("TEXTGAP")), zYuZ.toString(item.getAttr("TEXTGAP")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("TEXTGAP")), JavaStringMethods.toString(item.getAttr("TEXTGAP")))) {
                 sameTextGap = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("STYLE")), zYuZ.toString(item.getAttr("STYLE")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("STYLE")), JavaStringMethods.toString(item.getAttr("STYLE")))) {
                 sameStyle = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("H_ALIGNMENT")), zYuZ.toString(item.getAttr("H_ALIGNMENT")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("H_ALIGNMENT")), JavaStringMethods.toString(item.getAttr("H_ALIGNMENT")))) {
                 sameAlignment = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("DATAPOSITION")), zYuZ.toString(item.getAttr("DATAPOSITION")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("DATAPOSITION")), JavaStringMethods.toString(item.getAttr("DATAPOSITION")))) {
                 sameDataPosition = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("TEXTPOSITION")), zYuZ.toString(item.getAttr("TEXTPOSITION")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("TEXTPOSITION")), JavaStringMethods.toString(item.getAttr("TEXTPOSITION")))) {
                 sameTextPosition = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("BARCODE_ROTATION")), zYuZ.toString(item.getAttr("BARCODE_ROTATION")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("BARCODE_ROTATION")), JavaStringMethods.toString(item.getAttr("BARCODE_ROTATION")))) {
                 sameRotation = false;
             }
-            if (!zYuZ.equals(zYuZ.toString(barcode.getAttr("BARCODE_ERROROPTION")), zYuZ.toString(item.getAttr("BARCODE_ERROROPTION")))) {
+            if (!JavaStringMethods.equals(JavaStringMethods.toString(barcode.getAttr("BARCODE_ERROROPTION")), JavaStringMethods.toString(item.getAttr("BARCODE_ERROROPTION")))) {
                 sameErrorOption = false;
             }
         }
         if (sameDataGap) {
-            dataGap = zYuZ.toString(barcode.getAttr("DATAGAP"));
+            dataGap = JavaStringMethods.toString(barcode.getAttr("DATAGAP"));
         }
         if (sameMargins) {
-            margins = zYuZ.toString(barcode.getAttr("MARGIONS"));
+            margins = JavaStringMethods.toString(barcode.getAttr("MARGIONS"));
         }
         if (sameScale) {
-            scale = zYuZ.toString(barcode.getAttr("SCALE"));
+            scale = JavaStringMethods.toString(barcode.getAttr("SCALE"));
         }
         if (samePrintScale) {
-            printScale = zYuZ.toString(barcode.getAttr("APRINTSCALE"));
+            printScale = JavaStringMethods.toString(barcode.getAttr("APRINTSCALE"));
         }
         if (sameRatio) {
-            ratio = zYuZ.toString(barcode.getAttr("RATIO"));
+            ratio = JavaStringMethods.toString(barcode.getAttr("RATIO"));
         }
         if (sameCaption) {
-            caption = zYuZ.toString(barcode.getAttr("CAPTION"));
+            caption = JavaStringMethods.toString(barcode.getAttr("CAPTION"));
         }
         if (sameTextGap) {
-            textGap = zYuZ.toString(barcode.getAttr("TEXTGAP"));
+            textGap = JavaStringMethods.toString(barcode.getAttr("TEXTGAP"));
         }
         if (sameAlignment) {
-            value = zYuZ.toString(barcode.getAttr("H_ALIGNMENT"));
+            value = JavaStringMethods.toString(barcode.getAttr("H_ALIGNMENT"));
             // Stored alignment code to display text. A code outside 0–2 leaves horizontalAlignment
             // empty, so no combo entry matches and the field is treated as unchanged on apply.
-            if (zYuZ.equals(value, "1")) {
+            if (JavaStringMethods.equals(value, "1")) {
                 horizontalAlignment = CStringResource.GetStringResource("61101");
-            } else if (zYuZ.equals(value, "0")) {
+            } else if (JavaStringMethods.equals(value, "0")) {
                 horizontalAlignment = CStringResource.GetStringResource("61102");
-            } else if (zYuZ.equals(value, "2")) {
+            } else if (JavaStringMethods.equals(value, "2")) {
                 horizontalAlignment = CStringResource.GetStringResource("61103");
             }
         }
         if (sameDataPosition) {
-            value = zYuZ.toString(barcode.getAttr("DATAPOSITION"));
+            value = JavaStringMethods.toString(barcode.getAttr("DATAPOSITION"));
             // Data and text positions share the same mapping: "0" is 61106, "1" is 61104, "2" is
             // 61105. applyValues reverses it for both fields.
-            if (zYuZ.equals(value, "0")) {
+            if (JavaStringMethods.equals(value, "0")) {
                 dataPosition = CStringResource.GetStringResource("61106");
-            } else if (zYuZ.equals(value, "1")) {
+            } else if (JavaStringMethods.equals(value, "1")) {
                 dataPosition = CStringResource.GetStringResource("61104");
-            } else if (zYuZ.equals(value, "2")) {
+            } else if (JavaStringMethods.equals(value, "2")) {
                 dataPosition = CStringResource.GetStringResource("61105");
             }
         }
         if (sameTextPosition) {
-            value = zYuZ.toString(barcode.getAttr("TEXTPOSITION"));
-            if (zYuZ.equals(value, "0")) {
+            value = JavaStringMethods.toString(barcode.getAttr("TEXTPOSITION"));
+            if (JavaStringMethods.equals(value, "0")) {
                 textPosition = CStringResource.GetStringResource("61106");
-            } else if (zYuZ.equals(value, "1")) {
+            } else if (JavaStringMethods.equals(value, "1")) {
                 textPosition = CStringResource.GetStringResource("61104");
-            } else if (zYuZ.equals(value, "2")) {
+            } else if (JavaStringMethods.equals(value, "2")) {
                 textPosition = CStringResource.GetStringResource("61105");
             }
         }
@@ -409,7 +409,7 @@ internal class zwiZ : zkiZ {
             typeCombo.addItem(barcodeTypeNames.GetAt(index));
         }
         if (sameStyle) {
-            value = zYuZ.toString(barcode.getAttr("STYLE"));
+            value = JavaStringMethods.toString(barcode.getAttr("STYLE"));
             // _ttoi converts the stored STYLE text to an int. An unlisted style leaves barcodeType
             // empty, so the type combo selects nothing.
             int typeIndex = getTypeIndex(zyuZ._ttoi(value));
@@ -465,7 +465,7 @@ internal class zwiZ : zkiZ {
     private int getTypeValue(string type) {
         int index = -1;
         for (int b = 0; b < barcodeTypeNames.GetSize(); b++) {
-            if (zYuZ.equals(barcodeTypeNames.GetAt(b), type)) {
+            if (JavaStringMethods.equals(barcodeTypeNames.GetAt(b), type)) {
                 index = b;
                 break;
             }
@@ -501,7 +501,7 @@ internal class zwiZ : zkiZ {
         }
         zPiZ items = parent.XZzq();
         for (int count = items.size(), index = 0; index < count; index++) {
-            zSmZ item = (zSmZ)items.getOZCCompAt(index);
+            LabelComponent item = (LabelComponent)items.getOZCCompAt(index);
             // Items that report themselves unchangeable are skipped entirely. They are neither
             // modified nor logged.
             if (item.isChangeable()) {
@@ -538,11 +538,11 @@ internal class zwiZ : zkiZ {
                 // mapping in loadValues: 61101 is "1", 61102 is "0", 61103 is "2". If nothing
                 // matches, value keeps the STYLE string from above, but it is written only when
                 // horizontalAlignment is non-empty.
-                if (zYuZ.equals(horizontalAlignment, CStringResource.GetStringResource("61101"))) {
+                if (JavaStringMethods.equals(horizontalAlignment, CStringResource.GetStringResource("61101"))) {
                     value = "1";
-                } else if (zYuZ.equals(horizontalAlignment, CStringResource.GetStringResource("61102"))) {
+                } else if (JavaStringMethods.equals(horizontalAlignment, CStringResource.GetStringResource("61102"))) {
                     value = "0";
-                } else if (zYuZ.equals(horizontalAlignment, CStringResource.GetStringResource("61103"))) {
+                } else if (JavaStringMethods.equals(horizontalAlignment, CStringResource.GetStringResource("61103"))) {
                     value = "2";
                 }
                 // The old value is read before setAttr and the new one after it. Both go through
@@ -557,11 +557,11 @@ internal class zwiZ : zkiZ {
                     newValue.setAttribute("horizontalalignment", item.getBarcodeHorzAlignString(item.getBarHorizontalAlignment()));
                 }
                 attrName = "TEXTPOSITION";
-                if (zYuZ.equals(textPosition, CStringResource.GetStringResource("61106"))) {
+                if (JavaStringMethods.equals(textPosition, CStringResource.GetStringResource("61106"))) {
                     value = "0";
-                } else if (zYuZ.equals(textPosition, CStringResource.GetStringResource("61104"))) {
+                } else if (JavaStringMethods.equals(textPosition, CStringResource.GetStringResource("61104"))) {
                     value = "1";
-                } else if (zYuZ.equals(textPosition, CStringResource.GetStringResource("61105"))) {
+                } else if (JavaStringMethods.equals(textPosition, CStringResource.GetStringResource("61105"))) {
                     value = "2";
                 }
                 if (logAction) {
@@ -574,11 +574,11 @@ internal class zwiZ : zkiZ {
                     newValue.setAttribute("textposition", item.getTextpositionString(item.getBarTextPosition()));
                 }
                 attrName = "DATAPOSITION";
-                if (zYuZ.equals(dataPosition, CStringResource.GetStringResource("61106"))) {
+                if (JavaStringMethods.equals(dataPosition, CStringResource.GetStringResource("61106"))) {
                     value = "0";
-                } else if (zYuZ.equals(dataPosition, CStringResource.GetStringResource("61104"))) {
+                } else if (JavaStringMethods.equals(dataPosition, CStringResource.GetStringResource("61104"))) {
                     value = "1";
-                } else if (zYuZ.equals(dataPosition, CStringResource.GetStringResource("61105"))) {
+                } else if (JavaStringMethods.equals(dataPosition, CStringResource.GetStringResource("61105"))) {
                     value = "2";
                 }
                 if (logAction) {
@@ -654,11 +654,11 @@ internal class zwiZ : zkiZ {
                     // The combo shows angles, but the attribute stores an index: "0" becomes 0,
                     // "90" becomes 1, "270" becomes 2. Any other text, including the empty text
                     // from a mixed selection, leaves rotationValue empty, so nothing is written.
-                    if (zYuZ.equals(rotation, "0")) {
+                    if (JavaStringMethods.equals(rotation, "0")) {
                         rotationValue = "0";
-                    } else if (zYuZ.equals(rotation, "90")) {
+                    } else if (JavaStringMethods.equals(rotation, "90")) {
                         rotationValue = "1";
-                    } else if (zYuZ.equals(rotation, "270")) {
+                    } else if (JavaStringMethods.equals(rotation, "270")) {
                         rotationValue = "2";
                     }
                     if (!zyuZ.IsEmpty(rotationValue)) {

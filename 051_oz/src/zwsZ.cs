@@ -126,7 +126,7 @@ internal class zwsZ
 		try
 		{
 			fileNameOnPage = new OZList<string>();
-			OZList<zGnZ> total = zNrZ.getValidPageNum(m_pOpt, m_pManager, fileNameOnPage, 0);
+			OZList<IntPoint> total = zNrZ.getValidPageNum(m_pOpt, m_pManager, fileNameOnPage, 0);
 			if (total == null)
 			{
 				//エラーメッセージ
@@ -144,12 +144,12 @@ internal class zwsZ
 				// second page on.
 				string s = page.IsSplitByPage(0x400000, m_strBaseName, "");
 
-				if (!zyuZ.IsEmpty(s) && !zYuZ.equals(s, m_strBaseName))
+				if (!zyuZ.IsEmpty(s) && !JavaStringMethods.equals(s, m_strBaseName))
 				{
 					string name1 = page.GetExportFileName(s, binderByBitmap, m_strDir, 0x400000);
 					outFile = m_strDir + name1 + "." + foramt;
 				}
-				else if (zYuZ.equals(s, m_strBaseName))
+				else if (JavaStringMethods.equals(s, m_strBaseName))
 				{
 					if (i != 0)
 					{

@@ -143,23 +143,23 @@ internal class zwyZ
         byte[] sourceData;
         // The "base64/" prefix is matched case-insensitively over its 7 characters; whatever
         // follows it is taken as the character set name.
-        if (zYuZ.length(enc) > 0 && zyuZ._tcsnicmp(enc, "base64/", 7) == 0)
+        if (JavaStringMethods.length(enc) > 0 && zyuZ._tcsnicmp(enc, "base64/", 7) == 0)
         {
-            if (zYuZ.length(enc) > 7)
+            if (JavaStringMethods.length(enc) > 7)
             {
                 enc = enc.Substring(7);
                 try
                 {
-                    sourceData = zYuZ.getBytes(s, enc);
+                    sourceData = JavaStringMethods.getBytes(s, enc);
                 }
                 catch (z1xZ)
                 {
-                    sourceData = zYuZ.getBytes(s);
+                    sourceData = JavaStringMethods.getBytes(s);
                 }
             }
             else
             {
-                sourceData = zYuZ.getBytes(s);
+                sourceData = JavaStringMethods.getBytes(s);
             }
             // From here the Base64 text is what gets encoded; its '+', '/' and '=' are not in
             // DontNeedEncoding, so they come out percent-encoded.
@@ -168,11 +168,11 @@ internal class zwyZ
         bool changed = false;
         zkBZ output = new zkBZ();
         zkBZ pending = new zkBZ();
-        int length = zYuZ.length(s);
+        int length = JavaStringMethods.length(s);
         int i = 0;
         while (i < length)
         {
-            char c = zYuZ.charAt(s, i);
+            char c = JavaStringMethods.charAt(s, i);
             if (DontNeedEncoding.containsKey(c))
             {
                 // Spaces become '+', as in form encoding, which counts as a change.
@@ -199,7 +199,7 @@ internal class zwyZ
                     // halves.
                     if (code >= 55296 && code <= 56319 && i + 1 < length)
                     {
-                        char low = zYuZ.charAt(s, i + 1);
+                        char low = JavaStringMethods.charAt(s, i + 1);
                         if (low >= 56320 && low <= 57343)
                         {
                             pending.writeChar(low);
@@ -209,7 +209,7 @@ internal class zwyZ
                     i++;
                     if (i < length)
                     {
-                        c = zYuZ.charAt(s, i);
+                        c = JavaStringMethods.charAt(s, i);
                     }
                 }
                 while (i < length && !DontNeedEncoding.containsKey(c));

@@ -77,8 +77,8 @@ internal class zxiZ : zkiZ
 		int count = comps.size();
 		for (int i = 0; i < count; i++)
 		{
-			zSmZ comp = (zSmZ)(object)comps.getOZCCompAt(i);
-			if (zYuZ.toString(labelComp.getAttr("IMGSTYLE")) != zYuZ.toString(comp.getAttr("IMGSTYLE")))
+			LabelComponent comp = (LabelComponent)(object)comps.getOZCCompAt(i);
+			if (JavaStringMethods.toString(labelComp.getAttr("IMGSTYLE")) != JavaStringMethods.toString(comp.getAttr("IMGSTYLE")))
 			{
 				sameStyle = false;
 			}
@@ -87,7 +87,7 @@ internal class zxiZ : zkiZ
 		// leaves imageStyle unchanged.
 		if (sameStyle)
 		{
-			string text = zYuZ.toString(labelComp.getAttr("IMGSTYLE"));
+			string text = JavaStringMethods.toString(labelComp.getAttr("IMGSTYLE"));
 			if (text.CompareTo("Normal") == 0)
 			{
 				imageStyle = oz.viewer.res.CStringResource.GetStringResource("61107");
@@ -197,7 +197,7 @@ internal class zxiZ : zkiZ
 		int num = comps.size();
 		for (int i = 0; i < num; i++)
 		{
-			zSmZ comp = (zSmZ)(object)comps.getOZCCompAt(i);
+			LabelComponent comp = (LabelComponent)(object)comps.getOZCCompAt(i);
 			if (!comp.isChangeable())
 			{
 				continue;
@@ -287,7 +287,7 @@ internal class zxiZ : zkiZ
 				// Each loop pass overwrites the same "imagestyle" key, so with several items the
 				// log keeps only the last changeable item's old value; "compname" is overwritten
 				// in the same way.
-				oZCJson3.setAttribute("imagestyle", (object)zSmZ.changeImageStyleToString(comp.Xfcbq()));
+				oZCJson3.setAttribute("imagestyle", (object)LabelComponent.changeImageStyleToString(comp.Xfcbq()));
 			}
 			// If the combo text matches no known display string (for example, nothing is
 			// selected), the item's existing style is left as it is.
@@ -297,7 +297,7 @@ internal class zxiZ : zkiZ
 			}
 			if (flag)
 			{
-				oZCJson2.setAttribute("imagestyle", (object)zSmZ.changeImageStyleToString(comp.Xfcbq()));
+				oZCJson2.setAttribute("imagestyle", (object)LabelComponent.changeImageStyleToString(comp.Xfcbq()));
 			}
 		}
 		// The change is logged only when the main frame reports a user action command. The report

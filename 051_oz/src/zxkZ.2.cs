@@ -132,7 +132,7 @@ class zxkZ : zOlZ
         }
     }
 
-    public void mousePressed(zGnZ p)
+    public void mousePressed(IntPoint p)
     {
         // The mouse handlers rely on chartRect having been set by a paint on the 3D branch.
         if (rotate3D && chartRect.PtInRect(p))
@@ -160,7 +160,7 @@ class zxkZ : zOlZ
         return tooltipStore.getData(x, y);
     }
 
-    public void mouseClicked(zGnZ p, int clickCount, bool isShiftDown)
+    public void mouseClicked(IntPoint p, int clickCount, bool isShiftDown)
     {
         // Each double-click scales xxpbQ. Shift multiplies by 0.9, otherwise by 1.1, so two plain
         // double-clicks turn 1.0 into 1.21.
@@ -177,7 +177,7 @@ class zxkZ : zOlZ
         }
     }
 
-    public void mouseDragged(zGnZ p)
+    public void mouseDragged(IntPoint p)
     {
         if (rotate3D && chartRect.PtInRect(p))
         {

@@ -19,7 +19,7 @@ internal class zxmZ : zUmZ
     private int maxIndex;
     private int buttonAlign;
 
-    public zxmZ(zbmZ p)
+    public zxmZ(OZContainer p)
         : base(p)
     {
         setType(55);
@@ -34,7 +34,7 @@ internal class zxmZ : zUmZ
     /// <summary>
     /// CSS state 1 is recomputed here because the base copy does not go through setSelection.
     /// </summary>
-    public zxmZ(zxmZ comp, zbmZ p)
+    public zxmZ(zxmZ comp, OZContainer p)
         : base(comp, p)
     {
         maxIndex = comp.maxIndex;
@@ -49,12 +49,12 @@ internal class zxmZ : zUmZ
         }
     }
 
-    public zxmZ(zbmZ p, CJDataInputStream ins, int version)
+    public zxmZ(OZContainer p, CJDataInputStream ins, int version)
         : this(p, ins, version, null)
     {
     }
 
-    public zxmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public zxmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
         : base(p, ins, version, props)
     {
         setMaxIndex(10);
@@ -110,7 +110,7 @@ internal class zxmZ : zUmZ
         Xu7q();
     }
 
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
         XMbbq();
         return new zxmZ(this, p);
@@ -391,24 +391,24 @@ internal class zxmZ : zUmZ
     }
 
     // With the CSS frame on, the borders and their colours come from the field's own properties.
-    public override z4iZ getBorderTop()
+    public override OZBorderThick getBorderTop()
     {
-        return xmjbQ.Xulbq() ? (z4iZ)xmKbQ.GetObject(xpFbQ) : base.getBorderTop();
+        return xmjbQ.Xulbq() ? (OZBorderThick)xmKbQ.GetObject(xpFbQ) : base.getBorderTop();
     }
 
-    public override z4iZ getBorderLeft()
+    public override OZBorderThick getBorderLeft()
     {
-        return xmjbQ.Xulbq() ? (z4iZ)xmKbQ.GetObject(xoFbQ) : base.getBorderLeft();
+        return xmjbQ.Xulbq() ? (OZBorderThick)xmKbQ.GetObject(xoFbQ) : base.getBorderLeft();
     }
 
-    public override z4iZ getBorderBottom()
+    public override OZBorderThick getBorderBottom()
     {
-        return xmjbQ.Xulbq() ? (z4iZ)xmKbQ.GetObject(xrFbQ) : base.getBorderBottom();
+        return xmjbQ.Xulbq() ? (OZBorderThick)xmKbQ.GetObject(xrFbQ) : base.getBorderBottom();
     }
 
-    public override z4iZ getBorderRight()
+    public override OZBorderThick getBorderRight()
     {
-        return xmjbQ.Xulbq() ? (z4iZ)xmKbQ.GetObject(xqFbQ) : base.getBorderRight();
+        return xmjbQ.Xulbq() ? (OZBorderThick)xmKbQ.GetObject(xqFbQ) : base.getBorderRight();
     }
 
     public override int getLeftLineColor()
@@ -483,7 +483,7 @@ internal class zxmZ : zUmZ
     {
         if (base.setAttr(name, v))
         {
-            if (zYuZ.equals(name, "SELECTEDIDX"))
+            if (JavaStringMethods.equals(name, "SELECTEDIDX"))
             {
                 if (getSelection() < 0)
                 {
@@ -496,7 +496,7 @@ internal class zxmZ : zUmZ
             }
             return true;
         }
-        if (zYuZ.equals(name, "ITEMS"))
+        if (JavaStringMethods.equals(name, "ITEMS"))
         {
             v = zyuZ.Replace(v, "~OZ#CRLF", "\n");
             v = zyuZ.Replace(v, "~OZ#TAB", "\t");
@@ -514,7 +514,7 @@ internal class zxmZ : zUmZ
         {
             return value;
         }
-        if (zYuZ.equals(name, "ITEMS"))
+        if (JavaStringMethods.equals(name, "ITEMS"))
         {
             return Xm7q();
         }
@@ -574,7 +574,7 @@ internal class zxmZ : zUmZ
                 continue;
             }
             string value = tokens.size() > 1 ? tokens.get(1) : tokens.get(0);
-            if (zYuZ.equals(value, v))
+            if (JavaStringMethods.equals(value, v))
             {
                 rtIndex = index;
                 rtCaption = tokens.get(0);

@@ -6,19 +6,19 @@ internal static class zxuZ
     {
         // Matches on the two-letter ISO language of the current culture and falls back to "Arial"
         // when none of the listed codes matches.
-        if (zYuZ.equalsIgnoreCase((CultureInfo.CurrentCulture).TwoLetterISOLanguageName, "ko"))
+        if (JavaStringMethods.equalsIgnoreCase((CultureInfo.CurrentCulture).TwoLetterISOLanguageName, "ko"))
         {
             return "굴림";
         }
-        if (zYuZ.equalsIgnoreCase((CultureInfo.CurrentCulture).TwoLetterISOLanguageName, "ja"))
+        if (JavaStringMethods.equalsIgnoreCase((CultureInfo.CurrentCulture).TwoLetterISOLanguageName, "ja"))
         {
             return "ＭＳ 明朝";
         }
-        if (zYuZ.equalsIgnoreCase((CultureInfo.CurrentCulture).TwoLetterISOLanguageName, "zh"))
+        if (JavaStringMethods.equalsIgnoreCase((CultureInfo.CurrentCulture).TwoLetterISOLanguageName, "zh"))
         {
             return "SimSun";
         }
-        if (zYuZ.equalsIgnoreCase((CultureInfo.CurrentCulture).TwoLetterISOLanguageName, "tw"))
+        if (JavaStringMethods.equalsIgnoreCase((CultureInfo.CurrentCulture).TwoLetterISOLanguageName, "tw"))
         {
             return "MingLiU";
         }
@@ -59,7 +59,7 @@ internal static class zxuZ
         int index = 0;
         if ((index = strLanguage.IndexOf("_")) != -1)
         {
-            String strCountry = zYuZ.substring(strLanguage, 0, index);
+            String strCountry = JavaStringMethods.substring(strLanguage, 0, index);
             String strSubCountry = strLanguage.Substring(index + 1);
             return new CultureInfo(strCountry.ToLower() + "-" + strSubCountry.ToUpper());
         }

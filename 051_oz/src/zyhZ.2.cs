@@ -15,7 +15,7 @@ internal partial class zyhZ : zzhZ
     {
         int[] extents = new int[str.Length];
         OZGetTextExtentExPoint(hDC, str, extents);
-        int length = zYuZ.length(str);
+        int length = JavaStringMethods.length(str);
         double dc_scale = get_dc_scale();
         bool result = false;
 
@@ -265,7 +265,7 @@ internal partial class zyhZ : zzhZ
         // Each vertical step is three quarters of the value from XOvq, truncated to an int, plus
         // spacing.
         double advance = (int)XOvq() * 3 / 4 + spacing;
-        int length = zYuZ.length(str);
+        int length = JavaStringMethods.length(str);
         char[] chars = new char[1];
         double[] offsets = null;
 
@@ -289,7 +289,7 @@ internal partial class zyhZ : zzhZ
             int spaceCount = 0;
             for (int i = 0; i < length; i++)
             {
-                chars[0] = zYuZ.charAt(str, i);
+                chars[0] = JavaStringMethods.charAt(str, i);
 
                 if (chars[0] == ' ')
                 {
@@ -301,7 +301,7 @@ internal partial class zyhZ : zzhZ
             {
                 for (int j = 0; j < length; j++)
                 {
-                    chars[0] = zYuZ.charAt(str, j);
+                    chars[0] = JavaStringMethods.charAt(str, j);
                     _drawString(hDC, chars[0].ToString(), (double)drawX, (double)stoz_y(drawY));
 
                     if (chars[0] == ' ')
@@ -329,7 +329,7 @@ internal partial class zyhZ : zzhZ
 
         for (int k = 0; k < length; k++)
         {
-            chars[0] = zYuZ.charAt(str, k);
+            chars[0] = JavaStringMethods.charAt(str, k);
             _drawString(hDC, chars[0].ToString(), (double)drawX, (double)stoz_y(drawY));
             drawY += advance;
             if (offsets != null)
@@ -346,7 +346,7 @@ internal partial class zyhZ : zzhZ
     
     protected void drawInclineString(IntPtr hDC, bool bExponent, string str, double x, double y, double spacing, bool printAndSymbol, double maxWidth, double rad, double justifySize, int nAdjust, double textWidth)
     {
-        int length = zYuZ.length(str);
+        int length = JavaStringMethods.length(str);
 
         if (length > 0)
         {
@@ -439,7 +439,7 @@ internal partial class zyhZ : zzhZ
         return false;
     }
 
-    private void DrawHorizontalDashFrame(bool bTop, zHnZ src_rect, zGnZ inset, zWuZ pDash, int offset, int hBrush)
+    private void DrawHorizontalDashFrame(bool bTop, zHnZ src_rect, IntPoint inset, zWuZ pDash, int offset, int hBrush)
     {
         if (pDash == null)
         {
@@ -542,7 +542,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void DrawVerticalDashFrame(bool bLeft, zHnZ src_rect, zGnZ inset, zWuZ pDash, int offset, int hBrush)
+    private void DrawVerticalDashFrame(bool bLeft, zHnZ src_rect, IntPoint inset, zWuZ pDash, int offset, int hBrush)
     {
         if (pDash == null)
         {
@@ -638,7 +638,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void DrawHorizontalDashFrame(bool bTop, OZList<zHnZ> drawing_Rects, OZList<zGnZ> drawing_Inset, zZiZ dash, int offset)
+    private void DrawHorizontalDashFrame(bool bTop, OZList<zHnZ> drawing_Rects, OZList<IntPoint> drawing_Inset, OZStrokeDash dash, int offset)
     {
         if (drawing_Rects.GetCount() > 1)
         {
@@ -655,7 +655,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void DrawVerticalDashFrame(bool bLeft, OZList<zHnZ> drawing_Rects, OZList<zGnZ> drawing_Inset, zZiZ dash, int offset)
+    private void DrawVerticalDashFrame(bool bLeft, OZList<zHnZ> drawing_Rects, OZList<IntPoint> drawing_Inset, OZStrokeDash dash, int offset)
     {
         if (drawing_Rects.GetCount() > 1)
         {
@@ -670,7 +670,7 @@ internal partial class zyhZ : zzhZ
         }
     }
 
-    private void CalcTopFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
+    private void CalcTopFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, OZBorderThick thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
@@ -715,7 +715,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void CalcLeftFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
+    private void CalcLeftFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, OZBorderThick thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
@@ -753,7 +753,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void CalcBottomFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
+    private void CalcBottomFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, OZBorderThick thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
@@ -791,7 +791,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void CalcRightFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, z4iZ thick)
+    private void CalcRightFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, OZBorderThick thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
@@ -829,9 +829,9 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private OZList<zGnZ> ArrangeHorizontalMultiFrame(OZList<zHnZ> drawing_Rects, OZList<zHnZ> left_drawing_Rects, OZList<zHnZ> right_drawing_Rects, zZiZ left_Dash, zZiZ right_Dash)
+    private OZList<IntPoint> ArrangeHorizontalMultiFrame(OZList<zHnZ> drawing_Rects, OZList<zHnZ> left_drawing_Rects, OZList<zHnZ> right_drawing_Rects, OZStrokeDash left_Dash, OZStrokeDash right_Dash)
     {
-        OZList<zGnZ> insets = new OZList<zGnZ>();
+        OZList<IntPoint> insets = new OZList<IntPoint>();
         int count = drawing_Rects.GetCount();
         int x;
         int y;
@@ -861,7 +861,7 @@ internal partial class zyhZ : zzhZ
                 y = drawing_Rects.GetAt(0).xDibQ;
             }
 
-            insets.Add(new zGnZ(x, y));
+            insets.Add(new IntPoint(x, y));
         }
 
         if (count > 2)
@@ -948,20 +948,20 @@ internal partial class zyhZ : zzhZ
                 element.xCibQ = low;
                 element.xDibQ = high;
                 drawing_Rects.SetAt(index, element);
-                insets.Add(new zGnZ(x, y));
+                insets.Add(new IntPoint(x, y));
             }
 
             // The insets list ends with a copy of the first entry. Callers index it in step with
             // drawing_Rects.
-            insets.Add(new zGnZ(insets.GetAt(0)));
+            insets.Add(new IntPoint(insets.GetAt(0)));
         }
 
         return insets;
     }
     
-    private OZList<zGnZ> ArrangeVerticalMultiFrame(OZList<zHnZ> drawing_Rects, OZList<zHnZ> top_drawing_Rects, OZList<zHnZ> bottom_drawing_Rects, zZiZ top_Dash, zZiZ bottom_Dash)
+    private OZList<IntPoint> ArrangeVerticalMultiFrame(OZList<zHnZ> drawing_Rects, OZList<zHnZ> top_drawing_Rects, OZList<zHnZ> bottom_drawing_Rects, OZStrokeDash top_Dash, OZStrokeDash bottom_Dash)
     {
-        OZList<zGnZ> insets = new OZList<zGnZ>();
+        OZList<IntPoint> insets = new OZList<IntPoint>();
         int count = drawing_Rects.GetCount();
         int x;
         int y;
@@ -989,7 +989,7 @@ internal partial class zyhZ : zzhZ
                 y = drawing_Rects.GetAt(0).xFibQ;
             }
 
-            insets.Add(new zGnZ(x, y));
+            insets.Add(new IntPoint(x, y));
         }
 
         if (count > 2)
@@ -1071,10 +1071,10 @@ internal partial class zyhZ : zzhZ
                 element.xEibQ = low;
                 element.xFibQ = high;
                 drawing_Rects.SetAt(index, element);
-                insets.Add(new zGnZ(x, y));
+                insets.Add(new IntPoint(x, y));
             }
 
-            insets.Add(new zGnZ(insets.GetAt(0)));
+            insets.Add(new IntPoint(insets.GetAt(0)));
         }
 
         return insets;

@@ -883,9 +883,9 @@ internal partial class zyhZ:zzhZ
 		}
 		  
 
-		protected   zGnZ stoz_p (zajZ point)
+		protected   IntPoint stoz_p (zajZ point)
 		{
-			return new zGnZ (stoz_x (point.xT3Q), stoz_y (point.xU3Q));
+			return new IntPoint (stoz_x (point.xT3Q), stoz_y (point.xU3Q));
 		}
 
 		protected void stoz_pp (zajZ[] point, PointCollection points, int nCount)
@@ -899,7 +899,7 @@ internal partial class zyhZ:zzhZ
 			}
 		}
 
-		protected zGnZ[] stoz_pp_close (zajZ[] src, int nCount)
+		protected IntPoint[] stoz_pp_close (zajZ[] src, int nCount)
 		{
 			// If the first and last points already coincide, the polygon is copied as is.
 			// Otherwise the first device point is appended, so the result always ends where it
@@ -907,22 +907,22 @@ internal partial class zyhZ:zzhZ
 			if (src[0].xT3Q == src[nCount-1].xT3Q 
 				&& src[0].xU3Q == src[nCount-1].xU3Q)
 			{
-				zGnZ[] dst = new zGnZ[nCount];
+				IntPoint[] dst = new IntPoint[nCount];
 				for (int i = 0; i < nCount; i++)
 				{
-					dst[i] = new zGnZ (stoz_x (src[i].xT3Q),
+					dst[i] = new IntPoint (stoz_x (src[i].xT3Q),
 					stoz_y (src[i].xU3Q));
 				}
 				return dst;
 			}
 				{
-					zGnZ[] dst = new zGnZ[nCount + 1];
+					IntPoint[] dst = new IntPoint[nCount + 1];
 					for (int i = 0; i < nCount; i++)
 					{
-						dst[i] = new zGnZ (stoz_x (src[i].xT3Q),
+						dst[i] = new IntPoint (stoz_x (src[i].xT3Q),
 							stoz_y (src[i].xU3Q));
 					}
-					dst[nCount ] = new zGnZ (dst[0].xT3Q , dst[0].xU3Q );
+					dst[nCount ] = new IntPoint (dst[0].xT3Q , dst[0].xU3Q );
 					return dst;
 				}
 	}
@@ -956,7 +956,7 @@ internal partial class zyhZ:zzhZ
 		{
 			
 			// Empty text draws nothing and records nothing.
-			int length = zYuZ.length(str);
+			int length = JavaStringMethods.length(str);
 			if (length <= 0)
 					return;
 
@@ -986,7 +986,7 @@ internal partial class zyhZ:zzhZ
 					if (m_fig != null)
 						textLines = new double[length];
 					for(int i=0; i<length; i++) {
-						char c = zYuZ.charAt(str, i);
+						char c = JavaStringMethods.charAt(str, i);
 						_drawString(hDC,str.Substring(i, 1), stoz_x(xPos), yPos);
 						
 						xPos += GetCharExtent(c) + spacing;

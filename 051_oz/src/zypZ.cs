@@ -513,15 +513,15 @@ internal class zypZ
             // Index of the first character of the argument being collected. It moves just past
             // each separator that splits.
             int start = 0;
-            for (int i = 0; i < zYuZ.length(value); i++)
+            for (int i = 0; i < JavaStringMethods.length(value); i++)
             {
                 // The separator test comes first. Because of that, a separator character is never
                 // also counted as a quote or a bracket.
-                if (zYuZ.charAt(value, i) == funcArgSeparator && !quote && bracket == 0)
+                if (JavaStringMethods.charAt(value, i) == funcArgSeparator && !quote && bracket == 0)
                 {
                     // Cuts from start up to, but not including, the separator. The separator
                     // itself is never kept in an argument.
-                    string node = zYuZ.substring(value, start, i);
+                    string node = JavaStringMethods.substring(value, start, i);
                     // Blanks around each split argument are dropped, so "a , b" yields "a" and
                     // "b".
                     node = zyuZ.TrimLeft(node);
@@ -529,22 +529,22 @@ internal class zypZ
                     result.Add(node);
                     start = i + 1;
                 }
-                else if (zYuZ.charAt(value, i) == '"')
+                else if (JavaStringMethods.charAt(value, i) == '"')
                 {
                     quote = !quote;
                 }
-                else if (zYuZ.charAt(value, i) == '(')
+                else if (JavaStringMethods.charAt(value, i) == '(')
                 {
                     bracket++;
                 }
-                else if (zYuZ.charAt(value, i) == ')')
+                else if (JavaStringMethods.charAt(value, i) == ')')
                 {
                     bracket--;
                 }
             }
             // The trailing argument runs from the last split to the end of the text. When no
             // separator split anything, this is the whole input.
-            result.Add(zyuZ.TrimRight(zyuZ.TrimLeft(zYuZ.substring(value, start, zYuZ.length(value)))));
+            result.Add(zyuZ.TrimRight(zyuZ.TrimLeft(JavaStringMethods.substring(value, start, JavaStringMethods.length(value)))));
             return result;
         }
 

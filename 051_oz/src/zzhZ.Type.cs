@@ -506,11 +506,11 @@ internal abstract class zzhZ : IDisposable
     /// <summary>A rectangle in device units.</summary>
     public virtual void Rectangle_Core(int x1, int y1, int x2, int y2)
     {
-        Polygon_Core(new[] { new zGnZ(x1, y1), new zGnZ(x2, y1), new zGnZ(x2, y2), new zGnZ(x1, y2) }, 4);
+        Polygon_Core(new[] { new IntPoint(x1, y1), new IntPoint(x2, y1), new IntPoint(x2, y2), new IntPoint(x1, y2) }, 4);
     }
 
     /// <summary>A polygon in device units.</summary>
-    public virtual void Polygon_Core(zGnZ[] points, int count)
+    public virtual void Polygon_Core(IntPoint[] points, int count)
     {
         zajZ[] p = new zajZ[count];
         int x0 = stoz_x(0), y0 = stoz_y(0);
@@ -763,8 +763,8 @@ internal abstract class zzhZ : IDisposable
     /// its lines when the thickness holds several (line gap line ...), and dashed when its pattern
     /// gives dash lengths. The corner radii are not drawn round here.
     /// </summary>
-    public virtual void paintFrame(int mode, double x, double y, double w, double h, z4iZ left, z4iZ top, z4iZ right, z4iZ bottom,
-        zZiZ left_Dash, zZiZ top_Dash, zZiZ right_Dash, zZiZ bottom_Dash, double left_DashOffset, double top_DashOffset,
+    public virtual void paintFrame(int mode, double x, double y, double w, double h, OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom,
+        OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash, double left_DashOffset, double top_DashOffset,
         double right_DashOffset, double bottom_DashOffset, int frame_l, int frame_t, int frame_r, int frame_b,
         z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb)
     {
@@ -776,15 +776,15 @@ internal abstract class zzhZ : IDisposable
     }
 
     /// <summary>One side of a frame centred on the box; edge 1 is left, 2 right, 3 top, 4 bottom.</summary>
-    public virtual void paintFrameEdge(int edge, double x, double y, double w, double h, z4iZ left, z4iZ top, z4iZ right, z4iZ bottom,
-        zZiZ dash, double dashOffset, int frame)
+    public virtual void paintFrameEdge(int edge, double x, double y, double w, double h, OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom,
+        OZStrokeDash dash, double dashOffset, int frame)
     {
         zbjZ box = FrameBox(2, x, y, w, h, left.XGCq(), top.XGCq(), right.XGCq(), bottom.XGCq());
-        z4iZ side = edge == 1 ? left : edge == 2 ? right : edge == 3 ? top : bottom;
+        OZBorderThick side = edge == 1 ? left : edge == 2 ? right : edge == 3 ? top : bottom;
         PaintSide(edge, box, side, dash, frame);
     }
 
-    private void PaintSide(int edge, zbjZ box, z4iZ side, zZiZ dashes, int color)
+    private void PaintSide(int edge, zbjZ box, OZBorderThick side, OZStrokeDash dashes, int color)
     {
         double thick = side == null ? 0 : side.XGCq();
         if (thick <= 0) return;
@@ -832,7 +832,7 @@ internal abstract class zzhZ : IDisposable
     /// clipEndFrame. Returns true when a clip was set.
     /// </summary>
     public virtual bool clipStartFrame(bool bWithHDC, ref object oldClip, int mode, double x, double y, double w, double h,
-        z4iZ left, z4iZ top, z4iZ right, z4iZ bottom, zZiZ left_Dash, zZiZ top_Dash, zZiZ right_Dash, zZiZ bottom_Dash,
+        OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom, OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash,
         z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb)
     {
         double l = left.XGCq(), t = top.XGCq(), r = right.XGCq(), b = bottom.XGCq();

@@ -92,13 +92,13 @@ internal class zziZ : zkiZ
 		int cntItem = pSelectionList.size();
 		for(int i = 0 ; i < cntItem ; i++)
 		{
-			zSmZ pObj = (zSmZ) pSelectionList.getOZCCompAt(i);
-			if(!zYuZ.equals(zYuZ.toString(pLabel.getAttr("DM_ENCODING")), zYuZ.toString(pObj //$NON-NLS-1$
+			LabelComponent pObj = (LabelComponent) pSelectionList.getOZCCompAt(i);
+			if(!JavaStringMethods.equals(JavaStringMethods.toString(pLabel.getAttr("DM_ENCODING")), JavaStringMethods.toString(pObj //$NON-NLS-1$
 					.getAttr("DM_ENCODING"))))
 			{
 				encoding = false;
 			}
-			if(!zYuZ.equals(zYuZ.toString(pLabel.getAttr("DM_MARGIN")), zYuZ.toString(pObj //$NON-NLS-1$
+			if(!JavaStringMethods.equals(JavaStringMethods.toString(pLabel.getAttr("DM_MARGIN")), JavaStringMethods.toString(pObj //$NON-NLS-1$
 					.getAttr("DM_MARGIN"))))
 			{
 				margin = false;
@@ -107,7 +107,7 @@ internal class zziZ : zkiZ
 
 		if(encoding)
 		{
-			string val = zYuZ.toString(pLabel.getAttr("DM_ENCODING")); //$NON-NLS-1$
+			string val = JavaStringMethods.toString(pLabel.getAttr("DM_ENCODING")); //$NON-NLS-1$
 			// Values other than "0" or "1" leave the encoding text unchanged, which is empty at
 			// first.
 			if(val.CompareTo("0") == 0) //$NON-NLS-1$
@@ -121,7 +121,7 @@ internal class zziZ : zkiZ
 		}
 		if(margin)
 		{
-			marginText = zYuZ.toString(pLabel.getAttr("DM_MARGIN")); //$NON-NLS-1$
+			marginText = JavaStringMethods.toString(pLabel.getAttr("DM_MARGIN")); //$NON-NLS-1$
 		}
 		UpdateData(false);
 	} // func: LoadSettings end
@@ -163,7 +163,7 @@ internal class zziZ : zkiZ
 		int cntItem = pSelectionList.size();
 		for(int i = 0 ; i < cntItem ; i++)
 		{
-			zSmZ comp = (zSmZ) pSelectionList.getOZCCompAt(i);
+			LabelComponent comp = (LabelComponent) pSelectionList.getOZCCompAt(i);
 			if(comp.isChangeable()) {
 				comp.reMakeBuffer();
 				if(undoLog)

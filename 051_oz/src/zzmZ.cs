@@ -12,7 +12,7 @@ internal class zzmZ : zUmZ {
     private zAmZ m_group;
 
     // Constructors
-    public zzmZ(zbmZ p) : base(p) {
+    public zzmZ(OZContainer p) : base(p) {
         m_groupResolved = false;
         this.setType(52);
         this.SetGroupName("Group1");
@@ -29,12 +29,12 @@ internal class zzmZ : zUmZ {
         this.setCheckStyle(0);
     }
 
-    public zzmZ(zzmZ comp, zbmZ p) : base(comp, p) {
+    public zzmZ(zzmZ comp, OZContainer p) : base(comp, p) {
         this.m_groupResolved = comp.m_groupResolved;
         this.m_group = comp.m_group;
     }
 
-    public zzmZ(zbmZ p, common.io.CJDataInputStream ins, int version)
+    public zzmZ(OZContainer p, common.io.CJDataInputStream ins, int version)
         : this(p, ins, version, null) {
     }
 
@@ -43,7 +43,7 @@ internal class zzmZ : zUmZ {
     /// order gated by format version; otherwise only keys missing from props get their defaults, so
     /// stored values win.
     /// </summary>
-    public zzmZ(zbmZ p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
+    public zzmZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
         this.m_groupResolved = false;
         if (props == null) {
             this.SetGroupName(ins.readString());
@@ -132,7 +132,7 @@ internal class zzmZ : zUmZ {
     }
 
     // Methods
-    public override z9lZ Clone(zbmZ p) {
+    public override OZCBaseComponent Clone(OZContainer p) {
         this.XMbbq();
         zzmZ clone = new zzmZ(this, p);
         return clone;
@@ -183,7 +183,7 @@ internal class zzmZ : zUmZ {
         }
         // The explicit check value takes precedence; with it empty, the shown text from
         // getTocString is sent.
-        if (zYuZ.length(this.Xv6q()) != 0) {
+        if (JavaStringMethods.length(this.Xv6q()) != 0) {
             return this.Xv6q();
         }
         return this.getTocString(null);
@@ -262,7 +262,7 @@ internal class zzmZ : zUmZ {
         }
         if (this.xmKbQ.ContainKey(x8HbQ)) {
             string strScript = this.xmKbQ.GetString(x8HbQ);
-            if (zYuZ.length(strScript) != 0) {
+            if (JavaStringMethods.length(strScript) != 0) {
                 object oldLanvevex = this.StartClipping(pDC, x, y);
                 // The script handler runs on the UI thread, inside the clip region so it cannot
                 // paint outside the component.
@@ -344,7 +344,7 @@ internal class zzmZ : zUmZ {
         }
         if (this.xmKbQ.ContainKey(x9HbQ)) {
             string strScript = this.xmKbQ.GetString(x9HbQ);
-            if (zYuZ.length(strScript) != 0) {
+            if (JavaStringMethods.length(strScript) != 0) {
                 object oldLanvevex = this.StartClipping(pDC, x, y);
                 zPxZ.InvokeUI(() => {
                     this._OnDrawEvent(x9HbQ, pDC, x, y);
@@ -357,7 +357,7 @@ internal class zzmZ : zUmZ {
     }
 
     public bool IsCorrectGroup(string str_group_name, int nIndex) {
-        if (zYuZ.equals(str_group_name, this.XC7q()) && (nIndex == this.XD7q())) {
+        if (JavaStringMethods.equals(str_group_name, this.XC7q()) && (nIndex == this.XD7q())) {
             return true;
         }
         return false;
@@ -450,9 +450,9 @@ internal class zzmZ : zUmZ {
     public override void loadMe(oz.client.util.OZInputValueList s, int version) {
         string szsavedId = "";
         if (s.getN_One(this, version, ref szsavedId)) {
-            if (zYuZ.equals(szsavedId, "y")) {
+            if (JavaStringMethods.equals(szsavedId, "y")) {
                 this.setChecked(true);
-            } else if (zYuZ.equals(szsavedId, "n")) {
+            } else if (JavaStringMethods.equals(szsavedId, "n")) {
                 this.setChecked(false);
             }
         }
@@ -465,9 +465,9 @@ internal class zzmZ : zUmZ {
     public override bool setParamValue(string v) {
         bool bbefore = this.Xx6q();
         if (!zyuZ.IsEmpty(this.Xv6q())) {
-            this.setChecked(zYuZ.equals(this.Xv6q(), v));
+            this.setChecked(JavaStringMethods.equals(this.Xv6q(), v));
         } else {
-            this.setChecked(zYuZ.equals(this.getTocString(null), v));
+            this.setChecked(JavaStringMethods.equals(this.getTocString(null), v));
         }
         if (bbefore != this.Xx6q()) {
             zAmZ pGroup = this.XE7q();
@@ -495,7 +495,7 @@ internal class zzmZ : zUmZ {
                 ownValue = this.getTocString(null);
             }
             for (int i = 0; i < c; i++) {
-                if (zYuZ.equals(ownValue, values.GetAt(i))) {
+                if (JavaStringMethods.equals(ownValue, values.GetAt(i))) {
                     bcheck = true;
                     break;
                 }
@@ -613,7 +613,7 @@ internal class zzmZ : zUmZ {
             return;
         }
         string boundId = this.BindFormID(formId, dataSet, ref findCount);
-        if (zYuZ.equals(boundId, formId)) {
+        if (JavaStringMethods.equals(boundId, formId)) {
             return;
         }
         OZList<zAmZ> inputs = this.xmjbQ.X7kbq();
@@ -622,8 +622,8 @@ internal class zzmZ : zUmZ {
         findIndex = 0;
         for (int j = 0; j < inputs.size(); j++) {
             zAmZ component = inputs.@get(j);
-            if (zYuZ.equals(component.getName(), strGroup_Name)) {
-                if (zYuZ.equals(component.X57q(), boundId)) {
+            if (JavaStringMethods.equals(component.getName(), strGroup_Name)) {
+                if (JavaStringMethods.equals(component.X57q(), boundId)) {
                     this.SetGroupNameIndex(findIndex);
                     this.m_groupResolved = true;
                     this.m_group = component;
@@ -668,7 +668,7 @@ internal class zzmZ : zUmZ {
         OZList<zAmZ> inputs = this.xmjbQ.X7kbq();
         for (int i = 0; i < inputs.size(); i++) {
             zAmZ component = inputs.@get(i);
-            if (zYuZ.equals(component.getName(), strName)) {
+            if (JavaStringMethods.equals(component.getName(), strName)) {
                 if (count == inedx) {
                     return component;
                 }
@@ -690,9 +690,9 @@ internal class zzmZ : zUmZ {
             return groups;
         }
         int index = this.XD7q();
-        OZList<z9lZ> components = this.xmjbQ.XFkbq();
+        OZList<OZCBaseComponent> components = this.xmjbQ.XFkbq();
         for (int i = 0; i < components.size(); i++) {
-            z9lZ component = components.@get(i);
+            OZCBaseComponent component = components.@get(i);
             if ((component.getType() == 52) && ((zzmZ)component).IsCorrectGroup(strName, index)) {
                 groups.Add((zzmZ)component);
             }

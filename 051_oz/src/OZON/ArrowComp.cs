@@ -25,7 +25,7 @@ namespace OZON
         public const int DIRECTION_START = 2;
         public const int DIRECTION_BOTH = 3;
 
-        public ArrowComp(zbmZ p)
+        public ArrowComp(OZContainer p)
             : base(p)
         {
             setArrowType(1);
@@ -34,12 +34,12 @@ namespace OZON
             setType(49);
         }
 
-        public ArrowComp(ArrowComp comp, zbmZ p)
+        public ArrowComp(ArrowComp comp, OZContainer p)
             : base(comp, p)
         {
         }
 
-        public ArrowComp(zbmZ p, CJDataInputStream ins, int version)
+        public ArrowComp(OZContainer p, CJDataInputStream ins, int version)
             : this(p, ins, version, null)
         {
         }
@@ -47,7 +47,7 @@ namespace OZON
         /// When props is given, no arrow fields are read and no arrow defaults are set. Otherwise
         /// type, direction and size follow the LineComp fields, in writeMe order.
         /// </summary>
-        public ArrowComp(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public ArrowComp(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
             : base(p, ins, version, props)
         {
             if (props == null)
@@ -58,7 +58,7 @@ namespace OZON
             }
         }
 
-        public override z9lZ Clone(zbmZ p)
+        public override OZCBaseComponent Clone(OZContainer p)
         {
             ArrowComp clone = new ArrowComp(this, p);
             return clone;

@@ -8,9 +8,9 @@ namespace OZON
     /// Base for the drawing shapes. Line, fill and text colours, thickness and the string under
     /// x2HbQ all live in the property map xmKbQ rather than in fields.
     /// </summary>
-    class DrawingComp : z9lZ
+    class DrawingComp : OZCBaseComponent
     {
-        public DrawingComp(zbmZ p)
+        public DrawingComp(OZContainer p)
             : base(p)
         {
             setLineColor(zyuZ.RGB(0, 0, 0));
@@ -22,12 +22,12 @@ namespace OZON
             xmKbQ = xmKbQ.PutString(x2HbQ, "");
         }
 
-        public DrawingComp(DrawingComp comp, zbmZ p)
+        public DrawingComp(DrawingComp comp, OZContainer p)
             : base(comp, p)
         {
         }
 
-        public DrawingComp(zbmZ p, CJDataInputStream ins, int version)
+        public DrawingComp(OZContainer p, CJDataInputStream ins, int version)
             : this(p, ins, version, null)
         {
         }
@@ -36,7 +36,7 @@ namespace OZON
         /// they are read in the exact order writeMe writes them: fill, line, text, thickness,
         /// string.
         /// </summary>
-        public DrawingComp(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public DrawingComp(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
             : base(p, ins, version, props)
         {
             if (props == null)

@@ -18,7 +18,7 @@ namespace OZON
         public const int LINE_SLASH = 3;
         public const int LINE_BACKSLASH = 4;
 
-        public LineComp(zbmZ p)
+        public LineComp(OZContainer p)
             : base(p)
         {
             setLineType(1);
@@ -28,12 +28,12 @@ namespace OZON
             setType(25);
         }
 
-        public LineComp(LineComp comp, zbmZ p)
+        public LineComp(LineComp comp, OZContainer p)
             : base(comp, p)
         {
         }
 
-        public LineComp(zbmZ p, CJDataInputStream ins, int version)
+        public LineComp(OZContainer p, CJDataInputStream ins, int version)
             : this(p, ins, version, null)
         {
         }
@@ -41,7 +41,7 @@ namespace OZON
         /// Dash and gap are read as floats. The dash type follows only in streams of version 6073
         /// or later. The read order must match writeMe.
         /// </summary>
-        public LineComp(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public LineComp(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
             : base(p, ins, version, props)
         {
             if (props == null)
@@ -60,7 +60,7 @@ namespace OZON
             }
         }
 
-        public override z9lZ Clone(zbmZ p)
+        public override OZCBaseComponent Clone(OZContainer p)
         {
             LineComp clone = new LineComp(this, p);
             return clone;
@@ -137,22 +137,22 @@ namespace OZON
             {
                 return true;
             }
-            if (zYuZ.equals(name, "LINETYPE"))
+            if (JavaStringMethods.equals(name, "LINETYPE"))
             {
                 // An unrecognised LINETYPE value leaves the type unchanged but still returns true.
-                if (zYuZ.equals(v, "Horizontal"))
+                if (JavaStringMethods.equals(v, "Horizontal"))
                 {
                     setLineType(1);
                 }
-                else if (zYuZ.equals(v, "Vertical"))
+                else if (JavaStringMethods.equals(v, "Vertical"))
                 {
                     setLineType(2);
                 }
-                else if (zYuZ.equals(v, "Slash"))
+                else if (JavaStringMethods.equals(v, "Slash"))
                 {
                     setLineType(3);
                 }
-                else if (zYuZ.equals(v, "Backslash"))
+                else if (JavaStringMethods.equals(v, "Backslash"))
                 {
                     setLineType(4);
                 }
@@ -174,7 +174,7 @@ namespace OZON
             {
                 return attr;
             }
-            if (zYuZ.equals(name, "LINETYPE"))
+            if (JavaStringMethods.equals(name, "LINETYPE"))
             {
                 switch (Xwabq())
                 {

@@ -9,7 +9,7 @@ namespace OZWPFViewer
 	using System.IO;
 	using System.Runtime.CompilerServices;
 	using JavaSupport = zyuZ;
-	using string2bytearray = zYuZ;
+	using string2bytearray = JavaStringMethods;
 
 	/// <summary>
 	/// Base record for one cell: a packed row/column key and a format index. Subclasses report

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Drawing.Printing;
 
-    internal partial class z3mZ : zbmZ
+    internal partial class z3mZ : OZContainer
     {
         /// <summary>
         /// Places a region's bands top to bottom, one column after another. When a band will not
@@ -390,7 +390,7 @@ using System.Drawing.Printing;
         private bool setRegionBand(zVmZ regionBand)
         {
             {
-                z9lZ tComponent;
+                OZCBaseComponent tComponent;
                 for (int i = 0; i < regionBand.size(); i++)
                 {
                     tComponent = regionBand.getComponent(i);
@@ -416,7 +416,7 @@ using System.Drawing.Printing;
         /// </summary>
         private double getRegionSize(zVmZ regionBand)
         {
-            z9lZ tComponent = regionBand.getComponent(regionBand.size() - 1);
+            OZCBaseComponent tComponent = regionBand.getComponent(regionBand.size() - 1);
             double ret = tComponent.getTop() + tComponent.getHeight();
             return ret;
         }
@@ -499,7 +499,7 @@ using System.Drawing.Printing;
             int i1;
             for (i1 = 0; i1 < CTs.size(); ++i1)
             {
-                z9lZ CT = CTs.get(i1);
+                OZCBaseComponent CT = CTs.get(i1);
 
                 // A null entry stands for a break between pieces: the top advances and a new page
                 // with master bands follows.
@@ -519,8 +519,8 @@ using System.Drawing.Printing;
                     else
                         CT.setTop(xvUbQ.getTop() + nt.Xnbbq());
 
-                    (CT as zSmZ).autoSizeOffSet(xmjbQ.Xikbq(), (CT as zSmZ).XRKq() ? 51 : 3);
-                    zcjZ size = (CT as zSmZ).getPreferedSize(xmjbQ.Xikbq(), 51, false);
+                    (CT as LabelComponent).autoSizeOffSet(xmjbQ.Xikbq(), (CT as LabelComponent).XRKq() ? 51 : 3);
+                    zcjZ size = (CT as LabelComponent).getPreferedSize(xmjbQ.Xikbq(), 51, false);
 
                     if (bNoneAutoSizeFuncOnBand == false)
                     {
@@ -552,7 +552,7 @@ using System.Drawing.Printing;
                             if (CT.getHeight() > heightOfDataBand)
                             {
                                 CT.setHeight(heightOfDataBand);
-                                (CT as zSmZ).reMakeBuffer(xkEbQ);
+                                (CT as LabelComponent).reMakeBuffer(xkEbQ);
                             }
                         }
                         else
@@ -560,7 +560,7 @@ using System.Drawing.Printing;
                             if (CT.getHeight() > heightOfNoteDataBand)
                             {
                                 CT.setHeight(heightOfNoteDataBand);
-                                (CT as zSmZ).reMakeBuffer(xkEbQ);
+                                (CT as LabelComponent).reMakeBuffer(xkEbQ);
                             }
                         }
 
@@ -597,7 +597,7 @@ using System.Drawing.Printing;
                             if (CT.getHeight() > heightOfDataBand)
                             {
                                 CT.setHeight(heightOfDataBand);
-                                (CT as zSmZ).reMakeBuffer(xkEbQ);
+                                (CT as LabelComponent).reMakeBuffer(xkEbQ);
                             }
                         }
                         else
@@ -605,7 +605,7 @@ using System.Drawing.Printing;
                             if (CT.getHeight() > heightOfNoteDataBand)
                             {
                                 CT.setHeight(heightOfNoteDataBand);
-                                (CT as zSmZ).reMakeBuffer(xkEbQ);
+                                (CT as LabelComponent).reMakeBuffer(xkEbQ);
                             }
                         }
 
@@ -640,8 +640,8 @@ using System.Drawing.Printing;
         /// </summary>
         private bool setCTPage2(zdmZ ct, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
         {
-            OZList<OZList<z9lZ>> labels = null;
-            OZList<z9lZ> CT_Row = null;
+            OZList<OZList<OZCBaseComponent>> labels = null;
+            OZList<OZCBaseComponent> CT_Row = null;
             try
             {
                 if (ct.makeCTData(xmjbQ.Xikbq(), ozds, gds) == false)
@@ -717,7 +717,7 @@ using System.Drawing.Printing;
                 {
                     int k;
                     CT_Row = labels.get(i);
-                    zbmZ.SortByCellIndex(CT_Row);
+                    OZContainer.SortByCellIndex(CT_Row);
 
                     int jj = CT_Row.size();
                     for (k = 0; k < jj; k++)
@@ -773,11 +773,11 @@ using System.Drawing.Printing;
             // must not be empty.
             if (xULbQ)
             {
-                z9lZ CT_element = CT_Row.get(CT_Row.size() - 1);
+                OZCBaseComponent CT_element = CT_Row.get(CT_Row.size() - 1);
                 xvUbQ.setLeft(CT_element.getLeft() + CT_element.getWidth());
             }
             {
-                z9lZ CT_element = CT_Row.get(CT_Row.size() - 1);
+                OZCBaseComponent CT_element = CT_Row.get(CT_Row.size() - 1);
                 xvUbQ.setLimitTop(CT_element.getTop() + CT_element.getHeight());
             }
             return true;
@@ -789,7 +789,7 @@ using System.Drawing.Printing;
         /// </summary>
         private bool setTablePage2(zanZ table, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand dataBand, ref bool pIsHorzPageMasterFixed)
         {
-            OZList<OZList<OZList<zSmZ>>> labels = null;
+            OZList<OZList<OZList<LabelComponent>>> labels = null;
 
             //'바인딩된 데이타가 없거나,
             if (table.makeTableData(xmjbQ.Xikbq(), ozds, gds) == false)
@@ -806,8 +806,8 @@ using System.Drawing.Printing;
                 return false;
             }
 
-            OZList<OZList<zSmZ>> CT_Row;
-            OZList<zSmZ> CT_Element;
+            OZList<OZList<LabelComponent>> CT_Row;
+            OZList<LabelComponent> CT_Element;
 
             zImZ rect = new zImZ();
             zImZ rect2 = new zImZ();
@@ -970,7 +970,7 @@ using System.Drawing.Printing;
 
             for (xCount = 0; xCount < genChart.size(); ++xCount)
             {
-                OZList<OZList<z9lZ>> row = genChart.get(xCount);
+                OZList<OZList<OZCBaseComponent>> row = genChart.get(xCount);
                 int labelCount;
                 bool isHorzPageMasterFixed = false;
                 if (pIsHorzPageMasterFixed)
@@ -979,7 +979,7 @@ using System.Drawing.Printing;
                 }
                 for (labelCount = 0; labelCount < row.size(); ++labelCount)
                 {
-                    OZList<z9lZ> vShapes;
+                    OZList<OZCBaseComponent> vShapes;
                     vShapes = row.get(labelCount);
 
                     int shapeCount;
@@ -1036,8 +1036,8 @@ using System.Drawing.Printing;
             zdnZ io = ct.getTShape(4);
             zdnZ tvt = ct.getTShape(6);
             zdnZ thM_Tq = ct.getTShape(7);
-            z9lZ thM;
-            z9lZ lInfoShp;
+            OZCBaseComponent thM;
+            OZCBaseComponent lInfoShp;
             double w;
             // The title row height is the main title, plus the sub title when depth is on.
             double h = io.getHeight();

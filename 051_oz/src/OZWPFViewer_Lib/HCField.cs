@@ -88,7 +88,7 @@ internal class HCField : zFgZ
       return -1L;
     }
     string str = getString();
-    if (zYuZ.equals(str, string.Empty) || str == null)
+    if (JavaStringMethods.equals(str, string.Empty) || str == null)
     {
       return -1L;
     }
@@ -114,7 +114,7 @@ internal class HCField : zFgZ
       return -1L;
     }
     string str = getString();
-    if (zYuZ.equals(str, string.Empty) || str == null)
+    if (JavaStringMethods.equals(str, string.Empty) || str == null)
     {
       return -1L;
     }
@@ -143,7 +143,7 @@ internal class HCField : zFgZ
     // Unlike getTime and getDate, this ignores the null flag and relies only on the string
     // content.
     string str = getString();
-    if (zYuZ.equals(str, string.Empty) || str == null)
+    if (JavaStringMethods.equals(str, string.Empty) || str == null)
     {
       return -1L;
     }
@@ -255,7 +255,7 @@ internal class HCField : zFgZ
       return false;
     }
     // Only the exact string "TRUE" counts as true.
-    if (!zYuZ.equals(getString(), "TRUE"))
+    if (!JavaStringMethods.equals(getString(), "TRUE"))
     {
       return false;
     }

@@ -283,11 +283,11 @@ internal class HCFieldSet
   /// </summary>
   public static int ConvProtocolName2Type(string name)
   {
-    if (zYuZ.equals(name, "ByteArraySet"))
+    if (JavaStringMethods.equals(name, "ByteArraySet"))
     {
       return 1;
     }
-    if (zYuZ.equals(name, "UTFSet"))
+    if (JavaStringMethods.equals(name, "UTFSet"))
     {
       return 2;
     }

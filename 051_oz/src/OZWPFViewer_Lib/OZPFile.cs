@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using java.io;
 using common.io.Zip;
 using common.io;
-using CStdStrUtil = zYuZ;
+using CStdStrUtil = JavaStringMethods;
 using CStdLibrary = zyuZ;
 using OZPHeaderFileTag = COZHeader;
 using OZPVersion = CVersion;

@@ -63,7 +63,7 @@ namespace OZWPFViewer_Lib
         {
             m_dashArrays = null;
             s = zyuZ.Trim(s);
-            if (zYuZ.length(s) < 1)
+            if (JavaStringMethods.length(s) < 1)
             {
                 return;
             }
@@ -93,9 +93,9 @@ namespace OZWPFViewer_Lib
 
                 iF = iN + 1;
                 iN = s.IndexOf(';', iF);
-            } while (iN != -1 && iF < zYuZ.length(s));
+            } while (iN != -1 && iF < JavaStringMethods.length(s));
 
-            dashArray = getParseDash(zyuZ.Trim(zyuZ.right(s, zYuZ.length(s) - iF)));
+            dashArray = getParseDash(zyuZ.Trim(zyuZ.right(s, JavaStringMethods.length(s) - iF)));
             m_dashArrays.push(dashArray);
 
             if (m_dashArrays.length() < 2)
@@ -112,7 +112,7 @@ namespace OZWPFViewer_Lib
         private zWuZ getParseDash(String s)
         {
             s = zyuZ.Trim(s);
-            if (zYuZ.length(s) < 1)
+            if (JavaStringMethods.length(s) < 1)
             {
                 return null;
             }
@@ -137,9 +137,9 @@ namespace OZWPFViewer_Lib
                 }
                 iF = iN + 1;
                 iN = s.IndexOf(' ', iF);
-            } while (iN != -1 && iF < zYuZ.length(s));
+            } while (iN != -1 && iF < JavaStringMethods.length(s));
 
-            val = zyuZ._ttof(zyuZ.Trim(zyuZ.right(s, zYuZ.length(s) - iF)));
+            val = zyuZ._ttof(zyuZ.Trim(zyuZ.right(s, JavaStringMethods.length(s) - iF)));
             if (val > 0)
             {
                 sizeArray.push(val);

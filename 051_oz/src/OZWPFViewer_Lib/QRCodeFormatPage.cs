@@ -110,16 +110,16 @@ namespace OZWPFViewer_Lib
 			int nCompSize = parentOZChartEditor.size();
 			for ( int nCompIndex = 0; nCompIndex < nCompSize; nCompIndex++ )
 			{
-				zSmZ comp = (zSmZ) parentOZChartEditor.getOZCCompAt( nCompIndex );
-				if ( zYuZ.equals( zYuZ.toString( label.getAttr( "QR_ENCODING" ) ), zYuZ.toString( comp.getAttr( "QR_ENCODING" ) ) ) ==  false )
+				LabelComponent comp = (LabelComponent) parentOZChartEditor.getOZCCompAt( nCompIndex );
+				if ( JavaStringMethods.equals( JavaStringMethods.toString( label.getAttr( "QR_ENCODING" ) ), JavaStringMethods.toString( comp.getAttr( "QR_ENCODING" ) ) ) ==  false )
 				{
 					changeencoding = false;
 				}
-				if ( zYuZ.equals( zYuZ.toString( label.getAttr( "QR_ECC" ) ), zYuZ.toString( comp.getAttr( "QR_ECC" ) ) ) ==  false )
+				if ( JavaStringMethods.equals( JavaStringMethods.toString( label.getAttr( "QR_ECC" ) ), JavaStringMethods.toString( comp.getAttr( "QR_ECC" ) ) ) ==  false )
 				{
 					changerecc = false;
 				}
-				if ( zYuZ.equals( zYuZ.toString( label.getAttr( "QR_MARGIN" ) ), zYuZ.toString( comp.getAttr( "QR_MARGIN" ) ) ) ==  false )
+				if ( JavaStringMethods.equals( JavaStringMethods.toString( label.getAttr( "QR_MARGIN" ) ), JavaStringMethods.toString( comp.getAttr( "QR_MARGIN" ) ) ) ==  false )
 				{
 					changemargin = false;
 				}
@@ -129,7 +129,7 @@ namespace OZWPFViewer_Lib
 			// A stored code outside the known set leaves the selection as it was.
 			if ( changeencoding )
 			{
-				String encoding = zYuZ.toString( label.getAttr( "QR_ENCODING" ) );
+				String encoding = JavaStringMethods.toString( label.getAttr( "QR_ENCODING" ) );
 				if ( encoding.CompareTo( "0" ) == 0 )
 				{
 					selectedEncoding = CStringResource.GetStringResource( "62010" );
@@ -143,7 +143,7 @@ namespace OZWPFViewer_Lib
 
 			if ( changerecc )
 			{
-				string recc = zYuZ.toString( label.getAttr( "QR_ECC" ) );
+				string recc = JavaStringMethods.toString( label.getAttr( "QR_ECC" ) );
 				if ( recc.CompareTo( "0" ) == 0 )
 				{
 					selectedEcc = CStringResource.GetStringResource( "62012" );
@@ -165,7 +165,7 @@ namespace OZWPFViewer_Lib
 
 			if ( changemargin )
 			{
-				String margin = zYuZ.toString( label.getAttr( "QR_MARGIN" ) );
+				String margin = JavaStringMethods.toString( label.getAttr( "QR_MARGIN" ) );
 				marginText = margin;
 			}
 
@@ -211,7 +211,7 @@ namespace OZWPFViewer_Lib
 			int nCompSize = oZCList.size();
 			for ( int nCompIndex = 0; nCompIndex < nCompSize; nCompIndex++ )
 			{
-				zSmZ oriitem = (zSmZ) oZCList.getOZCCompAt( nCompIndex );
+				LabelComponent oriitem = (LabelComponent) oZCList.getOZCCompAt( nCompIndex );
 				// Items that are not changeable are skipped and get no entry in the record.
 				if ( oriitem.isChangeable() )
 				{

@@ -121,7 +121,7 @@ using OZWPFViewer_Lib;
                 return result;
             }
             // Unparsable text maps to -2, which the check below rejects.
-            b = z3pZ.StrToIntDef(zYuZ.substring(S, 0, a), -2);
+            b = z3pZ.StrToIntDef(JavaStringMethods.substring(S, 0, a), -2);
             if (b < -1)
             {
                 return result;

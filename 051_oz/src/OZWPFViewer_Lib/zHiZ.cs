@@ -61,7 +61,7 @@ using OZWPFViewer_Lib;
 
             headIndex = 0;
             k = -1;
-            if (zYuZ.equals(stretch, "horizontal"))
+            if (JavaStringMethods.equals(stretch, "horizontal"))
             {
                 for (i = 0; i < compArr.GetSize(); i++)
                 {
@@ -69,7 +69,7 @@ using OZWPFViewer_Lib;
                     nodes.GetAt(i).xHQ = i;
                 }
             }
-            else if (zYuZ.equals(stretch, "vertical"))
+            else if (JavaStringMethods.equals(stretch, "vertical"))
             {
                 for (i = 0; i < compArr.GetSize(); i++)
                 {
@@ -138,7 +138,7 @@ using OZWPFViewer_Lib;
                 return;
             }
             sort(compArr, stretch);
-            if (zYuZ.equals(stretch, "horizontal"))
+            if (JavaStringMethods.equals(stretch, "horizontal"))
             {
                 double w = 0, x = 0;
                 i = XkBq();
@@ -159,7 +159,7 @@ using OZWPFViewer_Lib;
                 // Leaves the walk unstarted; the overload called below sorts again in any case.
                 ResetCursor();
             }
-            else if (zYuZ.equals(stretch, "vertical"))
+            else if (JavaStringMethods.equals(stretch, "vertical"))
             {
                 double h1 = 0;
                 double x1 = 0;
@@ -198,7 +198,7 @@ using OZWPFViewer_Lib;
             // of the one before it. With the computed average gap, the last item lands back on its
             // original edge.
             sort(compArr, stretch);
-            if (zYuZ.equals(stretch, "horizontal"))
+            if (JavaStringMethods.equals(stretch, "horizontal"))
             {
                 i = XkBq();
                 double x = compArr.GetAt(i).getLeft() + compArr.GetAt(i).getWidth();
@@ -211,7 +211,7 @@ using OZWPFViewer_Lib;
                     x = x + space + compArr.GetAt(i).getWidth();
                 }
             }
-            else if (zYuZ.equals(stretch, "vertical"))
+            else if (JavaStringMethods.equals(stretch, "vertical"))
             {
                 i = XkBq();
                 double y = compArr.GetAt(i).getTop() + compArr.GetAt(i).getHeight();

@@ -42,7 +42,7 @@ using OZWPFViewer_Lib;
 		}
 		
 		public Int32 checkPoint(zajZ pt) {
-			Int32 nLen = zYuZ.length(this.text);
+			Int32 nLen = JavaStringMethods.length(this.text);
 			// Empty text never matches.
 			if (nLen < 1) return -1;
 			
@@ -111,7 +111,7 @@ using OZWPFViewer_Lib;
 		/// </summary>
 		private Int32 findIndex (Double value) {			// binary search
 			Int32 low = 0;
-			Int32 high = zYuZ.length(text) - 1;
+			Int32 high = JavaStringMethods.length(text) - 1;
 			
 			while (low <= high) {
 				Int32 mid = (low + high) / 2;
@@ -124,8 +124,8 @@ using OZWPFViewer_Lib;
 					return mid;
 			}
 
-			if (low >= zYuZ.length(text))
-				return zYuZ.length(text) - 1;
+			if (low >= JavaStringMethods.length(text))
+				return JavaStringMethods.length(text) - 1;
 
 			return low;
 
@@ -136,7 +136,7 @@ using OZWPFViewer_Lib;
 		/// last index depending on _direction.
 		/// </summary>
 		public Int32 checkRect(zbjZ r, Boolean _direction) {
-			Int32 nLen = zYuZ.length(this.text);
+			Int32 nLen = JavaStringMethods.length(this.text);
 			if (nLen < 1) return -1;
 
 			zbjZ result = new zbjZ();

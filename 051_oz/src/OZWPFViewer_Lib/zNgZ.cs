@@ -49,7 +49,7 @@ namespace OZWPFViewer_Lib
                     if (lData.isNull())
                         lDataField.setNull(true);
                     else
-                        lDataField.readString(zYuZ.toString(lData));
+                        lDataField.readString(JavaStringMethods.toString(lData));
                 }
                 return;
             }

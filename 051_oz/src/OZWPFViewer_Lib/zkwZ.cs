@@ -126,7 +126,7 @@ namespace OZWPFViewer_Lib
 				{
 					throw(zzxZ)e;
 				}else{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":devidend " + zYuZ.toString(r2) + " smaller than 1");
+					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":devidend " + JavaStringMethods.toString(r2) + " smaller than 1");
 				}
 			}
 		}

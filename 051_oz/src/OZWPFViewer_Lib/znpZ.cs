@@ -19,8 +19,8 @@ using OZWPFViewer_Lib;
         public override void makeExcel2(zVmZ page
                 , double l_margin, double t_margin, int page_height,int page_num, bool first_page)
         {
-            OZList<z9lZ> vComp;
-            z9lZ o_comp;
+            OZList<OZCBaseComponent> vComp;
+            OZCBaseComponent o_comp;
             int i, cnt = 0;
             int cmax;
 
@@ -106,9 +106,9 @@ using OZWPFViewer_Lib;
         public override void makeExcel(zVmZ page
                 , double l_margin , double t_margin , bool first_page)
         {
-            OZList<z9lZ> vComp = page.X5Zq();
+            OZList<OZCBaseComponent> vComp = page.X5Zq();
             {
-                z9lZ o_comp;
+                OZCBaseComponent o_comp;
                 int i, cmax = 0;
                 for (i = 0, cmax = vComp.size(); i < cmax; i++)
                 {

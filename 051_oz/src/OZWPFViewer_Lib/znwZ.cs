@@ -95,7 +95,7 @@ namespace OZWPFViewer_Lib
 			{
 				if(r2 is string)
 				{
-					xgbQ.xn8cQ.push(!zYuZ.equals((string)r1, (string)r2));
+					xgbQ.xn8cQ.push(!JavaStringMethods.equals((string)r1, (string)r2));
 					return ;
 				}
 				else if(r2 == zxxZ.xguQ)

@@ -36,7 +36,7 @@ using OZWPFViewer_Lib;
         /// </summary>
         public bool Equal(zqoZ Value)
         {
-            return zYuZ.equals(name, Value.getName()) && fontData.Equals(Value.fontData);
+            return JavaStringMethods.equals(name, Value.getName()) && fontData.Equals(Value.fontData);
         }
         public int Xgubq() { return usageCount; }
         public void setUsageCount(int value) { usageCount = value; }

@@ -51,9 +51,9 @@ using OZWPFViewer_Lib;
         public virtual void makeExcel(zVmZ page
                 , double l_margin, double t_margin, bool first_page)
         {
-            OZList<z9lZ> vComp = page.X5Zq();
+            OZList<OZCBaseComponent> vComp = page.X5Zq();
             {
-                z9lZ o_comp;
+                OZCBaseComponent o_comp;
                 int i, cmax=0;
                 for (i = 0, cmax = vComp.size(); i < cmax; i++)
                 {
@@ -122,8 +122,8 @@ using OZWPFViewer_Lib;
         public virtual void makeExcel2(zVmZ page
                 ,double l_margin, double t_margin,int page_height, int page_num, bool first_page)
         {
-            OZList<z9lZ> vComp;
-            z9lZ o_comp;
+            OZList<OZCBaseComponent> vComp;
+            OZCBaseComponent o_comp;
             int i,cnt=0;
 
             vComp = page.X5Zq();
@@ -220,8 +220,8 @@ using OZWPFViewer_Lib;
         /// </summary>
         public int chkRow(zVmZ page, double l_margin, double t_margin)
         {
-            OZList<z9lZ> vComp = page.X5Zq();
-            z9lZ o_comp;
+            OZList<OZCBaseComponent> vComp = page.X5Zq();
+            OZCBaseComponent o_comp;
             z5uZ rows = new z5uZ();
             int top, height, i, cmax;
             for (i = 0, cmax = vComp.size(); i < cmax; i++)
@@ -260,13 +260,13 @@ using OZWPFViewer_Lib;
         /// Only items of one dynamic type with kind 1, 5 or 8 are exported. Kind 8 is also the case
         /// that builds its caption from measured lines when writing.
         /// </summary>
-        protected bool chk_Type(z9lZ comp)
+        protected bool chk_Type(OZCBaseComponent comp)
         {
             int type = -1;
             type = comp.getType();
             if (z6mZ.getDynamicType(type) == 7)
             {
-                int kind = ((zSmZ)comp).Xtcbq();
+                int kind = ((LabelComponent)comp).Xtcbq();
                 if (kind == 1 || kind == 8 || kind == 5)
                 {
                     return true;
@@ -516,7 +516,7 @@ using OZWPFViewer_Lib;
                     ymem.set(odd_comp.xU3Q, odd_comp.xMbbQ);
                 }
 
-                zSmZ comp = (zSmZ)odd_comp.getComp(pManager);
+                LabelComponent comp = (LabelComponent)odd_comp.getComp(pManager);
 
                 // This check returns from the whole method, so column widths and row heights are
                 // not set when a row overflows.
@@ -577,9 +577,9 @@ using OZWPFViewer_Lib;
                 }
 
                 // Long captions are cut to 32767 characters.
-                if (zYuZ.length(pszCaption) > 32767)
+                if (JavaStringMethods.length(pszCaption) > 32767)
                 {
-                    pszCaption = zYuZ.substring(pszCaption, 0, 32767);
+                    pszCaption = JavaStringMethods.substring(pszCaption, 0, 32767);
                 }
 
                 zgnZ l;
@@ -614,7 +614,7 @@ using OZWPFViewer_Lib;
                     {
                         bool numberMode = false;
                         bool toEmpty = false;
-                        if (zYuZ.length(pszCaption) == 0 || zYuZ.equals(pszCaption, ""))
+                        if (JavaStringMethods.length(pszCaption) == 0 || JavaStringMethods.equals(pszCaption, ""))
                         {
                             pszCaption = "";
                         }
@@ -683,7 +683,7 @@ using OZWPFViewer_Lib;
                                         numberMode = true;
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, zYuZ.charAt(zupZ.ThousandSeparator,0) + "", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, JavaStringMethods.charAt(zupZ.ThousandSeparator,0) + "", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         nval = zyuZ._ttof(pszCaption);
@@ -700,7 +700,7 @@ using OZWPFViewer_Lib;
                                         pszCaption = zyuZ.Replace(pszCaption, "-", "");
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, zYuZ.charAt(zupZ.ThousandSeparator, 0) + "", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, JavaStringMethods.charAt(zupZ.ThousandSeparator, 0) + "", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         nval = zyuZ._ttof(pszCaption);
@@ -770,14 +770,14 @@ using OZWPFViewer_Lib;
                                 {
                                     string wstrm;
                                     wstrm = xFbcQ.GetFormat();
-                                    if (zYuZ.length(wstrm)==0)
+                                    if (JavaStringMethods.length(wstrm)==0)
                                     {
                                         wstrm = zupZ.ConvFormatLastComma(comp.getPattern());
                                     }
                                     iExcel.SetNumberFormat(wstrm);
                                     bNumberFmt = true;
                                 }
-                                else if (zYuZ.length(pszCaption) > 255)
+                                else if (JavaStringMethods.length(pszCaption) > 255)
                                 {
                                     iExcel.SetNumberFormat("General");
                                 }
@@ -794,7 +794,7 @@ using OZWPFViewer_Lib;
                         }
                         else
                         {
-                            if (zYuZ.length(pszCaption) > 255 || toEmpty == true)
+                            if (JavaStringMethods.length(pszCaption) > 255 || toEmpty == true)
                             {
                                 iExcel.SetNumberFormat("General");
                             }
@@ -806,7 +806,7 @@ using OZWPFViewer_Lib;
                     }
                     else
                     {
-                        if (zYuZ.length(pszCaption) > 255)
+                        if (JavaStringMethods.length(pszCaption) > 255)
                         {
                             iExcel.SetNumberFormat("General");
                         }
@@ -923,7 +923,7 @@ using OZWPFViewer_Lib;
                     }
                     col = iExcel.FindCellFormat(col);
                 }
-                if (pszCaption == null || zYuZ.length(pszCaption) == 0)
+                if (pszCaption == null || JavaStringMethods.length(pszCaption) == 0)
                 {
                     iExcel.WriteBlank(odd_comp.xT3Q, odd_comp.xU3Q, col);
                 }
@@ -951,7 +951,7 @@ using OZWPFViewer_Lib;
                     {
                         // A link cell is written first and then overwritten with the plain string
                         // at the same position.
-                        if (pszURLLink != null && zYuZ.length(pszURLLink) != 0)
+                        if (pszURLLink != null && JavaStringMethods.length(pszURLLink) != 0)
                         {
                             iExcel.WriteHyperlink(odd_comp.xT3Q, odd_comp.xU3Q, col, pszCaption, pszURLLink);
                         }

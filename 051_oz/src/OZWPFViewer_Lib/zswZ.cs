@@ -42,7 +42,7 @@ namespace OZWPFViewer_Lib
 			{
 				if(xgbQ.xzcbQ is zdmZ)
 				  ((zdmZ)xgbQ.xzcbQ).Pivot(
-					zYuZ.equalsIgnoreCase(zYuZ.toString(vr1), "x")?1:0,
+					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr1), "x")?1:0,
 					((zwxZ)vr2).intValue(),
 					((zwxZ)vr3).intValue(),
 					((zwxZ)vr4).intValue());
@@ -55,7 +55,7 @@ namespace OZWPFViewer_Lib
 				if(xgbQ.xzcbQ is zdmZ)
 				  ((zdmZ)xgbQ.xzcbQ).Pivot(((zwxZ)vr1).intValue(),
 					((zwxZ)vr2).intValue(),
-					zYuZ.equalsIgnoreCase(zYuZ.toString(vr3), "x")?1:0,
+					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr3), "x")?1:0,
 					((zwxZ)vr4).intValue());
 				else
 				   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);
@@ -65,9 +65,9 @@ namespace OZWPFViewer_Lib
 			{
 				if(xgbQ.xzcbQ is zdmZ)
 				  ((zdmZ)xgbQ.xzcbQ).Pivot(
-					zYuZ.equalsIgnoreCase(zYuZ.toString(vr1), "x")?1:0,
+					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr1), "x")?1:0,
 					((zwxZ)vr2).intValue(),
-					zYuZ.equalsIgnoreCase(zYuZ.toString(vr3), "x")?1:0,
+					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr3), "x")?1:0,
 					((zwxZ)vr4).intValue());
 				else
 				   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);

@@ -34,7 +34,7 @@ namespace OZWPFViewer_Lib
 			else if(vr1 is string && vr2 is zwxZ)
 			{
 				if(xgbQ.xzcbQ is zdmZ)
-				  ((zdmZ)xgbQ.xzcbQ).removePivot(zYuZ.equalsIgnoreCase(zYuZ.toString(vr1), "x")?1:0, ((zwxZ)vr2).intValue());
+				  ((zdmZ)xgbQ.xzcbQ).removePivot(JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr1), "x")?1:0, ((zwxZ)vr2).intValue());
 				else
 				   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":removePivot: removePivot can be used only by Crosstab", vr2, null, null);
 				return ;

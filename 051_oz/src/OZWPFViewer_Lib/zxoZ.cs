@@ -36,7 +36,7 @@ namespace OZWPFViewer_Lib
             {
                 zxoZ b = ((zyoZ)Xptbq()).getItems(a);
                 zHnZ c = b.Xyubq();
-                if (c.PtInRect(new zGnZ(col1, row1)) || c.PtInRect(new zGnZ(col2 - 1, row2 - 1)))
+                if (c.PtInRect(new IntPoint(col1, row1)) || c.PtInRect(new IntPoint(col2 - 1, row2 - 1)))
                 {
                     return false;
                 }

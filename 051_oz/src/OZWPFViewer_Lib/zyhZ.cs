@@ -21,7 +21,7 @@ using System.Windows.Media.Effects;
         {
             // Length is measured once here. It scales the spacing term in every decoration width
             // below, with gaps = length - 1.
-            int str_length = zYuZ.length(str);
+            int str_length = JavaStringMethods.length(str);
             if (str_length < 1)
                 return true;
 
@@ -252,7 +252,7 @@ using System.Windows.Media.Effects;
             int exponent_count = 0;
             OZList<string> splits = new OZList<string>();
             z2uZ signss = new z2uZ();
-            int str_length = zYuZ.length(str);
+            int str_length = JavaStringMethods.length(str);
             char c;
             int sign = 0;
             int c_sign = 0;
@@ -263,7 +263,7 @@ using System.Windows.Media.Effects;
             // literal character.
             for (int i = 0; i < str_length; i++)
             {
-                c = zYuZ.charAt(str, i);
+                c = JavaStringMethods.charAt(str, i);
                 sign = 0;
                 switch (c)
                 {
@@ -392,7 +392,7 @@ using System.Windows.Media.Effects;
                         if (a_pm == 0)
                         {
                             double w = GetUniExtent(str1);
-                            double str_len = (w + spacing * zYuZ.length(str1));
+                            double str_len = (w + spacing * JavaStringMethods.length(str1));
                             drawInclineString(hDC, false, str1, x + vx, y - cur_vy - (str_len * sx + XOvq() * cx) + XLvq(), spacing, printAndSymbol, maxWidth, nRotation, 0, 1, w);
                             vx += str_len * cx;
                             cur_vy += str_len * sx;
@@ -442,7 +442,7 @@ using System.Windows.Media.Effects;
                                 }
                             }
                             double w = GetUniExtent(str1);
-                            double str_len = (w + spacing * zYuZ.length(str1));
+                            double str_len = (w + spacing * JavaStringMethods.length(str1));
                             drawInclineString(hDC, true, str1, x + vy + vx, y + exponent_vy - cur_vy - (str_len * sx + XOvq() * cx) + XLvq(), spacing, printAndSymbol, maxWidth, nRotation, 0, 1, w);
                             vx += str_len * cx;
                             cur_vy += str_len * sx;
@@ -490,8 +490,8 @@ using System.Windows.Media.Effects;
                         {
                             double w = GetUniExtent(str1);
                             drawInclineString(hDC, false, str1, x + vx, y + cur_vy, spacing, printAndSymbol, maxWidth, nRotation, 0, 1, w);
-                            vx += (w + spacing * zYuZ.length(str1)) * cx;
-                            cur_vy += (w + spacing * zYuZ.length(str1)) * sx;
+                            vx += (w + spacing * JavaStringMethods.length(str1)) * cx;
+                            cur_vy += (w + spacing * JavaStringMethods.length(str1)) * sx;
                         }
                         else
                         {
@@ -533,8 +533,8 @@ using System.Windows.Media.Effects;
                             // The perpendicular offset is subtracted here, which is the mirror of
                             // the positive-angle case.
                             drawInclineString(hDC, true, str1, x - vy + vx, y + exponent_vy + cur_vy, spacing, printAndSymbol, maxWidth, nRotation, 0, 1, w);
-                            vx += (w + spacing * zYuZ.length(str1)) * cx;
-                            cur_vy += (w + spacing * zYuZ.length(str1)) * sx;
+                            vx += (w + spacing * JavaStringMethods.length(str1)) * cx;
+                            cur_vy += (w + spacing * JavaStringMethods.length(str1)) * sx;
                             xC2Q = old_st;
                             if (xJ2Q)
                                 xH2Q = 73728f / xC2Q.getSize();
@@ -581,7 +581,7 @@ using System.Windows.Media.Effects;
                                 // Vertical runs advance three quarters of XOvq() plus the spacing
                                 // per character. XOvq() is truncated to int first: 21 gives 21 * 3
                                 // / 4 = 15.
-                                vy += ((int)XOvq() * 3 / 4 + spacing) * zYuZ.length(str1);
+                                vy += ((int)XOvq() * 3 / 4 + spacing) * JavaStringMethods.length(str1);
                             }
                             else
                             {
@@ -608,7 +608,7 @@ using System.Windows.Media.Effects;
                                         vexponent_y = ztos(textMetric.tmDescent / 2);
                                 }
                                 drawStringV(hDC, str1, x, y + vy + vexponent_y, spacing, printAndSymbol, 0, 0);
-                                vy += ((int)XOvq() * 3 / 4 + spacing) * zYuZ.length(str1);
+                                vy += ((int)XOvq() * 3 / 4 + spacing) * JavaStringMethods.length(str1);
                                 xC2Q = old_st;
                                 if (xJ2Q)
                                     xH2Q = 73728f / xC2Q.getSize();
@@ -649,7 +649,7 @@ using System.Windows.Media.Effects;
                             {
                                 double w = GetUniExtent(str1);
                                 drawStringH(hDC, str1, x + vx, y, spacing, printAndSymbol, 0, 1, w);
-                                vx += w + spacing * zYuZ.length(str1);
+                                vx += w + spacing * JavaStringMethods.length(str1);
                             }
                             else
                             {
@@ -679,7 +679,7 @@ using System.Windows.Media.Effects;
                                 // Horizontal exponent runs shift only in y. The marked run is
                                 // moved down by half the descent or up by half the ascent.
                                 drawStringH(hDC, str1, x + vx, y + vexponent_y, spacing, printAndSymbol, 0, 1, w);
-                                vx += w + spacing * zYuZ.length(str1);
+                                vx += w + spacing * JavaStringMethods.length(str1);
                                 xC2Q = old_st;
                                 if (xJ2Q)
                                     xH2Q = 73728f / xC2Q.getSize();
@@ -719,7 +719,7 @@ using System.Windows.Media.Effects;
                             {
                                 double w = GetUniExtent(str1);
                                 drawInclineString(hDC, false, str1, x, y + vy, spacing, printAndSymbol, maxWidth, -90, 0, 1, w);
-                                vy += w + spacing * zYuZ.length(str1);
+                                vy += w + spacing * JavaStringMethods.length(str1);
                             }
                             else
                             {
@@ -749,7 +749,7 @@ using System.Windows.Media.Effects;
                                 // At -90, the baseline offset becomes an x shift, so the shift is
                                 // subtracted from x.
                                 drawInclineString(hDC, true, str1, x - vexponent_y, y + vy, spacing, printAndSymbol, maxWidth, -90, 0, 1, w);
-                                vy += w + spacing * zYuZ.length(str1);
+                                vy += w + spacing * JavaStringMethods.length(str1);
                                 xC2Q = old_st;
                                 if (xJ2Q)
                                     xH2Q = 73728f / xC2Q.getSize();
@@ -790,7 +790,7 @@ using System.Windows.Media.Effects;
                             {
                                 double w = GetUniExtent(str1);
                                 drawInclineString(hDC, false, str1, x, y + vy, spacing, printAndSymbol, maxWidth, 90, 0, 1, w);
-                                vy += w + spacing * zYuZ.length(str1);
+                                vy += w + spacing * JavaStringMethods.length(str1);
                             }
                             else
                             {
@@ -819,7 +819,7 @@ using System.Windows.Media.Effects;
                                 double w = GetUniExtent(str1);
                                 // At +90, the shift is added to x, opposite to the -90 case.
                                 drawInclineString(hDC, true, str1, x + vexponent_y, y + vy, spacing, printAndSymbol, maxWidth, 90, 0, 1, w);
-                                vy += w + spacing * zYuZ.length(str1);
+                                vy += w + spacing * JavaStringMethods.length(str1);
                                 xC2Q = old_st;
                                 if (xJ2Q)
                                     xH2Q = 73728f / xC2Q.getSize();
@@ -1074,7 +1074,7 @@ using System.Windows.Media.Effects;
         /// </summary>
         public override void drawPattern(int style, double cx, double cy, double ex, double ey, zqlZ p, double size)
         {
-            zGnZ[] cjt = stoz_pp_close(p.XkJq(), p.getSize());
+            IntPoint[] cjt = stoz_pp_close(p.XkJq(), p.getSize());
             zglZ pp = new zglZ(cjt, cjt.Length);
             zcBZ.drawPattern(this, style, stoz_x(cx), stoz_y(cy), stoz_x(ex), stoz_y(ey), pp, stoz(size));
         }

@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Effects;
 
-    internal partial class z3mZ : zbmZ
+    internal partial class z3mZ : OZContainer
     {
         /// <summary>
         /// Prepares the components of a horizontal expander before layout and returns its width:
@@ -17,10 +17,10 @@ using System.Windows.Media.Effects;
             double maxRight = 0.0;
             double right = 0.0;
             double width = expander.getWidth();
-            OZList<z9lZ> comps = expander.X5Zq();
+            OZList<OZCBaseComponent> comps = expander.X5Zq();
             for (int i = 0; i < comps.size(); i++)
             {
-                z9lZ comp = comps.get(i);
+                OZCBaseComponent comp = comps.get(i);
                 // Every component is re-owned by this expander before processing, so later offset
                 // and auto-size calls resolve against it.
                 comp.setOwner(expander);
@@ -54,7 +54,7 @@ using System.Windows.Media.Effects;
                                 case 87:
                                 case 88:
                                     {
-                                        zSmZ label = (zSmZ)comp;
+                                        LabelComponent label = (LabelComponent)comp;
                                         int labelType = label.X6bbq();
                                         // Label type 6 is filled from group data in setGroupLabel,
                                         // and only when its binding is empty or "Self"; every
@@ -64,7 +64,7 @@ using System.Windows.Media.Effects;
                                             label.setBindCaption();
                                             label.XRbbq();
                                         }
-                                        else if (zYuZ.equals(label.Xlcbq(), "") || zYuZ.equals(label.Xlcbq(), "Self"))
+                                        else if (JavaStringMethods.equals(label.Xlcbq(), "") || JavaStringMethods.equals(label.Xlcbq(), "Self"))
                                         {
                                             setGroupLabel(label, expander, false);
                                         }
@@ -91,7 +91,7 @@ using System.Windows.Media.Effects;
                     // marked as a child.
                     if (i > 0)
                     {
-                        z9lZ prev = comps.get(i - 1);
+                        OZCBaseComponent prev = comps.get(i - 1);
                         if (prev.getType() == 42)
                         {
                             ((z2mZ)prev).setChild(true);
@@ -106,7 +106,7 @@ using System.Windows.Media.Effects;
             {
                 for (int i = 0; i < comps.size(); i++)
                 {
-                    z9lZ comp = comps.get(i);
+                    OZCBaseComponent comp = comps.get(i);
                     // The right edge is in expander-local coordinates plus the per-component
                     // offset, before any page position is added.
                     right = comp.getLeft() + comp.getWidth() + expander.getXOffset(comp.XsYq());
@@ -130,7 +130,7 @@ using System.Windows.Media.Effects;
             double width = expander.getWidth();
             double usedWidth = 0.0;
             bool allRegions = false;
-            OZList<z9lZ> comps = expander.X5Zq();
+            OZList<OZCBaseComponent> comps = expander.X5Zq();
             if (comps.size() > 0)
             {
                 // allRegions is computed only while xPTbQ is set, and it stays true only if every
@@ -161,7 +161,7 @@ using System.Windows.Media.Effects;
             bool cellsMerged = false;
             for (int i = 0; i < comps.size(); i++)
             {
-                z9lZ comp = comps.get(i);
+                OZCBaseComponent comp = comps.get(i);
                 // right is taken before the move so it stays relative to the expander; the two
                 // setters then turn local positions into page positions. Example: cursor left 100,
                 // component left 20, offset 5 gives page left 125 and right 25 plus the width.
@@ -211,7 +211,7 @@ using System.Windows.Media.Effects;
                         break;
                     case 44:
                         {
-                            zSmZ label = (zSmZ)comp;
+                            LabelComponent label = (LabelComponent)comp;
                             int labelType = label.X6bbq();
                             // Only type-6 labels that have an entry in xxUbQ take part in
                             // grouping; any other label is added as it is.
@@ -228,7 +228,7 @@ using System.Windows.Media.Effects;
                                         label.setCaption_internal(groupInfo.xL1bQ);
                                         label.XdLq();
                                         captionChanged = true;
-                                        if (zYuZ.length(label.getCaption()) > 0)
+                                        if (JavaStringMethods.length(label.getCaption()) > 0)
                                         {
                                             label.Xvbbq();
                                             if (label.Xoebq())
@@ -286,7 +286,7 @@ using System.Windows.Media.Effects;
                                                 label.setCaption_internal("");
                                                 label.XdLq();
                                                 captionChanged = true;
-                                                if (zYuZ.length(label.getCaption()) > 0)
+                                                if (JavaStringMethods.length(label.getCaption()) > 0)
                                                 {
                                                     label.Xvbbq();
                                                     if (label.Xoebq())
@@ -325,7 +325,7 @@ using System.Windows.Media.Effects;
                                             // match, all compared with unit rounding.
                                             if (groupInfo.xR1bQ && zyuZ.unit_round_comp(groupInfo.xP1bQ.getLeft() + groupInfo.xP1bQ.getWidth(), label.getLeft()) && zyuZ.unit_round_comp(groupInfo.xP1bQ.getTop(), label.getTop()) && zyuZ.unit_round_comp(groupInfo.xP1bQ.getHeight(), label.getHeight()))
                                             {
-                                                zSmZ prevLabel = (zSmZ)groupInfo.xP1bQ;
+                                                LabelComponent prevLabel = (LabelComponent)groupInfo.xP1bQ;
                                                 z2lZ prevCell = prevLabel.XVbbq();
                                                 // The earlier cell absorbs this cell's xLubQ span
                                                 // and its width, and this label is not added, so the
@@ -404,10 +404,10 @@ using System.Windows.Media.Effects;
             {
                 for (int i = 0; i < comps.size(); i++)
                 {
-                    z9lZ comp = comps.get(i);
+                    OZCBaseComponent comp = comps.get(i);
                     if (comp.getType() == 44)
                     {
-                        zSmZ cellLabel = (zSmZ)comp;
+                        LabelComponent cellLabel = (LabelComponent)comp;
                         z2lZ cell = cellLabel.XVbbq();
                         if (cell != null)
                         {
@@ -470,7 +470,7 @@ using System.Windows.Media.Effects;
                 {
                     for (int i = 0; i < comps.size(); i++)
                     {
-                        z9lZ comp = comps.get(i);
+                        OZCBaseComponent comp = comps.get(i);
                         int type = comp.getType();
                         if (type != 42)
                         {
@@ -505,10 +505,10 @@ using System.Windows.Media.Effects;
         private double preparePageComp(OZBand band, zXhZ ozds, int gds, bool bAddExp)
         {
             double height = band.getHeight();
-            OZList<z9lZ> comps = band.X5Zq();
+            OZList<OZCBaseComponent> comps = band.X5Zq();
             for (int i = 0; i < comps.size(); i++)
             {
-                z9lZ comp = comps.get(i);
+                OZCBaseComponent comp = comps.get(i);
                 comp.setOwner(band);
                 int type = comp.getType();
                 switch (type)
@@ -531,14 +531,14 @@ using System.Windows.Media.Effects;
                     case 87:
                     case 88:
                         {
-                            zSmZ label = (zSmZ)comp;
+                            LabelComponent label = (LabelComponent)comp;
                             int labelType = label.X6bbq();
                             if (labelType != 6)
                             {
                                 label.setBindCaption();
                                 label.XRbbq();
                             }
-                            else if (zYuZ.equals(label.Xlcbq(), "") || zYuZ.equals(label.Xlcbq(), "Self"))
+                            else if (JavaStringMethods.equals(label.Xlcbq(), "") || JavaStringMethods.equals(label.Xlcbq(), "Self"))
                             {
                                 this.setGroupLabel(label, band, false);
                             }
@@ -607,7 +607,7 @@ using System.Windows.Media.Effects;
                             ((z2mZ)comp).xxTbQ = ((gap > 0.0) ? gap : 0.0);
                             if (i > 0)
                             {
-                                z9lZ prev = comps.get(i - 1);
+                                OZCBaseComponent prev = comps.get(i - 1);
                                 if (prev.getType() == 42)
                                 {
                                     ((z2mZ)prev).setChild(true);
@@ -628,7 +628,7 @@ using System.Windows.Media.Effects;
                 double maxBottom = 0.0;
                 for (int i = 0; i < comps.size(); i++)
                 {
-                    z9lZ comp = comps.get(i);
+                    OZCBaseComponent comp = comps.get(i);
                     // The bottom edge includes the per-component vertical offset.
                     double bottom = comp.getTop() + comp.getHeight() + band.getYOffset(comp.XsYq());
                     maxBottom = ((maxBottom >= bottom) ? maxBottom : bottom);

@@ -22,10 +22,10 @@ namespace common
         /// </summary>
         public bool isDate(string str) {
             char x;
-            int len=zYuZ.length(str);
+            int len=JavaStringMethods.length(str);
             int i,numMinus=0;
             for (i = 0; i < len; i++) {
-                x = zYuZ.charAt(str, i);
+                x = JavaStringMethods.charAt(str, i);
                 if (x < '0' || x > '9') {
                     if (i > 0 && x == '-' ) {
                         ++numMinus;
@@ -44,7 +44,7 @@ namespace common
         /// </summary>
         public void setList(string s) {
             if (m_list != null) { m_list = null; }
-            if (zYuZ.length(s) < 1) return;
+            if (JavaStringMethods.length(s) < 1) return;
             
             string[] toks = zmBZ.split("#%$oz*&^", s);
             if (m_list == null) m_list = new OZList<ConditionItem>();
@@ -58,10 +58,10 @@ namespace common
                     aa.szCondition = items[1];
                     // "MIN" maps to the large positive sentinel and "MAX" to its negative,
                     // matching the constructor's default for both factors.
-                    if (zYuZ.equals(items[2], "MIN")) {
+                    if (JavaStringMethods.equals(items[2], "MIN")) {
                         aa.dFactor1 = 3.65441351e+08;
                     }
-                    else if (zYuZ.equals(items[2], "MAX")) {
+                    else if (JavaStringMethods.equals(items[2], "MAX")) {
                         aa.dFactor1 = -3.65441351e+08;
                     }
                     else {
@@ -76,10 +76,10 @@ namespace common
                         aa.fFactor3 = zyuZ._tcstof(items[6]);
                     }
                     else {
-                        if (zYuZ.equals(items[3], "MIN")) {
+                        if (JavaStringMethods.equals(items[3], "MIN")) {
                             aa.dFactor2 = 3.65441351e+08;
                         }
-                        else if (zYuZ.equals(items[3], "MAX")) {
+                        else if (JavaStringMethods.equals(items[3], "MAX")) {
                             aa.dFactor2 = -3.65441351e+08;
                         }
                         else {

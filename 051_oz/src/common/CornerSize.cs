@@ -19,13 +19,13 @@ namespace common {
         public CornerSize(string s) {
             this._width = 0.0d;_height=0.0d;
             s = zyuZ.Trim(s);
-            if (zYuZ.length(s)<1) return;
+            if (JavaStringMethods.length(s)<1) return;
             int total_tokens=0,i=0;
             double val=0.0d;
             // Tokenize keeps its position in total_tokens, so repeated calls walk the string token
             // by token.
             string tok = zyuZ.Tokenize(s, ' ', ref total_tokens);
-            if (!zYuZ.equals(tok, "")) {
+            if (!JavaStringMethods.equals(tok, "")) {
                 do {
                     val = zyuZ._ttof(tok);
                     // Zero and negative tokens are skipped and do not count toward width or
@@ -43,7 +43,7 @@ namespace common {
                         ++i;
                     }
                     tok = zyuZ.Tokenize(s, ' ',ref total_tokens);
-                }while (!zYuZ.equals(tok, ""));
+                }while (!JavaStringMethods.equals(tok, ""));
 
             }
             else {
@@ -109,10 +109,10 @@ namespace common {
         /// </summary>
         public static bool ValidateString(string s) {
             s = zyuZ.Trim(s);
-            if (zYuZ.length(s) < 1) return false;
+            if (JavaStringMethods.length(s) < 1) return false;
             int i=s.IndexOf(' ',0);
             if(i<0)return zyuZ._ttof(s)>=0;
-            return zyuZ._ttof(zyuZ.Trim(zyuZ.substr(s, 0, i)))>=0 && zyuZ._ttof(zyuZ.Trim(zyuZ.substr(s, i + 1, zYuZ.length(s) - (i + 1)))) >= 0;
+            return zyuZ._ttof(zyuZ.Trim(zyuZ.substr(s, 0, i)))>=0 && zyuZ._ttof(zyuZ.Trim(zyuZ.substr(s, i + 1, JavaStringMethods.length(s) - (i + 1)))) >= 0;
         }
 
         /// <summary>

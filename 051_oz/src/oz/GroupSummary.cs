@@ -68,7 +68,7 @@ namespace OZ
         /// Copy constructor. The labels are cloned against the parent p so that the copy does not
         /// share label objects with comp. A null label is copied as null.
         /// </summary>
-        public GroupSummary(GroupSummary comp, zbmZ p)
+        public GroupSummary(GroupSummary comp, OZContainer p)
         {
 
             fieldName = comp.fieldName;

@@ -1,9 +1,9 @@
 namespace OZ
 {
     /// <summary>
-    /// A zbmZ that also carries four integer lists and a flag for its callers to fill.
+    /// A OZContainer that also carries four integer lists and a flag for its callers to fill.
     /// </summary>
-    internal class IndexedComponent: zbmZ
+    internal class IndexedComponent: OZContainer
     {
 	
 	    public z6uZ<int> indexList1 = new  z6uZ<int>();
@@ -12,7 +12,7 @@ namespace OZ
 
         public z6uZ<int> indexList4 = new z6uZ<int>();
         public bool flag;
-        public IndexedComponent(zbmZ p) :base(p)
+        public IndexedComponent(OZContainer p) :base(p)
         {
         }
     }

@@ -1,5 +1,5 @@
 using System;
-using CModString = zYuZ;
+using CModString = JavaStringMethods;
 using oz.viewer.error;
 
 

@@ -39,10 +39,10 @@ namespace OZ
 		/// <summary>
 		/// Each side starts at 1.0/8, which is 0.125.
 		/// </summary>
-		private z4iZ drawLeft = new z4iZ(1.0/8); // DRAWLEFT
-		private z4iZ drawTop = new z4iZ(1.0/8); // DRAWTOP
-		private z4iZ drawRight = new z4iZ(1.0/8); // DRAWRIGHT
-		private z4iZ drawBottom = new z4iZ(1.0/8); // DRAWBOTTOM
+		private OZBorderThick drawLeft = new OZBorderThick(1.0/8); // DRAWLEFT
+		private OZBorderThick drawTop = new OZBorderThick(1.0/8); // DRAWTOP
+		private OZBorderThick drawRight = new OZBorderThick(1.0/8); // DRAWRIGHT
+		private OZBorderThick drawBottom = new OZBorderThick(1.0/8); // DRAWBOTTOM
 
         private z2iZ radiusTopLeft = new z2iZ(0.0); // RADIUSTOPLEFT 左上頂点の角の半径
         private z2iZ radiusTopRight = new z2iZ(0.0); // RADIUSTOPRIGHT 右上頂点の角の半径
@@ -51,10 +51,10 @@ namespace OZ
         /// <summary>
         /// An empty pattern string is the starting value for all four dashed sides.
         /// </summary>
-        private zZiZ dashLeft = new zZiZ(""); // 左破線
-        private zZiZ dashRight = new zZiZ(""); // 右破線
-        private zZiZ dashTop = new zZiZ(""); // 上破線
-        private zZiZ dashBottom = new zZiZ(""); // 下破線
+        private OZStrokeDash dashLeft = new OZStrokeDash(""); // 左破線
+        private OZStrokeDash dashRight = new OZStrokeDash(""); // 右破線
+        private OZStrokeDash dashTop = new OZStrokeDash(""); // 上破線
+        private OZStrokeDash dashBottom = new OZStrokeDash(""); // 下破線
         /// <summary>
         /// NaN means no offset has been set for that side. Any comparison against NaN is false, so
         /// readers must test for it with double.IsNaN.
@@ -158,22 +158,22 @@ namespace OZ
             return vStretch;
         }
 
-        public z4iZ getDrawLeft()
+        public OZBorderThick getDrawLeft()
         {
             return drawLeft;
         }
 
-        public z4iZ getDrawRight()
+        public OZBorderThick getDrawRight()
         {
             return drawRight;
         }
 
-        public z4iZ getDrawTop()
+        public OZBorderThick getDrawTop()
         {
             return drawTop;
         }
 
-        public z4iZ getDrawBottom()
+        public OZBorderThick getDrawBottom()
         {
             return drawBottom;
         }
@@ -198,22 +198,22 @@ namespace OZ
             return radiusBottomLeft;
         }
 
-        public zZiZ getDashLeft()
+        public OZStrokeDash getDashLeft()
         {
             return dashLeft;
         }
 
-        public zZiZ getDashRight()
+        public OZStrokeDash getDashRight()
         {
             return dashRight;
         }
 
-        public zZiZ getDashTop()
+        public OZStrokeDash getDashTop()
         {
             return dashTop;
         }
 
-        public zZiZ getDashBottom()
+        public OZStrokeDash getDashBottom()
         {
             return dashBottom;
         }
@@ -330,118 +330,118 @@ namespace OZ
 		/// </summary>
 		public bool setAttr(string name, string v)
 		{
-			if (zYuZ.equals(name, "VALIGN")) // 縦揃え
+			if (JavaStringMethods.equals(name, "VALIGN")) // 縦揃え
 			{
 				vAlign = v;
 			}
-			else if (zYuZ.equals(name, "HALIGN")) // 横揃え
+			else if (JavaStringMethods.equals(name, "HALIGN")) // 横揃え
 			{
 				hAlign = v;
 			}
-			else if (zYuZ.equals(name, "AUTOSIZE"))
+			else if (JavaStringMethods.equals(name, "AUTOSIZE"))
 			{
 				autoSize = v;
 			}
-			else if (zYuZ.equals(name, "WORDWRAP"))
+			else if (JavaStringMethods.equals(name, "WORDWRAP"))
 			{
 				wordWrap = v;
 			}
-			else if (zYuZ.equals(name, "WRAPSPACE"))
+			else if (JavaStringMethods.equals(name, "WRAPSPACE"))
 			{
 				wrapSpace = v;
 			}
-			else if (zYuZ.equals(name, "FGCOLOR"))
+			else if (JavaStringMethods.equals(name, "FGCOLOR"))
 			{
 				// Colour values arrive as integer text and are converted through zyuZ.itoRGB
 				// before being stored.
 				fgColor = zyuZ.itoRGB(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "FRAMECOLOR"))
+			else if (JavaStringMethods.equals(name, "FRAMECOLOR"))
 			{
 				// FRAMECOLOR sets all four sides at once. A later single-side attribute such as
 				// FRAMECOLORLEFT overrides just that side, so the order the attributes arrive in
 				// matters.
 				frameColorLeft = frameColorRight = frameColorTop = frameColorBottom = zyuZ.itoRGB(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "FRAMECOLORLEFT"))
+			else if (JavaStringMethods.equals(name, "FRAMECOLORLEFT"))
 			{
 				frameColorLeft = zyuZ.itoRGB(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "FRAMECOLORRIGHT"))
+			else if (JavaStringMethods.equals(name, "FRAMECOLORRIGHT"))
 			{
 				frameColorRight = zyuZ.itoRGB(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "FRAMECOLORTOP"))
+			else if (JavaStringMethods.equals(name, "FRAMECOLORTOP"))
 			{
 				frameColorTop = zyuZ.itoRGB(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "FRAMECOLORBOTTOM"))
+			else if (JavaStringMethods.equals(name, "FRAMECOLORBOTTOM"))
 			{
 				frameColorBottom = zyuZ.itoRGB(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "BGCOLOR"))
+			else if (JavaStringMethods.equals(name, "BGCOLOR"))
 			{
 				bgColor = zyuZ.itoRGB(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "DRAWBOTTOM"))
+			else if (JavaStringMethods.equals(name, "DRAWBOTTOM"))
 			{
-				drawBottom = new z4iZ(v);
+				drawBottom = new OZBorderThick(v);
 			}
-			else if (zYuZ.equals(name, "DRAWTOP"))
+			else if (JavaStringMethods.equals(name, "DRAWTOP"))
 			{
-				drawTop = new z4iZ(v);
+				drawTop = new OZBorderThick(v);
 			}
-			else if (zYuZ.equals(name, "DRAWLEFT"))
+			else if (JavaStringMethods.equals(name, "DRAWLEFT"))
 			{
-				drawLeft = new z4iZ(v);
+				drawLeft = new OZBorderThick(v);
 			}
-			else if (zYuZ.equals(name, "DRAWRIGHT"))
+			else if (JavaStringMethods.equals(name, "DRAWRIGHT"))
 			{
-				drawRight = new z4iZ(v);
+				drawRight = new OZBorderThick(v);
 			}
-			else if (zYuZ.equals(name, "BOTTOMMARGIN"))
+			else if (JavaStringMethods.equals(name, "BOTTOMMARGIN"))
 			{
 				// The four margin names map onto zbjZ fields: bottom to xFibQ, top to xEibQ, left
 				// to xCibQ and right to xDibQ.
 				margin.xFibQ = zyuZ._ttof(v);
 			}
-			else if (zYuZ.equals(name, "TOPMARGIN"))
+			else if (JavaStringMethods.equals(name, "TOPMARGIN"))
 			{
 				margin.xEibQ = zyuZ._ttof(v);
 			}
-			else if (zYuZ.equals(name, "LEFTMARGIN"))
+			else if (JavaStringMethods.equals(name, "LEFTMARGIN"))
 			{
 				margin.xCibQ = zyuZ._ttof(v);
 			}
-			else if (zYuZ.equals(name, "RIGHTMARGIN"))
+			else if (JavaStringMethods.equals(name, "RIGHTMARGIN"))
 			{
 				margin.xDibQ = zyuZ._ttof(v);
 			}
-			else if (zYuZ.equals(name, "FONTNAME"))
+			else if (JavaStringMethods.equals(name, "FONTNAME"))
 			{
 				font = font.ChangeName(v);
 			}
-			else if (zYuZ.equals(name, "FONTSIZE"))
+			else if (JavaStringMethods.equals(name, "FONTSIZE"))
 			{
 				font = font.ChangeSize(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "FONTSTYLE"))
+			else if (JavaStringMethods.equals(name, "FONTSTYLE"))
 			{
 				font = font.ChangeStyle(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "TRANSPARENT"))
+			else if (JavaStringMethods.equals(name, "TRANSPARENT"))
 			{
 				transparent = v;
 			}
-			else if (zYuZ.equals(name, "CLIP"))
+			else if (JavaStringMethods.equals(name, "CLIP"))
 			{
 				clip = v;
 			}
-			else if (zYuZ.equals(name, "EFFECT"))
+			else if (JavaStringMethods.equals(name, "EFFECT"))
 			{
 				effect = v;
 			}
-			else if (zYuZ.equals(name, "STRETCH"))
+			else if (JavaStringMethods.equals(name, "STRETCH"))
 			{
 				// SetStretch_old turns one number into a stretch type plus the horizontal and
 				// vertical flags. All three are stored together so they stay consistent with each
@@ -462,23 +462,23 @@ namespace OZ
 					font = font.ChangeUseAt(useAt);
 				}
 			}
-			else if (zYuZ.equals(name, "SPACING"))
+			else if (JavaStringMethods.equals(name, "SPACING"))
 			{
 				spacing = v;
 			}
-			else if (zYuZ.equals(name, "CRLFTOLF"))
+			else if (JavaStringMethods.equals(name, "CRLFTOLF"))
 			{
 				crlfToLf = v;
 			}
-			else if (zYuZ.equals(name, "ANDSYMBOL"))
+			else if (JavaStringMethods.equals(name, "ANDSYMBOL"))
 			{
 				andSymbol = v;
 			}
-			else if (zYuZ.equals(name, "NOFRAME"))
+			else if (JavaStringMethods.equals(name, "NOFRAME"))
 			{
 				noFrame = v;
 			}
-			else if (zYuZ.equals(name, "STRETCHTYPE"))
+			else if (JavaStringMethods.equals(name, "STRETCHTYPE"))
 			{
 				// STRETCHTYPE stores the type string as given but does not touch the HSTRETCH or
 				// VSTRETCH flags. It still applies the same UseAt rule for types 3 and 6 as
@@ -491,95 +491,95 @@ namespace OZ
 					font = font.ChangeUseAt(useAt);
 				}
 			}
-			else if (zYuZ.equals(name, "HSTRETCH"))
+			else if (JavaStringMethods.equals(name, "HSTRETCH"))
 			{
 				hStretch = v;
 			}
-			else if (zYuZ.equals(name, "VSTRETCH"))
+			else if (JavaStringMethods.equals(name, "VSTRETCH"))
 			{
 				vStretch = v;
 			}
-			else if (zYuZ.equals(name, "WORDWRAPTYPE"))
+			else if (JavaStringMethods.equals(name, "WORDWRAPTYPE"))
 			{
 				wordWrapType = v;
 			}
-			else if (zYuZ.equals(name, "AUTOFONTSIZE"))
+			else if (JavaStringMethods.equals(name, "AUTOFONTSIZE"))
 			{
 				autoFontSize = v;
 			}
-			else if (zYuZ.equals(name, "BackgroundAlpha"))
+			else if (JavaStringMethods.equals(name, "BackgroundAlpha"))
 			{
 				backgroundAlpha = v;
 			}
-			else if (zYuZ.equals(name, "FrameDrawingMode"))
+			else if (JavaStringMethods.equals(name, "FrameDrawingMode"))
 			{
 				frameDrawingMode = v;
 			}
-			else if (zYuZ.equals(name, "USEGRADIENT"))
+			else if (JavaStringMethods.equals(name, "USEGRADIENT"))
 			{
 				useGradient = v;
 			}
-			else if (zYuZ.equals(name, "GRADIENTCOLOR"))
+			else if (JavaStringMethods.equals(name, "GRADIENTCOLOR"))
 			{
 				gradientColor = zyuZ.itoRGB(zyuZ._ttoi(v));
 			}
-			else if (zYuZ.equals(name, "GRADIENTTYPE"))
+			else if (JavaStringMethods.equals(name, "GRADIENTTYPE"))
 			{
 				gradientType = v;
 			}
-			else if (zYuZ.equals(name, "FONTSTRETCH"))
+			else if (JavaStringMethods.equals(name, "FONTSTRETCH"))
 			{
 				font = font.ChangeWidth(zyuZ._ttoi(v));
 			}
-            else if (zYuZ.equals(name, "RADIUSTOPLEFT"))
+            else if (JavaStringMethods.equals(name, "RADIUSTOPLEFT"))
             {
                 radiusTopLeft = new z2iZ(v);
             }
-            else if (zYuZ.equals(name, "RADIUSTOPRIGHT"))
+            else if (JavaStringMethods.equals(name, "RADIUSTOPRIGHT"))
             {
                 radiusTopRight = new z2iZ(v);
             }
-            else if (zYuZ.equals(name, "RADIUSBOTTOMRIGHT"))
+            else if (JavaStringMethods.equals(name, "RADIUSBOTTOMRIGHT"))
             {
                 radiusBottomRight = new z2iZ(v);
             }
-            else if (zYuZ.equals(name, "RADIUSBOTTOMLEFT"))
+            else if (JavaStringMethods.equals(name, "RADIUSBOTTOMLEFT"))
             {
                 radiusBottomLeft = new z2iZ(v);
             }
-            else if (zYuZ.equals(name, "TEXTROTATION"))
+            else if (JavaStringMethods.equals(name, "TEXTROTATION"))
             { 
                 inclined = v;
             }
-            else if (zYuZ.equals(name, "DASHLEFT"))
+            else if (JavaStringMethods.equals(name, "DASHLEFT"))
             { 
-                dashLeft = new zZiZ(v);
+                dashLeft = new OZStrokeDash(v);
             }
-            else if (zYuZ.equals(name, "DASHRIGHT"))
+            else if (JavaStringMethods.equals(name, "DASHRIGHT"))
             { 
-                dashRight = new zZiZ(v);
+                dashRight = new OZStrokeDash(v);
             }
-            else if (zYuZ.equals(name, "DASHTOP"))
+            else if (JavaStringMethods.equals(name, "DASHTOP"))
             { 
-                dashTop = new zZiZ(v);
+                dashTop = new OZStrokeDash(v);
             }
-            else if (zYuZ.equals(name, "DASHBOTTOM"))
+            else if (JavaStringMethods.equals(name, "DASHBOTTOM"))
             { 
-                dashBottom = new zZiZ(v);
+                dashBottom = new OZStrokeDash(v);
             }
-            else if (zYuZ.equals(name, "DASHOFFSETLEFT"))
+            else if (JavaStringMethods.equals(name, "DASHOFFSETLEFT"))
             {
                 dashOffsetLeft = zyuZ._ttof(v);
             }
-            else if (zYuZ.equals(name, "DASHOFFSETRIGHT"))
+            else if (JavaStringMethods.equals(name, "DASHOFFSETRIGHT"))
             {
                 dashOffsetRight = zyuZ._ttof(v);
             }
-            else if (zYuZ.equals(name, "DASHOFFSETTOP"))
+            else if (JavaStringMethods.equals(name, "DASHOFFSETTOP"))
             {
                 dashOffsetTop = zyuZ._ttof(v);
             }
-            else if (zYuZ.equals(name, "DASHOFFSETBOTTOM"))
+            else if (JavaStringMethods.equals(name, "DASHOFFSETBOTTOM"))
             {
                 dashOffsetBottom = zyuZ._ttof(v);
             }

@@ -1,7 +1,7 @@
 using System;
 using oz.client.util;
 
-    internal partial class z3mZ : zbmZ
+    internal partial class z3mZ : OZContainer
     {
         private const int TableFlagVerticalTitleBody = 2;
         private const int TableFlagFixedColumn = 5;
@@ -347,56 +347,56 @@ using oz.client.util;
         public override bool setAttr(string name, string v)
         {
             if (base.setAttr(name, v)) return true;
-            if (zYuZ.equals(name, "SRC") == true)
+            if (JavaStringMethods.equals(name, "SRC") == true)
                 setBGImage(v);
-            else if (zYuZ.equals(name, "STYLE") == true)
+            else if (JavaStringMethods.equals(name, "STYLE") == true)
             {
                 // The style strings map to the BgStyle constants. There is no value 4 among them,
                 // so no string selects it.
-                if (zYuZ.equals(v, "Normal"))
+                if (JavaStringMethods.equals(v, "Normal"))
                     setBGStyle(BgStyleNormal);
-                else if (zYuZ.equals(v, "Center"))
+                else if (JavaStringMethods.equals(v, "Center"))
                     setBGStyle(BgStyleCenter);
-                else if (zYuZ.equals(v, "Fit"))
+                else if (JavaStringMethods.equals(v, "Fit"))
                     setBGStyle(BgStyleFit);
-                else if (zYuZ.equals(v, "Tile"))
+                else if (JavaStringMethods.equals(v, "Tile"))
                     setBGStyle(BgStyleTile);
-                else if (zYuZ.equals(v, "FitByWidth"))
+                else if (JavaStringMethods.equals(v, "FitByWidth"))
                     setBGStyle(BgStyleFitByWidth);
-                else if (zYuZ.equals(v, "FitByHeight"))
+                else if (JavaStringMethods.equals(v, "FitByHeight"))
                     setBGStyle(BgStyleFitByHeight);
-                else if (zYuZ.equals(v, "Isotropic"))
+                else if (JavaStringMethods.equals(v, "Isotropic"))
                     setBGStyle(BgStyleIsotropic);
-                else if (zYuZ.equals(v, "FitByWidth_Center"))
+                else if (JavaStringMethods.equals(v, "FitByWidth_Center"))
                     setBGStyle(BgStyleFitByWidthCenter);
-                else if (zYuZ.equals(v, "FitByHeight_Center"))
+                else if (JavaStringMethods.equals(v, "FitByHeight_Center"))
                     setBGStyle(BgStyleFitByHeightCenter);
-                else if (zYuZ.equals(v, "Isotropic_Center"))
+                else if (JavaStringMethods.equals(v, "Isotropic_Center"))
                     setBGStyle(BgStyleIsotropicCenter);
-                else if (zYuZ.equals(v, "TopCenter"))
+                else if (JavaStringMethods.equals(v, "TopCenter"))
                     setBGStyle(BgStyleTopCenter);
-                else if (zYuZ.equals(v, "TopRight"))
+                else if (JavaStringMethods.equals(v, "TopRight"))
                     setBGStyle(BgStyleTopRight);
-                else if (zYuZ.equals(v, "MiddleLeft"))
+                else if (JavaStringMethods.equals(v, "MiddleLeft"))
                     setBGStyle(BgStyleMiddleLeft);
-                else if (zYuZ.equals(v, "MiddleRight"))
+                else if (JavaStringMethods.equals(v, "MiddleRight"))
                     setBGStyle(BgStyleMiddleRight);
-                else if (zYuZ.equals(v, "BottomLeft"))
+                else if (JavaStringMethods.equals(v, "BottomLeft"))
                     setBGStyle(BgStyleBottomLeft);
-                else if (zYuZ.equals(v, "BottomCenter"))
+                else if (JavaStringMethods.equals(v, "BottomCenter"))
                     setBGStyle(BgStyleBottomCenter);
-                else if (zYuZ.equals(v, "BottomRight"))
+                else if (JavaStringMethods.equals(v, "BottomRight"))
                     setBGStyle(BgStyleBottomRight);
             }
-            else if (zYuZ.equals(name, "ORIENTATION") == true)
+            else if (JavaStringMethods.equals(name, "ORIENTATION") == true)
                 xtSbQ.SetReportOrientation(zyuZ.CompareNoCase(v, "true") == 0);
-            else if (zYuZ.equals(name, "PAPERSIZE") == true)
+            else if (JavaStringMethods.equals(name, "PAPERSIZE") == true)
                 xtSbQ.SetPaperType(zyuZ._ttoi(v));
-            else if (zYuZ.equals(name, "PAPERWIDTH") == true)
+            else if (JavaStringMethods.equals(name, "PAPERWIDTH") == true)
                 xtSbQ.SetReportSize(new zcjZ(zyuZ._ttof(v), xtSbQ.GetReportSize().xHibQ));
-            else if (zYuZ.equals(name, "PAPERHEIGHT") == true)
+            else if (JavaStringMethods.equals(name, "PAPERHEIGHT") == true)
                 xtSbQ.SetReportSize(new zcjZ(xtSbQ.GetReportSize().xGibQ, zyuZ._ttof(v)));
-            else if (zYuZ.equals(name, "LEFTMARGIN") == true)
+            else if (JavaStringMethods.equals(name, "LEFTMARGIN") == true)
             {
                 // The margin is read, one side is changed, and it is written back, so the other
                 // three sides keep their values. The same pattern is used for each margin
@@ -405,41 +405,41 @@ using oz.client.util;
                 t.xCibQ = zyuZ._ttof(v);
                 xtSbQ.SetReportMargin(t);
             }
-            else if (zYuZ.equals(name, "TOPMARGIN") == true)
+            else if (JavaStringMethods.equals(name, "TOPMARGIN") == true)
             {
                 zbjZ t = xtSbQ.GetReportMargin();
                 t.xEibQ = zyuZ._ttof(v);
                 xtSbQ.SetReportMargin(t);
             }
-            else if (zYuZ.equals(name, "BOTTOMMARGIN") == true)
+            else if (JavaStringMethods.equals(name, "BOTTOMMARGIN") == true)
             {
                 zbjZ t = xtSbQ.GetReportMargin();
                 t.xFibQ =  zyuZ._ttof(v);
                 xtSbQ.SetReportMargin(t);
             }
-            else if (zYuZ.equals(name, "RIGHTMARGIN") == true)
+            else if (JavaStringMethods.equals(name, "RIGHTMARGIN") == true)
             {
                 zbjZ t = xtSbQ.GetReportMargin();
                 t.xDibQ = zyuZ._ttof(v);
                 xtSbQ.SetReportMargin(t);
             }
-            else if (zYuZ.equals(name, "BOOKBINDMARGIN") == true)
+            else if (JavaStringMethods.equals(name, "BOOKBINDMARGIN") == true)
                 xtSbQ.SetBookBindMargin(zyuZ._ttof(v));
-            else if (zYuZ.equals(name, "BOOKBINDING") == true)
+            else if (JavaStringMethods.equals(name, "BOOKBINDING") == true)
                 xtSbQ.SetBookBinding(zyuZ._ttoi(v));
-            else if (zYuZ.equals(name, "IMG_CHANGEABLE") == true)
+            else if (JavaStringMethods.equals(name, "IMG_CHANGEABLE") == true)
                 setImgChangeable(zyuZ.CompareNoCase(v, "true") == 0);
-            else if (zYuZ.equals(name, "PAGEBORDER") == true)
+            else if (JavaStringMethods.equals(name, "PAGEBORDER") == true)
                 setPageBorder(zyuZ.CompareNoCase(v, "true") == 0);
-            else if (zYuZ.equals(name, "SUBDATALIST") == true)
+            else if (JavaStringMethods.equals(name, "SUBDATALIST") == true)
                 setDataBandName(v, true);
-            else if (zYuZ.equals(name, "LEFTFREEZEPANESIZE") == true)
+            else if (JavaStringMethods.equals(name, "LEFTFREEZEPANESIZE") == true)
                 this.xtSbQ.m_rFixedFrame.xCibQ = zyuZ._ttof(v);
-            else if (zYuZ.equals(name, "TOPFREEZEPANESIZE") == true)
+            else if (JavaStringMethods.equals(name, "TOPFREEZEPANESIZE") == true)
                 this.xtSbQ.m_rFixedFrame.xEibQ = zyuZ._ttof(v);
-            else if (zYuZ.equals(name, "RIGHTFREEZEPANESIZE") == true)
+            else if (JavaStringMethods.equals(name, "RIGHTFREEZEPANESIZE") == true)
                 this.xtSbQ.m_rFixedFrame.xDibQ = zyuZ._ttof(v);
-            else if (zYuZ.equals(name, "BOTTOMFREEZEPANESIZE") == true)
+            else if (JavaStringMethods.equals(name, "BOTTOMFREEZEPANESIZE") == true)
                 this.xtSbQ.m_rFixedFrame.xFibQ = zyuZ._ttof(v);
             else
                 return false;
@@ -450,7 +450,7 @@ using oz.client.util;
         /// other labels whose entry names this label in xO1bQ. A label with no entry returns
         /// totalChanged unchanged.
         /// </summary>
-        bool setGroupLabel(zSmZ groupLabel, zbmZ band, bool totalChanged)
+        bool setGroupLabel(LabelComponent groupLabel, OZContainer band, bool totalChanged)
         {
             string name = groupLabel.getName();
             if (!xxUbQ.containsKey(name))
@@ -458,10 +458,10 @@ using oz.client.util;
             zlnZ gr;
             gr = xxUbQ.get(name);
             totalChanged = groupLabel.setGroupCaption(gr, totalChanged);
-            OZList<z9lZ> z0 = band.X5Zq();
+            OZList<OZCBaseComponent> z0 = band.X5Zq();
             for (int i = 0; i < z0.size(); i++)
             {
-                z9lZ tmp;
+                OZCBaseComponent tmp;
                 tmp = z0.get(i);
                 // Every component of the band gets the band as owner, even one that is not a child
                 // group label.
@@ -471,8 +471,8 @@ using oz.client.util;
                     gr = xxUbQ.get(tmp.getName());
                     // The recursive call's result is discarded. Only the flag from this label's
                     // own setGroupCaption is returned.
-                    if (zYuZ.equals(gr.xO1bQ, name) == true)
-                        setGroupLabel((zSmZ)tmp, band, totalChanged);
+                    if (JavaStringMethods.equals(gr.xO1bQ, name) == true)
+                        setGroupLabel((LabelComponent)tmp, band, totalChanged);
                 }
             }
             return totalChanged;
@@ -603,15 +603,15 @@ using oz.client.util;
                         {
                             zPhZ ds;
                             ds = result.getDataSource();
-                            if (ds != null && zYuZ.equals(ds.getDataSourceName(), dset_name))
+                            if (ds != null && JavaStringMethods.equals(ds.getDataSourceName(), dset_name))
                             {
-                                if (zYuZ.length(odi_key) == 0 || zYuZ.equals(ds.getODIName(), odi_key))
+                                if (JavaStringMethods.length(odi_key) == 0 || JavaStringMethods.equals(ds.getODIName(), odi_key))
                                 {
                                     // When odi_key is empty and a field name is given, the set
                                     // must also contain that field. getFieldIndex throws when the
                                     // field is missing, and that exception is swallowed so the
                                     // search goes on into nested details.
-                                    if (zYuZ.length(odi_key) == 0 && zYuZ.length(field_name) != 0)
+                                    if (JavaStringMethods.length(odi_key) == 0 && JavaStringMethods.length(field_name) != 0)
                                     {
                                         try
                                         {
@@ -691,13 +691,13 @@ using oz.client.util;
                             zXhZ ds = tmp.getDataSource();
                             if (ds != null)
                             {
-                                if (zYuZ.equals(ds.getMasterODIName(), odi_key) &&
-                                    zYuZ.equals(ds.getMasterName(), dset_name))
+                                if (JavaStringMethods.equals(ds.getMasterODIName(), odi_key) &&
+                                    JavaStringMethods.equals(ds.getMasterName(), dset_name))
                                 {
                                     tmp.detailGPSet(index, hcIndex);
                                 }
-                                else if (zYuZ.equals(ds.getODIName(), odi_key) &&
-                                    zYuZ.equals(ds.getDataSourceName(), dset_name) &&
+                                else if (JavaStringMethods.equals(ds.getODIName(), odi_key) &&
+                                    JavaStringMethods.equals(ds.getDataSourceName(), dset_name) &&
                                     (getType() != DevicePage || item.getType() == BandMatrixHSubband))
                                 {
                                     if (getType() == DevicePage)
@@ -711,7 +711,7 @@ using oz.client.util;
                                 }
                                 else if (!zyuZ.IsEmpty(strParentBandName) && tmp.getGDSIndex() > 0)
                                 {
-                                    if(zYuZ.equals(tmp.getMasterName(), strParentBandName)){
+                                    if(JavaStringMethods.equals(tmp.getMasterName(), strParentBandName)){
                                         tmp.detailGPSet(index, hcIndex);
                                     }
                                 }
@@ -753,13 +753,13 @@ using oz.client.util;
                             zXhZ ds = tmp.getDataSource();
                             if (ds != null)
                             {
-                                if (zYuZ.equals(ds.getMasterODIName(), odi_key) &&
-                                    zYuZ.equals(ds.getMasterName(), dset_name))
+                                if (JavaStringMethods.equals(ds.getMasterODIName(), odi_key) &&
+                                    JavaStringMethods.equals(ds.getMasterName(), dset_name))
                                 {
                                     return true;
                                 }
-                                else if (zYuZ.equals(ds.getODIName(), odi_key) &&
-                                    zYuZ.equals(ds.getDataSourceName(), dset_name))
+                                else if (JavaStringMethods.equals(ds.getODIName(), odi_key) &&
+                                    JavaStringMethods.equals(ds.getDataSourceName(), dset_name))
                                 {
                                     if (getType() == DevicePage)
                                     {
@@ -773,7 +773,7 @@ using oz.client.util;
                                 }
                                 if (!zyuZ.IsEmpty(strParentBandName) && tmp.getGDSIndex() > 0)
                                 {
-                                    if (zYuZ.equals(tmp.getMasterName(), strParentBandName))
+                                    if (JavaStringMethods.equals(tmp.getMasterName(), strParentBandName))
                                     {
                                         return true;
                                     }
@@ -885,10 +885,10 @@ using oz.client.util;
                         xvUbQ.setMaxWidth(zyuZ.__max(xvUbQ.Xnabq(), dp_import_band_info.getWidth()));
                         xvUbQ.setTop(xvUbQ.getTop() + dp_import_band_info.getHeight());
 
-                        OZList<z9lZ> flow_item_list = dp_import_band_info.X5Zq();
+                        OZList<OZCBaseComponent> flow_item_list = dp_import_band_info.X5Zq();
                         for (int i = 0; i < flow_item_list.size();i++ )
                         {
-                            z9lZ tempp;
+                            OZCBaseComponent tempp;
                             tempp = flow_item_list.get(i);
                             tempp.setTop((oldTop + tempp.getTop()));
                             xaUbQ.addComponent(flow_item_list.get(i));
@@ -953,18 +953,18 @@ using oz.client.util;
             // The watermark is a transparent, borderless, clipped label that covers the whole
             // page. It is added only when the template has text, the device is not a page device,
             // and layout view is off.
-            if (!zYuZ.equals(xmjbQ.xJWbQ, "") && getType() != DevicePage && xmjbQ.X8kbq() != LayoutModeLayoutView)
+            if (!JavaStringMethods.equals(xmjbQ.xJWbQ, "") && getType() != DevicePage && xmjbQ.X8kbq() != LayoutModeLayoutView)
             {
-                zSmZ item;
+                LabelComponent item;
 
-                item = new zSmZ(xaUbQ);
+                item = new LabelComponent(xaUbQ);
                 item.setTransparent(true);
                 item.setDType(LabelDataTypeString);
                 item.setPType(LabelPrintTypeCurrent);
-                item.setBorderTop(z4iZ.XFCq());
-                item.setBorderLeft(z4iZ.XFCq());
-                item.setBorderBottom(z4iZ.XFCq());
-                item.setBorderRight(z4iZ.XFCq());
+                item.setBorderTop(OZBorderThick.XFCq());
+                item.setBorderLeft(OZBorderThick.XFCq());
+                item.setBorderBottom(OZBorderThick.XFCq());
+                item.setBorderRight(OZBorderThick.XFCq());
                 item.setTop(0);
                 item.setLeft(0);
                 item.setHeight(getHeight());
@@ -1060,7 +1060,7 @@ using oz.client.util;
             for (int i = 0; i < ncnt; i++)
             {
                 OZBand tmp = bandList.get(i); 
-                if (tmp.getType() == type && zYuZ.equals(tmp.getName(), name))
+                if (tmp.getType() == type && JavaStringMethods.equals(tmp.getName(), name))
                 {
                     // A copy is installed so the replacement source stays unchanged and is not
                     // parented to more than one device.
@@ -1096,7 +1096,7 @@ using oz.client.util;
             for (int i = 0; i < ncnt; i++)
             {
                 OZBand tmp = bandList.get(i);
-                if (tmp.getType() == type && zYuZ.equals(tmp.getName(), name))
+                if (tmp.getType() == type && JavaStringMethods.equals(tmp.getName(), name))
                 {
                     bandList.set(i, band);
                     return;
@@ -1109,7 +1109,7 @@ using oz.client.util;
         /// </summary>
         OZBand _replaceBand_single(OZBand oldBand, OZBand band)
         {
-            if (oldBand != null && zYuZ.equals(oldBand.getName(), band.getName()))
+            if (oldBand != null && JavaStringMethods.equals(oldBand.getName(), band.getName()))
             {
                 band = (OZBand)band.copyMe();
                 band.setTemplate(xmjbQ);

@@ -26,11 +26,11 @@ namespace ozActiveX
 
         private bool m_bFindFromAbsoluteBand = false;
         public z4mZ m_pReport = null;
-        public OZList<z9lZ> m_boDataOwners = null;//with grand-children bands
+        public OZList<OZCBaseComponent> m_boDataOwners = null;//with grand-children bands
 
-        public zbmZ m_pOwnerBand = null; //owner band
+        public OZContainer m_pOwnerBand = null; //owner band
 
-        public JavaMap<string, z9lZ> m_pDataOwners = new JavaMap<string, z9lZ>();
+        public JavaMap<string, OZCBaseComponent> m_pDataOwners = new JavaMap<string, OZCBaseComponent>();
 
         public OZGroupFunction()
             : this(null, null)
@@ -42,7 +42,7 @@ namespace ozActiveX
         {
         }
 
-        public OZGroupFunction(zbmZ _parent)
+        public OZGroupFunction(OZContainer _parent)
             : this(null, _parent)
         {
         }
@@ -52,7 +52,7 @@ namespace ozActiveX
         /// Only a later InitDataOwners call with a non-null band sets it. m_pOwnerBand stays null
         /// until setParent is called.
         /// </summary>
-        public OZGroupFunction(z4mZ temp, zbmZ _parent)
+        public OZGroupFunction(z4mZ temp, OZContainer _parent)
         {
             m_pReport = temp;
             m_pOwnerBand = null;
@@ -66,18 +66,18 @@ namespace ozActiveX
         /// A null band leaves both owner collections unchanged. Otherwise m_boDataOwners is
         /// replaced by the owners of _parent, including grand-children bands.
         /// </summary>
-        private void InitDataOwners(zbmZ _parent)
+        private void InitDataOwners(OZContainer _parent)
         {
             if (_parent == null)
                 return;
 
             m_bFindFromAbsoluteBand = true;
-            m_boDataOwners = new OZList<z9lZ>();
+            m_boDataOwners = new OZList<OZCBaseComponent>();
             z9hZ.getDataOwners(m_boDataOwners, _parent);
 
             m_boDataOwners.length();//to display
 
-            z9lZ dataOwner;
+            OZCBaseComponent dataOwner;
             string owner;
             // Keys are "report/band", or the bare band name when the band has no report, which is
             // the form getBandByName builds. For example, report "R1" with band "Detail1" gives
@@ -100,12 +100,12 @@ namespace ozActiveX
             }
         }
 
-        public void setParent(zbmZ band)
+        public void setParent(OZContainer band)
         {
             m_pOwnerBand = band;
         }
 
-        public zbmZ getParent()
+        public OZContainer getParent()
         {
             return m_pOwnerBand;
         }
@@ -183,7 +183,7 @@ namespace ozActiveX
                             mandatoryBand = ((zYmZ)m_pOwnerBand).findSourceInDetail(tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), "");
                             if (mandatoryBand != null)
                             {
-                                InitDataOwners(mandatoryBand as zbmZ);
+                                InitDataOwners(mandatoryBand as OZContainer);
                                 owner_name = mandatoryBand.getName();
                             }
                             else
@@ -232,7 +232,7 @@ namespace ozActiveX
 
                             if (sourceDetail != null)
                             {
-                                InitDataOwners(sourceDetail as zbmZ);
+                                InitDataOwners(sourceDetail as OZContainer);
                                 owner_name = sourceDetail.getName();
                             }
                         }
@@ -299,7 +299,7 @@ namespace ozActiveX
             // so the path starts from the band it belongs to.
             if (midBand.getGDSIndex() > 0)
             {
-                zbmZ memo1 = midBand as zbmZ;
+                OZContainer memo1 = midBand as OZContainer;
                 if (memo1 != null && memo1.getType() == 75)
                 {
                     midBand = getBandByDataSetName(
@@ -329,10 +329,10 @@ namespace ozActiveX
             while ((nMasterDetailRelation != 1) &&
                 (nMasterDetailRelation != -2) &&
                 (t != null) && //Detail-less
-                (t.getName() != ownerName || ((z9lZ)t).getPReport() != pReport)) //Owner는 currentOwner의 조상이므로, currentOwner에 도달하지 못한 경우만.
+                (t.getName() != ownerName || ((OZCBaseComponent)t).getPReport() != pReport)) //Owner는 currentOwner의 조상이므로, currentOwner에 도달하지 못한 경우만.
             {
                 //find master
-                zgmZ MasterTw1 = getBandByName(((z9lZ)t).getPReport(), t.getMasterName());
+                zgmZ MasterTw1 = getBandByName(((OZCBaseComponent)t).getPReport(), t.getMasterName());
                 if (MasterTw1 != null) //i.e. Detail/Multi-column-group
                 {
                     bandPath.InsertAt(0, MasterTw1);
@@ -340,7 +340,7 @@ namespace ozActiveX
                 }
                 else //Grand-child band
                 {
-                    zbmZ pDet = ((z9lZ)t).getParentBand();
+                    OZContainer pDet = ((OZCBaseComponent)t).getParentBand();
                     // This dereferences m_pOwnerBand. It is non-null on every call from
                     // calculator_, because a null owner takes the default branch there.
                     if ((pDet == null) || (pDet == m_pOwnerBand.getPReport()))
@@ -356,8 +356,8 @@ namespace ozActiveX
                         // A band is prepended only when it has a different dataset whose ODI name
                         // and data source name equal this dataset's master names.
                         if (dataSourceOfThis != dataSourceofM //to prevent self-linked subreport
-                            && zYuZ.equals(dataSourceOfThis.getMasterODIName(), dataSourceofM.getODIName())
-                            && zYuZ.equals(dataSourceOfThis.getMasterName(), dataSourceofM.getDataSourceName()))
+                            && JavaStringMethods.equals(dataSourceOfThis.getMasterODIName(), dataSourceofM.getODIName())
+                            && JavaStringMethods.equals(dataSourceOfThis.getMasterName(), dataSourceofM.getDataSourceName()))
                         {
                             bandPath.InsertAt(0, t); //found parentBand : as a result, the detail comes first
                         }
@@ -401,8 +401,8 @@ namespace ozActiveX
             zgmZ twB = getBandByName(pReport, ownerName);
             if (twB != null)
             {
-                if (zYuZ.equals(twB.getODIName(), odi_key) &&
-                    zYuZ.equals(twB.getDataSourceName(), dataSetName))
+                if (JavaStringMethods.equals(twB.getODIName(), odi_key) &&
+                    JavaStringMethods.equals(twB.getDataSourceName(), dataSetName))
                 {
                     nMasterDetailRelation = 0;
                     return twB;
@@ -410,7 +410,7 @@ namespace ozActiveX
                 zgmZ mockBand = (zgmZ)twB.findSourceInDetail(odi_key, dataSetName, "");
                 if (mockBand != null)
                 {
-                    InitDataOwners((zbmZ)mockBand);
+                    InitDataOwners((OZContainer)mockBand);
                     nMasterDetailRelation = 2;
                     return mockBand;
                 }
@@ -419,11 +419,11 @@ namespace ozActiveX
                 // connected child. It ends when neither exists.
                 while (twB2 != null)
                 {
-                    zgmZ masterB = getBandByName(((z9lZ)twB2).getPReport(), twB2.getMasterName());
+                    zgmZ masterB = getBandByName(((OZCBaseComponent)twB2).getPReport(), twB2.getMasterName());
                     if (masterB != null)
                     {
-                        if (zYuZ.equals(masterB.getODIName(), odi_key) &&
-                            zYuZ.equals(masterB.getDataSourceName(), dataSetName))
+                        if (JavaStringMethods.equals(masterB.getODIName(), odi_key) &&
+                            JavaStringMethods.equals(masterB.getDataSourceName(), dataSetName))
                         {
                             nMasterDetailRelation = 1;
                             return masterB;
@@ -435,7 +435,7 @@ namespace ozActiveX
                     }
                     else
                     {
-                        zbmZ band = ((z9lZ)twB2).getParentBand();
+                        OZContainer band = ((OZCBaseComponent)twB2).getParentBand();
                         if (band == null)
                             break;
                         masterB = band.getConnectedChild();
@@ -458,7 +458,7 @@ namespace ozActiveX
                         mockBand = (zgmZ)twB2.findSourceInDetail(odi_key, dataSetName, "");
                         if (mockBand != null)
                         {
-                            InitDataOwners((zbmZ)mockBand);
+                            InitDataOwners((OZContainer)mockBand);
                             nMasterDetailRelation = -2;
                             return mockBand;
                         }
@@ -476,8 +476,8 @@ namespace ozActiveX
             {
                 twB = (zgmZ)(m_boDataOwners.get(i));
                 if (twB != null &&
-                    zYuZ.equals(twB.getODIName(), odi_key) &&
-                    zYuZ.equals(twB.getDataSourceName(), dataSetName) &&
+                    JavaStringMethods.equals(twB.getODIName(), odi_key) &&
+                    JavaStringMethods.equals(twB.getDataSourceName(), dataSetName) &&
                     twB.getGDSIndex() == 0)
                 {
                     return twB;
@@ -487,8 +487,8 @@ namespace ozActiveX
             {
                 twB = (zgmZ)(m_boDataOwners.get(i));
                 if (twB != null &&
-                    zYuZ.equals(twB.getODIName(), odi_key) &&
-                    zYuZ.equals(twB.getDataSourceName(), dataSetName))
+                    JavaStringMethods.equals(twB.getODIName(), odi_key) &&
+                    JavaStringMethods.equals(twB.getDataSourceName(), dataSetName))
                 {
                     return twB;
                 }

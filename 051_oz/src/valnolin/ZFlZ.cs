@@ -25,7 +25,7 @@ using common.io;
         * 
         * @param p
         */
-        public zFlZ(zbmZ p)
+        public zFlZ(OZContainer p)
             : base(p)
         {
             // Type 305 is the value zwmZ.getIDScanFilter checks for before casting to this class.

@@ -12,7 +12,7 @@
         public const int OZC_IMAGEFILTER_JPGQUALITY = 2229855;
         public const int OZC_IMAGEFILTER_EDITTYPE = 2229856;
 
-        public zGlZ(zbmZ p)
+        public zGlZ(OZContainer p)
             : base(p)
         {
             setType(304);

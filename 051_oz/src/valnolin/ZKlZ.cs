@@ -39,7 +39,7 @@
          * 构造函数
          * 
          */
-        public zKlZ(zbmZ p)
+        public zKlZ(OZContainer p)
             : base(p)
         {
             // Type 306 is the value zwmZ.getSealScanFilter checks for before casting to this

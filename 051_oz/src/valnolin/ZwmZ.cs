@@ -28,7 +28,7 @@ using OZWPFViewer.viewer;
         public const int JPGQUALITY = 100;
 
         /// <summary>
-        /// Property-map keys of the picture field, beside the model's keys in z9lZ.
+        /// Property-map keys of the picture field, beside the model's keys in OZCBaseComponent.
         /// </summary>
         public const int OZBAttr_pickedValue = 2229813;
         public const int OZBAttr_unPickedValue = 2229814;
@@ -57,7 +57,7 @@ using OZWPFViewer.viewer;
         /// Builds an empty picture field: type 82, no value, default image style 17, pick mode 3,
         /// and CSS state 1 marking it as empty.
         /// </summary>
-        public zwmZ(zbmZ p)
+        public zwmZ(OZContainer p)
             : base(p)
         {
             m_bUserInput = false;
@@ -85,7 +85,7 @@ using OZWPFViewer.viewer;
         /// Copy constructor; the cached filter objects are shared with the source rather than
         /// looked up again, and CSS state 1 is recomputed from the copied value.
         /// </summary>
-        public zwmZ(zwmZ comp, zbmZ p)
+        public zwmZ(zwmZ comp, OZContainer p)
             : base(comp, p)
         {
             m_bUserInput = false;
@@ -97,7 +97,7 @@ using OZWPFViewer.viewer;
             if (zyuZ.IsEmpty(m_szValue)) addCSSState(1);
             else removeCSSState(1);
         }
-        public zwmZ(zbmZ p, CJDataInputStream ins, int version)
+        public zwmZ(OZContainer p, CJDataInputStream ins, int version)
             : this(p, ins, version, null)
         {
         }
@@ -105,7 +105,7 @@ using OZWPFViewer.viewer;
         /// Reads a field from a stream; the read order must match writeMe or writeMeEx, and each
         /// version check gives older streams the same defaults the plain constructor sets.
         /// </summary>
-        public zwmZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public zwmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
             : base(p, ins, version, props)
         {
             m_szValue = ins.readString();
@@ -211,7 +211,7 @@ using OZWPFViewer.viewer;
         }
 
         //override
-        public override z9lZ Clone(zbmZ p)
+        public override OZCBaseComponent Clone(OZContainer p)
         {
             // CheckOptE runs before the copy is built.
             XMbbq();
@@ -455,7 +455,7 @@ using OZWPFViewer.viewer;
         /// </summary>
         public void OnChange(string str, bool bMain)
         {
-            if (zYuZ.equals(str, m_szValue)) return;
+            if (JavaStringMethods.equals(str, m_szValue)) return;
 
             int iOldCSSState = getCSSState();
 
@@ -477,7 +477,7 @@ using OZWPFViewer.viewer;
             string tmpVal = X66q();
             // A parameter equal to the unpicked value clears the field, the inverse of
             // getParamValue for an empty value.
-            if (zYuZ.equals(tmpVal, v))
+            if (JavaStringMethods.equals(tmpVal, v))
             {
                 setValue("");
             }
@@ -487,7 +487,7 @@ using OZWPFViewer.viewer;
             }
 
             // Only a real change resets the edit value and reports true.
-            if (!zYuZ.equals(oldValue, m_szValue))
+            if (!JavaStringMethods.equals(oldValue, m_szValue))
             {
                 setEditValue("");
                 return true;
@@ -495,21 +495,21 @@ using OZWPFViewer.viewer;
             return false;
         }
 
-        public override z4iZ getBorderTop()
+        public override OZBorderThick getBorderTop()
         {
-            return (z4iZ)xmKbQ.GetObject(xpFbQ);
+            return (OZBorderThick)xmKbQ.GetObject(xpFbQ);
         }
-        public override z4iZ getBorderLeft()
+        public override OZBorderThick getBorderLeft()
         {
-            return (z4iZ)xmKbQ.GetObject(xoFbQ);
+            return (OZBorderThick)xmKbQ.GetObject(xoFbQ);
         }
-        public override z4iZ getBorderBottom()
+        public override OZBorderThick getBorderBottom()
         {
-            return (z4iZ)xmKbQ.GetObject(xrFbQ);
+            return (OZBorderThick)xmKbQ.GetObject(xrFbQ);
         }
-        public override z4iZ getBorderRight()
+        public override OZBorderThick getBorderRight()
         {
-            return (z4iZ)xmKbQ.GetObject(xqFbQ);
+            return (OZBorderThick)xmKbQ.GetObject(xqFbQ);
         }
 
         public override int getLeftLineColor()

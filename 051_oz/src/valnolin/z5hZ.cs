@@ -13,15 +13,15 @@ using System.Linq;
         private zXhZ leftSet;
         /** Right DataSet */
         private zXhZ rightSet;
-        private OZList<zGnZ> joinRows;
-        private OZList<OZList<zGnZ>> joinRowsByGroup;
+        private OZList<IntPoint> joinRows;
+        private OZList<OZList<IntPoint>> joinRowsByGroup;
         private zHmZ joinMeta;
         /* per output field :
          * first  > 0 : index of the left DataSet field + 1
          * first  < 0 : -(index of the right DataSet field + 1)
          * first == 0 : calculated field
          */
-        private OZList<zGnZ> fieldMap;
+        private OZList<IntPoint> fieldMap;
         private OZList<JavaMap<string, OZList<object>>> calcFieldCache;
         private bool rightIsNull;
         private bool leftIsNull;
@@ -51,11 +51,11 @@ using System.Linq;
             rightIsNull = true;
 
             joinMeta = meta;
-            fieldMap = new OZList<zGnZ>();
+            fieldMap = new OZList<IntPoint>();
             this.leftSet = pLeftSet;
             this.rightSet = pRightSet;
             joinRows = null;
-            joinRowsByGroup = new OZList<OZList<zGnZ>>();
+            joinRowsByGroup = new OZList<OZList<IntPoint>>();
             calcFieldCache = new OZList<JavaMap<string, OZList<object>>>();
             keyFieldMap = new IntMap<int>();
             leftFieldCount = 0;
@@ -176,8 +176,8 @@ using System.Linq;
                     for (; temp != null && leftOut > rightOut; temp = temp.Xtxq(), leftOut--) ;
 
                     if (temp != null &&
-                        (!zYuZ.equals(temp.getODIName(), rightSet.getODIName())
-                        || !zYuZ.equals(temp.getDataSourceName(), rightSet.getDataSourceName())))
+                        (!JavaStringMethods.equals(temp.getODIName(), rightSet.getODIName())
+                        || !JavaStringMethods.equals(temp.getDataSourceName(), rightSet.getDataSourceName())))
                         rightSet.setGroupPosition(0, temp.getHCGroupIndex(), temp.getHCGroupIndex());
                 }
             }
@@ -193,8 +193,8 @@ using System.Linq;
                     for (; temp != null && rightOut > leftOut; temp = temp.Xtxq(), rightOut--) ;
 
                     if (temp != null &&
-                        (!zYuZ.equals(temp.getODIName(), leftSet.getODIName())
-                        || !zYuZ.equals(temp.getDataSourceName(), leftSet.getDataSourceName())))
+                        (!JavaStringMethods.equals(temp.getODIName(), leftSet.getODIName())
+                        || !JavaStringMethods.equals(temp.getDataSourceName(), leftSet.getDataSourceName())))
                         leftSet.setGroupPosition(0, temp.getHCGroupIndex(), temp.getHCGroupIndex());
                 }
             }
@@ -244,7 +244,7 @@ using System.Linq;
                         xH4Q = add_old_hc;
                         while (joinRowsByGroup.GetCount() <= xH4Q)
                         {
-                            joinRowsByGroup.Add(new OZList<zGnZ>());
+                            joinRowsByGroup.Add(new OZList<IntPoint>());
                         }
                         joinRows = joinRowsByGroup.GetAt(xH4Q);
 
@@ -335,7 +335,7 @@ using System.Linq;
 
                 while (joinRowsByGroup.GetCount() <= xH4Q)
                 {
-                    joinRowsByGroup.Add(new OZList<zGnZ>());
+                    joinRowsByGroup.Add(new OZList<IntPoint>());
                 }
                 joinRows = joinRowsByGroup.GetAt(xH4Q);
 
@@ -372,7 +372,7 @@ using System.Linq;
             {
                 while (joinRowsByGroup.GetCount() <= xH4Q)
                 {
-                    joinRowsByGroup.Add(new OZList<zGnZ>());
+                    joinRowsByGroup.Add(new OZList<IntPoint>());
                 }
                 joinRows = joinRowsByGroup.GetAt(xH4Q);
             }
@@ -423,7 +423,7 @@ using System.Linq;
                                 // Left fields are stored as index + 1 so that 0 can stand for a
                                 // calculated field. Example: left field 0 maps to 1.
                                 int fld_index = leftSet.getFieldIndex(mt.Xcabq());
-                                fieldMap.Add(new zGnZ(fld_index + 1, leftSet.getFieldIndexAtDataFields(fld_index)));
+                                fieldMap.Add(new IntPoint(fld_index + 1, leftSet.getFieldIndexAtDataFields(fld_index)));
                             }
                             else
                             {// side2
@@ -439,7 +439,7 @@ using System.Linq;
 
                                 // Right fields are stored as -(index + 1). Example: right field 0
                                 // maps to -1.
-                                fieldMap.Add(new zGnZ(-fld_index - 1, loc));
+                                fieldMap.Add(new IntPoint(-fld_index - 1, loc));
                             }
                         }
                         catch (zZhZ)// be likely to be overlapped-Field.
@@ -458,7 +458,7 @@ using System.Linq;
                             // Calculated fields are appended after the mapped fields with (0, -1).
                             // xy4Q maps their name to their position in fieldMap.
                             xy4Q.put(xb4Q.GetAt(index).getFieldName(), fieldMap.GetCount());
-                            fieldMap.Add(new zGnZ(0, -1));
+                            fieldMap.Add(new IntPoint(0, -1));
                         }
                     }
                 }
@@ -514,7 +514,7 @@ using System.Linq;
                 return false;
             }
 
-            zGnZ indice = joinRows.GetAt(idx - 1);
+            IntPoint indice = joinRows.GetAt(idx - 1);
 
             leftIsNull = indice.xT3Q <= 0;
             if (indice.xT3Q > 0)
@@ -527,7 +527,7 @@ using System.Linq;
             OZList<zFgZ> allFields = xs4Q.GetAt(gds);
             for (i = 0; i < fieldMap.GetCount(); i++)
             {
-                zGnZ dataField = fieldMap.GetAt(i);
+                IntPoint dataField = fieldMap.GetAt(i);
                 if (dataField.xU3Q >= 0)
                 {
                     if (dataField.xT3Q > 0)
@@ -901,7 +901,7 @@ using System.Linq;
 
                         if (joinRowsByGroup.GetCount() > f)
                         {
-                            OZList<zGnZ> indice = joinRowsByGroup.@get(f) as OZList<zGnZ>;
+                            OZList<IntPoint> indice = joinRowsByGroup.@get(f) as OZList<IntPoint>;
                             if (indice != null)
                                 n += indice.GetCount();
                         }
@@ -1058,7 +1058,7 @@ using System.Linq;
 
             if (target_row >= 0)
             {
-                zGnZ dataField = fieldMap.GetAt(index);
+                IntPoint dataField = fieldMap.GetAt(index);
                 if (dataField.xT3Q > 0)
                 {
                     if (leftIsNull)
@@ -1143,7 +1143,7 @@ using System.Linq;
 
                 while (joinRowsByGroup.GetCount() <= xH4Q)
                 {
-                    joinRowsByGroup.Add(new OZList<zGnZ>());
+                    joinRowsByGroup.Add(new OZList<IntPoint>());
                 }
 
                 joinRows = joinRowsByGroup.GetAt(xH4Q);
@@ -1203,7 +1203,7 @@ using System.Linq;
             OZList<zFgZ> fields_dest = xs4Q.@get(0) as OZList<zFgZ>;
             for (int i = 0; i < fields_dest.GetCount(); i++)
             {
-                zGnZ dataField = fieldMap.GetAt(i);
+                IntPoint dataField = fieldMap.GetAt(i);
 
                 if (dataField.xU3Q >= 0)
                 {
@@ -1215,7 +1215,7 @@ using System.Linq;
 
         public override zFgZ getBackupField4GDS(z3hZ groupingInfo, int nFieldIndex)
         {
-            zGnZ dataField = fieldMap.GetAt(nFieldIndex);
+            IntPoint dataField = fieldMap.GetAt(nFieldIndex);
 
             return groupingInfo.x44Q.GetAt(dataField.xU3Q);
         }
@@ -1268,7 +1268,7 @@ using System.Linq;
 
             for (index = 0; index < fieldMap.GetCount(); index++)
             {
-                zGnZ dataField = fieldMap.GetAt(index);
+                IntPoint dataField = fieldMap.GetAt(index);
 
                 if (dataField.xT3Q > 0)
                 {
@@ -1383,7 +1383,7 @@ using System.Linq;
 
                     for (i = 0; i < cnt_tab; i++)
                     {
-                        if (!zYuZ.equals(concurrentJoin.xt5Q.@get(i), concurrentJoin.xs5Q.@get(i)))
+                        if (!JavaStringMethods.equals(concurrentJoin.xt5Q.@get(i), concurrentJoin.xs5Q.@get(i)))
                         {
                             bLeftEqual = false;
                             break;
@@ -1399,12 +1399,12 @@ using System.Linq;
                         // 1.
                         for (i = concurrentJoin.xw5Q; i < concurrentJoin.xz5Q; i++)
                         {
-                            joinRows.Add(new zGnZ(row_l, i + 1));
+                            joinRows.Add(new IntPoint(row_l, i + 1));
                         }
                     }
                     else if (!concurrentJoin.xq5Q)
                     {
-                        joinRows.Add(new zGnZ(row_l, 0));
+                        joinRows.Add(new IntPoint(row_l, 0));
                     }
 
                     concurrentJoin.xy5Q++;
@@ -1425,7 +1425,7 @@ using System.Linq;
                     if (concurrentJoin.xq5Q)
                         break;
 
-                    joinRows.Add(new zGnZ(row_l, 0));
+                    joinRows.Add(new IntPoint(row_l, 0));
 
                     concurrentJoin.xy5Q++;
 
@@ -1471,7 +1471,7 @@ using System.Linq;
 
                     if (concurrentJoin.xr5Q)
                     {
-                        joinRows.Add(new zGnZ(0, concurrentJoin.xx5Q));
+                        joinRows.Add(new IntPoint(0, concurrentJoin.xx5Q));
                     }
                     concurrentJoin.xx5Q = 0;
 
@@ -1521,7 +1521,7 @@ using System.Linq;
 
                             if (concurrentJoin.xr5Q)
                             {
-                                joinRows.Add(new zGnZ(0, concurrentJoin.xx5Q));
+                                joinRows.Add(new IntPoint(0, concurrentJoin.xx5Q));
                             }
                         }
                         catch (Exception)
@@ -1541,7 +1541,7 @@ using System.Linq;
                     // the same key can reuse the range.
                     concurrentJoin.xw5Q = concurrentJoin.xz5Q;
 
-                    joinRows.Add(new zGnZ(row_l, concurrentJoin.xx5Q));
+                    joinRows.Add(new IntPoint(row_l, concurrentJoin.xx5Q));
 
                     concurrentJoin.xx5Q = 0;
 
@@ -1577,7 +1577,7 @@ using System.Linq;
 
                             if (cmp_ret == 0)
                             {
-                                joinRows.Add(new zGnZ(row_l, concurrentJoin.xx5Q));
+                                joinRows.Add(new IntPoint(row_l, concurrentJoin.xx5Q));
                             }
                             else
                                 break;
@@ -1593,7 +1593,7 @@ using System.Linq;
                 }
                 else if (!concurrentJoin.xq5Q)
                 {
-                    joinRows.Add(new zGnZ(row_l, 0));
+                    joinRows.Add(new IntPoint(row_l, 0));
                 }
 
                 // Remembers this left key for the duplicate-key check on the next row.
@@ -1629,7 +1629,7 @@ using System.Linq;
                             break;
                         }
 
-                        joinRows.Add(new zGnZ(0, concurrentJoin.xx5Q));
+                        joinRows.Add(new IntPoint(0, concurrentJoin.xx5Q));
 
                         concurrentJoin.xz5Q += 1;
                     }
@@ -1950,7 +1950,7 @@ using System.Linq;
 
                     for (i = 0; i < fields_col_cnt; i++)
                     {
-                        if (!zYuZ.equals(left_row_values.@get(i), last_row_values.@get(i)))
+                        if (!JavaStringMethods.equals(left_row_values.@get(i), last_row_values.@get(i)))
                         {
                             bLeftEqual = false;
                             break;
@@ -1964,12 +1964,12 @@ using System.Linq;
                     {
                         for (i = cached_l; i < idx_r; i++)
                         {
-                            joinRows.Add(new zGnZ(row_l, rightRows.GetAt(i)));
+                            joinRows.Add(new IntPoint(row_l, rightRows.GetAt(i)));
                         }
                     }
                     else if (!xq5Q)
                     {
-                        joinRows.Add(new zGnZ(row_l, 0));
+                        joinRows.Add(new IntPoint(row_l, 0));
                     }
                     idx_l++;
                 }
@@ -1977,7 +1977,7 @@ using System.Linq;
                 {
                     if (xq5Q)
                         break;
-                    joinRows.Add(new zGnZ(row_l, 0));
+                    joinRows.Add(new IntPoint(row_l, 0));
                     idx_l++;
                 }
                 else
@@ -2003,7 +2003,7 @@ using System.Linq;
                         // no left partner. They are kept only for a full outer join.
                         if (xr5Q)
                         {
-                            joinRows.Add(new zGnZ(0, temp_r));
+                            joinRows.Add(new IntPoint(0, temp_r));
                         }
                         temp_r = 0;
 
@@ -2039,7 +2039,7 @@ using System.Linq;
                                     break;
                                 if (xr5Q)
                                 {
-                                    joinRows.Add(new zGnZ(0, temp_r));
+                                    joinRows.Add(new IntPoint(0, temp_r));
                                 }
                             }
                             catch (Exception)
@@ -2052,7 +2052,7 @@ using System.Linq;
                     if (cmp_ret == 0)
                     {
                         cached_l = idx_r;
-                        joinRows.Add(new zGnZ(row_l, temp_r));
+                        joinRows.Add(new IntPoint(row_l, temp_r));
                         temp_r = 0;
 
                         idx_r++;
@@ -2085,7 +2085,7 @@ using System.Linq;
 
                                 if (cmp_ret == 0)
                                 {
-                                    joinRows.Add(new zGnZ(row_l, temp_r));
+                                    joinRows.Add(new IntPoint(row_l, temp_r));
                                 }
                                 else
                                     break;
@@ -2099,7 +2099,7 @@ using System.Linq;
                     }
                     else if (!xq5Q)
                     {
-                        joinRows.Add(new zGnZ(row_l, 0));
+                        joinRows.Add(new IntPoint(row_l, 0));
                     }
 
                     for (i = 0; i < fields_col_cnt; i++)
@@ -2128,7 +2128,7 @@ using System.Linq;
                             break;
                         }
 
-                        joinRows.Add(new zGnZ(0, temp_r));
+                        joinRows.Add(new IntPoint(0, temp_r));
                     }
                 }
             }
@@ -2144,7 +2144,7 @@ using System.Linq;
         /// every entry that has a left row. Example: (0,4) (2,1) (1,3) (2,0) sorts to (1,3) (2,0)
         /// (2,1) (0,4).
         /// </summary>
-        private static int pfnDSJRCompare(zGnZ nValue1, zGnZ nValue2)
+        private static int pfnDSJRCompare(IntPoint nValue1, IntPoint nValue2)
         {
             if (nValue1.xT3Q < nValue2.xT3Q)
             {
@@ -2176,7 +2176,7 @@ using System.Linq;
         /// median-of-three quicksort. Smaller ranges are finished with a bubble sort. An empty list
         /// gives the range (0,-1), which falls through to the bubble sort and does nothing.
         /// </summary>
-        private static void _SortJoinResult(OZList<zGnZ> datas, bool bAscending)
+        private static void _SortJoinResult(OZList<IntPoint> datas, bool bAscending)
         {
             int m_nIndexBase = 0;
             int i1;
@@ -2189,13 +2189,13 @@ using System.Linq;
             iFirst = m_nIndexBase;
             iLast = datas.GetCount() - 1;
 
-            OZList<zGnZ> rawQueue = new OZList<zGnZ>();
-            rawQueue.AddTail(new zGnZ(iFirst, iLast));
+            OZList<IntPoint> rawQueue = new OZList<IntPoint>();
+            rawQueue.AddTail(new IntPoint(iFirst, iLast));
 
             while (rawQueue.IsEmpty() == false)
             {
-                zGnZ sortRange = rawQueue.RemoveTail();
-                zGnZ dataTemp;
+                IntPoint sortRange = rawQueue.RemoveTail();
+                IntPoint dataTemp;
                 i1 = sortRange.xT3Q;
                 i2 = sortRange.xU3Q;
 
@@ -2243,7 +2243,7 @@ using System.Linq;
                     }
 
                     // comparator value of key:
-                    zGnZ nKey = datas.GetAt(i3 - m_nIndexBase);
+                    IntPoint nKey = datas.GetAt(i3 - m_nIndexBase);
 
                     // save the key on: ( index-1 ) = index->high return from
                     // the pivot,
@@ -2297,14 +2297,14 @@ using System.Linq;
                     if (i1 - 1 > sortRange.xT3Q)
                     {
                         // add to queue
-                        rawQueue.AddTail(new zGnZ(sortRange.xT3Q, i1 - 1));
+                        rawQueue.AddTail(new IntPoint(sortRange.xT3Q, i1 - 1));
                     }
 
                     if (sortRange.xU3Q > i1 + 1)
                     {
                         // add to queue
                         rawQueue
-                            .AddTail(new zGnZ(i1 + 1, sortRange.xU3Q));
+                            .AddTail(new IntPoint(i1 + 1, sortRange.xU3Q));
                     }
                     continue;
                 }

@@ -16,7 +16,7 @@ namespace Enterprise.Tests.Oz
     {
         /// <summary>A component with an empty property map (the constructors of both reach the WPF
         /// dispatcher).</summary>
-        private static T New<T>() where T : OzEngine::z9lZ
+        private static T New<T>() where T : OzEngine::OZCBaseComponent
         {
             var comp = (T)FormatterServices.GetUninitializedObject(typeof(T));
             comp.xmKbQ = (OzEngine::zSxZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
@@ -24,16 +24,16 @@ namespace Enterprise.Tests.Oz
         }
 
         /// <summary>A label of the text paint type.</summary>
-        private static OzEngine::zSmZ NewLabel()
+        private static OzEngine::LabelComponent NewLabel()
         {
-            var label = New<OzEngine::zSmZ>();
-            label.xmKbQ = label.xmKbQ.PutInt(OzEngine::z9lZ.xgGbQ, 1);
+            var label = New<OzEngine::LabelComponent>();
+            label.xmKbQ = label.xmKbQ.PutInt(OzEngine::OZCBaseComponent.xgGbQ, 1);
             return label;
         }
 
-        private static object[] Row(string name, string value, Func<OzEngine::zSmZ, object> getter, object expected)
+        private static object[] Row(string name, string value, Func<OzEngine::LabelComponent, object> getter, object expected)
         {
-            return new object[] { name, value, (Func<object, object>)(l => getter((OzEngine::zSmZ)l)), expected };
+            return new object[] { name, value, (Func<object, object>)(l => getter((OzEngine::LabelComponent)l)), expected };
         }
 
         public static IEnumerable<object[]> Attributes()
@@ -60,7 +60,7 @@ namespace Enterprise.Tests.Oz
             Assert.True(label.setAttr(name, value));
 
             Assert.Equal(expected, getter(label));
-            Assert.Equal(value, OzEngine::zYuZ.toString(label.getAttr(name)), StringComparer.OrdinalIgnoreCase);
+            Assert.Equal(value, OzEngine::JavaStringMethods.toString(label.getAttr(name)), StringComparer.OrdinalIgnoreCase);
         }
 
         [Fact]
@@ -80,7 +80,7 @@ namespace Enterprise.Tests.Oz
             Assert.True(rect.setAttr("FRAMECOLOR", "255"));
 
             Assert.Equal(0xFF0000, rect.Xqmbq());
-            Assert.Equal("255", OzEngine::zYuZ.toString(rect.getAttr("FRAMECOLOR")));
+            Assert.Equal("255", OzEngine::JavaStringMethods.toString(rect.getAttr("FRAMECOLOR")));
         }
 
         [Fact]
@@ -90,7 +90,7 @@ namespace Enterprise.Tests.Oz
 
             Assert.True(chart.setAttr("YBaseLineColor_R", "255"));
 
-            Assert.Equal("255", OzEngine::zYuZ.toString(chart.getAttr("YBaseLineColor_R")));
+            Assert.Equal("255", OzEngine::JavaStringMethods.toString(chart.getAttr("YBaseLineColor_R")));
         }
 
         // An unsigned sign pad's value and a text signature have no stroke path.

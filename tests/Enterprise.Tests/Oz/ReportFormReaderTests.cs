@@ -118,7 +118,7 @@ namespace Enterprise.Tests.Oz
         }
 
         /// <summary>A component made without its constructor, which reaches the WPF dispatcher.</summary>
-        private static T New<T>() where T : OzEngine::z9lZ
+        private static T New<T>() where T : OzEngine::OZCBaseComponent
         {
             var comp = (T)FormatterServices.GetUninitializedObject(typeof(T));
             comp.xmKbQ = (OzEngine::zSxZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
@@ -143,7 +143,7 @@ namespace Enterprise.Tests.Oz
             Assert.Equal("monthly", crossTab.X1sq());
             // read back past the base, which answers NOT_FOUND for the names it does not know
             Assert.Equal("monthly", crossTab.getAttr("DATASET"));
-            Assert.Equal("2", OzEngine::zYuZ.toString(crossTab.getAttr("ROWCNT")));
+            Assert.Equal("2", OzEngine::JavaStringMethods.toString(crossTab.getAttr("ROWCNT")));
             Assert.False(crossTab.setAttr("NOSUCHATTRIBUTE", "1"));
             Assert.Same(OzEngine::zyuZ.NOT_FOUND, crossTab.getAttr("NOSUCHATTRIBUTE"));
         }

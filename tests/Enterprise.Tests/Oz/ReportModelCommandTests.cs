@@ -196,11 +196,11 @@ namespace Enterprise.Tests.Oz
         /// constructors set up the component's property sheet, which needs WPF, so the object is
         /// made without them.
         /// </summary>
-        private static OzEngine::z9lZ Component(string kind)
+        private static OzEngine::OZCBaseComponent Component(string kind)
         {
             System.Type type;
             int code = 44;
-            OzEngine::zbmZ parent = null;
+            OzEngine::OZContainer parent = null;
             switch (kind)
             {
                 case "note": type = typeof(OzEngine::zRmZ); code = 45; break;
@@ -208,13 +208,13 @@ namespace Enterprise.Tests.Oz
                 case "region": type = typeof(OzEngine::T_Component); code = 42; break;
                 case "gantt bar": type = typeof(OzEngine::oz.client.shape.cmd.run.zpmZ); code = 47; break;
                 case "table label":
-                    type = typeof(OzEngine::zSmZ);
-                    parent = (OzEngine::zbmZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zanZ));
+                    type = typeof(OzEngine::LabelComponent);
+                    parent = (OzEngine::OZContainer)FormatterServices.GetUninitializedObject(typeof(OzEngine::zanZ));
                     break;
-                case "label": type = typeof(OzEngine::zSmZ); break;
+                case "label": type = typeof(OzEngine::LabelComponent); break;
                 default: type = typeof(OzEngine::OZBand); code = 6; break;
             }
-            var comp = (OzEngine::z9lZ)FormatterServices.GetUninitializedObject(type);
+            var comp = (OzEngine::OZCBaseComponent)FormatterServices.GetUninitializedObject(type);
             comp.setType(code);
             comp.setParent(parent);
             return comp;

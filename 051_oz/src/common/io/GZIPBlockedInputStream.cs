@@ -4,7 +4,7 @@ using System.IO;
 using common.io.Zip;
 using java.io;
 using oz.cframework.cp.client;
-using ConvertUtil = zYuZ;
+using ConvertUtil = JavaStringMethods;
 
 namespace common.io
 {

@@ -123,7 +123,7 @@ namespace common.io
         }
 
         /// <summary>
-        /// Each block is written as a 4-byte length from zYuZ.putInt, then the compressed data. A
+        /// Each block is written as a 4-byte length from JavaStringMethods.putInt, then the compressed data. A
         /// reader needs that length to find where the block ends. With no output, nothing is
         /// written and 0 is returned.
         /// </summary>
@@ -140,7 +140,7 @@ namespace common.io
             }
 
             byte[] bb = new byte[4];
-            zYuZ.putInt(bb, 0, compressed.Length);
+            JavaStringMethods.putInt(bb, 0, compressed.Length);
             this._out.write(bb, 0, bb.Length);
             _out.write(compressed, 0, compressed.Length);
             return compressed.Length;

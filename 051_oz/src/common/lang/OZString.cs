@@ -7,13 +7,13 @@ namespace common.lang
     /// </summary>
     internal static class OZString
     {
-        public static int length(string s) { return zYuZ.length(s); }
+        public static int length(string s) { return JavaStringMethods.length(s); }
 
-        public static bool equals(string a, string b) { return zYuZ.equals(a, b); }
+        public static bool equals(string a, string b) { return JavaStringMethods.equals(a, b); }
 
-        public static string substring(string s, int begin, int end) { return zYuZ.substring(s, begin, end); }
+        public static string substring(string s, int begin, int end) { return JavaStringMethods.substring(s, begin, end); }
 
-        public static string getMessage(Exception e) { return zYuZ.getMessage(e); }
+        public static string getMessage(Exception e) { return JavaStringMethods.getMessage(e); }
 
         public static bool IsEmpty(string s) { return zyuZ.IsEmpty(s); }
 

@@ -67,7 +67,7 @@ namespace java.io
         {
             // The arguments are an offset and a length, and they are turned into the start and end
             // index that substring takes; for example off 2 and len 3 become 2 to 5.
-            buf.Append(zYuZ.substring(str, off, off + len));
+            buf.Append(JavaStringMethods.substring(str, off, off + len));
         }
 
         public StringWriter append(System.String csq)
@@ -85,7 +85,7 @@ namespace java.io
             // A null argument is replaced by "null" before slicing, so start and end index into
             // that word.
             System.String cs = (csq == null ? "null" : csq);
-            write(zYuZ.substring(cs, start, end));
+            write(JavaStringMethods.substring(cs, start, end));
             return this;
         }
 

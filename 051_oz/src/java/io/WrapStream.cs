@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using Stub = zyuZ;
-using JavaCompat = zYuZ;
+using JavaCompat = JavaStringMethods;
 
 namespace java.io
 {

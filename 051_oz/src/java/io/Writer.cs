@@ -68,7 +68,7 @@ namespace java.io
 				else
 				// Don't permanently allocate very large buffers.
 					cbuf = new char[len];
-				zYuZ.getChars(str, off, off + len, cbuf, 0);
+				JavaStringMethods.getChars(str, off, off + len, cbuf, 0);
 				write(cbuf, 0, len);
 			}
 		}
@@ -97,7 +97,7 @@ namespace java.io
 		{
 			// For a null csq, start and end index into the text "null".
 			System.String output = csq == null ? "null" : csq;
-			write(zYuZ.substring(output, start, end));
+			write(JavaStringMethods.substring(output, start, end));
 			return this;
 		}
 		Appendable Appendable.append(System.String csq, int start, int end)

@@ -95,7 +95,7 @@ namespace OZ.Java
 
         m_bSetFontSize = false;
 
-        if (zYuZ.charAt(imgPath, (zYuZ.length(imgPath) - 1)) != '/' && zYuZ.charAt(imgPath, (zYuZ.length(imgPath) - 1)) !='\\')
+        if (JavaStringMethods.charAt(imgPath, (JavaStringMethods.length(imgPath) - 1)) != '/' && JavaStringMethods.charAt(imgPath, (JavaStringMethods.length(imgPath) - 1)) !='\\')
         {
             imgPath += "/";
         }
@@ -109,7 +109,7 @@ namespace OZ.Java
         imgPath = imgPath.Replace("\\", "/");  /* window 경로명을 Unix 경로명으로 변환 */
         imgPath = zyuZ.TrimLeft(imgPath);
         imgPath = zyuZ.TrimRight(imgPath);
-        if (imgPath.LastIndexOf('/') + 1 != zYuZ.length(imgPath))
+        if (imgPath.LastIndexOf('/') + 1 != JavaStringMethods.length(imgPath))
         {
             imgPath += "/";
         }
@@ -160,7 +160,7 @@ namespace OZ.Java
 		m_FontSize = _fontSize;
 
 		imgPath = imgPath.Replace("\\", "/");			// HTML image path
-		if (zYuZ.charAt(imgPath, (zYuZ.length(imgPath) - 1)) != '/' && zYuZ.charAt(imgPath, (zYuZ.length(imgPath) - 1)) != '\\')
+		if (JavaStringMethods.charAt(imgPath, (JavaStringMethods.length(imgPath) - 1)) != '/' && JavaStringMethods.charAt(imgPath, (JavaStringMethods.length(imgPath) - 1)) != '\\')
 		{
 			imgPath += "/";
 		}
@@ -173,7 +173,7 @@ namespace OZ.Java
 		imgPath.Replace("\\", "/");		// window 경로명을 Unix 경로명으로 변환
 		imgPath = zyuZ.TrimLeft(imgPath);
 		imgPath = zyuZ.TrimRight(imgPath);
-		if (imgPath.LastIndexOf('/') + 1 != zYuZ.length(imgPath))
+		if (imgPath.LastIndexOf('/') + 1 != JavaStringMethods.length(imgPath))
 		{
 			imgPath += "/";
 		}
@@ -203,15 +203,15 @@ namespace OZ.Java
 		// A pseudo DC is used for whole calculation here.
 		zyhZ pDC = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
-		z9lZ hcComp;
-		zSmZ hcGroupItem = null;
+		OZCBaseComponent hcComp;
+		LabelComponent hcGroupItem = null;
 		int iType = -1;
 
 		// HTML initial tag
 		if(htmlValues.xNDcQ == 0) htmlInitTag(startX, startY);
 
 		// HTML body tag
-		OZList<z9lZ> vec;
+		OZList<OZCBaseComponent> vec;
 
 		int nVertOffset = 0;
 
@@ -287,8 +287,8 @@ namespace OZ.Java
 			int type = z6mZ.getDynamicTypeIC(iType);
 			if (type == 7 || 
 				type == 8) {
-				hcGroupItem = (zSmZ) hcComp;
-				if (iType == 82 && zYuZ.length(((zUmZ) hcGroupItem).getValue()) != 0) {
+				hcGroupItem = (LabelComponent) hcComp;
+				if (iType == 82 && JavaStringMethods.length(((zUmZ) hcGroupItem).getValue()) != 0) {
 					bIsImage = true;
 				}
 			} else {
@@ -327,14 +327,14 @@ namespace OZ.Java
 					if (iType == 55) {
 						double fontHeight = 0;
 
-						fontHeight = ((zSmZ) hcComp).getHeight();
+						fontHeight = ((LabelComponent) hcComp).getHeight();
 
 						// When it is not a table type.
 						if((hcComp.xmjbQ.xyWbQ & 1) == 0)
 						{
-							float lineHeight = ((zSmZ)hcComp).X1dbq();
+							float lineHeight = ((LabelComponent)hcComp).X1dbq();
 							float boxHeight = lineHeight + 4;
-							((zSmZ)hcComp).setHeight(boxHeight);
+							((LabelComponent)hcComp).setHeight(boxHeight);
 						}
 
 						makeCss(hcGroupItem);
@@ -344,7 +344,7 @@ namespace OZ.Java
 						htmlValues.xODcQ++;
 						htmlValues.xNDcQ++;
 
-						((zSmZ) hcComp).setHeight(fontHeight);
+						((LabelComponent) hcComp).setHeight(fontHeight);
 						paintInputControl(hcComp, page);
 					} else {
 
@@ -377,7 +377,7 @@ namespace OZ.Java
 			}
 		}
 		
-		if (zYuZ.length(m_HOpt.GetPageBreakTag()) != 0) {
+		if (JavaStringMethods.length(m_HOpt.GetPageBreakTag()) != 0) {
 			mem_writer.write(m_HOpt.GetPageBreakTag());
 		}
 
@@ -395,11 +395,11 @@ namespace OZ.Java
 	// <div class=offset style="z-index:n"><div style="left:..;top:..;width:..;height:..;">
 	// <img src="" style="width:..; height:..;">
 	// </div></div>
-	private void paintInputControl(z9lZ comp, zVmZ page) {
+	private void paintInputControl(OZCBaseComponent comp, zVmZ page) {
 
-		if (((zSmZ) comp).getType() == 55
-				|| ((zSmZ) comp).getType() == 59
-				|| ((zSmZ) comp).getType() == 60) {
+		if (((LabelComponent) comp).getType() == 55
+				|| ((LabelComponent) comp).getType() == 59
+				|| ((LabelComponent) comp).getType() == 60) {
 			if (((zUmZ) comp).X4ebq() == false) {
 				return;
 			}
@@ -454,19 +454,19 @@ namespace OZ.Java
 
 					string strImageSrcPath;
 					strImageSrcPath = m_HOpt.GetImageSrcPath();
-					if (zYuZ.length(strImageSrcPath) != 0) {
+					if (JavaStringMethods.length(strImageSrcPath) != 0) {
 						strImageFileName = strImageFileName.Replace(imgPath, strImageSrcPath);
-					} else if (zyuZ._tcsnicmp(imgPath, filePath, zYuZ.length(filePath)) == 0) // 리소스 파일
+					} else if (zyuZ._tcsnicmp(imgPath, filePath, JavaStringMethods.length(filePath)) == 0) // 리소스 파일
 					{
 						// Replace relative url
 						strImageFileName = strImageFileName.Replace(filePath, "./");
 						string subImgPath = page.GetSubFolderPath(32);
 						subImgPath = zyuZ.Replace(subImgPath, "\\", "/");
 						if (zyuZ.IsEmpty(subImgPath) == false) {
-							int lenOfSubImgPath = zYuZ.length(subImgPath);
-							string subChkPath = lenOfSubImgPath > 2 ? zYuZ.substring(strImageFileName, 2, 2 + lenOfSubImgPath) : "";
+							int lenOfSubImgPath = JavaStringMethods.length(subImgPath);
+							string subChkPath = lenOfSubImgPath > 2 ? JavaStringMethods.substring(strImageFileName, 2, 2 + lenOfSubImgPath) : "";
 							if (subChkPath == subImgPath) {
-								strImageFileName = zYuZ.substring(strImageFileName, 0, 2) + zYuZ.substring(strImageFileName, 2 + lenOfSubImgPath, zYuZ.length(strImageFileName));
+								strImageFileName = JavaStringMethods.substring(strImageFileName, 0, 2) + JavaStringMethods.substring(strImageFileName, 2 + lenOfSubImgPath, JavaStringMethods.length(strImageFileName));
 							}
 						}
 					}
@@ -598,7 +598,7 @@ namespace OZ.Java
 		writer.write("br{letter-spacing:0;}\n");
 	}
 
-	private void makeCss(zSmZ one) {
+	private void makeCss(LabelComponent one) {
 		makeCss_LayerId(one);
 		makeCss_LayerCls(one);
 		makeCss_FontId(one);
@@ -607,7 +607,7 @@ namespace OZ.Java
 	}
 
 	// id="left", id="right", id="center"
-	private void makeCss_LayerId(zSmZ one) {
+	private void makeCss_LayerId(LabelComponent one) {
 		// zAlign setting
 		int nHAlignment = 0;
 
@@ -648,7 +648,7 @@ namespace OZ.Java
 	}
 	
 	// class="b_",  style="border..." 
-	private void makeCss_LayerCls(zSmZ one) {
+	private void makeCss_LayerCls(LabelComponent one) {
 		bool bFind = false;
 		int nSize = htmlValues.xQDcQ.GetSize();
 		int[] data = new int[8];
@@ -806,7 +806,7 @@ namespace OZ.Java
 	
 	
 	// id="f_"
-	private void makeCss_FontId(zSmZ one) {
+	private void makeCss_FontId(LabelComponent one) {
 		bool bFind = false;
 
 		int fontSize = one.X1dbq();
@@ -849,7 +849,7 @@ namespace OZ.Java
 		// search for present style
 		if (htmlValues.xRDcQ.GetSize() != 0) {
 			for (int i = 0; i < htmlValues.xRDcQ.GetSize(); i++) {
-				if (zYuZ.equals(tName, htmlValues.xRDcQ.ElementAt(i))) {
+				if (JavaStringMethods.equals(tName, htmlValues.xRDcQ.ElementAt(i))) {
 					bFind = true;
 					break;
 				}
@@ -873,7 +873,7 @@ namespace OZ.Java
 	}
 	
 	// class="name" font-family:name;
-	private void makeCss_FontCls(zSmZ one) {
+	private void makeCss_FontCls(LabelComponent one) {
 		bool bFind = false;
 		int nSize = htmlValues.xRDcQ.GetSize();
 
@@ -893,7 +893,7 @@ namespace OZ.Java
 		String styleName = fName;
 
 		if (styleName.IndexOf('-') == 0) {
-			styleName = "1" + zyuZ.substr(styleName, 1, zYuZ.length(styleName) - 1);
+			styleName = "1" + zyuZ.substr(styleName, 1, JavaStringMethods.length(styleName) - 1);
 		}
 
 		styleName = styleName.Replace(" ", "_");
@@ -901,7 +901,7 @@ namespace OZ.Java
 		// search for style name of font
 		if (htmlValues.xRDcQ.GetSize() != 0) {
 			for (int i = 0; i < nSize; i++) {
-				if (zYuZ.equals(styleName, htmlValues.xRDcQ.ElementAt(i))) {
+				if (JavaStringMethods.equals(styleName, htmlValues.xRDcQ.ElementAt(i))) {
 					bFind = true;
 					break;
 				}
@@ -924,7 +924,7 @@ namespace OZ.Java
 	}
 
 	// id="top", id="bottom"
-	private void makeCss_TrId(zSmZ one) {
+	private void makeCss_TrId(LabelComponent one) {
 		int nVAlignment = 0;
 
 		if (one.getVertAlign() == 3
@@ -954,7 +954,7 @@ namespace OZ.Java
 		}
 	}
 	
-	private void makeHtml_Label(zzhZ pDC, zSmZ one, bool bLabel, zVmZ page) {
+	private void makeHtml_Label(zzhZ pDC, LabelComponent one, bool bLabel, zVmZ page) {
 		// Add class and id
         bool bCmtedAnchor = false;
 
@@ -1148,10 +1148,10 @@ namespace OZ.Java
 						}
 						if (nSearchEnd == -1)
 						{
-							nSearchEnd = zYuZ.length(tmpItem);
+							nSearchEnd = JavaStringMethods.length(tmpItem);
 						}
 
-						defaultText = zYuZ.substring(defaultText, 0, nSearch) + zYuZ.substring(defaultText, nSearch + nSearchEnd, zYuZ.length(defaultText));
+						defaultText = JavaStringMethods.substring(defaultText, 0, nSearch) + JavaStringMethods.substring(defaultText, nSearch + nSearchEnd, JavaStringMethods.length(defaultText));
 						compareText = compareText.Remove(nSearch, nSearchEnd);
 					}
 				}
@@ -1162,7 +1162,7 @@ namespace OZ.Java
 				strTextItem += defaultText;
 				strTextItem += "</div>";
 
-				mem_writer.write(zYuZ.toString(strTextItem));
+				mem_writer.write(JavaStringMethods.toString(strTextItem));
 			}
 			else
 			{
@@ -1181,7 +1181,7 @@ namespace OZ.Java
 	// class="b_n"
 	// innerData[8] = { [0]offset left, [1]offset right, [2]offset bottom,
 	// [3]offset top, [4]line left, [5]line right, [6]line bottom, [7]line top }
-	private string makeBody_LayerCls(/*입력*/ zSmZ one , /*입력, 출력*/ zHnZ offRect,/*출력*/ zHnZ offRect2) {
+	private string makeBody_LayerCls(/*입력*/ LabelComponent one , /*입력, 출력*/ zHnZ offRect,/*출력*/ zHnZ offRect2) {
 
 		int index = htmlValues.xTDcQ.ElementAt(htmlValues.xODcQ);
 		string buf = "";
@@ -1217,7 +1217,7 @@ namespace OZ.Java
 	}
 
 	// padding-left, padding-right, padding-top, padding-bottom
-	private string makeBody_Margin(zSmZ one, zHnZ offRect) {
+	private string makeBody_Margin(LabelComponent one, zHnZ offRect) {
 		string buf = "";
 
 		int ascentBlank = PtToPx(one.Xcebq());
@@ -1317,12 +1317,12 @@ namespace OZ.Java
 		return buf;
 	}
 
-	private string makeBody_LayerStyle(zSmZ one) {
+	private string makeBody_LayerStyle(LabelComponent one) {
 		string buf = "";
 
 		if (one.isTransparent() || one.XSbbq() == 0) {
 			buf += ";background-color:transparent";
-		} else if (zYuZ.equals(convertColor(one.getFillColor()), "#ffffff") == false) {
+		} else if (JavaStringMethods.equals(convertColor(one.getFillColor()), "#ffffff") == false) {
 			buf += ";background-color:";
 
 			if (bTableMode == true)
@@ -1417,7 +1417,7 @@ namespace OZ.Java
 	}
 
 	// <font id=f_.. class=.. style="color:..;font-style:italic;font-weight:bold">
-	private string makeBody_Font(zSmZ one) {
+	private string makeBody_Font(LabelComponent one) {
 		StringBuilder buf = new StringBuilder("");
 		StringBuilder style = new StringBuilder("");
 		
@@ -1443,7 +1443,7 @@ namespace OZ.Java
 		String styleName = fName;
 
 		if (styleName.IndexOf('-') == 0) {
-			styleName = "1" + zyuZ.substr(styleName, 1, zYuZ.length(styleName) - 1);
+			styleName = "1" + zyuZ.substr(styleName, 1, JavaStringMethods.length(styleName) - 1);
 		}
 
 		styleName = styleName.Replace(" ", "_");
@@ -1477,7 +1477,7 @@ namespace OZ.Java
 		}
 
 		// attributes except class name write at style
-		if (zYuZ.equals(strTextColor, "#000000") == false) {
+		if (JavaStringMethods.equals(strTextColor, "#000000") == false) {
 			style.Append("color:");
 			style.Append(strTextColor);
 		}
@@ -1490,7 +1490,7 @@ namespace OZ.Java
 			style.Append(";font-weight:bold");
 		}
 
-		if (zYuZ.length(style.ToString()) > 2) {
+		if (JavaStringMethods.length(style.ToString()) > 2) {
 			buf.Append(" style=");
 			buf.Append("\"");
 			buf.Append(style.ToString());
@@ -1503,11 +1503,11 @@ namespace OZ.Java
 	}
 
 	// 레이블 전용
-	public static string makeBody_Content(zzhZ pDC, /*입력*/ zSmZ one, bool bLabel, zVmZ page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc) {
+	public static string makeBody_Content(zzhZ pDC, /*입력*/ LabelComponent one, bool bLabel, zVmZ page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc) {
 		return makeBody_Content(pDC, one, bLabel, page, bIsMht, bIsSaveURL, bIsLinkToc, null /* OZCViewerOptAll */);
 	}
 
-	public static string makeBody_Content(zzhZ pDC, /*입력*/ zSmZ one, bool bLabel, zVmZ page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc, OZCViewerOptAll pOpt) {
+	public static string makeBody_Content(zzhZ pDC, /*입력*/ LabelComponent one, bool bLabel, zVmZ page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc, OZCViewerOptAll pOpt) {
 		string htmlBuf = "";
 		string prefix = "";
 
@@ -1575,7 +1575,7 @@ namespace OZ.Java
 				}
 
 				if(bLabel) {
-					if(zYuZ.length(blanks) != 0) {
+					if(JavaStringMethods.length(blanks) != 0) {
 						line = blanks;
 					}
 				}
@@ -1583,7 +1583,7 @@ namespace OZ.Java
 					line = blanks + line;
 				}
 
-				if(zYuZ.length(line) == 0) {
+				if(JavaStringMethods.length(line) == 0) {
 					line = "<BR>";
 				}
 				else
@@ -1657,7 +1657,7 @@ namespace OZ.Java
 
 			htmlBuf += prefix;
 			htmlBuf += "</a>";
-		} else if (bIsLinkToc == true && pLink != null && zYuZ.length(pLink.X2nbq()) != 0) {
+		} else if (bIsLinkToc == true && pLink != null && JavaStringMethods.length(pLink.X2nbq()) != 0) {
 
 			string strLocalHref = pLink.X2nbq();
 
@@ -1677,12 +1677,12 @@ namespace OZ.Java
 							{
 								if(pOpt.GetOptApplet().GetChildCount() > 0 || pOpt.GetOptExport().IsChild() == true)
 								{
-									strTmpHref = zYuZ.substring(strLocalHref, 0, nPos) + ".html";
+									strTmpHref = JavaStringMethods.substring(strLocalHref, 0, nPos) + ".html";
 								}
 							}
 							else if(pOpt.GetOptExport().IsSaveMultiDoc() == true)
 							{
-								strTmpHref = zYuZ.substring(strLocalHref, 0, nPos) + ".html";
+								strTmpHref = JavaStringMethods.substring(strLocalHref, 0, nPos) + ".html";
 							}
 						}
 						strLocalHref = strLocalHref.Substring(nPos + 1);
@@ -1767,12 +1767,12 @@ namespace OZ.Java
 			}
 		}
 
-		str = zyuZ.left(str, zYuZ.length(str) - 1);
+		str = zyuZ.left(str, JavaStringMethods.length(str) - 1);
 		return str;
 	}
 
 	// img tag or background image
-	private void makeHtml_Image(zSmZ one, zVmZ page) {
+	private void makeHtml_Image(LabelComponent one, zVmZ page) {
 		mem_writer.write("<div class=offset style=\"z-index:");
         mem_writer.writeInt(htmlValues.xNDcQ);
 
@@ -1825,7 +1825,7 @@ namespace OZ.Java
 				int pos = strValue.IndexOf(";base64", 5 + 6);
 				if(zyuZ._tcsnicmp(strValue, "data:image/", 11) == 0 && pos > (5+6))
 				{
-					ext = zYuZ.substring(strValue, 5+6, pos);
+					ext = JavaStringMethods.substring(strValue, 5+6, pos);
 				}
 				else
 				{
@@ -1837,7 +1837,7 @@ namespace OZ.Java
 				int pos = extFileName.LastIndexOf('.');
 				if(pos > -1)
 				{
-					ext = zyuZ.right(extFileName,zYuZ.length(extFileName) - pos - 1);
+					ext = zyuZ.right(extFileName,JavaStringMethods.length(extFileName) - pos - 1);
 				}
 				ext = ext.ToLower();
 			}
@@ -1857,7 +1857,7 @@ namespace OZ.Java
 						{
 							htmlValues.xPDcQ++;
 
-							strFilename = GetLocalFileName(zyuZ.right(strValue, zYuZ.length(strValue) - strValue.LastIndexOf('/') - 1));
+							strFilename = GetLocalFileName(zyuZ.right(strValue, JavaStringMethods.length(strValue) - strValue.LastIndexOf('/') - 1));
 							fileName = imgPath + strFilename;
 
 							if (IsSaveImageFile()) {
@@ -1884,20 +1884,20 @@ namespace OZ.Java
 
 									string imgSrcPath;
 									imgSrcPath = m_HOpt.GetImageSrcPath();
-									if (zYuZ.length(imgSrcPath) != 0) {
+									if (JavaStringMethods.length(imgSrcPath) != 0) {
 										fileName = fileName.Replace(imgPath, imgSrcPath);
-									} else if (zyuZ._tcsnicmp(imgPath, filePath, zYuZ.length(filePath)) == 0) // 리소스 파일
+									} else if (zyuZ._tcsnicmp(imgPath, filePath, JavaStringMethods.length(filePath)) == 0) // 리소스 파일
 									{
 										// Replace relative url
 										fileName = fileName.Replace(filePath, "./");
 										string subImgPath = page.GetSubFolderPath(32);
 										subImgPath = zyuZ.Replace(subImgPath, "\\", "/");
 										if (zyuZ.IsEmpty(subImgPath) == false) {
-											int lenOfSubImgPath = zYuZ.length(subImgPath);
+											int lenOfSubImgPath = JavaStringMethods.length(subImgPath);
 
-											string subChkPath = lenOfSubImgPath > 2 ? zYuZ.substring(fileName, 2, 2 + lenOfSubImgPath) : "";
+											string subChkPath = lenOfSubImgPath > 2 ? JavaStringMethods.substring(fileName, 2, 2 + lenOfSubImgPath) : "";
 											if (subChkPath == subImgPath)	{								
-												fileName = zYuZ.substring(fileName, 0, 2) + zYuZ.substring(fileName, 2 + lenOfSubImgPath, zYuZ.length(fileName));
+												fileName = JavaStringMethods.substring(fileName, 0, 2) + JavaStringMethods.substring(fileName, 2 + lenOfSubImgPath, JavaStringMethods.length(fileName));
 											}
 										}
 									}
@@ -1953,7 +1953,7 @@ namespace OZ.Java
 										if(zyuZ._tcsnicmp(strValue, "data:image/", 11) == 0 && pos > (5+6))
 										{
 											fileName = imgPath + "tempimg" + zPxZ.XkSbq().xLedQ++ + "."
-													+ GetLocalFileName(zYuZ.substring(strValue, 5+6, pos));
+													+ GetLocalFileName(JavaStringMethods.substring(strValue, 5+6, pos));
 										}
 										else
 										{
@@ -1962,7 +1962,7 @@ namespace OZ.Java
 									}
 									else
 									{
-										strFilename = GetLocalFileName(zyuZ.right(strValue, zYuZ.length(strValue) - strValue.LastIndexOf('/') - 1));
+										strFilename = GetLocalFileName(zyuZ.right(strValue, JavaStringMethods.length(strValue) - strValue.LastIndexOf('/') - 1));
 										fileName = imgPath + strFilename;
 									}
 
@@ -1983,21 +1983,21 @@ namespace OZ.Java
 
 									    string strImageSrcPath;
 									    strImageSrcPath = m_HOpt.GetImageSrcPath(); 
-									    if( zYuZ.length(strImageSrcPath) != 0 )	{
+									    if( JavaStringMethods.length(strImageSrcPath) != 0 )	{
 										    fileName = fileName.Replace(imgPath, strImageSrcPath);
 									    }
-									    else if (zyuZ._tcsnicmp(imgPath, filePath ,zYuZ.length(filePath)) == 0) // 리소스 파일
+									    else if (zyuZ._tcsnicmp(imgPath, filePath ,JavaStringMethods.length(filePath)) == 0) // 리소스 파일
 									    {							
 										    // Replace relative url
 										    fileName = fileName.Replace(filePath, "./");
 										    string subImgPath = page.GetSubFolderPath(32);
 										    subImgPath = zyuZ.Replace(subImgPath, "\\", "/");
 										    if ( zyuZ.IsEmpty(subImgPath) == false) {
-											    int lenOfSubImgPath = zYuZ.length(subImgPath);
+											    int lenOfSubImgPath = JavaStringMethods.length(subImgPath);
 
-										        string subChkPath = lenOfSubImgPath > 2 ? zYuZ.substring(fileName, 2, 2 + lenOfSubImgPath) : "";
+										        string subChkPath = lenOfSubImgPath > 2 ? JavaStringMethods.substring(fileName, 2, 2 + lenOfSubImgPath) : "";
 											    if (subChkPath == subImgPath)	{										
-										        	fileName = zYuZ.substring(fileName, 0, 2) + zYuZ.substring(fileName, 2 + lenOfSubImgPath, zYuZ.length(fileName));
+										        	fileName = JavaStringMethods.substring(fileName, 0, 2) + JavaStringMethods.substring(fileName, 2 + lenOfSubImgPath, JavaStringMethods.length(fileName));
 											    }
 										    }
 									    }
@@ -2263,7 +2263,7 @@ namespace OZ.Java
 	}
 	
 	// Non-label components are painted into an image file and written as an img tag.
-	private void makeHtml_Others(z9lZ hcComp, zSmZ one, zVmZ page) {
+	private void makeHtml_Others(OZCBaseComponent hcComp, LabelComponent one, zVmZ page) {
 		htmlValues.xPDcQ++;
 		mem_writer.write("<div class=offset style=\"z-index:");
         mem_writer.writeInt(htmlValues.xNDcQ);
@@ -2309,19 +2309,19 @@ namespace OZ.Java
 
 				string imgSrcPath;
 				imgSrcPath = m_HOpt.GetImageSrcPath();
-				if (zYuZ.length(imgSrcPath) != 0) {
+				if (JavaStringMethods.length(imgSrcPath) != 0) {
 					fileName = fileName.Replace(imgPath, imgSrcPath);
-				} else if (zyuZ._tcsnicmp(imgPath, filePath, zYuZ.length(filePath)) == 0) // 리소스 파일
+				} else if (zyuZ._tcsnicmp(imgPath, filePath, JavaStringMethods.length(filePath)) == 0) // 리소스 파일
 				{
 					// Replace relative url
 					fileName = fileName.Replace(filePath, "./");
 					string subImgPath = zyuZ.IsEmpty(subDir) ? page.GetSubFolderPath(32) : subDir;
 					subImgPath = zyuZ.Replace(subImgPath, "\\", "/");
 					if (zyuZ.IsEmpty(subImgPath) == false) {
-						int lenOfSubImgPath = zYuZ.length(subImgPath);
-						string subChkPath = lenOfSubImgPath > 2 ? zYuZ.substring(fileName, 2, 2 + lenOfSubImgPath) : "";
+						int lenOfSubImgPath = JavaStringMethods.length(subImgPath);
+						string subChkPath = lenOfSubImgPath > 2 ? JavaStringMethods.substring(fileName, 2, 2 + lenOfSubImgPath) : "";
 						if (subChkPath == subImgPath) {
-							fileName = zYuZ.substring(fileName, 0, 2) + zYuZ.substring(fileName, 2 + lenOfSubImgPath, zYuZ.length(fileName));
+							fileName = JavaStringMethods.substring(fileName, 0, 2) + JavaStringMethods.substring(fileName, 2 + lenOfSubImgPath, JavaStringMethods.length(fileName));
 						}
 					}
 				}
@@ -2412,11 +2412,11 @@ namespace OZ.Java
 	// Color value to "#rrggbb"
 	public static string convertColor(int c) {
 		StringBuilder sb = new StringBuilder();
-		zYuZ.Clear(sb);
+		JavaStringMethods.Clear(sb);
         sb.Append("#");
 
         string hexNum = zyuZ.hex(zyuZ.GetRValue(c));
-        if (zYuZ.length(hexNum) < 2){
+        if (JavaStringMethods.length(hexNum) < 2){
             sb.Append("0").Append(hexNum);
         }
         else {
@@ -2424,7 +2424,7 @@ namespace OZ.Java
         }
 
         hexNum = zyuZ.hex(zyuZ.GetGValue(c));
-        if (zYuZ.length(hexNum) < 2){
+        if (JavaStringMethods.length(hexNum) < 2){
             sb.Append("0").Append(hexNum);
         }
         else {
@@ -2432,20 +2432,20 @@ namespace OZ.Java
         }
 
         hexNum = zyuZ.hex(zyuZ.GetBValue(c));
-        if (zYuZ.length(hexNum) < 2){
+        if (JavaStringMethods.length(hexNum) < 2){
             sb.Append("0").Append(hexNum);
         }
         else {
             sb.Append(hexNum);
         }
-        return zYuZ.toString(sb);
+        return JavaStringMethods.toString(sb);
     }
 
 	private string getImageData(byte[] data) {
         StringBuilder sbData = new StringBuilder();
         sbData.Append("data:image/jpg;base64,");
         sbData.Append(Convert.ToBase64String(data));
-		return zYuZ.toString(sbData);
+		return JavaStringMethods.toString(sbData);
 	}
 
     private string getImageData(string filePath) {
@@ -2501,7 +2501,7 @@ namespace OZ.Java
 		return (int) zyuZ._round(pt * 4 / 3);
 	}
 
-	private bool SettingLink(zSmZ one, zVmZ page, zgnZ linkOpt, bool bLinkOpt) {
+	private bool SettingLink(LabelComponent one, zVmZ page, zgnZ linkOpt, bool bLinkOpt) {
 
 		bool isAnchor = false;
 		int iAnchor = -1;
@@ -2523,7 +2523,7 @@ namespace OZ.Java
 				mem_writer.write("\" name=\"");
 			}
 		}
-		else if (m_HOpt.IsSaveLinkToc() == true && linkOpt != null && zYuZ.length(linkOpt.X2nbq()) != 0) {
+		else if (m_HOpt.IsSaveLinkToc() == true && linkOpt != null && JavaStringMethods.length(linkOpt.X2nbq()) != 0) {
 
 			isAnchor = true;
 			string localHrf = linkOpt.X2nbq();
@@ -2542,12 +2542,12 @@ namespace OZ.Java
 						{
 							if(m_HOpt.GetOptAll().GetOptApplet().GetChildCount() > 0 || m_HOpt.GetOptAll().GetOptExport().IsChild() == true)
 							{
-								tmpHref = zYuZ.substring(localHrf, 0, nPos) + ".html";
+								tmpHref = JavaStringMethods.substring(localHrf, 0, nPos) + ".html";
 							}
 						}
 						else if(m_HOpt.GetOptAll().GetOptExport().IsSaveMultiDoc() == true)
 						{
-							tmpHref = zYuZ.substring(localHrf, 0, nPos) + ".html";
+							tmpHref = JavaStringMethods.substring(localHrf, 0, nPos) + ".html";
 						}
 					}
 					localHrf = localHrf.Substring(nPos + 1);
@@ -2589,7 +2589,7 @@ namespace OZ.Java
 		return isAnchor;
 	}
 
-	private void GetBorderRightBottom(zSmZ one, ref int nBorderRight, ref int nBorderBottom) {
+	private void GetBorderRightBottom(LabelComponent one, ref int nBorderRight, ref int nBorderBottom) {
 
 		if (one != null) {
 			double lRimWidth = one.getBorderBottom().XGCq();

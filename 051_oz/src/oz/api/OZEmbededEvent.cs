@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using JavaCompat = zYuZ;
+using JavaCompat = JavaStringMethods;
 
 
 namespace oz.api

@@ -193,7 +193,7 @@ namespace oz.api
                 if (sb == null) {
                     return "";
                 }
-                return (zYuZ.toString(sb));
+                return (JavaStringMethods.toString(sb));
             }
             finally {
                 // Runs on success and on exceptions alike, so one API call's flags never carry
@@ -336,7 +336,7 @@ namespace oz.api
                     h.Append(v);
                     h.Append("^OZSEP^");
                 }
-                initInstance(zYuZ.toString(h), "^OZSEP^", null, "");
+                initInstance(JavaStringMethods.toString(h), "^OZSEP^", null, "");
                 msg = API_ERROR_MSG.ToString();
                 // Any text in API_ERROR_MSG means the run failed. In that case null is returned
                 // instead of the partial results.
@@ -461,7 +461,7 @@ namespace oz.api
                     h.Append(v);
                     h.Append("^OZSEP^");
                 }
-                initInstance(zYuZ.toString(h), "^OZSEP^", null, "");
+                initInstance(JavaStringMethods.toString(h), "^OZSEP^", null, "");
                 OZFileOutputStream.API_USE_MSG = new Hashtable();
                 // Preview has no error check, so the collected table is returned even if the run
                 // reported errors.

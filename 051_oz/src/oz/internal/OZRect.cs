@@ -628,7 +628,7 @@ namespace oz.@internal
 			return new zajZ((left + right) / 2, (top + bottom) / 2);
 		}
 
-		public void OffsetRect(zGnZ point)
+		public void OffsetRect(IntPoint point)
 		{
 			OffsetRect(point.xT3Q, point.xU3Q);
 		}

@@ -28,7 +28,7 @@ namespace oz.@internal
 		/// </param>
 		public override void paint(zyhZ pDC, int start, int end)
 		{
-			int length = zYuZ.length(text);
+			int length = JavaStringMethods.length(text);
 			if (length < 1)
 			{
 				return ;
@@ -83,7 +83,7 @@ namespace oz.@internal
 			char[] charAcronym = new char[1];
 			for (int i = start; i <= end; i++)
 			{
-				charAcronym[0] = zYuZ.charAt(text, i);
+				charAcronym[0] = JavaStringMethods.charAt(text, i);
                 pDC._drawString(hdc, charAcronym[0].ToString(), dx, dy);
 				// The position of the next character comes from the end of the current one.
 				dy = pDC.stoz_y(y + ascent - pDC.XOvq() / 8.0 + charPositions[i]);

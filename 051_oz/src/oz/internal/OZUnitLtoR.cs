@@ -33,7 +33,7 @@ namespace oz.@internal
 		{
 			// A negative end paints to the last character; any other range outside the text paints
 			// nothing.
-			int length = zYuZ.length(text);
+			int length = JavaStringMethods.length(text);
 			if (length < 1)
 			{
 				return ;
@@ -96,7 +96,7 @@ namespace oz.@internal
 			
             // The text is drawn with its baseline at the unit's y because of the baseline
             // alignment set above.
-            pDC._drawString(hdc, zYuZ.substring(text, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(y), zCharSize, bCheckRtoL, 0);
+            pDC._drawString(hdc, JavaStringMethods.substring(text, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(y), zCharSize, bCheckRtoL, 0);
 			if (!zzhZ.OZ_USE_CANVAS)
 			{
 				zzhZ.SetTextAlign(hdc, (uint) oldAlign);

@@ -33,7 +33,7 @@ namespace oz.@internal
 		/// </param>
 		public override void paint(zyhZ pDC, int start, int end)
 		{
-			int length = zYuZ.length(text);
+			int length = JavaStringMethods.length(text);
 			if (length < 1)
 			{
 				return ;
@@ -105,7 +105,7 @@ namespace oz.@internal
 				
                 // Text is drawn only on the native path; with the canvas flag set, only the
                 // highlight is painted.
-                pDC._drawString(hdc, zYuZ.substring(text, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(dy), zCharSize, bCheckRtoL, rad);
+                pDC._drawString(hdc, JavaStringMethods.substring(text, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(dy), zCharSize, bCheckRtoL, rad);
 				// Restore font
 				zzhZ.SelectObject(hdc, hOldFont);
 				// Release font

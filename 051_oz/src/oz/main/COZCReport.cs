@@ -8,7 +8,7 @@ using oz.viewer.res;
 using System;
 using System.Collections.Generic;
 using CStringUtil = zyuZ;
-using JavaString = zYuZ;
+using JavaString = JavaStringMethods;
 using OZTokenizer = StringTokenizer;
 using OZAbstractFactory = SystemInfo;
 

@@ -51,7 +51,7 @@ namespace oz.main
         public void SetEventString(String pEvent)
         {
             // A null or empty message is ignored and m_iEvent keeps its previous value.
-            if(pEvent == null || zYuZ.length(pEvent) == 0)
+            if(pEvent == null || JavaStringMethods.length(pEvent) == 0)
             {
                 return;
             }
@@ -327,7 +327,7 @@ namespace oz.main
             }
             catch (System.Exception fnfe)
             {
-                zWBZ.showMessageDialog(null, "Can't create a OZViewer process [" + zYuZ.getMessage(fnfe) + "]", "", 0);
+                zWBZ.showMessageDialog(null, "Can't create a OZViewer process [" + JavaStringMethods.getMessage(fnfe) + "]", "", 0);
                 zgcZ.printStackTrace_Debug(fnfe);
                 return false;
             }

@@ -6,7 +6,7 @@ using System.Windows;
 using System.Windows.Media.Imaging;
 using System.Diagnostics;
 using CStringUtil = zyuZ;
-using JavaString = zYuZ;
+using JavaString = JavaStringMethods;
 
 namespace oz.main
 {

@@ -90,7 +90,7 @@ namespace oz.main
                 {
                     this.pFrame.thisPanel.getOriginal().FlowDirection = FlowDirection.RightToLeft;
                 }
-                if (zYuZ.length(title) > 0)
+                if (JavaStringMethods.length(title) > 0)
                 {
                     frame.setTitle(title);
                 }
@@ -142,7 +142,7 @@ namespace oz.main
                     pOpt.GetOptExport().SetIsChild(true);
                     // A single-file export with no name of its own reuses the export worker's
                     // current file, so every child writes into the same output.
-                    if (pOpt.GetOptExport().IsSaveOneFile() && zYuZ.length(pOpt.GetOptExport().GetFileName()) == 0)
+                    if (pOpt.GetOptExport().IsSaveOneFile() && JavaStringMethods.length(pOpt.GetOptExport().GetFileName()) == 0)
                     {
                         pOpt.GetOptExport().SetFileName(this.pFrame.GetExportWorkerFileName());
                     }
@@ -239,7 +239,7 @@ namespace oz.main
                     CreateViewFrame(pApp, false, title);
                 }
             }
-            else if (zYuZ.length(m_pOptAll.GetOptPrint().GetExternalModuleEx()) != 0)
+            else if (JavaStringMethods.length(m_pOptAll.GetOptPrint().GetExternalModuleEx()) != 0)
             {
                 if (this.m_pMi.VIEWER_TYPE != OZCConstants._VIEWER_MODE_ALL)
                 {
@@ -362,7 +362,7 @@ namespace oz.main
 
             // Viewer type 2 with explicit parameters skips this branch. The fixed sentinel string
             // means run nothing.
-            if (this.m_pMi.VIEWER_TYPE != 2 && zYuZ.length(pOpt.GetParameter()) != 0)
+            if (this.m_pMi.VIEWER_TYPE != 2 && JavaStringMethods.length(pOpt.GetParameter()) != 0)
             {
                 try
                 {
@@ -377,7 +377,7 @@ namespace oz.main
             {
                 pOpt = null;
             }
-            else if (zYuZ.length(this.m_str_param) != 0 && bOZZ == false)
+            else if (JavaStringMethods.length(this.m_str_param) != 0 && bOZZ == false)
             {
                 try
                 {
@@ -388,7 +388,7 @@ namespace oz.main
                     throw new CJIOException(e1);
                 }
             }
-            else if (zYuZ.length(this.m_str_param) != 0 && bOZZ != false)
+            else if (JavaStringMethods.length(this.m_str_param) != 0 && bOZZ != false)
             {
                 try
                 {
@@ -470,7 +470,7 @@ namespace oz.main
                     this.pFrame.DoMultiJob(pDoc, false);
 
                     if ((!this.pFrame.IsDirectJob(pDoc)) ||
-                        zYuZ.length(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx()) == 0)
+                        JavaStringMethods.length(pDoc.GetOptAll().GetOptPrint().GetExternalModuleEx()) == 0)
                     {
                         for (int i = 0; i < this.pFrame.m_pAryDoc.GetSize(); ++i)
                         {

@@ -33,7 +33,7 @@ namespace oz.pdfio
         /// </summary>
         public zEtZ(String p_strFileName, zstZ p_pDoc, int nQuality)
         {
-            if (zYuZ.length(p_strFileName) == 0)
+            if (JavaStringMethods.length(p_strFileName) == 0)
             {  //ERROR
                 return;
             }
@@ -58,7 +58,7 @@ namespace oz.pdfio
                 {
                     OZCMessage.Showerrmsg2(OZCMessage.GetMessageFromStrTable("61125")
                       , 1020090012
-                      , zYuZ.getMessage(ex)
+                      , JavaStringMethods.getMessage(ex)
                       , "");
                 }
             }

@@ -155,7 +155,7 @@ namespace oz.viewer
                   if(rval is zwxZ) {
                     val.value = zyuZ.valueOf(((zwxZ)rval).intValue());
                   } else if(rval is zvxZ) {
-                    val.value = zYuZ.toString((zvxZ)rval);
+                    val.value = JavaStringMethods.toString((zvxZ)rval);
                   } else if(rval is string) {
                     val.value = rval;
                   } else if(rval is bool) {

@@ -27,7 +27,7 @@ namespace oz.viewer
 
         } else if( a is zvxZ ) {
           double d = ((zvxZ)a).@doubleValue();
-          string str = zYuZ.ToDoubleString(d);
+          string str = JavaStringMethods.ToDoubleString(d);
           // When parser.xG8cQ is set, a trailing ".0" is removed, so "3.0" becomes "3". The length
           // check keeps ".0" alone from becoming empty.
           if(parser.xG8cQ && (str.Length > 2) && str.Substring(str.Length - 2).Equals(".0")) {

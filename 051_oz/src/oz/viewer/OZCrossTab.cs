@@ -3,9 +3,9 @@ using OZStringUtil = zyuZ;
 using OZXCrossTree = ChatTree;
 using OZXCrossNode = zQmZ;
 using OZLimit = zImZ;
-using OZPageItem = z9lZ;
+using OZPageItem = OZCBaseComponent;
 using OZArray = zuZ.mk.DoubleArrayList;
-using OZShape = zSmZ;
+using OZShape = LabelComponent;
 using ShapeCellID = z2lZ;
 using OZDataSet = zXhZ;
 using OZPDC = zzhZ;
@@ -22,7 +22,7 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 	using oz.client.util;
 
 	// Cross Tab Type
-	internal partial class zdmZ : zbmZ
+	internal partial class zdmZ : OZContainer
 	{
         //=-------------------------------------------------------------------
         // Crosstab이 생성한 Cell들 중에서 실제로 출력되는 Cell들만 선택한다.

@@ -234,7 +234,7 @@ namespace viewer.lib {
 				str = ((zPtZ)group.XrZbq().getControl(i)).getName();
 				str = str.ToUpper();
 				strValue = strValue.ToUpper();
-				if (zYuZ.equals(str, strValue)) {
+				if (JavaStringMethods.equals(str, strValue)) {
 					throw new zytZ("SExportValuePresent");
 				}
 			}

@@ -45,7 +45,7 @@ using viewer.lib;
 
 		/// <summary> 向Stream追加写入指定行 </summary> 
 		public void writeAction(string p_strAction) {
-			byte[] bytes = zYuZ.getBytes(p_strAction);
+			byte[] bytes = JavaStringMethods.getBytes(p_strAction);
 			writeAction(bytes, 0, bytes.Length);
 		}
 

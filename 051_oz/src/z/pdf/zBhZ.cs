@@ -517,7 +517,7 @@ internal partial class zBhZ : zzhZ
             double justifySize, int nAdjust, double textWidth)
     {
         // An empty string draws nothing and still reports success.
-        int length = zYuZ.length(str);
+        int length = JavaStringMethods.length(str);
         if (length < 1)
         {
             return true;
@@ -745,7 +745,7 @@ internal partial class zBhZ : zzhZ
         OZList<string> list = new OZList<string>();
         z2uZ types = new z2uZ();
 
-        int str_count = zYuZ.length(str);
+        int str_count = JavaStringMethods.length(str);
         char chr;
         int t_str = 0;
         int cur_type = 0;
@@ -757,7 +757,7 @@ internal partial class zBhZ : zzhZ
 
         for (i = 0; i < str_count; i++)
         {
-            chr = zYuZ.charAt(str, i);
+            chr = JavaStringMethods.charAt(str, i);
 
             t_str = 0;
             switch (chr)
@@ -894,7 +894,7 @@ internal partial class zBhZ : zzhZ
                     {
                         //for Normal Text
                         string_length = GetUniExtent(text);
-                        this_uni_str_len = string_length + spacing * zYuZ.length(text);
+                        this_uni_str_len = string_length + spacing * JavaStringMethods.length(text);
                         drawInclineString(text, x + x_add, y - XLvq() - y_add -
                                     (this_uni_str_len * sin + XOvq() * cos) + XLvq(),
                                     spacing, printAndSymbol, maxWidth, nRotation, 0, 1, string_length);
@@ -945,7 +945,7 @@ internal partial class zBhZ : zzhZ
                         }
 
                         string_length = GetUniExtent(text);
-                        this_uni_str_len = string_length + spacing * zYuZ.length(text);
+                        this_uni_str_len = string_length + spacing * JavaStringMethods.length(text);
 
                         drawInclineString(text, x + right_x_add + x_add,
                                     y - ascent + right_y_add - y_add -
@@ -999,8 +999,8 @@ internal partial class zBhZ : zzhZ
                         string_length = GetUniExtent(text);
                         drawInclineString(text, x + x_add, y - XLvq() + right_y_add, spacing, printAndSymbol, maxWidth, nRotation, 0, 1, string_length);
 
-                        x_add = x_add + (string_length + spacing * zYuZ.length(text)) * cos;
-                        right_y_add = right_y_add + (string_length + spacing * zYuZ.length(text)) * sin;
+                        x_add = x_add + (string_length + spacing * JavaStringMethods.length(text)) * cos;
+                        right_y_add = right_y_add + (string_length + spacing * JavaStringMethods.length(text)) * sin;
                     }
                     else
                     {
@@ -1043,8 +1043,8 @@ internal partial class zBhZ : zzhZ
                         string_length = GetUniExtent(text);
                         drawInclineString(text, x - right_x_add + x_add, y - ascent + y_add + right_y_add, spacing, printAndSymbol, maxWidth, nRotation, 0, 1, string_length);
 
-                        x_add = x_add + (string_length + spacing * zYuZ.length(text)) * cos;
-                        right_y_add = right_y_add + (string_length + spacing * zYuZ.length(text)) * sin;
+                        x_add = x_add + (string_length + spacing * JavaStringMethods.length(text)) * cos;
+                        right_y_add = right_y_add + (string_length + spacing * JavaStringMethods.length(text)) * sin;
 
                         if (xJ2Q)
                         {
@@ -1099,7 +1099,7 @@ internal partial class zBhZ : zzhZ
 
                                 // Vertical runs advance three quarters of XOvq() plus spacing per
                                 // character. The cast truncates XOvq() before scaling.
-                                right_y_add = right_y_add + ((int)XOvq() * 3 / 4 + spacing) * zYuZ.length(text);
+                                right_y_add = right_y_add + ((int)XOvq() * 3 / 4 + spacing) * JavaStringMethods.length(text);
                             }
                             else
                             {
@@ -1141,7 +1141,7 @@ internal partial class zBhZ : zzhZ
                                 }
 
                                 drawStringV(text, x, y + right_y_add + right_x_add, spacing, 0);
-                                right_y_add = right_y_add + ((int)XOvq() * 3 / 4 + spacing) * zYuZ.length(text);
+                                right_y_add = right_y_add + ((int)XOvq() * 3 / 4 + spacing) * JavaStringMethods.length(text);
 
                                 if (xJ2Q)
                                 {
@@ -1191,7 +1191,7 @@ internal partial class zBhZ : zzhZ
 
                                 // Horizontal runs are laid out one after another by adding each
                                 // run's measured width plus per-character spacing.
-                                right_x_add = right_x_add + string_length + spacing * zYuZ.length(text);
+                                right_x_add = right_x_add + string_length + spacing * JavaStringMethods.length(text);
                             }
                             else
                             {
@@ -1231,7 +1231,7 @@ internal partial class zBhZ : zzhZ
 
                                 string_length = GetUniExtent(text);
                                 drawStringH(text, x + right_x_add, y + right_y_add, spacing, 0, 1, string_length);
-                                right_x_add = right_x_add + string_length + spacing * zYuZ.length(text);
+                                right_x_add = right_x_add + string_length + spacing * JavaStringMethods.length(text);
 
                                 if (xJ2Q)
                                 {
@@ -1280,7 +1280,7 @@ internal partial class zBhZ : zzhZ
                             string_length = GetUniExtent(text);
                             drawInclineString(text, x, y - XLvq() + right_y_add, spacing, printAndSymbol, maxWidth, -90, 0, 1, string_length);
 
-                            right_y_add = right_y_add + string_length + spacing * zYuZ.length(text);
+                            right_y_add = right_y_add + string_length + spacing * JavaStringMethods.length(text);
                         }
                         else
                         {
@@ -1319,7 +1319,7 @@ internal partial class zBhZ : zzhZ
                             string_length = GetUniExtent(text);
                             drawInclineString(text, x - y_add, y - ascent + right_y_add, spacing, printAndSymbol, maxWidth, -90, 0, 1, string_length);
 
-                            right_y_add = right_y_add + string_length + spacing * zYuZ.length(text);
+                            right_y_add = right_y_add + string_length + spacing * JavaStringMethods.length(text);
 
                             if (xJ2Q)
                             {
@@ -1369,7 +1369,7 @@ internal partial class zBhZ : zzhZ
                             string_length = GetUniExtent(text);
                             drawInclineString(text, x, y - XLvq() + right_y_add, spacing, printAndSymbol, maxWidth, 90, 0, 1, string_length);
 
-                            right_y_add = right_y_add + string_length + spacing * zYuZ.length(text);
+                            right_y_add = right_y_add + string_length + spacing * JavaStringMethods.length(text);
                         }
                         else
                         {
@@ -1408,7 +1408,7 @@ internal partial class zBhZ : zzhZ
                             string_length = GetUniExtent(text);
                             drawInclineString(text, x + y_add, y - ascent + right_y_add, spacing, printAndSymbol, maxWidth, 90, 0, 1, string_length);
 
-                            right_y_add = right_y_add + string_length + spacing * zYuZ.length(text);
+                            right_y_add = right_y_add + string_length + spacing * JavaStringMethods.length(text);
 
                             if (xJ2Q)
                             {

@@ -115,7 +115,7 @@ namespace NPOI.HSSF.Record
 			pictType = 0;
 			// A null or empty name leaves size 0, filename empty and pictType 0, and registers
 			// nothing with the owner collection.
-			if (Value == null || zYuZ.length(Value) == 0)
+			if (Value == null || JavaStringMethods.length(Value) == 0)
 			{
 				pictType = 0;
 				return;
@@ -127,15 +127,15 @@ namespace NPOI.HSSF.Record
 				// The extension is assumed to begin with a dot, which Substring(1) removes; an
 				// empty extension makes Substring throw here.
 				text = text.Substring(1);
-				if (zYuZ.equalsIgnoreCase(text, "jpg"))
+				if (JavaStringMethods.equalsIgnoreCase(text, "jpg"))
 				{
 					num = 4;
 				}
-				else if (zYuZ.equalsIgnoreCase(text, "jpeg"))
+				else if (JavaStringMethods.equalsIgnoreCase(text, "jpeg"))
 				{
 					num = 4;
 				}
-				else if (zYuZ.equalsIgnoreCase(text, "gif"))
+				else if (JavaStringMethods.equalsIgnoreCase(text, "gif"))
 				{
 					// A GIF file that can be decoded is re-encoded as PNG; otherwise its bytes are read
 					// below as they are.
@@ -153,11 +153,11 @@ namespace NPOI.HSSF.Record
 					}
 					num = 5;
 				}
-				else if (zYuZ.equalsIgnoreCase(text, "png"))
+				else if (JavaStringMethods.equalsIgnoreCase(text, "png"))
 				{
 					num = 5;
 				}
-				else if (zYuZ.equalsIgnoreCase(text, "bmp"))
+				else if (JavaStringMethods.equalsIgnoreCase(text, "bmp"))
 				{
 					num = 6;
 				}

@@ -307,7 +307,7 @@ namespace NPOI.HSSF.Record
         /// </summary>
         public void WriteWideString(string Value)
         {
-            recordWord(zYuZ.length(Value));
+            recordWord(JavaStringMethods.length(Value));
             recordByte(1);
             byte[] array = zyuZ.StringToWString(Value);
             Write(array, 0, array.Length);

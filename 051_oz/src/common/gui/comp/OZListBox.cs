@@ -2,7 +2,7 @@ using System;
 using common.io;
 using oz.client.util;
 using CUtil = zyuZ;
-using JString = zYuZ;
+using JString = JavaStringMethods;
 
 namespace common.gui.comp {
 /// <summary>

@@ -135,7 +135,7 @@ namespace common.io.httpnet
 
         public bool SendRequest(String strOption)
         {
-            byte[] pBuffer = zYuZ.getBytes(strOption);
+            byte[] pBuffer = JavaStringMethods.getBytes(strOption);
             return SendRequest(pBuffer, pBuffer.Length);
         }
         //==> SendRequest(String strOption)

@@ -32,7 +32,7 @@ namespace @internal.model.worker
 			_out.writeInt(count);
 			for (var i = 0; i < count; i++) {
 				string item = arr.@get(i);
-				if (item == null || zYuZ.equals(item, "")) {
+				if (item == null || JavaStringMethods.equals(item, "")) {
 					_out.writeBoolean(false);
 				}
 				else {
@@ -52,7 +52,7 @@ namespace @internal.model.worker
 				_out.writeInt(rowCount);
 				for (var j = 0; j < rowCount; j++) {
 					string item = row.@get(j);
-					if (item == null || zYuZ.equals(item, "")) {
+					if (item == null || JavaStringMethods.equals(item, "")) {
 						_out.writeBoolean(false);
 					}
 					else {

@@ -71,7 +71,7 @@ namespace @internal.model.worker
 		{
 			int sidx = src.IndexOf('=');
 			tag = zyuZ.left(src, sidx);
-			value = zyuZ.right(src, zYuZ.length(src) - sidx - 1);
+			value = zyuZ.right(src, JavaStringMethods.length(src) - sidx - 1);
 		}
 		
 		/// <summary>
@@ -126,13 +126,13 @@ namespace @internal.model.worker
 				throw new CJParsingException("Error: see source code.\n");
 			}
 			string tag_head = zyuZ.left(tag, each_sidx);
-			string tag_tail = zyuZ.right(tag, zYuZ.length(tag) - each_idx - 1);
-			string src = tag.Substring(each_sidx + zYuZ.length("@each["), each_idx - each_sidx - zYuZ.length("@each["));
+			string tag_tail = zyuZ.right(tag, JavaStringMethods.length(tag) - each_idx - 1);
+			string src = tag.Substring(each_sidx + JavaStringMethods.length("@each["), each_idx - each_sidx - JavaStringMethods.length("@each["));
 			String enums = String.Empty;
 			if (!_GetRawParam(src, ref enums)) {
 				return;
 			}
-			if (zYuZ.length(enums) == 0) {
+			if (JavaStringMethods.length(enums) == 0) {
 				return;
 			}
 			
@@ -152,8 +152,8 @@ namespace @internal.model.worker
 				}
 			}
 			// A trailing comma leaves an empty last item, which is rejected.
-			if (zYuZ.length(enums) - st_idx > 0) {
-				val = enums.Substring(st_idx, zYuZ.length(enums) - st_idx);
+			if (JavaStringMethods.length(enums) - st_idx > 0) {
+				val = enums.Substring(st_idx, JavaStringMethods.length(enums) - st_idx);
 				enum_rst.Add(tag_head + val + tag_tail);
 			}
 			else {
@@ -176,7 +176,7 @@ namespace @internal.model.worker
 				}
 				// A missing, empty or "0" count means there are no arguments. Any other text that
 				// parses to 0 is an error.
-				if (zYuZ.equals(num_str, "0") || zYuZ.length(num_str) == 0) {
+				if (JavaStringMethods.equals(num_str, "0") || JavaStringMethods.length(num_str) == 0) {
 					return;
 				}
 				var num = zyuZ._ttoi(num_str);
@@ -187,7 +187,7 @@ namespace @internal.model.worker
 					var innerTag = String.Empty;
 					tag = tag_head + ".args" + i;
 					// Missing or empty argsN entries are skipped, so the numbering may have gaps.
-					if (_GetRawParam(tag, ref innerTag) && zYuZ.length(innerTag) != 0) {
+					if (_GetRawParam(tag, ref innerTag) && JavaStringMethods.length(innerTag) != 0) {
 						var innerVar = String.Empty;
 						var innerValue = String.Empty;
 						_SplitInnerParam(innerTag, ref innerVar, ref innerValue);
@@ -299,7 +299,7 @@ namespace @internal.model.worker
 		{
 			int pos = value.IndexOf(ENCRYPTED_PREFIX, 0);
 			if (pos == 0) {
-				var key = zyuZ.substr(value, zYuZ.length(ENCRYPTED_PREFIX));
+				var key = zyuZ.substr(value, JavaStringMethods.length(ENCRYPTED_PREFIX));
 				
 				try {
 					value = CPC1Decode128InputStream.Decrypt("PARAMKEY", key);
@@ -321,20 +321,20 @@ namespace @internal.model.worker
 		/// </summary>
 		public static void MakeStrMap(string strEnv, string szDel, JavaMap<string, string> map)
 		{
-			if (zYuZ.length(strEnv) != 0) {
+			if (JavaStringMethods.length(strEnv) != 0) {
 				
 				zzdZ st = new zzdZ(strEnv, szDel);
 				while (st.XNnq()) {
 					var param = st.XQnq();
-					if (zYuZ.length(param) != 0) {
+					if (JavaStringMethods.length(param) != 0) {
 						var idx = param.IndexOf('=');
 						
-						if (idx <= 0 ||	zYuZ.length(param) <= idx + 1) {
+						if (idx <= 0 ||	JavaStringMethods.length(param) <= idx + 1) {
 							continue;
 						}
 						
 						var tag = zyuZ.left(param, idx);
-						var value = zyuZ.right(param, zYuZ.length(param) - idx - 1);
+						var value = zyuZ.right(param, JavaStringMethods.length(param) - idx - 1);
 						// In argument values, "~OZ#LF" becomes a line feed.
 						if (tag.IndexOf(".args") != -1) {
 							value = value.Replace("~OZ#LF", "\n");
@@ -347,7 +347,7 @@ namespace @internal.model.worker
 							if (midx > 0) {
 								String mid = tag.Substring(4, midx - 4);
 								tag = tag.ToLower();
-								tag = zyuZ.left(tag, 4) + mid + zyuZ.right(tag, zYuZ.length(tag) - zYuZ.length(mid) - 4);
+								tag = zyuZ.left(tag, 4) + mid + zyuZ.right(tag, JavaStringMethods.length(tag) - JavaStringMethods.length(mid) - 4);
 								if(map.containsKey(tag))
 									continue;
 								map.put(tag, value);

@@ -38,7 +38,7 @@ namespace @internal.model.worker
 				list = null;
 			}
 
-			if (zYuZ.length(s) < 1) {
+			if (JavaStringMethods.length(s) < 1) {
 				return;
 			}
 			

@@ -445,7 +445,7 @@ public struct ABC
       if (max_idx < 1) {
         return glyph_count;
       }
-      s = zYuZ.substring(s, 0, max_idx);
+      s = JavaStringMethods.substring(s, 0, max_idx);
       OZBidi.ScriptControl control = new OZBidi.ScriptControl();
       OZBidi.ScriptState state = new OZBidi.ScriptState();
       if (!ltor) {
@@ -481,7 +481,7 @@ public struct ABC
             int cGlyphs = OZBidi.ScriptShape(
               hdc, 
               psc,
-              zYuZ.substring(s, pItems[i].iCharPos, pItems[i+1].iCharPos),
+              JavaStringMethods.substring(s, pItems[i].iCharPos, pItems[i+1].iCharPos),
               psa, 
               out pwOutGlyphs, 
               out pwLogClust, 
@@ -627,7 +627,7 @@ public struct ABC
             int cGlyphs = OZBidi.ScriptShape(
               hdc, 
               psc,
-              zYuZ.substring(s, pItems[i].iCharPos, pItems[i+1].iCharPos),
+              JavaStringMethods.substring(s, pItems[i].iCharPos, pItems[i+1].iCharPos),
               psa, 
               out pwOutGlyphs, 
               out pwLogClust, 

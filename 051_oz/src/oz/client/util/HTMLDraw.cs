@@ -58,7 +58,7 @@ namespace oz.client.util
 
         private void ParseData(String strData, zSlZ pLabel)
         {
-            if (zYuZ.length(strData) == 0)
+            if (JavaStringMethods.length(strData) == 0)
             {
                 m_parsedElement = null;
             }
@@ -165,7 +165,7 @@ namespace oz.client.util
             while (paginator.GeneratePage(i++, w, rHeight, isWordWrap, pLabel.getWrapSpace(), pLabel.getSpacing(), ref fixPage, ref truncPage, true, h2))
             {
                 zCzZ pTruncatedElement = zZyZ.Generate(truncPage, false, pLabel.getHtmlCompatibility());
-                captions.Add(zYuZ.toString(pTruncatedElement));
+                captions.Add(JavaStringMethods.toString(pTruncatedElement));
 
                 // The counter is decremented after each page, so with firstCount 2 pages 0 and 1
                 // get h1 and page 2 gets h2.
@@ -224,7 +224,7 @@ namespace oz.client.util
             {
                 zCzZ pTruncatedElement = zZyZ.Generate(truncPage, true, pLabel.getHtmlCompatibility());
 
-                strData = zYuZ.toString(pTruncatedElement);
+                strData = JavaStringMethods.toString(pTruncatedElement);
             }
 
             return strData;

@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using UniString = zYuZ;
+using UniString = JavaStringMethods;
 using DeviceContext = zzhZ;
 using LabelModel = ILabel;
 using DoubleSize = zcjZ;

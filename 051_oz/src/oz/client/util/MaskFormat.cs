@@ -27,7 +27,7 @@ namespace oz.client.util {
 			bool result;
 			// Returns false for patterns shorter than two characters or without '_' as the second
 			// character after the prefixes; mask and prompt then keep their previous values.
-			if (zYuZ.length(strPattern) < 2) {
+			if (JavaStringMethods.length(strPattern) < 2) {
 				result = false;
 			}
 			else {
@@ -48,23 +48,23 @@ namespace oz.client.util {
 						strPattern = strPattern.Substring(5);
 					}
 				}
-				if (zYuZ.length(strPattern) < 2) {
+				if (JavaStringMethods.length(strPattern) < 2) {
 					result = false;
 				}
-				else if (zYuZ.charAt(strPattern, 1) != '_') {
+				else if (JavaStringMethods.charAt(strPattern, 1) != '_') {
 					result = false;
 				}
 				else {
 					string text = zyuZ.substr(strPattern, 2);
 					this.m_strMask = text;
 					this.m_strPrompt = zyuZ.substr(strPattern, 0, 1);
-					int length = zYuZ.length(this.m_strMask);
+					int length = JavaStringMethods.length(this.m_strMask);
 					this.m_arrMaskString.RemoveAll();
 					for (int i = 0; i < length; i = i + 1) {
 						string text2 = new string(new char[] {
-							zYuZ.charAt(this.m_strMask, i)
+							JavaStringMethods.charAt(this.m_strMask, i)
 						});
-						if (zYuZ.equals(text2, this.m_strPrompt)) {
+						if (JavaStringMethods.equals(text2, this.m_strPrompt)) {
 							this.m_nPromptCharCount++;
 						}
 						this.m_arrMaskString.Add(text2);
@@ -85,7 +85,7 @@ namespace oz.client.util {
 		/// prompt place returns strValue unchanged.
 		/// </summary>
 		public string format(string strValue, bool bFillText) {
-			int num = zYuZ.length(strValue);
+			int num = JavaStringMethods.length(strValue);
 			string result;
 			if (num == 0 || this.m_nPromptCharCount == 0) {
 				result = strValue;
@@ -94,7 +94,7 @@ namespace oz.client.util {
 				int count = this.m_arrMaskString.GetCount();
 				for (int i = 0; i < count; i = i + 1) {
 					this.m_arrMaskString.SetAt(i, new string(new char[] {
-						zYuZ.charAt(this.m_strMask, i)
+						JavaStringMethods.charAt(this.m_strMask, i)
 					}));
 				}
 				int num2 = this.m_nPromptCharCount;
@@ -104,18 +104,18 @@ namespace oz.client.util {
 					for (int i = 0; i < num2 - num; i = i + 1) {
 						strValue = "0" + strValue;
 					}
-					num = zYuZ.length(strValue);
+					num = JavaStringMethods.length(strValue);
 				}
 				if (this.m_bFrontFill) {
 					for (int j = 0; j < count; j = j + 1) {
-						if (zYuZ.equals((string)this.m_arrMaskString.GetAt(j), this.m_strPrompt)) {
+						if (JavaStringMethods.equals((string)this.m_arrMaskString.GetAt(j), this.m_strPrompt)) {
 							// When characters remain and only one prompt place is left, it takes
 							// all the remaining characters unless trim is set, so no input is
 							// dropped.
 							if (1 == num2 && num >= 1) {
 								if (this.m_bTrim) {
 									this.m_arrMaskString.SetAt(j, new string(new char[] {
-										zYuZ.charAt(strValue, strValue.Length - (num = num - 1) - 1)
+										JavaStringMethods.charAt(strValue, strValue.Length - (num = num - 1) - 1)
 									}));
 									break;
 								}
@@ -124,7 +124,7 @@ namespace oz.client.util {
 							}
 							else if (num > 0) {
 								string value = new string(new char[] {
-									zYuZ.charAt(strValue, strValue.Length - (num = num - 1) - 1)
+									JavaStringMethods.charAt(strValue, strValue.Length - (num = num - 1) - 1)
 								});
 								this.m_arrMaskString.SetAt(j, value);
 							}
@@ -137,11 +137,11 @@ namespace oz.client.util {
 				}
 				else {
 					for (int j = count - 1; j >= 0; j = j - 1) {
-						if (zYuZ.equals((string)this.m_arrMaskString.GetAt(j), this.m_strPrompt)) {
+						if (JavaStringMethods.equals((string)this.m_arrMaskString.GetAt(j), this.m_strPrompt)) {
 							if (1 == num2 && num >= 1) {
 								if (this.m_bTrim) {
 									this.m_arrMaskString.SetAt(j, new string(new char[] {
-										zYuZ.charAt(strValue, num = num - 1)
+										JavaStringMethods.charAt(strValue, num = num - 1)
 									}));
 									break;
 								}
@@ -150,7 +150,7 @@ namespace oz.client.util {
 							}
 							else if (num > 0) {
 								string value = new string(new char[] {
-									zYuZ.charAt(strValue, num = num - 1)
+									JavaStringMethods.charAt(strValue, num = num - 1)
 								});
 								this.m_arrMaskString.SetAt(j, value);
 							}

@@ -39,7 +39,7 @@ namespace oz.client.util {
 			OZList<OZCDataKey> keys = this.keyArray;
 			for (int i = 0; i < search.getSize(); i = i + 1) {
 				string key = search.getKey(i);
-				if (!zYuZ.equals(key, "^%OZ_VIRTUAL_NULL$#")) {
+				if (!JavaStringMethods.equals(key, "^%OZ_VIRTUAL_NULL$#")) {
 					OZList<OZCDataKey> found = new OZList<OZCDataKey>();
 					this.findKeys_String(key, i, keys, found);
 					if (keys != this.keyArray) {
@@ -71,7 +71,7 @@ namespace oz.client.util {
 				for (int j = 0; j < keys.size(); j = j + 1) {
 					string text = keys.get(j);
 					if (text != null) {
-						if (zYuZ.equals(text, key)) {
+						if (JavaStringMethods.equals(text, key)) {
 							flag = true;
 							break;
 						}
@@ -87,7 +87,7 @@ namespace oz.client.util {
 		private void findKeys_String(string key, int e, OZList<OZCDataKey> v, OZList<OZCDataKey> rtV) {
 			for (int i = 0; i < v.size(); i = i + 1) {
 				OZCDataKey oZCDataKey = v.get(i);
-				if (zYuZ.equals(oZCDataKey.getKey(e), key)) {
+				if (JavaStringMethods.equals(oZCDataKey.getKey(e), key)) {
 					rtV.push(oZCDataKey);
 				}
 			}
@@ -98,7 +98,7 @@ namespace oz.client.util {
 				OZCDataKey oZCDataKey = v.get(i);
 				string key2 = oZCDataKey.getKey(e);
 				for (int j = 0; j < key.size(); j = j + 1) {
-					if (zYuZ.equals(key2, key.get(j))) {
+					if (JavaStringMethods.equals(key2, key.get(j))) {
 						rtV.push(oZCDataKey);
 						break;
 					}
@@ -107,7 +107,7 @@ namespace oz.client.util {
 		}
 
 		public override string ToString() {
-			return zYuZ.toString(this.keyArray);
+			return JavaStringMethods.toString(this.keyArray);
 		}
 
 		public OZList<OZCDataKey> keyArray = new OZList<OZCDataKey>();

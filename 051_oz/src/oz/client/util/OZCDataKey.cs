@@ -40,7 +40,7 @@ namespace oz.client.util {
     }
 
     public override string ToString() {
-      return zYuZ.toString(keys);
+      return JavaStringMethods.toString(keys);
     }
   }
 }

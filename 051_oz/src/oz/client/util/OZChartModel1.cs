@@ -12,7 +12,7 @@ namespace oz.client.util
     using DateValue = zfBZ;
     using DateFormatter = zeBZ;
     using NumUtil = zyuZ;
-    using StrUtil = zYuZ;
+    using StrUtil = JavaStringMethods;
     using ArrayIO = global::@internal.model.worker.CJArrayStreamHelper;
 
     /// <summary>

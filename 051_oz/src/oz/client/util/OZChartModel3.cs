@@ -221,7 +221,7 @@ namespace oz.client.util
 		public zGkZ getRowPivot()
 		{
 			zGkZ pivot = new zGkZ(rowPivot);
-			if (zYuZ.length(strRowDateTypePattern) != 0)
+			if (JavaStringMethods.length(strRowDateTypePattern) != 0)
 			{
 				// 날자 Row 자릿수변경 바인딩시에만 동작
 				string rowName = getRowName();

@@ -121,7 +121,7 @@ namespace oz.client.util
             {
                 String s = data.get(row).get(col);
 
-                if (zYuZ.equals("^%OZ_VIRTUAL_NULL$#", s))
+                if (JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", s))
                     return Double.NaN;
 
                 return zyuZ._ttof(s);
@@ -130,7 +130,7 @@ namespace oz.client.util
             public override bool isNull(int row, int col)
             {
                 String s = data.get(row).get(col);
-                return zYuZ.equals("^%OZ_VIRTUAL_NULL$#", s) ;
+                return JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", s) ;
             }
         }
 
@@ -167,11 +167,11 @@ namespace oz.client.util
                         cc++;
                         strTmp = data.get(i).get(j);
                         {
-                            if (zYuZ.length(strTmp) == 0)
+                            if (JavaStringMethods.length(strTmp) == 0)
                             {
                                 return ("");
                             }
-                            else if (!zYuZ.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
+                            else if (!JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
                             {
                                 try
                                 {
@@ -226,11 +226,11 @@ namespace oz.client.util
                     {
                         strTmp = data.get(i).get(j);
                         {
-                            if (zYuZ.length(strTmp) == 0)
+                            if (JavaStringMethods.length(strTmp) == 0)
                             {
                                 return ("");
                             }
-                            else if (!zYuZ.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
+                            else if (!JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
                             {
                                 try
                                 {
@@ -279,11 +279,11 @@ namespace oz.client.util
                     {
                         strTmp = data.get(i).get(j);
                         {
-                            if (zYuZ.length(strTmp) == 0)
+                            if (JavaStringMethods.length(strTmp) == 0)
                             {
                                 return ("");
                             }
-                            else if (!zYuZ.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
+                            else if (!JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
                             {
                                 try
                                 {
@@ -333,11 +333,11 @@ namespace oz.client.util
                     {
                         strTmp = data.get(i).get(j);
                         {
-                            if (zYuZ.length(strTmp) == 0)
+                            if (JavaStringMethods.length(strTmp) == 0)
                             {
                                 return ("");
                             }
-                            else if (!zYuZ.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
+                            else if (!JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
                             {
                                 cc++;
                                 try
@@ -389,7 +389,7 @@ namespace oz.client.util
                         for (int j = 0; j < blocksize; j++)
                         {
                             strTmp = get(r, pos);
-                            if (!zYuZ.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
+                            if (!JavaStringMethods.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
                             {
                                 try
                                 {
@@ -426,7 +426,7 @@ namespace oz.client.util
                         for (int j = 0; j < blocksize; j++)
                         {
                             strTmp = get(pos, c);
-                            if (!zYuZ.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
+                            if (!JavaStringMethods.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
                             {
                                 try
                                 {
@@ -475,7 +475,7 @@ namespace oz.client.util
                         for (int j = 0; j < blocksize; j++)
                         {
                             strTmp = get(r, pos);
-                            if (!zYuZ.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
+                            if (!JavaStringMethods.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
                             {
                                 try
                                 {
@@ -527,7 +527,7 @@ namespace oz.client.util
                         for (int j = 0; j < blocksize; j++)
                         {
                             strTmp = get(pos, c);
-                            if (!zYuZ.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
+                            if (!JavaStringMethods.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
                             {
                                 try
                                 {
@@ -593,7 +593,7 @@ namespace oz.client.util
                                 nDSIndex = Math.Min(nDSIndex, (int)(dTmp));
                         }
 
-                        if (!zYuZ.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
+                        if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
                             saTmp = zmBZ.split("\n", strTmp);
@@ -601,7 +601,7 @@ namespace oz.client.util
                             for (int ii = 0; ii < saTmp.Count(); ii++ )
                             {
                                 strTmp = saTmp[ii];
-                                if (zYuZ.length(strTmp) == 0)
+                                if (JavaStringMethods.length(strTmp) == 0)
                                 {
                                     tmp = 0;
                                 }
@@ -660,7 +660,7 @@ namespace oz.client.util
                                 nDSIndex = Math.Min(nDSIndex, (int)(dTmp));
                         }
 
-                        if (!zYuZ.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
+                        if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
                             saTmp = zmBZ.split("\n", strTmp);
@@ -668,7 +668,7 @@ namespace oz.client.util
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
                                 strTmp = saTmp[ii];
-                                if (zYuZ.length(strTmp) == 0)
+                                if (JavaStringMethods.length(strTmp) == 0)
                                 {
                                     tmp = 0;
                                 }
@@ -721,7 +721,7 @@ namespace oz.client.util
                                 nDSIndex = Math.Min(nDSIndex, (int)(dTmp));
                         }
 
-                        if (!zYuZ.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
+                        if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
                             saTmp = zmBZ.split("\n", strTmp);
@@ -729,7 +729,7 @@ namespace oz.client.util
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
                                 strTmp = saTmp[ii];
-                                if (zYuZ.length(strTmp) == 0)
+                                if (JavaStringMethods.length(strTmp) == 0)
                                 {
                                     tmp = 0;
                                 }
@@ -786,9 +786,9 @@ namespace oz.client.util
                                 nDSIndex = Math.Min(nDSIndex, (int)(dTmp));
                         }
 
-                        if (!zYuZ.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
+                        if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
-                            if (zYuZ.length(data.get(i).get(j)) > 0)
+                            if (JavaStringMethods.length(data.get(i).get(j)) > 0)
                             {
                                 strTmp = data.get(i).get(j);
                                 saTmp = zmBZ.split("\n", strTmp);
@@ -797,7 +797,7 @@ namespace oz.client.util
                                 {
                                     cc++;
                                     strTmp = saTmp[ii];
-                                    if (zYuZ.length(strTmp) == 0)
+                                    if (JavaStringMethods.length(strTmp) == 0)
                                     {
                                         tmp = 0;
                                     }
@@ -857,11 +857,11 @@ namespace oz.client.util
                         cc++;
                         strTmp = data.get(i).get(j);
                         {
-                            if (zYuZ.length(strTmp) == 0)
+                            if (JavaStringMethods.length(strTmp) == 0)
                             {
                                 return ("");
                             }
-                            else if (!zYuZ.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
+                            else if (!JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
                             {
                                 try
                                 {
@@ -917,11 +917,11 @@ namespace oz.client.util
                     {
                         strTmp = data.get(i).get(j);
                         {
-                            if (zYuZ.length(strTmp) == 0)
+                            if (JavaStringMethods.length(strTmp) == 0)
                             {
                                 return ("");
                             }
-                            else if (!zYuZ.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
+                            else if (!JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
                             {
                                 try
                                 {
@@ -971,11 +971,11 @@ namespace oz.client.util
                     {
                         strTmp = data.get(i).get(j);
                         {
-                            if (zYuZ.length(strTmp) == 0)
+                            if (JavaStringMethods.length(strTmp) == 0)
                             {
                                 return ("");
                             }
-                            else if (!zYuZ.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
+                            else if (!JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
                             {
                                 try
                                 {
@@ -1026,11 +1026,11 @@ namespace oz.client.util
                     {
                         strTmp = data.get(i).get(j);
                         {
-                            if (zYuZ.length(strTmp) == 0)
+                            if (JavaStringMethods.length(strTmp) == 0)
                             {
                                 return ("");
                             }
-                            else if (!zYuZ.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
+                            else if (!JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", strTmp))
                             {
                                 cc++;
                                 try
@@ -1079,7 +1079,7 @@ namespace oz.client.util
                         for (int j = 0; j < blocksize; j++)
                         {
                             strTmp = get(r, pos);
-                            if (!zYuZ.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
+                            if (!JavaStringMethods.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
                             {
                                 try
                                 {
@@ -1116,7 +1116,7 @@ namespace oz.client.util
                         for (int j = 0; j < blocksize; j++)
                         {
                             strTmp = get(pos, c);
-                            if (!zYuZ.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
+                            if (!JavaStringMethods.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
                             {
                                 try
                                 {
@@ -1163,7 +1163,7 @@ namespace oz.client.util
                         for (int j = 0; j < blocksize; j++)
                         {
                             strTmp = get(r, pos);
-                            if (!zYuZ.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
+                            if (!JavaStringMethods.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
                             {
                                 try
                                 {
@@ -1212,7 +1212,7 @@ namespace oz.client.util
                         for (int j = 0; j < blocksize; j++)
                         {
                             strTmp = get(pos, c);
-                            if (!zYuZ.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
+                            if (!JavaStringMethods.equals(strTmp, "^%OZ_VIRTUAL_NULL$#"))
                             {
                                 try
                                 {
@@ -1262,14 +1262,14 @@ namespace oz.client.util
                     for (int j = colS; j < colS + colL; j++)
                     {
                         cc++;
-                        if (!zYuZ.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
+                        if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
                             saTmp = zmBZ.split("\n", strTmp);
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
                                 strTmp = saTmp[ii];
-                                if (zYuZ.length(strTmp) == 0)
+                                if (JavaStringMethods.length(strTmp) == 0)
                                 {
                                     tmp = 0;
                                 }
@@ -1329,14 +1329,14 @@ namespace oz.client.util
                 {
                     for (int j = colS; j < colS + colL; j++)
                     {
-                        if (!zYuZ.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
+                        if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
                             saTmp = zmBZ.split("\n", strTmp);
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
                                 strTmp = saTmp[ii];
-                                if (zYuZ.length(strTmp) == 0)
+                                if (JavaStringMethods.length(strTmp) == 0)
                                 {
                                     tmp = 0;
                                 }
@@ -1392,14 +1392,14 @@ namespace oz.client.util
                 {
                     for (int j = colS; j < colS + colL; j++)
                     {
-                        if (!zYuZ.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
+                        if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
                             saTmp = zmBZ.split("\n", strTmp);
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
                                 strTmp = saTmp[ii];
-                                if (zYuZ.length(strTmp) == 0)
+                                if (JavaStringMethods.length(strTmp) == 0)
                                 {
                                     tmp = 0;
                                 }
@@ -1454,7 +1454,7 @@ namespace oz.client.util
                 {
                     for (int j = colS; j < colS + colL; j++)
                     {
-                        if (!zYuZ.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
+                        if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
                             saTmp = zmBZ.split("\n", strTmp);
@@ -1462,7 +1462,7 @@ namespace oz.client.util
                             {
                                 cc++;
                                 strTmp = saTmp[ii];
-                                if (zYuZ.length(strTmp) == 0)
+                                if (JavaStringMethods.length(strTmp) == 0)
                                 {
                                     tmp = 0;
                                 }
@@ -1553,7 +1553,7 @@ namespace oz.client.util
             public override void set(int row, int col, String s)
             {
                 OZList<double> rowV = data.get(row);
-                if (zYuZ.equals("^%OZ_VIRTUAL_NULL$#", s))
+                if (JavaStringMethods.equals("^%OZ_VIRTUAL_NULL$#", s))
                 {
                     rowV.set(col, Double.NaN);
                 }
@@ -1909,11 +1909,11 @@ namespace oz.client.util
             private int indexOf(String elem)
             {
                 int i;
-                if (zYuZ.equals(elem, "^%OZ_VIRTUAL_NULL$#"))
+                if (JavaStringMethods.equals(elem, "^%OZ_VIRTUAL_NULL$#"))
                 {
                     for (i = elementData.GetCount() - 1; i >= 0; --i)
                     {
-                        if (zYuZ.equals(((dtLeaf)elementData.get(i)).m_str, "^%OZ_VIRTUAL_NULL$#"))
+                        if (JavaStringMethods.equals(((dtLeaf)elementData.get(i)).m_str, "^%OZ_VIRTUAL_NULL$#"))
                             return i;
                     }
                 }
@@ -1958,7 +1958,7 @@ namespace oz.client.util
                     {
                         for (i = elementData.GetCount() - 1; i >= 0; --i)
                         {
-                            if (zYuZ.equals(elem, ((dtLeaf)elementData.get(i)).m_str))
+                            if (JavaStringMethods.equals(elem, ((dtLeaf)elementData.get(i)).m_str))
                                 return i;
                         }
                     }
@@ -2013,7 +2013,7 @@ namespace oz.client.util
                     for (i = elementData.GetCount() - 1; i >= 0; --i)
                     {
                         ret = (dtNode)elementData.GetAt(i);
-                        if (zYuZ.equals(ret.toString(), elem))
+                        if (JavaStringMethods.equals(ret.toString(), elem))
                             return ret;
                     }
                 }
@@ -2107,7 +2107,7 @@ namespace oz.client.util
                     {
                         for (int i = elementData.GetCount() - 1; i >= 0; --i)
                         {
-                            if (zYuZ.equals(str, ((dtLeaf)elementData.GetAt(i)).m_str))
+                            if (JavaStringMethods.equals(str, ((dtLeaf)elementData.GetAt(i)).m_str))
                             {
                                 return before + i;
                             }
@@ -2199,7 +2199,7 @@ namespace oz.client.util
                         dtNode tmp = null;
                         for (int i = elementData.GetCount() - 1; i >= 0; --i)
                         {
-                            if (zYuZ.equals(((tmp = ((dtNode)elementData.GetAt(i))).toString()), str))
+                            if (JavaStringMethods.equals(((tmp = ((dtNode)elementData.GetAt(i))).toString()), str))
                             {
                                 int impos = tmp.add(key, nDSIndex, ref _oz_nodeadded_off_, ref _oz_nodeadded_);
                                 if (_oz_nodeadded_ > 0)
@@ -2289,25 +2289,25 @@ namespace oz.client.util
             /// subtree. For example, a node whose before is 4 and which holds 3 leaves gives start
             /// 4, length 3. An unknown key gives null.
             /// </summary>
-            public zGnZ getIndex_Point(OZList<String> search)
+            public IntPoint getIndex_Point(OZList<String> search)
             {
                 String str = search.get(meta.start + meta.depth);
                 
-                if (zYuZ.equals(str, "^%OZ_VIRTUAL_NULL$#"))
-                    return new zGnZ(before, getAllCount());
+                if (JavaStringMethods.equals(str, "^%OZ_VIRTUAL_NULL$#"))
+                    return new IntPoint(before, getAllCount());
 
                 if (meta.isLeaf == true)
                 {
                     int idx;
                     idx = indexOf(str);
                     if (idx >= 0)
-                        return new zGnZ(before + idx, 1);
+                        return new IntPoint(before + idx, 1);
                     return null;
                 }
                 else
                 {
                     dtNode tmp;
-                    zGnZ result;
+                    IntPoint result;
                     if ((tmp = findNode(str)) != null)
                     {
                         if ((result = tmp.getIndex_Point(search)) != null)
@@ -2324,23 +2324,23 @@ namespace oz.client.util
             /// Positional form of getIndex_Point. A negative entry selects the whole subtree, and
             /// an entry of 0 or more is the child's position.
             /// </summary>
-            public zGnZ getIndex_Point_int(z2uZ search)
+            public IntPoint getIndex_Point_int(z2uZ search)
             {
                 int str = search.get(meta.start + meta.depth);
                 if (str < 0)
-                    return new zGnZ(before, getAllCount());
+                    return new IntPoint(before, getAllCount());
                 if (meta.isLeaf == true)
                 {
                     int idx;
                     idx = str;
                     if (idx >= 0)
-                        return new zGnZ(before + idx, 1);
+                        return new IntPoint(before + idx, 1);
                     return null;
                 }
                 else
                 {
                     dtNode tmp;
-                    zGnZ result;
+                    IntPoint result;
 
                     if (str >= 0 && elementData.length() > str)
                     {
@@ -2392,7 +2392,7 @@ namespace oz.client.util
                         String str = search.get(meta.start + meta.depth);
                         for (; j < i; j++)
                         {
-                            if (zYuZ.equals((tmp = (dtNode)elementData.get(j)).toString(), str))
+                            if (JavaStringMethods.equals((tmp = (dtNode)elementData.get(j)).toString(), str))
                             {
                                 tmp.getkeys(search, e, rt);
                                 return;
@@ -2483,7 +2483,7 @@ namespace oz.client.util
                         String str = search.get(meta.start + meta.depth);
                         for (; j < i; j++)
                         {
-                            if (zYuZ.equals((tmp = (dtNode)elementData.get(j)).toString(), str))
+                            if (JavaStringMethods.equals((tmp = (dtNode)elementData.get(j)).toString(), str))
                             {
                                 tmp.getkeysNDSIndex(search, e, rt, idxs);
                                 return;
@@ -2996,9 +2996,9 @@ namespace oz.client.util
                 return thisMap.get(v).OZsum(0, thisMap.get(v).getHeight(), 0, thisMap.get(v).getWidth(), null, ref tmp);
             
 
-            zGnZ rPt = rowTree.getIndex_Point(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point(search.getKeys());
 
             String sResult = "";
 
@@ -3015,9 +3015,9 @@ namespace oz.client.util
             if (search == null)
                 return thisMap.get(v).OZmax(0, thisMap.get(v).getHeight(), 0, thisMap.get(v).getWidth(), null, ref tmp);
 
-            zGnZ rPt = rowTree.getIndex_Point(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point(search.getKeys());
 
             String sResult="";
 
@@ -3036,9 +3036,9 @@ namespace oz.client.util
                 return thisMap.get(v).OZmin(0, thisMap.get(v).getHeight(), 0, thisMap.get(v).getWidth(), null, ref tmp);
             
 
-            zGnZ rPt = rowTree.getIndex_Point(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point(search.getKeys());
 
             String sResult = "";
 
@@ -3056,9 +3056,9 @@ namespace oz.client.util
                 return thisMap.get(v).OZave(0, thisMap.get(v).getHeight(), 0, thisMap.get(v).getWidth(), null, ref tmp);
             
 
-            zGnZ rPt = rowTree.getIndex_Point(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point(search.getKeys());
 
             String sResult = "";
 
@@ -3083,9 +3083,9 @@ namespace oz.client.util
 
             int nResult = int.MaxValue;
 
-            zGnZ rPt = rowTree.getIndex_Point(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point(search.getKeys());
 
             if (rPt != null && cPt != null && rPt.xU3Q > 0 && cPt.xU3Q > 0)
             {
@@ -3140,9 +3140,9 @@ namespace oz.client.util
                 return thisMap.get(v).OZsum(0, thisMap.get(v).getHeight(), 0, thisMap.get(v).getWidth(), thisMap.GetAt(thisMap.GetCount() - 1), ref nDSIdx);
             
 
-            zGnZ rPt = rowTree.getIndex_Point_int(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point_int(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point_int(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point_int(search.getKeys());
 
             String sResult = "";
 
@@ -3160,9 +3160,9 @@ namespace oz.client.util
             if (search == null)
                 return thisMap.get(v).OZmax(0, thisMap.get(v).getHeight(), 0, thisMap.get(v).getWidth(), thisMap.GetAt(thisMap.GetCount() - 1), ref nDSIdx);
 
-            zGnZ rPt = rowTree.getIndex_Point_int(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point_int(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point_int(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point_int(search.getKeys());
 
             String sResult = "";
 
@@ -3180,9 +3180,9 @@ namespace oz.client.util
             if (search == null)
                 return thisMap.get(v).OZmin(0, thisMap.get(v).getHeight(), 0, thisMap.get(v).getWidth(), thisMap.GetAt(thisMap.GetCount() - 1), ref nDSIdx);
 
-            zGnZ rPt = rowTree.getIndex_Point_int(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point_int(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point_int(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point_int(search.getKeys());
 
             String sResult = "";
 
@@ -3200,9 +3200,9 @@ namespace oz.client.util
                 return thisMap.get(v).OZave(0, thisMap.get(v).getHeight(), 0, thisMap.get(v).getWidth(), thisMap.GetAt(thisMap.GetCount() - 1), ref nDSIdx);
             
 
-            zGnZ rPt = rowTree.getIndex_Point_int(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point_int(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point_int(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point_int(search.getKeys());
 
             String sResult = "";
 
@@ -3225,9 +3225,9 @@ namespace oz.client.util
 
             int nResult = int.MaxValue;
 
-            zGnZ rPt = rowTree.getIndex_Point_int(search.getKeys());
+            IntPoint rPt = rowTree.getIndex_Point_int(search.getKeys());
 
-            zGnZ cPt = colTree.getIndex_Point_int(search.getKeys());
+            IntPoint cPt = colTree.getIndex_Point_int(search.getKeys());
 
             if (rPt != null && cPt != null)
             {

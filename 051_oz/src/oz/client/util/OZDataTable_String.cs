@@ -197,7 +197,7 @@ namespace oz.client.util
 
                     // Empty cells are skipped. If every cell is empty the sum is "0", while max,
                     // min and average return "".
-                    if (thisData.get(col) != null && zYuZ.length(thisData.get(col)) > 0)
+                    if (thisData.get(col) != null && JavaStringMethods.length(thisData.get(col)) > 0)
                     {
                         sum += zyuZ._ttof(thisData.get(col));
                     }
@@ -220,7 +220,7 @@ namespace oz.client.util
                 {
                     thisData = tempDA.get(t);
 
-                    if (thisData.get(col) != null && zYuZ.length(thisData.get(col)) > 0)
+                    if (thisData.get(col) != null && JavaStringMethods.length(thisData.get(col)) > 0)
                     {
                         sum += zyuZ._ttof(thisData.get(col));
                     }
@@ -241,7 +241,7 @@ namespace oz.client.util
                 {
                     thisData = table.get(key0);
 
-                    if (thisData.get(col) != null && zYuZ.length(thisData.get(col)) > 0)
+                    if (thisData.get(col) != null && JavaStringMethods.length(thisData.get(col)) > 0)
                     {
                         max = zyuZ.__max(max, zyuZ._ttof(thisData.get(col)));
                     }
@@ -263,7 +263,7 @@ namespace oz.client.util
                 {
                     thisData = tempDA.get(t);
 
-                    if (thisData.get(col) != null && zYuZ.length(thisData.get(col)) > 0)
+                    if (thisData.get(col) != null && JavaStringMethods.length(thisData.get(col)) > 0)
                     {
                         max = zyuZ.__max(max, zyuZ._ttof(thisData.get(col)));
                     }
@@ -293,7 +293,7 @@ namespace oz.client.util
                 {
                     thisData = table.get(key0);
 
-                    if (thisData.get(col) != null && zYuZ.length(thisData.get(col)) > 0)
+                    if (thisData.get(col) != null && JavaStringMethods.length(thisData.get(col)) > 0)
                     {
                         min = zyuZ.__min(min, zyuZ._ttof(thisData.get(col)));
                     }
@@ -315,7 +315,7 @@ namespace oz.client.util
                 {
                     thisData = tempDA.get(t);
 
-                    if (thisData.get(col) != null && zYuZ.length(thisData.get(col)) > 0)
+                    if (thisData.get(col) != null && JavaStringMethods.length(thisData.get(col)) > 0)
                     {
                         min = zyuZ.__min(min, zyuZ._ttof(thisData.get(col)));
                     }
@@ -344,7 +344,7 @@ namespace oz.client.util
                 {
                     thisData = table.get(key0);
 
-                    if (thisData.get(col) != null && zYuZ.length(thisData.get(col)) > 0)
+                    if (thisData.get(col) != null && JavaStringMethods.length(thisData.get(col)) > 0)
                     {
                         ++count;
                         sum += zyuZ._ttof(thisData.get(col));
@@ -366,7 +366,7 @@ namespace oz.client.util
                 {
                     thisData = tempDA.get(t);
 
-                    if (thisData.get(col) != null && zYuZ.length(thisData.get(col)) > 0)
+                    if (thisData.get(col) != null && JavaStringMethods.length(thisData.get(col)) > 0)
                     {
                         ++count;
                         sum += zyuZ._ttof(thisData.get(col));

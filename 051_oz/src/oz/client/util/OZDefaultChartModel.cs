@@ -190,7 +190,7 @@ namespace oz.client.util {
 			if (getRowCount() == 1) {
 				first();
 				if (next2(1) > 0) {
-					if (zYuZ.length(getRowName2()) < 1) {
+					if (JavaStringMethods.length(getRowName2()) < 1) {
 						return null;
 					}
 				}
@@ -211,7 +211,7 @@ namespace oz.client.util {
 			}
 			// A single column with an empty name means that no column tree is built, and null is
 			// returned.
-			if (getColumnCount() == 1 && zYuZ.length(getColumnName(0)) < 1) {
+			if (getColumnCount() == 1 && JavaStringMethods.length(getColumnName(0)) < 1) {
 				return null;
 			}
 			col_root = new OZChartTreeNode();

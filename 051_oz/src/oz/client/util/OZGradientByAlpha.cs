@@ -68,59 +68,59 @@ internal class SqlTypeMapper
 	{
 		// The match ignores case, and the empty string is treated as VARCHAR. Any name not listed
 		// below also falls back to VARCHAR (12).
-		if (zYuZ.equalsIgnoreCase(type, "VARCHAR") || System.String.Empty.Equals(type))
+		if (JavaStringMethods.equalsIgnoreCase(type, "VARCHAR") || System.String.Empty.Equals(type))
 			return 12;
-		else if (zYuZ.equalsIgnoreCase(type, "BIT"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "BIT"))
 			return -7;
-		else if (zYuZ.equalsIgnoreCase(type, "TINYINT"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "TINYINT"))
 			return -6;
-		else if (zYuZ.equalsIgnoreCase(type, "SMALLINT"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "SMALLINT"))
 			return 5;
-		else if (zYuZ.equalsIgnoreCase(type, "INTEGER"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "INTEGER"))
 			return 4;
-		else if (zYuZ.equalsIgnoreCase(type, "BIGINT"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "BIGINT"))
 			return -5;
-		else if (zYuZ.equalsIgnoreCase(type, "FLOAT"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "FLOAT"))
 			return 6;
-		else if (zYuZ.equalsIgnoreCase(type, "REAL"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "REAL"))
 			return 7;
-		else if (zYuZ.equalsIgnoreCase(type, "DOUBLE"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "DOUBLE"))
 			return 8;
-		else if (zYuZ.equalsIgnoreCase(type, "NUMERIC"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "NUMERIC"))
 			return 2;
-		else if (zYuZ.equalsIgnoreCase(type, "NUMBER"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "NUMBER"))
 			return 2;
-		else if (zYuZ.equalsIgnoreCase(type, "DECIMAL"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "DECIMAL"))
 			return 3;
-		else if (zYuZ.equalsIgnoreCase(type, "CHAR"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "CHAR"))
 			return 1;
-		else if (zYuZ.equalsIgnoreCase(type, "LONGVARCHAR"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "LONGVARCHAR"))
 			return -1;
-		else if (zYuZ.equalsIgnoreCase(type, "DATE"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "DATE"))
 			return 91;
-		else if (zYuZ.equalsIgnoreCase(type, "TIME"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "TIME"))
 			return 92;
-		else if (zYuZ.equalsIgnoreCase(type, "TIMESTAMP"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "TIMESTAMP"))
 			return 93;
-		else if (zYuZ.equalsIgnoreCase(type, "BINARY"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "BINARY"))
 			return -2;
-		else if (zYuZ.equalsIgnoreCase(type, "VARBINARY"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "VARBINARY"))
 			return -3;
-		else if (zYuZ.equalsIgnoreCase(type, "LONGVARBINARY"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "LONGVARBINARY"))
 			return -4;
-		else if (zYuZ.equalsIgnoreCase(type, "JAVA_OBJECT"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "JAVA_OBJECT"))
 			return 2000;
-		else if (zYuZ.equalsIgnoreCase(type, "DISTINCT"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "DISTINCT"))
 			return 2001;
-		else if (zYuZ.equalsIgnoreCase(type, "STRUCT"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "STRUCT"))
 			return 2002;
-		else if (zYuZ.equalsIgnoreCase(type, "ARRAY"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "ARRAY"))
 			return 2003;
-		else if (zYuZ.equalsIgnoreCase(type, "BLOB"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "BLOB"))
 			return 2004;
-		else if (zYuZ.equalsIgnoreCase(type, "CLOB"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "CLOB"))
 			return 2005;
-		else if (zYuZ.equalsIgnoreCase(type, "REF"))
+		else if (JavaStringMethods.equalsIgnoreCase(type, "REF"))
 			return 2006;
 		else
 			return 12;

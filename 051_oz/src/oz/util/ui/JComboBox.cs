@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;
 using TString = zyuZ;
-using TObject = zYuZ;
+using TObject = JavaStringMethods;
 
 namespace oz.util.ui
 {

@@ -92,7 +92,7 @@ namespace oz.viewer.app {
             string str = "2019,0227,100";
             // Only the first four characters of the embedded date string are kept, so the protocol
             // label carries just the year part, "2019".
-            return zYuZ.substring(str, 0, 4);
+            return JavaStringMethods.substring(str, 0, 4);
         }
     }
 }

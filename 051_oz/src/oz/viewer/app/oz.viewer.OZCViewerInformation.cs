@@ -11,7 +11,7 @@ using oz.viewer.opt;
 using oz.viewer.frame;
 using oz.viewer.ui.item;
 using oz.viewer.param;
-using StringHelper = zYuZ;
+using StringHelper = JavaStringMethods;
 
 
 /// <summary> This is a class for a viewer structure program.

@@ -14,7 +14,7 @@ using util = oz.viewer.util;
 namespace oz.viewer.cache
 {
 	using ZcString = global::zyuZ;
-	using GString = global::zYuZ;
+	using GString = global::JavaStringMethods;
 	using GByteBuffer = global::ByteArrayStream;
 	using ZcFactory = global::COZHeader;
 	using ZpEncode = global::OZFormEncoder;

@@ -2739,9 +2739,9 @@ namespace oz.viewer.doc {
 		public void saveInputs(OZInputValueList s, int version) {
 			if(m_Template==null) return;
 
-			OZList<z9lZ> comps = m_Template.XFkbq();
+			OZList<OZCBaseComponent> comps = m_Template.XFkbq();
 			for (int i=0; i<comps.size(); i++) {
-				z9lZ comp = comps.get(i);
+				OZCBaseComponent comp = comps.get(i);
 				int type = comp.getType();
 				if(type==45
 						|| type==46
@@ -2770,7 +2770,7 @@ namespace oz.viewer.doc {
 					w.saveMe(s, version);
 				}
 				else if(type==44) {
-					zSmZ u = (zSmZ) comp;
+					LabelComponent u = (LabelComponent) comp;
 					if(!zyuZ.isEmpty(u.X57q())) {
 						u.saveMe_Label(s, version);
 					}
@@ -2807,11 +2807,11 @@ namespace oz.viewer.doc {
 				return;
 			}
 
-			OZList<z9lZ> comps = pButtonRT.XFkbq();
+			OZList<OZCBaseComponent> comps = pButtonRT.XFkbq();
 			String strValue = "";
 			String strLabel = "";
 			for (int i=0; i<comps.size(); i++) {
-				z9lZ comp = comps.get(i);
+				OZCBaseComponent comp = comps.get(i);
 				int type = comp.getType();
 				if (pPage != null && pPage != comp.xFcbQ) {
 					continue ;
@@ -2874,16 +2874,16 @@ namespace oz.viewer.doc {
 						// Values starting with "data:image/oz" (13 characters) are replaced by the
 						// sign image. Other values not matching either stored value go through
 						// TryBase64 as an image.
-						if (zYuZ.length(strValue) > 13 && zYuZ.substring(strValue, 0, 13).CompareTo("data:image/oz") == 0) {
+						if (JavaStringMethods.length(strValue) > 13 && JavaStringMethods.substring(strValue, 0, 13).CompareTo("data:image/oz") == 0) {
 							strValue = ((zBmZ) w).getSignImage(true);
-						} else if (!zYuZ.equals(strValue, ((zBmZ) w).XX8q()) && !zYuZ.equals(strValue, ((zBmZ) w).XY8q())) {
+						} else if (!JavaStringMethods.equals(strValue, ((zBmZ) w).XX8q()) && !JavaStringMethods.equals(strValue, ((zBmZ) w).XY8q())) {
 							strValue = GetRepositoryAgent().TryBase64(strValue, "image");
 						}
 
 						break;
 
 					case 82:
-						if (!zYuZ.equals(strValue, ((zwmZ) w).X36q()) && !zYuZ.equals(strValue, ((zwmZ) w).X66q())) {
+						if (!JavaStringMethods.equals(strValue, ((zwmZ) w).X36q()) && !JavaStringMethods.equals(strValue, ((zwmZ) w).X66q())) {
 							strValue = GetRepositoryAgent().TryBase64(strValue, "image");
 						}
 
@@ -2897,7 +2897,7 @@ namespace oz.viewer.doc {
 					_params.put(strLabel, strValue);
 				}
 				else if (type == 44) {
-					zSmZ u = (zSmZ) comp;
+					LabelComponent u = (LabelComponent) comp;
 					strLabel = u.X57q();
 					if (zyuZ.IsEmpty(strLabel)) {
 						continue;
@@ -2924,10 +2924,10 @@ namespace oz.viewer.doc {
 				return false;
 			}
 
-			z9lZ pButton = null;
-			OZList<z9lZ> comps = pTemplate.XFkbq();
+			OZCBaseComponent pButton = null;
+			OZList<OZCBaseComponent> comps = pTemplate.XFkbq();
 			for (int i=0; i<comps.size(); i++) {
-				z9lZ comp = comps.get(i);
+				OZCBaseComponent comp = comps.get(i);
 				if (comp.getType() == 51) {
 					// The first type-51 component on the page carrying key 2229772 decides
 					// validity. Without such a component the check passes.
@@ -2957,10 +2957,10 @@ namespace oz.viewer.doc {
 				return false;
 			}
 
-			z9lZ pButton = null;
-			OZList<z9lZ> comps = pTemplate.XFkbq();
+			OZCBaseComponent pButton = null;
+			OZList<OZCBaseComponent> comps = pTemplate.XFkbq();
 			for (int i=0; i<comps.size(); i++) {
-				z9lZ comp = comps.get(i);
+				OZCBaseComponent comp = comps.get(i);
 				if (comp.getType() == 51) {
 					if (pPage == null || ((ztmZ) comp).xFcbQ == pPage) {
 						// Same search as OnCheckValidity but keyed by 2229771. Returns false when
@@ -3109,9 +3109,9 @@ namespace oz.viewer.doc {
 				return;
 			}
 
-			OZList<z9lZ> comps = pRT.XFkbq();
+			OZList<OZCBaseComponent> comps = pRT.XFkbq();
 			for (int i=0; i<comps.size(); i++) {
-				z9lZ comp = comps.get(i);
+				OZCBaseComponent comp = comps.get(i);
 				int type = comp.getType();
 				if(type==56) {
 					continue ;
@@ -3213,7 +3213,7 @@ namespace oz.viewer.doc {
 					if (pPageComponent.Xegbq()) {
 						if (bMatchedPageFound) {
 							for (int index = 0; index < pPageComponent.size(); index++) {
-								z9lZ pObject = pPageComponent.getComponent(index);
+								OZCBaseComponent pObject = pPageComponent.getComponent(index);
 								if (pObject.getType() == 80) {
 									zMmZ pMemo = (zMmZ) pObject;
 									key = "memo" + memo_order++;

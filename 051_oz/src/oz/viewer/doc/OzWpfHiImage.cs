@@ -593,7 +593,7 @@ namespace oz.viewer.doc
                     {
                         if (!fMap.containsKey(strName))
                         {
-                            if (!zYuZ.equals(strName, strAlternative))
+                            if (!JavaStringMethods.equals(strName, strAlternative))
                             {
                                 fMap.put(strName, strAlternative);
                             }
@@ -606,7 +606,7 @@ namespace oz.viewer.doc
             {
                 if (!fShortCut.containsKey(strName))
                 {
-                    if (!zYuZ.equals(strName, strAlternative))
+                    if (!JavaStringMethods.equals(strName, strAlternative))
                     {
                         fShortCut.put(strName, strAlternative);
 
@@ -642,7 +642,7 @@ namespace oz.viewer.doc
                 string fontName = it.Current.Key;
                 string strAlternative = it.Current.Value;
                 string altFontName = SearchMap(strAlternative, fontName, strAlternative);
-                if (!zYuZ.equals(strAlternative, altFontName))
+                if (!JavaStringMethods.equals(strAlternative, altFontName))
                 {
                     fontList.Add(fontName);
                     altFontList.Add(altFontName);
@@ -653,7 +653,7 @@ namespace oz.viewer.doc
             {
                 for (int i = 0; i < fontList.length(); i++)
                 {
-                    fMap.put(zYuZ.toString(fontList.@get(i)), zYuZ.toString(altFontList.@get(i)));
+                    fMap.put(JavaStringMethods.toString(fontList.@get(i)), JavaStringMethods.toString(altFontList.@get(i)));
                 }
             }
         }
@@ -668,7 +668,7 @@ namespace oz.viewer.doc
 		    if (fMap.containsKey(strFont))
             {
 			    string strAlter = fMap.@get(strFont);
-			    if (zYuZ.equals(strAlter, breakFont1) || zYuZ.equals(strAlter, breakFont2))
+			    if (JavaStringMethods.equals(strAlter, breakFont1) || JavaStringMethods.equals(strAlter, breakFont2))
 			    {
 				    return strFont;
 			    }
@@ -685,7 +685,7 @@ namespace oz.viewer.doc
 		    while (fMap.containsKey(strFont) && visited.Add(strFont))
 		    {
 			    string strAlter = fMap.@get(strFont);
-			    if (zYuZ.equals(strAlter, breakFont1) || zYuZ.equals(strAlter, breakFont2))
+			    if (JavaStringMethods.equals(strAlter, breakFont1) || JavaStringMethods.equals(strAlter, breakFont2))
 			    {
 				    return strFont;
 			    }

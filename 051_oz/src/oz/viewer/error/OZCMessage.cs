@@ -9,7 +9,7 @@ using oz.viewer.res;
 using oz.viewer.ui.dlg;
 using oz.viewer.util;
 using oz.viewer.notify;
-using JString = zYuZ;
+using JString = JavaStringMethods;
 using OZCUtil = zyuZ;
 using OZCLog = oz.viewer.common.COZSystemError;
 

@@ -20,7 +20,7 @@ using oz.viewer.ui.dlg;
 using oz.viewer.util;
 using oz.viewer.print;
 using OZUtil = zyuZ;
-using OZStringWrapper = zYuZ;
+using OZStringWrapper = JavaStringMethods;
 using StringResource = zyuZ;
 using CViewerTiffExporter = zouZ;
 using COZExcelExporter = zjpZ;
@@ -3370,7 +3370,7 @@ namespace oz.viewer.export
 					}
 					else if (nRangeMode == 4)
 					{
-						OZList<zGnZ> pArray;
+						OZList<IntPoint> pArray;
 
 						pArray = m_pManager.changeTo1DBook(pOpt.GetSaveRanges());
 

@@ -61,7 +61,7 @@ namespace oz.viewer.export
 			try
 			{
 				OZList<string> docIds = new OZList<string>();
-				OZList<zGnZ> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, docIds, 256);
+				OZList<IntPoint> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, docIds, 256);
 				if (pages == null)
 				{
 					OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -75,11 +75,11 @@ namespace oz.viewer.export
 						continue;
 					}
 					string prefix = page.IsSplitByPage(256, m_strName, "");
-					if (!zyuZ.IsEmpty(prefix) && !zYuZ.equals(prefix, m_strName))
+					if (!zyuZ.IsEmpty(prefix) && !JavaStringMethods.equals(prefix, m_strName))
 					{
 						fileName = m_strPath + page.GetExportFileName(prefix, nameMap, m_strPath, 256) + "." + format;
 					}
-					else if (zYuZ.equals(prefix, m_strName))
+					else if (JavaStringMethods.equals(prefix, m_strName))
 					{
 						// Later pages that carry the bare report name get their document id, so
 						// they do not overwrite the first page's file.

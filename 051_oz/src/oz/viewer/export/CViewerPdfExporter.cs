@@ -72,7 +72,7 @@ namespace oz.viewer.export
 			}
 			try
 			{
-				OZList<zGnZ> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, null, z9lZ.EXPORT_PDF);
+				OZList<IntPoint> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, null, OZCBaseComponent.EXPORT_PDF);
 				if (pages == null)
 				{
 					OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -87,12 +87,12 @@ namespace oz.viewer.export
 					{
 						continue;
 					}
-					string newSplitName = page.IsSplitByPage(z9lZ.EXPORT_PDF, m_strName, splitName);
+					string newSplitName = page.IsSplitByPage(OZCBaseComponent.EXPORT_PDF, m_strName, splitName);
 					if (!zyuZ.isEmpty(newSplitName) && (!m_bSaveOneFile || m_writer == null))
 					{
 						splitName = newSplitName;
 						EndFile();
-						StartFile(m_strPath + page.GetExportFileName(newSplitName, nameMap, m_strPath, z9lZ.EXPORT_PDF) + "." + m_strExt, page);
+						StartFile(m_strPath + page.GetExportFileName(newSplitName, nameMap, m_strPath, OZCBaseComponent.EXPORT_PDF) + "." + m_strExt, page);
 					}
 					else if (m_writer == null)
 					{

@@ -14,7 +14,7 @@ using oz.viewer.app;
 using oz.viewer.param;
 using oz.viewer.util;
 using oz.api;
-using OZStringUtil = zYuZ;
+using OZStringUtil = JavaStringMethods;
 using OZLangUtil = zyuZ;
 using OZCComponent = zVmZ;
 

@@ -41,7 +41,7 @@ namespace oz.viewer.frame {
                 }
                 return;
             }
-            if (zYuZ.length(command) >= 4 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 4), "save") == 0) {
+            if (JavaStringMethods.length(command) >= 4 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 4), "save") == 0) {
                 if (zyuZ.CompareNoCase(command, "save") == 0) {
                     controller.OnFileEtcsave();
                 } else if (zyuZ.CompareNoCase(command, "save_memorystream") == 0) {
@@ -96,10 +96,10 @@ namespace oz.viewer.frame {
                     controller.OnExportGIF();
                 }
                 if (oz.cframework.cp.io.Environment.s_beForm) {
-                    if (zYuZ.length(command) > 18 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 18), "saveeformdata_all=") == 0) {
+                    if (JavaStringMethods.length(command) > 18 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 18), "saveeformdata_all=") == 0) {
                         int i = command.IndexOf("=");
-                        String filename = zYuZ.substring(command, i + 1, zYuZ.length(command));
-                        if (zYuZ.length(filename) > 0) {
+                        String filename = JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command));
+                        if (JavaStringMethods.length(filename) > 0) {
                             global::common.io.CJDataOutputStream jos = null;
                             try {
                                 jos = new global::common.io.CJDataOutputStream(new java.io.BufferedOutputStream(new global::common.io.@file.OZFileOutputStream(filename)));
@@ -127,10 +127,10 @@ namespace oz.viewer.frame {
                             }
                         }
 
-                    } else if (zYuZ.length(command) > 14 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 14), "saveeformdata=") == 0) {
+                    } else if (JavaStringMethods.length(command) > 14 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 14), "saveeformdata=") == 0) {
                         int i = command.IndexOf("=");
-                        String filename = zYuZ.substring(command, i + 1, zYuZ.length(command));
-                        if (zYuZ.length(filename) > 0) {
+                        String filename = JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command));
+                        if (JavaStringMethods.length(filename) > 0) {
                             global::common.io.CJDataOutputStream jos = null;
                             try {
                                 jos = new global::common.io.CJDataOutputStream(new java.io.BufferedOutputStream(new global::common.io.@file.OZFileOutputStream(filename)));
@@ -147,22 +147,22 @@ namespace oz.viewer.frame {
                                 }
                             }
                         }
-                    } else if (zYuZ.length(command) > 17 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 17), "saveeformdata_at=") == 0) {
+                    } else if (JavaStringMethods.length(command) > 17 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 17), "saveeformdata_at=") == 0) {
                         int i = command.IndexOf("=");
-                        String str = zYuZ.substring(command, i + 1, zYuZ.length(command));
+                        String str = JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command));
                         String filename = "";
                         int nTargetDoc = -1;
-                        if (zYuZ.length(str) > 0) {
+                        if (JavaStringMethods.length(str) > 0) {
                             try {
                                 i = str.IndexOf("=");
                                 if (i > 0) {
-                                    nTargetDoc = Convertor.strToInt(zYuZ.substring(str, 0, i));
-                                    filename = zYuZ.substring(str, i + 1, zYuZ.length(str));
+                                    nTargetDoc = Convertor.strToInt(JavaStringMethods.substring(str, 0, i));
+                                    filename = JavaStringMethods.substring(str, i + 1, JavaStringMethods.length(str));
                                 }
                             } catch (OZCException e) {
                             }
                         }
-                        if (zYuZ.length(filename) > 0 && nTargetDoc > -1) {
+                        if (JavaStringMethods.length(filename) > 0 && nTargetDoc > -1) {
                             OZCViewerReportView _wnd = FindView(nTargetDoc);
                             if (_wnd != null) {
                                 doc = _wnd.GetDocument();
@@ -259,7 +259,7 @@ namespace oz.viewer.frame {
                 controller.OnPagePreviousmost(false);
             } else if (zyuZ.CompareNoCase(command, "home_all") == 0) {
                 controller.OnPagePreviousmost(true);
-            } else if (zYuZ.length(command) > 9 && zyuZ._tcsnicmp(command, "movepage=", 9) == 0) {
+            } else if (JavaStringMethods.length(command) > 9 && zyuZ._tcsnicmp(command, "movepage=", 9) == 0) {
                 int i = command.IndexOf('=');
                 controller.KEY_MOVEPAGE(command.Substring(i + 1));
             }
@@ -338,7 +338,7 @@ namespace oz.viewer.frame {
                 MoveReport("next_report");
             } else if (zyuZ.CompareNoCase(command, "end_report") == 0) {
                 MoveReport("end_report");
-            } else if (zYuZ.length(command) > 11 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 11), "movereport=") == 0) {
+            } else if (JavaStringMethods.length(command) > 11 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 11), "movereport=") == 0) {
                 int i = command.IndexOf("=");
                 if (i > 0) {
                     try {
@@ -348,9 +348,9 @@ namespace oz.viewer.frame {
                         command = command.ToLower();
                         if (command.IndexOf("ignorecommand") >= 0) {
                             isIgnorCommand = true;
-                            docIndex = Convertor.strToInt(zYuZ.substring(command, i + 1, j));
+                            docIndex = Convertor.strToInt(JavaStringMethods.substring(command, i + 1, j));
                         } else {
-                            docIndex = Convertor.strToInt(zYuZ.substring(command, i + 1, zYuZ.length(command)));
+                            docIndex = Convertor.strToInt(JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command)));
                         }
                         SetActiveReport(docIndex, false, isIgnorCommand, true);
                         if (GetThumbnailView().thisPanel.isVisible()) {
@@ -363,14 +363,14 @@ namespace oz.viewer.frame {
                     }
                 }
             }
-            else if (zYuZ.length(command) > 11 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 11), "showreport=") == 0) {
+            else if (JavaStringMethods.length(command) > 11 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 11), "showreport=") == 0) {
                 int i = command.IndexOf("=");
                 if (i > 0) {
                     try {
                         OZCViewerReportDoc _doc = GetDocument();
                         int nPosPage = _doc.GetReportManager().GetCurrentPage();
                         int nPagesBefore = _doc.GetReportManager().GetPageStructure(true).GetTotalAccPage(_doc.GetIndex() - 1);
-                        String str = zYuZ.substring(command, i + 1, zYuZ.length(command));
+                        String str = JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command));
                         int nDoc = Convertor.strToInt(str);
                         OZCViewerReportView _wnd = FindView(nDoc);
                         if (_wnd != null) {
@@ -424,11 +424,11 @@ namespace oz.viewer.frame {
                 }
             }
             // ADD 2007.8.7 Idea:제어버젼
-            else if (zYuZ.length(command) > 11 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 11), "hidereport=") == 0) {
+            else if (JavaStringMethods.length(command) > 11 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 11), "hidereport=") == 0) {
                 int i = command.IndexOf("=");
                 if (i > 0) {
                     try {
-                        String str = zYuZ.substring(command, i + 1, zYuZ.length(command));
+                        String str = JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command));
                         int nDoc = Convertor.strToInt(str);
                         if (GetDocAt(nDoc) == null || GetDocAt(nDoc).IsHidden()) {
                             m_bRunFromScript = false;
@@ -523,12 +523,12 @@ namespace oz.viewer.frame {
                     }
                 }
             }
-            else if (zYuZ.length(command) > 12 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 12), "closereport=") == 0) {
+            else if (JavaStringMethods.length(command) > 12 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 12), "closereport=") == 0) {
                 try {
                     bool bExist = false;
                     int i = command.IndexOf("=");
                     if (i > 0) {
-                        int index = Convertor.strToInt(zYuZ.substring(command, i + 1, zYuZ.length(command)));
+                        int index = Convertor.strToInt(JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command)));
                         if (GetDocCount() > index && index > -1) {
                             bExist = true;
                         }
@@ -546,24 +546,24 @@ namespace oz.viewer.frame {
                 } catch (OZCException e) {
                 }
             }
-            else if (zYuZ.length(command) > 5 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 5), "zoom=") == 0) {
+            else if (JavaStringMethods.length(command) > 5 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 5), "zoom=") == 0) {
                 int i = command.IndexOf("=");
-                controller.ZoomValue(zyuZ._ttoi(zYuZ.substring(command, i + 1, zYuZ.length(command))), false);
-            } else if (zYuZ.length(command) > 9 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 9), "zoom_all=") == 0) {
+                controller.ZoomValue(zyuZ._ttoi(JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command))), false);
+            } else if (JavaStringMethods.length(command) > 9 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 9), "zoom_all=") == 0) {
                 int i = command.IndexOf("=");
-                controller.ZoomValue(zyuZ._ttoi(zYuZ.substring(command, i + 1, zYuZ.length(command))), true);
-            } else if (zYuZ.length(command) > 8 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 8), "minzoom=") == 0) {
+                controller.ZoomValue(zyuZ._ttoi(JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command))), true);
+            } else if (JavaStringMethods.length(command) > 8 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 8), "minzoom=") == 0) {
                 int i = command.IndexOf("=");
-                controller.ZoomValueMin(zyuZ._ttoi(zYuZ.substring(command, i + 1, zYuZ.length(command))), false);
-            } else if (zYuZ.length(command) > 12 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 12), "minzoom_all=") == 0) {
+                controller.ZoomValueMin(zyuZ._ttoi(JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command))), false);
+            } else if (JavaStringMethods.length(command) > 12 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 12), "minzoom_all=") == 0) {
                 int i = command.IndexOf("=");
-                controller.ZoomValueMin(zyuZ._ttoi(zYuZ.substring(command, i + 1, zYuZ.length(command))), true);
-            } else if (zYuZ.length(command) > 8 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 8), "maxzoom=") == 0) {
+                controller.ZoomValueMin(zyuZ._ttoi(JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command))), true);
+            } else if (JavaStringMethods.length(command) > 8 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 8), "maxzoom=") == 0) {
                 int i = command.IndexOf("=");
-                controller.ZoomValueMax(zyuZ._ttoi(zYuZ.substring(command, i + 1, zYuZ.length(command))), false);
-            } else if (zYuZ.length(command) > 12 && zyuZ.CompareNoCase(zYuZ.substring(command, 0, 12), "maxzoom_all=") == 0) {
+                controller.ZoomValueMax(zyuZ._ttoi(JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command))), false);
+            } else if (JavaStringMethods.length(command) > 12 && zyuZ.CompareNoCase(JavaStringMethods.substring(command, 0, 12), "maxzoom_all=") == 0) {
                 int i = command.IndexOf("=");
-                controller.ZoomValueMax(zyuZ._ttoi(zYuZ.substring(command, i + 1, zYuZ.length(command))), true);
+                controller.ZoomValueMax(zyuZ._ttoi(JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command))), true);
             } else if (zyuZ.CompareNoCase(command, "showhorizontalscroll_all") == 0 || zyuZ.CompareNoCase(command, "show_horizontalscroll_all") == 0) {
                 for (int i = 0; i < m_wndContainer.GetSize(); i++) {
                     OZCViewerReportDoc _doc = m_wndContainer.GetAt(i).GetDocument();
@@ -690,13 +690,13 @@ namespace oz.viewer.frame {
                     Enable_input_all();
                 } else if (zyuZ.CompareNoCase(command, "disable_input_all") == 0) {
                     Disable_input_all();
-                } else if (zYuZ.length(command) > 16 && zyuZ.CompareNoCase(zyuZ.left(command, 16), "enable_input_at=") == 0) {
+                } else if (JavaStringMethods.length(command) > 16 && zyuZ.CompareNoCase(zyuZ.left(command, 16), "enable_input_at=") == 0) {
                     int i = command.IndexOf("=");
-                    String sTargetDoc = zYuZ.substring(command, i + 1, zYuZ.length(command));
+                    String sTargetDoc = JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command));
                     Enable_input_at(sTargetDoc);
-                } else if (zYuZ.length(command) > 17 && zyuZ.CompareNoCase(zyuZ.left(command, 17), "disable_input_at=") == 0) {
+                } else if (JavaStringMethods.length(command) > 17 && zyuZ.CompareNoCase(zyuZ.left(command, 17), "disable_input_at=") == 0) {
                     int i = command.IndexOf("=");
-                    String sTargetDoc = zYuZ.substring(command, i + 1, zYuZ.length(command));
+                    String sTargetDoc = JavaStringMethods.substring(command, i + 1, JavaStringMethods.length(command));
                     Disable_input_at(sTargetDoc);
                 }
             }

@@ -10,7 +10,7 @@ using oz.viewer.view;
 using System.Windows.Controls;
 using oz.viewer.doc;
 using Environment = oz.cframework.cp.io.Environment;
-using JString = zYuZ;
+using JString = JavaStringMethods;
 
 namespace oz.viewer.frame
 {

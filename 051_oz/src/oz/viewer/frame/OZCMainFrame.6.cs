@@ -1113,7 +1113,7 @@ internal partial class OZCMainFrame
 
     public void FindReplaceInternal(bool isSilent, string strFindString, int dwFlags)
     {
-        if (zYuZ.length(strFindString) == 0)
+        if (JavaStringMethods.length(strFindString) == 0)
         {
             return;
         }

@@ -60,7 +60,7 @@ internal class LabelFileName
         this.label = zyuZ.Replace(this.label, "<", ".");
         this.label = zyuZ.Replace(this.label, ">", ".");
         this.label = zyuZ.Replace(this.label, "|", ".");
-        if (zYuZ.charAt(this.fileName, zYuZ.length(this.fileName) - 1) == '/')
+        if (JavaStringMethods.charAt(this.fileName, JavaStringMethods.length(this.fileName) - 1) == '/')
           this.label = this.fileName + this.label;
         else
           this.label = this.fileName + "_" + this.label;
@@ -78,13 +78,13 @@ internal class LabelFileName
     private string FindLabel(zVmZ page, string name)
     {
       zyhZ lineContext = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
-      OZList<z9lZ> components = page.X5Zq();
+      OZList<OZCBaseComponent> components = page.X5Zq();
       for (int index = 0; index < components.size(); ++index)
       {
-        z9lZ comp = components.get(index);
+        OZCBaseComponent comp = components.get(index);
         if (this.chk_Type(comp))
         {
-          zSmZ labelComp = (zSmZ) comp;
+          LabelComponent labelComp = (LabelComponent) comp;
           if (labelComp.getName() == name)
           {
             if (labelComp.Xtcbq() == 8)
@@ -99,14 +99,14 @@ internal class LabelFileName
 
     /// <summary>
     /// Only dynamic type 7 components whose Xtcbq() kind is 1 or 8 count as labels; FindLabel
-    /// relies on this before casting to zSmZ.
+    /// relies on this before casting to LabelComponent.
     /// </summary>
-    private bool chk_Type(z9lZ comp)
+    private bool chk_Type(OZCBaseComponent comp)
     {
       int type = comp.getType();
       if (z6mZ.getDynamicTypeIC(type) == 7)
       {
-        if (((zSmZ) comp).Xtcbq() == 1 || ((zSmZ) comp).Xtcbq() == 8)
+        if (((LabelComponent) comp).Xtcbq() == 1 || ((LabelComponent) comp).Xtcbq() == 8)
           return true;
       }
       return false;
@@ -220,7 +220,7 @@ internal class UriAction : zctZ
     /// </summary>
     public void setURL(string p_strValue)
     {
-      if (p_strValue == null || zYuZ.length(p_strValue) == 0)
+      if (p_strValue == null || JavaStringMethods.length(p_strValue) == 0)
         throw new zytZ("SURLCannotBeEmpty");
       this.url = p_strValue;
     }
@@ -309,7 +309,7 @@ internal class PptExporter : IDisposable
     /// </summary>
     private bool ExportPpt()
     {
-        OZList<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
+        OZList<IntPoint> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
         if (pages == null)
         {
             OZCMessage.Showerrmsg(1020120000, 1020220001);
@@ -356,7 +356,7 @@ internal class PptExporter : IDisposable
             }
         }
         pages.clear();
-        pages = (OZList<zGnZ>)null;
+        pages = (OZList<IntPoint>)null;
         // An existing file is deleted first. If deletion fails, an error is shown and nothing is
         // written, but the show is still freed and the name is still listed.
         if (!this.saveOneFile)
@@ -443,7 +443,7 @@ internal class PptExporter : IDisposable
     /// </summary>
     private bool ExportHtml()
     {
-      OZList<zGnZ> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
+      OZList<IntPoint> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
       if (pages == null)
       {
         OZCMessage.Showerrmsg(1020120000, 1020220001);
@@ -480,7 +480,7 @@ internal class PptExporter : IDisposable
           if (pageComponent.Xhgbq())
             pageComponent = this.reportManager.GetPageComponent(pages.GetAt(index2).xT3Q, pages.GetAt(index2).xU3Q, false);
           string splitName = pageComponent.IsSplitByPage(16, this.baseName, filename);
-          if (!zyuZ.IsEmpty(splitName) && !zYuZ.equals(splitName, this.baseName))
+          if (!zyuZ.IsEmpty(splitName) && !JavaStringMethods.equals(splitName, this.baseName))
           {
             filename = splitName;
             splitFlags.SetAt(index2, true);
@@ -529,7 +529,7 @@ internal class PptExporter : IDisposable
             if (!this.saveOneFile || this.pageCounter <= 1)
             {
               filename = splitName;
-              if (!zYuZ.equals(this.baseName, splitName))
+              if (!JavaStringMethods.equals(this.baseName, splitName))
                 ++splitPage;
               string exportFileName = pageComponent.GetExportFileName(splitName, fileNames, this.directory, 16);
               this.exportFile = this.directory + exportFileName + ".ppt";
@@ -582,7 +582,7 @@ internal class PptExporter : IDisposable
           }
         }
       }
-      pages = (OZList<zGnZ>) null;
+      pages = (OZList<IntPoint>) null;
       return true;
     }
 
@@ -676,7 +676,7 @@ internal class PptExporter : IDisposable
         // The MIME image subtype is taken from the text after the last dot, so "a.png" gives
         // image/png.
         int dotIndex = imageName.LastIndexOf('.');
-        string extension = zyuZ.substr(imageName, dotIndex + 1, zYuZ.length(imageName));
+        string extension = zyuZ.substr(imageName, dotIndex + 1, JavaStringMethods.length(imageName));
         string str6 = string.Format("Content-Type: image/{0}\r\n", (object) extension);
         this.imageBuffer.write(str6);
         this.imageBuffer.write("\n");

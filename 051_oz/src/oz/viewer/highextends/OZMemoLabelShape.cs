@@ -8,8 +8,8 @@ using common.io;
 using oz.viewer.common;
 using OZGlobal = zyuZ;
 using K = zyuZ;
-using OZCaptionShape = zSmZ;
-using OZShapeFactory = zbmZ;
+using OZCaptionShape = LabelComponent;
+using OZShapeFactory = OZContainer;
 using OZProperty = zSxZ;
 using OZEnvironment = oz.cframework.cp.io.Environment;
 
@@ -226,7 +226,7 @@ namespace oz.viewer.highextends
             sb.Append(name);
             sb.Append(ATTR_ASSIGN);
             sb.Append(ATTR_APOS);
-            sb.Append(OZEnvironment.convertREF(zYuZ.toString(getAttr(name))));
+            sb.Append(OZEnvironment.convertREF(JavaStringMethods.toString(getAttr(name))));
             sb.Append(ATTR_APOS);
         }
 

@@ -1,12 +1,12 @@
 // A piece of the HWP saver zOrZ: its writer is the text buffer zkBZ, its border/fill and paragraph
-// entries are ztrZ and zSrZ, and the components it checks are z9lZ and the image label zSmZ.
+// entries are ztrZ and zSrZ, and the components it checks are OZCBaseComponent and the image label LabelComponent.
 using System;
 using oz.viewer.opt;
 using HwpWriter = zkBZ;
 using HBORDERFILLINFO = ztrZ;
 using HFONTSETTING = zSrZ;
-using OZCRptComp = z9lZ;
-using OZCImage = zSmZ;
+using OZCRptComp = OZCBaseComponent;
+using OZCImage = LabelComponent;
 
     partial class zOrZ
     {

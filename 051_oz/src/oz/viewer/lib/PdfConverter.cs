@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Controls;
-using StrUtil = zYuZ;
+using StrUtil = JavaStringMethods;
 
 namespace oz.viewer.lib
 {

@@ -7,7 +7,7 @@ namespace oz.viewer.mail  {
         private System.Net.Mail.MailAddress[] address;
         public CSMTPAddress(string addr, int type) {
             // Null or empty input throws here rather than leaving the array unset.
-            if (addr == null || zYuZ.length(addr) == 0) {
+            if (addr == null || JavaStringMethods.length(addr) == 0) {
                 throw new System.Exception("Invalid Mail address");
             }
             if (type == CSMTPMessage.FROM) {

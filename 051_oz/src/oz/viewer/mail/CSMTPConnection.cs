@@ -79,7 +79,7 @@ class CSMTPConnection
 			return true;
 
 		} catch (System.Exception e) {
-			errorMessage = zYuZ.getMessage (e);
+			errorMessage = JavaStringMethods.getMessage (e);
 			return false;
 		}
 	}
@@ -101,9 +101,9 @@ class CSMTPConnection
 			// The inner exception is preferred because it usually carries the server's or socket's
 			// actual reason.
 			if (null == e.InnerException) {
-				errorMessage = zYuZ.getMessage (e);
+				errorMessage = JavaStringMethods.getMessage (e);
 			} else {
-				errorMessage = zYuZ.getMessage (e.InnerException);
+				errorMessage = JavaStringMethods.getMessage (e.InnerException);
 			}
 			return false;
 		}

@@ -165,8 +165,8 @@ namespace oz.viewer.mail
                     aFileName =fileList.GetAt(i);
                     aFileName = zyuZ.Replace(aFileName,'\\','/');
                     fPoz = aFileName.LastIndexOf('/');
-                    zYuZ.substring(aFileName,0,fPoz+1);
-                    zYuZ.substring(aFileName,fPoz+1, zYuZ.length(aFileName));
+                    JavaStringMethods.substring(aFileName,0,fPoz+1);
+                    JavaStringMethods.substring(aFileName,fPoz+1, JavaStringMethods.length(aFileName));
                     fileDescData.flFlags = MAPI_OLE_STATIC;
                     // A position of -1 asks MAPI not to place the attachment inside the body text.
                     fileDescData.nPosition = -1;

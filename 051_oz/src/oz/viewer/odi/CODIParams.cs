@@ -229,7 +229,7 @@ namespace oz.viewer.odi
 		public void SetUseScheduledData(string str_scheduleddata)
 		{
 			// Empty input returns early and keeps the previous full path, name and category.
-			if (zYuZ.length(str_scheduleddata) == 0)
+			if (JavaStringMethods.length(str_scheduleddata) == 0)
 				return;
 
 			m_strUseScheduledDataFullPath = str_scheduleddata;
@@ -240,18 +240,18 @@ namespace oz.viewer.odi
 				// The name is everything after the last slash. Example: "a/b/rep" gives name "rep"
 				// and category "/a/b"; "/rep" gives name "rep" and leaves the category as it was;
 				// "rep" gives name "rep" only.
-				m_str_sdm_name = zYuZ.substring(str_scheduleddata, findex+1, zYuZ.length(str_scheduleddata));
+				m_str_sdm_name = JavaStringMethods.substring(str_scheduleddata, findex+1, JavaStringMethods.length(str_scheduleddata));
 
 				// A slash at index 0 means no category text precedes the name, so the category is
 				// not set.
 				if (findex == 0)
 					return;
 
-				m_str_sdm_category = zYuZ.substring(str_scheduleddata, 0, findex);
+				m_str_sdm_category = JavaStringMethods.substring(str_scheduleddata, 0, findex);
 
 				// The category is normalised to start with a slash, so "a/b" and "/a/b" are stored
 				// alike.
-				if (zYuZ.charAt(m_str_sdm_category, 0) != '/')
+				if (JavaStringMethods.charAt(m_str_sdm_category, 0) != '/')
 					m_str_sdm_category = "/" + m_str_sdm_category;
 			}
 			else

@@ -38,7 +38,7 @@ internal class COptLabel
 		m_RightBorderColor = 0x000000;
 		m_BottomBorderColor = 0x000000;
 		// The default width is 3/24, which is 0.125.
-		m_d_left_line   = new z4iZ(3.0/24.0);
+		m_d_left_line   = new OZBorderThick(3.0/24.0);
 		// All four sides share one line-width object until a side setter replaces its own
 		// reference. This works because setters assign a new object rather than modifying the
 		// shared one. Code that mutated the shared object in place would change every side at
@@ -47,7 +47,7 @@ internal class COptLabel
 		m_d_top_line    = m_d_left_line;
 		m_d_bottom_line = m_d_left_line;
 
-		m_leftLineDash   = new zZiZ("");
+		m_leftLineDash   = new OZStrokeDash("");
 		// All four dash fields start as the same object, following the same sharing rule as the
 		// line widths.
 		m_rightLineDash  = m_leftLineDash;
@@ -128,7 +128,7 @@ internal class COptLabel
 	/// </summary>
 	public void SetFontSize(string str_font_size)
 	{
-		if(zYuZ.length(str_font_size) == 0)
+		if(JavaStringMethods.length(str_font_size) == 0)
 			return;
 		
 		if(oz.viewer.util.Convertor.ISNumber(str_font_size) == -1)
@@ -148,7 +148,7 @@ internal class COptLabel
 
 	public void SetFontStyle(string str_font_style)
 	{		
-		if(zYuZ.length(str_font_style) == 0)
+		if(JavaStringMethods.length(str_font_style) == 0)
 			return;
 		
 		str_font_style = str_font_style.ToLower();
@@ -180,7 +180,7 @@ internal class COptLabel
 
 	public void SetFontStyleEx(string str_font_style_ex)
 	{		
-		if(zYuZ.length(str_font_style_ex) == 0)
+		if(JavaStringMethods.length(str_font_style_ex) == 0)
 			return;
 		
 		str_font_style_ex = str_font_style_ex.ToLower();
@@ -223,7 +223,7 @@ internal class COptLabel
 	/// </summary>
 	public void SetFontColor(string str_font_color)
 	{
-		if(zYuZ.length(str_font_color) == 0)
+		if(JavaStringMethods.length(str_font_color) == 0)
 			return;
 		
 		int tallaVik = 1;
@@ -259,7 +259,7 @@ internal class COptLabel
 	/// </summary>
 	private void SetBorderColorInternal(string str_border_color, ref int borderColor)
 	{
-		if(zYuZ.length(str_border_color) == 0)
+		if(JavaStringMethods.length(str_border_color) == 0)
 			return;
 		
 		int tallaVik = 1;
@@ -331,7 +331,7 @@ internal class COptLabel
 
 	public void SetFillColor(string str_fill_color)
 	{
-		if(zYuZ.length(str_fill_color) == 0)
+		if(JavaStringMethods.length(str_fill_color) == 0)
 			return;
 		
 		int tallaVik = 1;
@@ -353,57 +353,57 @@ internal class COptLabel
 	}
 
 	/// <summary>
-	/// Empty text keeps the current width object; any other text is handed to the z4iZ constructor
+	/// Empty text keeps the current width object; any other text is handed to the OZBorderThick constructor
 	/// without further checks here.
 	/// </summary>
 	public void SetLeftLine(string str_left_line)
 	{
-		if(zYuZ.length(str_left_line) == 0)
+		if(JavaStringMethods.length(str_left_line) == 0)
 			return;
 		
-		m_d_left_line = new z4iZ(str_left_line);
+		m_d_left_line = new OZBorderThick(str_left_line);
 	}
 
-	public z4iZ GetLeftLine()
+	public OZBorderThick GetLeftLine()
 	{
 		return m_d_left_line;
 	}
 
 	public void SetRightLine(string str_right_line)
 	{
-		if(zYuZ.length(str_right_line) == 0)
+		if(JavaStringMethods.length(str_right_line) == 0)
 			return;
 		
-		m_d_right_line = new z4iZ(str_right_line);
+		m_d_right_line = new OZBorderThick(str_right_line);
 	}
 
-	public z4iZ GetRightLine()
+	public OZBorderThick GetRightLine()
 	{
 		return m_d_right_line;
 	}
 
 	public void SetTopLine(string str_top_line)
 	{
-		if(zYuZ.length(str_top_line) == 0)
+		if(JavaStringMethods.length(str_top_line) == 0)
 			return;
 		
-		m_d_top_line = new z4iZ(str_top_line);
+		m_d_top_line = new OZBorderThick(str_top_line);
 	}
 
-	public z4iZ GetTopLine()
+	public OZBorderThick GetTopLine()
 	{
 		return m_d_top_line;
 	}
 
 	public void SetBottomLine(string str_bottom_line)
 	{
-		if(zYuZ.length(str_bottom_line) == 0)
+		if(JavaStringMethods.length(str_bottom_line) == 0)
 			return;
 		
-		m_d_bottom_line = new z4iZ(str_bottom_line);
+		m_d_bottom_line = new OZBorderThick(str_bottom_line);
 	}
 
-	public z4iZ GetBottomLine()
+	public OZBorderThick GetBottomLine()
 	{
 		return m_d_bottom_line;
 	}
@@ -413,13 +413,13 @@ internal class COptLabel
 	{
 		// Empty text keeps the existing dash object, which may still be the one shared with the
 		// other sides.
-		if(zYuZ.length(strLeftLineDash) == 0)
+		if(JavaStringMethods.length(strLeftLineDash) == 0)
 			return;
 
-		m_leftLineDash = new zZiZ(strLeftLineDash);
+		m_leftLineDash = new OZStrokeDash(strLeftLineDash);
 	}
 
-	public zZiZ GetLeftLineDash()
+	public OZStrokeDash GetLeftLineDash()
 	{
 		return m_leftLineDash;
 	}
@@ -427,13 +427,13 @@ internal class COptLabel
 	//LineDash Right
 	public void SetRightLineDash(string strRightLineDash)
 	{
-		if(zYuZ.length(strRightLineDash) == 0)
+		if(JavaStringMethods.length(strRightLineDash) == 0)
 			return;
 
-		m_rightLineDash = new zZiZ(strRightLineDash);
+		m_rightLineDash = new OZStrokeDash(strRightLineDash);
 	}
 
-	public zZiZ GetRightLineDash()
+	public OZStrokeDash GetRightLineDash()
 	{
 		return m_rightLineDash;
 	}
@@ -441,13 +441,13 @@ internal class COptLabel
 	//LineDash Top
 	public void SetTopLineDash(string strTopLineDash)
 	{
-		if(zYuZ.length(strTopLineDash) == 0)
+		if(JavaStringMethods.length(strTopLineDash) == 0)
 			return;
 
-		m_topLineDash = new zZiZ(strTopLineDash);
+		m_topLineDash = new OZStrokeDash(strTopLineDash);
 	}
 
-	public zZiZ GetTopLineDash()
+	public OZStrokeDash GetTopLineDash()
 	{
 		return m_topLineDash;
 	}
@@ -455,20 +455,20 @@ internal class COptLabel
 	//LineDash Bottom
 	public void SetBottomLineDash(string strBottomLineDash)
 	{
-		if(zYuZ.length(strBottomLineDash) == 0)
+		if(JavaStringMethods.length(strBottomLineDash) == 0)
 			return;
 
-		m_bottomLineDash = new zZiZ(strBottomLineDash);
+		m_bottomLineDash = new OZStrokeDash(strBottomLineDash);
 	}
 
-	public zZiZ GetBottomLineDash()
+	public OZStrokeDash GetBottomLineDash()
 	{
 		return m_bottomLineDash;
 	}
 	
 	public void SetTopLeftRadius(string strTopLeftRadius)
 	{
-		if(zYuZ.length(strTopLeftRadius) == 0)
+		if(JavaStringMethods.length(strTopLeftRadius) == 0)
 			return;
 
 		m_TopLeftRadius = new z2iZ(strTopLeftRadius);
@@ -481,7 +481,7 @@ internal class COptLabel
 
 	public void SetTopRightRadius(string strTopRightRadius)
 	{
-		if(zYuZ.length(strTopRightRadius) == 0)
+		if(JavaStringMethods.length(strTopRightRadius) == 0)
 			return;
 
 		m_TopRightRadius = new z2iZ(strTopRightRadius);
@@ -494,7 +494,7 @@ internal class COptLabel
 
 	public void SetBottomRightRadius(string str_BottomRightRadius)
 	{
-		if(zYuZ.length(str_BottomRightRadius) == 0)
+		if(JavaStringMethods.length(str_BottomRightRadius) == 0)
 			return;
 
 		m_BottomRightRadius = new z2iZ(str_BottomRightRadius);
@@ -507,7 +507,7 @@ internal class COptLabel
 
 	public void SetBottomLeftRadius(string strBottomLeftRadius)
 	{
-		if(zYuZ.length(strBottomLeftRadius) == 0)
+		if(JavaStringMethods.length(strBottomLeftRadius) == 0)
 			return;
 
 		m_BottomLeftRadius = new z2iZ(strBottomLeftRadius);
@@ -523,7 +523,7 @@ internal class COptLabel
 	{
 		// Unlike the other setters, empty input here resets the value to NaN (unset) instead of
 		// keeping the old one. Non-empty text is parsed with _ttof without an ISNumber check.
-		if(zYuZ.length(strLeftLineDashOffset) == 0)
+		if(JavaStringMethods.length(strLeftLineDashOffset) == 0)
 		{
 			m_leftLineDashOffset = double.NaN;
 			return;
@@ -540,7 +540,7 @@ internal class COptLabel
 	//LineDashOffset Right
 	public void SetRightLineDashOffset(string strRightLineDashOffset)
 	{
-		if(zYuZ.length(strRightLineDashOffset) == 0)
+		if(JavaStringMethods.length(strRightLineDashOffset) == 0)
 		{
 			m_rightLineDashOffset = double.NaN;
 			return;
@@ -557,7 +557,7 @@ internal class COptLabel
 	//LineDashOffset Top
 	public void SetTopLineDashOffset(string strTopLineDashOffset)
 	{
-		if(zYuZ.length(strTopLineDashOffset) == 0)
+		if(JavaStringMethods.length(strTopLineDashOffset) == 0)
 		{
 			m_topLineDashOffset = double.NaN;
 			return;
@@ -574,7 +574,7 @@ internal class COptLabel
 	//LineDashOffset Bottom
 	public void SetBottomLineDashOffset(string strBottomLineDashOffset)
 	{
-		if(zYuZ.length(strBottomLineDashOffset) == 0)
+		if(JavaStringMethods.length(strBottomLineDashOffset) == 0)
 		{
 			m_bottomLineDashOffset = double.NaN;
 			return;
@@ -610,7 +610,7 @@ internal class COptLabel
 
 	public void SetWordWrapType(string str)
 	{
-		if(zYuZ.length(str) == 0)
+		if(JavaStringMethods.length(str) == 0)
 			return;
 
 		// Unlike the style setters, this input is not lower-cased; matching depends on
@@ -646,7 +646,7 @@ internal class COptLabel
 
 	public void SetSpacing(string str_spacing)
 	{
-		if(zYuZ.length(str_spacing) == 0)
+		if(JavaStringMethods.length(str_spacing) == 0)
 			return;
 		
 		if(oz.viewer.util.Convertor.ISNumber(str_spacing) == -1)
@@ -667,7 +667,7 @@ internal class COptLabel
 
 	public void SetWrapSpace(string str_wrapspace)
 	{
-		if(zYuZ.length(str_wrapspace) == 0)
+		if(JavaStringMethods.length(str_wrapspace) == 0)
 			return;
 		
 		if(oz.viewer.util.Convertor.ISNumber(str_wrapspace) == -1)
@@ -689,7 +689,7 @@ internal class COptLabel
 
 	public void SetFontStretch(string strVal)
 	{
-		if(zYuZ.length(strVal) == 0)
+		if(JavaStringMethods.length(strVal) == 0)
 			return;
 		
 		if(oz.viewer.util.Convertor.ISNumber(strVal) == -1)
@@ -711,7 +711,7 @@ internal class COptLabel
 
 	public void SetEffect(string str_effect)
 	{
-		if(zYuZ.length(str_effect) == 0)
+		if(JavaStringMethods.length(str_effect) == 0)
 			return;
 		
 		str_effect = str_effect.ToLower();
@@ -757,7 +757,7 @@ internal class COptLabel
 
 	public void SetStretch(string str_stretch)
 	{
-		if(zYuZ.length(str_stretch) == 0)
+		if(JavaStringMethods.length(str_stretch) == 0)
 			return;
 		
 		str_stretch = str_stretch.ToLower();
@@ -795,7 +795,7 @@ internal class COptLabel
 
 	public void SetHAlign(string str_halign)
 	{
-		if(zYuZ.length(str_halign) == 0)
+		if(JavaStringMethods.length(str_halign) == 0)
 			return;
 		
 		str_halign = str_halign.ToLower();
@@ -829,7 +829,7 @@ internal class COptLabel
 
 	public void SetVAlign(string str_valign)
 	{
-		if(zYuZ.length(str_valign) == 0)
+		if(JavaStringMethods.length(str_valign) == 0)
 			return;
 		
 		str_valign = str_valign.ToLower();
@@ -860,7 +860,7 @@ internal class COptLabel
 
 	public void SetTextIndent(string str)
 	{
-		if(zYuZ.length(str) == 0)
+		if(JavaStringMethods.length(str) == 0)
 			return;
 		
 		if(oz.viewer.util.Convertor.ISNumber(str) == -1)
@@ -917,7 +917,7 @@ internal class COptLabel
 
 	public void SetGradientColor(string strGradientColor)
 	{
-		if(zYuZ.length(strGradientColor) == 0)
+		if(JavaStringMethods.length(strGradientColor) == 0)
 			return;
 		
 		int tallaVik = 1;
@@ -1040,7 +1040,7 @@ internal class COptLabel
 
 	public void SetBackGroundAlpha(string str)
 	{
-		if(zYuZ.length(str) == 0)
+		if(JavaStringMethods.length(str) == 0)
 			return;
 		if(oz.viewer.util.Convertor.ISNumber(str) == -1)
 			return;
@@ -1060,7 +1060,7 @@ internal class COptLabel
 
 	public void SetMarginLeft(string str)
 	{
-		if(zYuZ.length(str) == 0)
+		if(JavaStringMethods.length(str) == 0)
 			return;
 		if(oz.viewer.util.Convertor.ISNumber(str) == -1)
 			return;
@@ -1076,7 +1076,7 @@ internal class COptLabel
 
 	public void SetMarginTop(string str)
 	{
-		if(zYuZ.length(str) == 0)
+		if(JavaStringMethods.length(str) == 0)
 			return;
 		if(oz.viewer.util.Convertor.ISNumber(str) == -1)
 			return;
@@ -1091,7 +1091,7 @@ internal class COptLabel
 
 	public void SetMarginRight(string str)
 	{
-		if(zYuZ.length(str) == 0)
+		if(JavaStringMethods.length(str) == 0)
 			return;
 		if(oz.viewer.util.Convertor.ISNumber(str) == -1)
 			return;
@@ -1106,7 +1106,7 @@ internal class COptLabel
 
 	public void SetMarginBottom(string str)
 	{
-		if(zYuZ.length(str) == 0)
+		if(JavaStringMethods.length(str) == 0)
 			return;
 		if(oz.viewer.util.Convertor.ISNumber(str) == -1)
 			return;
@@ -1317,15 +1317,15 @@ internal class COptLabel
 	private int		m_borderColor;
 	private int		m_fillColor;
 
-	private z4iZ		m_d_left_line;
-	private z4iZ		m_d_right_line;
-	private z4iZ		m_d_top_line;
-	private z4iZ		m_d_bottom_line;
+	private OZBorderThick		m_d_left_line;
+	private OZBorderThick		m_d_right_line;
+	private OZBorderThick		m_d_top_line;
+	private OZBorderThick		m_d_bottom_line;
 
-	private zZiZ		m_leftLineDash;
-	private zZiZ		m_rightLineDash;
-	private zZiZ		m_topLineDash;
-	private zZiZ		m_bottomLineDash;
+	private OZStrokeDash		m_leftLineDash;
+	private OZStrokeDash		m_rightLineDash;
+	private OZStrokeDash		m_topLineDash;
+	private OZStrokeDash		m_bottomLineDash;
 
 	private z2iZ	m_TopLeftRadius;
 	private z2iZ	m_TopRightRadius;

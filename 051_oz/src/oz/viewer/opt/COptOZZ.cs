@@ -1,5 +1,5 @@
 using OZStringUtil = zyuZ;
-using OZString = zYuZ;
+using OZString = JavaStringMethods;
 namespace oz.viewer.opt
 {
 

@@ -2,7 +2,7 @@ using System;
 
 using oz.viewer.error;
 using oz.viewer.util;
-using JavaString = zYuZ;
+using JavaString = JavaStringMethods;
 using OZFile = zkjZ;
 using OZPath = OZSystemInfo;
 

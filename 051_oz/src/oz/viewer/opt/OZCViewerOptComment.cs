@@ -157,7 +157,7 @@ namespace oz.viewer.opt{
 		/// leaves the current colour unchanged.
 		/// </summary>
 		public void SetPenColor(string str) {
-            if (zYuZ.length(str) == 0) {
+            if (JavaStringMethods.length(str) == 0) {
 				return;
 			}
 			int ok = 1;
@@ -174,7 +174,7 @@ namespace oz.viewer.opt{
 		}
 
 		public void SetHighlightPenColor(string str) {
-			if (zYuZ.length(str) == 0) {
+			if (JavaStringMethods.length(str) == 0) {
 				return;
 			}
 			int ok = 1;
@@ -211,7 +211,7 @@ namespace oz.viewer.opt{
 		public void SetAutoHide(bool bHide) { m_bAutoHide = bHide; }
 		public bool IsAutoHide() { return (m_bAutoHide); }
 		public void SetBGColor(string str) {
-			if (zYuZ.length(str) == 0) {
+			if (JavaStringMethods.length(str) == 0) {
 				return;
 			}
 			int ok = 1;

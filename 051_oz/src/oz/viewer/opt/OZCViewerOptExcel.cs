@@ -459,7 +459,7 @@ namespace oz.viewer.opt
 		public void SetRemoveOption(string str) {
 			// Empty input is ignored. Input is lower-cased before comparison, and unrecognised
 			// values keep the previous option.
-			if (zYuZ.length(str) == 0) return;
+			if (JavaStringMethods.length(str) == 0) return;
 
 			str = str.ToLower();
 			if (zyuZ.CompareNoCase(str, REMOVE_FIRST_EXCEPT) == 0)	m_strremoveOpt = REMOVE_FIRST_EXCEPT;
@@ -480,7 +480,7 @@ namespace oz.viewer.opt
 		public bool SetRemoveRange(string strRemoveRange) {
 			// Returns true without doing anything once SetRemoveRanges has stored ranges, so the
 			// plural form wins whichever call comes later.
-			if (zYuZ.length(m_strRemoveRanges) != 0) return true;
+			if (JavaStringMethods.length(m_strRemoveRanges) != 0) return true;
 			m_aryRemoveRange.setLength(0);
 
 			string strTemp;
@@ -489,7 +489,7 @@ namespace oz.viewer.opt
 			string[] result = zmBZ.split(" ", strRemoveRange);
 			// Splitting an empty string gives one empty item. That item is dropped so that empty
 			// input yields an empty list.
-			if (result.Length == 1 && zYuZ.length(result[0]) == 0) result = new string[0];
+			if (result.Length == 1 && JavaStringMethods.length(result[0]) == 0) result = new string[0];
 			for (int i = 0; i < result.Length; i++) {
 				strTemp = result[i];
 				int nHyphen = strTemp.IndexOf(",");
@@ -499,7 +499,7 @@ namespace oz.viewer.opt
 					// The comma must come after at least one character. A leading comma falls
 					// through to the single-number branch.
 					if (nHyphen > 0) {
-						nStartRow = Convertor.strToInt(zYuZ.substring(strTemp, 0, nHyphen));
+						nStartRow = Convertor.strToInt(JavaStringMethods.substring(strTemp, 0, nHyphen));
 						nEndRow = Convertor.strToInt(strTemp.Substring(nHyphen + 1));
 						// Any bound below 1 skips only this item. Parsing continues with the next
 						// one.
@@ -551,7 +551,7 @@ namespace oz.viewer.opt
 			// "3-5,7" pushes indexes 2, 3, 4 and 6.
 			string[] result = zmBZ.split(",", strRemoveRanges);
 			// Empty input produces an empty list, which still turns row removal on below.
-			if (result.Length == 1 && zYuZ.length(result[0]) == 0) result = new string[0];
+			if (result.Length == 1 && JavaStringMethods.length(result[0]) == 0) result = new string[0];
 			for (int i = 0; i < result.Length; i++) {
 				strTemp = result[i];
 				int nHyphen = strTemp.IndexOf("-");
@@ -559,7 +559,7 @@ namespace oz.viewer.opt
 				int nStartRow = 0, nEndRow = 0, j = 0;
 				try {
 					if (nHyphen > 0) {
-						nStartRow = Convertor.strToInt(zYuZ.substring(strTemp, 0, nHyphen));
+						nStartRow = Convertor.strToInt(JavaStringMethods.substring(strTemp, 0, nHyphen));
 						nEndRow = Convertor.strToInt(strTemp.Substring(nHyphen + 1));
 						// Bounds below 1, such as "0-4", skip this item and keep parsing the rest.
 						if (nStartRow < 1 || nEndRow < 1) continue;

@@ -23,7 +23,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetZoom_String(string str)
         {
-            if (zYuZ.length(str) == 0)
+            if (JavaStringMethods.length(str) == 0)
                 return;
 
             int tmp = 0;

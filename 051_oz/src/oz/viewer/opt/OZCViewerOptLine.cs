@@ -67,7 +67,7 @@ namespace oz.viewer.opt
         public zWuZ getParseDash(String s)
         {
             s = zyuZ.Trim(s);
-            if (zYuZ.length(s) < 1) {
+            if (JavaStringMethods.length(s) < 1) {
                 return null;
             }
             int pre = 0;
@@ -85,10 +85,10 @@ namespace oz.viewer.opt
                 }
                 pre = pos+1;
                 pos = s.IndexOf(' ',pre);
-            } while (pos != -1 && pre < zYuZ.length(s));
+            } while (pos != -1 && pre < JavaStringMethods.length(s));
             // The text after the last space is read separately, since the loop stops once no
             // further space is found.
-            d = zyuZ._ttof(zyuZ.Trim(zyuZ.right(s,zYuZ.length(s)-pre)));
+            d = zyuZ._ttof(zyuZ.Trim(zyuZ.right(s,JavaStringMethods.length(s)-pre)));
             if (d > 0.0) {
                 ary.push(d);
             }
@@ -105,7 +105,7 @@ namespace oz.viewer.opt
 
         public void SetBorderColorInternal(String str_border_color, ref int borderColor)
         {
-	        if ( zYuZ.length(str_border_color) == 0 )
+	        if ( JavaStringMethods.length(str_border_color) == 0 )
 		        return ;
 
 	        // A colour the converter rejects shows an error and leaves the current colour

@@ -156,7 +156,7 @@ namespace oz.viewer.opt
         {
             // An empty or missing name keeps the current font rather than clearing it; the same
             // rule holds for the other font and encoding setters.
-            if (zYuZ.length(s) == 0)
+            if (JavaStringMethods.length(s) == 0)
                 return;
             m_font1 = s;
         }
@@ -167,7 +167,7 @@ namespace oz.viewer.opt
         /// <param name="s">Reset a <code>String</code>.</param>
         public void SetFont2(string s)
         {
-            if (zYuZ.length(s) == 0)
+            if (JavaStringMethods.length(s) == 0)
                 return;
             m_font2 = s;
         }
@@ -178,7 +178,7 @@ namespace oz.viewer.opt
         /// <param name="s">Reset a <code>String</code></param>
         public void SetFontEncode1(string s)
         {
-            if (zYuZ.length(s) == 0)
+            if (JavaStringMethods.length(s) == 0)
                 return;
             m_fontencoding1 = s;
         }
@@ -189,7 +189,7 @@ namespace oz.viewer.opt
         /// <param name="s">Reset a <code>String</code>.</param>
         public void SetFontEncode2(string s)
         {
-            if (zYuZ.length(s) == 0)
+            if (JavaStringMethods.length(s) == 0)
                 return;
             m_fontencoding2 = s;
         }
@@ -237,7 +237,7 @@ namespace oz.viewer.opt
         {
             // An empty title is ignored, so once a title is set it cannot be cleared through this
             // setter.
-            if (zYuZ.length(str_title) == 0)
+            if (JavaStringMethods.length(str_title) == 0)
                 return;
             m_str_title = str_title;
         }
@@ -246,7 +246,7 @@ namespace oz.viewer.opt
         {
             // With no title set, the tree display name from the connection options is used as the
             // title.
-            if (zYuZ.length(m_str_title) == 0)
+            if (JavaStringMethods.length(m_str_title) == 0)
             {
                 return GetOptAll().GetOptConnection().GetDisplayNameForTree();
             }
@@ -260,7 +260,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetSubject(string str_subject)
         {
-            if (zYuZ.length(str_subject) == 0)
+            if (JavaStringMethods.length(str_subject) == 0)
                 return;
             m_str_subject = str_subject;
         }
@@ -276,7 +276,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetCreator(string str_creator)
         {
-            if (zYuZ.length(str_creator) == 0)
+            if (JavaStringMethods.length(str_creator) == 0)
                 return;
             m_str_creator = str_creator;
         }
@@ -292,7 +292,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetAuthor(string str_author)
         {
-            if (zYuZ.length(str_author) == 0)
+            if (JavaStringMethods.length(str_author) == 0)
                 return;
             m_str_author = str_author;
         }
@@ -308,7 +308,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetKeyWord(string str_keyword)
         {
-            if (zYuZ.length(str_keyword) == 0)
+            if (JavaStringMethods.length(str_keyword) == 0)
                 return;
             m_str_keyword = str_keyword;
         }
@@ -396,20 +396,20 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetNumberingFormat(string str)
         {
-            if (zYuZ.length(str) == 0)
+            if (JavaStringMethods.length(str) == 0)
                 return;
 
             // Accepts only formats made of '#' characters ending in one 'n'. For example, "##N" is
             // stored as "##n", while "n#" and "nn" are rejected and the previous value is kept.
             string tmp = "";
             tmp = str.ToLower();
-            if (zYuZ.charAt(tmp, zYuZ.length(tmp) - 1) != 'n')
+            if (JavaStringMethods.charAt(tmp, JavaStringMethods.length(tmp) - 1) != 'n')
                 return;
 
             tmp = zyuZ.Replace(tmp, "#", "");
             // After removing '#', exactly "n" must remain, which rejects a second 'n' or any other
             // character.
-            if (zYuZ.length(tmp) != 1 || !zYuZ.equals(tmp, "n"))
+            if (JavaStringMethods.length(tmp) != 1 || !JavaStringMethods.equals(tmp, "n"))
                 return;
 
             m_str_numberingformat = str.ToLower();
@@ -426,7 +426,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetFileNameLabel(string str)
         {
-            if (zYuZ.length(str) == 0)
+            if (JavaStringMethods.length(str) == 0)
                 return;
             m_str_filenamelabel = str;
         }
@@ -466,19 +466,19 @@ namespace oz.viewer.opt
             // Resets to NONE first, so any unrecognised name results in no changes being allowed.
             m_nChangeable = OZCViewerOptPDF.NONE;
 
-            if (zYuZ.equalsIgnoreCase(strValue, "any_except_extracting_of_pages"))
+            if (JavaStringMethods.equalsIgnoreCase(strValue, "any_except_extracting_of_pages"))
             {
                 m_nChangeable = OZCViewerOptPDF.ANY_EXCEPT_EXTRACTING_OF_PAGES;
                 return;
             }
 
-            if (zYuZ.equalsIgnoreCase(strValue, "commenting_filling_in_formfields_and_signing"))
+            if (JavaStringMethods.equalsIgnoreCase(strValue, "commenting_filling_in_formfields_and_signing"))
             {
                 m_nChangeable = OZCViewerOptPDF.COMMENTING_FILLING_IN_FORMFIELDS_AND_SIGNING;
                 return;
             }
 
-            if (zYuZ.equalsIgnoreCase(strValue, "pagelayout_filling_in_formfields_and_signing"))
+            if (JavaStringMethods.equalsIgnoreCase(strValue, "pagelayout_filling_in_formfields_and_signing"))
             {
                 m_nChangeable = OZCViewerOptPDF.PAGELAYOUT_FILLING_IN_FORMFIELDS_AND_SIGNING;
             }

@@ -63,7 +63,7 @@ namespace oz.viewer.opt
         {
 	        // An empty string changes nothing; an unparsable colour shows an error and also leaves
 	        // the value unchanged.
-	        if ( zYuZ.length(strBorderColor) == 0 )
+	        if ( JavaStringMethods.length(strBorderColor) == 0 )
 		        return ;
 
 	        int result = 1;
@@ -84,7 +84,7 @@ namespace oz.viewer.opt
         {
 	        // Same handling as the border colour: empty input is ignored and an invalid colour
 	        // reports an error without changing the fill.
-	        if ( zYuZ.length(strFillColor) == 0 )
+	        if ( JavaStringMethods.length(strFillColor) == 0 )
 		        return ;
 
             int result = 1;

@@ -68,7 +68,7 @@ namespace oz.viewer.opt
 		public void SetHorizontalPageGap(string str)
 		{
 			// An empty string leaves the gap unchanged.
-			if (zYuZ.length(str) == 0)
+			if (JavaStringMethods.length(str) == 0)
 			{
 				return ;
 			}
@@ -97,7 +97,7 @@ namespace oz.viewer.opt
 		
 		public void  SetVerticalPageGap(string str)
 		{
-			if (zYuZ.length(str) == 0)
+			if (JavaStringMethods.length(str) == 0)
 			{
 				return ;
 			}

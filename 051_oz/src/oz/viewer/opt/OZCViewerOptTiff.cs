@@ -163,7 +163,7 @@ namespace oz.viewer.opt
         /// </summary>
         public void SetZoom_String(String str)
         {
-            if (zYuZ.length(str) == 0)
+            if (JavaStringMethods.length(str) == 0)
             {
                 return;
             }

@@ -1,5 +1,5 @@
 using CStringUtil = zyuZ;
-using JStringUtil = zYuZ;
+using JStringUtil = JavaStringMethods;
 using SplitUtil = StringUtil;
 namespace oz.viewer.opt
 {

@@ -1,4 +1,4 @@
-using JavaString = zYuZ;
+using JavaString = JavaStringMethods;
 namespace oz.viewer.opt
 {
     /// <summary>

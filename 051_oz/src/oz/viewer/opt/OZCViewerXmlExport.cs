@@ -76,7 +76,7 @@ internal class OZCViewerXmlExport : IDisposable
 			return false;
 		}
 
-		OZList<zGnZ> pReportVec = m_pManager.changeTo1DBook();
+		OZList<IntPoint> pReportVec = m_pManager.changeTo1DBook();
 		if (pReportVec == null)
 		{
 			OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -46,7 +46,7 @@ class ParaShapeInfo
         TextIndent = nTextIndent;
     }
 }
-class HwpAuraItem : zbmZ
+class HwpAuraItem : OZContainer
 {
     public int ID;
     public int Param1;
@@ -63,10 +63,10 @@ class HwpAuraItem : zbmZ
     public double MaxValue;
     public z6uZ<int> FirstList;
     public z6uZ<int> SecondList;
-    public JavaMap<z9lZ, z2lZ> ItemMap;
+    public JavaMap<OZCBaseComponent, z2lZ> ItemMap;
     public bool IsDone;
     public z2uZ Extra = new z2uZ();
-    public HwpAuraItem(zbmZ p)
+    public HwpAuraItem(OZContainer p)
         : base(p)
     {
         // IsDone starts false and ID starts at -1, so a new item is not taken for one already
@@ -92,6 +92,6 @@ class HwpAuraItem : zbmZ
         // The lists and map are created here, so they are empty but never null after construction.
         FirstList = new z6uZ<int>();
         SecondList = new z6uZ<int>();
-        ItemMap = new JavaMap<z9lZ, z2lZ>();
+        ItemMap = new JavaMap<OZCBaseComponent, z2lZ>();
     }
 }

@@ -73,7 +73,7 @@ namespace oz.viewer.opt
 		
 		public void SetSeparator(string strSeparator)
 		{
-			if (zYuZ.length(strSeparator) == 0)
+			if (JavaStringMethods.length(strSeparator) == 0)
 			{
 				m_strSeparator = "\n";
 				return;

@@ -9,7 +9,7 @@ using ZVmzPage = zVmZ;
 using ZInzText = zinZ;
 using ZKuzString = zkBZ;
 using ZYhzPartialDraw = zyhZ;
-using ZL9zComponent = z9lZ;
+using ZL9zComponent = OZCBaseComponent;
 
 namespace oz.viewer.opt
 {

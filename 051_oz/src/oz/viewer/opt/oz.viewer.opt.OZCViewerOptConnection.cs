@@ -3,7 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using oz.viewer.util;
 using oz.viewer.error;
-using StringImpl = zYuZ;
+using StringImpl = JavaStringMethods;
 using OZCPages = zClZ;
 using OZE_NAME = OZSystemInfo;
 using ZByteArray = byte[];

@@ -22,13 +22,13 @@ using oz.viewer.util;
 using Environment = oz.cframework.cp.io.Environment;
 using JavaString = System.String;
 using OZUtil = zyuZ;
-using JavaStringUtil = zYuZ;
+using JavaStringUtil = JavaStringMethods;
 using OZProject = OZWPFViewer_Lib.OZPFile;
 using OZJsonObject = JSONObject;
 using OZJsonParser = z8AZ;
 using OZJsonValue = z9AZ;
 using OZPageComponent = zVmZ;
-using OZPageInfo = zGnZ;
+using OZPageInfo = IntPoint;
 using OZByteData = ByteArrayStream;
 using OZDatasetDef = OZDataObject;
 using OZCEnvironment = OZURLInfo;
@@ -1948,14 +1948,14 @@ namespace oz.viewer.ozz
 
                     ds.writeInt(1004);
                     int ver = 2003;
-                    OZList<z9lZ> formCompss = pManager.m_pDoc.GetTemplate().XFkbq();
+                    OZList<OZCBaseComponent> formCompss = pManager.m_pDoc.GetTemplate().XFkbq();
 
                     int count = formCompss.size();
                     ds.writeInt(count);
 
                     for (int i = 0; i < count; ++i)
                     {
-                        z9lZ item = formCompss.get(i);
+                        OZCBaseComponent item = formCompss.get(i);
                         int type = item.getType();
                         ds.writeInt(type);
 
@@ -2165,9 +2165,9 @@ namespace oz.viewer.ozz
                                 ds.writeString(paramDef.getFormCompName(ver));
                                 break;
                             case 44:
-                                ds.writeString(((zSmZ)item).getCaption());
+                                ds.writeString(((LabelComponent)item).getCaption());
                                 ds.writeBoolean(true);
-                                ds.writeString(((zSmZ)item).getFormCompName(ver));
+                                ds.writeString(((LabelComponent)item).getFormCompName(ver));
                                 break;
                             default:
                                 ds.writeString("");
@@ -2379,7 +2379,7 @@ namespace oz.viewer.ozz
             sb.Append("$OZ$");
 
             // Image Align
-            JavaString szConvertParam = zSmZ.changeImageStyleToString(pConn.GetOptAll().GetOptApplet().GetForeImgAlign());
+            JavaString szConvertParam = LabelComponent.changeImageStyleToString(pConn.GetOptAll().GetOptApplet().GetForeImgAlign());
             sb.Append("viewer.foregroundimagealign=");
             sb.Append(szConvertParam);
             sb.Append("$OZ$");

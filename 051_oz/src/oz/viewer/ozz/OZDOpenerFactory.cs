@@ -27,7 +27,7 @@ namespace oz.viewer.ozz
                 return m_pOpener;
             }
             COZHeader header = new COZHeader("OZD");
-            if (header.ParseHeader(pFile) == 0 || pFile.available() < 3 || !zYuZ.equalsIgnoreCase(pFile.MBStringToString(pFile.position(), 3), "OZZ"))
+            if (header.ParseHeader(pFile) == 0 || pFile.available() < 3 || !JavaStringMethods.equalsIgnoreCase(pFile.MBStringToString(pFile.position(), 3), "OZZ"))
             {
                 throw new OZDException(OZCError.GetErrorMessage("Only OZD files can be opened in OZ Viewer", 7));
             }

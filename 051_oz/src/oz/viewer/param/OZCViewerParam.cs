@@ -2,7 +2,7 @@ using System;
 using oz.viewer.opt;
 using oz.viewer.param.reader;
 using oz.viewer.app;
-using OZCStringUtil = zYuZ;
+using OZCStringUtil = JavaStringMethods;
 using OZCParamMap = zDBZ;
 
 

@@ -183,7 +183,7 @@ namespace oz.viewer.param
 				{
 					// The exception is reported and swallowed, so callers get a partly filled
 					// option set rather than an error.
-					zyuZ.SEND_ERROR(zYuZ.getMessage(e));
+					zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e));
 				}
 			}
 		}
@@ -4487,20 +4487,20 @@ namespace oz.viewer.param
 			for (int i = 0; i < nParameter; i++) 
 			{
 				tmp = this.reader.get(str_old_args + (i + 1), str_new_args + (i + 1), "", ref index);
-				if (index == 0 || zYuZ.length(tmp) == 0) continue;
+				if (index == 0 || JavaStringMethods.length(tmp) == 0) continue;
 				tmp = zyuZ.TrimLeft(tmp);
 				// = 로 구별할 키, 벨류 얻기
 				index_2 = tmp.IndexOf("=");
 				if (index_2 >= 0) 
 				{
 					key = zyuZ.substr(tmp, 0, index_2);
-					value = zyuZ.substr(tmp, index_2 + 1, zYuZ.length(tmp));
+					value = zyuZ.substr(tmp, index_2 + 1, JavaStringMethods.length(tmp));
 					// Only a prefix at position 0 counts. The rest after it is decrypted with the
 					// fixed key name "PARAMKEY".
 					index_2 = value.IndexOf(ENCRYPT4VIEWER, 0);
 					if (index_2 == 0) 
 					{
-						tmp = zYuZ.substring(value, zYuZ.length(ENCRYPT4VIEWER), zYuZ.length(value));
+						tmp = JavaStringMethods.substring(value, JavaStringMethods.length(ENCRYPT4VIEWER), JavaStringMethods.length(value));
 						value = global::common.io.CPC1Decode128InputStream.Decrypt("PARAMKEY", tmp);
 					}
 				}

@@ -4,7 +4,7 @@ using oz.viewer.util;
 
 using System.Text;
 using CStringUtil = zyuZ;
-using JavaString = zYuZ;
+using JavaString = JavaStringMethods;
 using DebugTrace = oz.viewer.common.COZSystemError;
 
 namespace oz.viewer.param

@@ -31,7 +31,7 @@ namespace oz.viewer.param
         /// </summary>
         public String GetParameter(String strkey)
         {
-            if(zYuZ.length(strkey)==0)
+            if(JavaStringMethods.length(strkey)==0)
             {
                 return "";
             }
@@ -53,20 +53,20 @@ namespace oz.viewer.param
         public void MakeParamHashMap(String strparam, String strSeparator)
         {
             PARAM_MAP.clear();
-            if (zYuZ.equals(strSeparator, "\n"))
+            if (JavaStringMethods.equals(strSeparator, "\n"))
             {
                 strparam = zyuZ.Replace(strparam, "\r\n", "\n");
             }
             String[] tokens = zmBZ.split(strSeparator, strparam);
             foreach (String strToken in tokens)
             {
-                if (strToken == null || zYuZ.equals(strToken.Trim(), ""))
+                if (strToken == null || JavaStringMethods.equals(strToken.Trim(), ""))
                 {
                     continue;
                 }
 
                 // Tokens starting with // are comment lines and are skipped.
-                if (strToken.Length > 1 && zYuZ.equals(zYuZ.substring(strToken, 0, 2), "//"))
+                if (strToken.Length > 1 && JavaStringMethods.equals(JavaStringMethods.substring(strToken, 0, 2), "//"))
                 {
                     continue;
                 }
@@ -86,7 +86,7 @@ namespace oz.viewer.param
                 {
                     continue;
                 }
-                String strValue = zyuZ.substr(strToken, iIndex + 1, zYuZ.length(strToken) - (iIndex + 1));
+                String strValue = zyuZ.substr(strToken, iIndex + 1, JavaStringMethods.length(strToken) - (iIndex + 1));
                 // Values whose key contains ".args" keep their spacing untouched, and ~OZ#LF
                 // becomes a real newline. All other values are trimmed.
                 if (strKey.IndexOf(".args") == -1)

@@ -145,7 +145,7 @@ namespace oz.viewer.print
 				
 				if (index != - 1)
 				{
-					string strShortName = zyuZ.substr(printer, index + 1, zYuZ.length(printer));
+					string strShortName = zyuZ.substr(printer, index + 1, JavaStringMethods.length(printer));
 					
 					if (strShortName.CompareTo(strPrinter) == 0)
 					{
@@ -164,7 +164,7 @@ namespace oz.viewer.print
 			// compare against the short form.
 			if (x != - 1)
 			{
-				m_strDefaultPrinterName = zyuZ.substr(m_strDefaultPrinterName, x + 1, zYuZ.length(m_strDefaultPrinterName));
+				m_strDefaultPrinterName = zyuZ.substr(m_strDefaultPrinterName, x + 1, JavaStringMethods.length(m_strDefaultPrinterName));
 			}
 			
 			for (int i5 = 0; i5 < m_strPrinters.GetSize(); i5++)
@@ -173,7 +173,7 @@ namespace oz.viewer.print
 				x = strPrinterName.LastIndexOf('\\');
 				if (x != - 1)
 				{
-					strPrinterName = zyuZ.substr(strPrinterName, x + 1, zYuZ.length(strPrinterName));
+					strPrinterName = zyuZ.substr(strPrinterName, x + 1, JavaStringMethods.length(strPrinterName));
 				}
 				
 				if (strPrinterName.IndexOf(strPrinter) != - 1)
@@ -199,7 +199,7 @@ namespace oz.viewer.print
 					x = strPrinterName.LastIndexOf('\\');
 					if (x != - 1)
 					{
-						strPrinterName = zyuZ.substr(strPrinterName, x + 1, zYuZ.length(strPrinterName));
+						strPrinterName = zyuZ.substr(strPrinterName, x + 1, JavaStringMethods.length(strPrinterName));
 					}
 					
 					// Resolves to the first partial match, which here can only be the default

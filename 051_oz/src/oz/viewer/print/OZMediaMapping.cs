@@ -99,7 +99,7 @@ namespace oz.viewer.print
 			}
 			// A size with no entry in the map falls back to the text of the enum name, so the
 			// result is never null for a listed enum value.
-			return zYuZ.toString(ippName);
+			return JavaStringMethods.toString(ippName);
 		}
 
 		private OZMediaMapping() { }

@@ -70,7 +70,7 @@ namespace oz.viewer.report
 					}
 					String comment = page.getCommentData(bIgnoreRevision);
 
-					if (zYuZ.length(comment) != 0)
+					if (JavaStringMethods.length(comment) != 0)
 					{
 						// A page that was not opened for revisions is opened here so the comment
 						// always sits inside a PAGE element.
@@ -83,7 +83,7 @@ namespace oz.viewer.report
 
 					// Closes the page exactly once, whether it was opened for revisions, for a
 					// comment, or for both.
-					if ((isRevisionPage) || (zYuZ.length(comment) != 0))
+					if ((isRevisionPage) || (JavaStringMethods.length(comment) != 0))
 					{
 						ClosePage(m_strarr);
 						bResult = true;
@@ -141,7 +141,7 @@ namespace oz.viewer.report
 		{
 			for(int i = 0; i < page.size(); i++)
 			{ 
-				z9lZ component = page.getComponent(i);
+				OZCBaseComponent component = page.getComponent(i);
 
 				if (component.getType() == TYPE_CHART)
 				{
@@ -177,8 +177,8 @@ namespace oz.viewer.report
 					)
 				{
 					// Only labels that pass this check are written; other labels add nothing.
-					if(((zSmZ)component).XQcbq()) {
-						zSmZ label = (zSmZ)component;
+					if(((LabelComponent)component).XQcbq()) {
+						LabelComponent label = (LabelComponent)component;
 						String caption = label.getCaption();
 						String str = string.Format("<OZEDITEDLABEL INDEX=\"{0}\">{1}</OZEDITEDLABEL>", i, zamZ.convertREF(caption));
 						strxml.Add(str);

@@ -18,15 +18,14 @@ using common.io;
 using java.io;
 using System.Threading;
 using StaticApi = zyuZ;
-using ZPoint = zGnZ;
+using ZPoint = IntPoint;
 using ZGraphics = zzhZ;
 using PropNode = zSxZ;
 using FileBuffer = ByteArrayStream;
-using LabelComponent = zSmZ;
 using ComponentTypes = z6mZ;
 using DebugLog = ViewerException;
 using ZButton = zLBZ;
-using ReportComponent = z9lZ;
+using ReportComponent = OZCBaseComponent;
 using IntIntMap = z5uZ;
 using InflateInputStream = zCdZ;
 using BookTarget = z3fZ;
@@ -782,7 +781,7 @@ namespace oz.viewer.report
 									item.pParent = prevContent;
 									prevTocLevel = curTocLevel;
 									prevContent = item;
-									if (zYuZ.length(reportName) == 0)
+									if (JavaStringMethods.length(reportName) == 0)
 									{
 										reportName = this.m_pDoc.GetOptAll().GetOptConnection().GetDisplayNameForTree();
 									}
@@ -946,18 +945,18 @@ namespace oz.viewer.report
 				CONTENT parent = item;
 				while (parent != null)
 				{
-					if (zYuZ.length(path) == 0)
+					if (JavaStringMethods.length(path) == 0)
 					{
 						path = parent.caption;
 					}
 					else
-						if (zYuZ.length(parent.caption) != 0)
+						if (JavaStringMethods.length(parent.caption) != 0)
 					{
 						path = parent.caption + "/" + path;
 					}
 					parent = (CONTENT)parent.pParent;
 				}
-				if (zYuZ.length(item.reportName) != 0)
+				if (JavaStringMethods.length(item.reportName) != 0)
 				{
 					path = item.reportName + "/" + path;
 				}
@@ -1742,7 +1741,7 @@ namespace oz.viewer.report
 				msg += StaticApi._toString(pages.index);
 				msg += " write error!!";
 				StaticApi.SEND_ERROR(msg);
-				StaticApi.SEND_ERROR(zYuZ.getMessage(ioexception));
+				StaticApi.SEND_ERROR(JavaStringMethods.getMessage(ioexception));
 				try
 				{
 					if (file != null)
@@ -1841,7 +1840,7 @@ namespace oz.viewer.report
 				msg += StaticApi._toString(pages.index);
 				msg += " read error!!";
 				StaticApi.SEND_ERROR(msg);
-				StaticApi.SEND_ERROR(zYuZ.getMessage(e));
+				StaticApi.SEND_ERROR(JavaStringMethods.getMessage(e));
 				b = null;
 				return;
 			}
@@ -2137,11 +2136,11 @@ namespace oz.viewer.report
 				int end_idx = no.IndexOf(",", start_idx);
 				if (end_idx == -1)
 				{
-					end_idx = zYuZ.length(no);
+					end_idx = JavaStringMethods.length(no);
 				}
-				string tmp = zYuZ.substring(no, start_idx, end_idx);
+				string tmp = JavaStringMethods.substring(no, start_idx, end_idx);
 				int idx = tmp.IndexOf("=");
-				checkp = StaticApi.right(tmp, zYuZ.length(tmp) - idx - 1);
+				checkp = StaticApi.right(tmp, JavaStringMethods.length(tmp) - idx - 1);
 				recursive = oz.viewer.util.Convertor.ToBool(checkp, false);
 			}
 			if (recursive)
@@ -2185,11 +2184,11 @@ namespace oz.viewer.report
 				int end_idx = no.IndexOf(",", start_idx);
 				if (end_idx == -1)
 				{
-					end_idx = zYuZ.length(no);
+					end_idx = JavaStringMethods.length(no);
 				}
-				string tmp = zYuZ.substring(no, start_idx, end_idx);
+				string tmp = JavaStringMethods.substring(no, start_idx, end_idx);
 				int idx = tmp.IndexOf("=");
-				checkp = StaticApi.right(tmp, zYuZ.length(tmp) - idx - 1);
+				checkp = StaticApi.right(tmp, JavaStringMethods.length(tmp) - idx - 1);
 				recursive = oz.viewer.util.Convertor.ToBool(checkp, false);
 			}
 			if (recursive)

@@ -200,7 +200,7 @@ namespace oz.viewer.res {
 					return "";
                 }
 					
-				String str = zYuZ.GetString(rf.XwCq());
+				String str = JavaStringMethods.GetString(rf.XwCq());
 
 				// clear
 				rf = null;
@@ -336,13 +336,13 @@ namespace oz.viewer.res {
 
 				// Only these four cultures have their own resource suffix; every other culture
 				// falls back to en_US.
-				if (zYuZ.equalsIgnoreCase(locale.Name, "ko-KR")) {
+				if (JavaStringMethods.equalsIgnoreCase(locale.Name, "ko-KR")) {
 					_strResourceLocale = "ko_KR";
-				} else if (zYuZ.equalsIgnoreCase(locale.Name, "ja-JP")) {
+				} else if (JavaStringMethods.equalsIgnoreCase(locale.Name, "ja-JP")) {
 					_strResourceLocale = "ja_JP";
-				} else if (zYuZ.equalsIgnoreCase(locale.Name, "zh-CN")) {
+				} else if (JavaStringMethods.equalsIgnoreCase(locale.Name, "zh-CN")) {
 					_strResourceLocale = "zh_CN";
-                } else if (zYuZ.equalsIgnoreCase(locale.Name, "zh-TW")) {
+                } else if (JavaStringMethods.equalsIgnoreCase(locale.Name, "zh-TW")) {
                     _strResourceLocale = "zh_TW";
                 } else {
 					_strResourceLocale = "en_US";
@@ -426,7 +426,7 @@ namespace oz.viewer.res {
 			// with no "_", or one starting with it, is used unchanged.
 			if (delIndex > 0) {
 				String country = str_lang.Substring(delIndex + 1);
-				String language = zYuZ.substring(str_lang,0,delIndex);
+				String language = JavaStringMethods.substring(str_lang,0,delIndex);
 				str_lang = language + "_" + country.ToUpper();
 			}
 			

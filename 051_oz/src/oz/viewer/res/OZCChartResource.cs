@@ -71,7 +71,7 @@ namespace oz.viewer.res
 			foreach(string strKey in m_pChartRes.Keys)
 			{
 				pRet = m_pChartRes.get(strKey);
-				if(zYuZ.equals(strClassType, strKey))
+				if(JavaStringMethods.equals(strClassType, strKey))
 					break;
 			}
 

@@ -37,11 +37,11 @@ namespace oz.viewer.res
 				s = m_CodeMap.get(nCode);
 			}
 			string text = "";
-			if (s == null || zYuZ.length(s) == 0)
+			if (s == null || JavaStringMethods.length(s) == 0)
 			{
 				// A resource id of "0" means no specific message was given, so the generic "61121"
 				// text is used.
-				text = ((!zYuZ.equals(nResStrID, "0")) ? CStringResource.GetStringResource(nResStrID) : CStringResource.GetStringResource("61121"));
+				text = ((!JavaStringMethods.equals(nResStrID, "0")) ? CStringResource.GetStringResource(nResStrID) : CStringResource.GetStringResource("61121"));
 			}
 			else
 			{

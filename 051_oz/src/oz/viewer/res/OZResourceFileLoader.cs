@@ -85,14 +85,14 @@ class OZResourceFileLoader
 		}
 		strLang = zyuZ.Trim (strLang);
 
-		if (2 == strLang.IndexOf ("_") && 5 == zYuZ.length (strLang)) {
+		if (2 == strLang.IndexOf ("_") && 5 == JavaStringMethods.length (strLang)) {
 			strLang = zyuZ.left (strLang, 2).ToLower () + "_" + zyuZ.right (strLang, 2).ToUpper ();
 		}
 
 		string str_file = "";
 		// automatically add language to file xml file (..._ko_KR.xml)
 		if (0 == zyuZ.CompareNoCase (zyuZ.right (str_path, 4), ".xml")) {
-			str_file = zyuZ.left (str_path, zYuZ.length (str_path) - 4) + "_" + strLang + zyuZ.right (str_path, 4);
+			str_file = zyuZ.left (str_path, JavaStringMethods.length (str_path) - 4) + "_" + strLang + zyuZ.right (str_path, 4);
 		}
 
 		zSuZ stream = null;

@@ -57,9 +57,9 @@ internal partial class zOrZ
                     
                     // for binary image
                     if (zyuZ._tcsnicmp(path, "data:", 5) == 0) {
-                        if (zyuZ.CompareNoCase(zYuZ.substring(path, 5, 11), "image/") == 0) { //image/*
+                        if (zyuZ.CompareNoCase(JavaStringMethods.substring(path, 5, 11), "image/") == 0) { //image/*
                             int tkIndex = path.IndexOf(";", 11);
-                            string type = zYuZ.substring(path, 11, tkIndex);
+                            string type = JavaStringMethods.substring(path, 11, tkIndex);
                             for (int i = 0; i < xwccQ; i++) {
                                 // The type is used only if it matches one of the first xwccQ
                                 // entries of xpccQ, compared without regard to case.
@@ -80,7 +80,7 @@ internal partial class zOrZ
                         // the format empty.
                         int del = path.LastIndexOf('.');
                         if (del > -1) {
-                            string extendName = zyuZ.right(path, zYuZ.length(path) - del - 1);
+                            string extendName = zyuZ.right(path, JavaStringMethods.length(path) - del - 1);
                             for (int i = 0; i < xwccQ; i++) {
                                 if (zyuZ.CompareNoCase(xpccQ[i], extendName) == 0) {
                                     format = extendName;
@@ -119,9 +119,9 @@ internal partial class zOrZ
                         
                         // for binary image
                         if (zyuZ._tcsnicmp(url, "data:", 5) == 0) {
-                            if (zyuZ.CompareNoCase(zYuZ.substring(url, 5, 11), "image/") == 0) { //image/*
+                            if (zyuZ.CompareNoCase(JavaStringMethods.substring(url, 5, 11), "image/") == 0) { //image/*
                                 int tkIndex = url.IndexOf(";", 11);
-                                string type = zYuZ.substring(url, 11, tkIndex);
+                                string type = JavaStringMethods.substring(url, 11, tkIndex);
                                 for (int i = 0; i < xwccQ; i++) {
                                     if (zyuZ.CompareNoCase(xpccQ[i], type) == 0) {
                                         format = type;
@@ -136,7 +136,7 @@ internal partial class zOrZ
                         else {
                             int del = path.LastIndexOf('.');
                             if (del > -1) {
-                                string extendName = zyuZ.right(path, zYuZ.length(path) - del - 1);
+                                string extendName = zyuZ.right(path, JavaStringMethods.length(path) - del - 1);
                                 for (int i = 0; i < xwccQ; i++) {
                                     if (zyuZ.CompareNoCase(xpccQ[i], extendName) == 0) {
                                         format = extendName;
@@ -263,13 +263,13 @@ internal partial class zOrZ
     /// by the text box password char, so the length is kept. For example, "abc" with '*' gives
     /// "***".
     /// </summary>
-    public static string s_getCaption(zSmZ pOneComp)
+    public static string s_getCaption(LabelComponent pOneComp)
     {
         string result = pOneComp.getCaption();
         if (pOneComp.getType() == 54 && ((zCmZ)pOneComp).XG9q())
         {
             char c = pOneComp.xmjbQ.Xwkbq().GetOptAll().GetOptEForm().GetTextBox_PasswordChar();
-            int num = zYuZ.length(result);
+            int num = JavaStringMethods.length(result);
             result = "";
             for (int i = 0; i < num; i++)
             {
@@ -285,7 +285,7 @@ internal partial class zOrZ
     /// <summary>
     /// Renders with a frame and with content, at the given dpi.
     /// </summary>
-    public static byte[] s_paintImage(z9lZ comp, int nImg_dpi)
+    public static byte[] s_paintImage(OZCBaseComponent comp, int nImg_dpi)
     {
         return s_paintImage(comp, nImg_dpi, false, false);
     }
@@ -323,7 +323,7 @@ internal partial class zOrZ
     }
 
     // 이미지 이외의 컨트롤을 이미지 형태로 변환
-    public static byte[] s_paintImage(z9lZ comp, int nImg_dpi, bool bBlankImg, bool bNoFrame){
+    public static byte[] s_paintImage(OZCBaseComponent comp, int nImg_dpi, bool bBlankImg, bool bNoFrame){
 
         // Quality is always 1 (level 100) here.
         ztBZ rendering_image = s_paintBMP(comp, nImg_dpi, bBlankImg, bNoFrame);
@@ -335,7 +335,7 @@ internal partial class zOrZ
     /// Renders a component into a white bitmap sized at the requested dpi. Returns null on the GDI+
     /// path if that path yields no bitmap.
     /// </summary>
-    public static ztBZ s_paintBMP(z9lZ comp, int nImg_dpi, bool bBlankImg, bool bNoFrame){
+    public static ztBZ s_paintBMP(OZCBaseComponent comp, int nImg_dpi, bool bBlankImg, bool bNoFrame){
         // 이미지 컨트롤을 담을 컨트롤을 기준으로 이미지의 크기를 확보
         int wImg, hImg;
         // Adds one extra pixel to the width and height unless bNoFrame is set.
@@ -412,8 +412,8 @@ internal partial class zOrZ
                         }
                         else
                         {
-                            ((zSmZ)comp).paintBackground(canvasG, 0f, 0f);
-                            ((zSmZ)comp).paintContents(canvasG, 0f, 0f);
+                            ((LabelComponent)comp).paintBackground(canvasG, 0f, 0f);
+                            ((LabelComponent)comp).paintContents(canvasG, 0f, 0f);
                         }
                     }
                     else if(!bBlankImg)
@@ -451,8 +451,8 @@ internal partial class zOrZ
                     }
                     else
                     {
-                        ((zSmZ)comp).paintBackground(canvasG, 0, 0);
-                        ((zSmZ)comp).paintContents(canvasG, 0, 0);
+                        ((LabelComponent)comp).paintBackground(canvasG, 0, 0);
+                        ((LabelComponent)comp).paintContents(canvasG, 0, 0);
                     }
                 }
                 else
@@ -463,8 +463,8 @@ internal partial class zOrZ
                     //이미지의 dpi가 높아 이미지컨트롤 publish에 비해서 이미지의 크기가 너무 작아지는 상황 때문에 코드 추가
                     if(comp.getType() == 82 || comp.getType() == 57)
                     {
-                        if(((zSmZ)comp).XVbbq() != null)
-                            ((zSmZ)comp).paintFrame(canvasG, 0, 0);
+                        if(((LabelComponent)comp).XVbbq() != null)
+                            ((LabelComponent)comp).paintFrame(canvasG, 0, 0);
                     }
                 }
             }
@@ -475,7 +475,7 @@ internal partial class zOrZ
 
 
     // InputControl을 이미지 형태로 변환
-    public static byte[] s_paintInputControl(z9lZ comp, PaintInputControlArgs args, int nImg_dpi){
+    public static byte[] s_paintInputControl(OZCBaseComponent comp, PaintInputControlArgs args, int nImg_dpi){
         ztBZ rendering_image = s_paintInputControlBMP(comp, args, nImg_dpi);
         if(rendering_image == null)
             return null;
@@ -485,7 +485,7 @@ internal partial class zOrZ
     }
 
     // InputControl을 이미지 형태로 변환
-    public static ztBZ s_paintInputControlBMP(z9lZ comp, PaintInputControlArgs args, int nImg_dpi){
+    public static ztBZ s_paintInputControlBMP(OZCBaseComponent comp, PaintInputControlArgs args, int nImg_dpi){
         // Sizes and draws the glyph part of an input control: the check or radio mark, or the drop
         // or spin button. It also stores in args where the glyph sits inside the component.
         int nShapeType = comp.getType();
@@ -509,58 +509,58 @@ internal partial class zOrZ
         if(nShapeType == 55){//combo
             args.nWidthIC = 14;//props에서 14로 고정임.
             if((comp.xmjbQ.xyWbQ & 1) != 0){//is input control?
-                if(((zSmZ)comp).XVbbq() != null || comp.xmjbQ.Xulbq()){
+                if(((LabelComponent)comp).XVbbq() != null || comp.xmjbQ.Xulbq()){
                     isBorder = true;
-                    if(((zSmZ)comp).XVbbq() != null || ((zSmZ)comp).isNoFrame() == false)
+                    if(((LabelComponent)comp).XVbbq() != null || ((LabelComponent)comp).isNoFrame() == false)
                     {
                         // The glyph height is the component height minus the X1ebq and XXebq
                         // insets, less the borders. Mode 1 subtracts the full top and bottom
                         // borders, mode 2 subtracts half of each, and mode 3 subtracts none. For
                         // example, a height of 20 with insets of 2 and 2 and borders of 1 and 1
                         // gives 14 in mode 1 and 15 in mode 2.
-                        switch(((zSmZ)comp).getFrameDrawingMode()){//left, top
+                        switch(((LabelComponent)comp).getFrameDrawingMode()){//left, top
                         case 1://all
-                            args.nHeightIC = (int)(((zSmZ)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq() - ((zUmZ)comp).getBorderTop().XGCq() - ((zUmZ)comp).getBorderBottom().XGCq());
+                            args.nHeightIC = (int)(((LabelComponent)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq() - ((zUmZ)comp).getBorderTop().XGCq() - ((zUmZ)comp).getBorderBottom().XGCq());
                             break;
                         case 2://center
-                            args.nHeightIC = (int)(((zSmZ)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq() - ((zUmZ)comp).getBorderTop().XGCq()/2f - ((zUmZ)comp).getBorderBottom().XGCq()/2f);
+                            args.nHeightIC = (int)(((LabelComponent)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq() - ((zUmZ)comp).getBorderTop().XGCq()/2f - ((zUmZ)comp).getBorderBottom().XGCq()/2f);
                             break;
                         case 3://inner region
-                            args.nHeightIC = (int)(((zSmZ)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq());
+                            args.nHeightIC = (int)(((LabelComponent)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq());
                             break;
                         }
                     }else
-                        args.nHeightIC = (int)(((zSmZ)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq());
+                        args.nHeightIC = (int)(((LabelComponent)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq());
                 }else{//no border, no frame
-                    args.nHeightIC = (int)((zSmZ)comp).getHeight();
+                    args.nHeightIC = (int)((LabelComponent)comp).getHeight();
                 }
             }else{//Only Visulal
-                args.nHeightIC = ((zSmZ)comp).X1dbq() + 1;
+                args.nHeightIC = ((LabelComponent)comp).X1dbq() + 1;
                 args.yPos = 2f;
             }
         }else if(nShapeType == 59 || nShapeType == 60){//list, spin edit
             args.nWidthIC = 14;
-            if(((zSmZ)comp).XVbbq() != null || comp.xmjbQ.Xulbq()){
+            if(((LabelComponent)comp).XVbbq() != null || comp.xmjbQ.Xulbq()){
 
                 isBorder = true;
-                if(((zSmZ)comp).XVbbq() != null || ((zSmZ)comp).isNoFrame() == false)
+                if(((LabelComponent)comp).XVbbq() != null || ((LabelComponent)comp).isNoFrame() == false)
                 {
-                    switch(((zSmZ)comp).getFrameDrawingMode()){//left, top
+                    switch(((LabelComponent)comp).getFrameDrawingMode()){//left, top
                     case 1://all
-                        args.nHeightIC = (int)(((zSmZ)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq() - ((zUmZ)comp).getBorderTop().XGCq() - ((zUmZ)comp).getBorderBottom().XGCq());
+                        args.nHeightIC = (int)(((LabelComponent)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq() - ((zUmZ)comp).getBorderTop().XGCq() - ((zUmZ)comp).getBorderBottom().XGCq());
                         break;
                     case 2://center
-                        args.nHeightIC = (int)(((zSmZ)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq() - ((zUmZ)comp).getBorderTop().XGCq()/2f - ((zUmZ)comp).getBorderBottom().XGCq()/2f);
+                        args.nHeightIC = (int)(((LabelComponent)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq() - ((zUmZ)comp).getBorderTop().XGCq()/2f - ((zUmZ)comp).getBorderBottom().XGCq()/2f);
                         break;
                     case 3://inner region
-                        args.nHeightIC = (int)(((zSmZ)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq());
+                        args.nHeightIC = (int)(((LabelComponent)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq());
                         break;
                     }
                 }else
-                    args.nHeightIC = (int)(((zSmZ)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq());
+                    args.nHeightIC = (int)(((LabelComponent)comp).getHeight() - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq());
 
             }else{
-                args.nHeightIC = (int)((zSmZ)comp).getHeight();
+                args.nHeightIC = (int)((LabelComponent)comp).getHeight();
             }
 
         }else if(nShapeType == 53){//check button
@@ -612,7 +612,7 @@ internal partial class zOrZ
             def_comp_y += ((zUmZ)comp).X1ebq();
             def_comp_width = def_comp_width - ((zUmZ)comp).XYebq() - ((zUmZ)comp).XZebq();
             def_comp_height = def_comp_height - ((zUmZ)comp).X1ebq() - ((zUmZ)comp).XXebq();
-            if(((zSmZ)comp).XVbbq() != null || ((zSmZ)comp).isNoFrame() == false)
+            if(((LabelComponent)comp).XVbbq() != null || ((LabelComponent)comp).isNoFrame() == false)
             {
                 switch(((zUmZ)comp).getFrameDrawingMode()){
                 case 3:
@@ -649,7 +649,7 @@ internal partial class zOrZ
                     {
                         // On the GDI+ path, a transparent component gets a white background. The
                         // canvas path below always uses getFillColor().
-                        if(((zSmZ)comp).isTransparent())
+                        if(((LabelComponent)comp).isTransparent())
                             canvasG.FillSolidRect(0, 0, nWidth, nHeight, zyuZ.RGB(255,255,255));
                         else
                             canvasG.FillSolidRect(0, 0, nWidth, nHeight, comp.getFillColor());
@@ -701,7 +701,7 @@ internal partial class zOrZ
                         // With neither border nor frame, the area is widened by 1.5 on each side
                         // vertically. The image then covers the control slightly beyond its box,
                         // not inside it.
-                        if(!isBorder && ((zSmZ)comp).isNoFrame()){
+                        if(!isBorder && ((LabelComponent)comp).isNoFrame()){
                             def_comp_x +=1.5;def_comp_y-=1.5;def_comp_height+=3;//이미지의 높이를 줄여서 컨트롤을 대체하는 것이아니라 
                             //강제로 확장하여 컨트롤을 대체함. ap값이아닌 캡쳐된 이미지를 null환산하면서, px->ap변환시 오버플로우가 발생하는것을 제거(rm18043)
                         }
@@ -722,7 +722,7 @@ internal partial class zOrZ
                         }
                         args.yPos = def_comp_y;
                     }else if(nShapeType==60){
-                        if(!isBorder && ((zSmZ)comp).isNoFrame()){
+                        if(!isBorder && ((LabelComponent)comp).isNoFrame()){
                             def_comp_x+=1.5;def_comp_y-=1.5;def_comp_height+=3;//이미지의 높이를 줄여서 컨트롤을 대체하는 것이아니라 
                             //강제로 확장하여 컨트롤을 대체함. ap값이아닌 캡쳐된 이미지를 null환산하면서, px->ap변환시 오버플로우가 발생하는것을 제거(rm18043)
                         }
@@ -796,7 +796,7 @@ internal partial class zOrZ
                     break;
                 }
             }else if(nShapeType==55 || nShapeType==59){
-                if(!isBorder && ((zSmZ)comp).isNoFrame()){
+                if(!isBorder && ((LabelComponent)comp).isNoFrame()){
                     def_comp_x +=1.5;def_comp_y-=1.5;def_comp_height+=3;//이미지의 높이를 줄여서 컨트롤을 대체하는 것이아니라 
                     //강제로 확장하여 컨트롤을 대체함. ap값이아닌 캡쳐된 이미지를 null환산하면서, px->ap변환시 오버플로우가 발생하는것을 제거(rm18043)
                 }
@@ -815,7 +815,7 @@ internal partial class zOrZ
                 }
                 args.yPos = def_comp_y;
             }else if(nShapeType==60){
-                if(!isBorder && ((zSmZ)comp).isNoFrame()){
+                if(!isBorder && ((LabelComponent)comp).isNoFrame()){
                     def_comp_x +=1.5;def_comp_y-=1.5;def_comp_height+=3;//이미지의 높이를 줄여서 컨트롤을 대체하는 것이아니라 
                     //강제로 확장하여 컨트롤을 대체함. ap값이아닌 캡쳐된 이미지를 null환산하면서, px->ap변환시 오버플로우가 발생하는것을 제거(rm18043)
                 }
@@ -832,7 +832,7 @@ internal partial class zOrZ
     /// G, then lower B, then lower R. On a full tie, the earlier side wins, in the order left,
     /// right, top, bottom.
     /// </summary>
-    public static int s_getBorderColor(zSmZ pOneComp) {
+    public static int s_getBorderColor(LabelComponent pOneComp) {
         int[] borderColor = new int[4];
         borderColor[0] = pOneComp.getLeftLineColor();
         borderColor[1] = pOneComp.getRightLineColor();

@@ -40,7 +40,7 @@ namespace oz.viewer.thread
 			catch (IOException err)
 			{
 				particial.finish();
-				OZCMessage.Showerrmsg(1020240000, 1020070003, zYuZ.getMessage(err));
+				OZCMessage.Showerrmsg(1020240000, 1020070003, JavaStringMethods.getMessage(err));
 			}
 			catch (System.Exception err)
 			{

@@ -42,7 +42,7 @@ namespace oz.viewer.util
 			m_strContext += "\"" + args0 + "\": " + System.Convert.ToString (args1, System.Globalization.CultureInfo.InvariantCulture) + ",";
 		} else if (args1 is OZCJson) {
 			// An empty key appends the nested JSON with no name, as an array element.
-			if (0 == zYuZ.length (zYuZ.toString(args0))) {
+			if (0 == JavaStringMethods.length (JavaStringMethods.toString(args0))) {
 				m_strContext += ((OZCJson)args1).GetString() + ",";
 			} else {
 				m_strContext += "\"" + args0 + "\": " + ((OZCJson)args1).GetString () + ",";
@@ -60,7 +60,7 @@ namespace oz.viewer.util
 	{
 		//Array
 		if (args is string) {
-			m_strContext += OZCJson.ConvertString (zYuZ.toString(args)) + ",";
+			m_strContext += OZCJson.ConvertString (JavaStringMethods.toString(args)) + ",";
 		} else if (args is int) {
 			m_strContext += args + ",";
 		}
@@ -76,12 +76,12 @@ namespace oz.viewer.util
 	{
 		// Trailing commas are removed before closing the bracket. Calling GetString again appends
 		// another " ]".
-		while (zYuZ.length (m_strContext) > 0) {
-			string value = (m_strContext.Substring (zYuZ.length (m_strContext) - 1));
-			if (!zYuZ.equals (value,",")) {
+		while (JavaStringMethods.length (m_strContext) > 0) {
+			string value = (m_strContext.Substring (JavaStringMethods.length (m_strContext) - 1));
+			if (!JavaStringMethods.equals (value,",")) {
 				break;
 			}
-			m_strContext = zyuZ.substr (m_strContext, 0, zYuZ.length (m_strContext) - 1);
+			m_strContext = zyuZ.substr (m_strContext, 0, JavaStringMethods.length (m_strContext) - 1);
 		}
 		m_strContext += " ]";
 		return m_strContext;

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using CStringUtil = zyuZ;
-using JavaString = zYuZ;
+using JavaString = JavaStringMethods;
 
 
 namespace oz.viewer.util

@@ -18,7 +18,7 @@ namespace oz.viewer.util
         private const int FR_MATCHCASE = 4;
 
         /// <summary>The component selected by the last hit or SelectComponent, and its view.</summary>
-        private z9lZ m_pSelected;
+        private OZCBaseComponent m_pSelected;
         private OZCViewerReportView m_pSelectedView;
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace oz.viewer.util
                 if (h >= 0 && h < nTotalH)
                 {
                     zVmZ pPage = pStructure.GetPageComponent(v, h);
-                    OZList<z9lZ> children = pPage == null ? null : pPage.X5Zq();
+                    OZList<OZCBaseComponent> children = pPage == null ? null : pPage.X5Zq();
                     if (children != null && children.size() > 0)
                     {
                         int i;
@@ -63,7 +63,7 @@ namespace oz.viewer.util
                             i = bDown ? nChild + 1 : nChild - 1;
                         for (; i >= 0 && i < children.size(); i += bDown ? 1 : -1)
                         {
-                            zSmZ label = children.get(i) as zSmZ;
+                            LabelComponent label = children.get(i) as LabelComponent;
                             if (label != null && Contains(label.getTocString(null), strFind, bWholeWord, bMatchCase))
                             {
                                 opt.setVPage(v);
@@ -114,14 +114,14 @@ namespace oz.viewer.util
             {
                 return;
             }
-            OZList<z9lZ> children = pPageComp.X5Zq();
+            OZList<OZCBaseComponent> children = pPageComp.X5Zq();
             if (children == null)
             {
                 return;
             }
             for (int i = 0; i < children.size(); i++)
             {
-                z9lZ comp = children.get(i);
+                OZCBaseComponent comp = children.get(i);
                 if (comp != null && comp.GetCompID() == nCompID)
                 {
                     Select(comp, pPageCtrl.GetReportView());
@@ -147,7 +147,7 @@ namespace oz.viewer.util
             m_pSelectedView = null;
         }
 
-        private void Select(z9lZ comp, OZCViewerReportView view)
+        private void Select(OZCBaseComponent comp, OZCViewerReportView view)
         {
             Deselect(false);
             comp.setSelected(true);

@@ -10,7 +10,7 @@ namespace oz.viewer.view
 
 	using IReportStructure = global::oz.viewer.report.IReportStructure;
 
-	using OZComponent = global::z9lZ;
+	using OZComponent = global::OZCBaseComponent;
 
 	using OZEnvironment = global::oz.cframework.cp.io.Environment;
 
@@ -24,7 +24,7 @@ namespace oz.viewer.view
 
 	using OZMath = global::zyuZ;
 
-	using OZCComponent = global::z9lZ;
+	using OZCComponent = global::OZCBaseComponent;
 
 	using OZWrappingComponent = global::CompSelectionTracker;
 

@@ -12,7 +12,7 @@ namespace oz.viewer.view
     using OZCViewerInputComp = global::valnolin.client.data.forminput.InputComponent;
     using OZCViewerRadioInputComp = global::zzmZ;
     using OZCViewerSignComp = global::zBmZ;
-    using OZCViewerComponent = global::z9lZ;
+    using OZCViewerComponent = global::OZCBaseComponent;
     using OZConstLib = global::z6mZ;
     using Util = global::zyuZ;
 

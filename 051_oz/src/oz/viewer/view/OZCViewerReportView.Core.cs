@@ -263,7 +263,7 @@ namespace oz.viewer.view
             {
                 return null;
             }
-            zajZ p = translatePoint(page, new zGnZ((int)x, (int)y));
+            zajZ p = translatePoint(page, new IntPoint((int)x, (int)y));
             pos.xT3Q = p.xT3Q;
             pos.xU3Q = p.xU3Q;
             return page;
@@ -365,7 +365,7 @@ namespace oz.viewer.view
         }
 
         /// <summary>A view point as a point of the page (report units).</summary>
-        public zajZ translatePoint(zVmZ page, zGnZ p)
+        public zajZ translatePoint(zVmZ page, IntPoint p)
         {
             zajZ off = getOffset(page);
             double scale = getScale(page);
@@ -407,7 +407,7 @@ namespace oz.viewer.view
         /// Scrolls the view so the component comes into sight (bMoveTop: near the top-left of the
         /// view).
         /// </summary>
-        public void MoveComponent(zVmZ page, z9lZ comp, bool bMoveTop)
+        public void MoveComponent(zVmZ page, OZCBaseComponent comp, bool bMoveTop)
         {
             if (page == null || comp == null)
             {
@@ -603,7 +603,7 @@ namespace oz.viewer.view
             }
         }
 
-        public void UpdateWrap(z9lZ comp, int type)
+        public void UpdateWrap(OZCBaseComponent comp, int type)
         {
             if (eventHandler != null)
             {
@@ -637,7 +637,7 @@ namespace oz.viewer.view
         }
 
         /// <summary>Gives the input component's control the focus; bMain false is the sub screen.</summary>
-        public void OnICSetFocus(z9lZ pComp, bool bMain)
+        public void OnICSetFocus(OZCBaseComponent pComp, bool bMain)
         {
             if (eventHandler != null)
             {
@@ -645,7 +645,7 @@ namespace oz.viewer.view
             }
         }
 
-        public void OnICKillFocus(z9lZ pComp, bool bMain)
+        public void OnICKillFocus(OZCBaseComponent pComp, bool bMain)
         {
             if (eventHandler != null)
             {
@@ -655,10 +655,10 @@ namespace oz.viewer.view
 
         //==================================================================================== input
 
-        private zGnZ PanelPoint(MouseEventArgs e)
+        private IntPoint PanelPoint(MouseEventArgs e)
         {
             Point p = e.GetPosition(thisPanel.getOriginal());
-            return new zGnZ((int)p.X, (int)p.Y);
+            return new IntPoint((int)p.X, (int)p.Y);
         }
 
         public void mouseMoved(object sender, MouseEventArgs e)

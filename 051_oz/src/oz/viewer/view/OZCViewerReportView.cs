@@ -1,7 +1,6 @@
 using System;
 using ReportViewBase = zXBZ;
 using Point = oz.@internal.OZPoint;
-using IntPoint = zGnZ;
 
 
 namespace oz.viewer.view

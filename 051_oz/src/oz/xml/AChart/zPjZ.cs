@@ -329,7 +329,7 @@ namespace oz.xml.AChart
                     } else if(xlmbQ.XzQq() == 3){
                         // A date axis with a plain string pattern still needs a date format to
                         // measure real captions.
-                        if(zYuZ.equals(preLabel.getPattern(), "STRING"))
+                        if(JavaStringMethods.equals(preLabel.getPattern(), "STRING"))
                             preLabel.setPattern( "d_yyyy-MM-dd" );
 
                         oz.client.util.Calendar calendar = new oz.client.util.Calendar(xlmbQ.xUzbQ);
@@ -427,7 +427,7 @@ namespace oz.xml.AChart
                     // Reset the depth row so later code sees the first row selected.
                     xNmbQ.setDepthRow( 0 );
                 } else if(xlmbQ.XzQq() == 3){
-                    if(zYuZ.equals(preLabel.getPattern(), "STRING"))
+                    if(JavaStringMethods.equals(preLabel.getPattern(), "STRING"))
                         preLabel.setPattern( "d_yyyy-MM-dd" );
                     
                     oz.client.util.Calendar calendar = new oz.client.util.Calendar(xlmbQ.xUzbQ);
@@ -542,13 +542,13 @@ namespace oz.xml.AChart
                     // and the title height.
                     x2mbQ = xZmbQ;
                     xZmbQ = zyuZ.__max(l2, j3);
-                    if(xlmbQ.XmSq() && zYuZ.length(xNmbQ.getXTitle2()) > 0)
+                    if(xlmbQ.XmSq() && JavaStringMethods.length(xNmbQ.getXTitle2()) > 0)
                         xZmbQ += getLabelHeight(3, xNmbQ.getXTitle2());
                     return;
                 }
             }
             x2mbQ = xZmbQ;
-            if(xlmbQ.XmSq() && zYuZ.length(xNmbQ.getXTitle2()) > 0)
+            if(xlmbQ.XmSq() && JavaStringMethods.length(xNmbQ.getXTitle2()) > 0)
                 xZmbQ += getLabelHeight(3, xNmbQ.getXTitle2());
 
             return ;
@@ -677,13 +677,13 @@ namespace oz.xml.AChart
             
             if(xlmbQ.XrSq())
             {
-                if(xNmbQ.haveLR( 1 ) && zYuZ.length(xNmbQ.getYTitle_L()) != 0) {
+                if(xNmbQ.haveLR( 1 ) && JavaStringMethods.length(xNmbQ.getYTitle_L()) != 0) {
                     double a = getLabelHeight( 4, xNmbQ.getYTitle_L() );
                     // The left title may overlap half of the depth run, so only the rest is
                     // reserved.
                     xImbQ = a - xVnbQ / 2 > 0 ? a - xVnbQ / 2 : 0;
                 }
-                if(xNmbQ.haveLR( -1 ) && zYuZ.length(xNmbQ.getYTitle_R()) != 0) {
+                if(xNmbQ.haveLR( -1 ) && JavaStringMethods.length(xNmbQ.getYTitle_R()) != 0) {
                     double a2 = getLabelHeight( 4, xNmbQ.getYTitle_R() );
                     xImbQ = zyuZ.__max(xImbQ, a2);
                 }
@@ -760,7 +760,7 @@ namespace oz.xml.AChart
             // Keep the label-only width before the title width is added; the left-width search
             // reuses it.
             xRnbQ = xPnbQ;
-            if(xlmbQ.XsSq() && zYuZ.length(xNmbQ.getYTitle_L2()) > 0)
+            if(xlmbQ.XsSq() && JavaStringMethods.length(xNmbQ.getYTitle_L2()) > 0)
                 xPnbQ += getLabelWidth(5, xNmbQ.getYTitle_L2());
             return ;
         }
@@ -829,7 +829,7 @@ namespace oz.xml.AChart
             
             // Right-side counterpart of xRnbQ.
             xSnbQ = xQnbQ;
-            if(xlmbQ.XsSq() && zYuZ.length(xNmbQ.getYTitle_R2()) > 0)
+            if(xlmbQ.XsSq() && JavaStringMethods.length(xNmbQ.getYTitle_R2()) > 0)
                 xQnbQ += getLabelWidth(5, xNmbQ.getYTitle_R2());
 
             return ;
@@ -977,7 +977,7 @@ namespace oz.xml.AChart
                             }
                         }
                         xPnbQ = d53;
-                        if (xlmbQ.XsSq() && zYuZ.length(xNmbQ.getYTitle_L2()) > 0)
+                        if (xlmbQ.XsSq() && JavaStringMethods.length(xNmbQ.getYTitle_L2()) > 0)
                             xPnbQ += getLabelWidth(5, xNmbQ.getYTitle_L2());
                     
                         minAxisLeftWidth = xlmbQ.XrOq();
@@ -1083,7 +1083,7 @@ namespace oz.xml.AChart
                     }
                     xNmbQ.setDepthRow( 0 );
                 } else if(xlmbQ.XzQq() == 3) {
-                    if(zYuZ.equals(preLabel.getPattern(), "STRING"))
+                    if(JavaStringMethods.equals(preLabel.getPattern(), "STRING"))
                         preLabel.setPattern( "d_yyyy-MM-dd" );
                     
                     oz.client.util.Calendar calendar = new oz.client.util.Calendar(xlmbQ.xUzbQ);
@@ -1224,7 +1224,7 @@ namespace oz.xml.AChart
         {
             double xTitle_Width = 0;
 
-            if (xlmbQ.XlSq() && zYuZ.length(xNmbQ.getXTitle()) > 0)
+            if (xlmbQ.XlSq() && JavaStringMethods.length(xNmbQ.getXTitle()) > 0)
                 xTitle_Width = getLabelWidth(2, xNmbQ.getXTitle()) + 6;
                 
             // Without a depth run, the X title only needs whatever does not fit in the right

@@ -263,7 +263,7 @@ namespace oz.client.util
             while (enumerator.MoveNext())
             {
                 string aTag = enumerator.Current;
-                if (zYuZ.equals(zyuZ.left(aTag, len), start))
+                if (JavaStringMethods.equals(zyuZ.left(aTag, len), start))
 				{
 					rst.push(aTag);
 				}
@@ -323,7 +323,7 @@ namespace oz.client.util
 
 		public void trace()
 		{
-			zyuZ.SEND_DEBUG(zYuZ.toString(this));
+			zyuZ.SEND_DEBUG(JavaStringMethods.toString(this));
 		}
 
 	}

@@ -33,7 +33,7 @@ namespace oz.client.util {
             // empty.
             if (numberPattern == null || numberPattern.Equals("") || numberPattern.Equals("STRING") || numberPattern.Equals("@")) {
                 return caption;
-            } else if (zYuZ.length(caption) == 0 || zYuZ.equals(caption, "null data")) {
+            } else if (JavaStringMethods.length(caption) == 0 || JavaStringMethods.equals(caption, "null data")) {
                 return "";
             }
 
@@ -168,7 +168,7 @@ namespace oz.client.util {
                             String got = zyuZ.substr(numberPattern, 1, 3);
                             // A pattern too short to hold a full three-character code shows as
                             // blank text, not as an error.
-                            if (zYuZ.length(got) != 3) {
+                            if (JavaStringMethods.length(got) != 3) {
                                 return "";
                             }
 
@@ -197,7 +197,7 @@ namespace oz.client.util {
                     double dd = zyuZ.ToNumber(noformat_cpation);
                     if (numberPattern.IndexOf("@") == 0) {
                         String got = zyuZ.substr(numberPattern, 1, 3);
-                        if (zYuZ.length(got) != 3) {
+                        if (JavaStringMethods.length(got) != 3) {
                             return "";
                         }
 
@@ -259,7 +259,7 @@ namespace oz.client.util {
                 return sd.format(spattern);
             } else if (numberPattern.IndexOf("@") == 0) {
                 String got = zyuZ.substr(numberPattern, 1, 3);
-                if (zYuZ.length(got) != 3) {
+                if (JavaStringMethods.length(got) != 3) {
                     return "";
                 }
 
@@ -372,15 +372,15 @@ namespace oz.client.util {
         /// formatting.
         /// </summary>
         public static string parsePattern(string type, string numberPattern, double number) {
-            if (zYuZ.charAt(type, 0) == '1') {
-                if (zYuZ.charAt(type, 1) == '1') {
+            if (JavaStringMethods.charAt(type, 0) == '1') {
+                if (JavaStringMethods.charAt(type, 1) == '1') {
                     // Code "111" hides zero values; "11x" with any other third character still
                     // formats zero normally.
-                    if (zYuZ.charAt(type, 2) == '1' && number == 0) {
+                    if (JavaStringMethods.charAt(type, 2) == '1' && number == 0) {
                         return "";
                     }
-                } else if (zYuZ.charAt(type, 1) == '2') {
-                    if (zYuZ.charAt(type, 2) == '1' || zYuZ.charAt(type, 2) == '2') {
+                } else if (JavaStringMethods.charAt(type, 1) == '2') {
+                    if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
                         zxyZ df = new zxyZ();
                         df.applyPattern(numberPattern);
                         // Thresholds are tested on the magnitude, but the signed value is divided,
@@ -388,7 +388,7 @@ namespace oz.client.util {
                         // suffixed "K".
                         double dd = Math.Abs(number);
                         int ndigit = -1;
-                        if (zYuZ.charAt(type, 2) == '2') {
+                        if (JavaStringMethods.charAt(type, 2) == '2') {
                             ndigit = 0;
                         }
 
@@ -396,32 +396,32 @@ namespace oz.client.util {
                         // unit that fits. 1234567 gives 1.234567 with "M"; anything below 1000 is
                         // formatted unscaled.
                         if (dd >= 1.0E24) {
-                            return zYuZ.toString(df.format(number / 1.0E24, "Y", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E24, "Y", ndigit));
                         } else if (dd >= 1.0E21) {
-                            return zYuZ.toString(df.format(number / 1.0E21, "Z", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E21, "Z", ndigit));
                         } else if (dd >= 1.0E18) {
-                            return zYuZ.toString(df.format(number / 1.0E18, "E", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E18, "E", ndigit));
                         } else if (dd >= 1.0E15) {
-                            return zYuZ.toString(df.format(number / 1.0E15, "P", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E15, "P", ndigit));
                         } else if (dd >= 1.0E12) {
-                            return zYuZ.toString(df.format(number / 1.0E12, "T", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E12, "T", ndigit));
                         } else if (dd >= 1.0E9) {
-                            return zYuZ.toString(df.format(number / 1.0E9, "G", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E9, "G", ndigit));
                         } else if (dd >= 1000000) {
-                            return zYuZ.toString(df.format(number / 1000000.0, "M", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1000000.0, "M", ndigit));
                         } else if (dd >= 1000) {
-                            return zYuZ.toString(df.format(number / 1000.0, "K", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1000.0, "K", ndigit));
                         }
 
                         return df.format(number);
                     }
-                } else if (zYuZ.charAt(type, 1) == '3') {
-                    if (zYuZ.charAt(type, 2) == '1' || zYuZ.charAt(type, 2) == '2') {
+                } else if (JavaStringMethods.charAt(type, 1) == '3') {
+                    if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
                         zxyZ df = new zxyZ();
                         df.applyPattern(numberPattern);
                         double dd = Math.Abs(number);
                         int ndigit = -1;
-                        if (zYuZ.charAt(type, 2) == '2') {
+                        if (JavaStringMethods.charAt(type, 2) == '2') {
                             ndigit = 0;
                         }
 
@@ -429,32 +429,32 @@ namespace oz.client.util {
                         // and 10^4 again (10^20, 10^24). For example 350000000 is at least 10^8,
                         // so it becomes 3.5 with "억".
                         if (dd >= 1.0E24) {
-                            return zYuZ.toString(df.format(number / 1.0E24, "자", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E24, "자", ndigit));
                         } else if (dd >= 1.0E20) {
-                            return zYuZ.toString(df.format(number / 1.0E20, "해", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E20, "해", ndigit));
                         } else if (dd >= 1.0E16) {
-                            return zYuZ.toString(df.format(number / 1.0E16, "경", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E16, "경", ndigit));
                         } else if (dd >= 1.0E12) {
-                            return zYuZ.toString(df.format(number / 1.0E12, "조", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E12, "조", ndigit));
                         } else if (dd >= 1.0E8) {
-                            return zYuZ.toString(df.format(number / 1.0E8, "억", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 1.0E8, "억", ndigit));
                         } else if (dd >= 10000) {
-                            return zYuZ.toString(df.format(number / 10000.0, "만", ndigit));
+                            return JavaStringMethods.toString(df.format(number / 10000.0, "만", ndigit));
                         }
 
                         return df.format(number);
                     }
-                } else if (zYuZ.charAt(type, 1) == '4') {
-                    if (zYuZ.charAt(type, 2) == '1') {
+                } else if (JavaStringMethods.charAt(type, 1) == '4') {
+                    if (JavaStringMethods.charAt(type, 2) == '1') {
                         return zyuZ._toString(number);
                     }
-                } else if (zYuZ.charAt(type, 1) == '5') {
-                    if (zYuZ.charAt(type, 2) == '1' || zYuZ.charAt(type, 2) == '2') {
+                } else if (JavaStringMethods.charAt(type, 1) == '5') {
+                    if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
                         zxyZ df = new zxyZ();
                         df.applyPattern(numberPattern);
                         double dd = Math.Abs(number);
                         int ndigit = -1;
-                        if (zYuZ.charAt(type, 2) == '2') {
+                        if (JavaStringMethods.charAt(type, 2) == '2') {
                             ndigit = 0;
                         }
 
@@ -497,91 +497,91 @@ namespace oz.client.util {
         /// plain pattern.
         /// </summary>
         public static string parsePattern(string type, string numberPattern, decimal number) {
-            if (zYuZ.charAt(type, 0) == '1') {
-                if (zYuZ.charAt(type, 1) == '1') {
-                    if (zYuZ.charAt(type, 2) == '1' && number == 0) {
+            if (JavaStringMethods.charAt(type, 0) == '1') {
+                if (JavaStringMethods.charAt(type, 1) == '1') {
+                    if (JavaStringMethods.charAt(type, 2) == '1' && number == 0) {
                         return "";
                     }
                 }
-                else if (zYuZ.charAt(type, 1) == '2') {
-                    if (zYuZ.charAt(type, 2) == '1' || zYuZ.charAt(type, 2) == '2') {
+                else if (JavaStringMethods.charAt(type, 1) == '2') {
+                    if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
                         zxyZ df = new zxyZ();
                         df.applyPattern(numberPattern);
                         decimal dd = Math.Abs(number);
                         int ndigit = -1;
-                        if (zYuZ.charAt(type, 2) == '2') {
+                        if (JavaStringMethods.charAt(type, 2) == '2') {
                             ndigit = 0;
                         }
 
                         // The thresholds are built from double constants; powers of ten up to 1E24
                         // convert exactly into decimal.
                         if (dd >= new decimal(1.0E24)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E24), "Y", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E24), "Y", ndigit));
                         }
                         else if (dd >= new decimal(1.0E21)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E21), "Z", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E21), "Z", ndigit));
                         }
                         else if (dd >= new decimal(1.0E18)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E18), "E", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E18), "E", ndigit));
                         }
                         else if (dd >= new decimal(1.0E15)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E15), "P", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E15), "P", ndigit));
                         }
                         else if (dd >= new decimal(1.0E12)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E12), "T", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E12), "T", ndigit));
                         }
                         else if (dd >= new decimal(1.0E9)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E9), "G", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E9), "G", ndigit));
                         }
                         else if (dd >= new decimal(1000000)) {
-                        return zYuZ.toString(df.format(number / new decimal(1000000), "M", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1000000), "M", ndigit));
                         }
                         else if (dd >= new decimal(1000)) {
-                        return zYuZ.toString(df.format(number / new decimal(1000), "K", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1000), "K", ndigit));
                         }
 
                         return df.format(number);
                     }
                 }
-                else if (zYuZ.charAt(type, 1) == '3') {
-                    if (zYuZ.charAt(type, 2) == '1' || zYuZ.charAt(type, 2) == '2') {
+                else if (JavaStringMethods.charAt(type, 1) == '3') {
+                    if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
                         zxyZ df = new zxyZ();
                         df.applyPattern(numberPattern);
                         decimal dd = Math.Abs(number);
                         int ndigit = -1;
-                        if (zYuZ.charAt(type, 2) == '2') {
+                        if (JavaStringMethods.charAt(type, 2) == '2') {
                             ndigit = 0;
                         }
 
                         if (dd >= new decimal(1.0E24)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E24), "자", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E24), "자", ndigit));
                         }
                         else if (dd >= new decimal(1.0E20)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E20), "해", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E20), "해", ndigit));
                         }
                         else if (dd >= new decimal(1.0E16)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E16), "경", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E16), "경", ndigit));
                         }
                         else if (dd >= new decimal(1.0E12)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E12), "조", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E12), "조", ndigit));
                         }
                         else if (dd >= new decimal(1.0E8)) {
-                        return zYuZ.toString(df.format(number / new decimal(1.0E8), "억", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(1.0E8), "억", ndigit));
                         }
                         else if (dd >= new decimal(10000)) {
-                        return zYuZ.toString(df.format(number / new decimal(10000), "만", ndigit));
+                        return JavaStringMethods.toString(df.format(number / new decimal(10000), "만", ndigit));
                         }
 
                         return df.format(number);
                     }
                 }
-                else if (zYuZ.charAt(type, 1) == '4' && zYuZ.charAt(type, 2) == '1') {
+                else if (JavaStringMethods.charAt(type, 1) == '4' && JavaStringMethods.charAt(type, 2) == '1') {
                     return zyuZ._toString<decimal>(number);
                 }
             }
 
             // Unlike the double overload, an empty number pattern defaults here to "#,###.###".
-            if (zYuZ.length(numberPattern) == 0) {
+            if (JavaStringMethods.length(numberPattern) == 0) {
                 numberPattern = "#,###.###";
             }
 

@@ -78,13 +78,13 @@ namespace oz.viewer.doc
         /// </summary>
         public void CreateTile(int row, int col)
         {
-            Vector<zGnZ> selectedPnts = m_pManager.GetSelectedPages();
+            Vector<IntPoint> selectedPnts = m_pManager.GetSelectedPages();
             bool f = false;
             if (selectedPnts != null)
             {
                 for (int i = 0; i < selectedPnts.GetSize(); i++)
                 {
-                    zGnZ pnt = selectedPnts.GetAt(i);
+                    IntPoint pnt = selectedPnts.GetAt(i);
                     if (pnt.xT3Q == row && pnt.xU3Q == col)
                     {
                         f = true;
@@ -93,7 +93,7 @@ namespace oz.viewer.doc
                 }
             }
             OZCTile tile = new OZCTile();
-            zGnZ pnt1 = GetPoint(row, col);
+            IntPoint pnt1 = GetPoint(row, col);
             tile.SetSelected(false);
             tile.SetPoint(ToTilePoint(pnt1));
             tile.SetIndex(mnIndex);
@@ -191,14 +191,14 @@ namespace oz.viewer.doc
         /// The grid pitch is 21 px, which is a 16 px tile plus a gap. Position 0 is offset to 1, so
         /// column 2 starts at x = 42.
         /// </summary>
-        private static OZPoint ToTilePoint(zGnZ p)
+        private static OZPoint ToTilePoint(IntPoint p)
         {
             return new OZPoint(p.xT3Q, p.xU3Q);
         }
 
-        public zGnZ GetPoint(int row, int col)
+        public IntPoint GetPoint(int row, int col)
         {
-            zGnZ pnt = new zGnZ();
+            IntPoint pnt = new IntPoint();
             pnt.xT3Q = col == 0 ? 1 : col * 21;
             pnt.xU3Q = row == 0 ? 1 : row * 21;
             if (mDocSize.xGibQ < pnt.xT3Q)
@@ -227,7 +227,7 @@ namespace oz.viewer.doc
             return mbox;
         }
 
-        public OZCTile SetClickedTile(zGnZ point)
+        public OZCTile SetClickedTile(IntPoint point)
         {
             for (int i = 0; i < mbox.GetSize(); i++)
             {
@@ -244,7 +244,7 @@ namespace oz.viewer.doc
             return null;
         }
 
-        public OZCTile SetClickedTileWithShift(zGnZ point)
+        public OZCTile SetClickedTileWithShift(IntPoint point)
         {
             for (int i = 0; i < mbox.GetSize(); i++)
             {
@@ -264,7 +264,7 @@ namespace oz.viewer.doc
             return null;
         }
 
-        public void SetDoubleClickedTile(zGnZ point)
+        public void SetDoubleClickedTile(IntPoint point)
         {
             // Setting this flag makes the next SetCurrentScroll keep the selection instead of
             // clearing tile states.
@@ -348,13 +348,13 @@ namespace oz.viewer.doc
         {
             // Reports every selected tile to the manager, which CreateTile reads back to restore
             // state 2 after tiles are rebuilt.
-            ZArray<zGnZ> arrPages = new ZArray<zGnZ>();
+            ZArray<IntPoint> arrPages = new ZArray<IntPoint>();
             for (int i = 0; i < mbox.GetSize(); i++)
             {
                 OZCTile tile = mbox.GetAt(i);
                 if (tile.IsSelected())
                 {
-                    zGnZ pnt = new zGnZ(tile.GetRow(), tile.GetCol());
+                    IntPoint pnt = new IntPoint(tile.GetRow(), tile.GetCol());
                     arrPages.Add(pnt);
                 }
             }
@@ -382,11 +382,11 @@ namespace oz.viewer.doc
             // without Shift selects nothing.
             if (_doubleClickR.Task())
             {
-                SetDoubleClickedTile(new zGnZ(me.GetPosition((IInputElement)sender)));
+                SetDoubleClickedTile(new IntPoint(me.GetPosition((IInputElement)sender)));
             }
             else if ((Keyboard.Modifiers & ModifierKeys.Shift) != 0)
             {
-                SetClickedTileWithShift(new zGnZ(me.GetPosition((IInputElement)sender)));
+                SetClickedTileWithShift(new IntPoint(me.GetPosition((IInputElement)sender)));
             }
             repaint();
             // The right press is marked handled so it does not go on to parent elements. The left
@@ -402,18 +402,18 @@ namespace oz.viewer.doc
             if (_doubleClickL.Task())
             {
                 InitTiles();
-                SetDoubleClickedTile(new zGnZ(me.GetPosition((IInputElement)sender)));
+                SetDoubleClickedTile(new IntPoint(me.GetPosition((IInputElement)sender)));
             }
             else if ((Keyboard.Modifiers & ModifierKeys.Shift) != 0)
             {
-                SetClickedTileWithShift(new zGnZ(me.GetPosition((IInputElement)sender)));
+                SetClickedTileWithShift(new IntPoint(me.GetPosition((IInputElement)sender)));
             }
             else
             {
                 // A plain left click clears all states, marks the clicked tile and moves the
                 // viewer to that page.
                 InitTiles();
-                OZCTile tile = SetClickedTile(new zGnZ(me.GetPosition((IInputElement)sender)));
+                OZCTile tile = SetClickedTile(new IntPoint(me.GetPosition((IInputElement)sender)));
                 if (tile != null)
                 {
                     m_pNavigator.PageMoveTo(tile.GetRow(), tile.GetCol());

@@ -23,18 +23,18 @@ namespace oz.viewer.frame
 			if (nIndex > 0)
 			{
 				string strFN = zyuZ.left(strCmd, nIndex);
-				if (zYuZ.length(strFN) > 4 && zyuZ.CompareNoCase(zyuZ.right(strFN, 4), "_all") == 0)
+				if (JavaStringMethods.length(strFN) > 4 && zyuZ.CompareNoCase(zyuZ.right(strFN, 4), "_all") == 0)
 				{
 					bAll = true;
 				}
-				else if (zYuZ.length(strFN) > 3 && zyuZ.CompareNoCase(zyuZ.right(strFN, 3), "_at") == 0)
+				else if (JavaStringMethods.length(strFN) > 3 && zyuZ.CompareNoCase(zyuZ.right(strFN, 3), "_at") == 0)
 				{
 					bAt = true;
 				}
 			}
 			else
 			{
-				if (zYuZ.length(strCmd) > 4 && zyuZ.CompareNoCase(zyuZ.right(strCmd, 4), "_all") == 0)
+				if (JavaStringMethods.length(strCmd) > 4 && zyuZ.CompareNoCase(zyuZ.right(strCmd, 4), "_all") == 0)
 				{
 					bAll = true;
 				}
@@ -47,7 +47,7 @@ namespace oz.viewer.frame
 			OZList<string> lstIndices = new OZList<string>();
 			if (bAt)
 			{
-				string str_index = zYuZ.substring(strCmd, nIndex + 1, zYuZ.length(strCmd));
+				string str_index = JavaStringMethods.substring(strCmd, nIndex + 1, JavaStringMethods.length(strCmd));
 				zmBZ.split(",", str_index, lstIndices);
 			}
 			else if (bAll)
@@ -189,7 +189,7 @@ namespace oz.viewer.frame
 		private void MoveReport(string strMode)
 		{
 			int index = 0;
-			if(zYuZ.equals(strMode, "home_report"))
+			if(JavaStringMethods.equals(strMode, "home_report"))
 			{
 				index = 0;
 				while(true)
@@ -202,7 +202,7 @@ namespace oz.viewer.frame
 					++index;
 				}
 			}
-			else if(zYuZ.equals(strMode, "prev_report"))
+			else if(JavaStringMethods.equals(strMode, "prev_report"))
 			{
 				index = GetDocument().GetIndex() - 1;
 				while(true)
@@ -215,7 +215,7 @@ namespace oz.viewer.frame
 					--index;
 				}
 			}
-			else if(zYuZ.equals(strMode, "next_report"))
+			else if(JavaStringMethods.equals(strMode, "next_report"))
 			{
 				index = GetDocument().GetIndex() + 1;
 				while(true)
@@ -228,7 +228,7 @@ namespace oz.viewer.frame
 					++index;
 				}
 			}
-			else if(zYuZ.equals(strMode, "end_report"))
+			else if(JavaStringMethods.equals(strMode, "end_report"))
 			{
 				index = GetDocCount() - 1;
 				while(true)
@@ -367,7 +367,7 @@ namespace oz.viewer.frame
 				{
 					zfmZ _osp = vecOZParams.@get(i);
 					string str = _osp.getKey();
-					if(zYuZ.equalsIgnoreCase(params_Renamed.GetODIName(), str))
+					if(JavaStringMethods.equalsIgnoreCase(params_Renamed.GetODIName(), str))
 					{
 						zXhZ dm = pDoc.GetTemplate().getDataSourceByName(str, "OZParam");
 						// With no "OZParam" data source of this name there is nothing to rename

@@ -881,7 +881,7 @@ namespace oz.viewer.frame
 					}
 				 }
 
-				if (ret && zYuZ.length(pDoc.GetOptAll().GetOptApplet().GetPostCommand())  != 0)
+				if (ret && JavaStringMethods.length(pDoc.GetOptAll().GetOptApplet().GetPostCommand())  != 0)
 				{
 					OZList<string> vArg = new OZList<string>();
 					vArg.Add(pDoc.GetOptAll().GetOptApplet().GetPostCommand());

@@ -1,4 +1,4 @@
-using string_Fields = zYuZ;
+using string_Fields = JavaStringMethods;
 using commonPackage = zyuZ;
 namespace oz.viewer.opt
 {

@@ -847,7 +847,7 @@ namespace oz.viewer.opt
             // An empty string leaves the colour unchanged. When nErrCode comes back as 0, the
             // error message is shown and the stored colour is not touched. Any other code counts
             // as success and the parsed value is stored.
-            if (zYuZ.length(str) != 0)
+            if (JavaStringMethods.length(str) != 0)
             {
                 // nErrCode starts at 1 only so that it holds a value before the call. GetRGB
                 // overwrites it through its out parameter.

@@ -1,6 +1,6 @@
 using System;
 using OZUtil = zyuZ;
-using OZStringUtil = zYuZ;
+using OZStringUtil = JavaStringMethods;
 using OZPathUtil = zkjZ;
 using OZModuleInfo = OZSystemInfo;
 

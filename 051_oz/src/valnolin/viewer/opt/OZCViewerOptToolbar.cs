@@ -370,7 +370,7 @@ namespace oz.viewer.opt
 		/// error message is shown and the previous colour is kept.
 		/// </summary>
 		public void SetBGColor(String str) {
-			if (zYuZ.length(str) == 0)
+			if (JavaStringMethods.length(str) == 0)
 				return;
 			int[] nRes = new int[1];
 			int rgb = Convertor.GetRGB(str, out nRes[0]);
@@ -401,10 +401,10 @@ namespace oz.viewer.opt
 			int w = m_nIconSize.width;
 			int h = m_nIconSize.height;
 			try {
-				if (zYuZ.length(width) != 0 ) {
+				if (JavaStringMethods.length(width) != 0 ) {
 					w = Convertor.strToInt(width) ;
 				}
-				if (zYuZ.length(height) != 0 ) {
+				if (JavaStringMethods.length(height) != 0 ) {
 					h = Convertor.strToInt(height);
 				}
 			}
@@ -434,10 +434,10 @@ namespace oz.viewer.opt
 		/// but spaces around the word are not trimmed.
 		/// </summary>
 		public void SetIconAlign(String str) {
-			if (zYuZ.length(str) != 0 ) {
+			if (JavaStringMethods.length(str) != 0 ) {
 				str= str.ToLower();
 			}
-			if (zYuZ.length(str) == 0) { //기본이 왼쪽이므로..
+			if (JavaStringMethods.length(str) == 0) { //기본이 왼쪽이므로..
 				m_nIconAlign= ICON_LEFT;
 				return ;
 			}
@@ -543,10 +543,10 @@ namespace oz.viewer.opt
 		/// selection on, while "pageselection/pagecontrol" does not.
 		/// </summary>
 		public void SetIconPos_String(String str) {
-			if (zYuZ.length(str) != 0 ) {
+			if (JavaStringMethods.length(str) != 0 ) {
 				str= str.ToLower();
 			}
-			if (zYuZ.length(str) == 0) {
+			if (JavaStringMethods.length(str) == 0) {
 				InitIconPos();
 				return;
 			}
@@ -627,7 +627,7 @@ namespace oz.viewer.opt
 		/// text returns the mode unchanged. Example: "true,disable" on 0x00 gives 0x03.
 		/// </summary>
 		private int SetToolbarMode(String str, int nToolbarMode) {
-			if(zYuZ.length(str) > 0) {
+			if(JavaStringMethods.length(str) > 0) {
 				str= str.ToLower();
 				if(str.IndexOf("false") != -1) {
 					nToolbarMode &= ~0x01;

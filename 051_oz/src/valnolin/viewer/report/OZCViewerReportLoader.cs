@@ -19,7 +19,7 @@ using oz.viewer.thread;
 using oz.viewer.ui.dlg;
 using oz.viewer.util;
 using StringFunc = zyuZ;
-using OZStringFunc = zYuZ;
+using OZStringFunc = JavaStringMethods;
 using OZCViewerReportPage = zClZ;
 using oz.cframework.cp.client;
 using oz.cframework.cp.client.xml;

@@ -1,10 +1,10 @@
 using System;
 using System.Text;
 using OZStringUtil = zyuZ;
-using OZJString = zYuZ;
-using OZCComponent = z9lZ;
-using OZCLabel = zSmZ;
-using OZCBand = zbmZ;
+using OZJString = JavaStringMethods;
+using OZCComponent = OZCBaseComponent;
+using OZCLabel = LabelComponent;
+using OZCBand = OZContainer;
 using OZCMemoLabel = oz.viewer.highextends.OZMemoLabelShape;
 using OZCMemoLine = OZXMemoLine;
 using OZCMemoArrow = zKmZ;

@@ -127,7 +127,7 @@ namespace oz.viewer.report {
                 }
                 if (code == 920) {
                     // EVENT: the script of its owner
-                    return owner is z9lZ ? element : null;
+                    return owner is OZCBaseComponent ? element : null;
                 }
                 if (owner is z4mZ) {
                     return MakeInTemplate(element);
@@ -157,8 +157,8 @@ namespace oz.viewer.report {
                     // TD, TR: the cells and rows of a table hold the table's labels
                     return owner;
                 }
-                if (owner is zbmZ) {
-                    return MakeComponent(code, (zbmZ)owner);
+                if (owner is OZContainer) {
+                    return MakeComponent(code, (OZContainer)owner);
                 }
                 if (owner is zfmZ) {
                     return MakeInDataModule(code, owner);
@@ -272,7 +272,7 @@ namespace oz.viewer.report {
                 return null;
             }
 
-            private static object MakeComponent(int code, zbmZ p) {
+            private static object MakeComponent(int code, OZContainer p) {
                 switch (code) {
                     case 301:   // OZLINE
                         return new zJmZ(p);
@@ -304,7 +304,7 @@ namespace oz.viewer.report {
                     case 806:   // GTRESULTLABEL
                     case 810:   // OZTABLELABEL
                     case 820:   // OZTABLESTATIC
-                        return new zSmZ(p);
+                        return new LabelComponent(p);
                     case 316:   // OZNOTE
                         return new zRmZ(p);
                     case 401:   // OZCROSSTAB
@@ -395,7 +395,7 @@ namespace oz.viewer.report {
                 return MakeComponent(element.m_nCode, ct);
             }
 
-            private static bool AddToCrossTab(int code, zdmZ ct, z9lZ comp) {
+            private static bool AddToCrossTab(int code, zdmZ ct, OZCBaseComponent comp) {
                 switch (code) {
                     case 403:
                         ct.addValueLabel((zenZ)comp);
@@ -458,8 +458,8 @@ namespace oz.viewer.report {
                     if (!((z3mZ)made).setAttr(name, value)) {
                         m_template.setAttr(name, value);
                     }
-                } else if (made is z9lZ) {
-                    ((z9lZ)made).setAttr(name, value);
+                } else if (made is OZCBaseComponent) {
+                    ((OZCBaseComponent)made).setAttr(name, value);
                 } else if (made is zfmZ) {
                     ((zfmZ)made).setAttr(name, value);
                 } else if (made is zhmZ) {
@@ -473,9 +473,9 @@ namespace oz.viewer.report {
                     if (!info.setAttr(name, value)) {
                         // where the item's data comes from: 1 a URL, 2 a URL with form parameters,
                         // 3 base64 text, 4 the text itself
-                        if (zYuZ.equals(name, "TYPE")) {
+                        if (JavaStringMethods.equals(name, "TYPE")) {
                             info.m_nType = zyuZ._ttoi(value);
-                        } else if (zYuZ.equals(name, "URL")) {
+                        } else if (JavaStringMethods.equals(name, "URL")) {
                             info.m_strURL = value;
                         }
                     }
@@ -493,15 +493,15 @@ namespace oz.viewer.report {
                     m_template.X7kbq().Add((zAmZ)made);
                 } else if (made is zHlZ && KeptByTemplate(owner)) {
                     m_template.AddInputFilter((zHlZ)made);
-                } else if (made is z9lZ && !(owner is z3lZ) && !(made is z4mZ)) {
-                    z9lZ comp = (z9lZ)made;
-                    if (comp is zSmZ && !zyuZ.IsEmpty(element.m_strText.Trim())) {
-                        ((zSmZ)comp).setCaption(element.m_strText);
+                } else if (made is OZCBaseComponent && !(owner is z3lZ) && !(made is z4mZ)) {
+                    OZCBaseComponent comp = (OZCBaseComponent)made;
+                    if (comp is LabelComponent && !zyuZ.IsEmpty(element.m_strText.Trim())) {
+                        ((LabelComponent)comp).setCaption(element.m_strText);
                     }
                     if (owner is zZmZ) {
                         ((zZmZ)owner).setLabel((zdnZ)comp);
                     } else if (!(owner is zdmZ) || !AddToCrossTab(element.m_nCode, (zdmZ)owner, comp)) {
-                        ((zbmZ)owner).addComponent(comp);
+                        ((OZContainer)owner).addComponent(comp);
                     }
                 } else if (made is zZmZ) {
                     if (element.m_nCode == 421) {
@@ -581,7 +581,7 @@ namespace oz.viewer.report {
                         if (owner is z4mZ) {
                             m_template.AddJScript(m_creator.ScriptKey(m_template, zyuZ.IsEmpty(name) ? "Global" : name), element.m_strText);
                         } else {
-                            ((z9lZ)owner).setScriptCode(element.m_strText);
+                            ((OZCBaseComponent)owner).setScriptCode(element.m_strText);
                         }
                         break;
                 }

@@ -24,7 +24,7 @@ namespace oz.viewer.report {
         /// </summary>
         public string GetAttr(string name) {
             for (int i = 0; i < m_attrNames.size(); i++) {
-                if (zYuZ.equals(m_attrNames.get(i), name)) {
+                if (JavaStringMethods.equals(m_attrNames.get(i), name)) {
                     return m_attrValues.get(i);
                 }
             }
@@ -59,7 +59,7 @@ namespace oz.viewer.report {
             try {
                 new OZSAXParser(new TreeBuilder(document)).parse(text, true);
             } catch (Exception e) {
-                throw new oz.viewer.error.OZCException("The form does not parse: " + zYuZ.getMessage(e), false);
+                throw new oz.viewer.error.OZCException("The form does not parse: " + JavaStringMethods.getMessage(e), false);
             }
             if (document.m_children.size() == 0) {
                 throw new oz.viewer.error.OZCException("The form holds no element.", false);

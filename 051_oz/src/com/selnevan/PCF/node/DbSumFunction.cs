@@ -47,14 +47,14 @@ namespace com.selnevan.PCF.node
                     zoxZ db = new zoxZ(xgbQ.xmjbQ,
                              xgbQ.xzcbQ.XDYq());
                     // The owner takes precedence as the parent; the component itself is used only
-                    // when it has no owner and is a zbmZ.
+                    // when it has no owner and is a OZContainer.
                     if (xgbQ.xzcbQ.getOwner() != null)
                     {
                         db.setParent(xgbQ.xzcbQ.getOwner());
                     }
-                    else if (xgbQ.xzcbQ is zbmZ)
+                    else if (xgbQ.xzcbQ is OZContainer)
                     {
-                        db.setParent((zbmZ)xgbQ.xzcbQ);
+                        db.setParent((OZContainer)xgbQ.xzcbQ);
                     }
 
                     // -1 for row and col is passed when no arguments are given, so the sum is not
@@ -107,7 +107,7 @@ namespace com.selnevan.PCF.node
                     catch (Exception e)
                     {
                         throw new zzxZ(xlQ, xe8cQ, 2, "dbsum: "
-                                           + zYuZ.getMessage(e));
+                                           + JavaStringMethods.getMessage(e));
                     }
                 }
                 else

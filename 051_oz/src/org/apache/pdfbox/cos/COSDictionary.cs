@@ -228,7 +228,7 @@ namespace org.apache.pdfbox.cos
 				// Copies every entry and overwrites existing keys, except that a "Size" entry
 				// already present here is kept. A "Size" from dic is added only when this
 				// dictionary has none.
-				if (!zYuZ.equals(key.getName(), "Size") || !items.containsKey("Size"))
+				if (!JavaStringMethods.equals(key.getName(), "Size") || !items.containsKey("Size"))
 				{
 					setItem(key, val);
 				}

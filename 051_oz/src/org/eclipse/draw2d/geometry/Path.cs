@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using CUtil = zyuZ;
-using JString = zYuZ;
+using JString = JavaStringMethods;
 
 namespace org.eclipse.draw2d.geometry {
 

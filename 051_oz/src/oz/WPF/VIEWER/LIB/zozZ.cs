@@ -82,11 +82,11 @@
                     return false;
                 }
 
-                _attrName = zYuZ.substring(_code, _index, i1);
+                _attrName = JavaStringMethods.substring(_code, _index, i1);
                 _attrName = _attrName.Trim();
                 _attrName = _attrName.ToLower();
 
-                _index = i1 + zYuZ.length(sep1);
+                _index = i1 + JavaStringMethods.length(sep1);
                 int i2 = _code.IndexOf(sep2, _index);
 
                 // The last declaration may omit its trailing ";". In that case everything left is
@@ -100,9 +100,9 @@
                 }
                 else
                 {
-                    _attrValue = zYuZ.substring(_code, _index, i2);
+                    _attrValue = JavaStringMethods.substring(_code, _index, i2);
                     _attrValue = _attrValue.Trim();
-                    _index = i2 + zYuZ.length(sep2);
+                    _index = i2 + JavaStringMethods.length(sep2);
                     return true;
                 }
             }
@@ -255,7 +255,7 @@
                 curPreElem = preElem;
                 n = n.ToLower();
 
-                if (zYuZ.length(n) > 0 && _skippedTags.containsKey(n))
+                if (JavaStringMethods.length(n) > 0 && _skippedTags.containsKey(n))
                 {
                     skipTag = true;
                 }
@@ -271,8 +271,8 @@
             {
                 // FONT and elements without a name are not recorded as the last tag, so wrapping
                 // text in FONT does not change paragraph spacing decisions.
-                if (!zYuZ.equals(n, "")
-                && !zYuZ.equals(n, xRkdQ))
+                if (!JavaStringMethods.equals(n, "")
+                && !JavaStringMethods.equals(n, xRkdQ))
                 {
                     _lastTagName = n;
                 }
@@ -295,7 +295,7 @@
                     {
                         string o = ((zGzZ)obj).GetData();
 
-                        if (zYuZ.length(o) > 0)
+                        if (JavaStringMethods.length(o) > 0)
                         {
                             _regionStack.XXmcq().Add(new znzZ(o, _fontStack.XXmcq()));
                             // After a text run, the previous element is set to a shared marker
@@ -360,8 +360,8 @@
                 _fontStack.Pop();
             }
 
-            if (!zYuZ.equals(n, "")
-            && !zYuZ.equals(n, xRkdQ))
+            if (!JavaStringMethods.equals(n, "")
+            && !JavaStringMethods.equals(n, xRkdQ))
             {
                 _lastTagName = n;
             }
@@ -376,7 +376,7 @@
 
             for (int i = 0; i < _listElementNames.Length; i++)
             {
-                bool b = zYuZ.equals(_listElementNames[i], element.XXncq());
+                bool b = JavaStringMethods.equals(_listElementNames[i], element.XXncq());
 
                 if (b)
                 {
@@ -455,7 +455,7 @@
                     {
                         // The text after "rgb(" up to the last character is passed to
                         // RGBFromString. For example, "rgb(1,2,3)" passes "1,2,3".
-                        string s3 = zYuZ.substring(v21, i3 + 4, zYuZ.length(v21) - 1);
+                        string s3 = JavaStringMethods.substring(v21, i3 + 4, JavaStringMethods.length(v21) - 1);
                         v24 = zzhZ.RGBFromString(s3);
                     }
                     else
@@ -476,17 +476,17 @@
             // Space above is added when a sibling precedes the paragraph or the last tag was P. It
             // is cancelled at the very start of the fragment unless text came first, and after DIV
             // or TD.
-            if (preObj != null || zYuZ.equals(s4, "P"))
+            if (preObj != null || JavaStringMethods.equals(s4, "P"))
             {
                 d1 = e.Xlubq().XXmcq().GetFontSize();
             }
-            if (zYuZ.equals(s4, "__HTML_BEGIN__") && (object)preObj != (object)zPxZ.XkSbq().xHedQ
-            || zYuZ.equals(s4, xQkdQ)
-            || zYuZ.equals(s4, xaldQ))
+            if (JavaStringMethods.equals(s4, "__HTML_BEGIN__") && (object)preObj != (object)zPxZ.XkSbq().xHedQ
+            || JavaStringMethods.equals(s4, xQkdQ)
+            || JavaStringMethods.equals(s4, xaldQ))
             {
                 d1 = double.NaN;
             }
-            if (!zYuZ.equals(s2.xEibQ, ""))
+            if (!JavaStringMethods.equals(s2.xEibQ, ""))
             {
                 d1 = zYyZ.ParseLength(s2.xEibQ);
             }
@@ -497,18 +497,18 @@
 
                 // Space below is added only when the next sibling is not a P, so adjacent
                 // paragraphs share a single gap instead of two.
-                if (!zYuZ.equals(s5, "P"))
+                if (!JavaStringMethods.equals(s5, "P"))
                 {
                     d2 = e.Xlubq().XXmcq().GetFontSize();
                 }
             }
-            if (!zYuZ.equals(s2.xFibQ, ""))
+            if (!JavaStringMethods.equals(s2.xFibQ, ""))
             {
                 d2 = zYyZ.ParseLength(s2.xFibQ);
             }
 
-            if (!zYuZ.equals(s2.xCibQ, "")
-            || !zYuZ.equals(s2.xDibQ, ""))
+            if (!JavaStringMethods.equals(s2.xCibQ, "")
+            || !JavaStringMethods.equals(s2.xDibQ, ""))
             {
                 // Only the left and right margins become padding; top and bottom margins become
                 // spacer heights through d1 and d2.
@@ -699,7 +699,7 @@
 
                     if (i >= 0)
                     {
-                        value = zYuZ.substring(value, 0, i);
+                        value = JavaStringMethods.substring(value, 0, i);
                     }
 
                     value = zyuZ.Replace(value, "'", "");
@@ -724,7 +724,7 @@
 
                         if (l >= 0)
                         {
-                            string s2 = zYuZ.substring(value, l + 4, zYuZ.length(value) - 1);
+                            string s2 = JavaStringMethods.substring(value, l + 4, JavaStringMethods.length(value) - 1);
                             k = zzhZ.RGBFromString(s2);
                         }
                         else
@@ -769,7 +769,7 @@
 
                         if (l2 >= 0)
                         {
-                            string s3 = zYuZ.substring(value, l2 + 4, zYuZ.length(value) - 1);
+                            string s3 = JavaStringMethods.substring(value, l2 + 4, JavaStringMethods.length(value) - 1);
                             k2 = zzhZ.RGBFromString(s3);
                         }
                         else
@@ -780,8 +780,8 @@
 
                         // A background colour on the font itself is set only for FONT and SPAN.
                         // Block elements handle background-color through their own handlers.
-                        if (zYuZ.equals(s4, xRkdQ)
-                        || zYuZ.equals(s4, xeldQ))
+                        if (JavaStringMethods.equals(s4, xRkdQ)
+                        || JavaStringMethods.equals(s4, xeldQ))
                         {
                              e.Xlubq().XXmcq().SetBackground(k2);
                         }
@@ -802,14 +802,14 @@
 
                 if (i > -1)
                 {
-                    s1 = zYuZ.substring(s1, 0, i);
+                    s1 = JavaStringMethods.substring(s1, 0, i);
                 }
 
                 s1 = zyuZ.Replace(s1, "'", "");
                 s1 = zyuZ.Replace(s1, "\"", "");
                 s1 = zyuZ.Trim(s1);
 
-                if (zYuZ.length(s1) != 0)
+                if (JavaStringMethods.length(s1) != 0)
                 {
                     e.Xlubq().XXmcq().SetFontName(s1);
                 }
@@ -976,19 +976,19 @@
 
             string s4 = attributes.containsKey("bordercolor") ? attributes.get("bordercolor") : null;
 
-            table.SetBorderColor(s4 == null || zYuZ.equals(s4, "") ? zYyZ.ParseWebColor("#000000") : zYyZ.ParseWebColor(s4));
+            table.SetBorderColor(s4 == null || JavaStringMethods.equals(s4, "") ? zYyZ.ParseWebColor("#000000") : zYyZ.ParseWebColor(s4));
 
 
             string s5 = attributes.containsKey("bordercolorlight") ? attributes.get("bordercolorlight") : null;
 
             // The light and dark border colors default to the main border color, so bordercolor
             // must be set before these lines.
-            table.SetBorderColorLight(s5 == null || zYuZ.equals(s5, "") ? table.XUFbq() : zYyZ.ParseWebColor(s5));
+            table.SetBorderColorLight(s5 == null || JavaStringMethods.equals(s5, "") ? table.XUFbq() : zYyZ.ParseWebColor(s5));
 
 
             string s6 = attributes.containsKey("bordercolordark") ? attributes.get("bordercolordark") : null;
 
-            table.SetBorderColorDark(s6 == null || zYuZ.equals(s6, "") ? table.XUFbq() : zYyZ.ParseWebColor(s6));
+            table.SetBorderColorDark(s6 == null || JavaStringMethods.equals(s6, "") ? table.XUFbq() : zYyZ.ParseWebColor(s6));
 
 
             string s7 = attributes.containsKey("bgcolor") ? attributes.get("bgcolor") : null;
@@ -1001,12 +1001,12 @@
             string s8 = attributes.containsKey("cellspacing") ? attributes.get("cellspacing") : null;
 
             // Cell spacing and padding default to 1 when the attribute is absent or empty.
-            table.SetCellSpacing(s8 == null || zYuZ.equals(s8, "") ? 1.0 : zyuZ._ttof(s8));
+            table.SetCellSpacing(s8 == null || JavaStringMethods.equals(s8, "") ? 1.0 : zyuZ._ttof(s8));
 
 
             string s9 = attributes.containsKey("cellpadding") ? attributes.get("cellpadding") : null;
 
-            table.SetCellPadding(s9 == null || zYuZ.equals(s9, "") ? 1.0 : zyuZ._ttof(s9));
+            table.SetCellPadding(s9 == null || JavaStringMethods.equals(s9, "") ? 1.0 : zyuZ._ttof(s9));
 
 
             string s10 = attributes.containsKey("frame") ? attributes.get("frame") : null;
@@ -1035,7 +1035,7 @@
 
                     if (idx >= 0)
                     {
-                        string clrStr = zYuZ.substring(key, idx + 4, zYuZ.length(key) - 1);
+                        string clrStr = JavaStringMethods.substring(key, idx + 4, JavaStringMethods.length(key) - 1);
                         int1 = zzhZ.RGBFromString(clrStr);
                     }
                     else
@@ -1411,7 +1411,7 @@
 
             for (zCzZ ancestor = element; ancestor != null; ancestor = ancestor.GetParent())
             {
-                if (zYuZ.equals(ancestor.XXncq(), elementName))
+                if (JavaStringMethods.equals(ancestor.XXncq(), elementName))
                 {
                     count++;
                 }
@@ -1459,7 +1459,7 @@
             zCzZ parentElem = e.XZmcq().GetParent();
             string parentName = parentElem == null ? "" : parentElem.XXncq();
 
-            if (zYuZ.equals(parentName, x1kdQ))
+            if (JavaStringMethods.equals(parentName, x1kdQ))
             {
                 int ulNum = CountElement(e.XZmcq(), x1kdQ);
                 // The bullet depth is capped at 3: nesting level 1 uses index 0, level 2 uses
@@ -1467,7 +1467,7 @@
                 // is at least 1 and the index is never negative.
                 s1 = _bulletMarks[System.Math.Min(ulNum, 3) - 1];
             }
-            else if (zYuZ.equals(parentName, x2kdQ))
+            else if (JavaStringMethods.equals(parentName, x2kdQ))
             {
                 // The counter is incremented first, then overridden by a non-empty value
                 // attribute. Later items continue from that value because the stored count is
@@ -1476,7 +1476,7 @@
                 e.X1mcq().XZlcq().put(e.XZmcq().GetParent(), i + 1);
 
                 if (e.XZmcq().XVncq().containsKey("value")
-                && zYuZ.length(e.XZmcq().GetValue("value")) != 0)
+                && JavaStringMethods.length(e.XZmcq().GetValue("value")) != 0)
                 {
                     e.X1mcq().XZlcq().put(e.XZmcq().GetParent(), zyuZ._ttoi(e.XZmcq().GetValue("value")));
                 }
@@ -1487,7 +1487,7 @@
 
             // Only OL items get a numeric marker flag. An LI whose parent is neither UL nor OL
             // gets an empty marker string.
-            e.X8mcq().XXmcq().Add(new zfzZ(s1, zYuZ.equals(parentName, x2kdQ), e.Xlubq().XXmcq()));
+            e.X8mcq().XXmcq().Add(new zfzZ(s1, JavaStringMethods.equals(parentName, x2kdQ), e.Xlubq().XXmcq()));
             blk.SetStyleSheet(GetReGenStyle(e));
         }
 
@@ -1627,7 +1627,7 @@
                     isWidthGreaterHeight = true;
                 }
 
-                zSmZ label = (zSmZ)e.X1mcq().GetLabel();
+                LabelComponent label = (LabelComponent)e.X1mcq().GetLabel();
 
                 // Without a label there is no image source, so the method returns early. In that
                 // case the element keeps its src text and has no image or regenerated style.

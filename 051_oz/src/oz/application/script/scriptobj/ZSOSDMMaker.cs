@@ -51,9 +51,9 @@ namespace oz.application.script.scriptobj
         private bool _paramSetBound = false;
         private common.io.CJDataOutputStream _out = null;
         private java.io.ByteArrayOutputStream _out_original = null;
-        private JavaMap<string, OZList<OZList<zGnZ>>> _setLists = new JavaMap<string, OZList<OZList<zGnZ>>>(); // List of <Stream Position>
-        private OZList<zGnZ> _currentRecords = new OZList<zGnZ>();
-        private OZList<OZList<zGnZ>> _records = new OZList<OZList<zGnZ>>();
+        private JavaMap<string, OZList<OZList<IntPoint>>> _setLists = new JavaMap<string, OZList<OZList<IntPoint>>>(); // List of <Stream Position>
+        private OZList<IntPoint> _currentRecords = new OZList<IntPoint>();
+        private OZList<OZList<IntPoint>> _records = new OZList<OZList<IntPoint>>();
         private OZList<object> _values = new OZList<object>();
 
         public ZSOSDMMaker(zkjZ pRepositoryAgent, OZDataManager pDataManager)
@@ -95,7 +95,7 @@ namespace oz.application.script.scriptobj
             foreach(string key in _dataFieldNames.Keys) { _dataFieldNames[key] = null; } _dataFieldNames.Clear(); foreach(string key in _dataFieldTypes.Keys) { _dataFieldTypes[key] = null; } _dataFieldTypes.Clear();
             {
                 IEnumerator<string> keys = _setLists.Keys.GetEnumerator();
-                OZList<OZList<zGnZ>> _lists = null;
+                OZList<OZList<IntPoint>> _lists = null;
                 while( keys.MoveNext() ) {
                     _lists = _setLists[keys.Current];
                     for (int j = 0; j < _lists.GetCount(); ++j)
@@ -304,7 +304,7 @@ namespace oz.application.script.scriptobj
                 byte[] data = byteout.toByteArray();
                 // The result format is "@", then the encoded bytes, then ";", then the byte count.
                 // For example, 10 bytes give "@<text>;10". An empty string means SaveSDM failed.
-                return "@" + zYuZ.GetString(data) + ";" + Convert.ToString(data.Length);
+                return "@" + JavaStringMethods.GetString(data) + ";" + Convert.ToString(data.Length);
             }
             return "";
         }
@@ -336,7 +336,7 @@ namespace oz.application.script.scriptobj
             if (rt == true)
             {
                 byte[] data = byteall.toByteArray();
-                return "@" + zYuZ.GetString(data) + ";" + Convert.ToString(data.Length);
+                return "@" + JavaStringMethods.GetString(data) + ";" + Convert.ToString(data.Length);
             }
             return "";
         }
@@ -442,7 +442,7 @@ namespace oz.application.script.scriptobj
                     // headers and positions come out in registration order. This assumes every key
                     // in _dataSets also has an entry in _dataSetNames.
                     string dataSetName = _dataSetNames[j];
-                    OZList<OZList<zGnZ>> recordsList = new OZList<OZList<zGnZ>>();
+                    OZList<OZList<IntPoint>> recordsList = new OZList<OZList<IntPoint>>();
                     if(!_setLists.containsKey(dataSetName)) {
                         writeHeader(@out, dataSetName, null, offset);
                     } else {
@@ -455,14 +455,14 @@ namespace oz.application.script.scriptobj
                 @out.writeInt(_out.size());
                 for (int j = 0; j < __dataSetsCount; j++) {
                     string dataSetName = _dataSetNames[j];
-                    OZList<OZList<zGnZ>> recordsList = new OZList<OZList<zGnZ>>();
+                    OZList<OZList<IntPoint>> recordsList = new OZList<OZList<IntPoint>>();
 
                     if(_setLists.containsKey(dataSetName)) {
                         recordsList = _setLists[dataSetName];
                         for (int k = 0; k < recordsList.GetCount(); k++) {
-                            OZList<zGnZ> records = recordsList[k];
+                            OZList<IntPoint> records = recordsList[k];
                             for (int i = 0; i < records.GetCount(); i++) {
-                                zGnZ _instance = records[i];
+                                IntPoint _instance = records[i];
                                 @out.writeInt(_instance.xT3Q);
                                 @out.writeInt(_instance.xU3Q);
                             }
@@ -1096,7 +1096,7 @@ namespace oz.application.script.scriptobj
                 while (c.MoveNext()) {
                     string dataSetName = c.Current;
                     string parentSetName = _dataSets.get(dataSetName);
-                    if( !zYuZ.equals(ParameterSetName, dataSetName) ) {
+                    if( !JavaStringMethods.equals(ParameterSetName, dataSetName) ) {
                         if (!zyuZ.IsEmpty(parentSetName) && !_dataSets.ContainsKey(parentSetName)) {
                             string msg = String.Format("There is no information of {0}. Master set's meta information is also needed to be registered. ", parentSetName);
                             RAISE_ERROR(false, msg);
@@ -1162,9 +1162,9 @@ namespace oz.application.script.scriptobj
             // last row keep their old contents.
             _values.SetCount(_currentFieldNames.GetCount());
             _dataSetStack.AddHead(_currentDataSetName);
-            OZList<OZList<zGnZ>> _lists = null;
+            OZList<OZList<IntPoint>> _lists = null;
             if(!_setLists.containsKey(_currentDataSetName)) {
-                _lists = new OZList<OZList<zGnZ>>();
+                _lists = new OZList<OZList<IntPoint>>();
                 _setLists.put(_currentDataSetName, _lists);
             } else {
                 _lists = _setLists[_currentDataSetName];
@@ -1172,7 +1172,7 @@ namespace oz.application.script.scriptobj
             // Starting a nested set saves the outer set's record list on a stack, and _endSet
             // restores it.
             if(_currentRecords != null) _records.AddHead(_currentRecords);
-            _currentRecords = new OZList<zGnZ>();
+            _currentRecords = new OZList<IntPoint>();
             return true;
         }
 
@@ -1189,7 +1189,7 @@ namespace oz.application.script.scriptobj
                 RAISE_ERROR(false, "Illegal state. startSet(String) method was not called in advance. ");
             }
             _dataSetStack.RemoveHead();
-            OZList<OZList<zGnZ>> _lists = null;
+            OZList<OZList<IntPoint>> _lists = null;
             if(_setLists.ContainsKey(dataSetName)) _lists = _setLists[dataSetName];
             // If dataSetName was never started, _lists is null and this throws. The name should
             // match the matching startSet.
@@ -1236,7 +1236,7 @@ namespace oz.application.script.scriptobj
             }
             // No state check is made here, so calling it before startBinding throws because _out
             // is null.
-            _currentRecords.Add(new zGnZ(_out.size() - start, start));
+            _currentRecords.Add(new IntPoint(_out.size() - start, start));
             return true;
         }
 
@@ -1291,7 +1291,7 @@ namespace oz.application.script.scriptobj
             @out.writeInt(DEFAULT_NOT_HIDDEN_LIST_COUNT); // hidden dataset count
         }
 
-        private bool writeHeader(common.io.CJDataOutputStream @out, string dataSetName, OZList<OZList<zGnZ>> recordsList, int bodySize)
+        private bool writeHeader(common.io.CJDataOutputStream @out, string dataSetName, OZList<OZList<IntPoint>> recordsList, int bodySize)
         {
             @out.writeUTF(dataSetName);
             @out.writeUTF(PROTOCOL_NAME);
@@ -1332,7 +1332,7 @@ namespace oz.application.script.scriptobj
             int total = (recordsList == null) ? 0 : recordsList.GetCount();
             @out.writeInt(total);
             for (int i = 0; i < total; i++) {
-                OZList<zGnZ> records = recordsList[i];
+                OZList<IntPoint> records = recordsList[i];
                 // The record list size is repeated as the body size for every record list.
                 @out.writeInt(bodySize);
                 @out.writeInt(records.GetCount());

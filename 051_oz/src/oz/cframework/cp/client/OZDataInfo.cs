@@ -6,7 +6,7 @@ using oz.client.util;
 using oz.cframework.cp.client;
 using oz.viewer.util;
 using StringUtilit = zyuZ;
-using CJString = zYuZ;
+using CJString = JavaStringMethods;
 
 namespace oz.cframework.cp.client	
 {

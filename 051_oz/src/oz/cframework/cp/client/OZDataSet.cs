@@ -1,6 +1,6 @@
 using common.io;
 using oz.client.util;
-using CJString = zYuZ;
+using CJString = JavaStringMethods;
 
 
 namespace oz.cframework.cp.client

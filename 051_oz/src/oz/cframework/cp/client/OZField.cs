@@ -2,7 +2,7 @@ using common.io;
 using oz.client;
 using oz.client.util;
 using StringUtilit = zyuZ;
-using CJString = zYuZ;
+using CJString = JavaStringMethods;
 using SQLTypeUtil = zthZ;
 
 namespace oz.cframework.cp.client

@@ -2,7 +2,7 @@ using common.io;
 using oz.client.util;
 using System;
 using StringUtilit = zyuZ;
-using CJString = zYuZ;
+using CJString = JavaStringMethods;
 
 namespace oz.cframework.cp.client
 {

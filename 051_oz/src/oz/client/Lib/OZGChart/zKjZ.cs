@@ -500,7 +500,7 @@ namespace OZ.Client.Lib.OZGChart
                 {
                     // A label left with the "STRING" pattern would show a raw number, so it gets a
                     // date pattern instead.
-                    if (zYuZ.equals(pLABEL.getPattern(), "STRING"))
+                    if (JavaStringMethods.equals(pLABEL.getPattern(), "STRING"))
                         pLABEL.setPattern("d_yyyy-MM-dd");
 
 
@@ -891,7 +891,7 @@ namespace OZ.Client.Lib.OZGChart
 
                 if (xlmbQ.XzQq() == 3)
                 {
-                    if (zYuZ.equals(pLABEL.getPattern(), "STRING"))
+                    if (JavaStringMethods.equals(pLABEL.getPattern(), "STRING"))
                         pLABEL.setPattern("d_yyyy-MM-dd");
 
                     oz.client.util.Calendar calX = new oz.client.util.Calendar(xlmbQ.xUzbQ);
@@ -2607,7 +2607,7 @@ namespace OZ.Client.Lib.OZGChart
                 for (int i = 0; i < pBaseValues.GetCount(); i++)
                 {
                     zsjZ pBase = pBaseValues.GetAt(i);
-                    if (!zYuZ.equals(pBase.xumbQ, "X"))
+                    if (!JavaStringMethods.equals(pBase.xumbQ, "X"))
                         continue;
 
                     if (pBase.xtmbQ == nType && nType == 1)
@@ -2680,7 +2680,7 @@ namespace OZ.Client.Lib.OZGChart
                 for (int i = 0; i < pBaseValues.GetCount(); i++)
                 {
                     zsjZ pBase = pBaseValues.GetAt(i);
-                    if (!zYuZ.equals(pBase.xumbQ, "X"))
+                    if (!JavaStringMethods.equals(pBase.xumbQ, "X"))
                         continue;
 
                     if (pBase.xtmbQ == nType && nType == 1)
@@ -2815,7 +2815,7 @@ namespace OZ.Client.Lib.OZGChart
                 {
                     double XX1 = X1;
                     double lVal = pBase.xwmbQ;
-                    if (zYuZ.equals(pBase.xumbQ, "X"))
+                    if (JavaStringMethods.equals(pBase.xumbQ, "X"))
                     {
                         // On a category X axis, X base values are skipped.
                         if (!xnnbQ)
@@ -2840,7 +2840,7 @@ namespace OZ.Client.Lib.OZGChart
                     {
                         // reSetV is only called when that side has a series. Otherwise, the scale
                         // left by the last reSetV call is used.
-                        if (zYuZ.equals(pBase.xumbQ, "Y1"))
+                        if (JavaStringMethods.equals(pBase.xumbQ, "Y1"))
                         {
                             if (xNmbQ.haveLR(1))
                                 reSetV(1);
@@ -2867,7 +2867,7 @@ namespace OZ.Client.Lib.OZGChart
                 {
                     double lVal1 = pBase.xwmbQ;
                     double lVal2 = pBase.xxmbQ;
-                    if (zYuZ.equals(pBase.xumbQ, "X"))
+                    if (JavaStringMethods.equals(pBase.xumbQ, "X"))
                     {
                         if (!xnnbQ)
                         {
@@ -2893,7 +2893,7 @@ namespace OZ.Client.Lib.OZGChart
                     }
                     else
                     {
-                        if (zYuZ.equals(pBase.xumbQ, "Y1"))
+                        if (JavaStringMethods.equals(pBase.xumbQ, "Y1"))
                         {
                             if (xNmbQ.haveLR(1))
                                 reSetV(1);

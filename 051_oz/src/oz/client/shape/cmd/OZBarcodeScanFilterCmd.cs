@@ -14,7 +14,7 @@ namespace oz.client.shape.cmd {
             // so "All" anywhere in the text selects everything.
             if (types.IndexOf("All") >= 0) {
                 ((BarcodeScanFilterComp)m_pComp).setBarcodeScanType(268374014);
-                ((z9lZ)m_pComp).UpdatePage(false);
+                ((OZCBaseComponent)m_pComp).UpdatePage(false);
                 return;
             }
             int flags = 0;
@@ -78,7 +78,7 @@ namespace oz.client.shape.cmd {
             // When no known name is found, the current setting is left unchanged.
             if (flags != 0) {
                 ((BarcodeScanFilterComp)m_pComp).setBarcodeScanType(flags);
-                ((z9lZ)m_pComp).UpdatePage(false);
+                ((OZCBaseComponent)m_pComp).UpdatePage(false);
             }
         }
         public string GetBarcodeScanType() {
@@ -150,8 +150,8 @@ namespace oz.client.shape.cmd {
             }
             // Drops the trailing comma left by the last name. For example, flags 1|4 produce
             // "CODE39,CODE128,", which becomes "CODE39,CODE128".
-            if (zYuZ.length(types) > 0 && zYuZ.charAt(types, zYuZ.length(types) - 1) == ',') {
-                types = types.Substring(0, zYuZ.length(types) - 1);
+            if (JavaStringMethods.length(types) > 0 && JavaStringMethods.charAt(types, JavaStringMethods.length(types) - 1) == ',') {
+                types = types.Substring(0, JavaStringMethods.length(types) - 1);
             }
             return types;
         }

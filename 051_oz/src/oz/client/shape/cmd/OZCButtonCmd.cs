@@ -89,7 +89,7 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZButton)m_pComp).setProtocol(7);
             }
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public string GetURL()
@@ -104,7 +104,7 @@ namespace oz.client.shape.cmd
                 return;
             str = zString.CMD_Check_String(str);
             ((ZOZButton)m_pComp).setURL(str);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZButton)m_pComp).setBtnType(100);
             }
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public void SetFormPDFScript(string str)
@@ -159,7 +159,7 @@ namespace oz.client.shape.cmd
                 return;
             str = zString.CMD_Check_String(str);
             ((valnolin.client.data.forminput.InputComponent)m_pComp).setFormPDFScript(str);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         /// <summary>
@@ -171,9 +171,9 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33156224);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33156224);
             string strXML = "";
-            strXML = ((z9lZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputXML(SaveAllReport, false);
+            strXML = ((OZCBaseComponent)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputXML(SaveAllReport, false);
             return strXML;
         }
         public string GetInputJSON(bool SaveAllReport)
@@ -181,9 +181,9 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(66560);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(66560);
             string strXML = "";
-            strXML = ((z9lZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputJSON(SaveAllReport, false);
+            strXML = ((OZCBaseComponent)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputJSON(SaveAllReport, false);
             return strXML;
         }
 
@@ -192,7 +192,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return;
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(1024);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(1024);
 
             // Outside form mode the permission check still runs, but the parameter is not set.
             if (oz.cframework.cp.io.Environment.s_beForm == false)
@@ -209,7 +209,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return;
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33128576);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33128576);
 
             // When not in form mode the call returns after the permission check and nothing is
             // submitted.
@@ -217,12 +217,12 @@ namespace oz.client.shape.cmd
                 return;
 
             ((ZOZButton)m_pComp).Xa6q();
-            ((ZOZButton)m_pComp).OnClicked(((z9lZ)m_pComp).xmjbQ.Xwlbq());
+            ((ZOZButton)m_pComp).OnClicked(((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 
             // The event reads the button's state after OnClicked, so changes made in that handler
             // are what gets submitted.
-            zxnZ evt = new zxnZ(((ZOZButton)m_pComp), ((z9lZ)m_pComp).xmjbQ, ((ZOZButton)m_pComp).Xb6q(), ((ZOZButton)m_pComp).Xe6q(), ((ZOZButton)m_pComp).Xs3q());
-            ((z9lZ)m_pComp).xmjbQ.Xwkbq().GetReportView().OnICSubmit(evt, 0);
+            zxnZ evt = new zxnZ(((ZOZButton)m_pComp), ((OZCBaseComponent)m_pComp).xmjbQ, ((ZOZButton)m_pComp).Xb6q(), ((ZOZButton)m_pComp).Xe6q(), ((ZOZButton)m_pComp).Xs3q());
+            ((OZCBaseComponent)m_pComp).xmjbQ.Xwkbq().GetReportView().OnICSubmit(evt, 0);
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZButton)m_pComp).setFlatStyle(1);
             }
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public string GetFlatStyle()
         {
@@ -270,7 +270,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
             return "";
         }
         public override bool SetValue(string strV)
@@ -278,7 +278,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return false;
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
             return false;
         }
     }

@@ -13,7 +13,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return ;
             
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The script value goes through CMD_Check_String before it is parsed, so _ttof only
             // ever sees the checked text.
             nValue = zyuZ.CMD_Check_String(nValue);
@@ -34,7 +34,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setThickGrid_Y_OriginR(zyuZ._ttof(nValue));
             this.reMake();
@@ -49,7 +49,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setYBaseLineRThick(zyuZ._ttof(nValue));
             this.reMake();
@@ -67,7 +67,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // The value is split on single spaces and must give exactly two parts, dash then gap.
             System.String[] params_Renamed = StringUtil.split(" ", nValue);
@@ -94,7 +94,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the base line
             // unchanged.
@@ -118,7 +118,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the origin line
             // unchanged.
@@ -142,7 +142,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the base line
             // unchanged.
@@ -168,7 +168,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLegendRect_thick(nValue);
             this.reMake();
         }
@@ -182,7 +182,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setSeriesLineThick(zyuZ._ttof(nValue));
             this.reMake();
@@ -199,7 +199,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the series line
             // unchanged.
@@ -221,7 +221,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLegendRect_round(nValue);
             this.reMake();
         }
@@ -235,7 +235,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setBarThickness(nValue);
             this.reMake();
         }
@@ -249,7 +249,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setAxisThick(nValue);
             this.reMake();
         }
@@ -259,16 +259,16 @@ namespace oz.client.shape.cmd
                 return 0.0;
             // Margins are stored in pixels and reported in the report's unit. The setter converts
             // the other way, so a value read here and written back round-trips.
-            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XsOq());
+            return ((OZCBaseComponent) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XsOq());
         }
         public void SetLeftMargin(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The incoming value is in report units. It is converted to pixels first because the
             // chart property stores pixels.
-            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((OZCBaseComponent) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setLeftMargin(nValue);
             this.reMake();
         }
@@ -276,16 +276,16 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XoPq());
+            return ((OZCBaseComponent) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XoPq());
         }
         public void SetRightMargin(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing, as with the left
             // margin.
-            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((OZCBaseComponent) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setRightMargin(nValue);
             this.reMake();
         }
@@ -293,16 +293,16 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XKPq());
+            return ((OZCBaseComponent) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XKPq());
         }
         public void SetTopMargin(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing, as with the left
             // margin.
-            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((OZCBaseComponent) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setTopMargin(nValue);
             this.reMake();
         }
@@ -310,16 +310,16 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XzNq());
+            return ((OZCBaseComponent) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XzNq());
         }
         public void SetBottomMargin(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing, as with the left
             // margin.
-            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((OZCBaseComponent) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setBottomMargin(nValue);
             this.reMake();
         }
@@ -334,7 +334,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setToolTipThick(nValue);
             this.reMake();
         }
@@ -343,15 +343,15 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return 0.0;
             // Pie gaps are stored in pixels and reported in report units, like the margins.
-            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XdPq());
+            return ((OZCBaseComponent) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XdPq());
         }
         public void SetPieVerticalGap(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing.
-            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((OZCBaseComponent) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setPieVertGap(nValue);
             this.reMake();
         }
@@ -359,15 +359,15 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().X8Oq());
+            return ((OZCBaseComponent) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().X8Oq());
         }
         public void SetPieHorizontalGap(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing.
-            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((OZCBaseComponent) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setPieHoriGap(nValue);
             this.reMake();
         }
@@ -376,15 +376,15 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return 0.0;
             // Inner gaps are stored in pixels and reported in report units.
-            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getGapL());
+            return ((OZCBaseComponent) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getGapL());
         }
         public void SetInnerLeftGap(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing.
-            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((OZCBaseComponent) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setGapL(nValue);
             this.reMake();
         }
@@ -392,15 +392,15 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return 0.0;
-            return ((z9lZ) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getGapR());
+            return ((OZCBaseComponent) m_pComp).getReport().ConvertPixelToUnit(getChartProperty().getGapR());
         }
         public void SetInnerRightGap(double nValue)
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The value is converted from report units to pixels before storing.
-            nValue = ((z9lZ) m_pComp).getReport().ConvertUnitToPixel(nValue);
+            nValue = ((OZCBaseComponent) m_pComp).getReport().ConvertUnitToPixel(nValue);
             getChartProperty().setGapR(nValue);
             this.reMake();
         }
@@ -416,7 +416,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setBGColorColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -450,7 +450,7 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             // The type test must come before the casts. Any component that is not an OZC6Comp is
             // cast to OZC3Comp.
@@ -468,7 +468,7 @@ namespace oz.client.shape.cmd
                 ((z3lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
                 ((z3lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
-            ((z9lZ)this.m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
         /// <summary>
         /// This reads the left side only. Any component that is not an OZC6Comp is cast to
@@ -495,7 +495,7 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             // Any component that is not an OZC6Comp is cast to OZC3Comp.
             if (this.m_pComp is z6lZ)
@@ -506,7 +506,7 @@ namespace oz.client.shape.cmd
             {
                 ((z3lZ)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
             }
-            ((z9lZ)this.m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
         public System.String GetRightBorderColor()
         {
@@ -528,7 +528,7 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             if (this.m_pComp is z6lZ)
             {
@@ -538,7 +538,7 @@ namespace oz.client.shape.cmd
             {
                 ((z3lZ)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
             }
-            ((z9lZ)this.m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
         public System.String GetTopBorderColor()
         {
@@ -560,7 +560,7 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             if (this.m_pComp is z6lZ)
             {
@@ -570,7 +570,7 @@ namespace oz.client.shape.cmd
             {
                 ((z3lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
             }
-            ((z9lZ)this.m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
         public System.String GetBottomBorderColor()
         {
@@ -592,7 +592,7 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return;
-            ((z9lZ)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             if (this.m_pComp is z6lZ)
             {
@@ -602,7 +602,7 @@ namespace oz.client.shape.cmd
             {
                 ((z3lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
-            ((z9lZ)this.m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
 
         /// <summary>
@@ -618,7 +618,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setBarThick(nValue);
             this.reMake();
         }
@@ -632,7 +632,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPointThick(nValue);
             this.reMake();
         }
@@ -646,7 +646,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLineThick(nValue);
             this.reMake();
         }
@@ -664,7 +664,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPeriodZ(nValue);
             this.reMake();
         }
@@ -678,7 +678,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPeriodSubZ(nValue);
             this.reMake();
         }
@@ -695,7 +695,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the Z main grid
             // unchanged.
@@ -720,7 +720,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             // Exactly two space-separated parts are required. Anything else leaves the Z sub grid
             // unchanged.
@@ -743,7 +743,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setThickGrid_Z_Main(zyuZ._ttof(nValue));
             this.reMake();
@@ -758,7 +758,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             nValue = zyuZ.CMD_Check_String(nValue);
             getChartProperty().setThickGrid_Z_Sub(zyuZ._ttof(nValue));
             this.reMake();
@@ -778,7 +778,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieStartAngle(nValue);
             this.reMake();
         }
@@ -793,7 +793,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGaugeStartAngle(nValue);
             this.reMake();
         }
@@ -812,7 +812,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieArcAngle(nValue);
             this.reMake();
         }
@@ -826,7 +826,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGaugeArcAngle(nValue);
             this.reMake();
         }
@@ -845,7 +845,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieThick(nValue);
             this.reMake();
         }
@@ -859,7 +859,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGaugeThick(nValue);
             this.reMake();
         }
@@ -874,7 +874,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGaugePinThick(nValue);
             this.reMake();
         }
@@ -893,7 +893,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGradientColorDepth(nValue);
             this.reMake();
         }
@@ -907,7 +907,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setOutLineColorDepth(nValue);
             this.reMake();
         }
@@ -921,7 +921,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieXYRatioPercent(nValue);
             this.reMake();
         }
@@ -935,7 +935,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setPieSplitPercent(nValue);
             this.reMake();
         }
@@ -955,7 +955,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setXAxisColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -972,7 +972,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setSeriesLineColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -987,7 +987,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setXMainTickColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1002,7 +1002,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setXSubTickColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1018,7 +1018,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setYAxisColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1034,7 +1034,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setYMainTickColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1049,7 +1049,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setYSubTickColor(zzhZ.RGBFromString(str));
             this.reMake();
@@ -1065,7 +1065,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return ;
-            ((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             getChartProperty().setYOriginLTickColor(zzhZ.RGBFromString(str));
             this.reMake();

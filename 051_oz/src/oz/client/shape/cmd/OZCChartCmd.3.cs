@@ -8,8 +8,8 @@ using oz.util;
 //
 //*********************************************************
 using OZUtil = zyuZ;
-using OZString = zYuZ;
-using OZStringUtil = zYuZ;
+using OZString = JavaStringMethods;
+using OZStringUtil = JavaStringMethods;
 
 namespace oz.client.shape.cmd
 {
@@ -29,7 +29,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// The deny check above runs before any setting is changed. If it throws, the chart is
 			// neither changed nor redrawn.
 			str = OZUtil.CMD_Check_String(str);
@@ -65,7 +65,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			getChartProperty().setYOriginRTickColor(zzhZ.RGBFromString(str));
 			reMake();
@@ -98,7 +98,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			getChartProperty().setYBaseLineRColor(zzhZ.RGBFromString(str));
 			reMake();
@@ -131,7 +131,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			getChartProperty().setZMainTickColor(zzhZ.RGBFromString(str));
 			reMake();
@@ -164,7 +164,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			getChartProperty().setZSubTickColor(zzhZ.RGBFromString(str));
 			reMake();
@@ -276,7 +276,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strStyles = str;
@@ -409,7 +409,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -478,7 +478,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -534,7 +534,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -594,7 +594,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -661,7 +661,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -717,7 +717,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 
@@ -765,7 +765,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 
@@ -814,7 +814,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			string strVal = OZUtil.CMD_Check_String(str);
 
 			string strVal2 = strVal;
@@ -863,7 +863,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -911,7 +911,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -961,7 +961,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -1017,7 +1017,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -1073,7 +1073,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			string strVal = str;
 			// This is the same exact-match MIN/MAX encoding as the left origin.
@@ -1126,7 +1126,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strVal = str;
@@ -1188,7 +1188,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -1257,7 +1257,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			int tick;
@@ -1308,7 +1308,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The title is stored in the chart property.
 			getChartProperty().setTitle(str);
@@ -1348,7 +1348,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D painter model is updated as well, as in SetTopTitle.
 			getChartProperty().setBottomTitle(str);
@@ -1386,7 +1386,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setXTitle.
 			getChartProperty().setXItemTitle(str);
@@ -1424,7 +1424,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setXTitle2.
 			getChartProperty().setXItemTitle2(str);
@@ -1462,7 +1462,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setYTitle_L.
 			getChartProperty().setYSeriesTitle(str);
@@ -1500,7 +1500,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setYTitle_R.
 			getChartProperty().setYSeriesTitle2(str);
@@ -1538,7 +1538,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setYTitle_L2.
 			getChartProperty().setYSeriesTitle3(str);
@@ -1576,7 +1576,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// The 3D model setter for this title is setYTitle_R2.
 			getChartProperty().setYSeriesTitle4(str);
@@ -1615,7 +1615,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			getChartProperty().setLegendRect_FrameColor(zzhZ.RGBFromString(str));
 			reMake();
@@ -1648,7 +1648,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			getChartProperty().setLegendRect_BGColor(zzhZ.RGBFromString(str));
 			reMake();
@@ -1681,7 +1681,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			getChartProperty().setBGColorColor(zzhZ.RGBFromString(str));
 			reMake();
@@ -1733,7 +1733,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strPos = str;
@@ -1787,7 +1787,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 			// A 3D chart also receives the legend title through its painter model.
 			getChartProperty().setLegendTitle(str);
@@ -1865,7 +1865,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strPos = str;
@@ -1951,7 +1951,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strBarType = str;
@@ -2026,7 +2026,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return;
 
-			((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
 
 			string strColors = str;

@@ -61,7 +61,7 @@ namespace oz.client.shape.cmd
 		public void SetChartLineFigures(string str)
 		{
 			if(m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 //引数チェック
 			str = zyuZ.CMD_Check_String(str);
@@ -70,7 +70,7 @@ namespace oz.client.shape.cmd
 			string sValues = str;
 			
 			// An empty string keeps the current list but still redraws.
-			if (zYuZ.length(sValues) > 0)
+			if (JavaStringMethods.length(sValues) > 0)
 			{
 				OZList<zajZ> vc = new OZList<zajZ>();
 				string[] sAry = zmBZ.split(",", sValues);
@@ -80,7 +80,7 @@ namespace oz.client.shape.cmd
 				for (int i = 0; i < aMax; i++)
 				{
 					sAry[i] = zyuZ.Trim(sAry[i]);
-					if (zYuZ.length(sAry[i]) == 0)
+					if (JavaStringMethods.length(sAry[i]) == 0)
 						continue;
 
 					idx = sAry[i].IndexOf(' ');
@@ -90,7 +90,7 @@ namespace oz.client.shape.cmd
 					{
 						vc.Add
 							(
-							new zajZ(zyuZ._ttof(zyuZ.left(sAry[i], idx)), zyuZ._ttof(zyuZ.right(sAry[i], zYuZ.length(sAry[i]) - idx - 1)))
+							new zajZ(zyuZ._ttof(zyuZ.left(sAry[i], idx)), zyuZ._ttof(zyuZ.right(sAry[i], JavaStringMethods.length(sAry[i]) - idx - 1)))
 							);
 					}
 				}
@@ -169,7 +169,7 @@ namespace oz.client.shape.cmd
 		public void SetChartAreaFigures(string str)
 		{
 			if (m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
 //引数チェック
 			str = zyuZ.CMD_Check_String(str);
@@ -177,7 +177,7 @@ namespace oz.client.shape.cmd
 			string sValues = str;
 
 			// An empty string keeps the current patterns and only redraws.
-			if (zYuZ.length(sValues) != 0)
+			if (JavaStringMethods.length(sValues) != 0)
 			{
 				z2uZ chAry = new z2uZ();
 				string[] sAry = zmBZ.split(",", sValues);
@@ -185,34 +185,34 @@ namespace oz.client.shape.cmd
 				for (int i = 0; i < aMax; i++)
 				{
 					sAry[i] = zyuZ.Trim(sAry[i]);
-					if (zYuZ.length(sAry[i]) == 0)
+					if (JavaStringMethods.length(sAry[i]) == 0)
 						continue;
 					int name = 0;
-					if (zYuZ.equals(sAry[i], "LeftInclined"))
+					if (JavaStringMethods.equals(sAry[i], "LeftInclined"))
 						name = 1;
-					else if (zYuZ.equals(sAry[i], "Scissor"))
+					else if (JavaStringMethods.equals(sAry[i], "Scissor"))
 						name = 2;
-					else if (zYuZ.equals(sAry[i], "Horizontal"))
+					else if (JavaStringMethods.equals(sAry[i], "Horizontal"))
 						name = 3;
-					else if (zYuZ.equals(sAry[i], "RightInclined"))
+					else if (JavaStringMethods.equals(sAry[i], "RightInclined"))
 						name = 4;
-					else if (zYuZ.equals(sAry[i], "Plus"))
+					else if (JavaStringMethods.equals(sAry[i], "Plus"))
 						name = 5;
-					else if (zYuZ.equals(sAry[i], "Vertical"))
+					else if (JavaStringMethods.equals(sAry[i], "Vertical"))
 						name = 6;
-					else if (zYuZ.equals(sAry[i], "LeftInclined2"))
+					else if (JavaStringMethods.equals(sAry[i], "LeftInclined2"))
 						name = 7;
-					else if (zYuZ.equals(sAry[i], "Scissor2"))
+					else if (JavaStringMethods.equals(sAry[i], "Scissor2"))
 						name = 8;
-					else if (zYuZ.equals(sAry[i], "Horizontal2"))
+					else if (JavaStringMethods.equals(sAry[i], "Horizontal2"))
 						name = 9;
-					else if (zYuZ.equals(sAry[i], "RightInclined2"))
+					else if (JavaStringMethods.equals(sAry[i], "RightInclined2"))
 						name = 10;
-					else if (zYuZ.equals(sAry[i], "Plus2"))
+					else if (JavaStringMethods.equals(sAry[i], "Plus2"))
 						name = 11;
-					else if (zYuZ.equals(sAry[i], "Vertical2"))
+					else if (JavaStringMethods.equals(sAry[i], "Vertical2"))
 						name = 12;
-					else if (zYuZ.equals(sAry[i], "Empty"))
+					else if (JavaStringMethods.equals(sAry[i], "Empty"))
 						name = 13;
 					else
 						return;
@@ -238,7 +238,7 @@ namespace oz.client.shape.cmd
         public void SetAreaFigureColor(string str)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             //引数チェック
             str = zyuZ.CMD_Check_String(str);
@@ -256,7 +256,7 @@ namespace oz.client.shape.cmd
         public void SetDrawYLabelOnOrigin(bool b)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setDrawYLabelOnOrigin(b);
             reMake();
@@ -271,7 +271,7 @@ namespace oz.client.shape.cmd
         public void SetDrawXLabelOnOrigin(bool b)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setDrawXLabelOnOrigin(b);
             reMake();
@@ -286,18 +286,18 @@ namespace oz.client.shape.cmd
         public double GetGapFromChartToLegend()
         {
             if (m_pComp == null) return 0;
-            return ((z9lZ)m_pComp).xmjbQ.ConvertPixelToUnit(getChartProperty().XFNq());
+            return ((OZCBaseComponent)m_pComp).xmjbQ.ConvertPixelToUnit(getChartProperty().XFNq());
         }
 
 
         public void SetGapFromChartToLegend(double nValue)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
 			// Converted to pixels before storing, so the getter's reverse conversion returns the
 			// same value.
-			nValue = ((z9lZ)m_pComp).xmjbQ.ConvertUnitToPixel(nValue);
+			nValue = ((OZCBaseComponent)m_pComp).xmjbQ.ConvertUnitToPixel(nValue);
             getChartProperty().setChartToLegendGap(nValue);
             reMake();
         }
@@ -314,7 +314,7 @@ namespace oz.client.shape.cmd
         public void SetUseLegendSymbolWidth(bool b)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setLegend_UseSymbolWidth(b);
             reMake();
@@ -336,7 +336,7 @@ namespace oz.client.shape.cmd
         public void SetLegendSymbolWidth(double nValue)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setLegend_SymbolWidth(nValue);
             reMake();
@@ -352,7 +352,7 @@ namespace oz.client.shape.cmd
         public void SetFitLegendLabelWidth(bool b)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setLegendLabel_FitWidth(b);
             reMake();
@@ -448,14 +448,14 @@ namespace oz.client.shape.cmd
 		public void SetChartMarkFigures(string str)
 		{
 			if(m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 //引数チェック
 			str = zyuZ.CMD_Check_String(str);
 			
 			string sValues = str;
 			
-			if (zYuZ.length(sValues) != 0)
+			if (JavaStringMethods.length(sValues) != 0)
 			{
 				z2uZ chAry = new z2uZ();
 				string[] sAry = zmBZ.split(",", sValues);
@@ -463,60 +463,60 @@ namespace oz.client.shape.cmd
 				for (int i = 0; i < aMax; i++)
 				{
 					sAry[i] = zyuZ.Trim(sAry[i]);
-					if (zYuZ.length(sAry[i]) == 0)
+					if (JavaStringMethods.length(sAry[i]) == 0)
 						continue;
 					int name = 0;
-					if (zYuZ.equals(sAry[i], OZCIRCLE))
+					if (JavaStringMethods.equals(sAry[i], OZCIRCLE))
 						name = 1;
-					else if (zYuZ.equals(sAry[i], "Snow"))
+					else if (JavaStringMethods.equals(sAry[i], "Snow"))
 						name = 2;
-					else if (zYuZ.equals(sAry[i], OZRECT))
+					else if (JavaStringMethods.equals(sAry[i], OZRECT))
 						name = 3;
-					else if (zYuZ.equals(sAry[i], "Triangle"))
+					else if (JavaStringMethods.equals(sAry[i], "Triangle"))
 						name = 4;
-					else if (zYuZ.equals(sAry[i], "Diamond"))
+					else if (JavaStringMethods.equals(sAry[i], "Diamond"))
 						name = 5;
-					else if (zYuZ.equals(sAry[i], "LongBar"))
+					else if (JavaStringMethods.equals(sAry[i], "LongBar"))
 						name = 6;
-					else if (zYuZ.equals(sAry[i], "Scissor"))
+					else if (JavaStringMethods.equals(sAry[i], "Scissor"))
 						name = 7;
-					else if (zYuZ.equals(sAry[i], "ShortBar"))
+					else if (JavaStringMethods.equals(sAry[i], "ShortBar"))
 						name = 8;
-					else if (zYuZ.equals(sAry[i], "Plus"))
+					else if (JavaStringMethods.equals(sAry[i], "Plus"))
 						name = 9;
-					else if (zYuZ.equals(sAry[i], "HorizontalLine1"))
+					else if (JavaStringMethods.equals(sAry[i], "HorizontalLine1"))
 						name = 10;
-					else if (zYuZ.equals(sAry[i], "HorizontalLine2"))
+					else if (JavaStringMethods.equals(sAry[i], "HorizontalLine2"))
 						name = 11;
-					else if (zYuZ.equals(sAry[i], "HorizontalLine3"))
+					else if (JavaStringMethods.equals(sAry[i], "HorizontalLine3"))
 						name = 12;
-					else if (zYuZ.equals(sAry[i], "HorizontalLine4"))
+					else if (JavaStringMethods.equals(sAry[i], "HorizontalLine4"))
 						name = 13;
-					else if (zYuZ.equals(sAry[i], "HorizontalLine5"))
+					else if (JavaStringMethods.equals(sAry[i], "HorizontalLine5"))
 						name = 14;
-					else if (zYuZ.equals(sAry[i], "Empty"))
+					else if (JavaStringMethods.equals(sAry[i], "Empty"))
 						name = 15;
-					else if (zYuZ.equals(sAry[i], "VerticalLine"))
+					else if (JavaStringMethods.equals(sAry[i], "VerticalLine"))
 						name = 16;
-					else if (zYuZ.equals(sAry[i], "InvertedTriangle"))
+					else if (JavaStringMethods.equals(sAry[i], "InvertedTriangle"))
 						name = 17;
-					else if (zYuZ.equals(sAry[i], "Circle_Transparent"))
+					else if (JavaStringMethods.equals(sAry[i], "Circle_Transparent"))
 						name = 18;
-					else if (zYuZ.equals(sAry[i], "Rectangle_Transparent"))
+					else if (JavaStringMethods.equals(sAry[i], "Rectangle_Transparent"))
 						name = 19;
-					else if (zYuZ.equals(sAry[i], "Triangle_Transparent"))
+					else if (JavaStringMethods.equals(sAry[i], "Triangle_Transparent"))
 						name = 20;
-					else if (zYuZ.equals(sAry[i], "Diamond_Transparent"))
+					else if (JavaStringMethods.equals(sAry[i], "Diamond_Transparent"))
 						name = 21;
-					else if (zYuZ.equals(sAry[i], "InvertedTriangle_Transparent"))
+					else if (JavaStringMethods.equals(sAry[i], "InvertedTriangle_Transparent"))
 						name = 22;
-					else if (zYuZ.equals(sAry[i], "CircleInCircle"))
+					else if (JavaStringMethods.equals(sAry[i], "CircleInCircle"))
 						name = 23;
-					else if (zYuZ.equals(sAry[i], "Star"))
+					else if (JavaStringMethods.equals(sAry[i], "Star"))
 						name = 24;
-					else if (zYuZ.equals(sAry[i], "Star_Transparent"))
+					else if (JavaStringMethods.equals(sAry[i], "Star_Transparent"))
 						name = 25;
-					else if (zYuZ.equals(sAry[i], "Doughnut"))
+					else if (JavaStringMethods.equals(sAry[i], "Doughnut"))
 						name = 26;
 					else
 						return;
@@ -551,7 +551,7 @@ namespace oz.client.shape.cmd
 		public void SetPieArrange(string str)
 		{
 			if(m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 //引数チェック
 			str = zyuZ.CMD_Check_String(str);
@@ -559,11 +559,11 @@ namespace oz.client.shape.cmd
 			// Unknown names return without storing or redrawing.
 			string name = str;
 			int lab = 0;
-			if(zYuZ.equals(name, "Default"))
+			if(JavaStringMethods.equals(name, "Default"))
 				lab = 1;
-			else if(zYuZ.equals(name, "Horizontal"))
+			else if(JavaStringMethods.equals(name, "Horizontal"))
 				lab = 2;
-			else if(zYuZ.equals(name, "Vertical"))
+			else if(JavaStringMethods.equals(name, "Vertical"))
 				lab = 3;
 			else
 				return;
@@ -592,7 +592,7 @@ namespace oz.client.shape.cmd
 		public void SetGaugeBarPosition(string str)
 		{
 			if(m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 //引数チェック
 			str = zyuZ.CMD_Check_String(str);
@@ -601,11 +601,11 @@ namespace oz.client.shape.cmd
 			// lab starts at 0, but "Center" still sets it explicitly. Unknown names return before
 			// storing anything.
 			int lab = 0;
-			if(zYuZ.equals(name, "Center"))
+			if(JavaStringMethods.equals(name, "Center"))
 				lab = 0;
-			else if(zYuZ.equals(name, "Out"))
+			else if(JavaStringMethods.equals(name, "Out"))
 				lab = 1;
-			else if(zYuZ.equals(name, "In"))
+			else if(JavaStringMethods.equals(name, "In"))
 				lab = 2;
 			else
 				return;
@@ -638,7 +638,7 @@ namespace oz.client.shape.cmd
 		public void SetPieAxisLabelPosition(string str)
 		{
 			if(m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 //引数チェック
 			str = zyuZ.CMD_Check_String(str);
@@ -646,15 +646,15 @@ namespace oz.client.shape.cmd
 			// Unknown names return without storing or redrawing.
 			string name = str;
 			int lab = 0;
-			if(zYuZ.equals(name, "Out"))
+			if(JavaStringMethods.equals(name, "Out"))
 				lab = 0;
-			else if(zYuZ.equals(name, "In"))
+			else if(JavaStringMethods.equals(name, "In"))
 				lab = 1;
-			else if(zYuZ.equals(name, "Center"))
+			else if(JavaStringMethods.equals(name, "Center"))
 				lab = 2;
-			else if(zYuZ.equals(name, "Side"))
+			else if(JavaStringMethods.equals(name, "Side"))
 				lab = 3;
-			else if(zYuZ.equals(name, "Auto"))
+			else if(JavaStringMethods.equals(name, "Auto"))
 				lab = 4;
 			else
 				return;
@@ -690,32 +690,32 @@ namespace oz.client.shape.cmd
 		public void SetPieSubTitlePosition(string str)
 		{
 			if(m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 //引数チェック
 			str = zyuZ.CMD_Check_String(str);
 			
 			string name = str;
 			int lab = 0;
-			if(zYuZ.equals(name, "Default"))
+			if(JavaStringMethods.equals(name, "Default"))
 				lab = 0;
-			else if(zYuZ.equals(name, "TopUpper"))
+			else if(JavaStringMethods.equals(name, "TopUpper"))
 				lab = 1;
-			else if(zYuZ.equals(name, "TopMiddle"))
+			else if(JavaStringMethods.equals(name, "TopMiddle"))
 				lab = 2;
-			else if(zYuZ.equals(name, "TopLower"))
+			else if(JavaStringMethods.equals(name, "TopLower"))
 				lab = 3;
-			else if(zYuZ.equals(name, "CenterUpper"))
+			else if(JavaStringMethods.equals(name, "CenterUpper"))
 				lab = 4;
-			else if(zYuZ.equals(name, "CenterMiddle"))
+			else if(JavaStringMethods.equals(name, "CenterMiddle"))
 				lab = 5;
-			else if(zYuZ.equals(name, "CenterLower"))
+			else if(JavaStringMethods.equals(name, "CenterLower"))
 				lab = 6;
-			else if(zYuZ.equals(name, "BottomUpper"))
+			else if(JavaStringMethods.equals(name, "BottomUpper"))
 				lab = 7;
-			else if(zYuZ.equals(name, "BottomMiddle"))
+			else if(JavaStringMethods.equals(name, "BottomMiddle"))
 				lab = 8;
-			else if(zYuZ.equals(name, "BottomLower"))
+			else if(JavaStringMethods.equals(name, "BottomLower"))
 				lab = 9;
 			else
 				return;
@@ -748,24 +748,24 @@ namespace oz.client.shape.cmd
 		public void SetGaugeDataPosition(string str)
 		{
 			if(m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 //引数チェック
 			str = zyuZ.CMD_Check_String(str);
 			
 			string name = str;
 			int lab = 0;
-			if(zYuZ.equals(name, "Out"))
+			if(JavaStringMethods.equals(name, "Out"))
 				lab = 0;
-			else if(zYuZ.equals(name, "In"))
+			else if(JavaStringMethods.equals(name, "In"))
 				lab = 1;
-			else if(zYuZ.equals(name, "Center"))
+			else if(JavaStringMethods.equals(name, "Center"))
 				lab = 2;
-			else if(zYuZ.equals(name, "Side"))
+			else if(JavaStringMethods.equals(name, "Side"))
 				lab = 3;
-			else if(zYuZ.equals(name, "Auto"))
+			else if(JavaStringMethods.equals(name, "Auto"))
 				lab = 4;
-			else if(zYuZ.equals(name, "ShowWithLinkLine"))
+			else if(JavaStringMethods.equals(name, "ShowWithLinkLine"))
 				lab = 5;
 			else
 				return;
@@ -785,7 +785,7 @@ namespace oz.client.shape.cmd
 		public void SetChartGridLineColors(string str)
 		{
 			if(m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 //引数チェック
 			str = zyuZ.CMD_Check_String(str);
@@ -859,7 +859,7 @@ namespace oz.client.shape.cmd
 		public void SetXAxisValueGap(string str)
 		{
 			if (m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
 			//引数チェック
 			str = zyuZ.CMD_Check_String(str);
@@ -869,7 +869,7 @@ namespace oz.client.shape.cmd
 			string sValue = str;
 
 
-			if (zYuZ.equals(sValue, ""))
+			if (JavaStringMethods.equals(sValue, ""))
 				cp.setXGap(3.65441351e+08);
 			else if (cp.XzQq() == 3)
 			{
@@ -934,18 +934,18 @@ namespace oz.client.shape.cmd
 		public void SetXAxisValueOrigin(string str)
 		{
 			if (m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 			//引数チェック
 			str = zyuZ.CMD_Check_String(str);
 			
 			string sValue = str;
 			
-			// "MIN" and "MAX" are matched with zYuZ.equals, while gap units use CompareNoCase.
+			// "MIN" and "MAX" are matched with JavaStringMethods.equals, while gap units use CompareNoCase.
 			// Keep each setter's casing rule paired with its getter.
-			if (zYuZ.equals(sValue, "MIN"))
+			if (JavaStringMethods.equals(sValue, "MIN"))
 				getChartProperty().setOrigin_X(3.65441351e+08);
-			else if (zYuZ.equals(sValue, "MAX"))
+			else if (JavaStringMethods.equals(sValue, "MAX"))
 				getChartProperty().setOrigin_X(-3.65441351e+08);
 			else
 				getChartProperty().setOrigin_X(zyuZ._ttof(sValue));
@@ -973,16 +973,16 @@ namespace oz.client.shape.cmd
 		public void SetXAxisValueBaseLine(string str)
 		{
 			if (m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 			//引数チェック
 			str = zyuZ.CMD_Check_String(str);
 			
 			string sValue = str;
 			
-			if (zYuZ.equals(sValue, "MIN"))
+			if (JavaStringMethods.equals(sValue, "MIN"))
 				getChartProperty().setBaseLine_X(3.65441351e+08);
-			else if (zYuZ.equals(sValue, "MAX"))
+			else if (JavaStringMethods.equals(sValue, "MAX"))
 				getChartProperty().setBaseLine_X(-3.65441351e+08);
 			else
 				getChartProperty().setBaseLine_X(zyuZ._ttof(sValue));
@@ -1006,14 +1006,14 @@ namespace oz.client.shape.cmd
 		public void SetXAxisValueMax(string str)
 		{
 			if (m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 			//引数チェック
 			str = zyuZ.CMD_Check_String(str);
 
 			// An empty string clears the maximum by storing the negative marker, which
 			// GetXAxisValueMax reads back as "".
-			if (zYuZ.equals(str, ""))
+			if (JavaStringMethods.equals(str, ""))
 				getChartProperty().setXAxisMax(-3.65441351e+08);
 			else
 				getChartProperty().setXAxisMax(zyuZ._ttof(str));
@@ -1036,14 +1036,14 @@ namespace oz.client.shape.cmd
 		public void SetXAxisValueMin(string str)
 		{
 			if (m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			
 			//引数チェック
 			str = zyuZ.CMD_Check_String(str);
 			
 			// An empty string clears the minimum by storing the positive marker, which
 			// GetXAxisValueMin reads back as "".
-			if (zYuZ.equals(str, ""))
+			if (JavaStringMethods.equals(str, ""))
 				getChartProperty().setXAxisMin(3.65441351e+08);
 			else
 				getChartProperty().setXAxisMin(zyuZ._ttof(str));
@@ -1063,7 +1063,7 @@ namespace oz.client.shape.cmd
         public void SetXAxisValueMaxCheck(int nValue)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setMaxCheckX(nValue);
 
@@ -1080,7 +1080,7 @@ namespace oz.client.shape.cmd
         public void SetXAxisValueMinCheck(int nValue)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setMinCheckX(nValue);
 
@@ -1100,7 +1100,7 @@ namespace oz.client.shape.cmd
         public void SetXAxisTickNum(int nValue)
         {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setNumXTicks(nValue);
             reMake();
@@ -1119,7 +1119,7 @@ namespace oz.client.shape.cmd
 		public void SetXAxisOriginLineColor(string str)
 		{
 			if (m_pComp == null) return;
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
 			//引数チェック
 			str = zyuZ.CMD_Check_String(str);

@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using CmdUtil = zyuZ;
-using StrUtil = zYuZ;
+using StrUtil = JavaStringMethods;
 using ColorUtil = zzhZ;
 using TextUtil = StringUtil;
 
@@ -39,7 +39,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// The script argument is normalised before the colour is parsed.
 			str = CmdUtil.CMD_Check_String(str);
 
@@ -70,7 +70,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = CmdUtil.CMD_Check_String(nValue);
 
 			// The text is parsed with _ttof; how malformed input is handled depends on that
@@ -101,7 +101,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = CmdUtil.CMD_Check_String(nValue);
 
 			getChartProperty().setXBaseLineThick(CmdUtil._ttof(nValue));
@@ -132,7 +132,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = CmdUtil.CMD_Check_String(nValue);
 			// Exactly two space-separated tokens, dash then gap, are required, matching what the
 			// getter returns, e.g. "4 2". Any other count changes nothing and skips the redraw.
@@ -167,7 +167,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = CmdUtil.CMD_Check_String(nValue);
 			// Same "dash gap" format as the origin line; with a token count other than two,
 			// neither value is set.
@@ -202,7 +202,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setAutoXAxisMax(b);
 			reMake();
@@ -230,7 +230,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setAutoXAxisMin(b);
 			reMake();
@@ -258,7 +258,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoXAxisTickNum(b);
 			reMake();
 		}
@@ -273,7 +273,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			return ((z9lZ) m_pComp).isClip();
+			return ((OZCBaseComponent) m_pComp).isClip();
 		}
 
 		/// <summary>
@@ -285,9 +285,9 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			((z9lZ) m_pComp).setClip(b);
-			((z9lZ) m_pComp).UpdatePage(true);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).setClip(b);
+			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -339,17 +339,17 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// Each non-z6lZ component is cast to z3lZ, so every component reaching this class
-			// must be one of the two types. The plain thickness is wrapped in a new z4iZ,
+			// must be one of the two types. The plain thickness is wrapped in a new OZBorderThick,
 			// and nothing is redrawn here.
 			if (m_pComp is z6lZ)
 			{
-				((z6lZ) m_pComp).setBorderTop(new z4iZ(f));
+				((z6lZ) m_pComp).setBorderTop(new OZBorderThick(f));
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderTop(new z4iZ(f));
+				((z3lZ) m_pComp).setBorderTop(new OZBorderThick(f));
 			}
 		}
 
@@ -384,14 +384,14 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
-				((z6lZ) m_pComp).setBorderLeft(new z4iZ(f));
+				((z6lZ) m_pComp).setBorderLeft(new OZBorderThick(f));
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderLeft(new z4iZ(f));
+				((z3lZ) m_pComp).setBorderLeft(new OZBorderThick(f));
 			}
 		}
 
@@ -426,14 +426,14 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
-				((z6lZ) m_pComp).setBorderBottom(new z4iZ(f));
+				((z6lZ) m_pComp).setBorderBottom(new OZBorderThick(f));
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderBottom(new z4iZ(f));
+				((z3lZ) m_pComp).setBorderBottom(new OZBorderThick(f));
 			}
 		}
 
@@ -468,14 +468,14 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
-				((z6lZ) m_pComp).setBorderRight(new z4iZ(f));
+				((z6lZ) m_pComp).setBorderRight(new OZBorderThick(f));
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderRight(new z4iZ(f));
+				((z3lZ) m_pComp).setBorderRight(new OZBorderThick(f));
 			}
 		}
 
@@ -501,11 +501,11 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteAllow(26);
 			getChartProperty().setLinkScript(str);
-			((z9lZ) m_pComp).UpdatePage(false);
+			((OZCBaseComponent) m_pComp).UpdatePage(false);
 		}
 
 		/// <summary>
@@ -549,7 +549,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
 			int i;
 			// Only "Default", "Yes" and "No" map to 0, 1 and 2; anything else returns without
@@ -598,7 +598,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setXAxisReverse(b);
 			reMake();
@@ -626,7 +626,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setYAxisLeftReverse(b);
 			reMake();
@@ -654,7 +654,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			getChartProperty().setYAxisRightReverse(b);
 			reMake();
@@ -684,7 +684,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 
 			// Both Y axes are set to the same value before a single reMake.
 			getChartProperty().setYAxisLeftReverse(b);
@@ -723,7 +723,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// ChangeVariantToBorderThick converts the script value; unlike SetDrawBottom, which
 			// takes a plain double, this accepts any object.
 			if (m_pComp is z6lZ)
@@ -767,7 +767,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
 				((z6lZ) m_pComp).setBorderLeft(ChangeVariantToBorderThick(v));
@@ -809,7 +809,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
 				((z6lZ) m_pComp).setBorderTop(ChangeVariantToBorderThick(v));
@@ -851,7 +851,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
 				((z6lZ) m_pComp).setBorderRight(ChangeVariantToBorderThick(v));
@@ -893,17 +893,17 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
 			// The raw pattern string is passed to BorderDash unparsed. The getters read it back
 			// through getThickAsStr.
 			if (m_pComp is z6lZ)
 			{
-				((z6lZ) m_pComp).setBorderDashBottom(new zZiZ(f));
+				((z6lZ) m_pComp).setBorderDashBottom(new OZStrokeDash(f));
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashBottom(new zZiZ(f));
+				((z3lZ) m_pComp).setBorderDashBottom(new OZStrokeDash(f));
 			}
 		}
 
@@ -938,15 +938,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
 			if (m_pComp is z6lZ)
 			{
-				((z6lZ) m_pComp).setBorderDashLeft(new zZiZ(f));
+				((z6lZ) m_pComp).setBorderDashLeft(new OZStrokeDash(f));
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashLeft(new zZiZ(f));
+				((z3lZ) m_pComp).setBorderDashLeft(new OZStrokeDash(f));
 			}
 		}
 
@@ -981,15 +981,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
 			if (m_pComp is z6lZ)
 			{
-				((z6lZ) m_pComp).setBorderDashTop(new zZiZ(f));
+				((z6lZ) m_pComp).setBorderDashTop(new OZStrokeDash(f));
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashTop(new zZiZ(f));
+				((z3lZ) m_pComp).setBorderDashTop(new OZStrokeDash(f));
 			}
 		}
 
@@ -1024,15 +1024,15 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
 			if (m_pComp is z6lZ)
 			{
-				((z6lZ) m_pComp).setBorderDashRight(new zZiZ(f));
+				((z6lZ) m_pComp).setBorderDashRight(new OZStrokeDash(f));
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashRight(new zZiZ(f));
+				((z3lZ) m_pComp).setBorderDashRight(new OZStrokeDash(f));
 			}
 		}
 
@@ -1045,7 +1045,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
 			if (m_pComp is z6lZ)
 			{
@@ -1066,7 +1066,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
 			if (m_pComp is z6lZ)
 			{
@@ -1087,7 +1087,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
 			if (m_pComp is z6lZ)
 			{
@@ -1108,7 +1108,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
 			if (m_pComp is z6lZ)
 			{
@@ -1130,7 +1130,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
 				((z6lZ) m_pComp).setUseGradient(val);
@@ -1139,7 +1139,7 @@ namespace oz.client.shape.cmd
 			{
 				((z3lZ) m_pComp).setUseGradient(val);
 			}
-			((z9lZ) m_pComp).UpdatePage(true);
+			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1167,7 +1167,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
 			if (m_pComp is z6lZ)
 			{
@@ -1177,7 +1177,7 @@ namespace oz.client.shape.cmd
 			{
 				((z3lZ) m_pComp).setGradientColor(ColorUtil.RGBFromString(str));
 			}
-			((z9lZ) m_pComp).UpdatePage(true);
+			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1205,7 +1205,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
 			// Every reversed name is its forward counterpart plus 65536, for example Left_Right 2
 			// and Right_Left 65538. The direction and start-position commands rely on this split,
@@ -1380,9 +1380,9 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteAllow(26);
 			getChartProperty().setMaxSeriesNum(i);
-			((z9lZ) m_pComp).UpdatePage(false);
+			((OZCBaseComponent) m_pComp).UpdatePage(false);
 		}
 
 		/// <summary>
@@ -1406,7 +1406,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setMaxRowsNum(i);
 			reMake();
 		}
@@ -1441,7 +1441,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// Unlike the string overload, this one always stores the number as given and then
 			// redraws with UpdatePage(true); the string overloads do not redraw.
 			if (m_pComp is z6lZ)
@@ -1452,7 +1452,7 @@ namespace oz.client.shape.cmd
 			{
 				((z3lZ) m_pComp).setBorderDashOffsetLeft(f);
 			}
-			((z9lZ) m_pComp).UpdatePage(true);
+			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1485,7 +1485,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
 				((z6lZ) m_pComp).setBorderDashOffsetTop(f);
@@ -1494,7 +1494,7 @@ namespace oz.client.shape.cmd
 			{
 				((z3lZ) m_pComp).setBorderDashOffsetTop(f);
 			}
-			((z9lZ) m_pComp).UpdatePage(true);
+			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1527,7 +1527,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
 				((z6lZ) m_pComp).setBorderDashOffsetRight(f);
@@ -1536,7 +1536,7 @@ namespace oz.client.shape.cmd
 			{
 				((z3lZ) m_pComp).setBorderDashOffsetRight(f);
 			}
-			((z9lZ) m_pComp).UpdatePage(true);
+			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
 
 		/// <summary>
@@ -1569,7 +1569,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			if (m_pComp is z6lZ)
 			{
 				((z6lZ) m_pComp).setBorderDashOffsetBottom(f);
@@ -1578,7 +1578,7 @@ namespace oz.client.shape.cmd
 			{
 				((z3lZ) m_pComp).setBorderDashOffsetBottom(f);
 			}
-			((z9lZ) m_pComp).UpdatePage(true);
+			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
 
 
@@ -1648,7 +1648,7 @@ namespace oz.client.shape.cmd
 			{
 				return ;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
 			// m_pComp was already checked above, so this branch is always taken here.
 			if (m_pComp != null)
@@ -1721,7 +1721,7 @@ namespace oz.client.shape.cmd
 				{
 					((z3lZ) m_pComp).setGradientType(j);
 				}
-				((z9lZ) m_pComp).UpdatePage(true);
+				((OZCBaseComponent) m_pComp).UpdatePage(true);
 			}
 		}
 

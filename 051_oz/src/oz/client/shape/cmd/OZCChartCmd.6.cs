@@ -15,7 +15,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetGradientStartPosition(string str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             // The event check comes before the input is read, so a denied call throws before any
             // setting changes.
             str = vc.CMD_Check_String(str);
@@ -81,44 +81,44 @@ namespace oz.client.shape.cmd {
                 } else {
                     ((z3lZ)m_pComp).setGradientType(gradientType);
                 }
-                ((z9lZ)m_pComp).UpdatePage(true);
+                ((OZCBaseComponent)m_pComp).UpdatePage(true);
             }
         }
 
         public bool IsMovable() {
             if (m_pComp == null) return false;
-            return ((z9lZ)m_pComp).isMovable();
+            return ((OZCBaseComponent)m_pComp).isMovable();
         }
         
         public void SetMovable(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            ((z9lZ)m_pComp).setMovable(b);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).setMovable(b);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
         
         public bool IsEditable() {
             if (m_pComp == null) return false;
-            return ((z9lZ)m_pComp).isEditable();
+            return ((OZCBaseComponent)m_pComp).isEditable();
         }
         
         public void SetEditable(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            ((z9lZ)m_pComp).setEditable(b);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).setEditable(b);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
         
         public bool IsChangeable() {
             if (m_pComp == null) return false;
-            return ((z9lZ)m_pComp).isChangeable();
+            return ((OZCBaseComponent)m_pComp).isChangeable();
         }
         
         public void SetChangeable(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            ((z9lZ)m_pComp).setChangeable(b);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).setChangeable(b);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
         
         /// <summary>
@@ -127,7 +127,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public bool IsVisible() {
             if (m_pComp == null) return false;
-            return !((z9lZ)m_pComp).isPrintOnly();
+            return !((OZCBaseComponent)m_pComp).isPrintOnly();
         }
 
         /// <summary>
@@ -136,9 +136,9 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetVisible(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            ((z9lZ)m_pComp).setPrintOnly(!b);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).setPrintOnly(!b);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         /// <summary>
@@ -146,14 +146,14 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public bool IsPrintable() {
             if (m_pComp == null) return false;
-            return !((z9lZ)m_pComp).isNoPrint();
+            return !((OZCBaseComponent)m_pComp).isNoPrint();
         }
         
         public void SetPrintable(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-            ((z9lZ)m_pComp).setNoPrint(!b);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).setNoPrint(!b);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
         
         /// <summary>
@@ -161,7 +161,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public double GetChartVerticalGap() {
             if (m_pComp == null) return 0;
-            return ((z9lZ)m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XGNq());
+            return ((OZCBaseComponent)m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XGNq());
         }
         
         /// <summary>
@@ -171,14 +171,14 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetChartVerticalGap(double f) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
-            f = ((z9lZ)m_pComp).getReport().ConvertUnitToPixel(f);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            f = ((OZCBaseComponent)m_pComp).getReport().ConvertUnitToPixel(f);
             getChartProperty().setChartVertGap(f);
         }
 
         public double GetChartHorizontalGap() {
             if (m_pComp == null) return 0;
-            return ((z9lZ)m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XDNq());
+            return ((OZCBaseComponent)m_pComp).getReport().ConvertPixelToUnit(getChartProperty().XDNq());
         }
         
         /// <summary>
@@ -187,8 +187,8 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetChartHorizontalGap(double f) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
-            f = ((z9lZ)m_pComp).getReport().ConvertUnitToPixel(f);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            f = ((OZCBaseComponent)m_pComp).getReport().ConvertUnitToPixel(f);
             getChartProperty().setChartHoriGap(f);
         }
 
@@ -214,7 +214,7 @@ namespace oz.client.shape.cmd {
         public bool IsShowEmptyChart() {
             if (m_pComp == null) return false;
             bool b = false;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
             if (!(m_pComp is z6lZ)) {
                 b = ((z3lZ)m_pComp).XDMq();
             }
@@ -227,7 +227,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetShowEmptyChart(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
             if (!(m_pComp is z6lZ)) {
                 ((z3lZ)m_pComp).setShowEmptyChart(b);
             }
@@ -267,7 +267,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetLogYAxisLeft(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLogYAxisLeft(b);
             reMake();
         }
@@ -279,7 +279,7 @@ namespace oz.client.shape.cmd {
 
         public void SetLogYAxisRight(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLogYAxisRight(b);
             reMake();
         }
@@ -291,7 +291,7 @@ namespace oz.client.shape.cmd {
 
         public void SetLogXAxis(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLogXAxis(b);
             reMake();
         }
@@ -320,7 +320,7 @@ namespace oz.client.shape.cmd {
         public void SetChartOutDirection(String str) {
             if (m_pComp == null) return;
             str = vc.CMD_Check_String(str);
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
             String s2 = str;
             if (vc.CompareNoCase(s2, "One") == 0) {
                 getChartProperty().setBind_Type(4);
@@ -352,7 +352,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetFixPosition(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
             if (m_pComp is z6lZ) return;
             ((z3lZ)m_pComp).setFixedPosition(b);
         }
@@ -364,7 +364,7 @@ namespace oz.client.shape.cmd {
 
         public void SetXAxisMainTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setXMainTickLength(nValue);
             reMake();
         }
@@ -376,7 +376,7 @@ namespace oz.client.shape.cmd {
 
         public void SetXAxisSubTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setXSubTickLength(nValue);
             reMake();
         }
@@ -388,7 +388,7 @@ namespace oz.client.shape.cmd {
 
         public void SetYAxisMainTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setYMainTickLength(nValue);
             reMake();
         }
@@ -400,7 +400,7 @@ namespace oz.client.shape.cmd {
 
         public void SetYAxisSubTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setYSubTickLength(nValue);
             reMake();
         }
@@ -412,7 +412,7 @@ namespace oz.client.shape.cmd {
 
         public void SetZAxisMainTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setZMainTickLength(nValue);
             reMake();
         }
@@ -424,7 +424,7 @@ namespace oz.client.shape.cmd {
 
         public void SetZAxisSubTickLength(double nValue) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setZSubTickLength(nValue);
             reMake();
         }
@@ -437,7 +437,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return;
             if (m_pComp is z6lZ) {
                 ((z6lZ)m_pComp).XbYq().reMake();
-                ((z9lZ)m_pComp).UpdatePage(true);
+                ((OZCBaseComponent)m_pComp).UpdatePage(true);
             }
         }
 
@@ -452,7 +452,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetLegendRect_ShadowColor(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setLegendRect_ShadowColor(cc.RGBFromString(str));
             reMake();
@@ -465,7 +465,7 @@ namespace oz.client.shape.cmd {
 
         public void SetLegendRect_ShadowHorizontalThick(double nValue) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLegendRect_ShadowHorzThick(nValue);
             reMake();
         }
@@ -477,7 +477,7 @@ namespace oz.client.shape.cmd {
 
         public void SetLegendRect_ShadowVerticalThick(double nValue) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLegendRect_ShadowVertThick(nValue);
             reMake();
         }
@@ -493,7 +493,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetXAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setXAxisLineThick(vc._ttof(str));
             reMake();
@@ -512,7 +512,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetXAxisLine_Dash(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             OZArray<String> array = new OZArray<String>();
             SplitStringToArray(str, array);
@@ -531,7 +531,7 @@ namespace oz.client.shape.cmd {
         
         public void SetYAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setYAxisLineThick(vc._ttof(str));
             reMake();
@@ -550,7 +550,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetYAxisLine_Dash(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             OZArray<String> array = new OZArray<String>();
             SplitStringToArray(str, array);
@@ -572,7 +572,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLinkLineThick(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLinkLineThick(vc._ttof(str));
             reMake();
@@ -600,7 +600,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLinkLineColor(Object value) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             String strValue = vc.ChangeType_Bstr(null, value, "");
             getChartProperty().setDataLinkLineAutoColor(vc.IsEmpty(strValue));
             if (!vc.IsEmpty(strValue)) 
@@ -619,7 +619,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLinkLineLength(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLinkLineLength(vc._ttof(str));
             reMake();
@@ -636,7 +636,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLinkLineGap(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLinkLineGap(vc._ttof(str));
             reMake();
@@ -678,7 +678,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataToShowOnDataLabel(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             // Worked example: "value, Series" gives 4 | 1 = 5, which GetDataToShowOnDataLabel
             // returns as "Series, Value". Duplicate names set the same bit again and have no
@@ -712,7 +712,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLabelSeparator(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLabelSeparator(str);
             reMake();
@@ -725,7 +725,7 @@ namespace oz.client.shape.cmd {
         
         public void SetTooltipSameAsDataLabel(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setTooltipSameAsDataLabel(b);
             reMake();
         }
@@ -740,7 +740,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetDataLabelPercentageFormat(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setDataLabelPercentageFormat(str);
             reMake();
@@ -753,7 +753,7 @@ namespace oz.client.shape.cmd {
 
         public void SetGapFromPieToSideLabel(double n) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setGapFromPieToSideLabel(n);
             reMake();
         }
@@ -765,7 +765,7 @@ namespace oz.client.shape.cmd {
 
         public void SetLeft3DAxisLineColor(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setLeft3DAxisLineColor(cc.RGBFromString(str));
             reMake();
@@ -779,7 +779,7 @@ namespace oz.client.shape.cmd {
 
         public void SetLeft3DAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setLeft3DAxisLineThick(vc._ttof(str));
             reMake();
@@ -792,7 +792,7 @@ namespace oz.client.shape.cmd {
         
         public void SetLeft3DAxisFaceTransparent(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setLeft3DAxisTransparent(b);
             reMake();
         }
@@ -804,7 +804,7 @@ namespace oz.client.shape.cmd {
 
         public void SetLeft3DAxisFaceColor(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setLeft3DAxisFaceColor(cc.RGBFromString(str));
             reMake();
@@ -817,7 +817,7 @@ namespace oz.client.shape.cmd {
 
         public void SetRight3DAxisLineColor(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setRight3DAxisLineColor(cc.RGBFromString(str));
             reMake();
@@ -831,7 +831,7 @@ namespace oz.client.shape.cmd {
 
         public void SetRight3DAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setRight3DAxisLineThick(vc._ttof(str));
             reMake();
@@ -844,7 +844,7 @@ namespace oz.client.shape.cmd {
         
         public void SetRight3DAxisFaceTransparent(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setRight3DAxisTransparent(b);
             reMake();
         }
@@ -856,7 +856,7 @@ namespace oz.client.shape.cmd {
 
         public void SetRight3DAxisFaceColor(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setRight3DAxisFaceColor(cc.RGBFromString(str));
             reMake();
@@ -869,7 +869,7 @@ namespace oz.client.shape.cmd {
 
         public void SetBottom3DAxisLineColor(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBottom3DAxisLineColor(cc.RGBFromString(str));
             reMake();
@@ -883,7 +883,7 @@ namespace oz.client.shape.cmd {
 
         public void SetBottom3DAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBottom3DAxisLineThick(vc._ttof(str));
             reMake();
@@ -896,7 +896,7 @@ namespace oz.client.shape.cmd {
         
         public void SetBottom3DAxisFaceTransparent(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setBottom3DAxisTransparent(b);
             reMake();
         }
@@ -908,7 +908,7 @@ namespace oz.client.shape.cmd {
 
         public void SetBottom3DAxisFaceColor(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBottom3DAxisFaceColor(cc.RGBFromString(str));
             reMake();
@@ -921,7 +921,7 @@ namespace oz.client.shape.cmd {
 
         public void SetBack3DAxisLineColor(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBack3DAxisLineColor(cc.RGBFromString(str));
             reMake();
@@ -935,7 +935,7 @@ namespace oz.client.shape.cmd {
 
         public void SetBack3DAxisLine_Thick(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBack3DAxisLineThick(vc._ttof(str));
             reMake();
@@ -948,7 +948,7 @@ namespace oz.client.shape.cmd {
         
         public void SetBack3DAxisFaceTransparent(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setBack3DAxisTransparent(b);
             reMake();
         }
@@ -960,7 +960,7 @@ namespace oz.client.shape.cmd {
 
         public void SetBack3DAxisFaceColor(String str) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = vc.CMD_Check_String(str);
             getChartProperty().setBack3DAxisFaceColor(cc.RGBFromString(str));
             reMake();
@@ -973,7 +973,7 @@ namespace oz.client.shape.cmd {
 
         public void SetXAxisLabelInclined(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setXLabelInclined(b);
             reMake();
         }
@@ -985,7 +985,7 @@ namespace oz.client.shape.cmd {
         
         public void SetYAxisLeftLabelInclined(bool b) {
             if (m_pComp == null) return;
-            ((z9lZ)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             getChartProperty().setYLeftLabelInclined(b);
             reMake();
         }

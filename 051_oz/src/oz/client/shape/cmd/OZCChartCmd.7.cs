@@ -18,7 +18,7 @@ namespace oz.client.shape.cmd
             // With no bound component this is a no-op, and the permission check is skipped too.
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             // The property is set only after the permission check, so a denied call changes
             // nothing.
@@ -40,7 +40,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setZLabelInclined(b);
             reMake();
@@ -55,7 +55,7 @@ namespace oz.client.shape.cmd
             string[] strLst = StringUtil.split(" ", str);
             for (int i = 0; i < strLst.Length; i++)
             {
-                if (zYuZ.length(strLst[i]) > 0)
+                if (JavaStringMethods.length(strLst[i]) > 0)
                     strArray.Add(strLst[i]);
             }
         }
@@ -74,7 +74,7 @@ namespace oz.client.shape.cmd
                 // Repaints a pending remake first, so the script sees the current visual tree
                 // rather than a stale one.
                 RefreshChart();
-                ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(26);
+                ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(26);
                 // The permission check runs before the object is handed out, so a denied call
                 // never exposes the unit.
                 return ((z6lZ)m_pComp).XbYq().GetIDispatchImpl(true);
@@ -89,7 +89,7 @@ namespace oz.client.shape.cmd
             if ((m_pComp is z6lZ) && (((z6lZ)m_pComp).XbYq().isRemake() == true))
             {
                 // Binds the chart's drawing on the report's current drawing context, when it has one.
-                zzhZ pDC = ((z9lZ)m_pComp).xmjbQ.Xikbq();
+                zzhZ pDC = ((OZCBaseComponent)m_pComp).xmjbQ.Xikbq();
                 if (pDC != null)
                 {
                     ((z6lZ)m_pComp).paintMySelf_Bind(pDC);
@@ -118,7 +118,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             // The input is passed through CMD_Check_String before it is compared.
             str = zString.CMD_Check_String(str);
@@ -138,7 +138,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
             getChartProperty().setCustomCompatibilityYCrossBetweenX(b);
             reMake();
         }
@@ -157,7 +157,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             getChartProperty().setColorAlpha((byte)i);
             reMake();
@@ -184,7 +184,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             string tmpStr = str;
             if (zString.CompareNoCase(tmpStr, OZCIRCLE) == 0)
@@ -206,7 +206,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             // Entries are kept as strings and are not parsed as numbers here, so non-numeric text
             // is stored as given.
@@ -215,7 +215,7 @@ namespace oz.client.shape.cmd
             for (int i = 0; i < strList.Length; i++)
             {
                 strList[i] = zString.Trim(strList[i]);
-                if (zYuZ.length(strList[i]) > 0)
+                if (JavaStringMethods.length(strList[i]) > 0)
                     arrayStr.Add(strList[i]);
             }
 
@@ -231,14 +231,14 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             string[] strList = StringUtil.split(",", str);
             OZList<string> arrayStr = new OZList<string>();
             for (int i = 0; i < strList.Length; i++)
             {
                 strList[i] = zString.Trim(strList[i]);
-                if (zYuZ.length(strList[i]) > 0)
+                if (JavaStringMethods.length(strList[i]) > 0)
                     arrayStr.Add(strList[i]);
             }
 
@@ -305,7 +305,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             if (m_pComp is z6lZ)
                 ((z6lZ)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
@@ -328,7 +328,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             if (m_pComp is z6lZ)
                 ((z6lZ)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
@@ -351,7 +351,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             if (m_pComp is z6lZ)
                 ((z6lZ)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
@@ -374,7 +374,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             if (m_pComp is z6lZ)
                 ((z6lZ)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
@@ -392,7 +392,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setRadarStartAngle(nValue);
             reMake();
@@ -408,7 +408,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
             getChartProperty().setLeftAxisMinPosition(v);
             reMake();
@@ -430,7 +430,7 @@ namespace oz.client.shape.cmd
                 return;
             s = zString.CMD_Check_String(s);
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
             // For a single z6lZ the alias is never changed, so this call does nothing.
             if (m_pComp is z6lZ)
                 return;

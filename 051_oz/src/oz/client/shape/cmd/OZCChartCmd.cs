@@ -1,6 +1,6 @@
 using OZCheck = zyuZ;
-using OZString = zYuZ;
-using OZStringUtil = zYuZ;
+using OZString = JavaStringMethods;
+using OZStringUtil = JavaStringMethods;
 
 namespace oz.client.shape.cmd
 {
@@ -36,7 +36,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			style = OZCheck.CMD_Check_String(style);
 
 			string strStyle = style;
@@ -177,7 +177,7 @@ namespace oz.client.shape.cmd
 			}
 			strLabel = OZCheck.CMD_Check_String(strLabel);
 
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteAllow(26);
 
 			// The numbers are slots in the label list xTzbQ and do not follow the order of the names:
 			// "YRightAxisLabel" is 12, "ZAxisLabel" 10, "LegendTitle" 11, "Legend" 8 and
@@ -271,7 +271,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXAxis(b);
 			// Every setter redraws, even when the new value equals the old one. Only SetChartStyle
 			// skips redundant redraws.
@@ -299,7 +299,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowSeriesLine(b);
 			reMake();
 		}
@@ -325,7 +325,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowOppositeXAxis(b);
 			reMake();
 		}
@@ -351,7 +351,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXMainTick(b);
 			reMake();
 		}
@@ -377,7 +377,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXSubTick(b);
 			reMake();
 		}
@@ -403,7 +403,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXLabel(b);
 			reMake();
 		}
@@ -429,7 +429,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowChartTitle(b);
 			reMake();
 		}
@@ -455,7 +455,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowBottomTitle(b);
 			reMake();
 		}
@@ -481,7 +481,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXAxisTitle(b);
 			reMake();
 		}
@@ -507,7 +507,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowXAxisTitle2(b);
 			reMake();
 		}
@@ -533,7 +533,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYAxisTitle(b);
 			reMake();
 		}
@@ -559,7 +559,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYAxisTitle2(b);
 			reMake();
 		}
@@ -585,7 +585,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowZAxis(b);
 			reMake();
 		}
@@ -611,7 +611,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowZMainTick(b);
 			reMake();
 		}
@@ -637,7 +637,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowZSubTick(b);
 			reMake();
 		}
@@ -663,7 +663,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowZLabel(b);
 			reMake();
 		}
@@ -689,7 +689,7 @@ namespace oz.client.shape.cmd
 			{
 					return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowLegend(b);
 			reMake();
 		}
@@ -715,7 +715,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowLegendTitle(b);
 			reMake();
 		}
@@ -741,7 +741,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setLegendRect_show(b);
 			reMake();
 		}
@@ -767,7 +767,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setLegendRect_descending(b);
 			reMake();
 		}
@@ -793,7 +793,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setFillBackground(b);
 			reMake();
 		}
@@ -819,7 +819,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setTransparent(b);
 			reMake();
 		}
@@ -870,7 +870,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setGradient(b);
 			reMake();
 		}
@@ -896,7 +896,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowData(b);
 			reMake();
 		}
@@ -922,7 +922,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setFigure(b);
 			reMake();
 		}
@@ -948,7 +948,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setRound(b);
 			reMake();
 		}
@@ -974,7 +974,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setLegendRect_transparent(b);
 			reMake();
 		}
@@ -1000,7 +1000,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setPieReverse(b);
 			reMake();
 		}
@@ -1026,7 +1026,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setGaugeReverse(b);
 			reMake();
 		}
@@ -1052,7 +1052,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYAxis(b);
 			reMake();
 		}
@@ -1078,7 +1078,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowOppositeYAxis(b);
 			reMake();
 		}
@@ -1104,7 +1104,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYMainTick(b);
 			reMake();
 		}
@@ -1130,7 +1130,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYSubTick(b);
 			reMake();
 		}
@@ -1156,7 +1156,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYLabel(b);
 			reMake();
 		}
@@ -1182,7 +1182,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setShowYLabel2(b);
 			reMake();
 		}
@@ -1208,7 +1208,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setOutLine(b);
 			reMake();
 		}
@@ -1234,7 +1234,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisMax_L(b);
 			reMake();
 		}
@@ -1260,7 +1260,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisMin_L(b);
 			reMake();
 		}
@@ -1286,7 +1286,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisTickNum_L(b);
 			reMake();
 		}
@@ -1312,7 +1312,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisMax_R(b);
 			reMake();
 		}
@@ -1338,7 +1338,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisMin_R(b);
 			reMake();
 		}
@@ -1364,7 +1364,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setAutoYAxisTickNum_R(b);
 			reMake();
 		}
@@ -1403,7 +1403,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// The value must split into exactly two parts on single spaces, e.g. "4 2" gives
 			// length 4 and gap 2.
@@ -1455,7 +1455,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// As for the main grid, only exactly two space-separated parts are applied; anything
 			// else is dropped silently.
@@ -1495,7 +1495,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// The thickness comes in as text and is converted by _ttof. No range is checked here,
 			// so zero or negative values pass through to the property.
@@ -1530,7 +1530,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			getChartProperty().setThickGrid_X_Sub(OZCheck._ttof(nValue));
 			reMake();
@@ -1563,7 +1563,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// The gap is a percentage per the doc, but no range is checked here; the value is
 			// stored as given.
 			getChartProperty().setGapBar(nValue);
@@ -1597,7 +1597,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// Periods are stored as given, including zero or negatives; any checking is left to
 			// the chart property and the redraw.
 			getChartProperty().setPeriodX(nValue);
@@ -1631,7 +1631,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setPeriodSubX(nValue);
 			reMake();
 		}
@@ -1663,7 +1663,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setPeriodY(nValue);
 			reMake();
 		}
@@ -1695,7 +1695,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setPeriodSubY(nValue);
 			reMake();
 		}
@@ -1749,7 +1749,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZCheck.CMD_Check_String(str);
 			// An empty string means "automatic" and stores the marker value instead of a number.
 			// It uses setYAxisMin2, while a real number goes through setYAxisMin; keep these two
@@ -1781,7 +1781,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// The tick count is stored as given with no range check; zero or negative values reach
 			// the property unchanged.
 			getChartProperty().setNumYTicks(nValue);
@@ -1815,7 +1815,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setNumYTicks2(nValue);
 			reMake();
 		}
@@ -1854,7 +1854,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// Per the doc, 1 to 4 mean automatic, none, round up and round down. Other values are
 			// not rejected here.
 			getChartProperty().setMinCheck(nValue);
@@ -1894,7 +1894,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setMinCheck2(nValue);
 			reMake();
 		}
@@ -1932,7 +1932,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setMaxCheck(nValue);
 			reMake();
 		}
@@ -1970,7 +1970,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			getChartProperty().setMaxCheck2(nValue);
 			reMake();
 		}
@@ -2008,7 +2008,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// Only exactly two space-separated parts are applied; otherwise both Y main grid
 			// values stay as they were and no redraw occurs.
@@ -2052,7 +2052,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// As for the main grid, a value that does not split into exactly two parts is ignored
 			// silently.
@@ -2092,7 +2092,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// The text is converted by _ttof; no range is checked here.
 			getChartProperty().setThickGrid_Y_Main(OZCheck._ttof(nValue));
@@ -2126,7 +2126,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			getChartProperty().setThickGrid_Y_Sub(OZCheck._ttof(nValue));
 			reMake();
@@ -2159,7 +2159,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			nValue = OZCheck.CMD_Check_String(nValue);
 			// Origin line thickness is text converted by _ttof with no range check, like the other
 			// thickness setters.

@@ -21,7 +21,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return "";
-      ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(64);
+      ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(64);
 
       switch (((z4lZ)m_pComp).getChartType())
       {

@@ -325,7 +325,7 @@ namespace oz.client.shape.cmd
 			return ((CrosstabComponent)m_pComp).XfMq().XJnq();
 		}
 		/// <summary>
-		/// The dash text is wrapped in a zZiZ exactly as given after CMD_Check_String.
+		/// The dash text is wrapped in a OZStrokeDash exactly as given after CMD_Check_String.
 		/// </summary>
 		public void SetLeftBorderDash(String str)
 		{
@@ -334,7 +334,7 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			str=CmdUtil.CMD_Check_String(str);
-			((CrosstabComponent)m_pComp).setBorderDashLeft(new zZiZ(str));
+			((CrosstabComponent)m_pComp).setBorderDashLeft(new OZStrokeDash(str));
 		}
 		public void SetTopBorderDash(String str)
 		{
@@ -343,7 +343,7 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			str=CmdUtil.CMD_Check_String(str);
-			((CrosstabComponent)m_pComp).setBorderDashTop(new zZiZ(str));
+			((CrosstabComponent)m_pComp).setBorderDashTop(new OZStrokeDash(str));
 		}
 		public void SetRightBorderDash(String str)
 		{
@@ -352,7 +352,7 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			str=CmdUtil.CMD_Check_String(str);
-			((CrosstabComponent)m_pComp).setBorderDashRight(new zZiZ(str));
+			((CrosstabComponent)m_pComp).setBorderDashRight(new OZStrokeDash(str));
 		}
 		public void SetBottomBorderDash(String str)
 		{
@@ -361,7 +361,7 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			str=CmdUtil.CMD_Check_String(str);
-			((CrosstabComponent)m_pComp).setBorderDashBottom(new zZiZ(str));
+			((CrosstabComponent)m_pComp).setBorderDashBottom(new OZStrokeDash(str));
 		}
 		public double GetLeftBorderDashOffset()
 		{

@@ -5,7 +5,7 @@ using OZDataBand = zemZ;
 using OZGroupBand = zsmZ;
 using OZReportException = zVuZ;
 using OZStringSplitter = StringUtil;
-using OZStrUtil = zYuZ;
+using OZStrUtil = JavaStringMethods;
 
 namespace oz.client.shape.cmd
 {

@@ -2,7 +2,7 @@ using System;
 using OZCmdMgr = zyuZ;
 using OZDataExpanderBand = zjmZ;
 using OZStringSplitter = StringUtil;
-using OZStrUtil = zYuZ;
+using OZStrUtil = JavaStringMethods;
 
 namespace oz.client.shape.cmd
 {

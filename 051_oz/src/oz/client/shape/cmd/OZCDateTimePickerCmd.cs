@@ -4,11 +4,11 @@ using System;
 namespace oz.client.shape.cmd
 {
     using ZComp_DateTimePicker = zvmZ;
-    using OZComBase = z9lZ;
+    using OZComBase = OZCBaseComponent;
     using ZCalendar = zeBZ;
     using ZDate = zfBZ;
     using ZString = zyuZ;
-    using ZYUtil = zYuZ;
+    using ZYUtil = JavaStringMethods;
 
     /// <summary>
     /// Scripting commands for a date-time picker. Every call does nothing, or returns "", when no

@@ -44,12 +44,12 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
 
 			str = zyuZ.CMD_Check_String(str);
 
 			((zwmZ)m_pComp).setPickValue(str);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 
 		public string GetUnPickedValue()
@@ -69,11 +69,11 @@ namespace oz.client.shape.cmd
 				return;
 			}
 
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
 
 			str = zyuZ.CMD_Check_String(str);
 			((zwmZ)m_pComp).setUnPickValue(str);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 
 		public int GetCameraDPI()
@@ -92,7 +92,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			((zwmZ)m_pComp).setCameraDPI(i);
-			((z9lZ)m_pComp).UpdatePage(false, 196624);
+			((OZCBaseComponent)m_pComp).UpdatePage(false, 196624);
 		}
 
 		public int GetCameraZoom()
@@ -112,7 +112,7 @@ namespace oz.client.shape.cmd
 			}
 
 			((zwmZ)m_pComp).setCameraZoom(i);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		
 		public void SetImagePickMode(string s)
@@ -160,7 +160,7 @@ namespace oz.client.shape.cmd
             {
                 ((zwmZ)m_pComp).setImagePickMode(7);
             }
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 
 		public string GetImagePickMode()
@@ -213,7 +213,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
 			string str2 = str;
 			// Only "Flat" and "Standard" are recognised; any other value keeps the current style,
@@ -226,7 +226,7 @@ namespace oz.client.shape.cmd
 			{
 				((zwmZ)m_pComp).setFlatStyle(1);
 			}
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 
 		public string GetFlatStyle()
@@ -279,7 +279,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			((zwmZ)m_pComp).setImageFilterName(str);
-			((z9lZ)m_pComp).UpdatePage(false, 196624);
+			((OZCBaseComponent)m_pComp).UpdatePage(false, 196624);
 		}
 
 		public object GetIDScanFilter()
@@ -313,7 +313,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			((zwmZ)m_pComp).setIDScanFilterName(str);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 
 		public object GetSealScanFilter()
@@ -349,7 +349,7 @@ namespace oz.client.shape.cmd
 
 			((zwmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33135802);
 			((zwmZ)m_pComp).setSealScanFilterName(str);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 	}
 }

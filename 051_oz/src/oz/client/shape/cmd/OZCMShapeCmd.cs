@@ -35,7 +35,7 @@ namespace oz.client.shape.cmd
             ((zPmZ)m_pComp).setBorder(b);
             // The page is refreshed right after the flag changes so that the line is redrawn.
             // Without this step the change would not appear until the next update.
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
     }
 }

@@ -33,7 +33,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             (((NFCScanFilterShape)m_pComp)).setAutoClose(bClose);
-            (((z9lZ)m_pComp)).UpdatePage(false);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
 
         public bool IsAutoClose()

@@ -27,7 +27,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             (((NumberFilterShape)m_pComp)).setUseThousansSeparator(b);
-            (((z9lZ)m_pComp)).UpdatePage(false);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
         public bool IsShowThousandSeparator()
         {
@@ -38,7 +38,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             (((NumberFilterShape)m_pComp)).setUseNegativeSign(b);
-            (((z9lZ)m_pComp)).UpdatePage(false);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
         public bool IsMinusSignAllowed()
         {
@@ -49,7 +49,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             (((NumberFilterShape)m_pComp)).setAllowEmpty(b);
-            (((z9lZ)m_pComp)).UpdatePage(false);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
         public bool IsEmptyAllowed()
         {
@@ -67,7 +67,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             (((NumberFilterShape)m_pComp)).setMinPrecision(n);
-            (((z9lZ)m_pComp)).UpdatePage(false);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
         public int GetRequiredScale()
         {
@@ -78,7 +78,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             (((NumberFilterShape)m_pComp)).setMaxPrecision(n);
-            (((z9lZ)m_pComp)).UpdatePage(false);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
         public int GetMaxScale()
         {
@@ -91,7 +91,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             (((NumberFilterShape)m_pComp)).setPrefix(str);
-            (((z9lZ)m_pComp)).UpdatePage(false);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
         public string GetPrefix()
         {
@@ -103,7 +103,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             (((NumberFilterShape)m_pComp)).setSuffix(str);
-            (((z9lZ)m_pComp)).UpdatePage(false);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
         public string GetPostfix()
         {

@@ -15,9 +15,9 @@ internal class OZCOneCmd : OZCCompCmd
 	/// <summary>
 	/// The label this command works on.
 	/// </summary>
-	private new zSmZ m_pComp
+	private new LabelComponent m_pComp
 	{
-		get { return (zSmZ)base.m_pComp; }
+		get { return (LabelComponent)base.m_pComp; }
 	}
 
 	//=========================================================================
@@ -81,7 +81,7 @@ internal class OZCOneCmd : OZCCompCmd
 				return "";
 
 			object varValue = ucomp.getAttr(key);
-			value = zYuZ.toString(varValue);
+			value = JavaStringMethods.toString(varValue);
 		}
 		return value;
 		
@@ -724,7 +724,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		m_pComp.setBorderDashLeft(new zZiZ(str));
+		m_pComp.setBorderDashLeft(new OZStrokeDash(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -745,7 +745,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		m_pComp.setBorderDashTop(new zZiZ(str));
+		m_pComp.setBorderDashTop(new OZStrokeDash(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -766,7 +766,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		m_pComp.setBorderDashRight(new zZiZ(str));
+		m_pComp.setBorderDashRight(new OZStrokeDash(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -787,7 +787,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
-		m_pComp.setBorderDashBottom(new zZiZ(str));
+		m_pComp.setBorderDashBottom(new OZStrokeDash(str));
 		//SetBorderDash일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -1105,17 +1105,17 @@ internal class OZCOneCmd : OZCCompCmd
         str = zyuZ.CMD_Check_String(str);
         // The matches are exact and case-sensitive. Unknown names keep the old direction, but the
         // buffer is still invalidated.
-        if (zYuZ.equals(str, "Horizontal"))
+        if (JavaStringMethods.equals(str, "Horizontal"))
             m_pComp.setStretch(1);
-        else if (zYuZ.equals(str, "Horizontal2Bytes"))
+        else if (JavaStringMethods.equals(str, "Horizontal2Bytes"))
             m_pComp.setStretch(6);
-        else if (zYuZ.equals(str, "Vertical"))
+        else if (JavaStringMethods.equals(str, "Vertical"))
             m_pComp.setStretch(2);
-        else if (zYuZ.equals(str, "Vertical2Bytes"))
+        else if (JavaStringMethods.equals(str, "Vertical2Bytes"))
             m_pComp.setStretch(3);
-        else if (zYuZ.equals(str, "Clockwise"))
+        else if (JavaStringMethods.equals(str, "Clockwise"))
             m_pComp.setStretch(4);
-        else if (zYuZ.equals(str, "CounterClockwise"))
+        else if (JavaStringMethods.equals(str, "CounterClockwise"))
             m_pComp.setStretch(5);
 
         m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -1420,13 +1420,13 @@ internal class OZCOneCmd : OZCCompCmd
 			}
 
 			int method = 0;
-			if (zYuZ.equals(t, "Horizontal"))
+			if (JavaStringMethods.equals(t, "Horizontal"))
 				method = 2;
-			else if (zYuZ.equals(t, "Vertical"))
+			else if (JavaStringMethods.equals(t, "Vertical"))
 				method = 1;
-			else if (zYuZ.equals(t, "Slash"))
+			else if (JavaStringMethods.equals(t, "Slash"))
 				method = 4;
-			else if (zYuZ.equals(t, "BackSlash"))
+			else if (JavaStringMethods.equals(t, "BackSlash"))
 				method = 3;
 
 			// The stored gradient type is a direction code from 1 to 4 plus a start-position
@@ -1527,13 +1527,13 @@ internal class OZCOneCmd : OZCCompCmd
 			// nothing, so it is stored as "Direct".
 			int method = newType;
 			string t = str;
-			if (zYuZ.equals(t, "FromEdge"))
+			if (JavaStringMethods.equals(t, "FromEdge"))
 				method = method + 4;
-			else if (zYuZ.equals(t, "FromCenter"))
+			else if (JavaStringMethods.equals(t, "FromCenter"))
 				method = method + 65540;
-			else if (zYuZ.equals(t, "Direct"))
+			else if (JavaStringMethods.equals(t, "Direct"))
 				method = method + 0;
-			else if (zYuZ.equals(t, "Reverse"))
+			else if (JavaStringMethods.equals(t, "Reverse"))
 				method = method + 65536;
 			m_pComp.setGradientType(method);
 			m_pComp.UpdatePage(true);
@@ -1608,13 +1608,13 @@ internal class OZCOneCmd : OZCCompCmd
 
 		str = zyuZ.CMD_Check_String(str);
 		string t = str;
-        if (zYuZ.equals(t, "False"))
+        if (JavaStringMethods.equals(t, "False"))
 			m_pComp.setAutoFontSize(0);
-        else if (zYuZ.equals(t, "True"))
+        else if (JavaStringMethods.equals(t, "True"))
 			m_pComp.setAutoFontSize(1);
-		else if (zYuZ.equals(t, "SmallerOnly"))
+		else if (JavaStringMethods.equals(t, "SmallerOnly"))
 			m_pComp.setAutoFontSize(2);
-		else if (zYuZ.equals(t, "LargerOnly"))
+		else if (JavaStringMethods.equals(t, "LargerOnly"))
 			m_pComp.setAutoFontSize(3);
 
 		m_pComp.UpdatePage(false);
@@ -1664,7 +1664,7 @@ internal class OZCOneCmd : OZCCompCmd
         // substrings set bits 2 and 4, e.g. "IgnoreSpace,NonAsciiWord" gives 6. A string matching
         // neither bit falls back to 1.
         t = t.ToLower();
-        if (zYuZ.equals(t, "default"))
+        if (JavaStringMethods.equals(t, "default"))
             m_pComp.setWordWrapType(1);
         else
         {
@@ -1965,19 +1965,19 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(24);
 
 		string t = str;
-		if (zYuZ.equals(t, "None"))
+		if (JavaStringMethods.equals(t, "None"))
 			m_pComp.setNullType(1);
-        else if (zYuZ.equals(t, "Slash"))
+        else if (JavaStringMethods.equals(t, "Slash"))
 			m_pComp.setNullType(2);
-        else if (zYuZ.equals(t, "BackSlash"))
+        else if (JavaStringMethods.equals(t, "BackSlash"))
 			m_pComp.setNullType(3);
-        else if (zYuZ.equals(t, "Cross"))
+        else if (JavaStringMethods.equals(t, "Cross"))
 			m_pComp.setNullType(4);
-        else if (zYuZ.equals(t, "Empty"))
+        else if (JavaStringMethods.equals(t, "Empty"))
 			m_pComp.setNullType(5);
-        else if (zYuZ.equals(t, "Zero"))
+        else if (JavaStringMethods.equals(t, "Zero"))
 			m_pComp.setNullType(6);
-        else if(zYuZ.equals(t, "Dash"))
+        else if(JavaStringMethods.equals(t, "Dash"))
 			m_pComp.setNullType(7);
 		m_pComp.UpdatePage(true);
 	}
@@ -2054,17 +2054,17 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(24);
 
 		string t = str;
-		if (zYuZ.equals(t, "None"))
+		if (JavaStringMethods.equals(t, "None"))
 			m_pComp.setSummryType(0);
-		else if (zYuZ.equals(t, "Sum"))
+		else if (JavaStringMethods.equals(t, "Sum"))
 			m_pComp.setSummryType(1);
-		else if (zYuZ.equals(t, "Avg"))
+		else if (JavaStringMethods.equals(t, "Avg"))
 			m_pComp.setSummryType(2);
-		else if (zYuZ.equals(t, "Max"))
+		else if (JavaStringMethods.equals(t, "Max"))
 			m_pComp.setSummryType(3);
-		else if (zYuZ.equals(t, "Min"))
+		else if (JavaStringMethods.equals(t, "Min"))
 			m_pComp.setSummryType(4);
-		else if (zYuZ.equals(t, "Cnt"))
+		else if (JavaStringMethods.equals(t, "Cnt"))
 			m_pComp.setSummryType(6);
 	}
 
@@ -2079,7 +2079,7 @@ internal class OZCOneCmd : OZCCompCmd
 		string str = m_pComp.Xlcbq();
 		// An empty parent label is reported as "Root". The setter maps "Root" back to empty, so
 		// the two round-trip.
-		if (zYuZ.equals(str, ""))
+		if (JavaStringMethods.equals(str, ""))
 			str = "Root";
 		return str;
 
@@ -2094,7 +2094,7 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(8);
 
 		// "Root" stands for no parent and is stored as an empty string.
-		if (zYuZ.equals(str, "Root"))
+		if (JavaStringMethods.equals(str, "Root"))
 			str = "";
 
 		m_pComp.setParentLabelName(str);
@@ -2150,13 +2150,13 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.xmjbQ.ThrowJSEventExcuteAllow(24);
 
 		string t = str;
-		if (zYuZ.equals(t, "Remove"))
+		if (JavaStringMethods.equals(t, "Remove"))
 			m_pComp.setGroupingRule(1);
-		else if (zYuZ.equals(t, "EmptyData"))
+		else if (JavaStringMethods.equals(t, "EmptyData"))
 			m_pComp.setGroupingRule(2);
-		else if (zYuZ.equals(t, "EmptyDataAndRunScript"))
+		else if (JavaStringMethods.equals(t, "EmptyDataAndRunScript"))
 			m_pComp.setGroupingRule(3);
-		else if (zYuZ.equals(t, "Merge"))
+		else if (JavaStringMethods.equals(t, "Merge"))
 			m_pComp.setGroupingRule(4);
 	}
 
@@ -2170,33 +2170,33 @@ internal class OZCOneCmd : OZCCompCmd
         string varName = m_pComp.XXbbq();
 		// The stored column names use underscores and slashes, and this map turns them into script
 		// names. Unlisted names pass through unchanged.
-		if (zYuZ.equals(varName, "Date"))
+		if (JavaStringMethods.equals(varName, "Date"))
 			varName = "Date";
-		else if (zYuZ.equals(varName, "Time"))
+		else if (JavaStringMethods.equals(varName, "Time"))
 			varName = "Time";
-		else if (zYuZ.equals(varName, "Date/Time"))
+		else if (JavaStringMethods.equals(varName, "Date/Time"))
 			varName = "DateTime";
-		else if (zYuZ.equals(varName, "Page_Number"))
+		else if (JavaStringMethods.equals(varName, "Page_Number"))
 			varName = "PageNumber";
-		else if (zYuZ.equals(varName, "Total_Page"))
+		else if (JavaStringMethods.equals(varName, "Total_Page"))
 			varName = "TotalPage";
-		else if (zYuZ.equals(varName, "Page_Of_Total"))
+		else if (JavaStringMethods.equals(varName, "Page_Of_Total"))
 			varName = "PageOfTotal";
-		else if (zYuZ.equals(varName, "Created_Date"))
+		else if (JavaStringMethods.equals(varName, "Created_Date"))
 			varName = "CreatedDate";
-		else if (zYuZ.equals(varName, "Created_Time"))
+		else if (JavaStringMethods.equals(varName, "Created_Time"))
 			varName = "CreatedTime";
-		else if (zYuZ.equals(varName, "Created_Date/Time"))
+		else if (JavaStringMethods.equals(varName, "Created_Date/Time"))
 			varName = "CreatedDateTime";
-		else if (zYuZ.equals(varName, "User_Name"))
+		else if (JavaStringMethods.equals(varName, "User_Name"))
 			varName = "UserName";
-		else if (zYuZ.equals(varName, "User_ID"))
+		else if (JavaStringMethods.equals(varName, "User_ID"))
 			varName = "UserID";
-		else if (zYuZ.equals(varName, "Creator_Name"))
+		else if (JavaStringMethods.equals(varName, "Creator_Name"))
 			varName = "CreatorName";
-		else if (zYuZ.equals(varName, "Creator_ID"))
+		else if (JavaStringMethods.equals(varName, "Creator_ID"))
 			varName = "CreatorID";
-		else if (zYuZ.equals(varName, "Location_Address"))
+		else if (JavaStringMethods.equals(varName, "Location_Address"))
 			varName = "LocationAddress";
         return varName;
     }
@@ -2211,31 +2211,31 @@ internal class OZCOneCmd : OZCCompCmd
 
         // This is the reverse of the getter's map. "LocationAddress" has no entry here, so it is
         // stored as given.
-        if (zYuZ.equals(str, "Date"))
+        if (JavaStringMethods.equals(str, "Date"))
             str = "Date";
-        else if (zYuZ.equals(str, "Time"))
+        else if (JavaStringMethods.equals(str, "Time"))
             str = "Time";
-        else if (zYuZ.equals(str, "DateTime"))
+        else if (JavaStringMethods.equals(str, "DateTime"))
             str = "Date/Time";
-        else if (zYuZ.equals(str, "PageNumber"))
+        else if (JavaStringMethods.equals(str, "PageNumber"))
             str = "Page_Number";
-		else if (zYuZ.equals(str, "TotalPage"))
+		else if (JavaStringMethods.equals(str, "TotalPage"))
             str = "Total_Page";
-		else if (zYuZ.equals(str, "PageOfTotal"))
+		else if (JavaStringMethods.equals(str, "PageOfTotal"))
             str = "Page_Of_Total";
-		else if (zYuZ.equals(str, "CreatedDate"))
+		else if (JavaStringMethods.equals(str, "CreatedDate"))
             str = "Created_Date";
-        else if (zYuZ.equals(str, "CreatedTime"))
+        else if (JavaStringMethods.equals(str, "CreatedTime"))
             str = "Created_Time";
-        else if (zYuZ.equals(str, "CreatedDateTime"))
+        else if (JavaStringMethods.equals(str, "CreatedDateTime"))
             str = "Created_Date/Time";
-        else if(zYuZ.equals(str, "UserName"))
+        else if(JavaStringMethods.equals(str, "UserName"))
             str = "User_Name";
-        else if (zYuZ.equals(str, "UserID"))
+        else if (JavaStringMethods.equals(str, "UserID"))
             str = "User_ID";
-		else if (zYuZ.equals(str, "CreatorName"))
+		else if (JavaStringMethods.equals(str, "CreatorName"))
             str = "Creator_Name";
-		else if (zYuZ.equals(str, "CreatorID"))
+		else if (JavaStringMethods.equals(str, "CreatorID"))
             str = "Creator_ID";
         m_pComp.setColumnName(str);
         m_pComp.UpdatePage(false);
@@ -2449,99 +2449,99 @@ internal class OZCOneCmd : OZCCompCmd
 		string barCode = str;
 		// The matches are exact and case-sensitive. An unknown name leaves the old style in place,
 		// but the buffer is still rebuilt and the page redrawn.
-		if (zYuZ.equals(barCode, "CODE11"))
+		if (JavaStringMethods.equals(barCode, "CODE11"))
 			m_pComp.setBarStyle(1);
-		else if (zYuZ.equals(barCode, "CODE11_MOD11"))
+		else if (JavaStringMethods.equals(barCode, "CODE11_MOD11"))
 			m_pComp.setBarStyle(65537);
-		else if (zYuZ.equals(barCode, "CODE11_MOD11_MOD11"))
+		else if (JavaStringMethods.equals(barCode, "CODE11_MOD11_MOD11"))
 			m_pComp.setBarStyle(131073);
-		else if (zYuZ.equals(barCode, "CODE39"))
+		else if (JavaStringMethods.equals(barCode, "CODE39"))
 			m_pComp.setBarStyle(2);
-		else if (zYuZ.equals(barCode, "CODE39_MOD43"))
+		else if (JavaStringMethods.equals(barCode, "CODE39_MOD43"))
 			m_pComp.setBarStyle(65538);
-		else if (zYuZ.equals(barCode, "CODE39EXTENDED")) // CODE39_EXT
+		else if (JavaStringMethods.equals(barCode, "CODE39EXTENDED")) // CODE39_EXT
 			m_pComp.setBarStyle(1048578);
-		else if (zYuZ.equals(barCode, "CODE39EXTENDED_MOD43")) // CODE39_EXT_MOD43
+		else if (JavaStringMethods.equals(barCode, "CODE39EXTENDED_MOD43")) // CODE39_EXT_MOD43
 			m_pComp.setBarStyle(1114114);
-		else if (zYuZ.equals(barCode, "CODE93"))
+		else if (JavaStringMethods.equals(barCode, "CODE93"))
 			m_pComp.setBarStyle(3);
-		else if (zYuZ.equals(barCode, "CODE93_MOD47"))
+		else if (JavaStringMethods.equals(barCode, "CODE93_MOD47"))
 			m_pComp.setBarStyle(65539);
-		else if (zYuZ.equals(barCode, "CODE93FULL"))
+		else if (JavaStringMethods.equals(barCode, "CODE93FULL"))
 			m_pComp.setBarStyle(1048579);
-		else if (zYuZ.equals(barCode, "CODE93FULL_MOD47"))
+		else if (JavaStringMethods.equals(barCode, "CODE93FULL_MOD47"))
 			m_pComp.setBarStyle(1114115);
-		else if (zYuZ.equals(barCode, "EAN8"))
+		else if (JavaStringMethods.equals(barCode, "EAN8"))
 			m_pComp.setBarStyle(5);
-		else if (zYuZ.equals(barCode, "EAN8PLUS2"))
+		else if (JavaStringMethods.equals(barCode, "EAN8PLUS2"))
 			m_pComp.setBarStyle(2097157);
-		else if (zYuZ.equals(barCode, "EAN8PLUS5"))
+		else if (JavaStringMethods.equals(barCode, "EAN8PLUS5"))
 			m_pComp.setBarStyle(4194309);
-		else if (zYuZ.equals(barCode, "EAN13"))
+		else if (JavaStringMethods.equals(barCode, "EAN13"))
 			m_pComp.setBarStyle(6);
-		else if (zYuZ.equals(barCode, "EAN13PLUS2"))
+		else if (JavaStringMethods.equals(barCode, "EAN13PLUS2"))
 			m_pComp.setBarStyle(2097158);
-		else if (zYuZ.equals(barCode, "EAN13PLUS5"))
+		else if (JavaStringMethods.equals(barCode, "EAN13PLUS5"))
 			m_pComp.setBarStyle(4194310);
-		else if (zYuZ.equals(barCode, "UPCA")) // UCPA
+		else if (JavaStringMethods.equals(barCode, "UPCA")) // UCPA
 			m_pComp.setBarStyle(10);
-		else if (zYuZ.equals(barCode, "UPCAPLUS2"))
+		else if (JavaStringMethods.equals(barCode, "UPCAPLUS2"))
 			m_pComp.setBarStyle(2097162);
-		else if (zYuZ.equals(barCode, "UPCAPLUS5"))
+		else if (JavaStringMethods.equals(barCode, "UPCAPLUS5"))
 			m_pComp.setBarStyle(4194314);
-		else if (zYuZ.equals(barCode, "UPCE")) // UCPE
+		else if (JavaStringMethods.equals(barCode, "UPCE")) // UCPE
 			m_pComp.setBarStyle(11);
-		else if (zYuZ.equals(barCode, "UPCEPLUS2"))
+		else if (JavaStringMethods.equals(barCode, "UPCEPLUS2"))
 			m_pComp.setBarStyle(2097163);
-		else if (zYuZ.equals(barCode, "UPCEPLUS5"))
+		else if (JavaStringMethods.equals(barCode, "UPCEPLUS5"))
 			m_pComp.setBarStyle(4194315);
-		else if (zYuZ.equals(barCode, "MSI"))
+		else if (JavaStringMethods.equals(barCode, "MSI"))
 			m_pComp.setBarStyle(13);
-		else if (zYuZ.equals(barCode, "MSI_MOD10"))
+		else if (JavaStringMethods.equals(barCode, "MSI_MOD10"))
 			m_pComp.setBarStyle(65549);
-		else if (zYuZ.equals(barCode, "MSI_MOD11"))
+		else if (JavaStringMethods.equals(barCode, "MSI_MOD11"))
 			m_pComp.setBarStyle(131085);
-		else if (zYuZ.equals(barCode, "MSI_MOD10_MOD10"))
+		else if (JavaStringMethods.equals(barCode, "MSI_MOD10_MOD10"))
 			m_pComp.setBarStyle(262157);
-		else if (zYuZ.equals(barCode, "MSI_MOD10_MOD11"))
+		else if (JavaStringMethods.equals(barCode, "MSI_MOD10_MOD11"))
 			m_pComp.setBarStyle(524301);
-		else if (zYuZ.equals(barCode, "CODABAR"))
+		else if (JavaStringMethods.equals(barCode, "CODABAR"))
 			m_pComp.setBarStyle(14);
-		else if (zYuZ.equals(barCode, "CODABAR_MOD16"))
+		else if (JavaStringMethods.equals(barCode, "CODABAR_MOD16"))
 			m_pComp.setBarStyle(65550);
-		else if (zYuZ.equals(barCode, "STANDARD2OF5"))
+		else if (JavaStringMethods.equals(barCode, "STANDARD2OF5"))
 			m_pComp.setBarStyle(16);
-		else if (zYuZ.equals(barCode, "STANDARD2OF5_MOD10"))
+		else if (JavaStringMethods.equals(barCode, "STANDARD2OF5_MOD10"))
 			m_pComp.setBarStyle(65552);
-		else if (zYuZ.equals(barCode, "INDUSTRIAL2OF5"))
+		else if (JavaStringMethods.equals(barCode, "INDUSTRIAL2OF5"))
 			m_pComp.setBarStyle(17);
-		else if (zYuZ.equals(barCode, "INDUSTRIAL2OF5_MOD10"))
+		else if (JavaStringMethods.equals(barCode, "INDUSTRIAL2OF5_MOD10"))
 			m_pComp.setBarStyle(65553);
-		else if (zYuZ.equals(barCode, "INTERLEAVED2OF5"))
+		else if (JavaStringMethods.equals(barCode, "INTERLEAVED2OF5"))
 			m_pComp.setBarStyle(18);
-		else if (zYuZ.equals(barCode, "INTERLEAVED2OF5_MOD10"))
+		else if (JavaStringMethods.equals(barCode, "INTERLEAVED2OF5_MOD10"))
 			m_pComp.setBarStyle(65554);
-		else if (zYuZ.equals(barCode, "OPC"))
+		else if (JavaStringMethods.equals(barCode, "OPC"))
 			m_pComp.setBarStyle(20);
-		else if (zYuZ.equals(barCode, "OPC_MOD10"))
+		else if (JavaStringMethods.equals(barCode, "OPC_MOD10"))
 			m_pComp.setBarStyle(65556);
-		else if (zYuZ.equals(barCode, "POSTNET"))
+		else if (JavaStringMethods.equals(barCode, "POSTNET"))
 			m_pComp.setBarStyle(19);
-		else if (zYuZ.equals(barCode, "CODE128A"))
+		else if (JavaStringMethods.equals(barCode, "CODE128A"))
 			m_pComp.setBarStyle(21);
-		else if (zYuZ.equals(barCode, "CODE128A_MOD103"))
+		else if (JavaStringMethods.equals(barCode, "CODE128A_MOD103"))
 			m_pComp.setBarStyle(65569);
-		else if (zYuZ.equals(barCode, "CODE128B"))
+		else if (JavaStringMethods.equals(barCode, "CODE128B"))
 			m_pComp.setBarStyle(22);
-		else if (zYuZ.equals(barCode, "CODE128B_MOD103"))
+		else if (JavaStringMethods.equals(barCode, "CODE128B_MOD103"))
 			m_pComp.setBarStyle(65570);
-		else if (zYuZ.equals(barCode, "CODE128C"))
+		else if (JavaStringMethods.equals(barCode, "CODE128C"))
 			m_pComp.setBarStyle(23);
-		else if (zYuZ.equals(barCode, "CODE128C_MOD103"))
+		else if (JavaStringMethods.equals(barCode, "CODE128C_MOD103"))
 			m_pComp.setBarStyle(65571);
-		else if (zYuZ.equals(barCode, "CODE128AUTO"))
+		else if (JavaStringMethods.equals(barCode, "CODE128AUTO"))
 			m_pComp.setBarStyle(24);
-		else if (zYuZ.equals(barCode, "CODE128AUTO_MOD103"))
+		else if (JavaStringMethods.equals(barCode, "CODE128AUTO_MOD103"))
 			m_pComp.setBarStyle(65572);
 
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -2596,11 +2596,11 @@ internal class OZCOneCmd : OZCCompCmd
 
 		str = zyuZ.CMD_Check_String(str);
 		string t = str;
-		if (zYuZ.equals(t, "None"))
+		if (JavaStringMethods.equals(t, "None"))
 			m_pComp.setBarDataPosition(0);
-		else if (zYuZ.equals(t, "Top"))
+		else if (JavaStringMethods.equals(t, "Top"))
 			m_pComp.setBarDataPosition(1);
-		else if (zYuZ.equals(t, "Bottom"))
+		else if (JavaStringMethods.equals(t, "Bottom"))
 			m_pComp.setBarDataPosition(2);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -2654,11 +2654,11 @@ internal class OZCOneCmd : OZCCompCmd
 
         str = zyuZ.CMD_Check_String(str);
 		string t = str;
-		if (zYuZ.equals(t, "Left"))
+		if (JavaStringMethods.equals(t, "Left"))
 			m_pComp.setBarHorizontalAlignment(0); // TBarcode.HA_LEFT
-		else if (zYuZ.equals(t, "Center"))
+		else if (JavaStringMethods.equals(t, "Center"))
 			m_pComp.setBarHorizontalAlignment(1); // TBarcode.HA_CENTER
-		else if (zYuZ.equals(t, "Right"))
+		else if (JavaStringMethods.equals(t, "Right"))
 			m_pComp.setBarHorizontalAlignment(2); // TBarcode.HA_RIGHT
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -2828,11 +2828,11 @@ internal class OZCOneCmd : OZCCompCmd
 
         str = zyuZ.CMD_Check_String(str);
 		string t = str;
-		if (zYuZ.equals(t, "None"))
+		if (JavaStringMethods.equals(t, "None"))
 			m_pComp.setBarTextPosition(0); // TBarcode.TA_NONE
-		else if (zYuZ.equals(t, "Top"))
+		else if (JavaStringMethods.equals(t, "Top"))
 			m_pComp.setBarTextPosition(1); // TBarcode.TA_TOP
-		else if (zYuZ.equals(t, "Bottom"))
+		else if (JavaStringMethods.equals(t, "Bottom"))
 			m_pComp.setBarTextPosition(2); // TBarcode.TA_BOTTOM
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -2956,39 +2956,39 @@ internal class OZCOneCmd : OZCCompCmd
         str = zyuZ.CMD_Check_String(str);
 
 		string t = str;
-		if (zYuZ.equals(t, "Normal"))
+		if (JavaStringMethods.equals(t, "Normal"))
 			m_pComp.setImageStyle(0);
-		else if (zYuZ.equals(t, "Center"))
+		else if (JavaStringMethods.equals(t, "Center"))
 			m_pComp.setImageStyle(1);
-		else if (zYuZ.equals(t, "Fit"))
+		else if (JavaStringMethods.equals(t, "Fit"))
 			m_pComp.setImageStyle(2);
-		else if (zYuZ.equals(t, "Tile"))
+		else if (JavaStringMethods.equals(t, "Tile"))
 			m_pComp.setImageStyle(3);
-		else if (zYuZ.equals(t, "FitByWidth"))
+		else if (JavaStringMethods.equals(t, "FitByWidth"))
 			m_pComp.setImageStyle(5);
-		else if (zYuZ.equals(t, "FitByHeight"))
+		else if (JavaStringMethods.equals(t, "FitByHeight"))
 			m_pComp.setImageStyle(6);
-		else if (zYuZ.equals(t, "Isotropic"))
+		else if (JavaStringMethods.equals(t, "Isotropic"))
 			m_pComp.setImageStyle(7);
-		else if (zYuZ.equals(t, "FitByWidth_Center"))
+		else if (JavaStringMethods.equals(t, "FitByWidth_Center"))
 			m_pComp.setImageStyle(15);
-		else if (zYuZ.equals(t, "FitByHeight_Center"))
+		else if (JavaStringMethods.equals(t, "FitByHeight_Center"))
 			m_pComp.setImageStyle(16);
-		else if (zYuZ.equals(t, "Isotropic_Center"))
+		else if (JavaStringMethods.equals(t, "Isotropic_Center"))
 			m_pComp.setImageStyle(17);
-		else if (zYuZ.equals(t, "TopCenter"))
+		else if (JavaStringMethods.equals(t, "TopCenter"))
 			m_pComp.setImageStyle(8);
-		else if (zYuZ.equals(t, "TopRight"))
+		else if (JavaStringMethods.equals(t, "TopRight"))
 			m_pComp.setImageStyle(9);
-		else if (zYuZ.equals(t, "MiddleLeft"))
+		else if (JavaStringMethods.equals(t, "MiddleLeft"))
 			m_pComp.setImageStyle(10);
-		else if (zYuZ.equals(t, "MiddleRight"))
+		else if (JavaStringMethods.equals(t, "MiddleRight"))
 			m_pComp.setImageStyle(11);
-		else if (zYuZ.equals(t, "BottomLeft"))
+		else if (JavaStringMethods.equals(t, "BottomLeft"))
 			m_pComp.setImageStyle(12);
-		else if (zYuZ.equals(t, "BottomCenter"))
+		else if (JavaStringMethods.equals(t, "BottomCenter"))
 			m_pComp.setImageStyle(13);
-		else if (zYuZ.equals(t, "BottomRight"))
+		else if (JavaStringMethods.equals(t, "BottomRight"))
 			m_pComp.setImageStyle(14);
 		m_pComp.UpdatePage(true);
 	}
@@ -3117,9 +3117,9 @@ internal class OZCOneCmd : OZCCompCmd
         strEncoding = zyuZ.CMD_Check_String(strEncoding);
 
 		string t = strEncoding;
-		if (zYuZ.equals(t, "UTF8"))
+		if (JavaStringMethods.equals(t, "UTF8"))
 			m_pComp.setQREncoding(0); // OZUtil.UTF_8
-		else if (zYuZ.equals(t, "ANSI"))
+		else if (JavaStringMethods.equals(t, "ANSI"))
 			m_pComp.setQREncoding(1); // OZUtil.ANSI
 
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
@@ -3151,9 +3151,9 @@ internal class OZCOneCmd : OZCCompCmd
 
         // The encoding string is compared as given, with no null normalisation. Unknown values
         // keep the current encoding.
-        if (zYuZ.equals(strEncoding, "UTF8"))
+        if (JavaStringMethods.equals(strEncoding, "UTF8"))
 			m_pComp.setDMEncoding(0);
-		else if (zYuZ.equals(strEncoding, "ANSI"))
+		else if (JavaStringMethods.equals(strEncoding, "ANSI"))
 			m_pComp.setDMEncoding(1);
 
 		m_pComp.reMakeBuffer(16); 
@@ -3192,13 +3192,13 @@ internal class OZCOneCmd : OZCCompCmd
 			strECC = "";
 
 		string t = strECC;
-		if (zYuZ.equals(t, "L"))
+		if (JavaStringMethods.equals(t, "L"))
 			m_pComp.setQRECC(0);
-		else if (zYuZ.equals(t, "M"))
+		else if (JavaStringMethods.equals(t, "M"))
 			m_pComp.setQRECC(1);
-		else if (zYuZ.equals(t, "Q"))
+		else if (JavaStringMethods.equals(t, "Q"))
 			m_pComp.setQRECC(2);
-		else if (zYuZ.equals(t, "H"))
+		else if (JavaStringMethods.equals(t, "H"))
 			m_pComp.setQRECC(3);
 		m_pComp.reMakeBuffer(16); // 피규어로 jasper에서 사용. 폰트 속성 변경시 그림이 그려지면서 팅김. 버퍼 무효화.
 		m_pComp.UpdatePage(true);
@@ -3644,13 +3644,13 @@ internal class OZCOneCmd : OZCCompCmd
 		int nCalcAutoFontType = 0;
 
 		string strtType = zyuZ.ChangeType_Bstr(null, type, "True");
-		if (zYuZ.equals(strtType, "False"))
+		if (JavaStringMethods.equals(strtType, "False"))
 			nCalcAutoFontType = 0;
-		else if (zYuZ.equals(strtType, "True"))
+		else if (JavaStringMethods.equals(strtType, "True"))
 			nCalcAutoFontType = 1;
-		else if (zYuZ.equals(strtType, "SmallerOnly"))
+		else if (JavaStringMethods.equals(strtType, "SmallerOnly"))
 			nCalcAutoFontType = 2;
-		else if (zYuZ.equals(strtType, "LargerOnly"))
+		else if (JavaStringMethods.equals(strtType, "LargerOnly"))
 			nCalcAutoFontType = 3;
 
 		if (nCalcAutoFontType == 0)

@@ -22,17 +22,17 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return ((zSmZ)m_pComp).getCaption();
+            return ((LabelComponent)m_pComp).getCaption();
         }
 
         public virtual void SetText(string str)
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
             str = zyuZ.CMD_Check_String(str);
-            ((zSmZ)m_pComp).setCaption(str);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((LabelComponent)m_pComp).setCaption(str);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         public virtual string GetValue()
@@ -49,10 +49,10 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return false;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
             str = zyuZ.CMD_Check_String(str);
             ((InputComponent)m_pComp).setValue(str);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
             return true;
         }
 
@@ -67,9 +67,9 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
             ((InputComponent)m_pComp).setEnable(b);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
     }
 }

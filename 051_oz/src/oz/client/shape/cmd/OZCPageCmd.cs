@@ -99,7 +99,7 @@ namespace oz.client.shape.cmd
 
 			bool all_format = false;
 			// "All" must match exactly; any other string is scanned for format names.
-			if (zYuZ.equals(strExport, "All"))
+			if (JavaStringMethods.equals(strExport, "All"))
 			{
 				all_format = true;
 			}
@@ -316,7 +316,7 @@ namespace oz.client.shape.cmd
 			// otherwise.
 			int val_index = zyuZ.ChangeType_I4(null, index, -1);
 			bool IgnoreGrouping = zyuZ.ChangeType_Bool(null, ignoreGrouping, false);
-			return OZCCompCmd.GetDataSetValue_s(key, ((z9lZ)m_pComp), ((z9lZ)m_pComp).xmjbQ, val_index, IgnoreGrouping, -1);
+			return OZCCompCmd.GetDataSetValue_s(key, ((OZCBaseComponent)m_pComp), ((OZCBaseComponent)m_pComp).xmjbQ, val_index, IgnoreGrouping, -1);
 		}
 
 		/// Set the output destination of Excel to be output.
@@ -428,7 +428,7 @@ namespace oz.client.shape.cmd
 
 			name = zyuZ.CMD_Check_String(name);
 
-			z9lZ component = null;
+			OZCBaseComponent component = null;
 			//Retrieves a component with the specified name
 			component = ((zVmZ)m_pComp).getComponentByName(name);
 
@@ -462,7 +462,7 @@ namespace oz.client.shape.cmd
 			name = zyuZ.CMD_Check_String(name);
 
 			//Retrieves a component with the specified name
-			z9lZ component = ((zVmZ)m_pComp).GetComponentByNameNIndex(name, index);
+			OZCBaseComponent component = ((zVmZ)m_pComp).GetComponentByNameNIndex(name, index);
 
 			if (component != null)
 			{
@@ -491,7 +491,7 @@ namespace oz.client.shape.cmd
 			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
 
 			//Retrieves a component with the specified name
-			z9lZ component = ((zVmZ)m_pComp).GetComponentByIndex(index);
+			OZCBaseComponent component = ((zVmZ)m_pComp).GetComponentByIndex(index);
 
 			if (component != null)
 			{
@@ -817,7 +817,7 @@ namespace oz.client.shape.cmd
 			name = zyuZ.CMD_Check_String(name);
 			new_name = zyuZ.CMD_Check_String(new_name);
 			//Clone the specified input part and add it to the page.
-			z9lZ comp = ((zVmZ)m_pComp).AddCopyInputComponent(name, new_name);
+			OZCBaseComponent comp = ((zVmZ)m_pComp).AddCopyInputComponent(name, new_name);
 			if (comp != null)
 			{
 				// Invalidate the cache because the layout of the parts has changed.
@@ -869,7 +869,7 @@ namespace oz.client.shape.cmd
 			int val_input_type = OZCCompCmd.s_GetInputTypeValue(type);
 
 			//Add the specified input part to this page's report layout controller
-			z9lZ comp = ((zVmZ)m_pComp).AddNewInputComponent(val_input_type, new_name);
+			OZCBaseComponent comp = ((zVmZ)m_pComp).AddNewInputComponent(val_input_type, new_name);
 
 			//Change the position and size of the added part
 			if (comp != null)
@@ -964,7 +964,7 @@ namespace oz.client.shape.cmd
 			}
 
 			//Add the specified input part to this page's report layout controller
-			z9lZ comp = ((zVmZ)m_pComp).AddNewDrawingComponent(val_type, new_name);
+			OZCBaseComponent comp = ((zVmZ)m_pComp).AddNewDrawingComponent(val_type, new_name);
 
 			//Change the position and size of the added part
 			if (comp != null)
@@ -1212,7 +1212,7 @@ namespace oz.client.shape.cmd
 					g2.OffsetWindowOrg(crop_x, crop_y);
 
 					//Depending on the format, call the print method of Page to generate an image
-					if (zYuZ.equalsIgnoreCase(format, "jpg") || zYuZ.equalsIgnoreCase(format, "jpeg")) // JPEG format
+					if (JavaStringMethods.equalsIgnoreCase(format, "jpg") || JavaStringMethods.equalsIgnoreCase(format, "jpeg")) // JPEG format
 					{
 						page.print(g2, page, 4);
 
@@ -1230,7 +1230,7 @@ namespace oz.client.shape.cmd
 							ztBZ.saveJpg_gdiplus(_i, bOut, 100);
 						}
 					}
-					else if (zYuZ.equalsIgnoreCase(format, "bmp")) // BMP form
+					else if (JavaStringMethods.equalsIgnoreCase(format, "bmp")) // BMP form
 					{
 						page.print(g2, page, 4);
 
@@ -1247,7 +1247,7 @@ namespace oz.client.shape.cmd
 							_i.Save(bOut, System.Drawing.Imaging.ImageFormat.Bmp);
 						}
 					}
-					else if (zYuZ.equalsIgnoreCase(format, "gif")) // GIF format
+					else if (JavaStringMethods.equalsIgnoreCase(format, "gif")) // GIF format
 					{
 						page.print(g2, page, 7);
 
@@ -1264,7 +1264,7 @@ namespace oz.client.shape.cmd
 							_i.Save(bOut, System.Drawing.Imaging.ImageFormat.Gif);
 						}
 					}
-					else if (zYuZ.equalsIgnoreCase(format, "png")) // PNG Format
+					else if (JavaStringMethods.equalsIgnoreCase(format, "png")) // PNG Format
 					{
 						page.print(g2, page, 6);
 
@@ -1421,37 +1421,37 @@ namespace oz.client.shape.cmd
 		///
 		public void SetExportOption(string str)
 		{
-			if ((z9lZ)m_pComp == null)
+			if ((OZCBaseComponent)m_pComp == null)
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 			str = zyuZ.CMD_Check_String(str);
 
 			string val_str = str;
-			if (zYuZ.equals(val_str, "All"))
+			if (JavaStringMethods.equals(val_str, "All"))
 			{
 				///
 				/// Export all.
-				((z9lZ)m_pComp).setExportProperty(EXPORT_PROPERTY_ALL); // VER04.91
+				((OZCBaseComponent)m_pComp).setExportProperty(EXPORT_PROPERTY_ALL); // VER04.91
 			}
-			else if (zYuZ.equals(val_str, "Nothing"))
+			else if (JavaStringMethods.equals(val_str, "Nothing"))
 			{
 				/// When there is no input part.
-				((z9lZ)m_pComp).setExportProperty(0);
+				((OZCBaseComponent)m_pComp).setExportProperty(0);
 			}
-			else if (zYuZ.equals(val_str, "ByPrintable"))
+			else if (JavaStringMethods.equals(val_str, "ByPrintable"))
 			{
 				/// Only print area.
-				((z9lZ)m_pComp).setExportProperty(EXPORT_PROPERTY_PRINTABLE);
+				((OZCBaseComponent)m_pComp).setExportProperty(EXPORT_PROPERTY_PRINTABLE);
 			}
 			else
 			{
 				/// If there is a combination of items you can describe?
 				//VER04.91
 				int property = OZCCompCmd.s_convert_export_option(val_str);
-				((z9lZ)m_pComp).setExportProperty(property);
-				((z9lZ)m_pComp).UpdatePage(false);
+				((OZCBaseComponent)m_pComp).setExportProperty(property);
+				((OZCBaseComponent)m_pComp).UpdatePage(false);
 			}
 		}
 		
@@ -1464,13 +1464,13 @@ namespace oz.client.shape.cmd
 		///
 		public string GetExportOption()
 		{
-			if ((z9lZ)m_pComp == null)
+			if ((OZCBaseComponent)m_pComp == null)
 			{
 				return "";
 			}
 
 			string str = "";
-			int property = ((z9lZ)m_pComp).XwYq();
+			int property = ((OZCBaseComponent)m_pComp).XwYq();
 			// "All" is reported only for an exact match of every export bit; any value with the
 			// printable bit reports "ByPrintable" even if other bits are set.
 			if (property == EXPORT_PROPERTY_ALL)
@@ -1498,7 +1498,7 @@ namespace oz.client.shape.cmd
 		///
 		public void SetDuplexPrintContinuously(bool bVal)
 		{
-			if ((z9lZ)m_pComp == null)
+			if ((OZCBaseComponent)m_pComp == null)
 			{
 				return;
 			}
@@ -1562,7 +1562,7 @@ namespace oz.client.shape.cmd
 				return "[]";
 			}
 
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
 
 			string strComps = zyuZ.ChangeType_Bstr(null, varComps, "");
 			string strComps_Except = zyuZ.ChangeType_Bstr(null, varComps_Except, "");
@@ -1579,12 +1579,12 @@ namespace oz.client.shape.cmd
 			JavaMap<string, int> label_heap = new JavaMap<string, int>();
 			zkBZ sb = new zkBZ();
 
-			OZList<z9lZ> comps = ((z9lZ)m_pComp).xmjbQ.XFkbq();
+			OZList<OZCBaseComponent> comps = ((OZCBaseComponent)m_pComp).xmjbQ.XFkbq();
 			int comp_count = comps.size();
 
 			for (int i = 0; i < comp_count; i++)
 			{
-				z9lZ comp = comps.get(i);
+				OZCBaseComponent comp = comps.get(i);
 				// Only parts whose owner is this page are considered, since XFkbq returns parts of
 				// every page.
 				if (comp.xFcbQ == (zVmZ)m_pComp)
@@ -1732,7 +1732,7 @@ namespace oz.client.shape.cmd
 							}
 							case COMP_TYPE_LABEL:
 							{
-									string name = ((zSmZ)comp).X57q();
+									string name = ((LabelComponent)comp).X57q();
 									if (!zyuZ.IsEmpty(name))
 									{
 										if (!(dwStatus == 0))
@@ -1741,7 +1741,7 @@ namespace oz.client.shape.cmd
 											// For labels, bit 0x1 is compared against an empty
 											// caption rather than a state flag.
 											if ((dwStatus & property) != 0 && (!((dwStatus & 0x1) == 0) != zyuZ.IsEmpty(
-													((zSmZ)comp).getCaption())))
+													((LabelComponent)comp).getCaption())))
 											{
 												continue;
 											}
@@ -1764,7 +1764,7 @@ namespace oz.client.shape.cmd
 			// a part of this page are never listed.
 			if ((dwTypes & 1024u) != 0)
 			{
-				OZList<zAmZ> parameters = ((z9lZ)m_pComp).xmjbQ.X7kbq();
+				OZList<zAmZ> parameters = ((OZCBaseComponent)m_pComp).xmjbQ.X7kbq();
 				for (int i = 0; i < parameters.size(); i++)
 				{
 					zAmZ param = parameters.get(i);

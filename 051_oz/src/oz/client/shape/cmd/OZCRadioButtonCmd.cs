@@ -5,9 +5,9 @@ using zString = zyuZ;
 using ZOZRadio = zzmZ;
 using ZUnit = zzhZ;
 using OZCFormBase = valnolin.client.data.forminput.InputComponent;
-using ZOZBase = z9lZ;
+using ZOZBase = OZCBaseComponent;
 using ZOZFormBase = zAmZ;
-using ZPluginPackageFile = zbmZ;
+using ZPluginPackageFile = OZContainer;
 
 namespace oz.client.shape.cmd
 {
@@ -40,11 +40,11 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
             str = zString.CMD_Check_String(str);
             ((ZOZRadio)m_pComp).SetGroupName(str);
             ((ZOZRadio)m_pComp).SetGroupNameIndex(0);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public bool IsChecked()
@@ -60,7 +60,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(33157056);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(33157056);
             if (b)
             {
                 int paintMode;
@@ -70,7 +70,7 @@ namespace oz.client.shape.cmd
                 OZCFormBase form;
                 ZOZFormBase formBase;
 
-                paintMode = ((z9lZ)m_pComp).xmjbQ.XIkbq();
+                paintMode = ((OZCBaseComponent)m_pComp).xmjbQ.XIkbq();
                 // If any of bits 2, 8 or 16 of the paint mode are set, peers are found through the
                 // bound data package; otherwise the viewer's object list is searched.
                 if ((paintMode & 26) != 0)
@@ -101,14 +101,14 @@ namespace oz.client.shape.cmd
                     lst = null;
 
                     ((ZOZRadio)m_pComp).setChecked(b);
-                    ((z9lZ)m_pComp).UpdatePage(true, 15);
+                    ((OZCBaseComponent)m_pComp).UpdatePage(true, 15);
                     return;
                 }
                 else
                 {
                     // In this branch this button is checked inside the loop when it is reached, so
                     // it stays unchecked if it is missing from the list.
-                    OZList<ZOZBase> lstCharts = ((z9lZ)m_pComp).xmjbQ.XFkbq();
+                    OZList<ZOZBase> lstCharts = ((OZCBaseComponent)m_pComp).xmjbQ.XFkbq();
                     for (int j = 0; j < (int)lstCharts.size(); j++)
                     {
                         ZOZBase pTmp = lstCharts.get(j);
@@ -141,7 +141,7 @@ namespace oz.client.shape.cmd
             }
 
             ((ZOZRadio)m_pComp).setChecked(b);
-            ((z9lZ)m_pComp).UpdatePage(true, 15);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true, 15);
         }
         public string GetCheckedValue()
         {
@@ -154,10 +154,10 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2816);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2816);
             str = zString.CMD_Check_String(str);
             ((ZOZRadio)m_pComp).setCheckValue(str);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public void SetFormPDFScript(string str)
@@ -166,7 +166,7 @@ namespace oz.client.shape.cmd
                 return;
             str = zString.CMD_Check_String(str);
             ((OZCFormBase)m_pComp).setFormPDFScript(str);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public override bool IsEditable()
@@ -183,16 +183,16 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(33156992);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(33156992);
             ((OZCFormBase)m_pComp).setEnable(b);
-            ((z9lZ)m_pComp).UpdatePage(true, 50397200);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true, 50397200);
         }
 
         public void SetRadioFrameStyle(string strStyle)
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             // Style names are matched case-insensitively; an unknown name keeps the current style
             // but still repaints.
@@ -209,7 +209,7 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZRadio)m_pComp).setRadioFrameStyle(2);
             }
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public string GetRadioFrameStyle()
         {
@@ -235,13 +235,13 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             // The colour string is converted with RGBFromString; GetRadioFrameColor turns it back
             // with RGBToString.
             int n = ZUnit.RGBFromString(strColor);
             ((ZOZRadio)m_pComp).setRadioFrameColor(n);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public string GetRadioFrameColor()
         {
@@ -253,11 +253,11 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             int n = ZUnit.RGBFromString(strColor);
             ((ZOZRadio)m_pComp).setRadioFrameBackgroundColor(n);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public string GetRadioFrameBackgroundColor()
         {
@@ -273,10 +273,10 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
             ((ZOZRadio)m_pComp).setRadioFrameSize(i);
-            ((z9lZ)m_pComp).reMakeBuffer(61440);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).reMakeBuffer(61440);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public double GetRadioFrameSize()
         {
@@ -288,9 +288,9 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
             ((ZOZRadio)m_pComp).setRadioFrameThick(i);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public double GetRadioFrameThickness()
         {
@@ -303,11 +303,11 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             int n = ZUnit.RGBFromString(strColor);
             ((ZOZRadio)m_pComp).setRadioMarkColor(n);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public string GetCheckMarkColor()
         {
@@ -324,7 +324,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             strStyle = zString.CMD_Check_String(strStyle);
             if (zString.CompareNoCase(strStyle, "Check") == 0)
@@ -339,8 +339,8 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZRadio)m_pComp).setCheckStyle(2);
             }
-            ((z9lZ)m_pComp).reMakeBuffer(61440);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).reMakeBuffer(61440);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public string GetCheckStyle()
         {
@@ -393,7 +393,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return;
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 
             string s = align;
             if (zString.CompareNoCase(s, "Left") == 0)
@@ -408,7 +408,7 @@ namespace oz.client.shape.cmd
             {
                 ((ZOZRadio)m_pComp).setRadioHorzAlign(2);
             }
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         /// <summary>

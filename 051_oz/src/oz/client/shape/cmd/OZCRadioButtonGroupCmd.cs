@@ -13,8 +13,8 @@ using OZCMarshal = zyuZ;
 using OZStringUtil = JSONObject;
 
 namespace oz.client.shape.cmd {
-    using OZAbstractShape = z9lZ;
-    using OZShape = z9lZ;
+    using OZAbstractShape = OZCBaseComponent;
+    using OZShape = OZCBaseComponent;
     using OZRadioButtonGroup = zAmZ;
     using OZRadioButton = zzmZ;
     using OZCStringBuffer = zkBZ;

@@ -6,11 +6,11 @@ namespace oz.client.shape.cmd
 	using oz.viewer;
 	using oz.client.shape;
 	using OZCReport = global::z3mZ;
-	using OZDataComponent = global::z9lZ;
+	using OZDataComponent = global::OZCBaseComponent;
 	using OZPoint = global::oz.@internal.OZRect;
-	using OZRenderBorder = global::z4iZ;
+	using OZRenderBorder = global::OZBorderThick;
 	using OZSize = global::zcjZ;
-	using OZStipple = global::zZiZ;
+	using OZStipple = global::OZStrokeDash;
 	using oz.viewer.report;
 	
 	
@@ -385,13 +385,13 @@ namespace oz.client.shape.cmd
 			}
 			str = zyuZ.CMD_Check_String(str);
 			string position = str;
-			// This comparison uses zYuZ.equals, not CompareNoCase like the other setters. Any
+			// This comparison uses JavaStringMethods.equals, not CompareNoCase like the other setters. Any
 			// other string, including a null result, leaves the position unchanged.
-			if (zYuZ.equals(position, "Left")) {
+			if (JavaStringMethods.equals(position, "Left")) {
 				((OZCReport)m_pComp).GetReportInformation(0).SetGutterPosition(0);
 				return;
 			}
-			if (zYuZ.equals(position, "Right")) {
+			if (JavaStringMethods.equals(position, "Right")) {
 				((OZCReport)m_pComp).GetReportInformation(0).SetGutterPosition(1);
 			}
 		}
@@ -916,7 +916,7 @@ namespace oz.client.shape.cmd
 					string name = zyuZ.Trim(names[i]);
 					if (!object.Equals(bands, null)) {
 						for (int j = 0; j < bands.GetCount(); j++) {
-							if (zYuZ.equals(bands.GetAt(j), name)) {
+							if (JavaStringMethods.equals(bands.GetAt(j), name)) {
 								ordered.Add(name);
 								break;
 							}

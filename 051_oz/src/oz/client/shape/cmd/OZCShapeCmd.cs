@@ -58,7 +58,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null) return;
             f = zyuZ.CMD_Check_String(f);
             ((z5mZ)m_pComp).setThickness(zyuZ._ttof(f));
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         public bool IsMovable()
@@ -72,7 +72,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             ((z5mZ)m_pComp).setMovable(b);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public bool IsEditable()
@@ -86,7 +86,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             ((z5mZ)m_pComp).setEditable(b);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public bool IsChangeable()
@@ -99,7 +99,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             ((z5mZ)m_pComp).setChangeable(b);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             ((z5mZ)m_pComp).setPrintOnly(!b);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return;
             ((z5mZ)m_pComp).setNoPrint(!b);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
     }
 }

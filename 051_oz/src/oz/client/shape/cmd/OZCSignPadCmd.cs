@@ -1,7 +1,7 @@
 using System;
 using oz.cframework.cp.io;
 using OZUtil = zyuZ;
-using OZStringUtil = zYuZ;
+using OZStringUtil = JavaStringMethods;
 using OZSignPad = zBmZ;
 using OZVPath = PathRecord;
 using OZVPathGraphics = StrokeJsonWriter;
@@ -105,9 +105,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setSignImageWidth(i);
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//署名画像高さ取得
 		public int GetSignImageHeight()
@@ -125,9 +125,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setSignImageHeight(i);
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//署名画像フォーマット取得
 		public String GetSignImageFormat()
@@ -157,7 +157,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			strType = OZUtil.CMD_Check_String(strType);
 			// An unrecognised name leaves type at 0, which matches none of the format codes, and 0
 			// is still stored.
@@ -191,7 +191,7 @@ namespace oz.client.shape.cmd
 				type = c_nImageTypeBMP8;
 			}
 			((OZSignPad)m_pComp).setSignImageFormat(type);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		//ペン太さ取得
 		public double GetSignPenThickness()
@@ -209,13 +209,13 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			// Zero and negative widths are ignored. No event check failure occurs for them, and no
 			// page update is made.
 			if (i > 0)
 			{
 				((OZSignPad)m_pComp).setSignPenThickness(i);
-				((z9lZ)m_pComp).UpdatePage(true, SAVE_AREA_SIGNPAD);
+				((OZCBaseComponent)m_pComp).UpdatePage(true, SAVE_AREA_SIGNPAD);
 			}
 		}
 		//ペン色取得
@@ -234,9 +234,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setSignPenColor(zzhZ.RGBFromString(str));
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//クリックマージン(左右)取得
 		public double GetLeftClickMargin()
@@ -254,9 +254,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setClickMargin_l(i);
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//クリックマージン(上下)取得
 		public double GetTopClickMargin()
@@ -274,9 +274,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setClickMargin_t(i);
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//クリックマージン(左右)取得
 		public double GetRightClickMargin()
@@ -294,9 +294,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setClickMargin_r(i);
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//クリックマージン(上下)取得
 		public double GetBottomClickMargin()
@@ -314,9 +314,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			((OZSignPad)m_pComp).setClickMargin_b(i);
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 
 		//署名済み値取得
@@ -335,10 +335,10 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
 			str = OZUtil.CMD_Check_String(str);
 			((OZSignPad)m_pComp).setSignValue(str);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		//未署名値取得
 		public String GetUnSignedValue()
@@ -356,10 +356,10 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
 			str = OZUtil.CMD_Check_String(str);
 			((OZSignPad)m_pComp).setUnSignValue(str);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		#endregion
 
@@ -380,10 +380,10 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
 			str = OZUtil.CMD_Check_String(str);
 			((OZSignPad)m_pComp).SetGroupName(str);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 
 		#endregion
@@ -397,7 +397,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 			// No CMD_Check_String normalisation is done here. Names other than "Flat" and
 			// "Standard" leave the style unchanged, but the page is still redrawn.
 			String tmpStr = str;
@@ -409,7 +409,7 @@ namespace oz.client.shape.cmd
 			{
 				((OZSignPad)m_pComp).setFlatStyle(1);
 			}
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//スタイル取得
 		public String GetFlatStyle()
@@ -492,7 +492,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return GetSignPadType(((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			return GetSignPadType(((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 		}
 		//署名欄の種類取得
 		public String GetSignPadType(Object is_main)
@@ -504,7 +504,7 @@ namespace oz.client.shape.cmd
 			// When is_main cannot be converted, the default comes from pageflow.XRjbq().
 			// The view type, input mode and caret methods use getCMDARGV_IS_RENDER() as their
 			// default instead.
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.XRjbq());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.XRjbq());
 			int type;
 			// Each setting has a separate copy for the main screen and the multiscreen. The flag
 			// picks which copy is read or written.
@@ -534,7 +534,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			SetSignPadType(str, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			SetSignPadType(str, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 		}
 		//署名欄の種類設定
 		public void SetSignPadType(String str, Object is_main)
@@ -543,8 +543,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.XRjbq());
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.XRjbq());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			// -1 marks an unrecognised name. In that case nothing is stored and the page is not
 			// updated.
@@ -583,7 +583,7 @@ namespace oz.client.shape.cmd
 				{
 					((OZSignPad)m_pComp).setMultiscreenSignPadType(type);
 				}
-				((z9lZ)m_pComp).UpdatePage(false);
+				((OZCBaseComponent)m_pComp).UpdatePage(false);
 			}
 		}
 		//署名欄の表示形式取得
@@ -593,7 +593,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return GetSignPadViewType(((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			return GetSignPadViewType(((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 		}
 		//署名欄の表示形式取得
 		public String GetSignPadViewType(Object is_main)
@@ -602,7 +602,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			int type;
 			if (is_main_thread)
 			{
@@ -630,7 +630,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			SetSignPadViewType(str, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			SetSignPadViewType(str, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 		}
 		//署名欄の表示形式設定
 		public void SetSignPadViewType(String str, Object is_main)
@@ -639,8 +639,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			int type = -1;
 			if (OZUtil.CompareNoCase(tmpStr, "Default") == 0)
@@ -679,8 +679,8 @@ namespace oz.client.shape.cmd
 					((OZSignPad)m_pComp).setMultiscreenSignPadViewType(type);
 				}
 			}
-			((z9lZ)m_pComp).UpdatePage(false);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		//アウトライン記録モード状態取得
 		public Boolean IsTracingOutline()
@@ -698,9 +698,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
 			((OZSignPad)m_pComp).setTracingOutline(b);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		//拡張パラメータ取得
 		public String GetExtraParam()
@@ -718,9 +718,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
 			((OZSignPad)m_pComp).setExtraParam(str);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		//外部モジュール取得
 		public String GetExternalModule()
@@ -738,9 +738,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
 			((OZSignPad)m_pComp).setExternalModule(str);
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		//ガイドライン種類
 		public String GetGuidelineShape()
@@ -766,7 +766,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
 		}
 		//入力モード取得
 		public String GetSignInputMode()
@@ -782,7 +782,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			int mode;
 			if (is_main_thread)
 			{
@@ -812,8 +812,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			if (is_main_thread)
 			{
@@ -837,7 +837,7 @@ namespace oz.client.shape.cmd
 					((OZSignPad)m_pComp).setMultiscreenSignInputMode(SIGNPAD_INPUT_KEYPAD);
 				}
 			}
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		//使用可能入力モード取得
 		public String GetAvailableSignInputMode()
@@ -851,7 +851,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			int nmode;
 			if (is_main_thread)
 			{
@@ -894,8 +894,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			String tmpStr = OZUtil.CMD_Check_String(str);
 			// Matching is by substring after lowering the case. For example, "Sign,Keypad" gives
 			// 3, while text containing neither word gives 0, which GetAvailableSignInputMode
@@ -918,7 +918,7 @@ namespace oz.client.shape.cmd
 			{
 				((OZSignPad)m_pComp).setMultiscreenAvailableSignInputMode(mode);
 			}
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		//最終入力モード無視状態取得
 		public Boolean IsIgnoreLastSignInputMode(Object is_main)
@@ -927,7 +927,7 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			if (is_main_thread)
 			{
 				return ((OZSignPad)m_pComp).X18q();
@@ -941,8 +941,8 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			if (is_main_thread)
 			{
 				((OZSignPad)m_pComp).setIgnoreLastSignInputMode(b);
@@ -951,7 +951,7 @@ namespace oz.client.shape.cmd
 			{
 				((OZSignPad)m_pComp).setMultiscreenIgnoreLastSignInputMode(b);
 			}
-			((z9lZ)m_pComp).UpdatePage(false);
+			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		//キーボード種類取得
 		public String GetKeyboardType()
@@ -1047,7 +1047,7 @@ namespace oz.client.shape.cmd
 			{
 				((OZSignPad)m_pComp).setKeyBoardType(KEYBOARDTYPE_KATAKANA_HALF);
 			}
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//複数行が可能か
 		public Boolean IsMultiLine()
@@ -1065,9 +1065,9 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(33156224);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(33156224);
 			((OZSignPad)m_pComp).setMultiLine(b);
-			((z9lZ)m_pComp).UpdatePage(true);
+			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//カレット位置取得
 		public int GetCaretIndex()
@@ -1081,14 +1081,14 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);
 			// Outside form mode, the caret is read as 0 and writes are ignored. This check runs
 			// after the event check.
 			if (!oz.cframework.cp.io.Environment.s_beForm)
 			{
 				return 0;
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			// Argument 1 selects the caret position from the text selection.
 			return ((OZSignPad)m_pComp).GetTextSelection(1, is_main_thread);
 		}
@@ -1104,12 +1104,12 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);
+			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33038464);
 			if (!oz.cframework.cp.io.Environment.s_beForm)
 			{
 				return;
 			}
-			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((z9lZ)m_pComp).xmjbQ.Xwlbq());
+			bool is_main_thread = OZUtil.ChangeType_Bool(null, is_main, ((OZCBaseComponent)m_pComp).xmjbQ.Xwlbq());
 			((OZSignPad)m_pComp).SetTextSelection(i, 0, is_main_thread);
 		}
 		//テキスト描画最大文字数値取得

@@ -15,7 +15,7 @@ namespace oz.client.shape.cmd {
                 return;
             }
             ((PatternStringFilter)m_pComp).setAllowEmpty((bool)b);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace oz.client.shape.cmd {
                 return;
             }
             ((PatternStringFilter)m_pComp).setPattern((string)str);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public string GetPattern() {
@@ -52,9 +52,9 @@ namespace oz.client.shape.cmd {
                 return;
             }
             string prompt = str;
-            if (zYuZ.length(prompt) == 1) {
-                ((PatternStringFilter)m_pComp).setPromptChar((char)zYuZ.charAt(prompt, 0));
-                ((z9lZ)m_pComp).UpdatePage(false);
+            if (JavaStringMethods.length(prompt) == 1) {
+                ((PatternStringFilter)m_pComp).setPromptChar((char)JavaStringMethods.charAt(prompt, 0));
+                ((OZCBaseComponent)m_pComp).UpdatePage(false);
             }
         }
 
@@ -62,7 +62,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return "";
             }
-            return zYuZ.toString((object)((PatternStringFilter)m_pComp).getPromptChar());
+            return JavaStringMethods.toString((object)((PatternStringFilter)m_pComp).getPromptChar());
         }
 
         /// <summary>

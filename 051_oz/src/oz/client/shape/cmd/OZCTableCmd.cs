@@ -2,8 +2,7 @@ using System;
 using EBrowserTypes = zyuZ;
 using OZTableComponent = zanZ;
 using OZInteger = OZWPFViewer_Lib.OZInteger;
-using OZStrokeDash = zZiZ;
-using OZTableBodyObject = zSmZ;
+using OZTableBodyObject = LabelComponent;
 
 namespace oz.client.shape.cmd
 {

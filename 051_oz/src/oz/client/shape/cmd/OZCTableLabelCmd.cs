@@ -1,7 +1,6 @@
 using System;
 using CmdUtil = zyuZ;
-using LabelComponent = zSmZ;
-using TableLabelComponent = zSmZ;
+using TableLabelComponent = LabelComponent;
 
 namespace oz.client.shape.cmd
 {

@@ -3,7 +3,7 @@ using EBrowserTypes = zyuZ;
 using OZVectorShape = CrossTabLabel;
 using OZDataSource = zPhZ;
 using ScriptDataSource = zXhZ;
-using PO3Object = z9lZ;
+using PO3Object = OZCBaseComponent;
 
 namespace oz.client.shape.cmd
 {
@@ -32,7 +32,7 @@ namespace oz.client.shape.cmd
                 return "";
             }
             // The event check runs before the type test, so it happens even when the result is "".
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
             if (m_pComp is OZVectorShape)
             {
                 return ((OZVectorShape)m_pComp).getColTitle(depth);
@@ -46,7 +46,7 @@ namespace oz.client.shape.cmd
             {
                 return "";
             }
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
             if (m_pComp is OZVectorShape)
             {
                 return ((OZVectorShape)m_pComp).getRowTitle(depth);
@@ -79,7 +79,7 @@ namespace oz.client.shape.cmd
                 return 0;
             }
             strSummaryTypeConst = EBrowserTypes.CMD_Check_String(strSummaryTypeConst);
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SUMMARY);
             OZList<String> aRowPivots = new OZList<String>();
             OZList<String> aColPivots = new OZList<String>();
             int nCount = 0;
@@ -101,7 +101,7 @@ namespace oz.client.shape.cmd
                         // summary with a gap in the keys.
                         return -1;
                     }
-                    aRowPivots.Add(zYuZ.toString(obj));
+                    aRowPivots.Add(JavaStringMethods.toString(obj));
                 }
             }
 
@@ -119,7 +119,7 @@ namespace oz.client.shape.cmd
                     {
                         return -1;
                     }
-                    aColPivots.Add(zYuZ.toString(obj));
+                    aColPivots.Add(JavaStringMethods.toString(obj));
                 }
             }
 
@@ -140,7 +140,7 @@ namespace oz.client.shape.cmd
                 return null;
             }
             compname = EBrowserTypes.CMD_Check_String(compname);
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
             zQmZ aColTitle = ((OZVectorShape)m_pComp).colCell;
             // Walks the linked list through GetNext until it reaches null. Areas that have no
             // component are skipped.
@@ -198,7 +198,7 @@ namespace oz.client.shape.cmd
             {
                 return;
             }
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SET_CALL);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SET_CALL);
             str = EBrowserTypes.CMD_Check_String(str);
             System.String a = str;
 
@@ -256,7 +256,7 @@ namespace oz.client.shape.cmd
             // be converted becomes false.
             int intIndex = EBrowserTypes.ChangeType_I4(null, index, -1);
             Boolean bIgnoreGrouping = EBrowserTypes.ChangeType_Bool(null, ignoreGrouping, false);
-            if (!bIgnoreGrouping && !((z9lZ)m_pComp).xmjbQ.Xrlbq())
+            if (!bIgnoreGrouping && !((OZCBaseComponent)m_pComp).xmjbQ.Xrlbq())
             {
                 OZDataSource aTestDS = null;
                 int aTestODIType = 0;
@@ -275,31 +275,31 @@ namespace oz.client.shape.cmd
                     aTestODIName = "";
                 }
 
-                if (((z9lZ)m_pComp).xmjbQ != null)
+                if (((OZCBaseComponent)m_pComp).xmjbQ != null)
                 {
                     // A key that has no ODI part and names one of the built-in tables listed here
                     // skips the data source test and goes to the shared lookup.
-                    if ((zYuZ.length(aTestODIName) != 0) || ((EBrowserTypes.CompareNoCase(aTestTableName, "OZFormParam") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZSystem") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZResource") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZEFormData") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZInputJson") != 0)))
+                    if ((JavaStringMethods.length(aTestODIName) != 0) || ((EBrowserTypes.CompareNoCase(aTestTableName, "OZFormParam") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZSystem") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZResource") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZEFormData") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZInputJson") != 0)))
                     {
                         // "OZParam" is also sent to the shared lookup without the data source
                         // test.
                         if (EBrowserTypes.CompareNoCase(aTestTableName, "OZParam") != 0)
                         {
-                            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
+                            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
                             int aTestJSArrInd = 0;
-                            ScriptDataSource aTestJSDS = ((z9lZ)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
-                            aTestDS = z9hZ.getDataSource(((z9lZ)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (z9lZ)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
+                            ScriptDataSource aTestJSDS = ((OZCBaseComponent)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
+                            aTestDS = z9hZ.getDataSource(((OZCBaseComponent)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (OZCBaseComponent)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
                             // Compares references, not contents. Only the exact data source object
                             // that belongs to this shape selects the item index.
                             if ((aTestDS != null) && ((Object)aTestJSDS == (Object)aTestDS))
                             {
-                                return ((OZCCompCmd.GetDataSetValue_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ, intIndex, bIgnoreGrouping, ((OZVectorShape)m_pComp).getDataRowIndex())));
+                                return ((OZCCompCmd.GetDataSetValue_s(key, (OZCBaseComponent)m_pComp, ((OZCBaseComponent)m_pComp).xmjbQ, intIndex, bIgnoreGrouping, ((OZVectorShape)m_pComp).getDataRowIndex())));
                             }
                         }
                     }
                 }
             }
-            return(OZCCompCmd.GetDataSetValue_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ, intIndex, bIgnoreGrouping, -1));
+            return(OZCCompCmd.GetDataSetValue_s(key, (OZCBaseComponent)m_pComp, ((OZCBaseComponent)m_pComp).xmjbQ, intIndex, bIgnoreGrouping, -1));
         }
 
         public override Boolean IsDataSetValueNull(String key)
@@ -320,7 +320,7 @@ namespace oz.client.shape.cmd
             }
             key = EBrowserTypes.CMD_Check_String(key);
             Boolean bIgnoreGrouping = EBrowserTypes.ChangeType_Bool(null, ignoreGrouping, false);
-            if (!bIgnoreGrouping && !((z9lZ)m_pComp).xmjbQ.Xrlbq())
+            if (!bIgnoreGrouping && !((OZCBaseComponent)m_pComp).xmjbQ.Xrlbq())
             {
                 OZDataSource aTestDS = null;
                 int aTestODIType = 0;
@@ -335,25 +335,25 @@ namespace oz.client.shape.cmd
                     aTestODIName = "";
                 }
 
-                if (((z9lZ)m_pComp).xmjbQ != null)
+                if (((OZCBaseComponent)m_pComp).xmjbQ != null)
                 {
-                    if (((zYuZ.length(aTestODIName) != 0) || ((EBrowserTypes.CompareNoCase(aTestTableName, "OZFormParam") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZSystem") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZResource") != 0))))
+                    if (((JavaStringMethods.length(aTestODIName) != 0) || ((EBrowserTypes.CompareNoCase(aTestTableName, "OZFormParam") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZSystem") != 0) && (EBrowserTypes.CompareNoCase(aTestTableName, "OZResource") != 0))))
                     {
                         if (EBrowserTypes.CompareNoCase(aTestTableName, "OZParam") != 0)
                         {
-                            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
+                            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
                             int aTestJSArrInd = 0;
-                            ScriptDataSource aTestJSDS = ((z9lZ)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
-                            aTestDS = z9hZ.getDataSource(((z9lZ)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (z9lZ)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
+                            ScriptDataSource aTestJSDS = ((OZCBaseComponent)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
+                            aTestDS = z9hZ.getDataSource(((OZCBaseComponent)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (OZCBaseComponent)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
                             if ((aTestDS != null) && ((Object)aTestJSDS == (Object)aTestDS))
                             {
-                                return ((OZCCompCmd.IsDataSetValueNull_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ, bIgnoreGrouping, ((OZVectorShape)m_pComp).getDataRowIndex())));
+                                return ((OZCCompCmd.IsDataSetValueNull_s(key, (OZCBaseComponent)m_pComp, ((OZCBaseComponent)m_pComp).xmjbQ, bIgnoreGrouping, ((OZVectorShape)m_pComp).getDataRowIndex())));
                             }
                         }
                     }
                 }
             }
-            return (OZCCompCmd.IsDataSetValueNull_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ, bIgnoreGrouping, -1));
+            return (OZCCompCmd.IsDataSetValueNull_s(key, (OZCBaseComponent)m_pComp, ((OZCBaseComponent)m_pComp).xmjbQ, bIgnoreGrouping, -1));
         }
 
         /// <summary>
@@ -368,18 +368,18 @@ namespace oz.client.shape.cmd
             String aDSKEY = EBrowserTypes.ChangeType_Bstr(null, key, "");
             String aColName = "";
             EBrowserTypes.DOTSPLIT(ref aDSKEY, ref aColName);
-            if (((z9lZ)m_pComp).xmjbQ != null && !((z9lZ)m_pComp).xmjbQ.Xrlbq())
+            if (((OZCBaseComponent)m_pComp).xmjbQ != null && !((OZCBaseComponent)m_pComp).xmjbQ.Xrlbq())
             {
-                ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
+                ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
                 int aTestJSArrInd = 0;
-                ScriptDataSource aTestJSDS = ((z9lZ)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
-                aTestDS = z9hZ.getDataSource(((z9lZ)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (z9lZ)m_pComp, aDSKEY, aColName, "", ref aTestODIType);
+                ScriptDataSource aTestJSDS = ((OZCBaseComponent)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
+                aTestDS = z9hZ.getDataSource(((OZCBaseComponent)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (OZCBaseComponent)m_pComp, aDSKEY, aColName, "", ref aTestODIType);
                 if ((aTestDS != null) && ((Object)aTestJSDS == (Object)aTestDS))
                 {
                     return ((OZVectorShape)m_pComp).getDataRowIndex();
                 }
             }
-            return OZCCompCmd.GetDataSetRowIndex_s(key, (z9lZ)m_pComp, ((z9lZ)m_pComp).xmjbQ);
+            return OZCCompCmd.GetDataSetRowIndex_s(key, (OZCBaseComponent)m_pComp, ((OZCBaseComponent)m_pComp).xmjbQ);
         }
 
         /// <summary>
@@ -429,7 +429,7 @@ namespace oz.client.shape.cmd
             {
                 return;
             }
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SET_CALL);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_SET_CALL);
             str = EBrowserTypes.CMD_Check_String(str);
             System.String a = str;
 

@@ -34,7 +34,7 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             (((VoiceRecorderShape)m_pComp)).setTextAtRecorded(str);
             (((VoiceRecorderShape)m_pComp)).updateRecordedCaption();
-            (((z9lZ)m_pComp)).UpdatePage(true);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(true);
         }
 
         public bool IsRecorded()
@@ -54,7 +54,7 @@ namespace oz.client.shape.cmd
             // still redrawn.
             if ((zyuZ.CompareNoCase(styleString, "Flat") == 0)) (((VoiceRecorderShape)m_pComp)).setFlatStyle(0);
             else if ((zyuZ.CompareNoCase(styleString, "Standard") == 0)) (((VoiceRecorderShape)m_pComp)).setFlatStyle(1);
-            (((z9lZ)m_pComp)).UpdatePage(true);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(true);
         }
 
         public string GetFlatStyle()

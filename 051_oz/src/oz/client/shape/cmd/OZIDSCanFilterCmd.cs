@@ -13,9 +13,9 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return;
             }
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
             ((zFlZ)m_pComp).setIDInfo((string)str);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public string GetIDInfo() {
@@ -29,9 +29,9 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return;
             }
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
             ((zFlZ)m_pComp).setChoiceTitle((string)str);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public string GetChoiceTitle() {
@@ -45,9 +45,9 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return;
             }
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
             ((zFlZ)m_pComp).setChoiceItems((string)str);
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         public string GetChoiceItems() {
@@ -61,7 +61,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return;
             }
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
             // Matching ignores case. An unknown name leaves the action unchanged, though the page
             // is still redrawn.
             if (zyuZ.CompareNoCase(str, "Default") == 0) {
@@ -71,7 +71,7 @@ namespace oz.client.shape.cmd {
             } else if (zyuZ.CompareNoCase(str, "Refocusing") == 0) {
                 ((zFlZ)m_pComp).setShootAction(2);
             }
-            ((z9lZ)m_pComp).UpdatePage(false);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
         /// <summary>

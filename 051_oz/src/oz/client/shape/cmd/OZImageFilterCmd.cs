@@ -11,7 +11,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void SetMaxDPI(int nVal) {
             ((zGlZ)m_pComp).setMaxDPI((int)nVal);
-            ((z9lZ)m_pComp).UpdatePage(false, 0x30010);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false, 0x30010);
         }
 
         public int GetMaxDPI() {
@@ -26,7 +26,7 @@ namespace oz.client.shape.cmd {
                 return;
             }
             ((zGlZ)m_pComp).setJPGQuality((int)nVal);
-            ((z9lZ)m_pComp).UpdatePage(false, 0x30010);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false, 0x30010);
         }
 
         public int GetJPGQuality() {
@@ -48,7 +48,7 @@ namespace oz.client.shape.cmd {
             } else if (zyuZ.CompareNoCase(str, "EditOnly") == 0) {
                 ((zGlZ)m_pComp).setEditType(2);
             }
-            ((z9lZ)m_pComp).UpdatePage(false, 0x30010);
+            ((OZCBaseComponent)m_pComp).UpdatePage(false, 0x30010);
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace oz.client.shape.cmd
         public void SetImageProcessType(string str)
         {
             if (m_pComp == null) return;
-            (((z9lZ)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(4122);
+            (((OZCBaseComponent)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(4122);
             // Names are matched without regard to case. An unknown name changes nothing but still
             // redraws the page.
             if ((zyuZ.CompareNoCase(str, "None") == 0)) (((zKlZ)m_pComp)).setImageProcessType(0);
@@ -38,7 +38,7 @@ namespace oz.client.shape.cmd
             else if ((zyuZ.CompareNoCase(str, "RedAndWhite") == 0)) (((zKlZ)m_pComp)).setImageProcessType(4);
             else if ((zyuZ.CompareNoCase(str, "RedAndBlank") == 0)) (((zKlZ)m_pComp)).setImageProcessType(5);
 
-            (((z9lZ)m_pComp)).UpdatePage(false);
+            (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
 
         public string GetImageProcessType()
@@ -59,14 +59,14 @@ namespace oz.client.shape.cmd
         public string GetPostprocessingImage()
         {
             if (m_pComp == null) return "";
-            (((z9lZ)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(131072);
+            (((OZCBaseComponent)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(131072);
             return (((zKlZ)m_pComp)).XqKq();
         }
 
         public string GetPreprocessingImage()
         {
             if (m_pComp == null) return "";
-            (((z9lZ)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(131072);
+            (((OZCBaseComponent)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(131072);
             return (((zKlZ)m_pComp)).XrKq();
         }
     }

@@ -29,22 +29,22 @@ namespace oz.client.shape.cmd
 				compName = "";
 			}
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             // The node list may be null when no child nodes were ever assigned, so the lookup then
             // falls through to the base class.
-            OZList<z9lZ> nodes = ((zpmZ)m_pComp).Xj5q();
+            OZList<OZCBaseComponent> nodes = ((zpmZ)m_pComp).Xj5q();
 
             if (nodes != null)
 			{
-				z9lZ cmp;
+				OZCBaseComponent cmp;
 				for(int i = 0; i < nodes.GetCount(); i ++)
 				{
 					cmp = nodes.GetAt(i);
                     
                     // Returns the first child whose name matches; later children with the same
                     // name are never reached by this lookup.
-                    if ((cmp != null) && (zYuZ.equals(cmp.getName(), compName)))
+                    if ((cmp != null) && (JavaStringMethods.equals(cmp.getName(), compName)))
 					{
 						return cmp.GetIDispatchImpl(true);
 					}
@@ -63,7 +63,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             // Colours are held as packed RGB integers and converted to and from their string form
             // only at this scripting boundary.
@@ -78,7 +78,7 @@ namespace oz.client.shape.cmd
 			}
 
             str = zyuZ.CMD_Check_String(str);
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             ((zpmZ)m_pComp).SetPlanBarBackgroundColor( zzhZ.RGBFromString(str) );
 						}
@@ -90,7 +90,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             return zzhZ.RGBToString(((zpmZ)m_pComp).Xp5q());
 		}
@@ -103,7 +103,7 @@ namespace oz.client.shape.cmd
 			}
 
             str = zyuZ.CMD_Check_String(str);
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             ((zpmZ)m_pComp).SetResultBarBackgroundColor(zzhZ.RGBFromString(str));
 						}
@@ -115,7 +115,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             return zzhZ.RGBToString(((zpmZ)m_pComp).Xl5q());
 		}
@@ -129,7 +129,7 @@ namespace oz.client.shape.cmd
             // Setting a border colour also switches the border on, so a script need not set the
             // use-border flag separately.
             str = zyuZ.CMD_Check_String(str);
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             ((zpmZ)m_pComp).SetUsePlanBarBorder(true);
 			((zpmZ)m_pComp).SetPlanBarBorderColor(zzhZ.RGBFromString(str));
@@ -142,7 +142,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
             return zzhZ.RGBToString(((zpmZ)m_pComp).Xq5q());
    		}
 
@@ -154,7 +154,7 @@ namespace oz.client.shape.cmd
 			}
             // Same rule as the plan bar: assigning a colour turns the result bar border on.
             str = zyuZ.CMD_Check_String(str);
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             ((zpmZ)m_pComp).SetUseResultBarBorder(true);
 						((zpmZ)m_pComp).SetResultBarBorderColor(zzhZ.RGBFromString(str));
@@ -166,7 +166,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             // Thickness is returned as trimmed text, so scripts always get a string rather than a
             // number.
@@ -183,7 +183,7 @@ namespace oz.client.shape.cmd
             // Setting a thickness turns the plan bar border on as well, matching the colour
             // setter.
             str = zyuZ.CMD_Check_String(str);
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             ((zpmZ)m_pComp).SetUsePlanBarBorder(true);
 			((zpmZ)m_pComp).SetPlanBarPenThickness(zyuZ._ttof(str));
@@ -195,7 +195,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
             return zyuZ._toStringTrim(((zpmZ)m_pComp).Xr5q());
 						}
 
@@ -206,7 +206,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
             str = zyuZ.CMD_Check_String(str);
-            ((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+            ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             ((zpmZ)m_pComp).SetUseResultBarBorder(true);
 						((zpmZ)m_pComp).SetResultBarPenThickness(zyuZ._ttof(str));
@@ -223,9 +223,9 @@ namespace oz.client.shape.cmd
 		/// Gantt bar model: plan and result spans, marker flags, and separate fill, border and
 		/// line-width settings for the plan and result bars.
 		/// </summary>
-		internal class zpmZ : zSmZ
+		internal class zpmZ : LabelComponent
 		{
-			private OZList<z9lZ> m_nodes;
+			private OZList<OZCBaseComponent> m_nodes;
 			private int m_planBarBackgroundColor;
 			private int m_resultBarBackgroundColor;
 			private bool m_usePlanBarBorder;
@@ -242,7 +242,7 @@ namespace oz.client.shape.cmd
 			private bool m_criticalPoint;
 			private bool m_plPoint;
             private bool m_rlPoint;
-			public zpmZ(zbmZ p) : base(p)
+			public zpmZ(OZContainer p) : base(p)
 			{
 				setType(47);
 				// A value of -1.0 marks a span end or today point that has not been set.
@@ -267,7 +267,7 @@ namespace oz.client.shape.cmd
                 m_resultBarPenThickness = 1.0;
 			}
 
-			public zpmZ(zpmZ comp, zbmZ p) : base(comp, p)
+			public zpmZ(zpmZ comp, OZContainer p) : base(comp, p)
 			{
 				m_planStart = comp.m_planStart;
 				m_planEnd = comp.m_planEnd;
@@ -290,7 +290,7 @@ namespace oz.client.shape.cmd
 				m_resultBarPenThickness = comp.m_resultBarPenThickness;
 			}
 
-			public override z9lZ Clone(zbmZ p)
+			public override OZCBaseComponent Clone(OZContainer p)
 			{
 				// XMbbq runs before the copy constructor, so whatever it updates on this instance
 				// is already in place when the fields are copied.
@@ -379,12 +379,12 @@ namespace oz.client.shape.cmd
                 this.m_rlPoint = b;
             }
 
-			public OZList<z9lZ> Xj5q()
+			public OZList<OZCBaseComponent> Xj5q()
 			{
 				return this.m_nodes;
 			}
 
-			public void setNodes(OZList<z9lZ> pNodes)
+			public void setNodes(OZList<OZCBaseComponent> pNodes)
 			{
 				this.m_nodes = pNodes;
 			}

@@ -17,7 +17,7 @@ namespace oz.jp_dt.webring.dialogs
     using OZButtonGroup = ButtonGroup;
     using OZChartUIParam = zsiZ;
     using OZCLabel = z4lZ;
-    using OZCNormalComp = zSmZ;
+    using OZCNormalComp = LabelComponent;
     using OZColorDialog = zKBZ;
     using OZCompList = zPiZ;
     using OZCUIFunc = z6mZ;

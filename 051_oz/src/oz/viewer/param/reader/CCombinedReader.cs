@@ -42,7 +42,7 @@ namespace oz.viewer.param.reader
 			}
 			if (m_pConf != null)
 			{
-				if (m_pHtml != null && zYuZ.length(strParam) == 0)
+				if (m_pHtml != null && JavaStringMethods.length(strParam) == 0)
 				{
 					strParam = m_pHtml.getString();
 				}
@@ -66,7 +66,7 @@ namespace oz.viewer.param.reader
 			}
 			if (m_pConf != null)
 			{
-				if (m_pHtml != null && zYuZ.length(strParam) == 0)
+				if (m_pHtml != null && JavaStringMethods.length(strParam) == 0)
 				{
 					strParam = m_pHtml.getPrintString();
 				}
@@ -126,9 +126,9 @@ namespace oz.viewer.param.reader
 			if (m_pDefault != null)
 				m_pDefault = null;
 			m_pDefault = new OZDefaultReader(null, "");
-			m_pDefault.SetParam(((zYuZ.length(m_str_wndControl_param) == 0)?param:m_str_wndControl_param), strSeparator);
+			m_pDefault.SetParam(((JavaStringMethods.length(m_str_wndControl_param) == 0)?param:m_str_wndControl_param), strSeparator);
 
-			if (zYuZ.length(m_str_wndControl_param) != 0 && zYuZ.length(param) != 0)
+			if (JavaStringMethods.length(m_str_wndControl_param) != 0 && JavaStringMethods.length(param) != 0)
 			{
 				m_pConf = new OZDefaultReader(null, "");
 				m_pConf.SetParam(param, strSeparator);

@@ -1,4 +1,4 @@
-using K = zYuZ;
+using K = JavaStringMethods;
 namespace oz.viewer.param.reader {
     using global::System.Text;
 	using global::common.io;

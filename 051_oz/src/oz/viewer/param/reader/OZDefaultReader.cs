@@ -8,7 +8,7 @@ using oz.viewer.util;
 using common.io;
 using oz.viewer.doc;
 using OZGlobal = zyuZ;
-using K = zYuZ;
+using K = JavaStringMethods;
 using OZLog = oz.viewer.common.COZSystemError;
 
 namespace oz.viewer.param.reader

@@ -45,13 +45,13 @@ namespace oz.viewer.param.reader
 			string str_value = "";
 			str_value = _PX_String(m_pPx, m_strchild + okey);
 
-			if (zYuZ.length(str_value) == 0)
+			if (JavaStringMethods.length(str_value) == 0)
 			{
 				str_value = _PX_String(m_pPx, m_strchild + nkey);
-				if (zYuZ.length(str_value) == 0)
+				if (JavaStringMethods.length(str_value) == 0)
 				{
 					str_value = _PX_String(m_pPx, m_strchild + vkey);
-					if (zYuZ.length(str_value) != 0)
+					if (JavaStringMethods.length(str_value) != 0)
 						okey = vkey;
 				}
 				else
@@ -72,7 +72,7 @@ namespace oz.viewer.param.reader
 				}
 			}
 			
-			if (zYuZ.length(str_value) != 0)
+			if (JavaStringMethods.length(str_value) != 0)
 			{
 				if (!zyuZ.equals(okey, "viewer.totalparamseparator") && !zyuZ.equals(okey, "viewer.totalparam"))
 				{
@@ -104,7 +104,7 @@ namespace oz.viewer.param.reader
 			// string.
 			str_name = str_name.ToLower();
 
-			if (zYuZ.length(m_str_wndControl_param) != 0)
+			if (JavaStringMethods.length(m_str_wndControl_param) != 0)
 			{
 				return (paramMap.GetParameter(str_name));
 			}

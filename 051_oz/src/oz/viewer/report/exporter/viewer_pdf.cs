@@ -8,7 +8,7 @@ using oz.viewer.res;
 namespace oz.viewer.report.exporter
 {
     using ViewerUtil = zyuZ;
-    using ViewerString = zYuZ;
+    using ViewerString = JavaStringMethods;
     using VuPage = zVmZ;
     using VuCanvas = zzhZ;
     using BitmapCanvas = OZBitmap;
@@ -477,7 +477,7 @@ namespace oz.viewer.report.exporter
             try
             {
                 OZList<string> docids = new OZList<string>();
-                OZList<zGnZ> pageArray = zNrZ.getValidPageNum(opt, pManager, docids, 1048576);
+                OZList<IntPoint> pageArray = zNrZ.getValidPageNum(opt, pManager, docids, 1048576);
                 if (pageArray == null)
                 {
                     OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -617,7 +617,7 @@ namespace oz.viewer.opt
 	using OZCException     = oz.viewer.error.OZCException;
 	using OZCMessage       = oz.viewer.error.OZCMessage;
 	using Convertor        = oz.viewer.util.Convertor;
-	using ViewerString     = zYuZ;
+	using ViewerString     = JavaStringMethods;
 
 
 	/// <summary>

@@ -71,7 +71,7 @@ namespace oz.viewer.ui.dlg
 
 			copyrightLabel1 = new JLabel();
 			// An empty product name falls back to the default resource text.
-			if (zYuZ.length(m_strAboutProductName) != 0)
+			if (JavaStringMethods.length(m_strAboutProductName) != 0)
 			{
 				copyrightLabel1.setText(m_strAboutProductName);
 			}

@@ -542,7 +542,7 @@ namespace oz.viewer.ui.dlg
 		private void OnDeltaposSpinLeftMargin()
 		{
 			double val;
-			string str = zYuZ.toString(m_spinLeft.getValue());
+			string str = JavaStringMethods.toString(m_spinLeft.getValue());
 
 			val = ConvertUnitStringToValue(str, strUnit);
 
@@ -566,7 +566,7 @@ namespace oz.viewer.ui.dlg
 		private void OnDeltaposSpinTopMargin()
 		{
 			double val;
-			string str = zYuZ.toString(m_spinTop.getValue());
+			string str = JavaStringMethods.toString(m_spinTop.getValue());
 
 			val = ConvertUnitStringToValue(str, strUnit);
 
@@ -588,7 +588,7 @@ namespace oz.viewer.ui.dlg
 		private void OnDeltaposSpinRightMargin()
 		{
 			double val;
-			string str = zYuZ.toString(m_spinRight.getValue());
+			string str = JavaStringMethods.toString(m_spinRight.getValue());
 
 			val = ConvertUnitStringToValue(str, strUnit);
 
@@ -608,7 +608,7 @@ namespace oz.viewer.ui.dlg
 		private void OnDeltaposSpinBottomMargin()
 		{
 			double val;
-			string str = zYuZ.toString(m_spinBottom.getValue());
+			string str = JavaStringMethods.toString(m_spinBottom.getValue());
 
 			val = ConvertUnitStringToValue(str, strUnit);
 
@@ -716,7 +716,7 @@ namespace oz.viewer.ui.dlg
 			//현재 지정된 여백
 			zbjZ margin_set = new zbjZ();
 
-			string str = zYuZ.toString(m_spinLeft.getValue());
+			string str = JavaStringMethods.toString(m_spinLeft.getValue());
 			// A spinner value is parsed only when its text differs from the one last formatted.
 			// Unchanged fields keep their full-precision value, with no rounding from the display
 			// text.
@@ -724,17 +724,17 @@ namespace oz.viewer.ui.dlg
 			{
 				m_rcMargin.xCibQ = ConvertUnitStringToValue(str, strUnit);
 			}
-			str = zYuZ.toString(m_spinTop.getValue());
+			str = JavaStringMethods.toString(m_spinTop.getValue());
 			if (m_strTopMargin.ToString() != str.ToString())
 			{
 				m_rcMargin.xEibQ = ConvertUnitStringToValue(str, strUnit);
 			}
-			str = zYuZ.toString(m_spinRight.getValue());
+			str = JavaStringMethods.toString(m_spinRight.getValue());
 			if (m_strRightMargin.ToString() != str.ToString())
 			{
 				m_rcMargin.xDibQ = ConvertUnitStringToValue(str, strUnit);
 			}
-			str = zYuZ.toString(m_spinBottom.getValue());
+			str = JavaStringMethods.toString(m_spinBottom.getValue());
 			if (m_strBottomMargin.ToString() != str.ToString())
 			{
 				m_rcMargin.xFibQ = ConvertUnitStringToValue(str, strUnit);

@@ -6,7 +6,7 @@ using OZActionListener = System.Windows.RoutedEventHandler;
 namespace oz.viewer.ui.dlg
 {
 	using OZCTemplate = z4mZ;
-	using OZErrorUtil = zYuZ;
+	using OZErrorUtil = JavaStringMethods;
 	using TextField = zdCZ;
 	using Label = zQBZ;
 	using Button = oz.viewer.ui.item.ButtonItem;

@@ -216,7 +216,7 @@ namespace oz.viewer.ui.dlg {
         /// </summary>
         public void keyReleased(object sender, EventArgs e) {
 
-            if (searchTextField.getText() != null && zYuZ.length(searchTextField.getText()) > 0) {
+            if (searchTextField.getText() != null && JavaStringMethods.length(searchTextField.getText()) > 0) {
                 nextButton.setEnabled(true);
             } else {
                 nextButton.setEnabled(false);

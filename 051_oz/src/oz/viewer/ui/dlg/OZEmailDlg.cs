@@ -302,30 +302,30 @@ class OZEmailDlg : zNBZ
 			if (i != 0) {
 				m_strAttachedfile += ", ";
 			} else {
-				name = zYuZ.substring (strFileName, nPosition + 1, zYuZ.length (strFileName));
+				name = JavaStringMethods.substring (strFileName, nPosition + 1, JavaStringMethods.length (strFileName));
 				int nPosition2 = name.LastIndexOf ('.');
 				
 				// A first file ending in .html turns on HTML mode, and then only other .html files
 				// get renamed.
-				if (zYuZ.length (strFileName) > 5 && 0 == zyuZ.CompareNoCase (zYuZ.substring (strFileName, zYuZ.length (strFileName) - 5, zYuZ.length (strFileName)), ".html")) {	// HTML Export 설정일 경우
+				if (JavaStringMethods.length (strFileName) > 5 && 0 == zyuZ.CompareNoCase (JavaStringMethods.substring (strFileName, JavaStringMethods.length (strFileName) - 5, JavaStringMethods.length (strFileName)), ".html")) {	// HTML Export 설정일 경우
 					isOXDMode = true;
 				}
 				
-				name = (zYuZ.substring (name, 0, nPosition2));
+				name = (JavaStringMethods.substring (name, 0, nPosition2));
 			}
 			
 			// export filename
-			fileName = zYuZ.substring (strFileName, nPosition + 1, zYuZ.length (strFileName));
+			fileName = JavaStringMethods.substring (strFileName, nPosition + 1, JavaStringMethods.length (strFileName));
 			// mail Attached name from attached file
-			if (zYuZ.length (attachName) > 0) {
-			    if(!isOXDMode || (zYuZ.length (strFileName) > 5 && 0 == zyuZ.CompareNoCase (zYuZ.substring (strFileName, zYuZ.length (strFileName) - 5, zYuZ.length (strFileName)), ".html"))) {	// HTML Export 설정일 경우	
+			if (JavaStringMethods.length (attachName) > 0) {
+			    if(!isOXDMode || (JavaStringMethods.length (strFileName) > 5 && 0 == zyuZ.CompareNoCase (JavaStringMethods.substring (strFileName, JavaStringMethods.length (strFileName) - 5, JavaStringMethods.length (strFileName)), ".html"))) {	// HTML Export 설정일 경우	
 					int nPosition2 = fileName.LastIndexOf ('.');
 					int attnPos = attachName.LastIndexOf ('.');
 					// When attachName has the same extension as the file, that extension is
 					// dropped so it is not doubled. For example, "a.pdf" with attachName
 					// "mail.pdf" becomes "mail.pdf".
-					if (nPosition2 > 0 && attnPos > 0 && 0 == zyuZ.CompareNoCase(zYuZ.substring (fileName, nPosition2, zYuZ.length (fileName)), zYuZ.substring (attachName, attnPos, zYuZ.length (attachName)))) { 
-						attachName = zYuZ.substring (attachName, 0, attnPos); 
+					if (nPosition2 > 0 && attnPos > 0 && 0 == zyuZ.CompareNoCase(JavaStringMethods.substring (fileName, nPosition2, JavaStringMethods.length (fileName)), JavaStringMethods.substring (attachName, attnPos, JavaStringMethods.length (attachName)))) { 
+						attachName = JavaStringMethods.substring (attachName, 0, attnPos); 
 					}
 					
 					// Replace swaps every occurrence of the base name in the file name, not only

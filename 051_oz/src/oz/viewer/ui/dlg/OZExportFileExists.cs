@@ -136,8 +136,8 @@ namespace oz.viewer.ui.dlg
             // The path is split at the last backslash, so "C:\out\r.xls" gives dir "C:\out\" and
             // str "r.xls". With no backslash nPos is -1, dir is empty and str is the whole path.
             int nPos = m_strFullPath.LastIndexOf('\\');
-            dir = zYuZ.substring(m_strFullPath, 0, nPos + 1);
-            str = zYuZ.substring(m_strFullPath, nPos + 1, zYuZ.length(m_strFullPath));
+            dir = JavaStringMethods.substring(m_strFullPath, 0, nPos + 1);
+            str = JavaStringMethods.substring(m_strFullPath, nPos + 1, JavaStringMethods.length(m_strFullPath));
 
             GetFileInformation(str, ref format, ref fileName, ref defaultExt);
 
@@ -183,7 +183,7 @@ namespace oz.viewer.ui.dlg
         private void GetFileInformation(String str, ref String format, ref String fileName, ref String defaultExt)
         {
             int pos = str.LastIndexOf('.');
-            str = zYuZ.substring(str, pos + 1, zYuZ.length(str));
+            str = JavaStringMethods.substring(str, pos + 1, JavaStringMethods.length(str));
 
             if (zyuZ.CompareNoCase(str, "xls") == 0)
             {

@@ -135,7 +135,7 @@ namespace oz.viewer.ui.dlg {
 		private void SetupControls() {
 			SetSaveFont();
 			String m = m_pOptMht.GetPassword();
-			if (zYuZ.length(m) != 0) {
+			if (JavaStringMethods.length(m) != 0) {
 				m_strPassword = m;
 				m_strPasswordVerify = m;
 				this.IDC_EDIT_PASSWORD.setText(m_strPassword);

@@ -26,7 +26,7 @@ namespace oz.viewer.ui.dlg
 
 	        // The ja_JP locale widens the group box by 130 so its longer labels fit. Every other
 	        // locale uses the base width of 365.
-	        if ( zYuZ.equalsIgnoreCase( oz.viewer.res.CResourceLoader._strResourceLocale, "ja_JP"))
+	        if ( JavaStringMethods.equalsIgnoreCase( oz.viewer.res.CResourceLoader._strResourceLocale, "ja_JP"))
 	        {
 	            revision_width = 130;
 	        }

@@ -20,7 +20,7 @@ namespace oz.viewer.ui.dlg
 			m_pOptSvg = pOptSvg;
 
 			// On a Japanese locale the panel is widened by 130 to fit longer labels.
-			if( zYuZ.equalsIgnoreCase(oz.viewer.res.CResourceLoader._strResourceLocale, "ja_JP") )
+			if( JavaStringMethods.equalsIgnoreCase(oz.viewer.res.CResourceLoader._strResourceLocale, "ja_JP") )
 			{
 			    revision_width = 130;
 			}

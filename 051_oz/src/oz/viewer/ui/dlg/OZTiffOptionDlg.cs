@@ -23,7 +23,7 @@ namespace oz.viewer.ui.dlg
 			m_pOptTiff = pOptTiff;
 			// The Japanese locale widens every group panel by 130 pixels; any other locale keeps
 			// the base widths of 360 and 356.
-			if (zYuZ.equalsIgnoreCase(CResourceLoader._strResourceLocale, "ja_JP"))
+			if (JavaStringMethods.equalsIgnoreCase(CResourceLoader._strResourceLocale, "ja_JP"))
 			{
 				revision_width = 130;
 			}

@@ -14,7 +14,7 @@ namespace oz.viewer.ui.dlg
 	using oz.viewer.ui.item;
 	using oz.viewer.util;
 	using JSpinner = z7BZ;
-	using StringHelper = zYuZ;
+	using StringHelper = JavaStringMethods;
 
 	/// <summary>
 	/// Modal dialog that edits the print options held in m_pPrint and some state on the parent

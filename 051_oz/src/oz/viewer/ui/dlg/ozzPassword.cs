@@ -133,7 +133,7 @@ namespace oz.viewer.ui.dlg
 				// as wrong.
 				if (m_passMD != null)
 				{
-					byte[] str = zYuZ.getBytes(m_strPassword);
+					byte[] str = JavaStringMethods.getBytes(m_strPassword);
 
 					byte[] md1 = md.ComputeHash(str);
 

@@ -142,7 +142,7 @@ namespace oz.viewer.ui.item
 		/// </summary>
 		public String Value
 		{ 
-			get { return zYuZ.toString(value); } 
+			get { return JavaStringMethods.toString(value); } 
 		}
 		public ComboBoxValue(object key, object value)
 		{
@@ -152,7 +152,7 @@ namespace oz.viewer.ui.item
 
 		public override string ToString()
 		{
-			return zYuZ.toString(value);
+			return JavaStringMethods.toString(value);
 		}
 	}
 }

@@ -191,7 +191,7 @@ namespace oz.viewer.ui.item
 							{
 								UpdateUI = () =>
 								{
-									baseElement.Items[i] = new ComboBoxValue(zYuZ.substring(str, 0, str.Length), str) { isCutomValue = true };
+									baseElement.Items[i] = new ComboBoxValue(JavaStringMethods.substring(str, 0, str.Length), str) { isCutomValue = true };
 									baseElement.SelectedIndex = i;
 								};
 							}
@@ -209,7 +209,7 @@ namespace oz.viewer.ui.item
 						{
 							UpdateUI = () =>
 							{
-								baseElement.Items.Add(new ComboBoxValue(zYuZ.substring(str, 0, str.Length), str) { isCutomValue = true });
+								baseElement.Items.Add(new ComboBoxValue(JavaStringMethods.substring(str, 0, str.Length), str) { isCutomValue = true });
 								baseElement.SelectedIndex = size;
 							};
 						}
@@ -237,7 +237,7 @@ namespace oz.viewer.ui.item
 
 			if(str.EndsWith("%"))
 			{
-				str = zYuZ.substring(str, 0, zYuZ.length(str) - 1);
+				str = JavaStringMethods.substring(str, 0, JavaStringMethods.length(str) - 1);
 			}
 			
 			return str;

@@ -5,7 +5,7 @@ using oz.viewer.frame;
 
 namespace oz.viewer.ui.item
 {
-	using OZTextUtil = zYuZ;
+	using OZTextUtil = JavaStringMethods;
 	using OZImageUtil = zyuZ;
 	using OZImageIcon = zABZ;
 	using OZCToolBar = oz.viewer.ui.item.ToolBarPanel;

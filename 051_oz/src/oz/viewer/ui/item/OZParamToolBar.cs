@@ -41,12 +41,12 @@ namespace oz.viewer.ui.item {
                 // Type 1 makes a combo box, type 2 a text box; any other type is ignored. A
                 // caption adds a label in front.
                 if (pParamToolBar.getType() == 1) {
-                    if (zYuZ.length(strText) > 0) {
+                    if (JavaStringMethods.length(strText) > 0) {
                      CreateStaticText(pParamToolBar);
                     }
                     CreateComboBox(strODIName, strFieldName, pParamToolBar);
                 } else if (pParamToolBar.getType() == 2) {
-                    if (zYuZ.length(strText) > 0) {
+                    if (JavaStringMethods.length(strText) > 0) {
                         CreateStaticText(pParamToolBar);
                     }
                     CreateTextBox(strODIName, strFieldName, pParamToolBar);
@@ -72,7 +72,7 @@ namespace oz.viewer.ui.item {
                 if (ozOptForm != null) {
                     // Overwrites strFieldName, so the field name stored on the item and used for
                     // the display value is the one read from this text.
-                    strFieldName = CommonUtil.substr(sValues, nPos + 1, zYuZ.length(sValues) - 1);
+                    strFieldName = CommonUtil.substr(sValues, nPos + 1, JavaStringMethods.length(sValues) - 1);
                     for(int i = 0; i < ozOptForm.Count; i++) {
                         if (zyuZ.equals(ozOptForm.ElementAt(i).name, strFieldName)){
                             vname = new Vector<string>();
@@ -93,7 +93,7 @@ namespace oz.viewer.ui.item {
                 if (ozOptForm != null) {
                     // The value text is read last, so its field name wins over the one taken from
                     // the name text.
-                    strFieldName = CommonUtil.substr(sValues, nPos + 1, zYuZ.length(sValues) - 1);
+                    strFieldName = CommonUtil.substr(sValues, nPos + 1, JavaStringMethods.length(sValues) - 1);
                     for(int i = 0; i < ozOptForm.Count; i++) {
                         if (zyuZ.equals(ozOptForm.ElementAt(i).name, strFieldName)){
                             vvalue = new Vector<string>();

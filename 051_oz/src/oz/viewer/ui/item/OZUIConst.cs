@@ -130,7 +130,7 @@ namespace oz.viewer.ui.item
             for (var i = sIndex; i < count; i++) {
                 // Items are compared with the zyuZ.valueOf text of each entry, with no case
                 // folding.
-                if (zYuZ.equals(str, zyuZ.valueOf(box.getItemAt(i)))) {
+                if (JavaStringMethods.equals(str, zyuZ.valueOf(box.getItemAt(i)))) {
                     return i;
                 }
             }
@@ -148,12 +148,12 @@ namespace oz.viewer.ui.item
             int foundMatch = int.MaxValue;
             int foundMatchPos = int.MaxValue;
             for (var i = sIndex; i < count; i++) {
-                var cmpstr = zYuZ.toString(box.getItemAt(i)).ToLower();
+                var cmpstr = JavaStringMethods.toString(box.getItemAt(i)).ToLower();
                 // Throws if str is null. An empty str is found at position 0 of the first item
                 // searched.
                 var findstr = str.ToLower();
                 var pos = cmpstr.IndexOf(findstr);
-                if (zYuZ.equals(cmpstr, findstr)) {
+                if (JavaStringMethods.equals(cmpstr, findstr)) {
                     return i;
                 }
                 // Strict > keeps the earlier index when two items have the match at the same
@@ -466,37 +466,37 @@ namespace oz.viewer.ui.item
         /// Only the six known names are created and cached; any other name returns null.
         /// </summary>
         public static Cursor createCursor(string cursorName) {
-            if (zYuZ.equals(handCursor, cursorName)) {
+            if (JavaStringMethods.equals(handCursor, cursorName)) {
                 if (hand_Cursor == null) {
                     hand_Cursor = createCursor_internal(cursorName);
                 }
                 return hand_Cursor;
             }
-            else if (zYuZ.equals(grabCursor, cursorName)) {
+            else if (JavaStringMethods.equals(grabCursor, cursorName)) {
                 if (grab_Cursor == null) {
                     grab_Cursor = createCursor_internal(cursorName);
                 }
                 return grab_Cursor;
             }
-            else if (zYuZ.equals(penCursor, cursorName)) {
+            else if (JavaStringMethods.equals(penCursor, cursorName)) {
                 if (pen_Cursor == null) {
                     pen_Cursor = createCursor_internal(cursorName);
                 }
                 return pen_Cursor;
             }
-            else if (zYuZ.equals(hpenCursor, cursorName)) {
+            else if (JavaStringMethods.equals(hpenCursor, cursorName)) {
                 if (hpen_Cursor == null) {
                     hpen_Cursor = createCursor_internal(cursorName);
                 }
                 return hpen_Cursor;
             }
-            else if (zYuZ.equals(eraserCursor, cursorName)) {
+            else if (JavaStringMethods.equals(eraserCursor, cursorName)) {
                 if (eraser_Cursor == null) {
                     eraser_Cursor = createCursor_internal(cursorName);
                 }
                 return eraser_Cursor;
             }
-            else if (zYuZ.equals(signPenCursor, cursorName)) {
+            else if (JavaStringMethods.equals(signPenCursor, cursorName)) {
                 if (signpen_Cursor == null) {
                     signpen_Cursor = createCursor_internal(cursorName);
                 }

@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using WinCompat = zyuZ;
 
 namespace oz.viewer.ui.main {
-	using JPoint = zGnZ;
+	using JPoint = IntPoint;
 	using JColor = OZColor;
 	using IntSize = zInZ;
 	using DoubleSize = zwBZ;

@@ -60,16 +60,16 @@ namespace oz.viewer.ui.util {
         /// Convert user input string to value
         /// </summary>
         public override double parseValue(String obj) {
-            String value = zYuZ.toString(obj);
+            String value = JavaStringMethods.toString(obj);
             // A null or empty label skips stripping, so the whole input goes to the number parser.
             if (unitTypeStr != null) {
-                if (zYuZ.length(unitTypeStr) > 0) {
+                if (JavaStringMethods.length(unitTypeStr) > 0) {
                     // Only the text before the first occurrence of the unit label is kept and
                     // trimmed, so "12.5 cm" parses as 12.5; text without the label is parsed
                     // whole.
                     int index = value.IndexOf(unitTypeStr);
                     if (index > -1) {
-                        value = zYuZ.substring(value, 0, index);
+                        value = JavaStringMethods.substring(value, 0, index);
                         value = value.Trim();
                     }
                 }

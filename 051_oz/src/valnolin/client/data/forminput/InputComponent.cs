@@ -8,7 +8,7 @@ namespace valnolin.client.data.forminput
     /// Base for fill-in fields. Field settings live in the immutable property map xmKbQ, so every
     /// setter must reassign the map returned by Put*, or the change is lost.
     /// </summary>
-    internal class InputComponent : zSmZ
+    internal class InputComponent : LabelComponent
     {
         public const int ModeDefault = 0;
         public const int ModeFirst = 1;
@@ -43,21 +43,21 @@ namespace valnolin.client.data.forminput
         private const int FunctionButtonPreviewHideFlags = 240;
         private const int FunctionButtonDisableColorFlag = 32;
         private int cssState;
-        private static z4iZ defaultBorder;
+        private static OZBorderThick defaultBorder;
         /// <summary>
         /// Builds a new field with defaults: sendable, enabled, empty scripts and form links, zero
         /// padding, 2-unit side margins, not required, no CSS state.
         /// </summary>
-        public InputComponent(zbmZ om) : base(om, false)
+        public InputComponent(OZContainer om) : base(om, false)
         {
             this.setType(ComponentType);
             this.setFormPDFScript("");
             this.setSendable(true);
             this.setEnable(true);
-            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xaIbQ, "");
-            this.xmKbQ = this.xmKbQ.PutString(z9lZ.x4HbQ, "");
-            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xcIbQ, "");
-            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xdIbQ, "");
+            this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xaIbQ, "");
+            this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.x4HbQ, "");
+            this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xcIbQ, "");
+            this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xdIbQ, "");
             this.setNextFormID("");
             this.setPrevFormID("");
             this.setPaddingLeft(0d);
@@ -76,12 +76,12 @@ namespace valnolin.client.data.forminput
         /// Copy constructor used by Clone; cssState is copied by hand because it is kept outside
         /// the property map.
         /// </summary>
-        public InputComponent(InputComponent comp, zbmZ om) : base(comp, om)
+        public InputComponent(InputComponent comp, OZContainer om) : base(comp, om)
         {
             this.cssState = comp.cssState;
         }
 
-        public InputComponent(zbmZ zbm, common.io.CJDataInputStream ins, int version)
+        public InputComponent(OZContainer zbm, common.io.CJDataInputStream ins, int version)
             : this(zbm, ins, version, null)
         {
         }
@@ -92,7 +92,7 @@ namespace valnolin.client.data.forminput
         /// for field and in the same order, and each version gate must stay on the exact version
         /// that added the field. Otherwise every later read shifts.
         /// </summary>
-        public InputComponent(zbmZ zbm, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public InputComponent(OZContainer zbm, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props)
             : base(zbm, ins, version, props)
         {
             this.cssState = 0;
@@ -104,35 +104,35 @@ namespace valnolin.client.data.forminput
             // are never overwritten.
             if (props != null)
             {
-                if (!this.xmKbQ.ContainKey(z9lZ.xzIbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xzIbQ))
                     this.setSendable(true);
-                if (!this.xmKbQ.ContainKey(z9lZ.xaIbQ))
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xaIbQ, "");
-                if (!this.xmKbQ.ContainKey(z9lZ.x4HbQ))
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.x4HbQ, "");
-                if (!this.xmKbQ.ContainKey(z9lZ.xCIbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xaIbQ))
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xaIbQ, "");
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.x4HbQ))
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.x4HbQ, "");
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xCIbQ))
                     this.setEnable(true);
-                if (!this.xmKbQ.ContainKey(z9lZ.xlJbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xlJbQ))
                     this.setNextFormID("");
-                if (!this.xmKbQ.ContainKey(z9lZ.xmJbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xmJbQ))
                     this.setPrevFormID("");
-                if (!this.xmKbQ.ContainKey(z9lZ.xcIbQ))
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xcIbQ, "");
-                if (!this.xmKbQ.ContainKey(z9lZ.xdIbQ))
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xdIbQ, "");
-                if (!this.xmKbQ.ContainKey(z9lZ.xNJbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xcIbQ))
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xcIbQ, "");
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xdIbQ))
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xdIbQ, "");
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xNJbQ))
                     this.setPaddingLeft(0d);
-                if (!this.xmKbQ.ContainKey(z9lZ.xOJbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xOJbQ))
                     this.setPaddingTop(0d);
-                if (!this.xmKbQ.ContainKey(z9lZ.xPJbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xPJbQ))
                     this.setPaddingRight(0d);
-                if (!this.xmKbQ.ContainKey(z9lZ.xQJbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xQJbQ))
                     this.setPaddingBottom(0d);
-                if (!this.xmKbQ.ContainKey(z9lZ.xRJbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xRJbQ))
                     this.setAllowEmpty(false);
                 // setRequired adds or removes CSS state 2 itself. A stored Required key bypasses
                 // that setter, so the state bit has to be synced here by hand.
-                if (!this.xmKbQ.ContainKey(z9lZ.xSJbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.xSJbQ))
                     this.setRequired(false);
                 else
                     if(isRequired())
@@ -140,7 +140,7 @@ namespace valnolin.client.data.forminput
                 else
                     this.removeCSSState(2);
 
-                if (!this.xmKbQ.ContainKey(z9lZ.x5JbQ))
+                if (!this.xmKbQ.ContainKey(OZCBaseComponent.x5JbQ))
                     this.setValueMeaningCode(0);
             }
             else
@@ -148,21 +148,21 @@ namespace valnolin.client.data.forminput
                 // Versions 5051 up to but not including 7025 stored one extra string here. It must
                 // still be read to keep the stream aligned, even though later versions drop it.
                 if (version < 7025 && version >= 5051)
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xmIbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xmIbQ, ins.readUTF());
                 if (version >= 6001)
                 {
                     this.setSendable(ins.readBoolean());
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xaIbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xaIbQ, ins.readUTF());
                 }
                 else
                 {
                     this.setSendable(true);
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xaIbQ, "");
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xaIbQ, "");
                 }
                 if (version >= 6003)
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.x4HbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.x4HbQ, ins.readUTF());
                 else
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.x4HbQ, "");
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.x4HbQ, "");
                 if (version >= 6011)
                     this.setEnable(ins.readBoolean());
                 else
@@ -171,7 +171,7 @@ namespace valnolin.client.data.forminput
                 // window. For example, a file of version 6060 carries both the xmKbQ string and
                 // the index, while a file of 7030 carries neither.
                 if (version < 7027 && version >= 6057)
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.x7IbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.x7IbQ, ins.readUTF());
                 if (version < 7025 && version >= 6057)
                     this.setDataSetNotCUDIndex(ins.readInt());
                 if (version >= 6077)
@@ -186,13 +186,13 @@ namespace valnolin.client.data.forminput
                 }
                 if (version >= 6083)
                 {
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xcIbQ, ins.readUTF());
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xdIbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xcIbQ, ins.readUTF());
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xdIbQ, ins.readUTF());
                 }
                 else
                 {
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xcIbQ, "");
-                    this.xmKbQ = this.xmKbQ.PutString(z9lZ.xdIbQ, "");
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xcIbQ, "");
+                    this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xdIbQ, "");
                 }
                 if (version >= 6087)
                 {
@@ -225,10 +225,10 @@ namespace valnolin.client.data.forminput
             }
         }
 
-        public override z9lZ Clone(zbmZ om)
+        public override OZCBaseComponent Clone(OZContainer om)
         {
             InputComponent d = new InputComponent(this, om);
-            return (z9lZ)d;
+            return (OZCBaseComponent)d;
         }
 
         /// <summary>
@@ -254,12 +254,12 @@ namespace valnolin.client.data.forminput
 
         public void setFormPDFScript(string s)
         {
-            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xpIbQ, s);
+            this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xpIbQ, s);
         }
 
         public string getFormPDFScript()
         {
-            return this.xmKbQ.GetString(z9lZ.xpIbQ);
+            return this.xmKbQ.GetString(OZCBaseComponent.xpIbQ);
         }
 
         /// <summary>
@@ -270,13 +270,13 @@ namespace valnolin.client.data.forminput
         {
             base.writeMe(os, version);
             os.writeBoolean(this.isSendable());
-            os.writeUTF(this.xmKbQ.GetString(z9lZ.xaIbQ));
-            os.writeUTF(this.xmKbQ.GetString(z9lZ.x4HbQ));
+            os.writeUTF(this.xmKbQ.GetString(OZCBaseComponent.xaIbQ));
+            os.writeUTF(this.xmKbQ.GetString(OZCBaseComponent.x4HbQ));
             os.writeBoolean(this.isEnable());
             os.writeUTF(this.getNextFormID());
             os.writeUTF(this.getPrevFormID());
-            os.writeUTF(this.xmKbQ.GetString(z9lZ.xcIbQ));
-            os.writeUTF(this.xmKbQ.GetString(z9lZ.xdIbQ));
+            os.writeUTF(this.xmKbQ.GetString(OZCBaseComponent.xcIbQ));
+            os.writeUTF(this.xmKbQ.GetString(OZCBaseComponent.xdIbQ));
             zyuZ.writeFloat_CPP(os, (float)this.XYebq());
             zyuZ.writeFloat_CPP(os, (float)this.X1ebq());
             zyuZ.writeFloat_CPP(os, (float)this.XZebq());
@@ -296,22 +296,22 @@ namespace valnolin.client.data.forminput
 
         public void setSendable(bool b)
         {
-            this.xmKbQ = this.xmKbQ.PutBool(z9lZ.xzIbQ, b);
+            this.xmKbQ = this.xmKbQ.PutBool(OZCBaseComponent.xzIbQ, b);
         }
 
         public virtual bool isSendable()
         {
-            return this.xmKbQ.GetBool(z9lZ.xzIbQ);
+            return this.xmKbQ.GetBool(OZCBaseComponent.xzIbQ);
         }
 
         public void setEnable(bool b)
         {
-            this.xmKbQ = this.xmKbQ.PutBool(z9lZ.xCIbQ, b);
+            this.xmKbQ = this.xmKbQ.PutBool(OZCBaseComponent.xCIbQ, b);
         }
 
         public bool isEnable()
         {
-            return this.xmKbQ.GetBool(z9lZ.xCIbQ);
+            return this.xmKbQ.GetBool(OZCBaseComponent.xCIbQ);
         }
 
         /// <summary>
@@ -346,9 +346,9 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public bool Xd8q()
         {
-            if (this.xmKbQ.ContainKey(z9lZ.xaIbQ))
+            if (this.xmKbQ.ContainKey(OZCBaseComponent.xaIbQ))
             {
-                string s = this.xmKbQ.GetString(z9lZ.xaIbQ);
+                string s = this.xmKbQ.GetString(OZCBaseComponent.xaIbQ);
                 if (!zyuZ.IsEmpty(s))
                 {
                     var eventThread = this.xmjbQ.Xhlbq();
@@ -357,7 +357,7 @@ namespace valnolin.client.data.forminput
                     }
                     else
                     {
-                        object o = this._InvokeEvent(s, z9lZ.xaIbQ);
+                        object o = this._InvokeEvent(s, OZCBaseComponent.xaIbQ);
                         return zyuZ.ChangeType_Bool(null, o, true);
                     }
                 }
@@ -371,9 +371,9 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public void OnValueChanged(bool bMain)
         {
-            if (this.xmKbQ.ContainKey(z9lZ.x4HbQ))
+            if (this.xmKbQ.ContainKey(OZCBaseComponent.x4HbQ))
             {
-                string s = this.xmKbQ.GetString(z9lZ.x4HbQ);
+                string s = this.xmKbQ.GetString(OZCBaseComponent.x4HbQ);
                 if (!zyuZ.IsEmpty(s))
                 {
                     var eventThread = this.xmjbQ.Xhlbq();
@@ -381,7 +381,7 @@ namespace valnolin.client.data.forminput
                     {
                     }
                     else
-                        this._OnEventWithIsMain(z9lZ.x4HbQ, bMain);
+                        this._OnEventWithIsMain(OZCBaseComponent.x4HbQ, bMain);
                 }
             }
             CallOZEFormInputEventCommand("OnValueChanged", bMain);
@@ -423,19 +423,19 @@ namespace valnolin.client.data.forminput
         /// The getters for the other sides delegate here so that all four sides return the same
         /// instance.
         /// </summary>
-        public override z4iZ getBorderTop()
+        public override OZBorderThick getBorderTop()
         {
             if (this.XVbbq() != null)
                 return base.getBorderTop();
             else
             {
                 if (InputComponent.defaultBorder == null)
-                    InputComponent.defaultBorder = new z4iZ(0.4);
+                    InputComponent.defaultBorder = new OZBorderThick(0.4);
                 return InputComponent.defaultBorder;
             }
         }
 
-        public override z4iZ getBorderLeft()
+        public override OZBorderThick getBorderLeft()
         {
             if (this.XVbbq() != null)
                 return base.getBorderLeft();
@@ -443,7 +443,7 @@ namespace valnolin.client.data.forminput
                 return this.getBorderTop();
         }
 
-        public override z4iZ getBorderBottom()
+        public override OZBorderThick getBorderBottom()
         {
             if (this.XVbbq() != null)
                 return base.getBorderBottom();
@@ -451,7 +451,7 @@ namespace valnolin.client.data.forminput
                 return this.getBorderTop();
         }
         
-        public override z4iZ getBorderRight()
+        public override OZBorderThick getBorderRight()
         {
             if (this.XVbbq() != null)
                 return base.getBorderRight();
@@ -615,22 +615,22 @@ namespace valnolin.client.data.forminput
 
         public void setNextFormID(string s)
         {
-            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xlJbQ, s);
+            this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xlJbQ, s);
         }
 
         public string getNextFormID()
         {
-            return this.xmKbQ.GetString(z9lZ.xlJbQ);
+            return this.xmKbQ.GetString(OZCBaseComponent.xlJbQ);
         }
 
         public void setPrevFormID(string s)
         {
-            this.xmKbQ = this.xmKbQ.PutString(z9lZ.xmJbQ, s);
+            this.xmKbQ = this.xmKbQ.PutString(OZCBaseComponent.xmJbQ, s);
         }
 
         public string getPrevFormID()
         {
-            return this.xmKbQ.GetString(z9lZ.xmJbQ);
+            return this.xmKbQ.GetString(OZCBaseComponent.xmJbQ);
         }
 
         /// <summary>
@@ -713,10 +713,10 @@ namespace valnolin.client.data.forminput
         public bool OnClicked(bool bMain)
         {
             bool bCallCommand = false;
-            if (this.xmKbQ.ContainKey(z9lZ.x5HbQ))
+            if (this.xmKbQ.ContainKey(OZCBaseComponent.x5HbQ))
             {
-                string s = this.xmKbQ.GetString(z9lZ.x5HbQ);
-                if (zYuZ.length(s) != 0)
+                string s = this.xmKbQ.GetString(OZCBaseComponent.x5HbQ);
+                if (JavaStringMethods.length(s) != 0)
                 {
                     var eventThread = this.xmjbQ.Xhlbq();
                     if (eventThread != null && eventThread.x2ddQ == System.Threading.Thread.CurrentThread.ManagedThreadId)
@@ -724,7 +724,7 @@ namespace valnolin.client.data.forminput
                     }
                     else
                     {
-                        this._OnEventWithIsMain(z9lZ.x5HbQ, bMain);
+                        this._OnEventWithIsMain(OZCBaseComponent.x5HbQ, bMain);
                         bCallCommand = true;
                     }
                 }
@@ -744,11 +744,11 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public void OnFocus(bool bMain, bool bSubScreenIgnoreCommand)
         {
-            if (this.xmKbQ.ContainKey(z9lZ.xcIbQ))
+            if (this.xmKbQ.ContainKey(OZCBaseComponent.xcIbQ))
             {
-                string s = this.xmKbQ.GetString(z9lZ.xcIbQ);
-                if (zYuZ.length(s) > 0)
-                    this._OnEventWithIsMain(z9lZ.xcIbQ, bMain);
+                string s = this.xmKbQ.GetString(OZCBaseComponent.xcIbQ);
+                if (JavaStringMethods.length(s) > 0)
+                    this._OnEventWithIsMain(OZCBaseComponent.xcIbQ, bMain);
             }
             if (!bSubScreenIgnoreCommand)
                 CallOZEFormInputEventCommand("OnFocus", bMain);
@@ -761,11 +761,11 @@ namespace valnolin.client.data.forminput
 
         public void OnKillFocus(bool bMain, bool bSubScreenIgnoreCommand)
         {
-            if (this.xmKbQ.ContainKey(z9lZ.xdIbQ))
+            if (this.xmKbQ.ContainKey(OZCBaseComponent.xdIbQ))
             {
-                string s = this.xmKbQ.GetString(z9lZ.xdIbQ);
-                if (zYuZ.length(s) > 0)
-                    this._OnEventWithIsMain(z9lZ.xdIbQ, bMain);
+                string s = this.xmKbQ.GetString(OZCBaseComponent.xdIbQ);
+                if (JavaStringMethods.length(s) > 0)
+                    this._OnEventWithIsMain(OZCBaseComponent.xdIbQ, bMain);
             }
             if (!bSubScreenIgnoreCommand)
                 CallOZEFormInputEventCommand("OnKillFocus", bMain);
@@ -833,42 +833,42 @@ namespace valnolin.client.data.forminput
 
         public double XYebq()
         {
-            return this.xmKbQ.GetFloat(z9lZ.xNJbQ);
+            return this.xmKbQ.GetFloat(OZCBaseComponent.xNJbQ);
         }
 
         public double X1ebq()
         {
-            return this.xmKbQ.GetFloat(z9lZ.xOJbQ);
+            return this.xmKbQ.GetFloat(OZCBaseComponent.xOJbQ);
         }
 
         public double XZebq()
         {
-            return this.xmKbQ.GetFloat(z9lZ.xPJbQ);
+            return this.xmKbQ.GetFloat(OZCBaseComponent.xPJbQ);
         }
 
         public double XXebq()
         {
-            return this.xmKbQ.GetFloat(z9lZ.xQJbQ);
+            return this.xmKbQ.GetFloat(OZCBaseComponent.xQJbQ);
         }
 
         public void setPaddingLeft(double v)
         {
-            this.xmKbQ = this.xmKbQ.PutFloat(z9lZ.xNJbQ, v);
+            this.xmKbQ = this.xmKbQ.PutFloat(OZCBaseComponent.xNJbQ, v);
         }
 
         public void setPaddingTop(double v)
         {
-            this.xmKbQ = this.xmKbQ.PutFloat(z9lZ.xOJbQ, v);
+            this.xmKbQ = this.xmKbQ.PutFloat(OZCBaseComponent.xOJbQ, v);
         }
 
         public void setPaddingRight(double v)
         {
-            this.xmKbQ = this.xmKbQ.PutFloat(z9lZ.xPJbQ, v);
+            this.xmKbQ = this.xmKbQ.PutFloat(OZCBaseComponent.xPJbQ, v);
         }
 
         public void setPaddingBottom(double v)
         {
-            this.xmKbQ = this.xmKbQ.PutFloat(z9lZ.xQJbQ, v);
+            this.xmKbQ = this.xmKbQ.PutFloat(OZCBaseComponent.xQJbQ, v);
         }
 
         public override void paintContents(zzhZ pDC, double x, double y)
@@ -882,12 +882,12 @@ namespace valnolin.client.data.forminput
 
         public void setAllowEmpty(bool b)
         {
-            this.xmKbQ = this.xmKbQ.PutBool(z9lZ.xRJbQ, b);
+            this.xmKbQ = this.xmKbQ.PutBool(OZCBaseComponent.xRJbQ, b);
         }
 
         public bool XEKq()
         {
-            return this.xmKbQ.GetBool(z9lZ.xRJbQ);
+            return this.xmKbQ.GetBool(OZCBaseComponent.xRJbQ);
         }
 
         /// <summary>
@@ -974,9 +974,9 @@ namespace valnolin.client.data.forminput
                 if ((updateCheckResult & UpdateCheckTextCss) == 0 || (updateCheckResult & xrEbQ) == 0)
                 {
                     int nType = this.getType();
-                    if (z9lZ.xiKbQ.containsKey(nType))
+                    if (OZCBaseComponent.xiKbQ.containsKey(nType))
                     {
-                        string frmCssClassName = z9lZ.xiKbQ.@get(nType);
+                        string frmCssClassName = OZCBaseComponent.xiKbQ.@get(nType);
                         z8mZ info = this.xmjbQ.GetCSSInfo(frmCssClassName);
                         if (info != null)
                         {
@@ -1021,7 +1021,7 @@ namespace valnolin.client.data.forminput
         /// </summary>
         public void setRequired(bool b)
         {
-            this.xmKbQ = this.xmKbQ.PutBool(z9lZ.xSJbQ, b);
+            this.xmKbQ = this.xmKbQ.PutBool(OZCBaseComponent.xSJbQ, b);
             if (b)
                 this.addCSSState(2);
             else
@@ -1030,14 +1030,14 @@ namespace valnolin.client.data.forminput
 
         public bool isRequired()
         {
-            return this.xmKbQ.GetBool(z9lZ.xSJbQ);
+            return this.xmKbQ.GetBool(OZCBaseComponent.xSJbQ);
         }
 
         public override bool setAttr(string name, string v)
         {
             if (base.setAttr(name, v))
             {
-                if (zYuZ.equals(name, "REQUIRED"))
+                if (JavaStringMethods.equals(name, "REQUIRED"))
                 {
                     if (this.isRequired())
                         this.addCSSState(2);
@@ -1117,12 +1117,12 @@ namespace valnolin.client.data.forminput
 
         public void setValueMeaningCode(int i)
         {
-            this.xmKbQ = this.xmKbQ.PutInt(z9lZ.x5JbQ, i);
+            this.xmKbQ = this.xmKbQ.PutInt(OZCBaseComponent.x5JbQ, i);
         }
 
         public int getValueMeaningCode()
         {
-            return this.xmKbQ.GetInt(z9lZ.x5JbQ);
+            return this.xmKbQ.GetInt(OZCBaseComponent.x5JbQ);
         }
     }
 }

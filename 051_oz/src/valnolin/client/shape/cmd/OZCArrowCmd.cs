@@ -31,7 +31,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             ((zXlZ)m_pComp).setArrowSize(f);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace valnolin.client.shape.cmd
             {
                 ((zXlZ)m_pComp).setArrowDirection(2);
             }
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
             
         }
 
@@ -122,7 +122,7 @@ namespace valnolin.client.shape.cmd
             {
                 ((zXlZ)m_pComp).setArrowType(4);
             }
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         public string GetArrowShape(int ozcid)

@@ -43,7 +43,7 @@ namespace valnolin.client.shape.cmd
             }
             str = zyuZ.CMD_Check_String(str);
             ((z8lZ)m_pComp).setFillColor(zzhZ.RGBFromString(str));
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         public bool IsTransparent() 
@@ -62,7 +62,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             ((z8lZ)m_pComp).setTransparent(b);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public string GetBorderColor()
         {
@@ -83,7 +83,7 @@ namespace valnolin.client.shape.cmd
             }
             str = zyuZ.CMD_Check_String(str);
             ((z8lZ)m_pComp).setLineColor(zzhZ.RGBFromString(str));
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
     }
 }

@@ -49,7 +49,7 @@ namespace valnolin.client.shape.cmd
                 ((zJmZ)m_pComp).setDash(zyuZ._ttof(strArray[0]));
                 ((zJmZ)m_pComp).setGap(zyuZ._ttof(strArray[1]));
             }
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         public string GetLineType()
@@ -95,7 +95,7 @@ namespace valnolin.client.shape.cmd
             {
                 ((zJmZ)m_pComp).setLineType(4);
             }
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
 
         }
 
@@ -116,7 +116,7 @@ namespace valnolin.client.shape.cmd
             }
             str = zyuZ.CMD_Check_String(str);
             ((zJmZ)m_pComp).setLineColor(zzhZ.RGBFromString(str));
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         public string GetLineDashType()
@@ -150,7 +150,7 @@ namespace valnolin.client.shape.cmd
             {
                 ((zJmZ)m_pComp).setLineDashType(1);
             }
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
     }
 }

@@ -32,7 +32,7 @@ namespace valnolin.client.shape.cmd
             // max setters pass 65552.
             if (m_pComp == null) return;
             ((zymZ)m_pComp).setIncrement(d);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         public double GetMaxVal()
@@ -46,7 +46,7 @@ namespace valnolin.client.shape.cmd
             // limit.
             if (m_pComp == null) return;
             ((zymZ)m_pComp).setMaxVal(d);
-            ((z9lZ)m_pComp).UpdatePage(true, 65552);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true, 65552);
         }
 
         public double GetMinVal()
@@ -57,7 +57,7 @@ namespace valnolin.client.shape.cmd
         {
             if (m_pComp == null) return;
             ((zymZ)m_pComp).setMinVal(d);
-            ((z9lZ)m_pComp).UpdatePage(true, 65552);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true, 65552);
         }
     }
 }

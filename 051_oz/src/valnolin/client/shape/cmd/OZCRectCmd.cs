@@ -44,7 +44,7 @@ namespace valnolin.client.shape.cmd
             // the change shows.
             str = zyuZ.CMD_Check_String(str);
             ((z1mZ)m_pComp).setFillColor(zzhZ.RGBFromString(str));
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         public bool IsTransparent() 
@@ -63,7 +63,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             ((z1mZ)m_pComp).setTransparent(b);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         
         public string GetBorderColor()
@@ -83,7 +83,7 @@ namespace valnolin.client.shape.cmd
             }
             str = zyuZ.CMD_Check_String(str);
             ((z1mZ)m_pComp).setLineColor(zzhZ.RGBFromString(str));
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         
         public double GetRoundingValue() 
@@ -103,7 +103,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             ((z1mZ)m_pComp).setRound(f);
-            ((z9lZ)m_pComp).UpdatePage(true);
+            ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
     }
 }

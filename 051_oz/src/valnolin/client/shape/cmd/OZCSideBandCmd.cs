@@ -41,7 +41,7 @@ namespace valnolin.client.shape.cmd {
                     string item = zyuZ.Trim(orderItems[i]);
                     if (bandNames != null) {
                         for (int n = 0; n < bandNames.GetCount(); n++) {
-                            if (zYuZ.equals(bandNames.GetAt(n), item)) {
+                            if (JavaStringMethods.equals(bandNames.GetAt(n), item)) {
                                 orderedNames.Add(item);
                                 break;
                             }

@@ -23,7 +23,7 @@ namespace valnolin.client.shape.cmd
 			{
 				str = zyuZ.CMD_Check_String(str);
 				((zUmZ)m_pComp).setFormPDFScript(str);
-				((z9lZ)m_pComp).UpdatePage(false);
+				((OZCBaseComponent)m_pComp).UpdatePage(false);
 			}
 		}
 		/// <summary>
@@ -34,11 +34,11 @@ namespace valnolin.client.shape.cmd
 		{
 			if (m_pComp != null)
 			{
-				((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33128576);
+				((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33128576);
 				if (oz.cframework.cp.io.Environment.s_beForm)
 				{
-					((ToggleButtonComponent)m_pComp)._OnClicked(((z9lZ)m_pComp).xmjbQ.XRjbq(), 0);
-					((z9lZ)m_pComp).UpdatePage(true, 15);
+					((ToggleButtonComponent)m_pComp)._OnClicked(((OZCBaseComponent)m_pComp).xmjbQ.XRjbq(), 0);
+					((OZCBaseComponent)m_pComp).UpdatePage(true, 15);
 				}
 			}
 		}
@@ -58,7 +58,7 @@ namespace valnolin.client.shape.cmd
 				{
 					((ToggleButtonComponent)m_pComp).setFlatStyle(1);
 				}
-				((z9lZ)m_pComp).UpdatePage(true);
+				((OZCBaseComponent)m_pComp).UpdatePage(true);
 			}
 		}
 		public string GetFlatStyle()
@@ -89,7 +89,7 @@ namespace valnolin.client.shape.cmd
 			{
 				((ToggleButtonComponent)m_pComp).setSelection(nValue);
 				((ToggleButtonComponent)m_pComp).updateCaptionFromSelection();
-				((z9lZ)m_pComp).UpdatePage(true, 15);
+				((OZCBaseComponent)m_pComp).UpdatePage(true, 15);
 			}
 		}
 		public string GetSelectedItemText()
@@ -113,10 +113,10 @@ namespace valnolin.client.shape.cmd
 			if (m_pComp != null)
 			{
 				str = zyuZ.CMD_Check_String(str);
-				((z9lZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+				((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 				((ToggleButtonComponent)m_pComp).setItems(str);
 				((ToggleButtonComponent)m_pComp).updateCaptionFromSelection();
-				((z9lZ)m_pComp).UpdatePage(true, 65552);
+				((OZCBaseComponent)m_pComp).UpdatePage(true, 65552);
 			}
 		}
 		public string GetItems()

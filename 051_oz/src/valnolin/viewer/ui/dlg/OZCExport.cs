@@ -851,7 +851,7 @@ namespace oz.viewer.ui.dlg
 			if (m_pOptAll != null)
 			{
 				String strLockControls = m_pExport.GetLockControls();
-				if (zYuZ.length(strLockControls) > 0)
+				if (JavaStringMethods.length(strLockControls) > 0)
 				{
 					String strValue = "";
 
@@ -903,7 +903,7 @@ namespace oz.viewer.ui.dlg
 			if (m_pOptAll != null)
 			{
 				String strHideControls = m_pExport.GetHideControls();
-				if (zYuZ.length(strHideControls) > 0)
+				if (JavaStringMethods.length(strHideControls) > 0)
 				{
 					String strValue = "";
 
@@ -1022,7 +1022,7 @@ namespace oz.viewer.ui.dlg
                 // only when the format has none.
                 m_strFile = GetExportFullNameByType();
 
-                if (zYuZ.length(m_strFile) == 0)
+                if (JavaStringMethods.length(m_strFile) == 0)
                 {
                     m_strFile = m_pExport.GetFullPath();
                 }
@@ -1034,7 +1034,7 @@ namespace oz.viewer.ui.dlg
                     // dot is inside a folder name.
                     int nLast = m_strFile.LastIndexOf('.');
 
-                    String ext = zYuZ.substring(m_strFile, nLast + 1, zYuZ.length(m_strFile));
+                    String ext = JavaStringMethods.substring(m_strFile, nLast + 1, JavaStringMethods.length(m_strFile));
                     bool bExist = false;
 
                     IEnumerator enu = OZCViewerOptExport.TYPE_VALUES.keySet().GetEnumerator();
@@ -1069,7 +1069,7 @@ namespace oz.viewer.ui.dlg
                             {
                                 strType = "hml";
                             }
-                            m_strFile = zYuZ.substring(m_strFile, 0, nLast + 1);
+                            m_strFile = JavaStringMethods.substring(m_strFile, 0, nLast + 1);
                             m_strFile = m_strFile + strType;
                         }
                     }
@@ -1125,7 +1125,7 @@ namespace oz.viewer.ui.dlg
         {
             String type = (String)m_ctlFormat.getSelectedItem();
             String strType = map_type_names.get(type);
-            if (zYuZ.length(strType) == 0)
+            if (JavaStringMethods.length(strType) == 0)
             {
                 strType = type;
             }
@@ -1236,7 +1236,7 @@ namespace oz.viewer.ui.dlg
                 strType = map_type_names.get(strItem);
             }
 			String strResult = "";
-			if (strType != null && zYuZ.length(strType) != 0)
+			if (strType != null && JavaStringMethods.length(strType) != 0)
 			{
 				strResult = strType;
 			}
@@ -1341,7 +1341,7 @@ namespace oz.viewer.ui.dlg
             {
                 strType = map_type_names.get(strItem);
             }
-            if (strType == null || zYuZ.length(strType) == 0)
+            if (strType == null || JavaStringMethods.length(strType) == 0)
 			{
 				strType = strItem;
 			}
@@ -1454,7 +1454,7 @@ namespace oz.viewer.ui.dlg
                 strType = map_type_names.get(strItem);
             }
 
-            if (strType == null || zYuZ.length(strType) == 0)
+            if (strType == null || JavaStringMethods.length(strType) == 0)
             {
                 strType = strItem;
             }
@@ -1721,15 +1721,15 @@ namespace oz.viewer.ui.dlg
                         // separator.
                         int nSep = strResult.LastIndexOf('\\');
 
-                        strResult = m_pExport.GetZipPath() + zYuZ.substring(strResult, nSep + 1, zYuZ.length(strResult));
+                        strResult = m_pExport.GetZipPath() + JavaStringMethods.substring(strResult, nSep + 1, JavaStringMethods.length(strResult));
 					}
                     if (!(OZCStringUtil.IsEmpty(m_pExport.GetZipFilename())))
                     {
                         int nSep = strResult.LastIndexOf('\\');
-                        strResult = zYuZ.substring(strResult, 0, nSep + 1) + m_pExport.GetZipFilename();
+                        strResult = JavaStringMethods.substring(strResult, 0, nSep + 1) + m_pExport.GetZipFilename();
                         // ".zip" is added unless the last four characters already read ".zip" in
                         // any case. For example, ZIP name "bundle" gives "...\bundle.zip".
-                        if (OZCStringUtil.CompareNoCase(zYuZ.substring(strResult, zYuZ.length(strResult) - 4, zYuZ.length(strResult)), ".zip") != 0)
+                        if (OZCStringUtil.CompareNoCase(JavaStringMethods.substring(strResult, JavaStringMethods.length(strResult) - 4, JavaStringMethods.length(strResult)), ".zip") != 0)
                         {
                             strResult += ".zip";
                         }
@@ -2041,7 +2041,7 @@ namespace oz.viewer.ui.dlg
                             {
                                 strType = "hml";
                             }
-                            String ext = zYuZ.substring(strTempFileName, nPos + 1, zYuZ.length(strTempFileName));
+                            String ext = JavaStringMethods.substring(strTempFileName, nPos + 1, JavaStringMethods.length(strTempFileName));
                             IEnumerator enu = OZCViewerOptExport.TYPE_VALUES.keySet().GetEnumerator();
                             int sel = 0;
                             while (enu.MoveNext())
@@ -2050,7 +2050,7 @@ namespace oz.viewer.ui.dlg
 
                                 if (OZCStringUtil.CompareNoCase(ext, OZCViewerOptExport.TYPE_VALUES.get(sel)) == 0)
                                 {
-                                    strTempFileName = zYuZ.substring(strTempFileName, 0, nPos + 1) + strType;
+                                    strTempFileName = JavaStringMethods.substring(strTempFileName, 0, nPos + 1) + strType;
                                     m_pOptAll.GetOptExport().SetFileName(strTempFileName, true);
                                     break;
                                 }
@@ -2068,9 +2068,9 @@ namespace oz.viewer.ui.dlg
                 // checked, not the folder part of m_strFile.
                 const String strMask = "\\/:*?\"<>|";
 
-                for (int i = zYuZ.length(strMask) - 1; i >= 0; i--)
+                for (int i = JavaStringMethods.length(strMask) - 1; i >= 0; i--)
                 {
-                    if (strFileName.IndexOf(zYuZ.charAt(strMask, i)) >= 0)
+                    if (strFileName.IndexOf(JavaStringMethods.charAt(strMask, i)) >= 0)
                     {
                         OZCMessage.Showerrmsg(1020090000, 1020090013);
                         return;
@@ -2083,21 +2083,21 @@ namespace oz.viewer.ui.dlg
             int direct = m_ctrlDirection.getSelectedIndex();
 
             // File output (index 0) needs a path, unless the execute-file option is set.
-            if (direct == 0 && zYuZ.length(m_strFile) == 0 && m_pOptAll.GetOptExport().IsExecuteFile() == false)
+            if (direct == 0 && JavaStringMethods.length(m_strFile) == 0 && m_pOptAll.GetOptExport().IsExecuteFile() == false)
             {
                 OZCMessage.Showerrmsg(1020090000, 1020090001);
                 return;
             }
             if (!OZCStringUtil.IsEmpty(m_strFile))
             {
-                if (zYuZ.length(m_strFile) > 4 && OZCStringUtil.CompareNoCase(zYuZ.substring(m_strFile, zYuZ.length(m_strFile) - 4, zYuZ.length(m_strFile)), ".zip") == 0)
+                if (JavaStringMethods.length(m_strFile) > 4 && OZCStringUtil.CompareNoCase(JavaStringMethods.substring(m_strFile, JavaStringMethods.length(m_strFile) - 4, JavaStringMethods.length(m_strFile)), ".zip") == 0)
                 {
-                    m_strFile = zYuZ.substring(m_strFile, 0, zYuZ.length(m_strFile) - 4);
+                    m_strFile = JavaStringMethods.substring(m_strFile, 0, JavaStringMethods.length(m_strFile) - 4);
                 }
 
                 // A name with no separator has no folder, and file output needs a full path, so it
                 // is rejected with the same message.
-                if (m_strFile.IndexOf('\\') == -1 && m_strFile.IndexOf('/') == -1 && zYuZ.length(m_strFile) != 0)
+                if (m_strFile.IndexOf('\\') == -1 && m_strFile.IndexOf('/') == -1 && JavaStringMethods.length(m_strFile) != 0)
                 {
                     OZCMessage.Showerrmsg(1020090000, 1020090001);
                     return;
@@ -2310,11 +2310,11 @@ namespace oz.viewer.ui.dlg
                 // Only strDir is used here; the returned name is discarded.
                 GetExportFileNameByType(ref strDir);
 
-                if (zYuZ.length(strDir) != 0)
+                if (JavaStringMethods.length(strDir) != 0)
                 {
                     init = strDir;
                 }
-                else if (zYuZ.length(m_pExport.GetPath()) != 0)
+                else if (JavaStringMethods.length(m_pExport.GetPath()) != 0)
                 {
                     init = m_pExport.GetPath();
                 }
@@ -2357,20 +2357,20 @@ namespace oz.viewer.ui.dlg
 
                 // A default name with a character Windows does not allow is not pre-filled. The
                 // filter pattern is used instead.
-                for (int i = zYuZ.length(_char) - 1; i >= 0; i--)
+                for (int i = JavaStringMethods.length(_char) - 1; i >= 0; i--)
                 {
-                    if (defaultFileName.IndexOf(zYuZ.charAt(_char, i)) >= 0)
+                    if (defaultFileName.IndexOf(JavaStringMethods.charAt(_char, i)) >= 0)
                     {
                         isValidatedFilename = false;
                         break;
                     }
                 }
             }
-            if (zYuZ.length(defaultFileName) != 0 && isValidatedFilename != false)
+            if (JavaStringMethods.length(defaultFileName) != 0 && isValidatedFilename != false)
             {
                 filter = defaultFileName;
             }
-            else if (zYuZ.length(m_pExport.GetFileName()) != 0 && isValidatedFilename != false)
+            else if (JavaStringMethods.length(m_pExport.GetFileName()) != 0 && isValidatedFilename != false)
             {
                 filter = defaultFileName = m_pExport.GetFileName();
             }
@@ -2378,11 +2378,11 @@ namespace oz.viewer.ui.dlg
             {
                 filter = GetFileFilter();
             }
-            if (zYuZ.length(strDir) != 0)
+            if (JavaStringMethods.length(strDir) != 0)
             {
                 init = strDir;
             }
-            else if (zYuZ.length(m_pExport.GetPath()) != 0)
+            else if (JavaStringMethods.length(m_pExport.GetPath()) != 0)
             {
                 init = m_pExport.GetPath();
             }
@@ -2492,7 +2492,7 @@ namespace oz.viewer.ui.dlg
             {
                 value = map_type_names.get(strType);
             }
-            if (value == null || zYuZ.length(value) == 0)
+            if (value == null || JavaStringMethods.length(value) == 0)
             {
                 value = strType;
             }
@@ -2753,7 +2753,7 @@ namespace oz.viewer.ui.dlg
 			}
 			
 			String sExportType = GetFileType();		//export type
-			int nLen = zYuZ.length(sExportType);	//length of export type
+			int nLen = JavaStringMethods.length(sExportType);	//length of export type
 			bool bZip = m_pOptAll.GetOptExport().IsZip();		//whether export to Zip File
 			
 			// The check compares as many trailing characters as the type is long, so a name longer
@@ -2764,17 +2764,17 @@ namespace oz.viewer.ui.dlg
 			{
 				if (bZip)
 				{
-					if (OZCStringUtil.CompareNoCase(zYuZ.substring(m_strFile, zYuZ.length(m_strFile) - nLen, zYuZ.length(m_strFile)), sExportType) == 0)
+					if (OZCStringUtil.CompareNoCase(JavaStringMethods.substring(m_strFile, JavaStringMethods.length(m_strFile) - nLen, JavaStringMethods.length(m_strFile)), sExportType) == 0)
 					{
-						m_strFile = zYuZ.substring(m_strFile, 0, zYuZ.length(m_strFile) - nLen) + "zip";
+						m_strFile = JavaStringMethods.substring(m_strFile, 0, JavaStringMethods.length(m_strFile) - nLen) + "zip";
 						UpdateData(false);
 					}
 				}
 				else
 				{
-					if (OZCStringUtil.CompareNoCase(zYuZ.substring(m_strFile, zYuZ.length(m_strFile) - nLen, zYuZ.length(m_strFile)), "zip") == 0)
+					if (OZCStringUtil.CompareNoCase(JavaStringMethods.substring(m_strFile, JavaStringMethods.length(m_strFile) - nLen, JavaStringMethods.length(m_strFile)), "zip") == 0)
 					{
-						m_strFile = zYuZ.substring(m_strFile, 0, zYuZ.length(m_strFile) - 3) + sExportType;
+						m_strFile = JavaStringMethods.substring(m_strFile, 0, JavaStringMethods.length(m_strFile) - 3) + sExportType;
 						UpdateData(false);
 					}
 				}
@@ -2802,7 +2802,7 @@ namespace oz.viewer.ui.dlg
                     m_strFile = strFullPath;
             }
 
-            if (zYuZ.length(m_strFile) == 0)
+            if (JavaStringMethods.length(m_strFile) == 0)
             {
                 return;
             }

@@ -338,7 +338,7 @@ public override bool OnApply()
 
     m_pOptTxt.SetSaveAsTable(m_ctrlCheckSaveAsTable.getSelected());
         
-    String str = zYuZ.toString(m_ctlComboPageEncoding.getSelectedItem());
+    String str = JavaStringMethods.toString(m_ctlComboPageEncoding.getSelectedItem());
     // The selected item is compared with the localized resource text, not a fixed key. Anything
     // other than the Unicode entry, including no selection, is saved as "ansi".
     if (StringHelper.equals(str, m_strUnicode)) {
@@ -463,7 +463,7 @@ private string GetSeparatorSel()
     String str = "";
     if( m_ctlComboSeparator.getSelectedIndex() != -1 )
     {
-        str = zYuZ.toString(m_ctlComboSeparator.getSelectedItem());  
+        str = JavaStringMethods.toString(m_ctlComboSeparator.getSelectedItem());  
     }
     return str;
     
@@ -474,7 +474,7 @@ private string GetPageDispSel()
     String str = "";
     if(m_ctlComboPageDisp.getSelectedIndex() != -1)
     {
-        str = zYuZ.toString(m_ctlComboPageDisp.getSelectedItem());  
+        str = JavaStringMethods.toString(m_ctlComboPageDisp.getSelectedItem());  
     }
     return str;
 

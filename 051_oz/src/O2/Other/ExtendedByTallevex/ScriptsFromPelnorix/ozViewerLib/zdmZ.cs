@@ -1,6 +1,6 @@
 using java;
 
-      internal partial class zdmZ : zbmZ {
+      internal partial class zdmZ : OZContainer {
 
             public const int xwKbQ = 0;
             public const int xxKbQ = 1;
@@ -38,10 +38,10 @@ using java;
             private int xqLbQ;
             private int xrLbQ;
             private int xsLbQ;
-            private OZList<OZList<OZList<z9lZ>>> xtLbQ;
-            private OZList<OZList<z9lZ>> xuLbQ;
-            private OZList<OZList<z9lZ>> xvLbQ;
-            private OZList<z9lZ> xwLbQ;
+            private OZList<OZList<OZList<OZCBaseComponent>>> xtLbQ;
+            private OZList<OZList<OZCBaseComponent>> xuLbQ;
+            private OZList<OZList<OZCBaseComponent>> xvLbQ;
+            private OZList<OZCBaseComponent> xwLbQ;
             private OZList<OZList<zdnZ>> xxLbQ;
             private OZList<OZList<OZList<zenZ>>> xyLbQ;
             private bool xzLbQ;
@@ -102,7 +102,7 @@ using java;
             /// Starts as type 33 with thin solid borders, no auto size, no fixed titles and no
             /// value titles. The list type and x8LbQ switches default to true and xdMbQ to 1.
             /// </summary>
-            public zdmZ(zbmZ p) 
+            public zdmZ(OZContainer p) 
                   : base(p) {
                   setType(33);
                   xa4Q = "";
@@ -123,14 +123,14 @@ using java;
                   xbMbQ = false;
                   xcMbQ = false;
                   xdMbQ = 1;
-                  setBorderTop(new z4iZ(0.125));
-                  setBorderLeft(new z4iZ(0.125));
-                  setBorderBottom(new z4iZ(0.125));
-                  setBorderRight(new z4iZ(0.125));
-                  setBorderDashTop(new zZiZ(""));
-                  setBorderDashLeft(new zZiZ(""));
-                  setBorderDashBottom(new zZiZ(""));
-                  setBorderDashRight(new zZiZ(""));
+                  setBorderTop(new OZBorderThick(0.125));
+                  setBorderLeft(new OZBorderThick(0.125));
+                  setBorderBottom(new OZBorderThick(0.125));
+                  setBorderRight(new OZBorderThick(0.125));
+                  setBorderDashTop(new OZStrokeDash(""));
+                  setBorderDashLeft(new OZStrokeDash(""));
+                  setBorderDashBottom(new OZStrokeDash(""));
+                  setBorderDashRight(new OZStrokeDash(""));
                   setBorderDashOffsetTop(double.NaN);
                   setBorderDashOffsetLeft(double.NaN);
                   setBorderDashOffsetBottom(double.NaN);
@@ -157,7 +157,7 @@ using java;
             /// copied. Null slots are carried over as null so that indexes in the copy match the
             /// source.
             /// </summary>
-            public zdmZ(zdmZ comp, zbmZ p) 
+            public zdmZ(zdmZ comp, OZContainer p) 
                   : base(comp, p) {
                   x6ubQ = comp.x6ubQ;
                   xFmbQ = comp.xFmbQ;
@@ -394,7 +394,7 @@ using java;
                   xrLbQ = n;
             }
 
-            public override z9lZ Clone(zbmZ p) {
+            public override OZCBaseComponent Clone(OZContainer p) {
                   zdmZ ret = new zdmZ(this, p);
                   return ret;
             }
@@ -416,8 +416,8 @@ using java;
             /// </summary>
             public override void RunEventLoop(int nEventID) {
                   _OnEvent(nEventID);
-                  var t233 = new OZList<z9lZ>();
-                  z9lZ t236;
+                  var t233 = new OZList<OZCBaseComponent>();
+                  OZCBaseComponent t236;
                   var t234 = 0;
                   int t238, t239;
                   // When x4KbQ is set, value labels are gathered with the column index before the
@@ -448,10 +448,10 @@ using java;
                               }
                         }
                   }
-                  zbmZ.SortCompsByLayOut(t233);
+                  OZContainer.SortCompsByLayOut(t233);
                   zZmZ t250;
-                  z9lZ t241;
-                  z9lZ t245;
+                  OZCBaseComponent t241;
+                  OZCBaseComponent t245;
                   {
                         var t246 = 0;
                         for (; t246 < xnLbQ.GetSize(); t246++) {
@@ -807,8 +807,8 @@ using java;
             /// labels, then main titles. The first match wins, so a name shared by two labels
             /// resolves to the earlier one.
             /// </summary>
-            public override z9lZ getComponentByName(string name) {
-                  z9lZ ret = null;
+            public override OZCBaseComponent getComponentByName(string name) {
+                  OZCBaseComponent ret = null;
                   var t231 = false;
                   int t230;
                   zZmZ t289;
@@ -819,14 +819,14 @@ using java;
                         if (t289 != null && t289.X4abq() == false) {
                               // A match on a pivot's own label returns XGhbq, not the XFhbq label
                               // whose name was compared.
-                              if (zYuZ.equals(t289.XFhbq().getName(), name)) {
+                              if (JavaStringMethods.equals(t289.XFhbq().getName(), name)) {
                                     ret = t289.XGhbq();
                                     return ret;
                               }
                               t230 = 0;
                               for (; t230 < t289.xhTbQ; t230++) {
                                     t297 = t289.xgTbQ.get(t230);
-                                    if (t297 != null && zYuZ.equals(t297.getName(), name)) {
+                                    if (t297 != null && JavaStringMethods.equals(t297.getName(), name)) {
                                           ret = t297;
                                           return ret;
                                     }
@@ -837,14 +837,14 @@ using java;
                   for (; t299 < xoLbQ.size(); t299++) {
                         t289 = xoLbQ.get(t299);
                         if (t289 != null && t289.X4abq() == false) {
-                              if (zYuZ.equals(t289.XFhbq().getName(), name)) {
+                              if (JavaStringMethods.equals(t289.XFhbq().getName(), name)) {
                                     ret = t289.XGhbq();
                                     return ret;
                               }
                               t230 = 0;
                               for (; t230 < t289.xhTbQ; t230++) {
                                     t297 = t289.xgTbQ.get(t230);
-                                    if (t297 != null && zYuZ.equals(t297.getName(), name)) {
+                                    if (t297 != null && JavaStringMethods.equals(t297.getName(), name)) {
                                           ret = t297;
                                           return ret;
                                     }
@@ -860,7 +860,7 @@ using java;
                                     t230 = 0;
                                     for (; t230 < xsLbQ; t230++) {
                                           t297 = xxLbQ.get(t299).get(t230);
-                                          if (t297 != null && zYuZ.equals(t297.getName(), name)) {
+                                          if (t297 != null && JavaStringMethods.equals(t297.getName(), name)) {
                                                 ret = t297;
                                                 return ret;
                                           }
@@ -872,7 +872,7 @@ using java;
                                     t230 = 0;
                                     for (; t230 < xsLbQ; t230++) {
                                           t297 = xxLbQ.get(t299).get(t230);
-                                          if (t297 != null && zYuZ.equals(t297.getName(), name)) {
+                                          if (t297 != null && JavaStringMethods.equals(t297.getName(), name)) {
                                                 ret = t297;
                                                 return ret;
                                           }
@@ -886,7 +886,7 @@ using java;
                         for (; t230 < xBLbQ; t230++) {
                               for (var t222 = 0; t222 < xsLbQ; t222++) {
                                     zenZ t295 = xyLbQ.get(t299).get(t230).get(t222);
-                                    if (t295 != null && zYuZ.equals(t295.getName(), name)) {
+                                    if (t295 != null && JavaStringMethods.equals(t295.getName(), name)) {
                                           ret = t295;
                                           return ret;
                                     }
@@ -896,7 +896,7 @@ using java;
                   t299 = 0;
                   for (; t299 < xQLbQ.size(); t299++) {
                         zPmZ t296 = xQLbQ.get(t299);
-                        if (t296 != null && zYuZ.equals(t296.getName(), name)) {
+                        if (t296 != null && JavaStringMethods.equals(t296.getName(), name)) {
                               ret = t296;
                               return ret;
                         }
@@ -912,11 +912,11 @@ using java;
             /// An index past the last page returns a new empty list that is not stored. Callers get
             /// no error, and any changes they make to that list are lost.
             /// </summary>
-            public OZList<OZList<z9lZ>> getLabels(int pagesIdx) {
+            public OZList<OZList<OZCBaseComponent>> getLabels(int pagesIdx) {
                   if (pagesIdx < xtLbQ.size()) {
                         return xtLbQ.get(pagesIdx);
                   }
-                  return new OZList<OZList<z9lZ>>();
+                  return new OZList<OZList<OZCBaseComponent>>();
             }
 
             /// <summary>

@@ -5,7 +5,7 @@ namespace com.devexpress.OZScripts.common.codecs
 	{
 		public static zWsZ getFilter(string filterName)
 		{
-			if (zYuZ.equals(filterName, "FlateDecode") || zYuZ.equals(filterName, "Fl"))
+			if (JavaStringMethods.equals(filterName, "FlateDecode") || JavaStringMethods.equals(filterName, "Fl"))
 			{
 				return new zYsZ();
 			}

@@ -12,22 +12,22 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		public static byte[] EncodeStr(bool p_bEncoding, byte[] p_Key, int p_nID, String p_strSource)
 		{
-			byte[] _src = zYuZ.getBytes(p_strSource);
+			byte[] _src = JavaStringMethods.getBytes(p_strSource);
 			if (p_bEncoding == false || _src.Length == 0)
 			{
 				return _src;
 			}
 
 			byte[] _newkey = new byte[10];
-			zYuZ.putBytes(_newkey, 0, p_Key, 5);
-			zYuZ.putInt(_newkey, 5, p_nID);
+			JavaStringMethods.putBytes(_newkey, 0, p_Key, 5);
+			JavaStringMethods.putInt(_newkey, 5, p_nID);
 			_newkey[8] = 0;
 			_newkey[9] = 0;
 
 			byte[] _nk = _newkey;
 
 			byte[] _len = new byte[10];
-			zYuZ.putBytes(_len, 0, md5hash(_nk), 10);
+			JavaStringMethods.putBytes(_len, 0, md5hash(_nk), 10);
 			byte[] key = _len;
 
 			z2tZ rc4 = new z2tZ(key);
@@ -47,15 +47,15 @@ namespace com.devexpress.OZScripts.common.codecs
 			System.Array.Copy(p_strSource, 0, _src, 0, p_strSource.Length);
 
 			byte[] _newkey = new byte[10];
-			zYuZ.putBytes(_newkey, 0, p_Key, 5);
-			zYuZ.putInt(_newkey, 5, p_nID);
+			JavaStringMethods.putBytes(_newkey, 0, p_Key, 5);
+			JavaStringMethods.putInt(_newkey, 5, p_nID);
 			_newkey[8] = 0;
 			_newkey[9] = 0;
 
 			byte[] _nk = _newkey;
 
 			byte[] _len = new byte[10];
-			zYuZ.putBytes(_len, 0, md5hash(_nk), 10);
+			JavaStringMethods.putBytes(_len, 0, md5hash(_nk), 10);
 			byte[] key = _len;
 
 			z2tZ rc4 = new z2tZ(key);
@@ -102,15 +102,15 @@ namespace com.devexpress.OZScripts.common.codecs
 			}
 
 			byte[] _newkey = new byte[10];
-			zYuZ.putBytes(_newkey, 0, p_Key, 5);
-			zYuZ.putInt(_newkey, 5, p_nID);
+			JavaStringMethods.putBytes(_newkey, 0, p_Key, 5);
+			JavaStringMethods.putInt(_newkey, 5, p_nID);
 			_newkey[8] = 0;
 			_newkey[9] = 0;
 
 			byte[] _nk = _newkey;
 
 			byte[] _len = new byte[10];
-			zYuZ.putBytes(_len, 0, md5hash(_nk), 10);
+			JavaStringMethods.putBytes(_len, 0, md5hash(_nk), 10);
 			byte[] key = _len;
 
 			z2tZ rc4 = new z2tZ(key);
@@ -124,8 +124,8 @@ namespace com.devexpress.OZScripts.common.codecs
 
 			for (int i = 0; i < 16; ++i)
 			{
-				result += zYuZ.charAt(HexDigits, (digest[i] & 0xff) >> 4);
-				result += zYuZ.charAt(HexDigits, digest[i] & 0xf);
+				result += JavaStringMethods.charAt(HexDigits, (digest[i] & 0xff) >> 4);
+				result += JavaStringMethods.charAt(HexDigits, digest[i] & 0xf);
 			}
 
 			return result;

@@ -48,7 +48,7 @@ namespace oz.application.script.scriptobj.xml
 		}
 		public void setProperty(object key,object value){
 			if(zyuZ.IsJsString(key) && zyuZ.IsJsString(value)){
-				if(zYuZ.equalsIgnoreCase("SelectionLanguage", (string)key) && zYuZ.equalsIgnoreCase("xpath", (string)value)){
+				if(JavaStringMethods.equalsIgnoreCase("SelectionLanguage", (string)key) && JavaStringMethods.equalsIgnoreCase("xpath", (string)value)){
 					// The manager is tied to the current document's name table, so call this after
 					// load or loadXML; a later load replaces xDoc and leaves this manager on the
 					// old table. Any other key/value pair is ignored.

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text; using common.io;
 using RuntimeUtil = zyuZ;
-using ConvertUtil = zYuZ;
+using ConvertUtil = JavaStringMethods;
 
 namespace oz.cframework.cp.client.xml
 {

@@ -1,6 +1,6 @@
 using System;
 using TAux = zyuZ;
-using TStringAux = zYuZ;
+using TStringAux = JavaStringMethods;
 
 namespace oz.cframework.cp.message.repository
 {

@@ -646,7 +646,7 @@ namespace oz.cframework.cp.message.repository
 		try {
 			output = new common.io.file.OZFileOutputStream( _fileName );            
 		} catch (Exception exception) {
-			throw new OZCP_Error( exception, "Couldn't open source _file: " + zYuZ.getMessage(exception) );
+			throw new OZCP_Error( exception, "Couldn't open source _file: " + JavaStringMethods.getMessage(exception) );
 		}
 		
 		
@@ -705,7 +705,7 @@ namespace oz.cframework.cp.message.repository
         
         public String getGroupName() 
         {
-            if ( zYuZ.length(this.groupName) > 0)
+            if ( JavaStringMethods.length(this.groupName) > 0)
             {
                 return groupName;
             }
@@ -724,7 +724,7 @@ namespace oz.cframework.cp.message.repository
 
         public String getCategoryName() 
         {
-            if ( zYuZ.length(this.categoryName) > 0)
+            if ( JavaStringMethods.length(this.categoryName) > 0)
             {
                 return categoryName;
             }

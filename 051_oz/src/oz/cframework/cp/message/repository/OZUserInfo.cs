@@ -47,7 +47,7 @@ namespace oz.cframework.cp.message.repository
 			for (int i = 0; i < m_groupList.length(); ++i)
 			{        
 				// Returns "" when the user is not in the given group.
-				if(zYuZ.equals(m_groupList.GetAt(i).GroupID(), _groupID))
+				if(JavaStringMethods.equals(m_groupList.GetAt(i).GroupID(), _groupID))
 					return m_groupList.GetAt(i).GroupName();
 			}
 
@@ -145,7 +145,7 @@ namespace oz.cframework.cp.message.repository
 			// "/sales" and name "kim" give "/sales/kim", and gID "/" gives "/kim" with no doubled
 			// slash.
 			m_strFullPath = groupID;
-			if(zYuZ.equals(m_strFullPath, "/") == false)
+			if(JavaStringMethods.equals(m_strFullPath, "/") == false)
 				m_strFullPath += '/';
 			m_strFullPath += m_strUserName;
 		}

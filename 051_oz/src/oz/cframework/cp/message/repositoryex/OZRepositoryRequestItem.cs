@@ -265,7 +265,7 @@ namespace oz.cframework.cp.message.repositoryex
 						// A cache file that is missing, fails to open or has an empty key is
 						// reported as length 0 and time 0, so the record layout stays the same for
 						// every item.
-						if ((zYuZ.length(text) != 0) && cCacheFile.open(text, "r"))
+						if ((JavaStringMethods.length(text) != 0) && cCacheFile.open(text, "r"))
 						{
 							_jdos.writeInt(cCacheFile.getLength());
 							long num = cCacheFile.getModifiedTime();

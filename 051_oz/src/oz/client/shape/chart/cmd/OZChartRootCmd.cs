@@ -35,8 +35,8 @@ class OZChartRootCmd {
 	    string atype = getClassName();
 	    // This removes 2 characters at the front and 3 at the end. Names of 5 characters or fewer
 	    // give an empty string.
-	    if( zYuZ.length(atype) > 5 )
-		    return zyuZ.substr( atype, 2, zYuZ.length(atype) - 5 );
+	    if( JavaStringMethods.length(atype) > 5 )
+		    return zyuZ.substr( atype, 2, JavaStringMethods.length(atype) - 5 );
 	    return "";
     }
 }

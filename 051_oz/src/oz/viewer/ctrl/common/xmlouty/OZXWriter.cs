@@ -700,12 +700,12 @@ namespace oz.viewer.ctrl.common.xmlouty {
 
 			// 자간처리
 			if (spacing != 0) {
-				if (zYuZ.length(paragraphString) < 2) {
+				if (JavaStringMethods.length(paragraphString) < 2) {
 					spacing = 0;
 				} else {
 					OZFont font = pOneComp.getOZFont();
 					OZFont old = pDC.SelectFont(font);
-					spacing *= (zYuZ.length(paragraphString) - 1);
+					spacing *= (JavaStringMethods.length(paragraphString) - 1);
 					spacing /= pDC.GetUniExtent(paragraphString);
 					pDC.SelectFont(old);
 				}
@@ -725,7 +725,7 @@ namespace oz.viewer.ctrl.common.xmlouty {
 			paragraphString = Utility.Replace(paragraphString, "\t", "<TAB/>");
 			// SystemLabel
 			if (isSystemLabel) {
-				int paragraphLen = zYuZ.length(paragraphString);
+				int paragraphLen = JavaStringMethods.length(paragraphString);
 				string prefix = "";
 
 				// number 전에 string이 있다면 <CHAR>삽입
@@ -733,12 +733,12 @@ namespace oz.viewer.ctrl.common.xmlouty {
 
 				// find number index
 				for (i = 0; paragraphLen > i; i++) {
-					if (zYuZ.charAt(paragraphString, i) >= '0' && zYuZ.charAt(paragraphString, i) <= '9') {
+					if (JavaStringMethods.charAt(paragraphString, i) >= '0' && JavaStringMethods.charAt(paragraphString, i) <= '9') {
 						break;
 					}
 				}
 				if(i > 0) {
-					prefix = "<CHAR>" + zYuZ.substring(paragraphString, 0, i) + "</CHAR>";
+					prefix = "<CHAR>" + JavaStringMethods.substring(paragraphString, 0, i) + "</CHAR>";
 					sData += prefix;
 				}
 
@@ -748,7 +748,7 @@ namespace oz.viewer.ctrl.common.xmlouty {
 				if (zyuZ.equals(pOneComp.getLabelType(), "Page_Of_Total")) {
 					i = paragraphString.IndexOf('/');
 					if (i > 0) {
-						paragraphString = Utility.right(paragraphString, zYuZ.length(paragraphString) - i);
+						paragraphString = Utility.right(paragraphString, JavaStringMethods.length(paragraphString) - i);
 					}
 				}
 				// Page n 테이블 레이블의 CAPTION에서 숫자 추출
@@ -758,13 +758,13 @@ namespace oz.viewer.ctrl.common.xmlouty {
 
 					// find number index
 					for (; i >= 0; i--) {
-						if (zYuZ.charAt(paragraphString, i) >= '0' && zYuZ.charAt(paragraphString, i) <= '9') {
+						if (JavaStringMethods.charAt(paragraphString, i) >= '0' && JavaStringMethods.charAt(paragraphString, i) <= '9') {
 							break;
 						}
 					}
 					// 줄바꿈 때문에 건너뜀
 					if ((paragraphLen - i) > 1) {
-						suffix = zYuZ.substring(paragraphString, i + 1, zYuZ.length(paragraphString));
+						suffix = JavaStringMethods.substring(paragraphString, i + 1, JavaStringMethods.length(paragraphString));
 						paragraphString = suffix;
 					}
 				}

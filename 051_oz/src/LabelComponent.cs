@@ -1,16 +1,16 @@
-global using OZSingleInputComponent = zSmZ;
+global using OZSingleInputComponent = LabelComponent;
 using zBnZ = OZWPFViewer_Lib.OzUser;
 using System;
 using OZWPFViewer.viewer;
 
-internal partial class zSmZ:zTmZ{
+internal partial class LabelComponent:zTmZ{
         /// <summary>
         /// The input value list keeps each component's history id through the template under this
         /// name.
         /// </summary>
         public z4mZ historyManager => xmjbQ;
 
-#region zSmZ
+#region LabelComponent
 public const int xcRbQ=1;
 public const int xdRbQ=2;
 public const int xeRbQ=3;
@@ -103,14 +103,14 @@ private void initDefaultProperties(){
             setTextColor(zyuZ.RGB(0,0,0));
             setTextLineColor(-268435456);
             xmKbQ=xmKbQ.PutColor(1179656,zyuZ.RGB(0,0,0));
-            setBorderTop(new z4iZ(1d/8));
-            setBorderLeft(new z4iZ(1d/8));
-            setBorderBottom(new z4iZ(1d/8));
-            setBorderRight(new z4iZ(1d/8));
-            setBorderDashTop( new zZiZ(""));
-            setBorderDashLeft( new zZiZ(""));
-            setBorderDashBottom( new zZiZ(""));
-            setBorderDashRight( new zZiZ(""));
+            setBorderTop(new OZBorderThick(1d/8));
+            setBorderLeft(new OZBorderThick(1d/8));
+            setBorderBottom(new OZBorderThick(1d/8));
+            setBorderRight(new OZBorderThick(1d/8));
+            setBorderDashTop( new OZStrokeDash(""));
+            setBorderDashLeft( new OZStrokeDash(""));
+            setBorderDashBottom( new OZStrokeDash(""));
+            setBorderDashRight( new OZStrokeDash(""));
             setBorderDashOffsetTop( double.NaN );
             setBorderDashOffsetLeft( double.NaN );
             setBorderDashOffsetBottom( double.NaN );
@@ -226,12 +226,12 @@ private void initDefaultProperties(){
     xmKbQ.SetParent(zPxZ.XkSbq().xledQ);
 }
 
-public zSmZ(zbmZ p):this(p,true){}
+public LabelComponent(OZContainer p):this(p,true){}
 /// <summary>
 /// With useDefault and a designer default, the property chain runs from this cell's own set to
 /// defp.xPMbQ, built once from xmjbQ.Xskbq(), and from there to the shared defaults.
 /// </summary>
-public zSmZ(zbmZ p,bool useDefault):base(p, true){
+public LabelComponent(OZContainer p,bool useDefault):base(p, true){
     xGRbQ=false;
     cellFrameInfo=null;
     x2ubQ = null;
@@ -323,7 +323,7 @@ public zSmZ(zbmZ p,bool useDefault):base(p, true){
 /// not copied and are rebuilt on demand, except a user-class buffer, which is reloaded as a new
 /// object from the source's xE2bQ.
 /// </summary>
-public zSmZ(zSmZ comp,zbmZ p):base(comp,p){
+public LabelComponent(LabelComponent comp,OZContainer p):base(comp,p){
     xGRbQ=comp.xGRbQ;
     CopyTableCell(comp);
 
@@ -365,9 +365,9 @@ public zSmZ(zSmZ comp,zbmZ p):base(comp,p){
 
 }
 
-public zSmZ(zbmZ p,common.io.CJDataInputStream ins,int version ):this(p,ins,version,null){}
+public LabelComponent(OZContainer p,common.io.CJDataInputStream ins,int version ):this(p,ins,version,null){}
 
-    public zSmZ(zbmZ p,common.io.CJDataInputStream ins,int version,IntMap<zSxZ> props)
+    public LabelComponent(OZContainer p,common.io.CJDataInputStream ins,int version,IntMap<zSxZ> props)
                 :base(p,ins,version,props,true){
     cellFrameInfo=null;
     x2ubQ=null;
@@ -387,15 +387,15 @@ public zSmZ(zbmZ p,common.io.CJDataInputStream ins,int version ):this(p,ins,vers
         // that older files do not contain; those fields keep the defaults from
         // initDefaultProperties or get the values set in the else branches.
         if(version>=3025){
-            setBorderTop(new z4iZ(ins,version));
-            setBorderLeft(new z4iZ(ins,version));
-            setBorderBottom(new z4iZ(ins,version));
-            setBorderRight(new z4iZ(ins,version));
+            setBorderTop(new OZBorderThick(ins,version));
+            setBorderLeft(new OZBorderThick(ins,version));
+            setBorderBottom(new OZBorderThick(ins,version));
+            setBorderRight(new OZBorderThick(ins,version));
 
-            setBorderDashTop(new zZiZ(ins,version));
-            setBorderDashLeft(new zZiZ(ins,version));
-            setBorderDashBottom(new zZiZ(ins,version));
-            setBorderDashRight(new zZiZ(ins,version));
+            setBorderDashTop(new OZStrokeDash(ins,version));
+            setBorderDashLeft(new OZStrokeDash(ins,version));
+            setBorderDashBottom(new OZStrokeDash(ins,version));
+            setBorderDashRight(new OZStrokeDash(ins,version));
 
             setBorderDashOffsetTop(zyuZ.readFloat_CPP(ins));
             setBorderDashOffsetLeft(zyuZ.readFloat_CPP(ins));
@@ -404,10 +404,10 @@ public zSmZ(zbmZ p,common.io.CJDataInputStream ins,int version ):this(p,ins,vers
         }else{
             // Before 3025 each border was a single float width, and the dash styles and offsets
             // are absent.
-            setBorderTop(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
-            setBorderLeft(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
-            setBorderBottom(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
-            setBorderRight(new z4iZ((double)zyuZ.readFloat_CPP(ins)));
+            setBorderTop(new OZBorderThick((double)zyuZ.readFloat_CPP(ins)));
+            setBorderLeft(new OZBorderThick((double)zyuZ.readFloat_CPP(ins)));
+            setBorderBottom(new OZBorderThick((double)zyuZ.readFloat_CPP(ins)));
+            setBorderRight(new OZBorderThick((double)zyuZ.readFloat_CPP(ins)));
         }
 
         setClip(ins.readBoolean());
@@ -914,9 +914,9 @@ public zSmZ(zbmZ p,common.io.CJDataInputStream ins,int version ):this(p,ins,vers
 /// <summary>
 /// Resolves the column index first so the copy starts with it.
 /// </summary>
-public override z9lZ Clone(zbmZ p){
+public override OZCBaseComponent Clone(OZContainer p){
     XMbbq();
-    zSmZ copied_comp=new zSmZ(this,p);
+    LabelComponent copied_comp=new LabelComponent(this,p);
     return copied_comp;
 }
 
@@ -1060,7 +1060,7 @@ public virtual void paintContents(zzhZ pDC, double x,double y){
     string s;
     if(xmKbQ.ContainKey(x8HbQ)){
         s=xmKbQ.GetString(x8HbQ);
-        if(zYuZ.length(s)!=0){
+        if(JavaStringMethods.length(s)!=0){
             zPxZ.InvokeUIDelegate method6=()=>{
                 _OnDrawEvent(x8HbQ,pDC,x,y);
             };
@@ -1119,7 +1119,7 @@ public virtual void paintContents(zzhZ pDC, double x,double y){
 
     if(xmKbQ.ContainKey(x9HbQ)){
         s=xmKbQ.GetString(x9HbQ);
-        if(zYuZ.length(s)!=0){
+        if(JavaStringMethods.length(s)!=0){
             zPxZ.InvokeUIDelegate method14=()=>{
                 _OnDrawEvent(x9HbQ,pDC,x,y);
             };
@@ -1144,7 +1144,7 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
         if(pBar==null)return;
         try{
             pBar.setRatio(getBarRatio());
-            if(zYuZ.length(xVqbQ)!=0) pBar.setData(xVqbQ);
+            if(JavaStringMethods.length(xVqbQ)!=0) pBar.setData(xVqbQ);
         }catch(System.Exception){
         }
     }
@@ -1222,7 +1222,7 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
         }
     }
 
-    if(zYuZ.equals(xVqbQ,"")) {
+    if(JavaStringMethods.equals(xVqbQ,"")) {
 
         if((XTbbq()& 4) !=0){
             zFnZ pen=pDC.CreateLinePen(1,getTextColor());
@@ -1363,7 +1363,7 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
 
     {
         String cData=pBar.getFormat();
-        if(zYuZ.equals(cData,"")){
+        if(JavaStringMethods.equals(cData,"")){
 
             if((XTbbq()& 1) !=0)
                 oz.client.util.BarcodeDraw.drawEmptyFormat(pDC,this,datart);
@@ -1391,16 +1391,16 @@ private void   getBarSize(zcjZ dimension,zIfZ pBar){
     dimension.xHibQ=60;
 
         String J=pBar.getFormat();
-        if(zYuZ.length(J)>0){
+        if(JavaStringMethods.length(J)>0){
             // Old-style barcodes are measured by summing one pattern per format character; newer
             // ones return the whole pattern at index -1.
             if(pBar.isOld()){
                 int I=0;
-                for(int i=0,J_Length=zYuZ.length(J);i<J_Length;i++)
-                        I+=zYuZ.length(pBar.getPatternAt(i));
+                for(int i=0,J_Length=JavaStringMethods.length(J);i<J_Length;i++)
+                        I+=JavaStringMethods.length(pBar.getPatternAt(i));
                 dimension.xGibQ += I*getBarScale();
             }else{
-                dimension.xGibQ+= zYuZ.length(pBar.getPatternAt(-1))*getBarScale();
+                dimension.xGibQ+= JavaStringMethods.length(pBar.getPatternAt(-1))*getBarScale();
             }
         }else{
             dimension.xGibQ+=20;
@@ -1457,7 +1457,7 @@ private void paintBarcode2(zzhZ pDC, double x, double y) {
         pDC.DrawString(rt.xCibQ+(rt.XaEq()-tmpw)/2,textywa,cap,0,1,false,0,0);
 
     }
-    if(zYuZ.equals(xVqbQ,"")) {
+    if(JavaStringMethods.equals(xVqbQ,"")) {
 
             zFnZ pen=pDC.CreateLinePen(1, getTextColor());
             z7fZ oldBrush=pDC.SelectBrush(null);
@@ -1482,7 +1482,7 @@ private void paintBarcode2(zzhZ pDC, double x, double y) {
 }
 
 protected void  paintImage(zzhZ pDC, double x,double y){
-    if(zYuZ.length(xVqbQ)==0) return;
+    if(JavaStringMethods.length(xVqbQ)==0) return;
     z8iZ image=null;
 
     image=xmjbQ.x8VbQ.getImage(xVqbQ,Xhcbq(),Xecbq());
@@ -1603,7 +1603,7 @@ public void paintHTML(zzhZ pDC, double x, double y,
 /// </summary>
 private zcjZ autoSizeOffSet_Image(zzhZ pDC, int at){
 
-    if(zYuZ.length(xVqbQ)==0)
+    if(JavaStringMethods.length(xVqbQ)==0)
         return new zcjZ(getWidth(), getHeight());
 
         z8iZ image=
@@ -1702,7 +1702,7 @@ private zcjZ autoSizeOffSet_Barcode(zzhZ pDC, int at){
         if(pBar==null)return new zcjZ(getWidth(), getHeight());
         try{
             pBar.setRatio(getBarRatio());
-            if(zYuZ.length(xVqbQ)!=0) pBar.setData(xVqbQ);
+            if(JavaStringMethods.length(xVqbQ)!=0) pBar.setData(xVqbQ);
         }catch(zVuZ){
         }catch(System.Exception e){
             zgcZ.printStackTrace_Debug(e);
@@ -1877,7 +1877,7 @@ private zcjZ autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
     zcjZ dimension=new zcjZ(cx,cy);
 
     // Empty content measures as the margins alone.
-    if(zYuZ.length(xVqbQ)==0){
+    if(JavaStringMethods.length(xVqbQ)==0){
         cx=mgn.xCibQ+mgn.xDibQ;
         cy=mgn.xEibQ+mgn.xFibQ;
 
@@ -2101,7 +2101,7 @@ public override void makeCrossRef(){
         if (xxQ != null && xxQ.xQ5Q && xxQ.xO5Q == null)
         {
         String script = XGYq();
-        if (zYuZ.length(script) != 0 && 0 != zyuZ._tcsncmp(script, "null", 4))
+        if (JavaStringMethods.length(script) != 0 && 0 != zyuZ._tcsncmp(script, "null", 4))
         {
             int ownerGds = gdsx;
 
@@ -2205,7 +2205,7 @@ public virtual bool setBindCaption(){
             while((start=Pcaption.IndexOf(Edigit,searchFrom))!=-1){
                 int end;
                 if((end=Pcaption.IndexOf("#",start+1))==-1)break;
-                int myIndex= start + zYuZ.length(Edigit);
+                int myIndex= start + JavaStringMethods.length(Edigit);
                 String pattern=zyuZ.substr(Pcaption,myIndex,end-myIndex);
                 String xCpty="";
                 try{
@@ -2214,7 +2214,7 @@ public virtual bool setBindCaption(){
                     throw new common.io.CJIOException(ioe);
                 }
                 Pcaption = zyuZ.Replace(Pcaption,Edigit + pattern + "#",xCpty);
-                searchFrom=start + zYuZ.length(xCpty);
+                searchFrom=start + JavaStringMethods.length(xCpty);
                 setCaption_internal(Pcaption);
             }
         }
@@ -2237,7 +2237,7 @@ public virtual bool setBindCaption(){
                 int indexNum=-1;
                 try{
                     String ss=X3bbq();
-                    if(zYuZ.length(ss)>0)
+                    if(JavaStringMethods.length(ss)>0)
                         indexNum = x2ubQ.getFieldIndex(ss);
                 } catch(zZhZ ex){
                     zyuZ.SEND_DEBUG(ex.X6tq());
@@ -2247,7 +2247,7 @@ public virtual bool setBindCaption(){
                 int conditionIndex=-1;
                 try{
                     String ss=XYbbq();
-                    if(zYuZ.length(ss)>0)
+                    if(JavaStringMethods.length(ss)>0)
                         conditionIndex = x2ubQ.getFieldIndex(ss);
                 } catch(zZhZ ex){
                     zyuZ.SEND_DEBUG(ex.X6tq());
@@ -2310,7 +2310,7 @@ public virtual bool setBindCaption(){
                         setCaption_internal("");
                 }
                 XdLq();
-                if(zYuZ.length(getCaption())>0)
+                if(JavaStringMethods.length(getCaption())>0)
                 {
                     X8bbq();
                     if(Xoebq())
@@ -2384,7 +2384,7 @@ public virtual bool setBindCaption(){
                             }
                         }finally{ ozTms12.Xbxq(); }
                     }catch(System.IO.IOException ex){
-                        zyuZ.SEND_DEBUG(zYuZ.getMessage(ex));
+                        zyuZ.SEND_DEBUG(JavaStringMethods.getMessage(ex));
                     }
                 } else {
                     try{
@@ -2420,7 +2420,7 @@ public virtual bool setBindCaption(){
                         setCaption_internal("");
                 }
                 XdLq();
-                if(zYuZ.length(getCaption())>0)
+                if(JavaStringMethods.length(getCaption())>0)
                 {
                     X8bbq();
                     if(Xoebq())
@@ -2440,10 +2440,10 @@ public virtual bool setBindCaption(){
             String tcid=XXbbq();
             // Total_Page and Page_Of_Total are left untouched here. For other system values except
             // Page_Number, the date is also stored in zfBZ.XKrcq() under the caption text.
-            if(!zYuZ.equals(tcid, "Total_Page") && !zYuZ.equals(tcid, "Page_Of_Total")){
+            if(!JavaStringMethods.equals(tcid, "Total_Page") && !JavaStringMethods.equals(tcid, "Page_Of_Total")){
                 try{
                     setCaption_internal(xmjbQ.Xilbq().getString(0,xmjbQ.Xilbq().getFieldIndex(tcid)));
-                    if(!zYuZ.equals(tcid,"Page_Number"))
+                    if(!JavaStringMethods.equals(tcid,"Page_Number"))
                     {
                         long gcd=xmjbQ.Xilbq().getDate(0,xmjbQ.Xilbq().getFieldIndex(tcid));
                         zfBZ.XKrcq().put(getCaption(), gcd);
@@ -2488,7 +2488,7 @@ public virtual bool setBindCaption(){
         if(!xGRbQ) {
             // With an ODI name and a bound set, the value comes from row 0 of that set; otherwise
             // it comes from the global parameter set by column name.
-            if(zYuZ.length(getODIName())>0 && x2ubQ!=null){
+            if(JavaStringMethods.length(getODIName())>0 && x2ubQ!=null){
                 checkColumnIndex(false);
                 try{
                     setCaption_internal(x2ubQ.getString(0, XWbbq()));
@@ -2544,10 +2544,10 @@ public virtual bool setBindCaption(){
     if(cpty==3){
         String s=XXbbq();
         if(!zyuZ.isEmpty(s)){
-            char first=zYuZ.charAt(s,0);
+            char first=JavaStringMethods.charAt(s,0);
             // System values whose column name starts with "D" or "Ti" are formatted as dates from
             // row 0 of the system set; everything else goes through the pattern formatter.
-            if(first=='D' || (first=='T' && zYuZ.charAt(s,1)=='i')){ /* date or time */
+            if(first=='D' || (first=='T' && JavaStringMethods.charAt(s,1)=='i')){ /* date or time */
                 try{
                     getDatePattern(xmjbQ.Xilbq().getDate(0,0));
                 }catch(System.IO.IOException e){ zyuZ.SEND_DEBUG(e.Message);}
@@ -2585,7 +2585,7 @@ public virtual bool setGroupCaption(zlnZ state2, bool totalChanged){
         }else{
             try{
                 checkColumnIndex(false);
-                if(zYuZ.equals( state2.xO1bQ,"")){
+                if(JavaStringMethods.equals( state2.xO1bQ,"")){
                     int gidx=x2ubQ.getGroupIndex(x6ubQ);
                     if(gidx!=state2.xN1bQ) {
                         state2.xN1bQ=gidx;
@@ -2628,7 +2628,7 @@ public virtual bool setGroupCaption(zlnZ state2, bool totalChanged){
                         cap="";
                 }
                 setCaption_internal(cap);
-                if(zYuZ.equals(cap,state2.xL1bQ)){
+                if(JavaStringMethods.equals(cap,state2.xL1bQ)){
                     state2.xM1bQ=totalChanged;
                 }
                 else{
@@ -2638,7 +2638,7 @@ public virtual bool setGroupCaption(zlnZ state2, bool totalChanged){
 
                 if(state2.xM1bQ){
                     XdLq();
-                    if(zYuZ.length(getCaption())>0)
+                    if(JavaStringMethods.length(getCaption())>0)
                     {
                         X8bbq();
                         if(Xoebq())
@@ -2657,7 +2657,7 @@ public virtual bool setGroupCaption(zlnZ state2, bool totalChanged){
 
         setCaption_internal(cap);
 
-        if(zYuZ.equals(cap,state2.xL1bQ)){
+        if(JavaStringMethods.equals(cap,state2.xL1bQ)){
             state2.xM1bQ=totalChanged;
         }
         else{
@@ -2712,7 +2712,7 @@ public long getDate()
 /// offset to -1, so a caller that needs an offset must set it after the caption.
 /// </summary>
 public virtual void setCaption_internal(string s){
- if(zYuZ.equals(xVqbQ,s)) return ;
+ if(JavaStringMethods.equals(xVqbQ,s)) return ;
  xVqbQ=s;
  setImageTopOffset(-1);   // changing the caption resets the image offset
  reMakeBuffer(15);
@@ -2784,7 +2784,7 @@ public void setPTypeAllowString(string s){
     string [] o=zmBZ.split("#%$oz*&^",s);
     int l= o.Length;
     for(int i=0;i<l;i++){
-    if(zYuZ.equals(o[i],s2)) {
+    if(JavaStringMethods.equals(o[i],s2)) {
         xmKbQ=xmKbQ.PutString(xeGbQ, s ); return;
         }
         }
@@ -2803,7 +2803,7 @@ public bool isAllowable(int i){
     int l= o.Length;
     string I = zyuZ._toString(i);
     for(int i2=0;i2<l;i2++){
-    if(zYuZ.equals(o[i2],I)) return true;
+    if(JavaStringMethods.equals(o[i2],I)) return true;
     }
     return false;
 }
@@ -2834,7 +2834,7 @@ public void checkColumnIndex(bool bCheck) {
                 if(!bCheck || x2ubQ.isAvailable()){
 
                 String s=XXbbq();
-                if(zYuZ.length(s)>0)
+                if(JavaStringMethods.length(s)>0)
                 setColumnIndex(x2ubQ.getFieldIndex(s));
                 }
             } catch(zZhZ ex){
@@ -2851,7 +2851,7 @@ public void checkColumnIndex(bool bCheck) {
 /// on a user-class cell.
 /// </summary>
 public override bool setAttr(string name, string v){
-    if(zYuZ.equals(name,"FRAMECOLOR")){
+    if(JavaStringMethods.equals(name,"FRAMECOLOR")){
         int c=zyuZ.itoRGB(zyuZ._ttoi(v));
         xmKbQ=xmKbQ.PutColor(xOFbQ,c);
         xmKbQ=xmKbQ.PutColor(xPFbQ,c);
@@ -2862,13 +2862,13 @@ public override bool setAttr(string name, string v){
     }
     if(base.setAttr(name,v)) return true;
 
-    if(zYuZ.equals(name,"EFFECT")){
+    if(JavaStringMethods.equals(name,"EFFECT")){
         setEffect(changeEffectFromString(v));
-    }else if(zYuZ.equals(name,"PAINTTYPE")){
+    }else if(JavaStringMethods.equals(name,"PAINTTYPE")){
         setPType(zyuZ._ttoi(v));
-    }else if(zYuZ.equals(name,"STRETCH")){
+    }else if(JavaStringMethods.equals(name,"STRETCH")){
         setStretch_old(zyuZ._ttoi(v));
-    }else if(zYuZ.equals(name,"AUTOFONTSIZE")){
+    }else if(JavaStringMethods.equals(name,"AUTOFONTSIZE")){
         // Case-insensitive; any other text leaves the setting unchanged.
         if(zyuZ.CompareNoCase(v,"true")==0){
             setAutoFontSize(1);
@@ -2879,11 +2879,11 @@ public override bool setAttr(string name, string v){
         }else if(zyuZ.CompareNoCase(v,"largeronly")==0){
             setAutoFontSize(3);
         }
-    }else if(zYuZ.equals(name,"IMGSTYLE")){
+    }else if(JavaStringMethods.equals(name,"IMGSTYLE")){
         setImageStyle(changeImageStyleFromString(v));
-    }else if(zYuZ.equals(name,"PRIORLABELNAME")){
+    }else if(JavaStringMethods.equals(name,"PRIORLABELNAME")){
         // "Root" stands for no parent label, and getAttr maps "" back to "Root".
-        if(zYuZ.equals(v,"Root")){
+        if(JavaStringMethods.equals(v,"Root")){
             setParentLabelName("");
         }else{
             setParentLabelName(v);
@@ -2909,13 +2909,13 @@ public override object getAttr(string name){
     // names it does not know.
     if(ret!=zyuZ.xT5cQ) return ret;
 
-    if(zYuZ.equals(name,"EFFECT")){
+    if(JavaStringMethods.equals(name,"EFFECT")){
         return changeEffectToString(getEffect());
     }
-    if(zYuZ.equals(name,"STRETCH")){
+    if(JavaStringMethods.equals(name,"STRETCH")){
         return new zwxZ(Xhebq());
     }
-    if(zYuZ.equals(name,"AUTOFONTSIZE")){
+    if(JavaStringMethods.equals(name,"AUTOFONTSIZE")){
         switch(getAutoFontSize()){
             case 1: return "true";
             case 0: return "false";
@@ -2924,11 +2924,11 @@ public override object getAttr(string name){
             default: return "";
         }
     }
-    if(zYuZ.equals(name,"IMGSTYLE")){
+    if(JavaStringMethods.equals(name,"IMGSTYLE")){
         return changeImageStyleToString(Xfcbq());
     }
-    if(zYuZ.equals(name,"PRIORLABELNAME")){
-        if(zYuZ.equals(Xlcbq(),"")) return "Root";
+    if(JavaStringMethods.equals(name,"PRIORLABELNAME")){
+        if(JavaStringMethods.equals(Xlcbq(),"")) return "Root";
         return Xlcbq();
     }
     if(Xtcbq()==5){
@@ -3228,8 +3228,8 @@ public void Xvbbq(){
     if(X6bbq()==3){
         string s=XXbbq();
         if(zyuZ.isEmpty(s)) return;
-        char first=zYuZ.charAt(s,0);
-        if(first=='D' || (first=='T' && zYuZ.charAt(s,1)=='i')){
+        char first=JavaStringMethods.charAt(s,0);
+        if(first=='D' || (first=='T' && JavaStringMethods.charAt(s,1)=='i')){
             try{
                 getDatePattern(xmjbQ.Xilbq().getDate(0,0));
             }catch(System.IO.IOException e){
@@ -3324,7 +3324,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
     }
 
     // splits the content into labels fitting the first and next page heights
-    public OZList<z9lZ> bindToLabel(zzhZ pDC, double firstH, double nextH, double W, bool largeBundle) {
+    public OZList<OZCBaseComponent> bindToLabel(zzhZ pDC, double firstH, double nextH, double W, bool largeBundle) {
 
         // Returns one copy per page part. A null entry means nothing fits on the first page, and a
         // null result means an empty label caption or no device. With largeBundle the content
@@ -3333,12 +3333,12 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
         int ptype=Xtcbq();
         int lineIndex=0;
         OZList<oz.client.util.OZLabelLine> tlv=null;
-        OZList<z9lZ> ret=new OZList<z9lZ>();
+        OZList<OZCBaseComponent> ret=new OZList<OZCBaseComponent>();
 
         if(ptype==1)
         {// label
             double h=getHeight();
-            if(zYuZ.equals(getCaption(),"") || pDC==null) return null;
+            if(JavaStringMethods.equals(getCaption(),"") || pDC==null) return null;
             bool ww=isWordWrap();
             z7iZ oldf=getOZFont();
             z7iZ curf=pDC.SelectFont(oldf);
@@ -3349,7 +3349,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
             int ps=getStretch();
 
 #if LABEL_XYDBQ
-            bool vl = zYuZ.length(XYdbq())>0;
+            bool vl = JavaStringMethods.length(XYdbq())>0;
 #else
             bool vl = false;
 #endif
@@ -3411,7 +3411,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                     }
                     ret.@add(copyToLabel(tmp.ToString(),h,ptype,ps,startWrap));
                 }else{
-                    ret.@add((z9lZ)null);
+                    ret.@add((OZCBaseComponent)null);
                 }
 
                 while(lineIndex<tlv.GetCount()) {
@@ -3424,7 +3424,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                     }
                     if(fln<1) break;
 
-                    zYuZ.Clear(tmp);
+                    JavaStringMethods.Clear(tmp);
                     int start=lineIndex;
                     bool startWrap=prevWrap;
                     for(int i=start;i<start+fln;i++){
@@ -3467,7 +3467,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                 accSize=rt.xCibQ+rt.xDibQ;
                 fln=getLineNum(pDC, 0, W-accSize);
                 tmp=new System.Text.StringBuilder();
-                zSmZ lastLabel=null;
+                LabelComponent lastLabel=null;
                 int wrapCount=0;
                 bool prevWrap=isPreWordWraped();
                 if(fln>0){
@@ -3494,7 +3494,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                     lastLabel=copyToLabel(tmp.ToString(),h,ptype,ps,startWrap);
                     ret.@add(lastLabel);
                 }else{
-                    ret.@add((z9lZ)null);
+                    ret.@add((OZCBaseComponent)null);
                 }
                 firstPages--;
 
@@ -3506,7 +3506,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                         // laid out again at nextH, and the line index restarts at 0.
                         firstPages--;
                         // relayout the remaining text for the next page height
-                        zYuZ.Clear(tmp);
+                        JavaStringMethods.Clear(tmp);
                         for(int i=lineIndex;i<tlv.GetCount();i++){
                             if(th){
                                 line=tlv.GetAt(i);
@@ -3522,7 +3522,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                         }
                         // Written directly, not through setCaption_internal, so the buffer and the
                         // image offset are left alone; refreshLines below lays the text out again.
-                        xVqbQ=zYuZ.toString(tmp);
+                        xVqbQ=JavaStringMethods.toString(tmp);
                         setHeight(nextH);
                         refreshLines(pDC,rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
                         tlv=(OZList<oz.client.util.OZLabelLine>)x2RbQ;
@@ -3533,7 +3533,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                     fln=getLineNum(pDC, lineIndex, W-accSize);
                     if(fln<1) break;
 
-                    zYuZ.Clear(tmp);
+                    JavaStringMethods.Clear(tmp);
                     wrapCount=0;
                     int start=lineIndex;
                     bool startWrap=prevWrap;
@@ -3579,7 +3579,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
 
         }else if(ptype==8){
             double h=getHeight();
-            if(zYuZ.equals(getCaption(),"") || pDC==null) return null;
+            if(JavaStringMethods.equals(getCaption(),"") || pDC==null) return null;
 
             double ow=getWidth();
             int ps=getStretch();
@@ -3621,8 +3621,8 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                 int sz=v.GetCount();
                 for(int i=0;i<sz;i++){
                     // An empty first chunk means nothing fits on the first page.
-                    if(i==0 && zYuZ.length( v.GetAt(i))==0){
-                        ret.@add((z9lZ)null);
+                    if(i==0 && JavaStringMethods.length( v.GetAt(i))==0){
+                        ret.@add((OZCBaseComponent)null);
                     }else{
                         ret.@add(copyToLabel(v.GetAt(i),h,ptype,ps,false));
                     }
@@ -3643,8 +3643,8 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                 x2RbQ=tcu;
             }
             if(largeBundle){
-                zSmZ lab2;
-                lab2=(zSmZ)copyMe();
+                LabelComponent lab2;
+                lab2=(LabelComponent)copyMe();
                 lab2.setType(44);
                 lab2.setDType(1);
                 ret.@add(lab2);
@@ -3663,8 +3663,8 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                 firstH, firstPages, nextH , W);
             pDC.SelectFont(curf);
             if(vecs.GetCount()<1){
-                zSmZ lab2;
-                lab2=(zSmZ)copyMe();
+                LabelComponent lab2;
+                lab2=(LabelComponent)copyMe();
                 lab2.setType(44);
                 lab2.setDType(1);
                 ret.@add(lab2);
@@ -3682,8 +3682,8 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
             for(int i=0;i<vecs.GetCount();i++){
                zBnZ part=vecs.GetAt(i);
                if(part!=null){
-                zSmZ lab2;
-                lab2=(zSmZ)copyMe();
+                LabelComponent lab2;
+                lab2=(LabelComponent)copyMe();
                 lab2.x2RbQ=part;
                 lab2.setType(44);
                 lab2.setDType(1);
@@ -3694,7 +3694,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
                         ,xmjbQ.xrWbQ.@get(XsYq()));
                 }
                }else{
-                   ret.@add((z9lZ)null);
+                   ret.@add((OZCBaseComponent)null);
                }
 
             }
@@ -3704,7 +3704,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
          }else if(ptype==2) {
             double h=getHeight();
             int ps=2;
-            if(zYuZ.equals(getCaption(),"") || pDC==null){
+            if(JavaStringMethods.equals(getCaption(),"") || pDC==null){
                 ret.@add(copyToLabel(xVqbQ,h,ptype,ps,false));
                 return ret;
             }
@@ -3733,7 +3733,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
             double zps=0;
 
 
-            zSmZ part;
+            LabelComponent part;
                 part=copyToLabel(xVqbQ,h,ptype,ps,false);
                 ret.@add(part);
                 // Must come after copyToLabel, because setting the caption there resets the offset
@@ -3785,8 +3785,8 @@ public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
             /// parts, for inclined text with stretch 1, and for stretch 6; otherwise the height is
             /// whatever copyMe produced.
             /// </summary>
-            private zSmZ copyToLabel(string s, double originalH, int pType, int stretch, bool prevWordwrap) {
-                zSmZ tmp = (zSmZ) copyMe();
+            private LabelComponent copyToLabel(string s, double originalH, int pType, int stretch, bool prevWordwrap) {
+                LabelComponent tmp = (LabelComponent) copyMe();
                 tmp.setType(44);
 
                 if(
@@ -3839,7 +3839,7 @@ public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
             }
 
             string ret = tcu.getTooltip(x, y);
-            if (zYuZ.length(ret) != 0) {
+            if (JavaStringMethods.length(ret) != 0) {
                 return ret;
             }
         }
@@ -3888,7 +3888,7 @@ public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
 
             case 8:  //html
             {
-                if(zYuZ.length(xVqbQ)==0) return "";
+                if(JavaStringMethods.length(xVqbQ)==0) return "";
 
                 oz.client.util.HTMLDraw oh=(oz.client.util.HTMLDraw)x2RbQ;
                 if(oh==null){
@@ -3946,7 +3946,7 @@ public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
 /// </summary>
 public string getTocString(zzhZ pDC){
     if(Xtcbq()==8){
-        if(zYuZ.length(xVqbQ)==0) return "";
+        if(JavaStringMethods.length(xVqbQ)==0) return "";
         zyhZ ap31=null;
         if( pDC==null  )
         {
@@ -4013,7 +4013,7 @@ public z8iZ Xjcbq(){
         return X4bbq();
     }
     if(cpty!=2 && getType() != 82) return null;
-    if(zYuZ.length(xVqbQ)==0 || xVqbQ==null) { if(cpty==2) return null; }
+    if(JavaStringMethods.length(xVqbQ)==0 || xVqbQ==null) { if(cpty==2) return null; }
 
     bool b4 =false;
    if(!(x2RbQ is z8iZ)){
@@ -4046,7 +4046,7 @@ public void XObbq(){
          }
             if(cpty!=2)return;
 
-            if(zYuZ.length(xVqbQ)==0)
+            if(JavaStringMethods.length(xVqbQ)==0)
                 return;
 
             xmjbQ.x8VbQ.RemoveOZImage(xVqbQ);
@@ -4403,7 +4403,7 @@ public unsafe z8iZ X4bbq(){
     /// Setting the same name keeps the loaded user class; a new name drops it.
     /// </summary>
     public void setUserCompName(string t) { if(xmKbQ.Find(xjHbQ)
-                                && zYuZ.equals( XHcbq(), t)) return ;
+                                && JavaStringMethods.equals( XHcbq(), t)) return ;
 
                             xmKbQ=xmKbQ.PutString(xjHbQ, t );
                             clearBuffer();
@@ -4428,23 +4428,23 @@ public unsafe z8iZ X4bbq(){
 /// for 4.
 /// </summary>
 public static int changeImageStyleFromString(string style ) {
-    if(zYuZ.equals(style,"Normal")) return 0;
-    if(zYuZ.equals(style,"Center")) return 1;
-    if(zYuZ.equals(style,"Fit")) return 2;
-    if(zYuZ.equals(style,"Tile")) return 3;
-    if(zYuZ.equals(style,"FitByWidth")) return 5;
-    if(zYuZ.equals(style,"FitByHeight")) return 6;
-    if(zYuZ.equals(style,"Isotropic")) return 7;
-    if(zYuZ.equals(style,"FitByWidth_Center")) return 15;
-    if(zYuZ.equals(style,"FitByHeight_Center")) return 16;
-    if(zYuZ.equals(style,"Isotropic_Center")) return 17;
-    if(zYuZ.equals(style,"TopCenter")) return 8;
-    if(zYuZ.equals(style,"TopRight")) return 9;
-    if(zYuZ.equals(style,"MiddleLeft")) return 10;
-    if(zYuZ.equals(style,"MiddleRight")) return 11;
-    if(zYuZ.equals(style,"BottomLeft")) return 12;
-    if(zYuZ.equals(style,"BottomCenter")) return 13;
-    if(zYuZ.equals(style,"BottomRight")) return 14;
+    if(JavaStringMethods.equals(style,"Normal")) return 0;
+    if(JavaStringMethods.equals(style,"Center")) return 1;
+    if(JavaStringMethods.equals(style,"Fit")) return 2;
+    if(JavaStringMethods.equals(style,"Tile")) return 3;
+    if(JavaStringMethods.equals(style,"FitByWidth")) return 5;
+    if(JavaStringMethods.equals(style,"FitByHeight")) return 6;
+    if(JavaStringMethods.equals(style,"Isotropic")) return 7;
+    if(JavaStringMethods.equals(style,"FitByWidth_Center")) return 15;
+    if(JavaStringMethods.equals(style,"FitByHeight_Center")) return 16;
+    if(JavaStringMethods.equals(style,"Isotropic_Center")) return 17;
+    if(JavaStringMethods.equals(style,"TopCenter")) return 8;
+    if(JavaStringMethods.equals(style,"TopRight")) return 9;
+    if(JavaStringMethods.equals(style,"MiddleLeft")) return 10;
+    if(JavaStringMethods.equals(style,"MiddleRight")) return 11;
+    if(JavaStringMethods.equals(style,"BottomLeft")) return 12;
+    if(JavaStringMethods.equals(style,"BottomCenter")) return 13;
+    if(JavaStringMethods.equals(style,"BottomRight")) return 14;
     return 0;
 }
 
@@ -4723,7 +4723,7 @@ private void getTxtComps_Caption(zzhZ pDC, OZList< zinZ> comps) {
                 lineText = vLines.GetAt(vLines.GetCount()-1-bn).text;
             }
 
-            int lnl= zYuZ.length(lineText);
+            int lnl= JavaStringMethods.length(lineText);
             switch(ho){
                 case 0:
                     o = new zinZ(32);
@@ -4812,15 +4812,15 @@ private znmZ BuildDefaultFrame(int order) {
 /// is at (c-nMinCol)*(nMaxRow-nMinRow)+(r-nMinRow). A side whose border width is 0 gets xfNbQ =
 /// true.
 /// </summary>
-public void BuildFrame(OZList< zSmZ> pMetrix ,
+public void BuildFrame(OZList< LabelComponent> pMetrix ,
 int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int order) {
         if(cellFrameInfo == null) {
             return ;
         }
         znmZ oh = null;
         znmZ rt2;
-        zSmZ o;
-        zSmZ o2 = null;
+        LabelComponent o;
+        LabelComponent o2 = null;
 
         int cvs=XVbbq().xMubQ;
         int cvx=XVbbq().xJubQ;
@@ -4844,9 +4844,9 @@ int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int
                             rt2 = new znmZ(oh);
                         }
                         rt2.xcNbQ = 1;
-                        rt2.xEibQ = z4iZ.XFCq();   // Center divided frame has none border
-                        rt2.xDibQ = z4iZ.XFCq();
-                        rt2.xFibQ = z4iZ.XFCq();
+                        rt2.xEibQ = OZBorderThick.XFCq();   // Center divided frame has none border
+                        rt2.xDibQ = OZBorderThick.XFCq();
+                        rt2.xFibQ = OZBorderThick.XFCq();
                         rt2.xU3Q = zyuZ.__max(getTop(), o.getTop());
                         // The segment covers only the rows both cells share: from the lower top to
                         // the higher bottom.
@@ -4920,9 +4920,9 @@ int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int
                         }
                         rt2.xcNbQ = 3;
 
-                        rt2.xCibQ = z4iZ.XFCq();
-                        rt2.xDibQ = z4iZ.XFCq();
-                        rt2.xFibQ = z4iZ.XFCq();
+                        rt2.xCibQ = OZBorderThick.XFCq();
+                        rt2.xDibQ = OZBorderThick.XFCq();
+                        rt2.xFibQ = OZBorderThick.XFCq();
                         rt2.xT3Q = zyuZ.__max(getLeft(), o.getLeft());
                         rt2.xtrbQ = zyuZ.__min(getLeft()+getWidth() , o.getLeft()+o.getWidth()) - rt2.xT3Q;
 
@@ -5191,7 +5191,7 @@ public override void paint(zzhZ pDC) {
         public override string getAccessibleText()  {
             string text;
             text=XqYq();
-            if(zYuZ.length(text)!=0){
+            if(JavaStringMethods.length(text)!=0){
                 return text;
             }else{
                 switch(Xtcbq()) {
@@ -5272,7 +5272,7 @@ public override void paint(zzhZ pDC) {
 
     public oz.client.util.HTMLDraw Xbcbq(){
         if(Xtcbq() == 8) {
-            if(zYuZ.length(xVqbQ) == 0) {
+            if(JavaStringMethods.length(xVqbQ) == 0) {
                 return null;
             }
             oz.client.util.HTMLDraw oa=(oz.client.util.HTMLDraw)x2RbQ;
@@ -5424,7 +5424,7 @@ public override void paint(zzhZ pDC) {
                 if (O!=null) {
                     string jgq=O.getMasterName();
                     bool found=false;
-                    if (zYuZ.length(jgq)!=0) {
+                    if (JavaStringMethods.length(jgq)!=0) {
                         if (O is zemZ ) {
                             if(((zemZ)O).XPCq()!=null){
                             OZBand band= ((zemZ)O).XPCq().getDataBandByName(jgq);
@@ -5444,7 +5444,7 @@ public override void paint(zzhZ pDC) {
                         }
                     }
                     if(!found){
-                        zbmZ comp2 = ((z9lZ)O).XDYq();
+                        OZContainer comp2 = ((OZCBaseComponent)O).XDYq();
                         if (comp2!=null) {
                             O = comp2.XBYq();
 
@@ -5477,7 +5477,7 @@ public override void paint(zzhZ pDC) {
         public virtual bool setParamValue(string v) {
             string old=getCaption();
             setCaption(v);
-            return !zYuZ.equals(old , getCaption());
+            return !JavaStringMethods.equals(old , getCaption());
         }
 
         /// <summary>
@@ -5539,7 +5539,7 @@ public override void paint(zzhZ pDC) {
                 if(ver>=histGroup.GetCount()) return null;
                 string nva=sma2.value;
 
-                if(!zYuZ.equals(nva,getSaveMeValue(viewing_rvars.m_version))) return null;// value changed outside
+                if(!JavaStringMethods.equals(nva,getSaveMeValue(viewing_rvars.m_version))) return null;// value changed outside
 
                 return histGroup.GetAt(ver);
         }
@@ -5555,7 +5555,7 @@ public override void paint(zzhZ pDC) {
         && xmjbQ.Xwkbq().GetOptAll()!=null
     	&& xmjbQ.Xwkbq().GetOptAll().GetOptEForm().IsInputEventCommand()){
             string compName = X57q(); // form id
-            if(zYuZ.length(compName) == 0) {
+            if(JavaStringMethods.length(compName) == 0) {
                 compName = getName();
             }
 

@@ -2,7 +2,7 @@
 /// The label's settings as a cell of a table: whether its text splits across rows, and whether
 /// and how many neighbouring cells it groups with on its left and right.
 /// </summary>
-internal partial class zSmZ
+internal partial class LabelComponent
 {
     /// <summary>The label's place in its table (XVbbq), under the name the cross-tab reads it by.</summary>
     public z2lZ GetCellIDData() { return XVbbq(); }
@@ -12,7 +12,7 @@ internal partial class zSmZ
     private int m_leftGroupingCount;
     private int m_rightGroupingCount;
 
-    private void CopyTableCell(zSmZ comp)
+    private void CopyTableCell(LabelComponent comp)
     {
         m_autoSplit = comp.m_autoSplit;
         m_grouping = comp.m_grouping;

@@ -2,7 +2,7 @@
 /// The component as the report view and the frame name its owners: its page (m_pOwnerPage,
 /// m_pLogPage), its template (m_pOzScr, m_pDoc, Template) and its id.
 /// </summary>
-internal partial class z9lZ
+internal partial class OZCBaseComponent
 {
     public int GetCompID()
     {
@@ -35,7 +35,7 @@ internal partial class z9lZ
     }
 
     /// <summary>The band that owns the component (xncbQ), as the cross-tab names it.</summary>
-    public zbmZ mOwnerPage
+    public OZContainer mOwnerPage
     {
         get { return xncbQ; }
     }

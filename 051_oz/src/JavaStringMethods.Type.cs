@@ -5,7 +5,7 @@ using System.Text;
 /// Java's String methods as static helpers over .NET strings: equals, length, charAt,
 /// substring (begin, end), getBytes, getChars; with the byte helpers that go beside them.
 /// </summary>
-internal static class zYuZ
+internal static class JavaStringMethods
 {
     public static bool equals(string a, string b) { return string.Equals(a, b); }
 

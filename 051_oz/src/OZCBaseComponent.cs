@@ -9,7 +9,7 @@ using oz.application.script.scriptobj;
 /// declared at the end of this class; an event key holds the name of the script function the
 /// template compiled for that event.
 /// </summary>
-internal partial class z9lZ
+internal partial class OZCBaseComponent
 {
     /// <summary>Export option bits, as the script's ExportOption names them.</summary>
     public const int EXPORT_PDF = 2;
@@ -78,9 +78,9 @@ internal partial class z9lZ
     private static readonly object s_idLock = new object();
 
     /// <summary>Parent container.</summary>
-    public zbmZ xDcQ;
+    public OZContainer xDcQ;
     /// <summary>Band that owns the component for data binding.</summary>
-    public zbmZ xncbQ;
+    public OZContainer xncbQ;
     /// <summary>Page the component was placed on.</summary>
     public zVmZ xFcbQ;
     /// <summary>Report template.</summary>
@@ -124,7 +124,7 @@ internal partial class z9lZ
     private bool m_transparent;
     private bool m_selected;
 
-    public z9lZ(zbmZ p)
+    public OZCBaseComponent(OZContainer p)
         : this(p, false)
     {
     }
@@ -134,7 +134,7 @@ internal partial class z9lZ
     /// add-to-page and draw events; with it the map starts empty, for subclasses that link their
     /// own shared defaults.
     /// </summary>
-    public z9lZ(zbmZ p, bool bIgnoreProp)
+    public OZCBaseComponent(OZContainer p, bool bIgnoreProp)
     {
         xDcQ = p;
         xncbQ = p;
@@ -154,7 +154,7 @@ internal partial class z9lZ
     /// Copy for another parent. The copy gets its own id; the property map is shared and copied on
     /// the first write from either side.
     /// </summary>
-    public z9lZ(z9lZ comp, zbmZ p)
+    public OZCBaseComponent(OZCBaseComponent comp, OZContainer p)
     {
         xDcQ = p;
         xncbQ = comp.xncbQ;
@@ -188,12 +188,12 @@ internal partial class z9lZ
         m_transparent = comp.m_transparent;
     }
 
-    public z9lZ(zbmZ p, CJDataInputStream ins, int version)
+    public OZCBaseComponent(OZContainer p, CJDataInputStream ins, int version)
         : this(p, ins, version, null)
     {
     }
 
-    public z9lZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public OZCBaseComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
         : this(p, ins, version, props, false)
     {
     }
@@ -202,7 +202,7 @@ internal partial class z9lZ
     /// Reads what writeMe (props null) or writeMeEx wrote. With props the stream holds only the id
     /// of the component's property map in that table.
     /// </summary>
-    public z9lZ(zbmZ p, CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp)
+    public OZCBaseComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp)
     {
         xDcQ = p;
         xncbQ = p;
@@ -257,15 +257,15 @@ internal partial class z9lZ
     //=========================================================================
     // Copy, dispose, stream
     //=========================================================================
-    public virtual z9lZ Clone(zbmZ p)
+    public virtual OZCBaseComponent Clone(OZContainer p)
     {
-        return new z9lZ(this, p);
+        return new OZCBaseComponent(this, p);
     }
 
     /// <summary>
     /// A copy under the same parent.
     /// </summary>
-    public z9lZ copyMe()
+    public OZCBaseComponent copyMe()
     {
         return Clone(xDcQ);
     }
@@ -429,15 +429,15 @@ internal partial class z9lZ
             os.writeByte(PROP_STRING);
             os.writeUTF2((string)v);
         }
-        else if (v is z4iZ)
+        else if (v is OZBorderThick)
         {
             os.writeByte(PROP_BORDERTHICK);
-            ((z4iZ)v).writeMe(os, version);
+            ((OZBorderThick)v).writeMe(os, version);
         }
-        else if (v is zZiZ)
+        else if (v is OZStrokeDash)
         {
             os.writeByte(PROP_BORDERDASH);
-            ((zZiZ)v).writeMe(os, version);
+            ((OZStrokeDash)v).writeMe(os, version);
         }
         else if (v is z2iZ)
         {
@@ -464,8 +464,8 @@ internal partial class z9lZ
                 case PROP_DOUBLE: v = ins.readDouble(); break;
                 case PROP_BOOL: v = ins.readBoolean(); break;
                 case PROP_STRING: v = ins.readUTF2(); break;
-                case PROP_BORDERTHICK: v = new z4iZ(ins, version); break;
-                case PROP_BORDERDASH: v = new zZiZ(ins, version); break;
+                case PROP_BORDERTHICK: v = new OZBorderThick(ins, version); break;
+                case PROP_BORDERDASH: v = new OZStrokeDash(ins, version); break;
                 case PROP_BORDERRADIUS: v = new z2iZ(ins, version); break;
                 default: throw new System.IO.IOException("unknown property value tag");
             }
@@ -647,22 +647,22 @@ internal partial class z9lZ
     //=========================================================================
     // Containers
     //=========================================================================
-    public zbmZ XDYq()
+    public OZContainer XDYq()
     {
         return xDcQ;
     }
 
-    public void setParent(zbmZ p)
+    public void setParent(OZContainer p)
     {
         xDcQ = p;
     }
 
-    public zbmZ getParentBand()
+    public OZContainer getParentBand()
     {
         return xDcQ;
     }
 
-    public virtual zbmZ getOwner()
+    public virtual OZContainer getOwner()
     {
         return xncbQ;
     }
@@ -670,7 +670,7 @@ internal partial class z9lZ
     /// <summary>
     /// Sets the owner band; the band's type is kept (XrYq) after the owner link is dropped.
     /// </summary>
-    public void setOwner(zbmZ owner)
+    public void setOwner(OZContainer owner)
     {
         xncbQ = owner;
         if (owner != null)
@@ -709,7 +709,7 @@ internal partial class z9lZ
         {
             return xFcbQ;
         }
-        for (zbmZ p = xDcQ; p != null; p = p.xDcQ)
+        for (OZContainer p = xDcQ; p != null; p = p.xDcQ)
         {
             if (p is zVmZ)
             {
@@ -721,7 +721,7 @@ internal partial class z9lZ
 
     private z3mZ parentReport()
     {
-        for (zbmZ p = xDcQ; p != null; p = p.xDcQ)
+        for (OZContainer p = xDcQ; p != null; p = p.xDcQ)
         {
             if (p is z3mZ)
             {
@@ -754,7 +754,7 @@ internal partial class z9lZ
     /// </summary>
     public zgmZ XBYq()
     {
-        for (zbmZ p = xDcQ; p != null; p = p.xDcQ)
+        for (OZContainer p = xDcQ; p != null; p = p.xDcQ)
         {
             if (p is zgmZ)
             {
@@ -770,7 +770,7 @@ internal partial class z9lZ
     public virtual zXhZ getJScriptDataSource(ref int gds)
     {
         gds = 0;
-        zbmZ owner = getOwner();
+        OZContainer owner = getOwner();
         if (owner != null && owner != this)
         {
             return owner.getJScriptDataSource(ref gds);
@@ -784,7 +784,7 @@ internal partial class z9lZ
     /// </summary>
     public zXhZ GetDataSourceWithOwner(string odiName, string dsName, ref int gds)
     {
-        for (zbmZ p = xDcQ; p != null; p = p.xDcQ)
+        for (OZContainer p = xDcQ; p != null; p = p.xDcQ)
         {
             zgmZ group = p as zgmZ;
             if (group != null && string.Equals(group.getODIName(), odiName) && string.Equals(group.getDataSourceName(), dsName))
@@ -958,7 +958,7 @@ internal partial class z9lZ
     /// much it grew, adding to xOffsetMap and yOffsetMap; a component that does not auto-size
     /// shifts none.
     /// </summary>
-    public virtual void autoSizeProcess(zzhZ pDC, OZList<z9lZ> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
+    public virtual void autoSizeProcess(zzhZ pDC, OZList<OZCBaseComponent> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
     {
     }
 
@@ -1518,7 +1518,7 @@ internal partial class z9lZ
         }
         catch (Exception e)
         {
-            zyuZ.SEND_ERROR(zYuZ.getMessage(e));
+            zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e));
             zgcZ.printStackTrace_Debug(e);
             return null;
         }
@@ -1601,7 +1601,7 @@ internal partial class z9lZ
     /// bands) or kind (page header 1, tail 6, page footer 9) and the band command for other bands;
     /// else the general component command.
     /// </summary>
-    private static object s_createCmd(z9lZ comp)
+    private static object s_createCmd(OZCBaseComponent comp)
     {
         string name;
         int type = comp.getType();
@@ -1645,10 +1645,10 @@ internal partial class z9lZ
         {
             name = "oz.client.shape.cmd.OZCCompCmd";
         }
-        Type cmdType = typeof(z9lZ).Assembly.GetType(name);
+        Type cmdType = typeof(OZCBaseComponent).Assembly.GetType(name);
         if (cmdType == null)
         {
-            cmdType = typeof(z9lZ).Assembly.GetType("oz.client.shape.cmd.OZCCompCmd");
+            cmdType = typeof(OZCBaseComponent).Assembly.GetType("oz.client.shape.cmd.OZCCompCmd");
         }
         return cmdType == null ? null : Activator.CreateInstance(cmdType, new object[] { comp });
     }

@@ -7,26 +7,26 @@ using common.io;
 /// "line gap line ..." (for example "1 2 1") draws several parallel lines, measured inward from
 /// the outer edge, and its thickness is the sum of the sizes.
 /// </summary>
-internal class z4iZ
+internal class OZBorderThick
 {
     private readonly double m_thick;
     private readonly zWuZ m_sizes;
     private readonly string m_text;
 
-    public z4iZ(double thick)
+    public OZBorderThick(double thick)
     {
         m_thick = thick;
         m_sizes = null;
-        m_text = zZiZ.s_number(thick);
+        m_text = OZStrokeDash.s_number(thick);
     }
 
     /// <summary>
     /// A single number, or sizes separated by blanks or commas.
     /// </summary>
-    public z4iZ(string text)
+    public OZBorderThick(string text)
     {
         m_text = text == null ? "" : text.Trim();
-        double[] sizes = zZiZ.s_parseNumbers(m_text);
+        double[] sizes = OZStrokeDash.s_parseNumbers(m_text);
         double total = 0;
         foreach (double d in sizes)
         {
@@ -43,7 +43,7 @@ internal class z4iZ
         }
     }
 
-    public z4iZ(CJDataInputStream ins, int version)
+    public OZBorderThick(CJDataInputStream ins, int version)
         : this(ins.readUTF2())
     {
     }
@@ -51,9 +51,9 @@ internal class z4iZ
     /// <summary>
     /// No border.
     /// </summary>
-    public static z4iZ XFCq()
+    public static OZBorderThick XFCq()
     {
-        return new z4iZ(0.0);
+        return new OZBorderThick(0.0);
     }
 
     /// <summary>

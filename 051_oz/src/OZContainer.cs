@@ -4,10 +4,10 @@ using System.Collections.Generic;
 /// A component that owns an ordered list of child components and forwards cloning,
 /// cross-referencing, template, event and disposal calls to each child in list order.
 /// </summary>
-class zbmZ : z9lZ
+class OZContainer : OZCBaseComponent
 {
-    protected OZList<z9lZ> xvKbQ = new OZList<z9lZ>();
-    internal zbmZ(zbmZ p) 
+    protected OZList<OZCBaseComponent> xvKbQ = new OZList<OZCBaseComponent>();
+    internal OZContainer(OZContainer p) 
         : base(p)
     {
     }
@@ -15,11 +15,11 @@ class zbmZ : z9lZ
     /// Copy constructor: each child is cloned with this new container as its parent, so the copy
     /// shares no child objects with the source and keeps their order.
     /// </summary>
-    internal zbmZ(zbmZ comp, zbmZ p) 
-        : base((z9lZ)comp, p)
+    internal OZContainer(OZContainer comp, OZContainer p) 
+        : base((OZCBaseComponent)comp, p)
     {
         {
-            z9lZ child;
+            OZCBaseComponent child;
             int count = comp.xvKbQ.length();
             int index = 0;
             for (; index < count; index++)
@@ -33,11 +33,11 @@ class zbmZ : z9lZ
     {
         return "";
     }
-    public OZList<z9lZ> X5Zq()
+    public OZList<OZCBaseComponent> X5Zq()
     {
         return xvKbQ;
     }
-    public z9lZ getComponent(int i)
+    public OZCBaseComponent getComponent(int i)
     {
         return xvKbQ.get(i);
     }
@@ -45,16 +45,16 @@ class zbmZ : z9lZ
     {
         return xvKbQ.length();
     }
-    public override z9lZ Clone(zbmZ p)
+    public override OZCBaseComponent Clone(OZContainer p)
     {
-        zbmZ copy = new zbmZ(this, p);
+        OZContainer copy = new OZContainer(this, p);
         return copy;
     }
     /// <summary>
     /// A container is its own owner, so children resolve ownership to this object rather than to a
     /// further ancestor.
     /// </summary>
-    public override zbmZ getOwner()
+    public override OZContainer getOwner()
     {
         return this;
     }
@@ -85,7 +85,7 @@ class zbmZ : z9lZ
         }
         return null;
     }
-    public virtual void addComponent(z9lZ pObj)
+    public virtual void addComponent(OZCBaseComponent pObj)
     {
         xvKbQ.add(pObj);
     }
@@ -120,13 +120,13 @@ class zbmZ : z9lZ
     /// searched only after no direct child matched, so a shallow match always wins over a deeper
     /// one with the same name.
     /// </summary>
-    public virtual z9lZ getComponentByName(string name)
+    public virtual OZCBaseComponent getComponentByName(string name)
     {
         int count = xvKbQ.length();
         int index = 0;
         for (; index < count; index++)
         {
-            if (zYuZ.equals(xvKbQ.get(index).getName(), name))
+            if (JavaStringMethods.equals(xvKbQ.get(index).getName(), name))
             {
                 return xvKbQ.get(index);
             }
@@ -134,7 +134,7 @@ class zbmZ : z9lZ
         index = 0;
         for (; index < count; index++)
         {
-            z9lZ found;
+            OZCBaseComponent found;
             if (xvKbQ.get(index) is zanZ)
             {
                 found = ((zanZ)xvKbQ.get(index)).getComponentByName(name);
@@ -167,7 +167,7 @@ class zbmZ : z9lZ
     /// order of the name list and unmatched names are skipped. The cast to T throws if a matching
     /// child is of another type.
     /// </summary>
-    public void getComponentsByName<T>(OZList<string> name, OZList<T> rt) where T : z9lZ
+    public void getComponentsByName<T>(OZList<string> name, OZList<T> rt) where T : OZCBaseComponent
     {
         int count = xvKbQ.length();
         for (int nameIndex = 0; nameIndex < name.length(); nameIndex++)
@@ -175,7 +175,7 @@ class zbmZ : z9lZ
             for (int compIndex = 0; compIndex < count; compIndex++)
             {
                 string compName = xvKbQ.get(compIndex).getName();
-                if (zYuZ.equals(name.get(nameIndex), compName))
+                if (JavaStringMethods.equals(name.get(nameIndex), compName))
                 {
                     rt.add((T)xvKbQ.get(compIndex));
                     break;
@@ -187,7 +187,7 @@ class zbmZ : z9lZ
     /// Appends every direct child whose type code equals the given value, in child order; nested
     /// containers are not searched.
     /// </summary>
-    public void getComponentsByType<T>(int type, OZList<T> rt) where T : z9lZ
+    public void getComponentsByType<T>(int type, OZList<T> rt) where T : OZCBaseComponent
     {
         for (int count = xvKbQ.length(), index = 0; index < count; index++)
         {
@@ -201,7 +201,7 @@ class zbmZ : z9lZ
     {
         base.DisposeMe();
         {
-            z9lZ comp;
+            OZCBaseComponent comp;
             int count = xvKbQ.length();
             int index = 0;
             for (; index < count; index++)
@@ -223,7 +223,7 @@ class zbmZ : z9lZ
         base.makeCrossRef();
         {
             int count = xvKbQ.length();
-            z9lZ comp;
+            OZCBaseComponent comp;
             int index = 0;
             for (; index < count; index++)
             {
@@ -233,11 +233,11 @@ class zbmZ : z9lZ
             }
         }
     }
-    public virtual void makeGDSRef(zbmZ pParent, JavaMap<string, OZList<z3hZ>> groupingInfosMap)
+    public virtual void makeGDSRef(OZContainer pParent, JavaMap<string, OZList<z3hZ>> groupingInfosMap)
     {
         {
             int count = xvKbQ.size();
-            z9lZ comp;
+            OZCBaseComponent comp;
             int index = 0;
             for (; index < count; index++)
             {
@@ -253,7 +253,7 @@ class zbmZ : z9lZ
     {
         {
             int count = xvKbQ.size();
-            z9lZ comp;
+            OZCBaseComponent comp;
             int index = 0;
             for (; index < count; index++)
             {
@@ -273,7 +273,7 @@ class zbmZ : z9lZ
     {
         {
             int count = xvKbQ.size();
-            z9lZ comp;
+            OZCBaseComponent comp;
             int index = 0;
             for (; index < count; index++)
             {
@@ -297,14 +297,14 @@ class zbmZ : z9lZ
         {
             return;
         }
-        IntMap<OZList<zSmZ>> groupComps = new IntMap<OZList<zSmZ>>();
+        IntMap<OZList<LabelComponent>> groupComps = new IntMap<OZList<LabelComponent>>();
         IntMap<zInZ> groupSizes = new IntMap<zInZ>();
-        OZList<z9lZ> comps = X5Zq();
-        z9lZ comp;
-        OZList<zSmZ> members;
+        OZList<OZCBaseComponent> comps = X5Zq();
+        OZCBaseComponent comp;
+        OZList<LabelComponent> members;
         zInZ gridSize = default(zInZ);
         int tableKey;
-        zSmZ cellComp;
+        LabelComponent cellComp;
         z2lZ cell;
         int colIndex, rowIndex, compIndex;
         for (compIndex = 0; compIndex < comps.length(); compIndex++)
@@ -314,7 +314,7 @@ class zbmZ : z9lZ
             // cast to the cell component class.
             if (comp.getType() == 44 || z6mZ.isOneICType(comp.getType()))
             {
-                cellComp = (zSmZ)comp;
+                cellComp = (LabelComponent)comp;
                 cell = cellComp.XVbbq();
                 if (cell != null)
                 {
@@ -329,7 +329,7 @@ class zbmZ : z9lZ
                         }
                         else
                         {
-                            members = new OZList<zSmZ>();
+                            members = new OZList<LabelComponent>();
                             groupComps.put(tableKey, members);
                         }
                         if (groupSizes.containsKey(tableKey))
@@ -351,7 +351,7 @@ class zbmZ : z9lZ
                 }
             }
         }
-        OZList<zSmZ> grid;
+        OZList<LabelComponent> grid;
         int memberCount;
         double minLeft, minTop;
         int memberIndex;
@@ -360,7 +360,7 @@ class zbmZ : z9lZ
         int edgeIndex;
         double start, end, value;
         int placeIndex;
-        foreach (System.Collections.Generic.KeyValuePair<int, OZList<zSmZ>> entry in groupComps)
+        foreach (System.Collections.Generic.KeyValuePair<int, OZList<LabelComponent>> entry in groupComps)
         {
             tableKey = entry.Key;
             members = groupComps.get(tableKey);
@@ -370,7 +370,7 @@ class zbmZ : z9lZ
                 // Tables with no columns or no rows are skipped entirely.
                 if (gridSize.xGibQ >= 1 && gridSize.xHibQ >= 1)
                 {
-                    grid = new OZList<zSmZ>();
+                    grid = new OZList<LabelComponent>();
                     // The occupancy grid is column-major: the slot for (col,row) is col * rowCount
                     // + row, and every slot a spanned cell covers points to that cell.
                     grid.length(gridSize.xGibQ * gridSize.xHibQ);
@@ -569,7 +569,7 @@ class zbmZ : z9lZ
         _OnEvent(nEventID);
         {
             int count = xvKbQ.size();
-            z9lZ comp;
+            OZCBaseComponent comp;
             int index = 0;
             for (; index < count; index++)
             {
@@ -582,7 +582,7 @@ class zbmZ : z9lZ
     /// Orders by rounded top, then rounded left, so components on the same visual line sort left to
     /// right. Returns 0 when both rounded values are equal.
     /// </summary>
-    static int CompareCompsOrdered(z9lZ f1, z9lZ f2)
+    static int CompareCompsOrdered(OZCBaseComponent f1, OZCBaseComponent f2)
     {
         int value1 = (int)zyuZ.unit_round(f1.getTop());
         int value2 = (int)zyuZ.unit_round(f2.getTop());
@@ -610,10 +610,10 @@ class zbmZ : z9lZ
     /// Bubble sort that swaps only when the left item is strictly greater, so items that compare
     /// equal keep their relative order.
     /// </summary>
-    public static void SortCompsByLayOut(OZList<z9lZ> comps)
+    public static void SortCompsByLayOut(OZList<OZCBaseComponent> comps)
     {
         int count = comps.GetCount();
-        z9lZ temp;
+        OZCBaseComponent temp;
         int index;
         bool sorted = false;
         while (!sorted)
@@ -634,7 +634,7 @@ class zbmZ : z9lZ
     public void detailGPSet_subband(string odi_key, string dset_name, int index, int hcIndex, int myDSIndex, int myHCDSIndex, string strParentBandName)
     {
         {
-            z9lZ comp;
+            OZCBaseComponent comp;
             int count = xvKbQ.size();
             int compIndex = 0;
             for (; compIndex < count; compIndex++)
@@ -653,7 +653,7 @@ class zbmZ : z9lZ
     /// </summary>
     public bool find_detailGPSet_(string odi_key, string dset_name)
     {
-        z9lZ comp;
+        OZCBaseComponent comp;
         string bandName;
         zgmZ group = XBYq();
         if (group == null)
@@ -678,7 +678,7 @@ class zbmZ : z9lZ
     /// Sorts rows first, then columns, and breaks ties by original position so equal cells keep
     /// their input order. Every item must be a cell component, or the cast throws.
     /// </summary>
-    public static void SortByCellIndex(OZList<z9lZ> datas)
+    public static void SortByCellIndex(OZList<OZCBaseComponent> datas)
     {
         datas.QuickNBubbleSortKeepOrder(0, datas.size() - 1, true, new OZCCompCellIndex_SORT());
     }
@@ -687,7 +687,7 @@ class zbmZ : z9lZ
         base.setTemplate(t);
         {
             int count = xvKbQ.size();
-            z9lZ comp;
+            OZCBaseComponent comp;
             int index = 0;
             for (; index < count; index++)
             {
@@ -696,12 +696,12 @@ class zbmZ : z9lZ
             }
         }
     }
-    class OZCCompCellIndex_SORT : OZList<z9lZ>.QuickNBubbleSortKeepOrderCompare<z9lZ>
+    class OZCCompCellIndex_SORT : OZList<OZCBaseComponent>.QuickNBubbleSortKeepOrderCompare<OZCBaseComponent>
     {
-        public int compare(z9lZ nValue1, int nIndex1, z9lZ nValue2, int nIndex2)
+        public int compare(OZCBaseComponent nValue1, int nIndex1, OZCBaseComponent nValue2, int nIndex2)
         {
-            z2lZ cell1 = ((zSmZ)nValue1).XVbbq();
-            z2lZ cell2 = ((zSmZ)nValue2).XVbbq();
+            z2lZ cell1 = ((LabelComponent)nValue1).XVbbq();
+            z2lZ cell2 = ((LabelComponent)nValue2).XVbbq();
             if (cell1.xKubQ < cell2.xKubQ)
             {
                 return -1;

@@ -2,7 +2,7 @@
 /// The label members the script commands (OZCOneCmd) reach: the draw object it holds for the user
 /// component and HTML draw types, and the reference copy flag.
 /// </summary>
-internal partial class zSmZ
+internal partial class LabelComponent
 {
     private bool refCopy;
 

@@ -1,16 +1,16 @@
 /// <summary>
 /// A point in whole units (pixels, or a row and column pair): xT3Q across, xU3Q down.
 /// </summary>
-internal class zGnZ
+internal class IntPoint
 {
     public int xT3Q;
     public int xU3Q;
 
-    public zGnZ()
+    public IntPoint()
     {
     }
 
-    public zGnZ(int x, int y)
+    public IntPoint(int x, int y)
     {
         xT3Q = x;
         xU3Q = y;
@@ -30,7 +30,7 @@ internal class zGnZ
         set { xU3Q = value; }
     }
 
-    public zGnZ(zGnZ p)
+    public IntPoint(IntPoint p)
     {
         xT3Q = p.xT3Q;
         xU3Q = p.xU3Q;
@@ -39,7 +39,7 @@ internal class zGnZ
     /// <summary>
     /// A screen point, its coordinates cut to whole pixels.
     /// </summary>
-    public zGnZ(System.Windows.Point p)
+    public IntPoint(System.Windows.Point p)
     {
         xT3Q = (int)p.X;
         xU3Q = (int)p.Y;

@@ -8,12 +8,12 @@ using common.io;
 /// pattern per line of a multi-line border, the patterns separated by '|'. An empty pattern is a
 /// solid line.
 /// </summary>
-internal class zZiZ
+internal class OZStrokeDash
 {
     private readonly string m_text;
     private readonly OZList<zWuZ> m_dashes;
 
-    public zZiZ(string text)
+    public OZStrokeDash(string text)
     {
         m_text = text == null ? "" : text.Trim();
         m_dashes = null;
@@ -38,7 +38,7 @@ internal class zZiZ
         }
     }
 
-    public zZiZ(CJDataInputStream ins, int version)
+    public OZStrokeDash(CJDataInputStream ins, int version)
         : this(ins.readUTF2())
     {
     }
