@@ -401,7 +401,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
 					if (this.SelectedDates.Count == 0)
 						this.SelectedDate = null;
 					else
-						this.SelectedDate = new DateTime?(((DateRange)this.SelectedDates[0]).FirstDate);
+						this.SelectedDate = new DateTime?(this.SelectedDates[0].FirstDate);
 				}
 				finally {
 					IsSynchronizingSelection = false;

@@ -93,7 +93,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 			}
 
 			var value = DisplayValue.Value.DayOfWeek - 1;
-			var dayOfWeek = GetDayOfWeek((DayOfWeek)value);
+			var dayOfWeek = GetDayOfWeek(value);
 			if (dayOfWeek != DisplayValue.Value)
 				return dayOfWeek;
 

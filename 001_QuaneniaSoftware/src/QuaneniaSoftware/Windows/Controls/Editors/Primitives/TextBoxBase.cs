@@ -444,7 +444,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 		private static object OnCoerceSelectionLength(DependencyObject d, object baseValue) {
 			TextBoxBase owner = (TextBoxBase)d;
 			if (owner.TextView != null)
-				return (int)owner.TextView.CoerceCaretIndex(owner.SelectionFirstIndex + (int)baseValue) - owner.SelectionFirstIndex;
+				return owner.TextView.CoerceCaretIndex(owner.SelectionFirstIndex + (int)baseValue) - owner.SelectionFirstIndex;
 			return baseValue;
 		}
 
