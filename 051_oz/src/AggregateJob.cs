@@ -1,4 +1,3 @@
-// The engine's files name this job base zMxZ.
 global using zMxZ = AggregateJob;
 using System;
 using oz.viewer;

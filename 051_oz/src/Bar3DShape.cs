@@ -1,4 +1,3 @@
-// The engine's files name the 3D bar Bar3DShape zqkZ.
 global using zqkZ = Bar3DShape;
 /// <summary>
 /// Bar drawn as a 3D box whose depth faces are shifted by thickness to the right and upward.

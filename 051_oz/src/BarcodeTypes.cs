@@ -1,4 +1,4 @@
-// The barcode factory zLfZ extends these constants under the name zKfZ.
+// The barcode factory zLfZ extends these constants.
 global using zKfZ = BarcodeTypes;
 /// <summary>
 /// Barcode type numbers; each extended value is the base type plus a multiple of 65536, e.g. 65537

@@ -1,4 +1,3 @@
-// The engine's files name this image entry zMrZ.
 global using zMrZ = Base64ImageEntry;
 internal class Base64ImageEntry
 {

@@ -1,4 +1,3 @@
-// The engine's files name the bounded tracker zIiZ.
 global using zIiZ = BoundedTracker;
 #region
 

@@ -1,4 +1,3 @@
-// The engine's files name the push-button field ztmZ.
 global using ztmZ = ButtonComponent;
 using System;
 using common.io;

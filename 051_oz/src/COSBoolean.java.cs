@@ -1,4 +1,3 @@
-// The PDF writer's visitor names this object zAsZ.
 global using zAsZ = COSBoolean;
 /// <summary>
 /// This class represents a boolean object in the PDF document.

@@ -1,4 +1,3 @@
-// The PDF writer names the stream object zMsZ.
 global using zMsZ = COSStream;
 /// <summary>
 /// This class represents a stream object in a PDF document.

@@ -1,4 +1,3 @@
-// The PDF writer and the PDF objects name this output zLsZ.
 global using zLsZ = COSOutputStream;
 /// <summary>
 /// This is a simple OuputStream wrapper class that allows one to count

@@ -1,4 +1,3 @@
-// The PDF writer's visitor names this object zNsZ.
 global using zNsZ = COSString;
 using System;
 

@@ -1,4 +1,3 @@
-// The engine's files name a cell format's alignment zSqZ.
 global using zSqZ = CellAlignment;
 internal class CellAlignment
 {

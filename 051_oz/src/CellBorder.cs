@@ -1,4 +1,3 @@
-// The engine's files name a cell format's border zUqZ.
 global using zUqZ = CellBorder;
 /// <summary>
 /// A direction is one of the flags 1 left, 2 top, 4 right, 8 bottom or 16 diagonal; 65535 sets the

@@ -1,4 +1,3 @@
-// The engine's files name a workbook cell format z2qZ.
 global using z2qZ = CellFormat;
 using System;
 

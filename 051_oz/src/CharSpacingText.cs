@@ -1,4 +1,3 @@
-// The engine's files name this text element zlCZ.
 global using zlCZ = CharSpacingText;
 using System;
 using System.Globalization;

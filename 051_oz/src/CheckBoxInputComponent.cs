@@ -1,4 +1,3 @@
-// The engine's files name the check box input field CheckBoxInputComponent zumZ.
 global using zumZ = CheckBoxInputComponent;
 using common.io;
 using oz.client.util;

@@ -1,4 +1,3 @@
-// The engine's files name a component's selection tracker zUiZ.
 global using zUiZ = CompSelectionTracker;
 using Xceed.Wpf.Toolkit;
 using oz.viewer.ui.item;

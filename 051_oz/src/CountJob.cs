@@ -1,4 +1,3 @@
-// The engine's files name this job zlxZ.
 global using zlxZ = CountJob;
 
 /// <summary>

@@ -1,4 +1,3 @@
-// The engine's chart builders name this cylinder piece zZkZ.
 global using zZkZ = CylinderShape;
 /// <summary>
 /// Bar drawn as a cylinder. Each end ellipse is given by four points, and the body joins the outer

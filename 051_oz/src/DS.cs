@@ -1,5 +1,5 @@
-// The engine's data sets derive from this class under the name zQhZ; its bind, null-data, data and
-// script errors are the engine's zZhZ, zaiZ, zVuZ and zzxZ.
+// The engine's data sets derive from this class; its bind, null-data, data and script errors
+// are the engine's zZhZ, zaiZ, zVuZ and zzxZ.
 global using zQhZ = DS;
 using System;
 using System.Text;

@@ -1,4 +1,3 @@
-// The engine's files name a group of data sets zPgZ.
 global using zPgZ = DataSetGroup;
 internal class DataSetGroup
 {

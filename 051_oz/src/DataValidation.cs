@@ -1,4 +1,3 @@
-// The engine's files name this class zooZ.
 global using zooZ = DataValidation;
 /// <summary>
 /// One data-validation rule: message titles and texts as raw byte strings, two formula expressions

@@ -1,4 +1,4 @@
-// The engine's files name this field value zFgZ, its read buffer zmhZ and its byte data zSuZ.
+// A field value's read buffer is the engine's zmhZ.
 global using zFgZ = DataValue;
 using System.Collections.Generic;
 using DataBuffer = zmhZ;

@@ -1,4 +1,3 @@
-// The engine's files name this job zkxZ.
 global using zkxZ = DecimalAvgJob;
 using System;
 

@@ -1,4 +1,3 @@
-// The engine's files name this job zrxZ.
 global using zrxZ = DecimalMaxJob;
 using System;
 

@@ -1,4 +1,3 @@
-// The engine's files name this job ztxZ.
 global using ztxZ = DecimalMinJob;
 using System;
 

@@ -1,4 +1,3 @@
-// The engine's files name this job zIxZ.
 global using zIxZ = DecimalSumJob;
 using System;
 

@@ -1,4 +1,3 @@
-// The engine's files name this font of the HTML drawing model zpzZ.
 global using zpzZ = DrawingFont;
 using System;
 

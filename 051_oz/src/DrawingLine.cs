@@ -1,4 +1,3 @@
-// The engine's files name a line of drawings z7yZ.
 global using z7yZ = DrawingLine;
 /// <summary>
 /// A line of drawings laid out left to right. When the line's own background is set, it covers the

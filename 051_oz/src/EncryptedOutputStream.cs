@@ -1,4 +1,3 @@
-// The workbook writer names this stream zEuZ.
 global using zEuZ = EncryptedOutputStream;
 using System;
 using System.Collections;

@@ -1,7 +1,4 @@
-// The engine's files name the workbook's font ExcelFont z1qZ, its fill ExcelFill zZqZ and a cell
-// range CellRange z4qZ.
 global using z1qZ = ExcelFont;
-// The workbook writer (zYqZ) names the drawing part writer zjrZ and the style sheet writer znrZ.
 global using zjrZ = DrawingWriter;
 global using znrZ = StyleSheetWriter;
 global using zZqZ = ExcelFill;

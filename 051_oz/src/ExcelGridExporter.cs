@@ -1,4 +1,4 @@
-// The workbook export names the save mode 3 sheet writer ztpZ.
+// The sheet writer of save mode 3.
 global using ztpZ = ExcelGridExporter;
 using oz.viewer.frame;
 using oz.viewer.opt;

@@ -1,4 +1,3 @@
-// The engine's files name the export entry of a dataset zhuZ.
 global using zhuZ = ExportDataSetEntry;
 /// <summary>
 /// Holds the settings of one dataset for export. The source name, master name and detail flag are

@@ -1,4 +1,3 @@
-// The engine's files name a page's export settings ExportOption zAuZ.
 global using zAuZ = ExportOption;
 /// <summary>
 /// Export settings for a report. Most passwords, ZIP name parts and TIFF fields are set-once: a

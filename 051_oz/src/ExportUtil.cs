@@ -1,4 +1,3 @@
-// The engine's files name these export helpers zcrZ.
 global using zcrZ = ExportUtil;
 internal class ExportUtil
 {

@@ -1,4 +1,3 @@
-// The engine's files name this render pass zMuZ.
 global using zMuZ = FilledPathCollector;
 
     /// <summary>

@@ -1,4 +1,3 @@
-// The engine's files name this character shape zurZ.
 global using zurZ = ZOneFontInfo;
 
 /// <summary>

@@ -1,4 +1,3 @@
-// The engine's files name this number format zxyZ.
 global using zxyZ = FormatDigitsNumber;
 using System;
 

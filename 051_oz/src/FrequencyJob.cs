@@ -1,4 +1,3 @@
-// The engine's files name this job znxZ.
 global using znxZ = FrequencyJob;
 using System;
 using oz.viewer.util;

@@ -1,4 +1,3 @@
-// The engine's obfuscated files name this writer interface zQoZ.
 global using zQoZ = IExcelWriter;
 using System;
 using System.Collections;

@@ -1,4 +1,3 @@
-// The engine's files name this image list zyrZ.
 global using zyrZ = ImageRegistry;
 /// <summary>
 /// Assigns image ids from one counter shared by monikers, repositories and Base64 images, so ids

@@ -1,4 +1,3 @@
-// The engine's files name an input data set zXgZ.
 global using zXgZ = InputDataSet;
 /// <summary>
 /// Holds one data set's header and the position and length of each row inside a raw data buffer,

@@ -1,4 +1,3 @@
-// The engine's files name this render pass zLuZ.
 global using zLuZ = IntersectEraseRenderer;
 
 /// <summary>

@@ -1,4 +1,3 @@
-// The engine's files name this parser zLzZ.
 global using zLzZ = MarkupParser;
 using System;
 

@@ -1,4 +1,3 @@
-// The engine's files name this job zqxZ.
 global using zqxZ = MaxJob;
 
 /// <summary>

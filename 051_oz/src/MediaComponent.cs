@@ -1,4 +1,3 @@
-// The engine's files name the media player field zEmZ.
 global using zEmZ = MediaComponent;
 internal class MediaComponent : zUmZ
 {

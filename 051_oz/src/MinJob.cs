@@ -1,4 +1,3 @@
-// The engine's files name this job zsxZ.
 global using zsxZ = MinJob;
 
 /// <summary>

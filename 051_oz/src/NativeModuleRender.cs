@@ -1,4 +1,3 @@
-// The engine's files name this collector of bound pages z1fZ.
 global using z1fZ = NativeModuleRender;
 using System;
 

@@ -1,4 +1,4 @@
-// The 3D chart builder names this right value axis z5jZ.
+// The 3D chart builder's right value axis.
 global using z5jZ = NumberAxisShape;
 using System;
 

@@ -1,4 +1,3 @@
-// The engine's files name this off-screen drawing surface zzuZ.
 global using zzuZ = OZBitmap;
 using System;
 using System.Windows;

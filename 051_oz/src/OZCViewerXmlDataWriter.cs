@@ -1,4 +1,4 @@
-// The data export (zfuZ) names this writer zkuZ.
+// The data export (zfuZ) writes through this writer.
 global using zkuZ = OZCViewerXmlDataWriter;
 using System;
 using System.IO;

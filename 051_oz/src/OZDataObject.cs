@@ -1,4 +1,3 @@
-// The engine's files name a report's data source entry zfmZ.
 global using zfmZ = OZDataObject;
 using System;
 using oz.cframework.cp.client;

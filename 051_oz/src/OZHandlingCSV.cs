@@ -1,4 +1,4 @@
-// The data export (zfuZ) names this writer ziuZ.
+// The data export (zfuZ) writes through this writer.
 global using ziuZ = OZHandlingCSV;
 using System;
 using System.Linq;

@@ -1,4 +1,3 @@
-// The engine's files name the chart's 3D matrix ChartMatrix3D znkZ.
 global using znkZ = ChartMatrix3D;
 using System;
 using oz.client.util;

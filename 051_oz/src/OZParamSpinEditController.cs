@@ -1,4 +1,3 @@
-// The engine's files name the spin-edit field zymZ.
 global using zymZ = OZParamSpinEditController;
 using System;
 using System.Windows;

@@ -1,4 +1,3 @@
-// The engine's files name this hash OZSHA1 zxcZ.
 global using zxcZ = OZSHA1;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;

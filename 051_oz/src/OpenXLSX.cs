@@ -1,8 +1,7 @@
-// The workbook writer names the sheet z9qZ and the picture z7qZ; the sheet's cells, shared strings,
-// merges, shapes, anchors and part writers are the engine's export types.
+// The sheet's cells, shared strings, merges, shapes, anchors and part writers are the engine's
+// export types.
 global using z9qZ = XlsxSheet;
 global using z7qZ = XlsxPicture;
-// The workbook writer (zYqZ) names the shared strings writer zlrZ and the sheet writer zmrZ.
 global using zlrZ = SharedStringsWriter;
 global using zmrZ = SheetWriter;
 using XlsxCell = CellData;

@@ -1,4 +1,3 @@
-// The engine's files name this factory zQgZ.
 global using zQgZ = PGCntServFactoryHelper;
 using PGCntrServ = DataSetGroup;
 using PGImageContent = zOgZ;

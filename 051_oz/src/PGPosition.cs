@@ -1,4 +1,3 @@
-// The engine's files name a record's position and length z6gZ.
 global using z6gZ = PGPosition;
 	/// <summary>
 	/// Both fields start at -1 when default-constructed, marking a position not yet read or set.

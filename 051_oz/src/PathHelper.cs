@@ -1,4 +1,3 @@
-// The engine's files name this path helper zNcZ.
 global using zNcZ = PathHelper;
 class PathHelper
 {

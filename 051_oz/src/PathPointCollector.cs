@@ -1,4 +1,3 @@
-// The engine's files name this path consumer zPCZ.
 global using zPCZ = PathPointCollector;
 /// <summary>
 /// Flattens a path into its end points: curves and quadratics keep only their final point, so

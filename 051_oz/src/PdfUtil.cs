@@ -1,4 +1,3 @@
-// The engine's files name the PDF writer's helpers PdfUtil zVtZ.
 global using zVtZ = PdfUtil;
 using System;
 

@@ -1,4 +1,3 @@
-// The engine's obfuscated files name this presentation writer zcuZ.
 global using zcuZ = PptCustClass;
 using System;
 using System.Collections;

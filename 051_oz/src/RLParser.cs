@@ -1,4 +1,3 @@
-// The engine's files name this parser zuCZ.
 global using zuCZ = RLParser;
 using System;
 

@@ -1,4 +1,3 @@
-// The engine's files name this render pass zNuZ.
 global using zNuZ = RectangleEraseRenderer;
 using System;
 

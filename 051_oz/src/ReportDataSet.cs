@@ -1,4 +1,3 @@
-// The engine's files name a report data set zugZ.
 global using zugZ = ReportDataSet;
 internal class ReportDataSet : zDgZ
 {

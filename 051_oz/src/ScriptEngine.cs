@@ -1,4 +1,3 @@
-// The engine's files name a script function zhfZ.
 global using zhfZ = ScriptFunction;
 using Jint;
 using Jint.Native;

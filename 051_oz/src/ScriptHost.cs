@@ -1,4 +1,3 @@
-// The engine's files name the report's script host zNxZ.
 global using zNxZ = ScriptHost;
 using System;
 using System.Diagnostics.Eventing.Reader;

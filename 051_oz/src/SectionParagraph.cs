@@ -1,4 +1,3 @@
-// The engine's files name a paragraph of the document body zCrZ.
 global using zCrZ = SectionParagraph;
 /// <summary>
 /// Builds one paragraph's records and writes them in a fixed order: header, text, char shapes, line

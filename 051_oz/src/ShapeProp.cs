@@ -1,4 +1,3 @@
-// The engine's files name the shape property dialog zQiZ.
 global using zQiZ = ShapeProp;
 using System;
 

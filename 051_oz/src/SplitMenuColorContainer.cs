@@ -1,5 +1,4 @@
-// The engine's obfuscated files name this record z5oZ; its base, header, stream and record
-// types are the engine's drawing record types.
+// The record's base, header, stream and record types are the engine's drawing record types.
 global using z5oZ = SplitMenuColorContainer;
 using MSORecord = zToZ;
 using MSOHeader = z9oZ;

@@ -1,4 +1,3 @@
-// The engine's files name a workbook's string entry zarZ.
 global using zarZ = StringEntry;
 internal class StringEntry
 {

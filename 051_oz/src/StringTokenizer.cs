@@ -1,4 +1,3 @@
-// The engine's obfuscated files name this tokenizer zzdZ.
 global using zzdZ = StringTokenizer;
 global using zvyZ = StringTokenizer;
 using System;

@@ -1,4 +1,3 @@
-// The engine's files name this job zHxZ.
 global using zHxZ = SumJob;
 
 /// <summary>

@@ -1,5 +1,3 @@
-// The engine's files name the report's data set summary zmmZ, a data set entry zhmZ and a
-// maximum-row entry z7gZ.
 global using zmmZ = DataSetSummary;
 global using zhmZ = DataSetItem;
 global using z7gZ = DataSetMaxRow;

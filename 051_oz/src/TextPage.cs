@@ -1,4 +1,3 @@
-// The engine's files name a formatted text page z4yZ.
 global using z4yZ = TextPage;
 using System.Windows;
 using common.io;

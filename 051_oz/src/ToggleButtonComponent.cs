@@ -1,4 +1,3 @@
-// The engine's files name the toggle button input field ToggleButtonComponent zDmZ.
 global using zDmZ = ToggleButtonComponent;
 using System;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-// The view factory names the vector writer zxCZ.
 global using zxCZ = VectorImageWriter;
 using System;
 using System.Collections.Generic;

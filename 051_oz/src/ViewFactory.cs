@@ -1,4 +1,3 @@
-// The engine's files name this view factory zyCZ.
 global using zyCZ = ViewFactory;
 class ViewFactory
 {

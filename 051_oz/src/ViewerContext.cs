@@ -1,4 +1,3 @@
-// The engine's files name this context zPxZ.
 global using zPxZ = ViewerContext;
 global using OZCViewerGlobal = ViewerContext;
 global using ViewerGlobal = ViewerContext;

@@ -1,4 +1,4 @@
-// The engine's files name this exception zgcZ as well; its base is the viewer's COZSystemError.
+// ViewerException's base is the viewer's COZSystemError.
 global using zgcZ = ViewerException;
 using System;
 using ViewerExceptionBase = oz.viewer.common.COZSystemError;

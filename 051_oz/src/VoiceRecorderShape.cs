@@ -1,4 +1,3 @@
-// The engine's files name the voice recorder input field VoiceRecorderShape zFmZ.
 global using zFmZ = VoiceRecorderShape;
 using System;
 using common.io;

@@ -1,4 +1,4 @@
-// The 3D chart builder names this unlabelled copy of the numeric X axis z7jZ.
+// The 3D chart builder's unlabelled copy of the numeric X axis.
 global using z7jZ = XAxisGridShape;
 using System;
 

@@ -1,4 +1,4 @@
-// The 3D chart builder names this unlabelled copy of the numeric depth-first X axis z8jZ.
+// The 3D chart builder's unlabelled copy of the numeric depth-first X axis.
 global using z8jZ = XZAxisGridShape;
 using System;
 using oz.client.util;

@@ -1,4 +1,3 @@
-// The engine's obfuscated files name this workbook zEpZ.
 global using zEpZ = XlsBook;
 using System;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// The 3D chart builder names this left value axis z4jZ.
+// The 3D chart builder's left value axis.
 global using z4jZ = YAxis;
 using System;
 

@@ -1,4 +1,4 @@
-// The 3D chart builder names this value-axis grid lines zYjZ.
+// The 3D chart builder's value-axis grid lines.
 global using zYjZ = YAxisGridLine;
 using System;
 

@@ -1,7 +1,5 @@
-// The engine's files name the HTML table's rows and cells TableRow zlzZ and TableCell zkzZ.
 global using zlzZ = TableRow;
 global using zkzZ = TableCell;
-// The markup parser and the HTML label files name the entity utility zNzZ.
 global using zNzZ = HtmlEntityUtil;
 // HTML entity utility for OZWPFViewer
 internal class HtmlEntityUtil {

@@ -1,5 +1,4 @@
 global using zYkZ = ChartDataPoint;
-// The engine's files name the chart pivot position ChartPosition zGkZ.
 global using zGkZ = ChartPosition;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;

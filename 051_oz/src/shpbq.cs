@@ -1,6 +1,4 @@
-// The engine's vector image: the renderer base ImageRenderer is zvCZ, the image HiImage zrCZ, a stream
-// buffer ShapeStream zYCZ, a path record PathRecord zKCZ with its PathRenderInfo zLCZ, the pen and
-// font resource command ResourceCommand zUCZ, and the segment test ShapeIntersection zoCZ.
+// The engine's vector image: the renderer base ImageRenderer is zvCZ and the image HiImage zrCZ.
 global using zvCZ = oz.viewer.util.ImageRenderer;
 global using zrCZ = oz.viewer.doc.HiImage;
 global using zYCZ = ShapeStream;

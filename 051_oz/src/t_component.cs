@@ -1,4 +1,4 @@
-// The engine's files name this component (type 42) z2mZ.
+// Component type 42.
 global using z2mZ = T_Component;
 /// <summary>
 /// Component with a binding mode, gaps, header positions and page heights; its heights come from

@@ -1,4 +1,3 @@
-// The report file readers take a file input as zuuZ and write through zvuZ: both are the byte buffer.
 global using zuuZ = ByteArrayStream;
 global using zvuZ = ByteArrayStream;
 

@@ -1,4 +1,3 @@
-// The engine's files name the page link and web link actions GoToAction zDtZ and UriAction zUtZ.
 global using zDtZ = GoToAction;
 global using zUtZ = UriAction;
 using System;

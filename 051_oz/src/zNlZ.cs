@@ -1,4 +1,3 @@
-// The engine's files name the filtered-input base InputFilterShape zNlZ as well.
 global using zNlZ = InputFilterShape;
 using System;
 using System.Text;

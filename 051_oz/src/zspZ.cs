@@ -1,4 +1,3 @@
-// The export code names the mode 1 writer that stacks the pages on one sheet zrpZ.
 global using zrpZ = ExcelContinuousExporter;
 /// <summary>
 /// Sheet grid for save mode 1: every left, right, top and bottom edge of the placed items becomes a

@@ -1,4 +1,3 @@
-// The engine's files name this index set zQrZ.
 global using zQrZ = HwpIndexSet;
 namespace oz.viewer.opt
 {
