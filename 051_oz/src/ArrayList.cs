@@ -1,11 +1,9 @@
-global using IntArray = z2uZ;
-global using IntArrayList = z2uZ;
-global using IntVector = z2uZ;
-global using IntList = z2uZ;
-global using CIntArray = z2uZ;
-global using CIntArrayEx = z2uZ;
-global using z_intx = z2uZ;
-global using OZIntArray = z2uZ;
+global using IntArrayList = IntArray;
+global using IntVector = IntArray;
+global using IntList = IntArray;
+global using CIntArray = IntArray;
+global using CIntArrayEx = IntArray;
+global using OZIntArray = IntArray;
 global using zRuZ = BoolArrayList;
 global using CBooleanArray = BoolArrayList;
 global using OZMB = BoolArrayList;

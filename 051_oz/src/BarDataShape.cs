@@ -12,7 +12,7 @@ internal class BarDataShape : zzlZ, zkkZ
 
     public zbjZ barRect;
 
-    protected zPlZ label;
+    protected OZChartLabel label;
 
     protected bool reversed;
 
@@ -24,11 +24,11 @@ internal class BarDataShape : zzlZ, zkkZ
 
     // The names the chart piece classes (z1kZ, z2kZ, zXkZ, zolZ, ...) use for the same state.
     public zbjZ xcqbQ { get => barRect; set => barRect = value; }
-    protected zPlZ xGobQ { get => label; set => label = value; }
+    protected OZChartLabel xGobQ { get => label; set => label = value; }
     protected bool xAobQ => reversed;
     protected int xdqbQ { get => direction; set => direction = value; }
 
-    public BarDataShape(int i, zbjZ r, int c, z5lZ p, zYkZ t, int labelPos) : base(i, c, p)
+    public BarDataShape(int i, zbjZ r, int c, ChartProperty p, zYkZ t, int labelPos) : base(i, c, p)
     {
         data = t;
         barRect = r;
@@ -178,7 +178,7 @@ internal class BarDataShape : zzlZ, zkkZ
         }
     }
 
-    public zPlZ GetLabel()
+    public OZChartLabel GetLabel()
     {
         return label;
     }
@@ -257,7 +257,7 @@ internal class BarDataShape : zzlZ, zkkZ
     /// <summary>
     /// The base class has no geometry, so it never reports a hit. Subclasses override this.
     /// </summary>
-    public override zikZ contains(double X, double Y)
+    public override OZChartItem contains(double X, double Y)
     {
         return null;
     }
@@ -297,7 +297,7 @@ internal class BarDataShape : zzlZ, zkkZ
         }
     }
 
-    public override zikZ containsLabel(double X, double Y)
+    public override OZChartItem containsLabel(double X, double Y)
     {
         if (!XaGq())
         {

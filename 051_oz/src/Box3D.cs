@@ -3,7 +3,7 @@ class Box3D {
   public double X, Y, Z;
   public double Width, Depth, Height;
   public int Color;
-  public z5lZ Owner;
+  public ChartProperty Owner;
   public zzhZ Dc;
   // The names the 3D chart, its axes and its pieces use for the same fields.
   public double xMrQ { get => X; set => X = value; }
@@ -13,7 +13,7 @@ class Box3D {
   public double xYrQ { get => Height; set => Height = value; }
   public double xeQ { get => Depth; set => Depth = value; }
   public int xZ3Q { get => Color; set => Color = value; }
-  public z5lZ xlmbQ { get => Owner; set => Owner = value; }
+  public ChartProperty xlmbQ { get => Owner; set => Owner = value; }
   public zzhZ xFmbQ { get => Dc; set => Dc = value; }
   public void make(double X, double Y, double Z) {
     this.X = X;
@@ -34,7 +34,7 @@ class Box3D {
   /// leave the other fields as they were.
   /// </summary>
   public void make(double X, double Y, double Z,
-                   double W, double H, double D, int c, z5lZ p, 
+                   double W, double H, double D, int c, ChartProperty p, 
                    zzhZ pDC) {
     this.X = X;
     this.Y = Y;

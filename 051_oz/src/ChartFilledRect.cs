@@ -14,7 +14,7 @@ class ChartFilledRect : zqjZ
      * @param  c---地图底色
      * @param  p---画层对象
      */
-    public ChartFilledRect(zbjZ r, int c, z5lZ p) : base(p)
+    public ChartFilledRect(zbjZ r, int c, ChartProperty p) : base(p)
     {
         fillColor = c;
         clipRect = r;

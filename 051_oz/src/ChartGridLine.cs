@@ -10,7 +10,7 @@ internal class ChartGridLine : zqjZ
     private double gap;
     private double thick;
 
-    public ChartGridLine(zbjZ r, int c, double d, double g, double t, z5lZ p) : base(p)
+    public ChartGridLine(zbjZ r, int c, double d, double g, double t, ChartProperty p) : base(p)
     {
         line = r;
         color = c;
@@ -41,7 +41,7 @@ internal class ChartGridLineSet : zqjZ
     private double gap;
     private double thick;
 
-    public ChartGridLineSet(OZList<zbjZ> r, int c, double d, double g, double t, z5lZ p) : base(p)
+    public ChartGridLineSet(OZList<zbjZ> r, int c, double d, double g, double t, ChartProperty p) : base(p)
     {
         lines = r;
         color = c;
@@ -73,7 +73,7 @@ internal class z7kZ : zqjZ
     private OZList<zbjZ> lines;
     private int color;
 
-    public z7kZ(OZList<zbjZ> r, int c, z5lZ p) : base(p)
+    public z7kZ(OZList<zbjZ> r, int c, ChartProperty p) : base(p)
     {
         lines = r;
         color = c;

@@ -20,13 +20,13 @@ internal class ChartPolygon : zqjZ
      * @param  c2---底图描边使用的颜色
      * @param  thick---底图描边的线宽
      */
-    public ChartPolygon(z5lZ p, zajZ[] po, int cn, int c) : this(p, po, cn, c, -268435456, 1) { }
+    public ChartPolygon(ChartProperty p, zajZ[] po, int cn, int c) : this(p, po, cn, c, -268435456, 1) { }
     /// <summary>
     /// With no outline width given, the width defaults to 1; with no outline color given, the
     /// no-color marker disables the outline.
     /// </summary>
-    public ChartPolygon(z5lZ p, zajZ[] po, int cn, int c, int c2) : this(p, po, cn, c, c2, 1) { }
-    public ChartPolygon(z5lZ p, zajZ[] po, int cn, int c, int c2, double thick) : base(p)
+    public ChartPolygon(ChartProperty p, zajZ[] po, int cn, int c, int c2) : this(p, po, cn, c, c2, 1) { }
+    public ChartPolygon(ChartProperty p, zajZ[] po, int cn, int c, int c2, double thick) : base(p)
     {
         points = po;
         pointCount = cn;

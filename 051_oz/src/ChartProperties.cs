@@ -2,7 +2,7 @@ using System;
 using str = JavaStringMethods;
 using conv = zyuZ;
 
-internal partial class z5lZ {
+internal partial class ChartProperty {
     // Chart Layout
     // Color Table
     // Line Table

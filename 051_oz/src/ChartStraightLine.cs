@@ -8,11 +8,11 @@ internal class ChartStraightLine : zqjZ
     private int color;
     private double thick;
 
-    public ChartStraightLine(zbjZ r, int c, z5lZ p) : this(r, c, p, 1)
+    public ChartStraightLine(zbjZ r, int c, ChartProperty p) : this(r, c, p, 1)
     {
     }
 
-    public ChartStraightLine(zbjZ r, int c, z5lZ p, double t) : base(p)
+    public ChartStraightLine(zbjZ r, int c, ChartProperty p, double t) : base(p)
     {
         line = r;
         color = c;

@@ -23,13 +23,13 @@ class CompSelectionTracker {
 	private int m_color;
 	private int m_mode;
 	private bool m_bEditColor;
-	protected zVmZ m_page;
+	protected OZPage m_page;
 	/// <summary>
 	/// Passing zJBZ.xtwdQ.XF6bq() as the color leaves the default blue in place, since the
 	/// constructor only overrides the color when it differs from that value.
 	/// </summary>
-	public CompSelectionTracker(zVmZ pPage, OZCBaseComponent comp): this(pPage, comp, zJBZ.xtwdQ.XF6bq(), false) {}
-	public CompSelectionTracker(zVmZ pPage, OZCBaseComponent comp_, int c, bool b) {
+	public CompSelectionTracker(OZPage pPage, OZCBaseComponent comp): this(pPage, comp, zJBZ.xtwdQ.XF6bq(), false) {}
+	public CompSelectionTracker(OZPage pPage, OZCBaseComponent comp_, int c, bool b) {
 		m_page = pPage;
 		m_color = zyuZ.RGB(0, 0, 255);
 		m_mode = 0;
@@ -63,7 +63,7 @@ class CompSelectionTracker {
 		m_handles.SetAt(7, handle);
 	}
 	public virtual void dispose() {}
-	public zVmZ X5Bq() {
+	public OZPage X5Bq() {
 		return m_page;
 	}
 	public double getLeft() {

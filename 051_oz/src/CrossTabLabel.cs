@@ -308,7 +308,7 @@ internal class CrossTabLabel : LabelComponent {
 	/// </summary>
 	public String getRowTitle( int level ) {
 		String retVal = "";
-		z2uZ strKeyValueList = null;
+		IntArray strKeyValueList = null;
 
 		if ( dataKey != null ) {
 			strKeyValueList = dataKey.getKeys();
@@ -334,7 +334,7 @@ internal class CrossTabLabel : LabelComponent {
 	/// </summary>
 	public string getColTitle( int level ) {
 		String retVal = "";
-		z2uZ strKeyValueList = null;
+		IntArray strKeyValueList = null;
 
 		if ( dataKey != null ) {
 			strKeyValueList = dataKey.getKeys();

@@ -15,7 +15,7 @@ internal class CylinderShape : BarDataShape
 
     protected double thickness;
 
-    public CylinderShape(int i, zbjZ r, double thick, int c, z5lZ p, zYkZ t, int labelPos) : base(i, r, c, p, t,
+    public CylinderShape(int i, zbjZ r, double thick, int c, ChartProperty p, zYkZ t, int labelPos) : base(i, r, c, p, t,
         labelPos)
     {
         thickness = thick;
@@ -201,7 +201,7 @@ internal class CylinderShape : BarDataShape
     /// <summary>
     /// A hit on the body or on either ellipse counts as a hit on the cylinder.
     /// </summary>
-    public override zikZ contains(double X, double Y)
+    public override OZChartItem contains(double X, double Y)
     {
         if (!XaGq())
         {

@@ -1,12 +1,11 @@
 // The engine's data sets derive from this class; its bind, null-data, data and script errors
-// are the engine's zZhZ, zaiZ, zVuZ and zzxZ.
+// are the engine's zZhZ, zaiZ, zVuZ and OZScriptException.
 global using zQhZ = DS;
 using System;
 using System.Text;
 using OZDataBindException = zZhZ;
 using OZBindException = zaiZ;
 using OZDataException = zVuZ;
-using OZScriptException = zzxZ;
 
 internal class DS : zPhZ
 {
@@ -1431,7 +1430,7 @@ internal class DS : zPhZ
     /// indices in display order, and only this range is rewritten. Unreadable cells sort as empty
     /// text.
     /// </summary>
-    private void _SortDataSet_Text(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending)
+    private void _SortDataSet_Text(IntArray pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending)
     {
         OZList<IntPoint> dpStack = new OZList<IntPoint>();
         dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
@@ -1471,7 +1470,7 @@ internal class DS : zPhZ
     /// <summary>
     /// Numeric form of the text sort. Cells that fail to convert sort as 0.
     /// </summary>
-    private void _SortDataSet_Num(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending)
+    private void _SortDataSet_Num(IntArray pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending)
     {
         OZList<IntPoint> dpStack = new OZList<IntPoint>();
         dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
@@ -1509,7 +1508,7 @@ internal class DS : zPhZ
     /// other values follow in text order. strPreFix is put before each value before the lookup, as
     /// described in _SortDataSet_Groups.
     /// </summary>
-    public void _SortDataSet_List(z2uZ pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending, JavaMap<String, int> pListMap, String strPreFix)
+    public void _SortDataSet_List(IntArray pIndexMap, int nMinRow, int nMaxRow, int nCol, bool bAscending, JavaMap<String, int> pListMap, String strPreFix)
     {
         OZList<IntPoint> dpStack = new OZList<IntPoint>();
         dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
@@ -1548,7 +1547,7 @@ internal class DS : zPhZ
     /// into runs of equal values in that key's column and sorts each run by the next key. A range
     /// of one row, or an empty range, is left as it is.
     /// </summary>
-    public void _SortDataSet_Groups(z2uZ pIndexMap, int nMinRow, int nMaxRow, OZList<zbiZ> types, int nIndex, String strPreFix)
+    public void _SortDataSet_Groups(IntArray pIndexMap, int nMinRow, int nMaxRow, OZList<zbiZ> types, int nIndex, String strPreFix)
     {
 
         if (nMinRow >= nMaxRow) return;
@@ -1622,7 +1621,7 @@ internal class DS : zPhZ
     /// within each run of equal joined keys. Unreadable columns add nothing, but their separator is
     /// still added, so the column positions stay aligned.
     /// </summary>
-    public void _SortDataSet_Join(z2uZ pIndexMap, int nMinRow, int nMaxRow, z2uZ pCols, int nCols, bool bAscending, JavaMap<String, int> pListMap, OZList<zbiZ> types)
+    public void _SortDataSet_Join(IntArray pIndexMap, int nMinRow, int nMaxRow, IntArray pCols, int nCols, bool bAscending, JavaMap<String, int> pListMap, OZList<zbiZ> types)
     {
         OZList<IntPoint> dpStack = new OZList<IntPoint>();
         dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
@@ -1692,7 +1691,7 @@ internal class DS : zPhZ
     /// Single-column sort of the whole pIndexMap. A column outside 0..getFieldCount()-1, an empty
     /// map, or any type other than text or numeric leaves the map unchanged.
     /// </summary>
-    public void _SortDataSet(z2uZ pIndexMap, int nCol, int eSortType, bool bAscending, JavaMap<String, int> pListMap)
+    public void _SortDataSet(IntArray pIndexMap, int nCol, int eSortType, bool bAscending, JavaMap<String, int> pListMap)
     {
         if (nCol < 0 || nCol >= getFieldCount()) return;
         switch (eSortType)
@@ -1726,7 +1725,7 @@ internal class DS : zPhZ
     /// and then compared in order. A single key goes through _SortDataSet instead, so a one-key
     /// list is limited to the types that method accepts.
     /// </summary>
-    public void _SortDataSet_Multi(z2uZ pIndexMap, OZList<zbiZ> types)
+    public void _SortDataSet_Multi(IntArray pIndexMap, OZList<zbiZ> types)
     {
 
         int siz = types.GetCount();

@@ -222,7 +222,7 @@ internal class DataSetGroup
         }
     }
 
-    public z2uZ availableNos = new z2uZ();
+    public IntArray availableNos = new IntArray();
 
     private int nextNo = 0;
 

@@ -425,9 +425,9 @@ internal class DrawingFont
         dc.SelectFont(oldOZFont);
     }
 
-    public zcjZ GetExtent(zcjZ absoluteSize)
+    public OZSize GetExtent(OZSize absoluteSize)
     {
-        return new zcjZ
+        return new OZSize
         {
             xGibQ = absoluteSize.xGibQ,
             xHibQ = absoluteSize.xHibQ

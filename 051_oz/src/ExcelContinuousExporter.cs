@@ -21,7 +21,7 @@ internal class ExcelContinuousExporter : zspZ
 	/// Cells are appended after those of earlier pages; added counts only this page's cells so
 	/// removal and blank trimming act on them alone.
 	/// </summary>
-	public override void makeExcel2(zVmZ page, double l_margin, double t_margin, int page_height, int page_num, bool first_page)
+	public override void makeExcel2(OZPage page, double l_margin, double t_margin, int page_height, int page_num, bool first_page)
 	{
 		OZList<OZCBaseComponent> components = page.X5Zq();
 		int added = 0;
@@ -83,7 +83,7 @@ internal class ExcelContinuousExporter : zspZ
 		removeBlank(firstIndex);
 	}
 
-	public override void makeExcel(zVmZ page, double l_margin, double t_margin, bool first_page)
+	public override void makeExcel(OZPage page, double l_margin, double t_margin, bool first_page)
 	{
 		OZList<OZCBaseComponent> components = page.X5Zq();
 		int count = components.size();

@@ -9,7 +9,7 @@ using oz.viewer.res;
 using CModPath = zyuZ;
 using CModString = JavaStringMethods;
 using CModHelper = ViewerContext;
-using CViewerComponent = zVmZ;
+using CViewerComponent = OZPage;
 using OZDefine = zzhZ;
 using OZCanvas = OZBitmap;
 

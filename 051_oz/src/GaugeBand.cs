@@ -10,7 +10,7 @@ internal class GaugeBand : zqjZ
     protected int arcAngle;
     protected double thickness;
 
-    public GaugeBand(zbjZ rect, int startAngle, int arcAngle, double thick, int color, z5lZ p) : base(p)
+    public GaugeBand(zbjZ rect, int startAngle, int arcAngle, double thick, int color, ChartProperty p) : base(p)
     {
         this.color = color;
         bounds = rect;

@@ -6,7 +6,7 @@ global using zAjZ = GaugeChart;
 internal class GaugeChart : zNjZ
 {
 
-    public GaugeChart(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+    public GaugeChart(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
     {
         xonbQ = 0;
         xsnbQ = false;
@@ -42,7 +42,7 @@ internal class GaugeChart : zNjZ
         }
     }
 
-    public override void paintBasic(zcjZ d)
+    public override void paintBasic(OZSize d)
     {
         // commonjob and XJGq run before the angles are read; later code depends on xlmbQ, xhnbQ,
         // xinbQ and xlnbQ, which these calls may prepare.
@@ -184,7 +184,7 @@ internal class GaugeChart : zNjZ
                 }
                 if (showScaleLabels)
                 {
-                    zPlZ label = xlmbQ.xTzbQ.get(7).copyLabel();
+                    OZChartLabel label = xlmbQ.xTzbQ.get(7).copyLabel();
                     if (!double.IsNaN(tickValue))
                     {
                         // On a full circle the first and last labels fall on the same spot, so the
@@ -365,7 +365,7 @@ internal class GaugeChart : zNjZ
                     }
                     if (showScaleLabels)
                     {
-                        zPlZ label = xlmbQ.xTzbQ.get(7).copyLabel();
+                        OZChartLabel label = xlmbQ.xTzbQ.get(7).copyLabel();
                         // Tick value = step value (xknbQ) times i, plus the minimum.
                         double tickValue = xknbQ * (double)i + xhnbQ;
                         if (!double.IsNaN(tickValue))
@@ -520,7 +520,7 @@ internal class GaugeChart : zNjZ
             {
                 dirX = -System.Math.Cos(angle);
                 dirY = -System.Math.Sin(angle);
-                zPlZ label = needle.GetLabel();
+                OZChartLabel label = needle.GetLabel();
                 if (valueLabelPos == 1)
                 {
                     label.setLeft(centerX + (width * (1d - thickness) / 2d * dirX - label.getWidth() * (1d + dirX) / 2d));
@@ -598,7 +598,7 @@ internal class GaugeChart : zNjZ
         // it would say nothing new.
         if (xlmbQ.XnSq() && (xNmbQ.getColumnCount() > 1 || (pivots != null && pivots.GetCount() > 0)))
         {
-            zPlZ title = xlmbQ.xTzbQ.get(6).copyLabel();
+            OZChartLabel title = xlmbQ.xTzbQ.get(6).copyLabel();
             title.setCaption(xNmbQ.getColumnName(series));
             title.setKey(xNmbQ.getColumnName(series));
             title.autoSizeOffSet(xFmbQ, 51);

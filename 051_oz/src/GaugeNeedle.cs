@@ -7,7 +7,7 @@ internal class GaugeNeedle : zolZ
     protected double needleAngle;
     protected znlZ tipMarker;
 
-    public GaugeNeedle(int i, double tic, zbjZ r, int c, z5lZ p, zYkZ t) : base(i, r, c, p, t, 0)
+    public GaugeNeedle(int i, double tic, zbjZ r, int c, ChartProperty p, zYkZ t) : base(i, r, c, p, t, 0)
     {
         needleAngle = tic;
         tipMarker = null;
@@ -71,7 +71,7 @@ internal class GaugeNeedle : zolZ
         drawThickLine(pDC, centerX, centerY, tipMarker.xT3Q, tipMarker.xU3Q, xZ3Q, lineWidth);
     }
 
-    public override zikZ contains(double X, double Y)
+    public override OZChartItem contains(double X, double Y)
     {
         if (!XaGq() || xZ3Q == -268435456)
         {

@@ -15,5 +15,5 @@ internal interface IChartElement
     bool IsVisible();
     void SetVisible(bool b);
     zgnZ _getLinkOpt();
-    object GetIDispatchImpl(bool bAddRef, z5lZ pChartProperty);
+    object GetIDispatchImpl(bool bAddRef, ChartProperty pChartProperty);
 }

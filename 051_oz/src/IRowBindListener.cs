@@ -5,7 +5,7 @@ using System;
 /// </summary>
 internal interface IRowBindListener : IDisposable
 {
-    void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd);
+    void oneRowBinded(OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd);
     void finish();
     zzhZ GetDC();
 }

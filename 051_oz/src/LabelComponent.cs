@@ -115,10 +115,10 @@ private void initDefaultProperties(){
             setBorderDashOffsetLeft( double.NaN );
             setBorderDashOffsetBottom( double.NaN );
             setBorderDashOffsetRight( double.NaN );
-            setBorderRadiusTopLeft(z2iZ.XFCq());
-            setBorderRadiusTopRight(z2iZ.XFCq());
-            setBorderRadiusBottomRight(z2iZ.XFCq());
-            setBorderRadiusBottomLeft(z2iZ.XFCq());
+            setBorderRadiusTopLeft(OZBorderRadius.XFCq());
+            setBorderRadiusTopRight(OZBorderRadius.XFCq());
+            setBorderRadiusBottomRight(OZBorderRadius.XFCq());
+            setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
             setUseGradient(false);
             setGradientType(6);
             setGradientColor(zyuZ.RGB(255,255,255));
@@ -664,15 +664,15 @@ public LabelComponent(OZContainer p,common.io.CJDataInputStream ins,int version 
         }
 
         if(version >= 6087){
-            setBorderRadiusTopLeft(new z2iZ(ins,version));
-            setBorderRadiusTopRight( new z2iZ(ins,version));
-            setBorderRadiusBottomRight( new z2iZ(ins,version));
-            setBorderRadiusBottomLeft(new z2iZ(ins,version));
+            setBorderRadiusTopLeft(new OZBorderRadius(ins,version));
+            setBorderRadiusTopRight( new OZBorderRadius(ins,version));
+            setBorderRadiusBottomRight( new OZBorderRadius(ins,version));
+            setBorderRadiusBottomLeft(new OZBorderRadius(ins,version));
         }else{
-            setBorderRadiusTopLeft(z2iZ.XFCq());
-            setBorderRadiusTopRight( z2iZ.XFCq());
-            setBorderRadiusBottomRight( z2iZ.XFCq());
-            setBorderRadiusBottomLeft(z2iZ.XFCq());
+            setBorderRadiusTopLeft(OZBorderRadius.XFCq());
+            setBorderRadiusTopRight( OZBorderRadius.XFCq());
+            setBorderRadiusBottomRight( OZBorderRadius.XFCq());
+            setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
         }
 
         if(version >= 6091){
@@ -851,19 +851,19 @@ public LabelComponent(OZContainer p,common.io.CJDataInputStream ins,int version 
         }
 
         if(!xmKbQ.ContainKey(xJJbQ)){
-            setBorderRadiusTopLeft(z2iZ.XFCq());
+            setBorderRadiusTopLeft(OZBorderRadius.XFCq());
         }
 
         if(!xmKbQ.ContainKey(xKJbQ)){
-            setBorderRadiusTopRight(z2iZ.XFCq());
+            setBorderRadiusTopRight(OZBorderRadius.XFCq());
         }
 
         if(!xmKbQ.ContainKey(xLJbQ)){
-            setBorderRadiusBottomRight(z2iZ.XFCq());
+            setBorderRadiusBottomRight(OZBorderRadius.XFCq());
         }
 
         if(!xmKbQ.ContainKey(xMJbQ)){
-            setBorderRadiusBottomLeft(z2iZ.XFCq());
+            setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
         }
 
         if(!xmKbQ.ContainKey(xdGbQ)){
@@ -975,7 +975,7 @@ public virtual void paintBackground(zzhZ pDC, double x,double y) {
 
         System.Object oldClipLanvevex=null;
         bool bClip=false;
-        z2iZ radialTLeft, radialTRight, radialBRight, radialBLeft;
+        OZBorderRadius radialTLeft, radialTRight, radialBRight, radialBLeft;
 
         if(!isNoFrame()) {
             radialTLeft=XpMq();
@@ -1239,7 +1239,7 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
         return ;
     }
 
-    zcjZ size=new zcjZ();
+    OZSize size=new OZSize();
 
     getBarSize(size,pBar);
 
@@ -1386,7 +1386,7 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
 /// 60 plus each gap whose position is not 0. Example: margins 10, old-style patterns totalling 95,
 /// scale 2 give 20+190 = 210 wide; gaps of 4 and 4 give 68 high.
 /// </summary>
-private void   getBarSize(zcjZ dimension,zIfZ pBar){
+private void   getBarSize(OZSize dimension,zIfZ pBar){
     dimension.xGibQ=getBarMargins()*2;
     dimension.xHibQ=60;
 
@@ -1601,20 +1601,20 @@ public void paintHTML(zzhZ pDC, double x, double y,
 /// side can only grow; with them it takes the measured size exactly. The cell size comes back
 /// unchanged when there is nothing to measure.
 /// </summary>
-private zcjZ autoSizeOffSet_Image(zzhZ pDC, int at){
+private OZSize autoSizeOffSet_Image(zzhZ pDC, int at){
 
     if(JavaStringMethods.length(xVqbQ)==0)
-        return new zcjZ(getWidth(), getHeight());
+        return new OZSize(getWidth(), getHeight());
 
         z8iZ image=
           xmjbQ.x8VbQ.getImage(xVqbQ,false,Xecbq());
       x2RbQ=image;
     if(image==null)
-        return new zcjZ(getWidth(), getHeight());
+        return new OZSize(getWidth(), getHeight());
 
     ztBZ pImg=image.Xygq();
     if(pImg!=null){
-        zcjZ dimension=new zcjZ(getWidth(), getHeight());
+        OZSize dimension=new OZSize(getWidth(), getHeight());
         double bmpWidth = image.XCDq();
         double bmpHeight = image.XBDq();
 
@@ -1629,21 +1629,21 @@ private zcjZ autoSizeOffSet_Image(zzhZ pDC, int at){
                 case 5 :
                 case 15:
                     // A zero side would divide by zero, so the cell size is returned as is.
-                    if(bmpWidth==0) return new zcjZ(getWidth(), getHeight());
+                    if(bmpWidth==0) return new OZSize(getWidth(), getHeight());
                     bmpHeight =  bmpHeight*dimension.xGibQ/bmpWidth;
                     bmpWidth=dimension.xGibQ;
                     break;
 
                 case 6 :
                 case 16:
-                    if(bmpHeight==0) return new zcjZ(getWidth(), getHeight());
+                    if(bmpHeight==0) return new OZSize(getWidth(), getHeight());
                     bmpWidth=bmpWidth*dimension.xHibQ/bmpHeight;
                     bmpHeight=dimension.xHibQ;
                     break;
 
                 case 7      :
                 case 17:
-                    if(bmpWidth==0 || bmpHeight==0) return new zcjZ(getWidth(), getHeight());
+                    if(bmpWidth==0 || bmpHeight==0) return new OZSize(getWidth(), getHeight());
                     if(dimension.xGibQ/bmpWidth < dimension.xHibQ/bmpHeight){
                         bmpHeight=bmpHeight*dimension.xGibQ/bmpWidth;
                         bmpWidth=dimension.xGibQ;
@@ -1684,7 +1684,7 @@ private zcjZ autoSizeOffSet_Image(zzhZ pDC, int at){
         return dimension;
     }
     else{
-        return new zcjZ(getWidth(), getHeight());
+        return new OZSize(getWidth(), getHeight());
     }
 
 }
@@ -1694,12 +1694,12 @@ private zcjZ autoSizeOffSet_Image(zzhZ pDC, int at){
 /// Only the bar length is fitted, as width at 0 degrees and as height when rotated. The other side
 /// keeps the cell size, and the 16/32 rules are the same as for images.
 /// </summary>
-private zcjZ autoSizeOffSet_Barcode(zzhZ pDC, int at){
+private OZSize autoSizeOffSet_Barcode(zzhZ pDC, int at){
     zIfZ pBar=(zIfZ)x2RbQ;
     if(pBar==null){
         pBar=zLfZ.newInstance(getBarStyle());
         x2RbQ=pBar;
-        if(pBar==null)return new zcjZ(getWidth(), getHeight());
+        if(pBar==null)return new OZSize(getWidth(), getHeight());
         try{
             pBar.setRatio(getBarRatio());
             if(JavaStringMethods.length(xVqbQ)!=0) pBar.setData(xVqbQ);
@@ -1709,10 +1709,10 @@ private zcjZ autoSizeOffSet_Barcode(zzhZ pDC, int at){
         }
     }
 
-    zcjZ  dimension=new zcjZ();
+    OZSize  dimension=new OZSize();
 
     getBarSize(dimension,pBar);
-    zcjZ  retv=new zcjZ(getWidth(), getHeight());
+    OZSize  retv=new OZSize(getWidth(), getHeight());
     int deg=getBarRotationAngle();
     if(getBarScale() <=0) {
         if(deg == 0){
@@ -1747,16 +1747,16 @@ private zcjZ autoSizeOffSet_Barcode(zzhZ pDC, int at){
 /// <summary>
 /// 2D barcodes never change size.
 /// </summary>
-private zcjZ autoSizeOffSet_Barcode2(zzhZ pDC, int at){
-    zcjZ  retv=new zcjZ(getWidth(), getHeight());
+private OZSize autoSizeOffSet_Barcode2(zzhZ pDC, int at){
+    OZSize  retv=new OZSize(getWidth(), getHeight());
     return retv;
 }
 
-private zcjZ autoSizeOffSet_PDF417(zzhZ pDC, int at){
+private OZSize autoSizeOffSet_PDF417(zzhZ pDC, int at){
         z8iZ image=Xmcbq();
-        if(image==null) return new zcjZ(getWidth(), getHeight());
+        if(image==null) return new OZSize(getWidth(), getHeight());
 
-        zcjZ dimension=new zcjZ(getWidth(), getHeight());
+        OZSize dimension=new OZSize(getWidth(), getHeight());
         ztBZ pImg=image.Xygq();
         if(pImg!=null){
         double bmpWidth=image.XCDq();
@@ -1765,7 +1765,7 @@ private zcjZ autoSizeOffSet_PDF417(zzhZ pDC, int at){
             case 5 :
             case 15:
 
-                if(bmpWidth==0) return new zcjZ(getWidth(), getHeight());
+                if(bmpWidth==0) return new OZSize(getWidth(), getHeight());
                 bmpHeight =  bmpHeight*dimension.xGibQ/bmpWidth;
                 bmpWidth=dimension.xGibQ;
                 break;
@@ -1773,7 +1773,7 @@ private zcjZ autoSizeOffSet_PDF417(zzhZ pDC, int at){
             case 6 :
             case 16:
 
-                if(bmpHeight==0) return new zcjZ(getWidth(), getHeight());
+                if(bmpHeight==0) return new OZSize(getWidth(), getHeight());
                 bmpWidth=bmpWidth*dimension.xHibQ/bmpHeight;
                 bmpHeight=dimension.xHibQ;
                 break;
@@ -1781,7 +1781,7 @@ private zcjZ autoSizeOffSet_PDF417(zzhZ pDC, int at){
             case 7      :
             case 17:
 
-                if(bmpWidth==0 || bmpHeight==0) return new zcjZ(getWidth(), getHeight());
+                if(bmpWidth==0 || bmpHeight==0) return new OZSize(getWidth(), getHeight());
                 if(dimension.xGibQ/bmpWidth < dimension.xHibQ/bmpHeight){
                     bmpHeight=bmpHeight*dimension.xGibQ/bmpWidth;
                     bmpWidth=dimension.xGibQ;
@@ -1824,10 +1824,10 @@ private zcjZ autoSizeOffSet_PDF417(zzhZ pDC, int at){
         return dimension;
     }
 
-private zcjZ autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
+private OZSize autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
         z8iZ image=Xvcbq();
-        if(image==null) return new zcjZ(getWidth(), getHeight());
-        zcjZ dimension=new zcjZ(getWidth(), getHeight());
+        if(image==null) return new OZSize(getWidth(), getHeight());
+        OZSize dimension=new OZSize(getWidth(), getHeight());
         ztBZ pImg=image.Xygq();
         if(pImg!=null){
         // The code is square, so both sides use the smaller bitmap side.
@@ -1868,13 +1868,13 @@ private zcjZ autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
 }
 
     // autosize for HTML content
-    private zcjZ autoSizeOffSet_HTML(zzhZ pDC, int at){
+    private OZSize autoSizeOffSet_HTML(zzhZ pDC, int at){
 
     zbjZ mgn= getMargin();
     double cx=getWidth();
     double cy=getHeight();
 
-    zcjZ dimension=new zcjZ(cx,cy);
+    OZSize dimension=new OZSize(cx,cy);
 
     // Empty content measures as the margins alone.
     if(JavaStringMethods.length(xVqbQ)==0){
@@ -1889,7 +1889,7 @@ private zcjZ autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
           x2RbQ=oh;
       }
 
-        zcjZ resultSize=null;
+        OZSize resultSize=null;
         resultSize=oh.OnCalculateAutoSize(pDC,xVqbQ,this, cx, cy,
                 mgn.xCibQ,mgn.xEibQ,mgn.xDibQ,mgn.xFibQ,
                 isWordWrap()
@@ -1935,7 +1935,7 @@ private zcjZ autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
 /// </summary>
 public override zajZ autoSizeOffSet( zzhZ pDC,int at){
 
-    zcjZ calcedSize=getPreferedSize(pDC, at, true);
+    OZSize calcedSize=getPreferedSize(pDC, at, true);
     zajZ diffSize=new zajZ();
 
     if(diffSize!=null){
@@ -1949,7 +1949,7 @@ public override zajZ autoSizeOffSet( zzhZ pDC,int at){
     return diffSize;
 }
 
-public zcjZ getPreferedSize(zzhZ pDC, int at, bool isAutoFontSize){
+public OZSize getPreferedSize(zzhZ pDC, int at, bool isAutoFontSize){
 
     reMakeBuffer(xkEbQ); /* always fresh calculate */
     switch(Xtcbq()){
@@ -1970,7 +1970,7 @@ public zcjZ getPreferedSize(zzhZ pDC, int at, bool isAutoFontSize){
         case 8:  //html
             return autoSizeOffSet_HTML(pDC,at);
         default:
-            return new zcjZ(getWidth(), getHeight());
+            return new OZSize(getWidth(), getHeight());
   }
 }
 
@@ -4219,13 +4219,13 @@ public unsafe z8iZ X4bbq(){
     /// Fills x2RbQ through X4bbq when it is empty, and sizes the code as a square from the smaller
     /// side, as for QR.
     /// </summary>
-    private zcjZ autoSizeOffSet_DMBarcode(zzhZ pDC, int at) {
+    private OZSize autoSizeOffSet_DMBarcode(zzhZ pDC, int at) {
 
         z8iZ image=(z8iZ)x2RbQ;
         if(image==null) image=X4bbq();
-        if(image==null) return new zcjZ(getWidth(), getHeight());
+        if(image==null) return new OZSize(getWidth(), getHeight());
 
-        zcjZ dimension=new zcjZ(getWidth(), getHeight());
+        OZSize dimension=new OZSize(getWidth(), getHeight());
         ztBZ pImg=image.Xygq();
 
         if(pImg!=null){
@@ -4258,7 +4258,7 @@ public unsafe z8iZ X4bbq(){
             }
             return dimension;
         }
-        return new zcjZ(getWidth(), getHeight());
+        return new OZSize(getWidth(), getHeight());
     }
 
     public string getBarTitle() { return xmKbQ.GetString(xCGbQ); }
@@ -5227,10 +5227,10 @@ public override void paint(zzhZ pDC) {
         public override object StartClipping(zzhZ pDC, double x, double y) {
             if(isClip()) {
                 //clip with radial
-                z2iZ topleft=XpMq() ;
-                z2iZ topright=XqMq() ;
-                z2iZ bottomright=XoMq() ;
-                z2iZ bottomleft=XnMq() ;
+                OZBorderRadius topleft=XpMq() ;
+                OZBorderRadius topright=XqMq() ;
+                OZBorderRadius bottomright=XoMq() ;
+                OZBorderRadius bottomleft=XnMq() ;
                 if((topleft.GetWidth() >0 &&
                     topleft.GetHeight() >0 )
                     || (topright.GetWidth() >0 &&

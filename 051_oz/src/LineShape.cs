@@ -59,10 +59,10 @@ internal class LineShape : LabelComponent
                     bool clipped = false;
                     if (!this.isNoFrame())
                     {
-                        z2iZ corner1 = this.XpMq();
-                        z2iZ corner2 = this.XqMq();
-                        z2iZ corner3 = this.XoMq();
-                        z2iZ corner4 = this.XnMq();
+                        OZBorderRadius corner1 = this.XpMq();
+                        OZBorderRadius corner2 = this.XqMq();
+                        OZBorderRadius corner3 = this.XoMq();
+                        OZBorderRadius corner4 = this.XnMq();
                         // Clip only when at least one corner has both width and height above zero;
                         // otherwise the line is drawn unclipped.
                         if ((corner1.GetWidth() > 0.0 && corner1.GetHeight() > 0.0) || (corner2.GetWidth() > 0.0 && corner2.GetHeight() > 0.0) || (corner3.GetWidth() > 0.0 && corner3.GetHeight() > 0.0) || (corner4.GetWidth() > 0.0 && corner4.GetHeight() > 0.0))

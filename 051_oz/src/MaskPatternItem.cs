@@ -344,7 +344,7 @@ internal class MaskPatternItem {
     /// <param name="nAddedRef">a <code>nAdded</code> object</param>
     /// <returns>';'로 구분된 패턴별 목록</returns>
     /// <remarks>nAddedRef는 pattern 길이를 반환해주는 인자</remarks>
-    public static OZList<OZList<MaskPatternItem>> parsePattern_TextBox(string pattern, z2uZ nAddedRef) {
+    public static OZList<OZList<MaskPatternItem>> parsePattern_TextBox(string pattern, IntArray nAddedRef) {
         // Builds one list of runs per ';'-separated alternative. nAddedRef gets each alternative's
         // output length in the same order.
         var parsed = new OZList<OZList<MaskPatternItem>>();

@@ -2,18 +2,18 @@ global using z1fZ = NativeModuleRender;
 using System;
 
 class NativeModuleRender : zZfZ, System.IDisposable {
-    private OZList<OZList<zVmZ>> boundRows;
+    private OZList<OZList<OZPage>> boundRows;
     private zzhZ deviceContext;
 
     public NativeModuleRender() {
         // Never reassigned, so XTqq never returns null.
-        boundRows = new OZList<OZList<zVmZ>>();
+        boundRows = new OZList<OZList<OZPage>>();
     }
 
     /// <summary>
     /// Rows are appended in call order; index and both page flags are ignored.
     /// </summary>
-    public void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd) {
+    public void oneRowBinded(OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd) {
         boundRows.add(aRow);
     }
 
@@ -21,7 +21,7 @@ class NativeModuleRender : zZfZ, System.IDisposable {
 
     }
 
-    public OZList<OZList<zVmZ>> XTqq() {
+    public OZList<OZList<OZPage>> XTqq() {
         return boundRows;
     }
 

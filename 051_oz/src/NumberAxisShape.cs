@@ -6,11 +6,11 @@ internal class NumberAxisShape : zXjZ
 {
 	protected int m_LayoutLevelsNum;
 
-	protected OZList<zPlZ> m_vZTick;
+	protected OZList<OZChartLabel> m_vZTick;
 
-	protected zPlZ m_OtherYLabel;
+	protected OZChartLabel m_OtherYLabel;
 
-	protected zPlZ m_OtherY2Label;
+	protected OZChartLabel m_OtherY2Label;
 
 	protected double m_dXInsets;
 
@@ -271,10 +271,10 @@ internal class NumberAxisShape : zXjZ
 		}
 		if (xlmbQ.XuSq() && !bShowOppositeYAxis)
 		{
-			m_vZTick = new OZList<zPlZ>();
-			zPlZ numberLabel = null;
+			m_vZTick = new OZList<OZChartLabel>();
+			OZChartLabel numberLabel = null;
 			int num17 = xlmbQ.X4Oq();
-			zPlZ numberLabel2 = xlmbQ.xTzbQ.get(12).copyLabel();
+			OZChartLabel numberLabel2 = xlmbQ.xTzbQ.get(12).copyLabel();
 			if (xlmbQ.XXSq())
 			{
 				// Both branches give 45, so the incline does not depend on reverseShape.
@@ -416,7 +416,7 @@ internal class NumberAxisShape : zXjZ
 		int i = 27;
 		// Label 0 is placed at vertex 9 (array index 27), the first gridline after the 8 leading
 		// vertices. Each gridline's vertex k starts at array index (8 + k) * 3.
-		zPlZ numberLabel = m_vZTick.GetAt(0);
+		OZChartLabel numberLabel = m_vZTick.GetAt(0);
 		numberLabel.setLeft(xuobQ[i] + 4.0);
 		if (xlmbQ.XXSq())
 		{

@@ -24,7 +24,7 @@ partial class OZBand : OZContainer
     protected OZList<string> xRtbQ;
     protected string xStbQ = "";
     public OZList<z2mZ> xTtbQ = new OZList<z2mZ>();
-    public OZList<OZList<OZList<zVmZ>>> xUtbQ = new OZList<OZList<OZList<zVmZ>>>();
+    public OZList<OZList<OZList<OZPage>>> xUtbQ = new OZList<OZList<OZList<OZPage>>>();
     public z5uZ xXtbQ;
     public IntMap<zHnZ> xYtbQ;
     public z3uZ xVtbQ = new z3uZ();

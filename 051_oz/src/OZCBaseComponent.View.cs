@@ -9,12 +9,12 @@ internal partial class OZCBaseComponent
         return XsYq();
     }
 
-    public zVmZ m_pOwnerPage
+    public OZPage m_pOwnerPage
     {
         get { return getPage(); }
     }
 
-    public zVmZ m_pLogPage
+    public OZPage m_pLogPage
     {
         get { return getPage(); }
     }

@@ -82,7 +82,7 @@ internal partial class OZCBaseComponent
     /// <summary>Band that owns the component for data binding.</summary>
     public OZContainer xncbQ;
     /// <summary>Page the component was placed on.</summary>
-    public zVmZ xFcbQ;
+    public OZPage xFcbQ;
     /// <summary>Report template.</summary>
     public z4mZ xmjbQ;
     /// <summary>Property map: style values and event handler names.</summary>
@@ -439,10 +439,10 @@ internal partial class OZCBaseComponent
             os.writeByte(PROP_BORDERDASH);
             ((OZStrokeDash)v).writeMe(os, version);
         }
-        else if (v is z2iZ)
+        else if (v is OZBorderRadius)
         {
             os.writeByte(PROP_BORDERRADIUS);
-            ((z2iZ)v).writeMe(os, version);
+            ((OZBorderRadius)v).writeMe(os, version);
         }
         else
         {
@@ -466,7 +466,7 @@ internal partial class OZCBaseComponent
                 case PROP_STRING: v = ins.readUTF2(); break;
                 case PROP_BORDERTHICK: v = new OZBorderThick(ins, version); break;
                 case PROP_BORDERDASH: v = new OZStrokeDash(ins, version); break;
-                case PROP_BORDERRADIUS: v = new z2iZ(ins, version); break;
+                case PROP_BORDERRADIUS: v = new OZBorderRadius(ins, version); break;
                 default: throw new System.IO.IOException("unknown property value tag");
             }
             if (p.xbfdQ == null)
@@ -703,7 +703,7 @@ internal partial class OZCBaseComponent
     /// <summary>
     /// The page the component was placed on, else the nearest page among its containers.
     /// </summary>
-    public zVmZ getPage()
+    public OZPage getPage()
     {
         if (xFcbQ != null)
         {
@@ -711,9 +711,9 @@ internal partial class OZCBaseComponent
         }
         for (OZContainer p = xDcQ; p != null; p = p.xDcQ)
         {
-            if (p is zVmZ)
+            if (p is OZPage)
             {
-                return (zVmZ)p;
+                return (OZPage)p;
             }
         }
         return null;
@@ -1345,7 +1345,7 @@ internal partial class OZCBaseComponent
     /// </summary>
     public virtual void UpdatePage(bool bUpdateUI, int type)
     {
-        zVmZ page = getPage();
+        OZPage page = getPage();
         if (page != null && page != this)
         {
             page.UpdatePage(bUpdateUI, type);

@@ -28,7 +28,7 @@ class OZChart_basic
 	/// <summary>
 	/// 차트 옵션 값을 정하는 객체
 	/// </summary>
-	protected z5lZ xlmbQ;
+	protected ChartProperty xlmbQ;
 
 
 	/* 아래에 bm으로 시작하는 것은 Boundary Management 약자이다. */
@@ -104,7 +104,7 @@ class OZChart_basic
 	/// </summary>
 	public OZChart_basic (zzhZ pDC,
 		OZDefaultChartModel m,
-		z5lZ p,
+		ChartProperty p,
 		zjkZ s,
 		zAkZ t)
 	{
@@ -136,7 +136,7 @@ class OZChart_basic
 
 	/// <summary> 가로 레전드를 그린다.
 	/// </summary>
-	protected void drawLegendRow(zcjZ d, double lnHeight, bool isTop)
+	protected void drawLegendRow(OZSize d, double lnHeight, bool isTop)
 	{
 		// One empty node, or no nodes at all, means there is nothing to show, so no legend items
 		// or shapes are added.
@@ -240,7 +240,7 @@ class OZChart_basic
 		double awChildDepth = legendTree.getChildDepth() - 1;
 		double awWidth = 0;
 		double maxWidth = 0;
-		zPlZ oTemp;
+		OZChartLabel oTemp;
 
 		if (xlmbQ.XTRq())
 		{
@@ -363,7 +363,7 @@ class OZChart_basic
 
 	/// <summary> 세로 레전드를 그린다.
 	/// </summary>
-	protected void drawLegendCol(zcjZ d, double lnHeight, bool isLeft, bool haveXAxis)
+	protected void drawLegendCol(OZSize d, double lnHeight, bool isLeft, bool haveXAxis)
 	{
 		OZList<OZChartTreeNode> nodes = legendTree.grabDescendantNode(xlmbQ.XxOq());
 		if (nodes.length() < 1 || (nodes.length() == 1 && JavaStringMethods.length(nodes.GetAt(0).getData()) == 0))
@@ -483,7 +483,7 @@ class OZChart_basic
 		OZList<zbjZ> shapes = new OZList<zbjZ>();
 		shapes.Add(new zbjZ(legendBounds));
 
-		zPlZ oTemp;
+		OZChartLabel oTemp;
 		if (xlmbQ.XgSq())
 		{
 			oTemp = xlmbQ.xTzbQ.get(11).copyLabel();
@@ -570,7 +570,7 @@ class OZChart_basic
 	{
 		// The shared label for this type is changed in place (its caption is overwritten), so use
 		// copyLabel when a label is to be kept.
-		zPlZ awLabel = xlmbQ.xTzbQ.get(type);
+		OZChartLabel awLabel = xlmbQ.xTzbQ.get(type);
 		awLabel.setCaption(s);
 		awLabel.autoSizeOffSet(xFmbQ, 51);
 		return awLabel.getHeight();
@@ -581,7 +581,7 @@ class OZChart_basic
 	/// </summary>
 	protected double getLabelWidth(int type, string s)
 	{
-		zPlZ awLabel = xlmbQ.xTzbQ.get(type);
+		OZChartLabel awLabel = xlmbQ.xTzbQ.get(type);
 		awLabel.setCaption(s);
 		awLabel.autoSizeOffSet(xFmbQ, 51);
 		return awLabel.getWidth();
@@ -1001,11 +1001,11 @@ class OZChart_basic
 	/// 차트 타이틀을 그린다.
 	/// </summary>
 	/// <param name="d">차트 크기</param>
-	protected void drawTitle(zcjZ d)
+	protected void drawTitle(OZSize d)
 	{
 		if (xlmbQ.XdSq() && JavaStringMethods.length(aChartModel.getTitle()) > 0)
 		{
-			zPlZ oTemp;
+			OZChartLabel oTemp;
 
 			oTemp = xlmbQ.xTzbQ.get(0).copyLabel();
 			oTemp.setCaption(aChartModel.getTitle());
@@ -1033,11 +1033,11 @@ class OZChart_basic
 	/// <summary>
 	/// 차트의 하단 타이틀을 그린다.
 	/// </summary>
-	protected void drawBottomTitle(zcjZ d)
+	protected void drawBottomTitle(OZSize d)
 	{
 		if (xlmbQ.XcSq() && JavaStringMethods.length(aChartModel.getBottomTitle()) > 0)
 		{
-			zPlZ oTemp;
+			OZChartLabel oTemp;
 
 			oTemp = xlmbQ.xTzbQ.get(1).copyLabel();
 			oTemp.setCaption(aChartModel.getBottomTitle());
@@ -1064,7 +1064,7 @@ class OZChart_basic
 	/// 차트 레전드를 그린다.
 	/// </summary>
 	/// <param name="d">차트 크기</param>
-	protected void drawLegend(zcjZ d, bool haveXAxis)
+	protected void drawLegend(OZSize d, bool haveXAxis)
 	{
 		if (!xlmbQ.XfSq())
 		{
@@ -1102,7 +1102,7 @@ class OZChart_basic
 	/// 차트 레전드의 바운더리를 계산한다. 값만 계산할 뿐 그리지는 않는다.
 	/// </summary>
 	/// <param name="d">차트 크기</param>
-	protected void calLegend(zcjZ d, bool haveXAxis)
+	protected void calLegend(OZSize d, bool haveXAxis)
 	{
 		// Even without a legend, the axis title width is still reserved on the right.
 		if (!xlmbQ.XfSq())
@@ -1905,7 +1905,7 @@ class OZChart_basic
 	
 	/// <summary> 기본 값을 무조건 OverRide하도록 바운더리 획득 시 사용.
 	/// </summary>
-	public virtual void paintBasic(zcjZ d)
+	public virtual void paintBasic(OZSize d)
 	{
 	}
 

@@ -1,10 +1,9 @@
 global using zukZ = OZColumnTypeCell;
 using OZBarPiece = BarDataShape;
 using OZRect = oz.@internal.OZRect;
-using OZChart = z5lZ;
+using OZChart = ChartProperty;
 using OZChartTypeNode = ChartDataPoint;
 using OZDC = zzhZ;
-using OZChartItem = zikZ;
 using OZPoint = oz.@internal.OZPoint;
 using OZColorUtil = zyuZ;
 using OZPatternPainter = zcBZ;

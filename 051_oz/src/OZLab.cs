@@ -518,16 +518,16 @@ class zXjZ : zUjZ {
     }
 
 	//ラベル表示
-	public virtual OZList<zPlZ> GetXAxisLabels(){	return null; }
-	public virtual OZList<zPlZ> GetYLeftAxisLabels(){ return null; }
-	public virtual OZList<zPlZ> GetYRightAxisLabels(){ return null; }
-	public virtual OZList<zPlZ> GetZAxisLabels(){ return null; }
-	public virtual OZList<zPlZ> GetLegendLabels(){ return null; }
-	public virtual zPlZ GetXAxisBottomTitleLabel(){ return null; }
-	public virtual zPlZ GetXAxisRightTitleLabel(){ return null; }
-	public virtual zPlZ GetYAxisLeftTitleLabel(){ return null; }
-	public virtual zPlZ GetYAxisLeftTopTitleLabel(){ return null; }
-	public virtual zPlZ GetYAxisRightTitleLabel(){ return null; }
-	public virtual zPlZ GetYAxisRightTopTitleLabel(){ return null; }
+	public virtual OZList<OZChartLabel> GetXAxisLabels(){	return null; }
+	public virtual OZList<OZChartLabel> GetYLeftAxisLabels(){ return null; }
+	public virtual OZList<OZChartLabel> GetYRightAxisLabels(){ return null; }
+	public virtual OZList<OZChartLabel> GetZAxisLabels(){ return null; }
+	public virtual OZList<OZChartLabel> GetLegendLabels(){ return null; }
+	public virtual OZChartLabel GetXAxisBottomTitleLabel(){ return null; }
+	public virtual OZChartLabel GetXAxisRightTitleLabel(){ return null; }
+	public virtual OZChartLabel GetYAxisLeftTitleLabel(){ return null; }
+	public virtual OZChartLabel GetYAxisLeftTopTitleLabel(){ return null; }
+	public virtual OZChartLabel GetYAxisRightTitleLabel(){ return null; }
+	public virtual OZChartLabel GetYAxisRightTopTitleLabel(){ return null; }
 }
 

@@ -10,7 +10,7 @@ internal class OZLegendShape : zqjZ
     private OZList<zbjZ> shapes;
     private int symbolSize;
 
-    public OZLegendShape(OZList<int> c, OZList<zbjZ> s, z5lZ p, int nSeriesCount, int nSymbolSize) : base(p)
+    public OZLegendShape(OZList<int> c, OZList<zbjZ> s, ChartProperty p, int nSeriesCount, int nSymbolSize) : base(p)
     {
         colors = c;
         shapes = s;

@@ -34,25 +34,25 @@ internal class OZList<E> : Vector<E>
 /// <summary>
 /// A list of int values.
 /// </summary>
-internal class z2uZ : OZList<int>
+internal class IntArray : OZList<int>
 {
-    public z2uZ()
+    public IntArray()
     {
     }
 
-    public z2uZ(int initialSize) : base(initialSize)
+    public IntArray(int initialSize) : base(initialSize)
     {
     }
 
-    public z2uZ(int initialSize, int defaultValue) : base(initialSize, defaultValue)
+    public IntArray(int initialSize, int defaultValue) : base(initialSize, defaultValue)
     {
     }
 
-    public z2uZ(int[] initialArray) : base(initialArray)
+    public IntArray(int[] initialArray) : base(initialArray)
     {
     }
 
-    public z2uZ(IEnumerable<int> source) : base(source)
+    public IntArray(IEnumerable<int> source) : base(source)
     {
     }
 }

@@ -2,7 +2,7 @@ global using zLmZ = OZXMemoCircle;
 using System.Text;
 using OZXCircle = ComponentOval;
 using OZXContainer = OZContainer;
-using OZXPage = zVmZ;
+using OZXPage = OZPage;
 using OZXmlUtil = zamZ;
 using OZString = JavaStringMethods;
 using OZStringUtil = zyuZ;

@@ -2,7 +2,7 @@ global using zNmZ = OZXMemoLine;
 using System.Text;
 using OZXLine = OZON.LineComp;
 using OZXContainer = OZContainer;
-using OZXPage = zVmZ;
+using OZXPage = OZPage;
 using OZXmlUtil = zamZ;
 using OZString = JavaStringMethods;
 using OZStringUtil = zyuZ;

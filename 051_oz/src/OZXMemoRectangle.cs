@@ -2,7 +2,7 @@ global using zOmZ = OZXMemoRectangle;
 using System.Text;
 using OZXRectangle = ComponentRect;
 using OZXContainer = OZContainer;
-using OZXPage = zVmZ;
+using OZXPage = OZPage;
 using OZXmlUtil = zamZ;
 using OZString = JavaStringMethods;
 using OZStringUtil = zyuZ;

@@ -9,8 +9,8 @@ internal class ParaCharShape : zfsZ
         }
     }
 
-    private z2uZ positions = new z2uZ();
-    private z2uZ shapeIds = new z2uZ();
+    private IntArray positions = new IntArray();
+    private IntArray shapeIds = new IntArray();
 
     public ParaCharShape(zfsZ parent)
         : base(parent)

@@ -8,7 +8,7 @@ using zMlZ = MaskPatternItem;
 class PatternStringFilter : zNlZ {
     private OZList<OZList<zMlZ>> m_patterns;
 
-    private z2uZ m_patternLengths;
+    private IntArray m_patternLengths;
     public PatternStringFilter(OZContainer parent) : base(parent) {
         setType(302);
         setPattern("");
@@ -25,7 +25,7 @@ class PatternStringFilter : zNlZ {
         if (m_patterns == null) {
             pattern = getPattern();
             if (JavaStringMethods.length(pattern) > 0) {
-                m_patternLengths = new z2uZ();
+                m_patternLengths = new IntArray();
                 m_patterns = zMlZ.parsePattern_TextBox(pattern, m_patternLengths);
             }
         }
@@ -124,7 +124,7 @@ class PatternStringFilter : zNlZ {
         if (m_patterns == null) {
             pattern = getPattern();
             if (JavaStringMethods.length(pattern) > 0) {
-                m_patternLengths = new z2uZ();
+                m_patternLengths = new IntArray();
                 m_patterns = zMlZ.parsePattern_TextBox(pattern, m_patternLengths);
             }
         }
@@ -184,7 +184,7 @@ class PatternStringFilter : zNlZ {
         if (m_patterns == null) {
             pattern = getPattern();
             if (JavaStringMethods.length(pattern) > 0) {
-                m_patternLengths = new z2uZ();
+                m_patternLengths = new IntArray();
                 m_patterns = zMlZ.parsePattern_TextBox(pattern, m_patternLengths);
             }
         }

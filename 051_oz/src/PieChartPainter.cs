@@ -5,12 +5,12 @@ using oz.client.util;
 internal class PieChartPainter : zujZ {
 	protected OZChartModel1 pieModel;
 
-	public PieChartPainter (zzhZ pDC, OZDefaultChartModel m, z5lZ prop, zjkZ thisPage, zAkZ app): 
+	public PieChartPainter (zzhZ pDC, OZDefaultChartModel m, ChartProperty prop, zjkZ thisPage, zAkZ app): 
 		base (pDC, m, prop, thisPage, app) {
 		pieModel = (OZChartModel1) m;
 	}
 
-	public override void paintBasic (zcjZ d) {
+	public override void paintBasic (OZSize d) {
 		commonjob (d, false);
 		// The configured angle is turned into a screen start angle measured counter-clockwise from
 		// 3 o'clock. Example: a setting of 0 gives (450 - 0) % 360 = 90, which is 12 o'clock.
@@ -22,7 +22,7 @@ internal class PieChartPainter : zujZ {
 	protected override double getXTitle_Width_Legend () { return 0.0; }
 	protected override double getLabelXInsets_Col_Legend (bool isLeft, bool haveXAxis) { return 0; }
 
-	protected void commonjob (zcjZ d, bool haveXAxis) {
+	protected void commonjob (OZSize d, bool haveXAxis) {
 		pieModel.alwaysLeft = true;
 		xGmbQ = xlmbQ.XlOq ();
 		XjGq ();
@@ -37,7 +37,7 @@ internal class PieChartPainter : zujZ {
 	/// Lays out one pie per column of the model in a grid and collects each series' info. It
 	/// returns early when there are no columns or no usable width.
 	/// </summary>
-	protected void drawPieGraph (zcjZ d, int startAngle, int arcAngle) {
+	protected void drawPieGraph (OZSize d, int startAngle, int arcAngle) {
 		int cnt = pieModel.getColumnCount ();
 		if (cnt < 1) return;
 		double hgap = xlmbQ.X8Oq ();
@@ -81,7 +81,7 @@ internal class PieChartPainter : zujZ {
 			isTopLabel = false;
 		}
 
-		zcjZ targetSize = new zcjZ (d.xGibQ - xGmbQ.xCibQ - xGmbQ.xDibQ-2, d.xHibQ - xGmbQ.xEibQ - xGmbQ.xFibQ-2);
+		OZSize targetSize = new OZSize (d.xGibQ - xGmbQ.xCibQ - xGmbQ.xDibQ-2, d.xHibQ - xGmbQ.xEibQ - xGmbQ.xFibQ-2);
 
 		double xyratio = 1;
 			
@@ -93,7 +93,7 @@ internal class PieChartPainter : zujZ {
 		double pieBoxWidth = zyuZ.__min (targetSize.xGibQ, targetSize.xHibQ * xyratio);
 		if (pieBoxWidth <= 0) return;
 		// Size.
-		zcjZ minimumSize = new zcjZ (pieBoxWidth, pieBoxWidth / xyratio);
+		OZSize minimumSize = new OZSize (pieBoxWidth, pieBoxWidth / xyratio);
 
 		int rows, cols, extraCols;
 		bool normalRot = xlmbQ.XzRq ();
@@ -259,7 +259,7 @@ internal class PieChartPainter : zujZ {
 		int ix = -1;
 		int first = pieModel.first ();
 		zrjZ rInfo = new zrjZ ();
-		z2uZ nums = new z2uZ ();
+		IntArray nums = new IntArray ();
 
 		int modFix = 0;
 		int reducedItems = 0;
@@ -404,7 +404,7 @@ internal class PieChartPainter : zujZ {
 			zYkZ compLabel = setTooltipDataLabel (series, dVal, sum);
 
 			zolZ tcomp;
-			zPlZ label;
+			OZChartLabel label;
 			if (normalRot) {
 				// The start angle is brought into [0, 360) so the wrap and 180-degree split tests
 				// below can compare against fixed bounds.
@@ -521,7 +521,7 @@ internal class PieChartPainter : zujZ {
 				if (labelVPos == 4) {
 					// Find good center position.
 					zajZ CJ_TAG_REF = rCenter.XRDq ();
-					zcjZ CJ_TAG_RECT = rCenter.Size ();
+					OZSize CJ_TAG_RECT = rCenter.Size ();
 					double CJ_TAG_RATIO = 1;
 					done = true;
 					for (int CJ_TAG_COUNTA = 0; CJ_TAG_COUNTA < 5; CJ_TAG_COUNTA++) {
@@ -659,7 +659,7 @@ internal class PieChartPainter : zujZ {
 				if (labelHPos == 4) {
 					// Find good center position.
 					zajZ CJ_TAG_REF = rCenter.XRDq ();
-					zcjZ CJ_TAG_RECT = rCenter.Size ();
+					OZSize CJ_TAG_RECT = rCenter.Size ();
 					double CJ_TAG_RATIO = 1;
 					done = true;
 					for (int CJ_TAG_COUNTA = 0; CJ_TAG_COUNTA < 5; CJ_TAG_COUNTA++) {
@@ -819,7 +819,7 @@ internal class PieChartPainter : zujZ {
 		if (xlmbQ.XnSq ()) {
 			if (pieModel.getColumnCount () > 1 || (labels != null && labels.GetCount () > 0)) {
 				// Series Label.
-				zPlZ seriesLabel = xlmbQ.xTzbQ.@get (6).copyLabel ();
+				OZChartLabel seriesLabel = xlmbQ.xTzbQ.@get (6).copyLabel ();
 				seriesLabel.setCaption (pieModel.getColumnName (series));
 				seriesLabel.setKey (pieModel.getColumnName (series));
 				seriesLabel.autoSizeOffSet (xFmbQ, 051);
@@ -1110,9 +1110,9 @@ internal class PieChartPainter : zujZ {
 		// below another. Otherwise the loop places labels from the outside in, one from the top
 		// and one from the bottom each step, each between neighbours already placed.
 		if (arr.GetAt (0).xA8Q.getTop () + arr.GetAt (0).xA8Q.getHeight () >= arr.GetAt (nSize - 1).xA8Q.getTop ()) {
-			zPlZ prev = arr.GetAt (0).xA8Q;
+			OZChartLabel prev = arr.GetAt (0).xA8Q;
 			for (int re = 1; re < nSize; re++) {
-				zPlZ curr = arr.GetAt (re).xA8Q;
+				OZChartLabel curr = arr.GetAt (re).xA8Q;
 				curr.setTop (prev.getTop () + prev.getHeight ());
 				prev = curr;
 			}
@@ -1187,9 +1187,9 @@ internal class PieChartPainter : zujZ {
 	private void my_loop (OZList<zplZ> arr, int nIndex, int nIndex_top, int nIndex_bottom, double nMinBound, 
 		double nMaxBound) {
 		
-		zPlZ nComp = arr.GetAt (nIndex).xA8Q;
-		zPlZ nComp_top = arr.GetAt (nIndex_top).xA8Q;
-		zPlZ nComp_bottom = arr.GetAt (nIndex_bottom).xA8Q;
+		OZChartLabel nComp = arr.GetAt (nIndex).xA8Q;
+		OZChartLabel nComp_top = arr.GetAt (nIndex_top).xA8Q;
+		OZChartLabel nComp_bottom = arr.GetAt (nIndex_bottom).xA8Q;
 		
 		// If there is no gap for nComp between its placed neighbours, it first pushes the lower
 		// labels down within nMaxBound, then the upper ones up within nMinBound. If that is still
@@ -1230,14 +1230,14 @@ internal class PieChartPainter : zujZ {
 	/// request passed to the next label is cut to whole units.
 	/// </summary>
 	private double my_pushToTop (OZList<zplZ> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
-		zPlZ nComp = arr.GetAt (nIndex).xA8Q;
+		OZChartLabel nComp = arr.GetAt (nIndex).xA8Q;
 		if (nIndex == 0) {
 			nNeedSize = zyuZ.__min (nComp.getTop () - nMinBound, nNeedSize);
 			nComp.setTop (nComp.getTop () - nNeedSize);
 			return nNeedSize;
 		}
 
-		zPlZ nComp2 = arr.GetAt (nIndex - 1).xA8Q;
+		OZChartLabel nComp2 = arr.GetAt (nIndex - 1).xA8Q;
 		if (nComp.getTop () - nComp2.getTop () - nComp2.getHeight () >= nNeedSize) {
 			nComp.setTop (nComp.getTop () - nNeedSize);
 			return nNeedSize;
@@ -1255,14 +1255,14 @@ internal class PieChartPainter : zujZ {
 	/// Mirror of my_pushToTop going downward. The last label stops at nMaxBound.
 	/// </summary>
 	private double my_pushToBottom (OZList<zplZ> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
-		zPlZ nComp = arr.GetAt (nIndex).xA8Q;
+		OZChartLabel nComp = arr.GetAt (nIndex).xA8Q;
 		if (nIndex == arr.length () - 1) {
 			nNeedSize = zyuZ.__min (nMaxBound - nComp.getTop () - nComp.getHeight (), nNeedSize);
 			nComp.setTop (nComp.getTop () + nNeedSize);
 			return nNeedSize;
 		}
 
-		zPlZ vTmp = arr.GetAt (nIndex + 1).xA8Q;
+		OZChartLabel vTmp = arr.GetAt (nIndex + 1).xA8Q;
 		if (vTmp.getTop () - nComp.getTop () - nComp.getHeight () >= nNeedSize) {
 			nComp.setTop (nComp.getTop () + nNeedSize);
 			return nNeedSize;

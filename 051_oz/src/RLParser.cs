@@ -24,7 +24,7 @@ class RLParser : zWCZ, zMzZ
 	/// <summary>
 	/// FIFO, so streams are drawn in the order they were queued, starting with the page stream.
 	/// </summary>
-	private  z2uZ streamQueue = new z2uZ();// 최초 오브젝트 등록 순서가 보장되어야 함
+	private  IntArray streamQueue = new IntArray();// 최초 오브젝트 등록 순서가 보장되어야 함
 	private  string rlCode; // RL Code
 	private  zsCZ builder;
 	private  zrCZ image;

@@ -16,7 +16,7 @@ class ReportBand : OZContainer {
   public z5uZ tableAutoMap;
   public IntMap<zHnZ> tableAllMap;
   public OZList<z2mZ> itemList = new OZList<z2mZ>();
-  public OZList<OZList<OZList<zVmZ>>> cellLists = new OZList<OZList<OZList<zVmZ>>>();
+  public OZList<OZList<OZList<OZPage>>> cellLists = new OZList<OZList<OZList<OZPage>>>();
   public z3uZ xOffsets = new z3uZ();
   public z3uZ yOffsets = new z3uZ();
 

@@ -477,13 +477,13 @@ internal class ReportDataSet : zDgZ
         return -1;
     }
 
-    private z2uZ detailSetNoArray;
-    public z2uZ GetDetailSetNoArray()
+    private IntArray detailSetNoArray;
+    public IntArray GetDetailSetNoArray()
     {
         return this.detailSetNoArray;
     }
 
-    public void SetDetailSetNoArray(z2uZ v)
+    public void SetDetailSetNoArray(IntArray v)
     {
         this.detailSetNoArray = v;
     }

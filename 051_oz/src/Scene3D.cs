@@ -54,12 +54,12 @@ class Scene3D {
   public int size() {
     return models.length();
   }
-  public zikZ findCompByPos(double X, double Y) {
+  public OZChartItem findCompByPos(double X, double Y) {
     // The search runs from the end of the list, which after sorting is the shape painted last and
     // so drawn on top.
     for (int a = models.length() - 1; a >-1; a--) {
       if (models.get(a) != null) {
-        zikZ ret = models.get(a).findCompByPos(X, Y);
+        OZChartItem ret = models.get(a).findCompByPos(X, Y);
         if (ret != null) {
           return ret;
         }
@@ -67,10 +67,10 @@ class Scene3D {
     }
     return null;
   }
-  public zikZ findLabelByPos(double X, double Y) {
+  public OZChartItem findLabelByPos(double X, double Y) {
     for (int a = models.length() - 1; a > -1; a--) {
       if (models.get(a) != null) {
-        zikZ ret = models.get(a).containsLabel(X, Y);
+        OZChartItem ret = models.get(a).containsLabel(X, Y);
         if(ret != null) {
           return ret;
         }

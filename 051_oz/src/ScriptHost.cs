@@ -27,13 +27,13 @@ internal sealed class ScriptHost
 	/// </summary>
 	private zavZ<int, string> lineKeyMap = new zavZ<int, string>();
 	private OZList<ScriptFunction> callbacks = new OZList<ScriptFunction>();
-	private z2uZ callbackEvents = new z2uZ();
+	private IntArray callbackEvents = new IntArray();
 	/// <summary>
 	/// Entries with the same index in callbacks, callbackEvents, callbackEventStacks and
 	/// callbackMainScreens describe one callback. All four must grow together.
 	/// </summary>
-	private OZList<z2uZ> callbackEventStacks = new OZList<z2uZ>();
-	private z2uZ callbackMainScreens = new z2uZ();
+	private OZList<IntArray> callbackEventStacks = new OZList<IntArray>();
+	private IntArray callbackMainScreens = new IntArray();
 
 	public ScriptHost()
 	{
@@ -309,8 +309,8 @@ internal sealed class ScriptHost
 		int nEvent = template.XIkbq(); //JSEvent
 		this.callbackEvents.Add(nEvent);
 
-		z2uZ pJSEventExcuteStack = template.XJkbq();
-		z2uZ pJSEventExcuteStackClone = new z2uZ();
+		IntArray pJSEventExcuteStack = template.XJkbq();
+		IntArray pJSEventExcuteStackClone = new IntArray();
 		int nIndex;
 		if (pJSEventExcuteStack != null)
 		{
@@ -341,7 +341,7 @@ internal sealed class ScriptHost
 		ScriptFunction JSCallBackFunc = this.callbacks.GetAt(iIndex);
 		int nEvent = this.callbackEvents.GetAt(iIndex);
 
-		z2uZ pJSEventExcuteStack = this.callbackEventStacks.GetAt(iIndex);
+		IntArray pJSEventExcuteStack = this.callbackEventStacks.GetAt(iIndex);
 		int nMainScreen_JS = this.callbackMainScreens.GetAt(iIndex);
 
         // Only the function slot is cleared. A second call with the same handle passes null to
@@ -349,7 +349,7 @@ internal sealed class ScriptHost
         this.callbacks.SetAt(iIndex, null); //메모리 해제 목적
 
 		int nJSEventExcute = template.XIkbq();
-		z2uZ pJSEventExcuteStackBak = template.XJkbq();
+		IntArray pJSEventExcuteStackBak = template.XJkbq();
 		int nMainScreen_JSBak = template.XPkbq();
 
         z4mZ BakTemplate = zPxZ.XkSbq().xSedQ;

@@ -3,7 +3,7 @@ class Segment3D:Shape3D {
   protected bool rising;
   protected bool hidden;
   protected double value;
-  protected zPlZ label;
+  protected OZChartLabel label;
   public Segment3D(zYkZ contents, Box3D R,
                 double H1, double H2, double data) : 
                  base(contents, 8, R.Owner) {
@@ -42,7 +42,7 @@ class Segment3D:Shape3D {
       label = null;
     }
   }
-  public override zPlZ GetLabel() {
+  public override OZChartLabel GetLabel() {
     return label;
   }
 
@@ -111,7 +111,7 @@ class Segment3D:Shape3D {
     }
   }
 
-  public override zikZ containsLabel(double X, double Y) {
+  public override OZChartItem containsLabel(double X, double Y) {
     if (!XaGq()) {
       return null;
     }
@@ -205,7 +205,7 @@ class Segment3D:Shape3D {
     pDC.Ellipse(orgX - wMarkerSize, orgY - wMarkerSize,
                 orgX+wMarkerSize, orgY+wMarkerSize);
   }
-  public override zikZ contains(double X, double Y) {
+  public override OZChartItem contains(double X, double Y) {
     if (!XaGq()) {
       return null;
     }

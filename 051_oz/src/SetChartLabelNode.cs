@@ -38,11 +38,11 @@ internal class SetChartLabelNode : zGxZ
 				if(l != null) {
 					zvwZ.setattr(xgbQ,l,attributeName,JavaStringMethods.toString(msg),xlQ,xe8cQ);
 				} else {
-					throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setChartLabel: can't find label named '"+labelName+"'");				
+					throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setChartLabel: can't find label named '"+labelName+"'");				
 				}
 			}
 		} else {
-			throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setChartLabel: component must be chart");
+			throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setChartLabel: component must be chart");
 		}
 	}
 }

@@ -51,12 +51,12 @@ internal class SetCompAttrNode : zGxZ
 				if(xgbQ.xzcbQ.getOwner()!=null && JavaStringMethods.equals(cname,xgbQ.xzcbQ.getOwner().getName())) {
 					comp = xgbQ.xzcbQ.getOwner();
 				} else {
-					throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: can't find component named '"+cname+"'");				
+					throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: can't find component named '"+cname+"'");				
 				}
 			}
 			zvwZ.setattr(xgbQ,comp,attributeName,JavaStringMethods.toString(msg),xlQ,xe8cQ);
 		} else {
-			throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: arguments must be string");
+			throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: arguments must be string");
 		}
 	}
 }

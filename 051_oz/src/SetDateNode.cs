@@ -29,14 +29,14 @@ internal class SetDateNode : zGxZ
 		try {
 			d = (zfBZ)val0;
 		} catch(Exception) {
-			throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+": setDate: 1th argument must be 'Date' type: '"+val0+"'");
+			throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+": setDate: 1th argument must be 'Date' type: '"+val0+"'");
 		}
 		jjtGetChild(1).interpret();
 		val0 = xgbQ.xn8cQ.pop();
 		try {
 			val = ((zwxZ)val0).intValue();
 		} catch(Exception) {
-			throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+": setDate: 3th argument must be 'int' type: '"+val0+"'");
+			throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+": setDate: 3th argument must be 'int' type: '"+val0+"'");
 		}
 		switch(dateField) {
 			// Script months run from 1 to 12, and the date object's months run from 0 to 11. For
@@ -57,7 +57,7 @@ internal class SetDateNode : zGxZ
 					case 10: val = 9; break;
 					case 11: val = 10; break;
 					case 12: val = 11; break;
-					default: throw new zzxZ(xlQ,xe8cQ,2,
+					default: throw new OZScriptException(xlQ,xe8cQ,2,
 								xgbQ.xqQ+": setDate: illigal month(1..12) value '"+val0+"'");
 				}
 				break;
@@ -66,7 +66,7 @@ internal class SetDateNode : zGxZ
 			// Day of week is derived from the date, so setting it is refused. Field values not
 			// listed leave the date unchanged.
 			case 4:
-				throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+": setDate: to set day_of_week is not allowed '"+d+"'");
+				throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+": setDate: to set day_of_week is not allowed '"+d+"'");
 			case 3:
 				d.set(dateField,val);
 				break;

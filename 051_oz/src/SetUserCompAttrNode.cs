@@ -76,7 +76,7 @@ internal class SetUserCompAttrNode : zGxZ
 		int 
 		retval;
 		if(value == null || JavaStringMethods.length(value)==0) {
-			throw new zzxZ(line,column,2,comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
+			throw new OZScriptException(line,column,2,comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
 		}
 		switch(JavaStringMethods.charAt(value,0)) {
 			case '#':
@@ -92,7 +92,7 @@ internal class SetUserCompAttrNode : zGxZ
 				retval = zyuZ.RGB(r,g,b);
 			break;
 			default:
-				throw new zzxZ(line,column,2,comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
+				throw new OZScriptException(line,column,2,comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
 		}
 		return retval;
 	}
@@ -122,13 +122,13 @@ internal class SetUserCompAttrNode : zGxZ
 			} else {
 				// Unlike setcompattr, having no owner outside a band, container or chart is an
 				// error here.
-				throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setusercompattr: setusercompattr must be called only in Bands or Labels.");
+				throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setusercompattr: setusercompattr must be called only in Bands or Labels.");
 			}
 			if(comp == null) {
 				if(xgbQ.xzcbQ.getOwner()!=null && JavaStringMethods.equals(n,xgbQ.xzcbQ.getOwner().getName())) {
 					comp = xgbQ.xzcbQ.getOwner();
 				} else {
-					throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setusercompattr: can't find component named '"+n+"'");				
+					throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setusercompattr: can't find component named '"+n+"'");				
 				}
 			}
 			string vname;
@@ -147,7 +147,7 @@ internal class SetUserCompAttrNode : zGxZ
 			}
 			zPwZ.setattr(xgbQ,comp,attributeName,v1,xlQ,xe8cQ);
 		} else {
-			throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setusercompattr: arguments must be string");
+			throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setusercompattr: arguments must be string");
 		}
 	}
 }

@@ -21,7 +21,7 @@ class Shape3D : zqjZ, zkkZ {
   protected zajZ[] xkQ => polygon;
   public int xZ3Q => shapeColor;
 
-  public Shape3D(zYkZ t, int maxPoint, z5lZ p):base(p) {
+  public Shape3D(zYkZ t, int maxPoint, ChartProperty p):base(p) {
     // The buffer stores three doubles per point, so maxPoint points need maxPoint * 3 slots;
     // addVert past that throws IndexOutOfRange.
     capacity = maxPoint * 3;
@@ -79,14 +79,14 @@ class Shape3D : zqjZ, zkkZ {
   public bool removal() {
     return false;
   }
-  public override zikZ contains(double X, double Y) {
+  public override OZChartItem contains(double X, double Y) {
     return null;
   }
   public override bool checkInRect(zbjZ rect) {
     return false;
   }
 
-  public virtual zikZ findCompByPos(double X, double Y) {
+  public virtual OZChartItem findCompByPos(double X, double Y) {
     return contains(X, Y);
   }
   public bool containsToolTip(double X, double Y) {
@@ -144,7 +144,7 @@ class Shape3D : zqjZ, zkkZ {
   public void setLabelPos(int t) {
     labelPos = t;
   }
-  public virtual zPlZ GetLabel() {
+  public virtual OZChartLabel GetLabel() {
     return null;
   }
   public zYkZ getData() {

@@ -16,7 +16,7 @@ class VectorImageWriter : zvCZ
     private int stringIndex;
     private JavaMap<string, int> stringTable;
     private JavaMap<int, EmfRecordItem> streamItems;
-    private z2uZ streamStack;
+    private IntArray streamStack;
     private EmfRecordItem currentItem;
     private bool ignoreRevision;
     public VectorImageWriter(zrCZ image)
@@ -30,7 +30,7 @@ class VectorImageWriter : zvCZ
         output = new zkBZ();
         stringTable = new JavaMap<string, int>();
         streamItems = new JavaMap<int, EmfRecordItem>();
-        streamStack = new z2uZ();
+        streamStack = new IntArray();
     }
     private void writeInt(int n)
     {

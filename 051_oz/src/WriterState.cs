@@ -8,8 +8,8 @@ internal class WriterState
     public int Value3;
     public OZList<int[]> IntArrayList;
     public OZList<string> StringList;
-    public z2uZ FirstTable;
-    public z2uZ SecondTable;
+    public IntArray FirstTable;
+    public IntArray SecondTable;
     public bool[] ThreeFlags;
     public bool[] TwoFlags;
 
@@ -20,8 +20,8 @@ internal class WriterState
         this.Value3 = 0;
         this.IntArrayList = new OZList<int[]>();
         this.StringList = new OZList<string>();
-        this.FirstTable = new z2uZ();
-        this.SecondTable = new z2uZ();
+        this.FirstTable = new IntArray();
+        this.SecondTable = new IntArray();
         this.ThreeFlags = new bool[3]
     {
       false,

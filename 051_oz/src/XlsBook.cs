@@ -18,7 +18,7 @@ internal class XlsBook
   public zwoZ XBxbq() { return getFileCharts(); }
   public zDoZ XKBbq() { return getPictures(); }
   public zHoZ XlBbq() { return getCurrentSheetItem(); }
-  public z2uZ xBdcQ { get { return paletteColors; } }
+  public IntArray xBdcQ { get { return paletteColors; } }
   public string X3ubq() { return getFilename(); }
   public string XTBbq() { return getUserName(); }
   public int XpBbq() { return getCodepage(); }
@@ -40,7 +40,7 @@ internal class XlsBook
   public int XhBbq() { return GetTotalNoteCount(); }
   public int XxCbq() { return GetTotalReferenceItemCount(); }
   private int version;
-  public z2uZ paletteColors = new z2uZ();
+  public IntArray paletteColors = new IntArray();
   private zhoZ formats;
   private zKoZ sheets;
   private int codepage;

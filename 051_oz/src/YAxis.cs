@@ -9,9 +9,9 @@ using System;
 internal class YAxis : zXjZ
 {
     protected int yCount;
-    protected OZList<zPlZ> tickLabels;
-    protected zPlZ titleLabel;
-    protected zPlZ sideTitleLabel;
+    protected OZList<OZChartLabel> tickLabels;
+    protected OZChartLabel titleLabel;
+    protected OZChartLabel sideTitleLabel;
     protected double yInsets;
     protected double yInsets2;
     protected double axisWidth;
@@ -209,12 +209,12 @@ internal class YAxis : zXjZ
 
         if (xlmbQ.XtSq())
         {
-            tickLabels = new OZList<zPlZ>();
+            tickLabels = new OZList<OZChartLabel>();
 
-            zPlZ _ele = null;
+            OZChartLabel _ele = null;
             int majorNums = xlmbQ.X4Oq();
 
-            zPlZ cc = xlmbQ.xTzbQ.@get(7).copyLabel();
+            OZChartLabel cc = xlmbQ.xTzbQ.@get(7).copyLabel();
             if (xlmbQ.XWSq()) cc.setInclined(45);
             else cc.applyWordWrap(false);
 
@@ -335,7 +335,7 @@ internal class YAxis : zXjZ
         // 27 = (8 + 1) * 3 is the x coordinate of vertex 9, the outer corner of the first tick.
         // The label for tick 0 is always drawn.
         int _l = 27;
-        zPlZ xhd = tickLabels.GetAt(0);
+        OZChartLabel xhd = tickLabels.GetAt(0);
         xhd.setLeft(xuobQ[_l] - yInsets2 + axisWidth - 4.0);
 
         if (xlmbQ.XWSq()) xhd.setTop(xuobQ[_l + 1]);

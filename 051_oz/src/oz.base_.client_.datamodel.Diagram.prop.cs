@@ -5,7 +5,7 @@ using System;
 using Colors = System.Windows.Media.Colors;
  
  
-      internal partial class z5lZ
+      internal partial class ChartProperty
  
       {
  
@@ -16,7 +16,7 @@ using Colors = System.Windows.Media.Colors;
          /// stream. Each version block reads its fields only when the stored version is at least
          /// its threshold; otherwise it assigns a fixed default and reads nothing.
          /// </summary>
-         public z5lZ(z4mZ template, oz.client.util.TimeZone tz, OZContainer p, common.io.CJDataInputStream ins, int version)
+         public ChartProperty(z4mZ template, oz.client.util.TimeZone tz, OZContainer p, common.io.CJDataInputStream ins, int version)
  
          {
  
@@ -452,7 +452,7 @@ using Colors = System.Windows.Media.Colors;
  
             xFpbQ.setList(ins.readUTF2());
  
-            xTzbQ = new OZList<zPlZ>();
+            xTzbQ = new OZList<OZChartLabel>();
  
             // Versions before 3010 lack this group. The defaults include -1 and xPvbQ, and the
             // later list is left empty, not null.
@@ -1334,7 +1334,7 @@ using Colors = System.Windows.Media.Colors;
          /// A copy with no OZContainer argument. It passes a null cast to OZContainer so the right overload is
          /// chosen.
          /// </summary>
-         public z5lZ Clone()
+         public ChartProperty Clone()
  
          {
  
@@ -1348,13 +1348,13 @@ using Colors = System.Windows.Media.Colors;
          /// The copy is built through a constructor that takes the source object and p, not by
          /// rereading any stream.
          /// </summary>
-         public z5lZ Clone(OZContainer p)
+         public ChartProperty Clone(OZContainer p)
  
          {
  
-            z5lZ copy;
+            ChartProperty copy;
  
-            copy = new z5lZ(this, p);
+            copy = new ChartProperty(this, p);
  
             return copy;
  

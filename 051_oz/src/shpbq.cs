@@ -537,7 +537,7 @@ internal class zECZ : zXCZ
         xT3Q = 0;
         xU3Q = 0;
 
-        x9zdQ = new z2uZ();
+        x9zdQ = new IntArray();
         xaAdQ = new OZList<string>();
     }
 

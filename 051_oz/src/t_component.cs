@@ -207,7 +207,7 @@ internal class T_Component : z3mZ, zVlZ {
 		height_other = i;
 	}
 
-	public OZList<OZList<zVmZ>> bindAll_(z7hZ sysSource, 
+	public OZList<OZList<OZPage>> bindAll_(z7hZ sysSource, 
 			bool bLargeBundle, int _pageCounter, int _pageIndex, int _pageNum, string strParentODIName, string strParentDataSetName, ref bool bParentConsumeRow) {
 		// Stored before binding so bind_ can see the flag for this pass.
 		has_large_bundle = bLargeBundle;
@@ -216,7 +216,7 @@ internal class T_Component : z3mZ, zVlZ {
 		// cr.
 		bParentConsumeRow = bind_(true, sysSource, _pageCounter, _pageIndex, _pageNum, cr, strParentODIName,
 				strParentDataSetName);
-		OZList<OZList<zVmZ>> rtn = cr.XTqq();
+		OZList<OZList<OZPage>> rtn = cr.XTqq();
 		return rtn;
 	}
 }

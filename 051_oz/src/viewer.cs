@@ -40,7 +40,7 @@ internal class zFvZ : zGxZ {
             dateValue = (zfBZ) argument;
         } catch (Exception) {
             // Cast failures are reported as script errors that name the offending value.
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ": getDate: 1th argument must be 'Date' type: '" + ((object) argument) + "'");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ": getDate: 1th argument must be 'Date' type: '" + ((object) argument) + "'");
         }
         // xx7cQ is initialised to -1 and selects which part of the date to read; the caller must
         // set it before interpretation.
@@ -104,17 +104,17 @@ internal class zNvZ : zGxZ {
                         try {
                             xgbQ.xn8cQ.push(new zvxZ( 0 ) );
                         } catch (zZhZ ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
                         } catch (zaiZ ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + JavaStringMethods.getMessage(ex));
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + JavaStringMethods.getMessage(ex));
                         }
                         return;
                     }   else {
                         // Outside design mode a missing dataset is an error with level 3, while
                         // other failures here use level 2.
-                        throw new zzxZ(xlQ, xe8cQ, 3, xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
+                        throw new OZScriptException(xlQ, xe8cQ, 3, xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
                    }
                 }
                 // A negative index from the lookup is clamped to 0 so the calculator always starts
@@ -151,16 +151,16 @@ internal class zNvZ : zGxZ {
                     // prefixed "dbavg: ".
                     xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(2, (zXhZ)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
                 } catch (zZhZ ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
                 } catch (zaiZ ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbavg: " + JavaStringMethods.getMessage(ex));
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + JavaStringMethods.getMessage(ex));
                 }
             }   else {
                     // Group functions need a current component (xzcbQ), because the calculator is
                     // built from it and its owner.
-                    throw new zzxZ(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, ... etc) can be called only in OZ Component.");
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, ... etc) can be called only in OZ Component.");
             }
         }
     }
@@ -204,7 +204,7 @@ internal class zOvZ : zGxZ {
                         if (xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1) is string)  {
                             argument = JavaStringMethods.toString(xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1));
                         }   else {
-                           throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: argument must be string!");
+                           throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: argument must be string!");
                         }
 
                         try {
@@ -212,15 +212,15 @@ internal class zOvZ : zGxZ {
                             // stays on the stack beneath it.
                             xgbQ.xn8cQ.@add(new zwxZ( 0 ) );
                         } catch (zZhZ ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
                         } catch (zaiZ ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + JavaStringMethods.getMessage(ex));
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + JavaStringMethods.getMessage(ex));
                         }
                         return;
                     }   else {
-                        throw new zzxZ(xlQ, xe8cQ, 3, xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
+                        throw new OZScriptException(xlQ, xe8cQ, 3, xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
                    }
                 }
                 if (dataIndex < 0) {
@@ -243,20 +243,20 @@ internal class zOvZ : zGxZ {
                 if (xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1) is string)  {
                     argument = JavaStringMethods.toString( xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1) );
                 }   else {
-                   throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: argument must be string!");
+                   throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: argument must be string!");
                 }
 
                 try {
                     xgbQ.xn8cQ.@add(new zwxZ(calculator.freq((zXhZ)dataSource, dataIndex, x1jQ, argument, -1, -1)));
                 } catch (zZhZ ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
                 } catch (zaiZ ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbfreq: " + JavaStringMethods.getMessage(ex));
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + JavaStringMethods.getMessage(ex));
                 }
             }   else {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, dbfreq ...) can be called only in OZ Component.");
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, dbfreq ...) can be called only in OZ Component.");
             }
         }
     }
@@ -305,15 +305,15 @@ internal class zPvZ : zGxZ {
                         try {
                             xgbQ.xn8cQ.push(new zvxZ( 0 ) );
                         } catch (zZhZ ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
                         } catch (zaiZ ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + JavaStringMethods.getMessage(ex));
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + JavaStringMethods.getMessage(ex));
                         }
                         return;
                     }   else {
-                        throw new zzxZ(xlQ, xe8cQ, 3, xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
+                        throw new OZScriptException(xlQ, xe8cQ, 3, xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
                    }
                 }
                 if (dataIndex < 0) {
@@ -342,14 +342,14 @@ internal class zPvZ : zGxZ {
                     // Operation code 3 selects the maximum.
                     xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(3, (zXhZ)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
                 } catch (zZhZ ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
                 } catch (zaiZ ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmax: " + JavaStringMethods.getMessage(ex));
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + JavaStringMethods.getMessage(ex));
                 }
             }   else {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, ... etc) can be called only in OZ Component.");
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, ... etc) can be called only in OZ Component.");
             }
         }
     }
@@ -399,17 +399,17 @@ internal class zQvZ : zGxZ {
                         try {
                             xgbQ.xn8cQ.push(new zvxZ( 0 ) );
                         } catch (zZhZ ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
                         } catch (zaiZ ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
-                            throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + JavaStringMethods.getMessage(ex));
+                            throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + JavaStringMethods.getMessage(ex));
                         }
                         return;
                     }
                     // Reached only when not in design mode, since the design-mode branch always
                     // returns.
-                    throw new zzxZ(xlQ, xe8cQ, 3, xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
+                    throw new OZScriptException(xlQ, xe8cQ, 3, xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
                 }
                 if (dataIndex < 0) {
                     dataIndex = 0;
@@ -437,14 +437,14 @@ internal class zQvZ : zGxZ {
                     // Operation code 4 selects the minimum.
                     xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(4, (zXhZ)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
                 } catch (zZhZ ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
                 } catch (zaiZ ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
-                    throw new zzxZ(xlQ, xe8cQ, 2, "dbmin: " + JavaStringMethods.getMessage(ex));
+                    throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + JavaStringMethods.getMessage(ex));
                 }
             }   else {
-                throw new zzxZ(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, ... etc) can be called only in OZ Component.");
+                throw new OZScriptException(xlQ, xe8cQ, 2, "group function (dbsum, dbavg, ... etc) can be called only in OZ Component.");
             }
         }
     }

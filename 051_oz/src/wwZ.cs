@@ -34,7 +34,7 @@ class zwwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkOption: second argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkOption: second argument must be string");
         }
         // When _getLinkOpt returns null, the value is dropped without error. The setLink* commands
         // that call makeLinkOpt take a different path.
@@ -82,7 +82,7 @@ class zBwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setglobal: arguments must be string: ", name, " ", value);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setglobal: arguments must be string: ", name, " ", value);
         }
     }
 
@@ -106,7 +106,7 @@ class zCwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkEvent: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkEvent: first argument must be string");
         }
         string event_function_name;
         if (value2 is string)
@@ -115,7 +115,7 @@ class zCwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkEvent: second argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkEvent: second argument must be string");
         }
 
         // Uses makeLinkOpt with a type code, whereas setLinkOption and setLinkParam only look up
@@ -144,7 +144,7 @@ class zDwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkExecute: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkExecute: first argument must be string");
         }
         string event_param;
         if (value2 is string)
@@ -153,7 +153,7 @@ class zDwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkExecute: second argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkExecute: second argument must be string");
         }
 
         zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(65 /*TYPE_EVENTFUNCTION*/);
@@ -179,7 +179,7 @@ class zEwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkOption: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkOption: first argument must be string");
         }
         string value;
         if (value2 is string)
@@ -188,7 +188,7 @@ class zEwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkOption: second argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkOption: second argument must be string");
         }
         // Same lookup as setBrowserOption: with no link options, name and value are dropped
         // silently.
@@ -219,7 +219,7 @@ class zFwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkParam: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkParam: first argument must be string");
         }
         string value;
         if (value2 is string)
@@ -228,7 +228,7 @@ class zFwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkParam: second argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkParam: second argument must be string");
         }
         // With no link options, the parameter is dropped silently.
         zgnZ linkOpt = xgbQ.xzcbQ._getLinkOpt();
@@ -261,7 +261,7 @@ class zGwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: first argument must be string");
         }
         string data;
         if (value2 is string)
@@ -270,7 +270,7 @@ class zGwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: last argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: last argument must be string");
         }
         string target;
         if (value3 is string)
@@ -279,7 +279,7 @@ class zGwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: last argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: last argument must be string");
         }
 
         zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(18 /*TYPE_URL_OPTION*/);
@@ -306,7 +306,7 @@ class zHwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkRepository: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkRepository: first argument must be string");
         }
         string source_name;
         if (value2 is string)
@@ -315,7 +315,7 @@ class zHwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkRepository: second argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkRepository: second argument must be string");
         }
 
         zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(129 /*TYPE_REP*/);
@@ -344,7 +344,7 @@ class zIwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: first argument must be string");
         }
         int port;
         // The port must be a zwxZ value; a string such as "8080" is rejected.
@@ -354,7 +354,7 @@ class zIwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: second argument must be integer type");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: second argument must be integer type");
         }
         string servlet_name;
         if (value3 is string)
@@ -363,7 +363,7 @@ class zIwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: last argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: last argument must be string");
         }
 
         zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(1 /*TYPE_SERVER*/);
@@ -390,7 +390,7 @@ class zJwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServlet: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServlet: first argument must be string");
         }
         string servlet_name;
         if (value2 is string)
@@ -399,7 +399,7 @@ class zJwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServlet: last argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServlet: last argument must be string");
         }
 
         // Uses the same type code 1 as setLinkServer; this form takes no port.
@@ -425,7 +425,7 @@ class zKwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: first argument must be string");
         }
 
         zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(33 /*TYPE_URL_TOC*/);
@@ -452,7 +452,7 @@ class zLwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: first argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: first argument must be string");
         }
         string target;
         if (value2 is string)
@@ -461,7 +461,7 @@ class zLwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: last argument must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: last argument must be string");
         }
 
         zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(17 /*TYPE_URL_GOTO*/);
@@ -485,7 +485,7 @@ class zMwZ : zGxZ
         }
         catch (zZhZ ex)
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setmyself: " + ex.GetErrorMessageSuper());
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setmyself: " + ex.GetErrorMessageSuper());
         }
         catch (zaiZ)
         {
@@ -508,7 +508,7 @@ class zMwZ : zGxZ
         }
         catch (System.Exception)
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setmyself: Unknown Exception.");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setmyself: Unknown Exception.");
         }
     }
 
@@ -530,7 +530,7 @@ class zNwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setQueryString: argument must be string.");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setQueryString: argument must be string.");
         }
     }
 
@@ -554,7 +554,7 @@ class zOwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setprop: arguments must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setprop: arguments must be string");
         }
     }
 
@@ -623,7 +623,7 @@ class zPwZ : zGxZ
         // below.
         if (value == null || JavaStringMethods.length(value) == 0)
         {
-            throw new zzxZ(line, column, 2, comp.XCYq() + ":setattr(\"fgcolor\",...) : illigal color string: " + value);
+            throw new OZScriptException(line, column, 2, comp.XCYq() + ":setattr(\"fgcolor\",...) : illigal color string: " + value);
         }
 
         int color;
@@ -648,7 +648,7 @@ class zPwZ : zGxZ
                 color = zyuZ.RGB(red, green, blue);
                 break;
             default:
-                throw new zzxZ(line, column, 2, comp.XCYq() + ":setattr(\"fgcolor\",...) : illigal color string: " + value);
+                throw new OZScriptException(line, column, 2, comp.XCYq() + ":setattr(\"fgcolor\",...) : illigal color string: " + value);
         }
         return color;
     }
@@ -664,7 +664,7 @@ class zPwZ : zGxZ
         {
             // fallback for unknown attribute
             zyuZ.SEND_ERROR(comp.XCYq() + ":setuserattr[0]: unknown attribute tag: [" + JavaStringMethods.toString(attr) + "]");
-            throw new zzxZ(line, column, 2, comp.XCYq() + ":setuserattr[0]: unknown attribute tag: [" + JavaStringMethods.toString(attr) + "]");
+            throw new OZScriptException(line, column, 2, comp.XCYq() + ":setuserattr[0]: unknown attribute tag: [" + JavaStringMethods.toString(attr) + "]");
         }
     }
 
@@ -693,24 +693,24 @@ class zPwZ : zGxZ
                                             );
                 }
             }
-            // zzxZ errors from setattr keep their own message and position. Any other exception is
+            // OZScriptException errors from setattr keep their own message and position. Any other exception is
             // replaced by a generic error at this node's position.
             try
             {
                 setattr(xgbQ, xgbQ.xzcbQ, xv7cQ, value2, xlQ, xe8cQ);
             }
-            catch (zzxZ ex)
+            catch (OZScriptException ex)
             {
                 throw ex;
             }
             catch (System.Exception)
             {
-                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setuserattr: Unknown Exception '" + xgbQ.xqQ + "'.");
+                throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setuserattr: Unknown Exception '" + xgbQ.xqQ + "'.");
             }
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setuserattr: arguments must be string");
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setuserattr: arguments must be string");
         }
     }
 
@@ -735,7 +735,7 @@ class zRwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":convertCharCode: argument must be string: ", value, null, null);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":convertCharCode: argument must be string: ", value, null, null);
         }
     }
 
@@ -768,12 +768,12 @@ class zSwZ : zGxZ
             }
             else
             {
-                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":getchar: second arguments must be integer", value1, null, null);
+                throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":getchar: second arguments must be integer", value1, null, null);
             }
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":getchar: first arguments must be string",
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":getchar: first arguments must be string",
                            value0, null, null);
         }
     }
@@ -812,7 +812,7 @@ class zTwZ : zGxZ
                     char[] setarr = ((string)value2).ToCharArray();
                     if (setarr.Length == 0)
                     {
-                        throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: third argument must not be empty",
+                        throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: third argument must not be empty",
                                        value2, null, null);
                     }
                     // Only the first character of the third argument is used. setchar("abc", 1,
@@ -823,19 +823,19 @@ class zTwZ : zGxZ
                 }
                 else
                 {
-                    throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: third argument must be string",
+                    throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: third argument must be string",
                                    value2, null, null);
                 }
             }
             else
             {
-                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: second argument must be integer",
+                throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: second argument must be integer",
                                value1, null, null);
             }
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: first argument must be string",
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setchar: first argument must be string",
                            value0, null, null);
         }
     }

@@ -16,22 +16,22 @@ internal class z1jZ : zXjZ
     /*
      * Labels on the X-axis
      */
-    protected OZList<zPlZ> xUobQ;
+    protected OZList<OZChartLabel> xUobQ;
 
     /*
      * Labels on the Z axis
      */
-    protected OZList<zPlZ> xVobQ;
+    protected OZList<OZChartLabel> xVobQ;
 
     /*
      * Right label on X axis
      */
-    protected zPlZ xWobQ;
+    protected OZChartLabel xWobQ;
 
     /*
      * Bottom title label of the X axis
      */
-    protected zPlZ xXobQ;
+    protected OZChartLabel xXobQ;
 
     /*
      * Up and down margin
@@ -411,14 +411,14 @@ internal class z1jZ : zXjZ
             xXobQ = null;
         }
 
-        zPlZ label;
+        OZChartLabel label;
         int xNum;
 
         /* X Axis */
         if (( xlmbQ.XnSq()))
         {
             xNum = ( xlmbQ.X3Oq());
-            zPlZ xLabelTemplate = (( xlmbQ.xTzbQ.get(6)).copyLabel());
+            OZChartLabel xLabelTemplate = (( xlmbQ.xTzbQ.get(6)).copyLabel());
             if (( xlmbQ.XRSq()))
             {
                 ( xLabelTemplate).setInclined(45);
@@ -430,7 +430,7 @@ internal class z1jZ : zXjZ
 
             // The label list index must equal the X line group index. paintData_2 reads label i at
             // vertex group i.
-            xUobQ = new OZList<zPlZ>();
+            xUobQ = new OZList<OZChartLabel>();
             if (( xlmbQ.XzQq()) == 3) // Time axis
             {
                 ( xLabelTemplate).setWidth(XIncrement * xNum);
@@ -554,10 +554,10 @@ internal class z1jZ : zXjZ
         /* Z axis */
         if (( xlmbQ.XySq()))
         {
-            xVobQ = new OZList<zPlZ>();
+            xVobQ = new OZList<OZChartLabel>();
             int j = 0;
             xNum = ( xlmbQ.X5Oq());
-            zPlZ zLabelTemplate = (( xlmbQ.xTzbQ.get(10)).copyLabel());
+            OZChartLabel zLabelTemplate = (( xlmbQ.xTzbQ.get(10)).copyLabel());
             if (( xlmbQ.X2Sq()))
             {
                 (zLabelTemplate).setInclined(-45);
@@ -617,7 +617,7 @@ internal class z1jZ : zXjZ
     /// With pDC null, nothing is drawn. Each positioned label is appended to shapes instead, so
     /// shapes must be non-null in that case.
     /// </summary>
-    public void paintData_2(zzhZ pDC, OZList<zPlZ> shapes)
+    public void paintData_2(zzhZ pDC, OZList<OZChartLabel> shapes)
     {
         if (!( XaGq()))
         {
@@ -660,7 +660,7 @@ internal class z1jZ : zXjZ
             int iCoo = 30;
             // Label 0 is placed at the third vertex of X group 0: (8 + 0 * 4 + 2) * 3 = 30. It
             // sits 2 units below that vertex.
-            zPlZ label = ( xUobQ).GetAt(0);
+            OZChartLabel label = ( xUobQ).GetAt(0);
             if (( xlmbQ.XRSq()))
             {
                 ( label).setLeft(( xuobQ[iCoo] - ( label).getWidth()));
@@ -784,9 +784,9 @@ internal class z1jZ : zXjZ
             // Z lines follow the X value lines and the two base lines. See the vertex layout above
             // the constructor.
             int _zobNum = 16 + xSobQ * 4;
-            zPlZ label;
+            OZChartLabel label;
             zzhZ zZ = pDC;
-            OZList<zPlZ> res = shapes;
+            OZList<OZChartLabel> res = shapes;
             int style_count = xNmbQ.getDepthCountCol();
             int xobNum = 1;
             int cntMapI = 0;
@@ -894,18 +894,18 @@ internal class z1jZ : zXjZ
     /// Lays the labels out without drawing and searches from last to first. The label added last,
     /// which lies on top, wins the hit.
     /// </summary>
-    public override zikZ findCompByPos(double X, double Y)
+    public override OZChartItem findCompByPos(double X, double Y)
     {
-        OZList<zPlZ> shapes = new OZList<zPlZ>();
+        OZList<OZChartLabel> shapes = new OZList<OZChartLabel>();
         paintData_2(null, shapes);
         {
-            zikZ zikZ;
+            OZChartItem OZChartItem;
             for (int i = (( shapes).size() - 1); i > -1; i--)
             {
-                zikZ = ( shapes).GetAt(i).contains(X, Y);
-                if (zikZ != null)
+                OZChartItem = ( shapes).GetAt(i).contains(X, Y);
+                if (OZChartItem != null)
                 {
-                    return zikZ;
+                    return OZChartItem;
                 }
             }
         }
@@ -1067,22 +1067,22 @@ internal class z1jZ : zXjZ
         }
     }
 
-    public override OZList<zPlZ> GetXAxisLabels()
+    public override OZList<OZChartLabel> GetXAxisLabels()
     {
         return xUobQ;
     }
 
-    public override OZList<zPlZ> GetZAxisLabels()
+    public override OZList<OZChartLabel> GetZAxisLabels()
     {
         return xVobQ;
     }
 
-    public override zPlZ GetXAxisBottomTitleLabel()
+    public override OZChartLabel GetXAxisBottomTitleLabel()
     {
         return xXobQ;
     }
 
-    public override zPlZ GetXAxisRightTitleLabel()
+    public override OZChartLabel GetXAxisRightTitleLabel()
     {
         return xWobQ;
     }

@@ -35,10 +35,10 @@ internal class z1lZ
     public OZBorderThick XMLq() { return new OZBorderThick(1d / 8); }
     public OZBorderThick XKLq() { return new OZBorderThick(1d / 8); }
 
-    public z2iZ X2Lq() { return z2iZ.XFCq(); }
-    public z2iZ X3Lq() { return z2iZ.XFCq(); }
-    public z2iZ X1Lq() { return z2iZ.XFCq(); }
-    public z2iZ XZLq() { return z2iZ.XFCq(); }
+    public OZBorderRadius X2Lq() { return OZBorderRadius.XFCq(); }
+    public OZBorderRadius X3Lq() { return OZBorderRadius.XFCq(); }
+    public OZBorderRadius X1Lq() { return OZBorderRadius.XFCq(); }
+    public OZBorderRadius XZLq() { return OZBorderRadius.XFCq(); }
 
     public OZStrokeDash XBLq() { return new OZStrokeDash(""); }
     public OZStrokeDash XGLq() { return new OZStrokeDash(""); }

@@ -16,7 +16,7 @@ internal class z1wZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strlower: argument must be string: ", obj1, null, null);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strlower: argument must be string: ", obj1, null, null);
         }
     }
 }

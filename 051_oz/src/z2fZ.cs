@@ -34,7 +34,7 @@ internal class z2fZ : zZfZ
         return m_rowCount;
     }
 
-    public virtual void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd)
+    public virtual void oneRowBinded(OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd)
     {
         m_rowCount++;
         if (m_parent != null)

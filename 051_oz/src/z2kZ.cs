@@ -1,13 +1,13 @@
 class z2kZ : zwkZ
 {
     protected int x6pbQ;
-    public z2kZ(int i, zbjZ r, int c, int patternIndex, z5lZ p, zYkZ t, int labelPos) 
+    public z2kZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos) 
         : base(i, r, c, p, t, labelPos)
     {
         x6pbQ = patternIndex;
     }
 
-    public override zikZ contains(double X, double Y)
+    public override OZChartItem contains(double X, double Y)
     {
         if (!XaGq())
             return null;

@@ -23,7 +23,7 @@ internal class z2wZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strreplace: arquments type must be string: ", obj3, obj2, obj1);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strreplace: arquments type must be string: ", obj3, obj2, obj1);
         }
     }
     /// <summary>

@@ -35,7 +35,7 @@ internal class z3fZ : zZfZ
         return m_bBindError;
     }
 
-    public virtual void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd)
+    public virtual void oneRowBinded(OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd)
     {
         m_pManager.addARow(aRow, GetDC());
     }

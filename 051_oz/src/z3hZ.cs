@@ -9,7 +9,7 @@ internal class z3hZ : zWhZ
 {
     public int gds;
     public OZList<string> groupFields = new OZList<string>();
-    public z2uZ groupFields_index = new z2uZ();
+    public IntArray groupFields_index = new IntArray();
     public z8hZ orderByInfo;
     public bool reorderingDetail;
     public int row_processing_at;

@@ -73,7 +73,7 @@ internal class z3jZ : zXjZ
 
 		if (xlmbQ.XySq())
 		{
-			zPlZ template = xlmbQ.xTzbQ.get(10).copyLabel();
+			OZChartLabel template = xlmbQ.xTzbQ.get(10).copyLabel();
 			if (xlmbQ.XRSq())
 			{
 				template.setInclined(-45);
@@ -83,7 +83,7 @@ internal class z3jZ : zXjZ
 				template.applyWordWrap(true);
 			}
 
-			xUobQ = new OZList<zPlZ>();
+			xUobQ = new OZList<OZChartLabel>();
 
 			int iStep = xlmbQ.X5Oq();
 			int depthCountCol = model.getDepthCountCol();
@@ -109,7 +109,7 @@ internal class z3jZ : zXjZ
 					{
 						int height = model.getHeight(col);
 
-						zPlZ label = template.copyLabel();
+						OZChartLabel label = template.copyLabel();
 						// Label width spans height grouped columns of iStep each, at two thirds of
 						// the step width.
 						label.setWidth(XIncrement * height * iStep * 2.0 / 3.0);
@@ -147,12 +147,12 @@ internal class z3jZ : zXjZ
 
 		if (xlmbQ.XnSq())
 		{
-			xVobQ = new OZList<zPlZ>();
+			xVobQ = new OZList<OZChartLabel>();
 
 			int zcount = xlmbQ.X3Oq();
 			int depthCountRow = model.getDepthCountRow();
 
-			zPlZ template = xlmbQ.xTzbQ.get(6).copyLabel();
+			OZChartLabel template = xlmbQ.xTzbQ.get(6).copyLabel();
 			if (xlmbQ.X2Sq())
 			{
 				template.setInclined(45);
@@ -180,7 +180,7 @@ internal class z3jZ : zXjZ
 				{
 					int width = model.getWidth(b);
 
-					zPlZ label = template.copyLabel();
+					OZChartLabel label = template.copyLabel();
 					label.setCaption(model.getRowName2());
 					label.setKey(model.getRowName3());
 					label.setHeight(ZIncrement * width);
@@ -207,7 +207,7 @@ internal class z3jZ : zXjZ
 	/// With pDC set, titles and labels are painted; with pDC null they are only positioned and
 	/// added to shapes, which must then not be null.
 	/// </summary>
-	public void paintData_2(zzhZ pDC, OZList<zPlZ> shapes)
+	public void paintData_2(zzhZ pDC, OZList<OZChartLabel> shapes)
 	{
 		if (!XaGq())
 		{
@@ -275,7 +275,7 @@ internal class z3jZ : zXjZ
 				{
 					if (j == 0 || j == iStepSum)
 					{
-						zPlZ label = xUobQ.GetAt(labelIndex);
+						OZChartLabel label = xUobQ.GetAt(labelIndex);
 						labelIndex++;
 
 						int height = xNmbQ.getHeight(j);
@@ -383,7 +383,7 @@ internal class z3jZ : zXjZ
 				int b;
 				while ((b = xNmbQ.next2(zcount)) > 0)
 				{
-					zPlZ label = xVobQ.GetAt(labelIndex);
+					OZChartLabel label = xVobQ.GetAt(labelIndex);
 					labelIndex++;
 
 					int height = xNmbQ.getWidth(b);
@@ -487,14 +487,14 @@ internal class z3jZ : zXjZ
 	/// Hit test rebuilds label positions without painting and checks the last added first, so
 	/// labels drawn on top win.
 	/// </summary>
-	public override zikZ findCompByPos(double X, double Y)
+	public override OZChartItem findCompByPos(double X, double Y)
 	{
-		OZList<zPlZ> shapes = new OZList<zPlZ>();
+		OZList<OZChartLabel> shapes = new OZList<OZChartLabel>();
 		paintData_2(null, shapes);
 
 		for (int i = shapes.size() - 1; i > -1; i--)
 		{
-			zikZ comp = shapes.get(i).contains(X, Y);
+			OZChartItem comp = shapes.get(i).contains(X, Y);
 			if (comp != null)
 			{
 				return comp;
@@ -593,22 +593,22 @@ internal class z3jZ : zXjZ
 		}
 	}
 
-	public override OZList<zPlZ> GetXAxisLabels()
+	public override OZList<OZChartLabel> GetXAxisLabels()
 	{
 		return xUobQ;
 	}
 
-	public override OZList<zPlZ> GetZAxisLabels()
+	public override OZList<OZChartLabel> GetZAxisLabels()
 	{
 		return xVobQ;
 	}
 
-	public override zPlZ GetXAxisBottomTitleLabel()
+	public override OZChartLabel GetXAxisBottomTitleLabel()
 	{
 		return xXobQ;
 	}
 
-	public override zPlZ GetXAxisRightTitleLabel()
+	public override OZChartLabel GetXAxisRightTitleLabel()
 	{
 		return xWobQ;
 	}
@@ -616,10 +616,10 @@ internal class z3jZ : zXjZ
 	protected int xSobQ;
 	protected int xTobQ;
 
-	protected OZList<zPlZ> xUobQ;
-	protected OZList<zPlZ> xVobQ;
-	protected zPlZ xWobQ;
-	protected zPlZ xXobQ;
+	protected OZList<OZChartLabel> xUobQ;
+	protected OZList<OZChartLabel> xVobQ;
+	protected OZChartLabel xWobQ;
+	protected OZChartLabel xXobQ;
 
 	protected double xYobQ;
 	protected double xZobQ;

@@ -13,7 +13,7 @@ internal class z3kZ: zqjZ
 	private double x6qbQ;
 	private double x5pbQ;
 	
-	public z3kZ(double x, double y, double r, int c,double da, double ga, double th, z5lZ p):base(p) {
+	public z3kZ(double x, double y, double r, int c,double da, double ga, double th, ChartProperty p):base(p) {
 		x2qbQ = x;
 		x3qbQ = y;
 		x4qbQ = r;

@@ -32,7 +32,7 @@ internal class z3lZ : OZCBaseComponent, zVlZ {
 
     private string odiName;
 
-    public z5lZ xlmbQ;
+    public ChartProperty xlmbQ;
 
     private int groupIndex;
 
@@ -44,16 +44,16 @@ internal class z3lZ : OZCBaseComponent, zVlZ {
 
     /// <summary>
     /// Sets the defaults for a new chart: borders of width 1.0 on all four sides, empty dash
-    /// patterns, and NaN dash offsets. The corner radii come from z2iZ.XFCq(). Gradient is off,
+    /// patterns, and NaN dash offsets. The corner radii come from OZBorderRadius.XFCq(). Gradient is off,
     /// with type 6 and white as its colour. Frame lines are black, the fill is white, and clipping
     /// is on. The four string entries are set to "" so their getters have a value from the start.
     /// </summary>
     public z3lZ(OZContainer p) : base(p) {
         // xlmbQ must exist before the label loop below, because each label is created with it and
         // added to its list.
-        xlmbQ = new z5lZ(xmjbQ, (this.xmjbQ.xUzbQ), p);
+        xlmbQ = new ChartProperty(xmjbQ, (this.xmjbQ.xUzbQ), p);
         {
-            zPlZ lb;
+            OZChartLabel lb;
             int i = 0;
             // Creates exactly 13 labels, one per index 0 to 12, and gives each one its index as
             // its chart type. makeCrossRef, initChartLabels, setTemplate and getLabelByName all
@@ -77,10 +77,10 @@ internal class z3lZ : OZCBaseComponent, zVlZ {
         setBorderDashOffsetLeft(double.NaN);
         setBorderDashOffsetBottom(double.NaN);
         setBorderDashOffsetRight(double.NaN);
-        setBorderRadiusTopLeft(z2iZ.XFCq());
-        setBorderRadiusTopRight(z2iZ.XFCq());
-        setBorderRadiusBottomRight(z2iZ.XFCq());
-        setBorderRadiusBottomLeft(z2iZ.XFCq());
+        setBorderRadiusTopLeft(OZBorderRadius.XFCq());
+        setBorderRadiusTopRight(OZBorderRadius.XFCq());
+        setBorderRadiusBottomRight(OZBorderRadius.XFCq());
+        setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
         setUseGradient(false);
         setGradientType(6);
         setGradientColor(zyuZ.RGB(255, 255, 255));
@@ -859,35 +859,35 @@ internal class z3lZ : OZCBaseComponent, zVlZ {
     /// Each radius getter reads the same key its matching setter writes. For example, XpMq pairs
     /// with setBorderRadiusTopLeft, and XqMq with setBorderRadiusTopRight.
     /// </summary>
-    public z2iZ XpMq() {
-        return (z2iZ)xmKbQ.GetObject(xJJbQ);
+    public OZBorderRadius XpMq() {
+        return (OZBorderRadius)xmKbQ.GetObject(xJJbQ);
     }
 
-    public void setBorderRadiusTopLeft(z2iZ i) {
+    public void setBorderRadiusTopLeft(OZBorderRadius i) {
         xmKbQ = (xmKbQ.PutObject(xJJbQ, i));
     }
 
-    public z2iZ XqMq() {
-        return (z2iZ)xmKbQ.GetObject(xKJbQ);
+    public OZBorderRadius XqMq() {
+        return (OZBorderRadius)xmKbQ.GetObject(xKJbQ);
     }
 
-    public void setBorderRadiusTopRight(z2iZ i) {
+    public void setBorderRadiusTopRight(OZBorderRadius i) {
         xmKbQ = (xmKbQ.PutObject(xKJbQ, i));
     }
 
-    public z2iZ XoMq() {
-        return (z2iZ)xmKbQ.GetObject(xLJbQ);
+    public OZBorderRadius XoMq() {
+        return (OZBorderRadius)xmKbQ.GetObject(xLJbQ);
     }
 
-    public void setBorderRadiusBottomRight(z2iZ i) {
+    public void setBorderRadiusBottomRight(OZBorderRadius i) {
         xmKbQ = (xmKbQ.PutObject(xLJbQ, i));
     }
 
-    public z2iZ XnMq() {
-        return (z2iZ)xmKbQ.GetObject(xMJbQ);
+    public OZBorderRadius XnMq() {
+        return (OZBorderRadius)xmKbQ.GetObject(xMJbQ);
     }
 
-    public void setBorderRadiusBottomLeft(z2iZ i) {
+    public void setBorderRadiusBottomLeft(OZBorderRadius i) {
         xmKbQ = (xmKbQ.PutObject(xMJbQ, i));
     }
 

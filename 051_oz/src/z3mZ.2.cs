@@ -223,42 +223,42 @@ internal partial class z3mZ : OZContainer
         return xmKbQ.GetFloat(xJFbQ);
     }
 
-    public   z2iZ   getBorderRadiusTopLeft()
+    public   OZBorderRadius   getBorderRadiusTopLeft()
     {
-        return (z2iZ)xmKbQ.GetObject(xJJbQ);
+        return (OZBorderRadius)xmKbQ.GetObject(xJJbQ);
     }
 
-    public   void setBorderRadiusTopLeft(z2iZ i)
+    public   void setBorderRadiusTopLeft(OZBorderRadius i)
     {
         xmKbQ=xmKbQ.PutObject(xJJbQ,i);
     }
 
-    public   z2iZ   getBorderRadiusTopRight()
+    public   OZBorderRadius   getBorderRadiusTopRight()
     {
-        return (z2iZ)xmKbQ.GetObject(xKJbQ);
+        return (OZBorderRadius)xmKbQ.GetObject(xKJbQ);
     }
 
-    public   void setBorderRadiusTopRight(z2iZ i)
+    public   void setBorderRadiusTopRight(OZBorderRadius i)
     {
         xmKbQ=xmKbQ.PutObject(xKJbQ,i);
     }
 
-    public   z2iZ   getBorderRadiusBottomRight()
+    public   OZBorderRadius   getBorderRadiusBottomRight()
     {
-        return (z2iZ)xmKbQ.GetObject(xLJbQ);
+        return (OZBorderRadius)xmKbQ.GetObject(xLJbQ);
     }
 
-    public   void setBorderRadiusBottomRight(z2iZ i)
+    public   void setBorderRadiusBottomRight(OZBorderRadius i)
     {
         xmKbQ=xmKbQ.PutObject(xLJbQ,i);
     }
 
-    public   z2iZ   getBorderRadiusBottomLeft()
+    public   OZBorderRadius   getBorderRadiusBottomLeft()
     {
-        return (z2iZ)xmKbQ.GetObject(xMJbQ);
+        return (OZBorderRadius)xmKbQ.GetObject(xMJbQ);
     }
 
-    public   void setBorderRadiusBottomLeft(z2iZ i)
+    public   void setBorderRadiusBottomLeft(OZBorderRadius i)
     {
         xmKbQ=xmKbQ.PutObject(xMJbQ,i);
     }
@@ -599,12 +599,12 @@ internal partial class z3mZ : OZContainer
     /// Binds with page counter 1 as the last document. It returns every page set that the collector
     /// received.
     /// </summary>
-    public   OZList<OZList<zVmZ>>  bindAll(bool bImmediatelyPage, zzhZ pDC, z7hZ sysSource, bool largeBundle)
+    public   OZList<OZList<OZPage>>  bindAll(bool bImmediatelyPage, zzhZ pDC, z7hZ sysSource, bool largeBundle)
     {
         z1fZ collector;
         collector=new z1fZ();
         bind(bImmediatelyPage,pDC,sysSource,1,largeBundle,true,collector);
-        OZList<OZList<zVmZ>> pages;
+        OZList<OZList<OZPage>> pages;
         pages = collector.XTqq();
         return pages;
     }
@@ -637,8 +637,8 @@ internal partial class z3mZ : OZContainer
         xGTbQ=false;
         // A new first page and a new empty page set are created for each bind. The page index and
         // set size come from the caller.
-        xaUbQ=new zVmZ(xDcQ,xmjbQ,xtSbQ,bImmediatelyPage);
-        xIObQ=new OZList<zVmZ>();
+        xaUbQ=new OZPage(xDcQ,xmjbQ,xtSbQ,bImmediatelyPage);
+        xIObQ=new OZList<OZPage>();
         xAUbQ=_pageCounter;
         xJTbQ=_pageIndex;
         xITbQ=_pageNum;
@@ -647,7 +647,7 @@ internal partial class z3mZ : OZContainer
         return startBinding(strParentODIName,strParentDataSetName,bImmediatelyPage);
     }
 
-    internal    void bind_(zVmZ page, zzhZ pDC, zZfZ l)
+    internal    void bind_(OZPage page, zzhZ pDC, zZfZ l)
     {
         xmjbQ.Set_DC(pDC);
         xbUbQ=l;
@@ -657,7 +657,7 @@ internal partial class z3mZ : OZContainer
         xFTbQ=false;
         xGTbQ=false;
         xaUbQ=page;
-        xIObQ=new OZList<zVmZ>();
+        xIObQ=new OZList<OZPage>();
         // Binding continues on a page supplied by the caller, numbered one after that page's
         // XOfbq() value. xgUbQ is cleared so that no column header is painted.
         xAUbQ=(int)(page.XOfbq()+1);
@@ -739,7 +739,7 @@ internal partial class z3mZ : OZContainer
             // set shows that page's own number.
             xAUbQ-=xJTbQ;
             xJTbQ=0;
-            xaUbQ=(zVmZ)(xIObQ.get(xJTbQ));
+            xaUbQ=(OZPage)(xIObQ.get(xJTbQ));
             if(bSetPageNumber)
             {
                 xETbQ.setString(getCurrentPage(),3);
@@ -778,7 +778,7 @@ internal partial class z3mZ : OZContainer
                 {
                     xJTbQ--;
                 }
-                xaUbQ=(zVmZ)(xIObQ.get(xJTbQ));
+                xaUbQ=(OZPage)(xIObQ.get(xJTbQ));
                 xvUbQ.setLeft(fixedLeftPos);
                 xAUbQ++;
                 xETbQ.setString(getCurrentPage(),3);
@@ -793,7 +793,7 @@ internal partial class z3mZ : OZContainer
                     // and page counter shrink, before a replacement page is appended.
                     for(i=0;i<xIObQ.size();i++)
                     {
-                        if((zVmZ)(xIObQ.get(i)) == xaUbQ)
+                        if((OZPage)(xIObQ.get(i)) == xaUbQ)
                         {
                             xIObQ.removeAt(i);
                             break;
@@ -829,7 +829,7 @@ internal partial class z3mZ : OZContainer
                         }
                     }
                 }
-                xaUbQ=new zVmZ(xDcQ,xmjbQ,xtSbQ,xLSbQ);
+                xaUbQ=new OZPage(xDcQ,xmjbQ,xtSbQ,xLSbQ);
                 xAUbQ++;
                 xETbQ.setString(getCurrentPage(),3);
                 paintNextBasicPage();
@@ -1236,7 +1236,7 @@ internal partial class z3mZ : OZContainer
                 int i;
                 for(i=0;i<xIObQ.size();i++)
                 {
-                    if((zVmZ)(xIObQ.get(i)) == xaUbQ)
+                    if((OZPage)(xIObQ.get(i)) == xaUbQ)
                     {
                         xIObQ.removeAt(i);
                         break;
@@ -1252,7 +1252,7 @@ internal partial class z3mZ : OZContainer
                     OZBand tempPageComp;
                     if(xsUbQ != null)
                     {
-                        zVmZ currentOnePageResult;
+                        OZPage currentOnePageResult;
                         currentOnePageResult=xaUbQ;
                         double footerHeight;
                         int nCurPageNo;
@@ -1263,7 +1263,7 @@ internal partial class z3mZ : OZContainer
                         nCurPageNo = xAUbQ;
                         for(int j = 0; j < xIObQ.size(); j++)
                         {
-                            xaUbQ = (zVmZ)(xIObQ.get(j));
+                            xaUbQ = (OZPage)(xIObQ.get(j));
                             tempPageComp = (OZBand)(xsUbQ.XWKq());
                             tempPageComp.XdLq();
                             if(tempPageComp.isEnabled())
@@ -1286,7 +1286,7 @@ internal partial class z3mZ : OZContainer
                     }
                     if(xhUbQ != null)
                     {
-                        zVmZ savedPage;
+                        OZPage savedPage;
                         // The page footer goes only on the last page of the set. When eopStop is
                         // set, it is skipped for footers whose XbLq() is true.
                         if(!eopStop || !xhUbQ.XbLq())
@@ -1294,7 +1294,7 @@ internal partial class z3mZ : OZContainer
                             savedPage=xaUbQ;
                             // The set is non-empty here because paintBasicPage always adds the
                             // current page to it.
-                            xaUbQ=(zVmZ)(xIObQ.get(xIObQ.size()-1));
+                            xaUbQ=(OZPage)(xIObQ.get(xIObQ.size()-1));
 
                             tempPageComp = (OZBand)(xhUbQ.XWKq());
                             tempPageComp.XdLq();
@@ -1311,11 +1311,11 @@ internal partial class z3mZ : OZContainer
                     }
                     if(xIObQ.length() > 0)
                     {
-                        zVmZ savedPage;
+                        OZPage savedPage;
                         savedPage=xaUbQ;
                         for(int j = 0; j < xIObQ.length(); j++)
                         {
-                            xaUbQ = (zVmZ)(xIObQ.get(j));
+                            xaUbQ = (OZPage)(xIObQ.get(j));
                             // Runs after all footers are placed, once per page of the set, with
                             // xaUbQ pointing at that page.
                             X7ibq();
@@ -1331,12 +1331,12 @@ internal partial class z3mZ : OZContainer
                 }
                 if(!xGTbQ)
                 {
-                    xIObQ=new OZList<zVmZ>();
+                    xIObQ=new OZList<OZPage>();
                 }
             }
             if(!xGTbQ)
             {
-                xaUbQ=new zVmZ(xDcQ,xmjbQ,xtSbQ,xLSbQ);
+                xaUbQ=new OZPage(xDcQ,xmjbQ,xtSbQ,xLSbQ);
                 // Page numbers advance by the whole set size. For example, a set of 3 horizontal
                 // pages starting at page 4 makes the next set start at 7.
                 xAUbQ+=xITbQ;

@@ -29,7 +29,7 @@ internal partial class z3mZ : OZContainer
 			{
 				// The header loop makes each pending page current in turn, so the current page and
 				// page number are saved here and put back after the loop.
-				zVmZ savedPage = xaUbQ;
+				OZPage savedPage = xaUbQ;
 				double paintedHeight = 0;
 				int savedPageNo = xAUbQ;
 				for (index = 0; index < xIObQ.size(); index++)
@@ -64,7 +64,7 @@ internal partial class z3mZ : OZContainer
 			}
 			if (xhUbQ != null && !xULbQ && !xhUbQ.XbLq())
 			{
-				zVmZ savedPage = xaUbQ;
+				OZPage savedPage = xaUbQ;
 				// The footer goes on the last pending page only, anchored at page height minus
 				// footer height. With a page height of 1000 and a footer of 80 it starts at 920.
 				xaUbQ = xIObQ.get(xIObQ.size() - 1);
@@ -136,7 +136,7 @@ internal partial class z3mZ : OZContainer
 			{
 				if (xIObQ.length() > 0)
 				{
-					zVmZ savedPage = xaUbQ;
+					OZPage savedPage = xaUbQ;
 					// Each remaining page is made current while it is finished, then the saved
 					// current page is put back.
 					for (index = 0; index < xIObQ.length(); index++)
@@ -745,7 +745,7 @@ internal partial class z3mZ : OZContainer
 	/// Measures dummy bands without painting them. Each visible copy is added to the lists, with a
 	/// null source and row -1. The top still moves, so the caller has to save it and put it back.
 	/// </summary>
-	private double prepareHFDummyBand(OZList<OZBand> list, OZList<OZBand> arr_band, OZList<zXhZ> arr_ozds, z2uZ arr_gds)
+	private double prepareHFDummyBand(OZList<OZBand> list, OZList<OZBand> arr_band, OZList<zXhZ> arr_ozds, IntArray arr_gds)
 	{
 		double retHeight = 0;
 		OZList<OZBand> list2=null;

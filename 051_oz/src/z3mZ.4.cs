@@ -23,7 +23,7 @@ internal partial class z3mZ : OZContainer
         /*空纵数据集特殊处理*/
         bool IsEmpty = false;
         b.xTtbQ = new OZList<z2mZ>();
-        b.xUtbQ = new OZList<OZList<OZList<zVmZ>>>();
+        b.xUtbQ = new OZList<OZList<OZList<OZPage>>>();
 
         // In this mode, or for a report of type 42, the group position comes from the data source
         // itself. A negative group index is first reset to 0, and dsIndex follows the stored index
@@ -1091,7 +1091,7 @@ internal partial class z3mZ : OZContainer
 
 
         a.xTtbQ = new OZList<z2mZ>();
-        a.xUtbQ = new OZList<OZList<OZList<zVmZ>>>();
+        a.xUtbQ = new OZList<OZList<OZList<OZPage>>>();
         OZBand dataHeadB = band.getExpanderByTypeNParent(13, a.getName());
 
         OZBand dhBand, dhBand_p;

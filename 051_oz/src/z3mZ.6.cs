@@ -20,7 +20,7 @@ internal partial class z3mZ : OZContainer
             region.setHeight_first(xvUbQ.Xlabq() - b);
             region.setHeight_other(xwUbQ.Xlabq() - a);
         }
-        OZList<OZList<zVmZ>> regionBands;
+        OZList<OZList<OZPage>> regionBands;
         bool b3 = false;
         if (ozds != null) 
         {
@@ -107,9 +107,9 @@ internal partial class z3mZ : OZContainer
             // x1TbQ is indexed by x4TbQ and each entry holds lists indexed by x5TbQ; each of those
             // collects bands in placement order. It starts with one entry holding one list, so
             // index 0 is always valid.
-            x1TbQ = new OZList<OZList<OZList<zVmZ>>>();
-            x2TbQ = new OZList<OZList<zVmZ>>();
-            x3TbQ = new OZList<zVmZ>();
+            x1TbQ = new OZList<OZList<OZList<OZPage>>>();
+            x2TbQ = new OZList<OZList<OZPage>>();
+            x3TbQ = new OZList<OZPage>();
             x2TbQ.add(x3TbQ);
             x1TbQ.add(x2TbQ);
 
@@ -189,7 +189,7 @@ internal partial class z3mZ : OZContainer
             {
                 esd_right = band.xTtbQ.@get(0);
             }
-            OZList<OZList<zVmZ>> rightBands;
+            OZList<OZList<OZPage>> rightBands;
             int col = 0;//内部维护的列数，从0开始计算
 
             bool esdTopIsFixed = false;
@@ -282,7 +282,7 @@ internal partial class z3mZ : OZContainer
                             // past the end.
                             if (x5TbQ == x2TbQ.size() - 1)
                             {
-                                x3TbQ = new OZList<zVmZ>();
+                                x3TbQ = new OZList<OZPage>();
                                 x2TbQ.@add(x3TbQ);
                                 x5TbQ++;
                             }
@@ -339,8 +339,8 @@ internal partial class z3mZ : OZContainer
                             }
                             if (x4TbQ == x1TbQ.size() - 1)
                             {
-                                x3TbQ = new OZList<zVmZ>();
-                                x2TbQ = new OZList<OZList<zVmZ>>();
+                                x3TbQ = new OZList<OZPage>();
+                                x2TbQ = new OZList<OZList<OZPage>>();
                                 x2TbQ.@add(x3TbQ);
                                 x1TbQ.@add(x2TbQ);
                                 // The new entry is padded with empty lists until index x5TbQ
@@ -348,7 +348,7 @@ internal partial class z3mZ : OZContainer
                                 // move.
                                 while (x2TbQ.size() < x5TbQ + 1)
                                 {
-                                    x3TbQ = new OZList<zVmZ>();
+                                    x3TbQ = new OZList<OZPage>();
                                     x2TbQ.@add(x3TbQ);
                                 }
                                 x4TbQ++;
@@ -362,7 +362,7 @@ internal partial class z3mZ : OZContainer
                                 x2TbQ = x1TbQ.@get(x4TbQ);
                                 while (x2TbQ.size() < x5TbQ + 1)
                                 {
-                                    x3TbQ = new OZList<zVmZ>();
+                                    x3TbQ = new OZList<OZPage>();
                                     x2TbQ.@add(x3TbQ);
                                 }
                                 x3TbQ = x2TbQ.@get(x5TbQ);
@@ -394,11 +394,11 @@ internal partial class z3mZ : OZContainer
 
                     if (rightBands != null && rightBands.size() > 0)
                     {
-                        OZList<zVmZ> abc = rightBands.@get(0);
+                        OZList<OZPage> abc = rightBands.@get(0);
                         if (abc != null && abc.size() > 0)
                         {
-                            OZList<zVmZ> rgs = new OZList<zVmZ>();
-                            zVmZ rg = abc.@get(0);
+                            OZList<OZPage> rgs = new OZList<OZPage>();
+                            OZPage rg = abc.@get(0);
                             bottom = rg.getHeight();
                             // The row is tested against the remaining height first, so that an
                             // overflowing row moves to the next x4TbQ slot before its bands are
@@ -417,13 +417,13 @@ internal partial class z3mZ : OZContainer
                                 }
                                 if (x4TbQ == x1TbQ.size() - 1)
                                 {
-                                    x3TbQ = new OZList<zVmZ>();
-                                    x2TbQ = new OZList<OZList<zVmZ>>();
+                                    x3TbQ = new OZList<OZPage>();
+                                    x2TbQ = new OZList<OZList<OZPage>>();
                                     x2TbQ.@add(x3TbQ);
                                     x1TbQ.@add(x2TbQ);
                                     while (x2TbQ.size() < x5TbQ + 1)
                                     {
-                                        x3TbQ = new OZList<zVmZ>();
+                                        x3TbQ = new OZList<OZPage>();
                                         x2TbQ.@add(x3TbQ);
                                     }
                                     x4TbQ++;
@@ -436,7 +436,7 @@ internal partial class z3mZ : OZContainer
                                     x2TbQ = x1TbQ.@get(x4TbQ);
                                     while (x2TbQ.size() < x5TbQ + 1)
                                     {
-                                        x3TbQ = new OZList<zVmZ>();
+                                        x3TbQ = new OZList<OZPage>();
                                         x2TbQ.@add(x3TbQ);
                                     }
                                     x3TbQ = x2TbQ.@get(x5TbQ);
@@ -487,7 +487,7 @@ internal partial class z3mZ : OZContainer
 
                     if (rightBands != null && rightBands.size() > 0)
                     {
-                        OZList<zVmZ> abc = rightBands.@get(0);
+                        OZList<OZPage> abc = rightBands.@get(0);
                         if (abc != null && abc.size() > 0)
                         {
                             bottom = abc.@get(0).getHeight();
@@ -506,7 +506,7 @@ internal partial class z3mZ : OZContainer
                             continue;
                         }
 
-                        OZList<zVmZ> hori_rg_band = new OZList<zVmZ>();
+                        OZList<OZPage> hori_rg_band = new OZList<OZPage>();
                         for (hori_rg_loop = 0; hori_rg_loop < rightBands.size(); hori_rg_loop++)
                         {
                             abc = rightBands.@get(hori_rg_loop);
@@ -535,13 +535,13 @@ internal partial class z3mZ : OZContainer
                             }
                             if (x4TbQ == x1TbQ.size() - 1)
                             {
-                                x3TbQ = new OZList<zVmZ>();
-                                x2TbQ = new OZList<OZList<zVmZ>>();
+                                x3TbQ = new OZList<OZPage>();
+                                x2TbQ = new OZList<OZList<OZPage>>();
                                 x2TbQ.@add(x3TbQ);
                                 x1TbQ.@add(x2TbQ);
                                 while (x2TbQ.size() < x5TbQ + 1)
                                 {
-                                    x3TbQ = new OZList<zVmZ>();
+                                    x3TbQ = new OZList<OZPage>();
                                     x2TbQ.@add(x3TbQ);
                                 }
                                 x4TbQ++;
@@ -554,7 +554,7 @@ internal partial class z3mZ : OZContainer
                                 x2TbQ = x1TbQ.@get(x4TbQ);
                                 while (x2TbQ.size() < x5TbQ + 1)
                                 {
-                                    x3TbQ = new OZList<zVmZ>();
+                                    x3TbQ = new OZList<OZPage>();
                                     x2TbQ.@add(x3TbQ);
                                 }
                                 x3TbQ = x2TbQ.@get(x5TbQ);
@@ -592,7 +592,7 @@ internal partial class z3mZ : OZContainer
 
                     if (rightBands != null && rightBands.size() > 0)
                     {
-                        OZList<zVmZ> abc = rightBands.@get(0);
+                        OZList<OZPage> abc = rightBands.@get(0);
                         if (abc != null && abc.size() > 0)
                         {
                             right = abc.@get(0).getWidth();
@@ -611,7 +611,7 @@ internal partial class z3mZ : OZContainer
                             continue;
                         }
 
-                        OZList<zVmZ> hori_rg_band = new OZList<zVmZ>();
+                        OZList<OZPage> hori_rg_band = new OZList<OZPage>();
                         for (hori_rg_loop = 0; hori_rg_loop < rightBands.size(); hori_rg_loop++)
                         {
                             abc = rightBands.@get(hori_rg_loop);
@@ -630,7 +630,7 @@ internal partial class z3mZ : OZContainer
                         {
                             if (x5TbQ == x2TbQ.size() - 1)
                             {
-                                x3TbQ = new OZList<zVmZ>();
+                                x3TbQ = new OZList<OZPage>();
                                 x2TbQ.@add(x3TbQ);
                                 x5TbQ++;
                             }
@@ -682,7 +682,7 @@ internal partial class z3mZ : OZContainer
 
                         x5TbQ = ori_loop_count_for_ESD;
                         x3TbQ = x2TbQ.@get(x5TbQ);
-                        OZList<zVmZ> rg_path = rightBands.@get(hori_rg_loop);
+                        OZList<OZPage> rg_path = rightBands.@get(hori_rg_loop);
                         if (rg_path.size() != 0)
                         {
                             bottom = rg_path.@get(0).getHeight();
@@ -701,13 +701,13 @@ internal partial class z3mZ : OZContainer
                                 }
                                 if (x4TbQ == x1TbQ.size() - 1)
                                 {
-                                    x3TbQ = new OZList<zVmZ>();
-                                    x2TbQ = new OZList<OZList<zVmZ>>();
+                                    x3TbQ = new OZList<OZPage>();
+                                    x2TbQ = new OZList<OZList<OZPage>>();
                                     x2TbQ.@add(x3TbQ);
                                     x1TbQ.@add(x2TbQ);
                                     while (x2TbQ.size() < x5TbQ + 1)
                                     {
-                                        x3TbQ = new OZList<zVmZ>();
+                                        x3TbQ = new OZList<OZPage>();
                                         x2TbQ.@add(x3TbQ);
                                     }
                                     x4TbQ++;
@@ -721,7 +721,7 @@ internal partial class z3mZ : OZContainer
                                     x2TbQ = x1TbQ.@get(x4TbQ);
                                     while (x2TbQ.size() < x5TbQ + 1)
                                     {
-                                        x3TbQ = new OZList<zVmZ>();
+                                        x3TbQ = new OZList<OZPage>();
                                         x2TbQ.@add(x3TbQ);
                                     }
                                     x3TbQ = x2TbQ.@get(x5TbQ);
@@ -794,10 +794,10 @@ internal partial class z3mZ : OZContainer
                     is_esd_page_height_need_reset_from_top = true;
                 }
 
-                OZList<OZList<zVmZ>> rightCols = x1TbQ.@get(pAndLoop);
+                OZList<OZList<OZPage>> rightCols = x1TbQ.@get(pAndLoop);
                 for (int x7_8set = 0; x7_8set < rightCols.size(); x7_8set++)
                 {
-                    OZList<zVmZ> abc = rightCols.@get(x7_8set);
+                    OZList<OZPage> abc = rightCols.@get(x7_8set);
                     for (int k2 = 0; k2 < abc.size(); k2++)
                     {
                         setRegionBand(abc.@get(k2));
@@ -943,11 +943,11 @@ internal partial class z3mZ : OZContainer
                 if (regionBands != null && regionBands.size() > 0)
                 {
                     xvUbQ.setLeft(region.getLeft());
-                    OZList<zVmZ> abc = regionBands.@get(0);
+                    OZList<OZPage> abc = regionBands.@get(0);
                     if (abc != null && abc.size() > 0)
                     {
-                        OZList<zVmZ> rgs = new OZList<zVmZ>();
-                        zVmZ rg = abc.@get(0);
+                        OZList<OZPage> rgs = new OZList<OZPage>();
+                        OZPage rg = abc.@get(0);
                         bottom = rg.getHeight();
                         if (newPageAutoAdd(bottom))
                         {
@@ -980,7 +980,7 @@ internal partial class z3mZ : OZContainer
                 if (regionBands != null && regionBands.size() > 0)
                 {
                     xvUbQ.setLeft(region.getLeft());
-                    OZList<zVmZ> abc = regionBands.@get(0);
+                    OZList<OZPage> abc = regionBands.@get(0);
                     if (abc != null && abc.size() > 0)
                     {
                         bottom = abc.@get(0).getHeight();
@@ -991,7 +991,7 @@ internal partial class z3mZ : OZContainer
                         return false;
                     }
 
-                    OZList<zVmZ> hori_rg_band = new OZList<zVmZ>();
+                    OZList<OZPage> hori_rg_band = new OZList<OZPage>();
                     for (hori_rg_loop = 0; hori_rg_loop < regionBands.size(); hori_rg_loop++)
                     {
                         abc = regionBands.@get(hori_rg_loop);
@@ -1030,7 +1030,7 @@ internal partial class z3mZ : OZContainer
                 if (regionBands != null && regionBands.size() > 0)
                 {
                     xvUbQ.setLeft(region.getLeft());
-                    OZList<zVmZ> abc = regionBands.@get(0);
+                    OZList<OZPage> abc = regionBands.@get(0);
                     if (abc != null && abc.size() > 0)
                     {
                         right = abc.@get(0).getWidth();
@@ -1041,7 +1041,7 @@ internal partial class z3mZ : OZContainer
                         return false;
                     }
 
-                    OZList<zVmZ> hori_rg_band = new OZList<zVmZ>();
+                    OZList<OZPage> hori_rg_band = new OZList<OZPage>();
                     for (hori_rg_loop = 0; hori_rg_loop < regionBands.size(); hori_rg_loop++)
                     {
                         abc = regionBands.@get(hori_rg_loop);
@@ -1075,7 +1075,7 @@ internal partial class z3mZ : OZContainer
                 for (int rgLoop = 0; rgLoop < regionBands.size(); rgLoop++) 
                 {
                     xvUbQ.setLeft(region.getLeft());
-                    OZList<zVmZ> abc = regionBands.@get(rgLoop);
+                    OZList<OZPage> abc = regionBands.@get(rgLoop);
                     if (abc.size() == 0)
                     {
                         xvUbQ.setTop(rgTop);
@@ -1121,13 +1121,13 @@ internal partial class z3mZ : OZContainer
     /// across either wraps to a new line (b true) or moves to the next x5TbQ list (b false). It
     /// updates region.xyTbQ, the rightmost edge reached.
     /// </summary>
-    private void makeRegionBands(z2mZ region, OZList<zVmZ> regionBands, bool b,
+    private void makeRegionBands(z2mZ region, OZList<OZPage> regionBands, bool b,
         OZBand myHBand, OZList<OZBand> parents,zImZ other,zWuZ rgLimitBottom) 
     {
         {
             for (int rb = 0; rb < regionBands.size(); rb++)
             {
-                zVmZ glBand = regionBands.@get(rb);
+                OZPage glBand = regionBands.@get(rb);
                 double width, height;
                 width = glBand.getWidth();
                 height = glBand.getHeight();
@@ -1156,13 +1156,13 @@ internal partial class z3mZ : OZContainer
                             }
                             if (x4TbQ == x1TbQ.size() - 1)
                             {
-                                x3TbQ = new OZList<zVmZ>();
-                                x2TbQ = new OZList<OZList<zVmZ>>();
+                                x3TbQ = new OZList<OZPage>();
+                                x2TbQ = new OZList<OZList<OZPage>>();
                                 x2TbQ.@add(x3TbQ);
                                 x1TbQ.@add(x2TbQ);
                                 while (x2TbQ.size() < x5TbQ + 1)
                                 {
-                                    x3TbQ = new OZList<zVmZ>();
+                                    x3TbQ = new OZList<OZPage>();
                                     x2TbQ.@add(x3TbQ);
                                 }
                                 x4TbQ++;
@@ -1175,7 +1175,7 @@ internal partial class z3mZ : OZContainer
                                 x2TbQ = x1TbQ.@get(x4TbQ);
                                 while (x2TbQ.size() < x5TbQ + 1)
                                 {
-                                    x3TbQ = new OZList<zVmZ>();
+                                    x3TbQ = new OZList<OZPage>();
                                     x2TbQ.@add(x3TbQ);
                                 }
                                 x3TbQ = x2TbQ.@get(x5TbQ);
@@ -1188,7 +1188,7 @@ internal partial class z3mZ : OZContainer
                     {
                         if (x5TbQ == x2TbQ.size() - 1)
                         {
-                            x3TbQ = new OZList<zVmZ>();
+                            x3TbQ = new OZList<OZPage>();
                             x2TbQ.@add(x3TbQ);
                             x5TbQ++;
                         }

@@ -6,7 +6,7 @@ internal partial class z3mZ : OZContainer
     /// subtotal row, then the grand total row. The cursor xvUbQ is left below the last row; always
     /// returns true.
     /// </summary>
-    private bool ctBodyLoop(zcmZ ct, z2uZ count) {
+    private bool ctBodyLoop(zcmZ ct, IntArray count) {
 		double leftMargin = ct.getLeft();
 		double titleTop = xvUbQ.getTop();
 		double height;
@@ -201,7 +201,7 @@ internal partial class z3mZ : OZContainer
 /// Prints the column title row across column pages. number counts the columns left on the current
 /// column page; at zero, nextPage moves to the next page and the count is reloaded from count.
 /// </summary>
-private void setHorizontalTitle(zcmZ ct, z2uZ count) {
+private void setHorizontalTitle(zcmZ ct, IntArray count) {
 		//set Title
 
 		Xjibq();
@@ -386,7 +386,7 @@ private bool setVerticalTitle(double margin, zenZ tmpTitle,
 /// subRow -2 marks a main row without sub rows. Key slots: 0 main row, 1 sub row, 2 main column, 3
 /// sub column.
 /// </summary>
-private bool setCTCell(zcmZ ct, int mainRow, int subRow, z2uZ count) {
+private bool setCTCell(zcmZ ct, int mainRow, int subRow, IntArray count) {
 		zenZ newTitle = null;
 		string value;
 		oz.client.util.OZDataTable_String datasheet =
@@ -720,7 +720,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, z2uZ count) {
 /// Writes the subtotal row for a main row: value shape group 3, with no sub row key, so each sum
 /// covers every sub row of mainRow.
 /// </summary>
-private bool summarySubRow(zcmZ ct, int mainRow, z2uZ count) {
+private bool summarySubRow(zcmZ ct, int mainRow, IntArray count) {
 		zenZ newTitle = null;
 		oz.client.util.OZDataTable_String datasheet =
 			ct.Xe1q();

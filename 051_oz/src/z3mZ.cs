@@ -51,11 +51,11 @@ partial class z3mZ : OZContainer {
 
     private bool xZTbQ;
 
-    private OZList<OZList<OZList<zVmZ>>> x1TbQ;
+    private OZList<OZList<OZList<OZPage>>> x1TbQ;
 
-    private OZList<OZList<zVmZ>> x2TbQ;
+    private OZList<OZList<OZPage>> x2TbQ;
 
-    private OZList<zVmZ> x3TbQ;
+    private OZList<OZPage> x3TbQ;
 
     private int x4TbQ;
 
@@ -77,9 +77,9 @@ partial class z3mZ : OZContainer {
     public JavaMap<String, int> xzUbQ = new JavaMap<String, int>();
     private OZList<String> xsMbQ;
 
-    private zVmZ xaUbQ;
+    private OZPage xaUbQ;
 
-    private OZList<zVmZ> xIObQ;
+    private OZList<OZPage> xIObQ;
 
     private zZfZ xbUbQ;
 
@@ -198,10 +198,10 @@ partial class z3mZ : OZContainer {
         setBorderDashOffsetLeft(double.NaN);
         setBorderDashOffsetBottom(double.NaN);
         setBorderDashOffsetRight(double.NaN);
-        setBorderRadiusTopLeft(z2iZ.XFCq());
-        setBorderRadiusTopRight(z2iZ.XFCq());
-        setBorderRadiusBottomRight(z2iZ.XFCq());
-        setBorderRadiusBottomLeft(z2iZ.XFCq());
+        setBorderRadiusTopLeft(OZBorderRadius.XFCq());
+        setBorderRadiusTopRight(OZBorderRadius.XFCq());
+        setBorderRadiusBottomRight(OZBorderRadius.XFCq());
+        setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
     }
 
     public z3mZ(z3mZ comp, OZContainer p) : base(comp, p)

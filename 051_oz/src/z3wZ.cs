@@ -22,7 +22,7 @@ internal class z3wZ : zGxZ
             }
             else
             {
-                zzxZ ia = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strright: second arguement must be integer", obj1, null, null);
+                OZScriptException ia = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strright: second arguement must be integer", obj1, null, null);
                 // The error is sent first. xgbQ.xE8cQ chooses between an empty-string result and
                 // throwing.
                 zyuZ.SEND_ERROR(ia.getMessage());
@@ -39,7 +39,7 @@ internal class z3wZ : zGxZ
         }
         else
         {
-            zzxZ ia = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strright: first arguement must be string", obj2, null, null);
+            OZScriptException ia = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strright: first arguement must be string", obj2, null, null);
             zyuZ.SEND_ERROR(ia.getMessage());
             if (xgbQ.xE8cQ)
             {

@@ -21,7 +21,7 @@ internal class z4hZ : zXhZ {
 	/// Per-position list of group data set indexes, filled by setGroupPosition(0, ...) and read by
 	/// getCumulativeRows to add up row counts.
 	/// </summary>
-	protected z2uZ x64Q = new z2uZ();
+	protected IntArray x64Q = new IntArray();
 	public z4hZ(z4mZ pReportTemplate, string odi, string dataSet, int gds_cnt) : base(pReportTemplate, odi, dataSet, gds_cnt) {
 		hcDataSet = null;
 		currentDataSet = null;
@@ -586,14 +586,14 @@ internal class z4hZ : zXhZ {
 		// With filtering or sorting, the count is the length of the sorted index list. xJ4Q > 0
 		// first has ConvertSrcSort build that list to the end.
 		if (xI4Q || xJ4Q < 0) {
-			z2uZ sorted = xM4Q.xo4Q.@get(xH4Q);
+			IntArray sorted = xM4Q.xo4Q.@get(xH4Q);
 			if (sorted != null) {
 				return sorted.GetCount();
 			}
 		} else {
 			if (xJ4Q > (0)) {
 				this.ConvertSrcSort(int.MaxValue);
-				z2uZ sorted = xM4Q.xo4Q.@get(xH4Q);
+				IntArray sorted = xM4Q.xo4Q.@get(xH4Q);
 				if (sorted != null) {
 					return sorted.GetCount();
 				}
@@ -622,7 +622,7 @@ internal class z4hZ : zXhZ {
 					sKey = x64Q.GetAt(i);
 					if (xJ4Q != 0) {
 						if (xM4Q.xo4Q.GetCount() > sKey) {
-							z2uZ tmp = xM4Q.xo4Q.@get(sKey);
+							IntArray tmp = xM4Q.xo4Q.@get(sKey);
 							if (tmp != null) {
 								rc += tmp.GetCount();
 							}
@@ -700,7 +700,7 @@ internal class z4hZ : zXhZ {
 			// The negative argument is derived from the fetched count; it is handed to
 			// ProcessingGDS as its second argument.
 			this.ProcessingGDS(gds, ((-1 * (cnt - 1)) - 2));
-			z2uZ cumm = xD4Q[gds];
+			IntArray cumm = xD4Q[gds];
 			if (cumm.GetCount() > (xu4Q[gds] + 1)) {
 				// The rows in this position are the difference between its start offset and the
 				// next one; the last position runs to the end of xC4Q.
@@ -720,9 +720,9 @@ internal class z4hZ : zXhZ {
 			for (; xH4Q >= xM4Q.xo4Q.GetCount(); ) {
 				xM4Q.xo4Q.Add(null);
 			}
-			z2uZ sorted = xM4Q.xo4Q.@get(xH4Q);
+			IntArray sorted = xM4Q.xo4Q.@get(xH4Q);
 			if (sorted == null) {
-				sorted = new z2uZ();
+				sorted = new IntArray();
 				xM4Q.xo4Q.@set(xH4Q, sorted);
 			}
 			int i = 0;

@@ -2,15 +2,15 @@
 /// Chart text label element. labelKey and labelPos are kept only in memory: copies keep them, but
 /// they are never written, so loading resets them to "" and 0.
 /// </summary>
-internal class z4lZ : LabelComponent, zPlZ, zikZ {
+internal class z4lZ : LabelComponent, OZChartLabel, OZChartItem {
         private int chartLabelType; // 0
         private string labelKey; // null
         private int labelPos; // 0
         public bool xYqbQ = false; // false
-        private z5lZ chartProperty; // null
-        public z4lZ(OZContainer p) : this(p,(z5lZ) null){
+        private ChartProperty chartProperty; // null
+        public z4lZ(OZContainer p) : this(p,(ChartProperty) null){
         }
-        public z4lZ(OZContainer p, z5lZ prop) : base(p, false){
+        public z4lZ(OZContainer p, ChartProperty prop) : base(p, false){
             chartProperty = prop;
             xYqbQ = false;
             setTransparent(true);
@@ -22,13 +22,13 @@ internal class z4lZ : LabelComponent, zPlZ, zikZ {
             labelPos = 0;
             setType(62);
         }
-        public z4lZ(z4lZ comp, OZContainer p) : this(comp, p, (z5lZ) null){
+        public z4lZ(z4lZ comp, OZContainer p) : this(comp, p, (ChartProperty) null){
         }
         /// <summary>
         /// When copying into a chart property, link and tooltip use is flagged on that property if
         /// xombQ is set or XIYq() is non-empty, so the property matches what the copy carries.
         /// </summary>
-        public z4lZ(z4lZ comp, OZContainer p, z5lZ prop) : base((LabelComponent) comp, p){
+        public z4lZ(z4lZ comp, OZContainer p, ChartProperty prop) : base((LabelComponent) comp, p){
             chartProperty = prop;
             if(chartProperty != null) {
                 if(xombQ != null) {
@@ -44,18 +44,18 @@ internal class z4lZ : LabelComponent, zPlZ, zikZ {
             labelKey = comp.labelKey;
             labelPos = comp.labelPos;
         }
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>) null, (z5lZ) null){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>) null, (ChartProperty) null){
         }
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, z5lZ prop) : this(p, ins, version, (IntMap<zSxZ>) null, prop){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, ChartProperty prop) : this(p, ins, version, (IntMap<zSxZ>) null, prop){
         }
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, (z5lZ) null){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, (ChartProperty) null){
         }
         /// <summary>
         /// Reads must mirror the writer. With props null this matches writeMe: an int, the script
         /// text, then a flag that is followed by two strings which are read and dropped. Otherwise
         /// it matches writeMeEx, which stores only the int.
         /// </summary>
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ>  props, z5lZ prop) : base(p, ins, version, props){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ>  props, ChartProperty prop) : base(p, ins, version, props){
             chartProperty = prop;
             xYqbQ = false;
             labelKey = "";
@@ -77,18 +77,18 @@ internal class z4lZ : LabelComponent, zPlZ, zikZ {
             z4lZ label = new z4lZ(this, p);
             return (OZCBaseComponent) label;
         }
-        public zPlZ copyLabel() {
-            return copyLabel((OZContainer) null, (z5lZ) null);
+        public OZChartLabel copyLabel() {
+            return copyLabel((OZContainer) null, (ChartProperty) null);
         }
 
-        public zPlZ copyLabel(OZContainer p) {
-            return copyLabel(p, (z5lZ) null);
+        public OZChartLabel copyLabel(OZContainer p) {
+            return copyLabel(p, (ChartProperty) null);
         }
 
         /// <summary>
         /// A null prop keeps this label's own chart property.
         /// </summary>
-        public zPlZ copyLabel(OZContainer p, z5lZ prop) {
+        public OZChartLabel copyLabel(OZContainer p, ChartProperty prop) {
             z4lZ label = new z4lZ(this, p, prop == null ? chartProperty : prop);
             return label;
         }
@@ -122,7 +122,7 @@ internal class z4lZ : LabelComponent, zPlZ, zikZ {
         /// <summary>
         /// A hidden label never hits. Otherwise the hit box is its position extended by its size.
         /// </summary>
-        public zikZ contains(double X, double Y) {
+        public OZChartItem contains(double X, double Y) {
             if(!IsVisible()) {
                 return null;
             }
@@ -133,7 +133,7 @@ internal class z4lZ : LabelComponent, zPlZ, zikZ {
             }
             return null;
         }
-        public virtual zikZ containsLabel(double X, double Y) {
+        public virtual OZChartItem containsLabel(double X, double Y) {
             return null;
         }
         public bool checkInRect(zbjZ r) {
@@ -218,7 +218,7 @@ internal class z4lZ : LabelComponent, zPlZ, zikZ {
         }
         
         
-        public object GetIDispatchImpl(bool bAddRef, z5lZ pChartProperty){
+        public object GetIDispatchImpl(bool bAddRef, ChartProperty pChartProperty){
             return base.GetIDispatchImpl(bAddRef);
         }
 

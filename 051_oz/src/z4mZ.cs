@@ -54,7 +54,7 @@ partial class z4mZ : OZContainer, zRhZ {
     	/// placeholder per further page, either until enough rows are known or until xKVbQ on the
     	/// template becomes true.
     	/// </summary>
-    	public override void oneRowBinded(OZList<zVmZ> aRow,int index, bool bPage, bool blastPageAdd) {
+    	public override void oneRowBinded(OZList<OZPage> aRow,int index, bool bPage, bool blastPageAdd) {
     		if (index == 0) {
 				base.oneRowBinded(aRow, index, bPage, blastPageAdd);
 				// With zero rows per page no placeholder can be computed, so only the first page
@@ -94,8 +94,8 @@ partial class z4mZ : OZContainer, zRhZ {
 						// rows fetched, 25 > 20, so a page is added and the base moves to 25.
 						if(fetchedCount - oldbaser > row_cnt_in_apage) {
 							oldbaser += row_cnt_in_apage;
-		    				OZList<zVmZ> threadPage_Array = new OZList<zVmZ>();
-		    				zVmZ thread_page = new zVmZ(m_template.XDYq(), m_template, m_template.Xukbq(), false);
+		    				OZList<OZPage> threadPage_Array = new OZList<OZPage>();
+		    				OZPage thread_page = new OZPage(m_template.XDYq(), m_template, m_template.Xukbq(), false);
 		    				threadPage_Array.add(thread_page);
 		    				thread_page.setNotYetBind(true);
 		    				thread_page.setEmpty(true);
@@ -106,15 +106,15 @@ partial class z4mZ : OZContainer, zRhZ {
 								// rows left, times the band height, exceed nLastBandHeigth, one
 								// more page is needed before the last one.
 								if (nLastBandHeigth >= 0 && nLastBandHeigth < (fetchedCount - oldbaser) * nDataBandHeight) {
-									OZList<zVmZ> threadPage_Array = new OZList<zVmZ>();
-									zVmZ thread_page = new zVmZ(m_template.XDYq(), m_template, m_template.Xukbq(), false);
+									OZList<OZPage> threadPage_Array = new OZList<OZPage>();
+									OZPage thread_page = new OZPage(m_template.XDYq(), m_template, m_template.Xukbq(), false);
 									threadPage_Array.add(thread_page);
 									thread_page.setNotYetBind(true);
 									thread_page.setEmpty(true);
 									base.oneRowBinded(threadPage_Array, cPage++, bPage, blastPageAdd);
 								}
-								OZList<zVmZ> threadPage_Array_last = new OZList<zVmZ>();
-			    				zVmZ thread_page_last = new zVmZ(m_template.XDYq(), m_template, m_template.Xukbq(), false);
+								OZList<OZPage> threadPage_Array_last = new OZList<OZPage>();
+			    				OZPage thread_page_last = new OZPage(m_template.XDYq(), m_template, m_template.Xukbq(), false);
 			    				threadPage_Array_last.add(thread_page_last);
 			    				thread_page_last.setNotYetBind(true);
 			    				thread_page_last.setEmpty(true);
@@ -147,9 +147,9 @@ partial class z4mZ : OZContainer, zRhZ {
 	/// </summary>
 	private class OZCBindMaker_APage : zZfZ, IDisposable {
 		public z4mZ m_pOZCReportTemplate;
-		public void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd) {
+		public void oneRowBinded(OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd) {
 			OZList<OZCBaseComponent> threadDataAll = new OZList<OZCBaseComponent>();
-			zVmZ thread_page;
+			OZPage thread_page;
 			{
 			int i = 0;
 			for (; i < aRow.size(); i++) {
@@ -345,7 +345,7 @@ partial class z4mZ : OZContainer, zRhZ {
 	/// different threads do not see each other's event state.
 	/// </summary>
 	private JavaMap<int, int> m_jsEventExecute = new JavaMap<int, int>();
-	private JavaMap<int, z2uZ> m_jsEventExecuteStacks = new JavaMap<int, z2uZ>();
+	private JavaMap<int, IntArray> m_jsEventExecuteStacks = new JavaMap<int, IntArray>();
     private JavaMap<string, string> m_jsFuncNames = new JavaMap<string, string>();
     private JavaMap<string, string> m_bindingJsFuncNames = new JavaMap<string, string>();
     private int m_displayDPI;
@@ -360,7 +360,7 @@ partial class z4mZ : OZContainer, zRhZ {
     public int xxWbQ;
     public int xyWbQ;
     private bool m_scriptNumToStrTrim;
-    private zVmZ m_currentPage;
+    private OZPage m_currentPage;
     private int m_plainFontSpacing;
     private bool m_antialiasing;
     private int m_screenTool;
@@ -1299,20 +1299,20 @@ partial class z4mZ : OZContainer, zRhZ {
                     }
 
                     for (int j = 0; j < cntPages; j++) {
-                        zVmZ threadPage = new zVmZ(xDcQ, this, page.GetReportInformation() != null ? page.GetReportInformation() : Xukbq(), false);
+                        OZPage threadPage = new OZPage(xDcQ, this, page.GetReportInformation() != null ? page.GetReportInformation() : Xukbq(), false);
                         threadPage.setEmpty(true);
                         threadPage.readPageEx(-1, input, (int) page.Xhcq(), map);
                         
-                        OZList<zVmZ> threadPages = new OZList<zVmZ>();
+                        OZList<OZPage> threadPages = new OZList<OZPage>();
                         threadPages.add(threadPage);
                         listener.oneRowBinded(threadPages, 0, true, false);
                     }
                 } else {
-                    zVmZ threadPage = new zVmZ(xDcQ, this, page.GetReportInformation() != null ? page.GetReportInformation() : Xukbq(), false);
+                    OZPage threadPage = new OZPage(xDcQ, this, page.GetReportInformation() != null ? page.GetReportInformation() : Xukbq(), false);
                     threadPage.setEmpty(true);
                     threadPage.readPage(-1, input, page.Xhcq(), true);
 
-                    OZList<zVmZ> threadPages = new OZList<zVmZ>();
+                    OZList<OZPage> threadPages = new OZList<OZPage>();
                     threadPages.add(threadPage);
                     listener.oneRowBinded(threadPages, 0, true, false);
                 }
@@ -1376,7 +1376,7 @@ partial class z4mZ : OZContainer, zRhZ {
         _OnEvent(xZHbQ);
 
         zZxZ abortException = null;
-        OZList<OZList<zVmZ>> allBind = null;
+        OZList<OZList<OZPage>> allBind = null;
         try {
             // A PDF page, or a report type other than 2 without a large bundle, uses single-report
             // binding. Otherwise all pages are built first and handed over in order.
@@ -1642,10 +1642,10 @@ partial class z4mZ : OZContainer, zRhZ {
     /// Overlays reports page by page. Output group i holds, for each j, one page combining the j-th
     /// page of group i from every report, each offset by the page margin plus the report position.
     /// </summary>
-    private OZList<OZList<zVmZ>> makeBook_Multi(zzhZ pDC) {
+    private OZList<OZList<OZPage>> makeBook_Multi(zzhZ pDC) {
         int pageMaxCount = 0;
-        OZList<OZList<OZList<zVmZ>>> allBinded = new OZList<OZList<OZList<zVmZ>>>();
-        OZList<OZList<zVmZ>> report_array;
+        OZList<OZList<OZList<OZPage>>> allBinded = new OZList<OZList<OZList<OZPage>>>();
+        OZList<OZList<OZPage>> report_array;
         int i;
         int j;
 		z7hZ ds = (z7hZ) Xilbq();
@@ -1666,13 +1666,13 @@ partial class z4mZ : OZContainer, zRhZ {
                 bindCnt[j] = Math.Max(bindCnt[j], report_array.get(j).size());
             }
         }
-        OZList<OZList<zVmZ>> retPage = new OZList<OZList<zVmZ>>();
+        OZList<OZList<OZPage>> retPage = new OZList<OZList<OZPage>>();
         for (i = 0; i < pageMaxCount; i++) {
-            OZList<zVmZ> mergedPage = new OZList<zVmZ>();
+            OZList<OZPage> mergedPage = new OZList<OZPage>();
             for (j = 0; j < bindCnt[i]; j++) {
-                OZList<zVmZ> pages;
+                OZList<OZPage> pages;
                 OZList<OZCBaseComponent> objects;
-                zVmZ page = new zVmZ(xDcQ, this, Xukbq(), false);
+                OZPage page = new OZPage(xDcQ, this, Xukbq(), false);
                 OZCBaseComponent object_;
                 for (int k = 0; k < xvKbQ.size(); k++) {
                     report_array = allBinded.get(k);
@@ -1712,12 +1712,12 @@ partial class z4mZ : OZContainer, zRhZ {
     /// Builds one merged page from the first bound page of each report. Type 1 stacks them
     /// vertically, type 2 de-overlaps them, and other types place them by their own positions.
     /// </summary>
-    private OZList<OZList<zVmZ>> makeBook_LargeBundle(zzhZ pDC) {
-        OZList<OZList<zVmZ>> retPage = new OZList<OZList<zVmZ>>();
-        OZList<OZList<zVmZ>> report_array;
-        OZList<zVmZ> firstPages;
+    private OZList<OZList<OZPage>> makeBook_LargeBundle(zzhZ pDC) {
+        OZList<OZList<OZPage>> retPage = new OZList<OZList<OZPage>>();
+        OZList<OZList<OZPage>> report_array;
+        OZList<OZPage> firstPages;
 
-        OZList<zVmZ> pages = new OZList<zVmZ>();
+        OZList<OZPage> pages = new OZList<OZPage>();
         int i;
 		z7hZ ds = (z7hZ) Xilbq();
         z3mZ firstZ3m = null;
@@ -1765,9 +1765,9 @@ partial class z4mZ : OZContainer, zRhZ {
         }
 
         if (m_reportType == 2) {
-            OZList<zVmZ> reminder = new OZList<zVmZ>();
+            OZList<OZPage> reminder = new OZList<OZPage>();
             for (i = 0; i < pages.size(); i++) {
-                zVmZ page = pages.get(i);
+                OZPage page = pages.get(i);
                 if (page != null)
                     reminder.add(page);
             }
@@ -1788,18 +1788,18 @@ partial class z4mZ : OZContainer, zRhZ {
 
         OZList<OZCBaseComponent> objects;
         OZCBaseComponent object_;
-        zVmZ srcPage;
+        OZPage srcPage;
 
         zajZ prevPoint = new zajZ(0, 0);
 
-        zVmZ mergedPage = new zVmZ(xDcQ, this, firstZ3m.GetReportInformation(0), false);
+        OZPage mergedPage = new OZPage(xDcQ, this, firstZ3m.GetReportInformation(0), false);
 
         for (i = 0; i < pages.size(); i++) {
             zajZ pagePoint = new zajZ();
             srcPage = pages.get(i);
             objects = srcPage.X5Zq();
             //실제 크기로 계산해야 함.
-            zcjZ bindSize = new zcjZ(srcPage.getWidth(), srcPage.getHeight());
+            OZSize bindSize = new OZSize(srcPage.getWidth(), srcPage.getHeight());
 
             for (int j = 0; j < objects.size(); j++) {
                 object_ = (OZCBaseComponent) objects.get(j);
@@ -1846,7 +1846,7 @@ partial class z4mZ : OZContainer, zRhZ {
             tmpMargin.xFibQ = 0;
         mergedPage.GetReportInformation().SetReportMargin(tmpMargin);
 
-        zcjZ tmpSize = new zcjZ();
+        OZSize tmpSize = new OZSize();
         // Total size is the furthest extent plus both margins, and it is written to the first
         // report's information.
         tmpSize.xGibQ = prevPoint.xT3Q + mergedPage.GetReportInformation().GetReportMargin().xCibQ
@@ -1854,7 +1854,7 @@ partial class z4mZ : OZContainer, zRhZ {
         tmpSize.xHibQ = prevPoint.xU3Q + mergedPage.GetReportInformation().GetReportMargin().xEibQ
             + mergedPage.GetReportInformation().GetReportMargin().xFibQ;
         firstZ3m.GetReportInformation(0).SetReportSize(tmpSize);
-        OZList<zVmZ> tmpBundle = new OZList<zVmZ>();
+        OZList<OZPage> tmpBundle = new OZList<OZPage>();
         tmpBundle.add(mergedPage);
         retPage.add(tmpBundle);
         return retPage;
@@ -1864,15 +1864,15 @@ partial class z4mZ : OZContainer, zRhZ {
     /// A piece sharing this piece's top is pushed right past its right edge. Any other piece is
     /// pushed below its bottom edge. Moves only ever increase a coordinate.
     /// </summary>
-    private void push_Y(zVmZ thisBand, OZList<zVmZ> list, int start) {
+    private void push_Y(OZPage thisBand, OZList<OZPage> list, int start) {
         double firstX = thisBand.getTop();
         double secondX = thisBand.getLeft() + thisBand.getWidth();
         double secondY = thisBand.getTop() + thisBand.getHeight();
         {
-            zVmZ iterBand;
+            OZPage iterBand;
             int i = start;
             for (; i < list.size(); i++) {
-                iterBand = (zVmZ)list.get(i);
+                iterBand = (OZPage)list.get(i);
                 if (iterBand.getTop() == firstX)
                     iterBand.setLeft(Math.Max(iterBand.getLeft(), secondX));
                 else
@@ -1885,15 +1885,15 @@ partial class z4mZ : OZContainer, zRhZ {
     /// The column-wise counterpart of push_Y: a piece sharing the left edge is pushed down, and
     /// others are pushed right.
     /// </summary>
-    private void push_X(zVmZ thisBand, OZList<zVmZ> list, int start) {
+    private void push_X(OZPage thisBand, OZList<OZPage> list, int start) {
         double firstX = thisBand.getLeft();
         double secondX = thisBand.getLeft() + thisBand.getWidth();
         double secondY = thisBand.getTop() + thisBand.getHeight();
         {
-            zVmZ iterBand;
+            OZPage iterBand;
             int i = start;
             for (; i < list.size(); i++) {
-                iterBand = (zVmZ)list.get(i);
+                iterBand = (OZPage)list.get(i);
                 if (iterBand.getLeft() == firstX)
                     iterBand.setTop(Math.Max(iterBand.getTop(), secondY));
                 else
@@ -1906,13 +1906,13 @@ partial class z4mZ : OZContainer, zRhZ {
     /// Shell sort with the gap sequence 1, 4, 13, 40, and so on, ordering by top and then left. It
     /// is not stable for equal positions.
     /// </summary>
-    private void sort1(OZList<zVmZ> list) {
+    private void sort1(OZList<OZPage> list) {
         int i;
         for (i = 1; i <= list.size() / 3; i = i * 3 + 1)
             ;
         for (; i > 0; i = (i - 1) / 3) {
             {
-                zVmZ temp;
+                OZPage temp;
                 int j = i;
                 for (; j < list.size(); j++) {
                     temp = list.get(j);
@@ -1926,7 +1926,7 @@ partial class z4mZ : OZContainer, zRhZ {
         }
     }
 
-    private int compare1(zVmZ o1, zVmZ o2) {
+    private int compare1(OZPage o1, OZPage o2) {
         if (o1.getTop() == o2.getTop()) {
             if (o1.getLeft() == o2.getLeft())
                 return 0;
@@ -1947,13 +1947,13 @@ partial class z4mZ : OZContainer, zRhZ {
     /// <summary>
     /// The same Shell sort as sort1, ordered by left and then top.
     /// </summary>
-    private void sort2(OZList<zVmZ> list) {
+    private void sort2(OZList<OZPage> list) {
         int i;
         for (i = 1; i <= list.size() / 3; i = i * 3 + 1)
             ;
         for (; i > 0; i = (i - 1) / 3) {
             {
-                zVmZ temp;
+                OZPage temp;
 
                 int j = i;
                 for (; j < list.size(); j++) {
@@ -1968,7 +1968,7 @@ partial class z4mZ : OZContainer, zRhZ {
         }
     }
 
-    private int compare2(zVmZ o1, zVmZ o2) {
+    private int compare2(OZPage o1, OZPage o2) {
         if (o1.getLeft() == o2.getLeft()) {
             if (o1.getTop() == o2.getTop())
                 return 0;
@@ -2370,7 +2370,7 @@ partial class z4mZ : OZContainer, zRhZ {
     /// Binds one placeholder page from the fixed-row layout on demand. Index 0 is bound by
     /// makeBook, and only indexes of 1 and above are handled here.
     /// </summary>
-    public void Bind_Fix_A_Page(zVmZ page)
+    public void Bind_Fix_A_Page(OZPage page)
     {
         if (xHVbQ == null)
             return;
@@ -2583,28 +2583,28 @@ partial class z4mZ : OZContainer, zRhZ {
 		m_jsEventExecute.put(System.Threading.Thread.CurrentThread.ManagedThreadId, i);
 	}
 
-	public z2uZ XJkbq() {
+	public IntArray XJkbq() {
     	int localJSEventExcute = System.Threading.Thread.CurrentThread.ManagedThreadId;
-    	z2uZ JSEventExcuteStack = null;
+    	IntArray JSEventExcuteStack = null;
 		if (m_jsEventExecuteStacks.containsKey(localJSEventExcute) == true) {
 			JSEventExcuteStack = m_jsEventExecuteStacks.get(localJSEventExcute);
         }
 		return JSEventExcuteStack;
 	}
 
-	public void SetJSEventExcuteStack(z2uZ p) {
+	public void SetJSEventExcuteStack(IntArray p) {
     	int localJSEventExcute = System.Threading.Thread.CurrentThread.ManagedThreadId;
 		m_jsEventExecuteStacks.put(localJSEventExcute, p);
 	}
 
 	public void PushJSEventExcuteStack(int i) {
     	int localJSEventExcute = System.Threading.Thread.CurrentThread.ManagedThreadId;
-		z2uZ JSEventExcuteStack = null;
+		IntArray JSEventExcuteStack = null;
 		if (m_jsEventExecuteStacks.containsKey(localJSEventExcute) == true) {
 			JSEventExcuteStack = m_jsEventExecuteStacks.get(localJSEventExcute);
  		}
 		if (JSEventExcuteStack == null) {
-			JSEventExcuteStack = new z2uZ();
+			JSEventExcuteStack = new IntArray();
 			m_jsEventExecuteStacks.put(localJSEventExcute, JSEventExcuteStack);
 		}
 		JSEventExcuteStack.push(i);
@@ -2612,7 +2612,7 @@ partial class z4mZ : OZContainer, zRhZ {
 
 	public void XIlbq() {
     	int localJSEventExcute = System.Threading.Thread.CurrentThread.ManagedThreadId;
-    	z2uZ JSEventExcuteStack = null;
+    	IntArray JSEventExcuteStack = null;
 		if (m_jsEventExecuteStacks.containsKey(localJSEventExcute) == true) {
 	    	JSEventExcuteStack = m_jsEventExecuteStacks.get(localJSEventExcute);
 	    	if (JSEventExcuteStack.GetCount() > 0) {
@@ -3016,12 +3016,12 @@ partial class z4mZ : OZContainer, zRhZ {
         return xojbQ;
     }
 
-    public void SetCurrentPage(zVmZ pCurrentPage)
+    public void SetCurrentPage(OZPage pCurrentPage)
     {
         m_currentPage = pCurrentPage;
     }
 
-    public zVmZ Xokbq()
+    public OZPage Xokbq()
     {
         return m_currentPage;
     }

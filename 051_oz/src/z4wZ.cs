@@ -28,12 +28,12 @@ internal class z4wZ : zGxZ
             }
             else
             {
-                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strleft: second arguement must be integer", obj1, null, null);
+                throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strleft: second arguement must be integer", obj1, null, null);
             }
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strleft: first arguement must be string", obj2, null, null);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strleft: first arguement must be string", obj2, null, null);
         }
     }
 }

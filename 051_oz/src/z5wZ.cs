@@ -18,7 +18,7 @@ internal class z5wZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strstr: arguements must be string type", obj2, null, obj1);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strstr: arguements must be string type", obj2, null, obj1);
         }
     }
 }

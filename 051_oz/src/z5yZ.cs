@@ -87,7 +87,7 @@ internal class z5yZ : z2yZ
             borderLineStyle, borderLineStyle, borderLineStyle, borderLineStyle,
             double.NaN, double.NaN, double.NaN, double.NaN,
             borderColorLight, borderColorLight, borderColorDark, borderColorDark,
-            z2iZ.XFCq(), z2iZ.XFCq(), z2iZ.XFCq(), z2iZ.XFCq());
+            OZBorderRadius.XFCq(), OZBorderRadius.XFCq(), OZBorderRadius.XFCq(), OZBorderRadius.XFCq());
     }
 
     protected void OnDrawTableBorder(zzhZ dc, double x, double y, double width, double height)
@@ -203,7 +203,7 @@ internal class z5yZ : z2yZ
     private zrzZ cellGrid = new zrzZ();
     private zWuZ columnWidths = new zWuZ();
     private zWuZ rowHeights = new zWuZ();
-    private z2uZ rowModes = new z2uZ();
+    private IntArray rowModes = new IntArray();
     public z5yZ(zpzZ font) : base(font, false)
     {
         hasBackColor = false;

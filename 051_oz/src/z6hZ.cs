@@ -6,9 +6,9 @@
 internal class z6hZ
 {
     /// <summary>Key field index in the left data set, one per key.</summary>
-    public z2uZ xo5Q = new z2uZ();
+    public IntArray xo5Q = new IntArray();
     /// <summary>Key field index in the right data set, one per key.</summary>
-    public z2uZ xp5Q = new z2uZ();
+    public IntArray xp5Q = new IntArray();
     /// <summary>Inner join: a left row without a match is dropped.</summary>
     public bool xq5Q;
     /// <summary>Outer join on the right side: right rows without a match are kept.</summary>

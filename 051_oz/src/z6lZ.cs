@@ -189,7 +189,7 @@ class z6lZ:z7lZ
 	{
 		if (xlmbQ.XFSq())
 		{
-			zikZ l_component = null;
+			OZChartItem l_component = null;
 			l_component = ((zxkZ) xeEbQ).xrmbQ.findCompByPos(x, y);
 			if (l_component != null)
 			{
@@ -321,7 +321,7 @@ class z6lZ:z7lZ
 		
 		if (xlmbQ.XESq())
 		{
-			zikZ l_component = null;
+			OZChartItem l_component = null;
 			l_component = ((zxkZ) xeEbQ).xrmbQ.findCompByPos(p_x - xCibQ, p_y - xEibQ);
 			if (l_component != null)
 			{
@@ -384,7 +384,7 @@ class z6lZ:z7lZ
 		{
 			return null;
 		}
-		zikZ l_component = null;
+		OZChartItem l_component = null;
 		l_component = ((zxkZ) xeEbQ).xrmbQ.findLabelByPos(p_x - xCibQ, p_y - xEibQ);
 		if (l_component == null)
 		{
@@ -614,7 +614,7 @@ class z6lZ:z7lZ
                     l_run.Init();
                     executable = true;
 				}
-                catch (zzxZ ex)
+                catch (OZScriptException ex)
                 {
 					zgcZ.printStackTrace_Debug(ex);
 					string error = XCYq();
@@ -629,7 +629,7 @@ class z6lZ:z7lZ
                         l_run.setChartToolTipData(tt_data);
                         l_run.interpret(this);
 					}
-                    catch (zzxZ ex)
+                    catch (OZScriptException ex)
                     {
 						zgcZ.printStackTrace_Debug(ex);
 						string error = XCYq();
@@ -710,7 +710,7 @@ class z6lZ:z7lZ
                     l_run.Init();
                     executable = true;
 				}
-                catch (zzxZ ex)
+                catch (OZScriptException ex)
                 {
 					zgcZ.printStackTrace_Debug(ex);
 					string error = XCYq();
@@ -725,7 +725,7 @@ class z6lZ:z7lZ
                         l_run.setChartToolTipDatas(tt_data);
 						l_run.interpret(this);
                     }
-                    catch (zzxZ ex)
+                    catch (OZScriptException ex)
                     {
 						string error = XCYq();
                         error = error + ": Script has runtime error...";

@@ -15,7 +15,7 @@ internal class z6wZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strtrim: argument must be string: ", obj1, null, null);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strtrim: argument must be string: ", obj1, null, null);
         }
     }
 }

@@ -28,7 +28,7 @@ class z7lZ : OZCBaseComponent
     protected int xYubQ;
     protected int xZubQ;
     protected int x1ubQ;
-    protected z5lZ xlmbQ;
+    protected ChartProperty xlmbQ;
 	#endregion
 
 	#region Constructor
@@ -59,10 +59,10 @@ class z7lZ : OZCBaseComponent
         setBorderDashOffsetLeft(double.NaN);
         setBorderDashOffsetBottom(double.NaN);
         setBorderDashOffsetRight(double.NaN);
-        setBorderRadiusTopLeft(z2iZ.XFCq());
-        setBorderRadiusTopRight(z2iZ.XFCq());
-        setBorderRadiusBottomRight(z2iZ.XFCq());
-        setBorderRadiusBottomLeft(z2iZ.XFCq());
+        setBorderRadiusTopLeft(OZBorderRadius.XFCq());
+        setBorderRadiusTopRight(OZBorderRadius.XFCq());
+        setBorderRadiusBottomRight(OZBorderRadius.XFCq());
+        setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
         setUseGradient(false);
         setGradientType(6);
         setGradientColor(zyuZ.RGB(255, 255, 255));
@@ -193,7 +193,7 @@ class z7lZ : OZCBaseComponent
                 xYubQ = xWubQ;
             }
             x1ubQ = zyuZ.itoRGB(ins.readInt());
-            xlmbQ = new z5lZ(xmjbQ, xmjbQ.xUzbQ, p, ins, version);
+            xlmbQ = new ChartProperty(xmjbQ, xmjbQ.xUzbQ, p, ins, version);
             for (int i = 0; i < 13; i++)
             {
                 xlmbQ.xTzbQ.Add(new z4lZ(p, ins, version, props, xlmbQ));
@@ -221,36 +221,36 @@ class z7lZ : OZCBaseComponent
             }
             if (version >= 6087)
             {
-                setBorderRadiusTopLeft(new z2iZ(ins, version));
-                setBorderRadiusTopRight(new z2iZ(ins, version));
-                setBorderRadiusBottomRight(new z2iZ(ins, version));
-                setBorderRadiusBottomLeft(new z2iZ(ins, version));
+                setBorderRadiusTopLeft(new OZBorderRadius(ins, version));
+                setBorderRadiusTopRight(new OZBorderRadius(ins, version));
+                setBorderRadiusBottomRight(new OZBorderRadius(ins, version));
+                setBorderRadiusBottomLeft(new OZBorderRadius(ins, version));
             }
             else
             {
-                setBorderRadiusTopLeft(z2iZ.XFCq());
-                setBorderRadiusTopRight(z2iZ.XFCq());
-                setBorderRadiusBottomRight(z2iZ.XFCq());
-                setBorderRadiusBottomLeft(z2iZ.XFCq());
+                setBorderRadiusTopLeft(OZBorderRadius.XFCq());
+                setBorderRadiusTopRight(OZBorderRadius.XFCq());
+                setBorderRadiusBottomRight(OZBorderRadius.XFCq());
+                setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
             }
         }
         else
         {
             if (!xmKbQ.ContainKey(xJJbQ))
             {
-                setBorderRadiusTopLeft(z2iZ.XFCq());
+                setBorderRadiusTopLeft(OZBorderRadius.XFCq());
             }
             if (!xmKbQ.ContainKey(xKJbQ))
             {
-                setBorderRadiusTopRight(z2iZ.XFCq());
+                setBorderRadiusTopRight(OZBorderRadius.XFCq());
             }
             if (!xmKbQ.ContainKey(xLJbQ))
             {
-                setBorderRadiusBottomRight(z2iZ.XFCq());
+                setBorderRadiusBottomRight(OZBorderRadius.XFCq());
             }
             if (!xmKbQ.ContainKey(xMJbQ))
             {
-                setBorderRadiusBottomLeft(z2iZ.XFCq());
+                setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
             }
             xUubQ = ins.readBoolean();
             if (version >= 5027)
@@ -268,7 +268,7 @@ class z7lZ : OZCBaseComponent
                 xYubQ = xWubQ;
             }
             x1ubQ = zyuZ.itoRGB(ins.readInt());
-            xlmbQ = new z5lZ(xmjbQ, xmjbQ.xUzbQ, p, ins, version);
+            xlmbQ = new ChartProperty(xmjbQ, xmjbQ.xUzbQ, p, ins, version);
             for (int i = 0; i < 13; i++)
             {
                 xlmbQ.xTzbQ.Add(new z4lZ(p, ins, version, props, xlmbQ));
@@ -458,10 +458,10 @@ class z7lZ : OZCBaseComponent
         {
             object o = null;
             Boolean flag = false;
-            z2iZ XpMq = this.XpMq();
-            z2iZ XqMq = this.XqMq();
-            z2iZ XoMq = this.XoMq();
-            z2iZ XnMq = this.XnMq();
+            OZBorderRadius XpMq = this.XpMq();
+            OZBorderRadius XqMq = this.XqMq();
+            OZBorderRadius XoMq = this.XoMq();
+            OZBorderRadius XnMq = this.XnMq();
             if ((XpMq.GetWidth() > 0.0d && XpMq.GetHeight() > 0.0d) || ((XqMq.GetWidth() > 0.0d && XqMq.GetHeight() > 0.0d) || ((XoMq.GetWidth() > 0.0d && XoMq.GetHeight() > 0.0d) || (XnMq.GetWidth() > 0.0d && XnMq.GetHeight() > 0.0d))))
             {
                 flag = pDC.clipStartFrame(false, ref o, 1, x, y, xQrQ, xRrQ, getBorderLeft(), getBorderTop(), getBorderRight(), getBorderBottom(), XgMq(), XmMq(), XlMq(), XfMq(), XpMq, XqMq, XoMq, XnMq);
@@ -602,9 +602,9 @@ class z7lZ : OZCBaseComponent
     public String getStyleString(int nValue)
     {
         String text = "";
-        if (z5lZ.xbEbQ.containsKey(nValue))
+        if (ChartProperty.xbEbQ.containsKey(nValue))
         {
-            text = z5lZ.xbEbQ.get(nValue);
+            text = ChartProperty.xbEbQ.get(nValue);
         }
         return text;
     }
@@ -846,42 +846,42 @@ class z7lZ : OZCBaseComponent
         return xmKbQ.GetFloat(xJFbQ);
     }
 
-    public z2iZ XpMq()
+    public OZBorderRadius XpMq()
     {
-        return (z2iZ)xmKbQ.GetObject(xJJbQ);
+        return (OZBorderRadius)xmKbQ.GetObject(xJJbQ);
     }
 
-    public void setBorderRadiusTopLeft(z2iZ i)
+    public void setBorderRadiusTopLeft(OZBorderRadius i)
     {
         xmKbQ = xmKbQ.PutObject(xJJbQ, i);
     }
 
-    public z2iZ XqMq()
+    public OZBorderRadius XqMq()
     {
-        return (z2iZ)xmKbQ.GetObject(xKJbQ);
+        return (OZBorderRadius)xmKbQ.GetObject(xKJbQ);
     }
 
-    public void setBorderRadiusTopRight(z2iZ i)
+    public void setBorderRadiusTopRight(OZBorderRadius i)
     {
         xmKbQ = xmKbQ.PutObject(xKJbQ, i);
     }
 
-    public z2iZ XoMq()
+    public OZBorderRadius XoMq()
     {
-        return (z2iZ)xmKbQ.GetObject(xLJbQ);
+        return (OZBorderRadius)xmKbQ.GetObject(xLJbQ);
     }
 
-    public void setBorderRadiusBottomRight(z2iZ i)
+    public void setBorderRadiusBottomRight(OZBorderRadius i)
     {
         xmKbQ = xmKbQ.PutObject(xLJbQ, i);
     }
 
-    public z2iZ XnMq()
+    public OZBorderRadius XnMq()
     {
-        return (z2iZ)xmKbQ.GetObject(xMJbQ);
+        return (OZBorderRadius)xmKbQ.GetObject(xMJbQ);
     }
 
-    public void setBorderRadiusBottomLeft(z2iZ i)
+    public void setBorderRadiusBottomLeft(OZBorderRadius i)
     {
         xmKbQ = xmKbQ.PutObject(xMJbQ, i);
     }
@@ -922,10 +922,10 @@ class z7lZ : OZCBaseComponent
     {
         if (isClip())
         {
-            z2iZ XpMq = this.XpMq();
-            z2iZ XqMq = this.XqMq();
-            z2iZ XoMq = this.XoMq();
-            z2iZ XnMq = this.XnMq();
+            OZBorderRadius XpMq = this.XpMq();
+            OZBorderRadius XqMq = this.XqMq();
+            OZBorderRadius XoMq = this.XoMq();
+            OZBorderRadius XnMq = this.XnMq();
             if ((XpMq.GetWidth() > 0.0d && XpMq.GetHeight() > 0.0d) || ((XqMq.GetWidth() > 0.0d && XqMq.GetHeight() > 0.0d) || ((XoMq.GetWidth() > 0.0d && XoMq.GetHeight() > 0.0d) || (XnMq.GetWidth() > 0.0d && XnMq.GetHeight() > 0.0d))))
             {
                 object damaged = null;

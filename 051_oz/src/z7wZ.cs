@@ -16,7 +16,7 @@ internal class z7wZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strupper: argument must be string: ", obj1, null, null);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strupper: argument must be string: ", obj1, null, null);
         }
     }
 }

@@ -12,8 +12,8 @@ internal class z8hZ
     public bool xH5Q;
     public OZList<string> conditions_field = new OZList<string>();
     public OZList<string> myfields_FULLY = new OZList<string>();
-    public z2uZ conditions_field_index_FULLY = new z2uZ();
-    public z2uZ myfields_index_FULLY = new z2uZ();
+    public IntArray conditions_field_index_FULLY = new IntArray();
+    public IntArray myfields_index_FULLY = new IntArray();
     public int state_mode_idx;
     public bool useAllRows;
     public int state_gdsRowIndex = -1;

@@ -21,7 +21,7 @@ internal class z8wZ : zGxZ
                     // 1 and length 5 fails because 1 + 5 > 3.
                     if (((zwxZ)obj2).intValue() + ((zwxZ)obj1).intValue() > JavaStringMethods.length((string)obj3))
                     {
-                        zzxZ ia = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: out of string region, check start & length arguemnt");
+                        OZScriptException ia = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: out of string region, check start & length arguemnt");
                         zyuZ.SEND_ERROR(ia.getMessage());
                         if (xgbQ.xE8cQ)
                         {
@@ -46,7 +46,7 @@ internal class z8wZ : zGxZ
                 }
                 else
                 {
-                    zzxZ ia = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: third argument must be integer", obj1, null, null);
+                    OZScriptException ia = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: third argument must be integer", obj1, null, null);
                     zyuZ.SEND_ERROR(ia.getMessage());
                     if (xgbQ.xE8cQ)
                     {
@@ -61,7 +61,7 @@ internal class z8wZ : zGxZ
             }
             else
             {
-                zzxZ ia = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: second arguement must be integer", obj2, null, null);
+                OZScriptException ia = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: second arguement must be integer", obj2, null, null);
                 zyuZ.SEND_ERROR(ia.getMessage());
                 if (xgbQ.xE8cQ)
                 {
@@ -76,7 +76,7 @@ internal class z8wZ : zGxZ
         }
         else
         {
-            zzxZ ia = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: first arguement must be string", obj3, null, null);
+            OZScriptException ia = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: first arguement must be string", obj3, null, null);
             zyuZ.SEND_ERROR(ia.getMessage());
             if (xgbQ.xE8cQ)
             {

@@ -10,7 +10,7 @@ internal class z9hZ
     /// <summary>
     /// Reads field_name of ods at the current row of group gds as a script value of the given SQL
     /// type: a boolean, zwxZ (integer), zfBZ (date), string or zvxZ (double). A field that cannot be
-    /// read gives zxxZ.xguQ; a value that does not parse throws zzxZ at line and column.
+    /// read gives zxxZ.xguQ; a value that does not parse throws OZScriptException at line and column.
     /// </summary>
     public static object getdata(OZCBaseComponent parser_comp, string parser_name, string field_name, zPhZ ods, int gds, int type, int line, int column)
     {
@@ -60,7 +60,7 @@ internal class z9hZ
             catch (Exception)
             {
                 if (bFirstRow) ods.first(gds);
-                throw new zzxZ(line, column, 3, parser_name + ": Illigal field name '" + field_name + "'.\nDataSet infomation seems to be destoryed.[2]");
+                throw new OZScriptException(line, column, 3, parser_name + ": Illigal field name '" + field_name + "'.\nDataSet infomation seems to be destoryed.[2]");
             }
             try
             {
@@ -79,7 +79,7 @@ internal class z9hZ
                         }
                         catch (Exception)
                         {
-                            throw new zzxZ(line, column, 3, parser_name + "Parse to INT failed for the string: " + sData);
+                            throw new OZScriptException(line, column, 3, parser_name + "Parse to INT failed for the string: " + sData);
                         }
                     case 91:
                     case 92:
@@ -111,13 +111,13 @@ internal class z9hZ
                         }
                         catch (Exception)
                         {
-                            throw new zzxZ(line, column, 3, parser_name + "Parse to DOUBLE failed for the string: " + sData);
+                            throw new OZScriptException(line, column, 3, parser_name + "Parse to DOUBLE failed for the string: " + sData);
                         }
                     default:
-                        throw new zzxZ(line, column, 3, parser_name + "unsupported data type: " + field_name);
+                        throw new OZScriptException(line, column, 3, parser_name + "unsupported data type: " + field_name);
                 }
             }
-            catch (zzxZ)
+            catch (OZScriptException)
             {
                 throw;
             }
@@ -127,7 +127,7 @@ internal class z9hZ
             }
             catch (Exception)
             {
-                throw new zzxZ(line, column, 3, parser_name + ": Illigal field name '" + field_name + "'.\nDataSet infomation seems to be destoryed.[3]");
+                throw new OZScriptException(line, column, 3, parser_name + ": Illigal field name '" + field_name + "'.\nDataSet infomation seems to be destoryed.[3]");
             }
         }
         finally

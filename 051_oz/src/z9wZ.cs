@@ -45,22 +45,22 @@ internal class z9wZ : zGxZ
                     {
                         // Any failure during conversion is rethrown as the out-of-range error.
                         // There is no empty-string fallback here.
-                        throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: out of string region, check start & length arguemnt");
+                        throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: out of string region, check start & length arguemnt");
                     }
                 }
                 else
                 {
-                    throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: third argument must be integer", obj1, null, null);
+                    throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: third argument must be integer", obj1, null, null);
                 }
             }
             else
             {
-                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: second arguement must be integer", obj2, null, null);
+                throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: second arguement must be integer", obj2, null, null);
             }
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: first arguement must be string", obj3, null, null);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substr: first arguement must be string", obj3, null, null);
         }
     }
 }

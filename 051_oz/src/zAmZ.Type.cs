@@ -126,7 +126,7 @@ internal class zAmZ : zUmZ
         {
             return null;
         }
-        zVmZ page = first.getPage();
+        OZPage page = first.getPage();
         zbjZ rect = null;
         OZList<zzmZ> buttons = GetButtons();
         for (int i = 0; i < buttons.size(); i++)

@@ -14,14 +14,14 @@ using oz.viewer.view;
 /// </summary>
 internal class zAnZ
 {
-    private zVmZ page;
+    private OZPage page;
     private OZCViewerReportView view;
     private Canvas layer;
     private bool commentMode;
     private Polyline liveStroke;
     private OZList<zajZ> strokePoints;
 
-    public zAnZ(zVmZ page, OZCViewerReportView view, zHnZ rect)
+    public zAnZ(OZPage page, OZCViewerReportView view, zHnZ rect)
     {
         this.page = page;
         this.view = view;

@@ -167,9 +167,9 @@ partial class zBhZ : zzhZ {
 							// once per segment.
 							int offset_gm = runStart;
 
-							z2uZ         glyphs 	= new z2uZ();
-						    z2uZ         xOffsets	= new z2uZ();
-						    z2uZ         yOffsets	= new z2uZ();
+							IntArray         glyphs 	= new IntArray();
+						    IntArray         xOffsets	= new IntArray();
+						    IntArray         yOffsets	= new IntArray();
 
 						    int          glyphCount = 0;
 						    int          glyphInd = 0;
@@ -364,9 +364,9 @@ partial class zBhZ : zzhZ {
 			nint embFont = System.IntPtr.Zero;
 
 			int offset_gm = 0;
-			z2uZ         glyphs 	= new z2uZ();
-			z2uZ         xOffsets	= new z2uZ();
-			z2uZ         yOffsets	= new z2uZ();
+			IntArray         glyphs 	= new IntArray();
+			IntArray         xOffsets	= new IntArray();
+			IntArray         yOffsets	= new IntArray();
 			int          weight = 0;
 			int          glyphCount = 0;
 			int          glyphInd = 0;

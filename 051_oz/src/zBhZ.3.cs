@@ -9,7 +9,7 @@ internal partial class zBhZ : zzhZ
   /// width are skipped, and a rounded corner survives only when its adjacent drawn sides are solid
   /// and single-band.
   /// </summary>
-  public override void paintFrame(int mode, double x, double y, double w, double h, OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom, OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash, double left_DashOffset, double top_DashOffset, double right_DashOffset, double bottom_DashOffset, int frame_l, int frame_t, int frame_r, int frame_b, z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb)
+  public override void paintFrame(int mode, double x, double y, double w, double h, OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom, OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash, double left_DashOffset, double top_DashOffset, double right_DashOffset, double bottom_DashOffset, int frame_l, int frame_t, int frame_r, int frame_b, OZBorderRadius round_lt, OZBorderRadius round_rt, OZBorderRadius round_rb, OZBorderRadius round_lb)
   {
     double topWidth = 0.0;
     double leftWidth = 0.0;

@@ -9,7 +9,7 @@ partial class zBhZ : zzhZ
                                         double x, double y, double w, double h,
                                         OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom,
                                         OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash,
-                                        z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb)
+                                        OZBorderRadius round_lt, OZBorderRadius round_rt, OZBorderRadius round_rb, OZBorderRadius round_lb)
     {
         // a, b, c and d are the top, left, bottom and right thicknesses; a zero value means that
         // side has no border and is skipped throughout.

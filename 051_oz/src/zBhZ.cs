@@ -85,7 +85,7 @@ partial class zBhZ : zzhZ
   /// glyph lists empty, the caller draws that character with CharOutEx. lastFont is a created GDI
   /// font owned by the caller, which must delete it.
   /// </summary>
-  private void makeGlyphs(z2uZ glyphs, z2uZ glyphOffets_x, z2uZ glyphOffets_y, Char[] cha, 
+  private void makeGlyphs(IntArray glyphs, IntArray glyphOffets_x, IntArray glyphOffets_y, Char[] cha, 
     int i, int run_e, Char ch, bool needForceMapping, bool ltor, bool bCheckFontEmbed,
     ref string strLastFontName, ref nint lastFont, ref int nGlyphsLast)
   {
@@ -534,9 +534,9 @@ partial class zBhZ : zzhZ
                 int nGlyphsLast = run_s;
                 IntPtr hobj_l = IntPtr.Zero;
 
-                z2uZ glyphs = new z2uZ();
-                z2uZ glyphOffets_x = new z2uZ();
-                z2uZ glyphOffets_y = new z2uZ();
+                IntArray glyphs = new IntArray();
+                IntArray glyphOffets_x = new IntArray();
+                IntArray glyphOffets_y = new IntArray();
                 int i_Ref = 0;
                 int i_ReShot = 0;
                 for (i = run_s; i < run_e; ++i)
@@ -813,9 +813,9 @@ partial class zBhZ : zzhZ
         int nGlyphsLast = 0;
         IntPtr hobj_l = IntPtr.Zero;
 
-        z2uZ glyphs = new z2uZ();
-        z2uZ glyphOffets_x = new z2uZ();
-        z2uZ glyphOffets_y = new z2uZ();
+        IntArray glyphs = new IntArray();
+        IntArray glyphOffets_x = new IntArray();
+        IntArray glyphOffets_y = new IntArray();
         int i_Ref = 0;
         int i_ReShot = 0;
         for (i = 0; i < len; ++i)

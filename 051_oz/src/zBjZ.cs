@@ -18,7 +18,7 @@ internal class zBjZ : zRjZ
     private const double BASE_VALUE_MAX_MARK = -3.65441351e+08;
     private const double BASE_VALUE_MIN_MARK = 3.65441351e+08;
 
-    public zBjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+    public zBjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
     {
     }
     /// <summary>
@@ -45,7 +45,7 @@ internal class zBjZ : zRjZ
         return false;
     }
 
-    public override void paintBasic(zcjZ d)
+    public override void paintBasic(OZSize d)
     {
         xNmbQ.alwaysLeft = false;
         if (isZ3D_Style())
@@ -75,7 +75,7 @@ internal class zBjZ : zRjZ
         basicGraph(d);
     }
 
-    protected void etcGraph(zcjZ d)
+    protected void etcGraph(OZSize d)
     {
         if (xlmbQ.XNRq())
         {
@@ -128,7 +128,7 @@ internal class zBjZ : zRjZ
         drawZAxisTicks(d);
     }
 
-    protected void drawXAxisLabel(zcjZ d)
+    protected void drawXAxisLabel(OZSize d)
     {
         if (xlmbQ.XnSq())
         {
@@ -187,7 +187,7 @@ internal class zBjZ : zRjZ
                     lines = new OZList<zbjZ>();
                 }
 
-                zPlZ template = xlmbQ.xTzbQ.get(6).copyLabel();
+                OZChartLabel template = xlmbQ.xTzbQ.get(6).copyLabel();
                 if (xlmbQ.XRSq())
                 {
                     template.setInclined(45);
@@ -226,7 +226,7 @@ internal class zBjZ : zRjZ
                     {
                         rowWidth = xNmbQ.getWidth(span);
 
-                        zPlZ label = template.copyLabel();
+                        OZChartLabel label = template.copyLabel();
                         label.setCaption(xNmbQ.getRowName2());
                         label.setKey(xNmbQ.getRowName3());
                         label.setHeight(xUnbQ * rowWidth);
@@ -333,7 +333,7 @@ internal class zBjZ : zRjZ
                 int laS = xlmbQ.X3Oq();
                 int heS = laS;
                 bool bX = false;
-                zPlZ template = xlmbQ.xTzbQ.get(6).copyLabel();
+                OZChartLabel template = xlmbQ.xTzbQ.get(6).copyLabel();
                 if (xlmbQ.XRSq())
                 {
                     template.setInclined(45);
@@ -365,7 +365,7 @@ internal class zBjZ : zRjZ
 
                 // A pattern of exactly "STRING" is replaced by a date pattern on this axis; any
                 // other pattern is kept.
-                if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
+                if (xlmbQ.XzQq() == ChartProperty.SCALE_TYPE_DATE)
                 {
                     if ("STRING".Equals(template.getPattern()))
                     {
@@ -379,7 +379,7 @@ internal class zBjZ : zRjZ
                     {
                         if (0 == i || i == heS)
                         {
-                            zPlZ label = template.copyLabel();
+                            OZChartLabel label = template.copyLabel();
                             double value = calendar.getTime();
                             label.setCaption(zyuZ._toJavaString(value));
                             label.autoSizeOffSet(xFmbQ, 0x33);
@@ -419,7 +419,7 @@ internal class zBjZ : zRjZ
                     // xPmbQ = 5 and xmnbQ = 5000 the labels are 10, 100 and 1000.
                     for (int i = 0; i <= b; i++)
                     {
-                        zPlZ label = template.copyLabel();
+                        OZChartLabel label = template.copyLabel();
                         double value = Math.Pow(10, Math.Ceiling(Math.Log10(xPmbQ)) + i);
                         label.setCaption(zyuZ._toJavaString(value));
                         label.autoSizeOffSet(xFmbQ, 0x33);
@@ -444,7 +444,7 @@ internal class zBjZ : zRjZ
                     {
                         if (0 == i || i == heS)
                         {
-                            zPlZ label = template.copyLabel();
+                            OZChartLabel label = template.copyLabel();
                             label.setCaption(zyuZ._toJavaString(xTmbQ * i + xPmbQ));
                             label.autoSizeOffSet(xFmbQ, 0x33);
                             label.setWidth(x2mbQ);
@@ -492,7 +492,7 @@ internal class zBjZ : zRjZ
                 // label matched it.
                 if (!xsnbQ && (!bX))
                 {
-                    zPlZ label = template.copyLabel();
+                    OZChartLabel label = template.copyLabel();
                     label.setCaption(zyuZ._toJavaString(xXmbQ));
                     label.autoSizeOffSet(xFmbQ, 0x33);
                     label.setWidth(x2mbQ);
@@ -512,7 +512,7 @@ internal class zBjZ : zRjZ
         }
     }
 
-    protected void drawYAxisTitleBottom(zcjZ d)
+    protected void drawYAxisTitleBottom(OZSize d)
     {
         // Drawn only when side 1 has series. drawYAxisTitleTop does the same for side -1.
         if (!xNmbQ.haveLR(1))
@@ -520,7 +520,7 @@ internal class zBjZ : zRjZ
             return;
         }
 
-        zPlZ label;
+        OZChartLabel label;
 
         if (xlmbQ.XrSq())
         {
@@ -554,14 +554,14 @@ internal class zBjZ : zRjZ
         }
     }
 
-    protected void drawYAxisTitleTop(zcjZ d)
+    protected void drawYAxisTitleTop(OZSize d)
     {
         if (!xNmbQ.haveLR(-1))
         {
             return;
         }
 
-        zPlZ label;
+        OZChartLabel label;
 
         if (xlmbQ.XrSq())
         {
@@ -594,9 +594,9 @@ internal class zBjZ : zRjZ
 
     }
 
-    protected void drawXAxisTitle(zcjZ d)
+    protected void drawXAxisTitle(OZSize d)
     {
-        zPlZ label;
+        OZChartLabel label;
 
         if (xlmbQ.XlSq())
         {
@@ -628,7 +628,7 @@ internal class zBjZ : zRjZ
         }
     }
 
-    protected void drawYAxisTicksBottom(zcjZ d)
+    protected void drawYAxisTicksBottom(OZSize d)
     {
         // This draws with the side-1 scale. When side 1 has no series but XiSq is set, this axis
         // shows the side -1 scale instead; otherwise nothing is drawn.
@@ -764,7 +764,7 @@ internal class zBjZ : zRjZ
         }
     }
 
-    protected void drawYAxisTicksTop(zcjZ d)
+    protected void drawYAxisTicksTop(OZSize d)
     {
         // This mirrors the bottom axis: side -1 first, side 1 as the XiSq fallback, and nothing
         // otherwise.
@@ -878,7 +878,7 @@ internal class zBjZ : zRjZ
         }
     }
 
-    protected void drawZAxisTicks(zcjZ d)
+    protected void drawZAxisTicks(OZSize d)
     {
         if (isZ3D_Style())
         {
@@ -902,7 +902,7 @@ internal class zBjZ : zRjZ
         }
     }
 
-    protected void drawXAxisTicks(zcjZ d)
+    protected void drawXAxisTicks(OZSize d)
     {
         bool topB = xlmbQ.XhSq();
         double X1 = d.xHibQ - xGmbQ.xFibQ - xPnbQ;
@@ -1020,7 +1020,7 @@ internal class zBjZ : zRjZ
                 drawThickR(xlmbQ.XqQq(), (int)(xlmbQ.XpQq()), reW, X3, ty - xVnbQ);
             }
         }
-        else if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
+        else if (xlmbQ.XzQq() == ChartProperty.SCALE_TYPE_DATE)
         {
             // Value positions on this axis are offset by getGapL, and the same offset is used for
             // grid lines and base values.
@@ -1185,7 +1185,7 @@ internal class zBjZ : zRjZ
         }
     }
 
-    protected void drawYAxisLabelBottom(zcjZ d)
+    protected void drawYAxisLabelBottom(OZSize d)
     {
         if (!xNmbQ.haveLR(1))
         {
@@ -1197,7 +1197,7 @@ internal class zBjZ : zRjZ
         // Labels are drawn only when x3mbQ is positive and XtSq is on.
         if (x3mbQ > 0 && xlmbQ.XtSq())
         {
-            zPlZ label = xlmbQ.xTzbQ.get(7).copyLabel();
+            OZChartLabel label = xlmbQ.xTzbQ.get(7).copyLabel();
             if (xlmbQ.XWSq())
             {
                 label.setInclined(45);
@@ -1221,7 +1221,7 @@ internal class zBjZ : zRjZ
             bool bX = false;
 
             double tx;
-            zPlZ cLabel;
+            OZChartLabel cLabel;
             bool clear = false;
             // This is the full axis length. In log mode it is divided by the number of decades to
             // give each decade label's width, and kept whole when there are none.
@@ -1410,7 +1410,7 @@ internal class zBjZ : zRjZ
         }
     }
 
-    protected void drawYAxisLabelTop(zcjZ d)
+    protected void drawYAxisLabelTop(OZSize d)
     {
         if (!xNmbQ.haveLR(-1))
         {
@@ -1423,7 +1423,7 @@ internal class zBjZ : zRjZ
         // from index 12 and the inclination from XXSq.
         if (x3mbQ > 0 && xlmbQ.XuSq())
         {
-            zPlZ label = xlmbQ.xTzbQ.get(12).copyLabel();
+            OZChartLabel label = xlmbQ.xTzbQ.get(12).copyLabel();
             if (xlmbQ.XXSq())
             {
                 label.setInclined(45);
@@ -1439,7 +1439,7 @@ internal class zBjZ : zRjZ
             bool bX = false;
 
             double tx = 0;
-            zPlZ cLabel;
+            OZChartLabel cLabel;
             bool clear = false;
             double wx = xjnbQ * xlnbQ;
             if (xrnbQ)
@@ -1616,9 +1616,9 @@ internal class zBjZ : zRjZ
     /// 绘制格网矩形（对比类）
     /// </summary>
     /// <param name="d"></param>
-    protected void drawGridRect(zcjZ d)
+    protected void drawGridRect(OZSize d)
     {
-        z2uZ gridRectF = xlmbQ.XmOq().xdpbQ;
+        IntArray gridRectF = xlmbQ.XmOq().xdpbQ;
         // A missing or empty colour list means no bands at all.
         if (gridRectF == null || gridRectF.length() < 1)
         {
@@ -1743,7 +1743,7 @@ internal class zBjZ : zRjZ
     /// 绘制格网（对比类）
     /// </summary>
     /// <param name="d"></param>
-    protected void drawGrid(zcjZ d)
+    protected void drawGrid(OZSize d)
     {
         double gridY;
         double gridY2;
@@ -1999,7 +1999,7 @@ internal class zBjZ : zRjZ
     /// <param name="Y1">Y1</param>
     /// <param name="strAxis">"X","Y1","Y2"</param>
     /// <param name="nType">1表示线，2表示面</param>
-    protected void drawX3DBaseValues(zcjZ d, double X1, double X2, double Y1, string strAxis, int nType)
+    protected void drawX3DBaseValues(OZSize d, double X1, double X2, double Y1, string strAxis, int nType)
     {
         // Everything here, areas included, depends on XoSq.
         if (xlmbQ.XoSq())
@@ -2084,7 +2084,7 @@ internal class zBjZ : zRjZ
             }
         }
     }
-    protected void drawY3DBaseValues(zcjZ d, double X1, double X2, double Y1, string strAxis, int nType)
+    protected void drawY3DBaseValues(OZSize d, double X1, double X2, double Y1, string strAxis, int nType)
     {
         // A null list draws nothing; entries whose type differs from nType, or whose axis differs
         // from strAxis, are skipped.
@@ -2175,7 +2175,7 @@ internal class zBjZ : zRjZ
     /// 绘制基准值(2d柱状图)
     /// </summary>
     /// <param name="d"></param>
-    protected void drawBaseValues(zcjZ d, double X1, double X2, double Y1, double Y2)
+    protected void drawBaseValues(OZSize d, double X1, double X2, double Y1, double Y2)
     {
         OZList<zsjZ> c = xlmbQ.XtNq().xBmbQ;
         // A null list means there are no base values to draw.
@@ -2360,7 +2360,7 @@ internal class zBjZ : zRjZ
     /// <param name="X1"></param>
     /// <param name="X2"></param>
     /// <param name="Y1"></param>
-    protected void drawGridY(zcjZ d, double X1, double X2, double Y1, double Y2)
+    protected void drawGridY(OZSize d, double X1, double X2, double Y1, double Y2)
     {
         double tx;
         // As in drawGrid, regular lines need one side missing or XXHq() to be true, while the
@@ -2562,7 +2562,7 @@ internal class zBjZ : zRjZ
     /// <param name="X1"></param>
     /// <param name="X2"></param>
     /// <param name="Y1"></param>
-    protected void drawGridX(zcjZ d, double X1, double X2, double Y1, double Y2)
+    protected void drawGridX(OZSize d, double X1, double X2, double Y1, double Y2)
     {
         int reW = xlmbQ.XoQq();
         int reH = xlmbQ.XwQq();
@@ -2674,7 +2674,7 @@ internal class zBjZ : zRjZ
                 xrmbQ.xqpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
             }
         }
-        else if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
+        else if (xlmbQ.XzQq() == ChartProperty.SCALE_TYPE_DATE)
         {
             X1 -= getGapL();
             int heS = laQ;
@@ -2869,7 +2869,7 @@ internal class zBjZ : zRjZ
     /// 绘制轴
     /// </summary>
     /// <param name="d"></param>
-    protected void drawAxis(zcjZ d)
+    protected void drawAxis(OZSize d)
     {
         zbjZ rf1;
 
@@ -3001,11 +3001,11 @@ internal class zBjZ : zRjZ
     /// <summary>
     /// Subclasses draw the bars here; by then the axes and grid are already in the lists.
     /// </summary>
-    protected virtual void basicGraph(zcjZ d)
+    protected virtual void basicGraph(OZSize d)
     {
     }
 
-    protected virtual void drawGridX3D(zcjZ d, double X1, double X2, double Y1)
+    protected virtual void drawGridX3D(OZSize d, double X1, double X2, double Y1)
     {
         // When xWnbQ is set, no X grid is drawn on the 3D wall.
         if (!xWnbQ)
@@ -3087,7 +3087,7 @@ internal class zBjZ : zRjZ
                     xrmbQ.xrpbQ.Add(new ChartGridLine(rf1, reW, xlmbQ.XmQq(), xlmbQ.XnQq(), xlmbQ.XyPq(), xlmbQ));
                 }
             }
-            else if (xlmbQ.XzQq() == z5lZ.SCALE_TYPE_DATE)
+            else if (xlmbQ.XzQq() == ChartProperty.SCALE_TYPE_DATE)
             {
                 X1 -= getGapL();
                 double ty = 0;

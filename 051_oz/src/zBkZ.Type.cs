@@ -15,6 +15,6 @@ internal interface zBkZ
 	void sortItems();
 	void offSetItems(bool bVertical);
 	int getLeafCount();
-	zPlZ getMinLeaf();
-	zPlZ getMaxLeaf();
+	OZChartLabel getMinLeaf();
+	OZChartLabel getMaxLeaf();
 }

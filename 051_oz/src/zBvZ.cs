@@ -100,7 +100,7 @@ internal class zBvZ : zGxZ {
     int i, j, d, count;
     char ch;
     double unit;
-    z2uZ codes;
+    IntArray codes;
     OZList<zajZ> points;
     StringBuilder sb;
     String name;
@@ -150,7 +150,7 @@ internal class zBvZ : zGxZ {
         }
         // Only this lowercase caption key checks the component kind. A non-matching component
         // raises a script error instead of reaching the table.
-        throw new zzxZ(line, column, 2, comp.getName() + ":getattr: Component & attributepair mismatch. check available attribute set for thecomponent named '" + comp.getName() + "'.");
+        throw new OZScriptException(line, column, 2, comp.getName() + ":getattr: Component & attributepair mismatch. check available attribute set for thecomponent named '" + comp.getName() + "'.");
       case 'l':
         return ((LabelComponent) comp).isClip();
       case 'r':
@@ -393,7 +393,7 @@ internal class zBvZ : zGxZ {
           case 20:
             return ((OZBand) comp).isPageEndStop();
           default:
-            throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy band");
+            throw new OZScriptException(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy band");
           }
         }
         if (comp is OZBand) {
@@ -402,7 +402,7 @@ internal class zBvZ : zGxZ {
           case 73:
             return ((OZBand) comp).isPageEndStop();
           default:
-            throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy expander");
+            throw new OZScriptException(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy expander");
           }
         }
         break;
@@ -879,7 +879,7 @@ internal class zBvZ : zGxZ {
           default:
             if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_baseline_x")) break;
             if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
-              throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_baseline_x\" Item cannot be in X-axis");
+              throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_baseline_x\" Item cannot be in X-axis");
             }
             return new zvxZ(((z3lZ) comp).xlmbQ.XsNq());
           }
@@ -904,7 +904,7 @@ internal class zBvZ : zGxZ {
             }
             if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_#ofticks_x")) break;
             if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
-              throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_#ofticks_x\" Item cannot be in X-axis");
+              throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_#ofticks_x\" Item cannot be in X-axis");
             }
             return new zwxZ(((z3lZ) comp).xlmbQ.XSOq());
           }
@@ -946,7 +946,7 @@ internal class zBvZ : zGxZ {
                 return new zvxZ(((z3lZ) comp).xlmbQ.XgQq());
               }
               if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
-                throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_unitofticks_x\" Item cannot be in X-axis");
+                throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_unitofticks_x\" Item cannot be in X-axis");
               }
               break;
             }
@@ -961,7 +961,7 @@ internal class zBvZ : zGxZ {
           default:
             if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_origin_x")) break;
             if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
-              throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_origin_x\" Item cannot be in X-axis");
+              throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_origin_x\" Item cannot be in X-axis");
             }
             return new zvxZ(((z3lZ) comp).xlmbQ.XXOq());
           }
@@ -984,7 +984,7 @@ internal class zBvZ : zGxZ {
             }
             if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_min_x")) break;
             if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
-              throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_min_x\" Item cannot be in X-axis");
+              throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_min_x\" Item cannot be in X-axis");
             }
             return new zvxZ(((z3lZ) comp).xlmbQ.XbQq());
           }
@@ -1023,8 +1023,8 @@ internal class zBvZ : zGxZ {
         case 'y':
           // A chart type with no entry in the name map returns String.Empty, since s still holds
           // its initial value.
-          if (z5lZ.xbEbQ.containsKey(((z3lZ) comp).xlmbQ.XiDq())) {
-            s = z5lZ.xbEbQ.get(((z3lZ) comp).xlmbQ.XiDq());
+          if (ChartProperty.xbEbQ.containsKey(((z3lZ) comp).xlmbQ.XiDq())) {
+            s = ChartProperty.xbEbQ.get(((z3lZ) comp).xlmbQ.XiDq());
           }
           return s;
         case 'u':
@@ -1060,7 +1060,7 @@ internal class zBvZ : zGxZ {
                 return new zwxZ(((z3lZ) comp).xlmbQ.XROq());
               }
               if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
-                throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
+                throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
               }
               break;
             }
@@ -1094,7 +1094,7 @@ internal class zBvZ : zGxZ {
                 return new zwxZ(((z3lZ) comp).xlmbQ.XMOq());
               }
               if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
-                throw new zzxZ(line, column, 2, comp.getName() + ":setattr: \"Chart_roundup_x\" Item cannot be in X-axis");
+                throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_roundup_x\" Item cannot be in X-axis");
               }
               break;
             }
@@ -1378,7 +1378,7 @@ internal class zBvZ : zGxZ {
           case 20:
             return ((OZBand) comp).isPageEndStop();
           default:
-            throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy band");
+            throw new OZScriptException(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy band");
           }
         }
         if (comp is OZBand) {
@@ -1387,7 +1387,7 @@ internal class zBvZ : zGxZ {
           case 73:
             return ((OZBand) comp).isPageEndStop();
           default:
-            throw new zzxZ(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy expander");
+            throw new OZScriptException(line, column, 2, comp.getName() + ":getattr: \"pageendstop\" can be used only in dummy expander");
           }
         }
         break;
@@ -1494,7 +1494,7 @@ internal class zBvZ : zGxZ {
     // Fallback for every key not answered above. A missing entry raises a script error carrying
     // the line and column of the call, so an unknown key never yields null.
     if ((value = comp.getAttr(attr)) == null) {
-      throw new zzxZ(line, column, 2, comp.getName() + ":getattr[0]: unknown attribute tag: [" + attr + "]");
+      throw new OZScriptException(line, column, 2, comp.getName() + ":getattr[0]: unknown attribute tag: [" + attr + "]");
     }
     // Margin entries are stored as pixel text. They are parsed to a number and converted to the
     // report unit; every other table entry is returned as stored.

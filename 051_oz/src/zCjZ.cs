@@ -9,7 +9,7 @@ internal class zCjZ : zBjZ
 
 	protected int lastSecondarySeries;
 
-	public zCjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+	public zCjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
 	{
 		// Stacked and percent-stacked modes set this to 2, and all other modes set it to 0.
 		xonbQ = xlmbQ.XARq() || xlmbQ.X4Rq() ? 2 : 0;
@@ -34,7 +34,7 @@ internal class zCjZ : zBjZ
 		return false;
 	}
 
-	protected override void basicGraph(zcjZ bounds)
+	protected override void basicGraph(OZSize bounds)
 	{
 		// A chart with no columns draws nothing and leaves the series list untouched.
 		int seriesCount = xNmbQ.getColumnCount();
@@ -76,7 +76,7 @@ internal class zCjZ : zBjZ
 				lastSecondarySeries = index;
 			}
 		}
-		xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
+		xrmbQ.xopbQ.xsmbQ = new OZList<OZChartItem>();
 		// Series are built in column order because each one adds to the shared totals that the
 		// next series stacks on.
 		for (index = 0; index < seriesCount; index++)
@@ -135,7 +135,7 @@ internal class zCjZ : zBjZ
 	/// Builds one series polygon. Calling this mutates lastDataArr, because the running totals for
 	/// this axis side are summed into it.
 	/// </summary>
-	protected zzlZ basicSeries(zcjZ bounds, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY)
+	protected zzlZ basicSeries(OZSize bounds, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY)
 	{
 		int lrIndex = xNmbQ.getLRIndex(series);
 		reSetV(lrIndex);

@@ -146,14 +146,14 @@ internal class zCkZ: zBkZ
 		int i;
 
 		double total_size = 0;
-		zPlZ prevLabel = null;
+		OZChartLabel prevLabel = null;
 		zWuZ dup_sizeA = new zWuZ();
 		for(i=0; i<count; i++) {
 			zBkZ item = xmqbQ.GetAt(i);
 			double dup_size = 0;
 
 			if(prevLabel != null) {
-				zPlZ curLabel = item.getMinLeaf();
+				OZChartLabel curLabel = item.getMinLeaf();
 				// A neighbor counts as a duplicate only when the positions differ by under 0.1 and
 				// the captions match.
 				if( (bVertical && System.Math.Abs(curLabel.getTop() - prevLabel.getTop()) < 0.1) ||
@@ -191,11 +191,11 @@ internal class zCkZ: zBkZ
 	/// <summary>
 	/// Both leaf getters assume at least one child; an empty group would fail on GetAt.
 	/// </summary>
-	public zPlZ getMinLeaf() {
+	public OZChartLabel getMinLeaf() {
 		return xmqbQ.GetAt(0).getMinLeaf();
 	}
 	
-	public zPlZ getMaxLeaf() {
+	public OZChartLabel getMaxLeaf() {
 		return xmqbQ.GetAt(xmqbQ.GetCount() - 1).getMaxLeaf();
 	}
 }

@@ -31,10 +31,10 @@ internal class zCvZ : zGxZ
                     return;
                 }
                 // A name that matches no label is a script error rather than an empty push.
-                throw new zzxZ (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getChartLabel: can't find label named '" + xw7cQ + "'"));
+                throw new OZScriptException (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getChartLabel: can't find label named '" + xw7cQ + "'"));
             }
         } else {
-            throw new zzxZ (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getChartLabel: component must be chart"));
+            throw new OZScriptException (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getChartLabel: component must be chart"));
         }
     }
 }

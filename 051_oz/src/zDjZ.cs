@@ -8,7 +8,7 @@ internal class zDjZ : zBjZ
 
 	protected int lastSecondarySeries;
 
-	public zDjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+	public zDjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
 	{
 		xonbQ = xlmbQ.XARq() || xlmbQ.X4Rq() ? 2 : 0;
 	}
@@ -27,12 +27,12 @@ internal class zDjZ : zBjZ
 		return false;
 	}
 
-	protected override void basicGraph(zcjZ bounds)
+	protected override void basicGraph(OZSize bounds)
 	{
 		drawAreaGraph3D(bounds);
 	}
 
-	protected void drawAreaGraph3D(zcjZ bounds)
+	protected void drawAreaGraph3D(OZSize bounds)
 	{
 		int seriesCount = xNmbQ.getColumnCount();
 		if (seriesCount < 1)
@@ -71,7 +71,7 @@ internal class zDjZ : zBjZ
 				lastSecondarySeries = index;
 			}
 		}
-		xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
+		xrmbQ.xopbQ.xsmbQ = new OZList<OZChartItem>();
 		for (index = 0; index < seriesCount; index++)
 		{
 			isPrimary = xNmbQ.getLRIndex(index) < 0 ? false : true;
@@ -109,7 +109,7 @@ internal class zDjZ : zBjZ
 		}
 	}
 
-	protected zzlZ basicSeries(zcjZ bounds, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY, bool drawTop, double _thick3D)
+	protected zzlZ basicSeries(OZSize bounds, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY, bool drawTop, double _thick3D)
 	{
 		int lrIndex = xNmbQ.getLRIndex(series);
 		reSetV(lrIndex);
@@ -143,7 +143,7 @@ internal class zDjZ : zBjZ
 		// afterwards, apparently to reverse their drawing order.
 		if (xWnbQ && !xpnbQ)
 		{
-			labels.xsmbQ = new OZList<zikZ>();
+			labels.xsmbQ = new OZList<OZChartItem>();
 		}
 		while ((step = xNmbQ.next()) > 0)
 		{

@@ -9,8 +9,8 @@ internal class zDkZ: zBkZ
 	//for V Range Axis : 
 	//10 1    3             5 ...
 	
-	private zPlZ xz8Q;
-	public zDkZ(zPlZ label) {
+	private OZChartLabel xz8Q;
+	public zDkZ(OZChartLabel label) {
 		xz8Q = label;
 	}
 	
@@ -51,11 +51,11 @@ internal class zDkZ: zBkZ
 		return 1;
 	}
 	
-	public zPlZ getMinLeaf() {
+	public OZChartLabel getMinLeaf() {
 		return xz8Q;
 	}
 	
-	public zPlZ getMaxLeaf() {
+	public OZChartLabel getMaxLeaf() {
 		return xz8Q;
 	}
 }

@@ -25,8 +25,8 @@ internal class zDvZ : zGxZ
             if (xgbQ.xzcbQ is zenZ) {
                 xgbQ.xn8cQ.push (((zenZ)xgbQ.xzcbQ).getColTitle (idx));
             } else
-                throw new zzxZ (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getColPivot: this component is not CTValueShape"));
+                throw new OZScriptException (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getColPivot: this component is not CTValueShape"));
         } else
-            throw new zzxZ (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getColPivot: arguments must be integer"));
+            throw new OZScriptException (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getColPivot: arguments must be integer"));
     }
 }

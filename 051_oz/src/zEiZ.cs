@@ -106,7 +106,7 @@ internal class zEiZ : zNBZ
         OZList<string> types = m_chartRes.GetChartClassType();
         OZList<string> names = m_chartRes.GetChartClassName();
         int style = currentStyle();
-        string styleName = z5lZ.xbEbQ.containsKey(style) ? z5lZ.xbEbQ.get(style) : null;
+        string styleName = ChartProperty.xbEbQ.containsKey(style) ? ChartProperty.xbEbQ.get(style) : null;
         int classIndex = 0;
         for (int i = 0; i < types.GetCount(); i++)
         {
@@ -178,11 +178,11 @@ internal class zEiZ : zNBZ
     private void applyType()
     {
         string name = m_typeBox.getSelectedItem() as string;
-        if (name == null || !z5lZ.xcEbQ.containsKey(name) || m_selection == null)
+        if (name == null || !ChartProperty.xcEbQ.containsKey(name) || m_selection == null)
         {
             return;
         }
-        int style = z5lZ.xcEbQ.get(name);
+        int style = ChartProperty.xcEbQ.get(name);
         for (int i = 0; i < m_selection.size(); i++)
         {
             OZCBaseComponent comp = m_selection.getElementAt(i).X4Bq();

@@ -27,7 +27,7 @@ class zEjZ : zBjZ {
     /// thickness (XoNq) when both LR groups are present, else half of one. Otherwise it is count *
     /// XoNq / 2, e.g. 4 series of thickness 10 give 20 on each side.
     /// </summary>
-    public zEjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
+    public zEjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
         : base(pDC, m, p, s, t) {
         int i;
         int count = xNmbQ.getColumnCount();
@@ -85,7 +85,7 @@ class zEjZ : zBjZ {
     /// Builds one series view per column, then adds the bar components to xppbQ in category order.
     /// Bars flagged as negative are inserted at the front so they end up before the positive ones.
     /// </summary>
-    protected override void basicGraph(zcjZ d) {
+    protected override void basicGraph(OZSize d) {
         int count = xNmbQ.getColumnCount();
         // The available extent is the plot size minus the margin, xPnbQ and the left gap. That
         // left gap already includes seriesGap.
@@ -134,7 +134,7 @@ class zEjZ : zBjZ {
         // comps and ac_minus receive exactly one entry per category per series, so entry k * x3mbQ
         // + i is series k at category i. Skipped categories must still add null/false to keep this
         // indexing aligned.
-        OZList<zikZ> ab_comps = new OZList<zikZ>();
+        OZList<OZChartItem> ab_comps = new OZList<OZChartItem>();
         zRuZ ac_minus = new zRuZ();
 
         zzlZ view;
@@ -222,7 +222,7 @@ class zEjZ : zBjZ {
     /// positions from and tmpY is the value-axis origin. The two accumulators are shared across
     /// series of the same LR group and are updated in place.
     /// </summary>
-    protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<zikZ> comps, zRuZ ac_minus) {
+    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, zRuZ ac_minus) {
         int index = xNmbQ.getLRIndex(series);
         reSetV(index);
         int oz_LRIndex = xNmbQ.getLRIndex(series) >= 0 ? 1 : 0;

@@ -12,8 +12,8 @@ internal class zEkZ: zBkZ
 	//     13
 	//     11  9  7  5 3 1 6 ...
 	
-	private zPlZ xz8Q;
-	public zEkZ(zPlZ label) {
+	private OZChartLabel xz8Q;
+	public zEkZ(OZChartLabel label) {
 		xz8Q = label;
 	}
 	
@@ -54,11 +54,11 @@ internal class zEkZ: zBkZ
 		return 1;
 	}
 	
-	public zPlZ getMinLeaf() {
+	public OZChartLabel getMinLeaf() {
 		return xz8Q;
 	}
 	
-	public zPlZ getMaxLeaf() {
+	public OZChartLabel getMaxLeaf() {
 		return xz8Q;
 	}
 }

@@ -16,7 +16,7 @@ internal class zFkZ: zCkZ
 		xpqbQ = _max;
 	}
 	
-	public void Add(zPlZ label) {
+	public void Add(OZChartLabel label) {
 		zBkZ t;
 		if(xrqbQ) t = new zEkZ(label); //Vertical
 		else t = new zDkZ(label);	//Horizontal
@@ -113,7 +113,7 @@ internal class zFkZ: zCkZ
 	/// </summary>
 	public static void MakeManagers(oz.client.util.OZChartModel1 model, zrjZ comps, bool bVertical,double _min, double _max, bool bLeftRight)
 	{
-		OZList<zikZ> charts = comps.XeGq();
+		OZList<OZChartItem> charts = comps.XeGq();
 		int iLabelSetCount = 0;
 		
 		zIkZ t;
@@ -121,7 +121,7 @@ internal class zFkZ: zCkZ
 		for(int i=0; i<charts.GetCount(); i++) {
 			t = (zIkZ) charts.GetAt(i);
 			if(t.xLqbQ != null) {
-				OZList<zikZ> labels = t.xLqbQ.XeGq();
+				OZList<OZChartItem> labels = t.xLqbQ.XeGq();
 				if(iLabelSetCount < labels.GetCount()) {
 					iLabelSetCount = labels.GetCount();
 				}
@@ -138,13 +138,13 @@ internal class zFkZ: zCkZ
 						if(model.getLRIndex(t.XCJq()) < 0) continue;
 					}
 					
-					OZList<zikZ> k = t.xLqbQ.XeGq();
+					OZList<OZChartItem> k = t.xLqbQ.XeGq();
 					if(i >= k.GetCount()) continue;	//label count may differ in each chart
 					
 					zwkZ labelSets = (zwkZ) k.GetAt(i);
 					if(!labelSets.XaGq()) continue;
 
-					zPlZ label = labelSets.GetLabel();
+					OZChartLabel label = labelSets.GetLabel();
 					if(label == null) continue;
 					if(!label.IsVisible()) continue;
 					// Labels with position 10 are left where they are.
@@ -166,13 +166,13 @@ internal class zFkZ: zCkZ
 					if(t.xLqbQ != null) {
 						if(model.getLRIndex(t.XCJq()) >= 0) continue;
 					
-						OZList<zikZ> k = t.xLqbQ.XeGq();
+						OZList<OZChartItem> k = t.xLqbQ.XeGq();
 						if(i >= k.GetCount()) continue;	//label count may differ in each chart
 						
 						zwkZ labelSets = (zwkZ) k.GetAt(i);
 						if(!labelSets.XaGq()) continue;
 	
-						zPlZ label = labelSets.GetLabel();
+						OZChartLabel label = labelSets.GetLabel();
 						if(label == null) continue;
 						if(!label.IsVisible()) continue;
 						if(label.getLabelPos() == 10) continue;

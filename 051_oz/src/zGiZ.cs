@@ -46,7 +46,7 @@ internal class zGiZ : zLiZ
 	private string lastTooltip;
 	public zMiZ xbbbQ;
 	private oz.viewer.ui.item.OZContextMenu contextMenu;
-	private zVmZ memoPage;
+	private OZPage memoPage;
 	private int selStartPage;
 	private int selStartLine;
 	private int selStartChar;
@@ -450,7 +450,7 @@ internal class zGiZ : zLiZ
 		this.selEndPage = -1;
 		this.selEndLine = -1;
 		this.selEndChar = -1;
-		zVmZ findPage = (this.reportView.FindPageIn(point.xT3Q, point.xU3Q));
+		OZPage findPage = (this.reportView.FindPageIn(point.xT3Q, point.xU3Q));
 		if (findPage == null)
 		{
 			this.pressOutsidePage = true;
@@ -1346,7 +1346,7 @@ internal class zGiZ : zLiZ
 			for (int i = 0; i < nSize; i++)
 			{
 				zUiZ comp = this.selection.getElementAt(i);
-				zVmZ curPage = comp.X5Bq();
+				OZPage curPage = comp.X5Bq();
 				IntPoint tmp = new IntPoint();
 				tmp.xT3Q = (int) previousPoints.GetAt(i).xT3Q;
 				tmp.xU3Q = (int) previousPoints.GetAt(i).xU3Q;
@@ -1620,7 +1620,7 @@ internal class zGiZ : zLiZ
 		_s.xT3Q = curPoint.xT3Q;
 		_s.xU3Q = curPoint.xU3Q;
 
-		zVmZ curPage = null;
+		OZPage curPage = null;
 		if (strUserAction == "AddMemo")
 		{
 			curPage = (this.addMemoLabel(_s, p));
@@ -1660,9 +1660,9 @@ internal class zGiZ : zLiZ
 		this.onLink_internal(linkOpt);
 	}
 
-	private zVmZ addShape(IntPoint _s, IntPoint _e, string strUserAction)
+	private OZPage addShape(IntPoint _s, IntPoint _e, string strUserAction)
 	{
-		zVmZ curPage = (this.reportView.FindPageIn(_s.xT3Q, _s.xU3Q));
+		OZPage curPage = (this.reportView.FindPageIn(_s.xT3Q, _s.xU3Q));
 		if (curPage == null)
 		{
 			return null;
@@ -1736,9 +1736,9 @@ internal class zGiZ : zLiZ
 		return curPage;
 	}
 
-	private zVmZ addMemoLabel(IntPoint _s, IntPoint _e)
+	private OZPage addMemoLabel(IntPoint _s, IntPoint _e)
 	{
-		zVmZ curPage = (this.reportView.FindPageIn(_s.xT3Q, _s.xU3Q));
+		OZPage curPage = (this.reportView.FindPageIn(_s.xT3Q, _s.xU3Q));
 		if (curPage == null)
 		{
 			return null;
@@ -1812,7 +1812,7 @@ internal class zGiZ : zLiZ
 		}
 		zUiZ comp = null;
 		bool isSelected = false;
-		zVmZ oldPage = null;
+		OZPage oldPage = null;
 		if (this.selection.size() > 0)
 		{
 			oldPage = this.selection.getElementAt(0).X5Bq();
@@ -1919,7 +1919,7 @@ internal class zGiZ : zLiZ
 				double tempmpRad = -(System.Math.Atan2(p.xU3Q - this.pressPoint.xU3Q, p.xT3Q - this.pressPoint.xT3Q) * 180.0 / (System.Math.PI));
 				bool bFilpForward = System.Math.Abs(this.selLineAngle - tempmpRad) <= 90.0;
 
-				zVmZ findPage = (this.reportView.FindPageIn(p.xT3Q, p.xU3Q));
+				OZPage findPage = (this.reportView.FindPageIn(p.xT3Q, p.xU3Q));
 				if( findPage == null )
 				{
 					this.selEndPage = this.selStartPage;
@@ -2076,7 +2076,7 @@ internal class zGiZ : zLiZ
 
 		if (this.addMemoMode != 0)
 		{
-			zVmZ curPage = this.memoPage;
+			OZPage curPage = this.memoPage;
 			if (curPage == null)
 			{
 				curPage = this.reportView.FindPageIn(p.xT3Q, p.xU3Q);
@@ -2097,7 +2097,7 @@ internal class zGiZ : zLiZ
 		}
 		if (repType == 3)
 		{
-			zVmZ findPage = (this.reportView.FindPageIn(p.xT3Q, p.xU3Q));
+			OZPage findPage = (this.reportView.FindPageIn(p.xT3Q, p.xU3Q));
 			if (findPage == null)
 			{
 				return;
@@ -2166,7 +2166,7 @@ internal class zGiZ : zLiZ
 
 	private bool startMove(zzBZ g)
 	{
-		zVmZ compPage = null;
+		OZPage compPage = null;
 		bool bCompIsMovable = false;
 		int nSize;
 		for (nSize = 0; nSize < this.selection.size(); nSize++)
@@ -3193,7 +3193,7 @@ internal class zGiZ : zLiZ
 					this.editMode = !this.editMode;
 					try
 					{
-						zVmZ m_pCurPage = null;
+						OZPage m_pCurPage = null;
 						if (this.selection.size() > 0)
 						{
 							m_pCurPage = this.selection.getElementAt(0).X5Bq();
@@ -3345,7 +3345,7 @@ internal class zGiZ : zLiZ
 			case xGabQ:
 			{
 				zUiZ comp = this.selection.getElementAt(i);
-				zVmZ pTmpSel = comp.X5Bq();
+				OZPage pTmpSel = comp.X5Bq();
 				pTmpSel.removeComponent(comp.X4Bq());
 				pTmpSel.setNeedWritePage(true);
 				if (this.mainFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || this.mainFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
@@ -3674,7 +3674,7 @@ internal class zGiZ : zLiZ
 			{
 				zUiZ comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
-				zcjZ rSize = info.GetReportSize();
+				OZSize rSize = info.GetReportSize();
 				if (comp.getTop() + comp.getHeight() + step > rSize.xHibQ)
 				{
 					return;
@@ -3689,7 +3689,7 @@ internal class zGiZ : zLiZ
 			{
 				zUiZ comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
-				zcjZ rSize = info.GetReportSize();
+				OZSize rSize = info.GetReportSize();
 				if (comp.getLeft() + comp.getWidth() + step > rSize.xGibQ)
 				{
 					return;
@@ -3865,7 +3865,7 @@ internal class zGiZ : zLiZ
 			{
 				zUiZ comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
-				zcjZ rSize = info.GetReportSize();
+				OZSize rSize = info.GetReportSize();
 				if ((step == -1 && comp.getLeft() > 0) || (step == 1 && rSize.xGibQ > comp.getLeft() + comp.getWidth()))
 				{
 					comp.setLeft(comp.getLeft() + step);
@@ -3879,7 +3879,7 @@ internal class zGiZ : zLiZ
 			{
 				zUiZ comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
-				zcjZ rSize = info.GetReportSize();
+				OZSize rSize = info.GetReportSize();
 				if ((step == -1 && comp.getTop() > 0) || (step == 1 && rSize.xHibQ > comp.getTop() + comp.getHeight()))
 				{
 					comp.setTop(comp.getTop() + step);
@@ -4111,7 +4111,7 @@ internal class zGiZ : zLiZ
 		return;
 	}
 
-	private bool WrapComp(zWiZ wCompVector, zVmZ page, OZCBaseComponent comp, zajZ offset, double scale, bool bInputStopState, bool editMode)
+	private bool WrapComp(zWiZ wCompVector, OZPage page, OZCBaseComponent comp, zajZ offset, double scale, bool bInputStopState, bool editMode)
 	{
 		zHnZ rect = new zHnZ();
 		bool rt = false;
@@ -4180,7 +4180,7 @@ internal class zGiZ : zLiZ
 		return (rt);
 	}
 
-	public void Wrap(OZList<zVmZ> curPages)
+	public void Wrap(OZList<OZPage> curPages)
 	{
 		this.CloseEditor();
 		oz.viewer.doc.OZCViewerReportDoc doc = this.reportView.GetDocument();
@@ -4202,7 +4202,7 @@ internal class zGiZ : zLiZ
 		zWiZ foundCompVector = null;
 		for (int i = 0; i < curPages.size(); i++)
 		{
-			zVmZ page = curPages.@get(i);
+			OZPage page = curPages.@get(i);
 			tmpMgr.ApplyPageQueue(page);
 
 			int index = 0;
@@ -4261,7 +4261,7 @@ internal class zGiZ : zLiZ
 		OZList<zUiZ> list = new OZList<zUiZ>();
 		if (this.selection.size() > 0)
 		{
-			zVmZ curPage = null;
+			OZPage curPage = null;
 			curPage = this.selection.getElementAt(0).X5Bq();
 			this.selection.removeAllElements();
   
@@ -5033,7 +5033,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	public zWiZ FindWrappingCompVector(zVmZ pPage)
+	public zWiZ FindWrappingCompVector(OZPage pPage)
 	{
 		if (pPage == null)
 		{
@@ -5058,7 +5058,7 @@ internal class zGiZ : zLiZ
 			zWiZ pMyPgCompVector;
 			zajZ ap;
 			double dScale;
-			zVmZ thepage;
+			OZPage thepage;
 			for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 			{
 				pMyPgCompVector = this.pageCompVectors.GetAt(i);
@@ -5323,7 +5323,7 @@ internal class zGiZ : zLiZ
 
 	}
 
-	public void UpdateCommentView(zVmZ pPage)
+	public void UpdateCommentView(OZPage pPage)
 	{
 		if (!oz.cframework.cp.io.Environment.s_beForm)
 		{
@@ -5654,7 +5654,7 @@ internal class zGiZ : zLiZ
 		oz.viewer.report.IReportStructure pStructure = (this.reportView.GetDocument().GetPageStructure(true));
 		OZList<IntPoint> sequenceTable = (tmpMgr.changeTo1DBook());
 		int nPageCount = sequenceTable.GetSize();
-		zVmZ tmpPage;
+		OZPage tmpPage;
 		bool bSelect = false;
 		int start_line_startIndex = -1;
 		int start_line_endIndex = -1;
@@ -5933,12 +5933,12 @@ internal class zGiZ : zLiZ
 		return (false);
 	}
 
-	private zHnZ GetPageRect(zVmZ pPage)
+	private zHnZ GetPageRect(OZPage pPage)
 	{
 		oz.viewer.doc.OZCViewerReportDoc pMyDoc = this.reportView.GetDocument();
 		bool bShowPageMargin = pMyDoc.GetReportManager().GetShowPageMargin();
 		oz.viewer.report.OZCViewerReportInformation pInfo = pPage.GetReportInformation();
-		zcjZ rSize = pInfo.GetReportSizeX(bShowPageMargin);
+		OZSize rSize = pInfo.GetReportSizeX(bShowPageMargin);
 		zbjZ rect = new zbjZ(0, 0, rSize.xGibQ, rSize.xHibQ);
 		if (bShowPageMargin == false)
 		{

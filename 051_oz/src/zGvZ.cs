@@ -28,10 +28,10 @@ internal class zGvZ : zGxZ
             // the stored value is null.
             xgbQ.xn8cQ.push (v1);
             if (v1 == null) {
-                throw new zzxZ (xlQ, xe8cQ, 2, "getglobal: unregistered global tag: ", v1, null, null);
+                throw new OZScriptException (xlQ, xe8cQ, 2, "getglobal: unregistered global tag: ", v1, null, null);
             }
         } else {
-            throw new zzxZ (xlQ, xe8cQ, 2, xgbQ.xqQ + ":getglobal: argument must be string: ", v1, null, null);
+            throw new OZScriptException (xlQ, xe8cQ, 2, xgbQ.xqQ + ":getglobal: argument must be string: ", v1, null, null);
         }
     }
 }

@@ -25,8 +25,8 @@ internal class zHvZ : zGxZ
             if (xgbQ.xzcbQ is zenZ) {
                 xgbQ.xn8cQ.push(((zenZ)xgbQ.xzcbQ).getRowTitle(idx));
             } else
-                throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getRowPivot: this component is not CTValueShape"));
+                throw new OZScriptException(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getRowPivot: this component is not CTValueShape"));
         } else
-            throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getRowPivot: arguments must be integer"));
+            throw new OZScriptException(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getRowPivot: arguments must be integer"));
     }
 }

@@ -10,18 +10,18 @@ internal class zIkZ: zzlZ
 	public zrjZ xLqbQ;
 	
 	public zGkZ xMqbQ;
-	public zIkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP):this(i, c, p, pChild, colP, true) {
+	public zIkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP):this(i, c, p, pChild, colP, true) {
 		
 	}
 	
-	public zIkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild):base(i, c, p)
+	public zIkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP, bool bDeleteChild):base(i, c, p)
 	{
 		xLqbQ = pChild;
 		xMqbQ = colP;
 		xKqbQ = bDeleteChild;
 	
 		if(xLqbQ != null) {
-			OZList<zikZ> comps = xLqbQ.XeGq();
+			OZList<OZChartItem> comps = xLqbQ.XeGq();
 			// Sets this as chart owner of every child so children can reach it.
 			for(int x=comps.length()-1;x>-1;x--)
 			  ((zqjZ) comps.get(x)).SetChartOwner(this);
@@ -46,7 +46,7 @@ internal class zIkZ: zzlZ
 		}
 	}
 	
-	public override zikZ contains(double X, double Y) {
+	public override OZChartItem contains(double X, double Y) {
 		if(!XaGq()) 
 			return null;
 			
@@ -56,7 +56,7 @@ internal class zIkZ: zzlZ
 		return null;		
 	}
 	
-	public override zikZ containsLabel(double X, double Y) {
+	public override OZChartItem containsLabel(double X, double Y) {
 		if(!XaGq()) 
 			return null;
 		

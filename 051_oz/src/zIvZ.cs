@@ -24,7 +24,7 @@ internal class zIvZ : zGxZ
         if (xv7cQ != null && JavaStringMethods.length(xv7cQ) > 0) {
             items.Add(xv7cQ);
         } else
-            throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getSummary: argument 1st must be string"));
+            throw new OZScriptException(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getSummary: argument 1st must be string"));
 
         for (int i = 0; i < jjtGetNumChildren(); i++) {
             jjtGetChild(i).interpret();
@@ -32,13 +32,13 @@ internal class zIvZ : zGxZ
             if (v1 is string) {
                 items.Add(JavaStringMethods.toString(v1));
             } else
-                throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getSummary: argument must be string"));
+                throw new OZScriptException(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getSummary: argument must be string"));
         }
         // The component type is checked only after all children run, so argument errors are
         // reported first.
         if (xgbQ.xzcbQ is zenZ) {
             xgbQ.xn8cQ.push(new zvxZ(((zenZ)xgbQ.xzcbQ).getSummary(items.toArray())));
         } else
-            throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getSummary: this component is not CTValueShape"));
+            throw new OZScriptException(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getSummary: this component is not CTValueShape"));
     }
 }

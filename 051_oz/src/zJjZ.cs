@@ -5,7 +5,7 @@ using System.Windows;
 internal class zJjZ : zKjZ {
     // The names this chart's code gives the base's state.
     private oz.client.util.OZChartModel1 engine => xNmbQ;
-    private z5lZ chart => xlmbQ;
+    private ChartProperty chart => xlmbQ;
     private zjkZ graphObject => xrmbQ;
     private zAkZ eventHandler => xEmbQ;
     private double tRectGapLeft => xPnbQ;
@@ -23,7 +23,7 @@ internal class zJjZ : zKjZ {
     private double maxValue => xmnbQ;
     private double minValue => xPmbQ;
 
-    public zJjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
+    public zJjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
         : base(pDC, m, p, s, t) {
     }
 
@@ -44,14 +44,14 @@ internal class zJjZ : zKjZ {
         return false;
     }
 
-    protected override void basicGraph(zcjZ d) {
+    protected override void basicGraph(OZSize d) {
         if (chart.XiDq() == 40)
             drawLineGraph3D_Z(d);
         else if (chart.XiDq() == 440)
             drawLineGraph3D_Z2(d);
     }
 
-    protected void drawLineGraph3D_Z(zcjZ d) {
+    protected void drawLineGraph3D_Z(OZSize d) {
         Int32 seriesCount = this.engine.getColumnCount();
         if (seriesCount < 1)
             return;
@@ -73,7 +73,7 @@ internal class zJjZ : zKjZ {
         }
     }
 
-    protected void drawLineGraph3D_Z2(zcjZ d) {
+    protected void drawLineGraph3D_Z2(OZSize d) {
         Int32 seriesCount = this.engine.getColumnCount();
         if (seriesCount < 1)
             return;
@@ -95,7 +95,7 @@ internal class zJjZ : zKjZ {
         }
     }
 
-    protected zzlZ basicSeries(zcjZ d, Int32 count, Int32 series, Double tmpX, Double tmpY, Double _thick3D) {
+    protected zzlZ basicSeries(OZSize d, Int32 count, Int32 series, Double tmpX, Double tmpY, Double _thick3D) {
         Int32 realSeries = this.engine.getLRIndex(series);
         reSetV(realSeries);
         Boolean showToolTip = this.chart.XaYq();
@@ -112,7 +112,7 @@ internal class zJjZ : zKjZ {
 
         zrjZ _valuePoint = new zrjZ();
         if (this.isStacked && !this.isSeriesOverlap)
-            _valuePoint.seriesValueList = new OZList<zikZ>();
+            _valuePoint.seriesValueList = new OZList<OZChartItem>();
 
         // first() must run in both branches because the loop walks the engine with next(). With
         // group stacking, its result also seeds the starting offset.

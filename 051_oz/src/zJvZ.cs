@@ -189,6 +189,6 @@ internal class zJvZ : zGxZ
                 }
                 break;
         }
-        throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ": getsystem: unknown tag: \'" + v2 + "\'");
+        throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ": getsystem: unknown tag: \'" + v2 + "\'");
     }
 }

@@ -45,7 +45,7 @@ internal class zKmZ : zXlZ {
         sb.Append("\"");
     }
 
-    private void AddNoMargin(StringBuilder sb, zVmZ pPage) {
+    private void AddNoMargin(StringBuilder sb, OZPage pPage) {
         sb.Append(" ");
         sb.Append(xQQbQ);
         sb.Append("=");
@@ -63,7 +63,7 @@ internal class zKmZ : zXlZ {
         sb.Append("\"");
     }
 
-    public  string GetXmlString(zVmZ pPage) {
+    public  string GetXmlString(OZPage pPage) {
         StringBuilder sb = new StringBuilder();
         sb.Append("<");
         sb.Append(TAG_NAME);

@@ -27,7 +27,7 @@ internal class zKrZ : IDisposable
   private int pageNumber;
   private OutputStreamWriter bodyWriter;
   private MemoryOutputStream bodyStream;
-  private zVmZ firstPageComponent;
+  private OZPage firstPageComponent;
   private string baseFileName = "";
   private string directoryPath = "";
   private string targetFile = "";
@@ -100,7 +100,7 @@ internal class zKrZ : IDisposable
     int index1;
     for (index1 = 0; index1 < pageCount; ++index1)
     {
-      zVmZ structPage = this.reportManager.GetPageStructure(false).GetPageComponent(validPages.GetAt(index1).xT3Q, validPages.GetAt(index1).xU3Q);
+      OZPage structPage = this.reportManager.GetPageStructure(false).GetPageComponent(validPages.GetAt(index1).xT3Q, validPages.GetAt(index1).xU3Q);
       if (structPage != null)
       {
         if (structPage.Xhgbq())
@@ -137,7 +137,7 @@ internal class zKrZ : IDisposable
       }
       else
         isLast = false;
-      zVmZ page = this.reportManager.GetPageComponent(validPages.GetAt(index2), false);
+      OZPage page = this.reportManager.GetPageComponent(validPages.GetAt(index2), false);
       if (page != null)
       {
         if (isFirst)
@@ -256,7 +256,7 @@ internal class zKrZ : IDisposable
     this.reportManager = pManager;
   }
 
-  private void makeHwpml(zVmZ page, string filePath, string fileName, JavaMap<string, int> pMapBookMark, bool firstPage, bool lastPage, zQrZ pHwpVal)
+  private void makeHwpml(OZPage page, string filePath, string fileName, JavaMap<string, int> pMapBookMark, bool firstPage, bool lastPage, zQrZ pHwpVal)
   {
     StringBuilder strBuilder = new StringBuilder();
     zLrZ builder = new zLrZ(page, strBuilder, this.hwpOpt, this.fileList, pMapBookMark, this.fontMap, this.charShapeMap, this.headerInfo, this.borderFillList, pHwpVal, this.mainFrame, this.paraShapeMap, this.binItemList, this.styleMap, this.tabDefList, firstPage);
@@ -310,7 +310,7 @@ internal class zKrZ : IDisposable
 
   private void nextPageTag(OutputStreamWriter pFile, double nTableHeight)
   {
-    zVmZ firstPage = this.firstPageComponent;
+    OZPage firstPage = this.firstPageComponent;
     int lineCount;
     if (this.hwpOpt.GetSaveAsTable())
     {

@@ -29,7 +29,7 @@ internal class zKvZ : zGxZ
     {
         object ret;
         if ((ret = comp.getAttr (attr)) == null) {
-            throw new zzxZ (line, column, 2, (comp.getName () + ":getuserattr[0]: unknown attribute tag: [" + attr + "]"));
+            throw new OZScriptException (line, column, 2, (comp.getName () + ":getuserattr[0]: unknown attribute tag: [" + attr + "]"));
         }
         return ret;
     }

@@ -23,17 +23,17 @@ internal interface zLiZ
 
     void SetTextSelection(OZCBaseComponent pComp, int start, int len);
 
-    zWiZ FindWrappingCompVector(zVmZ pPage);
+    zWiZ FindWrappingCompVector(OZPage pPage);
 
     zUiZ FindWrappingCompFromOZCComp(OZCBaseComponent pComp);
 
-    void UpdateCommentView(zVmZ pPage);
+    void UpdateCommentView(OZPage pPage);
 
     void UpdateInputEnable();
 
     void UpdateInputVisible();
 
-    void Wrap(OZList<zVmZ> curPages);
+    void Wrap(OZList<OZPage> curPages);
 
     void paintAll(zzhZ pDC, int nPageIndex);
 

@@ -53,7 +53,7 @@ internal class zLrZ
 	private bool isFirstPage;
 
 	
-	public zLrZ(zVmZ page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, OZList<string> pFileList, JavaMap<string, int> pMapBookMark,
+	public zLrZ(OZPage page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, OZList<string> pFileList, JavaMap<string, int> pMapBookMark,
 		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, zyrZ pImageList, OZList<zurZ> pCharList, 
 		zQrZ p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList,
 		JavaMap<string, int> pParaMap, OZList<zSrZ> pParaList, bool firstPage)
@@ -94,7 +94,7 @@ internal class zLrZ
 	/// table objects. The second pass emits each surviving component in order. The order of
 	/// oSortedComp is the z-order of the output.
 	/// </summary>
-	public void writeHwpml( zVmZ page ) {
+	public void writeHwpml( OZPage page ) {
 		zyhZ oDC = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false,page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
 		LabelComponent pOneComp = null;
 		int nCompType = -1;
@@ -298,7 +298,7 @@ internal class zLrZ
 	/// written, and the fixed tab and style lists. It must run after all pages, because fontMap
 	/// keeps growing during page output.
 	/// </summary>
-	public void makeHead(StringBuilder pHead, zVmZ pPageFirst) {
+	public void makeHead(StringBuilder pHead, OZPage pPageFirst) {
 		oz.viewer.report.OZCViewerReportInformation repotInfo = pPageFirst.GetReportInformation();
 		pHead.Append("<!DOCTYPE HWPML SYSTEM []>\n");
 		pHead.Append("<HWPML VER=\"HWPML1.1\" CODE=KS>\n");
@@ -465,7 +465,7 @@ internal class zLrZ
 	/// Writes a text component as a drawing text box anchored to the paper. Label-like input
 	/// controls and list boxes also come through here.
 	/// </summary>
-	private void makeLabel( zzhZ pDC, LabelComponent pOneComp, zVmZ page ) {
+	private void makeLabel( zzhZ pDC, LabelComponent pOneComp, OZPage page ) {
 		double tmpX = zyuZ._round((pOneComp.getLeft() - 0) * xgJcQ * xhJcQ) ;
 		double tmpY = zyuZ._round((pOneComp.getTop() - 0) * xgJcQ * xhJcQ) ;
 		double tmpWidth = zyuZ._round(pOneComp.getWidth() * xgJcQ * xhJcQ);
@@ -692,7 +692,7 @@ internal class zLrZ
 	/// Rich-text version of makeLabel. The frame and box are the same, but the paragraphs come from
 	/// the flattened HTML layout with formatting per run.
 	/// </summary>
-	private void makeHtml( zzhZ pDC, LabelComponent pOneComp, zVmZ page ) {
+	private void makeHtml( zzhZ pDC, LabelComponent pOneComp, OZPage page ) {
 		double tmpX = zyuZ._round((pOneComp.getLeft() - 0) * xgJcQ * xhJcQ) ;
 		double tmpY = zyuZ._round((pOneComp.getTop() - 0) * xgJcQ * xhJcQ) ;
 		double tmpWidth = zyuZ._round(pOneComp.getWidth() * xgJcQ * xhJcQ);
@@ -2120,7 +2120,7 @@ internal class zLrZ
 	}
 
 	//  리스트박스 그림파일
-	private void makeListBox( zzhZ pDC, OZCBaseComponent comp, zVmZ page)
+	private void makeListBox( zzhZ pDC, OZCBaseComponent comp, OZPage page)
 	{
 		// For list boxes without flag bit 1, the height is set to one line (font size + 4) while
 		// the label is written, then restored. The restore must come before paintInputControl,
@@ -2429,7 +2429,7 @@ internal class zLrZ
 	/// Writes a table as a BOX with one CELL per grid position. Cells under a span are skipped, and
 	/// empty positions become unlined cells sized from the column and row metrics.
 	/// </summary>
-	private void makeTable( zzhZ pDC, zkmZ pTable, zVmZ page )
+	private void makeTable( zzhZ pDC, zkmZ pTable, OZPage page )
 	{
 		pTable.X5Zq();
 		zbjZ myRect = new zbjZ(); 
@@ -2706,7 +2706,7 @@ internal class zLrZ
 	/// Writes plain text as one or more paragraphs that all share the same style. Each "\n" in text
 	/// ends the current paragraph and opens a new one with the same opening markup.
 	/// </summary>
-	private void makeText( LabelComponent pOne, zVmZ page, string text, bool bCell )
+	private void makeText( LabelComponent pOne, OZPage page, string text, bool bCell )
 	{		
 		//  문단모양
 		
@@ -2964,7 +2964,7 @@ internal class zLrZ
 	/// Writes rich text inside a table cell. The paragraph logic matches makeHtml, but the output
 	/// goes to the cell and not to a text box.
 	/// </summary>
-	private void makeHtmlText( LabelComponent pOne, zVmZ page )
+	private void makeHtmlText( LabelComponent pOne, OZPage page )
 	{
   		string strAppend;
 

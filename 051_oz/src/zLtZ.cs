@@ -63,7 +63,7 @@ class zLtZ
     OZList<zEtZ> m_Images = new OZList<zEtZ>();
     OZList<zXtZ> m_XForms = new OZList<zXtZ>();
     OZList<zZtZ> m_FormPages = new OZList<zZtZ>();
-    public z2uZ m_PageXObjects = new z2uZ();
+    public IntArray m_PageXObjects = new IntArray();
     OZList<zXtZ> m_XFormStack = new OZList<zXtZ>();
     z6tZ m_TextMatrix = new z6tZ();
     public OZList<zqtZ> m_Annots = new OZList<zqtZ>();
@@ -80,7 +80,7 @@ class zLtZ
     public bool xA1cQ { get => m_bActive; set => m_bActive = value; }
     public OZList<zAtZ> xD1cQ => m_Fonts;
     public OZList<zqtZ> xC1cQ => m_Annots;
-    public z2uZ xa1cQ => m_PageXObjects;
+    public IntArray xa1cQ => m_PageXObjects;
     public zLtZ(zstZ p_AOwner)
     {
         m_bWatermark = false;

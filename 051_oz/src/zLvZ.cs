@@ -39,25 +39,25 @@ internal class zLvZ : zGxZ
                 } else if (xgbQ.xzcbQ.getOwner() != null) {
                     comp = xgbQ.xzcbQ.getOwner().getComponentByName(tag);
                 } else
-                    throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: getusercompattr must be called only in Bands or Labels."));
+                    throw new OZScriptException(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: getusercompattr must be called only in Bands or Labels."));
             } catch (Exception e) {
-                throw new zzxZ(xlQ, xe8cQ, 2, JavaStringMethods.getMessage(e));
+                throw new OZScriptException(xlQ, xe8cQ, 2, JavaStringMethods.getMessage(e));
             }
             if (comp == null) {
                 // If no child matches, the tag may name the owner itself.
                 if (xgbQ.xzcbQ.getOwner() != null && JavaStringMethods.equals(tag, xgbQ.xzcbQ.getOwner().getName())) {
                     comp = xgbQ.xzcbQ.getOwner();
                 } else
-                    throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: can't find component named '" + tag + "'"));
+                    throw new OZScriptException(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: can't find component named '" + tag + "'"));
             }
             try {
                 xgbQ.xn8cQ.push(zKvZ.getattr(xgbQ, comp, xv7cQ, xlQ, xe8cQ));
-            } catch (zzxZ e) {
+            } catch (OZScriptException e) {
                 throw e;
             } catch (Exception e) {
-                throw new zzxZ(xlQ, xe8cQ, 2, comp.getName() + ": Unknown Exception '" + comp.getName() + "'." + e.Message);
+                throw new OZScriptException(xlQ, xe8cQ, 2, comp.getName() + ": Unknown Exception '" + comp.getName() + "'." + e.Message);
             }
         } else
-            throw new zzxZ(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: arguments must be string"));
+            throw new OZScriptException(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getusercompattr: arguments must be string"));
     }
 }

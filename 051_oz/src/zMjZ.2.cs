@@ -2,7 +2,7 @@ class zMjZ : zPjZ
 {
 	double xanbQ; // flat add for x scale
 
-	public zMjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
+	public zMjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
 		: base(pDC, m, p, s, t)
 	{
 		// The extra half-width gap applies only to the upright layout with a category axis that
@@ -54,7 +54,7 @@ class zMjZ : zPjZ
 	/// In the upright layout the usable width shrinks for the 20 degree tilt before it is split
 	/// across xVmbQ steps. The horizontal layout splits xVnbQ directly.
 	/// </summary>
-	protected override void calibrateGraph_X(zcjZ d)
+	protected override void calibrateGraph_X(OZSize d)
 	{
 		if (xWnbQ)
 		{
@@ -75,7 +75,7 @@ class zMjZ : zPjZ
 	/// The step count is xTnbQ with the extra slot and xTnbQ-1 without it, never below 1. A step
 	/// count of 0 or a negative one would divide by zero or flip the axis.
 	/// </summary>
-	protected override void calcTickInterval(zcjZ d)
+	protected override void calcTickInterval(OZSize d)
 	{
 		int intervalX = 1;
 		if (isAdditionalX())
@@ -101,7 +101,7 @@ class zMjZ : zPjZ
 		// xmnbQ is the full axis length. The drawing code reverses positions as xmnbQ - offset.
 		xmnbQ = xUnbQ * intervalX;
 	}
-	protected override void calibrateGraph_L(zcjZ d)
+	protected override void calibrateGraph_L(OZSize d)
 	{
 		if (!xNmbQ.haveLR(1)) return;
 
@@ -114,7 +114,7 @@ class zMjZ : zPjZ
 		double bh1 = (h * (cosT - 1) + sinT * xVnbQ) / cosT + xZmbQ; // 밑변 줄음 길이
 		setGridIncrementV(d.xHibQ - xGmbQ.xFibQ - xGmbQ.xEibQ - bh1, false);
 	}
-	protected override void calibrateGraph_R(zcjZ d)
+	protected override void calibrateGraph_R(OZSize d)
 	{
 		if (!xNmbQ.haveLR(-1)) return;
 
@@ -124,7 +124,7 @@ class zMjZ : zPjZ
 		double bh1 = (h * (cosT - 1) + sinT * xVnbQ) / cosT + xZmbQ; // 밑변 줄음 길이
 		setGridIncrementV(d.xHibQ - xGmbQ.xFibQ - xGmbQ.xEibQ - bh1, true);
 	}
-	protected override void calcLabelXInset(zcjZ d)
+	protected override void calcLabelXInset(OZSize d)
 	{
 		if (xWnbQ)
 		{
@@ -186,7 +186,7 @@ class zMjZ : zPjZ
 		return xlmbQ.getGapR() + xanbQ;
 	}
  
-	public override void paintBasic(zcjZ d)
+	public override void paintBasic(OZSize d)
 	{
 		// xVnbQ is the total depth: each series takes XpNq plus a half-width gap, and there is no
 		// gap after the last series. For example, XpNq=20 with 3 series gives (20+10)*3-10=80. It
@@ -210,7 +210,7 @@ class zMjZ : zPjZ
 	/// The upright layout: categories run along X, values run up Y, and the series are stacked in
 	/// depth.
 	/// </summary>
-	void drawR3D(zcjZ d)
+	void drawR3D(OZSize d)
 	{
 		double cosT1 = System.Math.Cos(System.Math.PI / 180 * 10);
 		double sinT1 = System.Math.Sin(System.Math.PI / 180 * 10);
@@ -576,7 +576,7 @@ class zMjZ : zPjZ
 	/// The horizontal layout: categories run along the depth/Z direction, and the series are laid
 	/// out side by side across the width.
 	/// </summary>
-	void drawR3D2(zcjZ d)
+	void drawR3D2(OZSize d)
 	{
 		double cosT1 = System.Math.Cos(System.Math.PI / 180 * 10);
 		double sinT1 = System.Math.Sin(System.Math.PI / 180 * 10);

@@ -64,6 +64,6 @@ internal class zMvZ : zGxZ
 				return;
 			}
 		} else
-			throw new zzxZ (xlQ, xe8cQ, 2, xgbQ.xqQ + ":getUSLServerParam: argument must be string: ", val_, null, null);
+			throw new OZScriptException (xlQ, xe8cQ, 2, xgbQ.xqQ + ":getUSLServerParam: argument must be string: ", val_, null, null);
 	}
 }

@@ -12,11 +12,11 @@ internal class zMyZ
         public int entrySelector;
         public int rangeShift;
         public int reservedPad;
-        public z2uZ endCodes = new z2uZ();
-        public z2uZ startCodes = new z2uZ();
+        public IntArray endCodes = new IntArray();
+        public IntArray startCodes = new IntArray();
         public zOxZ idDelta = new zOxZ();
-        public z2uZ idRangeOffset = new z2uZ();
-        public z2uZ glyphIdArray = new z2uZ();
+        public IntArray idRangeOffset = new IntArray();
+        public IntArray glyphIdArray = new IntArray();
         public int glyphIdArrayLength;
         public zMyZ()
         {

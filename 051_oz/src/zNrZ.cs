@@ -225,7 +225,7 @@ internal class zNrZ : IDisposable {
         zQrZ hwpVal = new zQrZ();
         bool firstPage = false;
         bool lastPage = false;
-        zVmZ page;
+        OZPage page;
         OZCViewerReportInformation prevInfo = null;
 
         // With the memory-file API, the export file map must be loaded before the save calls below
@@ -454,7 +454,7 @@ internal class zNrZ : IDisposable {
 
         bool firstPage = false;
         bool lastPage = false;
-        zVmZ page;
+        OZPage page;
         OZCViewerReportInformation prevInfo = null;
         OZCViewerReportInformation nextInfo = null;
 
@@ -656,7 +656,7 @@ internal class zNrZ : IDisposable {
         } else if (p_Opt.GetSaveRangeMode() == RangeCurrent) {
             int vPage = pManager.GetCurrentVPage();
             int hPage = pManager.GetCurrentHPage();
-            zVmZ current = pManager.GetPageStructure(true).GetPageComponent(
+            OZPage current = pManager.GetPageStructure(true).GetPageComponent(
                          vPage, hPage);
             // In concatenated preview the vertical page index is remapped through the component.
             if (current != null && pManager.GetPageStructure(true).IsConcatPreview()) {
@@ -705,7 +705,7 @@ internal class zNrZ : IDisposable {
         if (result != null && nExportType != 0) {
             IReportStructure structure = pManager.GetPageStructure(false);
             for (int k = 0; k < result.GetSize(); k++) {
-                zVmZ component = structure.GetPageComponent(result.GetAt(k).xT3Q,
+                OZPage component = structure.GetPageComponent(result.GetAt(k).xT3Q,
                                             result.GetAt(k).xU3Q);
                 // Pages with no component are removed along with the excluded ones. k is
                 // decremented so that the element shifted into slot k is checked next.
@@ -742,7 +742,7 @@ internal class zNrZ : IDisposable {
     /// Applies the page setup only when the layout changes, then builds the page content. The zPrZ
     /// constructor does the writing into hwpWriter, and its result is dropped straight away.
     /// </summary>
-    private void makeHwp(zVmZ page, JavaMap<String, int> pMapBookMark,
+    private void makeHwp(OZPage page, JavaMap<String, int> pMapBookMark,
                          zQrZ pHwpVal, bool isChangePaperSize,
                          int nPageNum, bool firstPage, bool lastPage) {
         reportWidth = page.GetReportInformation().GetReportSize().xGibQ;
@@ -804,7 +804,7 @@ internal class zNrZ : IDisposable {
     /// definition. Layout changes open a new section. The last page writes the file unless
     /// single-file mode defers that to Dispose.
     /// </summary>
-    private void makeHwpml(zVmZ page, String filePath, String fileName,
+    private void makeHwpml(OZPage page, String filePath, String fileName,
                            JavaMap<String, int> pMapBookMark,
                            bool firstPage, bool lastPage,
                            zkBZ pStrBuffer, zQrZ pHwpVal, int nIndex,

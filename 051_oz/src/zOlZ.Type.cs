@@ -6,8 +6,8 @@ using common.io;
 /// </summary>
 internal interface zOlZ
 {
-    z5lZ GetChartProperty();
-    zOlZ copyMe(z5lZ p);
+    ChartProperty GetChartProperty();
+    zOlZ copyMe(ChartProperty p);
     void setWidthNHeight(double width, double height);
     bool isRemake();
     void ApplyRemake(zzhZ pDC, double x, double y);

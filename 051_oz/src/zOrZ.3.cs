@@ -284,7 +284,7 @@ internal partial class zOrZ
                     {
                       if (this.xTJcQ.containsKey(pPath))
                       {
-                        zcjZ imageSize = this.xTJcQ.@get(pPath);
+                        OZSize imageSize = this.xTJcQ.@get(pPath);
                         imageWidth = (double) imageSize.xGibQ;
                         imageHeight = (double) imageSize.xHibQ;
                       }
@@ -310,7 +310,7 @@ internal partial class zOrZ
                         // 96 = 144.
                         imageWidth = picObj != null ? (int) ((double) picObj.getWidth() * 72.0 / 96.0) : -1;
                         imageHeight = picObj != null ? (int) ((double) picObj.getHeight() * 72.0 / 96.0) : -1;
-                        this.xTJcQ.put(pPath, new zcjZ(imageWidth, imageHeight));
+                        this.xTJcQ.put(pPath, new OZSize(imageWidth, imageHeight));
                         pOneComp.XObbq();
                       }
                     }
@@ -345,7 +345,7 @@ internal partial class zOrZ
               {
                 if (this.xTJcQ.containsKey(pPath))
                 {
-                  zcjZ cachedSize = this.xTJcQ.@get(pPath);
+                  OZSize cachedSize = this.xTJcQ.@get(pPath);
                   imageWidth = (double) cachedSize.xGibQ;
                   imageHeight = (double) cachedSize.xHibQ;
                 }
@@ -362,7 +362,7 @@ internal partial class zOrZ
                   }
                   imageWidth = pictureObj != null ? (int) ((double) pictureObj.getWidth() * 72.0 / 96.0) : -1;
                   imageHeight = pictureObj != null ? (int) ((double) pictureObj.getHeight() * 72.0 / 96.0) : -1;
-                  this.xTJcQ.put(pPath, new zcjZ(imageWidth, imageHeight));
+                  this.xTJcQ.put(pPath, new OZSize(imageWidth, imageHeight));
                 }
               }
               this.makeSubImage(pOneComp, this.x8IcQ.AddMoniker(pPath), imageWidth, imageHeight);
@@ -835,7 +835,7 @@ internal partial class zOrZ
         makeSubImage_others(comp, paintImage(comp));
     }
 
-    private void makeListBox(zzhZ pDC, OZCBaseComponent comp, zVmZ page) {
+    private void makeListBox(zzhZ pDC, OZCBaseComponent comp, OZPage page) {
         double ori_h, tmp_h;
         ori_h = ((LabelComponent)comp).getHeight();
         // While bit 0 is clear, the label is drawn at the list height (X1dbq) plus 4. The original

@@ -11,7 +11,7 @@ using oz.viewer.opt;
 
 partial class zOrZ
 {
-	private void makeTable(zzhZ pDC, zkmZ pTable, zVmZ page)
+	private void makeTable(zzhZ pDC, zkmZ pTable, OZPage page)
 	{
 		pTable.X5Zq();
 
@@ -639,7 +639,7 @@ partial class zOrZ
 	}
 
     // Time : For Hwp SSP Start and Add link file reader Date : 09.14 - 1
-    private bool SettingToc(LabelComponent pOne, zVmZ page)
+    private bool SettingToc(LabelComponent pOne, OZPage page)
     {
         int nFCnt = 0;
         String sTocPath = "";

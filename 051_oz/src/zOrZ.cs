@@ -50,7 +50,7 @@ internal partial class zOrZ
     private bool xRJcQ;
     private bool xSJcQ;
 
-    private JavaMap<string, zcjZ> xTJcQ;
+    private JavaMap<string, OZSize> xTJcQ;
 
     private const int xlJcQ = 1000;
     private const int xmJcQ = 1001;
@@ -58,7 +58,7 @@ internal partial class zOrZ
     private const int xwccQ = 20;
 
     public zOrZ(
-            zVmZ page,
+            OZPage page,
             zkBZ mem_writer,
             OZCViewerOptHwp pOptHwp,
             OZList<string> pFileList,
@@ -124,7 +124,7 @@ internal partial class zOrZ
         xiJcQ = 0;
         xjJcQ = 0;
 
-        xTJcQ = new JavaMap<string, zcjZ>();
+        xTJcQ = new JavaMap<string, OZSize>();
 
         // The constructor does the whole page conversion. Every field above must be assigned
         // before this call, because writeHwpml reads them.
@@ -137,7 +137,7 @@ internal partial class zOrZ
     /// with those buffers in the order footer, header, second header, section default. Objects of
     /// save type 101 count toward back_cnt and are copied into xLJcQ while backFlag is set.
     /// </summary>
-    public void writeHwpml(zVmZ page, bool isChangePaperSize)
+    public void writeHwpml(OZPage page, bool isChangePaperSize)
     {
         zyhZ tableDrawer = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
@@ -726,7 +726,7 @@ internal partial class zOrZ
     /// Writes the opening BODY and first SECTION definition. SECDEF is left open, and the caller
     /// must close it.
     /// </summary>
-    public void makeInitBody(zkBZ ostr, zcjZ size, int paperType)
+    public void makeInitBody(zkBZ ostr, OZSize size, int paperType)
     {
         // Prologue
         ostr.write("<BODY><SECTION Id=\"0\"><P><TEXT><SECDEF SpaceColumns=\"1134\" TabStop=\"2600\" OutlineShape=\"1\">");
@@ -850,7 +850,7 @@ internal partial class zOrZ
     /// from paperType and size, since paper size and orientation options are not read here. Unlike
     /// makeInitBody, the right margin is always 0 and SECDEF is closed at the end.
     /// </summary>
-    public void makeSection(zkBZ ostr, zcjZ size, int paperType, int sectionCount, int pageCount)
+    public void makeSection(zkBZ ostr, OZSize size, int paperType, int sectionCount, int pageCount)
     {
         ostr.write("</SECTION>\n<SECTION Id=\"");
         ostr.write(Convertor.IntToString(sectionCount));

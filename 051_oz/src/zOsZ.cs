@@ -40,10 +40,10 @@ class zOsZ
     private bool m_bEncrypt = false;
     private byte[] m_passwordKey;
 
-    private z2uZ m_xrefOffsets;
+    private IntArray m_xrefOffsets;
 
     private JavaMap<zysZ, object> m_actualsAdded = new JavaMap<zysZ, object>();
-    public zOsZ(zRnZ os, z2uZ idOffset)
+    public zOsZ(zRnZ os, IntArray idOffset)
     {
         m_xrefOffsets = idOffset;
         m_output = new zLsZ(os);

@@ -6,7 +6,7 @@ internal class zOyZ
 {
 
     public int xYidQ;
-    public z2uZ xZidQ = new z2uZ();
+    public IntArray xZidQ = new IntArray();
     public zSuZ x1idQ = new zSuZ();
     public zOyZ()
     {

@@ -23,7 +23,7 @@ internal class zPrZ
     private JavaMap<string, int> charShapeMap;
     private JavaMap<string, int> paraShapeMap;
 
-    public zPrZ(zRrZ hwpWriter, zVmZ page, OZCViewerOptHwp pOpt, OZList<string> pFileList,
+    public zPrZ(zRrZ hwpWriter, OZPage page, OZCViewerOptHwp pOpt, OZList<string> pFileList,
         JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap,
         zyrZ pImageList, zQrZ pHwpVal, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap,
         JavaMap<string, int> pParaMap, OZCViewerReportInformation pInfo, bool bHeader, bool bFooter,
@@ -38,7 +38,7 @@ internal class zPrZ
         writePage(page, firstPage);
     }
 
-    private void writePage(zVmZ page, bool firstPage)
+    private void writePage(OZPage page, bool firstPage)
     {
         zyhZ pDC = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 

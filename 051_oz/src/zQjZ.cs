@@ -50,7 +50,7 @@ internal class zQjZ : zujZ
   protected bool xYnbQ;
   protected bool xsnbQ;
 
-  public zQjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
+  public zQjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
     : base(pDC, m, p, s, t)
   {
     this.xNmbQ = (oz.client.util.OZChartModel1) m;
@@ -114,7 +114,7 @@ internal class zQjZ : zujZ
     this.xonbQ = 0;
   }
 
-  protected virtual z2uZ getSpecialCheck()
+  protected virtual IntArray getSpecialCheck()
   {
     return null;
   }
@@ -312,7 +312,7 @@ internal class zQjZ : zujZ
       this.leftStep = this.leftMax / this.leftStepCount;
       return;
     }
-    z2uZ special;
+    IntArray special;
     // The left axis flags are in bits 16..23 of XaNq(), using the same meaning as the category
     // axis flags.
     int autoFlags = this.xlmbQ.XaNq() >> 16 & 255;
@@ -657,7 +657,7 @@ internal class zQjZ : zujZ
       this.rightStep = this.rightMax / this.rightStepCount;
       return;
     }
-    z2uZ special;
+    IntArray special;
     int autoFlags = this.xlmbQ.XaNq() >> 8 & 255;
     if ((autoFlags & 1) != 0)
     {

@@ -16,7 +16,7 @@ internal class zRjZ : zQjZ
 
 	protected double x3nbQ;
 
-	public zRjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
+	public zRjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
 		: base(pDC, m, p, s, t)
 	{
 		xtnbQ = 5.0;
@@ -51,7 +51,7 @@ internal class zRjZ : zQjZ
 	/// category inset is measured after the tick width is known, because wrapped labels depend on
 	/// that width.
 	/// </summary>
-	protected void commonjob(zcjZ d, bool haveXAxis)
+	protected void commonjob(OZSize d, bool haveXAxis)
 	{
 		xGmbQ = xlmbQ.XlOq();
 		if (xlmbQ.XrSq())
@@ -114,7 +114,7 @@ internal class zRjZ : zQjZ
 	/// the tick count. In both cases the divisor is at least 1, so a count of 0 or 1 never divides
 	/// by zero.
 	/// </summary>
-	protected virtual void calcTickInterval(zcjZ d)
+	protected virtual void calcTickInterval(OZSize d)
 	{
 		int num = 1;
 		if (isAdditionalX())
@@ -136,7 +136,7 @@ internal class zRjZ : zQjZ
 		xmnbQ = xUnbQ * (double)num;
 	}
 
-	protected void calibrateGraph_L(zcjZ d)
+	protected void calibrateGraph_L(OZSize d)
 	{
 		if (xNmbQ.haveLR(1))
 		{
@@ -145,7 +145,7 @@ internal class zRjZ : zQjZ
 		}
 	}
 
-	protected void calibrateGraph_R(zcjZ d)
+	protected void calibrateGraph_R(OZSize d)
 	{
 		if (xNmbQ.haveLR(-1))
 		{
@@ -299,7 +299,7 @@ internal class zRjZ : zQjZ
 		return num3 / xknbQ * xjnbQ;
 	}
 
-	protected void calcLabelXInset(zcjZ d)
+	protected void calcLabelXInset(OZSize d)
 	{
 		if (!xWnbQ)
 		{
@@ -313,7 +313,7 @@ internal class zRjZ : zQjZ
 				int num = xlmbQ.X3Oq();
 				// The label is worked on as a copy so that rotating it or changing its wrapping
 				// does not change the shared style.
-				zPlZ zPlZ2 = xlmbQ.xTzbQ.get(6).copyLabel();
+				OZChartLabel zPlZ2 = xlmbQ.xTzbQ.get(6).copyLabel();
 				if (xlmbQ.XRSq())
 				{
 					zPlZ2.setInclined(45);
@@ -518,7 +518,7 @@ internal class zRjZ : zQjZ
 		}
 	}
 
-	protected void calclabelYInset_L(zcjZ d)
+	protected void calclabelYInset_L(OZSize d)
 	{
 		x3nbQ = 0.0;
 		if (!xNmbQ.haveLR(1))
@@ -533,7 +533,7 @@ internal class zRjZ : zQjZ
 		else
 		{
 			xPnbQ = 2.0;
-			zPlZ zPlZ2 = xlmbQ.xTzbQ.get(7).copyLabel();
+			OZChartLabel zPlZ2 = xlmbQ.xTzbQ.get(7).copyLabel();
 			if (xlmbQ.XWSq())
 			{
 				zPlZ2.setInclined(45);
@@ -721,7 +721,7 @@ internal class zRjZ : zQjZ
 		}
 	}
 
-	protected void calclabelYInset_R(zcjZ d)
+	protected void calclabelYInset_R(OZSize d)
 	{
 		x2nbQ = 0.0;
 		if (!xNmbQ.haveLR(-1))
@@ -738,7 +738,7 @@ internal class zRjZ : zQjZ
 		else
 		{
 			xQnbQ = 2.0;
-			zPlZ zPlZ2 = xlmbQ.xTzbQ.get(12).copyLabel();
+			OZChartLabel zPlZ2 = xlmbQ.xTzbQ.get(12).copyLabel();
 			if (xlmbQ.XXSq())
 			{
 				zPlZ2.setInclined(45);
@@ -894,7 +894,7 @@ internal class zRjZ : zQjZ
 	/// Splits the free horizontal extent evenly over xVmbQ ticks. This assumes xVmbQ is non-zero;
 	/// with a zero value the division gives infinity or NaN.
 	/// </summary>
-	protected void calibrateGraph_X(zcjZ d)
+	protected void calibrateGraph_X(OZSize d)
 	{
 		if (xWnbQ)
 		{

@@ -9,7 +9,7 @@ class zSjZ : zKjZ
     private int lastLeftSeries = 0;
     private int lastRightSeries = 0;
 
-    public zSjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
+    public zSjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
         : base(pDC, m, p, s, t)
     {
         int columnCount = xNmbQ.getColumnCount();
@@ -69,7 +69,7 @@ class zSjZ : zKjZ
             return true;
     }
 
-    protected override void basicGraph(zcjZ d)
+    protected override void basicGraph(OZSize d)
     {
         int columnCount = xNmbQ.getColumnCount();
         if (columnCount < 1)
@@ -117,7 +117,7 @@ class zSjZ : zKjZ
             }
         }
 
-        OZList<zikZ> comps = new OZList<zikZ>();
+        OZList<OZChartItem> comps = new OZList<OZChartItem>();
         zRuZ ac_minus = new zRuZ();
         for (i = 0; i < columnCount; i++)
         {
@@ -236,7 +236,7 @@ class zSjZ : zKjZ
         }
     }
 
-    protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<zikZ> comps, zRuZ ac_minus)
+    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, zRuZ ac_minus)
     {
         int lrIndex = xNmbQ.getLRIndex(series);
         reSetV(lrIndex);

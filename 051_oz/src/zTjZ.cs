@@ -13,7 +13,7 @@ internal class zTjZ {
     private bool yTreeBind;
     private int xTreeDepth;
     private int yTreeDepth;
-    private z5lZ chartProperty;
+    private ChartProperty chartProperty;
     private oz.client.util.OZDataTable_String dataTable;
     private z3lZ chartContainer;
     private OZList<string> valueFields;
@@ -33,7 +33,7 @@ internal class zTjZ {
     private int topErrorOffset;
     private int bottomErrorOffset;
     
-    public zTjZ(z3lZ container, z5lZ property) {
+    public zTjZ(z3lZ container, ChartProperty property) {
         rowCount = 0;
         hasCaptions = false;
         hasTopError = false;
@@ -1166,13 +1166,13 @@ internal class zTjZ {
             {
                 var start = chartProperty.XOOq() * series;
                 int end = zyuZ.__min(valueFields.length(), chartProperty.XOOq() * (series + 1));
-                z2uZ valueIndexes;
+                IntArray valueIndexes;
                 // An empty index list is still passed on, which leaves that page with no series.
                 if(end - start < 1)
-                    valueIndexes = new z2uZ();
+                    valueIndexes = new IntArray();
                 else
                 {
-                    valueIndexes = new z2uZ();
+                    valueIndexes = new IntArray();
                     for(var v = start; v < end; v++)
                         valueIndexes.push(v);
                 }
@@ -1195,12 +1195,12 @@ internal class zTjZ {
             {
                 var start = chartProperty.XOOq() * series;
                 int end = zyuZ.__min(valueFields.length(), chartProperty.XOOq() * (series + 1));
-                z2uZ valueIndexes;
+                IntArray valueIndexes;
                 if(end - start < 1)
-                    valueIndexes = new z2uZ();
+                    valueIndexes = new IntArray();
                 else
                 {
-                    valueIndexes = new z2uZ();
+                    valueIndexes = new IntArray();
                     for(var v = start; v < end; v++)
                         valueIndexes.push(v);
                 }
@@ -1343,12 +1343,12 @@ internal class zTjZ {
             {
                 var start = chartProperty.XOOq() * series;
                 int end = zyuZ.__min(valueFields.length(), chartProperty.XOOq() * (series + 1));
-                z2uZ valueIndexes;
+                IntArray valueIndexes;
                 if(end - start < 1)
-                    valueIndexes = new z2uZ();
+                    valueIndexes = new IntArray();
                 else
                 {
-                    valueIndexes = new z2uZ();
+                    valueIndexes = new IntArray();
                     for(var v = start; v < end; v++)
                         valueIndexes.push(v);
                 }
@@ -1736,7 +1736,7 @@ internal class zTjZ {
             if(yTree == null)
             {
                 var seriesNames = new OZList<string>(rowsY);
-                var rightCols = new z2uZ();
+                var rightCols = new IntArray();
                 OZList<string> rightFields = chartProperty.XXPq();
                 if(rightFields.length() > 0)
                 {
@@ -1763,7 +1763,7 @@ internal class zTjZ {
             }
             else
             {
-                var rightCols = new z2uZ();
+                var rightCols = new IntArray();
                 OZList<string> rightFields = chartProperty.XXPq();
                 if(rightFields.length() > 0)
                 {
@@ -1790,7 +1790,7 @@ internal class zTjZ {
             // yyyy-MM-dd, and a D_, d_ or date_ prefix is removed.
             if(chartProperty.XzQq() == 3)
             {
-                zPlZ pattern = chartProperty.xTzbQ.@get(6);
+                OZChartLabel pattern = chartProperty.xTzbQ.@get(6);
                 model.strRowDateTypePattern = pattern.getPattern();
                 if(JavaStringMethods.equals(model.strRowDateTypePattern, "STRING"))
                     model.strRowDateTypePattern = "yyyy-MM-dd";
@@ -1974,7 +1974,7 @@ internal class zTjZ {
                 }
                 xNodes = null;
                 oz.client.util.OZChartModel2 model;
-                z2uZ rightCols = new z2uZ();
+                IntArray rightCols = new IntArray();
                 OZList<string> rightFields = chartProperty.XXPq();
                 if(yTree == null)
                 {
@@ -2099,7 +2099,7 @@ internal class zTjZ {
     /// starting at vIndex. For a missing key, the captions and error values are still read from the
     /// current table row.
     /// </summary>
-    private OZList<OZCBaseComponent> V_makeShape(OZList<OZCBaseComponent> subChartShapes, string rowsY, OZList<string> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
+    private OZList<OZCBaseComponent> V_makeShape(OZList<OZCBaseComponent> subChartShapes, string rowsY, OZList<string> rowsX, IntArray rowsV, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             OZList<zWuZ> values = new OZList<zWuZ>();
@@ -2189,7 +2189,7 @@ internal class zTjZ {
             oz.client.util.OZChartModel1 model = new oz.client.util.OZChartModel1(values, seriesNames, rowNames, captions, topErrors, bottomErrors, xKeys, yKeys, true);
             if(chartProperty.XzQq() == 3)
             {
-                zPlZ pattern = chartProperty.xTzbQ.@get(6);
+                OZChartLabel pattern = chartProperty.xTzbQ.@get(6);
                 model.strRowDateTypePattern = pattern.getPattern();
                 if(JavaStringMethods.equals(model.strRowDateTypePattern, "STRING"))
                     model.strRowDateTypePattern = "yyyy-MM-dd";
@@ -2254,7 +2254,7 @@ internal class zTjZ {
             else
                 model.setYTitle_R2(yTitle);
             OZList<string> rightFields = chartProperty.XXPq();
-            z2uZ rightCols = new z2uZ();
+            IntArray rightCols = new IntArray();
             for(var i = 0; i < rowsV.length(); i++)
             {
                 var valueName = valueFields.GetAt(rowsV.GetAt(i));
@@ -2409,7 +2409,7 @@ internal class zTjZ {
         return subChartShapes;
     }
     
-    private OZList<OZCBaseComponent> V_makeShapeTree(OZList<OZCBaseComponent> subChartShapes, string rowsY, OZList<oz.client.util.OZChartTreeNode> rowsX, z2uZ rowsV, int loop_MaxRow, int vIndex) {
+    private OZList<OZCBaseComponent> V_makeShapeTree(OZList<OZCBaseComponent> subChartShapes, string rowsY, OZList<oz.client.util.OZChartTreeNode> rowsX, IntArray rowsV, int loop_MaxRow, int vIndex) {
         for(var row = 0; row < loop_MaxRow; row++)
         {
             oz.client.util.OZChartTreeNode xTree = new oz.client.util.OZChartTreeNode(rowsX.GetAt(row));
@@ -2541,7 +2541,7 @@ internal class zTjZ {
                 yTitle = chartProperty.XeRq();
                 model.setYTitle_R2(yTitle);
                 OZList<string> rightFields = chartProperty.XXPq();
-                z2uZ rightCols = new z2uZ();
+                IntArray rightCols = new IntArray();
                 for(var i = 0; i < rowsV.length(); i++)
                 {
                     string valueName = valueFields.GetAt(rowsV.GetAt(i));
@@ -2685,11 +2685,11 @@ internal class zTjZ {
                 xKeys.@add(currentKey.getKey(yFields.length() + i), i);
             for(var i = 0; i < yFields.length() - yTreeDepth + 1; i++)
                 yKeys.@add(currentKey.getKey(i), i);
-            z2uZ valueIndexes = new z2uZ(yNodes.length());
+            IntArray valueIndexes = new IntArray(yNodes.length());
             for(var i = yNodes.length() - 1; i >= 0; i--)
                 valueIndexes.@set(i, 0);
             OZList<string> rightFields = chartProperty.XXPq();
-            z2uZ rightCols = new z2uZ();
+            IntArray rightCols = new IntArray();
             for(var i = 0; i < yNodes.length(); i++)
             {
                 oz.client.util.OZChartTreeNode node = yNodes.@get(i);
@@ -2787,7 +2787,7 @@ internal class zTjZ {
             oz.client.util.OZChartModel1 model = new oz.client.util.OZChartModel4(values, new oz.client.util.OZChartTreeNode(yTree), rowNames, captions, topErrors, bottomErrors, xKeys, yKeys, true);
             if(chartProperty.XzQq() == 3)
             {
-                zPlZ pattern = chartProperty.xTzbQ.@get(6);
+                OZChartLabel pattern = chartProperty.xTzbQ.@get(6);
                 model.strRowDateTypePattern = pattern.getPattern();
                 if(JavaStringMethods.equals(model.strRowDateTypePattern, "STRING"))
                     model.strRowDateTypePattern = "yyyy-MM-dd";
@@ -2888,7 +2888,7 @@ internal class zTjZ {
                             yKeys.@add(currentKey.getKey(i), i);
                         var valueIndexes = new int[yNodes.length()];
                         OZList<string> rightFields = chartProperty.XXPq();
-                        z2uZ rightCols = new z2uZ();
+                        IntArray rightCols = new IntArray();
                         for(var i = 0; i < yNodes.length(); i++)
                         {
                             oz.client.util.OZChartTreeNode node = yNodes.@get(i);

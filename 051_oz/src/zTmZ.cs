@@ -177,14 +177,14 @@ internal class zTmZ : zYlZ, ILabel
     public void setBorderDashOffsetRight(double d) { xmKbQ = xmKbQ.PutFloat(xJFbQ, d); }
     public double XjMq() { return xmKbQ.GetFloat(xJFbQ); }
 
-    public void setBorderRadiusTopLeft(z2iZ r) { xmKbQ = xmKbQ.PutObject(xJJbQ, r); }
-    public z2iZ XpMq() { return (z2iZ)xmKbQ.GetObject(xJJbQ); }
-    public void setBorderRadiusTopRight(z2iZ r) { xmKbQ = xmKbQ.PutObject(xKJbQ, r); }
-    public z2iZ XqMq() { return (z2iZ)xmKbQ.GetObject(xKJbQ); }
-    public void setBorderRadiusBottomRight(z2iZ r) { xmKbQ = xmKbQ.PutObject(xLJbQ, r); }
-    public z2iZ XoMq() { return (z2iZ)xmKbQ.GetObject(xLJbQ); }
-    public void setBorderRadiusBottomLeft(z2iZ r) { xmKbQ = xmKbQ.PutObject(xMJbQ, r); }
-    public z2iZ XnMq() { return (z2iZ)xmKbQ.GetObject(xMJbQ); }
+    public void setBorderRadiusTopLeft(OZBorderRadius r) { xmKbQ = xmKbQ.PutObject(xJJbQ, r); }
+    public OZBorderRadius XpMq() { return (OZBorderRadius)xmKbQ.GetObject(xJJbQ); }
+    public void setBorderRadiusTopRight(OZBorderRadius r) { xmKbQ = xmKbQ.PutObject(xKJbQ, r); }
+    public OZBorderRadius XqMq() { return (OZBorderRadius)xmKbQ.GetObject(xKJbQ); }
+    public void setBorderRadiusBottomRight(OZBorderRadius r) { xmKbQ = xmKbQ.PutObject(xLJbQ, r); }
+    public OZBorderRadius XoMq() { return (OZBorderRadius)xmKbQ.GetObject(xLJbQ); }
+    public void setBorderRadiusBottomLeft(OZBorderRadius r) { xmKbQ = xmKbQ.PutObject(xMJbQ, r); }
+    public OZBorderRadius XnMq() { return (OZBorderRadius)xmKbQ.GetObject(xMJbQ); }
 
     public void setNoFrame(bool b) { xmKbQ = xmKbQ.PutBool(xZFbQ, b); }
     public virtual bool isNoFrame() { return xmKbQ.GetBool(xZFbQ); }
@@ -418,10 +418,10 @@ internal class zTmZ : zYlZ, ILabel
             case "DASHOFFSETRIGHT": setBorderDashOffsetRight(zyuZ._ttof(v)); return true;
             case "DASHOFFSETTOP": setBorderDashOffsetTop(zyuZ._ttof(v)); return true;
             case "DASHOFFSETBOTTOM": setBorderDashOffsetBottom(zyuZ._ttof(v)); return true;
-            case "RADIUSTOPLEFT": setBorderRadiusTopLeft(new z2iZ(v)); return true;
-            case "RADIUSTOPRIGHT": setBorderRadiusTopRight(new z2iZ(v)); return true;
-            case "RADIUSBOTTOMRIGHT": setBorderRadiusBottomRight(new z2iZ(v)); return true;
-            case "RADIUSBOTTOMLEFT": setBorderRadiusBottomLeft(new z2iZ(v)); return true;
+            case "RADIUSTOPLEFT": setBorderRadiusTopLeft(new OZBorderRadius(v)); return true;
+            case "RADIUSTOPRIGHT": setBorderRadiusTopRight(new OZBorderRadius(v)); return true;
+            case "RADIUSBOTTOMRIGHT": setBorderRadiusBottomRight(new OZBorderRadius(v)); return true;
+            case "RADIUSBOTTOMLEFT": setBorderRadiusBottomLeft(new OZBorderRadius(v)); return true;
             case "USEGRADIENT": setUseGradient(s_isTrue(v)); return true;
             case "GRADIENTTYPE": setGradientType(zyuZ._ttoi(v)); return true;
             case "GRADIENTCOLOR": setGradientColor(zyuZ.itoRGB(zyuZ._ttoi(v))); return true;
@@ -705,7 +705,7 @@ internal class zTmZ : zYlZ, ILabel
     /// The size change that fits the label to its text, anchored as at says. With
     /// bAutoFontSize the lines are laid out afresh first.
     /// </summary>
-    public zcjZ autoSizeOffSet_Label(zzhZ pDC, int at, bool bAutoFontSize)
+    public OZSize autoSizeOffSet_Label(zzhZ pDC, int at, bool bAutoFontSize)
     {
         zbjZ m = getMargin();
         if (bAutoFontSize || lines().size() == 0)

@@ -7,7 +7,7 @@ using System.Globalization;
 /// </summary>
 internal class zTnZ
 {
-    public zTnZ(oz.viewer.opt.OZCViewerOptComponent_Info_Xml opt, zVmZ page, java.io.Writer writer, int pageNo)
+    public zTnZ(oz.viewer.opt.OZCViewerOptComponent_Info_Xml opt, OZPage page, java.io.Writer writer, int pageNo)
     {
         writer.write(string.Format("<PAGE NO=\"{0}\">\n", pageNo));
         for (int i = 0; i < page.size(); i++)

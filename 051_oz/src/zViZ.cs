@@ -16,7 +16,7 @@ internal class zViZ : zUiZ
     private zLBZ control;
     private OZCViewerReportView view;
 
-    public zViZ(zVmZ pPage, OZCBaseComponent comp) : base(pPage, comp)
+    public zViZ(OZPage pPage, OZCBaseComponent comp) : base(pPage, comp)
     {
     }
 

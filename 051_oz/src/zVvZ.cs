@@ -38,7 +38,7 @@ class zVvZ : zGxZ
             zVvZ n = null;
             n = (xgbQ.xl8cQ).ContainsKey(xqQ) ? (zVvZ)(xgbQ.xl8cQ).get(xqQ) : null;
             if(n==null ){
-                throw new zzxZ(xlQ , xe8cQ , 2 , xgbQ.xqQ + ": undefied symbol: '" + xqQ + "'" );
+                throw new OZScriptException(xlQ , xe8cQ , 2 , xgbQ.xqQ + ": undefied symbol: '" + xqQ + "'" );
             }
             xgbQ.xn8cQ.push(n.xr7cQ );
         }else{
@@ -56,7 +56,7 @@ class zVvZ : zGxZ
                         xgbQ.xn8cQ.push(zxxZ.xguQ );
                         return;
                     }else{
-                        throw new zzxZ(xlQ , xe8cQ , 3 , xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
+                        throw new OZScriptException(xlQ , xe8cQ , 3 , xgbQ.xqQ + ": You must select dataset: " + xl7cQ);
                     }
                 }else{
                     // Resolving the field index and type up front turns a bad field name into an
@@ -66,9 +66,9 @@ class zVvZ : zGxZ
                         nType = ds.getFieldType(nIdx);
                     } catch (zZhZ ldse){
                         String msg = ldse.GetErrorMessageSuper();
-                        throw new zzxZ(xlQ , xe8cQ , 3 , xgbQ.xqQ + ": " + msg);
+                        throw new OZScriptException(xlQ , xe8cQ , 3 , xgbQ.xqQ + ": " + msg);
                     } catch (System.Exception zdex){
-                        throw new zzxZ(xlQ , xe8cQ , 3 , xgbQ.xqQ + ": Illigal field name '" + x1jQ + "'.\nDataSet infomation seems to be destoryed.[1]" + zdex.Message);
+                        throw new OZScriptException(xlQ , xe8cQ , 3 , xgbQ.xqQ + ": Illigal field name '" + x1jQ + "'.\nDataSet infomation seems to be destoryed.[1]" + zdex.Message);
                     }
                 }
             }

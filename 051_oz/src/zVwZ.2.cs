@@ -32,7 +32,7 @@ internal class zVwZ : zGxZ
                 {
                     // The error is always sent. If xgbQ.xE8cQ is set, an empty string is pushed
                     // instead of a result; otherwise the error is thrown.
-                    zzxZ invalidArg = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strdouble: second arguement must be 0 or 1:" + obj1);
+                    OZScriptException invalidArg = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strdouble: second arguement must be 0 or 1:" + obj1);
                     zyuZ.SEND_ERROR(invalidArg.getMessage());
                     if (xgbQ.xE8cQ)
                     {
@@ -47,7 +47,7 @@ internal class zVwZ : zGxZ
             }
             else
             {
-                zzxZ invalidArg = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strdouble: first arguement must be Number:" + obj2);
+                OZScriptException invalidArg = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strdouble: first arguement must be Number:" + obj2);
                 zyuZ.SEND_ERROR(invalidArg.getMessage());
                 if (xgbQ.xE8cQ)
                 {
@@ -62,7 +62,7 @@ internal class zVwZ : zGxZ
         }
         else
         {
-            zzxZ invalidArg = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strdouble: seconde arguement must be int:" + obj1);
+            OZScriptException invalidArg = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strdouble: seconde arguement must be int:" + obj1);
             zyuZ.SEND_ERROR(invalidArg.getMessage());
             if (xgbQ.xE8cQ)
             {

@@ -9,10 +9,10 @@ internal class zWhZ
     public OZList<string> myGroupOrders = new OZList<string>();
     public OZList<string> myGroupOrderTypes = new OZList<string>();
     public OZList<zbiZ> sortSettings = new OZList<zbiZ>();
-    public OZList<z2uZ> hcgSortedIds = new OZList<z2uZ>();
+    public OZList<IntArray> hcgSortedIds = new OZList<IntArray>();
 
     // The names the data set classes use for the same fields.
-    public OZList<z2uZ> xo4Q => hcgSortedIds;
+    public OZList<IntArray> xo4Q => hcgSortedIds;
     public OZList<zbiZ> xp4Q => sortSettings;
 
     /// <summary>

@@ -4,16 +4,16 @@
 internal class zWiZ {
         protected OZList<zUiZ> xIcbQ;
         private bool selectionMode;
-        protected zVmZ xFcbQ;
-        private z2uZ tabOrder; // null
+        protected OZPage xFcbQ;
+        private IntArray tabOrder; // null
         public zAnZ xLcbQ; // null
 
-        public zWiZ(zVmZ pPage) : this(pPage, false) {
+        public zWiZ(OZPage pPage) : this(pPage, false) {
         }
 
         public zTiZ xpcbQ = new zTiZ();
 
-        public zWiZ(zVmZ pPage, bool bSelection){
+        public zWiZ(OZPage pPage, bool bSelection){
             xFcbQ = pPage;
             xIcbQ = new OZList<zUiZ>();
             selectionMode = bSelection;
@@ -167,7 +167,7 @@ internal class zWiZ {
             }
         }
 
-        public zVmZ X5Bq() { //getPage
+        public OZPage X5Bq() { //getPage
             return xFcbQ;
         }
 
@@ -192,7 +192,7 @@ internal class zWiZ {
         /// Sorts the index array in place. The pivot is the element index from the left slot; it is
         /// held aside while slots are filled alternately from the right and left ends.
         /// </summary>
-        private void QuickSort(z2uZ indexs, int left, int right) {
+        private void QuickSort(IntArray indexs, int left, int right) {
             int start = left;
             int end = right;
             if(left < right) {
@@ -237,7 +237,7 @@ internal class zWiZ {
             if(tabOrder == null || tabOrder.GetCount() != xIcbQ.GetCount()) {
                 // The cached order is rebuilt only when its size differs from the element count,
                 // so it reflects positions from the time it was last built.
-                tabOrder = new z2uZ();
+                tabOrder = new IntArray();
                 for (int count = xIcbQ.GetCount(), i = 0; i < count; i++) {
                     tabOrder.Add(i);
                 }

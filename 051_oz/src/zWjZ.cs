@@ -3,7 +3,7 @@ internal class zWjZ : zUjZ
     protected bool xEobQ;
     protected bool xFobQ;
     protected double xiQ;
-    protected zPlZ xGobQ;
+    protected OZChartLabel xGobQ;
     public bool xJobQ;
     public bool xKobQ;
 
@@ -106,7 +106,7 @@ internal class zWjZ : zUjZ
             xGobQ = null;
         }
     }
-    public override zPlZ GetLabel()
+    public override OZChartLabel GetLabel()
     {
         return xGobQ;
     }
@@ -199,7 +199,7 @@ internal class zWjZ : zUjZ
     /// current position. Only the leader line is left out. Unlike paintData, this does not check
     /// IsVisible.
     /// </summary>
-    public override zikZ containsLabel(double X, double Y)
+    public override OZChartItem containsLabel(double X, double Y)
     {
         if (XaGq() == false)
         {
@@ -309,7 +309,7 @@ internal class zWjZ : zUjZ
     /// from its center and half sizes. For example, with XIPq = 4 and an anchor at (100,50), the
     /// square runs from 96 to 104 and from 46 to 54.
     /// </summary>
-    public override zikZ contains(double X, double Y)
+    public override OZChartItem contains(double X, double Y)
     {
         if (XaGq() == false)
         {

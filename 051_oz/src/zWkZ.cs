@@ -17,7 +17,7 @@ internal class zWkZ : zwkZ {
 
 	protected zqlZ body;
 
-	public zWkZ(int i, zbjZ r, double thick, int c, z5lZ p, double t1, double t2, zYkZ t, int labelPos)
+	public zWkZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, zYkZ t, int labelPos)
 		: base(i, r, c, p, t, labelPos) {
 		this.xEibQ = t1;
 		this.xOqbQ = t2;
@@ -106,7 +106,7 @@ internal class zWkZ : zwkZ {
 		pDC.Polygon(body.XkJq(), body.getSize());
 	}
 
-	public override zikZ contains(double X, double Y) {
+	public override OZChartItem contains(double X, double Y) {
 		if(( ! XaGq())) {
 			return null;
 		}

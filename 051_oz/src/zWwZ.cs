@@ -19,12 +19,12 @@ internal class zWwZ : zGxZ
             }
             else
             {
-                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":stricmp: second argument must be string: ", obj1, null, null);
+                throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":stricmp: second argument must be string: ", obj1, null, null);
             }
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":stricmp: first argument must be string: ", obj2, null, null);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":stricmp: first argument must be string: ", obj2, null, null);
         }
     }
 }

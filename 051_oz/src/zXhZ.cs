@@ -13,8 +13,8 @@ internal abstract partial class zXhZ : zQhZ
 	protected int gds_cnt;
 	protected zBgZ value_obj;
 	protected bool fields_updated;
-	protected z2uZ[] rowIndex_;
-	protected z2uZ[] gdsRowIndex_;
+	protected IntArray[] rowIndex_;
+	protected IntArray[] gdsRowIndex_;
 
 	protected bool bHasDetailSet;
 	protected bool bForceProcessingGDS;
@@ -80,12 +80,12 @@ internal abstract partial class zXhZ : zQhZ
 		// holds, for each group, the offset in rowIndex_[g] where that group starts. A group's row
 		// count is the next start minus its own start, and the last group runs to the end of the
 		// list.
-		rowIndex_ = new z2uZ[this.gds_cnt];
-		gdsRowIndex_ = new z2uZ[this.gds_cnt];
+		rowIndex_ = new IntArray[this.gds_cnt];
+		gdsRowIndex_ = new IntArray[this.gds_cnt];
 		for (int i = 0; i < this.gds_cnt; ++i)
 		{
-			rowIndex_[i] = new z2uZ();
-			gdsRowIndex_[i] = new z2uZ();
+			rowIndex_[i] = new IntArray();
+			gdsRowIndex_[i] = new IntArray();
 		}
 		// Level 0 has no grouping info, so this list holds gds_cnt - 1 entries and is always
 		// indexed with gds - 1.
@@ -225,7 +225,7 @@ internal abstract partial class zXhZ : zQhZ
 			}
 			// The level must be grouped at least up to idx before its maps can be read.
 			ProcessingGDS(gds, idx);
-			z2uZ grn_ = gdsRowIndex_[gds];
+			IntArray grn_ = gdsRowIndex_[gds];
 			if (grn_.GetCount() > gdsGroupIndex[gds])
 			{
 				idx = grn_.get(gdsGroupIndex[gds]) + idx;
@@ -1933,7 +1933,7 @@ internal abstract partial class zXhZ : zQhZ
 		// sorted row list per top-level group.
 		while (CurrentHCIndex >= OrderByInfo.hcgSortedIds.GetCount())
 			OrderByInfo.hcgSortedIds.Add(null);
-		z2uZ setRowIndex_gds = OrderByInfo.hcgSortedIds.get(CurrentHCIndex);
+		IntArray setRowIndex_gds = OrderByInfo.hcgSortedIds.get(CurrentHCIndex);
 		if (setRowIndex_gds == null)
 		{
 			if ((OrderByInfo.sortSettings.GetCount() > 0) || (orderByInfo != null && (orderByInfo.state_mode_idx > 0 || orderByInfo.useAllRows)))
@@ -1945,7 +1945,7 @@ internal abstract partial class zXhZ : zQhZ
 					if (orderByInfo != null && orderByInfo.state_mode_idx > 0)
 					{
 						z3hZ tmpGroupingInfo = (orderByInfo.dataSource.gdsGroupingInfoList).get(orderByInfo.state_mode_idx - 1);
-						z2uZ tmpRowIndex_gds = tmpGroupingInfo.hcgSortedIds.get(CurrentHCIndex);
+						IntArray tmpRowIndex_gds = tmpGroupingInfo.hcgSortedIds.get(CurrentHCIndex);
 						if ((tmpRowIndex_gds) != null && (tmpRowIndex_gds.GetCount() > 0))
 						{
 							zShZ azso = new zShZ(orderByInfo.dataSource, 0);
@@ -2014,7 +2014,7 @@ internal abstract partial class zXhZ : zQhZ
 					{
 						if (OrderByInfo.reorderingDetail || idxMap.Count > 0)
 						{
-							setRowIndex_gds = new z2uZ();
+							setRowIndex_gds = new IntArray();
 							for (j = 0; j < i; j++)
 							{
 								setRowIndex_gds.Add(j + 1);
@@ -2033,7 +2033,7 @@ internal abstract partial class zXhZ : zQhZ
 						}
 						else if (OrderByInfo.sortSettings.GetCount() > 0)
 						{
-							setRowIndex_gds = new z2uZ();
+							setRowIndex_gds = new IntArray();
 							for (j = 0; j < i; j++)
 							{
 								setRowIndex_gds.Add(j + 1);
@@ -2046,7 +2046,7 @@ internal abstract partial class zXhZ : zQhZ
 					}
 					else if (i > 0)
 					{
-						setRowIndex_gds = new z2uZ();
+						setRowIndex_gds = new IntArray();
 						setRowIndex_gds.Add(1);
 					}
 				}
@@ -2060,14 +2060,14 @@ internal abstract partial class zXhZ : zQhZ
 					}
 					else
 					{
-						setRowIndex_gds = new z2uZ();
+						setRowIndex_gds = new IntArray();
 					}
 				}
 			}
 		}
 		if (setRowIndex_gds == null)
 		{
-			setRowIndex_gds = new z2uZ();
+			setRowIndex_gds = new IntArray();
 		}
 		OrderByInfo.hcgSortedIds.set(CurrentHCIndex, setRowIndex_gds);
 		i = OrderByInfo.row_processing_at;
@@ -2681,7 +2681,7 @@ internal abstract partial class zXhZ : zQhZ
 		{
 			sortSettingList.hcgSortedIds.Add(null);
 		}
-		z2uZ tmp_row_idx = sortSettingList.hcgSortedIds.get(CurrentHCIndex);
+		IntArray tmp_row_idx = sortSettingList.hcgSortedIds.get(CurrentHCIndex);
 		if (tmp_row_idx == null && si.GetCount() > 0)
 		{
 			sortedByGDS = false;
@@ -2693,7 +2693,7 @@ internal abstract partial class zXhZ : zQhZ
 			try {
 			try
 			{
-				tmp_row_idx = new z2uZ();
+				tmp_row_idx = new IntArray();
 				int totalRowCnt = getTotalRowCount(0);
 				if (totalRowCnt > 1)
 				{
@@ -2763,7 +2763,7 @@ internal abstract partial class zXhZ : zQhZ
 
 		if (sortedByGDS && sortSettingList.hcgSortedIds.GetCount() > CurrentHCIndex)
 		{
-			z2uZ tmp_row_idx = sortSettingList.hcgSortedIds.get(CurrentHCIndex);
+			IntArray tmp_row_idx = sortSettingList.hcgSortedIds.get(CurrentHCIndex);
 			if (tmp_row_idx == null)
 				return idx;
 			if (tmp_row_idx.GetCount() < idx)
@@ -2778,10 +2778,10 @@ internal abstract partial class zXhZ : zQhZ
 			{
 				sortSettingList.hcgSortedIds.Add(null);
 			}
-			z2uZ idxs = sortSettingList.hcgSortedIds.get(CurrentHCIndex) ;
+			IntArray idxs = sortSettingList.hcgSortedIds.get(CurrentHCIndex) ;
 			if (idxs == null)
 			{
-				idxs = new z2uZ();
+				idxs = new IntArray();
 				sortSettingList.hcgSortedIds.set(CurrentHCIndex, idxs);
 			}
 			if (idxs.GetCount() > idx - 1)
@@ -2847,7 +2847,7 @@ internal abstract partial class zXhZ : zQhZ
 			{
 				sortSettingList.hcgSortedIds.Add(null);
 			}
-			z2uZ tmp_row_idx = sortSettingList.hcgSortedIds.get(CurrentHCIndex);
+			IntArray tmp_row_idx = sortSettingList.hcgSortedIds.get(CurrentHCIndex);
 			if (tmp_row_idx == null)
 				return idx;
 			if (tmp_row_idx.GetCount() < idx)
@@ -2865,7 +2865,7 @@ internal abstract partial class zXhZ : zQhZ
 			throw new zgcZ("invalid gds");
 
 		ProcessingGDS(gds, 0);
-		z2uZ setRowIndex_gds = gdsRowIndex_[gds];
+		IntArray setRowIndex_gds = gdsRowIndex_[gds];
 		if (setRowIndex_gds.GetCount() > gdsGroupIndex[gds] + 1)
 		{
 			// The group has rows only when the next group starts later than this one.
@@ -2910,7 +2910,7 @@ internal abstract partial class zXhZ : zQhZ
 		ProcessingGDS(gds, idx - 1);
 
 		int cnt_;
-		z2uZ setRowIndex_gds = gdsRowIndex_[gds];
+		IntArray setRowIndex_gds = gdsRowIndex_[gds];
 		if (setRowIndex_gds.GetCount() > gdsGroupIndex[gds] + 1)
 		{
 			cnt_ = setRowIndex_gds.get(gdsGroupIndex[gds] + 1) - setRowIndex_gds.get(gdsGroupIndex[gds]);
@@ -2933,7 +2933,7 @@ internal abstract partial class zXhZ : zQhZ
 		if (gds <= 0)
 			throw new zgcZ("invalid gds");
 		ProcessingGDS(gds, -1);
-		z2uZ setRowIndex_gds = gdsRowIndex_[gds];
+		IntArray setRowIndex_gds = gdsRowIndex_[gds];
 		if (setRowIndex_gds.GetCount() > gdsGroupIndex[gds] + 1)
 		{
 			return setRowIndex_gds.get(gdsGroupIndex[gds] + 1) - setRowIndex_gds.get(gdsGroupIndex[gds]);
@@ -2950,7 +2950,7 @@ internal abstract partial class zXhZ : zQhZ
 		if (gds <= 0)
 			throw new zgcZ("invalid gds");
 		ProcessingGDS(gds, -1);
-		z2uZ setRowIndex_gds = gdsRowIndex_[gds];
+		IntArray setRowIndex_gds = gdsRowIndex_[gds];
 		if (setRowIndex_gds.GetCount() <= gdsGroupIndex[gds])
 		{
 			return rowIndex_[gds].GetCount();
@@ -2976,7 +2976,7 @@ internal abstract partial class zXhZ : zQhZ
 	{
 		ProcessingGDS(gds, idx - 1);
 
-		z2uZ setRowIndex_gds = gdsRowIndex_[gds];
+		IntArray setRowIndex_gds = gdsRowIndex_[gds];
 		if (setRowIndex_gds.GetCount() > gdsGroupIndex[gds])
 		{
 			// Returns the 1-based source row for position idx in the current group, or -1 when idx

@@ -18,7 +18,7 @@ internal class zXkZ : zwkZ {
 
 	protected zqlZ xRqbQ;
 
-	public zXkZ(int i, zbjZ r, double thick, int c, z5lZ p, double t1, double t2, zYkZ t, int labelPos) : base(i, r, c, p, t, labelPos) {
+	public zXkZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, zYkZ t, int labelPos) : base(i, r, c, p, t, labelPos) {
 		this.xEibQ = t1;
 		this.xOqbQ = t2;
 		this.x5pbQ = thick;
@@ -155,7 +155,7 @@ internal class zXkZ : zwkZ {
 		pDC.Polygon(xRqbQ.XkJq(), xRqbQ.getSize());
 	}
 
-	public override zikZ contains(double X, double Y) {
+	public override OZChartItem contains(double X, double Y) {
 		if(( ! XaGq())) {
 			return null;
 		}

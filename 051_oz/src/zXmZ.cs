@@ -115,7 +115,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
 
         for (int i = 0; i < count; i++)
         {
-            zcjZ size = reportInfos.GetAt(i).GetReportSize();
+            OZSize size = reportInfos.GetAt(i).GetReportSize();
             if (size.xGibQ == w && size.xHibQ == h)
             {
                 found = i;
@@ -128,7 +128,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
             // The new entry's index equals its position, so the value returned matches GetAt.
             oz.viewer.report.OZCViewerReportInformation info = new oz.viewer.report.OZCViewerReportInformation(
                 xtSbQ.GetDoc(), xtSbQ.GetReportIndex(), count,
-                    new zcjZ(w, h), 0, 0, 0, 0);
+                    new OZSize(w, h), 0, 0, 0, 0);
 
             info.SetPaperType(0);
             reportInfos.Add(info);
@@ -201,7 +201,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
     }
 
     public void oneRowBinded
-        (OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd)
+        (OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd)
     {
         if (bindListener == null)
             return;
@@ -326,7 +326,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
         return pdfDoc;
     }
 
-    public void paintPDFPage(zVmZ curPage, zyhZ pDC)
+    public void paintPDFPage(OZPage curPage, zyhZ pDC)
     {
         object pdf_doc = Xuhbq();
         if (pdf_doc != null)

@@ -19,7 +19,7 @@ internal class zXwZ : zGxZ
             }
             else
             {
-                zzxZ ia = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strleft: second arguement must be integer", obj1, null, null);
+                OZScriptException ia = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strleft: second arguement must be integer", obj1, null, null);
                 // The error is sent first. xgbQ.xE8cQ then decides between pushing "" and
                 // throwing.
                 zyuZ.SEND_ERROR(ia.getMessage());
@@ -36,7 +36,7 @@ internal class zXwZ : zGxZ
         }
         else
         {
-            zzxZ ia = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strleft: first arguement must be string", obj2, null, null);
+            OZScriptException ia = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strleft: first arguement must be string", obj2, null, null);
             zyuZ.SEND_ERROR(ia.getMessage());
             if (xgbQ.xE8cQ)
             {

@@ -4,7 +4,7 @@
 /// </summary>
 internal interface zZfZ : System.IDisposable
 {
-    void oneRowBinded(OZList<zVmZ> aRow, int index, bool bPage, bool blastPageAdd);
+    void oneRowBinded(OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd);
 
     void finish();
 

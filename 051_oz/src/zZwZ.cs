@@ -15,7 +15,7 @@ internal class zZwZ : zGxZ
         }
         else
         {
-            throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strlen: argument must be string: ", obj1, null, null);
+            throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":strlen: argument must be string: ", obj1, null, null);
         }
     }
 }

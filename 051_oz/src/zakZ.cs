@@ -8,7 +8,7 @@ public zakZ(zYkZ contents, zBlZ R, double data) : base(contents, R, data)
 {
 }
 
-public override zikZ contains(double x, double y)
+public override OZChartItem contains(double x, double y)
 {
 	return null;
 }

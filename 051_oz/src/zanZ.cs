@@ -38,10 +38,10 @@ internal class zanZ : OZContainer
     private double borderDashOffsetLeft;
     private double borderDashOffsetBottom;
     private double borderDashOffsetRight;
-    private z2iZ borderRadiusTopLeft;
-    private z2iZ borderRadiusTopRight;
-    private z2iZ borderRadiusBottomRight;
-    private z2iZ borderRadiusBottomLeft;
+    private OZBorderRadius borderRadiusTopLeft;
+    private OZBorderRadius borderRadiusTopRight;
+    private OZBorderRadius borderRadiusBottomRight;
+    private OZBorderRadius borderRadiusBottomLeft;
 
     // Where the last makeTable ended: right edge, bottom of the last row, bottom of its page area.
     private double limitLeft;
@@ -68,10 +68,10 @@ internal class zanZ : OZContainer
         borderDashOffsetLeft = double.NaN;
         borderDashOffsetBottom = double.NaN;
         borderDashOffsetRight = double.NaN;
-        borderRadiusTopLeft = z2iZ.XFCq();
-        borderRadiusTopRight = z2iZ.XFCq();
-        borderRadiusBottomRight = z2iZ.XFCq();
-        borderRadiusBottomLeft = z2iZ.XFCq();
+        borderRadiusTopLeft = OZBorderRadius.XFCq();
+        borderRadiusTopRight = OZBorderRadius.XFCq();
+        borderRadiusBottomRight = OZBorderRadius.XFCq();
+        borderRadiusBottomLeft = OZBorderRadius.XFCq();
     }
 
     /// <summary>
@@ -250,14 +250,14 @@ internal class zanZ : OZContainer
     public double getBorderDashOffsetRight() { return borderDashOffsetRight; }
     public void setBorderDashOffsetRight(double f) { borderDashOffsetRight = f; }
 
-    public z2iZ getBorderRadiusTopLeft() { return borderRadiusTopLeft; }
-    public void setBorderRadiusTopLeft(z2iZ r) { borderRadiusTopLeft = r; }
-    public z2iZ getBorderRadiusTopRight() { return borderRadiusTopRight; }
-    public void setBorderRadiusTopRight(z2iZ r) { borderRadiusTopRight = r; }
-    public z2iZ getBorderRadiusBottomRight() { return borderRadiusBottomRight; }
-    public void setBorderRadiusBottomRight(z2iZ r) { borderRadiusBottomRight = r; }
-    public z2iZ getBorderRadiusBottomLeft() { return borderRadiusBottomLeft; }
-    public void setBorderRadiusBottomLeft(z2iZ r) { borderRadiusBottomLeft = r; }
+    public OZBorderRadius getBorderRadiusTopLeft() { return borderRadiusTopLeft; }
+    public void setBorderRadiusTopLeft(OZBorderRadius r) { borderRadiusTopLeft = r; }
+    public OZBorderRadius getBorderRadiusTopRight() { return borderRadiusTopRight; }
+    public void setBorderRadiusTopRight(OZBorderRadius r) { borderRadiusTopRight = r; }
+    public OZBorderRadius getBorderRadiusBottomRight() { return borderRadiusBottomRight; }
+    public void setBorderRadiusBottomRight(OZBorderRadius r) { borderRadiusBottomRight = r; }
+    public OZBorderRadius getBorderRadiusBottomLeft() { return borderRadiusBottomLeft; }
+    public void setBorderRadiusBottomLeft(OZBorderRadius r) { borderRadiusBottomLeft = r; }
 
     //=========================================================================
     // Header and body

@@ -8,7 +8,7 @@ public zbkZ(zYkZ contents, zBlZ R, double data) : base(contents, R, data)
 {
 }
 
-public override zikZ contains(double X, double Y)
+public override OZChartItem contains(double X, double Y)
 {
 	return null;
 }

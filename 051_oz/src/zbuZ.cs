@@ -7,7 +7,7 @@ class zbuZ
     private long m_nCompIndex;
     private bool m_bState;
     private oz.viewer.frame.OZCMainFrame m_pFrame;
-    public zbuZ(oz.viewer.opt.OZCViewerOptPpt pPPT, zVmZ bands, object slide, object ppt, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, byte[]> imgPathMap)
+    public zbuZ(oz.viewer.opt.OZCViewerOptPpt pPPT, OZPage bands, object slide, object ppt, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, byte[]> imgPathMap)
     {
         m_pFrame = pFrame;
         m_optPpt = pPPT;
@@ -19,7 +19,7 @@ class zbuZ
     // Summary: 
     //  Write page components to PPT slide
     //            
-    private void writePPT(zVmZ page, object slide, object ppt, JavaMap<string, byte[]> imgPathMap)
+    private void writePPT(OZPage page, object slide, object ppt, JavaMap<string, byte[]> imgPathMap)
     {
         // find page comp list 
         zyhZ oz_cdc = new zyhZ(null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());

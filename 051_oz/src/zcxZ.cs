@@ -31,7 +31,7 @@ internal class zcxZ : zGxZ
             }
             if (obj1 is string)
             {
-                throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction with string! ", obj2, " - ", obj1);
+                throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction with string! ", obj2, " - ", obj1);
             }
         }
         else
@@ -56,7 +56,7 @@ internal class zcxZ : zGxZ
                 }
                 if (obj1 is string)
                 {
-                    throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction with string! ", obj2, " - ", obj1);
+                    throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction with string! ", obj2, " - ", obj1);
                 }
             }
             else
@@ -77,21 +77,21 @@ internal class zcxZ : zGxZ
                     if (obj1 is bool)
                     {
                         // Two bools are never subtracted from each other; this throws.
-                        throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction between bool type: ", obj2, " - ", obj1);
+                        throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction between bool type: ", obj2, " - ", obj1);
                     }
                     if (obj1 is string)
                     {
-                        throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction with string type: ", obj2, " - ", obj1);
+                        throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction with string type: ", obj2, " - ", obj1);
                     }
                 }
                 else
                     if (obj2 is string)
                 {
-                    throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction with string type: ", obj2, " - ", obj1);
+                    throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction with string type: ", obj2, " - ", obj1);
                 }
             }
         }
         // Any pair not matched above ends here, for example an int paired with an unlisted type.
-        throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction invalid type:", obj2, " - ", obj1);
+        throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":substraction invalid type:", obj2, " - ", obj1);
     }
 }

@@ -24,7 +24,7 @@ internal class zdkZ : zUjZ
 	/// <summary>
 	/// Stays null unless the constructor's guard passes, so every user checks it before use.
 	/// </summary>
-	protected zPlZ  	m_pastedLabel;			//pasted label
+	protected OZChartLabel  	m_pastedLabel;			//pasted label
 
 public zdkZ (zYkZ contents, zBlZ R, double data) : base(contents, 8, R.xlmbQ)
 {
@@ -64,7 +64,7 @@ public zdkZ (zYkZ contents, zBlZ R, double data) : base(contents, 8, R.xlmbQ)
 /// <summary>
 /// May return null when the cell was built without a caption.
 /// </summary>
-public override zPlZ GetLabel()
+public override OZChartLabel GetLabel()
 {
 	return m_pastedLabel;
 }
@@ -348,7 +348,7 @@ public override zPlZ GetLabel()
 /// must change together. Unlike paintData, this does not check IsVisible and does not draw the
 /// leader line.
 /// </summary>
-public override zikZ containsLabel(double X, double Y)
+public override OZChartItem containsLabel(double X, double Y)
 {
 	if (!XaGq())
 		return null;
@@ -684,7 +684,7 @@ public override void paintSelected(zzhZ pDC)
 /// Tests only the three faces next to the corner found by getFaceIndex, the same faces paintDetail
 /// draws in its opaque branch. A point inside any of them hits the cell.
 /// </summary>
-public override zikZ contains(double X, double Y)
+public override OZChartItem contains(double X, double Y)
 {
 	if ( !XaGq() )
 		return null;

@@ -900,39 +900,39 @@ internal partial class zdmZ : OZContainer
 	/// XpMq reads the same key that setBorderRadiusTopLeft writes. XqMq, XoMq and XnMq likewise
 	/// pair with the setter that follows each of them.
 	/// </summary>
-	public z2iZ XpMq()
+	public OZBorderRadius XpMq()
 	{
-		return (z2iZ)xmKbQ.GetObject(xJJbQ);
+		return (OZBorderRadius)xmKbQ.GetObject(xJJbQ);
 	}
 
-	public void setBorderRadiusTopLeft(z2iZ i)
+	public void setBorderRadiusTopLeft(OZBorderRadius i)
 	{
 		xmKbQ = xmKbQ.PutObject(xJJbQ, i);
 	}
-	public z2iZ XqMq()
+	public OZBorderRadius XqMq()
 	{
-		return (z2iZ)xmKbQ.GetObject(xKJbQ);
+		return (OZBorderRadius)xmKbQ.GetObject(xKJbQ);
 	}
 
-	public void setBorderRadiusTopRight(z2iZ i)
+	public void setBorderRadiusTopRight(OZBorderRadius i)
 	{
 		xmKbQ = xmKbQ.PutObject(xKJbQ, i);
 	}
-	public z2iZ XoMq()
+	public OZBorderRadius XoMq()
 	{
-		return (z2iZ)xmKbQ.GetObject(xLJbQ);
+		return (OZBorderRadius)xmKbQ.GetObject(xLJbQ);
 	}
 
-	public void setBorderRadiusBottomRight(z2iZ i)
+	public void setBorderRadiusBottomRight(OZBorderRadius i)
 	{
 		xmKbQ = xmKbQ.PutObject(xLJbQ, i);
 	}
-	public z2iZ XnMq()
+	public OZBorderRadius XnMq()
 	{
-		return (z2iZ)xmKbQ.GetObject(xMJbQ);
+		return (OZBorderRadius)xmKbQ.GetObject(xMJbQ);
 	}
 
-	public void setBorderRadiusBottomLeft(z2iZ i)
+	public void setBorderRadiusBottomLeft(OZBorderRadius i)
 	{
 		xmKbQ = xmKbQ.PutObject(xMJbQ, i);
 	}
@@ -1086,7 +1086,7 @@ internal partial class zdmZ : OZContainer
 	// The names the cross-tab's title shapes read the dashes, dash offsets and top left radius by.
 	public OZStrokeDash getBorderDashTop() { return XmMq(); }
 	public double getBorderDashOffsetTop() { return XkMq(); }
-	public z2iZ getBorderRadiusTopLeft() { return XpMq(); }
+	public OZBorderRadius getBorderRadiusTopLeft() { return XpMq(); }
 	public OZStrokeDash getBorderDashLeft() { return XgMq(); }
 	public double getBorderDashOffsetLeft() { return XiMq(); }
 }

@@ -242,8 +242,8 @@ partial class zdmZ
             = null;
         OZList<String> captions
             = new OZList<String>();
-        z2uZ positions
-            = new z2uZ();
+        IntArray positions
+            = new IntArray();
 
         // The top level reads distinct keys without a search filter. If there are none, it returns
         // false so the caller can tell that the table has no data.
@@ -484,8 +484,8 @@ partial class zdmZ
             = null;
         OZList<String> captions
             = new OZList<String>();
-        z2uZ positions
-            = new z2uZ();
+        IntArray positions
+            = new IntArray();
 
         if (curDepth < 1)
         {

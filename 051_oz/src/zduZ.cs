@@ -1099,7 +1099,7 @@ internal class zduZ : zzhZ {
 
         int runCount = 0;
 		OZList<string> vRuns = new OZList<string>();
-        z2uZ vStyles = new z2uZ();
+        IntArray vStyles = new IntArray();
 		int totalLen = JavaStringMethods.length(str);
         char c;
         int target = 0;
@@ -3095,7 +3095,7 @@ internal class zduZ : zzhZ {
 	public override void paintFrame(int mode, double x, double y, double w, double h, OZBorderThick left, OZBorderThick top, OZBorderThick right, 
     		OZBorderThick bottom, OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash, double left_DashOffset,
 			double top_DashOffset, double right_DashOffset, double bottom_DashOffset, int frame_l, int frame_t, 
-            int frame_r, int frame_b, z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb) 
+            int frame_r, int frame_b, OZBorderRadius round_lt, OZBorderRadius round_rt, OZBorderRadius round_rb, OZBorderRadius round_lb) 
     {
 		double iT = 0, iL = 0, iB = 0, iR = 0;
 		iT = top.XGCq();
@@ -4083,7 +4083,7 @@ internal class zduZ : zzhZ {
 	/// </summary>
 	public override bool clipStartFrame(bool bWithHDC, ref Object pOldClip, int mode, double x, double y, double w, double h, 
             OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom, OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash,
-            z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb) 
+            OZBorderRadius round_lt, OZBorderRadius round_rt, OZBorderRadius round_rb, OZBorderRadius round_lb) 
     {
 		double iT = 0, iL = 0, iB = 0, iR = 0;
 		iT = top.XGCq();

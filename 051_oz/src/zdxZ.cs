@@ -31,7 +31,7 @@ internal class zdxZ : zGxZ
 				return;
 		    }
 	   		// Outside design, a missing dataset is a script error rather than a zero result.
-	   		throw new zzxZ(xlQ,xe8cQ,3,xgbQ.xqQ+": You must select dataset: "+tableQ);
+	   		throw new OZScriptException(xlQ,xe8cQ,3,xgbQ.xqQ+": You must select dataset: "+tableQ);
 		}
 		// A negative i from getDataSource is clamped to 0 before counting.
 		if (i < 0) i = 0;
@@ -49,13 +49,13 @@ internal class zdxZ : zGxZ
 		}
 		catch (zZhZ e)
 		{
-		 	// Both catch blocks rethrow as zzxZ with code 2, so the script sees one error type.
-		 	throw new zzxZ(xlQ,xe8cQ,2, xgbQ.xqQ+":totalRowCount: error: '" + tableQ + "'" + e.GetErrorMessageSuper());
+		 	// Both catch blocks rethrow as OZScriptException with code 2, so the script sees one error type.
+		 	throw new OZScriptException(xlQ,xe8cQ,2, xgbQ.xqQ+":totalRowCount: error: '" + tableQ + "'" + e.GetErrorMessageSuper());
 		}
 		catch (System.Exception e)
 		{
 			zgcZ.printStackTrace_Debug(e);
-		 	throw new zzxZ(xlQ,xe8cQ,2, xgbQ.xqQ+":totalRowCount: Unknown Exception:"+JavaStringMethods.getMessage(e));
+		 	throw new OZScriptException(xlQ,xe8cQ,2, xgbQ.xqQ+":totalRowCount: Unknown Exception:"+JavaStringMethods.getMessage(e));
 		}
 
 		xgbQ.xn8cQ.push(new zwxZ(ret));

@@ -42,9 +42,9 @@ internal class zeuZ : zUlZ
 
 	private OZList<string> pageBodies = new OZList<string>();
 
-	private z2uZ pageWidths = new z2uZ();
+	private IntArray pageWidths = new IntArray();
 
-	private z2uZ pageOffsets = new z2uZ();
+	private IntArray pageOffsets = new IntArray();
 
 	private int currentY;
 
@@ -141,7 +141,7 @@ internal class zeuZ : zUlZ
 		{
 			return false;
 		}
-		zVmZ somePage;
+		OZPage somePage;
 		string curFile = "";
 		string @group;
 		string CurFileGroup = "";
@@ -364,7 +364,7 @@ internal class zeuZ : zUlZ
 		currentY = 0;
 	}
 
-	private void makePage(zVmZ page, string file)
+	private void makePage(OZPage page, string file)
 	{
 		int nWidth = (int)page.GetReportInformation().GetReportSize().xGibQ;
 		int nHeight = (int)page.GetReportInformation().GetReportSize().xHibQ;

@@ -12,7 +12,7 @@ internal class zfkZ : zUjZ
 	protected bool xEobQ;
 	protected bool xFobQ;
 	protected double xiQ;
-	protected zPlZ xGobQ;
+	protected OZChartLabel xGobQ;
 
 	public zfkZ(zYkZ contents, zBlZ R, double H1, double H2, double data)
 		: base(contents, 8, R.xlmbQ)
@@ -71,7 +71,7 @@ internal class zfkZ : zUjZ
 		}
 	}
 
-	public override zPlZ GetLabel()
+	public override OZChartLabel GetLabel()
 	{
 		return xGobQ;
 	}
@@ -155,7 +155,7 @@ internal class zfkZ : zUjZ
 		}
 	}
 
-	public override zikZ containsLabel(double X, double Y)
+	public override OZChartItem containsLabel(double X, double Y)
 	{
 		if(!XaGq())
 		{
@@ -273,7 +273,7 @@ internal class zfkZ : zUjZ
 		pDC.Ellipse(cx - size, cy - size, cx + size, cy + size);
 	}
 
-	public override zikZ contains(double X, double Y)
+	public override OZChartItem contains(double X, double Y)
 	{
 		if(!XaGq())
 		{

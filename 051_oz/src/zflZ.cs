@@ -8,12 +8,12 @@ class zflZ : z2kZ {
     private const int FILL_NULL = -268435456;
     private const int GRADIENT_STYLE = 5;
 
-    public zflZ(int i, zbjZ r, int c, int patternIndex, z5lZ p, zYkZ t, int labelPos)
+    public zflZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos)
         : base(i, r, c, patternIndex, p, t, labelPos) {
 
     }
 
-    #region[0~9] zikZ's methods
+    #region[0~9] OZChartItem's methods
 
     #region[] paintShape()
 
@@ -94,7 +94,7 @@ class zflZ : z2kZ {
 
     #endregion[] getChartType()
 
-    #endregion[0~9] zikZ's methods
+    #endregion[0~9] OZChartItem's methods
 
 
 

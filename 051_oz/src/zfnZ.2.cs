@@ -35,7 +35,7 @@ internal class zfnZ : zoxZ
 	public const string TRIM_MIN = "tmin";
 	public const string FORMAT_FUNC = "format";
 	private OZList<MinUnit> s = new OZList<MinUnit>();
-	private z2uZ o = new z2uZ();
+	private IntArray o = new IntArray();
 	public zfnZ(string _expression, z4mZ _template, OZContainer _parent) : base(_template, _parent)
 	{
 		readerbuf = _expression;

@@ -23,6 +23,6 @@ internal class zgxZ : zGxZ
                 return;
             }
         }
-        throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":whlie(expr) -> 'expr' must be bool type");
+        throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":whlie(expr) -> 'expr' must be bool type");
     }
 }

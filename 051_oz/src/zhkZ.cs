@@ -4,8 +4,8 @@ using System;
 class zhkZ
 {
     //  字段
-    public z2uZ xdpbQ;   //  颜色表容器对象
-    private z2uZ defaultColors;   //  默认颜色表容器对象
+    public IntArray xdpbQ;   //  颜色表容器对象
+    private IntArray defaultColors;   //  默认颜色表容器对象
 
     //  构造函数
     //  无参数的构造函数
@@ -18,11 +18,11 @@ class zhkZ
         // palette.
         if (cp.xdpbQ != null)
         {
-            xdpbQ = new z2uZ(cp.xdpbQ);
+            xdpbQ = new IntArray(cp.xdpbQ);
         }
         if (cp.defaultColors != null)
         {
-            defaultColors = new z2uZ(cp.defaultColors);
+            defaultColors = new IntArray(cp.defaultColors);
         }
     }
 
@@ -48,7 +48,7 @@ class zhkZ
         //创建新的颜色表容器
         if (xdpbQ == null)
         {
-            xdpbQ = new z2uZ();
+            xdpbQ = new IntArray();
         }
         //解析颜色值，写入颜色表容器
         for (int i = 0; i < arr.Length; i++)
@@ -98,7 +98,7 @@ class zhkZ
     }
 
     //  获取当前使用的颜色表容器对象
-    public z2uZ XLIq()
+    public IntArray XLIq()
     {
         // A loaded list always takes precedence; the default palette is built only when nothing
         // was loaded.
@@ -111,7 +111,7 @@ class zhkZ
             {
                 // The default palette is built once on first use and reused afterwards. Its order
                 // sets which color each series index gets.
-                defaultColors = new z2uZ();
+                defaultColors = new IntArray();
                 defaultColors.push(zyuZ.RGB(255, 128, 128));    //粉色
                 defaultColors.push(zyuZ.RGB(6, 200, 249));    //亮蓝
                 defaultColors.push(zyuZ.RGB(184, 3, 252));    //深紫
@@ -162,7 +162,7 @@ class zhkZ
             return "";
         }
         string[] arr = zmBZ.split("#%$oz*&^", strVal);
-        z2uZ tempList = new z2uZ();
+        IntArray tempList = new IntArray();
         for (int i = 0; i < arr.Length; i++)
         {
             arr[i] = zyuZ.Trim(arr[i]);
@@ -188,7 +188,7 @@ class zhkZ
     {
         // This is the reverse of IntArrToRGBArr; empty-slot markers in the parsed list turn back
         // into empty entries.
-        z2uZ cArr = zzhZ.RGBNullableArrayFromString(strVal);
+        IntArray cArr = zzhZ.RGBNullableArrayFromString(strVal);
         if (cArr == null || cArr.length() == 0)
         {
             return "";

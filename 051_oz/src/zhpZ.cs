@@ -11,7 +11,7 @@ global using zluZ = zhpZ;
 /// </summary>
 internal class zhpZ
 {
-    private readonly zVmZ page;
+    private readonly OZPage page;
     private readonly int index;
 
     public double xJbbQ;
@@ -27,7 +27,7 @@ internal class zhpZ
     public int xBbcQ = -1;
     public int xCbcQ = -1;
 
-    public zhpZ(OZCBaseComponent comp, zVmZ page, int index)
+    public zhpZ(OZCBaseComponent comp, OZPage page, int index)
     {
         this.page = page;
         this.index = index;

@@ -226,25 +226,25 @@ internal class zimZ
         if (drawBottom == null) return labelResource.XKLq();
         else return drawBottom;
     }
-    public z2iZ X2Lq()
+    public OZBorderRadius X2Lq()
     {
         // RadiusTopLeft
         if (radiusTopLeft == null) return labelResource.X2Lq();
         else return radiusTopLeft;
     }
-    public z2iZ X3Lq()
+    public OZBorderRadius X3Lq()
     {
         // RadiusTopRight
         if (radiusTopRight == null) return labelResource.X3Lq();
         else return radiusTopRight;
     }
-    public z2iZ X1Lq()
+    public OZBorderRadius X1Lq()
     {
         // RadiusBottomRight
         if (radiusBottomRight == null) return labelResource.X1Lq();
         else return radiusBottomRight;
     }
-    public z2iZ XZLq()
+    public OZBorderRadius XZLq()
     {
         // RadiusBottomLeft
         if (radiusBottomLeft == null) return labelResource.XZLq();
@@ -603,19 +603,19 @@ internal class zimZ
         }
         else if (JavaStringMethods.equals(name, "RADIUSTOPLEFT"))
         {
-            radiusTopLeft = new z2iZ(v);
+            radiusTopLeft = new OZBorderRadius(v);
         }
         else if (JavaStringMethods.equals(name, "RADIUSTOPRIGHT"))
         {
-            radiusTopRight = new z2iZ(v);
+            radiusTopRight = new OZBorderRadius(v);
         }
         else if (JavaStringMethods.equals(name, "RADIUSBOTTOMRIGHT"))
         {
-            radiusBottomRight = new z2iZ(v);
+            radiusBottomRight = new OZBorderRadius(v);
         }
         else if (JavaStringMethods.equals(name, "RADIUSBOTTOMLEFT"))
         {
-            radiusBottomLeft = new z2iZ(v);
+            radiusBottomLeft = new OZBorderRadius(v);
         }
         else if (JavaStringMethods.equals(name, "TEXTROTATION"))
         {
@@ -679,7 +679,7 @@ internal class zimZ
 
     string crLfToLf, andSymbol, noFrame, wrapType, autoFontSize, backgroundAlpha, frameDrawingMode, useGradient, gradientType;
     OZBorderThick drawLeft, drawRight, drawTop, drawBottom;
-    z2iZ radiusTopLeft, radiusTopRight, radiusBottomRight, radiusBottomLeft;
+    OZBorderRadius radiusTopLeft, radiusTopRight, radiusBottomRight, radiusBottomLeft;
     OZStrokeDash dashLeft, dashRight, dashTop, dashBottom;
     double[] dashOffsetLeft, dashOffsetRight, dashOffsetTop, dashOffsetBottom;
     /// <summary>

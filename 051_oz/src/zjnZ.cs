@@ -116,7 +116,7 @@ internal class zjnZ:zqCZ
 			if(m_mode > 0) {
 				if(m_pointExtLen > 0) {
 					m_times = new OZList<long>();
-					m_pressures = new z2uZ();
+					m_pressures = new IntArray();
 				}
 				if(m_timeExtLen > 0) {
 					// The first four bytes form a big-endian base time, multiplied by 1000 so that
@@ -504,7 +504,7 @@ internal class zjnZ:zqCZ
 		}
 	}
 	//##########################################################################
-	public static void calcThickWithPressure(float thick,zZuZ thick_,z2uZ pressure_)
+	public static void calcThickWithPressure(float thick,zZuZ thick_,IntArray pressure_)
 	{
 		for(int len = pressure_.GetCount(),i = 0;i < len;++i) {
 			float ight = pressure_.GetAt(i);
@@ -893,7 +893,7 @@ internal class zjnZ:zqCZ
 	private zZuZ m_cx;
 	private zZuZ m_cy;
 	private OZList<long> m_times;
-	private z2uZ m_pressures;
+	private IntArray m_pressures;
 	private zFnZ m_pen;
 	private z7fZ m_brush;
 	private zFnZ m_oldPen;

@@ -97,7 +97,7 @@ internal class zjpZ : IDisposable
     /// </summary>
     private JavaMap<string, byte[]> m_mapBGImages =
         new JavaMap<string, byte[]>();
-    private JavaMap<string, zcjZ> m_mapCellStyles;
+    private JavaMap<string, OZSize> m_mapCellStyles;
     /// <summary>
     /// Set once a sheet has overflowed the row limit and been continued on a "-n" sheet. While set,
     /// later pages keep the continuation name instead of the ordinary column name. setWorkSheet
@@ -548,7 +548,7 @@ internal class zjpZ : IDisposable
     /// </summary>
     private bool ExportByHtml()
     {
-        zVmZ comp = null;
+        OZPage comp = null;
         int totalVpages = m_pManager.GetTotalPages(false);
         if (totalVpages < 1)
         {
@@ -579,7 +579,7 @@ internal class zjpZ : IDisposable
         if (m_mapImages == null)
         {
             m_mapImages = new JavaMap<string, string>();
-            m_mapCellStyles = new JavaMap<string, zcjZ>();
+            m_mapCellStyles = new JavaMap<string, OZSize>();
         }
         // Resets the style numbering for the writers before any sheet is rendered.
         m_pOpt.m_nStyleNum = 125;
@@ -598,7 +598,7 @@ internal class zjpZ : IDisposable
         // stacked down it.
         if (m_pOpt.GetMatchMode() == 2)
         {
-            zVmZ nComponent = null;
+            OZPage nComponent = null;
             int totalHpage = 0;
             int i;
             // The grid width is the largest horizontal page count over all rows. For example, rows
@@ -764,7 +764,7 @@ internal class zjpZ : IDisposable
                                         m_mapSheets = new JavaMap<string, string>();
                                         m_sheetXml = new OZList<string>();
                                         m_mapImages = new JavaMap<string, string>();
-                                        m_mapCellStyles = new JavaMap<string, zcjZ>();
+                                        m_mapCellStyles = new JavaMap<string, OZSize>();
                                         m_sheetFiles.RemoveAll();
                                         m_sheetNames.RemoveAll();
                                         m_sheetNameCount.clear();
@@ -1337,7 +1337,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         m_mapSheets = new JavaMap<string, string>();
                                         m_mapImages = new JavaMap<string, string>();
                                         m_sheetXml = new OZList<string>();
-                                        m_mapCellStyles = new JavaMap<string, zcjZ>();
+                                        m_mapCellStyles = new JavaMap<string, OZSize>();
                                         m_sheetFiles.RemoveAll();
                                         m_sheetNames.RemoveAll();
                                         m_sheetNameCount.clear();
@@ -1390,7 +1390,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 m_mapSheets = new JavaMap<string, string>();
                                 m_mapImages = new JavaMap<string, string>();
                                 m_sheetXml = new OZList<string>();
-                                m_mapCellStyles = new JavaMap<string, zcjZ>();
+                                m_mapCellStyles = new JavaMap<string, OZSize>();
                                 m_sheetFiles.RemoveAll();
                                 m_sheetNames.RemoveAll();
                                 m_sheetNameCount.clear();
@@ -1724,7 +1724,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         m_mapSheets = new JavaMap<string, string>();
                                         m_sheetXml = new OZList<string>();
                                         m_mapImages = new JavaMap<string, string>();
-                                        m_mapCellStyles = new JavaMap<string, zcjZ>();
+                                        m_mapCellStyles = new JavaMap<string, OZSize>();
                                         m_sheetFiles.RemoveAll();
                                         m_sheetNames.RemoveAll();
                                         m_sheetNameCount.clear();
@@ -1776,7 +1776,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 m_mapSheets = new JavaMap<string, string>();
                                 m_mapImages = new JavaMap<string, string>();
                                 m_sheetXml = new OZList<string>();
-                                m_mapCellStyles = new JavaMap<string, zcjZ>();
+                                m_mapCellStyles = new JavaMap<string, OZSize>();
                                 m_sheetFiles.RemoveAll();
                                 m_sheetNames.RemoveAll();
                                 m_sheetNameCount.clear();
@@ -2021,7 +2021,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
     /// </summary>
     private bool ExportByExcel(bool isXlsx)
     {
-        zVmZ component2 = null;
+        OZPage component2 = null;
         int maxRow = 0;
         // Row ceilings of the two formats: 1048576 for XLSX and 65536 for XLS. Pages that would
         // pass the ceiling go to a continuation sheet.
@@ -3749,7 +3749,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
     /// Applies workbook passwords for XLSX only. A password set on the page takes precedence over
     /// the option value. A rejected password is reported, but the export continues.
     /// </summary>
-    public void SetPassword(zVmZ page, zQoZ IExcel)
+    public void SetPassword(OZPage page, zQoZ IExcel)
     {
         if (m_bXlsx)
         {

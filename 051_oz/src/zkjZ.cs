@@ -418,12 +418,12 @@ internal class zkjZ
 		}
 	}
 
-	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<zSuZ> pppBuffer, z2uZ nLens, bool bODI_Instance)
+	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<zSuZ> pppBuffer, IntArray nLens, bool bODI_Instance)
 	{
 		GetItemBinarys(item_names, item_categorys, pppBuffer, nLens, bODI_Instance, bSaveOZP: true);
 	}
 
-	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<zSuZ> pppBuffer, z2uZ nLens, bool bODI_Instance, bool bSaveOZP)
+	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<zSuZ> pppBuffer, IntArray nLens, bool bODI_Instance, bool bSaveOZP)
 	{
 		// The items are processed in three tiers: the memory cache first, then the configured
 		// package, then direct sources. Server items are only queued and fetched afterwards in one
@@ -448,8 +448,8 @@ internal class zkjZ
 		// keeps those values, because the exception is swallowed.
 		nLens.SetCount(count);
 		pppBuffer.SetCount(count);
-		z2uZ serverIndexes = new z2uZ();
-		z2uZ serverTypes = new z2uZ();
+		IntArray serverIndexes = new IntArray();
+		IntArray serverTypes = new IntArray();
 		for (int i = 0; i < count; i++)
 		{
 			pppBuffer.@set(i, null);
@@ -534,7 +534,7 @@ internal class zkjZ
 			return;
 		}
 		int count2 = serverUrls.GetCount();
-		z2uZ itemTypes = new z2uZ(count2);
+		IntArray itemTypes = new IntArray(count2);
 		zRuZ compresses = new zRuZ(count2);
 		OZList<string> itemNames = new OZList<string>();
 		OZList<string> itemCategories = new OZList<string>();
@@ -1555,7 +1555,7 @@ internal class zkjZ
 			return dataInfos;
 		}
 		OZList<zSuZ> buffers = new OZList<zSuZ>();
-		z2uZ nLens = new z2uZ();
+		IntArray nLens = new IntArray();
 		GetItemBinarys(item_names, item_categorys, buffers, nLens, bODI_Instance: true, bSaveOZP);
 		for (int i = 0; i < count; i++)
 		{
@@ -2637,7 +2637,7 @@ internal class zkjZ
 		}
 	}
 
-	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, z2uZ item_types, OZList<string> item_categorys, zRuZ bCompresses, z8uZ modifiedTimes, bool bODI_Instance)
+	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, zRuZ bCompresses, z8uZ modifiedTimes, bool bODI_Instance)
 	{
 		OZFrameWorkAPI oZFrameWorkAPI = null;
 		if (JavaStringMethods.length(info.xqlbQ) != 0)
@@ -2897,7 +2897,7 @@ internal class zkjZ
 		return pItemStream;
 	}
 
-	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, z2uZ item_types, OZList<string> item_categorys, zRuZ bCompresses, OZList<string> strOZURLs, bool bODI_Instance, bool bSaveOZP)
+	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, zRuZ bCompresses, OZList<string> strOZURLs, bool bODI_Instance, bool bSaveOZP)
 	{
 		OZList<string> cacheKeys = new OZList<string>();
 		bool flag = (cacheType & 2) == 2;

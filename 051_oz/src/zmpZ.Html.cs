@@ -33,7 +33,7 @@ internal class zmpZ : zqpZ
     /// each row as tall as its tallest.
     /// </summary>
     public void makeColumn(JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
-        zVmZ page, oz.viewer.report.OZCViewerReportManager pManager, OZList<string> pSheetXml,
+        OZPage page, oz.viewer.report.OZCViewerReportManager pManager, OZList<string> pSheetXml,
         string strTitleRows, string strTitleColumns, bool bPageOrder)
     {
         if (!xkccQ)

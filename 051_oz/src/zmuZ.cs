@@ -117,7 +117,7 @@ internal class zmuZ : System.IDisposable
 		}
 		totalPage = vVisiblePage.GetSize();
 		if (totalPage < 1) return false;
-		zVmZ somePage;
+		OZPage somePage;
 		bool isFirstCSVFile = false;
 		bool isLastTXTFile = false;
 		try
@@ -274,7 +274,7 @@ internal class zmuZ : System.IDisposable
 	/// <summary>
 	/// Counts rows as distinct top positions among exportable components.
 	/// </summary>
-	private int chkRow(zVmZ page, bool bCSV)
+	private int chkRow(OZPage page, bool bCSV)
 	{
 		OZList<OZCBaseComponent> v = page.X5Zq();
 		OZCBaseComponent someComp;

@@ -30,7 +30,7 @@ internal class znuZ
     /// Writes the page at once. isFirst marks the first page of the export, isLast its last;
     /// pageIndex is the number the page line shows, exportType "csv" or "txt".
     /// </summary>
-    public znuZ(OZCViewerOptTxt opt, zVmZ page, java.io.Writer writer, bool isFirst, bool isLast, int pageIndex, string exportType, bool onlyData)
+    public znuZ(OZCViewerOptTxt opt, OZPage page, java.io.Writer writer, bool isFirst, bool isLast, int pageIndex, string exportType, bool onlyData)
     {
         bool bCSV = zyuZ.CompareNoCase(exportType, "csv") == 0;
         writePage(opt, readCells(page, bCSV), writer, isFirst, isLast, pageIndex, bCSV, onlyData);
@@ -54,7 +54,7 @@ internal class znuZ
     /// The page's text components that the format exports, in page order: an HTML label gives its
     /// laid-out lines, any other its caption.
     /// </summary>
-    private static List<Cell> readCells(zVmZ page, bool bCSV)
+    private static List<Cell> readCells(OZPage page, bool bCSV)
     {
         List<Cell> cells = new List<Cell>();
         zyhZ lineContext = null;

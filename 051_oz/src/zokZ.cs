@@ -14,11 +14,11 @@ internal class zokZ : zIkZ
 	protected zajZ x3pbQ = new zajZ();
 	protected int x4pbQ;
 
-	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, OZList<zqlZ> p3, int c, z5lZ p, zrjZ pChild, zGkZ colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
+	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, OZList<zqlZ> p3, int c, ChartProperty p, zrjZ pChild, zGkZ colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
 	{
 	}
 
-	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, OZList<zqlZ> p3, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bHorizontal) : base(i, c, p, pChild, colP)
+	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, OZList<zqlZ> p3, int c, ChartProperty p, zrjZ pChild, zGkZ colP, bool bHorizontal) : base(i, c, p, pChild, colP)
 	{
 		if (bHorizontal)
 		{
@@ -370,7 +370,7 @@ internal class zvlZ : zxlZ
 	/// Error-bar marker. The anchor point is the segment end, and both sizes of the marker box come
 	/// from the same series setting.
 	/// </summary>
-	public zvlZ(int i, zbjZ r, double tEr_pos, double bEr_pos, double o, int c, z5lZ p, zYkZ t, int labelPos) : base(i, null, o, c, p, t, labelPos)
+	public zvlZ(int i, zbjZ r, double tEr_pos, double bEr_pos, double o, int c, ChartProperty p, zYkZ t, int labelPos) : base(i, null, o, c, p, t, labelPos)
 	{
 
 		xcqbQ = r;
@@ -422,7 +422,7 @@ internal class zjlZ : zIkZ
 
 	protected double x5pbQ;
 
-	public zjlZ(int i, OZList<zbjZ> r, int c, double thick, z5lZ p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
+	public zjlZ(int i, OZList<zbjZ> r, int c, double thick, ChartProperty p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
 	{
 		xcqbQ = r;
 
@@ -628,7 +628,7 @@ internal class zklZ : zIkZ
 
 	protected double xrrbQ;
 
-	public zklZ(int i, OZList<zbjZ> r, int c, z5lZ p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
+	public zklZ(int i, OZList<zbjZ> r, int c, ChartProperty p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
 	{
 
 		xcqbQ = r;
@@ -770,11 +770,11 @@ internal class zklZ : zIkZ
 internal class zVkZ : zIkZ
 {
 
-	public zVkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+	public zVkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
 	{
 	}
 
-	public zVkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
+	public zVkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
 	{
 	}
 

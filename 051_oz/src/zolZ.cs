@@ -2,9 +2,9 @@ class zolZ : zwkZ
 {
     private ChartPolyline labelPolyline;
     private ChartStraightLine linkLine;
-    private zPlZ chartLabel;
+    private OZChartLabel chartLabel;
 
-    public zolZ(int i, zbjZ r, int c, z5lZ p, zYkZ t, int labelPos)
+    public zolZ(int i, zbjZ r, int c, ChartProperty p, zYkZ t, int labelPos)
         : base(i, r, c, p, t, labelPos)
     {
         this.linkLine = null;
@@ -12,7 +12,7 @@ class zolZ : zwkZ
         this.chartLabel = null;
     }
 
-    public void SetLabelPolyline(ChartPolyline p, zPlZ pChartLabel)
+    public void SetLabelPolyline(ChartPolyline p, OZChartLabel pChartLabel)
     {
         labelPolyline = p;
         chartLabel = pChartLabel;

@@ -31,8 +31,8 @@ internal class zopZ : zspZ
     /// workbook are taken as they come; the cell styles live in the style map.
     /// </summary>
     public void makeColumn(JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
-        JavaMap<string, zcjZ> pMapCellStyles, JavaMap<string, string> pSharedNames,
-        zVmZ page, oz.viewer.report.OZCViewerReportManager pManager, OZList<string> pSheetXml,
+        JavaMap<string, OZSize> pMapCellStyles, JavaMap<string, string> pSharedNames,
+        OZPage page, oz.viewer.report.OZCViewerReportManager pManager, OZList<string> pSheetXml,
         string strTitleRows, string strTitleColumns, bool bPageOrder)
     {
         if (!xkccQ)

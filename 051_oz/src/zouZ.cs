@@ -133,7 +133,7 @@ class zouZ : System.IDisposable
             return false;
         }
         string outputFile = "";
-        zVmZ pageComponent;
+        OZPage pageComponent;
         int pageIndex = 0;
         int encodeMode = this.options.GetEncodeMode();
         string splitName = "";
@@ -325,7 +325,7 @@ class zouZ : System.IDisposable
     /// Renders one page and saves it as its own TIFF file. A rendering error is rethrown as
     /// OZCException. A save error is shown to the user and the file is not added to fileList.
     /// </summary>
-    private void makePage(zVmZ page, string file, string format, OZList<string> fileList, int encode)
+    private void makePage(OZPage page, string file, string format, OZList<string> fileList, int encode)
     {
         zpuZ writer = new zpuZ();
         ztBZ image = null;
@@ -390,7 +390,7 @@ class zouZ : System.IDisposable
     /// Renders one page for the multipage writer, applying the same compression and rotation rules
     /// as the single-file version.
     /// </summary>
-    private ztBZ makePage(zVmZ page, string format, int encode)
+    private ztBZ makePage(OZPage page, string format, int encode)
     {
         ztBZ image = null;
         ztBZ result;
@@ -440,7 +440,7 @@ class zouZ : System.IDisposable
         }
         return result;
     }
-    private ztBZ makePage_(zVmZ page, string format, int encode, ref bool bRotation)
+    private ztBZ makePage_(OZPage page, string format, int encode, ref bool bRotation)
     {
         // GetZoom is a percentage, so 150 gives 1.5. Example: a 595x842 report becomes 893x1263
         // pixels.

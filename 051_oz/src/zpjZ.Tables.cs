@@ -5,7 +5,7 @@
 /// </summary>
 internal class zpjZ
 {
-    public z2uZ xIlbQ;
+    public IntArray xIlbQ;
 
     public zpjZ()
     {
@@ -15,7 +15,7 @@ internal class zpjZ
     {
         if (cp.xIlbQ != null)
         {
-            xIlbQ = new z2uZ(cp.xIlbQ);
+            xIlbQ = new IntArray(cp.xIlbQ);
         }
     }
 
@@ -32,13 +32,13 @@ internal class zpjZ
     /// <summary>
     /// The pattern codes in use.
     /// </summary>
-    public z2uZ XSFq()
+    public IntArray XSFq()
     {
         if (xIlbQ != null && xIlbQ.length() > 0)
         {
             return xIlbQ;
         }
-        return new z2uZ(new int[] { 0 });
+        return new IntArray(new int[] { 0 });
     }
 }
 
@@ -48,7 +48,7 @@ internal class zpjZ
 /// </summary>
 internal class zmkZ
 {
-    public z2uZ xHpbQ;
+    public IntArray xHpbQ;
 
     public zmkZ()
     {
@@ -58,7 +58,7 @@ internal class zmkZ
     {
         if (cp.xHpbQ != null)
         {
-            xHpbQ = new z2uZ(cp.xHpbQ);
+            xHpbQ = new IntArray(cp.xHpbQ);
         }
     }
 
@@ -75,13 +75,13 @@ internal class zmkZ
     /// <summary>
     /// The mark codes in use.
     /// </summary>
-    public z2uZ XPIq()
+    public IntArray XPIq()
     {
         if (xHpbQ != null && xHpbQ.length() > 0)
         {
             return xHpbQ;
         }
-        z2uZ marks = new z2uZ();
+        IntArray marks = new IntArray();
         for (int i = MarkDrawer.MarkCircle; i <= MarkDrawer.MarkPlus; i++)
         {
             marks.push(i);
@@ -173,13 +173,13 @@ internal class zlkZ
     /// <summary>
     /// Reads a table of whole numbers; an empty text gives no table.
     /// </summary>
-    public static z2uZ ParseInts(string s)
+    public static IntArray ParseInts(string s)
     {
         if (JavaStringMethods.length(s) < 1)
         {
             return null;
         }
-        z2uZ list = new z2uZ();
+        IntArray list = new IntArray();
         string[] arr = zmBZ.split(Separator, s);
         for (int i = 0; i < arr.Length; i++)
         {
@@ -188,7 +188,7 @@ internal class zlkZ
         return list;
     }
 
-    public static string JoinInts(z2uZ list)
+    public static string JoinInts(IntArray list)
     {
         if (list == null || list.length() == 0)
         {

@@ -1,6 +1,6 @@
 class zplZ
 {
-    public zPlZ xA8Q;
+    public OZChartLabel xA8Q;
     public OZList<zajZ> xvrbQ;
     public zolZ xyrbQ;
     public int xocbQ;
@@ -16,14 +16,14 @@ class zplZ
     /// Both list constructors wrap the points in a new OZList, so the caller keeps its own
     /// collection.
     /// </summary>
-    public zplZ(zPlZ cl, zajZ[] p, zolZ shape, int color)
+    public zplZ(OZChartLabel cl, zajZ[] p, zolZ shape, int color)
     {
         xA8Q = cl;
         xvrbQ = new OZList<zajZ>(p);
         xyrbQ = shape;
         xocbQ = color;
     }
-    public zplZ(zPlZ cl, OZList<zajZ> p, zolZ shape, int color)
+    public zplZ(OZChartLabel cl, OZList<zajZ> p, zolZ shape, int color)
     {
         xA8Q = cl;
         xvrbQ = new OZList<zajZ>(p);

@@ -121,7 +121,7 @@ class zqrZ : IDisposable
                 strImgPath = outputPath;
             }
 
-            zVmZ page;
+            OZPage page;
             string splitedName = "";
             JavaMap<string, int> splitedTitleCountList = new JavaMap<string, int>();
 
@@ -335,7 +335,7 @@ class zqrZ : IDisposable
         return true;
     }
 
-    private void GetCurrentPassword(zVmZ page)
+    private void GetCurrentPassword(OZPage page)
     {
         // パスワードが未設定ならページが持ってるパスワード情報を取る
         if (JavaStringMethods.length(pagePassword) == 0)
@@ -356,7 +356,7 @@ class zqrZ : IDisposable
     /// <param name="filePath">出力ファイルパス</param>
     /// <param name="fileName">出力ファイル名</param>
     /// <param name="imgPath">出力画像パス</param>
-    private void makePage(zVmZ page, string filePath, string fileName,
+    private void makePage(OZPage page, string filePath, string fileName,
         string imgPath, OZList<String> fileList)
     {
         OZFileOutputStream filew;

@@ -42,7 +42,7 @@ internal class zquZ : System.IDisposable
     bool isSaveOneFile;
 
     JavaMap<string, string> absImageFileInfo;
-    JavaMap<string, zcjZ> storedDataInfo;
+    JavaMap<string, OZSize> storedDataInfo;
     double headerMargin;
     double footerMargin;
     double firstHeaderMargin;
@@ -127,7 +127,7 @@ internal class zquZ : System.IDisposable
         bool firstPage = false;
         bool lastPage = false;
         bool secondPage = false;
-        zVmZ pageInfo;
+        OZPage pageInfo;
         String lastMainWordFileName = baseFileName;
         String lastSubFolderPath = "";
         JavaMap<string, int> pMapBookMark = new JavaMap<string, int>();
@@ -203,7 +203,7 @@ internal class zquZ : System.IDisposable
 
             if (pageInfo != null)
             {
-                zVmZ nextPage = null;
+                OZPage nextPage = null;
                 
                 if (nPageCount != i + 1)
                     nextPage = reportManager.GetPageStructure(false).GetPageComponent(pVectorPageInfo.GetAt(i + 1).xT3Q, pVectorPageInfo.GetAt(i + 1).xU3Q);
@@ -286,7 +286,7 @@ internal class zquZ : System.IDisposable
     /// Builds one page's markup into contentList. On the last page of a file it also writes the
     /// head, the collected content and the closing tags.
     /// </summary>
-    void makeWordml(zVmZ page, zVmZ nextPage, string filePath,
+    void makeWordml(OZPage page, OZPage nextPage, string filePath,
                     string fileName, JavaMap<string, int> pMapBookMark,
                     bool firstPage, bool lastPage, zQrZ pHwpVal, int nRealIndex, bool secondPage)
     {
@@ -591,7 +591,7 @@ internal class zquZ : System.IDisposable
         drawCache = new zyrZ();
 
         absImageFileInfo = new JavaMap<string, string>();
-        storedDataInfo = new JavaMap<string, zcjZ>();
+        storedDataInfo = new JavaMap<string, OZSize>();
 
         bookMarkEndNoteFileInfo = new JavaMap<string, int>();
         noteItemList = new OZList<ztrZ>();

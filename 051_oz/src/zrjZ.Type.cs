@@ -5,11 +5,11 @@
 /// </summary>
 internal class zrjZ
 {
-    private OZList<zikZ> comps = new OZList<zikZ>();
-    public OZList<zikZ> xsmbQ;
-    public OZList<zikZ> seriesValueList;
+    private OZList<OZChartItem> comps = new OZList<OZChartItem>();
+    public OZList<OZChartItem> xsmbQ;
+    public OZList<OZChartItem> seriesValueList;
 
-    public OZList<zikZ> XdGq()
+    public OZList<OZChartItem> XdGq()
     {
         return comps;
     }
@@ -17,12 +17,12 @@ internal class zrjZ
     /// <summary>
     /// The pieces in paint order.
     /// </summary>
-    public OZList<zikZ> XeGq()
+    public OZList<OZChartItem> XeGq()
     {
         return comps;
     }
 
-    public void Add(zikZ comp)
+    public void Add(OZChartItem comp)
     {
         comps.push(comp);
     }
@@ -30,7 +30,7 @@ internal class zrjZ
     /// <summary>
     /// Puts the piece at the given place in paint order; index 0 paints it first, under the rest.
     /// </summary>
-    public void InsertAt(int index, zikZ comp)
+    public void InsertAt(int index, OZChartItem comp)
     {
         comps.InsertAt(index, comp);
     }
@@ -39,11 +39,11 @@ internal class zrjZ
     /// Walks from the last piece, so the topmost one wins where pieces overlap; the result is
     /// what the piece's own test returns, which may be a child of it.
     /// </summary>
-    public zikZ findCompByPos(double X, double Y)
+    public OZChartItem findCompByPos(double X, double Y)
     {
         for (int k = comps.length() - 1; k > -1; k--)
         {
-            zikZ comp = comps.get(k);
+            OZChartItem comp = comps.get(k);
             if (comp != null)
             {
                 comp = comp.contains(X, Y);
@@ -57,11 +57,11 @@ internal class zrjZ
     /// <summary>
     /// Same order as findCompByPos, asking each piece for a hit on its label.
     /// </summary>
-    public zikZ findLabelByPos(double X, double Y)
+    public OZChartItem findLabelByPos(double X, double Y)
     {
         for (int k = comps.length() - 1; k > -1; k--)
         {
-            zikZ comp = comps.get(k);
+            OZChartItem comp = comps.get(k);
             if (comp != null)
             {
                 comp = comp.containsLabel(X, Y);
@@ -76,7 +76,7 @@ internal class zrjZ
     {
         for (int k = 0; k < comps.length(); k++)
         {
-            zikZ comp = comps.get(k);
+            OZChartItem comp = comps.get(k);
             if (comp != null)
                 comp.paintShape(pDC);
         }
@@ -86,7 +86,7 @@ internal class zrjZ
     {
         for (int k = 0; k < comps.length(); k++)
         {
-            zikZ comp = comps.get(k);
+            OZChartItem comp = comps.get(k);
             if (comp != null)
                 comp.paintSelected(pDC);
         }
@@ -96,7 +96,7 @@ internal class zrjZ
     {
         for (int k = 0; k < comps.length(); k++)
         {
-            zikZ comp = comps.get(k);
+            OZChartItem comp = comps.get(k);
             if (comp != null)
                 comp.paintData(pDC);
         }
@@ -109,7 +109,7 @@ internal class zrjZ
     {
         for (int k = comps.length() - 1; k > -1; k--)
         {
-            zikZ comp = comps.get(k);
+            OZChartItem comp = comps.get(k);
             if (comp != null && !comp.checkInRect(rect))
                 return false;
         }

@@ -6,11 +6,11 @@ using System.Windows.Controls;
 class zrkZ : zqkZ {
     private const int LABEL_POS_RIGHT = 10;
 
-    #region[0~9] zikZ's methods
+    #region[0~9] OZChartItem's methods
 
     #region[] constructor
 
-    public zrkZ(int i, zbjZ r, double thick, int c, int patternIndex, z5lZ p, zYkZ t, int labelPos)
+    public zrkZ(int i, zbjZ r, double thick, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos)
         : base(i, r, thick, c, patternIndex, p, t, labelPos) {
         xdqbQ = 2;
     }
@@ -48,5 +48,5 @@ class zrkZ : zqkZ {
     }
 
     #endregion[] getChartType()
-    #endregion[0~9] zikZ's methods
+    #endregion[0~9] OZChartItem's methods
 }

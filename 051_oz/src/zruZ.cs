@@ -33,7 +33,7 @@ internal class zruZ
     public int xF4cQ;
 
     private OZCViewerOptWord opt;
-    private zVmZ page;
+    private OZPage page;
     private zkBZ body;
     private zkBZ header;
     private zkBZ footer;
@@ -52,10 +52,10 @@ internal class zruZ
     private bool inBody;
     private zzhZ drawer;
 
-    public zruZ(OZCViewerOptWord pOpt, zVmZ page, zkBZ bodyContents, OZCViewerReportManager pManager,
+    public zruZ(OZCViewerOptWord pOpt, OZPage page, zkBZ bodyContents, OZCViewerReportManager pManager,
         OZList<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
         JavaMap<string, int> pCharMap, zyrZ pImageList, JavaMap<string, string> pImageNames,
-        JavaMap<string, zcjZ> pImageSizes, OZList<zurZ> pCharList, zQrZ pHwpVal, OZCMainFrame pFrame,
+        JavaMap<string, OZSize> pImageSizes, OZList<zurZ> pCharList, zQrZ pHwpVal, OZCMainFrame pFrame,
         JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList, JavaMap<string, int> pParaMap,
         OZList<zSrZ> pParaList, zkBZ headerContents, zkBZ footerContents, bool gatherHeaderFooter,
         double headerMargin, double footerMargin, bool hasHeaderFooterMargin)
@@ -116,7 +116,7 @@ internal class zruZ
     /// page starts a section (and a page) of its own. On a file's last page nothing is written:
     /// makeTail closes the section there.
     /// </summary>
-    public void makeNewPage(zkBZ tail, zcjZ size, bool portrait, bool lastPage, zkBZ headerContents,
+    public void makeNewPage(zkBZ tail, OZSize size, bool portrait, bool lastPage, zkBZ headerContents,
         zkBZ footerContents, bool headerEmpty, bool footerEmpty, string firstHeaderText,
         string firstFooterText, double firstHeaderMargin, double firstFooterMargin)
     {
@@ -134,7 +134,7 @@ internal class zruZ
     /// Closes the paragraph left open (without save-as-table) and writes the last section's
     /// properties.
     /// </summary>
-    public void makeTail(zkBZ tail, zkBZ headerContents, zkBZ footerContents, zcjZ size, bool portrait,
+    public void makeTail(zkBZ tail, zkBZ headerContents, zkBZ footerContents, OZSize size, bool portrait,
         bool headerEmpty, bool footerEmpty, string firstHeaderText, string firstFooterText,
         double firstHeaderMargin, double firstFooterMargin)
     {
@@ -148,7 +148,7 @@ internal class zruZ
     /// The first page's header and footer (multi-row mode) stand for the section's first page only
     /// (w:titlePg), and only in the first section that carries them.
     /// </summary>
-    private void writeSection(zkBZ tail, zcjZ size, bool portrait, zkBZ headerContents,
+    private void writeSection(zkBZ tail, OZSize size, bool portrait, zkBZ headerContents,
         zkBZ footerContents, bool headerEmpty, bool footerEmpty, string firstHeaderText,
         string firstFooterText, double firstHeaderMargin, double firstFooterMargin)
     {
@@ -174,7 +174,7 @@ internal class zruZ
     /// and footer heights on top of the report's margins, which stand as the header and footer
     /// distances. A first-page header or footer turns on w:titlePg.
     /// </summary>
-    internal static void writeSectionProperties(zkBZ w, zcjZ size, bool portrait, zHnZ margin,
+    internal static void writeSectionProperties(zkBZ w, OZSize size, bool portrait, zHnZ margin,
         double headerHeight, double footerHeight, string header, string footer, string firstHeader,
         string firstFooter)
     {

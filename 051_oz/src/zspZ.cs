@@ -13,7 +13,7 @@ internal class zspZ : zqpZ
     protected int xzccQ = 5;
     protected int xtccQ;
     protected int xuccQ;
-    protected zcjZ reportSize;
+    protected OZSize reportSize;
 
     public zspZ(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame, bool bXlsx)
         : base(pExcel, pFrame, bXlsx)
@@ -32,7 +32,7 @@ internal class zspZ : zqpZ
     /// <summary>
     /// The report's page size; the last column reaches to its right edge.
     /// </summary>
-    public void SetReportSize(zcjZ size)
+    public void SetReportSize(OZSize size)
     {
         reportSize = size;
     }
@@ -161,7 +161,7 @@ internal class zspZ : zqpZ
     /// Writes the items into their first cells (through the grid writer), then sets the column
     /// widths and row heights of the grid and merges the cells each item spans.
     /// </summary>
-    public new void makeColumn(zQoZ IExcel, int default_CellFormat, zVmZ page, oz.viewer.report.OZCViewerReportManager pManager)
+    public new void makeColumn(zQoZ IExcel, int default_CellFormat, OZPage page, oz.viewer.report.OZCViewerReportManager pManager)
     {
         if (!xkccQ)
         {

@@ -53,7 +53,7 @@ internal class zssZ : IDisposable
       return false;
     }
     this.exportDone = false;
-    zVmZ page = null;
+    OZPage page = null;
     bool flag = true;
     this.targetFile = this.targetFile.Replace('/', '\\');
     int separatorIndex = this.targetFile.LastIndexOf('\\');

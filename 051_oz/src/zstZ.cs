@@ -14,7 +14,7 @@ internal class zstZ
     /// <summary>The file's bytes.</summary>
     public zRnZ xKjQ;
     /// <summary>Object number n starts at offset x9UcQ[n-1].</summary>
-    public z2uZ x9UcQ = new z2uZ();
+    public IntArray x9UcQ = new IntArray();
     /// <summary>Whether strings and streams are encrypted, and the key they are encrypted with.</summary>
     public bool xLWcQ;
     public byte[] xaVcQ;

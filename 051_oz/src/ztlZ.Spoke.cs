@@ -7,14 +7,14 @@ internal class ztlZ : zqjZ
 	private zbjZ spoke;
 	private int color;
 
-	public ztlZ(zbjZ line, zbjZ center, int angle, int lineNumber, double step, int color, z5lZ p)
+	public ztlZ(zbjZ line, zbjZ center, int angle, int lineNumber, double step, int color, ChartProperty p)
 		: base(p)
 	{
 		spoke = line;
 		this.color = color;
 	}
 
-	public ztlZ(zbjZ line, zbjZ center, int angle, int lineNumber, double step, int color, z5lZ p, bool log, double upper, double lower, bool reverse)
+	public ztlZ(zbjZ line, zbjZ center, int angle, int lineNumber, double step, int color, ChartProperty p, bool log, double upper, double lower, bool reverse)
 		: this(line, center, angle, lineNumber, step, color, p)
 	{
 	}

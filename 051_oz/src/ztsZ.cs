@@ -23,7 +23,7 @@ class ztsZ : IDisposable {
 	protected int allowDistVert;
 	protected z4mZ reportTemplate;
 	private OZList<string > exportFileList;
-	private zcjZ reportSize;
+	private OZSize reportSize;
 	private bool disposed = false;
 
 	public ztsZ(oz.viewer.opt.OZCViewerOptMht pMht, oz.viewer.frame.OZCMainFrame pFrame,string strSaveDir, OZList<string > fileList) {
@@ -79,7 +79,7 @@ class ztsZ : IDisposable {
 	public bool XbAbq() {
 		return succeeded;
 	}
-	public void makeMht(zVmZ page,double l_margin, double t_margin, int page_height,int page_width,int page_num,bool first_page) {
+	public void makeMht(OZPage page,double l_margin, double t_margin, int page_height,int page_width,int page_num,bool first_page) {
 		OZList<OZCBaseComponent> cv;
 		OZCBaseComponent comp;
 		int c = 0;
@@ -140,7 +140,7 @@ class ztsZ : IDisposable {
 	/// Counts the distinct top and bottom Y values of the exportable items on a page, using the
 	/// same filter as makeMht.
 	/// </summary>
-	private int chkRow(zVmZ page,double l_margin, double t_margin) {
+	private int chkRow(OZPage page,double l_margin, double t_margin) {
 		OZList<OZCBaseComponent> cv = page.X5Zq();
 		OZCBaseComponent comp;
 		z5uZ map = new z5uZ();
@@ -161,7 +161,7 @@ class ztsZ : IDisposable {
 		}
 		return map.size();
 	}
-	public void SetReportSize(zcjZ sz, z4mZ pTemplate) {
+	public void SetReportSize(OZSize sz, z4mZ pTemplate) {
 		reportSize = sz;
 		reportTemplate = pTemplate;
 	}
@@ -577,7 +577,7 @@ class ztsZ : IDisposable {
 			compRangeTable[k] = null;
 		}
 		int nVecCompRange = compRanges.GetCount();
-		z2uZ vecLayeredComp = new z2uZ();
+		IntArray vecLayeredComp = new IntArray();
 
 		zgnZ link_opt;
 		bool isMergeTd;
@@ -982,7 +982,7 @@ class ztsZ : IDisposable {
 		string aaa = String.Format("<table x:str border=0 cellpadding=0 cellspacing=0 width={0} style='border-collapse: collapse;table-layout:fixed'>\n", ( c + 64 ));
 		html.write(aaa);
 		// first row : column adjust
-		z2uZ vecWidth = new z2uZ();
+		IntArray vecWidth = new IntArray();
 
 		for (int j = 0; j < columnCount; j++) {
 			if (j == 0) {
@@ -1155,7 +1155,7 @@ class ztsZ : IDisposable {
 										style = style.Replace(" ", "&nbsp;");
 										strFooter = style;
 									} else {
-										strFooter = zrrZ.makeBody_Content((zzhZ) xo, pcomp, is_all_paint_mode, (zVmZ) null, true, false, false);
+										strFooter = zrrZ.makeBody_Content((zzhZ) xo, pcomp, is_all_paint_mode, (OZPage) null, true, false, false);
 									}
 
 									if (pcomp.getStretch() == 1 || pcomp.getStretch() == 6) {

@@ -7,7 +7,7 @@ class zalZ : zolZ
     private double arcThickness;
 
     public zalZ(int index,zYkZ t, zbjZ r, int sa, int aa,
-        double circleThick, int c, z5lZ p)
+        double circleThick, int c, ChartProperty p)
         : base(index, r, c, p, t, 0)
     {
         arcStart = sa;
@@ -73,7 +73,7 @@ class zalZ : zolZ
     {
         return false;
     }
-    public override zikZ contains(double X, double Y)
+    public override OZChartItem contains(double X, double Y)
     {
         if (!XaGq())
             return null;
@@ -86,7 +86,7 @@ class zalZ : zolZ
             return null;
 
         zajZ rc = xcqbQ.XRDq();
-        zcjZ size = xcqbQ.Size();
+        OZSize size = xcqbQ.Size();
 
         if (CheckContains(rc, size, arcStart, arcSweep, arcThickness, X, Y, true))
             return this;
@@ -109,7 +109,7 @@ class zalZ : zolZ
         return bIn;
     }
 
-    public static bool CheckContains(zajZ center, zcjZ size, int startAngle, int arcAngle, double circleThick,
+    public static bool CheckContains(zajZ center, OZSize size, int startAngle, int arcAngle, double circleThick,
 	                        double X, double Y, bool bCheckThick)
     {
         X = X - center.xT3Q;
@@ -155,7 +155,7 @@ class zalZ : zolZ
     public static zbjZ GetMaxBound(zbjZ rect, int startAngle, int arcAngle, double circleThick)
     {
         zajZ center = rect.XRDq();
-        zcjZ size = rect.Size();
+        OZSize size = rect.Size();
         double DEGTORAD = Math.PI / 180;
         double th1, th2, dbAngle1, dbAngle2;
 
@@ -231,10 +231,10 @@ class zalZ : zolZ
 }
 class zTkZ : zIkZ
 {
-    public zTkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+    public zTkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
     {
     }
-    public zTkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP,
+    public zTkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP,
         bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
     {
     }
@@ -245,11 +245,11 @@ class zTkZ : zIkZ
 }
 class zSkZ : zIkZ
 {
-    public zSkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP)
+    public zSkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP)
         : this(i, c, p, pChild, colP, true)
     {
     }
-    public zSkZ(int i, int c, z5lZ p, zrjZ pChild, zGkZ colP,
+    public zSkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP,
         bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
     {
     }
@@ -264,7 +264,7 @@ class ChartPolyline : zqjZ
     private int pointCount;
     private int lineColor;
 
-    public ChartPolyline(zajZ[] po, int cn, int c, z5lZ p) : base(p)
+    public ChartPolyline(zajZ[] po, int cn, int c, ChartProperty p) : base(p)
     {
         this.points = po;
         this.pointCount = cn;

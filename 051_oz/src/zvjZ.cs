@@ -40,7 +40,7 @@ internal class zvjZ : zujZ
 
     protected zWuZ x7mbQ;
 
-    public zvjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
+    public zvjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
         : base(pDC, m, p, s, t)
     {
         xOmbQ = 0d;
@@ -67,13 +67,13 @@ internal class zvjZ : zujZ
         x6mbQ = new zWuZ(x4mbQ);
         x7mbQ = new zWuZ(x4mbQ);
     }
-    protected void calibrateGraph_Y(zcjZ d)
+    protected void calibrateGraph_Y(OZSize d)
     {
         // Pixels per vertical division: the drawable height, after margins and the bottom label
         // band, divided by the division count.
         xQmbQ = (double)((d.xHibQ - xGmbQ.xFibQ - xGmbQ.xEibQ - xZmbQ) / xUmbQ);
     }
-    protected void calibrateGraph_X(zcjZ d)
+    protected void calibrateGraph_X(OZSize d)
     {
         // Pixels per horizontal division: the width after margins, the left label band and both
         // gaps, divided by the division count.
@@ -342,7 +342,7 @@ internal class zvjZ : zujZ
         else
         {
             xZmbQ = 2d;
-            zPlZ temp = xlmbQ.xTzbQ.get(6).copyLabel();
+            OZChartLabel temp = xlmbQ.xTzbQ.get(6).copyLabel();
             temp.applyWordWrap(true);
 
             int cntTmp = xlmbQ.X3Oq();
@@ -392,7 +392,7 @@ internal class zvjZ : zujZ
         }
         return result;
     }
-    protected void drawAxis(zcjZ d)
+    protected void drawAxis(OZSize d)
     {
         zbjZ p1;
 
@@ -412,7 +412,7 @@ internal class zvjZ : zujZ
                     , xlmbQ.X9Pq(), xlmbQ));
         }
     }
-    protected void drawGrid(zcjZ d)
+    protected void drawGrid(OZSize d)
     {
         double x1 = xGmbQ.xCibQ + xYmbQ;
         double x2 = d.xGibQ - xGmbQ.xDibQ;
@@ -422,7 +422,7 @@ internal class zvjZ : zujZ
         drawGridY(d, x1, x2, y1, y2);
         drawGridX(d, x1, x2, y1, y2);
     }
-    protected void drawGridY(zcjZ d, double X1, double X2, double Y1, double Y2)
+    protected void drawGridY(OZSize d, double X1, double X2, double Y1, double Y2)
     {
         int colAxis = xlmbQ.XZQq();
         int colMaj = xlmbQ.XhRq();
@@ -472,7 +472,7 @@ internal class zvjZ : zujZ
             }
         }
     }
-    protected void drawGridX(zcjZ d, double X1, double X2, double Y1, double Y2)
+    protected void drawGridX(OZSize d, double X1, double X2, double Y1, double Y2)
     {
         X1 += getGapL();
         int colAxis = xlmbQ.XoQq();
@@ -521,7 +521,7 @@ internal class zvjZ : zujZ
             }
         }
     }
-    protected void drawYAxisTicks(zcjZ d)
+    protected void drawYAxisTicks(OZSize d)
     {
         double x1 = xGmbQ.xCibQ + xYmbQ;
         double y1 = d.xHibQ - xGmbQ.xFibQ - xZmbQ;
@@ -559,7 +559,7 @@ internal class zvjZ : zujZ
         if (!double.IsNaN(tmp) && tmp != y1)
             drawThickL(xlmbQ.X2Qq(), (int)xlmbQ.X1Qq(), colAxis, x1, tmp);
     }
-    protected void drawXAxisTicks(zcjZ d)
+    protected void drawXAxisTicks(OZSize d)
     {
         double x1 = xGmbQ.xCibQ + xYmbQ + getGapL();
         double y1 = d.xHibQ - xGmbQ.xFibQ - xZmbQ;
@@ -594,7 +594,7 @@ internal class zvjZ : zujZ
         if (!double.IsNaN(tmp) && tmp != x1)
             drawThickB(xlmbQ.XqQq(), (int)xlmbQ.XpQq(), colAxis, tmp, y1);
     }
-    protected void drawYAxisLabel(zcjZ d)
+    protected void drawYAxisLabel(OZSize d)
     {
         if (xlmbQ.XtSq() == true)
         {
@@ -604,7 +604,7 @@ internal class zvjZ : zujZ
             int cntTmp = xlmbQ.X4Oq();
             int loopCnt = cntTmp;
             bool check = false;
-            zPlZ temp;
+            OZChartLabel temp;
 
             for (int i = 0; i <= xUmbQ; i++)
             {
@@ -640,13 +640,13 @@ internal class zvjZ : zujZ
             }
         }
     }
-    protected void drawXAxisLabel(zcjZ d)
+    protected void drawXAxisLabel(OZSize d)
     {
         if (xlmbQ.XnSq() == true)
         {
-            zPlZ temp = xlmbQ.xTzbQ.get(6).copyLabel();
+            OZChartLabel temp = xlmbQ.xTzbQ.get(6).copyLabel();
             temp.applyWordWrap(true);
-            zPlZ temp2;
+            OZChartLabel temp2;
 
             double vLeft = xGmbQ.xCibQ + xYmbQ + getGapL();
             double vTop = d.xHibQ - xGmbQ.xFibQ - xZmbQ + 2;
@@ -686,9 +686,9 @@ internal class zvjZ : zujZ
             temp = null;
         }
     }
-    protected void drawYAxisTitle(zcjZ d)
+    protected void drawYAxisTitle(OZSize d)
     {
-        zPlZ temp = null;
+        OZChartLabel temp = null;
 
         if (xlmbQ.XrSq() == true)
         {
@@ -713,9 +713,9 @@ internal class zvjZ : zujZ
             temp.setKey("OZ_YLeftAxisLeftTitle");
         }
     }
-    protected void drawXAxisTitle(zcjZ d)
+    protected void drawXAxisTitle(OZSize d)
     {
-        zPlZ temp;
+        OZChartLabel temp;
 
         if (xlmbQ.XlSq() == true)
         {
@@ -743,7 +743,7 @@ internal class zvjZ : zujZ
     /// Items are added in draw order: frame, legend, axes, grid, then ticks, labels and titles for
     /// each axis.
     /// </summary>
-    protected void etcGraph(zcjZ d)
+    protected void etcGraph(OZSize d)
     {
         if (xlmbQ.XNRq() == true)
             xrmbQ.xqpbQ.Add(new ChartFilledRect(new zbjZ(xGmbQ.xCibQ + xYmbQ, xGmbQ.xEibQ
@@ -760,7 +760,7 @@ internal class zvjZ : zujZ
         drawXAxisLabel(d);
         drawXAxisTitle(d);
     }
-    protected void basicGraph(zcjZ d)
+    protected void basicGraph(OZSize d)
     {
         // With no columns nothing is plotted. Otherwise each column is drawn as its own series
         // from the plot origin at bottom-left.
@@ -774,7 +774,7 @@ internal class zvjZ : zujZ
         for (int i = 0; i < idx; i++)
             basicSeries(d, i, vLeft, vTop);
     }
-    protected void basicSeries(zcjZ d, int series, double tmpX, double tmpY)
+    protected void basicSeries(OZSize d, int series, double tmpX, double tmpY)
     {
         bool isTooltipOn = xlmbQ.XaYq();
         int lineGraphInterpolate = xlmbQ.XiDq();
@@ -880,7 +880,7 @@ internal class zvjZ : zujZ
                 break;
         }
     }
-    protected void commonjob(zcjZ d, bool haveXAxis)
+    protected void commonjob(OZSize d, bool haveXAxis)
     {
         xGmbQ = xlmbQ.XlOq();
         XjGq();
@@ -905,7 +905,7 @@ internal class zvjZ : zujZ
         drawTitle(d);
         drawBottomTitle(d);
     }
-    public override void paintBasic(zcjZ d)
+    public override void paintBasic(OZSize d)
     {
     }
 }

@@ -69,7 +69,7 @@ internal class zvwZ:zGxZ {
 		if(objval is String){
 			setattr(xgbQ,xgbQ.xzcbQ,xv7cQ,(String)objval,xlQ,xe8cQ);
 		}else{
-			throw new zzxZ(xlQ,xe8cQ,2,xgbQ.xqQ+":setattr: arguments must be string");
+			throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setattr: arguments must be string");
 		}
 	}
 	/// <summary>
@@ -79,7 +79,7 @@ internal class zvwZ:zGxZ {
 	/// </summary>
 	static public int getcolor(OZCBaseComponent comp,int line,int column,String value){
 		if(value==null || JavaStringMethods.length(value)==0){
-			throw new zzxZ(line,column,2, comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
+			throw new OZScriptException(line,column,2, comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
 		}
 		int  color;
 		switch(JavaStringMethods.charAt(value,0)){
@@ -118,7 +118,7 @@ internal class zvwZ:zGxZ {
 			color=zyuZ.RGB(prR,prG,prB);
 			break;
 		default:
-			throw new zzxZ(line,column,2, comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
+			throw new OZScriptException(line,column,2, comp.XCYq()+":setattr(\"fgcolor\",...) : illigal color string: "+value);
 		}
 		return(color);
 	}
@@ -135,7 +135,7 @@ internal class zvwZ:zGxZ {
 		){
 			return(result);
 		}else{
-			throw new zzxZ(nLine,nColumn,2, comp.XCYq()+":setattr: \""+strAttr+"\" unknown value: "+ strVal);
+			throw new OZScriptException(nLine,nColumn,2, comp.XCYq()+":setattr: \""+strAttr+"\" unknown value: "+ strVal);
 		}
 	}
 //===================================================================
@@ -304,7 +304,7 @@ internal class zvwZ:zGxZ {
 						case 'G': flag=6; break;
 						case 'R': flag=8; break;
 						default:
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"datatype\" unknown value: '"+value+"'."
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"datatype\" unknown value: '"+value+"'."
 							+ "  candidats are Normal, Data, System, Parameter, Expression.");
 						}
 						if( comp is LabelComponent  ){
@@ -333,7 +333,7 @@ internal class zvwZ:zGxZ {
 						}else if(zyuZ.equalsIgnoreCase(value,"User")){
 							flag=5;
 						}else{
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"drawtype\" unknown paint type: "+value);
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"drawtype\" unknown paint type: "+value);
 						}
 						if(  comp is LabelComponent  ){
 							((LabelComponent)(comp)).setPType(flag);
@@ -561,7 +561,7 @@ internal class zvwZ:zGxZ {
 							}else if(zyuZ.equalsIgnoreCase(value,"DoubleStrikeOut")){
 								flag= 3;
 							}else{
-								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"fontstyleEx\" unknown font styleEx: "+value);
+								throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"fontstyleEx\" unknown font styleEx: "+value);
 							}
 							if(  comp is LabelComponent  ){((LabelComponent)(comp)).setFontStyle2(flag);}
 						}else{
@@ -574,7 +574,7 @@ internal class zvwZ:zGxZ {
 							case 'P': flag=0; break;
 							case 'I': flag=2; break;
 							default:
-								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"fontstyle\" unknown font style: "+value);
+								throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"fontstyle\" unknown font style: "+value);
 							}
 							if(  comp is LabelComponent  ){((LabelComponent)(comp)).setFontStyle1(flag);}
 						}
@@ -600,7 +600,7 @@ internal class zvwZ:zGxZ {
 					}else if(zyuZ.equalsIgnoreCase(JavaStringMethods.toString(value),"Justify")){
 						tstr="4";
 					}else{
-						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"halign\" unknown value: "+value);
+						throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"halign\" unknown value: "+value);
 					}
 					if(  comp is LabelComponent){
 						((LabelComponent)comp).setAttr("HALIGN",tstr);
@@ -750,7 +750,7 @@ internal class zvwZ:zGxZ {
 								((OZBand)comp).setPageEndStop(bflag);
 								return;
 							default:
-								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy band");
+								throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy band");
 							}
 						}if(  comp is OZBand ){
 							switch(((OZBand)comp).getType()){
@@ -760,7 +760,7 @@ internal class zvwZ:zGxZ {
 								((OZBand)comp).setPageEndStop(bflag);
 								return;
 							default:
-								throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy expander");
+								throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy expander");
 							}
 						}
 					return;
@@ -840,7 +840,7 @@ internal class zvwZ:zGxZ {
 							((OZBand)comp).setRepeatNum(n);
 							return;
 						default:
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
 						}
 					}else if(  comp is OZBand ){
 						switch(((OZBand)comp).getType()){
@@ -853,7 +853,7 @@ internal class zvwZ:zGxZ {
 							((OZBand)comp).setRepeatNum(n);
 							return;
 						default:
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
 						}
 					}
 					return;
@@ -980,7 +980,7 @@ internal class zvwZ:zGxZ {
 					}else if(zyuZ.equalsIgnoreCase(value,"Justify")){
 						tstr="4";
 					}else{
-						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"valign\" unknown value: "+value);
+						throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"valign\" unknown value: "+value);
 					}
 					if(  comp is LabelComponent){
 					((LabelComponent)(comp)).setAttr("VALIGN",tstr);
@@ -1074,7 +1074,7 @@ internal class zvwZ:zGxZ {
 						}else if(zyuZ.equalsIgnoreCase(value,"Bottom")){
 							value="2";
 						}else{
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_dataposition\" unknown value: "+value);
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"BarCode_dataposition\" unknown value: "+value);
 						}
 						comp.setAttr("DATAPOSITION",JavaStringMethods.toString(value));
 						return;
@@ -1092,7 +1092,7 @@ internal class zvwZ:zGxZ {
 					}else if(zyuZ.equalsIgnoreCase(value,"Justify")){
 						value="4";
 					}else{
-						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_halignment\" unknown value: "+value);
+						throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"BarCode_halignment\" unknown value: "+value);
 					}
 					comp.setAttr("H_ALIGNMENT",JavaStringMethods.toString(value));
 					return;
@@ -1146,7 +1146,7 @@ internal class zvwZ:zGxZ {
 						}
 						// If the loop ran to the end without a match, the barcode name is unknown.
 						if(barcodeIndex>=barcodeCount){
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_type\" unknown value: "+value);
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"BarCode_type\" unknown value: "+value);
 						}					
 						comp.setAttr("STYLE",zyuZ._toString<int>(barcodeStyles[barcodeIndex]));
 						return;
@@ -1166,7 +1166,7 @@ internal class zvwZ:zGxZ {
 						}else if(zyuZ.equalsIgnoreCase(value,"Bottom")){
 							value="2";
 						}else{
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"BarCode_dataposition\" unknown value: "+value);
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"BarCode_dataposition\" unknown value: "+value);
 						}
 						comp.setAttr("TEXTPOSITION",JavaStringMethods.toString(value));
 						return;
@@ -1208,7 +1208,7 @@ internal class zvwZ:zGxZ {
 							((OZBand)comp).setRepeatNum(n);
 							return;
 						default:
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"repeatnum\" can be used only in dummy band");
 						}
 					}
 					return;
@@ -1278,7 +1278,7 @@ internal class zvwZ:zGxZ {
 							case 'S': ((zomZ)comp).setFromType(  23);
 								break;
 							default:
-								throw new zzxZ(line,column,2,  comp.XCYq()+":setattr: \"Gantt_startdate\" Auto/Parameter/Setting is valid -  unknown value: "+value);
+								throw new OZScriptException(line,column,2,  comp.XCYq()+":setattr: \"Gantt_startdate\" Auto/Parameter/Setting is valid -  unknown value: "+value);
 							}
 							return;
 						}
@@ -1375,7 +1375,7 @@ internal class zvwZ:zGxZ {
 					}else if(zyuZ.equalsIgnoreCase(value,"Justify")){
 						value="4";
 					}else{
-						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"halign\" unknown value: "+value);
+						throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"halign\" unknown value: "+value);
 					}
 					if(  comp is LabelComponent){
 						((LabelComponent)comp).setAttr("HALIGN",JavaStringMethods.toString(value));
@@ -1393,7 +1393,7 @@ internal class zvwZ:zGxZ {
 					}else if(zyuZ.equalsIgnoreCase(value,"Justify")){
 						value="4";
 					}else{
-						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"valign\" unknown value: "+value);
+						throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"valign\" unknown value: "+value);
 					}
 					if(  comp is LabelComponent){
 						((LabelComponent)comp).setAttr("VALIGN",JavaStringMethods.toString(value));
@@ -1447,7 +1447,7 @@ internal class zvwZ:zGxZ {
 									// 13, and blank entries are skipped. If any name is unknown,
 									// the method returns without storing the list, so the previous
 									// list is kept.
-									z2uZ	ztList=new z2uZ();
+									IntArray	ztList=new IntArray();
 									wZQueue = new OZList<String>(zmBZ.split(",",value));
 									durationWeeks=wZQueue.GetCount();
 									for(n=0;n<durationWeeks;n=1+n){
@@ -1479,7 +1479,7 @@ internal class zvwZ:zGxZ {
 						case 'k':// symbolarray
 							if(  comp is z3lZ ){
 								if(JavaStringMethods.length(value)>0){
-									z2uZ	ztList2=new z2uZ();
+									IntArray	ztList2=new IntArray();
 									// The same rule applies to symbol names (codes 1 to 26): a
 									// single unknown name discards the whole new list.
 									wZQueue = new OZList<String>(zmBZ.split(",",value));
@@ -1577,7 +1577,7 @@ internal class zvwZ:zGxZ {
 															   (double)zyuZ._tcstof(zyuZ.right(wZQueue.@get(n),JavaStringMethods.length(wZQueue.@get(n))-spaceIndex-1)))
 											);
 										}else{
-											throw new zzxZ(line,column,2, comp.XCYq()+":setattr: attribute value format is illigal: ["+ value + "]");
+											throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: attribute value format is illigal: ["+ value + "]");
 										}
 									}
 									((z3lZ)comp).xlmbQ.XHOq().xFpbQ=ztList4;
@@ -1606,7 +1606,7 @@ internal class zvwZ:zGxZ {
 							case 'n':
 							case 'w':
 								// These names can only be read, never set.
-								throw new zzxZ(line,column,2, comp.XCYq()+":setattr[2]: the attribute '"+attr+"' works only with getattr.");
+								throw new OZScriptException(line,column,2, comp.XCYq()+":setattr[2]: the attribute '"+attr+"' works only with getattr.");
 							}
 							break;
 						case 's':
@@ -1629,7 +1629,7 @@ internal class zvwZ:zGxZ {
 									}else if(((z3lZ)comp).xlmbQ.XzQq()== 2){
 										((z3lZ)comp).xlmbQ.setBaseLine_X(zyuZ._tcstod(value));
 									}else{
-										throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_baseline_x\" X-axis cannot be Item");
+										throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_baseline_x\" X-axis cannot be Item");
 									}
 								}
 								return;
@@ -1659,7 +1659,7 @@ internal class zvwZ:zGxZ {
 						case 'y':
 							// An unknown style name is stored as 0. This branch casts to z3lZ
 							// without checking.
-							if (z5lZ.xcEbQ.containsKey(value)){enumtype=z5lZ.xcEbQ.get(value);}
+							if (ChartProperty.xcEbQ.containsKey(value)){enumtype=ChartProperty.xcEbQ.get(value);}
 					  		((z3lZ)comp).xlmbQ.setStyle(enumtype);
 							return; // style
 						case 'b':
@@ -1746,7 +1746,7 @@ internal class zvwZ:zGxZ {
 									// check below it, so comp must already be a z3lZ.
 									if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
 									){
-										throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_#ofticks_x\" Item cannot be in X-axis");
+										throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_#ofticks_x\" Item cannot be in X-axis");
 									}
 									work=zyuZ._tcstod(value);
 									n=(int)work;
@@ -1816,7 +1816,7 @@ internal class zvwZ:zGxZ {
 						  							}
 												}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
 												){
-													throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_origin_x\" Item cannot be in X-axis");
+													throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_origin_x\" Item cannot be in X-axis");
 												}
 						  					}
 										}
@@ -1893,7 +1893,7 @@ internal class zvwZ:zGxZ {
 											((z3lZ)comp).xlmbQ.setXGap(zyuZ._tcstod(value));
 										}
 									}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1){
-										throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_unitofticks_x\" Item cannot be in X-axis");
+										throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_unitofticks_x\" Item cannot be in X-axis");
 									}
 									return;
 								}
@@ -1950,7 +1950,7 @@ internal class zvwZ:zGxZ {
 				  								}
 											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
 											){
-												throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_min_x\" Item cannot be in X-axis");
+												throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_min_x\" Item cannot be in X-axis");
 											}
 					  					}
 									}
@@ -2025,7 +2025,7 @@ internal class zvwZ:zGxZ {
 				  								}
 											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
 											){
-												throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_max_x\" Item cannot be in X-axis");
+												throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_max_x\" Item cannot be in X-axis");
 											}
 					  					}
 									}
@@ -2087,7 +2087,7 @@ internal class zvwZ:zGxZ {
 												((z3lZ)comp).xlmbQ.setMinCheckX(n);
 											}
 										}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1){
-											throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
+											throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
 										}
 										return;
 									}
@@ -2145,7 +2145,7 @@ internal class zvwZ:zGxZ {
 												((z3lZ)comp).xlmbQ.setMaxCheckX(n);
 					  						}
 										}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1){
-											throw new zzxZ(line,column,2,comp.XCYq()+":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
+											throw new OZScriptException(line,column,2,comp.XCYq()+":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
 										}
 										return;
 									}
@@ -2278,7 +2278,7 @@ internal class zvwZ:zGxZ {
 						case 'G': flag=6; break;
 						case 'R': flag=8; break;
 						default:
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"datatype\" unknown value: '"+value+"'."
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"datatype\" unknown value: '"+value+"'."
 							+ "  candidats are Normal, Data, System, Parameter, Expression.");
 						}
 						if( comp is LabelComponent  ){
@@ -2303,7 +2303,7 @@ internal class zvwZ:zGxZ {
 					}else if(zyuZ.equalsIgnoreCase(value,"User")){
 						flag=5;
 					}else{
-						throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"drawtype\" unknown paint type: "+value);
+						throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"drawtype\" unknown paint type: "+value);
 					}
 					if(  comp is LabelComponent  ){
 						((LabelComponent)(comp)).setPTypeWithCeck(flag);
@@ -2458,7 +2458,7 @@ internal class zvwZ:zGxZ {
 						case 'P': flag=0; break;
 						case 'I': flag=2; break;
 						default:
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"fontstyle\" unknown font style: "+value);
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"fontstyle\" unknown font style: "+value);
 						}
 						if(  comp is LabelComponent  ){((LabelComponent)(comp)).setFontStyle1(flag);}
 						return;
@@ -2584,7 +2584,7 @@ internal class zvwZ:zGxZ {
 						}else if(zyuZ.equalsIgnoreCase(value,"V_Limit")){
 							enumtype=6;
 						}else{
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"Region_out_direction\" unknown bind type: "+value);
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Region_out_direction\" unknown bind type: "+value);
 						}		
 						if(  comp is z2mZ  ){
 							((z2mZ)comp).setBindType(enumtype);
@@ -2631,7 +2631,7 @@ internal class zvwZ:zGxZ {
 							((OZBand)comp).setPageEndStop(bflag);
 							return;
 						default:
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy band");
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy band");
 						}
 					}if(  comp is OZBand ){
 						switch(((OZBand)comp).getType()){
@@ -2641,7 +2641,7 @@ internal class zvwZ:zGxZ {
 							((OZBand)comp).setPageEndStop(bflag);
 							return;
 						default:
-							throw new zzxZ(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy expander");
+							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"pageendstop\" can be used only in dummy expander");
 						}
 					}
 					return;
@@ -2815,13 +2815,13 @@ internal class zvwZ:zGxZ {
 			// error at the statement's position.
 			if(!comp.setAttr( JavaStringMethods.toString(attr),JavaStringMethods.toString(value))){
 				zyuZ.SEND_ERROR(comp.XCYq()+":setattr[0]: unknown attribute tag: ["+JavaStringMethods.toString(attr)+"]");
-				throw new zzxZ(line,column,2,comp.XCYq()+":setattr[0]: unknown attribute tag: ["+JavaStringMethods.toString(attr)+"]");
+				throw new OZScriptException(line,column,2,comp.XCYq()+":setattr[0]: unknown attribute tag: ["+JavaStringMethods.toString(attr)+"]");
 			}
 		}catch(SystemException at){
 			zyuZ.SEND_ERROR(JavaStringMethods.getMessage(at));
 			// Parse failures inside any branch are rethrown as a number-format script error that
 			// includes the value as it stood at the moment of failure.
-			throw new zzxZ(line,column,2, comp.XCYq()+":setattr: attribute value number format is illigal: ["+value+"]");
+			throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: attribute value number format is illigal: ["+value+"]");
 		}
 	}
 }

@@ -9,7 +9,7 @@ using oz.util.ui;
 
 internal class zwiZ : zkiZ {
     private OZList<string> barcodeTypeNames;
-    private z2uZ barcodeTypeValues;
+    private IntArray barcodeTypeValues;
     public int errorOption;
     public JComboBox typeCombo;
     public JComboBox dataPositionCombo;
@@ -92,7 +92,7 @@ internal class zwiZ : zkiZ {
         // This list must stay parallel to barcodeTypeNames. Entry i here is the STYLE value stored
         // for the name at index i, so adding, removing or reordering an entry in one list without
         // the other maps names to the wrong style.
-        barcodeTypeValues = new z2uZ();
+        barcodeTypeValues = new IntArray();
         barcodeTypeValues.Add(14);
         barcodeTypeValues.Add(65550);
         barcodeTypeValues.Add(1);

@@ -59,7 +59,7 @@ internal class zwsZ
 		m_pFileList = pFileList;
 	}
 
-	private void MakeBinary(string s, zVmZ page)
+	private void MakeBinary(string s, OZPage page)
 	{
 		int start = 0;
 		int end = - 1;
@@ -119,7 +119,7 @@ internal class zwsZ
 		{
 			return false;
 		}
-		zVmZ page = null;
+		OZPage page = null;
 		string outFile = "";
 		JavaMap<string, int> binderByBitmap = new JavaMap<string, int>();
 		OZList<string> fileNameOnPage;

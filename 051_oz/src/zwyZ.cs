@@ -6,7 +6,7 @@ internal class zwyZ
     private static readonly byte[] UnsafeCharsStrict;
     private static readonly byte[] HexDigits;
     private static readonly JavaMap<char, int> DontNeedEncoding;
-    private static readonly z2uZ HexDigitTable;
+    private static readonly IntArray HexDigitTable;
 
     private static bool isUnsafe(int compareChar)
     {
@@ -105,7 +105,7 @@ internal class zwyZ
         UnsafeCharsStrict = zyuZ.StringToMBString("\"<>%\\^[]`+$,@:;/!#?=&");
         HexDigits = zyuZ.StringToMBString("0123456789ABCDEF");
         DontNeedEncoding = new JavaMap<char, int>();
-        HexDigitTable = new z2uZ();
+        HexDigitTable = new IntArray();
         int i;
         int zero = 0;
         for (i = 97; i <= 122; i++)

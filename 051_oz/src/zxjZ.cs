@@ -6,7 +6,7 @@ internal class zxjZ : zKjZ
 
 	protected int x9mbQ;
 
-	public zxjZ(zzhZ pDC, OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+	public zxjZ(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
 	{
 		// xonbQ is 2 for the stacked and percent modes and 0 otherwise.
 		xonbQ = (((xlmbQ.XARq() || xlmbQ.X4Rq()) ? true : false) ? 2 : 0);
@@ -22,7 +22,7 @@ internal class zxjZ : zKjZ
 		return false;
 	}
 
-	protected override void basicGraph(zcjZ d)
+	protected override void basicGraph(OZSize d)
 	{
 		int columnCount = xNmbQ.getColumnCount();
 		if (columnCount < 1)
@@ -62,7 +62,7 @@ internal class zxjZ : zKjZ
 		}
 	}
 
-	protected void drawAreaGraph3D(zcjZ d)
+	protected void drawAreaGraph3D(OZSize d)
 	{
 		int columnCount = xNmbQ.getColumnCount();
 		if (columnCount >= 1)
@@ -77,7 +77,7 @@ internal class zxjZ : zKjZ
 				lastDataArr.set(i, 0.0);
 				lastDataArrNegative.set(i, 0.0);
 			}
-			xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
+			xrmbQ.xopbQ.xsmbQ = new OZList<OZChartItem>();
 			for (i = 0; i < columnCount; i++)
 			{
 				// Positive-side and negative-side series stack into separate running totals, so
@@ -109,7 +109,7 @@ internal class zxjZ : zKjZ
 		}
 	}
 
-	protected void drawAreaGraph3D_Z(zcjZ d)
+	protected void drawAreaGraph3D_Z(OZSize d)
 	{
 		int columnCount = xNmbQ.getColumnCount();
 		if (columnCount >= 1)
@@ -138,7 +138,7 @@ internal class zxjZ : zKjZ
 		}
 	}
 
-	protected void drawAreaGraph3D_Z2(zcjZ d)
+	protected void drawAreaGraph3D_Z2(OZSize d)
 	{
 		int columnCount = xNmbQ.getColumnCount();
 		if (columnCount >= 1)
@@ -169,7 +169,7 @@ internal class zxjZ : zKjZ
 		}
 	}
 
-	protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY, bool drawTop, double _thick3D)
+	protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY, bool drawTop, double _thick3D)
 	{
 		int lrIndex = xNmbQ.getLRIndex(series);
 		reSetV(lrIndex);
@@ -198,7 +198,7 @@ internal class zxjZ : zKjZ
 		zrjZ labels = new zrjZ();
 		if (xWnbQ && !xpnbQ)
 		{
-			labels.xsmbQ = new OZList<zikZ>();
+			labels.xsmbQ = new OZList<OZChartItem>();
 		}
 		while ((step = xNmbQ.next()) > 0)
 		{
@@ -488,7 +488,7 @@ internal class zxjZ : zKjZ
 		return result;
 	}
 
-	protected zzlZ basicSeries_Line(zcjZ d, int count, int series, double tmpX, double tmpY, double _thick3D)
+	protected zzlZ basicSeries_Line(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D)
 	{
 		int lrIndex = xNmbQ.getLRIndex(series);
 		reSetV(lrIndex);
@@ -516,7 +516,7 @@ internal class zxjZ : zKjZ
 		zrjZ labels = new zrjZ();
 		if (xWnbQ && !xpnbQ)
 		{
-			labels.xsmbQ = new OZList<zikZ>();
+			labels.xsmbQ = new OZList<OZChartItem>();
 		}
 		while ((step = xNmbQ.next()) > 0)
 		{

@@ -7,7 +7,7 @@ class zxkZ : zOlZ
 {
     private bool deleteProp;
 
-    private z5lZ chartProperty;
+    private ChartProperty chartProperty;
 
     private OZDefaultChartModel model;
 
@@ -27,18 +27,18 @@ class zxkZ : zOlZ
 
     public zjkZ xrmbQ;
 
-    public zcjZ xhsQ = new zcjZ();
+    public OZSize xhsQ = new OZSize();
 
     protected object xpmbQ;
 
     protected zNxZ xqmbQ;
 
-    public zxkZ(z5lZ p, OZDefaultChartModel m)
+    public zxkZ(ChartProperty p, OZDefaultChartModel m)
         : this(p, m, false)
     {
     }
 
-    public zxkZ(z5lZ p, OZDefaultChartModel m, bool deleteProperty)
+    public zxkZ(ChartProperty p, OZDefaultChartModel m, bool deleteProperty)
     {
         model = m;
         chartProperty = p;
@@ -57,7 +57,7 @@ class zxkZ : zOlZ
     /// <summary>
     /// Copying clones the model but not the drawn shapes; they are rebuilt on the next paint.
     /// </summary>
-    public zxkZ(z5lZ p, zxkZ comp)
+    public zxkZ(ChartProperty p, zxkZ comp)
     {
         model = comp.model.Clone();
         deleteProp = true;
@@ -78,7 +78,7 @@ class zxkZ : zOlZ
     /// The stream layout is an int model type, then the model body, then the last mouse X and Y as
     /// floats. This must match writeMe. A type outside 1-5, 11 and 12 leaves model null.
     /// </summary>
-    public zxkZ(z5lZ p, CJDataInputStream ins, int version)
+    public zxkZ(ChartProperty p, CJDataInputStream ins, int version)
     {
         chartProperty = p;
         int modelType = ins.readInt();
@@ -250,12 +250,12 @@ class zxkZ : zOlZ
         clearShapes();
     }
 
-    public zOlZ copyMe(z5lZ p)
+    public zOlZ copyMe(ChartProperty p)
     {
         return new zxkZ(p, this);
     }
 
-    public z5lZ GetChartProperty()
+    public ChartProperty GetChartProperty()
     {
         return chartProperty;
     }

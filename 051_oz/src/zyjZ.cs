@@ -25,7 +25,7 @@ internal class zyjZ : zKjZ {
 
     private int leftBarCount;
 
-    public zyjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t) {
+    public zyjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t) {
         // init instance variables
         additionalX = false;
         // The per-style indexes start at -1 and each series of that style raises its index before
@@ -169,7 +169,7 @@ internal class zyjZ : zKjZ {
     }
 
     /// @param d graph area
-    protected override void basicGraph(zcjZ d) {
+    protected override void basicGraph(OZSize d) {
         // count
         var count = xNmbQ.getColumnCount();
         // With no columns, no series graphs are built.
@@ -216,7 +216,7 @@ internal class zyjZ : zKjZ {
         stepSeriesIndex = -1;
 
         // from back
-        xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
+        xrmbQ.xopbQ.xsmbQ = new OZList<OZChartItem>();
         xrmbQ.xopbQ.xsmbQ.SetCount(count);
 
         if(xlmbQ.XARq() || xlmbQ.X4Rq()) {
@@ -224,7 +224,7 @@ internal class zyjZ : zKjZ {
 
             // specialCheck lists each series' custom style in index order. The percent sum reads
             // it to decide which series to include.
-            var specialCheck = new z2uZ();
+            var specialCheck = new IntArray();
             for(var i = 0 ; i < count ; i++) {
                 specialCheck.Add(xlmbQ.getCustomStyle_ToClass(i));
             }
@@ -416,7 +416,7 @@ internal class zyjZ : zKjZ {
     /// lastDataArr2 hold separate positive and negative totals. It returns null for styles that
     /// have no graph type.
     /// </summary>
-    protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<zkkZ> tooltips, z2uZ specialCheck) {
+    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<zkkZ> tooltips, IntArray specialCheck) {
         var binCnt = xlmbQ.getCustomBarCnt(count);
         var binCnt_area = xlmbQ.getCustomAreaCnt(count);
         var binCnt_step = xlmbQ.getCustomStepCnt(count);
@@ -1269,12 +1269,12 @@ internal class zyjZ : zKjZ {
     /// only when some style has more than one series and a stacked, percent or layout 2 mode is on.
     /// It returns null when there are no columns or neither case applies.
     /// </summary>
-    protected override z2uZ getSpecialCheck() {
+    protected override IntArray getSpecialCheck() {
         var count = xNmbQ.getColumnCount();
         if(count < 1) return null;
 
         if(xonbQ == 3) {
-            var specialCheck = new z2uZ();// for special case
+            var specialCheck = new IntArray();// for special case
             for(var i = 0 ; i < count ; i++) {
                 specialCheck.Add(xlmbQ.getCustomStyle_ToClass(i));
             }
@@ -1286,7 +1286,7 @@ internal class zyjZ : zKjZ {
             var binCnt_step = xlmbQ.getCustomStepCnt(count);
             if(binCnt > 1 || binCnt_area > 1 || binCnt_step > 1) {//다양하게 존재하는 케이스만 특별한 케이스 ok
                 if(xlmbQ.XARq() || xlmbQ.X4Rq() || xlmbQ.XPNq() == 2) {
-                    var specialCheck = new z2uZ();// for special case
+                    var specialCheck = new IntArray();// for special case
                     for(var i = 0 ; i < count ; i++) {
                         specialCheck.Add(xlmbQ.getCustomStyle_ToInt(i));
                     }

@@ -650,7 +650,7 @@ internal static partial class zyuZ
         for (int i = 0; i < count; i++) dst[dstIndex + i] = src.GetAt(srcIndex + i);
     }
 
-    public static void ArrayCopy(z2uZ src, int srcIndex, z2uZ dst, int dstIndex, int count)
+    public static void ArrayCopy(IntArray src, int srcIndex, IntArray dst, int dstIndex, int count)
     {
         for (int i = 0; i < count; i++) dst.SetAt(dstIndex + i, src.GetAt(srcIndex + i));
     }

@@ -16,7 +16,7 @@ internal class zyxZ
 
     public void Init()
     {
-        throw new zzxZ(0, 0, 0, "Scripts of the engine's own language are not compiled by this build: " + code);
+        throw new OZScriptException(0, 0, 0, "Scripts of the engine's own language are not compiled by this build: " + code);
     }
 
     public void SetDataSource(object dataSource, int index)

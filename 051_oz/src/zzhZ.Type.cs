@@ -766,7 +766,7 @@ internal abstract class zzhZ : IDisposable
     public virtual void paintFrame(int mode, double x, double y, double w, double h, OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom,
         OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash, double left_DashOffset, double top_DashOffset,
         double right_DashOffset, double bottom_DashOffset, int frame_l, int frame_t, int frame_r, int frame_b,
-        z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb)
+        OZBorderRadius round_lt, OZBorderRadius round_rt, OZBorderRadius round_rb, OZBorderRadius round_lb)
     {
         zbjZ box = FrameBox(mode, x, y, w, h, left.XGCq(), top.XGCq(), right.XGCq(), bottom.XGCq());
         PaintSide(1, box, left, left_Dash, frame_l);
@@ -833,7 +833,7 @@ internal abstract class zzhZ : IDisposable
     /// </summary>
     public virtual bool clipStartFrame(bool bWithHDC, ref object oldClip, int mode, double x, double y, double w, double h,
         OZBorderThick left, OZBorderThick top, OZBorderThick right, OZBorderThick bottom, OZStrokeDash left_Dash, OZStrokeDash top_Dash, OZStrokeDash right_Dash, OZStrokeDash bottom_Dash,
-        z2iZ round_lt, z2iZ round_rt, z2iZ round_rb, z2iZ round_lb)
+        OZBorderRadius round_lt, OZBorderRadius round_rt, OZBorderRadius round_rb, OZBorderRadius round_lb)
     {
         double l = left.XGCq(), t = top.XGCq(), r = right.XGCq(), b = bottom.XGCq();
         zbjZ outer = FrameBox(mode, x, y, w, h, l, t, r, b);
@@ -1237,7 +1237,7 @@ internal abstract class zzhZ : IDisposable
     }
 
     /// <summary>The colours separated by ';', a missing colour (-1) as an empty entry.</summary>
-    public static string RGBNullableArrayToString(z2uZ colors)
+    public static string RGBNullableArrayToString(IntArray colors)
     {
         StringBuilder sb = new StringBuilder();
         for (int i = 0; i < colors.GetSize(); i++)
@@ -1250,9 +1250,9 @@ internal abstract class zzhZ : IDisposable
     }
 
     /// <summary>The colours of RGBNullableArrayToString's text; an empty entry gives -1.</summary>
-    public static z2uZ RGBNullableArrayFromString(string s)
+    public static IntArray RGBNullableArrayFromString(string s)
     {
-        z2uZ colors = new z2uZ();
+        IntArray colors = new IntArray();
         if (string.IsNullOrEmpty(s)) return colors;
         foreach (string part in s.Split(';'))
         {

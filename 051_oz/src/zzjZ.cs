@@ -8,7 +8,7 @@ using oz.client.util;
 class zzjZ : zKjZ {
     protected double xanbQ;
     private bool hasBarSeries;
-    public zzjZ(zzhZ pDC, OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
+    public zzjZ(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
         : base(pDC, m, p, s, t) {
         // Takes 2 when either XARq or X4Rq is set, otherwise 0.
         xonbQ = (xlmbQ.XARq() || xlmbQ.X4Rq()) ? 2 : 0;
@@ -75,7 +75,7 @@ class zzjZ : zKjZ {
     /// <summary>
     /// Only XiDq 49 and 449 draw anything; any other value leaves the chart empty.
     /// </summary>
-    protected override void basicGraph(zcjZ d) {
+    protected override void basicGraph(OZSize d) {
         int columnCount = xNmbQ.getColumnCount();
         if (columnCount < 1) {
             return;
@@ -88,7 +88,7 @@ class zzjZ : zKjZ {
         }
     }
 
-    protected void drawCustomGraph3D_Z(zcjZ d)
+    protected void drawCustomGraph3D_Z(OZSize d)
     {
         int n = xNmbQ.getColumnCount();
         if (n < 1)
@@ -132,7 +132,7 @@ class zzjZ : zKjZ {
         }
     }
 
-    protected void drawCustomGraph3D_Z2(zcjZ d)
+    protected void drawCustomGraph3D_Z2(OZSize d)
     {
         int n = xNmbQ.getColumnCount();
         if (n < 1)
@@ -178,7 +178,7 @@ class zzjZ : zKjZ {
     /// Builds one object per row for a bar series and wraps them in a group object matching the
     /// style. Returns null for styles without a group type.
     /// </summary>
-    protected zzlZ basicSeries_Bar(zcjZ d, int count, int series, double tmpX, double tmpY, double _thick3D) {
+    protected zzlZ basicSeries_Bar(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D) {
         int i = xNmbQ.getLRIndex(series);
         reSetV(i);
 
@@ -478,7 +478,7 @@ class zzjZ : zKjZ {
     /// Builds the filled polygon of an area series, the side faces between neighbouring points, the
     /// two end faces, and a hidden label object for each row.
     /// </summary>
-    protected zzlZ basicSeries_Area(zcjZ d, int count, int series, double tmpX, double tmpY, double _thick3D) {
+    protected zzlZ basicSeries_Area(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D) {
         int i = xNmbQ.getLRIndex(series);
         reSetV(i);
 
@@ -505,7 +505,7 @@ class zzjZ : zKjZ {
         zrjZ labels = new zrjZ();
         // The reversed label list is needed only when xWnbQ is set and xpnbQ is clear.
         if (xWnbQ && !xpnbQ)
-            labels.xsmbQ = new OZList<zikZ>();
+            labels.xsmbQ = new OZList<OZChartItem>();
         while ((span = xNmbQ.next()) > 0) {
             rowIndex++;
             rawValue = xNmbQ.getValueAt(series);
@@ -708,7 +708,7 @@ class zzjZ : zKjZ {
     /// Builds the segments of a line series and a label or marker object for each row, then wraps
     /// them in a group object chosen by style.
     /// </summary>
-    protected zzlZ basicSeries_Line(zcjZ d, int count, int series, double tmpX, double tmpY, double _thick3D) {
+    protected zzlZ basicSeries_Line(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D) {
         int i = xNmbQ.getLRIndex(series);
         reSetV(i);
 
@@ -751,7 +751,7 @@ class zzjZ : zKjZ {
         double _capW = (xlmbQ.XfPq() + 1);
         zrjZ labels = new zrjZ();
         if (xWnbQ && !xpnbQ)
-            labels.xsmbQ = new OZList<zikZ>();
+            labels.xsmbQ = new OZList<OZChartItem>();
         while ((span = xNmbQ.next()) > 0) {
             rowIndex++;
             topError = Double.NaN;

@@ -5,7 +5,7 @@ class zzlZ:zqjZ {
     /// <summary>
     /// Stores c in xZ3Q and i in xHQ.
     /// </summary>
-    public zzlZ(int i, int c, z5lZ p): base(p) {
+    public zzlZ(int i, int c, ChartProperty p): base(p) {
         xZ3Q = c;
         xHQ = i;
     }

@@ -1,4 +1,4 @@
-partial class z5lZ
+partial class ChartProperty
 {
 	public int XkPq()
 	{
@@ -213,7 +213,7 @@ class zjkZ
 	public zrjZ xvpbQ = new zrjZ();
 	public const int xfpbQ = 20;
 	public const int xgpbQ = 10;
-	public OZList<zikZ> xwpbQ = new OZList<zikZ>();
+	public OZList<OZChartItem> xwpbQ = new OZList<OZChartItem>();
 	public double xxpbQ;
 	public znkZ xypbQ;
 	public zgkZ xzpbQ;
@@ -247,7 +247,7 @@ class zjkZ
 			this.xApbQ = null;
 		}
 	}
-	public zikZ findCompByPos(double X, double Y)
+	public OZChartItem findCompByPos(double X, double Y)
 	{
 		return this.findCompByPos(X, Y, 0);
 	}
@@ -255,9 +255,9 @@ class zjkZ
 	/// The layers are tested top-first and the first hit wins, so changing this order changes which
 	/// part a click selects. The 3D layers come before all 2D ones.
 	/// </summary>
-	public zikZ findCompByPos(double X, double Y, double X_offset)
+	public OZChartItem findCompByPos(double X, double Y, double X_offset)
 	{
-		zikZ value = null;
+		OZChartItem value = null;
 		if (this.xEpbQ)
 		{
 			value = this.xzpbQ.findCompByPos(X, Y);
@@ -371,7 +371,7 @@ class zjkZ
 		}
 		return null;
 	}
-	public zikZ findLabelByPos(double X, double Y)
+	public OZChartItem findLabelByPos(double X, double Y)
 	{
 		return this.findLabelByPos(X, Y, 0);
 	}
@@ -379,9 +379,9 @@ class zjkZ
 	/// This mirrors findCompByPos except at xzpbQ, xppbQ and xopbQ, which use their label lookup
 	/// instead.
 	/// </summary>
-	public zikZ findLabelByPos(double X, double Y, double X_offset)
+	public OZChartItem findLabelByPos(double X, double Y, double X_offset)
 	{
-		zikZ value = null;
+		OZChartItem value = null;
 		if (this.xEpbQ)
 		{
 			value = this.xzpbQ.findLabelByPos(X, Y);

@@ -4,7 +4,7 @@
 		protected bool xFobQ;
 		protected double xiQ;
 
-		protected zPlZ xGobQ;
+		protected OZChartLabel xGobQ;
 		public bool xHobQ;
 		public bool xIobQ;
 
@@ -113,7 +113,7 @@
 			}
 		}
 
-		public override zPlZ GetLabel()
+		public override OZChartLabel GetLabel()
 		{
 			return xGobQ;
 		}
@@ -196,7 +196,7 @@
 			}
 		}
 
-		public override zikZ containsLabel(double X, double Y)
+		public override OZChartItem containsLabel(double X, double Y)
 		{
 			if (!XaGq())
 			{
@@ -322,7 +322,7 @@
 			pDC.Ellipse(l_dbX - widen, l_dbY - widen, l_dbX + widen, l_dbY + widen);
 		}
 
-		public override zikZ contains(double X, double Y)
+		public override OZChartItem contains(double X, double Y)
 		{
 			if (!XaGq())
 			{

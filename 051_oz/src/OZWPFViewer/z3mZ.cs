@@ -11,7 +11,7 @@ using System.Drawing.Printing;
         /// the next vertical page in x1TbQ. Placed bands are only collected into x3TbQ here; they
         /// are not added to the page.
         /// </summary>
-        private void makeRegionBands2(z2mZ region, OZList<zVmZ> regionBands,
+        private void makeRegionBands2(z2mZ region, OZList<OZPage> regionBands,
             bool b, OZBand myHBand, OZList<OZBand> parents, zImZ other, zWuZ rgLimitBottom)
         {
             double w;
@@ -23,7 +23,7 @@ using System.Drawing.Printing;
 
             for (i = 0; i < regionBands.size(); i++) // region frequency
             {
-                zVmZ t;
+                OZPage t;
 
                 t = regionBands.get(i);
                 w = t.getWidth();
@@ -51,7 +51,7 @@ using System.Drawing.Printing;
                             // so a later pass lands in the same slot it filled before.
                             if (x5TbQ == x2TbQ.size() - 1)
                             {
-                                x3TbQ = new OZList<zVmZ>();
+                                x3TbQ = new OZList<OZPage>();
                                 x2TbQ.add(x3TbQ);
                                 x5TbQ++;
 
@@ -91,15 +91,15 @@ using System.Drawing.Printing;
                         // index x5TbQ stays valid.
                         if (x4TbQ == x1TbQ.size() - 1)
                         {
-                            x3TbQ = new OZList<zVmZ>();
-                            x2TbQ = new OZList<OZList<zVmZ>>();
+                            x3TbQ = new OZList<OZPage>();
+                            x2TbQ = new OZList<OZList<OZPage>>();
                             x2TbQ.add(x3TbQ);
                             x1TbQ.add(x2TbQ);
                             // Padding with empty lists keeps x2TbQ.get(x5TbQ) in range. For
                             // example, if x5TbQ is 2, the new page gets slots 0, 1 and 2.
                             while (x2TbQ.size() < x5TbQ + 1)
                             {
-                                x3TbQ = new OZList<zVmZ>();
+                                x3TbQ = new OZList<OZPage>();
                                 x2TbQ.add(x3TbQ);
                             }
                             x4TbQ++;
@@ -117,7 +117,7 @@ using System.Drawing.Printing;
                             // index x5TbQ, so it is padded before its slot is fetched.
                             while (x2TbQ.size() < x5TbQ + 1)
                             {
-                                x3TbQ = new OZList<zVmZ>();
+                                x3TbQ = new OZList<OZPage>();
                                 x2TbQ.add(x3TbQ);
                             }
                             x3TbQ = x2TbQ.get(x5TbQ);
@@ -143,7 +143,7 @@ using System.Drawing.Printing;
             // The closing advance uses the first band's size, as if all bands were alike, so the
             // caller must pass at least one band. For example, with at = 300 and a first band 40
             // high on the b path, the next top becomes 340.
-            zVmZ Last = regionBands.get(0);
+            OZPage Last = regionBands.get(0);
             if (b)
                 xvUbQ.setTop(at + Last.getHeight());
             else if (region.getBindType() == 7)
@@ -154,7 +154,7 @@ using System.Drawing.Printing;
             region.xyTbQ = xvUbQ.getLeft() + Last.getWidth();
         }
 
-        private bool setRegionBands(z3mZ region, OZList<zVmZ> regionBands, bool b,
+        private bool setRegionBands(z3mZ region, OZList<OZPage> regionBands, bool b,
             zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
@@ -166,10 +166,10 @@ using System.Drawing.Printing;
         /// will not fit in the remaining width, the b path wraps to a new row, x7TbQ runs the
         /// vertical-paging expanders, and otherwise a new horizontal page is started.
         /// </summary>
-        private bool setRegionBands(z3mZ region, OZList<zVmZ> regionBands, bool b,
+        private bool setRegionBands(z3mZ region, OZList<OZPage> regionBands, bool b,
             zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
-            zVmZ t;
+            OZPage t;
             double w;
             double h;
             double ol = 0;
@@ -262,7 +262,7 @@ using System.Drawing.Printing;
             return true;
         }
 
-        private bool setRegionBands2(z3mZ region, OZList<zVmZ> regionBands, bool b,
+        private bool setRegionBands2(z3mZ region, OZList<OZPage> regionBands, bool b,
             zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
@@ -273,10 +273,10 @@ using System.Drawing.Printing;
         /// Same as makeRegionBands2, top to bottom with column wrap, but bands are added to the
         /// page at once. Page breaks go through the expanders, nextPage or newPageAutoAdd.
         /// </summary>
-        private bool setRegionBands2(z3mZ region, OZList<zVmZ> regionBands, bool b,
+        private bool setRegionBands2(z3mZ region, OZList<OZPage> regionBands, bool b,
             zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
-            zVmZ t;
+            OZPage t;
             double w;
             double h;
             double at = 0;
@@ -371,7 +371,7 @@ using System.Drawing.Printing;
             // The closing advance uses the first band's size. Bind type 7 uses the measured size
             // of the last band handled, and the b path uses the largest top plus the first band's
             // height.
-            zVmZ Last = regionBands.get(0);
+            OZPage Last = regionBands.get(0);
             if (b)
                 xvUbQ.setTop(at + Last.getHeight());
             else if (((z2mZ)region).getBindType() == 7)
@@ -387,7 +387,7 @@ using System.Drawing.Printing;
         /// left, then adds it to the page. Components are changed in place, so placing the same
         /// band twice would shift them twice.
         /// </summary>
-        private bool setRegionBand(zVmZ regionBand)
+        private bool setRegionBand(OZPage regionBand)
         {
             {
                 OZCBaseComponent tComponent;
@@ -414,7 +414,7 @@ using System.Drawing.Printing;
         /// must have at least one component. For example, a last component with top 40 and height
         /// 20 gives 60.
         /// </summary>
-        private double getRegionSize(zVmZ regionBand)
+        private double getRegionSize(OZPage regionBand)
         {
             OZCBaseComponent tComponent = regionBand.getComponent(regionBand.size() - 1);
             double ret = tComponent.getTop() + tComponent.getHeight();
@@ -520,7 +520,7 @@ using System.Drawing.Printing;
                         CT.setTop(xvUbQ.getTop() + nt.Xnbbq());
 
                     (CT as LabelComponent).autoSizeOffSet(xmjbQ.Xikbq(), (CT as LabelComponent).XRKq() ? 51 : 3);
-                    zcjZ size = (CT as LabelComponent).getPreferedSize(xmjbQ.Xikbq(), 51, false);
+                    OZSize size = (CT as LabelComponent).getPreferedSize(xmjbQ.Xikbq(), 51, false);
 
                     if (bNoneAutoSizeFuncOnBand == false)
                     {
@@ -1031,7 +1031,7 @@ using System.Drawing.Printing;
         }
 
         // Get Column Title 
-        private bool setColumnTitle(zcmZ ct, z2uZ count)
+        private bool setColumnTitle(zcmZ ct, IntArray count)
         {
             zdnZ io = ct.getTShape(4);
             zdnZ tvt = ct.getTShape(6);

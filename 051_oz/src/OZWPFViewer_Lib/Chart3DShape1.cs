@@ -11,10 +11,10 @@ namespace OZWPFViewer_Lib
     {
         protected int xCount; //X축 갯수.
         protected int zCount; //Z축 데이터 갯수.
-        protected OZList<zPlZ> zAxisLabels; //Z축 축 Label
-        protected OZList<zPlZ> xAxisLabels;//X축 축 Label.
-        protected zPlZ rightTitleLabel;//X축 오른쪽 타이틀 라벨.
-        protected zPlZ bottomTitleLabel;//X축 하단 타이틀 라벨.
+        protected OZList<OZChartLabel> zAxisLabels; //Z축 축 Label
+        protected OZList<OZChartLabel> xAxisLabels;//X축 축 Label.
+        protected OZChartLabel rightTitleLabel;//X축 오른쪽 타이틀 라벨.
+        protected OZChartLabel bottomTitleLabel;//X축 하단 타이틀 라벨.
         protected double titleOffset;//하단 타이틀 라벨 offset
         protected double shapeHeight;
         protected oz.client.util.OZChartModel1 chartModel;
@@ -368,7 +368,7 @@ namespace OZWPFViewer_Lib
             // columns.
             if (xlmbQ.XySq())
             {
-                zPlZ xlabel = xlmbQ.xTzbQ.get(10).copyLabel();
+                OZChartLabel xlabel = xlmbQ.xTzbQ.get(10).copyLabel();
                 if (xlmbQ.XRSq())
                 {
                     xlabel.setInclined(45);
@@ -378,7 +378,7 @@ namespace OZWPFViewer_Lib
                     xlabel.applyWordWrap(true);
                 }
 
-                zAxisLabels = new OZList<zPlZ>();
+                zAxisLabels = new OZList<OZChartLabel>();
 
                 // setDepthCol changes the model's current depth. Every later getColumnCount,
                 // getHeight and getColumnName call reads that depth, so it is reset to 0 after the
@@ -411,7 +411,7 @@ namespace OZWPFViewer_Lib
                         {
                             tmpHeight = model.getHeight(i);
 
-                            zPlZ colLabel = xlabel.copyLabel();
+                            OZChartLabel colLabel = xlabel.copyLabel();
                             // The label spans the whole group: tmpHeight merged columns of
                             // tmpCountCol slots, each about 2/3 of an X slot wide. With
                             // XIncrement=30, tmpHeight=2 and tmpCountCol=1, the width is 40.
@@ -448,15 +448,15 @@ namespace OZWPFViewer_Lib
                 zAxisLabels = null;
             }
 
-            zPlZ xlabel1 = null;
+            OZChartLabel xlabel1 = null;
 
             if (xlmbQ.XnSq())
             { //X axis label
-                xAxisLabels = new OZList<zPlZ>();
+                xAxisLabels = new OZList<OZChartLabel>();
                 // This value is the label step. It sets label height to that many Z slots, so a
                 // label covers the gap until the next drawn label.
                 double tmpCount = xlmbQ.X3Oq();
-                zPlZ tmpLabel = xlmbQ.xTzbQ.get(6).copyLabel();
+                OZChartLabel tmpLabel = xlmbQ.xTzbQ.get(6).copyLabel();
                 if (xlmbQ.X2Sq())
                 {
                     tmpLabel.setInclined(-45);
@@ -583,7 +583,7 @@ namespace OZWPFViewer_Lib
         /// With a device context, this draws. With null, it only positions labels and adds them to
         /// shapes, in draw order. findCompByPos relies on the null path.
         /// </summary>
-        public void paintData(zzhZ pDC, OZList<zPlZ> shapes)
+        public void paintData(zzhZ pDC, OZList<OZChartLabel> shapes)
         {
             if (XaGq() == false)
                 return;
@@ -617,7 +617,7 @@ namespace OZWPFViewer_Lib
                 int tmpCountCol = xlmbQ.X5Oq();
                 double first_y = 0;
                 int first_x = 8;
-                zPlZ xlabel;
+                OZChartLabel xlabel;
                 int depthCount = chartModel.getDepthCountCol();
                 int tmpHeight = 1;
                 int totalLabel = 0;
@@ -732,7 +732,7 @@ namespace OZWPFViewer_Lib
                 int first_x = 8 + xCount * 4;
                 int index = (first_x + 1) * 3;
                 // Label 0 is always drawn. The loops below start from the next visible step.
-                zPlZ xlabel = xAxisLabels[0];
+                OZChartLabel xlabel = xAxisLabels[0];
                 xlabel.setLeft(xuobQ[index] + 3);
                 if (xlmbQ.XRSq())
                 {
@@ -844,13 +844,13 @@ namespace OZWPFViewer_Lib
         /// Collects labels without drawing and tests them from last to first, so the label drawn on
         /// top is hit first. Returns null when no label contains the point.
         /// </summary>
-        public override zikZ findCompByPos(double X, double Y)
+        public override OZChartItem findCompByPos(double X, double Y)
         {
-            OZList<zPlZ> tmpV = new OZList<zPlZ>();
+            OZList<OZChartLabel> tmpV = new OZList<OZChartLabel>();
             paintData(null, tmpV);
             for (int i = tmpV.GetCount() - 1; i > -1; i--)
             {
-                zikZ comp = tmpV.GetAt(i).contains(X, Y);
+                OZChartItem comp = tmpV.GetAt(i).contains(X, Y);
                 if (comp != null)
                     return comp;
             }
@@ -1000,19 +1000,19 @@ namespace OZWPFViewer_Lib
             }
         }
 
-        public override OZList<zPlZ> GetXAxisLabels()
+        public override OZList<OZChartLabel> GetXAxisLabels()
         {
             return xAxisLabels;
         }
-        public override OZList<zPlZ> GetZAxisLabels()
+        public override OZList<OZChartLabel> GetZAxisLabels()
         {
             return zAxisLabels;
         }
-        public override zPlZ GetXAxisBottomTitleLabel()
+        public override OZChartLabel GetXAxisBottomTitleLabel()
         {
             return bottomTitleLabel;
         }
-        public override zPlZ GetXAxisRightTitleLabel()
+        public override OZChartLabel GetXAxisRightTitleLabel()
         {
             return rightTitleLabel;
         }

@@ -16,7 +16,7 @@ internal class DataSetInfo : FieldListInfo
 
   public OZList<zFgZ> DataFields;
 
-  public z2uZ Options = new z2uZ();
+  public IntArray Options = new IntArray();
 
   public OZList<string> ParameterNames = new OZList<string>();
 

@@ -23,11 +23,11 @@ internal class DataSourceInfo
 
   public bool Modified;
 
-  public z2uZ Properties = new z2uZ();
+  public IntArray Properties = new IntArray();
 
   public OZList<string> FieldNames = new OZList<string>();
 
-  public z2uZ Parameters = new z2uZ();
+  public IntArray Parameters = new IntArray();
 
   public OZList<string> ParameterNames = new OZList<string>();
 

@@ -10,7 +10,7 @@ internal class FieldListInfo
 
   public OZList<string> FieldLabels = new OZList<string>();
 
-  public OZList<z2uZ> FieldAttributes = new OZList<z2uZ>();
+  public OZList<IntArray> FieldAttributes = new OZList<IntArray>();
 
   public OZList<zbiZ> FieldItems = new OZList<zbiZ>();
 

@@ -397,17 +397,17 @@ namespace OZWPFViewer_Lib
         }//paint
 
        //getAutosize
-        public zcjZ getAutosize(zzhZ pDC, zSlZ pLabel)
+        public OZSize getAutosize(zzhZ pDC, zSlZ pLabel)
         {
             double rw = pLabel.getWidth();
             double rh = pLabel.getHeight();
             if (m_userObject == null)
             {
-                return new zcjZ(rw, rh);
+                return new OZSize(rw, rh);
             }
             if ((pDC is zyhZ) == false)
             {
-                return new zcjZ(rw, rh);
+                return new OZSize(rw, rh);
             }
             zyhZ userDC = (zyhZ)pDC;
             try
@@ -416,14 +416,14 @@ namespace OZWPFViewer_Lib
                 if (methoditem != null)
                 {
                     double[] retVals = (double[])methoditem.Invoke(m_userObject, new Object[] { userDC.XYuq(), pLabel.getCaption(), rw, rh });
-                    return new zcjZ(retVals[0], retVals[1]);
+                    return new OZSize(retVals[0], retVals[1]);
                 }
             }
             catch (Exception ex)
             {
                 zyuZ.SEND_DEBUG(ex.Message + " " + ex.StackTrace);
             }
-            return new zcjZ(rw, rh);
+            return new OZSize(rw, rh);
         }
 
         public bool SetADORecordSet(zXhZ ozds, int gds)

@@ -47,7 +47,7 @@ using OZWPFViewer_Lib;
         /// </summary>
         public z9kZ(int index, zYkZ t,
             zbjZ r, double thi, int sa, int aa, double circleThick,
-            double sp, int c, z5lZ p)
+            double sp, int c, ChartProperty p)
             : base(index, r, c, p, t, 0)
         {
             // Angles stay integers, so every comparison against 90, 180, 270 and 360 below is
@@ -71,7 +71,7 @@ using OZWPFViewer_Lib;
             }
 
             zajZ cp = xcqbQ.XRDq();
-            zcjZ size = xcqbQ.Size();
+            OZSize size = xcqbQ.Size();
 
             // Converts degrees to radians, for example 90 * PI/180 = PI/2.
             double theta_0 = (Math.PI / 180.0);
@@ -1046,7 +1046,7 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Check whether contain X, Y.
         /// </summary>
-        public override zikZ contains(double X, double Y)
+        public override OZChartItem contains(double X, double Y)
         {
             if (!XaGq())
                 return null;
@@ -1067,7 +1067,7 @@ using OZWPFViewer_Lib;
 
             // Check to see whether the point is inside the arc.
             zajZ cp = xcqbQ.XRDq();
-            zcjZ size = xcqbQ.Size();
+            OZSize size = xcqbQ.Size();
 
             // Tests the top ellipse. If that misses, the loop below tests the wall by stepping the
             // point up one pixel at a time through the depth and re-testing it against the ellipse

@@ -21,7 +21,7 @@ using OZWPFViewer_Lib;
 		/// <param name="p">Chart common information</param>
 		/// <param name="s">Chart client</param>
 		/// <param name="t">Chart main manager</param>
-		public zIjZ(zzhZ pDC, OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+		public zIjZ(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
 		{
 			// Stacked and percent-stacked layouts set this to 2, all other layouts to 0.
 			xonbQ = (xlmbQ.XARq() || xlmbQ.X4Rq() ? 2 : 0);
@@ -39,7 +39,7 @@ using OZWPFViewer_Lib;
 			}
 			return false;
 		}
-		protected override void basicGraph(zcjZ d)
+		protected override void basicGraph(OZSize d)
 		{
 			int columnCount = xNmbQ.getColumnCount();
 			if (columnCount < 1)
@@ -117,7 +117,7 @@ using OZWPFViewer_Lib;
 		/// <param name="tmpX">base position of the category axis</param>
 		/// <param name="tmpY">base position of the value axis</param>
 		/// <returns>graph of the series</returns>
-		protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY)
+		protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY)
 		{
 			int lrIndex = xNmbQ.getLRIndex(series);
 			// Resets the value scale for this series' LR side before any position is computed.
@@ -422,7 +422,7 @@ using OZWPFViewer_Lib;
 			}
 			if (showShapes)
 			{
-				OZList<zikZ> items = shapes.XeGq();
+				OZList<OZChartItem> items = shapes.XeGq();
 				int itemCount = items.GetCount();
 				int index;
 				for (index = 0; index < itemCount; index++)

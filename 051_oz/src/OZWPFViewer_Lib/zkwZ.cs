@@ -30,21 +30,21 @@ namespace OZWPFViewer_Lib
 						// The zero check comes first so the script gets its own error rather than
 						// an integer division exception.
 						if(((zwxZ)r2).intValue() == 0)
-						  throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
+						  throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
 						xgbQ.xn8cQ.push(new zwxZ(((zwxZ)r1).intValue() % ((zwxZ)r2).intValue()));
 						return;
 					}
 					else if(r2 is zvxZ)
 					{
 						if(((zvxZ)r2).intValue() == 0)
-						  throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
+						  throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
 						xgbQ.xn8cQ.push(new zwxZ(((zwxZ)r1).intValue() % ((zvxZ)r2).intValue()));
 						return;
 					}
 					else if(r2 is bool)
 					{
 						if(!(bool)r2)
-						  throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
+						  throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
 						// A true divisor is 1, so any zwxZ % true gives 0. For example, 7 % true
 						// is 0.
 						xgbQ.xn8cQ.push(new zwxZ(((zwxZ)r1).intValue() % (((bool)r2)?1:0)));
@@ -52,7 +52,7 @@ namespace OZWPFViewer_Lib
 					}
 					else if(r2 is string)
 					{
-						throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus with string! ", r1, " % ", r2);
+						throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus with string! ", r1, " % ", r2);
 					}
 				}
 				else if(r1 is zvxZ)
@@ -60,31 +60,31 @@ namespace OZWPFViewer_Lib
 					if(r2 is zwxZ)
 					{
 						if(((zwxZ)r2).intValue() == 0)
-						  throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
+						  throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
 						xgbQ.xn8cQ.push(new zwxZ(((zvxZ)r1).intValue() % ((zwxZ)r2).intValue()));
 						return;
 					}
 					else if(r2 is zvxZ)
 					{
 						if(((zvxZ)r2).intValue() == 0)
-						  throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
+						  throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
 						// Only the zvxZ % zvxZ pair also refuses divisors below 1. For example, -2
 						// is rejected here but accepted as a zwxZ divisor.
 						if(((zvxZ)r2).intValue() < 1)
-						   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":devided " + zyuZ._toString(((zvxZ)r2).Xs8bq()) + " smaller than 1", r1, " % ", r2);
+						   throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":devided " + zyuZ._toString(((zvxZ)r2).Xs8bq()) + " smaller than 1", r1, " % ", r2);
 						xgbQ.xn8cQ.push(new zwxZ(((zvxZ)r1).intValue() % ((zvxZ)r2).intValue()));
 						return;
 					}
 					else if(r2 is bool)
 					{
 						if(!(bool)r2)
-						  throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
+						  throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
 						xgbQ.xn8cQ.push(new zwxZ(((zvxZ)r1).intValue() % (((bool)r2)?1:0)));
 						return;
 					}
 					else if(r2 is string)
 					{
-						throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus with string! ", r1, " % ", r2);
+						throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus with string! ", r1, " % ", r2);
 					}
 				}
 				else if(r1 is bool)
@@ -92,41 +92,41 @@ namespace OZWPFViewer_Lib
 					if(r2 is zwxZ)
 					{
 						if(((zwxZ)r2).intValue() == 0)
-						  throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
+						  throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
 						xgbQ.xn8cQ.push(new zwxZ((((bool)r1)?1:0) % ((zwxZ)r2).intValue()));
 						return;
 					}
 					else if(r2 is zvxZ)
 					{
 						if(((zvxZ)r2).intValue() == 0)
-						  throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
+						  throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + "modulus with zero !", r1, " % ", r2);
 						xgbQ.xn8cQ.push(new zwxZ((((bool)r1)?1:0) % ((zvxZ)r2).intValue()));
 						return;
 					}
 					else if(r2 is bool)
 					{
-						throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus between bool type: ", r1, " % ", r2);
+						throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus between bool type: ", r1, " % ", r2);
 					}
 					else if(r2 is string)
 					{
-						throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus with string type: ", r1, " % ", r2);
+						throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus with string type: ", r1, " % ", r2);
 					}
 				}
 				else if(r1 is string)
 				{
-					 throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus with string type: ", r1, " % ", r2);
+					 throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus with string type: ", r1, " % ", r2);
 				}
-				throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus invalid type: ", r1, " % ", r2);
+				throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":modulus invalid type: ", r1, " % ", r2);
 			}
 			catch(Exception e)
 			{
 				// Script errors pass through unchanged. Any other exception is wrapped as a script
 				// error.
-				if(e is zzxZ)
+				if(e is OZScriptException)
 				{
-					throw(zzxZ)e;
+					throw(OZScriptException)e;
 				}else{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":devidend " + JavaStringMethods.toString(r2) + " smaller than 1");
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":devidend " + JavaStringMethods.toString(r2) + " smaller than 1");
 				}
 			}
 		}

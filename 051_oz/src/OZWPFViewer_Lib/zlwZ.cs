@@ -25,7 +25,7 @@ namespace OZWPFViewer_Lib
 				zLxZ.MsgBox((string)r2, (string)r1);
 				return;
 			}
-			throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ+":msgBox: argument must be (string, string, bool)");
+			throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ+":msgBox: argument must be (string, string, bool)");
 		}
 	}
 }

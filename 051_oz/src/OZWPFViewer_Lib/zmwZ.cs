@@ -41,7 +41,7 @@ namespace OZWPFViewer_Lib
 				}
 				else if(r2 is string)
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":mutiplication with string! ", r1, " * ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":mutiplication with string! ", r1, " * ", r2);
 				}
 			}
 			else if(r1 is zvxZ)
@@ -63,7 +63,7 @@ namespace OZWPFViewer_Lib
 				}
 				else if(r2 is string)
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":multiplication with string! ", r1, " * ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":multiplication with string! ", r1, " * ", r2);
 				}
 			}
 			else if(r1 is bool)
@@ -80,18 +80,18 @@ namespace OZWPFViewer_Lib
 				}
 				else if(r2 is bool)
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":multiplication between bool type: ", r1, " * ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":multiplication between bool type: ", r1, " * ", r2);
 				}
 				else if(r2 is string)
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":multiplication with string type: ", r1, " * ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":multiplication with string type: ", r1, " * ", r2);
 				}
 			}
 			else if(r1 is string)
 			{
-				throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":mutiplication with string type: ", r1, " * ", r2);
+				throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":mutiplication with string type: ", r1, " * ", r2);
 			}
-			throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":mutiplication invalid type: ", r1, " * ", r2);
+			throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":mutiplication invalid type: ", r1, " * ", r2);
 		}
 	}
 }

@@ -16,7 +16,7 @@ using OZWPFViewer_Lib;
             prevRowOffset = 0;
         }
 
-        public override void makeExcel2(zVmZ page
+        public override void makeExcel2(OZPage page
                 , double l_margin, double t_margin, int page_height,int page_num, bool first_page)
         {
             OZList<OZCBaseComponent> vComp;
@@ -103,7 +103,7 @@ using OZWPFViewer_Lib;
         /// Single-page variant: items are not offset by earlier pages, and removal and blank
         /// closing always start at index 0.
         /// </summary>
-        public override void makeExcel(zVmZ page
+        public override void makeExcel(OZPage page
                 , double l_margin , double t_margin , bool first_page)
         {
             OZList<OZCBaseComponent> vComp = page.X5Zq();

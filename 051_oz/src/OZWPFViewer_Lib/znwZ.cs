@@ -36,11 +36,11 @@ namespace OZWPFViewer_Lib
 				}
 				else if(r2 is bool)
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between int and bool: ", r1, " != ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between int and bool: ", r1, " != ", r2);
 				}
 				else if(r2 is string)
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between int and string: ", r1, " != ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between int and string: ", r1, " != ", r2);
 				}
 				else if(r2 == zxxZ.xguQ)
 				{
@@ -62,11 +62,11 @@ namespace OZWPFViewer_Lib
 				}
 				else if(r2 is bool)
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between double and booean: ", r1, " != ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between double and booean: ", r1, " != ", r2);
 				}
 				else if(r2 is string)
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between double and string: ", r1, " != ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between double and string: ", r1, " != ", r2);
 				}
 				else if(r2 == zxxZ.xguQ)
 				{
@@ -88,7 +88,7 @@ namespace OZWPFViewer_Lib
 				}
 				else
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between bool and non-bool", r1, " != ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between bool and non-bool", r1, " != ", r2);
 				}
 			}
 			else if(r1 is string)
@@ -105,7 +105,7 @@ namespace OZWPFViewer_Lib
 				}
 				else
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between string and non-string", r1, " != ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between string and non-string", r1, " != ", r2);
 				}
 			}
 			else if(r1 is zfBZ)
@@ -122,7 +122,7 @@ namespace OZWPFViewer_Lib
 				}
 				else
 				{
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test is not allowed between Date and non-Date", r1, " != ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test is not allowed between Date and non-Date", r1, " != ", r2);
 				}
 			}
 			else if(r1 == zxxZ.xguQ)
@@ -139,7 +139,7 @@ namespace OZWPFViewer_Lib
 				}
 			}
 			// Execution also ends here when r1 is numeric and r2 matches none of the listed kinds.
-			throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test invalid type:", r1, " != ", r2);
+			throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test invalid type:", r1, " != ", r2);
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace OZWPFViewer_Lib
 				xgbQ.xn8cQ.push(!(bool)r);
 				return ;
 			}
-			throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":operand must be bool type for '!': ", null, " ! ", r);
+			throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":operand must be bool type for '!': ", null, " ! ", r);
 
 		}
 

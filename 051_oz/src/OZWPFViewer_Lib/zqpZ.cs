@@ -48,7 +48,7 @@ using OZWPFViewer_Lib;
         /// Collects one page's items with no row offset. Each item is clipped to the page's
         /// top-left corner.
         /// </summary>
-        public virtual void makeExcel(zVmZ page
+        public virtual void makeExcel(OZPage page
                 , double l_margin, double t_margin, bool first_page)
         {
             OZList<OZCBaseComponent> vComp = page.X5Zq();
@@ -119,7 +119,7 @@ using OZWPFViewer_Lib;
         /// Adds one page below the rows already collected, using the running offset, so several
         /// pages end up on one sheet.
         /// </summary>
-        public virtual void makeExcel2(zVmZ page
+        public virtual void makeExcel2(OZPage page
                 ,double l_margin, double t_margin,int page_height, int page_num, bool first_page)
         {
             OZList<OZCBaseComponent> vComp;
@@ -203,7 +203,7 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Builds the grid and writes cells only when the owning flag is set.
         /// </summary>
-        public void makeColumn(zQoZ IExcel, int default_CellFormat, zVmZ page
+        public void makeColumn(zQoZ IExcel, int default_CellFormat, OZPage page
                             , oz.viewer.report.OZCViewerReportManager pManager)
         {
             if (xkccQ == true)
@@ -218,7 +218,7 @@ using OZWPFViewer_Lib;
         /// Counts distinct top and bottom edges of exportable items. Shared edges count once, so
         /// two items on the same row add 2, not 4.
         /// </summary>
-        public int chkRow(zVmZ page, double l_margin, double t_margin)
+        public int chkRow(OZPage page, double l_margin, double t_margin)
         {
             OZList<OZCBaseComponent> vComp = page.X5Zq();
             OZCBaseComponent o_comp;
@@ -310,7 +310,7 @@ using OZWPFViewer_Lib;
             {
                 return;
             }
-            z2uZ ranges = xFbcQ.GetRemoveRangeArray();
+            IntArray ranges = xFbcQ.GetRemoveRangeArray();
             int index;
             for (i = 0; i < ranges.size(); i++)
             {
@@ -413,7 +413,7 @@ using OZWPFViewer_Lib;
             // Each item gets the last bucket whose range contains its top. The number of items per
             // bucket sizes the sort arrays below.
             int num_y = xmccQ.size();
-            z2uZ count = new z2uZ(num_y);
+            IntArray count = new IntArray(num_y);
             for (i = 0; i < num_y; i++)
             {
                 num = 0;
@@ -435,7 +435,7 @@ using OZWPFViewer_Lib;
             for (i = 0; i < num_y; i++)
             {
                 zWuZ vx = new zWuZ(count.get(i));
-                z2uZ count_index = new z2uZ(count.get(i));
+                IntArray count_index = new IntArray(count.get(i));
                 num = 0;
                 for (j = 0; j < xI3bQ; j++)
                 {
@@ -473,7 +473,7 @@ using OZWPFViewer_Lib;
         /// Writes every grid item as a cell, then sets each column width from its widest item and
         /// each row height from its tallest item.
         /// </summary>
-        protected void writeExcel(zQoZ iExcel, int default_CellFormat, zVmZ page, oz.viewer.report.OZCViewerReportManager pManager)
+        protected void writeExcel(zQoZ iExcel, int default_CellFormat, OZPage page, oz.viewer.report.OZCViewerReportManager pManager)
         {
             int col;
             zyhZ FontMeasure = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(),page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());

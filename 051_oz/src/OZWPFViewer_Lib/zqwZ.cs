@@ -35,10 +35,10 @@ namespace OZWPFViewer_Lib
 						xgbQ.xn8cQ.push((bool)r1 || (bool)r2);
 						return ;
 					}
-					throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":operand must be bool type for '||': ", r1, " || ", r2);
+					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":operand must be bool type for '||': ", r1, " || ", r2);
 				}
 			}
-			throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":operand must be bool type for '||': ", r1, " || ", "...");
+			throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":operand must be bool type for '||': ", r1, " || ", "...");
 		}
 	}
 

@@ -25,7 +25,7 @@ namespace OZWPFViewer_Lib
 			if(r1 is string)
 			  s = (string)r1;
 			else{
-				zzxZ te = new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ": parseDate: 1th argument must be string: '" + r1 + "'");
+				OZScriptException te = new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ": parseDate: 1th argument must be string: '" + r1 + "'");
 				// When xgbQ.xF8cQ is set, a bad argument yields a fresh zfBZ instead of an error.
 				if(xgbQ.xF8cQ)
 				{

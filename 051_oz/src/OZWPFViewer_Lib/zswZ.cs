@@ -35,7 +35,7 @@ namespace OZWPFViewer_Lib
 					((zwxZ)vr3).intValue(),
 					((zwxZ)vr4).intValue());
 				else
-				   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);
+				   throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);
 				return ;
 			}
 			else if(vr1 is string && vr2 is zwxZ && vr3 is zwxZ && vr4 is zwxZ)
@@ -47,7 +47,7 @@ namespace OZWPFViewer_Lib
 					((zwxZ)vr3).intValue(),
 					((zwxZ)vr4).intValue());
 				else
-				   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);
+				   throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);
 				return ;
 			}
 			else if(vr1 is zwxZ && vr2 is zwxZ && vr3 is string && vr4 is zwxZ)
@@ -58,7 +58,7 @@ namespace OZWPFViewer_Lib
 					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr3), "x")?1:0,
 					((zwxZ)vr4).intValue());
 				else
-				   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);
+				   throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);
 				return ;
 			}
 			else if(vr1 is string && vr2 is zwxZ && vr3 is string && vr4 is zwxZ)
@@ -70,12 +70,12 @@ namespace OZWPFViewer_Lib
 					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr3), "x")?1:0,
 					((zwxZ)vr4).intValue());
 				else
-				   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);
+				   throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: Pivot can be used only by Crosstab", vr4, null, null);
 				return ;
 			}
 			// Any other mix is a script error, including a string in the second or fourth
 			// position.
-			throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: argument must be integer or string", vr4, null, null);
+			throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":Pivot: argument must be integer or string", vr4, null, null);
 
 		}
 

@@ -28,7 +28,7 @@ namespace OZWPFViewer_Lib
 				if(xgbQ.xzcbQ is zdmZ)
 				  ((zdmZ)xgbQ.xzcbQ).removePivot(((zwxZ)vr1).intValue(), ((zwxZ)vr2).intValue());
 				else
-				   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":removePivot: removePivot can be used only by Crosstab", vr2, null, null);
+				   throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":removePivot: removePivot can be used only by Crosstab", vr2, null, null);
 				return ;
 			}
 			else if(vr1 is string && vr2 is zwxZ)
@@ -36,10 +36,10 @@ namespace OZWPFViewer_Lib
 				if(xgbQ.xzcbQ is zdmZ)
 				  ((zdmZ)xgbQ.xzcbQ).removePivot(JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr1), "x")?1:0, ((zwxZ)vr2).intValue());
 				else
-				   throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":removePivot: removePivot can be used only by Crosstab", vr2, null, null);
+				   throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":removePivot: removePivot can be used only by Crosstab", vr2, null, null);
 				return ;
 			}
-			throw new zzxZ(xlQ, xe8cQ, 2, xgbQ.xqQ + ":removePivot: argument must be integer", vr2, null, null);
+			throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":removePivot: argument must be integer", vr2, null, null);
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace OZWPFViewer_Lib
 		double bEr_pos,
 		double o, 
 		int c, 
-		z5lZ p, 
+		ChartProperty p, 
 		zYkZ t, 
 		int labelPos) : base(i, null, o, c, p, t, labelPos)
 		{

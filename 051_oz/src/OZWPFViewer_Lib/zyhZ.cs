@@ -251,7 +251,7 @@ using System.Windows.Media.Effects;
         {
             int exponent_count = 0;
             OZList<string> splits = new OZList<string>();
-            z2uZ signss = new z2uZ();
+            IntArray signss = new IntArray();
             int str_length = JavaStringMethods.length(str);
             char c;
             int sign = 0;

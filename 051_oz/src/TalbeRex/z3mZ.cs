@@ -665,7 +665,7 @@ using System.Windows.Media.Effects;
                 double top = this.xvUbQ.getTop();
                 OZList<OZBand> bands = new OZList<OZBand>();
                 OZList<zXhZ> dataSources = new OZList<zXhZ>();
-                z2uZ gdsIndexes = new z2uZ();
+                IntArray gdsIndexes = new IntArray();
                 double totalHeight = 0.0;
                 if (parents != null)
                 {

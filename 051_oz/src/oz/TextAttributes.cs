@@ -44,10 +44,10 @@ namespace OZ
 		private OZBorderThick drawRight = new OZBorderThick(1.0/8); // DRAWRIGHT
 		private OZBorderThick drawBottom = new OZBorderThick(1.0/8); // DRAWBOTTOM
 
-        private z2iZ radiusTopLeft = new z2iZ(0.0); // RADIUSTOPLEFT 左上頂点の角の半径
-        private z2iZ radiusTopRight = new z2iZ(0.0); // RADIUSTOPRIGHT 右上頂点の角の半径
-        private z2iZ radiusBottomRight = new z2iZ(0.0); // RADIUSBOTTOMRIGHT 右下頂点の角の半径
-        private z2iZ radiusBottomLeft = new z2iZ(0.0); // RADIUSBOTTOMLEFT 左下頂点の角の半径
+        private OZBorderRadius radiusTopLeft = new OZBorderRadius(0.0); // RADIUSTOPLEFT 左上頂点の角の半径
+        private OZBorderRadius radiusTopRight = new OZBorderRadius(0.0); // RADIUSTOPRIGHT 右上頂点の角の半径
+        private OZBorderRadius radiusBottomRight = new OZBorderRadius(0.0); // RADIUSBOTTOMRIGHT 右下頂点の角の半径
+        private OZBorderRadius radiusBottomLeft = new OZBorderRadius(0.0); // RADIUSBOTTOMLEFT 左下頂点の角の半径
         /// <summary>
         /// An empty pattern string is the starting value for all four dashed sides.
         /// </summary>
@@ -178,22 +178,22 @@ namespace OZ
             return drawBottom;
         }
 
-        public z2iZ getRadiusTopLeft()
+        public OZBorderRadius getRadiusTopLeft()
         {
             return radiusTopLeft;
         }
 
-        public z2iZ getRadiusTopRight()
+        public OZBorderRadius getRadiusTopRight()
         {
             return radiusTopRight;
         }
 
-        public z2iZ getRadiusBottomRight()
+        public OZBorderRadius getRadiusBottomRight()
         {
             return radiusBottomRight;
         }
 
-        public z2iZ getRadiusBottomLeft()
+        public OZBorderRadius getRadiusBottomLeft()
         {
             return radiusBottomLeft;
         }
@@ -533,19 +533,19 @@ namespace OZ
 			}
             else if (JavaStringMethods.equals(name, "RADIUSTOPLEFT"))
             {
-                radiusTopLeft = new z2iZ(v);
+                radiusTopLeft = new OZBorderRadius(v);
             }
             else if (JavaStringMethods.equals(name, "RADIUSTOPRIGHT"))
             {
-                radiusTopRight = new z2iZ(v);
+                radiusTopRight = new OZBorderRadius(v);
             }
             else if (JavaStringMethods.equals(name, "RADIUSBOTTOMRIGHT"))
             {
-                radiusBottomRight = new z2iZ(v);
+                radiusBottomRight = new OZBorderRadius(v);
             }
             else if (JavaStringMethods.equals(name, "RADIUSBOTTOMLEFT"))
             {
-                radiusBottomLeft = new z2iZ(v);
+                radiusBottomLeft = new OZBorderRadius(v);
             }
             else if (JavaStringMethods.equals(name, "TEXTROTATION"))
             { 

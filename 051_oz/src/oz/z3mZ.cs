@@ -64,7 +64,7 @@ using oz.client.util;
         /// shapes, captioned with the aggregate and added to the page; the layout cursor moves
         /// right or down after each one.
         /// </summary>
-        bool summaryMainRow(zcmZ ct, z2uZ count)
+        bool summaryMainRow(zcmZ ct, IntArray count)
         {
             zenZ tmp = null;
             OZDataTable_String hCaption = ct.Xe1q();
@@ -393,9 +393,9 @@ using oz.client.util;
             else if (JavaStringMethods.equals(name, "PAPERSIZE") == true)
                 xtSbQ.SetPaperType(zyuZ._ttoi(v));
             else if (JavaStringMethods.equals(name, "PAPERWIDTH") == true)
-                xtSbQ.SetReportSize(new zcjZ(zyuZ._ttof(v), xtSbQ.GetReportSize().xHibQ));
+                xtSbQ.SetReportSize(new OZSize(zyuZ._ttof(v), xtSbQ.GetReportSize().xHibQ));
             else if (JavaStringMethods.equals(name, "PAPERHEIGHT") == true)
-                xtSbQ.SetReportSize(new zcjZ(xtSbQ.GetReportSize().xGibQ, zyuZ._ttof(v)));
+                xtSbQ.SetReportSize(new OZSize(xtSbQ.GetReportSize().xGibQ, zyuZ._ttof(v)));
             else if (JavaStringMethods.equals(name, "LEFTMARGIN") == true)
             {
                 // The margin is read, one side is changed, and it is written back, so the other
@@ -870,14 +870,14 @@ using oz.client.util;
                         sub_device.xULbQ = xULbQ;
                         z1fZ dummy_device = new z1fZ();
                         sub_device.bind_(true, xETbQ, 1, 0, 1, dummy_device, "", "");
-                        OZList<OZList<zVmZ>> dp_page_list = dummy_device.XTqq();
+                        OZList<OZList<OZPage>> dp_page_list = dummy_device.XTqq();
                         ((z9mZ)iband).SetSubReport(sub_report);
                         if (dp_page_list.size() < 1)
                             return true;
-                        OZList<zVmZ> ppage_list = dp_page_list.get(0);
+                        OZList<OZPage> ppage_list = dp_page_list.get(0);
                         if (ppage_list.size() < 1)
                             return true;
-                        zVmZ dp_import_band_info = ppage_list.get(0);
+                        OZPage dp_import_band_info = ppage_list.get(0);
                         if (dp_import_band_info == null)
                             return true;
                         // The page grows to the wider of its current maximum and the imported

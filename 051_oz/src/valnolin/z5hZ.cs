@@ -36,7 +36,7 @@ using System.Linq;
         /// <summary>
         /// Group index for each top-level group position, used to total the rows across groups.
         /// </summary>
-        private z2uZ groupHcIndices = new z2uZ();
+        private IntArray groupHcIndices = new IntArray();
         public JavaMap<long, double> x94Q;
         public JavaMap<long, decimal?> xa5Q;
 
@@ -857,7 +857,7 @@ using System.Linq;
 
             if (this.xI4Q || xJ4Q < 0)
             {
-                z2uZ ac = xM4Q.xo4Q.@get(xH4Q) as z2uZ;
+                IntArray ac = xM4Q.xo4Q.@get(xH4Q) as IntArray;
                 if (ac != null)
                     return ac.GetCount();
             }
@@ -865,7 +865,7 @@ using System.Linq;
             {
                 ConvertSrcSort(int.MaxValue);
 
-                z2uZ ac = xM4Q.xo4Q.@get(xH4Q) as z2uZ;
+                IntArray ac = xM4Q.xo4Q.@get(xH4Q) as IntArray;
                 if (ac != null)
                     return ac.GetCount();
             }
@@ -1781,8 +1781,8 @@ using System.Linq;
              * preprocess indice :
              * sort both sides by the key fields, merge them and sort the final indice.
              */
-            z2uZ indices_left = new z2uZ();
-            z2uZ indices_right = new z2uZ();
+            IntArray indices_left = new IntArray();
+            IntArray indices_right = new IntArray();
 
             try
             {
@@ -1805,8 +1805,8 @@ using System.Linq;
             bool xq5Q = (joinMeta.Xeabq() == 0);
             bool xr5Q = (joinMeta.Xeabq() < 0);
 
-            z2uZ leftRows = new z2uZ();
-            z2uZ rightRows = new z2uZ();
+            IntArray leftRows = new IntArray();
+            IntArray rightRows = new IntArray();
 
             // caches1 : indices of DataSet on the Left
             i = leftSet.getTotalRowCount(0);

@@ -6,7 +6,7 @@
 
 		protected z4DZ curve;
 
-		public zilZ(int i, OZList<zbjZ> r, int c, z5lZ p)
+		public zilZ(int i, OZList<zbjZ> r, int c, ChartProperty p)
 			: base(i, c, p)
 		{
 			points = r;

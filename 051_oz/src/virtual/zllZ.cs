@@ -10,7 +10,7 @@
 
 		protected bool useRectSize;
 
-		public zllZ(int i, OZList<zbjZ> r, bool w, int c, z5lZ p)
+		public zllZ(int i, OZList<zbjZ> r, bool w, int c, ChartProperty p)
 			: base(i, c, p)
 		{
 			points = r;

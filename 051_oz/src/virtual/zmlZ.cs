@@ -4,7 +4,7 @@
 
 		protected z4DZ curve;
 
-		public zmlZ(int i, OZList<zbjZ> r, bool w, int c, z5lZ p)
+		public zmlZ(int i, OZList<zbjZ> r, bool w, int c, ChartProperty p)
 			: base(i, r, w, c, p)
 		{
 			lineDash = xlmbQ.getSeriesLine(xHQ);

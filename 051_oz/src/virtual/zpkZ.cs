@@ -8,13 +8,13 @@
 
 		protected int direction;
 
-		public zpkZ(int i, zqlZ p1, int c, z5lZ p, zrjZ
+		public zpkZ(int i, zqlZ p1, int c, ChartProperty p, zrjZ
 			 pChild, zGkZ colP)
 			: this(i, p1, c, p, pChild, colP, false)
 		{
 		}
 
-		public zpkZ(int i, zqlZ p1, int c, z5lZ p, zrjZ
+		public zpkZ(int i, zqlZ p1, int c, ChartProperty p, zrjZ
 			 pChild, zGkZ colP, bool bHorizontal)
 			: base(i, c, p, pChild, colP)
 		{

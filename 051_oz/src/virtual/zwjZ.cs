@@ -4,7 +4,7 @@
 
 		protected int lastNegativeSeries;
 
-		public zwjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ
+		public zwjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty
 			 p, zjkZ s, zAkZ t)
 			: base(pDC, m, p, s, t)
 		{
@@ -36,7 +36,7 @@
 			return false;
 		}
 
-		protected override void basicGraph(zcjZ d)
+		protected override void basicGraph(OZSize d)
 		{
 			int columnCount = xNmbQ.getColumnCount();
 			if (columnCount < 1)
@@ -77,7 +77,7 @@
 					}
 				}
 			}
-			xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
+			xrmbQ.xopbQ.xsmbQ = new OZList<OZChartItem>();
 			for (int series = 0; series < columnCount; series++)
 			{
 				bool positive = xNmbQ.getLRIndex(series) < 0 ? false : true;
@@ -130,7 +130,7 @@
 			}
 		}
 
-		protected zzlZ basicSeries(zcjZ d, int count, int series, zWuZ
+		protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ
 			 lastDataArr, double tmpX, double tmpY)
 		{
 			int lrIndex = xNmbQ.getLRIndex(series);

@@ -15,7 +15,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void TheUprightLineSegmentIsPickedAtTheEndOfItsRise()
         {
-            var property = (OzEngine::z5lZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z5lZ));
+            var property = (OzEngine::ChartProperty)FormatterServices.GetUninitializedObject(typeof(OzEngine::ChartProperty));
             property.xqBbQ = 2;
             var box = new OzEngine::Box3D();
             box.make(0, 0, 0, 0, 100, 5, 0x0000FF, property, null);
@@ -41,7 +41,7 @@ namespace Enterprise.Tests.Oz
         [InlineData("unlabelled depth-first")]
         public void ALogXAxisFromALowerBoundOfZeroIsBuilt(string axis)
         {
-            var property = (OzEngine::z5lZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z5lZ));
+            var property = (OzEngine::ChartProperty)FormatterServices.GetUninitializedObject(typeof(OzEngine::ChartProperty));
             var box = new OzEngine::Box3D();
             box.make(10, 10, 0, 200, 100, 20, 0x0000FF, property, null);
 

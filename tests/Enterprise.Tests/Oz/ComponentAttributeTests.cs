@@ -86,7 +86,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void AChartsRightBaseLineColourReadsBackAsWritten()
         {
-            var chart = (OzEngine::z5lZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z5lZ));
+            var chart = (OzEngine::ChartProperty)FormatterServices.GetUninitializedObject(typeof(OzEngine::ChartProperty));
 
             Assert.True(chart.setAttr("YBaseLineColor_R", "255"));
 

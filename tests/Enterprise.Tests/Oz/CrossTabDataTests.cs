@@ -141,10 +141,10 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void ARowPercentageDividesEachColumnGroupByItsOwnTotalAfterAGroupThatSumsToZero()
         {
-            var number = new OzEngine::z2uZ();
+            var number = new OzEngine::IntArray();
             number.Add(OZDataTable_Cross.CT_VTYPE_NUMBER);
             // one row key, then two column levels: the groups H1 and H2 of two months each
-            var table = new OZDataTable_Cross(-1, 10, new OzEngine::z2uZ(), new OzEngine::z2uZ(), number, 3, 1, true);
+            var table = new OZDataTable_Cross(-1, 10, new OzEngine::IntArray(), new OzEngine::IntArray(), number, 3, 1, true);
             foreach (var cell in new[] { new[] { "H1", "Jan", "0" }, new[] { "H1", "Feb", "0" }, new[] { "H2", "Jul", "1" }, new[] { "H2", "Aug", "3" } })
             {
                 table.init(Key("East", cell[0], cell[1]), 0);

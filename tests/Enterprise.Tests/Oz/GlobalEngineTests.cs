@@ -44,16 +44,16 @@ namespace Enterprise.Tests.Oz
             Assert.Equal(2, copy.GetCurrentIndex());
         }
 
-        private static OzEngine::OZList<OzEngine::OZList<OzEngine::MaskPatternItem>> Parse(string pattern, out OzEngine::z2uZ lengths)
+        private static OzEngine::OZList<OzEngine::OZList<OzEngine::MaskPatternItem>> Parse(string pattern, out OzEngine::IntArray lengths)
         {
-            lengths = new OzEngine::z2uZ();
+            lengths = new OzEngine::IntArray();
             return OzEngine::MaskPatternItem.parsePattern_TextBox(pattern, lengths);
         }
 
         [Fact]
         public void AMaskSplitsIntoLiteralAndInputRunsPerAlternative()
         {
-            OzEngine::z2uZ lengths;
+            OzEngine::IntArray lengths;
             var alternatives = Parse(@"(000) 000-0000;\#aa", out lengths);
 
             Assert.Equal(2, alternatives.GetCount());
@@ -83,7 +83,7 @@ namespace Enterprise.Tests.Oz
         [InlineData("&&", "가나", true, false)]                // ...unless only ASCII is allowed
         public void ATextIsValidOnlyWhenEveryPositionMatchesItsMaskCharacter(string mask, string text, bool asciiOnly, bool valid)
         {
-            OzEngine::z2uZ lengths;
+            OzEngine::IntArray lengths;
             var runs = Parse(mask, out lengths).GetAt(0);
 
             Assert.Equal(valid, OzEngine::MaskPatternItem.isValid_TextBox(text, runs, lengths.GetAt(0), asciiOnly));
@@ -96,7 +96,7 @@ namespace Enterprise.Tests.Oz
         [InlineData("000-0000", "12", "12_-____")]           // open positions get the prompt character
         public void TypedTextIsLaidOutOverTheMask(string mask, string typed, string masked)
         {
-            OzEngine::z2uZ lengths;
+            OzEngine::IntArray lengths;
             var runs = Parse(mask, out lengths).GetAt(0);
             int caret = 0;
 
@@ -108,7 +108,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void TheValueOfAMaskedTextLeavesTheLiteralsOut()
         {
-            OzEngine::z2uZ lengths;
+            OzEngine::IntArray lengths;
             var runs = Parse("(000) 000-0000", out lengths).GetAt(0);
 
             Assert.Equal("0212345678", OzEngine::MaskPatternItem.getValid_TextBox("(021) 234-5678", runs));

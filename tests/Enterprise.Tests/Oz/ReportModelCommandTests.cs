@@ -139,7 +139,7 @@ namespace Enterprise.Tests.Oz
                 null, null, null, null, null, true);
             if (rightAxis)
             {
-                var sides = new OzEngine::z2uZ();
+                var sides = new OzEngine::IntArray();
                 sides.Add(1);
                 sides.Add(-1);
                 model.setRightColVector(sides);

@@ -38,7 +38,7 @@ namespace Enterprise.Tests.Oz
             w.write("</w:txbxContent></v:textbox>");
             OzEngine::zruZ.endShape(w, "rect", true);
             w.write("</w:p>\n");
-            OzEngine::zruZ.writeSectionProperties(w, new OzEngine::zcjZ(595, 842), true, new OzEngine::zHnZ(20, 30, 20, 30), 0, 0, "", "", "", "");
+            OzEngine::zruZ.writeSectionProperties(w, new OzEngine::OZSize(595, 842), true, new OzEngine::zHnZ(20, 30, 20, 30), 0, 0, "", "", "", "");
             w.write("</wx:sect>\n</w:body>\n</w:wordDocument>");
 
             var doc = new XmlDocument();
@@ -90,7 +90,7 @@ namespace Enterprise.Tests.Oz
             string height, string orient, int top, bool titlePage)
         {
             var w = new OzEngine::zkBZ();
-            var size = portrait ? new OzEngine::zcjZ(595, 842) : new OzEngine::zcjZ(842, 595);
+            var size = portrait ? new OzEngine::OZSize(595, 842) : new OzEngine::OZSize(842, 595);
             OzEngine::zruZ.writeSectionProperties(w, size, portrait, new OzEngine::zHnZ(20, 30, 25, 40),
                 firstHeader ? 15 : 0, 10, "<w:p/>", "<w:p/>", firstHeader ? "<w:p/>" : "", "");
 

@@ -17,13 +17,13 @@ namespace OZWPFViewer.Lib
         /** count of labels on z axis */
         protected int m_zCount;
         /** labels on x axis */
-        protected OZList<zPlZ> m_xLabels = null;
+        protected OZList<OZChartLabel> m_xLabels = null;
         /** labels on z axis */
-        protected OZList<zPlZ> m_zLabels = null;
+        protected OZList<OZChartLabel> m_zLabels = null;
         /** XLabel on RightTitle */
-        protected zPlZ m_rightTitle = null;
+        protected OZChartLabel m_rightTitle = null;
         /** XLabel on BottomTitle */
-        protected zPlZ m_bottomTitle = null;
+        protected OZChartLabel m_bottomTitle = null;
         /** height of the x label area */
         protected double m_xInsets;
         /** height */
@@ -130,7 +130,7 @@ namespace OZWPFViewer.Lib
             {
                 // Index 2 of xTzbQ serves as the template for the right title. Copying it keeps
                 // the shared template from changing when the caption and size are set.
-                m_rightTitle = (zPlZ)(xlmbQ.xTzbQ.get(2)).copyLabel();
+                m_rightTitle = (OZChartLabel)(xlmbQ.xTzbQ.get(2)).copyLabel();
                 m_rightTitle.setCaption(name);
                 m_rightTitle.autoSizeOffSet(R.xFmbQ, 51);
 
@@ -143,7 +143,7 @@ namespace OZWPFViewer.Lib
             {
                 // The bottom title is stretched to the full x width so it can be centred under the
                 // axis in paintData_2.
-                m_bottomTitle = (zPlZ)(xlmbQ.xTzbQ.get(3)).copyLabel();
+                m_bottomTitle = (OZChartLabel)(xlmbQ.xTzbQ.get(3)).copyLabel();
                 m_bottomTitle.setCaption(name2);
                 m_bottomTitle.autoSizeOffSet(R.xFmbQ, 51);
                 m_bottomTitle.setWidth(R.xMrbQ);
@@ -155,7 +155,7 @@ namespace OZWPFViewer.Lib
 
             if (xlmbQ.XnSq())
             {
-                zPlZ lb = (zPlZ)(xlmbQ.xTzbQ.get(6)).copyLabel();
+                OZChartLabel lb = (OZChartLabel)(xlmbQ.xTzbQ.get(6)).copyLabel();
                 if (xlmbQ.XRSq())
                 {
                     //Turn xLabels 45 degrees
@@ -165,7 +165,7 @@ namespace OZWPFViewer.Lib
                 {
                     lb.applyWordWrap(true);
                 }
-                m_xLabels = new OZList<zPlZ>();
+                m_xLabels = new OZList<OZChartLabel>();
 
                 // cc groups cells per label. next2(cc) returns how many cells the next label
                 // covers, and 0 ends the row.
@@ -186,7 +186,7 @@ namespace OZWPFViewer.Lib
                         int width = 1;
                         while ((nCellCnt = model.next2(cc)) > 0)
                         {
-                            zPlZ _lb = (zPlZ)lb.copyLabel();
+                            OZChartLabel _lb = (OZChartLabel)lb.copyLabel();
                             width = model.getWidth(nCellCnt);
                             // A label spanning several cells is widened in proportion. For
                             // example, XIncrement = 20 and width = 3 gives 60.
@@ -221,13 +221,13 @@ namespace OZWPFViewer.Lib
 
             if (xlmbQ.XySq())
             {
-                m_zLabels = new OZList<zPlZ>();
+                m_zLabels = new OZList<OZChartLabel>();
 
                 // Only column j == 0 and every cb-th column after it get a z label. With cb = 3
                 // and count = 8 that is columns 0, 3 and 6.
                 int count = 0;
                 int cb = xlmbQ.X5Oq();
-                zPlZ lb = (zPlZ)(xlmbQ.xTzbQ.get(10)).copyLabel();
+                OZChartLabel lb = (OZChartLabel)(xlmbQ.xTzbQ.get(10)).copyLabel();
                 if (xlmbQ.X2Sq())
                 {
                     lb.setInclined(-45);
@@ -252,7 +252,7 @@ namespace OZWPFViewer.Lib
                         {
                             if (j == 0 || j == st)
                             {
-                                zPlZ _lb = (zPlZ)lb.copyLabel();
+                                OZChartLabel _lb = (OZChartLabel)lb.copyLabel();
                                 // Columns are taken in reverse, count - j - 1, so the first label
                                 // belongs to the last column.
                                 _lb.setCaption(model.getColumnName(count - j - 1));
@@ -294,7 +294,7 @@ namespace OZWPFViewer.Lib
         /// drawn, and separator lines are skipped. The layout depends on xuobQ, which holds 3
         /// doubles per vertex (x, y, z) and is expected to be projected already.
         /// </summary>
-        public void paintData_2(zzhZ pDC, OZList<zPlZ> shapes)
+        public void paintData_2(zzhZ pDC, OZList<OZChartLabel> shapes)
         {
            
             if (!XaGq())
@@ -330,7 +330,7 @@ namespace OZWPFViewer.Lib
             }
             // Labels are taken in the order the constructor pushed them. itemindex must advance
             // once per next2 group, exactly as it did when they were built.
-            zPlZ label;
+            OZChartLabel label;
             if (xlmbQ.XnSq())
             {
                 int cc = xlmbQ.X3Oq();
@@ -667,35 +667,35 @@ namespace OZWPFViewer.Lib
         /// Hit test: lays out every label again without drawing, then checks from last to first so
         /// that labels added later, which paint on top, win.
         /// </summary>
-        public override zikZ findCompByPos(double X, double Y)
+        public override OZChartItem findCompByPos(double X, double Y)
         {
-            OZList<zPlZ> shapes = new OZList<zPlZ>();
+            OZList<OZChartLabel> shapes = new OZList<OZChartLabel>();
             paintData_2(null, shapes);
             // An empty list, or a disabled axis, returns null.
             for (int i = shapes.size() - 1; i > -1; i--)
             {
-                zikZ lm = shapes.get(i).contains(X, Y);
+                OZChartItem lm = shapes.get(i).contains(X, Y);
                 if (lm != null)
                     return lm;
             }
             return null;
        }
 
-        public override OZList<zPlZ> GetXAxisLabels()
+        public override OZList<OZChartLabel> GetXAxisLabels()
         {
             return m_xLabels;
         }
 
-        public override OZList<zPlZ> GetZAxisLabels()
+        public override OZList<OZChartLabel> GetZAxisLabels()
         {
             return m_zLabels;
         }
-        public override zPlZ GetXAxisBottomTitleLabel()
+        public override OZChartLabel GetXAxisBottomTitleLabel()
         {
             return m_bottomTitle;
         }
 
-        public override zPlZ GetXAxisRightTitleLabel()
+        public override OZChartLabel GetXAxisRightTitleLabel()
         {
             return m_rightTitle;
         }

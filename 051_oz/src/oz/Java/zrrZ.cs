@@ -69,7 +69,7 @@ namespace OZ.Java
 
 	// When Editor or Viewer export HTML,
 	public zrrZ(oz.viewer.opt.OZCViewerOptHtml m_HOpt, int _offSetX, int _offSetY,
-			    zVmZ bands, zkBZ _writer, zkBZ _mem_writer,
+			    OZPage bands, zkBZ _writer, zkBZ _mem_writer,
 				int _startX, int _startY, int width, int height,
 				string filePath, string fileName, string imgPath,
 				OZList<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame,
@@ -130,7 +130,7 @@ namespace OZ.Java
 	}
 
 	// When Server export HTML,(To several page drawed by dividing a page.)
-	public zrrZ(oz.viewer.opt.OZCViewerOptHtml m_HOpt, zVmZ bands, 
+	public zrrZ(oz.viewer.opt.OZCViewerOptHtml m_HOpt, OZPage bands, 
 			    zkBZ _writer, zkBZ _mem_writer,
 				int _startX, int _startY, int _offSetX, int _offSetY,
 				int width, int height,
@@ -192,14 +192,14 @@ namespace OZ.Java
 		makeHtml(bands, _startX, _startY, width, height, bFirstHPage, bLastHPage, bFirstVPage);
 	}
 
-    private void makeHtml(zVmZ page, int startX, int startY, int width, int height) {
+    private void makeHtml(OZPage page, int startX, int startY, int width, int height) {
 		makeHtml(page, startX, startY, width, height, true, true, true);
 	}
 
     /* 
 	* HTML File 합성하기
 	*/
-    private void makeHtml(zVmZ page, int startX, int startY, int width, int height, bool bFirstHPage, bool bLastHPage, bool bFirstVPage) {
+    private void makeHtml(OZPage page, int startX, int startY, int width, int height, bool bFirstHPage, bool bLastHPage, bool bFirstVPage) {
 		// A pseudo DC is used for whole calculation here.
 		zyhZ pDC = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
@@ -395,7 +395,7 @@ namespace OZ.Java
 	// <div class=offset style="z-index:n"><div style="left:..;top:..;width:..;height:..;">
 	// <img src="" style="width:..; height:..;">
 	// </div></div>
-	private void paintInputControl(OZCBaseComponent comp, zVmZ page) {
+	private void paintInputControl(OZCBaseComponent comp, OZPage page) {
 
 		if (((LabelComponent) comp).getType() == 55
 				|| ((LabelComponent) comp).getType() == 59
@@ -954,7 +954,7 @@ namespace OZ.Java
 		}
 	}
 	
-	private void makeHtml_Label(zzhZ pDC, LabelComponent one, bool bLabel, zVmZ page) {
+	private void makeHtml_Label(zzhZ pDC, LabelComponent one, bool bLabel, OZPage page) {
 		// Add class and id
         bool bCmtedAnchor = false;
 
@@ -1347,10 +1347,10 @@ namespace OZ.Java
 
 		if (one.isNoFrame() == false) {
 			
-			z2iZ innerPolygon1 = one.XpMq(); // TopLeft	polygon
-			z2iZ innerPolygon2 = one.XqMq();
-			z2iZ innerPolygon3 = one.XoMq();
-			z2iZ innerPolygon4 = one.XnMq();
+			OZBorderRadius innerPolygon1 = one.XpMq(); // TopLeft	polygon
+			OZBorderRadius innerPolygon2 = one.XqMq();
+			OZBorderRadius innerPolygon3 = one.XoMq();
+			OZBorderRadius innerPolygon4 = one.XnMq();
 
 			zWuZ dash1 = one.getBorderLeft().XHCq();
 			zWuZ innerDash1 = one.XgMq().GetInnerDashArray(0);
@@ -1503,11 +1503,11 @@ namespace OZ.Java
 	}
 
 	// 레이블 전용
-	public static string makeBody_Content(zzhZ pDC, /*입력*/ LabelComponent one, bool bLabel, zVmZ page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc) {
+	public static string makeBody_Content(zzhZ pDC, /*입력*/ LabelComponent one, bool bLabel, OZPage page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc) {
 		return makeBody_Content(pDC, one, bLabel, page, bIsMht, bIsSaveURL, bIsLinkToc, null /* OZCViewerOptAll */);
 	}
 
-	public static string makeBody_Content(zzhZ pDC, /*입력*/ LabelComponent one, bool bLabel, zVmZ page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc, OZCViewerOptAll pOpt) {
+	public static string makeBody_Content(zzhZ pDC, /*입력*/ LabelComponent one, bool bLabel, OZPage page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc, OZCViewerOptAll pOpt) {
 		string htmlBuf = "";
 		string prefix = "";
 
@@ -1772,7 +1772,7 @@ namespace OZ.Java
 	}
 
 	// img tag or background image
-	private void makeHtml_Image(LabelComponent one, zVmZ page) {
+	private void makeHtml_Image(LabelComponent one, OZPage page) {
 		mem_writer.write("<div class=offset style=\"z-index:");
         mem_writer.writeInt(htmlValues.xNDcQ);
 
@@ -2263,7 +2263,7 @@ namespace OZ.Java
 	}
 	
 	// Non-label components are painted into an image file and written as an img tag.
-	private void makeHtml_Others(OZCBaseComponent hcComp, LabelComponent one, zVmZ page) {
+	private void makeHtml_Others(OZCBaseComponent hcComp, LabelComponent one, OZPage page) {
 		htmlValues.xPDcQ++;
 		mem_writer.write("<div class=offset style=\"z-index:");
         mem_writer.writeInt(htmlValues.xNDcQ);
@@ -2501,7 +2501,7 @@ namespace OZ.Java
 		return (int) zyuZ._round(pt * 4 / 3);
 	}
 
-	private bool SettingLink(LabelComponent one, zVmZ page, zgnZ linkOpt, bool bLinkOpt) {
+	private bool SettingLink(LabelComponent one, OZPage page, zgnZ linkOpt, bool bLinkOpt) {
 
 		bool isAnchor = false;
 		int iAnchor = -1;

@@ -61,7 +61,7 @@ namespace oz.@internal
 		/// The right and bottom edges come from the size, so (10,20) with size (30,5) gives right
 		/// 40 and bottom 25.
 		/// </summary>
-		public OZRect(OZPoint lt, zcjZ sz)
+		public OZRect(OZPoint lt, OZSize sz)
 		{
 			left = lt.x;
 			top = lt.y;
@@ -71,9 +71,9 @@ namespace oz.@internal
 
 		/// <returns> the size of this rect.
 		/// </returns>
-		public zcjZ Size()
+		public OZSize Size()
 		{
-			return new zcjZ(right - left,bottom - top);
+			return new OZSize(right - left,bottom - top);
 		}
 
 		/// <returns> the upper left point of this rectangle
@@ -277,7 +277,7 @@ namespace oz.@internal
 		/// </summary>
 		/// <param name="size"> rectangle to use to inflate this rectangle. 
 		/// </param>
-		public void InflateRect(zcjZ size)
+		public void InflateRect(OZSize size)
 		{
 			left -= size.xGibQ;
 			top -= size.xHibQ;
@@ -320,7 +320,7 @@ namespace oz.@internal
 		/// </summary>
 		/// <param name="size"> size to use to deflate this rectangle. 
 		/// </param>
-		public void DeflateRect(zcjZ size)
+		public void DeflateRect(OZSize size)
 		{
 			left += size.xGibQ;
 			top += size.xHibQ;
@@ -369,7 +369,7 @@ namespace oz.@internal
 		/// </summary>
 		/// <param name="size"> size to use to move this rectangle. 
 		/// </param>
-		public void OffsetRect(zcjZ size)
+		public void OffsetRect(OZSize size)
 		{
 			left += size.xGibQ;
 			top += size.xHibQ;

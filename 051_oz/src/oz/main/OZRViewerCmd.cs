@@ -142,10 +142,10 @@ namespace oz.main
 			
 			String skinName = style;
 			int nID = -1;
-			nID = z5lZ.xcEbQ.get(skinName);
+			nID = ChartProperty.xcEbQ.get(skinName);
 			// The key check matters because the lookup result alone doesn't show whether the name
 			// was found. A style whose stored id is -1 is treated as unknown.
-			if (!z5lZ.xcEbQ.containsKey(skinName) || nID == -1)
+			if (!ChartProperty.xcEbQ.containsKey(skinName) || nID == -1)
 				return false;
 
 			OZCViewerReportManager pRptManager = pDoc.GetReportManager();

@@ -65,7 +65,7 @@ namespace oz.viewer
         object rval = parser.stack.pop();
         // The target must be a zVvZ node, and any other left side is rejected before lookup.
         if(! (jjtGetChild(0) is zVvZ)) {
-          throw new zzxZ(___wlineNo, __col, 
+          throw new OZScriptException(___wlineNo, __col, 
                                   SCRIPT_ERROR, 
                                   parser.TAG + ":illegal context error occured while type casting: " + rval);
         } else {
@@ -103,11 +103,11 @@ namespace oz.viewer
                     // whitespace. Strings such as "1" or "" throw and end up in the catch below.
                     val.value = bool.Parse((string) rval);
                   } else if(rval == null) {
-                    throw new zzxZ(___wlineNo, __col, 
+                    throw new OZScriptException(___wlineNo, __col, 
                                            SCRIPT_ERROR, 
                                            parser.TAG + ": 'null' value assignment is illegal");
                   } else {
-                    throw new zzxZ(___wlineNo, __col,
+                    throw new OZScriptException(___wlineNo, __col,
                                            SCRIPT_ERROR, 
                                            parser.TAG + ": illegal type conversion '" + rval + "' to BOOL");
                   }
@@ -125,7 +125,7 @@ namespace oz.viewer
                     // rounds first.
                     val.value = new zwxZ((int)zyuZ.ToNumber((string)rval));
                   } else {
-                    throw new zzxZ(___wlineNo, __col,
+                    throw new OZScriptException(___wlineNo, __col,
                                            SCRIPT_ERROR, 
                                            parser.TAG + ":illegal type conversion '" + rval + "' to INT");
                   }
@@ -141,11 +141,11 @@ namespace oz.viewer
                   } else if(rval is string) {
                     val.value = new zvxZ(zyuZ.ToNumber((string)rval));
                   } else if(rval == (object)zxxZ.xguQ) {
-                    throw new zzxZ(___wlineNo, __col, 
+                    throw new OZScriptException(___wlineNo, __col, 
                                            SCRIPT_ERROR, 
                                            parser.TAG + ": 'null' value assignment is illegal");
                   } else {
-                    throw new zzxZ(___wlineNo, __col, 
+                    throw new OZScriptException(___wlineNo, __col, 
                                            SCRIPT_ERROR, 
                                            parser.TAG + ":illegal type conversion '" + rval + "' to DOUBLE");
                   }
@@ -163,11 +163,11 @@ namespace oz.viewer
                   } else if(rval is zfBZ) {
                     val.value = ((zfBZ)rval).XJnq();
                   } else if(rval == null) {
-                    throw new zzxZ(___wlineNo, __col, 
+                    throw new OZScriptException(___wlineNo, __col, 
                                            SCRIPT_ERROR, 
                                            parser.TAG + ": 'null' value assignment is illegal");
                   } else {
-                    throw new zzxZ(___wlineNo, __col,
+                    throw new OZScriptException(___wlineNo, __col,
                                            SCRIPT_ERROR, 
                                            parser.TAG + ":illegal type conversion '" + rval + "' to STRING");
                   }
@@ -179,11 +179,11 @@ namespace oz.viewer
                     // instance as rval.
                     val.value = new zfBZ(((zfBZ)rval).getTime());
                   } else if(rval == null) {
-                    throw new zzxZ(___wlineNo, __col, 
+                    throw new OZScriptException(___wlineNo, __col, 
                                            SCRIPT_ERROR, 
                                            parser.TAG + ": 'null' value assignment is illegal");
                   } else {
-                    throw new zzxZ(___wlineNo, __col, 
+                    throw new OZScriptException(___wlineNo, __col, 
                                            SCRIPT_ERROR, 
                                            parser.TAG + ":illegal type conversion '" + rval + "' to Date.");
                   }
@@ -196,18 +196,18 @@ namespace oz.viewer
                   switch(val.left) {
                   case DOUBLE_TYPE:
                   case VAR_DOUBLE:
-                    throw new zzxZ(___wlineNo, __col, 
+                    throw new OZScriptException(___wlineNo, __col, 
                                            SCRIPT_ERROR,
                                            parser.TAG + ":string is not a DOUBLE type number representation or excess the representaion limit.\n"
                                            + "sym: [" + lval + "] <= val :[" + rval + "]");
                   case INT_TYPE:
                   case VAR_INT:
-                    throw new zzxZ(___wlineNo, __col, 
+                    throw new OZScriptException(___wlineNo, __col, 
                                            SCRIPT_ERROR, 
                                             parser.TAG + ":string is not a INT type number representation or excess the representaion limit.\n"
                                             + "sym: [" + lval + "] <= val: [" + rval + "]");
                   default:
-                    throw new zzxZ(___wlineNo, __col, 
+                    throw new OZScriptException(___wlineNo, __col, 
                                             SCRIPT_ERROR, 
                                             parser.TAG + ": unknown error occured while type casting: "
                                             + "sym: [" + lval + "] <= val: [" + rval + "]");
@@ -216,7 +216,7 @@ namespace oz.viewer
             }
           }
           // no symbol in this env, error
-          throw new zzxZ(___wlineNo, __col, 
+          throw new OZScriptException(___wlineNo, __col, 
                                  SCRIPT_ERROR, 
                                  parser.TAG + ":undefied L-value symbol : " + lval +"[" + rval + "]");
         }

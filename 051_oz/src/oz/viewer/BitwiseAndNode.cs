@@ -25,7 +25,7 @@ namespace oz.viewer
         if ( (a is zwxZ) && (b is zwxZ) ) {
           parser.stack.push(new zwxZ(((zwxZ)a).intValue() & ((zwxZ)b).intValue()));
         } else {
-         throw new zzxZ(___wlineNo, __col,
+         throw new OZScriptException(___wlineNo, __col,
                          SCRIPT_ERROR,
                          parser.TAG + ":Bitwise AND must got integer argument", a, " & ", b);
         }

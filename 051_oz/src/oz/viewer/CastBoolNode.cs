@@ -30,7 +30,7 @@ namespace oz.viewer
           // without error, unlike the bool.Parse used in AssignNode.
           parser.stack.push(zyuZ.CompareNoCase((string)a, "true") != 0 ? false : true);
         } else {
-          throw new zzxZ(___wlineNo, __col, 
+          throw new OZScriptException(___wlineNo, __col, 
                           SCRIPT_ERROR, 
                           parser.TAG + ":illegal type conversion 'unknown' to BOOL");
         }

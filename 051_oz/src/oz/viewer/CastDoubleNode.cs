@@ -36,12 +36,12 @@ namespace oz.viewer
              try {
                parser.stack.push(new zvxZ(zyuZ.ToNumber((string)a)));
              } catch(System.Exception) {
-               throw new zzxZ(___wlineNo, __col, 
+               throw new OZScriptException(___wlineNo, __col, 
                                SCRIPT_ERROR, 
                                parser.TAG + ":illegal type conversion not a double representation: " + a);
              }
           } else {
-            throw new zzxZ(___wlineNo, __col, 
+            throw new OZScriptException(___wlineNo, __col, 
                                SCRIPT_ERROR, 
                                parser.TAG + ":illegal type conversion 'unknown' to DOUBLE");
           } 

@@ -36,12 +36,12 @@ namespace oz.viewer
             double d = zyuZ._round(zyuZ.ToNumber((string)a));
             parser.stack.push(new zwxZ((int)d));
           } catch(System.Exception) {
-            throw new zzxZ(___wlineNo, __col, 
+            throw new OZScriptException(___wlineNo, __col, 
                                SCRIPT_ERROR, 
                                parser.TAG + ":illegal type conversion not a number representation: " + a);
           }
         } else {
-          throw new zzxZ(___wlineNo, __col, 
+          throw new OZScriptException(___wlineNo, __col, 
                               SCRIPT_ERROR, 
                               parser.TAG + ":illegal type conversion 'unknown' to INT");
         }

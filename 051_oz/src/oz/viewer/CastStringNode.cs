@@ -38,7 +38,7 @@ namespace oz.viewer
           // A getTime of 0 is treated as an empty Date. The error is always sent through
           // SEND_ERROR, and then parser.xF8cQ decides between pushing "" and throwing.
           if(((zfBZ)a).getTime() == 0) {
-            zzxZ err = new zzxZ(___wlineNo, __col,
+            OZScriptException err = new OZScriptException(___wlineNo, __col,
                     SCRIPT_ERROR, parser.TAG + ": cast to string: Date argument must be not null.");
            zyuZ.SEND_ERROR(err.GetErrorMessageSuper());
             if(parser.xF8cQ) {
@@ -53,7 +53,7 @@ namespace oz.viewer
         } else if(a is string) {
           parser.stack.push(a);
         } else {
-          throw new zzxZ(___wlineNo, __col,
+          throw new OZScriptException(___wlineNo, __col,
                               SCRIPT_ERROR, 
                               parser.TAG + ":illegal type conversion 'unknown' to STRING");
         }

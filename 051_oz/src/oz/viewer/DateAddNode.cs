@@ -29,7 +29,7 @@ namespace oz.viewer
         try {
           date = (zfBZ) arg1;
         } catch(System.Exception) {
-          throw new zzxZ(___wlineNo, __col, 
+          throw new OZScriptException(___wlineNo, __col, 
                                   SCRIPT_ERROR, 
                                   parser.TAG + ": dateAdd: 1th argument must be 'Date' type: '" + arg1 + "'");
         }
@@ -41,7 +41,7 @@ namespace oz.viewer
           // becomes the day-amount error.
           days = ((zwxZ)arg2).intValue();
         } catch(System.Exception) {
-          throw new zzxZ(___wlineNo, __col, 
+          throw new OZScriptException(___wlineNo, __col, 
                                  SCRIPT_ERROR, 
                                  parser.TAG + ": dateAdd: 2th argument must be <day amount> integer: '" + arg2 + "'");
         }

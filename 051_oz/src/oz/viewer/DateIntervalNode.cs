@@ -29,7 +29,7 @@ namespace oz.viewer
         try {
           max = (zfBZ) arg1;
         } catch(System.Exception) {
-          throw new zzxZ(___wlineNo, __col, 
+          throw new OZScriptException(___wlineNo, __col, 
                                   SCRIPT_ERROR, 
                                   parser.TAG + ": dateInterval: 1th argument must be 'Date' type: '" + arg1 + "'");
         }
@@ -38,7 +38,7 @@ namespace oz.viewer
         try {
           min = (zfBZ) arg2;
         } catch(System.Exception) {
-          throw new zzxZ(___wlineNo, __col, 
+          throw new OZScriptException(___wlineNo, __col, 
                                   SCRIPT_ERROR, 
                                   parser.TAG + ": dateInterval: 2th argument must be 'Date' type: '" + arg2 + "'");
         }

@@ -50,7 +50,7 @@ namespace oz.viewer
             parser.stack.push(new zwxZ(((zwxZ)a).intValue() / (((bool) b) ? 1 : 0)));
             return;
           } else if(b is string) {
-            throw new zzxZ(___wlineNo, __col, 
+            throw new OZScriptException(___wlineNo, __col, 
                                  SCRIPT_ERROR, 
                                  parser.TAG + ":division with string! ", a, " / ", b);
           }
@@ -74,7 +74,7 @@ namespace oz.viewer
             parser.stack.push(new zvxZ(((zvxZ)a).@doubleValue() / (((bool) b) ? 1.0 : 0.0)));
             return;
           } else if(b is string) {
-            throw new zzxZ(___wlineNo, __col, 
+            throw new OZScriptException(___wlineNo, __col, 
                               SCRIPT_ERROR, 
                               parser.TAG + ":division with string! ", a, " / ", b);
           }
@@ -93,22 +93,22 @@ namespace oz.viewer
             parser.stack.push(new zvxZ((((bool) a) ? 1.0 : 0.0) / ((zvxZ)b).@doubleValue()));
             return;
           } else if(b is bool) {
-            throw new zzxZ(___wlineNo, __col, 
+            throw new OZScriptException(___wlineNo, __col, 
                               SCRIPT_ERROR, 
                               parser.TAG + ":division between bool type: ", a, " / ", b);
           } else if(b is string) {
-            throw new zzxZ(___wlineNo, __col, 
+            throw new OZScriptException(___wlineNo, __col, 
                              SCRIPT_ERROR, 
                              parser.TAG + ":division with string type: ", a, " / ", b);
           }       
         } else if(a is string) {
-          throw new zzxZ(___wlineNo, __col, 
+          throw new OZScriptException(___wlineNo, __col, 
                           SCRIPT_ERROR, 
                           parser.TAG + ":division with string type: ", a, " / ", b);
         }
         // Reached by every pairing not returned above. This includes null or zfBZ operands, and a
         // zwxZ or zvxZ dividend with any other divisor type.
-        throw new zzxZ(___wlineNo, __col, 
+        throw new OZScriptException(___wlineNo, __col, 
                          SCRIPT_ERROR, 
                          parser.TAG + ":division invalid type: ", a, " / ", b);
                          

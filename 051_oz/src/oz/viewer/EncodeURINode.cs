@@ -29,7 +29,7 @@ namespace oz.viewer
           parser.stack.push(sURI);
           return;
         }
-        throw new zzxZ(___wlineNo, __col, SCRIPT_ERROR, parser.TAG + ":encodeURI: argument must be string: ");
+        throw new OZScriptException(___wlineNo, __col, SCRIPT_ERROR, parser.TAG + ":encodeURI: argument must be string: ");
        
         /* Please don't remove or modify the lines above. 
          * The 'begin_interpret' and 'end_interpret' tags may be used again when finding code regions to update*/

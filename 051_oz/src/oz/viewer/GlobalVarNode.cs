@@ -29,7 +29,7 @@ namespace oz.viewer
 
         // A key mapped to null is reported the same way as a missing key.
         if(var == null) {
-          throw new zzxZ(___wlineNo, __col,
+          throw new OZScriptException(___wlineNo, __col,
                                   SCRIPT_ERROR,
                                   parser.TAG + ":undefined global symbol : " + varname);
         } else {

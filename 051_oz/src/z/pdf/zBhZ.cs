@@ -743,7 +743,7 @@ internal partial class zBhZ : zzhZ
         int line_count = 0;
 
         OZList<string> list = new OZList<string>();
-        z2uZ types = new z2uZ();
+        IntArray types = new IntArray();
 
         int str_count = JavaStringMethods.length(str);
         char chr;

@@ -13,7 +13,7 @@ namespace @internal.model.worker
 		{
 		}
 
-		public static void writeIntArray(CJDataOutputStream _out, z2uZ arr)
+		public static void writeIntArray(CJDataOutputStream _out, IntArray arr)
 		{
 			int count = arr == null ? -1 : arr.GetCount();
 			_out.writeInt(count);
@@ -96,13 +96,13 @@ namespace @internal.model.worker
 			}
 		}
 
-		public static z2uZ readIntArray(CJDataInputStream _in)
+		public static IntArray readIntArray(CJDataInputStream _in)
 		{
 			int count = _in.readInt();
 			if (count < 0) {
 				return null;
 			}
-			var result = new z2uZ();
+			var result = new IntArray();
 			for (var i = 0; i < count; i++) {
 				result.push(_in.readInt());
 			}

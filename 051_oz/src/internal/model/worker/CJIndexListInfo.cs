@@ -8,9 +8,9 @@ namespace @internal.model.worker
 	/// </summary>
 	internal class CJIndexListInfo
 	{
-		public z2uZ list = null;
+		public IntArray list = null;
 
-		private z2uZ defaultList = null;
+		private IntArray defaultList = null;
 		
 		public CJIndexListInfo()
 		{
@@ -22,10 +22,10 @@ namespace @internal.model.worker
 		public CJIndexListInfo(CJIndexListInfo cp)
 		{
 			if (cp.list != null) {
-				list = new z2uZ(cp.list);
+				list = new IntArray(cp.list);
 			}
 			if (cp.defaultList != null) {
-				defaultList = new z2uZ(cp.defaultList);
+				defaultList = new IntArray(cp.defaultList);
 			}
 		}
 
@@ -45,7 +45,7 @@ namespace @internal.model.worker
 			var dummy = zmBZ.split("#%$valnolin*&^", s);
 
 			if (list == null) {
-				list = new z2uZ();
+				list = new IntArray();
 			}
 
 			for(var i = 0; i < dummy.Length; i++) {
@@ -69,13 +69,13 @@ namespace @internal.model.worker
 			}
 		}
 
-		public z2uZ getList()
+		public IntArray getList()
 		{
 			if (list != null) {
 				return list;
 			} else {
 				if (defaultList == null) {
-					defaultList = new z2uZ();
+					defaultList = new IntArray();
 					// Values 1 through 13, built once and then reused.
 					for (var i = 0; i < 13; i++) {
 						defaultList.push(i + 1);

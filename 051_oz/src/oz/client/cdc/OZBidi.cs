@@ -354,7 +354,7 @@ public struct ABC
      Java Compatible Interface
      - run의 시작위치를 run의 인덱스로 찾아 낼 수 있게됨.
     */
-    private z2uZ run_idxs = new z2uZ();
+    private IntArray run_idxs = new IntArray();
 
     /**
      Java Compatible Interface
@@ -434,9 +434,9 @@ public struct ABC
     /// of its own. The returned value is the number of entries added.
     /// </summary>
     internal static int GetGlyphs( IntPtr hdc, string s, 
-                                   z2uZ out_glyphs, 
-                                   z2uZ out_glyphOffets_x, 
-                                   z2uZ out_glyphOffets_y,
+                                   IntArray out_glyphs, 
+                                   IntArray out_glyphOffets_x, 
+                                   IntArray out_glyphOffets_y,
                                    bool ltor) {
       int glyph_count = 0;
       // Text is cut at the first character the font cannot map, and nothing is produced when the

@@ -61,7 +61,7 @@ namespace oz.client.charts
         /// Works out the end gap (dLengthPer) and the stacking mode once, before layout. basicGraph
         /// recounts the side indexes, because layout may run again.
         /// </summary>
-        public FillChart(zzhZ pDC, OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t)
+        public FillChart(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
             : base(pDC, m, p, s, t)
         {
             this.m_bForce = false;
@@ -281,7 +281,7 @@ namespace oz.client.charts
         /// shared running sums. Otherwise each style group (area 4, step 8, bar 1, then the rest)
         /// is drawn with its own sums, reset between groups.
         /// </summary>
-        protected override void basicGraph(zcjZ pDC)
+        protected override void basicGraph(OZSize pDC)
         {
             int nSeriesCount = this.xNmbQ.getColumnCount();
 
@@ -352,14 +352,14 @@ namespace oz.client.charts
 
             // The per-series slot table is indexed by series number. Null entries are skipped when
             // the draw list is filled.
-            this.xrmbQ.xopbQ.xsmbQ = new OZList<zikZ>();
+            this.xrmbQ.xopbQ.xsmbQ = new OZList<OZChartItem>();
             this.xrmbQ.xopbQ.xsmbQ.SetCount(nSeriesCount);
 
             zzlZ pSD;
 
             if (this.xlmbQ.XARq() || this.xlmbQ.X4Rq())
             {
-                z2uZ vtCusStyle = new z2uZ();
+                IntArray vtCusStyle = new IntArray();
 
                 for (int i = 0; i < nSeriesCount; ++i)
                 {
@@ -609,7 +609,7 @@ namespace oz.client.charts
         /// custom arrays carry stack totals between series and are updated here. specialCheck holds
         /// per-series style codes for custom sums, or null.
         /// </summary>
-        protected zzlZ basicSeries(zcjZ pDC, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, z2uZ specialCheck)
+        protected zzlZ basicSeries(OZSize pDC, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, IntArray specialCheck)
         {
             int nBarCount = this.xlmbQ.getCustomBarCnt(count);
             int nAreaCnt = this.xlmbQ.getCustomAreaCnt(count);
@@ -1842,7 +1842,7 @@ namespace oz.client.charts
         /// clustered charts with more than one bar, area or step series use int codes. Any other
         /// case returns null.
         /// </summary>
-        protected override z2uZ getSpecialCheck()
+        protected override IntArray getSpecialCheck()
         {
             int nSeriesCount = this.xNmbQ.getColumnCount();
 
@@ -1851,12 +1851,12 @@ namespace oz.client.charts
                 return null;
             }
 
-            z2uZ specialArr;
+            IntArray specialArr;
             int i;
 
             if (this.xonbQ == 3)
             {
-                specialArr = new z2uZ();
+                specialArr = new IntArray();
                 for (i = 0; i < nSeriesCount; i++)
                 {
                     specialArr.Add(this.xlmbQ.getCustomStyle_ToClass(i));
@@ -1873,7 +1873,7 @@ namespace oz.client.charts
             {
                 if ((this.xlmbQ.XARq()) || (this.xlmbQ.X4Rq()) || (this.xlmbQ.XPNq() == 2))
                 {
-                    specialArr = new z2uZ();
+                    specialArr = new IntArray();
                     for (i = 0; i < nSeriesCount; i++)
                     {
                         specialArr.Add(this.xlmbQ.getCustomStyle_ToInt(i));
@@ -1895,7 +1895,7 @@ namespace oz.client.charts
         /// Horizontal type-509 clustered bars size ticks from the grid count, not from the category
         /// count. A count of 0 is treated as 1 to avoid dividing by zero.
         /// </summary>
-        protected override void calcTickInterval(zcjZ pDC)
+        protected override void calcTickInterval(OZSize pDC)
         {
             if (this.xlmbQ.XRQq() == 2
                 && this.xlmbQ.XiDq() == 509

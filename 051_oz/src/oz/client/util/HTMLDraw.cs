@@ -263,13 +263,13 @@ namespace oz.client.util
             }
         }
 
-        public zcjZ OnCalculateAutoSize(zzhZ pDC, String strData, zSlZ pLabel, 
+        public OZSize OnCalculateAutoSize(zzhZ pDC, String strData, zSlZ pLabel, 
             double w, double h, double margin_l, double margin_t, double margin_r, double margin_b, bool isWordWrap)
         {
             z4yZ fixPage = GetFixedPage(pDC, strData, pLabel, w - margin_l - margin_r, h - margin_t - margin_b, isWordWrap);
             if (fixPage == null)
             {
-                return new zcjZ(w, h);
+                return new OZSize(w, h);
             }
 
             // With word wrap the width stays fixed, and only the height adapts to the content.
@@ -280,7 +280,7 @@ namespace oz.client.util
 
             h = fixPage.GetHeight(pDC, pLabel.getWrapSpace()) + margin_t + margin_b;
 
-            return new zcjZ(w, h);
+            return new OZSize(w, h);
         }
 
         public void OnPaint(zzhZ pDC, String strData, zSlZ pLabel, double x, double y, 

@@ -3,7 +3,7 @@ using System.Text;
 using UniString = JavaStringMethods;
 using DeviceContext = zzhZ;
 using LabelModel = ILabel;
-using DoubleSize = zcjZ;
+using DoubleSize = OZSize;
 using TextLineListener = zOhZ;
 using LinePen = zFnZ;
 using FillBrush = z7fZ;

@@ -5,7 +5,7 @@ namespace oz.client.util
 {
     using PivotList = zGkZ;
     using DoubleVector = zWuZ;
-    using IntVector = z2uZ;
+    using IntVector = IntArray;
     using StringVector = OZList<string>;
     using DoubleVectorList = OZList<zWuZ>;
     using StringVectorList = OZList<OZList<string>>;

@@ -30,10 +30,10 @@ namespace oz.client.util
             public abstract String OZmax(int rowS, int rowL, int colS, int colL,dtTable pDSIndexT, ref int nDSIndex);
             public abstract String OZmin(int rowS, int rowL, int colS, int colL, dtTable pDSIndexT, ref int nDSIndex);
             public abstract String OZave(int rowS, int rowL, int colS, int colL, dtTable pDSIndexT, ref int nDSIndex);
-            public abstract void calHacc(z2uZ cntList);
-            public abstract void calVacc(z2uZ cntList);
-            public abstract void calHper(z2uZ cntList);
-            public abstract void calVper(z2uZ cntList);
+            public abstract void calHacc(IntArray cntList);
+            public abstract void calVacc(IntArray cntList);
+            public abstract void calHper(IntArray cntList);
+            public abstract void calVper(IntArray cntList);
 
             public int getWidth()
             { return width; }
@@ -375,7 +375,7 @@ namespace oz.client.util
             /// The total d restarts at 0 for each block in cntList. Null cells are left null and
             /// are not added. For example, one row 1,2,3,4,5 with blocks [2,3] becomes 1,3,3,7,12.
             /// </summary>
-            public override void calHacc(z2uZ cntList)
+            public override void calHacc(IntArray cntList)
             {
                 for (int r = 0; r < getHeight(); r++)
                 {
@@ -411,7 +411,7 @@ namespace oz.client.util
                 }
             }
 
-            public override void calVacc(z2uZ cntList)
+            public override void calVacc(IntArray cntList)
             {
                 for (int c = 0; c < getWidth(); c++)
                 {
@@ -447,7 +447,7 @@ namespace oz.client.util
                 }
             }
 
-            public override void calHper(z2uZ cntList)
+            public override void calHper(IntArray cntList)
             {
                 for (int r = 0; r < getHeight(); r++)
                 {
@@ -499,7 +499,7 @@ namespace oz.client.util
                 }
             }
 
-            public override void calVper(z2uZ cntList)
+            public override void calVper(IntArray cntList)
             {
                 for (int c = 0; c < getWidth(); c++)
                 {
@@ -1065,7 +1065,7 @@ namespace oz.client.util
                 return result;
             }
 
-            public override void calHacc(z2uZ cntList)
+            public override void calHacc(IntArray cntList)
             {
                 for (int r = 0; r < getHeight(); r++)
                 {
@@ -1101,7 +1101,7 @@ namespace oz.client.util
                 }
             }
 
-            public override void calVacc(z2uZ cntList)
+            public override void calVacc(IntArray cntList)
             {
                 for (int c = 0; c < getWidth(); c++)
                 {
@@ -1137,7 +1137,7 @@ namespace oz.client.util
                 }
             }
 
-            public override void calHper(z2uZ cntList)
+            public override void calHper(IntArray cntList)
             {
                 for (int r = 0; r < getHeight(); r++)
                 {
@@ -1184,7 +1184,7 @@ namespace oz.client.util
                 }
             }
 
-            public override void calVper(z2uZ cntList)
+            public override void calVper(IntArray cntList)
             {
                 for (int c = 0; c < getWidth(); c++)
                 {
@@ -1752,16 +1752,16 @@ namespace oz.client.util
                 return result;
             }
 
-            public override void calHacc(z2uZ cntList)
+            public override void calHacc(IntArray cntList)
             {
 
             }
 
-            public override void calVacc(z2uZ cntList)
+            public override void calVacc(IntArray cntList)
             {
             }
 
-            public override void calHper(z2uZ cntList)
+            public override void calHper(IntArray cntList)
             {
                 for (int r = 0; r < getHeight(); r++)
                 {
@@ -1800,7 +1800,7 @@ namespace oz.client.util
                 }
             }
 
-            public override void calVper(z2uZ cntList)
+            public override void calVper(IntArray cntList)
             {
                 for (int c = 0; c < getWidth(); c++)
                 {
@@ -2324,7 +2324,7 @@ namespace oz.client.util
             /// Positional form of getIndex_Point. A negative entry selects the whole subtree, and
             /// an entry of 0 or more is the child's position.
             /// </summary>
-            public IntPoint getIndex_Point_int(z2uZ search)
+            public IntPoint getIndex_Point_int(IntArray search)
             {
                 int str = search.get(meta.start + meta.depth);
                 if (str < 0)
@@ -2403,7 +2403,7 @@ namespace oz.client.util
                 }
             }
 
-            public void getkeys_int(z2uZ search, int e, OZList<String> rt)
+            public void getkeys_int(IntArray search, int e, OZList<String> rt)
             {
                 int i;
                 
@@ -2450,7 +2450,7 @@ namespace oz.client.util
             /// Like getkeys, but also fills idxs with the record index stored when each entry was
             /// first added.
             /// </summary>
-            public void getkeysNDSIndex(OZList<String> search, int e, OZList<String> rt, z2uZ idxs)
+            public void getkeysNDSIndex(OZList<String> search, int e, OZList<String> rt, IntArray idxs)
             {
                 int i, j = 0;
                 i = elementData.GetCount();
@@ -2494,7 +2494,7 @@ namespace oz.client.util
                 }
             }
 
-            public void getkeysNDSIndex_int(z2uZ search, int e, OZList<String> rt, z2uZ idxs)
+            public void getkeysNDSIndex_int(IntArray search, int e, OZList<String> rt, IntArray idxs)
             {
                 int i;
                 
@@ -2545,7 +2545,7 @@ namespace oz.client.util
             /// Returns the name at level e along a positional path, or "" when a position is out of
             /// range.
             /// </summary>
-            public String getkeyName(z2uZ search, int e)
+            public String getkeyName(IntArray search, int e)
             {
                 int str = search.get(meta.start + meta.depth);
                 if (meta.isLeaf == true)
@@ -2582,7 +2582,7 @@ namespace oz.client.util
             /// block sizes used for running totals and percentages. For example, groups holding 2
             /// and 3 leaves give [2,3].
             /// </summary>
-            public void getLeafCount(z2uZ rtn)
+            public void getLeafCount(IntArray rtn)
             {
                 if (meta.isLeaf == true)
                 {
@@ -2695,7 +2695,7 @@ namespace oz.client.util
         /// colpivot_sort. A missing entry or an unknown code leaves compare null, which keeps
         /// insertion order and uses linear search.
         /// </summary>
-        public OZDataTable_Cross(int type, int MAX_V, z2uZ rowpivot_sort, z2uZ colpivot_sort, z2uZ VALUEs, int keyNum, int firstGroupSize, Boolean is128BitFloating)
+        public OZDataTable_Cross(int type, int MAX_V, IntArray rowpivot_sort, IntArray colpivot_sort, IntArray VALUEs, int keyNum, int firstGroupSize, Boolean is128BitFloating)
         {
             dtNodeMeta tmpMeta;
 
@@ -2949,7 +2949,7 @@ namespace oz.client.util
             }
         }
 
-        public void getkeysNDSIndex(int e, OZList<String> rt, z2uZ idxs)
+        public void getkeysNDSIndex(int e, OZList<String> rt, IntArray idxs)
         {
             if (e < this.firstGroupSize)
             {
@@ -2961,7 +2961,7 @@ namespace oz.client.util
             }
         }
 
-        public void getkeysNDSIndex(int e, OZList<String> rt, z2uZ idxs, OZCSearchKey search)
+        public void getkeysNDSIndex(int e, OZList<String> rt, IntArray idxs, OZCSearchKey search)
         {
             if (e < firstGroupSize)
             {
@@ -2973,7 +2973,7 @@ namespace oz.client.util
             }
         }
 
-        public void getkeysNDSIndex_int(int e, OZList<String> rt, z2uZ idxs, OZCIntSearchKey search)
+        public void getkeysNDSIndex_int(int e, OZList<String> rt, IntArray idxs, OZCIntSearchKey search)
         {
             if (e < firstGroupSize)
             {
@@ -3116,7 +3116,7 @@ namespace oz.client.util
             return nResult - 1;
         }
 
-        public String getkeyName(int e, z2uZ search)
+        public String getkeyName(int e, IntArray search)
         {
             if (e < firstGroupSize)
             {
@@ -3266,7 +3266,7 @@ namespace oz.client.util
         /// </summary>
         public void calHacc(int v)
         {
-            z2uZ cnts = new z2uZ();
+            IntArray cnts = new IntArray();
             colTree.getLeafCount(cnts);
 
             dtTable tmp = thisMap.get(v);
@@ -3279,7 +3279,7 @@ namespace oz.client.util
         /// </summary>
         public void calVacc(int v)
         {
-            z2uZ cnts = new z2uZ();
+            IntArray cnts = new IntArray();
             rowTree.getLeafCount(cnts);
 
             dtTable tmp = thisMap.get(v);
@@ -3292,7 +3292,7 @@ namespace oz.client.util
         /// </summary>
         public void calHper(int v)
         {
-            z2uZ cnts = new z2uZ();
+            IntArray cnts = new IntArray();
             colTree.getLeafCount(cnts);
 
             dtTable tmp = thisMap.get(v);
@@ -3306,7 +3306,7 @@ namespace oz.client.util
         /// </summary>
         public void calVper(int v)
         {
-            z2uZ cnts = new z2uZ();
+            IntArray cnts = new IntArray();
             rowTree.getLeafCount(cnts);
 
             dtTable tmp = thisMap.get(v);

@@ -10,9 +10,9 @@ namespace oz.client.util
         public oz.viewer.ozz.COZZHistory m_history;
         public int m_milestone;
 
-        private readonly z2uZ m_types = new z2uZ();
+        private readonly IntArray m_types = new IntArray();
         private readonly OZList<string> m_values = new OZList<string>();
-        private readonly z2uZ m_ids = new z2uZ();
+        private readonly IntArray m_ids = new IntArray();
 
         public OZInputHistoryRevision(oz.viewer.ozz.COZZHistory history)
         {

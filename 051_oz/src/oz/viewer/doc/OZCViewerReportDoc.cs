@@ -61,14 +61,14 @@ namespace oz.viewer.doc {
 		private z4mZ temp_Template = null;
 		private double m_AutoAdjustRatio = 1;
 		private zbjZ m_AdjustMargin = new zbjZ();
-		private OZList<zcjZ> m_OriginPaperSizes = new OZList<zcjZ>();
+		private OZList<OZSize> m_OriginPaperSizes = new OZList<OZSize>();
 		private zWuZ m_XYRatio = new zWuZ();
 		private bool m_bEnableInverPaper = false;
 		private bool m_bError = false;
 		private zRuZ m_bInversePaper = new zRuZ();
 		private string m_strTitle = "";
 		private oz.viewer.report.OZCViewerReportManager m_pRManager = null;
-		public zcjZ m_ScrollSize = new zcjZ();
+		public OZSize m_ScrollSize = new OZSize();
 		private OZCViewerReportView m_pView = null;
 		private OZCViewerReportLoader m_pLoader = null;
 		private double m_oldZoom = 100;
@@ -389,16 +389,16 @@ namespace oz.viewer.doc {
 		/// On the first call the list is empty, so one entry is added first; SetAt then addresses
 		/// index 0.
 		/// </summary>
-		public void SetOriginPaperSize(int nReportIndex, zcjZ sz) {
+		public void SetOriginPaperSize(int nReportIndex, OZSize sz) {
 			if (m_OriginPaperSizes.GetCount() == 0) {
-				m_OriginPaperSizes.Add(new zcjZ(sz));
+				m_OriginPaperSizes.Add(new OZSize(sz));
 			}
 
-			m_OriginPaperSizes.SetAt(nReportIndex, new zcjZ(sz));
+			m_OriginPaperSizes.SetAt(nReportIndex, new OZSize(sz));
 		}
 
-		public zcjZ GetOriginPaperSize() {
-			zcjZ sz = new zcjZ();
+		public OZSize GetOriginPaperSize() {
+			OZSize sz = new OZSize();
 			return sz;
 		}
 
@@ -708,7 +708,7 @@ namespace oz.viewer.doc {
 				if (m_OriginPaperSizes.GetCount() == 0) {
 					bInitOriginSize = true;
 					for (int nReportIndex = 0; nReportIndex < m_Template.X5Zq().size(); nReportIndex++) {
-						m_OriginPaperSizes.Add(new zcjZ(0, 0));
+						m_OriginPaperSizes.Add(new OZSize(0, 0));
 						m_XYRatio.Add(1);
 						m_bInversePaper.Add(false);
 					}
@@ -725,7 +725,7 @@ namespace oz.viewer.doc {
 					throw new OZCException("No report is exist.");
 				}
 
-				zcjZ pagesize1 = new zcjZ();
+				OZSize pagesize1 = new OZSize();
 				bool orientation1;
 				zbjZ margin21 = new zbjZ();
 				m_bSamePaperInfoAtMultiReport = true;
@@ -741,7 +741,7 @@ namespace oz.viewer.doc {
 				} else {
 					for (int nReportIndex = 0; nReportIndex < reportcount; nReportIndex++) {
 						z3mZ pReport = (z3mZ)GetTemplate().X5Zq().get(nReportIndex);
-						zcjZ pagesize2 = pReport.GetReportInformation(0).GetReportSize();
+						OZSize pagesize2 = pReport.GetReportInformation(0).GetReportSize();
 						zbjZ margin2 = pReport.GetReportInformation(0).GetReportMargin();
 						// bInitOriginSize is true only on the first load. That branch derives the
 						// starting orientation from the paper-orientation option. Later loads take
@@ -754,7 +754,7 @@ namespace oz.viewer.doc {
 							// in size, orientation or margins clears
 							// m_bSamePaperInfoAtMultiReport, which disables shared auto-adjust.
 							if (GetTemplate().X8kbq() == 1 && reportcount > 1) {
-								zcjZ pagesize = new zcjZ();
+								OZSize pagesize = new OZSize();
 								zbjZ margin = new zbjZ();
 								for (int i = 1; i < reportcount; i++) {
 									z3mZ pReport1 = (z3mZ)m_Template.X5Zq().get(i);
@@ -778,7 +778,7 @@ namespace oz.viewer.doc {
 									SetInverseHoriToVert(nReportIndex);
 								}
 								else if (pagesize2.xGibQ < pagesize2.xHibQ&& zyuZ.compareToIgnoreCase(str4, "horizontal") == 0) {
-									zcjZ newSize = new zcjZ();
+									OZSize newSize = new OZSize();
 									SetOriginPaperSize(nReportIndex, pReport.GetReportInformation(0).GetReportSize());
 									newSize.xGibQ = m_OriginPaperSizes.get(nReportIndex).xHibQ;
 									newSize.xHibQ = m_OriginPaperSizes.get(nReportIndex).xGibQ;
@@ -799,7 +799,7 @@ namespace oz.viewer.doc {
 									SetOriginPaperSize(nReportIndex, pReport.GetReportInformation(0).GetReportSize());
 									m_bInversePaper.set(nReportIndex, false);
 									// Enable Inverse Paper
-									zcjZ pSize = pReport.GetReportInformation(0).GetReportSize();
+									OZSize pSize = pReport.GetReportInformation(0).GetReportSize();
 									if (pSize.xGibQ < pSize.xHibQ) {
 										m_bEnableInverPaper = m_Template.IsAvaiableHeigth(pSize.xGibQ - margin2.xEibQ - margin2.xFibQ);
 									}
@@ -880,7 +880,7 @@ namespace oz.viewer.doc {
 									// swapped to landscape, and landscape goes through
 									// SetInverseHoriToVert. Square paper is not rotated.
 									if (m_OriginPaperSizes.get(nReportIndex).xHibQ > m_OriginPaperSizes.get(nReportIndex).xGibQ) {
-										zcjZ newSize = new zcjZ();
+										OZSize newSize = new OZSize();
 										newSize.xGibQ = m_OriginPaperSizes.get(nReportIndex).xHibQ;
 										newSize.xHibQ = m_OriginPaperSizes.get(nReportIndex).xGibQ;
 										m_Template.ChaneReportPos((newSize.xGibQ - margin2.xCibQ - margin2.xDibQ) / (m_OriginPaperSizes.get(nReportIndex).xGibQ - 0 - margin2.xCibQ - margin2.xDibQ), (newSize.xHibQ - margin2.xEibQ - margin2.xFibQ) / (m_OriginPaperSizes.get(nReportIndex).xHibQ - margin2.xEibQ - margin2.xFibQ), nReportIndex);
@@ -906,7 +906,7 @@ namespace oz.viewer.doc {
 								// orientation.
 								if (m_bInversePaper.get(nReportIndex)) {
 									if (m_OriginPaperSizes.get(nReportIndex).xHibQ > m_OriginPaperSizes.get(nReportIndex).xGibQ) {
-										zcjZ newSize = new zcjZ();
+										OZSize newSize = new OZSize();
 										newSize.xGibQ = m_OriginPaperSizes.get(nReportIndex).xHibQ;
 										newSize.xHibQ = m_OriginPaperSizes.get(nReportIndex).xGibQ;
 										m_Template.ChaneReportPos((newSize.xGibQ - margin2.xCibQ - margin2.xDibQ) / (m_OriginPaperSizes.get(nReportIndex).xGibQ - 0 - margin2.xCibQ - margin2.xDibQ), (newSize.xHibQ - margin2.xEibQ - margin2.xFibQ) / (m_OriginPaperSizes.get(nReportIndex).xHibQ - margin2.xEibQ - margin2.xFibQ), nReportIndex);
@@ -959,14 +959,14 @@ namespace oz.viewer.doc {
 		//***************************************************************************
 		private void SetInverseHoriToVert(int nReportIndex) {
 			z3mZ pReport = (z3mZ)GetTemplate().X5Zq().get(nReportIndex);
-			zcjZ newSize = new zcjZ();
+			OZSize newSize = new OZSize();
 			zbjZ margin2 = new zbjZ(pReport.GetReportInformation(0).GetReportMargin());
 			// Margin sums are cut to int here, so fractional margins lose their fraction in the
 			// scale factor. The factor is (origin width - horizontal margins) / (origin height -
 			// horizontal margins).
 			int nMargin2X = (int)(margin2.xCibQ + margin2.xDibQ);
 			int nMargin2Y = (int)(margin2.xEibQ + margin2.xFibQ);
-			zcjZ origin2 = m_OriginPaperSizes.GetAt(nReportIndex);
+			OZSize origin2 = m_OriginPaperSizes.GetAt(nReportIndex);
 			// Worked example: origin 842 x 595 with 20 on each side gives nMargin2X = 40 and a
 			// factor of 802 / 555 ≈ 1.445. Each margin becomes about 28.9.
 			margin2.xCibQ = (origin2.xGibQ - nMargin2X) / (origin2.xHibQ - nMargin2X) * margin2.xCibQ;
@@ -1172,8 +1172,8 @@ namespace oz.viewer.doc {
 						}
 						int page;
 						int max_page = pViewerPageStructure.GetTotalVPage();
-						OZList<zVmZ> ppPageComponents;
-						zVmZ pPageComponent;
+						OZList<OZPage> ppPageComponents;
+						OZPage pPageComponent;
 						if (pViewerPageStructure.IsValid()) {
 							for (page = 0; page < max_page; page++) {
 								ppPageComponents = pViewerPageStructure.GetPageV(page);
@@ -1238,13 +1238,13 @@ namespace oz.viewer.doc {
 							// use the page size with or without margins, plus screen margins on
 							// the left and top.
 							if (nZoomMode == 103) { //OZCViewerOptApplet::PAGE_FIT
-								zcjZ reportsize = pReportInfo.GetReportSize();
+								OZSize reportsize = pReportInfo.GetReportSize();
 								// absolute page width
 								// absolute page height
 								m_ScrollSize.xGibQ = (reportsize.xGibQ - pReportInfo.GetReportMargin().xCibQ - pReportInfo.GetReportMargin().xDibQ - pReportInfo.GetBookBindMargin()) * pReportInfo.GetRatio();
 								m_ScrollSize.xHibQ = (reportsize.xHibQ - pReportInfo.GetReportMargin().xEibQ - pReportInfo.GetReportMargin().xFibQ) * pReportInfo.GetRatio();
 							} else {
-								zcjZ reportsize = pReportInfo.GetReportSizeX(m_pRManager.GetShowPageMargin());
+								OZSize reportsize = pReportInfo.GetReportSizeX(m_pRManager.GetShowPageMargin());
 								// absolute page width
 								// absolute page height
 								m_ScrollSize.xGibQ = reportsize.xGibQ * pReportInfo.GetRatio();
@@ -1259,11 +1259,11 @@ namespace oz.viewer.doc {
 						{
 							OZCViewerReportInformation pReportInfo = null;
 							OZCViewerReportInformation pSecondReportInfo = null;
-							zVmZ pPageComponent = m_pRManager.GetPageStructure(true).GetPageComponent(m_pRManager.GetCurrentVPage(), m_pRManager.GetCurrentHPage());
-							zVmZ pSecondPageComponent = m_pRManager.getPairPageAtDoublePage(pPageComponent);
+							OZPage pPageComponent = m_pRManager.GetPageStructure(true).GetPageComponent(m_pRManager.GetCurrentVPage(), m_pRManager.GetCurrentHPage());
+							OZPage pSecondPageComponent = m_pRManager.getPairPageAtDoublePage(pPageComponent);
 							if (nZoomMode == 103) {//OZCViewerOptApplet::PAGE_FIT
 								pReportInfo = pPageComponent.GetReportInformation();
-								zcjZ reportsize = pReportInfo.GetReportSize();
+								OZSize reportsize = pReportInfo.GetReportSize();
 								// absolute page width
 								// absolute page height
 								m_ScrollSize.xGibQ = (reportsize.xGibQ - pReportInfo.GetReportMargin().xCibQ - pReportInfo.GetReportMargin().xDibQ) * pReportInfo.GetRatio();
@@ -1281,7 +1281,7 @@ namespace oz.viewer.doc {
 								}
 							} else {
 								pReportInfo = pPageComponent.GetReportInformation();
-								zcjZ reportsize = pReportInfo.GetReportSizeX(m_pRManager.GetShowPageMargin());
+								OZSize reportsize = pReportInfo.GetReportSizeX(m_pRManager.GetShowPageMargin());
 								// absolute page width
 								// absolute page height
 								m_ScrollSize.xGibQ = reportsize.xGibQ * pReportInfo.GetRatio();
@@ -1338,7 +1338,7 @@ namespace oz.viewer.doc {
 								m_ScrollSize.xHibQ = m_ScrollSize.xHibQ + -minMargin.xEibQ - minMargin.xFibQ;
 							}
 						} else {
-							zcjZ szPage = new zcjZ();
+							OZSize szPage = new OZSize();
 							if (nPageDisplay == 18) {//OZCViewerReportManager::TWOONE_PAGE
 								double nTwoDivWidth = m_pRManager.GetPageStructure(true).GetTotalWidth2();
 								if (nTwoDivWidth > 0) {
@@ -1385,10 +1385,10 @@ namespace oz.viewer.doc {
 					if (m_pOptAll.GetOptApplet().IsHideHScroll()) {
 						if (nZoomMode == 100 || nZoomMode == 104) {
 							if ((m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview()) && m_pFrame.GetAcitveView() != null && m_pFrame.GetAcitveView().hasScrollPane()) {
-								zcjZ this2 = new zcjZ(m_pFrame.GetAcitveView().GetScrollWidth(), m_pFrame.GetAcitveView().GetScrollHeight());
+								OZSize this2 = new OZSize(m_pFrame.GetAcitveView().GetScrollWidth(), m_pFrame.GetAcitveView().GetScrollHeight());
 								m_ScrollSize.xGibQ = zyuZ.__min(this2.xGibQ / zoom, m_ScrollSize.xGibQ);
 							} else if (GetReportView().hasScrollPane()) {
-								zcjZ this2 = new zcjZ(GetReportView().GetScrollWidth(), GetReportView().GetScrollHeight());
+								OZSize this2 = new OZSize(GetReportView().GetScrollWidth(), GetReportView().GetScrollHeight());
 								m_ScrollSize.xGibQ = zyuZ.__min(this2.xGibQ / zoom, m_ScrollSize.xGibQ);
 							}
 						}
@@ -1451,9 +1451,9 @@ namespace oz.viewer.doc {
 			int nZoomMode = m_pOptAll.GetOptApplet().GetViewMode();
 			// single block
 			int nPageDisplay = m_pRManager.GetPageDisplay();
-			zVmZ pSecondPageComponent = null;
+			OZPage pSecondPageComponent = null;
 			if (nPageDisplay == 1) { //OZCViewerReportManager::SINGLE_BLOCK
-				zVmZ pPageComponent = m_pRManager.GetPageStructure(true).GetPageComponent(m_pRManager.GetCurrentVPage(), m_pRManager.GetCurrentHPage());
+				OZPage pPageComponent = m_pRManager.GetPageStructure(true).GetPageComponent(m_pRManager.GetCurrentVPage(), m_pRManager.GetCurrentHPage());
 				if (pPageComponent == null) {
 					return;
 				}
@@ -1488,7 +1488,7 @@ namespace oz.viewer.doc {
 					m_Offset1.xT3Q = m_Offset1.xT3Q * pReportInfo.GetRatio();
 					m_Offset1.xU3Q = m_Offset1.xU3Q * pReportInfo.GetRatio();
 				} else {
-					zcjZ reportsize = pReportInfo.GetReportSizeX(m_pRManager.GetShowPageMargin());
+					OZSize reportsize = pReportInfo.GetReportSizeX(m_pRManager.GetShowPageMargin());
 					// absolute page width
 					// absolute page height
 					double zoom = m_pOptAll.GetOptApplet().GetZoom() / 100F;
@@ -1560,7 +1560,7 @@ namespace oz.viewer.doc {
 
 				return;
 			} else if (nPageDisplay == 2) { //OZCViewerReportManager::DOUBLE_BLOCK
-				zVmZ pPageComponent = m_pRManager.GetPageStructure(true).GetPageComponent(m_pRManager.GetCurrentVPage(), m_pRManager.GetCurrentHPage());
+				OZPage pPageComponent = m_pRManager.GetPageStructure(true).GetPageComponent(m_pRManager.GetCurrentVPage(), m_pRManager.GetCurrentHPage());
 				if (pPageComponent == null) {
 					return;
 				}
@@ -1842,11 +1842,11 @@ namespace oz.viewer.doc {
 		//***************************************************************************
 		public void AdjustMargin(zbjZ margin_set, bool isAutoAdjust) {
 			z3mZ pReport = (z3mZ)m_Template.X5Zq().get(0);
-			zcjZ paper2 = new zcjZ(pReport.GetReportInformation(0).GetReportSize());
+			OZSize paper2 = new OZSize(pReport.GetReportInformation(0).GetReportSize());
 			zbjZ margin2 = new zbjZ(pReport.GetReportInformation(0).GetReportMargin());
 			z3mZ pReport1;
 			bool orientation;
-			zcjZ paper21;
+			OZSize paper21;
 			bool orient1;
 			zbjZ margin21;
 			// Adjustment applies only when every report in a multi-report template (X8kbq() == 1)
@@ -2013,11 +2013,11 @@ namespace oz.viewer.doc {
 		/// right, 4 bottom). Left and right share one branch, as do top and bottom; the side only
 		/// matters when the fallback below has to choose which margin absorbs a shortfall.
 		/// </summary>
-		public double ProcessAdjustMargin(int nPosition, zbjZ margin_set, zcjZ paper2, zbjZ margin2) {
-			zcjZ origin = new zcjZ(paper2);
+		public double ProcessAdjustMargin(int nPosition, zbjZ margin_set, OZSize paper2, zbjZ margin2) {
+			OZSize origin = new OZSize(paper2);
 			zbjZ origin_margin = new zbjZ(margin2);
 			double pow = 1;
-			zcjZ view2 = new zcjZ();
+			OZSize view2 = new OZSize();
 			int LeftMode = LeftMargin; // 1
 			int TopMode = TopMargin; // 2
 			int RightMode = RightMargin; // 3
@@ -2144,7 +2144,7 @@ namespace oz.viewer.doc {
 		/// </summary>
 		private int _SetZoom(bool bZoomOut) {
 			zajZ pos1 = new zajZ(0, 0);
-			zVmZ pPageComponent = m_pView.backupScrollPosition(0, 0, pos1);
+			OZPage pPageComponent = m_pView.backupScrollPosition(0, 0, pos1);
 			int nZoom = (int) zyuZ._round(m_pOptAll.GetOptApplet().GetZoom());
 			// Snap examples: zooming out from 78 lands on 75, and zooming in from 145 lands on
 			// 150.
@@ -2215,7 +2215,7 @@ namespace oz.viewer.doc {
 
 		public int SetZoomReset() {
 			zajZ pos1 = new zajZ(0, 0);
-			zVmZ pPageComponent = m_pView.backupScrollPosition(0, 0, pos1);
+			OZPage pPageComponent = m_pView.backupScrollPosition(0, 0, pos1);
 			m_pOptAll.GetOptApplet().SetZoom(100);
 			double nZoom = m_pOptAll.GetOptApplet().GetZoom();
 			m_previousZoom = nZoom;
@@ -2226,7 +2226,7 @@ namespace oz.viewer.doc {
 
 		public int SetZoomValue(int zz) {
 			zajZ pos1 = new zajZ(0, 0);
-			zVmZ pPageComponent = m_pView.backupScrollPosition(0, 0, pos1);
+			OZPage pPageComponent = m_pView.backupScrollPosition(0, 0, pos1);
 			m_pOptAll.GetOptApplet().SetZoom(zz);
 			double nZoom = m_pOptAll.GetOptApplet().GetZoom();
 			m_previousZoom = nZoom;
@@ -2245,7 +2245,7 @@ namespace oz.viewer.doc {
 			}
 
 			zajZ pos1 = new zajZ(0, 0);
-			zVmZ pPageComponent = m_pView.backupScrollPosition(0, 0, pos1);
+			OZPage pPageComponent = m_pView.backupScrollPosition(0, 0, pos1);
 			Repaint(nZoom, true);
 			m_pView.recoverScrollPosition(pPageComponent, 0, 0, pos1);
 		}
@@ -2277,15 +2277,15 @@ namespace oz.viewer.doc {
 		/// actions and re-lays out the view. Without a scroll pane, nothing happens.
 		/// </summary>
 		public void Repaint(double nZoom, bool useraction, int viewmode, bool bReset, bool bDoubleTab, bool bUpdateCurrentPage) {
-			zcjZ rectView;
+			OZSize rectView;
 			if ((m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview()) && m_pFrame.GetAcitveView() != null && m_pFrame.GetAcitveView().hasScrollPane()) {
-				rectView = new zcjZ(m_pFrame.GetAcitveView().GetScrollWidth(), m_pFrame.GetAcitveView().GetScrollHeight());
+				rectView = new OZSize(m_pFrame.GetAcitveView().GetScrollWidth(), m_pFrame.GetAcitveView().GetScrollHeight());
 			} else {
 				if (!GetReportView().hasScrollPane()) {
 					return;
 				}
 
-				rectView = new zcjZ(GetReportView().GetScrollWidth(), GetReportView().GetScrollHeight());
+				rectView = new OZSize(GetReportView().GetScrollWidth(), GetReportView().GetScrollHeight());
 			}
 
 			// The viewport is converted to 100% page units by removing DPI and base scale. For
@@ -2302,7 +2302,7 @@ namespace oz.viewer.doc {
 				zHnZ gap = _SetScreen(true);
 				rectView.xGibQ = rectView.xGibQ - gap.xCibQ * getXSCREEN_MARGIN() / baseScale;
 				rectView.xGibQ = rectView.xGibQ - gap.xDibQ * getXPAGE_MARGIN() / baseScale;
-				zcjZ view2 = new zcjZ(m_ScrollSize);
+				OZSize view2 = new OZSize(m_ScrollSize);
 				int nPageDisplay = m_pRManager.GetPageDisplay();
 				switch (m_pOptAll.GetOptApplet().GetViewMode()) {
 					case 101://OZCViewerOptApplet::ACTUAL_SIZE
@@ -2466,7 +2466,7 @@ namespace oz.viewer.doc {
 		//====================================================
 		//
 		//***************************************************************************
-		private zcjZ GetMaxPageSize() {
+		private OZSize GetMaxPageSize() {
 			// For combined structures, the largest page among visible sub-documents is used. A
 			// sub-document whose view cannot be found is skipped.
 			IReportStructure pStructure = GetPageStructure(true);
@@ -2474,7 +2474,7 @@ namespace oz.viewer.doc {
 				return _GetMaxPageSize(GetTemplate());
 			}
 
-			zcjZ maxsize = new zcjZ(1, 1);
+			OZSize maxsize = new OZSize(1, 1);
 			int structurecount = pStructure.GetPageStructureCount();
 			IReportStructure pSubStructure = null;
 			for (int index = 0; index < structurecount; index++) {
@@ -2482,7 +2482,7 @@ namespace oz.viewer.doc {
 				if (pSubStructure != null && pSubStructure.IsValid() && !pSubStructure.IsHidden()) {
 					OZCViewerReportView pView = m_pFrame.FindView(index);
 					if (pView != null) {
-						zcjZ t_size = _GetMaxPageSize(pView.GetDocument().GetTemplate());
+						OZSize t_size = _GetMaxPageSize(pView.GetDocument().GetTemplate());
 						maxsize.xGibQ = zyuZ.__max(maxsize.xGibQ, t_size.xGibQ);
 						maxsize.xHibQ = zyuZ.__max(maxsize.xHibQ, t_size.xHibQ);
 					}
@@ -2496,8 +2496,8 @@ namespace oz.viewer.doc {
 		/// Starts at 1 x 1 so callers dividing by the result never divide by zero. Sizes are
 		/// multiplied by each report information's ratio.
 		/// </summary>
-		private zcjZ _GetMaxPageSize(z4mZ pTemplate) {
-			zcjZ maxsize = new zcjZ(1, 1);
+		private OZSize _GetMaxPageSize(z4mZ pTemplate) {
+			OZSize maxsize = new OZSize(1, 1);
 			int reportcount = pTemplate.X5Zq().size();
 			if (pTemplate.X8kbq() == 2) {
 				reportcount = zyuZ.__min(1, reportcount);
@@ -2507,7 +2507,7 @@ namespace oz.viewer.doc {
 				z3mZ pReport = (z3mZ)pTemplate.X5Zq().get(i);
 				for (int k = pReport.GetReportInformationCount(), j = 0; j < k; j++) {
 					OZCViewerReportInformation pReportInfo = pReport.GetReportInformation(j);
-					zcjZ psize = pReportInfo.GetReportSize();
+					OZSize psize = pReportInfo.GetReportSize();
 					double ratio1 = pReportInfo.GetRatio();
 					maxsize.xGibQ = zyuZ.__max(maxsize.xGibQ, psize.xGibQ*ratio1);
 					maxsize.xHibQ = zyuZ.__max(maxsize.xHibQ, psize.xHibQ*ratio1);
@@ -2523,13 +2523,13 @@ namespace oz.viewer.doc {
 		//====================================================
 		//
 		//***************************************************************************
-		private zcjZ GetMaxPageInnerSize() {
+		private OZSize GetMaxPageInnerSize() {
 			IReportStructure pStructure = GetPageStructure(true);
 			if (!pStructure.IsPageStructures()) {
 				return _GetMaxPageInnerSize(GetTemplate());
 			}
 
-			zcjZ maxsize = new zcjZ(1, 1);
+			OZSize maxsize = new OZSize(1, 1);
 			int structurecount = pStructure.GetPageStructureCount();
 			IReportStructure pSubStructure = null;
 			for (int index = 0; index < structurecount; index++) {
@@ -2537,7 +2537,7 @@ namespace oz.viewer.doc {
 				if (pSubStructure != null && pSubStructure.IsValid() && !pSubStructure.IsHidden()) {
 					OZCViewerReportView pView = m_pFrame.FindView(index);
 					if (pView != null) {
-						zcjZ t_size = _GetMaxPageInnerSize(pView.GetDocument().GetTemplate());
+						OZSize t_size = _GetMaxPageInnerSize(pView.GetDocument().GetTemplate());
 						maxsize.xGibQ = zyuZ.__max(maxsize.xGibQ, t_size.xGibQ);
 						maxsize.xHibQ = zyuZ.__max(maxsize.xHibQ, t_size.xHibQ);
 					}
@@ -2547,8 +2547,8 @@ namespace oz.viewer.doc {
 			return maxsize;
 		}
 
-		private zcjZ _GetMaxPageInnerSize(z4mZ pTemplate) {
-			zcjZ maxsize = new zcjZ(1, 1);
+		private OZSize _GetMaxPageInnerSize(z4mZ pTemplate) {
+			OZSize maxsize = new OZSize(1, 1);
 			int reportcount = pTemplate.X5Zq().size();
 			if (pTemplate.X8kbq() == 2) {
 				reportcount = zyuZ.__min(1, reportcount);
@@ -2558,7 +2558,7 @@ namespace oz.viewer.doc {
 				z3mZ pReport = (z3mZ)pTemplate.X5Zq().get(i);
 				for (int k = pReport.GetReportInformationCount(), j = 0; j < k; j++) {
 					OZCViewerReportInformation pReportInfo = pReport.GetReportInformation(j);
-					zcjZ psize = pReportInfo.GetReportSize();
+					OZSize psize = pReportInfo.GetReportSize();
 					zbjZ margin = pReportInfo.GetReportMargin();
 					double ratio = pReportInfo.GetRatio();
 					maxsize.xGibQ = zyuZ.__max(maxsize.xGibQ, (psize.xGibQ - margin.xCibQ - margin.xDibQ) * ratio);
@@ -2802,7 +2802,7 @@ namespace oz.viewer.doc {
 		/// Fills _params with parameter name and value pairs from input components, optionally
 		/// limited to one page. Components flagged by X5Yq() are never sent.
 		/// </summary>
-		public void getInputs(z4mZ pButtonRT, CJOZAttributeList _params, zVmZ pPage) {
+		public void getInputs(z4mZ pButtonRT, CJOZAttributeList _params, OZPage pPage) {
 			if (pButtonRT == null) {
 				return;
 			}
@@ -2909,7 +2909,7 @@ namespace oz.viewer.doc {
 			}
 		}
 
-		public bool OnCheckValidity(zVmZ pPage) {
+		public bool OnCheckValidity(OZPage pPage) {
 			// Outside e-form mode there is nothing to validate, so it succeeds.
 			if (!oz.cframework.cp.io.Environment.s_beForm) {
 				return true;
@@ -2947,7 +2947,7 @@ namespace oz.viewer.doc {
 			return true;
 		}
 
-		public bool OnButtonClick(zVmZ pPage) {
+		public bool OnButtonClick(OZPage pPage) {
 			z4mZ pTemplate = m_Template;
 			if (pPage != null) {
 				pTemplate = pPage.xmjbQ;
@@ -3188,7 +3188,7 @@ namespace oz.viewer.doc {
 		/// </summary>
 		/// <param name="params_"></param>
 		/// <param name="pPage"></param>
-		public void getMemos(CJOZAttributeList params_, zVmZ pPage) {
+		public void getMemos(CJOZAttributeList params_, OZPage pPage) {
 			IReportStructure pPageStructure = GetPageStructure(true);
 			if (m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview()) {
 				int docIndex = GetIndex();
@@ -3197,7 +3197,7 @@ namespace oz.viewer.doc {
 
 			int max_page = pPageStructure.GetTotalVPage();
 			int maxhpage;
-			zVmZ pPageComponent;
+			OZPage pPageComponent;
 			string key;
 			string value;
 			int memo_order = params_.getLength() + 1;

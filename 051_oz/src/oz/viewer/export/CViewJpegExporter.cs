@@ -69,7 +69,7 @@ namespace oz.viewer.export
 				}
 				for (int i = 0; i < pages.GetSize(); i++)
 				{
-					zVmZ page = m_pManager.GetPageComponent(pages.GetAt(i), false);
+					OZPage page = m_pManager.GetPageComponent(pages.GetAt(i), false);
 					if (page == null)
 					{
 						continue;
@@ -104,7 +104,7 @@ namespace oz.viewer.export
 		/// Paints the page at the display resolution times the zoom on a white surface and writes
 		/// it as JPEG of the option's quality.
 		/// </summary>
-		private void MakePage(zVmZ page, string file)
+		private void MakePage(OZPage page, string file)
 		{
 			int dpi = m_pFrame.GetDocument().GetDisplayDPI();
 			double width = page.GetReportInformation().GetReportSize().width * dpi / 72.0;

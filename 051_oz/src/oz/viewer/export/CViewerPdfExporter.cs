@@ -82,7 +82,7 @@ namespace oz.viewer.export
 				string splitName = "";
 				for (int i = 0; i < pages.GetSize(); i++)
 				{
-					zVmZ page = m_pManager.GetPageComponent(pages.GetAt(i), false);
+					OZPage page = m_pManager.GetPageComponent(pages.GetAt(i), false);
 					if (page == null)
 					{
 						continue;
@@ -114,7 +114,7 @@ namespace oz.viewer.export
 			return true;
 		}
 
-		private void StartFile(string file, zVmZ page)
+		private void StartFile(string file, OZPage page)
 		{
 			m_strCurrentFile = file;
 			m_writer = new z7sZ(file, 1);
@@ -134,7 +134,7 @@ namespace oz.viewer.export
 		}
 
 		/// <summary>Draws the page on a page of the current file, at the report's size in points.</summary>
-		private void DrawPage(zVmZ page)
+		private void DrawPage(OZPage page)
 		{
 			OZCViewerReportInformation info = page.GetReportInformation();
 			double width = info.GetReportSize().width;

@@ -16,7 +16,7 @@ using oz.viewer.util;
 using oz.api;
 using OZStringUtil = JavaStringMethods;
 using OZLangUtil = zyuZ;
-using OZCComponent = zVmZ;
+using OZCComponent = OZPage;
 
 namespace oz.viewer.frame
 {
@@ -358,7 +358,7 @@ namespace oz.viewer.frame
         {
             if (OZReportAPI.isAPI())
             {
-                z2uZ aList = new z2uZ();
+                IntArray aList = new IntArray();
                 aList.Add(1);
                 aList.Add(6);
                 s_pViewerRes = new OZCErrorMsgLoader(aList);

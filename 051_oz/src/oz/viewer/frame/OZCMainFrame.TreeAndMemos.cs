@@ -374,7 +374,7 @@ namespace oz.viewer.frame
             return GetMemos(bAll, bGroupByReport, false);
         }
 
-        public string GetMemoXML(OZCViewerReportDoc pDoc, zVmZ pPage)
+        public string GetMemoXML(OZCViewerReportDoc pDoc, OZPage pPage)
         {
             if (!oz.cframework.cp.io.Environment.s_beForm || pDoc == null)
             {
@@ -395,7 +395,7 @@ namespace oz.viewer.frame
             return GetMemos(bAll, bGroupByReport, true);
         }
 
-        public string GetMemoJSON(OZCViewerReportDoc pDoc, zVmZ pPage)
+        public string GetMemoJSON(OZCViewerReportDoc pDoc, OZPage pPage)
         {
             if (!oz.cframework.cp.io.Environment.s_beForm || pDoc == null)
             {

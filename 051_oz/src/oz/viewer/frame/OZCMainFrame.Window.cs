@@ -10,7 +10,7 @@ using oz.viewer.view;
 
 namespace oz.viewer.frame
 {
-    using OZWebComponent = global::zVmZ;
+    using OZWebComponent = global::OZPage;
     using OZStringBuffer = global::zkBZ;
     using DoOZBankbook = oz.viewer.opt.ZKnzBook;
 	using OZEnviroment = UnsupportedFeatures;

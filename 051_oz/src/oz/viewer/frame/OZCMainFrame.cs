@@ -150,7 +150,7 @@ namespace oz.viewer.frame
         
         IntMap<bool> m_childReportID_Map = new IntMap<bool>();
 
-        z2uZ m_arrReportCount = new z2uZ();
+        IntArray m_arrReportCount = new IntArray();
 
         internal int _threadID = Thread.CurrentThread.ManagedThreadId;
         /// <summary>
@@ -202,7 +202,7 @@ namespace oz.viewer.frame
             this.m_pCounter = new OZCounter();
             this.mozv = new OZCVersion(this);
     		if(!OZReportAPI.isAPI()) {
-    		    z2uZ msgTypes     = new z2uZ();
+    		    IntArray msgTypes     = new IntArray();
                 // The message type ids 1 and 6 are passed to the loader. The list is emptied
                 // afterwards because it is not used again.
                 msgTypes.Add(1);

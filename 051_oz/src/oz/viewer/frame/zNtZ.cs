@@ -34,7 +34,7 @@ internal class LabelFileName
     private string label;
     private string fileName;
 
-    public LabelFileName(zVmZ bands, string name, string filename)
+    public LabelFileName(OZPage bands, string name, string filename)
     {
       this.fileName = filename;
       this.label = this.FindLabel(bands, name);
@@ -75,7 +75,7 @@ internal class LabelFileName
     /// line context; others use their caption. Returns "" when nothing matches, which makes
     /// GetFileName fall back to the base name.
     /// </summary>
-    private string FindLabel(zVmZ page, string name)
+    private string FindLabel(OZPage page, string name)
     {
       zyhZ lineContext = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
       OZList<OZCBaseComponent> components = page.X5Zq();
@@ -246,13 +246,13 @@ internal class PptExporter : IDisposable
     private OZList<string> fileList;
     private zyrZ renderContext;
     private JavaMap<string, string> imageMap;
-    private JavaMap<string, zcjZ> imageSizes;
+    private JavaMap<string, OZSize> imageSizes;
     private bool saveOneFile;
     private zcuZ slideShowWriter;
     private object slideShow;
     private int pageCounter;
     private int slideCount;
-    private zVmZ firstPage;
+    private OZPage firstPage;
     protected bool disposed;
     private string exportFile = "";
     private string directory = "";
@@ -276,7 +276,7 @@ internal class PptExporter : IDisposable
         slideShow = (object) null;
         pageCounter = 1;
         slideCount = 0;
-        firstPage = (zVmZ) null;
+        firstPage = (OZPage) null;
         imageMap = (JavaMap<string, string>) null;
         // Turns "C:\out\rep.ppt" into directory "C:/out/" (slash kept) and baseName "rep". The
         // extension is cut only when a dot comes after the first character. With no slash past
@@ -323,7 +323,7 @@ internal class PptExporter : IDisposable
         JavaMap<string, byte[]> images = new JavaMap<string, byte[]>();
         for (int index = 0; index < size; ++index)
         {
-            zVmZ pageComponent = this.reportManager.GetPageComponent(pages.GetAt(index), false);
+            OZPage pageComponent = this.reportManager.GetPageComponent(pages.GetAt(index), false);
             if (pageComponent != null)
             {
                 string currentSplit = pageComponent.IsSplitByPage(16, this.baseName, splitName);
@@ -458,7 +458,7 @@ internal class PptExporter : IDisposable
       if (this.imageMap == null)
       {
         this.imageMap = new JavaMap<string, string>();
-        this.imageSizes = new JavaMap<string, zcjZ>();
+        this.imageSizes = new JavaMap<string, OZSize>();
       }
       int num2 = this.exportFile.LastIndexOf('\\');
       if (num2 == -1)
@@ -472,7 +472,7 @@ internal class PptExporter : IDisposable
       int index2 = 0;
       for (; index2 < size; ++index2)
       {
-        zVmZ pageComponent = this.reportManager.GetPageStructure(false).GetPageComponent(pages.GetAt(index2).xT3Q, pages.GetAt(index2).xU3Q);
+        OZPage pageComponent = this.reportManager.GetPageStructure(false).GetPageComponent(pages.GetAt(index2).xT3Q, pages.GetAt(index2).xU3Q);
         if (pageComponent != null)
         {
           // Pages flagged by Xhgbq() are fetched again through the report manager before their
@@ -511,7 +511,7 @@ internal class PptExporter : IDisposable
         }
         else
           flag = false;
-        zVmZ pageComponent = this.reportManager.GetPageComponent(pages.GetAt(index3).xT3Q, pages.GetAt(index3).xU3Q, false);
+        OZPage pageComponent = this.reportManager.GetPageComponent(pages.GetAt(index3).xT3Q, pages.GetAt(index3).xU3Q, false);
         if (pageComponent != null)
         {
           ++this.slideCount;
@@ -590,7 +590,7 @@ internal class PptExporter : IDisposable
     /// Assembles header, pres.xml, slides and images into one MIME archive and writes it as UTF-8.
     /// All buffers are cleared afterward so the next split starts empty.
     /// </summary>
-    private bool WriteToFile(string strFileName, int page_num, int splitPage, zVmZ page)
+    private bool WriteToFile(string strFileName, int page_num, int splitPage, OZPage page)
     {
       string htmlFile = this.directory + strFileName + ".htm";
       this.headerBuffer.write("MIME-Version: 1.0\n");
@@ -638,7 +638,7 @@ internal class PptExporter : IDisposable
       this.headerBuffer.write("xmlns:o=3D\"urn:schemas-microsoft-com:office:office\"\n");
       this.headerBuffer.write("xmlns:p=3D\"urn:schemas-microsoft-com:office:powerpoint\"\n");
       this.headerBuffer.write("xmlns:oa=3D\"urn:schemas-microsoft-com:office:activation\">\n");
-      zcjZ reportSize = page.GetReportInformation().GetReportSize();
+      OZSize reportSize = page.GetReportInformation().GetReportSize();
       // The report size is scaled by 8 for the slide size attributes: a width of 100 is written as
       // 800. This changes the size object returned by the page.
       reportSize.xGibQ *= 8.0;

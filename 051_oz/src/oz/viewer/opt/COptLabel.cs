@@ -54,7 +54,7 @@ internal class COptLabel
 		m_topLineDash    = m_leftLineDash;
 		m_bottomLineDash = m_leftLineDash;
 
-		m_TopLeftRadius = new z2iZ("");
+		m_TopLeftRadius = new OZBorderRadius("");
 		// All four corner radii start as one shared object and are split only when a side setter
 		// assigns a new one.
 		m_TopRightRadius = m_TopLeftRadius;
@@ -471,10 +471,10 @@ internal class COptLabel
 		if(JavaStringMethods.length(strTopLeftRadius) == 0)
 			return;
 
-		m_TopLeftRadius = new z2iZ(strTopLeftRadius);
+		m_TopLeftRadius = new OZBorderRadius(strTopLeftRadius);
 	}
 
-	public z2iZ GetTopLeftRadius()
+	public OZBorderRadius GetTopLeftRadius()
 	{
 		return m_TopLeftRadius;
 	}
@@ -484,10 +484,10 @@ internal class COptLabel
 		if(JavaStringMethods.length(strTopRightRadius) == 0)
 			return;
 
-		m_TopRightRadius = new z2iZ(strTopRightRadius);
+		m_TopRightRadius = new OZBorderRadius(strTopRightRadius);
 	}
 
-	public z2iZ GetTopRightRadius()
+	public OZBorderRadius GetTopRightRadius()
 	{
 		return m_TopRightRadius;
 	}
@@ -497,10 +497,10 @@ internal class COptLabel
 		if(JavaStringMethods.length(str_BottomRightRadius) == 0)
 			return;
 
-		m_BottomRightRadius = new z2iZ(str_BottomRightRadius);
+		m_BottomRightRadius = new OZBorderRadius(str_BottomRightRadius);
 	}
 
-	public z2iZ GetBottomRightRadius()
+	public OZBorderRadius GetBottomRightRadius()
 	{
 		return m_BottomRightRadius;
 	}
@@ -510,10 +510,10 @@ internal class COptLabel
 		if(JavaStringMethods.length(strBottomLeftRadius) == 0)
 			return;
 
-		m_BottomLeftRadius = new z2iZ(strBottomLeftRadius);
+		m_BottomLeftRadius = new OZBorderRadius(strBottomLeftRadius);
 	}
 
-	public z2iZ GetBottomLeftRadius()
+	public OZBorderRadius GetBottomLeftRadius()
 	{
 		return m_BottomLeftRadius;
 	}
@@ -1327,10 +1327,10 @@ internal class COptLabel
 	private OZStrokeDash		m_topLineDash;
 	private OZStrokeDash		m_bottomLineDash;
 
-	private z2iZ	m_TopLeftRadius;
-	private z2iZ	m_TopRightRadius;
-	private z2iZ	m_BottomRightRadius;
-	private z2iZ	m_BottomLeftRadius;
+	private OZBorderRadius	m_TopLeftRadius;
+	private OZBorderRadius	m_TopRightRadius;
+	private OZBorderRadius	m_BottomRightRadius;
+	private OZBorderRadius	m_BottomLeftRadius;
 
 	private double		m_leftLineDashOffset;
 	private double		m_rightLineDashOffset;

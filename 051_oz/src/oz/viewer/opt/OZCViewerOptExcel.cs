@@ -146,7 +146,7 @@ namespace oz.viewer.opt
 		/// Zero-based row indexes built by SetRemoveRange/SetRemoveRanges. It is rebuilt from
 		/// scratch on each successful parse.
 		/// </summary>
-		private z2uZ m_aryRemoveRange = new z2uZ();
+		private IntArray m_aryRemoveRange = new IntArray();
 		private bool m_bUseExcelMargin;
 		private bool m_bUseDefaultColorPalette;
 		private bool m_bShowGridLines;
@@ -598,7 +598,7 @@ namespace oz.viewer.opt
 		/// <summary>
 		/// 속성 값 읽기
 		/// </summary>
-		public z2uZ GetRemoveRangeArray() {
+		public IntArray GetRemoveRangeArray() {
 			return m_aryRemoveRange;
 		}
 

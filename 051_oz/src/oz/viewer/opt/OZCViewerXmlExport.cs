@@ -92,7 +92,7 @@ internal class OZCViewerXmlExport : IDisposable
 
 		try
 		{
-			zVmZ pCompo;
+			OZPage pCompo;
 			string t = "";
 			// A new writer and header are made for every call in per-export mode, but only while
 			// the page number is still 1 in one-file mode.

@@ -64,7 +64,7 @@ class HwpAuraItem : OZContainer
     public z6uZ<int> SecondList;
     public JavaMap<OZCBaseComponent, z2lZ> ItemMap;
     public bool IsDone;
-    public z2uZ Extra = new z2uZ();
+    public IntArray Extra = new IntArray();
     public HwpAuraItem(OZContainer p)
         : base(p)
     {

@@ -22,7 +22,7 @@ namespace oz.viewer.opt
         /// <summary>
         /// Null after a reset until a component is set.
         /// </summary>
-        zVmZ hcComp;
+        OZPage hcComp;
         int child;
         bool first;
         public OZSearchOpt()
@@ -82,14 +82,14 @@ namespace oz.viewer.opt
 		/// <summary>
 		/// 검색을 시작한 HPageComp 리턴
 		/// </summary>
-        public zVmZ getHCComp()
+        public OZPage getHCComp()
         {
             return hcComp;
         }
 		/// <summary>
 		/// 검색을 시작한 HPageComp 지정
 		/// </summary>
-        public void setHCComp(zVmZ ahcComp)
+        public void setHCComp(OZPage ahcComp)
         {
             this.hcComp = ahcComp;
         }

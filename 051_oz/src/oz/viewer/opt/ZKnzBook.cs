@@ -5,7 +5,7 @@ using System.Windows;
 using oz.viewer.report;
 using Microsoft.Win32;
 using System.Windows.Controls;
-using ZVmzPage = zVmZ;
+using ZVmzPage = OZPage;
 using ZInzText = zinZ;
 using ZKuzString = zkBZ;
 using ZYhzPartialDraw = zyhZ;

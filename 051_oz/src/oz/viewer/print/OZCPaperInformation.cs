@@ -14,7 +14,7 @@ namespace oz.viewer.print
 		private int[] m_type;
 		private zInZ[] m_size;
 		private OZList<string> m_strNames;
-		private z2uZ m_printTray;
+		private IntArray m_printTray;
 		private OZList<string> m_strTrayName;
 		private int index;
 		private int index2;
@@ -27,7 +27,7 @@ namespace oz.viewer.print
 			m_type = new int[size];
 			m_size = new zInZ[size];
 			m_strNames = new OZList<string>();
-			m_printTray = new z2uZ();
+			m_printTray = new IntArray();
 			m_strTrayName = new OZList<string>();
 			// Both counters start at -1 so that the count is always index + 1 and an empty list
 			// reports zero.

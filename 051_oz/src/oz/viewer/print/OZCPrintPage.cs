@@ -10,9 +10,9 @@ namespace oz.viewer.print
 {
 	using OZCPageDC = zAhZ;
 	using OZCDC = zzhZ;
-	using OZCPage = zVmZ;
+	using OZCPage = OZPage;
 	using OZCRect = zbjZ;
-	using OZCSizeD = zcjZ;
+	using OZCSizeD = OZSize;
 	using OZCFont = z7iZ;
 
 	/// <summary>

@@ -20,7 +20,7 @@ namespace oz.viewer.print
 		//
 		public void InitVariables(zAhZ pDC, OZCPrintPage pPage)
 		{
-			zVmZ page = pPage.getPage();
+			OZPage page = pPage.getPage();
 			oz.viewer.report.OZCViewerReportInformation report = page.GetReportInformation();
 
 			bool isVert = false;

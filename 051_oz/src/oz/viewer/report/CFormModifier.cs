@@ -39,7 +39,7 @@ namespace oz.viewer.report
 			OpenOZMODI(m_strarr);
 			OpenOZReport(m_strarr);
 
-			zVmZ page;
+			OZPage page;
 
 			bool bResult = false;
 			IReportStructure pageDef = m_pMgr.GetPageStructure(false);
@@ -137,7 +137,7 @@ namespace oz.viewer.report
 		/// INDEX="4", so the order of components on the page must not change between writing and
 		/// reading.
 		/// </summary>
-		public void AddLabel(OZList<String> strxml, zVmZ page)
+		public void AddLabel(OZList<String> strxml, OZPage page)
 		{
 			for(int i = 0; i < page.size(); i++)
 			{ 

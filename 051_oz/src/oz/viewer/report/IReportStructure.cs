@@ -10,18 +10,18 @@ namespace oz.viewer.report
     /// </summary>
     internal interface IReportStructure
     {
-        void UpdatePageStructure(OZList<OZList<zVmZ>> pages, int nStructureIndex);
-        void UpdatePageStructure(OZList<OZList<zVmZ>> pages, int nStructureIndex, bool bForceRefresh);
+        void UpdatePageStructure(OZList<OZList<OZPage>> pages, int nStructureIndex);
+        void UpdatePageStructure(OZList<OZList<OZPage>> pages, int nStructureIndex, bool bForceRefresh);
         void AddedPage(int nPageCount, int nStructureIndex);
         void AddReportStructure(IReportStructure pStructure, int index);
         void RemoveReportStructure(int index);
         void CreatePages(int nStructureIndex);
         void ResetLastRow(int nStructureIndex);
         void ReArrangeManager(int nNew, int nOld);
-        OZList<OZList<zVmZ>> GetPagesPtr(int nStructureIndex);
-        OZList<zVmZ> GetPageV(int nIndex);
-        zVmZ GetPageComponent(int nVPage, int nHPage);
-        zVmZ GetLastPage();
+        OZList<OZList<OZPage>> GetPagesPtr(int nStructureIndex);
+        OZList<OZPage> GetPageV(int nIndex);
+        OZPage GetPageComponent(int nVPage, int nHPage);
+        OZPage GetLastPage();
         IReportStructure GetPageStructure(int nStructureIndex);
         int GetPageStructureCount();
         bool IsPageStructures();

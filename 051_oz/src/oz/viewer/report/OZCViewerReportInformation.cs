@@ -14,13 +14,13 @@ namespace oz.viewer.report
         /// and are scaled on read by the document's ratio for this report index.
         /// </summary>
         public OZCViewerReportInformation(OZCViewerReportDoc pDoc, int nReportIndex, int nPageInReportIndex,
-                    zcjZ rSize, double leftMargin, double topMargin, double rightMargin, double bottomMargin)
+                    OZSize rSize, double leftMargin, double topMargin, double rightMargin, double bottomMargin)
         {
             m_pDoc = pDoc;
             m_nReportIndex = nReportIndex;
             m_nPageInReportIndex = nPageInReportIndex;
             // The size is copied so later changes to the caller's object do not reach this page.
-            m_rSize = new zcjZ(rSize);
+            m_rSize = new OZSize(rSize);
 
             m_rMargin.xCibQ = leftMargin;
             m_rMargin.xEibQ = topMargin;
@@ -59,7 +59,7 @@ namespace oz.viewer.report
             m_bookBindMargin = comp.m_bookBindMargin;
             m_nBookBinding = comp.m_nBookBinding;
             m_nGutterPosition = comp.m_nGutterPosition;
-            m_rSize = new zcjZ(comp.m_rSize);
+            m_rSize = new OZSize(comp.m_rSize);
             m_bFormKinds = comp.m_bFormKinds;
             m_pDoc = comp.m_pDoc;
             m_rFixedFrame.SetRect(0, 0, 0, 0);
@@ -81,28 +81,28 @@ namespace oz.viewer.report
             return m_nReportIndex;
         }
 
-        public void SetReportSize(zcjZ size)
+        public void SetReportSize(OZSize size)
         {
-            m_rSize = new zcjZ(size);
+            m_rSize = new OZSize(size);
         }
 
         /// <summary>
         /// With bAll true this returns the stored size object itself, not a copy, so changes made
         /// by the caller alter this page; otherwise it returns the inner size with margins removed.
         /// </summary>
-        public zcjZ GetReportSizeX(bool bAll)
+        public OZSize GetReportSizeX(bool bAll)
         {
             if (bAll) return m_rSize;
 
-            zcjZ size = new zcjZ();
+            OZSize size = new OZSize();
             size.xGibQ = m_rSize.xGibQ - m_rMargin.xCibQ - m_rMargin.xDibQ;
             size.xHibQ = m_rSize.xHibQ - m_rMargin.xEibQ - m_rMargin.xFibQ;
             return size;
         }
 
-        public zcjZ GetReportSize()
+        public OZSize GetReportSize()
         {
-            return new zcjZ(m_rSize);
+            return new OZSize(m_rSize);
         }
 
         /// <summary>
@@ -110,9 +110,9 @@ namespace oz.viewer.report
         /// margins in height, e.g. 210 wide with margins 10 and 15 gives 185. It can go negative if
         /// the margins exceed the size.
         /// </summary>
-        public zcjZ GetReportInnerSize()
+        public OZSize GetReportInnerSize()
         {
-            zcjZ size = new zcjZ();
+            OZSize size = new OZSize();
             size.xGibQ = m_rSize.xGibQ - m_rMargin.xCibQ - m_rMargin.xDibQ;
             size.xHibQ = m_rSize.xHibQ - m_rMargin.xEibQ - m_rMargin.xFibQ;
             return size;
@@ -130,14 +130,14 @@ namespace oz.viewer.report
         /// Without a document or with a negative report index the unscaled size is returned,
         /// matching GetRatio's fallback of 1.0.
         /// </summary>
-        public zcjZ GetReportSize_Ratio()
+        public OZSize GetReportSize_Ratio()
         {
             if (m_pDoc == null || m_nReportIndex < 0)
             {
                 return GetReportSize();
             }
             double ratio = GetRatio();
-            zcjZ size = new zcjZ();
+            OZSize size = new OZSize();
             size.xGibQ = m_rSize.xGibQ * ratio;
             size.xHibQ = m_rSize.xHibQ * ratio;
             return size;
@@ -304,7 +304,7 @@ namespace oz.viewer.report
 
         private zbjZ m_rMargin = new zbjZ();
         private double m_bookBindMargin;
-        private zcjZ m_rSize = new zcjZ();
+        private OZSize m_rSize = new OZSize();
         private int m_paperType;
         private int m_nBookBinding;
         private Boolean m_bFormKinds;

@@ -7,7 +7,7 @@ namespace oz.viewer.report
 	internal class OZPage_Bundle
 	{
 		public int index;
-		public OZList<zVmZ> bundle = new OZList<zVmZ>();
+		public OZList<OZPage> bundle = new OZList<OZPage>();
 
 		public OZPage_Bundle()
 		{
@@ -15,7 +15,7 @@ namespace oz.viewer.report
 			index = - 1;
 		}
 
-		public bool find(zVmZ page)
+		public bool find(OZPage page)
 		{
 			for (int i = 0; i < this.bundle.GetCount(); i++)
 			{

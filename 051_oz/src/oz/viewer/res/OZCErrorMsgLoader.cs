@@ -5,11 +5,11 @@ namespace oz.viewer.res
 	/// </summary>
 	internal class OZCErrorMsgLoader
 	{
-		private z2uZ m_aryIndex = new z2uZ();
+		private IntArray m_aryIndex = new IntArray();
 
 		private IntMap<string> m_CodeMap = new IntMap<string>();
 
-		public OZCErrorMsgLoader(z2uZ aryIndex)
+		public OZCErrorMsgLoader(IntArray aryIndex)
 		{
 			m_aryIndex.Copy(aryIndex);
 		}

@@ -52,7 +52,7 @@ namespace oz.viewer.util
                 int nTotalH = pStructure.GetTotalHPageAt(v);
                 if (h >= 0 && h < nTotalH)
                 {
-                    zVmZ pPage = pStructure.GetPageComponent(v, h);
+                    OZPage pPage = pStructure.GetPageComponent(v, h);
                     OZList<OZCBaseComponent> children = pPage == null ? null : pPage.X5Zq();
                     if (children != null && children.size() > 0)
                     {
@@ -107,7 +107,7 @@ namespace oz.viewer.util
         /// Selects the component with the id on the page (the label a table of contents entry
         /// points at), when the options ask for the label to be pointed up.
         /// </summary>
-        public void SelectComponent(zVmZ pPageComp, OZCPagesControl pPageCtrl, int nCompID, bool bPointUpTOCLabel)
+        public void SelectComponent(OZPage pPageComp, OZCPagesControl pPageCtrl, int nCompID, bool bPointUpTOCLabel)
         {
             Deselect(bPointUpTOCLabel);
             if (!bPointUpTOCLabel || pPageComp == null || pPageCtrl == null)

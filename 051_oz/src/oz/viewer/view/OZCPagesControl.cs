@@ -9,7 +9,7 @@ using System.Windows;
 using System.Windows.Controls;
 
 namespace oz.viewer.view {
-	using ZComponent = global::zVmZ;
+	using ZComponent = global::OZPage;
 	using ZException = oz.viewer.error.OZCException;
 	using ZUIInvoker = global::ViewerContext;
 	using ZString = global::zyuZ;

@@ -244,7 +244,7 @@ namespace oz.viewer.view
             {
                 return;
             }
-            zVmZ page = FindPageIn(GetScrollWidth() / 2.0, m_pDoc.getYSCREEN_MARGIN() + 1, true);
+            OZPage page = FindPageIn(GetScrollWidth() / 2.0, m_pDoc.getYSCREEN_MARGIN() + 1, true);
             IReportStructure ps = m_pDoc.GetPageStructure(true);
             if (page != null && ps != null)
             {
@@ -256,9 +256,9 @@ namespace oz.viewer.view
         /// Notes which page lies at the view point (x, y) and where on it (pos, report units), so
         /// that recoverScrollPosition brings that spot back to the same view point after a zoom.
         /// </summary>
-        public zVmZ backupScrollPosition(double x, double y, zajZ pos)
+        public OZPage backupScrollPosition(double x, double y, zajZ pos)
         {
-            zVmZ page = FindPageIn(x, y, true);
+            OZPage page = FindPageIn(x, y, true);
             if (page == null)
             {
                 return null;
@@ -269,7 +269,7 @@ namespace oz.viewer.view
             return page;
         }
 
-        public void recoverScrollPosition(zVmZ page, double x, double y, zajZ pos)
+        public void recoverScrollPosition(OZPage page, double x, double y, zajZ pos)
         {
             if (page == null)
             {
@@ -288,7 +288,7 @@ namespace oz.viewer.view
             {
                 return;
             }
-            zVmZ page = ps.GetPageComponent(ps.GetCurVPage(), ps.GetCurHPage());
+            OZPage page = ps.GetPageComponent(ps.GetCurVPage(), ps.GetCurHPage());
             zajZ off = getOffset(page);
             zajZ scroll = GetScrollPosition();
             _SetScrollPosition(new zajZ(scroll.xT3Q, scroll.xU3Q + off.xU3Q - m_pDoc.getYSCREEN_MARGIN()));
@@ -301,7 +301,7 @@ namespace oz.viewer.view
         /// time stand at the report's offset; in a scrolling display a page stands at its place in
         /// the layout, with the page gaps before it.
         /// </summary>
-        public zajZ getOffset(zVmZ page)
+        public zajZ getOffset(OZPage page)
         {
             double scale2 = getScale(null);
             zajZ scroll = GetScrollPosition();
@@ -316,7 +316,7 @@ namespace oz.viewer.view
                 y = m_pDoc.m_Offset1.xU3Q * scale2;
                 if (nPageDisplay == 2 && !pManager.isLeftPageAtDoublePage(page))
                 {
-                    zVmZ left = pManager.getPairPageAtDoublePage(page);
+                    OZPage left = pManager.getPairPageAtDoublePage(page);
                     if (left != null)
                     {
                         x += left.GetReportInformation().GetReportSizeX(bMargin).xGibQ * getScale(left) + m_pDoc.getXPAGE_MARGIN();
@@ -336,7 +336,7 @@ namespace oz.viewer.view
                     top = page.GetTop() + page.GetPageIndexInDoc() / 2 * m_pDoc.getYPAGE_MARGIN() / scale2;
                     if (!pManager.isLeftPageAtDoublePage(page))
                     {
-                        zVmZ pair = pManager.getPairPageAtDoublePage(page);
+                        OZPage pair = pManager.getPairPageAtDoublePage(page);
                         if (pair != null)
                         {
                             OZCViewerReportInformation info = pair.GetReportInformation();
@@ -356,23 +356,23 @@ namespace oz.viewer.view
         }
 
         /// <summary>The page's rectangle in the view panel.</summary>
-        public zbjZ getPageBounds(zVmZ page)
+        public zbjZ getPageBounds(OZPage page)
         {
             zajZ off = getOffset(page);
-            zcjZ size = page.GetReportInformation().GetReportSizeX(m_pDoc.GetReportManager().GetShowPageMargin());
+            OZSize size = page.GetReportInformation().GetReportSizeX(m_pDoc.GetReportManager().GetShowPageMargin());
             double scale = getScale(page);
             return new zbjZ(off.xT3Q, off.xU3Q, off.xT3Q + size.xGibQ * scale, off.xU3Q + size.xHibQ * scale);
         }
 
         /// <summary>A view point as a point of the page (report units).</summary>
-        public zajZ translatePoint(zVmZ page, IntPoint p)
+        public zajZ translatePoint(OZPage page, IntPoint p)
         {
             zajZ off = getOffset(page);
             double scale = getScale(page);
             return new zajZ((p.xT3Q - off.xT3Q) / scale, (p.xU3Q - off.xU3Q) / scale);
         }
 
-        public zajZ translatePoint(zVmZ page, zajZ p)
+        public zajZ translatePoint(OZPage page, zajZ p)
         {
             zajZ off = getOffset(page);
             double scale = getScale(page);
@@ -380,7 +380,7 @@ namespace oz.viewer.view
         }
 
         /// <summary>A point of the page (report units) as a view point.</summary>
-        public zajZ reversePoint(zVmZ page, zajZ p)
+        public zajZ reversePoint(OZPage page, zajZ p)
         {
             zajZ off = getOffset(page);
             double scale = getScale(page);
@@ -388,7 +388,7 @@ namespace oz.viewer.view
         }
 
         /// <summary>A rectangle of the view as a rectangle of the page.</summary>
-        public zbjZ translateBounds(zVmZ page, zbjZ rect)
+        public zbjZ translateBounds(OZPage page, zbjZ rect)
         {
             zajZ off = getOffset(page);
             double scale = getScale(page);
@@ -396,7 +396,7 @@ namespace oz.viewer.view
         }
 
         /// <summary>A rectangle of the page as a rectangle of the view.</summary>
-        public zbjZ reverseBounds(zVmZ page, zbjZ rect)
+        public zbjZ reverseBounds(OZPage page, zbjZ rect)
         {
             zajZ off = getOffset(page);
             double scale = getScale(page);
@@ -407,7 +407,7 @@ namespace oz.viewer.view
         /// Scrolls the view so the component comes into sight (bMoveTop: near the top-left of the
         /// view).
         /// </summary>
-        public void MoveComponent(zVmZ page, OZCBaseComponent comp, bool bMoveTop)
+        public void MoveComponent(OZPage page, OZCBaseComponent comp, bool bMoveTop)
         {
             if (page == null || comp == null)
             {
@@ -449,7 +449,7 @@ namespace oz.viewer.view
             try
             {
                 canvas.Children.Clear();
-                Vector<zVmZ> pages = GetWrapPages();
+                Vector<OZPage> pages = GetWrapPages();
                 if (pages == null)
                 {
                     return;
@@ -459,7 +459,7 @@ namespace oz.viewer.view
                 bool bMargin = m_pDoc.GetReportManager().GetShowPageMargin();
                 for (int i = 0; i < pages.size(); i++)
                 {
-                    zVmZ page = pages.get(i);
+                    OZPage page = pages.get(i);
                     if (page == null)
                     {
                         continue;
@@ -467,7 +467,7 @@ namespace oz.viewer.view
                     OZCViewerReportInformation info = page.GetReportInformation();
                     zajZ off = getOffset(page);
                     double scale = getScale(page);
-                    zcjZ size = info.GetReportSizeX(bMargin);
+                    OZSize size = info.GetReportSizeX(bMargin);
                     Rectangle paper = new Rectangle();
                     paper.Width = Math.Max(0, size.xGibQ * scale);
                     paper.Height = Math.Max(0, size.xHibQ * scale);
@@ -582,7 +582,7 @@ namespace oz.viewer.view
             {
                 return;
             }
-            OZList<zVmZ> pages = new OZList<zVmZ>();
+            OZList<OZPage> pages = new OZList<OZPage>();
             if (curPages != null)
             {
                 for (int i = 0; i < curPages.size(); i++)

@@ -30,7 +30,7 @@ namespace oz.viewer.view
 
 	using ZComponent = global::zLBZ;
 
-	using ZSize = global::zcjZ;
+	using ZSize = global::OZSize;
 
 	internal partial class OZCViewerReportView
 	{

@@ -15,7 +15,7 @@ namespace oz.xml.AChart
         #endregion
 
         #region cns
-        public zPjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+        public zPjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
         {
             xwnbQ = 0;
             xtnbQ = 5;
@@ -63,7 +63,7 @@ namespace oz.xml.AChart
             return false;
         }
 
-        protected virtual void calcTickInterval(zcjZ d)
+        protected virtual void calcTickInterval(OZSize d)
         {
             // With an extra X slot, every category is an interval. Otherwise the interval count is
             // one less than the category count. It is clamped to 1 so the division is never by
@@ -90,7 +90,7 @@ namespace oz.xml.AChart
             xmnbQ = xUnbQ * t;
         }
 
-        protected virtual void calibrateGraph_X(zcjZ d)
+        protected virtual void calibrateGraph_X(OZSize d)
         {
             if (xWnbQ)
             {
@@ -102,7 +102,7 @@ namespace oz.xml.AChart
             }
         }
         
-        protected virtual void calibrateGraph_L(zcjZ d) {
+        protected virtual void calibrateGraph_L(OZSize d) {
             if(!xNmbQ.haveLR( 1 ))
                 return;
         
@@ -110,7 +110,7 @@ namespace oz.xml.AChart
             setGridIncrementV( (d.xHibQ - xGmbQ.xFibQ - xGmbQ.xEibQ - h), false );
         }
     
-        protected virtual void calibrateGraph_R(zcjZ d) {
+        protected virtual void calibrateGraph_R(OZSize d) {
             if(!xNmbQ.haveLR( -1 ))
                 return;
         
@@ -263,7 +263,7 @@ namespace oz.xml.AChart
             }
         }
     
-        protected virtual void calcLabelXInset(zcjZ d)
+        protected virtual void calcLabelXInset(OZSize d)
         {
             xxnbQ = 0;
             
@@ -293,7 +293,7 @@ namespace oz.xml.AChart
             {
                 xZmbQ = 2;
                 
-                zPlZ preLabel = xlmbQ.xTzbQ.get(6).copyLabel();
+                OZChartLabel preLabel = xlmbQ.xTzbQ.get(6).copyLabel();
                 
                 if(xlmbQ.XRSq())
                     preLabel.setInclined(45);
@@ -554,11 +554,11 @@ namespace oz.xml.AChart
             return ;
         }
           
-        protected void calcLabelXInset2Type(zcjZ d, double gapZ)
+        protected void calcLabelXInset2Type(OZSize d, double gapZ)
         {
             xZmbQ = 0;
             
-            zPlZ preLabel = xlmbQ.xTzbQ.get(10).copyLabel();
+            OZChartLabel preLabel = xlmbQ.xTzbQ.get(10).copyLabel();
             
             if(xlmbQ.X2Sq())
                 preLabel.setInclined(45);
@@ -707,7 +707,7 @@ namespace oz.xml.AChart
                 xPnbQ = 2;
                 
                 double d31 = xPnbQ;
-                zPlZ preLabel = xlmbQ.xTzbQ.get(7).copyLabel();
+                OZChartLabel preLabel = xlmbQ.xTzbQ.get(7).copyLabel();
 
                 if(xlmbQ.XWSq())
                     preLabel.setInclined(45);
@@ -780,7 +780,7 @@ namespace oz.xml.AChart
                 xQnbQ = 2;
                 
                 double d31 = xQnbQ;
-                zPlZ preLabel = xlmbQ.xTzbQ.get(12).copyLabel();
+                OZChartLabel preLabel = xlmbQ.xTzbQ.get(12).copyLabel();
                 
                 if(xlmbQ.XXSq())
                     preLabel.setInclined(45);
@@ -835,7 +835,7 @@ namespace oz.xml.AChart
             return ;
         }
 
-        protected void commonjob(zcjZ d, Boolean haveXAxis)
+        protected void commonjob(OZSize d, Boolean haveXAxis)
         {
             // Order matters: the depth run, margins and side insets must be known before the X
             // spacing, and the X spacing before the bottom labels and vertical grids.
@@ -1005,10 +1005,10 @@ namespace oz.xml.AChart
         #endregion
 
         #region nns
-        protected void calcLabelZInset(zcjZ d)
+        protected void calcLabelZInset(OZSize d)
         {
             int gap;
-            zPlZ preLabel;
+            OZChartLabel preLabel;
             int cntRows;
             int i;
             

@@ -193,7 +193,7 @@ internal class OZCViewerExportEForm_XmlDlg : System.IDisposable
 		{
 			// In concat mode the current page can belong to a different report, so its owning
 			// document replaces the frame's document.
-			zVmZ pPageComponent = pDoc.GetReportManager().GetPageStructure(true).GetPageComponent(pDoc.GetReportManager().GetCurrentVPage(), pDoc.GetReportManager().GetCurrentHPage());
+			OZPage pPageComponent = pDoc.GetReportManager().GetPageStructure(true).GetPageComponent(pDoc.GetReportManager().GetCurrentVPage(), pDoc.GetReportManager().GetCurrentHPage());
 			if (pPageComponent == null)
 			{
 				return "";

@@ -725,7 +725,7 @@ namespace oz.viewer.frame
 						{
 							for (int j = 0; j < pDoc.GetReportManager().GetTotalHPageAt(i, false); j++)
 							{
-								zVmZ pPage = pDoc.GetReportManager().GetPageComponent(i, j, false);
+								OZPage pPage = pDoc.GetReportManager().GetPageComponent(i, j, false);
 								if (pPage != null)
 								{
 									pPage.UpdateParamLabels(changeValues);

@@ -197,7 +197,7 @@ namespace oz.viewer.report {
             /// </summary>
             private z3mZ NewReport(z3mZ report) {
                 int index = m_template.getFormList().size();
-                report.CreateReportInformation(new OZCViewerReportInformation(m_creator.m_pDoc, index, 0, new zcjZ(100d, 100d), 0d, 0d, 0d, 0d), index, 0);
+                report.CreateReportInformation(new OZCViewerReportInformation(m_creator.m_pDoc, index, 0, new OZSize(100d, 100d), 0d, 0d, 0d, 0d), index, 0);
                 return report;
             }
 

@@ -85,10 +85,10 @@ namespace oz.viewer.view
                 return new Rectangle(0, 0, panel.ActualWidth, panel.ActualHeight);
             }
 
-            public zcjZ GetViewSize()
+            public OZSize GetViewSize()
             {
                 System.Windows.FrameworkElement panel = this.getOriginal();
-                return new zcjZ(panel.ActualWidth, panel.ActualHeight);
+                return new OZSize(panel.ActualWidth, panel.ActualHeight);
             }
 
             public OZCViewerReportView pView;

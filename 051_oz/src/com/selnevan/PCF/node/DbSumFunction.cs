@@ -96,23 +96,23 @@ namespace com.selnevan.PCF.node
                     }
                     catch (zZhZ e)
                     {
-                        throw new zzxZ(xlQ, xe8cQ, 2, "dbsum: "
+                        throw new OZScriptException(xlQ, xe8cQ, 2, "dbsum: "
                                            + e.GetErrorMessageSuper());
                     }
                     catch (zaiZ e)
                     {
-                        throw new zzxZ(xlQ, xe8cQ, 2, "dbsum: "
+                        throw new OZScriptException(xlQ, xe8cQ, 2, "dbsum: "
                                            + e.GetErrorMessageSuper());
                     }
                     catch (Exception e)
                     {
-                        throw new zzxZ(xlQ, xe8cQ, 2, "dbsum: "
+                        throw new OZScriptException(xlQ, xe8cQ, 2, "dbsum: "
                                            + JavaStringMethods.getMessage(e));
                     }
                 }
                 else
                 {
-                    throw new zzxZ(xlQ,
+                    throw new OZScriptException(xlQ,
                         xe8cQ,
                         2,
                         "group function (dbsum, dbavg, ... etc) can be called only in OZ Component.");

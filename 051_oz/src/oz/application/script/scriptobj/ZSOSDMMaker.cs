@@ -40,10 +40,10 @@ namespace oz.application.script.scriptobj
         private int _bufferSize = 0;
         private JavaMap<string, string> _dataSets = new JavaMap<string, string>(); // <DataSetName, MasterDataSetName(If not, String.Empty)>
         private JavaMap<string, OZList<string>> _dataFieldNames = new JavaMap<string, OZList<string>>(); // <DataSetName, List of field names>
-        private JavaMap<string, z2uZ> _dataFieldTypes = new JavaMap<string, z2uZ>(); // <DataSetName, List of field types>
+        private JavaMap<string, IntArray> _dataFieldTypes = new JavaMap<string, IntArray>(); // <DataSetName, List of field types>
         private OZList<string> _dataSetNames = new OZList<string>();
         private OZList<string> _currentFieldNames = new OZList<string>();
-        private z2uZ _currentFieldTypes = new z2uZ();
+        private IntArray _currentFieldTypes = new IntArray();
         private OZList<string> _dataSetStack = new OZList<string>();
         private string _currentDataSetName = null;
         private bool _isCompressed = false;
@@ -127,7 +127,7 @@ namespace oz.application.script.scriptobj
             }
             ZSOSDMMakerDetailList pHCDM = new ZSOSDMMakerDetailList(setName);
             pHCDM.setFieldName(fieldName);
-            z2uZ fieldTypesInteger = new z2uZ();
+            IntArray fieldTypesInteger = new IntArray();
             // i holds the count and j is the index. Each type name is mapped to its numeric SQL
             // type code.
             for(int i = fieldType.GetCount(), j = 0 ; j < i ; j++) {
@@ -140,7 +140,7 @@ namespace oz.application.script.scriptobj
             return pHCDM;
         }
 
-        public ZSOSDMMakerDetailList addDataSetList(string setName, OZList<string> fieldName, z2uZ fieldType)
+        public ZSOSDMMakerDetailList addDataSetList(string setName, OZList<string> fieldName, IntArray fieldType)
         {
             if (findRootDataSet(setName) != null)
             {
@@ -180,7 +180,7 @@ namespace oz.application.script.scriptobj
         public bool processDM(zVgZ dm, ZSOSDMMakerDataSet setInfo)
         {
             ZSOSDMMakerDetailList pHCDM = setInfo.getDataSetList();
-            z2uZ types = new z2uZ();
+            IntArray types = new IntArray();
             pHCDM.getFieldType(types);
 
             zZgZ set_group = dm.GetDataSetGrp(pHCDM.getName());
@@ -730,7 +730,7 @@ namespace oz.application.script.scriptobj
                 if (dset_info.detailSetInfos == null || dset_info.detailSetInfos.size() < 1)
                 {
                     OZList<string> fieldName = new OZList<string>();
-                    z2uZ fieldType = new z2uZ();
+                    IntArray fieldType = new IntArray();
                     int fieldLength = fields.size();
                     for (int i = 0; i < fieldLength; i++)
                     {
@@ -776,7 +776,7 @@ namespace oz.application.script.scriptobj
                 {
                     int fieldLength = fields.size();
                     OZList<string> fieldName = new OZList<string>();
-                    z2uZ fieldType = new z2uZ();
+                    IntArray fieldType = new IntArray();
                     for (int i = 0; i < fieldLength; i++)
                     {
                         fieldName.Add(fields.get(i).getName());
@@ -887,7 +887,7 @@ namespace oz.application.script.scriptobj
                 if (d != null)
                 {
                     OZList<string> fieldName = new OZList<string>();
-                    z2uZ fieldType = new z2uZ();
+                    IntArray fieldType = new IntArray();
                     for (int i = 0; i < fieldLength; i++)
                     {
                         fieldName.Add(fields.get(i).getName());
@@ -940,7 +940,7 @@ namespace oz.application.script.scriptobj
             if (dataList == null)
             {
                 OZList<string> fieldName = new OZList<string>();
-                z2uZ fieldType = new z2uZ();
+                IntArray fieldType = new IntArray();
                 for (int i = 0; i < nDetailColCnt; i++)
                 {
                     fieldName.Add(fields.get(i).getName());
@@ -1025,7 +1025,7 @@ namespace oz.application.script.scriptobj
             _dataSets.put(_dataSetName, _masterDataSetName);
             OZList<string> fieldNames = new OZList<string>();
             _dataFieldNames.put(_dataSetName, fieldNames);
-            z2uZ fieldTypes = new z2uZ();
+            IntArray fieldTypes = new IntArray();
             _dataFieldTypes.put(_dataSetName, fieldTypes);
             _dataSetNames.Add(_dataSetName);
         }
@@ -1049,7 +1049,7 @@ namespace oz.application.script.scriptobj
                 RAISE_ERROR(false, "Data set is not registered. ");
             }
             OZList<string> fieldNames = _dataFieldNames[strDataSetName];
-            z2uZ fieldTypes = _dataFieldTypes[strDataSetName];
+            IntArray fieldTypes = _dataFieldTypes[strDataSetName];
             for (int i = 0; i < fieldNames.GetCount(); i++) {
                 string fieldName = fieldNames[i];
                 if (fieldName.CompareTo(strFieldName) == 0) {
@@ -1106,7 +1106,7 @@ namespace oz.application.script.scriptobj
                         // addParameter().
                         strMasterOfMaster = _dataSets.get(parentSetName);
                         OZList<OZList<string>> fieldNames = new OZList<OZList<string>>();
-                        OZList<z2uZ> fieldTypes = new OZList<z2uZ>();
+                        OZList<IntArray> fieldTypes = new OZList<IntArray>();
                         if (!(_dataFieldNames.ContainsKey(dataSetName) && _dataFieldTypes.ContainsKey(dataSetName))) {
                             string msg = String .Format("There is no field information of {0}", dataSetName);
                             RAISE_ERROR(false, msg);
@@ -1311,7 +1311,7 @@ namespace oz.application.script.scriptobj
                 }
                 fieldNames = _dataFieldNames[dataSetName];
             }
-            z2uZ fieldTypes = null;
+            IntArray fieldTypes = null;
             {
                 if (!_dataFieldTypes.ContainsKey(dataSetName)) {
                     string msg = string.Format("There is no field information of {0}", dataSetName);

@@ -17,9 +17,9 @@ namespace oz.cframework.cp.message
 
 		protected int m_defaultOption;
 
-		protected z2uZ m_options;
+		protected IntArray m_options;
 
-		protected z2uZ m_dependsOns;
+		protected IntArray m_dependsOns;
 
 		public FrameworkResponseRepository()
 		{
@@ -67,12 +67,12 @@ namespace oz.cframework.cp.message
 			return m_defaultOption;
 		}
 
-		public z2uZ GetOptions()
+		public IntArray GetOptions()
 		{
 			return m_options;
 		}
 
-		public z2uZ GetDependsOns()
+		public IntArray GetDependsOns()
 		{
 			return m_dependsOns;
 		}
@@ -103,8 +103,8 @@ namespace oz.cframework.cp.message
 						// Entries arrive as option and dependsOn pairs and are stored from the
 						// last index down, so the first pair read lands at index size - 1.
 						var size = ins.readInt();
-						m_options = new z2uZ(size);
-						m_dependsOns = new z2uZ(size);
+						m_options = new IntArray(size);
+						m_dependsOns = new IntArray(size);
 						for (var i = size - 1; i >= 0; i--)
 						{
 							m_options.set(i, ins.readInt());

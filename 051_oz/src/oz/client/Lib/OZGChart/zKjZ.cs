@@ -40,7 +40,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Only forwards its arguments to zPjZ; this class keeps no state of its own, and every
         /// field read below belongs to the base.
         /// </summary>
-        public zKjZ(zzhZ pDC, OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC,m, p, s, t)
+        public zKjZ(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC,m, p, s, t)
         {
             
         }
@@ -50,9 +50,9 @@ namespace OZ.Client.Lib.OZGChart
         /// xrmbQ.xkpbQ and every other path adds to xrmbQ.xjpbQ. With more than one depth level,
         /// grey separator lines between levels are gathered in pPts and queued once after the loop.
         /// </summary>
-        protected void drawXAxisLabel(zcjZ d)
+        protected void drawXAxisLabel(OZSize d)
         {
-            zPlZ pLABEL, pLABEL_2;
+            OZChartLabel pLABEL, pLABEL_2;
             double Y1;
             int nLCount, nColumnCount, nTickTerm_Max;
 
@@ -709,9 +709,9 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw Third Axis (Z-axis) labels
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawZAxisLabel(zcjZ d)
+        protected void drawZAxisLabel(OZSize d)
         {
-            zPlZ pLABEL, pLABEL_2;
+            OZChartLabel pLABEL, pLABEL_2;
             OZList<zbjZ> pPts;
             int i, j, k, nLCount, nDepthCount, nColumnCount, nTickTerm_Max;
             double XX2, Y2, Y2_COL;
@@ -1150,13 +1150,13 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw left Y-axis title
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawYAxisTitle_L(zcjZ d)
+        protected void drawYAxisTitle_L(OZSize d)
         {
             // No left Y series means no left title, even if title options are set.
             if (xNmbQ.haveLR(1) == false)
                 return;
 
-            zPlZ pLabel;
+            OZChartLabel pLabel;
             if (xlmbQ.XrSq())
             {
                 pLabel = xlmbQ.xTzbQ.get(4).copyLabel();
@@ -1195,13 +1195,13 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw right Y-axis title
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawYAxisTitle_R(zcjZ d)
+        protected void drawYAxisTitle_R(OZSize d)
         {
             // No right Y series means no right title.
             if (xNmbQ.haveLR(-1) == false)
                 return;
 
-            zPlZ pLabel;
+            OZChartLabel pLabel;
             if (xlmbQ.XrSq())
             {
                 pLabel = xlmbQ.xTzbQ.get(4).copyLabel();
@@ -1234,9 +1234,9 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw X-axis title
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawXAxisTitle(zcjZ d)
+        protected void drawXAxisTitle(OZSize d)
         {
-            zPlZ pLABEL;
+            OZChartLabel pLABEL;
             // The right-hand X title sits past the plot, centred vertically on the X baseline.
             if (xlmbQ.XlSq())
             {
@@ -1284,7 +1284,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw left Y-axis ticks
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawYAxisTicks_L(zcjZ d)
+        protected void drawYAxisTicks_L(OZSize d)
         {
             // Ticks use the left scale when there is a left series. Otherwise they use the right
             // scale, but only when XiSq asks for both axes to be drawn.
@@ -1419,7 +1419,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw right Y-axis ticks
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawYAxisTicks_R(zcjZ d)
+        protected void drawYAxisTicks_R(OZSize d)
         {
             if (xNmbQ.haveLR(-1)) {
                 reSetV(-1);
@@ -1516,7 +1516,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw Z-axis ticks
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawZAxisTicks(zcjZ d)
+        protected void drawZAxisTicks(OZSize d)
         {
             int thickColor, thinColor, vTickTerm, nSubTerm, nSubCount, nLCount, k;
 
@@ -1709,7 +1709,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw left Y-axis value labels
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawYAxisLabel_L(zcjZ d)
+        protected void drawYAxisLabel_L(OZSize d)
         {
             // Left value labels need a left series, and they always use the left scale
             // (reSetV(1)).
@@ -1735,7 +1735,7 @@ namespace OZ.Client.Lib.OZGChart
                 int nNextLabel = nLCount;
                 bool bStart = false;
 
-                zPlZ pLABEL = xlmbQ.xTzbQ.get(7).copyLabel();
+                OZChartLabel pLABEL = xlmbQ.xTzbQ.get(7).copyLabel();
                 // Inclined labels lean 45 degrees. Upright labels have word wrap turned off so
                 // each value stays on one line.
                 if (xlmbQ.XWSq())
@@ -1744,7 +1744,7 @@ namespace OZ.Client.Lib.OZGChart
                     pLABEL.applyWordWrap(false);
 
                 double lVal;
-                zPlZ pLABEL_2;
+                OZChartLabel pLABEL_2;
                 if (xrnbQ)
                 {
                     // The log label height is the axis height shared among the decades. For
@@ -1850,7 +1850,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw right Y-axis value labels
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawYAxisLabel_R(zcjZ d)
+        protected void drawYAxisLabel_R(OZSize d)
         {
             if (xNmbQ.haveLR(-1) == false)
                 return;
@@ -1867,14 +1867,14 @@ namespace OZ.Client.Lib.OZGChart
                 int nNextLabel = nLCount;
                 bool bStart = false;
 
-                zPlZ pLABEL = xlmbQ.xTzbQ.get(12).copyLabel();
+                OZChartLabel pLABEL = xlmbQ.xTzbQ.get(12).copyLabel();
                 if (xlmbQ.XXSq())
                     pLABEL.setInclined(45);
                 else
                     pLABEL.applyWordWrap(false);
 
                 double lVal;
-                zPlZ pLABEL_2;
+                OZChartLabel pLABEL_2;
                 if (xrnbQ)
                 {
                     double fHeight = xjnbQ * xlnbQ;
@@ -1971,7 +1971,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw X-axis ticks
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawXAxisTicks(zcjZ d)
+        protected void drawXAxisTicks(OZSize d)
         {
             // bTop mirrors every X tick on the top edge. Each copy is shifted right by xVnbQ to
             // sit on the back plane.
@@ -2251,10 +2251,10 @@ namespace OZ.Client.Lib.OZGChart
         /// Fill alternating background bands between Y grid lines
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawGridRect(zcjZ d)
+        protected void drawGridRect(OZSize d)
         {
             // Band colours are cycled from this list. An empty or null list means no bands at all.
-            z2uZ pColors = xlmbQ.XmOq().xdpbQ;
+            IntArray pColors = xlmbQ.XmOq().xdpbQ;
             if (pColors == null || pColors.length() < 1)
                 return;
 
@@ -2376,7 +2376,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw grid lines and reference lines
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawGrid(zcjZ d)
+        protected void drawGrid(OZSize d)
         {
             double X1, X2, Y1;
 
@@ -2593,7 +2593,7 @@ namespace OZ.Client.Lib.OZGChart
         /// X base values drawn on the floor along the depth diagonal. Only entries with axis "X"
         /// and type equal to nType are used: type 1 is a single line and type 2 is a band.
         /// </summary>
-        protected void drawZ3DBaseValues(zcjZ d, double XX1, double XX2, double Y1, string strAxis, int nType)
+        protected void drawZ3DBaseValues(OZSize d, double XX1, double XX2, double Y1, string strAxis, int nType)
         {
             if (xlmbQ.XoSq())
             {
@@ -2669,7 +2669,7 @@ namespace OZ.Client.Lib.OZGChart
             }
         }
 
-        protected void drawX3DBaseValues(zcjZ d, double X1, double X2, double Y1, string strAxis, int nType)
+        protected void drawX3DBaseValues(OZSize d, double X1, double X2, double Y1, string strAxis, int nType)
         {
             if (xlmbQ.XoSq())
             {
@@ -2735,7 +2735,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Y base values for the axis named in strAxis. A type 1 entry gives a line with a slanted
         /// side-wall part, and a type 2 entry gives a band, clamped to the current Y scale.
         /// </summary>
-        protected void drawY3DBaseValues(zcjZ d, double X1, double X2, double Y1, string strAxis, int nType)
+        protected void drawY3DBaseValues(OZSize d, double X1, double X2, double Y1, string strAxis, int nType)
         {
             OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
             if (pBaseValues == null)
@@ -2802,7 +2802,7 @@ namespace OZ.Client.Lib.OZGChart
         /// between two values. Axis "X" uses the X scale, "Y1" the left scale, and anything else
         /// the right scale.
         /// </summary>
-        protected void drawBaseValues(zcjZ d, double X1, double X2, double Y1)
+        protected void drawBaseValues(OZSize d, double X1, double X2, double Y1)
         {
             OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
             if (pBaseValues == null)
@@ -2928,7 +2928,7 @@ namespace OZ.Client.Lib.OZGChart
         /// 2D Y grid lines. The rules are the same as the 3D path of drawGrid, with one segment per
         /// line.
         /// </summary>
-        protected void drawGridY(zcjZ d, double X1, double X2, double Y1)
+        protected void drawGridY(OZSize d, double X1, double X2, double Y1)
         {
             double lValY = 0;
             zbjZ l;
@@ -3085,7 +3085,7 @@ namespace OZ.Client.Lib.OZGChart
         /// 2D X grid lines. Major lines need XoSq and minor lines need XpSq. Lines run from the
         /// baseline up to the plot top.
         /// </summary>
-        protected void drawGridX(zcjZ d, double X1, double X2, double Y1)
+        protected void drawGridX(OZSize d, double X1, double X2, double Y1)
         {
             int k;
             double XX1;
@@ -3335,7 +3335,7 @@ namespace OZ.Client.Lib.OZGChart
         /// 3D X grid lines run from the front baseline diagonally back by the depth xVnbQ, one for
         /// each X position that the 2D grid would use.
         /// </summary>
-        protected void drawGridX3D(zcjZ d, double X1, double X2, double Y1)
+        protected void drawGridX3D(OZSize d, double X1, double X2, double Y1)
         {
             int k, thickColor, thinColor, vTickTerm, nSubTerm, nSubCount, nNextTick;
             double XX1;
@@ -3619,7 +3619,7 @@ namespace OZ.Client.Lib.OZGChart
         /// 3D Z grid lines: from each point on the depth diagonal, a horizontal line leftward
         /// across the back, as wide as the front face.
         /// </summary>
-        protected void drawGridZ3D(zcjZ d, double XX1, double XX2, double Y1)
+        protected void drawGridZ3D(OZSize d, double XX1, double XX2, double Y1)
         {
             int k, thickColor, thinColor, vTickTerm, nSubTerm, nSubCount, nNextTick;
             zbjZ l;
@@ -3930,7 +3930,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw axis lines
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected void drawAxis(zcjZ d)
+        protected void drawAxis(OZSize d)
         {
             double Y1, YY1, X1, X2;
             zbjZ l;
@@ -4061,7 +4061,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Draw additional graph elements; does nothing here.
         /// </summary>
         /// <param name="d">Graph bounds</param>
-        protected virtual void basicGraph(zcjZ d)
+        protected virtual void basicGraph(OZSize d)
         {
 
         }
@@ -4070,7 +4070,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Queues the plot background, sets the clip rectangles, then draws all axis items in a
         /// fixed order. The final drawing order comes from the xrmbQ lists each item is added to.
         /// </summary>
-        protected void etcGraph(zcjZ d)
+        protected void etcGraph(OZSize d)
         {
             // The plot background: a six-point outline in 3D (the front face and back wall as one
             // shape), and a plain rectangle in 2D.
@@ -4162,7 +4162,7 @@ namespace OZ.Client.Lib.OZGChart
         ///// <summary>
         ///// 기본 축과 그리드, legend 등을 그린다. Title, label, tick등도 포함
         ///// </summary>
-        public  override void paintBasic(zcjZ d){
+        public  override void paintBasic(OZSize d){
 
             // alwaysLeft is cleared on every paint, so a setting from an earlier paint does not
             // carry over.

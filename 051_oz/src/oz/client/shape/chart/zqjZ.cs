@@ -8,7 +8,7 @@ namespace oz.client.shape.chart {
 	/// <summary>
 	/// 차트 도형들의 기본 클래스
 	/// </summary>
-	internal class zqjZ : zikZ {
+	internal class zqjZ : OZChartItem {
 		// 영역 타입
 		public const int xKlbQ = 0x00FFFF00;	// 영역 마스크
 		/// <summary>
@@ -64,7 +64,7 @@ namespace oz.client.shape.chart {
 		public const string xkmbQ = "";
 
 		// 멤버변수
-		protected z5lZ xlmbQ = null;		// 폼의 Propertye 정보
+		protected ChartProperty xlmbQ = null;		// 폼의 Propertye 정보
 		protected bool xmmbQ;				// 화면에 보여주고 있는지
 		protected zqjZ xnmbQ = null;		// 차트의 각 요소를 포함하고 있는 객체
 
@@ -74,7 +74,7 @@ namespace oz.client.shape.chart {
 		protected zNxZ xqmbQ = null;		// 이벤트때문에 추가적으로 보관
 
 
-		public zqjZ(z5lZ p) {
+		public zqjZ(ChartProperty p) {
 			xlmbQ = p;
 			xmmbQ = true;
 			xnmbQ = null;
@@ -111,7 +111,7 @@ namespace oz.client.shape.chart {
 		/// <summary>
 		/// 속성 정보값들을 반환하는 함수
 		/// </summary>  
-		public z5lZ GetChartProperty() {
+		public ChartProperty GetChartProperty() {
 			return xlmbQ;
 		}
 
@@ -382,12 +382,12 @@ namespace oz.client.shape.chart {
 			pDC.SelectPen(old2);
 		}
 
-		public virtual zikZ contains(double X, double Y) {
+		public virtual OZChartItem contains(double X, double Y) {
 			return null;
 		}
 
 		// 라벨 부분 선택을 위한 함수
-		public virtual zikZ containsLabel(double X, double Y) {
+		public virtual OZChartItem containsLabel(double X, double Y) {
 			return null;
 		}
 
@@ -434,7 +434,7 @@ namespace oz.client.shape.chart {
 		}
 
 
-		public object GetIDispatchImpl(bool bAddRef, z5lZ pChartProperty) {
+		public object GetIDispatchImpl(bool bAddRef, ChartProperty pChartProperty) {
 			zNxZ pKey = pChartProperty.xmjbQ.Xpkbq();
 
 			// The cached command object is bound to the key object that was current when it was

@@ -13,7 +13,7 @@ namespace oz.client.shape.chart {
 		protected bool x9pbQ;
 
 
-		public zxlZ(int i, zajZ poi, double o, int c, z5lZ p, zYkZ t, int labelPos)
+		public zxlZ(int i, zajZ poi, double o, int c, ChartProperty p, zYkZ t, int labelPos)
 			: base(i, (zbjZ)null, c, p, t, labelPos) {
 			xHrbQ = o;
 
@@ -53,7 +53,7 @@ namespace oz.client.shape.chart {
 				xlqbQ.xT3Q + xlqbQ.xtrbQ, xlqbQ.xU3Q + xlqbQ.xurbQ);
 		}
 
-		public override zikZ contains(double X, double Y) {			
+		public override OZChartItem contains(double X, double Y) {			
 			if (!XaGq())		// 상태처리용
 				return null;
 

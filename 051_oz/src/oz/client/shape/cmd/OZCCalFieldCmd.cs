@@ -292,7 +292,7 @@ namespace oz.client.shape.cmd
                 // with OZObjectToVariant. Any failure in the read or the conversion yields null.
                 return z9hZ.OZObjectToVariant(z9hZ.getdata(null, fieldName, fieldName, pDataSource, rowIndex, pDataSource.getFieldType(pDataSource.getFieldIndex(fieldName)),0, 0 ));
             }
-            catch (zzxZ)
+            catch (OZScriptException)
             {
                 v = null;
             }

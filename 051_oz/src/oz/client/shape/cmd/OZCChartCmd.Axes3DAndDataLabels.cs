@@ -3,7 +3,7 @@ using oz.util;
 using oz.client.util;
 using vc = zyuZ;
 using cc = zzhZ;
-using OZCChartProperty = z5lZ;
+using OZCChartProperty = ChartProperty;
 
 namespace oz.client.shape.cmd {
     internal partial class OZCChartCmd : OZCCompCmd {

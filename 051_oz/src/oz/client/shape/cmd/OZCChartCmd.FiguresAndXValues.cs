@@ -108,7 +108,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null) return "";
 			string str = "";
 
-			z2uZ chAry = getChartProperty().X8Mq().xIlbQ;
+			IntArray chAry = getChartProperty().X8Mq().xIlbQ;
 			if (chAry == null)
 			{
 				str = "";
@@ -179,7 +179,7 @@ namespace oz.client.shape.cmd
 			// An empty string keeps the current patterns and only redraws.
 			if (JavaStringMethods.length(sValues) != 0)
 			{
-				z2uZ chAry = new z2uZ();
+				IntArray chAry = new IntArray();
 				string[] sAry = zmBZ.split(",", sValues);
 				int aMax = sAry.Length;
 				for (int i = 0; i < aMax; i++)
@@ -366,7 +366,7 @@ namespace oz.client.shape.cmd
 		{
 			if(m_pComp == null) return "";
 			
-			z2uZ chAry = getChartProperty().XJOq().xHpbQ;
+			IntArray chAry = getChartProperty().XJOq().xHpbQ;
 			if (chAry == null) return "";
 			
 			int chMax = chAry.GetCount();
@@ -457,7 +457,7 @@ namespace oz.client.shape.cmd
 			
 			if (JavaStringMethods.length(sValues) != 0)
 			{
-				z2uZ chAry = new z2uZ();
+				IntArray chAry = new IntArray();
 				string[] sAry = zmBZ.split(",", sValues);
 				int aMax = sAry.Length;
 				for (int i = 0; i < aMax; i++)
@@ -800,7 +800,7 @@ namespace oz.client.shape.cmd
 		{
 			if (m_pComp == null) return "";
 
-			z5lZ cp = getChartProperty();
+			ChartProperty cp = getChartProperty();
 
 			double dValue = cp.XgQq();
 			// 3.65441351e+08 marks an unset gap: an empty string stores it in SetXAxisValueGap,
@@ -864,7 +864,7 @@ namespace oz.client.shape.cmd
 			//引数チェック
 			str = zyuZ.CMD_Check_String(str);
 
-			z5lZ cp = getChartProperty();
+			ChartProperty cp = getChartProperty();
 
 			string sValue = str;
 

@@ -43,9 +43,9 @@ namespace oz.client.shape.cmd
 			int iStyle = -1;
 			// A style name not found in the name-to-number table leaves iStyle at -1, which the
 			// checks below treat as "ignore the call": nothing changes and no redraw happens.
-			if(z5lZ.xcEbQ.containsKey(strStyle) != false)
+			if(ChartProperty.xcEbQ.containsKey(strStyle) != false)
 			{
-				iStyle = z5lZ.xcEbQ.get(strStyle);
+				iStyle = ChartProperty.xcEbQ.get(strStyle);
 			}
 			// Charts shown on a page (z7lZ) keep their own style, so it is read and
 			// written there; any other chart stores it in the chart property. Getters and setters
@@ -93,17 +93,17 @@ namespace oz.client.shape.cmd
 				// A stored style number that has no name in the number-to-name table is reported
 				// as "" instead of failing. So SetChartStyle(GetChartStyle()) does nothing for
 				// such a style.
-				if(z5lZ.xbEbQ.containsKey(iStyle))
+				if(ChartProperty.xbEbQ.containsKey(iStyle))
 				{
-					strStyle = z5lZ.xbEbQ.get(iStyle);
+					strStyle = ChartProperty.xbEbQ.get(iStyle);
 				}
 			}
 			else
 			{
 				iStyle = getChartProperty().XiDq();
-				if(z5lZ.xbEbQ.containsKey(iStyle))
+				if(ChartProperty.xbEbQ.containsKey(iStyle))
 				{
-					strStyle = z5lZ.xbEbQ.get(iStyle);
+					strStyle = ChartProperty.xbEbQ.get(iStyle);
 				}
 			}
 			return strStyle;

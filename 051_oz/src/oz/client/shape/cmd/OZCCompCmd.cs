@@ -7,7 +7,6 @@ using OZStringUtil = JavaStringMethods;
 using OZComponent = OZCBaseComponent;
 using OZReport = z4mZ;
 using OZLinkOption = zgnZ;
-using OZBorderRadius = z2iZ;
 using OZDataSource = zXhZ;
 using OZDataSourceBand = OZContainer;
 using OZTableBand = OZContainer;
@@ -17,7 +16,7 @@ using OZSectionBand = OZBand;
 using OZCalculationUtil = ozActiveX.OZGroupFunction;
 using OZJavaScriptComponent = z9hZ;
 using OZDataException = zZhZ;
-using OZParseException = zzxZ;
+using OZParseException = OZScriptException;
 using OZNoDataException = zVuZ;
 namespace oz.client.shape.cmd
 {

@@ -116,7 +116,7 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.UpdatePage(true);
 	}
 	//Size
-	private zcjZ GetPreferedSize()
+	private OZSize GetPreferedSize()
 	{
 		// Measured on the template's drawing context, the one the report is bound with.
 		return m_pComp.getPreferedSize(m_pComp.xmjbQ.Xikbq(), 51, false);
@@ -126,7 +126,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		zcjZ sz = GetPreferedSize();
+		OZSize sz = GetPreferedSize();
 		// The size is measured in pixels and converted to the viewer's unit for callers.
 		return m_pComp.xmjbQ.ConvertPixelToUnit(sz.xGibQ);
 	}
@@ -135,7 +135,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return 0;
 
-		zcjZ sz = GetPreferedSize();
+		OZSize sz = GetPreferedSize();
 		return m_pComp.xmjbQ.ConvertPixelToUnit(sz.xHibQ);
 	}
 	//Internal Margin

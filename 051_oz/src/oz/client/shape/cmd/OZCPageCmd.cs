@@ -171,7 +171,7 @@ namespace oz.client.shape.cmd
 			}
 
 
-			((zVmZ)m_pComp).SetExportFileName(format, prefix, postfix, strSubFolderPath);
+			((OZPage)m_pComp).SetExportFileName(format, prefix, postfix, strSubFolderPath);
 		}
 
 		/// Retrieves the index of the page being displayed in the viewer.
@@ -189,13 +189,13 @@ namespace oz.client.shape.cmd
 			}
 
 			//Get the index of the page being displayed
-			if (((zVmZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
+			if (((OZPage)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
 			{// When displaying data continuously
-				return ((zVmZ)m_pComp).X2fbq();
+				return ((OZPage)m_pComp).X2fbq();
 			}
 			else
 			{// In continuous page display or single page display
-				return ((zVmZ)m_pComp).X1fbq();
+				return ((OZPage)m_pComp).X1fbq();
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace oz.client.shape.cmd
 			}
 
 			//Get the position of the reference page
-			return ((zVmZ)m_pComp).XHfbq();
+			return ((OZPage)m_pComp).XHfbq();
 		}
 
 		/// Gets the logical page number of the page shown in the viewer.
@@ -232,13 +232,13 @@ namespace oz.client.shape.cmd
 			}
 
 			//Get the logical page number of the page to be referenced
-			if (((zVmZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
+			if (((OZPage)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
 			{// When displaying data continuously
-				return ((zVmZ)m_pComp).XPfbq();
+				return ((OZPage)m_pComp).XPfbq();
 			}
 			else
 			{// In continuous page display or single page display
-				return ((zVmZ)m_pComp).XOfbq();
+				return ((OZPage)m_pComp).XOfbq();
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace oz.client.shape.cmd
 			}
 
 			//Get the total number of pages displayed in the viewer
-			return ((zVmZ)m_pComp).X3fbq();
+			return ((OZPage)m_pComp).X3fbq();
 		}
 
 		/// Gets the number of pages in the horizontal direction.
@@ -275,7 +275,7 @@ namespace oz.client.shape.cmd
 			}
 
 			//Get the total number of pages displayed in the viewer
-			return ((zVmZ)m_pComp).XIfbq();
+			return ((OZPage)m_pComp).XIfbq();
 		}
 
 		/// Gets the number of pages in the vertical direction.
@@ -293,7 +293,7 @@ namespace oz.client.shape.cmd
 			}
 
 			// Gets the number of actual displayed pages
-			return ((zVmZ)m_pComp).XYfbq();
+			return ((OZPage)m_pComp).XYfbq();
 		}
 
 		/// Retrieves the value of the data set on the page.
@@ -405,7 +405,7 @@ namespace oz.client.shape.cmd
 			string strPageOrder = zyuZ.ChangeType_Bstr(pageOrder, "DownThenOver");
 			string strBGImagePath = zyuZ.ChangeType_Bstr(BGImagePath, "");
 
-			((zVmZ)m_pComp).SetExcelSheetName(strExcelSheetName, strPrintTitleRows, strPrintTitleColumns, strPageOrder, strBGImagePath);
+			((OZPage)m_pComp).SetExcelSheetName(strExcelSheetName, strPrintTitleRows, strPrintTitleColumns, strPageOrder, strBGImagePath);
 		}
 
 		/// Retrieves a component with the specified name
@@ -424,13 +424,13 @@ namespace oz.client.shape.cmd
 				return null;
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
 
 			name = zyuZ.CMD_Check_String(name);
 
 			OZCBaseComponent component = null;
 			//Retrieves a component with the specified name
-			component = ((zVmZ)m_pComp).getComponentByName(name);
+			component = ((OZPage)m_pComp).getComponentByName(name);
 
 			if (component != null)
 			{
@@ -457,12 +457,12 @@ namespace oz.client.shape.cmd
 				return null;
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
 
 			name = zyuZ.CMD_Check_String(name);
 
 			//Retrieves a component with the specified name
-			OZCBaseComponent component = ((zVmZ)m_pComp).GetComponentByNameNIndex(name, index);
+			OZCBaseComponent component = ((OZPage)m_pComp).GetComponentByNameNIndex(name, index);
 
 			if (component != null)
 			{
@@ -488,10 +488,10 @@ namespace oz.client.shape.cmd
 				return null;
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
 
 			//Retrieves a component with the specified name
-			OZCBaseComponent component = ((zVmZ)m_pComp).GetComponentByIndex(index);
+			OZCBaseComponent component = ((OZPage)m_pComp).GetComponentByIndex(index);
 
 			if (component != null)
 			{
@@ -518,9 +518,9 @@ namespace oz.client.shape.cmd
 			}
 
 			//Retrieves a component with the specified name
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
 			name = zyuZ.CMD_Check_String(name);
-			return ((zVmZ)m_pComp).GetComponentCountByName(name);
+			return ((OZPage)m_pComp).GetComponentCountByName(name);
 		}
 
 		/// Retrieves a number of components
@@ -538,8 +538,8 @@ namespace oz.client.shape.cmd
 			}
 
 			//Retrieves a component with the specified name
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
-			return ((zVmZ)m_pComp).Xsfbq();
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
+			return ((OZPage)m_pComp).Xsfbq();
 		}
 					
 		/// Gets the index of the page in the report layout definition file.
@@ -556,7 +556,7 @@ namespace oz.client.shape.cmd
 			}
 
 			//The index of the page in the report layout definition file
-			return ((zVmZ)m_pComp).XPfbq();
+			return ((OZPage)m_pComp).XPfbq();
 		}
 
 		/// Retrieves the size of the left freeze pane.
@@ -573,13 +573,13 @@ namespace oz.client.shape.cmd
 			}
 
 			//If there is no individual setting, the value of the report definition will be returned.
-			if (((zVmZ)m_pComp).xDSbQ == null)
+			if (((OZPage)m_pComp).xDSbQ == null)
 			{
-				return ((zVmZ)m_pComp).xmjbQ.ConvertPixelToUnit(((zVmZ)m_pComp).GetReportInformation().m_rFixedFrame.xCibQ);
+				return ((OZPage)m_pComp).xmjbQ.ConvertPixelToUnit(((OZPage)m_pComp).GetReportInformation().m_rFixedFrame.xCibQ);
 			}
 
 			//Returns the size of the individually set left freeze pane.
-			return ((zVmZ)m_pComp).xmjbQ.ConvertPixelToUnit(((zVmZ)m_pComp).xDSbQ.xCibQ);
+			return ((OZPage)m_pComp).xmjbQ.ConvertPixelToUnit(((OZPage)m_pComp).xDSbQ.xCibQ);
 		}
 
 		/// Sets the size of the left freeze pane.
@@ -596,16 +596,16 @@ namespace oz.client.shape.cmd
 			}
 
 			//Size of the set freeze pane
-			f = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(f);
+			f = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(f);
 
 			//If the freeze pane has not yet been set, create a new freeze pane and set the value of the report definition
-			if (((zVmZ)m_pComp).xDSbQ == null)
+			if (((OZPage)m_pComp).xDSbQ == null)
 			{
-				((zVmZ)m_pComp).xDSbQ = new zbjZ(((zVmZ)m_pComp).GetReportInformation().m_rFixedFrame);
+				((OZPage)m_pComp).xDSbQ = new zbjZ(((OZPage)m_pComp).GetReportInformation().m_rFixedFrame);
 			}
 
 			//Sets the size of the left freeze pane.
-			((zVmZ)m_pComp).xDSbQ.xCibQ = f;
+			((OZPage)m_pComp).xDSbQ.xCibQ = f;
 		}
 
 		/// Retrieves the size of the top freeze pane.
@@ -622,13 +622,13 @@ namespace oz.client.shape.cmd
 			}
 
 			//If there is no individual setting, the value of the report definition will be returned.
-			if (((zVmZ)m_pComp).xDSbQ == null)
+			if (((OZPage)m_pComp).xDSbQ == null)
 			{
-				return ((zVmZ)m_pComp).xmjbQ.ConvertPixelToUnit(((zVmZ)m_pComp).GetReportInformation().m_rFixedFrame.xEibQ);
+				return ((OZPage)m_pComp).xmjbQ.ConvertPixelToUnit(((OZPage)m_pComp).GetReportInformation().m_rFixedFrame.xEibQ);
 			}
 
 			//Returns the size of the individually set top freeze pane.
-			return ((zVmZ)m_pComp).xmjbQ.ConvertPixelToUnit(((zVmZ)m_pComp).xDSbQ.xEibQ);
+			return ((OZPage)m_pComp).xmjbQ.ConvertPixelToUnit(((OZPage)m_pComp).xDSbQ.xEibQ);
 		}
 
 		/// Sets the size of the top freeze pane.
@@ -645,16 +645,16 @@ namespace oz.client.shape.cmd
 			}
 
 			//Size of the set freeze pane
-			f = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(f);
+			f = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(f);
 
 			//If the freeze pane has not yet been set, create a new freeze pane and set the value of the report definition
-			if (((zVmZ)m_pComp).xDSbQ == null)
+			if (((OZPage)m_pComp).xDSbQ == null)
 			{
-				((zVmZ)m_pComp).xDSbQ = new zbjZ(((zVmZ)m_pComp).GetReportInformation().m_rFixedFrame);
+				((OZPage)m_pComp).xDSbQ = new zbjZ(((OZPage)m_pComp).GetReportInformation().m_rFixedFrame);
 			}
 
 			//Sets the size of the top freeze pane.
-			((zVmZ)m_pComp).xDSbQ.xEibQ = f;
+			((OZPage)m_pComp).xDSbQ.xEibQ = f;
 		}
 
 		/// Retrieves the size of the right freeze pane.
@@ -671,13 +671,13 @@ namespace oz.client.shape.cmd
 			}
 
 			//If there is no individual setting, the value of the report definition will be returned.
-			if (((zVmZ)m_pComp).xDSbQ == null)
+			if (((OZPage)m_pComp).xDSbQ == null)
 			{
-				return ((zVmZ)m_pComp).xmjbQ.ConvertPixelToUnit(((zVmZ)m_pComp).GetReportInformation().m_rFixedFrame.xDibQ);
+				return ((OZPage)m_pComp).xmjbQ.ConvertPixelToUnit(((OZPage)m_pComp).GetReportInformation().m_rFixedFrame.xDibQ);
 			}
 
 			//Returns the size of the individually set right freeze pane.
-			return ((zVmZ)m_pComp).xmjbQ.ConvertPixelToUnit(((zVmZ)m_pComp).xDSbQ.xDibQ);
+			return ((OZPage)m_pComp).xmjbQ.ConvertPixelToUnit(((OZPage)m_pComp).xDSbQ.xDibQ);
 		}
 
 		/// Sets the size of the right freeze pane.
@@ -694,16 +694,16 @@ namespace oz.client.shape.cmd
 			}
 
 			//Size of the set freeze pane
-			f = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(f);
+			f = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(f);
 
 			//If the freeze pane has not yet been set, create a new freeze pane and set the value of the report definition
-			if (((zVmZ)m_pComp).xDSbQ == null)
+			if (((OZPage)m_pComp).xDSbQ == null)
 			{
-				((zVmZ)m_pComp).xDSbQ = new zbjZ(((zVmZ)m_pComp).GetReportInformation().m_rFixedFrame);
+				((OZPage)m_pComp).xDSbQ = new zbjZ(((OZPage)m_pComp).GetReportInformation().m_rFixedFrame);
 			}
 
 			//Sets the size of the right freeze pane.
-			((zVmZ)m_pComp).xDSbQ.xDibQ = f;
+			((OZPage)m_pComp).xDSbQ.xDibQ = f;
 		}
 
 		/// Gets the size of the bottom freeze pane.
@@ -720,13 +720,13 @@ namespace oz.client.shape.cmd
 			}
 
 			//If there is no individual setting, the value of the report definition will be returned.
-			if (((zVmZ)m_pComp).xDSbQ == null)
+			if (((OZPage)m_pComp).xDSbQ == null)
 			{
-				return ((zVmZ)m_pComp).xmjbQ.ConvertPixelToUnit(((zVmZ)m_pComp).GetReportInformation().m_rFixedFrame.xFibQ);
+				return ((OZPage)m_pComp).xmjbQ.ConvertPixelToUnit(((OZPage)m_pComp).GetReportInformation().m_rFixedFrame.xFibQ);
 			}
 
 			//Returns the size of the individually set bottom freeze pane.
-			return ((zVmZ)m_pComp).xmjbQ.ConvertPixelToUnit(((zVmZ)m_pComp).xDSbQ.xFibQ);
+			return ((OZPage)m_pComp).xmjbQ.ConvertPixelToUnit(((OZPage)m_pComp).xDSbQ.xFibQ);
 		}
 
 		/// Sets the size of the bottom freeze pane.
@@ -743,16 +743,16 @@ namespace oz.client.shape.cmd
 			}
 
 			//Size of the set freeze pane
-			f = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(f);
+			f = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(f);
 
 			//If the freeze pane has not yet been set, create a new freeze pane and set the value of the report definition
-			if (((zVmZ)m_pComp).xDSbQ == null)
+			if (((OZPage)m_pComp).xDSbQ == null)
 			{
-				((zVmZ)m_pComp).xDSbQ = new zbjZ(((zVmZ)m_pComp).GetReportInformation().m_rFixedFrame);
+				((OZPage)m_pComp).xDSbQ = new zbjZ(((OZPage)m_pComp).GetReportInformation().m_rFixedFrame);
 			}
 
 			//Sets the size of the bottom freeze pane.
-			((zVmZ)m_pComp).xDSbQ.xFibQ = f;
+			((OZPage)m_pComp).xDSbQ.xFibQ = f;
 		}
 
 		/// Sets display or non-display of markers on the thumbnail screen.
@@ -769,19 +769,19 @@ namespace oz.client.shape.cmd
 				return;
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33160352);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33160352);
 
 			// Sets display or non-display of markers on the thumbnail screen.
-			((zVmZ)m_pComp).setPageThumbnailMarker(bVal);
+			((OZPage)m_pComp).setPageThumbnailMarker(bVal);
 
 			// If the thumbnail is displayed, perform redrawing
-			int mode = ((zVmZ)m_pComp).xmjbQ.XIkbq();
+			int mode = ((OZPage)m_pComp).xmjbQ.XIkbq();
 			// The thumbnail is repainted only when the viewer mode has one of the bits in 33156224
 			// set.
 			if ((mode & 33156224) != 0)
 			{
 				// Redraw the thumbnail screen.
-				((zVmZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetThumbnailView().repaint();
+				((OZPage)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetThumbnailView().repaint();
 			}
 		}
 
@@ -802,14 +802,14 @@ namespace oz.client.shape.cmd
 				return null;
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33133728);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33133728);
 
 			//Check if only one page is loaded from the report data file
 			// Determine whether parts can be added by determining whether it is single page form data
-			bool one_mode = !((((zVmZ)m_pComp).xmjbQ.XIkbq() & MODE_ONE_PAGE) == 0);
+			bool one_mode = !((((OZPage)m_pComp).xmjbQ.XIkbq() & MODE_ONE_PAGE) == 0);
 			// In single-page form data mode, parts may be added only to the page that Xokbq
 			// returns; any other page gets null.
-			if (one_mode && ((zVmZ)m_pComp).xmjbQ.Xokbq() != (zVmZ)m_pComp)
+			if (one_mode && ((OZPage)m_pComp).xmjbQ.Xokbq() != (OZPage)m_pComp)
 			{
 				return null;
 			}
@@ -817,13 +817,13 @@ namespace oz.client.shape.cmd
 			name = zyuZ.CMD_Check_String(name);
 			new_name = zyuZ.CMD_Check_String(new_name);
 			//Clone the specified input part and add it to the page.
-			OZCBaseComponent comp = ((zVmZ)m_pComp).AddCopyInputComponent(name, new_name);
+			OZCBaseComponent comp = ((OZPage)m_pComp).AddCopyInputComponent(name, new_name);
 			if (comp != null)
 			{
 				// Invalidate the cache because the layout of the parts has changed.
 				if (!one_mode)
 				{
-					((zVmZ)m_pComp).xmjbQ.Xwkbq().GetReportView().UpdateWrap(comp, UPDATE_LAYOUT);
+					((OZPage)m_pComp).xmjbQ.Xwkbq().GetReportView().UpdateWrap(comp, UPDATE_LAYOUT);
 				}
 
 				return comp.GetIDispatchImpl(true);
@@ -853,12 +853,12 @@ namespace oz.client.shape.cmd
 				return null;
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33133728);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33133728);
 
 			//Check if only one page is loaded from the report data file
 			// Determine whether parts can be added by determining whether it is single page form data
-			bool one_mode = !((((zVmZ)m_pComp).xmjbQ.XIkbq() & MODE_ONE_PAGE) == 0);
-			if (one_mode && ((zVmZ)m_pComp).xmjbQ.Xokbq() != (zVmZ)m_pComp)
+			bool one_mode = !((((OZPage)m_pComp).xmjbQ.XIkbq() & MODE_ONE_PAGE) == 0);
+			if (one_mode && ((OZPage)m_pComp).xmjbQ.Xokbq() != (OZPage)m_pComp)
 			{
 				return null;
 			}
@@ -869,15 +869,15 @@ namespace oz.client.shape.cmd
 			int val_input_type = OZCCompCmd.s_GetInputTypeValue(type);
 
 			//Add the specified input part to this page's report layout controller
-			OZCBaseComponent comp = ((zVmZ)m_pComp).AddNewInputComponent(val_input_type, new_name);
+			OZCBaseComponent comp = ((OZPage)m_pComp).AddNewInputComponent(val_input_type, new_name);
 
 			//Change the position and size of the added part
 			if (comp != null)
 			{
-				x = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(x);
-				y = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(y);
-				w = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(w);
-				h = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(h);
+				x = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(x);
+				y = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(y);
+				w = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(w);
+				h = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(h);
 				// Negative sizes after unit conversion are clamped to zero; position values are
 				// left as given.
 				if (w < 0)
@@ -896,7 +896,7 @@ namespace oz.client.shape.cmd
 				// Invalidate the cache because the layout of the parts has changed.
 				if (!one_mode)
 				{
-					((zVmZ)m_pComp).xmjbQ.Xwkbq().GetReportView().UpdateWrap(comp, UPDATE_LAYOUT);
+					((OZPage)m_pComp).xmjbQ.Xwkbq().GetReportView().UpdateWrap(comp, UPDATE_LAYOUT);
 				}
 
 				return comp.GetIDispatchImpl(true);
@@ -926,12 +926,12 @@ namespace oz.client.shape.cmd
 				return null;
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33133728);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33133728);
 
 			//Check if only one page is loaded from the report data file
 			// Determine whether parts can be added by determining whether it is single page form data
-			bool one_mode = !((((zVmZ)m_pComp).xmjbQ.XIkbq() & MODE_ONE_PAGE) == 0);
-			if (one_mode && ((zVmZ)m_pComp).xmjbQ.Xokbq() != (zVmZ)m_pComp)
+			bool one_mode = !((((OZPage)m_pComp).xmjbQ.XIkbq() & MODE_ONE_PAGE) == 0);
+			if (one_mode && ((OZPage)m_pComp).xmjbQ.Xokbq() != (OZPage)m_pComp)
 			{
 				return null;
 			}
@@ -964,15 +964,15 @@ namespace oz.client.shape.cmd
 			}
 
 			//Add the specified input part to this page's report layout controller
-			OZCBaseComponent comp = ((zVmZ)m_pComp).AddNewDrawingComponent(val_type, new_name);
+			OZCBaseComponent comp = ((OZPage)m_pComp).AddNewDrawingComponent(val_type, new_name);
 
 			//Change the position and size of the added part
 			if (comp != null)
 			{
-				x = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(x);
-				y = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(y);
-				w = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(w);
-				h = ((zVmZ)m_pComp).xmjbQ.ConvertUnitToPixel(h);
+				x = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(x);
+				y = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(y);
+				w = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(w);
+				h = ((OZPage)m_pComp).xmjbQ.ConvertUnitToPixel(h);
 				if (w < 0)
 				{
 					w = (0);
@@ -989,7 +989,7 @@ namespace oz.client.shape.cmd
 				// Invalidate the cache because the layout of the parts has changed.
 				if (!one_mode)
 				{
-					((zVmZ)m_pComp).xmjbQ.Xwkbq().GetReportView().UpdateWrap(comp, UPDATE_LAYOUT);
+					((OZPage)m_pComp).xmjbQ.Xwkbq().GetReportView().UpdateWrap(comp, UPDATE_LAYOUT);
 				}
 
 				return comp.GetIDispatchImpl(true);
@@ -1043,7 +1043,7 @@ namespace oz.client.shape.cmd
 			double val_scale = zyuZ.ChangeType_R8(null, scale, 1);
 
 			// Renders the whole page at 72 dpi, so the scale alone sets the pixel size.
-			return makePageImage((zVmZ)m_pComp, 72, val_scale, val_format, 0, 0, ((zVmZ)m_pComp).GetReportInformation().GetReportSize().xGibQ, ((zVmZ)m_pComp).GetReportInformation().GetReportSize().xHibQ);
+			return makePageImage((OZPage)m_pComp, 72, val_scale, val_format, 0, 0, ((OZPage)m_pComp).GetReportInformation().GetReportSize().xGibQ, ((OZPage)m_pComp).GetReportInformation().GetReportSize().xHibQ);
 		}
 
 		/// Retrieves an image of the active page
@@ -1102,7 +1102,7 @@ namespace oz.client.shape.cmd
 			string val_format = zyuZ.ChangeType_Bstr(null, format, "jpg");
 			double val_scale = zyuZ.ChangeType_R8(null, scale, 1);
 
-			return makePageImage((zVmZ)m_pComp, 72, val_scale, val_format, left, top, width, height);
+			return makePageImage((OZPage)m_pComp, 72, val_scale, val_format, left, top, width, height);
 		}
 
 		/// Sets the Open password.
@@ -1119,7 +1119,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 
-			((zVmZ)m_pComp).SetExcelOpenPassword(strOpenPassword);
+			((OZPage)m_pComp).SetExcelOpenPassword(strOpenPassword);
 		}
 
 		/// Sets the Write Reserve password.
@@ -1149,7 +1149,7 @@ namespace oz.client.shape.cmd
 			}
 
 			string userName = zyuZ.ChangeType_Bstr(null, UserName, "");
-			((zVmZ)m_pComp).SetExcelModifyPassword(strModifyPassword, userName);
+			((OZPage)m_pComp).SetExcelModifyPassword(strModifyPassword, userName);
 		}
 
 		/// Clip the image of the page and generate a BASE64 format string.
@@ -1164,7 +1164,7 @@ namespace oz.client.shape.cmd
 		/// @param crop_h Trimming size 
 		/// @return  Image
 		///
-		private static  string makePageImage(zVmZ page, int dpi, double zoom, string format, double crop_x, double crop_y, double crop_w, double crop_h)
+		private static  string makePageImage(OZPage page, int dpi, double zoom, string format, double crop_x, double crop_y, double crop_w, double crop_h)
 		{
 			// Output image
 			System.IO.MemoryStream bOut = _makePageImage(page, dpi, zoom, format, crop_x, crop_y, crop_w, crop_h);
@@ -1179,7 +1179,7 @@ namespace oz.client.shape.cmd
 			return "";
 		}
 
-		public static System.IO.MemoryStream _makePageImage(zVmZ page, int dpi, double zoom, string format, double crop_x, double crop_y, double crop_w, double crop_h)
+		public static System.IO.MemoryStream _makePageImage(OZPage page, int dpi, double zoom, string format, double crop_x, double crop_y, double crop_w, double crop_h)
 		{
 			//Generate image size
 			//Using ceil() causes a black margin, so the size is rounded.
@@ -1326,33 +1326,33 @@ namespace oz.client.shape.cmd
 				return;
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33160352);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33160352);
 
 			comment = zyuZ.CMD_Check_String(comment);
 
-			int mode = ((zVmZ)m_pComp).xmjbQ.XIkbq();
+			int mode = ((OZPage)m_pComp).xmjbQ.XIkbq();
 			//Set comment information to this page.
-			((zVmZ)m_pComp).setCommentData(comment, true);
+			((OZPage)m_pComp).setCommentData(comment, true);
 			
-			((zVmZ)m_pComp).setNeedWritePage(true);
+			((OZPage)m_pComp).setNeedWritePage(true);
 			// update screen. 
 			OZCViewerReportView view_prev = null;
 			// The comment view is refreshed only when the viewer mode has one of the bits in
 			// 33156256 set.
 			if (mode != 0 && (mode & 33156256) != 0)
 			{
-				view_prev = ((zVmZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetAcitveView();
-				OZCViewerReportView view_cur = ((zVmZ)m_pComp).xmjbQ.Xwkbq().GetReportView();
+				view_prev = ((OZPage)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetAcitveView();
+				OZCViewerReportView view_cur = ((OZPage)m_pComp).xmjbQ.Xwkbq().GetReportView();
 
-				view_cur.UpdateCommentView((zVmZ)m_pComp);
+				view_cur.UpdateCommentView((OZPage)m_pComp);
 
 				// In concatenated page or preview display the active view can differ from the
 				// report view, so both are refreshed.
 				if (view_prev != null && view_prev != view_cur)
 				{
-					if (((zVmZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || ((zVmZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
+					if (((OZPage)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || ((OZPage)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
 					{
-						view_prev.UpdateCommentView((zVmZ)m_pComp);
+						view_prev.UpdateCommentView((OZPage)m_pComp);
 					}
 				}
 			}
@@ -1373,7 +1373,7 @@ namespace oz.client.shape.cmd
 			}
 
 			//Retrieves comment information that is set on this page.
-			return ((zVmZ)m_pComp).getCommentData(true);
+			return ((OZPage)m_pComp).getCommentData(true);
 		}
 
 		/// Set export parameter.
@@ -1392,7 +1392,7 @@ namespace oz.client.shape.cmd
 			}
 
 			//Set export parameter
-			((zVmZ)m_pComp).SetExportParameter(ViewerParameterName, ViewerParameterValue);
+			((OZPage)m_pComp).SetExportParameter(ViewerParameterName, ViewerParameterValue);
 		}
 
 		/// Sets the page's rotation matrix.
@@ -1503,7 +1503,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 
-			((zVmZ)m_pComp).SetDuplexPrintContinuously(bVal);
+			((OZPage)m_pComp).SetDuplexPrintContinuously(bVal);
 		}
 
 		/// Retrieves a list of input part names that hit the search.
@@ -1587,7 +1587,7 @@ namespace oz.client.shape.cmd
 				OZCBaseComponent comp = comps.get(i);
 				// Only parts whose owner is this page are considered, since XFkbq returns parts of
 				// every page.
-				if (comp.xFcbQ == (zVmZ)m_pComp)
+				if (comp.xFcbQ == (OZPage)m_pComp)
 				{
 					int type = comp.getType();
 					// uint.MaxValue means no type filter; otherwise a part is skipped unless its
@@ -1836,12 +1836,12 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
 
 			string json = "";
 
 			//Convert data JSON type
-			json = ((zVmZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputJSON(((zVmZ)m_pComp).xmjbQ.Xwkbq(), (zVmZ)m_pComp);
+			json = ((OZPage)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputJSON(((OZPage)m_pComp).xmjbQ.Xwkbq(), (OZPage)m_pComp);
 
 			return json;
 		}
@@ -1860,12 +1860,12 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33161184);
 
 			string xml = "";
 
 			//Convert data XML format
-			xml = ((zVmZ)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputXML(((zVmZ)m_pComp).xmjbQ.Xwkbq(), (zVmZ)m_pComp);
+			xml = ((OZPage)m_pComp).xmjbQ.Xwkbq().m_pFrame.GetInputXML(((OZPage)m_pComp).xmjbQ.Xwkbq(), (OZPage)m_pComp);
 
 			return xml;
 		}
@@ -1898,9 +1898,9 @@ namespace oz.client.shape.cmd
 			}
 
 			// When is_main is not given, the viewer's own main flag is used.
-			bool IsMain = zyuZ.ChangeType_Bool(null, is_main, ((zVmZ)m_pComp).xmjbQ.XRjbq());
+			bool IsMain = zyuZ.ChangeType_Bool(null, is_main, ((OZPage)m_pComp).xmjbQ.XRjbq());
 
-			OZCViewerReportView view = ((zVmZ)m_pComp).xmjbQ.Xwkbq().GetReportView();
+			OZCViewerReportView view = ((OZPage)m_pComp).xmjbQ.Xwkbq().GetReportView();
 			OZCViewerReportView viewx = view;
 			// In concatenated page or preview display the active view is scrolled instead of the
 			// report view when there is one.
@@ -1911,7 +1911,7 @@ namespace oz.client.shape.cmd
 					viewx = view.m_pMainFrame.GetAcitveView();
 				}
 			}
-			viewx.ScrollByPosition((zVmZ)m_pComp, x, y, 0, IsMain);
+			viewx.ScrollByPosition((OZPage)m_pComp, x, y, 0, IsMain);
 		}
 		
 		/// Sets whether to use another page (database) during printing. </ P>
@@ -1931,9 +1931,9 @@ namespace oz.client.shape.cmd
 				return;
 			}
 
-			((zVmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33160352);
+			((OZPage)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33160352);
 
-			((zVmZ)m_pComp).SetPrintNewPaper(bVal);
+			((OZPage)m_pComp).SetPrintNewPaper(bVal);
 		}
 				
 		/// Acquires whether to set other pages to be used when printing. </ P>
@@ -1948,7 +1948,7 @@ namespace oz.client.shape.cmd
 				return false;
 			}
 
-			return ((zVmZ)m_pComp).Xngbq();
+			return ((OZPage)m_pComp).Xngbq();
 		}
 	}
 }

@@ -9,7 +9,6 @@ namespace oz.client.shape.cmd
 	using OZDataComponent = global::OZCBaseComponent;
 	using OZPoint = global::oz.@internal.OZRect;
 	using OZRenderBorder = global::OZBorderThick;
-	using OZSize = global::zcjZ;
 	using OZStipple = global::OZStrokeDash;
 	using oz.viewer.report;
 	

@@ -58,7 +58,7 @@ namespace oz.ozchart.widget.layout
 		protected bool xrnbQ { get => isYTypeLog; set => isYTypeLog = value; }
 		protected int xonbQ { get => xAxisPos; set => xAxisPos = value; }
 		protected bool xsnbQ { get => isXRangeAxis; set => isXRangeAxis = value; }
-		public RadiantImpl(zzhZ pDC, OZDefaultChartModel m, z5lZ p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+		public RadiantImpl(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
 		{
 			yUpperBound = 0.0;
 			xStart = 0.0;
@@ -755,14 +755,14 @@ namespace oz.ozchart.widget.layout
 			int labelCount = xlmbQ.X1Oq();
 			int count = 0;
 			double offsetAngle;
-			zPlZ Q;
+			OZChartLabel Q;
 			double maxW;
 			int i;
-			zPlZ rt;
-			zPlZ lp;
+			OZChartLabel rt;
+			OZChartLabel lp;
 			int instep;
-			OZList<zikZ> Td;
-			zPlZ lb;
+			OZList<OZChartItem> Td;
+			OZChartLabel lb;
 			// Value labels are stacked above the centre on the vertical axis. After they are
 			// created they are all right-aligned to the widest one, just left of the centre.
 			if (xlmbQ.XtSq())
@@ -845,7 +845,7 @@ namespace oz.ozchart.widget.layout
 				// is known only once every caption has been measured.
 				for (Td_i = 0, Td_s = Td.length(); Td_i < Td_s; Td_i++)
 				{
-					lb = (zPlZ)(Td.GetAt(Td_i));
+					lb = (OZChartLabel)(Td.GetAt(Td_i));
 					lb.setLeft(centerX - maxW - 2);
 					lb.setTop(lb.getTop());
 					lb.setWidth(maxW);
@@ -1036,7 +1036,7 @@ namespace oz.ozchart.widget.layout
 					}
 					if (rCount > 0 && xlmbQ.XnSq())
 					{
-						zPlZ lbl = xlmbQ.xTzbQ.@get(6).copyLabel();
+						OZChartLabel lbl = xlmbQ.xTzbQ.@get(6).copyLabel();
 						lbl.setCaption(xNmbQ.getRowName());
 						lbl.setKey(xNmbQ.getRowName3());
 						lbl.autoSizeOffSet(xFmbQ, 51);
@@ -1274,7 +1274,7 @@ namespace oz.ozchart.widget.layout
 						}
 						if (rCount > 0 && xlmbQ.XnSq())
 						{
-							zPlZ lbl = xlmbQ.xTzbQ.@get(6).copyLabel();
+							OZChartLabel lbl = xlmbQ.xTzbQ.@get(6).copyLabel();
 							lbl.setCaption(ConvertSupport._toJavaString(pointYValue));
 							lbl.autoSizeOffSet(xFmbQ, 51);
 							if (labelPos == 1)
@@ -1447,7 +1447,7 @@ namespace oz.ozchart.widget.layout
 						}
 						if (rCount > 0 && xlmbQ.XnSq())
 						{
-							zPlZ lbl = xlmbQ.xTzbQ.@get(6).copyLabel();
+							OZChartLabel lbl = xlmbQ.xTzbQ.@get(6).copyLabel();
 							lbl.setCaption(ConvertSupport._toJavaString(pointYValue));
 							lbl.autoSizeOffSet(xFmbQ, 51);
 							if (labelPos == 1)
@@ -1637,7 +1637,7 @@ namespace oz.ozchart.widget.layout
 			double sumValue;
 			zYkZ tooltip;
 			zvlZ theclass;
-			OZList<zikZ> Td;
+			OZList<OZChartItem> Td;
 			zwkZ Xd;
 			int v_1 = xNmbQ.first();
 			zrjZ itemList = new zrjZ();
@@ -1840,7 +1840,7 @@ namespace oz.ozchart.widget.layout
 		/// Order matters: the value range must be known before the ring spacing, and the ring
 		/// spacing before drawing. The category range is needed only for non-circular charts.
 		/// </summary>
-		public override void paintBasic(zcjZ d)
+		public override void paintBasic(OZSize d)
 		{
 			commonjob(d, false);
 			XJGq();

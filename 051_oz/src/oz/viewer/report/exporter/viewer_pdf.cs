@@ -9,7 +9,7 @@ namespace oz.viewer.report.exporter
 {
     using ViewerUtil = zyuZ;
     using ViewerString = JavaStringMethods;
-    using VuPage = zVmZ;
+    using VuPage = OZPage;
     using VuCanvas = zzhZ;
     using BitmapCanvas = OZBitmap;
 

@@ -461,8 +461,8 @@ namespace oz.viewer.ui.dlg
 			double nRatio = m_pDocument.GetAutoAdjustRatio();
 			if (m_checkAutoAdjust.X9Bq())
 			{
-				zcjZ size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
-				zcjZ sizeActual = new zcjZ();
+				OZSize size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
+				OZSize sizeActual = new OZSize();
 				sizeActual.xGibQ = size.xGibQ * nRatio;
 				sizeActual.xHibQ = size.xHibQ * nRatio;
 				margin_set.xCibQ *= nRatio;
@@ -546,7 +546,7 @@ namespace oz.viewer.ui.dlg
 
 			val = ConvertUnitStringToValue(str, strUnit);
 
-			zcjZ size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
+			OZSize size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
 			// The new left margin plus the current right margin must stay below the report width,
 			// or the spinner text goes back to its last accepted value.
 			if (ConvertToPoint(val) + ConvertToPoint(m_rcMargin.xDibQ) >= size.xGibQ)
@@ -570,7 +570,7 @@ namespace oz.viewer.ui.dlg
 
 			val = ConvertUnitStringToValue(str, strUnit);
 
-			zcjZ size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
+			OZSize size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
 			if (ConvertToPoint(val) + ConvertToPoint(m_rcMargin.xFibQ) >= size.xHibQ)
 			{
 				((OZSpinnerEditor)m_spinTop.XABq()).XYscq().setText(m_strTopMargin);
@@ -592,7 +592,7 @@ namespace oz.viewer.ui.dlg
 
 			val = ConvertUnitStringToValue(str, strUnit);
 
-			zcjZ size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
+			OZSize size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
 			if (ConvertToPoint(val) + ConvertToPoint(m_rcMargin.xCibQ) >= size.xGibQ)
 			{
 				((OZSpinnerEditor)m_spinRight.XABq()).XYscq().setText(m_strRightMargin);
@@ -612,7 +612,7 @@ namespace oz.viewer.ui.dlg
 
 			val = ConvertUnitStringToValue(str, strUnit);
 
-			zcjZ size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
+			OZSize size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
 			if (ConvertToPoint(val) + ConvertToPoint(m_rcMargin.xEibQ) >= size.xHibQ)
 			{
 				((OZSpinnerEditor)m_spinBottom.XABq()).XYscq().setText(m_strBottomMargin);
@@ -634,7 +634,7 @@ namespace oz.viewer.ui.dlg
 				m_spinBottom.setEnabled(true);
 				m_spinRight.setEnabled(true);
 				OZCViewerReportInformation rinfo = m_pDocument.GetTemplate().Xukbq();
-				zcjZ size = rinfo.GetReportSize();
+				OZSize size = rinfo.GetReportSize();
 				zbjZ rect = rinfo.GetReportMargin();
 				double nRatio = m_pDocument.GetAutoAdjustRatio();
 				size.xGibQ *= nRatio;
@@ -747,7 +747,7 @@ namespace oz.viewer.ui.dlg
 			margin_set.xCibQ = rinfo.GetReportMargin().xCibQ;
 			margin_set.xEibQ = rinfo.GetReportMargin().xEibQ;
 
-			zcjZ Psize;
+			OZSize Psize;
 			Psize = rinfo.GetReportSize();
 			bool bVertical;
 			bVertical = rinfo.GetOrientation();
@@ -781,8 +781,8 @@ namespace oz.viewer.ui.dlg
 				int tVPage;
 				tVPage = reportStruct.GetTotalVPage();
 				int i;
-				OZList<zVmZ> aVectorPageHComps;
-				zVmZ pPageComp;
+				OZList<OZPage> aVectorPageHComps;
+				OZPage pPageComp;
 
 				for (i = 0; i < tVPage; i++)
 				{
@@ -827,8 +827,8 @@ namespace oz.viewer.ui.dlg
 						continue;
 					}
 
-					zcjZ size;
-					zcjZ sizetarget;
+					OZSize size;
+					OZSize sizetarget;
 					bool vertical;
 					bool target;
 					zbjZ rect;
@@ -881,8 +881,8 @@ namespace oz.viewer.ui.dlg
 							int tVPage;
 							tVPage = reportStruct.GetTotalVPage();
 							int j;
-							OZList<zVmZ> aVectorPageHComps;
-							zVmZ pPageComp;
+							OZList<OZPage> aVectorPageHComps;
+							OZPage pPageComp;
 
 							for (j = 0; j < tVPage; j++)
 							{
@@ -1029,7 +1029,7 @@ namespace oz.viewer.ui.dlg
 				return;
 			}
 
-			zcjZ size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
+			OZSize size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
 			if (ConvertToPoint(fVal) + ConvertToPoint(m_rcMargin.xDibQ) >= size.xGibQ)
 			{
 				((OZSpinnerEditor)m_spinLeft.XABq()).XYscq().setText(m_strLeftMargin);
@@ -1058,7 +1058,7 @@ namespace oz.viewer.ui.dlg
 				return;
 			}
 
-			zcjZ size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
+			OZSize size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
 			if (ConvertToPoint(fVal) + ConvertToPoint(m_rcMargin.xCibQ) >= size.xGibQ)
 			{
 				((OZSpinnerEditor)m_spinRight.XABq()).XYscq().setText(m_strRightMargin);
@@ -1085,7 +1085,7 @@ namespace oz.viewer.ui.dlg
 				return;
 			}
 
-			zcjZ size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
+			OZSize size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
 			if (ConvertToPoint(fVal) + ConvertToPoint(m_rcMargin.xFibQ) >= size.xHibQ)
 			{
 				((OZSpinnerEditor)m_spinTop.XABq()).XYscq().setText(m_strTopMargin);
@@ -1112,7 +1112,7 @@ namespace oz.viewer.ui.dlg
 				return;
 			}
 
-			zcjZ size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
+			OZSize size = m_pDocument.GetTemplate().Xukbq().GetReportSize();
 			if (ConvertToPoint(fVal) + ConvertToPoint(m_rcMargin.xEibQ) >= size.xHibQ)
 			{
 				((OZSpinnerEditor)m_spinBottom.XABq()).XYscq().setText(m_strBottomMargin);

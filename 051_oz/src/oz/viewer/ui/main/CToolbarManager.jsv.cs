@@ -21,7 +21,7 @@ namespace oz.viewer.ui.main
         private const long serialVersionUID = -6547490392269002359L;
         public int dwDockPos;
         OZCViewerOptToolbar m_pTool;
-        z2uZ m_pIconPos;
+        IntArray m_pIconPos;
         int m_bIconAlign;
         bool m_bAll, m_bUseSeparator;
         bool m_bOption;

@@ -73,8 +73,8 @@ using java;
             private OZList<zenZ> xVLbQ;
             private OZList<zQmZ> xWLbQ;
             private OZList<zQmZ> xXLbQ;
-            private z2uZ xYLbQ;
-            private z2uZ xZLbQ;
+            private IntArray xYLbQ;
+            private IntArray xZLbQ;
             private zWuZ x1LbQ;
             private int x2LbQ;
             private int x3LbQ;
@@ -96,7 +96,7 @@ using java;
             private int x6ubQ;
             private string x8KbQ = string.Empty;
             private string xa4Q = string.Empty;
-            private z2uZ xiMbQ = new z2uZ();
+            private IntArray xiMbQ = new IntArray();
 
             /// <summary>
             /// Starts as type 33 with thin solid borders, no auto size, no fixed titles and no
@@ -135,10 +135,10 @@ using java;
                   setBorderDashOffsetLeft(double.NaN);
                   setBorderDashOffsetBottom(double.NaN);
                   setBorderDashOffsetRight(double.NaN);
-                  setBorderRadiusTopLeft(z2iZ.XFCq());
-                  setBorderRadiusTopRight(z2iZ.XFCq());
-                  setBorderRadiusBottomRight(z2iZ.XFCq());
-                  setBorderRadiusBottomLeft(z2iZ.XFCq());
+                  setBorderRadiusTopLeft(OZBorderRadius.XFCq());
+                  setBorderRadiusTopRight(OZBorderRadius.XFCq());
+                  setBorderRadiusBottomRight(OZBorderRadius.XFCq());
+                  setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
                   xeMbQ = 0;
                   xfMbQ = 0;
                   x9LbQ = 0;
@@ -943,8 +943,8 @@ using java;
                   int t274;
                   xWLbQ = new OZList<zQmZ>();
                   xXLbQ = new OZList<zQmZ>();
-                  xYLbQ = new z2uZ();
-                  xZLbQ = new z2uZ();
+                  xYLbQ = new IntArray();
+                  xZLbQ = new IntArray();
                   xLLbQ = init;
                   xMLbQ = newOne;
                   xULbQ = b;
@@ -1017,7 +1017,7 @@ using java;
                   }
                   int m;
                   int n;
-                  z2uZ t259;
+                  IntArray t259;
                   // xiMbQ is rebuilt with one zeroed slot per row level. An extra slot is added
                   // when the first row entry reports X4abq, so g = 3 gives 4 slots. This reads
                   // xWLbQ.get(0), so makeValueCell must have added at least one row entry.
@@ -1027,7 +1027,7 @@ using java;
                               t274++;
                         }
                         m = t274;
-                        xiMbQ = new z2uZ(m);
+                        xiMbQ = new IntArray(m);
                         n = 0;
                         t259 = xiMbQ;
                         if (t259 != null) {

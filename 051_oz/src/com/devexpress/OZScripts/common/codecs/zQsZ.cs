@@ -16,7 +16,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			try
 			{
 				int objCount = objectStream.getInt(zFsZ.xLrQ, -1);
-				z2uZ objNums = new z2uZ();
+				IntArray objNums = new IntArray();
 				objects = new OZList<zIsZ>();
 				for (int i = 0; i < objCount; ++i)
 				{

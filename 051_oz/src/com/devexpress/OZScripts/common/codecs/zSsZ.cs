@@ -33,8 +33,8 @@ namespace com.devexpress.OZScripts.common.codecs
 				indexArray.add(xrefStream.getDictionaryObject(zFsZ.xQEQ));
 			}
 
-			z2uZ segmentStarts = new z2uZ();
-			z2uZ segmentCounts = new z2uZ();
+			IntArray segmentStarts = new IntArray();
+			IntArray segmentCounts = new IntArray();
 			int l = indexArray.size();
 			for (int i = 0; i + 1 < l; ++i)
 			{

@@ -57,7 +57,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			resolvedXrefObj = new XrefTrailerObj();
 			resolvedXrefObj.trailer = new zBsZ();
 			XrefTrailerObj xrefObj = xrefObjects.get(startxrefBytePosValue);
-			z2uZ startOffsets = new z2uZ();
+			IntArray startOffsets = new IntArray();
 			if (xrefObj == null)
 			{
 				foreach (int off in xrefObjects.Keys)

@@ -66,7 +66,7 @@ namespace oz.cframework.cp.message.repositoryex
 		/// <summary>
 		/// 에러코드 리스트
 		/// </summary>
-		private z_intx m_pErrorCodes;
+		private IntArray m_pErrorCodes;
 		/// <summary>
 		/// 에러메세지 리스트 일
 		/// </summary>
@@ -163,7 +163,7 @@ namespace oz.cframework.cp.message.repositoryex
 		/// 응답 에러코드 리스트를 얻는다.
 		/// </summary>
 		/// <returns> 에러코드 리스트</returns>
-		public z_intx getErrorCode()
+		public IntArray getErrorCode()
 		{
 			return m_pErrorCodes;
 		}
@@ -229,7 +229,7 @@ namespace oz.cframework.cp.message.repositoryex
 					// aligned. Entry i of the IDs, error codes and messages refers to the same
 					// category.
 					m_pCategoryIDs.SetCount(nCategoryCount);
-					m_pErrorCodes = new z_intx();
+					m_pErrorCodes = new IntArray();
 					m_pErrorCodes.SetCount(nCategoryCount);
 					m_pErrorMsgs = new vector<string>();
 					m_pErrorMsgs.SetCount(nCategoryCount);
@@ -256,7 +256,7 @@ namespace oz.cframework.cp.message.repositoryex
 					int nCategoryCount = _jdis.readInt();
 					m_pIsSuccessables = new z_boolx();
 					m_pIsSuccessables.SetCount(nCategoryCount);
-					m_pErrorCodes = new z_intx();
+					m_pErrorCodes = new IntArray();
 					m_pErrorCodes.SetCount(nCategoryCount);
 					m_pErrorMsgs = new vector<string>();
 					m_pErrorMsgs.SetCount(nCategoryCount);

@@ -19,11 +19,11 @@ namespace oz.cframework.cp.message.repositoryex
 		private zRuZ m_pIsReplaces;
 		private zRuZ m_pIsCompress;
 		private zRuZ m_pIsObjStreams;
-		private z2uZ m_pErrorCodes;
+		private IntArray m_pErrorCodes;
 		private OZList<string> m_pErrorMsgs;
 		private bool m_bIsPartialItem;
 		private OZList<string> m_pLoaclCacheKeys;
-		private z2uZ m_pLoaclCacheLengths;
+		private IntArray m_pLoaclCacheLengths;
 		public string getItemID()
 		{
 			return m_itemID;
@@ -68,7 +68,7 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			return m_pIsCompress;
 		}
-		public z2uZ getErrorCode()
+		public IntArray getErrorCode()
 		{
 			return m_pErrorCodes;
 		}
@@ -84,7 +84,7 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			return m_pLoaclCacheKeys;
 		}
-		public z2uZ getLoaclCacheLengths()
+		public IntArray getLoaclCacheLengths()
 		{
 			return m_pLoaclCacheLengths;
 		}
@@ -125,7 +125,7 @@ namespace oz.cframework.cp.message.repositoryex
 				int cPT = _jdis.readInt();
 				m_pItemIDs = new OZList<string>();
 				m_pItemIDs.SetCount(cPT);
-				m_pErrorCodes = new z2uZ();
+				m_pErrorCodes = new IntArray();
 				m_pErrorCodes.SetCount(cPT);
 				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
@@ -149,7 +149,7 @@ namespace oz.cframework.cp.message.repositoryex
 				int cPT = _jdis.readInt();
 				m_pIsSuccessables = new zRuZ();
 				m_pIsSuccessables.SetCount(cPT);
-				m_pErrorCodes = new z2uZ();
+				m_pErrorCodes = new IntArray();
 				m_pErrorCodes.SetCount(cPT);
 				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
@@ -182,7 +182,7 @@ namespace oz.cframework.cp.message.repositoryex
 				m_pIsObjStreams = new zRuZ();
 				m_pIsObjStreams.SetCount(cPT);
 				m_pItemStreams = new OZList<CJDataInputStream>(cPT);
-				m_pErrorCodes = new z2uZ();
+				m_pErrorCodes = new IntArray();
 				m_pErrorCodes.SetCount(cPT);
 				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
@@ -210,7 +210,7 @@ namespace oz.cframework.cp.message.repositoryex
 				m_bIsPartialItem = _jdis.readBoolean();
 				int cPT = _jdis.readInt();
 				m_pItemStreams = new OZList<CJDataInputStream>(cPT);
-				m_pErrorCodes = new z2uZ();
+				m_pErrorCodes = new IntArray();
 				m_pErrorCodes.SetCount(cPT);
 				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
@@ -288,7 +288,7 @@ namespace oz.cframework.cp.message.repositoryex
 			{
 				int cPT = _jdis.readInt();
 				m_pItemStreams = new OZList<CJDataInputStream>(cPT);
-				m_pErrorCodes = new z2uZ();
+				m_pErrorCodes = new IntArray();
 				m_pErrorCodes.SetCount(cPT);
 				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
@@ -313,7 +313,7 @@ namespace oz.cframework.cp.message.repositoryex
 				int cPT = _jdis.readInt();
 				m_pIsSuccessables = new zRuZ();
 				m_pIsSuccessables.SetCount(cPT);
-				m_pErrorCodes = new z2uZ();
+				m_pErrorCodes = new IntArray();
 				m_pErrorCodes.SetCount(cPT);
 				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);
@@ -329,7 +329,7 @@ namespace oz.cframework.cp.message.repositoryex
 			{
 				int cPT = _jdis.readInt();
 				m_pItemStreams = new OZList<CJDataInputStream>(cPT);
-				m_pErrorCodes = new z2uZ();
+				m_pErrorCodes = new IntArray();
 				m_pErrorCodes.SetCount(cPT);
 				m_pErrorMsgs = new OZList<string>();
 				m_pErrorMsgs.SetCount(cPT);

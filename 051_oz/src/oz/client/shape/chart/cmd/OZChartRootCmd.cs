@@ -268,7 +268,7 @@ class OZChartRootCmd {
 			zIkZ shape = (zIkZ)(object)m_pShape;
 			zrjZ pieces = shape.xLqbQ;
 			if (pieces == null) return (0);
-			OZList<zikZ> vector = pieces.XdGq();
+			OZList<OZChartItem> vector = pieces.XdGq();
 			return (vector.GetCount());
 		}
 
@@ -278,7 +278,7 @@ class OZChartRootCmd {
 			zIkZ shape = (zIkZ)(object)m_pShape;
 			zrjZ pieces = shape.xLqbQ;
 			if (pieces == null) return null;
-			OZList<zikZ> vector = pieces.XdGq();
+			OZList<OZChartItem> vector = pieces.XdGq();
 			// An index past the end gives null, as a negative one does.
 			if(vector.GetCount() <= nIndex) return (null);
 			return (Object)vector.GetAt(nIndex).GetIDispatchImpl( true, shape.GetChartProperty() );

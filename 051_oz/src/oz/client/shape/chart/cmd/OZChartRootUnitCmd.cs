@@ -1,8 +1,8 @@
 using System;
 using Block3D_GRAPH = Scene3D;
 using Block3D_GRAPH_2DTYPE = zXjZ;
-using Z3DLabelShape = zPlZ;
-using ZBlock_BACKBOARD = zikZ;
+using Z3DLabelShape = OZChartLabel;
+using ZBlock_BACKBOARD = OZChartItem;
 using ZChartRootUnitShape = zxkZ;
 using ZStringUtil = zyuZ;
 

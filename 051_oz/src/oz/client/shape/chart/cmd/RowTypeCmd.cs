@@ -1,4 +1,4 @@
-using Z3DLabelShape = zPlZ;
+using Z3DLabelShape = OZChartLabel;
 using ZColor = zzhZ;
 using ZContainer = oz.client.shape.chart.zqjZ;
 using ZRectItem3DShape = BarDataShape;

@@ -1,5 +1,5 @@
 using Block3D_GRAPH_2DSHAPE = Shape3D;
-using Z3DLabelShape = zPlZ;
+using Z3DLabelShape = OZChartLabel;
 using ZColor = zzhZ;
 using ZContainer = oz.client.shape.chart.zqjZ;
 using System;

@@ -3,7 +3,7 @@
 /// style names below), bit shifts and masks of the packed settings, and the no-value marks of
 /// the axis range.
 /// </summary>
-internal partial class z5lZ
+internal partial class ChartProperty
 {
     /// <summary>
     /// The X value type (setXValueType) of a date axis.
@@ -251,7 +251,7 @@ internal partial class z5lZ
     public int xTCbQ;
     public int xtDbQ;
     public int xTDbQ;
-    public OZList<zPlZ> xTzbQ;
+    public OZList<OZChartLabel> xTzbQ;
     public bool xuAbQ;
     public double xUAbQ;
     public double xuBbQ;
@@ -321,7 +321,7 @@ internal partial class z5lZ
         xcEbQ.put(name, code);
     }
 
-    static z5lZ()
+    static ChartProperty()
     {
         Style(0, "VLine");
         Style(1, "VBar");

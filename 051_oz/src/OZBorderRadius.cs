@@ -5,31 +5,31 @@ using common.io;
 /// Radius of one rounded corner: horizontal and vertical radius. Written as one number when both
 /// are equal, else as "width height".
 /// </summary>
-internal class z2iZ
+internal class OZBorderRadius
 {
     private readonly double m_width;
     private readonly double m_height;
 
-    public z2iZ(double radius)
+    public OZBorderRadius(double radius)
     {
         m_width = radius;
         m_height = radius;
     }
 
-    public z2iZ(double width, double height)
+    public OZBorderRadius(double width, double height)
     {
         m_width = width;
         m_height = height;
     }
 
-    public z2iZ(string text)
+    public OZBorderRadius(string text)
     {
         double[] values = OZStrokeDash.s_parseNumbers(text);
         m_width = values.Length > 0 ? values[0] : 0.0;
         m_height = values.Length > 1 ? values[1] : m_width;
     }
 
-    public z2iZ(CJDataInputStream ins, int version)
+    public OZBorderRadius(CJDataInputStream ins, int version)
     {
         m_width = ins.readDouble();
         m_height = ins.readDouble();
@@ -38,9 +38,9 @@ internal class z2iZ
     /// <summary>
     /// A square corner.
     /// </summary>
-    public static z2iZ XFCq()
+    public static OZBorderRadius XFCq()
     {
-        return new z2iZ(0.0);
+        return new OZBorderRadius(0.0);
     }
 
     public double GetWidth()

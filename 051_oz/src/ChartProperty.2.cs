@@ -3,7 +3,7 @@ using common.io;
 using oz.client.util;
 using OZWPFViewer_Lib;
 
-internal partial class z5lZ
+internal partial class ChartProperty
 {
 	/// <summary>
 	/// Writes every chart setting in a fixed order that is the binary layout itself, so reordering,
@@ -765,7 +765,7 @@ internal partial class z5lZ
 	/// </summary>
 	public void setGridLineColorTableString(string s)
 	{
-		z2uZ p = zzhZ.RGBNullableArrayFromString(s);
+		IntArray p = zzhZ.RGBNullableArrayFromString(s);
 		if (xQDbQ.xdpbQ != null) xQDbQ.xdpbQ = null;
 		xQDbQ.xdpbQ = p;
 	}
@@ -784,7 +784,7 @@ internal partial class z5lZ
 		if (xdpbQ.xdpbQ != null) xdpbQ.xdpbQ = null;
 		if (!zyuZ.isEmpty(s))
 		{
-			z2uZ colorTable = zzhZ.RGBNullableArrayFromString(s);
+			IntArray colorTable = zzhZ.RGBNullableArrayFromString(s);
 			if (colorTable.length() == 0) colorTable = null;
 			xdpbQ.xdpbQ = colorTable;
 		}

@@ -1,6 +1,6 @@
 using System.Windows;
 
-internal partial class z5lZ
+internal partial class ChartProperty
 {
 	public void setBack3DAxisLineThick(double n)
 	{
@@ -1589,19 +1589,19 @@ internal partial class z5lZ
 	/// </summary>
 	public int getSeriesColor(int series)
 	{
-		z2uZ colors = this.xdpbQ.XLIq();
+		IntArray colors = this.xdpbQ.XLIq();
 		return colors.get(series % colors.length());
 	}
 
 	public int getSeriesArea(int series)
 	{
-		z2uZ colors = this.xIlbQ.XSFq();
+		IntArray colors = this.xIlbQ.XSFq();
 		return colors.get(series % colors.length());
 	}
 
 	public int getSeriesMark(int series)
 	{
-		z2uZ colors = this.xHpbQ.XPIq();
+		IntArray colors = this.xHpbQ.XPIq();
 		return colors.get(series % colors.length());
 	}
 

@@ -1,4 +1,4 @@
-internal partial class z5lZ {
+internal partial class ChartProperty {
     /// <summary>
     /// Settings for one chart element: axis ranges, tick steps, colours, line widths, fonts, label
     /// formats, visibility flags and value lists. One constructor fills defaults for a new element
@@ -25,7 +25,7 @@ internal partial class z5lZ {
     /// <summary>
     /// Defaults for a new element. template is stored in xmjbQ and tz in xUzbQ.
     /// </summary>
-    public z5lZ(z4mZ template, oz.client.util.TimeZone tz, OZContainer p) {
+    public ChartProperty(z4mZ template, oz.client.util.TimeZone tz, OZContainer p) {
         xmjbQ = template;
         xVzbQ = false;
         xWzbQ = false;
@@ -315,7 +315,7 @@ internal partial class z5lZ {
         xBmbQ = new ztjZ();
         // Labels start empty for a new element. They are only filled through the copy constructor
         // in this class.
-        xTzbQ = new OZList<zPlZ>();
+        xTzbQ = new OZList<OZChartLabel>();
         x9DbQ = 0;
         xaEbQ = 0;
     }
@@ -323,14 +323,14 @@ internal partial class z5lZ {
     /// <summary>
     /// Passes a null OZContainer, so every copyLabel call in the copy receives null for p.
     /// </summary>
-    public z5lZ(z5lZ comp) : this(comp, (OZContainer)null) {
+    public ChartProperty(ChartProperty comp) : this(comp, (OZContainer)null) {
     }
 
     /// <summary>
     /// Copies every setting from comp. Scalars and colour ints are copied by value, and string
     /// lists and most sub-objects get new instances. The exceptions are noted at their own lines.
     /// </summary>
-    public z5lZ(z5lZ comp, OZContainer p) {
+    public ChartProperty(ChartProperty comp, OZContainer p) {
         // The template is shared with the source, not duplicated, and so is the time zone assigned
         // further down.
         xmjbQ = comp.xmjbQ;
@@ -611,7 +611,7 @@ internal partial class z5lZ {
         xPDbQ = new OZList<string>(comp.xPDbQ);
         // Starts empty and is filled only through copyLabel, so a source with no labels yields an
         // empty list.
-        xTzbQ = new OZList<zPlZ>();
+        xTzbQ = new OZList<OZChartLabel>();
         for (int i = 0; i < comp.xTzbQ.GetCount(); i++) {
             // Each label is rebuilt through copyLabel with this element passed as its owner, so
             // the copied labels belong to the copy. When this loop runs, xdpbQ through xBmbQ,

@@ -1,4 +1,4 @@
-internal partial class z5lZ
+internal partial class ChartProperty
 {
 		public void setZMainGrid2(double i)
 			{

@@ -1,17 +1,16 @@
-global using IPage = zVmZ;
-global using ReportPage = zVmZ;
-global using PageComponent = zVmZ;
-global using OZCPageComponent = zVmZ;
-global using OZCViewerWrappedPage = zVmZ;
-global using OZPage = zVmZ;
-global using OZCViewerPageLayout = zVmZ;
+global using IPage = OZPage;
+global using ReportPage = OZPage;
+global using PageComponent = OZPage;
+global using OZCPageComponent = OZPage;
+global using OZCViewerWrappedPage = OZPage;
+global using OZCViewerPageLayout = OZPage;
 
 /// <summary>
 /// The page as the viewer's report manager, structures and frame name its state: its place in
 /// the concatenated book (GetVPage, GetPageIndex) and in its own document (GetVPageInDoc,
 /// GetPageIndexInDoc), its flags, and its template and document.
 /// </summary>
-internal partial class zVmZ
+internal partial class OZPage
 {
     /// <summary>
     /// The page count the report manager had when this page's row was laid out.

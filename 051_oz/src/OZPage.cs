@@ -2,7 +2,7 @@ using System;
 using java.io;
 using System.Collections.Generic;
 
-internal partial class zVmZ : OZContainer, zxhZ, zUlZ {
+internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     public const int x9RbQ = 0;
     public const int xaSbQ = 1;
     public const int xbSbQ = 2;
@@ -51,7 +51,7 @@ internal partial class zVmZ : OZContainer, zxhZ, zUlZ {
     public OZList<zUmZ> xKSbQ;
     bool immediatePage;
     int pdfPageIndex;
-    public zVmZ(OZContainer p, z4mZ t, oz.viewer.report.OZCViewerReportInformation pRInfo, bool bImmediatelyPage)
+    public OZPage(OZContainer p, z4mZ t, oz.viewer.report.OZCViewerReportInformation pRInfo, bool bImmediatelyPage)
         : base(p) {
         this.systemLabels = null;
         this.xmjbQ = t;

@@ -2,7 +2,7 @@
 /// A text label of a chart (axis labels, titles, data values, legend items), placed and drawn by
 /// the chart's layout.
 /// </summary>
-internal interface zPlZ : zikZ
+internal interface OZChartLabel : OZChartItem
 {
     double getLeft();
     double getTop();
@@ -35,9 +35,9 @@ internal interface zPlZ : zikZ
     /// <summary>
     /// The chart element under the point, or null.
     /// </summary>
-    zikZ contains(double x, double y);
+    OZChartItem contains(double x, double y);
     void paintData(zzhZ pDC);
-    zPlZ copyLabel();
-    zPlZ copyLabel(OZContainer p, z5lZ prop);
+    OZChartLabel copyLabel();
+    OZChartLabel copyLabel(OZContainer p, ChartProperty prop);
     void writeMe(common.io.CJDataOutputStream os, int version);
 }

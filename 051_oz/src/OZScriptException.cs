@@ -5,14 +5,14 @@ using System;
 /// and the message. The seven-argument form adds the operands of the failing operation to the
 /// message ("a op b").
 /// </summary>
-internal class zzxZ : Exception
+internal class OZScriptException : Exception
 {
     private readonly int line;
     private readonly int column;
     private readonly int kind;
     private readonly string text;
 
-    public zzxZ(int line, int column, int kind, string message) : base(message)
+    public OZScriptException(int line, int column, int kind, string message) : base(message)
     {
         this.line = line;
         this.column = column;
@@ -20,7 +20,7 @@ internal class zzxZ : Exception
         this.text = message;
     }
 
-    public zzxZ(int line, int column, int kind, string message, object a, object op, object b)
+    public OZScriptException(int line, int column, int kind, string message, object a, object op, object b)
         : this(line, column, kind, message + a + op + b)
     {
     }

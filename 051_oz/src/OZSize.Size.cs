@@ -1,22 +1,22 @@
 /// <summary>
 /// A size: xGibQ is the width, xHibQ the height.
 /// </summary>
-internal class zcjZ
+internal class OZSize
 {
     public double xGibQ;
     public double xHibQ;
 
-    public zcjZ()
+    public OZSize()
     {
     }
 
-    public zcjZ(double cx, double cy)
+    public OZSize(double cx, double cy)
     {
         xGibQ = cx;
         xHibQ = cy;
     }
 
-    public zcjZ(zcjZ size)
+    public OZSize(OZSize size)
     {
         xGibQ = size.xGibQ;
         xHibQ = size.xHibQ;

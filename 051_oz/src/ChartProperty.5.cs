@@ -1,6 +1,6 @@
 using System;
 
-partial class z5lZ
+partial class ChartProperty
 {
 /// <summary>
 /// Returns the current value of the chart setting named by name. Keys are case-sensitive: "xGap"

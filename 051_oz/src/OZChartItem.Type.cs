@@ -3,7 +3,7 @@
 /// paints itself, answers hit tests by point and by rectangle (contains may return a child
 /// piece), tells its chart type and key, gives its link and hands out its script object.
 /// </summary>
-internal interface zikZ
+internal interface OZChartItem
 {
     bool IsVisible();
 
@@ -11,9 +11,9 @@ internal interface zikZ
 
     string getKey();
 
-    zikZ contains(double X, double Y);
+    OZChartItem contains(double X, double Y);
 
-    zikZ containsLabel(double X, double Y);
+    OZChartItem containsLabel(double X, double Y);
 
     bool checkInRect(zbjZ rect);
 
@@ -25,5 +25,5 @@ internal interface zikZ
 
     zgnZ _getLinkOpt();
 
-    object GetIDispatchImpl(bool bAddRef, z5lZ pChartProperty);
+    object GetIDispatchImpl(bool bAddRef, ChartProperty pChartProperty);
 }
