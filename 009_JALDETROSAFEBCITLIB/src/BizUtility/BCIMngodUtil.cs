@@ -169,7 +169,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
 			// is written as given, without checking it against AgreeDenyType.
 			foreach (var item in dgAgreeList.CheckedItems)
 			{
-				((DataRecord)item).Cells[agreeDenyTypeFieldName].Value = agreeDenyType;
+				item.Cells[agreeDenyTypeFieldName].Value = agreeDenyType;
 			}
 		}
 

@@ -53,13 +53,13 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
 				if (filter.Equals(string.Empty))
 				{
 					//조회조건 처리
-					if (((AccountFormat)format).ToString().Equals("F6_4"))
+					if (format.ToString().Equals("F6_4"))
 					{
 						// Any format other than F6_4 or F6_4_2, including the F6_2 default, leaves
 						// the search type unset.
 						input.schResultUnitTpcd = "1";      //계정코드조회
 					}
-					else if (((AccountFormat)format).ToString().Equals("F6_4_2"))
+					else if (format.ToString().Equals("F6_4_2"))
 					{
 						input.schResultUnitTpcd = "2";      //승계번호조회
 					}
@@ -70,11 +70,11 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
 				else
 				{
 					//키워드 검색
-					if (((AccountFormat)format).ToString().Equals("F6_4"))
+					if (format.ToString().Equals("F6_4"))
 					{
 						input.schResultUnitTpcd = "3";      //계정코드조회
 					}
-					else if (((AccountFormat)format).ToString().Equals("F6_4_2"))
+					else if (format.ToString().Equals("F6_4_2"))
 					{
 						input.schResultUnitTpcd = "4";      //승계번호조회
 					}
@@ -117,11 +117,11 @@ namespace JALDETRO.SAFE.BCI.TLIB.Usercontrol
 				//조회조건 처리
 				input.acopno = account.Acopno;
 				input.acopseq = account.Acopseq;
-				if (((AccountFormat)format).ToString().Equals("F6_4"))
+				if (format.ToString().Equals("F6_4"))
 				{
 					input.schResultUnitTpcd = "1";      //계정코드조회
 				}
-				else if (((AccountFormat)format).ToString().Equals("F6_4_2"))
+				else if (format.ToString().Equals("F6_4_2"))
 				{
 					input.schResultUnitTpcd = "2";      //승계번호조회
 				}
