@@ -1,4 +1,3 @@
-global using z2qZ = CellFormat;
 using System;
 
 internal class CellFormat
@@ -7,7 +6,7 @@ internal class CellFormat
     private zSqZ align = new zSqZ();
 
     public bool used;
-    public z1qZ font;
+    public ExcelFont font;
     public zZqZ fill;
     public CellBorder border;
     public StringEntry numFmt;
@@ -49,12 +48,12 @@ internal class CellFormat
         return id;
     }
 
-    public void SetFont(z1qZ value)
+    public void SetFont(ExcelFont value)
     {
         font = value;
     }
 
-    public z1qZ Xlubq()
+    public ExcelFont Xlubq()
     {
         return font;
     }

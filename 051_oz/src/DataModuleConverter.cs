@@ -136,8 +136,8 @@ internal class DataModuleConverter
         int rowCount = iDataSet.GetRowCount();
         hcDataSet.setName(name);
         hcDataSet.SetRawDataSize(iDataSet.GetRawDataSize());
-        OZList<z6gZ> infos = new OZList<z6gZ>();
-        OZList<z6gZ> sourceInfos;
+        OZList<PGPosition> infos = new OZList<PGPosition>();
+        OZList<PGPosition> sourceInfos;
         // Positions are copied when there is no input module or the set was read from a stream; a
         // set still being written instead gets the new empty list, so rows it adds later show up
         // in the copy too.

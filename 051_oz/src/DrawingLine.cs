@@ -221,9 +221,9 @@ internal class DrawingLine : z1yZ
 
 	public override void WriteFlat(z9yZ parent)
 	{
-		// The line itself is copied into the flat list only when its parent is a z4yZ. Its
+		// The line itself is copied into the flat list only when its parent is a TextPage. Its
 		// drawings are always flattened.
-		if (((z2yZ)this).GetParent() is z4yZ)
+		if (((z2yZ)this).GetParent() is TextPage)
 		{
 			DrawingLine obj = (DrawingLine)Clone();
 			parent.Add((z2yZ)(object)obj);

@@ -1,8 +1,6 @@
-global using z1qZ = ExcelFont;
 global using zjrZ = DrawingWriter;
 global using znrZ = StyleSheetWriter;
 global using zZqZ = ExcelFill;
-global using z4qZ = CellRange;
 using System;
 using System.Linq;
 
@@ -584,7 +582,7 @@ class StyleSheetWriter : zhrZ
     /// Slot 0 is an empty default cell format, so table formats are numbered from 1 and the count
     /// is size + 1.
     /// </summary>
-    private void WRITE_XFS(JavaMap<z2qZ, z2qZ> formatTable)
+    private void WRITE_XFS(JavaMap<CellFormat, CellFormat> formatTable)
     {
         zkBZ ss = new zkBZ();
         ss.write("<cellXfs count=\"");
@@ -596,14 +594,14 @@ class StyleSheetWriter : zhrZ
         var enumerator = formatTable.GetEnumerator();
         while (enumerator.MoveNext())
         {
-            z2qZ format = enumerator.Current.Value;
+            CellFormat format = enumerator.Current.Value;
             format.SetID(id++);
             WRITE_XF(format);
         }
         WriteToStream("</cellXfs>");
     }
 
-    private void WRITE_XF(z2qZ format)
+    private void WRITE_XF(CellFormat format)
     {
         zkBZ ss = new zkBZ();
         ss.write("<xf ");

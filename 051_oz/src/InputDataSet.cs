@@ -18,7 +18,7 @@ internal class InputDataSet
     public const int StateWrite = 32;
     public int State;
     protected int xPKQ;
-    protected OZList<z6gZ> xzMQ;
+    protected OZList<PGPosition> xzMQ;
     protected int rawDataSize;
     protected znhZ xsLQ;
     protected int xyMQ;
@@ -67,7 +67,7 @@ internal class InputDataSet
         // The row list is created only when rows are expected, so a count of zero leaves it null.
         if (xPKQ > 0 && xzMQ == null)
         {
-            xzMQ = new OZList<z6gZ>();
+            xzMQ = new OZList<PGPosition>();
         }
 
     }
@@ -80,12 +80,12 @@ internal class InputDataSet
         {
             return;
         }
-        z6gZ info = new z6gZ(pos, length);
+        PGPosition info = new PGPosition(pos, length);
         xzMQ.@add(info);
         recordIndex++;
     }
 
-    public void SetRecordInfos(OZList<z6gZ> rInfo)
+    public void SetRecordInfos(OZList<PGPosition> rInfo)
     {
         xzMQ = rInfo;
     }
@@ -99,7 +99,7 @@ internal class InputDataSet
         }
     }
 
-    public OZList<z6gZ> GetRecordInfos()
+    public OZList<PGPosition> GetRecordInfos()
     {
         return xzMQ;
     }
@@ -116,12 +116,12 @@ internal class InputDataSet
         if (xzMQ == null)
         {
             State = StateRead;
-            xzMQ = new OZList<z6gZ>();
+            xzMQ = new OZList<PGPosition>();
         }
 
         for (int row = 0; row < xPKQ; row++)
         {
-            z6gZ info = new z6gZ();
+            PGPosition info = new PGPosition();
             info.Read(dis);
             xzMQ.@add(info);
         }
@@ -134,7 +134,7 @@ internal class InputDataSet
     {
         for (int row = 0; row < xPKQ; row++)
         {
-            z6gZ info = xzMQ.@get(row);
+            PGPosition info = xzMQ.@get(row);
             info.Read(dis, positionToRead);
         }
     }
@@ -153,7 +153,7 @@ internal class InputDataSet
     {
         for (int row = 0; row < xPKQ; row++)
         {
-            z6gZ info = xzMQ.@get(row);
+            PGPosition info = xzMQ.@get(row);
             info.Write(dos);
         }
     }
@@ -183,7 +183,7 @@ internal class InputDataSet
         byte[] bytes = null;
         for (int row = 0; row < xPKQ; row++)
         {
-            z6gZ info = xzMQ.@get(row);
+            PGPosition info = xzMQ.@get(row);
             bytes = dmos.GetBytes(info.X1tq(), info.GetLength());
             dos.write(bytes, 0, bytes.Length);
         }

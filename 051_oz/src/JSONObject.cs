@@ -1,4 +1,3 @@
-global using z6AZ = JSONObject;
 using System;
 using System.Linq;
 using System.Text;
@@ -317,7 +316,7 @@ using System.Text;
                 }
 
                 if (aryTokens.Length - 1 == index) {
-                    this.m_map.put(strToken, new z7AZ(strValue));
+                    this.m_map.put(strToken, new JsonStringValue(strValue));
                     return;
                 }
                 value = this.m_map.get(strToken);
@@ -337,7 +336,7 @@ using System.Text;
                     return;
                 }
                 if (aryTokens.Length - 1 == index) {
-                    this.m_map.put(strToken, new z7AZ(strValue));
+                    this.m_map.put(strToken, new JsonStringValue(strValue));
                     return;
                 }
                 value = new JSONObject();

@@ -1,4 +1,3 @@
-global using z3AZ = JsonBoolean;
 internal class JsonBoolean : z9AZ
 {
 	private bool value;

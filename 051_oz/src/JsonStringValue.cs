@@ -1,4 +1,3 @@
-global using z7AZ = JsonStringValue;
 using System;
 using System.Windows;
 using common.io;
@@ -25,7 +24,7 @@ internal class JsonStringValue : z9AZ {
 	/// as it is.
 	/// </summary>
 	public override String stringify() {
-		return z6AZ.ConvertString( value );
+		return JSONObject.ConvertString( value );
 	}
 
 	public override String getString_stringify() {

@@ -3766,7 +3766,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
         return null;
 }
 
-public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
+public TextPage getHTMLFixedPageToFlat(zzhZ pDC){
     if(Xtcbq()!=8) return null;
     oz.client.util.HTMLDraw oh=(oz.client.util.HTMLDraw)x2RbQ;
     if(oh==null){
@@ -3774,7 +3774,7 @@ public z4yZ getHTMLFixedPageToFlat(zzhZ pDC){
         x2RbQ=oh;
     }
     zbjZ rt=getMargin();
-    z4yZ page=oh.GetFixedPage(pDC,xVqbQ,this,getWidth()-rt.xCibQ-rt.xDibQ,getHeight()-rt.xEibQ-rt.xFibQ,isWordWrap());
+    TextPage page=oh.GetFixedPage(pDC,xVqbQ,this,getWidth()-rt.xCibQ-rt.xDibQ,getHeight()-rt.xEibQ-rt.xFibQ,isWordWrap());
     if(page==null) return null;
     return page.XBkcq();
 }
@@ -5130,10 +5130,10 @@ public override void paint(zzhZ pDC) {
         public void setHwpCellFieldName(string s) {
             if(zyuZ.IsEmpty(s)) return;
 
-            z6AZ jso=new z6AZ();
-            z6AZ hml=new z6AZ();
+            JSONObject jso=new JSONObject();
+            JSONObject hml=new JSONObject();
 
-            hml.putOnce("CellFieldName",new z7AZ(s));
+            hml.putOnce("CellFieldName",new JsonStringValue(s));
             jso.putOnce("HML",hml);
             setExportProperties( jso.stringify());
         }
@@ -5143,12 +5143,12 @@ public override void paint(zzhZ pDC) {
         /// is missing.
         /// </summary>
         public string Xdcbq() {
-            z6AZ q=XuYq();
+            JSONObject q=XuYq();
             if(q==null) return "";
 
             z9AZ hmlVal=q.opt("HML");
             if(hmlVal==null || hmlVal.getType()!= 1) return "";
-            z9AZ cellNameVal=((z6AZ)hmlVal).opt("CellFieldName");
+            z9AZ cellNameVal=((JSONObject)hmlVal).opt("CellFieldName");
             if(cellNameVal==null) return "";
             return cellNameVal.getString();
         }

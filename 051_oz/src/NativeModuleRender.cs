@@ -1,4 +1,3 @@
-global using z1fZ = NativeModuleRender;
 using System;
 
 class NativeModuleRender : zZfZ, System.IDisposable {

@@ -1,5 +1,4 @@
 // The 3D chart builder's right value axis.
-global using z5jZ = NumberAxisShape;
 using System;
 
 internal class NumberAxisShape : zXjZ

@@ -23,7 +23,7 @@ partial class OZBand : OZContainer
     protected OZList<string> xQtbQ;
     protected OZList<string> xRtbQ;
     protected string xStbQ = "";
-    public OZList<z2mZ> xTtbQ = new OZList<z2mZ>();
+    public OZList<T_Component> xTtbQ = new OZList<T_Component>();
     public OZList<OZList<OZList<OZPage>>> xUtbQ = new OZList<OZList<OZList<OZPage>>>();
     public z5uZ xXtbQ;
     public IntMap<zHnZ> xYtbQ;

@@ -1059,7 +1059,7 @@ internal partial class OZCBaseComponent
     /// <summary>
     /// The export settings as a JSON object; null when there are none or the text is no object.
     /// </summary>
-    public z6AZ XuYq()
+    public JSONObject XuYq()
     {
         if (m_exportProperties.Length == 0)
         {
@@ -1068,7 +1068,7 @@ internal partial class OZCBaseComponent
         try
         {
             z9AZ v = new z8AZ(m_exportProperties).Xdrcq();
-            return v != null && v.getType() == 1 ? (z6AZ)v : null;
+            return v != null && v.getType() == 1 ? (JSONObject)v : null;
         }
         catch (Exception)
         {
@@ -1613,7 +1613,7 @@ internal partial class OZCBaseComponent
         {
             name = "oz.client.shape.cmd.OZCCrosstabCmd";
         }
-        else if (comp is z2mZ)
+        else if (comp is T_Component)
         {
             name = "oz.client.shape.cmd.OZCRegionCmd";
         }

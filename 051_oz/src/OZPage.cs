@@ -162,7 +162,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                     OZCBaseComponent comp;
                     switch (type) {
                         case 23: {
-                                comp = new z1mZ(this, ins, version);
+                                comp = new ComponentRect(this, ins, version);
                             }
                             break;
                         case 24: {
@@ -364,7 +364,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                     OZCBaseComponent comp;
                     switch (type) {
                         case 23: {
-                                comp = new z1mZ(this, ins, version, props);
+                                comp = new ComponentRect(this, ins, version, props);
                             }
                             break;
                         case 24: {
@@ -3535,7 +3535,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                 }
                 break;
             case 23: {
-                    cInput = new z1mZ(this);
+                    cInput = new ComponentRect(this);
                 }
                 break;
             default: {

@@ -1,4 +1,3 @@
-global using z6gZ = PGPosition;
 	/// <summary>
 	/// Both fields start at -1 when default-constructed, marking a position not yet read or set.
 	/// </summary>

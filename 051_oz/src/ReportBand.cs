@@ -15,7 +15,7 @@ class ReportBand : OZContainer {
   public z7mZ expander = null;
   public z5uZ tableAutoMap;
   public IntMap<zHnZ> tableAllMap;
-  public OZList<z2mZ> itemList = new OZList<z2mZ>();
+  public OZList<T_Component> itemList = new OZList<T_Component>();
   public OZList<OZList<OZList<OZPage>>> cellLists = new OZList<OZList<OZList<OZPage>>>();
   public z3uZ xOffsets = new z3uZ();
   public z3uZ yOffsets = new z3uZ();

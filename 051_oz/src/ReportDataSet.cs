@@ -93,11 +93,11 @@ internal class ReportDataSet : zDgZ
 
     protected int xPKQ;
 
-    protected OZList<z6gZ> xFLQ;
+    protected OZList<PGPosition> xFLQ;
 
     private int masterSetNo = -1;
 
-    protected OZList<z6gZ> dummyRecordInfos;
+    protected OZList<PGPosition> dummyRecordInfos;
     private int dummyRecordIndex;
     protected zmhZ xtLQ;
     private bool mustDelete;
@@ -169,7 +169,7 @@ internal class ReportDataSet : zDgZ
         this.xPKQ = rowCount;
         if (this.xFLQ == null)
         {
-            this.xFLQ = new OZList<z6gZ>();
+            this.xFLQ = new OZList<PGPosition>();
         }
     }
 
@@ -199,17 +199,17 @@ internal class ReportDataSet : zDgZ
         return -1;
     }
 
-    public void SetRecordInfos(OZList<z6gZ> info)
+    public void SetRecordInfos(OZList<PGPosition> info)
     {
         this.xFLQ = info;
     }
 
     public virtual void SetRecordInfo(int length, int pos)
     {
-        z6gZ recordInfo = new z6gZ(pos, length);
+        PGPosition recordInfo = new PGPosition(pos, length);
         if (this.xFLQ == null)
         {
-            this.xFLQ = new OZList<z6gZ>();
+            this.xFLQ = new OZList<PGPosition>();
         }
 
         this.xFLQ.@add(recordInfo);
@@ -222,7 +222,7 @@ internal class ReportDataSet : zDgZ
             return -1;
         }
 
-        z6gZ recordInfo = this.xFLQ.@get(p);
+        PGPosition recordInfo = this.xFLQ.@get(p);
         return recordInfo.GetLength();
     }
 
@@ -238,7 +238,7 @@ internal class ReportDataSet : zDgZ
             return null;
         }
 
-        z6gZ recordInfo = this.xFLQ.@get(p);
+        PGPosition recordInfo = this.xFLQ.@get(p);
         int pos = recordInfo.X1tq();
         int len = recordInfo.GetLength();
         zmhZ tmpIS = this.xtLQ.CopyInput();
@@ -260,7 +260,7 @@ internal class ReportDataSet : zDgZ
     {
         if (this.dummyRecordInfos == null)
         {
-            this.dummyRecordInfos = new OZList<z6gZ>();
+            this.dummyRecordInfos = new OZList<PGPosition>();
             if (JavaStringMethods.equals(this.xHLQ, "OZParam"))
             {
                 this.xPKQ = 1;
@@ -268,11 +268,11 @@ internal class ReportDataSet : zDgZ
 
             for (int i = 0; i < this.xPKQ; i++)
             {
-                this.dummyRecordInfos.Add(new z6gZ());
+                this.dummyRecordInfos.Add(new PGPosition());
             }
         }
 
-        z6gZ record = new z6gZ(length, pos);
+        PGPosition record = new PGPosition(length, pos);
         this.dummyRecordInfos.SetAt(this.dummyRecordIndex++, record);
     }
 
@@ -305,7 +305,7 @@ internal class ReportDataSet : zDgZ
         int max = -1;
         for (int i = 0; i < this.xPKQ; i++)
         {
-            z6gZ ri = this.xFLQ.@get(i);
+            PGPosition ri = this.xFLQ.@get(i);
             int len = ri.GetLength();
             if (len > max)
             {
@@ -345,7 +345,7 @@ internal class ReportDataSet : zDgZ
         int size = 0;
         for (int i = 0; i < this.xPKQ; i++)
         {
-            z6gZ ri = this.xFLQ.@get(i);
+            PGPosition ri = this.xFLQ.@get(i);
             this.xtLQ.SetPos(ri.X1tq(), ri.GetLength());
             int len = this.xtLQ.read(work.XW6bq(), 0, ri.GetLength());
             work.setPosition(0);
@@ -376,14 +376,14 @@ internal class ReportDataSet : zDgZ
         }
         else
         {
-            this.xFLQ = new OZList<z6gZ>();
+            this.xFLQ = new OZList<PGPosition>();
         }
 
-        z6gZ record;
+        PGPosition record;
         int i;
         for (i = 0; i < this.xPKQ; i++)
         {
-            record = new z6gZ();
+            record = new PGPosition();
             record.Read(dis);
             this.xFLQ.@add(record);
         }
@@ -430,7 +430,7 @@ internal class ReportDataSet : zDgZ
             int size = this.xFLQ.size();
             for (int i = 0; i < size; i++)
             {
-                z6gZ record = this.xFLQ.@get(i);
+                PGPosition record = this.xFLQ.@get(i);
                 record.Write(dos);
             }
 
@@ -439,7 +439,7 @@ internal class ReportDataSet : zDgZ
 
         for (int i = 0; i < this.xPKQ; i++)
         {
-            z6gZ record = this.dummyRecordInfos.GetAt(i);
+            PGPosition record = this.dummyRecordInfos.GetAt(i);
             record.Write(dos);
         }
     }

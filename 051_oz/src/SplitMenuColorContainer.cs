@@ -1,5 +1,4 @@
 // The record's base, header, stream and record types are the engine's drawing record types.
-global using z5oZ = SplitMenuColorContainer;
 using MSORecord = zToZ;
 using MSOHeader = z9oZ;
 using MSORecordType = z8oZ;

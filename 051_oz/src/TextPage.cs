@@ -1,4 +1,3 @@
-global using z4yZ = TextPage;
 using System.Windows;
 using common.io;
 using System.Windows.Controls;

@@ -22,17 +22,17 @@ internal class TextRunCollector : zOhZ
         for (int i = 0; i < runs.GetCount(); i++)
         {
             zKhZ run = runs.GetAt(i);
-            z6AZ o = new z6AZ();
-            o.putOnce("text", new z7AZ(run.text ?? ""));
+            JSONObject o = new JSONObject();
+            o.putOnce("text", new JsonStringValue(run.text ?? ""));
             o.putOnce("x", new z5AZ(run.x.ToString(CultureInfo.InvariantCulture)));
             o.putOnce("y", new z5AZ(run.y.ToString(CultureInfo.InvariantCulture)));
             if (run.ozFont != null)
             {
-                o.putOnce("fontName", new z7AZ(run.ozFont.getName()));
+                o.putOnce("fontName", new JsonStringValue(run.ozFont.getName()));
                 o.putOnce("fontSize", new z5AZ(run.ozFont.getSize().ToString(CultureInfo.InvariantCulture)));
                 o.putOnce("fontStyle", new z5AZ(run.ozFont.XjDq().ToString(CultureInfo.InvariantCulture)));
             }
-            o.putOnce("color", new z7AZ(zzhZ.RGBToString(run.color)));
+            o.putOnce("color", new JsonStringValue(zzhZ.RGBToString(run.color)));
             if (i > 0)
                 sb.Append(',');
             sb.Append(o.stringify());

@@ -1,5 +1,4 @@
 // The 3D chart builder's left value axis.
-global using z4jZ = YAxis;
 using System;
 
 /// <summary>

@@ -97,7 +97,7 @@ internal partial class zOrZ
             xqJcQ.write(sz);
         }
 
-        z4yZ hFixedPage = pOneComp.getHTMLFixedPageToFlat(pDC);
+        TextPage hFixedPage = pOneComp.getHTMLFixedPageToFlat(pDC);
 
         // The DRAWTEXT block is written only when flattened page content exists; otherwise the
         // shape is closed with no text body.
@@ -885,7 +885,7 @@ internal partial class zOrZ
         return sz;
     }
 
-    void makeRect(z1mZ pOneRect)
+    void makeRect(ComponentRect pOneRect)
     {
         string sz = "";
         string os;

@@ -1,5 +1,4 @@
 // Component type 42.
-global using z2mZ = T_Component;
 /// <summary>
 /// Component with a binding mode, gaps, header positions and page heights; its heights come from
 /// the base type unless the bind type is I_USER_HEIGHT.
@@ -211,7 +210,7 @@ internal class T_Component : z3mZ, zVlZ {
 			bool bLargeBundle, int _pageCounter, int _pageIndex, int _pageNum, string strParentODIName, string strParentDataSetName, ref bool bParentConsumeRow) {
 		// Stored before binding so bind_ can see the flag for this pass.
 		has_large_bundle = bLargeBundle;
-		z1fZ cr = new z1fZ();
+		NativeModuleRender cr = new NativeModuleRender();
 		// The bind result is returned through bParentConsumeRow; the collected rows come back from
 		// cr.
 		bParentConsumeRow = bind_(true, sysSource, _pageCounter, _pageIndex, _pageNum, cr, strParentODIName,

@@ -35,11 +35,11 @@ class z2AZ : z9AZ
             x.X9qcq();
             for (; ; )
             {
-                // A comma with no value before it is stored as the shared z6AZ.xbvQ placeholder.
+                // A comma with no value before it is stored as the shared JSONObject.xbvQ placeholder.
                 if (x.Xbrcq() == ',')
                 {
                     x.X9qcq();
-                    xcsdQ.add(z6AZ.xbvQ);
+                    xcsdQ.add(JSONObject.xbvQ);
                 }
                 else
                 {
@@ -154,12 +154,12 @@ class z2AZ : z9AZ
     {
         while (xcsdQ.length() < nArrIndex)
         {
-            xcsdQ.add(z6AZ.xbvQ);
+            xcsdQ.add(JSONObject.xbvQ);
         }
 
         if (aryTokens.Length <= index)  // last token is Index. 
         {
-            z9AZ ti = new z7AZ(strValue);
+            z9AZ ti = new JsonStringValue(strValue);
             if ((xcsdQ.length() > nArrIndex))
             {
                 xcsdQ.set(nArrIndex, ti);
@@ -178,16 +178,16 @@ class z2AZ : z9AZ
                 // overwritten.
                 if (ti.getType() != 1)
                 {
-                    ti = new z6AZ();
+                    ti = new JSONObject();
                     xcsdQ.SetAt(nArrIndex, ti);
                 }
-                (ti as z6AZ).putToken(aryTokens, index, strValue);
+                (ti as JSONObject).putToken(aryTokens, index, strValue);
             }
             else
             {
-                z9AZ ti = new z6AZ();
+                z9AZ ti = new JSONObject();
                 xcsdQ.add(ti);
-                (ti as z6AZ).putToken(aryTokens, index, strValue);
+                (ti as JSONObject).putToken(aryTokens, index, strValue);
             }
         }
     }
@@ -195,7 +195,7 @@ class z2AZ : z9AZ
     /// Collects object elements at the final token, or recurses into each object with the next
     /// token; non-objects are skipped.
     /// </summary>
-    public void selectObjects(string[] aryTokens, int index, OZList<z6AZ> selects)
+    public void selectObjects(string[] aryTokens, int index, OZList<JSONObject> selects)
     {
         if (aryTokens.Length <= index)  // last token is Index. 
             return;
@@ -209,7 +209,7 @@ class z2AZ : z9AZ
                 int type = si.getType();
                 if (type == 1)
                 {
-                    selects.Add(si as z6AZ);
+                    selects.Add(si as JSONObject);
                 }
             }
         }
@@ -221,7 +221,7 @@ class z2AZ : z9AZ
                 int type = si.getType();
                 if (type == 1)
                 {
-                    (si as z6AZ).selectObjects(aryTokens, index + 1, selects);
+                    (si as JSONObject).selectObjects(aryTokens, index + 1, selects);
                 }
             }
         }
@@ -247,7 +247,7 @@ class z2AZ : z9AZ
             int type = si.getType();
             if (type == 1)
             {
-                return (si as z6AZ).selectSingleVar(aryTokens, index + 1);
+                return (si as JSONObject).selectSingleVar(aryTokens, index + 1);
             }
             return null;
         }

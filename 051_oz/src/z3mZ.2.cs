@@ -601,8 +601,8 @@ internal partial class z3mZ : OZContainer
     /// </summary>
     public   OZList<OZList<OZPage>>  bindAll(bool bImmediatelyPage, zzhZ pDC, z7hZ sysSource, bool largeBundle)
     {
-        z1fZ collector;
-        collector=new z1fZ();
+        NativeModuleRender collector;
+        collector=new NativeModuleRender();
         bind(bImmediatelyPage,pDC,sysSource,1,largeBundle,true,collector);
         OZList<OZList<OZPage>> pages;
         pages = collector.XTqq();
@@ -993,7 +993,7 @@ internal partial class z3mZ : OZContainer
         // For bind type 7 the section height becomes the first-page height. On the very first
         // page, the first-page height is then replaced by the other-page height, so later pages
         // use that value.
-        if(this is z2mZ && ((z2mZ)this).getBindType()==7)
+        if(this is T_Component && ((T_Component)this).getBindType()==7)
         {
             setHeight(getHeight_first());
             if(bFirst)

@@ -22,7 +22,7 @@ internal partial class z3mZ : OZContainer
         int gdsIndex = (int)b.getGDSIndex();
         /*空纵数据集特殊处理*/
         bool IsEmpty = false;
-        b.xTtbQ = new OZList<z2mZ>();
+        b.xTtbQ = new OZList<T_Component>();
         b.xUtbQ = new OZList<OZList<OZList<OZPage>>>();
 
         // In this mode, or for a report of type 42, the group position comes from the data source
@@ -1090,7 +1090,7 @@ internal partial class z3mZ : OZContainer
         this.xmjbQ.xuWbQ.put(a.getODIName() + "/" + a.getDataSourceName(), a.getGDSIndex());
 
 
-        a.xTtbQ = new OZList<z2mZ>();
+        a.xTtbQ = new OZList<T_Component>();
         a.xUtbQ = new OZList<OZList<OZList<OZPage>>>();
         OZBand dataHeadB = band.getExpanderByTypeNParent(13, a.getName());
 

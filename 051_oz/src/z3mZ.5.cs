@@ -239,7 +239,7 @@ internal partial class z3mZ : OZContainer
                     // xWTbQ is cleared so that the nested region call can report through it. That
                     // result decides below whether the cursor snaps to the band bottom.
                     xWTbQ = false;
-                    if (!setRegionPage((z2mZ) compMem, ozds, gds, myHBand, parents, band, (OZBand) null,
+                    if (!setRegionPage((T_Component) compMem, ozds, gds, myHBand, parents, band, (OZBand) null,
                         ref pIsHorzPageMasterFixed))
                     {
                         if (oldTopSet == xvUbQ.getTop())
@@ -266,7 +266,7 @@ internal partial class z3mZ : OZContainer
                             }
                             else
                             {
-                                xvUbQ.setTop(xvUbQ.getTop() + ((z2mZ) compMem).xxTbQ);
+                                xvUbQ.setTop(xvUbQ.getTop() + ((T_Component) compMem).xxTbQ);
                             }
                         }
                         else
@@ -1032,7 +1032,7 @@ internal partial class z3mZ : OZContainer
     /// Overload for callers that do not need the horizontal master-fixed result; that result is
     /// discarded.
     /// </summary>
-    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand band)
+    private bool setRegionPage(T_Component region, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand band)
     {
         bool is_horz_page_master_fixed = false;
         return setRegionPage(region, ozds, gds, myHBand, parents, band, (OZBand) null, ref is_horz_page_master_fixed);

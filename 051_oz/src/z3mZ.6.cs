@@ -5,7 +5,7 @@ using Xceed.Wpf;
 internal partial class z3mZ : OZContainer 
 { 
     //region
-    private bool setRegionPage(z2mZ region, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
+    private bool setRegionPage(T_Component region, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
         OZBand band, OZBand expander,ref bool pIsHorzPageMasterFixed) 
     {   
         double a, b;
@@ -139,7 +139,7 @@ internal partial class z3mZ : OZContainer
             exp_rightBottom.SetCount(esdCount);
             for (int esd_right_loop = 0; esd_right_loop < esdCount; esd_right_loop++)
             {
-                z2mZ esd;
+                T_Component esd;
                 if (expander != null)
                 {
                     esd = expander.xTtbQ.@get(esd_right_loop);
@@ -179,7 +179,7 @@ internal partial class z3mZ : OZContainer
             }
             addFixedBandHeight(rgLimit, myHBand, parents);
 
-            z2mZ esd_right;
+            T_Component esd_right;
 
             if (expander != null)
             {
@@ -195,7 +195,7 @@ internal partial class z3mZ : OZContainer
             bool esdTopIsFixed = false;
 
             double hgap, Left_of_last_xesd;
-            z2mZ last_xeds;
+            T_Component last_xeds;
 
             if (expander != null)
             {
@@ -1121,7 +1121,7 @@ internal partial class z3mZ : OZContainer
     /// across either wraps to a new line (b true) or moves to the next x5TbQ list (b false). It
     /// updates region.xyTbQ, the rightmost edge reached.
     /// </summary>
-    private void makeRegionBands(z2mZ region, OZList<OZPage> regionBands, bool b,
+    private void makeRegionBands(T_Component region, OZList<OZPage> regionBands, bool b,
         OZBand myHBand, OZList<OZBand> parents,zImZ other,zWuZ rgLimitBottom) 
     {
         {

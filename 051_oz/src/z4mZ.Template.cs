@@ -33,13 +33,13 @@ internal partial class z4mZ
         set { xPWbQ = value; }
     }
 
-    public z6AZ m_pInputValues_JSON
+    public JSONObject m_pInputValues_JSON
     {
         get { return xZWbQ; }
         set { xZWbQ = value; }
     }
 
-    public z6AZ m_pInputValues_JSON_m3
+    public JSONObject m_pInputValues_JSON_m3
     {
         get { return x1WbQ; }
         set { x1WbQ = value; }

@@ -420,9 +420,9 @@ partial class z4mZ : OZContainer, zRhZ {
 
 	private bool m_hasPDFPage;
 
-	public z6AZ xZWbQ;
+	public JSONObject xZWbQ;
 
-    public z6AZ x1WbQ;
+    public JSONObject x1WbQ;
     public z5uZ x2WbQ;
 
     /**
@@ -3888,7 +3888,7 @@ partial class z4mZ : OZContainer, zRhZ {
 		z8mZ fallBackCSSInfo = null;
 		if (rootNode.getType() == 1) {
 			z8mZ aCSSInfo = new z8mZ();
-			if (aCSSInfo.MakeFromJSON((z6AZ) rootNode)) {
+			if (aCSSInfo.MakeFromJSON((JSONObject) rootNode)) {
 				m_cssInfos.put(aCSSInfo.XDmbq(), aCSSInfo);
 				// Type 0 is the default style and type 0x1100 is the fallback. When several are
 				// given, the last one wins.
@@ -3906,7 +3906,7 @@ partial class z4mZ : OZContainer, zRhZ {
 
 				if (val != null && val.getType() == 1) {
 					z8mZ aCSSInfo = new z8mZ();
-					if (aCSSInfo.MakeFromJSON((z6AZ) val)) {
+					if (aCSSInfo.MakeFromJSON((JSONObject) val)) {
 						m_cssInfos.put(aCSSInfo.XDmbq(), aCSSInfo);
 						if (aCSSInfo.GetType() == 0) {
 							defaultCSSInfo = aCSSInfo;

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// </summary>
 internal class z5qZ
 {
-    public zavZ<long, z4qZ> xzvcQ = new zavZ<long, z4qZ>();
+    public zavZ<long, CellRange> xzvcQ = new zavZ<long, CellRange>();
 
     public int XDrq()
     {
@@ -22,16 +22,16 @@ internal class z5qZ
     /// Ranges that the new one fully covers are replaced by it. Any partial overlap rejects it and
     /// leaves the map unchanged.
     /// </summary>
-    public bool TryAdd(z4qZ data)
+    public bool TryAdd(CellRange data)
     {
         OZList<long> delkey_list = new OZList<long>();
         long key = zcrZ.key64(data.GetRow1(), data.GetCol1());
 
         // All entries are checked, starting from the lowest key.
-        zavZ<long, z4qZ>.Entry entry = xzvcQ.findFirstKeyAfter(long.MinValue);
+        zavZ<long, CellRange>.Entry entry = xzvcQ.findFirstKeyAfter(long.MinValue);
         while (entry != null)
         {
-            z4qZ entrydata = entry.getValue();
+            CellRange entrydata = entry.getValue();
 
             if (data.InclusionCheck(entrydata))
             {
@@ -62,19 +62,19 @@ internal class z5qZ
     /// <summary>
     /// Returns the stored range that contains the cell, or null if there is none.
     /// </summary>
-    public z4qZ Find(int Col1, int Row1)
+    public CellRange Find(int Col1, int Row1)
     {
 
         // The row is passed first here, as the first coordinate of key64.
         long key = zcrZ.key64(Row1, Col1);
 
-        zavZ<long, z4qZ>.Entry entry = xzvcQ.findFirstKeyAfter(key);
+        zavZ<long, CellRange>.Entry entry = xzvcQ.findFirstKeyAfter(key);
 
         bool rowFind = false, colFind = false;
 
         while (entry != null)
         {
-            z4qZ entrydata = entry.getValue();
+            CellRange entrydata = entry.getValue();
 
             if (entrydata.InclusionCheck(Col1, Row1))
             {

@@ -424,13 +424,13 @@ internal class z5yZ : z2yZ
     }
     /// <summary>
     /// Flattens the table into paragraphs. Each row starts a new paragraph, except the first row
-    /// unless the table's parent is a z4yZ.
+    /// unless the table's parent is a TextPage.
     /// </summary>
     public override void WriteFlat(z9yZ parent)
     {
         for (int i = 0; i < XMkcq(); i++)
         {
-            if (i != 0 || GetParent() is z4yZ)
+            if (i != 0 || GetParent() is TextPage)
             {
                 z7yZ par = new z7yZ(GetParent().Xgkcq());
                 parent.Add(par);

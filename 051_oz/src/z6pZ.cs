@@ -78,7 +78,7 @@ class z6pZ
 		OPT.AddValue(385, 134217737);
 		OPT.AddValue(448, 134217792);
 		Group.AddChild(OPT);
-		Group.AddChild(new z5oZ(0, 4));
+		Group.AddChild(new SplitMenuColorContainer(0, 4));
 		// The drawing group is written in continuation mode, because the container can exceed a
 		// single record's size limit. EndCONTINUEWrite then ends that mode.
 		Stream.BeginCONTINUEWrite(zNpZ.xHecQ);

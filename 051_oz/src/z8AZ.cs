@@ -1,8 +1,8 @@
 using System.Text;
 
 /// <summary>
-/// Reads JSON values from a text: objects (z6AZ), arrays (z2AZ), quoted strings (z7AZ), true and
-/// false (z3AZ), null (z6AZ.xbvQ) and any other bare literal as text (z5AZ).
+/// Reads JSON values from a text: objects (JSONObject), arrays (z2AZ), quoted strings (JsonStringValue), true and
+/// false (JsonBoolean), null (JSONObject.xbvQ) and any other bare literal as text (z5AZ).
 /// </summary>
 internal class z8AZ
 {
@@ -127,10 +127,10 @@ internal class z8AZ
         {
             case '"':
             case '\'':
-                return new z7AZ(nextString(c));
+                return new JsonStringValue(nextString(c));
             case '{':
                 X9qcq();
-                return new z6AZ(this);
+                return new JSONObject(this);
             case '[':
                 X9qcq();
                 return new z2AZ(this);
@@ -149,19 +149,19 @@ internal class z8AZ
         }
         if (isKey)
         {
-            return new z7AZ(s);
+            return new JsonStringValue(s);
         }
         if (s.Equals("true", System.StringComparison.OrdinalIgnoreCase))
         {
-            return new z3AZ(true);
+            return new JsonBoolean(true);
         }
         if (s.Equals("false", System.StringComparison.OrdinalIgnoreCase))
         {
-            return new z3AZ(false);
+            return new JsonBoolean(false);
         }
         if (s.Equals("null", System.StringComparison.OrdinalIgnoreCase))
         {
-            return z6AZ.xbvQ;
+            return JSONObject.xbvQ;
         }
         return new z5AZ(s);
     }

@@ -272,7 +272,7 @@ class z8mZ
     /// tests, so "Nonempty" does not also match "Empty". For example, "Empty Required" gives key
     /// 0x30003.
     /// </summary>
-    private bool AddState(z6AZ pObj, IntMap<zSxZ> pCSS_states)
+    private bool AddState(JSONObject pObj, IntMap<zSxZ> pCSS_states)
     {
         bool pfnHasNewState = false;
 
@@ -403,7 +403,7 @@ class z8mZ
     /// Returns true only when a non-empty Name and at least one usable Conditional entry were
     /// found. In that case the states are rebuilt.
     /// </summary>
-    public bool MakeFromJSON(z6AZ pObj)
+    public bool MakeFromJSON(JSONObject pObj)
     {
         z9AZ attr = pObj.opt("Name");
 
@@ -451,13 +451,13 @@ class z8mZ
                     // that are not objects are skipped.
                     if (attr.getType() == 1)
                     {
-                        z6AZ cStateList = (z6AZ)attr;
+                        JSONObject cStateList = (JSONObject)attr;
                         pfnHasNewState = AddState(cStateList, pCSS_states);
                     }
                     else if (attr.getType() == 2)
                     {
                         z2AZ cMList = (z2AZ)attr;
-                        z6AZ cStateList;
+                        JSONObject cStateList;
                         int cObjectSize = cMList.X46bq();
                         z9AZ cObject;
 
@@ -466,7 +466,7 @@ class z8mZ
                             cObject = ((z9AZ)(cMList.@get(i)));
                             if ((cObject != null) && (cObject.getType() == 1))
                             {
-                                cStateList = (z6AZ)cObject;
+                                cStateList = (JSONObject)cObject;
                                 if (AddState(cStateList, pCSS_states))
                                 {
                                     pfnHasNewState = true;

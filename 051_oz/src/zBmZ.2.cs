@@ -1233,7 +1233,7 @@ public static zKCZ GetSignPath(string strValue, ref string pathData, float[] rat
 				z9AZ vjsonv = pattern.Xdrcq();
 				if(vjsonv.getType() == 1) {	// if object
 					zLCZ ipath = _zBoxGPath.X8xcq();
-					z6AZ in_json = (z6AZ)vjsonv;
+					JSONObject in_json = (JSONObject)vjsonv;
 					z9AZ vrendetyp = in_json.opt("rendertype");
 					if(vrendetyp != null && vrendetyp.getType() == 4) { // if value string
 						ipath.setRenderType(zyuZ._ttoi(vrendetyp.getString()));
@@ -1241,7 +1241,7 @@ public static zKCZ GetSignPath(string strValue, ref string pathData, float[] rat
 
 					z9AZ vkeepratio = in_json.opt("keepratio");
 					if(vkeepratio != null && vkeepratio.getType() == 5) {
-						if(((z3AZ)vkeepratio).getBoolean()) {
+						if(((JsonBoolean)vkeepratio).getBoolean()) {
 							// The ratio is stored on the path only when keepratio is true. That is
 							// what makes CheckSignPathRatio act on it later.
 							ipath.setRatio(fRatio);
@@ -1254,7 +1254,7 @@ public static zKCZ GetSignPath(string strValue, ref string pathData, float[] rat
 
 					z9AZ vframeinfo = in_json.opt("frameinfo");
 					if(vframeinfo != null && vframeinfo.getType() == 3) {
-						ipath.setFrameInfo(((z7AZ)vframeinfo).getString());
+						ipath.setFrameInfo(((JsonStringValue)vframeinfo).getString());
 					}
 				}
 			} catch(System.Exception) {
@@ -1282,16 +1282,16 @@ public static string GetSignPathString(zKCZ _path, float ratio, bool isKeepRatio
 	zLCZ path_gpath = _path.X6xcq();
 	if(path_gpath != null) {
 		result.write("#100:");
-		z6AZ outobj = new z6AZ();
+		JSONObject outobj = new JSONObject();
 		outobj.putOnce("rendertype", new z5AZ(zyuZ._toString<int>(path_gpath.Xdycq())));
 		if(isKeepRatio) {
-			outobj.putOnce("keepratio", new z3AZ(isKeepRatio));
+			outobj.putOnce("keepratio", new JsonBoolean(isKeepRatio));
 		}
 		if(penThick > 0) {
 			outobj.putOnce("penthickness", new z5AZ(zyuZ._toString(penThick)));
 		}
 		if(!zyuZ.IsEmpty(frameinfo)) {
-			outobj.putOnce("frameinfo", new z7AZ(frameinfo));
+			outobj.putOnce("frameinfo", new JsonStringValue(frameinfo));
 		}
 		string szout = outobj.stringify();
 		result.writeInt(JavaStringMethods.length(szout));

@@ -1325,7 +1325,7 @@ internal class zBvZ : zGxZ {
         switch (zyuZ.charAt_check(attr, 7)) {
         case 'o'://repeatoriented
           v = "";
-          switch (((z2mZ) comp).getBindType()){
+          switch (((T_Component) comp).getBindType()){
           case 1:
             v = "One";
             break;
@@ -1347,9 +1347,9 @@ internal class zBvZ : zGxZ {
           }
           return v;
         case 'v':
-          return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(((z2mZ) comp).getVGap()));
+          return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(((T_Component) comp).getVGap()));
         case 'h':
-          return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(((z2mZ) comp).getHGap()));
+          return new zvxZ(parser.xmjbQ.ConvertPixelToUnit(((T_Component) comp).getHGap()));
         }
         break;
       case 'i':

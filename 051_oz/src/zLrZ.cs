@@ -258,7 +258,7 @@ internal class zLrZ
 			else if( nCompType == 23 || nCompType == 83 ) {
 				// Types 23 and 83 are cast here and must be rectangles. The same applies to the
 				// line, arrow, circle and table casts below.
-				z1mZ oRect = (z1mZ) oSortedComp.get(i);
+				ComponentRect oRect = (ComponentRect) oSortedComp.get(i);
 				makeRect(oRect);
 			}
 			else if( nCompType == 25 || nCompType == 85 ) {
@@ -856,7 +856,7 @@ internal class zLrZ
 		int spaceNum;
 		int j;
 		
-		z4yZ pFlat = pOneComp.getHTMLFixedPageToFlat(pDC);
+		TextPage pFlat = pOneComp.getHTMLFixedPageToFlat(pDC);
 		int oDrawingCnt = pFlat!=null ? pFlat.GetCount() : 0;
 		
 		bool multilineRetrun = false;
@@ -1452,7 +1452,7 @@ internal class zLrZ
 	/// Writes a rectangle shape. The line width and colour come from the shape itself, not from any
 	/// border settings.
 	/// </summary>
-	private void makeRect( z1mZ pOneRect )
+	private void makeRect( ComponentRect pOneRect )
 	{
 		double tmpX = zyuZ._round((pOneRect.getLeft() - 0) * xgJcQ * xhJcQ) ;
 		double tmpY = zyuZ._round((pOneRect.getTop() - 0) * xgJcQ * xhJcQ) ;
@@ -2969,7 +2969,7 @@ internal class zLrZ
   		string strAppend;
 
 		zyhZ oDC = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false,page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
-		z4yZ pFlat = pOne.getHTMLFixedPageToFlat(oDC);
+		TextPage pFlat = pOne.getHTMLFixedPageToFlat(oDC);
 		int oDrawingCnt = pFlat!=null ? pFlat.GetCount() : 0;
 		
 		bool multilineRetrun = false;

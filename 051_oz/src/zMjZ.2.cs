@@ -915,7 +915,7 @@ class zMjZ : zPjZ
 				reSetV(-1);
 			ro.make(r.xMrQ - axisWidth - getGapL(), r.xKrbQ, r.xLrbQ, axisWidth, r.xYrQ, r.xeQ);
 			ro.xZ3Q = r.xlmbQ.XZQq();
-			axis = new z4jZ(xNmbQ.getYTitle_L(), xNmbQ.getYTitle_L2(), ro, XJHq(), xjnbQ, xknbQ, xhnbQ, xinbQ, xMnbQ, xNnbQ, xPnbQ, xRnbQ, reverseP, xlnbQ, xrnbQ);
+			axis = new YAxis(xNmbQ.getYTitle_L(), xNmbQ.getYTitle_L2(), ro, XJHq(), xjnbQ, xknbQ, xhnbQ, xinbQ, xMnbQ, xNnbQ, xPnbQ, xRnbQ, reverseP, xlnbQ, xrnbQ);
 			xrmbQ.xApbQ.insert(axis);
 		}
 		// The min and max pairs tell the Z axis which scale or scales to show. NaN in min1 means
@@ -983,7 +983,7 @@ class zMjZ : zPjZ
 				reSetV(1);
 			ro.make(r.xMrQ + r.xMrbQ + getGapR(), r.xKrbQ, r.xLrbQ, axisWidth, r.xYrQ, r.xeQ);
 			ro.xZ3Q = r.xlmbQ.XZQq();
-			axis = new z5jZ(xNmbQ.getYTitle_R(), xNmbQ.getYTitle_R2(), ro, XJHq(), xjnbQ, xknbQ, xhnbQ, xinbQ, xMnbQ, xNnbQ, xQnbQ, xSnbQ, reverseP, xlnbQ, xrnbQ);
+			axis = new NumberAxisShape(xNmbQ.getYTitle_R(), xNmbQ.getYTitle_R2(), ro, XJHq(), xjnbQ, xknbQ, xhnbQ, xinbQ, xMnbQ, xNnbQ, xQnbQ, xSnbQ, reverseP, xlnbQ, xrnbQ);
 			xrmbQ.xApbQ.insert(axis);
 		}
 		// The X axis runs under the plot across both gaps, and it always uses the XoQq colour.

@@ -206,7 +206,7 @@ partial class zOrZ
 						bool bChk_TableCell = chk_TableCell2(od);
 						if (bChk_TableCell && od.Xtcbq() == 8)		// Text
 						{
-							z4yZ fFrame = od.getHTMLFixedPageToFlat(pDC);
+							TextPage fFrame = od.getHTMLFixedPageToFlat(pDC);
 							if (fFrame != null)
 							{
 								int nFrameCnt = fFrame.GetCount();

@@ -514,7 +514,7 @@ internal partial class zOrZ
             {
                 if (type == 23 || type == 83)
                 {
-                    z1mZ o2 = (z1mZ)list2.get(i);
+                    ComponentRect o2 = (ComponentRect)list2.get(i);
                     makeRect(o2);
                 }
                 else if (type == 25 || type == 85)

@@ -76,7 +76,7 @@ internal class zPrZ
         }
         else if (type == 23 || type == 83)
         {
-            writeRectangle((z1mZ)o);
+            writeRectangle((ComponentRect)o);
         }
         else if (type == 25 || type == 85 || type == 49 || type == 86)
         {
@@ -146,7 +146,7 @@ internal class zPrZ
         writer.XWNbq();
     }
 
-    private void writeRectangle(z1mZ rect)
+    private void writeRectangle(ComponentRect rect)
     {
         writer.beginRectangle(rect.getLeft(), rect.getTop(), rect.getWidth(), rect.getHeight());
         if (rect.Xrmbq() == 0.0)

@@ -662,11 +662,11 @@ internal class zUgZ : zXgZ
         {
             // The list is made on first use, with 16 stored in xyMQ.
             this.xyMQ = 16;
-            this.xzMQ = new OZList<z6gZ>();
+            this.xzMQ = new OZList<PGPosition>();
         }
         this.xPKQ++;
         int curSize = this.xsLQ.size();
-        z6gZ irp = new z6gZ(this.xBMQ, curSize - this.xBMQ);        
+        PGPosition irp = new PGPosition(this.xBMQ, curSize - this.xBMQ);        
         this.xzMQ.add(irp);
         this.xBMQ = curSize;
     }

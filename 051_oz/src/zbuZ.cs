@@ -245,7 +245,7 @@ class zbuZ
                     case 83:
                     {
                         //	 Rectangle
-                        z1mZ pThis = (z1mZ)oneComp;
+                        ComponentRect pThis = (ComponentRect)oneComp;
                         object rect;
                         zbjZ shape_rect = new zbjZ();
 
@@ -1496,7 +1496,7 @@ class zbuZ
 
         int seperatorSize = 1;
 
-        z4yZ oz_fp = oneComp.getHTMLFixedPageToFlat(ozCDC);
+        TextPage oz_fp = oneComp.getHTMLFixedPageToFlat(ozCDC);
 
         System.Text.StringBuilder pStr = new System.Text.StringBuilder();
         if (oz_fp != null)

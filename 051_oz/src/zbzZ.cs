@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// Lays a flow document (a zjzZ region) out into pages of lines (z4yZ) of a given width and
+/// Lays a flow document (a zjzZ region) out into pages of lines (TextPage) of a given width and
 /// height, one page a call, going on where the previous page stopped. Text wraps at blanks and
 /// around CJK characters (only at blanks when flag 4 of xMMbQ is set; flag 2 drops the blanks at a
 /// wrap point), a word wider than the line is cut by characters, breaks end lines, list marks and
@@ -120,7 +120,7 @@ internal class zbzZ
     private readonly HashSet<zjzZ> startedRegions = new HashSet<zjzZ>();
 
     // the page being laid out
-    private z4yZ page;
+    private TextPage page;
     private double pageWidth;
     private double pageHeight;
     private double usedHeight;
@@ -167,16 +167,16 @@ internal class zbzZ
     /// <summary>
     /// The first page of the document at the given size; null for an empty document.
     /// </summary>
-    public z4yZ Generate(double width, double height, bool wordWrap, double wrapSpace, double spacing)
+    public TextPage Generate(double width, double height, bool wordWrap, double wrapSpace, double spacing)
     {
-        z4yZ result = null;
+        TextPage result = null;
         zjzZ content = null;
         GeneratePage(0, width, height, wordWrap, wrapSpace, spacing, ref result, ref content);
         return result;
     }
 
     public bool GeneratePage(int pageIndex, double width, double height, bool wordWrap, double wrapSpace, double spacing,
-        ref z4yZ result, ref zjzZ content)
+        ref TextPage result, ref zjzZ content)
     {
         return GeneratePage(pageIndex, width, height, wordWrap, wrapSpace, spacing, ref result, ref content, false, height);
     }
@@ -187,7 +187,7 @@ internal class zbzZ
     /// page (the page is given empty); else a page always takes at least its first line.
     /// </summary>
     public bool GeneratePage(int pageIndex, double width, double height, bool wordWrap, double wrapSpace, double spacing,
-        ref z4yZ result, ref zjzZ content, bool bCheckNext, double nextPageHeight)
+        ref TextPage result, ref zjzZ content, bool bCheckNext, double nextPageHeight)
     {
         EnsureItems();
         if (IsFinalGenerate(wrapSpace))
@@ -196,7 +196,7 @@ internal class zbzZ
             content = null;
             return false;
         }
-        page = new z4yZ(document.Xgkcq());
+        page = new TextPage(document.Xgkcq());
         page.SetPageWidth(width);
         page.SetPageHeight(height);
         pageWidth = width;

@@ -332,7 +332,7 @@ internal class zjzZ : zczZ
     public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
     {
         zbzZ generator = new zbzZ(this, dc, false, 0);
-        z4yZ text = generator.Generate(width, 16777215, wordWrap, wrapSpace, spacing);
+        TextPage text = generator.Generate(width, 16777215, wordWrap, wrapSpace, spacing);
         return text == null ? 0 : text.GetHeight(dc, wrapSpace);
     }
 }

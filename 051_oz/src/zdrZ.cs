@@ -24,15 +24,15 @@ internal class zdrZ	//class OZXLSXWorkbook
 	int m_nCurrentShapeIdx;		//當前作用的图形索引
 
 	OZList<z9qZ>	sheets = new OZList<z9qZ>();	//顯示頁集合，每個頁中保存了自己的所有格子（公共的字體、格式信息等信息保存在OZXLSXWorkbook中）
-	OZList<z1qZ>	fonts = new OZList<z1qZ>();	//字體集合
-	OZList<z2qZ>	formats = new OZList<z2qZ>();	//格式集合
+	OZList<ExcelFont>	fonts = new OZList<ExcelFont>();	//字體集合
+	OZList<CellFormat>	formats = new OZList<CellFormat>();	//格式集合
 	OZList<z7qZ>	pictures = new OZList<z7qZ>();	//图片集合
 	OZList<z7qZ>	backgroundPictures = new OZList<z7qZ>();	//背景图片集合
 	OZList<z8qZ>	shapes = new OZList<z8qZ>();	//图形集合
 	JavaMap<string, zarZ> sharedStrings = new JavaMap<string, zarZ>();		//常量字符串集合[key=字符串, value=位置]
 
-	JavaMap<z1qZ, z1qZ> m_hashFonts = new JavaMap<z1qZ, z1qZ>();			//緩存字體信息, [key=字體信息, value=字體信息]
-	JavaMap<z2qZ, z2qZ> m_hashFormats = new JavaMap<z2qZ, z2qZ>();		//緩存格式信息, [key=格式信息, value=格式信息]
+	JavaMap<ExcelFont, ExcelFont> m_hashFonts = new JavaMap<ExcelFont, ExcelFont>();			//緩存字體信息, [key=字體信息, value=字體信息]
+	JavaMap<CellFormat, CellFormat> m_hashFormats = new JavaMap<CellFormat, CellFormat>();		//緩存格式信息, [key=格式信息, value=格式信息]
 	JavaMap<zZqZ, zZqZ> m_hashFills = new JavaMap<zZqZ, zZqZ>();		//緩存格式信息, [key=填充信息, value=填充信息]
 	JavaMap<zUqZ, zUqZ> m_hashBorders = new JavaMap<zUqZ, zUqZ>();		//緩存格式信息, [key=邊框信息, value=邊框信息]
 	JavaMap<string, zarZ> pictureSheets = new JavaMap<string, zarZ>();	//图片名稱集合
@@ -41,24 +41,24 @@ internal class zdrZ	//class OZXLSXWorkbook
 
 
 	//查找時使用的默認鍵
-	static readonly z1qZ TEMP_OZXLSX_FONT = new z1qZ();
+	static readonly ExcelFont TEMP_OZXLSX_FONT = new ExcelFont();
     /// <summary>
     /// Shared default lookup keys. Their equality with stored entries decides whether a default is
     /// reused or added.
     /// </summary>
-    static readonly z2qZ TEMP_OZXLSX_FORMAT = new z2qZ();
+    static readonly CellFormat TEMP_OZXLSX_FORMAT = new CellFormat();
     static zZqZ TEMP_OZXLSXFill = new zZqZ();
     static readonly zUqZ TEMP_OZXLSXBorder = new zUqZ();
     static readonly zarZ TEMP_OZXLSXString = new zarZ();
 
 	// The workbook writer (XLSXBook) reads the workbook under these names.
 	public z9qZ getSheet() { return XYIbq(); }
-	public z2qZ GetCurrentFormat() { return XVIbq(); }
-	public z1qZ GetCurrentFont() { return XUIbq(); }
+	public CellFormat GetCurrentFormat() { return XVIbq(); }
+	public ExcelFont GetCurrentFont() { return XUIbq(); }
 	public z7qZ GetCurrentPicture() { return XWIbq(); }
 	public z8qZ GetCurrentShape() { return XXIbq(); }
-	public JavaMap<z2qZ, z2qZ> getCellFormatIndexMap() { return X6Ibq(); }
-	public JavaMap<z1qZ, z1qZ> getCellFontIndexMap() { return X3Ibq(); }
+	public JavaMap<CellFormat, CellFormat> getCellFormatIndexMap() { return X6Ibq(); }
+	public JavaMap<ExcelFont, ExcelFont> getCellFontIndexMap() { return X3Ibq(); }
 	public JavaMap<zZqZ, zZqZ> getCellFillIndexMap() { return XZIbq(); }
 	public JavaMap<zUqZ, zUqZ> getCellBorderIndexMap() { return XTIbq(); }
 	public JavaMap<string, zarZ> getStrNumFmtMap() { return X7Ibq(); }
@@ -208,12 +208,12 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return sharedStrings;
 	}
 
-	public JavaMap<z1qZ, z1qZ> X3Ibq()
+	public JavaMap<ExcelFont, ExcelFont> X3Ibq()
 	{
 		return m_hashFonts;
 	}
 
-	public JavaMap<z2qZ, z2qZ> X6Ibq()
+	public JavaMap<CellFormat, CellFormat> X6Ibq()
 	{
 		return m_hashFormats;
 	}
@@ -257,7 +257,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return sheets.GetSize() - 1;
 	}
 
-	private static z1qZ TryAddValue_OZXLSXFont(JavaMap<z1qZ, z1qZ> map, z1qZ key, z1qZ value)
+	private static ExcelFont TryAddValue_OZXLSXFont(JavaMap<ExcelFont, ExcelFont> map, ExcelFont key, ExcelFont value)
 	{
 		if(map.containsKey(key))
 		{
@@ -270,7 +270,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return value;
 	}
 
-	private static z1qZ TryAdd_OZXLSXFont(JavaMap<z1qZ, z1qZ> map, z1qZ key)
+	private static ExcelFont TryAdd_OZXLSXFont(JavaMap<ExcelFont, ExcelFont> map, ExcelFont key)
 	{
 		if(map.containsKey(key))
 		{
@@ -278,13 +278,13 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 		else
 		{
-			z1qZ val = new z1qZ();
+			ExcelFont val = new ExcelFont();
 			map.put(key, val);
 			return val;
 		}
 	}
 
-	private static z2qZ TryAdd_OZXLSXFormat(JavaMap<z2qZ, z2qZ> map, z2qZ key)
+	private static CellFormat TryAdd_OZXLSXFormat(JavaMap<CellFormat, CellFormat> map, CellFormat key)
 	{
 		if(map.containsKey(key))
 		{
@@ -292,7 +292,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 		else
 		{
-			z2qZ val = new z2qZ();
+			CellFormat val = new CellFormat();
 			map.put(key, val);
 			return val;
 		}
@@ -344,7 +344,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 	{
 		// Every call adds another list entry, but all of them share the one default font instance
 		// cached under the temp key.
-		z1qZ val = TryAdd_OZXLSXFont(m_hashFonts, TEMP_OZXLSX_FONT);
+		ExcelFont val = TryAdd_OZXLSXFont(m_hashFonts, TEMP_OZXLSX_FONT);
 		fonts.Add(val);
 
 		m_nCurrentFontIdx = fonts.GetSize() - 1;
@@ -353,7 +353,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 
 	public int XRIbq()
 	{
-		z2qZ val = TryAdd_OZXLSXFormat(m_hashFormats, TEMP_OZXLSX_FORMAT);
+		CellFormat val = TryAdd_OZXLSXFormat(m_hashFormats, TEMP_OZXLSX_FORMAT);
 		formats.Add(val);
 
 		m_nCurrentFormatIdx = formats.GetSize() - 1;
@@ -390,12 +390,12 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return m_nCurrentShapeIdx;
 	}
 
-	public z1qZ GetFont(int index)
+	public ExcelFont GetFont(int index)
 	{
 		return fonts.GetAt(index);
 	}
 
-	public z2qZ GetFormat(int index)
+	public CellFormat GetFormat(int index)
 	{
 		return formats.GetAt(index);
 	}
@@ -432,7 +432,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 
 	public int FindFont(string fontName, int size, int color, bool bold, bool italic, bool strikeOut, bool underline)
 	{
-		z1qZ val = new z1qZ();
+		ExcelFont val = new ExcelFont();
 		val.SetName(fontName);
 		val.SetSize(size);
 		val.SetColor(color);
@@ -445,7 +445,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		// were set.
 		if (!m_hashFonts.containsKey(val))
 		{
-			z1qZ fval = TryAddValue_OZXLSXFont(m_hashFonts, val, val);
+			ExcelFont fval = TryAddValue_OZXLSXFont(m_hashFonts, val, val);
 			fonts.Add(fval);
 
 			m_nCurrentFontIdx = fonts.GetSize() - 1;
@@ -453,7 +453,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 		else
 		{
-			z1qZ oval = m_hashFonts.get(val);
+			ExcelFont oval = m_hashFonts.get(val);
 			// The index is found by scanning, so with many fonts the lookup cost grows with the
 			// font count.
 			for(int i=0; i<fonts.GetSize(); i++)
@@ -474,12 +474,12 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return sheets.GetAt(m_nCurrentSheetIdx);
 	}
 
-	public z1qZ XUIbq()
+	public ExcelFont XUIbq()
 	{
 		return fonts.GetAt(m_nCurrentFontIdx);
 	}
 
-	public z2qZ XVIbq()
+	public CellFormat XVIbq()
 	{
 		return formats.GetAt(m_nCurrentFormatIdx);
 	}
@@ -494,14 +494,14 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return shapes.GetAt(m_nCurrentShapeIdx);
 	}
 
-	public void SetCurrentFont(z1qZ font)
+	public void SetCurrentFont(ExcelFont font)
 	{
 		// This replaces the list entry only. The hash cache still maps to the old font, so later
 		// FindFont calls may not see the change.
 		fonts.SetAt(m_nCurrentFontIdx, font);
 	}
 
-	public void SetCurrentFormat(z2qZ format)
+	public void SetCurrentFormat(CellFormat format)
 	{
 		formats.SetAt(m_nCurrentFormatIdx, format);
 	}
@@ -550,7 +550,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return val;
 	}
 
-    public zZqZ GetFill(z2qZ format)
+    public zZqZ GetFill(CellFormat format)
 	{
 		zZqZ fill = format.XQGbq();
 		if (fill != null)
@@ -559,7 +559,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return TryAdd_OZXLSXFill(m_hashFills, TEMP_OZXLSXFill);
 	}
 
-	public zUqZ GetBorder(z2qZ format)
+	public zUqZ GetBorder(CellFormat format)
 	{
 		zUqZ border = format.XPGbq();
 		if (border != null)
@@ -568,7 +568,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return TryAdd_OZXLSXBorder(m_hashBorders, TEMP_OZXLSXBorder);
 	}
 
-	public zarZ GetNumFmt(z2qZ format)
+	public zarZ GetNumFmt(CellFormat format)
 	{
 		zarZ numFmt = format.XRGbq();
 		if (numFmt != null)

@@ -305,7 +305,7 @@ internal class zruZ
         }
         else if (type == 23 || type == 83)
         {
-            z1mZ rect = (z1mZ)o;
+            ComponentRect rect = (ComponentRect)o;
             writeShape(w, "rect", o, onPage, rect.Xqmbq(), rect.Xrmbq());
         }
         else if (type == 24 || type == 84)

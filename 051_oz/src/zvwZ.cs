@@ -2586,18 +2586,18 @@ internal class zvwZ:zGxZ {
 						}else{
 							throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Region_out_direction\" unknown bind type: "+value);
 						}		
-						if(  comp is z2mZ  ){
-							((z2mZ)comp).setBindType(enumtype);
+						if(  comp is T_Component  ){
+							((T_Component)comp).setBindType(enumtype);
 						}
 						return;
 					case 'h':
-						if(  comp is z2mZ  ){
-							((z2mZ)comp).setHGap(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+						if(  comp is T_Component  ){
+							((T_Component)comp).setHGap(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
 						}
 						return;
 					case 'v':
-						if(  comp is z2mZ  ){
-							((z2mZ)comp).setVGap(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
+						if(  comp is T_Component  ){
+							((T_Component)comp).setVGap(parser.xmjbQ.ConvertUnitToPixel(zyuZ._tcstod(value)));
 						}
 						return;
 					}

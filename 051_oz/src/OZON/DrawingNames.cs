@@ -3,5 +3,4 @@
 global using z5mZ = OZON.DrawingComp;
 global using zJmZ = OZON.LineComp;
 global using zXlZ = OZON.ArrowComp;
-global using z1mZ = ComponentRect;
 global using z8lZ = ComponentOval;

@@ -11,7 +11,7 @@ using System.Drawing.Printing;
         /// the next vertical page in x1TbQ. Placed bands are only collected into x3TbQ here; they
         /// are not added to the page.
         /// </summary>
-        private void makeRegionBands2(z2mZ region, OZList<OZPage> regionBands,
+        private void makeRegionBands2(T_Component region, OZList<OZPage> regionBands,
             bool b, OZBand myHBand, OZList<OZBand> parents, zImZ other, zWuZ rgLimitBottom)
         {
             double w;
@@ -175,7 +175,7 @@ using System.Drawing.Printing;
             double ol = 0;
             // ol stays 0 unless XCMq() is true. It is the left offset passed to nextPage when
             // starting a horizontal page.
-            if (((z2mZ)region).XCMq() == true) ol = xvUbQ.getLeft();
+            if (((T_Component)region).XCMq() == true) ol = xvUbQ.getLeft();
             // The master bands are repeated on a new horizontal page only while the caller's flag
             // is still false. After the first run the flag is set, so later calls sharing it do
             // not repeat them again.
@@ -198,7 +198,7 @@ using System.Drawing.Printing;
                         xvUbQ.setLeft(region.getLeft());
                         // A wrapped row moves down by one band height plus the vertical gap.
                         // Master bands are redrawn only if that move itself opens a new page.
-                        xvUbQ.setTop(xvUbQ.getTop() + h + ((z2mZ)region).getVGap());
+                        xvUbQ.setTop(xvUbQ.getTop() + h + ((T_Component)region).getVGap());
 
                         if (newPageAutoAdd(h))
                         {
@@ -246,7 +246,7 @@ using System.Drawing.Printing;
                 // The horizontal gap goes only between bands.
                 if (i != regionBands.size() - 1)
                 {
-                    xvUbQ.setLeft(xvUbQ.getLeft() + w + ((z2mZ)region).getHGap());
+                    xvUbQ.setLeft(xvUbQ.getLeft() + w + ((T_Component)region).getHGap());
                 }
             }
 
@@ -283,7 +283,7 @@ using System.Drawing.Printing;
             double wh = 0;
             double ol = 0;
 
-            if (((z2mZ)region).XCMq() == true) ol = xvUbQ.getLeft();
+            if (((T_Component)region).XCMq() == true) ol = xvUbQ.getLeft();
 
             bool grvIsHorzPageMasterFixed = false;
             if (pIsHorzPageMasterFixed)
@@ -296,7 +296,7 @@ using System.Drawing.Printing;
                 t = regionBands.get(i);
                 w = t.getWidth();
                 h = t.getHeight();
-                if (((z2mZ)region).getBindType() == 7)
+                if (((T_Component)region).getBindType() == 7)
                 {
                     wh = getRegionSize(t);
                     h = wh;
@@ -311,7 +311,7 @@ using System.Drawing.Printing;
                     {
                         xvUbQ.setTop(region.getTop());
 
-                        xvUbQ.setLeft(xvUbQ.getLeft() + w + ((z2mZ)region).getHGap());
+                        xvUbQ.setLeft(xvUbQ.getLeft() + w + ((T_Component)region).getHGap());
 
                         if (needNewPage(w))
                         {
@@ -358,7 +358,7 @@ using System.Drawing.Printing;
                 // content starts below it.
                 if (i != regionBands.size() - 1 || b)
                 {
-                    xvUbQ.setTop(xvUbQ.getTop() + h + ((z2mZ)region).getVGap());
+                    xvUbQ.setTop(xvUbQ.getTop() + h + ((T_Component)region).getVGap());
                 }
             }
 
@@ -374,7 +374,7 @@ using System.Drawing.Printing;
             OZPage Last = regionBands.get(0);
             if (b)
                 xvUbQ.setTop(at + Last.getHeight());
-            else if (((z2mZ)region).getBindType() == 7)
+            else if (((T_Component)region).getBindType() == 7)
                 xvUbQ.setTop(xvUbQ.getTop() + wh);
             else
                 xvUbQ.setTop(xvUbQ.getTop() + Last.getHeight());
@@ -834,9 +834,9 @@ using System.Drawing.Printing;
 
             try
             {
-                if (this is z2mZ)
+                if (this is T_Component)
                 {
-                    var stretch = (this as z2mZ).xCTbQ;
+                    var stretch = (this as T_Component).xCTbQ;
                 }
                 {
                     labels = table.makeTable(rect, rect2, ozds, gds, xULbQ);

@@ -73,7 +73,7 @@ namespace OZWPFViewer_Lib
                         nRealIndex);
                 throw new z8gZ(strMsg);
             }
-            z6gZ lRecordPos = xFLQ.get(nRealIndex - 1);
+            PGPosition lRecordPos = xFLQ.get(nRealIndex - 1);
             try
             {
                 bool bresult;
@@ -126,7 +126,7 @@ namespace OZWPFViewer_Lib
         public zNgZ()
             : base()
         {
-            xFLQ = new OZList<z6gZ>();
+            xFLQ = new OZList<PGPosition>();
             fetchedRowCount = 0;
             isComplete = false;
             hasData = false;
@@ -168,10 +168,10 @@ namespace OZWPFViewer_Lib
         /// </summary>
         public override void SetRecordInfo(int length, int pos)
         {
-            z6gZ lRecordRegion = new z6gZ(pos, length);
+            PGPosition lRecordRegion = new PGPosition(pos, length);
             if (xFLQ == null)
             {
-                xFLQ = new OZList<z6gZ>();
+                xFLQ = new OZList<PGPosition>();
             }
             xFLQ.add(lRecordRegion);
             hasData = true;

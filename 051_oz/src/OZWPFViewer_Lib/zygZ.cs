@@ -72,7 +72,7 @@ namespace OZWPFViewer_Lib
         public void readValueByRealIndex(int nRealIndex, OZList<zFgZ> dataFields)
         {
             int lDataFieldCount = dataFields.GetCount();
-            z6gZ lRecordRegion = this.xFLQ.get(nRealIndex - 1);
+            PGPosition lRecordRegion = this.xFLQ.get(nRealIndex - 1);
 
             try
             {

@@ -86,7 +86,7 @@ using System.Windows.Media.Effects;
                     // at zero. Example: width 200, left 150, width 40 gives 10; left 180 with
                     // width 40 gives 0.
                     double gap = width - comp.getLeft() - comp.getWidth();
-                    ((z2mZ)comp).xxTbQ = ((gap > 0.0) ? gap : 0.0);
+                    ((T_Component)comp).xxTbQ = ((gap > 0.0) ? gap : 0.0);
                     // When two type-42 components sit next to each other, the earlier one is
                     // marked as a child.
                     if (i > 0)
@@ -94,7 +94,7 @@ using System.Windows.Media.Effects;
                         OZCBaseComponent prev = comps.get(i - 1);
                         if (prev.getType() == 42)
                         {
-                            ((z2mZ)prev).setChild(true);
+                            ((T_Component)prev).setChild(true);
                         }
                     }
                 }
@@ -176,12 +176,12 @@ using System.Windows.Media.Effects;
                         {
                             case 42:
                                 {
-                                    z2mZ region = (z2mZ)comp;
+                                    T_Component region = (T_Component)comp;
                                     bool regionFlag = false;
                                     // If the region is not placed, the width used so far and this
                                     // component's right edge are dropped, so it adds nothing to
                                     // the result.
-                                    if (!this.setRegionPage((z2mZ)comp, ozds, gds, null, null, null, expander, ref regionFlag))
+                                    if (!this.setRegionPage((T_Component)comp, ozds, gds, null, null, null, expander, ref regionFlag))
                                     {
                                         usedWidth = 0.0;
                                         right = 0.0;
@@ -604,13 +604,13 @@ using System.Windows.Media.Effects;
                             // Stores the space left to the band bottom, clamped at zero. Example:
                             // height 100, top 70, height 20 gives 10.
                             double gap = height - comp.getTop() - comp.getHeight();
-                            ((z2mZ)comp).xxTbQ = ((gap > 0.0) ? gap : 0.0);
+                            ((T_Component)comp).xxTbQ = ((gap > 0.0) ? gap : 0.0);
                             if (i > 0)
                             {
                                 OZCBaseComponent prev = comps.get(i - 1);
                                 if (prev.getType() == 42)
                                 {
-                                    ((z2mZ)prev).setChild(true);
+                                    ((T_Component)prev).setChild(true);
                                 }
                             }
                         }

@@ -868,7 +868,7 @@ using oz.client.util;
 
                         double oldTop = xvUbQ.getTop();
                         sub_device.xULbQ = xULbQ;
-                        z1fZ dummy_device = new z1fZ();
+                        NativeModuleRender dummy_device = new NativeModuleRender();
                         sub_device.bind_(true, xETbQ, 1, 0, 1, dummy_device, "", "");
                         OZList<OZList<OZPage>> dp_page_list = dummy_device.XTqq();
                         ((z9mZ)iband).SetSubReport(sub_report);

@@ -15,7 +15,7 @@ namespace oz.client.util
     {
         zCzZ m_parsedElement;
         zdzZ m_flowDocument;
-        z4yZ m_fixedPage;
+        TextPage m_fixedPage;
 
         bool m_dataChanged;
         bool m_propertyChanged;
@@ -157,7 +157,7 @@ namespace oz.client.util
             zbzZ paginator = new zbzZ(m_flowDocument, pDC, true, pLabel.getWrapSpace());
             paginator.xMMbQ = pLabel.getWordWrapType();
 
-            z4yZ fixPage = null;
+            TextPage fixPage = null;
             zjzZ truncPage = null;
 
             double rHeight = h1;
@@ -217,7 +217,7 @@ namespace oz.client.util
             zbzZ paginator = new zbzZ(m_flowDocument, pDC, true, pLabel.getWrapSpace());
             paginator.xMMbQ = pLabel.getWordWrapType();
 
-            z4yZ fixPage = null;
+            TextPage fixPage = null;
             zjzZ truncPage = null;
 
             if (paginator.GeneratePage(0, w, 100000, isWordWrap, pLabel.getWrapSpace(), pLabel.getSpacing(), ref fixPage, ref truncPage))
@@ -234,7 +234,7 @@ namespace oz.client.util
         /// w and h reach the layout only when the flow document is stale; a changed size alone does
         /// not relayout unless OnlayoutChanged was called.
         /// </summary>
-        public z4yZ GetFixedPage(zzhZ pDC, String strData, zSlZ pLabel, double w, double h, bool isWordWrap)
+        public TextPage GetFixedPage(zzhZ pDC, String strData, zSlZ pLabel, double w, double h, bool isWordWrap)
         {
             try
             {
@@ -266,7 +266,7 @@ namespace oz.client.util
         public OZSize OnCalculateAutoSize(zzhZ pDC, String strData, zSlZ pLabel, 
             double w, double h, double margin_l, double margin_t, double margin_r, double margin_b, bool isWordWrap)
         {
-            z4yZ fixPage = GetFixedPage(pDC, strData, pLabel, w - margin_l - margin_r, h - margin_t - margin_b, isWordWrap);
+            TextPage fixPage = GetFixedPage(pDC, strData, pLabel, w - margin_l - margin_r, h - margin_t - margin_b, isWordWrap);
             if (fixPage == null)
             {
                 return new OZSize(w, h);
@@ -287,7 +287,7 @@ namespace oz.client.util
             double w, double h, double margin_l, double margin_t, double margin_r, double margin_b, bool bForceColor, 
             int clrForce, bool isWordWrap)
         {
-            z4yZ fixPage = GetFixedPage(pDC, strData, pLabel, w - margin_l - margin_r, h - margin_t - margin_b, isWordWrap);
+            TextPage fixPage = GetFixedPage(pDC, strData, pLabel, w - margin_l - margin_r, h - margin_t - margin_b, isWordWrap);
             if (fixPage != null)
             {
                 double spaceY = pLabel.getWrapSpace();
@@ -348,7 +348,7 @@ namespace oz.client.util
         //getLinesToString;
         public String getLinesToString(zzhZ pDC, String strData, zSlZ pLabel, double w, double h, bool isWordWrap)
         {
-            z4yZ fixPage = GetFixedPage(pDC, strData, pLabel, w, h, isWordWrap);
+            TextPage fixPage = GetFixedPage(pDC, strData, pLabel, w, h, isWordWrap);
             if (fixPage != null)
             {                                
                 StringBuilder sb = new StringBuilder();

@@ -443,7 +443,7 @@ namespace oz.viewer.doc {
 		//====================================================
 		//
 		//***************************************************************************
-		public bool Preview(bool bRefresh, bool bReCreateData, JavaMap<string, string> pValues, bool bInverserPaperOrientationClicked, bool bKeepEditing, z6AZ pInputValues_JSON_4Rebind) {
+		public bool Preview(bool bRefresh, bool bReCreateData, JavaMap<string, string> pValues, bool bInverserPaperOrientationClicked, bool bKeepEditing, JSONObject pInputValues_JSON_4Rebind) {
 			if (GetOptAll().GetOptInformation().GetDebug() == 3) {
 				zyuZ.SEND_DEBUG("--------------------------------------------------------------------");
 				zyuZ.SEND_DEBUG("User Defined Parameters");
@@ -491,7 +491,7 @@ namespace oz.viewer.doc {
 
 			m_bInverserPaperOrientation = bInverserPaperOrientationClicked;
 			{
-				z6AZ pInputValues_JSON_old = null;
+				JSONObject pInputValues_JSON_old = null;
 				if (temp_Template != null) {
 					pInputValues_JSON_old = temp_Template.xZWbQ;
 				}
@@ -610,7 +610,7 @@ namespace oz.viewer.doc {
 		//====================================================
 		//
 		//***************************************************************************
-		public bool CreateManager(bool bRefresh, bool bReCreateData, bool bInverserPaperOrientationClicked, bool bKeepEditing, z6AZ pInputValues_JSON_old, z6AZ pInputValues_JSON_4Rebind) {
+		public bool CreateManager(bool bRefresh, bool bReCreateData, bool bInverserPaperOrientationClicked, bool bKeepEditing, JSONObject pInputValues_JSON_old, JSONObject pInputValues_JSON_4Rebind) {
 			bool bLargeBundle = false;
 			if (m_pOptAll.GetOptExport().GetLargeBundleExportByPage() || m_pOptAll.GetOptExport().GetLargeBundleExport() || m_pOptAll.GetOptPrint().GetLargeBundlePrintingByPage()) {
 				bLargeBundle = true;

@@ -291,7 +291,7 @@ namespace oz.viewer.frame
         /// pages) or, for a job without the viewer, printed and exported. False when the report
         /// could not be built.
         /// </summary>
-        public bool GenerateReportDocument(OZCViewerReportDoc pDoc, z6AZ pInputValues_JSON_4Rebind)
+        public bool GenerateReportDocument(OZCViewerReportDoc pDoc, JSONObject pInputValues_JSON_4Rebind)
         {
             SettingReportDocumentData(pDoc);
             if (IsDirectJob(pDoc))

@@ -99,7 +99,7 @@ namespace oz.viewer.util {
         }
 
         public static string ConvertString(string value) {
-            return z6AZ.ConvertString(value);
+            return JSONObject.ConvertString(value);
         }
 
         public void setAttribute(string name, object value) {

@@ -291,9 +291,9 @@ namespace oz.viewer.frame
 		/// "OZFormParam,field" for form parameters. Returns the input JSON object only when the
 		/// form environment is on, the JSON parses, and its type is 1. Otherwise it returns null.
 		/// </summary>
-		private z6AZ ReBindParse(oz.viewer.doc.OZCViewerReportDoc pDoc, string param, string strSeparator, JavaMap<string, string> changeValues)
+		private JSONObject ReBindParse(oz.viewer.doc.OZCViewerReportDoc pDoc, string param, string strSeparator, JavaMap<string, string> changeValues)
 		{
-			z6AZ objInputValues_JSON_4Rebind = null;
+			JSONObject objInputValues_JSON_4Rebind = null;
 			oz.viewer.param.OZCViewerParameter _param = new oz.viewer.param.OZCViewerParameter();
 			oz.viewer.param.reader.OZDefaultReader reader = new oz.viewer.param.reader.OZDefaultReader((JavaMap<string, string>)null, this.mi.GetPath());
 			reader.SetParam(param, strSeparator);
@@ -311,7 +311,7 @@ namespace oz.viewer.frame
 					z9AZ objJSON = objDeserializer.Xdrcq();
 					if (objJSON.getType() == 1)
 					{
-						objInputValues_JSON_4Rebind = (z6AZ)objJSON;
+						objInputValues_JSON_4Rebind = (JSONObject)objJSON;
 					}
 				}
 				catch (System.Exception)
@@ -465,7 +465,7 @@ namespace oz.viewer.frame
 			}
 
 			JavaMap<string, string> changeValues = new JavaMap<string, string>();
-			z6AZ objInputValues_JSON_4Rebind = ReBindParse(pDocument, param, strSeparator, changeValues);
+			JSONObject objInputValues_JSON_4Rebind = ReBindParse(pDocument, param, strSeparator, changeValues);
 			
 			ReBindByParam(nAction, pDocument, changeValues, bKeepPage, bKeepEditing, objInputValues_JSON_4Rebind);
 		}
@@ -618,7 +618,7 @@ namespace oz.viewer.frame
 			JavaMap<string, string> changeValues,
 			bool bKeepPage,
 			bool bKeepEditing,
-			z6AZ pInputValues_JSON_4Rebind)
+			JSONObject pInputValues_JSON_4Rebind)
 		{
 			if (3 != nAction)
 			{

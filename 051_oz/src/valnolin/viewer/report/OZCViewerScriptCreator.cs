@@ -277,7 +277,7 @@ namespace oz.viewer.report {
                     case 301:   // OZLINE
                         return new zJmZ(p);
                     case 302:   // OZRECT
-                        return new z1mZ(p);
+                        return new ComponentRect(p);
                     case 303:   // OZCIRCLE
                         return new z8lZ(p);
                     case 320:   // OZARROW
@@ -360,7 +360,7 @@ namespace oz.viewer.report {
                     case 573:   // video player
                         return new zEmZ(p);
                     case 705:   // OZREGION
-                        return new z2mZ(p);
+                        return new T_Component(p);
                 }
                 return null;
             }
@@ -453,7 +453,7 @@ namespace oz.viewer.report {
             }
 
             protected override void SetAttr(object made, string name, string value) {
-                if (made is z3mZ && !(made is z2mZ)) {
+                if (made is z3mZ && !(made is T_Component)) {
                     // a report's element holds the template's settings as well as the report's
                     if (!((z3mZ)made).setAttr(name, value)) {
                         m_template.setAttr(name, value);
@@ -487,7 +487,7 @@ namespace oz.viewer.report {
             protected override void Attach(OZRFormElement element, object made, object owner) {
                 if (made is OZRFormElement) {
                     AttachValue(element, owner);
-                } else if (made is z3mZ && !(made is z2mZ)) {
+                } else if (made is z3mZ && !(made is T_Component)) {
                     m_template.addComponent((z3mZ)made);
                 } else if (made is zAmZ && KeptByTemplate(owner)) {
                     m_template.X7kbq().Add((zAmZ)made);

@@ -5,7 +5,6 @@ using valnolin.application.script.scriptobj;
 using zCgZ = HCDataModuleFactory;
 using zWgZ = DataModuleFactory;
 using zbgZ = DataModuleConverter;
-using z1gZ = FileDataModule;
 
 namespace oz.application.script.scriptobj
 {
@@ -485,7 +484,7 @@ namespace oz.application.script.scriptobj
                     __dataEngine = zCgZ.GetInstance(3);
                     zbgZ pFilter = new zbgZ(m_MadeIDM, __dataEngine);
                     pFilter.Convert();
-                    ((zHgZ)__dataEngine).InitSDMStream((z1gZ)m_MadeIDM);
+                    ((zHgZ)__dataEngine).InitSDMStream((FileDataModule)m_MadeIDM);
                     __dataEngine.AppFetchEnd();
                 }
                 else
@@ -551,7 +550,7 @@ namespace oz.application.script.scriptobj
                     __dataEngine = zCgZ.GetInstance(3);
                     zbgZ pFilter = new zbgZ(_dataserObject, __dataEngine);
                     pFilter.Convert();
-                    ((zHgZ)__dataEngine).InitSDMStream((z1gZ)_dataserObject);
+                    ((zHgZ)__dataEngine).InitSDMStream((FileDataModule)_dataserObject);
                     __dataEngine.AppFetchEnd();
                 }
                 else

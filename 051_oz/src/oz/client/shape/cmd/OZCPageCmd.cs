@@ -1693,7 +1693,7 @@ namespace oz.client.shape.cmd
 								{
 									sb.writeChar(',');
 								}
-								sb.write(z6AZ.ConvertString(name));
+								sb.write(JSONObject.ConvertString(name));
 
 								break;
 							}
@@ -1727,7 +1727,7 @@ namespace oz.client.shape.cmd
 								{
 									sb.writeChar(',');
 								}
-								sb.write(z6AZ.ConvertString(name));
+								sb.write(JSONObject.ConvertString(name));
 								break;
 							}
 							case COMP_TYPE_LABEL:
@@ -1750,7 +1750,7 @@ namespace oz.client.shape.cmd
 										{
 											sb.writeChar(',');
 										}
-										sb.write(z6AZ.ConvertString(name));
+										sb.write(JSONObject.ConvertString(name));
 									}
 									break;
 							}
@@ -1811,7 +1811,7 @@ namespace oz.client.shape.cmd
 						{
 							sb.writeChar(',');
 						}
-						sb.write(z6AZ.ConvertString(name));
+						sb.write(JSONObject.ConvertString(name));
 					}	
 				}
 			}

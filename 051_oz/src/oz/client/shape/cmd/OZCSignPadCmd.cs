@@ -1154,11 +1154,11 @@ namespace oz.client.shape.cmd
 				// A grouped pad that has no showing object is listed under its name instead.
 				if (OZUtil.IsEmpty(str_item))
 				{
-					sb.write(z6AZ.ConvertString(spad.getName()));
+					sb.write(JSONObject.ConvertString(spad.getName()));
 				}
 				else
 				{
-					sb.write(z6AZ.ConvertString(str_item));
+					sb.write(JSONObject.ConvertString(str_item));
 				}
 			}
 			//リストの終了記号

@@ -31,7 +31,7 @@ namespace valnolin.client.shape.cmd
             {
                 return "";
             }
-            return zzhZ.RGBToString(((z1mZ)m_pComp).getFillColor());
+            return zzhZ.RGBToString(((ComponentRect)m_pComp).getFillColor());
         }
 
         public void SetBackgroundColor(string str)
@@ -43,7 +43,7 @@ namespace valnolin.client.shape.cmd
             // Every setter normalises the input with CMD_Check_String, then repaints the page so
             // the change shows.
             str = zyuZ.CMD_Check_String(str);
-            ((z1mZ)m_pComp).setFillColor(zzhZ.RGBFromString(str));
+            ((ComponentRect)m_pComp).setFillColor(zzhZ.RGBFromString(str));
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
@@ -53,7 +53,7 @@ namespace valnolin.client.shape.cmd
             {
                 return false;
             }
-            return ((z1mZ)m_pComp).isTransparent();
+            return ((ComponentRect)m_pComp).isTransparent();
         }
 
         public void SetTransparent(bool b)
@@ -62,7 +62,7 @@ namespace valnolin.client.shape.cmd
             {
                 return;
             }
-            ((z1mZ)m_pComp).setTransparent(b);
+            ((ComponentRect)m_pComp).setTransparent(b);
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         
@@ -72,7 +72,7 @@ namespace valnolin.client.shape.cmd
             {
                 return "";
             }
-            return zzhZ.RGBToString(((z1mZ)m_pComp).Xqmbq());
+            return zzhZ.RGBToString(((ComponentRect)m_pComp).Xqmbq());
         }
         
         public void SetBorderColor(string str) 
@@ -82,7 +82,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             str = zyuZ.CMD_Check_String(str);
-            ((z1mZ)m_pComp).setLineColor(zzhZ.RGBFromString(str));
+            ((ComponentRect)m_pComp).setLineColor(zzhZ.RGBFromString(str));
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         
@@ -93,7 +93,7 @@ namespace valnolin.client.shape.cmd
                 return 0;
             }
             // Rounding is read back through X3hbq and written through setRound.
-            return ((z1mZ)m_pComp).X3hbq();
+            return ((ComponentRect)m_pComp).X3hbq();
         }
         
         public void SetRoundingValue(double f)
@@ -102,7 +102,7 @@ namespace valnolin.client.shape.cmd
             {
                 return;
             }
-            ((z1mZ)m_pComp).setRound(f);
+            ((ComponentRect)m_pComp).setRound(f);
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
     }
