@@ -8,7 +8,7 @@ internal class Bar3DShape : BarDataShape
 
     protected int patternIndex;
 
-    protected zqlZ outline;
+    protected OZShapePolygon outline;
 
     // The name the 3D bar pieces (zrkZ) use for the same state.
     protected double x5pbQ => thickness;
@@ -27,7 +27,7 @@ internal class Bar3DShape : BarDataShape
         outlinePoints[3] = new zajZ(r.xCibQ, r.xFibQ);
         outlinePoints[4] = new zajZ(r.xCibQ, r.xEibQ);
         outlinePoints[5] = new zajZ(r.xCibQ + thick, r.xEibQ - thick);
-        outline = new zqlZ(outlinePoints, 6);
+        outline = new OZShapePolygon(outlinePoints, 6);
     }
 
     public override void initLabelPos()

@@ -7,11 +7,11 @@ internal class CylinderShape : BarDataShape
 {
     private const int EllipseDivisor = 10;
 
-    protected zqlZ topEllipse;
+    protected OZShapePolygon topEllipse;
 
-    protected zqlZ bottomEllipse;
+    protected OZShapePolygon bottomEllipse;
 
-    protected zqlZ body;
+    protected OZShapePolygon body;
 
     protected double thickness;
 
@@ -51,7 +51,7 @@ internal class CylinderShape : BarDataShape
     /// back to min_b. Points that share an X with the chord start are skipped, which avoids
     /// dividing by zero.
     /// </summary>
-    public static zqlZ MakeBody(zqlZ circle_top, zqlZ circle_bottom, zajZ min_b, zajZ max_b, zajZ min_t, zajZ max_t)
+    public static OZShapePolygon MakeBody(OZShapePolygon circle_top, OZShapePolygon circle_bottom, zajZ min_b, zajZ max_b, zajZ min_t, zajZ max_t)
     {
         OZList<zajZ> points = new OZList<zajZ>();
         points.Add(min_b);
@@ -147,7 +147,7 @@ internal class CylinderShape : BarDataShape
         points.Add(min_t);
         points.Add(min_b);
         int count = points.GetCount();
-        return new zqlZ(points, count);
+        return new OZShapePolygon(points, count);
     }
 
     public override void paintShape(zzhZ pDC)

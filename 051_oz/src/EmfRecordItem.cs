@@ -100,7 +100,7 @@ class EmfRecordItem
         }
         else
         {
-            f = zXCZ.__oz_truncFloat(f, 4);
+            f = ShapeElement.__oz_truncFloat(f, 4);
             str = String.Format(CultureInfo.InvariantCulture, "{0}", (Object)f);
             if (str.IndexOf('.') >= 0)
             {
@@ -130,7 +130,7 @@ class EmfRecordItem
         }
         else
         {
-            f = zXCZ.__oz_truncFloat(f, 2);
+            f = ShapeElement.__oz_truncFloat(f, 2);
             str = String.Format(CultureInfo.InvariantCulture, "{0}", (Object)f);
             if (str.IndexOf('.') >= 0)
             {

@@ -477,7 +477,7 @@ internal class GaugeChart : zNjZ
         // Walks the data rows. next() returns the row increment; the loop stops at 0 or below.
         // index counts visited rows, while row tracks the data row used for colour.
         int row = xNmbQ.first();
-        zrjZ needles = new zrjZ();
+        OZChartItemList needles = new OZChartItemList();
         while ((step = xNmbQ.next()) > 0)
         {
             index++;

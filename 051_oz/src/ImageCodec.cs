@@ -20,16 +20,16 @@ internal class ImageCodec
 	/// <summary>
 	/// Returns null or a partly built image when decoding fails; failures are logged, not thrown.
 	/// </summary>
-	public static ztBZ read(byte[] @byte)
+	public static BufferedImage read(byte[] @byte)
 	{
 		MemoryStream memoryStream = new MemoryStream(@byte);
 		memoryStream.Position = 0L;
-		ztBZ image = null;
+		BufferedImage image = null;
 		if (!zzhZ.OZ_USE_CANVAS)
 		{
 			try
 			{
-				image = new ztBZ();
+				image = new BufferedImage();
 				image.SetSource(System.Drawing.Image.FromStream(memoryStream));
 				return image;
 			}
@@ -61,7 +61,7 @@ internal class ImageCodec
 				{
 					try
 					{
-						image = new ztBZ();
+						image = new BufferedImage();
 						image.SetSource(memoryStream);
 					}
 					catch (Exception)
@@ -81,7 +81,7 @@ internal class ImageCodec
 				{
 					try
 					{
-						image = new ztBZ();
+						image = new BufferedImage();
 						image.SetSource(memoryStream);
 					}
 					catch (Exception)
@@ -95,7 +95,7 @@ internal class ImageCodec
 			case "BMP":
 			{
 				zQzZ bmpDecoder = new zQzZ();
-				image = new ztBZ();
+				image = new BufferedImage();
 				image = bmpDecoder.Decode(memoryStream);
 				break;
 			}
@@ -119,14 +119,14 @@ internal class ImageCodec
 	/// Types 0 and 2 are both JPEG; only type 0 uses nQuality. On the non-GDI+ path GIF (3) is not
 	/// supported and throws, as does any other unknown type.
 	/// </summary>
-	public static void write(ztBZ image, int type, Stream ms, int nQuality)
+	public static void write(BufferedImage image, int type, Stream ms, int nQuality)
 	{
 		if (!zzhZ.OZ_USE_CANVAS && image.gdiplusImage != null)
 		{
 			switch (type)
 			{
 			case 0:
-				ztBZ.saveJpg_gdiplus(image.gdiplusImage, ms, nQuality);
+				BufferedImage.saveJpg_gdiplus(image.gdiplusImage, ms, nQuality);
 				break;
 			case 1:
 				image.gdiplusImage.Save(ms, System.Drawing.Imaging.ImageFormat.Png);

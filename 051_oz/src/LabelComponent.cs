@@ -1612,7 +1612,7 @@ private OZSize autoSizeOffSet_Image(zzhZ pDC, int at){
     if(image==null)
         return new OZSize(getWidth(), getHeight());
 
-    ztBZ pImg=image.Xygq();
+    BufferedImage pImg=image.Xygq();
     if(pImg!=null){
         OZSize dimension=new OZSize(getWidth(), getHeight());
         double bmpWidth = image.XCDq();
@@ -1757,7 +1757,7 @@ private OZSize autoSizeOffSet_PDF417(zzhZ pDC, int at){
         if(image==null) return new OZSize(getWidth(), getHeight());
 
         OZSize dimension=new OZSize(getWidth(), getHeight());
-        ztBZ pImg=image.Xygq();
+        BufferedImage pImg=image.Xygq();
         if(pImg!=null){
         double bmpWidth=image.XCDq();
         double bmpHeight=image.XBDq();
@@ -1828,7 +1828,7 @@ private OZSize autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
         z8iZ image=Xvcbq();
         if(image==null) return new OZSize(getWidth(), getHeight());
         OZSize dimension=new OZSize(getWidth(), getHeight());
-        ztBZ pImg=image.Xygq();
+        BufferedImage pImg=image.Xygq();
         if(pImg!=null){
         // The code is square, so both sides use the smaller bitmap side.
         int bmpWidth = zyuZ.__min(image.XCDq(),image.XBDq());
@@ -3713,7 +3713,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
             setCaption_internal(zyuZ.Replace(getCaption(), xYRbQ, "\n"));
 
             z8iZ image=xmjbQ.x8VbQ.getImage(xVqbQ,false,Xecbq());
-            ztBZ pImg=image.Xygq();
+            BufferedImage pImg=image.Xygq();
 
             if(pImg==null){
                 ret.@add(copyToLabel(xVqbQ,h,ptype,ps,false));
@@ -4053,7 +4053,7 @@ public void XObbq(){
     }
 }
 
-public ztBZ Xkcbq(){
+public BufferedImage Xkcbq(){
     z8iZ image=Xjcbq();
     if(image==null) return null;
     return image.XyDq();
@@ -4066,7 +4066,7 @@ public z8iZ Xmcbq(){
     z8iZ mimage=(z8iZ)x2RbQ;
     if(mimage==null){
     zOcZ pdf417=new zOcZ(this);
-    ztBZ image=pdf417.Xygq();
+    BufferedImage image=pdf417.Xygq();
     mimage=new z8iZ(image, 72); // image Resolution is 72
     x2RbQ=mimage;
     }
@@ -4135,7 +4135,7 @@ public unsafe z8iZ Xvcbq(){
         }
         bitmap.UnlockBits(bitmapData);
 
-            ztBZ image=new ztBZ();
+            BufferedImage image=new BufferedImage();
             image.SetSource(bitmap);
             mimage=new z8iZ(image, 72);
             x2RbQ=mimage;
@@ -4204,7 +4204,7 @@ public unsafe z8iZ X4bbq(){
 
         bitmap.UnlockBits(bitmapData);
 
-            ztBZ image=new ztBZ();
+            BufferedImage image=new BufferedImage();
             image.SetSource(bitmap);
             mimage=new z8iZ(image, 72);
             x2RbQ=mimage;
@@ -4226,7 +4226,7 @@ public unsafe z8iZ X4bbq(){
         if(image==null) return new OZSize(getWidth(), getHeight());
 
         OZSize dimension=new OZSize(getWidth(), getHeight());
-        ztBZ pImg=image.Xygq();
+        BufferedImage pImg=image.Xygq();
 
         if(pImg!=null){
             double bmpWidth=zyuZ.__min(image.XCDq(),image.XBDq());

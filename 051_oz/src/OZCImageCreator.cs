@@ -10,7 +10,7 @@ internal class OZCImageCreator
 {
     /** 품질은 0~100에서 선택 */
     public static void CreateJPGFile(String file, Hashtable pMemExportFileMap,
-        ztBZ m_bitmap, int nQuality)
+        BufferedImage m_bitmap, int nQuality)
     {
 
         // Quality must be 0 to 100 inclusive; a null bitmap or empty file name is rejected before
@@ -37,7 +37,7 @@ internal class OZCImageCreator
             }
         }
     }
-    public static void CreateJPGFile(java.io.OutputStream outputStream, ztBZ m_bitmap, int nQuality)
+    public static void CreateJPGFile(java.io.OutputStream outputStream, BufferedImage m_bitmap, int nQuality)
     {
         if (nQuality < 0 || nQuality > 100 || m_bitmap == null || outputStream == null)
         {
@@ -52,7 +52,7 @@ internal class OZCImageCreator
             if (!zzhZ.OZ_USE_CANVAS && m_bitmap.gdiplusImage != null)
             {
                 MemoryStream stream = new MemoryStream();
-                ztBZ.saveJpg_gdiplus(m_bitmap.gdiplusImage, stream, nQuality);
+                BufferedImage.saveJpg_gdiplus(m_bitmap.gdiplusImage, stream, nQuality);
 
                 stream.Flush();
                 outputStream.write(stream.ToArray());

@@ -189,12 +189,12 @@ internal class OZGraphics
         panel.Children.Add(rect);
     }
 
-    public void drawImage(ztBZ b, int x, int y, Object listener)
+    public void drawImage(BufferedImage b, int x, int y, Object listener)
     {
         drawImage(panel, b, x, y, b.getWidth(), b.getHeight(), listener);
     }
 
-    internal static void drawImage(Panel canvas, ztBZ b, int x, int y, double w, double h, Object listener)
+    internal static void drawImage(Panel canvas, BufferedImage b, int x, int y, double w, double h, Object listener)
     {
         zPxZ.InvokeUI(() =>
         {

@@ -90,7 +90,7 @@ public override bool canNext()
   return true;
 }
 
-protected void add(zXCZ shape)
+protected void add(ShapeElement shape)
 {
   if (shape == null)
     return;
@@ -105,14 +105,14 @@ protected void add(zXCZ shape)
       if (_revision != _writtenRevision)
       {
         _writtenRevision = _revision;
-        zICZ.writeByte(_mainWriter.Xvycq(), (byte) 65);
-        zICZ.writeInt(_mainWriter.Xvycq(), _writtenRevision);
+        ShapeCommand.writeByte(_mainWriter.Xvycq(), (byte) 65);
+        ShapeCommand.writeInt(_mainWriter.Xvycq(), _writtenRevision);
       }
       if (_stage != _writtenStage)
       {
         _writtenStage = _stage;
-        zICZ.writeByte(_mainWriter.Xvycq(), (byte) 115);
-        zICZ.writeInt(_mainWriter.Xvycq(), _writtenStage);
+        ShapeCommand.writeByte(_mainWriter.Xvycq(), (byte) 115);
+        ShapeCommand.writeInt(_mainWriter.Xvycq(), _writtenStage);
       }
       shape.write(_image, _mainWriter);
     }
@@ -383,7 +383,7 @@ public int XXwcq()
   zGCZ group = Xaxcq();
   // The closed group is passed to add(), so it lands in its parent group, in the capture group or
   // in the main stream.
-  add((zXCZ) group);
+  add((ShapeElement) group);
   return group.xdAdQ;
 }
 
@@ -396,15 +396,15 @@ public void unionGroupBounds(float x1, float y1)
 {
   if (_currentGroup == null)
     return;
-  _currentGroup.checkBounds(zXCZ.__oz_truncFloat(nx(bxy(x1)), 2), zXCZ.__oz_truncFloat(ny(bxy(y1)), 2));
+  _currentGroup.checkBounds(ShapeElement.__oz_truncFloat(nx(bxy(x1)), 2), ShapeElement.__oz_truncFloat(ny(bxy(y1)), 2));
 }
 
 public void unionGroupBounds(float x1, float y1, float x2, float y2)
 {
   if (_currentGroup == null)
     return;
-  _currentGroup.checkBounds(zXCZ.__oz_truncFloat(nx(bxy(x1)), 2), zXCZ.__oz_truncFloat(ny(bxy(y1)), 2));
-  _currentGroup.checkBounds(zXCZ.__oz_truncFloat(nx(bxy(x2)), 2), zXCZ.__oz_truncFloat(ny(bxy(y2)), 2));
+  _currentGroup.checkBounds(ShapeElement.__oz_truncFloat(nx(bxy(x1)), 2), ShapeElement.__oz_truncFloat(ny(bxy(y1)), 2));
+  _currentGroup.checkBounds(ShapeElement.__oz_truncFloat(nx(bxy(x2)), 2), ShapeElement.__oz_truncFloat(ny(bxy(y2)), 2));
 }
 
 public void setGroupBounds(float x1, float y1, float x2, float y2)
@@ -423,7 +423,7 @@ public void setGroupClip(float x1, float y1, float x2, float y2)
   _currentGroup.set(nx(bxy(x1)), ny(bxy(y1)), nx(bxy(x2)), ny(bxy(y2)));
   zTCZ obj = new zTCZ();
   obj.set(x1, y1, x2, y2);
-  _currentGroup.xUubQ = (zXCZ) obj;
+  _currentGroup.xUubQ = (ShapeElement) obj;
   _currentGroup.set(x1, y1, x2, y2);
 }
 
@@ -479,7 +479,7 @@ public void XUwcq()
   _shapes.RemoveAt(index);
   XRwcq();
   setGroupBounds(shape.xN3Q, shape.xO3Q, shape.xP3Q, shape.xQ3Q);
-  _currentGroup.xUubQ = (zXCZ) shape;
+  _currentGroup.xUubQ = (ShapeElement) shape;
 }
 
 public override void moveTo(float x, float y, byte[] extBytes)
@@ -539,7 +539,7 @@ public void fill()
   {
     zBCZ shape = _shapes.GetAt(index);
     shape.fill(_fillColor);
-    add((zXCZ) shape);
+    add((ShapeElement) shape);
   }
   _shapes.RemoveAll();
 }
@@ -552,7 +552,7 @@ public void Xoxcq()
   {
     zBCZ shape = _shapes.GetAt(index);
     shape.stroke(Xuxcq());
-    add((zXCZ) shape);
+    add((ShapeElement) shape);
   }
   _shapes.RemoveAll();
 }
@@ -569,7 +569,7 @@ public void XYwcq()
     zBCZ shape = _shapes.GetAt(index);
     shape.fill(_fillColor);
     shape.stroke(style);
-    add((zXCZ) shape);
+    add((ShapeElement) shape);
   }
   _shapes.RemoveAll();
 }
@@ -580,21 +580,21 @@ public void gradient(float l, float t, float r, float b, int type, int color1, i
   color2 = zsCZ.__GetARGB(_useAlphaColor, color2);
   zFCZ gradientShape = new zFCZ();
   gradientShape.set(nx(l), ny(t), nx(r), ny(b), type, color1, color2);
-  add((zXCZ) gradientShape);
+  add((ShapeElement) gradientShape);
 }
 
 public void drawImage(object image, float l, float t, float r, float b)
 {
   zHCZ imageShape = new zHCZ();
   imageShape.set(image, nx(l), ny(t), nx(r), ny(b));
-  add((zXCZ) imageShape);
+  add((ShapeElement) imageShape);
 }
 
 public void glyphOut(float x, float y, float orientation, short glyph)
 {
   zDCZ glyphShape = new zDCZ();
   glyphShape.set(Xtxcq(), nx(x), ny(y), orientation, glyph);
-  add((zXCZ) glyphShape);
+  add((ShapeElement) glyphShape);
 }
 
 public void beginGlyphsOut(float x, float y)
@@ -622,7 +622,7 @@ public void XWwcq()
 {
   if (_glyphRun == null)
     return;
-  add((zXCZ) _glyphRun);
+  add((ShapeElement) _glyphRun);
   _glyphRun = (zECZ) null;
 }
 
@@ -630,14 +630,14 @@ public void charOut(float x, float y, float orientation, char ch)
 {
   zACZ charShape = new zACZ();
   charShape.set(Xtxcq(), nx(x), ny(y), orientation, ch);
-  add((zXCZ) charShape);
+  add((ShapeElement) charShape);
 }
 
 public void textOut(float x, float y, float orientation, string text)
 {
   z3CZ textShape = new z3CZ();
   textShape.set(Xtxcq(), nx(x), ny(y), orientation, text);
-  add((zXCZ) textShape);
+  add((ShapeElement) textShape);
 }
 
 public void translate(float x, float y)

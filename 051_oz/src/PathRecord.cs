@@ -125,7 +125,7 @@ internal class PathRecord : zBCZ
 	{
 		if (!headerWritten)
 		{
-			zICZ.writeByte(pathStream, moveExtLength << 4 | pointExtLength);
+			ShapeCommand.writeByte(pathStream, moveExtLength << 4 | pointExtLength);
 			headerWritten = true;
 		}
 	}
@@ -133,7 +133,7 @@ internal class PathRecord : zBCZ
 	public void closePath()
 	{
 		WriteHeader();
-		zICZ.writeByte(pathStream, 90);
+		ShapeCommand.writeByte(pathStream, 90);
 	}
 
 	public void moveTo(float x, float y, byte[] extBytes)
@@ -141,12 +141,12 @@ internal class PathRecord : zBCZ
 		lastX = x;
 		lastY = y;
 		WriteHeader();
-		zICZ.writeByte(pathStream, 77);
-		zICZ.writeFloat(pathStream, x);
-		zICZ.writeFloat(pathStream, y);
+		ShapeCommand.writeByte(pathStream, 77);
+		ShapeCommand.writeFloat(pathStream, x);
+		ShapeCommand.writeFloat(pathStream, y);
 		// A move carries move plus point extension bytes, e.g. 4 + 4 = 8, so extBytes must hold at
 		// least that many.
-		zICZ.writeBytes(pathStream, extBytes, 0, moveExtLength + pointExtLength);
+		ShapeCommand.writeBytes(pathStream, extBytes, 0, moveExtLength + pointExtLength);
 		checkBounds(x, y);
 	}
 
@@ -164,11 +164,11 @@ internal class PathRecord : zBCZ
 		lastX = x;
 		lastY = y;
 		WriteHeader();
-		zICZ.writeByte(pathStream, 76);
-		zICZ.writeFloat(pathStream, x);
-		zICZ.writeFloat(pathStream, y);
+		ShapeCommand.writeByte(pathStream, 76);
+		ShapeCommand.writeFloat(pathStream, x);
+		ShapeCommand.writeFloat(pathStream, y);
 		// Line, quad and curve segments carry only the point extension bytes.
-		zICZ.writeBytes(pathStream, extBytes, 0, pointExtLength);
+		ShapeCommand.writeBytes(pathStream, extBytes, 0, pointExtLength);
 		checkBounds(x, y);
 	}
 
@@ -177,12 +177,12 @@ internal class PathRecord : zBCZ
 		lastX = x2;
 		lastY = y2;
 		WriteHeader();
-		zICZ.writeByte(pathStream, 81);
-		zICZ.writeFloat(pathStream, x1);
-		zICZ.writeFloat(pathStream, y1);
-		zICZ.writeFloat(pathStream, x2);
-		zICZ.writeFloat(pathStream, y2);
-		zICZ.writeBytes(pathStream, extBytes, 0, pointExtLength);
+		ShapeCommand.writeByte(pathStream, 81);
+		ShapeCommand.writeFloat(pathStream, x1);
+		ShapeCommand.writeFloat(pathStream, y1);
+		ShapeCommand.writeFloat(pathStream, x2);
+		ShapeCommand.writeFloat(pathStream, y2);
+		ShapeCommand.writeBytes(pathStream, extBytes, 0, pointExtLength);
 		checkBounds(x1, y1);
 		checkBounds(x2, y2);
 	}
@@ -192,14 +192,14 @@ internal class PathRecord : zBCZ
 		lastX = x3;
 		lastY = y3;
 		WriteHeader();
-		zICZ.writeByte(pathStream, 67);
-		zICZ.writeFloat(pathStream, x1);
-		zICZ.writeFloat(pathStream, y1);
-		zICZ.writeFloat(pathStream, x2);
-		zICZ.writeFloat(pathStream, y2);
-		zICZ.writeFloat(pathStream, x3);
-		zICZ.writeFloat(pathStream, y3);
-		zICZ.writeBytes(pathStream, extBytes, 0, pointExtLength);
+		ShapeCommand.writeByte(pathStream, 67);
+		ShapeCommand.writeFloat(pathStream, x1);
+		ShapeCommand.writeFloat(pathStream, y1);
+		ShapeCommand.writeFloat(pathStream, x2);
+		ShapeCommand.writeFloat(pathStream, y2);
+		ShapeCommand.writeFloat(pathStream, x3);
+		ShapeCommand.writeFloat(pathStream, y3);
+		ShapeCommand.writeBytes(pathStream, extBytes, 0, pointExtLength);
 		checkBounds(x1, y1);
 		checkBounds(x2, y2);
 		checkBounds(x3, y3);
@@ -209,7 +209,7 @@ internal class PathRecord : zBCZ
 	{
 		int result = base.write(source, stream);
 		// The path data is written with an int length prefix so a reader can skip or size it.
-		zICZ.writeInt(stream.Xvycq(), pathStream.GetLength());
+		ShapeCommand.writeInt(stream.Xvycq(), pathStream.GetLength());
 		stream.Xvycq().WriteStream(pathStream, 0, pathStream.GetLength());
 		return result;
 	}

@@ -258,7 +258,7 @@ internal class PieChartPainter : zujZ {
 		double maxBound = CJ_YPOS + (tHeight / 2 + dy);
 		int ix = -1;
 		int first = pieModel.first ();
-		zrjZ rInfo = new zrjZ ();
+		OZChartItemList rInfo = new OZChartItemList ();
 		IntArray nums = new IntArray ();
 
 		int modFix = 0;

@@ -1,4 +1,4 @@
-class ResourceCommand : zICZ
+class ResourceCommand : ShapeCommand
 {
 	public virtual int getOpCode()
 	{

@@ -7,7 +7,7 @@ using System.Windows.Controls;
 
 
 
-internal class SetChartLabelNode : zGxZ
+internal class SetChartLabelNode : ReportScriptNode
 {
 	public zixZ argumentList;
 	public string labelName;
@@ -30,8 +30,8 @@ internal class SetChartLabelNode : zGxZ
 		jjtGetChild(0).interpret();
 		object msg = xgbQ.xn8cQ.pop();
 		object obj = xgbQ.xzcbQ;
-		if( obj is z3lZ) {
-			z3lZ ch = (z3lZ)obj;
+		if( obj is OZChartComponent) {
+			OZChartComponent ch = (OZChartComponent)obj;
 			// If the label name is empty, nothing is changed and no error is raised.
 			if(JavaStringMethods.length(labelName)>0) {
 				z4lZ l = ch.getLabelByName(labelName);

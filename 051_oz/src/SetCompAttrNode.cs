@@ -7,7 +7,7 @@ using System.Windows.Controls;
 
 
 
-internal class SetCompAttrNode : zGxZ
+internal class SetCompAttrNode : ReportScriptNode
 {
 	public zixZ argumentList;
 	public string attributeName;
@@ -40,8 +40,8 @@ internal class SetCompAttrNode : zGxZ
 				comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(cname);
 			} else if(xgbQ.xzcbQ is OZBand) {
 				comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(cname);
-			} else if(xgbQ.xzcbQ is z3lZ) {
-				comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName(cname);
+			} else if(xgbQ.xzcbQ is OZChartComponent) {
+				comp = ((OZChartComponent)xgbQ.xzcbQ).getLabelByName(cname);
 			} else if(xgbQ.xzcbQ.getOwner() != null) {
 				comp = xgbQ.xzcbQ.getOwner().getComponentByName(cname);
 			}

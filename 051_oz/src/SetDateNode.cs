@@ -8,7 +8,7 @@ using System.Windows.Controls;
 
 
 
-internal class SetDateNode : zGxZ
+internal class SetDateNode : ReportScriptNode
 {
 	public int dateField= -1;
 	public SetDateNode(zAxZ p, int i) : base(p, i)

@@ -8,7 +8,7 @@ using System.Windows.Controls;
 
 
 
-internal class SetUserCompAttrNode : zGxZ
+internal class SetUserCompAttrNode : ReportScriptNode
 {
 	public string attributeName = "";
 	public SetUserCompAttrNode(zAxZ p, int i) : base(p, i)
@@ -115,8 +115,8 @@ internal class SetUserCompAttrNode : zGxZ
 				comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(n);
 			} else if(xgbQ.xzcbQ is OZBand) {
 				comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(n);
-			} else if(xgbQ.xzcbQ is z3lZ) {
-				comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName(n);
+			} else if(xgbQ.xzcbQ is OZChartComponent) {
+				comp = ((OZChartComponent)xgbQ.xzcbQ).getLabelByName(n);
 			} else if(xgbQ.xzcbQ.getOwner() != null) {
 				comp = xgbQ.xzcbQ.getOwner().getComponentByName(n);
 			} else {

@@ -13,7 +13,7 @@ using System.Text;
 /// <summary>
 /// 图形元素
 /// </summary>
-internal abstract class zXCZ : zICZ
+internal abstract class ShapeElement : ShapeCommand
 {
     public float xN3Q;
     public float xO3Q;
@@ -26,7 +26,7 @@ internal abstract class zXCZ : zICZ
     /// The bounds start inverted at the extreme values so that the first checkBounds call replaces
     /// all four. Until a point is added, right is less than left.
     /// </summary>
-    public zXCZ()
+    public ShapeElement()
     {
         xN3Q = float.MaxValue;
         xO3Q = float.MaxValue;
@@ -109,15 +109,15 @@ internal abstract class zXCZ : zICZ
         int len = 0, size = 0;
         byte[] buf = new byte[ReadBufferSize];
 
-        int opcode = zICZ.readByte(stream); //op code
+        int opcode = ShapeCommand.readByte(stream); //op code
         // Text, revision and attribute records carry no leading bounding box, so the reader must
         // skip the four floats exactly where the writers skip them.
         if (!_isTextOp(opcode) && opcode != ztCZ.OP_REVISION && opcode != ztCZ.OP_ATTRIBUTE)
         {
-            shape.xN3Q = zICZ.readFloat(stream); //left
-            shape.xO3Q = zICZ.readFloat(stream); //top
-            shape.xP3Q = zICZ.readFloat(stream); //right
-            shape.xQ3Q = zICZ.readFloat(stream); //bottom
+            shape.xN3Q = ShapeCommand.readFloat(stream); //left
+            shape.xO3Q = ShapeCommand.readFloat(stream); //top
+            shape.xP3Q = ShapeCommand.readFloat(stream); //right
+            shape.xQ3Q = ShapeCommand.readFloat(stream); //bottom
         }
 
         // The low seven bits are the opcode and the high bit is the erased flag set by
@@ -128,20 +128,20 @@ internal abstract class zXCZ : zICZ
         {
             case ztCZ.OP_SHAPE:
             case ztCZ.OP_TYPED_SHAPE:
-                shape.x4zdQ = zICZ.readInt(stream); //Color
-                shape.x5zdQ = zICZ.readInt(stream); //penIndex
+                shape.x4zdQ = ShapeCommand.readInt(stream); //Color
+                shape.x5zdQ = ShapeCommand.readInt(stream); //penIndex
                 break;
             case ztCZ.OP_ROUNDRECT:
-                shape.x4zdQ = zICZ.readInt(stream); //Color
-                shape.x5zdQ = zICZ.readInt(stream); //penIndex
-                shape.xR3Q = zICZ.readFloat(stream); //corner x
-                shape.xS3Q = zICZ.readFloat(stream); //corner y
+                shape.x4zdQ = ShapeCommand.readInt(stream); //Color
+                shape.x5zdQ = ShapeCommand.readInt(stream); //penIndex
+                shape.xR3Q = ShapeCommand.readFloat(stream); //corner x
+                shape.xS3Q = ShapeCommand.readFloat(stream); //corner y
                 break;
             case ztCZ.OP_POLYGON:
             case ztCZ.OP_POLYLINE:
-                shape.x4zdQ = zICZ.readInt(stream); //Color
-                shape.x5zdQ = zICZ.readInt(stream); //penIndex
-                len = zICZ.readInt(stream);
+                shape.x4zdQ = ShapeCommand.readInt(stream); //Color
+                shape.x5zdQ = ShapeCommand.readInt(stream); //penIndex
+                len = ShapeCommand.readInt(stream);
                 // The length is compared as a long against the bytes left, so a corrupt or
                 // negative count throws before any buffer is sized.
                 if (len < 0 || (long)len > (long)stream.GetLength() - stream.GetPosition())
@@ -170,13 +170,13 @@ internal abstract class zXCZ : zICZ
             case ztCZ.OP_SHADED_CHILD:
                 // The field order is a flag byte, then an optional nested shape, then the stream
                 // id. This matches zGCZ.write.
-                shape.xCAdQ = zICZ.readByte(stream) == 1;
+                shape.xCAdQ = ShapeCommand.readByte(stream) == 1;
                 if (shape.xCAdQ)
                 {
                     shape.xDAdQ = new z2CZ();
                     read(stream, shape.xDAdQ);
                 }
-                shape.xdAdQ = zICZ.readInt(stream); //refStreamId
+                shape.xdAdQ = ShapeCommand.readInt(stream); //refStreamId
                 break;
             case ztCZ.OP_IMAGEL:
                 // The data is read into the array already held in xP2cQ, so that array must exist
@@ -186,34 +186,34 @@ internal abstract class zXCZ : zICZ
                 stream.Read(imageData, 0, imageData.Length);
                 break;
             case ztCZ.OP_REVISION:
-                shape.xNzdQ = zICZ.readInt(stream);
+                shape.xNzdQ = ShapeCommand.readInt(stream);
                 break;
             case ztCZ.OP_GLYPHS:
                 break;
             case ztCZ.OP_GRADIENT:
-                shape.xFQ = zICZ.readInt(stream); //type
-                shape.xbAdQ = zICZ.readInt(stream); //color1
-                shape.xcAdQ = zICZ.readInt(stream); //color2
+                shape.xFQ = ShapeCommand.readInt(stream); //type
+                shape.xbAdQ = ShapeCommand.readInt(stream); //color1
+                shape.xcAdQ = ShapeCommand.readInt(stream); //color2
                 break;
             case ztCZ.OP_GLYPH:
             case ztCZ.OP_SMALL_TEXT:
-                shape.x2zdQ = zICZ.readInt(stream); //fontIndex
+                shape.x2zdQ = ShapeCommand.readInt(stream); //fontIndex
                 // For text records, left and top hold the anchor x and y instead of a bounding
                 // box.
-                shape.xN3Q = zICZ.readFloat(stream); //x
-                shape.xO3Q = zICZ.readFloat(stream); //y
-                shape.x3zdQ = zICZ.readFloat(stream); //orientation
-                shape.xzhQ = zICZ.readShort(stream);
+                shape.xN3Q = ShapeCommand.readFloat(stream); //x
+                shape.xO3Q = ShapeCommand.readFloat(stream); //y
+                shape.x3zdQ = ShapeCommand.readFloat(stream); //orientation
+                shape.xzhQ = ShapeCommand.readShort(stream);
                 break;
             case ztCZ.OP_LARGE_TEXT:
-                shape.x2zdQ = zICZ.readInt(stream); //fontIndex
-                shape.xN3Q = zICZ.readFloat(stream); //x
-                shape.xO3Q = zICZ.readFloat(stream); //y
-                shape.x3zdQ = zICZ.readFloat(stream); //orientation
-                shape.xhPbQ = zICZ.readString(stream);
+                shape.x2zdQ = ShapeCommand.readInt(stream); //fontIndex
+                shape.xN3Q = ShapeCommand.readFloat(stream); //x
+                shape.xO3Q = ShapeCommand.readFloat(stream); //y
+                shape.x3zdQ = ShapeCommand.readFloat(stream); //orientation
+                shape.xhPbQ = ShapeCommand.readString(stream);
                 break;
             case ztCZ.OP_ATTRIBUTE:
-                shape.xOzdQ = zICZ.readInt(stream);
+                shape.xOzdQ = ShapeCommand.readInt(stream);
                 break;
             default:
                 zyuZ.Xn5bq();
@@ -233,15 +233,15 @@ internal abstract class zXCZ : zICZ
         // it again.
         int opcode = getOpCode();
         int pos = stream.Xvycq().GetPosition();
-        zICZ.writeByte(stream.Xvycq(), opcode); //操作码
+        ShapeCommand.writeByte(stream.Xvycq(), opcode); //操作码
         // The check must use the same text opcode set as read, or the reader and the writer will
         // fall out of step.
         if (!_isTextOp(opcode))
         {
-            zICZ.writeFloat(stream.Xvycq(), xN3Q); //Left
-            zICZ.writeFloat(stream.Xvycq(), xO3Q); //Top
-            zICZ.writeFloat(stream.Xvycq(), xP3Q); //Right
-            zICZ.writeFloat(stream.Xvycq(), xQ3Q); //Bottom
+            ShapeCommand.writeFloat(stream.Xvycq(), xN3Q); //Left
+            ShapeCommand.writeFloat(stream.Xvycq(), xO3Q); //Top
+            ShapeCommand.writeFloat(stream.Xvycq(), xP3Q); //Right
+            ShapeCommand.writeFloat(stream.Xvycq(), xQ3Q); //Bottom
         }
         return pos;
     }
@@ -394,16 +394,16 @@ internal class zKuZ : zvCZ
 /// <summary>
 /// 一系列图元
 /// </summary>
-internal class zGCZ : zXCZ
+internal class zGCZ : ShapeElement
 {
-    public zXCZ xUubQ;
-    public OZList<zXCZ> xrmbQ;
+    public ShapeElement xUubQ;
+    public OZList<ShapeElement> xrmbQ;
     public int xdAdQ;
     public bool xeAdQ;
 
     public zGCZ()
     {
-        xrmbQ = new OZList<zXCZ>();
+        xrmbQ = new OZList<ShapeElement>();
         xUubQ = null;
         xdAdQ = -1;
         xeAdQ = false;
@@ -414,7 +414,7 @@ internal class zGCZ : zXCZ
         return ztCZ.OP_SHADED_CHILD;
     }
 
-    public void add(zXCZ shape)
+    public void add(ShapeElement shape)
     {
         xrmbQ.Add(shape);
         // Adding a child widens this group's box by the child's corners, so a child whose bounds
@@ -453,12 +453,12 @@ internal class zGCZ : zXCZ
             bool hasActive = xUubQ != null; //has activeShape
             // The order of flag byte, optional active shape, then stream id must match the
             // OP_SHADED_CHILD branch of read.
-            zICZ.writeByte(stream.Xvycq(), hasActive ? 1 : 0);
+            ShapeCommand.writeByte(stream.Xvycq(), hasActive ? 1 : 0);
             if (hasActive)
             {
                 xUubQ.write(source, stream);
             }
-            zICZ.writeInt(stream.Xvycq(), xdAdQ);
+            ShapeCommand.writeInt(stream.Xvycq(), xdAdQ);
         }
         return pos;
     }
@@ -471,7 +471,7 @@ internal class zGCZ : zXCZ
         int pos = stream.Xvycq().GetPosition();
         for (int i = 0; i < xrmbQ.GetCount(); ++i)
         {
-            zXCZ shape = xrmbQ.GetAt(i);
+            ShapeElement shape = xrmbQ.GetAt(i);
             shape.write(source, stream);
         }
         return pos;
@@ -481,7 +481,7 @@ internal class zGCZ : zXCZ
 /// <summary>
 /// 通用图元
 /// </summary>
-internal class zBCZ : zXCZ
+internal class zBCZ : ShapeElement
 {
     public int x4zdQ;
     public int x5zdQ; //penIndex
@@ -515,8 +515,8 @@ internal class zBCZ : zXCZ
     public override int write(zrCZ source, zYCZ stream)
     {
         int pos = base.write(source, stream);
-        zICZ.writeInt(stream.Xvycq(), x4zdQ); //填充颜色
-        zICZ.writeInt(stream.Xvycq(), x5zdQ); //画笔索引
+        ShapeCommand.writeInt(stream.Xvycq(), x4zdQ); //填充颜色
+        ShapeCommand.writeInt(stream.Xvycq(), x5zdQ); //画笔索引
         return pos;
     }
 }
@@ -524,7 +524,7 @@ internal class zBCZ : zXCZ
 /// <summary>
 /// 文字列
 /// </summary>
-internal class zECZ : zXCZ
+internal class zECZ : ShapeElement
 {
     public float xT3Q;
     public float xU3Q;
@@ -548,8 +548,8 @@ internal class zECZ : zXCZ
 
     public void set(float x, float y)
     {
-        x = zXCZ.__oz_truncFloat(x, 2);
-        y = zXCZ.__oz_truncFloat(y, 2);
+        x = ShapeElement.__oz_truncFloat(x, 2);
+        y = ShapeElement.__oz_truncFloat(y, 2);
         xT3Q = x;
         xU3Q = y;
         checkBounds(x, y);
@@ -651,10 +651,10 @@ internal class zSCZ : zUCZ
     public override int write(zrCZ source, zYCZ stream)
     {
         int pos = base.write(source, stream);
-        zICZ.writeInt(stream.Xvycq(), xZ3Q); //color
-        zICZ.writeFloat(stream.Xvycq(), xQrQ); //width
-        zICZ.writeByte(stream.Xvycq(), (xwxdQ & JoinMask) >> 8); //joinStyle
-        zICZ.writeByte(stream.Xvycq(), (xvxdQ & CapMask) >> 8); //capStyle
+        ShapeCommand.writeInt(stream.Xvycq(), xZ3Q); //color
+        ShapeCommand.writeFloat(stream.Xvycq(), xQrQ); //width
+        ShapeCommand.writeByte(stream.Xvycq(), (xwxdQ & JoinMask) >> 8); //joinStyle
+        ShapeCommand.writeByte(stream.Xvycq(), (xvxdQ & CapMask) >> 8); //capStyle
         return pos;
     }
 }
@@ -754,12 +754,12 @@ internal class zCCZ : zUCZ
     public override int write(zrCZ source, zYCZ stream)
     {
         int pos = base.write(source, stream);
-        zICZ.writeString(stream.Xvycq(), xSjbQ); //name
-        zICZ.writeInt(stream.Xvycq(), xZ3Q); //color
-        zICZ.writeFloat(stream.Xvycq(), xhsQ); //size
-        zICZ.writeByte(stream.Xvycq(), x6zdQ ? 1 : 0); //italic
-        zICZ.writeByte(stream.Xvycq(), x7zdQ ? 1 : 0); //bold
-        zICZ.writeFloat(stream.Xvycq(), x8zdQ); //scaleX
+        ShapeCommand.writeString(stream.Xvycq(), xSjbQ); //name
+        ShapeCommand.writeInt(stream.Xvycq(), xZ3Q); //color
+        ShapeCommand.writeFloat(stream.Xvycq(), xhsQ); //size
+        ShapeCommand.writeByte(stream.Xvycq(), x6zdQ ? 1 : 0); //italic
+        ShapeCommand.writeByte(stream.Xvycq(), x7zdQ ? 1 : 0); //bold
+        ShapeCommand.writeFloat(stream.Xvycq(), x8zdQ); //scaleX
         return pos;
     }
 }
@@ -767,7 +767,7 @@ internal class zCCZ : zUCZ
 /// <summary>
 /// 图形读写器
 /// </summary>
-internal abstract class zICZ
+internal abstract class ShapeCommand
 {
     public abstract int write(zrCZ source, zYCZ stream);
 
@@ -811,7 +811,7 @@ internal abstract class zICZ
     {
         int nSize = JavaStringMethods.length(str);
         byte[] pBuf = zyuZ.StringToWString(str);
-        zICZ.writeInt(stream, nSize);
+        ShapeCommand.writeInt(stream, nSize);
         stream.Write(pBuf, 0, nSize * 2);
     }
 
@@ -905,8 +905,8 @@ internal class zVCZ : zTCZ
     public override int write(zrCZ source, zYCZ stream)
     {
         int pos = base.write(source, stream);
-        zICZ.writeFloat(stream.Xvycq(), xR3Q);
-        zICZ.writeFloat(stream.Xvycq(), xS3Q);
+        ShapeCommand.writeFloat(stream.Xvycq(), xR3Q);
+        ShapeCommand.writeFloat(stream.Xvycq(), xS3Q);
         return pos;
     }
 }
@@ -914,7 +914,7 @@ internal class zVCZ : zTCZ
 /// <summary>
 /// 渐变
 /// </summary>
-internal class zFCZ : zXCZ
+internal class zFCZ : ShapeElement
 {
     public int xFQ;
     public int xbAdQ;
@@ -937,10 +937,10 @@ internal class zFCZ : zXCZ
     /// </summary>
     public void set(float l, float t, float r, float b, int type, int color1, int color2)
     {
-        xN3Q = zXCZ.__oz_truncFloat(l, 2);
-        xO3Q = zXCZ.__oz_truncFloat(t, 2);
-        xP3Q = zXCZ.__oz_truncFloat(r, 2);
-        xQ3Q = zXCZ.__oz_truncFloat(b, 2);
+        xN3Q = ShapeElement.__oz_truncFloat(l, 2);
+        xO3Q = ShapeElement.__oz_truncFloat(t, 2);
+        xP3Q = ShapeElement.__oz_truncFloat(r, 2);
+        xQ3Q = ShapeElement.__oz_truncFloat(b, 2);
 
         xFQ = type;
         xbAdQ = color1;
@@ -950,9 +950,9 @@ internal class zFCZ : zXCZ
     public override int write(zrCZ source, zYCZ stream)
     {
         int pos = base.write(source, stream);
-        zICZ.writeInt(stream.Xvycq(), xFQ);
-        zICZ.writeInt(stream.Xvycq(), xbAdQ);
-        zICZ.writeInt(stream.Xvycq(), xcAdQ);
+        ShapeCommand.writeInt(stream.Xvycq(), xFQ);
+        ShapeCommand.writeInt(stream.Xvycq(), xbAdQ);
+        ShapeCommand.writeInt(stream.Xvycq(), xcAdQ);
         return pos;
     }
 }
@@ -960,7 +960,7 @@ internal class zFCZ : zXCZ
 /// <summary>
 /// 图像
 /// </summary>
-internal class zHCZ : zXCZ
+internal class zHCZ : ShapeElement
 {
     public object xP2cQ;
 
@@ -981,10 +981,10 @@ internal class zHCZ : zXCZ
     public void set(object image, float l, float t, float r, float b)
     {
         xP2cQ = image;
-        xN3Q = zXCZ.__oz_truncFloat(l, 2);
-        xO3Q = zXCZ.__oz_truncFloat(t, 2);
-        xP3Q = zXCZ.__oz_truncFloat(r, 2);
-        xQ3Q = zXCZ.__oz_truncFloat(b, 2);
+        xN3Q = ShapeElement.__oz_truncFloat(l, 2);
+        xO3Q = ShapeElement.__oz_truncFloat(t, 2);
+        xP3Q = ShapeElement.__oz_truncFloat(r, 2);
+        xQ3Q = ShapeElement.__oz_truncFloat(b, 2);
     }
 
     public override int write(zrCZ source, zYCZ stream)
@@ -998,7 +998,7 @@ internal class zHCZ : zXCZ
 /// <summary>
 /// 文本
 /// </summary>
-internal class zDCZ : zXCZ
+internal class zDCZ : ShapeElement
 {
     public int x2zdQ;
     public float xT3Q;
@@ -1025,8 +1025,8 @@ internal class zDCZ : zXCZ
     /// </summary>
     public void set(int fontIndex, float x, float y, float orientation, short value)
     {
-        x = zXCZ.__oz_truncFloat(x, 2);
-        y = zXCZ.__oz_truncFloat(y, 2);
+        x = ShapeElement.__oz_truncFloat(x, 2);
+        y = ShapeElement.__oz_truncFloat(y, 2);
         x2zdQ = fontIndex;
         xT3Q = x;
         xU3Q = y;
@@ -1038,11 +1038,11 @@ internal class zDCZ : zXCZ
     public override int write(zrCZ source, zYCZ stream)
     {
         int pos = base.write(source, stream);
-        zICZ.writeInt(stream.Xvycq(), x2zdQ);
-        zICZ.writeFloat(stream.Xvycq(), xT3Q);
-        zICZ.writeFloat(stream.Xvycq(), xU3Q);
-        zICZ.writeFloat(stream.Xvycq(), x3zdQ);
-        zICZ.writeShort(stream.Xvycq(), xzhQ);
+        ShapeCommand.writeInt(stream.Xvycq(), x2zdQ);
+        ShapeCommand.writeFloat(stream.Xvycq(), xT3Q);
+        ShapeCommand.writeFloat(stream.Xvycq(), xU3Q);
+        ShapeCommand.writeFloat(stream.Xvycq(), x3zdQ);
+        ShapeCommand.writeShort(stream.Xvycq(), xzhQ);
         return pos;
     }
 }
@@ -1050,7 +1050,7 @@ internal class zDCZ : zXCZ
 /// <summary>
 /// 文本
 /// </summary>
-internal class zACZ : zXCZ
+internal class zACZ : ShapeElement
 {
     public int x2zdQ;
     public float xT3Q;
@@ -1074,8 +1074,8 @@ internal class zACZ : zXCZ
 
     public void set(int fontIndex, float x, float y, float orientation, char value)
     {
-        x = zXCZ.__oz_truncFloat(x, 2);
-        y = zXCZ.__oz_truncFloat(y, 2);
+        x = ShapeElement.__oz_truncFloat(x, 2);
+        y = ShapeElement.__oz_truncFloat(y, 2);
         x2zdQ = fontIndex;
         xT3Q = x;
         xU3Q = y;
@@ -1087,12 +1087,12 @@ internal class zACZ : zXCZ
     public override int write(zrCZ source, zYCZ stream)
     {
         int pos = base.write(source, stream);
-        zICZ.writeInt(stream.Xvycq(), x2zdQ);
-        zICZ.writeFloat(stream.Xvycq(), xT3Q);
-        zICZ.writeFloat(stream.Xvycq(), xU3Q);
-        zICZ.writeFloat(stream.Xvycq(), x3zdQ);
+        ShapeCommand.writeInt(stream.Xvycq(), x2zdQ);
+        ShapeCommand.writeFloat(stream.Xvycq(), xT3Q);
+        ShapeCommand.writeFloat(stream.Xvycq(), xU3Q);
+        ShapeCommand.writeFloat(stream.Xvycq(), x3zdQ);
         // The character is stored as its 16-bit UTF-16 code unit.
-        zICZ.writeShort(stream.Xvycq(), (short)xzhQ);
+        ShapeCommand.writeShort(stream.Xvycq(), (short)xzhQ);
         return pos;
     }
 }
@@ -1100,7 +1100,7 @@ internal class zACZ : zXCZ
 /// <summary>
 /// 字符串图元
 /// </summary>
-internal class z3CZ : zXCZ
+internal class z3CZ : ShapeElement
 {
     public int x2zdQ;
     public float xT3Q;
@@ -1124,8 +1124,8 @@ internal class z3CZ : zXCZ
 
     public void set(int fontIndex, float x, float y, float orientation, string value)
     {
-        x = zXCZ.__oz_truncFloat(x, 2);
-        y = zXCZ.__oz_truncFloat(y, 2);
+        x = ShapeElement.__oz_truncFloat(x, 2);
+        y = ShapeElement.__oz_truncFloat(y, 2);
         x2zdQ = fontIndex;
         xT3Q = x;
         xU3Q = y;
@@ -1137,11 +1137,11 @@ internal class z3CZ : zXCZ
     public override int write(zrCZ source, zYCZ stream)
     {
         int pos = base.write(source, stream);
-        zICZ.writeInt(stream.Xvycq(), x2zdQ);
-        zICZ.writeFloat(stream.Xvycq(), xT3Q);
-        zICZ.writeFloat(stream.Xvycq(), xU3Q);
-        zICZ.writeFloat(stream.Xvycq(), x3zdQ);
-        zICZ.writeString(stream.Xvycq(), xzhQ);
+        ShapeCommand.writeInt(stream.Xvycq(), x2zdQ);
+        ShapeCommand.writeFloat(stream.Xvycq(), xT3Q);
+        ShapeCommand.writeFloat(stream.Xvycq(), xU3Q);
+        ShapeCommand.writeFloat(stream.Xvycq(), x3zdQ);
+        ShapeCommand.writeString(stream.Xvycq(), xzhQ);
         return pos;
     }
 }
@@ -1152,7 +1152,7 @@ internal class z3CZ : zXCZ
 internal class ztCZ
 {
     /// <summary>
-    /// OP_PATH equals the default opcode 63 returned by zXCZ.getOpCode, so a plain shape is written
+    /// OP_PATH equals the default opcode 63 returned by ShapeElement.getOpCode, so a plain shape is written
     /// as a path.
     /// </summary>
     public const int OP_PATH = 63;

@@ -18,7 +18,7 @@ using Xceed.Wpf.Toolkit;
 /// <summary>
 /// Reads one part of a date argument and pushes that part as a zwxZ.
 /// </summary>
-internal class zFvZ : zGxZ {
+internal class zFvZ : ReportScriptNode {
     public int xx7cQ;
 
     public zFvZ(int i) : base(i) {
@@ -31,7 +31,7 @@ internal class zFvZ : zGxZ {
 
     public override void interpret()  {
         zfBZ dateValue = null;
-        ((zGxZ) jjtGetChild(0)).interpret();
+        ((ReportScriptNode) jjtGetChild(0)).interpret();
         // The argument is popped first, so a failed cast below has already removed the value from
         // the stack.
         object argument = (object) xgbQ.xn8cQ.pop();
@@ -52,7 +52,7 @@ internal class zFvZ : zGxZ {
 /// dbavg: average of column x1jQ in dataset xl7cQ (set xDZbQ) for the current component, optionally
 /// limited to a row range given by two child expressions.
 /// </summary>
-internal class zNvZ : zGxZ {
+internal class zNvZ : ReportScriptNode {
     public string xDZbQ;
     public string xl7cQ;
     public string x1jQ;
@@ -90,8 +90,8 @@ internal class zNvZ : zGxZ {
                         // without them both indices stay -1, which the calculator receives as "no
                         // range".
                         if (xycQ != null && xycQ.length() > 0) {
-                            ((zGxZ) jjtGetChild(0)).interpret();
-                            ((zGxZ) jjtGetChild(1)).interpret();
+                            ((ReportScriptNode) jjtGetChild(0)).interpret();
+                            ((ReportScriptNode) jjtGetChild(1)).interpret();
                             // Child 1 was interpreted last, so the first pop returns its value;
                             // despite the names, startIndex receives child 1 and endIndex receives
                             // child 0.
@@ -137,8 +137,8 @@ internal class zNvZ : zGxZ {
                 startIndex = -1;
                 endIndex = -1;
                 if (xycQ != null && xycQ.length() > 0) {
-                    ((zGxZ) jjtGetChild(0)).interpret();
-                    ((zGxZ) jjtGetChild(1)).interpret();
+                    ((ReportScriptNode) jjtGetChild(0)).interpret();
+                    ((ReportScriptNode) jjtGetChild(1)).interpret();
                     object startValue = xgbQ.xn8cQ.pop();
                     object endValue = xgbQ.xn8cQ.pop();
                     startIndex = ((zwxZ) startValue).intValue();
@@ -170,7 +170,7 @@ internal class zNvZ : zGxZ {
 /// dbfreq: count of rows in column x1jQ that match a string argument. Unlike the other nodes, it
 /// appends its result with add and leaves the argument on the stack.
 /// </summary>
-internal class zOvZ : zGxZ {
+internal class zOvZ : ReportScriptNode {
     internal string xDZbQ;
     internal string xl7cQ;
     internal string x1jQ;
@@ -197,7 +197,7 @@ internal class zOvZ : zGxZ {
 
                 if (dataSource == null) {
                     if (xgbQ.xH8cQ) {
-                        ((zGxZ) jjtGetChild(0)).interpret();
+                        ((ReportScriptNode) jjtGetChild(0)).interpret();
                         // In design mode the argument must still be a string, so a bad argument is
                         // reported even without a dataset; the argument is read from the stack top
                         // without popping it.
@@ -237,7 +237,7 @@ internal class zOvZ : zGxZ {
                 // obtain a fresh argument.
                 argument = "";
 
-                ((zGxZ) jjtGetChild(0)).interpret();
+                ((ReportScriptNode) jjtGetChild(0)).interpret();
                 // The argument is peeked, not popped, so it remains on the stack under the
                 // frequency result appended next.
                 if (xgbQ.xn8cQ.@get(xgbQ.xn8cQ.length() - 1) is string)  {
@@ -265,7 +265,7 @@ internal class zOvZ : zGxZ {
 /// <summary>
 /// dbmax: largest value of column x1jQ, with the same lookup and range rules as dbavg.
 /// </summary>
-internal class zPvZ : zGxZ {
+internal class zPvZ : ReportScriptNode {
     public string xDZbQ;
     public string xl7cQ;
     public string x1jQ;
@@ -294,8 +294,8 @@ internal class zPvZ : zGxZ {
                 if (dataSource == null) {
                     if (xgbQ.xH8cQ) {
                         if (xycQ != null && xycQ.length() > 0) {
-                            ((zGxZ) jjtGetChild(0)).interpret();
-                            ((zGxZ) jjtGetChild(1)).interpret();
+                            ((ReportScriptNode) jjtGetChild(0)).interpret();
+                            ((ReportScriptNode) jjtGetChild(1)).interpret();
                             object startValue = xgbQ.xn8cQ.pop();
                             object endValue = xgbQ.xn8cQ.pop();
                             startIndex = ((zwxZ) startValue).intValue();
@@ -330,8 +330,8 @@ internal class zPvZ : zGxZ {
                 startIndex = -1;
                 endIndex = -1;
                 if (xycQ != null && xycQ.length() > 0) {
-                    ((zGxZ) jjtGetChild(0)).interpret();
-                    ((zGxZ) jjtGetChild(1)).interpret();
+                    ((ReportScriptNode) jjtGetChild(0)).interpret();
+                    ((ReportScriptNode) jjtGetChild(1)).interpret();
                     object startValue = xgbQ.xn8cQ.pop();
                     object endValue = xgbQ.xn8cQ.pop();
                     startIndex = ((zwxZ) startValue).intValue();
@@ -358,7 +358,7 @@ internal class zPvZ : zGxZ {
 /// <summary>
 /// dbmin: smallest value of column x1jQ, with the same lookup and range rules as dbavg.
 /// </summary>
-internal class zQvZ : zGxZ {
+internal class zQvZ : ReportScriptNode {
     public string xDZbQ;
     public string xl7cQ;
     public string x1jQ;
@@ -388,8 +388,8 @@ internal class zQvZ : zGxZ {
                 if (dataSource == null) {
                     if (xgbQ.xH8cQ) {
                         if (xycQ != null && xycQ.length() > 0) {
-                            ((zGxZ) jjtGetChild(0)).interpret();
-                            ((zGxZ) jjtGetChild(1)).interpret();
+                            ((ReportScriptNode) jjtGetChild(0)).interpret();
+                            ((ReportScriptNode) jjtGetChild(1)).interpret();
                             object startValue = xgbQ.xn8cQ.pop();
                             object endValue = xgbQ.xn8cQ.pop();
                             startIndex = ((zwxZ) startValue).intValue();
@@ -425,8 +425,8 @@ internal class zQvZ : zGxZ {
                 startIndex = -1;
                 endIndex = -1;
                 if (xycQ != null && xycQ.length() > 0) {
-                    ((zGxZ) jjtGetChild(0)).interpret();
-                    ((zGxZ) jjtGetChild(1)).interpret();
+                    ((ReportScriptNode) jjtGetChild(0)).interpret();
+                    ((ReportScriptNode) jjtGetChild(1)).interpret();
                     object startValue = xgbQ.xn8cQ.pop();
                     object endValue = xgbQ.xn8cQ.pop();
                     startIndex = ((zwxZ) startValue).intValue();
@@ -450,7 +450,7 @@ internal class zQvZ : zGxZ {
     }
 }
 
-internal class zRvZ : zGxZ {
+internal class zRvZ : ReportScriptNode {
     public string xDZbQ;
     public string xl7cQ;
     public string x1jQ;

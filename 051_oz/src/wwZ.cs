@@ -11,7 +11,7 @@ class zixZ
         xH7cQ = "";
     }
 }
-class zwwZ : zGxZ
+class zwwZ : ReportScriptNode
 {
     /// <summary>
     /// The option name is held by the node, not taken from the script arguments; only the value is
@@ -46,7 +46,7 @@ class zwwZ : zGxZ
     }
 
 }
-class zAwZ : zGxZ
+class zAwZ : ReportScriptNode
 {
     public zAwZ(zAxZ p, int i) : base(p, i) { }
     public zAwZ(int i) : base(i) { }
@@ -60,7 +60,7 @@ class zAwZ : zGxZ
     }
 
 }
-class zBwZ : zGxZ
+class zBwZ : ReportScriptNode
 {
     public zBwZ(zAxZ p, int i) : base(p, i) { }
     public zBwZ(int i) : base(i) { }
@@ -87,7 +87,7 @@ class zBwZ : zGxZ
     }
 
 }
-class zCwZ : zGxZ
+class zCwZ : ReportScriptNode
 {
     public zCwZ(zAxZ p, int i) : base(p, i) { }
     public zCwZ(int i) : base(i) { }
@@ -125,7 +125,7 @@ class zCwZ : zGxZ
     }
 
 }
-class zDwZ : zGxZ
+class zDwZ : ReportScriptNode
 {
     public zDwZ(zAxZ p, int i) : base(p, i) { }
     public zDwZ(int i) : base(i) { }
@@ -161,7 +161,7 @@ class zDwZ : zGxZ
     }
 
 }
-class zEwZ : zGxZ
+class zEwZ : ReportScriptNode
 {
     public zEwZ(zAxZ p, int i) : base(p, i) { }
     public zEwZ(int i) : base(i) { }
@@ -200,7 +200,7 @@ class zEwZ : zGxZ
     }
 
 }
-class zFwZ : zGxZ
+class zFwZ : ReportScriptNode
 {
     public zFwZ(zAxZ p, int i) : base(p, i) { }
     public zFwZ(int i) : base(i) { }
@@ -239,7 +239,7 @@ class zFwZ : zGxZ
     }
 
 }
-class zGwZ : zGxZ
+class zGwZ : ReportScriptNode
 {
     public zGwZ(zAxZ p, int i) : base(p, i) { }
     public zGwZ(int i) : base(i) { }
@@ -287,7 +287,7 @@ class zGwZ : zGxZ
     }
 
 }
-class zHwZ : zGxZ
+class zHwZ : ReportScriptNode
 {
     public zHwZ(zAxZ p, int i) : base(p, i) { }
     public zHwZ(int i) : base(i) { }
@@ -323,7 +323,7 @@ class zHwZ : zGxZ
     }
 
 }
-class zIwZ : zGxZ
+class zIwZ : ReportScriptNode
 {
     public zIwZ(zAxZ p, int i) : base(p, i) { }
     public zIwZ(int i) : base(i) { }
@@ -371,7 +371,7 @@ class zIwZ : zGxZ
     }
 
 }
-class zJwZ : zGxZ
+class zJwZ : ReportScriptNode
 {
     public zJwZ(zAxZ p, int i) : base(p, i) { }
     public zJwZ(int i) : base(i) { }
@@ -408,7 +408,7 @@ class zJwZ : zGxZ
     }
 
 }
-class zKwZ : zGxZ
+class zKwZ : ReportScriptNode
 {
     public zKwZ(zAxZ p, int i) : base(p, i) { }
     public zKwZ(int i) : base(i) { }
@@ -433,7 +433,7 @@ class zKwZ : zGxZ
     }
 
 }
-class zLwZ : zGxZ
+class zLwZ : ReportScriptNode
 {
     public zLwZ(zAxZ p, int i) : base(p, i) { }
     public zLwZ(int i) : base(i) { }
@@ -469,7 +469,7 @@ class zLwZ : zGxZ
     }
 
 }
-class zMwZ : zGxZ
+class zMwZ : ReportScriptNode
 {
     public zMwZ(zAxZ p, int i) : base(p, i) { }
     public zMwZ(int i) : base(i) { }
@@ -513,7 +513,7 @@ class zMwZ : zGxZ
     }
 
 }
-class zNwZ : zGxZ
+class zNwZ : ReportScriptNode
 {
     public zNwZ(zAxZ p, int i) : base(p, i) { }
     public zNwZ(int i) : base(i) { }
@@ -535,7 +535,7 @@ class zNwZ : zGxZ
     }
 
 }
-class zOwZ : zGxZ
+class zOwZ : ReportScriptNode
 {
     /// <summary>
     /// The property name comes from this field; only the value comes from the script.
@@ -559,7 +559,7 @@ class zOwZ : zGxZ
     }
 
 }
-class zPwZ : zGxZ
+class zPwZ : ReportScriptNode
 {
     public string xv7cQ;
     public zPwZ(zAxZ p, int i) : base(p, i) { }
@@ -715,7 +715,7 @@ class zPwZ : zGxZ
     }
 
 }
-class zRwZ : zGxZ
+class zRwZ : ReportScriptNode
 {
     public zRwZ(zAxZ p, int i) : base(p, i) { }
     public zRwZ(int i) : base(i) { }
@@ -740,7 +740,7 @@ class zRwZ : zGxZ
     }
 
 }
-class zSwZ : zGxZ
+class zSwZ : ReportScriptNode
 {
     public zSwZ(zAxZ p, int i) : base(p, i) { }
     public zSwZ(int i) : base(i) { }
@@ -779,7 +779,7 @@ class zSwZ : zGxZ
     }
 
 }
-class zTwZ : zGxZ
+class zTwZ : ReportScriptNode
 {
     public zTwZ(zAxZ p, int i) : base(p, i) { }
     public zTwZ(int i) : base(i) { }

@@ -6,11 +6,11 @@ internal class z1kZ : zwkZ {
 
 	private const int EdgeDivisor = 10;
 
-	protected zqlZ xPqbQ;
+	protected OZShapePolygon xPqbQ;
 
-	protected zqlZ xQqbQ;
+	protected OZShapePolygon xQqbQ;
 
-	protected zqlZ xRqbQ;
+	protected OZShapePolygon xRqbQ;
 
 	protected double x5pbQ;
 
@@ -48,7 +48,7 @@ internal class z1kZ : zwkZ {
 	/// reverse, then min_t. The result is closed by repeating min_b, so its size is always at least
 	/// 5.
 	/// </summary>
-	public static zqlZ MakeBody(zqlZ circle_top, zqlZ circle_bottom, 
+	public static OZShapePolygon MakeBody(OZShapePolygon circle_top, OZShapePolygon circle_bottom, 
 		zajZ min_b, zajZ max_b, zajZ min_t, zajZ max_t) {
 		OZList<zajZ> points = new OZList<zajZ>();
 		points.Add(min_b);
@@ -129,7 +129,7 @@ internal class z1kZ : zwkZ {
 		points.Add(min_t);
 		points.Add(min_b);
 		int count = points.GetCount();
-		return new zqlZ(points, count);
+		return new OZShapePolygon(points, count);
 	}
 
 	public override void paintShape(zzhZ pDC) {

@@ -1,5 +1,5 @@
 using System;
-internal class z1wZ : zGxZ
+internal class z1wZ : ReportScriptNode
 {
     public z1wZ(zAxZ p, int i) : base(p, i) { }
     public z1wZ(int i) : base(i) { }

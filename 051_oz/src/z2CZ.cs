@@ -1,9 +1,9 @@
 /// <summary>
-/// One shape record as zXCZ.read fills it from a vector image stream: its opcode and erased flag,
+/// One shape record as ShapeElement.read fills it from a vector image stream: its opcode and erased flag,
 /// its box, and the fields of whichever record kind it is. The same object is reused for every
 /// record of a stream, so a field keeps its value until a record of its kind sets it again.
 /// </summary>
-internal class z2CZ : zXCZ
+internal class z2CZ : ShapeElement
 {
     public int xAAdQ;   // offset of the record in its stream
     public int xrAdQ;   // opcode

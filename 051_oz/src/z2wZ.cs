@@ -1,5 +1,5 @@
 using System;
-internal class z2wZ : zGxZ
+internal class z2wZ : ReportScriptNode
 {
     public z2wZ(zAxZ p, int i) : base(p, i) { }
     public z2wZ(int i) : base(i) { }

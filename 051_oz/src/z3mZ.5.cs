@@ -74,7 +74,7 @@ internal partial class z3mZ : OZContainer
                         ? val
                         : ((compMem.getTop() + compMem.getHeight()) - y) - band.getYOffset(compMem.XsYq());
                     compMem.setOwner(band);
-                    if (!setChartPage((z3lZ) compMem, ozds, gds, myHBand, parents))
+                    if (!setChartPage((OZChartComponent) compMem, ozds, gds, myHBand, parents))
                     {
                         // When placing fails and the cursor did not move, nothing of this band was
                         // used, so val resets to 0.
@@ -661,7 +661,7 @@ internal partial class z3mZ : OZContainer
     /// Builds the chart pages from data. Chart build failure or no data returns false, and the
     /// caller then treats the chart as not placed.
     /// </summary>
-    private bool setChartPage(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents)
+    private bool setChartPage(OZChartComponent chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents)
     {
         OZList<OZList<OZCBaseComponent>> chartList = null;
         try
@@ -681,7 +681,7 @@ internal partial class z3mZ : OZContainer
         return flag;
     }
 
-    private bool setChartPage_WithChild(z3lZ chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
+    private bool setChartPage_WithChild(OZChartComponent chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
         OZList<OZList<OZCBaseComponent>> chartList)
     {
         if (chartList.GetSize() < 1)
@@ -872,7 +872,7 @@ internal partial class z3mZ : OZContainer
     /// new row (b), moves to a horizontal expander page (x7TbQ), or starts the next page at
     /// restartLeft.
     /// </summary>
-    private bool setChartBands(z3lZ chart, OZList<OZCBaseComponent> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+    private bool setChartBands(OZChartComponent chart, OZList<OZCBaseComponent> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
         OZList<OZBand> parents, ref double limitTopMemory)
     {
         OZCBaseComponent chartObj;
@@ -942,7 +942,7 @@ internal partial class z3mZ : OZContainer
     /// Like setChartBands, but the shapes go top to bottom with breaks on page height. With b set,
     /// an overflowing shape starts a new column at the chart top.
     /// </summary>
-    private bool setChartBands2(z3lZ chart, OZList<OZCBaseComponent> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+    private bool setChartBands2(OZChartComponent chart, OZList<OZCBaseComponent> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
         OZList<OZBand> parents, ref double limitTopMemory)
     {
         double shapeWidth;

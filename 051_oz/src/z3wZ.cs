@@ -1,4 +1,4 @@
-internal class z3wZ : zGxZ
+internal class z3wZ : ReportScriptNode
 {
     public z3wZ(zAxZ p, int i) : base(p, i) { }
     public z3wZ(int i) : base(i) { }

@@ -1,4 +1,4 @@
-internal class z4wZ : zGxZ
+internal class z4wZ : ReportScriptNode
 {
     public z4wZ(zAxZ p, int i) : base(p, i) { }
     public z4wZ(int i) : base(i) { }

@@ -12,7 +12,7 @@ internal class z5sZ : z3sZ
 
   public int XVUbq() => this.paletteData.size();
 
-  public static z5sZ fromBitmap(ztBZ image)
+  public static z5sZ fromBitmap(BufferedImage image)
   {
     Bitmap gdiplusBitmapImage = image.gdiplusBitmapImage;
     if (gdiplusBitmapImage == null)

@@ -1,5 +1,5 @@
 using System;
-internal class z5wZ : zGxZ
+internal class z5wZ : ReportScriptNode
 {
     public z5wZ(zAxZ p, int i) : base(p, i) { }
     public z5wZ(int i) : base(i) { }

@@ -5,7 +5,7 @@ using common.io;
 
 class z6lZ:z7lZ
 {
-	public z6lZ(zOlZ core_, z3lZ c, OZContainer p):this(core_, c, p, false)
+	public z6lZ(zOlZ core_, OZChartComponent c, OZContainer p):this(core_, c, p, false)
 	{
 	}
 	
@@ -18,7 +18,7 @@ class z6lZ:z7lZ
 	/// 
 	private string labelTooltipScript = "";
 	
-	public z6lZ(zOlZ core_, z3lZ c, OZContainer p, bool deleteProperty):base(core_, c, p, deleteProperty)
+	public z6lZ(zOlZ core_, OZChartComponent c, OZContainer p, bool deleteProperty):base(core_, c, p, deleteProperty)
 	{
 		setType(34);
 		if (c != null)

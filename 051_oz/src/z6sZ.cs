@@ -9,7 +9,7 @@ class z6sZ : z3sZ
     /// height. The GDI+ path is used only when canvas mode is off and a GDI+ image exists;
     /// otherwise WPF encodes it.
     /// </summary>
-    static public z6sZ fromImage(ztBZ image, int nQuality)
+    static public z6sZ fromImage(BufferedImage image, int nQuality)
     {
         z6sZ jpg = new z6sZ();
 
@@ -21,7 +21,7 @@ class z6sZ : z3sZ
             System.IO.MemoryStream os1 = new System.IO.MemoryStream();
             // Returns early so the GDI+ bytes are written once and the WPF encoder never runs for
             // this image.
-            ztBZ.saveJpg_gdiplus(image.gdiplusImage, os1, nQuality);
+            BufferedImage.saveJpg_gdiplus(image.gdiplusImage, os1, nQuality);
             byte[] data1 = os1.ToArray();
             jpg.getData().write(data1, 0, data1.Length);
             return jpg;

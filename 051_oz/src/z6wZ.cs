@@ -1,5 +1,5 @@
 using System;
-internal class z6wZ : zGxZ
+internal class z6wZ : ReportScriptNode
 {
     public z6wZ(zAxZ p, int i) : base(p, i) { }
     public z6wZ(int i) : base(i) { }

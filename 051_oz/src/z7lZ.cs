@@ -36,13 +36,13 @@ class z7lZ : OZCBaseComponent
 	 *
 	 *Source File Name:   z7lZ
 	 */
-	public z7lZ(zOlZ core_, z3lZ c, OZContainer p)
+	public z7lZ(zOlZ core_, OZChartComponent c, OZContainer p)
         : this(core_, c, p, false)
     {
         
     }
 
-    public z7lZ(zOlZ core_, z3lZ c, OZContainer p, Boolean deleteProperty)
+    public z7lZ(zOlZ core_, OZChartComponent c, OZContainer p, Boolean deleteProperty)
         : base(p)
     {
         xeEbQ = core_;

@@ -245,7 +245,7 @@ internal class z7sZ
         page.ShowImage(handle, x, y, w, h, angle);
     }
 
-    public int ShowImageEx(ztBZ image, double x, double y, double w, double h, double angle, int quality)
+    public int ShowImageEx(BufferedImage image, double x, double y, double w, double h, double angle, int quality)
     {
         return Show(doc.XdWbq().Add(image, quality), x, y, w, h, angle);
     }

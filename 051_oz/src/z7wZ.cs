@@ -1,5 +1,5 @@
 using System;
-internal class z7wZ : zGxZ
+internal class z7wZ : ReportScriptNode
 {
     public z7wZ(zAxZ p, int i) : base(p, i) { }
     public z7wZ(int i) : base(i) { }

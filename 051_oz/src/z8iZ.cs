@@ -11,7 +11,7 @@ internal class z8iZ
 	public const int IMAGE_NOT_YET = 0;
 	public const int IMAGE_FAIL = -1;
 	private int imageStatus;
-	private ztBZ picBox;
+	private BufferedImage picBox;
 	private bool useThread;
 	private int imageDPI;
 	private string url;
@@ -28,7 +28,7 @@ internal class z8iZ
 		this.imageDPI = nImageDPI;
 		process(file);
 	}
-	public z8iZ(ztBZ image, int nImageDPI)
+	public z8iZ(BufferedImage image, int nImageDPI)
 	{
 		this.imageDPI = nImageDPI;
 		picBox = image;
@@ -50,7 +50,7 @@ internal class z8iZ
 			zyuZ.SEND_ERROR("image download eror : " + JavaStringMethods.getMessage(e));
 		}
 	}
-	public ztBZ getImage0()
+	public BufferedImage getImage0()
 	{
 		if (imageStatus == IMAGE_SUCCESS)
 		{
@@ -116,7 +116,7 @@ internal class z8iZ
 		}
 		return false;
 	}
-	private ztBZ getImageByURL(string url)
+	private BufferedImage getImageByURL(string url)
 	{
 		byte[] file = null;
 		url = url.Trim();
@@ -194,9 +194,9 @@ internal class z8iZ
 		setStatus(IMAGE_SUCCESS);
 		return picBox;
 	}
-	public static ztBZ CreatePictureObject(byte[] pBuffer)
+	public static BufferedImage CreatePictureObject(byte[] pBuffer)
 	{
-		ztBZ image = zBBZ.read(pBuffer);
+		BufferedImage image = zBBZ.read(pBuffer);
 		return image;
 	}
 	public int getImageWidth()
@@ -229,15 +229,15 @@ internal class z8iZ
 		}
 		return -1;
 	}
-	public ztBZ getImage()
+	public BufferedImage getImage()
 	{
 		return getImage(null);
 	}
-	public ztBZ Xygq()
+	public BufferedImage Xygq()
 	{
 		return getImage();
 	}
-	public ztBZ XyDq()
+	public BufferedImage XyDq()
 	{
 		return getImage0();
 	}
@@ -258,7 +258,7 @@ internal class z8iZ
 	/// listener is set, and otherwise starts a load, in the background when a listener is given and
 	/// threading is on.
 	/// </summary>
-	public ztBZ getImage(z9iZ comp)
+	public BufferedImage getImage(z9iZ comp)
 	{
 		if (getStatus() == IMAGE_SUCCESS)
 		{

@@ -1,4 +1,4 @@
-internal class z8wZ : zGxZ
+internal class z8wZ : ReportScriptNode
 {
     public z8wZ(zAxZ p, int i) : base(p, i) { }
     public z8wZ(int i) : base(i) { }

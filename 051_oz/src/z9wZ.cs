@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-internal class z9wZ : zGxZ
+internal class z9wZ : ReportScriptNode
 {
     public z9wZ(zAxZ p, int i) : base(p, i) { }
     public z9wZ(int i) : base(i) { }

@@ -6,7 +6,7 @@ using System.Windows.Media.Imaging;
 /// </summary>
 internal class zBAZ
 {
-    public void Encode(ztBZ image, Stream output)
+    public void Encode(BufferedImage image, Stream output)
     {
         PngBitmapEncoder encoder = new PngBitmapEncoder();
         encoder.Frames.Add(BitmapFrame.Create((BitmapSource)image));

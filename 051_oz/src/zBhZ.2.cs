@@ -833,7 +833,7 @@ partial class zBhZ : zzhZ {
 	/// Clips to the polygon, then fills its bounding box with the gradient. The clip ends at
 	/// GStateRestore. An empty polygon draws nothing.
 	/// </summary>
-	public override void GradientInPoly(int type, int clr1, int clr2, int alpha, zqlZ poly)
+	public override void GradientInPoly(int type, int clr1, int clr2, int alpha, OZShapePolygon poly)
     {
 		if (poly.getSize() < 1) return;
 

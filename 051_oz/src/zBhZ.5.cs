@@ -462,7 +462,7 @@ internal partial class zBhZ : zzhZ
         xkQ.LineTo(x, y);
     }
 
-    public override void drawPattern(int style, double cx, double cy, double ex, double ey, zqlZ pol, double size)
+    public override void drawPattern(int style, double cx, double cy, double ex, double ey, OZShapePolygon pol, double size)
     {
         IntPoint[] pp = this.stoz_pp_close(pol.XkJq(), pol.getSize());
         zglZ src_pol = new zglZ(pp, pp.Length);
@@ -649,7 +649,7 @@ internal partial class zBhZ : zzhZ
         this.EndPath();
     }
 
-    public override void drawImage_(ztBZ image, string imageURL, int x, int y, int cx, int cy, int src, int src2, int cxSrc, int cySrc)
+    public override void drawImage_(BufferedImage image, string imageURL, int x, int y, int cx, int cy, int src, int src2, int cxSrc, int cySrc)
     {
         string imageStr = zyuZ.Trim(imageURL);
 

@@ -13,7 +13,7 @@ using System.Windows.Shapes;
 /// Script node that reads one named property of a report component; the attribute key is kept in
 /// xv7cQ.
 /// </summary>
-internal class zBvZ : zGxZ {
+internal class zBvZ : ReportScriptNode {
   public String xv7cQ; 
 
 
@@ -133,8 +133,8 @@ internal class zBvZ : zGxZ {
       if (zyuZ.charAt_check(attr, 6) == 'l') {
         if (comp is LabelComponent){
           return toAttrObject_BorderThick(((LabelComponent) comp).getBorderBottom());
-        }else if (comp is z3lZ){
-          return toAttrObject_BorderThick(((z3lZ) comp).getBorderBottom());
+        }else if (comp is OZChartComponent){
+          return toAttrObject_BorderThick(((OZChartComponent) comp).getBorderBottom());
         }
       }
       break;
@@ -358,8 +358,8 @@ internal class zBvZ : zGxZ {
       case 'n':
         if (comp is LabelComponent){
           return toAttrObject_BorderThick(((LabelComponent) comp).getBorderLeft());
-        }else if (comp is z3lZ){
-          return toAttrObject_BorderThick(((z3lZ) comp).getBorderLeft());
+        }else if (comp is OZChartComponent){
+          return toAttrObject_BorderThick(((OZChartComponent) comp).getBorderLeft());
         }
         break;
       case 'g':
@@ -462,8 +462,8 @@ internal class zBvZ : zGxZ {
       case 'l':
         if (comp is LabelComponent){
           return toAttrObject_BorderThick(((LabelComponent) comp).getBorderRight());
-        }else if (comp is z3lZ){
-          return toAttrObject_BorderThick(((z3lZ) comp).getBorderRight());
+        }else if (comp is OZChartComponent){
+          return toAttrObject_BorderThick(((OZChartComponent) comp).getBorderRight());
         }
         break;
       case 't':
@@ -498,8 +498,8 @@ internal class zBvZ : zGxZ {
       case 'l':
         if (comp is LabelComponent){
           return toAttrObject_BorderThick(((LabelComponent) comp).getBorderTop());
-        }else if (comp is z3lZ){
-          return toAttrObject_BorderThick(((z3lZ) comp).getBorderTop());
+        }else if (comp is OZChartComponent){
+          return toAttrObject_BorderThick(((OZChartComponent) comp).getBorderTop());
         }
         break;
       case 'n':
@@ -601,8 +601,8 @@ internal class zBvZ : zGxZ {
         default: return "";
         }
       case 'g':
-        if (comp is z3lZ) {
-          return zzhZ.RGBToString(((z3lZ) comp).xlmbQ.X5Nq());
+        if (comp is OZChartComponent) {
+          return zzhZ.RGBToString(((OZChartComponent) comp).xlmbQ.X5Nq());
         }
         break;
       case 'z':
@@ -628,8 +628,8 @@ internal class zBvZ : zGxZ {
       case 'o':
         if (comp is LabelComponent){
           return toAttrObject_BorderThick(((LabelComponent) comp).getBorderBottom());
-        }else if (comp is z3lZ){
-          return toAttrObject_BorderThick(((z3lZ) comp).getBorderBottom());
+        }else if (comp is OZChartComponent){
+          return toAttrObject_BorderThick(((OZChartComponent) comp).getBorderBottom());
         }
         break;
       case 'u':
@@ -653,8 +653,8 @@ internal class zBvZ : zGxZ {
         if (ch != 't') break;
         switch (zyuZ.charAt_check(attr, 8)) {
         case 'a':
-          if (!(comp is z3lZ)) break;
-          codes = ((z3lZ) comp).xlmbQ.X8Mq().xIlbQ;
+          if (!(comp is OZChartComponent)) break;
+          codes = ((OZChartComponent) comp).xlmbQ.X8Mq().xIlbQ;
           if (codes == null) return "";
           count = codes.GetCount();
           sb = new StringBuilder();
@@ -682,8 +682,8 @@ internal class zBvZ : zGxZ {
           }
           return sb.ToString();
         case 'e':
-          if (!(comp is z3lZ)) break;
-          points = ((z3lZ) comp).xlmbQ.XHOq().xFpbQ;
+          if (!(comp is OZChartComponent)) break;
+          points = ((OZChartComponent) comp).xlmbQ.XHOq().xFpbQ;
           if (points == null) return "";
           count = points.GetCount();
           sb = new StringBuilder();
@@ -697,8 +697,8 @@ internal class zBvZ : zGxZ {
           }
           return sb.ToString();
         case 'k':
-          if (!(comp is z3lZ)) break;
-          codes = ((z3lZ) comp).xlmbQ.XJOq().xHpbQ;
+          if (!(comp is OZChartComponent)) break;
+          codes = ((OZChartComponent) comp).xlmbQ.XJOq().xHpbQ;
           if (codes == null) return "";
           count = codes.GetCount();
           sb = new StringBuilder();
@@ -855,16 +855,16 @@ internal class zBvZ : zGxZ {
           break;
         case 'b':
           switch (zyuZ.charAt_check(attr, 17)) {
-          case 'x': return new zwxZ(((z3lZ) comp).xlmbQ.XZOq());
-          case 'y': return new zwxZ(((z3lZ) comp).xlmbQ.X1Oq());
-          case 'z': return new zwxZ(((z3lZ) comp).xlmbQ.X2Oq());
+          case 'x': return new zwxZ(((OZChartComponent) comp).xlmbQ.XZOq());
+          case 'y': return new zwxZ(((OZChartComponent) comp).xlmbQ.X1Oq());
+          case 'z': return new zwxZ(((OZChartComponent) comp).xlmbQ.X2Oq());
           }
           break;
         case 'r':
           switch (zyuZ.charAt_check(attr, 13)) {
-          case 'x': return new zwxZ(((z3lZ) comp).xlmbQ.X3Oq());
-          case 'y': return new zwxZ(((z3lZ) comp).xlmbQ.X4Oq());
-          case 'z': return new zwxZ(((z3lZ) comp).xlmbQ.X5Oq());
+          case 'x': return new zwxZ(((OZChartComponent) comp).xlmbQ.X3Oq());
+          case 'y': return new zwxZ(((OZChartComponent) comp).xlmbQ.X4Oq());
+          case 'z': return new zwxZ(((OZChartComponent) comp).xlmbQ.X5Oq());
           }
           break;
         case 's':
@@ -873,40 +873,40 @@ internal class zBvZ : zGxZ {
           // kind is 1.
           switch (zyuZ.charAt_check(attr, 16)) {
           case '1':
-            return new zvxZ(((z3lZ) comp).xlmbQ.XqNq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XqNq());
           case '2':
-            return new zvxZ(((z3lZ) comp).xlmbQ.XrNq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XrNq());
           default:
             if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_baseline_x")) break;
-            if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+            if (((OZChartComponent) comp).xlmbQ.XzQq() == 1) {
               throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_baseline_x\" Item cannot be in X-axis");
             }
-            return new zvxZ(((z3lZ) comp).xlmbQ.XsNq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XsNq());
           }
           break;
         case 'f':
           switch (zyuZ.charAt_check(attr, 16)) {
           case '1':
-            return new zwxZ(((z3lZ) comp).xlmbQ.XTOq());
+            return new zwxZ(((OZChartComponent) comp).xlmbQ.XTOq());
           case '2':
-            return new zwxZ(((z3lZ) comp).xlmbQ.XUOq());
+            return new zwxZ(((OZChartComponent) comp).xlmbQ.XUOq());
           default:
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_#ofticks_auto_x")) {
               // Auto flags come back as the numbers 1 or 0 rather than booleans. The tick flags
               // use zwxZ, while the min and max flags use zvxZ.
-              return new zwxZ(((z3lZ) comp).xlmbQ.XdNq() ? 1 : 0);
+              return new zwxZ(((OZChartComponent) comp).xlmbQ.XdNq() ? 1 : 0);
             }
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_#ofticks_auto_y1")) {
-              return new zwxZ(((z3lZ) comp).xlmbQ.XiNq() ? 1 : 0);
+              return new zwxZ(((OZChartComponent) comp).xlmbQ.XiNq() ? 1 : 0);
             }
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_#ofticks_auto_y2")) {
-              return new zwxZ(((z3lZ) comp).xlmbQ.XjNq() ? 1 : 0);
+              return new zwxZ(((OZChartComponent) comp).xlmbQ.XjNq() ? 1 : 0);
             }
             if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_#ofticks_x")) break;
-            if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+            if (((OZChartComponent) comp).xlmbQ.XzQq() == 1) {
               throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_#ofticks_x\" Item cannot be in X-axis");
             }
-            return new zwxZ(((z3lZ) comp).xlmbQ.XSOq());
+            return new zwxZ(((OZChartComponent) comp).xlmbQ.XSOq());
           }
           break;
         case 'i':
@@ -914,17 +914,17 @@ internal class zBvZ : zGxZ {
           if (ch == 'u') {
             switch (zyuZ.charAt_check(attr, 19)) {
             case '1':
-              return new zvxZ(((z3lZ) comp).xlmbQ.XSQq());
+              return new zvxZ(((OZChartComponent) comp).xlmbQ.XSQq());
             case '2':
-              return new zvxZ(((z3lZ) comp).xlmbQ.XTQq());
+              return new zvxZ(((OZChartComponent) comp).xlmbQ.XTQq());
             default:
               if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_unitofticks_x")) break;
               // The meaning of the x-axis unit depends on the axis kind from XzQq(). Kind 3 gives
               // a named time unit and kind 2 the raw number. Kind 1 is rejected with a script
               // error. Any other kind, or a time unit code not listed, falls through to the
               // attribute table.
-              if (((z3lZ) comp).xlmbQ.XzQq() == 3) {
-                unit = ((z3lZ) comp).xlmbQ.XgQq();
+              if (((OZChartComponent) comp).xlmbQ.XzQq() == 3) {
+                unit = ((OZChartComponent) comp).xlmbQ.XgQq();
                 if (unit == 101) return "year";
                 if (unit == 102) return "2year";
                 if (unit == 103) return "halfyear";
@@ -942,10 +942,10 @@ internal class zBvZ : zGxZ {
                 if (unit == 801) return "second";
                 break;
               }
-              if (((z3lZ) comp).xlmbQ.XzQq() == 2) {
-                return new zvxZ(((z3lZ) comp).xlmbQ.XgQq());
+              if (((OZChartComponent) comp).xlmbQ.XzQq() == 2) {
+                return new zvxZ(((OZChartComponent) comp).xlmbQ.XgQq());
               }
-              if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+              if (((OZChartComponent) comp).xlmbQ.XzQq() == 1) {
                 throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_unitofticks_x\" Item cannot be in X-axis");
               }
               break;
@@ -955,67 +955,67 @@ internal class zBvZ : zGxZ {
           if (ch != 'o') break;
           switch (zyuZ.charAt_check(attr, 14)) {
           case '1':
-            return new zvxZ(((z3lZ) comp).xlmbQ.XVOq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XVOq());
           case '2':
-            return new zvxZ(((z3lZ) comp).xlmbQ.XWOq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XWOq());
           default:
             if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_origin_x")) break;
-            if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+            if (((OZChartComponent) comp).xlmbQ.XzQq() == 1) {
               throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_origin_x\" Item cannot be in X-axis");
             }
-            return new zvxZ(((z3lZ) comp).xlmbQ.XXOq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XXOq());
           }
           break;
         case 'n':
           switch (zyuZ.charAt_check(attr, 11)) {
           case '1':
-            return new zvxZ(((z3lZ) comp).xlmbQ.XHQq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XHQq());
           case '2':
-            return new zvxZ(((z3lZ) comp).xlmbQ.XIQq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XIQq());
           default:
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_min_auto_x")) {
-              return new zvxZ(((z3lZ) comp).xlmbQ.XcNq() ? 1 : 0);
+              return new zvxZ(((OZChartComponent) comp).xlmbQ.XcNq() ? 1 : 0);
             }
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_min_auto_y1")) {
-              return new zvxZ(((z3lZ) comp).xlmbQ.XgNq() ? 1 : 0);
+              return new zvxZ(((OZChartComponent) comp).xlmbQ.XgNq() ? 1 : 0);
             }
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_min_auto_y2")) {
-              return new zvxZ(((z3lZ) comp).xlmbQ.XhNq() ? 1 : 0);
+              return new zvxZ(((OZChartComponent) comp).xlmbQ.XhNq() ? 1 : 0);
             }
             if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_min_x")) break;
-            if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+            if (((OZChartComponent) comp).xlmbQ.XzQq() == 1) {
               throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_min_x\" Item cannot be in X-axis");
             }
-            return new zvxZ(((z3lZ) comp).xlmbQ.XbQq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XbQq());
           }
           break;
         case 'x':
           switch (zyuZ.charAt_check(attr, 11)) {
           case '1':
-            return new zvxZ(((z3lZ) comp).xlmbQ.XFQq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XFQq());
           case '2':
-            return new zvxZ(((z3lZ) comp).xlmbQ.XGQq());
+            return new zvxZ(((OZChartComponent) comp).xlmbQ.XGQq());
           case 'o':
-            j = ((z3lZ) comp).xlmbQ.XNOq();
+            j = ((OZChartComponent) comp).xlmbQ.XNOq();
             s = zyuZ.valueOf(j);
             // The number is followed by "_" when XSSq() is false, e.g. 5 becomes "5_"; it stays
             // plain "5" when true.
-            if (!((z3lZ) comp).xlmbQ.XSSq()) {
+            if (!((OZChartComponent) comp).xlmbQ.XSSq()) {
               s += "_";
             }
             return s;
           default:
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_max_x")) {
-              return new zvxZ(((z3lZ) comp).xlmbQ.XaQq());
+              return new zvxZ(((OZChartComponent) comp).xlmbQ.XaQq());
             }
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_max_auto_x")) {
-              return new zvxZ(((z3lZ) comp).xlmbQ.XbNq() ? 1 : 0);
+              return new zvxZ(((OZChartComponent) comp).xlmbQ.XbNq() ? 1 : 0);
             }
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_max_auto_y1")) {
-              return new zvxZ(((z3lZ) comp).xlmbQ.XeNq() ? 1 : 0);
+              return new zvxZ(((OZChartComponent) comp).xlmbQ.XeNq() ? 1 : 0);
             }
             if (JavaStringMethods.equalsIgnoreCase(attr, "Chart_max_auto_y2")) {
-              return new zvxZ(((z3lZ) comp).xlmbQ.XfNq() ? 1 : 0);
+              return new zvxZ(((OZChartComponent) comp).xlmbQ.XfNq() ? 1 : 0);
             }
             break;
           }
@@ -1023,8 +1023,8 @@ internal class zBvZ : zGxZ {
         case 'y':
           // A chart type with no entry in the name map returns String.Empty, since s still holds
           // its initial value.
-          if (ChartProperty.xbEbQ.containsKey(((z3lZ) comp).xlmbQ.XiDq())) {
-            s = ChartProperty.xbEbQ.get(((z3lZ) comp).xlmbQ.XiDq());
+          if (ChartProperty.xbEbQ.containsKey(((OZChartComponent) comp).xlmbQ.XiDq())) {
+            s = ChartProperty.xbEbQ.get(((OZChartComponent) comp).xlmbQ.XiDq());
           }
           return s;
         case 'u':
@@ -1032,16 +1032,16 @@ internal class zBvZ : zGxZ {
           case 'o':
             switch (zyuZ.charAt_check(attr, 16)) {
             case '1':
-              return new zwxZ(((z3lZ) comp).xlmbQ.XPOq());
+              return new zwxZ(((OZChartComponent) comp).xlmbQ.XPOq());
             case '2':
-              return new zwxZ(((z3lZ) comp).xlmbQ.XQOq());
+              return new zwxZ(((OZChartComponent) comp).xlmbQ.XQOq());
             default:
               if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_roundoff_x")) break;
               // Same rules as the unit of ticks. Kind 3 maps the code to a name, kind 2 returns
               // the code as a number, and kind 1 is rejected. Unlisted codes and other kinds go to
               // the attribute table.
-              if (((z3lZ) comp).xlmbQ.XzQq() == 3) {
-                switch (((z3lZ) comp).xlmbQ.XROq()) {
+              if (((OZChartComponent) comp).xlmbQ.XzQq() == 3) {
+                switch (((OZChartComponent) comp).xlmbQ.XROq()) {
                 case 101: return "year_january";
                 case 104: return "year_april";
                 case 103: return "halfyear_january";
@@ -1056,10 +1056,10 @@ internal class zBvZ : zGxZ {
                 }
                 break;
               }
-              if (((z3lZ) comp).xlmbQ.XzQq() == 2) {
-                return new zwxZ(((z3lZ) comp).xlmbQ.XROq());
+              if (((OZChartComponent) comp).xlmbQ.XzQq() == 2) {
+                return new zwxZ(((OZChartComponent) comp).xlmbQ.XROq());
               }
-              if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+              if (((OZChartComponent) comp).xlmbQ.XzQq() == 1) {
                 throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
               }
               break;
@@ -1068,14 +1068,14 @@ internal class zBvZ : zGxZ {
           case 'u':
             switch (zyuZ.charAt_check(attr, 15)) {
             case '1':
-              return new zwxZ(((z3lZ) comp).xlmbQ.XKOq());
+              return new zwxZ(((OZChartComponent) comp).xlmbQ.XKOq());
             case '2':
-              return new zwxZ(((z3lZ) comp).xlmbQ.XLOq());
+              return new zwxZ(((OZChartComponent) comp).xlmbQ.XLOq());
             default:
               if (!JavaStringMethods.equalsIgnoreCase(attr, "Chart_roundup_x")) break;
               // Same rules as the roundoff branch above.
-              if (((z3lZ) comp).xlmbQ.XzQq() == 3) {
-                switch (((z3lZ) comp).xlmbQ.XMOq()) {
+              if (((OZChartComponent) comp).xlmbQ.XzQq() == 3) {
+                switch (((OZChartComponent) comp).xlmbQ.XMOq()) {
                 case 101: return "year_january";
                 case 104: return "year_april";
                 case 103: return "halfyear_january";
@@ -1090,10 +1090,10 @@ internal class zBvZ : zGxZ {
                 }
                 break;
               }
-              if (((z3lZ) comp).xlmbQ.XzQq() == 2) {
-                return new zwxZ(((z3lZ) comp).xlmbQ.XMOq());
+              if (((OZChartComponent) comp).xlmbQ.XzQq() == 2) {
+                return new zwxZ(((OZChartComponent) comp).xlmbQ.XMOq());
               }
-              if (((z3lZ) comp).xlmbQ.XzQq() == 1) {
+              if (((OZChartComponent) comp).xlmbQ.XzQq() == 1) {
                 throw new OZScriptException(line, column, 2, comp.getName() + ":setattr: \"Chart_roundup_x\" Item cannot be in X-axis");
               }
               break;
@@ -1289,8 +1289,8 @@ internal class zBvZ : zGxZ {
         if (zyuZ.charAt_check(attr, 4) == 'L') {
           if (comp is LabelComponent){
             return toAttrObject_BorderThick(((LabelComponent) comp).getBorderLeft());
-          }else if (comp is z3lZ){
-            return toAttrObject_BorderThick(((z3lZ) comp).getBorderLeft());
+          }else if (comp is OZChartComponent){
+            return toAttrObject_BorderThick(((OZChartComponent) comp).getBorderLeft());
           }
         }
         break;
@@ -1355,8 +1355,8 @@ internal class zBvZ : zGxZ {
       case 'i':
         if (comp is LabelComponent){
           return toAttrObject_BorderThick(((LabelComponent) comp).getBorderRight());
-        }else if (comp is z3lZ){
-          return toAttrObject_BorderThick(((z3lZ) comp).getBorderRight());
+        }else if (comp is OZChartComponent){
+          return toAttrObject_BorderThick(((OZChartComponent) comp).getBorderRight());
         }
         break;
       }
@@ -1364,8 +1364,8 @@ internal class zBvZ : zGxZ {
     case 'S':
       switch (zyuZ.charAt_check(attr, 1)) {
       case 'h':
-        if (comp is z3lZ) {
-          return ((z3lZ) comp).xlmbQ.XMRq();
+        if (comp is OZChartComponent) {
+          return ((OZChartComponent) comp).xlmbQ.XMRq();
         }
         break;
       case 'i':
@@ -1405,8 +1405,8 @@ internal class zBvZ : zGxZ {
       case 'L':
         if (comp is LabelComponent){
           return toAttrObject_BorderThick(((LabelComponent) comp).getBorderTop());
-        }else if (comp is z3lZ){
-          return toAttrObject_BorderThick(((z3lZ) comp).getBorderTop());
+        }else if (comp is OZChartComponent){
+          return toAttrObject_BorderThick(((OZChartComponent) comp).getBorderTop());
         }
         break;
       case 'n':
@@ -1433,17 +1433,17 @@ internal class zBvZ : zGxZ {
     case 'X':
       switch (zyuZ.charAt_check(attr, 5)) {
       case 'B':
-        if (comp is z3lZ) {
-          return ((z3lZ) comp).xlmbQ.XlQq();
+        if (comp is OZChartComponent) {
+          return ((OZChartComponent) comp).xlmbQ.XlQq();
         }
         break;
       case 'R':
         switch (zyuZ.charAt_check(attr, 6)) {
         case 'e':
-          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XMSq();
+          if (comp is OZChartComponent) return ((OZChartComponent) comp).xlmbQ.XMSq();
           break;
         case 'i':
-          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XkQq();
+          if (comp is OZChartComponent) return ((OZChartComponent) comp).xlmbQ.XkQq();
           break;
         }
         break;
@@ -1454,32 +1454,32 @@ internal class zBvZ : zGxZ {
       case 'L':
         switch (zyuZ.charAt_check(attr, 10)) {
         case 'i':
-          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XdRq();
+          if (comp is OZChartComponent) return ((OZChartComponent) comp).xlmbQ.XdRq();
           break;
         case 'e':
-          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XUSq();
+          if (comp is OZChartComponent) return ((OZChartComponent) comp).xlmbQ.XUSq();
           break;
         case 'o':
-          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XbRq();
+          if (comp is OZChartComponent) return ((OZChartComponent) comp).xlmbQ.XbRq();
           break;
         }
         break;
       case 'R':
         switch (zyuZ.charAt_check(attr, 11)) {
         case 'i':
-          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XeRq();
+          if (comp is OZChartComponent) return ((OZChartComponent) comp).xlmbQ.XeRq();
           break;
         case 'o':
-          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XcRq();
+          if (comp is OZChartComponent) return ((OZChartComponent) comp).xlmbQ.XcRq();
           break;
         case 'e':
-          if (comp is z3lZ) return ((z3lZ) comp).xlmbQ.XVSq();
+          if (comp is OZChartComponent) return ((OZChartComponent) comp).xlmbQ.XVSq();
           break;
         }
         break;
       case 's':
-        if (comp is z3lZ) {
-          switch (((z3lZ) comp).xlmbQ.XRQq()) {
+        if (comp is OZChartComponent) {
+          switch (((OZChartComponent) comp).xlmbQ.XRQq()) {
           case 0: return "Default";
           case 1: return "Yes";
           case 2: return "No";

@@ -162,7 +162,7 @@ internal class zCjZ : zBjZ
 		{
 			xNmbQ.first();
 		}
-		zrjZ labels = new zrjZ();
+		OZChartItemList labels = new OZChartItemList();
 		double sum;
 		zajZ point;
 		zYkZ label;
@@ -303,6 +303,6 @@ internal class zCjZ : zBjZ
 			// Closes the polygon by dropping to the baseline under the last point.
 			points.push(new zajZ(tmpY + baseOffset, points.@get(pointCount - 1).xU3Q));
 		}
-		return new zpkZ(series, new zqlZ(points, points.length()), xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
+		return new zpkZ(series, new OZShapePolygon(points, points.length()), xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
 	}
 }

@@ -1,4 +1,4 @@
-internal class zCvZ : zGxZ
+internal class zCvZ : ReportScriptNode
 {
     //tag
     public string xw7cQ;
@@ -17,13 +17,13 @@ internal class zCvZ : zGxZ
 
     /// <summary>
     /// Pushes one attribute of a chart label. The label name and attribute come from the node's
-    /// fields, not from the stack, and the current component must be a z3lZ chart.
+    /// fields, not from the stack, and the current component must be a OZChartComponent chart.
     /// </summary>
     public override void interpret ()
     {
         //Component
-        if (xgbQ.xzcbQ is z3lZ) {
-            z3lZ chtComp = (z3lZ)xgbQ.xzcbQ;
+        if (xgbQ.xzcbQ is OZChartComponent) {
+            OZChartComponent chtComp = (OZChartComponent)xgbQ.xzcbQ;
             if (!zyuZ.isEmpty (xw7cQ)) {
                 z4lZ lbl = chtComp.getLabelByName (xw7cQ);
                 if (lbl != null) {

@@ -115,10 +115,10 @@ internal class zDjZ : zBjZ
 		reSetV(lrIndex);
 		bool isPrimary = xNmbQ.getLRIndex(series) < 0 ? false : true;
 		bool showToolTip = xlmbQ.XaYq();
-		OZList<zqlZ> topFaces = null;
+		OZList<OZShapePolygon> topFaces = null;
 		if (drawTop)
 		{
-			topFaces = new OZList<zqlZ>();
+			topFaces = new OZList<OZShapePolygon>();
 		}
 		OZList<zajZ> points = new OZList<zajZ>();
 		double position = 0d;
@@ -138,7 +138,7 @@ internal class zDjZ : zBjZ
 		{
 			xNmbQ.first();
 		}
-		zrjZ labels = new zrjZ();
+		OZChartItemList labels = new OZChartItemList();
 		// In this orientation labels are buffered during the loop and added in reverse order
 		// afterwards, apparently to reverse their drawing order.
 		if (xWnbQ && !xpnbQ)
@@ -265,7 +265,7 @@ internal class zDjZ : zBjZ
 						face[1] = new zajZ(points.@get(pointTotal - 1).xT3Q, points.@get(pointTotal - 1).xU3Q);
 						face[2] = new zajZ(points.@get(pointTotal - 1).xT3Q, points.@get(pointTotal - 1).xU3Q + _thick3D);
 						face[3] = new zajZ(points.@get(pointTotal - 2).xT3Q, points.@get(pointTotal - 2).xU3Q + _thick3D);
-						topFaces.Add(new zqlZ(face, 4));
+						topFaces.Add(new OZShapePolygon(face, 4));
 					}
 				}
 				else
@@ -283,7 +283,7 @@ internal class zDjZ : zBjZ
 						face[1] = new zajZ(points.@get(pointTotal - 1).xT3Q, points.@get(pointTotal - 1).xU3Q);
 						face[2] = new zajZ(points.@get(pointTotal - 1).xT3Q + _thick3D, points.@get(pointTotal - 1).xU3Q - _thick3D);
 						face[3] = new zajZ(points.@get(pointTotal - 2).xT3Q + _thick3D, points.@get(pointTotal - 2).xU3Q - _thick3D);
-						topFaces.Add(new zqlZ(face, 4));
+						topFaces.Add(new OZShapePolygon(face, 4));
 					}
 				}
 			}
@@ -370,7 +370,7 @@ internal class zDjZ : zBjZ
 				endFace[1] = new zajZ(edge.xT3Q, edge.xU3Q + _thick3D);
 				endFace[2] = new zajZ(edgeX, edge.xU3Q + _thick3D);
 				endFace[3] = new zajZ(edgeX, edge.xU3Q);
-				result = new zokZ(series, new zqlZ(points, points.length()), new zqlZ(startFace, 4), new zqlZ(endFace, 4), topFaces, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
+				result = new zokZ(series, new OZShapePolygon(points, points.length()), new OZShapePolygon(startFace, 4), new OZShapePolygon(endFace, 4), topFaces, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
 			}
 			else
 			{
@@ -388,7 +388,7 @@ internal class zDjZ : zBjZ
 				endFace[1] = new zajZ(edge.xT3Q + _thick3D, edge.xU3Q - _thick3D);
 				endFace[2] = new zajZ(edgeX + _thick3D, edge.xU3Q - _thick3D);
 				endFace[3] = new zajZ(edgeX, edge.xU3Q);
-				result = new zokZ(series, new zqlZ(points, points.length()), new zqlZ(startFace, 4), new zqlZ(endFace, 4), topFaces, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
+				result = new zokZ(series, new OZShapePolygon(points, points.length()), new OZShapePolygon(startFace, 4), new OZShapePolygon(endFace, 4), topFaces, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
 			}
 		}
 		points = null;

@@ -1,4 +1,4 @@
-internal class zDvZ : zGxZ
+internal class zDvZ : ReportScriptNode
 {
     public zDvZ (int i)
         : base (i)

@@ -269,7 +269,7 @@ class zEjZ : zBjZ {
         // baseline is drawn reversed.
         tmpZeroV = calV(xinbQ, xMnbQ, xhnbQ);
 
-        zrjZ rects = new zrjZ();
+        OZChartItemList rects = new OZChartItemList();
         // next() returns the step in slots. A step above 1 advances the category position by that
         // many units.
         while ((flag = xNmbQ.next()) > 0) {

@@ -1,6 +1,6 @@
 using System;
 
-internal class zEvZ : zGxZ
+internal class zEvZ : ReportScriptNode
 {
     //attr
     public string xv7cQ;
@@ -87,9 +87,9 @@ internal class zEvZ : zGxZ
                     comp = ((OZBand)xgbQ.xzcbQ).getComponentByName (tag);
                 } else if (xgbQ.xzcbQ is OZBand) {
                     comp = ((OZBand)xgbQ.xzcbQ).getComponentByName (tag);
-                } else if (xgbQ.xzcbQ is z3lZ) {
+                } else if (xgbQ.xzcbQ is OZChartComponent) {
                     // Inside a chart the tag names a label, not a component.
-                    comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName (tag);
+                    comp = ((OZChartComponent)xgbQ.xzcbQ).getLabelByName (tag);
                 } else if (xgbQ.xzcbQ.getOwner () != null) {
                     comp = xgbQ.xzcbQ.getOwner ().getComponentByName (tag);
                 } else

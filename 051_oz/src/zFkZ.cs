@@ -111,7 +111,7 @@ internal class zFkZ: zCkZ
 	/// Builds one layout root per label index across all charts; with bLeftRight, the two scale
 	/// sides are laid out separately.
 	/// </summary>
-	public static void MakeManagers(oz.client.util.OZChartModel1 model, zrjZ comps, bool bVertical,double _min, double _max, bool bLeftRight)
+	public static void MakeManagers(oz.client.util.OZChartModel1 model, OZChartItemList comps, bool bVertical,double _min, double _max, bool bLeftRight)
 	{
 		OZList<OZChartItem> charts = comps.XeGq();
 		int iLabelSetCount = 0;

@@ -5980,7 +5980,7 @@ internal class zGiZ : zLiZ
 		}
 		try
 		{
-			ztBZ held = HeldImage(comp);
+			BufferedImage held = HeldImage(comp);
 			if (held != null && held.gdiplusImage != null)
 			{
 				held.gdiplusImage.Save(path, System.Drawing.Imaging.ImageFormat.Png);
@@ -6017,7 +6017,7 @@ internal class zGiZ : zLiZ
 	/// The image a component holds: an image input's value, or a label's picture (paint type 2),
 	/// PDF417 (7), QR code (9) or DataMatrix (10) image; null for others.
 	/// </summary>
-	private ztBZ HeldImage(OZCBaseComponent comp)
+	private BufferedImage HeldImage(OZCBaseComponent comp)
 	{
 		z8iZ image = null;
 		int type = comp.getType();

@@ -1,4 +1,4 @@
-internal class zGvZ : zGxZ
+internal class zGvZ : ReportScriptNode
 {
     public zGvZ (int i)
         : base (i)

@@ -10,7 +10,7 @@ internal class zHuZ : z3sZ
     /// Converts the bitmap into 3 bytes of RGB per pixel plus a one-byte-per-pixel alpha mask.
     /// Returns null when there is no GDI+ bitmap.
     /// </summary>
-    public static zHuZ fromBitmap(ztBZ image)
+    public static zHuZ fromBitmap(BufferedImage image)
     {
         var bitmapImage = image.gdiplusBitmapImage;
         if (bitmapImage == null)

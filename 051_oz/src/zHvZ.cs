@@ -1,4 +1,4 @@
-internal class zHvZ : zGxZ
+internal class zHvZ : ReportScriptNode
 {
     public zHvZ(zAxZ p, int i)
         : base(p, i)

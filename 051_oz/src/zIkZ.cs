@@ -7,14 +7,14 @@ using oz.client.shape.cmd;
 internal class zIkZ: zzlZ
 {
 	public bool xKqbQ;
-	public zrjZ xLqbQ;
+	public OZChartItemList xLqbQ;
 	
 	public zGkZ xMqbQ;
-	public zIkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP):this(i, c, p, pChild, colP, true) {
+	public zIkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP):this(i, c, p, pChild, colP, true) {
 		
 	}
 	
-	public zIkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP, bool bDeleteChild):base(i, c, p)
+	public zIkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild):base(i, c, p)
 	{
 		xLqbQ = pChild;
 		xMqbQ = colP;

@@ -1,4 +1,4 @@
-internal class zIvZ : zGxZ
+internal class zIvZ : ReportScriptNode
 {
     //Attr
     public string xv7cQ;

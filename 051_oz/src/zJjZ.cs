@@ -110,7 +110,7 @@ internal class zJjZ : zKjZ {
         Int32 prevCol = -1;
         Int32 flag = 1;
 
-        zrjZ _valuePoint = new zrjZ();
+        OZChartItemList _valuePoint = new OZChartItemList();
         if (this.isStacked && !this.isSeriesOverlap)
             _valuePoint.seriesValueList = new OZList<OZChartItem>();
 

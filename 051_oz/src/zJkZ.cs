@@ -6,12 +6,12 @@ internal class zJkZ : zIkZ
 /// <summary>
 /// Passes bDeleteChild as true.
 /// </summary>
-public zJkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP)
+public zJkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
 	: this(i, c, p, pChild, colP, true)
 {
 }
 
-public zJkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP, bool bDeleteChild )
+public zJkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild )
 	: base(i, c, p, pChild, colP, bDeleteChild)
 {
 }

@@ -52,7 +52,7 @@ using System;
  ; 예. let v dayofweek
  ; 값은 v로 return한다.
  */
-internal class zJvZ : zGxZ
+internal class zJvZ : ReportScriptNode
 {
     public zJvZ(zAxZ p, int i)
         : base(p, i)

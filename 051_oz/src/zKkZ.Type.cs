@@ -5,11 +5,11 @@
 internal class zKkZ : zIkZ
 {
 
-	public zKkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+	public zKkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
 	{
 	}
 
-	public zKkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
+	public zKkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
 	{
 	}
 

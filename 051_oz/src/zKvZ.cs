@@ -1,4 +1,4 @@
-internal class zKvZ : zGxZ
+internal class zKvZ : ReportScriptNode
 {
     //Attr
     public string xv7cQ;

@@ -1,5 +1,5 @@
 using System;
-internal class zLvZ : zGxZ
+internal class zLvZ : ReportScriptNode
 {
     //Attr
     public string xv7cQ;
@@ -34,8 +34,8 @@ internal class zLvZ : zGxZ
                     comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(tag);
                 } else if (xgbQ.xzcbQ is OZBand) {
                     comp = ((OZBand)xgbQ.xzcbQ).getComponentByName(tag);
-                } else if (xgbQ.xzcbQ is z3lZ) {
-                    comp = ((z3lZ)xgbQ.xzcbQ).getLabelByName(tag);
+                } else if (xgbQ.xzcbQ is OZChartComponent) {
+                    comp = ((OZChartComponent)xgbQ.xzcbQ).getLabelByName(tag);
                 } else if (xgbQ.xzcbQ.getOwner() != null) {
                     comp = xgbQ.xzcbQ.getOwner().getComponentByName(tag);
                 } else

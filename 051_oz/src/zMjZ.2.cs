@@ -298,7 +298,7 @@ class zMjZ : zPjZ
 			bar = null;
 			bool hside = false;
 			int barcnt = -1;
-			zrjZ gs = new zrjZ();
+			OZChartItemList gs = new OZChartItemList();
 			while ((n = xNmbQ.next()) > 0)
 			{
 				barcnt++;
@@ -658,7 +658,7 @@ class zMjZ : zPjZ
 			int barcnt = -1;
 			bar = null;
 			bool hside = false;
-			zrjZ gs = new zrjZ();
+			OZChartItemList gs = new OZChartItemList();
 			while ((n = xNmbQ.next()) > 0)
 			{
 				barcnt++;

@@ -17,7 +17,7 @@ using System;
 * let BarColor.labelcolor (getcompattr (COLOR, color))
 * let BarColor.mapcolor "yellow"
 */
-internal class zMvZ : zGxZ
+internal class zMvZ : ReportScriptNode
 {
 	public zMvZ (zAxZ p, int i)
 		: base (p, i)

@@ -19,7 +19,7 @@ internal class zOcZ
     /// The image of the symbol with a quiet zone of two modules; an empty image (1 x 1, white) when
     /// the data cannot be encoded.
     /// </summary>
-    public ztBZ Xygq()
+    public BufferedImage Xygq()
     {
         bool[,] modules = null;
         try
@@ -49,7 +49,7 @@ internal class zOcZ
                 }
             }
         }
-        ztBZ image = new ztBZ();
+        BufferedImage image = new BufferedImage();
         image.SetSource(bitmap);
         return image;
     }

@@ -290,7 +290,7 @@ internal partial class zOrZ
                       }
                       else
                       {
-                        ztBZ picObj = pOneComp.Xkcbq();
+                        BufferedImage picObj = pOneComp.Xkcbq();
                         if (picObj == null)
                         {
                           try
@@ -351,7 +351,7 @@ internal partial class zOrZ
                 }
                 else
                 {
-                  ztBZ pictureObj = pOneComp.Xkcbq();
+                  BufferedImage pictureObj = pOneComp.Xkcbq();
                   if (pictureObj == null)
                   {
                     java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();

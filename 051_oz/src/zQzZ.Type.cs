@@ -9,12 +9,12 @@ internal class zQzZ
     /// <summary>
     /// Reads a Windows bitmap; data that is no bitmap throws.
     /// </summary>
-    public ztBZ Decode(Stream input)
+    public BufferedImage Decode(Stream input)
     {
         long start = input.Position;
         new BmpBitmapDecoder(input, BitmapCreateOptions.PreservePixelFormat, BitmapCacheOption.OnLoad);
         input.Position = start;
-        ztBZ image = new ztBZ();
+        BufferedImage image = new BufferedImage();
         image.SetSource(input);
         return image;
     }

@@ -6,7 +6,7 @@ using System.Windows.Media.Imaging;
 /// </summary>
 internal class zRzZ
 {
-    public void Encode(ztBZ image, Stream output)
+    public void Encode(BufferedImage image, Stream output)
     {
         JpegBitmapEncoder encoder = new JpegBitmapEncoder();
         encoder.Frames.Add(BitmapFrame.Create((BitmapSource)image));

@@ -294,7 +294,7 @@ class zSjZ : zKjZ
         double tErr;
         double bErr;
 
-        zrjZ barComp = new zrjZ();
+        OZChartItemList barComp = new OZChartItemList();
 
         while ((cidx = xNmbQ.next()) > 0)
         {

@@ -15,7 +15,7 @@ internal class zTjZ {
     private int yTreeDepth;
     private ChartProperty chartProperty;
     private oz.client.util.OZDataTable_String dataTable;
-    private z3lZ chartContainer;
+    private OZChartComponent chartContainer;
     private OZList<string> valueFields;
     private OZList<string> valueLabels;
     private OZList<string> xFields;
@@ -33,7 +33,7 @@ internal class zTjZ {
     private int topErrorOffset;
     private int bottomErrorOffset;
     
-    public zTjZ(z3lZ container, ChartProperty property) {
+    public zTjZ(OZChartComponent container, ChartProperty property) {
         rowCount = 0;
         hasCaptions = false;
         hasTopError = false;

@@ -1,4 +1,4 @@
-internal class zUwZ : zGxZ
+internal class zUwZ : ReportScriptNode
 {
     public zUwZ(zAxZ p, int i) : base(p, i) { }
     public zUwZ(int i) : base(i) { }

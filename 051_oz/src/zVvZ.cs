@@ -12,7 +12,7 @@ using System.Windows.Controls;
 /// Expression node that pushes one value onto the evaluator stack, either a named symbol's stored
 /// value or a dataset field value.
 /// </summary>
-class zVvZ : zGxZ
+class zVvZ : ReportScriptNode
 {
     internal bool xq7cQ;
     public object xr7cQ;

@@ -1,5 +1,5 @@
 using System;
-internal class zVwZ : zGxZ
+internal class zVwZ : ReportScriptNode
 {
     public zVwZ(zAxZ p, int i) : base(p, i) { }
     public zVwZ(int i) : base(i) { }

@@ -11,11 +11,11 @@ internal class zWkZ : zwkZ {
 
 	protected double xOqbQ;
 
-	protected zqlZ startEllipse;
+	protected OZShapePolygon startEllipse;
 
-	protected zqlZ endEllipse;
+	protected OZShapePolygon endEllipse;
 
-	protected zqlZ body;
+	protected OZShapePolygon body;
 
 	public zWkZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, zYkZ t, int labelPos)
 		: base(i, r, c, p, t, labelPos) {
@@ -48,8 +48,8 @@ internal class zWkZ : zwkZ {
 		}
 		startEllipse = ellipse(startLeft, startWidth, startDepth, xcqbQ.xEibQ + startOffset);
 		endEllipse = ellipse(endLeft, endWidth, endDepth, xcqbQ.xEibQ + endOffset);
-		zqlZ lower = lowerEnd();
-		zqlZ upper = upperEnd();
+		OZShapePolygon lower = lowerEnd();
+		OZShapePolygon upper = upperEnd();
 		body = CylinderShape.MakeBody(upper, lower, lower.XyJq(), lower.XwJq(), upper.XyJq(), upper.XwJq());
 	}
 
@@ -57,7 +57,7 @@ internal class zWkZ : zwkZ {
 	/// The four extremes of an end ellipse, as the cylinder places them: near, right, far and left,
 	/// near and far moved in by a tenth of the depth and the sides by a tenth of the width.
 	/// </summary>
-	private static zqlZ ellipse(double left, double width, double depth, double y) {
+	private static OZShapePolygon ellipse(double left, double width, double depth, double y) {
 		OZList<zajZ> points = new OZList<zajZ>();
 		points.Add(new zajZ(left + width / 2d, y - depth / 10d));
 		points.Add(new zajZ(left + width + depth / 2d - width / 10d, y - depth / 2d));
@@ -66,11 +66,11 @@ internal class zWkZ : zwkZ {
 		return zpBZ.makePolygon(points);
 	}
 
-	private zqlZ upperEnd() {
+	private OZShapePolygon upperEnd() {
 		return (startEllipse.XyJq().xU3Q <= endEllipse.XyJq().xU3Q) ? startEllipse : endEllipse;
 	}
 
-	private zqlZ lowerEnd() {
+	private OZShapePolygon lowerEnd() {
 		return (upperEnd() == startEllipse) ? endEllipse : startEllipse;
 	}
 
@@ -85,7 +85,7 @@ internal class zWkZ : zwkZ {
 		if((xZ3Q == - 268435456)) {
 			return;
 		}
-		zqlZ[] faces = new zqlZ[] { lowerEnd(), body, upperEnd() };
+		OZShapePolygon[] faces = new OZShapePolygon[] { lowerEnd(), body, upperEnd() };
 		int[] colors = new int[] { zyuZ.brighter(xZ3Q), xZ3Q, zyuZ.brighter(xZ3Q) };
 		if(xlmbQ.isTransparent()) {
 			for(int n = 0; n < faces.Length; n++) {
@@ -157,7 +157,7 @@ internal class zWkZ : zwkZ {
 	/// </summary>
 	public override void Offset(double x, double y) {
 		base.Offset(x, y);
-		zqlZ[] faces = new zqlZ[] { startEllipse, endEllipse, body };
+		OZShapePolygon[] faces = new OZShapePolygon[] { startEllipse, endEllipse, body };
 		for(int n = 0; n < faces.Length; n++) {
 			if(faces[n] != null) {
 				faces[n].Offset(x, y);

@@ -1,4 +1,4 @@
-internal class zWwZ : zGxZ
+internal class zWwZ : ReportScriptNode
 {
     public zWwZ(zAxZ p, int i) : base(p, i) { }
     public zWwZ(int i) : base(i) { }

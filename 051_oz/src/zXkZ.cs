@@ -12,11 +12,11 @@ internal class zXkZ : zwkZ {
 
 	protected double xOqbQ;
 
-	protected zqlZ xPqbQ;
+	protected OZShapePolygon xPqbQ;
 
-	protected zqlZ xQqbQ;
+	protected OZShapePolygon xQqbQ;
 
-	protected zqlZ xRqbQ;
+	protected OZShapePolygon xRqbQ;
 
 	public zXkZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, zYkZ t, int labelPos) : base(i, r, c, p, t, labelPos) {
 		this.xEibQ = t1;

@@ -1,4 +1,4 @@
-internal class zXwZ : zGxZ
+internal class zXwZ : ReportScriptNode
 {
     public zXwZ(zAxZ p, int i) : base(p, i) { }
     public zXwZ(int i) : base(i) { }

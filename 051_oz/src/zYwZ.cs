@@ -1,4 +1,4 @@
-internal class zYwZ : zGxZ
+internal class zYwZ : ReportScriptNode
 {
     public zYwZ(zAxZ p, int i) : base(p, i) { }
     public zYwZ(int i) : base(i) { }

@@ -1,4 +1,4 @@
-internal class zZwZ : zGxZ
+internal class zZwZ : ReportScriptNode
 {
     public zZwZ(zAxZ p, int i) : base(p, i) { }
     public zZwZ(int i) : base(i) { }

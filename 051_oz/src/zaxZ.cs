@@ -1,4 +1,4 @@
-internal class zaxZ : zGxZ
+internal class zaxZ : ReportScriptNode
 {
     public zaxZ(zAxZ p, int i) : base(p, i) { }
     public zaxZ(int i) : base(i) { }

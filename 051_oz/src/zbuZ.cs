@@ -739,11 +739,11 @@ class zbuZ
                 int w = ozImage.XCDq();
                 int h = ozImage.XBDq();
 
-                ztBZ bitmap = new ztBZ(w, h, 1);
+                BufferedImage bitmap = new BufferedImage(w, h, 1);
                 zzBZ gc = bitmap.XOscq();
                 gc.setColor(new zJBZ(255, 255, 255));
                 gc.fillRect(0, 0, w, h);
-                ztBZ img = ozImage.Xygq();
+                BufferedImage img = ozImage.Xygq();
                 gc.drawImage(img, 0, 0, null);
 
                 java.io.ByteArrayOutputStream baos = new java.io.ByteArrayOutputStream();
@@ -792,7 +792,7 @@ class zbuZ
                 // If no image object is cached, the source is reopened and decoded only to learn
                 // its pixel size for cropping. A failure leaves the size at zero, and cropping is
                 // skipped.
-                ztBZ gpPicture = pHTML.Xkcbq();
+                BufferedImage gpPicture = pHTML.Xkcbq();
                 if (gpPicture == null)
                 {
                     common.io.http.OZMonikerFile pFile = new common.io.http.OZMonikerFile();

@@ -1,4 +1,4 @@
-internal class zbxZ : zGxZ
+internal class zbxZ : ReportScriptNode
 {
     public string xs7cQ;
     public zbxZ(zAxZ p, int i) : base(p, i) { }

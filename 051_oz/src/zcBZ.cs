@@ -21,14 +21,14 @@ internal static class zcBZ
         zajZ[] p = new zajZ[] {
             new zajZ(x, y), new zajZ(x + w, y), new zajZ(x + w, y + h), new zajZ(x, y + h)
         };
-        drawPattern(pDC, style, new zqlZ(p, 4), fillBackground, bgColor, alpha, color);
+        drawPattern(pDC, style, new OZShapePolygon(p, 4), fillBackground, bgColor, alpha, color);
     }
 
     /// <summary>
     /// Hatches the polygon p. The drawing surface turns the polygon into device units and comes
     /// back through the device form below.
     /// </summary>
-    public static void drawPattern(zzhZ pDC, int style, zqlZ p, bool fillBackground, int bgColor, int alpha, int color)
+    public static void drawPattern(zzhZ pDC, int style, OZShapePolygon p, bool fillBackground, int bgColor, int alpha, int color)
     {
         if (p == null || p.getSize() < 3)
         {

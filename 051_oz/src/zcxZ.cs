@@ -1,4 +1,4 @@
-internal class zcxZ : zGxZ
+internal class zcxZ : ReportScriptNode
 {
     public zcxZ(zAxZ p, int i) : base(p, i) { }
     public zcxZ(int i) : base(i) { }

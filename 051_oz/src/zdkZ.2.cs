@@ -695,90 +695,90 @@ public override OZChartItem contains(double X, double Y)
 	{
 	case 0:
 		paintRect_super(4, 7, 3, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(4, 5, 1, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(1, 2, 3, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		break;
 	case 1:
 		paintRect_super(4, 5, 1, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(5, 6, 2, 1);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(1, 2, 3, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		break;
 	case 2:
 		paintRect_super(6, 2, 3, 7);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(5, 6, 2, 1);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(1, 2, 3, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		break;
 	case 3:
 		paintRect_super(4, 7, 3, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(6, 2, 3, 7);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(1, 2, 3, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		break;
 	case 4:
 		paintRect_super(4, 5, 1, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(5, 6, 7, 4);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(4, 7, 3, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		break;
 	case 5:
 		paintRect_super(4, 5, 1, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(5, 6, 2, 1);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(5, 6, 7, 4);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		break;
 	case 6:
 		paintRect_super(5, 6, 7, 4);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(5, 6, 2, 1);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(6, 2, 3, 7);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		break;
 	case 7:
 		paintRect_super(5, 6, 7, 4);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(4, 7, 3, 0);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		paintRect_super(6, 2, 3, 7);
-		if ( zqlZ.contains_util(X, Y, xkQ, 4) )
+		if ( OZShapePolygon.contains_util(X, Y, xkQ, 4) )
 			return this;
 		break;
 	default:
@@ -800,90 +800,90 @@ public override bool checkInRect(zbjZ rect)
 	{
 	case 0:
 		paintRect_super(4, 7, 3, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(4, 5, 1, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(1, 2, 3, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		break;
 	case 1:
 		paintRect_super(4, 5, 1, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(5, 6, 2, 1);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(1, 2, 3, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		break;
 	case 2:
 		paintRect_super(6, 2, 3, 7);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(5, 6, 2, 1);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(1, 2, 3, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		break;
 	case 3:
 		paintRect_super(4, 7, 3, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(6, 2, 3, 7);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(1, 2, 3, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		break;
 	case 4:
 		paintRect_super(4, 5, 1, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(5, 6, 7, 4);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(4, 7, 3, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		break;
 	case 5:
 		paintRect_super(4, 5, 1, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(5, 6, 2, 1);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(5, 6, 7, 4);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		break;
 	case 6:
 		paintRect_super(5, 6, 7, 4);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(5, 6, 2, 1);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(6, 2, 3, 7);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		break;
 	case 7:
 		paintRect_super(5, 6, 7, 4);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(4, 7, 3, 0);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		paintRect_super(6, 2, 3, 7);
-		if ( !zqlZ.checkInRect_util(rect, xkQ, 4) )
+		if ( !OZShapePolygon.checkInRect_util(rect, xkQ, 4) )
 			return false;
 		break;
 	default:

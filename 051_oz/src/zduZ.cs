@@ -2155,7 +2155,7 @@ internal class zduZ : zzhZ {
 		return true;
     }
 
-    public override void GradientInPoly(int type, int clr1, int clr2, int alpha, zqlZ p) 
+    public override void GradientInPoly(int type, int clr1, int clr2, int alpha, OZShapePolygon p) 
     {
 		// An empty point list returns early, before any gradient id is used.
 		if (p.getSize() < 1) 
@@ -2759,7 +2759,7 @@ internal class zduZ : zzhZ {
 		zgBZ.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, thick, c);
 	}
 
-    public override void drawImage_(ztBZ image, string imageURL, int x, int y, int cx, int cy, int src, int src2, int cxSrc, int cySrc) 
+    public override void drawImage_(BufferedImage image, string imageURL, int x, int y, int cx, int cy, int src, int src2, int cxSrc, int cySrc) 
     {
         string strURL = imageURL;
         strURL = zyuZ.TrimLeft(strURL);
@@ -2820,7 +2820,7 @@ internal class zduZ : zzhZ {
 						try 
 						{
 							java.io.ByteArrayOutputStream bos = new java.io.ByteArrayOutputStream();
-							ztBZ imgTmp = g_LoadBMPImage(s_bin.XwCq());
+							BufferedImage imgTmp = g_LoadBMPImage(s_bin.XwCq());
 							zaBZ.CreateJPGFile(bos, imgTmp, 100);
 							szUrl = "data:image/jpg;base64," + zduZ.imgEncCopy(bos.toByteArray());
 							bSaveOK = true;
@@ -2868,7 +2868,7 @@ internal class zduZ : zzhZ {
                 moniker.open(szUrl);
                 moniker.read(out1);
 
-                ztBZ imgTmp = g_LoadBMPImage(out1.toByteArray());
+                BufferedImage imgTmp = g_LoadBMPImage(out1.toByteArray());
                 java.io.ByteArrayOutputStream bos = new java.io.ByteArrayOutputStream();
                 zaBZ.CreateJPGFile(bos, imgTmp, 100);
                 szUrl = "data:image/jpg;base64," + zduZ.imgEncCopy(bos.toByteArray());
@@ -2942,9 +2942,9 @@ internal class zduZ : zzhZ {
         return ss.XJnq();
     }
     
-    private ztBZ g_LoadBMPImage(byte[] array)
+    private BufferedImage g_LoadBMPImage(byte[] array)
     {
-        ztBZ image = zBBZ.read(array);
+        BufferedImage image = zBBZ.read(array);
         return image;
     }   
 
@@ -2982,7 +2982,7 @@ internal class zduZ : zzhZ {
 
     public override void drawOZImage(z8iZ image, double x, double y, double cx, double cy, int imageStyle) 
     {
-		ztBZ timg = image.Xygq();
+		BufferedImage timg = image.Xygq();
 		if (timg == null) 
 			return;
 
@@ -2991,7 +2991,7 @@ internal class zduZ : zzhZ {
 				image.XCDq(), image.XBDq(), imageStyle);
 	}
 
-    public override void drawPattern(int style, double cx, double cy, double ex, double ey, zqlZ p, double size) 
+    public override void drawPattern(int style, double cx, double cy, double ex, double ey, OZShapePolygon p, double size) 
     {
 		int rtCount = 0;
 		IntPoint[] rPoints = stoz_pp_close(p.XkJq(), p.getSize(), ref rtCount);

@@ -5,7 +5,7 @@ using System.Data.OleDb;
 /// <summary>
 /// GetDataSourceTotalRowCount
 /// </summary>
-internal class zdxZ : zGxZ
+internal class zdxZ : ReportScriptNode
 {
     public String dsnQ = "";
     public String tableQ = "";

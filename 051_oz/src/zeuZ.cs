@@ -462,7 +462,7 @@ internal class zeuZ : zUlZ
 			string filename = "";
 			byte[] data = paintImage(tmp, true, ref filename);
 			imageCount++;
-			ztBZ pngOrg = getPicture(data);
+			BufferedImage pngOrg = getPicture(data);
 			pDC.drawImage_(pngOrg, filename, (int)tmp.getLeft(), (int)tmp.getTop(), (int)tmp.getWidth(), (int)tmp.getHeight(), 0, 0, pngOrg.getWidth(), pngOrg.getHeight());
 			if (!bNoFrame) ((LabelComponent)tmp).paintFrame(pDC, tmp.getLeft(), tmp.getTop());
 		}
@@ -490,7 +490,7 @@ internal class zeuZ : zUlZ
 		return zOrZ.s_paintImage(comp, svgOpt.GetImageDpi(), false, bNoFrame);
 	}
 
-	private ztBZ getPicture(byte[] data)
+	private BufferedImage getPicture(byte[] data)
 	{
 		try
 		{

@@ -1,4 +1,4 @@
-internal class zexZ : zGxZ
+internal class zexZ : ReportScriptNode
 {
     public zexZ(zAxZ p, int i) : base(p, i) { }
     public zexZ(int i) : base(i) { }

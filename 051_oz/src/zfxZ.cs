@@ -1,4 +1,4 @@
-internal class zfxZ : zGxZ
+internal class zfxZ : ReportScriptNode
 {
     public int xFQ;
     public string xqQ;

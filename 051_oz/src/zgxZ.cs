@@ -1,4 +1,4 @@
-internal class zgxZ : zGxZ
+internal class zgxZ : ReportScriptNode
 {
     public zgxZ(zAxZ p, int i) : base(p, i) { }
     public zgxZ(int i) : base(i) { }

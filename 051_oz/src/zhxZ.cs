@@ -1,4 +1,4 @@
-internal class zhxZ : zGxZ
+internal class zhxZ : ReportScriptNode
 {
     public string xqQ;
     public zhxZ(zAxZ p, int i) : base(p, i) { }

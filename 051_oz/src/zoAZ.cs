@@ -48,9 +48,9 @@ internal class zoAZ
             Height = height;
         }
 
-        public ztBZ Xfpcq()
+        public BufferedImage Xfpcq()
         {
-            ztBZ image = new ztBZ();
+            BufferedImage image = new BufferedImage();
             image.SetSource(data);
             return image;
         }

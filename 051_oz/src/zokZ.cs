@@ -4,21 +4,21 @@ internal class zokZ : zIkZ
 	protected const int xVpbQ = 1;
 	protected const int xWpbQ = 2;
 
-	protected zqlZ xXpbQ;
-	protected zqlZ xYpbQ;
-	protected zqlZ xZpbQ;
+	protected OZShapePolygon xXpbQ;
+	protected OZShapePolygon xYpbQ;
+	protected OZShapePolygon xZpbQ;
 
-	protected OZList<zqlZ> x1pbQ;
-	protected OZList<zqlZ> x2pbQ;
+	protected OZList<OZShapePolygon> x1pbQ;
+	protected OZList<OZShapePolygon> x2pbQ;
 
 	protected zajZ x3pbQ = new zajZ();
 	protected int x4pbQ;
 
-	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, OZList<zqlZ> p3, int c, ChartProperty p, zrjZ pChild, zGkZ colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
+	public zokZ(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
 	{
 	}
 
-	public zokZ(int i, zqlZ p1, zqlZ p_L, zqlZ p_R, OZList<zqlZ> p3, int c, ChartProperty p, zrjZ pChild, zGkZ colP, bool bHorizontal) : base(i, c, p, pChild, colP)
+	public zokZ(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bHorizontal) : base(i, c, p, pChild, colP)
 	{
 		if (bHorizontal)
 		{
@@ -39,7 +39,7 @@ internal class zokZ : zIkZ
 		x3pbQ.xT3Q = xZpbQ.XkJq()[1].xT3Q - xZpbQ.XkJq()[0].xT3Q;
 		x3pbQ.xU3Q = xZpbQ.XkJq()[1].xU3Q - xZpbQ.XkJq()[0].xU3Q;
 
-		x2pbQ = new OZList<zqlZ>();
+		x2pbQ = new OZList<OZShapePolygon>();
 		// Initial auxiliary face: a quad built from the first two points of the right face and the
 		// first two of the left face, in reverse order, so the outline does not cross itself.
 		zajZ[] ppPt = new zajZ[4];
@@ -47,7 +47,7 @@ internal class zokZ : zIkZ
 		ppPt[1] = new zajZ(xZpbQ.XkJq()[1]);
 		ppPt[2] = new zajZ(xYpbQ.XkJq()[1]);
 		ppPt[3] = new zajZ(xYpbQ.XkJq()[0]);
-		x2pbQ.Add(new zqlZ(ppPt, 4));
+		x2pbQ.Add(new OZShapePolygon(ppPt, 4));
 
 	}
 
@@ -76,7 +76,7 @@ internal class zokZ : zIkZ
 			ppPt[nLen1 + nLen2 - 4 - i] = temp2[i];
 		}
 
-		zqlZ r = new zqlZ(ppPt, nLen1 + nLen2 - 4);
+		OZShapePolygon r = new OZShapePolygon(ppPt, nLen1 + nLen2 - 4);
 		xXpbQ = r;
 
 		// The auxiliary faces are replaced by copies of the previous shape's faces, so they no
@@ -144,7 +144,7 @@ internal class zokZ : zIkZ
 		int nColor;
 		int nAlpha = xlmbQ.XHNq();
 
-		zqlZ r;
+		OZShapePolygon r;
 
 		bool bCross = xlmbQ.XyRq(), bReverse = xlmbQ.XMSq();
 		if (xlmbQ.isTransparent())
@@ -422,7 +422,7 @@ internal class zjlZ : zIkZ
 
 	protected double x5pbQ;
 
-	public zjlZ(int i, OZList<zbjZ> r, int c, double thick, ChartProperty p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
+	public zjlZ(int i, OZList<zbjZ> r, int c, double thick, ChartProperty p, OZChartItemList pChild, zGkZ colP) : base(i, c, p, pChild, colP)
 	{
 		xcqbQ = r;
 
@@ -628,7 +628,7 @@ internal class zklZ : zIkZ
 
 	protected double xrrbQ;
 
-	public zklZ(int i, OZList<zbjZ> r, int c, ChartProperty p, zrjZ pChild, zGkZ colP) : base(i, c, p, pChild, colP)
+	public zklZ(int i, OZList<zbjZ> r, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : base(i, c, p, pChild, colP)
 	{
 
 		xcqbQ = r;
@@ -770,11 +770,11 @@ internal class zklZ : zIkZ
 internal class zVkZ : zIkZ
 {
 
-	public zVkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+	public zVkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
 	{
 	}
 
-	public zVkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
+	public zVkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
 	{
 	}
 

@@ -192,7 +192,7 @@ class zouZ : System.IDisposable
                         }
                         // The page is rendered with the encodeMode in effect before this page's
                         // own compression override below.
-                        ztBZ page = this.makePage(pageComponent, this.extension, encodeMode);
+                        BufferedImage page = this.makePage(pageComponent, this.extension, encodeMode);
                         string pstrCompressType = pageComponent.XUfbq();
                         string value = this.options.GetJpgQuality().ToString();
                         // A per-page compression type overrides the option. The new encodeMode
@@ -315,7 +315,7 @@ class zouZ : System.IDisposable
     /// Marks the image to be written rotated by 90 degrees. It was rendered with width and height
     /// swapped to fit the fixed size.
     /// </summary>
-    private ztBZ Rotate(ztBZ original)
+    private BufferedImage Rotate(BufferedImage original)
     {
         original.setRatation(90);
 
@@ -328,7 +328,7 @@ class zouZ : System.IDisposable
     private void makePage(OZPage page, string file, string format, OZList<string> fileList, int encode)
     {
         zpuZ writer = new zpuZ();
-        ztBZ image = null;
+        BufferedImage image = null;
         int num = this.options.GetDpi();
         try
         {
@@ -390,10 +390,10 @@ class zouZ : System.IDisposable
     /// Renders one page for the multipage writer, applying the same compression and rotation rules
     /// as the single-file version.
     /// </summary>
-    private ztBZ makePage(OZPage page, string format, int encode)
+    private BufferedImage makePage(OZPage page, string format, int encode)
     {
-        ztBZ image = null;
-        ztBZ result;
+        BufferedImage image = null;
+        BufferedImage result;
         try
         {
             string pstrCompressType = page.XUfbq();
@@ -440,7 +440,7 @@ class zouZ : System.IDisposable
         }
         return result;
     }
-    private ztBZ makePage_(OZPage page, string format, int encode, ref bool bRotation)
+    private BufferedImage makePage_(OZPage page, string format, int encode, ref bool bRotation)
     {
         // GetZoom is a percentage, so 150 gives 1.5. Example: a 595x842 report becomes 893x1263
         // pixels.
@@ -516,7 +516,7 @@ class zouZ : System.IDisposable
             width = (int)zyuZ._round(reportWidth * scale);
             height = (int)zyuZ._round(reportHeight * scale);
         }
-        ztBZ image = null;
+        BufferedImage image = null;
         if (zzhZ.OZ_USE_CANVAS == false)
         {
             // The surface starts white so that areas the page does not paint are white.
@@ -617,7 +617,7 @@ class zouZ : System.IDisposable
 
             if (bitmap != null)
             {
-                image = new ztBZ();
+                image = new BufferedImage();
                 image.SetSource(bitmap);
             }
         }
@@ -625,7 +625,7 @@ class zouZ : System.IDisposable
 
         if (zzhZ.OZ_USE_CANVAS == true)
         {
-            image = new ztBZ(width, height, 1);
+            image = new BufferedImage(width, height, 1);
             
             zyhZ background = new zyhZ(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
             // The canvas is filled with white first, so unpainted areas are not left at the

@@ -81,11 +81,11 @@ internal class zpBZ
     /// The closed smooth outline through the control points (a cardinal spline of tension 1), as a
     /// polygon.
     /// </summary>
-    public static zqlZ makePolygon(OZList<zajZ> ControlPoints)
+    public static OZShapePolygon makePolygon(OZList<zajZ> ControlPoints)
     {
         z4DZ points = new z4DZ(ControlPoints, ControlPoints.GetCount(), 1.0);
         OZList<zajZ> PolygonPoints = new OZList<zajZ>();
         points.addPoint2(PolygonPoints);
-        return new zqlZ(PolygonPoints.ToArray(), PolygonPoints.GetCount());
+        return new OZShapePolygon(PolygonPoints.ToArray(), PolygonPoints.GetCount());
     }
 }

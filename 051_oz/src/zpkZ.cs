@@ -4,17 +4,17 @@
 
 		protected const int HORIZONTAL = 2;
 
-		protected zqlZ polygon;
+		protected OZShapePolygon polygon;
 
 		protected int direction;
 
-		public zpkZ(int i, zqlZ p1, int c, ChartProperty p, zrjZ
+		public zpkZ(int i, OZShapePolygon p1, int c, ChartProperty p, OZChartItemList
 			 pChild, zGkZ colP)
 			: this(i, p1, c, p, pChild, colP, false)
 		{
 		}
 
-		public zpkZ(int i, zqlZ p1, int c, ChartProperty p, zrjZ
+		public zpkZ(int i, OZShapePolygon p1, int c, ChartProperty p, OZChartItemList
 			 pChild, zGkZ colP, bool bHorizontal)
 			: base(i, c, p, pChild, colP)
 		{
@@ -75,7 +75,7 @@
 					}
 				}
 				points[total - 1] = p1.XkJq()[size - 1];
-				polygon = new zqlZ(points, total);
+				polygon = new OZShapePolygon(points, total);
 			}
 			else
 			{
@@ -102,7 +102,7 @@
 			{
 				merged[ownSize + prevSize - 4 - g] = prevPoints[g];
 			}
-			zqlZ mergedPolygon = new zqlZ(merged, ownSize + prevSize - 4);
+			OZShapePolygon mergedPolygon = new OZShapePolygon(merged, ownSize + prevSize - 4);
 			polygon = mergedPolygon;
 		}
 

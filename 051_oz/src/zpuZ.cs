@@ -32,7 +32,7 @@ internal class zpuZ
         multiCount = 0;
     }
 
-    public void addMulti(int index, ztBZ image, int encode, int xdpi, int ydpi)
+    public void addMulti(int index, BufferedImage image, int encode, int xdpi, int ydpi)
     {
         zPxZ.InvokeUI(delegate()
         {
@@ -65,7 +65,7 @@ internal class zpuZ
         }
     }
 
-    public void save(string file, Hashtable pMemExportFileMap, ztBZ image, int encode, int xdpi, int ydpi)
+    public void save(string file, Hashtable pMemExportFileMap, BufferedImage image, int encode, int xdpi, int ydpi)
     {
         java.io.OutputStream os = new java.io.BufferedOutputStream(new OZFileOutputStream(file, pMemExportFileMap));
         try
@@ -100,7 +100,7 @@ internal class zpuZ
     /// <summary>
     /// The image with the resolution set, and in black and white for the CCITT modes.
     /// </summary>
-    private static BitmapSource Prepare(ztBZ image, int encode, int xdpi, int ydpi)
+    private static BitmapSource Prepare(BufferedImage image, int encode, int xdpi, int ydpi)
     {
         BitmapSource source = image;
         int stride = (source.PixelWidth * source.Format.BitsPerPixel + 7) / 8;

@@ -11,17 +11,17 @@ internal class zrlZ : zwkZ {
 
 	protected double xOqbQ;
 
-	protected zqlZ xXpbQ;
+	protected OZShapePolygon xXpbQ;
 
-	protected zqlZ xzrbQ;
+	protected OZShapePolygon xzrbQ;
 
-	protected zqlZ x1pbQ;
+	protected OZShapePolygon x1pbQ;
 
-	protected zqlZ x2pbQ;
+	protected OZShapePolygon x2pbQ;
 
-	protected zqlZ xArbQ;
+	protected OZShapePolygon xArbQ;
 
-	protected zqlZ xBrbQ;
+	protected OZShapePolygon xBrbQ;
 
 	public zrlZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, zYkZ t, int labelPos)
 		: this(i, r, thick, c, p, t1, t2, t, labelPos, true) {
@@ -79,13 +79,13 @@ internal class zrlZ : zwkZ {
 				endLeft + endWidth + endDepth, endY - endDepth, endLeft + endWidth, endY);
 	}
 
-	private static zqlZ face(double x0, double y0, double x1, double y1, double x2, double y2, double x3, double y3) {
+	private static OZShapePolygon face(double x0, double y0, double x1, double y1, double x2, double y2, double x3, double y3) {
 		OZList<zajZ> points = new OZList<zajZ>();
 		points.push(new zajZ(x0, y0));
 		points.push(new zajZ(x1, y1));
 		points.push(new zajZ(x2, y2));
 		points.push(new zajZ(x3, y3));
-		return new zqlZ(points, 4);
+		return new OZShapePolygon(points, 4);
 	}
 
 	/// <summary>
@@ -99,8 +99,8 @@ internal class zrlZ : zwkZ {
 		if((xZ3Q == - 268435456)) {
 			return;
 		}
-		zqlZ[] back = new zqlZ[] { x2pbQ, x1pbQ, lowerEnd() };
-		zqlZ[] front = new zqlZ[] { upperEnd(), xzrbQ, xXpbQ };
+		OZShapePolygon[] back = new OZShapePolygon[] { x2pbQ, x1pbQ, lowerEnd() };
+		OZShapePolygon[] front = new OZShapePolygon[] { upperEnd(), xzrbQ, xXpbQ };
 		// As on the plain 3D bar: a face seen from above is lighter, a face seen from the right darker.
 		bool lying = (xdqbQ == HorizontalDirection);
 		int[] colors = new int[] { lying ? zyuZ.darker(xZ3Q) : zyuZ.brighter(xZ3Q), lying ? zyuZ.brighter(xZ3Q) : zyuZ.darker(xZ3Q), xZ3Q };
@@ -128,14 +128,14 @@ internal class zrlZ : zwkZ {
 	/// The end that shows its face: the upper one of a standing piece, the right one of a lying
 	/// piece.
 	/// </summary>
-	private zqlZ upperEnd() {
+	private OZShapePolygon upperEnd() {
 		if(xdqbQ == HorizontalDirection) {
 			return (xArbQ.XkJq()[0].xT3Q >= xBrbQ.XkJq()[0].xT3Q) ? xArbQ : xBrbQ;
 		}
 		return (xArbQ.XkJq()[0].xU3Q <= xBrbQ.XkJq()[0].xU3Q) ? xArbQ : xBrbQ;
 	}
 
-	private zqlZ lowerEnd() {
+	private OZShapePolygon lowerEnd() {
 		return (upperEnd() == xArbQ) ? xBrbQ : xArbQ;
 	}
 
@@ -208,7 +208,7 @@ internal class zrlZ : zwkZ {
 	/// </summary>
 	public override void Offset(double x, double y) {
 		base.Offset(x, y);
-		zqlZ[] faces = new zqlZ[] { xXpbQ, xzrbQ, x1pbQ, x2pbQ, xArbQ, xBrbQ };
+		OZShapePolygon[] faces = new OZShapePolygon[] { xXpbQ, xzrbQ, x1pbQ, x2pbQ, xArbQ, xBrbQ };
 		for(int n = 0; n < faces.Length; n++) {
 			if(faces[n] != null) {
 				faces[n].Offset(x, y);

@@ -75,7 +75,7 @@ internal class zslZ : zrlZ {
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), (endTop 
 						+ endHeight)));
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), endTop));
-		this.xXpbQ = new zqlZ(points, 4);
+		this.xXpbQ = new OZShapePolygon(points, 4);
 		points = null;
 		points =  (new OZList<zajZ>());
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), startTop));
@@ -83,7 +83,7 @@ internal class zslZ : zrlZ {
 		points.push(new zajZ(((this.xcqbQ.xDibQ - endOffset) + endDepth), (endTop 
 						- endDepth)));
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), endTop));
-		this.xzrbQ = new zqlZ(points, 4);
+		this.xzrbQ = new OZShapePolygon(points, 4);
 		points = null;
 		points =  (new OZList<zajZ>());
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), (startTop    + startHeight)));
@@ -93,7 +93,7 @@ internal class zslZ : zrlZ {
 						+ endHeight)));
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), (endTop 
 						+ endHeight)));
-		this.x1pbQ = new zqlZ(points, 4);
+		this.x1pbQ = new OZShapePolygon(points, 4);
 		points = null;
 		// The first two points and the last two points repeat, so this face has no area.
 		points =  (new OZList<zajZ>());
@@ -105,7 +105,7 @@ internal class zslZ : zrlZ {
 						+ endHeight)));
 		points.push(new zajZ(((this.xcqbQ.xDibQ - endOffset) + endDepth), ((endTop - endDepth) 
 						+ endHeight)));
-		this.x2pbQ = new zqlZ(points, 4);
+		this.x2pbQ = new OZShapePolygon(points, 4);
 		points = null;
 		points =  (new OZList<zajZ>());
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), startTop));
@@ -113,7 +113,7 @@ internal class zslZ : zrlZ {
 		points.push(new zajZ(((this.xcqbQ.xDibQ - startOffset) + startDepth), ((startTop - startDepth) 
 						+ startHeight)));
 		points.push(new zajZ((this.xcqbQ.xDibQ - startOffset), (startTop    + startHeight)));
-		this.xArbQ = new zqlZ(points, 4);
+		this.xArbQ = new OZShapePolygon(points, 4);
 		points = null;
 		points =  (new OZList<zajZ>());
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), endTop));
@@ -122,7 +122,7 @@ internal class zslZ : zrlZ {
 						+ endHeight)));
 		points.push(new zajZ((this.xcqbQ.xDibQ - endOffset), (endTop 
 						+ endHeight)));
-		this.xBrbQ = new zqlZ(points, 4);
+		this.xBrbQ = new OZShapePolygon(points, 4);
 	}
 
 	public override int getChartType() {

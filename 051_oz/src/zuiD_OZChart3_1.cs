@@ -231,10 +231,10 @@ class zalZ : zolZ
 }
 class zTkZ : zIkZ
 {
-    public zTkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+    public zTkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
     {
     }
-    public zTkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP,
+    public zTkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP,
         bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
     {
     }
@@ -245,11 +245,11 @@ class zTkZ : zIkZ
 }
 class zSkZ : zIkZ
 {
-    public zSkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP)
+    public zSkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
         : this(i, c, p, pChild, colP, true)
     {
     }
-    public zSkZ(int i, int c, ChartProperty p, zrjZ pChild, zGkZ colP,
+    public zSkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP,
         bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
     {
     }

@@ -4,7 +4,7 @@ using System;
 /// Script statement node that sets one named attribute on the current component. The value comes
 /// from the first child expression, and xv7cQ holds the attribute name.
 /// </summary>
-internal class zvwZ:zGxZ {
+internal class zvwZ:ReportScriptNode {
 	public zixZ xxQ;
 	public string xv7cQ;	// attribute_name
 	public zvwZ(zAxZ p,int i):base(p,i){
@@ -217,8 +217,8 @@ internal class zvwZ:zGxZ {
 				case 'l':
 					if(  comp is LabelComponent){
 						((LabelComponent)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
-					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
+					}else if(  comp is OZChartComponent){
+						((OZChartComponent)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'b':
@@ -227,15 +227,15 @@ internal class zvwZ:zGxZ {
 					if(JavaStringMethods.equals(attr,"bottomborderdash")){
 						if(  comp is LabelComponent){
 							((LabelComponent)comp).setBorderDashBottom(new OZStrokeDash(JavaStringMethods.toString(value)));
-						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashBottom(new OZStrokeDash(JavaStringMethods.toString(value)));
+						}else if(  comp is OZChartComponent){
+							((OZChartComponent)comp).setBorderDashBottom(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}
 						return;
 					}else if(JavaStringMethods.equals(attr,"bottomborderdashoffset")){
 						if(  comp is LabelComponent){
 							((LabelComponent)comp).setBorderDashOffsetBottom((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
-						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashOffsetBottom((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}else if(  comp is OZChartComponent){
+							((OZChartComponent)comp).setBorderDashOffsetBottom((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}
 						return;
 					}
@@ -674,23 +674,23 @@ internal class zvwZ:zGxZ {
 				case 'n':
 					if(  comp is LabelComponent  ){
 						((LabelComponent)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
-					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
+					}else if(  comp is OZChartComponent){
+						((OZChartComponent)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'r':
 					if(JavaStringMethods.equals(attr,"leftborderdash")){
 						if(  comp is LabelComponent){
 							((LabelComponent)comp).setBorderDashLeft(new OZStrokeDash(JavaStringMethods.toString(value)));
-						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashLeft(new OZStrokeDash(JavaStringMethods.toString(value)));
+						}else if(  comp is OZChartComponent){
+							((OZChartComponent)comp).setBorderDashLeft(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}
 						return;
 					}else if(JavaStringMethods.equals(attr,"leftborderdashoffset")){
 						if(  comp is LabelComponent){
 							((LabelComponent)comp).setBorderDashOffsetLeft((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
-						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashOffsetLeft((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}else if(  comp is OZChartComponent){
+							((OZChartComponent)comp).setBorderDashOffsetLeft((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}
 						return;
 					}
@@ -804,23 +804,23 @@ internal class zvwZ:zGxZ {
 				case 'l':
 					if(  comp is LabelComponent ){
 						((LabelComponent)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
-					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
+					}else if(  comp is OZChartComponent){
+						((OZChartComponent)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
 					}	
 					return;	
 				case 'b':
 					if(JavaStringMethods.equals(attr,"rightborderdash")){
 						if(  comp is LabelComponent){
 							((LabelComponent)comp).setBorderDashRight(new OZStrokeDash(JavaStringMethods.toString(value)));
-						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashRight(new OZStrokeDash(JavaStringMethods.toString(value)));
+						}else if(  comp is OZChartComponent){
+							((OZChartComponent)comp).setBorderDashRight(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}
 						return;
 					}else if(JavaStringMethods.equals(attr,"rightborderdashoffset")){
 						if(  comp is LabelComponent){
 							((LabelComponent)comp).setBorderDashOffsetRight((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
-						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashOffsetRight((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}else if(  comp is OZChartComponent){
+							((OZChartComponent)comp).setBorderDashOffsetRight((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}
 						return;
 					}
@@ -909,23 +909,23 @@ internal class zvwZ:zGxZ {
 				case 'l':
 					if(  comp is LabelComponent ){
 						((LabelComponent)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
-					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
+					}else if(  comp is OZChartComponent){
+						((OZChartComponent)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'b':
 					if(JavaStringMethods.equals(attr,"topborderdash")){
 						if(  comp is LabelComponent){
 							((LabelComponent)comp).setBorderDashTop(new OZStrokeDash(JavaStringMethods.toString(value)));
-						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashTop(new OZStrokeDash(JavaStringMethods.toString(value)));
+						}else if(  comp is OZChartComponent){
+							((OZChartComponent)comp).setBorderDashTop(new OZStrokeDash(JavaStringMethods.toString(value)));
 						}
 						return;
 					}else if(JavaStringMethods.equals(attr,"topborderdashoffset")){
 						if(  comp is LabelComponent){
 							((LabelComponent)comp).setBorderDashOffsetTop((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
-						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderDashOffsetTop((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
+						}else if(  comp is OZChartComponent){
+							((OZChartComponent)comp).setBorderDashOffsetTop((JavaStringMethods.length(value)>0?zyuZ._tcstof(value):Single.NaN));
 						}
 						return;
 					}
@@ -1102,8 +1102,8 @@ internal class zvwZ:zGxZ {
 				case 'n':
 					if(  comp is LabelComponent ){
 						((LabelComponent)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
-					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
+					}else if(  comp is OZChartComponent){
+						((OZChartComponent)comp).setBorderBottom(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'o':
@@ -1400,9 +1400,9 @@ internal class zvwZ:zGxZ {
 					}
 					return;
 				case 'g':
-					if(  comp is z3lZ ){
+					if(  comp is OZChartComponent ){
 						flag= getcolor(comp,line,column,value);
-						((z3lZ)comp).xlmbQ.setFillPatternColor(flag);
+						((OZChartComponent)comp).xlmbQ.setFillPatternColor(flag);
 						return;
 					}
 					break;
@@ -1441,7 +1441,7 @@ internal class zvwZ:zGxZ {
 					case 't':
 						switch(zyuZ.charAt_check(attr,8)){
 						case 'a':
-							if(  comp is z3lZ ){
+							if(  comp is OZChartComponent ){
 								if(JavaStringMethods.length(value)>0){
 									// Each comma-separated pattern name becomes a code from 1 to
 									// 13, and blank entries are skipped. If any name is unknown,
@@ -1471,13 +1471,13 @@ internal class zvwZ:zGxZ {
 										}
 										ztList.Add(flag);
 									}
-									((z3lZ)comp).xlmbQ.X8Mq().xIlbQ=ztList;
+									((OZChartComponent)comp).xlmbQ.X8Mq().xIlbQ=ztList;
 								}
 								return;
 							}
 							break;
 						case 'k':// symbolarray
-							if(  comp is z3lZ ){
+							if(  comp is OZChartComponent ){
 								if(JavaStringMethods.length(value)>0){
 									IntArray	ztList2=new IntArray();
 									// The same rule applies to symbol names (codes 1 to 26): a
@@ -1518,13 +1518,13 @@ internal class zvwZ:zGxZ {
 										}
 										ztList2.Add(flag);
 									}
-									((z3lZ)comp).xlmbQ.XJOq().xHpbQ=ztList2;
+									((OZChartComponent)comp).xlmbQ.XJOq().xHpbQ=ztList2;
 								}
 								return;
 							}
 							break;
 						case 'l':	// colorlist
-							if(  comp is z3lZ ){
+							if(  comp is OZChartComponent ){
 								// Colour entries are separated by ';' because the '$R,G,B' colour
 								// form itself contains commas. Each colour is stored as an integer
 								// from RGBtoi. A blank entry still gets its separator, which keeps
@@ -1540,14 +1540,14 @@ internal class zvwZ:zGxZ {
 									if(n!=wZQueue.GetCount()-1){value+="#%$oz*&^";}
 								}
 								wZQueue.RemoveAll();
-								((z3lZ)comp).xlmbQ.XINq().setList(value);
+								((OZChartComponent)comp).xlmbQ.XINq().setList(value);
 								return;
 							}
 							break;
 						case 'e':
 							switch(zyuZ.charAt_check(attr,10)){
 							case 'a':// piearcangle
-								if(  comp is z3lZ ){
+								if(  comp is OZChartComponent ){
 									// The angle is clamped to the range 0..360. For example, -10
 									// becomes 0 and 400 becomes 360.
 									flag=zyuZ._tcstoi(value);
@@ -1556,14 +1556,14 @@ internal class zvwZ:zGxZ {
 									}else if(flag>360){
 										flag=360;
 									}
-									((z3lZ)comp).xlmbQ.setPieArcAngle(flag);
+									((OZChartComponent)comp).xlmbQ.setPieArcAngle(flag);
 								}
 								return;
 							case 'i'://coordinate
 								// Each comma-separated entry must be "x y", with a space after a
 								// non-empty x. For example, "1.5 2, 3 4" gives two points. An
 								// entry with no inner space throws.
-								if(  comp is z3lZ && JavaStringMethods.length(value)>0){
+								if(  comp is OZChartComponent && JavaStringMethods.length(value)>0){
 									OZList<zajZ>	ztList4=new OZList<zajZ>();
 									wZQueue = new OZList<String>(zmBZ.split(",",value));
 									durationWeeks=wZQueue.GetCount();
@@ -1580,18 +1580,18 @@ internal class zvwZ:zGxZ {
 											throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: attribute value format is illigal: ["+ value + "]");
 										}
 									}
-									((z3lZ)comp).xlmbQ.XHOq().xFpbQ=ztList4;
+									((OZChartComponent)comp).xlmbQ.XHOq().xFpbQ=ztList4;
 								}
 								return;
 							case 's':
-								if(  comp is z3lZ ){
+								if(  comp is OZChartComponent ){
 									flag=zyuZ._tcstoi(value);
 									if(flag<0){
 										flag=0;
 									}else if(flag>360){
 										flag=360;
 									}
-									((z3lZ)comp).xlmbQ.setPieStartAngle(flag);
+									((OZChartComponent)comp).xlmbQ.setPieStartAngle(flag);
 								}
 								return;
 							}
@@ -1612,44 +1612,44 @@ internal class zvwZ:zGxZ {
 						case 's':
 							switch(zyuZ.charAt_check(attr,15)){
 							case 'x':		// baseline_x
-								if(  comp is z3lZ ){
+								if(  comp is OZChartComponent ){
 									// "MAX" passes the negative constant and "MIN" passes the
 									// positive one. Other values are parsed according to the
 									// x-axis type: 3 parses the text as a date using the chart's
 									// format and stores its time value, 2 parses it as a number,
 									// and any other type throws.
 									if(zyuZ.equalsIgnoreCase(value,"MAX")){
-										((z3lZ)comp).xlmbQ.setBaseLine_X(-3.65441351e+08);
+										((OZChartComponent)comp).xlmbQ.setBaseLine_X(-3.65441351e+08);
 									}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
-										((z3lZ)comp).xlmbQ.setBaseLine_X(3.65441351e+08);
-									}else if(((z3lZ)comp).xlmbQ.XzQq()== 3){
-										posDate=oz.client.util.OZFormat.convertDate(value,((z3lZ)comp).xlmbQ.xUzbQ);
+										((OZChartComponent)comp).xlmbQ.setBaseLine_X(3.65441351e+08);
+									}else if(((OZChartComponent)comp).xlmbQ.XzQq()== 3){
+										posDate=oz.client.util.OZFormat.convertDate(value,((OZChartComponent)comp).xlmbQ.xUzbQ);
 										dlong=posDate.getTime();
-										((z3lZ)comp).xlmbQ.setBaseLine_X(dlong);
-									}else if(((z3lZ)comp).xlmbQ.XzQq()== 2){
-										((z3lZ)comp).xlmbQ.setBaseLine_X(zyuZ._tcstod(value));
+										((OZChartComponent)comp).xlmbQ.setBaseLine_X(dlong);
+									}else if(((OZChartComponent)comp).xlmbQ.XzQq()== 2){
+										((OZChartComponent)comp).xlmbQ.setBaseLine_X(zyuZ._tcstod(value));
 									}else{
 										throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_baseline_x\" X-axis cannot be Item");
 									}
 								}
 								return;
 							case 'y':		// baseline_y
-								if(  comp is z3lZ ){
+								if(  comp is OZChartComponent ){
 									if(zyuZ.charAt_check(attr,16)=='1'){
 										if(zyuZ.equalsIgnoreCase(value,"MAX")){
-											((z3lZ)comp).xlmbQ.setBaseLine_L(-3.65441351e+08);
+											((OZChartComponent)comp).xlmbQ.setBaseLine_L(-3.65441351e+08);
 										}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
-											((z3lZ)comp).xlmbQ.setBaseLine_L(3.65441351e+08);
+											((OZChartComponent)comp).xlmbQ.setBaseLine_L(3.65441351e+08);
 										}else{
-											((z3lZ)comp).xlmbQ.setBaseLine_L(zyuZ._tcstod(value));
+											((OZChartComponent)comp).xlmbQ.setBaseLine_L(zyuZ._tcstod(value));
 										}
 									}else if(zyuZ.charAt_check(attr,16)=='2'){
 										if(zyuZ.equalsIgnoreCase(value,"MAX")){
-											((z3lZ)comp).xlmbQ.setBaseLine_R(-3.65441351e+08);
+											((OZChartComponent)comp).xlmbQ.setBaseLine_R(-3.65441351e+08);
 										}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
-											((z3lZ)comp).xlmbQ.setBaseLine_R(3.65441351e+08);
+											((OZChartComponent)comp).xlmbQ.setBaseLine_R(3.65441351e+08);
 										}else{
-											((z3lZ)comp).xlmbQ.setBaseLine_R(zyuZ._tcstod(value));
+											((OZChartComponent)comp).xlmbQ.setBaseLine_R(zyuZ._tcstod(value));
 										}
 									}
 								}
@@ -1657,26 +1657,26 @@ internal class zvwZ:zGxZ {
 							}
 							break;
 						case 'y':
-							// An unknown style name is stored as 0. This branch casts to z3lZ
+							// An unknown style name is stored as 0. This branch casts to OZChartComponent
 							// without checking.
 							if (ChartProperty.xcEbQ.containsKey(value)){enumtype=ChartProperty.xcEbQ.get(value);}
-					  		((z3lZ)comp).xlmbQ.setStyle(enumtype);
+					  		((OZChartComponent)comp).xlmbQ.setStyle(enumtype);
 							return; // style
 						case 'b':
 							switch(zyuZ.charAt_check(attr,17)){
 							case 'x':// Chart_period_sub_x
-								if(  comp is z3lZ ){
-									((z3lZ)(comp)).xlmbQ.setPeriodSubX(zyuZ._tcstoi(value));				
+								if(  comp is OZChartComponent ){
+									((OZChartComponent)(comp)).xlmbQ.setPeriodSubX(zyuZ._tcstoi(value));				
 								}
 								return;
 							case 'y':// Chart_period_sub_y
-								if(  comp is z3lZ ){
-									((z3lZ)(comp)).xlmbQ.setPeriodSubY(zyuZ._tcstoi(value));
+								if(  comp is OZChartComponent ){
+									((OZChartComponent)(comp)).xlmbQ.setPeriodSubY(zyuZ._tcstoi(value));
 								}
 								return;
 							case 'z':
-								if(  comp is z3lZ ){
-									((z3lZ)(comp)).xlmbQ.setPeriodSubZ(zyuZ._tcstoi(value));
+								if(  comp is OZChartComponent ){
+									((OZChartComponent)(comp)).xlmbQ.setPeriodSubZ(zyuZ._tcstoi(value));
 								}
 								return;
 							}
@@ -1684,24 +1684,24 @@ internal class zvwZ:zGxZ {
 						case 'r':
 							switch(zyuZ.charAt_check(attr,13)){
 							case 'x':	//Period_x
-								if(  comp is z3lZ ){
-									((z3lZ)(comp)).xlmbQ.setPeriodX(zyuZ._tcstoi(value));				
+								if(  comp is OZChartComponent ){
+									((OZChartComponent)(comp)).xlmbQ.setPeriodX(zyuZ._tcstoi(value));				
 								}
 								return;
 							case 'y':	//Period_y
-								if(  comp is z3lZ ){
-									((z3lZ)(comp)).xlmbQ.setPeriodY(zyuZ._tcstoi(value));
+								if(  comp is OZChartComponent ){
+									((OZChartComponent)(comp)).xlmbQ.setPeriodY(zyuZ._tcstoi(value));
 								}
 								return;
 							case 'z':	//Period_Z
-								if(  comp is z3lZ ){
-									((z3lZ)(comp)).xlmbQ.setPeriodZ(zyuZ._tcstoi(value));
+								if(  comp is OZChartComponent ){
+									((OZChartComponent)(comp)).xlmbQ.setPeriodZ(zyuZ._tcstoi(value));
 								}
 								return;
 							case 't':
-								if(  comp is z3lZ ){
+								if(  comp is OZChartComponent ){
 									bflag= StrToBool(comp,attr,value,line,column);
-									((z3lZ)(comp)).xlmbQ.setHorizontalAxisLabel2Stair(bflag);
+									((OZChartComponent)(comp)).xlmbQ.setHorizontalAxisLabel2Stair(bflag);
 								}
 								return;
 							}
@@ -1711,47 +1711,47 @@ internal class zvwZ:zGxZ {
 							case '1':	//chart_fraction_y1
 								work=zyuZ._tcstod(value);
 								n=(int)work;
-								if(  comp is z3lZ ){
-					  				((z3lZ)comp).xlmbQ.setNumYTicks(n);
+								if(  comp is OZChartComponent ){
+					  				((OZChartComponent)comp).xlmbQ.setNumYTicks(n);
 								}
 								return;
 							case '2':	//chart_fraction_y2
 								work=zyuZ._tcstod(value);
 								n=(int)work;
-								if(  comp is z3lZ ){
-					  				((z3lZ)comp).xlmbQ.setNumYTicks2(n);
+								if(  comp is OZChartComponent ){
+					  				((OZChartComponent)comp).xlmbQ.setNumYTicks2(n);
 								}
 								return;
 							default:
 								if(zyuZ.equalsIgnoreCase(attr,"Chart_#ofticks_auto_x")){
 									bflag= StrToBool(comp,attr,value,line,column);
-									if(  comp is z3lZ ){
-					  					((z3lZ)comp).xlmbQ.setAutoXAxisTickNum(bflag);
+									if(  comp is OZChartComponent ){
+					  					((OZChartComponent)comp).xlmbQ.setAutoXAxisTickNum(bflag);
 									}
 									return;
 								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_#ofticks_auto_y1")){
 									bflag= StrToBool(comp,attr,value,line,column);
-									if(  comp is z3lZ ){
-					  					((z3lZ)comp).xlmbQ.setAutoYAxisTickNum_L(bflag);
+									if(  comp is OZChartComponent ){
+					  					((OZChartComponent)comp).xlmbQ.setAutoYAxisTickNum_L(bflag);
 									}
 									return;
 								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_#ofticks_auto_y2")){
 									bflag= StrToBool(comp,attr,value,line,column);
-									if(  comp is z3lZ ){
-					  					((z3lZ)comp).xlmbQ.setAutoYAxisTickNum_R(bflag);
+									if(  comp is OZChartComponent ){
+					  					((OZChartComponent)comp).xlmbQ.setAutoYAxisTickNum_R(bflag);
 									}
 									return;
 								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_#ofticks_x")){
-									// The x-axis type is read through a z3lZ cast before the type
-									// check below it, so comp must already be a z3lZ.
-									if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
+									// The x-axis type is read through a OZChartComponent cast before the type
+									// check below it, so comp must already be a OZChartComponent.
+									if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 1
 									){
 										throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_#ofticks_x\" Item cannot be in X-axis");
 									}
 									work=zyuZ._tcstod(value);
 									n=(int)work;
-									if(  comp is z3lZ ){
-					  					((z3lZ)comp).xlmbQ.setNumXTicks(n);
+									if(  comp is OZChartComponent ){
+					  					((OZChartComponent)comp).xlmbQ.setNumXTicks(n);
 									}
 									return;
 								}
@@ -1764,57 +1764,57 @@ internal class zvwZ:zGxZ {
 								switch(zyuZ.charAt_check(attr,14)){
 								case '1':// 
 									if(zyuZ.equalsIgnoreCase(value,"MAX")){
-										if(  comp is z3lZ ){
-					  						((z3lZ)comp).xlmbQ.setOrigin_L(-3.65441351e+08);
+										if(  comp is OZChartComponent ){
+					  						((OZChartComponent)comp).xlmbQ.setOrigin_L(-3.65441351e+08);
 					  					}
 									}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
-										if(  comp is z3lZ ){
-					  						((z3lZ)comp).xlmbQ.setOrigin_L(3.65441351e+08);
+										if(  comp is OZChartComponent ){
+					  						((OZChartComponent)comp).xlmbQ.setOrigin_L(3.65441351e+08);
 					  					}
 									}else{
-										if(  comp is z3lZ ){
-					  						((z3lZ)comp).xlmbQ.setOrigin_L(zyuZ._tcstod(value));
+										if(  comp is OZChartComponent ){
+					  						((OZChartComponent)comp).xlmbQ.setOrigin_L(zyuZ._tcstod(value));
 					  					}
 									}
 									return;
 								case '2':// 
 									if(zyuZ.equalsIgnoreCase(value,"MAX")){
-										if(  comp is z3lZ ){
-					  						((z3lZ)comp).xlmbQ.setOrigin_R(-3.65441351e+08);
+										if(  comp is OZChartComponent ){
+					  						((OZChartComponent)comp).xlmbQ.setOrigin_R(-3.65441351e+08);
 					  					}
 									}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
-										if(  comp is z3lZ ){
-					  						((z3lZ)comp).xlmbQ.setOrigin_R(3.65441351e+08);
+										if(  comp is OZChartComponent ){
+					  						((OZChartComponent)comp).xlmbQ.setOrigin_R(3.65441351e+08);
 					  					}
 									}else{
-										if(  comp is z3lZ ){
-					  						((z3lZ)comp).xlmbQ.setOrigin_R(zyuZ._tcstod(value));
+										if(  comp is OZChartComponent ){
+					  						((OZChartComponent)comp).xlmbQ.setOrigin_R(zyuZ._tcstod(value));
 					  					}
 									}
 									return;
 								default:
 									if(zyuZ.equalsIgnoreCase(attr,"Chart_origin_x")){
 										if(zyuZ.equalsIgnoreCase(value,"MAX")){
-											if(  comp is z3lZ ){
-						  						((z3lZ)comp).xlmbQ.setOrigin_X(-3.65441351e+08);
+											if(  comp is OZChartComponent ){
+						  						((OZChartComponent)comp).xlmbQ.setOrigin_X(-3.65441351e+08);
 						  					}
 										}else if(zyuZ.equalsIgnoreCase(value,"MIN")){
-											if(  comp is z3lZ ){
-						  						((z3lZ)comp).xlmbQ.setOrigin_X(3.65441351e+08);
+											if(  comp is OZChartComponent ){
+						  						((OZChartComponent)comp).xlmbQ.setOrigin_X(3.65441351e+08);
 						  					}
 										}else{
-											if(  comp is z3lZ ){
-												if(((z3lZ)(comp)).xlmbQ.XzQq()== 3
+											if(  comp is OZChartComponent ){
+												if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 3
 												){
-													posDate=oz.client.util.OZFormat.convertDate(value,((z3lZ)comp).xlmbQ.xUzbQ);
+													posDate=oz.client.util.OZFormat.convertDate(value,((OZChartComponent)comp).xlmbQ.xUzbQ);
 													dlong=posDate.getTime();
-													((z3lZ)comp).xlmbQ.setOrigin_X(dlong);
-												}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 2
+													((OZChartComponent)comp).xlmbQ.setOrigin_X(dlong);
+												}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 2
 												){
-													if(  comp is z3lZ ){
-						  								((z3lZ)comp).xlmbQ.setOrigin_X(zyuZ._tcstod(value));
+													if(  comp is OZChartComponent ){
+						  								((OZChartComponent)comp).xlmbQ.setOrigin_X(zyuZ._tcstod(value));
 						  							}
-												}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
+												}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 1
 												){
 													throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_origin_x\" Item cannot be in X-axis");
 												}
@@ -1832,67 +1832,67 @@ internal class zvwZ:zGxZ {
 									switch(zyuZ.charAt_check(attr,19)){
 									case '1':
 										if(zyuZ.equalsIgnoreCase(value,"AUTO")){
-											if(  comp is z3lZ ){
-												((z3lZ)comp).xlmbQ.setYGap_L(3.65441351e+08);
+											if(  comp is OZChartComponent ){
+												((OZChartComponent)comp).xlmbQ.setYGap_L(3.65441351e+08);
 											}
-										}else if(  comp is z3lZ ){
-											((z3lZ)comp).xlmbQ.setYGap_L(zyuZ._tcstod(value));
+										}else if(  comp is OZChartComponent ){
+											((OZChartComponent)comp).xlmbQ.setYGap_L(zyuZ._tcstod(value));
 										}
 										return;
 									case '2':
 										if(zyuZ.equalsIgnoreCase(value,"AUTO")){
-											if(  comp is z3lZ ){
-												((z3lZ)comp).xlmbQ.setYGap_R(3.65441351e+08);
+											if(  comp is OZChartComponent ){
+												((OZChartComponent)comp).xlmbQ.setYGap_R(3.65441351e+08);
 											}
-										}else if(  comp is z3lZ ){
-											((z3lZ)comp).xlmbQ.setYGap_R(zyuZ._tcstod(value));
+										}else if(  comp is OZChartComponent ){
+											((OZChartComponent)comp).xlmbQ.setYGap_R(zyuZ._tcstod(value));
 										}
 										return;
 									}
 								}
 								if(zyuZ.equalsIgnoreCase(attr,"Chart_unitofticks_x")){
-									if(((z3lZ)(comp)).xlmbQ.XzQq()== 3){
-										if(  comp is z3lZ ){
+									if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 3){
+										if(  comp is OZChartComponent ){
 											// On axis type 3, the tick unit is a named code such
 											// as year=101, month=301 or day=501. An unknown name
 											// changes nothing.
 											if(zyuZ.equalsIgnoreCase(value,"year")){
-												((z3lZ)comp).xlmbQ.setXGap(101d);
+												((OZChartComponent)comp).xlmbQ.setXGap(101d);
 											}else if(zyuZ.equalsIgnoreCase(value,"2year")){
-												((z3lZ)comp).xlmbQ.setXGap(102d);
+												((OZChartComponent)comp).xlmbQ.setXGap(102d);
 											}else if(zyuZ.equalsIgnoreCase(value,"halfyear")){
-												((z3lZ)comp).xlmbQ.setXGap(103d);
+												((OZChartComponent)comp).xlmbQ.setXGap(103d);
 											}else if(zyuZ.equalsIgnoreCase(value,"quarter")){
-												((z3lZ)comp).xlmbQ.setXGap(201d);
+												((OZChartComponent)comp).xlmbQ.setXGap(201d);
 											}else if(zyuZ.equalsIgnoreCase(value,"2month")){
-												((z3lZ)comp).xlmbQ.setXGap(302d);
+												((OZChartComponent)comp).xlmbQ.setXGap(302d);
 											}else if(zyuZ.equalsIgnoreCase(value,"month")){
-												((z3lZ)comp).xlmbQ.setXGap(301d);
+												((OZChartComponent)comp).xlmbQ.setXGap(301d);
 											}else if(zyuZ.equalsIgnoreCase(value,"2week")){
-												((z3lZ)comp).xlmbQ.setXGap(402d);
+												((OZChartComponent)comp).xlmbQ.setXGap(402d);
 											}else if(zyuZ.equalsIgnoreCase(value,"week")){
-												((z3lZ)comp).xlmbQ.setXGap(401d);
+												((OZChartComponent)comp).xlmbQ.setXGap(401d);
 											}else if(zyuZ.equalsIgnoreCase(value,"2day")){
-												((z3lZ)comp).xlmbQ.setXGap(502d);
+												((OZChartComponent)comp).xlmbQ.setXGap(502d);
 											}else if(zyuZ.equalsIgnoreCase(value,"day")){
-												((z3lZ)comp).xlmbQ.setXGap(501d);
+												((OZChartComponent)comp).xlmbQ.setXGap(501d);
 											}else if(zyuZ.equalsIgnoreCase(value,"hour")){
-												((z3lZ)comp).xlmbQ.setXGap(601d);
+												((OZChartComponent)comp).xlmbQ.setXGap(601d);
 											}else if(zyuZ.equalsIgnoreCase(value,"10minute")){
-												((z3lZ)comp).xlmbQ.setXGap(702d);
+												((OZChartComponent)comp).xlmbQ.setXGap(702d);
 											}else if(zyuZ.equalsIgnoreCase(value,"minute")){
-												((z3lZ)comp).xlmbQ.setXGap(701d);
+												((OZChartComponent)comp).xlmbQ.setXGap(701d);
 											}else if(zyuZ.equalsIgnoreCase(value,"10second")){
-												((z3lZ)comp).xlmbQ.setXGap(802d);
+												((OZChartComponent)comp).xlmbQ.setXGap(802d);
 											}else if(zyuZ.equalsIgnoreCase(value,"second")){
-												((z3lZ)comp).xlmbQ.setXGap(801d);
+												((OZChartComponent)comp).xlmbQ.setXGap(801d);
 											}
 										}
-									}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 2){
-										if(  comp is z3lZ ){
-											((z3lZ)comp).xlmbQ.setXGap(zyuZ._tcstod(value));
+									}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 2){
+										if(  comp is OZChartComponent ){
+											((OZChartComponent)comp).xlmbQ.setXGap(zyuZ._tcstod(value));
 										}
-									}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1){
+									}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 1){
 										throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_unitofticks_x\" Item cannot be in X-axis");
 									}
 									return;
@@ -1903,52 +1903,52 @@ internal class zvwZ:zGxZ {
 						case 'n':
 							switch(zyuZ.charAt_check(attr,11)){
 							case '1':	// Chart_min_y1
-								if(  comp is z3lZ ){
-				  					((z3lZ)comp).xlmbQ.setYAxisMin( zyuZ.equalsIgnoreCase(value,"AUTO")?-3.65441351e+08:zyuZ._tcstod(value));
+								if(  comp is OZChartComponent ){
+				  					((OZChartComponent)comp).xlmbQ.setYAxisMin( zyuZ.equalsIgnoreCase(value,"AUTO")?-3.65441351e+08:zyuZ._tcstod(value));
 				  				}
 								return;
 							case '2':	// Chart_min_y2
-								if(  comp is z3lZ ){
-				  					((z3lZ)comp).xlmbQ.setYAxisMin2( zyuZ.equalsIgnoreCase(value,"AUTO")?-3.65441351e+08:zyuZ._tcstod(value));
+								if(  comp is OZChartComponent ){
+				  					((OZChartComponent)comp).xlmbQ.setYAxisMin2( zyuZ.equalsIgnoreCase(value,"AUTO")?-3.65441351e+08:zyuZ._tcstod(value));
 				  				}
 								return;
 							default:
 								if(zyuZ.equalsIgnoreCase(attr,"Chart_min_auto_x")){
 									bflag= StrToBool(comp,attr,value,line,column);
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setAutoXAxisMin(bflag);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setAutoXAxisMin(bflag);
 				  					}
 									return;
 								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_min_auto_y1")){
 									bflag= StrToBool(comp,attr,value,line,column);
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setAutoYAxisMin_L(bflag);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setAutoYAxisMin_L(bflag);
 				  					}
 									return;
 								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_min_auto_y2")){
 									bflag= StrToBool(comp,attr,value,line,column);
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setAutoYAxisMin_R(bflag);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setAutoYAxisMin_R(bflag);
 				  					}
 									return;
 								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_min_x")){
 									if(zyuZ.equalsIgnoreCase(value,"AUTO")){
-										if(  comp is z3lZ ){
-				  							((z3lZ)comp).xlmbQ.setXAxisMin(3.65441351e+08);
+										if(  comp is OZChartComponent ){
+				  							((OZChartComponent)comp).xlmbQ.setXAxisMin(3.65441351e+08);
 										}
 									}else{
-										if(  comp is z3lZ ){
-											if(((z3lZ)(comp)).xlmbQ.XzQq()== 3
+										if(  comp is OZChartComponent ){
+											if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 3
 											){
-												posDate=oz.client.util.OZFormat.convertDate(value,((z3lZ)comp).xlmbQ.xUzbQ);
+												posDate=oz.client.util.OZFormat.convertDate(value,((OZChartComponent)comp).xlmbQ.xUzbQ);
 												dlong=posDate.getTime();
-												((z3lZ)comp).xlmbQ.setXAxisMin(dlong);
-											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 2
+												((OZChartComponent)comp).xlmbQ.setXAxisMin(dlong);
+											}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 2
 											){
-												if(  comp is z3lZ ){
-				  									((z3lZ)comp).xlmbQ.setXAxisMin(zyuZ._tcstod(value));
+												if(  comp is OZChartComponent ){
+				  									((OZChartComponent)comp).xlmbQ.setXAxisMin(zyuZ._tcstod(value));
 				  								}
-											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
+											}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 1
 											){
 												throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_min_x\" Item cannot be in X-axis");
 											}
@@ -1962,68 +1962,68 @@ internal class zvwZ:zGxZ {
 						case 'x':
 							switch(zyuZ.charAt_check(attr,11)){
 							case '1':	// Chart_max_y1
-								if(  comp is z3lZ ){
-				  					((z3lZ)comp).xlmbQ.setYAxisMax( zyuZ.equalsIgnoreCase(value,"AUTO")? 3.65441351e+08 : zyuZ._tcstod(value));
+								if(  comp is OZChartComponent ){
+				  					((OZChartComponent)comp).xlmbQ.setYAxisMax( zyuZ.equalsIgnoreCase(value,"AUTO")? 3.65441351e+08 : zyuZ._tcstod(value));
 				  				}
 								return;
 							case '2':	// Chart_max_y2
-								if(  comp is z3lZ ){
-				  					((z3lZ)comp).xlmbQ.setYAxisMax2( zyuZ.equalsIgnoreCase(value,"AUTO")? 3.65441351e+08 : zyuZ._tcstod(value));
+								if(  comp is OZChartComponent ){
+				  					((OZChartComponent)comp).xlmbQ.setYAxisMax2( zyuZ.equalsIgnoreCase(value,"AUTO")? 3.65441351e+08 : zyuZ._tcstod(value));
 				  				}
 								return;
 							case 'o':
-								if(  comp is z3lZ ){
+								if(  comp is OZChartComponent ){
 									// A value such as "10_x" turns off remainder cutting and takes
 									// the number before the first '_'. A value with no '_' after
 									// the first character keeps cutting on and parses the whole
 									// value.
 									int underscoreIndex=value.IndexOf("_");
 									if(underscoreIndex>0){
-					  					((z3lZ)comp).xlmbQ.setXRemainCut(false);
-					  					((z3lZ)comp).xlmbQ.setMaxRowsNum(zyuZ._tcstoi(JavaStringMethods.substring(value,0,underscoreIndex)));
+					  					((OZChartComponent)comp).xlmbQ.setXRemainCut(false);
+					  					((OZChartComponent)comp).xlmbQ.setMaxRowsNum(zyuZ._tcstoi(JavaStringMethods.substring(value,0,underscoreIndex)));
 					  				}else{
-					  					((z3lZ)comp).xlmbQ.setXRemainCut(true);
-					  					((z3lZ)comp).xlmbQ.setMaxRowsNum(zyuZ._tcstoi(value));
+					  					((OZChartComponent)comp).xlmbQ.setXRemainCut(true);
+					  					((OZChartComponent)comp).xlmbQ.setMaxRowsNum(zyuZ._tcstoi(value));
 									}
 				  				}
 								return;
 							default:
 								if(zyuZ.equalsIgnoreCase(attr,"Chart_max_auto_x")){
 									bflag= StrToBool(comp,attr,value,line,column);
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setAutoXAxisMax(bflag);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setAutoXAxisMax(bflag);
 				  					}
 									return;
 								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_max_auto_y1")){
 									bflag= StrToBool(comp,attr,value,line,column);
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setAutoYAxisMax_L(bflag);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setAutoYAxisMax_L(bflag);
 				  					}
 									return;
 								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_max_auto_y2")){
 									bflag= StrToBool(comp,attr,value,line,column);
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setAutoYAxisMax_R(bflag);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setAutoYAxisMax_R(bflag);
 				  					}
 									return;
 								}else if(zyuZ.equalsIgnoreCase(attr,"Chart_max_x")){
 									if(zyuZ.equalsIgnoreCase(value,"AUTO")){
-										if(  comp is z3lZ ){
-				  							((z3lZ)comp).xlmbQ.setXAxisMax(-3.65441351e+08);
+										if(  comp is OZChartComponent ){
+				  							((OZChartComponent)comp).xlmbQ.setXAxisMax(-3.65441351e+08);
 										}
 									}else{
-										if(  comp is z3lZ ){
-											if(((z3lZ)(comp)).xlmbQ.XzQq()== 3
+										if(  comp is OZChartComponent ){
+											if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 3
 											){
-												posDate=oz.client.util.OZFormat.convertDate(value,((z3lZ)comp).xlmbQ.xUzbQ);
+												posDate=oz.client.util.OZFormat.convertDate(value,((OZChartComponent)comp).xlmbQ.xUzbQ);
 												dlong=posDate.getTime();
-												((z3lZ)comp).xlmbQ.setXAxisMax(dlong);
-											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 2
+												((OZChartComponent)comp).xlmbQ.setXAxisMax(dlong);
+											}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 2
 											){
-												if(  comp is z3lZ ){
-				  									((z3lZ)comp).xlmbQ.setXAxisMax(zyuZ._tcstod(value));
+												if(  comp is OZChartComponent ){
+				  									((OZChartComponent)comp).xlmbQ.setXAxisMax(zyuZ._tcstod(value));
 				  								}
-											}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1
+											}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 1
 											){
 												throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_max_x\" Item cannot be in X-axis");
 											}
@@ -2041,52 +2041,52 @@ internal class zvwZ:zGxZ {
 								case '1':	// roundoff_y1
 									work=zyuZ._tcstod(value);
 									n=(int)work;
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setMinCheck(n);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setMinCheck(n);
 				  					}
 									return;
 								case '2':	//roundoff_y2
 									work=zyuZ._tcstod(value);
 									n=(int)work;
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setMinCheck2(n);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setMinCheck2(n);
 				  					}		
 									return;
 								default:
 									if(zyuZ.equalsIgnoreCase(attr,"Chart_roundoff_x")){
-										if(((z3lZ)(comp)).xlmbQ.XzQq()== 3){
-											if(  comp is z3lZ ){
+										if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 3){
+											if(  comp is OZChartComponent ){
 												if(zyuZ.equalsIgnoreCase(value,"year_january")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(101);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(101);
 												}else if(zyuZ.equalsIgnoreCase(value,"year_april")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(104);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(104);
 												}else if(zyuZ.equalsIgnoreCase(value,"halfyear_january")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(103);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(103);
 												}else if(zyuZ.equalsIgnoreCase(value,"halfyear_april")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(105);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(105);
 												}else if(zyuZ.equalsIgnoreCase(value,"quarter")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(201);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(201);
 												}else if(zyuZ.equalsIgnoreCase(value,"month")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(301);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(301);
 												}else if(zyuZ.equalsIgnoreCase(value,"week")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(401);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(401);
 												}else if(zyuZ.equalsIgnoreCase(value,"day")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(501);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(501);
 												}else if(zyuZ.equalsIgnoreCase(value,"hour")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(601);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(601);
 												}else if(zyuZ.equalsIgnoreCase(value,"minute")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(701);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(701);
 												}else if(zyuZ.equalsIgnoreCase(value,"second")){
-													((z3lZ)comp).xlmbQ.setMinCheckX(801);
+													((OZChartComponent)comp).xlmbQ.setMinCheckX(801);
 												}
 											}
-										}else if(((z3lZ)comp).xlmbQ.XzQq()== 2){
-						  					if(  comp is z3lZ ){
+										}else if(((OZChartComponent)comp).xlmbQ.XzQq()== 2){
+						  					if(  comp is OZChartComponent ){
 												work=zyuZ._tcstod(value);
 												n=(int)work;
-												((z3lZ)comp).xlmbQ.setMinCheckX(n);
+												((OZChartComponent)comp).xlmbQ.setMinCheckX(n);
 											}
-										}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1){
+										}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 1){
 											throw new OZScriptException(line,column,2, comp.XCYq()+":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
 										}
 										return;
@@ -2099,52 +2099,52 @@ internal class zvwZ:zGxZ {
 								case '1':	// roundup_y1
 									work=zyuZ._tcstod(value);
 									n=(int)work;
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setMaxCheck(n);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setMaxCheck(n);
 									}
 									return;
 								case '2':	// roundup_y2
 									work=zyuZ._tcstod(value);
 									n=(int)work;
-									if(  comp is z3lZ ){
-				  						((z3lZ)comp).xlmbQ.setMaxCheck2(n);
+									if(  comp is OZChartComponent ){
+				  						((OZChartComponent)comp).xlmbQ.setMaxCheck2(n);
 				  					}
 									return;
 								default:
 									if(zyuZ.equalsIgnoreCase(attr,"Chart_roundup_x")){
-										if(((z3lZ)(comp)).xlmbQ.XzQq()== 3){
-											if(  comp is z3lZ ){
+										if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 3){
+											if(  comp is OZChartComponent ){
 												if(zyuZ.equalsIgnoreCase(value,"year_january")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(101);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(101);
 												}else if(zyuZ.equalsIgnoreCase(value,"year_april")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(104);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(104);
 												}else if(zyuZ.equalsIgnoreCase(value,"halfyear_january")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(103);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(103);
 												}else if(zyuZ.equalsIgnoreCase(value,"halfyear_april")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(105);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(105);
 												}else if(zyuZ.equalsIgnoreCase(value,"quarter")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(201);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(201);
 												}else if(zyuZ.equalsIgnoreCase(value,"month")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(301);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(301);
 												}else if(zyuZ.equalsIgnoreCase(value,"week")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(401);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(401);
 												}else if(zyuZ.equalsIgnoreCase(value,"day")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(501);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(501);
 												}else if(zyuZ.equalsIgnoreCase(value,"hour")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(601);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(601);
 												}else if(zyuZ.equalsIgnoreCase(value,"minute")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(701);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(701);
 												}else if(zyuZ.equalsIgnoreCase(value,"second")){
-													((z3lZ)comp).xlmbQ.setMaxCheckX(801);
+													((OZChartComponent)comp).xlmbQ.setMaxCheckX(801);
 												}
 											}
-										}else if(((z3lZ)comp).xlmbQ.XzQq()== 2){
-						  					if(  comp is z3lZ ){
+										}else if(((OZChartComponent)comp).xlmbQ.XzQq()== 2){
+						  					if(  comp is OZChartComponent ){
 												work=zyuZ._tcstod(value);
 												n=(int)work;
-												((z3lZ)comp).xlmbQ.setMaxCheckX(n);
+												((OZChartComponent)comp).xlmbQ.setMaxCheckX(n);
 					  						}
-										}else if(((z3lZ)(comp)).xlmbQ.XzQq()== 1){
+										}else if(((OZChartComponent)(comp)).xlmbQ.XzQq()== 1){
 											throw new OZScriptException(line,column,2,comp.XCYq()+":setattr: \"Chart_roundoff_x\" Item cannot be in X-axis");
 										}
 										return;
@@ -2155,25 +2155,25 @@ internal class zvwZ:zGxZ {
 							case '_':
 								switch(zyuZ.charAt_check(attr,12)){
 								case 'a':
-									if(  comp is z3lZ ){
+									if(  comp is OZChartComponent ){
 										flag=zyuZ._tcstoi(value);
 										if(flag<0){
 											flag=0;
 										}else if(flag>360){
 											flag=360;
 										}
-										((z3lZ)comp).xlmbQ.setGaugeArcAngle(flag);
+										((OZChartComponent)comp).xlmbQ.setGaugeArcAngle(flag);
 									}
 									return;
 								case 's':
-									if(  comp is z3lZ ){
+									if(  comp is OZChartComponent ){
 										flag=zyuZ._tcstoi(value);
 										if(flag<0){
 											flag=0;
 										}else if(flag>360){
 											flag=360;
 										}
-									  	((z3lZ)comp).xlmbQ.setGaugeStartAngle(flag);
+									  	((OZChartComponent)comp).xlmbQ.setGaugeStartAngle(flag);
 									}
 									return;
 								}
@@ -2513,8 +2513,8 @@ internal class zvwZ:zGxZ {
 					if(zyuZ.charAt_check(attr,4)=='L'){
 						if(  comp is LabelComponent ){
 							((LabelComponent)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
-						}else if(  comp is z3lZ){
-							((z3lZ)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
+						}else if(  comp is OZChartComponent){
+							((OZChartComponent)comp).setBorderLeft(new OZBorderThick(JavaStringMethods.toString(value)));
 						}	
 						return;
 					}
@@ -2563,8 +2563,8 @@ internal class zvwZ:zGxZ {
 				case 'i':
 					if(  comp is LabelComponent ){
 						((LabelComponent)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
-					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
+					}else if(  comp is OZChartComponent){
+						((OZChartComponent)comp).setBorderRight(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'e':
@@ -2608,9 +2608,9 @@ internal class zvwZ:zGxZ {
 				switch(zyuZ.charAt_check(attr,1)){
 				case 'c':comp.setAttr("SCALE",JavaStringMethods.toString(value));return;
 				case 'h':
-					if(  comp is z3lZ ){
+					if(  comp is OZChartComponent ){
 						bflag= StrToBool(comp,attr,value,line,column);
-						((z3lZ)(comp)).xlmbQ.setFigure(bflag);
+						((OZChartComponent)(comp)).xlmbQ.setFigure(bflag);
 						return;
 					}
 					break;
@@ -2666,8 +2666,8 @@ internal class zvwZ:zGxZ {
 				case 'L':
 					if(  comp is LabelComponent ){
 						((LabelComponent)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
-					}else if(  comp is z3lZ){
-						((z3lZ)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
+					}else if(  comp is OZChartComponent){
+						((OZChartComponent)comp).setBorderTop(new OZBorderThick(JavaStringMethods.toString(value)));
 					}
 					return;
 				case 'e':
@@ -2714,21 +2714,21 @@ internal class zvwZ:zGxZ {
 			case 'X':
 				switch(zyuZ.charAt_check(attr,5)){
 				case 'B':
-					if(  comp is z3lZ ){
-						((z3lZ)comp).xlmbQ.setXItemTitle2(JavaStringMethods.toString(value));
+					if(  comp is OZChartComponent ){
+						((OZChartComponent)comp).xlmbQ.setXItemTitle2(JavaStringMethods.toString(value));
 					}
 					return;
 				case 'R':
 					switch(zyuZ.charAt_check(attr,6)){
 					case 'e':
-						if(  comp is z3lZ ){
+						if(  comp is OZChartComponent ){
 				  			bflag= StrToBool(comp,attr,value,line,column);
-				  			((z3lZ)comp).xlmbQ.setXAxisReverse(bflag);
+				  			((OZChartComponent)comp).xlmbQ.setXAxisReverse(bflag);
 						}
 						return;
 					case 'i':
-						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setXItemTitle(JavaStringMethods.toString(value));
+						if(  comp is OZChartComponent ){
+							((OZChartComponent)comp).xlmbQ.setXItemTitle(JavaStringMethods.toString(value));
 						}
 						return;
 					}
@@ -2740,19 +2740,19 @@ internal class zvwZ:zGxZ {
 				case 'L':
 					switch(zyuZ.charAt_check(attr,10)){
 					case 'i':
-						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setYSeriesTitle3(JavaStringMethods.toString(value));
+						if(  comp is OZChartComponent ){
+							((OZChartComponent)comp).xlmbQ.setYSeriesTitle3(JavaStringMethods.toString(value));
 						}
 						return;
 					case 'e':
-						if(  comp is z3lZ ){
+						if(  comp is OZChartComponent ){
 				  			bflag= StrToBool(comp,attr,value,line,column);
-				  			((z3lZ)comp).xlmbQ.setYAxisLeftReverse(bflag);
+				  			((OZChartComponent)comp).xlmbQ.setYAxisLeftReverse(bflag);
 						}
 						return;
 					case 'o':
-						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setYSeriesTitle(JavaStringMethods.toString(value));
+						if(  comp is OZChartComponent ){
+							((OZChartComponent)comp).xlmbQ.setYSeriesTitle(JavaStringMethods.toString(value));
 						}
 						return;
 					}
@@ -2760,25 +2760,25 @@ internal class zvwZ:zGxZ {
 				case 'R':
 					switch(zyuZ.charAt_check(attr,11)){
 					case 'i':
-						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setYSeriesTitle4(JavaStringMethods.toString(value));
+						if(  comp is OZChartComponent ){
+							((OZChartComponent)comp).xlmbQ.setYSeriesTitle4(JavaStringMethods.toString(value));
 						}
 						return;
 					case 'o':
-						if(  comp is z3lZ ){
-							((z3lZ)comp).xlmbQ.setYSeriesTitle2(JavaStringMethods.toString(value));
+						if(  comp is OZChartComponent ){
+							((OZChartComponent)comp).xlmbQ.setYSeriesTitle2(JavaStringMethods.toString(value));
 						}
 						return;
 					case 'e':
-						if(  comp is z3lZ ){
+						if(  comp is OZChartComponent ){
 				  			bflag= StrToBool(comp,attr,value,line,column);
-				  			((z3lZ)comp).xlmbQ.setYAxisRightReverse(bflag);
+				  			((OZChartComponent)comp).xlmbQ.setYAxisRightReverse(bflag);
 						}
 						return;
 					}
 					break;
 				case 's':
-					if(  comp is z3lZ ){
+					if(  comp is OZChartComponent ){
 						// The values match case-sensitively: Default=0, Yes=1, No=2. Anything else
 						// returns without changing the setting.
 						if(JavaStringMethods.equals(value,"Default")){
@@ -2790,7 +2790,7 @@ internal class zvwZ:zGxZ {
 						}else{
 							return;
 						}
-				  		((z3lZ)comp).xlmbQ.setYCrossBetweenX(enumtype);
+				  		((OZChartComponent)comp).xlmbQ.setYCrossBetweenX(enumtype);
 				    }
 					return;
 				}

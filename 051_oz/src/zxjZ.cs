@@ -175,10 +175,10 @@ internal class zxjZ : zKjZ
 		reSetV(lrIndex);
 		bool isPrimarySide = ((xNmbQ.getLRIndex(series) >= 0) ? true : false);
 		bool showToolTip = xlmbQ.XaYq();
-		OZList<zqlZ> topPolygons = null;
+		OZList<OZShapePolygon> topPolygons = null;
 		if (drawTop)
 		{
-			topPolygons = new OZList<zqlZ>();
+			topPolygons = new OZList<OZShapePolygon>();
 		}
 		OZList<zajZ> points = new OZList<zajZ>();
 		double position = 0.0;
@@ -195,7 +195,7 @@ internal class zxjZ : zKjZ
 		{
 			xNmbQ.first();
 		}
-		zrjZ labels = new zrjZ();
+		OZChartItemList labels = new OZChartItemList();
 		if (xWnbQ && !xpnbQ)
 		{
 			labels.xsmbQ = new OZList<OZChartItem>();
@@ -322,7 +322,7 @@ internal class zxjZ : zKjZ
 						tmpPoint[1] = new zajZ(points.get(pointCount - 1).xT3Q, points.get(pointCount - 1).xU3Q);
 						tmpPoint[2] = new zajZ(points.get(pointCount - 1).xT3Q - _thick3D, points.get(pointCount - 1).xU3Q);
 						tmpPoint[3] = new zajZ(points.get(pointCount - 2).xT3Q - _thick3D, points.get(pointCount - 2).xU3Q);
-						topPolygons.Add(new zqlZ(tmpPoint, 4));
+						topPolygons.Add(new OZShapePolygon(tmpPoint, 4));
 					}
 				}
 				else
@@ -346,7 +346,7 @@ internal class zxjZ : zKjZ
 						tmpPoint[1] = new zajZ(points.get(pointCount - 1).xT3Q, points.get(pointCount - 1).xU3Q);
 						tmpPoint[2] = new zajZ(points.get(pointCount - 1).xT3Q + _thick3D, points.get(pointCount - 1).xU3Q - _thick3D);
 						tmpPoint[3] = new zajZ(points.get(pointCount - 2).xT3Q + _thick3D, points.get(pointCount - 2).xU3Q - _thick3D);
-						topPolygons.Add(new zqlZ(tmpPoint, 4));
+						topPolygons.Add(new OZShapePolygon(tmpPoint, 4));
 					}
 				}
 			}
@@ -452,7 +452,7 @@ internal class zxjZ : zKjZ
 				backPoint[1] = new zajZ(edgePoint.xT3Q - _thick3D, edgePoint.xU3Q);
 				backPoint[2] = new zajZ(edgePoint.xT3Q - _thick3D, edgeY);
 				backPoint[3] = new zajZ(edgePoint.xT3Q, edgeY);
-				result = new zokZ(series, new zqlZ(points.toArray(), points.length()), new zqlZ(topPoint, 4), new zqlZ(backPoint, 4), topPolygons, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
+				result = new zokZ(series, new OZShapePolygon(points.toArray(), points.length()), new OZShapePolygon(topPoint, 4), new OZShapePolygon(backPoint, 4), topPolygons, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
 			}
 			else
 			{
@@ -482,7 +482,7 @@ internal class zxjZ : zKjZ
 				backPoint[1] = new zajZ(edgePoint.xT3Q + _thick3D, edgePoint.xU3Q - _thick3D);
 				backPoint[2] = new zajZ(edgePoint.xT3Q + _thick3D, edgeY - _thick3D);
 				backPoint[3] = new zajZ(edgePoint.xT3Q, edgeY);
-				result = new zokZ(series, new zqlZ(points.toArray(), points.length()), new zqlZ(topPoint, 4), new zqlZ(backPoint, 4), topPolygons, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
+				result = new zokZ(series, new OZShapePolygon(points.toArray(), points.length()), new OZShapePolygon(topPoint, 4), new OZShapePolygon(backPoint, 4), topPolygons, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
 			}
 		}
 		return result;
@@ -513,7 +513,7 @@ internal class zxjZ : zKjZ
 		{
 			xNmbQ.first();
 		}
-		zrjZ labels = new zrjZ();
+		OZChartItemList labels = new OZChartItemList();
 		if (xWnbQ && !xpnbQ)
 		{
 			labels.xsmbQ = new OZList<OZChartItem>();

@@ -396,7 +396,7 @@ internal partial class zyhZ : zzhZ
 	/// The image is drawn on the UI thread, stretched into the cx by cy area, which is already in
 	/// device units. In GDI+ mode a missing gdiplusImage draws nothing.
 	/// </summary>
-	public override void drawImage_(ztBZ bi, string imageURL, int x, int y, int cx, int cy, int src, int src2, int cxSrc, int cySrc)
+	public override void drawImage_(BufferedImage bi, string imageURL, int x, int y, int cx, int cy, int src, int src2, int cxSrc, int cySrc)
 	{
 		zPxZ.InvokeUI((zPxZ.InvokeUIDelegate)delegate
 		{

@@ -518,7 +518,7 @@ internal class zyjZ : zKjZ {
         var tmpY_max = double.NaN;
         var tmpY_min = double.NaN;
         var cutoff = xlmbQ.XfPq() + 1.0;
-        var dataPoint = new zrjZ();
+        var dataPoint = new OZChartItemList();
         double div;
         double barWidth;
         double nx0;
@@ -1245,12 +1245,12 @@ internal class zyjZ : zKjZ {
     /// Builds a polygon from the area or step points. When close is set, a point at the last x and
     /// the first point's height goes back to the baseline start.
     /// </summary>
-    private zpkZ PLINE(int series, OZList<zajZ> graphArea, zrjZ dataPoint, bool close) {
+    private zpkZ PLINE(int series, OZList<zajZ> graphArea, OZChartItemList dataPoint, bool close) {
         if(close && graphArea.length() > 0) {
             graphArea.@add(new zajZ(graphArea.@get(graphArea.length() - 1).xT3Q, graphArea.@get(0).xU3Q));
         }
         var len = graphArea.length();
-        var polygon = new zqlZ(graphArea, len);
+        var polygon = new OZShapePolygon(graphArea, len);
         return new zpkZ(series, polygon, xlmbQ.getSeriesColor(series), xlmbQ, dataPoint, xNmbQ.getColPivot(series));
     }
 

@@ -528,9 +528,9 @@ internal abstract class zzhZ : IDisposable
 
     public abstract void Gradient(double x, double y, double cx, double cy, int type, int color1, int color2, int alpha);
 
-    public abstract void drawImage_(ztBZ image, string url, int x, int y, int cx, int cy, int srcX, int srcY, int srcCx, int srcCy);
+    public abstract void drawImage_(BufferedImage image, string url, int x, int y, int cx, int cy, int srcX, int srcY, int srcCx, int srcCy);
 
-    public abstract void drawPattern(int style, double x1, double y1, double x2, double y2, zqlZ clip, double thick);
+    public abstract void drawPattern(int style, double x1, double y1, double x2, double y2, OZShapePolygon clip, double thick);
 
     public abstract void drawPatternArc(int style, double x1, double y1, double x2, double y2, int start, int arcLength, double thick, int color);
 
@@ -636,7 +636,7 @@ internal abstract class zzhZ : IDisposable
     }
 
     /// <summary>Fills the polygon of p with the colour halfway between the two, at alpha.</summary>
-    public virtual void GradientInPoly(int type, int color1, int color2, int alpha, zqlZ p)
+    public virtual void GradientInPoly(int type, int color1, int color2, int alpha, OZShapePolygon p)
     {
         FillPolygon(p.XkJq(), p.getSize(), Blend(color1, color2, 0.5), alpha);
     }
@@ -855,7 +855,7 @@ internal abstract class zzhZ : IDisposable
     public virtual void drawOZImage(z8iZ image, double x, double y, double cx, double cy, int imageStyle)
     {
         if (image == null) return;
-        ztBZ picture = image.Xygq();
+        BufferedImage picture = image.Xygq();
         if (picture == null) return;
         drawOZImage_(picture, image.XFDq(), x, y, cx, cy, image.XCDq(), image.XBDq(), imageStyle);
     }
@@ -866,7 +866,7 @@ internal abstract class zzhZ : IDisposable
     /// 4 as large as fits keeping its shape, centred; 5 stretched over the box; 6 and 7 covering
     /// the box (7 keeping its shape, cut at the box). Other styles stretch over the box.
     /// </summary>
-    public void drawOZImage_(ztBZ image, string url, double x, double y, double cx, double cy, int w, int h, int style)
+    public void drawOZImage_(BufferedImage image, string url, double x, double y, double cx, double cy, int w, int h, int style)
     {
         if (image == null || cx <= 0 || cy <= 0) return;
         int pw = image.getWidth(), ph = image.getHeight();

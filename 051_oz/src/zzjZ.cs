@@ -217,7 +217,7 @@ class zzjZ : zKjZ {
         xlmbQ.XfPq();
         double offset = 0;
 
-        zrjZ StackObject = new zrjZ();
+        OZChartItemList StackObject = new OZChartItemList();
         while ((span = xNmbQ.next()) > 0) {
             // rowIndex advances before rows are skipped, so per-row colours stay tied to the
             // original row position.
@@ -484,8 +484,8 @@ class zzjZ : zKjZ {
 
         bool showToolTip = xlmbQ.XaYq();
 
-        OZList<zqlZ> sideFaces = null;
-        sideFaces = new OZList<zqlZ>();
+        OZList<OZShapePolygon> sideFaces = null;
+        sideFaces = new OZList<OZShapePolygon>();
         OZList<zajZ> points = new OZList<zajZ>();
 
         double accX = 0;
@@ -502,7 +502,7 @@ class zzjZ : zKjZ {
         else
             xNmbQ.first();
 
-        zrjZ labels = new zrjZ();
+        OZChartItemList labels = new OZChartItemList();
         // The reversed label list is needed only when xWnbQ is set and xpnbQ is clear.
         if (xWnbQ && !xpnbQ)
             labels.xsmbQ = new OZList<OZChartItem>();
@@ -571,7 +571,7 @@ class zzjZ : zKjZ {
                         face[1] = new zajZ(points.@get(i2 - 1).xT3Q, points.@get(i2 - 1).xU3Q);
                         face[2] = new zajZ(points.@get(i2 - 1).xT3Q - _thick3D, points.@get(i2 - 1).xU3Q);
                         face[3] = new zajZ(points.@get(i2 - 2).xT3Q - _thick3D, points.@get(i2 - 2).xU3Q);
-                        sideFaces.Add(new zqlZ(face, 4));
+                        sideFaces.Add(new OZShapePolygon(face, 4));
                     }
                 }
                 else {
@@ -586,7 +586,7 @@ class zzjZ : zKjZ {
                         face[1] = new zajZ(points.@get(i2 - 1).xT3Q, points.@get(i2 - 1).xU3Q);
                         face[2] = new zajZ(points.@get(i2 - 1).xT3Q + _thick3D, points.@get(i2 - 1).xU3Q - _thick3D);
                         face[3] = new zajZ(points.@get(i2 - 2).xT3Q + _thick3D, points.@get(i2 - 2).xU3Q - _thick3D);
-                        sideFaces.Add(new zqlZ(face, 4));
+                        sideFaces.Add(new OZShapePolygon(face, 4));
                     }
                 }
             }
@@ -667,9 +667,9 @@ class zzjZ : zKjZ {
                 x2[2] = new zajZ(z.xT3Q - _thick3D, edgeY);
                 x2[3] = new zajZ(z.xT3Q, edgeY);
                 ans = new zokZ(series,
-                    new zqlZ(points.toArray(), points.length()),
-                    new zqlZ(x1, 4),
-                    new zqlZ(x2, 4),
+                    new OZShapePolygon(points.toArray(), points.length()),
+                    new OZShapePolygon(x1, 4),
+                    new OZShapePolygon(x2, 4),
                     sideFaces,
                     xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
             } else {
@@ -691,9 +691,9 @@ class zzjZ : zKjZ {
                 x2[2] = new zajZ(z.xT3Q + _thick3D, edgeY - _thick3D);
                 x2[3] = new zajZ(z.xT3Q, edgeY);
                 ans = new zokZ(series,
-                    new zqlZ(points.toArray(), points.length()),
-                    new zqlZ(x1, 4),
-                    new zqlZ(x2, 4),
+                    new OZShapePolygon(points.toArray(), points.length()),
+                    new OZShapePolygon(x1, 4),
+                    new OZShapePolygon(x2, 4),
                     sideFaces,
                     xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
             }
@@ -749,7 +749,7 @@ class zzjZ : zKjZ {
         double topError = Double.NaN, bottomError = Double.NaN;
         // Error bar ends are kept at least XfPq + 1 away from the point.
         double _capW = (xlmbQ.XfPq() + 1);
-        zrjZ labels = new zrjZ();
+        OZChartItemList labels = new OZChartItemList();
         if (xWnbQ && !xpnbQ)
             labels.xsmbQ = new OZList<OZChartItem>();
         while ((span = xNmbQ.next()) > 0) {

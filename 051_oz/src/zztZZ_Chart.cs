@@ -196,21 +196,21 @@ partial class ChartProperty
 /// </summary>
 class zjkZ
 {
-	public zrjZ xhpbQ = new zrjZ();
-	public zrjZ xipbQ = new zrjZ();
-	public zrjZ xjpbQ = new zrjZ();
-	public zrjZ xkpbQ = new zrjZ();
-	public zrjZ xlpbQ = new zrjZ();
-	public zrjZ xmpbQ = new zrjZ();
-	public zrjZ xnpbQ = new zrjZ();
-	public zrjZ xopbQ = new zrjZ();
-	public zrjZ xppbQ = new zrjZ();
-	public zrjZ xqpbQ = new zrjZ();
-	public zrjZ xrpbQ = new zrjZ();
-	public zrjZ xspbQ = new zrjZ();
-	public zrjZ xtpbQ = new zrjZ();
-	public zrjZ xupbQ = new zrjZ();
-	public zrjZ xvpbQ = new zrjZ();
+	public OZChartItemList xhpbQ = new OZChartItemList();
+	public OZChartItemList xipbQ = new OZChartItemList();
+	public OZChartItemList xjpbQ = new OZChartItemList();
+	public OZChartItemList xkpbQ = new OZChartItemList();
+	public OZChartItemList xlpbQ = new OZChartItemList();
+	public OZChartItemList xmpbQ = new OZChartItemList();
+	public OZChartItemList xnpbQ = new OZChartItemList();
+	public OZChartItemList xopbQ = new OZChartItemList();
+	public OZChartItemList xppbQ = new OZChartItemList();
+	public OZChartItemList xqpbQ = new OZChartItemList();
+	public OZChartItemList xrpbQ = new OZChartItemList();
+	public OZChartItemList xspbQ = new OZChartItemList();
+	public OZChartItemList xtpbQ = new OZChartItemList();
+	public OZChartItemList xupbQ = new OZChartItemList();
+	public OZChartItemList xvpbQ = new OZChartItemList();
 	public const int xfpbQ = 20;
 	public const int xgpbQ = 10;
 	public OZList<OZChartItem> xwpbQ = new OZList<OZChartItem>();

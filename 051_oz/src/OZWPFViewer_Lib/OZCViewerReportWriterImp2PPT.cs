@@ -34,7 +34,7 @@ using OZByteArrayInputStream = ByteArrayStream;
 using OZNumberArray = zuZ.mk.DoubleArrayList;
 using FixedPage = TextPage;
 using Segment = DrawingLine;
-using OZCImage = OZWPFViewer.viewer.ztBZ;
+using OZCImage = OZWPFViewer.viewer.BufferedImage;
 using OZImageFactory = z8iZ;
 using OZImageInfo = Base64ImageEntry;
 

@@ -24,8 +24,8 @@ using OZWPFViewer_Lib;
         private int startAngle;
         private int sweepAngle;
 
-        private zqlZ startFace;
-        private zqlZ endFace;
+        private OZShapePolygon startFace;
+        private OZShapePolygon endFace;
 
         /// <summary>
         /// splitPart chooses which side walls are drawn: 0 draws both, 1 only the start face, 3
@@ -111,7 +111,7 @@ using OZWPFViewer_Lib;
             p1[3] = new zajZ(cp.xT3Q + calx1 * size.xGibQ / 2.0, cp.xU3Q - yy1);
             p1[2] = new zajZ(p1[3].xT3Q, p1[3].xU3Q + depth);
 
-            startFace = new zqlZ(p1, 4);
+            startFace = new OZShapePolygon(p1, 4);
 
             p1 = new zajZ[4];
 
@@ -121,7 +121,7 @@ using OZWPFViewer_Lib;
             p1[3] = new zajZ(cp.xT3Q + calx2 * size.xGibQ / 2.0, cp.xU3Q - yy2);
             p1[2] = new zajZ(p1[3].xT3Q, p1[3].xU3Q + depth);
 
-            endFace = new zqlZ(p1, 4);
+            endFace = new OZShapePolygon(p1, 4);
 
             //labeling.
             if ((startAngle + sweepAngle) > 180)

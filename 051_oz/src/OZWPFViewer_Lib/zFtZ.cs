@@ -54,7 +54,7 @@ namespace OZWPFViewer_Lib
         /// An image whose X4Xbq check fails is dropped and null is returned, so callers must test
         /// the result.
         /// </summary>
-        public zEtZ Add(ztBZ p_pImage, int nQuality)
+        public zEtZ Add(BufferedImage p_pImage, int nQuality)
         {
             zEtZ pNewImage = new zEtZ(p_pImage, this.owner, nQuality);
             if (!(pNewImage.X4Xbq()))

@@ -177,7 +177,7 @@ using OZWPFViewer_Lib;
 			double topErrorPos = double.NaN;
 			double bottomErrorPos = double.NaN;
 			double errorGap = xlmbQ.XfPq() + 1.0;
-			zrjZ shapes = new zrjZ();
+			OZChartItemList shapes = new OZChartItemList();
 			while ((step = xNmbQ.next()) > 0)
 			{
 				row++;

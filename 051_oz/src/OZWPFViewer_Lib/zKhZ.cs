@@ -16,7 +16,7 @@ using OZWPFViewer_Lib;
 		
 		
 		protected zbjZ boundRect;
-		protected zqlZ boundPolygon;
+		protected OZShapePolygon boundPolygon;
 		
 		/// <summary>
 		/// start and end are character indices in text.
@@ -65,7 +65,7 @@ using OZWPFViewer_Lib;
 					corners[2] = new zajZ(this.x + (this.textSize - this.ascent) * sin + (this.charPositions[nLen - 1] + nDelta + 1) * cos, this.y + (this.textSize - this.ascent) * cos - (this.charPositions[nLen - 1] + nDelta + 1) * sin);
 					corners[3] = new zajZ(this.x + (this.textSize - this.ascent) * sin - nDelta * cos, this.y + (this.textSize - this.ascent) * cos + nDelta * sin);
 					
-					this.boundPolygon = new zqlZ(corners, 4);
+					this.boundPolygon = new OZShapePolygon(corners, 4);
 					this.boundRect = this.boundPolygon.XjJq();
 					
 					this.boundPolygon = null;
@@ -80,7 +80,7 @@ using OZWPFViewer_Lib;
 					corners[1] = new zajZ(this.x - this.ascent * sin + (this.charPositions[nLen - 1] + nDelta + 1) * cos, this.y - this.ascent * cos - (this.charPositions[nLen - 1] + nDelta + 1) * sin);
 					corners[2] = new zajZ(this.x + (this.textSize - this.ascent) * sin + (this.charPositions[nLen - 1] + nDelta + 1) * cos, this.y + (this.textSize - this.ascent) * cos - (this.charPositions[nLen - 1] + nDelta + 1) * sin);
 					corners[3] = new zajZ(this.x + (this.textSize - this.ascent) * sin - nDelta * cos, this.y + (this.textSize - this.ascent) * cos + nDelta * sin);
-					this.boundPolygon = new zqlZ (corners, 4);
+					this.boundPolygon = new OZShapePolygon (corners, 4);
 					this.boundRect = null;
 				}
 				

@@ -7,7 +7,7 @@ namespace OZWPFViewer_Lib
     class zKtZ
     {
         private zstZ owner = null;
-        public OZList<zJtZ> xOZcQ = new OZList<zJtZ>();
+        public OZList<PdfBookmarkNode> xOZcQ = new OZList<PdfBookmarkNode>();
         /// <summary>
         /// Starts at xFZcQ (0) and is written as the /Parent object number of top-level nodes, so
         /// it must hold the outline root's object number before nodes are saved.
@@ -39,11 +39,11 @@ namespace OZWPFViewer_Lib
         /// Adds a new node as the last sibling of p_pNode, under p_pNode's parent; null adds it at
         /// the top level.
         /// </summary>
-        private zJtZ Add(zJtZ p_pNode)
+        private PdfBookmarkNode Add(PdfBookmarkNode p_pNode)
         {
-            zJtZ pNewNode = new zJtZ(this);
+            PdfBookmarkNode pNewNode = new PdfBookmarkNode(this);
            
-            zJtZ pParent;
+            PdfBookmarkNode pParent;
 
             if (p_pNode != null)
                 pParent = p_pNode.xRJQ;
@@ -53,14 +53,14 @@ namespace OZWPFViewer_Lib
             pNewNode.xRJQ = pParent;
             pNewNode.xxVcQ = null; // Next
 
-            zJtZ pLastChild = null;
+            PdfBookmarkNode pLastChild = null;
 
             // The last sibling is the first node in the flat list with the same parent and no next
             // link; the sibling chain stays linear only if every insert keeps these links
             // consistent.
             for (int i = 0; i < this.xOZcQ.GetCount(); i++)
             {
-                zJtZ pNode1 = (zJtZ) this.xOZcQ.GetAt(i);
+                PdfBookmarkNode pNode1 = (PdfBookmarkNode) this.xOZcQ.GetAt(i);
 
                 if (pNode1.xRJQ == pParent && pNode1.xxVcQ == null)
                 {
@@ -91,22 +91,22 @@ namespace OZWPFViewer_Lib
         /// <summary>
         /// Unlike Add, p_pNode itself becomes the parent; null places the node at the top level.
         /// </summary>
-        private zJtZ AddChild(zJtZ p_pNode)        // add a node after the last child 
+        private PdfBookmarkNode AddChild(PdfBookmarkNode p_pNode)        // add a node after the last child 
         {
-            zJtZ pNewNode = new zJtZ(this);
+            PdfBookmarkNode pNewNode = new PdfBookmarkNode(this);
            
-            zJtZ pParent;
+            PdfBookmarkNode pParent;
 
             pParent = p_pNode;
 
             pNewNode.xRJQ = pParent;
             pNewNode.xxVcQ = null;                  // Next 
 
-            zJtZ pLastChild = null;
+            PdfBookmarkNode pLastChild = null;
 
             for (int i = 0; i < this.xOZcQ.GetCount(); i++)
             {
-                zJtZ pNode1 = (zJtZ)this.xOZcQ.GetAt(i);
+                PdfBookmarkNode pNode1 = (PdfBookmarkNode)this.xOZcQ.GetAt(i);
 
                 if (pNode1.xRJQ == pParent && pNode1.xxVcQ == null)
                 {
@@ -134,21 +134,21 @@ namespace OZWPFViewer_Lib
         /// Makes the new node the first child of p_pNode by linking it before the current first
         /// child, found as the one with no previous link.
         /// </summary>
-        private zJtZ AddChildFirst(zJtZ p_pNode)        // add a node before the first child 
+        private PdfBookmarkNode AddChildFirst(PdfBookmarkNode p_pNode)        // add a node before the first child 
         {
-            zJtZ pNewNode = new zJtZ(this);
-            zJtZ pParent;
+            PdfBookmarkNode pNewNode = new PdfBookmarkNode(this);
+            PdfBookmarkNode pParent;
 
             pParent = p_pNode;
 
             pNewNode.xRJQ = pParent;                // parent node
             pNewNode.xEZcQ = null;                  // Prev 
 
-            zJtZ pFirstChild = null;
+            PdfBookmarkNode pFirstChild = null;
 
             for (int i = 0; i < this.xOZcQ.size(); i++)
             {
-                zJtZ pNode1 = (zJtZ)this.xOZcQ.get(i);
+                PdfBookmarkNode pNode1 = (PdfBookmarkNode)this.xOZcQ.get(i);
 
                 if (pNode1.xRJQ == pParent && pNode1.xEZcQ == null)
                 {
@@ -178,10 +178,10 @@ namespace OZWPFViewer_Lib
         /// Places the new node before the first sibling of p_pNode at the same level; null means
         /// the top level.
         /// </summary>
-        private zJtZ AddFirst(zJtZ p_pNode)
+        private PdfBookmarkNode AddFirst(PdfBookmarkNode p_pNode)
         {
-            zJtZ pNewNode = new zJtZ(this);                    
-            zJtZ pParent;
+            PdfBookmarkNode pNewNode = new PdfBookmarkNode(this);                    
+            PdfBookmarkNode pParent;
 
             if (p_pNode != null)
                 pParent = p_pNode.xRJQ;
@@ -190,11 +190,11 @@ namespace OZWPFViewer_Lib
 
             pNewNode.xRJQ = pParent;                
             pNewNode.xEZcQ = null;                  
-            zJtZ pFirstChild = null;
+            PdfBookmarkNode pFirstChild = null;
 
             for (int i = 0; i < this.xOZcQ.size(); i++)
             {
-                zJtZ pNode1 = (zJtZ) this.xOZcQ.get(i);
+                PdfBookmarkNode pNode1 = (PdfBookmarkNode) this.xOZcQ.get(i);
 
                 if (pNode1.xRJQ == pParent && pNode1.xEZcQ == null)
                 {
@@ -222,15 +222,15 @@ namespace OZWPFViewer_Lib
         /// Links the new node right after p_pNode among its siblings; null falls back to appending
         /// at the top level.
         /// </summary>
-        private zJtZ Insert(zJtZ p_pNode)
+        private PdfBookmarkNode Insert(PdfBookmarkNode p_pNode)
         {
             if (p_pNode == null)
-                return this.Add((zJtZ) null);
+                return this.Add((PdfBookmarkNode) null);
 
-            zJtZ pNewNode = new zJtZ(this);
+            PdfBookmarkNode pNewNode = new PdfBookmarkNode(this);
             // The old next node is kept before p_pNode is relinked so its back link can be pointed
             // at the new node.
-            zJtZ pOriginNext = p_pNode.xxVcQ;
+            PdfBookmarkNode pOriginNext = p_pNode.xxVcQ;
 
             pNewNode.xRJQ = p_pNode.xRJQ;         // parent node 
             pNewNode.xEZcQ = p_pNode;     // the insertion point becomes the previous node
@@ -262,13 +262,13 @@ namespace OZWPFViewer_Lib
         }
 
         /// <summary>
-        /// Has no effect; node removal goes through zJtZ.Delete.
+        /// Has no effect; node removal goes through PdfBookmarkNode.Delete.
         /// </summary>
-        public void Delete(zJtZ p_pNode)
+        public void Delete(PdfBookmarkNode p_pNode)
         {
         }
 
-        public zJtZ XuYbq()
+        public PdfBookmarkNode XuYbq()
         {
             return null;
         }
@@ -279,27 +279,27 @@ namespace OZWPFViewer_Lib
         /// Overloads without a charset use 0, which makes Save write the title as an escaped
         /// literal string instead of hex.
         /// </summary>
-        public zJtZ Add(zJtZ p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode Add(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
         {
             return this.Add(p_pNode, p_strTitle, p_pAction, 0);
         }
 
-        public zJtZ AddChild(zJtZ p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode AddChild(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
         {
             return this.AddChild(p_pNode, p_strTitle, p_pAction, 0);
         }
 
-        public zJtZ AddChildFirst(zJtZ p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode AddChildFirst(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
         {
             return this.AddChildFirst(p_pNode, p_strTitle, p_pAction, 0);
         }
 
-        public zJtZ AddFirst(zJtZ p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode AddFirst(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
         {
             return this.AddFirst(p_pNode, p_strTitle, p_pAction, 0);
         }
 
-        public zJtZ Insert(zJtZ p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode Insert(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
         {
             return this.Insert(p_pNode, p_strTitle, p_pAction, 0);
         }
@@ -308,9 +308,9 @@ namespace OZWPFViewer_Lib
         /// The node is linked into the tree first, then given title, action and charset; a null
         /// action leaves it with no /A entry.
         /// </summary>
-        public zJtZ Add(zJtZ p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode Add(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
         {
-            zJtZ pNewNode = this.Add(p_pNode);
+            PdfBookmarkNode pNewNode = this.Add(p_pNode);
 
             pNewNode.SetTitle(p_strTitle);
             pNewNode.setAction(p_pAction);
@@ -319,9 +319,9 @@ namespace OZWPFViewer_Lib
             return pNewNode;
         }
 
-        public zJtZ AddChild(zJtZ p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode AddChild(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
         {
-            zJtZ pNewNode = this.AddChild(p_pNode);
+            PdfBookmarkNode pNewNode = this.AddChild(p_pNode);
 
             pNewNode.SetTitle(p_strTitle);
             pNewNode.setAction(p_pAction);
@@ -330,9 +330,9 @@ namespace OZWPFViewer_Lib
             return pNewNode;
         }
 
-        public zJtZ AddChildFirst(zJtZ p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode AddChildFirst(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
         {
-            zJtZ pNewNode = this.AddChildFirst(p_pNode);
+            PdfBookmarkNode pNewNode = this.AddChildFirst(p_pNode);
 
             pNewNode.SetTitle(p_strTitle);
             pNewNode.setAction(p_pAction);
@@ -341,9 +341,9 @@ namespace OZWPFViewer_Lib
             return pNewNode;
         }
 
-        public zJtZ AddFirst(zJtZ p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode AddFirst(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
         {
-            zJtZ pNewNode = this.AddFirst(p_pNode);
+            PdfBookmarkNode pNewNode = this.AddFirst(p_pNode);
 
             pNewNode.SetTitle(p_strTitle);
             pNewNode.setAction(p_pAction);
@@ -352,9 +352,9 @@ namespace OZWPFViewer_Lib
             return pNewNode;
         }
 
-        public zJtZ Insert(zJtZ p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode Insert(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
         {
-            zJtZ pNewNode = this.Insert(p_pNode);
+            PdfBookmarkNode pNewNode = this.Insert(p_pNode);
 
             pNewNode.SetTitle(p_strTitle);
             pNewNode.setAction(p_pAction);
@@ -371,7 +371,7 @@ namespace OZWPFViewer_Lib
         /// <summary>
         /// No range check, so an invalid index fails inside the list.
         /// </summary>
-        public zJtZ GetItem(int p_nIndex)
+        public PdfBookmarkNode GetItem(int p_nIndex)
         {
             return this.xOZcQ.get(p_nIndex);
         }

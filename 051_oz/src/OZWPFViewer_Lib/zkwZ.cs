@@ -2,7 +2,7 @@ using System;
 
 namespace OZWPFViewer_Lib
 {
-	internal class zkwZ : zGxZ
+	internal class zkwZ : ReportScriptNode
 	{
 		public zkwZ(zAxZ p, int i) : base(p, i)
 		{

@@ -2,7 +2,7 @@ using System;
 
 namespace OZWPFViewer_Lib
 {
-	internal class zlwZ : zGxZ
+	internal class zlwZ : ReportScriptNode
 	{
 		public zlwZ(zAxZ p, int i) : base(p, i)
 		{

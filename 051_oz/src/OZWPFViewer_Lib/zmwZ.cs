@@ -2,7 +2,7 @@ using System;
 
 namespace OZWPFViewer_Lib
 {
-	internal class zmwZ : zGxZ
+	internal class zmwZ : ReportScriptNode
 	{
 		public zmwZ(zAxZ p, int i) : base(p, i)
 		{

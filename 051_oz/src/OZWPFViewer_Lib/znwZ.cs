@@ -2,7 +2,7 @@ using System;
 
 namespace OZWPFViewer_Lib
 {
-	internal class znwZ : zGxZ
+	internal class znwZ : ReportScriptNode
 	{
 		public znwZ(zAxZ p, int i) : base(p, i)
 		{

@@ -2,7 +2,7 @@ using System;
 
 namespace OZWPFViewer_Lib
 {
-	internal class zowZ : zGxZ
+	internal class zowZ : ReportScriptNode
 	{
         public zowZ(zAxZ p, int i)
             : base(p, i)

@@ -1,6 +1,6 @@
 namespace OZWPFViewer_Lib
 {
-	internal class zpwZ : zGxZ
+	internal class zpwZ : ReportScriptNode
 	{
 		public zpwZ(zAxZ p, int i) : base(p, i)
 		{

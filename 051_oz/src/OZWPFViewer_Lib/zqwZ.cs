@@ -2,7 +2,7 @@ using System;
 
 namespace OZWPFViewer_Lib
 {
-	internal class zqwZ : zGxZ
+	internal class zqwZ : ReportScriptNode
 	{
 		public zqwZ(zAxZ p, int i) : base(p, i)
 		{

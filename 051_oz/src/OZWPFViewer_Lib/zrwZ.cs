@@ -2,7 +2,7 @@ using System;
 
 namespace OZWPFViewer_Lib
 {
-	internal class zrwZ : zGxZ
+	internal class zrwZ : ReportScriptNode
 	{
 		public string xt7cQ = "";
 		public string xu7cQ = "";

@@ -2,7 +2,7 @@ using System;
 
 namespace OZWPFViewer_Lib
 {
-	internal class zswZ : zGxZ
+	internal class zswZ : ReportScriptNode
 	{
 		public zswZ(zAxZ p, int i) : base(p, i)
 		{

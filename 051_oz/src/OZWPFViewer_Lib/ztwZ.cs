@@ -1,6 +1,6 @@
 namespace OZWPFViewer_Lib
 {
-	internal class ztwZ : zGxZ
+	internal class ztwZ : ReportScriptNode
 	{
 		public string xqQ;
         public ztwZ(zAxZ p, int i)

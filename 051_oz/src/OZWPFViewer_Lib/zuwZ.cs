@@ -2,7 +2,7 @@ using System;
 
 namespace OZWPFViewer_Lib
 {
-	internal class zuwZ : zGxZ
+	internal class zuwZ : ReportScriptNode
 	{
 		public zuwZ(zAxZ p, int i) : base(p, i)
 		{

@@ -1072,7 +1072,7 @@ using System.Windows.Media.Effects;
         /// The pattern outline is converted to closed device coordinates before filling. The cell
         /// size is scaled by the same stoz as the coordinates.
         /// </summary>
-        public override void drawPattern(int style, double cx, double cy, double ex, double ey, zqlZ p, double size)
+        public override void drawPattern(int style, double cx, double cy, double ex, double ey, OZShapePolygon p, double size)
         {
             IntPoint[] cjt = stoz_pp_close(p.XkJq(), p.getSize());
             zglZ pp = new zglZ(cjt, cjt.Length);

@@ -594,8 +594,8 @@ using System.Windows.Media.Effects;
                     case 34:
                         if (!bAddExp)
                         {
-                            ((z3lZ)comp).setUpDataSet(ozds, gds);
-                            ((z3lZ)comp).XdLq();
+                            ((OZChartComponent)comp).setUpDataSet(ozds, gds);
+                            ((OZChartComponent)comp).XdLq();
                         }
                         continue;
                     case 42:

@@ -740,7 +740,7 @@ using OZWPFViewer.viewer;
                 nMaxDPI = sFilter.X2Jq();
             }
 
-            ztBZ pImg = null;
+            BufferedImage pImg = null;
             pImg = z8iZ.CreatePictureObject(stream.getBytes());
             if (pImg != null)
             {
@@ -893,7 +893,7 @@ using OZWPFViewer.viewer;
                             {
                                 nImageJPGQuality = sFilter.X1Jq();
                             }
-                            ztBZ.saveJpg_gdiplus(bmpCanvas, ms, nImageJPGQuality);
+                            BufferedImage.saveJpg_gdiplus(bmpCanvas, ms, nImageJPGQuality);
                         }
                     }
                     catch (Exception e)

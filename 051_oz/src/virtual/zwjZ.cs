@@ -156,7 +156,7 @@
 			{
 				xNmbQ.first();
 			}
-			zrjZ children = new zrjZ();
+			OZChartItemList children = new OZChartItemList();
 			// next() returns the step, normally 1, which advances the category position by step
 			// widths.
 			while ((step = xNmbQ.next()) > 0)
@@ -302,7 +302,7 @@
 			{
 				polygonPoints.push(new zajZ(polygonPoints.@get(pointCount - 1).xT3Q, tmpY - baseY));
 			}
-			return new zpkZ(series, new zqlZ(polygonPoints.toArray(), polygonPoints.length
+			return new zpkZ(series, new OZShapePolygon(polygonPoints.toArray(), polygonPoints.length
 				()), xlmbQ.getSeriesColor(series), xlmbQ, children, xNmbQ.getColPivot(series));
 		}
 	}

@@ -46,7 +46,7 @@ namespace oz.pdfio
 
                 java.io.File jpg_file = new OZFile(p_strFileName);
                 OZFileInputStream file_input_stream = new OZFileInputStream(jpg_file);
-                ztBZ bmp_data = zBBZ.read(zyuZ.getBytes(file_input_stream));
+                BufferedImage bmp_data = zBBZ.read(zyuZ.getBytes(file_input_stream));
                 file_input_stream.close();
                 loaded = (CreateFromUnknown(bmp_data)) >= 0;
             }
@@ -76,7 +76,7 @@ namespace oz.pdfio
             {
                 if (TryJPG(file))
                     return;
-                ztBZ bmp_data = zBBZ.read(file.XwCq());
+                BufferedImage bmp_data = zBBZ.read(file.XwCq());
                 loaded = (CreateFromUnknown(bmp_data)) >= 0;
             }
             catch (java.io.IOException)
@@ -88,7 +88,7 @@ namespace oz.pdfio
         /// The caller supplies an already decoded bitmap, so the JPEG pass-through is skipped and
         /// every image is re-encoded or recompressed.
         /// </summary>
-        public zEtZ(ztBZ bitmapData, zstZ p_pDoc, int nQuality)
+        public zEtZ(BufferedImage bitmapData, zstZ p_pDoc, int nQuality)
         {
             quality = nQuality;
             loaded = (CreateFromUnknown(bitmapData)) >= 0;
@@ -232,7 +232,7 @@ namespace oz.pdfio
             return false;
         }
 
-        int CreateFromUnknown(ztBZ bitmapData)
+        int CreateFromUnknown(BufferedImage bitmapData)
         {
             System.Drawing.Image gdiplusImg = bitmapData.gdiplusImage;
             System.Drawing.Imaging.PixelFormat pixFormat = gdiplusImg.PixelFormat;
@@ -270,7 +270,7 @@ namespace oz.pdfio
             return result;
         }
 
-        private int CreateFromTrueColor(ztBZ bitmapData)
+        private int CreateFromTrueColor(BufferedImage bitmapData)
         {
             xtZcQ = -1;
             bitsPerComponent = 8;
@@ -327,7 +327,7 @@ namespace oz.pdfio
             return 1;
         }
 
-        private int CreateFromBinary(ztBZ bitmapData)
+        private int CreateFromBinary(BufferedImage bitmapData)
         {
             xtZcQ = -1;
             bitsPerComponent = 1;
@@ -361,7 +361,7 @@ namespace oz.pdfio
             return 1;
         }
 
-        private int CreateFromIndexed(ztBZ bitmapData)
+        private int CreateFromIndexed(BufferedImage bitmapData)
         {
             xtZcQ = -1;
             bitsPerComponent = 8;
@@ -397,7 +397,7 @@ namespace oz.pdfio
             return 1;
         }
 
-        private int CreateToJpeg(ztBZ bitmapData)
+        private int CreateToJpeg(BufferedImage bitmapData)
         {
             bitsPerComponent = 8;
             xtZcQ = -1;

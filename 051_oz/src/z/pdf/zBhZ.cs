@@ -484,7 +484,7 @@ internal partial class zBhZ : zzhZ
     {
         if (image == null) return;
 
-        ztBZ bitmap = image.Xygq();
+        BufferedImage bitmap = image.Xygq();
 
         if (bitmap == null) return;
 
@@ -496,7 +496,7 @@ internal partial class zBhZ : zzhZ
             stoz(image.XCDq()), stoz(image.XBDq()), imageStyle);
     }
 
-    public void drawBMP(ztBZ bitmap, double x, double y, double cx, double cy)
+    public void drawBMP(BufferedImage bitmap, double x, double y, double cx, double cy)
     {
         xkQ.GStateSave();
 

@@ -64,7 +64,7 @@ namespace NPOI.HSSF.Record
 
 		private string filename;
 
-		private ztBZ bmp;
+		private BufferedImage bmp;
 
 		private bool isTempFile;
 
@@ -310,7 +310,7 @@ namespace NPOI.HSSF.Record
 			return name;
 		}
 
-		protected ztBZ GetBMP()
+		protected BufferedImage GetBMP()
 		{
 			return null;
 		}
@@ -462,12 +462,12 @@ namespace NPOI.HSSF.Record
 			SetChecksum(Index, value); 
 		}
 
-		public ztBZ getBMP()
+		public BufferedImage getBMP()
 		{
 			return GetBMP();
 		}
 
-		public void setBMP(ztBZ value)
+		public void setBMP(BufferedImage value)
 		{
 			bmp = value; 
 		}

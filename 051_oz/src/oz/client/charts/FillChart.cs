@@ -730,7 +730,7 @@ namespace oz.client.charts
             double dY = Double.NaN, dY2 = Double.NaN;
             double dLineWidth = this.xlmbQ.XfPq() + 1.0d;
 
-            zrjZ sct = new zrjZ();
+            OZChartItemList sct = new OZChartItemList();
 
             double dSingleBarW = 0.0d;
             double dCalcWidth, dBarW, dGapW, dBarPos;
@@ -1803,11 +1803,11 @@ namespace oz.client.charts
                     }
 
                     tmpSize = fpg.length();
-                    return new zpkZ(series, new zqlZ(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
+                    return new zpkZ(series, new OZShapePolygon(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
 
                 case 8:
                     tmpSize = fpg.length();
-                    return new zpkZ(series, new zqlZ(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
+                    return new zpkZ(series, new OZShapePolygon(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
 
                 case 2:
                 case 12:

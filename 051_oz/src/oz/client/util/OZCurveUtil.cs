@@ -33,7 +33,7 @@ namespace oz.client.util
 		else
 			yExpand = 2 * (yend - ystart) / ((xend - xstart) * (xend - xstart));
 
-		zqlZ opt = getLine3D(xstart,ystart,xend,yend,xcenter,yExpand,thickX,thickY);
+		OZShapePolygon opt = getLine3D(xstart,ystart,xend,yend,xcenter,yExpand,thickX,thickY);
 		// With alpha at 0 or below there is no fill, and the outline uses the full colour instead
 		// of the darker shade.
 		int almostMyC = zyuZ.darker(c);
@@ -50,14 +50,14 @@ namespace oz.client.util
 		pDC.SelectPen(oldPen);
 	}
 
-	private static zqlZ getLine3D(double startX, double startY, double endX, double endY, double center, double a, double thickX, double thickY){
+	private static OZShapePolygon getLine3D(double startX, double startY, double endX, double endY, double center, double a, double thickX, double thickY){
 		if (a==0){
 			zajZ[] vert = new zajZ[4];
 			vert[0] = new zajZ(startX,startY);
 			vert[1] = new zajZ(endX,endY);
 			vert[2] = new zajZ(endX + thickX,endY - thickY);
 			vert[3] = new zajZ(startX + thickX,startY - thickY);
-			return new zqlZ(vert,4);
+			return new OZShapePolygon(vert,4);
 		}else {
 			// There is one vertex per x unit along the edge, followed by the same points offset by
 			// thickness in reverse order, which closes a ribbon.
@@ -82,7 +82,7 @@ namespace oz.client.util
 			for (int i= 0;i< count;i++){
 				vert[count*2 - 1 -i] = new zajZ(vert[i].xT3Q + thickX, vert[i].xU3Q - thickY);
 			}
-			return new zqlZ(vert,count * 2);
+			return new OZShapePolygon(vert,count * 2);
 		}
 	}
 }

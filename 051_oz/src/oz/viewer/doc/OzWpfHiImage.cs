@@ -458,10 +458,10 @@ namespace oz.viewer.doc
         /// </summary>
         public int eraseRect(z4mZ pTemplate, float x1, float y1, float x2, float y2)
         {
-            x1 = zXCZ.__oz_truncFloat(x1, 2);
-            y1 = zXCZ.__oz_truncFloat(y1, 2);
-            x2 = zXCZ.__oz_truncFloat(x2, 2);
-            y2 = zXCZ.__oz_truncFloat(y2, 2);
+            x1 = ShapeElement.__oz_truncFloat(x1, 2);
+            y1 = ShapeElement.__oz_truncFloat(y1, 2);
+            x2 = ShapeElement.__oz_truncFloat(x2, 2);
+            y2 = ShapeElement.__oz_truncFloat(y2, 2);
             zNuZ pCmd = new zNuZ(pTemplate, this, x1, y1, x2, y2);
             pCmd.render();
             return pCmd.XN6bq();

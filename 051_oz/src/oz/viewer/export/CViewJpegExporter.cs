@@ -135,11 +135,11 @@ namespace oz.viewer.export
 					{
 						return;
 					}
-					ztBZ.saveJpg_gdiplus(bitmap, buffer, m_pOpt.GetQuality());
+					BufferedImage.saveJpg_gdiplus(bitmap, buffer, m_pOpt.GetQuality());
 				}
 				else
 				{
-					ztBZ image = new ztBZ(w, h, 1);
+					BufferedImage image = new BufferedImage(w, h, 1);
 					zyhZ background = new zyhZ(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 					background.FillSolidRect(0, 0, w, h, zyuZ.RGB(255, 255, 255));
 					zyhZ painter = new zyhZ(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, zoom, null, 3);

@@ -291,7 +291,7 @@ internal partial class zOrZ
     }
 
     // encodes the image as jpeg; quality ranges from 0 to 1
-    public static byte[] SaveToJpeg(ztBZ image, float quality) {
+    public static byte[] SaveToJpeg(BufferedImage image, float quality) {
         try
         {
             System.IO.MemoryStream outputStream = new System.IO.MemoryStream();
@@ -309,7 +309,7 @@ internal partial class zOrZ
                     encoder.Save(outputStream);
                 }
                 else{
-                    ztBZ.saveJpg_gdiplus(image.gdiplusImage, outputStream, (int)(quality * 100));
+                    BufferedImage.saveJpg_gdiplus(image.gdiplusImage, outputStream, (int)(quality * 100));
                 }
             }));
             
@@ -326,7 +326,7 @@ internal partial class zOrZ
     public static byte[] s_paintImage(OZCBaseComponent comp, int nImg_dpi, bool bBlankImg, bool bNoFrame){
 
         // Quality is always 1 (level 100) here.
-        ztBZ rendering_image = s_paintBMP(comp, nImg_dpi, bBlankImg, bNoFrame);
+        BufferedImage rendering_image = s_paintBMP(comp, nImg_dpi, bBlankImg, bNoFrame);
 
         //jpeg로 변환해 반환
         return SaveToJpeg(rendering_image, /*0~1*/ 1f);
@@ -335,7 +335,7 @@ internal partial class zOrZ
     /// Renders a component into a white bitmap sized at the requested dpi. Returns null on the GDI+
     /// path if that path yields no bitmap.
     /// </summary>
-    public static ztBZ s_paintBMP(OZCBaseComponent comp, int nImg_dpi, bool bBlankImg, bool bNoFrame){
+    public static BufferedImage s_paintBMP(OZCBaseComponent comp, int nImg_dpi, bool bBlankImg, bool bNoFrame){
         // 이미지 컨트롤을 담을 컨트롤을 기준으로 이미지의 크기를 확보
         int wImg, hImg;
         // Adds one extra pixel to the width and height unless bNoFrame is set.
@@ -378,7 +378,7 @@ internal partial class zOrZ
             hImg = zyuZ._round((float)(compRect.XWDq() + nSize) * (float)dScale) + (int)plus_Top;
         }
 
-        ztBZ bitmap = null;
+        BufferedImage bitmap = null;
 
         zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
         {
@@ -426,14 +426,14 @@ internal partial class zOrZ
                 }
 
                 if(resultBitmap != null){
-                    bitmap = new ztBZ(); 
+                    bitmap = new BufferedImage(); 
                     bitmap.SetSource(resultBitmap);
                 }
                 return;
             }
 
             // 컨테이너 컨트롤 자신을 그릴 수 있는 캔버스 획득
-            bitmap = new ztBZ(wImg, hImg, 1);
+            bitmap = new BufferedImage(wImg, hImg, 1);
             zzBZ canvas = bitmap.XYuq();
             canvas.setColor(zJBZ.xswdQ);
             canvas.fillRect(0, 0, wImg, hImg);
@@ -476,7 +476,7 @@ internal partial class zOrZ
 
     // InputControl을 이미지 형태로 변환
     public static byte[] s_paintInputControl(OZCBaseComponent comp, PaintInputControlArgs args, int nImg_dpi){
-        ztBZ rendering_image = s_paintInputControlBMP(comp, args, nImg_dpi);
+        BufferedImage rendering_image = s_paintInputControlBMP(comp, args, nImg_dpi);
         if(rendering_image == null)
             return null;
 
@@ -485,7 +485,7 @@ internal partial class zOrZ
     }
 
     // InputControl을 이미지 형태로 변환
-    public static ztBZ s_paintInputControlBMP(OZCBaseComponent comp, PaintInputControlArgs args, int nImg_dpi){
+    public static BufferedImage s_paintInputControlBMP(OZCBaseComponent comp, PaintInputControlArgs args, int nImg_dpi){
         // Sizes and draws the glyph part of an input control: the check or radio mark, or the drop
         // or spin button. It also stores in args where the glyph sits inside the component.
         int nShapeType = comp.getType();
@@ -738,14 +738,14 @@ internal partial class zOrZ
                 }
 
                 if(resultBitmap != null){
-                    ztBZ bitmap = new ztBZ();
+                    BufferedImage bitmap = new BufferedImage();
                     bitmap.SetSource(resultBitmap);
                     return bitmap;
                 }
                 return null;
             }
 
-            ztBZ bitmapCanvas = new ztBZ(nWidth, nHeight, 1);
+            BufferedImage bitmapCanvas = new BufferedImage(nWidth, nHeight, 1);
             zzBZ canvas = bitmapCanvas.XYuq();
             zyhZ c1 = new zyhZ(canvas.xl3cQ, comp.xmjbQ.xQWbQ, false, comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq(), nImg_dpi, 1);
 

@@ -84,7 +84,7 @@ namespace oz.viewer.util {
 
 			onStreamBegin(streamId);
 
-			while(zXCZ.read(stream,shape)) { 
+			while(ShapeElement.read(stream,shape)) { 
 				render(shape);
 			}
 
@@ -104,7 +104,7 @@ namespace oz.viewer.util {
 
 			onStreamBegin(streamId);
 
-			while(zXCZ.read(stream,shape)) { 
+			while(ShapeElement.read(stream,shape)) { 
 				if(shape.isOverlap(x1, y1, x2, y2)) render(shape);
 			}
 
@@ -335,39 +335,39 @@ namespace oz.viewer.util {
             // position stays aligned. Reading stops at stream end or when dest.canNext() says no,
             // except inside a skipped subpath.
             do {
-                int cmdByte = zICZ.readByte(stream);
+                int cmdByte = ShapeCommand.readByte(stream);
                 if (cmdByte == '?') break;
                 int cmd = cmdByte & 0x7F;
                 switch (cmd) {
                     case 'M':
-                        x1 = zICZ.readFloat(stream);
-                        y1 = zICZ.readFloat(stream);
-                        zICZ.readBytes(stream, ext, 0, scnt + ecnt);
+                        x1 = ShapeCommand.readFloat(stream);
+                        y1 = ShapeCommand.readFloat(stream);
+                        ShapeCommand.readBytes(stream, ext, 0, scnt + ecnt);
                         mPath = (cmdByte & 0x80) != 0;
                         if (!mPath) dest.moveTo(x1, y1, ext);
                         break;
                     case 'L':
-                        x1 = zICZ.readFloat(stream);
-                        y1 = zICZ.readFloat(stream);
-                        zICZ.readBytes(stream, ext, 0, ecnt);
+                        x1 = ShapeCommand.readFloat(stream);
+                        y1 = ShapeCommand.readFloat(stream);
+                        ShapeCommand.readBytes(stream, ext, 0, ecnt);
                         if (!mPath) dest.lineTo(x1, y1, ext);
                         break;
                     case 'C':
-                        x1 = zICZ.readFloat(stream);
-                        y1 = zICZ.readFloat(stream);
-                        x2 = zICZ.readFloat(stream);
-                        y2 = zICZ.readFloat(stream);
-                        x3 = zICZ.readFloat(stream);
-                        y3 = zICZ.readFloat(stream);
-                        zICZ.readBytes(stream, ext, 0, ecnt);
+                        x1 = ShapeCommand.readFloat(stream);
+                        y1 = ShapeCommand.readFloat(stream);
+                        x2 = ShapeCommand.readFloat(stream);
+                        y2 = ShapeCommand.readFloat(stream);
+                        x3 = ShapeCommand.readFloat(stream);
+                        y3 = ShapeCommand.readFloat(stream);
+                        ShapeCommand.readBytes(stream, ext, 0, ecnt);
                         if (!mPath) dest.curveTo(x1, y1, x2, y2, x3, y3, ext);
                         break;
                     case 'Q':
-                        x1 = zICZ.readFloat(stream);
-                        y1 = zICZ.readFloat(stream);
-                        x2 = zICZ.readFloat(stream);
-                        y2 = zICZ.readFloat(stream);
-                        zICZ.readBytes(stream, ext, 0, ecnt);
+                        x1 = ShapeCommand.readFloat(stream);
+                        y1 = ShapeCommand.readFloat(stream);
+                        x2 = ShapeCommand.readFloat(stream);
+                        y2 = ShapeCommand.readFloat(stream);
+                        ShapeCommand.readBytes(stream, ext, 0, ecnt);
                         if (!mPath) dest.quadTo(x1, y1, x2, y2, ext);
                         break;
                     case 'Z':
@@ -396,7 +396,7 @@ namespace oz.viewer.util {
             int s0 = 0;
             int eraseCnt = 0;
             do {
-                int cmdByte = zICZ.readByte(stream);
+                int cmdByte = ShapeCommand.readByte(stream);
                 if (cmdByte == '?') break;
                 int cmd = cmdByte & 0x7F;
                 switch (cmd) {
@@ -409,17 +409,17 @@ namespace oz.viewer.util {
                             s0 = stream.GetPosition(); // CMD 다음 부터
                         }
 
-                        x1 = zICZ.readFloat(stream);
-                        y1 = zICZ.readFloat(stream);
-                        zICZ.readBytes(stream, ext, 0, scnt + ecnt);
+                        x1 = ShapeCommand.readFloat(stream);
+                        y1 = ShapeCommand.readFloat(stream);
+                        ShapeCommand.readBytes(stream, ext, 0, scnt + ecnt);
 
                         x0 = x1;
                         y0 = y1;
                         break;
                     case 'L':
-                        x1 = zICZ.readFloat(stream);
-                        y1 = zICZ.readFloat(stream);
-                        zICZ.readBytes(stream, ext, 0, ecnt);
+                        x1 = ShapeCommand.readFloat(stream);
+                        y1 = ShapeCommand.readFloat(stream);
+                        ShapeCommand.readBytes(stream, ext, 0, ecnt);
                         if (s0 > 0 && zoCZ.isIntersectLine(_a1x, _a1y, _a2x, _a2y, x0, y0, x1, y1)) {
                             int pos2 = stream.GetPosition();
                             stream.SetPosition(s0 - 1);
@@ -434,13 +434,13 @@ namespace oz.viewer.util {
                         y0 = y1;
                         break;
                     case 'C':
-                        x1 = zICZ.readFloat(stream);
-                        y1 = zICZ.readFloat(stream);
-                        x2 = zICZ.readFloat(stream);
-                        y2 = zICZ.readFloat(stream);
-                        x3 = zICZ.readFloat(stream);
-                        y3 = zICZ.readFloat(stream);
-                        zICZ.readBytes(stream, ext, 0, ecnt);
+                        x1 = ShapeCommand.readFloat(stream);
+                        y1 = ShapeCommand.readFloat(stream);
+                        x2 = ShapeCommand.readFloat(stream);
+                        y2 = ShapeCommand.readFloat(stream);
+                        x3 = ShapeCommand.readFloat(stream);
+                        y3 = ShapeCommand.readFloat(stream);
+                        ShapeCommand.readBytes(stream, ext, 0, ecnt);
                         if (s0 > 0) {
                             // Curves are tested only along the straight chord from the current
                             // point to the end point, not along the curve itself.
@@ -461,11 +461,11 @@ namespace oz.viewer.util {
 
                         break;
                     case 'Q':
-                        x1 = zICZ.readFloat(stream);
-                        y1 = zICZ.readFloat(stream);
-                        x2 = zICZ.readFloat(stream);
-                        y2 = zICZ.readFloat(stream);
-                        zICZ.readBytes(stream, ext, 0, ecnt);
+                        x1 = ShapeCommand.readFloat(stream);
+                        y1 = ShapeCommand.readFloat(stream);
+                        x2 = ShapeCommand.readFloat(stream);
+                        y2 = ShapeCommand.readFloat(stream);
+                        ShapeCommand.readBytes(stream, ext, 0, ecnt);
                         if (s0 > 0) {
                             if (zoCZ.isIntersectLine(_a1x, _a1y, _a2x, _a2y, x0, y0, x2, y2)) {
                                 int pos2 = stream.GetPosition();

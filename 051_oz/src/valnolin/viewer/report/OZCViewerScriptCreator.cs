@@ -142,9 +142,9 @@ namespace oz.viewer.report {
                     }
                     return band;
                 }
-                if (owner is z3lZ) {
+                if (owner is OZChartComponent) {
                     // CHARTLABEL: one of the chart's own labels, found by its name
-                    return code == 750 ? ((z3lZ)owner).getLabelByName(element.GetAttr("NAME")) : null;
+                    return code == 750 ? ((OZChartComponent)owner).getLabelByName(element.GetAttr("NAME")) : null;
                 }
                 if (owner is zdmZ) {
                     return MakeInCrossTab(element, (zdmZ)owner);
@@ -316,7 +316,7 @@ namespace oz.viewer.report {
                     case 403:   // OZCTVALUESHAPE
                         return new zenZ(p);
                     case 501:   // OZCHART
-                        return new z3lZ(p);
+                        return new OZChartComponent(p);
                     case 514:   // OZTABLE
                         return new zanZ(p);
                     case 801:   // OZGANTT
@@ -493,7 +493,7 @@ namespace oz.viewer.report {
                     m_template.X7kbq().Add((zAmZ)made);
                 } else if (made is zHlZ && KeptByTemplate(owner)) {
                     m_template.AddInputFilter((zHlZ)made);
-                } else if (made is OZCBaseComponent && !(owner is z3lZ) && !(made is z4mZ)) {
+                } else if (made is OZCBaseComponent && !(owner is OZChartComponent) && !(made is z4mZ)) {
                     OZCBaseComponent comp = (OZCBaseComponent)made;
                     if (comp is LabelComponent && !zyuZ.IsEmpty(element.m_strText.Trim())) {
                         ((LabelComponent)comp).setCaption(element.m_strText);

@@ -8,7 +8,7 @@ namespace com.selnevan.PCF.node
 {
     /// <summary> DB group function: dbsum
     /// </summary>
-    class DbSumFunction : zGxZ
+    class DbSumFunction : ReportScriptNode
     {
         public string odiName = "";
         public string dataSetName = "";

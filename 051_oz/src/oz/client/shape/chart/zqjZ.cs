@@ -288,7 +288,7 @@ namespace oz.client.shape.chart {
 				new zajZ(rect.xDibQ, rect.xFibQ),
 				new zajZ(rect.xDibQ + thick, rect.xFibQ - thick)
 			};
-			zqlZ pattern = new zqlZ(poi, 4);
+			OZShapePolygon pattern = new OZShapePolygon(poi, 4);
 
 			zcBZ.drawPattern(pDC, type, pattern,
 				pDC.isChartAreaFiguresAtGrayScale() ? fillBackground : true,
@@ -300,7 +300,7 @@ namespace oz.client.shape.chart {
 				new zajZ(rect.xDibQ + thick, rect.xEibQ - thick),
 				new zajZ(rect.xDibQ, rect.xEibQ)
 			};
-			zqlZ pattern2 = new zqlZ(poi2, 4);
+			OZShapePolygon pattern2 = new OZShapePolygon(poi2, 4);
 			zcBZ.drawPattern(pDC, type, pattern2,
 				pDC.isChartAreaFiguresAtGrayScale() ? fillBackground : true,
 				zyuZ.brighter(c), alpha, zyuZ.darker(pa, 3));

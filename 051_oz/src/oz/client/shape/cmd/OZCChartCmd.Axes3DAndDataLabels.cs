@@ -24,7 +24,7 @@ namespace oz.client.shape.cmd {
                 if (m_pComp is z6lZ) {
                     from = ((z6lZ)m_pComp).XtMq();
                 } else {
-                    from = ((z3lZ)m_pComp).XtMq();
+                    from = ((OZChartComponent)m_pComp).XtMq();
                 }
                 // Any current code outside the listed cases leaves the base at 0, so the new code
                 // is just the offsets for the chosen style.
@@ -79,7 +79,7 @@ namespace oz.client.shape.cmd {
                 if (m_pComp is z6lZ) {
                     ((z6lZ)m_pComp).setGradientType(gradientType);
                 } else {
-                    ((z3lZ)m_pComp).setGradientType(gradientType);
+                    ((OZChartComponent)m_pComp).setGradientType(gradientType);
                 }
                 ((OZCBaseComponent)m_pComp).UpdatePage(true);
             }
@@ -202,7 +202,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp is z6lZ) {
                 return ((z6lZ)m_pComp).XbYq().GetChartProperty();
             } else {
-                return ((z3lZ)m_pComp).xlmbQ;
+                return ((OZChartComponent)m_pComp).xlmbQ;
             }
         }
 
@@ -216,7 +216,7 @@ namespace oz.client.shape.cmd {
             bool b = false;
             ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
             if (!(m_pComp is z6lZ)) {
-                b = ((z3lZ)m_pComp).XDMq();
+                b = ((OZChartComponent)m_pComp).XDMq();
             }
             return b;
         }
@@ -229,7 +229,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return;
             ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
             if (!(m_pComp is z6lZ)) {
-                ((z3lZ)m_pComp).setShowEmptyChart(b);
+                ((OZChartComponent)m_pComp).setShowEmptyChart(b);
             }
         }
 
@@ -241,7 +241,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp is z6lZ) {
                 return ((z6lZ)m_pComp).getODIName();
             } else {
-                return ((z3lZ)m_pComp).getODIName();
+                return ((OZChartComponent)m_pComp).getODIName();
             }
         }
 
@@ -253,7 +253,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp is z6lZ) {
                 return ((z6lZ)m_pComp).getDataSourceName();
             } else {
-                return ((z3lZ)m_pComp).getDataSourceName();
+                return ((OZChartComponent)m_pComp).getDataSourceName();
             }
         }
 
@@ -343,7 +343,7 @@ namespace oz.client.shape.cmd {
         public bool IsFixPosition() {
             if (m_pComp == null) return false;
             if (m_pComp is z6lZ) return false;
-            return ((z3lZ)m_pComp).XCMq();
+            return ((OZChartComponent)m_pComp).XCMq();
         }
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return;
             ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
             if (m_pComp is z6lZ) return;
-            ((z3lZ)m_pComp).setFixedPosition(b);
+            ((OZChartComponent)m_pComp).setFixedPosition(b);
         }
 
         public double GetXAxisMainTickLength() {

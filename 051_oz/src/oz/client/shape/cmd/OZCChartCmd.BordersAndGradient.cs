@@ -325,7 +325,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				drawTop = ((z3lZ) m_pComp).getBorderTop().XGCq();
+				drawTop = ((OZChartComponent) m_pComp).getBorderTop().XGCq();
 			}
 			return drawTop;
 		}
@@ -340,7 +340,7 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			// Each non-z6lZ component is cast to z3lZ, so every component reaching this class
+			// Each non-z6lZ component is cast to OZChartComponent, so every component reaching this class
 			// must be one of the two types. The plain thickness is wrapped in a new OZBorderThick,
 			// and nothing is redrawn here.
 			if (m_pComp is z6lZ)
@@ -349,7 +349,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderTop(new OZBorderThick(f));
+				((OZChartComponent) m_pComp).setBorderTop(new OZBorderThick(f));
 			}
 		}
 
@@ -370,7 +370,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				drawLeft = ((z3lZ) m_pComp).getBorderLeft().XGCq();
+				drawLeft = ((OZChartComponent) m_pComp).getBorderLeft().XGCq();
 			}
 			return drawLeft;
 		}
@@ -391,7 +391,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderLeft(new OZBorderThick(f));
+				((OZChartComponent) m_pComp).setBorderLeft(new OZBorderThick(f));
 			}
 		}
 
@@ -412,7 +412,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				drawBottom = ((z3lZ) m_pComp).getBorderBottom().XGCq();
+				drawBottom = ((OZChartComponent) m_pComp).getBorderBottom().XGCq();
 			}
 			return drawBottom;
 		}
@@ -433,7 +433,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderBottom(new OZBorderThick(f));
+				((OZChartComponent) m_pComp).setBorderBottom(new OZBorderThick(f));
 			}
 		}
 
@@ -454,7 +454,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				drawRight = ((z3lZ) m_pComp).getBorderRight().XGCq();
+				drawRight = ((OZChartComponent) m_pComp).getBorderRight().XGCq();
 			}
 			return drawRight;
 		}
@@ -475,7 +475,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderRight(new OZBorderThick(f));
+				((OZChartComponent) m_pComp).setBorderRight(new OZBorderThick(f));
 			}
 		}
 
@@ -709,7 +709,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				bt = ((z3lZ) m_pComp).getBorderBottom().XJnq();
+				bt = ((OZChartComponent) m_pComp).getBorderBottom().XJnq();
 			}
 			return bt;
 		}
@@ -732,7 +732,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderBottom(ChangeVariantToBorderThick(v));
+				((OZChartComponent) m_pComp).setBorderBottom(ChangeVariantToBorderThick(v));
 			}
 		}
 
@@ -753,7 +753,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				bt = ((z3lZ) m_pComp).getBorderLeft().XJnq();
+				bt = ((OZChartComponent) m_pComp).getBorderLeft().XJnq();
 			}
 			return bt;
 		}
@@ -774,7 +774,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderLeft(ChangeVariantToBorderThick(v));
+				((OZChartComponent) m_pComp).setBorderLeft(ChangeVariantToBorderThick(v));
 			}
 		}
 
@@ -795,7 +795,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				bt = ((z3lZ) m_pComp).getBorderTop().XJnq();
+				bt = ((OZChartComponent) m_pComp).getBorderTop().XJnq();
 			}
 			return bt;
 		}
@@ -816,7 +816,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderTop(ChangeVariantToBorderThick(v));
+				((OZChartComponent) m_pComp).setBorderTop(ChangeVariantToBorderThick(v));
 			}
 		}
 
@@ -837,7 +837,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				bt = ((z3lZ) m_pComp).getBorderRight().XJnq();
+				bt = ((OZChartComponent) m_pComp).getBorderRight().XJnq();
 			}
 			return bt;
 		}
@@ -858,7 +858,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderRight(ChangeVariantToBorderThick(v));
+				((OZChartComponent) m_pComp).setBorderRight(ChangeVariantToBorderThick(v));
 			}
 		}
 
@@ -879,7 +879,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				bt = ((z3lZ) m_pComp).XfMq().XJnq();
+				bt = ((OZChartComponent) m_pComp).XfMq().XJnq();
 			}
 			return bt;
 		}
@@ -903,7 +903,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashBottom(new OZStrokeDash(f));
+				((OZChartComponent) m_pComp).setBorderDashBottom(new OZStrokeDash(f));
 			}
 		}
 
@@ -924,7 +924,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				bt = ((z3lZ) m_pComp).XgMq().XJnq();
+				bt = ((OZChartComponent) m_pComp).XgMq().XJnq();
 			}
 			return bt;
 		}
@@ -946,7 +946,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashLeft(new OZStrokeDash(f));
+				((OZChartComponent) m_pComp).setBorderDashLeft(new OZStrokeDash(f));
 			}
 		}
 
@@ -967,7 +967,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				bt = ((z3lZ) m_pComp).XmMq().XJnq();
+				bt = ((OZChartComponent) m_pComp).XmMq().XJnq();
 			}
 			return bt;
 		}
@@ -989,7 +989,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashTop(new OZStrokeDash(f));
+				((OZChartComponent) m_pComp).setBorderDashTop(new OZStrokeDash(f));
 			}
 		}
 
@@ -1010,7 +1010,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				bt = ((z3lZ) m_pComp).XlMq().XJnq();
+				bt = ((OZChartComponent) m_pComp).XlMq().XJnq();
 			}
 			return bt;
 		}
@@ -1032,7 +1032,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashRight(new OZStrokeDash(f));
+				((OZChartComponent) m_pComp).setBorderDashRight(new OZStrokeDash(f));
 			}
 		}
 
@@ -1053,7 +1053,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashOffsetBottom(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((OZChartComponent) m_pComp).setBorderDashOffsetBottom(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 		}
 
@@ -1074,7 +1074,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashOffsetLeft(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((OZChartComponent) m_pComp).setBorderDashOffsetLeft(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 		}
 
@@ -1095,7 +1095,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashOffsetTop(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((OZChartComponent) m_pComp).setBorderDashOffsetTop(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 		}
 
@@ -1116,7 +1116,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashOffsetRight(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((OZChartComponent) m_pComp).setBorderDashOffsetRight(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 		}
 
@@ -1137,7 +1137,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setUseGradient(val);
+				((OZChartComponent) m_pComp).setUseGradient(val);
 			}
 			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
@@ -1155,7 +1155,7 @@ namespace oz.client.shape.cmd
 			{
 				return ((z6lZ) m_pComp).XEMq();
 			}
-			return ((z3lZ) m_pComp).XEMq();
+			return ((OZChartComponent) m_pComp).XEMq();
 		}
 
 		/// <summary>
@@ -1175,7 +1175,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setGradientColor(ColorUtil.RGBFromString(str));
+				((OZChartComponent) m_pComp).setGradientColor(ColorUtil.RGBFromString(str));
 			}
 			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
@@ -1193,7 +1193,7 @@ namespace oz.client.shape.cmd
 			{
 				return ColorUtil.RGBToString(((z6lZ) m_pComp).XsMq());
 			}
-			return ColorUtil.RGBToString(((z3lZ) m_pComp).XsMq());
+			return ColorUtil.RGBToString(((OZChartComponent) m_pComp).XsMq());
 		}
 
 		/// <summary>
@@ -1427,7 +1427,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				tmp = ((z3lZ) m_pComp).XiMq();
+				tmp = ((OZChartComponent) m_pComp).XiMq();
 			}
 			return tmp;
 		}
@@ -1450,7 +1450,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashOffsetLeft(f);
+				((OZChartComponent) m_pComp).setBorderDashOffsetLeft(f);
 			}
 			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
@@ -1471,7 +1471,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				tmp = ((z3lZ) m_pComp).XkMq();
+				tmp = ((OZChartComponent) m_pComp).XkMq();
 			}
 			return tmp;
 		}
@@ -1492,7 +1492,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashOffsetTop(f);
+				((OZChartComponent) m_pComp).setBorderDashOffsetTop(f);
 			}
 			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
@@ -1513,7 +1513,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				tmp = ((z3lZ) m_pComp).XjMq();
+				tmp = ((OZChartComponent) m_pComp).XjMq();
 			}
 			return tmp;
 		}
@@ -1534,7 +1534,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashOffsetRight(f);
+				((OZChartComponent) m_pComp).setBorderDashOffsetRight(f);
 			}
 			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
@@ -1555,7 +1555,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				tmp = ((z3lZ) m_pComp).XhMq();
+				tmp = ((OZChartComponent) m_pComp).XhMq();
 			}
 			return tmp;
 		}
@@ -1576,7 +1576,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				((z3lZ) m_pComp).setBorderDashOffsetBottom(f);
+				((OZChartComponent) m_pComp).setBorderDashOffsetBottom(f);
 			}
 			((OZCBaseComponent) m_pComp).UpdatePage(true);
 		}
@@ -1598,7 +1598,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				i = ((z3lZ) m_pComp).XtMq();
+				i = ((OZChartComponent) m_pComp).XtMq();
 			}
 			string value_Renamed = "";
 			// 0 counts as Horizontal here and as FromEdge in GetGradientStartPosition, matching
@@ -1663,7 +1663,7 @@ namespace oz.client.shape.cmd
 				}
 				else
 				{
-					i = ((z3lZ) m_pComp).XtMq();
+					i = ((OZChartComponent) m_pComp).XtMq();
 				}
 				int direction = 0;
 				int j;
@@ -1719,7 +1719,7 @@ namespace oz.client.shape.cmd
 				}
 				else
 				{
-					((z3lZ) m_pComp).setGradientType(j);
+					((OZChartComponent) m_pComp).setGradientType(j);
 				}
 				((OZCBaseComponent) m_pComp).UpdatePage(true);
 			}
@@ -1741,7 +1741,7 @@ namespace oz.client.shape.cmd
 			}
 			else
 			{
-				i = ((z3lZ) m_pComp).XtMq();
+				i = ((OZChartComponent) m_pComp).XtMq();
 			}
 			string value_Renamed = "";
 			// The grouping follows the same four offsets SetGradientDirection uses: 1–4 Direct,

@@ -439,7 +439,7 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getLeftLineColor()));
             }
         }
         /// <summary>
@@ -463,10 +463,10 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                ((z3lZ)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
-                ((z3lZ)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
-                ((z3lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
-                ((z3lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
@@ -484,7 +484,7 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getLeftLineColor()));
             }
         }
         /// <summary>
@@ -504,7 +504,7 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                ((z3lZ)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
@@ -518,7 +518,7 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getRightLineColor()));
+                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getRightLineColor()));
             }
         }
         /// <summary>
@@ -536,7 +536,7 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                ((z3lZ)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
@@ -550,7 +550,7 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getTopLineColor()));
+                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getTopLineColor()));
             }
         }
         /// <summary>
@@ -568,7 +568,7 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                ((z3lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
@@ -582,7 +582,7 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                return (zzhZ.RGBToString(((z3lZ)this.m_pComp).getBottomLineColor()));
+                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getBottomLineColor()));
             }
         }
         /// <summary>
@@ -600,7 +600,7 @@ namespace oz.client.shape.cmd
             }
             else
             {
-                ((z3lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }

@@ -282,7 +282,7 @@ namespace oz.client.shape.cmd
         }
 
         /// <summary>
-        /// Any component that is not a z6lZ is cast to z3lZ, so only those two types may
+        /// Any component that is not a z6lZ is cast to OZChartComponent, so only those two types may
         /// be bound here.
         /// </summary>
         public string GetTopLeftBorderRadius()
@@ -293,7 +293,7 @@ namespace oz.client.shape.cmd
             if (m_pComp is z6lZ)
                 str = ((z6lZ)m_pComp).XpMq().XJnq();
             else
-                str = ((z3lZ)m_pComp).XpMq().XJnq();
+                str = ((OZChartComponent)m_pComp).XpMq().XJnq();
             return str;
         }
 
@@ -310,7 +310,7 @@ namespace oz.client.shape.cmd
             if (m_pComp is z6lZ)
                 ((z6lZ)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
-                ((z3lZ)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+                ((OZChartComponent)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
 
         public string GetTopRightBorderRadius()
@@ -321,7 +321,7 @@ namespace oz.client.shape.cmd
             if (m_pComp is z6lZ)
                 str = ((z6lZ)m_pComp).XqMq().XJnq();
             else
-                str = ((z3lZ)m_pComp).XqMq().XJnq();
+                str = ((OZChartComponent)m_pComp).XqMq().XJnq();
             return str;
         }
         public void SetTopRightBorderRadius(object v)
@@ -333,7 +333,7 @@ namespace oz.client.shape.cmd
             if (m_pComp is z6lZ)
                 ((z6lZ)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
-                ((z3lZ)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+                ((OZChartComponent)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
 
         public string GetBottomRightBorderRadius()
@@ -344,7 +344,7 @@ namespace oz.client.shape.cmd
             if (m_pComp is z6lZ)
                 str = ((z6lZ)m_pComp).XoMq().XJnq();
             else
-                str = ((z3lZ)m_pComp).XoMq().XJnq();
+                str = ((OZChartComponent)m_pComp).XoMq().XJnq();
             return str;
         }
         public void SetBottomRightBorderRadius(object v)
@@ -356,7 +356,7 @@ namespace oz.client.shape.cmd
             if (m_pComp is z6lZ)
                 ((z6lZ)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
-                ((z3lZ)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+                ((OZChartComponent)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
 
         public string GetBottomLeftBorderRadius()
@@ -367,7 +367,7 @@ namespace oz.client.shape.cmd
             if (m_pComp is z6lZ)
                 str = ((z6lZ)m_pComp).XnMq().XJnq();
             else
-                str = ((z3lZ)m_pComp).XnMq().XJnq();
+                str = ((OZChartComponent)m_pComp).XnMq().XJnq();
             return str;
         }
         public void SetBottomLeftBorderRadius(object v)
@@ -379,7 +379,7 @@ namespace oz.client.shape.cmd
             if (m_pComp is z6lZ)
                 ((z6lZ)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
-                ((z3lZ)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+                ((OZChartComponent)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
 
         public int GetRadarStartAngle()

@@ -1227,7 +1227,7 @@ namespace oz.client.shape.cmd
 
 						if (_i != null)
 						{
-							ztBZ.saveJpg_gdiplus(_i, bOut, 100);
+							BufferedImage.saveJpg_gdiplus(_i, bOut, 100);
 						}
 					}
 					else if (JavaStringMethods.equalsIgnoreCase(format, "bmp")) // BMP form

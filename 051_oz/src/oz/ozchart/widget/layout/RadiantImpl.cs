@@ -851,7 +851,7 @@ namespace oz.ozchart.widget.layout
 					lb.setWidth(maxW);
 				}
 			}
-			zrjZ dataList;
+			OZChartItemList dataList;
 			if (xlmbQ.isTransparent())
 			{
 				dataList = xrmbQ.xqpbQ;
@@ -1640,7 +1640,7 @@ namespace oz.ozchart.widget.layout
 			OZList<OZChartItem> Td;
 			zwkZ Xd;
 			int v_1 = xNmbQ.first();
-			zrjZ itemList = new zrjZ();
+			OZChartItemList itemList = new OZChartItemList();
 			while ((nextb = xNmbQ.next()) > 0)
 			{
 				pointIndex++;

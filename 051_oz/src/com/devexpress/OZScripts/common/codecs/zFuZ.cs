@@ -27,7 +27,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		/// </returns>
 		public static zFuZ fromFile(String filename)
 		{
-			ztBZ image = null;
+			BufferedImage image = null;
 			try
 			{
 				new OZFile(filename);
@@ -47,7 +47,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		/// Returns an instance of the class
 		/// <code>z3sZ</code>
 		/// </returns>
-		public static zFuZ fromBitmap(ztBZ image)
+		public static zFuZ fromBitmap(BufferedImage image)
 		{
 			Bitmap bitmapIm = (Bitmap)image.gdiplusBitmapImage;
 			if (bitmapIm == null)

@@ -266,7 +266,7 @@ class OZChartRootCmd {
 
 		public int GetPieceCount() {
 			zIkZ shape = (zIkZ)(object)m_pShape;
-			zrjZ pieces = shape.xLqbQ;
+			OZChartItemList pieces = shape.xLqbQ;
 			if (pieces == null) return (0);
 			OZList<OZChartItem> vector = pieces.XdGq();
 			return (vector.GetCount());
@@ -276,7 +276,7 @@ class OZChartRootCmd {
 		public Object GetPiece(int nIndex) {
 			if (nIndex < 0) return null;
 			zIkZ shape = (zIkZ)(object)m_pShape;
-			zrjZ pieces = shape.xLqbQ;
+			OZChartItemList pieces = shape.xLqbQ;
 			if (pieces == null) return null;
 			OZList<OZChartItem> vector = pieces.XdGq();
 			// An index past the end gives null, as a negative one does.

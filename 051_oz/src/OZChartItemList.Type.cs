@@ -3,7 +3,7 @@
 /// one the hit tests try. xsmbQ and seriesValueList are scratch lists the chart builders fill
 /// before they add the pieces in the order they want.
 /// </summary>
-internal class zrjZ
+internal class OZChartItemList
 {
     private OZList<OZChartItem> comps = new OZList<OZChartItem>();
     public OZList<OZChartItem> xsmbQ;

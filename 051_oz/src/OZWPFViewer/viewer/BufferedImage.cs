@@ -1,4 +1,4 @@
-global using ztBZ = OZWPFViewer.viewer.ztBZ;
+global using BufferedImage = OZWPFViewer.viewer.BufferedImage;
 using System;
 using System.Linq;
 using System.Text;
@@ -10,7 +10,7 @@ using System.Drawing;
 
 namespace OZWPFViewer.viewer
 {
-    internal sealed class ztBZ
+    internal sealed class BufferedImage
     {
         #region STATIC CONSTANTS
 
@@ -40,7 +40,7 @@ namespace OZWPFViewer.viewer
         /// GDI+ image. The converted result is stored in wpfImage, so later casts reuse it instead
         /// of converting again. Returns null when no image has been set.
         /// </summary>
-        public static implicit operator BitmapSource(ztBZ image)
+        public static implicit operator BitmapSource(BufferedImage image)
         {
             if (image.wpfBitmap != null)
                 return image.wpfBitmap;
@@ -171,7 +171,7 @@ namespace OZWPFViewer.viewer
 
         // CONSTRUCTOR
 
-        public ztBZ()
+        public BufferedImage()
         {
         }
 
@@ -213,7 +213,7 @@ namespace OZWPFViewer.viewer
         /// <param name="width"></param>
         /// <param name="height"></param>
         /// <param name="type"></param>
-        public ztBZ(int width, int height, int type)
+        public BufferedImage(int width, int height, int type)
         {
             // Only TYPE_ARGB (Bgra32) and TYPE_RGB (Bgr24) are handled, at 72 dpi. Any other type
             // leaves both wpfBitmap and wpfImage null.
@@ -228,7 +228,7 @@ namespace OZWPFViewer.viewer
             wpfImage = wpfBitmap;
         }
 
-        public ztBZ(int width, int height)
+        public BufferedImage(int width, int height)
             : this(width, height, TYPE_ARGB)
         {
         }

@@ -3,17 +3,17 @@
 /// (xgbQ): its value stack, the component the script belongs to and the error mode. xlQ and xe8cQ
 /// are the line and column the node was read at, for error messages.
 /// </summary>
-internal abstract class zGxZ : SimpleNode
+internal abstract class ReportScriptNode : SimpleNode
 {
     public int xlQ;
     public int xe8cQ;
 
-    protected zGxZ(int i)
+    protected ReportScriptNode(int i)
         : base(i)
     {
     }
 
-    protected zGxZ(zAxZ p, int i)
+    protected ReportScriptNode(zAxZ p, int i)
         : base(p, i)
     {
     }

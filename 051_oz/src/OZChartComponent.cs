@@ -1,4 +1,4 @@
-internal class z3lZ : OZCBaseComponent, zVlZ {
+internal class OZChartComponent : OZCBaseComponent, zVlZ {
 
     public const int xOubQ = 1;
 
@@ -48,7 +48,7 @@ internal class z3lZ : OZCBaseComponent, zVlZ {
     /// with type 6 and white as its colour. Frame lines are black, the fill is white, and clipping
     /// is on. The four string entries are set to "" so their getters have a value from the start.
     /// </summary>
-    public z3lZ(OZContainer p) : base(p) {
+    public OZChartComponent(OZContainer p) : base(p) {
         // xlmbQ must exist before the label loop below, because each label is created with it and
         // added to its list.
         xlmbQ = new ChartProperty(xmjbQ, (this.xmjbQ.xUzbQ), p);
@@ -106,7 +106,7 @@ internal class z3lZ : OZCBaseComponent, zVlZ {
     /// Copy constructor used by Clone. xlmbQ is cloned for the new parent, so the copy gets its own
     /// labels. The data set reference itself is shared with the source.
     /// </summary>
-    public z3lZ(z3lZ comp, OZContainer p) : base(((OZCBaseComponent)comp), p) {
+    public OZChartComponent(OZChartComponent comp, OZContainer p) : base(((OZCBaseComponent)comp), p) {
         this.groupIndex = comp.groupIndex;
         this.dataSourceName = comp.dataSourceName;
         this.odiName = comp.odiName;
@@ -125,7 +125,7 @@ internal class z3lZ : OZCBaseComponent, zVlZ {
     }
 
     public override OZCBaseComponent Clone(OZContainer p) {
-        z3lZ nc = new z3lZ(this, p);
+        OZChartComponent nc = new OZChartComponent(this, p);
         return nc;
     }
 

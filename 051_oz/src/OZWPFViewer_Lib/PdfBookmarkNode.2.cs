@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
     /// One bookmark node. Save writes it as a PDF outline item whose links refer to other nodes by
     /// object number.
     /// </summary>
-    class zJtZ
+    class PdfBookmarkNode
     {
         internal class FontStyles
         {
@@ -26,12 +26,12 @@ namespace OZWPFViewer_Lib
 
         private FontStyles fontStyle = new FontStyles();
 
-        public zJtZ xRJQ = null;
-        public zJtZ xEZcQ = null;
-        public zJtZ xxVcQ = null;
-        public OZList<zJtZ> xCZcQ = new OZList<zJtZ>();
+        public PdfBookmarkNode xRJQ = null;
+        public PdfBookmarkNode xEZcQ = null;
+        public PdfBookmarkNode xxVcQ = null;
+        public OZList<PdfBookmarkNode> xCZcQ = new OZList<PdfBookmarkNode>();
 
-        public zJtZ(zKtZ p_pAOwner)
+        public PdfBookmarkNode(zKtZ p_pAOwner)
         {
             // A node always needs its outline, which supplies the writer and the flat node list.
             if (p_pAOwner == null)
@@ -170,8 +170,8 @@ namespace OZWPFViewer_Lib
             this.XhYbq();
 
             // Neighbours come from the sibling links, so only nodes on the same level are relinked.
-            zJtZ prev = this.xEZcQ;
-            zJtZ next = this.xxVcQ;
+            PdfBookmarkNode prev = this.xEZcQ;
+            PdfBookmarkNode next = this.xxVcQ;
 
             if (prev != null)
                 prev.xxVcQ = next;
@@ -216,14 +216,14 @@ namespace OZWPFViewer_Lib
         /// <summary>
         /// First child is the one with no previous link; null when there are no children.
         /// </summary>
-        public zJtZ XlYbq()
+        public PdfBookmarkNode XlYbq()
         {
             if (this.getCount() == 0)
                 return null;
 
             for (int i = 0; i < this.xCZcQ.size(); i++)
             {
-                zJtZ pChild = (zJtZ) this.xCZcQ.get(i);
+                PdfBookmarkNode pChild = (PdfBookmarkNode) this.xCZcQ.get(i);
 
                 if (pChild.xEZcQ == null)
                     return pChild;
@@ -235,14 +235,14 @@ namespace OZWPFViewer_Lib
         /// <summary>
         /// Last child is the one with no next link.
         /// </summary>
-        public zJtZ XmYbq()
+        public PdfBookmarkNode XmYbq()
         {
             if (this.getCount() == 0)
                 return null;
 
             for (int i = 0; i < this.xCZcQ.size(); i++)
             {
-                zJtZ pChild = (zJtZ) this.xCZcQ.get(i);
+                PdfBookmarkNode pChild = (PdfBookmarkNode) this.xCZcQ.get(i);
                 
                 if (pChild.xxVcQ == null)
                     return pChild;
@@ -251,7 +251,7 @@ namespace OZWPFViewer_Lib
             return null;
         }
 
-        public zJtZ XjYbq()
+        public PdfBookmarkNode XjYbq()
         {
             int i = 0;
 
@@ -268,7 +268,7 @@ namespace OZWPFViewer_Lib
             return (null);
         }
 
-        public zJtZ GetNextChild(zJtZ p_pNode)
+        public PdfBookmarkNode GetNextChild(PdfBookmarkNode p_pNode)
         {
             int i = 0;
 
@@ -280,15 +280,15 @@ namespace OZWPFViewer_Lib
             if (i == this.xCZcQ.size() || i == this.xCZcQ.size() - 1)
                 return null;
 
-            return (zJtZ)this.xCZcQ.get(i + 1);
+            return (PdfBookmarkNode)this.xCZcQ.get(i + 1);
         }
 
-        public zJtZ XnYbq()
+        public PdfBookmarkNode XnYbq()
         {
             return this.xxVcQ;
         }
 
-        public zJtZ XpYbq()
+        public PdfBookmarkNode XpYbq()
         {
             int i = 0;
 
@@ -303,7 +303,7 @@ namespace OZWPFViewer_Lib
             return null;
         }
 
-        public zJtZ GetPrevChild(zJtZ p_pNode)
+        public PdfBookmarkNode GetPrevChild(PdfBookmarkNode p_pNode)
         {
             int i = 0;
 
@@ -315,10 +315,10 @@ namespace OZWPFViewer_Lib
             if (i == 0 || i == this.xCZcQ.size())
                 return null;
 
-            return (zJtZ) this.xCZcQ.get(i - 1);
+            return (PdfBookmarkNode) this.xCZcQ.get(i - 1);
         }
 
-        public zJtZ XoYbq()
+        public PdfBookmarkNode XoYbq()
         {
             return this.xEZcQ;
         }
@@ -369,7 +369,7 @@ namespace OZWPFViewer_Lib
         /// <summary>
         /// Always null, whatever the index.
         /// </summary>
-        public zJtZ GetItem(int p_nIndex)
+        public PdfBookmarkNode GetItem(int p_nIndex)
         {
             return null ;
         }

@@ -4,19 +4,19 @@ using oz.@internal;
 /// A polygon of report points (zajZ). The tests on it (point inside, inside or crossing a
 /// rectangle, bounds) are those of oz.internal.OZPolygon, run on a copy of the points.
 /// </summary>
-internal class zqlZ
+internal class OZShapePolygon
 {
     private zajZ[] points;
     private int pointCount;
 
     /// <summary>The array is kept without copying; only the first count points are read.</summary>
-    public zqlZ(zajZ[] p, int count)
+    public OZShapePolygon(zajZ[] p, int count)
     {
         points = p;
         pointCount = count;
     }
 
-    public zqlZ(OZList<zajZ> p, int count)
+    public OZShapePolygon(OZList<zajZ> p, int count)
         : this(p.toArray(), count)
     {
     }
@@ -94,14 +94,14 @@ internal class zqlZ
     }
 
     /// <summary>A copy with its own points.</summary>
-    public zqlZ X1dq()
+    public OZShapePolygon X1dq()
     {
         zajZ[] p = new zajZ[pointCount];
         for (int i = 0; i < pointCount; i++)
         {
             p[i] = new zajZ(points[i]);
         }
-        return new zqlZ(p, pointCount);
+        return new OZShapePolygon(p, pointCount);
     }
 
     /// <summary>The left-most point (the last of equals).</summary>
