@@ -2,13 +2,13 @@
 /// Collects raw bytes in the base buffer. Compress deflates them into a separate buffer and empties
 /// this one.
 /// </summary>
-internal class DeflateBuffer : zPnZ
+internal class DeflateBuffer : OZMemoryStream
 {
     private zRnZ m_compressed;
 
     public DeflateBuffer()
     {
-        this.m_compressed = new zPnZ();
+        this.m_compressed = new OZMemoryStream();
     }
     /// <summary>
     /// Each call appends to the same m_compressed buffer, so repeated calls accumulate output

@@ -130,14 +130,14 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
         // zero-filled to 32; the stored hash size stays 20.
         ArrayPadding(data3, 32, '\0');
         OZList<byte> encryptedVerifierHash = AESEncrypt(data3, key);
-        zPnZ verifier = new zPnZ();
+        OZMemoryStream verifier = new OZMemoryStream();
         verifier.WriteInt32_L(newsalt.GetCount());
         verifier.Write(newsalt.toArray(), 0, newsalt.GetCount());
         verifier.Write(encryptedVerifier.toArray(), 0, encryptedVerifier.GetCount());
         // This is the verifier hash length before padding, not the 32 encrypted bytes that follow.
         verifier.WriteInt32_L(20);
         verifier.Write(encryptedVerifierHash.toArray(), 0, encryptedVerifierHash.GetCount());
-        zPnZ headerData = new zPnZ();
+        OZMemoryStream headerData = new OZMemoryStream();
         headerData.WriteUInt32_L(36u);
         headerData.WriteUInt32_L(0);
         headerData.WriteUInt32_L(26126u);
@@ -150,7 +150,7 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
         byte[] data5 = zyuZ.StringToWString(provideName, true);
         unicodeEncoding.GetByteCount(provideName);
         headerData.Write(data5, 0, data5.Length);
-        zPnZ encryptInfo = new zPnZ();
+        OZMemoryStream encryptInfo = new OZMemoryStream();
         // The two version words are written without the _L suffix, unlike the other fields.
         encryptInfo.WriteUInt16(3);
         encryptInfo.WriteUInt16(2);

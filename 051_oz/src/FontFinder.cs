@@ -233,7 +233,7 @@ class FontFinder
 
         // The whole file is copied from offset 0, so a collection file is returned complete rather
         // than as one face.
-        zPnZ outstm = new zPnZ();
+        OZMemoryStream outstm = new OZMemoryStream();
         zOnZ fis = new zOnZ(strTTCDirectory, 16);
         try
         {

@@ -162,7 +162,7 @@ class FontMapping
             byte[] bstmCMap = JavaStringMethods.getBytes(cmap, "US-ASCII");
 
 
-            zPnZ outstm = new zPnZ();
+            OZMemoryStream outstm = new OZMemoryStream();
             zMnZ filter = new zMnZ(outstm);
             filter.Write(bstmCMap, 0, bstmCMap.Length);
             // Flushed before reading so that bytes still buffered in the filter reach outstm.

@@ -2,8 +2,8 @@ using System;
 
 internal class ParaText : zfsZ
 {
-    private zPnZ definedData;
-    private zPnZ textData;
+    private OZMemoryStream definedData;
+    private OZMemoryStream textData;
 
     /// <summary>
     /// The end mark 0x000D is appended to textData on every flush, so flushing twice adds it twice.
@@ -21,8 +21,8 @@ internal class ParaText : zfsZ
         : base(parent)
     {
         this.setTag(67);
-        definedData = new zPnZ();
-        textData = new zPnZ();
+        definedData = new OZMemoryStream();
+        textData = new OZMemoryStream();
     }
 
     public void addText(String value)

@@ -34,7 +34,7 @@ internal class PathRecord : zBCZ
 		moveExtLength = 0;
 		pointExtLength = 0;
 		evenOdd = bEvenOdd;
-		pathStream = new zPnZ();
+		pathStream = new OZMemoryStream();
 		renderInfo = null;
 	}
 

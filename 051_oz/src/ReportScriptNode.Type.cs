@@ -13,13 +13,13 @@ internal abstract class ReportScriptNode : SimpleNode
     {
     }
 
-    protected ReportScriptNode(zAxZ p, int i)
+    protected ReportScriptNode(OZScriptContext p, int i)
         : base(p, i)
     {
     }
 
     /// <summary>The parser that built the node, which holds the interpreter state.</summary>
-    protected zAxZ xgbQ
+    protected OZScriptContext xgbQ
     {
         get { return parser; }
     }

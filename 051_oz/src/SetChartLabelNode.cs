@@ -12,7 +12,7 @@ internal class SetChartLabelNode : ReportScriptNode
 	public zixZ argumentList;
 	public string labelName;
 	public string attributeName;
-	public SetChartLabelNode(zAxZ p, int i) : base(p, i)
+	public SetChartLabelNode(OZScriptContext p, int i) : base(p, i)
 	{
 		argumentList = new zixZ();
 	}

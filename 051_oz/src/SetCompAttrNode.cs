@@ -11,7 +11,7 @@ internal class SetCompAttrNode : ReportScriptNode
 {
 	public zixZ argumentList;
 	public string attributeName;
-	public SetCompAttrNode(zAxZ p, int i) : base(p, i)
+	public SetCompAttrNode(OZScriptContext p, int i) : base(p, i)
 	{
 		argumentList = new zixZ();
 	}

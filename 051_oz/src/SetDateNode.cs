@@ -11,7 +11,7 @@ using System.Windows.Controls;
 internal class SetDateNode : ReportScriptNode
 {
 	public int dateField= -1;
-	public SetDateNode(zAxZ p, int i) : base(p, i)
+	public SetDateNode(OZScriptContext p, int i) : base(p, i)
 	{
 	}
 	public SetDateNode(int i) : base(i)

@@ -11,7 +11,7 @@ using System.Windows.Controls;
 internal class SetUserCompAttrNode : ReportScriptNode
 {
 	public string attributeName = "";
-	public SetUserCompAttrNode(zAxZ p, int i) : base(p, i)
+	public SetUserCompAttrNode(OZScriptContext p, int i) : base(p, i)
 	{
 	}
 	public SetUserCompAttrNode(int i) : base(i)

@@ -6,26 +6,26 @@
 internal class ShapeStream
 {
 	private int m_streamId;
-    private zPnZ m_buffer;
+    private OZMemoryStream m_buffer;
     private OZList<object> m_references = new OZList<object>();
 
     public ShapeStream(int streamId)
     {
         this.m_streamId = streamId;
-        this.m_buffer = new zPnZ();
+        this.m_buffer = new OZMemoryStream();
     }
     public int getStreamId()
     {
         return this.m_streamId;
     }
-    public zPnZ getBuffer()
+    public OZMemoryStream getBuffer()
     {
         return this.m_buffer;
     }
     /// <summary>
     /// The engine's files read the buffer under this name.
     /// </summary>
-    public zPnZ Xvycq()
+    public OZMemoryStream Xvycq()
     {
         return this.m_buffer;
     }

@@ -11,7 +11,7 @@ internal abstract class SimpleNode : ScriptParserConstants, zuxZ
     protected zuxZ parent;
     protected OZList<zuxZ> children;
     protected int id;
-    protected zAxZ parser;
+    protected OZScriptContext parser;
 
     public int auxValue1;
     public int auxValue2;
@@ -23,7 +23,7 @@ internal abstract class SimpleNode : ScriptParserConstants, zuxZ
         id = i;
     }
 
-    public SimpleNode(zAxZ p, int i)
+    public SimpleNode(OZScriptContext p, int i)
         : this(i)
     {
         parser = p;

@@ -93,9 +93,9 @@ internal class XlsBook
     this.preserveMacros = false;
     this.readOnly = false;
     this.useDefaultColorPalette = true;
-    // Overwrites zNpZ.xHjcQ with the contents of zNpZ.xGjcQ. These are static arrays, so every
+    // Overwrites XlsConstants.xHjcQ with the contents of XlsConstants.xGjcQ. These are static arrays, so every
     // XlsBook shares them, and ClearCells repeats the same copy.
-    Array.Copy(zNpZ.xGjcQ, 0, zNpZ.xHjcQ, 0, zNpZ.xHjcQ.Length);
+    Array.Copy(XlsConstants.xGjcQ, 0, XlsConstants.xHjcQ, 0, XlsConstants.xHjcQ.Length);
     this.bookExtras = new zDpZ();
     this.isMac = false;
     this.pictureOptions = 1;
@@ -136,7 +136,7 @@ internal class XlsBook
     this.winIniCountry = 0;
     this.version = 0;
     // Must run last because SetVersion pushes the buffer size into sheets and the version into
-    // formulaContext, and both must already exist. Version 32 selects the larger zNpZ.xHecQ
+    // formulaContext, and both must already exist. Version 32 selects the larger XlsConstants.xHecQ
     // buffer.
     this.SetVersion(32);
   }
@@ -259,11 +259,11 @@ internal class XlsBook
     this.version = Value;
     if (this.version >= 32)
     {
-      this.maxBufSize = zNpZ.xHecQ;
+      this.maxBufSize = XlsConstants.xHecQ;
     }
     else
     {
-      this.maxBufSize = zNpZ.xGecQ;
+      this.maxBufSize = XlsConstants.xGecQ;
     }
     this.sheets.setMaxBufSize(this.maxBufSize);
     this.formulaContext.setExcelVersion(this.version);
@@ -313,7 +313,7 @@ internal class XlsBook
   /// </summary>
   public void ClearCells()
   {
-    Array.Copy(zNpZ.xGjcQ, 0, zNpZ.xHjcQ, 0, zNpZ.xHjcQ.Length);
+    Array.Copy(XlsConstants.xGjcQ, 0, XlsConstants.xHjcQ, 0, XlsConstants.xHjcQ.Length);
     this.paletteIndexMap.Clear();
     this.paletteColors.RemoveAll();
     this.sheets.Clear();

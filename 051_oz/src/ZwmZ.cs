@@ -714,7 +714,7 @@ using OZWPFViewer.viewer;
             zOnZ fs = new zOnZ(strFileName, 16);
             byte[] bkey = new byte[fs.GetLength()];
             fs.Read(bkey, 0, fs.GetLength());
-            zPnZ datas = new zPnZ();
+            OZMemoryStream datas = new OZMemoryStream();
             datas.Write(bkey, 0, fs.GetLength());
             strBase64 = getImageBase64Encoding(datas);
             if (zyuZ.IsEmpty(strBase64)) return strFileName;
@@ -725,7 +725,7 @@ using OZWPFViewer.viewer;
         /// </summary>
         /// <param name="stream">图像数据流</param>
         /// <returns>Base64编码值</returns>
-        public string getImageBase64Encoding(zPnZ stream)
+        public string getImageBase64Encoding(OZMemoryStream stream)
         {
             // Returns a data URI only when the image exceeds the size limit and is scaled down;
             // otherwise, or for a null or empty stream, it returns an empty string.

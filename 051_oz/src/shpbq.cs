@@ -150,7 +150,7 @@ internal abstract class ShapeElement : ShapeCommand
                 }
                 if (shape.xk3bQ == null)
                 {
-                    shape.xk3bQ = new zPnZ();
+                    shape.xk3bQ = new OZMemoryStream();
                 }
                 shape.xk3bQ.SetLength(len);
                 shape.xk3bQ.SetPosition(0);

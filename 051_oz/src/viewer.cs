@@ -25,7 +25,7 @@ internal class zFvZ : ReportScriptNode {
         xx7cQ = -1;
     }
 
-    public zFvZ(zAxZ p, int i) : base(p, i) {
+    public zFvZ(OZScriptContext p, int i) : base(p, i) {
         xx7cQ = -1;
     }
 
@@ -57,7 +57,7 @@ internal class zNvZ : ReportScriptNode {
     public string xl7cQ;
     public string x1jQ;
 
-    public zNvZ(zAxZ p, int i) : base(p, i) {
+    public zNvZ(OZScriptContext p, int i) : base(p, i) {
         xDZbQ = "";
         xl7cQ = "";
         x1jQ = "";
@@ -175,7 +175,7 @@ internal class zOvZ : ReportScriptNode {
     internal string xl7cQ;
     internal string x1jQ;
 
-    public zOvZ(zAxZ p, int i) : base(p, i) {
+    public zOvZ(OZScriptContext p, int i) : base(p, i) {
         xDZbQ = "";
         xl7cQ = "";
         x1jQ = "";
@@ -270,7 +270,7 @@ internal class zPvZ : ReportScriptNode {
     public string xl7cQ;
     public string x1jQ;
 
-    public zPvZ(zAxZ p, int i) : base(p, i) {
+    public zPvZ(OZScriptContext p, int i) : base(p, i) {
         xDZbQ = "";
         xl7cQ = "";
         x1jQ = "";
@@ -363,7 +363,7 @@ internal class zQvZ : ReportScriptNode {
     public string xl7cQ;
     public string x1jQ;
 
-    public zQvZ(zAxZ p, int i) : base(p, i) {
+    public zQvZ(OZScriptContext p, int i) : base(p, i) {
         xDZbQ = "";
         xl7cQ = "";
         x1jQ = "";
@@ -455,7 +455,7 @@ internal class zRvZ : ReportScriptNode {
     public string xl7cQ;
     public string x1jQ;
 
-    public zRvZ(zAxZ p, int i) : base(p, i) {
+    public zRvZ(OZScriptContext p, int i) : base(p, i) {
         xDZbQ = "";
         xl7cQ = "";
         x1jQ = "";

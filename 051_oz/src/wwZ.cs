@@ -18,7 +18,7 @@ class zwwZ : ReportScriptNode
     /// popped.
     /// </summary>
     public string xsKQ;
-    public zwwZ(zAxZ p, int i) : base(p, i) { }
+    public zwwZ(OZScriptContext p, int i) : base(p, i) { }
     public zwwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -48,7 +48,7 @@ class zwwZ : ReportScriptNode
 }
 class zAwZ : ReportScriptNode
 {
-    public zAwZ(zAxZ p, int i) : base(p, i) { }
+    public zAwZ(OZScriptContext p, int i) : base(p, i) { }
     public zAwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -62,7 +62,7 @@ class zAwZ : ReportScriptNode
 }
 class zBwZ : ReportScriptNode
 {
-    public zBwZ(zAxZ p, int i) : base(p, i) { }
+    public zBwZ(OZScriptContext p, int i) : base(p, i) { }
     public zBwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -89,7 +89,7 @@ class zBwZ : ReportScriptNode
 }
 class zCwZ : ReportScriptNode
 {
-    public zCwZ(zAxZ p, int i) : base(p, i) { }
+    public zCwZ(OZScriptContext p, int i) : base(p, i) { }
     public zCwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -127,7 +127,7 @@ class zCwZ : ReportScriptNode
 }
 class zDwZ : ReportScriptNode
 {
-    public zDwZ(zAxZ p, int i) : base(p, i) { }
+    public zDwZ(OZScriptContext p, int i) : base(p, i) { }
     public zDwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -163,7 +163,7 @@ class zDwZ : ReportScriptNode
 }
 class zEwZ : ReportScriptNode
 {
-    public zEwZ(zAxZ p, int i) : base(p, i) { }
+    public zEwZ(OZScriptContext p, int i) : base(p, i) { }
     public zEwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -202,7 +202,7 @@ class zEwZ : ReportScriptNode
 }
 class zFwZ : ReportScriptNode
 {
-    public zFwZ(zAxZ p, int i) : base(p, i) { }
+    public zFwZ(OZScriptContext p, int i) : base(p, i) { }
     public zFwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -241,7 +241,7 @@ class zFwZ : ReportScriptNode
 }
 class zGwZ : ReportScriptNode
 {
-    public zGwZ(zAxZ p, int i) : base(p, i) { }
+    public zGwZ(OZScriptContext p, int i) : base(p, i) { }
     public zGwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -289,7 +289,7 @@ class zGwZ : ReportScriptNode
 }
 class zHwZ : ReportScriptNode
 {
-    public zHwZ(zAxZ p, int i) : base(p, i) { }
+    public zHwZ(OZScriptContext p, int i) : base(p, i) { }
     public zHwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -325,7 +325,7 @@ class zHwZ : ReportScriptNode
 }
 class zIwZ : ReportScriptNode
 {
-    public zIwZ(zAxZ p, int i) : base(p, i) { }
+    public zIwZ(OZScriptContext p, int i) : base(p, i) { }
     public zIwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -373,7 +373,7 @@ class zIwZ : ReportScriptNode
 }
 class zJwZ : ReportScriptNode
 {
-    public zJwZ(zAxZ p, int i) : base(p, i) { }
+    public zJwZ(OZScriptContext p, int i) : base(p, i) { }
     public zJwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -410,7 +410,7 @@ class zJwZ : ReportScriptNode
 }
 class zKwZ : ReportScriptNode
 {
-    public zKwZ(zAxZ p, int i) : base(p, i) { }
+    public zKwZ(OZScriptContext p, int i) : base(p, i) { }
     public zKwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -435,7 +435,7 @@ class zKwZ : ReportScriptNode
 }
 class zLwZ : ReportScriptNode
 {
-    public zLwZ(zAxZ p, int i) : base(p, i) { }
+    public zLwZ(OZScriptContext p, int i) : base(p, i) { }
     public zLwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -471,7 +471,7 @@ class zLwZ : ReportScriptNode
 }
 class zMwZ : ReportScriptNode
 {
-    public zMwZ(zAxZ p, int i) : base(p, i) { }
+    public zMwZ(OZScriptContext p, int i) : base(p, i) { }
     public zMwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -515,7 +515,7 @@ class zMwZ : ReportScriptNode
 }
 class zNwZ : ReportScriptNode
 {
-    public zNwZ(zAxZ p, int i) : base(p, i) { }
+    public zNwZ(OZScriptContext p, int i) : base(p, i) { }
     public zNwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -541,7 +541,7 @@ class zOwZ : ReportScriptNode
     /// The property name comes from this field; only the value comes from the script.
     /// </summary>
     public string xsKQ;
-    public zOwZ(zAxZ p, int i) : base(p, i) { }
+    public zOwZ(OZScriptContext p, int i) : base(p, i) { }
     public zOwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -562,7 +562,7 @@ class zOwZ : ReportScriptNode
 class zPwZ : ReportScriptNode
 {
     public string xv7cQ;
-    public zPwZ(zAxZ p, int i) : base(p, i) { }
+    public zPwZ(OZScriptContext p, int i) : base(p, i) { }
     public zPwZ(int i) : base(i) { }
 
     /// <summary>
@@ -653,7 +653,7 @@ class zPwZ : ReportScriptNode
         return color;
     }
 
-    public static void setattr(zAxZ parser, OZCBaseComponent comp,
+    public static void setattr(OZScriptContext parser, OZCBaseComponent comp,
                  string attr,
                  string value,
                  int line, int column)
@@ -717,7 +717,7 @@ class zPwZ : ReportScriptNode
 }
 class zRwZ : ReportScriptNode
 {
-    public zRwZ(zAxZ p, int i) : base(p, i) { }
+    public zRwZ(OZScriptContext p, int i) : base(p, i) { }
     public zRwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -742,7 +742,7 @@ class zRwZ : ReportScriptNode
 }
 class zSwZ : ReportScriptNode
 {
-    public zSwZ(zAxZ p, int i) : base(p, i) { }
+    public zSwZ(OZScriptContext p, int i) : base(p, i) { }
     public zSwZ(int i) : base(i) { }
     public override void interpret()
     {
@@ -781,7 +781,7 @@ class zSwZ : ReportScriptNode
 }
 class zTwZ : ReportScriptNode
 {
-    public zTwZ(zAxZ p, int i) : base(p, i) { }
+    public zTwZ(OZScriptContext p, int i) : base(p, i) { }
     public zTwZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -1,7 +1,7 @@
 using System;
 internal class z1wZ : ReportScriptNode
 {
-    public z1wZ(zAxZ p, int i) : base(p, i) { }
+    public z1wZ(OZScriptContext p, int i) : base(p, i) { }
     public z1wZ(int i) : base(i) { }
     public override void interpret()
     {

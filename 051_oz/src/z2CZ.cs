@@ -13,7 +13,7 @@ internal class z2CZ : ShapeElement
     public int x5zdQ;   // pen index
     public float xR3Q;  // corner x
     public float xS3Q;  // corner y
-    public zPnZ xk3bQ;  // path points
+    public OZMemoryStream xk3bQ;  // path points
 
     public bool xCAdQ;  // has an active (clip) shape
     public z2CZ xDAdQ;  // that shape

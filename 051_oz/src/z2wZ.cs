@@ -1,7 +1,7 @@
 using System;
 internal class z2wZ : ReportScriptNode
 {
-    public z2wZ(zAxZ p, int i) : base(p, i) { }
+    public z2wZ(OZScriptContext p, int i) : base(p, i) { }
     public z2wZ(int i) : base(i) { }
     public override void interpret()
     {

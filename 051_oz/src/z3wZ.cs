@@ -1,6 +1,6 @@
 internal class z3wZ : ReportScriptNode
 {
-    public z3wZ(zAxZ p, int i) : base(p, i) { }
+    public z3wZ(OZScriptContext p, int i) : base(p, i) { }
     public z3wZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -1,6 +1,6 @@
 internal class z4wZ : ReportScriptNode
 {
-    public z4wZ(zAxZ p, int i) : base(p, i) { }
+    public z4wZ(OZScriptContext p, int i) : base(p, i) { }
     public z4wZ(int i) : base(i) { }
     public override void interpret()
     {

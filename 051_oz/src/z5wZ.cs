@@ -1,7 +1,7 @@
 using System;
 internal class z5wZ : ReportScriptNode
 {
-    public z5wZ(zAxZ p, int i) : base(p, i) { }
+    public z5wZ(OZScriptContext p, int i) : base(p, i) { }
     public z5wZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -81,8 +81,8 @@ class z6pZ
 		Group.AddChild(new SplitMenuColorContainer(0, 4));
 		// The drawing group is written in continuation mode, because the container can exceed a
 		// single record's size limit. EndCONTINUEWrite then ends that mode.
-		Stream.BeginCONTINUEWrite(zNpZ.xHecQ);
-		Stream.WriteHeader(zNpZ.xNfcQ, Group.Size());
+		Stream.BeginCONTINUEWrite(XlsConstants.xHecQ);
+		Stream.WriteHeader(XlsConstants.xNfcQ, Group.Size());
 		Group.Write(Stream);
 		Stream.EndCONTINUEWrite();
 		Group = null;
@@ -132,7 +132,7 @@ class z6pZ
 
 	protected void WREC_PROTECT_Sheet(bool Value)
 	{
-		WriteWord(zNpZ.x5fcQ, (Value)?1:0);
+		WriteWord(XlsConstants.x5fcQ, (Value)?1:0);
 	}
 
 	protected void WriteInterfaceHeader()
@@ -154,7 +154,7 @@ class z6pZ
 			II.x1scQ = workbook.XQCq();
 			II.x2scQ = workbook.XTBbq();
 		}
-		writer.WriteHeader(zNpZ.xAgcQ, II.XJzbq());
+		writer.WriteHeader(XlsConstants.xAgcQ, II.XJzbq());
 		II.write(writer);
 
 		zoqZ Window1 = new zoqZ();
@@ -164,13 +164,13 @@ class z6pZ
 			Window1.xntcQ = 0;
 			Window1.xeacQ = 0;
 		}
-		writer.WriteHeader(zNpZ.xofcQ, Window1.XJzbq());
+		writer.WriteHeader(XlsConstants.xofcQ, Window1.XJzbq());
 		Window1.write(writer);
 	}
 
 	protected void WriteCodePage()
 	{
-		WriteWord(zNpZ.x3ecQ, workbook.XpBbq());
+		WriteWord(XlsConstants.x3ecQ, workbook.XpBbq());
 	}
 
 	protected void WriteDsf()
@@ -179,12 +179,12 @@ class z6pZ
 		{
 			return;
 		}
-		WriteWord(zNpZ.xffcQ, 0);
+		WriteWord(XlsConstants.xffcQ, 0);
 	}
 
 	protected void WriteEmptyMarker()
 	{
-		WriteRecId(zNpZ.xjfcQ);
+		WriteRecId(XlsConstants.xjfcQ);
 	}
 
 	protected void WriteTabIds()
@@ -194,7 +194,7 @@ class z6pZ
 			return;
 		}
 
-		writer.WriteHeader(zNpZ.xqgcQ, workbook.XQBbq().getCount() * z3pZ.xalcQ);
+		writer.WriteHeader(XlsConstants.xqgcQ, workbook.XQBbq().getCount() * z3pZ.xalcQ);
 		for (int i = 0; i < workbook.XQBbq().getCount(); i++)
 		{
 			writer.recordWord(i+1);
@@ -205,7 +205,7 @@ class z6pZ
 	{
 		if (workbook.XyBbq().getCount() > 0)
 		{
-			writer.WriteHeader(zNpZ.xVfcQ, 0);
+			writer.WriteHeader(XlsConstants.xVfcQ, 0);
 			// Writes a fixed 15-byte record: a character count of 12, two zero bytes, and twelve
 			// single-byte characters. The bytes are hard-coded, so the length 15 must change
 			// together with them.
@@ -227,7 +227,7 @@ class z6pZ
 			writer.recordByte(107);
 			// This runs only when XyBbq has entries; those same entries are handed to the writer
 			// after all sheets are written.
-			WriteWord(zNpZ.xqfcQ, 14);
+			WriteWord(XlsConstants.xqfcQ, 14);
 		}
 	}
 
@@ -236,7 +236,7 @@ class z6pZ
 
 	protected void WriteWindowProtect()
 	{
-		WriteWord(zNpZ.xzgcQ, (workbook.XoBbq())?1:0);
+		WriteWord(XlsConstants.xzgcQ, (workbook.XoBbq())?1:0);
 	}
 
 	protected void WriteWorkbookProtect()
@@ -245,7 +245,7 @@ class z6pZ
 		{
 			if (z3pZ._in(4, workbook.XQBbq().getItems(i).XWkbq()))
 			{
-				WriteWord(zNpZ.x5fcQ, 1);
+				WriteWord(XlsConstants.x5fcQ, 1);
 				return;
 			}
 		}
@@ -253,7 +253,7 @@ class z6pZ
 
 	protected void WritePassword()
 	{
-		WriteWord(zNpZ.xYfcQ, 0);
+		WriteWord(XlsConstants.xYfcQ, 0);
 	}
 
 	protected void WriteProt4Rev()
@@ -262,7 +262,7 @@ class z6pZ
 		{
 			return;
 		}
-		Writebool(zNpZ.x3fcQ, workbook.XMBbq());
+		Writebool(XlsConstants.x3fcQ, workbook.XMBbq());
 	}
 
 	protected void WriteProt4RevPass()
@@ -271,7 +271,7 @@ class z6pZ
 		{
 			return;
 		}
-		WriteWord(zNpZ.x4fcQ, 0);
+		WriteWord(XlsConstants.x4fcQ, 0);
 	}
 
 	protected void WriteWindow1()
@@ -290,38 +290,38 @@ class z6pZ
 			Dims.xaucQ = 1;
 			Dims.xbucQ = 600;
 		}
-		writer.WriteHeader(zNpZ.xxgcQ, Dims.XJzbq());
+		writer.WriteHeader(XlsConstants.xxgcQ, Dims.XJzbq());
 		Dims.write(writer);
 	}
 
 	protected void WriteBackup()
 	{
-		WriteWord(zNpZ.xSecQ, (workbook.XnBbq())?1:0);
+		WriteWord(XlsConstants.xSecQ, (workbook.XnBbq())?1:0);
 	}
 
 	protected void WriteHideObj()
 	{
-		WriteWord(zNpZ.xBfcQ, workbook.XIBbq().XJCbq());
+		WriteWord(XlsConstants.xBfcQ, workbook.XIBbq().XJCbq());
 	}
 
 	protected void WriteDateMode()
 	{
-		WriteWord(zNpZ.xQecQ, (workbook.XvBbq())?1:0);
+		WriteWord(XlsConstants.xQecQ, (workbook.XvBbq())?1:0);
 	}
 
 	protected void WritePrecision()
 	{
-		WriteWord(zNpZ.xZfcQ, (!workbook.XIBbq().XFCbq())?1:0);
+		WriteWord(XlsConstants.xZfcQ, (!workbook.XIBbq().XFCbq())?1:0);
 	}
 
 	protected void WriteRefreshAll()
 	{
-		WriteWord(zNpZ.x7fcQ, (workbook.XOBbq())?1:0);
+		WriteWord(XlsConstants.x7fcQ, (workbook.XOBbq())?1:0);
 	}
 
 	protected void WriteBookBool()
 	{
-		WriteWord(zNpZ.xVecQ, (workbook.XIBbq().XICbq())?1:0);
+		WriteWord(XlsConstants.xVecQ, (workbook.XIBbq().XICbq())?1:0);
 	}
 
 	protected void WriteReservedGlobals()
@@ -381,7 +381,7 @@ class z6pZ
 							SST_H60.xmbcQ = (Item.Length - 1) / 2;
 						}
 						SST_H60.xPGQ = Item;
-						writer.WriteHeader(zNpZ.xtfcQ, SST_H60.XJzbq());
+						writer.WriteHeader(XlsConstants.xtfcQ, SST_H60.XJzbq());
 						SST_H60.write(writer);
 					}
 					else
@@ -393,7 +393,7 @@ class z6pZ
 						Item = TempItem;
 						SST_H.xmbcQ = Item.Length;
 						SST_H.xPGQ = Item;
-						writer.WriteHeader(zNpZ.xtfcQ, SST_H.XJzbq());
+						writer.WriteHeader(XlsConstants.xtfcQ, SST_H.XJzbq());
 						SST_H.write(writer);
 					}
 				}
@@ -413,7 +413,7 @@ class z6pZ
 				// must match DefaultStyles.Length.
 				for (i = 0; i < 21; i++)
 				{
-					writer.WriteHeader(zNpZ.xDgcQ, DefaultStyles[i].XJzbq());
+					writer.WriteHeader(XlsConstants.xDgcQ, DefaultStyles[i].XJzbq());
 					DefaultStyles[i].write(writer);
 				}
 			}
@@ -421,7 +421,7 @@ class z6pZ
 			for (i = 0; i < workbook.XBBbq().getCount(); i++)
 			{
 				workbook.XBBbq().getItems(i).ToXF8(Style);
-				writer.WriteHeader(zNpZ.xDgcQ, Style.XJzbq());
+				writer.WriteHeader(XlsConstants.xDgcQ, Style.XJzbq());
 				Style.write(writer);
 			}
 		}
@@ -436,7 +436,7 @@ class z6pZ
 		{
 			for (i = 0; i < 6; i++)
 			{
-				writer.WriteHeader(zNpZ.xmgcQ, z3pZ.xvscQ);
+				writer.WriteHeader(XlsConstants.xmgcQ, z3pZ.xvscQ);
 				writer.recordUInt(C[i]);
 			}
 		}
@@ -444,7 +444,7 @@ class z6pZ
 		{
 			for (i = 0; i < workbook.XSBbq().getCount(); i++)
 			{
-				writer.WriteHeader(zNpZ.xmgcQ, workbook.XSBbq().getItems(i).XJzbq());
+				writer.WriteHeader(XlsConstants.xmgcQ, workbook.XSBbq().getItems(i).XJzbq());
 				workbook.XSBbq().getItems(i).write(writer);
 			}
 		}
@@ -462,7 +462,7 @@ class z6pZ
 			// a 2-byte count.
 			for (I = 0; I < 65; I++)
 			{
-				if (zNpZ.xGjcQ[I] != zNpZ.xHjcQ[I])
+				if (XlsConstants.xGjcQ[I] != XlsConstants.xHjcQ[I])
 				{
 					IsCustom = true;
 					break;
@@ -470,13 +470,13 @@ class z6pZ
 			}
 			if (IsCustom || workbook.XQCq() == 16)
 			{
-				writer.WriteHeader(zNpZ.xWfcQ, 2 + z3pZ.xvscQ * 56);
+				writer.WriteHeader(XlsConstants.xWfcQ, 2 + z3pZ.xvscQ * 56);
 				writer.WWord(56);
 				for (I = 8; I < 64; I++)
 				{
 					int Color;
 
-					Color = zNpZ.xHjcQ[I];
+					Color = XlsConstants.xHjcQ[I];
 					writer.recordUInt(Color);
 				}
 			}
@@ -485,7 +485,7 @@ class z6pZ
 		{
 			// A custom palette is written as black and white first, then each stored colour. Both
 			// the count and the record length therefore use length + 2.
-			writer.WriteHeader(zNpZ.xWfcQ, 2 + z3pZ.xvscQ * (workbook.xBdcQ.length() + 2));
+			writer.WriteHeader(XlsConstants.xWfcQ, 2 + z3pZ.xvscQ * (workbook.xBdcQ.length() + 2));
 			writer.WWord(workbook.xBdcQ.length() + 2);
 			writer.recordUInt(0);
 			writer.recordUInt(0xffffff);
@@ -502,7 +502,7 @@ class z6pZ
 	{
 		if (workbook.XGBbq().XIubq() > 0)
 		{
-			WriteWord(zNpZ.xkfcQ, workbook.XGBbq().XIubq());
+			WriteWord(XlsConstants.xkfcQ, workbook.XGBbq().XIubq());
 		}
 	}
 
@@ -518,7 +518,7 @@ class z6pZ
 		}
 		if (workbook.XGBbq().XLubq() > 0)
 		{
-			writer.WriteHeader(zNpZ.xmfcQ, Externs.XJzbq());
+			writer.WriteHeader(XlsConstants.xmfcQ, Externs.XJzbq());
 			Externs.write(writer);
 		}
 	}
@@ -544,7 +544,7 @@ class z6pZ
 			// the 2 marker bytes.
 			if (St.Length == 2 && (St[0] == 0 || St[0] == 1 || St[0] == 2))
 			{
-				writer.WriteHeader(zNpZ.xngcQ, 4);
+				writer.WriteHeader(XlsConstants.xngcQ, 4);
 				writer.recordWord(workbook.XQBbq().getCount());
 				writer.Write(St, 0, St.Length);
 			}
@@ -558,7 +558,7 @@ class z6pZ
 				// length 0 is written first, its position is remembered, and at the end it is
 				// rewritten with the real total before seeking back to the end.
 				int SBMPos = writer.getPosition();
-				writer.WriteHeader(zNpZ.xngcQ, 0);
+				writer.WriteHeader(XlsConstants.xngcQ, 0);
 				writer.recordWord(Externs.getSupBooks(i).XIDbq().size());
 				writer.recordWord(St.Length);
 				St = z3pZ.ToMultibyte1bHeader(St);
@@ -572,7 +572,7 @@ class z6pZ
 					SBM = SBM + St.Length + 2;
 				}
 				writer.Seek(SBMPos, 0);
-				writer.WriteHeader(zNpZ.xngcQ, SBM);
+				writer.WriteHeader(XlsConstants.xngcQ, SBM);
 				writer.Seek(0, 2);
 			}
 			WriteExternNames(i);
@@ -589,7 +589,7 @@ class z6pZ
 			byte[] Buf = z3pZ.ToMultibyte1bHeader(Externs.getWorkbookNames(i).getName());
 			// The fixed part is 14 bytes: one word, two bytes, three words, and four zero bytes.
 			// The encoded name and the formula bytes make up the rest.
-			writer.WriteHeader(zNpZ.xRfcQ, 14 + Buf.Length + Externs.getWorkbookNames(i).Xkrbq());
+			writer.WriteHeader(XlsConstants.xRfcQ, 14 + Buf.Length + Externs.getWorkbookNames(i).Xkrbq());
 			writer.recordWord(Externs.getWorkbookNames(i).XWkbq());
 			writer.recordByte(0);
 			writer.recordByte(Externs.getWorkbookNames(i).getName().Length);
@@ -611,7 +611,7 @@ class z6pZ
 			if (workbook.XmBbq().getItems(i).Xnrbq() == null)
 			{
 				byte[] Buf = z3pZ.ToMultibyte1bHeader(zyuZ.StringToMBString(workbook.XmBbq().getItems(i).Xirbq()));
-				writer.WriteHeader(zNpZ.xRfcQ, 14 + Buf.Length + workbook.XmBbq().getItems(i).Xkrbq());
+				writer.WriteHeader(XlsConstants.xRfcQ, 14 + Buf.Length + workbook.XmBbq().getItems(i).Xkrbq());
 				writer.recordWord(workbook.XmBbq().getItems(i).XWkbq());
 				writer.recordByte(0);
 				writer.recordByte(JavaStringMethods.length(workbook.XmBbq().getItems(i).Xirbq()));
@@ -637,7 +637,7 @@ class z6pZ
 		{
 			return;
 		}
-		WriteWord(zNpZ.xugcQ, 0);
+		WriteWord(XlsConstants.xugcQ, 0);
 	}
 
 	protected void WriteBoundSheets()
@@ -665,7 +665,7 @@ class z6pZ
 					SunBound.xdacQ = SunBound.xdacQ / 2;
 				}
 				SunBound.xkecQ = Buf;
-				writer.WriteHeader(zNpZ.xYecQ, SunBound.XJzbq());
+				writer.WriteHeader(XlsConstants.xYecQ, SunBound.XJzbq());
 				SunBound.write(writer);
 			}
 		}
@@ -684,7 +684,7 @@ class z6pZ
 					SunBound.xdacQ = SunBound.xdacQ / 2;
 				}
 				SunBound.xkecQ = Buf;
-				writer.WriteHeader(zNpZ.xYecQ, SunBound.XJzbq());
+				writer.WriteHeader(XlsConstants.xYecQ, SunBound.XJzbq());
 				SunBound.write(writer);
 			}
 		}
@@ -718,17 +718,17 @@ class z6pZ
 			Cut.xdtcQ = workbook.XUBbq();
 		}
 
-		writer.WriteHeader(zNpZ.x6ecQ, Cut.XJzbq());
+		writer.WriteHeader(XlsConstants.x6ecQ, Cut.XJzbq());
 		Cut.write(writer);
 	}
 
 	protected void WriteRecalcId()
 	{
 		zDqZ Country = new zDqZ();
-		Country.xKtcQ = zNpZ.x6fcQ;
+		Country.xKtcQ = XlsConstants.x6fcQ;
 		Country.xZscQ = 0;
 		Country.xLtcQ = 92512;
-		writer.WriteHeader(zNpZ.x6fcQ, Country.XJzbq());
+		writer.WriteHeader(XlsConstants.x6fcQ, Country.XJzbq());
 		Country.write(writer);
 	}
 
@@ -759,54 +759,54 @@ class z6pZ
 
 	protected void WriteEof()
 	{
-		WriteRecId(zNpZ.xifcQ);
+		WriteRecId(XlsConstants.xifcQ);
 	}
 
 	protected void WriteCalcMode()
 	{
-		WriteWord(zNpZ.xZecQ, workbook.XIBbq().XDCbq());
+		WriteWord(XlsConstants.xZecQ, workbook.XIBbq().XDCbq());
 	}
 
 	protected void WriteCalcCount()
 	{
-		WriteWord(zNpZ.x1ecQ, workbook.XQBbq().getItems(sheetIndex).Xoxbq());
+		WriteWord(XlsConstants.x1ecQ, workbook.XQBbq().getItems(sheetIndex).Xoxbq());
 	}
 
 	protected void WriteRefMode()
 	{
-		Writebool(zNpZ.x8fcQ, (!z3pZ._in(8, workbook.XQBbq().getItems(sheetIndex).XWkbq())));
+		Writebool(XlsConstants.x8fcQ, (!z3pZ._in(8, workbook.XQBbq().getItems(sheetIndex).XWkbq())));
 	}
 
 	protected void WriteIteration()
 	{
-		Writebool(zNpZ.xHfcQ, (z3pZ._in(16, workbook.XQBbq().getItems(sheetIndex).XWkbq())));
+		Writebool(XlsConstants.xHfcQ, (z3pZ._in(16, workbook.XQBbq().getItems(sheetIndex).XWkbq())));
 	}
 
 	protected void WriteDelta()
 	{
 		double NUM_VAL = workbook.XQBbq().getItems(sheetIndex).XAxbq();
-		writer.WriteHeader(zNpZ.xcfcQ, z3pZ.xyscQ);
+		writer.WriteHeader(XlsConstants.xcfcQ, z3pZ.xyscQ);
 		writer.recordDouble(NUM_VAL);
 	}
 
 	protected void WriteSaveRecalc()
 	{
-		Writebool(zNpZ.xegcQ, workbook.XPBbq());
+		Writebool(XlsConstants.xegcQ, workbook.XPBbq());
 	}
 
 	protected void WritePrintHeaders()
 	{
-		Writebool(zNpZ.x2fcQ, (z3pZ._in(256, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
+		Writebool(XlsConstants.x2fcQ, (z3pZ._in(256, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
 	}
 
 	protected void WritePrintGridlines()
 	{
-		Writebool(zNpZ.x1fcQ, (z3pZ._in(1024, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
+		Writebool(XlsConstants.x1fcQ, (z3pZ._in(1024, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
 	}
 
 	protected void WriteGridSet()
 	{
-		WriteWord(zNpZ.xxfcQ, workbook.XQBbq().getItems(sheetIndex).XFxbq());
+		WriteWord(XlsConstants.xxfcQ, workbook.XQBbq().getItems(sheetIndex).XFxbq());
 	}
 
 	protected void WriteGuts()
@@ -818,7 +818,7 @@ class z6pZ
 			NAME_H.xytcQ = workbook.XQBbq().getItems(sheetIndex).XRxbq();
 			NAME_H.xztcQ = workbook.XQBbq().getItems(sheetIndex).Xvxbq();
 		}
-		writer.WriteHeader(zNpZ.xyfcQ, NAME_H.XJzbq());
+		writer.WriteHeader(XlsConstants.xyfcQ, NAME_H.XJzbq());
 		NAME_H.write(writer);
 	}
 
@@ -836,7 +836,7 @@ class z6pZ
 			SXVS.xDscQ = 255;
 		}
 
-		writer.WriteHeader(zNpZ.xafcQ, SXVS.XJzbq());
+		writer.WriteHeader(XlsConstants.xafcQ, SXVS.XJzbq());
 		SXVS.write(writer);
 	}
 
@@ -864,7 +864,7 @@ class z6pZ
 		{
 			Options |= 1536;
 		}
-		WriteWord(zNpZ.xBgcQ, Options);
+		WriteWord(XlsConstants.xBgcQ, Options);
 	}
 
 	protected void WriteRowPageBreaks()
@@ -885,14 +885,14 @@ class z6pZ
 				ListVerticalPageBreak.xGtcQ[i].xEtcQ = (XLSAutoFilter.XIvbq().getItems(i).xh5bQ + 1);
 				ListVerticalPageBreak.xGtcQ[i].xFtcQ = (XLSAutoFilter.XIvbq().getItems(i).xi5bQ + 1);
 			}
-			writer.WriteHeader(zNpZ.xDfcQ, ListVerticalPageBreak.XJzbq());
+			writer.WriteHeader(XlsConstants.xDfcQ, ListVerticalPageBreak.XJzbq());
 			ListVerticalPageBreak.write(writer);
 		}
 		else
 		{
 			// The older layout writes a count word followed by one word per break, each position
 			// incremented by 1.
-			writer.WriteHeader(zNpZ.xDfcQ, z3pZ.xalcQ + z3pZ.xalcQ * XLSAutoFilter.XIvbq().getCount());
+			writer.WriteHeader(XlsConstants.xDfcQ, z3pZ.xalcQ + z3pZ.xalcQ * XLSAutoFilter.XIvbq().getCount());
 			writer.recordWord(XLSAutoFilter.XIvbq().getCount());
 			int j;
 			for (j = 0; j < XLSAutoFilter.XIvbq().getCount(); j++)
@@ -920,12 +920,12 @@ class z6pZ
 				ListHorizontalPageBreak.xGtcQ[i].xEtcQ = (XLSAutoFilter.XTvbq().getItems(i).x86bQ + 1);
 				ListHorizontalPageBreak.xGtcQ[i].xFtcQ = (XLSAutoFilter.XTvbq().getItems(i).x96bQ + 1);
 			}
-			writer.WriteHeader(zNpZ.xwgcQ, ListHorizontalPageBreak.XJzbq());
+			writer.WriteHeader(XlsConstants.xwgcQ, ListHorizontalPageBreak.XJzbq());
 			ListHorizontalPageBreak.write(writer);
 		}
 		else
 		{
-			writer.WriteHeader(zNpZ.xwgcQ, z3pZ.xalcQ + z3pZ.xalcQ * XLSAutoFilter.XTvbq().getCount());
+			writer.WriteHeader(XlsConstants.xwgcQ, z3pZ.xalcQ + z3pZ.xalcQ * XLSAutoFilter.XTvbq().getCount());
 			writer.recordWord(XLSAutoFilter.XTvbq().getCount());
 			int j;
 			for (j = 0; j < XLSAutoFilter.XTvbq().getCount(); j++)
@@ -943,7 +943,7 @@ class z6pZ
 		SCL = workbook.XQBbq().getItems(sheetIndex).XLxbq().XGvbq();
 		if (SCL == null || SCL.Length == 0)
 		{
-			WriteRecId(zNpZ.xAfcQ);
+			WriteRecId(XlsConstants.xAfcQ);
 			return;
 		}
 		if (workbook.XQCq() >= 32)
@@ -952,7 +952,7 @@ class z6pZ
 			// The buffer length is halved to get the character count, so the text is expected to
 			// use two bytes per character.
 			i = Buf.Length / 2;
-			writer.WriteHeader(zNpZ.xAfcQ, z3pZ.xalcQ + Buf.Length);
+			writer.WriteHeader(XlsConstants.xAfcQ, z3pZ.xalcQ + Buf.Length);
 			writer.recordWord(i);
 			writer.Write(Buf, 0, Buf.Length);
 		}
@@ -960,7 +960,7 @@ class z6pZ
 		{
 			Buf = workbook.XQBbq().getItems(sheetIndex).XLxbq().XGvbq();
 			i = Buf.Length;
-			writer.WriteHeader(zNpZ.xAfcQ, z3pZ.x9kcQ + Buf.Length);
+			writer.WriteHeader(XlsConstants.xAfcQ, z3pZ.x9kcQ + Buf.Length);
 			writer.recordByte(i);
 			writer.Write(Buf, 0, Buf.Length);
 		}
@@ -972,7 +972,7 @@ class z6pZ
 		byte[] SCL = workbook.XQBbq().getItems(sheetIndex).XLxbq().XEvbq();
 		if (SCL == null || SCL.Length == 0)
 		{
-			WriteRecId(zNpZ.xsfcQ);
+			WriteRecId(XlsConstants.xsfcQ);
 			return;
 		}
 		if (workbook.XQCq() >= 32)
@@ -981,7 +981,7 @@ class z6pZ
 			Buf = z3pZ.ToMultibyte1bHeader(workbook.XQBbq().getItems(sheetIndex).XLxbq().XEvbq());
 			Hyper.xmbcQ = Buf.Length / 2;
 			Hyper.xPGQ = Buf;
-			writer.WriteHeader(zNpZ.xsfcQ, Hyper.XJzbq());
+			writer.WriteHeader(XlsConstants.xsfcQ, Hyper.XJzbq());
 			Hyper.write(writer);
 		}
 		else
@@ -990,19 +990,19 @@ class z6pZ
 			Buf = workbook.XQBbq().getItems(sheetIndex).XLxbq().XEvbq();
 			Hyper.xmbcQ = Buf.Length;
 			Hyper.xPGQ = Buf;
-			writer.WriteHeader(zNpZ.xsfcQ, Hyper.XJzbq());
+			writer.WriteHeader(XlsConstants.xsfcQ, Hyper.XJzbq());
 			Hyper.write(writer);
 		}
 	}
 
 	protected void WriteHCenter()
 	{
-		Writebool(zNpZ.xzfcQ, (z3pZ._in(1024, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
+		Writebool(XlsConstants.xzfcQ, (z3pZ._in(1024, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
 	}
 
 	protected void WriteVCenter()
 	{
-		Writebool(zNpZ.xvgcQ, (z3pZ._in(2048, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
+		Writebool(XlsConstants.xvgcQ, (z3pZ._in(2048, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
 	}
 
 	protected void WritePrintOptions()
@@ -1013,22 +1013,22 @@ class z6pZ
 		zEoZ SS = workbook.XlBbq().XLxbq();
 		if (SS.XKvbq() >= 0)
 		{
-			writer.WriteHeader(zNpZ.xKfcQ, z3pZ.xyscQ);
+			writer.WriteHeader(XlsConstants.xKfcQ, z3pZ.xyscQ);
 			writer.recordDouble(SS.XKvbq());
 		}
 		if (SS.XLvbq() >= 0)
 		{
-			writer.WriteHeader(zNpZ.x9fcQ, z3pZ.xyscQ);
+			writer.WriteHeader(XlsConstants.x9fcQ, z3pZ.xyscQ);
 			writer.recordDouble(SS.XLvbq());
 		}
 		if (SS.XMvbq() >= 0)
 		{
-			writer.WriteHeader(zNpZ.xrgcQ, z3pZ.xyscQ);
+			writer.WriteHeader(XlsConstants.xrgcQ, z3pZ.xyscQ);
 			writer.recordDouble(SS.XMvbq());
 		}
 		if (SS.XJvbq() >= 0)
 		{
-			writer.WriteHeader(zNpZ.xXecQ, z3pZ.xyscQ);
+			writer.WriteHeader(XlsConstants.xXecQ, z3pZ.xyscQ);
 			writer.recordDouble(SS.XJvbq());
 		}
 		zHqZ Setup = new zHqZ();
@@ -1045,7 +1045,7 @@ class z6pZ
 			Setup.x4tcQ = SS.XFvbq();
 			Setup.x5tcQ = SS.XBvbq();
 		}
-		writer.WriteHeader(zNpZ.xhgcQ, Setup.XJzbq());
+		writer.WriteHeader(XlsConstants.xhgcQ, Setup.XJzbq());
 		Setup.write(writer);
 	}
 
@@ -1053,7 +1053,7 @@ class z6pZ
 	{
 		if (workbook.XQBbq().getItems(sheetIndex).Xxxbq() > 0)
 		{
-			WriteWord(zNpZ.xbfcQ, workbook.XQBbq().getItems(sheetIndex).Xxxbq());
+			WriteWord(XlsConstants.xbfcQ, workbook.XQBbq().getItems(sheetIndex).Xxxbq());
 		}
 	}
 
@@ -1101,7 +1101,7 @@ class z6pZ
 			{
 				COLINFO.xZ9bQ = (COLINFO.xZ9bQ | 4096);
 			}
-			writer.WriteHeader(zNpZ.x4ecQ, COLINFO.XJzbq());
+			writer.WriteHeader(XlsConstants.x4ecQ, COLINFO.XJzbq());
 			COLINFO.write(writer);
 		}
 	}
@@ -1116,7 +1116,7 @@ class z6pZ
 			PANE.xetcQ = workbook.XQBbq().getItems(sheetIndex).XNqbq();
 			PANE.xftcQ = workbook.XQBbq().getItems(sheetIndex).XPqbq() + 1;
 			PANE.xZscQ = 0;
-			writer.WriteHeader(zNpZ.xefcQ, PANE.XJzbq());
+			writer.WriteHeader(XlsConstants.xefcQ, PANE.XJzbq());
 			PANE.write(writer);
 		}
 		else
@@ -1133,7 +1133,7 @@ class z6pZ
 		for (int k = 0; k < workbook.XQBbq().getItems(sheetIndex).X2xbq(); k++)
 		{
 			workbook.XQBbq().getItems(sheetIndex).GetROW(k, DefRow);
-			writer.WriteHeader(zNpZ.xcgcQ, DefRow.XJzbq());
+			writer.WriteHeader(XlsConstants.xcgcQ, DefRow.XJzbq());
 			DefRow.write(writer);
 		}
 	}
@@ -1165,8 +1165,8 @@ class z6pZ
 			// written next and the three that follow the object body (the clipboard format and the
 			// picture options, with a word each, and the empty end). Both sizes must stay in step
 			// with what is actually written.
-			writer.WriteHeader(zNpZ.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4 + 4);
-			writer.WriteHeader(zNpZ.x3jcQ, Obj.XJzbq());
+			writer.WriteHeader(XlsConstants.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4 + 4);
+			writer.WriteHeader(XlsConstants.x3jcQ, Obj.XJzbq());
 			Obj.init();
 			Obj.xXscQ = 8;
 			// Object ids start at 1 and run on across both loops, so every object in the sheet
@@ -1175,29 +1175,29 @@ class z6pZ
 			Index++;
 			Obj.xZ9bQ = 17;
 			Obj.write(writer);
-			writer.WriteHeader(zNpZ.xZjcQ, 2);
+			writer.WriteHeader(XlsConstants.xZjcQ, 2);
 			writer.recordWord(0xFFFF);
-			writer.WriteHeader(zNpZ.x1jcQ, 2);
+			writer.WriteHeader(XlsConstants.x1jcQ, 2);
 			writer.recordWord(0);
-			writer.WriteHeader(zNpZ.xYjcQ, 0);
+			writer.WriteHeader(XlsConstants.xYjcQ, 0);
 		}
 		for (i = 0; i < workbook.XQBbq().getItems(sheetIndex).XSxbq().getCount(); i++)
 		{
 			MSODrawing.WriteObject(NotesCount, writer);
 			NotesCount++;
-			writer.WriteHeader(zNpZ.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4 + 4);
-			writer.WriteHeader(zNpZ.x3jcQ, Obj.XJzbq());
+			writer.WriteHeader(XlsConstants.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4 + 4);
+			writer.WriteHeader(XlsConstants.x3jcQ, Obj.XJzbq());
 			Obj.init();
 			Obj.xXscQ = 8;
 			Obj.xYscQ = Index;
 			Index++;
 			Obj.xZ9bQ = 17;
 			Obj.write(writer);
-			writer.WriteHeader(zNpZ.xZjcQ, 2);
+			writer.WriteHeader(XlsConstants.xZjcQ, 2);
 			writer.recordWord(0xFFFF);
-			writer.WriteHeader(zNpZ.x1jcQ, 2);
+			writer.WriteHeader(XlsConstants.x1jcQ, 2);
 			writer.recordWord(0);
-			writer.WriteHeader(zNpZ.xYjcQ, 0);
+			writer.WriteHeader(XlsConstants.xYjcQ, 0);
 		}
 		if (MSODrawing != null)
 		{
@@ -1247,7 +1247,7 @@ class z6pZ
 		SETUP.xcucQ = 64;
 		SETUP.xducQ = Sheet.XXxbq();
 		SETUP.xeucQ = 100;
-		writer.WriteHeader(zNpZ.xygcQ, SETUP.XJzbq());
+		writer.WriteHeader(XlsConstants.xygcQ, SETUP.XJzbq());
 		SETUP.write(writer);
 	}
 
@@ -1261,7 +1261,7 @@ class z6pZ
 			zFqZ ZOOM = new zFqZ();
 			ZOOM.xOtcQ = Value;
 			ZOOM.xPtcQ = 100;
-			writer.WriteHeader(zNpZ.xfgcQ, ZOOM.XJzbq());
+			writer.WriteHeader(XlsConstants.xfgcQ, ZOOM.XJzbq());
 			ZOOM.write(writer);
 		}
 	}
@@ -1278,7 +1278,7 @@ class z6pZ
 			HP.xHtcQ = workbook.XQBbq().getItems(sheetIndex).XDxbq();
 			HP.xItcQ = workbook.XQBbq().getItems(sheetIndex).XCxbq();
 			HP.xJtcQ = 3;
-			writer.WriteHeader(zNpZ.xXfcQ, HP.XJzbq());
+			writer.WriteHeader(XlsConstants.xXfcQ, HP.XJzbq());
 			HP.write(writer);
 		}
 	}
@@ -1295,7 +1295,7 @@ class z6pZ
 		Sel.x96bQ = 0;
 		Sel.xh5bQ = 0;
 		Sel.xi5bQ = 0;
-		writer.WriteHeader(zNpZ.xggcQ, Sel.XJzbq());
+		writer.WriteHeader(XlsConstants.xggcQ, Sel.XJzbq());
 		Sel.write(writer);
 
 		if (workbook.XyBbq().getCount() > 0)
@@ -1325,7 +1325,7 @@ class z6pZ
 			DvH.xKrbQ = 0;
 			DvH.xitcQ = -1;
 			DvH.xjtcQ = workbook.XQBbq().getItems(sheetIndex).XUxbq().getCount();
-			writer.WriteHeader(zNpZ.xhfcQ, DvH.XJzbq());
+			writer.WriteHeader(XlsConstants.xhfcQ, DvH.XJzbq());
 			DvH.write(writer);
 			WriteDataValidationItems();
 		}
@@ -1354,7 +1354,7 @@ class z6pZ
 				DV = DV + (((int) (TheObject.XYtbq() & 7)) << 4);
 				DV = DV + (((int) (TheObject.XXtbq() & 15)) << 20);
 
-				writer.WriteHeader(zNpZ.xgfcQ, Bits);
+				writer.WriteHeader(XlsConstants.xgfcQ, Bits);
 				writer.recordUInt(DV);
 				writer.WStr2ByteLen(TheObject.XStbq());
 				writer.WStr2ByteLen(TheObject.XOtbq());
@@ -1542,7 +1542,7 @@ class z6pZ
 			// the fonts after it move down one place.
 			if (i != 4)
 			{
-				writer.WriteHeader(zNpZ.xrfcQ, FontBIFF5.XJzbq());
+				writer.WriteHeader(XlsConstants.xrfcQ, FontBIFF5.XJzbq());
 				FontBIFF5.write(writer);
 			}
 		}
@@ -1623,7 +1623,7 @@ class z6pZ
 				}
 				if (i != 4)
 				{
-					writer.WriteHeader(zNpZ.xrfcQ, FontBIFF8.XJzbq());
+					writer.WriteHeader(XlsConstants.xrfcQ, FontBIFF8.XJzbq());
 					FontBIFF8.write(writer);
 				}
 			}
@@ -1649,7 +1649,7 @@ class z6pZ
 			{
 				j = j + 2;
 			}
-			writer.WriteHeader(zNpZ.xlfcQ, j);
+			writer.WriteHeader(XlsConstants.xlfcQ, j);
 			writer.recordWord(SUP_BK.getExternNames(i).XWkbq());
 			writer.recordWord(0);
 			writer.recordWord(0);

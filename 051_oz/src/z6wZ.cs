@@ -1,7 +1,7 @@
 using System;
 internal class z6wZ : ReportScriptNode
 {
-    public z6wZ(zAxZ p, int i) : base(p, i) { }
+    public z6wZ(OZScriptContext p, int i) : base(p, i) { }
     public z6wZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -19,7 +19,7 @@ internal class z7sZ
     private readonly string fileName;
     private readonly int compression;
     private Hashtable memExportFileMap;
-    private zPnZ output;
+    private OZMemoryStream output;
     private zstZ doc;
     private zLtZ page;
     private int pageWidth = 612;
@@ -91,7 +91,7 @@ internal class z7sZ
     public void BeginDoc(Hashtable pMemExportFileMap)
     {
         memExportFileMap = pMemExportFileMap;
-        output = new zPnZ();
+        output = new OZMemoryStream();
         doc = new zstZ(output, 72, compression);
         doc.writeLine("%PDF-" + (doc.xJWcQ / 10) + "." + (doc.xJWcQ % 10));
         doc.writeBytes(new byte[] { (byte)'%', 0xE2, 0xE3, 0xCF, 0xD3, 13, 10 });
@@ -505,7 +505,7 @@ internal class z7sZ
     /// <summary>Writes data as a stream object (deflated when the file compresses) and returns its number.</summary>
     private int WriteStream(byte[] data, string entries)
     {
-        zPnZ body = new zPnZ();
+        OZMemoryStream body = new OZMemoryStream();
         bool deflate = compression == 1;
         if (deflate)
         {

@@ -1,7 +1,7 @@
 using System;
 internal class z7wZ : ReportScriptNode
 {
-    public z7wZ(zAxZ p, int i) : base(p, i) { }
+    public z7wZ(OZScriptContext p, int i) : base(p, i) { }
     public z7wZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -1,6 +1,6 @@
 internal class z8wZ : ReportScriptNode
 {
-    public z8wZ(zAxZ p, int i) : base(p, i) { }
+    public z8wZ(OZScriptContext p, int i) : base(p, i) { }
     public z8wZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 internal class z9wZ : ReportScriptNode
 {
-    public z9wZ(zAxZ p, int i) : base(p, i) { }
+    public z9wZ(OZScriptContext p, int i) : base(p, i) { }
     public z9wZ(int i) : base(i) { }
     public override void interpret()
     {

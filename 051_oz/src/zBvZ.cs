@@ -21,7 +21,7 @@ internal class zBvZ : ReportScriptNode {
   // 생성자 
   ////////////
 
-  public zBvZ(zAxZ p, int i) : base(p, i) {
+  public zBvZ(OZScriptContext p, int i) : base(p, i) {
   }
 
   public zBvZ(int i) : base(i) {
@@ -90,7 +90,7 @@ internal class zBvZ : ReportScriptNode {
    * @param line   발생한 라인번호 
    * @param column 발생한 컬럼번호 
    */
-  public static Object getattr(zAxZ parser, OZCBaseComponent comp,
+  public static Object getattr(OZScriptContext parser, OZCBaseComponent comp,
                                String attr, int line, int column) {
     // Starts empty so that a code missing from the naming switches below is returned as an empty
     // string instead of reaching the attribute table.

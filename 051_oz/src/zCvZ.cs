@@ -10,7 +10,7 @@ internal class zCvZ : ReportScriptNode
     {
     }
 
-    public zCvZ (zAxZ p, int i)
+    public zCvZ (OZScriptContext p, int i)
         : base (p, i)
     {
     }

@@ -5,7 +5,7 @@ internal class zDvZ : ReportScriptNode
     {
     }
 
-    public zDvZ (zAxZ p, int i)
+    public zDvZ (OZScriptContext p, int i)
         : base (p, i)
     {
     }

@@ -10,7 +10,7 @@ internal class zEvZ : ReportScriptNode
     {
     }
 
-    public zEvZ (zAxZ p, int i)
+    public zEvZ (OZScriptContext p, int i)
         : base (p, i)
     {
     }

@@ -5,7 +5,7 @@ internal class zGvZ : ReportScriptNode
     {
     }
 
-    public zGvZ (zAxZ p, int i)
+    public zGvZ (OZScriptContext p, int i)
         : base (p, i)
     {
     }

@@ -321,7 +321,7 @@ internal class zHoZ : zloZ
                 for (int at = part; at < unicode.Length; at += part)
                 {
                     part = System.Math.Min(unicode.Length - at, 8222);
-                    writer.WriteHeader(zNpZ.x5ecQ, 1 + part);
+                    writer.WriteHeader(XlsConstants.x5ecQ, 1 + part);
                     writer.recordByte(unicode[0]);
                     writer.Write(unicode, at, part);
                 }

@@ -1,6 +1,6 @@
 internal class zHvZ : ReportScriptNode
 {
-    public zHvZ(zAxZ p, int i)
+    public zHvZ(OZScriptContext p, int i)
         : base(p, i)
     {
     }

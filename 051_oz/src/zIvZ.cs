@@ -3,7 +3,7 @@ internal class zIvZ : ReportScriptNode
     //Attr
     public string xv7cQ;
 
-    public zIvZ(zAxZ p, int i)
+    public zIvZ(OZScriptContext p, int i)
         : base(p, i)
     {
     }

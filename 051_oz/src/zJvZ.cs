@@ -54,7 +54,7 @@ using System;
  */
 internal class zJvZ : ReportScriptNode
 {
-    public zJvZ(zAxZ p, int i)
+    public zJvZ(OZScriptContext p, int i)
         : base(p, i)
     {
     }

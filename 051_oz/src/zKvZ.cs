@@ -3,7 +3,7 @@ internal class zKvZ : ReportScriptNode
     //Attr
     public string xv7cQ;
 
-    public zKvZ (zAxZ p, int i)
+    public zKvZ (OZScriptContext p, int i)
         : base (p, i)
     {
     }
@@ -25,7 +25,7 @@ internal class zKvZ : ReportScriptNode
     /// A null from getAttr means the attribute is unknown, so it is reported at the script's line
     /// and column. A null is never returned.
     /// </summary>
-    public static object getattr (zAxZ parser, OZCBaseComponent comp, string attr, int line, int column)
+    public static object getattr (OZScriptContext parser, OZCBaseComponent comp, string attr, int line, int column)
     {
         object ret;
         if ((ret = comp.getAttr (attr)) == null) {

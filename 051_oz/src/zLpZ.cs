@@ -136,7 +136,7 @@ internal class zLpZ
         {
             length += z9oZ.XJzbq() + DgSize + z9oZ.XJzbq() + PatriarchSize();
         }
-        writer.WriteHeader(zNpZ.xMfcQ, length);
+        writer.WriteHeader(XlsConstants.xMfcQ, length);
         if (Index == 0)
         {
             int groupLength = PatriarchSize() + objects;

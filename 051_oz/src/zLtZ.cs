@@ -963,7 +963,7 @@ class zLtZ
     /// </summary>
     public void Save()
     {
-        zPnZ outImp = null;
+        OZMemoryStream outImp = null;
 
         AssignObjectIds();
 
@@ -1185,7 +1185,7 @@ class zLtZ
             // with this object's number before the bytes are copied out.
             if (m_AOwner.X9Vbq() == 1)
             {
-                outImp = new zPnZ();
+                outImp = new OZMemoryStream();
                 zMnZ outStream = new zMnZ(outImp);
                 WriteToStream(outStream);
                 outStream.Flush();
@@ -1217,7 +1217,7 @@ class zLtZ
                 m_AOwner.XZVbq();
 
                 m_AOwner.XTWbq();	// stream 
-                outImp = new zPnZ();
+                outImp = new OZMemoryStream();
                 WriteToStream(outImp);
 
                 outImp.SetPosition(0);
@@ -1325,7 +1325,7 @@ class zLtZ
 
             if (m_AOwner.X9Vbq() == 1)
             {
-                outImp = new zPnZ();
+                outImp = new OZMemoryStream();
                 zMnZ outStream = new zMnZ(outImp);
                 WriteToStream(outStream);
                 outStream.Flush();
@@ -1357,7 +1357,7 @@ class zLtZ
                 m_AOwner.XZVbq();
 
                 m_AOwner.XTWbq();	// stream 
-                outImp = new zPnZ();
+                outImp = new OZMemoryStream();
                 WriteToStream(outImp);
 
                 outImp.SetPosition(0);

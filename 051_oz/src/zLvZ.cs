@@ -4,7 +4,7 @@ internal class zLvZ : ReportScriptNode
     //Attr
     public string xv7cQ;
 
-    public zLvZ(zAxZ p, int i)
+    public zLvZ(OZScriptContext p, int i)
         : base(p, i)
     {
     }

@@ -19,7 +19,7 @@ using System;
 */
 internal class zMvZ : ReportScriptNode
 {
-	public zMvZ (zAxZ p, int i)
+	public zMvZ (OZScriptContext p, int i)
 		: base (p, i)
 	{
 	}

@@ -5,7 +5,7 @@ using oz.api;
 using common.io.file;
 
 /// <summary>
-/// Random-access file stream with a single read-ahead window held in a zPnZ. While bufferStart is
+/// Random-access file stream with a single read-ahead window held in a OZMemoryStream. While bufferStart is
 /// -1 there is no window, and the file pointer is the logical position. Otherwise the logical
 /// position is bufferStart plus the window's own position.
 /// </summary>
@@ -21,7 +21,7 @@ internal class zOnZ : zRnZ
 
 	private int bufferStart;
 
-	private zPnZ readBuffer;
+	private OZMemoryStream readBuffer;
 
 	/// <summary>
 	/// nOpenFlags bits: xm3bQ (1) creates the file first, and xo3bQ (256) adds "w" so the mode
@@ -33,7 +33,7 @@ internal class zOnZ : zRnZ
 		try
 		{
 			this.bufferStart = -1;
-			this.readBuffer = new zPnZ();
+			this.readBuffer = new OZMemoryStream();
 			if ((nOpenFlags & xm3bQ) == xm3bQ)
 			{
 				new OZFile(lpszFileName).createNewFile();
@@ -290,7 +290,7 @@ internal class zOnZ : zRnZ
 /// position may be anywhere up to count. On dispose, its content can be published under a name into
 /// a map.
 /// </summary>
-internal class zPnZ : zRnZ
+internal class OZMemoryStream : zRnZ
 {
 	protected byte[] xq3bQ;
 
@@ -304,14 +304,14 @@ internal class zPnZ : zRnZ
 
 	private Hashtable memExportFileMap;
 
-	public zPnZ() : this(null)
+	public OZMemoryStream() : this(null)
 	{
 	}
 
 	/// <summary>
 	/// A supplied array is used as the backing store directly, with its full length as content.
 	/// </summary>
-	public zPnZ(byte[] b)
+	public OZMemoryStream(byte[] b)
 	{
 		this.memFileName = null;
 		if (b != null)

@@ -296,7 +296,7 @@ class zOsZ
         XgUbq().X1Tbq();
     }
 
-    public void visitFromDocument(zCsZ doc)
+    public void visitFromDocument(COSDocument doc)
     {
     }
 

@@ -219,7 +219,7 @@ internal class zPpZ : IDisposable
 		//Seek to end to write continue
 		Stream.Seek(0, 2);
 		//Write CONTINUE
-		Stream.WriteHeader(zNpZ.x5ecQ, 0);
+		Stream.WriteHeader(XlsConstants.x5ecQ, 0);
 		//Record new header point
 		context.xJucQ = Stream.getPosition() - 2;
 		//Full length available again
@@ -423,7 +423,7 @@ internal class zPpZ : IDisposable
 		{
 			zRqZ context = new zRqZ();
 			context.xKucQ = x7kcQ;
-			Stream.WriteHeader(zNpZ.xkgcQ, 0);
+			Stream.WriteHeader(XlsConstants.xkgcQ, 0);
 			context.xJucQ = Stream.getPosition() - 2;
 			Stream.recordUInt(x6kcQ);
 			context.xKucQ -= z3pZ.xvscQ;

@@ -68,26 +68,26 @@ public class zRrZ
         return binDataId = binDataId + 1;
     }
 
-    private zPnZ makeWriteStream(zxrZ write)
+    private OZMemoryStream makeWriteStream(zxrZ write)
     {
         return makeWriteStream(write, false);
     }
 
     /// <summary>
     /// With doCompression the record is written through zvrZ and its result is returned. Otherwise
-    /// it is written into a plain zPnZ.
+    /// it is written into a plain OZMemoryStream.
     /// </summary>
-    private zPnZ makeWriteStream(zxrZ write, bool doCompression)
+    private OZMemoryStream makeWriteStream(zxrZ write, bool doCompression)
     {
         zvrZ compressOutputStream;
         if (doCompression)
         {
             compressOutputStream = new zvrZ();
             write.writeToStream(compressOutputStream);
-            return (zPnZ)compressOutputStream.XaLbq();
+            return (OZMemoryStream)compressOutputStream.XaLbq();
         }
 
-        zPnZ outputStream = new zPnZ();
+        OZMemoryStream outputStream = new OZMemoryStream();
         write.writeToStream(outputStream);
 
         return outputStream;
@@ -130,7 +130,7 @@ public class zRrZ
         return r;
     }
 
-    private MemoryStream makeInputStream(zPnZ stream)
+    private MemoryStream makeInputStream(OZMemoryStream stream)
     {
         return new MemoryStream(stream.getBytes());
     }
@@ -1356,10 +1356,10 @@ public class zRrZ
             // The header records the compression flag, so it has to match how the other streams
             // are written below.
             fileHeader.setCompression(compression);
-            zPnZ headStream = makeWriteStream((zxrZ)fileHeader);
+            OZMemoryStream headStream = makeWriteStream((zxrZ)fileHeader);
             fileSystem.CreateDocument(makeInputStream(headStream), "FileHeader");
 
-            zPnZ infoStream = makeWriteStream((zxrZ)docInfo, compression);
+            OZMemoryStream infoStream = makeWriteStream((zxrZ)docInfo, compression);
             fileSystem.CreateDocument(makeInputStream(infoStream), "DocInfo");
 
             DirectoryEntry binDataStorage = fileSystem.CreateDirectory("BinData");
@@ -1374,13 +1374,13 @@ public class zRrZ
                 // example, id 26 with extension png gives BIN001A.png.
                 string streamName = string.Format("BIN{0:X4}.{1}", binDataInst.XyPbq(), binDataInst.XBPbq());
 
-                zPnZ inputStream = binDataInst.XAPbq();
+                OZMemoryStream inputStream = binDataInst.XAPbq();
                 // When there is no in-memory data, the item is read from its source path instead.
                 if (inputStream == null && !(zyuZ.IsEmpty(binDataInst.XCPbq())))
                 {
                     var file = new zOnZ(binDataInst.XCPbq(), 0x10);
 
-                    inputStream = new zPnZ();
+                    inputStream = new OZMemoryStream();
                     inputStream.WriteStream(file, 0, file.GetLength());
                 }
 
@@ -1403,7 +1403,7 @@ public class zRrZ
             {
                 // Sections are named Section0, Section1 and so on, in the order they were closed.
                 string sectionName = string.Format("Section{0}", i);
-                zPnZ bodyTextStream = makeWriteStream((zxrZ)sectionList.GetAt(i), compression);
+                OZMemoryStream bodyTextStream = makeWriteStream((zxrZ)sectionList.GetAt(i), compression);
                 bodyTextStorage.CreateDocument(sectionName, makeInputStream(bodyTextStream));
             }
 

@@ -1,6 +1,6 @@
 internal class zUwZ : ReportScriptNode
 {
-    public zUwZ(zAxZ p, int i) : base(p, i) { }
+    public zUwZ(OZScriptContext p, int i) : base(p, i) { }
     public zUwZ(int i) : base(i) { }
     public override void interpret()
     {

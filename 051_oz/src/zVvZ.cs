@@ -27,7 +27,7 @@ class zVvZ : ReportScriptNode
     {
         xq7cQ = false;
     }
-    public zVvZ(zAxZ p, int i)
+    public zVvZ(OZScriptContext p, int i)
         : base(p, i)
     {
     }

@@ -1,7 +1,7 @@
 using System;
 internal class zVwZ : ReportScriptNode
 {
-    public zVwZ(zAxZ p, int i) : base(p, i) { }
+    public zVwZ(OZScriptContext p, int i) : base(p, i) { }
     public zVwZ(int i) : base(i) { }
     public override void interpret()
     {

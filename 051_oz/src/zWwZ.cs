@@ -1,6 +1,6 @@
 internal class zWwZ : ReportScriptNode
 {
-    public zWwZ(zAxZ p, int i) : base(p, i) { }
+    public zWwZ(OZScriptContext p, int i) : base(p, i) { }
     public zWwZ(int i) : base(i) { }
     public override void interpret()
     {

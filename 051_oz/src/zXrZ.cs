@@ -352,7 +352,7 @@ internal class zUrZ : zfsZ
     private int type;
     private string sourcePath = "";
     private string extension = "";
-    private zPnZ data;
+    private OZMemoryStream data;
 
     public zUrZ(zfsZ parent, short id) : base(parent)
     {
@@ -385,7 +385,7 @@ internal class zUrZ : zfsZ
     public void setSourceData(string extension, byte[] buf, int offset, int length)
     {
         this.extension = extension ?? "";
-        data = new zPnZ();
+        data = new OZMemoryStream();
         data.Write(buf, offset, length);
     }
 
@@ -399,7 +399,7 @@ internal class zUrZ : zfsZ
         return extension;
     }
 
-    public zPnZ XAPbq()
+    public OZMemoryStream XAPbq()
     {
         return data;
     }

@@ -1,6 +1,6 @@
 internal class zXwZ : ReportScriptNode
 {
-    public zXwZ(zAxZ p, int i) : base(p, i) { }
+    public zXwZ(OZScriptContext p, int i) : base(p, i) { }
     public zXwZ(int i) : base(i) { }
     public override void interpret()
     {

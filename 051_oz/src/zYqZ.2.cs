@@ -24,7 +24,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 	private void WriteContentTypes(zdrZ workbook)
 	{
-		zPnZ stream = new zPnZ();
+		OZMemoryStream stream = new OZMemoryStream();
 
 		zirZ content = new zirZ(stream);
 		content.WriteDocument(workbook.XdJbq());
@@ -40,7 +40,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		zgrZ relship = new zgrZ();
 		relship.AddRelation(RELATION_WORKBOOK, "xl/workbook.xml");
 
-		zPnZ stream = new zPnZ();
+		OZMemoryStream stream = new OZMemoryStream();
 
 		zkrZ rels = new zkrZ(stream);
 		rels.WriteDocument(relship);
@@ -53,7 +53,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 	private void WriteWorkbook(zdrZ workbook)
 	{
-		zPnZ stream = new zPnZ();
+		OZMemoryStream stream = new OZMemoryStream();
 
 		zorZ content = new zorZ(stream);
 		content.WriteDocument(workbook);
@@ -83,7 +83,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		relship.AddRelation(RELATION_SHARED_STRINGS, "sharedStrings.xml");
 		relship.AddRelation(RELATION_STYLE, "styles.xml");
 
-		zPnZ stream = new zPnZ();
+		OZMemoryStream stream = new OZMemoryStream();
 
 		zkrZ rels = new zkrZ(stream);
 		rels.WriteDocument(relship);
@@ -96,7 +96,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 	private void WriteSharedStrings(zdrZ workbook)
 	{
-		zPnZ stream = new zPnZ();
+		OZMemoryStream stream = new OZMemoryStream();
 
 		zlrZ content = new zlrZ(stream);
 		content.WriteDocument(workbook.XeJbq());
@@ -145,7 +145,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 				}
 			}
 
-			zPnZ stream = new zPnZ();
+			OZMemoryStream stream = new OZMemoryStream();
 
 			zkrZ rels = new zkrZ(stream);
 			rels.WriteDocument(relship);
@@ -163,7 +163,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		int i;
 		for(i=0; i<workbook.XdJbq(); i++)
 		{
-			zPnZ stream = new zPnZ();
+			OZMemoryStream stream = new OZMemoryStream();
 
 			zmrZ content = new zmrZ(stream);
 			content.WriteDocument(workbook.GetSheet(i));
@@ -199,7 +199,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 					pic.SetRID(rid);
 				}
 
-				zPnZ stream = new zPnZ();
+				OZMemoryStream stream = new OZMemoryStream();
 
 				zkrZ rels = new zkrZ(stream);
 				rels.WriteDocument(relship);
@@ -221,7 +221,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		{
 			if ((workbook.GetSheet(i).XtIbq()!=0) || (workbook.GetSheet(i).XvIbq()!=0))
 			{
-				zPnZ stream = new zPnZ();
+				OZMemoryStream stream = new OZMemoryStream();
 
 				zjrZ content = new zjrZ(stream);
 				content.WriteDocument(workbook.GetSheet(i));
@@ -265,7 +265,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 	private void WriteStyles(zdrZ workbook)
 	{
-		zPnZ stream = new zPnZ();
+		OZMemoryStream stream = new OZMemoryStream();
 
 		znrZ content = new znrZ(stream);
 		content.WriteDocument(workbook);

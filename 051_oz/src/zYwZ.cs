@@ -1,6 +1,6 @@
 internal class zYwZ : ReportScriptNode
 {
-    public zYwZ(zAxZ p, int i) : base(p, i) { }
+    public zYwZ(OZScriptContext p, int i) : base(p, i) { }
     public zYwZ(int i) : base(i) { }
     public override void interpret()
     {

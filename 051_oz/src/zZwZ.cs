@@ -1,6 +1,6 @@
 internal class zZwZ : ReportScriptNode
 {
-    public zZwZ(zAxZ p, int i) : base(p, i) { }
+    public zZwZ(OZScriptContext p, int i) : base(p, i) { }
     public zZwZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -1,6 +1,6 @@
 internal class zaxZ : ReportScriptNode
 {
-    public zaxZ(zAxZ p, int i) : base(p, i) { }
+    public zaxZ(OZScriptContext p, int i) : base(p, i) { }
     public zaxZ(int i) : base(i) { }
     public override void interpret()
     {

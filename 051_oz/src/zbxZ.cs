@@ -1,7 +1,7 @@
 internal class zbxZ : ReportScriptNode
 {
     public string xs7cQ;
-    public zbxZ(zAxZ p, int i) : base(p, i) { }
+    public zbxZ(OZScriptContext p, int i) : base(p, i) { }
     public zbxZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -1,6 +1,6 @@
 internal class zcxZ : ReportScriptNode
 {
-    public zcxZ(zAxZ p, int i) : base(p, i) { }
+    public zcxZ(OZScriptContext p, int i) : base(p, i) { }
     public zcxZ(int i) : base(i) { }
     public override void interpret()
     {

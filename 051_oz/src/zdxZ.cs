@@ -9,7 +9,7 @@ internal class zdxZ : ReportScriptNode
 {
     public String dsnQ = "";
     public String tableQ = "";
-    public zdxZ(zAxZ p, int i) : base(p, i) { }
+    public zdxZ(OZScriptContext p, int i) : base(p, i) { }
     public zdxZ(int i) : base(i) { }
     /// <summary>
     /// Pushes the total row count of the dataset named by dsnQ and tableQ onto xgbQ.xn8cQ, or 0 when

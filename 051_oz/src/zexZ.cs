@@ -1,6 +1,6 @@
 internal class zexZ : ReportScriptNode
 {
-    public zexZ(zAxZ p, int i) : base(p, i) { }
+    public zexZ(OZScriptContext p, int i) : base(p, i) { }
     public zexZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -7,7 +7,7 @@
 internal class zfsZ : zxrZ
 {
     /// <summary>The record's data, filled anew by flush on every write.</summary>
-    protected zPnZ xJLcQ = new zPnZ();
+    protected OZMemoryStream xJLcQ = new OZMemoryStream();
     private int tag;
     private zfsZ parent;
 
@@ -55,7 +55,7 @@ internal class zfsZ : zxrZ
 
     public override void writeToStream(zRnZ stream)
     {
-        xJLcQ = new zPnZ();
+        xJLcQ = new OZMemoryStream();
         flush();
         int size = xJLcQ.GetLength();
         int header = (tag & 0x3FF) | ((XmRbq() & 0x3FF) << 10);

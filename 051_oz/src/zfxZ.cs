@@ -13,7 +13,7 @@ internal class zfxZ : ReportScriptNode
     public const int xD7cQ = 53;
     public const int xE7cQ = 54;
     public const int xF7cQ = 55;
-    public zfxZ(zAxZ p, int i) : base(p, i) { }
+    public zfxZ(OZScriptContext p, int i) : base(p, i) { }
     public zfxZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -1,6 +1,6 @@
 internal class zgxZ : ReportScriptNode
 {
-    public zgxZ(zAxZ p, int i) : base(p, i) { }
+    public zgxZ(OZScriptContext p, int i) : base(p, i) { }
     public zgxZ(int i) : base(i) { }
     public override void interpret()
     {

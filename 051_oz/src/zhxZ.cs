@@ -1,7 +1,7 @@
 internal class zhxZ : ReportScriptNode
 {
     public string xqQ;
-    public zhxZ(zAxZ p, int i) : base(p, i) { }
+    public zhxZ(OZScriptContext p, int i) : base(p, i) { }
     public zhxZ(int i) : base(i) { }
     public override void interpret()
     {

@@ -237,9 +237,9 @@ internal class zosZ : zxrZ
 /// A stream that collects what is written and gives it back deflated (raw deflate, no header), the
 /// compression of the document's streams.
 /// </summary>
-internal class zvrZ : zPnZ
+internal class zvrZ : OZMemoryStream
 {
-    public zPnZ XaLbq()
+    public OZMemoryStream XaLbq()
     {
         byte[] plain = getBytes();
         MemoryStream packed = new MemoryStream();
@@ -247,6 +247,6 @@ internal class zvrZ : zPnZ
         {
             deflate.Write(plain, 0, plain.Length);
         }
-        return new zPnZ(packed.ToArray());
+        return new OZMemoryStream(packed.ToArray());
     }
 }

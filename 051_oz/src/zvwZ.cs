@@ -7,7 +7,7 @@ using System;
 internal class zvwZ:ReportScriptNode {
 	public zixZ xxQ;
 	public string xv7cQ;	// attribute_name
-	public zvwZ(zAxZ p,int i):base(p,i){
+	public zvwZ(OZScriptContext p,int i):base(p,i){
 		xxQ=new zixZ();
 	}
 	public zvwZ(int i):base(i){
@@ -139,7 +139,7 @@ internal class zvwZ:ReportScriptNode {
 		}
 	}
 //===================================================================
-	static public void setattr(zAxZ parser,OZCBaseComponent comp,String attr,String value,int line,int column)
+	static public void setattr(OZScriptContext parser,OZCBaseComponent comp,String attr,String value,int line,int column)
 	{
 		int  flag;
 		int  enumtype=0;

@@ -388,7 +388,7 @@ namespace OZWPFViewer
 		/// </summary>
 		public static int XColorToTColor(int XC)
 		{
-			return zNpZ.xHjcQ[XC];
+			return XlsConstants.xHjcQ[XC];
 		}
 
 		/// <summary>
@@ -413,7 +413,7 @@ namespace OZWPFViewer
 			// value, entry 8 is returned.
 			for (int i = 8; i < 64; i++)
 			{
-				int Param = zNpZ.xHjcQ[i];
+				int Param = XlsConstants.xHjcQ[i];
 				int RR = Param & 0xff;
 				int GG = (Param & 0xff00) >> 8;
 				int BB = (Param & 0xff0000) >> 16;

@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
 {
 	internal class zkwZ : ReportScriptNode
 	{
-		public zkwZ(zAxZ p, int i) : base(p, i)
+		public zkwZ(OZScriptContext p, int i) : base(p, i)
 		{
 		}
 		public zkwZ(int i) : base(i)

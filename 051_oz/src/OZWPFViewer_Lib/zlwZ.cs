@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
 {
 	internal class zlwZ : ReportScriptNode
 	{
-		public zlwZ(zAxZ p, int i) : base(p, i)
+		public zlwZ(OZScriptContext p, int i) : base(p, i)
 		{
 		}
 		public zlwZ(int i) : base(i)

@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
 {
 	internal class zmwZ : ReportScriptNode
 	{
-		public zmwZ(zAxZ p, int i) : base(p, i)
+		public zmwZ(OZScriptContext p, int i) : base(p, i)
 		{
 		}
 		public zmwZ(int i) : base(i)

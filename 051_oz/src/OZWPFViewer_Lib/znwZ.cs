@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
 {
 	internal class znwZ : ReportScriptNode
 	{
-		public znwZ(zAxZ p, int i) : base(p, i)
+		public znwZ(OZScriptContext p, int i) : base(p, i)
 		{
 		}
 		public znwZ(int i) : base(i)

@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
 {
 	internal class zowZ : ReportScriptNode
 	{
-        public zowZ(zAxZ p, int i)
+        public zowZ(OZScriptContext p, int i)
             : base(p, i)
 		{
 		}

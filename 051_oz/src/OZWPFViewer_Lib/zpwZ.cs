@@ -2,7 +2,7 @@ namespace OZWPFViewer_Lib
 {
 	internal class zpwZ : ReportScriptNode
 	{
-		public zpwZ(zAxZ p, int i) : base(p, i)
+		public zpwZ(OZScriptContext p, int i) : base(p, i)
 		{
 		}
 		public zpwZ(int i) : base(i)

@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
 {
 	internal class zqwZ : ReportScriptNode
 	{
-		public zqwZ(zAxZ p, int i) : base(p, i)
+		public zqwZ(OZScriptContext p, int i) : base(p, i)
 		{
 		}
 		public zqwZ(int i) : base(i)

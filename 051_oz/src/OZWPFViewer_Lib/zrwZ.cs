@@ -6,7 +6,7 @@ namespace OZWPFViewer_Lib
 	{
 		public string xt7cQ = "";
 		public string xu7cQ = "";
-		public zrwZ(zAxZ p, int i) : base(p, i)
+		public zrwZ(OZScriptContext p, int i) : base(p, i)
 		{
 		}
 		public zrwZ(int i) : base(i)

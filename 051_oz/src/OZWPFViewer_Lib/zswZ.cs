@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
 {
 	internal class zswZ : ReportScriptNode
 	{
-		public zswZ(zAxZ p, int i) : base(p, i)
+		public zswZ(OZScriptContext p, int i) : base(p, i)
 		{
 		}
 		public zswZ(int i) : base(i)

@@ -3,7 +3,7 @@ namespace OZWPFViewer_Lib
 	internal class ztwZ : ReportScriptNode
 	{
 		public string xqQ;
-        public ztwZ(zAxZ p, int i)
+        public ztwZ(OZScriptContext p, int i)
             : base(p, i)
 		{
 		}

@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
 {
 	internal class zuwZ : ReportScriptNode
 	{
-		public zuwZ(zAxZ p, int i) : base(p, i)
+		public zuwZ(OZScriptContext p, int i) : base(p, i)
 		{
 		}
 		public zuwZ(int i) : base(i)

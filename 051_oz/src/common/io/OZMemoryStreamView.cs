@@ -9,7 +9,7 @@ internal class OZMemoryStreamView : zRnZ
 	/// The range must fit in the source. For example, with a source length of 100, offset 90 and
 	/// length 20, it throws because 110 &gt; 100.
 	/// </summary>
-	public OZMemoryStreamView(zPnZ source, int offset, int length)
+	public OZMemoryStreamView(OZMemoryStream source, int offset, int length)
 	{
 		m_pSource = source;
 		m_nOffset = offset;
@@ -82,7 +82,7 @@ internal class OZMemoryStreamView : zRnZ
 
 	}
 
-	private zPnZ m_pSource;
+	private OZMemoryStream m_pSource;
 	private int m_nOffset;
 	private int m_nPosition;
 	private int m_nLength;

@@ -23,9 +23,9 @@ namespace oz.pdfio
         public String xsZcQ;
         public int xtZcQ;
         bool loaded;
-        zPnZ softMaskData = new zPnZ();
-        zPnZ paletteData = new zPnZ();
-        zPnZ imageData = new zPnZ();
+        OZMemoryStream softMaskData = new OZMemoryStream();
+        OZMemoryStream paletteData = new OZMemoryStream();
+        OZMemoryStream imageData = new OZMemoryStream();
 
         /// <summary>
         /// The constructor leaves loaded false when the name is empty or reading fails. Callers

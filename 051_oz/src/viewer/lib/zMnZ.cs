@@ -1,6 +1,6 @@
 using viewer.lib;
 
-	internal class zMnZ : zPnZ {
+	internal class zMnZ : OZMemoryStream {
 		//保存附加目标
 		private zRnZ target;
 

@@ -16,7 +16,7 @@ using viewer.lib;
 		private int objectId;
 
 		/// <summary> 流内容对象 </summary> 
-		private zPnZ content = new zPnZ();
+		private OZMemoryStream content = new OZMemoryStream();
 
 		/// <summary> 构造函数 </summary> 
 		public zXtZ(zstZ p_AOwner, zLtZ p_pPage) {
@@ -82,7 +82,7 @@ using viewer.lib;
 			document.writeLine("] /Group << /S /Transparency /I true /K false /CS /DeviceRGB >>", 63);
 			//基于压缩标志的差异
 			if (document.X9Vbq() == 1) {
-				zPnZ _stream = new zPnZ();
+				OZMemoryStream _stream = new OZMemoryStream();
 				try {
 					zMnZ buffer = new zMnZ(_stream);
 					try {

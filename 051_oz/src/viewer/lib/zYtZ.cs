@@ -35,7 +35,7 @@ namespace viewer.lib {
 			xC2cQ = null;
 			try {
 				// Parsing errors are swallowed; callers must check X4Xbq before using xB2cQ.
-				zPnZ tmpstream = new zPnZ(xA2cQ);
+				OZMemoryStream tmpstream = new OZMemoryStream(xA2cQ);
 				zRsZ tmpparser = new zRsZ(tmpstream, "");
 				tmpparser.parse();
 				xB2cQ = tmpparser.XvTbq();
@@ -49,7 +49,7 @@ namespace viewer.lib {
 		public void Clear() {
 			if (xB2cQ != null) {
 				try {
-					zCsZ doc = (zCsZ)xB2cQ;
+					COSDocument doc = (COSDocument)xB2cQ;
 					doc.close();
 				} catch (System.Exception) {
 				}

@@ -394,7 +394,7 @@ namespace NPOI.HSSF.Record
                 Seek(0, 2);
                 IntWrite2(Buffer, offset, num);
                 continueHeaderPos = getPosition();
-                WriteHeader(zNpZ.x5ecQ, 0);
+                WriteHeader(XlsConstants.x5ecQ, 0);
                 writtenBytes = 0;
                 Count -= num;
                 offset += num;

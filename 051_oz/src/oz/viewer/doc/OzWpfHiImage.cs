@@ -289,15 +289,15 @@ namespace oz.viewer.doc
 
             img.fMainStreamId = this.fMainStreamId;
 
-            IEnumerator<KeyValuePair<int, zPnZ>> iter = mainMap.GetEnumerator();
+            IEnumerator<KeyValuePair<int, OZMemoryStream>> iter = mainMap.GetEnumerator();
             while (iter.MoveNext())
             {
                 int streamId = iter.Current.Key;
-                zPnZ mstream = iter.Current.Value;
+                OZMemoryStream mstream = iter.Current.Value;
 
                 if (mstream != null)
                 {
-                    zPnZ copyStream = new zPnZ();
+                    OZMemoryStream copyStream = new OZMemoryStream();
                     copyStream.WriteStream(mstream,0, mstream.GetLength());
 
                     copyStream.SetPosition(mstream.GetPosition());
@@ -428,7 +428,7 @@ namespace oz.viewer.doc
             if (subMap.containsKey(streamId))
             {
                 zYCZ pBuff = subMap.@get(streamId);
-                zPnZ pStream = pBuff.Xvycq();
+                OZMemoryStream pStream = pBuff.Xvycq();
                 zRnZ pView = new zQnZ(pStream, 0, pStream.GetLength());
                 return pView;
             }
@@ -508,7 +508,7 @@ namespace oz.viewer.doc
 
         private int fMainStreamId = -1;
 
-        private JavaMap<int, zPnZ> mainMap = new JavaMap<int, zPnZ>();
+        private JavaMap<int, OZMemoryStream> mainMap = new JavaMap<int, OZMemoryStream>();
 
         private JavaMap<int, zYCZ> subMap = new JavaMap<int, zYCZ>();
 

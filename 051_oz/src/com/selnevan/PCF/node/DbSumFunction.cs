@@ -15,7 +15,7 @@ namespace com.selnevan.PCF.node
 
         public string fieldName = "";
 
-        public DbSumFunction(zAxZ p, int i) : base(p, i)
+        public DbSumFunction(OZScriptContext p, int i) : base(p, i)
         {
         }
 

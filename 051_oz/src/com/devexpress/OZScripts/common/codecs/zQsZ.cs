@@ -5,7 +5,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		private OZList<zIsZ> objects;
 		private zMsZ objectStream;
 
-		public zQsZ(zMsZ stream, zCsZ document) : base(new zPnZ(stream.X3Tbq()))
+		public zQsZ(zMsZ stream, COSDocument document) : base(new OZMemoryStream(stream.X3Tbq()))
 		{
 			objectStream = stream;
 			x3McQ = document;

@@ -9,7 +9,7 @@ namespace com.devexpress.OZScripts.common.codecs
 	{
 		private String password = "";
 
-		public zRsZ(zPnZ source, String decryptionPassword) : base(source)
+		public zRsZ(OZMemoryStream source, String decryptionPassword) : base(source)
 		{
 			xBUcQ = source.GetLength();
 			password = decryptionPassword;
@@ -18,7 +18,7 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		private void init()
 		{
-			x3McQ = new zCsZ();
+			x3McQ = new COSDocument();
 		}
 
 		protected void XwUbq()

@@ -9,7 +9,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		private zMsZ xrefStream;
 		private zUsZ resolver;
 
-		public zSsZ(zMsZ stream, zCsZ document, zUsZ resolver) : base(new zPnZ(stream.X3Tbq()))
+		public zSsZ(zMsZ stream, COSDocument document, zUsZ resolver) : base(new OZMemoryStream(stream.X3Tbq()))
 		{
 			xrefStream = stream;
 			x3McQ = document;

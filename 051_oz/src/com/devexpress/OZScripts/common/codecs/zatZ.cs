@@ -71,7 +71,7 @@ namespace com.devexpress.OZScripts.common.codecs
 				return "";
 			}
 
-			zPnZ bos = new zPnZ();
+			OZMemoryStream bos = new OZMemoryStream();
 			bos.Write(str, 0, str.Length);
 			bos.SetPosition(0);
 			EncodeStream(p_bEncoding, p_Key, p_nID, bos);
@@ -94,7 +94,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			return "FEFF" + hex;
 		}
 
-		public static void EncodeStream(bool p_bEncoding, byte[] p_Key, int p_nID, zPnZ stream)
+		public static void EncodeStream(bool p_bEncoding, byte[] p_Key, int p_nID, OZMemoryStream stream)
 		{
 			if (p_bEncoding == false || stream.GetLength() == 0)
 			{

@@ -5,7 +5,7 @@ using System;
 /// writing the spreadsheet stream. Every member except the first is a static read-only value, so
 /// the class is used without an instance.
 /// </summary>
-internal class zNpZ
+internal class XlsConstants
 {
 
 	/// <summary>

@@ -3,7 +3,7 @@
 /// value stack, the global and local variables, the template, the component the script belongs
 /// to and the data it reads, and how errors are handled.
 /// </summary>
-internal class zAxZ
+internal class OZScriptContext
 {
     /// <summary>The value stack: each node pushes its result, and pops its operands.</summary>
     public OZList<object> xn8cQ = new OZList<object>();

@@ -1,7 +1,7 @@
 /// <summary>
 /// The PDF document as an object of the writer's visitor (zOsZ.visitFromDocument).
 /// </summary>
-class zCsZ : zysZ
+class COSDocument : zysZ
 {
     public override void accept(zOsZ visitor)
     {
