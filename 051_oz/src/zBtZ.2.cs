@@ -1,14 +1,14 @@
 internal class zBtZ {
-    private zstZ owner;
-    private zAtZ currentFont;
+    private PdfFile owner;
+    private PdfFont currentFont;
     private int currentFontIndex;
-    private OZList<zAtZ> fonts = new OZList<zAtZ>();
+    private OZList<PdfFont> fonts = new OZList<PdfFont>();
 
-    public zBtZ(zstZ p_pAOwner) {
+    public zBtZ(PdfFile p_pAOwner) {
         owner = p_pAOwner;
     }
 
-    public zstZ getOwner() {
+    public PdfFile getOwner() {
         return owner;
     }
 
@@ -28,8 +28,8 @@ internal class zBtZ {
     /// Appends a new entry, so a font just added is always at index GetCount() - 1. The CheckFont
     /// paths rely on this when they set currentFontIndex.
     /// </summary>
-    public zAtZ Add() {
-        zAtZ font = new zAtZ(this);
+    public PdfFont Add() {
+        PdfFont font = new PdfFont(this);
         fonts.@add(font);
         font.x3YcQ = owner.XiWbq();
         return font;
@@ -43,7 +43,7 @@ internal class zBtZ {
     public int IndexOf(string p_strFontName, int p_FontStyle, int p_FontCharSet) {
         int result = -1;
         for(int index = 0 ; index < GetCount() ; index++) {
-            zAtZ font = GetFont(index);
+            PdfFont font = GetFont(index);
             if(zyuZ.CompareNoCase(p_strFontName, font.x1YcQ) == 0 &&
                     zVtZ.CompareFontStyles(font.x8YcQ, p_FontStyle, font.xRYcQ, font.xQYcQ) &&
                     font.xWYcQ == p_FontCharSet) {
@@ -58,7 +58,7 @@ internal class zBtZ {
     /// Fills the shared fields for the non-standard paths. x5YcQ is cleared here, before the caller
     /// counts, so the new font counts itself.
     /// </summary>
-    private static void SetPPDFFontInfo(zAtZ pFF, string fontName, int fontStyles, int charSet, int cjkFont) {
+    private static void SetPPDFFontInfo(PdfFont pFF, string fontName, int fontStyles, int charSet, int cjkFont) {
         pFF.x5YcQ = false;
         pFF.xb3Q = zVtZ.EscapeNameObject(fontName);
         pFF.x1YcQ = fontName;
@@ -74,7 +74,7 @@ internal class zBtZ {
     /// </summary>
     public bool CheckEmbedGlyph(string p_strFontName) {
         int index = IndexOf(p_strFontName, 0, 65534);
-        zAtZ font;
+        PdfFont font;
         if(index != -1) {
             font = GetFont(index);
         }
@@ -106,7 +106,7 @@ internal class zBtZ {
     /// </summary>
     public void CheckFont(string p_strFontName, int p_FontStyles, int p_nontCharSet) {
         int index, count;
-        zAtZ font;
+        PdfFont font;
         int baseFontNumber;
         string fullName = "";
         string pdfName = "";
@@ -431,11 +431,11 @@ internal class zBtZ {
         return fonts.size();
     }
 
-    public zAtZ GetFont(int p_nIndex) {
+    public PdfFont GetFont(int p_nIndex) {
         return fonts.get(p_nIndex);
     }
 
-    public zAtZ XVXbq() {
+    public PdfFont XVXbq() {
         return currentFont;
     }
 

@@ -4,7 +4,7 @@
 /// </summary>
 internal interface zChZ
 {
-    void draw(z7sZ p);
+    void draw(OZPdfWriter p);
 }
 
 /// <summary>
@@ -12,7 +12,7 @@ internal interface zChZ
 /// </summary>
 internal class zEhZ : zChZ
 {
-    public void draw(z7sZ p)
+    public void draw(OZPdfWriter p)
     {
         p.ClosePath();
     }
@@ -33,7 +33,7 @@ internal class zIhZ : zChZ
         y2 = y;
     }
 
-    public void draw(z7sZ p)
+    public void draw(OZPdfWriter p)
     {
         p.QuadTo(x1, y1, x2, y2);
     }
@@ -56,7 +56,7 @@ internal class zFhZ : zChZ
         y3 = y;
     }
 
-    public void draw(z7sZ p)
+    public void draw(OZPdfWriter p)
     {
         p.CubicTo(x1, y1, x2, y2, x3, y3);
     }
@@ -82,7 +82,7 @@ internal class zDhZ : zChZ
         direct = anticlockwise;
     }
 
-    public void draw(z7sZ p)
+    public void draw(OZPdfWriter p)
     {
         p.ArcTo(x1, y1, x2, y2, start, end, direct);
     }
@@ -103,7 +103,7 @@ internal class zJhZ : zChZ
         y2 = bottom;
     }
 
-    public void draw(z7sZ p)
+    public void draw(OZPdfWriter p)
     {
         p.Rectangle(x1, y1, x2, y2);
     }

@@ -1,12 +1,12 @@
 /// <summary>
 /// Named group of fields written as a field node with /Kids; nested groups come from dotted names.
 /// </summary>
-internal class zCtZ : zmtZ
+internal class zCtZ : PdfFormField
 {
     private string formName;
     private zptZ fields;
 
-    public zCtZ(zLtZ owner, string strFormName) : base(owner, strFormName)
+    public zCtZ(PdfPageCanvas owner, string strFormName) : base(owner, strFormName)
     {
         this.fields = new zptZ();
         this.formName = strFormName;
@@ -15,7 +15,7 @@ internal class zCtZ : zmtZ
     /// <summary>
     /// A field already in this group is ignored, so it never appears twice in /Kids.
     /// </summary>
-    public void AddField(zmtZ Field)
+    public void AddField(PdfFormField Field)
     {
         if (this.fields.IndexOf(Field) == -1)
         {
@@ -41,7 +41,7 @@ internal class zCtZ : zmtZ
         zCtZ item = null;
         for (int i = 0; i < this.fields.getCount(); i++)
         {
-            zmtZ pControl = this.fields.getControl(i);
+            PdfFormField pControl = this.fields.getControl(i);
             if (JavaStringMethods.equals(pControl.getName(), strA))
             {
                 if (pControl is zCtZ)
@@ -85,7 +85,7 @@ internal class zCtZ : zmtZ
         zCtZ zctz = null;
         for (int i = 0; i < this.fields.getCount(); i++)
         {
-            zmtZ pControl = this.fields.getControl(i);
+            PdfFormField pControl = this.fields.getControl(i);
             if (JavaStringMethods.equals(pControl.getName(), strA))
             {
                 if (!(pControl is zCtZ))
@@ -117,7 +117,7 @@ internal class zCtZ : zmtZ
         {
             for (int i = 0; i < this.fields.getCount(); i++)
             {
-                zmtZ pControl = this.fields.getControl(i);
+                PdfFormField pControl = this.fields.getControl(i);
                 if ((pControl is zCtZ) && (Recursive != false))
                 {
                     zCtZ zctz = (zCtZ) pControl;
@@ -143,7 +143,7 @@ internal class zCtZ : zmtZ
     /// </summary>
     public override void Save()
     {
-        zstZ lOwner = base.getOwner().getOwner();
+        PdfFile lOwner = base.getOwner().getOwner();
         for (int i = 0; i < this.fields.getCount(); i++)
         {
             if (this.fields.getControl(i) is zCtZ)
@@ -153,7 +153,7 @@ internal class zCtZ : zmtZ
         }
         this.xZVcQ = lOwner.startObj(this.xZVcQ);
         lOwner.write("/T (", 4);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
         lOwner.writeLine(")", 1);
         if (this.xRJQ != null)
         {

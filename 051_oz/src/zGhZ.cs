@@ -11,7 +11,7 @@ internal class zGhZ : zChZ {
 		this.xU3Q = _y;
 	}
 
-	public void draw(z7sZ p) {
+	public void draw(OZPdfWriter p) {
 		p.LineTo(xT3Q, xU3Q);
 	}
 }

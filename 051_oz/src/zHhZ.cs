@@ -11,7 +11,7 @@ internal class zHhZ : zChZ {
 		this.xU3Q = _y;
 	}
 
-	public void draw(z7sZ p) {
+	public void draw(OZPdfWriter p) {
 		p.MoveTo(xT3Q, xU3Q);
 	}
 }

@@ -343,7 +343,7 @@ class zOsZ
         {
             // This needs m_currentKey to be set, meaning a call from within doWriteObject. Stream
             // bytes are encoded with the number of the enclosing object.
-            bytes = zatZ.EncodeBytes(true, m_passwordKey, m_currentKey.XgTbq(), bytes);
+            bytes = PdfEncryptor.EncodeBytes(true, m_passwordKey, m_currentKey.XgTbq(), bytes);
         }
         XgUbq().write(bytes);
         XgUbq().XZTbq();
@@ -357,7 +357,7 @@ class zOsZ
         {
             // Like streams, strings are encoded with the enclosing object's number before escaping
             // or hex conversion.
-            writeString(zatZ.EncodeBytes(true, m_passwordKey, m_currentKey.XgTbq(), obj.getBytes()), XgUbq());
+            writeString(PdfEncryptor.EncodeBytes(true, m_passwordKey, m_currentKey.XgTbq(), obj.getBytes()), XgUbq());
         }
         else
         {

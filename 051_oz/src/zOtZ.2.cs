@@ -4,11 +4,11 @@ using System;
 /// Push button written with /FT /Btn; the constructor registers it by name with the document's
 /// form.
 /// </summary>
-internal class zOtZ : zmtZ
+internal class zOtZ : PdfFormField
 {
-    public zOtZ(zLtZ owner, string strName) : base(owner, strName)
+    public zOtZ(PdfPageCanvas owner, string strName) : base(owner, strName)
     {
-        zstZ lOwner = base.getOwner().getOwner();
+        PdfFile lOwner = base.getOwner().getOwner();
         lOwner.X8Vbq().AddField(strName, this);
     }
 
@@ -16,7 +16,7 @@ internal class zOtZ : zmtZ
     /// Always fills and strokes its box, whatever the colours are, and draws the caption xg6Q
     /// centred in the box.
     /// </summary>
-    protected void Paint(zLtZ pButton)
+    protected void Paint(PdfPageCanvas pButton)
     {
         int[] numArray = new int[3];
         int[] numArray2 = new int[3];
@@ -40,7 +40,7 @@ internal class zOtZ : zmtZ
         pButton.BeginText();
         pButton.SetActiveFont(this.xHcbQ.getName(), this.xHcbQ.XiDq(), this.xHcbQ.getSize(), this.xHcbQ.Xjbbq());
         pButton.SetRGBColorFill(((double) numArray[0]) / 255.0, ((double) numArray[1]) / 255.0, ((double) numArray[2]) / 255.0);
-        zAtZ zatz2 = pButton.getOwner().XABbq().XVXbq();
+        PdfFont zatz2 = pButton.getOwner().XABbq().XVXbq();
         byte[] lpszRawA = (zatz2.x5YcQ || !zatz2.xXYcQ) ? zWtZ.ToCStringA(this.xg6Q) : zWtZ.ToUCS2B(this.xg6Q);
         pButton.TextBox(new zHnZ(0, 0, pButton.xYSbQ, pButton.xhZcQ), lpszRawA, 1, 1);
         pButton.EndText();
@@ -51,8 +51,8 @@ internal class zOtZ : zmtZ
     /// </summary>
     public override void Save()
     {
-        zstZ lOwner = base.getOwner().getOwner();
-        zLtZ pShow = new zLtZ(lOwner);
+        PdfFile lOwner = base.getOwner().getOwner();
+        PdfPageCanvas pShow = new PdfPageCanvas(lOwner);
         pShow.xK1cQ = true;
         pShow.xL1cQ = true;
         this.Paint(pShow);
@@ -76,7 +76,7 @@ internal class zOtZ : zmtZ
         lOwner.write(zVtZ.IntToStr(this.xWVcQ));
         lOwner.writeLine("]", 1);
         lOwner.write("/T (", 4);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
         lOwner.writeLine(")", 1);
         int num = 0;
         // 0x10000 is the push-button bit, so the button holds no on/off value.

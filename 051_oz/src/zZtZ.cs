@@ -7,16 +7,16 @@ internal class zZtZ
 {
     public string xsZcQ;
     public int xtZcQ = -1;
-    private readonly zLtZ page;
+    private readonly PdfPageCanvas page;
 
-    public zZtZ(zLtZ page, string name)
+    public zZtZ(PdfPageCanvas page, string name)
     {
         this.page = page;
         page.xK1cQ = true;
         xsZcQ = name;
     }
 
-    public void Save(zstZ document)
+    public void Save(PdfFile document)
     {
         page.Save();
         xtZcQ = page.xH1cQ;

@@ -4,19 +4,19 @@ using System;
 /// The form root. It owns top-level fields, named form groups keyed by their first name segment,
 /// and the shared font list written as /DR.
 /// </summary>
-internal class zbtZ : zmtZ
+internal class zbtZ : PdfFormField
 {
-	private zstZ document;
+	private PdfFile document;
 
 	private zptZ fields;
 
-	private OZList<zAtZ> fonts = new OZList<zAtZ>();
+	private OZList<PdfFont> fonts = new OZList<PdfFont>();
 
 	private JavaMap<string, zCtZ> forms = new JavaMap<string, zCtZ>();
 
 	public OZList<zQtZ> xvVcQ = new OZList<zQtZ>();
 
-	public zbtZ(zstZ p_pAOwner)
+	public zbtZ(PdfFile p_pAOwner)
 		: base(p_pAOwner)
 	{
 		fields = new zptZ();
@@ -40,7 +40,7 @@ internal class zbtZ : zmtZ
 		document.write("/Font <<", 8);
 		for (int i = 0; i < fonts.size(); i++)
 		{
-			zAtZ font = fonts.get(i);
+			PdfFont font = fonts.get(i);
 			document.write("/", 1);
 			document.write(font.x2YcQ);
 			document.write(" ", 1);
@@ -83,7 +83,7 @@ internal class zbtZ : zmtZ
 		// /CO lists only the fields that have a calculation object, in field order.
 		for (int i = 0; i < fields.getCount(); i++)
 		{
-			zmtZ control = fields.getControl(i);
+			PdfFormField control = fields.getControl(i);
 			if (control is zGtZ && ((zGtZ)control).XbYbq() != null)
 			{
 				document.write(zyuZ.valueOf((object)control.xZVcQ));
@@ -115,7 +115,7 @@ internal class zbtZ : zmtZ
 		return fields;
 	}
 
-	public OZList<zAtZ> XABbq()
+	public OZList<PdfFont> XABbq()
 	{
 		return fonts;
 	}
@@ -186,7 +186,7 @@ internal class zbtZ : zmtZ
 	/// top-level field parented to this root. AddForm("") runs when the lookup fails, which may
 	/// create a group with an empty name.
 	/// </summary>
-	public void AddField(string FieldName, zmtZ Field)
+	public void AddField(string FieldName, PdfFormField Field)
 	{
 		string formName = "";
 		int dotIndex = FieldName.LastIndexOf('.');

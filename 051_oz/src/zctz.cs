@@ -4,7 +4,7 @@
 /// </summary>
 internal class zctZ
 {
-	private zstZ owner;
+	private PdfFile owner;
 
 	protected int xwVcQ;
 
@@ -46,12 +46,12 @@ internal class zctZ
 		xwVcQ = p_nID;
 	}
 
-	public void setOwner(zstZ p_pOwner)
+	public void setOwner(PdfFile p_pOwner)
 	{
 		owner = p_pOwner;
 	}
 
-	public zstZ getOwner()
+	public PdfFile getOwner()
 	{
 		return owner;
 	}

@@ -11,12 +11,12 @@ internal class zftZ : zGtZ
 
 	private byte[] uncheckedValue;
 
-	public zftZ(zLtZ p_pAOwner, string p_strAName)
+	public zftZ(PdfPageCanvas p_pAOwner, string p_strAName)
 		: base(p_pAOwner, p_strAName)
 	{
 		isChecked = false;
 		setName(p_strAName);
-		zstZ document = getOwner().getOwner();
+		PdfFile document = getOwner().getOwner();
 		document.X8Vbq().AddField(p_strAName, this);
 	}
 
@@ -26,15 +26,15 @@ internal class zftZ : zGtZ
 	/// </summary>
 	public override void Save()
 	{
-		zstZ document = getOwner().getOwner();
-		zLtZ checkedAppearance = new zLtZ(getOwner().getOwner());
+		PdfFile document = getOwner().getOwner();
+		PdfPageCanvas checkedAppearance = new PdfPageCanvas(getOwner().getOwner());
 		checkedAppearance.xK1cQ = true;
-		zLtZ uncheckedAppearance = new zLtZ(document);
+		PdfPageCanvas uncheckedAppearance = new PdfPageCanvas(document);
 		uncheckedAppearance.xK1cQ = true;
 		Paint(checkedAppearance, uncheckedAppearance);
 		checkedAppearance.Save();
 		uncheckedAppearance.Save();
-		zLtZ page = getOwner();
+		PdfPageCanvas page = getOwner();
 		zHnZ bounds = XCVbq();
 		// The unchecked appearance is also drawn onto the page, translated to the field's origin,
 		// so the box shows in viewers that ignore the form.
@@ -83,7 +83,7 @@ internal class zftZ : zGtZ
 			document.writeLine("/AS /Off", 8);
 		}
 		document.write("/T (", 4);
-		document.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(document.xLWcQ, document.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
+		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(document.xLWcQ, document.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
 		document.writeLine(")", 1);
 		document.writeLine("/FT /Btn", 8);
 		document.write("/F ", 3);
@@ -118,12 +118,12 @@ internal class zftZ : zGtZ
 		document.write("/MK <<", 6);
 		document.write("/CA (", 5);
 		// The caption "4" in the ZapfDingbats font is the check mark also drawn in Paint.
-		document.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "4")));
+		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "4")));
 		document.write(") ", 2);
 		document.write("/AC (", 5);
-		document.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "?")));
+		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "?")));
 		document.write(")/RC (", 6);
-		document.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "?")));
+		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "?")));
 		document.write(")", 1);
 		if (XBVbq() != 16777215)
 		{
@@ -151,7 +151,7 @@ internal class zftZ : zGtZ
 		document.write("/DA (", 5);
 		// xPVcQ is the resource name of the font chosen in Paint, so Paint must run before this
 		// line. For example, a font named F1 at size 8 gives "/F1 8 Tf r g b rg".
-		document.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat((double)zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat((double)zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat((double)zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
+		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat((double)zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat((double)zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat((double)zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
 		document.writeLine(")", 1);
 		document.XZVbq();
 		document.X1Vbq();
@@ -162,7 +162,7 @@ internal class zftZ : zGtZ
 	/// checked form gets the dingbat mark. The caption is placed to the right of the box, starting
 	/// at x = 14.
 	/// </summary>
-	protected void Paint(zLtZ pCheck, zLtZ pUnCheck)
+	protected void Paint(PdfPageCanvas pCheck, PdfPageCanvas pUnCheck)
 	{
 		int[] fontColor = new int[3];
 		int[] backColor = new int[3];
@@ -200,7 +200,7 @@ internal class zftZ : zGtZ
 		// Records the font resource name that SetActiveFont just selected, for use in /DA.
 		xPVcQ = pCheck.getOwner().XABbq().XVXbq().x2YcQ;
 		byte[] caption;
-		zAtZ activeFont = pCheck.getOwner().XABbq().XVXbq();
+		PdfFont activeFont = pCheck.getOwner().XABbq().XVXbq();
 		// The caption is single-byte for symbolic or non-Unicode fonts and UCS-2 big-endian
 		// otherwise.
 		if (activeFont.x5YcQ || !activeFont.xXYcQ)

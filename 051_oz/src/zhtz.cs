@@ -16,7 +16,7 @@ internal class zHtZ : zctZ
 		getOwner().write("/S /JavaScript /JS (", 20);
 		// The script is encoded using this action's object number, then PDF string specials are
 		// escaped so it stays valid inside the parentheses.
-		getOwner().writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(getOwner().xLWcQ, getOwner().xaVcQ, XaVbq(), zVtZ.ToUnicode(javaScript))));
+		getOwner().writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(getOwner().xLWcQ, getOwner().xaVcQ, XaVbq(), zVtZ.ToUnicode(javaScript))));
 		getOwner().writeLine(")", 1);
 		if (xxVcQ != null)
 		{

@@ -7,17 +7,17 @@ using System;
 internal class zltZ : zGtZ
 {
     private bool editEnabled;
-    protected zLtZ xEVcQ;
+    protected PdfPageCanvas xEVcQ;
     /// <summary>
     /// Entries written in order into the /Opt array; Xm7q returns this list itself, so callers fill
     /// it in place.
     /// </summary>
     private OZList<string> options = new OZList<string>();
 
-    public zltZ(zLtZ p_pAOwner, string p_strAName) : base(p_pAOwner, p_strAName)
+    public zltZ(PdfPageCanvas p_pAOwner, string p_strAName) : base(p_pAOwner, p_strAName)
     {
         this.editEnabled = false;
-        zstZ lOwner = base.getOwner().getOwner();
+        PdfFile lOwner = base.getOwner().getOwner();
         lOwner.X8Vbq().AddField(p_strAName, this);
     }
 
@@ -90,7 +90,7 @@ internal class zltZ : zGtZ
         this.xPVcQ = this.xEVcQ.getOwner().XABbq().XVXbq().x2YcQ;
         if (!zyuZ.IsEmpty(this.xObbQ))
         {
-            zAtZ zatz2 = this.xEVcQ.getOwner().XABbq().XVXbq();
+            PdfFont zatz2 = this.xEVcQ.getOwner().XABbq().XVXbq();
             // Single-byte text is used when the font flags allow it, otherwise big-endian UCS-2,
             // to match how that font is encoded.
             byte[] lpszRawA = (zatz2.x5YcQ || !zatz2.xXYcQ) ? zWtZ.ToCStringA(this.xObbQ) : zWtZ.ToUCS2B(this.xObbQ);
@@ -107,8 +107,8 @@ internal class zltZ : zGtZ
     /// </summary>
     public override void Save()
     {
-        zstZ lOwner = base.getOwner().getOwner();
-        this.xEVcQ = new zLtZ(lOwner);
+        PdfFile lOwner = base.getOwner().getOwner();
+        this.xEVcQ = new PdfPageCanvas(lOwner);
         this.xEVcQ.xK1cQ = true;
         this.xEVcQ.xL1cQ = true;
         this.XfVbq();
@@ -116,8 +116,8 @@ internal class zltZ : zGtZ
         // already there, so each font appears only once.
         for (int i = 0; i < this.xEVcQ.xD1cQ.GetCount(); i++)
         {
-            zAtZ item = this.xEVcQ.xD1cQ.GetAt(i);
-            OZList<zAtZ> zquz = lOwner.X8Vbq().XABbq();
+            PdfFont item = this.xEVcQ.xD1cQ.GetAt(i);
+            OZList<PdfFont> zquz = lOwner.X8Vbq().XABbq();
             bool flag = false;
             for (int j = 0; j < zquz.GetCount(); j++)
             {
@@ -162,7 +162,7 @@ internal class zltZ : zGtZ
         lOwner.write("/T (", 4);
         // The name is encoded with the document's key and this object's number, so it must be
         // written after startObj has assigned xZVcQ.
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
         lOwner.writeLine(")", 1);
         // 0x20000 marks the choice field as a combo box; the |1 and |2 bits add read-only and
         // required, and 0x40000 makes it editable.
@@ -186,7 +186,7 @@ internal class zltZ : zGtZ
         {
             byte[] bytes = zVtZ.ToUnicode(this.options.GetAt(j));
             lOwner.write(" (", 2);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, bytes)));
+            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, bytes)));
             lOwner.writeLine(")", 1);
         }
         lOwner.writeLine("]", 1);
@@ -196,16 +196,16 @@ internal class zltZ : zGtZ
         {
             byte[] buffer2 = zVtZ.ToUnicode(this.xObbQ);
             lOwner.write("/V (", 4);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer2)));
+            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer2)));
             lOwner.writeLine(")", 1);
             lOwner.write("/DV (", 5);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer2)));
+            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer2)));
             lOwner.writeLine(")", 1);
         }
         lOwner.write("/DA (", 5);
         // The default appearance string uses the same font, size and text colour as the drawn
         // appearance, so edited text looks the same.
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize())
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize())
             + " Tf " + zVtZ.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0)
             + " " + zVtZ.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0)
             + " " + zVtZ.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0)

@@ -4,7 +4,7 @@ using System;
 /// Base for an interactive form field. Holds the dotted full name, font, background colour, parent
 /// node and six chained script actions written into the field's /A and /AA entries.
 /// </summary>
-internal class zmtZ : zqtZ
+internal class PdfFormField : zqtZ
 {
 	private bool required;
 
@@ -22,7 +22,7 @@ internal class zmtZ : zqtZ
 
 	private zctZ onSetFocus;
 
-	protected zmtZ xRJQ;
+	protected PdfFormField xRJQ;
 
 	public int xNVcQ;
 
@@ -34,7 +34,7 @@ internal class zmtZ : zqtZ
 
 	public string xPVcQ = "";
 
-	public zmtZ(zLtZ p_pAOwner, string p_strAName)
+	public PdfFormField(PdfPageCanvas p_pAOwner, string p_strAName)
 		: base(p_pAOwner)
 	{
 		xRJQ = null;
@@ -55,7 +55,7 @@ internal class zmtZ : zqtZ
 		onSetFocus = null;
 	}
 
-	public zmtZ(zstZ p_pAOwner)
+	public PdfFormField(PdfFile p_pAOwner)
 		: base(p_pAOwner)
 	{
 		xRJQ = null;
@@ -181,12 +181,12 @@ internal class zmtZ : zqtZ
 		return xNVcQ;
 	}
 
-	public zmtZ XDYq()
+	public PdfFormField XDYq()
 	{
 		return xRJQ;
 	}
 
-	public void setParent(zmtZ value)
+	public void setParent(PdfFormField value)
 	{
 		xRJQ = value;
 	}

@@ -4,12 +4,12 @@
 /// </summary>
 internal class zptZ
 {
-    private OZList<zmtZ> controls = new OZList<zmtZ>();
+    private OZList<PdfFormField> controls = new OZList<PdfFormField>();
 
     /// <summary>
     /// Returns the index at which the control was added.
     /// </summary>
-    public int Add(zmtZ p_pControl)
+    public int Add(PdfFormField p_pControl)
     {
         int num = this.controls.length();
         this.controls.add(p_pControl);
@@ -24,7 +24,7 @@ internal class zptZ
     /// <summary>
     /// Removes only the first match; does nothing if the control is absent.
     /// </summary>
-    public void Delete(zmtZ p_pControl)
+    public void Delete(PdfFormField p_pControl)
     {
         int index = this.controls.indexOf(p_pControl);
         if (index >= 0)
@@ -33,7 +33,7 @@ internal class zptZ
         }
     }
 
-    public int IndexOf(zmtZ p_pControl)
+    public int IndexOf(PdfFormField p_pControl)
     {
         return this.controls.indexOf(p_pControl);
     }
@@ -43,7 +43,7 @@ internal class zptZ
         return this.controls.size();
     }
 
-    public zmtZ getControl(int p_nIndex)
+    public PdfFormField getControl(int p_nIndex)
     {
         return this.controls.get(p_nIndex);
     }

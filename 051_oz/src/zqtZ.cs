@@ -2,7 +2,7 @@ using System;
 
 internal class zqtZ
 {
-    private zLtZ owner;
+    private PdfPageCanvas owner;
 
     private int flags;
 
@@ -31,7 +31,7 @@ internal class zqtZ
     /// <summary>
     /// Registers the annotation in the owning page's xC1cQ list.
     /// </summary>
-    public zqtZ(zLtZ p_pAOwner)
+    public zqtZ(PdfPageCanvas p_pAOwner)
     {
         if (p_pAOwner == null)
         {
@@ -47,7 +47,7 @@ internal class zqtZ
     /// <summary>
     /// This overload leaves owner null, so SetBox and XCVbq cannot be used without an owner.
     /// </summary>
-    public zqtZ(zstZ p_pAOwner)
+    public zqtZ(PdfFile p_pAOwner)
     {
         if (p_pAOwner == null)
         {
@@ -110,7 +110,7 @@ internal class zqtZ
         return x2VcQ;
     }
 
-    public zLtZ getOwner()
+    public PdfPageCanvas getOwner()
     {
         return owner;
     }

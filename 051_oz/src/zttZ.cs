@@ -21,7 +21,7 @@ internal class zttZ : zGtZ
     private bool hidden;
     private string guide;
 
-    public zttZ(zLtZ p_pAOwner, string p_strAName) : base(p_pAOwner, p_strAName)
+    public zttZ(PdfPageCanvas p_pAOwner, string p_strAName) : base(p_pAOwner, p_strAName)
     {
         this.showBorder = true;
         this.multiline = false;
@@ -30,7 +30,7 @@ internal class zttZ : zGtZ
         this.hidden = false;
         this.justification = 0;
         this.guide = "";
-        zstZ lOwner = base.getOwner().getOwner();
+        PdfFile lOwner = base.getOwner().getOwner();
         lOwner.X8Vbq().AddField(p_strAName, this);
     }
 
@@ -54,18 +54,18 @@ internal class zttZ : zGtZ
     /// </summary>
     public override void Save()
     {
-        zstZ lOwner = base.getOwner().getOwner();
-        zLtZ pShow = null;
-        pShow = new zLtZ(lOwner);
+        PdfFile lOwner = base.getOwner().getOwner();
+        PdfPageCanvas pShow = null;
+        pShow = new PdfPageCanvas(lOwner);
         pShow.xK1cQ = true;
         pShow.xL1cQ = true;
         this.Paint(pShow);
         for (int i = 0; i < pShow.xD1cQ.GetCount(); i++)
         {
-            zAtZ item = pShow.xD1cQ.GetAt(i);
+            PdfFont item = pShow.xD1cQ.GetAt(i);
             // Fonts from the appearance are added to the form's shared list only when not already
             // present.
-            OZList<zAtZ> xABbq = this.getOwner().getOwner().X8Vbq().XABbq();
+            OZList<PdfFont> xABbq = this.getOwner().getOwner().X8Vbq().XABbq();
             bool flag = false;
             for (int j = 0; j < xABbq.GetCount(); j++)
             {
@@ -140,31 +140,31 @@ internal class zttZ : zGtZ
         lOwner.write(zVtZ.IntToStr(this.getOwner().xH1cQ));
         lOwner.writeLine(" 0 R", 4);
         lOwner.write("/T (", 4);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
         lOwner.writeLine(")", 1);
         // The hint text is written only when it is non-empty.
         if (!zyuZ.IsEmpty(this.XWWbq()))
         {
             lOwner.write("/Guide (", 8);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.XWWbq()))));
+            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.XWWbq()))));
             lOwner.writeLine(")", 1);
         }
         if (!zyuZ.IsEmpty(this.xObbQ))
         {
             byte[] buffer = zVtZ.ToUnicode(this.xObbQ);
             lOwner.write("/V (", 4);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer)));
+            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer)));
             lOwner.writeLine(")", 1);
             lOwner.write("/DV (", 5);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer)));
+            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer)));
             lOwner.writeLine(")", 1);
         }
         lOwner.write("/MK <<", 6);
         lOwner.write("/BC (", 5);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "?")));
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "?")));
         lOwner.write(")", 1);
         lOwner.write("/BG (", 5);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "?")));
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "?")));
         lOwner.write(")", 1);
         lOwner.writeLine(">>", 2);
         // A length of 0 leaves /MaxLen out, so the field has no limit.
@@ -174,7 +174,7 @@ internal class zttZ : zGtZ
             lOwner.writeLine(zVtZ.IntToStr(this.maxLength));
         }
         lOwner.write("/DA (", 5);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0) + " " + zVtZ.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0) + " " + zVtZ.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0) + " rg")));
+        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0) + " " + zVtZ.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0) + " " + zVtZ.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0) + " rg")));
         lOwner.writeLine(")", 1);
         lOwner.write("/AP <</N ", 9);
         lOwner.write(zVtZ.IntToStr(pShow.xH1cQ));
@@ -212,7 +212,7 @@ internal class zttZ : zGtZ
     /// Draws the normal appearance: border and background, a clip to the box, then the value inside
     /// a /Tx marked-content section.
     /// </summary>
-    protected void Paint(zLtZ pShow)
+    protected void Paint(PdfPageCanvas pShow)
     {
         int[] numArray = new int[3];
         int[] numArray2 = new int[3];
@@ -277,7 +277,7 @@ internal class zttZ : zGtZ
             {
                 str = this.xObbQ;
             }
-            zAtZ zatz2 = pShow.getOwner().XABbq().XVXbq();
+            PdfFont zatz2 = pShow.getOwner().XABbq().XVXbq();
             // Single-byte text is used when the font flags allow it, otherwise big-endian UCS-2.
             byte[] buffer = (zatz2.x5YcQ || !zatz2.xXYcQ) ? zWtZ.ToCStringA(str) : zWtZ.ToUCS2B(str);
             pShow.TextOut(2.0, 0.0, 0.0, buffer, 100);

@@ -44,7 +44,7 @@ namespace OZWPFViewer_Lib
         {
             int nStyle;
 
-            zstZ pWriter = this.outline.getOwner();
+            PdfFile pWriter = this.outline.getOwner();
 
             // The object number is fixed here; linked nodes write it as /Prev, /Next, /First or
             // /Last, so their numbers must be assigned before any of them is saved.
@@ -56,14 +56,14 @@ namespace OZWPFViewer_Lib
             {
                 pWriter.write("/Title (", 8);
                 // The object number is passed to the encoder, so the encoded title depends on it.
-                pWriter.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(pWriter.xLWcQ, pWriter.xaVcQ,
+                pWriter.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(pWriter.xLWcQ, pWriter.xaVcQ,
                     this.xDZcQ, this.title)));
                 pWriter.writeLine(")", 1); 
             }
             else
             {
                 pWriter.write("/Title <", 8);
-                pWriter.write(zatZ.EncodeHexStr(pWriter.xLWcQ, pWriter.xaVcQ, this.xDZcQ, this.title));
+                pWriter.write(PdfEncryptor.EncodeHexStr(pWriter.xLWcQ, pWriter.xaVcQ, this.xDZcQ, this.title));
                 pWriter.writeLine(">", 1);
             }
 

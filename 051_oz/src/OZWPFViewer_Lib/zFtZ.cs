@@ -5,10 +5,10 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class zFtZ        
     {
-        zstZ owner = null;
-        OZList<zEtZ> images = new OZList<zEtZ>();
+        PdfFile owner = null;
+        OZList<PdfImage> images = new OZList<PdfImage>();
 
-        public zFtZ(zstZ p_pAOwner)
+        public zFtZ(PdfFile p_pAOwner)
         {
             this.owner = p_pAOwner;
         }
@@ -32,14 +32,14 @@ namespace OZWPFViewer_Lib
             return this.images.size();
         }
 
-        public zEtZ GetImage(int p_nIndex)
+        public PdfImage GetImage(int p_nIndex)
         {
             if (p_nIndex < this.images.size())
                 return this.images.get(p_nIndex);
             return null;
         }
 
-        public int IndexOf(zEtZ p_pImage)
+        public int IndexOf(PdfImage p_pImage)
         {
             for (int i = 0; i < this.images.size(); i++)
             {
@@ -54,9 +54,9 @@ namespace OZWPFViewer_Lib
         /// An image whose X4Xbq check fails is dropped and null is returned, so callers must test
         /// the result.
         /// </summary>
-        public zEtZ Add(BufferedImage p_pImage, int nQuality)
+        public PdfImage Add(BufferedImage p_pImage, int nQuality)
         {
-            zEtZ pNewImage = new zEtZ(p_pImage, this.owner, nQuality);
+            PdfImage pNewImage = new PdfImage(p_pImage, this.owner, nQuality);
             if (!(pNewImage.X4Xbq()))
                 return null;
             this.images.add(pNewImage);
@@ -70,9 +70,9 @@ namespace OZWPFViewer_Lib
         /// <summary>
         /// Same as Add but loads the image from a file name.
         /// </summary>
-        public zEtZ Add2(string p_strFileName, int nQuality)
+        public PdfImage Add2(string p_strFileName, int nQuality)
         {
-            zEtZ pNewImage = new zEtZ(p_strFileName, this.owner, nQuality);
+            PdfImage pNewImage = new PdfImage(p_strFileName, this.owner, nQuality);
 
             if (!(pNewImage.X4Xbq()))
                 return null;
@@ -87,9 +87,9 @@ namespace OZWPFViewer_Lib
         /// <summary>
         /// Same as Add but loads the image from a zSuZ source.
         /// </summary>
-        public zEtZ Add2(zSuZ file, int nQuality)
+        public PdfImage Add2(zSuZ file, int nQuality)
         {
-            zEtZ pNewImage = new zEtZ(file, this.owner, nQuality);
+            PdfImage pNewImage = new PdfImage(file, this.owner, nQuality);
 
             if (!(pNewImage.X4Xbq()))
                 return null;

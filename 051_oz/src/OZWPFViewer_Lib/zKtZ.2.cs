@@ -6,7 +6,7 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class zKtZ
     {
-        private zstZ owner = null;
+        private PdfFile owner = null;
         public OZList<PdfBookmarkNode> xOZcQ = new OZList<PdfBookmarkNode>();
         /// <summary>
         /// Starts at xFZcQ (0) and is written as the /Parent object number of top-level nodes, so
@@ -29,7 +29,7 @@ namespace OZWPFViewer_Lib
         public const int xMZcQ = 136;
         public const int xNZcQ = 255;
 
-        public zKtZ(zstZ p_pAOwner)
+        public zKtZ(PdfFile p_pAOwner)
         {
             this.xPZcQ = zKtZ.xFZcQ;          
             this.owner = p_pAOwner;
@@ -249,7 +249,7 @@ namespace OZWPFViewer_Lib
             return pNewNode;
         }
 
-        public zstZ getOwner()
+        public PdfFile getOwner()
         {
            return this.owner;
         }

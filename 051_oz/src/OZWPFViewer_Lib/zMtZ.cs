@@ -7,12 +7,12 @@ using OZWPFViewer_Lib;
     /// </summary>
     class zMtZ
     {
-        zstZ owner = null;
-        OZList<zLtZ> pages = new OZList<zLtZ>();
+        PdfFile owner = null;
+        OZList<PdfPageCanvas> pages = new OZList<PdfPageCanvas>();
         bool watermark = false;
 
 
-        public zMtZ(zstZ p_pAOwner, bool p_bWM)
+        public zMtZ(PdfFile p_pAOwner, bool p_bWM)
         {
             this.owner = p_pAOwner;
             this.watermark = p_bWM;
@@ -27,9 +27,9 @@ using OZWPFViewer_Lib;
         /// Pages are always created here so they share the writer and watermark flag; the page is
         /// appended before it is returned.
         /// </summary>
-        public zLtZ Add()
+        public PdfPageCanvas Add()
         {
-            zLtZ pNewPage = new zLtZ(this.owner);
+            PdfPageCanvas pNewPage = new PdfPageCanvas(this.owner);
 
             this.pages.add(pNewPage);
 
@@ -38,7 +38,7 @@ using OZWPFViewer_Lib;
             return pNewPage;
         }
 
-        public int IndexOf(zLtZ p_pPage)
+        public int IndexOf(PdfPageCanvas p_pPage)
         {
             for (int i = 0; i < this.pages.size(); i++)
             {
@@ -52,7 +52,7 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Removes only the first match; an unknown page is ignored.
         /// </summary>
-        public void Delete(zLtZ p_pPage)
+        public void Delete(PdfPageCanvas p_pPage)
         {
             int n = this.IndexOf(p_pPage);
 
@@ -70,7 +70,7 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Out-of-range high indexes return null; negative ones are not checked.
         /// </summary>
-        public zLtZ GetPage(int p_nIndex)
+        public PdfPageCanvas GetPage(int p_nIndex)
         {
             if (p_nIndex < this.pages.size())
             {

@@ -9,14 +9,14 @@ using OZWPFViewer_Lib;
     {
         zctZ action = null;
 
-        public zdtZ(zLtZ owner)
+        public zdtZ(PdfPageCanvas owner)
             : base(owner)
         {
         }
 
         public override void Save()
         {
-            zstZ pWriter = this.getOwner().getOwner();
+            PdfFile pWriter = this.getOwner().getOwner();
             // startObj returns the object number to use; storing it back keeps the number stable
             // so other objects can reference this annotation.
             xZVcQ = pWriter.startObj(xZVcQ);

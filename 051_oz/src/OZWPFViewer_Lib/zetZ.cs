@@ -8,10 +8,10 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class zetZ
     {
-        zstZ owner = null;
+        PdfFile owner = null;
         OZList<zctZ> actions = new OZList<zctZ>();
 
-        public zetZ(zstZ p_pAOwner)
+        public zetZ(PdfFile p_pAOwner)
         {
             this.owner = p_pAOwner;
         }

@@ -3,7 +3,7 @@ extern alias OzEngine;
 using System.Collections;
 using UglyToad.PdfPig;
 using Xunit;
-using PdfWriter = OzEngine::z7sZ;
+using PdfWriter = OzEngine::OZPdfWriter;
 
 namespace Enterprise.Tests
 {

@@ -12,7 +12,7 @@ namespace viewer.lib {
 		private byte[] exportValue;
 
 		/// <summary> 构造函数 </summary> 
-		public zPtZ(zLtZ p_pAOwner, string p_strAName)
+		public zPtZ(PdfPageCanvas p_pAOwner, string p_strAName)
 			: base(p_pAOwner, p_strAName) {
 			isChecked = false;
 			group = null;
@@ -55,18 +55,18 @@ namespace viewer.lib {
 		}
 		/// <summary> 保存此单选按钮的(父对象的一部分)PDF文件中的内容。 </summary> 
 		public override void Save() {
-			zstZ _out;
-			zLtZ pCheck;
-			zLtZ pUnCheck;
+			PdfFile _out;
+			PdfPageCanvas pCheck;
+			PdfPageCanvas pUnCheck;
 
 			// The appearance streams must be saved before this widget's dictionary, because the
 			// /AP and /D entries below refer to their object numbers.
 			_out = getOwner().getOwner();
 
 			//生成对象
-			pCheck = new zLtZ(_out);
+			pCheck = new PdfPageCanvas(_out);
 			pCheck.xK1cQ = true;
-			pUnCheck = new zLtZ(_out);
+			pUnCheck = new PdfPageCanvas(_out);
 			pUnCheck.xK1cQ = true;
 			//生成描画文件
 			Paint(pCheck, pUnCheck);
@@ -75,7 +75,7 @@ namespace viewer.lib {
 			pUnCheck.Save();
 
 			//将ZLINE单独的字体列表添加到映射表中
-			zLtZ pParent;
+			PdfPageCanvas pParent;
 			pParent = getOwner();
 			zHnZ rcValue;
 			rcValue = XCVbq();
@@ -90,8 +90,8 @@ namespace viewer.lib {
 
 			// The xobject should have the same resources as the page
 			for (int i = 0; i < pCheck.xD1cQ.GetCount(); i++) {
-				zAtZ pFont = (zAtZ)pCheck.xD1cQ.GetAt(i);
-				OZList<zAtZ> pList = _out.X8Vbq().XABbq();
+				PdfFont pFont = (PdfFont)pCheck.xD1cQ.GetAt(i);
+				OZList<PdfFont> pList = _out.X8Vbq().XABbq();
 				bool found = false;
 				for (int j = 0; j < pList.GetCount(); j++) {
 					if (pFont == pList.GetAt(j)) {
@@ -146,13 +146,13 @@ namespace viewer.lib {
 			//写下外观字典和特性字典
 			_out.write("/MK <<", 6);
 			_out.write("/CA (", 5); //图标的复杂文本
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "l")));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "l")));
 			_out.write(") ", 2);
 
 			_out.write("/AC (", 5); //按钮的复杂文本
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
 			_out.write(")/RC (", 6); //按钮激活时的复杂文本
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
 			_out.write(")", 1);
 
 			if (XBVbq() != -1) {
@@ -181,7 +181,7 @@ namespace viewer.lib {
 			_out.write("/DA (", 5);
 			// The default appearance string is "/<font> <size> Tf r g b rg", with each colour
 			// channel divided by 255, so a channel value of 255 becomes 1.0.
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat(zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat(zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat(zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat(zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat(zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat(zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
 			_out.writeLine(")", 1);
 
 			//写标记
@@ -243,7 +243,7 @@ namespace viewer.lib {
 		}
 
 		//这个例程创建单选按钮的流式对象
-		protected void Paint(zLtZ pCheck, zLtZ pUnCheck) {
+		protected void Paint(PdfPageCanvas pCheck, PdfPageCanvas pUnCheck) {
 			// The diameter of the "patch"
 			// Note the radius of the circle needs to be adjusted so that it exactly fits the quardant
 
@@ -324,7 +324,7 @@ namespace viewer.lib {
 			xPVcQ = pCheck.getOwner().XABbq().XVXbq().x2YcQ;
 			pCheck.SetRGBColor(0, 0, 0);
 			byte[] buf;
-			zAtZ pEntry = pCheck.getOwner().XABbq().XVXbq();
+			PdfFont pEntry = pCheck.getOwner().XABbq().XVXbq();
 			// The caption is written as single-byte text unless the font entry's flags call for
 			// UCS-2 big-endian.
 			if (pEntry.x5YcQ || !pEntry.xXYcQ) {

@@ -1,14 +1,14 @@
 using viewer.lib;
 
 	/// <summary> 该对象用来管理单选按钮的群组 </summary> 
-	internal class zQtZ : zmtZ {
+	internal class zQtZ : PdfFormField {
 		/// <summary> 包含的单选按钮 </summary> 
 		private zptZ buttons;
 
 		/// <summary> 构造函数 </summary> 
-		public zQtZ(zLtZ p_pAOwner, string p_strName)
+		public zQtZ(PdfPageCanvas p_pAOwner, string p_strName)
 			: base(p_pAOwner, p_strName) {
-			zstZ pDoc = getOwner().getOwner();
+			PdfFile pDoc = getOwner().getOwner();
 			pDoc.xvVcQ.Add(this);
 			pDoc.X8Vbq().AddField(p_strName, this);
 			buttons = new zptZ();
@@ -18,7 +18,7 @@ using viewer.lib;
 		public override void Save() {
 			int i;
 
-			zstZ pDoc = getOwner().getOwner();
+			PdfFile pDoc = getOwner().getOwner();
 			//在页面文档上添加根交互式表单对象(按钮组)的引用
 			pDoc.X8Vbq().AddField(XlVbq(), this);
 
@@ -30,7 +30,7 @@ using viewer.lib;
 			pDoc.writeLine("/FT /Btn", 8);
 
 			pDoc.write("/T (", 4);
-			pDoc.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(pDoc.xLWcQ, pDoc.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
+			pDoc.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(pDoc.xLWcQ, pDoc.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
 			pDoc.writeLine(")", 1);
 
 			//写母选字典键
@@ -77,7 +77,7 @@ using viewer.lib;
 
 			i = 0;
 			//属性位被暂时只能设置到组来源每个单选按钮
-			zmtZ pField1;
+			PdfFormField pField1;
 			// Group flags come from the first button only, and getControl(0) is called even when
 			// the group has no buttons.
 			pField1 = buttons.getControl(0);

@@ -5,7 +5,7 @@ namespace viewer.lib {
 		/// <summary> 重置表单的名称或list </summary> 
 		public string xeZcQ;
 		private zptZ fields;
-		private OZList<zmtZ> groups = new OZList<zmtZ>();
+		private OZList<PdfFormField> groups = new OZList<PdfFormField>();
 
 
 		/// <summary>构造函数</summary>
@@ -31,7 +31,7 @@ namespace viewer.lib {
 				getOwner().write("/Fields [", 9);
 				i = 0;
 				for (; i < fields.getCount(); i++) {
-					zmtZ pField;
+					PdfFormField pField;
 					pField = fields.getControl(i);
 					// Signature fields, radio buttons and zOtZ fields are skipped; radio buttons
 					// are reset through their group entries instead.

@@ -5,9 +5,9 @@ namespace viewer.lib {
 	/// <summary> 数字签名框 </summary> 
 	internal class zStZ : zGtZ {
 		/// <summary> 构造函数 </summary> 
-		public zStZ(zLtZ owner, string strName)
+		public zStZ(PdfPageCanvas owner, string strName)
 			: base(owner, strName) {
-			zstZ doc = getOwner().getOwner();
+			PdfFile doc = getOwner().getOwner();
 			// The signature field registers itself with the document's form as soon as it is
 			// built, so it is listed as a field before Save runs.
 			doc.X8Vbq().AddField(strName, this);
@@ -15,7 +15,7 @@ namespace viewer.lib {
 
 		/// <summary> 保存/内容 </summary> 
 		public override void Save() {
-			zstZ _out = getOwner().getOwner();
+			PdfFile _out = getOwner().getOwner();
 
 			//开始启动对象
 			xZVcQ = _out.startObj(xZVcQ);
@@ -36,7 +36,7 @@ namespace viewer.lib {
 			_out.writeLine("]", 1);
 
 			_out.write("/T (", 4);
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(_out.xLWcQ, _out.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
+			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(_out.xLWcQ, _out.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
 			_out.writeLine(")", 1);
 
 			// 获取父亲数据字典

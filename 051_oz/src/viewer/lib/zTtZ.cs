@@ -19,7 +19,7 @@ namespace viewer.lib {
 		/// <summary> 表单提交的列表 </summary> 
 		private zptZ fields;
 
-		private OZList<zmtZ> groups = new OZList<zmtZ>();
+		private OZList<PdfFormField> groups = new OZList<PdfFormField>();
 
 		/// <summary>构造函数</summary>
 		public zTtZ() {
@@ -67,7 +67,7 @@ namespace viewer.lib {
 			//提交表单Action动作
 			getOwner().writeLine("/S /SubmitForm", 14);
 			getOwner().write("/F <</FS /URL /F (", 18);
-			getOwner().writeBytes(zVtZ.EscapeSpecialChar2(zatZ.EncodeBytes(getOwner().xLWcQ,
+			getOwner().writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(getOwner().xLWcQ,
 				getOwner().xaVcQ, XaVbq(), zyuZ.StringToMBString(
 				zyuZ.MBStringToString(url) + zyuZ.MBStringToString(sub_url)))));
 			getOwner().writeLine(")>>", 3);
@@ -77,7 +77,7 @@ namespace viewer.lib {
 				getOwner().write("/Fields [", 9);
 				i = 0;
 				for (; i < fields.getCount(); i++) {
-					zmtZ pField = fields.getControl(i);
+					PdfFormField pField = fields.getControl(i);
 					// The negation here covers only zStZ, so zPtZ and zOtZ are always listed; this
 					// differs from the reset-form filter.
 					if (!(pField is zStZ) || pField is zPtZ || pField is zOtZ) {

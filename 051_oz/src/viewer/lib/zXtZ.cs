@@ -4,10 +4,10 @@ using viewer.lib;
 	/// <summary> 外观适用对象化</summary> 
 	internal class zXtZ {
 		/// <summary> 对应的文件 </summary> 
-		private zstZ document;
+		private PdfFile document;
 
 		/// <summary> 流对象指针</summary> 
-		private zLtZ page;
+		private PdfPageCanvas page;
 
 		/// <summary> 名字 </summary> 
 		private byte[] name;
@@ -19,7 +19,7 @@ using viewer.lib;
 		private OZMemoryStream content = new OZMemoryStream();
 
 		/// <summary> 构造函数 </summary> 
-		public zXtZ(zstZ p_AOwner, zLtZ p_pPage) {
+		public zXtZ(PdfFile p_AOwner, PdfPageCanvas p_pPage) {
 			document = p_AOwner;
 			page = p_pPage;
 			//获得ObjID
@@ -39,7 +39,7 @@ using viewer.lib;
 		}
 
 		/// <summary>获取对应的Stream对象 </summary> 
-		public zstZ getOwner() {
+		public PdfFile getOwner() {
 			return document;
 		}
 
@@ -102,7 +102,7 @@ using viewer.lib;
 					document.XTWbq();
 					//写流的内容
 					_stream.SetPosition(0);
-					zatZ.EncodeStream(document.XtWbq(), document.xaVcQ, objectId, _stream);
+					PdfEncryptor.EncodeStream(document.XtWbq(), document.xaVcQ, objectId, _stream);
 					document.xKjQ.WriteStream(_stream, 0, _stream.GetLength());
 					document.writeLine(" ", 1);
 				} catch (System.Exception) {
@@ -117,7 +117,7 @@ using viewer.lib;
 				document.XTWbq();
 				//写流的内容
 				content.SetPosition(0);
-				zatZ.EncodeStream(document.XtWbq(), document.xaVcQ, objectId, content);
+				PdfEncryptor.EncodeStream(document.XtWbq(), document.xaVcQ, objectId, content);
 				document.xKjQ.WriteStream(content, 0, content.GetLength());
 				document.xKjQ.Write(NewLine, 0, NewLine.Length);
 			}

@@ -60,7 +60,7 @@ namespace viewer.lib {
 			return updated;
 		}
 
-		public void SetUsed(zstZ p_pDoc) { //TPDFList::SetUsed
+		public void SetUsed(PdfFile p_pDoc) { //TPDFList::SetUsed
 			// The update writer is created only once, on first use, and it gets the document's key
 			// only when the document is encrypted.
 			if (xC2cQ == null) {
@@ -74,7 +74,7 @@ namespace viewer.lib {
 		}
 
 		/// <summary> 保存所有变换的PDF到PDF文檔 </summary> 
-		public void Save(zstZ p_pDoc) {
+		public void Save(PdfFile p_pDoc) {
 			// Guarded so the incremental update is written at most once; any failure is swallowed
 			// and still counts as saved.
 			if (saved) {

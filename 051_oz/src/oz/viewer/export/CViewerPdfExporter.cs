@@ -10,7 +10,7 @@ namespace oz.viewer.export
 {
 	/// <summary>
 	/// Writes the selected report pages into PDF files: each page is drawn by the PDF drawing
-	/// surface zBhZ through the PDF writer z7sZ, at the report's size in points, with the PDF
+	/// surface PdfSurface through the PDF writer OZPdfWriter, at the report's size in points, with the PDF
 	/// options' document information, passwords and permissions, font embedding, minimum font
 	/// resolution and JPEG quality. A page whose split name differs from the previous page's
 	/// starts a new file. With the save-one-file export option the file stays open across DoExport
@@ -28,8 +28,8 @@ namespace oz.viewer.export
 		private readonly string m_strExt;
 		private readonly bool m_bSaveOneFile;
 
-		private z7sZ m_writer;
-		private zBhZ m_surface;
+		private OZPdfWriter m_writer;
+		private PdfSurface m_surface;
 		private string m_strCurrentFile;
 
 		public CViewerPdfExporter(OZCViewerOptPDF opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
@@ -117,7 +117,7 @@ namespace oz.viewer.export
 		private void StartFile(string file, OZPage page)
 		{
 			m_strCurrentFile = file;
-			m_writer = new z7sZ(file, 1);
+			m_writer = new OZPdfWriter(file, 1);
 			m_writer.SetInfo(m_pOpt.GetTitle(), m_pOpt.GetSubject(), m_pOpt.GetAuthor(), m_pOpt.GetKeyWord(), m_pOpt.GetCreator());
 			// Printing, copying and the changes the option allows: 1 comments and form fields, 2 the
 			// page layout, 3 anything.
@@ -128,7 +128,7 @@ namespace oz.viewer.export
 			z4mZ report = page.xmjbQ;
 			zPxZ.InvokeUI(delegate ()
 			{
-				m_surface = new zBhZ(report.xQWbQ, file, 3, m_writer, m_pFrame, report.X5kbq(), report.xxWbQ, report.Xxkbq(),
+				m_surface = new PdfSurface(report.xQWbQ, file, 3, m_writer, m_pFrame, report.X5kbq(), report.xxWbQ, report.Xxkbq(),
 					m_pOpt.GetMinFontDPI(), m_pOpt.IsFontEmbed(), m_pOpt.GetJpgQuality());
 			});
 		}
@@ -154,8 +154,8 @@ namespace oz.viewer.export
 			{
 				return;
 			}
-			z7sZ writer = m_writer;
-			zBhZ surface = m_surface;
+			OZPdfWriter writer = m_writer;
+			PdfSurface surface = m_surface;
 			m_writer = null;
 			m_surface = null;
 			zPxZ.InvokeUI(delegate ()

@@ -1,4 +1,4 @@
-partial class zBhZ : zzhZ
+partial class PdfSurface : zzhZ
 {
     /// <summary>
     /// Returns true only when at least one corner keeps a positive radius and a clip was pushed; a

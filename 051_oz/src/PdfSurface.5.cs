@@ -2,7 +2,7 @@ using System;
 using System.Windows.Media;
 using zgBZ = DashLineDrawer;
 
-internal partial class zBhZ : zzhZ
+internal partial class PdfSurface : zzhZ
 {
 
     private void DrawHorizontalDashFrame2(bool bTop, zbjZ src_rect, zajZ inset, zWuZ pDash, double offset)
@@ -582,7 +582,7 @@ internal partial class zBhZ : zzhZ
         return logFont;
     }
 
-    public z7sZ XJwq()
+    public OZPdfWriter XJwq()
     {
         return xkQ;
     }

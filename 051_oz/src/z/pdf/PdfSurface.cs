@@ -16,7 +16,7 @@ using oz.viewer.frame;
 
 
 
-internal partial class zBhZ : zzhZ
+internal partial class PdfSurface : zzhZ
 {
     private string xb3Q = "";
     private OZCMainFrame xc3Q;
@@ -33,7 +33,7 @@ internal partial class zBhZ : zzhZ
     private bool xm3Q;
     private bool xn3Q;
     private int xo3Q;
-    private z7sZ xkQ;
+    private OZPdfWriter xkQ;
     private bool m_bEvenOdd = true;
     private JavaMap<string, int> xq3Q = new JavaMap<string, int>();
     private double m_dPageHeight;
@@ -61,7 +61,7 @@ internal partial class zBhZ : zzhZ
     [System.Runtime.InteropServices.DllImport("gdi32.dll", EntryPoint = "GetGlyphIndicesW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
     private static extern uint GetGlyphIndices(IntPtr hdc, String lpsz, int c, [System.Runtime.InteropServices.Out] ushort[] pgi, uint fl);
 
-    public zBhZ(zFyZ pAlternativeFontManager, string fileName, int n_dctype, z7sZ pp, OZCMainFrame pFrame, int nPlainFontSpacing, int nCompatibility,
+    public PdfSurface(zFyZ pAlternativeFontManager, string fileName, int n_dctype, OZPdfWriter pp, OZCMainFrame pFrame, int nPlainFontSpacing, int nCompatibility,
         int fontdpi, int minfontdpi, bool bFontEmbedd, int nJpgQuality)
         : base(pAlternativeFontManager, n_dctype, nPlainFontSpacing, fontdpi)
     {

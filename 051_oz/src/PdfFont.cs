@@ -11,7 +11,7 @@ using System.Text;
 /// embedded glyphs), xQYcQ the embedded font's family and xRYcQ whether a style it lacks may be
 /// given up when fonts are matched.
 /// </summary>
-internal class zAtZ : System.IDisposable
+internal class PdfFont : System.IDisposable
 {
     public string x1YcQ = "";
     public string x2YcQ = "";
@@ -29,7 +29,7 @@ internal class zAtZ : System.IDisposable
     private readonly zBtZ owner;
     private int[] widths;
 
-    public zAtZ(zBtZ owner)
+    public PdfFont(zBtZ owner)
     {
         this.owner = owner;
     }

@@ -1,4 +1,4 @@
-global using zEtZ = oz.pdfio.zEtZ;
+global using PdfImage = oz.pdfio.PdfImage;
 using System;
 using common.io;
 using common.io.file;
@@ -6,7 +6,7 @@ using oz.viewer.error;
 
 namespace oz.pdfio
 {
-    class zEtZ
+    class PdfImage
     {
         int filterType;
         int height;
@@ -31,7 +31,7 @@ namespace oz.pdfio
         /// The constructor leaves loaded false when the name is empty or reading fails. Callers
         /// check the result through X4Xbq.
         /// </summary>
-        public zEtZ(String p_strFileName, zstZ p_pDoc, int nQuality)
+        public PdfImage(String p_strFileName, PdfFile p_pDoc, int nQuality)
         {
             if (JavaStringMethods.length(p_strFileName) == 0)
             {  //ERROR
@@ -64,7 +64,7 @@ namespace oz.pdfio
             }
         }
 
-        public zEtZ(zSuZ file, zstZ p_pDoc, int nQuality)
+        public PdfImage(zSuZ file, PdfFile p_pDoc, int nQuality)
         {
             if (file == null)
             {  //ERROR
@@ -88,7 +88,7 @@ namespace oz.pdfio
         /// The caller supplies an already decoded bitmap, so the JPEG pass-through is skipped and
         /// every image is re-encoded or recompressed.
         /// </summary>
-        public zEtZ(BufferedImage bitmapData, zstZ p_pDoc, int nQuality)
+        public PdfImage(BufferedImage bitmapData, PdfFile p_pDoc, int nQuality)
         {
             quality = nQuality;
             loaded = (CreateFromUnknown(bitmapData)) >= 0;
@@ -419,7 +419,7 @@ namespace oz.pdfio
             return 1;
         }
 
-        public void Save(zstZ p_pDoc)
+        public void Save(PdfFile p_pDoc)
         {
             // Save writes each object at most once; a second call does nothing. The image, palette
             // and soft-mask buffers are cleared after they are written, so writing them again
@@ -455,10 +455,10 @@ namespace oz.pdfio
                 p_pDoc.XTWbq();//pdf_gen
 
                 softMaskData.SetPosition(0);
-                // Each stream is passed through zatZ.EncodeStream with its own object number
+                // Each stream is passed through PdfEncryptor.EncodeStream with its own object number
                 // before it is written, so the soft mask, palette and image are each processed
                 // keyed to their own object.
-                zatZ.EncodeStream(p_pDoc.xLWcQ, p_pDoc.xaVcQ, pnPaletteMaskPos, softMaskData);
+                PdfEncryptor.EncodeStream(p_pDoc.xLWcQ, p_pDoc.xaVcQ, pnPaletteMaskPos, softMaskData);
                 p_pDoc.xKjQ.WriteStream(softMaskData, 0, softMaskData.GetLength());
                 softMaskData.Clear();
 
@@ -476,7 +476,7 @@ namespace oz.pdfio
                 p_pDoc.XTWbq();//pdf_gen
 
                 paletteData.SetPosition(0);
-                zatZ.EncodeStream(p_pDoc.xLWcQ, p_pDoc.xaVcQ, pnMaskPos, paletteData);
+                PdfEncryptor.EncodeStream(p_pDoc.xLWcQ, p_pDoc.xaVcQ, pnMaskPos, paletteData);
                 p_pDoc.xKjQ.WriteStream(paletteData, 0, paletteData.GetLength());
                 paletteData.Clear();
 
@@ -574,7 +574,7 @@ namespace oz.pdfio
             p_pDoc.XTWbq();//pdf_gen
 
             imageData.SetPosition(0);
-            zatZ.EncodeStream(p_pDoc.xLWcQ, p_pDoc.xaVcQ, xtZcQ, imageData);
+            PdfEncryptor.EncodeStream(p_pDoc.xLWcQ, p_pDoc.xaVcQ, xtZcQ, imageData);
             p_pDoc.xKjQ.WriteStream(imageData, 0, imageData.GetLength());
             imageData.Clear();
 

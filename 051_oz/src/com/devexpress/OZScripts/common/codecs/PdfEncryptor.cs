@@ -1,4 +1,4 @@
-global using zatZ = com.devexpress.OZScripts.common.codecs.zatZ;
+global using PdfEncryptor = com.devexpress.OZScripts.common.codecs.PdfEncryptor;
 using System;
 
 using Math = System.Math;
@@ -6,7 +6,7 @@ using String = System.String;
 
 namespace com.devexpress.OZScripts.common.codecs
 {
-	internal class zatZ
+	internal class PdfEncryptor
 	{
 		private const String HexDigits = "0123456789ABCDEF";
 

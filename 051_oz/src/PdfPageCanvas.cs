@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 using common.io;
 
-class zLtZ
+class PdfPageCanvas
 {
     internal class OZPDFGradientPattern
     {
@@ -17,7 +17,7 @@ class zLtZ
     public const int OZ_JOIN_MITER = 0;
     public const int OZ_JOIN_ROUND = 1;
     public const int OZ_JOIN_BEVEL = 2;
-    zstZ m_AOwner;
+    PdfFile m_AOwner;
     zMtZ m_PageTree;
     public int m_nPageSize;
     public double m_nCurrentX;
@@ -60,14 +60,14 @@ class zLtZ
     bool m_bInXForm;
     byte[] m_NumBuffer = new byte[256];
     MemoryOutputStream m_Content = new MemoryOutputStream();
-    OZList<zEtZ> m_Images = new OZList<zEtZ>();
+    OZList<PdfImage> m_Images = new OZList<PdfImage>();
     OZList<zXtZ> m_XForms = new OZList<zXtZ>();
     OZList<zZtZ> m_FormPages = new OZList<zZtZ>();
     public IntArray m_PageXObjects = new IntArray();
     OZList<zXtZ> m_XFormStack = new OZList<zXtZ>();
     z6tZ m_TextMatrix = new z6tZ();
     public OZList<zqtZ> m_Annots = new OZList<zqtZ>();
-    public OZList<zAtZ> m_Fonts = new OZList<zAtZ>();
+    public OZList<PdfFont> m_Fonts = new OZList<PdfFont>();
     public JavaMap<int, int> m_ExtGStates = new JavaMap<int, int>();
     public OZList<OZPDFGradientPattern> m_Patterns = new OZList<OZPDFGradientPattern>();
     public z6tZ m_FormMatrix = new z6tZ();
@@ -78,10 +78,10 @@ class zLtZ
     public bool xK1cQ { get => m_bWatermark; set => m_bWatermark = value; }
     public bool xL1cQ { get => m_bUseGState; set => m_bUseGState = value; }
     public bool xA1cQ { get => m_bActive; set => m_bActive = value; }
-    public OZList<zAtZ> xD1cQ => m_Fonts;
+    public OZList<PdfFont> xD1cQ => m_Fonts;
     public OZList<zqtZ> xC1cQ => m_Annots;
     public IntArray xa1cQ => m_PageXObjects;
-    public zLtZ(zstZ p_AOwner)
+    public PdfPageCanvas(PdfFile p_AOwner)
     {
         m_bWatermark = false;
         m_PageTree = new zMtZ(p_AOwner, true);
@@ -613,7 +613,7 @@ class zLtZ
         bool find = false;
         for (int i = 0; i < m_Images.size(); i++)
         {
-            zEtZ ai = m_Images.@get(i);
+            PdfImage ai = m_Images.@get(i);
             if (ai == m_AOwner.XdWbq().GetImage(p_nImageIndex))
             {
                 find = true;
@@ -831,7 +831,7 @@ class zLtZ
     {
         for (int i = 0; i < m_Fonts.size(); i++)
         {
-            zAtZ ai = m_Fonts.@get(i);
+            PdfFont ai = m_Fonts.@get(i);
             if (ai.x3YcQ == -1)
             {
                 ai.x3YcQ = m_AOwner.XiWbq();
@@ -839,7 +839,7 @@ class zLtZ
         }
         for (int i = 0; i < m_Images.size(); i++)
         {
-            zEtZ ai = m_Images.@get(i);
+            PdfImage ai = m_Images.@get(i);
             if (ai.xtZcQ == -1)
             {
                 ai.Save(m_AOwner);
@@ -1083,7 +1083,7 @@ class zLtZ
             m_AOwner.writeLine(" /Font <<", 9);
             for (int i = 0; i < m_Fonts.size(); i++)
             {
-                zAtZ font = m_Fonts.@get(i);
+                PdfFont font = m_Fonts.@get(i);
                 m_AOwner.write("/", 1);
                 m_AOwner.write(font.x2YcQ);
                 m_AOwner.write(" ", 1);
@@ -1100,7 +1100,7 @@ class zLtZ
             m_AOwner.writeLine(" /XObject <<", 12);
             for (int i = 0; i < m_Images.size(); i++)
             {
-                zEtZ image = m_Images.@get(i);
+                PdfImage image = m_Images.@get(i);
                 m_AOwner.write("/", 1);
                 m_AOwner.write(image.xsZcQ);
                 m_AOwner.write(" ", 1);
@@ -1200,7 +1200,7 @@ class zLtZ
 
                 outImp.SetPosition(0);
 
-                zatZ.EncodeStream(m_AOwner.XtWbq(), m_AOwner.xaVcQ, m_nContentsObj, outImp);
+                PdfEncryptor.EncodeStream(m_AOwner.XtWbq(), m_AOwner.xaVcQ, m_nContentsObj, outImp);
 
                 m_AOwner.xKjQ.WriteStream(outImp, 0, outImp.GetLength());
 
@@ -1222,7 +1222,7 @@ class zLtZ
 
                 outImp.SetPosition(0);
 
-                zatZ.EncodeStream(m_AOwner.XtWbq(), m_AOwner.xaVcQ, m_nContentsObj, outImp);
+                PdfEncryptor.EncodeStream(m_AOwner.XtWbq(), m_AOwner.xaVcQ, m_nContentsObj, outImp);
 
                 m_AOwner.xKjQ.WriteStream(outImp, 0, outImp.GetLength());
 
@@ -1340,7 +1340,7 @@ class zLtZ
 
                 outImp.SetPosition(0);
 
-                zatZ.EncodeStream(m_AOwner.XtWbq(), m_AOwner.xaVcQ, m_nPageObj, outImp);
+                PdfEncryptor.EncodeStream(m_AOwner.XtWbq(), m_AOwner.xaVcQ, m_nPageObj, outImp);
 
                 m_AOwner.xKjQ.WriteStream(outImp, 0, outImp.GetLength());
 
@@ -1362,7 +1362,7 @@ class zLtZ
 
                 outImp.SetPosition(0);
 
-                zatZ.EncodeStream(m_AOwner.xLWcQ, m_AOwner.xaVcQ, m_nPageObj, outImp);
+                PdfEncryptor.EncodeStream(m_AOwner.xLWcQ, m_AOwner.xaVcQ, m_nPageObj, outImp);
 
                 m_AOwner.xKjQ.WriteStream(outImp, 0, outImp.GetLength());
 
@@ -1377,7 +1377,7 @@ class zLtZ
             m_AOwner.X1Vbq();
         }
     }
-    public zstZ getOwner()
+    public PdfFile getOwner()
     {
         return m_AOwner;
     }
@@ -1531,7 +1531,7 @@ class zLtZ
         m_AOwner.XABbq().CheckFont(p_strFontName, p_FontStyle, p_nFontCharSet);
 
         bool bAvailable = false;
-        zAtZ xf32 = m_AOwner.XABbq().XVXbq();
+        PdfFont xf32 = m_AOwner.XABbq().XVXbq();
         {
             for (int i = 0; i < m_Fonts.size(); i++)
             {
@@ -1754,7 +1754,7 @@ class zLtZ
         int length = 0;
         double dTotalWidth = 0;
 
-        zAtZ font = m_AOwner.XABbq().GetFont(m_nActiveFont);
+        PdfFont font = m_AOwner.XABbq().GetFont(m_nActiveFont);
         if (font.xXYcQ)	//is this true Type
         {
             for (length = 0; length < p_strText.Length; )
@@ -2464,7 +2464,7 @@ class zLtZ
         x13f2.xUVcQ = "[]";
         return x13f2;
     }
-    public zAtZ GetActiveFont()
+    public PdfFont GetActiveFont()
     {
         return m_AOwner.XABbq().GetFont(m_nActiveFont);
     }

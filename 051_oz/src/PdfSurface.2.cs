@@ -1,6 +1,6 @@
 using System;
 
-partial class zBhZ : zzhZ {
+partial class PdfSurface : zzhZ {
 
 	/// <summary>
 	/// Draws a rotated string one character or glyph at a time. Every position is the start point

@@ -6,22 +6,22 @@ using System.Text;
 using common.io.file;
 
 /// <summary>
-/// The PDF writer the PDF drawing surface zBhZ draws through. BeginDoc starts the file (zstZ) and
-/// its first page, NewPage the next one; every drawing call goes to the current page (zLtZ) in
+/// The PDF writer the PDF drawing surface PdfSurface draws through. BeginDoc starts the file (PdfFile) and
+/// its first page, NewPage the next one; every drawing call goes to the current page (PdfPageCanvas) in
 /// its units, y growing downward from the page's top. Text is set in the font SetFont chose:
 /// CharOutEx writes a character in the code page's font, GlyphOut and GlyphOutMulti a glyph of
 /// the font embedded by its glyph numbers. EndDoc writes the fonts, the page tree, the outline,
 /// the document information and the catalog, the cross reference table and the trailer, and
 /// hands the file's bytes to the output file (or the export memory map).
 /// </summary>
-internal class z7sZ
+internal class OZPdfWriter
 {
     private readonly string fileName;
     private readonly int compression;
     private Hashtable memExportFileMap;
     private OZMemoryStream output;
-    private zstZ doc;
-    private zLtZ page;
+    private PdfFile doc;
+    private PdfPageCanvas page;
     private int pageWidth = 612;
     private int pageHeight = 792;
 
@@ -40,7 +40,7 @@ internal class z7sZ
     private readonly string[] info = new string[5];
     private readonly List<Outline> outlines = new List<Outline>();
     /// <summary>The glyphs each font of embedded glyphs drew, with the text each stands for.</summary>
-    private readonly Dictionary<zAtZ, SortedDictionary<int, string>> usedGlyphs = new Dictionary<zAtZ, SortedDictionary<int, string>>();
+    private readonly Dictionary<PdfFont, SortedDictionary<int, string>> usedGlyphs = new Dictionary<PdfFont, SortedDictionary<int, string>>();
 
     private class Outline
     {
@@ -56,7 +56,7 @@ internal class z7sZ
     /// fileName is the file EndDoc writes; compression 1 deflates the page contents and the
     /// embedded fonts.
     /// </summary>
-    public z7sZ(string fileName, int compression)
+    public OZPdfWriter(string fileName, int compression)
     {
         this.fileName = fileName;
         this.compression = compression;
@@ -92,10 +92,10 @@ internal class z7sZ
     {
         memExportFileMap = pMemExportFileMap;
         output = new OZMemoryStream();
-        doc = new zstZ(output, 72, compression);
+        doc = new PdfFile(output, 72, compression);
         doc.writeLine("%PDF-" + (doc.xJWcQ / 10) + "." + (doc.xJWcQ % 10));
         doc.writeBytes(new byte[] { (byte)'%', 0xE2, 0xE3, 0xCF, 0xD3, 13, 10 });
-        fileId = zatZ.md5hash(Encoding.UTF8.GetBytes(fileName + DateTime.Now.Ticks));
+        fileId = PdfEncryptor.md5hash(Encoding.UTF8.GetBytes(fileName + DateTime.Now.Ticks));
         if (!string.IsNullOrEmpty(userPassword) || !string.IsNullOrEmpty(ownerPassword))
         {
             MakeEncryption();
@@ -228,7 +228,7 @@ internal class z7sZ
     public void GlyphOutMulti(double x, double y, double orientation, int glyph, string text)
     {
         page.SetActiveFont(fontName, fontStyle, fontSize, 65534, Math.Abs(fontWidth));
-        zAtZ font = doc.XABbq().XVXbq();
+        PdfFont font = doc.XABbq().XVXbq();
         SortedDictionary<int, string> glyphs;
         if (!usedGlyphs.TryGetValue(font, out glyphs))
         {
@@ -260,7 +260,7 @@ internal class z7sZ
         return Show(doc.XdWbq().Add2(file, quality), x, y, w, h, angle);
     }
 
-    private int Show(zEtZ image, double x, double y, double w, double h, double angle)
+    private int Show(PdfImage image, double x, double y, double w, double h, double angle)
     {
         if (image == null)
         {
@@ -394,7 +394,7 @@ internal class z7sZ
     }
 
     /// <summary>Writes the font's dictionary under the number its pages refer to.</summary>
-    private void WriteFont(zAtZ font)
+    private void WriteFont(PdfFont font)
     {
         if (font.x5YcQ)
         {
@@ -487,7 +487,7 @@ internal class z7sZ
         doc.X1Vbq();
     }
 
-    private int WriteDescriptor(zAtZ font, int fontFile)
+    private int WriteDescriptor(PdfFont font, int fontFile)
     {
         int id = doc.startObj(0);
         doc.writeLine("/Type /FontDescriptor /FontName /" + font.xb3Q);
@@ -522,7 +522,7 @@ internal class z7sZ
         doc.XZVbq();
         doc.XTWbq();
         body.SetPosition(0);
-        zatZ.EncodeStream(doc.XtWbq(), doc.xaVcQ, id, body);
+        PdfEncryptor.EncodeStream(doc.XtWbq(), doc.xaVcQ, id, body);
         doc.xKjQ.WriteStream(body, 0, body.GetLength());
         doc.XZTbq();
         doc.X2Vbq();
@@ -558,7 +558,7 @@ internal class z7sZ
             Outline o = outlines[i];
             List<int> siblings = o.parent < 0 ? top : outlines[o.parent].kids;
             int at = siblings.IndexOf(i);
-            zLtZ target = pages.GetPage(o.pageIndex >= 0 ? o.pageIndex : 0);
+            PdfPageCanvas target = pages.GetPage(o.pageIndex >= 0 ? o.pageIndex : 0);
             doc.startObj(o.id);
             doc.writeLine("/Title " + TextString(o.title, o.id));
             doc.writeLine("/Parent " + (o.parent < 0 ? root : outlines[o.parent].id) + " 0 R");
@@ -595,7 +595,7 @@ internal class z7sZ
     private string TextString(string s, int id)
     {
         byte[] text = Encoding.BigEndianUnicode.GetBytes("\uFEFF" + (s ?? ""));
-        return "<" + Hex(zatZ.EncodeBytes(doc.xLWcQ, doc.xaVcQ, id, text)) + ">";
+        return "<" + Hex(PdfEncryptor.EncodeBytes(doc.xLWcQ, doc.xaVcQ, id, text)) + ">";
     }
 
     private static string Hex(byte[] bytes)
@@ -632,7 +632,7 @@ internal class z7sZ
     private void MakeEncryption()
     {
         byte[] ownerKey = new byte[5];
-        Array.Copy(zatZ.md5hash(Padded(ownerPassword.Length > 0 ? ownerPassword : userPassword)), ownerKey, 5);
+        Array.Copy(PdfEncryptor.md5hash(Padded(ownerPassword.Length > 0 ? ownerPassword : userPassword)), ownerKey, 5);
         ownerEntry = Padded(userPassword);
         new z2tZ(ownerKey).encrypt(ownerEntry);
 
@@ -642,7 +642,7 @@ internal class z7sZ
         JavaStringMethods.putInt(input, 64, permissions);
         Array.Copy(fileId, 0, input, 68, fileId.Length);
         byte[] key = new byte[5];
-        Array.Copy(zatZ.md5hash(input), key, 5);
+        Array.Copy(PdfEncryptor.md5hash(input), key, 5);
 
         userEntry = (byte[])Padding.Clone();
         new z2tZ(key).encrypt(userEntry);

@@ -9,7 +9,7 @@ using oz.client.cdc;
 using ZXing;
 using System.Runtime.InteropServices;
 
-partial class zBhZ : zzhZ
+partial class PdfSurface : zzhZ
 {
   /// <summary>
   /// Turns cumulative extents in psw_org into per-character widths, then lays the runs out in

@@ -7,7 +7,7 @@ using OZWPFViewer_Lib;
 /// it), writes the object syntax to xKjQ and holds the pages, fonts, images, form pages, form
 /// fields and actions the pages and fields refer to.
 /// </summary>
-internal class zstZ
+internal class PdfFile
 {
     private static readonly byte[] CRLF = { 13, 10 };
 
@@ -39,7 +39,7 @@ internal class zstZ
     /// resolution is the drawing unit in dots an inch (72 draws in points); compression 1 deflates
     /// the content streams. The page tree's number is reserved first.
     /// </summary>
-    public zstZ(zRnZ output, int resolution, int compression)
+    public PdfFile(zRnZ output, int resolution, int compression)
     {
         xKjQ = output;
         this.resolution = resolution;
@@ -84,7 +84,7 @@ internal class zstZ
         return xLWcQ;
     }
 
-    public zLtZ getPage(int index)
+    public PdfPageCanvas getPage(int index)
     {
         return xKWcQ.GetPage(index);
     }
